@@ -1,0 +1,411 @@
+using System;
+using System.ComponentModel;
+using System.Data;
+using System.Windows.Forms;
+using BaseF2;
+using BaseOperationClass;
+using BaseOperationClass.AstVoucher;
+using Janus.Windows.GridEX;
+using Janus.Windows.UI;
+using Janus.Windows.UI.Tab;
+using WelreVel;
+using Types;
+using System.Linq;
+using System.Data.SqlClient;
+using System.Collections.Generic;
+using CustomControls;
+using TMethodInfo = BaseOperationClass.TBaseOperation.TMethodInfo;
+
+
+namespace AstF
+{
+    public partial class frmAssetBuyVoucher : frmBasicSimple
+    {
+        private TMethodInfo MethodAssetInfo(int id)
+        {
+            // One filter instance is reused, so its old manual filters are cleared to leave only
+            // the current id filter.
+            if (veCjpsBN2b == null)
+            {
+                veCjpsBN2b = new TMethodInfo(FData.MiddleLayer);
+            }
+            else
+            {
+                veCjpsBN2b.Filters.ClearManualFilter();
+            }
+            veCjpsBN2b.Filters.AddManualFilters("AssetInfoId", id, Types.FilterInfo.eOperationType.Eq);
+            return veCjpsBN2b;
+        }
+        protected void SetTafsilis(bool HasTaf, bool HasFif, bool HasSix, bool HasSev)
+        {
+            // All four inputs are enabled whatever flags the category carries.
+            uwHtEeyb1O.Enabled = true;
+            H3DtLLLtYv.Enabled = true;
+            QyrtnXaZ97.Enabled = true;
+            aV8tDfhwZd.Enabled = true;
+        }
+        private void PropertyInfoChange(object sender, ChangedAnyValueEventArgs e)
+        {
+            _isChangedPropertyInfo = true;
+            
+            IsChangedFieldValue = true;
+            
+        }
+        protected override int DoInsert(long SessionId)
+        {
+            int IsInserted = 0;
+            // Tab index 1 is the Excel import path. That path bypasses the voucher parameters and
+            // the property list.
+            if(BghjZfStaQ.SelectedIndex != 1)
+            {
+                if (SaveParametersAssetBuyVoucher())
+                {
+                    IsInserted =
+                        FLejJYDAJr.MainInsert(SessionId, _AssetInfoId, iCSjGTsbmV, FData.SysSetting.AstSetting.WithAlphabetic);
+                }
+            }
+            else
+            {
+                IsInserted = ImportExcelInsertCollectionAstAsset();
+            }
+           
+            // Only the manual path refreshes the key and clears the pending property list after a
+            // successful insert. It also disables the reference pickers so a saved voucher cannot
+            // be relinked.
+            if (BghjZfStaQ.SelectedIndex != 1)
+            {
+                if (IsInserted > 0)
+                {
+                    FChangesKeyValue(IsInserted);
+                    iCSjGTsbmV = null;
+                    sbRefer.Enabled = sbReferDet.Enabled = false;
+                }
+            }
+
+            return IsInserted;
+        }
+
+        protected override bool DoUpdate(long SessionId)
+        {
+            bool UpdateInfo = false;
+            if (BghjZfStaQ.SelectedIndex != 1)
+            {
+                // Property data is cleared only when both gathering and the update succeed. After
+                // a failure it stays for a retry.
+                if (SaveParametersAssetBuyVoucher() &&
+                    FLejJYDAJr.MainUpdate(SessionId, _AssetInfoId, iCSjGTsbmV))
+                {
+                    iCSjGTsbmV = null;
+                    return true;
+                }
+            }
+            else
+            {
+                UpdateInfo = ImportExcelInsertCollectionAstAsset() > 0;
+            }
+            return UpdateInfo;
+        }
+        private bool SaveParametersAssetBuyVoucher()
+        {
+            //تهیه پارامترهای فاکتور خرید
+            FLejJYDAJr.AssetCode.Value = EQfjRw2ms7.Text;
+            FLejJYDAJr.AssetCodeLen = FData.SysSetting.AstSetting.AssetCodeLen;
+            FLejJYDAJr.AssetDesc.Value = grNj4WF0ii.Text;
+            FLejJYDAJr.AssetDescL.Value = aN6jablsUI.Value;
+            FLejJYDAJr.ReceiveDate.Value = mSKjBOtEKU.Text;
+            FLejJYDAJr.VoucherNumber.Value = Qy6jYdjJs1.Text;
+            FLejJYDAJr.VoucherDate.Value = UsBjTXsaFM.Text;
+
+            int quantity;
+            // An empty quantity box counts as one unit.
+            int.TryParse(Slsj5mMkO8.Text == "" ? "1" : Slsj5mMkO8.Text, out quantity);
+
+            // Costs are split per unit only when more than one unit is bought and no reference
+            // detail row is chosen. In that case each stored cost is one unit's share of the
+            // entered totals.
+            if (quantity > 1 && sbReferDet.KeyValue == null) //در این حالت ارزش دارائی تقسیم بر تعداد میشود
+            {
+                // The per-unit share of slot 5 is written back to the control here, and the update
+                // branch and DisposeCost below read their values from that control.
+                CLPjfbUkkT.Text = Convert.ToString(VyajqTyFXH[5] / quantity);
+                FLejJYDAJr.BuyPrice.Value = VyajqTyFXH[0] / quantity;
+                FLejJYDAJr.TransferCost.Value = VyajqTyFXH[1] / quantity;
+                FLejJYDAJr.InsuranceCost.Value = VyajqTyFXH[2] / quantity;
+                FLejJYDAJr.InstallCost.Value = VyajqTyFXH[3] / quantity;
+                FLejJYDAJr.OtherCost.Value = VyajqTyFXH[4] / quantity;
+                // This overwrites the price set two lines above. The unit price becomes the unit
+                // share of slot 5 less the unit shares of slots 1 to 4, because the two slot 0
+                // terms cancel. For example, with quantity 4, slot 5 at 1200 and slots 1 to 4 at
+                // 40, 20, 20 and 20, the price is 300 - (10 + 5 + 5 + 5) = 275.
+                FLejJYDAJr.BuyPrice.Value =
+                    (VyajqTyFXH[0] / quantity + VyajqTyFXH[5] / quantity) -
+                    (VyajqTyFXH[0] / quantity + VyajqTyFXH[1] / quantity + VyajqTyFXH[2] / quantity +
+                     VyajqTyFXH[3] / quantity + VyajqTyFXH[4] / quantity);
+            }
+            else if (FFormStat == TFormStat.Insert)
+            {
+                // On insert, with one unit or with a reference detail row, the price is the
+                // undivided slot 5 total.
+                FLejJYDAJr.BuyPrice.Value = VyajqTyFXH[5];
+            }
+            else
+            {
+                FLejJYDAJr.TransferCost.Value = VyajqTyFXH[1] / quantity;
+                FLejJYDAJr.InsuranceCost.Value = VyajqTyFXH[2] / quantity;
+                FLejJYDAJr.InstallCost.Value = VyajqTyFXH[3] / quantity;
+                FLejJYDAJr.OtherCost.Value = VyajqTyFXH[4] / quantity;
+                // On update the price comes from this control's text, not from the cost slots. It
+                // therefore holds whatever the split or the user last left there.
+                FLejJYDAJr.BuyPrice.Value = Convert.ToDecimal(CLPjfbUkkT.Text);
+            }
+
+            FLejJYDAJr.DisposeCost.Value = CLPjfbUkkT.Value;
+            FLejJYDAJr.LastAssetCode.Value = xHCjvQNUHF.Text;
+            FLejJYDAJr.ReleaseDate.Value = HZsjCWrdZk.Text;
+            FLejJYDAJr.DepComputeDate.Value = TEmt3O97bc.Text;
+            FLejJYDAJr.TechnicalNo.Value = rBTjiGvwEe.Text;
+            // This applies the same empty-means-one rule as the parse above, so the stored
+            // quantity matches the divisor.
+            FLejJYDAJr.Quantity.Value = (Slsj5mMkO8.Text == "") ? 1 : Convert.ToInt32(Slsj5mMkO8.Text);
+            // The Tag holds the DepId stored when the category was chosen. Tag 510 reads the pair
+            // of boxes shown only for that department, and every other value reads the other pair.
+            FLejJYDAJr.MuchHelpFullOld.Value = Convert.ToInt32(iVejcSdZuY.Tag) == 510
+                ? nlMtSI4fUm.Text
+                : txtMotorLandingerHelpFull.Text;
+            FLejJYDAJr.MuchWorked.Value = Convert.ToInt32(iVejcSdZuY.Tag) == 510
+                ? ALJtXE2JJ9.Text
+                : txtMotorLandingerWorked.Text;
+
+
+            // The key column name depends on the shape of the selected reference row. If there is
+            // no VoucherDetID column, VoucherDetailID is used.
+            if (FFormStat == TFormStat.Insert && sbReferDet.KeyValue != null)
+            {
+                string ColName = "ID";
+                if (sbReferDet.GetSelectRows().Columns.IndexOf("VoucherDetID") == -1)
+                {
+                    ColName = "VoucherDetailID";
+                }
+                FLejJYDAJr.ReferID.Value = sbReferDet.GetSelectRows().Rows[0][ColName];
+            }
+
+            // The quantity is locked once parameters are gathered, so it cannot change after the
+            // costs have been split by it.
+            Slsj5mMkO8.ReadOnly = true;
+            // Property rows are validated and sent only when a property value was edited.
+            // Otherwise the list stays null and the save does not pass property data.
+            if (_isChangedPropertyInfo)
+            {
+                if (!IfValidateMyControls(g5wtuagQI8.stringGrid.GetRows()))
+                {
+                    return false;
+                }
+
+				Janus.Windows.GridEX.GridEXRow[] propRows = g5wtuagQI8.stringGrid.GetRows();
+                for (int r = 0; r < propRows.Length; ++r)
+                {
+                    // A CommonId of "0" marks a row with no code list entry. Rows that have one
+                    // get the code copied into their value cell before the list is built.
+                    if (propRows[r].Cells[rk2jDdBCRr.CommonId.GridFieldName].Value.ToString() != "0")
+                    {
+                        propRows[r].BeginEdit();
+                        propRows[r].Cells[rk2jDdBCRr.InfoValue.GridFieldName].Value = propRows[r].Cells[rk2jDdBCRr.CommonId.GridFieldName].Value;
+                    }                    
+                }
+                
+				iCSjGTsbmV = new List<List<object>>();
+                List<object> tmp = new List<object>();
+                tmp = g5wtuagQI8.stringGrid.GetRows().AsEnumerable().Select(dr => dr.Cells[rk2jDdBCRr.CommonId.GridFieldName].Value)
+                    .ToList();
+                // Two entries always follow the per-row codes: false, then the category type id
+                // held in the description box's Tag.
+                tmp.Add(false);
+                tmp.Add(grNj4WF0ii.Tag);
+                iCSjGTsbmV.Add(tmp);
+            }
+            else
+            {
+                iCSjGTsbmV = null;
+            }
+            return true;
+        }
+
+        private bool IfValidateMyControls(Janus.Windows.GridEX.GridEXRow[] row_s)
+        {
+            //اعتبارسنجی کدهای شناسائی
+            List<string> messageList = new List<string>();
+            bool isValid = true;
+            foreach (Janus.Windows.GridEX.GridEXRow dr in row_s)
+            {
+                // Only rows with a code type, a code other than -1 and a non-empty value are
+                // checked against the organisation's code list. The check makes one lookup per
+                // such row.
+                if (Convert.ToString(dr.Cells[rk2jDdBCRr.CommonTypeId.GridFieldName].Value) != "null" && Convert.ToString(dr.Cells[rk2jDdBCRr.CommonId.GridFieldName].Value) != "-1" && Convert.ToString(dr.Cells[rk2jDdBCRr.InfoValue.GridFieldName].Value) != "")
+                {
+                    int CommonId = 0;
+                    string CommonSelectedId = "";
+                    CommonSelectedId = dr.Cells["CommonID"].Value.ToString();
+                    int.TryParse(CommonSelectedId,out CommonId);
+
+                    TMethodInfo MethodCom = new TMethodInfo(FData.MiddleLayer);
+                    MethodCom.Filters.AddManualFilters("CommonTypeID", dr.Cells[rk2jDdBCRr.CommonTypeId.GridFieldName].Value,
+                        Types.FilterInfo.eOperationType.Eq);
+                    CPyjnhUlY8.MainShowSelect(FData.SessionId, MethodCom);
+                    var dvselect = (from DataRow dr2 in CPyjnhUlY8.MainTable.AsEnumerable()
+                            where (int)dr2["CommonID"] == CommonId
+                            select dr2).AsDataView();
+
+                    // A code that is absent from its type's list fails validation, but the loop
+                    // carries on so that every bad row is reported.
+                    if (dvselect != null && dvselect.Count == 0)
+                    {
+                        messageList.Add("مقدار ثبت شده " + dr.Cells[rk2jDdBCRr.PropertyDesc.GridFieldName].Value.ToString() + " در بین کدهای سازمانی ثبت نشده است.");
+                        isValid = false;
+                    }
+                }
+                else if (Convert.ToString(dr.Cells[rk2jDdBCRr.CommonTypeId.GridFieldName].Value) == "705015")
+                {
+                    string CommonSelectedId = Convert.ToString(dr.Cells[rk2jDdBCRr.InfoValue.GridFieldName].Value);
+                    int CommonId = 0;
+                    int.TryParse(CommonSelectedId,out CommonId);
+                    if (CommonSelectedId != "" && CommonSelectedId != "-1" && CommonId == 0)
+                    {
+                        messageList.Add("در سطر " + Convert.ToString(dr.Cells[rk2jDdBCRr.PropertyDesc.GridFieldName].Value) + " اطلاعات ورودی نادرست می باشد.");
+                        isValid = false;
+                    }
+                }
+            }
+
+            foreach (string message in messageList)
+            {
+                // Messages are shown together after all rows are checked. Validation returns false
+                // if any row failed.
+                FData.MiddleLayer.MessageCenter.ShowError(message, System.DateTime.Now, 0, "هشدار", false);
+            }            
+            return isValid;
+        }
+        private void TxtAssetCategory_BeforeInsert(object Sendor, SearchFormOutputData e)
+        {
+            // Cancelled or empty searches leave the form untouched.
+            if (e.SelectRowCount == 0)
+                return ;
+
+            _AccountId = e.SelectRow.Rows[0][a0rjkonIuK.AssetAccountID.GridFieldName].ToInt();
+            SetTafsilis(e.SelectRow.Rows[0]["HasAsstTaf"].ToBoolDBNULL(), e.SelectRow.Rows[0]["HasAsstFif"].ToBoolDBNULL(), e.SelectRow.Rows[0]["HasAsstSix"].ToBoolDBNULL(), e.SelectRow.Rows[0]["HasAsstSev"].ToBoolDBNULL());
+           
+            int DepId;
+            int.TryParse(e.SelectRow.Rows[0][a0rjkonIuK.DepId.GridFieldName].ToString(), out DepId);
+                CustomEdit Worked = txtMotorLandingerWorked;
+                CustomEdit HelpFull = txtMotorLandingerHelpFull;
+                nlMtSI4fUm.Visible = ALJtXE2JJ9.Visible = DepId == 510;
+                HelpFull.Visible = Worked.Visible = DepId != 510;
+                string reasonTitle;
+                switch (DepId)
+                {
+                    case 510:
+                        reasonTitle = "مكانیك";
+                        break;
+                    case 370001:
+                    case 370002:
+                        reasonTitle = "کارشناس فنی";
+                        break;
+                    default:
+                        reasonTitle = "پشتیبانی فنی";
+                        break;
+                }
+                pYJtgh5ZCF.Text = vMYtVhTUuR.Text = reasonTitle;
+
+            // On insert the id is 0, so the key change below refers to no saved asset.
+            int Id = (FFormStat == TFormStat.Update) ? Convert.ToInt32(MainGrid.GetCurrentGridRow().Cells[FLejJYDAJr.AssetID.GridFieldName].Value) : 0;
+            // This Tag is read later to decide which pair of department boxes to save from.
+            iVejcSdZuY.Tag = DepId;
+            grNj4WF0ii.Tag = e.SelectRow.Rows[0][a0rjkonIuK.CategoryTypeId.GridFieldName];
+
+            // If no grid row is positioned and the current row already has this category, nothing
+            // is reapplied and no new code is generated.
+            if (MainGrid.gridMain.Row < 0 && MainGrid.GetCurrentGridRow() != null && MainGrid.GetCurrentGridRow().Cells[FLejJYDAJr.AssetsCategoryID.GridFieldName].Value.ToString() == e.SelectRow.Rows[0][a0rjkonIuK.AssetCategoryId.GridFieldName].ToString())
+                return;
+
+            FLejJYDAJr.AssetsCategoryID.Value = e.SelectRow.Rows[0][a0rjkonIuK.AssetCategoryId.GridFieldName];
+            FLejJYDAJr.CategoryCode.Value = e.SelectRow.Rows[0][a0rjkonIuK.AssetCategoryCode.GridFieldName];
+            FLejJYDAJr.CategoryDesc.Value = e.SelectRow.Rows[0][a0rjkonIuK.AssetCategoryDesc.GridFieldName];
+            FChangesKeyValue(Id);
+
+            // An existing asset keeps its code when its category changes.
+            if (FFormStat == TFormStat.Update) //اگر آپدیت بود کد را عوض نمیکند
+                return;
+
+            int CategoryId;
+            int.TryParse(Convert.ToString(e.SelectRow.Rows[0][a0rjkonIuK.AssetCategoryId.GridFieldName]), out CategoryId);
+            EQfjRw2ms7.Text = FindAssetCode(Convert.ToInt32(CategoryId), Convert.ToString(e.SelectRow.Rows[0][a0rjkonIuK.AstGroupCode.GridFieldName]), Convert.ToString(e.SelectRow.Rows[0][a0rjkonIuK.AssetCategoryCode.GridFieldName]), false);
+            FLejJYDAJr.AssetCode.Value = EQfjRw2ms7.Text;
+            GetTechinalNo();
+        }
+
+        private void GetTechinalNo()
+        {
+            if (FData.SysSetting.AstSetting.IsAminAmval)
+            {
+                if (grNj4WF0ii.Tag.ToInt(0) == 140006)
+                {
+                    MT3t7n7pCr.TabVisible = true;
+                    PPIWTgCpn3.TabVisible = false;
+                }
+                else if (grNj4WF0ii.Tag.ToInt(0) == 141004)
+                {
+                    PPIWTgCpn3.TabVisible = true;
+                    MT3t7n7pCr.TabVisible = false;
+                }
+                else
+                {
+                    MT3t7n7pCr.TabVisible = PPIWTgCpn3.TabVisible = false;
+                }
+            }
+        }
+
+        private string FindAssetCode(int CategroyId, string GroupCode, string CategroyCode, bool option)
+        {
+            string AssetCode = "";
+            int? depId = null;
+            // The place id is passed only when codes are built per place or include the place.
+            if (FData.SysSetting.AstSetting.BaseOnPlaceId || FData.SysSetting.AstSetting.IncludePlaceId)
+                depId = (int)FData.MiddleLayer.GetSessionInfo(FData.SessionId).PlaceId;
+            // For manual coding, the first matching setting picks the mode: 0 by category, 1 by
+            // group, then category code only (2), group code only (3), or both (4). If none
+            // matches, the code stays empty.
+            if (!FData.SysSetting.AstSetting.IsAssetAutoCode)
+            {
+                if (FData.SysSetting.AstSetting.BaseOnCategoryCode)
+                    jcbjQipHor.GetMaxAssetCode(FData.SessionId, 0, CategroyId, "", "", depId, ref AssetCode);
+                else if (FData.SysSetting.AstSetting.BaseOnGroupCode)
+                    jcbjQipHor.GetMaxAssetCode(FData.SessionId, 1, CategroyId, "", "", depId, ref AssetCode);
+                else if (FData.SysSetting.AstSetting.WithCategoryCode && !FData.SysSetting.AstSetting.WithGroupCode)
+                    jcbjQipHor.GetMaxAssetCode(FData.SessionId, 2, null, "", CategroyCode, depId, ref AssetCode);
+                else if (FData.SysSetting.AstSetting.WithGroupCode && !FData.SysSetting.AstSetting.WithCategoryCode)
+                    jcbjQipHor.GetMaxAssetCode(FData.SessionId, 3, null, GroupCode, "", depId, ref AssetCode);
+                else if (FData.SysSetting.AstSetting.WithGroupCode && FData.SysSetting.AstSetting.WithCategoryCode)
+                    jcbjQipHor.GetMaxAssetCode(FData.SessionId, 4, null, GroupCode, CategroyCode, depId, ref AssetCode);
+            }
+            else
+            {
+                // Automatic coding uses mode 5. When that fails an error is shown and an empty
+                // code is returned.
+                if (!jcbjQipHor.GetMaxAssetCode(FData.SessionId, 5, null, "", "", depId, ref AssetCode))
+                {
+                    FData.MiddleLayer.MessageCenter.ShowMessageError("کد چند بعدی شناسائی مقدار گذاری نشده است", null);
+                    return "";
+                }
+            }
+            return AssetCode;
+        }
+        private void TxtAssetSeller_BeforeInsert(object Sendor, SearchFormOutputData e)
+        {
+            // The seller is set only when a person was actually selected.
+            if (e.SelectRowCount > 0)
+            {
+                FLejJYDAJr.SellerID.Value = e.SelectRow.Rows[0][Nnpje0sgEe.PersonId.GridFieldName];
+                FLejJYDAJr.Seller.Value = e.SelectRow.Rows[0][Nnpje0sgEe.PersonFullName.GridFieldName];
+            }
+        }
+    }
+}

@@ -1,0 +1,255 @@
+namespace AstF
+{
+    using BaseF2;
+    using BaseOperationClass;
+    using BaseOperationClass.Ast;
+    using BaseOperationClass.AstVoucher;
+    using BaseOperationClass.Autometion;
+    using BaseOperationClass.NWageWage;
+    using BaseOperationClass.Order;
+    using BaseOperationClass.Taudit;
+    using BaseOperationClass.TBaudit;
+    using BaseOperationClass.TFinancial;
+    using CustomControls;
+    using Janus.Windows.GridEX;
+    using System;
+    using System.Data;
+    using System.Runtime.CompilerServices;
+    using System.Windows.Forms;
+    using Types;
+    public partial class frmAssetBuyVoucher : frmBasicSimple
+    {
+        /// <summary>
+        /// Reads the InfoValue column by its grid field name, so renaming that field in the
+        /// operation class changes which cell this returns.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        private object GetInfoValueCellValue(GridEXRow a) => 
+            a.Cells[rk2jDdBCRr.InfoValue.GridFieldName].Value;
+
+        /// <summary>
+        /// Compares by grid field name rather than by reference, so two field infos that share the
+        /// AssetID grid name both count as the asset id.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        private bool IsAssetIdField(TBaseOperation.FieldInfo a) => 
+            (a.GridFieldName == ((AstAssetVoucher) FLejJYDAJr).AssetID.GridFieldName);
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        private void OnFieldTextChanged(object a, EventArgs e)
+        {
+            this.FTextChanged(a, e);
+        }
+
+        /// <summary>
+        /// Holds the lookup callbacks for the voucher grid. Every method takes a filter string to
+        /// fit the callback signature but never reads it, so typing in a lookup does not narrow the
+        /// server query here.
+        /// </summary>
+        private sealed class SearchDataSources
+        {
+            public frmAssetBuyVoucher Owner;
+            public TBaseOperation.TMethodInfo Filter;
+
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            internal DataTable ShowFilteredList182(string filterStr)
+            {
+                // A fresh method info per call keeps the 182 filter from piling up on a shared
+                // instance when the list is opened more than once.
+                TBaseOperation.TMethodInfo mi = new TBaseOperation.TMethodInfo(this.Owner.FData.MiddleLayer);
+                // Only rows whose named field equals 182 are returned; the list built for 184
+                // below follows the same pattern with its own field.
+                mi.Filters.AddManualFilters(EEP0rLLShT3b7M2bg4.MQP0BCVQxtSIiVyM1N.jKm2WBRhKy(55072), 182, FilterInfo.eOperationType.Equal);
+                return this.Owner.T2CjLfoEJN.MainShowSelect(this.Owner.FData.SessionId, mi);
+            }
+
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            internal DataTable ShowFilteredList184(string filterStr)
+            {
+                TBaseOperation.TMethodInfo mi = new TBaseOperation.TMethodInfo(this.Owner.FData.MiddleLayer);
+                mi.Filters.AddManualFilters(EEP0rLLShT3b7M2bg4.MQP0BCVQxtSIiVyM1N.jKm2WBRhKy(55100), 184, FilterInfo.eOperationType.Equal);
+                return this.Owner.X8NjESfg74.MainShowSelect(this.Owner.FData.SessionId, mi);
+            }
+
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            internal DataTable ShowLimitColumns(string filterStr) => 
+                this.Owner.Nnpje0sgEe.MainShowLimitColumn(this.Owner.FData.SessionId, null, null);
+
+            /// <summary>
+            /// Uses the Filter set on this object by its creator; if Filter was never assigned,
+            /// null is passed to MainShow.
+            /// </summary>
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            internal DataTable ShowFiltered(string filterStr) => 
+                this.Owner.a0rjkonIuK.MainShow(this.Owner.FData.SessionId, this.Filter);
+
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            internal DataTable ShowSearchSelect(string filterStr) => 
+                this.Owner.xFvj3qjXKU.MainShowSelect(this.Owner.FData.SessionId, null, this.Owner._SerachBoxPlaceInfo);
+
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            internal DataTable ShowLimitColumnsForSearch(string filterStr) => 
+                this.Owner.Nnpje0sgEe.MainShowLimitColumn(this.Owner.FData.SessionId, null, this.Owner._SerachBoxPlaceInfo);
+
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            internal DataTable ShowSelectList(string filterStr) => 
+                this.Owner.KX7jhX50oJ.MainShowSelect(this.Owner.FData.SessionId, null);
+
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            internal DataTable ShowWorkStations(string filterStr) => 
+                this.Owner.pl9jNIdehs.GetWorkStation(this.Owner.FData.SessionId, null, this.Owner._SerachBoxPlaceInfo);
+
+            /// <summary>
+            /// The four place lists make the same call with the same search-box placement, so each
+            /// returns the same rows; they differ only in which grid column is wired to them.
+            /// </summary>
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            internal DataTable ShowPlaces1(string filterStr) => 
+                this.Owner.Laaj7Rvb5c.MainShowSelect(this.Owner.FData.SessionId, null, this.Owner._SerachBoxPlaceInfo);
+
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            internal DataTable ShowPlaces2(string filterStr) => 
+                this.Owner.Laaj7Rvb5c.MainShowSelect(this.Owner.FData.SessionId, null, this.Owner._SerachBoxPlaceInfo);
+
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            internal DataTable ShowPlaces3(string filterStr) => 
+                this.Owner.Laaj7Rvb5c.MainShowSelect(this.Owner.FData.SessionId, null, this.Owner._SerachBoxPlaceInfo);
+
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            internal DataTable ShowPlaces4(string filterStr) => 
+                this.Owner.Laaj7Rvb5c.MainShowSelect(this.Owner.FData.SessionId, null, this.Owner._SerachBoxPlaceInfo);
+
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            internal DataTable ShowSearchList(string filterStr) => 
+                this.Owner.UdKjyl0bOS.MainShow(this.Owner.FData.SessionId, null, this.Owner._SerachBoxPlaceInfo);
+
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            internal DataTable ShowSelectList2(string filterStr) => 
+                this.Owner.LANjF9Zs5B.MainShowSelect(this.Owner.FData.SessionId, null);
+
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            internal DataTable ShowProjects(string filterStr) => 
+                this.Owner.wZEjxWWL1s.GetProject(this.Owner.FData.SessionId, null, null);
+
+            /// <summary>
+            /// Each list sends a different number to MQJOkIGjt on the same source, so the rows
+            /// depend only on that number. 0x117 is 279, the same value the Second variant below
+            /// sends.
+            /// </summary>
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            internal DataTable ShowList279(string filterStr) => 
+                this.Owner.CPyjnhUlY8.MainShow(this.Owner.FData.SessionId, this.Owner.MQJOkIGjt(0x117));
+
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            internal DataTable ShowList280(string filterStr) => 
+                this.Owner.CPyjnhUlY8.MainShow(this.Owner.FData.SessionId, this.Owner.MQJOkIGjt(280));
+
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            internal DataTable ShowList281(string filterStr) => 
+                this.Owner.CPyjnhUlY8.MainShow(this.Owner.FData.SessionId, this.Owner.MQJOkIGjt(0x119));
+
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            internal DataTable ShowList282(string filterStr) => 
+                this.Owner.CPyjnhUlY8.MainShow(this.Owner.FData.SessionId, this.Owner.MQJOkIGjt(0x11a));
+
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            internal DataTable ShowList283(string filterStr) => 
+                this.Owner.CPyjnhUlY8.MainShow(this.Owner.FData.SessionId, this.Owner.MQJOkIGjt(0x11b));
+
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            internal DataTable ShowList284(string filterStr) => 
+                this.Owner.CPyjnhUlY8.MainShow(this.Owner.FData.SessionId, this.Owner.MQJOkIGjt(0x11c));
+
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            internal DataTable ShowCities(string filterStr) => 
+                this.Owner.RVSj0fqZXS.ShwOnlyCities(this.Owner.FData.SessionId, null);
+
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            internal DataTable ShowCountries(string filterStr) => 
+                this.Owner.RVSj0fqZXS.ShowOnlyCountries(this.Owner.FData.SessionId, null);
+
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            internal DataTable ShowStates(string filterStr) => 
+                this.Owner.RVSj0fqZXS.ShowOnlyStates(this.Owner.FData.SessionId, null);
+
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            internal DataTable ShowList289(string filterStr) => 
+                this.Owner.CPyjnhUlY8.MainShow(this.Owner.FData.SessionId, this.Owner.MQJOkIGjt(0x121));
+
+            /// <summary>
+            /// Repeats the 279 request for a second column, so both columns show the same rows.
+            /// </summary>
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            internal DataTable ShowList279Second(string filterStr) => 
+                this.Owner.CPyjnhUlY8.MainShow(this.Owner.FData.SessionId, this.Owner.MQJOkIGjt(0x117));
+
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            internal DataTable ShowList290(string filterStr) => 
+                this.Owner.CPyjnhUlY8.MainShow(this.Owner.FData.SessionId, this.Owner.MQJOkIGjt(290));
+
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            internal DataTable ShowList280Second(string filterStr) => 
+                this.Owner.CPyjnhUlY8.MainShow(this.Owner.FData.SessionId, this.Owner.MQJOkIGjt(280));
+
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            internal DataTable ShowList291(string filterStr) => 
+                this.Owner.CPyjnhUlY8.MainShow(this.Owner.FData.SessionId, this.Owner.MQJOkIGjt(0x123));
+
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            internal DataTable ShowList281Second(string filterStr) => 
+                this.Owner.CPyjnhUlY8.MainShow(this.Owner.FData.SessionId, this.Owner.MQJOkIGjt(0x119));
+
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            internal DataTable ShowList282Second(string filterStr) => 
+                this.Owner.CPyjnhUlY8.MainShow(this.Owner.FData.SessionId, this.Owner.MQJOkIGjt(0x11a));
+
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            internal DataTable ShowList283Second(string filterStr) => 
+                this.Owner.CPyjnhUlY8.MainShow(this.Owner.FData.SessionId, this.Owner.MQJOkIGjt(0x11b));
+
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            internal DataTable ShowList284Second(string filterStr) => 
+                this.Owner.CPyjnhUlY8.MainShow(this.Owner.FData.SessionId, this.Owner.MQJOkIGjt(0x11c));
+
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            internal DataTable ShowCountriesSecond(string filterStr) => 
+                this.Owner.RVSj0fqZXS.ShowOnlyCountries(this.Owner.FData.SessionId, null);
+
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            internal DataTable ShowList292(string filterStr) => 
+                this.Owner.CPyjnhUlY8.MainShow(this.Owner.FData.SessionId, this.Owner.MQJOkIGjt(0x124));
+
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            internal DataTable ShowAllList(string filterStr) => 
+                this.Owner.TJkjUQR0lQ.MainShow(this.Owner.FData.SessionId, null);
+        }
+
+        /// <summary>
+        /// Matches rows whose named integer column equals CommonId. Field&lt;int&gt; throws if that
+        /// column holds DBNull, so rows with no value cannot be passed in.
+        /// </summary>
+        private sealed class CommonIdMatcher
+        {
+            public int CommonId;
+            public Func<DataRow, bool> Predicate;
+
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            internal bool IsMatch(DataRow a) => 
+                (a.Field<int>(EEP0rLLShT3b7M2bg4.MQP0BCVQxtSIiVyM1N.jKm2WBRhKy(55128))==CommonId);
+        }
+
+        /// <summary>
+        /// Wraps a prepared method info so the select query can be run later as a lookup callback,
+        /// reading mi at call time rather than when the object is built.
+        /// </summary>
+        private sealed class SelectSource
+        {
+            public frmAssetBuyVoucher Owner;
+            public TBaseOperation.TMethodInfo mi;
+
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            internal DataTable GetSelect(string filterStr) => 
+                this.Owner.CPyjnhUlY8.MainShowSelect(this.Owner.FData.SessionId, this.mi);
+        }
+    }
+}

@@ -1,0 +1,207 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+using System.Windows.Forms;
+using BaseF2;
+using BaseOperationClass;
+using BaseOperationClass.Accounting;
+using BaseOperationClass.Ast;
+using BaseOperationClass.AstVoucher;
+using BaseOperationClass.Common;
+using BaseOperationClass.DataBase;
+using BaseOperationClass.Global;
+using BaseOperationClass.TBaseOperation;
+using CustomControls;
+using DataApp;
+using DataApp.My.Resources;
+using Janus.Data;
+using Janus.Windows.EditControls;
+using Janus.Windows.GridEX;
+using Janus.Windows.GridEX.EditControls;
+using Janus.Windows.UI.Tab;
+using MHGlobal;
+using MHMiddle;
+using WelreVel;
+using WelreVel.CommonFunction;
+using WelreVel.MessageBox;
+
+namespace AstF;
+
+public partial class frmAssetVoucher : frmBasicSimple
+{
+	protected astFirstPeriod _astFirst;
+
+	private PersonCompnay _personCompany;
+
+	private AstAssetPlace _assetPlace;
+
+	private CommonInfo _commonInfo;
+
+	private AstAssetCategory _assetCategory;
+
+	private ComCostCenter _costCenter;
+
+	private ComVoucherType _voucherType;
+
+	private ComCostCenter _secondCostCenter;
+
+	private AstAssetJamdar _assetJamdar;
+
+	private AstAssetVoucher _assetVoucher;
+
+	private AstAssetInfo _assetInfo;
+
+	private CommonInfo _secondCommonInfo;
+
+	private TMethodInfo _methodInfo;
+
+	private TMethodInfo _secondMethodInfo;
+
+	private AccTafsili _tafsili;
+
+	private ComProject _project;
+
+	private ComProject _secondProject;
+
+	private List<string> _stringList;
+
+	/// <summary>
+	/// Public and filled in by other code; each inner list holds one row of loosely typed values.
+	/// </summary>
+	public List<List<object>> _lstInfo;
+
+	protected object _AssetInfoId;
+
+	protected bool _isChangedPropertyInfo;
+
+	protected int _HeaderId;
+
+	/// <summary>
+	/// Nullable, so a voucher status that was never set stays distinct from any real status id.
+	/// </summary>
+	protected int? _VoucherStatId;
+
+	private IContainer components;
+
+	private SearchBox searchBox1;
+
+	private SearchBox searchBox2;
+
+	private CustomMaskEdit maskEdit1;
+
+	private CustomMaskEdit maskEdit2;
+
+	private SearchBox searchBox3;
+
+	private SearchBox searchBox4;
+
+	private SearchBox searchBox5;
+
+	private SearchBox searchBox6;
+
+	private CustomEdit customEdit1;
+
+	private CustomEdit customEdit2;
+
+	private CustomEdit customEdit3;
+
+	private SearchBox searchBox7;
+
+	private CustomEdit customEdit4;
+
+	private CustomEdit customEdit5;
+
+	private CustomMaskEdit maskEdit3;
+
+	private CustomEdit customEdit6;
+
+	private Label label1;
+
+	private Label label2;
+
+	public CustomEdit txtLastAssetCode;
+
+	public SearchBox sbAssetCat;
+
+	public CustomEdit txtMotorLandingerWorked;
+
+	public CustomEdit txtMotorLandingerHelpFull;
+
+	public CustomEdit txtQuantity;
+
+	private SearchBox searchBox8;
+
+	public StringGridEX GridPropertyInfo;
+
+	private SearchBox searchBox9;
+
+	protected CustomEdit txtNameLatin;
+
+	protected CustomMaskEdit txtDepComputeDate;
+
+	protected CustomEdit txtVoucherNumber;
+
+	protected CustomMaskEdit txtHelpFullOld;
+
+	protected CustomMaskEdit txtWorked;
+
+	private UITabPage tabPage1;
+
+	private UITabPage tabPage2;
+
+	private SearchBox searchBox10;
+
+	private SearchBox searchBox11;
+
+	private SearchBox searchBox12;
+
+	private SearchBox searchBox13;
+
+	public UITab MainTab;
+
+	public CustomEdit txtAssetCode;
+
+	private SearchBox searchBox14;
+
+	private SearchBox searchBox15;
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	public frmAssetVoucher()
+	{
+		// The list is created in every constructor before any other step, so code run later in
+		// construction never sees it null.
+		_lstInfo = new List<List<object>>();
+		// Only this parameterless constructor builds the designer controls here; the other two
+		// constructors do not call it in their own bodies.
+		InitializeComponent();
+	}
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	public frmAssetVoucher(TData AData)
+		: base(AData)
+	{
+		_lstInfo = new List<List<object>>();
+		// Runs after the base class has received the data context and after the list exists.
+		ModDecTafsili(AData);
+	}
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	public frmAssetVoucher(TData AData, int HeaderId)
+		: base(AData, HeaderId)
+	{
+		_lstInfo = new List<List<object>>();
+		// Stored before ModDecTafsili runs, so the header id is already set if that call reads it;
+		// it stays zero when the form is built without a header.
+		_HeaderId = HeaderId;
+		ModDecTafsili(AData);
+	}
+
+	/// <summary>
+	/// Win32 import taking a keyboard layout identifier string and load flags; it returns the
+	/// layout handle as a native-sized integer, which is zero when the layout cannot be loaded.
+	/// </summary>
+	[DllImport("user32.dll")]
+	private static extern nint LoadKeyboardLayout(string pwszKLID, uint Flags);
+}

@@ -1,0 +1,24 @@
+namespace BaseF2
+{
+    using System.Windows.Forms;
+
+    public partial class frmBasicSelect : frmBase
+    {
+        /// <summary>
+        /// The designer needs this to open derived forms.
+        /// </summary>
+        public frmBasicSelect()
+        {
+            InitializeComponent();
+        }
+
+        /// <summary>
+        /// AData reaches the base before these controls exist.
+        /// </summary>
+        public frmBasicSelect(DataApp.TData AData)
+            : base(AData)
+        {
+            InitializeComponent();
+        }
+    }
+}

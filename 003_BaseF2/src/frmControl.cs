@@ -1,0 +1,395 @@
+#region
+
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Linq;
+using BaseOperationClass;
+using BaseOperationClass.System;
+using Janus.Windows.GridEX;
+using Janus.Windows.UI.Dock;
+using Janus.Windows.UI.Tab;
+using DataApp;
+using System.Drawing;
+using Types;
+using BaseOperationClass.Common;
+using Janus.Windows.EditControls;
+using Janus.Windows.Ribbon;
+using Janus.Windows.GridEX.EditControls;
+using System.Windows.Forms;
+using CustomControls;
+using System.Data.Common;
+using Reports;
+#endregion
+
+namespace BaseF2
+{
+    public partial class frmControl : frmBase
+    {
+        #region Properties
+        protected DataTable Maindt
+        {
+            get { return _Maindt; }
+            // Replacing the table clears and disposes the previous one, so callers must not keep
+            // using a table after assigning a new one.
+            set
+            {
+                if (_Maindt != null)
+                {
+                    _Maindt.Clear();
+                    _Maindt.Dispose();
+                }
+
+                _Maindt = value;
+            }
+        }
+
+        protected DataTable LastInfodt
+        {
+            get { return _LastInfodt; }
+            set
+            {
+                if (_LastInfodt != null)
+                {
+                    _LastInfodt.Clear();
+                    _LastInfodt.Dispose();
+                }
+
+                _LastInfodt = value;
+            }
+        }
+
+        private DataTable _Maindt;
+        private DataTable _LastInfodt;
+
+        protected GridEXFormatStyle _formatstyleBlue;
+        protected GridEXFormatStyle _formatstyleRed;
+
+        protected int? _EntityId = null;
+        protected int? _SystemId = null;
+        protected int _CurrentSystemId = 0;
+        protected int _CurrentVoucherStatId = 0;
+        protected int _NextVoucherStatId = 0;
+        protected int _ThisUserId = 0;
+        protected bool _IsAcc = false;
+
+        protected string _KeyNameFormPrint;
+        protected int _KeyValueForPrint = 0;
+        protected DataTable _KeyValueAllForPrint = null;
+
+        private TBaseOperation.TMethodInfo MethodInfo;
+        private TBaseOperation _ExecTB;
+        private SysVoucherControl _Wf;
+
+        protected enum eDescStat : byte
+        {
+            New = 1,
+            Edit,
+            NewEdit
+        }
+
+        protected eDescStat DescStat
+        {
+            get { return _DescStat; }
+            set
+            {
+
+                // Edit after New (or after a prior NewEdit) becomes NewEdit, so a record that was
+                // new keeps that fact through later edits; only a non-new state stays Edit.
+                if (value == frmControl.eDescStat.Edit)
+                {
+                    // _DescStat is never 0 as initialised to New, so in practice New moves to
+                    // NewEdit and Edit stays Edit.
+                    if (_DescStat != 0 && _DescStat != eDescStat.NewEdit)
+                        _DescStat = eDescStat.Edit;
+                    else
+                        _DescStat = eDescStat.NewEdit;
+
+                }
+                else
+                    _DescStat = value;
+
+
+            }
+        }
+
+        protected eDescStat _DescStat = eDescStat.New;
+
+        protected DataTable PrintDt
+        {
+            get { return _PrintDt; }
+            set
+            {
+                // Same replace-and-dispose rule as Maindt; a table shared elsewhere must not be
+                // assigned here.
+                if (_PrintDt != null)
+                {
+                    _PrintDt.Clear();
+                    _PrintDt.Dispose();
+                    _PrintDt = null;
+                }
+
+                _PrintDt = value;
+            }
+        }
+
+        protected DataTable _PrintDt = null;
+        #endregion
+
+        #region Controls
+        private System.ComponentModel.IContainer components = null;
+        protected CustomControls.CustomGrid MainGrid;
+        private Janus.Windows.UI.Dock.UIPanel uiPanelFilter;
+        private Janus.Windows.UI.Dock.UIPanelInnerContainer uiPanelFilterContainer;
+        private Janus.Windows.EditControls.UIRadioButton rbOption1;
+        private Janus.Windows.EditControls.UIRadioButton rbCurrentStat;
+        private Janus.Windows.EditControls.UIRadioButton rbOption3;
+        private Janus.Windows.EditControls.UIRadioButton rbOption4;
+        private Janus.Windows.Ribbon.Ribbon ribbonMain;
+        private Janus.Windows.Ribbon.RibbonTab ribbonTabMain;
+        private Janus.Windows.Ribbon.RibbonGroup ribbonGroup1;
+        private Janus.Windows.Ribbon.RibbonGroup ribbonGroup2;
+        private Janus.Windows.Ribbon.RibbonGroup ribbonGroup3;
+        private Janus.Windows.Ribbon.ButtonCommand buttonCommand1;
+        private Janus.Windows.Ribbon.ButtonCommand buttonCommand2;
+        private Janus.Windows.Ribbon.ButtonCommand buttonCommand3;
+        private Janus.Windows.Ribbon.ButtonCommand buttonCommand4;
+        private Janus.Windows.Ribbon.RibbonGroup ribbonGroup4;
+        private Janus.Windows.Ribbon.ButtonCommand buttonCommand5;
+        private Janus.Windows.Ribbon.ButtonCommand buttonCommand6;
+        private Janus.Windows.Ribbon.Gallery galleryGroups;
+        private Janus.Windows.Ribbon.ButtonCommand buttonCommand7;
+        private Janus.Windows.EditControls.UIButton btnShow;
+        private Janus.Windows.Ribbon.ButtonCommand cmdFilter;
+        private CustomControls.SearchBox sbUser;
+        private Janus.Windows.Ribbon.RibbonGroup ribbonGroup5;
+        private CustomControls.CustomCheckBox chkOption;
+        private Janus.Windows.Ribbon.ButtonCommand buttonCommand8;
+        private CustomControls.CustomGrid secondaryGrid;
+        private Janus.Windows.Ribbon.ButtonCommand buttonCommand9;
+        private Janus.Windows.Ribbon.ButtonCommand cmdSaveForAcc;
+        private Janus.Windows.Ribbon.ButtonCommand cmdNewSend;
+        private Janus.Windows.Ribbon.ButtonCommand cmdOldSend;
+        private Janus.Windows.Ribbon.ButtonCommand cmdAccepted;
+        private Janus.Windows.Ribbon.ButtonCommand cmdRejected;
+        private Janus.Windows.Ribbon.ButtonCommand cmdMissing;
+        private Janus.Windows.Ribbon.ButtonCommand cmdRecycleBin;
+        #endregion
+
+
+        #region Constructor
+
+        public frmControl()
+        {
+            InitializeComponent();
+
+            _DescStat = eDescStat.New;
+
+        }
+
+        public frmControl(DataApp.TData AData)
+            : base(AData)
+        {
+            _DescStat = eDescStat.New;
+
+            InitForm(true);
+        }
+
+        protected void AddGroupToGallery(int UserId)
+        {
+
+            TBaseOperation.TMethodInfo MethodInfo = new TBaseOperation.TMethodInfo(FData.MiddleLayer);
+
+            // A fresh filter set is copied from the form's filters so the year filter applies to
+            // the counts without mutating the shared MethodInfo.
+            foreach (FilterInfo F in this.MethodInfo.Filters.GetManualFilters())
+                MethodInfo.Filters.AddManualFilters(F.FilterName, F.Values, F.OperationType);
+
+            // Cleared before querying so a reload never leaves stale gallery items next to new
+            // counts.
+            this.galleryGroups.GalleryItems.Clear();
+            SysFlowsEntity ObjEntity = new SysFlowsEntity(FData.MiddleLayer);
+            DataTable dt;
+
+            if (this._IsAcc)
+                dt = ObjEntity.ShowWithGroup(FData.SessionId, MethodInfo, UserId, _ShowVoucherPlaceInfo, new List<int>() { 5000 }, new List<int> { 5 }, 1, false,FData.ExePath_EndedWithSlash);
+            else
+            dt = ObjEntity.ShowWithGroup(FData.SessionId, MethodInfo, UserId, _ShowVoucherPlaceInfo,FData.ExePath_EndedWithSlash);
+
+            var SortQuery = dt.AsEnumerable();
+            if (this._IsAcc)
+            {
+                // The accounting variant reads only the entity 5000 / state 5 row, matching the
+                // lists passed to ShowWithGroup above; a missing row leaves the count blank rather
+                // than zero.
+                var TempQ = SortQuery.Where(p => p.Field<int>(_UF.col_EntityId) == 5000 && p.Field<int>(_UF.col_VoucherStatId) == 5).FirstOrDefault();
+                cmdSaveForAcc.Text = GetStringWithLen(_UF.col_SaveFormForAcc, 20) + Environment.NewLine + (TempQ == null ? "" : TempQ[_UF.col_EntityCount].ToString());
+                cmdSaveForAcc.Tag = 5;
+            }
+            else
+            {
+                var TempQ = SortQuery.Where(p => p.Field<int>(_UF.col_EntityId) == 1 && p.Field<int>(_UF.col_VoucherStatId) == 1).FirstOrDefault();
+                cmdNewSend.Text = GetStringWithLen(_UF.col_StatNewSend, 20) + Environment.NewLine + (TempQ != null ? TempQ[_UF.col_EntityCount].ToString() : "");
+                cmdNewSend.Tag = 1;
+
+                var O1Count1 = SortQuery.Where(p => p.Field<int>(_UF.col_EntityId) == 1 && p.Field<int>(_UF.col_VoucherStatId) == 2).FirstOrDefault();
+                var O1Count2 = SortQuery.Where(p => p.Field<int>(_UF.col_EntityId) == 1 && p.Field<int>(_UF.col_VoucherStatId) == 3).FirstOrDefault();
+                // The "old send" button sums two states (2 and 3) of entity 1, so it always shows
+                // a number; e.g. counts 4 and 7 display 11, and absent rows count as 0.
+                cmdOldSend.Text = GetStringWithLen(_UF.col_StatOldSend, 20) + Environment.NewLine + ((O1Count1 != null ? O1Count1[_UF.col_EntityCount].ToInt(0) : 0) + (O1Count2 != null ? O1Count2[_UF.col_EntityCount].ToInt(0) : 0)).ToString();
+                cmdOldSend.Tag = 2;
+
+                TempQ = SortQuery.Where(p => p.Field<int>(_UF.col_EntityId) == 2 && p.Field<int>(_UF.col_VoucherStatId) == 4).FirstOrDefault();
+                cmdAccepted.Text = GetStringWithLen(_UF.col_StatAccepted, 20) + Environment.NewLine + (TempQ != null ? TempQ[_UF.col_EntityCount].ToString() : "");
+                cmdAccepted.Tag = 3;
+
+                TempQ = SortQuery.Where(p => p.Field<int>(_UF.col_EntityId) == 2 && p.Field<int>(_UF.col_VoucherStatId) == 6).FirstOrDefault();
+                cmdRejected.Text = GetStringWithLen(_UF.col_StatRejected, 20) + Environment.NewLine + (TempQ != null ? TempQ[_UF.col_EntityCount].ToString() : "");
+                cmdRejected.Tag = 6;
+
+                TempQ = SortQuery.Where(p => p.Field<int>(_UF.col_EntityId) == 3 && p.Field<int>(_UF.col_VoucherStatId) == 5).FirstOrDefault();
+                cmdMissing.Text = GetStringWithLen(_UF.col_StatMissing, 20) + Environment.NewLine + (TempQ != null ? TempQ[_UF.col_EntityCount].ToString() : "");
+                cmdMissing.Tag = 4;
+
+                // No state filter here, so only the first entity 4 row is shown if several states
+                // exist.
+                TempQ = SortQuery.Where(p => p.Field<int>(_UF.col_EntityId) == 4).FirstOrDefault();
+                cmdRecycleBin.Text = GetStringWithLen(_UF.col_StatRecycleBin, 20) + Environment.NewLine + (TempQ != null ? TempQ[_UF.col_EntityCount].ToString() : "");
+                // Button tags are the values handlers read back, not the state ids used for
+                // counting: Missing counts state 5 but is tagged 4, and Recycle Bin matches any
+                // state of entity 4 and is tagged 70.
+                cmdRecycleBin.Tag = 70;
+            }
+        }
+
+        protected string GetStringWithLen(string s, int len)
+        {
+            return s;
+        }
+
+        /// <summary>
+        /// This overload skips the gallery fill and hides ribbonGroup3, turning the option checkbox
+        /// into an icon-sized box with its text moved to the tooltip.
+        /// </summary>
+        public frmControl(DataApp.TData AData, int EntityId, int SystemId, int VoucherStatId)
+            : base(AData)
+        {
+            _DescStat = eDescStat.New;
+
+            InitForm(false);
+            chkOption.ToolTipText = chkOption.Text;
+            chkOption.Text = "";
+            chkOption.Width = 20;
+            // Placed 2 pixels right of btnShow since its text was removed.
+            chkOption.Left = btnShow.Left + btnShow.Width + 2;
+
+            ribbonGroup3.Visible = false;
+
+
+            _EntityId = EntityId;
+            _SystemId = SystemId;
+            _NextVoucherStatId = VoucherStatId;
+        }
+
+        public void SetForThisEntityId(int EntityId, int SystemId, int VoucherStatId)
+        {
+            _EntityId = EntityId;
+            _SystemId = SystemId;
+            _NextVoucherStatId = VoucherStatId;
+
+            // The handler is detached while checking so the forced check does not trigger a
+            // refresh before the entity and states are set; RefreshGrid runs once at the end.
+            rbCurrentStat.CheckedChanged -= new System.EventHandler(this.rbCurrentStat_CheckedChanged);
+            rbCurrentStat.Checked = true;
+            rbCurrentStat.CheckedChanged += new System.EventHandler(this.rbCurrentStat_CheckedChanged);
+
+            SysFlowChart fc = new SysFlowChart(FData.MiddleLayer);
+            TBaseOperation.TMethodInfo fc_MethodInfo = new TBaseOperation.TMethodInfo(FData.MiddleLayer);
+            fc_MethodInfo.Filters.AddManualFilters(SysFlowChart.FName.EntityId, EntityId.ToString(), FilterInfo.eOperationType.Equal);
+            fc_MethodInfo.Filters.AddManualFilters(SysFlowChart.FName.VoucherStatId, VoucherStatId.ToString(), FilterInfo.eOperationType.Equal);
+            DataTable fcDtInfo = fc.MainShow(FData.SessionId, fc_MethodInfo);
+
+            // When no flow chart row matches the entity and state, _CurrentVoucherStatId keeps its
+            // previous value.
+            if (fcDtInfo != null && fcDtInfo.Rows.Count > 0)
+                _CurrentVoucherStatId = fcDtInfo.Rows[0][SysFlowChart.FName.VoucherStatId2].ToInt(0);
+
+            RefreshGrid(null);
+        }
+
+        protected void InitForm(bool FillGroup)
+        {
+            InitializeComponent();
+
+            // Visibility follows the user's category rights; for the accounting form the lines
+            // below override several of these.
+            cmdFilter.Visible = FData.CategoryIds.Contains(_UF.Cat_Filter);
+            cmdNewSend.Visible = FData.CategoryIds.Contains(_UF.Cat_NewReqOutBox);
+            cmdOldSend.Visible = FData.CategoryIds.Contains(_UF.Cat_OldRegister) || FData.CategoryIds.Contains(_UF.Cat_OldSendOutBox);
+            cmdRejected.Visible = FData.CategoryIds.Contains(_UF.Cat_Rejects);
+            cmdMissing.Visible = FData.CategoryIds.Contains(_UF.Cat_Missing);
+            cmdRecycleBin.Visible = FData.CategoryIds.Contains(_UF.Cat_Recycle) || FData.CategoryIds.Contains(_UF.Cat_ConfirmVoucher);
+            cmdAccepted.Visible = FData.CategoryIds.Contains(_UF.Cat_Accepteds);
+
+            buttonCommand8.Visible = false;
+
+            MethodInfo = new TBaseOperation.TMethodInfo(FData.MiddleLayer);
+            // Every query from this form is limited to the session's fiscal year.
+            MethodInfo.Filters.AddManualFilters(SysFlowMaster.FName.YearId, FData.MiddleLayer.GetSessionInfo(FData.SessionId).YearId, FilterInfo.eOperationType.Equal);
+
+            _Wf = new SysVoucherControl(FData.MiddleLayer);
+
+            _formatstyleBlue = new GridEXFormatStyle();
+            _formatstyleBlue.BackColor = Color.LemonChiffon;
+
+            _formatstyleRed = new GridEXFormatStyle();
+            _formatstyleRed.BackColor = Color.Red;
+
+            BaseOperationClass.Common.User User = new BaseOperationClass.Common.User(FData.MiddleLayer);
+            sbUser.MethodGetData = User.GetWithFilter;
+            sbUser.SetDataGrid = User.SetDataGrid1;
+            sbUser.KeyFieldName = User.KeyFieldName;
+            sbUser.Desc1FieldName = User.PersonFullName.GridFieldName;
+
+            SessionInformation SInfo = FData.MiddleLayer.GetSessionInfo(FData.SessionId);
+            _ThisUserId = SInfo.UserId;
+            // The accounting variant is detected by type, so subclasses of frmControl_Acc also
+            // count as accounting.
+            _IsAcc = this is frmControl_Acc;
+
+            cmdSaveForAcc.Visible = _IsAcc;
+
+            // Runs after the rights checks, so on the accounting form these buttons are hidden
+            // regardless of rights, while on other forms rights still hide buttons here only as
+            // far as chained assignment leaves them true.
+            buttonCommand5.Visible =
+                buttonCommand6.Visible =
+                cmdAccepted.Visible =
+                cmdRejected.Visible =
+                cmdOldSend.Visible =
+                cmdNewSend.Visible =
+                cmdMissing.Visible =
+                cmdRecycleBin.Visible = !_IsAcc;
+
+
+            cmdFilter.Text = _IsAcc ? _UF.col_AdvSearch : _UF.col_AFilter;
+
+            // Must run last: the gallery fill uses MethodInfo, _IsAcc and _ThisUserId set above.
+            if (FillGroup)
+                AddGroupToGallery(_ThisUserId);
+        }
+        #endregion
+
+        private void rbCurrentStat_CheckedChanged(object sender, EventArgs e)
+        {
+            // Skips refresh in the designer, where no data connection exists.
+            if (DesignMode)
+                return;
+
+            // CheckedChanged fires for both the radio being cleared and the one being set; only
+            // the newly checked one reloads, so a switch refreshes once.
+            if ((sender as UIRadioButton).Checked)
+                RefreshGrid(null);
+        }
+    }
+}

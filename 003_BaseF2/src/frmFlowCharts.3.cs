@@ -1,0 +1,323 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.IO;
+using System.Linq;
+using System.Runtime.Serialization.Formatters.Binary;
+using System.Windows.Forms;
+using BaseOperationClass;
+using CustomControls;
+using MHMess;
+using Types;
+
+namespace BaseF2
+{
+    public partial class frmFlowCharts : frmBase
+    {
+        private void fillFlowPage(OpenProcessInfoClass pInfo)
+        {
+            var fileArray = pInfo.info;
+            using (MemoryStream streamInfo = new MemoryStream())
+            {
+                List<RelationInfo> _lstrelationinfo = new List<RelationInfo>();
+                ChartFlowPage.ProcessInfoClass theProcessInfo = new ChartFlowPage.ProcessInfoClass();
+                theProcessInfo.PlaceId = pInfo.PlaceId;
+                theProcessInfo.ProcessDesc = pInfo.ProcessDesc;
+                theProcessInfo.ProcessId = pInfo.ProcessId;
+                
+                ChartFlowPage chart = fillChart(theProcessInfo);
+
+                streamInfo.Write(fileArray, 0, fileArray.Length);
+                streamInfo.Position = 0;
+                
+                BinaryFormatter formatter = new BinaryFormatter();
+                _lstrelationinfo = (List<RelationInfo>)formatter.Deserialize(streamInfo);
+                fixOperationEvents(_lstrelationinfo);
+
+                IEnumerable<CommonShape> objectsFromDb = from ri in _lstrelationinfo
+                                                         select ri.Shape1;
+                IEnumerable<CommonShape> objectsFromDb2 = from ri in _lstrelationinfo
+                                                          select ri.Shape2;
+
+
+
+                foreach (var comItem in objectsFromDb.Union(objectsFromDb2))
+                {
+                    comItem.MenuItemClick -= new CommonShape.OnMenuItemClick(ShowEntity_Click);
+                    comItem.MenuItemClick += new CommonShape.OnMenuItemClick(ShowEntity_Click);
+                }
+                DataTable dtFlowPlanOptions = OTA_QUEUE_RULE.ShowProcessWithChart(AppSession.SessionId, null, theProcessInfo.ProcessId);
+
+                if (dtFlowPlanOptions == null)
+                {
+                    AppSession.MiddleLayer.MessageCenter.ShowMessageError("Failed to load the process rules.", null); return;
+                }
+                DataTable dtEntityControls = entityControl.MainShow(AppSession.SessionId, null);
+                DataTable dtConditionControl = conditionControl.MainShow(AppSession.SessionId, null);
+                DataTable dtExitEntity = exitEntityOperation.ShowWithProcessId(AppSession.SessionId, theProcessInfo.ProcessId);
+                dtActions = actionOperation.MainShow(AppSession.SessionId, null);
+
+                if (dtEntityControls == null) { AppSession.MiddleLayer.MessageCenter.ShowMessageError("Failed to load the entity controls.", null); return; }
+                if (dtActions == null) { AppSession.MiddleLayer.MessageCenter.ShowMessageError("Failed to load the actions.", null); return; }
+
+                foreach (DataRow row in dtFlowPlanOptions.Rows)
+                {
+                    if (row[OTA_QUEUE_RULE.OldVoucherStatId.GridFieldName] == System.DBNull.Value && row[OTA_QUEUE_RULE.NewVoucherStatId.GridFieldName] == System.DBNull.Value)
+                    {
+                        var temp1 = chart._lstRelationInfo.Where(ri => ri.Shape1 is OpretionProcess && ((OpretionProcess)ri.Shape1).FlowChartId == Convert.ToInt32(row[OTA_QUEUE_RULE.FlowChartId.GridFieldName])).SingleOrDefault();
+
+                        var existsInDb = false;
+                        if (temp1 == null)
+                        {
+                            temp1 = _lstrelationinfo.Find(ri => ri.Shape1 is OpretionProcess && ((OpretionProcess)ri.Shape1).FlowChartId == Convert.ToInt32(row[OTA_QUEUE_RULE.FlowChartId.GridFieldName]));
+                            existsInDb = true;
+                        }
+                        temp1.LineEx.SaveSetting.UserIdSelectedStr = CustomExtensions.ToStringDBNULL(row[OTA_QUEUE_RULE.userIds.GridFieldName]);
+
+                        ((OpretionProcess)temp1.Shape2).SaveSetting.VocherTypeTable = this.SelectVoucherType(((OpretionProcess)temp1.Shape2).EntityId);
+                        if (temp1.Shape1 is OpretionProcess)
+                            ((OpretionProcess)temp1.Shape1).SaveSetting.VocherTypeTable = this.SelectVoucherType(((OpretionProcess)temp1.Shape1).EntityId);
+
+
+
+
+                        var grpExitEntity = from myRow in dtExitEntity.AsEnumerable()
+                                            where myRow.Field<int>("FlowChartId") == (int)row["NewVoucherStatId"]
+                                            group myRow by myRow.Field<int>("VoucherId");
+                        foreach (var exItem in grpExitEntity)
+                        {
+
+                            var listExitEntityRefId = (from myRow in dtExitEntity.AsEnumerable()
+                                                       where myRow.Field<int>("FlowChartId") == (int)row["NewVoucherStatId"]
+                                                       && myRow.Field<int>("VoucherId") == exItem.Key
+                                                       select myRow.Field<int>("RefEntityId")).ToList();
+
+                            if (!((OpretionProcess)temp1.Shape2).SaveSetting.SelectVoucher.Any(sv => sv.VoucherId == exItem.Key))
+                            {
+                                var findSelectVoucher = ((OpretionProcess)temp1.Shape2).SaveSetting.SelectVoucher.Where(sv => sv.VoucherId == exItem.Key).FirstOrDefault();
+                                if (findSelectVoucher != null)
+                                    listExitEntityRefId.ForEach(c => findSelectVoucher.RefId.Add(c));
+                                else
+                                    ((OpretionProcess)temp1.Shape2).SaveSetting.SelectVoucher.Add(new OpretionProcess.SaveSettingClass.SelectVoucherClass() { VoucherId = exItem.Key, RefId = listExitEntityRefId });
+                            }
+
+                        }
+
+                        if (existsInDb)
+                            chart._lstRelationInfo.Add(temp1);
+                    }
+                    else if (Convert.ToInt32(row[OTA_QUEUE_RULE.OldVoucherStatId.GridFieldName]) == 1 && row[OTA_QUEUE_RULE.NewVoucherStatId.GridFieldName] != System.DBNull.Value)
+                    {
+                        var temp1 = chart._lstRelationInfo.Where(ri => ri.Shape2 is OpretionProcess && ((OpretionProcess)ri.Shape2).FlowChartId == Convert.ToInt32(row[OTA_QUEUE_RULE.FlowChartId.GridFieldName])).SingleOrDefault(); ;
+
+
+                        var existsInDb = false;
+                        if (temp1 == null)
+                        {
+                            temp1 = (from ri in _lstrelationinfo where ri.Shape1 is OpretionProcess && ((OpretionProcess)ri.Shape1).FlowChartId == Convert.ToInt32(row[OTA_QUEUE_RULE.OldVoucherStatId.GridFieldName]) select ri).FirstOrDefault();
+                            existsInDb = true;
+                        }
+                        DataRow[] masterControl = dtEntityControls.Select(entityControl.FlowChartId.GridFieldName + "=" + row[OTA_QUEUE_RULE.FlowChartId.GridFieldName].ToString());
+                        temp1.LineEx.SaveSetting.UserIdSelectedStr = CustomExtensions.ToStringDBNULL(row[OTA_QUEUE_RULE.userIds.GridFieldName]);
+
+
+
+
+
+                        temp1.LineEx.SaveSetting.IsExportToAcc = Convert.ToBoolean(row[OTA_QUEUE_RULE.IsExportToAcc.GridFieldName]);
+
+                        temp1.LineEx.SaveSetting.Bed_Sum = row[OTA_QUEUE_RULE.Bed_Sum.GridFieldName] == DBNull.Value ? false : Convert.ToBoolean(row[OTA_QUEUE_RULE.Bed_Sum.GridFieldName]);
+                        temp1.LineEx.SaveSetting.Bes_Sum = row[OTA_QUEUE_RULE.Bes_Sum.GridFieldName] == DBNull.Value ? false : Convert.ToBoolean(row[OTA_QUEUE_RULE.Bes_Sum.GridFieldName]);
+                        temp1.LineEx.SaveSetting.CanEditAcc = row[OTA_QUEUE_RULE.CanEditAcc.GridFieldName] == DBNull.Value ? false : Convert.ToBoolean(row[OTA_QUEUE_RULE.CanEditAcc.GridFieldName]);
+                        temp1.LineEx.SaveSetting.AccOneToOne = CustomExtensions.ToBoolDBNULL(row[OTA_QUEUE_RULE.AccOneToOne.GridFieldName], false);
+                        temp1.LineEx.SaveSetting.Condition = CustomExtensions.ToStringDBNULL(row["Condition"]);
+                        temp1.LineEx.SaveSetting.ConditionBack = CustomExtensions.ToStringDBNULL(row["ConditionBack"]);
+                        temp1.LineEx.SaveSetting.BackVoucherStatId = CustomExtensions.ToInt(row["BackVoucherStatId"], 0);
+                        temp1.LineEx.SaveSetting.MustUserSelect = CustomExtensions.ToBoolDBNULL(row["MustUserSelect"], false);
+                        temp1.LineEx.SaveSetting.AccSortOrder = row[OTA_QUEUE_RULE.AccSortOrder.GridFieldName] == DBNull.Value ? (CustomControls.FlowChartTools.eAccSortOrder)(-1) : (CustomControls.FlowChartTools.eAccSortOrder)Enum.ToObject(typeof(CustomControls.FlowChartTools.eAccSortOrder), row[OTA_QUEUE_RULE.AccSortOrder.GridFieldName]);
+                        if (masterControl.Length > 0)
+                            temp1.LineEx.SaveSetting.ShowForm = (bool)(from c in masterControl select c).FirstOrDefault()[entityControl.ShowForm.GridFieldName];
+                        ((OpretionProcess)temp1.Shape1).SaveSetting.VocherTypeTable = this.SelectVoucherType(((OpretionProcess)temp1.Shape1).EntityId);
+                        if (existsInDb)
+                        {
+                            if (masterControl.Length == 0)
+                            {
+                                var frmNameDefault = "";
+                                if ((row[OTA_QUEUE_RULE.NewVoucherStatId.GridFieldName] as int? ?? 0) == 6)
+                                    frmNameDefault = "Forms.frmRefuseVoucher,BaseF3";
+                                else if ((row[OTA_QUEUE_RULE.NewVoucherStatId.GridFieldName] as int? ?? 0) == 20)
+                                    frmNameDefault = "Forms.frmModificationNeeded,BaseF3";
+                                else if ((row[OTA_QUEUE_RULE.NewVoucherStatId.GridFieldName] as int? ?? 0) == 50)
+                                    frmNameDefault = "BaseF3.ucCancelVoucher";
+                                temp1.LineEx.SaveSetting.dtControlInsert((string)row[OTA_QUEUE_RULE.DllName.GridFieldName],
+                                (string)row[OTA_QUEUE_RULE.ClassName.GridFieldName],
+                                frmNameDefault);
+                            }
+                            else
+                            {
+                                foreach (var row2 in masterControl)
+                                {
+                                    temp1.LineEx.SaveSetting.dtControlInsert((string)row2[entityControl.DllName.GridFieldName],
+                                        (string)row2[entityControl.ClassName.GridFieldName],
+                                        (string)row2[entityControl.MethodName.GridFieldName]);
+                                }
+                            }
+
+                            var masterConditionControl = dtConditionControl.Select(conditionControl.FlowChartId.GridFieldName + "=" + row[OTA_QUEUE_RULE.FlowChartId.GridFieldName].ToString());
+
+                            if (masterControl.Length == 0)
+                            {
+                                var frmNameDefault = "";
+                                if ((row[OTA_QUEUE_RULE.NewVoucherStatId.GridFieldName] as int? ?? 0) == 6)
+                                    frmNameDefault = "Forms.frmRefuseVoucher,BaseF3";
+                                else if ((row[OTA_QUEUE_RULE.NewVoucherStatId.GridFieldName] as int? ?? 0) == 20)
+                                    frmNameDefault = "Forms.frmModificationNeeded,BaseF3";
+                                else if ((row[OTA_QUEUE_RULE.NewVoucherStatId.GridFieldName] as int? ?? 0) == 50)
+                                    frmNameDefault = "BaseF3.ucCancelVoucher";
+                                temp1.LineEx.SaveSetting.dtControlUndoInsert((string)row[OTA_QUEUE_RULE.DllName.GridFieldName],
+                                (string)row[OTA_QUEUE_RULE.ClassName.GridFieldName],
+                                frmNameDefault);
+                            }
+                            else
+                            {
+                                foreach (var row2 in masterConditionControl)
+                                {
+
+                                    temp1.LineEx.SaveSetting.dtControlUndoInsert((string)row2[conditionControl.DllName.GridFieldName],
+                                        (string)row2[conditionControl.ClassName.GridFieldName],
+                                        (string)row2[conditionControl.MethodName.GridFieldName]);
+                                }
+                            }
+                            chart._lstRelationInfo.Add(temp1);
+                        }
+                    }
+                    else if ((int)row[OTA_QUEUE_RULE.OldVoucherStatId.GridFieldName] != 1 && row[OTA_QUEUE_RULE.NewVoucherStatId.GridFieldName] != System.DBNull.Value)
+                    {
+                        var temp1 = chart._lstRelationInfo.Where(ri => (ri.Shape2 is OpretionProcess) && ((OpretionProcess)ri.Shape2).FlowChartId == Convert.ToInt32(row[OTA_QUEUE_RULE.FlowChartId.GridFieldName])).SingleOrDefault();
+                        var existsInDb = false;
+                        if (temp1 == null)
+                        {
+                            temp1 = (from ri in _lstrelationinfo where ri.Shape1 is OpretionProcess && ((OpretionProcess)ri.Shape1).FlowChartId == Convert.ToInt32(row[OTA_QUEUE_RULE.OldVoucherStatId.GridFieldName]) select ri).SingleOrDefault();
+
+                            existsInDb = true;
+                        }
+                        if (temp1 == null)
+                            AppSession.MiddleLayer.MessageCenter.ShowMessage("The relation for this rule was not found.", false);
+                        else
+                        {
+
+                            DataRow[] masterControl = dtEntityControls.Select(entityControl.FlowChartId.GridFieldName + "=" + row[OTA_QUEUE_RULE.FlowChartId.GridFieldName].ToString());
+
+
+                            temp1.LineEx.SaveSetting.UserIdSelectedStr = CustomExtensions.ToStringDBNULL(row[OTA_QUEUE_RULE.userIds.GridFieldName]);
+                            temp1.LineEx.SaveSetting.IsExportToAcc = Convert.ToBoolean(row[OTA_QUEUE_RULE.IsExportToAcc.GridFieldName]);
+                            temp1.LineEx.SaveSetting.Bed_Sum = row[OTA_QUEUE_RULE.Bed_Sum.GridFieldName] == DBNull.Value ? false : Convert.ToBoolean(row[OTA_QUEUE_RULE.Bed_Sum.GridFieldName]);
+                        temp1.LineEx.SaveSetting.Bes_Sum = row[OTA_QUEUE_RULE.Bes_Sum.GridFieldName] == DBNull.Value ? false : Convert.ToBoolean(row[OTA_QUEUE_RULE.Bes_Sum.GridFieldName]);
+                            temp1.LineEx.SaveSetting.CanEditAcc = row[OTA_QUEUE_RULE.CanEditAcc.GridFieldName] == DBNull.Value ? false : Convert.ToBoolean(row[OTA_QUEUE_RULE.CanEditAcc.GridFieldName]);
+                        temp1.LineEx.SaveSetting.AccOneToOne = CustomExtensions.ToBoolDBNULL(row[OTA_QUEUE_RULE.AccOneToOne.GridFieldName], false);
+                            temp1.LineEx.SaveSetting.Condition = CustomExtensions.ToStringDBNULL(row["Condition"]);
+                            temp1.LineEx.SaveSetting.ConditionBack = CustomExtensions.ToStringDBNULL(row["ConditionBack"]);
+                        temp1.LineEx.SaveSetting.BackVoucherStatId = CustomExtensions.ToInt(row["BackVoucherStatId"], 0);
+                            temp1.LineEx.SaveSetting.MustUserSelect = CustomExtensions.ToBoolDBNULL(row["MustUserSelect"], false);
+                        temp1.LineEx.SaveSetting.AccSortOrder = row[OTA_QUEUE_RULE.AccSortOrder.GridFieldName] == DBNull.Value ? (CustomControls.FlowChartTools.eAccSortOrder)(-1) : (CustomControls.FlowChartTools.eAccSortOrder)Enum.ToObject(typeof(CustomControls.FlowChartTools.eAccSortOrder), row[OTA_QUEUE_RULE.AccSortOrder.GridFieldName]);
+                        if (masterControl.Length > 0)
+
+                                temp1.LineEx.SaveSetting.ShowForm = (bool)(from c in masterControl select c).FirstOrDefault()[entityControl.ShowForm.GridFieldName];
+                            if (existsInDb)
+                            {
+                                if (masterControl.Length == 0)
+                                {
+                                    var frmNameDefault = "";
+                                    if ((row[OTA_QUEUE_RULE.NewVoucherStatId.GridFieldName] as int? ?? 0) == 6)
+                                        frmNameDefault = "Forms.frmRefuseVoucher,BaseF3";
+                                    else if ((row[OTA_QUEUE_RULE.NewVoucherStatId.GridFieldName] as int? ?? 0) == 20)
+                                        frmNameDefault = "Forms.frmModificationNeeded,BaseF3";
+                                    else if ((row[OTA_QUEUE_RULE.NewVoucherStatId.GridFieldName] as int? ?? 0) == 50)
+                                        frmNameDefault = "BaseF3.ucCancelVoucher";
+                                    temp1.LineEx.SaveSetting.dtControlInsert((string)row[OTA_QUEUE_RULE.DllName.GridFieldName],
+                                    (string)row[OTA_QUEUE_RULE.ClassName.GridFieldName],
+                                    frmNameDefault);
+                                }
+                                else
+                                {
+
+                                    foreach (var row2 in masterControl)
+                                    {
+                                        temp1.LineEx.SaveSetting.dtControlInsert((string)row2[entityControl.DllName.GridFieldName],
+                                        (string)row2[entityControl.ClassName.GridFieldName],
+                                        (string)row2[entityControl.MethodName.GridFieldName]);
+                                    }
+                                }
+
+                                var masterConditionControl = dtConditionControl.Select(conditionControl.FlowChartId.GridFieldName + "=" + row[OTA_QUEUE_RULE.FlowChartId.GridFieldName].ToString());
+
+                                if (masterControl.Length == 0)
+                                {
+                                    var frmNameDefault = "";
+                                    if ((row[OTA_QUEUE_RULE.NewVoucherStatId.GridFieldName] as int? ?? 0) == 6)
+                                        frmNameDefault = "Forms.frmRefuseVoucher,BaseF3";
+                                    else if ((row[OTA_QUEUE_RULE.NewVoucherStatId.GridFieldName] as int? ?? 0) == 20)
+                                        frmNameDefault = "Forms.frmModificationNeeded,BaseF3";
+                                    else if ((row[OTA_QUEUE_RULE.NewVoucherStatId.GridFieldName] as int? ?? 0) == 50)
+                                        frmNameDefault = "BaseF3.ucCancelVoucher";
+                                    temp1.LineEx.SaveSetting.dtControlUndoInsert((string)row[OTA_QUEUE_RULE.DllName.GridFieldName],
+                                    (string)row[OTA_QUEUE_RULE.ClassName.GridFieldName],
+                                    frmNameDefault);
+                                }
+                                else
+                                {
+                                    foreach (var row2 in masterConditionControl)
+                                    {
+                                        temp1.LineEx.SaveSetting.dtControlUndoInsert((string)row2[conditionControl.DllName.GridFieldName],
+                                            (string)row2[conditionControl.ClassName.GridFieldName],
+                                            (string)row2[conditionControl.MethodName.GridFieldName]);
+                                    }
+                                }
+                                chart._lstRelationInfo.Add(temp1);
+                            }
+                        }
+                    }
+                }
+
+                if (chart._lstRelationInfo.Count == 0)//همه داده ها اشتباهی وارد شده باشند
+                    fillChangeData(_lstrelationinfo, chart);
+
+                foreach (CustomControls.CommonShape item in (from ri in chart._lstRelationInfo select ri.Shape1).Union(from ri in chart._lstRelationInfo select ri.Shape2).Distinct())
+                {
+                    chart.AddItem(item);
+                }
+
+                #region ConstControl
+                foreach (var item in dtFlowPlanOptions.AsEnumerable().Select(row => new
+                {
+                    QueueFlowChartId = row.Field<int>(OTA_QUEUE_RULE.FlowChartId.GridFieldName),
+                    EntityId = row.Field<int>(OTA_QUEUE_RULE.EntityId.GridFieldName),
+                    VoucherId = row.Field<int>(OTA_QUEUE_RULE.VoucherId.GridFieldName)
+                }).Distinct())
+                {
+                    var dtCommon = from myRow in dtActions.AsEnumerable()
+                                   where myRow.Field<int>("EntityId") == item.EntityId
+                                   && myRow.Field<int>("VoucherId") == item.VoucherId
+                                   select new
+                                   {
+                                       ConstControlId = myRow.Field<int>("ConstControlId"),
+                                       EntityId = myRow.Field<int>("EntityId")
+                                   };
+                    RelationInfo line = null;
+                    if (dtCommon.Count() > 0)
+                        line = chart._lstRelationInfo.Where(ri =>
+                            (ri.Shape2 is OpretionProcess && ((OpretionProcess)ri.Shape2).FlowChartId == item.QueueFlowChartId)
+                                ).FirstOrDefault();
+                    foreach (var row in dtCommon)
+                    {
+                        line.LineEx.SaveSetting.ListConstControlData.Add(new LineEx.ConstControlData() { ConstControlId = row.ConstControlId, EntityId = item.EntityId });
+                    }
+                }
+                #endregion
+            }
+
+        }
+
+
+    }
+}

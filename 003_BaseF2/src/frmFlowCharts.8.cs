@@ -1,0 +1,69 @@
+using System;
+using System.Data;
+using System.Windows.Forms;
+using CustomControls;
+using BaseOperationClass.Common;
+using Janus.Windows.GridEX.EditControls;
+using Janus.Windows.GridEX;
+using BaseOperationClass.System;
+using Telerik.WinControls.UI;
+using Janus.Windows.Ribbon;
+using Types.Enumeration;
+using Types.Messages;
+using BaseF2.Utility.SelectSystems;
+using DataApp;
+
+namespace BaseF2
+{
+    /// <summary>
+    /// نمودار گردش
+    /// </summary>
+    public partial class frmFlowCharts : frmBase
+    {
+        #region Error
+
+        private void LogError(string errorMessage)
+        {
+            BqU28KDLml.MiddleLayer.MessageCenter.ShowError(errorMessage, DateTime.Now, 0, "", false);
+        }
+
+        /// <summary>
+        /// Field&lt;int&gt; throws if the column holds DBNull or a non-int value, so the row must
+        /// come from a source where the destination voucher type is always set.
+        /// </summary>
+        private int GetDesVoucherTypeId(DataRow row)
+        {
+            return row.Field<int>(lnW2UllxFN.DesVoucherTypeId.GridFieldName);
+        }
+        private int GetSourceVoucherTypeId(DataRow row)
+        {
+            return row.Field<int>(lnW2UllxFN.SourceVoucherTypeId.GridFieldName);
+        }
+        /// <summary>
+        /// The three values, in order flow chart, entity and relation, together form the row's key;
+        /// callers compare tuples by value, so item order must stay fixed.
+        /// </summary>
+        private Tuple<int, int, int> GetKeyValuesSYsFlowChart(DataRow row)
+        {
+            return new Tuple<int, int, int>(
+             row.Field<int>(DDC2SQqrLq.FlowChartId.GridFieldName),
+             row.Field<int>(DDC2SQqrLq.EntityId.GridFieldName),
+             row.Field<int>(DDC2SQqrLq.relationId.GridFieldName));
+        }
+        /// <summary>
+        /// Key of a chart-to-control-constant link: the flow chart id first, then the control
+        /// constant id.
+        /// </summary>
+        private Tuple<int, int> GetKeyValuesSysFlowChartConstControl(DataRow row)
+        {
+            return new Tuple<int, int>(
+                row.Field<int>(ibdxO9SNb5.FlowChartId.GridFieldName),
+                row.Field<int>(ibdxO9SNb5.ConstControlId.GridFieldName));
+        }
+
+        #endregion
+
+    }
+
+
+}

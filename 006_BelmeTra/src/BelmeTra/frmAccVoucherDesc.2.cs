@@ -1,0 +1,231 @@
+using System;
+using System.Windows.Forms; 
+
+using Types;
+using BaseOperationClass.Accounting;
+using BaseOperationClass.Common;
+using CustomControls;
+using System.Security.AccessControl;
+using BaseF2;
+using Janus.Windows.GridEX.EditControls;
+
+
+namespace BelmeTra
+{
+    public partial class frmAccVoucherDesc : frmBasicSimple
+    {
+        private void _ShowForSystem(ComAccVoucherDesc.TSystemVoucherDesc SystemVoucherDesc)
+        {
+            string s = "";
+
+            // The debit and credit boxes get their own lookup methods and grid layouts, but both
+            // show the full account code as the first description and the account name as the
+            // second.
+            this.M0pgPyRT38.MethodGetData = new SearchBox.OnMethodGetData(_GetBedDesc);
+            this.M0pgPyRT38.SetDataGrid = new SearchBox.OnSetDataGrid(pTKnS8bSnG.SetDataGrid1);
+            this.M0pgPyRT38.KeyFieldName = pTKnS8bSnG.KeyFieldName;
+            this.M0pgPyRT38.Desc1FieldName = pTKnS8bSnG.AccountFullCode.GridFieldName;
+            this.M0pgPyRT38.Desc2FieldName = pTKnS8bSnG.AccountDesc.GridFieldName;
+
+            this.Wxlgag6wSb.MethodGetData = new SearchBox.OnMethodGetData(_GetBesDesc); 
+            this.Wxlgag6wSb.SetDataGrid = new SearchBox.OnSetDataGrid(RvxnNbtlL2.SetDataGrid1);
+            this.Wxlgag6wSb.KeyFieldName = RvxnNbtlL2.KeyFieldName; 
+            this.Wxlgag6wSb.Desc1FieldName = RvxnNbtlL2.AccountFullCode.GridFieldName;
+            this.Wxlgag6wSb.Desc2FieldName =RvxnNbtlL2.AccountDesc.GridFieldName;
+
+            this.M0pgPyRT38.ShowDesc2 = true;
+            this.Wxlgag6wSb.ShowDesc2 = true;
+            
+
+            // Each detail level ties its id, code and description fields to one search box, with
+            // "0" as the value for the empty case; debit and credit always use separate boxes.
+            FOperationClass.AddRealation(cYNnKMvkjx.BedAccountId, M0pgPyRT38, "0"); 
+            FOperationClass.AddRealation(cYNnKMvkjx.AccBedCode, M0pgPyRT38, "0"); 
+            FOperationClass.AddRealation(cYNnKMvkjx.AccBedDesc, M0pgPyRT38, "0");
+
+            FOperationClass.AddRealation(cYNnKMvkjx.BesAccountId, Wxlgag6wSb, "0"); 
+            FOperationClass.AddRealation(cYNnKMvkjx.AccBesCode, Wxlgag6wSb, "0");
+            FOperationClass.AddRealation(cYNnKMvkjx.AccBesDesc, Wxlgag6wSb, "0");
+
+            this.Misg680nk0.ShowDesc2 = true;
+            this.tZ4gkxGQTo.ShowDesc2 = true;
+
+            FOperationClass.AddRealation(cYNnKMvkjx.BedTafsiliId, Misg680nk0, "0"); 
+            FOperationClass.AddRealation(cYNnKMvkjx.TafBedCode, Misg680nk0, "0");
+            FOperationClass.AddRealation(cYNnKMvkjx.TafBedDesc, Misg680nk0, "0");
+
+            FOperationClass.AddRealation(cYNnKMvkjx.BesTafsiliId, tZ4gkxGQTo, "0"); 
+            FOperationClass.AddRealation(cYNnKMvkjx.TafBesCode, tZ4gkxGQTo, "0");
+            FOperationClass.AddRealation(cYNnKMvkjx.TafBesDesc, tZ4gkxGQTo, "0");
+
+            this.uIngJ6r2lf.ShowDesc2 = true;
+            this.TBkgwutFEO.ShowDesc2 = true;
+
+            FOperationClass.AddRealation(cYNnKMvkjx.BedFifthId, uIngJ6r2lf, "0");
+            FOperationClass.AddRealation(cYNnKMvkjx.FifthBedCode, uIngJ6r2lf, "0");
+            FOperationClass.AddRealation(cYNnKMvkjx.FifthBedDesc, uIngJ6r2lf, "0");
+
+            FOperationClass.AddRealation(cYNnKMvkjx.BesFifthId, TBkgwutFEO, "0"); 
+            FOperationClass.AddRealation(cYNnKMvkjx.FifthBesCode, TBkgwutFEO, "0");
+            FOperationClass.AddRealation(cYNnKMvkjx.FifthBesDesc, TBkgwutFEO, "0");
+
+            this.QwigsVNZGe.ShowDesc2 = true;
+            this.PnPg5OHSfd.ShowDesc2 = true;
+
+            FOperationClass.AddRealation(cYNnKMvkjx.BedSixthId, QwigsVNZGe, "0" );
+            FOperationClass.AddRealation(cYNnKMvkjx.SixthBedCode, QwigsVNZGe, "0");
+            FOperationClass.AddRealation(cYNnKMvkjx.SixthBedDesc, QwigsVNZGe, "0");
+            FOperationClass.AddRealation(cYNnKMvkjx.BesSixthId, PnPg5OHSfd , "0"); 
+            FOperationClass.AddRealation(cYNnKMvkjx.SixthBesCode, PnPg5OHSfd, "0");
+            FOperationClass.AddRealation(cYNnKMvkjx.SixthBesDesc, PnPg5OHSfd, "0" );
+
+            this.xEBgrp92Xk.ShowDesc2 = true;
+            this.T6igKGY6Lh.ShowDesc2 = true;
+
+            FOperationClass.AddRealation(cYNnKMvkjx.BedSeventhId, xEBgrp92Xk , "0" );
+            FOperationClass.AddRealation(cYNnKMvkjx.SeventhBedCode, xEBgrp92Xk , "0");
+            FOperationClass.AddRealation(cYNnKMvkjx.SeventhBedDesc, xEBgrp92Xk, "0");
+
+            FOperationClass.AddRealation(cYNnKMvkjx.BesSeventhId, T6igKGY6Lh, "0" );
+            FOperationClass.AddRealation(cYNnKMvkjx.SeventhBesCode, T6igKGY6Lh, "0");
+            FOperationClass.AddRealation(cYNnKMvkjx.SeventhBesDesc, T6igKGY6Lh, "0");
+
+            FOperationClass.AddRealation(cYNnKMvkjx.BedTafsiliTypeId, iV0gVdaybE, "0" );
+            FOperationClass.AddRealation(cYNnKMvkjx.BedTafTypeDesc, iV0gVdaybE, "0");
+            FOperationClass.AddRealation(cYNnKMvkjx.BesTafsiliTypeId, WHQgLo5OIR, "0");
+            FOperationClass.AddRealation(cYNnKMvkjx.BesTafTypeDesc, WHQgLo5OIR, "0" );
+
+            FOperationClass.AddRealation(cYNnKMvkjx.BedFifthTypeId, R7ygm6iLBc, "0" );
+            FOperationClass.AddRealation(cYNnKMvkjx.BedFifthTypeDesc, R7ygm6iLBc, "0");
+            FOperationClass.AddRealation(cYNnKMvkjx.BesFifthTypeId, wGrnzoUeyd, "0");
+            FOperationClass.AddRealation(cYNnKMvkjx.BesFifthTypeDesc, wGrnzoUeyd, "0");
+
+            FOperationClass.AddRealation(cYNnKMvkjx.BedSixthTypeId, OXgggeBJQc, "0" );
+            FOperationClass.AddRealation(cYNnKMvkjx.BedSixthTypeDesc, OXgggeBJQc, "0");
+            FOperationClass.AddRealation(cYNnKMvkjx.BesSixthTypeId, Bq1ncdENDu, "0");
+            FOperationClass.AddRealation(cYNnKMvkjx.BesSixthTypeDesc, Bq1ncdENDu, "0");
+
+            FOperationClass.AddRealation(cYNnKMvkjx.BedSeventhTypeId, oLrgnZjBXd, "0" );
+            FOperationClass.AddRealation(cYNnKMvkjx.BedSeventhTypeDesc, oLrgnZjBXd, "0");
+            FOperationClass.AddRealation(cYNnKMvkjx.BesSeventhTypeId, P4WnMfSfXL, "0");
+            FOperationClass.AddRealation(cYNnKMvkjx.BesSeventhTypeDesc, P4WnMfSfXL, "0" );
+
+            FOperationClass.AddRealation(cYNnKMvkjx.CommonType, unnnQxqHqc, "0");
+            FOperationClass.AddRealation(cYNnKMvkjx.SaleTypeDesc, unnnQxqHqc, "0" );
+
+            FOperationClass.AddRealation(cYNnKMvkjx.IsConsumeCenterBed, TISgTRW9GO, "0");
+            FOperationClass.AddRealation(cYNnKMvkjx.IsConsumeCenterBes, fZrg4B9ZWu, "0");
+
+            // The relations above must be registered before this call, since the data it loads is
+            // written into the controls through them; _ShowVoucherPlaceInfo is passed as the
+            // callback for the chosen place.
+            cYNnKMvkjx.ShowForSystem(FData.SessionId, null, SystemVoucherDesc, this._ShowVoucherPlaceInfo);
+
+            // The grid is filled after ShowForSystem so that it shows the rows that call just
+            // loaded; s is passed by reference and is not read again here.
+            cYNnKMvkjx.SetDataGrid1(this.MainGrid, null, ref s);
+
+            // The label text depends on which tab is open when the data is shown; with any other
+            // tab selected the label keeps whatever text it already had.
+            if (iPQni7GhYa.SelectedTab == BIwnbymboa)
+                unnnQxqHqc.LabelText = ""; 
+            else if (iPQni7GhYa.SelectedTab == UECnFaddg8)
+                unnnQxqHqc.LabelText = "";
+        }
+
+        private void _ShowVoucherPlaceInfo(object Sender, CustomControls.SearchFormOutputData e)
+        {
+
+
+            // An empty selection returns before FVoucherTypeId is set, so the previous voucher
+            // type and the current field visibility are left as they were.
+            if (e.SelectRowCount == 0)
+                return;
+
+            // Only the first selected row is read, even when more rows are selected; a null or
+            // DBNull voucher type id here makes Convert.ToInt32 return 0 or throw, so the lookup
+            // grid must always supply this column.
+            FVoucherTypeId = Convert.ToInt32(e.SelectRow.Rows[0][d3Yn52IU3b.VoucherTypeID.GridFieldName]);
+
+            if (iPQni7GhYa.SelectedTab == UECnFaddg8)
+            {
+                // The common-type box replaces dAkgG95XOT only for keys 800 and 801; an empty key
+                // becomes 0 and shows dAkgG95XOT instead, so the two controls are never visible
+                // together on this tab.
+                unnnQxqHqc.Visible = OSOnRJY8Cy.KeyValue.ToInt(0).ExistIN(800, 801);
+                dAkgG95XOT.Visible = !unnnQxqHqc.Visible;
+                // Both cost-centre flags follow the same column of the selected row; a DBNull
+                // value counts as false and disables them.
+                TISgTRW9GO.Enabled = e.SelectRow.Rows[0][d3Yn52IU3b.IsConsumeCenter.GridFieldName].ToBoolDBNULL(false);
+                fZrg4B9ZWu.Enabled = e.SelectRow.Rows[0][d3Yn52IU3b.IsConsumeCenter.GridFieldName].ToBoolDBNULL(false); 
+            }
+
+            // On this tab both the common-type box and dAkgG95XOT stay hidden whatever the key,
+            // and only the cost-centre flags are updated.
+            if (iPQni7GhYa.SelectedTab == hoFg2GbWHV)
+            {
+                unnnQxqHqc.Visible = false;
+                dAkgG95XOT.Visible = false;
+                TISgTRW9GO.Enabled = e.SelectRow.Rows[0][d3Yn52IU3b.IsConsumeCenter.GridFieldName].ToBoolDBNULL(false);
+                fZrg4B9ZWu.Enabled = e.SelectRow.Rows[0][d3Yn52IU3b.IsConsumeCenter.GridFieldName].ToBoolDBNULL(false); 
+            }
+        }
+
+        /// <summary>
+        /// The Bed flags apply only when IsMinimumEditModeBed is true and the Bes flags only when
+        /// IsMinimumEditModeBes is true; when a mode flag is false, the matching controls keep
+        /// their current enabled state instead of being reset.
+        /// </summary>
+        private void _EnableObjects(bool cmBedCode,bool cmBedCode_OtherRow, bool cmBedTafCode, bool cmBedTafCode_OtherRow,
+            
+            bool cmBesCode, bool cmBesTafCode, bool cmBesTaf5Code, bool cmBesTaf5Code_OtherRow,
+            
+            bool IsMinimumEditModeBed, bool IsMinimumEditModeBes)
+        {
+            
+            if (IsMinimumEditModeBed == true)
+            {
+
+                // Each flag enables a whole row: a label, the detail box for that level and its
+                // type box, so the row's controls can't be edited apart from each other.
+                RD5gWce5MW.Enabled = cmBedCode;
+                Misg680nk0.Enabled = cmBedCode;
+                iV0gVdaybE.Enabled = cmBedCode;
+
+                HKJg1qCxt8.Enabled = cmBedCode_OtherRow;
+                uIngJ6r2lf.Enabled = cmBedCode_OtherRow;
+                R7ygm6iLBc.Enabled = cmBedCode_OtherRow;
+
+                Ot4gjNB0tH.Enabled = cmBedTafCode;
+                QwigsVNZGe.Enabled = cmBedTafCode;
+                OXgggeBJQc.Enabled = cmBedTafCode;
+
+                A6pgNWoHlV.Enabled = cmBedTafCode_OtherRow;
+                xEBgrp92Xk.Enabled = cmBedTafCode_OtherRow;
+                oLrgnZjBXd.Enabled = cmBedTafCode_OtherRow;
+
+            } 
+            if (IsMinimumEditModeBes )
+            {
+
+                wjSnuDA9AM.Enabled = cmBesCode;
+                tZ4gkxGQTo.Enabled = cmBesCode;
+                WHQgLo5OIR.Enabled =cmBesCode;
+
+                SyxnhkECaR.Enabled = cmBesTafCode;
+                TBkgwutFEO.Enabled = cmBesTafCode;
+                wGrnzoUeyd.Enabled = cmBesTafCode;
+
+                c1Wnt9oh2J.Enabled = cmBesTaf5Code;
+                PnPg5OHSfd.Enabled = cmBesTaf5Code;
+                Bq1ncdENDu.Enabled = cmBesTaf5Code;
+
+                mfEnCDxqTL.Enabled = cmBesTaf5Code_OtherRow;
+                T6igKGY6Lh.Enabled = cmBesTaf5Code_OtherRow;
+                P4WnMfSfXL.Enabled = cmBesTaf5Code_OtherRow;
+
+            }
+        }
+    }
+
+}

@@ -1,0 +1,478 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Linq;
+using System.Windows.Forms;
+using BaseF2;
+using BaseOperationClass.Common;
+using Types;
+
+namespace BelmeTra
+{
+    public partial class frmAccVoucherDesc : frmBasicSimple
+    {
+        /// <summary>
+        /// Sets panel visibility, detail-box captions and enabled flags from the selected row. A
+        /// null row leaves every control as it was.
+        /// </summary>
+        private void SetEnableFields(System.Data.DataRow dr)
+        {
+            if (dr == null)
+            {
+                return;
+            }
+            // Both pairs are shown first, so tabs other than FIjnIMQbvv, and rows with a null
+            // IsSalaryElementBed, always end up with both panels visible.
+            Eb1noqLaxU.Visible
+                = g02n73L70n.Visible
+                = true;
+            LZlgSo0rVC.Visible
+                = FDwnv0Q64Q.Visible
+                = true;
+            if (iPQni7GhYa.SelectedTab == FIjnIMQbvv 
+                && dr[cYNnKMvkjx.IsSalaryElementBed.GridFieldName] != DBNull.Value)
+            {
+                // On the FIjnIMQbvv tab the flag makes the two pairs exclusive: true shows only
+                // LZlgSo0rVC/FDwnv0Q64Q, and false shows only Eb1noqLaxU/g02n73L70n.
+                Eb1noqLaxU.Visible
+                    = g02n73L70n.Visible
+                    = !Convert.ToBoolean(dr[cYNnKMvkjx.IsSalaryElementBed.GridFieldName]);
+                LZlgSo0rVC.Visible
+                =FDwnv0Q64Q.Visible
+                =Convert.ToBoolean(dr[cYNnKMvkjx.IsSalaryElementBed.GridFieldName]);
+            }
+            // FVoucherTypeId is overwritten only when the control holds a value. Otherwise it
+            // keeps whatever it held before.
+            if (this.cYNnKMvkjx.VoucherTypeId.Value != System.DBNull.Value && this.cYNnKMvkjx.VoucherTypeId.Value != null)
+            {
+                this.FVoucherTypeId = Convert.ToInt32(this.cYNnKMvkjx.VoucherTypeId.Value);
+            }
+            // Missing or DBNull flags count as false, so a row without these columns gives the
+            // least restrictive setup.
+            bool isLeftReadOnly = dr["IsLeftReadOnly"].ToBoolDBNULL(false);
+            bool isLeftRequired = dr["IsLeftRequired"].ToBoolDBNULL(false);
+            bool isLeftStockReadOnly = dr["IsLeftStockReadOnly"].ToBoolDBNULL(false);
+            bool isLeftStockRequired = dr["IsLeftStockRequired"].ToBoolDBNULL(false);
+            bool isLeftObjectReadOnly = dr["IsLeftObjectReadOnly"].ToBoolDBNULL(false);
+            bool isLeftObjectRequired = dr["IsLeftObjectRequired"].ToBoolDBNULL(false);
+            bool isLeftObjectPersonnelReadOnly = dr["IsLeftObjectPersonnelReadOnly"].ToBoolDBNULL(false);
+            bool isLeftObjectPersonnelRequired = dr["IsLeftObjectPersonnelRequired"].ToBoolDBNULL(false);
+            // A detail level is offered only for a side whose account is chosen. An empty account
+            // on either side hides that side's detail pickers.
+            int hasBedAccount = this.cYNnKMvkjx.BedAccountId.Value != DBNull.Value ? 1 : 0;
+            int hasBesAccount = this.cYNnKMvkjx.BesAccountId.Value != DBNull.Value ? 1 : 0;
+            bool bedtafsilisVisible = hasBedAccount != 0;
+            bool bestafsilisVisible = hasBesAccount != 0;
+            LeftRightFieldVisible(isLeftReadOnly, isLeftRequired, isLeftStockReadOnly, isLeftStockRequired, isLeftObjectReadOnly, isLeftObjectRequired, isLeftObjectPersonnelReadOnly, isLeftObjectPersonnelRequired, bedtafsilisVisible, bestafsilisVisible);
+            // Every detail search box gets the same second-description display and
+            // first-description width on each call, whatever the tab.
+            M0pgPyRT38.ShowDesc2 = true;
+            BelmeTra.ShowDesc2 = true;
+            Misg680nk0.ShowDesc2 = true;
+            tZ4gkxGQTo.ShowDesc2 = true;
+            uIngJ6r2lf.ShowDesc2 = true;
+            TBkgwutFEO.ShowDesc2 = true;
+            QwigsVNZGe.ShowDesc2 = true;
+            PnPg5OHSfd.ShowDesc2 = true;
+            xEBgrp92Xk.ShowDesc2 = true;
+            T6igKGY6Lh.ShowDesc2 = true;
+
+            M0pgPyRT38.Desc1With = 65;
+            BelmeTra.Desc1With = 65;
+            Misg680nk0.Desc1With = 65;
+
+            tZ4gkxGQTo.Desc1With = 65;
+            uIngJ6r2lf.Desc1With = 65;
+            TBkgwutFEO.Desc1With = 65;
+            QwigsVNZGe.Desc1With = 65;
+            PnPg5OHSfd.Desc1With = 65;
+            xEBgrp92Xk.Desc1With = 65;
+            T6igKGY6Lh.Desc1With = 65;
+
+            if (iPQni7GhYa.SelectedTab == FIjnIMQbvv)
+            {
+                if (dr[cYNnKMvkjx.IsSalaryElementBed.GridFieldName] != DBNull.Value
+                && Convert.ToBoolean(dr[cYNnKMvkjx.IsSalaryElementBed.GridFieldName]))
+                {
+                    // The handler is detached from both radio buttons before Checked is set in
+                    // code. Otherwise CNcndnmFG7_CheckedChanged would fire and act as if the user
+                    // had clicked.
+                    CNcndnmFG7.CheckedChanged -= new System.EventHandler(CNcndnmFG7_CheckedChanged);
+                    xwRnZQjAqF.CheckedChanged -= new System.EventHandler(CNcndnmFG7_CheckedChanged);
+
+                    xwRnZQjAqF.Checked = true;
+
+                    // It is reattached to both buttons. Removing one here without the other would
+                    // leave that button with a duplicate or missing subscription.
+                    CNcndnmFG7.CheckedChanged += new System.EventHandler(CNcndnmFG7_CheckedChanged);
+                    xwRnZQjAqF.CheckedChanged += new System.EventHandler(CNcndnmFG7_CheckedChanged);
+
+
+                }
+                // This test is separate from the one above rather than an else, so a null flag
+                // checks neither button.
+                if (dr[cYNnKMvkjx.IsSalaryElementBed.GridFieldName] != DBNull.Value
+                    && !Convert.ToBoolean(dr[cYNnKMvkjx.IsSalaryElementBed.GridFieldName]))
+                {
+                    CNcndnmFG7.CheckedChanged -= new System.EventHandler(CNcndnmFG7_CheckedChanged);
+                    xwRnZQjAqF.CheckedChanged -= new System.EventHandler(CNcndnmFG7_CheckedChanged);
+
+                    CNcndnmFG7.Checked = true;
+
+                    CNcndnmFG7.CheckedChanged += new System.EventHandler(CNcndnmFG7_CheckedChanged);
+                    xwRnZQjAqF.CheckedChanged += new System.EventHandler(CNcndnmFG7_CheckedChanged);
+                }
+            }
+            else if (iPQni7GhYa.SelectedTab == UECnFaddg8)
+            {
+                // On the UECnFaddg8 tab exactly one of the two stock pickers is shown. unnnQxqHqc
+                // is shown only for voucher types 800 and 801, and dAkgG95XOT for any other type,
+                // including an empty type, which ToInt(0) turns into 0.
+                unnnQxqHqc.Visible = this.cYNnKMvkjx.VoucherTypeId.Value.ToInt(0).ExistIN(800, 801);
+                dAkgG95XOT.Visible = !unnnQxqHqc.Visible;
+                TISgTRW9GO.Enabled = dr["SendStockEnabled"].ToBoolDBNULL(false);
+                fZrg4B9ZWu.Enabled = dr["StockIsDefaultEnabled"].ToBoolDBNULL(false);
+            }
+            else if (iPQni7GhYa.SelectedTab == hoFg2GbWHV)
+            {
+                // On the hoFg2GbWHV tab both pickers are hidden, and enabling comes from the Dec*
+                // columns instead of the Send/Stock columns.
+                unnnQxqHqc.Visible = false;
+                dAkgG95XOT.Visible = false;
+                TISgTRW9GO.Enabled = dr["DecStockEnabled"].ToBoolDBNULL(false);
+                fZrg4B9ZWu.Enabled = dr["DecStockIsDefaultEnabled"].ToBoolDBNULL(false);
+            }
+            // ShowDetail is called last so the linked stock or cost-center values load after
+            // visibility is final.
+            ShowDetail();
+        }
+
+        /// <summary>
+        /// Applies per-type rules. sId picks which side's panel is shown. vtId 2 and 70 take the
+        /// enabled flag for the stock controls, and only vtId 1 and 8 go on to the side rules
+        /// below.
+        /// </summary>
+        private void LeftRightFieldVisible(int sId, int vtId, bool enabled)
+        {
+            if (sId == 100006)
+            {
+                // The assignment inside the expression makes LZlgSo0rVC follow the radio button
+                // and g02n73L70n the opposite. For example, Checked true shows LZlgSo0rVC and
+                // hides g02n73L70n.
+                g02n73L70n.Visible = !(LZlgSo0rVC.Visible = xwRnZQjAqF.Checked);
+                xwRnZQjAqF.Visible = CNcndnmFG7.Visible = true;
+            }
+            else if (sId.ExistIN(100004, 100007))
+            {
+                xwRnZQjAqF.Visible = CNcndnmFG7.Visible = false;
+                g02n73L70n.Visible = LZlgSo0rVC.Visible = true;
+            }
+            if (vtId == 2)
+            {
+                TISgTRW9GO.Enabled = enabled;
+                fZrg4B9ZWu.Enabled = enabled;
+            }
+            if (vtId == 70)
+            {
+                TISgTRW9GO.Enabled = enabled;
+                fZrg4B9ZWu.Enabled = enabled;
+            }
+            if (!vtId.ExistIN(1, 8))
+            {
+                return;
+            }
+            // Both sides are shown first. An sId that matches none of the branches below keeps
+            // both visible.
+            g02n73L70n.Visible = LZlgSo0rVC.Visible = true;
+            if (sId.ExistIN(13, 821))
+            {
+                g02n73L70n.Visible = LZlgSo0rVC.Visible = false;
+            }
+            else if (sId.ExistIN(10, 820))
+            {
+                g02n73L70n.Visible = true;
+                LZlgSo0rVC.Visible = false;
+            }
+            else if (sId.ExistIN(9, 819))
+            {
+                LZlgSo0rVC.Visible = true;
+                g02n73L70n.Visible = false;
+            }
+        }
+
+        /// <summary>
+        /// Loads the stock or cost-center ids linked to the current AccVoucherDescId and puts them
+        /// into the picker for the active tab.
+        /// </summary>
+        private void ShowDetail()
+        {
+            #region Stock
+
+            ComAccVoucherInfo voucherInfo = new BaseOperationClass.Common.ComAccVoucherInfo(FData.MiddleLayer);
+            BaseOperationClass.TBaseOperation.TMethodInfo methodInfo = new BaseOperationClass.TBaseOperation.TMethodInfo(FData.MiddleLayer);
+            methodInfo.Filters.AddManualFilters("AccId", this.cYNnKMvkjx.AccVoucherDescId.Value, Types.FilterInfo.eOperationType.Equal);
+            DataTable table = voucherInfo.MainShow(FData.SessionId, methodInfo);
+            List<int> ids = new List<int>();
+            // Both pickers are cleared before the query, so an empty or null result leaves them
+            // empty rather than stale.
+            dAkgG95XOT.KeyValue = null;
+            nNFgeFpYFs.KeyValue = null;
+            if (table == null || table.Rows.Count == 0 || voucherInfo == null)
+            {
+                return;
+            }
+            // This is a plain if rather than part of the chain below. When hoFg2GbWHV is active,
+            // this block is skipped and the next one fills the ids.
+            if (iPQni7GhYa.SelectedTab == UECnFaddg8)
+            {
+
+                foreach (System.Data.DataRow row in table.Rows)
+                {
+                    // Convert.ToInt32 throws on a DBNull StockId, so every row must carry a stock.
+                    ids.Add(Convert.ToInt32(row[voucherInfo.StockId.GridFieldName]));
+                }
+                dAkgG95XOT.KeyValue = ids.ToArray();
+            }
+            if (iPQni7GhYa.SelectedTab == hoFg2GbWHV)
+            {
+
+                foreach (System.Data.DataRow row in table.Rows)
+                {
+                    ids.Add(Convert.ToInt32(row[voucherInfo.StockId.GridFieldName]));
+                }
+                dAkgG95XOT.KeyValue = ids.ToArray();
+            }
+            else if (iPQni7GhYa.SelectedTab == FIjnIMQbvv)
+            {
+                foreach (System.Data.DataRow row in table.Rows)
+                {
+                    // The rows are read as cost centers on this tab, so CostCenterID must be
+                    // non-null in every row.
+                    ids.Add(Convert.ToInt32(row[voucherInfo.CostCenterID.GridFieldName]));
+                }
+                nNFgeFpYFs.KeyValue = ids.ToArray();
+            }
+            #endregion
+
+        }
+
+        private void SetAccElementSearchBox(CustomControls.SearchBox searchBox)
+        {
+            searchBox.MethodGetData = new CustomControls.SearchBox.OnMethodGetData(AccElementGetData);
+            searchBox.SetDataGrid = new CustomControls.SearchBox.OnSetDataGrid(LspnkAJ12o.SetDataGrid1);
+            searchBox.KeyFieldName = LspnkAJ12o.KeyFieldName;
+            searchBox.Desc1FieldName = LspnkAJ12o.AccElementDesc.GridFieldName;
+        }
+
+        private void AppendCodeToFirstFormula(object sender, CustomControls.SearchFormOutputData e)
+        {
+            if (e.SelectRowCount == 0)
+            {
+                return;
+            }
+            // Only the first selected row's code is appended, with no separator. For example, text
+            // "A+" and code "12" give "A+12".
+            oD8nBGelyQ.Text = oD8nBGelyQ.Text + "" + e.SelectRow.Rows[0][LspnkAJ12o.AccElementCode.GridFieldName].ToString();
+        }
+
+        private void AppendCodeToSecondFormula(object sender, CustomControls.SearchFormOutputData e)
+        {
+            if (e.SelectRowCount == 0)
+            {
+                return;
+            }
+            hDjnYcsM0Q.Text = hDjnYcsM0Q.Text + "" + e.SelectRow.Rows[0][LspnkAJ12o.AccElementCode.GridFieldName].ToString();
+        }
+
+        /// <summary>
+        /// When filterByLevel is true, the results are limited to detail rows at the given level
+        /// linked to moeenId. Otherwise they are filtered by AccId equal to moeenId. The lambdas
+        /// capture moeenId at load time, so they do not follow a later account change until the box
+        /// is set up again.
+        /// </summary>
+        private void SetTafsiliSearchBox(CustomControls.SearchBox searchBox, BaseOperationClass.Accounting.AccTafsili inputClass, int level, bool filterByLevel, int moeenId)
+        {
+            if (filterByLevel)
+            {
+                searchBox.MethodGetData = (filter, mds, currentPageNo) =>
+                    inputClass.GetAllData(inputClass.FilterAddedFirst(filter, inputClass.GetTafsiliTypeFieldName(level), inputClass.GetTafsiliFieldName(level), Types.FilterInfo.eOperationType.Equal, moeenId), mds, currentPageNo);
+            }
+            else
+            {
+                searchBox.MethodGetData = (filter, mds, currentPageNo) =>
+                    inputClass.GetAllData(inputClass.FilterAddedFirst(filter, "AccId", moeenId, Types.FilterInfo.eOperationType.Equal), mds, currentPageNo);
+            }
+
+            searchBox.SetDataGrid = new CustomControls.SearchBox.OnSetDataGrid(inputClass.SetDataGrid1);
+            searchBox.KeyFieldName = inputClass.KeyFieldName;
+            searchBox.Desc1FieldName = inputClass.TafsiliCode.GridFieldName;
+            searchBox.Desc2FieldName = inputClass.TafsiliDesc.GridFieldName;
+        }
+
+        private void SetTafsiliTypeSearchBox(CustomControls.SearchBox searchBox, BaseOperationClass.Accounting.AccTafsiliType inputClass, int level, bool filterByLevel, int moeenId)
+        {
+            if (filterByLevel)
+            {
+                searchBox.MethodGetData = (filter, mds, currentPageNo) =>
+                    inputClass.GetAllData(inputClass.FilterAddedFirst(filter, inputClass.GetTafsiliTypeFieldName(level), inputClass.GetTafsiliTypeFieldName(level), Types.FilterInfo.eOperationType.Equal, moeenId), mds, currentPageNo);
+            }
+            else
+            {
+                searchBox.MethodGetData = (filter, mds, currentPageNo) =>
+                    inputClass.GetAllData(inputClass.FilterAddedFirst(filter, "AccId", moeenId, Types.FilterInfo.eOperationType.Equal), mds, currentPageNo);
+            }
+            searchBox.SetDataGrid = new CustomControls.SearchBox.OnSetDataGrid(inputClass.SetDataGrid1);
+            searchBox.KeyFieldName = inputClass.KeyFieldName;
+            searchBox.Desc1FieldName = inputClass.TafsiliTypeDesc.GridFieldName;
+            searchBox.Desc2FieldName = inputClass.TafsiliTypeDesc.GridFieldName;
+        }
+
+        private void OnSearchBoxLoad(object sender)
+        {
+            if ((sender as CustomControls.SearchBox) == Misg680nk0)
+            {
+                // Boxes filtered by level take the M0pgPyRT38 account, and the others take
+                // Wxlgag6wSb. Level runs from 0 to 3 for each pair. Convert.ToInt32 of a null
+                // KeyValue gives 0.
+                SetTafsiliSearchBox(sender as CustomControls.SearchBox, this.TsjnjbktKx, 0, true, Convert.ToInt32(M0pgPyRT38.KeyValue));
+            }
+            else if ((sender as CustomControls.SearchBox) == tZ4gkxGQTo)
+            {
+                SetTafsiliSearchBox(sender as CustomControls.SearchBox, this.DwYn1JgSKR, 0, false, Convert.ToInt32(BelmeTra.KeyValue));
+            }
+            else if ((sender as CustomControls.SearchBox) == uIngJ6r2lf)
+            {
+                SetTafsiliSearchBox(sender as CustomControls.SearchBox, this.gFOnWg7riV, 1, true, Convert.ToInt32(M0pgPyRT38.KeyValue));
+            }
+            else if ((sender as CustomControls.SearchBox) == TBkgwutFEO)
+            {
+                SetTafsiliSearchBox(sender as CustomControls.SearchBox, this.CignnefF1i, 1, false, Convert.ToInt32(BelmeTra.KeyValue));
+            }
+            else if ((sender as CustomControls.SearchBox) == QwigsVNZGe)
+            {
+                SetTafsiliSearchBox(sender as CustomControls.SearchBox, this.EWWngMp8AN, 2, true, Convert.ToInt32(M0pgPyRT38.KeyValue));
+            }
+            else if ((sender as CustomControls.SearchBox) == PnPg5OHSfd)
+            {
+                SetTafsiliSearchBox(sender as CustomControls.SearchBox, this.DugnmZok9t, 2, false, Convert.ToInt32(BelmeTra.KeyValue));
+            }
+            else if ((sender as CustomControls.SearchBox) == xEBgrp92Xk)
+            {
+                SetTafsiliSearchBox(sender as CustomControls.SearchBox, this.LvMnVqJshe, 3, true, Convert.ToInt32(M0pgPyRT38.KeyValue));
+            }
+            else if ((sender as CustomControls.SearchBox) == T6igKGY6Lh)
+            {
+                SetTafsiliSearchBox(sender as CustomControls.SearchBox, this.vPRnrZXCTU, 3, false, Convert.ToInt32(BelmeTra.KeyValue));
+            }
+
+        }
+
+        private void FirstElementSearch_Selected(object sender, CustomControls.SearchFormOutputData e)
+        {
+            AppendCodeToFirstFormula(sender, e);
+        }
+
+        private void FirstElementSearch_Load(object sender)
+        {
+            SetAccElementSearchBox(sender as CustomControls.SearchBox);
+        }
+
+        private void SecondElementSearch_Selected(object sender, CustomControls.SearchFormOutputData e)
+        {
+            AppendCodeToSecondFormula(sender, e);
+        }
+
+        private void SecondElementSearch_Load(object sender)
+        {
+            SetAccElementSearchBox(sender as CustomControls.SearchBox);
+        }
+
+        private void FirstMoeen_Selected(object sender, CustomControls.SearchFormOutputData e)
+        {
+            if (e.SelectRowCount == 0)
+            {
+                return;
+            }
+            // Changing the first account clears every dependent detail and detail-type box on that
+            // side, so no selection is left that belongs to the previous account.
+            Misg680nk0.ClearAllField();
+            iV0gVdaybE.ClearAllField();
+            uIngJ6r2lf.ClearAllField();
+            R7ygm6iLBc.ClearAllField();
+            QwigsVNZGe.ClearAllField();
+            OXgggeBJQc.ClearAllField();
+            xEBgrp92Xk.ClearAllField();
+            oLrgnZjBXd.ClearAllField();
+            // Only the first side's flags come from the selected row, and the last two arguments
+            // show only the first side's detail pickers.
+            LeftRightFieldVisible(
+                e.SelectRow.Rows[0][""].ToBoolDBNULL(false),
+                e.SelectRow.Rows[0][""].ToBoolDBNULL(false),
+                e.SelectRow.Rows[0][""].ToBoolDBNULL(false),
+                e.SelectRow.Rows[0][""].ToBoolDBNULL(false),
+                false, false, false, false, true, false);
+        }
+
+        private void SecondMoeen_Selected(object sender, CustomControls.SearchFormOutputData e)
+        {
+            if (e.SelectRowCount == 0)
+            {
+                return;
+            }
+            tZ4gkxGQTo.ClearAllField();
+            WHQgLo5OIR.ClearAllField();
+            TBkgwutFEO.ClearAllField();
+            wGrnzoUeyd.ClearAllField();
+            PnPg5OHSfd.ClearAllField();
+            Bq1ncdENDu.ClearAllField();
+            T6igKGY6Lh.ClearAllField();
+            P4WnMfSfXL.ClearAllField();
+            // This mirrors FirstMoeen_Selected for the second side: only that side's flags come
+            // from the row, and only its detail pickers are shown.
+            LeftRightFieldVisible(false, false, false, false,
+                e.SelectRow.Rows[0][""].ToBoolDBNULL(false),
+                e.SelectRow.Rows[0][""].ToBoolDBNULL(false),
+                e.SelectRow.Rows[0][""].ToBoolDBNULL(false),
+                e.SelectRow.Rows[0][""].ToBoolDBNULL(false),
+                false, true);
+        }
+
+        private void OnTafsiliTypeSearchBoxLoad(object sender)
+        {
+            if ((sender as CustomControls.SearchBox) == iV0gVdaybE)
+            {
+                // The same account and level pairing as OnSearchBoxLoad, applied to the
+                // detail-type boxes.
+                SetTafsiliTypeSearchBox(sender as CustomControls.SearchBox, this.Ul4nsMLBnp, 0, true, Convert.ToInt32(M0pgPyRT38.KeyValue));
+            }
+            else if ((sender as CustomControls.SearchBox) == WHQgLo5OIR)
+            {
+                SetTafsiliTypeSearchBox(sender as CustomControls.SearchBox, this.xgKnJXdIgj, 0, false, Convert.ToInt32(BelmeTra.KeyValue));
+            }
+            else if ((sender as CustomControls.SearchBox) == R7ygm6iLBc)
+            {
+                SetTafsiliTypeSearchBox(sender as CustomControls.SearchBox, this.xiRn6FEnIX, 1, true, Convert.ToInt32(M0pgPyRT38.KeyValue));
+            }
+            else if ((sender as CustomControls.SearchBox) == wGrnzoUeyd)
+            {
+                SetTafsiliTypeSearchBox(sender as CustomControls.SearchBox, this.sWZnPHJv05, 1, false, Convert.ToInt32(BelmeTra.KeyValue));
+            }
+            else if ((sender as CustomControls.SearchBox) == OXgggeBJQc)
+            {
+                SetTafsiliTypeSearchBox(sender as CustomControls.SearchBox, this.phOnevWnRP, 2, true, Convert.ToInt32(M0pgPyRT38.KeyValue));
+            }
+            else if ((sender as CustomControls.SearchBox) == Bq1ncdENDu)
+            {
+                SetTafsiliTypeSearchBox(sender as CustomControls.SearchBox, this.S76nO06ApU, 2, false, Convert.ToInt32(BelmeTra.KeyValue));
+            }
+            else if ((sender as CustomControls.SearchBox) == oLrgnZjBXd)
+            {
+                SetTafsiliTypeSearchBox(sender as CustomControls.SearchBox, this.Xk0nxBBWZc, 3, true, Convert.ToInt32(M0pgPyRT38.KeyValue));
+            }
+            else if ((sender as CustomControls.SearchBox) == P4WnMfSfXL)
+            {
+                SetTafsiliTypeSearchBox(sender as CustomControls.SearchBox, this.ARKnG96GIy, 3, false, Convert.ToInt32(BelmeTra.KeyValue));
+            }
+        }
+    }
+}

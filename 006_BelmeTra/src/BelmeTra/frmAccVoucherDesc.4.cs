@@ -1,0 +1,516 @@
+using System.Windows.Forms;
+using System.Data;
+
+
+using Janus.Windows.EditControls;
+using BaseOperationClass.Common;
+using BaseOperationClass.Sale;
+using Janus.Windows.UI.Tab;
+using CustomControls;
+using BaseF2;
+using BaseOperationClass;
+
+using System;
+using System.Collections.Generic;
+using MHMess;
+using DataApp;
+using Types;
+using MHMiddle;
+using WelreVel;
+using OpenPop.Mime;
+using Janus.Windows.GridEX.EditControls;
+
+namespace BelmeTra
+{
+    public partial class frmAccVoucherDesc : frmBasicSimple
+    {
+        /// <summary>
+        /// Keeps the WFHnfd3Hdf tab strip on the same index as the voucher tab strip, so both must
+        /// have the same number of tabs. OSOnRJY8Cy and unnnQxqHqc are then moved onto the selected
+        /// tab's page, so one instance serves every tab.
+        /// </summary>
+        private void TabVoucher_SelectedTabChanged(object sender, TabEventArgs e)
+        {
+            UITab myTab = WFHnfd3Hdf;
+            myTab.SelectedIndex = iPQni7GhYa.SelectedIndex;
+            SxIn9lPL2p.Visible = true;
+            WOQgpSv39V.Visible = aGVgxs4www.Visible = false;
+            // The whole-account options apply only to the UECnFaddg8 and hoFg2GbWHV tabs, so on
+            // other tabs they are hidden. Their checked state stays as it is.
+            TISgTRW9GO.Visible = fZrg4B9ZWu.Visible = (iPQni7GhYa.SelectedTab == UECnFaddg8)
+                || (iPQni7GhYa.SelectedTab == hoFg2GbWHV);
+            unnnQxqHqc.Visible = (iPQni7GhYa.SelectedTab == BIwnbymboa)
+                || (iPQni7GhYa.SelectedTab == UECnFaddg8);
+            if (iPQni7GhYa.SelectedTab == h4VnDOq0A4)
+            {
+                OSOnRJY8Cy.Parent = NvUn2VDlET;
+                SxIn9lPL2p.Visible = false;
+                WOQgpSv39V.Visible = aGVgxs4www.Visible = false;
+            }
+            else if (iPQni7GhYa.SelectedTab == BIwnbymboa)
+            {
+                OSOnRJY8Cy.Parent = AmHn0OG2qR;
+                unnnQxqHqc.Parent = AmHn0OG2qR;
+                unnnQxqHqc.LabelText = "BuySaleType";
+                WOQgpSv39V.Visible = aGVgxs4www.Visible = true;
+            }
+            else if (iPQni7GhYa.SelectedTab == UECnFaddg8)
+            {
+                OSOnRJY8Cy.Parent = mW6nAuPF5s;
+                WOQgpSv39V.Visible = aGVgxs4www.Visible = true;
+                unnnQxqHqc.Parent = mW6nAuPF5s;
+                unnnQxqHqc.LabelText = "SupplierType";
+            }
+            else if (iPQni7GhYa.SelectedTab == hoFg2GbWHV)
+            {
+                OSOnRJY8Cy.Parent = VlJgfqyZYb;
+                WOQgpSv39V.Visible = aGVgxs4www.Visible = true;
+                unnnQxqHqc.Parent = VlJgfqyZYb;
+                unnnQxqHqc.LabelText = "CustomerType";
+            }
+            else if (iPQni7GhYa.SelectedTab == Wwpn8PSmiJ)
+            {
+                OSOnRJY8Cy.Parent = qRQnE4NWwh;
+                SxIn9lPL2p.Visible = false;
+                WOQgpSv39V.Visible = aGVgxs4www.Visible = false;
+            }
+            else if (iPQni7GhYa.SelectedTab == FIjnIMQbvv)
+            {
+                OSOnRJY8Cy.Parent = aRDnqPjbdS;
+                WOQgpSv39V.Visible = aGVgxs4www.Visible = false;
+            }
+            // These two radio buttons always end up on the aRDnqPjbdS page, whichever tab is
+            // chosen.
+            xwRnZQjAqF.Parent = aRDnqPjbdS;
+            CNcndnmFG7.Parent = aRDnqPjbdS;
+            // Reapplies the debit/credit layout after the visibility changes above, because the
+            // branches above can alter controls that ProcForRDebit also sets.
+            ProcForRDebit();
+        }
+        #region DisplayDetail
+        /// <summary>
+        /// Points unnnQxqHqc's lookup at the JgNnaNusbq combo data. On the BIwnbymboa and
+        /// UECnFaddg8 tabs it also adds a manual filter for this form's function name.
+        /// </summary>
+        private void btnGuarantor_Click(object sender)
+        {
+
+            BaseOperationClass.TBaseOperation.TMethodInfo mi = new BaseOperationClass.TBaseOperation.TMethodInfo(FData.MiddleLayer);
+            if (iPQni7GhYa.SelectedTab == BIwnbymboa)
+            {
+                mi.Filters.AddManualFilters(
+                Comfdrowssi.FormFunctionName,
+                BaseOperationClass.TBaseOperation.PredefinedOperationType.BasicSimple,
+                Types.FilterInfo.eOperationType.Is);
+            }
+            else if (iPQni7GhYa.SelectedTab == UECnFaddg8)
+            {
+                mi.Filters.AddManualFilters(
+                    Comfdrowssi.FormFunctionName,
+                    BaseOperationClass.TBaseOperation.PredefinedOperationType.BasicSimple,
+                    Types.FilterInfo.eOperationType.Is);
+            }
+
+            // The delegate captures mi, so filters added after this point still apply to later
+            // lookups.
+            unnnQxqHqc.MethodGetData = delegate(
+                int RecordCount
+                , int RecordStart, bool GetTotalRecordCount
+                , int SortCol, bool SortAsc
+                , List<FilterInfo> DateFilters
+                , List<FilterInfo> FieldFilters
+                , List<FilterInfo> ManualFilters)
+            {
+                return JgNnaNusbq.ComboData(
+                   mi.MethodInfoHeader
+                   , mi.MethodInfoData
+                   , FilterInfo.GetFilter(DateFilters, mi.Filters.GetDatFilterInfos())
+                   , FilterInfo.GetFilter(FieldFilters, mi.Filters.GetFieldFilterInfos())
+                   , FilterInfo.GetFilter(ManualFilters, mi.Filters.GetManualFilterInfos()));
+            };
+            unnnQxqHqc.SetDataGrid = JgNnaNusbq.SetDataGrid1;
+
+
+            unnnQxqHqc.KeyFieldName = JgNnaNusbq.KeyFieldName;
+            unnnQxqHqc.Desc1FieldName = JgNnaNusbq.BuySaleTypeDesc.GridFieldName;
+        }
+
+        /// <summary>
+        /// Opens the voucher-group window for the loaded record. It does nothing until a record
+        /// with a main table exists.
+        /// </summary>
+        private void DisplayDetail_Click(object sender, EventArgs e)
+        {
+            if (cYNnKMvkjx == null || cYNnKMvkjx.MainTable == null)
+                return;
+            // The button's Tag decides the flag: a Tag of 0 gives false, and any other number
+            // gives true. A Tag that is not numeric throws in Convert.ToInt32.
+            bool showInAccVoucherDescForm = Convert.ToInt32(((Control)sender as UIButton).Tag) == 0 ? false : true;
+            Belmetra.frmAccVoucherGroup FrmAccVoucherGroup = new Belmetra.frmAccVoucherGroup(FData, Convert.ToInt32(cYNnKMvkjx.AccVoucherDescId.Value), showInAccVoucherDescForm);
+            // Registers the new window's handle with FData as the parent form before the window is
+            // shown.
+            FData.SetParentForm((int)FrmAccVoucherGroup.Handle);
+            FrmAccVoucherGroup.Show();
+        }
+        #endregion DisplayDetail
+        /// <summary>
+        /// Both radio buttons raise this event when the selection changes. Acting only on the one
+        /// that became checked keeps the swap from running twice.
+        /// </summary>
+        private void rDebit_CheckedChanged_1(object sender, EventArgs e)
+        {
+            if ((sender as CustomRadioButton).Checked)
+                ProcForRDebit();
+        }
+        /// <summary>
+        /// Moves the entered values to whichever side the checked radio button names, then clears
+        /// the side they came from, so only one side holds values at a time. The four check boxes
+        /// are carried across the same way, and each side's extra controls are shown or hidden to
+        /// match.
+        /// </summary>
+        private void ProcForRDebit()
+        {
+            // When xwRnZQjAqF is checked, every value on the Wxlgag6wSb side is copied into the
+            // matching M0pgPyRT38 side field before the source is cleared. Reading the source
+            // after ClearAllField would copy empty values.
+            if (xwRnZQjAqF.Checked)
+            {
+                M0pgPyRT38.KeyValue = BelmeTra.KeyValue;
+                M0pgPyRT38.Desc1Value = BelmeTra.Desc1Value;
+                M0pgPyRT38.Desc2Value = BelmeTra.Desc2Value;
+                BelmeTra.ClearAllField();
+
+                Misg680nk0.KeyValue = tZ4gkxGQTo.KeyValue;
+                Misg680nk0.Desc1Value = tZ4gkxGQTo.Desc1Value;
+                Misg680nk0.Desc2Value = tZ4gkxGQTo.Desc2Value;
+                tZ4gkxGQTo.ClearAllField();
+
+                uIngJ6r2lf.KeyValue = TBkgwutFEO.KeyValue;
+                uIngJ6r2lf.Desc1Value = TBkgwutFEO.Desc1Value;
+                uIngJ6r2lf.Desc2Value = TBkgwutFEO.Desc2Value;
+                TBkgwutFEO.ClearAllField();
+
+                QwigsVNZGe.KeyValue = PnPg5OHSfd.KeyValue;
+                uIngJ6r2lf.Desc1Value = TBkgwutFEO.Desc1Value;
+                uIngJ6r2lf.Desc2Value = TBkgwutFEO.Desc2Value;
+                PnPg5OHSfd.ClearAllField();
+
+                xEBgrp92Xk.KeyValue = T6igKGY6Lh.KeyValue;
+                uIngJ6r2lf.Desc1Value = TBkgwutFEO.Desc1Value;
+                uIngJ6r2lf.Desc2Value = TBkgwutFEO.Desc2Value;
+                T6igKGY6Lh.ClearAllField();
+
+                iV0gVdaybE.KeyValue = WHQgLo5OIR.KeyValue;
+                uIngJ6r2lf.Desc1Value = TBkgwutFEO.Desc1Value;
+                uIngJ6r2lf.Desc2Value = TBkgwutFEO.Desc2Value;
+                WHQgLo5OIR.ClearAllField();
+
+                R7ygm6iLBc.KeyValue = wGrnzoUeyd.KeyValue;
+                uIngJ6r2lf.Desc1Value = TBkgwutFEO.Desc1Value;
+                uIngJ6r2lf.Desc2Value = TBkgwutFEO.Desc2Value;
+                wGrnzoUeyd.ClearAllField();
+
+                OXgggeBJQc.KeyValue = Bq1ncdENDu.KeyValue;
+                uIngJ6r2lf.Desc1Value = TBkgwutFEO.Desc1Value;
+                uIngJ6r2lf.Desc2Value = TBkgwutFEO.Desc2Value;
+                Bq1ncdENDu.ClearAllField();
+
+                oLrgnZjBXd.KeyValue = P4WnMfSfXL.KeyValue;
+                uIngJ6r2lf.Desc1Value = TBkgwutFEO.Desc1Value;
+                uIngJ6r2lf.Desc2Value = TBkgwutFEO.Desc2Value;
+                P4WnMfSfXL.ClearAllField();
+
+                RD5gWce5MW.Checked = wjSnuDA9AM.Checked;
+                HKJg1qCxt8.Checked = SyxnhkECaR.Checked;
+                Ot4gjNB0tH.Checked = c1Wnt9oh2J.Checked;
+                A6pgNWoHlV.Checked = mfEnCDxqTL.Checked;
+                g02n73L70n.Visible = false;
+                Eb1noqLaxU.Visible = false;
+
+                LZlgSo0rVC.Visible = true;
+                FDwnv0Q64Q.Visible = true;
+            }
+            else if (CNcndnmFG7.Checked)
+            {
+                BelmeTra.KeyValue = M0pgPyRT38.KeyValue;
+                BelmeTra.Desc1Value = M0pgPyRT38.Desc1Value;
+                BelmeTra.Desc2Value = M0pgPyRT38.Desc2Value;
+                M0pgPyRT38.ClearAllField();
+
+                tZ4gkxGQTo.KeyValue = Misg680nk0.KeyValue;
+                tZ4gkxGQTo.Desc1Value = Misg680nk0.Desc1Value;
+                tZ4gkxGQTo.Desc2Value = Misg680nk0.Desc2Value;
+                Misg680nk0.ClearAllField();
+
+                TBkgwutFEO.KeyValue = uIngJ6r2lf.KeyValue;
+                TBkgwutFEO.Desc1Value = uIngJ6r2lf.Desc1Value;
+                TBkgwutFEO.Desc2Value = uIngJ6r2lf.Desc2Value;
+                uIngJ6r2lf.ClearAllField();
+
+                PnPg5OHSfd.KeyValue = QwigsVNZGe.KeyValue;
+                PnPg5OHSfd.Desc1Value = QwigsVNZGe.Desc1Value;
+                PnPg5OHSfd.Desc2Value = QwigsVNZGe.Desc2Value;
+                QwigsVNZGe.ClearAllField();
+
+                T6igKGY6Lh.KeyValue = xEBgrp92Xk.KeyValue;
+                T6igKGY6Lh.Desc1Value = xEBgrp92Xk.Desc1Value;
+                T6igKGY6Lh.Desc2Value = xEBgrp92Xk.Desc2Value;
+                xEBgrp92Xk.ClearAllField();
+
+                WHQgLo5OIR.KeyValue = iV0gVdaybE.KeyValue;
+                WHQgLo5OIR.Desc1Value = iV0gVdaybE.Desc1Value;
+                WHQgLo5OIR.Desc2Value = iV0gVdaybE.Desc2Value;
+                iV0gVdaybE.ClearAllField();
+
+                wGrnzoUeyd.KeyValue = R7ygm6iLBc.KeyValue;
+                wGrnzoUeyd.Desc1Value = R7ygm6iLBc.Desc1Value;
+                wGrnzoUeyd.Desc2Value = R7ygm6iLBc.Desc2Value;
+                R7ygm6iLBc.ClearAllField();
+
+                Bq1ncdENDu.KeyValue = OXgggeBJQc.KeyValue;
+                Bq1ncdENDu.Desc1Value = OXgggeBJQc.Desc1Value;
+                Bq1ncdENDu.Desc2Value = OXgggeBJQc.Desc2Value;
+                OXgggeBJQc.ClearAllField();
+
+                P4WnMfSfXL.KeyValue = oLrgnZjBXd.KeyValue;
+                P4WnMfSfXL.Desc1Value = oLrgnZjBXd.Desc1Value;
+                P4WnMfSfXL.Desc2Value = oLrgnZjBXd.Desc2Value;
+                oLrgnZjBXd.ClearAllField();
+
+                wjSnuDA9AM.Checked = RD5gWce5MW.Checked;
+                SyxnhkECaR.Checked = HKJg1qCxt8.Checked;
+                c1Wnt9oh2J.Checked = Ot4gjNB0tH.Checked;
+                mfEnCDxqTL.Checked = A6pgNWoHlV.Checked;
+                g02n73L70n.Visible = true;
+                Eb1noqLaxU.Visible = true;
+
+                LZlgSo0rVC.Visible = false;
+                FDwnv0Q64Q.Visible = false;
+            }
+        }
+        /// <summary>
+        /// Builds the filter list for the form-control search from the value chosen in OSOnRJY8Cy.
+        /// For example, 40000 gives ids 1 to 5, and 40005 gives ids 3, 5 and 10.
+        /// </summary>
+        private void FormControl_BeforeSearch(object sender)
+        {
+            List<object> ids = new List<object>();
+            // With nothing chosen, the filter is given -1. The list is never left empty.
+            if (OSOnRJY8Cy.KeyValue == DBNull.Value || OSOnRJY8Cy.KeyValue == null)
+            {
+                ids.Add(-1);
+            }
+            else
+            {
+                // A key not listed here leaves the list empty, and the empty list is still passed
+                // on as the filter.
+                switch (Convert.ToInt32(OSOnRJY8Cy.KeyValue))
+                {
+                    case 40000:
+                        ids.Add(1);
+                        ids.Add(2);
+                        ids.Add(3);
+                        ids.Add(4);
+                        ids.Add(5);
+                        break;
+                    case 40001:
+                        ids.Add(8);
+                        break;
+                    case 40002:
+                        ids.Add(6);
+                        break;
+                    case 40003:
+                        ids.Add(7);
+                        break;
+                    case 40004:
+                        ids.Add(3);
+                        break;
+                    case 40005:
+                        ids.Add(3);
+                        ids.Add(5);
+                        ids.Add(10);
+                        break;
+                }
+            }
+            // A new method info is made on every search, and the delegate captures it. Each search
+            // therefore uses the ids built at that moment, not an earlier list.
+            BaseOperationClass.TBaseOperation.TMethodInfo mi = new BaseOperationClass.TBaseOperation.TMethodInfo(FData.MiddleLayer);
+            mi.Filters.AddManualFilters("FilterField", ids, Types.FilterInfo.eOperationType.Is);
+            kojnU2KYEH.MethodGetData = delegate(
+                int RecordCount
+                , int RecordStart, bool GetTotalRecordCount
+                , int SortCol, bool SortAsc
+                , List<FilterInfo> DateFilters
+                , List<FilterInfo> FieldFilters
+                , List<FilterInfo> ManualFilters)
+            {
+                return GetFormControlData(mi
+                    , RecordCount, RecordStart, GetTotalRecordCount
+                    , SortCol, SortAsc
+                    , DateFilters, FieldFilters, ManualFilters);
+            };
+        }
+        #region DataBase
+        /// <summary>
+        /// IsSalaryElementBed is true or false only on the FIjnIMQbvv tab, following xwRnZQjAqF. On
+        /// every other tab it is stored as DBNull.
+        /// </summary>
+        protected override int DoInsert(long SessionId)
+        {
+            if ((iPQni7GhYa.SelectedTab == FIjnIMQbvv)
+                && (xwRnZQjAqF.Checked == true))
+            {
+                cYNnKMvkjx.IsSalaryElementBed.Value = true;
+            }
+            else if ((iPQni7GhYa.SelectedTab == FIjnIMQbvv)
+                && (xwRnZQjAqF.Checked == false))
+            {
+                cYNnKMvkjx.IsSalaryElementBed.Value = false;
+            }
+            else
+            {
+                cYNnKMvkjx.IsSalaryElementBed.Value = DBNull.Value;
+            }
+            int rv = cYNnKMvkjx.MainInsert(FData.SessionId, GetSelectedItem(nNFgeFpYFs, 1)
+                , GetSelectedItem(dAkgG95XOT, 3));
+
+            // A zero return means the insert failed. The user is shown an error, and zero is still
+            // returned to the base class.
+            if (rv == 0)
+            {
+                FData.MiddleLayer.MessageCenter.ShowMessageError("ثبت اطلاعات با خطا مواجه شد." +
+                    "\\n" + "لطفا با پشتیبانی نرم افزار تماس حاصل فرمایید.", null);
+            }
+            return rv;
+        }
+        /// <summary>
+        /// Appends one row per selected key to FData.SelectedIds, tagging each row with the given
+        /// id in ServiceItemId1. The caller passes 1 or 3 to tell the two search boxes apart. Both
+        /// calls in DoInsert and DoUpdate write into the same table, so their rows accumulate
+        /// there.
+        /// </summary>
+        public DataTable GetSelectedItem(SearchBox sb, int id)
+        {
+            DataTable Selected = FData.SelectedIds;
+            // With no selection, the table is returned unchanged.
+            if (sb.KeyValue == null || sb.KeyValue == DBNull.Value) return Selected;
+
+            // The key arrives either as object[] or as int[]. Any other type reaches the second
+            // loop as null.
+            if (sb.KeyValue is object[])
+            {
+                foreach (var item in sb.KeyValue as object[])
+                {
+                    DataRow row = Selected.NewRow();
+                    row["id"] = item;
+                    row["ServiceItemId1"] = id;
+                    Selected.Rows.Add(row);
+                }
+            }
+            else
+            {
+                foreach (var item in sb.KeyValue as int[])
+                {
+                    DataRow row = Selected.NewRow();
+                    row["id"] = item;
+                    row["ServiceItemId1"] = id;
+                    Selected.Rows.Add(row);
+                }
+            }
+            return Selected;
+        }
+        /// <summary>
+        /// Applies the same IsSalaryElementBed rule as DoInsert, so that insert and update stay
+        /// consistent.
+        /// </summary>
+        protected override bool DoUpdate(long SessionId)
+        {
+            if ((iPQni7GhYa.SelectedTab == FIjnIMQbvv)
+                && (xwRnZQjAqF.Checked == true))
+            {
+                cYNnKMvkjx.IsSalaryElementBed.Value = true;
+            }
+            else if ((iPQni7GhYa.SelectedTab == FIjnIMQbvv)
+                && (xwRnZQjAqF.Checked == false))
+            {
+                cYNnKMvkjx.IsSalaryElementBed.Value = false;
+            }
+            else
+            {
+                cYNnKMvkjx.IsSalaryElementBed.Value = DBNull.Value;
+            }
+            return cYNnKMvkjx.MainUpdate(FData.SessionId
+                , GetSelectedItem(nNFgeFpYFs, 1)
+                , GetSelectedItem(dAkgG95XOT, 3));
+        }
+
+
+
+        #endregion
+        /// <summary>
+        /// Returning from a search counts as an edit, so the form's change tracking picks it up.
+        /// </summary>
+        private void SearchForm_Return(object sender, CustomControls.SearchFormOutputData e)
+        {
+            FTextChanged(sender, null);
+        }
+        /// <summary>
+        /// A new record starts with both whole-account options off. This runs only if the base
+        /// class accepted the switch to new mode.
+        /// </summary>
+        protected override bool SetNewMode(bool IsResetBinding)
+        {
+            bool rv = base.SetNewMode(IsResetBinding);
+            if (rv)
+            {
+                TISgTRW9GO.Checked = false;
+                fZrg4B9ZWu.Checked = false;
+            }
+            return rv;
+        }
+        private void Search_ControlChanged(object sender, CustomControls.SearchFormOutputData e)
+        {
+            FTextChanged(sender, null);
+        }
+        /// <summary>
+        /// این متد به منظور اختیاری شدن تمامی حسابها وقتی که سند گردش مالی به عنوان مبنا انتخاب میشود .
+        /// </summary>
+        private void cb_EntireTafsil_CheckedChanged(object sender, EventArgs e)
+        {
+            M0pgPyRT38.Enabled = !TISgTRW9GO.Checked;
+            Misg680nk0.Enabled = !TISgTRW9GO.Checked;
+            uIngJ6r2lf.Enabled = !TISgTRW9GO.Checked;
+            QwigsVNZGe.Enabled = !TISgTRW9GO.Checked;
+            xEBgrp92Xk.Enabled = !TISgTRW9GO.Checked;
+            iV0gVdaybE.Enabled = !TISgTRW9GO.Checked;
+            R7ygm6iLBc.Enabled = !TISgTRW9GO.Checked;
+            OXgggeBJQc.Enabled = !TISgTRW9GO.Checked;
+            oLrgnZjBXd.Enabled = !TISgTRW9GO.Checked;
+        }
+        /// <summary>
+        /// این متد به منظور اختیاری شدن تمامی حسابها وقتی که سند گردش مالی به عنوان مبنا انتخاب میشود .
+        /// </summary>
+        private void cb_EntireTafsilSecond_CheckedChanged(object sender, EventArgs e)
+        {
+            BelmeTra.Enabled = !fZrg4B9ZWu.Checked;
+            tZ4gkxGQTo.Enabled = !fZrg4B9ZWu.Checked;
+            TBkgwutFEO.Enabled = !fZrg4B9ZWu.Checked;
+            PnPg5OHSfd.Enabled = !fZrg4B9ZWu.Checked;
+            T6igKGY6Lh.Enabled = !fZrg4B9ZWu.Checked;
+            WHQgLo5OIR.Enabled = !fZrg4B9ZWu.Checked;
+            wGrnzoUeyd.Enabled = !fZrg4B9ZWu.Checked;
+            Bq1ncdENDu.Enabled = !fZrg4B9ZWu.Checked;
+            P4WnMfSfXL.Enabled = !fZrg4B9ZWu.Checked;
+        }
+        protected override void Dispose(bool disposing)
+        {
+            // OlXnliLIhm is disposed only on an explicit dispose, and before the base class tears
+            // down the form.
+            if (disposing && (OlXnliLIhm != null))
+            {
+                OlXnliLIhm.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+    }
+}

@@ -1,0 +1,450 @@
+namespace BelmeTra
+{
+  using System;
+  using System.Collections;
+  using System.Collections.Generic;
+  using System.Data;
+  using System.Drawing;
+  using System.Linq;
+  using System.Windows.Forms;
+  using BaseF2;
+  using Janus.Windows.EditControls;
+  using Janus.Windows.GridEX;
+  using Janus.Windows.UI;
+  using Janus.Windows.UI.CommandBars;
+  using Janus.Windows.UI.Dock;
+  using CustomControls;
+  using System.Runtime.CompilerServices;
+  using Telerik.WinControls.UI;
+
+  public partial class frmProductAnalys : frmBase
+  {
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    private void ShowSupplyType(DataRow a)
+    {
+      if (a != null)
+      {
+        ((UIComboBox) this.cmbPartSupplyType).SelectedItem = ((UIComboBox) this.cmbPartSupplyType).Items[a[this.formulaParts.SupplyType.GridFieldName]];
+      }
+
+      // The parts are marked changed even when the row is null.
+      this.partsChanged = true;
+    }
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    private void btnAddPart_Click(object a, EventArgs b)
+    {
+      // Search text events and parts events are switched off while rows move between the tables.
+      // They are turned back on at the end of the method, so an exception in between leaves them
+      // off.
+      this.txtSearch.TextChanged -= new EventHandler(this.txtSearch_TextChanged);
+      this.movingParts = true;
+      if (this.cmbSupplyType.Text == "")
+        this.cmbSupplyType.Tag = (object) null;
+      this.partsEventsEnabled = false;
+      List<DataRow> list1 = this.gridGoods.GetSelectedDataRow();
+      // With no multi-selection, the current row is used instead. The filter row is excluded
+      // because it is not a real goods row.
+      if (list1.Count == 0)
+      {
+        DataRowView dataRow = (DataRowView) this.gridGoods.gridMain.CurrentRow.DataRow;
+        if (dataRow != null && (object) dataRow != (object) this.gridGoods.gridMain.FilterRow.DataRow)
+          list1.Add(dataRow.Row);
+      }
+      foreach (DataRow obj2 in list1)
+      {
+        object obj3 = DBNull.Value;
+        DataRow row = this.formulaParts.MainTable.NewRow();
+        DataRow currentRow = this.gridFormulas.GetCurrentRow(false);
+        row[this.formulaParts.ServiceGoodsId.GridFieldName] = obj2[this.formulaParts.ServiceGoodsId.GridFieldName];
+        // Parts added while no formula is current get a DBNull formula id.
+        row[this.formulaParts.ProductFormulaId.GridFieldName] = currentRow != null ? currentRow[this.productFormulas.ProductFormulaId.GridFieldName] : DBNull.Value;
+        row[this.formulaParts.UnitId.GridFieldName] = obj2[this.formulaParts.UnitId.GridFieldName];
+        if (this.txtSize.Text != "")
+        {
+          object obj4 = this.txtSize.Value;
+          // Net size is gross size less the waste percent, with blank percent read as 0. For
+          // example, size 50 and percent 10 give 50 * 90 / 100 = 45. The text fields are parsed
+          // with Convert.ToDecimal, so text that is not a number throws here.
+          this.txtPureSize.Text = (Convert.ToDecimal(this.txtSize.Text) * (100M - Convert.ToDecimal(this.txtPertPercent.Text == "" ? "0" : this.txtPertPercent.Text)) / 100M).ToString();
+          row[this.formulaParts.PureSize.GridFieldName] = (object) this.txtPureSize.Text;
+          obj3 = obj4;
+        }
+        row[this.formulaParts.Size.GridFieldName] = obj3;
+        row[this.formulaParts.SupplyType.GridFieldName] = this.cmbSupplyType.SelectedValue == null ? DBNull.Value : this.cmbSupplyType.SelectedValue;
+        object obj5 = DBNull.Value;
+        if (this.txtLeadTime.Text != "")
+          obj5 = this.txtLeadTime.Value;
+        row[this.formulaParts.ProductionLeadTime.GridFieldName] = obj5;
+        obj5 = DBNull.Value;
+        if (this.txtPertPercent.Text != "")
+          obj5 = this.txtPertPercent.Value;
+        row[this.formulaParts.PertPercent.GridFieldName] = obj5;
+        row[this.formulaParts.ProductPartCode.GridFieldName] = obj2[this.goods.ServiceGoodsCode.GridFieldName];
+        row[this.formulaParts.ProductPartDesc.GridFieldName] = obj2[this.goods.ServiceGoodsDesc.GridFieldName];
+        row[this.formulaParts.SupplyTypeDesc.GridFieldName] = (object) (this.cmbSupplyType.SelectedItem == null ? "" : this.cmbSupplyType.SelectedItem.Text);
+        row[this.formulaParts.UnitDesc.GridFieldName] = (object) this.cmbUnit.Desc1Value;
+        this.formulaParts.MainTable.Rows.Add(row);
+        // A second row is built for partChanges, which records pending edits separately from the
+        // rows shown in the grid. Unlike the grid row, it takes the unit from cmbUnit rather than
+        // from the goods row.
+        row = this.partChanges.NewRow();
+        row[this.formulaParts.ServiceGoodsId.GridFieldName] = obj2[this.formulaParts.ServiceGoodsId.GridFieldName];
+        row[this.formulaParts.ProductFormulaId.GridFieldName] = currentRow != null ? currentRow[this.productFormulas.ProductFormulaId.GridFieldName] : DBNull.Value;
+        row[this.formulaParts.UnitId.GridFieldName] = this.cmbUnit.KeyValue == null ? DBNull.Value : this.cmbUnit.KeyValue;
+        object obj6 = DBNull.Value;
+        if (this.txtSize.Text != "")
+          obj6 = this.txtSize.Value;
+        row[this.formulaParts.Size.GridFieldName] = obj6;
+        row[this.formulaParts.SupplyType.GridFieldName] = this.cmbSupplyType.SelectedValue == null ? DBNull.Value : this.cmbSupplyType.SelectedValue;
+        object obj7 = DBNull.Value;
+        if (this.txtLeadTime.Text != "")
+          obj7 = this.txtLeadTime.Value;
+        row[this.formulaParts.ProductionLeadTime.GridFieldName] = obj7;
+        object obj8 = DBNull.Value;
+        if (this.txtPertPercent.Text != "")
+          obj8 = this.txtPertPercent.Value;
+        row[this.formulaParts.PertPercent.GridFieldName] = obj8;
+        this.partChanges.Rows.Add(row);
+        // ModifyKind 0 flags the row as newly added. btnRemovePart_Click reads this flag to decide
+        // whether to drop the row or mark it as deleted.
+        this.partChanges.Rows[this.partChanges.Rows.Count - 1]["ModifyKind"] = (object) 0;
+        // The goods row is removed last, after all its values have been copied, because the grid
+        // lookup needs the row to be present.
+        this.goods.MainTable.Rows.RemoveAt(this.gridGoods.gridMain.GetRow((object) obj2).RowIndex);
+      }
+      this.RefreshParts();
+      this.partsEventsEnabled = true;
+      this.txtSearch.TextChanged += new EventHandler(this.txtSearch_TextChanged);
+      this.movingParts = false;
+    }
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    private DataRow GetPartRow(DataRow a, GridEXRow b)
+    {
+      return a;
+    }
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    private void btnRemovePart_Click(object a, EventArgs b)
+    {
+      this.txtSearch.TextChanged -= new EventHandler(this.txtSearch_TextChanged);
+      this.movingParts = true;
+      List<DataRow> list = this.gridParts.GetSelectedDataRow();
+      if (list.Count == 0)
+      {
+        DataRow currentRow = this.gridParts.GetCurrentRow(false);
+        if (currentRow != null && (object) currentRow != (object) this.gridParts.gridMain.FilterRow.DataRow)
+          list.Add(currentRow);
+      }
+      foreach (DataRow obj1 in list)
+      {
+        DataRow row = this.goods.MainTable.NewRow();
+        row[this.goods.ServiceGoodsId.GridFieldName] = obj1[this.formulaParts.ServiceGoodsId.GridFieldName];
+        row[this.goods.ServiceGoodsCode.GridFieldName] = obj1[this.formulaParts.ProductPartCode.GridFieldName];
+        row[this.goods.ServiceGoodsDesc.GridFieldName] = obj1[this.formulaParts.ProductPartDesc.GridFieldName];
+        row[this.goods.UnitID.GridFieldName] = obj1[this.formulaParts.UnitId.GridFieldName];
+        row[this.goods.UnitDesc.GridFieldName] = (object) this.cmbUnit.Desc1Value;
+        this.goods.MainTable.Rows.Add(row);
+        int num1 = 0;
+        int num2 = 0;
+        foreach (object obj2 in (IEnumerable) this.partChanges.Rows)
+        {
+          // Linear scan for the change row with the same goods id. If none matches, num1 ends
+          // equal to partChanges.Rows.Count and the indexing below throws.
+          if (((DataRow) obj2)[this.formulaParts.ServiceGoodsId.GridFieldName].ToString() == obj1[this.formulaParts.ServiceGoodsId.GridFieldName].ToString())
+            break;
+          num1 = ++num2;
+        }
+        // ModifyKind 0 marks a part added in this session, so removing it just drops the pending
+        // row. Any other part is kept and flagged 2, so its removal is still recorded.
+        if (this.partChanges.Rows[num1]["ModifyKind"] != DBNull.Value && Convert.ToInt16(this.partChanges.Rows[num1]["ModifyKind"]) == 0)
+          this.partChanges.Rows.RemoveAt(num1);
+        else
+          this.partChanges.Rows[num1]["ModifyKind"] = (object) 2;
+        // The index found in partChanges is reused on formulaParts.MainTable. This relies on both
+        // tables holding the same parts in the same row order.
+        this.formulaParts.MainTable.Rows.RemoveAt(num1);
+      }
+      this.RefreshParts();
+      this.partsEventsEnabled = true;
+      this.partsChanged = true;
+      this.txtSearch.TextChanged += new EventHandler(this.txtSearch_TextChanged);
+      this.movingParts = false;
+    }
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    private void cmbSupplyType_SelectedValueChanged(object a, EventArgs b)
+    {
+      this.cmbSupplyType.Tag = this.cmbSupplyType.SelectedValue;
+    }
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    private void EmptyEventHandler(object a, EventArgs b) { }
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    private void btnSaveSettings_Click(object a, EventArgs b)
+    {
+      ((BaseOperationClass.TBaseOperation) this.settings).MainUpdate(this.FData.SessionId);
+    }
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    private void uiPanelManager_SelectedPanelChanged(object a, PanelActionEventArgs b)
+    {
+      if (b.Panel.Name == "Panel1" && this.productionChart != null)
+      {
+        this.treeChart.Nodes.Clear();
+        if (!this.fullChart)
+        {
+          int e = 1;
+          if (this.productionChart.ShowProductionChart(this.FData.SessionId, (byte) 0) != null)
+          {
+            foreach (DataRow obj in (IEnumerable) this.productFormulas.MainTable.Rows)
+            {
+              // The lookup uses ServiceGoodsId.Value on every pass, not the loop row. Only the
+              // level number e changes between passes.
+              this.BuildChart(this.productionChart.MainTable, (object) this.productFormulas.ServiceGoodsId.Value, e++);
+            }
+            // After more than one pass, the second root node is removed. With a single pass, the
+            // root is renamed to the current product's description.
+            if (e > 2 && this.treeChart.Nodes.Count > 1)
+              this.treeChart.Nodes[1].Remove();
+            else if (this.treeChart.Nodes.Count > 0)
+              this.treeChart.Nodes[0].Text = Convert.ToString(this.gridProducts.GetCurrentGridRow().Cells[this.products.ServiceGoodsDesc.GridFieldName].Value);
+          }
+        }
+        else if (this.productionChart.ShowProductionChart(this.FData.SessionId, (byte) 1) != null)
+        {
+          this.treeChart.Nodes.Add("0", "محصول تولیدی");
+          this.AddChartNodes(this.treeChart.Nodes[0], this.productionChart.MainTable.Select("ServiceGoodsFatherID = 0"), 0);
+        }
+        this.pnlTree.Focus();
+        this._TreeMode = true;
+      }
+      // Formula editing is disabled while panel uiPanel5 is selected.
+      this.pnlFormulaEdit.Enabled = b.Panel.Name != "uiPanel5";
+      // Set after each panel change, so only a double-click on a product (which clears this flag)
+      // shows the chart for the current product. Every other view shows the full chart.
+      this.fullChart = true;
+    }
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    private void BuildChart(DataTable a, object b, int e)
+    {
+      this.nodeDepth = 0;
+      DataRow currentRow = this.gridFormulas.GetCurrentRow(false);
+      if (!this.fullChart)
+      {
+        if (currentRow != null || b != null)
+        {
+          // The filter is built by concatenation, so b must be a numeric value, not null. The
+          // guard above passes when only currentRow is set, and a null b would then throw on
+          // ToString.
+          DataRow[] array = a.Select("ServiceGoodsFatherId = " + b.ToString() + " AND LevelNo=" + e.ToString());
+          if (Enumerable.Count<DataRow>((IEnumerable<DataRow>) array) > 0)
+          {
+            this.treeChart.Nodes.Add("0", Convert.ToString(array[0]["ServiceGoodsDesc"]));
+            this.AddChartNodes(this.treeChart.Nodes[0], array, e);
+            this.treeChart.Nodes[0].BackColor = Color.SkyBlue;
+          }
+          return;
+        }
+      }
+      this.treeChart.Nodes.Add("0", "محصول تولیدی");
+      this.AddChartNodes(this.treeChart.Nodes[0], a.Select("levelno=0"), 0);
+    }
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    private void AddChartNodes(TreeNode a, DataRow[] b, int e)
+    {
+      // The depth cap of 200 guards against cycles in the parent/child data. nodeDepth is never
+      // decremented, so it counts every call, not the real depth. Large trees may therefore be cut
+      // short.
+      if (this.nodeDepth > 200)
+        return;
+      ++this.nodeDepth;
+      foreach (DataRow row in b)
+      {
+        // Rows with father id 0 are formula roots. They show the formula description in blue and
+        // are named "1"; all other rows show the product description.
+        TreeNode node = new TreeNode((int) row[this.productionChart.ServiceGoodsFatherId.GridFieldName] == 0 ? row[this.productionChart.FormulaDesc.GridFieldName].ToString() : row[this.productionChart.ProductDesc.GridFieldName].ToString());
+        if ((int) row[this.productionChart.ServiceGoodsFatherId.GridFieldName] == 0)
+        {
+          node.ForeColor = Color.Blue;
+          node.Name = "1";
+        }
+        a.Nodes.Add(node);
+        // A level of 0 means children are matched on father id alone, across all levels.
+        DataRow[] array = this.productionChart.MainTable.Select("ServiceGoodsFatherId = " + Convert.ToString(row[this.productionChart.ServiceGoodsId.GridFieldName]) + (e == 0 ? "" : " AND LevelNo = " + e.ToString()));
+        if (Enumerable.Count<DataRow>((IEnumerable<DataRow>) array) > 0)
+          this.AddChartNodes(node, array, e);
+      }
+    }
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    private DataRow[] GetChildRows(int a, int b)
+    {
+      return this.productionChart.MainTable.Select("ServiceGoodsFatherId = " + a.ToString() + " AND LevelNo=" + b.ToString());
+    }
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    private void EmptyCommandHandler(object a, CommandEventArgs b) { }
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    private void uiCommandManager_CommandClick(object a, CommandEventArgs b)
+    {
+      DataRow row;
+      switch (b.Command.Name)
+      {
+        case "Command7":
+          this.NewFormula(true);
+          break;
+        case "Command8":
+          this.productFormulas.ResumeBinding();
+          this.editMode = true;
+          this.ShowFormula(this.gridFormulas.GetCurrentRow(false));
+          this.cmdNew.Enabled = InheritableBoolean.True;
+          this.cmdSave.Enabled = InheritableBoolean.False;
+          this.cmdCancel.Enabled = InheritableBoolean.False;
+          break;
+        case "Command9":
+          this.SaveFormula(false);
+          break;
+        case "uiCommand1":
+          if (!this.FData.MiddleLayer.MessageCenter.ShowMessage_YesNo("آیا مایل به حذف هستید؟"))
+            break;
+          // The default flag is read before the delete. If the deleted formula was the default,
+          // the formula that becomes current afterwards is made the default.
+          bool isDefault = this.chkDefault.Checked;
+          this.formulaEventsEnabled = false;
+          // Formula events stay disabled if the delete fails, because only the success branch
+          // turns them back on.
+          if (this.productFormulas.MainDelete(this.FData.SessionId))
+          {
+            if (isDefault && this.gridFormulas.GetCurrentRow(false) != null)
+            {
+              this.chkDefault.Checked = true;
+              this.productFormulas.MainUpdate(this.FData.SessionId);
+            }
+            this.formulaEventsEnabled = true;
+            this.LoadFormulas();
+            break;
+          }
+          this.RestoreFormula();
+          break;
+        case "Command10":
+          this.EditFormula(true);
+          break;
+        case "uiCommand4":
+          // _TreeMode toggles between collapse and expand on each use of this command. An empty
+          // tree makes Nodes[0] throw.
+          if (!this._TreeMode)
+          {
+            if (this.treeChart.SelectedNode == null)
+            {
+              this.treeChart.CollapseAll();
+              this.treeChart.SelectedNode = this.treeChart.Nodes[0];
+            }
+            else
+            {
+              this.treeChart.SelectedNode.Collapse(false);
+              this.treeChart.Select();
+            }
+            this._TreeMode = true;
+            break;
+          }
+          if (this.treeChart.SelectedNode == null)
+          {
+            this.treeChart.ExpandAll();
+            this.treeChart.SelectedNode = this.treeChart.Nodes[0];
+          }
+          else
+          {
+            this.treeChart.SelectedNode.ExpandAll();
+            this.treeChart.Select();
+          }
+          this._TreeMode = false;
+          break;
+        case "uiCommand3":
+          row = this.gridFormulas.GetCurrentRow(false);
+          // Assumes a current formula row. A null row throws here.
+          this.FData.CreateForm.Invoke("", "", "", 596, false, (Icon) null, new int?(), new int?(), true, false, (object) this.FData, (object) Types.CustomExtensions.ToInt(row[productFormulas.ProductFormulaId.GridFieldName], 0), (object) row[this.productFormulas.ServiceGoodsCode.GridFieldName].ToString(), (object) row[this.productFormulas.ServiceGoodsDesc.GridFieldName].ToString());
+          break;
+      }
+      // These three commands all open the copy form. They are matched on Key, not Name, so they
+      // fall outside the switch above.
+      if (b.Command.Key == "uiCommand2" || b.Command.Key == "uiCommand5" || b.Command.Key == "uiCommand6")
+      {
+        frmCopyProductAnalyze copyProductAnalyze = new frmCopyProductAnalyze(this.FData, b.Command.Key);
+        this.FData.SetParentForm.Invoke((int) copyProductAnalyze.Handle);
+        copyProductAnalyze.Text = b.Command.Text;
+        copyProductAnalyze.Show();
+      }
+    }
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    private void NewFormula(bool a)
+    {
+      this.ClearFormulaFields();
+      this.cmdSave.Enabled = InheritableBoolean.True;
+      this.cmdCancel.Enabled = InheritableBoolean.True;
+      this.cmdNew.Enabled = InheritableBoolean.False;
+      this.lblMode.Text = "افزودن";
+      this.lblMode.ForeColor = Color.Blue;
+      this.editMode = true;
+      // Passing false only resets the fields and buttons, without showing an empty formula.
+      if (!a)
+        return;
+      this.ShowFormula((DataRow) null);
+    }
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    private DataTable GetPartsTable(bool a)
+    {
+      frmProductAnalys.ColumnFilter obj = new frmProductAnalys.ColumnFilter();
+      // Passing true copies the original parts and marks every row ModifyKind 0. Passing false
+      // copies the pending changes as they stand. Both work on copies, so the source tables are
+      // left unchanged.
+      DataTable dataTable = a ? this.originalParts.Copy() : this.partChanges.Copy();
+      obj.lst = new List<string>()
+      {
+        "ServiceGoods",
+        "Desc1Value",
+        "Desc2Value",
+        "Desc3Value",
+        "Unit",
+        "ProductCategory1",
+        "ProductCategory2",
+        "ProductCategory3",
+        "ModifyKind"
+      };
+      // The list is materialised before removal, so the column collection is not changed while it
+      // is being enumerated.
+      foreach (DataColumn column in Enumerable.ToList<DataColumn>(Enumerable.Where<DataColumn>(Enumerable.OfType<DataColumn>((IEnumerable) dataTable.Columns), new Func<DataColumn, bool>(obj.IsExcluded))))
+        dataTable.Columns.RemoveAt(dataTable.Columns.IndexOf(column));
+      if (a)
+      {
+        foreach (object obj1 in (InternalDataCollectionBase) dataTable.Rows)
+          ((DataRow) obj1)["ModifyKind"] = (object) 0;
+      }
+      return dataTable;
+    }
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    private void ClearFormulaFields()
+    {
+      this.txtFormulaCode.Text = "";
+      this.txtFormulaDesc.Text = "";
+      DataRow currentRow = this.gridProducts.GetCurrentRow(false);
+      this.lblProduct.Text = "محصول سرویسی: " + (currentRow != null ? currentRow[this.products.ServiceGoodsDesc.GridFieldName].ToString() : "");
+      this.chkDefault.Checked = false;
+    }
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    private void gridProducts_CellDoubleClick(object a, CustomControls.CellDoubleClickEventArgs b)
+    {
+      this.fullChart = false;
+      this.uiPanelManager.SelectedPanel = (UIPanelBase) this.pnlChart;
+    }
+  }
+}

@@ -1,0 +1,463 @@
+using System;
+using System.Windows.Forms;
+using System.Data;
+using System.Linq;
+
+namespace BelmeTra
+{
+    #region [ F062 - CM Ürün Tanımlamaları ] 
+    public partial class frmProductAnalys : BaseF2.frmBase
+    {       
+        #region [ BelmeTra_Load - Functions ] 
+
+        private void frmProductAnalys_Load(object sender, EventArgs e)
+        {
+            if (DesignMode) return;
+
+            GridShortcutMenu();
+
+            // These commands are added as sub-items of existing column chooser commands, so those
+            // command keys must already exist in the command manager when the form loads.
+            hZyTuEdpj7.Commands["cmdColumnChooser"].Commands.Add(new Janus.Windows.UI.CommandBars.UICommand("cmLoadSession", "Tüm Ekranı Hafızaya Kaydet"));
+            hZyTuEdpj7.Commands["cmdWeekColumnChooser"].Commands.Add(new Janus.Windows.UI.CommandBars.UICommand("cmLoadSessionTable", "DbStorageWithExcel"));
+            hZyTuEdpj7.Commands["cmdPurchasingColumnChooser"].Commands.Add(new Janus.Windows.UI.CommandBars.UICommand("cmLoadSessionTable1", "DbStorageWithExcel"));
+        }
+
+        #endregion
+
+        #region [ txtSearch_TextChanged - Functions ] 
+
+        private void txtSearch_TextChanged(object sender, EventArgs e)
+        {
+            // The tree is rebuilt from scratch on every keystroke, and the counter is reset to 0
+            // before nodes are added again.
+            PDFTqhphyY = 0;
+            MZ6lZoelCQ.Nodes.Clear();
+            
+            if (hADlEbwIYL.Text != "")
+            {
+                // The filter is lowercase and split on spaces with empty parts dropped. A name
+                // matches if it contains any of the words, so "bolt nut" finds names containing
+                // either "bolt" or "nut".
+                string[] FilterArray = hADlEbwIYL.Text.ToLower().Split(new char[] { ' ' }, StringSplitOptions.RemoveEmptyEntries);
+
+                var query = from r in cGQTm7lFyN.MainTable.AsEnumerable()
+                            where FilterArray.Any(a => r["Name"].ToString().ToLower().Contains(a))
+                            select r;
+
+                // CopyToDataTable throws on an empty sequence, so the Count check guards it. When
+                // nothing matches, the tree is left with no nodes at all, not even the root.
+                if (query != null && query.Count() > 0)
+                {
+                    DataTable dt = query.CopyToDataTable();
+
+                    OfhTGNv1HD = true;
+                    MZ6lZoelCQ.Nodes.Add("Root", "Ürün Ağacı");
+                    // Only rows with PrimaryRowId 0 are passed in as top-level nodes. A matching
+                    // child whose parent did not match is not among them.
+                    NodeInclude(MZ6lZoelCQ.Nodes[0], dt.Select("PrimaryRowId = 0"), 0);
+                    MZ6lZoelCQ.Nodes[0].Expand();
+                }
+
+            }
+            else
+            {
+                MZ6lZoelCQ.Nodes.Add("Root", "Ürün Ağacı");
+                NodeInclude(MZ6lZoelCQ.Nodes[0], cGQTm7lFyN.MainTable.Select("PrimaryRowId = 0"), 0);
+                MZ6lZoelCQ.Nodes[0].Expand();
+            }
+        }
+
+        #endregion
+
+        #region [ checkList_ItemCheck - Functions ] 
+
+        private void checkList_ItemCheck(object sender, ItemCheckEventArgs e)
+        {
+
+        }
+
+        #endregion
+
+        #region [ Row Double Click - Functions ] 
+
+        private void productGrid_RowDoubleClick(object sender, EventArgs e)
+        {
+        }
+
+        private void familyGrid_RowDoubleClick(object sender, EventArgs e)
+        {
+        }
+
+        private void chartGrid_RowDoubleClick(object sender, EventArgs e)
+        {
+        }
+
+        #endregion
+
+        #region [ btnUpdate_Click - Functions ] 
+
+        private void btnUpdate_Click(object sender, EventArgs e)
+        {
+            OpenSearch(true);
+        }
+
+        #endregion
+
+        #region [ JW3TIVreOB_RowChanging - Functions ] 
+
+        private void familyGrid_RowChanged(object sender, CustomControls.RowChangingEventArgs e)
+        {
+            GTmTxo13nf = false;
+        }
+
+        #endregion
+
+        #region [ JW3TIVreOB_RowChangingAskSaveMessage - Functions ] 
+
+        /// <summary>
+        /// This handler sets e.Cancel from the prompt, and ChangeMainGrid then checks the same
+        /// condition again, so the question can be shown twice for one row change.
+        /// </summary>
+        private void familyGrid_RowChanging(object sender, CustomControls.RowChangingEventArgs e)
+        {
+            dkrTlwQJUU = true;
+
+            if (RowChangingAskSaveMessage())
+                e.Cancel = true;
+
+            ChangeMainGrid(sender, e);
+        }
+
+        #endregion
+
+        #region [ RowChangingAskSaveMessage - Functions ] 
+
+        private bool RowChangingAskSaveMessage()
+        {
+            // The prompt appears only while gDxlLlMRHm is enabled and both ahrTT2y7wt and
+            // T65Tpevefa are true. Answering yes returns false so the row change goes ahead;
+            // answering no returns true so the caller cancels it.
+            if (gDxlLlMRHm.IsEnabled && ahrTT2y7wt && T65Tpevefa)
+                if (FData.MiddleLayer.MessageCenter.ShowMessage_YesNo("Kaydedilmeyen veriler var, sayfadan ayrılmak istediğinize eminmisiniz?"))
+                    return false;
+                else
+                    return true;
+
+            return false;
+        } 
+
+        #endregion
+
+        #region [ btnSave_Click - Functions ] 
+
+        private void OpenSearch(bool IsForm)
+        {
+
+            // The main grid row is remembered before saving so the same position can be selected
+            // again after the grids reload.
+            int row = Kd1TZBVomK.gridMain.Row;
+
+            TUjTnfsmQ5.ServiceGoodsId.Value = Nl1livK9jn.GetCurrentRow(false)[TUjTnfsmQ5.ServiceGoodsId.GridFieldName];
+
+            int primaryRowId = 0;
+            // When kfgTzM1lve is disabled the call gets 0 and the grid rows are updated; when it
+            // is enabled it gets 1 and they are inserted. primaryRowId comes back through the ref
+            // argument and is then used to refresh the grid rows.
+            if (TUjTnfsmQ5.MainInsertUpdate(FData.SessionId, GetFormMode(IsForm), !kfgTzM1lve.IsEnabled ? 0 : 1, false, ref primaryRowId))
+            {
+                TUjTnfsmQ5.UpdateGridRows(primaryRowId, !kfgTzM1lve.IsEnabled ? WelreVel.TOperation.TOperationType.Update : WelreVel.TOperation.TOperationType.Insert, FData.SessionId, null);
+
+                string mesaj = "";
+                mxQTWadgZx.MainShowSelect(FData.SessionId, null);
+                mxQTWadgZx.SetDataGrid1(JW3TIVreOB, _arrInfoColumnValue, ref mesaj, null);
+                JW3TIVreOB.btnShowSelector_Click();
+
+                dkrTlwQJUU = true;
+
+                // After a save gDxlLlMRHm is turned off, so leaving the row no longer prompts
+                // until another edit enables it.
+                SubDataRefresh(fsTThRQuKm.GetCurrentRow(false));
+
+                gDxlLlMRHm.Enabled = Janus.Windows.UI.InheritableBoolean.False;
+                Vc0lK6cukU.Enabled = Janus.Windows.UI.InheritableBoolean.True;
+
+                // A row of -1 means nothing was selected before the save, so no selection is
+                // restored.
+                if (row >= 0)
+                    Kd1TZBVomK.gridMain.Row = row;
+
+                kfgTzM1lve.Enabled = Janus.Windows.UI.InheritableBoolean.True;
+
+                JW3TIVreOB.Enabled = true;
+                VIPTdSl7YT.Enabled = true;
+                zdITUhCi8s.Enabled = true;
+                return;
+            }
+            else
+            {
+                FData.MiddleLayer.MessageCenter.ShowMessageError("Save Error", null);                
+            }
+        }
+
+        #endregion
+
+        #region [ ContextMenuStrip_Opened - Functions ] 
+
+        private void gridContextMenu_Opened(object sender, EventArgs e)
+        {
+            I0VlfVZXOj.Enabled = true;
+            // Opening the menu points gpPTeSfvwl at the same table the field editors write into.
+            gpPTeSfvwl = LwATP8YK20;
+        }
+
+        #endregion
+
+        #region [ ChangeMainGrid - Functions ] 
+
+        private void ChangeMainGrid(object sender, CustomControls.RowChangingEventArgs e)
+        {
+            if (RowChangingAskSaveMessage())
+                e.Cancel = true;
+        }
+
+        #endregion
+
+        #region [ chartGrid_RowChanging - Functions ] 
+
+        private void chartGrid_RowChanging(object sender, CustomControls.RowChangingEventArgs e)
+        {
+        }
+
+        #endregion
+
+        #region [ txtUnitName_ButtonClick - Functions ] 
+
+        private void txtUnitName_ButtonClick(object sender, System.EventArgs e)
+        {
+            OpenUnitSearch(true);
+        }
+
+        #endregion
+
+        #region [ SelectColumnSettingClicked - Functions ] 
+
+        private void chartGrid_SelectColumnSettingClicked(object sender, CustomControls.SelectColumnSettingItemEventArgs e)
+        {
+            if (e.Action == CustomControls.SelectColumnSettingItemEventArgs.eAction.ResetToDefault)
+            {
+                string msg = string.Empty;
+                // Resetting a layout to default reloads the grid with null column values, and any
+                // failure message is shown to the user.
+                if (!BopTg7ZVSG.SetDataGrid1(Kd1TZBVomK, null, ref msg, null))
+                {
+                    FData.MiddleLayer.MessageCenter.ShowMessage(msg);
+                    return;
+                }
+            }
+            else if (e.Action == CustomControls.SelectColumnSettingItemEventArgs.eAction.Save)
+            {
+                FindGridAndSaveColumn(Kd1TZBVomK);
+            }
+        }
+
+        private void productGrid_SelectColumnSettingClicked(object sender, CustomControls.SelectColumnSettingItemEventArgs e)
+        {
+            if (e.Action == CustomControls.SelectColumnSettingItemEventArgs.eAction.ResetToDefault)
+            {
+                string msg = string.Empty;
+                if (!yjBT1YgKkN.SetDataGrid1(Nl1livK9jn, null, ref msg, null))
+                {
+                    FData.MiddleLayer.MessageCenter.ShowMessage(msg);
+                    return;
+                }
+            }
+            else if (e.Action == CustomControls.SelectColumnSettingItemEventArgs.eAction.Save)
+            {
+                FindGridAndSaveColumn(Nl1livK9jn);
+            }
+        }
+
+        private void formulaGrid_SelectColumnSettingClicked(object sender, CustomControls.SelectColumnSettingItemEventArgs e)
+        {
+            if (e.Action == CustomControls.SelectColumnSettingItemEventArgs.eAction.ResetToDefault)
+            {
+                string msg = string.Empty;
+                if (!TUjTnfsmQ5.SetDataGrid1(fsTThRQuKm, null, ref msg, null))
+                {
+                    FData.MiddleLayer.MessageCenter.ShowMessage(msg);
+                    return;
+                }
+            }
+            else if (e.Action == CustomControls.SelectColumnSettingItemEventArgs.eAction.Save)
+            {
+                FindGridAndSaveColumn(fsTThRQuKm);
+            }
+        }
+
+        private void familyGrid_SelectColumnSettingClicked(object sender, CustomControls.SelectColumnSettingItemEventArgs e)
+        {
+            if (e.Action == CustomControls.SelectColumnSettingItemEventArgs.eAction.ResetToDefault)
+            {
+                string msg = string.Empty;
+                if (!mxQTWadgZx.SetDataGrid1(JW3TIVreOB, null, ref msg, null))
+                {
+                    FData.MiddleLayer.MessageCenter.ShowMessage(msg);
+                    return;
+                }
+            }
+            else if (e.Action == CustomControls.SelectColumnSettingItemEventArgs.eAction.Save)
+            {
+                FindGridAndSaveColumn(JW3TIVreOB);
+            }
+        }
+
+        #endregion
+
+        #region [ cbSupplyType_TextChanged - Functions ] 
+
+        private void cbSupplyType_TextChanged(object sender, System.EventArgs e)
+        {
+            gnTlpsEaOK.Tag = gnTlpsEaOK.SelectedValue;
+            // Each field editor writes into the row of the data table at the main grid's current
+            // row index, so the grid's row order must match the table's row order. Edits apply
+            // only while GTmTxo13nf is true, and familyGrid_RowChanged sets it to false.
+            if (LwATP8YK20 != null && LwATP8YK20.Rows.Count > 0 && Kd1TZBVomK.gridMain.Row >= 0
+                 && GTmTxo13nf)
+            {
+                // A row whose Status is "4" is never edited here. Any other row gets Status 1 and
+                // turns on gDxlLlMRHm, which RowChangingAskSaveMessage checks before asking
+                // whether to discard changes.
+                if (Convert.ToString(LwATP8YK20.Rows[Kd1TZBVomK.gridMain.Row]["Status"]) != "4")
+                {
+                    // A null selection is stored as DBNull, because a DataRow column does not
+                    // accept a C# null.
+                    LwATP8YK20.Rows[Kd1TZBVomK.gridMain.Row][BopTg7ZVSG.SupplyType.GridFieldName] = gnTlpsEaOK.SelectedValue ?? DBNull.Value;
+                    LwATP8YK20.Rows[Kd1TZBVomK.gridMain.Row]["Status"] = 1;
+
+                    gDxlLlMRHm.Enabled = Janus.Windows.UI.InheritableBoolean.True;
+                }
+            }
+        }
+
+        #endregion
+
+        #region [ txtSize_TextChanged - Functions ] 
+
+        private void txtSize_TextChanged(object sender, System.EventArgs e)
+        {
+            // While h0NT4DasbU is set, text changes in the size box leave the row untouched.
+            if (h0NT4DasbU) return;
+            if (LwATP8YK20 != null && LwATP8YK20.Rows.Count > 0 && Kd1TZBVomK.gridMain.Row >= 0
+                 && GTmTxo13nf)
+            {            
+                if (Convert.ToString(LwATP8YK20.Rows[Kd1TZBVomK.gridMain.Row]["Status"]) != "4")
+                {
+                    decimal amount;
+                    // The TryParse result is ignored, so empty or unparsable text is stored as 0
+                    // and still marks the row changed. For example, "abc" becomes 0 in the size
+                    // column.
+                    decimal.TryParse(MkSlxi41MA.Value, out amount);
+                    LwATP8YK20.Rows[Kd1TZBVomK.gridMain.Row][BopTg7ZVSG.Size.GridFieldName] = amount;
+                    LwATP8YK20.Rows[Kd1TZBVomK.gridMain.Row]["Status"] = 1;
+
+                    gDxlLlMRHm.Enabled = Janus.Windows.UI.InheritableBoolean.True;
+                }
+            }
+        }
+
+        #endregion
+
+        #region [ unitSearch_OutputDataSelected - Functions ] 
+
+        private void unitSearch_OutputDataSelected(object sender, CustomControls.SearchFormOutputData e)
+        {
+            // Only the first selected row of the search result is used, and an empty selection
+            // changes nothing.
+            if (e.SelectRowCount > 0 && LwATP8YK20 != null && LwATP8YK20.Rows.Count > 0 && Kd1TZBVomK.gridMain.Row >= 0
+                 && GTmTxo13nf)
+            {
+                if (Convert.ToString(LwATP8YK20.Rows[Kd1TZBVomK.gridMain.Row]["Status"]) != "4")
+                {
+                    LwATP8YK20.Rows[Kd1TZBVomK.gridMain.Row][BopTg7ZVSG.UnitId.GridFieldName] = e.SelectRow.Rows[0][GrYTssJ07Q.UnitID.GridFieldName];
+                    LwATP8YK20.Rows[Kd1TZBVomK.gridMain.Row]["Status"] = 1;
+
+                    gDxlLlMRHm.Enabled = Janus.Windows.UI.InheritableBoolean.True;
+                }
+            }
+        }
+
+        #endregion
+
+        #region [ txtProductionTime_TextChanged - Functions ] 
+
+        private void txtProductionTime_TextChanged(object sender, System.EventArgs e)
+        {
+            if (LwATP8YK20 != null && LwATP8YK20.Rows.Count > 0 && Kd1TZBVomK.gridMain.Row >= 0
+                 && GTmTxo13nf)
+            {
+                if (Convert.ToString(LwATP8YK20.Rows[Kd1TZBVomK.gridMain.Row]["Status"]) != "4")
+                {
+                    int amount;
+                    // An integer parse, so text like "2.5" or a value beyond the int range is
+                    // stored as 0.
+                    int.TryParse(tD1l4tlpi3.Value, out amount);
+                    LwATP8YK20.Rows[Kd1TZBVomK.gridMain.Row][BopTg7ZVSG.ProductionLeadTime.GridFieldName] = amount;
+                    LwATP8YK20.Rows[Kd1TZBVomK.gridMain.Row]["Status"] = 1;
+
+                    gDxlLlMRHm.Enabled = Janus.Windows.UI.InheritableBoolean.True;
+                }
+            }
+        }
+
+        #endregion
+
+
+        #region [ txtPertValue_TextChanged - Functions ] 
+
+        private void txtPertValue_TextChanged(object sender, EventArgs e)
+        {
+            if (LwATP8YK20 != null && LwATP8YK20.Rows.Count > 0 && Kd1TZBVomK.gridMain.Row >= 0
+                 && GTmTxo13nf)
+            {
+                if (Convert.ToString(LwATP8YK20.Rows[Kd1TZBVomK.gridMain.Row]["Status"]) != "4")
+                {
+                    decimal amount;
+                    decimal.TryParse(ylplG41cJb.Value, out amount);
+                    LwATP8YK20.Rows[Kd1TZBVomK.gridMain.Row][BopTg7ZVSG.PertPercent.GridFieldName] = amount;
+                    LwATP8YK20.Rows[Kd1TZBVomK.gridMain.Row]["Status"] = 1;
+
+                    gDxlLlMRHm.Enabled = Janus.Windows.UI.InheritableBoolean.True;
+                }
+            }
+        }
+        #endregion
+
+        #region [ tB_Number_KeyDown - Functions ] 
+
+        private void txtNumber_KeyDown(object sender, KeyEventArgs e)
+        {
+            CheckNumberInput();
+        }
+
+        #endregion
+
+        #region [ Dispose - Functions ] 
+
+        protected override void Dispose(bool disposing)
+        {
+            // iqnTRgFmZS is disposed only on an explicit dispose, not when called from a
+            // finalizer.
+            if (disposing && (iqnTRgFmZS != null))
+            {
+                iqnTRgFmZS.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        #endregion
+
+    }
+    #endregion
+
+}

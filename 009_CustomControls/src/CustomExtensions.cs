@@ -1,0 +1,150 @@
+using System.Data;
+using Types;
+using System;
+using System.Linq;
+using System.Xml.Linq;
+using System.Reflection;
+using System.Collections;
+
+
+namespace CustomControls
+{
+    public static class CustomExtensions
+    {
+        static public System.Data.DataRow GetDataRow(this Janus.Windows.GridEX.GridEXRow gridEXRow)
+        {
+            // Valid only for rows bound to a DataView; other rows make the cast yield null and
+            // this throws.
+            return (gridEXRow.DataRow as System.Data.DataRowView).Row;
+        }
+
+        /// <summary>
+        /// serialize property and attribute which mark with XmlSerializeCustome
+        /// </summary>
+        /// <param name="xmlSerialize"></param>
+        /// <returns></returns>
+        static public XElement GetXml(this IXmlSerializableCustom xmlSerialize)
+        {
+
+            XElement xml = new XElement(xmlSerialize.ElementName);
+
+            PropertyInfo[] properties = xmlSerialize.GetType().GetProperties();
+
+            // Only public properties are considered. Marked properties are written from their
+            // attribute; unmarked ones are written only if their value is itself serializable,
+            // nested as a child element.
+            for (int i = 0; i < properties.Count(); i++)
+            {
+                var customAttr = properties[i].GetCustomAttributes(typeof(XmlSerializeCustome), false).FirstOrDefault();
+
+                if (customAttr is XmlSerializeCustome)
+                {
+                    XmlSerializeCustome attribute = customAttr as XmlSerializeCustome;
+
+                    string val = string.Empty;
+
+                    // Byte arrays are stored as Base64 text; everything else goes through
+                    // ToGeneral with an empty-string fallback.
+                    if (properties[i].GetValue(xmlSerialize, null) is byte[])
+                        val = Convert.ToBase64String((byte[])properties[i].GetValue(xmlSerialize, null));
+                    else
+                        val = properties[i].GetValue(xmlSerialize, null).ToGeneral<string>(string.Empty);
+
+                    if (attribute.ItemType == XmlSerializeCustome.eSerializeItemType.Element)
+                    {
+                        // An empty or blank ElementName on the attribute falls back to the
+                        // property name.
+                        if (attribute.SerializeType == XmlSerializeCustome.eSerializeType.Always)
+                            xml.Add(new XElement(string.IsNullOrEmpty(attribute.ElementName.Trim()) ? properties[i].Name : attribute.ElementName.Trim(), val));
+                        else if (attribute.SerializeType == XmlSerializeCustome.eSerializeType.IfValueChange)
+                            if (val != attribute.DefualtValue.ToGeneral<string>(string.Empty))
+                                xml.Add(new XElement(string.IsNullOrEmpty(attribute.ElementName.Trim()) ? properties[i].Name : attribute.ElementName.Trim(), val));
+                    }
+                    else if (attribute.ItemType == XmlSerializeCustome.eSerializeItemType.Attribute)
+                    {
+                        if (attribute.SerializeType == XmlSerializeCustome.eSerializeType.Always)
+                            xml.Add(new XAttribute(string.IsNullOrEmpty(attribute.ElementName.Trim()) ? properties[i].Name : attribute.ElementName.Trim(), val));
+                        else if (attribute.SerializeType == XmlSerializeCustome.eSerializeType.IfValueChange)
+                            if (val != attribute.DefualtValue.ToGeneral<string>(string.Empty))
+                                xml.Add(new XAttribute(string.IsNullOrEmpty(attribute.ElementName.Trim()) ? properties[i].Name : attribute.ElementName.Trim(), val));
+
+                    }
+                    else if (attribute.ItemType == XmlSerializeCustome.eSerializeItemType.Value)
+                    {
+                        // A Value item becomes the element's text content; if several properties
+                        // use it, the last one wins.
+                        xml.SetValue(val);
+                    }
+
+
+                }
+                else if (properties[i].GetValue(xmlSerialize, null) is IXmlSerializableCustom)
+                {
+                    // Collections get a wrapper element named by the collection, holding one child
+                    // per serializable item.
+                    if (properties[i].GetValue(xmlSerialize, null) is CollectionBase)
+                    {
+                        XElement x = new XElement((properties[i].GetValue(xmlSerialize, null) as IXmlSerializableCustom).ElementName);
+
+                        xml.Add(x);
+                        foreach (var item in (properties[i].GetValue(xmlSerialize, null) as CollectionBase))
+                        {
+                            if (item is IXmlSerializableCustom)
+                                x.Add((item as IXmlSerializableCustom).GetXml());
+
+                        }
+                    }
+                    else
+                        xml.Add((properties[i].GetValue(xmlSerialize, null) as IXmlSerializableCustom).GetXml());
+                }
+            }
+
+            return xml;
+        }
+
+        static public void SetXml(this IXmlSerializableCustom xmlSerialize, XElement xElement)
+        {
+
+            PropertyInfo[] properties = xmlSerialize.GetType().GetProperties();
+
+            for (int i = 0; i < properties.Count(); i++)
+            {
+                var customAttr = properties[i].GetCustomAttributes(typeof(XmlSerializeCustome), false).FirstOrDefault();
+
+                if (customAttr is XmlSerializeCustome)
+                {
+                    // if its our property
+                    if (xElement.Element(properties[i].Name) != null)
+                    {
+                        Type myType_Old = properties[i].PropertyType;
+
+                        // Enums are parsed by name; other types go through Convert.ChangeType,
+                        // which throws on text that does not convert.
+                        if (myType_Old.IsEnum)
+                            properties[i].SetValue(xmlSerialize, Enum.Parse(myType_Old, xElement.Element(properties[i].Name).Value), null);
+                        else
+                            properties[i].SetValue(xmlSerialize, Convert.ChangeType(xElement.Element(properties[i].Name).Value, properties[i].PropertyType), null);
+                    }
+
+                }
+                else if (properties[i].GetValue(xmlSerialize, null) is IXmlSerializableCustom)
+                {
+                    IXmlSerializableCustom Obj = properties[i].GetValue(xmlSerialize, null) as IXmlSerializableCustom;
+
+                    if (properties[i].GetValue(xmlSerialize, null) is CollectionBase)
+                    {
+                        // Collection properties must expose an Add method, or reading fails with
+                        // this exception.
+                        if (properties[i].PropertyType.GetMethod("Add") == null)
+                            throw new Exception("Propery with collectionbase type must has 'Add' method , add the 'Add' method yo the " + properties[i].Name + "  class ");
+                    }
+
+                    // Nested objects are filled in place from the child element with their own
+                    // ElementName; the existing instance is never replaced.
+                    Obj.SetXml(xElement.Element(Obj.ElementName));
+                }
+            }
+        }
+
+    }
+}

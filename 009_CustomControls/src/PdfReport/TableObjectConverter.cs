@@ -1,0 +1,6 @@
+using System.ComponentModel.Design.Serialization;
+using Types;
+
+namespace CustomControls.PdfReport
+{
+}

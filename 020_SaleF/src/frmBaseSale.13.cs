@@ -1,0 +1,72 @@
+using System.Data;
+using Telerik.WinControls.UI;
+using System.Collections.Generic;
+using Janus.Windows.GridEX;
+using Types;
+using System.Linq;
+using BaseOperationClass;
+using System.Windows.Forms;
+using BaseF2;
+
+namespace SaleF
+{
+    public partial class frmBaseSale : frmMasterDetail
+    {
+        protected void OpenRP(int DocumentHeaderId)
+        {
+            // Clears first so reopening does not append to the previous document's rows.
+            FaRXJYkGAo.Rows.Clear();
+            DataTable dt = muGXkOQvjX.MainShow(base.FData.SessionId,
+                                DBTableName.Trh_Rp_Bank + DocumentHeaderId.ToString(),
+                                new System.Collections.Generic.List<string>() { muGXkOQvjX.DocumentHeaderId.GridFieldName, muGXkOQvjX.SystemStart.GridFieldName },
+                                new System.Collections.Generic.List<string>() { FData.MiddleLayer.GetSessionInfo(FData.SessionId).UserId.ToString(), true.ToString() }
+                                );
+            if (dt != null)
+            {
+                // Auto-increment columns are skipped so this table assigns its own values. Every
+                // other column must exist in the loaded table, or the indexer below throws.
+                List<DataColumn> list = FaRXJYkGAo.Columns.OfType<DataColumn>().Where(v => !v.AutoIncrement).ToList();
+                foreach (DataRow row in dt.Rows)
+                {
+                    DataRow rows = FaRXJYkGAo.NewRow();
+                    foreach (DataColumn column in list)
+                    {
+                        rows[column.ColumnName] = row[column.ColumnName];
+                    }
+                    FaRXJYkGAo.Rows.Add(rows);
+                }
+                // Marks the loaded rows as Unchanged, so only later edits count as changes.
+                FaRXJYkGAo.AcceptChanges();
+            }
+            // When nothing was loaded, or the query returned null, one blank row is left for
+            // entry. It is added after AcceptChanges, so it stays Added.
+            if (FaRXJYkGAo.Rows.Count == 0)
+                FaRXJYkGAo.Rows.Add();
+
+        }
+        protected DataTable CreateVariziDT()
+        {
+            return new DataTable()
+            {
+                Columns =
+{
+{ muGXkOQvjX.TrhRPBankId.GridFieldName,typeof(int)},
+{muGXkOQvjX.RPBankID.GridFieldName,typeof(int)},
+{ muGXkOQvjX.BankAccountId.GridFieldName,typeof(int)},
+{ muGXkOQvjX.BankAccountName.GridFieldName,typeof(string)},
+{ muGXkOQvjX.BankAccountDesc.GridFieldName,typeof(string)},
+{ muGXkOQvjX.Price.GridFieldName,typeof(decimal)},
+{ muGXkOQvjX.FishNumber.GridFieldName,typeof(string)}
+}
+            };
+        }
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (oYYXi4loiR != null))
+            {
+                oYYXi4loiR.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+    }
+}

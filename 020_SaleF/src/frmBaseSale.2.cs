@@ -1,0 +1,441 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Data;
+using System.Linq;
+using System.Windows.Forms;
+using CustomControls;
+using BaseOperationClass;
+using Types;
+using BaseOperationClass.Common;
+using Janus.Windows.GridEX;
+using BaseOperationClass.SaleVoucher;
+using BaseOperationClass.Inv.Voucher;
+using BaseOperationClass.Sale;
+using BaseOperationClass.Inv;
+using Types.TaskManager;
+using BaseOperationClass.Drug.Voucher;
+using BaseOperationClass.Trh;
+using Janus.Windows.UI.Tab;
+using BaseOperationClass.TrhVoucher;
+using PcPos;
+using KiccControls;
+using Telerik.WinControls.UI;
+using WelreVel;
+using System.IO;
+
+namespace SaleF
+{
+    public partial class frmBaseSale : BaseF2.frmMasterDetail
+    {
+        /// <summary>
+        /// Builds the whole form: lookups, event wiring, grid menus and extra columns. Derived
+        /// forms call this instead of relying on a constructor, so it must run once before the form
+        /// is shown.
+        /// </summary>
+        protected void InitForm()
+        {
+            // InitializeComponent must come first, because every later step reads controls that
+            // only exist once the designer code has run.
+            InitializeComponent();
+
+            // The user is resolved from the session held in FData, so FData and its SessionId must
+            // already be set when InitForm is called.
+            UserId = FData.MiddleLayer.GetSessionInfo(FData.SessionId).UserId;
+
+            // Naming the form after its runtime type gives each derived sale form its own name
+            // instead of the base form's name.
+            this.Name = this.GetType().Name;
+
+            TabBaseInfo.ShowTabs = false;
+            TabBaseInfoHeader.SelectedTab = QFgXpuKTf9;
+
+            pegXyM1KCF = new CommonTask();
+
+            OpenDetail += frmBaseSale_OpenDetail;
+            #region Class Instance
+            TFeXtIhkFP = new ComAddSubElement(FData.MiddleLayer);
+            _PropertySelect = new CommonInfo(FData.MiddleLayer, CommonInfo.TCommonType.ctProperty);
+            // The property selector is loaded here, during setup, and not on first use.
+            _PropertySelect.MainShow(FData.SessionId, null);
+            _Property = new ComProperty(FData.MiddleLayer);
+            _SaleLoan = new SaleLoan(FData.MiddleLayer);
+            _Eshantion = new SaleEshantion(FData.MiddleLayer);
+            _ScanWithArchive = true;
+
+            this.ShowOtherInfoButton = true;
+            _SaleTrhPayment = new TrhPayment(FData.MiddleLayer);
+            muGXkOQvjX = new TrhVarizi(FData.MiddleLayer);
+            _TrhDocumentHeader = new TrhReceiveDoc(FData.MiddleLayer);
+            _BranchCode = new TrhDocumentCheque(FData.MiddleLayer);
+            // This branch lookup filters by the document header's LocationID, so the lookup must
+            // not be opened before a location is chosen. Reading .Value on an empty location
+            // throws.
+            GoGDkWuTuR.MethodGetData = delegate(out string Retstr)
+            {
+                Retstr = _BranchCode.MySearchBoxWhere(1, _TrhDocumentHeader.LocationID.Value.ToString());
+                // A null filter from the search-where call returns false, which tells the search
+                // box that no data is available.
+                return Retstr != null;
+            };
+            GoGDkWuTuR.SetDataGrid = _BranchCode.SetDataGrid1;
+            GoGDkWuTuR.KeyFieldName = _BranchCode.LocationID.GridFieldName;
+            GoGDkWuTuR.Desc1FieldName = _BranchCode.BranchCode.GridFieldName;
+
+            _ComBank = new ComBank(FData.MiddleLayer);            
+            // An empty filter string with true means the lookup shows every row, unfiltered. The
+            // same pattern is used by most lookups below.
+            Qx5D1dxp2Z.MethodGetData = delegate(out string Retstr) {
+                Retstr = "";
+                return true;
+            };
+            Qx5D1dxp2Z.NewRecordClass = _ComBank;
+            Qx5D1dxp2Z.SetDataGrid = _ComBank.SetDataGrid1;
+            Qx5D1dxp2Z.KeyFieldName = _ComBank.KeyFieldName;
+            Qx5D1dxp2Z.Desc1FieldName = _ComBank.BankDesc.GridFieldName;
+
+            _ComLocation = new ComLocation(FData.MiddleLayer);
+
+            tbqDRELXXN.MethodGetData = delegate(out string Retstr)
+            {
+                Retstr = "";
+                return true;
+            };
+            tbqDRELXXN.NewRecordClass = _ComLocation;
+            tbqDRELXXN.SetDataGrid = _ComLocation.SetDataGrid1;
+            tbqDRELXXN.KeyFieldName = _ComLocation.KeyFieldName;
+            tbqDRELXXN.Desc1FieldName = _ComLocation.LocationDesc.GridFieldName;
+
+            // These relations bind header fields to their controls. The string lists the fields
+            // copied back from the chosen row, here the ID and the cashier name.
+            _TrhDocumentHeader.AddRealation(_TrhDocumentHeader.CashierCurrencyID, KSID7nfnM8, "CashierCurrencyID,CashierFullName");
+            _TrhDocumentHeader.AddRealation(_TrhDocumentHeader.RPWayId, v0xDsuSKiU, "RPWayId,RPWayDesc");
+            _TrhDocumentHeader.AddRealation(_TrhDocumentHeader.VoucherDate, EvMDItHjHU);
+            _TrhDocumentHeader.AddRealation(_TrhDocumentHeader.CashMab, v6aDtYqZpv);
+
+
+            // Any value change in this grid runs ObjectRealation, which keeps related fields in
+            // step.
+            z3SDmTqtUx.stringGrid.ChangedAnyValue += ObjectRealation;
+
+            TrhCashierCurrency _TrhCashierCurrency = new TrhCashierCurrency(FData.MiddleLayer);
+            KSID7nfnM8.NewRecordClass = _TrhCashierCurrency;
+            KSID7nfnM8.MethodGetData = delegate(out string Retstr)
+            {
+                Retstr = "";
+                return true;
+            };
+            KSID7nfnM8.SetDataGrid = _TrhCashierCurrency.SetDataGrid1;
+            KSID7nfnM8.KeyFieldName = _TrhCashierCurrency.KeyFieldName;
+            KSID7nfnM8.Desc1FieldName = _TrhCashierCurrency.CashierFullName.GridFieldName;
+            T3FX1LwL12 = new ComBankAccount(FData.MiddleLayer);
+            X9dDgvUOho.MethodGetData = delegate(out string Retstr)
+            {
+                Retstr = "";
+                return true;
+            };
+            X9dDgvUOho.SetDataGrid = T3FX1LwL12.SetDataGrid1;
+            X9dDgvUOho.KeyFieldName = T3FX1LwL12.KeyFieldName;
+            X9dDgvUOho.Desc1FieldName = T3FX1LwL12.FullName.GridFieldName;
+            X9dDgvUOho.NewRecordClass = T3FX1LwL12;
+
+            TrhRPWay _WayPay = new TrhRPWay(FData.MiddleLayer);
+            v0xDsuSKiU.MethodGetData = delegate(out string Retstr)
+            {
+                Retstr = "";
+                return true;
+            };
+            v0xDsuSKiU.SetDataGrid = _WayPay.SetDataGrid1;
+            v0xDsuSKiU.KeyFieldName = _WayPay.KeyFieldName;
+            v0xDsuSKiU.Desc1FieldName = _WayPay.RPWayDesc.GridFieldName;
+
+            _Customer = new SaleCustomer(FData.MiddleLayer);
+            sbCustomer.MethodGetData = delegate(out string Retstr)
+            {
+                Retstr = "";
+                return true;
+            };
+            sbCustomer.NewRecordClass = _Customer;
+            sbCustomer.SetDataGrid = _Customer.SetDataGrid1;
+            sbCustomer.KeyFieldName = _Customer.CustomerID.GridFieldName;
+            sbCustomer.Desc1FieldName = _Customer.CustomerCode.GridFieldName;
+            sbCustomer.Desc2FieldName = _Customer.PersonFullName.GridFieldName;
+
+            // The seller lookup below and the salesperson lookup use separate SaleSellerVisitor
+            // instances, so one lookup's state does not leak into the other.
+            MOlzf6hMS = new ComSaleType(FData.MiddleLayer);
+            sbSaleType.MethodGetData = delegate(out string Retstr)
+            {
+                Retstr = "";
+                return true;
+            };
+            sbSaleType.SetDataGrid = MOlzf6hMS.SetDataGrid1;
+            sbSaleType.NewRecordClass = MOlzf6hMS;
+            sbSaleType.KeyFieldName = MOlzf6hMS.BuySaleTypeID.GridFieldName;
+            sbSaleType.Desc1FieldName = MOlzf6hMS.BuySaleTypeCode.GridFieldName;
+            sbSaleType.Desc2FieldName = MOlzf6hMS.BuySaleTypeDesc.GridFieldName;
+            RsXXPxrFAC = new SaleSellerVisitor(FData.MiddleLayer);
+            sbSaleMan.MethodGetData = delegate(out string Retstr)
+            {
+                Retstr = "";
+                return true;
+            };
+            sbSaleMan.SetDataGrid = RsXXPxrFAC.SetDataGrid1;
+            sbSaleMan.NewRecordClass = RsXXPxrFAC;
+            sbSaleMan.KeyFieldName = RsXXPxrFAC.SellerVisitorID.GridFieldName;
+            sbSaleMan.Desc1FieldName = RsXXPxrFAC.PersonCode.GridFieldName;
+            sbSaleMan.Desc2FieldName = RsXXPxrFAC.PersonFullName.GridFieldName;
+            aN1XDHrCPq = new SalePaymentWay_Sale(FData.MiddleLayer);
+            sbSalePayment.MethodGetData = delegate(out string Retstr)
+            {
+                Retstr = "";
+                return true;
+            };
+            sbSalePayment.SetDataGrid = aN1XDHrCPq.SetDataGrid1;
+            sbSalePayment.NewRecordClass = aN1XDHrCPq;
+            sbSalePayment.KeyFieldName = aN1XDHrCPq.KeyFieldName;
+            sbSalePayment.Desc1FieldName = aN1XDHrCPq.PaymentWayDesc.GridFieldName;
+
+            GugXXGtyxk = new SaleSellerVisitor(FData.MiddleLayer);
+
+            sbSeller.MethodGetData = delegate(out string Retstr)
+            {
+                Retstr = "";
+                return true;
+            };
+            sbSeller.SetDataGrid = GugXXGtyxk.SetDataGrid1;
+            sbSeller.KeyFieldName = GugXXGtyxk.SellerVisitorID.GridFieldName;
+            sbSeller.NewRecordClass = GugXXGtyxk;
+            sbSeller.Desc1FieldName = GugXXGtyxk.PersonCode.GridFieldName;
+            sbSeller.Desc2FieldName = GugXXGtyxk.PersonFullName.GridFieldName;
+            z1iXRoayJP = new ComCurrency(FData.MiddleLayer);
+            sbCurrency.MethodGetData = delegate(out string Retstr)
+            {
+                Retstr = "";
+                return true;
+            };
+            sbCurrency.SetDataGrid = z1iXRoayJP.SetDataGrid1;
+            sbCurrency.NewRecordClass = z1iXRoayJP;
+            sbCurrency.KeyFieldName = z1iXRoayJP.CurrencyID.GridFieldName;
+            sbCurrency.Desc1FieldName = z1iXRoayJP.CurrencyDesc.GridFieldName;
+            SEvX7mL8fo = new ComStock(FData.MiddleLayer);
+            sbStock.MethodGetData = delegate(out string Retstr)
+            {
+                Retstr = "";
+                return true;
+            };
+            sbStock.SetDataGrid = SEvX7mL8fo.SetDataGrid1;
+            sbStock.NewRecordClass = SEvX7mL8fo;
+            sbStock.KeyFieldName = SEvX7mL8fo.StockID.GridFieldName;
+            sbStock.Desc1FieldName = SEvX7mL8fo.StockCode.GridFieldName;
+            sbStock.Desc2FieldName = SEvX7mL8fo.StockDesc.GridFieldName;
+            // This first unit setup is done again in full further down, with MethodGetData and
+            // ReOpenDataTable added. The later assignment is the one that takes effect.
+            xN5XmyD6fr = new ComUnitSec(FData.MiddleLayer);
+            Dj7X9Td7St.SetDataGrid = xN5XmyD6fr.SetDataGrid1;
+            Dj7X9Td7St.KeyFieldName = xN5XmyD6fr.UnitSecID.GridFieldName;
+            Dj7X9Td7St.Desc1FieldName = xN5XmyD6fr.SecUnitDesc.GridFieldName;
+            // SettingOtherInfoCaption applies captions from the system settings before the goods
+            // grids are bound, so both goods lookups show those captions.
+            w11XZwC67c = new BaseOperationClass.Common.ServiceGoods(FData.MiddleLayer);
+            w11XZwC67c.SettingOtherInfoCaption(FData.SysSetting);
+            MyLX0qcA6j.SetDataGrid = w11XZwC67c.SetDataGrid1;
+            MyLX0qcA6j.NewRecordClass = w11XZwC67c;
+            MyLX0qcA6j.KeyFieldName = w11XZwC67c.ServiceGoodsId.GridFieldName;
+            MyLX0qcA6j.Desc1FieldName = w11XZwC67c.ServiceGoodsCode.GridFieldName;
+            MyLX0qcA6j.Desc2FieldName = w11XZwC67c.ServiceGoodsDesc.GridFieldName;
+            // This second goods lookup shares the same ServiceGoods instance but gets no
+            // NewRecordClass, so it cannot add a new good.
+            aAhXqjO6Cv.SetDataGrid = w11XZwC67c.SetDataGrid1;
+            aAhXqjO6Cv.KeyFieldName = w11XZwC67c.ServiceGoodsId.GridFieldName;
+            aAhXqjO6Cv.Desc1FieldName = w11XZwC67c.ServiceGoodsCode.GridFieldName;
+            aAhXqjO6Cv.Desc2FieldName = w11XZwC67c.ServiceGoodsDesc.GridFieldName;
+
+            xN5XmyD6fr = new ComUnitSec(FData.MiddleLayer);
+            Dj7X9Td7St.MethodGetData = delegate(out string Retstr)
+            {
+                Retstr = "";
+                return true;
+            };
+            Dj7X9Td7St.SetDataGrid = xN5XmyD6fr.SetDataGrid1;
+            Dj7X9Td7St.KeyFieldName = xN5XmyD6fr.UnitSecID.GridFieldName;
+            Dj7X9Td7St.Desc1FieldName = xN5XmyD6fr.SecUnitDesc.GridFieldName;
+            // ReOpenDataTable reloads the unit list each time it opens, because the units can
+            // depend on the good in the current row.
+            Dj7X9Td7St.ReOpenDataTable = true;
+
+
+            nDOXIWw4sy = new ComStock(FData.MiddleLayer);
+
+            sbDetStock.MethodGetData = delegate(out string Retstr)
+            {
+                Retstr = "";
+                return true;
+            };
+            sbDetStock.SetDataGrid = nDOXIWw4sy.SetDataGrid1;
+            sbDetStock.NewRecordClass = nDOXIWw4sy;
+            sbDetStock.KeyFieldName = nDOXIWw4sy.StockID.GridFieldName;
+            sbDetStock.Desc1FieldName = nDOXIWw4sy.StockDesc.GridFieldName;
+
+            yTcXsi9r7h = new InvDetection(FData.MiddleLayer);
+            sbDetection.SetDataGrid = yTcXsi9r7h.SetDataGrid1;
+            sbDetection.MethodGetData = delegate(out string Retstr)
+            {
+                Retstr = "";
+                return true;
+            };
+            sbDetection.KeyFieldName = yTcXsi9r7h.DetectionId.GridFieldName;
+            sbDetection.Desc1FieldName = yTcXsi9r7h.Field1.GridFieldName;
+            // Detections are reloaded on every open for the same reason as the units.
+            sbDetection.ReOpenDataTable = true;
+            #endregion
+            #region Event
+            GridList.gridMain.FilterApplied += new EventHandler(GridList_FilterApplied);
+            // Several handlers are attached to the detail grid's ChangedAnyValue event: this one
+            // and BaseChangedSG below. They run in the order they were added.
+            DetailGrid.stringGrid.ChangedAnyValue += stringGrid_ChangedAnyValue;
+            TabBaseInfoHeader.SelectedTabChanged += TabBaseInfoHeader_SelectedTabChanged;
+            #endregion
+            #region AddSubElement
+            addSubElementSale.MethodRefreshAddSub += new BaseF2.AddSubElement.OnMethodRefreshAddSub(TFeXtIhkFP.ShowList);
+            addSubElementSale._oldgrid = DetailGrid;
+            addSubElementSale.MethodShowAddSub += new BaseF2.AddSubElement.OnMethodShowAddSub(this.ShowAddSubNewRecordForm);
+            addSubElementSale.MethodShowList += new BaseF2.AddSubElement.OnMethodShowList(this.ShowAddSubList);
+
+            // The cast assumes the detail grid is already bound to a DataTable. If DataSource is
+            // still null, _oldtable becomes null.
+            addSubElementSale._oldtable = ((DataTable)DetailGrid.DataSource);
+            addSubElementSale.AData = FData;
+            addSubElementSale._placeinfo = _SerachBoxPlaceInfo;
+            // SaleCountKey sets which counter the sub-element numbering uses for sales.
+            addSubElementSale._AddSubElementCountKey = ComAddSubElement.AddSubCountpKey.SaleCountKey;
+            addSubElementSale._ISubElementUse = TFeXtIhkFP;
+            #endregion
+            DetailGrid.stringGrid.ChangedAnyValue += BaseChangedSG;
+            DetailGrid.stringGrid.SelectedBox += BaseSelectedBoxSG;
+            DetailGrid.RowChanged += BaseRowChanged;
+
+            sbCustomer.LabelVisable = true;
+            sbCustomer.LabelText = "";
+
+            CustomToolStripMenuItem mnuShowGoodsFile = new CustomToolStripMenuItem();
+            mnuShowGoodsFile.Text = "";
+            mnuShowGoodsFile.ShortcutKeyDisplayString = "";
+            // F10 fills the goods count column, F11 shows the count in every stock, and F4 opens
+            // the goods card index. These keys are only active while the grid menu is attached.
+            mnuShowGoodsFile.ShortcutKeys = Keys.F10;
+            mnuShowGoodsFile.Method = CalcFillGoodCountColumn;
+            menuStringGrid1.Items.Add(mnuShowGoodsFile);
+
+            mnuShowGoodsFile = new CustomToolStripMenuItem();
+            mnuShowGoodsFile.Text = "";
+            mnuShowGoodsFile.ShortcutKeyDisplayString = "";
+            mnuShowGoodsFile.ShortcutKeys = Keys.F11;
+            mnuShowGoodsFile.Method = ShowAllStockGoodsCount;
+            menuStringGrid1.Items.Add(mnuShowGoodsFile);
+
+            CustomToolStripMenuItem cardex = new CustomToolStripMenuItem();
+            cardex.Name = "";
+            cardex.Text = "";
+            cardex.Method = Cardex_Click;
+            cardex.ShortcutKeyDisplayString = "";
+            cardex.ShortcutKeys = Keys.F4;
+            menuStringGrid1.Items.Add(cardex);
+
+            // This item is kept in a field so that the Opening handler can refill its submenu with
+            // the current row's attachments.
+            H5TX3C1p9N = new CustomToolStripMenuItem();
+            H5TX3C1p9N.Name = "";
+            H5TX3C1p9N.Text = "";
+            menuStringGrid1.Items.Add(H5TX3C1p9N);
+
+            menuStringGrid1.Opening += menuStringGrid1_Opening;
+
+            OPaXVbV4Ma.ShowSearchPanel = false;
+
+            // These extra columns and the stock visibility are set after the lookups, since they
+            // rely on the detail grid being configured.
+            CreateChequeColumn();
+            ShowHideStock();
+            DetailGrid.FormattingRow += DetailGrid_FormattingRow;
+
+            ShowAccForm = true;
+            ShowAttachButton = true;
+            ShowAlarm = true;
+            // The payment table is created once per form here. The RP grid columns below are built
+            // after its change handler is attached.
+            FaRXJYkGAo = CreateVariziDT();
+
+            HoUD3aefEk.stringGrid.ChangedAnyValue += HoUD3aefEk_ChangedAnyValue;
+            CreateRPGridColumn();
+        }
+
+        /// <summary>
+        /// Rebuilds the attachments submenu each time the menu opens, so it always lists the files
+        /// of the current row's good.
+        /// </summary>
+        private void menuStringGrid1_Opening(object sender, CancelEventArgs e)
+        {
+            // The submenu is cleared first, so an empty row or a row with no good shows no stale
+            // entries.
+            H5TX3C1p9N.DropDownItems.Clear();
+
+            DataRow row = DetailGrid.stringGrid.GetCurrentRow(null);
+            // A row without a good (ServiceGoodsID of zero) has no attachments to list.
+            if (row == null || row[_Main.Detail.ServiceGoodsID.GridFieldName].ToInt() == 0)
+            {
+                return;
+            }
+
+            using (BaseOperationClass.Auto.AutoAttachment _Attach = new BaseOperationClass.Auto.AutoAttachment(FData.MiddleLayer))
+            {
+                // The numeric arguments 12 and 3 select which attachment set is read. They are
+                // passed through as they stand.
+                using (DataTable dt = _Attach.MainShow(FData.SessionId, (row[_Main.Detail.ServiceGoodsID.GridFieldName].ToInt()), 12, 3, false, null, false))
+                {
+                    if (dt != null)
+                    {
+                        // Item names begin at "cts1" so each one is unique within this submenu.
+                        int i = 1;
+                        List<CustomToolStripMenuItem> mnu = new List<CustomToolStripMenuItem>();
+                        foreach (DataRow r in dt.Rows)
+                        {
+                            CustomToolStripMenuItem tp = new CustomToolStripMenuItem();
+                            tp.Name = "cts" + i++;
+                            tp.Text = r[_Attach.AttachmentName.GridFieldName].ToStringDBNULL();
+                            tp.Click += OpenGoodsFile;
+                            // The Tag holds the attachment ID at index 0 and its name at index 1.
+                            // OpenGoodsFile reads both positions, so this order must be kept.
+                            tp.Tag = new List<string> { r[_Attach.AttachmentId.GridFieldName].ToString(), r[_Attach.AttachmentName.GridFieldName].ToStringDBNULL() };
+                            mnu.Add(tp);
+                        }
+                        H5TX3C1p9N.DropDownItems.AddRange(mnu.ToArray());
+                    }
+                }
+            }
+        }
+
+        /// <summary>
+        /// Opens the clicked attachment outside the program. The sender must be a
+        /// CustomToolStripMenuItem whose Tag was set by the Opening handler.
+        /// </summary>
+        protected void OpenGoodsFile(object sender, EventArgs e)
+        {
+            List<string> GoodsFileInfo = (sender as CustomToolStripMenuItem).Tag as List<string>;
+            using (BaseOperationClass.Auto.AutoAttachment _fi = new BaseOperationClass.Auto.AutoAttachment(FData.MiddleLayer))
+            {
+                byte[] img_bytes = _fi.GetInfo(FData.SessionId, GoodsFileInfo[0].ToInt());
+                // If no file content comes back, nothing is opened.
+                if (img_bytes == null)
+                    return;
+                // The file is written read-only and hidden, so the user does not edit it as if it
+                // were the stored copy.
+                FileAttributes attr = FileAttributes.ReadOnly | FileAttributes.Hidden;
+
+                _fi.ShowAttachOutSide(img_bytes, GoodsFileInfo[1], GoodsFileInfo[0], attr, true);
+            }
+        }
+    }
+
+    
+}

@@ -1,0 +1,7 @@
+namespace SaleF
+{
+    partial class frmSaleProforma
+    {
+        private System.ComponentModel.IContainer components = null;
+    }
+}

@@ -1,0 +1,114 @@
+using System;
+using System.Data;
+using System.Windows.Forms;
+using BaseOperationClass.TBaseOperation;
+using CustomControls;
+using Janus.Windows.GridEX;
+using DataApp;
+using BaseF2;
+using MHMiddle;
+using BaseOperationClass.Sale;
+using BaseOperationClass.Common;
+using CustomControls.Common;
+using BaseOperationClass;
+using MHMess;
+using ReportForm;
+using Kiccc.Ing.PcPos.StartingRubicPcPos;
+
+namespace SaleF
+{
+    public partial class frmSellerVisitor : frmBasicSimple
+    {
+        /// <summary>
+        /// This holds the field definitions; SaveChange sets IsSellerVisitor on it.
+        /// </summary>
+        SaleSellerVisitor _SaleSellerVisitor  = new SaleSellerVisitor();
+        PersonCompnay _PersonCompany = new PersonCompnay();
+        SaleCustomerClass _SellerClass = new SaleCustomerClass();
+        SaleCustomerClass _GeographicalArea = new SaleCustomerClass();
+
+        public frmSellerVisitor()
+        {
+            InitializeComponent();
+            Default_Load();
+        }
+
+        #region Events
+        private void sbPersonCompany_Showing(object sender)
+        {
+            sbPersonCompany.MethodGetData = delegate(string filterStr) {
+                // The delegate reads the person type when the list is fetched, not when it is
+                // attached, so the list always matches the current type. The filter string is not
+                // used. A null KeyValue throws here, and a non-numeric one fails in Int32.Parse.
+                return _PersonCompany.ShowPersonForSellerVisitor(FData.SessionId, Int32.Parse(sbPersonType.KeyValue.ToString()));
+            };
+        }
+
+        private void sbPersonType_AfterSelected(DataRow sdr)
+        {
+            // When the selection is cleared, the label keeps its previous text.
+            if (sdr == null)
+            {
+                return;
+            }
+
+            // Only these three types change the label. Any other type leaves the text from the
+            // last selection in place.
+            if (Convert.ToInt32(sdr[_SaleSellerVisitor.PersonTypeID.GridFieldName]) == (int)PersonTypeEnum.Saleman)
+            {
+                sbCustomerClass.LabelText = "طبقه فروشنده بازاریاب";
+            }
+            else if (Convert.ToInt32(sdr[_SaleSellerVisitor.PersonTypeID.GridFieldName]) == (int)PersonTypeEnum.Seller)
+            {
+                sbCustomerClass.LabelText = "طبقه بازاریاب";
+            }
+            else if (Convert.ToInt32(sdr[_SaleSellerVisitor.PersonTypeID.GridFieldName]) == (int)PersonTypeEnum.Servicer)
+            { 
+                sbCustomerClass.LabelText = "طبقه خدمتگزار بازاریاب";
+            }
+
+        }
+
+        private void sbCustomerClass_Showing(object sender)
+        {
+            sbCustomerClass.MethodGetData = delegate(string filterStr)
+            {
+                // Each person type has its own class list. Type 0, or any type not listed, returns
+                // null.
+                if (Convert.ToInt32(sbPersonType.KeyValue) == (int)PersonTypeEnum.CustomerForGroupInfo)
+                {
+                    return _SellerClass.GetCustomerClass(FData.SessionId, null, _SerachBoxPlaceInfo);
+                }
+                else if (Convert.ToInt32(sbPersonType.KeyValue) == (int)PersonTypeEnum.Saleman)
+                {
+                    return _SellerClass.GetSaleManClass(FData.SessionId, null);
+                }
+                else if (Convert.ToInt32(sbPersonType.KeyValue) == (int)PersonTypeEnum.Seller)
+                {
+                    return _SellerClass.GetSellerClass(FData.SessionId, null);
+                }
+                else if (Convert.ToInt32(sbPersonType.KeyValue) == (int)PersonTypeEnum.Servicer)
+                {
+                    return _SellerClass.GetServicerClass(FData.SessionId, null);
+                }
+                else if (Convert.ToInt32(sbPersonType.KeyValue) == (int)PersonTypeEnum.GeoInfo)
+                {
+                    return _SellerClass.GetGeoClass(FData.SessionId, null);
+                }
+                else
+                {
+                    return null;
+                }
+            };
+        }
+
+        protected override bool SaveChange()
+        {
+            // Every save from this form marks the record as a seller/visitor. The flag is set
+            // before the base save runs so that it is written with the record.
+            _SaleSellerVisitor.IsSellerVisitor.Value = true;
+            return base.SaveChange();
+        }
+        #endregion
+    }
+}

@@ -1,0 +1,320 @@
+using System;
+using System.Data;
+using System.Drawing;
+using System.Runtime.CompilerServices;
+using System.Windows.Forms;
+using Janus.Windows.GridEX;
+using Janus.Windows.GridEX.EditControls;
+using Janus.Windows.UI;
+using Janus.Windows.UI.Tab;
+using BaseF2;
+using BaseOperationClass;
+using BaseOperationClass.stf;
+using CustomControls;
+using Types;
+using BaseOperationClass.System;
+
+namespace StfF
+{
+    public partial class frmStaff : frmBasicSimple
+    {
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        private int PrepareSelectedTabData()
+        {
+            // Every tab filters by the person on the main grid, so with no current row nothing can
+            // be prepared and 0 tells the caller to stop.
+            if (MainGrid.GetCurrentRow(false) == null)
+            {
+                FData.MiddleLayer.MessageCenter.ShowError("کاربر گرامی ابتدا در تب اطلاعات پرسنلی یک سطر را انتخاب نمایید", DateTime.Now, 0, "خطا", false);
+                return 0;
+            }
+            // Dispatch is by tab Name, so renaming a tab in the designer silently skips its filter
+            // setup here; the method still returns 1.
+            switch (MainTab.SelectedTab.Name)
+            {
+                case "اطلاعات شناسنامه":
+                    // The month filter comes from the search box Tag, not its text, so the Tag
+                    // must be set before this tab is loaded.
+                    PayPlaceOperation.MonthNum.Value = monthSearchBox.Tag;
+                    PayPlaceOperation.StaffId.Value = MainGrid.GetCurrentRow(false)["PersonID"];
+                    break;
+                case "تصاویر پرسنلی":
+                    StudyHistoryOperation.StaffID.Value = StaffOperation.StaffID.Value;
+                    break;
+                case "مشخصات مرجع":
+                    sponsorOperation.StaffID.Value = StaffOperation.StaffID.Value;
+                    // 80 and 81 are the stored SponsorSex codes chosen by the radio button; they
+                    // must match the values the sponsor operation expects.
+                    sponsorOperation.SponsorSex.Value = SecondaryRadioButton.Checked ? 80 : 81;
+                    break;
+                case "آمار پرسنلی":
+                    sponsorCountOperation.StaffID.Value = StaffOperation.StaffID.Value;
+                    break;
+
+            }
+            return 1;
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        private void OnDeletePhotoClick(object a, EventArgs b)
+        {
+            if (FData.MiddleLayer.MessageCenter.ShowMessage_YesNo("آیا تصویر مورد نظر حذف گردد؟ "))
+            {
+                // The scan id was stored in the Tag by LoadScanImages; when no photo exists the
+                // Tag is -1 and that id is what gets deleted.
+                ScanOperation.ScanId.Value = PhotoBox.Tag;
+                if (ScanOperation.MainDelete(FData.SessionId))
+                {
+                    // The picture is cleared only after the delete succeeds, so a failed delete
+                    // leaves the shown photo in place.
+                    PhotoBox.Image = null;
+                    lIJ3ViaMEZ = null;
+                    InfoLabel.Visible = true;
+                }
+                else
+                {
+                    FData.MiddleLayer.MessageCenter.ShowMessageError("امکان حذف تصویر وجود ندارد",null);
+                }
+            }
+        }
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        private void LoadPhotoFromFile(object a, System.ComponentModel.CancelEventArgs b)
+        {
+            InfoLabel.Visible = false;
+            // Image.FromFile keeps the file locked until the image is disposed, and throws for a
+            // missing or non-image file.
+            PhotoBox.Image = Image.FromFile(photoOpenDialog.FileName);
+        }
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        private void ShowStaffDetails(System.Data.DataRow a)
+        {
+            if (a != null)
+            {
+                // _Allow of -1 suppresses the image reload for this row; it is then reset to 0 so
+                // every later row change reloads the images.
+                if (_Allow != -1)
+                    LoadScanImages(0);
+                _Allow = 0;
+                PersonSearchBox.Enabled = false;
+                NationalCodeEdit.Text = a[StaffOperation.NationalCode.GridFieldName].ToString();
+                IdentityNumberEdit.Text = a[StaffOperation.IdentityNumber.GridFieldName].ToString();
+                BirthDescEdit.Text = a[StaffOperation.LocationBirthN.GridFieldName].ToString();
+                RegDescEdit.Text = a[StaffOperation.LocationPlaceIssueN.GridFieldName].ToString();
+                BirthDateEdit.Text = a[StaffOperation.BirthDate.GridFieldName].ToString();
+                FatherNameEdit.Text = a[StaffOperation.FatherName.GridFieldName].ToString();
+                LoadTabData();
+                // Browse mode is entered only when the form is in some edit state; a form in None
+                // stays as it is.
+                if (FFormStat != TFormStat.None)
+                    SetBrowseMode(true);
+            }
+            else
+                SetNewMode();
+        }
+         
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        private void LoadScanImages(int a)
+        {
+            // 0 loads both images, 1 only the staff photo (scan kind 0) and 2 only the document
+            // image (scan kind 1); any other value loads nothing.
+            if (a.ExistIN(0, 1))
+            {
+                DataTable scanTable = ScanOperation.MainShow(FData.SessionId, null, StaffOperation.MainOpInfo.TableId, StaffOperation.StaffID.Value.ToInt(), 0, null);
+                if (scanTable != null && scanTable.Rows.Count > 0)
+                {
+                    // Only the first returned scan is shown, and PersonPic is cast straight to
+                    // byte[], so a DBNull value there throws.
+                    PhotoBox.Image = ImageManager.byteArrayToImage((byte[])scanTable.Rows[0]["PersonPic"]);
+                    PhotoBox.Tag = scanTable.Rows[0][ScanOperation.ScanId.GridFieldName];
+                    InfoLabel.Visible = false;
+                }
+                else
+                {
+
+                    PhotoBox.Image = null;
+                    // -1 marks "no scan" in the Tag so the delete handler and later loads can tell
+                    // there is no stored image.
+                    PhotoBox.Tag = -1;
+                    InfoLabel.Visible = true;
+                }
+            }
+            if (a.ExistIN(0, 2))
+            {
+                DataTable scanTable = ScanOperation.MainShow(FData.SessionId, null, StaffOperation.MainOpInfo.TableId, StaffOperation.StaffID.Value.ToInt(), 1, null);
+                if (scanTable != null && scanTable.Rows.Count > 0)
+                {
+                    DocumentPictureBox.Image = ImageManager.byteArrayToImage((byte[])scanTable.Rows[0]["PersonPic"]);
+                    DocumentPictureBox.Tag = scanTable.Rows[0][ScanOperation.ScanId.GridFieldName];
+                    PhotoPlaceholderLabel.Visible = false;
+                }
+                else
+                {
+                    DocumentPictureBox.Image = null;
+                    DocumentPictureBox.Tag = -1;
+                    PhotoPlaceholderLabel.Visible = true;
+                }
+            }
+        }
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        private void OnMainTabChanging(object a, TabEventArgs b)
+        {
+            if (DesignMode)
+                return;
+            // Setting SelectedIndex back below re-raises this event; this early return stops that
+            // from prompting again.
+            if (MainTab.SelectedIndex == previousTabIndex)
+                return;
+            // Changes are offered for saving only when a field was edited; answering No moves the
+            // user back to the tab they left.
+            if (IsChangedFieldValue)
+            {
+                bool saveChanges = false;
+                if (MainTab.SelectedIndex != previousTabIndex)
+                    saveChanges = FData.MiddleLayer.MessageCenter.ShowMessage_YesNo("آیا تغییرات به وجود آمده در این فرم ذخیره گردد؟");
+                if (!saveChanges)
+                {
+                    MainTab.SelectedIndex = previousTabIndex;
+                    return;
+                }
+                else
+                {
+
+                    if (MainTab.SelectedIndex != previousTabIndex)
+                    {
+                        // On Yes, the bindings of the tab being left are re-initialised by its
+                        // index, so indexes 0 to 4 must stay in the same order as the tabs.
+                        switch (previousTabIndex)
+                        {
+                            case 0:
+                                LoadStaffBinding();
+                                break;
+                            case 1:
+                                InitializePayPlaceBindings();
+                                break;
+                            case 2:
+                                InitializeStudyHistoryBindings();
+                                break;
+                            case 3:
+                                InitializeSponsorBindings();
+                                break;
+                            case 4:
+                                InitializeSponsorCountBindings();
+                                break;
+                        }
+                    }
+
+                }
+            }
+            if (MainTab.SelectedIndex != 0)
+            {
+                // One detail grid is shared by all tabs after the first and is moved onto
+                // whichever tab is now selected.
+                DetailGrid.Parent = MainTab.SelectedTab;
+            }
+            switch (MainTab.SelectedTab.Name)
+            {
+                case "اطلاعات پرسنلی":
+                    // The first visit to the staff tab skips the rebind because its bindings are
+                    // already loaded when the form opens.
+                    if (tabVisited)
+                        LoadStaffBinding();
+                    else
+                        tabVisited = true;
+                    // The shared command button's caption follows the tab, so the save action it
+                    // triggers must match the bound operation.
+                    cmdOtherInfo.Commands[0].Text = "ذخیره اطلاعات پرسنلی";
+                    break;
+                case "اطلاعات شناسنامه":
+                    InitializePayPlaceBindings();
+                    cmdOtherInfo.Commands[0].Text = "ذخیره اطلاعات شناسنامه";
+                    break;
+                case "تصاویر پرسنلی":
+                    InitializeStudyHistoryBindings();
+                    cmdOtherInfo.Commands[0].Text = "ذخیره تصاویر";
+                    break;
+                case "مرجعین":
+                    cmdOtherInfo.Commands[0].Text = "ذخیره مرجعین";
+                    break;
+                case "سوابق تحصیلی":
+                    cmdOtherInfo.Commands[0].Text = "ذخیره سابقه سوابق تحصیلی";
+                    break;
+                case "مشخصات مرجع":
+                    InitializeSponsorBindings();
+                    cmdOtherInfo.Commands[0].Text = "ذخیره مشخصات مرجع";
+                    break;
+                case "سابقه سوابق مربی":
+                    cmdOtherInfo.Commands[0].Text = "سابقه سوابق مربی";
+                    break;
+                case "آمار پرسنلی":
+                    InitializeSponsorCountBindings();
+                    cmdOtherInfo.Commands[0].Text = "آمار پرسنلی";
+                    break;
+                case "سوابق کلی":
+                    cmdOtherInfo.Commands[0].Text = "سوابق کلی";
+                    break;
+                case "اطلاعات تکمیلی":
+                    cmdOtherInfo.Commands[0].Text = "اطلاعات تکمیلی پرسنل";
+                    break;
+                case "ابلاغ های پرسنلی":
+                    cmdOtherInfo.Commands[0].Text = "ابلاغ ها";
+                    break;
+                case "اسناد و قراردادهای سازمانی":
+                    cmdOtherInfo.Commands[0].Text = "اسناد و قراردادهای سازمانی";
+                    break;
+            }
+            // The changed flag and the remembered index are reset last, so the next switch
+            // compares against this tab.
+            IsChangedFieldValue = false;
+            previousTabIndex = MainTab.SelectedIndex;
+        }
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        void InitializeSponsorCountBindings()
+        {
+            // Bindings are created once and kept; later visits only make this operation the form's
+            // current one again.
+            if (sponsorCountOperation == null)
+            {
+                sponsorCountOperation = new StfStaffSponsorCount(FData.MiddleLayer);
+                StfComputeYears computeYears = new StfComputeYears(FData.MiddleLayer);
+
+                FOperationClass = sponsorCountOperation;
+                FOperationClass.AddRealation(sponsorCountOperation.SponsorCount, sponsorCountEdit, "Text");
+
+                FOperationClass.AddRealation(sponsorCountOperation.ChildCount, childCountEdit, "Text");
+
+                FOperationClass.AddRealation(sponsorCountOperation.UnSponsorCount, unSponsorCountEdit, "Text");
+
+                FOperationClass.AddRealation(sponsorCountOperation.UnSponsorCount1, Rpc77VATue, "Text");
+
+                FOperationClass.AddRealation(sponsorCountOperation.SecSponsorCount, secSponsorCountEdit, "Text");
+
+                // The period picker feeds three fields at once: its key becomes ComputeYearId and
+                // its two description columns the month and year text.
+                FOperationClass.AddRealation(sponsorCountOperation.ComputeYearId, PFB7uCEZY2, "KeyID");
+
+                FOperationClass.AddRealation(sponsorCountOperation.MonthDesc, PFB7uCEZY2, "Desc1");
+
+                FOperationClass.AddRealation(sponsorCountOperation.YearDesc, PFB7uCEZY2, "Desc2");
+
+                // This filter on the session year is built but never given to the picker, so the
+                // period list is not limited by year.
+                TBaseOperation.TMethodInfo mi = new TBaseOperation.TMethodInfo(FData.MiddleLayer);
+                mi.Filters.AddManualFilters("YearIndex", FData.MiddleLayer.GetSessionInfo(FData.SessionId).YearId);
+                PFB7uCEZY2.MethodGetData = () => computeYears.SearchProject.Show((int?)null);
+                PFB7uCEZY2.SetDataGrid = computeYears.SetDataGrid1;
+                PFB7uCEZY2.KeyFieldName = computeYears.KeyFieldName;
+                PFB7uCEZY2.Desc1FieldName = computeYears.DescMonth.GridFieldName;
+                PFB7uCEZY2.Desc2FieldName = computeYears.YearDesc.GridFieldName;
+            }
+            else
+                FOperationClass = sponsorCountOperation;
+            // Binding is resumed before the tab data is loaded, so the loaded rows reach the bound
+            // controls.
+            FOperationClass.ResumeBinding();
+            LoadTabData();
+            // With no detail row for this person the form drops back to the None state.
+            if (DetailGrid.GetCurrentRow(false) == null)
+                FFormStat = TFormStat.None;
+        }
+    }
+}

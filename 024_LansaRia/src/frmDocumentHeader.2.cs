@@ -1,0 +1,219 @@
+using System;
+using System.Collections.Generic;
+using System.Windows.Forms;
+using BaseOperationClass;
+using Types;
+using CustomControls;
+using BaseOperationClass.Accounting;
+using BaseOperationClass.Common;
+using BaseOperationClass.Trh;
+using BaseOperationClass.TrhVoucher;
+using DataApp;
+using BaseF2;
+
+namespace LansaRia
+{
+    public partial class frmDocumentHeader : frmMasterDetail
+    {
+        /// <summary>
+        /// Builds the form, binds the receipt header fields to their inputs, and wires every lookup
+        /// box. Most steps depend on controls that exist only after InitializeComponent.
+        /// </summary>
+        void Initialize()
+        {
+            // The lookups object is created before the controls so that its handlers can be
+            // attached as each box is wired below.
+            DocumentHeaderLookups lookups = new DocumentHeaderLookups();
+            // Owner lets the lookup handlers reach back into this form.
+            lookups.Owner = this;
+            InitializeComponent();
+            _ScanWithArchive = true;
+            abIUTq4g4h = new TrhReceiveDoc(FData.MiddleLayer);
+            I5xUx8OEpV = new TrhVarizi(FData.MiddleLayer);
+            OpenDetail += new EventHandler(frmDocumentHeader_OpenDetail);
+            GridList.gridMain.FilterApplied += new EventHandler(GridList_FilterApplied);
+            UGdiyOxWOM.ShowDesc2 = false;
+            ryNUvMUN1c = new TrhDocumentCheque(FData.MiddleLayer);
+            // This box is keyed by LocationID and shows BranchCode, with the second description
+            // turned off above.
+            UGdiyOxWOM.MethodGetData = new SearchBox.OnMethodGetData(lookups.GetDocumentChequeData);
+            UGdiyOxWOM.SetDataGrid = new SearchBox.OnSetDataGrid(ryNUvMUN1c.SetDataGrid1);
+            UGdiyOxWOM.KeyFieldName = ryNUvMUN1c.LocationID.GridFieldName;
+            UGdiyOxWOM.Desc1FieldName = ryNUvMUN1c.BranchCode.GridFieldName;
+
+            // _operationclass must point at the receipt document before any AddRealation call,
+            // because every binding below is registered on it.
+            _operationclass = abIUTq4g4h;
+            _operationclass.AddRealation(abIUTq4g4h.VoucherDate, dpVoucherDate, "");
+            _operationclass.AddRealation(abIUTq4g4h.VoucherNumber, txtVoucherNumber, "");
+            _operationclass.AddRealation(abIUTq4g4h.ReferDate, dpReferDate, "");
+            _operationclass.AddRealation(abIUTq4g4h.ReferNumber, txtReferNumber, "");
+            // AccountId and the three RPWay fields all bind to the same box, so one selection
+            // there fills all four header fields.
+            _operationclass.AddRealation(abIUTq4g4h.AccountId, GBWU9Z7lZr, "");
+            _operationclass.AddRealation(abIUTq4g4h.RPWayId, GBWU9Z7lZr, "");
+            _operationclass.AddRealation(abIUTq4g4h.RPWayCode, GBWU9Z7lZr, "");
+            _operationclass.AddRealation(abIUTq4g4h.RPWayDesc, GBWU9Z7lZr, "");
+            // Id and description pairs bind to a single box. The box holds the key, and the
+            // description follows the selected row.
+            _operationclass.AddRealation(abIUTq4g4h.VoucherTypeID, OegUz2uyX7, "");
+            _operationclass.AddRealation(abIUTq4g4h.VoucherTypeDesc, OegUz2uyX7, "");
+            _operationclass.AddRealation(abIUTq4g4h.TafsiliId, sooUnPfYXH, "");
+            _operationclass.AddRealation(abIUTq4g4h.TafsiliCode, sooUnPfYXH, "");
+            _operationclass.AddRealation(abIUTq4g4h.TafsiliDesc, sooUnPfYXH, "");
+            _operationclass.AddRealation(abIUTq4g4h.FifthId, ccuU8fFIDK, "");
+            _operationclass.AddRealation(abIUTq4g4h.FifthCode, ccuU8fFIDK, "");
+            _operationclass.AddRealation(abIUTq4g4h.FifthDesc, ccuU8fFIDK, "");
+            _operationclass.AddRealation(abIUTq4g4h.SixthId, ER2UOtvAFQ, "");
+            _operationclass.AddRealation(abIUTq4g4h.SixthCode, ER2UOtvAFQ, "");
+            _operationclass.AddRealation(abIUTq4g4h.SixthDesc, ER2UOtvAFQ, "");
+            _operationclass.AddRealation(abIUTq4g4h.SeventhId, eoBUHncsDG, "");
+            _operationclass.AddRealation(abIUTq4g4h.SeventhCode, eoBUHncsDG, "");
+            _operationclass.AddRealation(abIUTq4g4h.SeventhDesc, eoBUHncsDG, "");
+            _operationclass.AddRealation(abIUTq4g4h.CashierCurrencyID, aqDiKqp3nW, "");
+            _operationclass.AddRealation(abIUTq4g4h.CashierFullName, aqDiKqp3nW, "");
+            _operationclass.AddRealation(abIUTq4g4h.VoucherDate, dpVoucherDate, "");
+            _operationclass.AddRealation(abIUTq4g4h.VoucherDesc, f9ciMXug6d, "");
+            _operationclass.AddRealation(abIUTq4g4h.VoucherNumber, txtVoucherNumber, "");
+            _operationclass.AddRealation(abIUTq4g4h.AccVoucherNum, l5Ricr5Pd6, "");
+            _operationclass.AddRealation(abIUTq4g4h.VoucherIdentityId, G95iu4Ikyi, "");
+            _operationclass.AddRealation(abIUTq4g4h.VoucherIdentityDesc, G95iu4Ikyi, "");
+            _operationclass.AddRealation(abIUTq4g4h.VoucherNature, rWYiJPxK6L, "");
+            _operationclass.AddRealation(abIUTq4g4h.VoucherNatureDesc, rWYiJPxK6L, "");
+            _operationclass.AddRealation(abIUTq4g4h.CurrencyRate, EcEiVks1IP, "");
+            _operationclass.AddRealation(abIUTq4g4h.CashMab, acgiqTOZOB, "");
+
+            kNQUpP2gT4 = new ComVoucherType(FData.MiddleLayer);
+            lookups.VoucherTypeInfo = new TBaseOperation.TMethodInfo(FData.MiddleLayer);
+            // Only voucher type rows whose value equals 53 or 54 are offered. Changing this list
+            // changes which types can be picked.
+            List<object> voucherTypes = new List<object>() { 53, 54 };
+            // The filter is applied through VoucherTypeInfo, which GetVoucherTypeData is expected
+            // to read. It is not applied through the ComVoucherType instance.
+            lookups.VoucherTypeInfo.Filters.AddManualFilters("", voucherTypes, FilterInfo.eOperationType.Equal);
+            OegUz2uyX7.MethodGetData = new SearchBox.OnMethodGetData(lookups.GetVoucherTypeData);
+            OegUz2uyX7.SetDataGrid = new SearchBox.OnSetDataGrid(kNQUpP2gT4.SetDataGrid1);
+            OegUz2uyX7.KeyFieldName = kNQUpP2gT4.KeyFieldName;
+            OegUz2uyX7.Desc1FieldName = kNQUpP2gT4.VoucherTypeDesc.GridFieldName;
+
+            ixyUjDp7l8 = new ComBank(FData.MiddleLayer);
+            TvmiwURSag.MethodGetData = new SearchBox.OnMethodGetData(lookups.GetBankData);
+            TvmiwURSag.NewRecordClass = ixyUjDp7l8;
+            TvmiwURSag.SetDataGrid = new SearchBox.OnSetDataGrid(ixyUjDp7l8.SetDataGrid1);
+            TvmiwURSag.KeyFieldName = ixyUjDp7l8.KeyFieldName;
+            TvmiwURSag.Desc1FieldName = ixyUjDp7l8.BankDesc.GridFieldName;
+
+            yKfUrpweSQ = new ComLocation(FData.MiddleLayer);
+            gO1igZytZx.MethodGetData = new SearchBox.OnMethodGetData(lookups.GetLocationData);
+            gO1igZytZx.NewRecordClass = yKfUrpweSQ;
+            gO1igZytZx.SetDataGrid = new SearchBox.OnSetDataGrid(yKfUrpweSQ.SetDataGrid1);
+            gO1igZytZx.KeyFieldName = yKfUrpweSQ.KeyFieldName;
+            gO1igZytZx.Desc1FieldName = yKfUrpweSQ.LocationDesc.GridFieldName;
+
+            // Each detail-account box gets its own AccTafsili instance, so the four boxes keep
+            // separate grid settings and new-record targets.
+            qFWUWlOJhk = new AccTafsili(FData.MiddleLayer);
+            sooUnPfYXH.MethodGetData = new SearchBox.OnMethodGetData(lookups.GetTafsiliData);
+            sooUnPfYXH.NewRecordClass = qFWUWlOJhk;
+            sooUnPfYXH.SetDataGrid = new SearchBox.OnSetDataGrid(qFWUWlOJhk.SetDataGrid1);
+            sooUnPfYXH.KeyFieldName = qFWUWlOJhk.KeyFieldName;
+            sooUnPfYXH.Desc1FieldName = qFWUWlOJhk.TafsiliCode.GridFieldName;
+            sooUnPfYXH.Desc2FieldName = qFWUWlOJhk.TafsiliDesc.GridFieldName;
+
+            IVnUPM7YZa = new AccTafsili(FData.MiddleLayer);
+            ccuU8fFIDK.MethodGetData = new SearchBox.OnMethodGetData(lookups.GetFifthData);
+            ccuU8fFIDK.NewRecordClass = IVnUPM7YZa;
+            ccuU8fFIDK.SetDataGrid = new SearchBox.OnSetDataGrid(IVnUPM7YZa.SetDataGrid1);
+            ccuU8fFIDK.KeyFieldName = IVnUPM7YZa.KeyFieldName;
+            ccuU8fFIDK.Desc1FieldName = IVnUPM7YZa.TafsiliCode.GridFieldName;
+            ccuU8fFIDK.Desc2FieldName = IVnUPM7YZa.TafsiliDesc.GridFieldName;
+
+            NIFU5e3yLc = new AccTafsili(FData.MiddleLayer);
+            ER2UOtvAFQ.MethodGetData = new SearchBox.OnMethodGetData(lookups.GetSixthData);
+            ER2UOtvAFQ.NewRecordClass = NIFU5e3yLc;
+            ER2UOtvAFQ.SetDataGrid = new SearchBox.OnSetDataGrid(NIFU5e3yLc.SetDataGrid1);
+            ER2UOtvAFQ.KeyFieldName = NIFU5e3yLc.KeyFieldName;
+            ER2UOtvAFQ.Desc1FieldName = NIFU5e3yLc.TafsiliCode.GridFieldName;
+            ER2UOtvAFQ.Desc2FieldName = NIFU5e3yLc.TafsiliDesc.GridFieldName;
+
+            GYDUFYdAw8 = new AccTafsili(FData.MiddleLayer);
+            eoBUHncsDG.MethodGetData = new SearchBox.OnMethodGetData(lookups.GetSeventhData);
+            eoBUHncsDG.NewRecordClass = GYDUFYdAw8;
+            eoBUHncsDG.SetDataGrid = new SearchBox.OnSetDataGrid(GYDUFYdAw8.SetDataGrid1);
+            eoBUHncsDG.KeyFieldName = GYDUFYdAw8.KeyFieldName;
+            eoBUHncsDG.Desc1FieldName = GYDUFYdAw8.TafsiliCode.GridFieldName;
+            eoBUHncsDG.Desc2FieldName = GYDUFYdAw8.TafsiliDesc.GridFieldName;
+
+            tl6Uhy0xAC = new TrhRPWay(FData.MiddleLayer);
+            // GBWU9Z7lZr sets no KeyFieldName or Desc1FieldName here, unlike the other boxes. Its
+            // columns come from whatever SetDataGrid1 on TrhRPWay provides.
+            GBWU9Z7lZr.MethodGetData = new SearchBox.OnMethodGetData(lookups.GetRPWayData);
+            GBWU9Z7lZr.NewRecordClass = tl6Uhy0xAC;
+            GBWU9Z7lZr.SetDataGrid = new SearchBox.OnSetDataGrid(tl6Uhy0xAC.SetDataGrid1);
+
+            sqGUQRVK36 = new TrhCashierCurrency(FData.MiddleLayer);
+            aqDiKqp3nW.NewRecordClass = sqGUQRVK36;
+            aqDiKqp3nW.MethodGetData = new SearchBox.OnMethodGetData(lookups.GetCashierCurrencyData);
+            aqDiKqp3nW.SetDataGrid = new SearchBox.OnSetDataGrid(sqGUQRVK36.SetDataGrid1);
+            aqDiKqp3nW.KeyFieldName = sqGUQRVK36.KeyFieldName;
+            aqDiKqp3nW.Desc1FieldName = sqGUQRVK36.CashierFullName.GridFieldName;
+
+            BImUNhvx1U = new ComVoucherIdentity(FData.MiddleLayer);
+            G95iu4Ikyi.MethodGetData = new SearchBox.OnMethodGetData(lookups.GetVoucherIdentityData);
+            G95iu4Ikyi.SetDataGrid = new SearchBox.OnSetDataGrid(BImUNhvx1U.SetDataGrid1);
+            G95iu4Ikyi.KeyFieldName = BImUNhvx1U.KeyFieldName;
+            G95iu4Ikyi.Desc1FieldName = BImUNhvx1U.VoucherIdentityDesc.GridFieldName;
+
+            K5rUIMcUdK = new CommonInfo(FData.MiddleLayer, CommonInfo.TCommonType.VoucherNature);
+            rWYiJPxK6L.MethodGetData = new SearchBox.OnMethodGetData(lookups.GetVoucherNatureData);
+            rWYiJPxK6L.SetDataGrid = new SearchBox.OnSetDataGrid(K5rUIMcUdK.SetDataGrid1);
+            rWYiJPxK6L.KeyFieldName = K5rUIMcUdK.KeyFieldName;
+            rWYiJPxK6L.Desc1FieldName = K5rUIMcUdK.CommonDesc.GridFieldName;
+
+            // The pay-order box gets a grid layout and key fields but no MethodGetData in this
+            // method. Its rows must be supplied elsewhere before it can list anything.
+            _PayOrder = new TrhPayOrder(FData.MiddleLayer);
+            _operationclass.AddRealation(abIUTq4g4h.RecPayOrderId, sbRecPay, "");
+            _operationclass.AddRealation(abIUTq4g4h.RecPayOrderNumber, sbRecPay, "");
+            _operationclass.AddRealation(abIUTq4g4h.RecPayOrderDate, sbRecPay, "");
+            sbRecPay.SetDataGrid = new SearchBox.OnSetDataGrid(_PayOrder.SetDataGrid1);
+            sbRecPay.KeyFieldName = _PayOrder.KeyFieldName;
+            sbRecPay.Desc1FieldName = _PayOrder.VoucherNumber.GridFieldName;
+            sbRecPay.Desc2FieldName = _PayOrder.VoucherDate.GridFieldName;
+
+            // With ReOpenDataTable set, the payment-way box reloads its table on each open rather
+            // than reusing the last result.
+            GBWU9Z7lZr.ReOpenDataTable = true;
+            // The WbHiSBfp2M grid gets a second ChangedAnyValue handler further down. Both run on
+            // every change, in the order they were attached.
+            WbHiSBfp2M.stringGrid.ChangedAnyValue += new StringGrid.OnChangedAnyValue(lookups.VariziGridChanged);
+            DetailGrid.stringGrid.ChangedAnyValue += new StringGrid.OnChangedAnyValue(lookups.DetailGridChanged);
+            niVUt0QDid = new TrhRpWayDesc(FData.MiddleLayer);
+            base.ShowAccForm = true;
+            base.ShowRalbetoButton = true;
+            base.ButtonRalbetoClick += new EventHandler(frmDocumentHeader_ButtonRalbetoClick);
+            base.ShowAttachButton = true;
+            // The varizi table is built once here, after the lookups are wired, and reused for the
+            // life of the form.
+            hT3Uf3QSjZ = CreateVariziDT();
+
+            _BankAccount = new ComBankAccount(FData.MiddleLayer);
+            IDGiZCvZVi.MethodGetData = new SearchBox.OnMethodGetData(lookups.GetBankAccountData);
+            IDGiZCvZVi.SetDataGrid = new SearchBox.OnSetDataGrid(_BankAccount.SetDataGrid1);
+            IDGiZCvZVi.KeyFieldName = _BankAccount.KeyFieldName;
+            IDGiZCvZVi.Desc1FieldName = _BankAccount.TafsiliCode.GridFieldName;
+            IDGiZCvZVi.Desc2FieldName = _BankAccount.FullName.GridFieldName;
+
+            // This is a second subscriber on the same grid event as the one above. Removing either
+            // one drops only its own behaviour.
+            WbHiSBfp2M.stringGrid.ChangedAnyValue += new StringGrid.OnChangedAnyValue(lookups.VariziGridValueChanged);
+            WbHiSBfp2M.RaisedError += new StringGridEX.OnRaisedError(lookups.VariziGridRaisedError);
+            // Extra detail-account levels appear only when PlaceCount allows them. For example,
+            // PlaceCount 5 shows ccuU8fFIDK and hides ER2UOtvAFQ and eoBUHncsDG, and PlaceCount 7
+            // or more shows all three.
+            ccuU8fFIDK.Visible = FData.PlaceCount > 4;
+            ER2UOtvAFQ.Visible = FData.PlaceCount > 5;
+            eoBUHncsDG.Visible = FData.PlaceCount > 6;
+        }
+    }
+}

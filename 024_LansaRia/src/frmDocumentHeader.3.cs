@@ -1,0 +1,328 @@
+using System;
+using System.Linq;
+using System.Windows.Forms;
+using System.Collections.Generic;
+using System.Data;
+using Types;
+using Types.Date;
+using Janus.Windows.GridEX;
+using FieldInfo = BaseOperationClass.TBaseOperation.FieldInfo;
+using CustomControls;
+using BaseOperationClass;
+using BaseOperationClass.Common;
+using BaseOperationClass.SalaryGroup;
+using BaseOperationClass.Trh;
+using BaseOperationClass.TrhVoucher;
+using BaseF2;
+
+namespace LansaRia
+{
+    public partial class frmDocumentHeader : frmMasterDetail
+    {
+        /// <summary>
+        /// Builds one RALBETO row per selected header row, pairing it with a mobile number from the
+        /// contact list by national code, then opens the RALBETO progress dialog with that table.
+        /// </summary>
+        private void doSendRALBETO(object sender, EventArgs e)
+        {
+            List<DataRow> Selected = GridTop.GetSelectedDataRow();
+            // With nothing multi-selected, falls back to the current row, so a single focused row
+            // can be texted without selecting it first.
+            if (Selected == null || Selected.Count == 0)
+            {
+                DataRow dr = GridTop.GetCurrentRow(false);
+                if (dr == null)
+                    return;
+                if (Selected == null)
+                    Selected = new List<DataRow>();
+                Selected.Add(dr);
+            }
+            // Only reached when the selection was null or empty and the current row was added, so
+            // the list holds at least one row here; the message is kept as a guard.
+            if (Selected.Count == 0)
+            {
+                FData.MiddleLayer.MessageCenter.ShowMessage("لطفا حداقل یک مورد از لیست بالا را بر روی گرید انتخاب نمایید", false);
+                return;
+            }
+            // The check looks only at the first row's table, which is enough because all selected
+            // rows come from the same grid table.
+            if (Selected.Count > 0 && !Selected[0].Table.Columns.Contains("AmountShow"))
+            {
+                FData.MiddleLayer.MessageCenter.ShowMessage("ستون مبلغ اصلی در اطلاعات موجود در گرید یافت نشد. لطفا جستجو را مجدداً انجام دهید", false);
+                return;
+            }
+            // The contact list is built once and kept in the field, so later sends reuse the
+            // loaded contacts instead of querying again.
+            if(IHvU15vFFU == null)
+            {
+                IHvU15vFFU = new ComContact(this.FData.MiddleLayer);
+                IHvU15vFFU.ShowContactAll(this.FData.SessionId, null);
+            }
+            DataTable dtRalbeto = new DataTable();
+            dtRalbeto.Columns.Add("Family");
+            dtRalbeto.Columns.Add("Mobile");
+            dtRalbeto.Columns.Add("RowNumber", typeof(int));
+            dtRalbeto.Columns.Add("DocTypeDesc");
+            dtRalbeto.Columns.Add("DocNumber");
+            dtRalbeto.Columns.Add("DocPrice", typeof(decimal));
+            dtRalbeto.Columns.Add("MaturityDate");
+            dtRalbeto.Columns.Add("MaturityDateCount",typeof(int));
+            dtRalbeto.Columns.Add("SumPrice");
+            // The document number, price and maturity date always come from the first row of the
+            // detail grid, whatever header row is being processed; this throws if the detail grid
+            // is empty or its data source is not a DataTable.
+            DataRow rl = (DetailGrid.stringGrid.DataSource as DataTable).Rows[0];
+            // The detail row count is taken once and written into every RALBETO row as
+            // MaturityDateCount, so each selected header gets the count of the currently loaded
+            // details, not its own.
+            int rowCount = (DetailGrid.stringGrid.DataSource as DataTable).Rows.Count;
+            foreach (DataRow dr in Selected)
+            {
+                // The national code in the contact table is converted to string before comparing,
+                // while the grid value is compared as the raw object; a header whose value is not
+                // a string with the same text finds no match and gets a null mobile.
+                DataRow mobile = IHvU15vFFU.MainTable.AsEnumerable().FirstOrDefault(p =>
+                    Types.CustomExtensions.ToString(p[((FieldInfo)IHvU15vFFU.NationalCode).GridFieldName])
+                        .Equals(dr[((FieldInfo)abIUTq4g4h.NationalCode).GridFieldName]));
+                // Each header row is selected in the top grid before its row is built, so the
+                // detail grid reflects that header while the loop runs.
+                GridTop.selectRow(((FieldInfo)abIUTq4g4h.DocumentHeaderID).GridFieldName,
+                    dr[((BaseOperationClass.TBaseOperation.FieldInfo)abIUTq4g4h.DocumentHeaderID).GridFieldName]);
+                // Column order must match the dtRalbeto columns defined above: Family, Mobile,
+                // RowNumber, DocTypeDesc, DocNumber, DocPrice, MaturityDate, MaturityDateCount,
+                // SumPrice.
+                dtRalbeto.Rows.Add(
+                    dr[((BaseOperationClass.TBaseOperation.FieldInfo)abIUTq4g4h.TafsiliDesc).GridFieldName],
+                    mobile != null ? mobile[((FieldInfo) IHvU15vFFU.Mobile).GridFieldName] : null,
+                    CustomExtensions.ToInt(dr["RowNumber"],0),
+                    dr[((BaseOperationClass.TBaseOperation.FieldInfo)abIUTq4g4h.TafsiliDesc).GridFieldName],
+                    rl[((BaseOperationClass.TBaseOperation.FieldInfo)abIUTq4g4h.Detail.DocNum).GridFieldName],
+                    rl[((BaseOperationClass.TBaseOperation.FieldInfo)abIUTq4g4h.Detail.DocPrice).GridFieldName],
+                    rl[((BaseOperationClass.TBaseOperation.FieldInfo)abIUTq4g4h.Detail.MaturityDate).GridFieldName],
+                    rowCount,
+                    dr[((BaseOperationClass.TBaseOperation.FieldInfo)abIUTq4g4h.SumPrice).GridFieldName]);
+            }
+            frmRalbetoProgress frmRalbeto = new frmRalbetoProgress(FData, FFormInfo.FormId, dtRalbeto, "VarizCheq", "Varizcheque");
+            frmRalbeto.ShowDialog();
+            // ShowDialog does not dispose the form, so it is disposed explicitly once the dialog
+            // closes.
+            frmRalbeto.Dispose();
+        }
+        /// <summary>
+        /// Defines the cheque detail grid columns in display order, then the deposit grid columns.
+        /// </summary>
+        protected override  void CreateGridColumn()
+        {
+            #region Details
+            // The row number column uses FieldName rather than GridFieldName and is auto-numbered
+            // and read-only, so it is computed by the grid and not taken from the data.
+            ColumnInfo ciDetail = new ColumnInfo(((FieldInfo)abIUTq4g4h.Detail.RowNum).FieldName,
+                                                 ((FieldInfo)abIUTq4g4h.Detail.RowNum).Caption,
+                                                 ((FieldInfo)abIUTq4g4h.Detail.RowNum).Width) { Visable = true, ColumnType = ColumnInfo.eColumnType.Normal ,AutoNumber = true,ReadOnly = true};
+
+            DetailGrid.stringGrid.ColInfo.Add(ciDetail);
+
+            // The detail ID column carries only the key flag, with no caption or width, so it
+            // identifies rows without being laid out for display.
+            ciDetail = new ColumnInfo(((FieldInfo)abIUTq4g4h.Detail.DocumentDetailID).GridFieldName) { IsKey = true };
+            DetailGrid.stringGrid.ColInfo.Add(ciDetail);
+
+            ciDetail = new ColumnInfo(((FieldInfo)abIUTq4g4h.Detail.Serial).GridFieldName,
+                                      ((FieldInfo)abIUTq4g4h.Detail.Serial).Caption,
+                                      ((FieldInfo)abIUTq4g4h.Detail.Serial).Width);
+            DetailGrid.stringGrid.ColInfo.Add(ciDetail);
+            ciDetail = new ColumnInfo(((FieldInfo)abIUTq4g4h.Detail.DocNum).GridFieldName,
+                                      ((FieldInfo)abIUTq4g4h.Detail.DocNum).Caption,
+                                      ((FieldInfo)abIUTq4g4h.Detail.DocNum).Width);
+               DetailGrid.stringGrid.ColInfo.Add(ciDetail);
+            
+            ciDetail = new ColumnInfo(((FieldInfo)abIUTq4g4h.Detail.MaturityDate).GridFieldName,
+                                      ((FieldInfo)abIUTq4g4h.Detail.MaturityDate).Caption,
+                                      ((FieldInfo)abIUTq4g4h.Detail.MaturityDate).Width)
+                                      {ColumnType= ColumnInfo.eColumnType.Date}
+                                      ;
+            DetailGrid.stringGrid.ColInfo.Add(ciDetail);
+
+            // Picking a branch through its search box also fills every related column listed next,
+            // so bank and location follow from the chosen branch.
+            ciDetail = new ColumnInfo(((FieldInfo)abIUTq4g4h.Detail.BranchCode).GridFieldName,
+                                      ((FieldInfo)abIUTq4g4h.Detail.BranchCode).Caption,
+                                      ((FieldInfo)abIUTq4g4h.Detail.BranchCode).Width) { ReadOnly=false,
+                                      ColumnType = ColumnInfo.eColumnType.SearchableTextBox,
+                                      SearchBox = UGdiyOxWOM,AlloEditSearchBox=true  };
+            ciDetail.RelatedColumn.AddRange(new string[] { ((FieldInfo)abIUTq4g4h.Detail.BankBranch).GridFieldName,
+                                                        ((FieldInfo)abIUTq4g4h.Detail.AccountCode).GridFieldName,
+                                                        ((FieldInfo)abIUTq4g4h.Detail.BankID).GridFieldName,
+                                                        ((FieldInfo)abIUTq4g4h.Detail.BankCode).GridFieldName,
+                                                        ((FieldInfo)abIUTq4g4h.Detail.BankDesc).GridFieldName,
+                                                        ((FieldInfo)abIUTq4g4h.Detail.LocationID).GridFieldName,
+                                                        ((FieldInfo)abIUTq4g4h.Detail.LocationCode).GridFieldName,
+                                                        ((FieldInfo)abIUTq4g4h.Detail.LocationDesc).GridFieldName});
+            // ShowField names the column read from the branch search source, which can differ from
+            // this grid's own column name.
+            ciDetail.ShowField = ((FieldInfo)ryNUvMUN1c.BranchCode).GridFieldName;
+            DetailGrid.stringGrid.ColInfo.Add(ciDetail);
+
+            // Bank ID, bank code, location ID and location code are hidden and read-only; they are
+            // filled only through related-column lookups.
+            ciDetail = new ColumnInfo(((FieldInfo)abIUTq4g4h.Detail.BankID).GridFieldName,
+                                    ((FieldInfo)abIUTq4g4h.Detail.BankID).Caption,
+                                    ((FieldInfo)abIUTq4g4h.Detail.BankID).Width)
+                                    {ReadOnly=true,ShowField = ((FieldInfo)ixyUjDp7l8.BankID).GridFieldName,
+                                        Visable = false };
+            DetailGrid.stringGrid.ColInfo.Add(ciDetail);
+
+            ciDetail = new ColumnInfo(((FieldInfo)abIUTq4g4h.Detail.BankCode).GridFieldName,
+                                      ((FieldInfo)abIUTq4g4h.Detail.BankCode).Caption,
+                                      ((FieldInfo)abIUTq4g4h.Detail.BankCode).Width)
+                                      {ReadOnly=true,ShowField="BankCode",
+                                          Visable = false };
+            DetailGrid.stringGrid.ColInfo.Add(ciDetail);
+            // Bank description is read-only yet has its own search box, which fills the hidden
+            // bank ID and code when used.
+            ciDetail = new ColumnInfo(((FieldInfo)abIUTq4g4h.Detail.BankDesc).GridFieldName,
+                                      ((FieldInfo)abIUTq4g4h.Detail.BankDesc).Caption,
+                                      ((FieldInfo)abIUTq4g4h.Detail.BankDesc).Width){ReadOnly=true,
+                                                                               ColumnType = ColumnInfo.eColumnType.SearchableTextBox,
+                                                                               SearchBox =  TvmiwURSag};
+            ciDetail.RelatedColumn.AddRange(new string[] { ((FieldInfo)abIUTq4g4h.Detail.BankID).GridFieldName,
+                                                        ((FieldInfo)abIUTq4g4h.Detail.BankCode).GridFieldName});
+            ciDetail.ShowField = "BankDesc";
+            DetailGrid.stringGrid.ColInfo.Add(ciDetail);
+
+            ciDetail = new ColumnInfo(((FieldInfo)abIUTq4g4h.Detail.BankBranch).GridFieldName,
+                                      ((FieldInfo)abIUTq4g4h.Detail.BankBranch).Caption,
+                                      ((FieldInfo)abIUTq4g4h.Detail.BankBranch).Width){ReadOnly=false,
+                                      ShowField=((FieldInfo)ryNUvMUN1c.BankBranch).GridFieldName};
+            DetailGrid.stringGrid.ColInfo.Add(ciDetail);
+
+            ciDetail = new ColumnInfo(((FieldInfo)abIUTq4g4h.Detail.AccountCode).GridFieldName,
+                                      ((FieldInfo)abIUTq4g4h.Detail.AccountCode).Caption,
+                                      ((FieldInfo) abIUTq4g4h.Detail.AccountCode).Width){ ColumnType = ColumnInfo.eColumnType.Normal,
+                                       ShowField=((FieldInfo)ryNUvMUN1c.AccountCode).GridFieldName};
+            DetailGrid.stringGrid.ColInfo.Add(ciDetail);
+
+            ciDetail = new ColumnInfo(((FieldInfo)abIUTq4g4h.Detail.LocationID).GridFieldName,
+                                      ((FieldInfo)abIUTq4g4h.Detail.LocationID).Caption,
+                                      ((FieldInfo)abIUTq4g4h.Detail.LocationID).Width)
+                                      { ReadOnly = true, ShowField = ((FieldInfo)yKfUrpweSQ.LocationID).GridFieldName,
+                                      Visable = false };
+            DetailGrid.stringGrid.ColInfo.Add(ciDetail);
+
+            ciDetail = new ColumnInfo(((FieldInfo)abIUTq4g4h.Detail.LocationCode).GridFieldName,
+                                      ((FieldInfo)abIUTq4g4h.Detail.LocationCode).Caption,
+                                      ((FieldInfo)abIUTq4g4h.Detail.LocationCode).Width)
+                                      { ReadOnly = true, ShowField = "Code",
+                                          Visable = false };
+            DetailGrid.stringGrid.ColInfo.Add(ciDetail);
+            // Location description works the same way as bank description, filling the hidden
+            // location ID and code from its search box.
+            ciDetail = new ColumnInfo(((FieldInfo)abIUTq4g4h.Detail.LocationDesc).GridFieldName,
+                                      ((FieldInfo)abIUTq4g4h.Detail.LocationDesc).Caption,
+                                      ((FieldInfo)abIUTq4g4h.Detail.LocationDesc).Width)
+                                      {ReadOnly=true, ColumnType = ColumnInfo.eColumnType.SearchableTextBox,
+                                                      SearchBox = gO1igZytZx };
+            ciDetail.RelatedColumn.AddRange(new string[] { ((FieldInfo)abIUTq4g4h.Detail.LocationID).GridFieldName,
+                                                        ((FieldInfo)abIUTq4g4h.Detail.LocationCode).GridFieldName});
+            ciDetail.ShowField = "Name";
+            DetailGrid.stringGrid.ColInfo.Add(ciDetail);
+
+            ciDetail = new ColumnInfo(((FieldInfo)abIUTq4g4h.Detail.DocPrice).GridFieldName,
+                                      ((FieldInfo)abIUTq4g4h.Detail.DocPrice).Caption,
+                                      ((FieldInfo)abIUTq4g4h.Detail.DocPrice).Width){ColumnType=ColumnInfo.eColumnType.NullableNumericBox,
+                                                    IsCurrency=true};
+            DetailGrid.stringGrid.ColInfo.Add(ciDetail);
+
+            // The rial amount is hidden and read-only, so users enter only the document price.
+            ciDetail = new ColumnInfo(((FieldInfo)abIUTq4g4h.Detail.DocPriceRial).GridFieldName,
+                                      ((FieldInfo)abIUTq4g4h.Detail.DocPriceRial).Caption,
+                                      ((FieldInfo)abIUTq4g4h.Detail.DocPriceRial).Width)
+            {
+                ColumnType = ColumnInfo.eColumnType.NullableNumericBox,
+                IsCurrency = true,
+                ReadOnly = true,
+                Visable = false
+            };
+            DetailGrid.stringGrid.ColInfo.Add(ciDetail);
+
+            ciDetail = new ColumnInfo(((FieldInfo)abIUTq4g4h.Detail.DetailDesc).GridFieldName,
+                                      ((FieldInfo)abIUTq4g4h.Detail.DetailDesc).Caption,
+                                      ((FieldInfo)abIUTq4g4h.Detail.DetailDesc).Width){ColumnType=ColumnInfo.eColumnType.Normal,
+                                                   ShowButton=true
+                                                   ,ReadOnly=false};
+            DetailGrid.stringGrid.ColInfo.Add(ciDetail);
+            // Cheque status is read-only and is not entered on this grid.
+            ciDetail = new ColumnInfo(((FieldInfo)abIUTq4g4h.Detail.ChequeStat).GridFieldName,
+                                      ((FieldInfo)abIUTq4g4h.Detail.ChequeStat).Caption,
+                                      ((FieldInfo)abIUTq4g4h.Detail.ChequeStat).Width){ColumnType=ColumnInfo.eColumnType.Normal,ReadOnly=true};
+            DetailGrid.stringGrid.ColInfo.Add(ciDetail);
+
+            #endregion
+
+            // The deposit grid columns are added last, after every detail column is in place.
+            CreateRPGridColumn();
+        }
+        /// <summary>
+        /// Builds an empty table whose column names match the deposit grid columns; ID and No are
+        /// plain names, the rest come from field metadata.
+        /// </summary>
+        protected DataTable CreateVariziDT()
+        {
+            return new DataTable { Columns = { { "ID", typeof(int) },
+                                                { ((FieldInfo)I5xUx8OEpV.RPBankID).GridFieldName,typeof(int) },
+                                                { ((FieldInfo)I5xUx8OEpV.BankAccountId).GridFieldName,typeof(int) },
+                                                { "No" , typeof(string) },
+                                                { ((FieldInfo)I5xUx8OEpV.BankAccountDesc).GridFieldName,typeof(string) },
+                                                { ((FieldInfo)I5xUx8OEpV.Price).GridFieldName,typeof(decimal) },
+                                                { ((FieldInfo)I5xUx8OEpV.FishNumber).GridFieldName  , typeof(string) }, 
+                                                } };
+        }
+
+        /// <summary>
+        /// Defines the deposit grid columns: a row number, hidden key and account ID, a searchable
+        /// account number, then description, amount and slip number.
+        /// </summary>
+        protected void CreateRPGridColumn()
+        {
+            #region RP
+
+            ColumnInfo ci;
+
+            ci = new ColumnInfo(((FieldInfo)abIUTq4g4h.Detail.RowNum).FieldName, ((FieldInfo)abIUTq4g4h.Detail.RowNum).Caption, ((FieldInfo)abIUTq4g4h.Detail.RowNum).Width) { Visable = true, ColumnType = ColumnInfo.eColumnType.Normal, AutoNumber = true,ReadOnly = true };
+            WbHiSBfp2M.stringGrid.ColInfo.Add(ci);
+
+            ci = new ColumnInfo(((FieldInfo)I5xUx8OEpV.RPBankID).GridFieldName) { IsKey = true,Visable = false};
+            WbHiSBfp2M.stringGrid.ColInfo.Add(ci);
+
+            ci = new ColumnInfo(((FieldInfo)I5xUx8OEpV.BankAccountId).GridFieldName) { ShowField = ((FieldInfo)_BankAccount.BankAccountID).GridFieldName,Visable = false };
+            WbHiSBfp2M.stringGrid.ColInfo.Add(ci);
+            // The account number column is named "AccountNo", which is not a column in the table
+            // built by CreateVariziDT; choosing an account fills the description and the hidden
+            // account ID.
+            ci = new ColumnInfo("AccountNo", ((FieldInfo)I5xUx8OEpV.BankAccountCode).Caption,
+                ((FieldInfo)I5xUx8OEpV.BankAccountCode).Width)
+            {
+                Visable = true,
+                SearchBox = IDGiZCvZVi,
+                ColumnType = ColumnInfo.eColumnType.SearchableTextBox, RelatedColumn  = { ((FieldInfo)I5xUx8OEpV.BankAccountDesc).GridFieldName, ((FieldInfo)I5xUx8OEpV.BankAccountId).GridFieldName } 
+            };
+            WbHiSBfp2M.stringGrid.ColInfo.Add(ci);
+            // The account description is read-only and filled by the account search.
+            ci = new ColumnInfo(((FieldInfo)I5xUx8OEpV.BankAccountDesc).GridFieldName, ((FieldInfo)I5xUx8OEpV.BankAccountDesc).Caption,
+                                  ((FieldInfo)I5xUx8OEpV.BankAccountDesc).Width) { ColumnType = ColumnInfo.eColumnType.Normal,
+                                      ReadOnly = true,ShowField = ((FieldInfo)_BankAccount.FullName).GridFieldName
+                                  };
+            WbHiSBfp2M.stringGrid.ColInfo.Add(ci);
+
+            ci = new ColumnInfo(((FieldInfo)I5xUx8OEpV.Price).GridFieldName, ((FieldInfo)I5xUx8OEpV.Price).Caption,
+                                  ((FieldInfo)I5xUx8OEpV.Price).Width) { ColumnType = ColumnInfo.eColumnType.NullableNumericBox, IsCurrency = true };
+            WbHiSBfp2M.stringGrid.ColInfo.Add(ci);
+
+            ci = new ColumnInfo(((FieldInfo)I5xUx8OEpV.FishNumber).GridFieldName, ((FieldInfo)I5xUx8OEpV.FishNumber).Caption,
+                                  ((FieldInfo)I5xUx8OEpV.FishNumber).Width) { ColumnType = ColumnInfo.eColumnType.Normal };
+            WbHiSBfp2M.stringGrid.ColInfo.Add(ci);
+
+            #endregion
+        }
+    }
+}

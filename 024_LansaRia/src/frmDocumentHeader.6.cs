@@ -1,0 +1,321 @@
+using System;
+using System.Data;
+using System.Linq;
+using System.Windows.Forms;
+using BaseF2;
+using BaseOperationClass.TrhVoucher;
+using CustomControls;
+using Types;
+using BaseOperationClass;
+using Enum = System.Enum;
+using Grid = CustomControls.StringGrid;
+namespace LansaRia
+{
+    public partial class frmDocumentHeader
+    {
+        /// <summary>
+        /// Resets the price column to a plain local-currency float and hides the local-value column
+        /// and exchange box, then switches back only for a non-default currency. The reset always
+        /// runs first, so choosing a default-currency row undoes an earlier foreign setup.
+        /// </summary>
+        private void RialExchangeForDoing(DataRow dr)
+        {
+            if (dr == null) return;
+            ColumnInfo cifDocPrice =
+                DetailGrid.stringGrid[abIUTq4g4h.Detail.DocPrice.GridFieldName];
+            cifDocPrice.ColumnType =
+                CustomControls.ColumnInfo.eColumnType.Float;
+            cifDocPrice.caption =
+                BaseTools.GetBaseResource(32540);
+            ColumnInfo cifDocPriceRial =
+                DetailGrid.stringGrid[abIUTq4g4h.Detail.DocPriceRial.GridFieldName];
+            cifDocPriceRial.Visable = false;
+            EcEiVks1IP.Visible = false;
+            // Both DBNull and null are checked before Convert.ToInt32, which would throw on
+            // DBNull.
+            if (dr[abIUTq4g4h.CurrencyID.GridFieldName] != System.DBNull.Value && dr[abIUTq4g4h.CurrencyID.GridFieldName] != null &&
+                Convert.ToInt32(dr[abIUTq4g4h.CurrencyID.GridFieldName]) != 10000006)
+            {
+                cifDocPrice.ColumnType =
+                        CustomControls.ColumnInfo.eColumnType.ForeignCurrency;
+                EcEiVks1IP.Visible = true;
+                cifDocPrice.caption =
+                    BaseTools.GetBaseResource(32552) + dr[abIUTq4g4h.CurrencyDesc.GridFieldName].ToString();
+                cifDocPriceRial.Visable = true;
+            }
+            else
+                EcEiVks1IP.Text = "";
+        }
+        /// <summary>
+        /// Returns 0 unless the first lookup is 53 or 54 and the document type is 62. A selected
+        /// row in aqDiKqp3nW wins over the top grid's current row; 53 reads the Moeen column and 54
+        /// the Tafsili one.
+        /// </summary>
+        protected int GetTazminiAccountId()
+        {
+            if (OegUz2uyX7.KeyValue.ToInt().ExistIN(53, 54) && rWYiJPxK6L.KeyValue.ToInt() == 62)
+            {
+                DataTable dt = aqDiKqp3nW.GetSelectRows();
+                if (dt != null && dt.Rows.Count > 0)
+                    return dt.Rows[0][OegUz2uyX7.KeyValue.ToInt() == 53 ? BaseOperationClass.Trh.TrhBook.CashMoeenID : BaseOperationClass.Trh.TrhBook.CashTafsiliID].ToInt();
+                DataRow dr = GridTop.GetCurrentRow();
+                if (dr != null)
+                    return dr[OegUz2uyX7.KeyValue.ToInt() == 53 ? BaseOperationClass.TrhVoucher.TrhReceiveDoc.CashMoeenID.GridFieldName : BaseOperationClass.TrhVoucher.TrhReceiveDoc.CashTafsiliID.GridFieldName].ToInt();
+            }
+            return 0;
+        }
+        /// <summary>
+        /// Returns false outside the 53/54 with type 62 case, and when the chosen source has no
+        /// row.
+        /// </summary>
+        protected bool HasCashMoeenTafsili(bool AfterRefresh)
+        {
+            if (OegUz2uyX7.KeyValue.ToInt().ExistIN(53, 54) && rWYiJPxK6L.KeyValue.ToInt() == 62)
+            {
+                // Before a refresh the flag comes from the selected lookup row, where 53 and 54
+                // read different columns. After a refresh it comes from the top grid row, which
+                // always reads HasCashTafsili.
+                if (!AfterRefresh)
+                {
+                    DataTable dt = aqDiKqp3nW.GetSelectRows();
+                    if (dt != null && dt.Rows.Count > 0)
+                        return dt.Rows[0][OegUz2uyX7.KeyValue.ToInt() == 53 ? nameof(BaseOperationClass.Trh.TrhBook.HasCashMoeenTafsili) : nameof(BaseOperationClass.Trh.TrhBook.HasCashTafsili)].ToBoolDBNULL();
+                }
+                else
+                {
+                    DataRow dr = GridTop.GetCurrentRow();
+                    if (dr != null)
+                        return dr[BaseOperationClass.TrhVoucher.TrhReceiveDoc.HasCashTafsili.GridFieldName].ToBoolDBNULL();
+                }
+            }
+            return false;
+        }
+        private void sbBank_AfterSelectOneRow(object obj, SearchFormOutputData e)
+        {
+            if (e.SelectRowCount == 0) return;
+            RialExchangeForDoing(e.SelectRow.Rows[0]);
+        }
+        private void txtExchangeValue_Leave(object sender, System.EventArgs e)
+        {
+            // Returns when the grid is not bound to a DataTable or has no rows.
+            if (!(DetailGrid.stringGrid.DataSource is DataTable) || (DetailGrid.stringGrid.DataSource as DataTable).Rows.Count == 0) return;
+            foreach (DataRow drDetail in (DetailGrid.stringGrid.DataSource as DataTable).Rows)
+            {
+                // Rows with no document price are left alone, and so is every row while the
+                // exchange box is empty. For example, a price of 150 at a rate of 2 gives a local
+                // value of 300. Non-numeric rate text makes Convert.ToDecimal throw.
+                if (drDetail[abIUTq4g4h.Detail.DocPrice.GridFieldName] != System.DBNull.Value && drDetail[abIUTq4g4h.Detail.DocPrice.GridFieldName] != null && EcEiVks1IP.Text != "")
+                    drDetail[abIUTq4g4h.Detail.DocPriceRial.GridFieldName] =
+                        Convert.ToDecimal(drDetail[abIUTq4g4h.Detail.DocPrice.GridFieldName]) *
+                        Convert.ToDecimal(EcEiVks1IP.Text);
+            }
+        }
+        private void paymentguarattee_OutputClick(object obj)
+        {
+            sbRecPay.MethodGetData = OutPut_MethodGetData;
+        }
+        private void sbRecPay_AfterSelectManyRow(object obj, SearchFormOutputData e)
+        {
+            if (e.SelectRowCount > 0)
+            {
+                // Only the first selected row is used. It is repacked into a one-row table holding
+                // the five type columns so the pay-order-type handler can run as if that type had
+                // been picked.
+                SearchFormOutputData sfomData =
+                    new SearchFormOutputData();
+                sfomData.SelectRowCount = 1;
+                sfomData.SelectRow = new DataTable();
+                sfomData.SelectRow.Columns.Add(
+                    new System.Data.DataColumn("ItemId", typeof(int)));
+                sfomData.SelectRow.Columns.Add(
+                    new System.Data.DataColumn("LetterCheckTypeId", typeof(int)));
+                sfomData.SelectRow.Columns.Add(
+                    new System.Data.DataColumn("VoucherTypeId", typeof(int)));
+                sfomData.SelectRow.Columns.Add(
+                    new System.Data.DataColumn("DocumentTypeId", typeof(int)));
+                sfomData.SelectRow.Columns.Add(
+                    new System.Data.DataColumn("VoucherDocTypeId", typeof(int)));
+                sfomData.SelectRow.Rows.Add(e.SelectRow.Rows[0]["ItemId"], e.SelectRow.Rows[0]["LetterCheckTypeId"],
+                    e.SelectRow.Rows[0]["VoucherTypeId"], e.SelectRow.Rows[0]["DocumentTypeId"], e.SelectRow.Rows[0]["VoucherDocTypeId"]);
+                // The type handler runs before the fields below are filled, so the values from the
+                // pay order override whatever the handler set.
+                rf_PayOrderType_AfterSelectOneRow(null, sfomData);
+
+                sooUnPfYXH.KeyValue = e.SelectRow.Rows[0]["DoingId"];
+                // Locks the header lookups, but a manual pay order still allows editing and adding
+                // detail rows.
+                SetForRecPayOrder(true, !e.SelectRow.Rows[0]["PayOrderManual"].ToBoolDBNULL(), false, false, false, false);
+                aqDiKqp3nW.KeyValue = e.SelectRow.Rows[0]["ManualId"];
+                aqDiKqp3nW.Desc1Value = e.SelectRow.Rows[0]["ManualDesc"].ToStringDBNULL();
+                rWYiJPxK6L.KeyValue = e.SelectRow.Rows[0]["DocTypeID"];
+                rWYiJPxK6L.Desc1Value = e.SelectRow.Rows[0]["VocDesc"].ToStringDBNULL();
+                GBWU9Z7lZr.Desc1Value = e.SelectRow.Rows[0]["LocalDesc"].ToStringDBNULL();
+                GBWU9Z7lZr.Desc2Value = e.SelectRow.Rows[0]["colKolCode"].ToStringDBNULL();
+                GBWU9Z7lZr.KeyValue = e.SelectRow.Rows[0]["LocalID"];
+                sooUnPfYXH.Desc1Value = e.SelectRow.Rows[0]["DescriptionCode1"].ToStringDBNULL();
+                sooUnPfYXH.Desc2Value = e.SelectRow.Rows[0]["DescriptionDesc1"].ToStringDBNULL();
+                ccuU8fFIDK.KeyValue = e.SelectRow.Rows[0]["TafsiliCode2"].ToStringDBNULL();
+                ccuU8fFIDK.Desc1Value = e.SelectRow.Rows[0]["TafsiliDesc2"].ToStringDBNULL();
+                ccuU8fFIDK.Desc2Value = e.SelectRow.Rows[0]["TafsiliDesc3"].ToStringDBNULL();
+                ER2UOtvAFQ.KeyValue = e.SelectRow.Rows[0]["ChequeBookId"].ToStringDBNULL();
+                ER2UOtvAFQ.Desc1Value = e.SelectRow.Rows[0]["ChequeBookDesc"].ToStringDBNULL();
+                ER2UOtvAFQ.Desc2Value = e.SelectRow.Rows[0]["ChequeBookComment"].ToStringDBNULL();
+                eoBUHncsDG.KeyValue = e.SelectRow.Rows[0]["BankAccountId"].ToStringDBNULL();
+                eoBUHncsDG.Desc1Value = e.SelectRow.Rows[0]["BankAccountDesc"].ToStringDBNULL();
+                eoBUHncsDG.Desc2Value = e.SelectRow.Rows[0]["BankAccountComment"].ToStringDBNULL();
+                f9ciMXug6d.Text = e.SelectRow.Rows[0][_PayOrder.VoucherDesc.GridFieldName].ToStringDBNULL();
+                if (e.SelectRow.Rows[0]["MopPaymentMethod"].ToBoolDBNULL())
+                {
+                    DataTable dt = new BaseOperationClass.Trh.TrhRecPayDetail(FData.MiddleLayer).ShowDetail(FData.SessionId,
+                         e.SelectRow.Rows[0]["openingbalance"].ToInt());
+                    // On a null result the error is shown and the method returns before the grid
+                    // is cleared, so existing detail rows stay.
+                    if (dt == null)
+                    {
+                        FData.MiddleLayer.MessageCenter.ShowMessageError(BaseTools.GetBaseMessages(32344));
+                        return;
+                    }
+                    (DetailGrid.stringGrid.DataSource as DataTable).Rows.Clear();
+                    foreach (DataRow dr in dt.Rows)
+                    {
+                        DataRow drNew = (DetailGrid.stringGrid.DataSource as DataTable).NewRow();
+                        drNew[abIUTq4g4h.Detail.Serial.GridFieldName] = dr["Serial"];
+                        drNew[abIUTq4g4h.Detail.DocNum.GridFieldName] = dr["DocNum"];
+                        drNew[abIUTq4g4h.Detail.MaturityDate.GridFieldName] = dr["MaturityDate"];
+                        drNew[abIUTq4g4h.Detail.DocPrice.GridFieldName] = dr["DocPrice"];
+                        drNew[abIUTq4g4h.Detail.BankBranch.GridFieldName] = dr["BankBranch"];
+                        drNew[abIUTq4g4h.Detail.BankDesc.GridFieldName] = dr["BankDesc"];
+                        drNew[abIUTq4g4h.Detail.AccountCode.GridFieldName] = dr["AccountCode"];
+                        drNew[abIUTq4g4h.Detail.LocationDesc.GridFieldName] = dr["LocationDesc"];
+                        drNew[abIUTq4g4h.Detail.DetailDesc.GridFieldName] = dr["DetailDesc"];
+                        drNew[abIUTq4g4h.Detail.BankID.GridFieldName] = dr["BankID"];
+                        drNew[abIUTq4g4h.Detail.LocationID.GridFieldName] = dr["LocationID"];
+                        (DetailGrid.stringGrid.DataSource as DataTable).Rows.Add(drNew);
+                    }
+                }
+                else if (_formStat == eFormStat.Start)
+                    (DetailGrid.stringGrid.DataSource as DataTable).Rows[0][abIUTq4g4h.Detail.MaturityDate.GridFieldName]
+                        = e.SelectRow.Rows[0][_PayOrder.Price.GridFieldName];
+            }
+        }
+        /// <summary>
+        /// While IsRecPayOrder is true, every header lookup is disabled and the Enable flags have
+        /// no effect. When it is false, the first four lookups are enabled and the rest follow
+        /// their flags.
+        /// </summary>
+        protected void SetForRecPayOrder(bool IsRecPayOrder, bool ManualCheck, bool EnableTafsili, bool EnableFifth, bool EnableSix, bool EnableSeventh)
+        {
+            DetailGrid.AllowChangeData = (!IsRecPayOrder) || ManualCheck;
+            DetailGrid.AllowNewRecord = (!IsRecPayOrder) || ManualCheck;
+            OegUz2uyX7.Enabled = !IsRecPayOrder;
+            aqDiKqp3nW.Enabled = !IsRecPayOrder;
+            rWYiJPxK6L.Enabled = !IsRecPayOrder;
+            GBWU9Z7lZr.Enabled = !IsRecPayOrder;
+            sooUnPfYXH.Enabled = !IsRecPayOrder && EnableTafsili;
+            ccuU8fFIDK.Enabled = !IsRecPayOrder && EnableFifth;
+            ER2UOtvAFQ.Enabled = !IsRecPayOrder && EnableSix;
+            eoBUHncsDG.Enabled = !IsRecPayOrder && EnableSeventh;
+        }
+        public override object GetCrystalParameterValue(string ClassName,
+       string MethodName, string ParamName)
+        {
+            string spar = ParamName.ToLower();
+            // The comparison is case-sensitive on ParamName; any other name is passed to the base
+            // form.
+            if (ParamName == "barcode")
+                return w4Ui7hhAS8.Text;
+            else if (ParamName == "intimebarcode")
+                return g1Ri2e6rfu.Text;
+            return base.GetCrystalParameterValue(ClassName, MethodName, ParamName);
+        }
+
+        private void DetailInfo1StrGrd1_DrawCellImage(object sender, DrawCellImageEventArgs e)
+        {
+        }
+        /// <summary>
+        /// Fills one grid row per imported row with the cheque serial and document number.
+        /// </summary>
+        public void GetDataFromRas(DataTable dt)
+        {
+            DetailGrid.stringGrid.MoveLast();
+            DataRow dr = DetailGrid.stringGrid.GetCurrentRow();
+            // The last grid row is reused when it has no cheque serial yet; otherwise a new row is
+            // started.
+            if (dr == null || dr["ChequeSerial"].ToStringDBNULL() != "")
+                dr = (DetailGrid.stringGrid.DataSource as DataTable).NewRow();
+            for (int i = 0; i < dt.Rows.Count; i++)
+            {
+                DataRow dra = dt.Rows[i];
+                dr["ChequeSerial"] = dra["sayyadSerial"];
+                dr["DocNum"] = dra["serial"];
+                // The IndexOf check keeps a reused row, which is already in the table, from being
+                // added twice.
+                if ((DetailGrid.stringGrid.DataSource as DataTable).Rows.IndexOf(dr) < 0)
+                    (DetailGrid.stringGrid.DataSource as DataTable).Rows.Add(dr);
+
+                // A new row is created only when more imported rows follow, so no empty row is
+                // left at the end. With an empty table, a freshly created row is never added.
+                if (i < dt.Rows.Count - 1)
+                    dr = (DetailGrid.stringGrid.DataSource as DataTable).NewRow();
+            }
+        }
+
+        private void sbMopRecPay_AfterSelectManyRow(object obj, SearchFormOutputData e)
+        {
+            if (!e.SelectAnyRow) return;
+            // Only in add and edit modes, rows flagged WithoutPayOrder are set to Modified so they
+            // count as changed.
+            if (_formStat == eFormStat.AddNew || _formStat == eFormStat.EditNew)
+                foreach (DataRow dr in hT3Uf3QSjZ.AsEnumerable().Where(x => x["WithoutPayOrder"].ToBoolDBNULL()))
+                    dr.SetModified();
+        }
+
+        private void txtDescription_ButtonClick(object sender, System.EventArgs e)
+        {
+            // Does the same marking as the mop selection handler, for the description button.
+            if (_formStat == eFormStat.AddNew || _formStat == eFormStat.EditNew)
+                foreach (DataRow dr in hT3Uf3QSjZ.AsEnumerable().Where(x => x["WithoutPayOrder"].ToBoolDBNULL()))
+                    dr.SetModified();
+        }
+
+        private void GridTop_CurrentSelectRowChanged(DataRow dr)
+        {
+            VoucherNatureAct(rWYiJPxK6L.KeyValue.ToInt());
+            // An empty selection opens pay order 0.
+            OpenRP(dr == null ? 0 : dr[_PayOrder.RecPayOrderID.GridFieldName].ToInt());
+        }
+        private void stringGridDetail_FindingSearching(object sender, System.EventArgs e)
+        {
+            if (_IsShowOneId)
+            {
+                WbHiSBfp2M.stringGrid.DataSource = hT3Uf3QSjZ;
+                WbHiSBfp2M.stringGrid.ShowColumn(Grid.eShowColumnType.NoFooter);
+            }
+        }
+        /// <summary>
+        /// Deletion is always allowed and never temporary.
+        /// </summary>
+        protected override bool CheckDelIsDeleted(DataRow dr, ref bool DeleteTemp)
+        {
+            DeleteTemp = false;
+            return true;
+        }
+        private void stringGridDetail_Load_1(object sender, System.EventArgs e) { }
+        private void stringGridHeader_ClearDataAfterExecEvents(object sender, System.EventArgs e)
+        {
+            frmMasterDetail_AfterMoveDetail_1(null, null, eMoveMode.aChildOfDetail);
+
+        }
+
+        protected override void Dispose(bool disposing)
+        {
+            // EPZU3ZRbnJ is disposed only on an explicit dispose, before the base form releases
+            // its own resources.
+            if (disposing && (EPZU3ZRbnJ != null))
+            {
+                EPZU3ZRbnJ.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+    }
+}

@@ -1,0 +1,87 @@
+#define ON_ERROR_RESUME_NEXT
+using System;
+using System.Windows.Forms;
+
+using System.Data;
+
+using Base;
+using Types;
+using BaseOperationClass;
+using BaseOperationClass.Accounting;
+using StorehouseControlsForApp;
+using MHMessages;
+using MHFilter;
+using BaseOperationClass.Trh;
+using CustomControls;
+using BaseOperationClass.TrhVoucher;
+using Janus.Windows.GridEX;
+
+namespace LansaRia
+{
+    public partial class frmDocumentHeader : BaseF2.frmMasterDetail
+    {
+        #region Show
+
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private DataTable ShowVoucherPlaceInfo(string a)
+        {
+            // The filter text is not used.
+            return tl6Uhy0xAC.MainShowSelect(FData.SessionId, null, _ShowVoucherPlaceInfo);
+        }
+
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private DataTable ShowlblPerson(string  filterStr)
+        {
+            // When HasCashMoeenTafsili(false) is true the list is filtered by
+            // GetTazminiAccountId() instead of the account held in GBWU9Z7lZr.Tag.
+            return qFWUWlOJhk.ShowMoeenTafsili(FData.SessionId, (HasCashMoeenTafsili(false) ? GetTazminiAccountId() : (int)GBWU9Z7lZr.Tag), 0, null, _SerachBoxPlaceInfo);
+        }
+
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private DataTable ShowlblJoressAccount(string filterStr)
+        {
+            // GBWU9Z7lZr.Tag must hold a boxed int here, or the cast throws; this list uses role
+            // 1, against 0, 2 and 3 in the lists beside it.
+            return IVnUPM7YZa.ShowMoeenTafsili(FData.SessionId, (int)GBWU9Z7lZr.Tag, 1, null, _SerachBoxPlaceInfo);
+        }
+
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private DataTable ShowlblCreditAccount(string filterStr)
+        {
+            return NIFU5e3yLc.ShowMoeenTafsili(FData.SessionId, (int)GBWU9Z7lZr.Tag, 2, null, _SerachBoxPlaceInfo);
+        }
+
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private DataTable ShowCashOrShenavarAccount(string filterStr)
+        {
+            return GYDUFYdAw8.ShowMoeenTafsili(FData.SessionId, (int)GBWU9Z7lZr.Tag, 3, null, _SerachBoxPlaceInfo);
+        }
+        #endregion
+
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private Boolean SrCashMoeenTafsiliValidating(DataRow a)
+        {
+            // A row counts as having a maturity date only when that grid field holds a non-null
+            // string; a DBNull value fails the Field<String> cast rather than returning false.
+            return a.Field<String>(((BaseOperationClass.TrhVoucher.TrhDocumentHeader)abIUTq4g4h).Detail.MaturityDate.GridFieldName) != null;
+        }
+
+
+        DataTable BranchCode(string a)
+        {
+           // An empty key, null or DBNull, asks for branch codes with 0 instead of failing on
+           // Convert.ToInt32.
+           return ryNUvMUN1c.ShowBranchCode(FData.SessionId, (sooUnPfYXH.KeyValue == null || sooUnPfYXH.KeyValue == DBNull.Value) ? 0 : Convert.ToInt32(sooUnPfYXH.KeyValue));
+        }
+
+
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private System.Data.DataTable ShowTrRecPayOrder(string a)
+        {
+            // A DBNull key, or one ToInt cannot convert, is passed as -1.
+            return _PayOrder.SelectForVoucherType(FData.SessionId, OegUz2uyX7.KeyValue == DBNull.Value ? -1 : CustomExtensions.ToInt(OegUz2uyX7.KeyValue, -1) , _ShowVoucherPlaceInfo);
+        }
+
+        
+    }
+}

@@ -1,0 +1,1853 @@
+using System.Drawing;
+using System.Windows.Forms;
+using System.ComponentModel;
+using CustomControls;
+using BaseF2;
+using System;
+using Janus.Windows.GridEX;
+using CustomControls.Common;
+using Janus.Windows.EditControls;
+using System.Collections.Generic;
+
+namespace LansaRia
+{
+    public partial class frmDocumentHeader : frmMasterDetail
+    {
+        public CustomControls.SearchBox MBhishCL4b;
+        public CustomControls.SearchBox eoBUHncsDG;
+        public CustomControls.SearchBox ER2UOtvAFQ;
+        public CustomControls.SearchBox GBWU9Z7lZr;
+        public CustomControls.SearchBox ccuU8fFIDK;
+        public CustomControls.SearchBox sooUnPfYXH;
+        public CustomControls.SearchBox OegUz2uyX7;
+        public CustomControls.SearchBox TvmiwURSag;
+        public CustomControls.SearchBox gO1igZytZx;
+        public CustomControls.SearchBox aqDiKqp3nW;
+        public CustomControls.CustomEdit f9ciMXug6d;
+        public CustomControls.CustomEdit NNoiUFZoxi;
+        public CustomControls.CustomCheckBox DV5iib9l1t;
+        public CustomControls.SearchBox G95iu4Ikyi;
+        public CustomControls.SearchBox rWYiJPxK6L;
+        public CustomControls.SearchBox UGdiyOxWOM;
+        public CustomControls.CustomEdit l5Ricr5Pd6;
+        public CustomControls.SearchBox MDwiD6o77D;
+        public CustomControls.SearchBox KdsibEJmqQ;
+        public CustomControls.CustomMaskEdit w4Ui7hhAS8;
+        public CustomControls.CustomEdit g1Ri2e6rfu;
+        public UIButton HUGikdQaD4;
+        Janus.Windows.UI.CommandBars.UICommand aHtiLJ1vkc;
+        Janus.Windows.UI.CommandBars.UICommand eSKiAb96vW;
+        public CustomControls.CustomEdit EcEiVks1IP;
+        Janus.Windows.UI.CommandBars.UICommand hkFi0kFrm0;
+        Janus.Windows.UI.CommandBars.UICommand mEtiRjX8YL;
+        Janus.Windows.UI.CommandBars.UICommand Q24i6HlgHX;
+        public System.Windows.Forms.SaveFileDialog lqeiaoKMRu;
+        public System.Windows.Forms.OpenFileDialog jK5il5qb37;
+        public CustomControls.SearchBox sbRecPay;
+        public CustomControls.CustomEdit acgiqTOZOB;
+        public CustomControls.SearchBox IDGiZCvZVi;
+        public Janus.Windows.UI.Tab.UITab KIliGtm0kW;
+        public Janus.Windows.UI.Tab.UITabPage MFLiXEI416;
+        public Janus.Windows.UI.Tab.UITabPage SYLiB3wo1I;
+        public CustomControls.StringGridEX WbHiSBfp2M;
+        public CustomControls.MenuStringGrid sUlimSpmf8;
+        Label P4DioHWlPs;
+        public CustomControls.CustomEdit irViYu0gHG;
+        public CustomControls.CustomEdit c3RiedFOnp;
+        public CustomControls.CustomEdit mi2idgtW2y;
+
+
+        /// <summary>
+        /// NoInlining makes the JIT keep this setup routine as its own method instead of folding it
+        /// into its caller. It runs once per form instance and builds every control declared above.
+        /// </summary>
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private void MuKUXxvsdd()
+        {
+            // Images for the image list and the command buttons are read by name from this form
+            // type's embedded resources. A renamed or missing entry makes GetObject return null,
+            // or fails the cast, when the form is built.
+            ComponentResourceManager resources = new ComponentResourceManager(typeof(frmDocumentHeader));
+            // Each search box gets its own TreeModeOptionClass instance. None is shared, so
+            // changing the tree settings on one lookup never affects another.
+            TreeModeOptionClass TreeModeOption7 = new TreeModeOptionClass();
+            TreeModeOptionClass TreeModeOption8 = new TreeModeOptionClass();
+            TreeModeOptionClass TreeModeOption9 = new TreeModeOptionClass();
+            TreeModeOptionClass TreeModeOption17 = new TreeModeOptionClass();
+            TreeModeOptionClass TreeModeOption18 = new TreeModeOptionClass();
+            TreeModeOptionClass TreeModeOption19 = new TreeModeOptionClass();
+            TreeModeOptionClass TreeModeOption20 = new TreeModeOptionClass();
+            TreeModeOptionClass TreeModeOption21 = new TreeModeOptionClass();
+            TreeModeOptionClass TreeModeOption24 = new TreeModeOptionClass();
+            TreeModeOptionClass TreeModeOption27 = new TreeModeOptionClass();
+            TreeModeOptionClass TreeModeOption28 = new TreeModeOptionClass();
+            TreeModeOptionClass TreeModeOption37 = new TreeModeOptionClass();
+            TreeModeOptionClass TreeModeOption38 = new TreeModeOptionClass();
+            TreeModeOptionClass TreeModeOption39 = new TreeModeOptionClass();
+            TreeModeOptionClass TreeModeOption40 = new TreeModeOptionClass();
+            TreeModeOptionClass TreeModeOption41 = new TreeModeOptionClass();
+            TreeModeOptionClass TreeModeOption42 = new TreeModeOptionClass();
+            // The controls are only created here. They are not parented or configured until their
+            // own blocks below, after layout has been suspended.
+            this.MBhishCL4b = new CustomControls.SearchBox();
+            this.eoBUHncsDG = new CustomControls.SearchBox();
+            this.ER2UOtvAFQ = new CustomControls.SearchBox();
+            this.GBWU9Z7lZr = new CustomControls.SearchBox();
+            this.ccuU8fFIDK = new CustomControls.SearchBox();
+            this.sooUnPfYXH = new CustomControls.SearchBox();
+            this.OegUz2uyX7 = new CustomControls.SearchBox();
+            this.TvmiwURSag = new CustomControls.SearchBox();
+            this.gO1igZytZx = new CustomControls.SearchBox();
+            this.aqDiKqp3nW = new CustomControls.SearchBox();
+            this.f9ciMXug6d = new CustomControls.CustomEdit();
+            this.NNoiUFZoxi = new CustomControls.CustomEdit();
+            this.DV5iib9l1t = new CustomControls.CustomCheckBox();
+            this.G95iu4Ikyi = new CustomControls.SearchBox();
+            this.rWYiJPxK6L = new CustomControls.SearchBox();
+            this.UGdiyOxWOM = new CustomControls.SearchBox();
+            this.l5Ricr5Pd6 = new CustomControls.CustomEdit();
+            this.MDwiD6o77D = new CustomControls.SearchBox();
+            this.KdsibEJmqQ = new CustomControls.SearchBox();
+            this.w4Ui7hhAS8 = new CustomControls.CustomMaskEdit();
+            this.g1Ri2e6rfu = new CustomControls.CustomEdit();
+            this.HUGikdQaD4 = new Janus.Windows.EditControls.UIButton();
+            // Each command's key is passed to its constructor and set again through Key below.
+            // Keep the two the same, because cmdOtherInfo dispatches clicks to iaRUkwSMnt by
+            // command.
+            this.aHtiLJ1vkc = new Janus.Windows.UI.CommandBars.UICommand(BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(34246));
+            this.eSKiAb96vW = new Janus.Windows.UI.CommandBars.UICommand(BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(34266));
+            this.EcEiVks1IP = new CustomControls.CustomEdit();
+            this.hkFi0kFrm0 = new Janus.Windows.UI.CommandBars.UICommand(BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(34286));
+            this.mEtiRjX8YL = new Janus.Windows.UI.CommandBars.UICommand(BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(34306));
+            this.Q24i6HlgHX = new Janus.Windows.UI.CommandBars.UICommand(BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(34326));
+            this.lqeiaoKMRu = new System.Windows.Forms.SaveFileDialog();
+            this.jK5il5qb37 = new System.Windows.Forms.OpenFileDialog();
+            this.sbRecPay = new CustomControls.SearchBox();
+            this.acgiqTOZOB = new CustomControls.CustomEdit();
+            this.IDGiZCvZVi = new CustomControls.SearchBox();
+            this.KIliGtm0kW = new Janus.Windows.UI.Tab.UITab();
+            this.MFLiXEI416 = new Janus.Windows.UI.Tab.UITabPage();
+            this.SYLiB3wo1I = new Janus.Windows.UI.Tab.UITabPage();
+            this.WbHiSBfp2M = new CustomControls.StringGridEX();
+            this.sUlimSpmf8 = new CustomControls.MenuStringGrid();
+            this.P4DioHWlPs = new System.Windows.Forms.Label();
+            this.irViYu0gHG = new CustomControls.CustomEdit();
+            this.c3RiedFOnp = new CustomControls.CustomEdit();
+            this.mi2idgtW2y = new CustomControls.CustomEdit();
+            // Layout is suspended on every container before any size, location or child is
+            // changed, so docking and anchoring run once at the end and not after every
+            // assignment. Every SuspendLayout here has a matching ResumeLayout at the bottom of
+            // the method. Adding a container to one list without the other leaves its layout
+            // frozen or recomputed too early.
+            this.uiPanel0Container.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.TabMain)).BeginInit();
+            this.TabMain.SuspendLayout();
+            this.uiPanel1Container.SuspendLayout();
+            this.uiPanel2Container.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.uiCommandManager1)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.BottomRebar1)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.LeftRebar1)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.RightRebar1)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.TopRebar1)).BeginInit();
+            this.TopRebar1.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.uiCommandBar1)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.uiCommandBar2)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.uiGroupBox1)).BeginInit();
+            this.uiGroupBox1.SuspendLayout();
+            this.tpHeader.SuspendLayout();
+            this.tpVoucherList.SuspendLayout();
+            this.tpHeaderDetail.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.pnlHeader)).BeginInit();
+            this.pnlHeader.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.pnlDetail)).BeginInit();
+            this.pnlDetail.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.pnlSum)).BeginInit();
+            this.pnlSum.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.CommandBarDesign)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.cbOtherInfo)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.PanelManagerMain)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.KIliGtm0kW)).BeginInit();
+            this.KIliGtm0kW.SuspendLayout();
+            this.MFLiXEI416.SuspendLayout();
+            this.SYLiB3wo1I.SuspendLayout();
+            // The form itself is suspended last and resumed last, so its own docking pass sees the
+            // final sizes of all panels.
+            this.SuspendLayout();
+            // 
+            // uiPanel0Container
+            // 
+            this.uiPanel0Container.Size = new System.Drawing.Size(1129, 147);
+            // 
+            // TabMain
+            // 
+            this.TabMain.Size = new System.Drawing.Size(1129, 147);
+            // 
+            // GridTop
+            // 
+            this.GridTop.Size = new System.Drawing.Size(1031, 93);
+            // Row changes in the top list grid go to WOBUlEqBGn, and cell image drawing goes to
+            // sKKU6cbHFb. Both handlers are defined in another part of this class.
+            this.GridTop.CurrentRowChanged += new CustomControls.CustomGrid.OnCurrentRowChanged(this.WOBUlEqBGn);
+            this.GridTop.DrawCellImage += new CustomControls.CustomGrid.OnDrawCellImage(this.sKKU6cbHFb);
+            // 
+            // uiPanel1Container
+            // 
+            this.uiPanel1Container.Controls.Add(this.KIliGtm0kW);
+            // Controls added to uiPanel1Container here join the ones the base form already placed
+            // there, such as ErrorGrid, splitterError and sbReferDet.
+            this.uiPanel1Container.Controls.Add(this.IDGiZCvZVi);
+            this.uiPanel1Container.Controls.Add(this.KdsibEJmqQ);
+            this.uiPanel1Container.Controls.Add(this.UGdiyOxWOM);
+            this.uiPanel1Container.Controls.Add(this.gO1igZytZx);
+            this.uiPanel1Container.Controls.Add(this.TvmiwURSag);
+            this.uiPanel1Container.Controls.Add(this.MBhishCL4b);
+            this.uiPanel1Container.Size = new System.Drawing.Size(1127, 465);
+            // SetChildIndex(x, 0) moves x to the front of the z-order, so the last call in this
+            // run wins. KIliGtm0kW ends at index 0. WinForms lays out docked children from the
+            // highest index down, so the index-0 control is docked last. The fill-docked tab
+            // therefore takes only the space left once the splitter and error grid have claimed
+            // theirs. Changing this order can let the tab cover the error grid.
+            this.uiPanel1Container.Controls.SetChildIndex(this.sbReferDet, 0);
+            this.uiPanel1Container.Controls.SetChildIndex(this.MBhishCL4b, 0);
+            this.uiPanel1Container.Controls.SetChildIndex(this.ErrorGrid, 0);
+            this.uiPanel1Container.Controls.SetChildIndex(this.splitterError, 0);
+            this.uiPanel1Container.Controls.SetChildIndex(this.TvmiwURSag, 0);
+            this.uiPanel1Container.Controls.SetChildIndex(this.gO1igZytZx, 0);
+            this.uiPanel1Container.Controls.SetChildIndex(this.UGdiyOxWOM, 0);
+            this.uiPanel1Container.Controls.SetChildIndex(this.KdsibEJmqQ, 0);
+            this.uiPanel1Container.Controls.SetChildIndex(this.IDGiZCvZVi, 0);
+            // The tab must stay the last child moved to index 0. As the fill-docked control, it
+            // has to be laid out after every other docked sibling.
+            this.uiPanel1Container.Controls.SetChildIndex(this.KIliGtm0kW, 0);
+            // 
+            // GridList
+            // 
+            this.GridList.Size = new System.Drawing.Size(856, 141);
+            // 
+            // DetailGrid
+            // 
+            this.DetailGrid.Location = new System.Drawing.Point(0, 0);
+            // DetailGrid is inherited and is moved onto the first tab page further down. Its
+            // location is reset to the page origin, and its size matches that page's 1104 x 336.
+            this.DetailGrid.Size = new System.Drawing.Size(1104, 336);
+            // Clicks on cell buttons in the detail grid go to VymUbsvXul.
+            this.DetailGrid.CellButtonClick += new CustomControls.StringGrid.OnCellButtonClick(this.VymUbsvXul);
+            // 
+            // uiPanel2Container
+            // 
+            this.uiPanel2Container.Controls.Add(this.mi2idgtW2y);
+            this.uiPanel2Container.Controls.Add(this.c3RiedFOnp);
+            this.uiPanel2Container.Controls.Add(this.irViYu0gHG);
+            this.uiPanel2Container.Controls.Add(this.NNoiUFZoxi);
+            this.uiPanel2Container.Size = new System.Drawing.Size(1129, 30);
+            // 
+            // ErrorGrid
+            // 
+            this.ErrorGrid.Location = new System.Drawing.Point(0, 367);
+            // This turns on the column settings button on the inherited error grid for this form
+            // only.
+            this.ErrorGrid.ShowColumnSettingButton = true;
+            this.ErrorGrid.Size = new System.Drawing.Size(1127, 98);
+            // 
+            // TopRebar1
+            // 
+            this.TopRebar1.Size = new System.Drawing.Size(1129, 56);
+            // 
+            // imageList1
+            // 
+            this.imageList1.ImageStream = ((System.Windows.Forms.ImageListStreamer)(resources.GetObject(BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(34346))));
+            // Image list keys are set by index, so index n here must line up with the image order
+            // stored in the resource stream loaded just above.
+            this.imageList1.Images.SetKeyName(0, BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(34394));
+            this.imageList1.Images.SetKeyName(1, BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(34438));
+            this.imageList1.Images.SetKeyName(2, BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(34484));
+            this.imageList1.Images.SetKeyName(3, BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(34534));
+            this.imageList1.Images.SetKeyName(4, BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(34584));
+            this.imageList1.Images.SetKeyName(5, BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(34636));
+            this.imageList1.Images.SetKeyName(6, BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(34686));
+            this.imageList1.Images.SetKeyName(7, BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(34736));
+            this.imageList1.Images.SetKeyName(8, BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(34784));
+            this.imageList1.Images.SetKeyName(9, BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(34840));
+            this.imageList1.Images.SetKeyName(10, BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(34892));
+            // Indexes 11 to 14 are given no key. Code that fetches these images must use the
+            // index, not a key.
+            this.imageList1.Images.SetKeyName(11, "");
+            this.imageList1.Images.SetKeyName(12, "");
+            this.imageList1.Images.SetKeyName(13, "");
+            this.imageList1.Images.SetKeyName(14, "");
+            // 
+            // txtReferNumber
+            // 
+            this.txtReferNumber.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left)));
+            this.txtReferNumber.LabelVisable = true;
+            this.txtReferNumber.Location = new System.Drawing.Point(24, 53);
+            this.txtReferNumber.TabIndex = 13;
+            // 
+            // txtVoucherNumber
+            // 
+            this.txtVoucherNumber.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left)));
+            this.txtVoucherNumber.LabelVisable = true;
+            this.txtVoucherNumber.Location = new System.Drawing.Point(24, 7);
+            this.txtVoucherNumber.TabIndex = 11;
+            // 
+            // splitterError
+            // 
+            this.splitterError.Location = new System.Drawing.Point(0, 363);
+            this.splitterError.Size = new System.Drawing.Size(1127, 4);
+            // 
+            // lblVoucherStatus
+            // 
+            this.lblVoucherStatus.Location = new System.Drawing.Point(-5210, 9);
+            this.lblVoucherStatus.Size = new System.Drawing.Size(65, 15);
+            // 
+            // uiGroupBox1
+            // 
+            this.uiGroupBox1.Size = new System.Drawing.Size(1031, 32);
+            // The same front-to-back rule applies: txtVoucherCount is moved to index 0 last, so it
+            // ends up on top of the filter radio buttons.
+            this.uiGroupBox1.Controls.SetChildIndex(this.rbAllVoucher, 0);
+            this.uiGroupBox1.Controls.SetChildIndex(this.rbTempSave, 0);
+            this.uiGroupBox1.Controls.SetChildIndex(this.rbNormal, 0);
+            this.uiGroupBox1.Controls.SetChildIndex(this.rbDeleted, 0);
+            this.uiGroupBox1.Controls.SetChildIndex(this.txtVoucherCount, 0);
+            // 
+            // rbNormal
+            // 
+            this.rbNormal.Location = new System.Drawing.Point(760, 7);
+            // 
+            // rbTempSave
+            // 
+            this.rbTempSave.Location = new System.Drawing.Point(433, 11);
+            // 
+            // rbAllVoucher
+            // 
+            this.rbAllVoucher.Location = new System.Drawing.Point(944, 7);
+            // 
+            // dpReferDate
+            // 
+            this.dpReferDate.LabelVisable = true;
+            this.dpReferDate.Location = new System.Drawing.Point(24, 76);
+            this.dpReferDate.TabIndex = 14;
+            // 
+            // dpVoucherDate
+            // 
+            this.dpVoucherDate.LabelVisable = true;
+            this.dpVoucherDate.Location = new System.Drawing.Point(24, 30);
+            this.dpVoucherDate.TabIndex = 12;
+            // Every change to the voucher date text goes to hj9UaoAvAi. That includes changes made
+            // from code, not only typing.
+            this.dpVoucherDate.TextChanged += new System.EventHandler(this.hj9UaoAvAi);
+            // 
+            // rbDeleted
+            // 
+            this.rbDeleted.Location = new System.Drawing.Point(842, 7);
+            this.rbDeleted.Size = new System.Drawing.Size(96, 23);
+            // 
+            // sbRefer
+            // 
+            this.sbRefer.Desc1With = 6;
+            this.sbRefer.Location = new System.Drawing.Point(417, 28);
+            this.sbRefer.Size = new System.Drawing.Size(26, 21);
+            // 
+            // tpHeader
+            // 
+            this.tpHeader.Controls.Add(this.P4DioHWlPs);
+            this.tpHeader.Controls.Add(this.acgiqTOZOB);
+            this.tpHeader.Controls.Add(this.sbRecPay);
+            this.tpHeader.Controls.Add(this.EcEiVks1IP);
+            this.tpHeader.Controls.Add(this.HUGikdQaD4);
+            this.tpHeader.Controls.Add(this.g1Ri2e6rfu);
+            this.tpHeader.Controls.Add(this.w4Ui7hhAS8);
+            this.tpHeader.Controls.Add(this.MDwiD6o77D);
+            this.tpHeader.Controls.Add(this.l5Ricr5Pd6);
+            this.tpHeader.Controls.Add(this.rWYiJPxK6L);
+            this.tpHeader.Controls.Add(this.G95iu4Ikyi);
+            this.tpHeader.Controls.Add(this.DV5iib9l1t);
+            this.tpHeader.Controls.Add(this.aqDiKqp3nW);
+            this.tpHeader.Controls.Add(this.GBWU9Z7lZr);
+            this.tpHeader.Controls.Add(this.OegUz2uyX7);
+            this.tpHeader.Controls.Add(this.eoBUHncsDG);
+            this.tpHeader.Controls.Add(this.f9ciMXug6d);
+            this.tpHeader.Controls.Add(this.ER2UOtvAFQ);
+            this.tpHeader.Controls.Add(this.sooUnPfYXH);
+            this.tpHeader.Controls.Add(this.ccuU8fFIDK);
+            this.tpHeader.Size = new System.Drawing.Size(1127, 125);
+            // Inherited header controls are moved first and the new ones after, so P4DioHWlPs,
+            // moved last, is topmost. It overlaps nothing at (811, 79), but keep it last if
+            // controls are rearranged.
+            this.tpHeader.Controls.SetChildIndex(this.lblExportMess, 0);
+            this.tpHeader.Controls.SetChildIndex(this.sbRefer, 0);
+            this.tpHeader.Controls.SetChildIndex(this.sbSelectReferHeader, 0);
+            this.tpHeader.Controls.SetChildIndex(this.ccuU8fFIDK, 0);
+            this.tpHeader.Controls.SetChildIndex(this.sooUnPfYXH, 0);
+            this.tpHeader.Controls.SetChildIndex(this.ER2UOtvAFQ, 0);
+            this.tpHeader.Controls.SetChildIndex(this.f9ciMXug6d, 0);
+            this.tpHeader.Controls.SetChildIndex(this.eoBUHncsDG, 0);
+            this.tpHeader.Controls.SetChildIndex(this.OegUz2uyX7, 0);
+            this.tpHeader.Controls.SetChildIndex(this.GBWU9Z7lZr, 0);
+            this.tpHeader.Controls.SetChildIndex(this.aqDiKqp3nW, 0);
+            this.tpHeader.Controls.SetChildIndex(this.DV5iib9l1t, 0);
+            this.tpHeader.Controls.SetChildIndex(this.dpVoucherDate, 0);
+            this.tpHeader.Controls.SetChildIndex(this.txtReferNumber, 0);
+            this.tpHeader.Controls.SetChildIndex(this.txtVoucherNumber, 0);
+            this.tpHeader.Controls.SetChildIndex(this.dpReferDate, 0);
+            this.tpHeader.Controls.SetChildIndex(this.G95iu4Ikyi, 0);
+            this.tpHeader.Controls.SetChildIndex(this.rWYiJPxK6L, 0);
+            this.tpHeader.Controls.SetChildIndex(this.l5Ricr5Pd6, 0);
+            this.tpHeader.Controls.SetChildIndex(this.MDwiD6o77D, 0);
+            this.tpHeader.Controls.SetChildIndex(this.w4Ui7hhAS8, 0);
+            this.tpHeader.Controls.SetChildIndex(this.g1Ri2e6rfu, 0);
+            this.tpHeader.Controls.SetChildIndex(this.HUGikdQaD4, 0);
+            this.tpHeader.Controls.SetChildIndex(this.EcEiVks1IP, 0);
+            this.tpHeader.Controls.SetChildIndex(this.sbRecPay, 0);
+            this.tpHeader.Controls.SetChildIndex(this.acgiqTOZOB, 0);
+            this.tpHeader.Controls.SetChildIndex(this.P4DioHWlPs, 0);
+            // 
+            // tpVoucherList
+            // 
+            this.tpVoucherList.Size = new System.Drawing.Size(1031, 125);
+            // 
+            // tpHeaderDetail
+            // 
+            this.tpHeaderDetail.Size = new System.Drawing.Size(856, 141);
+            // 
+            // pnlHeader
+            // 
+            this.pnlHeader.Location = new System.Drawing.Point(0, 56);
+            this.pnlHeader.Size = new System.Drawing.Size(1129, 151);
+            // 
+            // pnlDetail
+            // 
+            this.pnlDetail.Location = new System.Drawing.Point(0, 207);
+            this.pnlDetail.Size = new System.Drawing.Size(1129, 467);
+            // 
+            // pnlSum
+            // 
+            this.pnlSum.Location = new System.Drawing.Point(0, 674);
+            this.pnlSum.Size = new System.Drawing.Size(1129, 57);
+            // 
+            // sbSelectReferHeader
+            // 
+            this.sbSelectReferHeader.Location = new System.Drawing.Point(269, 76);
+            // 
+            // sbReferDet
+            // 
+            this.sbReferDet.Location = new System.Drawing.Point(-5753, 36);
+            // 
+            // CommandBarDesign
+            // 
+            this.CommandBarDesign.Location = new System.Drawing.Point(0, 28);
+            // 
+            // cmdOtherInfo
+            // 
+            this.cmdOtherInfo.Commands.AddRange(new Janus.Windows.UI.CommandBars.UICommand[] {
+            this.aHtiLJ1vkc,
+            this.eSKiAb96vW,
+            this.hkFi0kFrm0,
+            this.Q24i6HlgHX,
+            this.mEtiRjX8YL});
+            // 
+            // cbOtherInfo
+            // 
+            this.cbOtherInfo.Size = new System.Drawing.Size(25, 28);
+            // Every click on a command in cbOtherInfo goes to iaRUkwSMnt, including the five added
+            // above. The handler has to tell them apart by the command that was clicked.
+            this.cbOtherInfo.CommandClick += new Janus.Windows.UI.CommandBars.CommandEventHandler(this.iaRUkwSMnt);
+            // 
+            // sbBaseMain
+            // 
+            this.sbBaseMain.Size = new System.Drawing.Size(1129, 23);
+            // 
+            // PanelManagerMain
+            // 
+            this.PanelManagerMain.DefaultPanelSettings.CaptionFormatStyle.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(42)))), ((int)(((byte)(74)))), ((int)(((byte)(139)))));
+            this.PanelManagerMain.DefaultPanelSettings.CaptionFormatStyle.ForeColor = System.Drawing.Color.White;
+            this.PanelManagerMain.DefaultPanelSettings.InnerContainerFormatStyle.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(248)))), ((int)(((byte)(251)))), ((int)(((byte)(254)))));
+            this.PanelManagerMain.DefaultPanelSettings.TabStateStyles.SelectedFormatStyle.ForeColor = System.Drawing.Color.White;
+            // Zero padding on all four sides makes the docked panels meet edge to edge. The
+            // stacked offsets 56, 207 and 674 above depend on that.
+            this.PanelManagerMain.PanelPadding.Bottom = 0;
+            this.PanelManagerMain.PanelPadding.Left = 0;
+            this.PanelManagerMain.PanelPadding.Right = 0;
+            this.PanelManagerMain.PanelPadding.Top = 0;
+            // Each panel gets its Id before it is added to the manager. The dock entries in the
+            // BeginPanelInfo block below are matched to panels by that Guid.
+            this.pnlSum.Id = new System.Guid(BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(34932));
+            this.PanelManagerMain.Panels.Add(this.pnlSum);
+            this.pnlHeader.Id = new System.Guid(BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(35008));
+            this.PanelManagerMain.Panels.Add(this.pnlHeader);
+            this.pnlDetail.Id = new System.Guid(BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(35084));
+            this.PanelManagerMain.Panels.Add(this.pnlDetail);
+            // BeginPanelInfo and EndPanelInfo bracket the saved layout. Entries between them are
+            // applied together when EndPanelInfo runs, not one at a time.
+            this.PanelManagerMain.BeginPanelInfo();
+            // The three docked entries repeat the panel heights: Bottom at 57, Top at 151, Fill at
+            // 467. They must agree with the sizes given to pnlSum, pnlHeader and pnlDetail above,
+            // or the panels jump when the layout is applied.
+            this.PanelManagerMain.AddDockPanelInfo(new System.Guid(BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(35160)), Janus.Windows.UI.Dock.PanelDockStyle.Bottom, new System.Drawing.Size(1129, 57), true);
+            this.PanelManagerMain.AddDockPanelInfo(new System.Guid(BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(35236)), Janus.Windows.UI.Dock.PanelDockStyle.Top, new System.Drawing.Size(1129, 151), true);
+            this.PanelManagerMain.AddDockPanelInfo(new System.Guid(BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(35312)), Janus.Windows.UI.Dock.PanelDockStyle.Fill, new System.Drawing.Size(1129, 467), true);
+            // The floating entries are all registered with their last flag set to false. The two
+            // at (-1, -1) with size (-1, -1) carry no real position.
+            this.PanelManagerMain.AddFloatingPanelInfo(new System.Guid(BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(35388)), new System.Drawing.Point(544, 155), new System.Drawing.Size(200, 200), false);
+            this.PanelManagerMain.AddFloatingPanelInfo(new System.Guid(BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(35464)), new System.Drawing.Point(465, 403), new System.Drawing.Size(200, 200), false);
+            this.PanelManagerMain.AddFloatingPanelInfo(new System.Guid(BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(35540)), new System.Drawing.Point(592, 570), new System.Drawing.Size(200, 200), false);
+            this.PanelManagerMain.AddFloatingPanelInfo(new System.Guid(BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(35616)), new System.Drawing.Point(-1, -1), new System.Drawing.Size(-1, -1), false);
+            this.PanelManagerMain.AddFloatingPanelInfo(new System.Guid(BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(35692)), new System.Drawing.Point(-1, -1), new System.Drawing.Size(-1, -1), false);
+            this.PanelManagerMain.EndPanelInfo();
+            // 
+            // MBhishCL4b
+            // 
+            this.MBhishCL4b.AllowChangeHeight = false;
+            this.MBhishCL4b.AllowOnlineSearch = true;
+            this.MBhishCL4b.BackColor = System.Drawing.Color.Transparent;
+            this.MBhishCL4b.ColorScheme = null;
+            this.MBhishCL4b.Desc1FieldName = null;
+            this.MBhishCL4b.Desc1Value = "";
+            this.MBhishCL4b.Desc1With = 98;
+            this.MBhishCL4b.Desc2FieldName = null;
+            this.MBhishCL4b.Desc2Value = "";
+            // The Font and GridFont charset 178 is the GDI Arabic character set, which matches the
+            // RightToLeft = Yes layout used on every search box here.
+            this.MBhishCL4b.Font = new System.Drawing.Font(BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(35768), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
+            this.MBhishCL4b.GridFont = new System.Drawing.Font(BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(35784), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
+            // Enum values are written as casts of raw integers here (0 for the grid mode, 2 for
+            // the multi-select mode). If CustomControls renumbers those enums, these lines change
+            // meaning without a compile error.
+            this.MBhishCL4b.GridShowMode = ((CustomControls.SearchBox.eGridShowMode)(0));
+            this.MBhishCL4b.InfoColumnValue = null;
+            this.MBhishCL4b.KeyFieldName = null;
+            this.MBhishCL4b.KeyValue = null;
+            this.MBhishCL4b.LabelPosition = CustomControls.Common.eLabelPosition.Top;
+            this.MBhishCL4b.LabelText = BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(35800);
+            this.MBhishCL4b.LabelVisable = false;
+            this.MBhishCL4b.Location = new System.Drawing.Point(410, 61);
+            this.MBhishCL4b.MethodGetData = null;
+            this.MBhishCL4b.MultiSelect = false;
+            this.MBhishCL4b.MultiSelectShowMode = ((CustomControls.SearchBox.eMultiSelectShowMode)(2));
+            this.MBhishCL4b.Name = BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(35810);
+            this.MBhishCL4b.NewRecordClass = null;
+            this.MBhishCL4b.RasSourceDate = null;
+            this.MBhishCL4b.ReadOnly = false;
+            this.MBhishCL4b.ReOpenDataTable = false;
+            this.MBhishCL4b.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
+            this.MBhishCL4b.SaveGridInfo = null;
+            this.MBhishCL4b.ShowDesc2 = false;
+            this.MBhishCL4b.ShowOpenFormButton = false;
+            this.MBhishCL4b.ShowRasPanel = false;
+            this.MBhishCL4b.Size = new System.Drawing.Size(118, 21);
+            this.MBhishCL4b.SpecifySelectedRow = true;
+            this.MBhishCL4b.TabIndex = 17;
+            this.MBhishCL4b.Tag1 = null;
+            this.MBhishCL4b.TagSaveColumn = null;
+            TreeModeOption7.ChildDataMember = null;
+            TreeModeOption7.ExpandColumnDataMember = null;
+            TreeModeOption7.ParentDataMember = null;
+            this.MBhishCL4b.TreeModeOption = TreeModeOption7;
+            this.MBhishCL4b.Visible = false;
+            this.MBhishCL4b.VisualStyleManager = null;
+            // 
+            // eoBUHncsDG
+            // 
+            this.eoBUHncsDG.AllowChangeHeight = false;
+            this.eoBUHncsDG.AllowOnlineSearch = true;
+            this.eoBUHncsDG.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.eoBUHncsDG.BackColor = System.Drawing.Color.Transparent;
+            this.eoBUHncsDG.ColorScheme = null;
+            this.eoBUHncsDG.Desc1FieldName = null;
+            this.eoBUHncsDG.Desc1Value = "";
+            this.eoBUHncsDG.Desc1With = 60;
+            this.eoBUHncsDG.Desc2FieldName = null;
+            this.eoBUHncsDG.Desc2Value = "";
+            this.eoBUHncsDG.Enabled = false;
+            this.eoBUHncsDG.Font = new System.Drawing.Font(BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(35830), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
+            this.eoBUHncsDG.GridFont = new System.Drawing.Font(BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(35846), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
+            this.eoBUHncsDG.GridShowMode = ((CustomControls.SearchBox.eGridShowMode)(0));
+            this.eoBUHncsDG.InfoColumnValue = null;
+            this.eoBUHncsDG.KeyFieldName = null;
+            this.eoBUHncsDG.KeyValue = null;
+            this.eoBUHncsDG.LabelPosition = CustomControls.Common.eLabelPosition.Top;
+            this.eoBUHncsDG.LabelText = BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(35862);
+            this.eoBUHncsDG.LabelVisable = true;
+            this.eoBUHncsDG.Location = new System.Drawing.Point(474, 76);
+            this.eoBUHncsDG.MethodGetData = null;
+            this.eoBUHncsDG.MultiSelect = false;
+            this.eoBUHncsDG.MultiSelectShowMode = ((CustomControls.SearchBox.eMultiSelectShowMode)(2));
+            this.eoBUHncsDG.Name = BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(35872);
+            this.eoBUHncsDG.NewRecordClass = null;
+            this.eoBUHncsDG.RasSourceDate = null;
+            this.eoBUHncsDG.ReadOnly = false;
+            // ReOpenDataTable = true is set on this and the other related lookups. Per its name,
+            // that reloads the lookup's data each time it is opened instead of reusing the table
+            // loaded the first time.
+            this.eoBUHncsDG.ReOpenDataTable = true;
+            this.eoBUHncsDG.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
+            this.eoBUHncsDG.SaveGridInfo = null;
+            this.eoBUHncsDG.ShowDesc2 = true;
+            this.eoBUHncsDG.ShowOpenFormButton = false;
+            this.eoBUHncsDG.ShowRasPanel = false;
+            this.eoBUHncsDG.Size = new System.Drawing.Size(250, 21);
+            this.eoBUHncsDG.SpecifySelectedRow = true;
+            this.eoBUHncsDG.TabIndex = 9;
+            this.eoBUHncsDG.Tag1 = null;
+            this.eoBUHncsDG.TagSaveColumn = null;
+            TreeModeOption8.ChildDataMember = null;
+            TreeModeOption8.ExpandColumnDataMember = null;
+            TreeModeOption8.ParentDataMember = null;
+            this.eoBUHncsDG.TreeModeOption = TreeModeOption8;
+            this.eoBUHncsDG.VisualStyleManager = null;
+            // Showing runs before this lookup's list appears, which lets S73Ugp3ScT prepare its
+            // data source. With MethodGetData null here, the handler is the only data setup in
+            // view.
+            this.eoBUHncsDG.Showing += new CustomControls.SearchBox.OnShowing(this.S73Ugp3ScT);
+            // 
+            // ER2UOtvAFQ
+            // 
+            this.ER2UOtvAFQ.AllowChangeHeight = false;
+            this.ER2UOtvAFQ.AllowOnlineSearch = true;
+            this.ER2UOtvAFQ.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.ER2UOtvAFQ.BackColor = System.Drawing.Color.Transparent;
+            this.ER2UOtvAFQ.ColorScheme = null;
+            this.ER2UOtvAFQ.Desc1FieldName = null;
+            this.ER2UOtvAFQ.Desc1Value = "";
+            this.ER2UOtvAFQ.Desc1With = 60;
+            this.ER2UOtvAFQ.Desc2FieldName = null;
+            this.ER2UOtvAFQ.Desc2Value = "";
+            // This lookup starts disabled, like eoBUHncsDG, ccuU8fFIDK and sooUnPfYXH, which share
+            // its x = 474 column.
+            this.ER2UOtvAFQ.Enabled = false;
+            this.ER2UOtvAFQ.Font = new System.Drawing.Font(BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(35894), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
+            this.ER2UOtvAFQ.GridFont = new System.Drawing.Font(BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(35910), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
+            this.ER2UOtvAFQ.GridShowMode = ((CustomControls.SearchBox.eGridShowMode)(0));
+            this.ER2UOtvAFQ.InfoColumnValue = null;
+            this.ER2UOtvAFQ.KeyFieldName = null;
+            this.ER2UOtvAFQ.KeyValue = null;
+            this.ER2UOtvAFQ.LabelPosition = CustomControls.Common.eLabelPosition.Top;
+            this.ER2UOtvAFQ.LabelText = BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(35926);
+            this.ER2UOtvAFQ.LabelVisable = true;
+            this.ER2UOtvAFQ.Location = new System.Drawing.Point(474, 53);
+            this.ER2UOtvAFQ.MethodGetData = null;
+            this.ER2UOtvAFQ.MultiSelect = false;
+            this.ER2UOtvAFQ.MultiSelectShowMode = ((CustomControls.SearchBox.eMultiSelectShowMode)(2));
+            this.ER2UOtvAFQ.Name = BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(35936);
+            this.ER2UOtvAFQ.NewRecordClass = null;
+            this.ER2UOtvAFQ.RasSourceDate = null;
+            this.ER2UOtvAFQ.ReadOnly = false;
+            this.ER2UOtvAFQ.ReOpenDataTable = true;
+            this.ER2UOtvAFQ.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
+            this.ER2UOtvAFQ.SaveGridInfo = null;
+            this.ER2UOtvAFQ.ShowDesc2 = true;
+            this.ER2UOtvAFQ.ShowOpenFormButton = false;
+            this.ER2UOtvAFQ.ShowRasPanel = false;
+            this.ER2UOtvAFQ.Size = new System.Drawing.Size(250, 21);
+            this.ER2UOtvAFQ.SpecifySelectedRow = true;
+            this.ER2UOtvAFQ.TabIndex = 8;
+            this.ER2UOtvAFQ.Tag1 = null;
+            this.ER2UOtvAFQ.TagSaveColumn = null;
+            TreeModeOption9.ChildDataMember = null;
+            TreeModeOption9.ExpandColumnDataMember = null;
+            TreeModeOption9.ParentDataMember = null;
+            this.ER2UOtvAFQ.TreeModeOption = TreeModeOption9;
+            this.ER2UOtvAFQ.VisualStyleManager = null;
+            // Showing goes to sSJUsOfebS.
+            this.ER2UOtvAFQ.Showing += new CustomControls.SearchBox.OnShowing(this.sSJUsOfebS);
+            // 
+            // GBWU9Z7lZr
+            // 
+            this.GBWU9Z7lZr.AllowChangeHeight = false;
+            this.GBWU9Z7lZr.AllowOnlineSearch = true;
+            this.GBWU9Z7lZr.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.GBWU9Z7lZr.BackColor = System.Drawing.Color.Transparent;
+            this.GBWU9Z7lZr.ColorScheme = null;
+            this.GBWU9Z7lZr.Desc1FieldName = null;
+            this.GBWU9Z7lZr.Desc1Value = "";
+            this.GBWU9Z7lZr.Desc1With = 60;
+            this.GBWU9Z7lZr.Desc2FieldName = null;
+            this.GBWU9Z7lZr.Desc2Value = "";
+            this.GBWU9Z7lZr.Font = new System.Drawing.Font(BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(35954), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
+            this.GBWU9Z7lZr.GridFont = new System.Drawing.Font(BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(35970), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
+            this.GBWU9Z7lZr.GridShowMode = ((CustomControls.SearchBox.eGridShowMode)(0));
+            this.GBWU9Z7lZr.InfoColumnValue = null;
+            this.GBWU9Z7lZr.KeyFieldName = null;
+            this.GBWU9Z7lZr.KeyValue = null;
+            this.GBWU9Z7lZr.LabelPosition = CustomControls.Common.eLabelPosition.Top;
+            this.GBWU9Z7lZr.LabelText = BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(35986);
+            this.GBWU9Z7lZr.LabelVisable = true;
+            this.GBWU9Z7lZr.Location = new System.Drawing.Point(809, 53);
+            this.GBWU9Z7lZr.MethodGetData = null;
+            this.GBWU9Z7lZr.MultiSelect = false;
+            this.GBWU9Z7lZr.MultiSelectShowMode = ((CustomControls.SearchBox.eMultiSelectShowMode)(2));
+            this.GBWU9Z7lZr.Name = BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(35996);
+            this.GBWU9Z7lZr.NewRecordClass = null;
+            this.GBWU9Z7lZr.RasSourceDate = null;
+            this.GBWU9Z7lZr.ReadOnly = false;
+            this.GBWU9Z7lZr.ReOpenDataTable = true;
+            this.GBWU9Z7lZr.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
+            this.GBWU9Z7lZr.SaveGridInfo = null;
+            this.GBWU9Z7lZr.ShowDesc2 = true;
+            this.GBWU9Z7lZr.ShowOpenFormButton = false;
+            this.GBWU9Z7lZr.ShowRasPanel = false;
+            this.GBWU9Z7lZr.Size = new System.Drawing.Size(251, 21);
+            this.GBWU9Z7lZr.SpecifySelectedRow = true;
+            // TabIndex 5 is also used by TvmiwURSag and gO1igZytZx, but those two are in
+            // uiPanel1Container, not tpHeader. Tab order is counted per container, so there is no
+            // clash.
+            this.GBWU9Z7lZr.TabIndex = 5;
+            this.GBWU9Z7lZr.Tag1 = null;
+            this.GBWU9Z7lZr.TagSaveColumn = null;
+            TreeModeOption18.ChildDataMember = null;
+            TreeModeOption18.ExpandColumnDataMember = null;
+            TreeModeOption18.ParentDataMember = null;
+            this.GBWU9Z7lZr.TreeModeOption = TreeModeOption18;
+            this.GBWU9Z7lZr.VisualStyleManager = null;
+            // This lookup handles both Selected (mNGMH92Xfi) and Showing (LcZM8fHWBM). Showing
+            // runs when the list opens, and Selected runs after the user picks a row.
+            this.GBWU9Z7lZr.Selected += new CustomControls.SearchBox.OnSelected(this.mNGMH92Xfi);
+            this.GBWU9Z7lZr.Showing += new CustomControls.SearchBox.OnShowing(this.LcZM8fHWBM);
+            // 
+            // ccuU8fFIDK
+            // 
+            this.ccuU8fFIDK.AllowChangeHeight = false;
+            this.ccuU8fFIDK.AllowOnlineSearch = true;
+            this.ccuU8fFIDK.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.ccuU8fFIDK.BackColor = System.Drawing.Color.Transparent;
+            this.ccuU8fFIDK.ColorScheme = null;
+            this.ccuU8fFIDK.Desc1FieldName = null;
+            this.ccuU8fFIDK.Desc1Value = "";
+            this.ccuU8fFIDK.Desc1With = 60;
+            this.ccuU8fFIDK.Desc2FieldName = null;
+            this.ccuU8fFIDK.Desc2Value = "";
+            this.ccuU8fFIDK.Enabled = false;
+            this.ccuU8fFIDK.Font = new System.Drawing.Font(BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(36020), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
+            this.ccuU8fFIDK.GridFont = new System.Drawing.Font(BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(36036), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
+            this.ccuU8fFIDK.GridShowMode = ((CustomControls.SearchBox.eGridShowMode)(0));
+            this.ccuU8fFIDK.InfoColumnValue = null;
+            this.ccuU8fFIDK.KeyFieldName = null;
+            this.ccuU8fFIDK.KeyValue = null;
+            this.ccuU8fFIDK.LabelPosition = CustomControls.Common.eLabelPosition.Top;
+            this.ccuU8fFIDK.LabelText = BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(36052);
+            this.ccuU8fFIDK.LabelVisable = true;
+            this.ccuU8fFIDK.Location = new System.Drawing.Point(474, 30);
+            this.ccuU8fFIDK.MethodGetData = null;
+            this.ccuU8fFIDK.MultiSelect = false;
+            this.ccuU8fFIDK.MultiSelectShowMode = ((CustomControls.SearchBox.eMultiSelectShowMode)(2));
+            this.ccuU8fFIDK.Name = BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(36062);
+            this.ccuU8fFIDK.NewRecordClass = null;
+            this.ccuU8fFIDK.RasSourceDate = null;
+            this.ccuU8fFIDK.ReadOnly = false;
+            this.ccuU8fFIDK.ReOpenDataTable = true;
+            this.ccuU8fFIDK.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
+            this.ccuU8fFIDK.SaveGridInfo = null;
+            this.ccuU8fFIDK.ShowDesc2 = true;
+            this.ccuU8fFIDK.ShowOpenFormButton = false;
+            this.ccuU8fFIDK.ShowRasPanel = false;
+            this.ccuU8fFIDK.Size = new System.Drawing.Size(250, 21);
+            this.ccuU8fFIDK.SpecifySelectedRow = true;
+            this.ccuU8fFIDK.TabIndex = 7;
+            this.ccuU8fFIDK.Tag1 = null;
+            this.ccuU8fFIDK.TagSaveColumn = null;
+            TreeModeOption19.ChildDataMember = null;
+            TreeModeOption19.ExpandColumnDataMember = null;
+            TreeModeOption19.ParentDataMember = null;
+            this.ccuU8fFIDK.TreeModeOption = TreeModeOption19;
+            this.ccuU8fFIDK.VisualStyleManager = null;
+            // Showing goes to MucUwQmHuN.
+            this.ccuU8fFIDK.Showing += new CustomControls.SearchBox.OnShowing(this.MucUwQmHuN);
+            // 
+            // sooUnPfYXH
+            // 
+            this.sooUnPfYXH.AllowChangeHeight = false;
+            this.sooUnPfYXH.AllowOnlineSearch = true;
+            this.sooUnPfYXH.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.sooUnPfYXH.BackColor = System.Drawing.Color.Transparent;
+            this.sooUnPfYXH.ColorScheme = null;
+            this.sooUnPfYXH.Desc1FieldName = null;
+            this.sooUnPfYXH.Desc1Value = "";
+            this.sooUnPfYXH.Desc1With = 60;
+            this.sooUnPfYXH.Desc2FieldName = null;
+            this.sooUnPfYXH.Desc2Value = "";
+            this.sooUnPfYXH.Enabled = false;
+            this.sooUnPfYXH.Font = new System.Drawing.Font(BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(36080), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
+            this.sooUnPfYXH.GridFont = new System.Drawing.Font(BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(36096), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
+            this.sooUnPfYXH.GridShowMode = ((CustomControls.SearchBox.eGridShowMode)(0));
+            this.sooUnPfYXH.InfoColumnValue = null;
+            this.sooUnPfYXH.KeyFieldName = null;
+            this.sooUnPfYXH.KeyValue = null;
+            this.sooUnPfYXH.LabelPosition = CustomControls.Common.eLabelPosition.Top;
+            this.sooUnPfYXH.LabelText = BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(36112);
+            this.sooUnPfYXH.LabelVisable = true;
+            this.sooUnPfYXH.Location = new System.Drawing.Point(474, 7);
+            this.sooUnPfYXH.MethodGetData = null;
+            this.sooUnPfYXH.MultiSelect = false;
+            this.sooUnPfYXH.MultiSelectShowMode = ((CustomControls.SearchBox.eMultiSelectShowMode)(2));
+            this.sooUnPfYXH.Name = BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(36122);
+            this.sooUnPfYXH.NewRecordClass = null;
+            this.sooUnPfYXH.RasSourceDate = null;
+            this.sooUnPfYXH.ReadOnly = false;
+            this.sooUnPfYXH.ReOpenDataTable = true;
+            this.sooUnPfYXH.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
+            this.sooUnPfYXH.SaveGridInfo = null;
+            this.sooUnPfYXH.ShowDesc2 = true;
+            this.sooUnPfYXH.ShowOpenFormButton = false;
+            this.sooUnPfYXH.ShowRasPanel = false;
+            this.sooUnPfYXH.Size = new System.Drawing.Size(250, 21);
+            this.sooUnPfYXH.SpecifySelectedRow = true;
+            this.sooUnPfYXH.TabIndex = 6;
+            this.sooUnPfYXH.Tag1 = null;
+            this.sooUnPfYXH.TagSaveColumn = null;
+            TreeModeOption20.ChildDataMember = null;
+            TreeModeOption20.ExpandColumnDataMember = null;
+            TreeModeOption20.ParentDataMember = null;
+            this.sooUnPfYXH.TreeModeOption = TreeModeOption20;
+            this.sooUnPfYXH.VisualStyleManager = null;
+            // Selected goes to ySvURyKl2S and Showing to D8GMzbhwcM. Both are set up even though
+            // the box starts disabled.
+            this.sooUnPfYXH.Selected += new CustomControls.SearchBox.OnSelected(this.ySvURyKl2S);
+            this.sooUnPfYXH.Showing += new CustomControls.SearchBox.OnShowing(this.D8GMzbhwcM);
+            // 
+            // OegUz2uyX7
+            // 
+            this.OegUz2uyX7.AllowChangeHeight = false;
+            this.OegUz2uyX7.AllowOnlineSearch = true;
+            this.OegUz2uyX7.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.OegUz2uyX7.BackColor = System.Drawing.Color.Transparent;
+            this.OegUz2uyX7.ColorScheme = null;
+            this.OegUz2uyX7.Desc1FieldName = null;
+            this.OegUz2uyX7.Desc1Value = "";
+            // A Desc1With of 52 on a 72-pixel box leaves about 20 pixels for the key text.
+            this.OegUz2uyX7.Desc1With = 52;
+            this.OegUz2uyX7.Desc2FieldName = null;
+            this.OegUz2uyX7.Desc2Value = "";
+            this.OegUz2uyX7.Font = new System.Drawing.Font(BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(36144), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
+            this.OegUz2uyX7.GridFont = new System.Drawing.Font(BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(36160), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
+            this.OegUz2uyX7.GridShowMode = ((CustomControls.SearchBox.eGridShowMode)(0));
+            this.OegUz2uyX7.InfoColumnValue = null;
+            this.OegUz2uyX7.KeyFieldName = null;
+            this.OegUz2uyX7.KeyValue = null;
+            this.OegUz2uyX7.LabelPosition = CustomControls.Common.eLabelPosition.Top;
+            this.OegUz2uyX7.LabelText = BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(36176);
+            this.OegUz2uyX7.LabelVisable = true;
+            this.OegUz2uyX7.Location = new System.Drawing.Point(296, 38);
+            this.OegUz2uyX7.MethodGetData = null;
+            this.OegUz2uyX7.MultiSelect = false;
+            this.OegUz2uyX7.MultiSelectShowMode = ((CustomControls.SearchBox.eMultiSelectShowMode)(2));
+            this.OegUz2uyX7.Name = BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(36186);
+            this.OegUz2uyX7.NewRecordClass = null;
+            this.OegUz2uyX7.RasSourceDate = null;
+            this.OegUz2uyX7.ReadOnly = false;
+            this.OegUz2uyX7.ReOpenDataTable = false;
+            this.OegUz2uyX7.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
+            this.OegUz2uyX7.SaveGridInfo = null;
+            this.OegUz2uyX7.ShowDesc2 = false;
+            this.OegUz2uyX7.ShowOpenFormButton = false;
+            this.OegUz2uyX7.ShowRasPanel = false;
+            this.OegUz2uyX7.Size = new System.Drawing.Size(72, 21);
+            this.OegUz2uyX7.SpecifySelectedRow = true;
+            this.OegUz2uyX7.TabIndex = 2;
+            this.OegUz2uyX7.Tag1 = null;
+            this.OegUz2uyX7.TagSaveColumn = null;
+            TreeModeOption21.ChildDataMember = null;
+            TreeModeOption21.ExpandColumnDataMember = null;
+            TreeModeOption21.ParentDataMember = null;
+            this.OegUz2uyX7.TreeModeOption = TreeModeOption21;
+            // OegUz2uyX7 starts hidden, but its Selected handler k6KMnPplnS is still wired. It
+            // fires once the box is shown and used.
+            this.OegUz2uyX7.Visible = false;
+            this.OegUz2uyX7.VisualStyleManager = null;
+            this.OegUz2uyX7.Selected += new CustomControls.SearchBox.OnSelected(this.k6KMnPplnS);
+            // 
+            // TvmiwURSag
+            // 
+            this.TvmiwURSag.AllowChangeHeight = false;
+            this.TvmiwURSag.AllowOnlineSearch = true;
+            this.TvmiwURSag.BackColor = System.Drawing.Color.Transparent;
+            this.TvmiwURSag.ColorScheme = null;
+            this.TvmiwURSag.Desc1FieldName = null;
+            this.TvmiwURSag.Desc1Value = "";
+            this.TvmiwURSag.Desc1With = 100;
+            this.TvmiwURSag.Desc2FieldName = null;
+            this.TvmiwURSag.Desc2Value = "";
+            this.TvmiwURSag.Font = new System.Drawing.Font(BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(36216), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
+            this.TvmiwURSag.GridFont = new System.Drawing.Font(BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(36232), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
+            this.TvmiwURSag.GridShowMode = ((CustomControls.SearchBox.eGridShowMode)(0));
+            this.TvmiwURSag.InfoColumnValue = null;
+            this.TvmiwURSag.KeyFieldName = null;
+            this.TvmiwURSag.KeyValue = null;
+            this.TvmiwURSag.LabelPosition = CustomControls.Common.eLabelPosition.Top;
+            this.TvmiwURSag.LabelText = BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(36248);
+            this.TvmiwURSag.LabelVisable = false;
+            this.TvmiwURSag.Location = new System.Drawing.Point(331, 7);
+            this.TvmiwURSag.MethodGetData = null;
+            this.TvmiwURSag.MultiSelect = false;
+            this.TvmiwURSag.MultiSelectShowMode = ((CustomControls.SearchBox.eMultiSelectShowMode)(2));
+            this.TvmiwURSag.Name = BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(36258);
+            this.TvmiwURSag.NewRecordClass = null;
+            this.TvmiwURSag.RasSourceDate = null;
+            this.TvmiwURSag.ReadOnly = false;
+            this.TvmiwURSag.ReOpenDataTable = false;
+            this.TvmiwURSag.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
+            this.TvmiwURSag.SaveGridInfo = null;
+            this.TvmiwURSag.ShowDesc2 = true;
+            this.TvmiwURSag.ShowOpenFormButton = false;
+            this.TvmiwURSag.ShowRasPanel = false;
+            this.TvmiwURSag.Size = new System.Drawing.Size(238, 21);
+            this.TvmiwURSag.SpecifySelectedRow = true;
+            // TvmiwURSag and gO1igZytZx share TabIndex 5 inside uiPanel1Container. When two
+            // indexes tie, the tab order falls back to z-order.
+            this.TvmiwURSag.TabIndex = 5;
+            this.TvmiwURSag.Tag1 = null;
+            this.TvmiwURSag.TagSaveColumn = null;
+            TreeModeOption24.ChildDataMember = null;
+            TreeModeOption24.ExpandColumnDataMember = null;
+            TreeModeOption24.ParentDataMember = null;
+            this.TvmiwURSag.TreeModeOption = TreeModeOption24;
+            // Hidden at start, with no event handler wired here.
+            this.TvmiwURSag.Visible = false;
+            this.TvmiwURSag.VisualStyleManager = null;
+            // 
+            // gO1igZytZx
+            // 
+            this.gO1igZytZx.AllowChangeHeight = false;
+            this.gO1igZytZx.AllowOnlineSearch = true;
+            this.gO1igZytZx.BackColor = System.Drawing.Color.Transparent;
+            this.gO1igZytZx.ColorScheme = null;
+            this.gO1igZytZx.Desc1FieldName = null;
+            this.gO1igZytZx.Desc1Value = "";
+            this.gO1igZytZx.Desc1With = 100;
+            this.gO1igZytZx.Desc2FieldName = null;
+            this.gO1igZytZx.Desc2Value = "";
+            this.gO1igZytZx.Font = new System.Drawing.Font(BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(36274), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
+            this.gO1igZytZx.GridFont = new System.Drawing.Font(BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(36290), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
+            this.gO1igZytZx.GridShowMode = ((CustomControls.SearchBox.eGridShowMode)(0));
+            this.gO1igZytZx.InfoColumnValue = null;
+            this.gO1igZytZx.KeyFieldName = null;
+            this.gO1igZytZx.KeyValue = null;
+            this.gO1igZytZx.LabelPosition = CustomControls.Common.eLabelPosition.Top;
+            this.gO1igZytZx.LabelText = BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(36306);
+            this.gO1igZytZx.LabelVisable = false;
+            this.gO1igZytZx.Location = new System.Drawing.Point(331, 34);
+            this.gO1igZytZx.MethodGetData = null;
+            this.gO1igZytZx.MultiSelect = false;
+            this.gO1igZytZx.MultiSelectShowMode = ((CustomControls.SearchBox.eMultiSelectShowMode)(2));
+            this.gO1igZytZx.Name = BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(36316);
+            this.gO1igZytZx.NewRecordClass = null;
+            this.gO1igZytZx.RasSourceDate = null;
+            this.gO1igZytZx.ReadOnly = false;
+            this.gO1igZytZx.ReOpenDataTable = false;
+            this.gO1igZytZx.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
+            this.gO1igZytZx.SaveGridInfo = null;
+            this.gO1igZytZx.ShowDesc2 = true;
+            this.gO1igZytZx.ShowOpenFormButton = false;
+            this.gO1igZytZx.ShowRasPanel = false;
+            this.gO1igZytZx.Size = new System.Drawing.Size(238, 21);
+            this.gO1igZytZx.SpecifySelectedRow = true;
+            this.gO1igZytZx.TabIndex = 5;
+            this.gO1igZytZx.Tag1 = null;
+            this.gO1igZytZx.TagSaveColumn = null;
+            TreeModeOption27.ChildDataMember = null;
+            TreeModeOption27.ExpandColumnDataMember = null;
+            TreeModeOption27.ParentDataMember = null;
+            this.gO1igZytZx.TreeModeOption = TreeModeOption27;
+            // Hidden at start, with no event handler wired here.
+            this.gO1igZytZx.Visible = false;
+            this.gO1igZytZx.VisualStyleManager = null;
+            // 
+            // aqDiKqp3nW
+            // 
+            this.aqDiKqp3nW.AllowChangeHeight = false;
+            this.aqDiKqp3nW.AllowOnlineSearch = true;
+            this.aqDiKqp3nW.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.aqDiKqp3nW.BackColor = System.Drawing.Color.Transparent;
+            this.aqDiKqp3nW.ColorScheme = null;
+            this.aqDiKqp3nW.Desc1FieldName = null;
+            this.aqDiKqp3nW.Desc1Value = "";
+            // Desc1With = 231 on a 251-pixel box leaves about 20 pixels for the key, so the box
+            // shows mostly the description.
+            this.aqDiKqp3nW.Desc1With = 231;
+            this.aqDiKqp3nW.Desc2FieldName = null;
+            this.aqDiKqp3nW.Desc2Value = "";
+            this.aqDiKqp3nW.Font = new System.Drawing.Font(BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(36340), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
+            this.aqDiKqp3nW.GridFont = new System.Drawing.Font(BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(36356), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
+            this.aqDiKqp3nW.GridShowMode = ((CustomControls.SearchBox.eGridShowMode)(0));
+            this.aqDiKqp3nW.InfoColumnValue = null;
+            this.aqDiKqp3nW.KeyFieldName = null;
+            this.aqDiKqp3nW.KeyValue = null;
+            this.aqDiKqp3nW.LabelPosition = CustomControls.Common.eLabelPosition.Top;
+            this.aqDiKqp3nW.LabelText = BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(36372);
+            this.aqDiKqp3nW.LabelVisable = true;
+            this.aqDiKqp3nW.Location = new System.Drawing.Point(809, 7);
+            this.aqDiKqp3nW.MethodGetData = null;
+            this.aqDiKqp3nW.MultiSelect = false;
+            this.aqDiKqp3nW.MultiSelectShowMode = ((CustomControls.SearchBox.eMultiSelectShowMode)(2));
+            this.aqDiKqp3nW.Name = BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(36382);
+            this.aqDiKqp3nW.NewRecordClass = null;
+            this.aqDiKqp3nW.RasSourceDate = null;
+            this.aqDiKqp3nW.ReadOnly = false;
+            this.aqDiKqp3nW.ReOpenDataTable = false;
+            this.aqDiKqp3nW.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
+            this.aqDiKqp3nW.SaveGridInfo = null;
+            this.aqDiKqp3nW.ShowDesc2 = false;
+            this.aqDiKqp3nW.ShowOpenFormButton = false;
+            this.aqDiKqp3nW.ShowRasPanel = false;
+            this.aqDiKqp3nW.Size = new System.Drawing.Size(251, 21);
+            this.aqDiKqp3nW.SpecifySelectedRow = true;
+            // TabIndex 1 makes this the first stop when tabbing through tpHeader.
+            this.aqDiKqp3nW.TabIndex = 1;
+            this.aqDiKqp3nW.Tag1 = null;
+            this.aqDiKqp3nW.TagSaveColumn = null;
+            TreeModeOption28.ChildDataMember = null;
+            TreeModeOption28.ExpandColumnDataMember = null;
+            TreeModeOption28.ParentDataMember = null;
+            this.aqDiKqp3nW.TreeModeOption = TreeModeOption28;
+            this.aqDiKqp3nW.VisualStyleManager = null;
+            // Selected goes to cWfULc5ggf.
+            this.aqDiKqp3nW.Selected += new CustomControls.SearchBox.OnSelected(this.cWfULc5ggf);
+            // 
+            // f9ciMXug6d
+            // 
+            this.f9ciMXug6d.AllowNegative = false;
+            this.f9ciMXug6d.AllowNewline = true;
+            this.f9ciMXug6d.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.f9ciMXug6d.CanShowBigTextEdit = true;
+            this.f9ciMXug6d.CanShowCalculate = false;
+            this.f9ciMXug6d.DesignMode = CustomControls.Common.eDesignMode.Writer;
+            this.f9ciMXug6d.DisabledBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(207)))), ((int)(((byte)(216)))), ((int)(((byte)(231)))));
+            // FloatCount 4 has no effect while TextType is String. It matters only if the field is
+            // switched to a numeric type.
+            this.f9ciMXug6d.FloatCount = 4;
+            this.f9ciMXug6d.Formul = "";
+            this.f9ciMXug6d.IsCurency = false;
+            this.f9ciMXug6d.LabelPosition = CustomControls.Common.eLabelPosition.Top;
+            this.f9ciMXug6d.LabelText = BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(36426);
+            this.f9ciMXug6d.LabelVisable = true;
+            this.f9ciMXug6d.Location = new System.Drawing.Point(474, 99);
+            this.f9ciMXug6d.Name = BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(36436);
+            this.f9ciMXug6d.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
+            this.f9ciMXug6d.Size = new System.Drawing.Size(566, 21);
+            this.f9ciMXug6d.TabIndex = 10;
+            this.f9ciMXug6d.TextType = CustomControls.CustomEdit.eTextType.String;
+            this.f9ciMXug6d.Value = "";
+            this.f9ciMXug6d.VisualStyle = Janus.Windows.GridEX.VisualStyle.Standard;
+            // 
+            // NNoiUFZoxi
+            // 
+            this.NNoiUFZoxi.AcceptsReturn = true;
+            this.NNoiUFZoxi.AcceptsTab = true;
+            this.NNoiUFZoxi.AllowNegative = false;
+            this.NNoiUFZoxi.AllowNewline = true;
+            this.NNoiUFZoxi.CanShowBigTextEdit = true;
+            this.NNoiUFZoxi.CanShowCalculate = false;
+            this.NNoiUFZoxi.DesignMode = CustomControls.Common.eDesignMode.Writer;
+            this.NNoiUFZoxi.DisabledBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(207)))), ((int)(((byte)(216)))), ((int)(((byte)(231)))));
+            this.NNoiUFZoxi.FloatCount = 4;
+            this.NNoiUFZoxi.Formul = "";
+            // IsCurency with TextType Long displays this total as a whole number in currency
+            // format. AllowNegative = false rules out negative entry through the control.
+            this.NNoiUFZoxi.IsCurency = true;
+            this.NNoiUFZoxi.LabelPosition = CustomControls.Common.eLabelPosition.Top;
+            this.NNoiUFZoxi.LabelText = BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(36468);
+            this.NNoiUFZoxi.LabelVisable = true;
+            this.NNoiUFZoxi.Location = new System.Drawing.Point(201, 6);
+            this.NNoiUFZoxi.Name = BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(36490);
+            this.NNoiUFZoxi.ReadOnly = true;
+            this.NNoiUFZoxi.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
+            this.NNoiUFZoxi.Size = new System.Drawing.Size(131, 21);
+            this.NNoiUFZoxi.TabIndex = 60;
+            this.NNoiUFZoxi.TextType = CustomControls.CustomEdit.eTextType.Long;
+            this.NNoiUFZoxi.Value = "";
+            this.NNoiUFZoxi.VisualStyle = Janus.Windows.GridEX.VisualStyle.Standard;
+            // 
+            // DV5iib9l1t
+            // 
+            this.DV5iib9l1t.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.DV5iib9l1t.BackColor = System.Drawing.Color.Transparent;
+            this.DV5iib9l1t.Location = new System.Drawing.Point(852, 33);
+            this.DV5iib9l1t.Name = BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(36506);
+            this.DV5iib9l1t.Size = new System.Drawing.Size(121, 16);
+            this.DV5iib9l1t.TabIndex = 23;
+            this.DV5iib9l1t.Text = BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(36548);
+            this.DV5iib9l1t.Visible = false;
+            this.DV5iib9l1t.VisualStyle = Janus.Windows.UI.VisualStyle.Office2007;
+            this.DV5iib9l1t.CheckedChanged += new System.EventHandler(this.kKfUimHDWq);
+            // 
+            // G95iu4Ikyi
+            // 
+            this.G95iu4Ikyi.AllowChangeHeight = false;
+            this.G95iu4Ikyi.AllowOnlineSearch = true;
+            this.G95iu4Ikyi.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.G95iu4Ikyi.BackColor = System.Drawing.Color.Transparent;
+            this.G95iu4Ikyi.ColorScheme = null;
+            this.G95iu4Ikyi.Desc1FieldName = null;
+            this.G95iu4Ikyi.Desc1Value = "";
+            this.G95iu4Ikyi.Desc1With = 12;
+            this.G95iu4Ikyi.Desc2FieldName = null;
+            this.G95iu4Ikyi.Desc2Value = "";
+            this.G95iu4Ikyi.Font = new System.Drawing.Font(BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(36588), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
+            this.G95iu4Ikyi.GridFont = new System.Drawing.Font(BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(36604), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
+            this.G95iu4Ikyi.GridShowMode = ((CustomControls.SearchBox.eGridShowMode)(0));
+            this.G95iu4Ikyi.InfoColumnValue = null;
+            this.G95iu4Ikyi.KeyFieldName = null;
+            this.G95iu4Ikyi.KeyValue = null;
+            this.G95iu4Ikyi.LabelPosition = CustomControls.Common.eLabelPosition.Top;
+            this.G95iu4Ikyi.LabelText = BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(36620);
+            this.G95iu4Ikyi.LabelVisable = true;
+            this.G95iu4Ikyi.Location = new System.Drawing.Point(417, 55);
+            this.G95iu4Ikyi.MethodGetData = null;
+            this.G95iu4Ikyi.MultiSelect = false;
+            this.G95iu4Ikyi.MultiSelectShowMode = ((CustomControls.SearchBox.eMultiSelectShowMode)(2));
+            this.G95iu4Ikyi.Name = BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(36630);
+            this.G95iu4Ikyi.NewRecordClass = null;
+            this.G95iu4Ikyi.RasSourceDate = null;
+            this.G95iu4Ikyi.ReadOnly = false;
+            this.G95iu4Ikyi.ReOpenDataTable = false;
+            this.G95iu4Ikyi.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
+            this.G95iu4Ikyi.SaveGridInfo = null;
+            this.G95iu4Ikyi.ShowDesc2 = false;
+            this.G95iu4Ikyi.ShowOpenFormButton = false;
+            this.G95iu4Ikyi.ShowRasPanel = false;
+            // A 32-pixel lookup with Desc1With 12 leaves about 20 pixels for the key.
+            this.G95iu4Ikyi.Size = new System.Drawing.Size(32, 21);
+            this.G95iu4Ikyi.SpecifySelectedRow = true;
+            this.G95iu4Ikyi.TabIndex = 24;
+            this.G95iu4Ikyi.Tag1 = null;
+            this.G95iu4Ikyi.TagSaveColumn = null;
+            TreeModeOption37.ChildDataMember = null;
+            TreeModeOption37.ExpandColumnDataMember = null;
+            TreeModeOption37.ParentDataMember = null;
+            this.G95iu4Ikyi.TreeModeOption = TreeModeOption37;
+            this.G95iu4Ikyi.Visible = false;
+            this.G95iu4Ikyi.VisualStyleManager = null;
+            // Selected goes to rHbUM1ZeIZ even though the box starts hidden.
+            this.G95iu4Ikyi.Selected += new CustomControls.SearchBox.OnSelected(this.rHbUM1ZeIZ);
+            // 
+            // rWYiJPxK6L
+            // 
+            this.rWYiJPxK6L.AllowChangeHeight = false;
+            this.rWYiJPxK6L.AllowOnlineSearch = true;
+            this.rWYiJPxK6L.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.rWYiJPxK6L.BackColor = System.Drawing.Color.Transparent;
+            this.rWYiJPxK6L.ColorScheme = null;
+            this.rWYiJPxK6L.Desc1FieldName = null;
+            this.rWYiJPxK6L.Desc1Value = "";
+            this.rWYiJPxK6L.Desc1With = 60;
+            this.rWYiJPxK6L.Desc2FieldName = null;
+            this.rWYiJPxK6L.Desc2Value = "";
+            this.rWYiJPxK6L.Font = new System.Drawing.Font(BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(36668), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
+            this.rWYiJPxK6L.GridFont = new System.Drawing.Font(BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(36684), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
+            this.rWYiJPxK6L.GridShowMode = ((CustomControls.SearchBox.eGridShowMode)(0));
+            this.rWYiJPxK6L.InfoColumnValue = null;
+            this.rWYiJPxK6L.KeyFieldName = null;
+            this.rWYiJPxK6L.KeyValue = null;
+            this.rWYiJPxK6L.LabelPosition = CustomControls.Common.eLabelPosition.Top;
+            this.rWYiJPxK6L.LabelText = BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(36700);
+            this.rWYiJPxK6L.LabelVisable = true;
+            this.rWYiJPxK6L.Location = new System.Drawing.Point(979, 30);
+            this.rWYiJPxK6L.MethodGetData = null;
+            this.rWYiJPxK6L.MultiSelect = false;
+            this.rWYiJPxK6L.MultiSelectShowMode = ((CustomControls.SearchBox.eMultiSelectShowMode)(2));
+            this.rWYiJPxK6L.Name = BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(36710);
+            this.rWYiJPxK6L.NewRecordClass = null;
+            this.rWYiJPxK6L.RasSourceDate = null;
+            this.rWYiJPxK6L.ReadOnly = false;
+            this.rWYiJPxK6L.ReOpenDataTable = false;
+            this.rWYiJPxK6L.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
+            this.rWYiJPxK6L.SaveGridInfo = null;
+            this.rWYiJPxK6L.ShowDesc2 = false;
+            this.rWYiJPxK6L.ShowOpenFormButton = false;
+            this.rWYiJPxK6L.ShowRasPanel = false;
+            this.rWYiJPxK6L.Size = new System.Drawing.Size(80, 21);
+            this.rWYiJPxK6L.SpecifySelectedRow = true;
+            this.rWYiJPxK6L.TabIndex = 4;
+            this.rWYiJPxK6L.Tag1 = null;
+            this.rWYiJPxK6L.TagSaveColumn = null;
+            TreeModeOption38.ChildDataMember = null;
+            TreeModeOption38.ExpandColumnDataMember = null;
+            TreeModeOption38.ParentDataMember = null;
+            this.rWYiJPxK6L.TreeModeOption = TreeModeOption38;
+            this.rWYiJPxK6L.VisualStyleManager = null;
+            // Selected goes to WpBUUMDqKA.
+            this.rWYiJPxK6L.Selected += new CustomControls.SearchBox.OnSelected(this.WpBUUMDqKA);
+            // 
+            // UGdiyOxWOM
+            // 
+            this.UGdiyOxWOM.AllowChangeHeight = false;
+            this.UGdiyOxWOM.AllowOnlineSearch = true;
+            this.UGdiyOxWOM.BackColor = System.Drawing.Color.Transparent;
+            this.UGdiyOxWOM.ColorScheme = null;
+            this.UGdiyOxWOM.Desc1FieldName = null;
+            this.UGdiyOxWOM.Desc1Value = "";
+            this.UGdiyOxWOM.Desc1With = 100;
+            this.UGdiyOxWOM.Desc2FieldName = null;
+            this.UGdiyOxWOM.Desc2Value = "";
+            this.UGdiyOxWOM.Font = new System.Drawing.Font(BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(36744), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
+            this.UGdiyOxWOM.GridFont = new System.Drawing.Font(BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(36760), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
+            this.UGdiyOxWOM.GridShowMode = ((CustomControls.SearchBox.eGridShowMode)(0));
+            this.UGdiyOxWOM.InfoColumnValue = null;
+            this.UGdiyOxWOM.KeyFieldName = null;
+            this.UGdiyOxWOM.KeyValue = null;
+            this.UGdiyOxWOM.LabelPosition = CustomControls.Common.eLabelPosition.Top;
+            this.UGdiyOxWOM.LabelText = BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(36776);
+            this.UGdiyOxWOM.LabelVisable = false;
+            this.UGdiyOxWOM.Location = new System.Drawing.Point(331, 63);
+            this.UGdiyOxWOM.MethodGetData = null;
+            this.UGdiyOxWOM.MultiSelect = false;
+            this.UGdiyOxWOM.MultiSelectShowMode = ((CustomControls.SearchBox.eMultiSelectShowMode)(2));
+            this.UGdiyOxWOM.Name = BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(36786);
+            this.UGdiyOxWOM.NewRecordClass = null;
+            this.UGdiyOxWOM.RasSourceDate = null;
+            this.UGdiyOxWOM.ReadOnly = false;
+            this.UGdiyOxWOM.ReOpenDataTable = true;
+            this.UGdiyOxWOM.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
+            this.UGdiyOxWOM.SaveGridInfo = null;
+            this.UGdiyOxWOM.ShowDesc2 = true;
+            this.UGdiyOxWOM.ShowOpenFormButton = false;
+            this.UGdiyOxWOM.ShowRasPanel = false;
+            this.UGdiyOxWOM.Size = new System.Drawing.Size(238, 21);
+            this.UGdiyOxWOM.SpecifySelectedRow = true;
+            // TabIndex 28 puts this after the other lookups in uiPanel1Container.
+            this.UGdiyOxWOM.TabIndex = 28;
+            this.UGdiyOxWOM.Tag1 = null;
+            this.UGdiyOxWOM.TagSaveColumn = null;
+            TreeModeOption17.ChildDataMember = null;
+            TreeModeOption17.ExpandColumnDataMember = null;
+            TreeModeOption17.ParentDataMember = null;
+            this.UGdiyOxWOM.TreeModeOption = TreeModeOption17;
+            this.UGdiyOxWOM.Visible = false;
+            this.UGdiyOxWOM.VisualStyleManager = null;
+            // Showing goes to mnbUJTs1Dc.
+            this.UGdiyOxWOM.Showing += new CustomControls.SearchBox.OnShowing(this.mnbUJTs1Dc);
+            // 
+            // l5Ricr5Pd6
+            // 
+            this.l5Ricr5Pd6.AllowNegative = false;
+            this.l5Ricr5Pd6.AllowNewline = true;
+            this.l5Ricr5Pd6.CanShowBigTextEdit = true;
+            this.l5Ricr5Pd6.CanShowCalculate = false;
+            this.l5Ricr5Pd6.DesignMode = CustomControls.Common.eDesignMode.Writer;
+            this.l5Ricr5Pd6.DisabledBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(207)))), ((int)(((byte)(216)))), ((int)(((byte)(231)))));
+            this.l5Ricr5Pd6.FloatCount = 4;
+            this.l5Ricr5Pd6.Formul = "";
+            this.l5Ricr5Pd6.IsCurency = false;
+            this.l5Ricr5Pd6.LabelPosition = CustomControls.Common.eLabelPosition.Top;
+            this.l5Ricr5Pd6.LabelText = BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(36814);
+            this.l5Ricr5Pd6.LabelVisable = true;
+            this.l5Ricr5Pd6.Location = new System.Drawing.Point(141, 33);
+            this.l5Ricr5Pd6.Name = BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(36824);
+            // Read-only and hidden at start. Only code can fill it.
+            this.l5Ricr5Pd6.ReadOnly = true;
+            this.l5Ricr5Pd6.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
+            this.l5Ricr5Pd6.Size = new System.Drawing.Size(27, 21);
+            this.l5Ricr5Pd6.TabIndex = 15;
+            this.l5Ricr5Pd6.TextType = CustomControls.CustomEdit.eTextType.String;
+            this.l5Ricr5Pd6.Value = "";
+            this.l5Ricr5Pd6.Visible = false;
+            this.l5Ricr5Pd6.VisualStyle = Janus.Windows.GridEX.VisualStyle.Standard;
+            // 
+            // MDwiD6o77D
+            // 
+            this.MDwiD6o77D.AllowChangeHeight = false;
+            this.MDwiD6o77D.AllowOnlineSearch = true;
+            this.MDwiD6o77D.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.MDwiD6o77D.BackColor = System.Drawing.Color.Transparent;
+            this.MDwiD6o77D.ColorScheme = null;
+            this.MDwiD6o77D.Desc1FieldName = null;
+            this.MDwiD6o77D.Desc1Value = "";
+            // Desc1With = 0 on a 20-pixel box with no label leaves just the key and button. It
+            // acts as a compact picker beside the description field at x = 1041.
+            this.MDwiD6o77D.Desc1With = 0;
+            this.MDwiD6o77D.Desc2FieldName = null;
+            this.MDwiD6o77D.Desc2Value = "";
+            this.MDwiD6o77D.Font = new System.Drawing.Font(BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(36852), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
+            this.MDwiD6o77D.GridFont = new System.Drawing.Font(BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(36868), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
+            this.MDwiD6o77D.GridShowMode = ((CustomControls.SearchBox.eGridShowMode)(0));
+            this.MDwiD6o77D.InfoColumnValue = null;
+            this.MDwiD6o77D.KeyFieldName = null;
+            this.MDwiD6o77D.KeyValue = null;
+            this.MDwiD6o77D.LabelPosition = CustomControls.Common.eLabelPosition.Top;
+            this.MDwiD6o77D.LabelText = "";
+            this.MDwiD6o77D.LabelVisable = false;
+            this.MDwiD6o77D.Location = new System.Drawing.Point(1041, 99);
+            this.MDwiD6o77D.MethodGetData = null;
+            this.MDwiD6o77D.MultiSelect = false;
+            this.MDwiD6o77D.MultiSelectShowMode = ((CustomControls.SearchBox.eMultiSelectShowMode)(2));
+            this.MDwiD6o77D.Name = BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(36884);
+            this.MDwiD6o77D.NewRecordClass = null;
+            this.MDwiD6o77D.RasSourceDate = null;
+            this.MDwiD6o77D.ReadOnly = false;
+            this.MDwiD6o77D.ReOpenDataTable = true;
+            this.MDwiD6o77D.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
+            this.MDwiD6o77D.SaveGridInfo = null;
+            this.MDwiD6o77D.ShowDesc2 = false;
+            this.MDwiD6o77D.ShowOpenFormButton = false;
+            this.MDwiD6o77D.ShowRasPanel = false;
+            this.MDwiD6o77D.Size = new System.Drawing.Size(20, 21);
+            this.MDwiD6o77D.SpecifySelectedRow = true;
+            this.MDwiD6o77D.TabIndex = 46;
+            this.MDwiD6o77D.Tag1 = null;
+            this.MDwiD6o77D.TagSaveColumn = null;
+            TreeModeOption39.ChildDataMember = null;
+            TreeModeOption39.ExpandColumnDataMember = null;
+            TreeModeOption39.ParentDataMember = null;
+            this.MDwiD6o77D.TreeModeOption = TreeModeOption39;
+            this.MDwiD6o77D.VisualStyleManager = null;
+            // Selected goes to gGpUDV2Qd8 and Showing to iU4UcHxxe0.
+            this.MDwiD6o77D.Selected += new CustomControls.SearchBox.OnSelected(this.gGpUDV2Qd8);
+            this.MDwiD6o77D.Showing += new CustomControls.SearchBox.OnShowing(this.iU4UcHxxe0);
+            // 
+            // KdsibEJmqQ
+            // 
+            this.KdsibEJmqQ.AllowChangeHeight = false;
+            this.KdsibEJmqQ.AllowOnlineSearch = true;
+            this.KdsibEJmqQ.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.KdsibEJmqQ.BackColor = System.Drawing.Color.Transparent;
+            this.KdsibEJmqQ.ColorScheme = null;
+            this.KdsibEJmqQ.Desc1FieldName = null;
+            this.KdsibEJmqQ.Desc1Value = "";
+            this.KdsibEJmqQ.Desc1With = 0;
+            this.KdsibEJmqQ.Desc2FieldName = null;
+            this.KdsibEJmqQ.Desc2Value = "";
+            this.KdsibEJmqQ.Font = new System.Drawing.Font(BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(36910), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
+            this.KdsibEJmqQ.GridFont = new System.Drawing.Font(BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(36926), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
+            this.KdsibEJmqQ.GridShowMode = ((CustomControls.SearchBox.eGridShowMode)(0));
+            this.KdsibEJmqQ.InfoColumnValue = null;
+            this.KdsibEJmqQ.KeyFieldName = null;
+            this.KdsibEJmqQ.KeyValue = null;
+            this.KdsibEJmqQ.LabelPosition = CustomControls.Common.eLabelPosition.Top;
+            this.KdsibEJmqQ.LabelText = "";
+            this.KdsibEJmqQ.LabelVisable = false;
+            // At x = 1076 this 20-pixel picker ends at 1096, inside the 1127-pixel header page.
+            this.KdsibEJmqQ.Location = new System.Drawing.Point(1076, 61);
+            this.KdsibEJmqQ.MethodGetData = null;
+            this.KdsibEJmqQ.MultiSelect = false;
+            this.KdsibEJmqQ.MultiSelectShowMode = ((CustomControls.SearchBox.eMultiSelectShowMode)(2));
+            this.KdsibEJmqQ.Name = BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(36942);
+            this.KdsibEJmqQ.NewRecordClass = null;
+            this.KdsibEJmqQ.RasSourceDate = null;
+            this.KdsibEJmqQ.ReadOnly = false;
+            this.KdsibEJmqQ.ReOpenDataTable = true;
+            this.KdsibEJmqQ.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
+            this.KdsibEJmqQ.SaveGridInfo = null;
+            this.KdsibEJmqQ.ShowDesc2 = false;
+            this.KdsibEJmqQ.ShowOpenFormButton = false;
+            this.KdsibEJmqQ.ShowRasPanel = false;
+            this.KdsibEJmqQ.Size = new System.Drawing.Size(20, 21);
+            this.KdsibEJmqQ.SpecifySelectedRow = true;
+            this.KdsibEJmqQ.TabIndex = 48;
+            this.KdsibEJmqQ.Tag1 = null;
+            this.KdsibEJmqQ.TagSaveColumn = null;
+            TreeModeOption40.ChildDataMember = null;
+            TreeModeOption40.ExpandColumnDataMember = null;
+            TreeModeOption40.ParentDataMember = null;
+            this.KdsibEJmqQ.TreeModeOption = TreeModeOption40;
+            this.KdsibEJmqQ.Visible = false;
+            this.KdsibEJmqQ.VisualStyleManager = null;
+            // Showing goes to rKmU7srMxW even though the box starts hidden.
+            this.KdsibEJmqQ.Showing += new CustomControls.SearchBox.OnShowing(this.rKmU7srMxW);
+            // 
+            // w4Ui7hhAS8
+            // 
+            this.w4Ui7hhAS8.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(224)))), ((int)(((byte)(224)))), ((int)(((byte)(224)))));
+            // The date edit is read-only and uses the Shamsi calendar. FuncMiladyToShamsi and
+            // FuncShamsiToMiladi are null here, so any conversion must be supplied before it is
+            // needed.
+            this.w4Ui7hhAS8.BehaviorMonthButton = CustomControls.CustomMaskEdit.eBehaviorMonthButton.SystemClock;
+            this.w4Ui7hhAS8.ButtonStyle = Janus.Windows.GridEX.EditControls.EditButtonStyle.Ellipsis;
+            this.w4Ui7hhAS8.CalendarType = CustomControls.Common.eCalendarType.Shamsi;
+            this.w4Ui7hhAS8.DisabledBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(207)))), ((int)(((byte)(216)))), ((int)(((byte)(231)))));
+            this.w4Ui7hhAS8.FuncMiladyToShamsi = null;
+            this.w4Ui7hhAS8.FuncShamsiToMiladi = null;
+            this.w4Ui7hhAS8.GetDate = null;
+            this.w4Ui7hhAS8.GetTime = null;
+            // HourLenght 2 fixes the hour part at two digits when a time is shown.
+            this.w4Ui7hhAS8.HourLenght = 2;
+            this.w4Ui7hhAS8.LabelPosition = CustomControls.Common.eLabelPosition.Top;
+            this.w4Ui7hhAS8.LabelText = BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(36970);
+            this.w4Ui7hhAS8.LabelVisable = true;
+            this.w4Ui7hhAS8.LinkMaskEdit = null;
+            this.w4Ui7hhAS8.Location = new System.Drawing.Point(24, 99);
+            this.w4Ui7hhAS8.Mask = BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(36998);
+            this.w4Ui7hhAS8.Name = BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(37022);
+            // Read-only with a grey RGB (224, 224, 224) background, matching g1Ri2e6rfu beside it.
+            // Both are filled only from code.
+            this.w4Ui7hhAS8.ReadOnly = true;
+            this.w4Ui7hhAS8.ShowMonthButton = false;
+            this.w4Ui7hhAS8.Size = new System.Drawing.Size(84, 21);
+            this.w4Ui7hhAS8.TabIndex = 47;
+            this.w4Ui7hhAS8.TextType = CustomControls.CustomMaskEdit.eTextType.Date;
+            this.w4Ui7hhAS8.VisualStyle = Janus.Windows.GridEX.VisualStyle.Office2003;
+            // 
+            // g1Ri2e6rfu
+            // 
+            this.g1Ri2e6rfu.AllowNegative = false;
+            this.g1Ri2e6rfu.AllowNewline = true;
+            this.g1Ri2e6rfu.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(224)))), ((int)(((byte)(224)))), ((int)(((byte)(224)))));
+            this.g1Ri2e6rfu.CanShowBigTextEdit = true;
+            this.g1Ri2e6rfu.CanShowCalculate = false;
+            this.g1Ri2e6rfu.DesignMode = CustomControls.Common.eDesignMode.Writer;
+            this.g1Ri2e6rfu.DisabledBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(207)))), ((int)(((byte)(216)))), ((int)(((byte)(231)))));
+            this.g1Ri2e6rfu.FloatCount = 4;
+            this.g1Ri2e6rfu.Formul = "";
+            this.g1Ri2e6rfu.IsCurency = false;
+            this.g1Ri2e6rfu.LabelPosition = CustomControls.Common.eLabelPosition.Top;
+            this.g1Ri2e6rfu.LabelText = BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(37046);
+            this.g1Ri2e6rfu.LabelVisable = true;
+            this.g1Ri2e6rfu.Location = new System.Drawing.Point(190, 99);
+            this.g1Ri2e6rfu.Name = BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(37068);
+            this.g1Ri2e6rfu.ReadOnly = true;
+            this.g1Ri2e6rfu.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
+            this.g1Ri2e6rfu.Size = new System.Drawing.Size(35, 21);
+            this.g1Ri2e6rfu.TabIndex = 48;
+            this.g1Ri2e6rfu.TextType = CustomControls.CustomEdit.eTextType.String;
+            this.g1Ri2e6rfu.Value = "";
+            this.g1Ri2e6rfu.VisualStyle = Janus.Windows.GridEX.VisualStyle.Standard;
+            // 
+            // HUGikdQaD4
+            // 
+            this.HUGikdQaD4.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            // The button's image comes from the project's resources, not the form's own resource
+            // file.
+            this.HUGikdQaD4.Image = global::LansaRia.Properties.Resources.Save_16x16;
+            this.HUGikdQaD4.Location = new System.Drawing.Point(449, 99);
+            this.HUGikdQaD4.Name = BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(37090);
+            this.HUGikdQaD4.Size = new System.Drawing.Size(23, 23);
+            this.HUGikdQaD4.TabIndex = 49;
+            this.HUGikdQaD4.VisualStyle = Janus.Windows.UI.VisualStyle.Office2007;
+            // Click goes to YSuU23MV2u.
+            this.HUGikdQaD4.Click += new System.EventHandler(this.YSuU23MV2u);
+            // 
+            // aHtiLJ1vkc
+            // 
+            this.aHtiLJ1vkc.Image = ((System.Drawing.Image)(resources.GetObject(BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(37112))));
+            this.aHtiLJ1vkc.Key = BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(37148);
+            this.aHtiLJ1vkc.Name = BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(37168);
+            this.aHtiLJ1vkc.Text = BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(37192);
+            // 
+            // eSKiAb96vW
+            // 
+            this.eSKiAb96vW.Image = ((System.Drawing.Image)(resources.GetObject(BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(37220))));
+            this.eSKiAb96vW.Key = BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(37262);
+            this.eSKiAb96vW.Name = BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(37282);
+            this.eSKiAb96vW.Text = BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(37312);
+            // 
+            // EcEiVks1IP
+            // 
+            this.EcEiVks1IP.AllowNegative = false;
+            this.EcEiVks1IP.AllowNewline = true;
+            this.EcEiVks1IP.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.EcEiVks1IP.CanShowBigTextEdit = true;
+            this.EcEiVks1IP.CanShowCalculate = false;
+            this.EcEiVks1IP.DesignMode = CustomControls.Common.eDesignMode.Writer;
+            this.EcEiVks1IP.DisabledBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(207)))), ((int)(((byte)(216)))), ((int)(((byte)(231)))));
+            this.EcEiVks1IP.FloatCount = 4;
+            this.EcEiVks1IP.Formul = "";
+            this.EcEiVks1IP.IsCurency = false;
+            this.EcEiVks1IP.LabelPosition = CustomControls.Common.eLabelPosition.Top;
+            this.EcEiVks1IP.LabelText = BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(37364);
+            this.EcEiVks1IP.LabelVisable = true;
+            this.EcEiVks1IP.Location = new System.Drawing.Point(325, 11);
+            this.EcEiVks1IP.Name = BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(37374);
+            this.EcEiVks1IP.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
+            this.EcEiVks1IP.Size = new System.Drawing.Size(32, 21);
+            this.EcEiVks1IP.TabIndex = 50;
+            // TextType Integer restricts entry to whole numbers. TextChanged (R80UAUMKtc) still
+            // fires while the field is hidden, if its value is set from code.
+            this.EcEiVks1IP.TextType = CustomControls.CustomEdit.eTextType.Integer;
+            this.EcEiVks1IP.Value = "";
+            this.EcEiVks1IP.Visible = false;
+            this.EcEiVks1IP.VisualStyle = Janus.Windows.GridEX.VisualStyle.Standard;
+            this.EcEiVks1IP.TextChanged += new System.EventHandler(this.R80UAUMKtc);
+            // 
+            // hkFi0kFrm0
+            // 
+            this.hkFi0kFrm0.Image = ((System.Drawing.Image)(resources.GetObject(BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(37408))));
+            this.hkFi0kFrm0.Key = BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(37450);
+            this.hkFi0kFrm0.Name = BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(37470);
+            this.hkFi0kFrm0.Text = BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(37500);
+            // 
+            // mEtiRjX8YL
+            // 
+            this.mEtiRjX8YL.Image = ((System.Drawing.Image)(resources.GetObject(BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(37528))));
+            this.mEtiRjX8YL.Key = BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(37572);
+            this.mEtiRjX8YL.Name = BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(37592);
+            this.mEtiRjX8YL.Text = BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(37624);
+            // 
+            // Q24i6HlgHX
+            // 
+            this.Q24i6HlgHX.Image = ((System.Drawing.Image)(resources.GetObject(BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(37656))));
+            this.Q24i6HlgHX.Key = BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(37698);
+            this.Q24i6HlgHX.Name = BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(37718);
+            this.Q24i6HlgHX.Text = BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(37748);
+            // 
+            // lqeiaoKMRu
+            // 
+            this.lqeiaoKMRu.FileName = BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(37794);
+            this.lqeiaoKMRu.Filter = BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(37812);
+            // With OverwritePrompt off, choosing an existing file in this save dialog replaces it
+            // without asking.
+            this.lqeiaoKMRu.OverwritePrompt = false;
+            // 
+            // jK5il5qb37
+            // 
+            this.jK5il5qb37.FileName = BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(37852);
+            this.jK5il5qb37.Filter = BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(37870);
+            // 
+            // sbRecPay
+            // 
+            this.sbRecPay.AllowChangeHeight = false;
+            this.sbRecPay.AllowOnlineSearch = true;
+            this.sbRecPay.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.sbRecPay.BackColor = System.Drawing.Color.Transparent;
+            this.sbRecPay.ColorScheme = null;
+            this.sbRecPay.Desc1FieldName = null;
+            this.sbRecPay.Desc1Value = "";
+            this.sbRecPay.Desc1With = 39;
+            this.sbRecPay.Desc2FieldName = null;
+            this.sbRecPay.Desc2Value = "";
+            this.sbRecPay.Font = new System.Drawing.Font(BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(37910), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
+            // Maroon text sets this lookup apart from the others. It starts hidden.
+            this.sbRecPay.ForeColor = System.Drawing.Color.Maroon;
+            this.sbRecPay.GridFont = new System.Drawing.Font(BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(37926), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
+            this.sbRecPay.GridShowMode = ((CustomControls.SearchBox.eGridShowMode)(0));
+            this.sbRecPay.InfoColumnValue = null;
+            this.sbRecPay.KeyFieldName = null;
+            this.sbRecPay.KeyValue = null;
+            this.sbRecPay.LabelPosition = CustomControls.Common.eLabelPosition.Top;
+            this.sbRecPay.LabelText = BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(37942);
+            this.sbRecPay.LabelVisable = true;
+            this.sbRecPay.Location = new System.Drawing.Point(296, 65);
+            this.sbRecPay.MethodGetData = null;
+            this.sbRecPay.MultiSelect = false;
+            this.sbRecPay.MultiSelectShowMode = ((CustomControls.SearchBox.eMultiSelectShowMode)(2));
+            this.sbRecPay.Name = BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(37970);
+            this.sbRecPay.NewRecordClass = null;
+            this.sbRecPay.RasSourceDate = null;
+            this.sbRecPay.ReadOnly = false;
+            this.sbRecPay.ReOpenDataTable = true;
+            this.sbRecPay.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
+            this.sbRecPay.SaveGridInfo = null;
+            this.sbRecPay.ShowDesc2 = false;
+            this.sbRecPay.ShowOpenFormButton = false;
+            this.sbRecPay.ShowRasPanel = false;
+            this.sbRecPay.Size = new System.Drawing.Size(59, 21);
+            this.sbRecPay.SpecifySelectedRow = true;
+            this.sbRecPay.TabIndex = 3;
+            this.sbRecPay.Tag1 = null;
+            this.sbRecPay.TagSaveColumn = null;
+            TreeModeOption41.ChildDataMember = null;
+            TreeModeOption41.ExpandColumnDataMember = null;
+            TreeModeOption41.ParentDataMember = null;
+            this.sbRecPay.TreeModeOption = TreeModeOption41;
+            this.sbRecPay.Visible = false;
+            this.sbRecPay.VisualStyleManager = null;
+            // Selected goes to oSFU0d823K and Showing to yHrUVygSOu.
+            this.sbRecPay.Selected += new CustomControls.SearchBox.OnSelected(this.oSFU0d823K);
+            this.sbRecPay.Showing += new CustomControls.SearchBox.OnShowing(this.yHrUVygSOu);
+            // 
+            // acgiqTOZOB
+            // 
+            this.acgiqTOZOB.AllowNegative = false;
+            this.acgiqTOZOB.AllowNewline = true;
+            this.acgiqTOZOB.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.acgiqTOZOB.CanShowBigTextEdit = true;
+            this.acgiqTOZOB.CanShowCalculate = false;
+            this.acgiqTOZOB.DesignMode = CustomControls.Common.eDesignMode.Writer;
+            this.acgiqTOZOB.DisabledBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(207)))), ((int)(((byte)(216)))), ((int)(((byte)(231)))));
+            this.acgiqTOZOB.FloatCount = 4;
+            this.acgiqTOZOB.Formul = "";
+            // An editable currency amount with AllowNegative = false, so the user cannot enter a
+            // negative value.
+            this.acgiqTOZOB.IsCurency = true;
+            this.acgiqTOZOB.LabelPosition = CustomControls.Common.eLabelPosition.Top;
+            this.acgiqTOZOB.LabelText = BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(37990);
+            this.acgiqTOZOB.LabelVisable = true;
+            this.acgiqTOZOB.Location = new System.Drawing.Point(841, 76);
+            this.acgiqTOZOB.Name = BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(38000);
+            this.acgiqTOZOB.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
+            this.acgiqTOZOB.Size = new System.Drawing.Size(199, 21);
+            this.acgiqTOZOB.TabIndex = 51;
+            this.acgiqTOZOB.TextType = CustomControls.CustomEdit.eTextType.Long;
+            this.acgiqTOZOB.Value = "";
+            this.acgiqTOZOB.VisualStyle = Janus.Windows.GridEX.VisualStyle.Standard;
+            // TextChanged (H2eUZXGwc8) fires on every keystroke, and Leave (WgtUGSrxpM) fires once
+            // when focus moves away. Work that must see the final value belongs in the Leave
+            // handler.
+            this.acgiqTOZOB.TextChanged += new System.EventHandler(this.H2eUZXGwc8);
+            this.acgiqTOZOB.Leave += new System.EventHandler(this.WgtUGSrxpM);
+            // 
+            // IDGiZCvZVi
+            // 
+            this.IDGiZCvZVi.AllowChangeHeight = false;
+            this.IDGiZCvZVi.AllowOnlineSearch = true;
+            this.IDGiZCvZVi.BackColor = System.Drawing.Color.Transparent;
+            this.IDGiZCvZVi.ColorScheme = null;
+            this.IDGiZCvZVi.Desc1FieldName = null;
+            this.IDGiZCvZVi.Desc1Value = "";
+            this.IDGiZCvZVi.Desc1With = 100;
+            this.IDGiZCvZVi.Desc2FieldName = null;
+            this.IDGiZCvZVi.Desc2Value = "";
+            this.IDGiZCvZVi.Font = new System.Drawing.Font(BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(38024), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
+            this.IDGiZCvZVi.GridFont = new System.Drawing.Font(BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(38040), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
+            this.IDGiZCvZVi.GridShowMode = ((CustomControls.SearchBox.eGridShowMode)(0));
+            this.IDGiZCvZVi.InfoColumnValue = null;
+            this.IDGiZCvZVi.KeyFieldName = null;
+            this.IDGiZCvZVi.KeyValue = null;
+            this.IDGiZCvZVi.LabelPosition = CustomControls.Common.eLabelPosition.Top;
+            this.IDGiZCvZVi.LabelText = BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(38056);
+            this.IDGiZCvZVi.LabelVisable = false;
+            this.IDGiZCvZVi.Location = new System.Drawing.Point(331, 90);
+            this.IDGiZCvZVi.MethodGetData = null;
+            this.IDGiZCvZVi.MultiSelect = false;
+            this.IDGiZCvZVi.MultiSelectShowMode = ((CustomControls.SearchBox.eMultiSelectShowMode)(2));
+            this.IDGiZCvZVi.Name = BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(38066);
+            this.IDGiZCvZVi.NewRecordClass = null;
+            this.IDGiZCvZVi.RasSourceDate = null;
+            this.IDGiZCvZVi.ReadOnly = false;
+            this.IDGiZCvZVi.ReOpenDataTable = true;
+            this.IDGiZCvZVi.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
+            this.IDGiZCvZVi.SaveGridInfo = null;
+            this.IDGiZCvZVi.ShowDesc2 = true;
+            this.IDGiZCvZVi.ShowOpenFormButton = false;
+            this.IDGiZCvZVi.ShowRasPanel = false;
+            this.IDGiZCvZVi.Size = new System.Drawing.Size(238, 21);
+            this.IDGiZCvZVi.SpecifySelectedRow = true;
+            this.IDGiZCvZVi.TabIndex = 49;
+            this.IDGiZCvZVi.Tag1 = null;
+            this.IDGiZCvZVi.TagSaveColumn = null;
+            TreeModeOption42.ChildDataMember = null;
+            TreeModeOption42.ExpandColumnDataMember = null;
+            TreeModeOption42.ParentDataMember = null;
+            this.IDGiZCvZVi.TreeModeOption = TreeModeOption42;
+            // Hidden at start, with no event handler wired here.
+            this.IDGiZCvZVi.Visible = false;
+            this.IDGiZCvZVi.VisualStyleManager = null;
+            // 
+            // KIliGtm0kW
+            // 
+            this.KIliGtm0kW.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.KIliGtm0kW.FirstTabOffset = 3;
+            this.KIliGtm0kW.Location = new System.Drawing.Point(0, 25);
+            this.KIliGtm0kW.Name = BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(38096);
+            this.KIliGtm0kW.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
+            this.KIliGtm0kW.Size = new System.Drawing.Size(1127, 338);
+            this.KIliGtm0kW.TabIndex = 50;
+            // The two pages appear in this order: the detail grid page first, then the extra-items
+            // grid page.
+            this.KIliGtm0kW.TabPages.AddRange(new Janus.Windows.UI.Tab.UITabPage[] {
+            this.MFLiXEI416,
+            this.SYLiB3wo1I});
+            // With tabs on the bottom strip and vertical text, the page area takes the upper part
+            // of the control.
+            this.KIliGtm0kW.TabStripAlignment = Janus.Windows.UI.Tab.TabStripAlignment.Bottom;
+            this.KIliGtm0kW.TextOrientation = Janus.Windows.UI.Tab.TextOrientation.VerticalFarAway;
+            this.KIliGtm0kW.UseCompatibleTextRendering = true;
+            this.KIliGtm0kW.VisualStyle = Janus.Windows.UI.Tab.TabVisualStyle.Office2007;
+            // 
+            // MFLiXEI416
+            // 
+            this.MFLiXEI416.Controls.Add(this.DetailGrid);
+            this.MFLiXEI416.Location = new System.Drawing.Point(1, 1);
+            this.MFLiXEI416.Name = BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(38112);
+            this.MFLiXEI416.Size = new System.Drawing.Size(1104, 336);
+            this.MFLiXEI416.TabStop = true;
+            this.MFLiXEI416.Text = BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(38128);
+            // 
+            // SYLiB3wo1I
+            // 
+            this.SYLiB3wo1I.Controls.Add(this.WbHiSBfp2M);
+            this.SYLiB3wo1I.Location = new System.Drawing.Point(1, 1);
+            this.SYLiB3wo1I.Name = BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(38142);
+            this.SYLiB3wo1I.Size = new System.Drawing.Size(944, 312);
+            this.SYLiB3wo1I.TabStop = true;
+            this.SYLiB3wo1I.Text = BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(38156);
+            // 
+            // WbHiSBfp2M
+            // 
+            this.WbHiSBfp2M.AllowChangeData = true;
+            this.WbHiSBfp2M.AllowNewRecord = true;
+            // Fill docking makes the grid follow the page. The 944 x 312 size is replaced once the
+            // page takes its real size in the tab.
+            this.WbHiSBfp2M.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.WbHiSBfp2M.DoNotAddAnyRow = false;
+            this.WbHiSBfp2M.Font = new System.Drawing.Font(BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(38172), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
+            this.WbHiSBfp2M.FuncMiladyToShamsi = null;
+            this.WbHiSBfp2M.FuncShamsiToMiladi = null;
+            this.WbHiSBfp2M.GetDate = null;
+            this.WbHiSBfp2M.GetTime = null;
+            this.WbHiSBfp2M.Location = new System.Drawing.Point(0, 0);
+            // The grid and its menu reference each other, here and through sUlimSpmf8.StringGrid
+            // below. Both links are needed for the menu to act on this grid.
+            this.WbHiSBfp2M.MenuStringGrid = this.sUlimSpmf8;
+            this.WbHiSBfp2M.Name = BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(38188);
+            this.WbHiSBfp2M.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
+            this.WbHiSBfp2M.ShowOkButton = false;
+            this.WbHiSBfp2M.ShowToolBar = true;
+            this.WbHiSBfp2M.ShowViewButton = false;
+            this.WbHiSBfp2M.Size = new System.Drawing.Size(944, 312);
+            this.WbHiSBfp2M.TabIndex = 0;
+            // AllowNewRecord and DoNotAddAnyRow = false let users add rows to this grid, and
+            // VisableSelector shows its row selector column.
+            this.WbHiSBfp2M.VisableSelector = true;
+            // 
+            // sUlimSpmf8
+            // 
+            this.sUlimSpmf8.Name = BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(38204);
+            this.sUlimSpmf8.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
+            this.sUlimSpmf8.Size = new System.Drawing.Size(224, 298);
+            this.sUlimSpmf8.StringGrid = this.WbHiSBfp2M;
+            // 
+            // P4DioHWlPs
+            // 
+            this.P4DioHWlPs.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            // AutoSize lets the label size itself to its text. Anchored Top | Right, it stays
+            // beside acgiqTOZOB when the form is resized.
+            this.P4DioHWlPs.AutoSize = true;
+            this.P4DioHWlPs.BackColor = System.Drawing.Color.Transparent;
+            this.P4DioHWlPs.Location = new System.Drawing.Point(811, 79);
+            this.P4DioHWlPs.Name = BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(38238);
+            this.P4DioHWlPs.Size = new System.Drawing.Size(24, 13);
+            this.P4DioHWlPs.TabIndex = 57;
+            this.P4DioHWlPs.Text = BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(38254);
+            // 
+            // irViYu0gHG
+            // 
+            this.irViYu0gHG.AcceptsReturn = true;
+            this.irViYu0gHG.AcceptsTab = true;
+            this.irViYu0gHG.AllowNegative = false;
+            this.irViYu0gHG.AllowNewline = true;
+            this.irViYu0gHG.CanShowBigTextEdit = true;
+            this.irViYu0gHG.CanShowCalculate = false;
+            this.irViYu0gHG.DesignMode = CustomControls.Common.eDesignMode.Writer;
+            this.irViYu0gHG.DisabledBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(207)))), ((int)(((byte)(216)))), ((int)(((byte)(231)))));
+            this.irViYu0gHG.FloatCount = 4;
+            this.irViYu0gHG.Formul = "";
+            this.irViYu0gHG.IsCurency = true;
+            this.irViYu0gHG.LabelPosition = CustomControls.Common.eLabelPosition.Top;
+            this.irViYu0gHG.LabelText = BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(38266);
+            this.irViYu0gHG.LabelVisable = true;
+            this.irViYu0gHG.Location = new System.Drawing.Point(398, 6);
+            this.irViYu0gHG.Name = BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(38290);
+            this.irViYu0gHG.ReadOnly = true;
+            this.irViYu0gHG.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
+            this.irViYu0gHG.Size = new System.Drawing.Size(131, 21);
+            this.irViYu0gHG.TabIndex = 61;
+            this.irViYu0gHG.TextType = CustomControls.CustomEdit.eTextType.Long;
+            this.irViYu0gHG.Value = "";
+            this.irViYu0gHG.VisualStyle = Janus.Windows.GridEX.VisualStyle.Standard;
+            // 
+            // c3RiedFOnp
+            // 
+            this.c3RiedFOnp.AcceptsReturn = true;
+            this.c3RiedFOnp.AcceptsTab = true;
+            this.c3RiedFOnp.AllowNegative = false;
+            this.c3RiedFOnp.AllowNewline = true;
+            this.c3RiedFOnp.CanShowBigTextEdit = true;
+            this.c3RiedFOnp.CanShowCalculate = false;
+            this.c3RiedFOnp.DesignMode = CustomControls.Common.eDesignMode.Writer;
+            this.c3RiedFOnp.DisabledBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(207)))), ((int)(((byte)(216)))), ((int)(((byte)(231)))));
+            this.c3RiedFOnp.FloatCount = 4;
+            this.c3RiedFOnp.Formul = "";
+            this.c3RiedFOnp.IsCurency = true;
+            this.c3RiedFOnp.LabelPosition = CustomControls.Common.eLabelPosition.Top;
+            this.c3RiedFOnp.LabelText = BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(38310);
+            this.c3RiedFOnp.LabelVisable = true;
+            // The three totals at x = 201, 398 and 590, together with mi2idgtW2y at 3, are spaced
+            // about 190 to 200 pixels apart in the sums strip.
+            this.c3RiedFOnp.Location = new System.Drawing.Point(590, 6);
+            this.c3RiedFOnp.Name = BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(38328);
+            this.c3RiedFOnp.ReadOnly = true;
+            this.c3RiedFOnp.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
+            this.c3RiedFOnp.Size = new System.Drawing.Size(131, 21);
+            this.c3RiedFOnp.TabIndex = 62;
+            this.c3RiedFOnp.TextType = CustomControls.CustomEdit.eTextType.Long;
+            this.c3RiedFOnp.Value = "";
+            this.c3RiedFOnp.VisualStyle = Janus.Windows.GridEX.VisualStyle.Standard;
+            // 
+            // mi2idgtW2y
+            // 
+            this.mi2idgtW2y.AcceptsReturn = true;
+            this.mi2idgtW2y.AcceptsTab = true;
+            this.mi2idgtW2y.AllowNegative = false;
+            this.mi2idgtW2y.AllowNewline = true;
+            this.mi2idgtW2y.CanShowBigTextEdit = true;
+            this.mi2idgtW2y.CanShowCalculate = false;
+            this.mi2idgtW2y.DesignMode = CustomControls.Common.eDesignMode.Writer;
+            this.mi2idgtW2y.DisabledBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(207)))), ((int)(((byte)(216)))), ((int)(((byte)(231)))));
+            this.mi2idgtW2y.FloatCount = 4;
+            this.mi2idgtW2y.Formul = "";
+            this.mi2idgtW2y.IsCurency = true;
+            this.mi2idgtW2y.LabelPosition = CustomControls.Common.eLabelPosition.Top;
+            this.mi2idgtW2y.LabelText = BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(38352);
+            this.mi2idgtW2y.LabelVisable = true;
+            this.mi2idgtW2y.Location = new System.Drawing.Point(3, 6);
+            this.mi2idgtW2y.Name = BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(38370);
+            this.mi2idgtW2y.ReadOnly = true;
+            this.mi2idgtW2y.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
+            this.mi2idgtW2y.Size = new System.Drawing.Size(131, 21);
+            this.mi2idgtW2y.TabIndex = 63;
+            this.mi2idgtW2y.TextType = CustomControls.CustomEdit.eTextType.Long;
+            this.mi2idgtW2y.Value = "";
+            this.mi2idgtW2y.VisualStyle = Janus.Windows.GridEX.VisualStyle.Standard;
+            // 
+            // frmDocumentHeader
+            // 
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
+            // 1129 x 754 is the sum of the stacked heights above (56 + 151 + 467 + 57 + 23 = 754).
+            // Change one panel height and this, or the others, must change with it.
+            this.ClientSize = new System.Drawing.Size(1129, 754);
+            this.Name = BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(38392);
+            // Load (qyVUyErMFw) runs before the form is first displayed, and Shown (AwpUqKseyr)
+            // runs after. Work that needs visible, laid-out controls belongs in Shown.
+            this.Load += new System.EventHandler(this.qyVUyErMFw);
+            this.Shown += new System.EventHandler(this.AwpUqKseyr);
+            // Same front-to-back rule as above: pnlDetail, moved last, is index 0, so it is docked
+            // last and fills what the rebar, status bar, sum panel and header panel leave.
+            this.Controls.SetChildIndex(this.sbBaseMain, 0);
+            this.Controls.SetChildIndex(this.TopRebar1, 0);
+            this.Controls.SetChildIndex(this.pnlSum, 0);
+            this.Controls.SetChildIndex(this.pnlHeader, 0);
+            this.Controls.SetChildIndex(this.pnlDetail, 0);
+            // ResumeLayout(false) lifts the suspension without an immediate pass. PerformLayout is
+            // then called only on containers whose children changed, so each is laid out once with
+            // its final children.
+            this.uiPanel0Container.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.TabMain)).EndInit();
+            this.TabMain.ResumeLayout(false);
+            this.uiPanel1Container.ResumeLayout(false);
+            this.uiPanel1Container.PerformLayout();
+            this.uiPanel2Container.ResumeLayout(false);
+            this.uiPanel2Container.PerformLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.uiCommandManager1)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.BottomRebar1)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.LeftRebar1)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.RightRebar1)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.TopRebar1)).EndInit();
+            this.TopRebar1.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.uiCommandBar1)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.uiCommandBar2)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.uiGroupBox1)).EndInit();
+            this.uiGroupBox1.ResumeLayout(false);
+            this.uiGroupBox1.PerformLayout();
+            this.tpHeader.ResumeLayout(false);
+            this.tpHeader.PerformLayout();
+            this.tpVoucherList.ResumeLayout(false);
+            this.tpHeaderDetail.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.pnlHeader)).EndInit();
+            this.pnlHeader.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.pnlDetail)).EndInit();
+            this.pnlDetail.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.pnlSum)).EndInit();
+            this.pnlSum.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.CommandBarDesign)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.cbOtherInfo)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.PanelManagerMain)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.KIliGtm0kW)).EndInit();
+            this.KIliGtm0kW.ResumeLayout(false);
+            this.MFLiXEI416.ResumeLayout(false);
+            this.SYLiB3wo1I.ResumeLayout(false);
+            // The form resumes last, after every child, so its single layout pass uses the
+            // finished sizes.
+            this.ResumeLayout(false);
+        }
+
+    }
+}

@@ -1,0 +1,315 @@
+using System;
+using System.Collections.Generic;
+using System.Windows.Forms;
+using BaseF2;
+using BaseOperationClass;
+using BaseOperationClass.Accounting;
+using BaseOperationClass.Common;
+using BaseOperationClass.Trh;
+using BaseOperationClass.TrhVoucher;
+using BaseOperationClass.Workflow;
+using CustomControls;
+using static BaseOperationClass.TBaseOperation;
+using static BaseOperationClass.Common.CommonInfo;
+
+namespace LansaRia
+{
+    public partial class frmDocumentTrasfer : BaseF2.frmMasterDetail
+    {
+        /// <summary>
+        /// Sets up the form: it creates the transfer document class, binds its fields to the header
+        /// controls, and wires each lookup box to its data source. It also hooks the grid events
+        /// and shows only as many detail boxes as the session allows.
+        /// </summary>
+        private void CustormInitialize()
+        {
+            SetDirection();
+
+            _ScanWithArchive = true;
+            // The document class must exist and be stored in _operationclass before any
+            // AddRealation call below, because every binding goes through it.
+            T7OMyTIMwg = new TrhTransferDoc(FData.MiddleLayer);
+            _operationclass = T7OMyTIMwg;
+
+            ((Janus.Windows.GridEX.GridEX)GridList.gridMain).FilterApplied += new EventHandler(GridList_FilterApplied);
+
+            _operationclass.AddRealation(((TrhTransferDoc)_operationclass).VoucherDate, dpVoucherDate, "تاریخ");
+            _operationclass.AddRealation(((TrhTransferDoc)_operationclass).VoucherNumber, txtVoucherNumber, "شماره");
+            _operationclass.AddRealation(((TrhTransferDoc)_operationclass).ReferDate, dpReferDate, "تاریخ مرجع");
+            _operationclass.AddRealation(((TrhTransferDoc)_operationclass).ReferNumber, txtReferNumber, "شماره مرجع");
+
+            // Several fields can bind to one lookup box. The selected row fills all of them, so
+            // each of these four fields is set from a single choice in M4cMRaVyYu.
+            _operationclass.AddRealation(((TrhTransferDoc)_operationclass).AccountId, M4cMRaVyYu, "کد حساب");
+            _operationclass.AddRealation(((TrhTransferDoc)_operationclass).RPWayId, M4cMRaVyYu, "شماره شبا");
+            _operationclass.AddRealation(((TrhTransferDoc)_operationclass).RPWayCode, M4cMRaVyYu, "شماره ترازنامه");
+            _operationclass.AddRealation(((TrhTransferDoc)_operationclass).RPWayDesc, M4cMRaVyYu, "نحوه واریز");
+
+            _operationclass.AddRealation(((TrhTransferDoc)_operationclass).VoucherType_Type2, KgqMatc4Dm, "نوع سند");
+            _operationclass.AddRealation(((TrhTransferDoc)_operationclass).VoucherTypeID, KgqMatc4Dm, "کد سند");
+            _operationclass.AddRealation(((TrhTransferDoc)_operationclass).VoucherTypeDesc, KgqMatc4Dm, "شرح سند");
+
+            _operationclass.AddRealation(((TrhTransferDoc)_operationclass).BranchDesc, dxHMY9UlK0, "شرح شعبه");
+            _operationclass.AddRealation(((TrhTransferDoc)_operationclass).OtherSideId, sa5M6Vf2vi, "ID طرف حساب");
+            _operationclass.AddRealation(((TrhTransferDoc)_operationclass).TafsiliId, sa5M6Vf2vi, "ID تفصیلی");
+            _operationclass.AddRealation(((TrhTransferDoc)_operationclass).OtherSideCode, sa5M6Vf2vi, "کد حسابداری");
+            _operationclass.AddRealation(((TrhTransferDoc)_operationclass).OtherSideDesc, sa5M6Vf2vi, "شرح حساب");
+            _operationclass.AddRealation(((TrhTransferDoc)_operationclass).FifthId, eiFM0VW7Dj, "ID");
+            _operationclass.AddRealation(((TrhTransferDoc)_operationclass).FifthCode, eiFM0VW7Dj, "کد حسابداری");
+            _operationclass.AddRealation(((TrhTransferDoc)_operationclass).FifthDesc, eiFM0VW7Dj, "شرح حساب");
+            _operationclass.AddRealation(((TrhTransferDoc)_operationclass).SixthId, wSKMANkOtI, "ID");
+            _operationclass.AddRealation(((TrhTransferDoc)_operationclass).SixthCode, wSKMANkOtI, "کد حسابداری");
+            _operationclass.AddRealation(((TrhTransferDoc)_operationclass).SixthDesc, wSKMANkOtI, "شرح حساب");
+            _operationclass.AddRealation(((TrhTransferDoc)_operationclass).SeventhId, CrVMVYc3QF, "ID");
+            _operationclass.AddRealation(((TrhTransferDoc)_operationclass).SeventhCode, CrVMVYc3QF, "کد حسابداری");
+            _operationclass.AddRealation(((TrhTransferDoc)_operationclass).SeventhDesc, CrVMVYc3QF, "شرح حساب");
+
+            _operationclass.AddRealation(((TrhTransferDoc)_operationclass).CashierCurrencyID, V0rMZL1Ovi, "کد صندوقدار");
+            _operationclass.AddRealation(((TrhTransferDoc)_operationclass).CashierFullName, V0rMZL1Ovi, "نام صندوقدار");
+
+            _operationclass.AddRealation(((TrhTransferDoc)_operationclass).VoucherDesc, I7pMGTVgsc, "شرح سند");
+            _operationclass.AddRealation(((TrhTransferDoc)_operationclass).VoucherNumber, txtVoucherNumber, "شماره سند");
+            _operationclass.AddRealation(((TrhTransferDoc)_operationclass).AccVoucherNum, XRJMSP1H2t, "شماره سند حسابداری");
+            _operationclass.AddRealation(((TrhTransferDoc)_operationclass).VoucherNature, DUZMXqgHvi, "صلاحیت صدور سند");
+            _operationclass.AddRealation(((TrhTransferDoc)_operationclass).VoucherNatureDesc, DUZMXqgHvi, "ماهیت صدور سند");
+
+            _operationclass.AddRealation(((TrhTransferDoc)_operationclass).CashMab, he0MhZ31Av, "شرح صندوقی دریافتی");
+
+
+            _operationclass.AddRealation(((TrhTransferDoc)_operationclass).BankAccountID_RP, HcGMQTpXjo, "کد حساب بانكی");
+            _operationclass.AddRealation(((TrhTransferDoc)_operationclass).BankAccountDesc_RP, HcGMQTpXjo, "شماره حساب بانكی");
+
+            #region VoucherType
+            BtSMKFxEYS = new ComVoucherType(FData.MiddleLayer);
+            TBaseOperation.TMethodInfo mi_VoucherType = new TBaseOperation.TMethodInfo(FData.MiddleLayer);
+            // Only voucher types whose Type2 value is in this list can be offered. Adding or
+            // removing a code here changes which types the user can pick.
+            List<Object> FilterVoucherType = new List<object> { 48, 49, 50, 77, 79, 81, 86, 88, 89, 71 };
+            mi_VoucherType.Filters.AddManualFilters("Type2", FilterVoucherType, Types.FilterInfo.eOperationType.In);
+            KgqMatc4Dm.MethodGetData = delegate(Telerik.WinControls.UI.FilterDescriptor[] filters, string SearchText)
+            {
+                // Each lookup sets the form's Tag to its own method info just before it fetches
+                // data. Whatever reads Tag during the fetch therefore sees the settings of the box
+                // being searched.
+                Tag = mi_VoucherType;
+                return BtSMKFxEYS.GetComVoucherTypeForVoucherSimpleEdit(filters, SearchText);
+            };
+
+            KgqMatc4Dm.SetDataGrid = BtSMKFxEYS.SetDataGrid1;
+            KgqMatc4Dm.KeyFieldName = BtSMKFxEYS.KeyFieldName;
+            KgqMatc4Dm.Desc1FieldName = BtSMKFxEYS.VoucherTypeDesc.GridFieldName;
+
+            #endregion VoucherType
+            p0ZMD5fd3a = new TrhDocumentCheque(FData.MiddleLayer);
+            NT9Mlrqjcx.SetDataGrid = p0ZMD5fd3a.SetDataGrid1;
+            NT9Mlrqjcx.KeyFieldName = p0ZMD5fd3a.KeyFieldName;
+            NT9Mlrqjcx.Desc1FieldName = p0ZMD5fd3a.DocNum.GridFieldName;
+
+            #region 3تفصیلی
+            // Each detail level gets its own AccTafsili instance, so the data and grid settings of
+            // one box never change another.
+            sZBMMbijfr = new AccTafsili(FData.MiddleLayer);
+
+            sa5M6Vf2vi.MethodGetData = delegate(Telerik.WinControls.UI.FilterDescriptor[] filters, string SearchText)
+            {
+                Tag = _OtherSideMethodInfo;
+                return sZBMMbijfr.GetTafsiliForTransfer(filters, SearchText);
+            };
+            sa5M6Vf2vi.NewRecordClass = sZBMMbijfr;
+            sa5M6Vf2vi.SetDataGrid = sZBMMbijfr.SetDataGrid1;
+            sa5M6Vf2vi.KeyFieldName = sZBMMbijfr.KeyFieldName;
+            sa5M6Vf2vi.Desc1FieldName = sZBMMbijfr.TafsiliCode.GridFieldName;
+            sa5M6Vf2vi.Desc2FieldName = sZBMMbijfr.TafsiliDesc.GridFieldName;
+
+            JBjMUIC2QU = new AccTafsili(FData.MiddleLayer);
+            eiFM0VW7Dj.MethodGetData = delegate(Telerik.WinControls.UI.FilterDescriptor[] filters, string SearchText)
+            {
+                Tag = _FifthMethodInfo;
+                return JBjMUIC2QU.GetTafsiliForTransfer(filters, SearchText);
+            };
+            eiFM0VW7Dj.NewRecordClass = JBjMUIC2QU;
+            eiFM0VW7Dj.SetDataGrid = JBjMUIC2QU.SetDataGrid1;
+            eiFM0VW7Dj.KeyFieldName = JBjMUIC2QU.KeyFieldName;
+            eiFM0VW7Dj.Desc1FieldName = JBjMUIC2QU.TafsiliCode.GridFieldName;
+            eiFM0VW7Dj.Desc2FieldName = JBjMUIC2QU.TafsiliDesc.GridFieldName;
+
+            aGnMiLJYF2 = new AccTafsili(FData.MiddleLayer);
+            wSKMANkOtI.MethodGetData = delegate(Telerik.WinControls.UI.FilterDescriptor[] filters, string SearchText)
+            {
+                Tag = _SixthMethodInfo;
+                return aGnMiLJYF2.GetTafsiliForTransfer(filters, SearchText);
+            };
+            wSKMANkOtI.NewRecordClass = aGnMiLJYF2;
+            wSKMANkOtI.SetDataGrid = aGnMiLJYF2.SetDataGrid1;
+            wSKMANkOtI.KeyFieldName = aGnMiLJYF2.KeyFieldName;
+            wSKMANkOtI.Desc1FieldName = aGnMiLJYF2.TafsiliCode.GridFieldName;
+            wSKMANkOtI.Desc2FieldName = aGnMiLJYF2.TafsiliDesc.GridFieldName;
+
+            iE2Muc4X6L = new AccTafsili(FData.MiddleLayer);
+            CrVMVYc3QF.MethodGetData = delegate(Telerik.WinControls.UI.FilterDescriptor[] filters, string SearchText)
+            {
+                Tag = _SeventhMethodInfo;
+                return iE2Muc4X6L.GetTafsiliForTransfer(filters, SearchText);
+            };
+            CrVMVYc3QF.NewRecordClass = iE2Muc4X6L;
+            CrVMVYc3QF.SetDataGrid = iE2Muc4X6L.SetDataGrid1;
+            CrVMVYc3QF.KeyFieldName = iE2Muc4X6L.KeyFieldName;
+            CrVMVYc3QF.Desc1FieldName = iE2Muc4X6L.TafsiliCode.GridFieldName;
+            CrVMVYc3QF.Desc2FieldName = iE2Muc4X6L.TafsiliDesc.GridFieldName;
+            #endregion 3تفصیلی
+
+            CommonInfo _VoucherNature = new CommonInfo(FData.MiddleLayer, TCommonType.VoucherNature);
+            DUZMXqgHvi.MethodGetData = delegate(Telerik.WinControls.UI.FilterDescriptor[] filters, string SearchText)
+            {
+                Tag = mi_VoucherNature;
+                return _VoucherNature.GetFrhCommonInfo(filters, SearchText);
+            };
+            DUZMXqgHvi.SetDataGrid = _VoucherNature.SetDataGrid1;
+            DUZMXqgHvi.KeyFieldName = _VoucherNature.KeyFieldName;
+            DUZMXqgHvi.Desc1FieldName = _VoucherNature.CommonDesc.GridFieldName;
+
+            WBVMJOg0jX = new TrhRPWay(FData.MiddleLayer);
+            TrhCashierCurrency _TrhCashierCurrency = new TrhCashierCurrency(FData.MiddleLayer);
+            V0rMZL1Ovi.MethodGetData = delegate(Telerik.WinControls.UI.FilterDescriptor[] filters, string SearchText)
+            {
+                Tag = MiCashier;
+                return _TrhCashierCurrency.GetTrhCashierCurrency(filters, SearchText);
+            };
+            V0rMZL1Ovi.NewRecordClass = _TrhCashierCurrency;
+            V0rMZL1Ovi.SetDataGrid = _TrhCashierCurrency.SetDataGrid1;
+            V0rMZL1Ovi.KeyFieldName = _TrhCashierCurrency.KeyFieldName;
+            V0rMZL1Ovi.Desc1FieldName = _TrhCashierCurrency.CashierFullName.GridFieldName;
+
+            // M4cMRaVyYu gets no MethodGetData here, only its grid, key and description columns
+            // from WBVMJOg0jX.
+            M4cMRaVyYu.SetDataGrid = WBVMJOg0jX.SetDataGrid1;
+            M4cMRaVyYu.NewRecordClass = WBVMJOg0jX;
+            M4cMRaVyYu.KeyFieldName = WBVMJOg0jX.KeyFieldName;
+            M4cMRaVyYu.Desc1FieldName = WBVMJOg0jX.RPWayCode.GridFieldName;
+            M4cMRaVyYu.Desc2FieldName = WBVMJOg0jX.RPWayDesc.GridFieldName;
+
+            _PayOrder = new TrhPayOrder(FData.MiddleLayer);
+            // The third argument selects which part of sbRecPay feeds each field. An empty string
+            // means the key, and "Desc1" and "Desc2" mean the two description columns set up
+            // below.
+            _operationclass.AddRealation(((TrhTransferDoc)_operationclass).RecPayOrderId, sbRecPay, "");
+            _operationclass.AddRealation(((TrhTransferDoc)_operationclass).RecPayOrderNumber, sbRecPay, "Desc1");
+            _operationclass.AddRealation(((TrhTransferDoc)_operationclass).RecPayOrderDate, sbRecPay, "Desc2");
+
+            sbRecPay.SetDataGrid = _PayOrder.SetDataGrid1;
+            sbRecPay.KeyFieldName = _PayOrder.KeyFieldName;
+            sbRecPay.Desc1FieldName = ((TrhRecPayOrder)_PayOrder).VoucherNumber.GridFieldName;
+            sbRecPay.Desc2FieldName = ((TrhRecPayOrder)_PayOrder).VoucherDate.GridFieldName;
+
+            // The counterpart box reloads its data table each time it opens, instead of reusing
+            // the rows it loaded before.
+            sa5M6Vf2vi.ReOpenDataTable = true;
+            OpenDetail += new EventHandler(frmDocumentTransfer_OpenDetail);
+            KMAMT5VM3Y.stringGrid.ChangedAnyValue += delegate(int col, int row, Control Sender)
+            {
+                try
+                {
+                    // This throws if the row has no PlaceId or the value is not an int. The error
+                    // is caught below.
+                    SetPlaceSelector((int)KMAMT5VM3Y.GetRowData(row)["PlaceId"]);
+                }
+                catch (Exception h)
+                {
+                    // The state change and the error message are posted with BeginInvoke, so they
+                    // run after the grid's change event has finished and not in the middle of it.
+                    BeginInvoke(new MethodInvoker(delegate()
+                    {
+                        State = States.Browse;
+                        WinFormMessager.ShowError(h);
+                    }));
+                }
+                return;
+            };
+            DetailGrid.stringGrid.SelectedBox += delegate(int col, int row, Control sender)
+            {
+                if (col == GridCheques.Col_BtnDesc)
+                {
+                    // The cheque date must be exactly 8 characters and must not be all zeros. The
+                    // check is skipped when the row already has a voucher id, which lets an
+                    // existing voucher be opened without a date.
+                    if ((DetailGrid.GetRowCellValueString(row, GridCheques.Col_ChequeDate).Length != 8 || DetailGrid.GetRowCellValueString(row, GridCheques.Col_ChequeDate) == "00000000") && DetailGrid.GetRowCellValueString(row, GridCheques.Col_VoucherId) == "")
+                    {
+                        WinFormMessager.Error(" تاریخ چک الزامی می باشد");
+                        return;
+                    }
+                    SetVoucher(DetailGrid.GetRowCellValueString(row, GridCheques.Col_VoucherId), (int)DetailGrid.stringGrid.GetRowData(DetailGrid.stringGrid.Row)["VoucherTypeOldID"]);
+                    CType item = (CType)sender;
+                    CurrentForms.OpenVoucherControl OpVoc = new CurrentForms.OpenVoucherControl();
+                    // Holding Shift while choosing the button passes true as the fourth argument
+                    // to OpenVoucher.
+                    OpVoc.OpenVoucher(item.Tag, (ITrhDocumentHeader)item.GrdRow, CommonInfo.TCommonType.DocumentType, Control.ModifierKeys == Keys.Shift, false);
+                }
+            };
+            NUNM2B4fHh = new TrhRpWayDesc(FData.MiddleLayer);
+            // These base-form flags turn on the accounting form and the attachment button for this
+            // document type.
+            base.ShowAccForm = true;
+            base.ShowAttachButton = true;
+            hwVMExa5D0 = new TrhBardasht(FData.MiddleLayer);
+
+            // The table returned by CreateVariziDT is built once, when the form is set up.
+            nh3MkruvUY = CreateVariziDT();
+
+            // This is a second handler on the same event. Both run on every value change, in the
+            // order they were added, so the place selector is set before the article row is
+            // updated.
+            KMAMT5VM3Y.stringGrid.ChangedAnyValue += delegate(int col, int row, Control sender)
+            {
+                Set_stringGridArticle(KMAMT5VM3Y.stringGrid.GetRowCellValueString(row, KMAMT5VM3Y.Col_NatureId), Convert.ToInt32(KMAMT5VM3Y.GetRowData(row)["Producer"]), KMAMT5VM3Y.stringGrid.GetRowCellValueString(row, KMAMT5VM3Y.Col_TraceNumber));
+            };
+            // The text from the grid is shown to the user. The logged error message, type, source
+            // and project are fixed here, whatever error was raised.
+            KMAMT5VM3Y.RaisedError += delegate(string ErrMsg)
+            {
+                KMAMT5VM3Y._TProcessingError.ErrorMessage = "گروه کالا با این رنگ بندی ذخیره نشده است.";
+                KMAMT5VM3Y._TProcessingError.ErrorType = TProcessingError.TErrorType.Missing;
+                KMAMT5VM3Y._TProcessingError.ErrorSource = TProcessingError.TErrorSource.Logical;
+                KMAMT5VM3Y._TProcessingError.ErrorMessageType = TProcessingError.TErrorMessageType.Message;
+                KMAMT5VM3Y._TProcessingError.ErrorProject = TProcessingError.TErrorProject.Warehouse;
+                KMAMT5VM3Y._TProcessingError.ErrorMessageForUser = ErrMsg;
+                // OnError is called only after all the error fields are filled in, so it reports a
+                // complete error. Focus then returns to the grid for correction.
+                KMAMT5VM3Y._TProcessingError.OnError();
+                KMAMT5VM3Y.stringGrid.Focus();
+            };
+
+            _BankAccount = new ComBankAccount(FData.MiddleLayer);
+
+            // Both bank account boxes share the _BankAccount instance and its grid settings. They
+            // differ only in the fetch method, which selects which accounts are listed.
+            HcGMQTpXjo.MethodGetData = (Telerik.WinControls.UI.FilterDescriptor[] filters, string SearchText) =>
+                {
+                    Tag = _BankAccount;
+                    return _BankAccount.GetComBankAccountShetabSepordeAfrad(filters, SearchText);
+                };
+            HcGMQTpXjo.SetDataGrid = _BankAccount.SetDataGrid1;
+            HcGMQTpXjo.KeyFieldName = _BankAccount.KeyFieldName;
+            HcGMQTpXjo.Desc1FieldName = _BankAccount.FullName.GridFieldName;
+
+            AvJMNL0oDf.MethodGetData = (Telerik.WinControls.UI.FilterDescriptor[] filters, string SearchText) =>
+            {
+                Tag = _BankAccount;
+                return _BankAccount.GetComBankAccountShetabSepordeOthers(filters, SearchText);
+            };
+            AvJMNL0oDf.SetDataGrid = _BankAccount.SetDataGrid1;
+            AvJMNL0oDf.KeyFieldName = _BankAccount.KeyFieldName;
+            AvJMNL0oDf.Desc1FieldName = _BankAccount.FullName.GridFieldName;
+
+            // The session info is loaded first so that FData.PlaceCount reflects the current
+            // session before the extra detail boxes are shown or hidden.
+            FData.MiddleLayer.GetSessionInfo(FData.SessionId);
+            // Each further detail box appears only when the session allows enough levels. For
+            // example, a PlaceCount of 5 shows eiFM0VW7Dj but hides wSKMANkOtI and CrVMVYc3QF, and
+            // a count of 4 or less hides all three.
+            this.eiFM0VW7Dj.Visible = FData.PlaceCount > 4;
+            this.wSKMANkOtI.Visible = FData.PlaceCount > 5;
+            this.CrVMVYc3QF.Visible = FData.PlaceCount > 6;
+        }
+    }
+
+}

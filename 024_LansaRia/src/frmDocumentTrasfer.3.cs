@@ -1,0 +1,401 @@
+using BaseF2;
+using BaseOperationClass;
+using BaseOperationClass.Common;
+using BaseOperationClass.Curr;
+using System;
+using CustomControls;
+using System.Data;
+using BaseOperationClass.FundControl;
+using System.Windows.Forms;
+using Janus.Windows.GridEX;
+using Janus.Windows.GridEX.EditControls;
+using FData.MiddleLayer;
+using BaseOperationClass.Account;
+using BaseOperationClass.Trh;
+using System.Collections.Generic;
+using Types;
+using BaseOperationClass.TrhVoucher;
+using System.Reflection;
+using System.Runtime.CompilerServices;
+namespace LansaRia
+{
+	public partial class frmDocumentTrasfer : frmMasterDetail
+	{
+		/// <summary>
+		/// Builds the detail grid columns in the order added. Each ShowField names the field copied
+		/// in from the cheque search.
+		/// </summary>
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		protected override void CreateGridColumn()
+		{
+			var detail = ((TrhDocumentHeader)T7OMyTIMwg).Detail;
+			CustomControls.ColumnInfo columnInfo = new CustomControls.ColumnInfo(((TBaseOperation.FieldInfo)detail.RowNum).FieldName, ((TBaseOperation.FieldInfo)detail.RowNum).Caption, ((TBaseOperation.FieldInfo)detail.RowNum).Width);
+			columnInfo.Visable = true;
+			columnInfo.ColumnType = CustomControls.ColumnInfo.eColumnType.Label;
+			columnInfo.AutoNumber = true;
+			columnInfo.ReadOnly = true;
+			DetailGrid.stringGrid.ColInfo.Add(columnInfo);
+			columnInfo = new CustomControls.ColumnInfo(((TBaseOperation.FieldInfo)detail.DocumentDetailID).GridFieldName);
+			columnInfo.IsKey = true;
+			DetailGrid.stringGrid.ColInfo.Add(columnInfo);
+			columnInfo = new CustomControls.ColumnInfo(((TBaseOperation.FieldInfo)detail.ChequeID).GridFieldName);
+			columnInfo.Visable = false;
+			columnInfo.ReadOnly = true;
+			columnInfo.ShowField = ((TBaseOperation.FieldInfo)p0ZMD5fd3a.ChequeID).GridFieldName;
+			DetailGrid.stringGrid.ColInfo.Add(columnInfo);
+			columnInfo = new CustomControls.ColumnInfo(((TBaseOperation.FieldInfo)detail.DocNum).GridFieldName, ((TBaseOperation.FieldInfo)detail.DocNum).Caption, ((TBaseOperation.FieldInfo)detail.DocNum).Width);
+			columnInfo.ShowField = ((TBaseOperation.FieldInfo)p0ZMD5fd3a.DocNum).GridFieldName;
+			columnInfo.ReadOnly = true;
+			columnInfo.ColumnType = CustomControls.ColumnInfo.eColumnType.AutoText;
+			columnInfo.SearchBox = NT9Mlrqjcx;
+			// Picking a DocNum from the search fills all nine columns in this list at once.
+			columnInfo.RelatedColumn.AddRange(new string[9]
+			{
+				((TBaseOperation.FieldInfo)detail.ChequeID).GridFieldName,
+				((TBaseOperation.FieldInfo)detail.AccountCode).GridFieldName,
+				((TBaseOperation.FieldInfo)detail.BankBranch).GridFieldName,
+				((TBaseOperation.FieldInfo)detail.BankDesc).GridFieldName,
+				((TBaseOperation.FieldInfo)detail.DocNum).GridFieldName,
+				((TBaseOperation.FieldInfo)detail.DocPrice).GridFieldName,
+				((TBaseOperation.FieldInfo)detail.LocationDesc).GridFieldName,
+				((TBaseOperation.FieldInfo)detail.MaturityDate).GridFieldName,
+				((TBaseOperation.FieldInfo)detail.Serial).GridFieldName
+			});
+			DetailGrid.stringGrid.ColInfo.Add(columnInfo);
+			columnInfo = new CustomControls.ColumnInfo(((TBaseOperation.FieldInfo)detail.Serial).GridFieldName, ((TBaseOperation.FieldInfo)detail.Serial).Caption, ((TBaseOperation.FieldInfo)detail.Serial).Width);
+			columnInfo.ShowField = ((TBaseOperation.FieldInfo)p0ZMD5fd3a.Serial).GridFieldName;
+			columnInfo.ReadOnly = true;
+			DetailGrid.stringGrid.ColInfo.Add(columnInfo);
+			columnInfo = new CustomControls.ColumnInfo(((TBaseOperation.FieldInfo)detail.MaturityDate).GridFieldName, ((TBaseOperation.FieldInfo)detail.MaturityDate).Caption, ((TBaseOperation.FieldInfo)detail.MaturityDate).Width);
+			columnInfo.ColumnType = CustomControls.ColumnInfo.eColumnType.Date;
+			columnInfo.ShowField = ((TBaseOperation.FieldInfo)p0ZMD5fd3a.MaturityDate).GridFieldName;
+			columnInfo.ReadOnly = true;
+			DetailGrid.stringGrid.ColInfo.Add(columnInfo);
+			columnInfo = new CustomControls.ColumnInfo(((TBaseOperation.FieldInfo)detail.BankID).GridFieldName, ((TBaseOperation.FieldInfo)detail.BankID).Caption, ((TBaseOperation.FieldInfo)detail.BankID).Width);
+			columnInfo.ReadOnly = true;
+			columnInfo.ShowField = ((TBaseOperation.FieldInfo)p0ZMD5fd3a.BankID).GridFieldName;
+			columnInfo.Visable = false;
+			DetailGrid.stringGrid.ColInfo.Add(columnInfo);
+			columnInfo = new CustomControls.ColumnInfo(((TBaseOperation.FieldInfo)detail.BankCode).GridFieldName, ((TBaseOperation.FieldInfo)detail.BankCode).Caption, ((TBaseOperation.FieldInfo)detail.BankCode).Width);
+			columnInfo.ReadOnly = true;
+			columnInfo.ShowField = ((TBaseOperation.FieldInfo)p0ZMD5fd3a.BankCode).GridFieldName;
+			columnInfo.Visable = false;
+			DetailGrid.stringGrid.ColInfo.Add(columnInfo);
+			columnInfo = new CustomControls.ColumnInfo(((TBaseOperation.FieldInfo)detail.BankDesc).GridFieldName, ((TBaseOperation.FieldInfo)detail.BankDesc).Caption, ((TBaseOperation.FieldInfo)detail.BankDesc).Width);
+			columnInfo.ReadOnly = true;
+			columnInfo.ShowField = ((TBaseOperation.FieldInfo)p0ZMD5fd3a.BankDesc).GridFieldName;
+			DetailGrid.stringGrid.ColInfo.Add(columnInfo);
+			// This column reuses the RowNum name, caption and width but shows BranchCode; it is
+			// hidden.
+			columnInfo = new CustomControls.ColumnInfo(((TBaseOperation.FieldInfo)detail.RowNum).GridFieldName, ((TBaseOperation.FieldInfo)detail.RowNum).Caption, ((TBaseOperation.FieldInfo)detail.RowNum).Width);
+			columnInfo.ReadOnly = true;
+			columnInfo.ShowField = ((TBaseOperation.FieldInfo)p0ZMD5fd3a.BranchCode).GridFieldName;
+			columnInfo.Visable = false;
+			DetailGrid.stringGrid.ColInfo.Add(columnInfo);
+			columnInfo = new CustomControls.ColumnInfo(((TBaseOperation.FieldInfo)detail.BankBranch).GridFieldName, ((TBaseOperation.FieldInfo)detail.BankBranch).Caption, ((TBaseOperation.FieldInfo)detail.BankBranch).Width);
+			columnInfo.ReadOnly = true;
+			columnInfo.ShowField = ((TBaseOperation.FieldInfo)p0ZMD5fd3a.BankBranch).GridFieldName;
+			DetailGrid.stringGrid.ColInfo.Add(columnInfo);
+			columnInfo = new CustomControls.ColumnInfo(((TBaseOperation.FieldInfo)detail.AccountCode).GridFieldName, ((TBaseOperation.FieldInfo)detail.AccountCode).Caption, ((TBaseOperation.FieldInfo)detail.AccountCode).Width);
+			columnInfo.ShowField = ((TBaseOperation.FieldInfo)p0ZMD5fd3a.AccountCode).GridFieldName;
+			columnInfo.ReadOnly = true;
+			DetailGrid.stringGrid.ColInfo.Add(columnInfo);
+			columnInfo = new CustomControls.ColumnInfo(((TBaseOperation.FieldInfo)detail.LocationID).GridFieldName, ((TBaseOperation.FieldInfo)detail.LocationID).Caption, ((TBaseOperation.FieldInfo)detail.LocationID).Width);
+			columnInfo.ReadOnly = true;
+			columnInfo.ShowField = ((TBaseOperation.FieldInfo)p0ZMD5fd3a.LocationID).GridFieldName;
+			columnInfo.Visable = false;
+			DetailGrid.stringGrid.ColInfo.Add(columnInfo);
+			columnInfo = new CustomControls.ColumnInfo(((TBaseOperation.FieldInfo)detail.LocationCode).GridFieldName, ((TBaseOperation.FieldInfo)detail.LocationCode).Caption, ((TBaseOperation.FieldInfo)detail.LocationCode).Width);
+			columnInfo.ShowField = ((TBaseOperation.FieldInfo)p0ZMD5fd3a.LocationCode).GridFieldName;
+			columnInfo.ReadOnly = true;
+			columnInfo.Visable = false;
+			DetailGrid.stringGrid.ColInfo.Add(columnInfo);
+			columnInfo = new CustomControls.ColumnInfo(((TBaseOperation.FieldInfo)detail.LocationDesc).GridFieldName, ((TBaseOperation.FieldInfo)detail.LocationDesc).Caption, ((TBaseOperation.FieldInfo)detail.LocationDesc).Width);
+			columnInfo.ReadOnly = true;
+			columnInfo.ShowField = ((TBaseOperation.FieldInfo)p0ZMD5fd3a.LocationDesc).GridFieldName;
+			DetailGrid.stringGrid.ColInfo.Add(columnInfo);
+			columnInfo = new CustomControls.ColumnInfo(((TBaseOperation.FieldInfo)detail.DocPrice).GridFieldName, ((TBaseOperation.FieldInfo)detail.DocPrice).Caption, ((TBaseOperation.FieldInfo)detail.DocPrice).Width);
+			columnInfo.ShowField = ((TBaseOperation.FieldInfo)p0ZMD5fd3a.DocPrice).GridFieldName;
+			columnInfo.ReadOnly = true;
+			columnInfo.IsCurrency = true;
+			columnInfo.ColumnType = CustomControls.ColumnInfo.eColumnType.Number;
+			DetailGrid.stringGrid.ColInfo.Add(columnInfo);
+			columnInfo = new CustomControls.ColumnInfo(((TBaseOperation.FieldInfo)detail.DocPriceRial).GridFieldName, ((TBaseOperation.FieldInfo)detail.DocPriceRial).Caption, ((TBaseOperation.FieldInfo)detail.DocPriceRial).Width);
+			columnInfo.ColumnType = CustomControls.ColumnInfo.eColumnType.Number;
+			columnInfo.IsCurrency = true;
+			columnInfo.ReadOnly = true;
+			columnInfo.Visable = false;
+			DetailGrid.stringGrid.ColInfo.Add(columnInfo);
+			columnInfo = new CustomControls.ColumnInfo(((TBaseOperation.FieldInfo)detail.DetailDesc).GridFieldName, ((TBaseOperation.FieldInfo)detail.DetailDesc).Caption, ((TBaseOperation.FieldInfo)detail.DetailDesc).Width);
+			columnInfo.ColumnType = CustomControls.ColumnInfo.eColumnType.Label;
+			columnInfo.ShowButton = true;
+			columnInfo.ReadOnly = false;
+			DetailGrid.stringGrid.ColInfo.Add(columnInfo);
+			columnInfo = new CustomControls.ColumnInfo(((TBaseOperation.FieldInfo)detail.ChequeStat).GridFieldName, ((TBaseOperation.FieldInfo)detail.ChequeStat).Caption, ((TBaseOperation.FieldInfo)detail.ChequeStat).Width);
+			columnInfo.ColumnType = CustomControls.ColumnInfo.eColumnType.Label;
+			columnInfo.ReadOnly = true;
+			DetailGrid.stringGrid.ColInfo.Add(columnInfo);
+			// The RP columns are added after the cheque columns, so they come after them in
+			// ColInfo.
+			CreateRPGridColumn();
+		}
+
+		/// <summary>
+		/// Fills the total boxes for the chosen mode. None refreshes all three parts; TotalLocked,
+		/// Locked and Cash refresh only their own part. The grand total is always rebuilt from all
+		/// three boxes, so a part left untouched still counts.
+		/// </summary>
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		private void CalculateTotals(DataTable firstTable, DataTable secondTable, EAhM3LqBsQLms1pF5T mode)
+		{
+			try
+			{
+				if (mode == EAhM3LqBsQLms1pF5T.TotalLocked || mode == EAhM3LqBsQLms1pF5T.None)
+				{
+					if (firstTable == null)
+					{
+						((EditBase)U4RMB6PMmO).Clear();
+					}
+					else
+					{
+						// Sum over zero rows gives DBNull, whose text is empty, so an empty table
+						// leaves the box blank rather than 0.
+						U4RMB6PMmO.Text = firstTable.Compute("Sum(Price)", "").ToString();
+					}
+				}
+				if (mode == EAhM3LqBsQLms1pF5T.Locked || mode == EAhM3LqBsQLms1pF5T.None)
+				{
+					if (secondTable != null)
+					{
+						EbdM1Ga1Re.Value = secondTable.Compute("Sum(Price)", "").ToString();
+					}
+					else
+					{
+						((EditBase)EbdM1Ga1Re).Clear();
+					}
+				}
+				if (mode == EAhM3LqBsQLms1pF5T.Cash || mode == EAhM3LqBsQLms1pF5T.None)
+				{
+					// In Cash mode the cash part is copied even when secondTable is null; in None
+					// mode it is cleared when secondTable is null.
+					if (mode == EAhM3LqBsQLms1pF5T.Cash || secondTable != null)
+					{
+						j39MtAvckn.Value = he0MhZ31Av.Value;
+					}
+					else
+					{
+						((EditBase)j39MtAvckn).Clear();
+					}
+				}
+				// Empty boxes count as 0, so the grand total is always a number. Example: 1,200 +
+				// nothing + 300 gives 1500.
+				zooMfhtZHe.Value = (Types.CustomExtensions.ToDecimalDBNULL(U4RMB6PMmO.Value, 0m) + Types.CustomExtensions.ToDecimalDBNULL(EbdM1Ga1Re.Value, 0m) + Types.CustomExtensions.ToDecimalDBNULL(j39MtAvckn.Value, 0m)).ToString();
+			}
+			catch (Exception ex)
+			{
+				// Any failure while summing, such as a table with no Price column, is shown as a
+				// message and not rethrown; boxes set before the failure keep their new values.
+				MessageCenter.ShowError(ex.Message, DateTime.Now, 0, "EditOldValue", false);
+			}
+		}
+
+		/// <summary>
+		/// Runs when an account is picked. The dependent lookups are cleared first, so old values
+		/// never stay linked to the new account.
+		/// </summary>
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		private void AccountSearch_SelectRow(object sender, SearchFormOutputData e)
+		{
+			if (!e.SelectAnyRow)
+			{
+				return;
+			}
+			// Rows.Count is read before the null check on Rows, so a null Rows throws here and is
+			// not turned into a return.
+			if (e.SelectRow == null || e.SelectRow.Rows.Count == 0 || e.SelectRow.Rows == null)
+			{
+				return;
+			}
+			sa5M6Vf2vi.ClearAllField();
+			((Control)sa5M6Vf2vi).Tag = null;
+			eiFM0VW7Dj.ClearAllField();
+			wSKMANkOtI.ClearAllField();
+			CrVMVYc3QF.ClearAllField();
+			// The indexer never gives null for a present column; a DBNull AccountId gets past this
+			// check, and the int cast then throws.
+			if (e.SelectRow.Rows[0][((TBaseOperation.FieldInfo)WBVMJOg0jX.AccountId).GridFieldName] != null)
+			{
+				((Control)M4cMRaVyYu).Tag = (int)e.SelectRow.Rows[0][((TBaseOperation.FieldInfo)WBVMJOg0jX.AccountId).GridFieldName];
+			}
+			int wayType = 0;
+			// A key that is not a number disables sa5M6Vf2vi. A null KeyValue throws before
+			// TryParse.
+			if (int.TryParse(((object)KgqMatc4Dm.KeyValue).ToString(), out wayType))
+			{
+				// For 50 and 56, sa5M6Vf2vi is enabled only when the account has HasTafsili. If
+				// that value is DBNull the bool cast throws, and the Enabled state set earlier
+				// stays.
+				if (wayType == 50 || wayType == 56)
+				{
+					if (e.SelectRow.Rows[0][((TBaseOperation.FieldInfo)WBVMJOg0jX.HasTafsili).GridFieldName] != null)
+					{
+						if ((bool)e.SelectRow.Rows[0][((TBaseOperation.FieldInfo)WBVMJOg0jX.HasTafsili).GridFieldName])
+						{
+							((Control)sa5M6Vf2vi).Enabled = !Types.CustomExtensions.ExistIN(wayType, new int[2] { 86, 87 });
+						}
+						else
+						{
+							((Control)sa5M6Vf2vi).Enabled = false;
+						}
+					}
+				}
+				else
+				{
+					((Control)sa5M6Vf2vi).Enabled = !Types.CustomExtensions.ExistIN(wayType, new int[2] { 86, 87 });
+				}
+			}
+			else
+			{
+				((Control)sa5M6Vf2vi).Enabled = false;
+			}
+			// The HasFifth, HasSixth and HasSeventh flags each enable one lookup. A DBNull value
+			// throws at the bool cast.
+			if (e.SelectRow.Rows[0][((TBaseOperation.FieldInfo)WBVMJOg0jX.HasFifth).GridFieldName] != null)
+			{
+				if ((bool)e.SelectRow.Rows[0][((TBaseOperation.FieldInfo)WBVMJOg0jX.HasFifth).GridFieldName])
+				{
+					((Control)eiFM0VW7Dj).Enabled = true;
+				}
+				else
+				{
+					((Control)eiFM0VW7Dj).Enabled = false;
+				}
+			}
+			if (e.SelectRow.Rows[0][((TBaseOperation.FieldInfo)WBVMJOg0jX.HasSixth).GridFieldName] != null)
+			{
+				if ((bool)e.SelectRow.Rows[0][((TBaseOperation.FieldInfo)WBVMJOg0jX.HasSixth).GridFieldName])
+				{
+					((Control)wSKMANkOtI).Enabled = true;
+				}
+				else
+				{
+					((Control)wSKMANkOtI).Enabled = false;
+				}
+			}
+			if (e.SelectRow.Rows[0][((TBaseOperation.FieldInfo)WBVMJOg0jX.HasSeventh).GridFieldName] != null)
+			{
+				if ((bool)e.SelectRow.Rows[0][((TBaseOperation.FieldInfo)WBVMJOg0jX.HasSeventh).GridFieldName])
+				{
+					((Control)CrVMVYc3QF).Enabled = true;
+				}
+				else
+				{
+					((Control)CrVMVYc3QF).Enabled = false;
+				}
+			}
+		}
+
+		/// <summary>
+		/// Runs before the account search opens. Without a chosen type it shows an error and loads
+		/// data with TqFKf9Ncd2; the search still opens.
+		/// </summary>
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		private void AccountSearch_BeforeSearch(object sender)
+		{
+			if (KgqMatc4Dm.KeyValue == null)
+			{
+				MessageCenter.ShowError("قبل از انتخاب حساب عمومی، روش تنخواه را انتخاب نمائید", DateTime.Now, DateTime.Now.Millisecond, "ValidatingMasterData", false);
+				M4cMRaVyYu.MethodGetData = TqFKf9Ncd2;
+			}
+			else
+			{
+				M4cMRaVyYu.MethodGetData = tZOK3qQ2Rt;
+			}
+		}
+
+		/// <summary>
+		/// Sets which lookups are shown, enabled and labelled for a transfer type. sa5M6Vf2vi's
+		/// relation is always removed before a new one is added, so only one header field is bound
+		/// to it at a time. Types not named in the switch are left with no relation.
+		/// </summary>
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		private void ApplyTransferType(int transferType)
+		{
+			((Control)sa5M6Vf2vi).Enabled = !Types.CustomExtensions.ExistIN(transferType, new int[2] { 86, 87 });
+			((TBaseOperation)T7OMyTIMwg).DeleteRelation((Control)sa5M6Vf2vi, "DetailAccountID");
+			dxHMY9UlK0.Enabled = transferType == 48 || transferType == 63;
+			((Control)HcGMQTpXjo).Visible = Types.CustomExtensions.ExistIN(transferType, new int[2] { 88, 71 });
+			((Control)V0rMZL1Ovi).Visible = !((Control)HcGMQTpXjo).Visible;
+			((Control)iqlMFNaBSn).Enabled = Types.CustomExtensions.ExistIN(transferType, new int[2] { 50, 89 });
+			((Control)oSaM5lgGOs).Enabled = !Types.CustomExtensions.ExistIN(transferType, new int[3] { 71, 88, 89 });
+			((Control)DUZMXqgHvi).Enabled = ((Control)oSaM5lgGOs).Enabled;
+			// he0MhZ31Av can be edited only for these types; CalculateTotals copies its value into
+			// the cash part.
+			he0MhZ31Av.Enabled = Types.CustomExtensions.ExistIN(transferType, new int[6] { 48, 49, 50, 71, 88, 89 });
+			HcGMQTpXjo.LabelText = ((transferType == 71) ? "حساب تنخواه گردان" : "صندوقدار/تنخواه گردان");
+			switch (transferType)
+			{
+			case 48:
+			case 63:
+			case 71:
+			case 77:
+			case 78:
+				((TBaseOperation)T7OMyTIMwg).AddRealationWithUpdatevalue((TBaseOperation.FieldInfo)((TrhDocumentHeader)T7OMyTIMwg).BankAccountID, (Control)sa5M6Vf2vi, "Bankaccount_cod");
+				// Both branches give the same text, so type 71 gets no label of its own here.
+				sa5M6Vf2vi.LabelText = ((transferType == 71) ? "بانک و حساب " : "بانک و حساب ");
+				break;
+			case 50:
+			case 56:
+			case 86:
+			case 87:
+				((TBaseOperation)T7OMyTIMwg).AddRealationWithUpdatevalue((TBaseOperation.FieldInfo)((TrhDocumentHeader)T7OMyTIMwg).TafsiliId, (Control)sa5M6Vf2vi, "TafsiliCode");
+				sa5M6Vf2vi.LabelText = "تفصیلی";
+				break;
+			case 49:
+			case 57:
+			case 79:
+			case 80:
+			case 88:
+				((TBaseOperation)T7OMyTIMwg).AddRealationWithUpdatevalue((TBaseOperation.FieldInfo)((TrhDocumentHeader)T7OMyTIMwg).ToCashierCurrencyID, (Control)sa5M6Vf2vi, "CashierToCurrencyID");
+				sa5M6Vf2vi.LabelText = "شعبه";
+				break;
+			case 81:
+			case 82:
+			case 89:
+				((TBaseOperation)T7OMyTIMwg).AddRealationWithUpdatevalue((TBaseOperation.FieldInfo)((TrhDocumentHeader)T7OMyTIMwg).TankhahDarCurrencyID, (Control)sa5M6Vf2vi, "CashierCurrencyID");
+				sa5M6Vf2vi.LabelText = "شعبه";
+				break;
+			}
+		}
+
+		/// <summary>
+		/// Runs when a transfer type is picked. The old account and dxHMY9UlK0 are cleared, because
+		/// type rules decide which accounts and fields are valid.
+		/// </summary>
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		private void TransferTypeSearch_SelectRow(object sender, SearchFormOutputData e)
+		{
+			if (e.SelectRowCount == 0)
+			{
+				return;
+			}
+			((EditBase)dxHMY9UlK0).Clear();
+			M4cMRaVyYu.KeyValue = null;
+			M4cMRaVyYu.Desc1Value = null;
+			M4cMRaVyYu.Desc2Value = null;
+			int transferType = 0;
+			// The type is read from KgqMatc4Dm.KeyValue, not from the selected row. A value that
+			// is not a number skips all later steps.
+			if (int.TryParse(((object)KgqMatc4Dm.KeyValue).ToString(), out transferType))
+			{
+				object type2 = e.SelectRow.Rows[0][((TBaseOperation.FieldInfo)BtSMKFxEYS.Type2).GridFieldName];
+				((Control)KgqMatc4Dm).Tag = (type2 == DBNull.Value) ? (object)0 : type2;
+				ApplyTransferType(transferType);
+				// Called after ApplyTransferType, so it sees the controls in their new state.
+				cRbKpArjD9();
+			}
+		}
+	}
+
+
+}

@@ -1,0 +1,406 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Data;
+using System.Linq;
+using System.Windows.Forms;
+using BaseF2;
+using CustomControls;
+using Janus.Windows.GridEX;
+using Types;
+using BaseOperationClass.Accounting;
+using BaseOperationClass.Trh;
+using BaseOperationClass.TrhVoucher;
+using BaseOperationClass.Common;
+using System.Xml.Serialization;
+
+namespace LansaRia
+{
+    public partial class frmDocumentTrasfer : frmMasterDetail
+    {
+        protected override bool SaveChange(bool IsTempSave)
+        {
+            // The deposit table is attached to the header before the base save so that it is saved
+            // with the document.
+            T7OMyTIMwg.VariziDT = nh3MkruvUY;
+            var res = base.SaveChange(IsTempSave);
+            if (res)
+            {
+                OpenRP(T7OMyTIMwg.DocumentHeaderID.Value.ToInt());
+            }
+            return res;
+        }
+        
+        private void SetupTafsiliDestSearch(object sender)
+        {
+            // The Ras panel of the destination search is shown only for document type 50.
+            NT9Mlrqjcx.ShowRasPanel = KgqMatc4Dm.KeyValue.ToInt() == 50;
+            NT9Mlrqjcx.RasSourceDate = dpVoucherDate.Text;
+            NT9Mlrqjcx.MethodGetData = spbxTafsiliDest_MethodGetData;
+        }
+
+        private void SetupTafsiliSrcSearch(object sender)
+        {
+            // The saved column tag includes the document type, so each type keeps its own last
+            // choice for the source search.
+            sa5M6Vf2vi.TagSaveColumn = T7OMyTIMwg.Detail.DetailTafsiliId.FieldName + KgqMatc4Dm.KeyValue.ToString();
+            int _cmbDocTyp = 0;
+            // The document type decides where the source account comes from: tafsili accounts for
+            // 50, 56, 86 and 87, cashiers for 49, 57, 79, 80 and 88, tankhah holders for 81, 82
+            // and 89, and bank accounts for every other type. If the key does not parse as an
+            // integer, the previous setup is kept.
+            if (int.TryParse(KgqMatc4Dm.KeyValue.ToString(), out _cmbDocTyp) == true)
+            {
+                switch (_cmbDocTyp)
+                {
+                    case 50:
+                    case 56:
+                    case 86:
+                    case 87:
+                        sZBMMbijfr = new AccTafsili(FData.MiddleLayer);
+                        sa5M6Vf2vi.MethodGetData = spbxTafsiliSrc_MethodGetData;
+                        sa5M6Vf2vi.NewRecordClass = sZBMMbijfr;
+                        sa5M6Vf2vi.SetDataGrid = sZBMMbijfr.SetDataGrid1;
+                        sa5M6Vf2vi.KeyFieldName = sZBMMbijfr.KeyFieldName;
+                        sa5M6Vf2vi.Desc1FieldName = sZBMMbijfr.TafsiliCode.GridFieldName;
+                        sa5M6Vf2vi.Desc2FieldName = sZBMMbijfr.TafsiliDesc.GridFieldName;
+                        break;
+                    case 49:
+                    case 57:
+                    case 79:
+                    case 80:
+                    case 88:
+                        AwTMcjgC9f = new TrhCashierCurrency(FData.MiddleLayer);
+                        sa5M6Vf2vi.MethodGetData = spbxCashierSrc_MethodGetData;
+                        sa5M6Vf2vi.NewRecordClass = AwTMcjgC9f;
+                        sa5M6Vf2vi.SetDataGrid = AwTMcjgC9f.SetDataGrid1;
+                        sa5M6Vf2vi.KeyFieldName = AwTMcjgC9f.KeyFieldName;
+                        sa5M6Vf2vi.Desc1FieldName = AwTMcjgC9f.CashCode.GridFieldName;
+                        sa5M6Vf2vi.Desc2FieldName = AwTMcjgC9f.CashierFullName.GridFieldName;
+                        break;
+                    case 81:
+                    case 82:
+                    case 89:
+                        I9tM7vKEn1 = new TrhTankhahDarCurrency(FData.MiddleLayer);
+                        sa5M6Vf2vi.MethodGetData = spbxTankhahSrc_MethodGetData;
+                        sa5M6Vf2vi.NewRecordClass = I9tM7vKEn1;
+                        sa5M6Vf2vi.SetDataGrid = I9tM7vKEn1.SetDataGrid1;
+                        sa5M6Vf2vi.KeyFieldName = I9tM7vKEn1.KeyFieldName;
+                        sa5M6Vf2vi.Desc1FieldName = I9tM7vKEn1.TankhahCode.GridFieldName;
+                        sa5M6Vf2vi.Desc2FieldName = I9tM7vKEn1.TankhahDesc.GridFieldName;
+                        break;
+                    default:
+                        gjWMbmFeDx = new ComBankAccount(FData.MiddleLayer);
+                        sa5M6Vf2vi.MethodGetData = spbxBankAccountSrc_MethodGetData;
+                        sa5M6Vf2vi.NewRecordClass = gjWMbmFeDx;
+                        sa5M6Vf2vi.SetDataGrid = gjWMbmFeDx.SetDataGrid1;
+                        sa5M6Vf2vi.KeyFieldName = gjWMbmFeDx.KeyFieldName;
+                        sa5M6Vf2vi.Desc1FieldName = gjWMbmFeDx.BankAccCode.GridFieldName;
+                        sa5M6Vf2vi.Desc2FieldName = gjWMbmFeDx.FullName.GridFieldName;
+                        break;
+                }
+            }
+            
+        }
+
+        private void TafsiliSrc_AfterSelect(object sender, SearchFormOutputData e)
+        {
+            // Only the first selected row is used; its TafsiliId is kept in the control's Tag.
+            if (e.SelectRowCount > 0)
+            {
+                sa5M6Vf2vi.Tag = e.SelectRow.Rows[0]["TafsiliId"];
+            }
+        }
+
+        private void frmDocumentTrasfer_AfterLoadData(object sender, EventArgs e)
+        {
+            // The order here matters. Column visibility depends on the document type, then the
+            // deposit descriptions are refreshed, then the average due date is computed from the
+            // loaded lines.
+            FixTafsiliSrc();
+            ReSetVarizDatatableValue(DetailGrid.stringGrid.DataSource as DataTable, nh3MkruvUY, eUpdateDataType.TafsiliDescUpdateAllRow);
+            CalcRaasCheck(DetailGrid.stringGrid.DataSource as DataTable, T7OMyTIMwg.VoucherDate.Value==DBNull.Value|| T7OMyTIMwg.VoucherDate.Value == null ? "": T7OMyTIMwg.VoucherDate.Value.ToString());
+            SetForRecPayOrder(T7OMyTIMwg.RecPayOrderId.Value.ToInt() > 0, !T7OMyTIMwg.IsChequeSelected.Value.ToBoolDBNULL(false));
+            BtnAddToTankhahEnabled(T7OMyTIMwg.VoucherTypeID.Value.ToInt());
+        }
+        protected override int? GetVoucherIdentityForNumbering()
+        {
+            return 2; //Voucher Accounting Identity as TransferVoucher
+        }
+
+        private void FixTafsiliSrc()
+        {
+            if (KgqMatc4Dm.KeyValue != DBNull.Value)
+            {
+                // A Tag of 2 hides the account code, bank branch and bank description columns,
+                // which do not apply to that kind of document.
+                int _vs = Convert.ToInt32(KgqMatc4Dm.Tag);
+                DetailGrid.stringGrid[T7OMyTIMwg.Detail.AccountCode.GridFieldName].Visable = (_vs != 2);
+                DetailGrid.stringGrid[T7OMyTIMwg.Detail.BankBranch.GridFieldName].Visable = (_vs != 2);
+                DetailGrid.stringGrid[T7OMyTIMwg.Detail.BankDesc.GridFieldName].Visable = (_vs != 2);
+            }
+        }
+
+        private void SetupJobPostingSearch(object sender)
+        {
+            eiFM0VW7Dj.MethodGetData = spbxPrc_MethodGetData;
+        }
+
+        private void SetupPlaceSearch(object sender)
+        {
+            wSKMANkOtI.MethodGetData = SPbxPlace_MethodGetData;
+        }
+        
+        private void SetupCrossSearch(object sender)
+        {
+            CrVMVYc3QF.MethodGetData = CrossTankhah_MethodGetData;
+        }
+        protected List<NameValue> GetNameValueForRpWayDesc()
+        {
+            return new List<NameValue>() { new NameValue("NumVoucher", txtVoucherNumber.Text)
+                            , new NameValue("DateVoucher", dpVoucherDate.Text)
+                            , new NameValue("DescJobPosting", V0rMZL1Ovi.Desc1Value)
+                            , new NameValue("DescCrossTnkh", sa5M6Vf2vi.Desc2Value)
+            };
+        }
+
+        private void frmDocumentTrasfer_Load(object sender, EventArgs e)
+        {
+            I7pMGTVgsc.LabelText = "شرح فارسی:";
+            CustomControls.CustomToolStripMenuItem menuGardesh = new CustomControls.CustomToolStripMenuItem();
+            menuGardesh.Text = "نمایش چک گردش";
+            menuGardesh.ShortcutKeyDisplayString = "F12";
+            menuGardesh.ShortcutKeys = Keys.F12;
+            menuGardesh.Method = ShowChequeGardesh;
+            menuStringGrid1.Items.Add(menuGardesh);
+        }
+
+        protected void ShowChequeGardesh(object sender)
+        {
+            DataRow _dr = DetailGrid.stringGrid.GetCurrentRow();
+            if (_dr==null)
+            {
+                return;
+            }
+            // History is shown only for lines that carry a cheque, meaning ChequeID is greater
+            // than 0.
+            if (_dr[T7OMyTIMwg.Detail.ChequeID.GridFieldName].ToInt() > 0)
+            {
+                FrmCheckGardesh _frmCheckGardesh = new FrmCheckGardesh(FData, _dr[T7OMyTIMwg.Detail.ChequeID.GridFieldName].ToInt(), _dr[T7OMyTIMwg.Detail.DocNum.GridFieldName].ToStringDBNULL(), _dr[T7OMyTIMwg.Detail.MaturityDate.GridFieldName].ToStringDBNULL());
+                FData.SetParentForm((int)_frmCheckGardesh.Handle);
+                _frmCheckGardesh.Show();
+            }
+        }
+        
+        private void SetupRpWayPlaceSearch(object sender)
+        {
+            TrhRPWay.TMethodInfo TMi = new TrhRPWay.TMethodInfo(FData.MiddleLayer);
+            // Only RP ways at location 9 that are enabled are offered for the header address. A
+            // missing way id filters on 0.
+            TMi.Filters.AddManualFilters("RPLocationID = 9 And RPWayId", (M4cMRaVyYu.KeyValue == null || M4cMRaVyYu.KeyValue == DBNull.Value) ? 0 : Convert.ToInt32(M4cMRaVyYu.KeyValue));
+            TMi.Filters.AddManualFilters("IsEnabled", true, FilterInfo.eOperationType.Equal);
+            QVRMmAFWpF.MethodGetData = TMi.TrhRPWay_GetData;
+            QVRMmAFWpF.SetDataGrid = NUNM2B4fHh.SetDataGrid1;
+            QVRMmAFWpF.KeyFieldName = NUNM2B4fHh.KeyFieldName;
+            QVRMmAFWpF.Desc1FieldName = NUNM2B4fHh.Code.GridFieldName;
+        }
+
+        private void RpWayPlace_AfterSelect(object sender, SearchFormOutputData e)
+        {
+            if (e.SelectRowCount == 0)
+                return;
+            // The text chosen here is appended to the Persian description and does not replace it.
+            I7pMGTVgsc.Text += WBVMJOg0jX.GetRpWayDescription(FData.SessionId
+                                                                    ,true
+                                                                    ,Convert.ToInt32(e.SelectRow.Rows[0][NUNM2B4fHh.RpWayDescId.GridFieldName])
+                                                                    ,GetNameValueForRpWayDesc()
+                                                                    ,false
+                                                                    );
+        }
+
+        private void SetupRpWayCrossSearch(object sender)
+        {
+            TrhRPWay.TMethodInfo TMi = new TrhRPWay.TMethodInfo(FData.MiddleLayer);
+            // For the line description the same lookup uses location 8.
+            TMi.Filters.AddManualFilters("RPLocationID = 8 And RPWayId", (M4cMRaVyYu.KeyValue == null || M4cMRaVyYu.KeyValue == DBNull.Value) ? 0 : Convert.ToInt32(M4cMRaVyYu.KeyValue));
+            TMi.Filters.AddManualFilters("IsEnabled", true, FilterInfo.eOperationType.Equal);
+            OjrMo7lIeI.MethodGetData = TMi.TrhRPWay_GetData;
+            OjrMo7lIeI.SetDataGrid = NUNM2B4fHh.SetDataGrid1;
+            OjrMo7lIeI.KeyFieldName = NUNM2B4fHh.KeyFieldName;
+            OjrMo7lIeI.Desc1FieldName = NUNM2B4fHh.Description.FieldName;
+        }
+
+        private void DetailGrid_CellButtonClick(object sender, CellButtonClickEventArgs e)
+        {
+            if (e.ColInfo.FieldName == T7OMyTIMwg.Detail.DetailDesc.GridFieldName)
+                {
+                OjrMo7lIeI.Show();
+                // The text from the chosen RP way is appended to the current line's description. A
+                // null cell is treated as empty text.
+                if (OjrMo7lIeI.KeyValue != null)
+                    DetailGrid.stringGrid.CurrentRow.Cells[T7OMyTIMwg.Detail.DetailDesc.GridFieldName].Value = DetailGrid.stringGrid.CurrentRow.Cells[T7OMyTIMwg.Detail.DetailDesc.GridFieldName].Value?.ToString() + WBVMJOg0jX.GetRpWayDescription( FData.SessionId
+                                                                    , false
+                                                                    , (int)OjrMo7lIeI.KeyValue
+                                                                    , GetNameValueForRpWayDesc()
+                                                                    , false
+                                                                        ); 
+            }
+        }
+        
+        protected void CalcRaasCheck(DataTable inputdt, string inputdate)
+        {
+            if (inputdt == null)
+                return;
+            if (inputdt.Rows.Count == 0)
+            {
+                return;
+            }
+
+            // With no voucher date there is no reference point for the average due date, so the
+            // previous values are kept as they are.
+            if (inputdate == "" || inputdate == null)
+            {
+                return;
+            }
+            string _miladiDate = "";
+            List<DataRow> _inputdt = new List<DataRow>();
+            // The rows are copied into a list because CalcRaasDate takes a List of DataRow and not
+            // the DataTable itself.
+            foreach (DataRow item in inputdt.Rows)
+            {
+                _inputdt.Add(item);
+            }
+            FData.MiddleLayer.ShamsiToMiladi(FData.SessionId, inputdate,out _miladiDate);
+            try
+            {
+                // CalcRaasDate returns the cheque count at index 0 and the average due date at
+                // index 1; that date goes back through MiladiToShamsi before it is shown.
+                var _testx = CommonTask.CalcRaasDate(Convert.ToDateTime(_miladiDate), _inputdt); 
+                string _rasDateShamsi = "";
+                FData.MiddleLayer.MiladiToShamsi(FData.SessionId, _testx[1].ToString(), false, ref _rasDateShamsi);
+                awdMeKwtKp.Text = _rasDateShamsi;
+                reRMd2G1PR.Text = _testx[0].ToString();
+            }
+            catch (Exception)
+            {
+                awdMeKwtKp.Text = "";
+                reRMd2G1PR.Text = "";
+            }
+            
+
+
+        }
+
+        private void SaveRpWayDescription(object sender, EventArgs e)
+        {
+            // Nothing is saved without an RP way or when the description is empty. The user must
+            // confirm before the earlier address is replaced.
+            if (T7OMyTIMwg.RPWayId.Value == DBNull.Value
+                            || T7OMyTIMwg.RPWayId.Value == null
+                            || I7pMGTVgsc.Text == "")
+            {
+                return;
+            }
+            if (!FData.MiddleLayer.MessageCenter.ShowMessage_YesNo("آیا می خواهید آدرس قبلی ثبت شده \n\n  " + T7OMyTIMwg.RPWayDesc.Value + "  \n\n با آدرس جدید جایگزین شود؟"))
+            {
+                return;
+            }
+            // Operations are cleared first so that nothing queued earlier is sent along with this
+            // insert. A return value of 0 from MainInsert means no row was written.
+            this.NUNM2B4fHh.Operations.Clear(); 
+            this.NUNM2B4fHh.RpWayId.Value = this.T7OMyTIMwg.RPWayId.Value;
+            this.NUNM2B4fHh.IsHeaderDesc.Value = true;
+            this.NUNM2B4fHh.Description.Value = I7pMGTVgsc.Text;
+            this.NUNM2B4fHh.Description2.Value = I7pMGTVgsc.Text;
+            this.NUNM2B4fHh.PlaceId.Value = FData.MiddleLayer.GetSessionInfo(FData.SessionId).PlaceId;
+            if (NUNM2B4fHh.MainInsert(FData.SessionId) == 0)
+            {
+                FData.MiddleLayer.MessageCenter.ShowMessageError("عملیات ثبت انجام نگردید",null);
+                return;
+            }
+            
+        }
+       
+
+        private void CommandManager_CommandClick(object sender, Janus.Windows.UI.CommandBars.CommandEventArgs e)
+        {
+            if (e.Command == DVeMpVIR1S)
+            {
+                // This functionality code is passed to frmPayment unchanged and picks the payment
+                // mode there.
+                int _PayFuctionality = 2;
+                if (T7OMyTIMwg.RPWayId.Value == DBNull.Value
+                    || T7OMyTIMwg.RPWayId.Value == null)
+                {
+                    return;
+                }
+                decimal? _mablagh;
+                try
+                {
+                    decimal _mablagh1 = nh3MkruvUY.Compute("SUM(AMOUNT)", "").ToDecimalDBNULL(0);
+                    var _testx = DetailGrid.stringGrid.DataSource as DataTable;
+                    // Lines whose DetailAccountAccHesabTafsilType is 1 are left out of the sum;
+                    // only the other lines count toward the payable amount. Null amounts count as
+                    // 0.
+                    _mablagh = (from n in _testx.Rows.Cast<DataRow>()
+                                where n["DetailAccountAccHesabTafsilType"].ToInt() != 1
+                                select n[T7OMyTIMwg.Detail.Mablagh.FieldName].ToDecimalDBNULL(0)).ToList().Sum();
+                    // The payment amount is the filtered line total plus the header amount plus
+                    // the AMOUNT total of the deposit table. For example, lines 1,000 and 500, a
+                    // header value of 200 and deposits of 300 give 2,000.
+                    _mablagh = _mablagh + he0MhZ31Av.Value.ToDecimalDBNULL(0);
+                    _mablagh = Convert.ToDecimal(_mablagh) + _mablagh1;
+                }
+                catch (Exception ex)
+                {
+                    // Any failure while summing, such as a grid with no DataSource or a missing
+                    // column, opens the payment form with 0 and does not block it.
+                    _mablagh = 0;
+                }
+                frmPayment _PaymentFrm = new frmPayment(FData, 0
+                                                            , T7OMyTIMwg.DocumentHeaderID.Value.ToInt()
+                                                            , T7OMyTIMwg.TafsiliId.Value.ToInt()
+                                                            , (T7OMyTIMwg.TafsiliDesc.Value).ToString()
+                                                            , _mablagh
+                                                            , _PayFuctionality
+                                                            , (T7OMyTIMwg.VoucherDate.Value).ToString());
+                FData.SetParentForm((int)_PaymentFrm.Handle);
+                _PaymentFrm.Show();
+            }
+            if (e.Command == k1sMj3c3Qw)
+            {
+                CreateDetailFile();
+            }
+            if (e.Command == RdQMrNxEyp)
+            {
+                ReceiveDetailFile();
+            }
+            if (e.Command == O7YM4LdSPb)
+            {
+                // Payment ways need a saved document with no pending edits, and they are only
+                // allowed for document type 50.
+                if(_formStat == eFormStat.Show || _isChangefFieldValue)
+                {
+                    FData.MiddleLayer.MessageCenter.ShowMessage("لطفا سند مورد نظر را ابتدا ذخیره و سپس این عملیات را صورت دهید",false);
+                    return;
+                }
+                if(KgqMatc4Dm.KeyValue.ToInt() != 50)
+                {
+                    FData.MiddleLayer.MessageCenter.ShowMessage("نوع سند باید هزینه هزینه نقطه پرداخت و دریافت باشد", false);
+                    return;
+                }
+
+                frmPaymentWay _frmPaymentWay = new frmPaymentWay(FData, frmPaymentWay.eDocStatShow.DocumentHeader,
+                                                    Convert.ToInt32(T7OMyTIMwg.DocumentHeaderID.Value),
+                                                    (DetailGrid.stringGrid.DataSource as DataTable),
+                                                    Convert.ToInt32(T7OMyTIMwg.VoucherTypeID.Value),
+                                                    0,
+                                                    nh3MkruvUY.Compute("SUM(AMOUNT)", "").ToDecimalDBNULL(0),
+                                                    he0MhZ31Av.Value.ToDecimalDBNULL(0));
+                FData.SetParentForm((int)_frmPaymentWay.Handle);
+                _frmPaymentWay.Show();
+            }
+        }
+      
+    }
+}

@@ -1,0 +1,218 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Linq;
+using System.Runtime.CompilerServices;
+using System.Windows.Forms;
+using Telerik.WinControls.UI;
+using BaseF2;
+using BaseOperationClass;
+using Types;
+using Windows = Janus.Windows.GridEX;
+using Janus.Windows.UI.Dock;
+using Janus.Windows.UI.CommandBars;
+using BaseOperationClass.Common;
+using BaseOperationClass.TrhVoucher;
+using CustomControls;
+using FieldInfo = BaseOperationClass.TBaseOperation.FieldInfo;
+
+namespace LansaRia
+{
+    public partial class frmDocumentTrasfer : frmMasterDetail
+    {
+        #region Varizi
+        [MethodImpl( MethodImplOptions.NoInlining )]
+        protected DataTable CreateVariziDT()
+        {
+            // The column names and types here must match the grid columns defined in
+            // CreateRPGridColumn, because OpenRP copies values by column name.
+            DataTable pDT = new DataTable() {
+                Columns = {
+                    {"RowNum", typeof(int)},
+                    { ((FieldInfo) hwVMExa5D0.RPBankID).GridFieldName, typeof(int)},
+                    { ((FieldInfo) hwVMExa5D0.BankAccountId).GridFieldName, typeof(int)},
+                    { "AccountCode", typeof(string)},
+                    { ((FieldInfo) hwVMExa5D0.BankAccountDesc).GridFieldName, typeof(string)},
+                    { ((FieldInfo) hwVMExa5D0.Price).GridFieldName, typeof(decimal)},
+                    { ((FieldInfo) hwVMExa5D0.FishNumber).GridFieldName, typeof(string)},
+                }
+            };
+
+            return pDT;
+        }
+
+        [MethodImpl( MethodImplOptions.NoInlining )]
+        protected void CreateRPGridColumn()
+        {
+            ColumnInfo pColinfo;
+            pColinfo = new ColumnInfo( ( ( FieldInfo ) T7OMyTIMwg.Detail.RowNum ).FieldName, ( ( FieldInfo ) T7OMyTIMwg.Detail.RowNum ).Caption, ( ( FieldInfo ) T7OMyTIMwg.Detail.RowNum ).Width ) {
+                Visable = true,
+                ColumnType = ColumnInfo.eColumnType.NonEntryColumn,
+                AutoNumber = true,
+                ReadOnly = true
+            };
+            KMAMT5VM3Y.stringGrid.ColInfo.Add( pColinfo );
+            // The hidden key column identifies each receipt or payment row.
+            pColinfo = new ColumnInfo( ( ( FieldInfo ) hwVMExa5D0.RPBankID ).GridFieldName ) {
+                IsKey = true,
+                Visable = false,
+            };
+            KMAMT5VM3Y.stringGrid.ColInfo.Add( pColinfo );
+
+            pColinfo = new ColumnInfo( ( ( FieldInfo ) hwVMExa5D0.BankAccountId ).GridFieldName ) {
+                ShowField = ( ( FieldInfo ) _BankAccount.BankAccountID ).GridFieldName,
+                Visable = false
+            };
+            KMAMT5VM3Y.stringGrid.ColInfo.Add( pColinfo );
+
+            // AccountCode is the editable lookup column. Picking an account fills the related
+            // description and id columns.
+            pColinfo = new ColumnInfo( "AccountCode", ( ( FieldInfo ) hwVMExa5D0.BankAccountCode ).Caption, ( ( FieldInfo ) hwVMExa5D0.BankAccountCode ).Width ) {
+                Visable = true,
+                SearchBox = AvJMNL0oDf,
+                ColumnType = ColumnInfo.eColumnType.ConttolColumn,
+                RelatedColumn = { ( ( FieldInfo ) hwVMExa5D0.BankAccountDesc ).GridFieldName, ( ( FieldInfo ) hwVMExa5D0.BankAccountId ).GridFieldName }
+            };
+            KMAMT5VM3Y.stringGrid.ColInfo.Add( pColinfo );
+
+            pColinfo = new ColumnInfo( ( ( FieldInfo ) hwVMExa5D0.BankAccountDesc ).GridFieldName, ( ( FieldInfo ) hwVMExa5D0.BankAccountDesc ).Caption, ( ( FieldInfo ) hwVMExa5D0.BankAccountDesc ).Width ) {
+                ColumnType = ColumnInfo.eColumnType.NonEntryColumn,
+                ReadOnly = true,
+                ShowField = ( ( FieldInfo ) _BankAccount.FullName ).GridFieldName
+            };
+            KMAMT5VM3Y.stringGrid.ColInfo.Add( pColinfo );
+
+            pColinfo = new ColumnInfo( ( ( FieldInfo ) hwVMExa5D0.Price ).GridFieldName, ( ( FieldInfo ) hwVMExa5D0.Price ).Caption, ( ( FieldInfo ) hwVMExa5D0.Price ).Width ) {
+                ColumnType = ColumnInfo.eColumnType.NumericColumn,
+                IsCurrency = true,
+            };
+            KMAMT5VM3Y.stringGrid.ColInfo.Add( pColinfo );
+
+            pColinfo = new ColumnInfo( ( ( FieldInfo ) hwVMExa5D0.FishNumber ).GridFieldName, ( ( FieldInfo ) hwVMExa5D0.FishNumber ).Caption, ( ( FieldInfo ) hwVMExa5D0.FishNumber ).Width ) {
+                ColumnType = ColumnInfo.eColumnType.NonEntryColumn,
+            };
+            KMAMT5VM3Y.stringGrid.ColInfo.Add( pColinfo );
+        }
+
+        [MethodImpl( MethodImplOptions.NoInlining )]
+        protected void OpenRP( int DocumentHeaderId )
+        {
+            // The old rows are cleared first so that rows from the previously selected document
+            // are not mixed with the new ones.
+            nh3MkruvUY.Rows.Clear();
+            // When the key value is 71 or 88, the filter becomes "-1" instead of the document id,
+            // so the query is built with that literal rather than the selected document's id.
+            string Where = CustomExtensions.ExistIN( KgqMatc4Dm.KeyValue.ToInt(), new int[] { 71, 88 } ) ? "-1" : DocumentHeaderId.ToString();
+            DataTable dt = hwVMExa5D0.MainShow( FData.SessionId,
+                "Select * from Trh.VewRPBank where DocumentHeaderId in (" + Where,
+                    new List<string> { "@UserId", "@AddCompanyField" }, new List<string> { FData.MiddleLayer.GetSessionInfo( FData.SessionId ).UserId.ToString(), true.ToString() } );
+            if( dt != null )
+            {
+                // Only the columns present in both tables are copied, so any extra columns in the
+                // view are ignored, and grid columns missing from the view stay DBNull in each new
+                // row.
+                var dtc = nh3MkruvUY.Columns.OfType<DataColumn>().Where( c => dt.Columns.Contains( c.ColumnName ) ).ToList();
+                foreach( DataRow item in dt.Rows )
+                {
+                    DataRow newRow = nh3MkruvUY.NewRow();
+                    foreach( DataColumn column in dtc )
+                    {
+                        newRow[column.ColumnName] = item[column.ColumnName];
+                    }
+                    nh3MkruvUY.Rows.Add( newRow );
+                }
+                // AcceptChanges marks the loaded rows as unchanged, so a later save sees only the
+                // user's edits and not the freshly loaded rows as additions.
+                nh3MkruvUY.AcceptChanges();
+            }
+
+            // The table is never left empty: when the query returns no rows or null, one blank row
+            // is added, so the grid always has a row to show and edit.
+            if( nh3MkruvUY.Rows.Count == 0 ) nh3MkruvUY.Rows.Add();
+        }
+
+        [MethodImpl( MethodImplOptions.NoInlining )]
+        protected void GridTop_CurrentRowChanged( DataRow DR )
+        {
+            // With no current row, id 0 is passed, which loads no receipt or payment rows and
+            // leaves only the blank placeholder row.
+            OpenRP( DR == null ? 0 : DR["DocumentHeaderId"].ToInt( 0 ) );
+        }
+
+
+        [MethodImpl( MethodImplOptions.NoInlining )]
+        protected override bool DoCancel()
+        {
+            var pRes = base.DoCancel();
+            if( pRes )
+            {
+                // The rows are reloaded only when the base cancel succeeded, so the discarded
+                // edits are replaced by the stored rows of the current document; an empty header
+                // grid falls back to id 0.
+                OpenRP( GridTop.GridMain.RowCount == 0 ? 0 : ( ( FieldInfo ) T7OMyTIMwg.DocumentHeaderID ).Value.ToInt() );
+            }
+
+            return pRes;
+        }
+
+        private void TabMain_SelectedTabChanged( object sender, Janus.Windows.UI.Tab.TabEventArgs e )
+        {
+            // Going back to the first tab refills the document template combo for the current key
+            // value.
+            if( e.Page.Index == 0 )
+            {
+                Fill_ComboAccDocumentTemplateId( KgqMatc4Dm.KeyValue.ToInt() );
+            }
+
+            if( TabMain.SelectedTab == tpHeaderDetail )
+            {
+                LableValue( ( GridList.DataSource as DataView ).Table , null, frmDocumentTrasfer.eControlType.gridEx );
+            }
+            else
+            {
+                // The detail labels are refreshed only when the detail grid has a data source; a
+                // null source would give the labels nothing to read.
+                if( DetailGrid.stringGrid.DataSource != null )
+                LableValue( DetailGrid.stringGrid.DataSource as DataTable , nh3MkruvUY, frmDocumentTrasfer.eControlType.gridEx );
+            }
+        }
+
+        private void KMAMT5VM3Y_CellEndEdit( object sender, EventArgs e )
+        {
+            if( _IsShowOneId )
+            {
+                // In single-id mode, the table is bound to the grid again after each edit so the
+                // ShowInOneID column layout is reapplied.
+                KMAMT5VM3Y.stringGrid.DataSource = nh3MkruvUY;
+                KMAMT5VM3Y.stringGrid.ShowColumn( CustomControls.StringGrid.eShowColumnType.ShowInOneID );
+            }
+        }
+
+        protected override bool CheckDelIsDeleted( DataRow dr , ref bool DeleteTemp )
+        {
+            // No row is treated as temporary, and deletion is always allowed.
+            DeleteTemp = false;
+            return true;
+        }
+
+        protected void GridList_FilterApplied( object sender , EventArgs e )
+        {
+            LableValue( ( GridList.DataSource as DataView ).Table , null, frmDocumentTrasfer.eControlType.gridEx );
+        }
+
+        private void frmDocumentTrasfer_Shown( object sender , EventArgs e )
+        {
+           LableValue( null , null, eControlType.Area );
+        }
+        #endregion Varizi
+
+        protected override void Dispose( bool disposing )
+        {
+            if( disposing && ( wdlMLxpDWB != null ) )
+            {
+                wdlMLxpDWB.Dispose();
+            }
+            base.Dispose( disposing );
+        }
+    }
+}

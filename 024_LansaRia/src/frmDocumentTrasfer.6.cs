@@ -1,0 +1,114 @@
+using System;
+using System.Data;
+using System.Windows.Forms;
+using BaseF2;
+using BaseOperationClass;
+using CustomControls.Common;
+using Types;
+using Janus.Windows.UI.Tab;
+using CustomControls;
+
+namespace LansaRia
+{
+    public partial class frmDocumentTrasfer : frmMasterDetail
+    {
+        #region SearchBox
+
+        #region TransferPlace+TrsVoucherPlace+SrcDocPlace+GetChequeForSession
+        /// <summary>
+        /// The filter text is ignored; this list and the transfer-place list run the same query.
+        /// </summary>
+        private DataTable SrcDocPlaceSearchBox_ShowingData(string filter)
+        {
+            return this.WBVMJOg0jX.MainShowSelect(this.FData.SessionId, (TBaseOperation.TMethodInfo)null, this._ShowVoucherPlaceInfo);
+        }
+
+        private DataTable TransferPlaceSearchBox_ShowingData(string filter)
+        {
+            return this.WBVMJOg0jX.MainShowSelect(this.FData.SessionId, (TBaseOperation.TMethodInfo)null, this._ShowVoucherPlaceInfo);
+        }
+
+        private DataTable SearchBoxTransferPayOrderSeries_ShowingData(string filter)
+        {
+            int Kind;
+            // A missing Tag, or a Tag that does not parse, leaves Kind at 0, so the cheque lookup
+            // runs as if the voucher type were not 1.
+            Int32.TryParse(this.KgqMatc4Dm.Tag == null ? "0" : this.KgqMatc4Dm.Tag.ToString(), out Kind);
+
+            // Convert.ToInt32 throws on a key value that cannot be converted, so both key boxes
+            // must hold a selection before this list opens.
+            return this.p0ZMD5fd3a.GetChequeForSession(this.FData.SessionId, Convert.ToInt32(this.V0rMZL1Ovi.KeyValue), Kind == 1, Convert.ToInt32(this.DUZMXqgHvi.KeyValue), this._ShowVoucherPlaceInfo);
+        }
+        #endregion
+
+        #region Moeen+Tafsili+Person+Project
+
+        /// <summary>
+        /// The four account lookups differ only in the level argument: 0 here, then 1, 2 and 3
+        /// below.
+        /// </summary>
+        private DataTable MoeenSearchBox_ShowingData(string filter)
+        {
+            // The Tag cast throws if M4cMRaVyYu.Tag is null or not a boxed int; the same Tag feeds
+            // all four account lookups.
+            return this.sZBMMbijfr.ShowMoeenTafsili(this.FData.SessionId, (int)this.M4cMRaVyYu.Tag, 0, (TBaseOperation.TMethodInfo)null, this._SerachBoxPlaceInfo);
+        }
+
+        private DataTable TafsiliSearchBox_ShowingData(string filter)
+        {
+            return this.JBjMUIC2QU.ShowMoeenTafsili(this.FData.SessionId, (int)this.M4cMRaVyYu.Tag, 1, (TBaseOperation.TMethodInfo)null, this._SerachBoxPlaceInfo);
+        }
+
+        private DataTable PersonSearchBox_ShowingData(string filter)
+        {
+            return this.aGnMiLJYF2.ShowMoeenTafsili(this.FData.SessionId, (int)this.M4cMRaVyYu.Tag, 2, (TBaseOperation.TMethodInfo)null, this._SerachBoxPlaceInfo);
+        }
+
+        private DataTable ProjectSearchBox_ShowingData(string filter)
+        {
+            return this.iE2Muc4X6L.ShowMoeenTafsili(this.FData.SessionId, (int)this.M4cMRaVyYu.Tag, 3, (TBaseOperation.TMethodInfo)null, this._SerachBoxPlaceInfo);
+        }
+
+        #endregion
+
+        #region TransferCurrency
+
+        private DataTable grdMasterTransferCurrency_ShowingData(string filter)
+        {
+            return this.AwTMcjgC9f.ShowForDocumentVoucher(this.FData.SessionId, this._SerachBoxPlaceInfo);
+        }
+
+        #endregion
+        #endregion SearchBox
+
+        #region GridSearch
+
+        #region Grid Detail
+
+        private DataTable grdGridDetailTransferDoc_ShowingData(string filter)
+        {
+            return this.I9tM7vKEn1.MainShowSelect(this.FData.SessionId, (TBaseOperation.TMethodInfo)null, this._SerachBoxPlaceInfo);
+        }
+
+        #endregion
+
+        #region Grid Master
+
+        #region GridBankAccount+BankAccounts
+        private DataTable grdBankAccount_ShowingData(string filterStr)
+        {
+            return this.gjWMbmFeDx.ShowBankAccount(this.FData.SessionId, (TBaseOperation.TMethodInfo)null, this._SerachBoxPlaceInfo);
+        }
+        #endregion
+
+        private DataTable grdMasterPayOrderSeries_ShowingData(string filter)
+        {
+            // An unselected voucher type (DBNull) and an unconvertible key both become -1, so the
+            // series lookup never gets a null key.
+            return this._PayOrder.SelectForVoucherType(this.FData.SessionId, this.KgqMatc4Dm.KeyValue == DBNull.Value ? -1 : CustomExtensions.ToInt((object)this.KgqMatc4Dm.KeyValue, -1), this._ShowVoucherPlaceInfo);
+        }
+        #endregion
+
+        #endregion
+    }
+}
