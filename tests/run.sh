@@ -1,0 +1,26 @@
+#!/usr/bin/env bash
+# Builds the program and its tests, then runs the tests under mono (in a virtual display where there
+# is none). Starts the SQL Server stand-in for the run when nothing listens on 127.0.0.1:1433.
+set -euo pipefail
+cd "$(dirname "$0")/.."
+export MONO_IOMAP=all
+dotnet build tests/Erp.Tests/Erp.Tests.csproj -nologo -v q -clp:NoSummary
+server=""
+if [ -f stubs/SqlServer/SqlServer.csproj ] && ! (exec 3<>/dev/tcp/127.0.0.1/1433) 2>/dev/null; then
+  dotnet build stubs/SqlServer/SqlServer.csproj -nologo -v q -clp:NoSummary
+  dotnet stubs/SqlServer/bin/Debug/net10.0/SqlServer.dll 1433 Database > /tmp/sqlserver-standin.log 2>&1 &
+  server=$!
+  trap 'kill $server 2>/dev/null || true' EXIT
+  for i in $(seq 1 50); do (exec 3<>/dev/tcp/127.0.0.1/1433) 2>/dev/null && break; sleep 0.2; done
+fi
+runner=$(ls ~/.nuget/packages/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe)
+run=(mono "$runner" tests/Erp.Tests/bin/Debug/net48/Erp.Tests.dll -xml /tmp/erp-tests.xml -parallel none)
+if [ -z "${DISPLAY:-}" ]; then run=(xvfb-run -a "${run[@]}"); fi
+status=0
+"${run[@]}" || status=$?
+python3 - <<'PY'
+import xml.etree.ElementTree as ET
+a = ET.parse('/tmp/erp-tests.xml').getroot().find('assembly')
+print(f"{int(a.get('passed'))} passed, {int(a.get('failed')) + int(a.get('errors', 0))} failed, {a.get('skipped')} skipped")
+PY
+exit $status
