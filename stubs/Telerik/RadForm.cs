@@ -40,10 +40,6 @@ namespace Telerik.WinControls.UI
         public System.Drawing.Image Image { get; set; }
     }
 
-    // Stands in for Telerik's FilterDescriptor: one filter on a property, handed to the data methods of search boxes.
-    public class FilterDescriptor
-    {
-        public string PropertyName { get; set; }
-        public object Value { get; set; }
-    }
+    // Stands in for Telerik's FilterDescriptor: the callers only hand arrays of it on to data methods.
+    public class FilterDescriptor { }
 }
