@@ -5,7 +5,6 @@ using ClientService;
 using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
-using Telerik.WinControls.Primitives;
 using System.ComponentModel;
 using DataApp;
 using System.Collections;
@@ -24,7 +23,6 @@ using Janus.Windows.UI.CommandBars;
 using Telerik.WinControls.UI;
 using EventArgs = System.EventArgs;
 using Timer = System.Timers.Timer;
-using Telerik.WinControls.UI.Localization;
 using ToolTip = System.Windows.Forms.ToolTip;
 
 namespace BaseF2

@@ -4,8 +4,6 @@ using System.Data;
 using BaseOperationClass.System;
 using Telerik.WinControls.UI;
 using Types;
-using Telerik.WinControls.Enumerations;
-using Telerik.WinControls.UI.Data;
 using DataApp;
 using BaseOperationClass.Common;
 using Janus.Windows.GridEX;

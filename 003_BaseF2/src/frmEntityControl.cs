@@ -11,7 +11,6 @@ using BaseOperationClass;
 using System.Windows.Forms;
 using Types;
 using Image = System.Drawing.Image;
-using Telerik.WinControls.UI.Docking;
 
 namespace BaseF2
 {

@@ -1,7 +1,6 @@
 using System;
 using Types;
 using BaseOperationClass.Inv;
-using Telerik.WinControls.Data;
 using System.Windows.Forms;
 using Telerik.WinControls.UI;
 using BaseOperationClass.Purchase;

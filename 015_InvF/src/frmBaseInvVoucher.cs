@@ -17,7 +17,6 @@ using Types;
 using CustomControls;
 using Janus.Windows.GridEX;
 using Janus.Windows.GridEX.EditControls;
-using Telerik.WinControls.Primitives;
 using WelreVel;
 
 namespace InvF

@@ -4,7 +4,6 @@ using System.Linq;
 using System.Windows.Forms;
 using BaseOperationClass.Trh;
 using Telerik.WinControls;
-using Telerik.WinControls.UI.Docking;
 using Types;
 using System.Data;
 using Types.Constant;
