@@ -20,7 +20,6 @@ using ioDbRetStates;
 using ImageProcess;
 using DataApp;
 using Stimulsoft.Report;
-using Stimulsoft.Report.Export;
 using static Types.MyLib;
 
 namespace Reports

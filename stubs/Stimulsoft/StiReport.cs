@@ -16,12 +16,6 @@ namespace Stimulsoft.Report.Engine
     public enum StiEngineVersion { EngineV2 }
 }
 
-namespace Stimulsoft.Report.Export
-{
-    // Holds nothing the callers use; it lets `using Stimulsoft.Report.Export;` name an existing namespace.
-    internal static class StiExport { }
-}
-
 namespace Stimulsoft.Report.Dictionary
 {
     public class StiDataSource
