@@ -34,6 +34,7 @@ namespace FAXCOMEXLib
         string Note { get; set; }
         FaxRecipients Recipients { get; }
         object ConnectedSubmit(FaxServer pFaxServer);
+        object Submit(string bstrFaxServerName);
     }
 
     public class FaxDocument : IFaxDocument
@@ -46,6 +47,7 @@ namespace FAXCOMEXLib
         public string Note { get; set; }
         public FaxRecipients Recipients => throw FaxService.Absent();
         public object ConnectedSubmit(FaxServer pFaxServer) => throw FaxService.Absent();
+        public object Submit(string bstrFaxServerName) => throw FaxService.Absent();
     }
 
     public class FaxDocumentClass : FaxDocument { }
