@@ -21,6 +21,12 @@ namespace FAXCOMEXLib
         public FaxConfiguration Configuration => throw FaxService.Absent();
         public FaxFolders Folders => throw FaxService.Absent();
         public FaxDevices GetDevices() => throw FaxService.Absent();
+
+        // The notifications whose handlers the code holds (faxServer_OnIncomingJobAdded, ...); never raised here.
+#pragma warning disable CS0067
+        public event Action<FaxServer, string> OnIncomingJobAdded, OnIncomingJobRemoved, OnOutgoingJobAdded, OnOutgoingJobRemoved;
+        public event Action<FaxServer, string, FaxJobStatus> OnIncomingJobChanged, OnOutgoingJobChanged;
+        public event Action<FaxServer> OnServerShutDown, OnIncomingArchiveConfigChange;
     }
 
     public class FaxServerClass : FaxServer { }
