@@ -4,7 +4,6 @@ using System.Linq;
 using System.Text;
 using TLSharp.Core;
 using TLSharp.Core.Utils;
-using TLSharp.Core.MTProto;
 using TeleSharp.TL;
 using System.Security.Cryptography;
 using System.Collections;

@@ -18,8 +18,6 @@ using BaseOperationClass.Drug.Voucher;
 using BaseOperationClass.Trh;
 using Janus.Windows.UI.Tab;
 using BaseOperationClass.TrhVoucher;
-using PcPos;
-using KiccControls;
 using Telerik.WinControls.UI;
 using WelreVel;
 using System.IO;

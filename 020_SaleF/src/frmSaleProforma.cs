@@ -8,7 +8,6 @@ using BaseOperationClass.SaleVoucher;
 
 using MHValueMember;
 using DataApp;
-using Kiccc.LorledorHesabdarUI;
 using WelreVel;
 using MHMiddle.Base;
 

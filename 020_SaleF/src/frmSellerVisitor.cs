@@ -13,7 +13,6 @@ using CustomControls.Common;
 using BaseOperationClass;
 using MHMess;
 using ReportForm;
-using Kiccc.Ing.PcPos.StartingRubicPcPos;
 
 namespace SaleF
 {

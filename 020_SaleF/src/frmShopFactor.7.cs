@@ -13,8 +13,6 @@ using Janus.Windows.EditControls;
 using Janus.Windows.GridEX;
 using Janus.Windows.UI;
 using Janus.Windows.UI.Tab;
-using Kiccc.Ing.PcPos.Employee;
-using Kiccc.Ing.PcPos.Properties;
 using MHMiddle;
 using Types;
 

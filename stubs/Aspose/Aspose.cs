@@ -7,9 +7,6 @@ using System.IO;
 
 namespace Aspose
 {
-    /// <summary>The code names this namespace in a using directive only.</summary>
-    public static class NamespaceMarker { }
-
     internal static class Engine
     {
         internal static NotSupportedException Absent() =>

@@ -42,11 +42,3 @@ namespace Kiccc.Ing.PcPos.Serial
         }
     }
 }
-
-// The code names these namespaces in using directives only.
-namespace PcPos { public static class NamespaceMarker { } }
-namespace KiccControls { public static class NamespaceMarker { } }
-namespace Kiccc.LorledorHesabdarUI { public static class NamespaceMarker { } }
-namespace Kiccc.Ing.PcPos.Employee { public static class NamespaceMarker { } }
-namespace Kiccc.Ing.PcPos.Properties { public static class NamespaceMarker { } }
-namespace Kiccc.Ing.PcPos.StartingRubicPcPos { public static class NamespaceMarker { } }

@@ -100,12 +100,6 @@ namespace TLSharp.Core.Utils
     }
 }
 
-namespace TLSharp.Core.MTProto
-{
-    /// <summary>The code names this namespace in a using directive only.</summary>
-    public static class NamespaceMarker { }
-}
-
 namespace TeleSharp.TL
 {
     public abstract class TLObject { }
