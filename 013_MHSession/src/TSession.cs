@@ -260,7 +260,7 @@ namespace MHSession
                         string exec_stm = "Update [LogLogin] set ErrorTime = getdate() Where Id = (Select max(Id) from LogLogin where ErrorTime is null and Logout = 0 and UserId = (" + query3 + "))";
                         using (DataTable sqlDataTable = DBLayer.OpenQuery_DataTable(SessionId, (DbTransaction)null, Connection, query3))
                         {
-                            if (sqlDataTable.Rows.Count > 0 && DBLayer.ExecStatement(SessionId, (DbTransaction)null, Connection, exec_stm) == null)
+                            if (sqlDataTable.Rows.Count > 0 && !DBLayer.ExecQuery(SessionId, (DbTransaction)null, Connection, exec_stm))
                             {
                                 ErrMessage = DBLayer.ErrorMessage.ToString();
                                 return false;
@@ -361,12 +361,12 @@ namespace MHSession
                         TOperation operation = new TOperation();
                         operation.Tablename = "LogLogin";
                         operation.OperationDesc = "Log for Towards User After Login";
-                        operation.OperationType = TOperation.TOperationType.opInsert;
+                        operation.OperationType = TOperation.TOperationType.otInsert;
                         operation.KeyName = "Id";
                         operation.TableId = 5;
                         operation.Tablename = "LogLogin";
-                        operation.AddInfo("UserIDS", userId.ToString(), "", ref ErrorMessage);
-                        operation.AddInfo("PlaceIP", !(IP_forWEB == "") ? IP_forWEB : Environment.MachineName + "IP:" + CommonTask.GetIP(), "", ref ErrorMessage);
+                        operation.AddInfo("UserIDS", userId.ToString(), "", out ErrorMessage);
+                        operation.AddInfo("PlaceIP", !(IP_forWEB == "") ? IP_forWEB : Environment.MachineName + "IP:" + CommonTask.GetIP(), "", out ErrorMessage);
                         if (!this.FOperationInterface.ExecuteOperation((object)Connection, (object)this.GetSessionInfo(SessionId, out ErrorMessage), (object)DBLayer, ref operation))
                         {
                             ErrMessage = "خطا در ثبت اطلاعات لاگین  : " + operation.ControlMessages.ToString();
@@ -624,6 +624,9 @@ namespace MHSession
 
             public bool SetUserInfo(int AUserId, int LogLoginId, int AYearId)
             {
+                this.SessionInformation.UserId = AUserId;
+                this.SessionInformation.SetLogLoginId(LogLoginId);
+                this.SessionInformation.YearId = AYearId;
                 return true;
             }
         }

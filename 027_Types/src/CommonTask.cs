@@ -1,0 +1,139 @@
+using System;
+using System.Collections.Generic;
+using System.Diagnostics;
+using System.Globalization;
+using System.IO;
+using System.IO.Compression;
+using System.Linq;
+using System.Net;
+using System.Net.Sockets;
+using System.Reflection;
+using System.Windows.Forms;
+
+namespace Types
+{
+    /// <summary>
+    /// Tasks that every part shares: keyboard language, machine name and address, copying the
+    /// fields of an object, compressing stored files and number formats.
+    /// </summary>
+    public static class CommonTask
+    {
+        public static void SetLanguageToPersian()
+        {
+            SetInputLanguage("fa-IR");
+        }
+
+        public static void SetLanguageToEnglish()
+        {
+            SetInputLanguage("en-US");
+        }
+
+        private static void SetInputLanguage(string culture)
+        {
+            try
+            {
+                InputLanguage lang = InputLanguage.FromCulture(new CultureInfo(culture));
+                if (lang != null)
+                    InputLanguage.CurrentInputLanguage = lang;
+            }
+            catch
+            {
+                // A machine without that keyboard layout keeps its current one.
+            }
+        }
+
+        /// <summary>The machine's first IPv4 address, or an empty string.</summary>
+        public static string GetIP()
+        {
+            try
+            {
+                IPAddress ip = Dns.GetHostEntry(Dns.GetHostName()).AddressList.FirstOrDefault(a => a.AddressFamily == AddressFamily.InterNetwork);
+                return ip == null ? "" : ip.ToString();
+            }
+            catch
+            {
+                return "";
+            }
+        }
+
+        public static string GetComputerName()
+        {
+            return Environment.MachineName;
+        }
+
+        public static string GetWindowsUserName()
+        {
+            return Environment.UserName;
+        }
+
+        /// <summary>The calling method's name followed by " : ", to lead an error message.</summary>
+        public static string GetCurrentMethodName()
+        {
+            MethodBase m = new StackTrace().GetFrame(1).GetMethod();
+            return m.DeclaringType.Name + "." + m.Name + " : ";
+        }
+
+        public static bool IsAppliccation64Bit()
+        {
+            return Environment.Is64BitProcess;
+        }
+
+        /// <summary>
+        /// Copies every field of Source into Dest (both of the same type), except the fields that
+        /// Except names.
+        /// </summary>
+        public static void CopyObject_Fields(object Source, object Dest, List<string> Except)
+        {
+            foreach (PropertyInfo p in Source.GetType().GetProperties(BindingFlags.Public | BindingFlags.Instance))
+            {
+                if (!p.CanRead || !p.CanWrite || p.GetIndexParameters().Length > 0 || (Except != null && Except.Contains(p.Name)))
+                    continue;
+                p.SetValue(Dest, p.GetValue(Source, null), null);
+            }
+            foreach (FieldInfo f in Source.GetType().GetFields(BindingFlags.Public | BindingFlags.Instance))
+            {
+                if (Except != null && Except.Contains(f.Name))
+                    continue;
+                f.SetValue(Dest, f.GetValue(Source));
+            }
+        }
+
+        public static byte[] Compress(byte[] data)
+        {
+            return Compress(data, 4096);
+        }
+
+        public static byte[] Compress(byte[] data, int BufferSize)
+        {
+            using (MemoryStream ms = new MemoryStream())
+            {
+                using (GZipStream gz = new GZipStream(ms, CompressionMode.Compress))
+                using (BufferedStream bs = new BufferedStream(gz, BufferSize))
+                    bs.Write(data, 0, data.Length);
+                return ms.ToArray();
+            }
+        }
+
+        public static byte[] Decompress(byte[] data, int BufferSize)
+        {
+            using (GZipStream gz = new GZipStream(new MemoryStream(data), CompressionMode.Decompress))
+            using (MemoryStream ms = new MemoryStream())
+            {
+                gz.CopyTo(ms, BufferSize);
+                return ms.ToArray();
+            }
+        }
+
+        /// <summary>A format string with group separators and FloatCount optional decimals.</summary>
+        public static string GetNumberFormat(bool IsCurency, int FloatCount)
+        {
+            return "#,##0" + (FloatCount > 0 ? "." + new string('#', FloatCount) : "");
+        }
+
+        /// <summary>Compares two dotted versions: negative, zero or positive.</summary>
+        public static int CompareVer(string Ver1, string Ver2)
+        {
+            return new Version(Ver1).CompareTo(new Version(Ver2));
+        }
+    }
+}

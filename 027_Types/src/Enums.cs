@@ -1,0 +1,70 @@
+namespace Types
+{
+    public enum eDBType
+    {
+        Main,
+        DevTest
+    }
+
+    public enum eLoginType
+    {
+        WindowsApp,
+        Web,
+        MobileApp
+    }
+
+    public enum eMessageType
+    {
+        Simple,
+        SimpleWithOkBox,
+        Information,
+        InformationWithCheck,
+        Warning,
+        Error
+    }
+
+    public enum TMessageType
+    {
+        Information,
+        Warning,
+        Error
+    }
+
+    public enum eUserType
+    {
+        Normal,
+        Admin,
+        Administrator,
+        Super,
+        SuperUser,
+        Root,
+        Developer,
+        Creator,
+        Manager,
+        Manager_Expert,
+        OperationalManager,
+        Modir,
+        Modiriat,
+        AdminUser,
+        UserAdmin,
+        ClassAdmin,
+        ParAdmin,
+        ZenvevexAdmin,
+        KarbarAsli,
+        DefaultUser,
+        FullAccess,
+        LimitAccess,
+        Accountent,
+        Committee,
+        Personnel,
+        Placekeeper,
+        VicePlaceKeeper,
+        Releaser,
+        VoucherRegister,
+        FruitType,
+        FruitComType,
+        utManager,
+        utOperator,
+        utSuperViser
+    }
+}
