@@ -1,0 +1,12 @@
+namespace Types
+{
+    public static class MessageCenterEnum
+    {
+        public enum eShowMessageType
+        {
+            Information,
+            Warning,
+            Error
+        }
+    }
+}

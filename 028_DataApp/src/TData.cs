@@ -1,0 +1,250 @@
+using System;
+using System.Drawing;
+using System.IO.Ports;
+using System.Linq;
+using System.Net.Sockets;
+using System.Reflection;
+using System.Windows.Forms;
+using MHMiddle;
+using Types;
+
+namespace DataApp
+{
+    /// <summary>
+    /// The program's data: its middle layer and session, the database it works on, its paths,
+    /// main window, fonts and colours, and the opening of forms by name.
+    /// </summary>
+    public class TData : IDisposable
+    {
+        public delegate void OnGetData(string Data, string FormatedData, eGetType Type);
+        public delegate void OnGetUDP(eUDPMessage m, string Text, string Message, string SendDBName, string SendClientName, string SendUserName, string SendCompCode, string SendEntityId, string SendParameters);
+        public delegate void OnGetTCP(string Text);
+
+        /// <summary>Data read from the serial port or a barcode reader.</summary>
+        public event OnGetData GetData;
+        public event OnGetUDP GetUDPMess;
+        public event OnGetTCP GetTCPMess;
+
+        private TFormInfo FFormInfo;
+
+        public TMiddleLayer MiddleLayer { get; private set; }
+        public long SessionId { get; set; }
+        public eDBType DBType { get; private set; }
+        public bool IsWeb { get; private set; }
+
+        /// <summary>The database server and database; the settings ERP_DB_SERVER and ERP_DB_NAME change them.</summary>
+        public string ServerName { get; set; }
+        public string DataBaseName { get; set; }
+        public bool WindowsAuthenticationMode { get; set; }
+        public bool PoolingDisable { get; set; }
+        private string FDBUserName;
+        private string FDBPassWord;
+
+        public string ExePath_EndedWithSlash { get; set; }
+        public string ErpPath_EndedWithSlash { get; set; }
+        public string FormatCell_DecimalSeparator { get; set; }
+        public string FormatCell_1000Separator { get; set; }
+
+        public Form MainForm { get; set; }
+        public IntPtr LastFormHandle { get; set; }
+        public Font GridFont { get; set; }
+        public Color RequiredColor { get; set; }
+        public Color NormalColor { get; set; }
+        public bool IsDesignMode { get; set; }
+
+        public SerialPort FSerialPortControl { get; private set; }
+        public UdpClient UDP { get; set; }
+
+        public TPortalSetting PortalSetting { get; set; }
+        public string PortalPath { get; set; }
+        public Func<string> UserLogin { get; set; }
+        public Func<string> MasterLogin { get; set; }
+
+        /// <summary>What the main window's tool bar does when a form opens, becomes active, changes state or closes.</summary>
+        public Action<string, IntPtr, Icon> AddFormTitleAction { get; set; }
+        public Action<IntPtr> SetFormActiveAction { get; set; }
+        public Action<IntPtr, FormWindowState> SetFormWindowStateAction { get; set; }
+        public Action<IntPtr> DeleteFormTitleAction { get; set; }
+
+        public TData(bool IsWeb, eDBType DBType)
+        {
+            this.IsWeb = IsWeb;
+            this.DBType = DBType;
+            MiddleLayer = new TMiddleLayer_SQL(IsWeb);
+            ServerName = Setting("ERP_DB_SERVER", "127.0.0.1");
+            DataBaseName = Setting("ERP_DB_NAME", DBType == eDBType.DevTest ? "ErpDevTest" : "Erp");
+            FDBUserName = Setting("ERP_DB_USER", "sa");
+            FDBPassWord = Setting("ERP_DB_PASSWORD", "");
+            ExePath_EndedWithSlash = AppDomain.CurrentDomain.BaseDirectory;
+            ErpPath_EndedWithSlash = ExePath_EndedWithSlash;
+            FormatCell_DecimalSeparator = ".";
+            FormatCell_1000Separator = ",";
+            GridFont = new Font("Tahoma", 8.25f);
+            RequiredColor = Color.FromArgb(255, 255, 192);
+            NormalColor = SystemColors.Window;
+            FSerialPortControl = new SerialPort();
+            FSerialPortControl.DataReceived += delegate
+            {
+                string data = FSerialPortControl.ReadExisting();
+                if (GetData != null)
+                    GetData(data, data, eGetType.ComPort);
+            };
+            PortalSetting = new TPortalSetting();
+        }
+
+        private static string Setting(string Name, string Default)
+        {
+            string value = Environment.GetEnvironmentVariable(Name);
+            return string.IsNullOrEmpty(value) ? Default : value;
+        }
+
+        public void Dispose()
+        {
+            if (FSerialPortControl != null)
+                FSerialPortControl.Dispose();
+            if (MiddleLayer != null)
+                MiddleLayer.Dispose();
+            MiddleLayer = null;
+        }
+
+        public string DBUserName(string ServerName, string DBName)
+        {
+            return FDBUserName;
+        }
+
+        public string DBPassWord(string ServerName, string DBName)
+        {
+            return FDBPassWord;
+        }
+
+        /// <summary>The user name and password of the database administrator on a server.</summary>
+        public string DBAU(string ServerName, string DBName)
+        {
+            return FDBUserName;
+        }
+
+        public string DBAP(string ServerName, string DBName)
+        {
+            return FDBPassWord;
+        }
+
+        /// <summary>Host names of the maker's own servers; this installation has none.</summary>
+        public string SHName1()
+        {
+            return "";
+        }
+
+        public string SHName2()
+        {
+            return "";
+        }
+
+        public string SHName3()
+        {
+            return "";
+        }
+
+        public string SSName1()
+        {
+            return "";
+        }
+
+        public string SSName2()
+        {
+            return "";
+        }
+
+        public string SSName3()
+        {
+            return "";
+        }
+
+        public MdiClient MainMdiClient
+        {
+            get { return MainForm == null ? null : MainForm.Controls.OfType<MdiClient>().FirstOrDefault(); }
+        }
+
+        /// <summary>
+        /// Makes the form of the handle a window of the main window: an MDI child when the main
+        /// window holds them, otherwise a window that it owns.
+        /// </summary>
+        public void SetParentForm(int Handle)
+        {
+            Form form = Control.FromHandle(new IntPtr(Handle)) as Form;
+            if (form == null || MainForm == null || form == MainForm)
+                return;
+            if (MainForm.IsMdiContainer)
+                form.MdiParent = MainForm;
+            else
+                form.Owner = MainForm;
+            LastFormHandle = form.Handle;
+        }
+
+        /// <summary>The form that is being opened.</summary>
+        public TFormInfo GetFormInfo()
+        {
+            return FFormInfo ?? new TFormInfo();
+        }
+
+        /// <summary>Shows the last error of the middle layer.</summary>
+        public void ShowMessageError()
+        {
+            MiddleLayer.MessageCenter.ShowMessageError(MiddleLayer.MessageCenter.ErrorMessage);
+        }
+
+        /// <summary>
+        /// Finds a form class by its name (with or without its namespace, which is the DLL's name)
+        /// in this program, creates it with ctorParam, or with this data, or with nothing, and
+        /// shows it as a dialog, or as a window of the main window when ShowForm is set. Returns
+        /// the form, or null when it is not found.
+        /// </summary>
+        public object CreateForm(string DllName, string Typestring, string FormCaption, int FormId, bool IsShowDialog, Icon icon, int? HeaderId = null, int? DetialId = null, bool ShowForm = true, bool ShowOnlyHeaederPanel = false, params object[] ctorParam)
+        {
+            string ns = (DllName ?? "").EndsWith(".dll", StringComparison.OrdinalIgnoreCase) ? DllName.Substring(0, DllName.Length - 4) : DllName ?? "";
+            Type type = FindFormType(ns, Typestring);
+            if (type == null)
+            {
+                MiddleLayer.MessageCenter.ShowMessageError("فرم " + ns + "." + Typestring + " پیدا نشد");
+                return null;
+            }
+            FFormInfo = new TFormInfo { FormId = FormId, FormName = type.Name, CanSee = true, CanInsert = true, CanUpdate = true, CanDelete = true, CanDeleteTemp = true, CanDelRow = true };
+            Form form;
+            try
+            {
+                if (ctorParam != null && ctorParam.Length > 0)
+                    form = (Form)Activator.CreateInstance(type, ctorParam);
+                else if (type.GetConstructor(new[] { typeof(TData) }) != null)
+                    form = (Form)Activator.CreateInstance(type, this);
+                else
+                    form = (Form)Activator.CreateInstance(type);
+            }
+            catch (TargetInvocationException ex)
+            {
+                MiddleLayer.MessageCenter.ShowMessageError(ex.InnerException.Message, ex.InnerException);
+                return null;
+            }
+            if (!string.IsNullOrEmpty(FormCaption))
+                form.Text = FormCaption;
+            if (icon != null)
+                form.Icon = icon;
+            if (IsShowDialog)
+                form.ShowDialog();
+            else if (ShowForm)
+            {
+                SetParentForm(form.Handle.ToInt32());
+                form.Show();
+            }
+            return form;
+        }
+
+        private static Type FindFormType(string Namespace, string Typestring)
+        {
+            if (string.IsNullOrEmpty(Typestring))
+                return null;
+            Type[] types = Assembly.GetExecutingAssembly().GetTypes().Where(t => typeof(Form).IsAssignableFrom(t)).ToArray();
+            return types.FirstOrDefault(t => t.FullName == Typestring)
+                ?? types.FirstOrDefault(t => t.FullName == Namespace + "." + Typestring)
+                ?? types.FirstOrDefault(t => t.Name == Typestring);
+        }
+    }
+}

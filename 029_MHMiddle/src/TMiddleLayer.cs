@@ -1,0 +1,343 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Data.Common;
+using System.Globalization;
+using System.Linq;
+using MHSession;
+using OBTERO;
+using Types;
+using WelreVel;
+using WelreVelInterface;
+
+namespace MHMiddle
+{
+    /// <summary>
+    /// The layer between the forms and the database: it owns the sessions, opens a connection of
+    /// a session for each call, runs queries, procedures and operations through the database
+    /// layer, and shows messages through its message center.
+    /// </summary>
+    public class TMiddleLayer : IDisposable
+    {
+        public delegate void TExecutingJob(int number_zerobase, string JobDesc, bool IsFinished, bool Res);
+
+        /// <summary>Raised for each step of a job that runs in several steps, such as the login.</summary>
+        public event TExecutingJob ExecutingJob;
+
+        protected TSession FSessions;
+        protected TOperationInterface FOperationInterface;
+        private global::MessageCenter.TMessageCenter FMessageCenter;
+        private DataTable FAutoNumbers;
+
+        public TMiddleLayer(TOperationInterface OperationInterface)
+        {
+            FOperationInterface = OperationInterface;
+            FSessions = new TSession(OperationInterface);
+            FMessageCenter = new global::MessageCenter.TMessageCenter();
+        }
+
+        public void Dispose()
+        {
+            if (FSessions != null)
+                FSessions.Dispose();
+            FSessions = null;
+        }
+
+        public TSession Sessions
+        {
+            get { return FSessions; }
+        }
+
+        public global::MessageCenter.TMessageCenter MessageCenter
+        {
+            get { return FMessageCenter; }
+        }
+
+        protected void DoExecutingJob(int number_zerobase, string JobDesc, bool IsFinished, bool Res)
+        {
+            if (ExecutingJob != null)
+                ExecutingJob(number_zerobase, JobDesc, IsFinished, Res);
+        }
+
+        /// <summary>The database layer that runs the SQL of a connection.</summary>
+        protected virtual BaseDBLayer CreateDBLayer(DbConnection Connection)
+        {
+            return new SQLDBLayer(Connection);
+        }
+
+        /// <summary>Opens a new session on the server and database; returns its id, or 0 with the error.</summary>
+        public long Connect(string ServerName, string DataBase, bool WindowsMode, string UserName, string Password, ref string ErrorMessage, ref DbConnection Connection, bool PoolingDisable)
+        {
+            int ms;
+            return FSessions.Connect(WindowsMode, ServerName, DataBase, UserName, Password, out ErrorMessage, out ms, ref Connection, PoolingDisable);
+        }
+
+        /// <summary>Opens a new connection of the session.</summary>
+        public bool ConnectAndBeOpen(long SessionId, ref string ErrorMessage, ref DbConnection Connection)
+        {
+            return FSessions.ReOpen(SessionId, out ErrorMessage, ref Connection);
+        }
+
+        /// <summary>Opens a new connection of the session, on DataBase when one is named.</summary>
+        public bool DoReOpenConnection(long SessionId, string DataBase, ref string ErrorMessage, ref DbConnection Connection)
+        {
+            if (!FSessions.ReOpen(SessionId, out ErrorMessage, ref Connection))
+                return false;
+            if (!string.IsNullOrEmpty(DataBase))
+                Connection.ChangeDatabase(DataBase);
+            return true;
+        }
+
+        public void DisConnectAndDispose(ref DbConnection Connection)
+        {
+            string err;
+            FSessions.DisConnect(ref Connection, out err);
+        }
+
+        public SessionInformation GetSessionInfo(long SessionId)
+        {
+            string err;
+            return FSessions.GetSessionInfo(SessionId, out err);
+        }
+
+        public TSession.TSessionInfo GetSession(long SessionId)
+        {
+            string err;
+            return FSessions.GetSession(SessionId, out err);
+        }
+
+        public bool SetConnectionTimeOut(long SessionId, int TimeOut)
+        {
+            string err;
+            return FSessions.SetConnectionTimeOut(SessionId, TimeOut, out err);
+        }
+
+        /// <summary>
+        /// Runs Query on a connection of the session (or on the transaction's connection) and
+        /// returns its rows, or null with the error in ErrorMessage.
+        /// </summary>
+        public DataTable Open_CtrlQuery(DbTransaction Trans, long SessionId, string Query, out string ErrorMessage)
+        {
+            DbConnection connection = Trans != null ? Trans.Connection : null;
+            ErrorMessage = "";
+            if (connection == null && !FSessions.ReOpen(SessionId, out ErrorMessage, ref connection))
+                return null;
+            try
+            {
+                using (BaseDBLayer dblayer = CreateDBLayer(null))
+                {
+                    DataTable dt = dblayer.OpenQuery_DataTable(SessionId, Trans, connection, Query);
+                    if (dt == null)
+                        FMessageCenter.ErrorMessage = ErrorMessage = dblayer.ErrorMessage.ToString();
+                    return dt;
+                }
+            }
+            finally
+            {
+                if (Trans == null)
+                    DisConnectAndDispose(ref connection);
+            }
+        }
+
+        public DataTable Open_CtrlQuery(object Trans, long SessionId, string Query, ref string ErrorMessage)
+        {
+            return Open_CtrlQuery(Trans as DbTransaction, SessionId, Query, out ErrorMessage);
+        }
+
+        public DataTable Open_CtrlQuery(DbTransaction Trans, long SessionId, string Query, string QueryDesc, ref string ErrorMessage)
+        {
+            return Open_CtrlQuery(Trans, SessionId, Query, out ErrorMessage);
+        }
+
+        /// <summary>
+        /// Runs the stored procedure SPName with its parameters on Connection, or on a connection
+        /// of the session that it opens and closes when Connection is null.
+        /// </summary>
+        public bool Exec_CtrlProc(DbTransaction Trans, long SessionId, ref DbConnection Connection, string SPName, List<string> ParamsName, List<string> ParamsValue, ref string ErrorMessage)
+        {
+            DbConnection connection = Connection;
+            if (connection == null && !FSessions.ReOpen(SessionId, out ErrorMessage, ref connection))
+                return false;
+            try
+            {
+                using (BaseDBLayer dblayer = CreateDBLayer(null))
+                {
+                    if (dblayer.ExecSp(GetSessionInfo(SessionId), SessionId, Trans, connection, SPName, ParamsName, ParamsValue, null, null))
+                        return true;
+                    FMessageCenter.ErrorMessage = ErrorMessage = dblayer.ErrorMessage.ToString();
+                    return false;
+                }
+            }
+            finally
+            {
+                if (Connection == null)
+                    DisConnectAndDispose(ref connection);
+            }
+        }
+
+        /// <summary>Executes one operation on its own connection of the operation's session.</summary>
+        public bool DoOperation(TOperation Operation)
+        {
+            TOperations ops = new TOperations();
+            ops.Add(Operation);
+            string order = "";
+            return DoOperations(ref ops, null, ref order);
+        }
+
+        /// <summary>
+        /// Executes the operations in order in one transaction, with each one's before and after
+        /// hooks; the first failure rolls all back. QueryOrder gets the executed tables in order.
+        /// </summary>
+        public bool DoOperations(ref TOperations Operations, DbTransaction Trans, ref string QueryOrder)
+        {
+            if (Operations == null || Operations.Count == 0)
+                return true;
+            long sessionId = Operations[0].SessionId;
+            DbConnection connection = Trans != null ? Trans.Connection : null;
+            string err = "";
+            if (connection == null && !FSessions.ReOpen(sessionId, out err, ref connection))
+            {
+                Operations[0].AddMessage(err);
+                Operations[0].SetStatus(TOperation.TOperationStatus.osError);
+                return false;
+            }
+            DbTransaction trans = Trans ?? connection.BeginTransaction();
+            try
+            {
+                using (BaseDBLayer dblayer = CreateDBLayer(null))
+                {
+                    for (int i = 0; i < Operations.Count; i++)
+                    {
+                        TOperation op = Operations[i];
+                        op.Transaction = trans;
+                        if (op.OnBeforExec != null && !op.OnBeforExec(trans, op, i > 0 ? Operations[i - 1] : null, out err))
+                        {
+                            op.AddMessage(err);
+                            op.SetStatus(TOperation.TOperationStatus.osError);
+                            break;
+                        }
+                        if (!FOperationInterface.ExecuteOperation(connection, GetSessionInfo(op.SessionId), dblayer, ref op))
+                            break;
+                        QueryOrder += op.Tablename + ";";
+                        if (op.OnAfterExec != null && !op.OnAfterExec(trans, op, i < Operations.Count - 1 ? Operations[i + 1] : null, out err))
+                        {
+                            op.AddMessage(err);
+                            op.SetStatus(TOperation.TOperationStatus.osError);
+                            break;
+                        }
+                    }
+                }
+                bool ok = true;
+                foreach (TOperation op in Operations)
+                    ok &= op.OperationStatus == TOperation.TOperationStatus.osOk;
+                if (!ok)
+                    FMessageCenter.ErrorMessage = string.Join(Environment.NewLine, Operations.Cast<TOperation>().Select(a => a.ControlMessages.ToString().Trim()).Where(a => a != ""));
+                if (Trans == null)
+                {
+                    if (ok)
+                        trans.Commit();
+                    else
+                        trans.Rollback();
+                }
+                return ok;
+            }
+            finally
+            {
+                if (Trans == null)
+                {
+                    trans.Dispose();
+                    DisConnectAndDispose(ref connection);
+                }
+            }
+        }
+
+        /// <summary>
+        /// Reads the auto-numbering rules of the database on Connection; they are read again only
+        /// when Reload is set.
+        /// </summary>
+        public bool Get_AutoNumber(long SessionId, bool Reload, DbConnection Connection)
+        {
+            if (FAutoNumbers != null && !Reload)
+                return true;
+            using (BaseDBLayer dblayer = CreateDBLayer(null))
+            {
+                DataTable dt = dblayer.OpenQuery_DataTable(SessionId, null, Connection, "Select * From SysAutoNumber");
+                if (dt == null)
+                    return false;
+                FAutoNumbers = dt;
+                return true;
+            }
+        }
+
+        public string[] GetDataBase(string ServerName, bool WindowsMode, string UserName, string Password, out string ErrorMessage)
+        {
+            using (BaseDBLayer dblayer = CreateDBLayer(null))
+                return dblayer.GetDataBase(ServerName, WindowsMode, UserName, Password, out ErrorMessage);
+        }
+
+        public string GetSessionDBName(long SessionId)
+        {
+            string err;
+            return FSessions.GetDBName(SessionId, out err);
+        }
+
+        /// <summary>
+        /// Converts a Shamsi date (yyyy/MM/dd, with an optional time) to a Gregorian one in
+        /// MiladiDate, with the time when WithTime is "true".
+        /// </summary>
+        public bool ShamsiToMiladi(long SessionId, string ShamsiDate, string WithTime, out string MiladiDate)
+        {
+            MiladiDate = "";
+            try
+            {
+                string[] parts = ShamsiDate.Trim().Split(' ');
+                string[] d = parts[0].Split('/', '-');
+                DateTime date = new PersianCalendar().ToDateTime(int.Parse(d[0]), int.Parse(d[1]), int.Parse(d[2]), 0, 0, 0, 0);
+                if (parts.Length > 1)
+                    date = date.Add(TimeSpan.Parse(parts[1], CultureInfo.InvariantCulture));
+                MiladiDate = date.ToString(string.Equals(WithTime, "true", StringComparison.OrdinalIgnoreCase) ? "yyyy/MM/dd HH:mm:ss" : "yyyy/MM/dd", CultureInfo.InvariantCulture);
+                return true;
+            }
+            catch (Exception ex)
+            {
+                FMessageCenter.ShowMessageError(ex.Message);
+                return false;
+            }
+        }
+
+        public bool ShamsiToMiladi(long SessionId, string ShamsiDate, object WithTime, ref string MiladiDate)
+        {
+            return ShamsiToMiladi(SessionId, ShamsiDate, WithTime as string, out MiladiDate);
+        }
+
+        /// <summary>
+        /// Converts a Gregorian date to Shamsi (yyyy/MM/dd), followed by the time when WithTime
+        /// is set.
+        /// </summary>
+        public bool MiladiToShamsi(long SessionId, string MiladiDate, bool WithTime, ref string ShamsiDate)
+        {
+            try
+            {
+                DateTime date = DateTime.Parse(MiladiDate, CultureInfo.InvariantCulture);
+                PersianCalendar pc = new PersianCalendar();
+                ShamsiDate = pc.GetYear(date).ToString("0000") + "/" + pc.GetMonth(date).ToString("00") + "/" + pc.GetDayOfMonth(date).ToString("00")
+                    + (WithTime ? " " + date.ToString("HH:mm:ss", CultureInfo.InvariantCulture) : "");
+                return true;
+            }
+            catch (Exception ex)
+            {
+                FMessageCenter.ShowMessageError(ex.Message);
+                return false;
+            }
+        }
+    }
+
+    /// <summary>The middle layer on Microsoft SQL Server.</summary>
+    public class TMiddleLayer_SQL : TMiddleLayer
+    {
+        public TMiddleLayer_SQL(bool IsWeb)
+            : base(new TSQLOperationInterface())
+        {
+        }
+    }
+}
