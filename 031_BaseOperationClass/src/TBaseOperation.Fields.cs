@@ -1,0 +1,118 @@
+using System;
+using System.Collections.Generic;
+using System.Windows.Forms;
+
+namespace BaseOperationClass
+{
+    public partial class TBaseOperation
+    {
+        /// <summary>
+        /// One column of the operation's select: its name in the table, its name in the grid and
+        /// the shown table, its caption, and the value of the current record.
+        /// </summary>
+        public class FieldInfo
+        {
+            public TBaseOperation Owner;
+            /// <summary>The column's name in its table.</summary>
+            public string FieldName;
+            /// <summary>The column's name in the tables that MainShow returns and the grid shows.</summary>
+            public string GridFieldName;
+            /// <summary>The table the column belongs to; empty for a computed column.</summary>
+            public string TableName;
+            /// <summary>The SQL that selects the column; by default Table.Field.</summary>
+            public string Expression;
+            public string Caption;
+            public int Width = 100;
+            public bool Visible = true;
+            public bool IsKey;
+            public bool IsCustom;
+            /// <summary>Written by insert and update only when the column is the main table's own.</summary>
+            public bool CanInsert = true;
+            public bool CanUpdate = true;
+            public bool AllowNullWhenNew = true;
+            public bool IsAutoNumber;
+            public int Length;
+            public Type DataType = typeof(string);
+            public object Value;
+
+            public FieldInfo() { }
+
+            public FieldInfo(TBaseOperation Owner, string TableName, string FieldName, Type DataType)
+            {
+                this.Owner = Owner;
+                this.TableName = TableName;
+                this.FieldName = FieldName;
+                this.GridFieldName = FieldName;
+                this.Caption = FieldName;
+                this.DataType = DataType;
+            }
+
+            public string Name { get { return FieldName; } }
+
+            /// <summary>The SQL text that selects this column.</summary>
+            public string SelectExpression
+            {
+                get
+                {
+                    if (!string.IsNullOrEmpty(Expression)) return Expression;
+                    return string.IsNullOrEmpty(TableName) ? FieldName : TableName + "." + FieldName;
+                }
+            }
+
+            /// <summary>True when the column is one of the main table's own, so insert and update write it.</summary>
+            public bool IsMainField
+            {
+                get { return Owner != null && string.IsNullOrEmpty(Expression) && string.Equals(TableName, Owner.MainOpInfo.TableName, StringComparison.OrdinalIgnoreCase); }
+            }
+
+            public bool IsNull { get { return Value == null || Value == DBNull.Value; } }
+
+            public override string ToString()
+            {
+                return GridFieldName;
+            }
+        }
+
+        public class IntFieldInfo : FieldInfo
+        {
+            public IntFieldInfo() { DataType = typeof(int); }
+            public IntFieldInfo(TBaseOperation Owner, string TableName, string FieldName) : base(Owner, TableName, FieldName, typeof(int)) { }
+        }
+
+        public class StringFieldInfo : FieldInfo
+        {
+            public StringFieldInfo() { }
+            public StringFieldInfo(TBaseOperation Owner, string TableName, string FieldName) : base(Owner, TableName, FieldName, typeof(string)) { }
+        }
+
+        /// <summary>A field bound to a control; DisplayField, when set, is what the control shows.</summary>
+        public class Relation
+        {
+            public FieldInfo Field;
+            public FieldInfo DisplayField;
+            public Control Control;
+            public string Caption;
+            /// <summary>The place of this field among those bound to the same control (key, first and second description).</summary>
+            public int Order;
+        }
+
+        /// <summary>The table the operation writes: its name, number and key column.</summary>
+        public class TOpInfo
+        {
+            public string TableName;
+            public int TableId;
+            public string KeyName;
+        }
+
+        /// <summary>What a select is asked with: its filters.</summary>
+        public class TMethodInfo
+        {
+            public MHMiddle.Filters Filters;
+
+            public TMethodInfo(object MiddleLayer)
+            {
+                Filters = new MHMiddle.Filters(MiddleLayer);
+            }
+        }
+    }
+}

@@ -1,0 +1,572 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Data.SqlClient;
+using System.Linq;
+using System.Reflection;
+using System.Text;
+using System.Windows.Forms;
+using Types;
+using WelreVel;
+
+namespace BaseOperationClass
+{
+    /// <summary>
+    /// The operation on one table that a form edits: its fields, the rows that MainShow selects
+    /// through the method info's filters, the current record's values, the controls bound to the
+    /// fields, and insert, update and delete of the current record through the middle layer's
+    /// DoOperation.
+    /// </summary>
+    public partial class TBaseOperation : IDisposable
+    {
+        public delegate string OnAddFilterOnGetNewRecord();
+        public delegate void OnResetBiniding(object sender, EventArgs e);
+        public delegate void OnInsertRecord(object sender, EventArgs e);
+        public delegate void OnCreateForm(object sender, EventArgs e);
+
+        public enum PredefinedOperationType { BasicSimple, MasterDetail }
+
+        public event OnResetBiniding ResetBind;
+        public event EventHandler FillControl;
+        public event EventHandler AfterFillControl;
+        public event OnInsertRecord InsertRecord;
+        public event OnAddFilterOnGetNewRecord AddFilterOnGetNewRecord;
+        public event OnCreateForm CreateFormRequest;
+
+        protected MHMiddle.TMiddleLayer FMiddleLayer;
+        protected readonly List<FieldInfo> FFields = new List<FieldInfo>();
+        protected readonly List<Relation> FRelations = new List<Relation>();
+        protected DataTable FMainTable;
+        private bool FBindingSuspended = true;
+        private bool FFilling;
+
+        public TOpInfo MainOpInfo = new TOpInfo();
+        /// <summary>The FROM of the select; the main table unless a class joins others.</summary>
+        protected string FromClause;
+        /// <summary>The ORDER BY of the select, empty for none.</summary>
+        protected string OrderBy = "";
+        public int EntityId;
+        public bool FillControlOnChangeRecord = true;
+        public string ErrorMessage = "";
+        public eMessageType MessageType;
+
+        public TBaseOperation(MHMiddle.TMiddleLayer MiddleLayer)
+        {
+            FMiddleLayer = MiddleLayer;
+        }
+
+        /// <summary>Sets the table that the operation writes and its key column.</summary>
+        protected void SetMainTable(string TableName, int TableId, string KeyName)
+        {
+            MainOpInfo.TableName = TableName;
+            MainOpInfo.TableId = TableId;
+            MainOpInfo.KeyName = KeyName;
+        }
+
+        /// <summary>Adds a column of the main table (or of Table when given) to the select.</summary>
+        protected FieldInfo AddField(string FieldName, Type DataType, string Caption = null, string Table = null)
+        {
+            FieldInfo fi = DataType == typeof(int) ? new IntFieldInfo(this, Table ?? MainOpInfo.TableName, FieldName)
+                : DataType == typeof(string) ? new StringFieldInfo(this, Table ?? MainOpInfo.TableName, FieldName)
+                : new FieldInfo(this, Table ?? MainOpInfo.TableName, FieldName, DataType);
+            if (Caption != null) fi.Caption = Caption;
+            fi.IsKey = Table == null && string.Equals(FieldName, MainOpInfo.KeyName, StringComparison.OrdinalIgnoreCase);
+            FFields.Add(fi);
+            return fi;
+        }
+
+        /// <summary>Adds a computed column: Expression selected as GridFieldName; it is never written.</summary>
+        protected FieldInfo AddExpressionField(string GridFieldName, string Expression, Type DataType, string Caption = null)
+        {
+            FieldInfo fi = AddField(GridFieldName, DataType, Caption, "");
+            fi.Expression = Expression;
+            fi.CanInsert = fi.CanUpdate = false;
+            return fi;
+        }
+
+        public List<FieldInfo> Fields { get { return FFields; } }
+
+        public FieldInfo KeyField
+        {
+            get { return FFields.FirstOrDefault(f => f.IsKey); }
+        }
+
+        public string KeyFieldName
+        {
+            get { return KeyField != null ? KeyField.GridFieldName : MainOpInfo.KeyName; }
+        }
+
+        public DataTable MainTable
+        {
+            get { return FMainTable; }
+            set { FMainTable = value; }
+        }
+
+        public int GetKeyValue()
+        {
+            FieldInfo k = KeyField;
+            return (k == null || k.IsNull) ? 0 : Convert.ToInt32(k.Value);
+        }
+
+        public void SetKeyValue(object Value)
+        {
+            if (KeyField != null) KeyField.Value = Value;
+        }
+
+        public FieldInfo GetFieldInfo(string Name)
+        {
+            return FFields.FirstOrDefault(f => string.Equals(f.GridFieldName, Name, StringComparison.OrdinalIgnoreCase))
+                ?? FFields.FirstOrDefault(f => string.Equals(f.FieldName, Name, StringComparison.OrdinalIgnoreCase));
+        }
+
+        public FieldInfo GetFieldInfo(string Name, bool WithCustom)
+        {
+            return GetFieldInfo(Name);
+        }
+
+        public FieldInfo GetFieldInfo_WithCustom(string Name)
+        {
+            return GetFieldInfo(Name);
+        }
+
+        public FieldInfo GetCustomFieldInfo(string Name)
+        {
+            return FFields.FirstOrDefault(f => f.IsCustom && string.Equals(f.GridFieldName, Name, StringComparison.OrdinalIgnoreCase));
+        }
+
+        public void SetFieldInfoVisible(List<FieldInfo> VisibleFields)
+        {
+            foreach (FieldInfo f in FFields)
+                f.Visible = VisibleFields.Contains(f);
+        }
+
+        #region Binding
+        public void AddRealation(FieldInfo Field, Control Control)
+        {
+            AddRealation(Field, null, Control, null);
+        }
+
+        public void AddRealation(FieldInfo Field, Control Control, string Caption)
+        {
+            AddRealation(Field, null, Control, Caption);
+        }
+
+        /// <summary>
+        /// Binds Field to Control; the control shows DisplayField when one is given. Fields bound
+        /// to the same control one after another take its key, then its descriptions.
+        /// </summary>
+        public void AddRealation(FieldInfo Field, FieldInfo DisplayField, Control Control, string Caption)
+        {
+            if (Field == null || Control == null) return;
+            if (!string.IsNullOrEmpty(Caption)) Field.Caption = Caption;
+            FRelations.Add(new Relation
+            {
+                Field = Field,
+                DisplayField = DisplayField,
+                Control = Control,
+                Caption = Caption,
+                Order = FRelations.Count(r => r.Control == Control)
+            });
+        }
+
+        public List<FieldInfo> GetControlFieldInfos(Control Control)
+        {
+            var l = FRelations.Where(r => r.Control == Control).Select(r => r.Field).ToList();
+            return l.Count > 0 ? l : null;
+        }
+
+        /// <summary>Starts two-way binding: a change in a bound control sets its field's value.</summary>
+        public void ResumeBinding()
+        {
+            if (!FBindingSuspended) return;
+            FBindingSuspended = false;
+            foreach (Control c in FRelations.Select(r => r.Control).Distinct())
+            {
+                Control cc = c;
+                EventHandler h = (s, e) => ReadControl(cc);
+                if (cc is CheckBox) ((CheckBox)cc).CheckedChanged += h;
+                cc.TextChanged += h;
+                EventInfo ev = cc.GetType().GetEvent("ValueChanged");
+                if (ev != null && ev.EventHandlerType == typeof(EventHandler)) ev.AddEventHandler(cc, h);
+            }
+        }
+
+        /// <summary>Empties the current record and its controls, as for a new record.</summary>
+        public void ResetBinding()
+        {
+            foreach (FieldInfo f in FFields) f.Value = null;
+            WriteControls();
+            if (ResetBind != null) ResetBind(this, EventArgs.Empty);
+        }
+
+        private static readonly string[] SearchBoxMembers = { "KeyValue", "Desc1Value", "Desc2Value", "Desc3Value" };
+
+        private static PropertyInfo ValueProperty(Control c, int Order)
+        {
+            Type t = c.GetType();
+            if (t.GetProperty("KeyValue") != null && Order < SearchBoxMembers.Length)
+                return t.GetProperty(SearchBoxMembers[Order]);
+            if (c is CheckBox || t.GetProperty("Checked", typeof(bool)) != null) return t.GetProperty("Checked", typeof(bool));
+            return t.GetProperty("Value") ?? t.GetProperty("Text");
+        }
+
+        private void ReadControl(Control c)
+        {
+            if (FFilling) return;
+            foreach (Relation r in FRelations.Where(x => x.Control == c))
+            {
+                PropertyInfo p = ValueProperty(c, r.Order);
+                if (p == null || !p.CanRead) continue;
+                object v = p.GetValue(c, null);
+                if (v is string s && s == "" && r.Field.DataType != typeof(string)) v = null;
+                r.Field.Value = v;
+            }
+        }
+
+        /// <summary>Shows the current record's values in the bound controls.</summary>
+        public void WriteControls()
+        {
+            FFilling = true;
+            try
+            {
+                foreach (Relation r in FRelations)
+                {
+                    PropertyInfo p = ValueProperty(r.Control, r.Order);
+                    if (p == null || !p.CanWrite) continue;
+                    object v = (r.DisplayField ?? r.Field).Value;
+                    if (v == DBNull.Value) v = null;
+                    if (p.PropertyType == typeof(bool)) p.SetValue(r.Control, v != null && Convert.ToBoolean(v), null);
+                    else if (p.PropertyType == typeof(string)) p.SetValue(r.Control, v == null ? "" : Convert.ToString(v), null);
+                    else if (v == null || p.PropertyType.IsInstanceOfType(v)) p.SetValue(r.Control, v, null);
+                    else p.SetValue(r.Control, Convert.ChangeType(v, Nullable.GetUnderlyingType(p.PropertyType) ?? p.PropertyType), null);
+                }
+            }
+            finally { FFilling = false; }
+        }
+
+        public void SetControlValueFromField()
+        {
+            WriteControls();
+        }
+
+        /// <summary>Makes Row the current record: its values go into the fields and, when asked, the controls.</summary>
+        public void SetCurrentRecord(DataRow Row)
+        {
+            foreach (FieldInfo f in FFields)
+                f.Value = (Row != null && Row.Table.Columns.Contains(f.GridFieldName)) ? Row[f.GridFieldName] : null;
+            if (FillControlOnChangeRecord)
+            {
+                WriteControls();
+                if (FillControl != null) FillControl(this, EventArgs.Empty);
+                if (AfterFillControl != null) AfterFillControl(this, EventArgs.Empty);
+            }
+        }
+        #endregion
+
+        #region Select
+        protected SqlConnection OpenConnection(long SessionId)
+        {
+            var con = (SqlConnection)FMiddleLayer.GetSession(SessionId).CreateConnection();
+            con.Open();
+            return con;
+        }
+
+        /// <summary>Runs Command on the session's database; null with ErrorMessage set when it fails.</summary>
+        protected DataTable OpenQuery(long SessionId, SqlCommand Command)
+        {
+            try
+            {
+                using (SqlConnection con = OpenConnection(SessionId))
+                {
+                    Command.Connection = con;
+                    var dt = new DataTable(MainOpInfo.TableName ?? "Table");
+                    using (var da = new SqlDataAdapter(Command))
+                        da.Fill(dt);
+                    ErrorMessage = "";
+                    return dt;
+                }
+            }
+            catch (Exception ex)
+            {
+                ErrorMessage = ex.Message;
+                return null;
+            }
+            finally
+            {
+                Command.Connection = null;
+            }
+        }
+
+        /// <summary>Runs Sql with its values as parameters @p0, @p1, ... in order.</summary>
+        protected DataTable OpenQuery(long SessionId, string Sql, params object[] Values)
+        {
+            using (var cmd = new SqlCommand(Sql))
+            {
+                for (int i = 0; i < Values.Length; i++)
+                    cmd.Parameters.AddWithValue("@p" + i, ParamValue(Values[i]));
+                return OpenQuery(SessionId, cmd);
+            }
+        }
+
+        protected static object ParamValue(object v)
+        {
+            if (v == null) return DBNull.Value;
+            if (v is Enum) return Convert.ToInt32(v);
+            return v;
+        }
+
+        /// <summary>
+        /// The SQL text for a filter's field: the pseudo names that forms use, a field of this
+        /// operation by its grid name, or the name as it is.
+        /// </summary>
+        protected virtual string FilterExpression(string Name)
+        {
+            if (string.Equals(Name, "OneIDforshow", StringComparison.OrdinalIgnoreCase) && KeyField != null)
+                return KeyField.SelectExpression;
+            if (string.Equals(Name, "No_Load", StringComparison.OrdinalIgnoreCase))
+                return "1";
+            FieldInfo f = (Name != null && !Name.Contains(".")) ? GetFieldInfo(Name) : null;
+            return f != null ? f.SelectExpression : Name;
+        }
+
+        public string SelectList()
+        {
+            return string.Join(", ", FFields.Select(f => f.SelectExpression + " as [" + f.GridFieldName + "]"));
+        }
+
+        /// <summary>
+        /// Selects the rows that the filters of MethodInfo (and ExtraCondition, SQL of the
+        /// caller's own) choose; they become MainTable and the first is the current record.
+        /// </summary>
+        public DataTable SelectRows(long SessionId, TMethodInfo MethodInfo, string ExtraCondition = null)
+        {
+            using (var cmd = new SqlCommand())
+            {
+                string where = MethodInfo == null ? "" : MethodInfo.Filters.BuildCondition(v => MHMiddle.Filters.AddParameter(cmd, ParamValue(v)), FilterExpression);
+                if (!string.IsNullOrEmpty(ExtraCondition))
+                    where = where.Length > 0 ? where + " and (" + ExtraCondition + ")" : ExtraCondition;
+                cmd.CommandText = "select " + SelectList() + " from " + (FromClause ?? MainOpInfo.TableName)
+                    + (where.Length > 0 ? " where " + where : "")
+                    + (string.IsNullOrEmpty(OrderBy) ? "" : " order by " + OrderBy);
+                DataTable dt = OpenQuery(SessionId, cmd);
+                if (dt != null)
+                {
+                    FMainTable = dt;
+                    SetCurrentRecord(dt.Rows.Count > 0 ? dt.Rows[0] : null);
+                }
+                return dt;
+            }
+        }
+
+        public virtual DataTable MainShow(long SessionId, TMethodInfo MethodInfo = null, PlaceInfo PlaceInfo = null)
+        {
+            return SelectRows(SessionId, MethodInfo);
+        }
+
+        public DataTable MainShow(long SessionId, TMethodInfo MethodInfo, StringBuilder ExtraFilter)
+        {
+            return SelectRows(SessionId, MethodInfo, ExtraFilter == null ? null : ExtraFilter.ToString());
+        }
+
+        public DataTable MainShowSelect(long SessionId, TMethodInfo MethodInfo = null, PlaceInfo PlaceInfo = null)
+        {
+            return SelectRows(SessionId, MethodInfo);
+        }
+
+        /// <summary>An empty table with the columns of the select.</summary>
+        public DataTable GetEmptyTable(long SessionId)
+        {
+            return SelectRows(SessionId, null, "1=0");
+        }
+        #endregion
+
+        #region Grid
+        /// <summary>
+        /// Shows Table (MainTable when null) in the grid: a CustomGrid's inner grid or a grid with a
+        /// DataSource; the columns take the fields' captions and visibility.
+        /// </summary>
+        public bool SetDataGrid1(object CustomDataGrid, InfoColumnValue[] SGI, ref string Msg, object Table = null)
+        {
+            return SetDataGrid1(CustomDataGrid, SGI, ref Msg, null, Table);
+        }
+
+        public bool SetDataGrid1(object CustomDataGrid, InfoColumnValue[] SGI, ref string Msg, object ExtraFields, object Table)
+        {
+            try
+            {
+                object grid = CustomDataGrid;
+                if (grid == null) { Msg = "grid"; return false; }
+                object inner = Member(grid, "gridMain") ?? Member(grid, "stringGrid");
+                object target = inner ?? grid;
+                PropertyInfo ds = target.GetType().GetProperty("DataSource");
+                if (ds == null) { Msg = target.GetType().Name + " has no DataSource"; return false; }
+                ds.SetValue(target, (Table as DataTable) ?? FMainTable, null);
+                MethodInfo retrieve = target.GetType().GetMethod("RetrieveStructure", Type.EmptyTypes);
+                if (retrieve != null) retrieve.Invoke(target, null);
+                ApplyColumns(target);
+                Msg = "";
+                return true;
+            }
+            catch (Exception ex)
+            {
+                Msg = ex.Message;
+                return false;
+            }
+        }
+
+        private static object Member(object o, string Name)
+        {
+            Type t = o.GetType();
+            PropertyInfo p = t.GetProperty(Name);
+            if (p != null) return p.GetValue(o, null);
+            System.Reflection.FieldInfo f = t.GetField(Name);
+            return f != null ? f.GetValue(o) : null;
+        }
+
+        /// <summary>Sets each grid column's caption, width and visibility from its field.</summary>
+        private void ApplyColumns(object Grid)
+        {
+            if (Grid is DataGridView dgv)
+            {
+                foreach (DataGridViewColumn c in dgv.Columns)
+                {
+                    FieldInfo f = GetFieldInfo(c.DataPropertyName);
+                    if (f == null) continue;
+                    c.HeaderText = f.Caption;
+                    c.Visible = f.Visible;
+                }
+                return;
+            }
+            object root = Member(Grid, "RootTable");
+            object cols = root == null ? null : Member(root, "Columns");
+            if (!(cols is System.Collections.IEnumerable)) return;
+            foreach (object c in (System.Collections.IEnumerable)cols)
+            {
+                FieldInfo f = GetFieldInfo(Convert.ToString(Member(c, "DataMember") ?? Member(c, "Key")));
+                if (f == null) continue;
+                PropertyInfo cap = c.GetType().GetProperty("Caption");
+                if (cap != null) cap.SetValue(c, f.Caption, null);
+                PropertyInfo vis = c.GetType().GetProperty("Visible");
+                if (vis != null && vis.PropertyType == typeof(bool)) vis.SetValue(c, f.Visible, null);
+            }
+        }
+        #endregion
+
+        #region Insert, update, delete
+        private static string Text(object v)
+        {
+            if (v == null || v == DBNull.Value) return null;
+            if (v is bool b) return b ? "1" : "0";
+            if (v is DateTime d) return d.ToString("yyyy-MM-dd HH:mm:ss");
+            if (v is Enum) return Convert.ToInt32(v).ToString();
+            if (v is IFormattable f) return f.ToString(null, System.Globalization.CultureInfo.InvariantCulture);
+            return v.ToString();
+        }
+
+        protected TOperation NewOperation(long SessionId, TOperation.TOperationType Type)
+        {
+            var op = new TOperation();
+            op.SessionId = SessionId;
+            op.Tablename = MainOpInfo.TableName;
+            op.TableId = MainOpInfo.TableId;
+            op.KeyName = MainOpInfo.KeyName;
+            op.OperationType = Type;
+            op.OperationDesc = GetType().Name;
+            return op;
+        }
+
+        /// <summary>Runs Op through the middle layer; false with ErrorMessage set when it fails.</summary>
+        protected bool Execute(TOperation Op)
+        {
+            bool ok = FMiddleLayer.DoOperation(Op);
+            ErrorMessage = ok ? "" : Op.ControlMessages.ToString();
+            return ok;
+        }
+
+        /// <summary>
+        /// Inserts the current record's values of the main table's columns; the key comes back
+        /// from the database. Returns the new key, 0 when the insert fails.
+        /// </summary>
+        public virtual int MainInsert(long SessionId)
+        {
+            string err;
+            TOperation op = NewOperation(SessionId, TOperation.TOperationType.otInsert);
+            foreach (FieldInfo f in FFields.Where(x => x.IsMainField && x.CanInsert && !x.IsKey && !x.IsNull))
+                op.AddInfo(f.FieldName, Text(f.Value), "", out err);
+            if (!Execute(op)) return 0;
+            SetKeyValue(op.LastId);
+            if (InsertRecord != null) InsertRecord(this, EventArgs.Empty);
+            return op.LastId;
+        }
+
+        public virtual bool MainUpdate(long SessionId)
+        {
+            return MainUpdate(SessionId, FFields.Where(x => x.IsMainField && x.CanUpdate).ToList());
+        }
+
+        /// <summary>Writes Fields of the record whose key is the key field's value.</summary>
+        public virtual bool MainUpdate(long SessionId, List<FieldInfo> Fields)
+        {
+            string err;
+            TOperation op = NewOperation(SessionId, TOperation.TOperationType.otUpdate);
+            op.AddInfo(MainOpInfo.KeyName, Text(GetKeyValue()), "", out err);
+            foreach (FieldInfo f in Fields.Where(x => !x.IsKey))
+                op.AddInfo(f.FieldName, Text(f.Value), "", out err);
+            op.LastId = GetKeyValue();
+            return Execute(op);
+        }
+
+        public bool MainUpdate(long SessionId, object Transaction, TOpInfo OpInfo, List<FieldInfo> Fields)
+        {
+            return MainUpdate(SessionId, Fields);
+        }
+
+        /// <summary>Deletes the record whose key is the key field's value.</summary>
+        public virtual bool MainDelete(long SessionId)
+        {
+            string err;
+            TOperation op = NewOperation(SessionId, TOperation.TOperationType.otDelete);
+            op.AddInfo(MainOpInfo.KeyName, Text(GetKeyValue()), "", out err);
+            op.LastId = GetKeyValue();
+            return Execute(op);
+        }
+
+        /// <summary>Inserts the current record when it has no key yet, else updates it.</summary>
+        public virtual bool InsertUpdate(long SessionId)
+        {
+            return GetKeyValue() == 0 ? MainInsert(SessionId) > 0 : MainUpdate(SessionId);
+        }
+
+        /// <summary>
+        /// Gives each auto-number field of a new record the next number: one more than the
+        /// highest in its table.
+        /// </summary>
+        public void SetAutoNumberField(long SessionId)
+        {
+            foreach (FieldInfo f in FFields.Where(x => x.IsAutoNumber && x.IsMainField))
+            {
+                DataTable dt = OpenQuery(SessionId, "select max(" + f.FieldName + ") from " + MainOpInfo.TableName);
+                if (dt == null) continue;
+                object max = dt.Rows.Count > 0 ? dt.Rows[0][0] : null;
+                f.Value = (max == null || max == DBNull.Value) ? 1 : Convert.ToInt64(max) + 1;
+            }
+            WriteControls();
+        }
+
+        public void SetAutoNumberField(long SessionId, bool Refresh, bool IsNew = true)
+        {
+            SetAutoNumberField(SessionId);
+        }
+
+        public string GetFilterOnGetNewRecord()
+        {
+            return AddFilterOnGetNewRecord != null ? AddFilterOnGetNewRecord() : "";
+        }
+        #endregion
+
+        public virtual void Dispose()
+        {
+            if (FMainTable != null) FMainTable.Dispose();
+        }
+    }
+}
