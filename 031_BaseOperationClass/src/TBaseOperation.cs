@@ -419,7 +419,7 @@ namespace BaseOperationClass
             Type t = o.GetType();
             PropertyInfo p = t.GetProperty(Name);
             if (p != null) return p.GetValue(o, null);
-            System.Reflection.FieldInfo f = t.GetField(Name);
+            global::System.Reflection.FieldInfo f = t.GetField(Name);
             return f != null ? f.GetValue(o) : null;
         }
 
@@ -439,8 +439,8 @@ namespace BaseOperationClass
             }
             object root = Member(Grid, "RootTable");
             object cols = root == null ? null : Member(root, "Columns");
-            if (!(cols is System.Collections.IEnumerable)) return;
-            foreach (object c in (System.Collections.IEnumerable)cols)
+            if (!(cols is global::System.Collections.IEnumerable)) return;
+            foreach (object c in (global::System.Collections.IEnumerable)cols)
             {
                 FieldInfo f = GetFieldInfo(Convert.ToString(Member(c, "DataMember") ?? Member(c, "Key")));
                 if (f == null) continue;
@@ -459,7 +459,7 @@ namespace BaseOperationClass
             if (v is bool b) return b ? "1" : "0";
             if (v is DateTime d) return d.ToString("yyyy-MM-dd HH:mm:ss");
             if (v is Enum) return Convert.ToInt32(v).ToString();
-            if (v is IFormattable f) return f.ToString(null, System.Globalization.CultureInfo.InvariantCulture);
+            if (v is IFormattable f) return f.ToString(null, global::System.Globalization.CultureInfo.InvariantCulture);
             return v.ToString();
         }
 

@@ -1,0 +1,4 @@
+namespace BaseOperationClass.Auto
+{
+    public enum AttachContentType { MSWord, MSEXCEL }
+}

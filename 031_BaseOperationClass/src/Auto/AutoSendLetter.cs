@@ -1,0 +1,14 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+
+namespace BaseOperationClass.Auto
+{
+    public class AutoSendLetter : TBaseOperation
+    {
+        public AutoSendLetter(MHMiddle.TMiddleLayer MiddleLayer) : base(MiddleLayer)
+        {
+            SetMainTable("AutoSendLetter", 0, "AutoSendLetterId");
+        }
+    }
+}

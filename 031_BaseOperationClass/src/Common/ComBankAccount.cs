@@ -1,0 +1,14 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+
+namespace BaseOperationClass.Common
+{
+    public class ComBankAccount : TBaseOperation
+    {
+        public ComBankAccount(MHMiddle.TMiddleLayer MiddleLayer) : base(MiddleLayer)
+        {
+            SetMainTable("ComBankAccount", 0, "ComBankAccountId");
+        }
+    }
+}

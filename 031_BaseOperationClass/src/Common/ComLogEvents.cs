@@ -1,0 +1,14 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+
+namespace BaseOperationClass.Common
+{
+    public class ComLogEvents : TBaseOperation
+    {
+        public ComLogEvents(MHMiddle.TMiddleLayer MiddleLayer) : base(MiddleLayer)
+        {
+            SetMainTable("ComLogEvents", 0, "ComLogEventsId");
+        }
+    }
+}

@@ -1,0 +1,14 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+
+namespace BaseOperationClass.Common
+{
+    public class ComStock : TBaseOperation
+    {
+        public ComStock(MHMiddle.TMiddleLayer MiddleLayer) : base(MiddleLayer)
+        {
+            SetMainTable("ComStock", 0, "ComStockId");
+        }
+    }
+}

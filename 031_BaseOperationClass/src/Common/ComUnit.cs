@@ -1,0 +1,14 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+
+namespace BaseOperationClass.Common
+{
+    public class ComUnit : TBaseOperation
+    {
+        public ComUnit(MHMiddle.TMiddleLayer MiddleLayer) : base(MiddleLayer)
+        {
+            SetMainTable("ComUnit", 0, "ComUnitId");
+        }
+    }
+}

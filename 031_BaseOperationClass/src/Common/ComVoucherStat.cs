@@ -1,0 +1,14 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+
+namespace BaseOperationClass.Common
+{
+    public class ComVoucherStat : TBaseOperation
+    {
+        public ComVoucherStat(MHMiddle.TMiddleLayer MiddleLayer) : base(MiddleLayer)
+        {
+            SetMainTable("ComVoucherStat", 0, "ComVoucherStatId");
+        }
+    }
+}

@@ -1,0 +1,6 @@
+namespace BaseOperationClass.Common
+{
+    public static class com_Select
+    {
+    }
+}

@@ -1,0 +1,4 @@
+namespace BaseOperationClass.InvVoucher
+{
+    public enum RemainMode { Remain, BackWord }
+}

@@ -1,0 +1,14 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+
+namespace BaseOperationClass.Sale
+{
+    public class SaleCustomerClass : TBaseOperation
+    {
+        public SaleCustomerClass(MHMiddle.TMiddleLayer MiddleLayer) : base(MiddleLayer)
+        {
+            SetMainTable("SaleCustomerClass", 0, "SaleCustomerClassId");
+        }
+    }
+}

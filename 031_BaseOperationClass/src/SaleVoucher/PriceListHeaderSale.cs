@@ -1,0 +1,14 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+
+namespace BaseOperationClass.SaleVoucher
+{
+    public class PriceListHeaderSale : TBaseOperation
+    {
+        public PriceListHeaderSale(MHMiddle.TMiddleLayer MiddleLayer) : base(MiddleLayer)
+        {
+            SetMainTable("PriceListHeaderSale", 0, "PriceListHeaderSaleId");
+        }
+    }
+}

@@ -1,0 +1,14 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+
+namespace BaseOperationClass.SaleVoucher
+{
+    public class SaleVoucher : TBaseOperation
+    {
+        public SaleVoucher(MHMiddle.TMiddleLayer MiddleLayer) : base(MiddleLayer)
+        {
+            SetMainTable("SaleVoucher", 0, "SaleVoucherId");
+        }
+    }
+}

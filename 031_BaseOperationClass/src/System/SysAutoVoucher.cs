@@ -1,0 +1,14 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+
+namespace BaseOperationClass.System
+{
+    public class SysAutoVoucher : TBaseOperation
+    {
+        public SysAutoVoucher(MHMiddle.TMiddleLayer MiddleLayer) : base(MiddleLayer)
+        {
+            SetMainTable("SysAutoVoucher", 0, "SysAutoVoucherId");
+        }
+    }
+}

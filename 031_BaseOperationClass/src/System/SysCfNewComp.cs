@@ -1,0 +1,14 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+
+namespace BaseOperationClass.System
+{
+    public class SysCfNewComp : TBaseOperation
+    {
+        public SysCfNewComp(MHMiddle.TMiddleLayer MiddleLayer) : base(MiddleLayer)
+        {
+            SetMainTable("SysCfNewComp", 0, "SysCfNewCompId");
+        }
+    }
+}

@@ -1,0 +1,14 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+
+namespace BaseOperationClass.System
+{
+    public class SysClassMethod : TBaseOperation
+    {
+        public SysClassMethod(MHMiddle.TMiddleLayer MiddleLayer) : base(MiddleLayer)
+        {
+            SetMainTable("SysClassMethod", 0, "SysClassMethodId");
+        }
+    }
+}

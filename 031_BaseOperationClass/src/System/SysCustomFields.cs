@@ -1,0 +1,14 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+
+namespace BaseOperationClass.System
+{
+    public class SysCustomFields : TBaseOperation
+    {
+        public SysCustomFields(MHMiddle.TMiddleLayer MiddleLayer) : base(MiddleLayer)
+        {
+            SetMainTable("SysCustomFields", 0, "SysCustomFieldsId");
+        }
+    }
+}

@@ -1,0 +1,14 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+
+namespace BaseOperationClass.System
+{
+    public class SysCustomFormBasic : TBaseOperation
+    {
+        public SysCustomFormBasic(MHMiddle.TMiddleLayer MiddleLayer) : base(MiddleLayer)
+        {
+            SetMainTable("SysCustomFormBasic", 0, "SysCustomFormBasicId");
+        }
+    }
+}

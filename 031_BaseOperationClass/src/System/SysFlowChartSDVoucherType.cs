@@ -1,0 +1,14 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+
+namespace BaseOperationClass.System
+{
+    public class SysFlowChartSDVoucherType : TBaseOperation
+    {
+        public SysFlowChartSDVoucherType(MHMiddle.TMiddleLayer MiddleLayer) : base(MiddleLayer)
+        {
+            SetMainTable("SysFlowChartSDVoucherType", 0, "SysFlowChartSDVoucherTypeId");
+        }
+    }
+}

@@ -1,0 +1,14 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+
+namespace BaseOperationClass.System
+{
+    public class SysFlowControl : TBaseOperation
+    {
+        public SysFlowControl(MHMiddle.TMiddleLayer MiddleLayer) : base(MiddleLayer)
+        {
+            SetMainTable("SysFlowControl", 0, "SysFlowControlId");
+        }
+    }
+}

@@ -1,0 +1,14 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+
+namespace BaseOperationClass.System
+{
+    public class SysFlowControlUndo : TBaseOperation
+    {
+        public SysFlowControlUndo(MHMiddle.TMiddleLayer MiddleLayer) : base(MiddleLayer)
+        {
+            SetMainTable("SysFlowControlUndo", 0, "SysFlowControlUndoId");
+        }
+    }
+}

@@ -1,0 +1,14 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+
+namespace BaseOperationClass.System
+{
+    public class SysFlowProcessChart : TBaseOperation
+    {
+        public SysFlowProcessChart(MHMiddle.TMiddleLayer MiddleLayer) : base(MiddleLayer)
+        {
+            SetMainTable("SysFlowProcessChart", 0, "SysFlowProcessChartId");
+        }
+    }
+}

@@ -1,0 +1,14 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+
+namespace BaseOperationClass.System
+{
+    public class SysFormLog : TBaseOperation
+    {
+        public SysFormLog(MHMiddle.TMiddleLayer MiddleLayer) : base(MiddleLayer)
+        {
+            SetMainTable("SysFormLog", 0, "SysFormLogId");
+        }
+    }
+}

@@ -1,0 +1,14 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+
+namespace BaseOperationClass.System
+{
+    public class SysFormRestriction : TBaseOperation
+    {
+        public SysFormRestriction(MHMiddle.TMiddleLayer MiddleLayer) : base(MiddleLayer)
+        {
+            SetMainTable("SysFormRestriction", 0, "SysFormRestrictionId");
+        }
+    }
+}

@@ -1,0 +1,14 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+
+namespace BaseOperationClass.System
+{
+    public class SysFormRestrictionControl : TBaseOperation
+    {
+        public SysFormRestrictionControl(MHMiddle.TMiddleLayer MiddleLayer) : base(MiddleLayer)
+        {
+            SetMainTable("SysFormRestrictionControl", 0, "SysFormRestrictionControlId");
+        }
+    }
+}

@@ -1,0 +1,14 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+
+namespace BaseOperationClass.System
+{
+    public class SysRalbetoItem : TBaseOperation
+    {
+        public SysRalbetoItem(MHMiddle.TMiddleLayer MiddleLayer) : base(MiddleLayer)
+        {
+            SetMainTable("SysRalbetoItem", 0, "SysRalbetoItemId");
+        }
+    }
+}

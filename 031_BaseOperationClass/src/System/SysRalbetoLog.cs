@@ -1,0 +1,14 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+
+namespace BaseOperationClass.System
+{
+    public class SysRalbetoLog : TBaseOperation
+    {
+        public SysRalbetoLog(MHMiddle.TMiddleLayer MiddleLayer) : base(MiddleLayer)
+        {
+            SetMainTable("SysRalbetoLog", 0, "SysRalbetoLogId");
+        }
+    }
+}

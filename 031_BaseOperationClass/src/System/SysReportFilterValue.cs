@@ -1,0 +1,14 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+
+namespace BaseOperationClass.System
+{
+    public class SysReportFilterValue : TBaseOperation
+    {
+        public SysReportFilterValue(MHMiddle.TMiddleLayer MiddleLayer) : base(MiddleLayer)
+        {
+            SetMainTable("SysReportFilterValue", 0, "SysReportFilterValueId");
+        }
+    }
+}

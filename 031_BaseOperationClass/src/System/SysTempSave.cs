@@ -1,0 +1,14 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+
+namespace BaseOperationClass.System
+{
+    public class SysTempSave : TBaseOperation
+    {
+        public SysTempSave(MHMiddle.TMiddleLayer MiddleLayer) : base(MiddleLayer)
+        {
+            SetMainTable("SysTempSave", 0, "SysTempSaveId");
+        }
+    }
+}

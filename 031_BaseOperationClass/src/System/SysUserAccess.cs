@@ -1,0 +1,14 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+
+namespace BaseOperationClass.System
+{
+    public class SysUserAccess : TBaseOperation
+    {
+        public SysUserAccess(MHMiddle.TMiddleLayer MiddleLayer) : base(MiddleLayer)
+        {
+            SetMainTable("SysUserAccess", 0, "SysUserAccessId");
+        }
+    }
+}

@@ -1,0 +1,14 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+
+namespace BaseOperationClass.System
+{
+    public class SysUserAccountTafsili : TBaseOperation
+    {
+        public SysUserAccountTafsili(MHMiddle.TMiddleLayer MiddleLayer) : base(MiddleLayer)
+        {
+            SetMainTable("SysUserAccountTafsili", 0, "SysUserAccountTafsiliId");
+        }
+    }
+}

@@ -1,0 +1,14 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+
+namespace BaseOperationClass.System
+{
+    public class SysUserMail : TBaseOperation
+    {
+        public SysUserMail(MHMiddle.TMiddleLayer MiddleLayer) : base(MiddleLayer)
+        {
+            SetMainTable("SysUserMail", 0, "SysUserMailId");
+        }
+    }
+}

@@ -1,0 +1,14 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+
+namespace BaseOperationClass.System
+{
+    public class SysUserVisualFilters : TBaseOperation
+    {
+        public SysUserVisualFilters(MHMiddle.TMiddleLayer MiddleLayer) : base(MiddleLayer)
+        {
+            SetMainTable("SysUserVisualFilters", 0, "SysUserVisualFiltersId");
+        }
+    }
+}

@@ -1,0 +1,14 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+
+namespace BaseOperationClass.stf
+{
+    public class StfCommission : TBaseOperation
+    {
+        public StfCommission(MHMiddle.TMiddleLayer MiddleLayer) : base(MiddleLayer)
+        {
+            SetMainTable("StfCommission", 0, "StfCommissionId");
+        }
+    }
+}

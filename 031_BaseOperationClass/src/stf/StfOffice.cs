@@ -1,0 +1,14 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+
+namespace BaseOperationClass.stf
+{
+    public class StfOffice : TBaseOperation
+    {
+        public StfOffice(MHMiddle.TMiddleLayer MiddleLayer) : base(MiddleLayer)
+        {
+            SetMainTable("StfOffice", 0, "StfOfficeId");
+        }
+    }
+}
