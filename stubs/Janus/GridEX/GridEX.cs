@@ -1,0 +1,634 @@
+// Stands in for the Janus GridEX control: a DataGridView inside a Control that shows, sorts, filters and edits
+// the records of its DataSource, written from the project's callers.
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Data;
+using System.Drawing;
+using System.Linq;
+using System.Windows.Forms;
+using Janus.Data;
+
+namespace Janus.Windows.GridEX
+{
+    public class GridEX : Control, ISupportInitialize
+    {
+        readonly DataGridView view;
+        readonly Dictionary<object, GridEXRow> rowCache = new Dictionary<object, GridEXRow>();
+        readonly List<GridEXRow> rows = new List<GridEXRow>();
+        readonly Dictionary<GridEXRow, int> positions = new Dictionary<GridEXRow, int>();
+        IList list;
+        IBindingList watched;
+        object dataSource;
+        string dataMember = "";
+        GridEXTable rootTable;
+        GridEXRow filterRow, totalRow;
+        bool dirty, pending, syncing, initializing;
+        InheritableBoolean totalRowShown;
+        FilterMode filterMode;
+
+        public GridEX()
+        {
+            view = new DataGridView
+            {
+                Dock = DockStyle.Fill, VirtualMode = true, AllowUserToAddRows = false, AllowUserToDeleteRows = false,
+                AllowUserToResizeRows = false, AutoGenerateColumns = false, MultiSelect = false, RowHeadersWidth = 22,
+                SelectionMode = DataGridViewSelectionMode.FullRowSelect, BackgroundColor = SystemColors.Window,
+                EditMode = DataGridViewEditMode.EditOnKeystrokeOrF2,
+            };
+            view.CellValueNeeded += View_CellValueNeeded;
+            view.CellValuePushed += View_CellValuePushed;
+            view.CellFormatting += View_CellFormatting;
+            view.RowPrePaint += (s, e) => { GridEXRow row = RowAt(e.RowIndex); if (row != null) OnFormattingRow(new RowLoadEventArgs(row)); };
+            view.CellPainting += View_CellPainting;
+            view.ColumnHeaderMouseClick += View_ColumnHeaderMouseClick;
+            view.CellMouseClick += View_CellMouseClick;
+            view.CellContentClick += View_CellContentClick;
+            view.CellDoubleClick += (s, e) => { GridEXRow row = RowAt(e.RowIndex); if (row != null && row.RowType == RowType.Record) OnRowDoubleClick(new RowActionEventArgs(row)); };
+            view.CurrentCellChanged += (s, e) => { if (!syncing) { OnCurrentCellChanged(EventArgs.Empty); OnSelectionChanged(EventArgs.Empty); } };
+            view.ColumnWidthChanged += (s, e) => { if (!syncing && e.Column.Tag is GridEXColumn c) OnSizingColumn(new SizingColumnEventArgs(c, e.Column.Width)); };
+            view.Scroll += (s, e) => OnScroll(e);
+            view.KeyDown += (s, e) => OnKeyDown(e);
+            view.KeyUp += (s, e) => OnKeyUp(e);
+            view.KeyPress += (s, e) => OnKeyPress(e);
+            view.MouseDown += (s, e) => OnMouseDown(e);
+            view.MouseUp += (s, e) => OnMouseUp(e);
+            view.MouseMove += (s, e) => OnMouseMove(e);
+            view.MouseClick += (s, e) => OnMouseClick(e);
+            view.MouseDoubleClick += (s, e) => OnMouseDoubleClick(e);
+            view.Click += (s, e) => OnClick(e);
+            view.DoubleClick += (s, e) => OnDoubleClick(e);
+            Controls.Add(view);
+            RootTable = new GridEXTable();
+            Size = new Size(300, 200);
+        }
+
+        #region Events
+
+        public event RowLoadEventHandler FormattingRow;
+        public event RowLoadEventHandler LoadingRow;
+        public event RowActionEventHandler RowDoubleClick;
+        public event ColumnActionEventHandler ColumnButtonClick;
+        public event ColumnActionEventHandler CellValueChanged;
+        public event ColumnActionEventHandler CellUpdated;
+        public event RowCheckStateChangeEventHandler RowCheckStateChanged;
+        public event CurrentCellChangingEventHandler CurrentCellChanging;
+        public event SizingColumnEventHandler SizingColumn;
+        public event EndCustomEditEventHandler EndCustomEdit;
+        public event DrawGridAreaEventHandler DrawGridArea;
+        public event EventHandler SelectionChanged;
+        public event EventHandler CurrentCellChanged;
+        public event EventHandler RecordUpdated;
+        public event ScrollEventHandler Scroll;
+
+        protected virtual void OnFormattingRow(RowLoadEventArgs e) { FormattingRow?.Invoke(this, e); }
+        protected virtual void OnLoadingRow(RowLoadEventArgs e) { LoadingRow?.Invoke(this, e); }
+        protected virtual void OnRowDoubleClick(RowActionEventArgs e) { RowDoubleClick?.Invoke(this, e); }
+        protected virtual void OnColumnButtonClick(ColumnActionEventArgs e) { ColumnButtonClick?.Invoke(this, e); }
+        protected virtual void OnCellValueChanged(ColumnActionEventArgs e) { CellValueChanged?.Invoke(this, e); }
+        protected internal virtual void OnRowCheckStateChanged(RowCheckStateChangeEventArgs e) { RowCheckStateChanged?.Invoke(this, e); }
+        protected virtual void OnCurrentCellChanging(CurrentCellChangingEventArgs e) { CurrentCellChanging?.Invoke(this, e); }
+        protected virtual void OnSizingColumn(SizingColumnEventArgs e) { SizingColumn?.Invoke(this, e); }
+        protected virtual void OnEndCustomEdit(EndCustomEditEventArgs e) { EndCustomEdit?.Invoke(this, e); }
+        protected virtual void OnDrawGridArea(DrawGridAreaEventArgs e) { DrawGridArea?.Invoke(this, e); }
+        protected virtual void OnSelectionChanged(EventArgs e) { SelectionChanged?.Invoke(this, e); }
+        protected virtual void OnCurrentCellChanged(EventArgs e) { CurrentCellChanged?.Invoke(this, e); }
+        protected virtual void OnScroll(ScrollEventArgs se) { Scroll?.Invoke(this, se); }
+
+        #endregion
+
+        #region Data
+
+        [DefaultValue(null)]
+        public object DataSource
+        {
+            get => dataSource;
+            set { dataSource = value; Bind(); }
+        }
+
+        [DefaultValue("")]
+        public string DataMember
+        {
+            get => dataMember;
+            set { dataMember = value ?? ""; Bind(); }
+        }
+
+        public void SetDataBinding(object dataSource, string dataMember)
+        {
+            this.dataSource = dataSource; this.dataMember = dataMember ?? ""; Bind();
+        }
+
+        public GridEXTable RootTable
+        {
+            get => rootTable;
+            set
+            {
+                rootTable = value ?? new GridEXTable();
+                rootTable.Grid = this;
+                Tables.Clear();
+                Tables.Add(rootTable);
+                LayoutColumns();
+                Refetch();
+            }
+        }
+
+        public GridEXTableCollection Tables { get; } = new GridEXTableCollection();
+
+        void Bind()
+        {
+            if (watched != null) watched.ListChanged -= List_ListChanged;
+            list = dataSource == null ? null : ListBindingHelper.GetList(dataSource, dataMember) as IList;
+            if (list is DataTable t) list = t.DefaultView;
+            watched = list as IBindingList;
+            if (watched != null) watched.ListChanged += List_ListChanged;
+            rowCache.Clear();
+            if (!initializing && rootTable.Columns.Count == 0 && list != null) RetrieveStructure();
+            else Refetch();
+        }
+
+        void List_ListChanged(object sender, ListChangedEventArgs e)
+        {
+            if (e.ListChangedType == ListChangedType.PropertyDescriptorAdded || e.ListChangedType == ListChangedType.PropertyDescriptorDeleted) return;
+            dirty = true;
+            if (IsHandleCreated && !pending) { pending = true; BeginInvoke((Action)(() => { pending = false; EnsureRows(); })); }
+        }
+
+        /// <summary>Builds one column for each field of the data source.</summary>
+        public void RetrieveStructure()
+        {
+            rootTable.Columns.Clear();
+            rootTable.SortKeys.Clear();
+            if (list != null)
+                foreach (PropertyDescriptor p in ListBindingHelper.GetListItemProperties(list))
+                {
+                    var column = new GridEXColumn(p.Name) { DataMember = p.Name, Caption = p.DisplayName };
+                    if (p.PropertyType == typeof(bool)) { column.ColumnType = ColumnType.CheckBox; column.EditType = EditType.CheckBox; }
+                    rootTable.Columns.Add(column);
+                }
+            Refetch();
+        }
+
+        public void ClearStructure() { rootTable.Columns.Clear(); }
+
+        /// <summary>Reads the records again, then filters and sorts them.</summary>
+        public void Refetch()
+        {
+            dirty = true;
+            if (!initializing) EnsureRows();
+        }
+
+        void EnsureRows()
+        {
+            if (!dirty || syncing || rootTable == null) return;
+            dirty = false;
+            GridEXRow current = CurrentRowOrNull();
+            rows.Clear();
+            if (list != null)
+            {
+                var seen = new HashSet<object>();
+                foreach (object item in list)
+                {
+                    object key = item is DataRowView drv ? drv.Row : item;
+                    if (!rowCache.TryGetValue(key, out GridEXRow row)) rowCache[key] = row = new GridEXRow(this, item, RowType.Record);
+                    row.DataRow = item;
+                    seen.Add(key);
+                    rows.Add(row);
+                }
+                foreach (object gone in rowCache.Keys.Where(k => !seen.Contains(k)).ToList()) rowCache.Remove(gone);
+            }
+            List<GridEXRow> shown = rows.Where(PassesFilter).ToList();
+            foreach (GridEXSortKey key in rootTable.SortKeys.Reverse())
+            {
+                GridEXColumn c = key.Column;
+                if (c == null) continue;
+                shown = (key.SortOrder == SortOrder.Descending
+                    ? shown.OrderByDescending(r => r.Cells[c].Value, Comparer<object>.Create(ConditionEvaluator.Compare))
+                    : shown.OrderBy(r => r.Cells[c].Value, Comparer<object>.Create(ConditionEvaluator.Compare))).ToList();
+            }
+            rows.Clear(); rows.AddRange(shown);
+            positions.Clear();
+            for (int i = 0; i < rows.Count; i++) positions[rows[i]] = i;
+            foreach (GridEXRow row in rows) OnLoadingRow(new RowLoadEventArgs(row));
+            SyncView(current);
+        }
+
+        bool PassesFilter(GridEXRow row)
+        {
+            if (rootTable.FilterCondition != null && !rootTable.FilterCondition.Evaluate(row)) return false;
+            if (filterRow == null || FilterMode != FilterMode.Automatic) return true;
+            foreach (KeyValuePair<GridEXColumn, object> f in filterRow.unbound)
+            {
+                string text = Convert.ToString(f.Value);
+                if (text == "") continue;
+                object value = row.Cells[f.Key].Value;
+                bool ok = value is string || value == null || value == DBNull.Value
+                    ? row.Cells[f.Key].Text.IndexOf(text, StringComparison.CurrentCultureIgnoreCase) >= 0
+                    : ConditionEvaluator.Compare(value, text) == 0 || row.Cells[f.Key].Text.StartsWith(text, StringComparison.CurrentCultureIgnoreCase);
+                if (!ok) return false;
+            }
+            return true;
+        }
+
+        void SyncView(GridEXRow current)
+        {
+            syncing = true;
+            try
+            {
+                int count = rows.Count + (FilterRowShown ? 1 : 0) + (TotalRow == InheritableBoolean.True ? 1 : 0);
+                if (view.RowCount != count) { view.RowCount = 0; view.RowCount = count; }
+                if (FilterRowShown && view.RowCount > 0) view.Rows[0].Frozen = true;
+                view.Invalidate();
+            }
+            finally { syncing = false; }
+            if (current != null && positions.ContainsKey(current)) MoveTo(current);
+            else if (rows.Count > 0 && CurrentRowOrNull() == null) MoveFirst();
+            OnSelectionChanged(EventArgs.Empty);
+        }
+
+        bool FilterRowShown => FilterMode == FilterMode.Automatic;
+        int FirstRecordIndex => FilterRowShown ? 1 : 0;
+
+        internal GridEXRow RowAt(int index)
+        {
+            EnsureRows();
+            if (index < 0) return null;
+            if (FilterRowShown && index == 0) return FilterRow;
+            int p = index - FirstRecordIndex;
+            if (p < rows.Count) return rows[p];
+            return TotalRow == InheritableBoolean.True && p == rows.Count ? GetTotalRow() : null;
+        }
+
+        int ViewIndexOf(GridEXRow row)
+        {
+            if (row == null) return -1;
+            if (row.RowType == RowType.FilterRow) return FilterRowShown ? 0 : -1;
+            if (row.RowType == RowType.TotalRow) return TotalRow == InheritableBoolean.True ? FirstRecordIndex + rows.Count : -1;
+            return positions.TryGetValue(row, out int p) ? p + FirstRecordIndex : -1;
+        }
+
+        internal int PositionOf(GridEXRow row) { EnsureRows(); return positions.TryGetValue(row, out int p) ? p : -1; }
+
+        internal bool IsBound(GridEXColumn column) =>
+            column.BoundMode == ColumnBoundMode.Bound && column.DataMember != "" && list != null
+            && ListBindingHelper.GetListItemProperties(list).Find(column.DataMember, true) != null;
+
+        internal static object ReadMember(object item, string member)
+        {
+            if (item == null || string.IsNullOrEmpty(member)) return item;
+            if (item is DataRowView drv) return drv.Row.Table.Columns.Contains(member) ? drv[member] : null;
+            return TypeDescriptor.GetProperties(item).Find(member, true)?.GetValue(item);
+        }
+
+        /// <summary>Writes a value to the record's field, converting it to the field's type.</summary>
+        internal static void WriteMember(object item, string member, object value)
+        {
+            PropertyDescriptor p = TypeDescriptor.GetProperties(item).Find(member, true);
+            if (p == null) return;
+            Type type = Nullable.GetUnderlyingType(p.PropertyType) ?? p.PropertyType;
+            if (value == null || value == DBNull.Value || (value is string s && s == "" && type != typeof(string)))
+                value = item is DataRowView ? DBNull.Value : null;
+            else if (!type.IsInstanceOfType(value) && type != typeof(object))
+                value = Convert.ChangeType(value, type);
+            if (item is DataRowView drv) { drv.Row[member] = value; }
+            else p.SetValue(item, value);
+        }
+
+        internal void InvalidateRow(GridEXRow row)
+        {
+            int i = ViewIndexOf(row);
+            if (i >= 0 && i < view.RowCount) view.InvalidateRow(i);
+        }
+
+        internal void DeleteRow(GridEXRow row)
+        {
+            if (row.DataRow is DataRowView drv) drv.Delete();
+            else list?.Remove(row.DataRow);
+            Refetch();
+        }
+
+        #endregion
+
+        #region Rows
+
+        public int RowCount { get { EnsureRows(); return rows.Count; } }
+        public int RecordCount => RowCount;
+
+        public GridEXRow FilterRow => FilterMode == FilterMode.Automatic ? filterRow ?? (filterRow = new GridEXRow(this, null, RowType.FilterRow)) : null;
+
+        /// <summary>The total row: each cell holds the sum of its column over the shown rows when the column sums.</summary>
+        public GridEXRow GetTotalRow()
+        {
+            if (totalRow == null) totalRow = new GridEXRow(this, null, RowType.TotalRow);
+            return totalRow;
+        }
+
+        object TotalOf(GridEXColumn column)
+        {
+            switch (column.AggregateFunction)
+            {
+                case AggregateFunction.Sum: return rows.Sum(r => ToDecimal(r.Cells[column].Value));
+                case AggregateFunction.Count: return rows.Count;
+                case AggregateFunction.Average: return rows.Count == 0 ? 0m : rows.Average(r => ToDecimal(r.Cells[column].Value));
+                case AggregateFunction.Min: return rows.Count == 0 ? 0m : rows.Min(r => ToDecimal(r.Cells[column].Value));
+                case AggregateFunction.Max: return rows.Count == 0 ? 0m : rows.Max(r => ToDecimal(r.Cells[column].Value));
+                default: return null;
+            }
+        }
+
+        static decimal ToDecimal(object v) { try { return v == null || v == DBNull.Value ? 0m : Convert.ToDecimal(v); } catch { return 0m; } }
+
+        GridEXRow CurrentRowOrNull() => view.CurrentCell == null || syncing ? null : RowAt(view.CurrentCell.RowIndex);
+
+        [Browsable(false), DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        public GridEXRow CurrentRow
+        {
+            get { EnsureRows(); return CurrentRowOrNull(); }
+            set => MoveTo(value);
+        }
+
+        [Browsable(false), DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        public GridEXColumn CurrentColumn
+        {
+            get => view.CurrentCell == null ? null : view.Columns[view.CurrentCell.ColumnIndex].Tag as GridEXColumn;
+            set
+            {
+                DataGridViewColumn c = view.Columns.Cast<DataGridViewColumn>().FirstOrDefault(x => x.Tag == value);
+                if (c != null && view.CurrentCell != null) view.CurrentCell = view[c.Index, view.CurrentCell.RowIndex];
+            }
+        }
+
+        /// <summary>The position of the current row; -1 when there is none.</summary>
+        [Browsable(false), DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        public int Row
+        {
+            get => CurrentRow?.Position ?? -1;
+            set { EnsureRows(); if (value >= 0 && value < rows.Count) MoveTo(rows[value]); }
+        }
+
+        /// <summary>The index of the current column among the root table's columns.</summary>
+        [Browsable(false), DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        public int Col
+        {
+            get => CurrentColumn?.Index ?? -1;
+            set { if (value >= 0 && value < rootTable.Columns.Count) CurrentColumn = rootTable.Columns[value]; }
+        }
+
+        public GridEXRow GetRow() => CurrentRow;
+        public GridEXRow GetRow(int position) { EnsureRows(); return position >= 0 && position < rows.Count ? rows[position] : null; }
+        public GridEXRow[] GetRows() { EnsureRows(); return rows.ToArray(); }
+        public GridEXRow[] GetDataRows() => GetRows();
+        public GridEXRow[] GetCheckedRows() { EnsureRows(); return rows.Where(r => r.IsChecked).ToArray(); }
+        public GridEXRow[] GetUncheckedRows() { EnsureRows(); return rows.Where(r => !r.IsChecked).ToArray(); }
+
+        public void CheckAllRecords() { SetAllChecks(true); }
+        public void UnCheckAllRecords() { SetAllChecks(false); }
+
+        void SetAllChecks(bool check)
+        {
+            EnsureRows();
+            foreach (GridEXRow row in rows) row.SetCheck(check);
+            view.Invalidate();
+            OnRowCheckStateChanged(new RowCheckStateChangeEventArgs(null, CheckStateChangeType.AllRows, check ? RowCheckState.Checked : RowCheckState.Unchecked));
+        }
+
+        /// <summary>Moves to the first row, from startRow on in the given direction, whose column value meets the condition.</summary>
+        public bool Find(GridEXColumn column, ConditionOperator conditionOperator, object value1, int startRow, int direction)
+            => Find(column, conditionOperator, value1, null, startRow, direction);
+
+        public bool Find(GridEXColumn column, ConditionOperator conditionOperator, object value1, object value2, int startRow, int direction)
+        {
+            EnsureRows();
+            int step = direction < 0 ? -1 : 1;
+            for (int i = Math.Max(0, Math.Min(startRow, rows.Count - 1)); i >= 0 && i < rows.Count; i += step)
+                if (ConditionEvaluator.Evaluate(rows[i].Cells[column].Value, conditionOperator, value1, value2)) { MoveTo(rows[i]); return true; }
+            return false;
+        }
+
+        public bool MoveTo(GridEXRow row)
+        {
+            EnsureRows();
+            int i = ViewIndexOf(row);
+            if (i < 0 || view.ColumnCount == 0) return false;
+            int col = view.CurrentCell?.ColumnIndex ?? view.Columns.Cast<DataGridViewColumn>().FirstOrDefault(c => c.Visible)?.Index ?? 0;
+            var e = new CurrentCellChangingEventArgs(row, view.Columns[col].Tag as GridEXColumn);
+            OnCurrentCellChanging(e);
+            if (e.Cancel) return false;
+            view.CurrentCell = view[col, i];
+            return true;
+        }
+
+        public void MoveFirst() { if (RowCount > 0) MoveTo(rows[0]); }
+        public void MoveLast() { if (RowCount > 0) MoveTo(rows[rows.Count - 1]); }
+        public void MoveNext() { int p = Row; if (p + 1 < RowCount) MoveTo(rows[p + 1]); }
+        public void MovePrevious() { int p = Row; if (p > 0) MoveTo(rows[p - 1]); }
+
+        [Browsable(false), DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        public GridEXSelectedItemCollection SelectedItems
+        {
+            get
+            {
+                var items = new GridEXSelectedItemCollection();
+                foreach (DataGridViewRow r in view.SelectedRows.Cast<DataGridViewRow>().OrderBy(r => r.Index))
+                {
+                    GridEXRow row = RowAt(r.Index);
+                    if (row != null) items.Add(new GridEXSelectedItem(row));
+                }
+                if (items.Count == 0 && CurrentRow != null) items.Add(new GridEXSelectedItem(CurrentRow));
+                return items;
+            }
+        }
+
+        #endregion
+
+        #region Layout and view
+
+        public FilterMode FilterMode { get => filterMode; set { filterMode = value; Refetch(); } }
+        public InheritableBoolean TotalRow { get => totalRowShown; set { totalRowShown = value; Refetch(); } }
+        public InheritableBoolean AllowEdit { get; set; }
+        public InheritableBoolean AllowAddNew { get; set; }
+        public InheritableBoolean AllowDelete { get; set; }
+        public bool AllowSort { get; set; } = true;
+        public int FrozenColumns { get; set; }
+
+        bool Editable(GridEXColumn c) => AllowEdit != InheritableBoolean.False && rootTable.AllowEdit != InheritableBoolean.False
+            && c.AllowEdit != InheritableBoolean.False && c.EditType != EditType.NoEdit;
+
+        /// <summary>Shows the root table's visible columns, in Position order.</summary>
+        internal void LayoutColumns()
+        {
+            if (initializing || rootTable == null) return;
+            syncing = true;
+            try
+            {
+                view.Columns.Clear();
+                foreach (GridEXColumn c in rootTable.Columns.Ordered())
+                {
+                    DataGridViewColumn dc = c.ColumnType == ColumnType.CheckBox || c.ShowRowSelector || c.ActAsSelector
+                        ? new DataGridViewCheckBoxColumn() : (DataGridViewColumn)new DataGridViewTextBoxColumn();
+                    dc.Tag = c; dc.Name = c.Key; dc.HeaderText = c.Caption; dc.Width = Math.Max(c.Width, 5); dc.Visible = c.Visible;
+                    dc.SortMode = DataGridViewColumnSortMode.Programmatic;
+                    dc.ReadOnly = !(c.ShowRowSelector || c.ActAsSelector) && !Editable(c);
+                    if (c.TextAlignment == TextAlignment.Center) dc.DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleCenter;
+                    else if (c.TextAlignment == TextAlignment.Far) dc.DefaultCellStyle.Alignment = RightToLeft == RightToLeft.Yes ? DataGridViewContentAlignment.MiddleLeft : DataGridViewContentAlignment.MiddleRight;
+                    if (c.SortOrder != SortOrder.None)
+                        dc.HeaderCell.SortGlyphDirection = c.SortOrder == SortOrder.Descending ? System.Windows.Forms.SortOrder.Descending : System.Windows.Forms.SortOrder.Ascending;
+                    view.Columns.Add(dc);
+                }
+            }
+            finally { syncing = false; }
+            view.Invalidate();
+        }
+
+        void View_CellValueNeeded(object sender, DataGridViewCellValueEventArgs e)
+        {
+            GridEXRow row = RowAt(e.RowIndex);
+            if (row == null || !(view.Columns[e.ColumnIndex].Tag is GridEXColumn c)) return;
+            if (c.ShowRowSelector || c.ActAsSelector) { e.Value = row.RowType == RowType.Record && row.IsChecked; return; }
+            if (row.RowType == RowType.TotalRow && !row.texts.ContainsKey(c))
+            {
+                object total = TotalOf(c);
+                e.Value = total == null ? "" : total is IFormattable f && c.TotalFormatString != "" ? f.ToString(c.TotalFormatString, null) : c.FormatValue(total);
+                return;
+            }
+            if (view.Columns[e.ColumnIndex] is DataGridViewCheckBoxColumn)
+            {
+                object v = row.Cells[c].Value;
+                e.Value = v is bool b ? b : v != null && v != DBNull.Value && Convert.ToString(v) != "0" && Convert.ToString(v) != "" && !false.Equals(v);
+                return;
+            }
+            e.Value = row.Cells[c].Text;
+        }
+
+        void View_CellValuePushed(object sender, DataGridViewCellValueEventArgs e)
+        {
+            GridEXRow row = RowAt(e.RowIndex);
+            if (row == null || !(view.Columns[e.ColumnIndex].Tag is GridEXColumn c)) return;
+            if (c.ShowRowSelector || c.ActAsSelector) { if (row.RowType == RowType.Record) row.IsChecked = e.Value is bool b && b; return; }
+            if (row.RowType == RowType.TotalRow) return;
+            object old = row.Cells[c].Value;
+            object value = e.Value;
+            GridEXValueListItem item = (c.EditValueList ?? c.ValueList).FirstOrDefault(i => i.Text == Convert.ToString(value));
+            if (item != null) value = item.Value;
+            if (ConditionEvaluator.Compare(old, value) == 0 && !(old is string) && row.RowType == RowType.Record) return;
+            row.Cells[c].Value = value;
+            if (row.RowType != RowType.Record) return;
+            row.Cells[c].DataChanged = true;
+            OnCellValueChanged(new ColumnActionEventArgs(c));
+            CellUpdated?.Invoke(this, new ColumnActionEventArgs(c));
+            RecordUpdated?.Invoke(this, EventArgs.Empty);
+        }
+
+        /// <summary>Lays the row's styles over the cell: the table's row style, the matching format conditions, then the row's and the cell's own.</summary>
+        void View_CellFormatting(object sender, DataGridViewCellFormattingEventArgs e)
+        {
+            GridEXRow row = RowAt(e.RowIndex);
+            if (row == null || !(view.Columns[e.ColumnIndex].Tag is GridEXColumn c)) return;
+            Font font = Font;
+            if (row.RowType == RowType.FilterRow) { e.CellStyle.BackColor = Color.FromArgb(255, 255, 225); return; }
+            if (row.RowType == RowType.TotalRow) { TotalRowFormatStyle.ApplyTo(e.CellStyle, font); return; }
+            rootTable.RowFormatStyle?.ApplyTo(e.CellStyle, font);
+            c.CellStyle?.ApplyTo(e.CellStyle, font);
+            foreach (GridEXFormatCondition condition in rootTable.FormatConditions)
+                if (condition.Matches(row) && (condition.TargetColumn == null || condition.TargetColumn == c))
+                    condition.FormatStyle?.ApplyTo(e.CellStyle, font);
+            row.RowStyle?.ApplyTo(e.CellStyle, font);
+            row.Cells[c].FormatStyle?.ApplyTo(e.CellStyle, font);
+        }
+
+        void View_CellPainting(object sender, DataGridViewCellPaintingEventArgs e)
+        {
+            GridEXRow row = RowAt(e.RowIndex);
+            if (row == null || !(view.Columns[e.ColumnIndex].Tag is GridEXColumn c)) return;
+            if (row.RowType == RowType.FilterRow && (OwnerDrawnAreas != GridEXOwnerDrawnArea.None || DrawGridArea != null))
+            {
+                var args = new DrawGridAreaEventArgs(e.Graphics, e.CellBounds, OwnerDrawnArea.FilterRow, row, c, () => e.PaintBackground(e.CellBounds, false));
+                OnDrawGridArea(args);
+                e.Handled = args.Handled;
+            }
+            if (!e.Handled && row.RowType == RowType.Record && HasButton(c))
+            {
+                e.Paint(e.CellBounds, DataGridViewPaintParts.All);
+                Rectangle b = ButtonBounds(e.CellBounds);
+                ButtonRenderer.DrawButton(e.Graphics, b, "...", Font, false, System.Windows.Forms.VisualStyles.PushButtonState.Normal);
+                e.Handled = true;
+            }
+        }
+
+        static bool HasButton(GridEXColumn c) => c.ButtonStyle == ButtonStyle.Ellipsis || c.ButtonStyle == ButtonStyle.EllipsisButton || c.ButtonStyle == ButtonStyle.DropDownButton || c.ButtonStyle == ButtonStyle.Image;
+
+        Rectangle ButtonBounds(Rectangle cell) =>
+            RightToLeft == RightToLeft.Yes ? new Rectangle(cell.Left + 1, cell.Top + 1, 18, cell.Height - 3) : new Rectangle(cell.Right - 19, cell.Top + 1, 18, cell.Height - 3);
+
+        void View_CellMouseClick(object sender, DataGridViewCellMouseEventArgs e)
+        {
+            GridEXRow row = RowAt(e.RowIndex);
+            if (row == null || e.ColumnIndex < 0 || !(view.Columns[e.ColumnIndex].Tag is GridEXColumn c) || row.RowType != RowType.Record) return;
+            Rectangle cell = view.GetCellDisplayRectangle(e.ColumnIndex, e.RowIndex, false);
+            Rectangle b = ButtonBounds(new Rectangle(0, 0, cell.Width, cell.Height));
+            if (HasButton(c) && b.Contains(e.Location)) OnColumnButtonClick(new ColumnActionEventArgs(c));
+        }
+
+        void View_CellContentClick(object sender, DataGridViewCellEventArgs e)
+        {
+            if (e.RowIndex < 0 || e.ColumnIndex < 0) return;
+            if (view.Columns[e.ColumnIndex] is DataGridViewCheckBoxColumn && !view.Columns[e.ColumnIndex].ReadOnly)
+                view.CommitEdit(DataGridViewDataErrorContexts.Commit);
+            if (view.Columns[e.ColumnIndex].Tag is GridEXColumn c && c.ButtonStyle == ButtonStyle.ButtonCell)
+                OnColumnButtonClick(new ColumnActionEventArgs(c));
+        }
+
+        /// <summary>A header click sorts by the column; a second click turns the order round.</summary>
+        void View_ColumnHeaderMouseClick(object sender, DataGridViewCellMouseEventArgs e)
+        {
+            if (e.Button != MouseButtons.Left || !(view.Columns[e.ColumnIndex].Tag is GridEXColumn c) || !AllowSort || !c.AllowSort) return;
+            SortOrder order = c.SortOrder == SortOrder.Ascending ? SortOrder.Descending : SortOrder.Ascending;
+            rootTable.SortKeys.Changed = null;
+            rootTable.SortKeys.Clear();
+            rootTable.SortKeys.Add(new GridEXSortKey(c, order));
+            rootTable.SortKeys.Changed = () => { LayoutColumns(); Refetch(); };
+            LayoutColumns();
+            Refetch();
+        }
+
+        public override void Refresh() { Refetch(); base.Refresh(); }
+
+        public void ExpandRecords() { }
+        public void CollapseRecords() { }
+        public void UpdateData() { view.EndEdit(); }
+        public void AutoSizeColumns() { view.AutoResizeColumns(DataGridViewAutoSizeColumnsMode.DisplayedCells); }
+
+        public override RightToLeft RightToLeft { get => base.RightToLeft; set { base.RightToLeft = value; view.RightToLeft = value; } }
+
+        public void BeginInit() { initializing = true; }
+        public void EndInit() { initializing = false; LayoutColumns(); Refetch(); }
+
+        #endregion
+
+        #region Style holders
+
+        public GridEXFormatStyle TotalRowFormatStyle { get; set; } = new GridEXFormatStyle();
+        public GridEXFormatStyle GroupTotalRowFormatStyle { get; set; } = new GridEXFormatStyle();
+        public GridEXOwnerDrawnArea OwnerDrawnAreas { get; set; }
+        public GroupTotals GroupTotals { get; set; }
+        public GroupMode GroupMode { get; set; }
+        public bool ShowFilterEditor { get; set; }
+        public VisualStyle VisualStyle { get; set; }
+
+        #endregion
+    }
+
+    public class GridEXSelectedItem
+    {
+        internal GridEXSelectedItem(GridEXRow row) { this.row = row; }
+        readonly GridEXRow row;
+        public GridEXRow GetRow() => row;
+        public RowType RowType => row.RowType;
+        public int Position => row.Position;
+    }
+
+    public class GridEXSelectedItemCollection : GridEXCollection<GridEXSelectedItem>
+    {
+        public bool Contains(GridEXRow row) => this.Any(i => i.GetRow() == row);
+    }
+}

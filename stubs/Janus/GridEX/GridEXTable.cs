@@ -1,0 +1,299 @@
+// Stands in for the Janus GridEX table, column, format style, format condition, sort key and value list types, written from the project's callers.
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Drawing;
+using System.Linq;
+using Janus.Data;
+
+namespace Janus.Windows.GridEX
+{
+    /// <summary>A list whose changes tell the grid to lay out or refetch again.</summary>
+    public class GridEXCollection<T> : CollectionBase, IEnumerable<T> where T : class
+    {
+        internal Action Changed;
+        public T this[int index] => (T)List[index];
+        public int Add(T item) { return List.Add(item); }
+        public void AddRange(T[] items) { foreach (T item in items) List.Add(item); }
+        public void Insert(int index, T item) { List.Insert(index, item); }
+        public void Remove(T item) { List.Remove(item); }
+        public bool Contains(T item) { return List.Contains(item); }
+        public int IndexOf(T item) { return List.IndexOf(item); }
+        protected override void OnInsertComplete(int index, object value) { Attach((T)value); Changed?.Invoke(); }
+        protected override void OnRemoveComplete(int index, object value) { Changed?.Invoke(); }
+        protected override void OnClearComplete() { Changed?.Invoke(); }
+        protected override void OnSetComplete(int index, object oldValue, object newValue) { Attach((T)newValue); Changed?.Invoke(); }
+        protected virtual void Attach(T item) { }
+        IEnumerator<T> IEnumerable<T>.GetEnumerator() => List.Cast<T>().GetEnumerator();
+    }
+
+    public class GridEXTable
+    {
+        GridEX grid;
+        GridEXFilterCondition filterCondition;
+
+        public GridEXTable()
+        {
+            Columns = new GridEXColumnCollection(this);
+            SortKeys = new GridEXSortKeyCollection { Changed = () => Grid?.Refetch() };
+            FormatConditions = new GridEXFormatConditionCollection { Changed = () => Grid?.Invalidate(true) };
+            Groups = new GridEXGroupCollection();
+            ChildTables = new GridEXTableCollection();
+            SelfReferencingSettings = new SelfReferencingSettings();
+            RowFormatStyle = new GridEXFormatStyle();
+        }
+
+        public GridEX Grid { get => grid ?? ParentTable?.Grid; internal set => grid = value; }
+        public GridEXTable ParentTable { get; internal set; }
+        public GridEXColumnCollection Columns { get; }
+        public GridEXSortKeyCollection SortKeys { get; }
+        public GridEXFormatConditionCollection FormatConditions { get; }
+        public GridEXGroupCollection Groups { get; }
+        public GridEXTableCollection ChildTables { get; }
+        public SelfReferencingSettings SelfReferencingSettings { get; }
+        public GridEXFormatStyle RowFormatStyle { get; set; }
+        public string Key { get; set; } = "";
+        public string Caption { get; set; } = "";
+        public string DataMember { get; set; } = "";
+        public object Tag { get; set; }
+        public HierarchicalMode HierarchicalMode { get; set; }
+        public RowCheckStateBehavior RowCheckStateBehavior { get; set; }
+        public InheritableBoolean AllowEdit { get; set; }
+        public InheritableBoolean AllowAddNew { get; set; }
+        public InheritableBoolean AllowDelete { get; set; }
+        public bool AllowGroup { get; set; } = true;
+        public int RowHeight { get; set; }
+
+        /// <summary>The filter the rows must pass; setting it refetches the rows.</summary>
+        public GridEXFilterCondition FilterCondition
+        {
+            get => filterCondition;
+            set { filterCondition = value; Grid?.Refetch(); }
+        }
+    }
+
+    public class GridEXTableCollection : GridEXCollection<GridEXTable>
+    {
+        public GridEXTable this[string key] => this.FirstOrDefault(t => t.Key == key);
+    }
+
+    public class SelfReferencingSettings
+    {
+        public string ParentDataMember { get; set; }
+        public string ChildDataMember { get; set; }
+        public GridEXColumn ExpandColumn { get; set; }
+        public bool AutoSizeExpandColumn { get; set; }
+    }
+
+    public class GridEXColumn
+    {
+        string key = "", dataMember = "", caption;
+        bool visible = true;
+        int width = 100;
+
+        public GridEXColumn() { }
+        public GridEXColumn(string key) { Key = key; }
+        public GridEXColumn(string key, ColumnType columnType) : this(key) { ColumnType = columnType; }
+
+        public GridEXTable Table { get; internal set; }
+        internal GridEX Grid => Table?.Grid;
+        void Changed() { Grid?.LayoutColumns(); }
+
+        public string Key { get => key; set { key = value ?? ""; if (dataMember == "") dataMember = key; } }
+        public string DataMember { get => dataMember; set { dataMember = value ?? ""; Grid?.Refetch(); } }
+        public string Caption { get => caption ?? key; set { caption = value; Changed(); } }
+        public bool Visible { get => visible; set { visible = value; Changed(); } }
+        public int Width { get => width; set { width = value; Changed(); } }
+        public int Index => Table == null ? -1 : Table.Columns.IndexOf(this);
+        /// <summary>The display position; columns show in Position order, ties in Index order.</summary>
+        public int Position { get => position ?? Index; set { position = value; Changed(); } }
+        int? position;
+        public ColumnType ColumnType { get; set; } = ColumnType.Text;
+        public EditType EditType { get; set; } = EditType.TextBox;
+        public ButtonStyle ButtonStyle { get; set; }
+        public ColumnBoundMode BoundMode { get; set; }
+        public string FormatString { get; set; } = "";
+        public string TotalFormatString { get; set; } = "";
+        public AggregateFunction AggregateFunction { get; set; }
+        public TextAlignment TextAlignment { get; set; }
+        public TextAlignment HeaderAlignment { get; set; }
+        public bool ShowRowSelector { get; set; }
+        public bool ActAsSelector { get; set; }
+        public bool AllowSort { get; set; } = true;
+        public bool Selectable { get; set; } = true;
+        public bool Bound { get; set; } = true;
+        public object Tag { get; set; }
+        public object DefaultValue { get; set; }
+        public Type DataTypeCode { get; set; }
+        public int MaxLength { get; set; }
+        public bool WordWrap { get; set; }
+        public InheritableBoolean AllowEdit { get; set; }
+        public GridEXFormatStyle CellStyle { get; set; } = new GridEXFormatStyle();
+        public GridEXFormatStyle HeaderStyle { get; set; } = new GridEXFormatStyle();
+        public GridEXValueListItemCollection ValueList { get; } = new GridEXValueListItemCollection();
+        public bool HasValueList => ValueList.Count > 0;
+        public GridEXValueListItemCollection EditValueList { get; set; }
+        public SortOrder SortOrder
+        {
+            get
+            {
+                GridEXSortKey key = Table?.SortKeys.FirstOrDefault(k => k.Column == this);
+                return key == null ? SortOrder.None : key.SortOrder;
+            }
+        }
+
+        /// <summary>The text a value shows as: its value list text, else the value formatted with FormatString.</summary>
+        public string FormatValue(object value)
+        {
+            if (value == null || value == DBNull.Value) return "";
+            GridEXValueListItem item = (EditValueList != null && EditValueList.Count > 0 ? EditValueList : ValueList).FindByValue(value);
+            if (item != null) return item.Text;
+            if (!string.IsNullOrEmpty(FormatString) && value is IFormattable f) return f.ToString(FormatString, null);
+            return Convert.ToString(value);
+        }
+
+        public override string ToString() => Key;
+    }
+
+    public class GridEXColumnCollection : GridEXCollection<GridEXColumn>
+    {
+        readonly GridEXTable table;
+        internal GridEXColumnCollection(GridEXTable table) { this.table = table; Changed = () => table.Grid?.LayoutColumns(); }
+
+        public GridEXColumn this[string key] => this.FirstOrDefault(c => string.Equals(c.Key, key, StringComparison.OrdinalIgnoreCase));
+        public GridEXColumn Add(string key) { var c = new GridEXColumn(key); Add(c); return c; }
+        public GridEXColumn Add(string key, ColumnType columnType) { var c = new GridEXColumn(key, columnType); Add(c); return c; }
+        public GridEXColumn Add(string key, ColumnType columnType, EditType editType) { var c = new GridEXColumn(key, columnType) { EditType = editType }; Add(c); return c; }
+        public bool Contains(string key) => this[key] != null;
+        public void Remove(string key) { GridEXColumn c = this[key]; if (c != null) Remove(c); }
+        protected override void Attach(GridEXColumn item) { item.Table = table; }
+        /// <summary>The column shown at a display position, counting every column.</summary>
+        public GridEXColumn GetColumnInPosition(int position) => Ordered().ElementAtOrDefault(position);
+        internal IEnumerable<GridEXColumn> Ordered() => this.Select((c, i) => new { c, i }).OrderBy(x => x.c.Position).ThenBy(x => x.i).Select(x => x.c);
+    }
+
+    public class GridEXFormatStyle
+    {
+        public GridEXFormatStyle() { }
+        public GridEXFormatStyle(GridEXFormatStyle source)
+        {
+            BackColor = source.BackColor; ForeColor = source.ForeColor; FontBold = source.FontBold; FontItalic = source.FontItalic;
+            FontUnderline = source.FontUnderline; FontStrikeout = source.FontStrikeout; FontSize = source.FontSize; FontName = source.FontName;
+        }
+        public string Key { get; set; }
+        public Color BackColor { get; set; } = Color.Empty;
+        public Color BackColorGradient { get; set; } = Color.Empty;
+        public Color ForeColor { get; set; } = Color.Empty;
+        public TriState FontBold { get; set; }
+        public TriState FontItalic { get; set; }
+        public TriState FontUnderline { get; set; }
+        public TriState FontStrikeout { get; set; }
+        public float FontSize { get; set; }
+        public string FontName { get; set; }
+        public TextAlignment TextAlignment { get; set; }
+        public Image BackgroundImage { get; set; }
+
+        /// <summary>Lays this style over a DataGridView cell style.</summary>
+        internal void ApplyTo(System.Windows.Forms.DataGridViewCellStyle style, Font baseFont)
+        {
+            if (!BackColor.IsEmpty) style.BackColor = BackColor;
+            if (!ForeColor.IsEmpty) style.ForeColor = ForeColor;
+            if (FontBold != TriState.Default || FontItalic != TriState.Default || FontUnderline != TriState.Default || FontStrikeout != TriState.Default || FontSize > 0 || FontName != null)
+            {
+                Font f = style.Font ?? baseFont;
+                FontStyle fs = f.Style;
+                fs = Set(fs, FontStyle.Bold, FontBold); fs = Set(fs, FontStyle.Italic, FontItalic);
+                fs = Set(fs, FontStyle.Underline, FontUnderline); fs = Set(fs, FontStyle.Strikeout, FontStrikeout);
+                style.Font = new Font(FontName ?? f.FontFamily.Name, FontSize > 0 ? FontSize : f.Size, fs);
+            }
+        }
+
+        static FontStyle Set(FontStyle fs, FontStyle flag, TriState state) =>
+            state == TriState.True ? fs | flag : state == TriState.False ? fs & ~flag : fs;
+    }
+
+    /// <summary>Applies its FormatStyle to the rows whose column value meets the condition.</summary>
+    public class GridEXFormatCondition
+    {
+        public GridEXFormatCondition() { FormatStyle = new GridEXFormatStyle(); }
+        public GridEXFormatCondition(GridEXColumn column, ConditionOperator conditionOperator, object value1) : this()
+        {
+            Column = column; ConditionOperator = conditionOperator; Value1 = value1;
+        }
+        public GridEXFormatCondition(GridEXColumn column, ConditionOperator conditionOperator, object value1, object value2) : this(column, conditionOperator, value1) { Value2 = value2; }
+
+        public GridEXColumn Column { get; set; }
+        public GridEXColumn TargetColumn { get; set; }
+        public ConditionOperator ConditionOperator { get; set; }
+        public object Value1 { get; set; }
+        public object Value2 { get; set; }
+        public bool Enabled { get; set; } = true;
+        public bool AllowMerge { get; set; }
+        public string Key { get; set; }
+        public ColumnCompareTarget CompareTarget { get; set; }
+        public GridEXFormatStyle FormatStyle { get; set; }
+        public GridEXFilterCondition FilterCondition { get; set; }
+
+        internal bool Matches(GridEXRow row)
+        {
+            if (!Enabled) return false;
+            if (FilterCondition != null && !FilterCondition.Evaluate(row)) return false;
+            if (Column == null) return FilterCondition != null;
+            GridEXCell cell = row.Cells[Column];
+            object value = CompareTarget == ColumnCompareTarget.Text ? cell.Text : cell.Value;
+            return ConditionEvaluator.Evaluate(value, ConditionOperator, Value1, Value2);
+        }
+    }
+
+    public class GridEXFormatConditionCollection : GridEXCollection<GridEXFormatCondition> { }
+
+    public class GridEXSortKey
+    {
+        public GridEXSortKey() { }
+        public GridEXSortKey(GridEXColumn column) { Column = column; }
+        public GridEXSortKey(GridEXColumn column, SortOrder sortOrder) { Column = column; SortOrder = sortOrder; }
+        public GridEXColumn Column { get; set; }
+        public SortOrder SortOrder { get; set; } = SortOrder.Ascending;
+    }
+
+    public class GridEXSortKeyCollection : GridEXCollection<GridEXSortKey>
+    {
+        public GridEXSortKey Add(GridEXColumn column, SortOrder sortOrder) { var k = new GridEXSortKey(column, sortOrder); Add(k); return k; }
+    }
+
+    public class GridEXGroup
+    {
+        public GridEXGroup() { }
+        public GridEXGroup(GridEXColumn column) { Column = column; }
+        public GridEXGroup(GridEXColumn column, SortOrder sortOrder) { Column = column; SortOrder = sortOrder; }
+        public GridEXColumn Column { get; set; }
+        public SortOrder SortOrder { get; set; } = SortOrder.Ascending;
+    }
+
+    public class GridEXGroupCollection : GridEXCollection<GridEXGroup> { }
+
+    public class GridEXValueListItem
+    {
+        public GridEXValueListItem() { }
+        public GridEXValueListItem(object value, string text) { Value = value; Text = text; }
+        public object Value { get; set; }
+        public string Text { get; set; }
+        public object Tag { get; set; }
+        public override string ToString() => Text;
+    }
+
+    public class GridEXValueListItemCollection : GridEXCollection<GridEXValueListItem>
+    {
+        public GridEXValueListItem Add(object value, string text) { var item = new GridEXValueListItem(value, text); Add(item); return item; }
+        public GridEXValueListItem FindByValue(object value) => this.FirstOrDefault(i => ConditionEvaluator.Compare(i.Value, value) == 0);
+
+        /// <summary>Fills the list from a data source: one item per record, value and text read from the named members.</summary>
+        public void PopulateValueList(IEnumerable dataSource, string valueMember, string displayMember)
+        {
+            Clear();
+            foreach (object item in System.Windows.Forms.ListBindingHelper.GetList(dataSource) as IEnumerable ?? dataSource)
+                Add(GridEX.ReadMember(item, valueMember), Convert.ToString(GridEX.ReadMember(item, displayMember)));
+        }
+    }
+}
