@@ -1,0 +1,7 @@
+using System;
+using System.Windows.Forms;
+
+namespace CustomControls
+{
+public class NoFocusButton : Button { }
+}
