@@ -60,7 +60,17 @@ namespace Janus.Windows.GridEX.EditControls
         public bool ReadOnly { get => readOnly; set { readOnly = value; textBox.ReadOnly = value; } }
         public int MaxLength { get => textBox.MaxLength; set => textBox.MaxLength = value; }
         public bool Multiline { get => textBox.Multiline; set => textBox.Multiline = value; }
-        public HorizontalAlignment TextAlignment { get => textBox.TextAlign; set => textBox.TextAlign = value; }
+        public TextAlignment TextAlignment
+        {
+            get => textBox.TextAlign == HorizontalAlignment.Center ? TextAlignment.Center : textBox.TextAlign == HorizontalAlignment.Right ? TextAlignment.Far : TextAlignment.Near;
+            set => textBox.TextAlign = value == TextAlignment.Center ? HorizontalAlignment.Center : value == TextAlignment.Far ? HorizontalAlignment.Right : HorizontalAlignment.Left;
+        }
+        public bool AcceptsReturn { get => textBox.AcceptsReturn; set => textBox.AcceptsReturn = value; }
+        public bool AcceptsTab { get => textBox.AcceptsTab; set => textBox.AcceptsTab = value; }
+        public TextBox TextBox => textBox;
+        public void Clear() { textBox.Clear(); }
+        public Color DisabledForeColor { get; set; }
+        public Image Image { get => ButtonImage; set => ButtonImage = value; }
         public int SelectionStart { get => textBox.SelectionStart; set => textBox.SelectionStart = value; }
         public int SelectionLength { get => textBox.SelectionLength; set => textBox.SelectionLength = value; }
         public string SelectedText { get => textBox.SelectedText; set => textBox.SelectedText = value; }
@@ -77,8 +87,10 @@ namespace Janus.Windows.GridEX.EditControls
 
     public class EditBox : EditBase { }
 
+    public class MaskEdit : EditBase { }
+
     /// <summary>A text box that keeps its input to a mask; Value reads the text without the mask's literals.</summary>
-    public class MaskedEditBox : EditBase
+    public class MaskedEditBox : MaskEdit
     {
         public string Mask { get; set; } = "";
         public bool IncludeLiterals { get; set; } = true;
@@ -105,40 +117,102 @@ namespace Janus.Windows.GridEX.EditControls
     public class ValueListUpDown : Control
     {
         readonly DomainUpDown box = new DomainUpDown { Dock = DockStyle.Fill, ReadOnly = true };
-        public ValueListUpDown() { Controls.Add(box); box.SelectedItemChanged += (s, e) => ValueChanged?.Invoke(this, e); Size = new Size(100, 20); }
+        public ValueListUpDown()
+        {
+            Controls.Add(box);
+            box.SelectedItemChanged += (s, e) => ValueChanged?.Invoke(this, e);
+            ValueList.Changed = () => { box.Items.Clear(); foreach (GridEXValueListItem i in ValueList) box.Items.Add(i); };
+            Size = new Size(100, 20);
+        }
         public event EventHandler ValueChanged;
-        public GridEXValueListItemCollection Items { get; } = new GridEXValueListItemCollection();
+        public GridEXValueListItemCollection ValueList { get; } = new GridEXValueListItemCollection();
+        public int SelectedIndex { get => box.SelectedIndex; set => box.SelectedIndex = value; }
         public object Value
         {
             get => (box.SelectedItem as GridEXValueListItem)?.Value;
-            set { Sync(); box.SelectedItem = Items.FindByValue(value); }
+            set => box.SelectedItem = ValueList.FindByValue(value);
         }
-        void Sync() { if (box.Items.Count != Items.Count) { box.Items.Clear(); foreach (GridEXValueListItem i in Items) box.Items.Add(i); } }
         public VisualStyle VisualStyle { get; set; }
+        public UpDownStyle UpDownStyle { get; set; }
     }
 
-    /// <summary>A drop-down list of check boxes; the text lists the checked items.</summary>
+    /// <summary>A drop-down grid of records with check boxes; the text lists the checked records and CheckedValues their values.</summary>
     public class CheckedComboBox : EditBase
     {
-        readonly CheckedListBox listBox = new CheckedListBox { CheckOnClick = true, BorderStyle = System.Windows.Forms.BorderStyle.None };
+        readonly GridEX grid = new GridEX { Dock = DockStyle.Fill };
         readonly ToolStripDropDown dropDown = new ToolStripDropDown { Padding = Padding.Empty };
+        readonly Button ok = new Button { Dock = DockStyle.Right, Width = 70 }, cancel = new Button { Dock = DockStyle.Right, Width = 70 };
+        object[] before;
 
         public CheckedComboBox()
         {
             ButtonStyle = EditButtonStyle.Combo;
             textBox.ReadOnly = true;
-            dropDown.Items.Add(new ToolStripControlHost(listBox) { Margin = Padding.Empty, Padding = Padding.Empty, AutoSize = false, Size = new Size(200, 150) });
-            dropDown.Closed += (s, e) => { Text = string.Join(", ", listBox.CheckedItems.Cast<object>()); CheckedValuesChanged?.Invoke(this, EventArgs.Empty); };
+            var buttons = new Panel { Dock = DockStyle.Bottom, Height = 26 };
+            buttons.Controls.Add(ok); buttons.Controls.Add(cancel);
+            var panel = new Panel { Size = new Size(250, 200) };
+            panel.Controls.Add(grid); panel.Controls.Add(buttons);
+            dropDown.Items.Add(new ToolStripControlHost(panel) { Margin = Padding.Empty, Padding = Padding.Empty, AutoSize = false, Size = panel.Size });
+            ok.Click += (s, e) => { dropDown.Close(); UpdateText(); CheckedValuesChanged?.Invoke(this, EventArgs.Empty); };
+            cancel.Click += (s, e) => { CheckedValues = before; dropDown.Close(); };
         }
 
         public event EventHandler CheckedValuesChanged;
-        public string ButtonOKText { get; set; } = "OK";
-        public string ButtonCancelText { get; set; } = "Cancel";
-        public CheckedListBox.ObjectCollection Items => listBox.Items;
+        public string ButtonOKText { get => ok.Text; set => ok.Text = value; }
+        public string ButtonCancelText { get => cancel.Text; set => cancel.Text = value; }
+        public GridEXTable DropDownList => grid.RootTable;
+        public string DropDownDisplayMember { get; set; }
+        public string DropDownValueMember { get; set; }
+        public string ValuesDataMember { get; set; }
+        public bool SaveSettings { get; set; }
+        public ComboStyle ComboStyle { get; set; }
+        public GridEXLayout DesignTimeLayout { get; set; }
+
+        public object DropDownDataSource
+        {
+            get => grid.DataSource;
+            set
+            {
+                grid.DataSource = value;
+                if (!DropDownList.Columns.Any(c => c.ActAsSelector))
+                    DropDownList.Columns.Insert(0, new GridEXColumn("") { ActAsSelector = true, Width = 24, Position = -1 });
+                UpdateText();
+            }
+        }
+
+        /// <summary>The DropDownValueMember values of the checked records.</summary>
+        public object[] CheckedValues
+        {
+            get => grid.GetCheckedRows().Select(r => GridEX.ReadMember(r.DataRow, DropDownValueMember)).ToArray();
+            set
+            {
+                foreach (GridEXRow r in grid.GetRows())
+                    r.SetCheck(value != null && value.Any(v => Janus.Data.ConditionEvaluator.Compare(v, GridEX.ReadMember(r.DataRow, DropDownValueMember)) == 0));
+                UpdateText();
+            }
+        }
+
+        /// <summary>Checks the records given (DataRowViews or list items), unchecking the rest.</summary>
+        public object[] CheckedItems
+        {
+            get => grid.GetCheckedRows().Select(r => r.DataRow).ToArray();
+            set
+            {
+                foreach (GridEXRow r in grid.GetRows())
+                    r.SetCheck(value != null && value.Any(v => Equals(v, r.DataRow) || (v is System.Data.DataRowView d && r.DataRow is System.Data.DataRowView rd && d.Row == rd.Row)));
+                UpdateText();
+            }
+        }
+
+        public void CheckAll() { grid.CheckAllRecords(); UpdateText(); }
+        public void UncheckAll() { grid.UnCheckAllRecords(); UpdateText(); }
+
+        void UpdateText() { Text = string.Join(", ", grid.GetCheckedRows().Select(r => Convert.ToString(GridEX.ReadMember(r.DataRow, DropDownDisplayMember)))); }
 
         protected override void OnButtonClick(EventArgs e)
         {
-            dropDown.Items[0].Size = new Size(Math.Max(Width, 120), 150);
+            before = CheckedValues;
+            dropDown.Items[0].Size = new Size(Math.Max(Width, 250), 200);
             dropDown.Show(this, 0, Height);
             base.OnButtonClick(e);
         }

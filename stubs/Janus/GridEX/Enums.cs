@@ -22,10 +22,10 @@ namespace Janus.Windows.GridEX
     public enum HideSelection { Highlight, HighlightActive, HighlightInactive, ButHighlightRow, OnControlLostFocusHideSelectionAndHighlight }
     public enum SelectionMode { None, One, SingleSelection, MultipleSelection }
     public enum CellSelectionMode { EntireRow, SingleCell }
-    public enum VisualStyle { Standard, Office, Office2003, Office2007, Office2010, TwoTone, TabbedVisual, VS, VS2005, VS2010, Word, OfficeXP, WinXP, Windows7 }
+    public enum VisualStyle { Standard, Office, Office2003, Office2007, Office2010, TwoTone, TabbedVisual, VS, VS2005, VS2010, Word, Word2003, TabbedVisual2003, OfficeXP, WinXP, Windows7 }
     public enum BorderStyle { Default, None, Flat, FixedSingle, Fixed3D, RaisedLight3D, SunkenLight3D }
-    public enum HierarchicalMode { Standard, SelfReferencing, AdjacencyList, AncestorChild, IndentCellWithParent }
-    public enum RowCheckStateBehavior { Default, MatchAllChildren, SubtreeCheckState }
+    public enum HierarchicalMode { None, Standard, SelfReferencing, SelfReference, SelfReferenced, Tree, Parent, OutlookStyle, AdjacencyList, AncestorChild, IndentCellWithParent }
+    public enum RowCheckStateBehavior { Default, Recursive, MatchAllChildren, SubtreeCheckState }
     public enum ColumnCompareTarget { Value, Text }
     public enum CellButtonDisplayMode { Always, MouseOver, MouseDown }
     public enum EnterKeyBehavior { None, NextCell, MoveToNewCell }
@@ -39,4 +39,6 @@ namespace Janus.Windows.GridEX
     public enum BackgroundGradientMode { None, Horizontal, Vertical }
     public enum ImageHorizontalAlignment { Empty, Near, Center, Far, Right }
     public enum ImageVerticalAlignment { Empty, Near, Center, Middle, Bottom }
+    public enum FormatMode { UseStringFormat, UseIFormattable }
+    public enum GridArea { Nowhere, Cell, ColumnHeader, RowHeader, FilterRow, TotalRow }
 }

@@ -80,6 +80,7 @@ namespace Janus.Windows.GridEX
         public event EventHandler SelectionChanged;
         public event EventHandler CurrentCellChanged;
         public event EventHandler RecordUpdated;
+        public event EventHandler FilterApplied;
         public event ScrollEventHandler Scroll;
 
         protected virtual void OnFormattingRow(RowLoadEventArgs e) { FormattingRow?.Invoke(this, e); }
@@ -213,6 +214,13 @@ namespace Janus.Windows.GridEX
             SyncView(current);
         }
 
+        /// <summary>Filters the rows again after the filter row changed, then raises FilterApplied.</summary>
+        internal void ApplyFilter()
+        {
+            Action apply = () => { Refetch(); FilterApplied?.Invoke(this, EventArgs.Empty); };
+            if (IsHandleCreated) BeginInvoke(apply); else apply();
+        }
+
         bool PassesFilter(GridEXRow row)
         {
             if (rootTable.FilterCondition != null && !rootTable.FilterCondition.Evaluate(row)) return false;
@@ -323,9 +331,12 @@ namespace Janus.Windows.GridEX
             return totalRow;
         }
 
-        object TotalOf(GridEXColumn column)
+        /// <summary>The aggregate of a column over the rows the grid shows.</summary>
+        public object GetTotal(GridEXColumn column, AggregateFunction function) { EnsureRows(); return TotalOf(column, function); }
+
+        object TotalOf(GridEXColumn column, AggregateFunction function)
         {
-            switch (column.AggregateFunction)
+            switch (function)
             {
                 case AggregateFunction.Sum: return rows.Sum(r => ToDecimal(r.Cells[column].Value));
                 case AggregateFunction.Count: return rows.Count;
@@ -487,7 +498,7 @@ namespace Janus.Windows.GridEX
             if (c.ShowRowSelector || c.ActAsSelector) { e.Value = row.RowType == RowType.Record && row.IsChecked; return; }
             if (row.RowType == RowType.TotalRow && !row.texts.ContainsKey(c))
             {
-                object total = TotalOf(c);
+                object total = TotalOf(c, c.AggregateFunction);
                 e.Value = total == null ? "" : total is IFormattable f && c.TotalFormatString != "" ? f.ToString(c.TotalFormatString, null) : c.FormatValue(total);
                 return;
             }
@@ -593,9 +604,29 @@ namespace Janus.Windows.GridEX
 
         public override void Refresh() { Refetch(); base.Refresh(); }
 
+        /// <summary>The part of the grid under a point of this control.</summary>
+        public GridArea HitTest(int x, int y)
+        {
+            DataGridView.HitTestInfo hit = view.HitTest(x, y);
+            if (hit.Type == DataGridViewHitTestType.ColumnHeader) return GridArea.ColumnHeader;
+            if (hit.Type == DataGridViewHitTestType.RowHeader) return GridArea.RowHeader;
+            if (hit.Type != DataGridViewHitTestType.Cell) return GridArea.Nowhere;
+            GridEXRow row = RowAt(hit.RowIndex);
+            return row?.RowType == RowType.FilterRow ? GridArea.FilterRow : row?.RowType == RowType.TotalRow ? GridArea.TotalRow : GridArea.Cell;
+        }
+
+        /// <summary>The position of the record row under a point; -1 when there is none.</summary>
+        public int RowPositionFromPoint(int x, int y) => RowAt(view.HitTest(x, y).RowIndex)?.Position ?? -1;
+
         public void ExpandRecords() { }
         public void CollapseRecords() { }
         public void UpdateData() { view.EndEdit(); }
+        internal Type FieldType(string member) => list == null ? null : ListBindingHelper.GetListItemProperties(list).Find(member, true)?.PropertyType;
+        internal void AutoSizeColumn(GridEXColumn c)
+        {
+            DataGridViewColumn dc = view.Columns.Cast<DataGridViewColumn>().FirstOrDefault(x => x.Tag == c);
+            if (dc != null) { view.AutoResizeColumn(dc.Index, DataGridViewAutoSizeColumnMode.AllCells); c.Width = dc.Width; }
+        }
         public void AutoSizeColumns() { view.AutoResizeColumns(DataGridViewAutoSizeColumnsMode.DisplayedCells); }
 
         public override RightToLeft RightToLeft { get => base.RightToLeft; set { base.RightToLeft = value; view.RightToLeft = value; } }
@@ -607,6 +638,7 @@ namespace Janus.Windows.GridEX
 
         #region Style holders
 
+        public GridEXFormatStyle RowFormatStyle { get => rootTable.RowFormatStyle; set => rootTable.RowFormatStyle = value; }
         public GridEXFormatStyle TotalRowFormatStyle { get; set; } = new GridEXFormatStyle();
         public GridEXFormatStyle GroupTotalRowFormatStyle { get; set; } = new GridEXFormatStyle();
         public GridEXOwnerDrawnArea OwnerDrawnAreas { get; set; }
@@ -614,6 +646,42 @@ namespace Janus.Windows.GridEX
         public GroupMode GroupMode { get; set; }
         public bool ShowFilterEditor { get; set; }
         public VisualStyle VisualStyle { get; set; }
+        public GridEXLayout DesignTimeLayout { get; set; }
+        public int Indent { get; set; }
+        public HideSelection HideSelection { get; set; }
+        public GridLines GridLines { get; set; }
+        public bool SelectOnExpand { get; set; }
+        public RowCheckStateBehavior RowCheckStateBehavior { get; set; }
+        public ColumnAutoSizeMode ColumnAutoSizeMode { get; set; }
+        public ImageList ImageList { get; set; }
+        public CellSelectionMode CellSelectionMode { get; set; }
+        public bool TreeLines { get; set; }
+        public Color TreeLineColor { get; set; }
+        public bool AllowColumnDrag { get; set; }
+        public bool AllowCardSizing { get; set; }
+        public EnterKeyBehavior EnterKeyBehavior { get; set; }
+
+        public bool AlternatingColors
+        {
+            get => !view.AlternatingRowsDefaultCellStyle.BackColor.IsEmpty;
+            set => view.AlternatingRowsDefaultCellStyle.BackColor = value ? Color.FromArgb(240, 244, 250) : Color.Empty;
+        }
+
+        /// <summary>With it the columns share the grid's width.</summary>
+        public bool ColumnAutoResize
+        {
+            get => view.AutoSizeColumnsMode == DataGridViewAutoSizeColumnsMode.Fill;
+            set => view.AutoSizeColumnsMode = value ? DataGridViewAutoSizeColumnsMode.Fill : DataGridViewAutoSizeColumnsMode.None;
+        }
+
+        public SelectionMode SelectionMode
+        {
+            get => view.MultiSelect ? SelectionMode.MultipleSelection : SelectionMode.SingleSelection;
+            set => view.MultiSelect = value == SelectionMode.MultipleSelection;
+        }
+        public bool GroupByBoxVisible { get; set; }
+        public UpdateMode UpdateMode { get; set; }
+        public EditMode EditMode { get; set; }
 
         #endregion
     }

@@ -88,7 +88,7 @@ namespace Janus.Windows.GridEX
                 else
                     Row.unbound[Column] = value;
                 Row.texts.Remove(Column);
-                if (Row.RowType == RowType.FilterRow) Row.grid.Refetch();
+                if (Row.RowType == RowType.FilterRow) Row.grid.ApplyFilter();
                 else Row.grid.InvalidateRow(Row);
             }
         }

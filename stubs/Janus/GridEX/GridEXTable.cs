@@ -64,6 +64,7 @@ namespace Janus.Windows.GridEX
         public InheritableBoolean AllowDelete { get; set; }
         public bool AllowGroup { get; set; } = true;
         public int RowHeight { get; set; }
+        public int RowHeaderWidth { get; set; } = 22;
 
         /// <summary>The filter the rows must pass; setting it refetches the rows.</summary>
         public GridEXFilterCondition FilterCondition
@@ -121,11 +122,23 @@ namespace Janus.Windows.GridEX
         public bool ShowRowSelector { get; set; }
         public bool ActAsSelector { get; set; }
         public bool AllowSort { get; set; } = true;
+        public bool ShowInFieldChooser { get; set; } = true;
+        public ColumnAutoSizeMode AutoSizeMode { get; set; }
+        public int ImageIndex { get; set; } = -1;
         public bool Selectable { get; set; } = true;
         public bool Bound { get; set; } = true;
         public object Tag { get; set; }
         public object DefaultValue { get; set; }
-        public Type DataTypeCode { get; set; }
+        public TypeCode DataTypeCode { get; set; }
+        public FormatMode FormatMode { get; set; }
+        public CellButtonDisplayMode ButtonDisplayMode { get; set; }
+        public ColumnCompareTarget CompareTarget { get; set; }
+        public object CheckBoxNullValue { get; set; }
+        public System.Windows.Forms.RightToLeft RightToLeft { get; set; }
+        public string ColumnName => Key;
+        /// <summary>The type of the field the column shows.</summary>
+        public Type Type => Grid?.FieldType(DataMember) ?? typeof(string);
+        public void AutoSize() { Grid?.AutoSizeColumn(this); }
         public int MaxLength { get; set; }
         public bool WordWrap { get; set; }
         public InheritableBoolean AllowEdit { get; set; }
@@ -193,6 +206,7 @@ namespace Janus.Windows.GridEX
         public string FontName { get; set; }
         public TextAlignment TextAlignment { get; set; }
         public Image BackgroundImage { get; set; }
+        public Font Font { get => FontName == null ? null : new Font(FontName, FontSize > 0 ? FontSize : 8.25f); set { FontName = value?.Name; FontSize = value?.Size ?? 0; } }
 
         /// <summary>Lays this style over a DataGridView cell style.</summary>
         internal void ApplyTo(System.Windows.Forms.DataGridViewCellStyle style, Font baseFont)
