@@ -1,0 +1,41 @@
+-- Tables that logging in and opening a session read and write (013_MHSession TSession.Login).
+CREATE TABLE dbo.SyUser (
+    SyUserId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    SyUserYearId int NOT NULL,
+    SyUserUserType int NOT NULL,
+    syUserDirectLogin bit NOT NULL DEFAULT 0,
+    syUserName nvarchar(100) NOT NULL,
+    syUserBorkerName tinyint NULL,
+    ChangePasswordInFirstLogin bit NULL,
+    syUserProvince int NULL,
+    syUserCity int NULL,
+    syuserPermissions nvarchar(10) NULL,
+    syUserErase bit NOT NULL DEFAULT 0,
+    syUserUserName nvarchar(200) NOT NULL,
+    syUserWindowsUserName nvarchar(200) NULL,
+    syUserPass nvarchar(200) NOT NULL
+)
+GO
+
+CREATE TABLE dbo.SyColumns (
+    syColId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    syColTableName nvarchar(128) NOT NULL,
+    syColColName nvarchar(128) NOT NULL,
+    syColErase bit NOT NULL DEFAULT 0
+)
+GO
+
+CREATE TABLE dbo.LogLogin (
+    Id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    UserIDS int NULL,
+    UserId int NULL,
+    PlaceIP nvarchar(200) NULL,
+    LoginTime datetime NOT NULL DEFAULT (GETDATE()),
+    ErrorTime datetime NULL,
+    Logout bit NOT NULL DEFAULT 0
+)
+GO
+
+INSERT INTO dbo.SyUser (SyUserYearId, SyUserUserType, syUserDirectLogin, syUserName, syUserBorkerName, ChangePasswordInFirstLogin, syuserPermissions, syUserErase, syUserUserName, syUserPass)
+VALUES (1, 1, 0, N'Admin', 0, 0, N'111', 0, N'admin', N'admin')
+GO
