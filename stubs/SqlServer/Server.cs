@@ -67,7 +67,7 @@ sealed class Database
         Exec(c, "PRAGMA journal_mode=WAL");
         // The stored procedures of the scripts: their text and parameters, which sp_sproc_columns reads.
         Exec(c, "CREATE TABLE __procedures (name TEXT PRIMARY KEY COLLATE NOCASE, body TEXT)");
-        Exec(c, "CREATE TABLE __procedure_params (proc TEXT COLLATE NOCASE, ordinal INTEGER, name TEXT COLLATE NOCASE, type_name TEXT, length INTEGER, precision INTEGER, scale INTEGER, is_output INTEGER, default_value TEXT)");
+        Exec(c, "CREATE TABLE __procedure_params (proc sysname COLLATE NOCASE, ordinal int, name sysname COLLATE NOCASE, type_name sysname, length smallint, precision tinyint, scale tinyint, is_output int, column_type smallint, default_value nvarchar(4000))");
     }
 
     public SqliteConnection Open()
@@ -182,6 +182,7 @@ sealed class Session : IDisposable
                     w.WriteError(50000, $"message type 0x{type:X2} is not supported by this stand-in");
                     w.WriteDone(TokenWriter.Done, TokenWriter.DoneError, 0); break;
             }
+            if (Environment.GetEnvironmentVariable("STANDIN_TRACE") != null) Console.Error.WriteLine($"in {type:X2}: reply {Convert.ToHexString(w.ToArray())}");
             _tds.Send(0x04, w.ToArray());
         }
     }
@@ -379,13 +380,14 @@ sealed class Session : IDisposable
             if (!dml) _db.SchemaChanged();
             int n = reader.RecordsAffected;
             while (reader.NextResult()) { }
-            w.WriteDone(done, (ushort)(more | (dml && !_noCount ? TokenWriter.DoneCount : 0)), dml ? n : 0);
+            ushort curCmd = first switch { "INSERT" => 0xC3, "DELETE" => 0xC4, "UPDATE" => 0xC5, "MERGE" => 0x117, _ => 0 };
+            w.WriteDone(done, (ushort)(more | (dml && !_noCount ? TokenWriter.DoneCount : 0)), dml ? n : 0, curCmd);
             return;
         }
         var (cols, rows) = ReadResult(reader, st);
         w.WriteColMetadata(cols);
         foreach (var row in rows) w.WriteRow(cols, row);
-        w.WriteDone(done, (ushort)(more | (_noCount ? 0 : TokenWriter.DoneCount)), rows.Count);
+        w.WriteDone(done, (ushort)(more | (_noCount ? 0 : TokenWriter.DoneCount)), rows.Count, 0xC1);
     }
 
     SqliteCommand Command(string sql, Dictionary<string, object> vars)
@@ -570,9 +572,8 @@ sealed class Session : IDisposable
                 case "sp_sproc_columns": case "sp_sproc_columns_90":
                 {
                     var vars = new Dictionary<string, object>(StringComparer.OrdinalIgnoreCase) { ["@p"] = args.Count > 0 ? Translator.TableName(Translator.Tokenize(args[0].Value as string ?? "").Where(k => k.Kind != Tok.Space).ToList()) : "" };
-                    ok = Execute(@"SELECT proc AS PROCEDURE_NAME, name AS COLUMN_NAME, CAST(CASE WHEN is_output = 1 THEN 2 ELSE 1 END AS smallint) AS COLUMN_TYPE,
-                        type_name AS TYPE_NAME, CAST(length AS smallint) AS LENGTH, CAST(precision AS tinyint) AS PRECISION, CAST(scale AS tinyint) AS SCALE,
-                        is_output AS COL_MODE, ordinal AS ORDINAL_POSITION FROM __procedure_params WHERE proc = @p ORDER BY ordinal", vars, w, true, out _);
+                    ok = Execute(@"SELECT proc AS PROCEDURE_NAME, name AS COLUMN_NAME, column_type AS COLUMN_TYPE, type_name AS TYPE_NAME, length AS LENGTH,
+                        precision AS PRECISION, scale AS SCALE, is_output AS COL_MODE, ordinal AS ORDINAL_POSITION FROM __procedure_params WHERE proc = @p ORDER BY ordinal", vars, w, true, out _);
                     return 0;
                 }
             }
@@ -658,7 +659,7 @@ sealed class Session : IDisposable
             if (length == 0 && tt != null && tt.Name is not ("decimal")) length = tt.IsMax ? -1 : tt.Name.StartsWith('n') ? tt.Size / 2 : tt.Size;
             if (type is "nvarchar" or "nchar" && length > 0) length *= 1;
             using var ins = _conn.CreateCommand();
-            ins.CommandText = "INSERT INTO __procedure_params VALUES ($p, $o, $n, $t, $l, $pr, $s, $out, $d)";
+            ins.CommandText = "INSERT INTO __procedure_params VALUES ($p, $o, $n, $t, $l, $pr, $s, $out, $out + 1, $d)";
             ins.Parameters.AddWithValue("$p", name); ins.Parameters.AddWithValue("$o", ++ordinal); ins.Parameters.AddWithValue("$n", pname);
             ins.Parameters.AddWithValue("$t", type); ins.Parameters.AddWithValue("$l", length); ins.Parameters.AddWithValue("$pr", precision);
             ins.Parameters.AddWithValue("$s", scale); ins.Parameters.AddWithValue("$out", output ? 1 : 0); ins.Parameters.AddWithValue("$d", (object)def ?? DBNull.Value);

@@ -124,9 +124,10 @@ sealed class TokenWriter
     void BVarChar(string s) { s ??= ""; _w.Write((byte)s.Length); _w.Write(Encoding.Unicode.GetBytes(s)); }
     void USVarChar(string s) { s ??= ""; _w.Write((ushort)s.Length); _w.Write(Encoding.Unicode.GetBytes(s)); }
 
-    public void WriteDone(byte token, ushort status, long count)
+    /// <summary>DONE, DONEPROC or DONEINPROC; curCmd tells what ran (0xC1 SELECT, 0xC3 INSERT, 0xC4 DELETE, 0xC5 UPDATE).</summary>
+    public void WriteDone(byte token, ushort status, long count, ushort curCmd = 0)
     {
-        _w.Write(token); _w.Write(status); _w.Write((ushort)0xC1); _w.Write(count);
+        _w.Write(token); _w.Write(status); _w.Write(curCmd); _w.Write(count);
     }
 
     public void WriteError(int number, string message, byte severity = 16, string proc = "", byte token = 0xAA)
