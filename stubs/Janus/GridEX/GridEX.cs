@@ -46,7 +46,7 @@ namespace Janus.Windows.GridEX
             view.CellMouseClick += View_CellMouseClick;
             view.CellContentClick += View_CellContentClick;
             view.CellDoubleClick += (s, e) => { GridEXRow row = RowAt(e.RowIndex); if (row != null && row.RowType == RowType.Record) OnRowDoubleClick(new RowActionEventArgs(row)); };
-            view.CurrentCellChanged += (s, e) => { if (!syncing) { OnCurrentCellChanged(EventArgs.Empty); OnSelectionChanged(EventArgs.Empty); } };
+            view.CurrentCellChanged += (s, e) => { if (!syncing) { OnCurrentCellChanged(EventArgs.Empty); CheckSelection(); } };
             view.ColumnWidthChanged += (s, e) => { if (!syncing && e.Column.Tag is GridEXColumn c) OnSizingColumn(new SizingColumnEventArgs(c, e.Column.Width)); };
             view.Scroll += (s, e) => OnScroll(e);
             view.KeyDown += (s, e) => OnKeyDown(e);
@@ -59,6 +59,8 @@ namespace Janus.Windows.GridEX
             view.MouseDoubleClick += (s, e) => OnMouseDoubleClick(e);
             view.Click += (s, e) => OnClick(e);
             view.DoubleClick += (s, e) => OnDoubleClick(e);
+            // The view makes its first cell current once it is shown; the first record is the current row instead.
+            view.HandleCreated += (s, e) => BeginInvoke((Action)(() => { if (CurrentRowOrNull()?.RowType != RowType.Record && RowCount > 0) MoveTo(rows[0]); }));
             Controls.Add(view);
             RootTable = new GridEXTable();
             Size = new Size(300, 200);
@@ -238,24 +240,48 @@ namespace Janus.Windows.GridEX
             return true;
         }
 
+        /// <summary>Shows the rows again and puts the current row back, raising SelectionChanged only when it changed.</summary>
         void SyncView(GridEXRow current)
         {
             syncing = true;
             try
             {
-                int count = rows.Count + (FilterRowShown ? 1 : 0) + (TotalRow == InheritableBoolean.True ? 1 : 0);
-                if (view.RowCount != count) { view.RowCount = 0; view.RowCount = count; }
-                if (FilterRowShown && view.RowCount > 0) view.Rows[0].Frozen = true;
-                view.Invalidate();
+                SyncRowCount();
+                if (ViewIndexOf(current) < 0) current = rows.FirstOrDefault();
+                if (current != null) MoveTo(current);
             }
             finally { syncing = false; }
-            if (current != null && positions.ContainsKey(current)) MoveTo(current);
-            else if (rows.Count > 0 && CurrentRowOrNull() == null) MoveFirst();
+            CheckSelection();
+        }
+
+        GridEXRow lastCurrent;
+
+        void CheckSelection()
+        {
+            GridEXRow row = CurrentRowOrNull();
+            if (row == lastCurrent) return;
+            lastCurrent = row;
             OnSelectionChanged(EventArgs.Empty);
+        }
+
+        /// <summary>One view row for each shown record, plus the filter row above and the total row below.</summary>
+        void SyncRowCount()
+        {
+            int count = view.ColumnCount == 0 ? 0 : rows.Count + (FilterRowShown ? 1 : 0) + (TotalRow == InheritableBoolean.True ? 1 : 0);
+            if (view.RowCount != count) { view.RowCount = 0; view.RowCount = count; }
+            if (FilterRowShown && view.RowCount > 0) view.Rows[0].Frozen = true;
+            view.Invalidate();
         }
 
         bool FilterRowShown => FilterMode == FilterMode.Automatic;
         int FirstRecordIndex => FilterRowShown ? 1 : 0;
+
+        bool CellAt(int rowIndex, int columnIndex, out GridEXRow row, out GridEXColumn column)
+        {
+            row = RowAt(rowIndex);
+            column = columnIndex >= 0 && columnIndex < view.ColumnCount ? view.Columns[columnIndex].Tag as GridEXColumn : null;
+            return row != null && column != null;
+        }
 
         internal GridEXRow RowAt(int index)
         {
@@ -349,7 +375,7 @@ namespace Janus.Windows.GridEX
 
         static decimal ToDecimal(object v) { try { return v == null || v == DBNull.Value ? 0m : Convert.ToDecimal(v); } catch { return 0m; } }
 
-        GridEXRow CurrentRowOrNull() => view.CurrentCell == null || syncing ? null : RowAt(view.CurrentCell.RowIndex);
+        GridEXRow CurrentRowOrNull() => view.CurrentCell == null ? null : RowAt(view.CurrentCell.RowIndex);
 
         [Browsable(false), DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
         public GridEXRow CurrentRow
@@ -469,6 +495,7 @@ namespace Janus.Windows.GridEX
         internal void LayoutColumns()
         {
             if (initializing || rootTable == null) return;
+            GridEXRow current = CurrentRowOrNull();
             syncing = true;
             try
             {
@@ -486,15 +513,15 @@ namespace Janus.Windows.GridEX
                         dc.HeaderCell.SortGlyphDirection = c.SortOrder == SortOrder.Descending ? System.Windows.Forms.SortOrder.Descending : System.Windows.Forms.SortOrder.Ascending;
                     view.Columns.Add(dc);
                 }
+                SyncRowCount();
+                if (ViewIndexOf(current) >= 0) MoveTo(current);
             }
             finally { syncing = false; }
-            view.Invalidate();
         }
 
         void View_CellValueNeeded(object sender, DataGridViewCellValueEventArgs e)
         {
-            GridEXRow row = RowAt(e.RowIndex);
-            if (row == null || !(view.Columns[e.ColumnIndex].Tag is GridEXColumn c)) return;
+            if (!CellAt(e.RowIndex, e.ColumnIndex, out GridEXRow row, out GridEXColumn c)) return;
             if (c.ShowRowSelector || c.ActAsSelector) { e.Value = row.RowType == RowType.Record && row.IsChecked; return; }
             if (row.RowType == RowType.TotalRow && !row.texts.ContainsKey(c))
             {
@@ -513,8 +540,7 @@ namespace Janus.Windows.GridEX
 
         void View_CellValuePushed(object sender, DataGridViewCellValueEventArgs e)
         {
-            GridEXRow row = RowAt(e.RowIndex);
-            if (row == null || !(view.Columns[e.ColumnIndex].Tag is GridEXColumn c)) return;
+            if (!CellAt(e.RowIndex, e.ColumnIndex, out GridEXRow row, out GridEXColumn c)) return;
             if (c.ShowRowSelector || c.ActAsSelector) { if (row.RowType == RowType.Record) row.IsChecked = e.Value is bool b && b; return; }
             if (row.RowType == RowType.TotalRow) return;
             object old = row.Cells[c].Value;
@@ -533,8 +559,7 @@ namespace Janus.Windows.GridEX
         /// <summary>Lays the row's styles over the cell: the table's row style, the matching format conditions, then the row's and the cell's own.</summary>
         void View_CellFormatting(object sender, DataGridViewCellFormattingEventArgs e)
         {
-            GridEXRow row = RowAt(e.RowIndex);
-            if (row == null || !(view.Columns[e.ColumnIndex].Tag is GridEXColumn c)) return;
+            if (!CellAt(e.RowIndex, e.ColumnIndex, out GridEXRow row, out GridEXColumn c)) return;
             Font font = Font;
             if (row.RowType == RowType.FilterRow) { e.CellStyle.BackColor = Color.FromArgb(255, 255, 225); return; }
             if (row.RowType == RowType.TotalRow) { TotalRowFormatStyle.ApplyTo(e.CellStyle, font); return; }
@@ -549,13 +574,17 @@ namespace Janus.Windows.GridEX
 
         void View_CellPainting(object sender, DataGridViewCellPaintingEventArgs e)
         {
-            GridEXRow row = RowAt(e.RowIndex);
-            if (row == null || !(view.Columns[e.ColumnIndex].Tag is GridEXColumn c)) return;
+            if (!CellAt(e.RowIndex, e.ColumnIndex, out GridEXRow row, out GridEXColumn c)) return;
             if (row.RowType == RowType.FilterRow && (OwnerDrawnAreas != GridEXOwnerDrawnArea.None || DrawGridArea != null))
             {
                 var args = new DrawGridAreaEventArgs(e.Graphics, e.CellBounds, OwnerDrawnArea.FilterRow, row, c, () => e.PaintBackground(e.CellBounds, false));
                 OnDrawGridArea(args);
                 e.Handled = args.Handled;
+            }
+            if (!e.Handled && row.RowType != RowType.Record && view.Columns[e.ColumnIndex] is DataGridViewCheckBoxColumn)
+            {
+                e.Paint(e.CellBounds, DataGridViewPaintParts.Background | DataGridViewPaintParts.Border);
+                e.Handled = true;
             }
             if (!e.Handled && row.RowType == RowType.Record && HasButton(c))
             {
@@ -573,8 +602,7 @@ namespace Janus.Windows.GridEX
 
         void View_CellMouseClick(object sender, DataGridViewCellMouseEventArgs e)
         {
-            GridEXRow row = RowAt(e.RowIndex);
-            if (row == null || e.ColumnIndex < 0 || !(view.Columns[e.ColumnIndex].Tag is GridEXColumn c) || row.RowType != RowType.Record) return;
+            if (!CellAt(e.RowIndex, e.ColumnIndex, out GridEXRow row, out GridEXColumn c) || row.RowType != RowType.Record) return;
             Rectangle cell = view.GetCellDisplayRectangle(e.ColumnIndex, e.RowIndex, false);
             Rectangle b = ButtonBounds(new Rectangle(0, 0, cell.Width, cell.Height));
             if (HasButton(c) && b.Contains(e.Location)) OnColumnButtonClick(new ColumnActionEventArgs(c));
@@ -592,7 +620,7 @@ namespace Janus.Windows.GridEX
         /// <summary>A header click sorts by the column; a second click turns the order round.</summary>
         void View_ColumnHeaderMouseClick(object sender, DataGridViewCellMouseEventArgs e)
         {
-            if (e.Button != MouseButtons.Left || !(view.Columns[e.ColumnIndex].Tag is GridEXColumn c) || !AllowSort || !c.AllowSort) return;
+            if (e.Button != MouseButtons.Left || e.ColumnIndex < 0 || !(view.Columns[e.ColumnIndex].Tag is GridEXColumn c) || !AllowSort || !c.AllowSort) return;
             SortOrder order = c.SortOrder == SortOrder.Ascending ? SortOrder.Descending : SortOrder.Ascending;
             rootTable.SortKeys.Changed = null;
             rootTable.SortKeys.Clear();

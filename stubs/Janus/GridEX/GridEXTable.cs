@@ -25,7 +25,7 @@ namespace Janus.Windows.GridEX
         protected override void OnClearComplete() { Changed?.Invoke(); }
         protected override void OnSetComplete(int index, object oldValue, object newValue) { Attach((T)newValue); Changed?.Invoke(); }
         protected virtual void Attach(T item) { }
-        IEnumerator<T> IEnumerable<T>.GetEnumerator() => List.Cast<T>().GetEnumerator();
+        IEnumerator<T> IEnumerable<T>.GetEnumerator() => InnerList.Cast<T>().GetEnumerator();
     }
 
     public class GridEXTable
