@@ -52,12 +52,6 @@ namespace UpdateTools
 
         public string FilAddress { get; set; }
 
-        public enum eHowGetUpdateFile
-        {
-            FromFile
-            , FromLoad
-        }
-
         public eHowGetUpdateFile HowGetUpdateFile { get; set; }
             
 
