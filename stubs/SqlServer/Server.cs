@@ -25,8 +25,8 @@ static class Program
         listener.Start();
         var stop = new CancellationTokenSource();
         var clients = new ConcurrentDictionary<TcpClient, bool>();
-        Console.CancelKeyPress += (_, e) => { e.Cancel = true; stop.Cancel(); };
         using var term = PosixSignalRegistration.Create(PosixSignal.SIGTERM, c => { c.Cancel = true; stop.Cancel(); });
+        using var interrupt = PosixSignalRegistration.Create(PosixSignal.SIGINT, c => { c.Cancel = true; stop.Cancel(); });
         stop.Token.Register(listener.Stop);
         Console.WriteLine($"SQL Server stand-in listening on 127.0.0.1:{port}");
         while (!stop.IsCancellationRequested)
@@ -67,6 +67,20 @@ sealed class Database
         Exec(c, "PRAGMA journal_mode=WAL");
         // The stored procedures of the scripts: their text and parameters, which sp_sproc_columns reads.
         Exec(c, "CREATE TABLE __procedures (name TEXT PRIMARY KEY COLLATE NOCASE, body TEXT)");
+        // INFORMATION_SCHEMA views over SQLite's own catalog (dbo.X is held as X, System.FormAccess as "System.FormAccess").
+        Exec(c, @"CREATE VIEW ""INFORMATION_SCHEMA.TABLES"" AS SELECT 'dbo' AS TABLE_CATALOG,
+            CASE WHEN instr(name, '.') > 0 THEN substr(name, 1, instr(name, '.') - 1) ELSE 'dbo' END AS TABLE_SCHEMA,
+            CASE WHEN instr(name, '.') > 0 THEN substr(name, instr(name, '.') + 1) ELSE name END AS TABLE_NAME,
+            CASE type WHEN 'view' THEN 'VIEW' ELSE 'BASE TABLE' END AS TABLE_TYPE
+            FROM sqlite_master WHERE type IN ('table', 'view') AND name NOT LIKE 'sqlite!_%' ESCAPE '!' AND name NOT LIKE '!_!_%' ESCAPE '!' AND name NOT LIKE 'INFORMATION!_SCHEMA.%' ESCAPE '!'");
+        Exec(c, @"CREATE VIEW ""INFORMATION_SCHEMA.COLUMNS"" AS SELECT t.TABLE_SCHEMA, t.TABLE_NAME, c.name AS COLUMN_NAME, c.cid + 1 AS ORDINAL_POSITION,
+            c.dflt_value AS COLUMN_DEFAULT, CASE WHEN c.""notnull"" = 1 OR c.pk = 1 THEN 'NO' ELSE 'YES' END AS IS_NULLABLE,
+            lower(CASE WHEN instr(c.type, '(') > 0 THEN substr(c.type, 1, instr(c.type, '(') - 1) WHEN c.type = 'INTEGER' THEN 'int' ELSE c.type END) AS DATA_TYPE
+            FROM ""INFORMATION_SCHEMA.TABLES"" t JOIN sqlite_master m ON m.name = CASE t.TABLE_SCHEMA WHEN 'dbo' THEN t.TABLE_NAME ELSE t.TABLE_SCHEMA || '.' || t.TABLE_NAME END
+            JOIN pragma_table_info(m.name) c");
+        Exec(c, @"CREATE VIEW ""INFORMATION_SCHEMA.PARAMETERS"" AS SELECT proc AS SPECIFIC_NAME, ordinal AS ORDINAL_POSITION,
+            CASE is_output WHEN 1 THEN 'INOUT' ELSE 'IN' END AS PARAMETER_MODE, name AS PARAMETER_NAME, type_name AS DATA_TYPE,
+            length AS CHARACTER_MAXIMUM_LENGTH, precision AS NUMERIC_PRECISION, scale AS NUMERIC_SCALE FROM __procedure_params");
         Exec(c, "CREATE TABLE __procedure_params (proc sysname COLLATE NOCASE, ordinal int, name sysname COLLATE NOCASE, type_name sysname, length smallint, precision tinyint, scale tinyint, is_output int, column_type smallint, default_value nvarchar(4000))");
     }
 
@@ -182,7 +196,7 @@ sealed class Session : IDisposable
                     w.WriteError(50000, $"message type 0x{type:X2} is not supported by this stand-in");
                     w.WriteDone(TokenWriter.Done, TokenWriter.DoneError, 0); break;
             }
-            if (Environment.GetEnvironmentVariable("STANDIN_TRACE") != null) Console.Error.WriteLine($"in {type:X2}: reply {Convert.ToHexString(w.ToArray())}");
+            if (Environment.GetEnvironmentVariable("STANDIN_TRACE") != null) Console.Error.WriteLine($"in {type:X2} status {status:X2}: reply {Convert.ToHexString(w.ToArray())}");
             _tds.Send(0x04, w.ToArray());
         }
     }
@@ -328,7 +342,11 @@ sealed class Session : IDisposable
         byte done = inProc ? TokenWriter.DoneInProc : TokenWriter.Done;
         try
         {
-            foreach (var st in Translator.Split(batch)) Run(st, vars, w, done);
+            foreach (var st in Translator.Split(batch))
+            {
+                if (st.Kind == "return") { vars["@@return"] = st.Tokens.Count > 1 ? Scalar(st.Tokens.Skip(1).ToList(), vars) : 0L; break; }
+                Run(st, vars, w, done);
+            }
             return true;
         }
         catch (Exception e)
@@ -370,6 +388,17 @@ sealed class Session : IDisposable
             case "declare": Declare(st.Tokens, vars); return;
             case "set": Assign(st.Tokens, vars); return;
             case "exec": ExecStatement(st.Tokens, vars, w); return;
+            case "print": w.WriteInfo(0, Convert.ToString(Scalar(st.Tokens.Skip(1).ToList(), vars), CultureInfo.InvariantCulture)); return;
+            case "raiserror":
+            {
+                // RAISERROR(message, severity, state): severity up to 10 is a message, above it an error.
+                var args = Args(st.Tokens, 1);
+                string msg = Convert.ToString(Scalar(args[0], vars), CultureInfo.InvariantCulture);
+                int severity = args.Count > 1 ? Convert.ToInt32(Scalar(args[1], vars)) : 16;
+                if (severity <= 10) { w.WriteInfo(50000, msg); return; }
+                throw new StandInException(50000, msg);
+            }
+            case "throw": { var args = Args(st.Tokens, 0); throw new StandInException(Convert.ToInt32(Scalar(args[0], vars)), Convert.ToString(Scalar(args[1], vars), CultureInfo.InvariantCulture)); }
         }
         using var cmd = Command(st.Sql, vars);
         using var reader = cmd.ExecuteReader();
@@ -482,6 +511,20 @@ sealed class Session : IDisposable
     }
 
     // ---- variables: DECLARE @x type [= expr], SET @x = expr, SELECT @x = expr [FROM ...] ----
+
+    /// <summary>The comma-separated arguments after token "from" (inside its parentheses if it has them).</summary>
+    static List<List<Token>> Args(List<Token> t, int from)
+    {
+        var args = new List<List<Token>> { new() };
+        int d = 0, end = t.Count;
+        if (from < t.Count && t[from].IsOp("(")) { from++; end--; }
+        for (int i = from; i < end; i++)
+        {
+            if (t[i].IsOp("(")) d++; else if (t[i].IsOp(")")) d--;
+            if (d == 0 && t[i].IsOp(",")) args.Add(new()); else args[^1].Add(t[i]);
+        }
+        return args;
+    }
 
     void Declare(List<Token> t, Dictionary<string, object> vars)
     {
@@ -619,11 +662,11 @@ sealed class Session : IDisposable
             throw new StandInException(8145, $"{a.Name} is not a parameter for procedure {proc}.");
         ok = Execute(body, vars, w, true, out _);
         if (!ok) return 0;
-        // RETURN n is not run: procedures return 0. Output parameters come back as RETURNVALUE tokens.
+        // Output parameters come back as RETURNVALUE tokens, RETURN n as the return status.
         for (int i = 0; i < declared.Count; i++)
             if (declared[i].Output && args.Any(a => a.Output && (a.Name.Equals(declared[i].Name, StringComparison.OrdinalIgnoreCase) || a.Name == "")))
                 w.WriteReturnValue(i, declared[i].Name, declared[i].Type, ToClr(declared[i].Type, ToSqlite(vars[declared[i].Name])));
-        return 0;
+        return vars.TryGetValue("@@return", out var rv) ? Convert.ToInt32(rv) : 0;
     }
 
     /// <summary>CREATE PROCEDURE name @p type [= default] [OUTPUT], ... AS body: kept in __procedures.</summary>

@@ -41,7 +41,7 @@ static class Translator
     public static Action<string, string, string> OnIdentity = (_, _, _) => { };
 
     static readonly string[] Starters = ["SELECT", "INSERT", "UPDATE", "DELETE", "CREATE", "DROP", "ALTER", "DECLARE", "SET", "BEGIN",
-        "COMMIT", "ROLLBACK", "EXEC", "EXECUTE", "PRINT", "RETURN", "TRUNCATE", "IF", "ELSE", "WHILE", "END", "GO", "SAVE", "USE", "WITH"];
+        "COMMIT", "ROLLBACK", "EXEC", "EXECUTE", "PRINT", "RAISERROR", "THROW", "RETURN", "TRUNCATE", "IF", "ELSE", "WHILE", "END", "GO", "SAVE", "USE", "WITH"];
     static readonly HashSet<string> TextTypes = new(StringComparer.OrdinalIgnoreCase) { "char", "varchar", "nchar", "nvarchar", "text", "ntext", "sysname", "uniqueidentifier", "xml" };
     static readonly HashSet<string> DateTypes = new(StringComparer.OrdinalIgnoreCase) { "datetime", "date", "smalldatetime", "datetime2", "time", "uniqueidentifier", "datetimeoffset" };
 
@@ -153,7 +153,8 @@ static class Translator
         string w0 = t[0].Text.ToUpperInvariant(), w1 = t.Count > 1 && t[1].Kind == Tok.Word ? t[1].Text.ToUpperInvariant() : "";
         switch (w0)
         {
-            case "GO": case "PRINT": case "USE": st.Kind = "noop"; return st;
+            case "GO": case "USE": st.Kind = "noop"; return st;
+            case "PRINT": case "RAISERROR": case "THROW" when t.Count > 1: case "RETURN": st.Kind = w0.ToLowerInvariant(); return st;
             case "BEGIN":
                 if (w1 is "TRAN" or "TRANSACTION") { st.Kind = "begin"; return st; }
                 if (w1 is "TRY" or "CATCH" or "") { st.Kind = "noop"; return st; }
@@ -168,7 +169,7 @@ static class Translator
                 if (w1 == "NOCOUNT") { st.Kind = "nocount"; st.Arg = t.Count > 2 ? t[2].Text.ToLowerInvariant() : "on"; return st; }
                 if (t.Count > 1 && t[1].Text.StartsWith('@')) { st.Kind = "set"; return st; }
                 st.Kind = "noop"; return st;   // SET ANSI_NULLS, QUOTED_IDENTIFIER, XACT_ABORT, DATEFORMAT, IDENTITY_INSERT, ...
-            case "CREATE":
+            case "CREATE": case "ALTER":
                 if (w1 is "PROCEDURE" or "PROC") { st.Kind = "proc"; return st; }
                 if (w1 == "SCHEMA") { if (t.Count > 2) Schemas.Add(t[2].Text); st.Kind = "noop"; return st; }
                 break;
