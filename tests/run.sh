@@ -8,7 +8,7 @@ dotnet build tests/Erp.Tests/Erp.Tests.csproj -nologo -v q -clp:NoSummary
 server=""
 if [ -f stubs/SqlServer/SqlServer.csproj ] && ! (exec 3<>/dev/tcp/127.0.0.1/1433) 2>/dev/null; then
   dotnet build stubs/SqlServer/SqlServer.csproj -nologo -v q -clp:NoSummary
-  dotnet stubs/SqlServer/bin/Debug/net10.0/SqlServer.dll 1433 Database > /tmp/sqlserver-standin.log 2>&1 &
+  dotnet stubs/SqlServer/bin/Debug/net10.0/SqlServerStandIn.dll 1433 Database > /tmp/sqlserver-standin.log 2>&1 &
   server=$!
   trap 'kill $server 2>/dev/null || true' EXIT
   for i in $(seq 1 50); do (exec 3<>/dev/tcp/127.0.0.1/1433) 2>/dev/null && break; sleep 0.2; done

@@ -1,0 +1,54 @@
+using System.Data;
+using System.Data.Common;
+using System.Data.SqlClient;
+using System.Linq;
+using MHSession;
+using OBTERO;
+using WelreVelInterface;
+using Xunit;
+
+namespace Erp.Tests
+{
+    /// <summary>The session and DB layer against the SQL Server stand-in (tests/run.sh starts it).</summary>
+    public class SessionTests
+    {
+        static long Connect(TSession session, out DbConnection connection)
+        {
+            connection = null;
+            long id = session.Connect(false, "127.0.0.1", "ErpDevTest", "sa", "", out string err, out int ms, ref connection, false);
+            Assert.True(id != 0, err);
+            return id;
+        }
+
+        [Fact]
+        public void SessionOpensAndDbLayerQueriesTheSeededUser()
+        {
+            var session = new TSession(new TSQLOperationInterface());
+            long id = Connect(session, out DbConnection connection);
+            var layer = new SQLDBLayer(connection);
+
+            DataTable users = layer.OpenQuery_DataTable(id, null, connection, "SELECT syUserUserName, SyUserYearId FROM dbo.SyUser WHERE syUserErase = 0", null);
+            Assert.Contains(users.Rows.Cast<DataRow>(), r => (string)r["syUserUserName"] == "admin" && (int)r["SyUserYearId"] == 1);
+
+            Assert.True(layer.ExecQuery(id, null, connection, "UPDATE dbo.SyColumns SET syColErase = 0 WHERE syColId < 0"));
+            Assert.Equal(0, layer.RowNumberEffect);
+
+            using (var command = new SqlCommand("SELECT COUNT(*) FROM dbo.SyUser WHERE syUserUserName = @name", (SqlConnection)connection))
+            {
+                command.Parameters.AddWithValue("@name", "ADMIN");
+                Assert.Equal(1, (int)command.ExecuteScalar());
+            }
+        }
+
+        [Fact]
+        public void BadTableComesBackAsTheSqlErrorMessage()
+        {
+            var session = new TSession(new TSQLOperationInterface());
+            long id = Connect(session, out DbConnection connection);
+            var layer = new SQLDBLayer(connection);
+
+            Assert.Null(layer.OpenQuery_DataTable(id, null, connection, "SELECT * FROM dbo.NoSuchTable", null));
+            Assert.Contains("NoSuchTable", layer.ErrorMessage.ToString());
+        }
+    }
+}
