@@ -25,3 +25,5 @@ namespace Types.Date { }
 namespace Types.Control { }
 namespace Types.DataModel { }
 namespace Types.DateService { }
+namespace Types.Process { }
+namespace Types.CommonOperationMethods { }

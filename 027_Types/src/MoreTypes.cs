@@ -1,0 +1,99 @@
+using System.Data;
+
+namespace Types
+{
+    /// <summary>How prices and amounts of a voucher are shown and entered.</summary>
+    public enum RialType
+    {
+        Normal,
+        NoRls,
+        Riali,
+        RialMode,
+        RialHide,
+        RlsOnHeader,
+        PricingMode,
+        Ghati,
+        BedehkarDaftary
+    }
+
+    public enum eAggregateFunction
+    {
+        None,
+        Sum
+    }
+
+    public enum eMailKind
+    {
+        Send,
+        Receive,
+        smpt,
+        BySoft
+    }
+
+    /// <summary>Kinds of the messages of the message table.</summary>
+    public enum MessageType
+    {
+        Message,
+        MessageTableInfo,
+        MessageError,
+        MessageOtherMess,
+        WarningMess,
+        Error,
+        SimpleWithOkBox,
+        InformationWithCheck
+    }
+
+    /// <summary>The tables that a control's design mode edits: components, fields and tables.</summary>
+    public class DesignControlData
+    {
+        public DataTable ComponentInfo { get; set; }
+        public DataTable FieldInfo { get; set; }
+        public DataTable TableInfo { get; set; }
+    }
+
+    /// <summary>A goods property shown as a grid column: its field, type, lookup and behaviour.</summary>
+    public class PropertyInfp
+    {
+        public int _PropertyId;
+        public int _PropetyTypeId;
+        public int _CommonTypeId;
+        public int _LookupId;
+        public string _FieldName;
+        public bool _IsDesc;
+        public bool _IsLookupProperty;
+        public bool _IsSelectProperty;
+        public bool _IsSelectPropertyValue;
+        public bool _IsEffectPrice;
+        public bool _IsEffectGoodsCount;
+        public System.Windows.Forms.Control _searchbox;
+    }
+
+    /// <summary>A voucher that the accounting link issues: its kind, date, source and new status.</summary>
+    public class TAccInfo
+    {
+        public object HId { get; set; }
+        public int NewStatId { get; set; }
+        public string DllName { get; set; }
+        public string ClassName { get; set; }
+        public string VoucherDate { get; set; }
+        public int systemId { get; set; }
+        public int VoucherTypeId { get; set; }
+        public string VoucherTypeDesc { get; set; }
+    }
+}
+
+namespace Types
+{
+    /// <summary>A column computed by a formula of other columns when the condition column changes.</summary>
+    public class CustomFormul
+    {
+        public string CondCol { get; set; }
+        public string Formul { get; set; }
+        public System.Collections.Generic.List<string> OtherCols { get; set; }
+    }
+
+    /// <summary>Shared helpers that files import with using static.</summary>
+    public static class MyLib
+    {
+    }
+}
