@@ -45,7 +45,7 @@ namespace BaseOperationClass
                 string detailList = string.Join("", FDetailOperation.Fields.Where(f => !names.Contains(f.GridFieldName))
                     .Select(f => ", " + f.SelectExpression + " as [" + f.GridFieldName + "]"));
                 cmd.CommandText = "select " + SelectList() + detailList + " from " + (FromClause ?? MainOpInfo.TableName)
-                    + " left join " + FDetailOperation.MainOpInfo.TableName + " on " + DetailLinkField.SelectExpression + " = " + KeyField.SelectExpression
+                    + " left join " + FDetailOperation.MainOpInfo.TableName + " on (" + DetailLinkField.SelectExpression + " = " + KeyField.SelectExpression + ")"
                     + (where.Length > 0 ? " where " + where : "");
                 return OpenQuery(SessionId, cmd);
             }

@@ -84,6 +84,14 @@ namespace BaseOperationClass
             return fi;
         }
 
+        /// <summary>A column of a table that one of the class's own queries returns, not of the main select.</summary>
+        protected FieldInfo ResultField(string GridFieldName, Type DataType, string Caption = null)
+        {
+            var fi = new FieldInfo(this, "", GridFieldName, DataType) { CanInsert = false, CanUpdate = false };
+            if (Caption != null) fi.Caption = Caption;
+            return fi;
+        }
+
         public List<FieldInfo> Fields { get { return FFields; } }
 
         public FieldInfo KeyField
@@ -336,12 +344,15 @@ namespace BaseOperationClass
 
         /// <summary>
         /// Selects the rows that the filters of MethodInfo (and ExtraCondition, SQL of the
-        /// caller's own) choose; they become MainTable and the first is the current record.
+        /// class's own whose values are Values as @x0, @x1, ...) choose; they become MainTable
+        /// and the first is the current record.
         /// </summary>
-        public DataTable SelectRows(long SessionId, TMethodInfo MethodInfo, string ExtraCondition = null)
+        public DataTable SelectRows(long SessionId, TMethodInfo MethodInfo, string ExtraCondition = null, params object[] Values)
         {
             using (var cmd = new SqlCommand())
             {
+                for (int i = 0; i < Values.Length; i++)
+                    cmd.Parameters.AddWithValue("@x" + i, ParamValue(Values[i]));
                 string where = MethodInfo == null ? "" : MethodInfo.Filters.BuildCondition(v => MHMiddle.Filters.AddParameter(cmd, ParamValue(v)), FilterExpression);
                 if (!string.IsNullOrEmpty(ExtraCondition))
                     where = where.Length > 0 ? where + " and (" + ExtraCondition + ")" : ExtraCondition;

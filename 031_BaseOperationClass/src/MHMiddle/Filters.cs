@@ -45,6 +45,11 @@ namespace MHMiddle
             FManualFilters.Add(new FilterInfo { FilterName = NameOf(Field), Values = ValuesOf(Value), OperationType = OperationType });
         }
 
+        public void AddManualFilters(object Field, object Value)
+        {
+            AddManualFilters(Field, Value, FilterInfo.eOperationType.Equal);
+        }
+
         /// <summary>The group number is kept by the caller's order; all filters are joined by AND.</summary>
         public void AddManualFilters(object Field, object Value, FilterInfo.eOperationType OperationType, int Group)
         {

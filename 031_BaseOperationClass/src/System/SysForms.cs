@@ -4,11 +4,86 @@ using System.Data;
 
 namespace BaseOperationClass.System
 {
+    /// <summary>
+    /// The program's forms (SysForms), each under a category of a system of a tab (scope), and
+    /// the rights of each user on them (SysUserAccess).
+    /// </summary>
     public class SysForms : TBaseOperation
     {
+        /// <summary>The user id that callers pass to list every form, whoever may open it.</summary>
+        public const int AllUsers = 10000000;
+
+        public FieldInfo FormId, FormName, DllName, FormCaption, CustomFormCaption, SystemCategoryId, CategoryDesc,
+            SystemId, SystemDesc, ScopeId, ScopeDesc, StateID, ReportFilterEnable;
+        public FieldInfo Id, FatherId, level, SDesc, FKRef_FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow;
+
         public SysForms(MHMiddle.TMiddleLayer MiddleLayer) : base(MiddleLayer)
         {
-            SetMainTable("SysForms", 0, "SysFormsId");
+            SetMainTable("SysForms", 1, "FormId");
+            FromClause = "SysForms left join SysSystemCategory on (SysSystemCategory.SystemCategoryId = SysForms.SystemCategoryId)"
+                + " left join SysSystems on (SysSystems.SystemId = SysSystemCategory.SystemId)"
+                + " left join SysScope on (SysScope.ScopeId = SysSystems.ScopeId)";
+            OrderBy = "SysForms.FormId";
+            FormId = AddField("FormId", typeof(int));
+            FormName = AddField("FormName", typeof(string));
+            DllName = AddField("DllName", typeof(string));
+            FormCaption = AddField("FormCaption", typeof(string));
+            CustomFormCaption = AddExpressionField("CustomFormCaption", "isnull(SysForms.CustomFormCaption, SysForms.FormCaption)", typeof(string));
+            SystemCategoryId = AddField("SystemCategoryId", typeof(int));
+            CategoryDesc = AddField("CategoryDesc", typeof(string), null, "SysSystemCategory");
+            SystemId = AddField("SystemId", typeof(int), null, "SysSystems");
+            SystemDesc = AddField("SystemDesc", typeof(string), null, "SysSystems");
+            ScopeId = AddField("ScopeId", typeof(int), null, "SysScope");
+            ScopeDesc = AddField("ScopeDesc", typeof(string), null, "SysScope");
+            StateID = AddField("StateID", typeof(int));
+            ReportFilterEnable = AddField("ReportFilterEnable", typeof(bool));
+
+            Id = ResultField("Id", typeof(int));
+            FatherId = ResultField("FatherId", typeof(int));
+            level = ResultField("level", typeof(int));
+            SDesc = ResultField("SDesc", typeof(string));
+            FKRef_FormId = ResultField("FKRef_FormId", typeof(int));
+            CanSee = ResultField("CanSee", typeof(bool));
+            CanInsert = ResultField("CanInsert", typeof(bool));
+            CanUpdate = ResultField("CanUpdate", typeof(bool));
+            CanDelete = ResultField("CanDelete", typeof(bool));
+            CanDeleteTemp = ResultField("CanDeleteTemp", typeof(bool));
+            CanDelRow = ResultField("CanDelRow", typeof(bool));
+        }
+
+        /// <summary>
+        /// The forms that UserId may see (every form for AllUsers), with their category, system and
+        /// tab, narrowed by MethodInfo's filters.
+        /// </summary>
+        public DataTable GetUserForms(long SessionId, int UserId, bool includeAddData, TMethodInfo MethodInfo)
+        {
+            if (UserId == AllUsers)
+                return SelectRows(SessionId, MethodInfo);
+            return SelectRows(SessionId, MethodInfo,
+                "exists (select 1 from SysUserAccess where SysUserAccess.FormId = SysForms.FormId and SysUserAccess.UserId = @x0 and SysUserAccess.CanSee = 1)", UserId);
+        }
+
+        /// <summary>UserId's rights on form FormId: one row, or none when the user has none.</summary>
+        public DataTable GetUserFormAccess(long SessionId, int UserId, int FormId, bool includeAddData)
+        {
+            return OpenQuery(SessionId, "select FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow from SysUserAccess"
+                + " where UserId = @p0 and FormId = @p1", UserId, FormId);
+        }
+
+        /// <summary>
+        /// The tree of tabs (level 0), systems (1), categories (2) and forms (3), each row with its
+        /// Id and FatherId, and on the forms the rights of UserId (none for -1).
+        /// </summary>
+        public DataTable ShowFormWithUser(long SessionId, int UserId, bool includeAddData, bool GroupScope)
+        {
+            const string access = ", null as CanSee, null as CanInsert, null as CanUpdate, null as CanDelete, null as CanDeleteTemp, null as CanDelRow";
+            return OpenQuery(SessionId,
+                "select 2000000000 + ScopeId as Id, null as FatherId, 0 as level, ScopeDesc as SDesc, null as FormId, null as FKRef_FormId" + access + " from SysScope"
+                + " union all select 1500000000 + SystemId, 2000000000 + ScopeId, 1, SystemDesc, null, null" + access + " from SysSystems"
+                + " union all select 1000000000 + SystemCategoryId, 1500000000 + SystemId, 2, CategoryDesc, null, null" + access + " from SysSystemCategory"
+                + " union all select f.FormId, 1000000000 + f.SystemCategoryId, 3, f.FormCaption, f.FormId, f.FormId,"
+                + " a.CanSee, a.CanInsert, a.CanUpdate, a.CanDelete, a.CanDeleteTemp, a.CanDelRow"
+                + " from SysForms f left join SysUserAccess a on (a.FormId = f.FormId and a.UserId = @p0)", UserId);
         }
     }
 }

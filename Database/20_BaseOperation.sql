@@ -1,0 +1,61 @@
+-- Tables that BaseOperationClass reads and writes: the forms a user may open (SysForms.GetUserForms,
+-- the main window's ribbon), under their category, system and tab, and the users' rights on them.
+CREATE TABLE dbo.SysScope (
+    ScopeId int NOT NULL PRIMARY KEY,
+    ScopeDesc nvarchar(100) NOT NULL
+)
+GO
+
+CREATE TABLE dbo.SysSystems (
+    SystemId int NOT NULL PRIMARY KEY,
+    SystemDesc nvarchar(100) NOT NULL,
+    ScopeId int NOT NULL
+)
+GO
+
+CREATE TABLE dbo.SysSystemCategory (
+    SystemCategoryId int NOT NULL PRIMARY KEY,
+    SystemId int NOT NULL,
+    CategoryDesc nvarchar(100) NOT NULL
+)
+GO
+
+CREATE TABLE dbo.SysForms (
+    FormId int NOT NULL PRIMARY KEY,
+    FormName nvarchar(200) NOT NULL,
+    DllName nvarchar(200) NOT NULL,
+    FormCaption nvarchar(200) NOT NULL,
+    CustomFormCaption nvarchar(200) NULL,
+    SystemCategoryId int NULL,
+    StateID int NULL,
+    ReportFilterEnable bit NOT NULL DEFAULT 0
+)
+GO
+
+CREATE TABLE dbo.SysUserAccess (
+    UserAccessId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    UserId int NOT NULL,
+    FormId int NOT NULL,
+    CanSee bit NOT NULL DEFAULT 0,
+    CanInsert bit NOT NULL DEFAULT 0,
+    CanUpdate bit NOT NULL DEFAULT 0,
+    CanDelete bit NOT NULL DEFAULT 0,
+    CanDeleteTemp bit NOT NULL DEFAULT 0,
+    CanDelRow bit NOT NULL DEFAULT 0
+)
+GO
+
+INSERT INTO dbo.SysScope (ScopeId, ScopeDesc) VALUES (1, N'عمومی')
+GO
+INSERT INTO dbo.SysSystems (SystemId, SystemDesc, ScopeId) VALUES (1, N'مدیریت سیستم', 1)
+GO
+INSERT INTO dbo.SysSystemCategory (SystemCategoryId, SystemId, CategoryDesc) VALUES (1, 1, N'امکانات')
+GO
+INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategoryId) VALUES (7, N'BaseF2.FrmBackup', N'BaseF2.dll', N'پشتیبان گیری', 1)
+GO
+INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategoryId) VALUES (8, N'BaseF2.frmUserAccess', N'BaseF2.dll', N'دسترسی کاربران', 1)
+GO
+INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 7, 1, 1, 1, 1, 1, 1)
+GO
+INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 8, 1, 1, 1, 1, 1, 1)
+GO
