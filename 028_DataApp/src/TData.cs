@@ -1,4 +1,6 @@
 using System;
+using System.Collections.Generic;
+using System.Data;
 using System.Drawing;
 using System.IO.Ports;
 using System.Linq;
@@ -55,6 +57,45 @@ namespace DataApp
         public SerialPort FSerialPortControl { get; private set; }
         public UdpClient UDP { get; set; }
 
+        /// <summary>The system's settings of each part.</summary>
+        public BaseOperationClass.System.SysSetting SysSetting { get; private set; }
+
+        /// <summary>The rows that a list form hands to the form that it opens.</summary>
+        public DataTable SelectedIds { get; set; }
+        public DataTable DtTrhSaleDetail { get; set; }
+        public List<int> CategoryIds { get; set; }
+        public int PlaceCount { get; set; }
+        public bool IsFax { get; set; }
+        public bool EditVisible { get; set; }
+        public bool OnLineModeEnable { get; set; }
+        public bool NoCheckBimehDriver { get; set; }
+        public bool ReadFromPort { get; set; }
+
+        /// <summary>The program's web and service servers and the session that the web server gave it.</summary>
+        public string WebServerIp { get; set; }
+        public string WCFServerIp { get; set; }
+        public string WebUserSessionId { get; set; }
+
+        /// <summary>The card reader (POS terminal) of this station.</summary>
+        public string PosSerialNo { get; set; }
+        public string PosAcceptorId { get; set; }
+        public string PosTermianlId { get; set; }
+
+        /// <summary>Accounting entity ids of people, agents and the cashier system.</summary>
+        public int HesabdariTafsiliPersonEntityID { get; set; }
+        public int HesabdariTafsiliAgentEntityID { get; set; }
+        public int HesabdariSystemCashierEntityID { get; set; }
+
+        /// <summary>Typed characters that the keyboard handler replaces: each of Source by Dest at the same place.</summary>
+        public string ReplaceChar_Source { get; set; }
+        public string ReplaceChar_Dest { get; set; }
+
+        /// <summary>The serial port's data: the grid column it fills and the formulas of quantity and barcode.</summary>
+        public string ComPort_ColName { get; private set; }
+        public string QuantityFormul { get; private set; }
+        public string BarCodeFormul { get; private set; }
+        private string FSerialPortFormat;
+
         public TPortalSetting PortalSetting { get; set; }
         public string PortalPath { get; set; }
         public Func<string> UserLogin { get; set; }
@@ -90,6 +131,11 @@ namespace DataApp
                     GetData(data, data, eGetType.ComPort);
             };
             PortalSetting = new TPortalSetting();
+            SysSetting = new BaseOperationClass.System.SysSetting(MiddleLayer);
+            CategoryIds = new List<int>();
+            SelectedIds = new DataTable();
+            ReplaceChar_Source = "";
+            ReplaceChar_Dest = "";
         }
 
         private static string Setting(string Name, string Default)
@@ -159,6 +205,127 @@ namespace DataApp
             return "";
         }
 
+        public string SystemCode()
+        {
+            return "Erp";
+        }
+
+        /// <summary>The name of the database that holds the total of the beta (test) data.</summary>
+        public string BetaTotal()
+        {
+            return DataBaseName;
+        }
+
+        /// <summary>The key of the portal's stored secrets.</summary>
+        public string GetPortalP()
+        {
+            return MiddleLayer.UserKey2();
+        }
+
+        /// <summary>True when the session's user is of an administrator kind.</summary>
+        public bool IsUserAdminClass(long SessionId)
+        {
+            SessionInformation si = MiddleLayer.GetSessionInfo(SessionId);
+            return si != null && si.UserType.ExistIN(eUserType.Admin, eUserType.Administrator, eUserType.Super, eUserType.SuperUser, eUserType.Root);
+        }
+
+        public bool IsUserAdminClass()
+        {
+            return IsUserAdminClass(SessionId);
+        }
+
+        /// <summary>True when the session's user is of the maker's support kind.</summary>
+        public bool IsUserSupporterClass(long SessionId)
+        {
+            SessionInformation si = MiddleLayer.GetSessionInfo(SessionId);
+            return si != null && si.UserType.ExistIN(eUserType.Developer, eUserType.Creator, eUserType.Super);
+        }
+
+        public void SetComPort_ColName(string ColName)
+        {
+            ComPort_ColName = ColName;
+        }
+
+        public void SetQuantityFormul(string Formul)
+        {
+            QuantityFormul = Formul;
+        }
+
+        public void SetBarCodeFormul(string Formul)
+        {
+            BarCodeFormul = Formul;
+        }
+
+        public void SetSerialPortFormat(string Format)
+        {
+            FSerialPortFormat = Format;
+        }
+
+        /// <summary>Creates the operation class ClassName (found by its name in this program) on Middle.</summary>
+        public BaseOperationClass.TBaseOperation CreateOperationClass(string AssemblyName, string ClassName, TMiddleLayer Middle, out string ErrorMessage)
+        {
+            ErrorMessage = "";
+            Type type = FindType(typeof(BaseOperationClass.TBaseOperation), AssemblyName, ClassName);
+            if (type == null)
+            {
+                ErrorMessage = "کلاس " + ClassName + " پیدا نشد";
+                return null;
+            }
+            try
+            {
+                return (BaseOperationClass.TBaseOperation)Activator.CreateInstance(type, Middle);
+            }
+            catch (Exception ex)
+            {
+                ErrorMessage = (ex.InnerException ?? ex).Message;
+                return null;
+            }
+        }
+
+        public BaseOperationClass.TBaseOperation CreateOperationClass(object AssemblyName, object ClassName, TMiddleLayer Middle, ref string ErrorMessage)
+        {
+            return CreateOperationClass(Convert.ToString(AssemblyName), Convert.ToString(ClassName), Middle, out ErrorMessage);
+        }
+
+        /// <summary>Calls the method MethodName of Obj that takes Types with Args; null when it fails.</summary>
+        public object InvokeMethod(object Obj, string MethodName, Type[] Types, object[] Args)
+        {
+            try
+            {
+                MethodInfo method = Obj.GetType().GetMethod(MethodName, Types);
+                return method == null ? null : method.Invoke(Obj, Args);
+            }
+            catch (TargetInvocationException ex)
+            {
+                MiddleLayer.MessageCenter.ErrorMessage = ex.InnerException.Message;
+                return null;
+            }
+        }
+
+        /// <summary>Creates the form Typestring with Data, without showing it and with no form id.</summary>
+        public Form CreateForm_NoFormId(Icon icon, string Typestring, TData Data, out string ErrorMessage)
+        {
+            ErrorMessage = "";
+            Type type = FindType(typeof(Form), "", Typestring);
+            if (type == null)
+            {
+                ErrorMessage = "فرم " + Typestring + " پیدا نشد";
+                return null;
+            }
+            try
+            {
+                Form form = (Form)Activator.CreateInstance(type, Data);
+                if (icon != null)
+                    form.Icon = icon;
+                return form;
+            }
+            catch (Exception ex)
+            {
+                ErrorMessage = (ex.InnerException ?? ex).Message;
+                return null;
+            }
+        }
+
         public MdiClient MainMdiClient
         {
             get { return MainForm == null ? null : MainForm.Controls.OfType<MdiClient>().FirstOrDefault(); }
@@ -201,7 +368,7 @@ namespace DataApp
         public object CreateForm(string DllName, string Typestring, string FormCaption, int FormId, bool IsShowDialog, Icon icon, int? HeaderId = null, int? DetialId = null, bool ShowForm = true, bool ShowOnlyHeaederPanel = false, params object[] ctorParam)
         {
             string ns = (DllName ?? "").EndsWith(".dll", StringComparison.OrdinalIgnoreCase) ? DllName.Substring(0, DllName.Length - 4) : DllName ?? "";
-            Type type = FindFormType(ns, Typestring);
+            Type type = FindType(typeof(Form), ns, Typestring);
             if (type == null)
             {
                 MiddleLayer.MessageCenter.ShowMessageError("فرم " + ns + "." + Typestring + " پیدا نشد");
@@ -237,11 +404,12 @@ namespace DataApp
             return form;
         }
 
-        private static Type FindFormType(string Namespace, string Typestring)
+        /// <summary>The class of this program that derives from BaseType, by its full name, its name in Namespace, or its name.</summary>
+        private static Type FindType(Type BaseType, string Namespace, string Typestring)
         {
             if (string.IsNullOrEmpty(Typestring))
                 return null;
-            Type[] types = Assembly.GetExecutingAssembly().GetTypes().Where(t => typeof(Form).IsAssignableFrom(t)).ToArray();
+            Type[] types = Assembly.GetExecutingAssembly().GetTypes().Where(t => BaseType.IsAssignableFrom(t) && !t.IsAbstract).ToArray();
             return types.FirstOrDefault(t => t.FullName == Typestring)
                 ?? types.FirstOrDefault(t => t.FullName == Namespace + "." + Typestring)
                 ?? types.FirstOrDefault(t => t.Name == Typestring);

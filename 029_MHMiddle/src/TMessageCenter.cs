@@ -122,6 +122,25 @@ namespace MessageCenter
             return Show(Message, "سوال", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes;
         }
 
+        /// <summary>The text of message MessId of the message table, or its number when the table lacks it.</summary>
+        public static string GetMessText(int MessId)
+        {
+            try
+            {
+                return Lang.Lang.GetMess(MessId) ?? MessId.ToString();
+            }
+            catch (System.Resources.MissingManifestResourceException)
+            {
+                return MessId.ToString();
+            }
+        }
+
+        /// <summary>Asks question MessId of the message table.</summary>
+        public bool ShowMessage_YesNo(int MessId)
+        {
+            return ShowMessage_YesNo(GetMessText(MessId));
+        }
+
         /// <summary>Asks a yes/no question with No as the default; true for Yes.</summary>
         public bool ShowMessage_NoYes(string Message)
         {

@@ -28,6 +28,7 @@ namespace MHMiddle
         protected TOperationInterface FOperationInterface;
         private global::MessageCenter.TMessageCenter FMessageCenter;
         private DataTable FAutoNumbers;
+        private DataTable FFormDefaults;
 
         public TMiddleLayer(TOperationInterface OperationInterface)
         {
@@ -273,6 +274,98 @@ namespace MHMiddle
         {
             using (BaseDBLayer dblayer = CreateDBLayer(null))
                 return dblayer.GetDataBase(ServerName, WindowsMode, UserName, Password, out ErrorMessage);
+        }
+
+        /// <summary>The keys of the stored secrets: users' passwords, the service's data and the portal's.</summary>
+        public string UserKey1()
+        {
+            return "UserKey1";
+        }
+
+        public string UserKey2()
+        {
+            return "UserKey2";
+        }
+
+        public static string UserKey3()
+        {
+            return "UserKey3";
+        }
+
+        public void ShowError(string Message, string Title = "")
+        {
+            FMessageCenter.ShowError(Message, Title);
+        }
+
+        /// <summary>
+        /// Shows message MessId of the message table with Args in its places ({0}, {1}, ...); as
+        /// an error when showDescription is set. Without showMessageBox it only becomes the last
+        /// error.
+        /// </summary>
+        public void ShowFormatedMess(int MessId, bool showDescription = false, bool showMessageBox = true, string[] Args = null)
+        {
+            string text = global::MessageCenter.TMessageCenter.GetMessText(MessId);
+            if (Args != null && Args.Length > 0)
+                text = string.Format(text, Args);
+            if (!showMessageBox)
+                FMessageCenter.ErrorMessage = text;
+            else if (showDescription)
+                FMessageCenter.ShowMessageError(text);
+            else
+                FMessageCenter.ShowMessage(text);
+        }
+
+        public bool ShowMess_YesNo(int MessId)
+        {
+            return FMessageCenter.ShowMessage_YesNo(global::MessageCenter.TMessageCenter.GetMessText(MessId));
+        }
+
+        public void ShowFormatedMess_OK()
+        {
+            FMessageCenter.ShowMessage("عملیات با موفقیت انجام شد");
+        }
+
+        public void ShowFormatedMess_Stop()
+        {
+            FMessageCenter.ShowWarning("عملیات متوقف شد");
+        }
+
+        public void ShowFormatedMess_SaveBeforeOp()
+        {
+            FMessageCenter.ShowWarning("ابتدا اطلاعات را ذخیره کنید");
+        }
+
+        public void ShowFormatedMess_NoSelectAny()
+        {
+            FMessageCenter.ShowWarning("هیچ ردیفی انتخاب نشده است");
+        }
+
+        /// <summary>Reads the forms' default values of the database (SysFormDefaults) again.</summary>
+        public bool GetFormDefault(long SessionId)
+        {
+            string err;
+            DataTable dt = Open_CtrlQuery(null, SessionId, "Select * From SysFormDefaults", out err);
+            if (dt == null)
+                return false;
+            FFormDefaults = dt;
+            return true;
+        }
+
+        /// <summary>The forms' default values, read on first use.</summary>
+        public DataTable GetFormDefaults(long SessionId)
+        {
+            if (FFormDefaults == null && !GetFormDefault(SessionId))
+                return new DataTable();
+            return FFormDefaults;
+        }
+
+        /// <summary>Days from one Shamsi date to another (negative when the second is earlier).</summary>
+        public int GetShamsiDayDiffer(long SessionId, string FromShamsiDate, string ToShamsiDate)
+        {
+            string from, to;
+            if (!ShamsiToMiladi(SessionId, FromShamsiDate, "false", out from) || !ShamsiToMiladi(SessionId, ToShamsiDate, "false", out to))
+                return 0;
+            return (int)(DateTime.Parse(to, CultureInfo.InvariantCulture) - DateTime.Parse(from, CultureInfo.InvariantCulture)).TotalDays;
         }
 
         public string GetSessionDBName(long SessionId)
