@@ -59,3 +59,19 @@ INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, Can
 GO
 INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 8, 1, 1, 1, 1, 1, 1)
 GO
+
+-- Named values (SysValue.GetValue, GetPortalInfo) and settings (SysSetting.GetCommonSetting, "Group.Member").
+CREATE TABLE dbo.SysValue (
+    ValueName nvarchar(100) NOT NULL PRIMARY KEY,
+    Value nvarchar(400) NULL
+)
+GO
+
+CREATE TABLE dbo.SysSetting (
+    SettingID int NOT NULL PRIMARY KEY,
+    SystemID int NULL,
+    SettingName nvarchar(100) NOT NULL,
+    SettingDesc nvarchar(200) NULL,
+    SettingValue nvarchar(400) NULL
+)
+GO
