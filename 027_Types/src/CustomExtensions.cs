@@ -3,6 +3,7 @@ using System.Drawing;
 using System.Globalization;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 
 namespace Types
 {
@@ -152,6 +153,12 @@ namespace Types
         public static string IsNullorEmpty(this string value, string Other)
         {
             return string.IsNullOrEmpty(value) ? Other : value;
+        }
+
+        /// <summary>The method's class and name, as an error message names where it happened.</summary>
+        public static string GetRealName(this MethodBase Method)
+        {
+            return Method == null ? "" : Method.DeclaringType.Name + "." + Method.Name;
         }
 
         public static Image ByteArrayToImage(byte[] bytes)

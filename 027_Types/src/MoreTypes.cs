@@ -97,3 +97,22 @@ namespace Types
     {
     }
 }
+
+namespace Types
+{
+    /// <summary>Texts of the message table by their code (M followed by the code), or the code itself when the table lacks it.</summary>
+    public static class MessageClass
+    {
+        public static string GetMessageText(MessageType Type, string Code)
+        {
+            try
+            {
+                return Lang.Mess.ResourceManager.GetString("M" + Code) ?? Code;
+            }
+            catch (System.Resources.MissingManifestResourceException)
+            {
+                return Code;
+            }
+        }
+    }
+}
