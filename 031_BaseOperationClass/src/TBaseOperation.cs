@@ -49,6 +49,8 @@ namespace BaseOperationClass
         public bool FillControlOnChangeRecord = true;
         public string ErrorMessage = "";
         public eMessageType MessageType;
+        /// <summary>When set, a saved or deleted record is put into MainTable too, so a grid bound to it shows the change.</summary>
+        public bool IsUpdateGrid = true;
 
         public TBaseOperation(MHMiddle.TMiddleLayer MiddleLayer)
         {
@@ -506,6 +508,7 @@ namespace BaseOperationClass
                 op.AddInfo(f.FieldName, Text(f.Value), "", out err);
             if (!Execute(op)) return 0;
             SetKeyValue(op.LastId);
+            UpdateGrid(false);
             if (InsertRecord != null) InsertRecord(this, EventArgs.Empty);
             return op.LastId;
         }
@@ -524,7 +527,9 @@ namespace BaseOperationClass
             foreach (FieldInfo f in Fields.Where(x => !x.IsKey))
                 op.AddInfo(f.FieldName, Text(f.Value), "", out err);
             op.LastId = GetKeyValue();
-            return Execute(op);
+            if (!Execute(op)) return false;
+            UpdateGrid(false);
+            return true;
         }
 
         public bool MainUpdate(long SessionId, object Transaction, TOpInfo OpInfo, List<FieldInfo> Fields)
@@ -539,7 +544,26 @@ namespace BaseOperationClass
             TOperation op = NewOperation(SessionId, TOperation.TOperationType.otDelete);
             op.AddInfo(MainOpInfo.KeyName, Text(GetKeyValue()), "", out err);
             op.LastId = GetKeyValue();
-            return Execute(op);
+            if (!Execute(op)) return false;
+            UpdateGrid(true);
+            return true;
+        }
+
+        /// <summary>Puts the current record into MainTable (its row by key, added when missing), or takes it out.</summary>
+        private void UpdateGrid(bool Remove)
+        {
+            if (!IsUpdateGrid || FMainTable == null || KeyField == null || !FMainTable.Columns.Contains(KeyFieldName)) return;
+            DataRow row = FMainTable.Rows.Cast<DataRow>().FirstOrDefault(r => r.RowState != DataRowState.Deleted && r[KeyFieldName] != DBNull.Value && Convert.ToInt32(r[KeyFieldName]) == GetKeyValue());
+            if (Remove)
+            {
+                if (row != null) FMainTable.Rows.Remove(row);
+                return;
+            }
+            if (row == null) { row = FMainTable.NewRow(); FMainTable.Rows.Add(row); }
+            foreach (FieldInfo f in FFields.Where(x => x.IsMainField && FMainTable.Columns.Contains(x.GridFieldName)))
+                if (!FMainTable.Columns[f.GridFieldName].ReadOnly)
+                    row[f.GridFieldName] = f.IsNull ? DBNull.Value : Convert.ChangeType(f.Value, FMainTable.Columns[f.GridFieldName].DataType);
+            row.AcceptChanges();
         }
 
         /// <summary>Inserts the current record when it has no key yet, else updates it.</summary>

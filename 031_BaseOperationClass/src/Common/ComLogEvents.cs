@@ -6,9 +6,12 @@ namespace BaseOperationClass.Common
 {
     public class ComLogEvents : TBaseOperation
     {
+        public FieldInfo ComLogEventsId;
+
         public ComLogEvents(MHMiddle.TMiddleLayer MiddleLayer) : base(MiddleLayer)
         {
             SetMainTable("ComLogEvents", 0, "ComLogEventsId");
+            ComLogEventsId = AddField("ComLogEventsId", typeof(int));
         }
     }
 }

@@ -6,9 +6,14 @@ namespace BaseOperationClass.Common
 {
     public class ComSGGroup : TBaseOperation
     {
+        public FieldInfo SGGroupId, SGGroupCode, SGGroupDesc;
+
         public ComSGGroup(MHMiddle.TMiddleLayer MiddleLayer) : base(MiddleLayer)
         {
-            SetMainTable("ComSGGroup", 0, "ComSGGroupId");
+            SetMainTable("ComSGGroup", 0, "SGGroupId");
+            SGGroupId = AddField("SGGroupId", typeof(int));
+            SGGroupCode = AddField("SGGroupCode", typeof(string));
+            SGGroupDesc = AddField("SGGroupDesc", typeof(string));
         }
     }
 }

@@ -6,9 +6,12 @@ namespace BaseOperationClass.Common
 {
     public class ComUnit : TBaseOperation
     {
+        public FieldInfo ComUnitId;
+
         public ComUnit(MHMiddle.TMiddleLayer MiddleLayer) : base(MiddleLayer)
         {
             SetMainTable("ComUnit", 0, "ComUnitId");
+            ComUnitId = AddField("ComUnitId", typeof(int));
         }
     }
 }

@@ -6,9 +6,16 @@ namespace BaseOperationClass.Common
 {
     public class ComVoucherType : TBaseOperation
     {
+        public FieldInfo VoucherTypeID, CustomText, StateID, SystemId, VoucherTypeDesc;
+
         public ComVoucherType(MHMiddle.TMiddleLayer MiddleLayer) : base(MiddleLayer)
         {
-            SetMainTable("ComVoucherType", 0, "ComVoucherTypeId");
+            SetMainTable("ComVoucherType", 0, "VoucherTypeID");
+            VoucherTypeID = AddField("VoucherTypeID", typeof(int));
+            CustomText = AddField("CustomText", typeof(string));
+            StateID = AddField("StateID", typeof(int));
+            SystemId = AddField("SystemId", typeof(int));
+            VoucherTypeDesc = AddField("VoucherTypeDesc", typeof(string));
         }
     }
 }

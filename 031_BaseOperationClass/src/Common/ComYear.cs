@@ -6,9 +6,12 @@ namespace BaseOperationClass.Common
 {
     public class ComYear : TBaseOperation
     {
+        public FieldInfo YearID;
+
         public ComYear(MHMiddle.TMiddleLayer MiddleLayer) : base(MiddleLayer)
         {
-            SetMainTable("ComYear", 0, "ComYearId");
+            SetMainTable("ComYear", 0, "YearID");
+            YearID = AddField("YearID", typeof(int));
         }
     }
 }

@@ -6,9 +6,14 @@ namespace BaseOperationClass.System
 {
     public class SysConstControlVoucherType : TBaseOperation
     {
+        public FieldInfo ConstControlId, Condition, VoucherTypeId;
+
         public SysConstControlVoucherType(MHMiddle.TMiddleLayer MiddleLayer) : base(MiddleLayer)
         {
-            SetMainTable("SysConstControlVoucherType", 0, "SysConstControlVoucherTypeId");
+            SetMainTable("SysConstControlVoucherType", 0, "ConstControlId");
+            ConstControlId = AddField("ConstControlId", typeof(int));
+            Condition = AddField("Condition", typeof(string));
+            VoucherTypeId = AddField("VoucherTypeId", typeof(int));
         }
     }
 }

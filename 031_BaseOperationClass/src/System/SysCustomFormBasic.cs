@@ -6,9 +6,12 @@ namespace BaseOperationClass.System
 {
     public class SysCustomFormBasic : TBaseOperation
     {
+        public FieldInfo SysCustomFormBasicId;
+
         public SysCustomFormBasic(MHMiddle.TMiddleLayer MiddleLayer) : base(MiddleLayer)
         {
             SetMainTable("SysCustomFormBasic", 0, "SysCustomFormBasicId");
+            SysCustomFormBasicId = AddField("SysCustomFormBasicId", typeof(int));
         }
     }
 }

@@ -6,9 +6,12 @@ namespace BaseOperationClass.System
 {
     public class SysEntityAccess : TBaseOperation
     {
+        public FieldInfo SysEntityAccessId;
+
         public SysEntityAccess(MHMiddle.TMiddleLayer MiddleLayer) : base(MiddleLayer)
         {
             SetMainTable("SysEntityAccess", 0, "SysEntityAccessId");
+            SysEntityAccessId = AddField("SysEntityAccessId", typeof(int));
         }
     }
 }

@@ -6,9 +6,12 @@ namespace BaseOperationClass.System
 {
     public class SysFlowChartSDVoucherType : TBaseOperation
     {
+        public FieldInfo SysFlowChartSDVoucherTypeId;
+
         public SysFlowChartSDVoucherType(MHMiddle.TMiddleLayer MiddleLayer) : base(MiddleLayer)
         {
             SetMainTable("SysFlowChartSDVoucherType", 0, "SysFlowChartSDVoucherTypeId");
+            SysFlowChartSDVoucherTypeId = AddField("SysFlowChartSDVoucherTypeId", typeof(int));
         }
     }
 }

@@ -6,9 +6,12 @@ namespace BaseOperationClass.System
 {
     public class SysFlowControl : TBaseOperation
     {
+        public FieldInfo SysFlowControlId;
+
         public SysFlowControl(MHMiddle.TMiddleLayer MiddleLayer) : base(MiddleLayer)
         {
             SetMainTable("SysFlowControl", 0, "SysFlowControlId");
+            SysFlowControlId = AddField("SysFlowControlId", typeof(int));
         }
     }
 }

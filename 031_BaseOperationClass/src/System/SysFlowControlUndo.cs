@@ -6,9 +6,12 @@ namespace BaseOperationClass.System
 {
     public class SysFlowControlUndo : TBaseOperation
     {
+        public FieldInfo SysFlowControlUndoId;
+
         public SysFlowControlUndo(MHMiddle.TMiddleLayer MiddleLayer) : base(MiddleLayer)
         {
             SetMainTable("SysFlowControlUndo", 0, "SysFlowControlUndoId");
+            SysFlowControlUndoId = AddField("SysFlowControlUndoId", typeof(int));
         }
     }
 }

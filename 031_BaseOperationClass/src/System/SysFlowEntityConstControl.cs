@@ -6,9 +6,14 @@ namespace BaseOperationClass.System
 {
     public class SysFlowEntityConstControl : TBaseOperation
     {
+        public FieldInfo ConstControlId, Condition, ConstControlDesc;
+
         public SysFlowEntityConstControl(MHMiddle.TMiddleLayer MiddleLayer) : base(MiddleLayer)
         {
-            SetMainTable("SysFlowEntityConstControl", 0, "SysFlowEntityConstControlId");
+            SetMainTable("SysFlowEntityConstControl", 0, "ConstControlId");
+            ConstControlId = AddField("ConstControlId", typeof(int));
+            Condition = AddField("Condition", typeof(string));
+            ConstControlDesc = AddField("ConstControlDesc", typeof(string));
         }
     }
 }

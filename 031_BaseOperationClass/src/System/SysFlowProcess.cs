@@ -6,9 +6,14 @@ namespace BaseOperationClass.System
 {
     public class SysFlowProcess : TBaseOperation
     {
+        public FieldInfo FlowProcessId, FlowProcessDesc, PlaceId;
+
         public SysFlowProcess(MHMiddle.TMiddleLayer MiddleLayer) : base(MiddleLayer)
         {
-            SetMainTable("SysFlowProcess", 0, "SysFlowProcessId");
+            SetMainTable("SysFlowProcess", 0, "FlowProcessId");
+            FlowProcessId = AddField("FlowProcessId", typeof(int));
+            FlowProcessDesc = AddField("FlowProcessDesc", typeof(string));
+            PlaceId = AddField("PlaceId", typeof(int));
         }
     }
 }

@@ -6,9 +6,12 @@ namespace BaseOperationClass.System
 {
     public class SysFormRestriction : TBaseOperation
     {
+        public FieldInfo SysFormRestrictionId;
+
         public SysFormRestriction(MHMiddle.TMiddleLayer MiddleLayer) : base(MiddleLayer)
         {
             SetMainTable("SysFormRestriction", 0, "SysFormRestrictionId");
+            SysFormRestrictionId = AddField("SysFormRestrictionId", typeof(int));
         }
     }
 }

@@ -6,9 +6,14 @@ namespace BaseOperationClass.System
 {
     public class SysLog : TBaseOperation
     {
+        public FieldInfo LogId, LogCount, LogSize;
+
         public SysLog(MHMiddle.TMiddleLayer MiddleLayer) : base(MiddleLayer)
         {
-            SetMainTable("SysLog", 0, "SysLogId");
+            SetMainTable("SysLog", 0, "LogId");
+            LogId = AddField("LogId", typeof(int));
+            LogCount = AddField("LogCount", typeof(int));
+            LogSize = AddField("LogSize", typeof(decimal));
         }
     }
 }

@@ -6,9 +6,12 @@ namespace BaseOperationClass.System
 {
     public class SysRalbetoLog : TBaseOperation
     {
+        public FieldInfo SysRalbetoLogId;
+
         public SysRalbetoLog(MHMiddle.TMiddleLayer MiddleLayer) : base(MiddleLayer)
         {
             SetMainTable("SysRalbetoLog", 0, "SysRalbetoLogId");
+            SysRalbetoLogId = AddField("SysRalbetoLogId", typeof(int));
         }
     }
 }

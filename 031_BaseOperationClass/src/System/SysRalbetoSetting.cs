@@ -6,9 +6,19 @@ namespace BaseOperationClass.System
 {
     public class SysRalbetoSetting : TBaseOperation
     {
+        public FieldInfo SysRalbetoSettingID, BoundRate, Domain, OrginalPhones, SendTimeOut, SenderType, pwd, usr;
+
         public SysRalbetoSetting(MHMiddle.TMiddleLayer MiddleLayer) : base(MiddleLayer)
         {
-            SetMainTable("SysRalbetoSetting", 0, "SysRalbetoSettingId");
+            SetMainTable("SysRalbetoSetting", 0, "SysRalbetoSettingID");
+            SysRalbetoSettingID = AddField("SysRalbetoSettingID", typeof(int));
+            BoundRate = AddField("BoundRate", typeof(int));
+            Domain = AddField("Domain", typeof(string));
+            OrginalPhones = AddField("OrginalPhones", typeof(string));
+            SendTimeOut = AddField("SendTimeOut", typeof(int));
+            SenderType = AddField("SenderType", typeof(int));
+            pwd = AddField("pwd", typeof(string));
+            usr = AddField("usr", typeof(string));
         }
     }
 }

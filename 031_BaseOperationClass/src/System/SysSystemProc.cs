@@ -6,9 +6,12 @@ namespace BaseOperationClass.System
 {
     public class SysSystemProc : TBaseOperation
     {
+        public FieldInfo SysSystemProcId;
+
         public SysSystemProc(MHMiddle.TMiddleLayer MiddleLayer) : base(MiddleLayer)
         {
             SetMainTable("SysSystemProc", 0, "SysSystemProcId");
+            SysSystemProcId = AddField("SysSystemProcId", typeof(int));
         }
     }
 }

@@ -6,9 +6,13 @@ namespace BaseOperationClass.System
 {
     public class SysTables : TBaseOperation
     {
+        public FieldInfo SysTablesId, IsCtrl;
+
         public SysTables(MHMiddle.TMiddleLayer MiddleLayer) : base(MiddleLayer)
         {
             SetMainTable("SysTables", 0, "SysTablesId");
+            SysTablesId = AddField("SysTablesId", typeof(int));
+            IsCtrl = AddField("IsCtrl", typeof(bool));
         }
     }
 }

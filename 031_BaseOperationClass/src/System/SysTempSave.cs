@@ -6,9 +6,12 @@ namespace BaseOperationClass.System
 {
     public class SysTempSave : TBaseOperation
     {
+        public FieldInfo TempSaveId;
+
         public SysTempSave(MHMiddle.TMiddleLayer MiddleLayer) : base(MiddleLayer)
         {
-            SetMainTable("SysTempSave", 0, "SysTempSaveId");
+            SetMainTable("SysTempSave", 0, "TempSaveId");
+            TempSaveId = AddField("TempSaveId", typeof(int));
         }
     }
 }

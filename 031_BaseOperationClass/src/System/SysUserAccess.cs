@@ -6,9 +6,12 @@ namespace BaseOperationClass.System
 {
     public class SysUserAccess : TBaseOperation
     {
+        public FieldInfo SysUserAccessId;
+
         public SysUserAccess(MHMiddle.TMiddleLayer MiddleLayer) : base(MiddleLayer)
         {
             SetMainTable("SysUserAccess", 0, "SysUserAccessId");
+            SysUserAccessId = AddField("SysUserAccessId", typeof(int));
         }
     }
 }

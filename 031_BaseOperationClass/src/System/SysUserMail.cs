@@ -6,9 +6,12 @@ namespace BaseOperationClass.System
 {
     public class SysUserMail : TBaseOperation
     {
+        public FieldInfo SysUserMailId;
+
         public SysUserMail(MHMiddle.TMiddleLayer MiddleLayer) : base(MiddleLayer)
         {
             SetMainTable("SysUserMail", 0, "SysUserMailId");
+            SysUserMailId = AddField("SysUserMailId", typeof(int));
         }
     }
 }

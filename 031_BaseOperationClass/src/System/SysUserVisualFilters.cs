@@ -6,9 +6,12 @@ namespace BaseOperationClass.System
 {
     public class SysUserVisualFilters : TBaseOperation
     {
+        public FieldInfo SysUserVisualFiltersId;
+
         public SysUserVisualFilters(MHMiddle.TMiddleLayer MiddleLayer) : base(MiddleLayer)
         {
             SetMainTable("SysUserVisualFilters", 0, "SysUserVisualFiltersId");
+            SysUserVisualFiltersId = AddField("SysUserVisualFiltersId", typeof(int));
         }
     }
 }

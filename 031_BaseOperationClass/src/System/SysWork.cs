@@ -6,9 +6,12 @@ namespace BaseOperationClass.System
 {
     public class SysWork : TBaseOperation
     {
+        public FieldInfo SysWorkId;
+
         public SysWork(MHMiddle.TMiddleLayer MiddleLayer) : base(MiddleLayer)
         {
             SetMainTable("SysWork", 0, "SysWorkId");
+            SysWorkId = AddField("SysWorkId", typeof(int));
         }
     }
 }

@@ -6,9 +6,14 @@ namespace BaseOperationClass.System
 {
     public class sysPlace : TBaseOperation
     {
+        public FieldInfo PlaceID, PlaceCode, PlaceDesc;
+
         public sysPlace(MHMiddle.TMiddleLayer MiddleLayer) : base(MiddleLayer)
         {
-            SetMainTable("sysPlace", 0, "sysPlaceId");
+            SetMainTable("sysPlace", 0, "PlaceID");
+            PlaceID = AddField("PlaceID", typeof(int));
+            PlaceCode = AddField("PlaceCode", typeof(string));
+            PlaceDesc = AddField("PlaceDesc", typeof(string));
         }
     }
 }

@@ -6,9 +6,12 @@ namespace BaseOperationClass.Trh
 {
     public class TrhCashierCurrency : TBaseOperation
     {
+        public FieldInfo CashierCurrencyID;
+
         public TrhCashierCurrency(MHMiddle.TMiddleLayer MiddleLayer) : base(MiddleLayer)
         {
-            SetMainTable("TrhCashierCurrency", 0, "TrhCashierCurrencyId");
+            SetMainTable("TrhCashierCurrency", 0, "CashierCurrencyID");
+            CashierCurrencyID = AddField("CashierCurrencyID", typeof(int));
         }
     }
 }

@@ -6,9 +6,12 @@ namespace BaseOperationClass.Trh
 {
     public class TrhTankhahDarCurrency : TBaseOperation
     {
+        public FieldInfo TankhahDarCurrencyID;
+
         public TrhTankhahDarCurrency(MHMiddle.TMiddleLayer MiddleLayer) : base(MiddleLayer)
         {
-            SetMainTable("TrhTankhahDarCurrency", 0, "TrhTankhahDarCurrencyId");
+            SetMainTable("TrhTankhahDarCurrency", 0, "TankhahDarCurrencyID");
+            TankhahDarCurrencyID = AddField("TankhahDarCurrencyID", typeof(int));
         }
     }
 }

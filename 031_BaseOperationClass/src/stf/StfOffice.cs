@@ -6,9 +6,12 @@ namespace BaseOperationClass.stf
 {
     public class StfOffice : TBaseOperation
     {
+        public FieldInfo StfOfficeId;
+
         public StfOffice(MHMiddle.TMiddleLayer MiddleLayer) : base(MiddleLayer)
         {
             SetMainTable("StfOffice", 0, "StfOfficeId");
+            StfOfficeId = AddField("StfOfficeId", typeof(int));
         }
     }
 }
