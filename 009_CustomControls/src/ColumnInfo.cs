@@ -1,7 +1,111 @@
 using System;
-using System.Windows.Forms;
+using System.Collections;
+using System.Collections.Generic;
+using System.Data;
+using Janus.Windows.GridEX;
 
 namespace CustomControls
 {
-public class ColumnInfo { }
+    /// <summary>
+    /// One column of a string grid: its field, caption and width, how it is edited (ColumnType),
+    /// whether it shows and takes input, and, for a search-box column, the box and the field of the
+    /// selected row that the cell shows.
+    /// </summary>
+    public class ColumnInfo
+    {
+        public enum eColumnType
+        {
+            TextBox, Text, String, Numeric, SearchBox, Date, ComboBox, NumericColumn, NumericBox, NormalText, Number, Search, Cobo,
+            Text_Search, NumericEditBox, NumberBox, Normal, None, TextBoxColumn, NormalNumber, List_Search, UnLimitedColumn, Txt,
+            Time, RealTextBox, Num, LinkGrid, CustomEdit, Currency, word, text, SearchableTextBox, SearchTextBox, SearchColumn,
+            NumberColumn, MadeNumber, Integer, Hidden, Decimal, CurrencyColumn, CheckboxNullEnable, CheckBox, _SearchBox,
+            NullableNumericBox, NormalColumn, NonEntryColumn, Label, Int, EditBox, Bool, simple_Num, checkBox, _Numeric, _Label,
+            UniqueIdentifier, TimeSpan, TextColumn, TextBoxButton, SelectSearchBox, PersianDate, NoEdit, LabelType, Amount,
+            searchBox, real, number, date, _DateTimePicker, YesNoBox, UnLimitedColumnNumerTo99999999999, Textbox, TextType,
+            StringCell, ShamsiDate, SearchCol, SearchBoxColumn, SeachBox, RialPrice, ReadOnly, Price, NumericType, NumericTextBox,
+            NumericPrice, NumericJustPositive, NormalTextBox, MiladiDate, MaskEdBox, Long, IndividualColumn, Image, ForeignCurrency,
+            Float, Default, DateColumn, DateCell, CurrencyPrice, ConttolColumn, Combo, ColSearch, Calendar, Calculate, ButtonClick,
+            Boolean, Bit, AutoText
+        }
+
+        public enum eTextAlignment { Right, Left, Center }
+
+        public ColumnInfo(string fieldName)
+            : this(fieldName, fieldName, 100)
+        {
+        }
+
+        public ColumnInfo(string fieldName, string caption)
+            : this(fieldName, caption, 100)
+        {
+        }
+
+        public ColumnInfo(string fieldName, string caption, int width)
+        {
+            FieldName = fieldName;
+            Name = fieldName;
+            this.caption = caption;
+            this.width = width;
+            Visable = true;
+            ColumnType = eColumnType.TextBox;
+            TextAlignment = eTextAlignment.Right;
+            RelatedColumn = new List<string>();
+            ComboBox = new ComboBoxClass();
+        }
+
+        public string FieldName { get; set; }
+        public string Name { get; set; }
+        public string caption { get; set; }
+        public int width { get; set; }
+        public bool Visable { get; set; }
+        public bool ReadOnly { get; set; }
+        public bool IsKey { get; set; }
+        public bool IsCurrency { get; set; }
+        public bool AllowNegative { get; set; }
+        public int FloatCount { get; set; }
+        /// <summary>
+        /// Each new row takes the next number in this column.
+        /// </summary>
+        public bool AutoNumber { get; set; }
+        public bool ShowButton { get; set; }
+        public bool AlloEditSearchBox { get; set; }
+        public eColumnType ColumnType { get; set; }
+        public eTextAlignment TextAlignment { get; set; }
+        public string BindingMember { get { return FieldName; } }
+        public object InfoTag { get; set; }
+        /// <summary>
+        /// The current row's value of this column, kept by the grid as the row changes.
+        /// </summary>
+        public object Value { get; set; }
+        /// <summary>
+        /// The search box that fills a SearchBox column; ShowField is the field of its selected
+        /// row that the cell shows, and RelatedColumn the other columns filled from the same row.
+        /// </summary>
+        public SearchBox SearchBox { get; set; }
+        public string ShowField { get; set; }
+        public List<string> RelatedColumn { get; private set; }
+        public ComboBoxClass ComboBox { get; private set; }
+        /// <summary>
+        /// The grid column that shows this column.
+        /// </summary>
+        public GridEXColumn UsedDataRow { get; internal set; }
+
+        /// <summary>
+        /// The list of a ComboBox column: a function that gives its rows, the member shown and the
+        /// member kept in the cell.
+        /// </summary>
+        public class ComboBoxClass
+        {
+            public enum eSaveItem { DataKey, DataMember }
+            public string DisplayMember { get; set; }
+            public string ValueMember { get; set; }
+            public eSaveItem SaveItem { get; set; }
+            public Func<object> DataSourceMethod { get; private set; }
+
+            public void SetDataSource<T>(Func<T> method)
+            {
+                DataSourceMethod = () => method();
+            }
+        }
+    }
 }
