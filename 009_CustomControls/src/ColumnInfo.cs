@@ -74,9 +74,26 @@ namespace CustomControls
         public string BindingMember { get { return FieldName; } }
         public object InfoTag { get; set; }
         /// <summary>
-        /// The current row's value of this column, kept by the grid as the row changes.
+        /// The current row's value of this column in the grid that shows it.
         /// </summary>
-        public object Value { get; set; }
+        public object Value
+        {
+            get
+            {
+                DataRow row = Owner == null ? null : Owner.GetCurrentRow();
+                return row != null && row.Table.Columns.Contains(FieldName) ? row[FieldName] : _Value;
+            }
+            set
+            {
+                DataRow row = Owner == null ? null : Owner.GetCurrentRow();
+                if (row != null && row.Table.Columns.Contains(FieldName))
+                    row[FieldName] = value ?? DBNull.Value;
+                else
+                    _Value = value;
+            }
+        }
+        object _Value;
+        internal StringGrid Owner { get; set; }
         /// <summary>
         /// The search box that fills a SearchBox column; ShowField is the field of its selected
         /// row that the cell shows, and RelatedColumn the other columns filled from the same row.

@@ -1,7 +1,6 @@
 using System;
 using System.Linq;
 using System.Windows.Forms;
-using CustomControls.StringGrid;
 
 namespace CustomControls
 {
