@@ -47,7 +47,12 @@ namespace Janus.Windows.GridEX
             view.CellContentClick += View_CellContentClick;
             view.CellDoubleClick += (s, e) => { GridEXRow row = RowAt(e.RowIndex); if (row != null && row.RowType == RowType.Record) OnRowDoubleClick(new RowActionEventArgs(row)); };
             view.CurrentCellChanged += (s, e) => { if (!syncing) { OnCurrentCellChanged(EventArgs.Empty); CheckSelection(); } };
-            view.ColumnWidthChanged += (s, e) => { if (!syncing && e.Column.Tag is GridEXColumn c) OnSizingColumn(new SizingColumnEventArgs(c, e.Column.Width)); };
+            view.ColumnWidthChanged += (s, e) =>
+            {
+                if (syncing || !(e.Column.Tag is GridEXColumn c)) return;
+                c.SetWidth(e.Column.Width);
+                OnSizingColumn(new SizingColumnEventArgs(c, e.Column.Width));
+            };
             view.Scroll += (s, e) => OnScroll(e);
             view.KeyDown += (s, e) => OnKeyDown(e);
             view.KeyUp += (s, e) => OnKeyUp(e);
@@ -131,7 +136,7 @@ namespace Janus.Windows.GridEX
                 rootTable.Grid = this;
                 Tables.Clear();
                 Tables.Add(rootTable);
-                LayoutColumns();
+                RequestLayout();
                 Refetch();
             }
         }
@@ -243,6 +248,7 @@ namespace Janus.Windows.GridEX
         /// <summary>Shows the rows again and puts the current row back, raising SelectionChanged only when it changed.</summary>
         void SyncView(GridEXRow current)
         {
+            EnsureLayout();
             syncing = true;
             try
             {
@@ -283,9 +289,9 @@ namespace Janus.Windows.GridEX
             return row != null && column != null;
         }
 
+        /// <summary>The row a view index shows; the view may still show the rows of the last fetch.</summary>
         internal GridEXRow RowAt(int index)
         {
-            EnsureRows();
             if (index < 0) return null;
             if (FilterRowShown && index == 0) return FilterRow;
             int p = index - FirstRecordIndex;
@@ -387,9 +393,10 @@ namespace Janus.Windows.GridEX
         [Browsable(false), DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
         public GridEXColumn CurrentColumn
         {
-            get => view.CurrentCell == null ? null : view.Columns[view.CurrentCell.ColumnIndex].Tag as GridEXColumn;
+            get { EnsureLayout(); return view.CurrentCell == null ? null : view.Columns[view.CurrentCell.ColumnIndex].Tag as GridEXColumn; }
             set
             {
+                EnsureLayout();
                 DataGridViewColumn c = view.Columns.Cast<DataGridViewColumn>().FirstOrDefault(x => x.Tag == value);
                 if (c != null && view.CurrentCell != null) view.CurrentCell = view[c.Index, view.CurrentCell.RowIndex];
             }
@@ -413,6 +420,8 @@ namespace Janus.Windows.GridEX
 
         public GridEXRow GetRow() => CurrentRow;
         public GridEXRow GetRow(int position) { EnsureRows(); return position >= 0 && position < rows.Count ? rows[position] : null; }
+        /// <summary>The shown row of a record of the data table.</summary>
+        public GridEXRow GetRow(DataRow dataRow) { EnsureRows(); return dataRow == null ? null : rows.FirstOrDefault(r => (r.DataRow as DataRowView)?.Row == dataRow); }
         public GridEXRow[] GetRows() { EnsureRows(); return rows.ToArray(); }
         public GridEXRow[] GetDataRows() => GetRows();
         public GridEXRow[] GetCheckedRows() { EnsureRows(); return rows.Where(r => r.IsChecked).ToArray(); }
@@ -445,6 +454,7 @@ namespace Janus.Windows.GridEX
         public bool MoveTo(GridEXRow row)
         {
             EnsureRows();
+            EnsureLayout();
             int i = ViewIndexOf(row);
             if (i < 0 || view.ColumnCount == 0) return false;
             int col = view.CurrentCell?.ColumnIndex ?? view.Columns.Cast<DataGridViewColumn>().FirstOrDefault(c => c.Visible)?.Index ?? 0;
@@ -465,6 +475,7 @@ namespace Janus.Windows.GridEX
         {
             get
             {
+                EnsureRows();
                 var items = new GridEXSelectedItemCollection();
                 foreach (DataGridViewRow r in view.SelectedRows.Cast<DataGridViewRow>().OrderBy(r => r.Index))
                 {
@@ -491,10 +502,24 @@ namespace Janus.Windows.GridEX
         bool Editable(GridEXColumn c) => AllowEdit != InheritableBoolean.False && rootTable.AllowEdit != InheritableBoolean.False
             && c.AllowEdit != InheritableBoolean.False && c.EditType != EditType.NoEdit;
 
+        bool layoutDirty, layoutPosted;
+
+        /// <summary>Lays the columns out again once the caller has finished changing them.</summary>
+        internal void RequestLayout()
+        {
+            layoutDirty = true;
+            if (IsHandleCreated && !layoutPosted && !initializing) { layoutPosted = true; BeginInvoke((Action)(() => { layoutPosted = false; EnsureLayout(); })); }
+        }
+
+        void EnsureLayout() { if (layoutDirty && !syncing) LayoutColumns(); }
+
+        protected override void OnHandleCreated(EventArgs e) { base.OnHandleCreated(e); EnsureLayout(); }
+
         /// <summary>Shows the root table's visible columns, in Position order.</summary>
-        internal void LayoutColumns()
+        void LayoutColumns()
         {
             if (initializing || rootTable == null) return;
+            layoutDirty = false;
             GridEXRow current = CurrentRowOrNull();
             syncing = true;
             try
@@ -625,9 +650,8 @@ namespace Janus.Windows.GridEX
             rootTable.SortKeys.Changed = null;
             rootTable.SortKeys.Clear();
             rootTable.SortKeys.Add(new GridEXSortKey(c, order));
-            rootTable.SortKeys.Changed = () => { LayoutColumns(); Refetch(); };
-            LayoutColumns();
-            Refetch();
+            rootTable.SortKeys.Changed = rootTable.SortKeysChanged;
+            rootTable.SortKeysChanged();
         }
 
         public override void Refresh() { Refetch(); base.Refresh(); }
@@ -635,6 +659,7 @@ namespace Janus.Windows.GridEX
         /// <summary>The part of the grid under a point of this control.</summary>
         public GridArea HitTest(int x, int y)
         {
+            EnsureRows();
             DataGridView.HitTestInfo hit = view.HitTest(x, y);
             if (hit.Type == DataGridViewHitTestType.ColumnHeader) return GridArea.ColumnHeader;
             if (hit.Type == DataGridViewHitTestType.RowHeader) return GridArea.RowHeader;
@@ -644,7 +669,7 @@ namespace Janus.Windows.GridEX
         }
 
         /// <summary>The position of the record row under a point; -1 when there is none.</summary>
-        public int RowPositionFromPoint(int x, int y) => RowAt(view.HitTest(x, y).RowIndex)?.Position ?? -1;
+        public int RowPositionFromPoint(int x, int y) { EnsureRows(); return RowAt(view.HitTest(x, y).RowIndex)?.Position ?? -1; }
 
         public void ExpandRecords() { }
         public void CollapseRecords() { }
@@ -660,7 +685,7 @@ namespace Janus.Windows.GridEX
         public override RightToLeft RightToLeft { get => base.RightToLeft; set { base.RightToLeft = value; view.RightToLeft = value; } }
 
         public void BeginInit() { initializing = true; }
-        public void EndInit() { initializing = false; LayoutColumns(); Refetch(); }
+        public void EndInit() { initializing = false; RequestLayout(); Refetch(); }
 
         #endregion
 

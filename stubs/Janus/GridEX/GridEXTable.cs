@@ -36,13 +36,16 @@ namespace Janus.Windows.GridEX
         public GridEXTable()
         {
             Columns = new GridEXColumnCollection(this);
-            SortKeys = new GridEXSortKeyCollection { Changed = () => Grid?.Refetch() };
+            SortKeys = new GridEXSortKeyCollection();
+            SortKeys.Changed = SortKeysChanged;
             FormatConditions = new GridEXFormatConditionCollection { Changed = () => Grid?.Invalidate(true) };
             Groups = new GridEXGroupCollection();
             ChildTables = new GridEXTableCollection();
             SelfReferencingSettings = new SelfReferencingSettings();
             RowFormatStyle = new GridEXFormatStyle();
         }
+
+        internal void SortKeysChanged() { Grid?.RequestLayout(); Grid?.Refetch(); }
 
         public GridEX Grid { get => grid ?? ParentTable?.Grid; internal set => grid = value; }
         public GridEXTable ParentTable { get; internal set; }
@@ -99,7 +102,8 @@ namespace Janus.Windows.GridEX
 
         public GridEXTable Table { get; internal set; }
         internal GridEX Grid => Table?.Grid;
-        void Changed() { Grid?.LayoutColumns(); }
+        void Changed() { Grid?.RequestLayout(); }
+        internal void SetWidth(int value) { width = value; }
 
         public string Key { get => key; set { key = value ?? ""; if (dataMember == "") dataMember = key; } }
         public string DataMember { get => dataMember; set { dataMember = value ?? ""; Grid?.Refetch(); } }
@@ -172,7 +176,7 @@ namespace Janus.Windows.GridEX
     public class GridEXColumnCollection : GridEXCollection<GridEXColumn>
     {
         readonly GridEXTable table;
-        internal GridEXColumnCollection(GridEXTable table) { this.table = table; Changed = () => table.Grid?.LayoutColumns(); }
+        internal GridEXColumnCollection(GridEXTable table) { this.table = table; Changed = () => table.Grid?.RequestLayout(); }
 
         public GridEXColumn this[string key] => this.FirstOrDefault(c => string.Equals(c.Key, key, StringComparison.OrdinalIgnoreCase));
         public GridEXColumn Add(string key) { var c = new GridEXColumn(key); Add(c); return c; }
