@@ -46,8 +46,13 @@ namespace Janus.Windows.GridEX
             view.CellMouseClick += View_CellMouseClick;
             view.CellContentClick += View_CellContentClick;
             view.CellDoubleClick += (s, e) => { GridEXRow row = RowAt(e.RowIndex); if (row != null && row.RowType == RowType.Record) OnRowDoubleClick(new RowActionEventArgs(row)); };
-            view.CurrentCellChanged += (s, e) => { if (!syncing) { OnCurrentCellChanged(EventArgs.Empty); OnSelectionChanged(EventArgs.Empty); } };
-            view.ColumnWidthChanged += (s, e) => { if (!syncing && e.Column.Tag is GridEXColumn c) OnSizingColumn(new SizingColumnEventArgs(c, e.Column.Width)); };
+            view.CurrentCellChanged += (s, e) => { if (!syncing) { OnCurrentCellChanged(EventArgs.Empty); CheckSelection(); } };
+            view.ColumnWidthChanged += (s, e) =>
+            {
+                if (syncing || !(e.Column.Tag is GridEXColumn c)) return;
+                c.SetWidth(e.Column.Width);
+                OnSizingColumn(new SizingColumnEventArgs(c, e.Column.Width));
+            };
             view.Scroll += (s, e) => OnScroll(e);
             view.KeyDown += (s, e) => OnKeyDown(e);
             view.KeyUp += (s, e) => OnKeyUp(e);
@@ -59,6 +64,8 @@ namespace Janus.Windows.GridEX
             view.MouseDoubleClick += (s, e) => OnMouseDoubleClick(e);
             view.Click += (s, e) => OnClick(e);
             view.DoubleClick += (s, e) => OnDoubleClick(e);
+            // The view makes its first cell current once it is shown; the first record is the current row instead.
+            view.HandleCreated += (s, e) => BeginInvoke((Action)(() => { if (CurrentRowOrNull()?.RowType != RowType.Record && RowCount > 0) MoveTo(rows[0]); }));
             Controls.Add(view);
             RootTable = new GridEXTable();
             Size = new Size(300, 200);
@@ -129,7 +136,7 @@ namespace Janus.Windows.GridEX
                 rootTable.Grid = this;
                 Tables.Clear();
                 Tables.Add(rootTable);
-                LayoutColumns();
+                RequestLayout();
                 Refetch();
             }
         }
@@ -238,28 +245,53 @@ namespace Janus.Windows.GridEX
             return true;
         }
 
+        /// <summary>Shows the rows again and puts the current row back, raising SelectionChanged only when it changed.</summary>
         void SyncView(GridEXRow current)
         {
+            EnsureLayout();
             syncing = true;
             try
             {
-                int count = rows.Count + (FilterRowShown ? 1 : 0) + (TotalRow == InheritableBoolean.True ? 1 : 0);
-                if (view.RowCount != count) { view.RowCount = 0; view.RowCount = count; }
-                if (FilterRowShown && view.RowCount > 0) view.Rows[0].Frozen = true;
-                view.Invalidate();
+                SyncRowCount();
+                if (ViewIndexOf(current) < 0) current = rows.FirstOrDefault();
+                if (current != null) MoveTo(current);
             }
             finally { syncing = false; }
-            if (current != null && positions.ContainsKey(current)) MoveTo(current);
-            else if (rows.Count > 0 && CurrentRowOrNull() == null) MoveFirst();
+            CheckSelection();
+        }
+
+        GridEXRow lastCurrent;
+
+        void CheckSelection()
+        {
+            GridEXRow row = CurrentRowOrNull();
+            if (row == lastCurrent) return;
+            lastCurrent = row;
             OnSelectionChanged(EventArgs.Empty);
+        }
+
+        /// <summary>One view row for each shown record, plus the filter row above and the total row below.</summary>
+        void SyncRowCount()
+        {
+            int count = view.ColumnCount == 0 ? 0 : rows.Count + (FilterRowShown ? 1 : 0) + (TotalRow == InheritableBoolean.True ? 1 : 0);
+            if (view.RowCount != count) { view.RowCount = 0; view.RowCount = count; }
+            if (FilterRowShown && view.RowCount > 0) view.Rows[0].Frozen = true;
+            view.Invalidate();
         }
 
         bool FilterRowShown => FilterMode == FilterMode.Automatic;
         int FirstRecordIndex => FilterRowShown ? 1 : 0;
 
+        bool CellAt(int rowIndex, int columnIndex, out GridEXRow row, out GridEXColumn column)
+        {
+            row = RowAt(rowIndex);
+            column = columnIndex >= 0 && columnIndex < view.ColumnCount ? view.Columns[columnIndex].Tag as GridEXColumn : null;
+            return row != null && column != null;
+        }
+
+        /// <summary>The row a view index shows; the view may still show the rows of the last fetch.</summary>
         internal GridEXRow RowAt(int index)
         {
-            EnsureRows();
             if (index < 0) return null;
             if (FilterRowShown && index == 0) return FilterRow;
             int p = index - FirstRecordIndex;
@@ -349,7 +381,7 @@ namespace Janus.Windows.GridEX
 
         static decimal ToDecimal(object v) { try { return v == null || v == DBNull.Value ? 0m : Convert.ToDecimal(v); } catch { return 0m; } }
 
-        GridEXRow CurrentRowOrNull() => view.CurrentCell == null || syncing ? null : RowAt(view.CurrentCell.RowIndex);
+        GridEXRow CurrentRowOrNull() => view.CurrentCell == null ? null : RowAt(view.CurrentCell.RowIndex);
 
         [Browsable(false), DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
         public GridEXRow CurrentRow
@@ -361,9 +393,10 @@ namespace Janus.Windows.GridEX
         [Browsable(false), DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
         public GridEXColumn CurrentColumn
         {
-            get => view.CurrentCell == null ? null : view.Columns[view.CurrentCell.ColumnIndex].Tag as GridEXColumn;
+            get { EnsureLayout(); return view.CurrentCell == null ? null : view.Columns[view.CurrentCell.ColumnIndex].Tag as GridEXColumn; }
             set
             {
+                EnsureLayout();
                 DataGridViewColumn c = view.Columns.Cast<DataGridViewColumn>().FirstOrDefault(x => x.Tag == value);
                 if (c != null && view.CurrentCell != null) view.CurrentCell = view[c.Index, view.CurrentCell.RowIndex];
             }
@@ -387,6 +420,8 @@ namespace Janus.Windows.GridEX
 
         public GridEXRow GetRow() => CurrentRow;
         public GridEXRow GetRow(int position) { EnsureRows(); return position >= 0 && position < rows.Count ? rows[position] : null; }
+        /// <summary>The shown row of a record of the data table.</summary>
+        public GridEXRow GetRow(DataRow dataRow) { EnsureRows(); return dataRow == null ? null : rows.FirstOrDefault(r => (r.DataRow as DataRowView)?.Row == dataRow); }
         public GridEXRow[] GetRows() { EnsureRows(); return rows.ToArray(); }
         public GridEXRow[] GetDataRows() => GetRows();
         public GridEXRow[] GetCheckedRows() { EnsureRows(); return rows.Where(r => r.IsChecked).ToArray(); }
@@ -419,6 +454,7 @@ namespace Janus.Windows.GridEX
         public bool MoveTo(GridEXRow row)
         {
             EnsureRows();
+            EnsureLayout();
             int i = ViewIndexOf(row);
             if (i < 0 || view.ColumnCount == 0) return false;
             int col = view.CurrentCell?.ColumnIndex ?? view.Columns.Cast<DataGridViewColumn>().FirstOrDefault(c => c.Visible)?.Index ?? 0;
@@ -439,6 +475,7 @@ namespace Janus.Windows.GridEX
         {
             get
             {
+                EnsureRows();
                 var items = new GridEXSelectedItemCollection();
                 foreach (DataGridViewRow r in view.SelectedRows.Cast<DataGridViewRow>().OrderBy(r => r.Index))
                 {
@@ -465,10 +502,25 @@ namespace Janus.Windows.GridEX
         bool Editable(GridEXColumn c) => AllowEdit != InheritableBoolean.False && rootTable.AllowEdit != InheritableBoolean.False
             && c.AllowEdit != InheritableBoolean.False && c.EditType != EditType.NoEdit;
 
+        bool layoutDirty, layoutPosted;
+
+        /// <summary>Lays the columns out again once the caller has finished changing them.</summary>
+        internal void RequestLayout()
+        {
+            layoutDirty = true;
+            if (IsHandleCreated && !layoutPosted && !initializing) { layoutPosted = true; BeginInvoke((Action)(() => { layoutPosted = false; EnsureLayout(); })); }
+        }
+
+        void EnsureLayout() { if (layoutDirty && !syncing) LayoutColumns(); }
+
+        protected override void OnHandleCreated(EventArgs e) { base.OnHandleCreated(e); EnsureLayout(); }
+
         /// <summary>Shows the root table's visible columns, in Position order.</summary>
-        internal void LayoutColumns()
+        void LayoutColumns()
         {
             if (initializing || rootTable == null) return;
+            layoutDirty = false;
+            GridEXRow current = CurrentRowOrNull();
             syncing = true;
             try
             {
@@ -486,15 +538,15 @@ namespace Janus.Windows.GridEX
                         dc.HeaderCell.SortGlyphDirection = c.SortOrder == SortOrder.Descending ? System.Windows.Forms.SortOrder.Descending : System.Windows.Forms.SortOrder.Ascending;
                     view.Columns.Add(dc);
                 }
+                SyncRowCount();
+                if (ViewIndexOf(current) >= 0) MoveTo(current);
             }
             finally { syncing = false; }
-            view.Invalidate();
         }
 
         void View_CellValueNeeded(object sender, DataGridViewCellValueEventArgs e)
         {
-            GridEXRow row = RowAt(e.RowIndex);
-            if (row == null || !(view.Columns[e.ColumnIndex].Tag is GridEXColumn c)) return;
+            if (!CellAt(e.RowIndex, e.ColumnIndex, out GridEXRow row, out GridEXColumn c)) return;
             if (c.ShowRowSelector || c.ActAsSelector) { e.Value = row.RowType == RowType.Record && row.IsChecked; return; }
             if (row.RowType == RowType.TotalRow && !row.texts.ContainsKey(c))
             {
@@ -513,8 +565,7 @@ namespace Janus.Windows.GridEX
 
         void View_CellValuePushed(object sender, DataGridViewCellValueEventArgs e)
         {
-            GridEXRow row = RowAt(e.RowIndex);
-            if (row == null || !(view.Columns[e.ColumnIndex].Tag is GridEXColumn c)) return;
+            if (!CellAt(e.RowIndex, e.ColumnIndex, out GridEXRow row, out GridEXColumn c)) return;
             if (c.ShowRowSelector || c.ActAsSelector) { if (row.RowType == RowType.Record) row.IsChecked = e.Value is bool b && b; return; }
             if (row.RowType == RowType.TotalRow) return;
             object old = row.Cells[c].Value;
@@ -533,8 +584,7 @@ namespace Janus.Windows.GridEX
         /// <summary>Lays the row's styles over the cell: the table's row style, the matching format conditions, then the row's and the cell's own.</summary>
         void View_CellFormatting(object sender, DataGridViewCellFormattingEventArgs e)
         {
-            GridEXRow row = RowAt(e.RowIndex);
-            if (row == null || !(view.Columns[e.ColumnIndex].Tag is GridEXColumn c)) return;
+            if (!CellAt(e.RowIndex, e.ColumnIndex, out GridEXRow row, out GridEXColumn c)) return;
             Font font = Font;
             if (row.RowType == RowType.FilterRow) { e.CellStyle.BackColor = Color.FromArgb(255, 255, 225); return; }
             if (row.RowType == RowType.TotalRow) { TotalRowFormatStyle.ApplyTo(e.CellStyle, font); return; }
@@ -549,13 +599,17 @@ namespace Janus.Windows.GridEX
 
         void View_CellPainting(object sender, DataGridViewCellPaintingEventArgs e)
         {
-            GridEXRow row = RowAt(e.RowIndex);
-            if (row == null || !(view.Columns[e.ColumnIndex].Tag is GridEXColumn c)) return;
+            if (!CellAt(e.RowIndex, e.ColumnIndex, out GridEXRow row, out GridEXColumn c)) return;
             if (row.RowType == RowType.FilterRow && (OwnerDrawnAreas != GridEXOwnerDrawnArea.None || DrawGridArea != null))
             {
                 var args = new DrawGridAreaEventArgs(e.Graphics, e.CellBounds, OwnerDrawnArea.FilterRow, row, c, () => e.PaintBackground(e.CellBounds, false));
                 OnDrawGridArea(args);
                 e.Handled = args.Handled;
+            }
+            if (!e.Handled && row.RowType != RowType.Record && view.Columns[e.ColumnIndex] is DataGridViewCheckBoxColumn)
+            {
+                e.Paint(e.CellBounds, DataGridViewPaintParts.Background | DataGridViewPaintParts.Border);
+                e.Handled = true;
             }
             if (!e.Handled && row.RowType == RowType.Record && HasButton(c))
             {
@@ -573,8 +627,7 @@ namespace Janus.Windows.GridEX
 
         void View_CellMouseClick(object sender, DataGridViewCellMouseEventArgs e)
         {
-            GridEXRow row = RowAt(e.RowIndex);
-            if (row == null || e.ColumnIndex < 0 || !(view.Columns[e.ColumnIndex].Tag is GridEXColumn c) || row.RowType != RowType.Record) return;
+            if (!CellAt(e.RowIndex, e.ColumnIndex, out GridEXRow row, out GridEXColumn c) || row.RowType != RowType.Record) return;
             Rectangle cell = view.GetCellDisplayRectangle(e.ColumnIndex, e.RowIndex, false);
             Rectangle b = ButtonBounds(new Rectangle(0, 0, cell.Width, cell.Height));
             if (HasButton(c) && b.Contains(e.Location)) OnColumnButtonClick(new ColumnActionEventArgs(c));
@@ -592,14 +645,13 @@ namespace Janus.Windows.GridEX
         /// <summary>A header click sorts by the column; a second click turns the order round.</summary>
         void View_ColumnHeaderMouseClick(object sender, DataGridViewCellMouseEventArgs e)
         {
-            if (e.Button != MouseButtons.Left || !(view.Columns[e.ColumnIndex].Tag is GridEXColumn c) || !AllowSort || !c.AllowSort) return;
+            if (e.Button != MouseButtons.Left || e.ColumnIndex < 0 || !(view.Columns[e.ColumnIndex].Tag is GridEXColumn c) || !AllowSort || !c.AllowSort) return;
             SortOrder order = c.SortOrder == SortOrder.Ascending ? SortOrder.Descending : SortOrder.Ascending;
             rootTable.SortKeys.Changed = null;
             rootTable.SortKeys.Clear();
             rootTable.SortKeys.Add(new GridEXSortKey(c, order));
-            rootTable.SortKeys.Changed = () => { LayoutColumns(); Refetch(); };
-            LayoutColumns();
-            Refetch();
+            rootTable.SortKeys.Changed = rootTable.SortKeysChanged;
+            rootTable.SortKeysChanged();
         }
 
         public override void Refresh() { Refetch(); base.Refresh(); }
@@ -607,6 +659,7 @@ namespace Janus.Windows.GridEX
         /// <summary>The part of the grid under a point of this control.</summary>
         public GridArea HitTest(int x, int y)
         {
+            EnsureRows();
             DataGridView.HitTestInfo hit = view.HitTest(x, y);
             if (hit.Type == DataGridViewHitTestType.ColumnHeader) return GridArea.ColumnHeader;
             if (hit.Type == DataGridViewHitTestType.RowHeader) return GridArea.RowHeader;
@@ -616,7 +669,7 @@ namespace Janus.Windows.GridEX
         }
 
         /// <summary>The position of the record row under a point; -1 when there is none.</summary>
-        public int RowPositionFromPoint(int x, int y) => RowAt(view.HitTest(x, y).RowIndex)?.Position ?? -1;
+        public int RowPositionFromPoint(int x, int y) { EnsureRows(); return RowAt(view.HitTest(x, y).RowIndex)?.Position ?? -1; }
 
         public void ExpandRecords() { }
         public void CollapseRecords() { }
@@ -632,7 +685,7 @@ namespace Janus.Windows.GridEX
         public override RightToLeft RightToLeft { get => base.RightToLeft; set { base.RightToLeft = value; view.RightToLeft = value; } }
 
         public void BeginInit() { initializing = true; }
-        public void EndInit() { initializing = false; LayoutColumns(); Refetch(); }
+        public void EndInit() { initializing = false; RequestLayout(); Refetch(); }
 
         #endregion
 
