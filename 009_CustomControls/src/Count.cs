@@ -1,6 +1,6 @@
 using System;
 using System.ComponentModel;
-using Common;
+using static CustomControls.Common;
 
 namespace CustomControls
 {

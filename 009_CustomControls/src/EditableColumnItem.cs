@@ -49,7 +49,7 @@ namespace CustomControls
         /// <summary>
         /// مقادیر ستون در صورت از جنس ComboBox یا DropDownList بودن ستون
         /// </summary>
-        public ValueList EditValueList { get; set; }
+        public GridEXValueListItemCollection EditValueList { get; set; }
 
 
         /// <summary>

@@ -4,7 +4,6 @@ using System.Drawing;
 using System.Data;
 using Janus.Windows.GridEX;
 using Types;
-using Common;
 using Janus.Windows.Common;
 using Janus.Windows.GridEX.EditControls;
 

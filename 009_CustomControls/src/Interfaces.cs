@@ -43,4 +43,12 @@ namespace CustomControls
     {
         int Height { get; set; }
     }
+
+    /// <summary>
+    /// An object that CustomExtensions writes to and reads from XML under ElementName.
+    /// </summary>
+    public interface IXmlSerializableCustom
+    {
+        string ElementName { get; }
+    }
 }

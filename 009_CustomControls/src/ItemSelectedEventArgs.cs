@@ -1,4 +1,4 @@
-using Common;
+using static CustomControls.Common;
 
 using System;
 

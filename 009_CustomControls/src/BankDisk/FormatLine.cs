@@ -5,7 +5,7 @@ using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using System.Xml.Linq;
-using Common;
+using static CustomControls.Common;
 
 namespace CustomControls.BankDisk
 {
@@ -152,6 +152,21 @@ namespace CustomControls.BankDisk
 
         internal void Item_MouseDown(object sender, MouseEventArgs e)
         {
+        }
+
+        /// <summary>
+        /// Dragging an item with the left button moves it along the line.
+        /// </summary>
+        internal void SetEventToControl(Item item)
+        {
+            item.MouseMove -= Item_MouseMove;
+            item.MouseMove += Item_MouseMove;
+        }
+
+        private void Item_MouseMove(object sender, MouseEventArgs e)
+        {
+            if (e.Button == MouseButtons.Left)
+                (sender as Item).DoDragDrop(sender, DragDropEffects.Copy);
         }
 
         internal void Item_Action(object sender, ActionEventArgs e)

@@ -97,7 +97,7 @@ namespace CustomControls.FileToDoc
         internal FlowLayoutPanel pnlMain;
         private ItemCollection _items;
         private Panel panel1;
-        private CustomControls.FileToDoc.CustomComboBox cboxSeparator;
+        private CustomControls.CustomComboBox cboxSeparator;
         private Label label1;
         internal int _pnlmain_Standard_Height = 36;
         public Line()
@@ -120,7 +120,7 @@ namespace CustomControls.FileToDoc
             Janus.Windows.EditControls.UIComboBoxItem uiComboBoxItem5 = new Janus.Windows.EditControls.UIComboBoxItem();
             this.pnlMain = new System.Windows.Forms.FlowLayoutPanel();
             this.panel1 = new System.Windows.Forms.Panel();
-            this.cboxSeparator = new CustomControls.FileToDoc.CustomComboBox();
+            this.cboxSeparator = new CustomControls.CustomComboBox();
             this.label1 = new System.Windows.Forms.Label();
             this.panel1.SuspendLayout();
             this.SuspendLayout();

@@ -1,4 +1,4 @@
-using CommandManagement;
+using static CustomControls.Common;
 using System;
 using System.Drawing;
 using System.Linq;

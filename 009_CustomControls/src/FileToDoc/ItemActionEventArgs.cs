@@ -1,4 +1,5 @@
 using Types;
+using static CustomControls.Common;
 using System;
 
 
