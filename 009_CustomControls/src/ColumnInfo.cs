@@ -2,6 +2,7 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.Data;
+using System.Linq;
 using Janus.Windows.GridEX;
 
 namespace CustomControls
@@ -29,6 +30,11 @@ namespace CustomControls
         }
 
         public enum eTextAlignment { Right, Left, Center }
+
+        public ColumnInfo()
+            : this(null)
+        {
+        }
 
         public ColumnInfo(string fieldName)
             : this(fieldName, fieldName, 100)
@@ -72,6 +78,25 @@ namespace CustomControls
         public eColumnType ColumnType { get; set; }
         public eTextAlignment TextAlignment { get; set; }
         public string BindingMember { get { return FieldName; } }
+        public string DataMember { get { return FieldName; } }
+        /// <summary>
+        /// The leading word of FieldName: "Gridx" for "GridxDetectionValue".
+        /// </summary>
+        public string GridFieldNamePrefix
+        {
+            get { return string.IsNullOrEmpty(FieldName) ? "" : FieldName.Substring(0, 1) + new string(FieldName.Skip(1).TakeWhile(char.IsLower).ToArray()); }
+        }
+        /// <summary>
+        /// The column's place among the shown columns, or -1 while it is hidden.
+        /// </summary>
+        public int VDisplayIndex
+        {
+            get { return UsedDataRow == null || !UsedDataRow.Visible ? -1 : UsedDataRow.Position; }
+        }
+        /// <summary>
+        /// The kind of field the column shows, such as "CustomField" for a form's own fields.
+        /// </summary>
+        public string Type { get; set; }
         public object InfoTag { get; set; }
         /// <summary>
         /// The current row's value of this column in the grid that shows it.

@@ -66,6 +66,8 @@ namespace CustomControls
         {
             public RaisedErrorEventArg(string message) { Message = message; }
             public string Message { get; private set; }
+            public string FMessage { get; set; }
+            public string MethodName { get; set; }
         }
 
         /// <summary>

@@ -246,7 +246,7 @@ namespace CustomControls
         /// </summary>
         public List<DataRow> GetSelectedDataRow()
         {
-            IEnumerable<GridEXRow> rows = gridMain.RootTable.RowCheckStateBehavior != RowCheckStateBehavior.None || gridMain.GetCheckedRows().Length > 0
+            IEnumerable<GridEXRow> rows = gridMain.RowSelectorVisible
                 ? gridMain.GetCheckedRows()
                 : (IEnumerable<GridEXRow>)GetSelectedRow();
             return rows.Select(r => r.GetDataRow()).Where(r => r != null).ToList();
@@ -314,7 +314,7 @@ namespace CustomControls
         /// </summary>
         public void ShowSelectorForMultiSelect(int[] keyValues)
         {
-            gridMain.RootTable.RowCheckStateBehavior = RowCheckStateBehavior.CheckStateSelect;
+            ShowSelector(gridMain, true);
             if (keyValues != null && !string.IsNullOrEmpty(KeyFieldName))
                 RowsSetCheckBox(KeyFieldName, keyValues);
         }
@@ -329,8 +329,22 @@ namespace CustomControls
         /// </summary>
         public void btnShowSelector_Click()
         {
-            gridMain.RootTable.RowCheckStateBehavior = gridMain.RootTable.RowCheckStateBehavior == RowCheckStateBehavior.None
-                ? RowCheckStateBehavior.CheckStateSelect : RowCheckStateBehavior.None;
+            ShowSelector(gridMain, !gridMain.RowSelectorVisible);
+        }
+
+        /// <summary>
+        /// Shows or hides the grid's check column, adding it the first time.
+        /// </summary>
+        internal static void ShowSelector(BaseGridEX grid, bool visible)
+        {
+            GridEXColumn column = grid.RootTable.Columns["__selectColumn__"];
+            if (column == null && visible)
+            {
+                column = new GridEXColumn("__selectColumn__") { Caption = " ", Width = 30, ShowRowSelector = true };
+                grid.RootTable.Columns.Insert(0, column);
+            }
+            if (column != null)
+                column.ShowRowSelector = column.Visible = visible;
         }
 
         public void btnFit_Click()

@@ -70,11 +70,13 @@ namespace CustomControls
 
     public class CellButtonClickEventArgs : EventArgs
     {
-        public CellButtonClickEventArgs(ColumnInfo colInfo)
+        public CellButtonClickEventArgs(ColumnInfo colInfo, DataRow currentStringGridRow)
         {
             ColInfo = colInfo;
+            CurrentStringGridRow = currentStringGridRow;
         }
         public ColumnInfo ColInfo { get; private set; }
+        public DataRow CurrentStringGridRow { get; private set; }
     }
 
     /// <summary>

@@ -310,6 +310,8 @@ namespace CustomControls
     public class CustomToolStripMenuItem : ToolStripMenuItem
     {
         public Action<object> Method { get; set; }
+        public string MethodName { get; set; }
+        public object CallerId { get; set; }
         /// <summary>
         /// Hides the base property with new semantics; ToolStripMenuItem's own shortcut handling
         /// does not see values set here.

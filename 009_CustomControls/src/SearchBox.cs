@@ -214,6 +214,11 @@ namespace CustomControls
             }
         }
 
+        public object Value
+        {
+            get { return KeyValue; }
+        }
+
         public string Desc1Value
         {
             get { return txtDesc1.Text; }

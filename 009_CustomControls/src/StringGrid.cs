@@ -130,7 +130,7 @@ namespace CustomControls
         internal void RaiseCellButtonClick(ColumnInfo column)
         {
             if (CellButtonClick != null)
-                CellButtonClick(this, new CellButtonClickEventArgs(column));
+                CellButtonClick(this, new CellButtonClickEventArgs(column, GetCurrentRow()));
         }
 
         internal void RaiseCellMoveing(CellMoveingEventArgs e)

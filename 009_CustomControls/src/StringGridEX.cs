@@ -109,7 +109,7 @@ namespace CustomControls
         public bool VisableSelector
         {
             get { return stringGrid.RowSelectorVisible; }
-            set { stringGrid.RowSelectorVisible = value; }
+            set { CustomGrid.ShowSelector(stringGrid, value); }
         }
 
         DataTable Table { get { return stringGrid.DataSource as DataTable; } }

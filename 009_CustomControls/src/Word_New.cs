@@ -339,6 +339,31 @@ namespace CustomControls
 
         }
 
+        /// <summary>
+        /// Writes the document to FilePath (or a temporary .docx) and opens it in Word; bookmarks
+        /// are filled when OpenPDFWithBookmark asked for it. Outside PDFMode Word shows when
+        /// ShowWindow is set, and the file is read back and deleted once Word lets it go.
+        /// </summary>
+        public bool Open(byte[] info, bool PDFMode, bool ShowWindow, string FilePath, List<string[]> Ronevesht)
+        {
+            _FileName = string.IsNullOrEmpty(FilePath) ? Path.GetTempPath() + Path.GetRandomFileName() + ".docx" : FilePath;
+            File.WriteAllBytes(_FileName, info);
+            _app = new Microsoft.Office.Interop.Word.Application();
+            _Doc = _app.Documents.Open(_FileName);
+            if (_Setbookmark)
+            {
+                CustomException ex = (SettingBookMarks ?? SetBookMarks)(_CurrentRow, _GetContact, _GetSignPerson, _EndWork);
+                if (ex != null)
+                    throw ex;
+            }
+            if (!PDFMode)
+            {
+                _app.Visible = ShowWindow;
+                Word_New_Close();
+            }
+            return true;
+        }
+
         private void Word_New_Close()
         {
             _DeleteThread = new Thread(delete);

@@ -6,7 +6,6 @@ namespace CustomControls.PdfReport {
 	using System.Linq;
 	using System.Text;
 	using System.Xml.Linq;
-	using Classes;
 	using Types;
 
 	/// <summary>

@@ -6,7 +6,6 @@ namespace CustomControls.RefReport {
 	using System.Windows.Forms;
 	using System.Xml.Linq;
 	using Types;
-	using Classes;
 	using CustomControls.Properties;
 
 	[System.ComponentModel.ToolboxItem(false)]
