@@ -1,6 +1,6 @@
 using System;
 using System.ComponentModel;
-using static CustomControls.Common;
+using CustomControls.Common;
 
 namespace CustomControls
 {

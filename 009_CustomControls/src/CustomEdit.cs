@@ -415,7 +415,7 @@ namespace CustomControls
             }
             if (TextType == eTextType.Number)
             {
-                if (Common.IsNumber(key) || (Common.IsControl(key) || (specialKeys.Contains(key))))
+                if (Common.CommonTools.IsNumber(key) || (Common.CommonTools.IsControl(key) || (specialKeys.Contains(key))))
                 {
                     bResult = true;
                 }
@@ -426,7 +426,7 @@ namespace CustomControls
             }
             else if (TextType == eTextType.Decimal)
             {
-                if (Common.IsNumber(key) || (Common.IsControl(key) || (specialKeys.Contains(key))))
+                if (Common.CommonTools.IsNumber(key) || (Common.CommonTools.IsControl(key) || (specialKeys.Contains(key))))
                 {
                     bResult = true;
                 }

@@ -26,7 +26,7 @@ namespace CustomControls
 
         public string ColorScheme { get; set; }
 
-        public VisualStyleManager VisualStyleManager { get { return _visualStyleManager; } set { _visualStyleManager = value; Common.SetTheme(value, Controls); } }
+        public VisualStyleManager VisualStyleManager { get { return _visualStyleManager; } set { _visualStyleManager = value; Common.CommonTools.SetTheme(value, Controls); } }
 
         #endregion
         protected override void OnShown(EventArgs e)
@@ -128,7 +128,7 @@ namespace CustomControls
 
         private void FrmCalculate_FormClosed(object sender, FormClosedEventArgs e)
         {
-            Common.UnSetTheme(Controls);
+            Common.CommonTools.UnSetTheme(Controls);
         }
     }
 }

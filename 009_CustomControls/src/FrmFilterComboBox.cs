@@ -81,7 +81,7 @@ namespace CustomControls
             set;
         }
 
-        public VisualStyleManager VisualStyleManager { get { return _visualStyleManager; } set { _visualStyleManager = value; Common.SetTheme(value, Controls); } }
+        public VisualStyleManager VisualStyleManager { get { return _visualStyleManager; } set { _visualStyleManager = value; Common.CommonTools.SetTheme(value, Controls); } }
         
 
         public IntPtr OwnerHandle { get; set; }
@@ -169,7 +169,7 @@ namespace CustomControls
 
         private void FrmFilterComboBox_FormClosed(object sender, FormClosedEventArgs e)
         {
-            Common.UnSetTheme(Controls);
+            Common.CommonTools.UnSetTheme(Controls);
         }
 
         private void FrmFilterComboBox_Load(object sender, EventArgs e)

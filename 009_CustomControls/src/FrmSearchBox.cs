@@ -23,7 +23,7 @@ namespace CustomControls
             set
             {
                 _visualStyleManager = value;
-                Common.SetTheme(value, Controls);
+                Common.CommonTools.SetTheme(value, Controls);
                 ChangeFormHeaderStyle(value);
             }
         }
@@ -535,7 +535,7 @@ namespace CustomControls
         /// </summary>
         private void FrmSearchBox_FormClosed(object sender, FormClosedEventArgs e)
         {
-            Common.UnSetTheme(this.Controls);
+            Common.CommonTools.UnSetTheme(this.Controls);
             uiPanelManager1.Dispose();
             officeAdornerMain.Form = null;
             officeAdornerMain.Dispose();

@@ -61,7 +61,7 @@ namespace CustomControls
             {
                 _visualStyleManager = value;
                 // The theme is applied to the controls present at the moment it is set.
-                Common.SetTheme(value, Controls);
+                Common.CommonTools.SetTheme(value, Controls);
             }
         }
 

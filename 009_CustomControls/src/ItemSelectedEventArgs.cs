@@ -1,4 +1,4 @@
-using static CustomControls.Common;
+using CustomControls.Common;
 
 using System;
 

@@ -5,7 +5,7 @@ using System.Drawing;
 using System.Linq;
 using System.Runtime.Serialization;
 using System.Windows.Forms;
-using static CustomControls.Common;
+using CustomControls.Common;
 using CustomControls.Properties;
 
 namespace CustomControls

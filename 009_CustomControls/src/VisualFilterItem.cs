@@ -1481,7 +1481,7 @@ namespace CustomControls
 			set
 			{
 				_visualStyleManager = value;
-				Common.SetTheme(value, Controls);
+				Common.CommonTools.SetTheme(value, Controls);
 			}
 		}
 
@@ -1522,7 +1522,7 @@ namespace CustomControls
 
 		protected override void Dispose(bool disposing)
 		{
-			Common.UnSetTheme(Controls);
+			Common.CommonTools.UnSetTheme(Controls);
 
 			if (disposing && (components != null))
 			{

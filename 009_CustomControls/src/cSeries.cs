@@ -7,7 +7,7 @@ using Janus.Windows.UI;
 using System.Windows.Forms.DataVisualization;
 using System.Windows.Forms.DataVisualization.Charting;
 using System.Linq;
-using static CustomControls.Common;
+using CustomControls.Common;
 using Types;
 
 namespace CustomControls

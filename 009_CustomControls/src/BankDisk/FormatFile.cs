@@ -8,7 +8,7 @@ using CustomControls.Properties;
 using Janus.Windows.EditControls;
 using Janus.Windows.GridEX.EditControls;
 using Types;
-using static CustomControls.Common;
+using CustomControls.Common;
 
 
 namespace CustomControls.BankDisk

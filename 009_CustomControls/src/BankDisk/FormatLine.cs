@@ -5,7 +5,7 @@ using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using System.Xml.Linq;
-using static CustomControls.Common;
+using CustomControls.Common;
 
 namespace CustomControls.BankDisk
 {

@@ -1,5 +1,5 @@
 using Types;
-using static CustomControls.Common;
+using CustomControls.Common;
 using System;
 
 

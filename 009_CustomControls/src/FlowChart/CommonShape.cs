@@ -1,0 +1,58 @@
+using System;
+using System.Drawing;
+using System.Drawing.Drawing2D;
+using System.Windows.Forms;
+using CustomControls.Common;
+
+namespace CustomControls
+{
+    /// <summary>
+    /// A shape of a flow chart: a box with its title that lines join at the middle of its sides.
+    /// </summary>
+    [Serializable]
+    public class CommonShape : UserControl, IAction
+    {
+        public enum Position { None, Top, Down, Right, Left }
+
+        string _titleText;
+
+        public CommonShape()
+        {
+            Size = new Size(120, 50);
+            BackColor = Color.White;
+            SetStyle(ControlStyles.OptimizedDoubleBuffer | ControlStyles.ResizeRedraw, true);
+        }
+
+        public eActionType ActionType { get; set; }
+
+        public string TitleText
+        {
+            get { return _titleText; }
+            set { _titleText = value; Invalidate(); }
+        }
+
+        /// <summary>
+        /// The middle of the given side, in the parent's coordinates.
+        /// </summary>
+        public Point GetPointPosition(Position position)
+        {
+            switch (position)
+            {
+                case Position.Top: return new Point(Left + Width / 2, Top);
+                case Position.Down: return new Point(Left + Width / 2, Bottom);
+                case Position.Right: return new Point(Right, Top + Height / 2);
+                case Position.Left: return new Point(Left, Top + Height / 2);
+                default: return new Point(Left + Width / 2, Top + Height / 2);
+            }
+        }
+
+        protected override void OnPaint(PaintEventArgs e)
+        {
+            e.Graphics.SmoothingMode = SmoothingMode.AntiAlias;
+            using (Pen pen = new Pen(ContainsFocus ? Color.Blue : Color.DimGray, ContainsFocus ? 2 : 1))
+                e.Graphics.DrawRectangle(pen, 1, 1, Width - 3, Height - 3);
+            TextRenderer.DrawText(e.Graphics, TitleText, Font, ClientRectangle, ForeColor, TextFormatFlags.HorizontalCenter | TextFormatFlags.VerticalCenter | TextFormatFlags.WordBreak);
+            base.OnPaint(e);
+        }
+    }
+}
