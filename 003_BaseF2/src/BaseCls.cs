@@ -17,7 +17,6 @@ using WelreVel;
 using MHSession;
 using Reports;
 using CustomControls;
-using MHMess;
 using Telerik.WinControls;
 using Janus.Windows.UI.CommandBars;
 using Telerik.WinControls.UI;

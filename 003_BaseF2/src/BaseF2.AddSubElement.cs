@@ -12,7 +12,6 @@ using BaseOperationClass.Sale;
 using CustomControls;
 using DataApp;
 using WelreVel;
-using BaseOperationClass.Buy;
 using Janus.Windows.GridEX;
 
 namespace BaseF2

@@ -8,7 +8,6 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
-using FData.MiddleLayer;
 using Janus.Windows.GridEX;
 using Janus.Windows.UI.Dock;
 

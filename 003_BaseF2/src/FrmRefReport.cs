@@ -11,7 +11,6 @@ using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 using System.Windows.Forms;
 using BaseOperationClass;
-using BF2Reports;
 using CustomControls;
 using Janus.Windows.GridEX;
 using Janus.Windows.UI.Dock;

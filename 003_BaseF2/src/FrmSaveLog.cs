@@ -1,12 +1,9 @@
 namespace BaseF2
 {
     using BaseOperationClass.System;
-    using BaseOperationClass.TBaseOperation;
-    using Common.BaseOperationControlClass;
     using CustomControls;
     using DataApp;
     using FarsiLibrary.Utils;
-    using MHMess;
     using System;
     using System.Collections;
     using System.Collections.Generic;

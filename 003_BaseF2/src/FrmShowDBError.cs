@@ -7,7 +7,6 @@ using BaseOperationClass;
 using BaseOperationClass.System;
 using Janus.Windows.GridEX;
 using Janus.Windows.UI.Dock;
-using BaseOperationClass.Reports;
 using FarsiLibrary.Utils;
 using CustomControls;
 using Types;

@@ -1,6 +1,5 @@
 using BaseOperationClass;
 using BaseOperationClass.Auto;
-using BaseOperationClass.ClsConsumer;
 using BaseOperationClass.System;
 using DataApp;
 using Janus.Windows.Common;

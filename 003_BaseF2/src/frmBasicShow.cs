@@ -8,7 +8,6 @@ using MHMiddle;
 using Types;
 using Janus.Data.QueryParams;
 using BaseOperationClass;
-using MHMess;
 using FarsiLibrary.Utils;
 using Reports;
 

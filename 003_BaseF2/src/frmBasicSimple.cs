@@ -14,7 +14,6 @@ using Janus.Windows.UI;
 using Janus.Windows.UI.CommandBars;
 using Janus.Windows.UI.Dock;
 using Types;
-using Resources;
 
 namespace BaseF2
 {

@@ -10,7 +10,6 @@ using System.Linq;
 using Janus.Windows.UI.Dock;
 using System.ComponentModel;
 using System.Windows.Forms;
-using MHMess;
 using Janus.Windows.GridEX;
 using Janus.Windows.EditControls;
 using Janus.Windows.UI;

@@ -7,7 +7,6 @@ using Types;
 using CustomControls;
 using BaseOperationClass;
 using BaseOperationClass.System;
-using BaseOperationClass.TForms;
 
 namespace BaseF2
 {

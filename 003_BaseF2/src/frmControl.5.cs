@@ -5,9 +5,7 @@ using System.Linq;
 using System.Windows.Forms;
 using Types;
 using CustomControls;
-using CustomControls.Ralbeto;
 using Janus.Windows.GridEX;
-using FData;
 using BaseOperationClass;
 using BaseOperationClass.System;
 

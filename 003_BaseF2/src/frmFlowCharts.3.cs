@@ -7,7 +7,6 @@ using System.Runtime.Serialization.Formatters.Binary;
 using System.Windows.Forms;
 using BaseOperationClass;
 using CustomControls;
-using MHMess;
 using Types;
 
 namespace BaseF2

@@ -7,7 +7,6 @@ using BaseOperationClass.System;
 using CustomControls;
 using CustomControls.Common;
 using DataApp;
-using MHMessage;
 using Telerik.WinControls.UI;
 using Types;
 using System.Collections.Generic;

@@ -10,7 +10,6 @@ using Telerik.WinControls.UI;
 using Janus.Windows.Ribbon;
 using Types.Enumeration;
 using Types.Messages;
-using BaseF2.Utility.SelectSystems;
 using DataApp;
 
 namespace BaseF2

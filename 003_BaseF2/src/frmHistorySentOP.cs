@@ -6,18 +6,12 @@ using System.Windows.Forms;
 using System.IO;
 using BaseOperationClass;
 using BaseOperationClass.Auto;
-using BaseOperationClass.Samples1;
 using BaseOperationClass.System;
-using BaseOperationClass.TBaseOperation;
-using BaseOperationClass.Contacts;
 using ClientService;
 using CustomControls;
 using DataApp;
-using MHMiddle.Core;
-using Ticket;
 using Types.CustomClasses;
 using Janus.Windows.GridEX;
-using MHSimpleF2;
 
 namespace BaseF2
 {

@@ -21,7 +21,6 @@ using System.Linq;
 
 using Types;
 using DataApp;
-using MHMessage;
 
 
 namespace BaseF2

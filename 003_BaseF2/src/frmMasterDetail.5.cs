@@ -12,10 +12,8 @@ using BaseOperationClass.System;
 using Janus.Windows.UI;
 using System.Drawing;
 using System.Linq;
-using BaseOperationClass.Dataset;
 using Janus.Windows.UI.Dock;
 using DataApp;
-using ClientCLRLibrary.Reports;
 
 namespace BaseF2
 {

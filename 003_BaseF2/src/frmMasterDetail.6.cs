@@ -4,7 +4,6 @@ using CustomControls;
 using DataApp;
 using FarsiLibrary.Utils;
 using Janus.Windows.ButtonBar;
-using MHMess;
 using MHMiddle;
 using WelreVel;
 using Reports;

@@ -8,10 +8,8 @@ using System.Drawing;
 using System.Windows.Forms;
 using Types;
 using System.Drawing.Imaging;
-using Base;
 using System.Data.OleDb;
 using Janus.Windows.GridEX;
-using OperationReference;
 using System.Resources;
 using FarsiLibrary.Utils;
 using Janus.Windows.UI.Dock;
@@ -22,16 +20,9 @@ using Reports;
 using Janus.Windows.MaskedEdit;
 using Janus.Windows.GridEX.EditControls;
 using System.IO.Compression;
-using ClientMessage;
-using MessageBoxService;
 using Microsoft.Reporting.WinForms;
-using MHConfigs;
-using MHMisc;
 using MHSession;
-using MHSetting;
-using MHValidator;
 using Telerik.WinControls.UI;
-using DataAppHelper;
 
 namespace BaseF2
 {

@@ -8,7 +8,6 @@ using BaseOperationClass;
 using Reports;
 using ReportInfo = Reports.ReportInfo;
 using Types;
-using BaseF2.LogicalLayer;
 
 namespace BaseF2
 {

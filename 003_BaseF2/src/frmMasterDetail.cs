@@ -10,7 +10,6 @@ using Types;
 using DataApp;
 using BaseOperationClass.System;
 using System.Drawing;
-using DataApp.System;
 using Janus.Windows.EditControls;
  
 

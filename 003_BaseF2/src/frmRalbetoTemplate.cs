@@ -7,7 +7,6 @@ using DataApp;
 using BaseOperationClass.System;
 using Janus.Windows.GridEX;
 using WelreVel;
-using OperationFormControl;
 using Types;
 
 namespace BaseF2

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
-using BaseOperationClass.RunMethodClasses_And_OtherFunctions;
 using BaseOperationClass;
 using Janus.Windows.GridEX;
 using Types;

@@ -1,6 +1,5 @@
 using System.Runtime.CompilerServices;
 
-using fJvi8WHJuP;
 
 namespace BaseF2.Internal {
    /// <summary>
