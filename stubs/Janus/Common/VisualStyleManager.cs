@@ -5,5 +5,7 @@ namespace Janus.Windows.Common
 {
     public class VisualStyleManager : Component
     {
+        public VisualStyleManager() { }
+        public VisualStyleManager(IContainer container) { container?.Add(this); }
     }
 }

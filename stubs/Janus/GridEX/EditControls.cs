@@ -53,7 +53,21 @@ namespace Janus.Windows.GridEX.EditControls
         public EditButtonStyle ButtonStyle
         {
             get => buttonStyle;
-            set { buttonStyle = value; button.Visible = value != EditButtonStyle.NoButton; button.Text = value == EditButtonStyle.Ellipsis || value == EditButtonStyle.EllipsisGlyph ? "..." : value == EditButtonStyle.TextButton ? ButtonText : "▾"; }
+            set
+            {
+                buttonStyle = value;
+                button.Visible = value != EditButtonStyle.NoButton;
+                bool arrow = value == EditButtonStyle.Combo || value == EditButtonStyle.ComboButton || value == EditButtonStyle.DropDown || value == EditButtonStyle.Calendar;
+                button.Text = value == EditButtonStyle.TextButton ? ButtonText : arrow || value == EditButtonStyle.Image ? "" : "...";
+                if (arrow && button.Image == null) button.Image = Arrow();
+            }
+        }
+
+        static Image Arrow()
+        {
+            var b = new Bitmap(9, 5);
+            using (Graphics g = Graphics.FromImage(b)) g.FillPolygon(Brushes.Black, new[] { new Point(0, 0), new Point(8, 0), new Point(4, 4) });
+            return b;
         }
         public string ButtonText { get; set; } = "";
         public Image ButtonImage { get => button.Image; set => button.Image = value; }
@@ -89,13 +103,33 @@ namespace Janus.Windows.GridEX.EditControls
 
     public class MaskEdit : EditBase { }
 
-    /// <summary>A text box that keeps its input to a mask; Value reads the text without the mask's literals.</summary>
+    /// <summary>A text box that keeps its input to a mask: 9, 0 and # take a digit, other mask characters are written as they stand.</summary>
     public class MaskedEditBox : MaskEdit
     {
-        public string Mask { get; set; } = "";
+        string mask = "";
+        public string Mask { get => mask; set { mask = value ?? ""; MaxLength = mask.Length == 0 ? 32767 : mask.Length; } }
         public bool IncludeLiterals { get; set; } = true;
         public bool IncludePrompt { get; set; } = true;
         public char PromptChar { get; set; } = '_';
+
+        static bool IsDigitPlace(char c) => c == '9' || c == '0' || c == '#';
+
+        protected override void OnKeyPress(KeyPressEventArgs e)
+        {
+            base.OnKeyPress(e);
+            if (e.Handled || mask.Length == 0 || char.IsControl(e.KeyChar) || ReadOnly) return;
+            int pos = SelectionStart;
+            string text = Text.Remove(pos, Math.Min(SelectionLength, Text.Length - pos));
+            string literals = "";
+            while (pos < mask.Length && !IsDigitPlace(mask[pos]) && mask[pos] != e.KeyChar) { literals += mask[pos]; pos++; }
+            if (pos >= mask.Length || (IsDigitPlace(mask[pos]) && !char.IsDigit(e.KeyChar))) { e.Handled = true; return; }
+            if (literals.Length > 0)
+            {
+                Text = text.Substring(0, SelectionStart) + literals + text.Substring(SelectionStart);
+                SelectionStart = pos;
+                SelectionLength = 0;
+            }
+        }
     }
 
     /// <summary>An edit box for whole numbers with up and down buttons.</summary>

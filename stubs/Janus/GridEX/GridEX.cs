@@ -515,6 +515,9 @@ namespace Janus.Windows.GridEX
 
         protected override void OnHandleCreated(EventArgs e) { base.OnHandleCreated(e); EnsureLayout(); }
 
+        /// <summary>Controls a caller adds (such as a settings button) show above the rows.</summary>
+        protected override void OnControlAdded(ControlEventArgs e) { base.OnControlAdded(e); if (e.Control != view) e.Control.BringToFront(); }
+
         /// <summary>Shows the root table's visible columns, in Position order.</summary>
         void LayoutColumns()
         {
