@@ -24,7 +24,7 @@ namespace Janus.Windows.GridEX
         string dataMember = "";
         GridEXTable rootTable;
         GridEXRow filterRow, totalRow;
-        bool dirty, pending, syncing, initializing;
+        bool dirty, pending, syncing, initializing, formatting, loading;
         InheritableBoolean totalRowShown;
         FilterMode filterMode;
 
@@ -40,7 +40,13 @@ namespace Janus.Windows.GridEX
             view.CellValueNeeded += View_CellValueNeeded;
             view.CellValuePushed += View_CellValuePushed;
             view.CellFormatting += View_CellFormatting;
-            view.RowPrePaint += (s, e) => { GridEXRow row = RowAt(e.RowIndex); if (row != null) OnFormattingRow(new RowLoadEventArgs(row)); };
+            view.RowPrePaint += (s, e) =>
+            {
+                GridEXRow row = RowAt(e.RowIndex);
+                if (row == null) return;
+                formatting = true;
+                try { OnFormattingRow(new RowLoadEventArgs(row)); } finally { formatting = false; }
+            };
             view.CellPainting += View_CellPainting;
             view.ColumnHeaderMouseClick += View_ColumnHeaderMouseClick;
             view.CellMouseClick += View_CellMouseClick;
@@ -157,7 +163,9 @@ namespace Janus.Windows.GridEX
 
         void List_ListChanged(object sender, ListChangedEventArgs e)
         {
-            if (e.ListChangedType == ListChangedType.PropertyDescriptorAdded || e.ListChangedType == ListChangedType.PropertyDescriptorDeleted) return;
+            if (e.ListChangedType == ListChangedType.PropertyDescriptorAdded || e.ListChangedType == ListChangedType.PropertyDescriptorDeleted || loading) return;
+            // A changed value shows at once; the rows keep their order until the next fetch.
+            if (e.ListChangedType == ListChangedType.ItemChanged) { view.Invalidate(); return; }
             dirty = true;
             if (IsHandleCreated && !pending) { pending = true; BeginInvoke((Action)(() => { pending = false; EnsureRows(); })); }
         }
@@ -217,7 +225,9 @@ namespace Janus.Windows.GridEX
             rows.Clear(); rows.AddRange(shown);
             positions.Clear();
             for (int i = 0; i < rows.Count; i++) positions[rows[i]] = i;
-            foreach (GridEXRow row in rows) OnLoadingRow(new RowLoadEventArgs(row));
+            loading = true;
+            try { foreach (GridEXRow row in rows) OnLoadingRow(new RowLoadEventArgs(row)); }
+            finally { loading = false; }
             SyncView(current);
         }
 
@@ -336,6 +346,7 @@ namespace Janus.Windows.GridEX
 
         internal void InvalidateRow(GridEXRow row)
         {
+            if (formatting) return;
             int i = ViewIndexOf(row);
             if (i >= 0 && i < view.RowCount) view.InvalidateRow(i);
         }
@@ -513,7 +524,7 @@ namespace Janus.Windows.GridEX
 
         void EnsureLayout() { if (layoutDirty && !syncing) LayoutColumns(); }
 
-        protected override void OnHandleCreated(EventArgs e) { base.OnHandleCreated(e); EnsureLayout(); }
+        protected override void OnHandleCreated(EventArgs e) { base.OnHandleCreated(e); EnsureLayout(); EnsureRows(); }
 
         /// <summary>Controls a caller adds (such as a settings button) show above the rows.</summary>
         protected override void OnControlAdded(ControlEventArgs e) { base.OnControlAdded(e); if (e.Control != view) e.Control.BringToFront(); }
