@@ -50,7 +50,7 @@ namespace Janus.Windows.EditControls
 
     public class UIGroupBox : GroupBox, ISupportInitialize
     {
-        public UI.VisualStyle VisualStyle { get; set; }
+        public UI.Dock.PanelVisualStyle VisualStyle { get; set; }
         public Color BorderColor { get; set; }
         public BackgroundStyle BackgroundStyle { get; set; }
         public Color OfficeCustomColor { get; set; }

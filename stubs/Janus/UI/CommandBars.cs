@@ -21,7 +21,8 @@ namespace Janus.Windows.UI.CommandBars
     {
         internal readonly object Owner;
         internal UICommandCollection(object owner) { Owner = owner; }
-        public UICommand this[string key] => this.FirstOrDefault(c => c.Key == key);
+        // A manager also finds the commands that were added to its bars only.
+        public UICommand this[string key] => this.FirstOrDefault(c => c.Key == key) ?? (Owner as UICommandManager)?.CommandBars.SelectMany(b => b.Commands).FirstOrDefault(c => c.Key == key);
         public void AddRange(UICommand[] commands) { foreach (var c in commands) Add(c); }
         public bool Contains(string key) => this[key] != null;
         public void Remove(string key) { var c = this[key]; if (c != null) Remove(c); }
@@ -33,7 +34,7 @@ namespace Janus.Windows.UI.CommandBars
 
     public class UICommand : Component
     {
-        string key = "", text, toolTipText; Image image;
+        string key = "", text, toolTipText; Image image; Control control; int controlWidth;
         InheritableBoolean enabled = InheritableBoolean.Default, visible = InheritableBoolean.Default, isChecked = InheritableBoolean.Default;
         internal UICommandManager Manager;
         public UICommand() { Commands = new UICommandCollection(this); }
@@ -55,8 +56,8 @@ namespace Janus.Windows.UI.CommandBars
         public string TagString { get; set; }
         public CommandType CommandType { get; set; }
         public CommandStyle CommandStyle { get; set; }
-        public Control Control { get; set; }
-        public int ControlWidth { get; set; }
+        public Control Control { get => control; set { control = value; foreach (var b in Bars) b.Rebuild(); } }
+        public int ControlWidth { get => controlWidth; set { controlWidth = value; Refresh(); } }
         public object ControlValue { get; set; }
         public InheritableBoolean IsEditableControl { get; set; }
         public int ImageIndex { get; set; } = -1;
@@ -98,6 +99,7 @@ namespace Janus.Windows.UI.CommandBars
 
     public class UICommandManager : Component, ISupportInitialize
     {
+        Control container;
         public UICommandManager() { Commands = new UICommandCollection(this); CommandBars = new UICommandBarCollection(this); }
         public UICommandManager(IContainer container) : this() { container.Add(this); }
         public event CommandEventHandler CommandClick;
@@ -107,7 +109,7 @@ namespace Janus.Windows.UI.CommandBars
         public UIRebar BottomRebar { get; set; }
         public UIRebar LeftRebar { get; set; }
         public UIRebar RightRebar { get; set; }
-        public Control ContainerControl { get; set; }
+        public Control ContainerControl { get => container; set { container = value; PlaceBars(); } }
         public Guid Id { get; set; }
         public ImageList ImageList { get; set; }
         public string SettingsKey { get; set; }
@@ -124,7 +126,13 @@ namespace Janus.Windows.UI.CommandBars
         public bool ShowShadowUnderMenus { get; set; }
         internal void OnCommandClick(CommandEventArgs e) => CommandClick?.Invoke(this, e);
         public void BeginInit() { }
-        public void EndInit() { foreach (var b in CommandBars) b.Rebuild(); }
+        public void EndInit() { foreach (var b in CommandBars) b.Rebuild(); PlaceBars(); }
+        // A bar that no rebar holds goes to the top rebar, or else to the top of the container.
+        void PlaceBars()
+        {
+            foreach (var b in CommandBars.Where(b => b.Parent == null))
+                if (TopRebar != null) TopRebar.Controls.Add(b); else container?.Controls.Add(b);
+        }
     }
 
     public class UICommandBar : ToolStrip, ISupportInitialize
@@ -182,7 +190,7 @@ namespace Janus.Windows.UI.CommandBars
             if (!(item.Tag is UICommand c)) return;
             var r = c.Root(CommandManager);
             item.Text = c.Text != "" ? c.Text : r?.Text ?? "";
-            item.Image = c.Image ?? r?.Image;
+            item.Image = c.Image ?? r?.Image ?? (c.Icon ?? r?.Icon)?.ToBitmap();
             if (item.Image == null && CommandManager?.ImageList != null) { var ix = c.ImageIndex >= 0 ? c.ImageIndex : r?.ImageIndex ?? -1; if (ix >= 0 && ix < CommandManager.ImageList.Images.Count) item.Image = CommandManager.ImageList.Images[ix]; }
             item.ToolTipText = c.ToolTipText ?? r?.ToolTipText ?? item.Text;
             var style = c.CommandStyle != CommandStyle.Default ? c.CommandStyle : r?.CommandStyle ?? CommandStyle.Default;

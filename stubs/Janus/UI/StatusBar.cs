@@ -28,7 +28,7 @@ namespace Janus.Windows.UI.StatusBar
         public string Key { get; set; }
         public string Text { get => Label.Text; set => Label.Text = value; }
         public int Width { get => Label.Width; set { Label.AutoSize = false; Label.Width = value; } }
-        public bool AutoSize { get => Label.Spring; set => Label.Spring = value; }
+        public StatusBarPanelAutoSize AutoSize { get => Label.Spring ? StatusBarPanelAutoSize.Spring : StatusBarPanelAutoSize.None; set => Label.Spring = value == StatusBarPanelAutoSize.Spring; }
         public bool Visible { get => Label.Visible; set => Label.Visible = value; }
         public HorizontalAlignment Alignment { get; set; }
         public Color BorderColor { get; set; }
