@@ -29,7 +29,7 @@ namespace Janus.Windows.UI.CommandBars
         protected override void InsertItem(int index, UICommand item) { base.InsertItem(index, item); if (Owner is UICommandManager m) item.Manager = m; Changed(); }
         protected override void RemoveItem(int index) { base.RemoveItem(index); Changed(); }
         protected override void ClearItems() { base.ClearItems(); Changed(); }
-        void Changed() { (Owner as UICommandBar)?.Rebuild(); (Owner as UICommand)?.Refresh(); }
+        void Changed() { (Owner as UICommandBar)?.Rebuild(); if (Owner is UICommand c) foreach (var b in c.Bars.Concat(c.Manager?.CommandBars ?? Enumerable.Empty<UICommandBar>()).ToList()) b.Rebuild(); }
     }
 
     public class UICommand : Component

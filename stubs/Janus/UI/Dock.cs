@@ -39,6 +39,7 @@ namespace Janus.Windows.UI.Dock
         public void AddRange(UIPanelBase[] panels) { foreach (var p in panels) Add(p); }
         protected override void InsertItem(int index, UIPanelBase item)
         {
+            if (Contains(item)) return;
             base.InsertItem(index, item);
             if (owner is UIPanelGroup g) { item.Group = g; g.Body.Controls.Add(item); g.Arrange(); }
             if (owner is UIPanelManager m) item.Manager = m;
@@ -80,15 +81,16 @@ namespace Janus.Windows.UI.Dock
 
         static IEnumerable<UIPanelBase> All(IEnumerable<UIPanelBase> panels) => panels.SelectMany(p => new[] { p }.Concat(p is UIPanelGroup g ? All(g.Panels) : Enumerable.Empty<UIPanelBase>()));
 
-        // Docks each panel by its info, found by id, else by the panel's designed size, else in order.
+        // Docks each panel by its info, found by id, else, among the panels not yet docked, by the panel's designed size, else in order.
         void ApplyPanelInfo()
         {
-            var left = All(Panels).ToList();
+            var all = All(Panels).ToList();
+            var left = all.Where(x => !x.Placed).ToList();
             var found = new Dictionary<Guid, UIPanelBase>();
             foreach (var info in dockInfo)
             {
                 var id = (Guid)info[0];
-                var p = left.FirstOrDefault(x => x.Id == id);
+                var p = all.FirstOrDefault(x => x.Id == id);
                 if (p == null)
                 {
                     var siblings = info[1] is Guid gid && found.TryGetValue(gid, out var grp) ? ((UIPanelGroup)grp).Panels : Panels;
@@ -96,6 +98,7 @@ namespace Janus.Windows.UI.Dock
                 }
                 if (p == null) continue;
                 left.Remove(p);
+                p.Placed = true;
                 found[id] = p;
                 if (info[1] is PanelGroupStyle style && p is UIPanelGroup g) g.GroupStyle = style;
                 if (info[2] is PanelDockStyle dock) { p.Size = (Size)info[3]; p.DockStyle = dock; }
@@ -115,6 +118,7 @@ namespace Janus.Windows.UI.Dock
         readonly Label caption = new Label { Dock = System.Windows.Forms.DockStyle.Top, Height = 22, TextAlign = ContentAlignment.MiddleLeft };
         internal UIPanelManager Manager;
         internal UIPanelGroup Group;
+        internal bool Placed;
         PanelDockStyle dockStyle;
         InheritableBoolean captionVisible;
         public UIPanelBase() { Controls.Add(caption); caption.BackColor = SystemColors.ActiveCaption; caption.ForeColor = SystemColors.ActiveCaptionText; }

@@ -48,6 +48,8 @@ namespace Janus.Windows.UI.Tab
         public event TabCancelEventHandler SelectedTabChanging;
         public new UITabPageCollection TabPages { get; }
         public new UITabPage SelectedTab { get => base.SelectedTab as UITabPage; set { if (value != null && value.TabVisible) base.SelectedTab = value; } }
+        // The index among all pages, shown or not.
+        public new int SelectedIndex { get => SelectedTab == null ? -1 : TabPages.IndexOf(SelectedTab); set { if (value < 0) base.SelectedIndex = -1; else SelectedTab = TabPages[value]; } }
         public int FirstTabOffset { get; set; }
         public TabVisualStyle VisualStyle { get; set; }
         public bool ShowTabs { get; set; } = true;
