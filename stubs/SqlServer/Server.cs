@@ -342,11 +342,8 @@ sealed class Session : IDisposable
         byte done = inProc ? TokenWriter.DoneInProc : TokenWriter.Done;
         try
         {
-            foreach (var st in Translator.Split(batch))
-            {
-                if (st.Kind == "return") { vars["@@return"] = st.Tokens.Count > 1 ? Scalar(st.Tokens.Skip(1).ToList(), vars) : 0L; break; }
-                Run(st, vars, w, done);
-            }
+            var list = Translator.Split(batch);
+            RunRange(list, 0, list.Count, vars, w, done);
             return true;
         }
         catch (Exception e)
@@ -355,6 +352,70 @@ sealed class Session : IDisposable
             w.WriteDone(done, TokenWriter.DoneError | TokenWriter.DoneMore, 0);
             return false;
         }
+    }
+
+    /// <summary>Runs statements from..to with IF/ELSE, WHILE and BEGIN...END blocks; false once RETURN ran.</summary>
+    bool RunRange(List<Statement> list, int from, int to, Dictionary<string, object> vars, TokenWriter w, byte done)
+    {
+        for (int i = from; i < to;)
+        {
+            var st = list[i];
+            switch (st.Kind)
+            {
+                case "return": vars["@@return"] = st.Tokens.Count > 1 ? Scalar(st.Tokens.Skip(1).ToList(), vars) : 0L; return false;
+                case "catch": i = BlockEnd(list, i); continue;   // no error reaches a CATCH block: errors end the batch
+                case "if":
+                {
+                    int thenEnd = BlockEnd(list, i + 1), elseEnd = thenEnd;
+                    bool hasElse = thenEnd < to && list[thenEnd].Kind == "else";
+                    if (hasElse) elseEnd = BlockEnd(list, thenEnd + 1);
+                    bool ok = Condition(st, vars) ? RunRange(list, i + 1, thenEnd, vars, w, done) : !hasElse || RunRange(list, thenEnd + 1, elseEnd, vars, w, done);
+                    if (!ok) return false;
+                    i = elseEnd; continue;
+                }
+                case "while":
+                {
+                    int end = BlockEnd(list, i + 1);
+                    for (int n = 0; Condition(st, vars); n++)
+                    {
+                        if (n > 1_000_000) throw new StandInException(50000, "WHILE ran a million times");
+                        if (!RunRange(list, i + 1, end, vars, w, done)) return false;
+                    }
+                    i = end; continue;
+                }
+                default: Run(st, vars, w, done); i++; continue;
+            }
+        }
+        return true;
+    }
+
+    /// <summary>Index after the statement or BEGIN...END block that starts at i (an IF takes its ELSE along).</summary>
+    static int BlockEnd(List<Statement> list, int i)
+    {
+        if (i >= list.Count) throw new StandInException(102, "Incorrect syntax: a statement is missing at the end of the batch.");
+        switch (list[i].Kind)
+        {
+            case "block": case "catch":
+                for (int d = 0, j = i; j < list.Count; j++)
+                {
+                    if (list[j].Kind is "block" or "catch") d++;
+                    else if (list[j].Kind == "end" && --d == 0) return j + 1;
+                }
+                throw new StandInException(102, "Incorrect syntax: BEGIN without END.");
+            case "if":
+                int e = BlockEnd(list, i + 1);
+                return e < list.Count && list[e].Kind == "else" ? BlockEnd(list, e + 1) : e;
+            case "while": return BlockEnd(list, i + 1);
+            default: return i + 1;
+        }
+    }
+
+    bool Condition(Statement st, Dictionary<string, object> vars)
+    {
+        var cond = new List<Token> { new(Tok.Word, "CASE"), new(Tok.Word, "WHEN") };
+        cond.AddRange(st.Tokens.Skip(1));
+        cond.AddRange([new(Tok.Word, "THEN"), new(Tok.Number, "1"), new(Tok.Word, "ELSE"), new(Tok.Number, "0"), new(Tok.Word, "END")]);
+        return Convert.ToInt64(Scalar(cond, vars)) == 1;
     }
 
     static string WriteError(TokenWriter w, Exception e)
@@ -379,7 +440,7 @@ sealed class Session : IDisposable
         ushort more = TokenWriter.DoneMore;
         switch (st.Kind)
         {
-            case "noop": return;
+            case "noop": case "block": case "end": case "else": return;
             case "nocount": _noCount = st.Arg != "off"; return;
             case "begin": Begin(w); w.WriteDone(done, more, 0); return;
             case "commit": Commit(w); w.WriteDone(done, more, 0); return;

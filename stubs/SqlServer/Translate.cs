@@ -120,7 +120,6 @@ static class Translator
         var prev = cur[^1];
         string w = t.Text.ToUpperInvariant(), first = cur[0].Text.ToUpperInvariant();
         bool Has(string x) => cur.Any(c => c.Is(x));
-        if (prev.Is("BEGIN") && cur.Count == 1 && w != "BEGIN") return false; // not a word that starts a statement after BEGIN? keep block starts separate
         switch (w)
         {
             case "SELECT":
@@ -156,10 +155,9 @@ static class Translator
             case "GO": case "USE": st.Kind = "noop"; return st;
             case "PRINT": case "RAISERROR": case "THROW" when t.Count > 1: case "RETURN": st.Kind = w0.ToLowerInvariant(); return st;
             case "BEGIN":
-                if (w1 is "TRAN" or "TRANSACTION") { st.Kind = "begin"; return st; }
-                if (w1 is "TRY" or "CATCH" or "") { st.Kind = "noop"; return st; }
-                break;
-            case "END": st.Kind = "noop"; return st;
+                st.Kind = w1 is "TRAN" or "TRANSACTION" ? "begin" : w1 == "CATCH" ? "catch" : "block"; return st;
+            case "END": st.Kind = "end"; return st;
+            case "IF": case "WHILE": case "ELSE": st.Kind = w0.ToLowerInvariant(); return st;
             case "COMMIT": st.Kind = "commit"; return st;
             case "ROLLBACK": st.Kind = "rollback"; return st;
             case "SAVE": st.Kind = "noop"; return st;
@@ -184,8 +182,24 @@ static class Translator
     public static string ToSqlite(List<Token> input)
     {
         var t = MapNames(input);
+        // INSERT t (...) → INSERT INTO t (...); DELETE t WHERE → DELETE FROM t WHERE
+        if (t.Count > 1 && (t[0].Is("INSERT") && !t[1].Is("INTO") || t[0].Is("DELETE") && !t[1].Is("FROM") && !t[1].Is("TOP")))
+            t = [t[0], new Token(Tok.Word, t[0].Is("INSERT") ? "INTO" : "FROM"), .. t.Skip(1)];
+        // SELECT ... INTO x FROM ... → CREATE TABLE x AS SELECT ... FROM ...
+        int into = -1, d0 = 0;
+        for (int i = 0; t.Count > 0 && t[0].Is("SELECT") && i < t.Count && into < 0; i++)
+        {
+            if (t[i].IsOp("(")) d0++; else if (t[i].IsOp(")")) d0--;
+            else if (d0 == 0 && t[i].Is("FROM")) break;
+            else if (d0 == 0 && t[i].Is("INTO") && i + 1 < t.Count) into = i;
+        }
+        if (into > 0)
+        {
+            var target = t[into + 1];
+            t = [new Token(Tok.Word, "CREATE"), .. target.Text.StartsWith('#') ? new[] { new Token(Tok.Word, "TEMP") } : [], new Token(Tok.Word, "TABLE"), target, new Token(Tok.Word, "AS"), .. t.Take(into), .. t.Skip(into + 2)];
+        }
         var o = new List<Token>();
-        bool isCreateTable = t.Count > 2 && t[0].Is("CREATE") && (t[1].Is("TABLE") || t[2].Is("TABLE"));
+        bool isCreateTable = t.Count > 2 && t[0].Is("CREATE") && (t[1].Is("TABLE") || t[2].Is("TABLE")) && !t.Any(x => x.Is("SELECT"));
         var limits = new Stack<(int depth, string limit)>();
         var pendingLimit = new Dictionary<int, string>();
         int depth = 0;
