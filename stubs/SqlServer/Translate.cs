@@ -34,7 +34,9 @@ sealed class Statement
 static class Translator
 {
     /// <summary>Schemas seen in names such as System.FormAccess; dbo is the default schema.</summary>
-    public static readonly HashSet<string> Schemas = new(StringComparer.OrdinalIgnoreCase) { "dbo" };
+    static readonly HashSet<string> Schemas = new(StringComparer.OrdinalIgnoreCase) { "dbo" };
+    static void AddSchema(string s) { lock (Schemas) Schemas.Add(s); }
+    static bool IsSchema(string s) { lock (Schemas) return Schemas.Contains(s); }
     /// <summary>Column name → declared types seen in any table, so that "+" between text columns joins strings.</summary>
     public static Func<string, bool> IsTextColumn = _ => false;
     /// <summary>Told the declared type of an IDENTITY column (table, column, type), which SQLite holds as INTEGER.</summary>
@@ -169,7 +171,7 @@ static class Translator
                 st.Kind = "noop"; return st;   // SET ANSI_NULLS, QUOTED_IDENTIFIER, XACT_ABORT, DATEFORMAT, IDENTITY_INSERT, ...
             case "CREATE": case "ALTER":
                 if (w1 is "PROCEDURE" or "PROC") { st.Kind = "proc"; return st; }
-                if (w1 == "SCHEMA") { if (t.Count > 2) Schemas.Add(t[2].Text); st.Kind = "noop"; return st; }
+                if (w1 == "SCHEMA") { if (t.Count > 2) AddSchema(t[2].Text); st.Kind = "noop"; return st; }
                 break;
             case "TRUNCATE": t = [new Token(Tok.Word, "DELETE"), new Token(Tok.Word, "FROM"), .. t.Skip(2)]; st.Tokens = t; break;
             case "SELECT" when t.Count > 2 && t[1].Text.StartsWith('@') && !t[1].Text.StartsWith("@@") && t[2].IsOp("="): st.Kind = "set"; return st;
@@ -353,18 +355,18 @@ static class Translator
         for (int i = 0; i + 2 < t.Count; i++)
             if (t[i].IsName && t[i + 1].IsOp(".") && t[i + 2].IsName && (i == 0 || !t[i - 1].IsOp(".")))
             {
-                bool tablePos = i > 0 && (t[i - 1].Is("FROM") || t[i - 1].Is("JOIN") || t[i - 1].Is("INTO") || t[i - 1].Is("UPDATE") || t[i - 1].Is("TABLE") || t[i - 1].Is("REFERENCES") || t[i - 1].Is("EXEC") || t[i - 1].Is("EXECUTE") || t[i - 1].Is("VIEW") || t[i - 1].Is("ON") || t[i - 1].Is("PROCEDURE") || t[i - 1].Is("PROC") || t[i - 1].Is("DELETE"));
+                bool tablePos = i > 0 && (t[i - 1].Is("FROM") || t[i - 1].Is("JOIN") || t[i - 1].Is("INTO") || t[i - 1].Is("UPDATE") || t[i - 1].Is("TABLE") || t[i - 1].Is("REFERENCES") || t[i - 1].Is("EXEC") || t[i - 1].Is("EXECUTE") || t[i - 1].Is("VIEW") || (t[i - 1].Is("ON") && t[0].Is("CREATE") && t.Take(5).Any(x => x.Is("INDEX"))) || t[i - 1].Is("PROCEDURE") || t[i - 1].Is("PROC") || t[i - 1].Is("DELETE"));
                 if (tablePos && i + 4 < t.Count && t[i + 3].IsOp(".") && t[i + 4].IsName) continue; // db.schema.table: handled below
-                if (tablePos && !t[i].Text.StartsWith('@')) Schemas.Add(t[i].Text);
+                if (tablePos && !t[i].Text.StartsWith('@')) AddSchema(t[i].Text);
             }
         var o = new List<Token>();
         for (int i = 0; i < t.Count; i++)
         {
             // db..X and db.dbo.X → X
             if (t[i].IsName && i + 3 < t.Count && t[i + 1].IsOp(".") && t[i + 2].IsOp(".") && t[i + 3].IsName) { i += 2; continue; }
-            if (t[i].IsName && i + 4 < t.Count && t[i + 1].IsOp(".") && t[i + 2].IsName && Schemas.Contains(t[i + 2].Text) && t[i + 3].IsOp(".") && t[i + 4].IsName && (i == 0 || !t[i - 1].IsOp(".")))
+            if (t[i].IsName && i + 4 < t.Count && t[i + 1].IsOp(".") && t[i + 2].IsName && IsSchema(t[i + 2].Text) && t[i + 3].IsOp(".") && t[i + 4].IsName && (i == 0 || !t[i - 1].IsOp(".")))
             { i += 2; }
-            if (t[i].IsName && i + 2 < t.Count && t[i + 1].IsOp(".") && t[i + 2].IsName && Schemas.Contains(t[i].Text) && (i == 0 || !t[i - 1].IsOp(".")))
+            if (t[i].IsName && i + 2 < t.Count && t[i + 1].IsOp(".") && t[i + 2].IsName && IsSchema(t[i].Text) && (i == 0 || !t[i - 1].IsOp(".")))
             {
                 o.Add(t[i].Text.Equals("dbo", StringComparison.OrdinalIgnoreCase) ? t[i + 2] : new Token(Tok.Quoted, t[i].Text + "." + t[i + 2].Text));
                 i += 2; continue;
