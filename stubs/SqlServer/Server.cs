@@ -533,6 +533,8 @@ sealed class Session : IDisposable
     {
         var vals = rows.Select(r => r[i]).Where(v => v is not DBNull).ToList();
         if (vals.Count == 0) return TdsType.Int;
+        // GETDATE() and dates kept as text come back as datetime, as SQL Server types them.
+        if (vals.All(v => v is string s && Regex.IsMatch(s, @"^\d{4}-\d\d-\d\d \d\d:\d\d:\d\d\.\d{3}$"))) return new TdsType("datetime", 8);
         if (vals.Any(v => v is string)) return vals.Any(v => v is string s && s.Length > 4000) ? TdsType.NVarCharMax : new TdsType("nvarchar", 8000);
         if (vals.Any(v => v is byte[])) return TdsType.VarBinaryMax;
         if (vals.Any(v => v is double)) return TdsType.Float;
