@@ -348,7 +348,8 @@ sealed class Session : IDisposable
         }
         catch (Exception e)
         {
-            error = WriteError(w, e);
+            // An error inside a called procedure has been written already.
+            error = e is StandInException { Written: true } ? "error in procedure" : WriteError(w, e);
             w.WriteDone(done, TokenWriter.DoneError | TokenWriter.DoneMore, 0);
             return false;
         }
@@ -494,7 +495,7 @@ sealed class Session : IDisposable
     static object ToSqlite(object v) => v switch
     {
         null => DBNull.Value,
-        DateTime d => d.TimeOfDay == TimeSpan.Zero && d.Kind == DateTimeKind.Unspecified ? d.ToString("yyyy-MM-dd HH:mm:ss.fff", CultureInfo.InvariantCulture) : d.ToString("yyyy-MM-dd HH:mm:ss.fff", CultureInfo.InvariantCulture),
+        DateTime d => d.ToString("yyyy-MM-dd HH:mm:ss.fff", CultureInfo.InvariantCulture),
         TimeSpan t => t.ToString(@"hh\:mm\:ss\.fffffff", CultureInfo.InvariantCulture),
         Guid g => g.ToString().ToUpperInvariant(),
         decimal m => (double)m,
@@ -708,7 +709,12 @@ sealed class Session : IDisposable
             cmd.CommandText = "SELECT name, type_name, length, precision, scale, is_output, default_value FROM __procedure_params WHERE proc = $n ORDER BY ordinal";
             cmd.Parameters.AddWithValue("$n", Translator.TableName(Translator.Tokenize(proc).Where(k => k.Kind != Tok.Space).ToList()));
             using var r = cmd.ExecuteReader();
-            while (r.Read()) declared.Add((r.GetString(0), TdsType.FromDeclared(r.GetString(1) + "(" + (r.GetInt32(2) == -1 ? "max" : r.GetInt32(2).ToString()) + "," + r.GetInt32(4) + ")") is var ty && ty?.Name == "decimal" ? new TdsType("decimal", 17, (byte)r.GetInt32(3), (byte)r.GetInt32(4)) : ty ?? TdsType.NVarCharMax, r.GetInt32(5) == 1, r.IsDBNull(6) ? null : r.GetString(6)));
+            while (r.Read())
+            {
+                string type = r.GetString(1);
+                var size = type is "decimal" or "numeric" ? $"({r.GetInt32(3)},{r.GetInt32(4)})" : r.GetInt32(2) == -1 ? "(max)" : r.GetInt32(2) > 0 ? $"({r.GetInt32(2)})" : "";
+                declared.Add((r.GetString(0), TdsType.FromDeclared(type + size) ?? TdsType.NVarCharMax, r.GetInt32(5) == 1, r.IsDBNull(6) ? null : r.GetString(6)));
+            }
         }
         var vars = new Dictionary<string, object>(StringComparer.OrdinalIgnoreCase);
         for (int i = 0; i < declared.Count; i++)
@@ -739,7 +745,7 @@ sealed class Session : IDisposable
         int nameEnd = 2;
         while (nameEnd + 1 < t.Count && t[nameEnd + 1].IsOp(".")) nameEnd += 2;
         string name = Translator.TableName(t.GetRange(2, nameEnd - 1));
-        var head = t.GetRange(nameEnd + 1, asAt - nameEnd - 1).Where(k => !k.IsOp("(") || true).ToList();
+        var head = t.GetRange(nameEnd + 1, asAt - nameEnd - 1);
         using var del = _conn.CreateCommand();
         del.CommandText = "DELETE FROM __procedures WHERE name = $n; DELETE FROM __procedure_params WHERE proc = $n";
         del.Parameters.AddWithValue("$n", name); del.ExecuteNonQuery();
@@ -762,8 +768,7 @@ sealed class Session : IDisposable
                 else if (head[j].Is("OUTPUT") || head[j].Is("OUT")) output = true;
             }
             var tt = TdsType.FromDeclared(type);
-            if (length == 0 && tt != null && tt.Name is not ("decimal")) length = tt.IsMax ? -1 : tt.Name.StartsWith('n') ? tt.Size / 2 : tt.Size;
-            if (type is "nvarchar" or "nchar" && length > 0) length *= 1;
+            if (length == 0 && tt != null && tt.Name != "decimal") length = tt.IsMax ? -1 : tt.Name is "nvarchar" or "nchar" ? tt.Size / 2 : tt.Size;
             using var ins = _conn.CreateCommand();
             ins.CommandText = "INSERT INTO __procedure_params VALUES ($p, $o, $n, $t, $l, $pr, $s, $out, $out + 1, $d)";
             ins.Parameters.AddWithValue("$p", name); ins.Parameters.AddWithValue("$o", ++ordinal); ins.Parameters.AddWithValue("$n", pname);
