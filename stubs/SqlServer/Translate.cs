@@ -34,7 +34,9 @@ sealed class Statement
 static class Translator
 {
     /// <summary>Schemas seen in names such as System.FormAccess; dbo is the default schema.</summary>
-    public static readonly HashSet<string> Schemas = new(StringComparer.OrdinalIgnoreCase) { "dbo" };
+    static readonly HashSet<string> Schemas = new(StringComparer.OrdinalIgnoreCase) { "dbo" };
+    static void AddSchema(string s) { lock (Schemas) Schemas.Add(s); }
+    static bool IsSchema(string s) { lock (Schemas) return Schemas.Contains(s); }
     /// <summary>Column name → declared types seen in any table, so that "+" between text columns joins strings.</summary>
     public static Func<string, bool> IsTextColumn = _ => false;
     /// <summary>Told the declared type of an IDENTITY column (table, column, type), which SQLite holds as INTEGER.</summary>
@@ -120,7 +122,6 @@ static class Translator
         var prev = cur[^1];
         string w = t.Text.ToUpperInvariant(), first = cur[0].Text.ToUpperInvariant();
         bool Has(string x) => cur.Any(c => c.Is(x));
-        if (prev.Is("BEGIN") && cur.Count == 1 && w != "BEGIN") return false; // not a word that starts a statement after BEGIN? keep block starts separate
         switch (w)
         {
             case "SELECT":
@@ -156,10 +157,9 @@ static class Translator
             case "GO": case "USE": st.Kind = "noop"; return st;
             case "PRINT": case "RAISERROR": case "THROW" when t.Count > 1: case "RETURN": st.Kind = w0.ToLowerInvariant(); return st;
             case "BEGIN":
-                if (w1 is "TRAN" or "TRANSACTION") { st.Kind = "begin"; return st; }
-                if (w1 is "TRY" or "CATCH" or "") { st.Kind = "noop"; return st; }
-                break;
-            case "END": st.Kind = "noop"; return st;
+                st.Kind = w1 is "TRAN" or "TRANSACTION" ? "begin" : w1 == "CATCH" ? "catch" : "block"; return st;
+            case "END": st.Kind = "end"; return st;
+            case "IF": case "WHILE": case "ELSE": st.Kind = w0.ToLowerInvariant(); return st;
             case "COMMIT": st.Kind = "commit"; return st;
             case "ROLLBACK": st.Kind = "rollback"; return st;
             case "SAVE": st.Kind = "noop"; return st;
@@ -171,7 +171,7 @@ static class Translator
                 st.Kind = "noop"; return st;   // SET ANSI_NULLS, QUOTED_IDENTIFIER, XACT_ABORT, DATEFORMAT, IDENTITY_INSERT, ...
             case "CREATE": case "ALTER":
                 if (w1 is "PROCEDURE" or "PROC") { st.Kind = "proc"; return st; }
-                if (w1 == "SCHEMA") { if (t.Count > 2) Schemas.Add(t[2].Text); st.Kind = "noop"; return st; }
+                if (w1 == "SCHEMA") { if (t.Count > 2) AddSchema(t[2].Text); st.Kind = "noop"; return st; }
                 break;
             case "TRUNCATE": t = [new Token(Tok.Word, "DELETE"), new Token(Tok.Word, "FROM"), .. t.Skip(2)]; st.Tokens = t; break;
             case "SELECT" when t.Count > 2 && t[1].Text.StartsWith('@') && !t[1].Text.StartsWith("@@") && t[2].IsOp("="): st.Kind = "set"; return st;
@@ -184,8 +184,24 @@ static class Translator
     public static string ToSqlite(List<Token> input)
     {
         var t = MapNames(input);
+        // INSERT t (...) → INSERT INTO t (...); DELETE t WHERE → DELETE FROM t WHERE
+        if (t.Count > 1 && (t[0].Is("INSERT") && !t[1].Is("INTO") || t[0].Is("DELETE") && !t[1].Is("FROM") && !t[1].Is("TOP")))
+            t = [t[0], new Token(Tok.Word, t[0].Is("INSERT") ? "INTO" : "FROM"), .. t.Skip(1)];
+        // SELECT ... INTO x FROM ... → CREATE TABLE x AS SELECT ... FROM ...
+        int into = -1, d0 = 0;
+        for (int i = 0; t.Count > 0 && t[0].Is("SELECT") && i < t.Count && into < 0; i++)
+        {
+            if (t[i].IsOp("(")) d0++; else if (t[i].IsOp(")")) d0--;
+            else if (d0 == 0 && t[i].Is("FROM")) break;
+            else if (d0 == 0 && t[i].Is("INTO") && i + 1 < t.Count) into = i;
+        }
+        if (into > 0)
+        {
+            var target = t[into + 1];
+            t = [new Token(Tok.Word, "CREATE"), .. target.Text.StartsWith('#') ? new[] { new Token(Tok.Word, "TEMP") } : [], new Token(Tok.Word, "TABLE"), target, new Token(Tok.Word, "AS"), .. t.Take(into), .. t.Skip(into + 2)];
+        }
         var o = new List<Token>();
-        bool isCreateTable = t.Count > 2 && t[0].Is("CREATE") && (t[1].Is("TABLE") || t[2].Is("TABLE"));
+        bool isCreateTable = t.Count > 2 && t[0].Is("CREATE") && (t[1].Is("TABLE") || t[2].Is("TABLE")) && !t.Any(x => x.Is("SELECT"));
         var limits = new Stack<(int depth, string limit)>();
         var pendingLimit = new Dictionary<int, string>();
         int depth = 0;
@@ -339,18 +355,18 @@ static class Translator
         for (int i = 0; i + 2 < t.Count; i++)
             if (t[i].IsName && t[i + 1].IsOp(".") && t[i + 2].IsName && (i == 0 || !t[i - 1].IsOp(".")))
             {
-                bool tablePos = i > 0 && (t[i - 1].Is("FROM") || t[i - 1].Is("JOIN") || t[i - 1].Is("INTO") || t[i - 1].Is("UPDATE") || t[i - 1].Is("TABLE") || t[i - 1].Is("REFERENCES") || t[i - 1].Is("EXEC") || t[i - 1].Is("EXECUTE") || t[i - 1].Is("VIEW") || t[i - 1].Is("ON") || t[i - 1].Is("PROCEDURE") || t[i - 1].Is("PROC") || t[i - 1].Is("DELETE"));
+                bool tablePos = i > 0 && (t[i - 1].Is("FROM") || t[i - 1].Is("JOIN") || t[i - 1].Is("INTO") || t[i - 1].Is("UPDATE") || t[i - 1].Is("TABLE") || t[i - 1].Is("REFERENCES") || t[i - 1].Is("EXEC") || t[i - 1].Is("EXECUTE") || t[i - 1].Is("VIEW") || (t[i - 1].Is("ON") && t[0].Is("CREATE") && t.Take(5).Any(x => x.Is("INDEX"))) || t[i - 1].Is("PROCEDURE") || t[i - 1].Is("PROC") || t[i - 1].Is("DELETE"));
                 if (tablePos && i + 4 < t.Count && t[i + 3].IsOp(".") && t[i + 4].IsName) continue; // db.schema.table: handled below
-                if (tablePos && !t[i].Text.StartsWith('@')) Schemas.Add(t[i].Text);
+                if (tablePos && !t[i].Text.StartsWith('@')) AddSchema(t[i].Text);
             }
         var o = new List<Token>();
         for (int i = 0; i < t.Count; i++)
         {
             // db..X and db.dbo.X → X
             if (t[i].IsName && i + 3 < t.Count && t[i + 1].IsOp(".") && t[i + 2].IsOp(".") && t[i + 3].IsName) { i += 2; continue; }
-            if (t[i].IsName && i + 4 < t.Count && t[i + 1].IsOp(".") && t[i + 2].IsName && Schemas.Contains(t[i + 2].Text) && t[i + 3].IsOp(".") && t[i + 4].IsName && (i == 0 || !t[i - 1].IsOp(".")))
+            if (t[i].IsName && i + 4 < t.Count && t[i + 1].IsOp(".") && t[i + 2].IsName && IsSchema(t[i + 2].Text) && t[i + 3].IsOp(".") && t[i + 4].IsName && (i == 0 || !t[i - 1].IsOp(".")))
             { i += 2; }
-            if (t[i].IsName && i + 2 < t.Count && t[i + 1].IsOp(".") && t[i + 2].IsName && Schemas.Contains(t[i].Text) && (i == 0 || !t[i - 1].IsOp(".")))
+            if (t[i].IsName && i + 2 < t.Count && t[i + 1].IsOp(".") && t[i + 2].IsName && IsSchema(t[i].Text) && (i == 0 || !t[i - 1].IsOp(".")))
             {
                 o.Add(t[i].Text.Equals("dbo", StringComparison.OrdinalIgnoreCase) ? t[i + 2] : new Token(Tok.Quoted, t[i].Text + "." + t[i + 2].Text));
                 i += 2; continue;
