@@ -2,11 +2,6 @@ namespace BaseF2
 {
     partial class frmBasicSimple : frmBase
     {
-        /// <summary> 
-        /// Required designer variable.
-        /// </summary>
-        private System.ComponentModel.IContainer components;
-
         #region Windows Form Designer generated code
 
         /// <summary> 

@@ -15,8 +15,6 @@ namespace BaseF2
     public partial class frmControl : frmBase
     {
 
-        protected enum eDescStat { New, NewEdit, Edit, Browse }
-
         private sealed partial class hx
         {
             internal void DoWork(object Asender, DoWorkEventArgs Ae)

@@ -85,7 +85,8 @@ namespace BaseF2
         {
             New = 1,
             Edit,
-            NewEdit
+            NewEdit,
+            Browse
         }
 
         protected eDescStat DescStat

@@ -441,6 +441,7 @@ namespace BaseF2
         #endregion
 
         #region Events
+        public delegate bool OnExportSave(TBaseMasterDetailOperation MDO, List<TAccInfo> ai);
         public event OnExportSave ExportSave;
 
         public delegate bool OnAfterSuccessFullSave(ref int AHeaderId, ref int ADetailId);
