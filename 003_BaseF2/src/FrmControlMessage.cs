@@ -8,7 +8,7 @@ using DataApp;
 using BaseOperationClass.Common;
 using Janus.Windows.GridEX;
 using CustomControls;
-using CustomControls.Common;
+using static CustomControls.Common;
 
 namespace BaseF2
 {

@@ -13,7 +13,7 @@ using Janus.Windows.UI.Dock;
 
 namespace BaseF2
 {
-    public class FrmImportVoucher : BaseOperationClass.frmBase
+    public class FrmImportVoucher : frmBase
     {
         #region Constructor Destructor Load
         /// <summary>

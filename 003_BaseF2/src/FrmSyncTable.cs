@@ -16,7 +16,7 @@ using Janus.Windows.GridEX;
 
 namespace BaseF2
 {
-    public partial class FrmSyncTable : DataApp.frmBase
+    public partial class FrmSyncTable : frmBase
     {
         public FrmSyncTable()
             : base()

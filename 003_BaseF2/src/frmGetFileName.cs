@@ -6,7 +6,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using BaseOperationClass.System;
 using CustomControls;
-using CustomControls.Common;
+using static CustomControls.Common;
 using Janus.Windows.UI.Dock;
 using Janus.Windows.EditControls;
 

@@ -6,7 +6,6 @@ using CustomControls;
 using Janus.Windows.GridEX;
 using BaseOperationClass;
 using Reports;
-using ReportInfo = Reports.ReportInfo;
 using Types;
 
 namespace BaseF2

@@ -43,21 +43,6 @@ namespace BaseF2
         #endregion
 
         #region public Events
-        /// <summary>
-        /// fsNew and fsEdit are switched between by isChangefFieldValue. fsDeleted and fsMultiEdit
-        /// are set only through FormStat.
-        /// </summary>
-        public enum eFormStat
-        {
-            fsNew = 0, fsEdit = 1, fsDeleted = 2, fsMultiEdit = 3
-        }
-
-        public delegate bool OnInserted();
-        public delegate bool OnInserting();
-        public delegate bool OnEdited();
-        public delegate bool OnEditing();
-        public delegate bool OnDeleted();
-        public delegate bool OnDeleting();
 
         public OnInserted Inserted;
         public OnInserting Inserting;
@@ -67,13 +52,10 @@ namespace BaseF2
         public OnDeleting Deleting;
         public EventHandler OpenDetail;
 
-        public delegate bool OnGetRowMail(dynamic ARow);
         public OnGetRowMail GetRowMail;
 
-        public delegate bool OnGetRowFax(dynamic ARow);
         public OnGetRowFax GetRowFax;
 
-        public delegate bool OnGetPersonId(out int APersonId);
         public OnGetPersonId GetPersonId;
 
         protected bool _HasDefaultDetail;
@@ -441,13 +423,10 @@ namespace BaseF2
         #endregion
 
         #region Events
-        public delegate bool OnExportSave(TBaseMasterDetailOperation MDO, List<TAccInfo> ai);
         public event OnExportSave ExportSave;
 
-        public delegate bool OnAfterSuccessFullSave(ref int AHeaderId, ref int ADetailId);
         public event OnAfterSuccessFullSave AfterSuccessFullSave;
 
-        protected delegate bool OnAfterSave(ref int AHeaderId, ref int ADetailId);
         protected event OnAfterSave AfterSave;
         #endregion
 

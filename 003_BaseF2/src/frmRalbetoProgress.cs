@@ -2,7 +2,7 @@ namespace BaseF2
 {
     using BaseOperationClass.System;
     using CustomControls;
-    using CustomControls.Common;
+    using static CustomControls.Common;
     using DataApp;
     using Janus.Windows.UI.Dock;
     using System;

@@ -10,7 +10,7 @@ using System.Linq;
 using Janus.Windows.ButtonBar;
 using ClientService;
 using CustomControls;
-using CustomControls.Common;
+using static CustomControls.Common;
 using DataApp;
 
 namespace BaseF2

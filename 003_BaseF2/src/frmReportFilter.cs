@@ -13,6 +13,7 @@ using Types;
 
 namespace BaseF2
 {
+    using Reports = BaseOperationClass.System.Reports;
     public partial class FrmReportFilter : frmBase
     {
         private int FormID = 0;

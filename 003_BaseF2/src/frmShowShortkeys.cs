@@ -8,7 +8,7 @@ using CustomControls;
 
 namespace BaseF2
 {
-    public partial class frmShowShortkeys : BaseOperationClass.frmBase
+    public partial class frmShowShortkeys : frmBase
     {
         public enum eFormType
         {
