@@ -8,13 +8,12 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
-using FData.MiddleLayer;
 using Janus.Windows.GridEX;
 using Janus.Windows.UI.Dock;
 
 namespace BaseF2
 {
-    public class FrmImportVoucher : BaseOperationClass.frmBase
+    public class FrmImportVoucher : frmBase
     {
         #region Constructor Destructor Load
         /// <summary>

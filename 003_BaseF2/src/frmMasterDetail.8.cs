@@ -6,9 +6,7 @@ using CustomControls;
 using Janus.Windows.GridEX;
 using BaseOperationClass;
 using Reports;
-using ReportInfo = Reports.ReportInfo;
 using Types;
-using BaseF2.LogicalLayer;
 
 namespace BaseF2
 {
