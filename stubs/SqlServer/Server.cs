@@ -91,8 +91,47 @@ sealed class Database
         Exec(c, "PRAGMA busy_timeout=60000");
         c.CreateFunction("newid", () => Guid.NewGuid().ToString().ToUpperInvariant(), isDeterministic: false);
         c.CreateFunction("charindex", (string find, string s) => s == null || find == null ? 0 : s.IndexOf(find, StringComparison.OrdinalIgnoreCase) + 1);
+        // Date functions; the part (day, month, ...) arrives as text, dates as 'yyyy-MM-dd HH:mm:ss.fff'.
+        c.CreateFunction("dateadd", (string part, double n, string d) => d == null ? null : Text(DateAdd(part, (int)n, Date(d))));
+        c.CreateFunction("datediff", (string part, string a, string b) => a == null || b == null ? (long?)null : DateDiff(part, Date(a), Date(b)));
+        c.CreateFunction("datepart", (string part, string d) => d == null ? (long?)null : DatePart(part, Date(d)));
+        c.CreateFunction("year", (string d) => d == null ? (long?)null : Date(d).Year);
+        c.CreateFunction("month", (string d) => d == null ? (long?)null : Date(d).Month);
+        c.CreateFunction("day", (string d) => d == null ? (long?)null : Date(d).Day);
+        // OBJECT_ID('dbo.X') → a number when SQLite holds a table, view or procedure of that name, else NULL.
+        long? ObjectId(string name)
+        {
+            using var cmd = c.CreateCommand();
+            cmd.CommandText = "SELECT rowid FROM sqlite_master WHERE name = $n COLLATE NOCASE UNION ALL SELECT -rowid FROM __procedures WHERE name = $n";
+            cmd.Parameters.AddWithValue("$n", Translator.TableName(Translator.Tokenize(name ?? "").Where(k => k.Kind != Tok.Space).ToList()));
+            return cmd.ExecuteScalar() as long?;
+        }
+        c.CreateFunction("object_id", (string name) => ObjectId(name), isDeterministic: false);
+        c.CreateFunction("object_id", (string name, string type) => ObjectId(name), isDeterministic: false);
         return c;
     }
+
+    static DateTime Date(string s) => DateTime.Parse(s, CultureInfo.InvariantCulture);
+    static string Text(DateTime d) => d.ToString("yyyy-MM-dd HH:mm:ss.fff", CultureInfo.InvariantCulture);
+    static DateTime DateAdd(string part, int n, DateTime d) => part.ToLowerInvariant() switch
+    {
+        "year" or "yy" or "yyyy" => d.AddYears(n), "quarter" or "qq" or "q" => d.AddMonths(3 * n), "month" or "mm" or "m" => d.AddMonths(n),
+        "week" or "wk" or "ww" => d.AddDays(7 * n), "hour" or "hh" => d.AddHours(n), "minute" or "mi" or "n" => d.AddMinutes(n),
+        "second" or "ss" or "s" => d.AddSeconds(n), "millisecond" or "ms" => d.AddMilliseconds(n), _ => d.AddDays(n),
+    };
+    static long DateDiff(string part, DateTime a, DateTime b) => part.ToLowerInvariant() switch
+    {
+        "year" or "yy" or "yyyy" => b.Year - a.Year, "quarter" or "qq" or "q" => (b.Year - a.Year) * 4 + (b.Month - 1) / 3 - (a.Month - 1) / 3,
+        "month" or "mm" or "m" => (b.Year - a.Year) * 12 + b.Month - a.Month, "week" or "wk" or "ww" => ((b.Date - a.Date).Days + (int)a.DayOfWeek - (int)b.DayOfWeek) / 7,
+        "hour" or "hh" => (long)(b - a).TotalHours, "minute" or "mi" or "n" => (long)(b - a).TotalMinutes,
+        "second" or "ss" or "s" => (long)(b - a).TotalSeconds, "millisecond" or "ms" => (long)(b - a).TotalMilliseconds, _ => (b.Date - a.Date).Days,
+    };
+    static long DatePart(string part, DateTime d) => part.ToLowerInvariant() switch
+    {
+        "year" or "yy" or "yyyy" => d.Year, "quarter" or "qq" or "q" => (d.Month - 1) / 3 + 1, "month" or "mm" or "m" => d.Month,
+        "dayofyear" or "dy" or "y" => d.DayOfYear, "weekday" or "dw" => (int)d.DayOfWeek + 1, "hour" or "hh" => d.Hour,
+        "minute" or "mi" or "n" => d.Minute, "second" or "ss" or "s" => d.Second, "millisecond" or "ms" => d.Millisecond, _ => d.Day,
+    };
 
     static void Exec(SqliteConnection c, string sql) { using var cmd = c.CreateCommand(); cmd.CommandText = sql; cmd.ExecuteNonQuery(); }
 
@@ -170,6 +209,9 @@ sealed class Session : IDisposable
     int _tranCount;
     long _tranId;
     bool _noCount;
+    string _database = "master", _userName = "", _appName = "", _hostName = "";
+    readonly int _spid = Interlocked.Increment(ref _lastSpid) + 50;
+    static int _lastSpid;
 
     public Session(Database db, TcpClient client) { _db = db; _client = client; _conn = db.Open(); }
     public void Dispose() { _conn.Dispose(); }
@@ -225,7 +267,9 @@ sealed class Session : IDisposable
         int packetSize = r.Int();
         _tdsVersion = version >= 0x74000004 ? 0x74000004 : version;
         int dbOffset = BitConverter.ToUInt16(data, 68), dbLength = BitConverter.ToUInt16(data, 70);
-        string database = dbLength > 0 ? r.UnicodeAt(dbOffset, dbLength) : "master";
+        string database = _database = dbLength > 0 ? r.UnicodeAt(dbOffset, dbLength) : "master";
+        string Field(int at) => r.UnicodeAt(BitConverter.ToUInt16(data, at), BitConverter.ToUInt16(data, at + 2));
+        _hostName = Field(36); _userName = Field(40); _appName = Field(48);
         // Any user name and password are accepted.
         w.WriteEnvChange(1, database, "master");
         w.WriteInfo(5701, $"Changed database context to '{database}'.");
@@ -487,6 +531,11 @@ sealed class Session : IDisposable
         cmd.CommandText = sql;
         foreach (var p in Translator.ParamsUsed(sql))
             if (vars.TryGetValue(p, out var v)) cmd.Parameters.AddWithValue(p, ToSqlite(v));
+            else if (p.StartsWith("@__")) cmd.Parameters.AddWithValue(p, p[3..].ToLowerInvariant() switch
+            {
+                "trancount" => _tranCount, "spid" => _spid, "db_name" => _database, "version" => "Microsoft SQL Server stand-in on SQLite " + _conn.ServerVersion,
+                "servername" => "127.0.0.1", "app_name" => _appName, "host_name" => _hostName, _ => _userName,
+            });
             else throw new StandInException(137, $"Must declare the scalar variable \"{p}\".");
         return cmd;
     }

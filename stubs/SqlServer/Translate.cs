@@ -244,6 +244,13 @@ static class Translator
                     o.Add(new(Tok.Word, "last_insert_rowid()")); continue;
                 }
                 if (u == "@@ROWCOUNT") { o.Add(new(Tok.Word, "changes()")); continue; }
+                // Session values are bound as parameters @__name by the session.
+                if (u is "@@TRANCOUNT" or "@@SPID" or "@@VERSION" or "@@SERVERNAME") { o.Add(new(Tok.Word, "@__" + u[2..])); continue; }
+                if (u is "DB_NAME" or "APP_NAME" or "HOST_NAME" or "SUSER_SNAME" or "SUSER_NAME" or "USER_NAME" && Next().IsOp("(") && Next(2).IsOp(")"))
+                { o.Add(new(Tok.Word, "@__" + u)); i += 2; continue; }
+                // DATEADD(day, ...) → dateadd('day', ...): the part is a word that SQLite would take for a column.
+                if (u is "DATEADD" or "DATEDIFF" or "DATEPART" && Next().IsOp("(") && Next(2).Kind == Tok.Word)
+                { o.Add(k); o.Add(Next()); o.Add(new(Tok.String, Next(2).Text.ToLowerInvariant())); depth++; i += 2; continue; }
                 if (Next().IsOp("("))
                 {
                     string f = u switch { "ISNULL" => "IFNULL", "LEN" => "LENGTH", "SUBSTRING" => "SUBSTR", "CHARINDEX" => "CHARINDEX", _ => null };
