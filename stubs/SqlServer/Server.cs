@@ -22,7 +22,8 @@ static class Program
         catch (Exception e) { Console.Error.WriteLine("Loading " + scripts + " failed: " + e.Message); db.Delete(); return 1; }
 
         var listener = new TcpListener(IPAddress.Loopback, port);
-        listener.Start();
+        try { listener.Start(); }
+        catch (SocketException e) { Console.Error.WriteLine($"Cannot listen on 127.0.0.1:{port}: {e.Message}"); db.Delete(); return 1; }
         var stop = new CancellationTokenSource();
         var clients = new ConcurrentDictionary<TcpClient, bool>();
         using var term = PosixSignalRegistration.Create(PosixSignal.SIGTERM, c => { c.Cancel = true; stop.Cancel(); });
