@@ -570,6 +570,7 @@ sealed class Session : IDisposable
             // SQL Server leaves an expression without an alias unnamed (ADO.NET then says Column1).
             else if (!Regex.IsMatch(names[i], @"^[\p{L}_@#][\p{L}\p{N}_@#$]*$") && !st.Tokens.Any(k => k.Kind == Tok.Quoted && k.Text == names[i])) names[i] = "";
         }
+        for (int i = 0; i < n; i++) declared[i] ??= AggregateType(st, i, n);
         var raw = new List<object[]>();
         while (reader.Read()) { var vals = new object[n]; reader.GetValues(vals); raw.Add(vals); }
         while (reader.NextResult()) { }
@@ -578,6 +579,39 @@ sealed class Session : IDisposable
         foreach (var row in raw)
             for (int i = 0; i < n; i++) row[i] = ToClr(cols[i].Type, row[i]);
         return (cols, raw);
+    }
+
+    /// <summary>SUM/MIN/MAX/AVG of one column keep that column's declared type (SQLite's result has none).</summary>
+    TdsType AggregateType(Statement st, int index, int count)
+    {
+        var t = st.Tokens;
+        if (t.Count == 0 || !t[0].Is("SELECT")) return null;
+        var items = new List<List<Token>> { new() };
+        int d = 0;
+        foreach (var k in t.Skip(1))
+        {
+            if (k.IsOp("(")) d++; else if (k.IsOp(")")) d--;
+            if (d == 0 && (k.Is("FROM") || k.Is("INTO"))) break;
+            if (d == 0 && k.IsOp(",")) items.Add(new()); else items[^1].Add(k);
+        }
+        if (items.Count != count) return null;
+        var e = items[index].SkipWhile(k => k.Is("TOP") || k.Is("DISTINCT") || k.Kind == Tok.Number).ToList();
+        if (e.Count < 4 || !(e[0].Is("SUM") || e[0].Is("MIN") || e[0].Is("MAX") || e[0].Is("AVG")) || !e[1].IsOp("(")) return null;
+        int close = e.FindIndex(k => k.IsOp(")"));
+        var arg = e.Skip(2).Take(close - 2).Where(k => !k.Is("DISTINCT")).ToList();
+        if (arg.Count == 0 || !arg[^1].IsName || arg.Any(k => k.Kind == Tok.Op && !k.IsOp("."))) return null;
+        string column = arg[^1].Text;
+        // The tables the statement names after FROM and JOIN, as SQLite holds them.
+        for (int i = 0; i + 1 < t.Count; i++)
+        {
+            if (!(t[i].Is("FROM") || t[i].Is("JOIN")) || !t[i + 1].IsName) continue;
+            int end = i + 2;
+            while (end + 1 < t.Count && t[end].IsOp(".")) end += 2;
+            if (_db.Columns(_conn, Translator.TableName(t.GetRange(i + 1, end - i - 1))).TryGetValue(column, out var type))
+                return e[0].Is("AVG") && type.Name is not ("decimal" or "money" or "float") ? null
+                    : e[0].Is("SUM") && type.Name == "decimal" ? type with { Precision = 38 } : type.Name is "bit" or "tinyint" or "smallint" && e[0].Is("SUM") ? TdsType.Int : type;
+        }
+        return null;
     }
 
     static TdsType Infer(List<object[]> rows, int i)
