@@ -227,17 +227,25 @@ sealed class Session : IDisposable
             var (type, status, data) = msg.Value;
             if ((status & 0x08) != 0) Reset((status & 0x10) != 0);
             var w = new TokenWriter();
-            switch (type)
+            try
             {
-                case 0x12: _tds.Send(0x04, PreLoginReply()); continue;
-                case 0x10: Login(data, w); continue;
-                case 0x01: Batch(data, w); break;
-                case 0x03: Rpc(data, w); break;
-                case 0x0E: TransactionManager(data, w); break;
-                case 0x06: w.WriteDone(TokenWriter.Done, TokenWriter.DoneAttn, 0); break;
-                default:
-                    w.WriteError(50000, $"message type 0x{type:X2} is not supported by this stand-in");
-                    w.WriteDone(TokenWriter.Done, TokenWriter.DoneError, 0); break;
+                switch (type)
+                {
+                    case 0x12: _tds.Send(0x04, PreLoginReply()); continue;
+                    case 0x10: Login(data, w); continue;
+                    case 0x01: Batch(data, w); break;
+                    case 0x03: Rpc(data, w); break;
+                    case 0x0E: TransactionManager(data, w); break;
+                    case 0x06: w.WriteDone(TokenWriter.Done, TokenWriter.DoneAttn, 0); break;
+                    default: throw new StandInException(50000, $"message type 0x{type:X2} is not supported by this stand-in");
+                }
+            }
+            catch (Exception e) when (e is not IOException)
+            {
+                // A request this stand-in cannot read (a table-valued parameter, say) still gets an answer.
+                w = new TokenWriter();
+                WriteError(w, e);
+                w.WriteDone(TokenWriter.Done, TokenWriter.DoneError, 0);
             }
             if (Environment.GetEnvironmentVariable("STANDIN_TRACE") != null) Console.Error.WriteLine($"in {type:X2} status {status:X2}: reply {Convert.ToHexString(w.ToArray())}");
             _tds.Send(0x04, w.ToArray());
