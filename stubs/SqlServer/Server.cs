@@ -67,7 +67,7 @@ sealed class Database
         using var c = Open();
         Exec(c, "PRAGMA journal_mode=WAL");
         // The stored procedures of the scripts: their text and parameters, which sp_sproc_columns reads.
-        Exec(c, "CREATE TABLE __procedures (name TEXT PRIMARY KEY COLLATE NOCASE, body TEXT)");
+        Exec(c, "CREATE TABLE __procedures (name sysname PRIMARY KEY COLLATE NOCASE, body nvarchar(-1))");
         // INFORMATION_SCHEMA views over SQLite's own catalog (dbo.X is held as X, System.FormAccess as "System.FormAccess").
         Exec(c, @"CREATE VIEW ""INFORMATION_SCHEMA.TABLES"" AS SELECT 'dbo' AS TABLE_CATALOG,
             CASE WHEN instr(name, '.') > 0 THEN substr(name, 1, instr(name, '.') - 1) ELSE 'dbo' END AS TABLE_SCHEMA,
@@ -91,6 +91,11 @@ sealed class Database
         c.Open();
         Exec(c, "PRAGMA busy_timeout=60000");
         c.CreateFunction("newid", () => Guid.NewGuid().ToString().ToUpperInvariant(), isDeterministic: false);
+        c.CreateCollation("TSQL", (a, b) => string.Compare(a.TrimEnd(' '), b.TrimEnd(' '), StringComparison.OrdinalIgnoreCase));
+        c.CreateFunction("tsql_left", (string s, long n) => s?[..(int)Math.Clamp(n, 0, s.Length)]);
+        c.CreateFunction("tsql_right", (string s, long n) => s?[^(int)Math.Clamp(n, 0, s.Length)..]);
+        c.CreateFunction("replicate", (string s, long n) => s == null ? null : string.Concat(Enumerable.Repeat(s, (int)Math.Max(n, 0))));
+        c.CreateFunction("space", (long n) => new string(' ', (int)Math.Max(n, 0)));
         c.CreateFunction("charindex", (string find, string s) => s == null || find == null ? 0 : s.IndexOf(find, StringComparison.OrdinalIgnoreCase) + 1);
         // Date functions; the part (day, month, ...) arrives as text, dates as 'yyyy-MM-dd HH:mm:ss.fff'.
         c.CreateFunction("dateadd", (string part, double n, string d) => d == null ? null : Text(DateAdd(part, (int)n, Date(d))));

@@ -187,6 +187,32 @@ static class Translator
         // INSERT t (...) → INSERT INTO t (...); DELETE t WHERE → DELETE FROM t WHERE
         if (t.Count > 1 && (t[0].Is("INSERT") && !t[1].Is("INTO") || t[0].Is("DELETE") && !t[1].Is("FROM") && !t[1].Is("TOP")))
             t = [t[0], new Token(Tok.Word, t[0].Is("INSERT") ? "INTO" : "FROM"), .. t.Skip(1)];
+        // SELECT Name = expr → SELECT expr AS Name (in the outer select list)
+        if (t.Count > 0 && t[0].Is("SELECT"))
+        {
+            var list = new List<Token> { t[0] };
+            int d = 0, at = 1;
+            for (; at < t.Count; at++)
+            {
+                var k = t[at];
+                if (k.IsOp("(")) d++; else if (k.IsOp(")")) d--;
+                if (d == 0 && (k.Is("FROM") || k.Is("INTO") || k.Is("WHERE") || k.Is("UNION") || k.Is("ORDER") || k.Is("GROUP"))) break;
+                bool itemStart = list[^1].IsOp(",") || list[^1].Is("SELECT") || list[^1].Is("DISTINCT") || list.Count >= 3 && list[^2].Is("TOP") || list.Count >= 5 && list[^4].Is("TOP") && list[^1].IsOp(")");
+                if (d == 0 && itemStart && k.IsName && !k.Text.StartsWith('@') && at + 1 < t.Count && t[at + 1].IsOp("="))
+                {
+                    int e = at + 2, d2 = 0;
+                    for (; e < t.Count; e++)
+                    {
+                        if (t[e].IsOp("(")) d2++; else if (t[e].IsOp(")")) d2--;
+                        if (d2 == 0 && (t[e].IsOp(",") || t[e].Is("FROM") || t[e].Is("INTO") || t[e].Is("WHERE") || t[e].Is("UNION") || t[e].Is("ORDER") || t[e].Is("GROUP"))) break;
+                    }
+                    list.AddRange(t.Skip(at + 2).Take(e - at - 2)); list.Add(new(Tok.Word, "AS")); list.Add(k);
+                    at = e - 1; continue;
+                }
+                list.Add(k);
+            }
+            t = [.. list, .. t.Skip(at)];
+        }
         // SELECT ... INTO x FROM ... → CREATE TABLE x AS SELECT ... FROM ...
         int into = -1, d0 = 0;
         for (int i = 0; t.Count > 0 && t[0].Is("SELECT") && i < t.Count && into < 0; i++)
@@ -253,7 +279,7 @@ static class Translator
                 { o.Add(k); o.Add(Next()); o.Add(new(Tok.String, Next(2).Text.ToLowerInvariant())); depth++; i += 2; continue; }
                 if (Next().IsOp("("))
                 {
-                    string f = u switch { "ISNULL" => "IFNULL", "LEN" => "LENGTH", "SUBSTRING" => "SUBSTR", "CHARINDEX" => "CHARINDEX", _ => null };
+                    string f = u switch { "ISNULL" => "IFNULL", "LEN" => "LENGTH", "SUBSTRING" => "SUBSTR", "LEFT" => "tsql_left", "RIGHT" => "tsql_right", _ => null };
                     if (f != null) { o.Add(new(Tok.Word, f)); continue; }
                 }
                 if (u == "CONVERT" && Next().IsOp("(")) { i = Convert(t, i, o); continue; }
@@ -296,13 +322,13 @@ static class Translator
                             i = e;
                         }
                         o.Add(new(Tok.Word, decl.ToString()));
-                        if (TextTypes.Contains(k.Text) && !t.Skip(i + 1).TakeWhile(x => !x.IsOp(",")).Any(x => x.Is("COLLATE"))) o.Add(new(Tok.Word, "COLLATE NOCASE"));
+                        if (TextTypes.Contains(k.Text) && !t.Skip(i + 1).TakeWhile(x => !x.IsOp(",")).Any(x => x.Is("COLLATE"))) o.Add(new(Tok.Word, "COLLATE TSQL"));
                         continue;
                     }
-                    if (u == "COLLATE") { i++; o.Add(new(Tok.Word, "COLLATE NOCASE")); continue; }
                     if (u == "TABLE" && Next().Kind == Tok.Word && Next().Text.StartsWith('#')) { o.Insert(o.Count - 0, new(Tok.Word, "TEMP")); }
                 }
-                if (u == "COLLATE") { i++; o.Add(new(Tok.Word, "COLLATE NOCASE")); continue; }
+                // COLLATE x_CI_AS → TSQL (case-insensitive, trailing spaces ignored), x_CS_AS → BINARY
+                if (u == "COLLATE") { i++; o.Add(new(Tok.Word, "COLLATE " + (k.Text.Contains("_CS") || Next().Text.Contains("_CS") ? "BINARY" : "TSQL"))); continue; }
             }
             // "+" joins strings when a side is text: a string literal or a column declared as text.
             if (k.IsOp("+") && o.Count > 0 && i + 1 < t.Count && (IsText(o[^1]) || IsText(t[i + 1]) || (o.Count > 0 && o[^1].IsOp(")") && IsTextCast(o))))
@@ -315,7 +341,10 @@ static class Translator
 
     static bool ColumnNameBefore(List<Token> o) => o.Count >= 2 && (o[^2].IsOp("(") || o[^2].IsOp(","));
 
-    static bool IsText(Token k) => k.Kind == Tok.String || (k.IsName && !k.Text.StartsWith('@') && IsTextColumn(k.Text));
+    static readonly HashSet<string> TextFunctions = new(StringComparer.OrdinalIgnoreCase) { "LTRIM", "RTRIM", "TRIM", "UPPER", "LOWER", "SUBSTRING", "SUBSTR",
+        "REPLACE", "LEFT", "RIGHT", "tsql_left", "tsql_right", "REPLICATE", "SPACE", "CHAR", "NCHAR", "CONCAT", "QUOTENAME", "NEWID" };
+
+    static bool IsText(Token k) => k.Kind == Tok.String || (k.IsName && !k.Text.StartsWith('@') && (IsTextColumn(k.Text) || k.Kind == Tok.Word && TextFunctions.Contains(k.Text)));
 
     static bool IsTextCast(List<Token> o)
     {
@@ -324,7 +353,7 @@ static class Translator
         for (int j = o.Count - 1; j >= 0; j--)
         {
             if (o[j].IsOp(")")) d++;
-            else if (o[j].IsOp("(") && --d == 0) return j > 0 && o[j - 1].Is("CAST") && o.Skip(j).Any(x => x.Kind == Tok.Word && TextTypes.Contains(x.Text.Split('(')[0]));
+            else if (o[j].IsOp("(") && --d == 0) return j > 0 && (o[j - 1].Is("CAST") && o.Skip(j).Any(x => x.Kind == Tok.Word && TextTypes.Contains(x.Text.Split('(')[0])) || o[j - 1].Kind == Tok.Word && TextFunctions.Contains(o[j - 1].Text));
         }
         return false;
     }
