@@ -228,7 +228,6 @@ static class Translator
         }
         var o = new List<Token>();
         bool isCreateTable = t.Count > 2 && t[0].Is("CREATE") && (t[1].Is("TABLE") || t[2].Is("TABLE")) && !t.Any(x => x.Is("SELECT"));
-        var limits = new Stack<(int depth, string limit)>();
         var pendingLimit = new Dictionary<int, string>();
         int depth = 0;
         for (int i = 0; i < t.Count; i++)
@@ -312,7 +311,7 @@ static class Translator
                         o.Add(new(Tok.Word, "UNIQUE")); i++; continue;
                     }
                     // Declared T-SQL types stay as they are (SQLite keeps the text); max becomes -1; text columns compare without case.
-                    if (depth == 1 && o.Count > 0 && (o[^1].IsOp("(") || o[^1].IsOp(",")) == false && o[^1].IsName && TdsType.FromDeclared(k.Text) != null && ColumnNameBefore(o))
+                    if (depth == 1 && o.Count > 1 && o[^1].IsName && ColumnNameBefore(o) && TdsType.FromDeclared(k.Text) != null)
                     {
                         var decl = new StringBuilder(k.Text);
                         if (Next().IsOp("("))
@@ -325,7 +324,7 @@ static class Translator
                         if (TextTypes.Contains(k.Text) && !t.Skip(i + 1).TakeWhile(x => !x.IsOp(",")).Any(x => x.Is("COLLATE"))) o.Add(new(Tok.Word, "COLLATE TSQL"));
                         continue;
                     }
-                    if (u == "TABLE" && Next().Kind == Tok.Word && Next().Text.StartsWith('#')) { o.Insert(o.Count - 0, new(Tok.Word, "TEMP")); }
+                    if (u == "TABLE" && Next().Kind == Tok.Word && Next().Text.StartsWith('#')) o.Add(new(Tok.Word, "TEMP"));
                 }
                 // COLLATE x_CI_AS → TSQL (case-insensitive, trailing spaces ignored), x_CS_AS → BINARY
                 if (u == "COLLATE") { i++; o.Add(new(Tok.Word, "COLLATE " + (k.Text.Contains("_CS") || Next().Text.Contains("_CS") ? "BINARY" : "TSQL"))); continue; }
