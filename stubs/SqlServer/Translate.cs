@@ -187,6 +187,32 @@ static class Translator
         // INSERT t (...) → INSERT INTO t (...); DELETE t WHERE → DELETE FROM t WHERE
         if (t.Count > 1 && (t[0].Is("INSERT") && !t[1].Is("INTO") || t[0].Is("DELETE") && !t[1].Is("FROM") && !t[1].Is("TOP")))
             t = [t[0], new Token(Tok.Word, t[0].Is("INSERT") ? "INTO" : "FROM"), .. t.Skip(1)];
+        // SELECT Name = expr → SELECT expr AS Name (in the outer select list)
+        if (t.Count > 0 && t[0].Is("SELECT"))
+        {
+            var list = new List<Token> { t[0] };
+            int d = 0, at = 1;
+            for (; at < t.Count; at++)
+            {
+                var k = t[at];
+                if (k.IsOp("(")) d++; else if (k.IsOp(")")) d--;
+                if (d == 0 && (k.Is("FROM") || k.Is("INTO") || k.Is("WHERE") || k.Is("UNION") || k.Is("ORDER") || k.Is("GROUP"))) break;
+                bool itemStart = list[^1].IsOp(",") || list[^1].Is("SELECT") || list[^1].Is("DISTINCT") || list.Count >= 3 && list[^2].Is("TOP") || list.Count >= 5 && list[^4].Is("TOP") && list[^1].IsOp(")");
+                if (d == 0 && itemStart && k.IsName && !k.Text.StartsWith('@') && at + 1 < t.Count && t[at + 1].IsOp("="))
+                {
+                    int e = at + 2, d2 = 0;
+                    for (; e < t.Count; e++)
+                    {
+                        if (t[e].IsOp("(")) d2++; else if (t[e].IsOp(")")) d2--;
+                        if (d2 == 0 && (t[e].IsOp(",") || t[e].Is("FROM") || t[e].Is("INTO") || t[e].Is("WHERE") || t[e].Is("UNION") || t[e].Is("ORDER") || t[e].Is("GROUP"))) break;
+                    }
+                    list.AddRange(t.Skip(at + 2).Take(e - at - 2)); list.Add(new(Tok.Word, "AS")); list.Add(k);
+                    at = e - 1; continue;
+                }
+                list.Add(k);
+            }
+            t = [.. list, .. t.Skip(at)];
+        }
         // SELECT ... INTO x FROM ... → CREATE TABLE x AS SELECT ... FROM ...
         int into = -1, d0 = 0;
         for (int i = 0; t.Count > 0 && t[0].Is("SELECT") && i < t.Count && into < 0; i++)
@@ -202,7 +228,6 @@ static class Translator
         }
         var o = new List<Token>();
         bool isCreateTable = t.Count > 2 && t[0].Is("CREATE") && (t[1].Is("TABLE") || t[2].Is("TABLE")) && !t.Any(x => x.Is("SELECT"));
-        var limits = new Stack<(int depth, string limit)>();
         var pendingLimit = new Dictionary<int, string>();
         int depth = 0;
         for (int i = 0; i < t.Count; i++)
@@ -244,9 +269,16 @@ static class Translator
                     o.Add(new(Tok.Word, "last_insert_rowid()")); continue;
                 }
                 if (u == "@@ROWCOUNT") { o.Add(new(Tok.Word, "changes()")); continue; }
+                // Session values are bound as parameters @__name by the session.
+                if (u is "@@TRANCOUNT" or "@@SPID" or "@@VERSION" or "@@SERVERNAME") { o.Add(new(Tok.Word, "@__" + u[2..])); continue; }
+                if (u is "DB_NAME" or "APP_NAME" or "HOST_NAME" or "SUSER_SNAME" or "SUSER_NAME" or "USER_NAME" && Next().IsOp("(") && Next(2).IsOp(")"))
+                { o.Add(new(Tok.Word, "@__" + u)); i += 2; continue; }
+                // DATEADD(day, ...) → dateadd('day', ...): the part is a word that SQLite would take for a column.
+                if (u is "DATEADD" or "DATEDIFF" or "DATEPART" && Next().IsOp("(") && Next(2).Kind == Tok.Word)
+                { o.Add(k); o.Add(Next()); o.Add(new(Tok.String, Next(2).Text.ToLowerInvariant())); depth++; i += 2; continue; }
                 if (Next().IsOp("("))
                 {
-                    string f = u switch { "ISNULL" => "IFNULL", "LEN" => "LENGTH", "SUBSTRING" => "SUBSTR", "CHARINDEX" => "CHARINDEX", _ => null };
+                    string f = u switch { "ISNULL" => "IFNULL", "LEN" => "LENGTH", "SUBSTRING" => "SUBSTR", "LEFT" => "tsql_left", "RIGHT" => "tsql_right", _ => null };
                     if (f != null) { o.Add(new(Tok.Word, f)); continue; }
                 }
                 if (u == "CONVERT" && Next().IsOp("(")) { i = Convert(t, i, o); continue; }
@@ -279,7 +311,7 @@ static class Translator
                         o.Add(new(Tok.Word, "UNIQUE")); i++; continue;
                     }
                     // Declared T-SQL types stay as they are (SQLite keeps the text); max becomes -1; text columns compare without case.
-                    if (depth == 1 && o.Count > 0 && (o[^1].IsOp("(") || o[^1].IsOp(",")) == false && o[^1].IsName && TdsType.FromDeclared(k.Text) != null && ColumnNameBefore(o))
+                    if (depth == 1 && o.Count > 1 && o[^1].IsName && ColumnNameBefore(o) && TdsType.FromDeclared(k.Text) != null)
                     {
                         var decl = new StringBuilder(k.Text);
                         if (Next().IsOp("("))
@@ -289,13 +321,13 @@ static class Translator
                             i = e;
                         }
                         o.Add(new(Tok.Word, decl.ToString()));
-                        if (TextTypes.Contains(k.Text) && !t.Skip(i + 1).TakeWhile(x => !x.IsOp(",")).Any(x => x.Is("COLLATE"))) o.Add(new(Tok.Word, "COLLATE NOCASE"));
+                        if (TextTypes.Contains(k.Text) && !t.Skip(i + 1).TakeWhile(x => !x.IsOp(",")).Any(x => x.Is("COLLATE"))) o.Add(new(Tok.Word, "COLLATE TSQL"));
                         continue;
                     }
-                    if (u == "COLLATE") { i++; o.Add(new(Tok.Word, "COLLATE NOCASE")); continue; }
-                    if (u == "TABLE" && Next().Kind == Tok.Word && Next().Text.StartsWith('#')) { o.Insert(o.Count - 0, new(Tok.Word, "TEMP")); }
+                    if (u == "TABLE" && Next().Kind == Tok.Word && Next().Text.StartsWith('#')) o.Add(new(Tok.Word, "TEMP"));
                 }
-                if (u == "COLLATE") { i++; o.Add(new(Tok.Word, "COLLATE NOCASE")); continue; }
+                // COLLATE x_CI_AS → TSQL (case-insensitive, trailing spaces ignored), x_CS_AS → BINARY
+                if (u == "COLLATE") { i++; o.Add(new(Tok.Word, "COLLATE " + (k.Text.Contains("_CS") || Next().Text.Contains("_CS") ? "BINARY" : "TSQL"))); continue; }
             }
             // "+" joins strings when a side is text: a string literal or a column declared as text.
             if (k.IsOp("+") && o.Count > 0 && i + 1 < t.Count && (IsText(o[^1]) || IsText(t[i + 1]) || (o.Count > 0 && o[^1].IsOp(")") && IsTextCast(o))))
@@ -308,7 +340,10 @@ static class Translator
 
     static bool ColumnNameBefore(List<Token> o) => o.Count >= 2 && (o[^2].IsOp("(") || o[^2].IsOp(","));
 
-    static bool IsText(Token k) => k.Kind == Tok.String || (k.IsName && !k.Text.StartsWith('@') && IsTextColumn(k.Text));
+    static readonly HashSet<string> TextFunctions = new(StringComparer.OrdinalIgnoreCase) { "LTRIM", "RTRIM", "TRIM", "UPPER", "LOWER", "SUBSTRING", "SUBSTR",
+        "REPLACE", "LEFT", "RIGHT", "tsql_left", "tsql_right", "REPLICATE", "SPACE", "CHAR", "NCHAR", "CONCAT", "QUOTENAME", "NEWID" };
+
+    static bool IsText(Token k) => k.Kind == Tok.String || (k.IsName && !k.Text.StartsWith('@') && (IsTextColumn(k.Text) || k.Kind == Tok.Word && TextFunctions.Contains(k.Text)));
 
     static bool IsTextCast(List<Token> o)
     {
@@ -317,7 +352,7 @@ static class Translator
         for (int j = o.Count - 1; j >= 0; j--)
         {
             if (o[j].IsOp(")")) d++;
-            else if (o[j].IsOp("(") && --d == 0) return j > 0 && o[j - 1].Is("CAST") && o.Skip(j).Any(x => x.Kind == Tok.Word && TextTypes.Contains(x.Text.Split('(')[0]));
+            else if (o[j].IsOp("(") && --d == 0) return j > 0 && (o[j - 1].Is("CAST") && o.Skip(j).Any(x => x.Kind == Tok.Word && TextTypes.Contains(x.Text.Split('(')[0])) || o[j - 1].Kind == Tok.Word && TextFunctions.Contains(o[j - 1].Text));
         }
         return false;
     }
