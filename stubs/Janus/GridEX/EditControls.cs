@@ -221,7 +221,7 @@ namespace Janus.Windows.GridEX.EditControls
             set
             {
                 foreach (GridEXRow r in grid.GetRows())
-                    r.SetCheck(value != null && value.Any(v => Janus.Data.ConditionEvaluator.Compare(v, GridEX.ReadMember(r.DataRow, DropDownValueMember)) == 0));
+                    r.SetCheck(value != null && value.Any(v => ConditionEvaluator.Compare(v, GridEX.ReadMember(r.DataRow, DropDownValueMember)) == 0));
                 UpdateText();
             }
         }

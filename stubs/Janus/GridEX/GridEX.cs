@@ -8,7 +8,6 @@ using System.Data;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
-using Janus.Data;
 
 namespace Janus.Windows.GridEX
 {
@@ -94,6 +93,7 @@ namespace Janus.Windows.GridEX
         public event EventHandler CurrentCellChanged;
         public event EventHandler RecordUpdated;
         public event EventHandler FilterApplied;
+        public event EventHandler RowCountChanged;
         public event ScrollEventHandler Scroll;
 
         protected virtual void OnFormattingRow(RowLoadEventArgs e) { FormattingRow?.Invoke(this, e); }
@@ -259,6 +259,8 @@ namespace Janus.Windows.GridEX
         void SyncView(GridEXRow current)
         {
             EnsureLayout();
+            bool countChanged = shownCount != rows.Count;
+            shownCount = rows.Count;
             syncing = true;
             try
             {
@@ -268,15 +270,24 @@ namespace Janus.Windows.GridEX
             }
             finally { syncing = false; }
             CheckSelection();
+            if (countChanged) RowCountChanged?.Invoke(this, EventArgs.Empty);
         }
 
         GridEXRow lastCurrent;
+        int shownCount;
+
+        /// <summary>The currency manager of the data source, which follows the current row.</summary>
+        CurrencyManager Currency =>
+            dataSource == null ? null : (dataSource as ICurrencyManagerProvider)?.CurrencyManager ?? (Parent != null ? BindingContext?[dataSource, dataMember] as CurrencyManager : null);
 
         void CheckSelection()
         {
             GridEXRow row = CurrentRowOrNull();
             if (row == lastCurrent) return;
             lastCurrent = row;
+            CurrencyManager cm = row?.RowType == RowType.Record ? Currency : null;
+            int index = cm == null ? -1 : list.IndexOf(row.DataRow);
+            if (index >= 0 && index < cm.Count && cm.Position != index) cm.Position = index;
             OnSelectionChanged(EventArgs.Empty);
         }
 
@@ -727,6 +738,14 @@ namespace Janus.Windows.GridEX
         public bool AllowColumnDrag { get; set; }
         public bool AllowCardSizing { get; set; }
         public EnterKeyBehavior EnterKeyBehavior { get; set; }
+        public FocusStyle FocusStyle { get; set; }
+        public GridLineStyle GridLineStyle { get; set; }
+
+        public InheritableBoolean ColumnHeaders
+        {
+            get => view.ColumnHeadersVisible ? InheritableBoolean.True : InheritableBoolean.False;
+            set => view.ColumnHeadersVisible = value != InheritableBoolean.False;
+        }
 
         public bool AlternatingColors
         {

@@ -3,7 +3,6 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.Linq;
-using Janus.Data;
 
 namespace Janus.Windows.GridEX
 {
@@ -126,7 +125,7 @@ namespace Janus.Windows.GridEX
     }
 
     /// <summary>A condition on a column's value, or a group of conditions joined by And / Or.</summary>
-    public class GridEXFilterCondition : IJanusCondition
+    public class GridEXFilterCondition : Janus.Data.IJanusCondition
     {
         public GridEXFilterCondition() { Conditions = new GridEXFilterConditionCollection(); }
         public GridEXFilterCondition(GridEXColumn column, ConditionOperator conditionOperator, object value1) : this()

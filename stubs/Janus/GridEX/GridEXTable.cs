@@ -5,7 +5,6 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
 using System.Linq;
-using Janus.Data;
 
 namespace Janus.Windows.GridEX
 {
