@@ -58,7 +58,7 @@ namespace Janus.Windows.GridEX.EditControls
                 buttonStyle = value;
                 button.Visible = value != EditButtonStyle.NoButton;
                 bool arrow = value == EditButtonStyle.Combo || value == EditButtonStyle.ComboButton || value == EditButtonStyle.DropDown || value == EditButtonStyle.Calendar;
-                button.Text = value == EditButtonStyle.TextButton ? ButtonText : arrow || value == EditButtonStyle.Image ? "" : "...";
+                button.Text = arrow || value == EditButtonStyle.Image || value == EditButtonStyle.TextButton ? "" : "...";
                 if (arrow && button.Image == null) button.Image = Arrow();
             }
         }
@@ -69,7 +69,6 @@ namespace Janus.Windows.GridEX.EditControls
             using (Graphics g = Graphics.FromImage(b)) g.FillPolygon(Brushes.Black, new[] { new Point(0, 0), new Point(8, 0), new Point(4, 4) });
             return b;
         }
-        public string ButtonText { get; set; } = "";
         public Image ButtonImage { get => button.Image; set => button.Image = value; }
         public bool ReadOnly { get => readOnly; set { readOnly = value; textBox.ReadOnly = value; } }
         public int MaxLength { get => textBox.MaxLength; set => textBox.MaxLength = value; }
@@ -86,11 +85,9 @@ namespace Janus.Windows.GridEX.EditControls
         public Color DisabledForeColor { get; set; }
         public Image Image { get => ButtonImage; set => ButtonImage = value; }
         public int SelectionStart { get => textBox.SelectionStart; set => textBox.SelectionStart = value; }
-        public int SelectionLength { get => textBox.SelectionLength; set => textBox.SelectionLength = value; }
         public string SelectedText { get => textBox.SelectedText; set => textBox.SelectedText = value; }
         public char PasswordChar { get => textBox.PasswordChar; set => textBox.PasswordChar = value; }
         public ScrollBars ScrollBars { get => textBox.ScrollBars; set => textBox.ScrollBars = value; }
-        public bool WordWrap { get => textBox.WordWrap; set => textBox.WordWrap = value; }
         public void SelectAll() { textBox.SelectAll(); }
 
         public Color DisabledBackColor { get; set; }
@@ -108,9 +105,6 @@ namespace Janus.Windows.GridEX.EditControls
     {
         string mask = "";
         public string Mask { get => mask; set { mask = value ?? ""; MaxLength = mask.Length == 0 ? 32767 : mask.Length; } }
-        public bool IncludeLiterals { get; set; } = true;
-        public bool IncludePrompt { get; set; } = true;
-        public char PromptChar { get; set; } = '_';
 
         static bool IsDigitPlace(char c) => c == '9' || c == '0' || c == '#';
 
@@ -119,7 +113,7 @@ namespace Janus.Windows.GridEX.EditControls
             base.OnKeyPress(e);
             if (e.Handled || mask.Length == 0 || char.IsControl(e.KeyChar) || ReadOnly) return;
             int pos = SelectionStart;
-            string text = Text.Remove(pos, Math.Min(SelectionLength, Text.Length - pos));
+            string text = Text.Remove(pos, Math.Min(textBox.SelectionLength, Text.Length - pos));
             string literals = "";
             while (pos < mask.Length && !IsDigitPlace(mask[pos]) && mask[pos] != e.KeyChar) { literals += mask[pos]; pos++; }
             if (pos >= mask.Length || (IsDigitPlace(mask[pos]) && !char.IsDigit(e.KeyChar))) { e.Handled = true; return; }
@@ -127,7 +121,7 @@ namespace Janus.Windows.GridEX.EditControls
             {
                 Text = text.Substring(0, SelectionStart) + literals + text.Substring(SelectionStart);
                 SelectionStart = pos;
-                SelectionLength = 0;
+                textBox.SelectionLength = 0;
             }
         }
     }
@@ -141,7 +135,6 @@ namespace Janus.Windows.GridEX.EditControls
         public int Value { get => (int)box.Value; set => box.Value = value; }
         public int Minimum { get => (int)box.Minimum; set => box.Minimum = value; }
         public int Maximum { get => (int)box.Maximum; set => box.Maximum = value; }
-        public int Increment { get => (int)box.Increment; set => box.Increment = value; }
         public bool ReadOnly { get => box.ReadOnly; set => box.ReadOnly = value; }
         public VisualStyle VisualStyle { get; set; }
         public UpDownStyle UpDownStyle { get; set; }
@@ -239,7 +232,6 @@ namespace Janus.Windows.GridEX.EditControls
         }
 
         public void CheckAll() { grid.CheckAllRecords(); UpdateText(); }
-        public void UncheckAll() { grid.UnCheckAllRecords(); UpdateText(); }
 
         void UpdateText() { Text = string.Join(", ", grid.GetCheckedRows().Select(r => Convert.ToString(GridEX.ReadMember(r.DataRow, DropDownDisplayMember)))); }
 

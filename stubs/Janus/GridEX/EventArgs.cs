@@ -12,7 +12,6 @@ namespace Janus.Windows.GridEX
     public delegate void CurrentCellChangingEventHandler(object sender, CurrentCellChangingEventArgs e);
     public delegate void SizingColumnEventHandler(object sender, SizingColumnEventArgs e);
     public delegate void EndCustomEditEventHandler(object sender, EndCustomEditEventArgs e);
-    public delegate void DrawGridAreaEventHandler(object sender, DrawGridAreaEventArgs e);
 
     public class RowLoadEventArgs : EventArgs
     {
@@ -52,18 +51,11 @@ namespace Janus.Windows.GridEX
 
     public class SizingColumnEventArgs : CancelEventArgs
     {
-        public SizingColumnEventArgs(GridEXColumn column, int newWidth) { Column = column; NewWidth = newWidth; }
+        public SizingColumnEventArgs(GridEXColumn column) { Column = column; }
         public GridEXColumn Column { get; }
-        public int NewWidth { get; set; }
     }
 
-    public class EndCustomEditEventArgs : EventArgs
-    {
-        public EndCustomEditEventArgs(GridEXColumn column) { Column = column; }
-        public GridEXColumn Column { get; }
-        public object Value { get; set; }
-        public bool DataChanged { get; set; }
-    }
+    public class EndCustomEditEventArgs : EventArgs { }
 
     public class DrawGridAreaEventArgs : EventArgs
     {

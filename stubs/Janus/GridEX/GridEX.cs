@@ -56,7 +56,7 @@ namespace Janus.Windows.GridEX
             {
                 if (syncing || !(e.Column.Tag is GridEXColumn c)) return;
                 c.SetWidth(e.Column.Width);
-                OnSizingColumn(new SizingColumnEventArgs(c, e.Column.Width));
+                OnSizingColumn(new SizingColumnEventArgs(c));
             };
             view.Scroll += (s, e) => OnScroll(e);
             view.KeyDown += (s, e) => OnKeyDown(e);
@@ -83,15 +83,12 @@ namespace Janus.Windows.GridEX
         public event RowActionEventHandler RowDoubleClick;
         public event ColumnActionEventHandler ColumnButtonClick;
         public event ColumnActionEventHandler CellValueChanged;
-        public event ColumnActionEventHandler CellUpdated;
         public event RowCheckStateChangeEventHandler RowCheckStateChanged;
         public event CurrentCellChangingEventHandler CurrentCellChanging;
         public event SizingColumnEventHandler SizingColumn;
         public event EndCustomEditEventHandler EndCustomEdit;
-        public event DrawGridAreaEventHandler DrawGridArea;
         public event EventHandler SelectionChanged;
         public event EventHandler CurrentCellChanged;
-        public event EventHandler RecordUpdated;
         public event EventHandler FilterApplied;
         public event EventHandler RowCountChanged;
         public event ScrollEventHandler Scroll;
@@ -105,7 +102,8 @@ namespace Janus.Windows.GridEX
         protected virtual void OnCurrentCellChanging(CurrentCellChangingEventArgs e) { CurrentCellChanging?.Invoke(this, e); }
         protected virtual void OnSizingColumn(SizingColumnEventArgs e) { SizingColumn?.Invoke(this, e); }
         protected virtual void OnEndCustomEdit(EndCustomEditEventArgs e) { EndCustomEdit?.Invoke(this, e); }
-        protected virtual void OnDrawGridArea(DrawGridAreaEventArgs e) { DrawGridArea?.Invoke(this, e); }
+        /// <summary>Raised for the areas a grid draws itself; this grid leaves none to its owner.</summary>
+        protected virtual void OnDrawGridArea(DrawGridAreaEventArgs e) { }
         protected virtual void OnSelectionChanged(EventArgs e) { SelectionChanged?.Invoke(this, e); }
         protected virtual void OnCurrentCellChanged(EventArgs e) { CurrentCellChanged?.Invoke(this, e); }
         protected virtual void OnScroll(ScrollEventArgs se) { Scroll?.Invoke(this, se); }
@@ -126,11 +124,6 @@ namespace Janus.Windows.GridEX
         {
             get => dataMember;
             set { dataMember = value ?? ""; Bind(); }
-        }
-
-        public void SetDataBinding(object dataSource, string dataMember)
-        {
-            this.dataSource = dataSource; this.dataMember = dataMember ?? ""; Bind();
         }
 
         public GridEXTable RootTable
@@ -184,8 +177,6 @@ namespace Janus.Windows.GridEX
                 }
             Refetch();
         }
-
-        public void ClearStructure() { rootTable.Columns.Clear(); }
 
         /// <summary>Reads the records again, then filters and sorts them.</summary>
         public void Refetch()
@@ -445,7 +436,6 @@ namespace Janus.Windows.GridEX
         /// <summary>The shown row of a record of the data table.</summary>
         public GridEXRow GetRow(DataRow dataRow) { EnsureRows(); return dataRow == null ? null : rows.FirstOrDefault(r => (r.DataRow as DataRowView)?.Row == dataRow); }
         public GridEXRow[] GetRows() { EnsureRows(); return rows.ToArray(); }
-        public GridEXRow[] GetDataRows() => GetRows();
         public GridEXRow[] GetCheckedRows() { EnsureRows(); return rows.Where(r => r.IsChecked).ToArray(); }
         public GridEXRow[] GetUncheckedRows() { EnsureRows(); return rows.Where(r => !r.IsChecked).ToArray(); }
 
@@ -492,23 +482,6 @@ namespace Janus.Windows.GridEX
         public void MoveNext() { int p = Row; if (p + 1 < RowCount) MoveTo(rows[p + 1]); }
         public void MovePrevious() { int p = Row; if (p > 0) MoveTo(rows[p - 1]); }
 
-        [Browsable(false), DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-        public GridEXSelectedItemCollection SelectedItems
-        {
-            get
-            {
-                EnsureRows();
-                var items = new GridEXSelectedItemCollection();
-                foreach (DataGridViewRow r in view.SelectedRows.Cast<DataGridViewRow>().OrderBy(r => r.Index))
-                {
-                    GridEXRow row = RowAt(r.Index);
-                    if (row != null) items.Add(new GridEXSelectedItem(row));
-                }
-                if (items.Count == 0 && CurrentRow != null) items.Add(new GridEXSelectedItem(CurrentRow));
-                return items;
-            }
-        }
-
         #endregion
 
         #region Layout and view
@@ -516,7 +489,6 @@ namespace Janus.Windows.GridEX
         public FilterMode FilterMode { get => filterMode; set { filterMode = value; Refetch(); } }
         public InheritableBoolean TotalRow { get => totalRowShown; set { totalRowShown = value; Refetch(); } }
         public InheritableBoolean AllowEdit { get; set; }
-        public InheritableBoolean AllowAddNew { get; set; }
         public InheritableBoolean AllowDelete { get; set; }
         public bool AllowSort { get; set; } = true;
         public int FrozenColumns { get; set; }
@@ -600,10 +572,7 @@ namespace Janus.Windows.GridEX
             if (ConditionEvaluator.Compare(old, value) == 0 && !(old is string) && row.RowType == RowType.Record) return;
             row.Cells[c].Value = value;
             if (row.RowType != RowType.Record) return;
-            row.Cells[c].DataChanged = true;
             OnCellValueChanged(new ColumnActionEventArgs(c));
-            CellUpdated?.Invoke(this, new ColumnActionEventArgs(c));
-            RecordUpdated?.Invoke(this, EventArgs.Empty);
         }
 
         /// <summary>Lays the row's styles over the cell: the table's row style, the matching format conditions, then the row's and the cell's own.</summary>
@@ -616,7 +585,7 @@ namespace Janus.Windows.GridEX
             rootTable.RowFormatStyle?.ApplyTo(e.CellStyle, font);
             c.CellStyle?.ApplyTo(e.CellStyle, font);
             foreach (GridEXFormatCondition condition in rootTable.FormatConditions)
-                if (condition.Matches(row) && (condition.TargetColumn == null || condition.TargetColumn == c))
+                if (condition.Matches(row))
                     condition.FormatStyle?.ApplyTo(e.CellStyle, font);
             row.RowStyle?.ApplyTo(e.CellStyle, font);
             row.Cells[c].FormatStyle?.ApplyTo(e.CellStyle, font);
@@ -625,18 +594,12 @@ namespace Janus.Windows.GridEX
         void View_CellPainting(object sender, DataGridViewCellPaintingEventArgs e)
         {
             if (!CellAt(e.RowIndex, e.ColumnIndex, out GridEXRow row, out GridEXColumn c)) return;
-            if (row.RowType == RowType.FilterRow && (OwnerDrawnAreas != GridEXOwnerDrawnArea.None || DrawGridArea != null))
-            {
-                var args = new DrawGridAreaEventArgs(e.Graphics, e.CellBounds, OwnerDrawnArea.FilterRow, row, c, () => e.PaintBackground(e.CellBounds, false));
-                OnDrawGridArea(args);
-                e.Handled = args.Handled;
-            }
-            if (!e.Handled && row.RowType != RowType.Record && view.Columns[e.ColumnIndex] is DataGridViewCheckBoxColumn)
+            if (row.RowType != RowType.Record && view.Columns[e.ColumnIndex] is DataGridViewCheckBoxColumn)
             {
                 e.Paint(e.CellBounds, DataGridViewPaintParts.Background | DataGridViewPaintParts.Border);
                 e.Handled = true;
             }
-            if (!e.Handled && row.RowType == RowType.Record && HasButton(c))
+            else if (row.RowType == RowType.Record && HasButton(c))
             {
                 e.Paint(e.CellBounds, DataGridViewPaintParts.All);
                 Rectangle b = ButtonBounds(e.CellBounds);
@@ -770,19 +733,5 @@ namespace Janus.Windows.GridEX
         public EditMode EditMode { get; set; }
 
         #endregion
-    }
-
-    public class GridEXSelectedItem
-    {
-        internal GridEXSelectedItem(GridEXRow row) { this.row = row; }
-        readonly GridEXRow row;
-        public GridEXRow GetRow() => row;
-        public RowType RowType => row.RowType;
-        public int Position => row.Position;
-    }
-
-    public class GridEXSelectedItemCollection : GridEXCollection<GridEXSelectedItem>
-    {
-        public bool Contains(GridEXRow row) => this.Any(i => i.GetRow() == row);
     }
 }

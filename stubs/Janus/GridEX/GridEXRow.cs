@@ -28,7 +28,6 @@ namespace Janus.Windows.GridEX
         public object Tag { get; set; }
         public GridEXFormatStyle RowStyle { get; set; }
         public string GroupCaption { get; set; } = "";
-        public bool Selected => grid.SelectedItems.Contains(this);
         public bool Expanded { get; set; }
         public GridEXRow Parent => null;
         public bool IsVisible => Position >= 0;
@@ -57,7 +56,6 @@ namespace Janus.Windows.GridEX
         public GridEXRow[] GetChildRows() => new GridEXRow[0];
         public bool BeginEdit() { (DataRow as System.ComponentModel.IEditableObject)?.BeginEdit(); return true; }
         public void EndEdit() { (DataRow as System.ComponentModel.IEditableObject)?.EndEdit(); grid.InvalidateRow(this); }
-        public void CancelEdit() { (DataRow as System.ComponentModel.IEditableObject)?.CancelEdit(); }
         public void Delete() { grid.DeleteRow(this); }
     }
 
@@ -99,7 +97,6 @@ namespace Janus.Windows.GridEX
             set { Row.texts[Column] = value; Row.grid.InvalidateRow(Row); }
         }
 
-        public bool DataChanged { get; internal set; }
         public override string ToString() => Text;
     }
 
@@ -147,7 +144,7 @@ namespace Janus.Windows.GridEX
         public void AddCondition(GridEXFilterCondition condition) { Conditions.Add(condition); }
         public void AddCondition(LogicalOperator logicalOperator, GridEXFilterCondition condition) { condition.LogicalOperator = logicalOperator; Conditions.Add(condition); }
 
-        public bool Evaluate(object value)
+        internal bool Evaluate(object value)
         {
             GridEXRow row = value as GridEXRow;
             bool result = true;

@@ -38,21 +38,16 @@ namespace Janus.Windows.GridEX
             SortKeys = new GridEXSortKeyCollection();
             SortKeys.Changed = SortKeysChanged;
             FormatConditions = new GridEXFormatConditionCollection { Changed = () => Grid?.Invalidate(true) };
-            Groups = new GridEXGroupCollection();
-            ChildTables = new GridEXTableCollection();
             SelfReferencingSettings = new SelfReferencingSettings();
             RowFormatStyle = new GridEXFormatStyle();
         }
 
         internal void SortKeysChanged() { Grid?.RequestLayout(); Grid?.Refetch(); }
 
-        public GridEX Grid { get => grid ?? ParentTable?.Grid; internal set => grid = value; }
-        public GridEXTable ParentTable { get; internal set; }
+        public GridEX Grid { get => grid; internal set => grid = value; }
         public GridEXColumnCollection Columns { get; }
         public GridEXSortKeyCollection SortKeys { get; }
         public GridEXFormatConditionCollection FormatConditions { get; }
-        public GridEXGroupCollection Groups { get; }
-        public GridEXTableCollection ChildTables { get; }
         public SelfReferencingSettings SelfReferencingSettings { get; }
         public GridEXFormatStyle RowFormatStyle { get; set; }
         public string Key { get; set; } = "";
@@ -62,9 +57,7 @@ namespace Janus.Windows.GridEX
         public HierarchicalMode HierarchicalMode { get; set; }
         public RowCheckStateBehavior RowCheckStateBehavior { get; set; }
         public InheritableBoolean AllowEdit { get; set; }
-        public InheritableBoolean AllowAddNew { get; set; }
         public InheritableBoolean AllowDelete { get; set; }
-        public bool AllowGroup { get; set; } = true;
         public int RowHeight { get; set; }
         public int RowHeaderWidth { get; set; } = 22;
 
@@ -86,7 +79,6 @@ namespace Janus.Windows.GridEX
         public string ParentDataMember { get; set; }
         public string ChildDataMember { get; set; }
         public GridEXColumn ExpandColumn { get; set; }
-        public bool AutoSizeExpandColumn { get; set; }
     }
 
     public class GridEXColumn
@@ -121,14 +113,12 @@ namespace Janus.Windows.GridEX
         public string TotalFormatString { get; set; } = "";
         public AggregateFunction AggregateFunction { get; set; }
         public TextAlignment TextAlignment { get; set; }
-        public TextAlignment HeaderAlignment { get; set; }
         public bool ShowRowSelector { get; set; }
         public bool ActAsSelector { get; set; }
         public bool AllowSort { get; set; } = true;
         public bool ShowInFieldChooser { get; set; } = true;
         public ColumnAutoSizeMode AutoSizeMode { get; set; }
         public int ImageIndex { get; set; } = -1;
-        public bool Selectable { get; set; } = true;
         public bool Bound { get; set; } = true;
         public object Tag { get; set; }
         public object DefaultValue { get; set; }
@@ -143,12 +133,9 @@ namespace Janus.Windows.GridEX
         public Type Type => Grid?.FieldType(DataMember) ?? typeof(string);
         public void AutoSize() { Grid?.AutoSizeColumn(this); }
         public int MaxLength { get; set; }
-        public bool WordWrap { get; set; }
         public InheritableBoolean AllowEdit { get; set; }
         public GridEXFormatStyle CellStyle { get; set; } = new GridEXFormatStyle();
-        public GridEXFormatStyle HeaderStyle { get; set; } = new GridEXFormatStyle();
         public GridEXValueListItemCollection ValueList { get; } = new GridEXValueListItemCollection();
-        public bool HasValueList => ValueList.Count > 0;
         public GridEXValueListItemCollection EditValueList { get; set; }
         public SortOrder SortOrder
         {
@@ -160,7 +147,7 @@ namespace Janus.Windows.GridEX
         }
 
         /// <summary>The text a value shows as: its value list text, else the value formatted with FormatString.</summary>
-        public string FormatValue(object value)
+        internal string FormatValue(object value)
         {
             if (value == null || value == DBNull.Value) return "";
             GridEXValueListItem item = (EditValueList != null && EditValueList.Count > 0 ? EditValueList : ValueList).FindByValue(value);
@@ -191,43 +178,26 @@ namespace Janus.Windows.GridEX
 
     public class GridEXFormatStyle
     {
-        public GridEXFormatStyle() { }
-        public GridEXFormatStyle(GridEXFormatStyle source)
-        {
-            BackColor = source.BackColor; ForeColor = source.ForeColor; FontBold = source.FontBold; FontItalic = source.FontItalic;
-            FontUnderline = source.FontUnderline; FontStrikeout = source.FontStrikeout; FontSize = source.FontSize; FontName = source.FontName;
-        }
-        public string Key { get; set; }
+        string fontName;
         public Color BackColor { get; set; } = Color.Empty;
         public Color BackColorGradient { get; set; } = Color.Empty;
         public Color ForeColor { get; set; } = Color.Empty;
         public TriState FontBold { get; set; }
-        public TriState FontItalic { get; set; }
-        public TriState FontUnderline { get; set; }
-        public TriState FontStrikeout { get; set; }
         public float FontSize { get; set; }
-        public string FontName { get; set; }
-        public TextAlignment TextAlignment { get; set; }
-        public Image BackgroundImage { get; set; }
-        public Font Font { get => FontName == null ? null : new Font(FontName, FontSize > 0 ? FontSize : 8.25f); set { FontName = value?.Name; FontSize = value?.Size ?? 0; } }
+        public Font Font { get => fontName == null ? null : new Font(fontName, FontSize > 0 ? FontSize : 8.25f); set { fontName = value?.Name; FontSize = value?.Size ?? 0; } }
 
         /// <summary>Lays this style over a DataGridView cell style.</summary>
         internal void ApplyTo(System.Windows.Forms.DataGridViewCellStyle style, Font baseFont)
         {
             if (!BackColor.IsEmpty) style.BackColor = BackColor;
             if (!ForeColor.IsEmpty) style.ForeColor = ForeColor;
-            if (FontBold != TriState.Default || FontItalic != TriState.Default || FontUnderline != TriState.Default || FontStrikeout != TriState.Default || FontSize > 0 || FontName != null)
+            if (FontBold != TriState.Default || FontSize > 0 || fontName != null)
             {
                 Font f = style.Font ?? baseFont;
-                FontStyle fs = f.Style;
-                fs = Set(fs, FontStyle.Bold, FontBold); fs = Set(fs, FontStyle.Italic, FontItalic);
-                fs = Set(fs, FontStyle.Underline, FontUnderline); fs = Set(fs, FontStyle.Strikeout, FontStrikeout);
-                style.Font = new Font(FontName ?? f.FontFamily.Name, FontSize > 0 ? FontSize : f.Size, fs);
+                FontStyle fs = FontBold == TriState.True ? f.Style | FontStyle.Bold : FontBold == TriState.False ? f.Style & ~FontStyle.Bold : f.Style;
+                style.Font = new Font(fontName ?? f.FontFamily.Name, FontSize > 0 ? FontSize : f.Size, fs);
             }
         }
-
-        static FontStyle Set(FontStyle fs, FontStyle flag, TriState state) =>
-            state == TriState.True ? fs | flag : state == TriState.False ? fs & ~flag : fs;
     }
 
     /// <summary>Applies its FormatStyle to the rows whose column value meets the condition.</summary>
@@ -241,7 +211,6 @@ namespace Janus.Windows.GridEX
         public GridEXFormatCondition(GridEXColumn column, ConditionOperator conditionOperator, object value1, object value2) : this(column, conditionOperator, value1) { Value2 = value2; }
 
         public GridEXColumn Column { get; set; }
-        public GridEXColumn TargetColumn { get; set; }
         public ConditionOperator ConditionOperator { get; set; }
         public object Value1 { get; set; }
         public object Value2 { get; set; }
@@ -279,17 +248,6 @@ namespace Janus.Windows.GridEX
         public GridEXSortKey Add(GridEXColumn column, SortOrder sortOrder) { var k = new GridEXSortKey(column, sortOrder); Add(k); return k; }
     }
 
-    public class GridEXGroup
-    {
-        public GridEXGroup() { }
-        public GridEXGroup(GridEXColumn column) { Column = column; }
-        public GridEXGroup(GridEXColumn column, SortOrder sortOrder) { Column = column; SortOrder = sortOrder; }
-        public GridEXColumn Column { get; set; }
-        public SortOrder SortOrder { get; set; } = SortOrder.Ascending;
-    }
-
-    public class GridEXGroupCollection : GridEXCollection<GridEXGroup> { }
-
     public class GridEXValueListItem
     {
         public GridEXValueListItem() { }
@@ -303,14 +261,7 @@ namespace Janus.Windows.GridEX
     public class GridEXValueListItemCollection : GridEXCollection<GridEXValueListItem>
     {
         public GridEXValueListItem Add(object value, string text) { var item = new GridEXValueListItem(value, text); Add(item); return item; }
-        public GridEXValueListItem FindByValue(object value) => this.FirstOrDefault(i => ConditionEvaluator.Compare(i.Value, value) == 0);
+        internal GridEXValueListItem FindByValue(object value) => this.FirstOrDefault(i => ConditionEvaluator.Compare(i.Value, value) == 0);
 
-        /// <summary>Fills the list from a data source: one item per record, value and text read from the named members.</summary>
-        public void PopulateValueList(IEnumerable dataSource, string valueMember, string displayMember)
-        {
-            Clear();
-            foreach (object item in System.Windows.Forms.ListBindingHelper.GetList(dataSource) as IEnumerable ?? dataSource)
-                Add(GridEX.ReadMember(item, valueMember), Convert.ToString(GridEX.ReadMember(item, displayMember)));
-        }
     }
 }
