@@ -1,20 +1,14 @@
-// Stands in for the Janus FilterEditor control: it holds the filter condition that a grid applies, written from the project's callers.
+// Stands in for the Janus FilterEditor control and the types its condition container (014_JanusWindowsFilterEditor/src/CS2.cs) names.
+// No form places a filter editor (grids set ShowFilterEditor = false), so these are the types alone.
 using System.Windows.Forms;
 
 namespace Janus.Windows.FilterEditor
 {
-    public class FilterEditor : UserControl
-    {
-        public Janus.Data.IJanusCondition FilterCondition { get; set; }
-        public Janus.Windows.GridEX.GridEX SourceControl { get; set; }
-    }
+    public class FilterEditor : UserControl { }
 
     /// <summary>The captions the filter editor shows.</summary>
     public class BuiltInTextList { }
 
     /// <summary>One condition line of the filter editor.</summary>
-    public class FilterRow
-    {
-        public Janus.Data.IJanusCondition Condition { get; set; }
-    }
+    public class FilterRow { }
 }

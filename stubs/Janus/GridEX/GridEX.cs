@@ -18,6 +18,7 @@ namespace Janus.Windows.GridEX
         readonly List<GridEXRow> rows = new List<GridEXRow>();
         readonly Dictionary<GridEXRow, int> positions = new Dictionary<GridEXRow, int>();
         IList list;
+        PropertyDescriptorCollection fields;
         IBindingList watched;
         object dataSource;
         string dataMember = "";
@@ -147,6 +148,7 @@ namespace Janus.Windows.GridEX
             if (watched != null) watched.ListChanged -= List_ListChanged;
             list = dataSource == null ? null : ListBindingHelper.GetList(dataSource, dataMember) as IList;
             if (list is DataTable t) list = t.DefaultView;
+            fields = list == null ? null : ListBindingHelper.GetListItemProperties(list);
             watched = list as IBindingList;
             if (watched != null) watched.ListChanged += List_ListChanged;
             rowCache.Clear();
@@ -156,6 +158,8 @@ namespace Janus.Windows.GridEX
 
         void List_ListChanged(object sender, ListChangedEventArgs e)
         {
+            if (e.ListChangedType == ListChangedType.PropertyDescriptorAdded || e.ListChangedType == ListChangedType.PropertyDescriptorDeleted)
+                fields = ListBindingHelper.GetListItemProperties(list);
             if (e.ListChangedType == ListChangedType.PropertyDescriptorAdded || e.ListChangedType == ListChangedType.PropertyDescriptorDeleted || loading) return;
             // A changed value shows at once; the rows keep their order until the next fetch.
             if (e.ListChangedType == ListChangedType.ItemChanged) { view.Invalidate(); return; }
@@ -169,7 +173,7 @@ namespace Janus.Windows.GridEX
             rootTable.Columns.Clear();
             rootTable.SortKeys.Clear();
             if (list != null)
-                foreach (PropertyDescriptor p in ListBindingHelper.GetListItemProperties(list))
+                foreach (PropertyDescriptor p in fields)
                 {
                     var column = new GridEXColumn(p.Name) { DataMember = p.Name, Caption = p.DisplayName };
                     if (p.PropertyType == typeof(bool)) { column.ColumnType = ColumnType.CheckBox; column.EditType = EditType.CheckBox; }
@@ -322,8 +326,7 @@ namespace Janus.Windows.GridEX
         internal int PositionOf(GridEXRow row) { EnsureRows(); return positions.TryGetValue(row, out int p) ? p : -1; }
 
         internal bool IsBound(GridEXColumn column) =>
-            column.BoundMode == ColumnBoundMode.Bound && column.DataMember != "" && list != null
-            && ListBindingHelper.GetListItemProperties(list).Find(column.DataMember, true) != null;
+            column.BoundMode == ColumnBoundMode.Bound && column.DataMember != "" && fields?.Find(column.DataMember, true) != null;
 
         internal static object ReadMember(object item, string member)
         {
@@ -662,7 +665,7 @@ namespace Janus.Windows.GridEX
         public void ExpandRecords() { }
         public void CollapseRecords() { }
         public void UpdateData() { view.EndEdit(); }
-        internal Type FieldType(string member) => list == null ? null : ListBindingHelper.GetListItemProperties(list).Find(member, true)?.PropertyType;
+        internal Type FieldType(string member) => fields?.Find(member, true)?.PropertyType;
         internal void AutoSizeColumn(GridEXColumn c)
         {
             DataGridViewColumn dc = view.Columns.Cast<DataGridViewColumn>().FirstOrDefault(x => x.Tag == c);
