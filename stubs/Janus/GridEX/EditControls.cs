@@ -202,7 +202,7 @@ namespace Janus.Windows.GridEX.EditControls
             {
                 grid.DataSource = value;
                 if (!DropDownList.Columns.Any(c => c.ActAsSelector))
-                    DropDownList.Columns.Insert(0, new GridEXColumn("") { ActAsSelector = true, Width = 24, Position = -1 });
+                    DropDownList.Columns.Insert(0, new GridEXColumn("") { ActAsSelector = true, Width = 24 });
                 UpdateText();
             }
         }

@@ -102,9 +102,8 @@ namespace Janus.Windows.GridEX
         public bool Visible { get => visible; set { visible = value; Changed(); } }
         public int Width { get => width; set { width = value; Changed(); } }
         public int Index => Table == null ? -1 : Table.Columns.IndexOf(this);
-        /// <summary>The display position; columns show in Position order, ties in Index order.</summary>
-        public int Position { get => position ?? Index; set { position = value; Changed(); } }
-        int? position;
+        /// <summary>The place in the display order; setting it moves the column there and the columns after it along.</summary>
+        public int Position { get => Table?.Columns.PositionOf(this) ?? -1; set => Table?.Columns.Move(this, value); }
         public ColumnType ColumnType { get; set; } = ColumnType.Text;
         public EditType EditType { get; set; } = EditType.TextBox;
         public ButtonStyle ButtonStyle { get; set; }
@@ -170,10 +169,25 @@ namespace Janus.Windows.GridEX
         public GridEXColumn Add(string key, ColumnType columnType, EditType editType) { var c = new GridEXColumn(key, columnType) { EditType = editType }; Add(c); return c; }
         public bool Contains(string key) => this[key] != null;
         public void Remove(string key) { GridEXColumn c = this[key]; if (c != null) Remove(c); }
+        readonly List<GridEXColumn> order = new List<GridEXColumn>();
+
         protected override void Attach(GridEXColumn item) { item.Table = table; }
+        protected override void OnInsertComplete(int index, object value) { order.Insert(Math.Min(index, order.Count), (GridEXColumn)value); base.OnInsertComplete(index, value); }
+        protected override void OnRemoveComplete(int index, object value) { order.Remove((GridEXColumn)value); base.OnRemoveComplete(index, value); }
+        protected override void OnClearComplete() { order.Clear(); base.OnClearComplete(); }
+        protected override void OnSetComplete(int index, object oldValue, object newValue) { order[order.IndexOf((GridEXColumn)oldValue)] = (GridEXColumn)newValue; base.OnSetComplete(index, oldValue, newValue); }
+
+        internal int PositionOf(GridEXColumn column) => order.IndexOf(column);
+        internal void Move(GridEXColumn column, int position)
+        {
+            if (!order.Remove(column)) return;
+            order.Insert(Math.Max(0, Math.Min(position, order.Count)), column);
+            Changed?.Invoke();
+        }
+
         /// <summary>The column shown at a display position, counting every column.</summary>
-        public GridEXColumn GetColumnInPosition(int position) => Ordered().ElementAtOrDefault(position);
-        internal IEnumerable<GridEXColumn> Ordered() => this.Select((c, i) => new { c, i }).OrderBy(x => x.c.Position).ThenBy(x => x.i).Select(x => x.c);
+        public GridEXColumn GetColumnInPosition(int position) => position >= 0 && position < order.Count ? order[position] : null;
+        internal IEnumerable<GridEXColumn> Ordered() => order;
     }
 
     public class GridEXFormatStyle
