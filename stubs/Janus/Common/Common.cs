@@ -44,9 +44,13 @@ namespace Janus.Windows.Common
     {
         public VisualStyleManager() { }
         public VisualStyleManager(IContainer container) { container.Add(this); }
+        string defaultColorScheme;
+        public event ColorSchemeChangedEventHandler ColorSchemeChanged;
         public JanusColorSchemeCollection ColorSchemes { get; } = new JanusColorSchemeCollection();
-        public string DefaultColorScheme { get; set; }
+        public string DefaultColorScheme { get => defaultColorScheme; set { if (defaultColorScheme == value) return; defaultColorScheme = value; ColorSchemeChanged?.Invoke(this, new ColorSchemeChangedEventArgs(ColorSchemes[value])); } }
     }
+    public delegate void ColorSchemeChangedEventHandler(object sender, ColorSchemeChangedEventArgs e);
+    public class ColorSchemeChangedEventArgs : EventArgs { public ColorSchemeChangedEventArgs(JanusColorScheme scheme) { ColorScheme = scheme; } public JanusColorScheme ColorScheme { get; } }
 
     public class SuperTipSettings
     {
@@ -71,6 +75,9 @@ namespace Janus.Windows.Common
         public int AutoPopDelay { get => tip.AutoPopDelay; set => tip.AutoPopDelay = value; }
         public ImageList ImageList { get; set; }
         public Font Font { get; set; }
+        public Font FooterFont { get; set; }
+        public OfficeColorScheme OfficeColorScheme { get; set; }
+        public bool ShowAlways { get => tip.ShowAlways; set => tip.ShowAlways = value; }
         public bool RightToLeft { get; set; }
         public void SetSuperTip(Control control, SuperTipSettings settings)
         {

@@ -66,10 +66,26 @@ namespace Janus.Windows.EditControls
         public bool ShowFocusRectangle { get; set; }
     }
     public class UICheckBox : UICheckBase { }
-    public class UIRadioButton : RadioButton
+    // A check box that draws and acts as a radio button: checking it unchecks the other radio buttons beside it.
+    public class UIRadioButton : UICheckBase
     {
-        public UI.VisualStyle VisualStyle { get; set; }
+        public UIRadioButton() { AutoCheck = false; }
         public VisualStyleManager VisualStyleManager { get; set; }
+        protected override void OnClick(EventArgs e) { Checked = true; base.OnClick(e); }
+        protected override void OnCheckedChanged(EventArgs e)
+        {
+            if (Checked && Parent != null) foreach (var r in Parent.Controls.OfType<UIRadioButton>()) if (r != this) r.Checked = false;
+            base.OnCheckedChanged(e);
+        }
+        protected override void OnPaint(PaintEventArgs e)
+        {
+            e.Graphics.Clear(BackColor);
+            var rtl = RightToLeft == RightToLeft.Yes;
+            var box = new Rectangle(rtl ? Width - 15 : 1, (Height - 13) / 2, 13, 13);
+            ControlPaint.DrawRadioButton(e.Graphics, box, (Checked ? ButtonState.Checked : ButtonState.Normal) | (Enabled ? 0 : ButtonState.Inactive));
+            var text = new Rectangle(rtl ? 0 : 17, 0, Width - 17, Height);
+            TextRenderer.DrawText(e.Graphics, Text, Font, text, Enabled ? ForeColor : SystemColors.GrayText, TextFormatFlags.VerticalCenter | (rtl ? TextFormatFlags.Right | TextFormatFlags.RightToLeft : TextFormatFlags.Left));
+        }
     }
     public class UIProgressBar : ProgressBar
     {

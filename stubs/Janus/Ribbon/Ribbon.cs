@@ -51,7 +51,7 @@ namespace Janus.Windows.Ribbon
         public RibbonCollection<RibbonTab> Tabs { get; }
         public RibbonTab SelectedTab { get; set; }
         public ButtonCommand HelpButton { get; } = new ButtonCommand();
-        public ButtonCommand BackstageMenu { get; } = new ButtonCommand();
+        public DropDownCommand BackstageMenu { get; } = new DropDownCommand();
         public ButtonCommand ControlBoxMenu { get; } = new ButtonCommand();
         public JanusSuperTip SuperTipComponent { get; } = new JanusSuperTip();
         public bool ShowCustomizeButton { get; set; }
@@ -84,6 +84,19 @@ namespace Janus.Windows.Ribbon
             var selected = SelectedTab;
             foreach (var c in GetAllCommands()) c.Views.Clear();
             tabs.TabPages.Clear();
+            if (BackstageMenu.Visible && BackstageMenu.Commands.OfType<BackstageTab>().Any())
+            {
+                var inner = new TabControl { Dock = DockStyle.Fill, Alignment = TabAlignment.Left };
+                foreach (var b in BackstageMenu.Commands.OfType<BackstageTab>().Where(b => b.Visible))
+                {
+                    var p = new TabPage(b.Text);
+                    if (b.TabPage != null) { b.TabPage.Dock = DockStyle.Fill; p.Controls.Add(b.TabPage); }
+                    inner.TabPages.Add(p);
+                }
+                var page = new TabPage(BackstageMenu.Text);
+                page.Controls.Add(inner);
+                tabs.TabPages.Add(page);
+            }
             foreach (var tab in Tabs)
             {
                 tab.Ribbon = this;
@@ -94,7 +107,8 @@ namespace Janus.Windows.Ribbon
                 tab.Page = page;
                 if (tab.Visible) tabs.TabPages.Add(page);
             }
-            if (selected?.Page != null && tabs.TabPages.Contains(selected.Page)) tabs.SelectedTab = selected.Page;
+            var show = selected?.Page != null && tabs.TabPages.Contains(selected.Page) ? selected : Tabs.FirstOrDefault(t => t.Visible);
+            if (show != null) tabs.SelectedTab = show.Page;
             SelectedTab = tabs.SelectedTab?.Tag as RibbonTab;
         }
     }
@@ -256,12 +270,27 @@ namespace Janus.Windows.Ribbon
         internal override IEnumerable<ToolStripItem> Items(Ribbon ribbon) { Ribbon = ribbon; return Commands.SelectMany(c => c.Items(ribbon)).ToList(); }
     }
     public class ButtonGroup : CommandBox { }
-    public class Gallery : DropDownCommand { public List<object> GalleryItems { get; } = new List<object>(); }
-    public class RibbonContextMenu : ContextMenuStrip { }
-    public class BackstageTabControl : TabControl { }
-    public class BackstageTab : TabPage { }
-    public class OfficeFormAdorner : Component
+    public class Gallery : DropDownCommand
     {
+        public event EventHandler SelectedItemChanged;
+        public List<object> GalleryItems { get; } = new List<object>();
+        public Size ImageSize { get; set; }
+        public Color ItemsBackColor { get; set; }
+        public int MaxGalleryColumns { get; set; }
+        protected virtual void OnSelectedItemChanged(EventArgs e) => SelectedItemChanged?.Invoke(this, e);
+    }
+    public class RibbonContextMenu : ContextMenuStrip { }
+    // The backstage ("File") menu: each tab shows its page control.
+    public class BackstageTabControl : Panel { }
+    public class BackstageTab : CommandBase
+    {
+        public Font Font { get; set; }
+        public BackstageTabControl TabPage { get; set; }
+    }
+    public class OfficeFormAdorner : Component, ISupportInitialize
+    {
+        public void BeginInit() { }
+        public void EndInit() { }
         public OfficeFormAdorner() { }
         public OfficeFormAdorner(IContainer container) { container.Add(this); }
         public Form Form { get; set; }

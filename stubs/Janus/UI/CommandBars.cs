@@ -115,6 +115,7 @@ namespace Janus.Windows.UI.CommandBars
         public string SettingsKey { get; set; }
         public object VisualStyleManager { get; set; }
         public VisualStyle VisualStyle { get; set; }
+        public CommandStyle CommandsStyle { get; set; }
         public InheritableBoolean ShowCustomizeButton { get; set; }
         public bool LockCommandBars { get; set; }
         public bool AllowMerge { get; set; }
@@ -149,6 +150,7 @@ namespace Janus.Windows.UI.CommandBars
         public InheritableBoolean ShowAddRemoveButton { get; set; }
         public InheritableBoolean AllowCustomize { get; set; }
         public InheritableBoolean AllowMerge { get; set; }
+        public InheritableBoolean AllowClose { get; set; }
         public bool FullRow { get; set; }
         public InheritableBoolean Wrappable { get; set; }
         public InheritableBoolean ShowToolTips { get => ShowItemToolTips ? InheritableBoolean.True : InheritableBoolean.False; set => ShowItemToolTips = value != InheritableBoolean.False; }

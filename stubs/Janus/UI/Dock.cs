@@ -57,6 +57,7 @@ namespace Janus.Windows.UI.Dock
         public PanelSettings DefaultPanelSettings { get; } = new PanelSettings();
         public Control ContainerControl { get; set; }
         public PanelVisualStyle VisualStyle { get; set; }
+        public Common.VisualStyleManager VisualStyleManager { get; set; }
         public OfficeColorScheme OfficeColorScheme { get; set; }
         public int SplitterSize { get; set; }
         public bool AllowPanelDrag { get; set; } = true;

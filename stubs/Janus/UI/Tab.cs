@@ -46,6 +46,7 @@ namespace Janus.Windows.UI.Tab
         public UITab() { TabPages = new UITabPageCollection(this); }
         public event TabEventHandler SelectedTabChanged;
         public event TabCancelEventHandler SelectedTabChanging;
+        public event TabCancelEventHandler ChangingSelectedTab { add => SelectedTabChanging += value; remove => SelectedTabChanging -= value; }
         public new UITabPageCollection TabPages { get; }
         public new UITabPage SelectedTab { get => base.SelectedTab as UITabPage; set { if (value != null && value.TabVisible) base.SelectedTab = value; } }
         // The index among all pages, shown or not.
@@ -105,6 +106,7 @@ namespace Janus.Windows.UI.Tab
         public bool TabVisible { get => tabVisible; set { tabVisible = value; Owner?.Sync(); } }
         public int Index => Owner?.TabPages.IndexOf(this) ?? -1;
         public new Image Image { get; set; }
+        public Icon Icon { get; set; }
         public int FirstTabOffset { get; set; }
     }
 }
