@@ -6,7 +6,6 @@ using Janus.Windows.GridEX;
 using System.Collections.Generic;
 using Types;
 using BaseOperationClass;
-using MHMess;
 using System.ServiceModel;
 using System.ServiceModel.Channels;
 using System.ServiceModel.Description;

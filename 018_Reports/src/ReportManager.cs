@@ -8,7 +8,6 @@ using DataApp;
 using Types;
 
 using Janus.Windows.Common;
-using Collections;
 using CustomControls;
 
 using System.Security.AccessControl;

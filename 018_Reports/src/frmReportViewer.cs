@@ -16,8 +16,6 @@ using System.Data.SqlClient;
 using System.Threading;
 using System.Printing;
 using MessageCenter;
-using ioDbRetStates;
-using ImageProcess;
 using DataApp;
 using Stimulsoft.Report;
 using static Types.MyLib;

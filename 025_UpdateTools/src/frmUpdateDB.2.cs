@@ -7,6 +7,7 @@ using System.Data.Common;
 using System.Linq;
 using System.Text;
 using System.Windows.Forms;
+using System.Xml.Linq;
 using Types;
 
 namespace UpdateTools
@@ -23,8 +24,8 @@ namespace UpdateTools
                 FreshProcessList();
                 // The overall progress bar moves forward only while it stays within its Maximum,
                 // so extra steps never throw when the bar is set.
-                if (lKZJTc2vFn.Value + 1 <= lKZJTc2vFn.Maximum) lKZJTc2vFn.Value += 1;
-                aHOJRAdeUP.Value = 0;
+                if (progressBar1.Value + 1 <= progressBar1.Maximum) progressBar1.Value += 1;
+                progressBar2.Value = 0;
                 DataTable dtCheck = new DataTable();
                 StringBuilder sbFields = new StringBuilder();
                 string sqlText = string.Empty;
@@ -37,8 +38,8 @@ namespace UpdateTools
                 // drs is null and the catch below records the error.
                 DataRow drs = query.SingleOrDefault();
 
-                rieJNydSva.Text = drs["cObjectName"].ToString();
-                var query2 = from m in EBpJm4TKJj.Element("Updates").Elements("UpdateData")
+                label9.Text = drs["cObjectName"].ToString();
+                var query2 = from m in _Xe.Element("Updates").Elements("UpdateData")
                              select new
                              {
                                  name = m.Attribute("dbName").Value,
@@ -48,7 +49,7 @@ namespace UpdateTools
                 var query2List = query2.ToList();
                 foreach (var tableStruct in query2List)
                 {
-                    var query3 = from m in EBpJm4TKJj.Element("Updates").Elements("UpdateData")
+                    var query3 = from m in _Xe.Element("Updates").Elements("UpdateData")
                                  where m.Attribute("dbName").Value == tableStruct.name
                                  select new { tableName = m.Attribute("dbName").Value, keyValue = m.Element("DataValues").Element("Data").Element("ID").Value, fieldValue = m.Element("DataValues").Element("Data").Element("Value").Value };
                     dtCheck.Clear(); dtCheck.Columns.Clear();
@@ -69,8 +70,8 @@ namespace UpdateTools
                     // table. The progress bar maximum follows it, so a table with 3 rows after a
                     // total of 5 gives a maximum of 8.
                     drs["iSetupValue"] = Convert.ToInt32(drs["iSetupValue"]) + (query3 != null ? query3.Count() : 0);
-                    wKZJudZIvF.Text = drs["iSetupValue"].ToString();
-                    aHOJRAdeUP.Maximum = (int)drs["iSetupValue"];
+                    label10.Text = drs["iSetupValue"].ToString();
+                    progressBar2.Maximum = (int)drs["iSetupValue"];
 
                     foreach (var tableValue in query3)
                     {
@@ -183,7 +184,7 @@ namespace UpdateTools
             UpdaterManager.eUpdateMode eUpdateModeResult = UpdaterManager.eUpdateMode.none;
             // The update mode depends on the three version fields. An exception here is turned
             // into a form-style CustomException and thrown to the caller, not returned as false.
-            Exception exception = updater.SpecifyUpdateMode(lnuJ6JvXr9.Text, x0qJ8kni3o.Text, YA1Jcq1yxx.Text, ref eUpdateModeResult);
+            Exception exception = updater.SpecifyUpdateMode(lblCurVerNum.Text, lblAppVersion.Text, label14.Text, ref eUpdateModeResult);
             if (exception != null)
             {
                 FData.MiddleLayer.MessageCenter.ShowMessage("指定更新模式錯誤");
@@ -197,7 +198,7 @@ namespace UpdateTools
             if (eUpdateModeResult == UpdaterManager.eUpdateMode.none)
             {
                 FData.MiddleLayer.MessageCenter.ShowMessage("目前版本沒有更新項目");
-                FData.MiddleLayer.MessageCenter.ShowError("目前版本:" + x0qJ8kni3o.Text + " 版本:" + lnuJ6JvXr9.Text + " 更新至版本" + YA1Jcq1yxx.Text, DateTime.Now, 0, "根目錄/Update/Update_114.0.18.0 所備份的SQL檔 //相較於標準版(J13001)，但資料庫(DemoDb)以有新增的資料", false);
+                FData.MiddleLayer.MessageCenter.ShowError("目前版本:" + lblAppVersion.Text + " 版本:" + lblCurVerNum.Text + " 更新至版本" + label14.Text, DateTime.Now, 0, "根目錄/Update/Update_114.0.18.0 所備份的SQL檔 //相較於標準版(J13001)，但資料庫(DemoDb)以有新增的資料", false);
                 return false;
             }
 
@@ -211,7 +212,7 @@ namespace UpdateTools
 
             if (FData.MiddleLayer.MessageCenter.ShowMessage_YesNo("您是否要在執行更新前先登入系統,以檢視系統為更新所作的修改？"))
             {
-                DataApp.FrmShowUpdateMess frm = new DataApp.FrmShowUpdateMess(FData);
+                FrmShowUpdateMess frm = new FrmShowUpdateMess(FData);
                 frm.ShowDialog();
                 frm.Dispose();
             }
@@ -219,17 +220,17 @@ namespace UpdateTools
             // Other clients are told that the update is starting before any change is made.
             FData.BroadcastMess(eUDPMessage.s_UpdateBegin, "", FData.MiddleLayer.GetSessionInfo(FData.SessionId), "", "");
 
-            YVGJsUXQLy.Clear();
+            _updateItems.Clear();
 
             bool ExecuteResult = true;
 
             SetupResult = string.Empty;
             FreshProcessList();
-            aHOJRAdeUP.Value = 0;
-            // The overall progress maximum comes from the step count in JC3Jrxl4jN. A value that
+            progressBar2.Value = 0;
+            // The overall progress maximum comes from the step count in label15. A value that
             // is not numeric throws from int.Parse here.
-            lKZJTc2vFn.Maximum = int.Parse(JC3Jrxl4jN.Text);
-            lKZJTc2vFn.Value = 0;
+            progressBar1.Maximum = int.Parse(label15.Text);
+            progressBar1.Value = 0;
             UpdaterManager.eUpdateMode ret = DownloadUpdaterFile();
 
             // An executable update must be installed before the database can be upgraded. The
@@ -264,9 +265,9 @@ namespace UpdateTools
             using (var dt = GetUniqIndexs(tran, out SetupResult))
             {
                 if (dt != null)
-                    NiCJZHF1bv = dt.AsEnumerable().Select(ie => ie["IndexName"].ToString()).ToList();
+                    _lstItems = dt.AsEnumerable().Select(ie => ie["IndexName"].ToString()).ToList();
                 else
-                    NiCJZHF1bv = new List<string>();
+                    _lstItems = new List<string>();
             }
 
             using (var dt = new DataTable())
@@ -288,7 +289,7 @@ namespace UpdateTools
 
             if (tran.Connection != null)
             {
-                if (!UpdateColumns(tran, NQ54xBsS6M.Checked)) ExecuteResult = false;
+                if (!UpdateColumns(tran, customCheckBox1.Checked)) ExecuteResult = false;
             }
             if (tran.Connection != null)
             {
@@ -305,7 +306,7 @@ namespace UpdateTools
 
             if (tran.Connection != null)
             {
-                if (!DropObsoleteObjects(tran, NQ54xBsS6M.Checked)) ExecuteResult = false;
+                if (!DropObsoleteObjects(tran, customCheckBox1.Checked)) ExecuteResult = false;
             }
 
             if (tran.Connection != null)
@@ -319,7 +320,7 @@ namespace UpdateTools
             }
 
             // Functions and views are dropped before UpdateFunctionsAndViews recreates them from
-            // YVGJsUXQLy. Failures of these drops are not counted in ExecuteResult.
+            // _updateItems. Failures of these drops are not counted in ExecuteResult.
             if (tran.Connection != null) DropObjects(eObjectType.function, tran);
 
             if (tran.Connection != null) DropObjects(eObjectType.view, tran);
@@ -342,21 +343,21 @@ namespace UpdateTools
             // Path.XML is rewritten only for exeAndDb mode and only if every earlier step
             // succeeded, so a failed database upgrade never advances the version in the
             // configuration file.
-            if (tran.Connection != null && cEjJV459fE == UpdaterManager.eUpdateMode.exeAndDb)
+            if (tran.Connection != null && _UpdateMode == UpdaterManager.eUpdateMode.exeAndDb)
             {
                 if (ExecuteResult)
                 {
-                    if (!UpdateConfigureFile(YA1Jcq1yxx.Text.Trim())) ExecuteResult = false;
+                    if (!UpdateConfigureFile(label14.Text.Trim())) ExecuteResult = false;
                 }
             }
 
             // On any failure the transaction is rolled back, other clients are told the update
-            // failed, and the updater files are restored for mode cEjJV459fE.
+            // failed, and the updater files are restored for mode _UpdateMode.
             if (!ExecuteResult)
             {
                 tran.Rollback();
                 FData.BroadcastMess(eUDPMessage.s_UpdateFail, "", FData.MiddleLayer.GetSessionInfo(FData.SessionId), "", "");
-                RestoreUpdaterFile(cEjJV459fE);
+                RestoreUpdaterFile(_UpdateMode);
                 Application.DoEvents();
                 FData.MiddleLayer.MessageCenter.ShowMessage(SetupResult + "<--本次更新無更改任何資料,請解決後再進行更新。", false);
 
@@ -368,14 +369,14 @@ namespace UpdateTools
                 FData.MiddleLayer.SetConnectionInfo(tran, FData.SessionId, openCon, "Commit Tran", ref msg);
 
                 // 更新_DB_VERSION
-                string text2 = "/* XXXaVSPc */ UPDATE _DB_VERSION SET Version='" + YA1Jcq1yxx.Text.Trim().Replace("'", "''") + "',_cUpdateDate=convert(nvarchar, GETDATE(), 111)+' '+cast(LEFT(CONVERT(nvarchar, GETDATE(), 108),5) as nvarchar) WHERE Program='E10'";
+                string text2 = "/* XXXaVSPc */ UPDATE _DB_VERSION SET Version='" + label14.Text.Trim().Replace("'", "''") + "',_cUpdateDate=convert(nvarchar, GETDATE(), 111)+' '+cast(LEFT(CONVERT(nvarchar, GETDATE(), 108),5) as nvarchar) WHERE Program='E10'";
                 bool UpdateVarsionResult = ExecuteVersionSql(text2, tran, out SetupResult, openCon);
                 if (!UpdateVarsionResult)
                 {
                     tran.Rollback();
 
                     FData.BroadcastMess(eUDPMessage.s_UpdateFail, "", FData.MiddleLayer.GetSessionInfo(FData.SessionId), "", "");
-                    RestoreUpdaterFile(cEjJV459fE);
+                    RestoreUpdaterFile(_UpdateMode);
                     Application.DoEvents();
                     FData.MiddleLayer.MessageCenter.ShowMessage("更新失敗:" + SetupResult, false);
                 }
@@ -426,7 +427,7 @@ namespace UpdateTools
             bool b = true;
 
             FreshProcessList();
-            if (lKZJTc2vFn.Value + 1 <= lKZJTc2vFn.Maximum) lKZJTc2vFn.Value += 1;
+            if (progressBar1.Value + 1 <= progressBar1.Maximum) progressBar1.Value += 1;
 
             var querydr = from ieu in _dtSetup.AsEnumerable()
                           where ieu.Field<int>("iID") == 4
@@ -438,12 +439,12 @@ namespace UpdateTools
                            select ieu;
             DataRow fdtSp = querydr2.SingleOrDefault();
 
-            rieJNydSva.Text = "(DB)-" + "Drop function list...";
+            label9.Text = "(DB)-" + "Drop function list...";
 
-            wKZJudZIvF.Text = (YVGJsUXQLy.Count()).ToString();
-            aHOJRAdeUP.Maximum = (YVGJsUXQLy.Count());
+            label10.Text = (_updateItems.Count()).ToString();
+            progressBar2.Maximum = (_updateItems.Count());
 
-            int counate = YVGJsUXQLy.Count();
+            int counate = _updateItems.Count();
 
             // The count is taken once before the loop, so each item is executed exactly once in
             // list order. Views use setup row 4 and other objects use row 6.
@@ -451,7 +452,7 @@ namespace UpdateTools
             {
                 try
                 {
-                    if (YVGJsUXQLy[i].GetObjectType() == eObjectType.view)
+                    if (_updateItems[i].GetObjectType() == eObjectType.view)
                         fdtRow = fdt;
                     else
                         fdtRow = fdtSp;
@@ -459,15 +460,15 @@ namespace UpdateTools
                     // A failed object is logged and the loop moves on, so every view and function
                     // error is collected in one pass. Failures of objects that are neither a view
                     // nor a function set b but write no log entry.
-                    if (!ExecuteSetupSql(YVGJsUXQLy[i].sqlText, trans, fdtRow, YVGJsUXQLy[i].GetObjectType(), YVGJsUXQLy[i].name, out errMsg, false)) throw new Exception(errMsg);
+                    if (!ExecuteSetupSql(_updateItems[i].sqlText, trans, fdtRow, _updateItems[i].GetObjectType(), _updateItems[i].name, out errMsg, false)) throw new Exception(errMsg);
                 }
                 catch (Exception exception)
                 {
                     b = false;
-                    if (YVGJsUXQLy[i].GetObjectType() == eObjectType.view)
-                        AddErrorLog("View更新錯誤", YVGJsUXQLy[i].name, exception.Message, YVGJsUXQLy[i].sqlText, true);
-                    else if (YVGJsUXQLy[i].GetObjectType() == eObjectType.function)
-                        AddErrorLog("Function更新錯誤", YVGJsUXQLy[i].name, exception.Message, YVGJsUXQLy[i].sqlText, true);
+                    if (_updateItems[i].GetObjectType() == eObjectType.view)
+                        AddErrorLog("View更新錯誤", _updateItems[i].name, exception.Message, _updateItems[i].sqlText, true);
+                    else if (_updateItems[i].GetObjectType() == eObjectType.function)
+                        AddErrorLog("Function更新錯誤", _updateItems[i].name, exception.Message, _updateItems[i].sqlText, true);
 
                 }
             }
@@ -484,24 +485,24 @@ namespace UpdateTools
             try
             {
                 FreshProcessList();
-                if (lKZJTc2vFn.Value + 1 <= lKZJTc2vFn.Maximum) lKZJTc2vFn.Value += 1;
+                if (progressBar1.Value + 1 <= progressBar1.Maximum) progressBar1.Value += 1;
 
                 var query = from ieu in _dtSetup.AsEnumerable()
                             where ieu.Field<int>("iID") == 2
                             select ieu;
                 DataRow drx = query.SingleOrDefault();
 
-                rieJNydSva.Text = drx["cObjectName"].ToString();
-                var query2 = EBpJm4TKJj.Elements("Updates").Elements("InsertUpdateByChange");
+                label9.Text = drx["cObjectName"].ToString();
+                var query2 = _Xe.Elements("Updates").Elements("InsertUpdateByChange");
 
                 // Only InsertUpdateByChange elements that pass IsUpdateByChange are executed. The
                 // count of those elements sets the progress maximum.
                 var query3 = from m in query2.Where(IsUpdateByChange)
                              select new { text = m.Value };
                 drx["iSetupValue"] = (query3 != null ? query3.Count() : 0);
-                wKZJudZIvF.Text = drx["iSetupValue"].ToString();
-                aHOJRAdeUP.Value = 0;
-                aHOJRAdeUP.Maximum = (int)drx["iSetupValue"];
+                label10.Text = drx["iSetupValue"].ToString();
+                progressBar2.Value = 0;
+                progressBar2.Maximum = (int)drx["iSetupValue"];
 
                 foreach (var item in query3)
                 {

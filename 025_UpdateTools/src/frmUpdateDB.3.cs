@@ -23,24 +23,24 @@ namespace UpdateTools
         {
             bool flag = true;
             string msg = string.Empty;
-            this.setpb();
+            this.FreshProcessList();
             // The overall step bar is advanced only while it stays within Maximum, so repeated
             // calls cannot overflow it.
-            if ((this.lKZJTc2vFn.Value + 1) <= this.lKZJTc2vFn.Maximum)
+            if ((this.progressBar1.Value + 1) <= this.progressBar1.Maximum)
             {
-                this.lKZJTc2vFn.Value++;
+                this.progressBar1.Value++;
             }
             // SingleOrDefault throws if two setup rows share the remark and returns null if none
             // does; the next line then needs exactly one matching row.
             DataRow row = this._dtSetup.AsEnumerable().Where<DataRow>(st => st["Remark"].ToString().ToUpper() == "PROCEDURE").SingleOrDefault<DataRow>();
-            this.rieJNydSva.Text = row["Result"].ToString();
+            this.label9.Text = row["Result"].ToString();
             var allList = from st in this.getSPorFunObjectNames(scTransaction).AsEnumerable()
                           select new { id = st.Field<int>(0), name = st.Field<string>(1) };
             string drop = string.Empty;
             row["ProgressCount"] = (allList == null) ? 0 : allList.Count();
-            this.wKZJudZIvF.Text = row["ProgressCount"].ToString();
-            this.aHOJRAdeUP.Maximum = (int)row["ProgressCount"];
-            this.aHOJRAdeUP.Value = 0;
+            this.label10.Text = row["ProgressCount"].ToString();
+            this.progressBar2.Maximum = (int)row["ProgressCount"];
+            this.progressBar2.Value = 0;
             foreach (var item in allList)
             {
                 try
@@ -67,7 +67,7 @@ namespace UpdateTools
                     }
                     // The object name is concatenated into the statement as it is, so names
                     // needing brackets must already carry them.
-                    if (!this.executeWithindexSql("DROP " + drop + " " + item.name + ";", scTransaction, row, eObjectType.none, "", out msg, true))
+                    if (!this.ExecuteSetupSql("DROP " + drop + " " + item.name + ";", scTransaction, row, eObjectType.none, "", out msg, true))
                     {
                         throw new Exception(msg);
                     }
@@ -79,7 +79,7 @@ namespace UpdateTools
                 {
                     // The failed object name is recorded as the statement text, because each error
                     // is logged per object.
-                    this.UpdateProcessErrorState("drop", item.name, exception.Message, item.name, true);
+                    this.AddErrorLog("drop", item.name, exception.Message, item.name, true);
                     flag = false;
                 }
             }
@@ -92,18 +92,18 @@ namespace UpdateTools
         /// </summary>
         private bool CreateOrAlterTables(DbTransaction scTransaction)
         {
-            this.setpb();
-            if ((this.lKZJTc2vFn.Value + 1) <= this.lKZJTc2vFn.Maximum)
+            this.FreshProcessList();
+            if ((this.progressBar1.Value + 1) <= this.progressBar1.Maximum)
             {
-                this.lKZJTc2vFn.Value++;
+                this.progressBar1.Value++;
             }
             bool flag = true;
             string msg = string.Empty;
             DataTable table = new DataTable();
             string selectSql = "SELECT fk.name AS FkName, OBJECT_NAME(fk.parent_object_id) AS MTable FROM sys.foreign_keys fk";
-            this.executeDataTable(selectSql, scTransaction, table, out msg);
+            this.FillDataTable(selectSql, scTransaction, table, out msg);
             DataRow row = this._dtSetup.AsEnumerable().Where<DataRow>(st => st["Remark"].ToString().ToUpper() == "TABLE").SingleOrDefault<DataRow>();
-            this.rieJNydSva.Text = row["Result"].ToString();
+            this.label9.Text = row["Result"].ToString();
             var fkList = from st in table.AsEnumerable()
                          select new { FkName = st.Field<string>("FkName"), MTable = st.Field<string>("MTable") };
             // OBJECT_ID guards each drop, so a key already removed earlier in the same transaction
@@ -112,25 +112,25 @@ namespace UpdateTools
             string cmdText = "IF OBJECT_ID('{0}') IS NOT NULL ALTER TABLE {1} DROP CONSTRAINT {2}";
             string createSql = string.Empty;
             row["ProgressCount"] = (fkList != null) ? fkList.Count() : 0;
-            this.wKZJudZIvF.Text = row["ProgressCount"].ToString();
+            this.label10.Text = row["ProgressCount"].ToString();
             // Value is reset before Maximum is lowered so that Value is never above the new
             // Maximum.
-            this.aHOJRAdeUP.Value = 0;
-            this.aHOJRAdeUP.Maximum = (int)row["ProgressCount"];
+            this.progressBar2.Value = 0;
+            this.progressBar2.Maximum = (int)row["ProgressCount"];
             foreach (var fk in fkList)
             {
                 try
                 {
                     Application.DoEvents();
                     createSql = string.Format(cmdText, fk.FkName, fk.MTable, fk.FkName);
-                    if (!this.executeWithindexSql(createSql, scTransaction, row, eObjectType.none, "", out msg, true))
+                    if (!this.ExecuteSetupSql(createSql, scTransaction, row, eObjectType.none, "", out msg, true))
                     {
                         throw new Exception(msg);
                     }
                 }
                 catch (Exception exception)
                 {
-                    this.UpdateProcessErrorState("create", fk.FkName, exception.Message, createSql, true);
+                    this.AddErrorLog("create", fk.FkName, exception.Message, createSql, true);
                     flag = false;
                 }
             }
@@ -152,7 +152,7 @@ namespace UpdateTools
                     return false;
                 }
                 EnumerableRowCollection<DataRow> enumerable = uniqIndexInf.AsEnumerable();
-                var enumerable2 = from p in this.EBpJm4TKJj.Element("UniqIndex").Elements()
+                var enumerable2 = from p in this._Xe.Element("UniqIndex").Elements()
                                   select new
                                   {
                                       indName = p.Attribute("Name").Value,
@@ -178,12 +178,12 @@ namespace UpdateTools
                     string droptablename = "";
                     foreach (var item2 in list2)
                     {
-                        // Primary keys and names in NiCJZHF1bv are dropped as constraints; all
+                        // Primary keys and names in _lstItems are dropped as constraints; all
                         // other indexes use DROP INDEX ... ON dbo.table.
-                        droptablename = ((item2.IsPK == 1) || this.NiCJZHF1bv.Contains(item2.indName)) ? ("alter table dbo." + item2.TableName + " drop constraint " + item2.indName) : ("drop index " + item2.indName + " on dbo." + item2.TableName);
-                        if (!this.executeSql(droptablename, scTransaction, out msg, null))
+                        droptablename = ((item2.IsPK == 1) || this._lstItems.Contains(item2.indName)) ? ("alter table dbo." + item2.TableName + " drop constraint " + item2.indName) : ("drop index " + item2.indName + " on dbo." + item2.TableName);
+                        if (!this.ExecuteSqlCommand(droptablename, scTransaction, out msg, null))
                         {
-                            this.UpdateProcessErrorState("error", "", msg, droptablename, true);
+                            this.AddErrorLog("error", "", msg, droptablename, true);
                             // The first failed drop ends the pass and returns false, unlike the
                             // create loops, which record errors and continue.
                             return false;
@@ -193,32 +193,32 @@ namespace UpdateTools
                 }
                 catch (Exception exception)
                 {
-                    this.UpdateProcessErrorState("error", "", exception.Message, "", true);
+                    this.AddErrorLog("error", "", exception.Message, "", true);
                     return false;
                 }
             }
             bool flag3 = true;
             msg = string.Empty;
-            this.setpb();
-            if ((this.lKZJTc2vFn.Value + 1) <= this.lKZJTc2vFn.Maximum)
+            this.FreshProcessList();
+            if ((this.progressBar1.Value + 1) <= this.progressBar1.Maximum)
             {
-                this.lKZJTc2vFn.Value++;
+                this.progressBar1.Value++;
             }
             string cmdText = "SELECT i.name AS indName,tbl.name AS tableName,si.catalog_group_name AS Groupname FROM sys.indexes AS i INNER JOIN sys.tables AS tbl ON tbl.object_id=i.object_id AND tbl.Type='U' INNER JOIN sys.stats AS st ON st.object_id = tbl.object_id WHERE i.is_disabled = 0 and i.type in(1,2,3) and i.is_primary_key=0 and i.is_unique=1 and tbl.name <>'sysdiagrams' and i.name <> '_WA_Sys_table_number_0'";
             DataTable table2 = new DataTable();
-            this.executeDataTable(cmdText, scTransaction, table2, out msg);
+            this.FillDataTable(cmdText, scTransaction, table2, out msg);
             cmdText = "SELECT c.name AS colName,t.name AS TableName,i.name AS indName,ic.is_included_column AS IsIncluded   FROM sys.indexes AS i INNER JOIN sys.tables AS t ON t.object_id = i.object_id AND i.type =2   and t.Type='U' INNER JOIN sys.index_columns AS ic ON i.object_id = ic.object_id AND i.index_id = ic.index_id AND ic.is_included_column = 0   INNER JOIN sys.columns AS c ON c.column_id = ic.column_id AND c.object_id = ic.object_id";
             DataTable table3 = new DataTable();
-            this.executeDataTable(cmdText, scTransaction, table3, out msg);
+            this.FillDataTable(cmdText, scTransaction, table3, out msg);
             DataRow drSubstepResult = this._dtSetup.AsEnumerable().Where<DataRow>(t => t["Remark"].ToString().ToUpper() == "UNIQINDEX").SingleOrDefault<DataRow>();
-            this.rieJNydSva.Text = drSubstepResult["Result"].ToString();
+            this.label9.Text = drSubstepResult["Result"].ToString();
             cmdText = "CREATE INDEX {0} on dbo.{1} ({2})";
             string str2 = string.Empty;
             string cmdTXT = string.Empty;
             drSubstepResult["ProgressCount"] = (table2 == null) ? 0 : table2.Rows.Count;
-            this.wKZJudZIvF.Text = drSubstepResult["ProgressCount"].ToString();
-            this.aHOJRAdeUP.Value = 0;
-            this.aHOJRAdeUP.Maximum = (int)drSubstepResult["ProgressCount"];
+            this.label10.Text = drSubstepResult["ProgressCount"].ToString();
+            this.progressBar2.Value = 0;
+            this.progressBar2.Maximum = (int)drSubstepResult["ProgressCount"];
             foreach (DataRow row3 in table2.Rows)
             {
                 try
@@ -226,8 +226,8 @@ namespace UpdateTools
                     Application.DoEvents();
                     // An index is sent to the alternate pattern when its column is used as an
                     // included column in an index on that table, or when its name is in
-                    // NiCJZHF1bv.
-                    if (table3.AsEnumerable().Where<DataRow>(x => ((x.Field<string>("tableName") == row3["TableName"].ToString()) && (x.Field<string>("colName") == row3["ColName"].ToString())) && (x.Field<int>("IsIncluded") == 1)).Any<DataRow>() || this.NiCJZHF1bv.Contains(row3["indName"].ToString()))
+                    // _lstItems.
+                    if (table3.AsEnumerable().Where<DataRow>(x => ((x.Field<string>("tableName") == row3["TableName"].ToString()) && (x.Field<string>("colName") == row3["ColName"].ToString())) && (x.Field<int>("IsIncluded") == 1)).Any<DataRow>() || this._lstItems.Contains(row3["indName"].ToString()))
                     {
                         cmdTXT = string.Format(str2, row3["indName"].ToString(), row3["TableName"].ToString());
                     }
@@ -235,7 +235,7 @@ namespace UpdateTools
                     {
                         cmdTXT = string.Format(cmdText, row3["indName"].ToString(), row3["TableName"].ToString());
                     }
-                    if (!this.executeWithindexSql(cmdTXT, scTransaction, drSubstepResult, eObjectType.none, "", out msg, true))
+                    if (!this.ExecuteSetupSql(cmdTXT, scTransaction, drSubstepResult, eObjectType.none, "", out msg, true))
                     {
                         // Any failure is rethrown so the catch below logs it against this index
                         // and the loop moves on.
@@ -244,7 +244,7 @@ namespace UpdateTools
                 }
                 catch (Exception exception2)
                 {
-                    this.UpdateProcessErrorState("create", row3["indName"].ToString(), exception2.Message, cmdTXT, true);
+                    this.AddErrorLog("create", row3["indName"].ToString(), exception2.Message, cmdTXT, true);
                     flag3 = false;
                 }
             }
@@ -257,7 +257,7 @@ namespace UpdateTools
         /// </summary>
         private bool CreateOrAlterUniqueIndexs1(DbTransaction scTransaction, bool bAlter)
         {
-            this.setpb();
+            this.FreshProcessList();
             string msg = "";
             DataTable dBIndex = new DataTable();
             if (!bAlter)
@@ -271,12 +271,12 @@ namespace UpdateTools
             // When bAlter is true, dBIndex stays as the empty table, so the existence checks in
             // CreateOrAlterUniqueIndex are skipped anyway.
             var allindexRows = dBIndex.AsEnumerable();
-            if ((this.lKZJTc2vFn.Value + 1) <= this.lKZJTc2vFn.Maximum)
+            if ((this.progressBar1.Value + 1) <= this.progressBar1.Maximum)
             {
-                this.lKZJTc2vFn.Value++;
+                this.progressBar1.Value++;
             }
             bool flag = true;
-            var enumerable2 = from p in this.EBpJm4TKJj.Element("UniqIndex").Elements()
+            var enumerable2 = from p in this._Xe.Element("UniqIndex").Elements()
                               select new
                               {
                                   indName = p.Attribute("Name").Value,
@@ -290,14 +290,14 @@ namespace UpdateTools
                               };
             var uniqIndexSettings = enumerable2.ToList();
             DataRow drSubstepResult = this._dtSetup.AsEnumerable().Where<DataRow>(t => t["Remark"].ToString().ToUpper() == "UNIQINDEX").SingleOrDefault<DataRow>();
-            this.rieJNydSva.Text = drSubstepResult["Result"].ToString();
+            this.label9.Text = drSubstepResult["Result"].ToString();
             string createSql = string.Empty;
             // The progress maximum equals the number of XML entries; ToList never yields null, so
             // the null branch always gives the count.
             drSubstepResult["ProgressCount"] = (uniqIndexSettings == null) ? 0 : uniqIndexSettings.Count();
-            this.wKZJudZIvF.Text = drSubstepResult["ProgressCount"].ToString();
-            this.aHOJRAdeUP.Value = 0;
-            this.aHOJRAdeUP.Maximum = (int)drSubstepResult["ProgressCount"];
+            this.label10.Text = drSubstepResult["ProgressCount"].ToString();
+            this.progressBar2.Value = 0;
+            this.progressBar2.Maximum = (int)drSubstepResult["ProgressCount"];
             foreach (var setting in uniqIndexSettings)
             {
                 Application.DoEvents();
@@ -334,18 +334,18 @@ namespace UpdateTools
                                                           where (row.Field<string>("tableName") == tableName) && (row.Field<string>("colName") == fieldStr)
                                                           select row;
                 // Another index on the same table with the same column list is dropped first so
-                // the new one does not duplicate it. A primary key or a name listed in NiCJZHF1bv
+                // the new one does not duplicate it. A primary key or a name listed in _lstItems
                 // is a constraint and needs ALTER TABLE ... DROP CONSTRAINT; anything else uses
                 // DROP INDEX.
                 if ((onlyfk != null) && (onlyfk.Count<DataRow>() > 0))
                 {
                     string dropsql = "";
-                    dropsql = ((onlyfk.First<DataRow>().Field<int>("IsPrimaryKey") == 1) || this.NiCJZHF1bv.Contains(indName)) ? ("alter table " + tableName + " drop constraint " + indName) : ("drop index " + indName + " on " + tableName);
+                    dropsql = ((onlyfk.First<DataRow>().Field<int>("IsPrimaryKey") == 1) || this._lstItems.Contains(indName)) ? ("alter table " + tableName + " drop constraint " + indName) : ("drop index " + indName + " on " + tableName);
                     // A failed drop aborts this index before any CREATE is attempted, so a
                     // half-replaced index is never left with both copies.
-                    if (!this.executeSql(dropsql, scTransaction, out msg, null))
+                    if (!this.ExecuteSqlCommand(dropsql, scTransaction, out msg, null))
                     {
-                        this.UpdateProcessErrorState("error", dropsql, msg, dropsql, true);
+                        this.AddErrorLog("error", dropsql, msg, dropsql, true);
                         return false;
                     }
                 }
@@ -394,10 +394,10 @@ namespace UpdateTools
                     createSql = string.Format(sqlCreateIndex, new object[] { indName, tableName, fieldStr, IncludeFieldStr, groupName, filter });
                 }
             }
-            if (!this.executeWithindexSql(createSql, scTransaction, drSubstepResult, eObjectType.none, "", out msg, true))
+            if (!this.ExecuteSetupSql(createSql, scTransaction, drSubstepResult, eObjectType.none, "", out msg, true))
             {
                 flag = false;
-                this.UpdateProcessErrorState("create", indName, msg, createSql, true);
+                this.AddErrorLog("create", indName, msg, createSql, true);
             }
             return flag;
         }
@@ -429,7 +429,7 @@ namespace UpdateTools
             catch (Exception exception)
             {
                 msg = exception.Message;
-                this.UpdateProcessErrorState("sql", "sql", msg, "", true);
+                this.AddErrorLog("sql", "sql", msg, "", true);
             }
             return null;
         }
@@ -454,7 +454,7 @@ namespace UpdateTools
             catch (Exception exception)
             {
                 msg = exception.Message;
-                this.UpdateProcessErrorState("sql", "sql", msg, "", true);
+                this.AddErrorLog("sql", "sql", msg, "", true);
             }
             return null;
         }
@@ -467,16 +467,16 @@ namespace UpdateTools
         private bool CreateOrAlterForeignKeyCascades(DbTransaction scTransaction)
         {
             CustomException exception = null;
-            this.setpb();
-            if ((this.lKZJTc2vFn.Value + 1) <= this.lKZJTc2vFn.Maximum)
+            this.FreshProcessList();
+            if ((this.progressBar1.Value + 1) <= this.progressBar1.Maximum)
             {
-                this.lKZJTc2vFn.Value++;
+                this.progressBar1.Value++;
             }
             bool flag = true;
             string msg = string.Empty;
             DataTable table = new DataTable();
             string cmdText = "SELECT t2.name as Stable,c2.name as Scol,cs.name as name,t1.name as Mtable,c1.name as Mcol    ,(select top 1 a.is_not_trusted from sys.foreign_key_columns a where a.constraint_object_id=fk.object_id) as notTrusted     ,(select top 1  case when a.delete_referential_action=0 then 0 else 1 end    from sys.foreign_key_columns a where a.constraint_object_id=fk.object_id ) as CasDel    ,(select top 1 case when a.update_referential_action=0 then 0 else 1 end  from sys.foreign_key_columns a where a.constraint_object_id=fk.object_id ) as CasUpdate     ,(select top 1 d.name from sys.tables d right join sys.foreign_keys fkk on fkk.referenced_object_id=d.object_id where fkk.object_id=fk.object_id) as rTable     ,(select top 1 d.name from sys.tables d right join sys.foreign_keys fkk on fkk.parent_object_id=d.object_id where fkk.object_id=fk.object_id) as pTable    ,ep.name [Desc]     FROM  sys.foreign_keys fk    LEFT JOIN sys.tables t1 ON fk.referenced_object_id = t1.object_id and t1.type='U' and t1.name <>'sysdiagrams' and t1.name <>'_WA_Sys_table_number_0'     LEFT JOIN sys.objects cs on cs.object_id=fk.object_id and cs.Type = 'F'      LEFT JOIN sys.tables t2 ON fk.parent_object_id = t2.OBJECT_ID      LEFT JOIN sys.foreign_key_columns f1 ON fk.object_id = f1.constraint_object_id      LEFT JOIN sys.columns c1 ON f1.referenced_column_id = c1.column_id AND f1.referenced_object_id = c1.object_id      LEFT JOIN sys.columns c2 ON f1.parent_column_id = c2.column_id  and c2.object_id=f1.parent_object_id     LEFT JOIN sys.extended_properties ep on cs.object_id=ep.major_id and ep.minor_id=0 and ep.class=1 and ep.name='MS_Description'  ";
-            var enumerable = from p in this.EBpJm4TKJj.Element("Relationship").Elements()
+            var enumerable = from p in this._Xe.Element("Relationship").Elements()
                              select new
                              {
                                  name = p.Attribute("Name").Value,
@@ -489,14 +489,14 @@ namespace UpdateTools
                                  Desc = p.Element("Desc").Value
                              };
             DataRow drSubResult = this._dtSetup.AsEnumerable().Where<DataRow>(t => t["Remark"].ToString().ToUpper() == "FK").SingleOrDefault<DataRow>();
-            this.rieJNydSva.Text = drSubResult["Result"].ToString();
+            this.label9.Text = drSubResult["Result"].ToString();
             string createSql = string.Empty;
             string tmpdrop = string.Empty;
             string tmpDis = string.Empty;
             drSubResult["ProgressCount"] = (enumerable == null) ? 0 : enumerable.Count();
-            this.wKZJudZIvF.Text = drSubResult["ProgressCount"].ToString();
-            this.aHOJRAdeUP.Value = 0;
-            this.aHOJRAdeUP.Maximum = (int)drSubResult["ProgressCount"];
+            this.label10.Text = drSubResult["ProgressCount"].ToString();
+            this.progressBar2.Value = 0;
+            this.progressBar2.Maximum = (int)drSubResult["ProgressCount"];
             foreach (var item in enumerable)
             {
                 Application.DoEvents();
@@ -523,7 +523,7 @@ namespace UpdateTools
                     // Argument order is source table, key name, source column, master table,
                     // master column, update clause and delete clause.
                     createSql = string.Format(cmdText, new object[] { item.Stable, item.name, item.Scol, item.Mtable, item.Mcol, tmpDis, tmpdrop });
-                    if (!this.executeWithindexSql(createSql, scTransaction, drSubResult, eObjectType.none, "", out msg, true))
+                    if (!this.ExecuteSetupSql(createSql, scTransaction, drSubResult, eObjectType.none, "", out msg, true))
                     {
                         throw new Exception(msg);
                     }
@@ -537,7 +537,7 @@ namespace UpdateTools
                 }
                 catch (Exception exception2)
                 {
-                    this.UpdateProcessErrorState("create", item.name, exception2.Message, createSql, true);
+                    this.AddErrorLog("create", item.name, exception2.Message, createSql, true);
                     flag = false;
                 }
             }

@@ -18,9 +18,9 @@ namespace UpdateTools {
 		{
             // Version parsing throws if either text box holds text that is not in dotted numeric
             // form.
-            Version Files_Version = new Version(x0qJ8kni3o.Text);
+            Version Files_Version = new Version(lblAppVersion.Text);
             Version RDB_Version = new Version(FData.MiddleLayer.GetSessionInfo(FData.SessionId).Version);//Version of file database currently rdb file
-            Version ChangeFile_Version = new Version(lnuJ6JvXr9.Text);
+            Version ChangeFile_Version = new Version(lblCurVerNum.Text);
             // The update file is refused only when its version is older than the running database.
             // When the change-file version is newer than the database, the versions do not match.
             // Otherwise the missing range cannot be rebuilt. Equal or newer file versions pass.
@@ -51,7 +51,7 @@ namespace UpdateTools {
 				}
 				try {
 					string sMsg = string.Empty;
-					Exception e2___ = DownLoadFile(VersionToDownLoad);
+					Exception e2___ = Load2(VersionToDownLoad);
 					// A download failure comes back as a returned Exception. Rethrowing it sends
 					// it to the same error message as a thrown one.
 					if (e2___ != null) throw e2___;
@@ -66,12 +66,12 @@ namespace UpdateTools {
 					UpdaterManager objUpdateMng=new UpdaterManager(FData.OnLineModeEnable);
 					string DesFileName=objUpdateMng.UpdateFileAdr()+@"\"+FileNameToDownLoad;
 					#region | CopyFile |
-					this.WU7JBwnCBm = new CopyFile("" + ss + @"" + @"\" + FileNameToDownLoad + "", DesFileName);
-					this.WU7JBwnCBm.ProgressBar = this.s2x41HoW6H;
+					this._CopyFile = new CopyFile("" + ss + @"" + @"\" + FileNameToDownLoad + "", DesFileName);
+					this._CopyFile.ProgressBar = this.progressBar3;
 					// Runs after the copy ends. It extracts the zip next to the copied file and
 					// moves the progress bar with the extraction percentage.
-					this.WU7JBwnCBm.Completed += (obj, args) => {
-						this.s2x41HoW6H.Visible = false;
+					this._CopyFile.Completed += (obj, args) => {
+						this.progressBar3.Visible = false;
 						#region | show Extracting size |
 						var zipFileSize = new FileInfo(DesFileName).Length.ToString();
 						System.Diagnostics.Trace.WriteLine("Zip File length - "+zipFileSize);
@@ -81,7 +81,7 @@ namespace UpdateTools {
 							System.Diagnostics.Trace.WriteLine("Extract 123");
 							Extractor.Extract(DesFileName, Path.GetDirectoryName(DesFileName),
 								(Pp, AA, BB) => {
-									this.s2x41HoW6H.Value = BB.ProgressPercentage;
+									this.progressBar3.Value = BB.ProgressPercentage;
 								}
 								);
                             System.Diagnostics.Trace.WriteLine("Extract 125");
@@ -97,10 +97,10 @@ namespace UpdateTools {
 						    // Marshals the folder cleanup and the progress-bar reset back onto the
 						    // UI thread.
 						    this.BeginInvoke((MethodInvoker)delegate {
-							    this.s2x41HoW6H.Value = 0;
-							    this.s2x41HoW6H.Visible = false;
-							    this.s2x41HoW6H.Minimum = 0;
-							    this.s2x41HoW6H.Maximum = 230316544;
+							    this.progressBar3.Value = 0;
+							    this.progressBar3.Visible = false;
+							    this.progressBar3.Minimum = 0;
+							    this.progressBar3.Maximum = 230316544;
 							    System.Diagnostics.Trace.WriteLine("Purge HydradUpdate Folder");
 							    System.Diagnostics.Trace.WriteLine("========================");
                                 var pDir = Directory.GetParent(AppDomain.CurrentDomain.BaseDirectory);
@@ -167,9 +167,9 @@ namespace UpdateTools {
                         }
 					};
 					#endregion
-					this.s2x41HoW6H.Visible = true;
-                    CqCJ2FHFgD.Text = "انتقال بروزرسانی " + FileNameToDownLoad;
-					this.WU7JBwnCBm.Copy();
+					this.progressBar3.Visible = true;
+                    lblDownload.Text = "انتقال بروزرسانی " + FileNameToDownLoad;
+					this._CopyFile.Copy();
 				}
 				catch (Exception ex) {
                     FData.MiddleLayer.MessageCenter.ShowMessage("خطایی در دانلود فایل به وجود آمده است." + Environment.NewLine + ex.Message);
@@ -193,12 +193,12 @@ namespace UpdateTools {
 						return;
 					}
 					else if (UpdateMode == UpdaterManager.eUpdateMode.db || UpdateMode == UpdaterManager.eUpdateMode.exeAndDb) {
-						y4iJHvrmDc.Enabled = false;
-						EneJYMxegr.Enabled = false;
-						butStart_Click(EneJYMxegr, new EventArgs());
+						btnUpdtLocalDB.Enabled = false;
+						btnUpdate.Enabled = false;
+						btnUpdate_Click(btnUpdate, new EventArgs());
 
-						y4iJHvrmDc.Enabled = true;
-						EneJYMxegr.Enabled = true;
+						btnUpdtLocalDB.Enabled = true;
+						btnUpdate.Enabled = true;
 					}
 				}
 				#endregion
@@ -237,7 +237,7 @@ declare @newDelSinedName varchar(max)='" + (newDelSinedName ?? "").Replace("'", 
 		{
             // Closing is vetoed only while the progress panel is visible, the work is unfinished
             // and the user answers No.
-            if (this.Q1p4UbMDYT.Visible == true && zBKJPY4pLG == false && FData.MiddleLayer.MessageCenter.ShowMessage_YesNo("اطلاعات تاکنون اصلاح نشده، آیا میخواهید از ادامه فرآیند چشم پوشی نمائید؟") == false)
+            if (this.uiPanel4.Visible == true && _IsUpdateFinished == false && FData.MiddleLayer.MessageCenter.ShowMessage_YesNo("اطلاعات تاکنون اصلاح نشده، آیا میخواهید از ادامه فرآیند چشم پوشی نمائید؟") == false)
 			{
 				e.Cancel = true;
 			}
@@ -247,7 +247,7 @@ declare @newDelSinedName varchar(max)='" + (newDelSinedName ?? "").Replace("'", 
 		{
 			string StrComm;
 			// A backup skipped by the user counts as success, so the update goes on.
-			if (!Cpq4aXcATY.Checked) return true;
+			if (!customCheckBox2.Checked) return true;
 			bool result = true;
 			System.Data.Common.DbConnection sqlCn = null;
 			try {
@@ -319,7 +319,7 @@ IF @@VERSION LIKE '%Microsoft SQL Azure%'
 		{
 			// Fix=true runs the renumbering even when its checkbox is cleared. Otherwise an
 			// unchecked box counts as success.
-			if (!Fix && !i6e4Ad0RlB.Checked) return true;
+			if (!Fix && !customCheckBox3.Checked) return true;
 			bool result = true;
 			System.Data.Common.DbConnection sqlCn = null;
 			try {
@@ -397,11 +397,11 @@ END CATCH", sqlCn as SqlConnection);
 
 		[MethodImpl(MethodImplOptions.NoInlining)] protected override void Dispose(bool disposing)
 		{
-			if (disposing && s9SJphxMjA != null) {
-				s9SJphxMjA.Dispose();
+			if (disposing && components != null) {
+				components.Dispose();
 			}
-			if (WU7JBwnCBm != null) {
-				WU7JBwnCBm.Dispose();
+			if (_CopyFile != null) {
+				_CopyFile.Dispose();
 			}
 			base.Dispose(disposing);
 		}
@@ -410,19 +410,19 @@ END CATCH", sqlCn as SqlConnection);
 		{
 			// ShowMessage_NoYes confirms discarding. It marks the work finished so FormClosing no
 			// longer asks, then aborts the worker thread.
-			if (!zBKJPY4pLG && FData.MiddleLayer.MessageCenter.ShowMessage_NoYes("تغییرات داده شده ذخیره نگردید.")) {
-				zBKJPY4pLG = true;
-				this.LO9J7YxL2M.Abort();
+			if (!_IsUpdateFinished && FData.MiddleLayer.MessageCenter.ShowMessage_NoYes("تغییرات داده شده ذخیره نگردید.")) {
+				_IsUpdateFinished = true;
+				this._thread.Abort();
 			}
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)] private void frmFixData_FormClosed(object sender, FormClosedEventArgs e)
 		{
 			// Set before aborting, so the closing logic treats the work as finished.
-			zBKJPY4pLG = true;
-			if (this.LO9J7YxL2M != null) {
-				this.LO9J7YxL2M.Abort();
-				this.Fo144ZFwM7.Dispose();
+			_IsUpdateFinished = true;
+			if (this._thread != null) {
+				this._thread.Abort();
+				this.colorProgressBar.Dispose();
 			}
 		}
 

@@ -4,12 +4,8 @@ using Telerik.WinControls.UI;
 using DataApp;
 
 using BaseF2;
-using BaseF;
-using MidLayer;
 using Microsoft.Win32;
 using Janus.Windows.GridEX;
-using ViewModel;
-using BusinessFacade;
 using Janus.Windows.UI.Tab;
 using Janus.Windows.EditControls;
 

@@ -1,0 +1,221 @@
+namespace UpdateTools
+{
+    partial class frmUpdateDB
+    {
+        private void InitializeComponent()
+        {
+            this.components = new System.ComponentModel.Container();
+            this.uiPanel2 = new Janus.Windows.UI.Dock.UIPanel();
+            this.uiPanel2Container = new Janus.Windows.UI.Dock.UIPanelInnerContainer();
+            this.grpMain = new Janus.Windows.UI.Dock.UIPanelGroup();
+            this.uiPanel3 = new Janus.Windows.UI.Dock.UIPanel();
+            this.uiPanel3Container = new Janus.Windows.UI.Dock.UIPanelInnerContainer();
+            this.uiPanel4 = new Janus.Windows.UI.Dock.UIPanel();
+            this.uiPanel4Container = new Janus.Windows.UI.Dock.UIPanelInnerContainer();
+            this.uiPanel5 = new Janus.Windows.UI.Dock.UIPanel();
+            this.uiPanel5Container = new Janus.Windows.UI.Dock.UIPanelInnerContainer();
+            this._bindSetup = new System.Windows.Forms.BindingSource(this.components);
+            this._bindError = new System.Windows.Forms.BindingSource(this.components);
+            this.label13 = new System.Windows.Forms.Label();
+            this.txtFilePath = new CustomControls.CustomEdit();
+            this.btnLoadFile = new Janus.Windows.EditControls.UIButton();
+            this.label11 = new System.Windows.Forms.Label();
+            this.lblCurVerNum = new System.Windows.Forms.Label();
+            this.label12 = new System.Windows.Forms.Label();
+            this.lblAppVersion = new System.Windows.Forms.Label();
+            this.label14 = new System.Windows.Forms.Label();
+            this.customCheckBox1 = new CustomControls.CustomCheckBox();
+            this.customCheckBox2 = new CustomControls.CustomCheckBox();
+            this.customCheckBox3 = new CustomControls.CustomCheckBox();
+            this.btnUpdate = new Janus.Windows.EditControls.UIButton();
+            this.btnUpdtLocalDB = new Janus.Windows.EditControls.UIButton();
+            this.lblDownload = new System.Windows.Forms.Label();
+            this.colorProgressBar = new CustomControls.ColorProgressBar();
+            this.btnCancelDownload = new Janus.Windows.EditControls.UIButton();
+            this.upDownLoadProgress = new CustomControls.UpDownLoadProgress();
+            this.progressBar3 = new Janus.Windows.EditControls.UIProgressBar();
+            this.label9 = new System.Windows.Forms.Label();
+            this.label10 = new System.Windows.Forms.Label();
+            this.label15 = new System.Windows.Forms.Label();
+            this.progressBar1 = new Janus.Windows.EditControls.UIProgressBar();
+            this.progressBar2 = new Janus.Windows.EditControls.UIProgressBar();
+            this.grdSetup = new CustomControls.CustomGrid();
+            this.chkAppErrors = new CustomControls.CustomCheckBox();
+            this.chkDbErrors = new CustomControls.CustomCheckBox();
+            this.grdError = new CustomControls.CustomGrid();
+            this.richTextBox1 = new System.Windows.Forms.RichTextBox();
+            this.richTextBox2 = new System.Windows.Forms.RichTextBox();
+            ((System.ComponentModel.ISupportInitialize)(this.PanelManagerMain)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this._bindSetup)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this._bindError)).BeginInit();
+            this.SuspendLayout();
+            // 
+            // PanelManagerMain
+            // 
+            this.uiPanel2.Id = new System.Guid("0f5b1a52-7d3e-4c1a-9a57-2f4de8a0c101");
+            this.PanelManagerMain.Panels.Add(this.uiPanel2);
+            this.grpMain.Id = new System.Guid("0f5b1a52-7d3e-4c1a-9a57-2f4de8a0c102");
+            this.uiPanel3.Id = new System.Guid("0f5b1a52-7d3e-4c1a-9a57-2f4de8a0c103");
+            this.grpMain.Panels.Add(this.uiPanel3);
+            this.uiPanel4.Id = new System.Guid("0f5b1a52-7d3e-4c1a-9a57-2f4de8a0c104");
+            this.grpMain.Panels.Add(this.uiPanel4);
+            this.uiPanel5.Id = new System.Guid("0f5b1a52-7d3e-4c1a-9a57-2f4de8a0c105");
+            this.grpMain.Panels.Add(this.uiPanel5);
+            this.PanelManagerMain.Panels.Add(this.grpMain);
+            this.PanelManagerMain.BeginPanelInfo();
+            this.PanelManagerMain.AddDockPanelInfo(new System.Guid("0f5b1a52-7d3e-4c1a-9a57-2f4de8a0c101"), Janus.Windows.UI.Dock.PanelDockStyle.Top, new System.Drawing.Size(784, 150), true);
+            this.PanelManagerMain.AddDockPanelInfo(new System.Guid("0f5b1a52-7d3e-4c1a-9a57-2f4de8a0c102"), Janus.Windows.UI.Dock.PanelGroupStyle.Tab, Janus.Windows.UI.Dock.PanelDockStyle.Fill, true, new System.Drawing.Size(784, 400), true);
+            this.PanelManagerMain.AddDockPanelInfo(new System.Guid("0f5b1a52-7d3e-4c1a-9a57-2f4de8a0c103"), new System.Guid("0f5b1a52-7d3e-4c1a-9a57-2f4de8a0c102"), 400, true);
+            this.PanelManagerMain.AddDockPanelInfo(new System.Guid("0f5b1a52-7d3e-4c1a-9a57-2f4de8a0c104"), new System.Guid("0f5b1a52-7d3e-4c1a-9a57-2f4de8a0c102"), 400, true);
+            this.PanelManagerMain.AddDockPanelInfo(new System.Guid("0f5b1a52-7d3e-4c1a-9a57-2f4de8a0c105"), new System.Guid("0f5b1a52-7d3e-4c1a-9a57-2f4de8a0c102"), 400, true);
+            this.PanelManagerMain.EndPanelInfo();
+            // 
+            // uiPanel2: the update file, the versions and the options
+            // 
+            this.uiPanel2.CaptionVisible = Janus.Windows.UI.InheritableBoolean.False;
+            this.uiPanel2.InnerContainer = this.uiPanel2Container;
+            this.uiPanel2.Name = "uiPanel2";
+            this.uiPanel2.Size = new System.Drawing.Size(784, 150);
+            this.uiPanel2Container.Controls.Add(this.label13);
+            this.uiPanel2Container.Controls.Add(this.txtFilePath);
+            this.uiPanel2Container.Controls.Add(this.btnLoadFile);
+            this.uiPanel2Container.Controls.Add(this.label11);
+            this.uiPanel2Container.Controls.Add(this.lblCurVerNum);
+            this.uiPanel2Container.Controls.Add(this.label12);
+            this.uiPanel2Container.Controls.Add(this.lblAppVersion);
+            this.uiPanel2Container.Controls.Add(this.label14);
+            this.uiPanel2Container.Controls.Add(this.customCheckBox1);
+            this.uiPanel2Container.Controls.Add(this.customCheckBox2);
+            this.uiPanel2Container.Controls.Add(this.customCheckBox3);
+            this.uiPanel2Container.Controls.Add(this.btnUpdate);
+            this.uiPanel2Container.Controls.Add(this.btnUpdtLocalDB);
+            this.uiPanel2Container.Controls.Add(this.lblDownload);
+            this.uiPanel2Container.Controls.Add(this.colorProgressBar);
+            this.uiPanel2Container.Controls.Add(this.btnCancelDownload);
+            this.uiPanel2Container.Controls.Add(this.progressBar3);
+            this.uiPanel2Container.Controls.Add(this.upDownLoadProgress);
+            this.uiPanel2Container.Name = "uiPanel2Container";
+            this.label13.Location = new System.Drawing.Point(680, 12);
+            this.label13.Size = new System.Drawing.Size(95, 20);
+            this.label13.Text = "فایل به روز رسانی:";
+            this.txtFilePath.Location = new System.Drawing.Point(130, 10);
+            this.txtFilePath.Size = new System.Drawing.Size(545, 20);
+            this.txtFilePath.Name = "txtFilePath";
+            this.btnLoadFile.Location = new System.Drawing.Point(10, 8);
+            this.btnLoadFile.Size = new System.Drawing.Size(110, 24);
+            this.btnLoadFile.Name = "btnLoadFile";
+            this.btnLoadFile.Text = "انتخاب فایل";
+            this.btnLoadFile.Click += new System.EventHandler(this.butFindAddress_Click);
+            this.label11.Location = new System.Drawing.Point(680, 40);
+            this.label11.Size = new System.Drawing.Size(95, 20);
+            this.label11.Text = "ورژن پایگاه داده:";
+            this.lblCurVerNum.Location = new System.Drawing.Point(560, 40);
+            this.lblCurVerNum.Size = new System.Drawing.Size(115, 20);
+            this.lblCurVerNum.Name = "lblCurVerNum";
+            this.label12.Location = new System.Drawing.Point(440, 40);
+            this.label12.Size = new System.Drawing.Size(95, 20);
+            this.label12.Text = "ورژن برنامه:";
+            this.lblAppVersion.Location = new System.Drawing.Point(320, 40);
+            this.lblAppVersion.Size = new System.Drawing.Size(115, 20);
+            this.lblAppVersion.Name = "lblAppVersion";
+            this.label14.Location = new System.Drawing.Point(130, 40);
+            this.label14.Size = new System.Drawing.Size(115, 20);
+            this.label14.Name = "label14";
+            this.customCheckBox1.Location = new System.Drawing.Point(560, 68);
+            this.customCheckBox1.Size = new System.Drawing.Size(215, 20);
+            this.customCheckBox1.Text = "حذف اشیای منسوخ";
+            this.customCheckBox2.Location = new System.Drawing.Point(330, 68);
+            this.customCheckBox2.Size = new System.Drawing.Size(215, 20);
+            this.customCheckBox2.Text = "پشتیبان گیری پیش از به روز رسانی";
+            this.customCheckBox3.Location = new System.Drawing.Point(100, 68);
+            this.customCheckBox3.Size = new System.Drawing.Size(215, 20);
+            this.customCheckBox3.Text = "اصلاح سریالهای حذفنشدنی";
+            this.btnUpdate.Location = new System.Drawing.Point(655, 96);
+            this.btnUpdate.Size = new System.Drawing.Size(120, 26);
+            this.btnUpdate.Name = "btnUpdate";
+            this.btnUpdate.Text = "به روز رسانی";
+            this.btnUpdate.Click += new System.EventHandler(this.btnUpdate_Click);
+            this.btnUpdtLocalDB.Location = new System.Drawing.Point(525, 96);
+            this.btnUpdtLocalDB.Size = new System.Drawing.Size(120, 26);
+            this.btnUpdtLocalDB.Name = "btnUpdtLocalDB";
+            this.btnUpdtLocalDB.Text = "اصلاح سریالها";
+            this.btnUpdtLocalDB.Click += new System.EventHandler(this.butFixDelSigne_Click);
+            this.lblDownload.Location = new System.Drawing.Point(400, 100);
+            this.lblDownload.Size = new System.Drawing.Size(115, 20);
+            this.lblDownload.Visible = false;
+            this.colorProgressBar.Location = new System.Drawing.Point(140, 100);
+            this.colorProgressBar.Size = new System.Drawing.Size(250, 18);
+            this.colorProgressBar.Visible = false;
+            this.btnCancelDownload.Location = new System.Drawing.Point(10, 96);
+            this.btnCancelDownload.Size = new System.Drawing.Size(120, 26);
+            this.btnCancelDownload.Text = "انصراف";
+            this.btnCancelDownload.Visible = false;
+            this.btnCancelDownload.Click += new System.EventHandler(this.toolBtnClose_Click);
+            this.progressBar3.Location = new System.Drawing.Point(140, 124);
+            this.progressBar3.Size = new System.Drawing.Size(250, 18);
+            this.progressBar3.Visible = false;
+            this.upDownLoadProgress.Location = new System.Drawing.Point(400, 124);
+            this.upDownLoadProgress.Size = new System.Drawing.Size(250, 18);
+            this.upDownLoadProgress.Visible = false;
+            // 
+            // grpMain: the steps, the errors and the supporters' page
+            // 
+            this.grpMain.Name = "grpMain";
+            this.grpMain.Size = new System.Drawing.Size(784, 400);
+            this.uiPanel3.InnerContainer = this.uiPanel3Container;
+            this.uiPanel3.Name = "uiPanel3";
+            this.uiPanel3.Text = "مراحل";
+            this.uiPanel3Container.Controls.Add(this.grdSetup);
+            this.uiPanel3Container.Controls.Add(this.progressBar2);
+            this.uiPanel3Container.Controls.Add(this.progressBar1);
+            this.uiPanel3Container.Controls.Add(this.label10);
+            this.uiPanel3Container.Controls.Add(this.label9);
+            this.uiPanel3Container.Controls.Add(this.label15);
+            this.label9.Dock = System.Windows.Forms.DockStyle.Top;
+            this.label9.Name = "label9";
+            this.label10.Dock = System.Windows.Forms.DockStyle.Top;
+            this.label10.Name = "label10";
+            this.label15.Dock = System.Windows.Forms.DockStyle.Top;
+            this.label15.Name = "label15";
+            this.label15.Text = "0";
+            this.progressBar1.Dock = System.Windows.Forms.DockStyle.Top;
+            this.progressBar1.Height = 18;
+            this.progressBar2.Dock = System.Windows.Forms.DockStyle.Top;
+            this.progressBar2.Height = 18;
+            this.grdSetup.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.grdSetup.Name = "grdSetup";
+            this.uiPanel4.InnerContainer = this.uiPanel4Container;
+            this.uiPanel4.Name = "uiPanel4";
+            this.uiPanel4.Text = "اشکالات";
+            this.uiPanel4Container.Controls.Add(this.grdError);
+            this.uiPanel4Container.Controls.Add(this.richTextBox1);
+            this.uiPanel4Container.Controls.Add(this.richTextBox2);
+            this.uiPanel4Container.Controls.Add(this.chkDbErrors);
+            this.uiPanel4Container.Controls.Add(this.chkAppErrors);
+            this.chkAppErrors.Dock = System.Windows.Forms.DockStyle.Top;
+            this.chkDbErrors.Dock = System.Windows.Forms.DockStyle.Top;
+            this.richTextBox2.Dock = System.Windows.Forms.DockStyle.Bottom;
+            this.richTextBox2.Height = 40;
+            this.richTextBox1.Dock = System.Windows.Forms.DockStyle.Bottom;
+            this.richTextBox1.Height = 80;
+            this.grdError.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.grdError.Name = "grdError";
+            this.uiPanel5.InnerContainer = this.uiPanel5Container;
+            this.uiPanel5.Name = "uiPanel5";
+            this.uiPanel5.Text = "پشتیبانی";
+            // 
+            // frmUpdateDB
+            // 
+            this.ClientSize = new System.Drawing.Size(784, 561);
+            this.Name = "frmUpdateDB";
+            this.Text = "به روز رسانی پایگاه داده";
+            this.Load += new System.EventHandler(this.frmUpdateDB_Load);
+            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmFixData_FormClosing);
+            this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.frmFixData_FormClosed);
+            ((System.ComponentModel.ISupportInitialize)(this.PanelManagerMain)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this._bindSetup)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this._bindError)).EndInit();
+            this.ResumeLayout(false);
+        }
+    }
+}
