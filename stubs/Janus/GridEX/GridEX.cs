@@ -102,7 +102,6 @@ namespace Janus.Windows.GridEX
         protected internal virtual void OnRowCheckStateChanged(RowCheckStateChangeEventArgs e) { RowCheckStateChanged?.Invoke(this, e); }
         protected virtual void OnCurrentCellChanging(CurrentCellChangingEventArgs e) { CurrentCellChanging?.Invoke(this, e); }
         protected virtual void OnSizingColumn(SizingColumnEventArgs e) { SizingColumn?.Invoke(this, e); }
-        protected virtual void OnEndCustomEdit(EndCustomEditEventArgs e) { EndCustomEdit?.Invoke(this, e); }
         /// <summary>Raised for the areas a grid draws itself; this grid leaves none to its owner.</summary>
         protected virtual void OnDrawGridArea(DrawGridAreaEventArgs e) { }
         protected virtual void OnSelectionChanged(EventArgs e) { SelectionChanged?.Invoke(this, e); }
@@ -349,18 +348,19 @@ namespace Janus.Windows.GridEX
             else p.SetValue(item, value);
         }
 
-        internal void InvalidateRow(GridEXRow row)
-        {
-            if (formatting) return;
-            int i = ViewIndexOf(row);
-            if (i >= 0 && i < view.RowCount) view.InvalidateRow(i);
-        }
-
+        /// <summary>Deletes the row's record from the data source.</summary>
         internal void DeleteRow(GridEXRow row)
         {
             if (row.DataRow is DataRowView drv) drv.Delete();
             else list?.Remove(row.DataRow);
             Refetch();
+        }
+
+        internal void InvalidateRow(GridEXRow row)
+        {
+            if (formatting) return;
+            int i = ViewIndexOf(row);
+            if (i >= 0 && i < view.RowCount) view.InvalidateRow(i);
         }
 
         #endregion
@@ -492,12 +492,10 @@ namespace Janus.Windows.GridEX
         public FilterMode FilterMode { get => filterMode; set { filterMode = value; Refetch(); } }
         public InheritableBoolean TotalRow { get => totalRowShown; set { totalRowShown = value; Refetch(); } }
         public InheritableBoolean AllowEdit { get; set; }
-        public InheritableBoolean AllowDelete { get; set; }
         public bool AllowSort { get; set; } = true;
         public int FrozenColumns { get; set; }
 
-        bool Editable(GridEXColumn c) => AllowEdit != InheritableBoolean.False && rootTable.AllowEdit != InheritableBoolean.False
-            && c.AllowEdit != InheritableBoolean.False && c.EditType != EditType.NoEdit;
+        bool Editable(GridEXColumn c) => AllowEdit != InheritableBoolean.False && c.EditType != EditType.NoEdit;
 
         bool layoutDirty, layoutPosted;
 
@@ -511,6 +509,9 @@ namespace Janus.Windows.GridEX
         void EnsureLayout() { if (layoutDirty && !syncing) LayoutColumns(); }
 
         protected override void OnHandleCreated(EventArgs e) { base.OnHandleCreated(e); EnsureLayout(); EnsureRows(); }
+
+        protected override void OnGotFocus(EventArgs e) { base.OnGotFocus(e); view.Focus(); }
+        protected override void OnContextMenuStripChanged(EventArgs e) { base.OnContextMenuStripChanged(e); view.ContextMenuStrip = ContextMenuStrip; }
 
         /// <summary>Controls a caller adds (such as a settings button) show above the rows.</summary>
         protected override void OnControlAdded(ControlEventArgs e) { base.OnControlAdded(e); if (e.Control != view) e.Control.BringToFront(); }
@@ -570,7 +571,7 @@ namespace Janus.Windows.GridEX
             if (row.RowType == RowType.TotalRow) return;
             object old = row.Cells[c].Value;
             object value = e.Value;
-            GridEXValueListItem item = (c.EditValueList ?? c.ValueList).FirstOrDefault(i => i.Text == Convert.ToString(value));
+            GridEXValueListItem item = c.EditValueList?.FirstOrDefault(i => i.Text == Convert.ToString(value));
             if (item != null) value = item.Value;
             if (ConditionEvaluator.Compare(old, value) == 0 && !(old is string) && row.RowType == RowType.Record) return;
             row.Cells[c].Value = value;
@@ -586,7 +587,6 @@ namespace Janus.Windows.GridEX
             if (row.RowType == RowType.FilterRow) { e.CellStyle.BackColor = Color.FromArgb(255, 255, 225); return; }
             if (row.RowType == RowType.TotalRow) { TotalRowFormatStyle.ApplyTo(e.CellStyle, font); return; }
             rootTable.RowFormatStyle?.ApplyTo(e.CellStyle, font);
-            c.CellStyle?.ApplyTo(e.CellStyle, font);
             foreach (GridEXFormatCondition condition in rootTable.FormatConditions)
                 if (condition.Matches(row))
                     condition.FormatStyle?.ApplyTo(e.CellStyle, font);

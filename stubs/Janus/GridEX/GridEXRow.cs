@@ -25,12 +25,9 @@ namespace Janus.Windows.GridEX
         public RowType RowType { get; }
         public GridEXCellCollection Cells { get; }
         public GridEXTable Table => grid.RootTable;
-        public object Tag { get; set; }
         public GridEXFormatStyle RowStyle { get; set; }
         public string GroupCaption { get; set; } = "";
         public bool Expanded { get; set; }
-        public GridEXRow Parent => null;
-        public bool IsVisible => Position >= 0;
 
         /// <summary>The row's place among the rows the grid shows now; -1 for the filter and total rows.</summary>
         public int Position => RowType == RowType.Record || RowType == RowType.NewRecord ? grid.PositionOf(this) : -1;
@@ -53,7 +50,6 @@ namespace Janus.Windows.GridEX
         internal void SetCheck(bool value) { checkState = value ? RowCheckState.Checked : RowCheckState.Unchecked; }
 
         public int GetRecordCount() => grid.RowCount;
-        public GridEXRow[] GetChildRows() => new GridEXRow[0];
         public bool BeginEdit() { (DataRow as System.ComponentModel.IEditableObject)?.BeginEdit(); return true; }
         public void EndEdit() { (DataRow as System.ComponentModel.IEditableObject)?.EndEdit(); grid.InvalidateRow(this); }
         public void Delete() { grid.DeleteRow(this); }
@@ -66,8 +62,6 @@ namespace Janus.Windows.GridEX
         public GridEXRow Row { get; }
         public GridEXColumn Column { get; }
         public GridEXFormatStyle FormatStyle { get; set; }
-        public string ToolTipText { get; set; }
-        public System.Drawing.Image Image { get; set; }
 
         /// <summary>Reads and writes the record's field; unbound columns and the filter and total rows keep their own values.</summary>
         public object Value

@@ -50,14 +50,8 @@ namespace Janus.Windows.GridEX
         public GridEXFormatConditionCollection FormatConditions { get; }
         public SelfReferencingSettings SelfReferencingSettings { get; }
         public GridEXFormatStyle RowFormatStyle { get; set; }
-        public string Key { get; set; } = "";
-        public string Caption { get; set; } = "";
-        public string DataMember { get; set; } = "";
-        public object Tag { get; set; }
         public HierarchicalMode HierarchicalMode { get; set; }
         public RowCheckStateBehavior RowCheckStateBehavior { get; set; }
-        public InheritableBoolean AllowEdit { get; set; }
-        public InheritableBoolean AllowDelete { get; set; }
         public int RowHeight { get; set; }
         public int RowHeaderWidth { get; set; } = 22;
 
@@ -69,10 +63,7 @@ namespace Janus.Windows.GridEX
         }
     }
 
-    public class GridEXTableCollection : GridEXCollection<GridEXTable>
-    {
-        public GridEXTable this[string key] => this.FirstOrDefault(t => t.Key == key);
-    }
+    public class GridEXTableCollection : GridEXCollection<GridEXTable> { }
 
     public class SelfReferencingSettings
     {
@@ -118,9 +109,7 @@ namespace Janus.Windows.GridEX
         public bool ShowInFieldChooser { get; set; } = true;
         public ColumnAutoSizeMode AutoSizeMode { get; set; }
         public int ImageIndex { get; set; } = -1;
-        public bool Bound { get; set; } = true;
         public object Tag { get; set; }
-        public object DefaultValue { get; set; }
         public TypeCode DataTypeCode { get; set; }
         public FormatMode FormatMode { get; set; }
         public CellButtonDisplayMode ButtonDisplayMode { get; set; }
@@ -131,10 +120,6 @@ namespace Janus.Windows.GridEX
         /// <summary>The type of the field the column shows.</summary>
         public Type Type => Grid?.FieldType(DataMember) ?? typeof(string);
         public void AutoSize() { Grid?.AutoSizeColumn(this); }
-        public int MaxLength { get; set; }
-        public InheritableBoolean AllowEdit { get; set; }
-        public GridEXFormatStyle CellStyle { get; set; } = new GridEXFormatStyle();
-        public GridEXValueListItemCollection ValueList { get; } = new GridEXValueListItemCollection();
         public GridEXValueListItemCollection EditValueList { get; set; }
         public SortOrder SortOrder
         {
@@ -149,7 +134,7 @@ namespace Janus.Windows.GridEX
         internal string FormatValue(object value)
         {
             if (value == null || value == DBNull.Value) return "";
-            GridEXValueListItem item = (EditValueList != null && EditValueList.Count > 0 ? EditValueList : ValueList).FindByValue(value);
+            GridEXValueListItem item = EditValueList?.FindByValue(value);
             if (item != null) return item.Text;
             if (!string.IsNullOrEmpty(FormatString) && value is IFormattable f) return f.ToString(FormatString, null);
             return Convert.ToString(value);
