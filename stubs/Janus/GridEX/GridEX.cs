@@ -493,7 +493,10 @@ namespace Janus.Windows.GridEX
         public InheritableBoolean TotalRow { get => totalRowShown; set { totalRowShown = value; Refetch(); } }
         public InheritableBoolean AllowEdit { get; set; }
         public bool AllowSort { get; set; } = true;
-        public int FrozenColumns { get; set; }
+        int frozenColumns;
+
+        /// <summary>The count of columns, from the first in display order, that stay in place when the rows scroll sideways.</summary>
+        public int FrozenColumns { get => frozenColumns; set { frozenColumns = value; RequestLayout(); } }
 
         bool Editable(GridEXColumn c) => AllowEdit != InheritableBoolean.False && c.EditType != EditType.NoEdit;
 
@@ -538,6 +541,7 @@ namespace Janus.Windows.GridEX
                     if (c.SortOrder != SortOrder.None)
                         dc.HeaderCell.SortGlyphDirection = c.SortOrder == SortOrder.Descending ? System.Windows.Forms.SortOrder.Descending : System.Windows.Forms.SortOrder.Ascending;
                     view.Columns.Add(dc);
+                    dc.Frozen = c.Position < frozenColumns;
                 }
                 SyncRowCount();
                 if (ViewIndexOf(current) >= 0) MoveTo(current);
@@ -676,7 +680,13 @@ namespace Janus.Windows.GridEX
         public override RightToLeft RightToLeft { get => base.RightToLeft; set { base.RightToLeft = value; view.RightToLeft = value; } }
 
         public void BeginInit() { initializing = true; }
-        public void EndInit() { initializing = false; RequestLayout(); Refetch(); }
+        public void EndInit()
+        {
+            initializing = false;
+            if (rootTable.Columns.Count == 0 && list != null) RetrieveStructure();
+            RequestLayout();
+            Refetch();
+        }
 
         #endregion
 
