@@ -387,7 +387,7 @@ sealed class Session : IDisposable
             // SQL Server leaves an expression without an alias unnamed (ADO.NET then says Column1).
             else if (!Regex.IsMatch(names[i], @"^[\p{L}_@#][\p{L}\p{N}_@#$]*$") && !st.Tokens.Any(k => k.Kind == Tok.Quoted && k.Text == names[i])) names[i] = "";
         }
-        for (int i = 0; i < n; i++) declared[i] ??= AggregateType(st, i, n);
+        for (int i = 0; i < n; i++) declared[i] ??= ExpressionType(st, i, n);
         var raw = new List<object[]>();
         while (reader.Read()) { var vals = new object[n]; reader.GetValues(vals); raw.Add(vals); }
         while (reader.NextResult()) { }
@@ -398,8 +398,9 @@ sealed class Session : IDisposable
         return (cols, raw);
     }
 
-    /// <summary>SUM/MIN/MAX/AVG of one column keep that column's declared type (SQLite's result has none).</summary>
-    TdsType AggregateType(Statement st, int index, int count)
+    /// <summary>Types SQL Server gives an expression that SQLite leaves untyped: CAST/CONVERT name theirs,
+    /// SCOPE_IDENTITY() is decimal(38,0), SUM/MIN/MAX/AVG of one column keep that column's declared type.</summary>
+    TdsType ExpressionType(Statement st, int index, int count)
     {
         var t = st.Tokens;
         if (t.Count == 0 || !t[0].Is("SELECT")) return null;
@@ -412,10 +413,24 @@ sealed class Session : IDisposable
             if (d == 0 && k.IsOp(",")) items.Add(new()); else items[^1].Add(k);
         }
         if (items.Count != count) return null;
-        var e = items[index].SkipWhile(k => k.Is("TOP") || k.Is("DISTINCT") || k.Kind == Tok.Number).ToList();
-        if (e.Count < 4 || !(e[0].Is("SUM") || e[0].Is("MIN") || e[0].Is("MAX") || e[0].Is("AVG")) || !e[1].IsOp("(")) return null;
-        int close = e.FindIndex(k => k.IsOp(")"));
-        var arg = e.Skip(2).Take(close - 2).Where(k => !k.Is("DISTINCT")).ToList();
+        var e = items[index];
+        if (e.Count > 1 && e[0].Is("TOP")) e = e.Skip(e[1].IsOp("(") ? 4 : 2).ToList();
+        e = e.SkipWhile(k => k.Is("DISTINCT")).ToList();
+        if (e.Count > 0 && (e[0].Is("@@IDENTITY") || e[0].Is("SCOPE_IDENTITY") || e[0].Is("IDENT_CURRENT"))) return new TdsType("decimal", 17, 38, 0);
+        if (e.Count < 4 || !e[1].IsOp("(")) return null;
+        int close = 1;
+        for (int depth = 0; close < e.Count; close++) { if (e[close].IsOp("(")) depth++; else if (e[close].IsOp(")") && --depth == 0) break; }
+        var inner = e.GetRange(2, Math.Max(0, close - 2));
+        if (e[0].Is("CAST") || e[0].Is("CONVERT"))
+        {
+            int at = e[0].Is("CAST") ? inner.FindLastIndex(k => k.Is("AS")) + 1 : 0;
+            int stop = inner.Count;
+            for (int j = 0, depth = 0; e[0].Is("CONVERT") && j < inner.Count; j++)
+                if (inner[j].IsOp("(")) depth++; else if (inner[j].IsOp(")")) depth--; else if (depth == 0 && inner[j].IsOp(",")) { stop = j; break; }
+            return at > 0 || e[0].Is("CONVERT") ? TdsType.FromDeclared(Translator.Join(inner.GetRange(at, stop - at))) : null;
+        }
+        if (!(e[0].Is("SUM") || e[0].Is("MIN") || e[0].Is("MAX") || e[0].Is("AVG"))) return null;
+        var arg = inner.Where(k => !k.Is("DISTINCT")).ToList();
         if (arg.Count == 0 || !arg[^1].IsName || arg.Any(k => k.Kind == Tok.Op && !k.IsOp("."))) return null;
         string column = arg[^1].Text;
         // The tables the statement names after FROM and JOIN, as SQLite holds them.
