@@ -589,6 +589,11 @@ sealed class Session : IDisposable
                     var vars = new Dictionary<string, object>(StringComparer.OrdinalIgnoreCase);
                     foreach (var a in args.Skip(2)) vars[a.Name] = a.Value;
                     ok = Execute(args.Count > 0 ? args[0].Value as string ?? "" : "", vars, w, true, out _);
+                    // OUTPUT parameters come back as RETURNVALUE tokens, typed as @params declares them.
+                    var decls = args.Count > 1 ? ParseParams(Translator.Tokenize(args[1].Value as string ?? "").Where(k => k.Kind != Tok.Space).ToList()) : [];
+                    for (int i = 2; ok && i < args.Count; i++)
+                        if (args[i].Output && decls.FirstOrDefault(p => p.Name.Equals(args[i].Name, StringComparison.OrdinalIgnoreCase)) is { } decl)
+                            w.WriteReturnValue(i, decl.Name, decl.TdsType, ToClr(decl.TdsType, ToSqlite(vars[decl.Name])));
                     return 0;
                 }
                 case "sp_reset_connection": Reset(false); return 0;
@@ -619,18 +624,14 @@ sealed class Session : IDisposable
             cmd.Parameters.AddWithValue("$n", Translator.TableName(Translator.Tokenize(proc).Where(k => k.Kind != Tok.Space).ToList()));
             body = cmd.ExecuteScalar() as string ?? throw new StandInException(2812, $"Could not find stored procedure '{proc}'.");
         }
-        var declared = new List<(string Name, TdsType Type, bool Output, string Default)>();
+        var declared = new List<ParamDecl>();
         using (var cmd = _conn.CreateCommand())
         {
             cmd.CommandText = "SELECT name, type_name, length, precision, scale, is_output, default_value FROM __procedure_params WHERE proc = $n ORDER BY ordinal";
             cmd.Parameters.AddWithValue("$n", Translator.TableName(Translator.Tokenize(proc).Where(k => k.Kind != Tok.Space).ToList()));
             using var r = cmd.ExecuteReader();
             while (r.Read())
-            {
-                string type = r.GetString(1);
-                var size = type is "decimal" or "numeric" ? $"({r.GetInt32(3)},{r.GetInt32(4)})" : r.GetInt32(2) == -1 ? "(max)" : r.GetInt32(2) > 0 ? $"({r.GetInt32(2)})" : "";
-                declared.Add((r.GetString(0), TdsType.FromDeclared(type + size) ?? TdsType.NVarCharMax, r.GetInt32(5) == 1, r.IsDBNull(6) ? null : r.GetString(6)));
-            }
+                declared.Add(new(r.GetString(0), r.GetString(1), r.GetInt32(2), r.GetInt32(3), r.GetInt32(4), r.GetInt32(5) == 1, r.IsDBNull(6) ? null : r.GetString(6)));
         }
         var vars = new Dictionary<string, object>(StringComparer.OrdinalIgnoreCase);
         for (int i = 0; i < declared.Count; i++)
@@ -650,8 +651,48 @@ sealed class Session : IDisposable
         // Output parameters come back as RETURNVALUE tokens, RETURN n as the return status.
         for (int i = 0; i < declared.Count; i++)
             if (declared[i].Output && args.Any(a => a.Output && (a.Name.Equals(declared[i].Name, StringComparison.OrdinalIgnoreCase) || a.Name == "")))
-                w.WriteReturnValue(i, declared[i].Name, declared[i].Type, ToClr(declared[i].Type, ToSqlite(vars[declared[i].Name])));
+                w.WriteReturnValue(i, declared[i].Name, declared[i].TdsType, ToClr(declared[i].TdsType, ToSqlite(vars[declared[i].Name])));
         return vars.TryGetValue("@@return", out var rv) ? Convert.ToInt32(rv) : 0;
+    }
+
+    sealed record ParamDecl(string Name, string Type, int Length, int Precision, int Scale, bool Output, string Default)
+    {
+        public TdsType TdsType => TdsType.FromDeclared(Type + (Type is "decimal" or "numeric" ? $"({Precision},{Scale})" : Length == -1 ? "(max)" : Length > 0 ? $"({Length})" : "")) ?? TdsType.NVarCharMax;
+    }
+
+    /// <summary>Reads "@a int = 0, @b nvarchar(50) OUTPUT, ..." (a procedure's head or sp_executesql's @params).</summary>
+    static List<ParamDecl> ParseParams(List<Token> head)
+    {
+        var list = new List<ParamDecl>();
+        for (int i = 0; i + 1 < head.Count; i++)
+        {
+            if (!head[i].Text.StartsWith('@')) continue;
+            string name = head[i].Text, type = head[i + 1].Text.ToLowerInvariant();
+            int length = 0, precision = 0, scale = 0, j = i + 2;
+            if (j < head.Count && head[j].IsOp("("))
+            {
+                var nums = head.Skip(j + 1).TakeWhile(k => !k.IsOp(")")).Where(k => !k.IsOp(",")).Select(k => k.Is("MAX") ? -1 : int.Parse(k.Text)).ToList();
+                if (type is "decimal" or "numeric") { precision = nums[0]; scale = nums.Count > 1 ? nums[1] : 0; } else length = nums[0];
+                j += nums.Count * 2 + 1;
+            }
+            string def = null; bool output = false;
+            int d = 0;
+            for (; j < head.Count && !(d == 0 && head[j].IsOp(",")); j++)
+            {
+                if (head[j].IsOp("(")) d++; else if (head[j].IsOp(")")) d--;
+                if (head[j].Is("OUTPUT") || head[j].Is("OUT")) output = true;
+                else if (head[j].IsOp("=") && def == null)
+                {
+                    var e = head.Skip(j + 1).TakeWhile(k => !k.IsOp(",") && !k.Is("OUTPUT") && !k.Is("OUT")).ToList();
+                    def = Translator.Join(e); j += e.Count;
+                }
+            }
+            var tt = TdsType.FromDeclared(type);
+            if (length == 0 && tt != null && tt.Name != "decimal") length = tt.IsMax ? -1 : tt.Name is "nvarchar" or "nchar" ? tt.Size / 2 : tt.Size;
+            list.Add(new ParamDecl(name, type, length, precision, scale, output, def));
+            i = j;
+        }
+        return list;
     }
 
     /// <summary>CREATE PROCEDURE name @p type [= default] [OUTPUT], ... AS body: kept in __procedures.</summary>
@@ -666,32 +707,14 @@ sealed class Session : IDisposable
         del.CommandText = "DELETE FROM __procedures WHERE name = $n; DELETE FROM __procedure_params WHERE proc = $n";
         del.Parameters.AddWithValue("$n", name); del.ExecuteNonQuery();
         int ordinal = 0;
-        for (int i = 0; i < head.Count; i++)
+        foreach (var p in ParseParams(head))
         {
-            if (!head[i].Text.StartsWith('@')) continue;
-            string pname = head[i].Text, type = head[i + 1].Text.ToLowerInvariant();
-            int length = 0, precision = 0, scale = 0, j = i + 2;
-            if (j < head.Count && head[j].IsOp("("))
-            {
-                var nums = head.Skip(j + 1).TakeWhile(k => !k.IsOp(")")).Where(k => !k.IsOp(",")).Select(k => k.Is("MAX") ? -1 : int.Parse(k.Text)).ToList();
-                if (type is "decimal" or "numeric") { precision = nums[0]; scale = nums.Count > 1 ? nums[1] : 0; } else length = nums[0];
-                j += nums.Count * 2 + 1;
-            }
-            string def = null; bool output = false;
-            for (; j < head.Count && !head[j].IsOp(","); j++)
-            {
-                if (head[j].IsOp("=")) { def = head[j + 1].Kind == Tok.String ? "'" + head[j + 1].Text.Replace("'", "''") + "'" : head[j + 1].Text; j++; }
-                else if (head[j].Is("OUTPUT") || head[j].Is("OUT")) output = true;
-            }
-            var tt = TdsType.FromDeclared(type);
-            if (length == 0 && tt != null && tt.Name != "decimal") length = tt.IsMax ? -1 : tt.Name is "nvarchar" or "nchar" ? tt.Size / 2 : tt.Size;
             using var ins = _conn.CreateCommand();
             ins.CommandText = "INSERT INTO __procedure_params VALUES ($p, $o, $n, $t, $l, $pr, $s, $out, $out + 1, $d)";
-            ins.Parameters.AddWithValue("$p", name); ins.Parameters.AddWithValue("$o", ++ordinal); ins.Parameters.AddWithValue("$n", pname);
-            ins.Parameters.AddWithValue("$t", type); ins.Parameters.AddWithValue("$l", length); ins.Parameters.AddWithValue("$pr", precision);
-            ins.Parameters.AddWithValue("$s", scale); ins.Parameters.AddWithValue("$out", output ? 1 : 0); ins.Parameters.AddWithValue("$d", (object)def ?? DBNull.Value);
+            ins.Parameters.AddWithValue("$p", name); ins.Parameters.AddWithValue("$o", ++ordinal); ins.Parameters.AddWithValue("$n", p.Name);
+            ins.Parameters.AddWithValue("$t", p.Type); ins.Parameters.AddWithValue("$l", p.Length); ins.Parameters.AddWithValue("$pr", p.Precision);
+            ins.Parameters.AddWithValue("$s", p.Scale); ins.Parameters.AddWithValue("$out", p.Output ? 1 : 0); ins.Parameters.AddWithValue("$d", (object)p.Default ?? DBNull.Value);
             ins.ExecuteNonQuery();
-            i = j;
         }
         using var insp = _conn.CreateCommand();
         insp.CommandText = "INSERT INTO __procedures VALUES ($n, $b)";
