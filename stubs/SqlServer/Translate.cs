@@ -282,6 +282,13 @@ static class Translator
                     if (f != null) { o.Add(new(Tok.Word, f)); continue; }
                 }
                 if (u == "CONVERT" && Next().IsOp("(")) { i = Convert(t, i, o); continue; }
+                // OFFSET n ROWS [FETCH NEXT m ROWS ONLY] → LIMIT m OFFSET n
+                if (u == "OFFSET" && (Next(2).Is("ROWS") || Next(2).Is("ROW")))
+                {
+                    bool fetch = Next(3).Is("FETCH") && (Next(6).Is("ROWS") || Next(6).Is("ROW")) && Next(7).Is("ONLY");
+                    o.AddRange([new(Tok.Word, "LIMIT"), fetch ? Next(5) : new(Tok.Number, "-1"), new(Tok.Word, "OFFSET"), Next()]);
+                    i += fetch ? 7 : 2; continue;
+                }
                 // CAST(x AS datetime) keeps text: SQLite's NUMERIC affinity would cut '2024-01-01' to 2024.
                 if (u == "AS" && depth > 0 && Next().Kind == Tok.Word && DateTypes.Contains(Next().Text) && !isCreateTable)
                 { o.Add(k); o.Add(new(Tok.Word, "TEXT")); i++; if (Next().IsOp("(")) i = SkipParens(t, i + 1); continue; }
