@@ -1,4 +1,7 @@
--- Tables that logging in and opening a session read and write (013_MHSession TSession.Login).
+-- Tables that logging in and opening a session read and write (013_MHSession TSession.Login):
+-- the user query, the custom-password check on SyColumns, and the LogLogin row (insert, ErrorTime update).
+-- TSession.Login compares syUserUserName and syUserPass with TEncryption.Encrypt of what was typed;
+-- the one user row holds admin/admin as typed, to be replaced by their encrypted form once MHEncDec exists.
 CREATE TABLE dbo.SyUser (
     SyUserId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
     SyUserYearId int NOT NULL,
@@ -18,7 +21,6 @@ CREATE TABLE dbo.SyUser (
 GO
 
 CREATE TABLE dbo.SyColumns (
-    syColId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
     syColTableName nvarchar(128) NOT NULL,
     syColColName nvarchar(128) NOT NULL,
     syColErase bit NOT NULL DEFAULT 0
@@ -30,7 +32,6 @@ CREATE TABLE dbo.LogLogin (
     UserIDS int NULL,
     UserId int NULL,
     PlaceIP nvarchar(200) NULL,
-    LoginTime datetime NOT NULL DEFAULT (GETDATE()),
     ErrorTime datetime NULL,
     Logout bit NOT NULL DEFAULT 0
 )
