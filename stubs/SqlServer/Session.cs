@@ -551,7 +551,13 @@ sealed class Session : IDisposable
         int i = 1;
         string retVar = null;
         if (t.Count > 3 && t[1].Text.StartsWith('@') && t[2].IsOp("=")) { retVar = t[1].Text; i = 3; }
-        if (i < t.Count && t[i].IsOp("(")) throw new StandInException(50000, "EXEC of a string is not supported by this stand-in");
+        if (i < t.Count && t[i].IsOp("("))
+        {
+            // EXEC('...') / EXEC(@sql): dynamic SQL, a batch of its own.
+            string sql = Convert.ToString(Scalar(t.GetRange(i, t.Count - i), vars), CultureInfo.InvariantCulture);
+            if (!Execute(sql, new(StringComparer.OrdinalIgnoreCase), w, false, out _)) throw new StandInException(0, null) { Written = true };
+            return;
+        }
         int nameEnd = i;
         while (nameEnd + 1 < t.Count && t[nameEnd + 1].IsOp(".")) nameEnd += 2;
         string proc = Translator.TableName(t.GetRange(i, nameEnd - i + 1));
