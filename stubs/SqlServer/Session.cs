@@ -562,6 +562,7 @@ sealed class Session : IDisposable
         while (nameEnd + 1 < t.Count && t[nameEnd + 1].IsOp(".")) nameEnd += 2;
         string proc = Translator.TableName(t.GetRange(i, nameEnd - i + 1));
         var args = new List<(string, object, bool)>();
+        var outVars = new List<(int Arg, string Var)>();
         for (int j = nameEnd + 1; j < t.Count; j++)
         {
             string name = "";
@@ -571,17 +572,21 @@ sealed class Session : IDisposable
             var valueToks = t.GetRange(j, e - j);
             bool output = valueToks.Count > 1 && (valueToks[^1].Is("OUTPUT") || valueToks[^1].Is("OUT"));
             if (output) valueToks.RemoveAt(valueToks.Count - 1);
+            if (output && valueToks.Count == 1 && valueToks[0].Text.StartsWith('@')) outVars.Add((args.Count, valueToks[0].Text));
             object value = valueToks.Count == 1 && valueToks[0].Kind == Tok.String ? valueToks[0].Text : Scalar(valueToks, vars);
             args.Add((name, value, output));
             j = e;
         }
-        int ret = Call(proc, args, w, out bool ok, vars);
+        var outputs = new Dictionary<int, object>();
+        int ret = Call(proc, args, w, out bool ok, outputs);
         if (!ok) throw new StandInException(0, null) { Written = true };
         if (retVar != null) vars[retVar] = (long)ret;
+        foreach (var (arg, v) in outVars) if (outputs.TryGetValue(arg, out var value)) vars[v] = value;
     }
 
     /// <summary>Calls a procedure: sp_executesql, the catalog procedures the program asks, or one that the scripts created.</summary>
-    int Call(string proc, List<(string Name, object Value, bool Output)> args, TokenWriter w, out bool ok, Dictionary<string, object> callerVars = null)
+    /// <param name="outputs">filled with the values of OUTPUT arguments, by argument index</param>
+    int Call(string proc, List<(string Name, object Value, bool Output)> args, TokenWriter w, out bool ok, Dictionary<int, object> outputs = null)
     {
         ok = true;
         string p = proc.ToLowerInvariant();
@@ -598,7 +603,7 @@ sealed class Session : IDisposable
                     // OUTPUT parameters come back as RETURNVALUE tokens, typed as @params declares them.
                     var decls = args.Count > 1 ? ParseParams(Translator.Tokenize(args[1].Value as string ?? "").Where(k => k.Kind != Tok.Space).ToList()) : [];
                     for (int i = 2; ok && i < args.Count; i++)
-                        if (args[i].Output && decls.FirstOrDefault(p => p.Name.Equals(args[i].Name, StringComparison.OrdinalIgnoreCase)) is { } decl)
+                        if (args[i].Output && decls.FirstOrDefault(d => d.Name.Equals(args[i].Name, StringComparison.OrdinalIgnoreCase)) is { } decl)
                             w.WriteReturnValue(i, decl.Name, decl.TdsType, ToClr(decl.TdsType, ToSqlite(vars[decl.Name])));
                     return 0;
                 }
@@ -611,7 +616,7 @@ sealed class Session : IDisposable
                     return 0;
                 }
             }
-            return RunProcedure(proc, args, w, out ok);
+            return RunProcedure(proc, args, w, out ok, outputs);
         }
         catch (StandInException e) when (e.Written) { ok = false; return 0; }
         catch (Exception e)
@@ -621,7 +626,7 @@ sealed class Session : IDisposable
         }
     }
 
-    int RunProcedure(string proc, List<(string Name, object Value, bool Output)> args, TokenWriter w, out bool ok)
+    int RunProcedure(string proc, List<(string Name, object Value, bool Output)> args, TokenWriter w, out bool ok, Dictionary<int, object> outputs)
     {
         string body;
         using (var cmd = _conn.CreateCommand())
@@ -656,8 +661,13 @@ sealed class Session : IDisposable
         if (!ok) return 0;
         // Output parameters come back as RETURNVALUE tokens, RETURN n as the return status.
         for (int i = 0; i < declared.Count; i++)
-            if (declared[i].Output && args.Any(a => a.Output && (a.Name.Equals(declared[i].Name, StringComparison.OrdinalIgnoreCase) || a.Name == "")))
-                w.WriteReturnValue(i, declared[i].Name, declared[i].TdsType, ToClr(declared[i].TdsType, ToSqlite(vars[declared[i].Name])));
+        {
+            int at = args.FindIndex(a => a.Output && a.Name.Equals(declared[i].Name, StringComparison.OrdinalIgnoreCase));
+            if (at < 0 && i < args.Count && args[i].Output && args[i].Name == "") at = i;
+            if (!declared[i].Output || at < 0) continue;
+            var value = ToClr(declared[i].TdsType, ToSqlite(vars[declared[i].Name]));
+            if (outputs != null) outputs[at] = value; else w.WriteReturnValue(i, declared[i].Name, declared[i].TdsType, value);
+        }
         return vars.TryGetValue("@@return", out var rv) ? Convert.ToInt32(rv) : 0;
     }
 
