@@ -19,6 +19,8 @@ sealed class Session : IDisposable
     int _tranCount;
     long _tranId;
     bool _noCount;
+    string _lastError;
+    int _lastErrorNumber;
     string _database = "master", _userName = "", _appName = "", _hostName = "";
     readonly int _spid = Interlocked.Increment(ref _lastSpid) + 50;
     static int _lastSpid;
@@ -226,7 +228,20 @@ sealed class Session : IDisposable
             switch (st.Kind)
             {
                 case "return": vars["@@return"] = st.Tokens.Count > 1 ? Scalar(st.Tokens.Skip(1).ToList(), vars) : 0L; return false;
-                case "catch": i = BlockEnd(list, i); continue;   // no error reaches a CATCH block: errors end the batch
+                case "catch": i = BlockEnd(list, i); continue;   // reached without an error: skipped
+                case "try":
+                {
+                    // BEGIN TRY ... END TRY BEGIN CATCH ... END CATCH: an error in the first part runs the second.
+                    int tryEnd = BlockEnd(list, i), catchEnd = tryEnd < to && list[tryEnd].Kind == "catch" ? BlockEnd(list, tryEnd) : tryEnd;
+                    try { if (!RunRange(list, i + 1, tryEnd - 1, vars, w, done)) return false; }
+                    catch (Exception e) when (e is not StandInException { Written: true } && tryEnd < catchEnd)
+                    {
+                        _lastError = e is SqliteException ? Regex.Replace(e.Message, @"^SQLite Error \d+: '(.*)'\.$", "$1", RegexOptions.Singleline) : e.Message;
+                        _lastErrorNumber = e is StandInException se ? se.Number : 50000;
+                        if (!RunRange(list, tryEnd + 1, catchEnd - 1, vars, w, done)) return false;
+                    }
+                    i = catchEnd; continue;
+                }
                 case "if":
                 {
                     int thenEnd = BlockEnd(list, i + 1), elseEnd = thenEnd;
@@ -258,10 +273,10 @@ sealed class Session : IDisposable
         if (i >= list.Count) throw new StandInException(102, "Incorrect syntax: a statement is missing at the end of the batch.");
         switch (list[i].Kind)
         {
-            case "block": case "catch":
+            case "block": case "catch": case "try":
                 for (int d = 0, j = i; j < list.Count; j++)
                 {
-                    if (list[j].Kind is "block" or "catch") d++;
+                    if (list[j].Kind is "block" or "catch" or "try") d++;
                     else if (list[j].Kind == "end" && --d == 0) return j + 1;
                 }
                 throw new StandInException(102, "Incorrect syntax: BEGIN without END.");
@@ -322,7 +337,12 @@ sealed class Session : IDisposable
                 if (severity <= 10) { w.WriteInfo(50000, msg); return; }
                 throw new StandInException(50000, msg);
             }
-            case "throw": { var args = Args(st.Tokens, 0); throw new StandInException(Convert.ToInt32(Scalar(args[0], vars)), Convert.ToString(Scalar(args[1], vars), CultureInfo.InvariantCulture)); }
+            case "throw":
+            {
+                if (st.Tokens.Count == 1) throw new StandInException(_lastErrorNumber, _lastError ?? "THROW without an error to throw again");
+                var args = Args(st.Tokens, 1);
+                throw new StandInException(Convert.ToInt32(Scalar(args[0], vars)), Convert.ToString(Scalar(args[1], vars), CultureInfo.InvariantCulture));
+            }
         }
         using var cmd = Command(st.Sql, vars);
         using var reader = cmd.ExecuteReader();
@@ -352,7 +372,8 @@ sealed class Session : IDisposable
             else if (p.StartsWith("@__")) cmd.Parameters.AddWithValue(p, p[3..].ToLowerInvariant() switch
             {
                 "trancount" => _tranCount, "spid" => _spid, "db_name" => _database, "version" => "Microsoft SQL Server stand-in on SQLite " + _conn.ServerVersion,
-                "servername" => "127.0.0.1", "app_name" => _appName, "host_name" => _hostName, _ => _userName,
+                "servername" => "127.0.0.1", "app_name" => _appName, "host_name" => _hostName,
+                "error_message" => (object)_lastError ?? DBNull.Value, "error_number" => _lastErrorNumber, _ => _userName,
             });
             else throw new StandInException(137, $"Must declare the scalar variable \"{p}\".");
         return cmd;

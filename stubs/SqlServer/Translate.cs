@@ -155,9 +155,9 @@ static class Translator
         switch (w0)
         {
             case "GO": case "USE": st.Kind = "noop"; return st;
-            case "PRINT": case "RAISERROR": case "THROW" when t.Count > 1: case "RETURN": st.Kind = w0.ToLowerInvariant(); return st;
+            case "PRINT": case "RAISERROR": case "THROW": case "RETURN": st.Kind = w0.ToLowerInvariant(); return st;
             case "BEGIN":
-                st.Kind = w1 is "TRAN" or "TRANSACTION" ? "begin" : w1 == "CATCH" ? "catch" : "block"; return st;
+                st.Kind = w1 is "TRAN" or "TRANSACTION" ? "begin" : w1 == "CATCH" ? "catch" : w1 == "TRY" ? "try" : "block"; return st;
             case "END": st.Kind = "end"; return st;
             case "IF": case "WHILE": case "ELSE": st.Kind = w0.ToLowerInvariant(); return st;
             case "COMMIT": st.Kind = "commit"; return st;
@@ -271,7 +271,7 @@ static class Translator
                 if (u == "@@ROWCOUNT") { o.Add(new(Tok.Word, "changes()")); continue; }
                 // Session values are bound as parameters @__name by the session.
                 if (u is "@@TRANCOUNT" or "@@SPID" or "@@VERSION" or "@@SERVERNAME") { o.Add(new(Tok.Word, "@__" + u[2..])); continue; }
-                if (u is "DB_NAME" or "APP_NAME" or "HOST_NAME" or "SUSER_SNAME" or "SUSER_NAME" or "USER_NAME" && Next().IsOp("(") && Next(2).IsOp(")"))
+                if (u is "DB_NAME" or "APP_NAME" or "HOST_NAME" or "SUSER_SNAME" or "SUSER_NAME" or "USER_NAME" or "ERROR_MESSAGE" or "ERROR_NUMBER" && Next().IsOp("(") && Next(2).IsOp(")"))
                 { o.Add(new(Tok.Word, "@__" + u)); i += 2; continue; }
                 // DATEADD(day, ...) → dateadd('day', ...): the part is a word that SQLite would take for a column.
                 if (u is "DATEADD" or "DATEDIFF" or "DATEPART" && Next().IsOp("(") && Next(2).Kind == Tok.Word)
