@@ -21,7 +21,7 @@ sealed class Session : IDisposable
     bool _noCount;
     string _lastError;
     int _lastErrorNumber;
-    string _database = "master", _userName = "", _appName = "", _hostName = "";
+    string _database = "master", _loginDatabase = "master", _userName = "", _appName = "", _hostName = "";
     readonly int _spid = Interlocked.Increment(ref _lastSpid) + 50;
     static int _lastSpid;
 
@@ -87,7 +87,7 @@ sealed class Session : IDisposable
         int packetSize = r.Int();
         _tdsVersion = version >= 0x74000004 ? 0x74000004 : version;
         int dbOffset = BitConverter.ToUInt16(data, 68), dbLength = BitConverter.ToUInt16(data, 70);
-        string database = _database = dbLength > 0 ? r.UnicodeAt(dbOffset, dbLength) : "master";
+        string database = _database = _loginDatabase = dbLength > 0 ? r.UnicodeAt(dbOffset, dbLength) : "master";
         string Field(int at) => r.UnicodeAt(BitConverter.ToUInt16(data, at), BitConverter.ToUInt16(data, at + 2));
         _hostName = Field(36); _userName = Field(40); _appName = Field(48);
         // Any user name and password are accepted.
@@ -108,6 +108,7 @@ sealed class Session : IDisposable
     {
         if (!keepTransaction && _tranCount > 0) { Sql("ROLLBACK"); _tranCount = 0; }
         _noCount = false;
+        _database = _loginDatabase;
         var temps = new List<string>();
         using (var cmd = _conn.CreateCommand())
         {
@@ -320,6 +321,8 @@ sealed class Session : IDisposable
         {
             case "noop": case "block": case "end": case "else": return;
             case "nocount": _noCount = st.Arg != "off"; return;
+            case "use":   // one database holds everything: USE only renames the session's database
+                w.WriteEnvChange(1, st.Arg, _database); w.WriteInfo(5701, $"Changed database context to '{st.Arg}'."); _database = st.Arg; return;
             case "begin": Begin(w); w.WriteDone(done, more, 0); return;
             case "commit": Commit(w); w.WriteDone(done, more, 0); return;
             case "rollback": Rollback(w); w.WriteDone(done, more, 0); return;

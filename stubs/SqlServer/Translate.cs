@@ -154,7 +154,8 @@ static class Translator
         string w0 = t[0].Text.ToUpperInvariant(), w1 = t.Count > 1 && t[1].Kind == Tok.Word ? t[1].Text.ToUpperInvariant() : "";
         switch (w0)
         {
-            case "GO": case "USE": st.Kind = "noop"; return st;
+            case "GO": st.Kind = "noop"; return st;
+            case "USE": st.Kind = "use"; st.Arg = t.Count > 1 ? t[1].Text : ""; return st;
             case "PRINT": case "RAISERROR": case "THROW": case "RETURN": st.Kind = w0.ToLowerInvariant(); return st;
             case "BEGIN":
                 st.Kind = w1 is "TRAN" or "TRANSACTION" ? "begin" : w1 == "CATCH" ? "catch" : w1 == "TRY" ? "try" : "block"; return st;
