@@ -1,7 +1,5 @@
 -- Tables that logging in and opening a session read and write (013_MHSession TSession.Login):
 -- the user query, the custom-password check on SyColumns, and the LogLogin row (insert, ErrorTime update).
--- TSession.Login compares syUserUserName and syUserPass with TEncryption.Encrypt of what was typed;
--- the one user row holds admin/admin as typed, to be replaced by their encrypted form once MHEncDec exists.
 CREATE TABLE dbo.SyUser (
     SyUserId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
     SyUserYearId int NOT NULL,
@@ -37,6 +35,8 @@ CREATE TABLE dbo.LogLogin (
 )
 GO
 
+-- User "admin" with password "admin": both are stored as TSession.Login compares them,
+-- MHEncDec.TEncryption.Encrypt(text, MiddleLayer.UserKey1()).
 INSERT INTO dbo.SyUser (SyUserYearId, SyUserUserType, syUserDirectLogin, syUserName, syUserBorkerName, ChangePasswordInFirstLogin, syuserPermissions, syUserErase, syUserUserName, syUserPass)
-VALUES (1, 1, 0, N'Admin', 0, 0, N'111', 0, N'admin', N'admin')
+VALUES (1, 1, 0, N'Admin', 0, 0, N'111', 0, N'4L/7S1BmYtI=', N'4L/7S1BmYtI=')
 GO

@@ -27,13 +27,13 @@ namespace Erp.Tests
             long id = Connect(session, out DbConnection connection);
             var layer = new SQLDBLayer(connection);
 
-            DataTable users = layer.OpenQuery_DataTable(id, null, connection, "SELECT syUserUserName, SyUserYearId FROM dbo.SyUser WHERE syUserErase = 0", null);
-            Assert.Contains(users.Rows.Cast<DataRow>(), r => (string)r["syUserUserName"] == "admin" && (int)r["SyUserYearId"] == 1);
+            DataTable users = layer.OpenQuery_DataTable(id, null, connection, "SELECT syUserName, SyUserYearId FROM dbo.SyUser WHERE syUserErase = 0", null);
+            Assert.Contains(users.Rows.Cast<DataRow>(), r => (string)r["syUserName"] == "Admin" && (int)r["SyUserYearId"] == 1);
 
-            Assert.True(layer.ExecQuery(id, null, connection, "UPDATE dbo.SyColumns SET syColErase = 0 WHERE syColId < 0"));
+            Assert.True(layer.ExecQuery(id, null, connection, "UPDATE dbo.LogLogin SET Logout = 0 WHERE Id < 0"), layer.ErrorMessage.ToString());
             Assert.Equal(0, layer.RowNumberEffect);
 
-            using (var command = new SqlCommand("SELECT COUNT(*) FROM dbo.SyUser WHERE syUserUserName = @name", (SqlConnection)connection))
+            using (var command = new SqlCommand("SELECT COUNT(*) FROM dbo.SyUser WHERE syUserName = @name", (SqlConnection)connection))
             {
                 command.Parameters.AddWithValue("@name", "ADMIN");
                 Assert.Equal(1, (int)command.ExecuteScalar());
