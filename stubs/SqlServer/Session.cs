@@ -19,7 +19,9 @@ sealed class Session : IDisposable
     int _tranCount;
     long _tranId;
     bool _noCount;
-    string _database = "master", _userName = "", _appName = "", _hostName = "";
+    string _lastError;
+    int _lastErrorNumber;
+    string _database = "master", _loginDatabase = "master", _userName = "", _appName = "", _hostName = "";
     readonly int _spid = Interlocked.Increment(ref _lastSpid) + 50;
     static int _lastSpid;
 
@@ -85,7 +87,7 @@ sealed class Session : IDisposable
         int packetSize = r.Int();
         _tdsVersion = version >= 0x74000004 ? 0x74000004 : version;
         int dbOffset = BitConverter.ToUInt16(data, 68), dbLength = BitConverter.ToUInt16(data, 70);
-        string database = _database = dbLength > 0 ? r.UnicodeAt(dbOffset, dbLength) : "master";
+        string database = _database = _loginDatabase = dbLength > 0 ? r.UnicodeAt(dbOffset, dbLength) : "master";
         string Field(int at) => r.UnicodeAt(BitConverter.ToUInt16(data, at), BitConverter.ToUInt16(data, at + 2));
         _hostName = Field(36); _userName = Field(40); _appName = Field(48);
         // Any user name and password are accepted.
@@ -106,6 +108,7 @@ sealed class Session : IDisposable
     {
         if (!keepTransaction && _tranCount > 0) { Sql("ROLLBACK"); _tranCount = 0; }
         _noCount = false;
+        _database = _loginDatabase;
         var temps = new List<string>();
         using (var cmd = _conn.CreateCommand())
         {
@@ -226,7 +229,20 @@ sealed class Session : IDisposable
             switch (st.Kind)
             {
                 case "return": vars["@@return"] = st.Tokens.Count > 1 ? Scalar(st.Tokens.Skip(1).ToList(), vars) : 0L; return false;
-                case "catch": i = BlockEnd(list, i); continue;   // no error reaches a CATCH block: errors end the batch
+                case "catch": i = BlockEnd(list, i); continue;   // reached without an error: skipped
+                case "try":
+                {
+                    // BEGIN TRY ... END TRY BEGIN CATCH ... END CATCH: an error in the first part runs the second.
+                    int tryEnd = BlockEnd(list, i), catchEnd = tryEnd < to && list[tryEnd].Kind == "catch" ? BlockEnd(list, tryEnd) : tryEnd;
+                    try { if (!RunRange(list, i + 1, tryEnd - 1, vars, w, done)) return false; }
+                    catch (Exception e) when (e is not StandInException { Written: true } && tryEnd < catchEnd)
+                    {
+                        _lastError = e is SqliteException ? Regex.Replace(e.Message, @"^SQLite Error \d+: '(.*)'\.$", "$1", RegexOptions.Singleline) : e.Message;
+                        _lastErrorNumber = e is StandInException se ? se.Number : 50000;
+                        if (!RunRange(list, tryEnd + 1, catchEnd - 1, vars, w, done)) return false;
+                    }
+                    i = catchEnd; continue;
+                }
                 case "if":
                 {
                     int thenEnd = BlockEnd(list, i + 1), elseEnd = thenEnd;
@@ -258,10 +274,10 @@ sealed class Session : IDisposable
         if (i >= list.Count) throw new StandInException(102, "Incorrect syntax: a statement is missing at the end of the batch.");
         switch (list[i].Kind)
         {
-            case "block": case "catch":
+            case "block": case "catch": case "try":
                 for (int d = 0, j = i; j < list.Count; j++)
                 {
-                    if (list[j].Kind is "block" or "catch") d++;
+                    if (list[j].Kind is "block" or "catch" or "try") d++;
                     else if (list[j].Kind == "end" && --d == 0) return j + 1;
                 }
                 throw new StandInException(102, "Incorrect syntax: BEGIN without END.");
@@ -305,6 +321,8 @@ sealed class Session : IDisposable
         {
             case "noop": case "block": case "end": case "else": return;
             case "nocount": _noCount = st.Arg != "off"; return;
+            case "use":   // one database holds everything: USE only renames the session's database
+                w.WriteEnvChange(1, st.Arg, _database); w.WriteInfo(5701, $"Changed database context to '{st.Arg}'."); _database = st.Arg; return;
             case "begin": Begin(w); w.WriteDone(done, more, 0); return;
             case "commit": Commit(w); w.WriteDone(done, more, 0); return;
             case "rollback": Rollback(w); w.WriteDone(done, more, 0); return;
@@ -322,7 +340,12 @@ sealed class Session : IDisposable
                 if (severity <= 10) { w.WriteInfo(50000, msg); return; }
                 throw new StandInException(50000, msg);
             }
-            case "throw": { var args = Args(st.Tokens, 0); throw new StandInException(Convert.ToInt32(Scalar(args[0], vars)), Convert.ToString(Scalar(args[1], vars), CultureInfo.InvariantCulture)); }
+            case "throw":
+            {
+                if (st.Tokens.Count == 1) throw new StandInException(_lastErrorNumber, _lastError ?? "THROW without an error to throw again");
+                var args = Args(st.Tokens, 1);
+                throw new StandInException(Convert.ToInt32(Scalar(args[0], vars)), Convert.ToString(Scalar(args[1], vars), CultureInfo.InvariantCulture));
+            }
         }
         using var cmd = Command(st.Sql, vars);
         using var reader = cmd.ExecuteReader();
@@ -352,7 +375,8 @@ sealed class Session : IDisposable
             else if (p.StartsWith("@__")) cmd.Parameters.AddWithValue(p, p[3..].ToLowerInvariant() switch
             {
                 "trancount" => _tranCount, "spid" => _spid, "db_name" => _database, "version" => "Microsoft SQL Server stand-in on SQLite " + _conn.ServerVersion,
-                "servername" => "127.0.0.1", "app_name" => _appName, "host_name" => _hostName, _ => _userName,
+                "servername" => "127.0.0.1", "app_name" => _appName, "host_name" => _hostName,
+                "error_message" => (object)_lastError ?? DBNull.Value, "error_number" => _lastErrorNumber, _ => _userName,
             });
             else throw new StandInException(137, $"Must declare the scalar variable \"{p}\".");
         return cmd;
@@ -387,7 +411,7 @@ sealed class Session : IDisposable
             // SQL Server leaves an expression without an alias unnamed (ADO.NET then says Column1).
             else if (!Regex.IsMatch(names[i], @"^[\p{L}_@#][\p{L}\p{N}_@#$]*$") && !st.Tokens.Any(k => k.Kind == Tok.Quoted && k.Text == names[i])) names[i] = "";
         }
-        for (int i = 0; i < n; i++) declared[i] ??= AggregateType(st, i, n);
+        for (int i = 0; i < n; i++) declared[i] ??= ExpressionType(st, i, n);
         var raw = new List<object[]>();
         while (reader.Read()) { var vals = new object[n]; reader.GetValues(vals); raw.Add(vals); }
         while (reader.NextResult()) { }
@@ -398,8 +422,9 @@ sealed class Session : IDisposable
         return (cols, raw);
     }
 
-    /// <summary>SUM/MIN/MAX/AVG of one column keep that column's declared type (SQLite's result has none).</summary>
-    TdsType AggregateType(Statement st, int index, int count)
+    /// <summary>Types SQL Server gives an expression that SQLite leaves untyped: CAST/CONVERT name theirs,
+    /// SCOPE_IDENTITY() is decimal(38,0), SUM/MIN/MAX/AVG of one column keep that column's declared type.</summary>
+    TdsType ExpressionType(Statement st, int index, int count)
     {
         var t = st.Tokens;
         if (t.Count == 0 || !t[0].Is("SELECT")) return null;
@@ -412,10 +437,24 @@ sealed class Session : IDisposable
             if (d == 0 && k.IsOp(",")) items.Add(new()); else items[^1].Add(k);
         }
         if (items.Count != count) return null;
-        var e = items[index].SkipWhile(k => k.Is("TOP") || k.Is("DISTINCT") || k.Kind == Tok.Number).ToList();
-        if (e.Count < 4 || !(e[0].Is("SUM") || e[0].Is("MIN") || e[0].Is("MAX") || e[0].Is("AVG")) || !e[1].IsOp("(")) return null;
-        int close = e.FindIndex(k => k.IsOp(")"));
-        var arg = e.Skip(2).Take(close - 2).Where(k => !k.Is("DISTINCT")).ToList();
+        var e = items[index];
+        if (e.Count > 1 && e[0].Is("TOP")) e = e.Skip(e[1].IsOp("(") ? 4 : 2).ToList();
+        e = e.SkipWhile(k => k.Is("DISTINCT")).ToList();
+        if (e.Count > 0 && (e[0].Is("@@IDENTITY") || e[0].Is("SCOPE_IDENTITY") || e[0].Is("IDENT_CURRENT"))) return new TdsType("decimal", 17, 38, 0);
+        if (e.Count < 4 || !e[1].IsOp("(")) return null;
+        int close = 1;
+        for (int depth = 0; close < e.Count; close++) { if (e[close].IsOp("(")) depth++; else if (e[close].IsOp(")") && --depth == 0) break; }
+        var inner = e.GetRange(2, Math.Max(0, close - 2));
+        if (e[0].Is("CAST") || e[0].Is("CONVERT"))
+        {
+            int at = e[0].Is("CAST") ? inner.FindLastIndex(k => k.Is("AS")) + 1 : 0;
+            int stop = inner.Count;
+            for (int j = 0, depth = 0; e[0].Is("CONVERT") && j < inner.Count; j++)
+                if (inner[j].IsOp("(")) depth++; else if (inner[j].IsOp(")")) depth--; else if (depth == 0 && inner[j].IsOp(",")) { stop = j; break; }
+            return at > 0 || e[0].Is("CONVERT") ? TdsType.FromDeclared(Translator.Join(inner.GetRange(at, stop - at))) : null;
+        }
+        if (!(e[0].Is("SUM") || e[0].Is("MIN") || e[0].Is("MAX") || e[0].Is("AVG"))) return null;
+        var arg = inner.Where(k => !k.Is("DISTINCT")).ToList();
         if (arg.Count == 0 || !arg[^1].IsName || arg.Any(k => k.Kind == Tok.Op && !k.IsOp("."))) return null;
         string column = arg[^1].Text;
         // The tables the statement names after FROM and JOIN, as SQLite holds them.
@@ -536,11 +575,18 @@ sealed class Session : IDisposable
         int i = 1;
         string retVar = null;
         if (t.Count > 3 && t[1].Text.StartsWith('@') && t[2].IsOp("=")) { retVar = t[1].Text; i = 3; }
-        if (i < t.Count && t[i].IsOp("(")) throw new StandInException(50000, "EXEC of a string is not supported by this stand-in");
+        if (i < t.Count && t[i].IsOp("("))
+        {
+            // EXEC('...') / EXEC(@sql): dynamic SQL, a batch of its own.
+            string sql = Convert.ToString(Scalar(t.GetRange(i, t.Count - i), vars), CultureInfo.InvariantCulture);
+            if (!Execute(sql, new(StringComparer.OrdinalIgnoreCase), w, false, out _)) throw new StandInException(0, null) { Written = true };
+            return;
+        }
         int nameEnd = i;
         while (nameEnd + 1 < t.Count && t[nameEnd + 1].IsOp(".")) nameEnd += 2;
         string proc = Translator.TableName(t.GetRange(i, nameEnd - i + 1));
         var args = new List<(string, object, bool)>();
+        var outVars = new List<(int Arg, string Var)>();
         for (int j = nameEnd + 1; j < t.Count; j++)
         {
             string name = "";
@@ -550,17 +596,21 @@ sealed class Session : IDisposable
             var valueToks = t.GetRange(j, e - j);
             bool output = valueToks.Count > 1 && (valueToks[^1].Is("OUTPUT") || valueToks[^1].Is("OUT"));
             if (output) valueToks.RemoveAt(valueToks.Count - 1);
+            if (output && valueToks.Count == 1 && valueToks[0].Text.StartsWith('@')) outVars.Add((args.Count, valueToks[0].Text));
             object value = valueToks.Count == 1 && valueToks[0].Kind == Tok.String ? valueToks[0].Text : Scalar(valueToks, vars);
             args.Add((name, value, output));
             j = e;
         }
-        int ret = Call(proc, args, w, out bool ok, vars);
+        var outputs = new Dictionary<int, object>();
+        int ret = Call(proc, args, w, out bool ok, outputs);
         if (!ok) throw new StandInException(0, null) { Written = true };
         if (retVar != null) vars[retVar] = (long)ret;
+        foreach (var (arg, v) in outVars) if (outputs.TryGetValue(arg, out var value)) vars[v] = value;
     }
 
     /// <summary>Calls a procedure: sp_executesql, the catalog procedures the program asks, or one that the scripts created.</summary>
-    int Call(string proc, List<(string Name, object Value, bool Output)> args, TokenWriter w, out bool ok, Dictionary<string, object> callerVars = null)
+    /// <param name="outputs">filled with the values of OUTPUT arguments, by argument index</param>
+    int Call(string proc, List<(string Name, object Value, bool Output)> args, TokenWriter w, out bool ok, Dictionary<int, object> outputs = null)
     {
         ok = true;
         string p = proc.ToLowerInvariant();
@@ -574,6 +624,11 @@ sealed class Session : IDisposable
                     var vars = new Dictionary<string, object>(StringComparer.OrdinalIgnoreCase);
                     foreach (var a in args.Skip(2)) vars[a.Name] = a.Value;
                     ok = Execute(args.Count > 0 ? args[0].Value as string ?? "" : "", vars, w, true, out _);
+                    // OUTPUT parameters come back as RETURNVALUE tokens, typed as @params declares them.
+                    var decls = args.Count > 1 ? ParseParams(Translator.Tokenize(args[1].Value as string ?? "").Where(k => k.Kind != Tok.Space).ToList()) : [];
+                    for (int i = 2; ok && i < args.Count; i++)
+                        if (args[i].Output && decls.FirstOrDefault(d => d.Name.Equals(args[i].Name, StringComparison.OrdinalIgnoreCase)) is { } decl)
+                            w.WriteReturnValue(i, decl.Name, decl.TdsType, ToClr(decl.TdsType, ToSqlite(vars[decl.Name])));
                     return 0;
                 }
                 case "sp_reset_connection": Reset(false); return 0;
@@ -585,7 +640,7 @@ sealed class Session : IDisposable
                     return 0;
                 }
             }
-            return RunProcedure(proc, args, w, out ok);
+            return RunProcedure(proc, args, w, out ok, outputs);
         }
         catch (StandInException e) when (e.Written) { ok = false; return 0; }
         catch (Exception e)
@@ -595,7 +650,7 @@ sealed class Session : IDisposable
         }
     }
 
-    int RunProcedure(string proc, List<(string Name, object Value, bool Output)> args, TokenWriter w, out bool ok)
+    int RunProcedure(string proc, List<(string Name, object Value, bool Output)> args, TokenWriter w, out bool ok, Dictionary<int, object> outputs)
     {
         string body;
         using (var cmd = _conn.CreateCommand())
@@ -604,18 +659,14 @@ sealed class Session : IDisposable
             cmd.Parameters.AddWithValue("$n", Translator.TableName(Translator.Tokenize(proc).Where(k => k.Kind != Tok.Space).ToList()));
             body = cmd.ExecuteScalar() as string ?? throw new StandInException(2812, $"Could not find stored procedure '{proc}'.");
         }
-        var declared = new List<(string Name, TdsType Type, bool Output, string Default)>();
+        var declared = new List<ParamDecl>();
         using (var cmd = _conn.CreateCommand())
         {
             cmd.CommandText = "SELECT name, type_name, length, precision, scale, is_output, default_value FROM __procedure_params WHERE proc = $n ORDER BY ordinal";
             cmd.Parameters.AddWithValue("$n", Translator.TableName(Translator.Tokenize(proc).Where(k => k.Kind != Tok.Space).ToList()));
             using var r = cmd.ExecuteReader();
             while (r.Read())
-            {
-                string type = r.GetString(1);
-                var size = type is "decimal" or "numeric" ? $"({r.GetInt32(3)},{r.GetInt32(4)})" : r.GetInt32(2) == -1 ? "(max)" : r.GetInt32(2) > 0 ? $"({r.GetInt32(2)})" : "";
-                declared.Add((r.GetString(0), TdsType.FromDeclared(type + size) ?? TdsType.NVarCharMax, r.GetInt32(5) == 1, r.IsDBNull(6) ? null : r.GetString(6)));
-            }
+                declared.Add(new(r.GetString(0), r.GetString(1), r.GetInt32(2), r.GetInt32(3), r.GetInt32(4), r.GetInt32(5) == 1, r.IsDBNull(6) ? null : r.GetString(6)));
         }
         var vars = new Dictionary<string, object>(StringComparer.OrdinalIgnoreCase);
         for (int i = 0; i < declared.Count; i++)
@@ -634,9 +685,54 @@ sealed class Session : IDisposable
         if (!ok) return 0;
         // Output parameters come back as RETURNVALUE tokens, RETURN n as the return status.
         for (int i = 0; i < declared.Count; i++)
-            if (declared[i].Output && args.Any(a => a.Output && (a.Name.Equals(declared[i].Name, StringComparison.OrdinalIgnoreCase) || a.Name == "")))
-                w.WriteReturnValue(i, declared[i].Name, declared[i].Type, ToClr(declared[i].Type, ToSqlite(vars[declared[i].Name])));
+        {
+            int at = args.FindIndex(a => a.Output && a.Name.Equals(declared[i].Name, StringComparison.OrdinalIgnoreCase));
+            if (at < 0 && i < args.Count && args[i].Output && args[i].Name == "") at = i;
+            if (!declared[i].Output || at < 0) continue;
+            var value = ToClr(declared[i].TdsType, ToSqlite(vars[declared[i].Name]));
+            if (outputs != null) outputs[at] = value; else w.WriteReturnValue(i, declared[i].Name, declared[i].TdsType, value);
+        }
         return vars.TryGetValue("@@return", out var rv) ? Convert.ToInt32(rv) : 0;
+    }
+
+    sealed record ParamDecl(string Name, string Type, int Length, int Precision, int Scale, bool Output, string Default)
+    {
+        public TdsType TdsType => TdsType.FromDeclared(Type + (Type is "decimal" or "numeric" ? $"({Precision},{Scale})" : Length == -1 ? "(max)" : Length > 0 ? $"({Length})" : "")) ?? TdsType.NVarCharMax;
+    }
+
+    /// <summary>Reads "@a int = 0, @b nvarchar(50) OUTPUT, ..." (a procedure's head or sp_executesql's @params).</summary>
+    static List<ParamDecl> ParseParams(List<Token> head)
+    {
+        var list = new List<ParamDecl>();
+        for (int i = 0; i + 1 < head.Count; i++)
+        {
+            if (!head[i].Text.StartsWith('@')) continue;
+            string name = head[i].Text, type = head[i + 1].Text.ToLowerInvariant();
+            int length = 0, precision = 0, scale = 0, j = i + 2;
+            if (j < head.Count && head[j].IsOp("("))
+            {
+                var nums = head.Skip(j + 1).TakeWhile(k => !k.IsOp(")")).Where(k => !k.IsOp(",")).Select(k => k.Is("MAX") ? -1 : int.Parse(k.Text)).ToList();
+                if (type is "decimal" or "numeric") { precision = nums[0]; scale = nums.Count > 1 ? nums[1] : 0; } else length = nums[0];
+                j += nums.Count * 2 + 1;
+            }
+            string def = null; bool output = false;
+            int d = 0;
+            for (; j < head.Count && !(d == 0 && head[j].IsOp(",")); j++)
+            {
+                if (head[j].IsOp("(")) d++; else if (head[j].IsOp(")")) d--;
+                if (head[j].Is("OUTPUT") || head[j].Is("OUT")) output = true;
+                else if (head[j].IsOp("=") && def == null)
+                {
+                    var e = head.Skip(j + 1).TakeWhile(k => !k.IsOp(",") && !k.Is("OUTPUT") && !k.Is("OUT")).ToList();
+                    def = Translator.Join(e); j += e.Count;
+                }
+            }
+            var tt = TdsType.FromDeclared(type);
+            if (length == 0 && tt != null && tt.Name != "decimal") length = tt.IsMax ? -1 : tt.Name is "nvarchar" or "nchar" ? tt.Size / 2 : tt.Size;
+            list.Add(new ParamDecl(name, type, length, precision, scale, output, def));
+            i = j;
+        }
+        return list;
     }
 
     /// <summary>CREATE PROCEDURE name @p type [= default] [OUTPUT], ... AS body: kept in __procedures.</summary>
@@ -651,32 +747,14 @@ sealed class Session : IDisposable
         del.CommandText = "DELETE FROM __procedures WHERE name = $n; DELETE FROM __procedure_params WHERE proc = $n";
         del.Parameters.AddWithValue("$n", name); del.ExecuteNonQuery();
         int ordinal = 0;
-        for (int i = 0; i < head.Count; i++)
+        foreach (var p in ParseParams(head))
         {
-            if (!head[i].Text.StartsWith('@')) continue;
-            string pname = head[i].Text, type = head[i + 1].Text.ToLowerInvariant();
-            int length = 0, precision = 0, scale = 0, j = i + 2;
-            if (j < head.Count && head[j].IsOp("("))
-            {
-                var nums = head.Skip(j + 1).TakeWhile(k => !k.IsOp(")")).Where(k => !k.IsOp(",")).Select(k => k.Is("MAX") ? -1 : int.Parse(k.Text)).ToList();
-                if (type is "decimal" or "numeric") { precision = nums[0]; scale = nums.Count > 1 ? nums[1] : 0; } else length = nums[0];
-                j += nums.Count * 2 + 1;
-            }
-            string def = null; bool output = false;
-            for (; j < head.Count && !head[j].IsOp(","); j++)
-            {
-                if (head[j].IsOp("=")) { def = head[j + 1].Kind == Tok.String ? "'" + head[j + 1].Text.Replace("'", "''") + "'" : head[j + 1].Text; j++; }
-                else if (head[j].Is("OUTPUT") || head[j].Is("OUT")) output = true;
-            }
-            var tt = TdsType.FromDeclared(type);
-            if (length == 0 && tt != null && tt.Name != "decimal") length = tt.IsMax ? -1 : tt.Name is "nvarchar" or "nchar" ? tt.Size / 2 : tt.Size;
             using var ins = _conn.CreateCommand();
             ins.CommandText = "INSERT INTO __procedure_params VALUES ($p, $o, $n, $t, $l, $pr, $s, $out, $out + 1, $d)";
-            ins.Parameters.AddWithValue("$p", name); ins.Parameters.AddWithValue("$o", ++ordinal); ins.Parameters.AddWithValue("$n", pname);
-            ins.Parameters.AddWithValue("$t", type); ins.Parameters.AddWithValue("$l", length); ins.Parameters.AddWithValue("$pr", precision);
-            ins.Parameters.AddWithValue("$s", scale); ins.Parameters.AddWithValue("$out", output ? 1 : 0); ins.Parameters.AddWithValue("$d", (object)def ?? DBNull.Value);
+            ins.Parameters.AddWithValue("$p", name); ins.Parameters.AddWithValue("$o", ++ordinal); ins.Parameters.AddWithValue("$n", p.Name);
+            ins.Parameters.AddWithValue("$t", p.Type); ins.Parameters.AddWithValue("$l", p.Length); ins.Parameters.AddWithValue("$pr", p.Precision);
+            ins.Parameters.AddWithValue("$s", p.Scale); ins.Parameters.AddWithValue("$out", p.Output ? 1 : 0); ins.Parameters.AddWithValue("$d", (object)p.Default ?? DBNull.Value);
             ins.ExecuteNonQuery();
-            i = j;
         }
         using var insp = _conn.CreateCommand();
         insp.CommandText = "INSERT INTO __procedures VALUES ($n, $b)";
