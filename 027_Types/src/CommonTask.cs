@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Data;
 using System.Diagnostics;
 using System.Globalization;
 using System.IO;
@@ -16,8 +17,53 @@ namespace Types
     /// Tasks that every part shares: keyboard language, machine name and address, copying the
     /// fields of an object, compressing stored files and number formats.
     /// </summary>
-    public static class CommonTask
+    public class CommonTask
     {
+        /// <summary>The password of the database backups that the program writes and restores.</summary>
+        public const string BACK_PW = "BACK_PW";
+
+        /// <summary>The mail headers of the electronic correspondence exchange (ECE).</summary>
+        public const string ECE_SEND = "X-ECE-SEND";
+        public const string ECE_RECEIPT = "X-ECE-RECEIPT";
+
+        /// <summary>
+        /// The changed rows of Source (added, modified, deleted) in a copy of its columns with two
+        /// more: rowstat (1 added, 2 modified, 3 deleted) and rownum (the row's place in Source).
+        /// </summary>
+        public static bool GetChengeOfDataTable(DataTable Source, out DataTable Changes, out string ErrorMessage)
+        {
+            ErrorMessage = "";
+            Changes = Source.Clone();
+            Changes.Columns.Add("rowstat", typeof(int));
+            Changes.Columns.Add("rownum", typeof(int));
+            foreach (DataColumn c in Changes.Columns)
+            {
+                c.ReadOnly = false;
+                c.AllowDBNull = true;
+                c.AutoIncrement = false;
+            }
+            Changes.PrimaryKey = null;
+            for (int i = 0; i < Source.Rows.Count; i++)
+            {
+                DataRow row = Source.Rows[i];
+                if (row.RowState == DataRowState.Unchanged || row.RowState == DataRowState.Detached)
+                    continue;
+                DataRowVersion version = row.RowState == DataRowState.Deleted ? DataRowVersion.Original : DataRowVersion.Current;
+                DataRow change = Changes.NewRow();
+                foreach (DataColumn c in Source.Columns)
+                    change[c.ColumnName] = row[c, version];
+                change["rowstat"] = row.RowState == DataRowState.Added ? 1 : row.RowState == DataRowState.Modified ? 2 : 3;
+                change["rownum"] = i;
+                Changes.Rows.Add(change);
+            }
+            return true;
+        }
+
+        public static bool GetChengeOfDataTable(object Source, ref DataTable Changes, ref string ErrorMessage)
+        {
+            return GetChengeOfDataTable((DataTable)Source, out Changes, out ErrorMessage);
+        }
+
         public static void SetLanguageToPersian()
         {
             SetInputLanguage("fa-IR");

@@ -34,5 +34,14 @@ namespace Types
             : base(message, innerException)
         {
         }
+
+        /// <summary>An error with a longer description of it.</summary>
+        public CustomException(string message, string Description, Exception innerException)
+            : base(message, innerException)
+        {
+            this.Description = Description;
+        }
+
+        public string Description { get; set; }
     }
 }

@@ -11,6 +11,32 @@ namespace Types
         public List<object> Values { get; set; }
         public eOperationType OperationType { get; set; }
 
+        public enum eFilterOperationType
+        {
+            Equals,
+            Equality,
+            MoreThan
+        }
+
+        public enum eFilterAndOr
+        {
+            And,
+            Or
+        }
+
+        /// <summary>Filters that stand for a value of the session, such as its financial year.</summary>
+        public enum eType
+        {
+            Year
+        }
+
+        /// <summary>What an empty filter value does: compares with empty, or leaves the filter out.</summary>
+        public enum eEmptyOperationType
+        {
+            Compare,
+            IgnoreCompare
+        }
+
         /// <summary>The comparison; the files name the same one in several ways.</summary>
         public enum eOperationType
         {

@@ -8,7 +8,13 @@ namespace Types
     public enum eExecuteReportType
     {
         execute,
+        Show,
         ShowReport,
+        WithCriteria,
+        WithoutCriteria,
+        PrintWithSetup,
+        PrintWithOutSetup,
+        PrintWithOutSetupOLD,
         print,
         printWithSetup,
         PrintWithSetupForBill,

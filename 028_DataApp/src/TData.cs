@@ -5,7 +5,9 @@ using System.Drawing;
 using System.IO.Ports;
 using System.Linq;
 using System.Net.Sockets;
+using System.Net;
 using System.Reflection;
+using System.Text;
 using System.Windows.Forms;
 using MHMiddle;
 using Types;
@@ -22,8 +24,8 @@ namespace DataApp
         public delegate void OnGetUDP(eUDPMessage m, string Text, string Message, string SendDBName, string SendClientName, string SendUserName, string SendCompCode, string SendEntityId, string SendParameters);
         public delegate void OnGetTCP(string Text);
 
-        /// <summary>Data read from the serial port or a barcode reader.</summary>
-        public event OnGetData GetData;
+        /// <summary>Data read from the serial port or a barcode reader; a form may also hand data on through it.</summary>
+        public OnGetData GetData;
         public event OnGetUDP GetUDPMess;
         public event OnGetTCP GetTCPMess;
 
@@ -203,6 +205,26 @@ namespace DataApp
         public string SSName3()
         {
             return "";
+        }
+
+        /// <summary>
+        /// Sends a message to the program's other stations over UDP; nothing is sent while this
+        /// station has no UDP client. Returns the error, or null.
+        /// </summary>
+        public Exception BroadcastMess(eUDPMessage Message, string Text, SessionInformation Session, string SendEntityId, string SendParameters)
+        {
+            if (UDP == null)
+                return null;
+            try
+            {
+                byte[] data = Encoding.UTF8.GetBytes(string.Join("`", (int)Message, Text, Session.DBName, Environment.MachineName, Session.UserName, "", SendEntityId, SendParameters));
+                UDP.Send(data, data.Length, new IPEndPoint(IPAddress.Broadcast, ((IPEndPoint)UDP.Client.LocalEndPoint).Port));
+                return null;
+            }
+            catch (Exception ex)
+            {
+                return ex;
+            }
         }
 
         public string SystemCode()

@@ -88,7 +88,7 @@ namespace MessageCenter
         }
 
         /// <summary>Shows an error with the time it happened and its code.</summary>
-        public void ShowError(string Message, DateTime Time, int Code, string mMessageTitle, bool showMessage = true)
+        public void ShowError(string Message, DateTime Time, int Code, string mMessageTitle = "", bool showMessage = true)
         {
             ShowError(Message + Environment.NewLine + Time.ToString() + (Code != 0 ? " (" + Code + ")" : ""), mMessageTitle);
         }

@@ -398,6 +398,11 @@ namespace MHMiddle
             }
         }
 
+        public bool ShamsiToMiladi(long SessionId, string ShamsiDate, out string MiladiDate)
+        {
+            return ShamsiToMiladi(SessionId, ShamsiDate, "false", out MiladiDate);
+        }
+
         public bool ShamsiToMiladi(long SessionId, string ShamsiDate, object WithTime, ref string MiladiDate)
         {
             return ShamsiToMiladi(SessionId, ShamsiDate, WithTime as string, out MiladiDate);
