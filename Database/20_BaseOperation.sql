@@ -60,10 +60,16 @@ GO
 INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 8, 1, 1, 1, 1, 1, 1)
 GO
 
--- Named values (SysValue.GetValue, GetPortalInfo) and settings (SysSetting.GetCommonSetting, "Group.Member").
+-- The system's one row of values (SysValue.GetPortalInfo, 005 WebService) and the settings
+-- (SysSetting.GetCommonSetting, each row "Group.Member").
 CREATE TABLE dbo.SysValue (
-    ValueName nvarchar(100) NOT NULL PRIMARY KEY,
-    Value nvarchar(400) NULL
+    SysValueId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    CompanyName nvarchar(400) NULL,
+    CompanyId nvarchar(400) NULL,
+    PortalUser nvarchar(100) NULL,
+    PortalPassword nvarchar(100) NULL,
+    BackupPath nvarchar(400) NULL,
+    LD nvarchar(400) NULL
 )
 GO
 
@@ -73,5 +79,27 @@ CREATE TABLE dbo.SysSetting (
     SettingName nvarchar(100) NOT NULL,
     SettingDesc nvarchar(200) NULL,
     SettingValue nvarchar(400) NULL
+)
+GO
+
+-- The forms' reports (Reports.MainShow, frmBase's print and report lists).
+CREATE TABLE dbo.Reports (
+    ReportId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    FormId int NOT NULL,
+    State nvarchar(50) NULL,
+    ReportCaption nvarchar(200) NOT NULL,
+    ReportPath nvarchar(400) NULL,
+    DllName nvarchar(200) NULL,
+    ClassName nvarchar(200) NULL,
+    MethodName nvarchar(200) NULL,
+    IsPublic bit NOT NULL DEFAULT 0,
+    IsUseFormData bit NOT NULL DEFAULT 0,
+    IsForDetail bit NOT NULL DEFAULT 0,
+    IsDefaultPrint bit NOT NULL DEFAULT 0,
+    IsPrintToPrinter bit NOT NULL DEFAULT 0,
+    PrintCount int NULL,
+    ShortKey nvarchar(50) NULL,
+    PlaceId int NULL,
+    ReportFilterEnable bit NOT NULL DEFAULT 0
 )
 GO

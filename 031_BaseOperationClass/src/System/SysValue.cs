@@ -8,31 +8,41 @@ using Types;
 namespace BaseOperationClass.System
 {
     /// <summary>
-    /// Values of the system as a whole: the named values of the SysValue table (the portal's
-    /// user, company and password), the server's date and time, and stored procedures.
+    /// Values of the system as a whole: the one row of table SysValue (the company, the portal's
+    /// user and password, the backup folder), the server's date and time, and stored procedures.
     /// </summary>
     public class SysValue : TBaseOperation
     {
-        public FieldInfo ValueName, Value;
+        public FieldInfo SysValueId, CompanyName, CompanyId, PortalUser, PortalPassword, BackupPath, LD;
 
         public SysValue(MHMiddle.TMiddleLayer MiddleLayer) : base(MiddleLayer)
         {
-            SetMainTable("SysValue", 2, "ValueName");
-            ValueName = AddField("ValueName", typeof(string));
-            Value = AddField("Value", typeof(string));
+            SetMainTable("SysValue", 2, "SysValueId");
+            SysValueId = AddField("SysValueId", typeof(int));
+            CompanyName = AddField("CompanyName", typeof(string));
+            CompanyId = AddField("CompanyId", typeof(string));
+            PortalUser = AddField("PortalUser", typeof(string));
+            PortalPassword = AddField("PortalPassword", typeof(string));
+            BackupPath = AddField("BackupPath", typeof(string));
+            LD = AddField("LD", typeof(string));
         }
 
-        /// <summary>The value named Name, null when it is not set.</summary>
-        public string GetValue(long SessionId, string Name)
+        /// <summary>Column Field of the system's row, null when there is no row or no value.</summary>
+        private string GetValue(long SessionId, FieldInfo Field)
         {
-            DataTable dt = OpenQuery(SessionId, "select Value from SysValue where ValueName = @p0", Name);
+            DataTable dt = OpenQuery(SessionId, "select " + Field.FieldName + " from SysValue");
             return (dt == null || dt.Rows.Count == 0 || dt.Rows[0][0] == DBNull.Value) ? null : dt.Rows[0][0].ToString();
         }
 
-        /// <summary>The portal's user, company name, company id and password, null where not set.</summary>
+        /// <summary>The portal's user, the company's name and id, and the portal's password; null where not set.</summary>
         public string[] GetPortalInfo(long SessionId)
         {
-            return new[] { GetValue(SessionId, "PortalUser"), GetValue(SessionId, "CompanyName"), GetValue(SessionId, "CompanyId"), GetValue(SessionId, "PortalPassword") };
+            DataTable dt = OpenQuery(SessionId, "select PortalUser, CompanyName, CompanyId, PortalPassword from SysValue");
+            var res = new string[4];
+            if (dt != null && dt.Rows.Count > 0)
+                for (int i = 0; i < 4; i++)
+                    res[i] = dt.Rows[0][i] == DBNull.Value ? null : dt.Rows[0][i].ToString();
+            return res;
         }
 
         private DateTime ServerNow(long SessionId)
@@ -114,7 +124,7 @@ namespace BaseOperationClass.System
         /// <summary>The folder that backups go to: the BackupPath value, else the server's default backup folder.</summary>
         public string GetBackupPath(long SessionId)
         {
-            string path = GetValue(SessionId, "BackupPath");
+            string path = GetValue(SessionId, BackupPath);
             if (path != null) return path;
             DataTable dt = OpenQuery(SessionId, "select SERVERPROPERTY('InstanceDefaultBackupPath')");
             return (dt == null || dt.Rows.Count == 0) ? "" : dt.Rows[0][0].ToString();
