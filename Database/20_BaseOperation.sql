@@ -103,3 +103,13 @@ CREATE TABLE dbo.Reports (
     ReportFilterEnable bit NOT NULL DEFAULT 0
 )
 GO
+
+-- A user's own desktop: forms put into categories of the user's own (UserDesctop).
+CREATE TABLE dbo.UserDesktop (
+    UserDesktopID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    UserId int NOT NULL,
+    SystemId int NOT NULL,
+    CategoryDesc nvarchar(100) NOT NULL,
+    FormId int NOT NULL
+)
+GO
