@@ -49,6 +49,9 @@ namespace BaseOperationClass
 
             public string Name { get { return FieldName; } }
 
+            /// <summary>The column as filters name it: Table.Field.</summary>
+            public string KeyName { get { return SelectExpression; } }
+
             /// <summary>The SQL text that selects this column.</summary>
             public string SelectExpression
             {

@@ -566,6 +566,35 @@ namespace BaseOperationClass
             row.AcceptChanges();
         }
 
+        /// <summary>The inserts queued by MainInsertTemp, saved by Commit.</summary>
+        public TOperations Operations = new TOperations();
+
+        /// <summary>Queues the insert of the current record; Commit saves the queue.</summary>
+        public bool MainInsertTemp(long SessionId)
+        {
+            string err;
+            TOperation op = NewOperation(SessionId, TOperation.TOperationType.otInsert);
+            foreach (FieldInfo f in FFields.Where(x => x.IsMainField && x.CanInsert && !x.IsKey && !x.IsNull))
+                op.AddInfo(f.FieldName, Text(f.Value), "", out err);
+            Operations.Add(op);
+            return true;
+        }
+
+        /// <summary>Saves the queued inserts in their order and empties the queue; false at the first failure.</summary>
+        public bool Commit()
+        {
+            try
+            {
+                foreach (TOperation op in Operations)
+                    if (!Execute(op)) return false;
+                return true;
+            }
+            finally
+            {
+                Operations.Clear();
+            }
+        }
+
         /// <summary>Inserts the current record when it has no key yet, else updates it.</summary>
         public virtual bool InsertUpdate(long SessionId)
         {

@@ -6,7 +6,7 @@ namespace BaseOperationClass.Auto
 {
     public class PortalConnectionSetting : TBaseOperation
     {
-        public FieldInfo PortalConnectionSettingId, AddressPort, Domain, IsActive, Password, ProxyAddress, UseDefaultCredential, UsePassword, UserName;
+        public FieldInfo PortalConnectionSettingId, AddressPort, Domain, IsActive, Password, ProxyAddress, UseDefaultCredential, UsePassword, UserName, UserId;
 
         public PortalConnectionSetting(MHMiddle.TMiddleLayer MiddleLayer) : base(MiddleLayer)
         {
@@ -20,6 +20,13 @@ namespace BaseOperationClass.Auto
             UseDefaultCredential = AddField("UseDefaultCredential", typeof(bool));
             UsePassword = AddField("UsePassword", typeof(bool));
             UserName = AddField("UserName", typeof(string));
+            UserId = AddField("UserId", typeof(int));
+        }
+
+        /// <summary>The portal connection settings of UserId.</summary>
+        public DataTable ShowForUser(long SessionId, int UserId)
+        {
+            return SelectRows(SessionId, null, "PortalConnectionSetting.UserId = @x0", UserId);
         }
     }
 }

@@ -6,13 +6,39 @@ namespace BaseOperationClass.Common
 {
     public class ComScheduleUsers : TBaseOperation
     {
-        public FieldInfo ScheduleUserId, ScheduleId;
+        public FieldInfo ScheduleUserId, ScheduleId, UserId, JobId, RunTime, Done;
 
         public ComScheduleUsers(MHMiddle.TMiddleLayer MiddleLayer) : base(MiddleLayer)
         {
             SetMainTable("ComScheduleUsers", 0, "ScheduleUserId");
             ScheduleUserId = AddField("ScheduleUserId", typeof(int));
             ScheduleId = AddField("ScheduleId", typeof(int));
+            UserId = AddField("UserId", typeof(int));
+            JobId = AddField("JobId", typeof(int));
+            RunTime = AddField("RunTime", typeof(DateTime));
+            Done = AddField("Done", typeof(bool));
+        }
+
+        /// <summary>
+        /// The session user's schedules that are due (RunTime passed, not yet run), with their
+        /// jobs; they are marked as run. The first run of a session also takes those missed
+        /// before it started, later runs only those of the last minutes.
+        /// </summary>
+        public DataTable RunSchedule(long SessionId, bool FirstRun, bool AllUsers)
+        {
+            int user = FMiddleLayer.GetSessionInfo(SessionId).UserId;
+            DataTable dt = OpenQuery(SessionId, "select ComScheduleUsers.ScheduleUserId, ComScheduleUsers.ScheduleId, ComScheduleUsers.RunTime, ComJobs.*"
+                + " from ComScheduleUsers inner join ComJobs on (ComJobs.JobId = ComScheduleUsers.JobId)"
+                + " where ComScheduleUsers.Done = 0 and ComScheduleUsers.RunTime <= GETDATE() and (@p0 = 1 or ComScheduleUsers.UserId = @p1)"
+                + (FirstRun ? "" : " and ComScheduleUsers.RunTime >= DATEADD(minute, -10, GETDATE())"), AllUsers, user);
+            if (dt == null) return null;
+            foreach (DataRow r in dt.Rows)
+            {
+                ScheduleUserId.Value = r[ScheduleUserId.GridFieldName];
+                Done.Value = true;
+                MainUpdate(SessionId, new List<FieldInfo> { Done });
+            }
+            return dt;
         }
     }
 }
