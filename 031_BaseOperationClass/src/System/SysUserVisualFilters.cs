@@ -29,7 +29,7 @@ namespace BaseOperationClass.System
         public List<string> GetUserFilters(long SessionId, string FormGridView, int FormId)
         {
             DataTable dt = GetUserFiltersData(SessionId, null, FormGridView, FormId);
-            return dt == null ? null : dt.AsEnumerable().Select(r => r.Field<string>(FilterName.GridFieldName)).Distinct().ToList();
+            return dt == null ? null : dt.Rows.Cast<DataRow>().Select(r => Convert.ToString(r[FilterName.GridFieldName])).Distinct().ToList();
         }
 
         /// <summary>The items of the user's filter FindRow (all filters when null) of grid FormGridView of form FormId.</summary>
