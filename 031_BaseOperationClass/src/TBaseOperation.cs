@@ -26,6 +26,9 @@ namespace BaseOperationClass
 
         public enum PredefinedOperationType { BasicSimple, MasterDetail }
 
+        /// <summary>How a form is opened on an operation's record.</summary>
+        public enum eShowType { Main, New, Insert, Edit, EditOrShow, View, Dialog, Delete, Deleted, MasterDetailEdit, Inbox, OutBox, Send, Sender, Reciever, PostCheck, Others, Insert2, New2 }
+
         public event OnResetBiniding ResetBind;
         public event EventHandler FillControl;
         public event EventHandler AfterFillControl;

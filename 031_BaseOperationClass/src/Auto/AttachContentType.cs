@@ -1,4 +1,0 @@
-namespace BaseOperationClass.Auto
-{
-    public enum AttachContentType { MSWord, MSEXCEL }
-}
