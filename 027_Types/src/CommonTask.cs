@@ -176,6 +176,82 @@ namespace Types
             return "#,##0" + (FloatCount > 0 ? "." + new string('#', FloatCount) : "");
         }
 
+        /// <summary>Pixels of a length in millimetres on the control's screen, across (Vertical false) or down.</summary>
+        public static float MillimeterToPixel(float Millimeter, System.Windows.Forms.Control Ctrl, bool Vertical)
+        {
+            using (System.Drawing.Graphics g = Ctrl.CreateGraphics())
+                return Millimeter * (Vertical ? g.DpiY : g.DpiX) / 25.4f;
+        }
+
+        /// <summary>
+        /// Calls the static method MethodName of the class ClassName of this program (the DLL that
+        /// held it is now part of it) with Args; null with the error in ErrorMessage when it fails.
+        /// </summary>
+        public static object GetStaticMethod(string ExePath, string DllName, string ClassName, string MethodName, object[] Args, ref string ErrorMessage)
+        {
+            try
+            {
+                Type type = Assembly.GetExecutingAssembly().GetType(ClassName, true);
+                return type.GetMethod(MethodName, BindingFlags.Public | BindingFlags.Static).Invoke(null, Args);
+            }
+            catch (Exception ex)
+            {
+                ErrorMessage = (ex.InnerException ?? ex).Message;
+                return null;
+            }
+        }
+
+        /// <summary>Brings the window of the handle to the front.</summary>
+        public static void SetForegroundWindow(int Handle)
+        {
+            Form form = System.Windows.Forms.Control.FromHandle(new IntPtr(Handle)) as Form;
+            if (form != null)
+                form.Activate();
+        }
+
+        public static bool IsLetterOrDigit(Keys Key)
+        {
+            return (Key >= Keys.A && Key <= Keys.Z) || (Key >= Keys.D0 && Key <= Keys.D9) || (Key >= Keys.NumPad0 && Key <= Keys.NumPad9);
+        }
+
+        /// <summary>The MIME type of a file by its extension.</summary>
+        public static string GetFileContentType(string FileName)
+        {
+            switch (Path.GetExtension(FileName ?? "").ToLowerInvariant())
+            {
+                case ".pdf": return "application/pdf";
+                case ".jpg":
+                case ".jpeg": return "image/jpeg";
+                case ".png": return "image/png";
+                case ".gif": return "image/gif";
+                case ".bmp": return "image/bmp";
+                case ".tif":
+                case ".tiff": return "image/tiff";
+                case ".txt": return "text/plain";
+                case ".doc": return "application/msword";
+                case ".docx": return "application/vnd.openxmlformats-officedocument.wordprocessingml.document";
+                case ".xls": return "application/vnd.ms-excel";
+                case ".xlsx": return "application/vnd.openxmlformats-officedocument.spreadsheetml.sheet";
+                case ".zip": return "application/zip";
+                default: return "application/octet-stream";
+            }
+        }
+
+        /// <summary>A table with a column for each public property and field of T and a row for each item.</summary>
+        public static DataTable LINQToDataTable<T>(IEnumerable<T> Items)
+        {
+            DataTable dt = new DataTable();
+            PropertyInfo[] properties = typeof(T).GetProperties(BindingFlags.Public | BindingFlags.Instance).Where(p => p.GetIndexParameters().Length == 0).ToArray();
+            FieldInfo[] fields = typeof(T).GetFields(BindingFlags.Public | BindingFlags.Instance);
+            foreach (PropertyInfo p in properties)
+                dt.Columns.Add(p.Name, Nullable.GetUnderlyingType(p.PropertyType) ?? p.PropertyType);
+            foreach (FieldInfo f in fields)
+                dt.Columns.Add(f.Name, Nullable.GetUnderlyingType(f.FieldType) ?? f.FieldType);
+            foreach (T item in Items)
+                dt.Rows.Add(properties.Select(p => p.GetValue(item, null) ?? DBNull.Value).Concat(fields.Select(f => f.GetValue(item) ?? DBNull.Value)).ToArray());
+            return dt;
+        }
+
         /// <summary>Compares two dotted versions: negative, zero or positive.</summary>
         public static int CompareVer(string Ver1, string Ver2)
         {
