@@ -382,21 +382,52 @@ namespace DataApp
         }
 
         /// <summary>
-        /// Finds a form class by its name (with or without its namespace, which is the DLL's name)
-        /// in this program, creates it with ctorParam, or with this data, or with nothing, and
-        /// shows it as a dialog, or as a window of the main window when ShowForm is set. Returns
-        /// the form, or null when it is not found.
+        /// Finds a form class by its name (with or without its namespace, which is the DLL's name),
+        /// or by FormId in SysForms when no name is given, in this program; takes the user's rights
+        /// on it from SysUserAccess into GetFormInfo; creates it with ctorParam, or with this data,
+        /// or with nothing; and shows it as a dialog, or as a window of the main window when
+        /// ShowForm is set. Returns the form, or null when it is not found.
         /// </summary>
         public object CreateForm(string DllName, string Typestring, string FormCaption, int FormId, bool IsShowDialog, Icon icon, int? HeaderId = null, int? DetialId = null, bool ShowForm = true, bool ShowOnlyHeaederPanel = false, params object[] ctorParam)
         {
+            if (string.IsNullOrEmpty(Typestring) && FormId != 0)
+                using (BaseOperationClass.System.SysForms forms = new BaseOperationClass.System.SysForms(MiddleLayer))
+                {
+                    BaseOperationClass.TBaseOperation.TMethodInfo mi = new BaseOperationClass.TBaseOperation.TMethodInfo(MiddleLayer);
+                    mi.Filters.AddManualFilters(forms.FormId, FormId, FilterInfo.eOperationType.Equal);
+                    DataTable dt = forms.GetUserForms(SessionId, BaseOperationClass.System.SysForms.AllUsers, false, mi);
+                    if (dt != null && dt.Rows.Count > 0)
+                    {
+                        DllName = dt.Rows[0][forms.DllName.GridFieldName].ToStringDBNULL();
+                        Typestring = dt.Rows[0][forms.FormName.GridFieldName].ToStringDBNULL();
+                        if (string.IsNullOrEmpty(FormCaption))
+                            FormCaption = dt.Rows[0][forms.FormCaption.GridFieldName].ToStringDBNULL();
+                    }
+                }
             string ns = (DllName ?? "").EndsWith(".dll", StringComparison.OrdinalIgnoreCase) ? DllName.Substring(0, DllName.Length - 4) : DllName ?? "";
             Type type = FindType(typeof(Form), ns, Typestring);
             if (type == null)
             {
-                MiddleLayer.MessageCenter.ShowMessageError("فرم " + ns + "." + Typestring + " پیدا نشد");
+                MiddleLayer.MessageCenter.ShowMessageError("فرم " + ns + "." + Typestring + " (" + FormId + ") پیدا نشد");
                 return null;
             }
-            FFormInfo = new TFormInfo { FormId = FormId, FormName = type.Name, CanSee = true, CanInsert = true, CanUpdate = true, CanDelete = true, CanDeleteTemp = true, CanDelRow = true };
+            FFormInfo = new TFormInfo { FormId = FormId, FormName = type.Name };
+            SessionInformation si = MiddleLayer.GetSessionInfo(SessionId);
+            if (FormId != 0 && si != null)
+                using (BaseOperationClass.System.SysForms forms = new BaseOperationClass.System.SysForms(MiddleLayer))
+                {
+                    DataTable access = forms.GetUserFormAccess(SessionId, si.UserId, FormId, false);
+                    if (access != null && access.Rows.Count > 0)
+                    {
+                        DataRow r = access.Rows[0];
+                        FFormInfo.CanSee = r["CanSee"].ToBoolDBNULL();
+                        FFormInfo.CanInsert = r["CanInsert"].ToBoolDBNULL();
+                        FFormInfo.CanUpdate = r["CanUpdate"].ToBoolDBNULL();
+                        FFormInfo.CanDelete = r["CanDelete"].ToBoolDBNULL();
+                        FFormInfo.CanDeleteTemp = r["CanDeleteTemp"].ToBoolDBNULL();
+                        FFormInfo.CanDelRow = r["CanDelRow"].ToBoolDBNULL();
+                    }
+                }
             Form form;
             try
             {
