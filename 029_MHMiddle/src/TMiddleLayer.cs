@@ -29,6 +29,14 @@ namespace MHMiddle
         private global::MessageCenter.TMessageCenter FMessageCenter;
         private DataTable FAutoNumbers;
         private DataTable FFormDefaults;
+        private DataTable FSysTables;
+        private DataTable FComVoucherType;
+
+        /// <summary>Whether DoOperations runs its operations in one transaction (a restore of the database cannot).</summary>
+        public bool _UseTranscation = true;
+
+        /// <summary>Which places may use which controls of which forms, as _GetPlaceFormAccess last read it.</summary>
+        public DataTable _SysPlaceFormAccess;
 
         public TMiddleLayer(TOperationInterface OperationInterface)
         {
@@ -202,7 +210,7 @@ namespace MHMiddle
                 Operations[0].SetStatus(TOperation.TOperationStatus.osError);
                 return false;
             }
-            DbTransaction trans = Trans ?? connection.BeginTransaction();
+            DbTransaction trans = Trans ?? (_UseTranscation ? connection.BeginTransaction() : null);
             try
             {
                 using (BaseDBLayer dblayer = CreateDBLayer(null))
@@ -233,7 +241,7 @@ namespace MHMiddle
                     ok &= op.OperationStatus == TOperation.TOperationStatus.osOk;
                 if (!ok)
                     FMessageCenter.ErrorMessage = string.Join(Environment.NewLine, Operations.Cast<TOperation>().Select(a => a.ControlMessages.ToString().Trim()).Where(a => a != ""));
-                if (Trans == null)
+                if (Trans == null && trans != null)
                 {
                     if (ok)
                         trans.Commit();
@@ -246,7 +254,8 @@ namespace MHMiddle
             {
                 if (Trans == null)
                 {
-                    trans.Dispose();
+                    if (trans != null)
+                        trans.Dispose();
                     DisConnectAndDispose(ref connection);
                 }
             }
@@ -366,6 +375,90 @@ namespace MHMiddle
             if (!ShamsiToMiladi(SessionId, FromShamsiDate, "false", out from) || !ShamsiToMiladi(SessionId, ToShamsiDate, "false", out to))
                 return 0;
             return (int)(DateTime.Parse(to, CultureInfo.InvariantCulture) - DateTime.Parse(from, CultureInfo.InvariantCulture)).TotalDays;
+        }
+
+        /// <summary>A session of this layer, for the tables that all sessions share.</summary>
+        private long AnySessionId
+        {
+            get { return FSessions.GetAllSessions().Select(a => a.SessionId).FirstOrDefault(); }
+        }
+
+        /// <summary>The database's tables (TableId, TableName, Caption, ...), read on first use.</summary>
+        public DataTable SysTables
+        {
+            get
+            {
+                if (FSysTables == null)
+                    using (BaseOperationClass.System.SysTables tables = new BaseOperationClass.System.SysTables(this))
+                        FSysTables = tables.SelectRows(AnySessionId, null);
+                return FSysTables ?? new DataTable();
+            }
+        }
+
+        /// <summary>The voucher types, read on first use.</summary>
+        public DataTable ComVoucherType
+        {
+            get
+            {
+                if (FComVoucherType == null)
+                    using (BaseOperationClass.Common.ComVoucherType types = new BaseOperationClass.Common.ComVoucherType(this))
+                        FComVoucherType = types.SelectRows(AnySessionId, null);
+                return FComVoucherType ?? new DataTable();
+            }
+        }
+
+        /// <summary>Reads again which places may use which controls of which forms into _SysPlaceFormAccess.</summary>
+        public bool _GetPlaceFormAccess(DbTransaction Trans, long SessionId)
+        {
+            using (BaseOperationClass.System.SysPlaceFormAccess access = new BaseOperationClass.System.SysPlaceFormAccess(this))
+            {
+                DataTable dt = access.SelectRows(SessionId, null);
+                if (dt == null)
+                    return false;
+                _SysPlaceFormAccess = dt;
+                return true;
+            }
+        }
+
+        /// <summary>The classes and methods that the forms' controls call (SysClassMethod) into Table.</summary>
+        public bool GetClassMethod(long SessionId, DbTransaction Trans, ref DataTable Table, ref string ErrorMessage, bool ShowError)
+        {
+            using (BaseOperationClass.System.SysClassMethod methods = new BaseOperationClass.System.SysClassMethod(this))
+                return FillTable(methods, methods.SelectRows(SessionId, null), ref Table, ref ErrorMessage, ShowError);
+        }
+
+        /// <summary>The session user's saved visual filters (SysUserVisualFilters) into Table.</summary>
+        public bool GetUserFilterTable(long SessionId, DbTransaction Trans, ref DataTable Table, ref string ErrorMessage, bool ShowError)
+        {
+            SessionInformation si = GetSessionInfo(SessionId);
+            using (BaseOperationClass.System.SysUserVisualFilters filters = new BaseOperationClass.System.SysUserVisualFilters(this))
+            {
+                BaseOperationClass.TBaseOperation.TMethodInfo mi = new BaseOperationClass.TBaseOperation.TMethodInfo(this);
+                mi.Filters.AddManualFilters(filters.UserId, si == null ? 0 : si.UserId, FilterInfo.eOperationType.Equal);
+                return FillTable(filters, filters.SelectRows(SessionId, mi), ref Table, ref ErrorMessage, ShowError);
+            }
+        }
+
+        private bool FillTable(BaseOperationClass.TBaseOperation Operation, DataTable Rows, ref DataTable Table, ref string ErrorMessage, bool ShowError)
+        {
+            if (Rows == null)
+            {
+                FMessageCenter.ErrorMessage = ErrorMessage = Operation.ErrorMessage;
+                if (ShowError)
+                    FMessageCenter.ShowMessageError(ErrorMessage);
+                return false;
+            }
+            if (Table == null)
+                Table = Rows;
+            else
+                Table.Merge(Rows);
+            return true;
+        }
+
+        /// <summary>The grid column of a default field: the name without its "GridFieldName" ending.</summary>
+        public string GetDefaultFieldName(string Name)
+        {
+            return Name.EndsWith("GridFieldName") ? Name.Substring(0, Name.Length - "GridFieldName".Length) : Name;
         }
 
         public string GetSessionDBName(long SessionId)
