@@ -50,6 +50,9 @@ namespace DataApp
         public string FormatCell_1000Separator { get; set; }
 
         public Form MainForm { get; set; }
+
+        /// <summary>The visual style that the main window shares with the forms' controls.</summary>
+        public Janus.Windows.Common.VisualStyleManager StyleManager { get; set; }
         public IntPtr LastFormHandle { get; set; }
         public Font GridFont { get; set; }
         public Color RequiredColor { get; set; }
@@ -346,6 +349,12 @@ namespace DataApp
                 ErrorMessage = (ex.InnerException ?? ex).Message;
                 return null;
             }
+        }
+
+        /// <summary>The program's session.</summary>
+        public MHSession.TSession.TSessionInfo SessionInfo
+        {
+            get { return MiddleLayer.GetSession(SessionId); }
         }
 
         public MdiClient MainMdiClient
