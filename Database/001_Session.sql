@@ -1,4 +1,5 @@
--- Tables that logging in and opening a session read and write (013_MHSession TSession.Login).
+-- Tables that logging in and opening a session read and write (013_MHSession TSession.Login):
+-- the user query, the custom-password check on SyColumns, and the LogLogin row (insert, ErrorTime update).
 CREATE TABLE dbo.SyUser (
     SyUserId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
     SyUserYearId int NOT NULL,
@@ -18,7 +19,6 @@ CREATE TABLE dbo.SyUser (
 GO
 
 CREATE TABLE dbo.SyColumns (
-    syColId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
     syColTableName nvarchar(128) NOT NULL,
     syColColName nvarchar(128) NOT NULL,
     syColErase bit NOT NULL DEFAULT 0
@@ -30,12 +30,13 @@ CREATE TABLE dbo.LogLogin (
     UserIDS int NULL,
     UserId int NULL,
     PlaceIP nvarchar(200) NULL,
-    LoginTime datetime NOT NULL DEFAULT (GETDATE()),
     ErrorTime datetime NULL,
     Logout bit NOT NULL DEFAULT 0
 )
 GO
 
+-- User "admin" with password "admin": both are stored as TSession.Login compares them,
+-- MHEncDec.TEncryption.Encrypt(text, MiddleLayer.UserKey1()).
 INSERT INTO dbo.SyUser (SyUserYearId, SyUserUserType, syUserDirectLogin, syUserName, syUserBorkerName, ChangePasswordInFirstLogin, syuserPermissions, syUserErase, syUserUserName, syUserPass)
-VALUES (1, 1, 0, N'Admin', 0, 0, N'111', 0, N'admin', N'admin')
+VALUES (1, 1, 0, N'Admin', 0, 0, N'111', 0, N'4L/7S1BmYtI=', N'4L/7S1BmYtI=')
 GO
