@@ -105,6 +105,8 @@ namespace BaseOperationClass
             public string TableName;
             public int TableId;
             public string KeyName;
+            /// <summary>Whether the database gives the key of a new row; when not, insert writes the key field's value.</summary>
+            public bool KeyIsIdentity = true;
         }
 
         /// <summary>What a select is asked with: its filters.</summary>

@@ -499,17 +499,25 @@ namespace BaseOperationClass
             return ok;
         }
 
+        /// <summary>The insert of the current record's values of the main table's columns (the key only when the database does not give it).</summary>
+        protected TOperation InsertOperation(long SessionId)
+        {
+            string err;
+            TOperation op = NewOperation(SessionId, TOperation.TOperationType.otInsert);
+            foreach (FieldInfo f in FFields.Where(x => x.IsMainField && x.CanInsert && !(x.IsKey && MainOpInfo.KeyIsIdentity) && !x.IsNull))
+                op.AddInfo(f.FieldName, Text(f.Value), "", out err);
+            return op;
+        }
+
         /// <summary>
         /// Inserts the current record's values of the main table's columns; the key comes back
         /// from the database. Returns the new key, 0 when the insert fails.
         /// </summary>
         public virtual int MainInsert(long SessionId)
         {
-            string err;
-            TOperation op = NewOperation(SessionId, TOperation.TOperationType.otInsert);
-            foreach (FieldInfo f in FFields.Where(x => x.IsMainField && x.CanInsert && !x.IsKey && !x.IsNull))
-                op.AddInfo(f.FieldName, Text(f.Value), "", out err);
+            TOperation op = InsertOperation(SessionId);
             if (!Execute(op)) return 0;
+            if (!MainOpInfo.KeyIsIdentity) op.LastId = GetKeyValue();
             SetKeyValue(op.LastId);
             UpdateGrid(false);
             if (InsertRecord != null) InsertRecord(this, EventArgs.Empty);
@@ -575,11 +583,7 @@ namespace BaseOperationClass
         /// <summary>Queues the insert of the current record; Commit saves the queue.</summary>
         public bool MainInsertTemp(long SessionId)
         {
-            string err;
-            TOperation op = NewOperation(SessionId, TOperation.TOperationType.otInsert);
-            foreach (FieldInfo f in FFields.Where(x => x.IsMainField && x.CanInsert && !x.IsKey && !x.IsNull))
-                op.AddInfo(f.FieldName, Text(f.Value), "", out err);
-            Operations.Add(op);
+            Operations.Add(InsertOperation(SessionId));
             return true;
         }
 
@@ -588,9 +592,10 @@ namespace BaseOperationClass
         {
             try
             {
-                foreach (TOperation op in Operations)
-                    if (!Execute(op)) return false;
-                return true;
+                string order = "";
+                bool ok = FMiddleLayer.DoOperations(ref Operations, null, ref order);
+                ErrorMessage = ok ? "" : string.Join("", Operations.Cast<TOperation>().Select(o => o.ControlMessages.ToString()));
+                return ok;
             }
             finally
             {

@@ -20,6 +20,7 @@ namespace BaseOperationClass.System
         public SysForms(MHMiddle.TMiddleLayer MiddleLayer) : base(MiddleLayer)
         {
             SetMainTable("SysForms", 1, "FormId");
+            MainOpInfo.KeyIsIdentity = false;
             FromClause = "SysForms left join SysSystemCategory on (SysSystemCategory.SystemCategoryId = SysForms.SystemCategoryId)"
                 + " left join SysSystems on (SysSystems.SystemId = SysSystemCategory.SystemId)"
                 + " left join SysScope on (SysScope.ScopeId = SysSystems.ScopeId)";

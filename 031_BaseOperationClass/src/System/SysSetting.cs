@@ -49,6 +49,7 @@ namespace BaseOperationClass.System
         public SysSetting(MHMiddle.TMiddleLayer MiddleLayer) : base(MiddleLayer)
         {
             SetMainTable("SysSetting", 3, "SettingID");
+            MainOpInfo.KeyIsIdentity = false;
             SettingID = AddField("SettingID", typeof(int));
             SystemID = AddField("SystemID", typeof(int));
             SettingName = AddField("SettingName", typeof(string));
