@@ -6,7 +6,7 @@ namespace BaseOperationClass.Accounting
 {
     public class AccVoucher : TBaseOperation
     {
-        public FieldInfo VoucherId, VoucherDate, VoucherTypeID, VoucherTypeText, YearId;
+        public FieldInfo VoucherId, VoucherDate, VoucherTypeID, VoucherTypeText, YearId, SystemId;
 
         public AccVoucher(MHMiddle.TMiddleLayer MiddleLayer) : base(MiddleLayer)
         {
@@ -16,6 +16,28 @@ namespace BaseOperationClass.Accounting
             VoucherTypeID = AddField("VoucherTypeID", typeof(int));
             VoucherTypeText = AddField("VoucherTypeText", typeof(string));
             YearId = AddField("YearId", typeof(int));
+            SystemId = AddField("SystemId", typeof(int));
+        }
+
+        private int FSystemId;
+
+        /// <summary>Empties the voucher for a new one; false when the session has no year.</summary>
+        public bool Initialize(long SessionId)
+        {
+            foreach (FieldInfo f in Fields) f.Value = null;
+            return FMiddleLayer.GetSessionInfo(SessionId).YearId != 0;
+        }
+
+        public bool Initialize(long SessionId, object Transaction)
+        {
+            return Initialize(SessionId);
+        }
+
+        /// <summary>The system the voucher is made for.</summary>
+        public void SetSystemId(int SystemId)
+        {
+            FSystemId = SystemId;
+            this.SystemId.Value = SystemId;
         }
     }
 }

@@ -6,7 +6,7 @@ namespace BaseOperationClass.Common
 {
     public class ComVoucherType : TBaseOperation
     {
-        public FieldInfo VoucherTypeID, CustomText, StateID, SystemId, VoucherTypeDesc;
+        public FieldInfo VoucherTypeID, CustomText, StateID, SystemId, VoucherTypeDesc, EntityId, VoucherIdentityId;
 
         public ComVoucherType(MHMiddle.TMiddleLayer MiddleLayer) : base(MiddleLayer)
         {
@@ -16,6 +16,20 @@ namespace BaseOperationClass.Common
             StateID = AddField("StateID", typeof(int));
             SystemId = AddField("SystemId", typeof(int));
             VoucherTypeDesc = AddField("VoucherTypeDesc", typeof(string));
+            EntityId = AddField("EntityId", typeof(int));
+            VoucherIdentityId = AddField("VoucherIdentityId", typeof(int));
+        }
+
+        /// <summary>The voucher types of entity AEntityId.</summary>
+        public DataTable ShowWithEntityId(long SessionId, int AEntityId)
+        {
+            return SelectRows(SessionId, null, "ComVoucherType.EntityId = @x0", AEntityId);
+        }
+
+        /// <summary>The voucher types of system ASystemId (any for 0) numbered by identity AVoucherIdentityId, narrowed by MethodInfo.</summary>
+        public DataTable ShowWithVoucherIdentity(long SessionId, int ASystemId, int AVoucherIdentityId, TMethodInfo MethodInfo)
+        {
+            return SelectRows(SessionId, MethodInfo, "(@x0 = 0 or ComVoucherType.SystemId = @x0) and ComVoucherType.VoucherIdentityId = @x1", ASystemId, AVoucherIdentityId);
         }
     }
 }

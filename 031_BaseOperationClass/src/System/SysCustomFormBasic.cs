@@ -13,5 +13,11 @@ namespace BaseOperationClass.System
             SetMainTable("SysCustomFormBasic", 0, "SysCustomFormBasicId");
             SysCustomFormBasicId = AddField("SysCustomFormBasicId", typeof(int));
         }
+
+        /// <summary>The entity whose records the form shows.</summary>
+        public void SetEntityId(int AEntityId)
+        {
+            EntityId = AEntityId;
+        }
     }
 }

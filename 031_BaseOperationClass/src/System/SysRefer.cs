@@ -1,3 +1,5 @@
+using System.Linq;
+using Types;
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -6,7 +8,7 @@ namespace BaseOperationClass.System
 {
     public class SysRefer : TBaseOperation
     {
-        public FieldInfo ReferId, EntityCaption, VoucherTypeId;
+        public FieldInfo ReferId, EntityCaption, VoucherTypeId, HeaderId, ReferHeaderId, ReferVoucherTypeId;
 
         public SysRefer(MHMiddle.TMiddleLayer MiddleLayer) : base(MiddleLayer)
         {
@@ -14,6 +16,30 @@ namespace BaseOperationClass.System
             ReferId = AddField("ReferId", typeof(int));
             EntityCaption = AddField("EntityCaption", typeof(string));
             VoucherTypeId = AddField("VoucherTypeId", typeof(int));
+            HeaderId = AddField("HeaderId", typeof(int));
+            ReferHeaderId = AddField("ReferHeaderId", typeof(int));
+            ReferVoucherTypeId = AddField("ReferVoucherTypeId", typeof(int));
+        }
+
+        /// <summary>
+        /// The references (which voucher came from which) of the vouchers listed in InputDt (its
+        /// first column the header ids; all when null), by voucher (Kind 0) or by goods (1),
+        /// narrowed by MethodInfo.
+        /// </summary>
+        public DataTable GetReferReport(long SessionId, int Kind, DataTable InputDt, TMethodInfo MethodInfo, PlaceInfo PlaceInfo, int GoodsCountMode, int EndDateMode, int YearId, long PlaceId, bool IsShowAll)
+        {
+            var mi = MethodInfo ?? new TMethodInfo(FMiddleLayer);
+            if (InputDt != null && InputDt.Columns.Count > 0)
+                mi.Filters.AddManualFilters(HeaderId, InputDt.Rows.Cast<DataRow>().Select(r => r[0]).ToList(), Types.FilterInfo.eOperationType.In);
+            DataTable dt = SelectRows(SessionId, mi);
+            if (InputDt != null && InputDt.Columns.Count > 0) mi.Filters.DeleteManualFilter(HeaderId);
+            return dt;
+        }
+
+        /// <summary>Shows the references last read in Grid.</summary>
+        public bool SetReferColumnGrid(long SessionId, object Grid, InfoColumnValue[] SGI, object DetectionSetup, ref string Msg)
+        {
+            return SetDataGrid1(Grid, SGI, ref Msg);
         }
     }
 }
