@@ -6,7 +6,7 @@ namespace BaseOperationClass.System
 {
     public class SysPortSetting : TBaseOperation
     {
-        public FieldInfo PortSettingId, BarCodeFormul, BaudRate, ColName, DataBits, FormatData, Handshake, OpenInStartUp, Parity, PortName, PosAcceptorId, PosSerialNo, PosTermianlId, QuantityFormul, StopBits;
+        public FieldInfo PortSettingId, BarCodeFormul, BaudRate, ColName, DataBits, FormatData, Handshake, OpenInStartUp, Parity, PortName, PosAcceptorId, PosSerialNo, PosTermianlId, QuantityFormul, StopBits, ComputerName;
 
         public SysPortSetting(MHMiddle.TMiddleLayer MiddleLayer) : base(MiddleLayer)
         {
@@ -26,6 +26,21 @@ namespace BaseOperationClass.System
             PosTermianlId = AddField("PosTermianlId", typeof(int));
             QuantityFormul = AddField("QuantityFormul", typeof(string));
             StopBits = AddField("StopBits", typeof(int));
+            ComputerName = AddField("ComputerName", typeof(string));
+        }
+
+        /// <summary>Stores the serial port settings of this computer, replacing the earlier ones.</summary>
+        public bool InsertUpdatePortSetting(long SessionId, int ABaudRate, int ADataBits, string APortName, string AHandshake, string AParity, string AStopBits,
+            string AFormatData, string ABarCodeFormul, string AColName, string AQuantityFormul, bool AOpenInStartUp, string APosSerialNo, string APosAcceptorId, string APosTermianlId)
+        {
+            DataTable dt = SelectRows(SessionId, null, "SysPortSetting.ComputerName = @x0", Environment.MachineName);
+            if (dt == null) return false;
+            bool isNew = dt.Rows.Count == 0;
+            ComputerName.Value = Environment.MachineName;
+            BaudRate.Value = ABaudRate; DataBits.Value = ADataBits; PortName.Value = APortName; Handshake.Value = AHandshake; Parity.Value = AParity; StopBits.Value = AStopBits;
+            FormatData.Value = AFormatData; BarCodeFormul.Value = ABarCodeFormul; ColName.Value = AColName; QuantityFormul.Value = AQuantityFormul; OpenInStartUp.Value = AOpenInStartUp;
+            PosSerialNo.Value = APosSerialNo; PosAcceptorId.Value = APosAcceptorId; PosTermianlId.Value = APosTermianlId;
+            return isNew ? MainInsert(SessionId) > 0 : MainUpdate(SessionId);
         }
     }
 }

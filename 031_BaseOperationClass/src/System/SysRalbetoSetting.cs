@@ -20,5 +20,11 @@ namespace BaseOperationClass.System
             pwd = AddField("pwd", typeof(string));
             usr = AddField("usr", typeof(string));
         }
+
+        /// <summary>The settings row ASettingId.</summary>
+        public DataTable MainShow(long SessionId, int ASettingId)
+        {
+            return SelectRows(SessionId, null, "SysRalbetoSetting.SysRalbetoSettingID = @x0", ASettingId);
+        }
     }
 }
