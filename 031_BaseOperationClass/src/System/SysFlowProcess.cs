@@ -15,5 +15,13 @@ namespace BaseOperationClass.System
             FlowProcessDesc = AddField("FlowProcessDesc", typeof(string));
             PlaceId = AddField("PlaceId", typeof(int));
         }
+
+        /// <summary>Renames flow process AProcessId.</summary>
+        public bool RenameFlowProcessDsc(long SessionId, int AProcessId, string ADesc)
+        {
+            FlowProcessId.Value = AProcessId;
+            FlowProcessDesc.Value = ADesc;
+            return MainUpdate(SessionId, new List<FieldInfo> { FlowProcessDesc });
+        }
     }
 }

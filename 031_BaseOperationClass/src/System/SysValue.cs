@@ -76,9 +76,10 @@ namespace BaseOperationClass.System
             return Shamsi(d) + " " + d.ToString("HH:mm:ss");
         }
 
-        public DateTime GetServerDateTimeMiladi(long SessionId)
+        /// <summary>The server's date and time in the Gregorian calendar: yyyy/MM/dd HH:mm:ss.</summary>
+        public string GetServerDateTimeMiladi(long SessionId)
         {
-            return ServerNow(SessionId);
+            return ServerNow(SessionId).ToString("yyyy/MM/dd HH:mm:ss", CultureInfo.InvariantCulture);
         }
 
         /// <summary>Runs stored procedure Schema.Name (Schema alone when Name is empty) with its parameters.</summary>
