@@ -6,7 +6,7 @@ namespace BaseOperationClass.Common
 {
     public class ComOtherVoucherInfo : TBaseOperation
     {
-        public FieldInfo ComOtherVoucherInfoId, VoucherDate, VoucherDesc, VoucherNumber;
+        public FieldInfo ComOtherVoucherInfoId, VoucherDate, VoucherDesc, VoucherNumber, SaleHeaderId, BuyHeaderId, InvHeaderId;
 
         public ComOtherVoucherInfo(MHMiddle.TMiddleLayer MiddleLayer) : base(MiddleLayer)
         {
@@ -15,6 +15,17 @@ namespace BaseOperationClass.Common
             VoucherDate = AddField("VoucherDate", typeof(string));
             VoucherDesc = AddField("VoucherDesc", typeof(string));
             VoucherNumber = AddField("VoucherNumber", typeof(string));
+            SaleHeaderId = AddField("SaleHeaderId", typeof(int));
+            BuyHeaderId = AddField("BuyHeaderId", typeof(int));
+            InvHeaderId = AddField("InvHeaderId", typeof(int));
+        }
+
+        /// <summary>The voucher (sale, buy or inventory) whose other information this record holds.</summary>
+        public void SetHeader(int? ASaleHeaderId, int? ABuyHeaderId, int? AInvHeaderId)
+        {
+            SaleHeaderId.Value = ASaleHeaderId;
+            BuyHeaderId.Value = ABuyHeaderId;
+            InvHeaderId.Value = AInvHeaderId;
         }
     }
 }

@@ -6,7 +6,7 @@ namespace BaseOperationClass.Sale
 {
     public class ComCustomField : TBaseOperation
     {
-        public FieldInfo CustomFieldId, ClassName, DllName, MethodName;
+        public FieldInfo CustomFieldId, ClassName, DllName, MethodName, FormId, FieldName;
 
         public ComCustomField(MHMiddle.TMiddleLayer MiddleLayer) : base(MiddleLayer)
         {
@@ -15,6 +15,14 @@ namespace BaseOperationClass.Sale
             ClassName = AddField("ClassName", typeof(string));
             DllName = AddField("DllName", typeof(string));
             MethodName = AddField("MethodName", typeof(string));
+            FormId = AddField("FormId", typeof(int));
+            FieldName = AddField("FieldName", typeof(string));
+        }
+
+        /// <summary>The custom fields of form AFormId, narrowed by MethodInfo.</summary>
+        public DataTable ShowForForms(long SessionId, TMethodInfo MethodInfo, int AFormId)
+        {
+            return SelectRows(SessionId, MethodInfo, "ComCustomField.FormId = @x0", AFormId);
         }
     }
 }
