@@ -116,3 +116,47 @@ namespace Types
         }
     }
 }
+
+namespace Types
+{
+    /// <summary>Kinds of accounting detail (tafsili) entities, by their id.</summary>
+    public enum TafsiliType
+    {
+        Person = 1,
+        Franchise,
+        TadviniType
+    }
+
+    /// <summary>Value kinds of a common-info field.</summary>
+    public enum CommonType
+    {
+        String,
+        Int,
+        Double
+    }
+
+    public static class ImageManager
+    {
+        public static System.Drawing.Image byteArrayToImage(byte[] Bytes)
+        {
+            return CustomExtensions.ByteArrayToImage(Bytes);
+        }
+    }
+}
+
+namespace Types.History
+{
+    public static class MilaTools
+    {
+        /// <summary>Today's date in Shamsi (yyyy/MM/dd), as the program's dates are written.</summary>
+        public static string ServerDateNow
+        {
+            get
+            {
+                System.Globalization.PersianCalendar pc = new System.Globalization.PersianCalendar();
+                System.DateTime now = System.DateTime.Now;
+                return pc.GetYear(now).ToString("0000") + "/" + pc.GetMonth(now).ToString("00") + "/" + pc.GetDayOfMonth(now).ToString("00");
+            }
+        }
+    }
+}
