@@ -49,6 +49,9 @@ namespace BaseOperationClass
 
             public string Name { get { return FieldName; } }
 
+            /// <summary>The column as filters name it: Table.Field.</summary>
+            public string KeyName { get { return SelectExpression; } }
+
             /// <summary>The SQL text that selects this column.</summary>
             public string SelectExpression
             {
@@ -102,6 +105,8 @@ namespace BaseOperationClass
             public string TableName;
             public int TableId;
             public string KeyName;
+            /// <summary>Whether the database gives the key of a new row; when not, insert writes the key field's value.</summary>
+            public bool KeyIsIdentity = true;
         }
 
         /// <summary>What a select is asked with: its filters.</summary>
