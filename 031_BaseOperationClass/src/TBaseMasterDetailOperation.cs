@@ -46,6 +46,7 @@ namespace BaseOperationClass
                     .Select(f => ", " + f.SelectExpression + " as [" + f.GridFieldName + "]"));
                 cmd.CommandText = "select " + SelectList() + detailList + " from " + (FromClause ?? MainOpInfo.TableName)
                     + " left join " + FDetailOperation.MainOpInfo.TableName + " on (" + DetailLinkField.SelectExpression + " = " + KeyField.SelectExpression + ")"
+                    + (FDetailOperation.FromClause ?? FDetailOperation.MainOpInfo.TableName).Substring(FDetailOperation.MainOpInfo.TableName.Length)
                     + (where.Length > 0 ? " where " + where : "");
                 return OpenQuery(SessionId, cmd);
             }
@@ -118,7 +119,7 @@ namespace BaseOperationClass
         {
             DataTable details = ShowDetail(SessionId, GetKeyValue());
             if (details == null) { ErrorMessage = FDetailOperation.ErrorMessage; return false; }
-            foreach (DataRow row in details.Rows)
+            foreach (DataRow row in details.Rows.Cast<DataRow>().ToList())
             {
                 RowToDetail(row, DataRowVersion.Current);
                 if (!FDetailOperation.MainDelete(SessionId)) { ErrorMessage = FDetailOperation.ErrorMessage; return false; }

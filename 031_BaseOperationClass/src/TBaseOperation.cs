@@ -45,7 +45,7 @@ namespace BaseOperationClass
 
         public TOpInfo MainOpInfo = new TOpInfo();
         /// <summary>The FROM of the select; the main table unless a class joins others.</summary>
-        protected string FromClause;
+        protected internal string FromClause;
         /// <summary>The ORDER BY of the select, empty for none.</summary>
         protected string OrderBy = "";
         public int EntityId;
