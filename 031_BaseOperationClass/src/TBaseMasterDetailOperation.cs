@@ -52,6 +52,11 @@ namespace BaseOperationClass
             }
         }
 
+        protected override FieldInfo ColumnField(string Name)
+        {
+            return base.ColumnField(Name) ?? FDetailOperation.GetFieldInfo(Name);
+        }
+
         public bool SetDataMDGrid(object Grid, InfoColumnValue[] SGI, ref string Msg, DataTable Table)
         {
             return SetDataGrid1(Grid, SGI, ref Msg, Table);

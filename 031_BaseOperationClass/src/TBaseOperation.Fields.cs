@@ -32,6 +32,8 @@ namespace BaseOperationClass
             public bool AllowNullWhenNew = true;
             public bool IsAutoNumber;
             public int Length;
+            /// <summary>The total that the grid shows under the column.</summary>
+            public Types.eAggregateFunction AggregateFunction;
             public Type DataType = typeof(string);
             public object Value;
 

@@ -39,6 +39,8 @@ namespace BaseOperationClass
         protected MHMiddle.TMiddleLayer FMiddleLayer;
         protected readonly List<FieldInfo> FFields = new List<FieldInfo>();
         protected readonly List<Relation> FRelations = new List<Relation>();
+        /// <summary>Columns of the class's own queries (ResultField), found by GetFieldInfo after the select's.</summary>
+        private readonly List<FieldInfo> FResultFields = new List<FieldInfo>();
         protected DataTable FMainTable;
         private bool FBindingSuspended = true;
         private bool FFilling;
@@ -94,6 +96,7 @@ namespace BaseOperationClass
         {
             var fi = new FieldInfo(this, "", GridFieldName, DataType) { CanInsert = false, CanUpdate = false };
             if (Caption != null) fi.Caption = Caption;
+            FResultFields.Add(fi);
             return fi;
         }
 
@@ -129,7 +132,8 @@ namespace BaseOperationClass
         public FieldInfo GetFieldInfo(string Name)
         {
             return FFields.FirstOrDefault(f => string.Equals(f.GridFieldName, Name, StringComparison.OrdinalIgnoreCase))
-                ?? FFields.FirstOrDefault(f => string.Equals(f.FieldName, Name, StringComparison.OrdinalIgnoreCase));
+                ?? FFields.FirstOrDefault(f => string.Equals(f.FieldName, Name, StringComparison.OrdinalIgnoreCase))
+                ?? FResultFields.FirstOrDefault(f => string.Equals(f.GridFieldName, Name, StringComparison.OrdinalIgnoreCase));
         }
 
         public FieldInfo GetFieldInfo(string Name, bool WithCustom)
@@ -149,7 +153,7 @@ namespace BaseOperationClass
 
         public void SetFieldInfoVisible(List<FieldInfo> VisibleFields)
         {
-            foreach (FieldInfo f in FFields)
+            foreach (FieldInfo f in FFields.Concat(FResultFields))
                 f.Visible = VisibleFields.Contains(f);
         }
 
@@ -439,6 +443,12 @@ namespace BaseOperationClass
             return f != null ? f.GetValue(o) : null;
         }
 
+        /// <summary>The field that grid column Name shows.</summary>
+        protected virtual FieldInfo ColumnField(string Name)
+        {
+            return GetFieldInfo(Name);
+        }
+
         /// <summary>Sets each grid column's caption, width and visibility from its field.</summary>
         private void ApplyColumns(object Grid)
         {
@@ -446,9 +456,10 @@ namespace BaseOperationClass
             {
                 foreach (DataGridViewColumn c in dgv.Columns)
                 {
-                    FieldInfo f = GetFieldInfo(c.DataPropertyName);
+                    FieldInfo f = ColumnField(c.DataPropertyName);
                     if (f == null) continue;
                     c.HeaderText = f.Caption;
+                    c.Width = f.Width;
                     c.Visible = f.Visible;
                 }
                 return;
@@ -458,10 +469,12 @@ namespace BaseOperationClass
             if (!(cols is global::System.Collections.IEnumerable)) return;
             foreach (object c in (global::System.Collections.IEnumerable)cols)
             {
-                FieldInfo f = GetFieldInfo(Convert.ToString(Member(c, "DataMember") ?? Member(c, "Key")));
+                FieldInfo f = ColumnField(Convert.ToString(Member(c, "DataMember") ?? Member(c, "Key")));
                 if (f == null) continue;
                 PropertyInfo cap = c.GetType().GetProperty("Caption");
                 if (cap != null) cap.SetValue(c, f.Caption, null);
+                PropertyInfo width = c.GetType().GetProperty("Width");
+                if (width != null && width.PropertyType == typeof(int)) width.SetValue(c, f.Width, null);
                 PropertyInfo vis = c.GetType().GetProperty("Visible");
                 if (vis != null && vis.PropertyType == typeof(bool)) vis.SetValue(c, f.Visible, null);
             }
