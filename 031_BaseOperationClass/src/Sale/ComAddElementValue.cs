@@ -6,7 +6,7 @@ namespace BaseOperationClass.Sale
 {
     public class ComAddElementValue : TBaseOperation
     {
-        public FieldInfo AddElementValueID, AddElementDesc, AddElementID, AddSubCompWay, AddSubType, AddSubTypeDesc, CheckIncludeComputePriority, ComputePriority, CurrencyMab, Mab, ManualDesc, PercentValue;
+        public FieldInfo AddElementValueID, AddElementDesc, AddElementID, AddSubCompWay, AddSubType, AddSubTypeDesc, CheckIncludeComputePriority, ComputePriority, CurrencyMab, Mab, ManualDesc, PercentValue, SystemKind, HeaderId, Tag;
 
         public ComAddElementValue(MHMiddle.TMiddleLayer MiddleLayer) : base(MiddleLayer)
         {
@@ -23,6 +23,45 @@ namespace BaseOperationClass.Sale
             Mab = AddField("Mab", typeof(decimal));
             ManualDesc = AddField("ManualDesc", typeof(string));
             PercentValue = AddField("PercentValue", typeof(decimal));
+            SystemKind = AddField("SystemKind", typeof(string));
+            HeaderId = AddField("HeaderId", typeof(int));
+            Tag = AddField("Tag", typeof(int));
+        }
+
+        /// <summary>The elements entered on sale voucher AHeaderId, kept as MainTable.</summary>
+        public DataTable GetSaleManualElementValue(long SessionId, int AHeaderId, bool IsForRefer)
+        {
+            return SelectRows(SessionId, null, "ComAddElementValue.SystemKind = @x0 and ComAddElementValue.HeaderId = @x1", "Sale", AHeaderId);
+        }
+
+        /// <summary>The elements entered on inv voucher AHeaderId, kept as MainTable.</summary>
+        public DataTable GetInvManualElementValue(long SessionId, int AHeaderId, bool IsForRefer)
+        {
+            return SelectRows(SessionId, null, "ComAddElementValue.SystemKind = @x0 and ComAddElementValue.HeaderId = @x1", "Inv", AHeaderId);
+        }
+
+        /// <summary>The elements entered on buy voucher AHeaderId, kept as MainTable.</summary>
+        public DataTable GetBuyManualElementValue(long SessionId, int AHeaderId, bool IsForRefer)
+        {
+            return SelectRows(SessionId, null, "ComAddElementValue.SystemKind = @x0 and ComAddElementValue.HeaderId = @x1", "Buy", AHeaderId);
+        }
+
+        /// <summary>The elements entered on cnt voucher AHeaderId, kept as MainTable.</summary>
+        public DataTable GetCntManualElementValue(long SessionId, int AHeaderId, bool IsForRefer)
+        {
+            return SelectRows(SessionId, null, "ComAddElementValue.SystemKind = @x0 and ComAddElementValue.HeaderId = @x1", "Cnt", AHeaderId);
+        }
+
+        /// <summary>The elements entered on khadamatsale voucher AHeaderId, kept as MainTable.</summary>
+        public DataTable GetKhadamatSaleManualElementValue(long SessionId, int AHeaderId, bool IsForRefer)
+        {
+            return SelectRows(SessionId, null, "ComAddElementValue.SystemKind = @x0 and ComAddElementValue.HeaderId = @x1", "KhadamatSale", AHeaderId);
+        }
+
+        /// <summary>The elements entered on CMR voucher AHeaderId of kind ATag, kept as MainTable.</summary>
+        public DataTable GetCMRManualElementValue(long SessionId, int AHeaderId, int ATag, bool IsForRefer)
+        {
+            return SelectRows(SessionId, null, "ComAddElementValue.SystemKind = @x0 and ComAddElementValue.HeaderId = @x1 and isnull(ComAddElementValue.Tag, 0) = @x2", "CMR", AHeaderId, ATag);
         }
     }
 }
