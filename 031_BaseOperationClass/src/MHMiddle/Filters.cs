@@ -211,6 +211,9 @@ namespace MHMiddle
                     return Name + (Op == eOp.NotLike ? " not" : "") + " like " + AddValue(s);
                 case eOp.In:
                 case eOp.NotIn:
+                    // A list written as text, "(1,2,3)", stands for its items.
+                    if (Values.Count == 1 && v0 is string list && list.Trim().StartsWith("("))
+                        Values = list.Trim().Trim('(', ')').Split(',').Select(x => (object)x.Trim()).ToList();
                     if (Values.Count == 0) return Op == eOp.In ? "1=0" : "";
                     return Name + (Op == eOp.NotIn ? " not" : "") + " in (" + string.Join(", ", Values.Select(AddValue)) + ")";
                 case eOp.NotEqual:
