@@ -119,6 +119,18 @@ namespace BaseOperationClass
             return DoSaveChange(SessionId, Details, IsNew, IsTemp, ExtraOperations);
         }
 
+        /// <summary>Saves a draft: as DoSaveChange.</summary>
+        public bool DoSaveChangeTemp(long SessionId, object Transaction, DataTable Details, bool IsNew, bool Unused)
+        {
+            return DoSaveChange(SessionId, Details, IsNew, true);
+        }
+
+        /// <summary>Marks the header deleted, keeping it and its rows.</summary>
+        public bool DoDeleteTemp(long SessionId, bool a1, bool a2)
+        {
+            return MainDeleteTemp(SessionId);
+        }
+
         /// <summary>Deletes the header's detail rows and then the header.</summary>
         public override bool MainDelete(long SessionId)
         {

@@ -114,6 +114,7 @@ namespace BaseOperationClass
         /// <summary>What a select is asked with: its filters.</summary>
         public class TMethodInfo
         {
+            public string Name;
             public MHMiddle.Filters Filters;
 
             public TMethodInfo(object MiddleLayer)

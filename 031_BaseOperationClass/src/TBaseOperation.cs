@@ -649,6 +649,137 @@ namespace BaseOperationClass
         }
         #endregion
 
+        #region Vouchers
+        /// <summary>The form information the operation's records belong to: its entity.</summary>
+        public DataApp.TFormInfo FFormInfo
+        {
+            get { return new DataApp.TFormInfo { EntityId = EntityId }; }
+        }
+
+        /// <summary>The message of the last failure.</summary>
+        public string LastMessage
+        {
+            get { return ErrorMessage; }
+        }
+
+        /// <summary>Empties the current record for a new one and gives it its auto numbers.</summary>
+        public virtual bool Initialize(long SessionId)
+        {
+            ResetBinding();
+            SetAutoNumberField(SessionId);
+            return ErrorMessage == "";
+        }
+
+        /// <summary>Called after a record is saved, for the classes whose saving has a sequel.</summary>
+        public virtual void AfterSave(long SessionId, bool IsNew)
+        {
+        }
+
+        /// <summary>Marks the current record deleted (IsDeleted), keeping it in its table.</summary>
+        public bool MainDeleteTemp(long SessionId)
+        {
+            return SetDeleted(SessionId, GetKeyValue(), true);
+        }
+
+        public bool DoDeleteTemp_Temp(long SessionId)
+        {
+            return MainDeleteTemp(SessionId);
+        }
+
+        /// <summary>Takes the deleted mark off record Key.</summary>
+        public bool UnDeleteTemp(long SessionId, int Key)
+        {
+            return SetDeleted(SessionId, Key, false);
+        }
+
+        private bool SetDeleted(long SessionId, int Key, bool Deleted)
+        {
+            string err;
+            TOperation op = NewOperation(SessionId, TOperation.TOperationType.otUpdate);
+            op.AddInfo(MainOpInfo.KeyName, Key.ToString(), "", out err);
+            op.AddInfo("IsDeleted", Deleted ? "1" : "0", "", out err);
+            if (!Execute(op)) return false;
+            if (Deleted) UpdateGrid(true);
+            return true;
+        }
+
+        /// <summary>Queues Ops after the inserts that MainInsertTemp queued.</summary>
+        public void AddTempOperations(TOperations Ops)
+        {
+            Operations.Add(Ops);
+        }
+
+        /// <summary>The SQL name of the column that holds a voucher's state.</summary>
+        public string GetVoucherStatFilterAlias()
+        {
+            return MainOpInfo.TableName + ".VoucherStatId";
+        }
+
+        /// <summary>The updates that move the vouchers Ids to state NewStatId.</summary>
+        public TOperations GetUpdateListForInsertAccVoucher(long SessionId, object[] Ids, int NewStatId)
+        {
+            var ops = new TOperations();
+            foreach (object id in Ids)
+            {
+                string err;
+                TOperation op = NewOperation(SessionId, TOperation.TOperationType.otUpdate);
+                op.AddInfo(MainOpInfo.KeyName, Convert.ToString(id), "", out err);
+                op.AddInfo("VoucherStatId", NewStatId.ToString(), "", out err);
+                ops.Add(op);
+            }
+            return ops;
+        }
+
+        /// <summary>The rows that MethodInfo's filters and Condition (SQL of the caller's own, starting with "and") choose.</summary>
+        public DataTable ShowWithControlStat(long SessionId, int UserId, int Mode, bool All, TMethodInfo MethodInfo, string Condition, PlaceInfo PlaceInfo)
+        {
+            return SelectRows(SessionId, MethodInfo, "1 = 1 " + (Condition ?? ""));
+        }
+
+        /// <summary>The rows of the record's other information that MethodInfo chooses.</summary>
+        public DataTable GetMainExtraInfo(long SessionId, TMethodInfo MethodInfo)
+        {
+            return SelectRows(SessionId, MethodInfo);
+        }
+
+        /// <summary>Values as a one-column table (Id), for a table-valued parameter.</summary>
+        public DataTable GetListSelectedTable<T>(List<T> Values)
+        {
+            var dt = new DataTable();
+            dt.Columns.Add("Id", typeof(T));
+            foreach (T v in Values) dt.Rows.Add(v);
+            return dt;
+        }
+
+        /// <summary>Runs stored procedure Name with its parameters and table parameters; its rows, null with ErrorMessage when it fails.</summary>
+        protected DataTable RunSp(long SessionId, string Name, List<string> ParamsName, List<string> ParamsValue, List<NameValue> TVPFieldName)
+        {
+            try
+            {
+                using (SqlConnection con = OpenConnection(SessionId))
+                using (var db = new OBTERO.SQLDBLayer(con))
+                {
+                    DataTable dt = db.OpenSp_DataTable(FMiddleLayer.GetSessionInfo(SessionId), SessionId, null, con, Name,
+                        ParamsName ?? new List<string>(), ParamsValue ?? new List<string>(), TVPFieldName, null, null);
+                    ErrorMessage = dt == null ? db.ErrorMessage.ToString() : "";
+                    return dt;
+                }
+            }
+            catch (Exception ex)
+            {
+                ErrorMessage = ex.Message;
+                return null;
+            }
+        }
+
+        /// <summary>The first row that stored procedure Name gives, null when it fails or gives none.</summary>
+        public DataRow DoOpenSp(long SessionId, string Name, string ResultName, object Transaction, List<string> ParamsName, List<string> ParamsValue, List<NameValue> TVPFieldName)
+        {
+            DataTable dt = RunSp(SessionId, Name, ParamsName, ParamsValue, TVPFieldName);
+            return (dt == null || dt.Rows.Count == 0) ? null : dt.Rows[0];
+        }
+        #endregion
+
         public virtual void Dispose()
         {
             if (FMainTable != null) FMainTable.Dispose();

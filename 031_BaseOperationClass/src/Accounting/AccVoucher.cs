@@ -22,7 +22,7 @@ namespace BaseOperationClass.Accounting
         private int FSystemId;
 
         /// <summary>Empties the voucher for a new one; false when the session has no year.</summary>
-        public bool Initialize(long SessionId)
+        public override bool Initialize(long SessionId)
         {
             foreach (FieldInfo f in Fields) f.Value = null;
             return FMiddleLayer.GetSessionInfo(SessionId).YearId != 0;

@@ -85,22 +85,7 @@ namespace BaseOperationClass.System
         /// <summary>Runs stored procedure Schema.Name (Schema alone when Name is empty) with its parameters.</summary>
         public DataTable ExecSp(long SessionId, string Schema, string Name, List<string> ParamsName, List<string> ParamsValue, List<NameValue> TVPFieldName)
         {
-            try
-            {
-                using (SqlConnection con = OpenConnection(SessionId))
-                using (var db = new OBTERO.SQLDBLayer(con))
-                {
-                    DataTable dt = db.OpenSp_DataTable(FMiddleLayer.GetSessionInfo(SessionId), SessionId, null, con,
-                        string.IsNullOrEmpty(Name) ? Schema : Schema + "." + Name, ParamsName ?? new List<string>(), ParamsValue ?? new List<string>(), TVPFieldName, null, null);
-                    ErrorMessage = dt == null ? db.ErrorMessage.ToString() : "";
-                    return dt;
-                }
-            }
-            catch (Exception ex)
-            {
-                ErrorMessage = ex.Message;
-                return null;
-            }
+            return RunSp(SessionId, string.IsNullOrEmpty(Name) ? Schema : Schema + "." + Name, ParamsName, ParamsValue, TVPFieldName);
         }
 
         /// <summary>Runs Sql (values as @p0, ...) and keeps its rows as MainTable for the grid.</summary>
