@@ -158,7 +158,6 @@ namespace Janus.Windows.EditControls
         {
             base.OnSelectedIndexChanged(e);
             SelectedItemChanged?.Invoke(this, e);
-            if (DataSource == null) OnSelectedValueChanged(e);
         }
         protected override void OnDropDown(EventArgs e)
         {

@@ -103,11 +103,7 @@ namespace Janus.Windows.UI.Dock
                 found[id] = p;
                 if (info[1] is PanelGroupStyle style && p is UIPanelGroup g) g.GroupStyle = style;
                 if (info[2] is PanelDockStyle dock) { p.Size = (Size)info[3]; p.DockStyle = dock; }
-                else if ((int)info[4] > 0 && p.Group != null)
-                {
-                    var vertical = p.Group.GroupStyle == PanelGroupStyle.VerticalTiles;
-                    p.Size = vertical ? new Size((int)info[4], p.Height) : new Size(p.Width, (int)info[4]);
-                }
+                else p.TileSize = (int)info[4];
             }
             foreach (var g in All(Panels).OfType<UIPanelGroup>()) g.Arrange();
             foreach (var p in Panels.Where(x => x.DockStyle == PanelDockStyle.Fill)) p.BringToFront();
@@ -120,6 +116,7 @@ namespace Janus.Windows.UI.Dock
         internal UIPanelManager Manager;
         internal UIPanelGroup Group;
         internal bool Placed;
+        internal int TileSize;
         PanelDockStyle dockStyle;
         InheritableBoolean captionVisible;
         public UIPanelBase() { Controls.Add(caption); caption.BackColor = SystemColors.ActiveCaption; caption.ForeColor = SystemColors.ActiveCaptionText; }
@@ -190,9 +187,8 @@ namespace Janus.Windows.UI.Dock
         {
             tabs.Visible = Tabbed && Panels.Count > 0;
             tabs.Items.Clear();
-            foreach (var p in Panels)
-            {
-                if (Tabbed)
+            if (Tabbed)
+                foreach (var p in Panels)
                 {
                     var b = new ToolStripButton(p.Text) { Checked = p == SelectedPanel };
                     b.Click += (s, e) => SelectedPanel = p;
@@ -200,8 +196,21 @@ namespace Janus.Windows.UI.Dock
                     p.Visible = p == SelectedPanel;
                     p.Dock = System.Windows.Forms.DockStyle.Fill;
                 }
-                else p.Dock = p == Panels.Last() ? System.Windows.Forms.DockStyle.Fill : groupStyle == PanelGroupStyle.VerticalTiles ? System.Windows.Forms.DockStyle.Left : System.Windows.Forms.DockStyle.Top;
-                p.BringToFront();
+            else if (Panels.Count > 0)
+            {
+                // Tiles: the largest panel fills, those before it dock to the start, those after it to the end.
+                var vertical = groupStyle == PanelGroupStyle.VerticalTiles;
+                int size(UIPanelBase p) => p.TileSize > 0 ? p.TileSize : vertical ? p.Width : p.Height;
+                var fill = Panels.OrderByDescending(size).First();
+                var at = Panels.IndexOf(fill);
+                var order = Panels.Take(at).Concat(Panels.Skip(at + 1).Reverse()).Concat(new[] { fill }).ToList();
+                foreach (var p in order)
+                {
+                    var i = Panels.IndexOf(p);
+                    p.Dock = i == at ? System.Windows.Forms.DockStyle.Fill : i < at ? (vertical ? System.Windows.Forms.DockStyle.Left : System.Windows.Forms.DockStyle.Top) : (vertical ? System.Windows.Forms.DockStyle.Right : System.Windows.Forms.DockStyle.Bottom);
+                    if (i != at && p.TileSize > 0) { if (vertical) p.Width = p.TileSize; else p.Height = p.TileSize; }
+                    p.BringToFront();
+                }
             }
         }
     }
