@@ -69,9 +69,10 @@ namespace Janus.Windows.EditControls
     // A check box that draws and acts as a radio button: checking it unchecks the other radio buttons beside it.
     public class UIRadioButton : UICheckBase
     {
-        public UIRadioButton() { AutoCheck = false; }
+        public UIRadioButton() { base.AutoCheck = false; }
         public VisualStyleManager VisualStyleManager { get; set; }
-        protected override void OnClick(EventArgs e) { Checked = true; base.OnClick(e); }
+        public new bool AutoCheck { get; set; } = true;
+        protected override void OnClick(EventArgs e) { if (AutoCheck) Checked = true; base.OnClick(e); }
         protected override void OnCheckedChanged(EventArgs e)
         {
             if (Checked && Parent != null) foreach (var r in Parent.Controls.OfType<UIRadioButton>()) if (r != this) r.Checked = false;

@@ -53,7 +53,10 @@ namespace Janus.Windows.UI.Tab
         public new int SelectedIndex { get => SelectedTab == null ? -1 : TabPages.IndexOf(SelectedTab); set { if (value < 0) base.SelectedIndex = -1; else SelectedTab = TabPages[value]; } }
         public int FirstTabOffset { get; set; }
         public TabVisualStyle VisualStyle { get; set; }
-        public bool ShowTabs { get; set; } = true;
+        bool showTabs = true;
+        // Without tabs the pages take the whole control, over the tab strip.
+        public bool ShowTabs { get => showTabs; set { showTabs = value; PerformLayout(); foreach (TabPage p in base.TabPages) p.Bounds = DisplayRectangle; } }
+        public override Rectangle DisplayRectangle => showTabs ? base.DisplayRectangle : ClientRectangle;
         public bool MultiLine { get => Multiline; set => Multiline = value; }
         public bool ShowCloseButton { get; set; }
         public bool UseCompatibleTextRendering { get; set; }
