@@ -71,6 +71,8 @@ namespace Janus.Windows.Ribbon
         public void BeginInit() => initializing = true;
         public void EndInit() { initializing = false; Rebuild(); }
         protected override void OnCreateControl() { base.OnCreateControl(); Rebuild(); }
+        // The ribbon keeps the height its tabs and groups need.
+        protected override void SetBoundsCore(int x, int y, int width, int height, BoundsSpecified specified) => base.SetBoundsCore(x, y, width, 114, specified);
         protected virtual void OnMinimizedChanged(EventArgs e) => MinimizedChanged?.Invoke(this, e);
         public CommandBase[] GetAllCommands()
         {
@@ -225,6 +227,7 @@ namespace Janus.Windows.Ribbon
         public event CommandCancelEventHandler DropDownOpening;
         public RibbonCollection<CommandBase> Commands { get; }
         public DropDownButtonStyle DropDownStyle { get; set; }
+        public int MaxDropDownItems { get; set; }
         internal override IEnumerable<CommandBase> Children => Commands;
         internal override ToolStripItem MakeItem()
         {
