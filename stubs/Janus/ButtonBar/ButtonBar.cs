@@ -19,7 +19,6 @@ namespace Janus.Windows.ButtonBar
     public class ButtonBarCollection<T> : Collection<T>
     {
         internal Action Changed = () => { };
-        public T this[string key] => this.FirstOrDefault(x => (x as ButtonBarItem)?.Key == key || (x as ButtonBarGroup)?.Key == key);
         public void AddRange(T[] items) { foreach (var i in items) Add(i); }
         protected override void InsertItem(int index, T item) { base.InsertItem(index, item); Changed(); }
         protected override void RemoveItem(int index) { base.RemoveItem(index); Changed(); }

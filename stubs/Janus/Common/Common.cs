@@ -38,7 +38,6 @@ namespace Janus.Windows.Common
     public class JanusColorSchemeCollection : Collection<JanusColorScheme>
     {
         public JanusColorScheme this[string name] => this.FirstOrDefault(s => s.Name == name);
-        public void AddRange(JanusColorScheme[] schemes) { foreach (var s in schemes) Add(s); }
     }
     public class VisualStyleManager : Component
     {

@@ -38,7 +38,7 @@ namespace Janus.Windows.EditControls
         public Color FlatBorderColor { get; set; }
         public ButtonStyle ButtonStyle { get; set; }
         public bool HighlightActiveButton { get; set; }
-        public new UI.Appearance Appearance { get; set; }
+        public UI.Appearance Appearance { get; set; }
         public bool UseThemes { get; set; }
         public UI.CommandBars.UIContextMenu DropDownContextMenu { get; set; }
         protected override void OnClick(EventArgs e)

@@ -28,7 +28,6 @@ namespace Janus.Windows.Ribbon
     public class RibbonCollection<T> : Collection<T>
     {
         internal Func<Ribbon> Owner = () => null;
-        public T this[string key] => this.FirstOrDefault(x => (x as CommandBase)?.Key == key || (x as RibbonGroup)?.Key == key || (x as RibbonTab)?.Key == key);
         public void AddRange(T[] items) { foreach (var i in items) Add(i); }
         protected override void InsertItem(int index, T item) { base.InsertItem(index, item); Owner()?.Rebuild(); }
         protected override void RemoveItem(int index) { base.RemoveItem(index); Owner()?.Rebuild(); }
@@ -215,11 +214,7 @@ namespace Janus.Windows.Ribbon
         }
     }
 
-    public class ButtonCommand : CommandBase
-    {
-        public ButtonCommand() { }
-        public ButtonCommand(string key, string text) { Key = key; Text = text; }
-    }
+    public class ButtonCommand : CommandBase { }
     public class DropDownCommand : ButtonCommand
     {
         public DropDownCommand(string key, string text) : this() { Key = key; Text = text; }
@@ -282,7 +277,11 @@ namespace Janus.Windows.Ribbon
         public int MaxGalleryColumns { get; set; }
         protected virtual void OnSelectedItemChanged(EventArgs e) => SelectedItemChanged?.Invoke(this, e);
     }
-    public class RibbonContextMenu : ContextMenuStrip { }
+    public class RibbonContextMenu : ContextMenuStrip
+    {
+        public RibbonContextMenu() { }
+        public RibbonContextMenu(IContainer container) : base(container) { }
+    }
     // The backstage ("File") menu: each tab shows its page control.
     public class BackstageTabControl : Panel { }
     public class BackstageTab : CommandBase

@@ -24,8 +24,6 @@ namespace Janus.Windows.UI.CommandBars
         // A manager also finds the commands that were added to its bars only.
         public UICommand this[string key] => this.FirstOrDefault(c => c.Key == key) ?? (Owner as UICommandManager)?.CommandBars.SelectMany(b => b.Commands).FirstOrDefault(c => c.Key == key);
         public void AddRange(UICommand[] commands) { foreach (var c in commands) Add(c); }
-        public bool Contains(string key) => this[key] != null;
-        public void Remove(string key) { var c = this[key]; if (c != null) Remove(c); }
         protected override void InsertItem(int index, UICommand item) { base.InsertItem(index, item); if (Owner is UICommandManager m) item.Manager = m; Changed(); }
         protected override void RemoveItem(int index) { base.RemoveItem(index); Changed(); }
         protected override void ClearItems() { base.ClearItems(); Changed(); }
@@ -87,7 +85,6 @@ namespace Janus.Windows.UI.CommandBars
     {
         readonly object owner;
         internal UICommandBarCollection(object owner) { this.owner = owner; }
-        public UICommandBar this[string key] => this.FirstOrDefault(b => b.Key == key);
         public void AddRange(UICommandBar[] bars) { foreach (var b in bars) Add(b); }
         protected override void InsertItem(int index, UICommandBar item)
         {
@@ -149,7 +146,7 @@ namespace Janus.Windows.UI.CommandBars
         public InheritableBoolean ShowCustomizeButton { get; set; }
         public InheritableBoolean ShowAddRemoveButton { get; set; }
         public InheritableBoolean AllowCustomize { get; set; }
-        public InheritableBoolean AllowMerge { get; set; }
+        public new InheritableBoolean AllowMerge { get; set; }
         public InheritableBoolean AllowClose { get; set; }
         public bool FullRow { get; set; }
         public InheritableBoolean Wrappable { get; set; }

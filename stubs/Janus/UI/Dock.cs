@@ -35,7 +35,6 @@ namespace Janus.Windows.UI.Dock
     {
         readonly object owner;
         internal UIPanelCollection(object owner) { this.owner = owner; }
-        public UIPanelBase this[string name] => this.FirstOrDefault(p => p.Name == name);
         public void AddRange(UIPanelBase[] panels) { foreach (var p in panels) Add(p); }
         protected override void InsertItem(int index, UIPanelBase item)
         {

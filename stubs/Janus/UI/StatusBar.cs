@@ -11,7 +11,6 @@ namespace Janus.Windows.UI.StatusBar
     {
         readonly UIStatusBar owner;
         internal UIStatusBarPanelCollection(UIStatusBar owner) { this.owner = owner; }
-        public UIStatusBarPanel this[string key] => this.FirstOrDefault(p => p.Key == key);
         public void AddRange(UIStatusBarPanel[] panels) { foreach (var p in panels) Add(p); }
         protected override void InsertItem(int index, UIStatusBarPanel item) { base.InsertItem(index, item); owner.Items.Insert(index, item.Label); }
         protected override void RemoveItem(int index) { owner.Items.Remove(this[index].Label); base.RemoveItem(index); }

@@ -32,7 +32,6 @@ namespace Janus.Windows.UI.Tab
     {
         readonly UITab owner;
         internal UITabPageCollection(UITab owner) { this.owner = owner; }
-        public UITabPage this[string name] => this.FirstOrDefault(p => p.Name == name || p.Key == name);
         public void AddRange(UITabPage[] pages) { foreach (var p in pages) Add(p); }
         protected override void InsertItem(int index, UITabPage item) { base.InsertItem(index, item); item.Owner = owner; owner.Sync(); }
         protected override void RemoveItem(int index) { this[index].Owner = null; base.RemoveItem(index); owner.Sync(); }
@@ -105,10 +104,9 @@ namespace Janus.Windows.UI.Tab
         internal UITab Owner;
         public UITabPage() { }
         public UITabPage(string text) : base(text) { }
-        public string Key { get; set; }
         public bool TabVisible { get => tabVisible; set { tabVisible = value; Owner?.Sync(); } }
         public int Index => Owner?.TabPages.IndexOf(this) ?? -1;
-        public new Image Image { get; set; }
+        public Image Image { get; set; }
         public Icon Icon { get; set; }
         public int FirstTabOffset { get; set; }
     }
