@@ -67,7 +67,7 @@ namespace Janus.Windows.UI.CommandBars
         public CommandAlignment Alignment { get; set; }
         public void InvokeOnClick() => Raise(null);
         // The manager's command of this key, whose settings a bar's copy follows.
-        internal UICommand Root(UICommandManager m) { var r = m?.Commands[Key]; return r == null || r == this ? null : r; }
+        internal UICommand Root(UICommandManager m) { var r = Key == "" ? null : m?.Commands.FirstOrDefault(x => x.Key == Key); return r == this ? null : r; }
         internal void Refresh() { var m = Manager; if (m != null) foreach (var b in m.CommandBars) b.RefreshItems(); foreach (var b in Bars) b.RefreshItems(); }
         internal readonly List<UICommandBar> Bars = new List<UICommandBar>();
         internal void Raise(UICommandBar bar)
@@ -110,7 +110,7 @@ namespace Janus.Windows.UI.CommandBars
         public Guid Id { get; set; }
         public ImageList ImageList { get; set; }
         public string SettingsKey { get; set; }
-        public object VisualStyleManager { get; set; }
+        public Common.VisualStyleManager VisualStyleManager { get; set; }
         public VisualStyle VisualStyle { get; set; }
         public CommandStyle CommandsStyle { get; set; }
         public InheritableBoolean ShowCustomizeButton { get; set; }
@@ -168,7 +168,7 @@ namespace Janus.Windows.UI.CommandBars
         ToolStripItem MakeItem(UICommand c, bool inMenu)
         {
             if (!c.Bars.Contains(this)) c.Bars.Add(this);
-            var type = (c.Root(CommandManager) ?? c).CommandType;
+            var type = c.CommandType != CommandType.Command ? c.CommandType : c.Root(CommandManager)?.CommandType ?? c.CommandType;
             ToolStripItem item;
             if (type == CommandType.Separator) item = new ToolStripSeparator();
             else if (c.Control != null) item = new ToolStripControlHost(c.Control);
