@@ -249,7 +249,7 @@ namespace Janus.Windows.Ribbon
     }
     public class CheckBoxCommand : ContainerControlCommand
     {
-        public CheckBoxCommand() { CheckBox = new UICheckBox(); Control = CheckBox; CheckBox.CheckedChanged += (s, e) => Checked = CheckBox.Checked; }
+        public CheckBoxCommand() { CheckBox = new UICheckBox(); Control = CheckBox; CheckBox.CheckedChanged += (s, e) => Checked = CheckBox.Checked; CheckedChanged += (s, e) => CheckBox.Checked = Checked; }
         public UICheckBox CheckBox { get; }
         internal override ToolStripItem MakeItem() { CheckBox.Text = Text; CheckBox.AutoSize = true; return base.MakeItem(); }
     }
