@@ -38,7 +38,7 @@ namespace Janus.Windows.EditControls
         public Color FlatBorderColor { get; set; }
         public ButtonStyle ButtonStyle { get; set; }
         public bool HighlightActiveButton { get; set; }
-        public new UI.Appearance Appearance { get; set; }
+        public UI.Appearance Appearance { get; set; }
         public bool UseThemes { get; set; }
         public UI.CommandBars.UIContextMenu DropDownContextMenu { get; set; }
         protected override void OnClick(EventArgs e)
@@ -69,9 +69,10 @@ namespace Janus.Windows.EditControls
     // A check box that draws and acts as a radio button: checking it unchecks the other radio buttons beside it.
     public class UIRadioButton : UICheckBase
     {
-        public UIRadioButton() { AutoCheck = false; }
+        public UIRadioButton() { base.AutoCheck = false; }
         public VisualStyleManager VisualStyleManager { get; set; }
-        protected override void OnClick(EventArgs e) { Checked = true; base.OnClick(e); }
+        public new bool AutoCheck { get; set; } = true;
+        protected override void OnClick(EventArgs e) { if (AutoCheck) Checked = true; base.OnClick(e); }
         protected override void OnCheckedChanged(EventArgs e)
         {
             if (Checked && Parent != null) foreach (var r in Parent.Controls.OfType<UIRadioButton>()) if (r != this) r.Checked = false;
@@ -158,7 +159,6 @@ namespace Janus.Windows.EditControls
         {
             base.OnSelectedIndexChanged(e);
             SelectedItemChanged?.Invoke(this, e);
-            if (DataSource == null) OnSelectedValueChanged(e);
         }
         protected override void OnDropDown(EventArgs e)
         {

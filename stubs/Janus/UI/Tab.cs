@@ -32,7 +32,6 @@ namespace Janus.Windows.UI.Tab
     {
         readonly UITab owner;
         internal UITabPageCollection(UITab owner) { this.owner = owner; }
-        public UITabPage this[string name] => this.FirstOrDefault(p => p.Name == name || p.Key == name);
         public void AddRange(UITabPage[] pages) { foreach (var p in pages) Add(p); }
         protected override void InsertItem(int index, UITabPage item) { base.InsertItem(index, item); item.Owner = owner; owner.Sync(); }
         protected override void RemoveItem(int index) { this[index].Owner = null; base.RemoveItem(index); owner.Sync(); }
@@ -53,7 +52,10 @@ namespace Janus.Windows.UI.Tab
         public new int SelectedIndex { get => SelectedTab == null ? -1 : TabPages.IndexOf(SelectedTab); set { if (value < 0) base.SelectedIndex = -1; else SelectedTab = TabPages[value]; } }
         public int FirstTabOffset { get; set; }
         public TabVisualStyle VisualStyle { get; set; }
-        public bool ShowTabs { get; set; } = true;
+        bool showTabs = true;
+        // Without tabs the pages take the whole control, over the tab strip.
+        public bool ShowTabs { get => showTabs; set { showTabs = value; PerformLayout(); foreach (TabPage p in base.TabPages) p.Bounds = DisplayRectangle; } }
+        public override Rectangle DisplayRectangle => showTabs ? base.DisplayRectangle : ClientRectangle;
         public bool MultiLine { get => Multiline; set => Multiline = value; }
         public bool ShowCloseButton { get; set; }
         public bool UseCompatibleTextRendering { get; set; }
@@ -102,10 +104,9 @@ namespace Janus.Windows.UI.Tab
         internal UITab Owner;
         public UITabPage() { }
         public UITabPage(string text) : base(text) { }
-        public string Key { get; set; }
         public bool TabVisible { get => tabVisible; set { tabVisible = value; Owner?.Sync(); } }
         public int Index => Owner?.TabPages.IndexOf(this) ?? -1;
-        public new Image Image { get; set; }
+        public Image Image { get; set; }
         public Icon Icon { get; set; }
         public int FirstTabOffset { get; set; }
     }
