@@ -64,6 +64,28 @@ namespace CustomControls
         /// Looks for the inbox file that belongs to the removed job and reports it with the fixed
         /// code 16.
         /// </summary>
+        /// <summary>
+        /// Listens to the outgoing jobs when sending (true), to the incoming ones when receiving
+        /// (false), or to both (null); the server's shutdown is heard in every case.
+        /// </summary>
+        private void RegisterFaxServerEvents(bool? IsSendingOrRedieving)
+        {
+            if (IsSendingOrRedieving != false)
+            {
+                faxServer.OnOutgoingJobAdded += faxServer_OnOutgoingJobAdded;
+                faxServer.OnOutgoingJobChanged += faxServer_OnOutgoingJobChanged;
+                faxServer.OnOutgoingJobRemoved += faxServer_OnOutgoingJobRemoved;
+            }
+            if (IsSendingOrRedieving != true)
+            {
+                faxServer.OnIncomingJobAdded += faxServer_OnIncomingJobAdded;
+                faxServer.OnIncomingJobChanged += faxServer_OnIncomingJobChanged;
+                faxServer.OnIncomingJobRemoved += faxServer_OnIncomingJobRemoved;
+                faxServer.OnIncomingArchiveConfigChange += faxServer_OnIncomingArchiveConfigChange;
+            }
+            faxServer.OnServerShutDown += faxServer_OnServerShutDown;
+        }
+
         private void faxServer_OnIncomingJobRemoved(FaxServer faxServer, string JobId)
         {
             try

@@ -19,6 +19,32 @@ namespace CustomControls
         }
 
         /// <summary>
+        /// The value as an integer, or defaultValue when it is null, DBNull or not a number.
+        /// </summary>
+        static public int ToInt(this object value, int defaultValue)
+        {
+            int result;
+            return value != null && value != DBNull.Value && int.TryParse(Convert.ToString(value), out result) ? result : defaultValue;
+        }
+
+        /// <summary>
+        /// Each page of a multipage TIFF as a JPEG image, in page order.
+        /// </summary>
+        static public System.Collections.Generic.List<System.Drawing.Image> ConvertTiffToJpeg(System.Drawing.Image tiff)
+        {
+            var pages = new System.Collections.Generic.List<System.Drawing.Image>();
+            int count = tiff.GetFrameCount(System.Drawing.Imaging.FrameDimension.Page);
+            for (int i = 0; i < count; i++)
+            {
+                tiff.SelectActiveFrame(System.Drawing.Imaging.FrameDimension.Page, i);
+                var ms = new System.IO.MemoryStream();
+                tiff.Save(ms, System.Drawing.Imaging.ImageFormat.Jpeg);
+                pages.Add(System.Drawing.Image.FromStream(ms));
+            }
+            return pages;
+        }
+
+        /// <summary>
         /// serialize property and attribute which mark with XmlSerializeCustome
         /// </summary>
         /// <param name="xmlSerialize"></param>

@@ -101,7 +101,7 @@ namespace CustomControls
             gridMain.InternalSelectColumnSettingItem += (s, e) => { if (SelectColumnSettingItem != null) SelectColumnSettingItem(this, e); };
             gridMain.CellUpdated += gridMain_CellUpdated;
 
-            EditableColumn = new EditableColumn();
+            EditableColumn = new EditableColumn(this);
             SortKeyItem = new List<CustomGridSortKey>();
             UserAccess = new UserAccess();
             PrintButtonMode = ePrintButtonMode.Normal;

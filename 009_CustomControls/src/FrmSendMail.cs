@@ -22,7 +22,7 @@ namespace CustomControls
         public Action<MailInfo, CustomException> ActionCellDoubleClick;
         MailInfoCollection _Item;
         
-        public FrmSendMail(MailInfoCollection item,MailService.eShowSendFormType showSendFormType,bool forceToConfirm,int? TableId,int? HeaderId)
+        public FrmSendMail(MailInfoCollection item,MailService.eShowSendFormType showSendFormType,bool forceToConfirm,int? TableId,int? HeaderId = null)
         {
             InitializeComponent();
             _TableId = TableId;

@@ -1,4 +1,5 @@
 using System;
+using System.Drawing;
 
 namespace CustomControls
 {
@@ -50,5 +51,14 @@ namespace CustomControls
     public interface IXmlSerializableCustom
     {
         string ElementName { get; }
+    }
+
+    /// <summary>
+    /// A control that the user resizes by dragging inside its resize area; a drag that starts
+    /// there is not a move.
+    /// </summary>
+    public interface IResizeable
+    {
+        bool InResizeArea(Point p);
     }
 }

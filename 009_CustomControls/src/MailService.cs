@@ -95,6 +95,7 @@ namespace CustomControls
         {
             Default,
             Complete,
+            OnlySendList,
         }
 
         /// <summary>

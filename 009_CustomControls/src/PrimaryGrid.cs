@@ -282,12 +282,14 @@ namespace CustomControls
         public enum eSerializeItemType
         {
             Node = 0,
+            Element = Node,
             Attribute = 1,
             Value = 2
         }
         public enum eSerializeType
         {
             All,
+            Always = All,
             IfValueChange
         }
 

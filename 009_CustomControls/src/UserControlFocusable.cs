@@ -10,8 +10,11 @@ namespace CustomControls
     /// it, and draws a dotted frame OffsetShadowLine pixels inside its edge while it has it
     /// (unless ShowFocusRectangle is off).
     /// </summary>
-    public class UserControlFocusable : UserControl
+    public class UserControlFocusable : UserControl, IResizeable
     {
+        const int ResizeArea = 6;
+        Point? _resizeFrom;
+
         public event EventHandler FocusChanged;
 
         public UserControlFocusable()
@@ -23,6 +26,25 @@ namespace CustomControls
 
         public int OffsetShadowLine { get; set; }
         public bool ShowFocusRectangle { get; set; }
+        /// <summary>
+        /// Lets the user drag the bottom-right corner to resize the control.
+        /// </summary>
+        public bool AllowResize { get; set; }
+
+        public bool InResizeArea(Point p)
+        {
+            return AllowResize && p.X >= Width - ResizeArea && p.Y >= Height - ResizeArea;
+        }
+
+        /// <summary>
+        /// Hands the focus back to the parent, so the control no longer shows it.
+        /// </summary>
+        public void NoFocus()
+        {
+            if (ContainsFocus && Parent != null)
+                Parent.Focus();
+            Invalidate();
+        }
 
         /// <summary>
         /// True while this control or one of its children has the focus.
@@ -36,7 +58,26 @@ namespace CustomControls
         {
             if (!ContainsFocus)
                 Focus();
+            if (e.Button == MouseButtons.Left && InResizeArea(e.Location))
+                _resizeFrom = e.Location;
             base.OnMouseDown(e);
+        }
+
+        protected override void OnMouseMove(MouseEventArgs e)
+        {
+            if (_resizeFrom.HasValue)
+            {
+                Size = new Size(Math.Max(ResizeArea * 2, Width + e.X - _resizeFrom.Value.X), Math.Max(ResizeArea * 2, Height + e.Y - _resizeFrom.Value.Y));
+                _resizeFrom = e.Location;
+            }
+            Cursor = InResizeArea(e.Location) || _resizeFrom.HasValue ? Cursors.SizeNWSE : Cursors.Default;
+            base.OnMouseMove(e);
+        }
+
+        protected override void OnMouseUp(MouseEventArgs e)
+        {
+            _resizeFrom = null;
+            base.OnMouseUp(e);
         }
 
         protected override void OnEnter(EventArgs e)

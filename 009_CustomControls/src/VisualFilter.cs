@@ -116,7 +116,7 @@ namespace CustomControls
 
         void RemoveItem(VisualFilterItem item)
         {
-            if (item.ItemType != Common.VisualFilterItemType.OfSearchExt || _items.Count(a => a.ItemType == Common.VisualFilterItemType.OfSearchExt) <= 1)
+            if (item.ItemType != Common.VisualFilterItemType.OfSearchExt || _items.Cast<VisualFilterItem>().Count(a => a.ItemType == Common.VisualFilterItemType.OfSearchExt) <= 1)
                 return;
             _items.Remove(item);
             pnlItems.Controls.Remove(item);

@@ -196,6 +196,20 @@ namespace CustomControls.BankDisk
                 action(this, e); 
 
         }
+        /// <summary>
+        /// The file redraws when one of its lines gains or loses the focus.
+        /// </summary>
+        internal void SetEventToControl(FormatLine line)
+        {
+            line.FocusChanged -= FormatLine_FocusChanged;
+            line.FocusChanged += FormatLine_FocusChanged;
+        }
+
+        private void FormatLine_FocusChanged(object sender, EventArgs e)
+        {
+            Invalidate();
+        }
+
         internal void FormatLine_SizeChanged(object sender, EventArgs e)
         {
             SetHeight();

@@ -1,7 +1,0 @@
-using System;
-using System.Windows.Forms;
-
-namespace CustomControls
-{
-public class OpretionProcess { }
-}
