@@ -53,9 +53,22 @@ namespace Janus.Windows.GridEX.EditControls
         public EditButtonStyle ButtonStyle
         {
             get => buttonStyle;
-            set { buttonStyle = value; button.Visible = value != EditButtonStyle.NoButton; button.Text = value == EditButtonStyle.Ellipsis || value == EditButtonStyle.EllipsisGlyph ? "..." : value == EditButtonStyle.TextButton ? ButtonText : "▾"; }
+            set
+            {
+                buttonStyle = value;
+                button.Visible = value != EditButtonStyle.NoButton;
+                bool arrow = value == EditButtonStyle.Combo || value == EditButtonStyle.ComboButton || value == EditButtonStyle.DropDown || value == EditButtonStyle.Calendar;
+                button.Text = arrow || value == EditButtonStyle.Image || value == EditButtonStyle.TextButton ? "" : "...";
+                if (arrow && button.Image == null) button.Image = Arrow();
+            }
         }
-        public string ButtonText { get; set; } = "";
+
+        static Image Arrow()
+        {
+            var b = new Bitmap(9, 5);
+            using (Graphics g = Graphics.FromImage(b)) g.FillPolygon(Brushes.Black, new[] { new Point(0, 0), new Point(8, 0), new Point(4, 4) });
+            return b;
+        }
         public Image ButtonImage { get => button.Image; set => button.Image = value; }
         public bool ReadOnly { get => readOnly; set { readOnly = value; textBox.ReadOnly = value; } }
         public int MaxLength { get => textBox.MaxLength; set => textBox.MaxLength = value; }
@@ -72,11 +85,9 @@ namespace Janus.Windows.GridEX.EditControls
         public Color DisabledForeColor { get; set; }
         public Image Image { get => ButtonImage; set => ButtonImage = value; }
         public int SelectionStart { get => textBox.SelectionStart; set => textBox.SelectionStart = value; }
-        public int SelectionLength { get => textBox.SelectionLength; set => textBox.SelectionLength = value; }
         public string SelectedText { get => textBox.SelectedText; set => textBox.SelectedText = value; }
         public char PasswordChar { get => textBox.PasswordChar; set => textBox.PasswordChar = value; }
         public ScrollBars ScrollBars { get => textBox.ScrollBars; set => textBox.ScrollBars = value; }
-        public bool WordWrap { get => textBox.WordWrap; set => textBox.WordWrap = value; }
         public void SelectAll() { textBox.SelectAll(); }
 
         public Color DisabledBackColor { get; set; }
@@ -89,13 +100,30 @@ namespace Janus.Windows.GridEX.EditControls
 
     public class MaskEdit : EditBase { }
 
-    /// <summary>A text box that keeps its input to a mask; Value reads the text without the mask's literals.</summary>
+    /// <summary>A text box that keeps its input to a mask: 9, 0 and # take a digit, other mask characters are written as they stand.</summary>
     public class MaskedEditBox : MaskEdit
     {
-        public string Mask { get; set; } = "";
-        public bool IncludeLiterals { get; set; } = true;
-        public bool IncludePrompt { get; set; } = true;
-        public char PromptChar { get; set; } = '_';
+        string mask = "";
+        public string Mask { get => mask; set { mask = value ?? ""; MaxLength = mask.Length == 0 ? 32767 : mask.Length; } }
+
+        static bool IsDigitPlace(char c) => c == '9' || c == '0' || c == '#';
+
+        protected override void OnKeyPress(KeyPressEventArgs e)
+        {
+            base.OnKeyPress(e);
+            if (e.Handled || mask.Length == 0 || char.IsControl(e.KeyChar) || ReadOnly) return;
+            int pos = SelectionStart;
+            string text = Text.Remove(pos, Math.Min(textBox.SelectionLength, Text.Length - pos));
+            string literals = "";
+            while (pos < mask.Length && !IsDigitPlace(mask[pos]) && mask[pos] != e.KeyChar) { literals += mask[pos]; pos++; }
+            if (pos >= mask.Length || (IsDigitPlace(mask[pos]) && !char.IsDigit(e.KeyChar))) { e.Handled = true; return; }
+            if (literals.Length > 0)
+            {
+                Text = text.Substring(0, SelectionStart) + literals + text.Substring(SelectionStart);
+                SelectionStart = pos;
+                textBox.SelectionLength = 0;
+            }
+        }
     }
 
     /// <summary>An edit box for whole numbers with up and down buttons.</summary>
@@ -107,7 +135,6 @@ namespace Janus.Windows.GridEX.EditControls
         public int Value { get => (int)box.Value; set => box.Value = value; }
         public int Minimum { get => (int)box.Minimum; set => box.Minimum = value; }
         public int Maximum { get => (int)box.Maximum; set => box.Maximum = value; }
-        public int Increment { get => (int)box.Increment; set => box.Increment = value; }
         public bool ReadOnly { get => box.ReadOnly; set => box.ReadOnly = value; }
         public VisualStyle VisualStyle { get; set; }
         public UpDownStyle UpDownStyle { get; set; }
@@ -175,7 +202,7 @@ namespace Janus.Windows.GridEX.EditControls
             {
                 grid.DataSource = value;
                 if (!DropDownList.Columns.Any(c => c.ActAsSelector))
-                    DropDownList.Columns.Insert(0, new GridEXColumn("") { ActAsSelector = true, Width = 24, Position = -1 });
+                    DropDownList.Columns.Insert(0, new GridEXColumn("") { ActAsSelector = true, Width = 24 });
                 UpdateText();
             }
         }
@@ -187,7 +214,7 @@ namespace Janus.Windows.GridEX.EditControls
             set
             {
                 foreach (GridEXRow r in grid.GetRows())
-                    r.SetCheck(value != null && value.Any(v => Janus.Data.ConditionEvaluator.Compare(v, GridEX.ReadMember(r.DataRow, DropDownValueMember)) == 0));
+                    r.SetCheck(value != null && value.Any(v => ConditionEvaluator.Compare(v, GridEX.ReadMember(r.DataRow, DropDownValueMember)) == 0));
                 UpdateText();
             }
         }
@@ -205,7 +232,6 @@ namespace Janus.Windows.GridEX.EditControls
         }
 
         public void CheckAll() { grid.CheckAllRecords(); UpdateText(); }
-        public void UncheckAll() { grid.UnCheckAllRecords(); UpdateText(); }
 
         void UpdateText() { Text = string.Join(", ", grid.GetCheckedRows().Select(r => Convert.ToString(GridEX.ReadMember(r.DataRow, DropDownDisplayMember)))); }
 

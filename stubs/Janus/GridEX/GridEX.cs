@@ -8,7 +8,6 @@ using System.Data;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
-using Janus.Data;
 
 namespace Janus.Windows.GridEX
 {
@@ -19,12 +18,13 @@ namespace Janus.Windows.GridEX
         readonly List<GridEXRow> rows = new List<GridEXRow>();
         readonly Dictionary<GridEXRow, int> positions = new Dictionary<GridEXRow, int>();
         IList list;
+        PropertyDescriptorCollection fields;
         IBindingList watched;
         object dataSource;
         string dataMember = "";
         GridEXTable rootTable;
         GridEXRow filterRow, totalRow;
-        bool dirty, pending, syncing, initializing;
+        bool dirty, pending, syncing, initializing, formatting, loading;
         InheritableBoolean totalRowShown;
         FilterMode filterMode;
 
@@ -40,7 +40,13 @@ namespace Janus.Windows.GridEX
             view.CellValueNeeded += View_CellValueNeeded;
             view.CellValuePushed += View_CellValuePushed;
             view.CellFormatting += View_CellFormatting;
-            view.RowPrePaint += (s, e) => { GridEXRow row = RowAt(e.RowIndex); if (row != null) OnFormattingRow(new RowLoadEventArgs(row)); };
+            view.RowPrePaint += (s, e) =>
+            {
+                GridEXRow row = RowAt(e.RowIndex);
+                if (row == null) return;
+                formatting = true;
+                try { OnFormattingRow(new RowLoadEventArgs(row)); } finally { formatting = false; }
+            };
             view.CellPainting += View_CellPainting;
             view.ColumnHeaderMouseClick += View_ColumnHeaderMouseClick;
             view.CellMouseClick += View_CellMouseClick;
@@ -51,7 +57,7 @@ namespace Janus.Windows.GridEX
             {
                 if (syncing || !(e.Column.Tag is GridEXColumn c)) return;
                 c.SetWidth(e.Column.Width);
-                OnSizingColumn(new SizingColumnEventArgs(c, e.Column.Width));
+                OnSizingColumn(new SizingColumnEventArgs(c));
             };
             view.Scroll += (s, e) => OnScroll(e);
             view.KeyDown += (s, e) => OnKeyDown(e);
@@ -78,16 +84,14 @@ namespace Janus.Windows.GridEX
         public event RowActionEventHandler RowDoubleClick;
         public event ColumnActionEventHandler ColumnButtonClick;
         public event ColumnActionEventHandler CellValueChanged;
-        public event ColumnActionEventHandler CellUpdated;
         public event RowCheckStateChangeEventHandler RowCheckStateChanged;
         public event CurrentCellChangingEventHandler CurrentCellChanging;
         public event SizingColumnEventHandler SizingColumn;
         public event EndCustomEditEventHandler EndCustomEdit;
-        public event DrawGridAreaEventHandler DrawGridArea;
         public event EventHandler SelectionChanged;
         public event EventHandler CurrentCellChanged;
-        public event EventHandler RecordUpdated;
         public event EventHandler FilterApplied;
+        public event EventHandler RowCountChanged;
         public event ScrollEventHandler Scroll;
 
         protected virtual void OnFormattingRow(RowLoadEventArgs e) { FormattingRow?.Invoke(this, e); }
@@ -99,7 +103,8 @@ namespace Janus.Windows.GridEX
         protected virtual void OnCurrentCellChanging(CurrentCellChangingEventArgs e) { CurrentCellChanging?.Invoke(this, e); }
         protected virtual void OnSizingColumn(SizingColumnEventArgs e) { SizingColumn?.Invoke(this, e); }
         protected virtual void OnEndCustomEdit(EndCustomEditEventArgs e) { EndCustomEdit?.Invoke(this, e); }
-        protected virtual void OnDrawGridArea(DrawGridAreaEventArgs e) { DrawGridArea?.Invoke(this, e); }
+        /// <summary>Raised for the areas a grid draws itself; this grid leaves none to its owner.</summary>
+        protected virtual void OnDrawGridArea(DrawGridAreaEventArgs e) { }
         protected virtual void OnSelectionChanged(EventArgs e) { SelectionChanged?.Invoke(this, e); }
         protected virtual void OnCurrentCellChanged(EventArgs e) { CurrentCellChanged?.Invoke(this, e); }
         protected virtual void OnScroll(ScrollEventArgs se) { Scroll?.Invoke(this, se); }
@@ -120,11 +125,6 @@ namespace Janus.Windows.GridEX
         {
             get => dataMember;
             set { dataMember = value ?? ""; Bind(); }
-        }
-
-        public void SetDataBinding(object dataSource, string dataMember)
-        {
-            this.dataSource = dataSource; this.dataMember = dataMember ?? ""; Bind();
         }
 
         public GridEXTable RootTable
@@ -148,6 +148,7 @@ namespace Janus.Windows.GridEX
             if (watched != null) watched.ListChanged -= List_ListChanged;
             list = dataSource == null ? null : ListBindingHelper.GetList(dataSource, dataMember) as IList;
             if (list is DataTable t) list = t.DefaultView;
+            fields = list == null ? null : ListBindingHelper.GetListItemProperties(list);
             watched = list as IBindingList;
             if (watched != null) watched.ListChanged += List_ListChanged;
             rowCache.Clear();
@@ -157,7 +158,11 @@ namespace Janus.Windows.GridEX
 
         void List_ListChanged(object sender, ListChangedEventArgs e)
         {
-            if (e.ListChangedType == ListChangedType.PropertyDescriptorAdded || e.ListChangedType == ListChangedType.PropertyDescriptorDeleted) return;
+            if (e.ListChangedType == ListChangedType.PropertyDescriptorAdded || e.ListChangedType == ListChangedType.PropertyDescriptorDeleted)
+                fields = ListBindingHelper.GetListItemProperties(list);
+            if (e.ListChangedType == ListChangedType.PropertyDescriptorAdded || e.ListChangedType == ListChangedType.PropertyDescriptorDeleted || loading) return;
+            // A changed value shows at once; the rows keep their order until the next fetch.
+            if (e.ListChangedType == ListChangedType.ItemChanged) { view.Invalidate(); return; }
             dirty = true;
             if (IsHandleCreated && !pending) { pending = true; BeginInvoke((Action)(() => { pending = false; EnsureRows(); })); }
         }
@@ -168,7 +173,7 @@ namespace Janus.Windows.GridEX
             rootTable.Columns.Clear();
             rootTable.SortKeys.Clear();
             if (list != null)
-                foreach (PropertyDescriptor p in ListBindingHelper.GetListItemProperties(list))
+                foreach (PropertyDescriptor p in fields)
                 {
                     var column = new GridEXColumn(p.Name) { DataMember = p.Name, Caption = p.DisplayName };
                     if (p.PropertyType == typeof(bool)) { column.ColumnType = ColumnType.CheckBox; column.EditType = EditType.CheckBox; }
@@ -176,8 +181,6 @@ namespace Janus.Windows.GridEX
                 }
             Refetch();
         }
-
-        public void ClearStructure() { rootTable.Columns.Clear(); }
 
         /// <summary>Reads the records again, then filters and sorts them.</summary>
         public void Refetch()
@@ -217,7 +220,9 @@ namespace Janus.Windows.GridEX
             rows.Clear(); rows.AddRange(shown);
             positions.Clear();
             for (int i = 0; i < rows.Count; i++) positions[rows[i]] = i;
-            foreach (GridEXRow row in rows) OnLoadingRow(new RowLoadEventArgs(row));
+            loading = true;
+            try { foreach (GridEXRow row in rows) OnLoadingRow(new RowLoadEventArgs(row)); }
+            finally { loading = false; }
             SyncView(current);
         }
 
@@ -249,6 +254,8 @@ namespace Janus.Windows.GridEX
         void SyncView(GridEXRow current)
         {
             EnsureLayout();
+            bool countChanged = shownCount != rows.Count;
+            shownCount = rows.Count;
             syncing = true;
             try
             {
@@ -258,15 +265,24 @@ namespace Janus.Windows.GridEX
             }
             finally { syncing = false; }
             CheckSelection();
+            if (countChanged) RowCountChanged?.Invoke(this, EventArgs.Empty);
         }
 
         GridEXRow lastCurrent;
+        int shownCount;
+
+        /// <summary>The currency manager of the data source, which follows the current row.</summary>
+        CurrencyManager Currency =>
+            dataSource == null ? null : (dataSource as ICurrencyManagerProvider)?.CurrencyManager ?? (Parent != null ? BindingContext?[dataSource, dataMember] as CurrencyManager : null);
 
         void CheckSelection()
         {
             GridEXRow row = CurrentRowOrNull();
             if (row == lastCurrent) return;
             lastCurrent = row;
+            CurrencyManager cm = row?.RowType == RowType.Record ? Currency : null;
+            int index = cm == null ? -1 : list.IndexOf(row.DataRow);
+            if (index >= 0 && index < cm.Count && cm.Position != index) cm.Position = index;
             OnSelectionChanged(EventArgs.Empty);
         }
 
@@ -310,8 +326,7 @@ namespace Janus.Windows.GridEX
         internal int PositionOf(GridEXRow row) { EnsureRows(); return positions.TryGetValue(row, out int p) ? p : -1; }
 
         internal bool IsBound(GridEXColumn column) =>
-            column.BoundMode == ColumnBoundMode.Bound && column.DataMember != "" && list != null
-            && ListBindingHelper.GetListItemProperties(list).Find(column.DataMember, true) != null;
+            column.BoundMode == ColumnBoundMode.Bound && column.DataMember != "" && fields?.Find(column.DataMember, true) != null;
 
         internal static object ReadMember(object item, string member)
         {
@@ -336,6 +351,7 @@ namespace Janus.Windows.GridEX
 
         internal void InvalidateRow(GridEXRow row)
         {
+            if (formatting) return;
             int i = ViewIndexOf(row);
             if (i >= 0 && i < view.RowCount) view.InvalidateRow(i);
         }
@@ -423,7 +439,6 @@ namespace Janus.Windows.GridEX
         /// <summary>The shown row of a record of the data table.</summary>
         public GridEXRow GetRow(DataRow dataRow) { EnsureRows(); return dataRow == null ? null : rows.FirstOrDefault(r => (r.DataRow as DataRowView)?.Row == dataRow); }
         public GridEXRow[] GetRows() { EnsureRows(); return rows.ToArray(); }
-        public GridEXRow[] GetDataRows() => GetRows();
         public GridEXRow[] GetCheckedRows() { EnsureRows(); return rows.Where(r => r.IsChecked).ToArray(); }
         public GridEXRow[] GetUncheckedRows() { EnsureRows(); return rows.Where(r => !r.IsChecked).ToArray(); }
 
@@ -470,23 +485,6 @@ namespace Janus.Windows.GridEX
         public void MoveNext() { int p = Row; if (p + 1 < RowCount) MoveTo(rows[p + 1]); }
         public void MovePrevious() { int p = Row; if (p > 0) MoveTo(rows[p - 1]); }
 
-        [Browsable(false), DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-        public GridEXSelectedItemCollection SelectedItems
-        {
-            get
-            {
-                EnsureRows();
-                var items = new GridEXSelectedItemCollection();
-                foreach (DataGridViewRow r in view.SelectedRows.Cast<DataGridViewRow>().OrderBy(r => r.Index))
-                {
-                    GridEXRow row = RowAt(r.Index);
-                    if (row != null) items.Add(new GridEXSelectedItem(row));
-                }
-                if (items.Count == 0 && CurrentRow != null) items.Add(new GridEXSelectedItem(CurrentRow));
-                return items;
-            }
-        }
-
         #endregion
 
         #region Layout and view
@@ -494,7 +492,6 @@ namespace Janus.Windows.GridEX
         public FilterMode FilterMode { get => filterMode; set { filterMode = value; Refetch(); } }
         public InheritableBoolean TotalRow { get => totalRowShown; set { totalRowShown = value; Refetch(); } }
         public InheritableBoolean AllowEdit { get; set; }
-        public InheritableBoolean AllowAddNew { get; set; }
         public InheritableBoolean AllowDelete { get; set; }
         public bool AllowSort { get; set; } = true;
         public int FrozenColumns { get; set; }
@@ -513,7 +510,10 @@ namespace Janus.Windows.GridEX
 
         void EnsureLayout() { if (layoutDirty && !syncing) LayoutColumns(); }
 
-        protected override void OnHandleCreated(EventArgs e) { base.OnHandleCreated(e); EnsureLayout(); }
+        protected override void OnHandleCreated(EventArgs e) { base.OnHandleCreated(e); EnsureLayout(); EnsureRows(); }
+
+        /// <summary>Controls a caller adds (such as a settings button) show above the rows.</summary>
+        protected override void OnControlAdded(ControlEventArgs e) { base.OnControlAdded(e); if (e.Control != view) e.Control.BringToFront(); }
 
         /// <summary>Shows the root table's visible columns, in Position order.</summary>
         void LayoutColumns()
@@ -575,10 +575,7 @@ namespace Janus.Windows.GridEX
             if (ConditionEvaluator.Compare(old, value) == 0 && !(old is string) && row.RowType == RowType.Record) return;
             row.Cells[c].Value = value;
             if (row.RowType != RowType.Record) return;
-            row.Cells[c].DataChanged = true;
             OnCellValueChanged(new ColumnActionEventArgs(c));
-            CellUpdated?.Invoke(this, new ColumnActionEventArgs(c));
-            RecordUpdated?.Invoke(this, EventArgs.Empty);
         }
 
         /// <summary>Lays the row's styles over the cell: the table's row style, the matching format conditions, then the row's and the cell's own.</summary>
@@ -591,7 +588,7 @@ namespace Janus.Windows.GridEX
             rootTable.RowFormatStyle?.ApplyTo(e.CellStyle, font);
             c.CellStyle?.ApplyTo(e.CellStyle, font);
             foreach (GridEXFormatCondition condition in rootTable.FormatConditions)
-                if (condition.Matches(row) && (condition.TargetColumn == null || condition.TargetColumn == c))
+                if (condition.Matches(row))
                     condition.FormatStyle?.ApplyTo(e.CellStyle, font);
             row.RowStyle?.ApplyTo(e.CellStyle, font);
             row.Cells[c].FormatStyle?.ApplyTo(e.CellStyle, font);
@@ -600,18 +597,12 @@ namespace Janus.Windows.GridEX
         void View_CellPainting(object sender, DataGridViewCellPaintingEventArgs e)
         {
             if (!CellAt(e.RowIndex, e.ColumnIndex, out GridEXRow row, out GridEXColumn c)) return;
-            if (row.RowType == RowType.FilterRow && (OwnerDrawnAreas != GridEXOwnerDrawnArea.None || DrawGridArea != null))
-            {
-                var args = new DrawGridAreaEventArgs(e.Graphics, e.CellBounds, OwnerDrawnArea.FilterRow, row, c, () => e.PaintBackground(e.CellBounds, false));
-                OnDrawGridArea(args);
-                e.Handled = args.Handled;
-            }
-            if (!e.Handled && row.RowType != RowType.Record && view.Columns[e.ColumnIndex] is DataGridViewCheckBoxColumn)
+            if (row.RowType != RowType.Record && view.Columns[e.ColumnIndex] is DataGridViewCheckBoxColumn)
             {
                 e.Paint(e.CellBounds, DataGridViewPaintParts.Background | DataGridViewPaintParts.Border);
                 e.Handled = true;
             }
-            if (!e.Handled && row.RowType == RowType.Record && HasButton(c))
+            else if (row.RowType == RowType.Record && HasButton(c))
             {
                 e.Paint(e.CellBounds, DataGridViewPaintParts.All);
                 Rectangle b = ButtonBounds(e.CellBounds);
@@ -674,7 +665,7 @@ namespace Janus.Windows.GridEX
         public void ExpandRecords() { }
         public void CollapseRecords() { }
         public void UpdateData() { view.EndEdit(); }
-        internal Type FieldType(string member) => list == null ? null : ListBindingHelper.GetListItemProperties(list).Find(member, true)?.PropertyType;
+        internal Type FieldType(string member) => fields?.Find(member, true)?.PropertyType;
         internal void AutoSizeColumn(GridEXColumn c)
         {
             DataGridViewColumn dc = view.Columns.Cast<DataGridViewColumn>().FirstOrDefault(x => x.Tag == c);
@@ -713,6 +704,14 @@ namespace Janus.Windows.GridEX
         public bool AllowColumnDrag { get; set; }
         public bool AllowCardSizing { get; set; }
         public EnterKeyBehavior EnterKeyBehavior { get; set; }
+        public FocusStyle FocusStyle { get; set; }
+        public GridLineStyle GridLineStyle { get; set; }
+
+        public InheritableBoolean ColumnHeaders
+        {
+            get => view.ColumnHeadersVisible ? InheritableBoolean.True : InheritableBoolean.False;
+            set => view.ColumnHeadersVisible = value != InheritableBoolean.False;
+        }
 
         public bool AlternatingColors
         {
@@ -737,19 +736,5 @@ namespace Janus.Windows.GridEX
         public EditMode EditMode { get; set; }
 
         #endregion
-    }
-
-    public class GridEXSelectedItem
-    {
-        internal GridEXSelectedItem(GridEXRow row) { this.row = row; }
-        readonly GridEXRow row;
-        public GridEXRow GetRow() => row;
-        public RowType RowType => row.RowType;
-        public int Position => row.Position;
-    }
-
-    public class GridEXSelectedItemCollection : GridEXCollection<GridEXSelectedItem>
-    {
-        public bool Contains(GridEXRow row) => this.Any(i => i.GetRow() == row);
     }
 }
