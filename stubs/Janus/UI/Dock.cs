@@ -39,6 +39,7 @@ namespace Janus.Windows.UI.Dock
         public void AddRange(UIPanelBase[] panels) { foreach (var p in panels) Add(p); }
         protected override void InsertItem(int index, UIPanelBase item)
         {
+            if (Contains(item)) return;
             base.InsertItem(index, item);
             if (owner is UIPanelGroup g) { item.Group = g; g.Body.Controls.Add(item); g.Arrange(); }
             if (owner is UIPanelManager m) item.Manager = m;
@@ -56,6 +57,7 @@ namespace Janus.Windows.UI.Dock
         public PanelSettings DefaultPanelSettings { get; } = new PanelSettings();
         public Control ContainerControl { get; set; }
         public PanelVisualStyle VisualStyle { get; set; }
+        public Common.VisualStyleManager VisualStyleManager { get; set; }
         public OfficeColorScheme OfficeColorScheme { get; set; }
         public int SplitterSize { get; set; }
         public bool AllowPanelDrag { get; set; } = true;
@@ -80,15 +82,16 @@ namespace Janus.Windows.UI.Dock
 
         static IEnumerable<UIPanelBase> All(IEnumerable<UIPanelBase> panels) => panels.SelectMany(p => new[] { p }.Concat(p is UIPanelGroup g ? All(g.Panels) : Enumerable.Empty<UIPanelBase>()));
 
-        // Docks each panel by its info, found by id, else by the panel's designed size, else in order.
+        // Docks each panel by its info, found by id, else, among the panels not yet docked, by the panel's designed size, else in order.
         void ApplyPanelInfo()
         {
-            var left = All(Panels).ToList();
+            var all = All(Panels).ToList();
+            var left = all.Where(x => !x.Placed).ToList();
             var found = new Dictionary<Guid, UIPanelBase>();
             foreach (var info in dockInfo)
             {
                 var id = (Guid)info[0];
-                var p = left.FirstOrDefault(x => x.Id == id);
+                var p = all.FirstOrDefault(x => x.Id == id);
                 if (p == null)
                 {
                     var siblings = info[1] is Guid gid && found.TryGetValue(gid, out var grp) ? ((UIPanelGroup)grp).Panels : Panels;
@@ -96,14 +99,11 @@ namespace Janus.Windows.UI.Dock
                 }
                 if (p == null) continue;
                 left.Remove(p);
+                p.Placed = true;
                 found[id] = p;
                 if (info[1] is PanelGroupStyle style && p is UIPanelGroup g) g.GroupStyle = style;
                 if (info[2] is PanelDockStyle dock) { p.Size = (Size)info[3]; p.DockStyle = dock; }
-                else if ((int)info[4] > 0 && p.Group != null)
-                {
-                    var vertical = p.Group.GroupStyle == PanelGroupStyle.VerticalTiles;
-                    p.Size = vertical ? new Size((int)info[4], p.Height) : new Size(p.Width, (int)info[4]);
-                }
+                else p.TileSize = (int)info[4];
             }
             foreach (var g in All(Panels).OfType<UIPanelGroup>()) g.Arrange();
             foreach (var p in Panels.Where(x => x.DockStyle == PanelDockStyle.Fill)) p.BringToFront();
@@ -115,6 +115,8 @@ namespace Janus.Windows.UI.Dock
         readonly Label caption = new Label { Dock = System.Windows.Forms.DockStyle.Top, Height = 22, TextAlign = ContentAlignment.MiddleLeft };
         internal UIPanelManager Manager;
         internal UIPanelGroup Group;
+        internal bool Placed;
+        internal int TileSize;
         PanelDockStyle dockStyle;
         InheritableBoolean captionVisible;
         public UIPanelBase() { Controls.Add(caption); caption.BackColor = SystemColors.ActiveCaption; caption.ForeColor = SystemColors.ActiveCaptionText; }
@@ -185,9 +187,8 @@ namespace Janus.Windows.UI.Dock
         {
             tabs.Visible = Tabbed && Panels.Count > 0;
             tabs.Items.Clear();
-            foreach (var p in Panels)
-            {
-                if (Tabbed)
+            if (Tabbed)
+                foreach (var p in Panels)
                 {
                     var b = new ToolStripButton(p.Text) { Checked = p == SelectedPanel };
                     b.Click += (s, e) => SelectedPanel = p;
@@ -195,8 +196,21 @@ namespace Janus.Windows.UI.Dock
                     p.Visible = p == SelectedPanel;
                     p.Dock = System.Windows.Forms.DockStyle.Fill;
                 }
-                else p.Dock = p == Panels.Last() ? System.Windows.Forms.DockStyle.Fill : groupStyle == PanelGroupStyle.VerticalTiles ? System.Windows.Forms.DockStyle.Left : System.Windows.Forms.DockStyle.Top;
-                p.BringToFront();
+            else if (Panels.Count > 0)
+            {
+                // Tiles: the largest panel fills, those before it dock to the start, those after it to the end.
+                var vertical = groupStyle == PanelGroupStyle.VerticalTiles;
+                int size(UIPanelBase p) => p.TileSize > 0 ? p.TileSize : vertical ? p.Width : p.Height;
+                var fill = Panels.OrderByDescending(size).First();
+                var at = Panels.IndexOf(fill);
+                var order = Panels.Take(at).Concat(Panels.Skip(at + 1).Reverse()).Concat(new[] { fill }).ToList();
+                foreach (var p in order)
+                {
+                    var i = Panels.IndexOf(p);
+                    p.Dock = i == at ? System.Windows.Forms.DockStyle.Fill : i < at ? (vertical ? System.Windows.Forms.DockStyle.Left : System.Windows.Forms.DockStyle.Top) : (vertical ? System.Windows.Forms.DockStyle.Right : System.Windows.Forms.DockStyle.Bottom);
+                    if (i != at && p.TileSize > 0) { if (vertical) p.Width = p.TileSize; else p.Height = p.TileSize; }
+                    p.BringToFront();
+                }
             }
         }
     }
