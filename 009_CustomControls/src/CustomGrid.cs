@@ -99,7 +99,7 @@ namespace CustomControls
             gridMain.RowCheckStateChanged += (s, e) => { if (RowCheckStateChanged != null) RowCheckStateChanged(this, e); };
             gridMain.KeyPress += (s, e) => { if (GridMainKeyPress != null) GridMainKeyPress(this, e); };
             gridMain.InternalSelectColumnSettingItem += (s, e) => { if (SelectColumnSettingItem != null) SelectColumnSettingItem(this, e); };
-            gridMain.CellUpdated += gridMain_CellUpdated;
+            gridMain.CellValueChanged += gridMain_CellUpdated;
 
             EditableColumn = new EditableColumn(this);
             SortKeyItem = new List<CustomGridSortKey>();
@@ -236,9 +236,13 @@ namespace CustomControls
             return row == null ? null : row.GetDataRow();
         }
 
+        /// <summary>
+        /// The grid selects one row at a time: the current record, if any.
+        /// </summary>
         public List<GridEXRow> GetSelectedRow()
         {
-            return gridMain.SelectedItems.Cast<GridEXSelectedItem>().Where(a => a.RowType == RowType.Record).Select(a => a.GetRow()).ToList();
+            GridEXRow row = gridMain.GetRow();
+            return row != null && row.RowType == RowType.Record ? new List<GridEXRow> { row } : new List<GridEXRow>();
         }
 
         /// <summary>

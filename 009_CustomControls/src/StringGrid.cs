@@ -37,7 +37,7 @@ namespace CustomControls
         public StringGrid()
         {
             ColInfo = new List<ColumnInfo>();
-            CellUpdated += StringGrid_CellUpdated;
+            CellValueChanged += StringGrid_CellUpdated;
             ColumnButtonClick += (s, e) => { ColumnInfo c = this[e.Column.Key]; if (c != null) RaiseCellButtonClick(c); };
             MouseDown += StringGrid_MouseDown;
             CurrentCellChanging += StringGrid_CurrentCellChanging;
@@ -54,8 +54,7 @@ namespace CustomControls
         }
 
         /// <summary>
-        /// Builds the grid's columns from ColInfo: shown, hidden and read-only as each says. With
-        /// NoAddNewRow the grid adds no rows of its own.
+        /// Builds the grid's columns from ColInfo: shown, hidden and read-only as each says.
         /// </summary>
         public void ShowColumn(eShowColumnType showType)
         {
@@ -84,7 +83,6 @@ namespace CustomControls
                 info.UsedDataRow = column;
                 RootTable.Columns.Add(column);
             }
-            AllowAddNew = showType == eShowColumnType.NoAddNewRow ? InheritableBoolean.False : InheritableBoolean.True;
             Refetch();
         }
 
