@@ -34,7 +34,7 @@ namespace CustomControls
         private string _concetionString = string.Empty;
         private string _DbName = string.Empty;
         public UIProgressBar ProgressBar {get;set;}
-        public enum eRestoreType { FromServer = 0, FromClient = 1 }
+        public enum eRestoreType { FromServer = 0, FromClient = 1, Local, Shared }
 
         #endregion    //Defines
 

@@ -684,14 +684,28 @@ namespace CustomControls
         public enum eType
         {
             Cell,
-            Row
+            Row,
+            ActionFinished, CellUpdatedValid, CellValidated, EditedRow, RowValidated, Update
         }
 
         public eType Type;
     }
     public class SelectColumnSettingItemEventArgs : EventArgs
     {
-        public enum eAction { BeforeOprnColumnForm, AfterOprnColumnForm, SaveManualColumn, RestorDefualt }
+        public enum eAction
+        {
+            BeforeOprnColumnForm, AfterOprnColumnForm, SaveManualColumn, RestorDefualt, AfterAllMoveColumns, All_Columns,
+            Apply, ApplyColumns, Back, ChangeColumn, ColumnSelectionShow, ColumnSetting, ColumnSettingChanged, Default,
+            Display, FillToGrid, Hide, LoadDefaultColumnSetting, LoadXml, NotNeedSave, OK, PerformActionVoucherMode,
+            RecoverColumns, Refresh, RefreshList, RenewData, Reset, ResetAllColumnView, ResetToDefault, Resfresh, Restore,
+            RestoreColumn, RestoreDefault, Save, SaveColumn, SaveColumnSetting, SaveColumnView, SaveColumns, SaveConfig,
+            SaveUserChange, Saved, Search, Selected, SelectedCurrent, SelectedDefault, Set, SetColumn,
+            SettingActionDelete, SettingActionSave, SettingCancel, Show, ShowDefault, ShowRunTimeColumn, Shows,
+            StoreColumnSettingSetting, TitleGrid, UserSettingSave, View, WriteSetting, _ManagingColumns, _None,
+            _SaveColumn, _SetColumnProperty, afterAddField, eRestoreLayout, eSaveLayout, eaRestoreDefaultSetting,
+            eaSaveColumn, load, olvSettingActionReset, olvSettingActionSaveColumn, reset, save, saveSetting, setting,
+            جانمایی_ستون_ها, ذخیره_ستون_ها
+        }
         public eAction Action { get; set; }
         public SelectColumnSettingItemEventArgs(eAction action)
         {

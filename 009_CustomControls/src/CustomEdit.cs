@@ -26,7 +26,11 @@ namespace CustomControls
         {
             Text,
             Number,
-            Decimal
+            Decimal,
+            AbsNumeric, Aded, All, AllCharacter, AllNonPersian, AllType, Any, AnyThing, Comma3Digit, Curency, Currency,
+            CustomInt2, Float, FloatNumric, Formul, General, Instance, Int, Integer, IntegerWithMinus, Long, Money, None,
+            Normal, NotSpecify, NumberFloat, NumberInt, Numeric, NumericFloat, NumricWithZeroAndPrefix, OnlyNumeric,
+            StrEnNum, String, TextA, TextInt
         }
         InterNalLabel Label;
         Types.DesignControlData _designControlData;

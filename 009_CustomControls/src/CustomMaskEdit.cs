@@ -66,13 +66,21 @@ namespace CustomControls
             Date = 0,
             Time = 1,
             FreeTime = 2,
-            Custom = 3
+            Custom = 3,
+            Any, AnyDate, CombineDateTime, DateTime, Dynamic, Farsi, General, Mask, Miladi, OnlyShamsi, Persian, Shamsi,
+            ShamsiDate, StrEn, String, Text, TextDate, TextTime
         }
         public enum eBehaviorMonthButton
         {
             ChangeManth = 0,
             ChangeManthWithFirstDay = 1,
-            ChangeManthWithLastDay = 2
+            ChangeManthWithLastDay = 2,
+            AddMonth, All, Automatic, Both, Calendar, ChangeDateOfBillyDate, ChangeMonth, ChangeToAccountYear,
+            CurentMonth, CurrentDate, Custom, Default, Enumeration, FirstDayofmonth, GeneralDate, GoMonth,
+            GoToCurrentAndSelectDay, LastDay, LeftMonth, Month, MonthCalendar, Move, MoveToCurrentMonthInQuickMode, Next,
+            NextMonth, NextOfCurrentMonth, None, Normal, OnlyShowCalendar, OnlyShowView, RightAlwaysPlaceHolder, SetNull,
+            SetTodayOnClick, ShiftCurrent, Show, ShowAllways, ShowCurentDateChange, ShowDialog, ShowPlusOneYears,
+            ShowWindow, SystemClock, Today, WhenFocus, Year
         }
         InterNalLabel Label;
         eTextType _textType;

@@ -70,7 +70,8 @@ namespace CustomControls
             ComboBox,
             DropDownList,
             Currency,
-            Text
+            Text,
+            Check, Combobox, CreateValueList, DropDown, Editable_Amount, LongOrInt, NumberTextBox, TextBox, check
         }
 
         #endregion

@@ -96,6 +96,7 @@ namespace CustomControls
             Default,
             Complete,
             OnlySendList,
+            AllTime, Auto
         }
 
         /// <summary>

@@ -12,7 +12,8 @@ namespace CustomControls
             AutoDoc,
             OtherControl,
             Close,
-            FlowChartControl
+            FlowChartControl,
+            ControlingProp, Delete, Run, Setting
         }
 
         public MenuItemClickEventArgs.eMenuItemKind MenuItemKind

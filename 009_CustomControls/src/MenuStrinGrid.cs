@@ -333,7 +333,8 @@ namespace CustomControls
             ColumnStore,
             ColumnReStore ,
             RowMoved,
-            AdvanceForm
+            AdvanceForm,
+            AddNewRow, DelRow, RowDelete
         }
     }
 }

@@ -14,7 +14,10 @@ namespace CustomControls
             Control2Control,
             Control2Process,
             Process2Control,
-            None
+            None,
+            CalledWithWaitingReplyFromPareDierct, CalledWithoutWaitingReplyFromPareDierct, ControlOperation,
+            ControlStartToControlEnd, ControlStartToOperationEnd, ControlVoucher, Document, OperationOperation,
+            OperationStartToControlEnd, OperationStartToOperationEnd
         }
         public RelationInfo()
         {

@@ -19,7 +19,8 @@ namespace CustomControls
         public enum EActionType
         {
             UploadFile = 1,
-            DownLoadFile = 2
+            DownLoadFile = 2,
+            DownLoad, Download, Upload
         }
         public enum EResult
         {
@@ -33,6 +34,7 @@ namespace CustomControls
             /// No outcome yet; the transfer has not ended.
             /// </summary>
             None   = 4,
+            Abort
         }
         private enum ProgSate
         {
