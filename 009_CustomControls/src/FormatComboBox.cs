@@ -1,0 +1,4 @@
+namespace CustomControls
+{
+public class FormatComboBox : System.Windows.Forms.UserControl { }
+}

@@ -1,0 +1,4 @@
+namespace CustomControls
+{
+public class MultiSelForm : System.Windows.Forms.UserControl { }
+}

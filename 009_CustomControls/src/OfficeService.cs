@@ -1,0 +1,4 @@
+namespace CustomControls
+{
+public class OfficeService { public enum SaveingFor { Word, Excel } }
+}
