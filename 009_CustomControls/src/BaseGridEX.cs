@@ -192,6 +192,11 @@ namespace CustomControls
             }
         }
 
+        public bool HasCheckedRows
+        {
+            get { return GetCheckedRows().Length > 0; }
+        }
+
         public GridEXColumn RowSelectorColumn
         {
             get { return this.RootTable.Columns.Cast<GridEXColumn>().Where(a => a.ShowRowSelector).FirstOrDefault(); }

@@ -194,6 +194,14 @@ namespace CustomControls
         System.Windows.Forms.Control _MainControl;
         Size mouseOffset;
         #region Properties
+        /// <summary>
+        /// The control whose children are dragged.
+        /// </summary>
+        public System.Windows.Forms.Control Parent
+        {
+            get { return MainControl; }
+        }
+
         public System.Windows.Forms.Control MainControl
         {
             get { return _MainControl; }

@@ -180,6 +180,8 @@ namespace CustomControls
         {
             public int EntityId { get; set; }
             public int ConstControlId { get; set; }
+            public CostTypeDC CostType { get; set; }
+            public DCTypeDC DCType { get; set; }
 
             public bool Equals(ConstControlData other)
             {

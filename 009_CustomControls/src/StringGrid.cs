@@ -46,6 +46,50 @@ namespace CustomControls
         public List<ColumnInfo> ColInfo { get; private set; }
 
         /// <summary>
+        /// The column that numbers the rows.
+        /// </summary>
+        public string _RowIdFielsName { get; set; }
+
+        /// <summary>
+        /// Starts editing the current cell with its text selected.
+        /// </summary>
+        public void SelectCurrentCellText()
+        {
+            Focus();
+            SendKeys.Send("{F2}");
+        }
+
+        /// <summary>
+        /// Shows the rows' values again after they were changed in code.
+        /// </summary>
+        public void RefreshTextboxValue()
+        {
+            Refetch();
+        }
+
+        /// <summary>
+        /// Fills the grid row from the first of the rows as if it were chosen in the column's
+        /// search box; the error is returned, not thrown.
+        /// </summary>
+        public Types.CustomException VirtualSelectBox_Selected(SearchBox searchBox, ColumnInfo column, GridEXRow row, DataTable rows)
+        {
+            try
+            {
+                if (rows == null || rows.Rows.Count == 0 || column == null)
+                    return null;
+                if (column.SearchBox == null)
+                    column.SearchBox = searchBox;
+                searchBox.SetSelectRows(rows);
+                FillFromSearchBox(column, rows.Rows[0], row == null ? GetCurrentRow() : row.GetDataRow());
+                return null;
+            }
+            catch (Exception ex)
+            {
+                return new Types.CustomException(ex.Message, ex);
+            }
+        }
+
+        /// <summary>
         /// The column of ColInfo with this field name, or null.
         /// </summary>
         public ColumnInfo this[string fieldName]

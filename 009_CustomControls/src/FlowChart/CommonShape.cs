@@ -14,6 +14,9 @@ namespace CustomControls
     {
         public enum Position { None, Top, Down, Right, Left }
 
+        public delegate void OnMenuItemClick(object sender, MenuItemClickEventArgs e);
+        public event OnMenuItemClick MenuItemClick;
+
         string _titleText;
 
         public CommonShape()
@@ -21,9 +24,28 @@ namespace CustomControls
             Size = new Size(120, 50);
             BackColor = Color.White;
             SetStyle(ControlStyles.OptimizedDoubleBuffer | ControlStyles.ResizeRedraw, true);
+            ContextMenuStrip = new ContextMenuStrip { RightToLeft = RightToLeft.Yes };
+            AddMenuItem("menuItem_Prop", "مشخصات");
+            AddMenuItem("menuItem_Del", "حذف");
         }
 
         public eActionType ActionType { get; set; }
+        /// <summary>
+        /// The tool-bar command that this shape is dropped from.
+        /// </summary>
+        public Janus.Windows.Ribbon.CommandBase Button { get; set; }
+
+        /// <summary>
+        /// A shape menu item raises MenuItemClick with a command of the item's name.
+        /// </summary>
+        void AddMenuItem(string name, string text)
+        {
+            ContextMenuStrip.Items.Add(text, null, (s, e) =>
+            {
+                if (MenuItemClick != null)
+                    MenuItemClick(this, new MenuItemClickEventArgs(new Janus.Windows.Ribbon.ButtonCommand(name, text) { Name = name }));
+            });
+        }
 
         public string TitleText
         {

@@ -18,6 +18,7 @@ namespace CustomControls
         }
 
         public int EntityId { get; set; }
+        public int FlowChartId { get; set; }
         public string EntityCaption { get; set; }
         public string DllName { get; set; }
         public string ClassName { get; set; }
