@@ -95,6 +95,8 @@ namespace CustomControls
         {
             Default,
             Complete,
+            OnlySendList,
+            AllTime, Auto
         }
 
         /// <summary>
