@@ -385,12 +385,12 @@ namespace BaseF2
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void InitializeComponent()
         {
-            this.wBenuw4qSD = new System.ComponentModel.Container();
+            this.components = new System.ComponentModel.Container();
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frmBase));
-            this.PanelManagerMain = new Janus.Windows.UI.Dock.UIPanelManager(this.wBenuw4qSD);
-            this.BasejanusSuperTip = new Janus.Windows.Common.JanusSuperTip(this.wBenuw4qSD);
-            this.aLgnQGAuSu = new Telerik.WinControls.CustomShape(this.wBenuw4qSD);
-            this.d7hn33hIPd = new System.Windows.Forms.ImageList(this.wBenuw4qSD);
+            this.PanelManagerMain = new Janus.Windows.UI.Dock.UIPanelManager(this.components);
+            this.BasejanusSuperTip = new Janus.Windows.Common.JanusSuperTip(this.components);
+            this.aLgnQGAuSu = new Telerik.WinControls.CustomShape(this.components);
+            this.d7hn33hIPd = new System.Windows.Forms.ImageList(this.components);
             ((System.ComponentModel.ISupportInitialize)(this.PanelManagerMain)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this)).BeginInit();
             this.SuspendLayout();
