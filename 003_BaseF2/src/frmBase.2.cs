@@ -77,11 +77,11 @@ namespace BaseF2
                     // The cached row may be absent the first time this control and method are
                     // saved, so the form info is reloaded once and the lookup retried. If it is
                     // still absent, the indexer below throws and the catch returns false.
-                    DataRow GridInfoDr = p62fpvaNnc(Name, ControlName, MethodName);
+                    DataRow GridInfoDr = FindControlMethodRow(Name, ControlName, MethodName);
                     if (GridInfoDr == null)
                     {
                         RefreshFormInfo();
-                        GridInfoDr = p62fpvaNnc(Name, ControlName, MethodName);
+                        GridInfoDr = FindControlMethodRow(Name, ControlName, MethodName);
                     }
                     // AcceptChanges marks the row unchanged, so this in-memory update is never
                     // treated as a pending edit of the cached table.
@@ -227,20 +227,20 @@ namespace BaseF2
                 }
 
                 #region SaveGridInfo        
-                zPYnylJlrB = new SaveGridInfo();
-                zPYnylJlrB.ControlName = sb.Name;
-                zPYnylJlrB.FormName = this.Name;
-                zPYnylJlrB.kind = 0;
-                zPYnylJlrB.SessionId = FData.SessionId;
+                FSaveGridInfo = new SaveGridInfo();
+                FSaveGridInfo.ControlName = sb.Name;
+                FSaveGridInfo.FormName = this.Name;
+                FSaveGridInfo.kind = 0;
+                FSaveGridInfo.SessionId = FData.SessionId;
                 // GetSessionInfo reports failure through msg. A non-empty msg aborts the setup,
                 // and the catch returns false with that text.
-                zPYnylJlrB.UserId = FData.MiddleLayer.Sessions.GetSessionInfo(FData.SessionId, ref msg).UserId;
+                FSaveGridInfo.UserId = FData.MiddleLayer.Sessions.GetSessionInfo(FData.SessionId, ref msg).UserId;
                 if (msg != string.Empty)
                     throw new Exception(msg);
                 // A single shared field is reused for every search box. The box receives the
                 // current instance, so a later call replaces the field but not the object this box
                 // already holds.
-                sb.SaveGridInfo = zPYnylJlrB;
+                sb.SaveGridInfo = FSaveGridInfo;
                 #endregion
                 
                 // Must run after the cached grid info is loaded, because it reads the saved
@@ -279,13 +279,13 @@ namespace BaseF2
                 sb.FormName = this.Name;
                 if (_CommonInfoSelect == null)
                     _CommonInfoSelect = new CommonInfo(FData.MiddleLayer);
-                sb.GetCommonInfoDt += PcwnPcT5H1;
+                sb.GetCommonInfoDt += GetCommonInfoData;
 
                 sb.CommonSetDataGrid = new SearchBox.OnSetDataGrid(_CommonInfoSelect.SetDataGrid1);
-                sb.GetConfirm += SxInCh7uxM;
-                sb.GetHeaderId += OKKnVYRypr;
-                sb.GetDataDt += o1SniBPmhP;
-                sb.GetClassMethodOP += QecnmPl8XI;
+                sb.GetConfirm += AskYesNo;
+                sb.GetHeaderId += GetCurrentKeyValue;
+                sb.GetDataDt += GetPackageFields;
+                sb.GetClassMethodOP += CreateCustomFieldOperation;
                 sb.GetClassMetohdDt += E22nNvm8T1;
                 // An empty handler is attached so the event always has a subscriber.
                 sb.ClassMetohsSetDataGrid += (dt) => { };
@@ -329,7 +329,7 @@ namespace BaseF2
         /// </summary>
         private void SetSearchBoxColumnInfo(SearchBox SB)
         {
-            DataRow[] drs = (from dr in w7ynMI3D5w.AsEnumerable()
+            DataRow[] drs = (from dr in _dtControlMethods.AsEnumerable()
                              where dr.Field<string>(GridInfoTable.Clm_ControlName) == SB.Name
                              select dr).ToArray();
             InfoColumnValue[] infos = new InfoColumnValue[drs.Count()];
@@ -445,7 +445,7 @@ namespace BaseF2
                         if (ct == ControlTypeRefresh.All)
                             if (item is VisualFilter)
                             {
-                                if (!ReKfYwtdxe(item as VisualFilter, out strException))
+                                if (!InitVF(item as VisualFilter, out strException))
                                     throw new Exception(strException);
                             }
 
@@ -472,8 +472,8 @@ namespace BaseF2
                             {
                                 // One shared tooltip object is used for every CustomEdit. It is
                                 // set again for each edit, so all of them show the same text.
-                                xobn9tD6M5.Text = "F3 ارجاع به حالت شمسی";
-                                BasejanusSuperTip.SetSuperTip(item, xobn9tD6M5);
+                                _superTipSettings1.Text = "F3 ارجاع به حالت شمسی";
+                                BasejanusSuperTip.SetSuperTip(item, _superTipSettings1);
                                 // Charset 178 is the Arabic GDI charset.
                                 item.Font = new Font("Tahoma", 8.25f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
                             }
@@ -508,9 +508,9 @@ namespace BaseF2
         /// </summary>
         private void GetCustomGridSave(CustomGrid cntr)
         {
-            if (w7ynMI3D5w.Rows.Count > 0)
+            if (_dtControlMethods.Rows.Count > 0)
             {
-                var DRU = from DataRow dr in w7ynMI3D5w.AsEnumerable()
+                var DRU = from DataRow dr in _dtControlMethods.AsEnumerable()
                           where dr.Field<string>(GridInfoTable.Clm_ControlName) == cntr.Name
                           select dr;
                 if (DRU != null)
@@ -538,9 +538,9 @@ namespace BaseF2
 
             // The table is cleared before the fetch. Any lookup made after a failed reload finds
             // no rows.
-            w7ynMI3D5w.Clear();
+            _dtControlMethods.Clear();
             string ex = string.Empty;
-            bool bRes = Us.GetDataTable(FData.SessionId, FData.MiddleLayer.GetSessionInfo(FData.SessionId).UserId, Name, 0, null, null, ref w7ynMI3D5w, ref ex);
+            bool bRes = Us.GetDataTable(FData.SessionId, FData.MiddleLayer.GetSessionInfo(FData.SessionId).UserId, Name, 0, null, null, ref _dtControlMethods, ref ex);
 
             
             if (!bRes)
@@ -557,9 +557,9 @@ namespace BaseF2
         /// </summary>
         private bool RefreshClassMethods()
         {
-            yGCnqsJrjW.Clear();
+            _ClassMethodTable.Clear();
             string ex = string.Empty;
-            bool bResult = FData.MiddleLayer.GetClassMethod(FData.SessionId, null, ref yGCnqsJrjW, ref ex, false);
+            bool bResult = FData.MiddleLayer.GetClassMethod(FData.SessionId, null, ref _ClassMethodTable, ref ex, false);
             if (!bResult)
             {
                 FData.MiddleLayer.MessageCenter.ShowMessageError(Consts.Msg_Caption_Error, ex);
@@ -574,9 +574,9 @@ namespace BaseF2
         /// </summary>
         private bool RefreshUserFilters()
         {
-            PxUnRQUs5I.Clear();
+            _UserFilterTable.Clear();
             string ex = string.Empty;
-            bool bResult = FData.MiddleLayer.GetUserFilterTable(FData.SessionId, null, ref PxUnRQUs5I, ref ex, false);
+            bool bResult = FData.MiddleLayer.GetUserFilterTable(FData.SessionId, null, ref _UserFilterTable, ref ex, false);
             if (!bResult)
             {
                 FData.MiddleLayer.MessageCenter.ShowMessageError(Consts.Msg_Caption_Error, ex);

@@ -371,15 +371,15 @@ namespace BaseF2
             // removed.
             if (FData.DeleteFormTitleAction != null && ShowFormInToolBar)
                 FData.DeleteFormTitleAction(base.Handle);
-            w7ynMI3D5w.Clear();
-            w7ynMI3D5w.Dispose();
-            w7ynMI3D5w = null;
-            yGCnqsJrjW = null;
-            PxUnRQUs5I = null;
-            if (xR1n6u7nDU != null)
+            _dtControlMethods.Clear();
+            _dtControlMethods.Dispose();
+            _dtControlMethods = null;
+            _ClassMethodTable = null;
+            _UserFilterTable = null;
+            if (_dtColumnCustomFormuls_02 != null)
             {
-                xR1n6u7nDU.Rows.Clear();
-                xR1n6u7nDU = null;
+                _dtColumnCustomFormuls_02.Rows.Clear();
+                _dtColumnCustomFormuls_02 = null;
             }
             if (FData.MainForm != null)
                 SetForegroundWindow(FData.MainForm.Handle.ToInt32());

@@ -308,7 +308,7 @@ public partial class frmBase : RadForm
 	{
 		if (e.Command == _baseShowRalbetoSend)
 		{
-			g9mnX0j5ro?.Invoke(this, new EventArgs());
+			ButtonRalbetoClick?.Invoke(this, new EventArgs());
 		}
 	}
 

@@ -389,8 +389,8 @@ namespace BaseF2
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frmBase));
             this.PanelManagerMain = new Janus.Windows.UI.Dock.UIPanelManager(this.components);
             this.BasejanusSuperTip = new Janus.Windows.Common.JanusSuperTip(this.components);
-            this.aLgnQGAuSu = new Telerik.WinControls.CustomShape(this.components);
-            this.d7hn33hIPd = new System.Windows.Forms.ImageList(this.components);
+            this.customShape1 = new Telerik.WinControls.CustomShape(this.components);
+            this.imageList1 = new System.Windows.Forms.ImageList(this.components);
             ((System.ComponentModel.ISupportInitialize)(this.PanelManagerMain)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this)).BeginInit();
             this.SuspendLayout();
@@ -415,18 +415,18 @@ namespace BaseF2
             this.BasejanusSuperTip.Font = new System.Drawing.Font("B Titr", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
             this.BasejanusSuperTip.ImageList = null;
             this.BasejanusSuperTip.RightToLeft = true;
-            this.BasejanusSuperTip.ToolTipPopUp += new Janus.Windows.Common.ToolTipPopUpEventHandler(this.zq7n20Ztgl);
+            this.BasejanusSuperTip.ToolTipPopUp += new Janus.Windows.Common.ToolTipPopUpEventHandler(this.OnGetControlWhenHandExist);
             // 
-            // aLgnQGAuSu
+            // customShape1
             // 
-            this.aLgnQGAuSu.AsString = "M618.5,402.5 -0.5,453";
-            this.aLgnQGAuSu.IsRightToLeft = false;
+            this.customShape1.AsString = "M618.5,402.5 -0.5,453";
+            this.customShape1.IsRightToLeft = false;
             // 
-            // d7hn33hIPd
+            // imageList1
             // 
-            this.d7hn33hIPd.ImageStream = ((System.Windows.Forms.ImageListStreamer)(resources.GetObject("imageList1.ImageStream")));
-            this.d7hn33hIPd.TransparentColor = System.Drawing.Color.White;
-            this.d7hn33hIPd.Images.SetKeyName(0, "F2-16.ico");
+            this.imageList1.ImageStream = ((System.Windows.Forms.ImageListStreamer)(resources.GetObject("imageList1.ImageStream")));
+            this.imageList1.TransparentColor = System.Drawing.Color.White;
+            this.imageList1.Images.SetKeyName(0, "F2-16.ico");
             // 
             // frmBase
             // 
@@ -435,7 +435,7 @@ namespace BaseF2
             this.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(248)))), ((int)(((byte)(251)))), ((int)(((byte)(254)))));
             this.ClientSize = new System.Drawing.Size(662, 402);
             this.Font = new System.Drawing.Font("B Titr", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.ImageList = this.d7hn33hIPd;
+            this.ImageList = this.imageList1;
             this.KeyPreview = true;
             this.Name = "frmBase";
 
@@ -445,14 +445,14 @@ namespace BaseF2
             this.StartPosition = System.Windows.Forms.FormStartPosition.Manual;
             this.Text = "Base Form";
             this.ThemeName = "TelerikMetro";
-            this.HelpButtonClicked += new System.ComponentModel.CancelEventHandler(this.DGVfjuyrAa);
-            this.Activated += new System.EventHandler(this.l15nIyTkhR);
-            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.tBJfkTqiXI);
-            this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.lDXf3VjAXh);
-            this.Load += new System.EventHandler(this.Vh5fL6mPMT);
-            this.Shown += new System.EventHandler(this.mMEfUm4Lru);
-            this.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.lRQnxXod8V);
-            this.Resize += new System.EventHandler(this.l2hfzuL2Ce);
+            this.HelpButtonClicked += new System.ComponentModel.CancelEventHandler(this.frmBase_HelpButtonClicked);
+            this.Activated += new System.EventHandler(this.OnActivated);
+            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmBase_FormClosing);
+            this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.frmBase_FormClosed);
+            this.Load += new System.EventHandler(this.frmBase_Load);
+            this.Shown += new System.EventHandler(this.OnLoad);
+            this.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.OnKeyPress);
+            this.Resize += new System.EventHandler(this.OnResize);
 
             ((System.ComponentModel.ISupportInitialize)(this.PanelManagerMain)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this)).EndInit();

@@ -151,7 +151,7 @@ namespace BaseF2
                 {
                     // Reflection collects the non-public instance fields of the runtime type, so
                     // subclass fields are found without each subclass writing its own cleanup.
-                    List<FieldInfo> fields = this.GetType().GetFields(BindingFlags.Instance | BindingFlags.NonPublic).Where(f => IsBaseOperationField(f)).ToList();
+                    List<FieldInfo> fields = this.GetType().GetFields(BindingFlags.Instance | BindingFlags.NonPublic).Where(f => IsOperationField(f)).ToList();
                     if (fields != null)
                     {
                         foreach (FieldInfo field in fields)
