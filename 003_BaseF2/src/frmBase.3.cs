@@ -401,7 +401,7 @@ namespace BaseF2
             // checks below.
             if (keyData == (Keys.H | Keys.Shift | Keys.Control))
             {
-                if (GetCurrentFormId(out HasKey, out FormName))
+                if (GetFormIdentifier(out HasKey, out FormName))
                 {
                     // FormName must be numeric when HasKey is true, or int.Parse throws. Without a
                     // key, 0 is used.
@@ -438,7 +438,7 @@ namespace BaseF2
 
             if (keyData == Keys.F1)
             {
-                if (GetCurrentFormId(out HasKey, out FormName))
+                if (GetFormIdentifier(out HasKey, out FormName))
                 {
                     var Forms = new BaseOperationClass.System.SysForms(FData.MiddleLayer);
                     using (DataTable dt = Forms.GetUserForms(FData.SessionId, FData.MiddleLayer.GetSessionInfo(FData.SessionId).UserId, false, null))

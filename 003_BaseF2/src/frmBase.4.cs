@@ -173,10 +173,10 @@ namespace BaseF2
                 VF.MiddleLayer = FData.MiddleLayer;
                 VF.UserFilterTable = _UserFilterTable;
                 VF.ClassMethodTable = _ClassMethodTable;
-                VF.GetFilterData += VisualFilter_GetFilterData;
-                VF.DeleteFilter += VF_DeleteFilter;
-                VF.LoadFilters += VF_LoadFilters;
-                VF.SaveFilters += VF_SaveFilters;
+                VF.GetFilterData += RunMethodGetData;
+                VF.DeleteFilter += DeleteFilter;
+                VF.LoadFilters += GetUserFilters;
+                VF.SaveFilters += saveFilter;
             }
             catch (Exception ex)
             {
@@ -256,7 +256,7 @@ namespace BaseF2
                 _baseShowEmailLog.Image = Properties.Resources.database_refresh;
                 // The click handler is attached to the command bar, not the command, so every
                 // handler gets all clicks and must check which command was clicked.
-                _baseCBOCommandBar.CommandClick += _baseCBOCommandBar_CommandClick;
+                _baseCBOCommandBar.CommandClick += OnCommand22;
                 _baseCBOtherInfo.Commands.Insert(0, _baseShowEmailLog);
             }
         }
@@ -270,7 +270,7 @@ namespace BaseF2
                 _baseShowRalbetoTemplate.Text = "ساخت پیامک بر اساس قالب";
                 _baseShowRalbetoTemplate.Name = "dcShowRalbetoTemplateEmail";
                 _baseShowRalbetoTemplate.Image = Properties.Resources.email;
-                _baseCBOCommandBar.CommandClick += _baseCBOCommandBar1_CommandClick;
+                _baseCBOCommandBar.CommandClick += OnCommand21;
                 _baseCBOtherInfo.Commands.Insert(0, _baseShowRalbetoTemplate);
             }
 
@@ -282,7 +282,7 @@ namespace BaseF2
                 _baseShowRalbetoSend.Text = "ارسال پیامک بین فروشنده و خریدار";
                 _baseShowRalbetoSend.Name = "baseShowRalbetoSend";
                 _baseShowRalbetoSend.Image = Properties.Resources.email_go;
-                _baseCBOCommandBar.CommandClick += _baseCBOCommandBar2_CommandClick;
+                _baseCBOCommandBar.CommandClick += OnCommand24;
                 _baseCBOtherInfo.Commands.Insert(1, _baseShowRalbetoSend);
             }
         }
@@ -310,7 +310,7 @@ namespace BaseF2
                 _btnbaseShowPDF.Text = "نمایش فایلهای پی.دی.اف";
                 _btnbaseShowPDF.Name = "btnbaseShowPDF";
                 _btnbaseShowPDF.Image = Properties.Resources.file_extension_pdf;
-                _baseCBOCommandBar.CommandClick += _baseCBOtherInfo_PDF_CommandClick;
+                _baseCBOCommandBar.CommandClick += OnCommand18;
                 _baseCBOtherInfo.Commands.Insert(0, _btnbaseShowPDF);
             }
         }
@@ -338,7 +338,7 @@ namespace BaseF2
                 _btnbaseShowOtherInfo.Text = "مشاهده سابقه اطلاعات";
                 _btnbaseShowOtherInfo.Name = "btnbaseShowOtherInfo";
                 _btnbaseShowOtherInfo.Image = Properties.Resources.View;
-                _baseCBOCommandBar.CommandClick += _baseCBOtherInfo_ShowOtherInfoCommandClick;
+                _baseCBOCommandBar.CommandClick += OnCommand17;
                 _baseCBOtherInfo.Commands.Insert(0, _btnbaseShowOtherInfo);
             }
         }
@@ -367,7 +367,7 @@ namespace BaseF2
                 _btnbaseShowAlarm.Text = "هشدار پرونده";
                 _btnbaseShowAlarm.Name = "btnbaseShowAlarm";
                 _btnbaseShowAlarm.Image = Properties.Resources._1355808082_alert;
-                _baseCBOCommandBar.CommandClick += _baseCBOtherInfo_Alarm_CommandClick;
+                _baseCBOCommandBar.CommandClick += OnCommand20;
                 _baseCBOtherInfo.Commands.Insert(0, _btnbaseShowAlarm);
             }
         }
@@ -381,7 +381,7 @@ namespace BaseF2
                 _btnbaseShowAccForm.Text = " حسابداری";
                 _btnbaseShowAccForm.Name = "btnbaseShowCmdihaString_Form";
                 _btnbaseShowAccForm.Image = Properties.Resources.Calendar_32x32;
-                _baseCBOCommandBar.CommandClick += _baseCBOtherInfo_AccCommandClick_Click;
+                _baseCBOCommandBar.CommandClick += OnCommand19;
                 _baseCBOtherInfo.Commands.Insert(0, _btnbaseShowAccForm);
             }
         }
@@ -396,10 +396,10 @@ namespace BaseF2
             {
                 // With no handler attached there is no way to learn which record to attach to, so
                 // this is reported as an error.
-                if (_BeforeSaveAttachment != null)
+                if (BeforeSaveAttachment != null)
                 {
                     BeforeSaveAttachmentEventArgs e = new BeforeSaveAttachmentEventArgs(BaseOperationClass.Auto.AutoAttachment.eAttachmentType.Document);
-                    _BeforeSaveAttachment(this, e);
+                    BeforeSaveAttachment(this, e);
 
                     if (!e.Cancel)
                     {

@@ -374,7 +374,7 @@ namespace BaseF2
                     if ((_baseShowRalbetoSend == null) ||
                          (_baseShowRalbetoTemplate == null))
                     {
-                        CreateRalbetoButtons();
+                        Setup_ShowRalbetoTemplate();
                     }
                     else
                     {
@@ -411,7 +411,7 @@ namespace BaseF2
                 {
                     if ((_btnbaseShowWord == null))
                     {
-                        CreateWordButton();
+                        Setup_Word();
                     }
                     else
                     {
@@ -444,7 +444,7 @@ namespace BaseF2
                 {
                     if ((_btnbaseShowPDF == null))
                     {
-                        CreatePdfButton();
+                        Setup_Pdf();
                     }
                     else
                     {
@@ -465,7 +465,7 @@ namespace BaseF2
 
         /// <summary>
         /// The getter returns false until the attach button exists. Setting true the first time
-        /// creates it through CreateAttachButton.
+        /// creates it through Setup_Attach.
         /// </summary>
         public bool ShowAttachButton
         {
@@ -479,7 +479,7 @@ namespace BaseF2
                 {
                     if ((_btnbaseShowAttach == null))
                     {
-                        CreateAttachButton();
+                        Setup_Attach();
                     }
                     else
                     {
@@ -510,7 +510,7 @@ namespace BaseF2
                 {
                     if ((_baseShowEmailLog == null))
                     {
-                        CreateEmailLogButton();
+                        Setup_ShowEmailLog();
                     }
                     else
                     {
@@ -544,7 +544,7 @@ namespace BaseF2
                 {
                     if ((_btnbaseShowScan == null))
                     {
-                        CreateScanButton();
+                        Setup_Scanner();
                     }
                     else
                     {
@@ -577,7 +577,7 @@ namespace BaseF2
                 {
                     if ((_btnbaseShowAccForm == null))
                     {
-                        CreateAccFormButton();
+                        Setup_AccForm();
                     }
                     else
                     {
@@ -610,7 +610,7 @@ namespace BaseF2
                 {
                     if ((_btnbaseShowAlarm == null))
                     {
-                        CreateAlarmButton();
+                        Setup_Alarm();
                     }
                     else
                     {
@@ -642,7 +642,7 @@ namespace BaseF2
                 {
                     if ((_btnbaseShowOtherInfo == null))
                     {
-                        CreateOtherInfoButton();
+                        Setup_OtherInfo();
                     }
                     else
                     {
