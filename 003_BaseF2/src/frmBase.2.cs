@@ -422,7 +422,7 @@ namespace BaseF2
                             if (ct == ControlTypeRefresh.All)
                             {
                                 GetCustomGridSave(item as CustomGrid);
-                                (item as CustomGrid).PrintBottonClick += new EventHandler(xvEnhj3sSP);
+                                (item as CustomGrid).PrintBottonClick += new EventHandler(GridPrintBottonClick);
                             }
                             (item as CustomGrid).gridMain.Font = FData.GridFont;
                             (item as CustomGrid).janusSuperTip = BasejanusSuperTip;

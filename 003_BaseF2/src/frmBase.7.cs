@@ -1,4 +1,8 @@
+using System.Collections.Generic;
 using System.Data;
+using System.Windows.Forms;
+using CustomControls;
+using Janus.Windows.Common;
 
 namespace BaseF2
 {
@@ -8,6 +12,62 @@ namespace BaseF2
         private DataTable _ClassMethodTable = new DataTable();
         /// <summary>The user's saved visual filters; filled by RefreshUserFilters.</summary>
         private DataTable _UserFilterTable = new DataTable();
+
+        /// <summary>
+        /// Gives every styled control of the form the shared style manager; frmBase_FormClosed
+        /// takes it away again.
+        /// </summary>
+        private void SaveAppColorScheme(VisualStyleManager visualStyleManager)
+        {
+            if (_DoNotUseStyleManager) return;
+            var ctrlList = new List<Control> { this };
+            for (int i = 0; i < ctrlList.Count; i++)
+                foreach (Control ctrl in ctrlList[i].Controls)
+                {
+                    if (ctrl.HasChildren) ctrlList.Add(ctrl);
+                    if (ctrl is ISupportVisualStyles) ((ISupportVisualStyles)ctrl).VisualStyleManager = visualStyleManager;
+                }
+        }
+
+        /// <summary>The base panels stay where the designer docks them.</summary>
+        private void Initialize_Panel()
+        {
+            foreach (Janus.Windows.UI.Dock.UIPanelBase panel in PanelManagerMain.Panels)
+            {
+                panel.AllowPanelDrag = Janus.Windows.UI.InheritableBoolean.False;
+                panel.AllowPanelDrop = Janus.Windows.UI.InheritableBoolean.False;
+            }
+        }
+
+        /// <summary>
+        /// A search box's new-record form is opened modally; the record it saved becomes the
+        /// box's choice.
+        /// </summary>
+        private void MethodAddingNewRecord(object sender, AddingNewRecordEventArgs e)
+        {
+            frmBase frm = e.NewRecordClass as frmBase;
+            if (frm == null) return;
+            frm.ShowDialog();
+            e.InsertedId = frm.LastInsertUpdateRecordId;
+            e.RefreshData = e.InsertedId > 0;
+        }
+
+        /// <summary>The box's saved column layouts are applied before it reads its rows.</summary>
+        private void MethodSearchBoxRefresh(object sender, BeforeRunMethodGetDataEventArgs e)
+        {
+            SetSearchBoxColumnInfo(sender as SearchBox);
+        }
+
+        /// <summary>The place access of the search box is looked up by its name.</summary>
+        private void MethodGetAccessRight(object sender, System.EventArgs e)
+        {
+            _SerachBoxPlaceInfo.SearchBoxName = ((Control)sender).Name;
+        }
+
+        private void GridPrintBottonClick(object sender, System.EventArgs e)
+        {
+            OnPrintshortcut(sender);
+        }
     }
 
     /// <summary>The columns of the form defaults table that SetFormDefault reads.</summary>
