@@ -484,8 +484,8 @@ namespace BaseF2
            GridTop.ShowToolBarPanel = true;
            GridList.ShowToolBarPanel = true;
 
-           GridTop.CellDoubleClick += new CustomControls.CustomGrid.OnCellDoubleClick(FUs5IsjDmh);
-           GridList.CellDoubleClick += new CustomControls.CustomGrid.OnCellDoubleClick(FUs5IsjDmh);
+           GridTop.CellDoubleClick += new CustomControls.CustomGrid.OnCellDoubleClick(GridTop_CellDoubleClick);
+           GridList.CellDoubleClick += new CustomControls.CustomGrid.OnCellDoubleClick(GridTop_CellDoubleClick);
            GridTop.CurrentRowChanged += new CustomControls.CustomGrid.OnCurrentRowChanged(h8E5Onb2oS);
            ErrorGrid.GridMain.DoubleClick += new EventHandler(YvI5kQf8OO);
            DetailGrid.stringGrid.ChangedAnyValue += new CustomControls.StringGrid.OnChangedAnyValue(Wt25Lqcg6A);
@@ -511,12 +511,12 @@ namespace BaseF2
             ErrorGrid.GridMain.RootTable.Columns.Add(gc);
 
            _operationclass.ResetBind += new BaseOperationClass.TBaseOperation.OnResetBiniding(TPq5cliTA6);
-           // The controls collected are the header controls, the non-grid controls in ruuyOTYAOh,
+           // The controls collected are the header controls, the non-grid controls in uiPanel1Container,
            // and the top button controls of each grid there. Only these receive the session, the
            // change tracking and the required-field coloring.
            List<Control> TabList = tpHeader.Controls.OfType<Control>().ToList();
-           TabList.AddRange(ruuyOTYAOh.Controls.OfType<Control>().Where(x => !(x is CustomControls.CustomGrid)).ToList());
-           TabList.AddRange(ruuyOTYAOh.Controls.OfType<Control>().Where(x => (x is CustomControls.CustomGrid)).Select(x => ((CustomControls.CustomGrid)x).ButtonControlTop).ToList());
+           TabList.AddRange(uiPanel1Container.Controls.OfType<Control>().Where(x => !(x is CustomControls.CustomGrid)).ToList());
+           TabList.AddRange(uiPanel1Container.Controls.OfType<Control>().Where(x => (x is CustomControls.CustomGrid)).Select(x => ((CustomControls.CustomGrid)x).ButtonControlTop).ToList());
 
             foreach (Control TabCtrl in TabList)
             {

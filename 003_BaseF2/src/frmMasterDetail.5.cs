@@ -43,37 +43,37 @@ namespace BaseF2
             if (keyData == Keys.F2 && btnNew.Enabled == InheritableBoolean.True && btnNew.Visible == InheritableBoolean.True)
             {
                 args = new CommandEventArgs(btnNew);
-                uiCommandBar1_CommandClick(uiCommandBar1, args);
+                CommandAction_Executed(uiCommandBar1, args);
                 return true;
             }
             else if (keyData == Keys.F6 && btnSave.Enabled == InheritableBoolean.True && btnSave.Visible == InheritableBoolean.True)
             {
                 args = new CommandEventArgs(btnSave);
-                uiCommandBar1_CommandClick(uiCommandBar1, args);
+                CommandAction_Executed(uiCommandBar1, args);
                 return true;
             }
             else if (keyData == Keys.Escape && btnCancel.Enabled == InheritableBoolean.True && btnCancel.Visible == InheritableBoolean.True)
             {
                 args = new CommandEventArgs(btnCancel);
-                uiCommandBar1_CommandClick(uiCommandBar1, args);
+                CommandAction_Executed(uiCommandBar1, args);
                 return true;
             }
             else if (keyData == (Keys.Control | Keys.Delete) && btnDelete.Enabled == InheritableBoolean.True && btnDelete.Visible == InheritableBoolean.True)
             {
                 args = new CommandEventArgs(btnDelete);
-                uiCommandBar1_CommandClick(uiCommandBar1, args);
+                CommandAction_Executed(uiCommandBar1, args);
                 return true;
             }
             else if (keyData == Keys.F5 && btnRefresh.Enabled == InheritableBoolean.True && btnRefresh.Visible == InheritableBoolean.True)
             {
                 args = new CommandEventArgs(btnRefresh);
-                uiCommandBar1_CommandClick(uiCommandBar1, args);
+                CommandAction_Executed(uiCommandBar1, args);
                 return true;
             }
             else if (keyData == (Keys.Control | Keys.F6) && btnSaveTemp.Enabled == InheritableBoolean.True && btnSaveTemp.Visible == InheritableBoolean.True)
             {
                 args = new CommandEventArgs(btnSaveTemp);
-                uiCommandBar1_CommandClick(uiCommandBar1, args);
+                CommandAction_Executed(uiCommandBar1, args);
                 return true;
             }
             else
@@ -547,11 +547,11 @@ namespace BaseF2
 
         private void CreateRefrenceControl()
         {
-            _sysRefer = new BaseOperationClass.System.SysRefer(FData.MiddleLayer);
+            _SysRefer = new BaseOperationClass.System.SysRefer(FData.MiddleLayer);
             sbRefer.MethodGetData = MainData;
-            sbRefer.SetDataGrid = _sysRefer.SetDataGrid1;
-            sbRefer.KeyFieldName = _sysRefer.VoucherTypeId.GridFieldName;
-            sbRefer.Desc1FieldName = _sysRefer.EntityCaption.GridFieldName;
+            sbRefer.SetDataGrid = _SysRefer.SetDataGrid1;
+            sbRefer.KeyFieldName = _SysRefer.VoucherTypeId.GridFieldName;
+            sbRefer.Desc1FieldName = _SysRefer.EntityCaption.GridFieldName;
         }
 
         void sbRefer_SearchEvent(object sender, SearchFormOutputData fodata)

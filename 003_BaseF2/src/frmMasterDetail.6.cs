@@ -160,7 +160,7 @@ namespace BaseF2
                 else
                 {
                     foreach (DataRow dr in _ReferSourceDT.Rows)
-                        lstHeaderIds.Add(dr[K8v5ljZlkc.KeyFieldName].ToInt());
+                        lstHeaderIds.Add(dr[_referOperation.KeyFieldName].ToInt());
                 }
                 
                 //پس از آن که ترکیب هدر معرفی شد ترکیب جزئیات استخراج می شد
@@ -169,20 +169,20 @@ namespace BaseF2
                                
                 // Detail rows are first requested through GetReferDet. Only a null result falls
                 // back to the generic open below, and a second null aborts with an error message.
-                DataTable dtDet = GetReferDet(K8v5ljZlkc, Convert.ToInt32(dtRefer.Rows[0]["SystemId"]),
+                DataTable dtDet = GetReferDet(_referOperation, Convert.ToInt32(dtRefer.Rows[0]["SystemId"]),
                     (int?)dtRefer.Rows[0]["EntityId"], (int?)dtRefer.Rows[0]["VoucherTypeId"], lstHeaderIds, _CtrlReferPress,"");
 
                 // در صورت null بودن یعنی موردی برای ارجاع گروه داوچر جزئیات وجود ندارد بازگشت می شود
                 if (dtDet == null)
                 {
-                    if (K8v5ljZlkc is TBaseMasterDetailOperation)
-                        dtDet = ReferDetOpen(K8v5ljZlkc,
+                    if (_referOperation is TBaseMasterDetailOperation)
+                        dtDet = ReferDetOpen(_referOperation,
                             Convert.ToInt32(dtRefer.Rows[0]["SystemId"]),
                             (int?)dtRefer.Rows[0]["EntityId"], (int?)dtRefer.Rows[0]["VoucherTypeId"], lstHeaderIds, _CtrlReferPress, "");
                     // روال جستجوی جزئیات در جستجوی ارجاع جزئیات گروه داوچر فعلی
                     //اینجا لازم می باشد که تنظیمات در جدول گروه داوچر ارجاع جزئیات تنظیم شوند
                     else
-                        dtDet = K8v5ljZlkc.MainShow(FData.SessionId, (int?)dtRefer.Rows[0]["EntityId"],
+                        dtDet = _referOperation.MainShow(FData.SessionId, (int?)dtRefer.Rows[0]["EntityId"],
                             GetVoucherTypeIdForRefer(),                            
                             (int?)dtRefer.Rows[0]["VoucherTypeId"],
                             Convert.ToInt32(sbSelectReferHeader.KeyValue),
@@ -386,7 +386,7 @@ namespace BaseF2
                 // The reference-id column always takes the source row's key, and that key comes
                 // from the detail operation when the source is master-detail. Without it the grid
                 // row loses its link to the referenced line.
-                dr2[GetReferIdColName()] = dr[GetReferDetKeyFieldName(K8v5ljZlkc)];
+                dr2[GetReferIdColName()] = dr[GetReferDetKeyFieldName(_referOperation)];
 
                 //تخصیص ستون هایی که در هر دو گروه داوچر مشترک هستند با نام یکسان
                 foreach (string s1 in colNames1)
@@ -448,12 +448,12 @@ namespace BaseF2
             // existing instance; the old instance is disposed before being replaced.
             if (Ggm57yjWRW != dtRefer.Rows[0]["NodeType"].ToString())
             {
-                if (K8v5ljZlkc != null)
+                if (_referOperation != null)
                 {
-                    K8v5ljZlkc.Dispose();
-                    K8v5ljZlkc = null;
+                    _referOperation.Dispose();
+                    _referOperation = null;
                 }
-                K8v5ljZlkc = (TBaseOperation)CreateClass(dtRefer.Rows[0]["ClassName1"].ToString(), dtRefer.Rows[0]["ClassName2"].ToString(), null);
+                _referOperation = (TBaseOperation)CreateClass(dtRefer.Rows[0]["ClassName1"].ToString(), dtRefer.Rows[0]["ClassName2"].ToString(), null);
                 Ggm57yjWRW = dtRefer.Rows[0]["NodeType"].ToString();
             }
 
@@ -473,7 +473,7 @@ namespace BaseF2
                 sbRefer.KeyValue.ToString().Replace("'", "''") + "' and (ControlType=1 or ControlType=9 or ControlType=7)", out string mmm);
 
             sbReferDet.MethodGetData = sbReferDet_MethodGetData;
-            TBaseOperation.FieldInfo fi = K8v5ljZlkc.GetFieldInfo("Desc1");
+            TBaseOperation.FieldInfo fi = _referOperation.GetFieldInfo("Desc1");
             sbReferDet.Desc1FieldName = fi.GridFieldName;                     
         }
         [MethodImpl(MethodImplOptions.NoInlining)]

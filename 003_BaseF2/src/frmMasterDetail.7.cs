@@ -326,7 +326,7 @@ namespace BaseF2
             this.sbSelectReferHeader.Visible = false;
             this.sbSelectReferHeader.VisualStyleManager = null;
             this.sbSelectReferHeader.Selected += new CustomControls.SearchBox.OnSelected(this.sbSelectReferHeader_Selected);
-            this.sbSelectReferHeader.Showing += new CustomControls.SearchBox.OnShowing(this.sbSelectReferHeader_Showing);
+            this.sbSelectReferHeader.Showing += new CustomControls.SearchBox.OnShowing(this.sbSelectReferHeader_MDClick);
             // 
             // sbRefer
             // 
@@ -372,7 +372,7 @@ namespace BaseF2
             this.sbRefer.TreeModeOption = treeModeOption2;
             this.sbRefer.Visible = false;
             this.sbRefer.VisualStyleManager = null;
-            this.sbRefer.Selected += new CustomControls.SearchBox.OnSelected(this.sbRefer_Selected);
+            this.sbRefer.Selected += new CustomControls.SearchBox.OnSelected(this.sbRefer_SearchEvent);
             this.sbRefer.Cleared += new CustomControls.SearchBox.OnCleared(this.sbRefer_Cleared);
             // 
             // dpReferDate
@@ -525,8 +525,8 @@ namespace BaseF2
             this.GridTop.TagSaveColumn = "";
             this.GridTop.VisualFilter = null;
             this.GridTop.RowChanging += new CustomControls.CustomGrid.OnRowChanging(this.GridTop_RowChanging);
-            this.GridTop.FormattingRow += new CustomControls.CustomGrid.OnFormattingRow(this.Grid_FormattingRow);
-            this.GridTop.SelectColumnSettingItem += new CustomControls.CustomGrid.OnSelectColumnSettingItem(this.GridTop_SelectColumnSettingItem);
+            this.GridTop.FormattingRow += new CustomControls.CustomGrid.OnFormattingRow(this.ryGridTop_RowLoaded);
+            this.GridTop.SelectColumnSettingItem += new CustomControls.CustomGrid.OnSelectColumnSettingItem(this.GridTop_Load);
             // 
             // uiGroupBox1
             // 
@@ -577,7 +577,7 @@ namespace BaseF2
             this.rbDeleted.Tag = StringTable.Get(112468);
             this.rbDeleted.Text = StringTable.Get(112476);
             this.rbDeleted.VisualStyle = Janus.Windows.UI.VisualStyle.VS2010;
-            this.rbDeleted.Click += new System.EventHandler(this.rbVoucherState_Click);
+            this.rbDeleted.Click += new System.EventHandler(this.rbTableRow_Click);
             // 
             // rbNormal
             // 
@@ -590,7 +590,7 @@ namespace BaseF2
             this.rbNormal.Tag = StringTable.Get(112530);
             this.rbNormal.Text = StringTable.Get(112536);
             this.rbNormal.VisualStyle = Janus.Windows.UI.VisualStyle.VS2010;
-            this.rbNormal.Click += new System.EventHandler(this.rbVoucherState_Click);
+            this.rbNormal.Click += new System.EventHandler(this.rbTableRow_Click);
             // 
             // rbTempSave
             // 
@@ -604,7 +604,7 @@ namespace BaseF2
             this.rbTempSave.Text = StringTable.Get(112590);
             this.rbTempSave.Visible = false;
             this.rbTempSave.VisualStyle = Janus.Windows.UI.VisualStyle.VS2010;
-            this.rbTempSave.Click += new System.EventHandler(this.rbVoucherState_Click);
+            this.rbTempSave.Click += new System.EventHandler(this.rbTableRow_Click);
             // 
             // rbAllVoucher
             // 
@@ -619,7 +619,7 @@ namespace BaseF2
             this.rbAllVoucher.Tag = StringTable.Get(112650);
             this.rbAllVoucher.Text = StringTable.Get(112658);
             this.rbAllVoucher.VisualStyle = Janus.Windows.UI.VisualStyle.VS2010;
-            this.rbAllVoucher.Click += new System.EventHandler(this.rbVoucherState_Click);
+            this.rbAllVoucher.Click += new System.EventHandler(this.rbTableRow_Click);
             // 
             // tpHeaderDetail
             // 
@@ -675,8 +675,8 @@ namespace BaseF2
             this.GridList.TabIndex = 1;
             this.GridList.TagSaveColumn = "";
             this.GridList.VisualFilter = null;
-            this.GridList.FormattingRow += new CustomControls.CustomGrid.OnFormattingRow(this.Grid_FormattingRow);
-            this.GridList.SelectColumnSettingItem += new CustomControls.CustomGrid.OnSelectColumnSettingItem(this.GridList_SelectColumnSettingItem);
+            this.GridList.FormattingRow += new CustomControls.CustomGrid.OnFormattingRow(this.ryGridTop_RowLoaded);
+            this.GridList.SelectColumnSettingItem += new CustomControls.CustomGrid.OnSelectColumnSettingItem(this.GridList_Load);
             // 
             // pnlDetail
             // 
@@ -795,7 +795,7 @@ namespace BaseF2
             this.sbReferDet.Visible = false;
             this.sbReferDet.VisualStyleManager = null;
             this.sbReferDet.Selected += new CustomControls.SearchBox.OnSelected(this.sbReferDet_Selected);
-            this.sbReferDet.Showing += new CustomControls.SearchBox.OnShowing(this.sbReferDet_Showing);
+            this.sbReferDet.Showing += new CustomControls.SearchBox.OnShowing(this.sbRefer_MethodGetData);
             // 
             // splitterError
             // 
@@ -856,7 +856,7 @@ namespace BaseF2
             this.ErrorGrid.Visible = false;
             this.ErrorGrid.VisualFilter = null;
             this.ErrorGrid.CurrentRowChanged += new CustomControls.CustomGrid.OnCurrentRowChanged(this.ErrorGrid_CurrentRowChanged);
-            this.ErrorGrid.FormattingRow += new CustomControls.CustomGrid.OnFormattingRow(this.ErrorGrid_FormattingRow);
+            this.ErrorGrid.FormattingRow += new CustomControls.CustomGrid.OnFormattingRow(this.stringGrid1_RowLoaded);
             // 
             // pnlSum
             // 
@@ -937,7 +937,7 @@ namespace BaseF2
             this.uiCommandBar1.Size = new System.Drawing.Size(169, 28);
             this.uiCommandBar1.Text = StringTable.Get(113330);
             this.uiCommandBar1.VisualStyle = Janus.Windows.UI.VisualStyle.VS2010;
-            this.uiCommandBar1.CommandClick += new Janus.Windows.UI.CommandBars.CommandEventHandler(this.uiCommandBar1_CommandClick);
+            this.uiCommandBar1.CommandClick += new Janus.Windows.UI.CommandBars.CommandEventHandler(this.CommandAction_Executed);
             // 
             // btnNew
             // 
@@ -1030,7 +1030,7 @@ namespace BaseF2
             this.uiCommandBar2.Size = new System.Drawing.Size(163, 28);
             this.uiCommandBar2.Text = StringTable.Get(114336);
             this.uiCommandBar2.VisualStyle = Janus.Windows.UI.VisualStyle.VS2010;
-            this.uiCommandBar2.CommandClick += new Janus.Windows.UI.CommandBars.CommandEventHandler(this.uiCommandBar2_CommandClick);
+            this.uiCommandBar2.CommandClick += new Janus.Windows.UI.CommandBars.CommandEventHandler(this._CommandAction_Executed);
             // 
             // btnShowLogField
             // 

@@ -14,5 +14,12 @@ namespace BaseF2
         protected CustomControls.DragControl dragControlHeader;
         protected TableLayoutPanel tlpDetailFields;
         #endregion
+
+        /// <summary>The operation of the voucher type chosen in sbRefer, rebuilt when its node type changes.</summary>
+        protected BaseOperationClass.TBaseOperation _referOperation;
+        /// <summary>The node type that _referOperation was built for.</summary>
+        private string Ggm57yjWRW;
+        /// <summary>The control-query rows of the chosen reference.</summary>
+        private System.Data.DataTable TsU50WqFIT;
     }
 }
