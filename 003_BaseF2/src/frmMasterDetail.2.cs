@@ -121,7 +121,7 @@ namespace BaseF2
                     try
                     {
                         CellMoveingEventArgs e = new CellMoveingEventArgs((DataRow)(DetailGrid.stringGrid.DataSource as DataTable).Rows[0], null, null, 0);
-                        fIcZJC1Lvn(null, e);
+                        DetailGrid_OnAddNewRow(null, e);
                     }
                     catch (Exception ex)
                     {
@@ -470,9 +470,9 @@ namespace BaseF2
             if (this.DesignMode)
                 return;
 
-            NMU5tbOJRv();
+            CreateRefrenceControl();
            btnShowFormRestrict.Visible = FData.MiddleLayer.GetSessionInfo(FData.SessionId).UserType == Types.eUserType.Admin || FData.MiddleLayer.GetSessionInfo(FData.SessionId).UserType == Types.eUserType.FullAccess || FData.MiddleLayer.GetSessionInfo(FData.SessionId).UserType == Types.eUserType.LimitAccess ? Janus.Windows.UI.InheritableBoolean.True : InheritableBoolean.False;
-           DetailGrid.stringGrid.SelectedBox += new CustomControls.StringGrid.OnSelectedBox(TBF5DH4GoL); ;
+           DetailGrid.stringGrid.SelectedBox += new CustomControls.StringGrid.OnSelectedBox(sbReferDet_Expanded); ;
            // If initialization fails the form is left without handlers or columns, and new mode is
            // never entered.
            if (!_operationclass.Initialize(FData.SessionId))
@@ -486,13 +486,13 @@ namespace BaseF2
 
            GridTop.CellDoubleClick += new CustomControls.CustomGrid.OnCellDoubleClick(GridTop_CellDoubleClick);
            GridList.CellDoubleClick += new CustomControls.CustomGrid.OnCellDoubleClick(GridTop_CellDoubleClick);
-           GridTop.CurrentRowChanged += new CustomControls.CustomGrid.OnCurrentRowChanged(h8E5Onb2oS);
-           ErrorGrid.GridMain.DoubleClick += new EventHandler(YvI5kQf8OO);
-           DetailGrid.stringGrid.ChangedAnyValue += new CustomControls.StringGrid.OnChangedAnyValue(Wt25Lqcg6A);
-           DetailGrid.RaisedError += new CustomControls.StringGridEX.OnRaisedError(dhk5Yj1p6i);
+           GridTop.CurrentRowChanged += new CustomControls.CustomGrid.OnCurrentRowChanged(GridTop_CurrentRowChanged);
+           ErrorGrid.GridMain.DoubleClick += new EventHandler(ErrorGrid_DoubleClick);
+           DetailGrid.stringGrid.ChangedAnyValue += new CustomControls.StringGrid.OnChangedAnyValue(DetailGrid_ChangedAnyValue);
+           DetailGrid.RaisedError += new CustomControls.StringGridEX.OnRaisedError(DetailGrid_RaisedError);
 
-           DetailGrid.FormattingRow += new Janus.Windows.GridEX.RowLoadEventHandler(e215PcIL7M);
-           _operationclass.InsertRecord += new BaseOperationClass.TBaseOperation.OnInsertRecord(IDj5Fqd1xj);
+           DetailGrid.FormattingRow += new Janus.Windows.GridEX.RowLoadEventHandler(stringGrid1_RowLoaded);
+           _operationclass.InsertRecord += new BaseOperationClass.TBaseOperation.OnInsertRecord(OperationClass_InsertRecord);
            _headerHeight = pnlHeader.Height;
 
             Janus.Windows.GridEX.GridEXColumn gc;
@@ -510,7 +510,7 @@ namespace BaseF2
             gc.Width = 750;
             ErrorGrid.GridMain.RootTable.Columns.Add(gc);
 
-           _operationclass.ResetBind += new BaseOperationClass.TBaseOperation.OnResetBiniding(TPq5cliTA6);
+           _operationclass.ResetBind += new BaseOperationClass.TBaseOperation.OnResetBiniding(OperationClass_ResetBind);
            // The controls collected are the header controls, the non-grid controls in uiPanel1Container,
            // and the top button controls of each grid there. Only these receive the session, the
            // change tracking and the required-field coloring.
@@ -540,7 +540,7 @@ namespace BaseF2
                 else if (TabCtrl is CustomControls.CustomCheckBox)
                     ((CustomControls.CustomCheckBox)TabCtrl).CheckedChanged += new EventHandler(FTextChanged);
                 else if (TabCtrl is CustomControls.SearchBox)
-                    ((CustomControls.SearchBox)TabCtrl).TextChanged += new CustomControls.SearchBox.OnTextChanged(jhL5fvX0UW); 
+                    ((CustomControls.SearchBox)TabCtrl).TextChanged += new CustomControls.SearchBox.OnTextChanged(FTextChanged); 
                 else if (TabCtrl is CustomControls.CustomMaskEdit)
                     ((CustomControls.CustomMaskEdit)TabCtrl).TextChanged += new EventHandler(FTextChanged);
 
@@ -559,7 +559,7 @@ namespace BaseF2
                 SetNewMode(true);
             _entercontrol = true;
 
-            _KeyActionList.Item.Add(new Action<object>(NY45ng4wHF), Keys.Control | Keys.S);
+            _KeyActionList.Item.Add(new Action<object>(SaveShortcut), Keys.Control | Keys.S);
         }
         /// <summary>
         /// محاسه فرمولهاي زير گروه ها

@@ -209,9 +209,9 @@ namespace BaseF2
                 {
                     // اعمال تغییرات در عملیات خروجی و فعال کردن حالت عادی 
                     // در اینجا در صورت وجود خطا گزارش داده میشود
-                    if (_myBeforeExport != null)
+                    if (ExportSave != null)
                     {
-                        bool IsSuccess = _myBeforeExport(_operationclass, _ExportAccInfoList);
+                        bool IsSuccess = ExportSave(_operationclass, _ExportAccInfoList);
                         if (!IsSuccess)
                         {
                             // Without an error table there is nothing to show in the grid, so the
@@ -744,14 +744,14 @@ namespace BaseF2
                 return 0;
             }
             );
-            aFrm.GetMethodParamType += new FrmPrintReport.TGetMethodParamType(TGetMethodParamType);
-            aFrm.GetFormDataTable += new FrmPrintReport.TGetFormDataTable(TGetFormDataTable);
-            aFrm.GetCrystalParamVal += new FrmPrintReport.TGetCrystalParameterValue(TGetCrystalParamVal);
+            aFrm.GetMethodParamType += new FrmPrintReport.TGetMethodParamType(GetMethodParameterType);
+            aFrm.GetFormDataTable += new FrmPrintReport.TGetFormDataTable(GetReportDataTable_Form);
+            aFrm.GetCrystalParamVal += new FrmPrintReport.TGetCrystalParameterValue(GetCrystalParameterValue);
             // Reset before the report opens so the parameter callbacks start without leftover
             // state from an earlier print.
             _mi = null;
             HasHeaderIds = false;
-            aFrm.GetMethodParamVal += new FrmPrintReport.TGetMethodParameterValue(TGetMethodParamVal);
+            aFrm.GetMethodParamVal += new FrmPrintReport.TGetMethodParameterValue(GetMethodParameterValue);
             try
             {
                 aFrm.ShowDialog();

@@ -33,20 +33,20 @@ namespace BaseF2
                 // Routes each toolbar command to its handler; the numbers passed to ShowLog pick
                 // header, detail, or both.
                 if (e.Command == btnShowLogField)
-                    ShowLogField();
+                    ShowHeaderChangeLog();
                 else if (e.Command == btnShowLogHeader)
-                    ShowLog(1);
+                    FindShowChange(1);
                 else if (e.Command == btnShowLogDetail)
-                    ShowLog(2);
+                    FindShowChange(2);
                 else if (e.Command == btnShowLogHeaderDetail)
-                    ShowLog(3);
+                    FindShowChange(3);
 
                 else if (e.Command == btnDefualtValueHeaderIns)
                     ShowDefaultForm(GetFormDefaultStat(), FFormInfo.FormId);
                 else if (e.Command == btnDefualtValueHeaderDel)
                     DelDefaultForm(GetFormDefaultStat(), FFormInfo.FormId);
                 else if (e.Command == btnReadFromExcel)
-                    btnXls();
+                    ImportFromExcel();
 
 
                 else if (e.Command == btnShowRefer)
@@ -355,20 +355,20 @@ namespace BaseF2
                 {
                     // The row-changed handler is detached while the header loads, so filling the
                     // grid does not fire row-change work for every row loaded.
-                    GridTop.CurrentRowChanged -= new CustomGrid.OnCurrentRowChanged(_operationclass_CurrentRowChanged);
+                    GridTop.CurrentRowChanged -= new CustomGrid.OnCurrentRowChanged(GridTop_CurrentRowChanged);
                     OpenHeader(true);
                 }
                 catch { }
                 // The handler is reattached outside the try so a failed load never leaves the grid
                 // without it. If it was already attached, the removal above cannot have run when
                 // OpenHeader throws before it, so it is still attached only once.
-                GridTop.CurrentRowChanged += new CustomGrid.OnCurrentRowChanged(_operationclass_CurrentRowChanged);
+                GridTop.CurrentRowChanged += new CustomGrid.OnCurrentRowChanged(GridTop_CurrentRowChanged);
             }
 
              // With exactly one header row, no user selection will fire the row-change event, so
              // it is raised by hand to load that row's details.
              if (GridTop.DataSource != null && (((GridTop.DataSource as BindingSource).DataSource as DataView).Table.Rows.Count == 1))
-                 _operationclass_CurrentRowChanged((((GridTop.DataSource as BindingSource).DataSource as DataView).Table.Rows[0]));
+                 GridTop_CurrentRowChanged((((GridTop.DataSource as BindingSource).DataSource as DataView).Table.Rows[0]));
 
         }
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]

@@ -43,37 +43,37 @@ namespace BaseF2
             if (keyData == Keys.F2 && btnNew.Enabled == InheritableBoolean.True && btnNew.Visible == InheritableBoolean.True)
             {
                 args = new CommandEventArgs(btnNew);
-                CommandAction_Executed(uiCommandBar1, args);
+                btn_Execute(uiCommandBar1, args);
                 return true;
             }
             else if (keyData == Keys.F6 && btnSave.Enabled == InheritableBoolean.True && btnSave.Visible == InheritableBoolean.True)
             {
                 args = new CommandEventArgs(btnSave);
-                CommandAction_Executed(uiCommandBar1, args);
+                btn_Execute(uiCommandBar1, args);
                 return true;
             }
             else if (keyData == Keys.Escape && btnCancel.Enabled == InheritableBoolean.True && btnCancel.Visible == InheritableBoolean.True)
             {
                 args = new CommandEventArgs(btnCancel);
-                CommandAction_Executed(uiCommandBar1, args);
+                btn_Execute(uiCommandBar1, args);
                 return true;
             }
             else if (keyData == (Keys.Control | Keys.Delete) && btnDelete.Enabled == InheritableBoolean.True && btnDelete.Visible == InheritableBoolean.True)
             {
                 args = new CommandEventArgs(btnDelete);
-                CommandAction_Executed(uiCommandBar1, args);
+                btn_Execute(uiCommandBar1, args);
                 return true;
             }
             else if (keyData == Keys.F5 && btnRefresh.Enabled == InheritableBoolean.True && btnRefresh.Visible == InheritableBoolean.True)
             {
                 args = new CommandEventArgs(btnRefresh);
-                CommandAction_Executed(uiCommandBar1, args);
+                btn_Execute(uiCommandBar1, args);
                 return true;
             }
             else if (keyData == (Keys.Control | Keys.F6) && btnSaveTemp.Enabled == InheritableBoolean.True && btnSaveTemp.Visible == InheritableBoolean.True)
             {
                 args = new CommandEventArgs(btnSaveTemp);
-                CommandAction_Executed(uiCommandBar1, args);
+                btn_Execute(uiCommandBar1, args);
                 return true;
             }
             else

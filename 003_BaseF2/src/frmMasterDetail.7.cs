@@ -937,7 +937,7 @@ namespace BaseF2
             this.uiCommandBar1.Size = new System.Drawing.Size(169, 28);
             this.uiCommandBar1.Text = StringTable.Get(113330);
             this.uiCommandBar1.VisualStyle = Janus.Windows.UI.VisualStyle.VS2010;
-            this.uiCommandBar1.CommandClick += new Janus.Windows.UI.CommandBars.CommandEventHandler(this.CommandAction_Executed);
+            this.uiCommandBar1.CommandClick += new Janus.Windows.UI.CommandBars.CommandEventHandler(this.btn_Execute);
             // 
             // btnNew
             // 
@@ -1030,7 +1030,7 @@ namespace BaseF2
             this.uiCommandBar2.Size = new System.Drawing.Size(163, 28);
             this.uiCommandBar2.Text = StringTable.Get(114336);
             this.uiCommandBar2.VisualStyle = Janus.Windows.UI.VisualStyle.VS2010;
-            this.uiCommandBar2.CommandClick += new Janus.Windows.UI.CommandBars.CommandEventHandler(this._CommandAction_Executed);
+            this.uiCommandBar2.CommandClick += new Janus.Windows.UI.CommandBars.CommandEventHandler(this.CommandAction_Executed);
             // 
             // btnShowLogField
             // 
