@@ -1,17 +1,8 @@
 -- Tables that the database update tool (025_UpdateTools frmUpdateDB) and the report runs
 -- (018_Reports ExceReport) read and write.
 
--- The database's version as the update tool shows it (frmUpdateDB.GetDbVersion: code 101).
-CREATE TABLE dbo.[PARAM.Select] (
-    CODE int NOT NULL PRIMARY KEY,
-    Value nvarchar(100) NULL
-)
-GO
-
-INSERT INTO dbo.[PARAM.Select] (CODE, Value) VALUES (101, '1.0.0.0')
-GO
-
--- The version that a committed update writes (frmUpdateDB.btnUpdate_Click).
+-- The version that a committed update writes (frmUpdateDB.btnUpdate_Click); the database starts at
+-- the program's own version (Application.ProductVersion of this build).
 CREATE TABLE dbo._DB_VERSION (
     Program nvarchar(20) NOT NULL PRIMARY KEY,
     Version nvarchar(50) NULL,
@@ -19,7 +10,12 @@ CREATE TABLE dbo._DB_VERSION (
 )
 GO
 
-INSERT INTO dbo._DB_VERSION (Program, Version, _cUpdateDate) VALUES ('E10', '1.0.0.0', '')
+INSERT INTO dbo._DB_VERSION (Program, Version, _cUpdateDate) VALUES ('E10', '0.0.0.0', '')
+GO
+
+-- The database's version as the update tool reads it (frmUpdateDB.GetDbVersion: code 101).
+CREATE VIEW dbo.[PARAM.Select] AS
+SELECT 101 AS CODE, Version AS Value FROM dbo._DB_VERSION WHERE Program = 'E10'
 GO
 
 -- Setup values; DelSetupList names the objects that an update must not drop.
