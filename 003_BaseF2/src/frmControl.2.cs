@@ -12,7 +12,6 @@ using Telerik.WinControls.UI;
 using BaseOperationClass;
 using Janus.Windows.GridEX;
 using Janus.Windows.UI.Dock;
-using Janus.Windows.CalendarCombo;
 using MHMiddle;
 using MHSession;
 using Janus.Windows.ButtonBar;

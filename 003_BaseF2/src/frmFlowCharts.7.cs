@@ -9,7 +9,6 @@ using Janus.Windows.UI.Dock;
 using Janus.Windows.GridEX;
 using Janus.Windows.GridEX.EditControls;
 using Janus.Windows.EditControls;
-using Janus.Windows.CalendarCombo;
 using System.Data.SqlClient;
 using Reports;
 

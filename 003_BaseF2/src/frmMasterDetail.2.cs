@@ -8,7 +8,6 @@ using Janus.Windows.GridEX;
 using Janus.Windows.GridEX.EditControls;
 using Janus.Windows.UI.CommandBars;
 using Janus.Windows.UI;
-using Janus.Windows.UI.Dialogs;
 using Janus.Windows.UI.Tab;
 using System.Reflection;
 using System.Data.SqlClient;

@@ -19,7 +19,6 @@ using Janus.Windows.UI.Tab;
 using Janus.Windows.EditControls;
 using BaseOperationClass;
 using Reports;
-using Janus.Windows.MaskedEdit;
 using Janus.Windows.GridEX.EditControls;
 using System.IO.Compression;
 using ClientMessage;

@@ -12,7 +12,6 @@ using System.Linq;
 using BaseOperationClass.Common;
 using BaseF2;
 using Janus.Windows.UI;
-using Janus.Windows.UI.Layout;
 using Janus.Windows.UI.Dock;
 using Janus.Windows.UI.Tab;
 using System.Drawing;

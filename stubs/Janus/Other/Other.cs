@@ -1,5 +1,4 @@
-// Stands in for the few Janus Schedule, CalendarCombo and MaskedEdit types the project uses, written from its callers.
-// CalendarCombo, MaskedEdit, UI.Dialogs and UI.Layout are only named in using directives: each holds one internal marker so the namespace exists.
+// Stands in for the Janus Schedule type the project uses, written from its callers.
 using System;
 namespace Janus.Windows.Schedule
 {
@@ -12,7 +11,3 @@ namespace Janus.Windows.Schedule
         public object Owner { get; set; }
     }
 }
-namespace Janus.Windows.CalendarCombo { internal static class NamespaceMarker { } }
-namespace Janus.Windows.MaskedEdit { internal static class NamespaceMarker { } }
-namespace Janus.Windows.UI.Dialogs { internal static class NamespaceMarker { } }
-namespace Janus.Windows.UI.Layout { internal static class NamespaceMarker { } }
