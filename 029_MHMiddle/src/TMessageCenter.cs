@@ -46,15 +46,12 @@ namespace MessageCenter
             {
                 form.Text = "پیام";
                 form.RightToLeft = RightToLeft.Yes;
-                form.RightToLeftLayout = true;
                 form.FormBorderStyle = FormBorderStyle.FixedDialog;
                 form.StartPosition = FormStartPosition.CenterScreen;
                 form.MinimizeBox = form.MaximizeBox = false;
                 form.ShowInTaskbar = false;
-                form.AutoSize = true;
-                form.AutoSizeMode = AutoSizeMode.GrowAndShrink;
-                Label label = new Label { Text = Message ?? "", AutoSize = true, MaximumSize = new Size(500, 0), Padding = new Padding(12), Dock = DockStyle.Top };
-                FlowLayoutPanel panel = new FlowLayoutPanel { AutoSize = true, Dock = DockStyle.Bottom, Padding = new Padding(8), FlowDirection = FlowDirection.LeftToRight };
+                Label label = new Label { Text = Message ?? "", AutoSize = true, MaximumSize = new Size(480, 0), Padding = new Padding(12) };
+                FlowLayoutPanel panel = new FlowLayoutPanel { AutoSize = true, Dock = DockStyle.Bottom, Padding = new Padding(8), FlowDirection = FlowDirection.RightToLeft };
                 int result = 0;
                 for (int i = 0; i < Buttons.Length; i++)
                 {
@@ -65,6 +62,9 @@ namespace MessageCenter
                 }
                 form.Controls.Add(panel);
                 form.Controls.Add(label);
+                form.ClientSize = new Size(Math.Max(260, Math.Max(label.PreferredSize.Width, panel.PreferredSize.Width) + 16),
+                    label.PreferredSize.Height + panel.PreferredSize.Height + 16);
+                label.Location = new Point(form.ClientSize.Width - label.PreferredSize.Width, 0);
                 form.ShowDialog();
                 return result;
             }
