@@ -138,6 +138,7 @@ namespace DataApp
             PortalSetting = new TPortalSetting();
             SysSetting = new BaseOperationClass.System.SysSetting(MiddleLayer);
             CategoryIds = new List<int>();
+            lm = new TLanguageMessages();
             SelectedIds = new DataTable();
             ReplaceChar_Source = "";
             ReplaceChar_Dest = "";
@@ -351,6 +352,9 @@ namespace DataApp
             }
         }
 
+        /// <summary>The messages of the message table by their code.</summary>
+        public TLanguageMessages lm { get; private set; }
+
         /// <summary>The program's session.</summary>
         public MHSession.TSession.TSessionInfo SessionInfo
         {
@@ -475,6 +479,15 @@ namespace DataApp
             return types.FirstOrDefault(t => t.FullName == Typestring)
                 ?? types.FirstOrDefault(t => t.FullName == Namespace + "." + Typestring)
                 ?? types.FirstOrDefault(t => t.Name == Typestring);
+        }
+    }
+
+    /// <summary>The message table's texts by code, in the program's language.</summary>
+    public class TLanguageMessages
+    {
+        public string Message(string Code)
+        {
+            return MessageClass.GetMessageText(MessageType.Message, Code);
         }
     }
 }
