@@ -492,6 +492,16 @@ namespace BaseOperationClass
             return v.ToString();
         }
 
+        /// <summary>Adds Field's value to Op: a byte[] as a blob, anything else as text.</summary>
+        private static void AddValue(TOperation Op, FieldInfo Field)
+        {
+            string err;
+            if (Field.Value is byte[])
+                Op.BLobFieldName.Add(new NameValue(Field.FieldName, Field.Value));
+            else
+                Op.AddInfo(Field.FieldName, Text(Field.Value), "", out err);
+        }
+
         protected TOperation NewOperation(long SessionId, TOperation.TOperationType Type)
         {
             var op = new TOperation();
@@ -515,10 +525,9 @@ namespace BaseOperationClass
         /// <summary>The insert of the current record's values of the main table's columns (the key only when the database does not give it).</summary>
         protected TOperation InsertOperation(long SessionId)
         {
-            string err;
             TOperation op = NewOperation(SessionId, TOperation.TOperationType.otInsert);
             foreach (FieldInfo f in FFields.Where(x => x.IsMainField && x.CanInsert && !(x.IsKey && MainOpInfo.KeyIsIdentity) && !x.IsNull))
-                op.AddInfo(f.FieldName, Text(f.Value), "", out err);
+                AddValue(op, f);
             return op;
         }
 
@@ -549,7 +558,7 @@ namespace BaseOperationClass
             TOperation op = NewOperation(SessionId, TOperation.TOperationType.otUpdate);
             op.AddInfo(MainOpInfo.KeyName, Text(GetKeyValue()), "", out err);
             foreach (FieldInfo f in Fields.Where(x => !x.IsKey))
-                op.AddInfo(f.FieldName, Text(f.Value), "", out err);
+                AddValue(op, f);
             op.LastId = GetKeyValue();
             if (!Execute(op)) return false;
             UpdateGrid(false);
