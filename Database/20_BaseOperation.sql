@@ -113,3 +113,46 @@ CREATE TABLE dbo.UserDesktop (
     FormId int NOT NULL
 )
 GO
+
+-- The forms opened (SysFormLog, written as each form loads), their default values
+-- (SysFormDefaults, read by the middle layer's GetFormDefaults) and the users' saved grid filters.
+CREATE TABLE dbo.SysFormLog (
+    SysFormLogId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    UserId int NULL,
+    FormCaption nvarchar(200) NULL,
+    FormName nvarchar(200) NULL,
+    LogDate nvarchar(20) NULL
+)
+GO
+
+CREATE TABLE dbo.SysFormDefaults (
+    FormDefaultId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    FormId int NULL,
+    FormName nvarchar(200) NULL,
+    ObjectName nvarchar(200) NULL,
+    PropertyName nvarchar(100) NULL,
+    ObjectType nvarchar(50) NULL,
+    ValueType nvarchar(max) NULL,
+    DefaultValue nvarchar(max) NULL,
+    FormDeafult varbinary(max) NULL,
+    UserId int NULL,
+    DefaultType int NULL,
+    State nvarchar(50) NULL,
+    IsLock bit NULL
+)
+GO
+
+CREATE TABLE dbo.SysUserVisualFilters (
+    SysUserVisualFiltersId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    UserId int NOT NULL,
+    FormId int NOT NULL,
+    GridView nvarchar(200) NOT NULL,
+    FilterName nvarchar(200) NOT NULL,
+    ItemName nvarchar(200) NULL,
+    OpType int NULL,
+    Value1 nvarchar(400) NULL,
+    Value2 nvarchar(400) NULL,
+    Desc1 nvarchar(400) NULL,
+    Desc2 nvarchar(400) NULL
+)
+GO

@@ -4,51 +4,59 @@ using System.Data;
 
 namespace BaseOperationClass.System
 {
+    /// <summary>
+    /// The forms' default values (table SysFormDefaults, which the middle layer's GetFormDefaults
+    /// reads and frmBase.SetFormDefault applies): for a form (by its type name, FormName) the
+    /// value (ValueType) of a property of a component (ObjectName), or the form's saved content.
+    /// </summary>
     public class SysFormDefaults : TBaseOperation
     {
-        public FieldInfo FormDefaultId, ComponentName, PropertyName, FormId, DefaultValue, UserId, DefaultType, State, Data, IsLock;
+        public FieldInfo FormDefaultId, FormId, FormName, ComponentName, PropertyName, ObjectType, ValueType, DefaultValue, FormDeafult, UserId, DefaultType, State, IsLock;
 
         public SysFormDefaults(MHMiddle.TMiddleLayer MiddleLayer) : base(MiddleLayer)
         {
             SetMainTable("SysFormDefaults", 0, "FormDefaultId");
             FormDefaultId = AddField("FormDefaultId", typeof(int));
-            ComponentName = AddField("ComponentName", typeof(string));
-            PropertyName = AddField("PropertyName", typeof(string));
             FormId = AddField("FormId", typeof(int));
+            FormName = AddField("FormName", typeof(string));
+            ComponentName = AddField("ObjectName", typeof(string));
+            PropertyName = AddField("PropertyName", typeof(string));
+            ObjectType = AddField("ObjectType", typeof(string));
+            ValueType = AddField("ValueType", typeof(string));
             DefaultValue = AddField("DefaultValue", typeof(string));
+            FormDeafult = AddField("FormDeafult", typeof(byte[]));
             UserId = AddField("UserId", typeof(int));
             DefaultType = AddField("DefaultType", typeof(int));
             State = AddField("State", typeof(string));
-            Data = AddField("Data", typeof(byte[]));
             IsLock = AddField("IsLock", typeof(bool));
         }
 
         /// <summary>
-        /// Stores a form's default: the value (or Data) of property PropertyName of component
-        /// ComponentName on form FormId for UserId, of kind DefaultType and state State; the
-        /// earlier default of the same form, component, property, user, kind and state is replaced.
+        /// Stores a default of form AFormId (its type name read from SysForms): the value AValue
+        /// of property APropertyName of component AComponentName, or the form's content AData, for
+        /// AUserId, of kind ADefaultType and state AState; the earlier default of the same form,
+        /// component, property, user, kind and state is replaced.
         /// </summary>
-        public bool InsertFromForm(long SessionId, int FormId, string ComponentName, string PropertyName, string Value, int UserId, int DefaultType, string State, byte[] Data, bool IsLock)
+        public bool InsertFromForm(long SessionId, int AFormId, string AComponentName, string APropertyName, string AValue, int AUserId, int ADefaultType, string AState, byte[] AData, bool AIsLock)
         {
-            DataTable old = SelectRows(SessionId, null, "SysFormDefaults.FormId = @x0 and SysFormDefaults.ComponentName = @x1 and SysFormDefaults.PropertyName = @x2"
-                + " and SysFormDefaults.UserId = @x3 and SysFormDefaults.DefaultType = @x4 and SysFormDefaults.State = @x5", FormId, ComponentName, PropertyName, UserId, DefaultType, State ?? "");
+            DataTable form = OpenQuery(SessionId, "select FormName from SysForms where FormId = @p0", AFormId);
+            if (form == null) return false;
+            DataTable old = SelectRows(SessionId, null, "SysFormDefaults.FormId = @x0 and SysFormDefaults.ObjectName = @x1 and SysFormDefaults.PropertyName = @x2"
+                + " and SysFormDefaults.UserId = @x3 and SysFormDefaults.DefaultType = @x4 and SysFormDefaults.State = @x5", AFormId, AComponentName, APropertyName, AUserId, ADefaultType, AState ?? "");
             if (old == null) return false;
-            this.FormId.Value = FormId;
-            this.ComponentName.Value = ComponentName;
-            this.PropertyName.Value = PropertyName;
-            this.DefaultValue.Value = Value;
-            this.UserId.Value = UserId;
-            this.DefaultType.Value = DefaultType;
-            this.State.Value = State ?? "";
-            this.Data.Value = Data;
-            this.IsLock.Value = IsLock;
-            if (old.Rows.Count > 0)
-            {
-                FormDefaultId.Value = old.Rows[0][FormDefaultId.GridFieldName];
-                return MainUpdate(SessionId);
-            }
-            FormDefaultId.Value = null;
-            return MainInsert(SessionId) > 0;
+            bool isNew = old.Rows.Count == 0;
+            if (isNew) FormDefaultId.Value = null;
+            FormId.Value = AFormId;
+            FormName.Value = form.Rows.Count > 0 ? form.Rows[0][0] : null;
+            ComponentName.Value = AComponentName;
+            PropertyName.Value = APropertyName;
+            ValueType.Value = AValue;
+            UserId.Value = AUserId;
+            DefaultType.Value = ADefaultType;
+            State.Value = AState ?? "";
+            FormDeafult.Value = AData;
+            IsLock.Value = AIsLock;
+            return isNew ? MainInsert(SessionId) > 0 : MainUpdate(SessionId);
         }
     }
 }
