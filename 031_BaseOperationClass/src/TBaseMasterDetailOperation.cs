@@ -35,12 +35,41 @@ namespace BaseOperationClass
             return dt;
         }
 
+        /// <summary>The rows (with their headers) of the headers HeaderIds that a voucher of type DestVoucherTypeId copies from.</summary>
+        public DataTable MainMDShow(long SessionId, int? EntityId, int DestVoucherTypeId, int? VoucherTypeId, List<int> HeaderIds, bool WithTolerance = false, string ExtraFilter = null, PlaceInfo ShowVoucherPlaceInfo = null)
+        {
+            var mi = new TMethodInfo(FMiddleLayer);
+            mi.Filters.AddManualFilters(KeyField, HeaderIds, FilterInfo.eOperationType.In);
+            return MainMDShow(SessionId, EntityId, DestVoucherTypeId, VoucherTypeId, mi, WithTolerance, ExtraFilter, ShowVoucherPlaceInfo);
+        }
+
+        /// <summary>
+        /// The rows (with their headers) that MethodInfo and ExtraFilter (SQL of the caller's own)
+        /// choose, of headers of type VoucherTypeId when given, for a voucher of type DestVoucherTypeId to copy.
+        /// </summary>
+        public DataTable MainMDShow(long SessionId, int? EntityId, int DestVoucherTypeId, int? VoucherTypeId, TMethodInfo MethodInfo, bool WithTolerance = false, string ExtraFilter = null, PlaceInfo ShowVoucherPlaceInfo = null)
+        {
+            FieldInfo type = GetFieldInfo("VoucherTypeId");
+            if (VoucherTypeId.HasValue && type != null) MethodInfo.Filters.AddManualFilters(type, VoucherTypeId.Value, FilterInfo.eOperationType.Equal);
+            DataTable dt = SelectMD(SessionId, MethodInfo, ExtraFilter);
+            if (VoucherTypeId.HasValue && type != null) MethodInfo.Filters.DeleteManualFilter(type);
+            return dt;
+        }
+
         /// <summary>The header rows with their detail rows, one row a detail, chosen by the filters.</summary>
         public DataTable MainMDShow(long SessionId, TMethodInfo MethodInfo, PlaceInfo PlaceInfo = null)
+        {
+            return SelectMD(SessionId, MethodInfo, null);
+        }
+
+        /// <summary>The header rows with their detail rows chosen by the filters and ExtraFilter (SQL of the caller's own).</summary>
+        private DataTable SelectMD(long SessionId, TMethodInfo MethodInfo, string ExtraFilter)
         {
             using (var cmd = new SqlCommand())
             {
                 string where = MethodInfo == null ? "" : MethodInfo.Filters.BuildCondition(v => MHMiddle.Filters.AddParameter(cmd, ParamValue(v)), FilterExpression);
+                if (!string.IsNullOrEmpty(ExtraFilter))
+                    where = where.Length > 0 ? where + " and (" + ExtraFilter + ")" : ExtraFilter;
                 var names = new HashSet<string>(Fields.Select(f => f.GridFieldName), StringComparer.OrdinalIgnoreCase);
                 string detailList = string.Join("", FDetailOperation.Fields.Where(f => !names.Contains(f.GridFieldName))
                     .Select(f => ", " + f.SelectExpression + " as [" + f.GridFieldName + "]"));
@@ -55,6 +84,26 @@ namespace BaseOperationClass
         protected override FieldInfo ColumnField(string Name)
         {
             return base.ColumnField(Name) ?? FDetailOperation.GetFieldInfo(Name);
+        }
+
+        /// <summary>
+        /// The headers chosen by MethodInfo in state VoucherStat (1 normal, 2 deleted, 3 saved as
+        /// draft, any other all), the Count newest when Count is above 0; kept as MainTable.
+        /// </summary>
+        public DataTable MainShow(long SessionId, TMethodInfo MethodInfo, int VoucherStat, int UserId, int Count, PlaceInfo PlaceInfo)
+        {
+            string table = MainOpInfo.TableName;
+            string cond = VoucherStat == 1 ? "isnull(" + table + ".IsDeleted, 0) = 0 and isnull(" + table + ".IsTemp, 0) = 0"
+                : VoucherStat == 2 ? table + ".IsDeleted = 1"
+                : VoucherStat == 3 ? table + ".IsTemp = 1" : null;
+            if (Count > 0)
+                cond = (cond == null ? "" : cond + " and ") + KeyField.SelectExpression + " in (select top (@x0) " + MainOpInfo.KeyName + " from " + table + " order by " + MainOpInfo.KeyName + " desc)";
+            return SelectRows(SessionId, MethodInfo, cond, Count);
+        }
+
+        public DataTable MainShow(long SessionId, TMethodInfo MethodInfo, int VoucherStat, int UserId, PlaceInfo PlaceInfo)
+        {
+            return MainShow(SessionId, MethodInfo, VoucherStat, UserId, 0, PlaceInfo);
         }
 
         public bool SetDataMDGrid(object Grid, InfoColumnValue[] SGI, ref string Msg, DataTable Table)
