@@ -67,8 +67,10 @@ namespace WelreVelInterface
                             }
                             else if (op.OperationType == TOperation.TOperationType.otInsert)
                             {
+                                // The new row's identity, or the key that the operation gave when the key is no identity.
                                 object id = command.ExecuteScalar();
-                                op.LastId = id.ToInt(0);
+                                int key = string.IsNullOrEmpty(op.KeyName) ? -1 : op.FieldNames.FindIndex(a => a.Equals(op.KeyName, StringComparison.OrdinalIgnoreCase));
+                                op.LastId = id == null || id == DBNull.Value ? (key >= 0 ? op.FieldValues[key].ToInt(0) : 0) : id.ToInt(0);
                                 op.RowNumberEffect = 1;
                             }
                             else
@@ -132,8 +134,8 @@ namespace WelreVelInterface
             switch (op.OperationType)
             {
                 case TOperation.TOperationType.otInsert:
-                    sql.Append("INSERT INTO " + table + " (" + string.Join(", ", fields.Select(i => "[" + op.FieldNames[i] + "]")) + ") VALUES ("
-                        + string.Join(", ", fields.Select(i => "@P" + i)) + "); SELECT SCOPE_IDENTITY()");
+                    sql.Append("INSERT INTO " + table + (fields.Count == 0 ? " DEFAULT VALUES" : " (" + string.Join(", ", fields.Select(i => "[" + op.FieldNames[i] + "]")) + ") VALUES ("
+                        + string.Join(", ", fields.Select(i => "@P" + i)) + ")") + "; SELECT SCOPE_IDENTITY()");
                     break;
                 case TOperation.TOperationType.otUpdate:
                     if (fields.Count == 0)
