@@ -84,6 +84,12 @@ namespace BaseOperationClass
             public IntFieldInfo(TBaseOperation Owner, string TableName, string FieldName) : base(Owner, TableName, FieldName, typeof(int)) { }
         }
 
+        public class BoolFieldInfo : FieldInfo
+        {
+            public BoolFieldInfo() { DataType = typeof(bool); }
+            public BoolFieldInfo(TBaseOperation Owner, string TableName, string FieldName) : base(Owner, TableName, FieldName, typeof(bool)) { }
+        }
+
         public class StringFieldInfo : FieldInfo
         {
             public StringFieldInfo() { }

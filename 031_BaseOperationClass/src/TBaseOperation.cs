@@ -75,6 +75,7 @@ namespace BaseOperationClass
         {
             FieldInfo fi = DataType == typeof(int) ? new IntFieldInfo(this, Table ?? MainOpInfo.TableName, FieldName)
                 : DataType == typeof(string) ? new StringFieldInfo(this, Table ?? MainOpInfo.TableName, FieldName)
+                : DataType == typeof(bool) ? new BoolFieldInfo(this, Table ?? MainOpInfo.TableName, FieldName)
                 : new FieldInfo(this, Table ?? MainOpInfo.TableName, FieldName, DataType);
             if (Caption != null) fi.Caption = Caption;
             fi.IsKey = Table == null && string.Equals(FieldName, MainOpInfo.KeyName, StringComparison.OrdinalIgnoreCase);

@@ -6,12 +6,14 @@ namespace BaseOperationClass.System
 {
     public class SysMailData : TBaseOperation
     {
-        public FieldInfo MailDataId, BccDisplay, BccMail, CcDisplay, CcMail, EceKind, HasAttachment, IsRead, Size, TableId, HeaderId, FormTitle, UserMailId, MailDate, MailFrom, UserName, MailTo, Subject, Body, IsSent;
+        public FieldInfo SysMailDataId, Info, BccDisplay, BccMail, CcDisplay, CcMail, EceKind, HasAttachment, IsRead, Size, TableId, HeaderId, FormTitle, UserMailId, MailDate, MailFrom, UserName, MailTo, Subject, Body, IsSent;
 
         public SysMailData(MHMiddle.TMiddleLayer MiddleLayer) : base(MiddleLayer)
         {
-            SetMainTable("SysMailData", 0, "MailDataId");
-            MailDataId = AddField("MailDataId", typeof(int));
+            SetMainTable("SysMailData", 0, "SysMailDataId");
+            SysMailDataId = AddField("SysMailDataId", typeof(int));
+            Info = AddField("Info", typeof(byte[]));
+            Info.Visible = false;
             BccDisplay = AddField("BccDisplay", typeof(string));
             BccMail = AddField("BccMail", typeof(string));
             CcDisplay = AddField("CcDisplay", typeof(string));
@@ -50,7 +52,7 @@ namespace BaseOperationClass.System
             TableId.Value = ATableId; HeaderId.Value = AHeaderId; FormTitle.Value = AFormTitle; UserMailId.Value = AUserMailId; MailDate.Value = ADate;
             MailFrom.Value = AFrom; UserName.Value = AUserName; MailTo.Value = m.To; CcMail.Value = m.CC; BccMail.Value = m.BCC; Subject.Value = m.Subject; Body.Value = m.Text;
             HasAttachment.Value = (m.Attachfile != null && m.Attachfile.Count > 0) || (m.AttachfileBuffer != null && m.AttachfileBuffer.Count > 0);
-            IsSent.Value = true; IsRead.Value = true;
+            IsSent.Value = true; IsRead.Value = true; SysMailDataId.Value = null;
             return MainInsert(SessionId) > 0 ? null : new Types.CustomException(ErrorMessage);
         }
     }
