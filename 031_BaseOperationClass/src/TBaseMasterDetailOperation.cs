@@ -126,6 +126,26 @@ namespace BaseOperationClass
             if (IsNew ? MainInsert(SessionId) == 0 : !MainUpdate(SessionId)) return false;
             int headerId = GetKeyValue();
             Key = headerId.ToString();
+            // The rows are saved from Details itself, which the detail grid shows: the detail
+            // operation does not put them into its own table as well.
+            bool updateGrid = FDetailOperation.IsUpdateGrid;
+            FDetailOperation.IsUpdateGrid = false;
+            try
+            {
+                if (!SaveDetails(SessionId, Details, IsNew, headerId)) return false;
+            }
+            finally
+            {
+                FDetailOperation.IsUpdateGrid = updateGrid;
+            }
+            if (ExtraOperations != null)
+                foreach (TOperation op in ExtraOperations)
+                    if (!Execute(op)) return false;
+            return true;
+        }
+
+        private bool SaveDetails(long SessionId, DataTable Details, bool IsNew, int headerId)
+        {
             if (Details != null)
             {
                 foreach (DataRow row in Details.Rows.Cast<DataRow>().ToList())
@@ -157,9 +177,6 @@ namespace BaseOperationClass
                 }
                 Details.AcceptChanges();
             }
-            if (ExtraOperations != null)
-                foreach (TOperation op in ExtraOperations)
-                    if (!Execute(op)) return false;
             return true;
         }
 

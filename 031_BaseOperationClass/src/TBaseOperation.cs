@@ -353,22 +353,32 @@ namespace BaseOperationClass
         }
 
         /// <summary>
+        /// The select of the rows that the filters of MethodInfo (and ExtraCondition, SQL of the
+        /// class's own whose values are Values as @x0, @x1, ...) choose.
+        /// </summary>
+        private SqlCommand SelectCommand(TMethodInfo MethodInfo, string ExtraCondition, object[] Values)
+        {
+            var cmd = new SqlCommand();
+            for (int i = 0; i < Values.Length; i++)
+                cmd.Parameters.AddWithValue("@x" + i, ParamValue(Values[i]));
+            string where = MethodInfo == null ? "" : MethodInfo.Filters.BuildCondition(v => MHMiddle.Filters.AddParameter(cmd, ParamValue(v)), FilterExpression);
+            if (!string.IsNullOrEmpty(ExtraCondition))
+                where = where.Length > 0 ? where + " and (" + ExtraCondition + ")" : ExtraCondition;
+            cmd.CommandText = "select " + SelectList() + " from " + (FromClause ?? MainOpInfo.TableName)
+                + (where.Length > 0 ? " where " + where : "")
+                + (string.IsNullOrEmpty(OrderBy) ? "" : " order by " + OrderBy);
+            return cmd;
+        }
+
+        /// <summary>
         /// Selects the rows that the filters of MethodInfo (and ExtraCondition, SQL of the
         /// class's own whose values are Values as @x0, @x1, ...) choose; they become MainTable
         /// and the first is the current record.
         /// </summary>
         public DataTable SelectRows(long SessionId, TMethodInfo MethodInfo, string ExtraCondition = null, params object[] Values)
         {
-            using (var cmd = new SqlCommand())
+            using (SqlCommand cmd = SelectCommand(MethodInfo, ExtraCondition, Values))
             {
-                for (int i = 0; i < Values.Length; i++)
-                    cmd.Parameters.AddWithValue("@x" + i, ParamValue(Values[i]));
-                string where = MethodInfo == null ? "" : MethodInfo.Filters.BuildCondition(v => MHMiddle.Filters.AddParameter(cmd, ParamValue(v)), FilterExpression);
-                if (!string.IsNullOrEmpty(ExtraCondition))
-                    where = where.Length > 0 ? where + " and (" + ExtraCondition + ")" : ExtraCondition;
-                cmd.CommandText = "select " + SelectList() + " from " + (FromClause ?? MainOpInfo.TableName)
-                    + (where.Length > 0 ? " where " + where : "")
-                    + (string.IsNullOrEmpty(OrderBy) ? "" : " order by " + OrderBy);
                 DataTable dt = OpenQuery(SessionId, cmd);
                 if (dt != null)
                 {
@@ -394,11 +404,6 @@ namespace BaseOperationClass
             return SelectRows(SessionId, MethodInfo);
         }
 
-        /// <summary>An empty table with the columns of the select.</summary>
-        public DataTable GetEmptyTable(long SessionId)
-        {
-            return SelectRows(SessionId, null, "1=0");
-        }
         #endregion
 
         #region Grid
@@ -542,7 +547,7 @@ namespace BaseOperationClass
             if (!Execute(op)) return 0;
             if (!MainOpInfo.KeyIsIdentity) op.LastId = GetKeyValue();
             SetKeyValue(op.LastId);
-            UpdateGrid(false);
+            UpdateGrid(SessionId, false);
             if (InsertRecord != null) InsertRecord(this, EventArgs.Empty);
             return op.LastId;
         }
@@ -562,7 +567,7 @@ namespace BaseOperationClass
                 AddValue(op, f);
             op.LastId = GetKeyValue();
             if (!Execute(op)) return false;
-            UpdateGrid(false);
+            UpdateGrid(SessionId, false);
             return true;
         }
 
@@ -579,25 +584,32 @@ namespace BaseOperationClass
             op.AddInfo(MainOpInfo.KeyName, Text(GetKeyValue()), "", out err);
             op.LastId = GetKeyValue();
             if (!Execute(op)) return false;
-            UpdateGrid(true);
+            UpdateGrid(SessionId, true);
             return true;
         }
 
-        /// <summary>Puts the current record into MainTable (its row by key, added when missing), or takes it out.</summary>
-        private void UpdateGrid(bool Remove)
+        /// <summary>
+        /// Puts the saved record into MainTable as the select reads it back (its row by key,
+        /// added when missing), within the filter that AddFilterOnGetNewRecord gives; a record
+        /// outside it, or a deleted one, is taken out.
+        /// </summary>
+        private void UpdateGrid(long SessionId, bool Remove)
         {
             if (!IsUpdateGrid || FMainTable == null || KeyField == null || !FMainTable.Columns.Contains(KeyFieldName)) return;
-            DataRow row = FMainTable.Rows.Cast<DataRow>().FirstOrDefault(r => r.RowState != DataRowState.Deleted && r[KeyFieldName] != DBNull.Value && Convert.ToInt32(r[KeyFieldName]) == GetKeyValue());
-            if (Remove)
+            int key = GetKeyValue();
+            DataRow row = FMainTable.Rows.Cast<DataRow>().FirstOrDefault(r => r.RowState != DataRowState.Deleted && r[KeyFieldName] != DBNull.Value && Convert.ToInt32(r[KeyFieldName]) == key);
+            DataTable saved = null;
+            if (!Remove)
             {
-                if (row != null) FMainTable.Rows.Remove(row);
-                return;
+                string filter = AddFilterOnGetNewRecord != null ? AddFilterOnGetNewRecord() : "";
+                using (SqlCommand cmd = SelectCommand(null, KeyField.SelectExpression + " = @x0" + (string.IsNullOrEmpty(filter) ? "" : " and (" + filter + ")"), new object[] { key }))
+                    saved = OpenQuery(SessionId, cmd);
+                if (saved == null) return;
             }
-            if (row == null) { row = FMainTable.NewRow(); FMainTable.Rows.Add(row); }
-            foreach (FieldInfo f in FFields.Where(x => x.IsMainField && FMainTable.Columns.Contains(x.GridFieldName)))
-                if (!FMainTable.Columns[f.GridFieldName].ReadOnly)
-                    row[f.GridFieldName] = f.IsNull ? DBNull.Value : Convert.ChangeType(f.Value, FMainTable.Columns[f.GridFieldName].DataType);
-            row.AcceptChanges();
+            if (row != null) FMainTable.Rows.Remove(row);
+            if (saved != null && saved.Rows.Count > 0)
+                FMainTable.ImportRow(saved.Rows[0]);
+            FMainTable.AcceptChanges();
         }
 
         /// <summary>The inserts queued by MainInsertTemp, saved by Commit.</summary>
@@ -652,11 +664,6 @@ namespace BaseOperationClass
         {
             SetAutoNumberField(SessionId);
         }
-
-        public string GetFilterOnGetNewRecord()
-        {
-            return AddFilterOnGetNewRecord != null ? AddFilterOnGetNewRecord() : "";
-        }
         #endregion
 
         #region Vouchers
@@ -709,7 +716,7 @@ namespace BaseOperationClass
             op.AddInfo(MainOpInfo.KeyName, Key.ToString(), "", out err);
             op.AddInfo("IsDeleted", Deleted ? "1" : "0", "", out err);
             if (!Execute(op)) return false;
-            if (Deleted) UpdateGrid(true);
+            if (Deleted) UpdateGrid(SessionId, true);
             return true;
         }
 
