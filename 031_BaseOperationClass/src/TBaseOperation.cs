@@ -26,6 +26,9 @@ namespace BaseOperationClass
 
         public enum PredefinedOperationType { BasicSimple, MasterDetail }
 
+        /// <summary>How a form is opened on an operation's record.</summary>
+        public enum eShowType { Main, New, Insert, Edit, EditOrShow, View, Dialog, Delete, Deleted, MasterDetailEdit, Inbox, OutBox, Send, Sender, Reciever, PostCheck, Others, Insert2, New2 }
+
         public event OnResetBiniding ResetBind;
         public event EventHandler FillControl;
         public event EventHandler AfterFillControl;
@@ -496,17 +499,25 @@ namespace BaseOperationClass
             return ok;
         }
 
+        /// <summary>The insert of the current record's values of the main table's columns (the key only when the database does not give it).</summary>
+        protected TOperation InsertOperation(long SessionId)
+        {
+            string err;
+            TOperation op = NewOperation(SessionId, TOperation.TOperationType.otInsert);
+            foreach (FieldInfo f in FFields.Where(x => x.IsMainField && x.CanInsert && !(x.IsKey && MainOpInfo.KeyIsIdentity) && !x.IsNull))
+                op.AddInfo(f.FieldName, Text(f.Value), "", out err);
+            return op;
+        }
+
         /// <summary>
         /// Inserts the current record's values of the main table's columns; the key comes back
         /// from the database. Returns the new key, 0 when the insert fails.
         /// </summary>
         public virtual int MainInsert(long SessionId)
         {
-            string err;
-            TOperation op = NewOperation(SessionId, TOperation.TOperationType.otInsert);
-            foreach (FieldInfo f in FFields.Where(x => x.IsMainField && x.CanInsert && !x.IsKey && !x.IsNull))
-                op.AddInfo(f.FieldName, Text(f.Value), "", out err);
+            TOperation op = InsertOperation(SessionId);
             if (!Execute(op)) return 0;
+            if (!MainOpInfo.KeyIsIdentity) op.LastId = GetKeyValue();
             SetKeyValue(op.LastId);
             UpdateGrid(false);
             if (InsertRecord != null) InsertRecord(this, EventArgs.Empty);
@@ -564,6 +575,32 @@ namespace BaseOperationClass
                 if (!FMainTable.Columns[f.GridFieldName].ReadOnly)
                     row[f.GridFieldName] = f.IsNull ? DBNull.Value : Convert.ChangeType(f.Value, FMainTable.Columns[f.GridFieldName].DataType);
             row.AcceptChanges();
+        }
+
+        /// <summary>The inserts queued by MainInsertTemp, saved by Commit.</summary>
+        public TOperations Operations = new TOperations();
+
+        /// <summary>Queues the insert of the current record; Commit saves the queue.</summary>
+        public bool MainInsertTemp(long SessionId)
+        {
+            Operations.Add(InsertOperation(SessionId));
+            return true;
+        }
+
+        /// <summary>Saves the queued inserts in their order and empties the queue; false at the first failure.</summary>
+        public bool Commit()
+        {
+            try
+            {
+                string order = "";
+                bool ok = FMiddleLayer.DoOperations(ref Operations, null, ref order);
+                ErrorMessage = ok ? "" : string.Join("", Operations.Cast<TOperation>().Select(o => o.ControlMessages.ToString()));
+                return ok;
+            }
+            finally
+            {
+                Operations.Clear();
+            }
         }
 
         /// <summary>Inserts the current record when it has no key yet, else updates it.</summary>

@@ -34,7 +34,9 @@ sealed class Statement
 static class Translator
 {
     /// <summary>Schemas seen in names such as System.FormAccess; dbo is the default schema.</summary>
-    public static readonly HashSet<string> Schemas = new(StringComparer.OrdinalIgnoreCase) { "dbo" };
+    static readonly HashSet<string> Schemas = new(StringComparer.OrdinalIgnoreCase) { "dbo" };
+    static void AddSchema(string s) { lock (Schemas) Schemas.Add(s); }
+    static bool IsSchema(string s) { lock (Schemas) return Schemas.Contains(s); }
     /// <summary>Column name → declared types seen in any table, so that "+" between text columns joins strings.</summary>
     public static Func<string, bool> IsTextColumn = _ => false;
     /// <summary>Told the declared type of an IDENTITY column (table, column, type), which SQLite holds as INTEGER.</summary>
@@ -120,7 +122,6 @@ static class Translator
         var prev = cur[^1];
         string w = t.Text.ToUpperInvariant(), first = cur[0].Text.ToUpperInvariant();
         bool Has(string x) => cur.Any(c => c.Is(x));
-        if (prev.Is("BEGIN") && cur.Count == 1 && w != "BEGIN") return false; // not a word that starts a statement after BEGIN? keep block starts separate
         switch (w)
         {
             case "SELECT":
@@ -153,13 +154,13 @@ static class Translator
         string w0 = t[0].Text.ToUpperInvariant(), w1 = t.Count > 1 && t[1].Kind == Tok.Word ? t[1].Text.ToUpperInvariant() : "";
         switch (w0)
         {
-            case "GO": case "USE": st.Kind = "noop"; return st;
-            case "PRINT": case "RAISERROR": case "THROW" when t.Count > 1: case "RETURN": st.Kind = w0.ToLowerInvariant(); return st;
+            case "GO": st.Kind = "noop"; return st;
+            case "USE": st.Kind = "use"; st.Arg = t.Count > 1 ? t[1].Text : ""; return st;
+            case "PRINT": case "RAISERROR": case "THROW": case "RETURN": st.Kind = w0.ToLowerInvariant(); return st;
             case "BEGIN":
-                if (w1 is "TRAN" or "TRANSACTION") { st.Kind = "begin"; return st; }
-                if (w1 is "TRY" or "CATCH" or "") { st.Kind = "noop"; return st; }
-                break;
-            case "END": st.Kind = "noop"; return st;
+                st.Kind = w1 is "TRAN" or "TRANSACTION" ? "begin" : w1 == "CATCH" ? "catch" : w1 == "TRY" ? "try" : "block"; return st;
+            case "END": st.Kind = "end"; return st;
+            case "IF": case "WHILE": case "ELSE": st.Kind = w0.ToLowerInvariant(); return st;
             case "COMMIT": st.Kind = "commit"; return st;
             case "ROLLBACK": st.Kind = "rollback"; return st;
             case "SAVE": st.Kind = "noop"; return st;
@@ -171,7 +172,7 @@ static class Translator
                 st.Kind = "noop"; return st;   // SET ANSI_NULLS, QUOTED_IDENTIFIER, XACT_ABORT, DATEFORMAT, IDENTITY_INSERT, ...
             case "CREATE": case "ALTER":
                 if (w1 is "PROCEDURE" or "PROC") { st.Kind = "proc"; return st; }
-                if (w1 == "SCHEMA") { if (t.Count > 2) Schemas.Add(t[2].Text); st.Kind = "noop"; return st; }
+                if (w1 == "SCHEMA") { if (t.Count > 2) AddSchema(t[2].Text); st.Kind = "noop"; return st; }
                 break;
             case "TRUNCATE": t = [new Token(Tok.Word, "DELETE"), new Token(Tok.Word, "FROM"), .. t.Skip(2)]; st.Tokens = t; break;
             case "SELECT" when t.Count > 2 && t[1].Text.StartsWith('@') && !t[1].Text.StartsWith("@@") && t[2].IsOp("="): st.Kind = "set"; return st;
@@ -184,9 +185,50 @@ static class Translator
     public static string ToSqlite(List<Token> input)
     {
         var t = MapNames(input);
+        // INSERT t (...) → INSERT INTO t (...); DELETE t WHERE → DELETE FROM t WHERE
+        if (t.Count > 1 && (t[0].Is("INSERT") && !t[1].Is("INTO") || t[0].Is("DELETE") && !t[1].Is("FROM") && !t[1].Is("TOP")))
+            t = [t[0], new Token(Tok.Word, t[0].Is("INSERT") ? "INTO" : "FROM"), .. t.Skip(1)];
+        // SELECT Name = expr → SELECT expr AS Name (in the outer select list)
+        if (t.Count > 0 && t[0].Is("SELECT"))
+        {
+            var list = new List<Token> { t[0] };
+            int d = 0, at = 1;
+            for (; at < t.Count; at++)
+            {
+                var k = t[at];
+                if (k.IsOp("(")) d++; else if (k.IsOp(")")) d--;
+                if (d == 0 && (k.Is("FROM") || k.Is("INTO") || k.Is("WHERE") || k.Is("UNION") || k.Is("ORDER") || k.Is("GROUP"))) break;
+                bool itemStart = list[^1].IsOp(",") || list[^1].Is("SELECT") || list[^1].Is("DISTINCT") || list.Count >= 3 && list[^2].Is("TOP") || list.Count >= 5 && list[^4].Is("TOP") && list[^1].IsOp(")");
+                if (d == 0 && itemStart && k.IsName && !k.Text.StartsWith('@') && at + 1 < t.Count && t[at + 1].IsOp("="))
+                {
+                    int e = at + 2, d2 = 0;
+                    for (; e < t.Count; e++)
+                    {
+                        if (t[e].IsOp("(")) d2++; else if (t[e].IsOp(")")) d2--;
+                        if (d2 == 0 && (t[e].IsOp(",") || t[e].Is("FROM") || t[e].Is("INTO") || t[e].Is("WHERE") || t[e].Is("UNION") || t[e].Is("ORDER") || t[e].Is("GROUP"))) break;
+                    }
+                    list.AddRange(t.Skip(at + 2).Take(e - at - 2)); list.Add(new(Tok.Word, "AS")); list.Add(k);
+                    at = e - 1; continue;
+                }
+                list.Add(k);
+            }
+            t = [.. list, .. t.Skip(at)];
+        }
+        // SELECT ... INTO x FROM ... → CREATE TABLE x AS SELECT ... FROM ...
+        int into = -1, d0 = 0;
+        for (int i = 0; t.Count > 0 && t[0].Is("SELECT") && i < t.Count && into < 0; i++)
+        {
+            if (t[i].IsOp("(")) d0++; else if (t[i].IsOp(")")) d0--;
+            else if (d0 == 0 && t[i].Is("FROM")) break;
+            else if (d0 == 0 && t[i].Is("INTO") && i + 1 < t.Count) into = i;
+        }
+        if (into > 0)
+        {
+            var target = t[into + 1];
+            t = [new Token(Tok.Word, "CREATE"), .. target.Text.StartsWith('#') ? new[] { new Token(Tok.Word, "TEMP") } : [], new Token(Tok.Word, "TABLE"), target, new Token(Tok.Word, "AS"), .. t.Take(into), .. t.Skip(into + 2)];
+        }
         var o = new List<Token>();
-        bool isCreateTable = t.Count > 2 && t[0].Is("CREATE") && (t[1].Is("TABLE") || t[2].Is("TABLE"));
-        var limits = new Stack<(int depth, string limit)>();
+        bool isCreateTable = t.Count > 2 && t[0].Is("CREATE") && (t[1].Is("TABLE") || t[2].Is("TABLE")) && !t.Any(x => x.Is("SELECT"));
         var pendingLimit = new Dictionary<int, string>();
         int depth = 0;
         for (int i = 0; i < t.Count; i++)
@@ -228,12 +270,26 @@ static class Translator
                     o.Add(new(Tok.Word, "last_insert_rowid()")); continue;
                 }
                 if (u == "@@ROWCOUNT") { o.Add(new(Tok.Word, "changes()")); continue; }
+                // Session values are bound as parameters @__name by the session.
+                if (u is "@@TRANCOUNT" or "@@SPID" or "@@VERSION" or "@@SERVERNAME") { o.Add(new(Tok.Word, "@__" + u[2..])); continue; }
+                if (u is "DB_NAME" or "APP_NAME" or "HOST_NAME" or "SUSER_SNAME" or "SUSER_NAME" or "USER_NAME" or "ERROR_MESSAGE" or "ERROR_NUMBER" && Next().IsOp("(") && Next(2).IsOp(")"))
+                { o.Add(new(Tok.Word, "@__" + u)); i += 2; continue; }
+                // DATEADD(day, ...) → dateadd('day', ...): the part is a word that SQLite would take for a column.
+                if (u is "DATEADD" or "DATEDIFF" or "DATEPART" && Next().IsOp("(") && Next(2).Kind == Tok.Word)
+                { o.Add(k); o.Add(Next()); o.Add(new(Tok.String, Next(2).Text.ToLowerInvariant())); depth++; i += 2; continue; }
                 if (Next().IsOp("("))
                 {
-                    string f = u switch { "ISNULL" => "IFNULL", "LEN" => "LENGTH", "SUBSTRING" => "SUBSTR", "CHARINDEX" => "CHARINDEX", _ => null };
+                    string f = u switch { "ISNULL" => "IFNULL", "LEN" => "LENGTH", "SUBSTRING" => "SUBSTR", "LEFT" => "tsql_left", "RIGHT" => "tsql_right", _ => null };
                     if (f != null) { o.Add(new(Tok.Word, f)); continue; }
                 }
                 if (u == "CONVERT" && Next().IsOp("(")) { i = Convert(t, i, o); continue; }
+                // OFFSET n ROWS [FETCH NEXT m ROWS ONLY] → LIMIT m OFFSET n
+                if (u == "OFFSET" && (Next(2).Is("ROWS") || Next(2).Is("ROW")))
+                {
+                    bool fetch = Next(3).Is("FETCH") && (Next(6).Is("ROWS") || Next(6).Is("ROW")) && Next(7).Is("ONLY");
+                    o.AddRange([new(Tok.Word, "LIMIT"), fetch ? Next(5) : new(Tok.Number, "-1"), new(Tok.Word, "OFFSET"), Next()]);
+                    i += fetch ? 7 : 2; continue;
+                }
                 // CAST(x AS datetime) keeps text: SQLite's NUMERIC affinity would cut '2024-01-01' to 2024.
                 if (u == "AS" && depth > 0 && Next().Kind == Tok.Word && DateTypes.Contains(Next().Text) && !isCreateTable)
                 { o.Add(k); o.Add(new(Tok.Word, "TEXT")); i++; if (Next().IsOp("(")) i = SkipParens(t, i + 1); continue; }
@@ -263,7 +319,7 @@ static class Translator
                         o.Add(new(Tok.Word, "UNIQUE")); i++; continue;
                     }
                     // Declared T-SQL types stay as they are (SQLite keeps the text); max becomes -1; text columns compare without case.
-                    if (depth == 1 && o.Count > 0 && (o[^1].IsOp("(") || o[^1].IsOp(",")) == false && o[^1].IsName && TdsType.FromDeclared(k.Text) != null && ColumnNameBefore(o))
+                    if (depth == 1 && o.Count > 1 && o[^1].IsName && ColumnNameBefore(o) && TdsType.FromDeclared(k.Text) != null)
                     {
                         var decl = new StringBuilder(k.Text);
                         if (Next().IsOp("("))
@@ -273,13 +329,13 @@ static class Translator
                             i = e;
                         }
                         o.Add(new(Tok.Word, decl.ToString()));
-                        if (TextTypes.Contains(k.Text) && !t.Skip(i + 1).TakeWhile(x => !x.IsOp(",")).Any(x => x.Is("COLLATE"))) o.Add(new(Tok.Word, "COLLATE NOCASE"));
+                        if (TextTypes.Contains(k.Text) && !t.Skip(i + 1).TakeWhile(x => !x.IsOp(",")).Any(x => x.Is("COLLATE"))) o.Add(new(Tok.Word, "COLLATE TSQL"));
                         continue;
                     }
-                    if (u == "COLLATE") { i++; o.Add(new(Tok.Word, "COLLATE NOCASE")); continue; }
-                    if (u == "TABLE" && Next().Kind == Tok.Word && Next().Text.StartsWith('#')) { o.Insert(o.Count - 0, new(Tok.Word, "TEMP")); }
+                    if (u == "TABLE" && Next().Kind == Tok.Word && Next().Text.StartsWith('#')) o.Add(new(Tok.Word, "TEMP"));
                 }
-                if (u == "COLLATE") { i++; o.Add(new(Tok.Word, "COLLATE NOCASE")); continue; }
+                // COLLATE x_CI_AS → TSQL (case-insensitive, trailing spaces ignored), x_CS_AS → BINARY
+                if (u == "COLLATE") { i++; o.Add(new(Tok.Word, "COLLATE " + (k.Text.Contains("_CS") || Next().Text.Contains("_CS") ? "BINARY" : "TSQL"))); continue; }
             }
             // "+" joins strings when a side is text: a string literal or a column declared as text.
             if (k.IsOp("+") && o.Count > 0 && i + 1 < t.Count && (IsText(o[^1]) || IsText(t[i + 1]) || (o.Count > 0 && o[^1].IsOp(")") && IsTextCast(o))))
@@ -292,7 +348,10 @@ static class Translator
 
     static bool ColumnNameBefore(List<Token> o) => o.Count >= 2 && (o[^2].IsOp("(") || o[^2].IsOp(","));
 
-    static bool IsText(Token k) => k.Kind == Tok.String || (k.IsName && !k.Text.StartsWith('@') && IsTextColumn(k.Text));
+    static readonly HashSet<string> TextFunctions = new(StringComparer.OrdinalIgnoreCase) { "LTRIM", "RTRIM", "TRIM", "UPPER", "LOWER", "SUBSTRING", "SUBSTR",
+        "REPLACE", "LEFT", "RIGHT", "tsql_left", "tsql_right", "REPLICATE", "SPACE", "CHAR", "NCHAR", "CONCAT", "QUOTENAME", "NEWID" };
+
+    static bool IsText(Token k) => k.Kind == Tok.String || (k.IsName && !k.Text.StartsWith('@') && (IsTextColumn(k.Text) || k.Kind == Tok.Word && TextFunctions.Contains(k.Text)));
 
     static bool IsTextCast(List<Token> o)
     {
@@ -301,7 +360,7 @@ static class Translator
         for (int j = o.Count - 1; j >= 0; j--)
         {
             if (o[j].IsOp(")")) d++;
-            else if (o[j].IsOp("(") && --d == 0) return j > 0 && o[j - 1].Is("CAST") && o.Skip(j).Any(x => x.Kind == Tok.Word && TextTypes.Contains(x.Text.Split('(')[0]));
+            else if (o[j].IsOp("(") && --d == 0) return j > 0 && (o[j - 1].Is("CAST") && o.Skip(j).Any(x => x.Kind == Tok.Word && TextTypes.Contains(x.Text.Split('(')[0])) || o[j - 1].Kind == Tok.Word && TextFunctions.Contains(o[j - 1].Text));
         }
         return false;
     }
@@ -339,18 +398,18 @@ static class Translator
         for (int i = 0; i + 2 < t.Count; i++)
             if (t[i].IsName && t[i + 1].IsOp(".") && t[i + 2].IsName && (i == 0 || !t[i - 1].IsOp(".")))
             {
-                bool tablePos = i > 0 && (t[i - 1].Is("FROM") || t[i - 1].Is("JOIN") || t[i - 1].Is("INTO") || t[i - 1].Is("UPDATE") || t[i - 1].Is("TABLE") || t[i - 1].Is("REFERENCES") || t[i - 1].Is("EXEC") || t[i - 1].Is("EXECUTE") || t[i - 1].Is("VIEW") || t[i - 1].Is("ON") || t[i - 1].Is("PROCEDURE") || t[i - 1].Is("PROC") || t[i - 1].Is("DELETE"));
+                bool tablePos = i > 0 && (t[i - 1].Is("FROM") || t[i - 1].Is("JOIN") || t[i - 1].Is("INTO") || t[i - 1].Is("UPDATE") || t[i - 1].Is("TABLE") || t[i - 1].Is("REFERENCES") || t[i - 1].Is("EXEC") || t[i - 1].Is("EXECUTE") || t[i - 1].Is("VIEW") || (t[i - 1].Is("ON") && t[0].Is("CREATE") && t.Take(5).Any(x => x.Is("INDEX"))) || t[i - 1].Is("PROCEDURE") || t[i - 1].Is("PROC") || t[i - 1].Is("DELETE"));
                 if (tablePos && i + 4 < t.Count && t[i + 3].IsOp(".") && t[i + 4].IsName) continue; // db.schema.table: handled below
-                if (tablePos && !t[i].Text.StartsWith('@')) Schemas.Add(t[i].Text);
+                if (tablePos && !t[i].Text.StartsWith('@')) AddSchema(t[i].Text);
             }
         var o = new List<Token>();
         for (int i = 0; i < t.Count; i++)
         {
             // db..X and db.dbo.X → X
             if (t[i].IsName && i + 3 < t.Count && t[i + 1].IsOp(".") && t[i + 2].IsOp(".") && t[i + 3].IsName) { i += 2; continue; }
-            if (t[i].IsName && i + 4 < t.Count && t[i + 1].IsOp(".") && t[i + 2].IsName && Schemas.Contains(t[i + 2].Text) && t[i + 3].IsOp(".") && t[i + 4].IsName && (i == 0 || !t[i - 1].IsOp(".")))
+            if (t[i].IsName && i + 4 < t.Count && t[i + 1].IsOp(".") && t[i + 2].IsName && IsSchema(t[i + 2].Text) && t[i + 3].IsOp(".") && t[i + 4].IsName && (i == 0 || !t[i - 1].IsOp(".")))
             { i += 2; }
-            if (t[i].IsName && i + 2 < t.Count && t[i + 1].IsOp(".") && t[i + 2].IsName && Schemas.Contains(t[i].Text) && (i == 0 || !t[i - 1].IsOp(".")))
+            if (t[i].IsName && i + 2 < t.Count && t[i + 1].IsOp(".") && t[i + 2].IsName && IsSchema(t[i].Text) && (i == 0 || !t[i - 1].IsOp(".")))
             {
                 o.Add(t[i].Text.Equals("dbo", StringComparison.OrdinalIgnoreCase) ? t[i + 2] : new Token(Tok.Quoted, t[i].Text + "." + t[i + 2].Text));
                 i += 2; continue;
