@@ -46,9 +46,15 @@ namespace BaseOperationClass
                     .Select(f => ", " + f.SelectExpression + " as [" + f.GridFieldName + "]"));
                 cmd.CommandText = "select " + SelectList() + detailList + " from " + (FromClause ?? MainOpInfo.TableName)
                     + " left join " + FDetailOperation.MainOpInfo.TableName + " on (" + DetailLinkField.SelectExpression + " = " + KeyField.SelectExpression + ")"
+                    + (FDetailOperation.FromClause ?? FDetailOperation.MainOpInfo.TableName).Substring(FDetailOperation.MainOpInfo.TableName.Length)
                     + (where.Length > 0 ? " where " + where : "");
                 return OpenQuery(SessionId, cmd);
             }
+        }
+
+        protected override FieldInfo ColumnField(string Name)
+        {
+            return base.ColumnField(Name) ?? FDetailOperation.GetFieldInfo(Name);
         }
 
         public bool SetDataMDGrid(object Grid, InfoColumnValue[] SGI, ref string Msg, DataTable Table)
@@ -113,12 +119,24 @@ namespace BaseOperationClass
             return DoSaveChange(SessionId, Details, IsNew, IsTemp, ExtraOperations);
         }
 
+        /// <summary>Saves a draft: as DoSaveChange.</summary>
+        public bool DoSaveChangeTemp(long SessionId, object Transaction, DataTable Details, bool IsNew, bool Unused)
+        {
+            return DoSaveChange(SessionId, Details, IsNew, true);
+        }
+
+        /// <summary>Marks the header deleted, keeping it and its rows.</summary>
+        public bool DoDeleteTemp(long SessionId, bool a1, bool a2)
+        {
+            return MainDeleteTemp(SessionId);
+        }
+
         /// <summary>Deletes the header's detail rows and then the header.</summary>
         public override bool MainDelete(long SessionId)
         {
             DataTable details = ShowDetail(SessionId, GetKeyValue());
             if (details == null) { ErrorMessage = FDetailOperation.ErrorMessage; return false; }
-            foreach (DataRow row in details.Rows)
+            foreach (DataRow row in details.Rows.Cast<DataRow>().ToList())
             {
                 RowToDetail(row, DataRowVersion.Current);
                 if (!FDetailOperation.MainDelete(SessionId)) { ErrorMessage = FDetailOperation.ErrorMessage; return false; }

@@ -32,6 +32,8 @@ namespace BaseOperationClass
             public bool AllowNullWhenNew = true;
             public bool IsAutoNumber;
             public int Length;
+            /// <summary>The total that the grid shows under the column.</summary>
+            public Types.eAggregateFunction AggregateFunction;
             public Type DataType = typeof(string);
             public object Value;
 
@@ -112,6 +114,7 @@ namespace BaseOperationClass
         /// <summary>What a select is asked with: its filters.</summary>
         public class TMethodInfo
         {
+            public string Name;
             public MHMiddle.Filters Filters;
 
             public TMethodInfo(object MiddleLayer)

@@ -28,7 +28,6 @@ namespace Janus.Windows.Ribbon
     public class RibbonCollection<T> : Collection<T>
     {
         internal Func<Ribbon> Owner = () => null;
-        public T this[string key] => this.FirstOrDefault(x => (x as CommandBase)?.Key == key || (x as RibbonGroup)?.Key == key || (x as RibbonTab)?.Key == key);
         public void AddRange(T[] items) { foreach (var i in items) Add(i); }
         protected override void InsertItem(int index, T item) { base.InsertItem(index, item); Owner()?.Rebuild(); }
         protected override void RemoveItem(int index) { base.RemoveItem(index); Owner()?.Rebuild(); }
@@ -71,6 +70,8 @@ namespace Janus.Windows.Ribbon
         public void BeginInit() => initializing = true;
         public void EndInit() { initializing = false; Rebuild(); }
         protected override void OnCreateControl() { base.OnCreateControl(); Rebuild(); }
+        // The ribbon keeps the height its tabs and groups need.
+        protected override void SetBoundsCore(int x, int y, int width, int height, BoundsSpecified specified) => base.SetBoundsCore(x, y, width, 114, specified);
         protected virtual void OnMinimizedChanged(EventArgs e) => MinimizedChanged?.Invoke(this, e);
         public CommandBase[] GetAllCommands()
         {
@@ -213,11 +214,7 @@ namespace Janus.Windows.Ribbon
         }
     }
 
-    public class ButtonCommand : CommandBase
-    {
-        public ButtonCommand() { }
-        public ButtonCommand(string key, string text) { Key = key; Text = text; }
-    }
+    public class ButtonCommand : CommandBase { }
     public class DropDownCommand : ButtonCommand
     {
         public DropDownCommand(string key, string text) : this() { Key = key; Text = text; }
@@ -225,6 +222,7 @@ namespace Janus.Windows.Ribbon
         public event CommandCancelEventHandler DropDownOpening;
         public RibbonCollection<CommandBase> Commands { get; }
         public DropDownButtonStyle DropDownStyle { get; set; }
+        public int MaxDropDownItems { get; set; }
         internal override IEnumerable<CommandBase> Children => Commands;
         internal override ToolStripItem MakeItem()
         {
@@ -251,7 +249,7 @@ namespace Janus.Windows.Ribbon
     }
     public class CheckBoxCommand : ContainerControlCommand
     {
-        public CheckBoxCommand() { CheckBox = new UICheckBox(); Control = CheckBox; CheckBox.CheckedChanged += (s, e) => Checked = CheckBox.Checked; }
+        public CheckBoxCommand() { CheckBox = new UICheckBox(); Control = CheckBox; CheckBox.CheckedChanged += (s, e) => Checked = CheckBox.Checked; CheckedChanged += (s, e) => CheckBox.Checked = Checked; }
         public UICheckBox CheckBox { get; }
         internal override ToolStripItem MakeItem() { CheckBox.Text = Text; CheckBox.AutoSize = true; return base.MakeItem(); }
     }
@@ -279,7 +277,11 @@ namespace Janus.Windows.Ribbon
         public int MaxGalleryColumns { get; set; }
         protected virtual void OnSelectedItemChanged(EventArgs e) => SelectedItemChanged?.Invoke(this, e);
     }
-    public class RibbonContextMenu : ContextMenuStrip { }
+    public class RibbonContextMenu : ContextMenuStrip
+    {
+        public RibbonContextMenu() { }
+        public RibbonContextMenu(IContainer container) : base(container) { }
+    }
     // The backstage ("File") menu: each tab shows its page control.
     public class BackstageTabControl : Panel { }
     public class BackstageTab : CommandBase

@@ -24,8 +24,6 @@ namespace Janus.Windows.UI.CommandBars
         // A manager also finds the commands that were added to its bars only.
         public UICommand this[string key] => this.FirstOrDefault(c => c.Key == key) ?? (Owner as UICommandManager)?.CommandBars.SelectMany(b => b.Commands).FirstOrDefault(c => c.Key == key);
         public void AddRange(UICommand[] commands) { foreach (var c in commands) Add(c); }
-        public bool Contains(string key) => this[key] != null;
-        public void Remove(string key) { var c = this[key]; if (c != null) Remove(c); }
         protected override void InsertItem(int index, UICommand item) { base.InsertItem(index, item); if (Owner is UICommandManager m) item.Manager = m; Changed(); }
         protected override void RemoveItem(int index) { base.RemoveItem(index); Changed(); }
         protected override void ClearItems() { base.ClearItems(); Changed(); }
@@ -69,7 +67,7 @@ namespace Janus.Windows.UI.CommandBars
         public CommandAlignment Alignment { get; set; }
         public void InvokeOnClick() => Raise(null);
         // The manager's command of this key, whose settings a bar's copy follows.
-        internal UICommand Root(UICommandManager m) { var r = m?.Commands[Key]; return r == null || r == this ? null : r; }
+        internal UICommand Root(UICommandManager m) { var r = Key == "" ? null : m?.Commands.FirstOrDefault(x => x.Key == Key); return r == this ? null : r; }
         internal void Refresh() { var m = Manager; if (m != null) foreach (var b in m.CommandBars) b.RefreshItems(); foreach (var b in Bars) b.RefreshItems(); }
         internal readonly List<UICommandBar> Bars = new List<UICommandBar>();
         internal void Raise(UICommandBar bar)
@@ -87,7 +85,6 @@ namespace Janus.Windows.UI.CommandBars
     {
         readonly object owner;
         internal UICommandBarCollection(object owner) { this.owner = owner; }
-        public UICommandBar this[string key] => this.FirstOrDefault(b => b.Key == key);
         public void AddRange(UICommandBar[] bars) { foreach (var b in bars) Add(b); }
         protected override void InsertItem(int index, UICommandBar item)
         {
@@ -113,7 +110,7 @@ namespace Janus.Windows.UI.CommandBars
         public Guid Id { get; set; }
         public ImageList ImageList { get; set; }
         public string SettingsKey { get; set; }
-        public object VisualStyleManager { get; set; }
+        public Common.VisualStyleManager VisualStyleManager { get; set; }
         public VisualStyle VisualStyle { get; set; }
         public CommandStyle CommandsStyle { get; set; }
         public InheritableBoolean ShowCustomizeButton { get; set; }
@@ -149,7 +146,7 @@ namespace Janus.Windows.UI.CommandBars
         public InheritableBoolean ShowCustomizeButton { get; set; }
         public InheritableBoolean ShowAddRemoveButton { get; set; }
         public InheritableBoolean AllowCustomize { get; set; }
-        public InheritableBoolean AllowMerge { get; set; }
+        public new InheritableBoolean AllowMerge { get; set; }
         public InheritableBoolean AllowClose { get; set; }
         public bool FullRow { get; set; }
         public InheritableBoolean Wrappable { get; set; }
@@ -171,7 +168,7 @@ namespace Janus.Windows.UI.CommandBars
         ToolStripItem MakeItem(UICommand c, bool inMenu)
         {
             if (!c.Bars.Contains(this)) c.Bars.Add(this);
-            var type = (c.Root(CommandManager) ?? c).CommandType;
+            var type = c.CommandType != CommandType.Command ? c.CommandType : c.Root(CommandManager)?.CommandType ?? c.CommandType;
             ToolStripItem item;
             if (type == CommandType.Separator) item = new ToolStripSeparator();
             else if (c.Control != null) item = new ToolStripControlHost(c.Control);
