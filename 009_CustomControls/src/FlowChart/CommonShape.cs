@@ -43,7 +43,7 @@ namespace CustomControls
             ContextMenuStrip.Items.Add(text, null, (s, e) =>
             {
                 if (MenuItemClick != null)
-                    MenuItemClick(this, new MenuItemClickEventArgs(new Janus.Windows.Ribbon.ButtonCommand(name, text) { Name = name }));
+                    MenuItemClick(this, new MenuItemClickEventArgs(new Janus.Windows.Ribbon.ButtonCommand { Key = name, Text = text, Name = name }));
             });
         }
 
