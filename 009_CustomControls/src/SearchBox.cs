@@ -115,6 +115,7 @@ namespace CustomControls
             txtDesc1.TextChanged += Desc_TextChanged;
             txtDesc2.TextChanged += Desc_TextChanged;
             btnOpen.Click += (s, e) => ShowSearchForm(MustGetTable(string.Empty), null);
+            Height = 21;
             Desc1With = 60;
             ShowDesc2 = true;
             LabelVisable = true;
