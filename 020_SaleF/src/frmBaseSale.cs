@@ -3,7 +3,7 @@ using System.Windows.Forms;
 using BaseOperationClass.SaleVoucher;
 using BaseOperationClass.Trh;
 using Types;
-using Types.FilterInfo;
+using static Types.FilterInfo;
 using DataApp;
 using BaseOperationClass.Sale;
 using BaseOperationClass.Common;

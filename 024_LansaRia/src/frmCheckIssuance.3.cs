@@ -11,7 +11,7 @@ using BaseOperationClass.TrhVoucher;
 using TLanguageResources;
 using BaseOperationClass.DgAccounting.accVoucher;
 using Types;
-using Types.FilterInfo;
+using static Types.FilterInfo;
 using Janus.Windows.GridEX;
 using Janus.Windows.UI.CommandBars;
 using BaseOperationClass.Common;

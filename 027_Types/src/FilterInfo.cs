@@ -47,7 +47,7 @@ namespace Types
             NotSimilar, Between, betWeen, _Between, BetweenAnd, InDiapason, GreatAndLessEqual_BetweenNear_Equal,
             ltgteq, NotInDiapason, In, IN, _In, OpIn, InList, InIntegerList, InNumber, InSqlList, FilterInfo_In,
             OprTypeIn, OTFilterList, NotIn, NotIN, RightNotIn, Except, IsNull, Custom, Manual, FixedFilter,
-            NonConditional, Comparison, Select, Reports, IsCurrentActiveFrom, And, AND, Add, EqualOr, none
+            NonConditional, Comparison, Select, Reports, IsCurrentActiveFrom, And, AND, Add, EqualOr, none, eoIn, eoLargerEqual, eoBetween, Numeric
         }
     }
 }

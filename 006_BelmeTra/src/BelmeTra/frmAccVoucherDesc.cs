@@ -16,7 +16,7 @@ namespace BelmeTra
     using System.Windows.Forms;
     using Janus.Windows.EditControls;
     using Types;
-    using Types.FilterInfo;
+    using static Types.FilterInfo;
 
     public partial class frmAccVoucherDesc : BaseF2.frmBasicSimple
     {
