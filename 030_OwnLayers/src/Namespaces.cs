@@ -90,3 +90,6 @@ namespace StorehouseControlsForApp { }
 namespace TLanguageResources { }
 namespace TTBaseCommonInterface { }
 namespace UtilityLanguage { }
+namespace Common.BaseOperationControlClass { }
+namespace Trh { }
+namespace Ticket { }
