@@ -8,6 +8,18 @@ namespace BaseOperationClass.Common
     {
         public FieldInfo ComLogEventsId, TableId, RecordId, UserId, EventDate, EventDesc, IsBackUp;
 
+        /// <summary>The log's columns of the logged fields' values, captioned by LogField.</summary>
+        public FieldInfo field_1 { get; private set; }
+        public FieldInfo field_2 { get; private set; }
+        public FieldInfo field_3 { get; private set; }
+        public FieldInfo field_4 { get; private set; }
+        public FieldInfo field_5 { get; private set; }
+        public FieldInfo field_6 { get; private set; }
+        public FieldInfo field_7 { get; private set; }
+        public FieldInfo field_8 { get; private set; }
+        public FieldInfo field_9 { get; private set; }
+        public FieldInfo field_10 { get; private set; }
+
         public ComLogEvents(MHMiddle.TMiddleLayer MiddleLayer) : base(MiddleLayer)
         {
             SetMainTable("ComLogEvents", 0, "ComLogEventsId");
@@ -18,6 +30,16 @@ namespace BaseOperationClass.Common
             EventDate = AddField("EventDate", typeof(string));
             EventDesc = AddField("EventDesc", typeof(string));
             IsBackUp = AddField("IsBackUp", typeof(bool));
+            field_1 = AddField("field_1", typeof(string));
+            field_2 = AddField("field_2", typeof(string));
+            field_3 = AddField("field_3", typeof(string));
+            field_4 = AddField("field_4", typeof(string));
+            field_5 = AddField("field_5", typeof(string));
+            field_6 = AddField("field_6", typeof(string));
+            field_7 = AddField("field_7", typeof(string));
+            field_8 = AddField("field_8", typeof(string));
+            field_9 = AddField("field_9", typeof(string));
+            field_10 = AddField("field_10", typeof(string));
         }
 
         /// <summary>How many changes of the log have been moved to its backup.</summary>
