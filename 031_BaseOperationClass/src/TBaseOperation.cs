@@ -17,7 +17,7 @@ namespace BaseOperationClass
     /// fields, and insert, update and delete of the current record through the middle layer's
     /// DoOperation.
     /// </summary>
-    public partial class TBaseOperation : IDisposable
+    public partial class TBaseOperation : _BaseOperation, IDisposable
     {
         public delegate string OnAddFilterOnGetNewRecord();
         public delegate void OnResetBiniding(object sender, EventArgs e);
@@ -572,6 +572,11 @@ namespace BaseOperationClass
         }
 
         public bool MainUpdate(long SessionId, object Transaction, TOpInfo OpInfo, List<FieldInfo> Fields)
+        {
+            return MainUpdate(SessionId, Fields);
+        }
+
+        public bool MainUpdate(long SessionId, object Transaction, TOpInfo OpInfo, List<FieldInfo> Fields, bool Unused)
         {
             return MainUpdate(SessionId, Fields);
         }

@@ -126,5 +126,20 @@ namespace BaseOperationClass.Auto
             File.SetAttributes(path, Attributes);
             if (Open) Process.Start(path);
         }
+
+        /// <summary>The attachments that Filter (SQL of the caller's own, starting with "AND") chooses.</summary>
+        public DataTable MainShow(long SessionId, global::System.Text.StringBuilder Filter, bool WithContent, bool Unused)
+        {
+            return SelectRows(SessionId, null, "1 = 1 " + Filter);
+        }
+
+        /// <summary>Stores AContent as a new attachment of kind AType of record AHeaderId of table ATableId; the new id, 0 on failure.</summary>
+        public int MainInsert(long SessionId, int ATableId, int AHeaderId, eAttachmentType AType, string AName, AttachContentType AContentType, byte[] AContent, string AExtension)
+        {
+            foreach (FieldInfo f in Fields) f.Value = null;
+            TableId.Value = ATableId; HeaderId.Value = AHeaderId; AttachmentName.Value = AName;
+            AttachmentExtension.Value = string.IsNullOrEmpty(AExtension) ? (AContentType == AttachContentType.MSWord ? ".docx" : ".xlsx") : AExtension;
+            return MainInsert(SessionId, AType, AContent);
+        }
     }
 }

@@ -38,5 +38,11 @@ namespace BaseOperationClass.System
                 }
             return true;
         }
+
+        /// <summary>The records that user AUserId has access to.</summary>
+        public DataTable MainShow(long SessionId, int AUserId)
+        {
+            return SelectRows(SessionId, null, "SysEntityAccess.UserId = @x0", AUserId);
+        }
     }
 }

@@ -1,3 +1,4 @@
+using System.Data.SqlClient;
 using System.Linq;
 using System;
 using System.Collections.Generic;
@@ -7,7 +8,7 @@ namespace BaseOperationClass.System
 {
     public class SysFlowChartConstControl : TBaseOperation
     {
-        public FieldInfo ConstControlId, Condition, ConstControlDesc, FlowChartId, FlowFuncId, Active;
+        public FieldInfo ConstControlId, Condition, ConstControlDesc, FlowChartId, FlowFuncId, Active, EntityId, VoucherTypeId, ConstControlRef, BLLAssemblyName, BLLClassName;
 
         public SysFlowChartConstControl(MHMiddle.TMiddleLayer MiddleLayer) : base(MiddleLayer)
         {
@@ -18,11 +19,17 @@ namespace BaseOperationClass.System
             FlowChartId = AddField("FlowChartId", typeof(int));
             FlowFuncId = AddField("FlowFuncId", typeof(int));
             Active = AddField("Active", typeof(bool));
+            EntityId = AddField("EntityId", typeof(int));
+            VoucherTypeId = AddField("VoucherTypeId", typeof(int));
+            ConstControlRef = AddField("ConstControlRef", typeof(int));
+            BLLAssemblyName = AddField("BLLAssemblyName", typeof(string));
+            BLLClassName = AddField("BLLClassName", typeof(string));
         }
 
         /// <summary>
-        /// The controls of the flow charts of SelectedRow (its FlowChartId column), as FlowChartId,
-        /// FlowFuncId and the control's id, description and condition; only step FlowFuncId unless 0.
+        /// The controls of the flow charts of SelectedRow (its FlowChartId column): FlowChartId,
+        /// FlowFuncId, then the control's description, condition, and the assembly and class that
+        /// run it; only step FlowFuncId unless 0, only active ones with OnlyActive.
         /// </summary>
         public DataTable MainShow_ForThisIds(long SessionId, List<DataRow> SelectedRow, bool OnlyActive, int FlowFuncId = 0)
         {
@@ -32,7 +39,34 @@ namespace BaseOperationClass.System
             mi.Filters.AddManualFilters(this.FlowChartId, ids, Types.FilterInfo.eOperationType.In);
             if (FlowFuncId != 0) mi.Filters.AddManualFilters(this.FlowFuncId, FlowFuncId, Types.FilterInfo.eOperationType.Equal);
             if (OnlyActive) mi.Filters.AddManualFilters(Active, true, Types.FilterInfo.eOperationType.Equal);
-            return SelectRows(SessionId, mi);
+            using (var cmd = new SqlCommand())
+            {
+                string where = mi.Filters.BuildCondition(v => MHMiddle.Filters.AddParameter(cmd, ParamValue(v)));
+                cmd.CommandText = "select FlowChartId, FlowFuncId, ConstControlDesc, Condition, BLLAssemblyName, BLLClassName from SysFlowChartConstControl"
+                    + (where.Length > 0 ? " where " + where : "");
+                return OpenQuery(SessionId, cmd);
+            }
+        }
+
+        /// <summary>Stores the controls of Controls (columns VoucherTypeId, ConstControlId, Entity_Id) for entity AEntityId, replacing its earlier ones.</summary>
+        public bool InsertUpdate(long SessionId, DataTable Controls, int AEntityId)
+        {
+            DataTable old = SelectRows(SessionId, null, "SysFlowChartConstControl.EntityId = @x0", AEntityId);
+            if (old == null) return false;
+            foreach (DataRow r in old.Rows)
+            {
+                SetCurrentRecord(r);
+                if (!MainDelete(SessionId)) return false;
+            }
+            foreach (DataRow r in Controls.Rows)
+            {
+                ConstControlId.Value = null;
+                EntityId.Value = AEntityId;
+                VoucherTypeId.Value = r["VoucherTypeId"];
+                ConstControlRef.Value = r["ConstControlId"];
+                if (MainInsert(SessionId) == 0) return false;
+            }
+            return true;
         }
     }
 }
