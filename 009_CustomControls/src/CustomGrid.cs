@@ -329,11 +329,43 @@ namespace CustomControls
         }
 
         /// <summary>
+        /// Adds the column unless one with its key is there; message tells why not.
+        /// </summary>
+        public bool AddColumn(GridEXColumn column, ref string message)
+        {
+            if (gridMain.RootTable.Columns.Contains(column.Key))
+            {
+                message = "ستون " + column.Key + " وجود دارد";
+                return false;
+            }
+            AddColumn(column);
+            return true;
+        }
+
+        /// <summary>
+        /// The field's values in the selected (or checked) rows.
+        /// </summary>
+        public List<T> GetSelectedRow<T>(string fieldName)
+        {
+            return GetSelectedDataRow().Where(r => r.Table.Columns.Contains(fieldName) && r[fieldName] != DBNull.Value).Select(r => (T)Convert.ChangeType(r[fieldName], typeof(T))).ToList();
+        }
+
+        public List<object> GetSelectedRow(string fieldName)
+        {
+            return GetSelectedRow<object>(fieldName);
+        }
+
+        /// <summary>
         /// Shows or hides the check column.
         /// </summary>
         public void btnShowSelector_Click()
         {
             ShowSelector(gridMain, !gridMain.RowSelectorVisible);
+        }
+
+        public void btnShowSelector_Click(bool visible)
+        {
+            ShowSelector(gridMain, visible);
         }
 
         /// <summary>

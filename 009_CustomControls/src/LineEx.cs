@@ -270,6 +270,7 @@ namespace CustomControls
         static int _destance = 4;
 
         public eActionType ActionType { get; set; }
+        public int TmpLineInfoId { get; set; }
 
         private Color LineColor { get; set; }
 

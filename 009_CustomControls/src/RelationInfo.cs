@@ -25,6 +25,10 @@ namespace CustomControls
         public CommonShape Shape1 { get; set; }
         public CommonShape Shape2 { get; set; }
         public LineEx LineEx { get; set; }
+        public int TmpLineInfoId
+        {
+            get { return LineEx == null ? 0 : LineEx.TmpLineInfoId; }
+        }
         public int Order { get; set; }
         public string SourceIds { get; set; }
 

@@ -130,6 +130,19 @@ namespace CustomControls
             Refetch();
         }
 
+        public void ShowColumn()
+        {
+            ShowColumn(eShowColumnType.All);
+        }
+
+        /// <summary>
+        /// The DataRow under the grid row, or under the current row when row is null.
+        /// </summary>
+        public DataRow GetCurrentRow(GridEXRow row)
+        {
+            return row == null ? GetCurrentRow() : row.GetDataRow();
+        }
+
         public DataRow GetCurrentRow()
         {
             GridEXRow row = GetRow();

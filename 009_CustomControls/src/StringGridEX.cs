@@ -136,6 +136,17 @@ namespace CustomControls
             stringGrid.RaiseChangedAnyValue(new ChangedAnyValueEventArgs());
         }
 
+        /// <summary>
+        /// Adds a row as AddNewRow does; RowId is its place in the table, or -1 when none was added.
+        /// </summary>
+        public void AddNewRow(ref int RowId)
+        {
+            DataTable table = Table;
+            int count = table == null ? 0 : table.Rows.Count;
+            AddNewRow();
+            RowId = table != null && table.Rows.Count > count ? table.Rows.Count - 1 : -1;
+        }
+
         static int NextNumber(DataTable table, string field)
         {
             return table.Rows.Cast<DataRow>().Where(r => r.RowState != DataRowState.Deleted && r[field] != DBNull.Value).Select(r => Convert.ToInt32(r[field])).DefaultIfEmpty(0).Max() + 1;

@@ -344,7 +344,7 @@ namespace CustomControls
         /// are filled when OpenPDFWithBookmark asked for it. Outside PDFMode Word shows when
         /// ShowWindow is set, and the file is read back and deleted once Word lets it go.
         /// </summary>
-        public bool Open(byte[] info, bool PDFMode, bool ShowWindow, string FilePath, List<string[]> Ronevesht)
+        public bool Open(byte[] info, bool PDFMode, bool ShowWindow, string FilePath = null, List<string[]> Ronevesht = null)
         {
             _FileName = string.IsNullOrEmpty(FilePath) ? Path.GetTempPath() + Path.GetRandomFileName() + ".docx" : FilePath;
             File.WriteAllBytes(_FileName, info);

@@ -30,6 +30,7 @@ namespace CustomControls
         }
 
         public eActionType ActionType { get; set; }
+        public int TmpLineInfoId { get; set; }
         /// <summary>
         /// The tool-bar command that this shape is dropped from.
         /// </summary>
@@ -66,6 +67,21 @@ namespace CustomControls
                 case Position.Left: return new Point(Left, Top + Height / 2);
                 default: return new Point(Left + Width / 2, Top + Height / 2);
             }
+        }
+
+        /// <summary>
+        /// Takes the shape and its lines off the page.
+        /// </summary>
+        public void Delete()
+        {
+            ChartFlowPage page = Parent as ChartFlowPage;
+            if (page != null)
+            {
+                page._lstRelationInfo.RemoveAll(r => r.Shape1 == this || r.Shape2 == this);
+                page.Controls.Remove(this);
+                page.Invalidate();
+            }
+            Dispose();
         }
 
         protected override void OnPaint(PaintEventArgs e)

@@ -9,6 +9,10 @@ namespace CustomControls
     public interface IAction
     {
         eActionType ActionType { get; set; }
+        /// <summary>
+        /// The id a shape or line has while its chart is open.
+        /// </summary>
+        int TmpLineInfoId { get; set; }
     }
 
     /// <summary>

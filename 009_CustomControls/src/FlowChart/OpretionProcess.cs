@@ -34,9 +34,14 @@ namespace CustomControls
             public SaveSettingClass()
             {
                 SelectVoucher = new List<SelectVoucherClass>();
+                VocherTypeTable = new System.Data.DataTable("VocherTypeTable");
             }
 
             public List<SelectVoucherClass> SelectVoucher { get; set; }
+            /// <summary>
+            /// The voucher types the process makes.
+            /// </summary>
+            public System.Data.DataTable VocherTypeTable { get; set; }
 
             [Serializable]
             public class SelectVoucherClass
@@ -45,7 +50,7 @@ namespace CustomControls
                 {
                     RefId = new List<int>();
                 }
-                public int VoucherTypeId { get; set; }
+                public int VoucherId { get; set; }
                 public List<int> RefId { get; set; }
             }
         }

@@ -37,6 +37,12 @@ namespace CustomControls.Ralbeto
             DependentID = dependentID;
         }
 
+        static int _lastId;
+
+        /// <summary>
+        /// Numbers the messages in the order they are made.
+        /// </summary>
+        public int id { get; } = System.Threading.Interlocked.Increment(ref _lastId);
         public string Name { get; set; }
         public string Number { get; set; }
         public string Text { get; set; }
@@ -73,6 +79,15 @@ namespace CustomControls.Ralbeto
         public CustomException Error { get; private set; }
     }
 
+    /// <summary>
+    /// The ids of the messages that a part of the sending has sent.
+    /// </summary>
+    public class ComplateOnePartEventArgs : EventArgs
+    {
+        public ComplateOnePartEventArgs(List<int> ids) { Ids = ids; }
+        public List<int> Ids { get; private set; }
+    }
+
     public class RaiseErrorEventArg : EventArgs
     {
         public RaiseErrorEventArg(CustomException customException) { CustomException = customException; }
@@ -98,7 +113,7 @@ namespace CustomControls.Ralbeto
 
         public event OnRaiseError RaiseError;
         public event EventHandler BeforeSendClick;
-        public event EventHandler ComplateOnePart;
+        public event EventHandler<ComplateOnePartEventArgs> ComplateOnePart;
         public event EventHandler Complete;
 
         readonly DataGridView grid;
@@ -139,7 +154,7 @@ namespace CustomControls.Ralbeto
                 {
                     RalbetoService.Send(message);
                     if (ComplateOnePart != null)
-                        ComplateOnePart(this, EventArgs.Empty);
+                        ComplateOnePart(this, new ComplateOnePartEventArgs(new List<int> { message.id }));
                 }
                 ConfigureGrid();
                 if (Complete != null)
