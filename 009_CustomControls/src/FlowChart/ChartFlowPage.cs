@@ -31,6 +31,15 @@ namespace CustomControls
         public new bool DesignMode { get; set; }
         public ProcessInfoClass ProcessInfo { get; set; }
         public IAction SelectItem { get; private set; }
+        /// <summary>
+        /// Told of each process shape put on the page.
+        /// </summary>
+        public Action<CommonShape> DragItemMethod { get; set; }
+        /// <summary>
+        /// Told of each control shape put on the page.
+        /// </summary>
+        public Action<CommonShape> DragControlItemMethod { get; set; }
+        int _lastId;
 
         /// <summary>
         /// The process (flow) this page draws.
@@ -39,7 +48,8 @@ namespace CustomControls
         public class ProcessInfoClass
         {
             public int ProcessId { get; set; }
-            public string ProcessName { get; set; }
+            public string ProcessDesc { get; set; }
+            public int PlaceId { get; set; }
         }
 
         /// <summary>
@@ -48,7 +58,12 @@ namespace CustomControls
         public void AddItem(CommonShape shape)
         {
             Controls.Add(shape);
+            shape.TmpLineInfoId = ++_lastId;
             shape.MouseDown += (s, e) => Select((IAction)s);
+            if (shape is OpretionProcess && DragItemMethod != null)
+                DragItemMethod(shape);
+            else if (shape is ControlProcess && DragControlItemMethod != null)
+                DragControlItemMethod(shape);
         }
 
         /// <summary>
@@ -56,12 +71,34 @@ namespace CustomControls
         /// </summary>
         public RelationInfo AddRelation(CommonShape shape1, CommonShape shape2)
         {
-            RelationInfo relation = new RelationInfo { Shape1 = shape1, Shape2 = shape2, LineEx = new LineEx(shape1, shape2) };
+            RelationInfo relation = new RelationInfo { Shape1 = shape1, Shape2 = shape2, LineEx = new LineEx(shape1, shape2) { TmpLineInfoId = ++_lastId } };
             _lstRelationInfo.Add(relation);
             Invalidate();
             if (EndDrawLine != null)
                 EndDrawLine(this, new EndDrawLineEventArgs(relation));
             return relation;
+        }
+
+        /// <summary>
+        /// Every route through the chart: the lines from a shape that no line enters to a shape
+        /// that no line leaves, in order. A line that leads back into a route ends it.
+        /// </summary>
+        public List<List<RelationInfo>> FindRouts()
+        {
+            List<List<RelationInfo>> routes = new List<List<RelationInfo>>();
+            foreach (RelationInfo start in _lstRelationInfo.Where(r => !_lstRelationInfo.Any(o => o.Shape2 == r.Shape1)))
+                Walk(new List<RelationInfo> { start }, routes);
+            return routes;
+        }
+
+        void Walk(List<RelationInfo> route, List<List<RelationInfo>> routes)
+        {
+            RelationInfo last = route[route.Count - 1];
+            List<RelationInfo> next = _lstRelationInfo.Where(r => r.Shape1 == last.Shape2 && !route.Contains(r)).ToList();
+            if (next.Count == 0)
+                routes.Add(route);
+            foreach (RelationInfo relation in next)
+                Walk(new List<RelationInfo>(route) { relation }, routes);
         }
 
         void Select(IAction item)

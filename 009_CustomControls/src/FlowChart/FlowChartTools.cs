@@ -1,6 +1,9 @@
 using System;
 using System.Collections.Generic;
+using System.IO;
 using System.Linq;
+using System.Runtime.Serialization.Formatters.Binary;
+using System.Xml.Linq;
 
 namespace CustomControls
 {
@@ -14,6 +17,34 @@ namespace CustomControls
             AboveLine = 0,
             BelowLine = 1,
             Undefined = 255
+        }
+
+        /// <summary>
+        /// The page's process and its lines (serialized as they are stored) as XML text.
+        /// </summary>
+        public static string GetXmlFlowChartPage(ChartFlowPage page)
+        {
+            using (MemoryStream stream = new MemoryStream())
+            {
+                new BinaryFormatter().Serialize(stream, page._lstRelationInfo);
+                return new XElement("FlowChart",
+                    new XElement("ProcessId", page.ProcessInfo.ProcessId),
+                    new XElement("ProcessDesc", page.ProcessInfo.ProcessDesc),
+                    new XElement("PlaceId", page.ProcessInfo.PlaceId),
+                    new XElement("Info", Convert.ToBase64String(stream.ToArray()))).ToString();
+            }
+        }
+
+        public static OpenProcessInfoClass GetProcessInfoFromXml(string xml)
+        {
+            XElement element = XElement.Parse(xml);
+            return new OpenProcessInfoClass
+            {
+                ProcessId = (int)element.Element("ProcessId"),
+                ProcessDesc = (string)element.Element("ProcessDesc"),
+                PlaceId = (int)element.Element("PlaceId"),
+                info = Convert.FromBase64String((string)element.Element("Info"))
+            };
         }
 
         /// <summary>
@@ -49,5 +80,16 @@ namespace CustomControls
             }
             return result;
         }
+    }
+
+    /// <summary>
+    /// A stored flow chart: its process and the serialized lines (info).
+    /// </summary>
+    public class OpenProcessInfoClass
+    {
+        public int ProcessId { get; set; }
+        public string ProcessDesc { get; set; }
+        public int PlaceId { get; set; }
+        public byte[] info { get; set; }
     }
 }
