@@ -13,7 +13,6 @@ using BaseF2;
 using BaseOperationClass.Auto;
 using BaseOperationClass.Frivilage;
 using CustomControls;
-using CustomControls.DateType;
 using BaseOperationClass.System;
 using BaseOperationClass.Gerneral;
 using Types;

@@ -7,7 +7,6 @@ using System.Linq;
 using System.Drawing.Printing;
 using WelreVel.Prints;
 using System.Windows.Forms;
-using CustomControls.Searches;
 
 using BaseF2;
 using CustomControls;
