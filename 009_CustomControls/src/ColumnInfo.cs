@@ -125,7 +125,7 @@ namespace CustomControls
         /// </summary>
         public SearchBox SearchBox { get; set; }
         public string ShowField { get; set; }
-        public List<string> RelatedColumn { get; private set; }
+        public List<string> RelatedColumn { get; set; }
         public ComboBoxClass ComboBox { get; private set; }
         /// <summary>
         /// The grid column that shows this column.

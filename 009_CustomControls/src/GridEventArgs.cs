@@ -128,8 +128,8 @@ namespace CustomControls
         }
         public DataRow CurrentDataRow { get; private set; }
         public ColumnInfo CurrentColInfo { get; private set; }
-        public ColumnInfo NewColInfo { get; private set; }
-        public int NewRowID { get; private set; }
+        public ColumnInfo NewColInfo { get; set; }
+        public int NewRowID { get; set; }
         public bool ManualMove { get; set; }
     }
 }

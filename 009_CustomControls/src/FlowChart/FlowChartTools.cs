@@ -12,11 +12,11 @@ namespace CustomControls
     /// </summary>
     public static class FlowChartTools
     {
-        public enum eAccSortOrder : byte
+        public enum eAccSortOrder
         {
+            Undefined = -1,
             AboveLine = 0,
-            BelowLine = 1,
-            Undefined = 255
+            BelowLine = 1
         }
 
         /// <summary>

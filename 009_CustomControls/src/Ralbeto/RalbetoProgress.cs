@@ -28,7 +28,7 @@ namespace CustomControls.Ralbeto
     /// </summary>
     public class RalbetoOutInfo
     {
-        public RalbetoOutInfo(string name, string number, string text, int personID, int dependentID)
+        public RalbetoOutInfo(string name, string number, string text, int personID, int dependentID = 0)
         {
             Name = name;
             Number = number;
