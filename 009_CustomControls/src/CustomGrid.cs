@@ -95,6 +95,8 @@ namespace CustomControls
             gridMain.RowDoubleClick += (s, e) => { if (CellDoubleClick != null) CellDoubleClick(this, new CellDoubleClickEventArgs(e.Row, gridMain.CurrentColumn)); };
             gridMain.MouseDown += gridMain_MouseDown;
             gridMain.FormattingRow += gridMain_FormattingRow;
+            foreach (DataGridView view in gridMain.Controls.OfType<DataGridView>())
+                view.CellPainting += View_CellPainting;
             gridMain.LoadingRow += (s, e) => { if (LoadingRow != null) LoadingRow(this, e); };
             gridMain.RowCheckStateChanged += (s, e) => { if (RowCheckStateChanged != null) RowCheckStateChanged(this, e); };
             gridMain.KeyPress += (s, e) => { if (GridMainKeyPress != null) GridMainKeyPress(this, e); };
@@ -440,23 +442,31 @@ namespace CustomControls
             CellMouseDown(this, new CellMouseDownEventArgs(row, gridMain.CurrentColumn, e));
         }
 
-        /// <summary>
-        /// DrawCellImage chooses an image index for each cell of the row, FormattingRow follows.
-        /// </summary>
         void gridMain_FormattingRow(object sender, RowLoadEventArgs e)
         {
-            if (DrawCellImage != null && e.Row.RowType == RowType.Record)
-            {
-                foreach (GridEXColumn column in gridMain.RootTable.Columns)
-                {
-                    DrawCellImageEventArgs args = new DrawCellImageEventArgs(e.Row, column, e.Row.Cells[column].Value);
-                    DrawCellImage(this, args);
-                    if (args.ImageIndex >= 0 && ImageList != null && args.ImageIndex < ImageList.Images.Count)
-                        e.Row.Cells[column].Image = ImageList.Images[args.ImageIndex];
-                }
-            }
             if (FormattingRow != null)
                 FormattingRow(this, e);
+        }
+
+        /// <summary>
+        /// DrawCellImage chooses the ImageList image drawn at the start of a record's cell.
+        /// </summary>
+        void View_CellPainting(object sender, DataGridViewCellPaintingEventArgs e)
+        {
+            GridEXColumn column = e.ColumnIndex < 0 ? null : ((DataGridView)sender).Columns[e.ColumnIndex].Tag as GridEXColumn;
+            if (DrawCellImage == null || ImageList == null || column == null || e.RowIndex < 0)
+                return;
+            GridEXRow row = gridMain.GetRow(gridMain.RowPositionFromPoint(e.CellBounds.X + e.CellBounds.Width / 2, e.CellBounds.Y + e.CellBounds.Height / 2));
+            if (row == null || row.RowType != RowType.Record)
+                return;
+            DrawCellImageEventArgs args = new DrawCellImageEventArgs(row, column, row.Cells[column].Value);
+            DrawCellImage(this, args);
+            if (args.ImageIndex < 0 || args.ImageIndex >= ImageList.Images.Count)
+                return;
+            e.Paint(e.CellBounds, DataGridViewPaintParts.All);
+            Image image = ImageList.Images[args.ImageIndex];
+            e.Graphics.DrawImage(image, e.CellBounds.X + 2, e.CellBounds.Y + (e.CellBounds.Height - image.Height) / 2);
+            e.Handled = true;
         }
 
         void gridMain_CellUpdated(object sender, ColumnActionEventArgs e)
