@@ -12,7 +12,7 @@ using CustomControls;
 
 namespace BaseF2
 {
-    public partial class frmEntityUserAccount : BasePage.frmBase
+    public partial class frmEntityUserAccount : frmBase
     {
         BaseOperationClass.System.SysUserAccessExtraDetailId extraDetain;
         BaseOperationClass.Accounting.AccTafsili accTafsili;
