@@ -1,0 +1,22 @@
+-- Tables that the base forms (003_BaseF2) read and write themselves: the scans that FormScanner
+-- stores with a record (table id, record key and tag) and that frmAttachment lists, and the
+-- control queries that frmMasterDetail reads when it fills a document from a reference.
+CREATE TABLE dbo.SysScan (
+    ScanId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    TableId int NOT NULL,
+    HeaderId int NOT NULL,
+    Tag int NOT NULL DEFAULT 0,
+    ImageName nvarchar(260) NULL,
+    ScanImage varbinary(max) NULL
+)
+GO
+
+CREATE TABLE dbo.CtrlQuery (
+    CtrlQueryId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    FormId int NOT NULL,
+    ColumnName nvarchar(200) NULL,
+    ControlName nvarchar(200) NULL,
+    ControlType int NOT NULL,
+    SearchBoxName nvarchar(200) NULL
+)
+GO
