@@ -3,7 +3,6 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.Linq;
-using Janus.Data;
 
 namespace Janus.Windows.GridEX
 {
@@ -26,13 +25,9 @@ namespace Janus.Windows.GridEX
         public RowType RowType { get; }
         public GridEXCellCollection Cells { get; }
         public GridEXTable Table => grid.RootTable;
-        public object Tag { get; set; }
         public GridEXFormatStyle RowStyle { get; set; }
         public string GroupCaption { get; set; } = "";
-        public bool Selected => grid.SelectedItems.Contains(this);
         public bool Expanded { get; set; }
-        public GridEXRow Parent => null;
-        public bool IsVisible => Position >= 0;
 
         /// <summary>The row's place among the rows the grid shows now; -1 for the filter and total rows.</summary>
         public int Position => RowType == RowType.Record || RowType == RowType.NewRecord ? grid.PositionOf(this) : -1;
@@ -55,10 +50,8 @@ namespace Janus.Windows.GridEX
         internal void SetCheck(bool value) { checkState = value ? RowCheckState.Checked : RowCheckState.Unchecked; }
 
         public int GetRecordCount() => grid.RowCount;
-        public GridEXRow[] GetChildRows() => new GridEXRow[0];
         public bool BeginEdit() { (DataRow as System.ComponentModel.IEditableObject)?.BeginEdit(); return true; }
         public void EndEdit() { (DataRow as System.ComponentModel.IEditableObject)?.EndEdit(); grid.InvalidateRow(this); }
-        public void CancelEdit() { (DataRow as System.ComponentModel.IEditableObject)?.CancelEdit(); }
         public void Delete() { grid.DeleteRow(this); }
     }
 
@@ -69,8 +62,6 @@ namespace Janus.Windows.GridEX
         public GridEXRow Row { get; }
         public GridEXColumn Column { get; }
         public GridEXFormatStyle FormatStyle { get; set; }
-        public string ToolTipText { get; set; }
-        public System.Drawing.Image Image { get; set; }
 
         /// <summary>Reads and writes the record's field; unbound columns and the filter and total rows keep their own values.</summary>
         public object Value
@@ -100,7 +91,6 @@ namespace Janus.Windows.GridEX
             set { Row.texts[Column] = value; Row.grid.InvalidateRow(Row); }
         }
 
-        public bool DataChanged { get; internal set; }
         public override string ToString() => Text;
     }
 
@@ -126,7 +116,7 @@ namespace Janus.Windows.GridEX
     }
 
     /// <summary>A condition on a column's value, or a group of conditions joined by And / Or.</summary>
-    public class GridEXFilterCondition : IJanusCondition
+    public class GridEXFilterCondition : Janus.Data.IJanusCondition
     {
         public GridEXFilterCondition() { Conditions = new GridEXFilterConditionCollection(); }
         public GridEXFilterCondition(GridEXColumn column, ConditionOperator conditionOperator, object value1) : this()
@@ -148,7 +138,7 @@ namespace Janus.Windows.GridEX
         public void AddCondition(GridEXFilterCondition condition) { Conditions.Add(condition); }
         public void AddCondition(LogicalOperator logicalOperator, GridEXFilterCondition condition) { condition.LogicalOperator = logicalOperator; Conditions.Add(condition); }
 
-        public bool Evaluate(object value)
+        internal bool Evaluate(object value)
         {
             GridEXRow row = value as GridEXRow;
             bool result = true;

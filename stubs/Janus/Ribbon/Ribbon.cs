@@ -28,7 +28,6 @@ namespace Janus.Windows.Ribbon
     public class RibbonCollection<T> : Collection<T>
     {
         internal Func<Ribbon> Owner = () => null;
-        public T this[string key] => this.FirstOrDefault(x => (x as CommandBase)?.Key == key || (x as RibbonGroup)?.Key == key || (x as RibbonTab)?.Key == key);
         public void AddRange(T[] items) { foreach (var i in items) Add(i); }
         protected override void InsertItem(int index, T item) { base.InsertItem(index, item); Owner()?.Rebuild(); }
         protected override void RemoveItem(int index) { base.RemoveItem(index); Owner()?.Rebuild(); }
@@ -51,7 +50,7 @@ namespace Janus.Windows.Ribbon
         public RibbonCollection<RibbonTab> Tabs { get; }
         public RibbonTab SelectedTab { get; set; }
         public ButtonCommand HelpButton { get; } = new ButtonCommand();
-        public ButtonCommand BackstageMenu { get; } = new ButtonCommand();
+        public DropDownCommand BackstageMenu { get; } = new DropDownCommand();
         public ButtonCommand ControlBoxMenu { get; } = new ButtonCommand();
         public JanusSuperTip SuperTipComponent { get; } = new JanusSuperTip();
         public bool ShowCustomizeButton { get; set; }
@@ -71,6 +70,8 @@ namespace Janus.Windows.Ribbon
         public void BeginInit() => initializing = true;
         public void EndInit() { initializing = false; Rebuild(); }
         protected override void OnCreateControl() { base.OnCreateControl(); Rebuild(); }
+        // The ribbon keeps the height its tabs and groups need.
+        protected override void SetBoundsCore(int x, int y, int width, int height, BoundsSpecified specified) => base.SetBoundsCore(x, y, width, 114, specified);
         protected virtual void OnMinimizedChanged(EventArgs e) => MinimizedChanged?.Invoke(this, e);
         public CommandBase[] GetAllCommands()
         {
@@ -84,6 +85,19 @@ namespace Janus.Windows.Ribbon
             var selected = SelectedTab;
             foreach (var c in GetAllCommands()) c.Views.Clear();
             tabs.TabPages.Clear();
+            if (BackstageMenu.Visible && BackstageMenu.Commands.OfType<BackstageTab>().Any())
+            {
+                var inner = new TabControl { Dock = DockStyle.Fill, Alignment = TabAlignment.Left };
+                foreach (var b in BackstageMenu.Commands.OfType<BackstageTab>().Where(b => b.Visible))
+                {
+                    var p = new TabPage(b.Text);
+                    if (b.TabPage != null) { b.TabPage.Dock = DockStyle.Fill; p.Controls.Add(b.TabPage); }
+                    inner.TabPages.Add(p);
+                }
+                var page = new TabPage(BackstageMenu.Text);
+                page.Controls.Add(inner);
+                tabs.TabPages.Add(page);
+            }
             foreach (var tab in Tabs)
             {
                 tab.Ribbon = this;
@@ -94,7 +108,8 @@ namespace Janus.Windows.Ribbon
                 tab.Page = page;
                 if (tab.Visible) tabs.TabPages.Add(page);
             }
-            if (selected?.Page != null && tabs.TabPages.Contains(selected.Page)) tabs.SelectedTab = selected.Page;
+            var show = selected?.Page != null && tabs.TabPages.Contains(selected.Page) ? selected : Tabs.FirstOrDefault(t => t.Visible);
+            if (show != null) tabs.SelectedTab = show.Page;
             SelectedTab = tabs.SelectedTab?.Tag as RibbonTab;
         }
     }
@@ -199,11 +214,7 @@ namespace Janus.Windows.Ribbon
         }
     }
 
-    public class ButtonCommand : CommandBase
-    {
-        public ButtonCommand() { }
-        public ButtonCommand(string key, string text) { Key = key; Text = text; }
-    }
+    public class ButtonCommand : CommandBase { }
     public class DropDownCommand : ButtonCommand
     {
         public DropDownCommand(string key, string text) : this() { Key = key; Text = text; }
@@ -211,6 +222,7 @@ namespace Janus.Windows.Ribbon
         public event CommandCancelEventHandler DropDownOpening;
         public RibbonCollection<CommandBase> Commands { get; }
         public DropDownButtonStyle DropDownStyle { get; set; }
+        public int MaxDropDownItems { get; set; }
         internal override IEnumerable<CommandBase> Children => Commands;
         internal override ToolStripItem MakeItem()
         {
@@ -237,7 +249,7 @@ namespace Janus.Windows.Ribbon
     }
     public class CheckBoxCommand : ContainerControlCommand
     {
-        public CheckBoxCommand() { CheckBox = new UICheckBox(); Control = CheckBox; CheckBox.CheckedChanged += (s, e) => Checked = CheckBox.Checked; }
+        public CheckBoxCommand() { CheckBox = new UICheckBox(); Control = CheckBox; CheckBox.CheckedChanged += (s, e) => Checked = CheckBox.Checked; CheckedChanged += (s, e) => CheckBox.Checked = Checked; }
         public UICheckBox CheckBox { get; }
         internal override ToolStripItem MakeItem() { CheckBox.Text = Text; CheckBox.AutoSize = true; return base.MakeItem(); }
     }
@@ -256,12 +268,31 @@ namespace Janus.Windows.Ribbon
         internal override IEnumerable<ToolStripItem> Items(Ribbon ribbon) { Ribbon = ribbon; return Commands.SelectMany(c => c.Items(ribbon)).ToList(); }
     }
     public class ButtonGroup : CommandBox { }
-    public class Gallery : DropDownCommand { public List<object> GalleryItems { get; } = new List<object>(); }
-    public class RibbonContextMenu : ContextMenuStrip { }
-    public class BackstageTabControl : TabControl { }
-    public class BackstageTab : TabPage { }
-    public class OfficeFormAdorner : Component
+    public class Gallery : DropDownCommand
     {
+        public event EventHandler SelectedItemChanged;
+        public List<object> GalleryItems { get; } = new List<object>();
+        public Size ImageSize { get; set; }
+        public Color ItemsBackColor { get; set; }
+        public int MaxGalleryColumns { get; set; }
+        protected virtual void OnSelectedItemChanged(EventArgs e) => SelectedItemChanged?.Invoke(this, e);
+    }
+    public class RibbonContextMenu : ContextMenuStrip
+    {
+        public RibbonContextMenu() { }
+        public RibbonContextMenu(IContainer container) : base(container) { }
+    }
+    // The backstage ("File") menu: each tab shows its page control.
+    public class BackstageTabControl : Panel { }
+    public class BackstageTab : CommandBase
+    {
+        public Font Font { get; set; }
+        public BackstageTabControl TabPage { get; set; }
+    }
+    public class OfficeFormAdorner : Component, ISupportInitialize
+    {
+        public void BeginInit() { }
+        public void EndInit() { }
         public OfficeFormAdorner() { }
         public OfficeFormAdorner(IContainer container) { container.Add(this); }
         public Form Form { get; set; }
