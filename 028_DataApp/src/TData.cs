@@ -5,7 +5,9 @@ using System.Drawing;
 using System.IO.Ports;
 using System.Linq;
 using System.Net.Sockets;
+using System.Net;
 using System.Reflection;
+using System.Text;
 using System.Windows.Forms;
 using MHMiddle;
 using Types;
@@ -22,8 +24,8 @@ namespace DataApp
         public delegate void OnGetUDP(eUDPMessage m, string Text, string Message, string SendDBName, string SendClientName, string SendUserName, string SendCompCode, string SendEntityId, string SendParameters);
         public delegate void OnGetTCP(string Text);
 
-        /// <summary>Data read from the serial port or a barcode reader.</summary>
-        public event OnGetData GetData;
+        /// <summary>Data read from the serial port or a barcode reader; a form may also hand data on through it.</summary>
+        public OnGetData GetData;
         public event OnGetUDP GetUDPMess;
         public event OnGetTCP GetTCPMess;
 
@@ -48,6 +50,9 @@ namespace DataApp
         public string FormatCell_1000Separator { get; set; }
 
         public Form MainForm { get; set; }
+
+        /// <summary>The visual style that the main window shares with the forms' controls.</summary>
+        public Janus.Windows.Common.VisualStyleManager StyleManager { get; set; }
         public IntPtr LastFormHandle { get; set; }
         public Font GridFont { get; set; }
         public Color RequiredColor { get; set; }
@@ -133,6 +138,7 @@ namespace DataApp
             PortalSetting = new TPortalSetting();
             SysSetting = new BaseOperationClass.System.SysSetting(MiddleLayer);
             CategoryIds = new List<int>();
+            lm = new TLanguageMessages();
             SelectedIds = new DataTable();
             ReplaceChar_Source = "";
             ReplaceChar_Dest = "";
@@ -203,6 +209,26 @@ namespace DataApp
         public string SSName3()
         {
             return "";
+        }
+
+        /// <summary>
+        /// Sends a message to the program's other stations over UDP; nothing is sent while this
+        /// station has no UDP client. Returns the error, or null.
+        /// </summary>
+        public Exception BroadcastMess(eUDPMessage Message, string Text, SessionInformation Session, string SendEntityId, string SendParameters)
+        {
+            if (UDP == null)
+                return null;
+            try
+            {
+                byte[] data = Encoding.UTF8.GetBytes(string.Join("`", (int)Message, Text, Session.DBName, Environment.MachineName, Session.UserName, "", SendEntityId, SendParameters));
+                UDP.Send(data, data.Length, new IPEndPoint(IPAddress.Broadcast, ((IPEndPoint)UDP.Client.LocalEndPoint).Port));
+                return null;
+            }
+            catch (Exception ex)
+            {
+                return ex;
+            }
         }
 
         public string SystemCode()
@@ -326,6 +352,15 @@ namespace DataApp
             }
         }
 
+        /// <summary>The messages of the message table by their code.</summary>
+        public TLanguageMessages lm { get; private set; }
+
+        /// <summary>The program's session.</summary>
+        public MHSession.TSession.TSessionInfo SessionInfo
+        {
+            get { return MiddleLayer.GetSession(SessionId); }
+        }
+
         public MdiClient MainMdiClient
         {
             get { return MainForm == null ? null : MainForm.Controls.OfType<MdiClient>().FirstOrDefault(); }
@@ -360,21 +395,52 @@ namespace DataApp
         }
 
         /// <summary>
-        /// Finds a form class by its name (with or without its namespace, which is the DLL's name)
-        /// in this program, creates it with ctorParam, or with this data, or with nothing, and
-        /// shows it as a dialog, or as a window of the main window when ShowForm is set. Returns
-        /// the form, or null when it is not found.
+        /// Finds a form class by its name (with or without its namespace, which is the DLL's name),
+        /// or by FormId in SysForms when no name is given, in this program; takes the user's rights
+        /// on it from SysUserAccess into GetFormInfo; creates it with ctorParam, or with this data,
+        /// or with nothing; and shows it as a dialog, or as a window of the main window when
+        /// ShowForm is set. Returns the form, or null when it is not found.
         /// </summary>
         public object CreateForm(string DllName, string Typestring, string FormCaption, int FormId, bool IsShowDialog, Icon icon, int? HeaderId = null, int? DetialId = null, bool ShowForm = true, bool ShowOnlyHeaederPanel = false, params object[] ctorParam)
         {
+            if (string.IsNullOrEmpty(Typestring) && FormId != 0)
+                using (BaseOperationClass.System.SysForms forms = new BaseOperationClass.System.SysForms(MiddleLayer))
+                {
+                    BaseOperationClass.TBaseOperation.TMethodInfo mi = new BaseOperationClass.TBaseOperation.TMethodInfo(MiddleLayer);
+                    mi.Filters.AddManualFilters(forms.FormId, FormId, FilterInfo.eOperationType.Equal);
+                    DataTable dt = forms.GetUserForms(SessionId, BaseOperationClass.System.SysForms.AllUsers, false, mi);
+                    if (dt != null && dt.Rows.Count > 0)
+                    {
+                        DllName = dt.Rows[0][forms.DllName.GridFieldName].ToStringDBNULL();
+                        Typestring = dt.Rows[0][forms.FormName.GridFieldName].ToStringDBNULL();
+                        if (string.IsNullOrEmpty(FormCaption))
+                            FormCaption = dt.Rows[0][forms.FormCaption.GridFieldName].ToStringDBNULL();
+                    }
+                }
             string ns = (DllName ?? "").EndsWith(".dll", StringComparison.OrdinalIgnoreCase) ? DllName.Substring(0, DllName.Length - 4) : DllName ?? "";
             Type type = FindType(typeof(Form), ns, Typestring);
             if (type == null)
             {
-                MiddleLayer.MessageCenter.ShowMessageError("فرم " + ns + "." + Typestring + " پیدا نشد");
+                MiddleLayer.MessageCenter.ShowMessageError("فرم " + ns + "." + Typestring + " (" + FormId + ") پیدا نشد");
                 return null;
             }
-            FFormInfo = new TFormInfo { FormId = FormId, FormName = type.Name, CanSee = true, CanInsert = true, CanUpdate = true, CanDelete = true, CanDeleteTemp = true, CanDelRow = true };
+            FFormInfo = new TFormInfo { FormId = FormId, FormName = type.Name };
+            SessionInformation si = MiddleLayer.GetSessionInfo(SessionId);
+            if (FormId != 0 && si != null)
+                using (BaseOperationClass.System.SysForms forms = new BaseOperationClass.System.SysForms(MiddleLayer))
+                {
+                    DataTable access = forms.GetUserFormAccess(SessionId, si.UserId, FormId, false);
+                    if (access != null && access.Rows.Count > 0)
+                    {
+                        DataRow r = access.Rows[0];
+                        FFormInfo.CanSee = r["CanSee"].ToBoolDBNULL();
+                        FFormInfo.CanInsert = r["CanInsert"].ToBoolDBNULL();
+                        FFormInfo.CanUpdate = r["CanUpdate"].ToBoolDBNULL();
+                        FFormInfo.CanDelete = r["CanDelete"].ToBoolDBNULL();
+                        FFormInfo.CanDeleteTemp = r["CanDeleteTemp"].ToBoolDBNULL();
+                        FFormInfo.CanDelRow = r["CanDelRow"].ToBoolDBNULL();
+                    }
+                }
             Form form;
             try
             {
@@ -413,6 +479,15 @@ namespace DataApp
             return types.FirstOrDefault(t => t.FullName == Typestring)
                 ?? types.FirstOrDefault(t => t.FullName == Namespace + "." + Typestring)
                 ?? types.FirstOrDefault(t => t.Name == Typestring);
+        }
+    }
+
+    /// <summary>The message table's texts by code, in the program's language.</summary>
+    public class TLanguageMessages
+    {
+        public string Message(string Code)
+        {
+            return MessageClass.GetMessageText(MessageType.Message, Code);
         }
     }
 }

@@ -32,6 +32,8 @@ namespace BaseOperationClass
             public bool AllowNullWhenNew = true;
             public bool IsAutoNumber;
             public int Length;
+            /// <summary>The total that the grid shows under the column.</summary>
+            public Types.eAggregateFunction AggregateFunction;
             public Type DataType = typeof(string);
             public object Value;
 
@@ -48,6 +50,9 @@ namespace BaseOperationClass
             }
 
             public string Name { get { return FieldName; } }
+
+            /// <summary>The column as filters name it: Table.Field.</summary>
+            public string KeyName { get { return SelectExpression; } }
 
             /// <summary>The SQL text that selects this column.</summary>
             public string SelectExpression
@@ -102,11 +107,14 @@ namespace BaseOperationClass
             public string TableName;
             public int TableId;
             public string KeyName;
+            /// <summary>Whether the database gives the key of a new row; when not, insert writes the key field's value.</summary>
+            public bool KeyIsIdentity = true;
         }
 
         /// <summary>What a select is asked with: its filters.</summary>
         public class TMethodInfo
         {
+            public string Name;
             public MHMiddle.Filters Filters;
 
             public TMethodInfo(object MiddleLayer)

@@ -4,11 +4,59 @@ using System.Data;
 
 namespace BaseOperationClass.System
 {
+    /// <summary>
+    /// The forms' default values (table SysFormDefaults, which the middle layer's GetFormDefaults
+    /// reads and frmBase.SetFormDefault applies): for a form (by its type name, FormName) the
+    /// value (ValueType) of a property of a component (ObjectName), or the form's saved content.
+    /// </summary>
     public class SysFormDefaults : TBaseOperation
     {
+        public FieldInfo FormDefaultId, FormId, FormName, ComponentName, PropertyName, ObjectType, ValueType, DefaultValue, FormDeafult, UserId, DefaultType, State, IsLock;
+
         public SysFormDefaults(MHMiddle.TMiddleLayer MiddleLayer) : base(MiddleLayer)
         {
-            SetMainTable("SysFormDefaults", 0, "SysFormDefaultsId");
+            SetMainTable("SysFormDefaults", 0, "FormDefaultId");
+            FormDefaultId = AddField("FormDefaultId", typeof(int));
+            FormId = AddField("FormId", typeof(int));
+            FormName = AddField("FormName", typeof(string));
+            ComponentName = AddField("ObjectName", typeof(string));
+            PropertyName = AddField("PropertyName", typeof(string));
+            ObjectType = AddField("ObjectType", typeof(string));
+            ValueType = AddField("ValueType", typeof(string));
+            DefaultValue = AddField("DefaultValue", typeof(string));
+            FormDeafult = AddField("FormDeafult", typeof(byte[]));
+            UserId = AddField("UserId", typeof(int));
+            DefaultType = AddField("DefaultType", typeof(int));
+            State = AddField("State", typeof(string));
+            IsLock = AddField("IsLock", typeof(bool));
+        }
+
+        /// <summary>
+        /// Stores a default of form AFormId (its type name read from SysForms): the value AValue
+        /// of property APropertyName of component AComponentName, or the form's content AData, for
+        /// AUserId, of kind ADefaultType and state AState; the earlier default of the same form,
+        /// component, property, user, kind and state is replaced.
+        /// </summary>
+        public bool InsertFromForm(long SessionId, int AFormId, string AComponentName, string APropertyName, string AValue, int AUserId, int ADefaultType, string AState, byte[] AData, bool AIsLock)
+        {
+            DataTable form = OpenQuery(SessionId, "select FormName from SysForms where FormId = @p0", AFormId);
+            if (form == null) return false;
+            DataTable old = SelectRows(SessionId, null, "SysFormDefaults.FormId = @x0 and SysFormDefaults.ObjectName = @x1 and SysFormDefaults.PropertyName = @x2"
+                + " and SysFormDefaults.UserId = @x3 and SysFormDefaults.DefaultType = @x4 and SysFormDefaults.State = @x5", AFormId, AComponentName, APropertyName, AUserId, ADefaultType, AState ?? "");
+            if (old == null) return false;
+            bool isNew = old.Rows.Count == 0;
+            if (isNew) FormDefaultId.Value = null;
+            FormId.Value = AFormId;
+            FormName.Value = form.Rows.Count > 0 ? form.Rows[0][0] : null;
+            ComponentName.Value = AComponentName;
+            PropertyName.Value = APropertyName;
+            ValueType.Value = AValue;
+            UserId.Value = AUserId;
+            DefaultType.Value = ADefaultType;
+            State.Value = AState ?? "";
+            FormDeafult.Value = AData;
+            IsLock.Value = AIsLock;
+            return isNew ? MainInsert(SessionId) > 0 : MainUpdate(SessionId);
         }
     }
 }
