@@ -99,9 +99,9 @@ namespace CustomControls
             gridMain.RowCheckStateChanged += (s, e) => { if (RowCheckStateChanged != null) RowCheckStateChanged(this, e); };
             gridMain.KeyPress += (s, e) => { if (GridMainKeyPress != null) GridMainKeyPress(this, e); };
             gridMain.InternalSelectColumnSettingItem += (s, e) => { if (SelectColumnSettingItem != null) SelectColumnSettingItem(this, e); };
-            gridMain.CellUpdated += gridMain_CellUpdated;
+            gridMain.CellValueChanged += gridMain_CellUpdated;
 
-            EditableColumn = new EditableColumn();
+            EditableColumn = new EditableColumn(this);
             SortKeyItem = new List<CustomGridSortKey>();
             UserAccess = new UserAccess();
             PrintButtonMode = ePrintButtonMode.Normal;
@@ -236,9 +236,13 @@ namespace CustomControls
             return row == null ? null : row.GetDataRow();
         }
 
+        /// <summary>
+        /// The grid selects one row at a time: the current record, if any.
+        /// </summary>
         public List<GridEXRow> GetSelectedRow()
         {
-            return gridMain.SelectedItems.Cast<GridEXSelectedItem>().Where(a => a.RowType == RowType.Record).Select(a => a.GetRow()).ToList();
+            GridEXRow row = gridMain.GetRow();
+            return row != null && row.RowType == RowType.Record ? new List<GridEXRow> { row } : new List<GridEXRow>();
         }
 
         /// <summary>
@@ -246,7 +250,7 @@ namespace CustomControls
         /// </summary>
         public List<DataRow> GetSelectedDataRow()
         {
-            IEnumerable<GridEXRow> rows = gridMain.RootTable.RowCheckStateBehavior != RowCheckStateBehavior.None || gridMain.GetCheckedRows().Length > 0
+            IEnumerable<GridEXRow> rows = gridMain.RowSelectorVisible
                 ? gridMain.GetCheckedRows()
                 : (IEnumerable<GridEXRow>)GetSelectedRow();
             return rows.Select(r => r.GetDataRow()).Where(r => r != null).ToList();
@@ -314,7 +318,7 @@ namespace CustomControls
         /// </summary>
         public void ShowSelectorForMultiSelect(int[] keyValues)
         {
-            gridMain.RootTable.RowCheckStateBehavior = RowCheckStateBehavior.CheckStateSelect;
+            ShowSelector(gridMain, true);
             if (keyValues != null && !string.IsNullOrEmpty(KeyFieldName))
                 RowsSetCheckBox(KeyFieldName, keyValues);
         }
@@ -325,12 +329,58 @@ namespace CustomControls
         }
 
         /// <summary>
+        /// Adds the column unless one with its key is there; message tells why not.
+        /// </summary>
+        public bool AddColumn(GridEXColumn column, ref string message)
+        {
+            if (gridMain.RootTable.Columns.Contains(column.Key))
+            {
+                message = "ستون " + column.Key + " وجود دارد";
+                return false;
+            }
+            AddColumn(column);
+            return true;
+        }
+
+        /// <summary>
+        /// The field's values in the selected (or checked) rows.
+        /// </summary>
+        public List<T> GetSelectedRow<T>(string fieldName)
+        {
+            return GetSelectedDataRow().Where(r => r.Table.Columns.Contains(fieldName) && r[fieldName] != DBNull.Value).Select(r => (T)Convert.ChangeType(r[fieldName], typeof(T))).ToList();
+        }
+
+        public List<object> GetSelectedRow(string fieldName)
+        {
+            return GetSelectedRow<object>(fieldName);
+        }
+
+        /// <summary>
         /// Shows or hides the check column.
         /// </summary>
         public void btnShowSelector_Click()
         {
-            gridMain.RootTable.RowCheckStateBehavior = gridMain.RootTable.RowCheckStateBehavior == RowCheckStateBehavior.None
-                ? RowCheckStateBehavior.CheckStateSelect : RowCheckStateBehavior.None;
+            ShowSelector(gridMain, !gridMain.RowSelectorVisible);
+        }
+
+        public void btnShowSelector_Click(bool visible)
+        {
+            ShowSelector(gridMain, visible);
+        }
+
+        /// <summary>
+        /// Shows or hides the grid's check column, adding it the first time.
+        /// </summary>
+        internal static void ShowSelector(BaseGridEX grid, bool visible)
+        {
+            GridEXColumn column = grid.RootTable.Columns["__selectColumn__"];
+            if (column == null && visible)
+            {
+                column = new GridEXColumn("__selectColumn__") { Caption = " ", Width = 30, ShowRowSelector = true };
+                grid.RootTable.Columns.Insert(0, column);
+            }
+            if (column != null)
+                column.ShowRowSelector = column.Visible = visible;
         }
 
         public void btnFit_Click()

@@ -22,7 +22,7 @@ namespace CustomControls
         public Action<MailInfo, CustomException> ActionCellDoubleClick;
         MailInfoCollection _Item;
         
-        public FrmSendMail(MailInfoCollection item,MailService.eShowSendFormType showSendFormType,bool forceToConfirm,int? TableId,int? HeaderId)
+        public FrmSendMail(MailInfoCollection item,MailService.eShowSendFormType showSendFormType,bool forceToConfirm,int? TableId,int? HeaderId = null)
         {
             InitializeComponent();
             _TableId = TableId;
@@ -61,7 +61,7 @@ namespace CustomControls
             {
                 _visualStyleManager = value;
                 // The theme is applied to the controls present at the moment it is set.
-                Common.SetTheme(value, Controls);
+                Common.CommonTools.SetTheme(value, Controls);
             }
         }
 

@@ -1,4 +1,5 @@
 using System;
+using System.Drawing;
 
 namespace CustomControls
 {
@@ -42,5 +43,22 @@ namespace CustomControls
     public interface IVisualFilterItem
     {
         int Height { get; set; }
+    }
+
+    /// <summary>
+    /// An object that CustomExtensions writes to and reads from XML under ElementName.
+    /// </summary>
+    public interface IXmlSerializableCustom
+    {
+        string ElementName { get; }
+    }
+
+    /// <summary>
+    /// A control that the user resizes by dragging inside its resize area; a drag that starts
+    /// there is not a move.
+    /// </summary>
+    public interface IResizeable
+    {
+        bool InResizeArea(Point p);
     }
 }

@@ -5,7 +5,7 @@ using System.Drawing;
 using System.Linq;
 using System.Runtime.Serialization;
 using System.Windows.Forms;
-using Common;
+using CustomControls.Common;
 using CustomControls.Properties;
 
 namespace CustomControls
@@ -180,6 +180,8 @@ namespace CustomControls
         {
             public int EntityId { get; set; }
             public int ConstControlId { get; set; }
+            public CostTypeDC CostType { get; set; }
+            public DCTypeDC DCType { get; set; }
 
             public bool Equals(ConstControlData other)
             {
@@ -268,6 +270,7 @@ namespace CustomControls
         static int _destance = 4;
 
         public eActionType ActionType { get; set; }
+        public int TmpLineInfoId { get; set; }
 
         private Color LineColor { get; set; }
 

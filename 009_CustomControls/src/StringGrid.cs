@@ -37,13 +37,57 @@ namespace CustomControls
         public StringGrid()
         {
             ColInfo = new List<ColumnInfo>();
-            CellUpdated += StringGrid_CellUpdated;
+            CellValueChanged += StringGrid_CellUpdated;
             ColumnButtonClick += (s, e) => { ColumnInfo c = this[e.Column.Key]; if (c != null) RaiseCellButtonClick(c); };
             MouseDown += StringGrid_MouseDown;
             CurrentCellChanging += StringGrid_CurrentCellChanging;
         }
 
         public List<ColumnInfo> ColInfo { get; private set; }
+
+        /// <summary>
+        /// The column that numbers the rows.
+        /// </summary>
+        public string _RowIdFielsName { get; set; }
+
+        /// <summary>
+        /// Starts editing the current cell with its text selected.
+        /// </summary>
+        public void SelectCurrentCellText()
+        {
+            Focus();
+            SendKeys.Send("{F2}");
+        }
+
+        /// <summary>
+        /// Shows the rows' values again after they were changed in code.
+        /// </summary>
+        public void RefreshTextboxValue()
+        {
+            Refetch();
+        }
+
+        /// <summary>
+        /// Fills the grid row from the first of the rows as if it were chosen in the column's
+        /// search box; the error is returned, not thrown.
+        /// </summary>
+        public Types.CustomException VirtualSelectBox_Selected(SearchBox searchBox, ColumnInfo column, GridEXRow row, DataTable rows)
+        {
+            try
+            {
+                if (rows == null || rows.Rows.Count == 0 || column == null)
+                    return null;
+                if (column.SearchBox == null)
+                    column.SearchBox = searchBox;
+                searchBox.SetSelectRows(rows);
+                FillFromSearchBox(column, rows.Rows[0], row == null ? GetCurrentRow() : row.GetDataRow());
+                return null;
+            }
+            catch (Exception ex)
+            {
+                return new Types.CustomException(ex.Message, ex);
+            }
+        }
 
         /// <summary>
         /// The column of ColInfo with this field name, or null.
@@ -54,8 +98,7 @@ namespace CustomControls
         }
 
         /// <summary>
-        /// Builds the grid's columns from ColInfo: shown, hidden and read-only as each says. With
-        /// NoAddNewRow the grid adds no rows of its own.
+        /// Builds the grid's columns from ColInfo: shown, hidden and read-only as each says.
         /// </summary>
         public void ShowColumn(eShowColumnType showType)
         {
@@ -84,8 +127,20 @@ namespace CustomControls
                 info.UsedDataRow = column;
                 RootTable.Columns.Add(column);
             }
-            AllowAddNew = showType == eShowColumnType.NoAddNewRow ? InheritableBoolean.False : InheritableBoolean.True;
             Refetch();
+        }
+
+        public void ShowColumn()
+        {
+            ShowColumn(eShowColumnType.All);
+        }
+
+        /// <summary>
+        /// The DataRow under the grid row, or under the current row when row is null.
+        /// </summary>
+        public DataRow GetCurrentRow(GridEXRow row)
+        {
+            return row == null ? GetCurrentRow() : row.GetDataRow();
         }
 
         public DataRow GetCurrentRow()
@@ -130,7 +185,7 @@ namespace CustomControls
         internal void RaiseCellButtonClick(ColumnInfo column)
         {
             if (CellButtonClick != null)
-                CellButtonClick(this, new CellButtonClickEventArgs(column));
+                CellButtonClick(this, new CellButtonClickEventArgs(column, GetCurrentRow()));
         }
 
         internal void RaiseCellMoveing(CellMoveingEventArgs e)

@@ -109,7 +109,7 @@ namespace CustomControls
         public bool VisableSelector
         {
             get { return stringGrid.RowSelectorVisible; }
-            set { stringGrid.RowSelectorVisible = value; }
+            set { CustomGrid.ShowSelector(stringGrid, value); }
         }
 
         DataTable Table { get { return stringGrid.DataSource as DataTable; } }
@@ -134,6 +134,17 @@ namespace CustomControls
             if (OnAddNewRow != null)
                 OnAddNewRow(this, new CellMoveingEventArgs(row, null, null, stringGrid.Row));
             stringGrid.RaiseChangedAnyValue(new ChangedAnyValueEventArgs());
+        }
+
+        /// <summary>
+        /// Adds a row as AddNewRow does; RowId is its place in the table, or -1 when none was added.
+        /// </summary>
+        public void AddNewRow(ref int RowId)
+        {
+            DataTable table = Table;
+            int count = table == null ? 0 : table.Rows.Count;
+            AddNewRow();
+            RowId = table != null && table.Rows.Count > count ? table.Rows.Count - 1 : -1;
         }
 
         static int NextNumber(DataTable table, string field)
