@@ -8,7 +8,7 @@ using DataApp;
 using BaseOperationClass.Common;
 using Janus.Windows.GridEX;
 using CustomControls;
-using static CustomControls.Common;
+using CustomControls.Common;
 
 namespace BaseF2
 {

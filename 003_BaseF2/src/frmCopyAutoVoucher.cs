@@ -3,7 +3,7 @@ namespace BaseF2
     using BaseOperationClass;
     using BaseOperationClass.System;
     using CustomControls;
-    using static CustomControls.Common;
+    using CustomControls.Common;
     using DataApp;
     using Janus.Windows.Common;
     using Janus.Windows.EditControls;

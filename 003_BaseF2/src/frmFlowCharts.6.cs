@@ -5,7 +5,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using BaseOperationClass.System;
 using CustomControls;
-using static CustomControls.Common;
+using CustomControls.Common;
 using DataApp;
 using Telerik.WinControls.UI;
 using Types;

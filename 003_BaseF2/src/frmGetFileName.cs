@@ -6,7 +6,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using BaseOperationClass.System;
 using CustomControls;
-using static CustomControls.Common;
+using CustomControls.Common;
 using Janus.Windows.UI.Dock;
 using Janus.Windows.EditControls;
 

@@ -2,7 +2,7 @@ namespace BaseF2
 {
     using BaseOperationClass.System;
     using CustomControls;
-    using static CustomControls.Common;
+    using CustomControls.Common;
     using DataApp;
     using Janus.Windows.UI.Dock;
     using System;

@@ -10,7 +10,7 @@ using System.Linq;
 using Janus.Windows.ButtonBar;
 using ClientService;
 using CustomControls;
-using static CustomControls.Common;
+using CustomControls.Common;
 using DataApp;
 
 namespace BaseF2
