@@ -104,6 +104,33 @@ namespace BaseF2
         public const string Clm_GridSetup = "GridSetup";
     }
 
+    /// <summary>
+    /// A custom action of a search-box field: the detail column it fills, the class and method
+    /// that compute it, where it is computed, its order, and whether it belongs to this form's
+    /// detail table.
+    /// </summary>
+    public class CustomFieldAct
+    {
+        public string ChildFieldName;
+        public string NameActClass;
+        public int IdActMethod;
+        public bool IsCalcForMainGrid;
+        public bool IsCalcForOtherGrid;
+        public int Order;
+        public bool IsUnit;
+
+        public CustomFieldAct(string ChildFieldName, string NameActClass, int IdActMethod, bool IsCalcForMainGrid, bool IsCalcForOtherGrid, int Order, bool IsUnit)
+        {
+            this.ChildFieldName = ChildFieldName;
+            this.NameActClass = NameActClass;
+            this.IdActMethod = IdActMethod;
+            this.IsCalcForMainGrid = IsCalcForMainGrid;
+            this.IsCalcForOtherGrid = IsCalcForOtherGrid;
+            this.Order = Order;
+            this.IsUnit = IsUnit;
+        }
+    }
+
     public static class Consts
     {
         public const string Msg_Caption_Error = "خطا : ";
