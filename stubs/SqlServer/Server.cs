@@ -53,7 +53,7 @@ sealed class Database
     public readonly string Path;
     readonly ConcurrentDictionary<string, Dictionary<string, TdsType>> _tables = new(StringComparer.OrdinalIgnoreCase);
     readonly ConcurrentDictionary<string, string> _identity = new(StringComparer.OrdinalIgnoreCase);
-    volatile HashSet<string> _textColumns;
+    volatile HashSet<string> _textColumns, _schemas;
     long _transactionIds;
 
     public Database(string path)
@@ -62,6 +62,7 @@ sealed class Database
         Delete();
         Translator.OnIdentity = (t, c, type) => _identity[t + "." + c] = type;
         Translator.IsTextColumn = IsTextColumn;
+        Translator.IsTablePrefix = IsTablePrefix;
         using var c = Open();
         Exec(c, "PRAGMA journal_mode=WAL");
         // The stored procedures of the scripts: their text and parameters, which sp_sproc_columns reads.
@@ -157,7 +158,7 @@ sealed class Database
             }
     }
 
-    public void SchemaChanged() { _tables.Clear(); _textColumns = null; }
+    public void SchemaChanged() { _tables.Clear(); _textColumns = null; _schemas = null; }
 
     /// <summary>Declared types of a table's columns, read from SQLite's own schema (PRAGMA table_info).</summary>
     public Dictionary<string, TdsType> Columns(SqliteConnection c, string table) => _tables.GetOrAdd(table, t =>
@@ -176,6 +177,23 @@ sealed class Database
         }
         return d;
     });
+
+    /// <summary>Whether s is the first part of a table, view or procedure name such as "System.FormAccess".</summary>
+    bool IsTablePrefix(string s)
+    {
+        var set = _schemas;
+        if (set == null)
+        {
+            set = new HashSet<string>(StringComparer.OrdinalIgnoreCase);
+            using var c = Open();
+            using var cmd = c.CreateCommand();
+            cmd.CommandText = "SELECT name FROM sqlite_master WHERE type IN ('table', 'view') AND instr(name, '.') > 0 UNION ALL SELECT name FROM __procedures WHERE instr(name, '.') > 0";
+            using var r = cmd.ExecuteReader();
+            while (r.Read()) set.Add(r.GetString(0)[..r.GetString(0).IndexOf('.')]);
+            _schemas = set;
+        }
+        return set.Contains(s);
+    }
 
     bool IsTextColumn(string name)
     {

@@ -189,6 +189,7 @@ sealed class Session : IDisposable
         if (_tranCount == 0) throw new StandInException(3902, "The COMMIT TRANSACTION request has no corresponding BEGIN TRANSACTION.");
         if (--_tranCount > 0) return;
         Sql("COMMIT");
+        _db.SchemaChanged();   // what the transaction created is now seen by the other connections
         w.WriteEnvChange(9, [], BitConverter.GetBytes(_tranId));
     }
 
@@ -761,6 +762,7 @@ sealed class Session : IDisposable
         insp.Parameters.AddWithValue("$n", name);
         insp.Parameters.AddWithValue("$b", Translator.Join(t.Skip(asAt + 1)));
         insp.ExecuteNonQuery();
+        _db.SchemaChanged();
     }
 }
 

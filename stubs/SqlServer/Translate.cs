@@ -33,10 +33,12 @@ sealed class Statement
 
 static class Translator
 {
-    /// <summary>Schemas seen in names such as System.FormAccess; dbo is the default schema.</summary>
+    /// <summary>Schemas that CREATE SCHEMA made; dbo is the default schema.</summary>
     static readonly HashSet<string> Schemas = new(StringComparer.OrdinalIgnoreCase) { "dbo" };
     static void AddSchema(string s) { lock (Schemas) Schemas.Add(s); }
-    static bool IsSchema(string s) { lock (Schemas) return Schemas.Contains(s); }
+    /// <summary>Whether a table, view or procedure named "s.X" exists (System.FormAccess makes System a schema).</summary>
+    public static Func<string, bool> IsTablePrefix = _ => false;
+    static bool IsSchema(string s) { lock (Schemas) if (Schemas.Contains(s)) return true; return IsTablePrefix(s); }
     /// <summary>Column name → declared types seen in any table, so that "+" between text columns joins strings.</summary>
     public static Func<string, bool> IsTextColumn = _ => false;
     /// <summary>Told the declared type of an IDENTITY column (table, column, type), which SQLite holds as INTEGER.</summary>
@@ -392,24 +394,23 @@ static class Translator
         return close;
     }
 
-    /// <summary>Schema-qualified names (dbo.X, System.FormAccess, db.dbo.X) become one table name SQLite can hold.</summary>
-    static List<Token> MapNames(List<Token> t)
+    /// <summary>Schema-qualified names (dbo.X, System.FormAccess, db.dbo.X) become one table name SQLite can hold.
+    /// Where a table name stands (after FROM, JOIN, INTO, ...) a dotted name is always one; elsewhere (a.Id, dbo.X.Id)
+    /// only when its first part is a schema, so that an alias's column stays as it is.</summary>
+    static List<Token> MapNames(List<Token> t, bool tableAtStart = false)
     {
-        for (int i = 0; i + 2 < t.Count; i++)
-            if (t[i].IsName && t[i + 1].IsOp(".") && t[i + 2].IsName && (i == 0 || !t[i - 1].IsOp(".")))
-            {
-                bool tablePos = i > 0 && (t[i - 1].Is("FROM") || t[i - 1].Is("JOIN") || t[i - 1].Is("INTO") || t[i - 1].Is("UPDATE") || t[i - 1].Is("TABLE") || t[i - 1].Is("REFERENCES") || t[i - 1].Is("EXEC") || t[i - 1].Is("EXECUTE") || t[i - 1].Is("VIEW") || (t[i - 1].Is("ON") && t[0].Is("CREATE") && t.Take(5).Any(x => x.Is("INDEX"))) || t[i - 1].Is("PROCEDURE") || t[i - 1].Is("PROC") || t[i - 1].Is("DELETE"));
-                if (tablePos && i + 4 < t.Count && t[i + 3].IsOp(".") && t[i + 4].IsName) continue; // db.schema.table: handled below
-                if (tablePos && !t[i].Text.StartsWith('@')) AddSchema(t[i].Text);
-            }
         var o = new List<Token>();
+        bool Dot(int j) => j < t.Count && t[j].IsOp(".");
+        bool Name(int j) => j < t.Count && t[j].IsName;
         for (int i = 0; i < t.Count; i++)
         {
-            // db..X and db.dbo.X → X
-            if (t[i].IsName && i + 3 < t.Count && t[i + 1].IsOp(".") && t[i + 2].IsOp(".") && t[i + 3].IsName) { i += 2; continue; }
-            if (t[i].IsName && i + 4 < t.Count && t[i + 1].IsOp(".") && t[i + 2].IsName && IsSchema(t[i + 2].Text) && t[i + 3].IsOp(".") && t[i + 4].IsName && (i == 0 || !t[i - 1].IsOp(".")))
-            { i += 2; }
-            if (t[i].IsName && i + 2 < t.Count && t[i + 1].IsOp(".") && t[i + 2].IsName && IsSchema(t[i].Text) && (i == 0 || !t[i - 1].IsOp(".")))
+            if (!t[i].IsName || i > 0 && t[i - 1].IsOp(".")) { o.Add(t[i]); continue; }
+            bool tablePos = i == 0 ? tableAtStart : t[i - 1].Is("FROM") || t[i - 1].Is("JOIN") || t[i - 1].Is("INTO") || t[i - 1].Is("UPDATE") || t[i - 1].Is("TABLE") || t[i - 1].Is("REFERENCES") || t[i - 1].Is("EXEC") || t[i - 1].Is("EXECUTE") || t[i - 1].Is("VIEW") || (t[i - 1].Is("ON") && t[0].Is("CREATE") && t.Take(5).Any(x => x.Is("INDEX"))) || t[i - 1].Is("PROCEDURE") || t[i - 1].Is("PROC") || t[i - 1].Is("DELETE");
+            // db..X → X
+            if (Dot(i + 1) && Dot(i + 2) && Name(i + 3)) { i += 2; continue; }
+            // db.dbo.X → dbo.X
+            if (Dot(i + 1) && Name(i + 2) && Dot(i + 3) && Name(i + 4) && (tablePos || IsSchema(t[i + 2].Text))) i += 2;
+            if (Dot(i + 1) && Name(i + 2) && (tablePos || IsSchema(t[i].Text)))
             {
                 o.Add(t[i].Text.Equals("dbo", StringComparison.OrdinalIgnoreCase) ? t[i + 2] : new Token(Tok.Quoted, t[i].Text + "." + t[i + 2].Text));
                 i += 2; continue;
@@ -420,7 +421,7 @@ static class Translator
     }
 
     /// <summary>Name of a table as SQLite holds it (dbo.X → X, System.FormAccess → "System.FormAccess").</summary>
-    public static string TableName(List<Token> t) => MapNames(t) is var m && m.Count > 0 ? m[0].Text : "";
+    public static string TableName(List<Token> t) => MapNames(t, true) is var m && m.Count > 0 ? m[0].Text : "";
 
     public static string Join(IEnumerable<Token> toks)
     {
