@@ -206,6 +206,7 @@ sealed class Session : IDisposable
     {
         error = null;
         byte done = inProc ? TokenWriter.DoneInProc : TokenWriter.Done;
+        bool noCount = _noCount;
         try
         {
             var list = Translator.Split(batch);
@@ -218,6 +219,11 @@ sealed class Session : IDisposable
             error = e is StandInException { Written: true } ? "error in procedure" : WriteError(w, e);
             w.WriteDone(done, TokenWriter.DoneError | TokenWriter.DoneMore, 0);
             return false;
+        }
+        finally
+        {
+            // SET NOCOUNT inside a procedure or sp_executesql holds until it returns.
+            if (inProc) _noCount = noCount;
         }
     }
 
