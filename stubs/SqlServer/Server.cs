@@ -81,6 +81,20 @@ sealed class Database
         Exec(c, @"CREATE VIEW ""INFORMATION_SCHEMA.PARAMETERS"" AS SELECT proc AS SPECIFIC_NAME, ordinal AS ORDINAL_POSITION,
             CASE is_output WHEN 1 THEN 'INOUT' ELSE 'IN' END AS PARAMETER_MODE, name AS PARAMETER_NAME, type_name AS DATA_TYPE,
             length AS CHARACTER_MAXIMUM_LENGTH, precision AS NUMERIC_PRECISION, scale AS NUMERIC_SCALE FROM __procedure_params");
+        // sys.* catalog views over SQLite's own catalog; object_id is the rowid that OBJECT_ID gives (a procedure's negated).
+        const string user = "name NOT LIKE 'sqlite!_%' ESCAPE '!' AND name NOT LIKE '!_!_%' ESCAPE '!' AND name NOT LIKE 'INFORMATION!_SCHEMA.%' ESCAPE '!' AND name NOT LIKE 'sys.%'";
+        Exec(c, @"CREATE VIEW ""sys.objects"" AS SELECT rowid AS object_id, CASE WHEN instr(name, '.') > 0 THEN substr(name, instr(name, '.') + 1) ELSE name END AS name,
+            CASE type WHEN 'table' THEN 'U' WHEN 'view' THEN 'V' ELSE 'TR' END AS type, CASE type WHEN 'table' THEN 'USER_TABLE' WHEN 'view' THEN 'VIEW' ELSE 'SQL_TRIGGER' END AS type_desc,
+            CASE type WHEN 'trigger' THEN (SELECT t.rowid FROM sqlite_master t WHERE t.name = m.tbl_name) ELSE 0 END AS parent_object_id, 0 AS is_ms_shipped
+            FROM sqlite_master m WHERE type IN ('table', 'view', 'trigger') AND " + user + @"
+            UNION ALL SELECT -rowid, CASE WHEN instr(name, '.') > 0 THEN substr(name, instr(name, '.') + 1) ELSE name END, 'P', 'SQL_STORED_PROCEDURE', 0, 0 FROM __procedures");
+        Exec(c, @"CREATE VIEW ""sys.tables"" AS SELECT * FROM ""sys.objects"" WHERE type = 'U'");
+        Exec(c, @"CREATE VIEW ""sys.columns"" AS SELECT m.rowid AS object_id, c.name, c.cid + 1 AS column_id, CASE WHEN c.""notnull"" = 1 OR c.pk = 1 THEN 0 ELSE 1 END AS is_nullable
+            FROM sqlite_master m JOIN pragma_table_info(m.name) c WHERE m.type IN ('table', 'view') AND " + user.Replace("name", "m.name"));
+        // The one database, under the name the session uses (db_name()); user databases are numbered from 5.
+        Exec(c, @"CREATE VIEW ""sys.databases"" AS SELECT db_name() AS name, seq + 5 AS database_id FROM pragma_database_list WHERE name = 'main'");
+        Exec(c, @"CREATE VIEW ""sys.database_files"" AS SELECT 1 AS file_id, 0 AS type, 'ROWS' AS type_desc, 1 AS data_space_id, db_name() AS name, file AS physical_name,
+            (SELECT page_count FROM pragma_page_count) * (SELECT page_size FROM pragma_page_size) / 8192 AS size FROM pragma_database_list WHERE name = 'main'");
         Exec(c, "CREATE TABLE __procedure_params (proc sysname COLLATE NOCASE, ordinal int, name sysname COLLATE NOCASE, type_name sysname, length smallint, precision tinyint, scale tinyint, is_output int, column_type smallint, default_value nvarchar(4000))");
     }
 
@@ -113,6 +127,15 @@ sealed class Database
         }
         c.CreateFunction("object_id", (string name) => ObjectId(name), isDeterministic: false);
         c.CreateFunction("object_id", (string name, string type) => ObjectId(name), isDeterministic: false);
+        c.CreateFunction("db_name", () => "master", isDeterministic: false);
+        // COL_LENGTH('dbo.X', 'Y') → the column's length in bytes, NULL when the table or column is missing.
+        c.CreateFunction("col_length", (string table, string column) =>
+            Columns(c, Translator.TableName(Translator.Tokenize(table ?? "").Where(k => k.Kind != Tok.Space).ToList())).TryGetValue(column ?? "", out var t)
+                ? t.Name == "decimal" ? (t.Precision <= 9 ? 5 : t.Precision <= 19 ? 9 : t.Precision <= 28 ? 13 : 17) : t.Size : (int?)null, isDeterministic: false);
+        c.CreateFunction("serverproperty", (string name) => name?.ToLowerInvariant() switch
+        {
+            "productversion" => "11.0.3128.0", "instancedefaultbackuppath" => System.IO.Path.GetDirectoryName(Path), "instancedefaultdatapath" => System.IO.Path.GetDirectoryName(Path), _ => null,
+        }, isDeterministic: false);
         return c;
     }
 

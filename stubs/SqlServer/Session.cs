@@ -25,7 +25,11 @@ sealed class Session : IDisposable
     readonly int _spid = Interlocked.Increment(ref _lastSpid) + 50;
     static int _lastSpid;
 
-    public Session(Database db, TcpClient client) { _db = db; _client = client; _conn = db.Open(); }
+    public Session(Database db, TcpClient client)
+    {
+        _db = db; _client = client; _conn = db.Open();
+        _conn.CreateFunction("db_name", () => _database, isDeterministic: false);
+    }
     public void Dispose() { _conn.Dispose(); }
 
     public void Run()
