@@ -338,6 +338,10 @@ sealed class Session : IDisposable
             case "commit": Commit(w); w.WriteDone(done, more, 0); return;
             case "rollback": Rollback(w); w.WriteDone(done, more, 0); return;
             case "proc": CreateProcedure(st.Tokens); w.WriteDone(done, more, 0); return;
+            case "dropproc":
+                if (!DropProcedure(Translator.TableName(st.Tokens.Skip(2).ToList())))
+                    throw new StandInException(3701, $"Cannot drop the procedure '{Translator.Join(st.Tokens.Skip(2))}', because it does not exist or you do not have permission.");
+                w.WriteDone(done, more, 0); return;
             case "declare": Declare(st.Tokens, vars); return;
             case "set": Assign(st.Tokens, vars); return;
             case "exec": ExecStatement(st.Tokens, vars, w); return;
@@ -746,6 +750,17 @@ sealed class Session : IDisposable
         return list;
     }
 
+    /// <summary>DROP PROCEDURE name, and the old text that CREATE PROCEDURE replaces; false when there was none.</summary>
+    bool DropProcedure(string name)
+    {
+        using var del = _conn.CreateCommand();
+        del.CommandText = "DELETE FROM __procedure_params WHERE proc = $n; DELETE FROM __procedures WHERE name = $n";
+        del.Parameters.AddWithValue("$n", name);
+        bool dropped = del.ExecuteNonQuery() > 0;
+        _db.SchemaChanged();
+        return dropped;
+    }
+
     /// <summary>CREATE PROCEDURE name @p type [= default] [OUTPUT], ... AS body: kept in __procedures.</summary>
     void CreateProcedure(List<Token> t)
     {
@@ -754,9 +769,7 @@ sealed class Session : IDisposable
         while (nameEnd + 1 < t.Count && t[nameEnd + 1].IsOp(".")) nameEnd += 2;
         string name = Translator.TableName(t.GetRange(2, nameEnd - 1));
         var head = t.GetRange(nameEnd + 1, asAt - nameEnd - 1);
-        using var del = _conn.CreateCommand();
-        del.CommandText = "DELETE FROM __procedures WHERE name = $n; DELETE FROM __procedure_params WHERE proc = $n";
-        del.Parameters.AddWithValue("$n", name); del.ExecuteNonQuery();
+        DropProcedure(name);
         int ordinal = 0;
         foreach (var p in ParseParams(head))
         {
