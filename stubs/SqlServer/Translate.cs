@@ -377,7 +377,7 @@ static class Translator
         return t.Count - 1;
     }
 
-    /// <summary>CONVERT(type, expr[, style]) → CAST(expr AS type).</summary>
+    /// <summary>CONVERT(type, expr[, style]) → CAST(expr AS type), or strftime for a date style.</summary>
     static int Convert(List<Token> t, int i, List<Token> o)
     {
         int close = SkipParens(t, i + 1), d = 0;
@@ -388,6 +388,9 @@ static class Translator
             if (t[j].IsOp(",") && d == 0) { parts.Add(new()); continue; }
             parts[^1].Add(t[j]);
         }
+        // A date style turns a date into text of that form: 111 yyyy/mm/dd, 108 hh:mi:ss.
+        string format = parts.Count > 2 && parts[2].Count == 1 && TextTypes.Contains(parts[0][0].Text) ? parts[2][0].Text switch { "111" => "%Y/%m/%d", "108" => "%H:%M:%S", _ => null } : null;
+        if (format != null) { o.Add(new(Tok.Word, "strftime('" + format + "', " + ToSqlite(parts[1]) + ")")); return close; }
         var cast = new List<Token> { new(Tok.Word, "CAST"), new(Tok.Op, "(") };
         cast.AddRange(parts.Count > 1 ? parts[1] : []);
         cast.Add(new(Tok.Word, "AS")); cast.AddRange(parts[0]); cast.Add(new(Tok.Op, ")"));
