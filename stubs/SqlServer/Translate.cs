@@ -231,7 +231,9 @@ static class Translator
             t = [new Token(Tok.Word, "CREATE"), .. target.Text.StartsWith('#') ? new[] { new Token(Tok.Word, "TEMP") } : [], new Token(Tok.Word, "TABLE"), target, new Token(Tok.Word, "AS"), .. t.Take(into), .. t.Skip(into + 2)];
         }
         var o = new List<Token>();
-        bool isCreateTable = t.Count > 2 && t[0].Is("CREATE") && (t[1].Is("TABLE") || t[2].Is("TABLE")) && !t.Any(x => x.Is("SELECT"));
+        // ALTER TABLE x ADD column type, ... declares columns as CREATE TABLE does (outside parentheses).
+        bool isAlterAdd = t.Count > 4 && t[0].Is("ALTER") && t[1].Is("TABLE") && t[3].Is("ADD") && !t[4].Is("CONSTRAINT");
+        bool isCreateTable = isAlterAdd || t.Count > 2 && t[0].Is("CREATE") && (t[1].Is("TABLE") || t[2].Is("TABLE")) && !t.Any(x => x.Is("SELECT"));
         var pendingLimit = new Dictionary<int, string>();
         int depth = 0;
         for (int i = 0; i < t.Count; i++)
@@ -245,6 +247,10 @@ static class Translator
                 depth--;
             }
             if (k.Kind == Tok.String) { o.Add(k); continue; }
+            // [nvarchar](50): a bracketed type is the type itself.
+            if (isCreateTable && k.Kind == Tok.Quoted && o.Count > 1 && o[^1].IsName && ColumnNameBefore(o) && TdsType.FromDeclared(k.Text) != null) k = new Token(Tok.Word, k.Text);
+            // SQLite adds one column an ALTER TABLE: ADD a int, b int → ADD a int; ALTER TABLE x ADD b int
+            if (isAlterAdd && depth == 0 && k.IsOp(",")) { o.AddRange([new(Tok.Op, ";"), t[0], t[1], t[2], t[3]]); continue; }
             // TOP n / TOP (n) → LIMIT n at the end of this SELECT.
             if (k.Is("TOP") && o.Count > 0 && (o[^1].Is("SELECT") || o[^1].Is("DISTINCT")))
             {
@@ -322,7 +328,7 @@ static class Translator
                         o.Add(new(Tok.Word, "UNIQUE")); i++; continue;
                     }
                     // Declared T-SQL types stay as they are (SQLite keeps the text); max becomes -1; text columns compare without case.
-                    if (depth == 1 && o.Count > 1 && o[^1].IsName && ColumnNameBefore(o) && TdsType.FromDeclared(k.Text) != null)
+                    if (depth == (isAlterAdd ? 0 : 1) && o.Count > 1 && o[^1].IsName && ColumnNameBefore(o) && TdsType.FromDeclared(k.Text) != null)
                     {
                         var decl = new StringBuilder(k.Text);
                         if (Next().IsOp("("))
@@ -349,7 +355,7 @@ static class Translator
         return Join(o);
     }
 
-    static bool ColumnNameBefore(List<Token> o) => o.Count >= 2 && (o[^2].IsOp("(") || o[^2].IsOp(","));
+    static bool ColumnNameBefore(List<Token> o) => o.Count >= 2 && (o[^2].IsOp("(") || o[^2].IsOp(",") || o[^2].Is("ADD") || o[^2].Is("COLUMN"));
 
     static readonly HashSet<string> TextFunctions = new(StringComparer.OrdinalIgnoreCase) { "LTRIM", "RTRIM", "TRIM", "UPPER", "LOWER", "SUBSTRING", "SUBSTR",
         "REPLACE", "LEFT", "RIGHT", "tsql_left", "tsql_right", "REPLICATE", "SPACE", "CHAR", "NCHAR", "CONCAT", "QUOTENAME", "NEWID" };
