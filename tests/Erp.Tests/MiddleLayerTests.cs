@@ -50,6 +50,7 @@ namespace Erp.Tests
 
             TOperation update = Operation(data, TOperation.TOperationType.otUpdate, "Id", insert.LastId.ToString(), "Logout", "1");
             Assert.True(data.MiddleLayer.DoOperation(update), update.ControlMessages.ToString());
+            Assert.Equal(1, update.RowNumberEffect);
 
             DataTable row = data.MiddleLayer.Open_CtrlQuery(null, data.SessionId, "SELECT UserIDS, Logout FROM LogLogin WHERE Id = " + insert.LastId, out string err);
             Assert.True(row != null, err);
