@@ -6,9 +6,41 @@ namespace BaseOperationClass.System
 {
     public class SysPortSetting : TBaseOperation
     {
+        public FieldInfo PortSettingId, BarCodeFormul, BaudRate, ColName, DataBits, FormatData, Handshake, OpenInStartUp, Parity, PortName, PosAcceptorId, PosSerialNo, PosTermianlId, QuantityFormul, StopBits, ComputerName;
+
         public SysPortSetting(MHMiddle.TMiddleLayer MiddleLayer) : base(MiddleLayer)
         {
-            SetMainTable("SysPortSetting", 0, "SysPortSettingId");
+            SetMainTable("SysPortSetting", 0, "PortSettingId");
+            PortSettingId = AddField("PortSettingId", typeof(int));
+            BarCodeFormul = AddField("BarCodeFormul", typeof(string));
+            BaudRate = AddField("BaudRate", typeof(int));
+            ColName = AddField("ColName", typeof(string));
+            DataBits = AddField("DataBits", typeof(int));
+            FormatData = AddField("FormatData", typeof(string));
+            Handshake = AddField("Handshake", typeof(string));
+            OpenInStartUp = AddField("OpenInStartUp", typeof(bool));
+            Parity = AddField("Parity", typeof(string));
+            PortName = AddField("PortName", typeof(string));
+            PosAcceptorId = AddField("PosAcceptorId", typeof(int));
+            PosSerialNo = AddField("PosSerialNo", typeof(string));
+            PosTermianlId = AddField("PosTermianlId", typeof(int));
+            QuantityFormul = AddField("QuantityFormul", typeof(string));
+            StopBits = AddField("StopBits", typeof(int));
+            ComputerName = AddField("ComputerName", typeof(string));
+        }
+
+        /// <summary>Stores the serial port settings of this computer, replacing the earlier ones.</summary>
+        public bool InsertUpdatePortSetting(long SessionId, int ABaudRate, int ADataBits, string APortName, string AHandshake, string AParity, string AStopBits,
+            string AFormatData, string ABarCodeFormul, string AColName, string AQuantityFormul, bool AOpenInStartUp, string APosSerialNo, string APosAcceptorId, string APosTermianlId)
+        {
+            DataTable dt = SelectRows(SessionId, null, "SysPortSetting.ComputerName = @x0", Environment.MachineName);
+            if (dt == null) return false;
+            bool isNew = dt.Rows.Count == 0;
+            ComputerName.Value = Environment.MachineName;
+            BaudRate.Value = ABaudRate; DataBits.Value = ADataBits; PortName.Value = APortName; Handshake.Value = AHandshake; Parity.Value = AParity; StopBits.Value = AStopBits;
+            FormatData.Value = AFormatData; BarCodeFormul.Value = ABarCodeFormul; ColName.Value = AColName; QuantityFormul.Value = AQuantityFormul; OpenInStartUp.Value = AOpenInStartUp;
+            PosSerialNo.Value = APosSerialNo; PosAcceptorId.Value = APosAcceptorId; PosTermianlId.Value = APosTermianlId;
+            return isNew ? MainInsert(SessionId) > 0 : MainUpdate(SessionId);
         }
     }
 }
