@@ -26,7 +26,11 @@ namespace CustomControls
         {
             Text,
             Number,
-            Decimal
+            Decimal,
+            AbsNumeric, Aded, All, AllCharacter, AllNonPersian, AllType, Any, AnyThing, Comma3Digit, Curency, Currency,
+            CustomInt2, Float, FloatNumric, Formul, General, Instance, Int, Integer, IntegerWithMinus, Long, Money, None,
+            Normal, NotSpecify, NumberFloat, NumberInt, Numeric, NumericFloat, NumricWithZeroAndPrefix, OnlyNumeric,
+            StrEnNum, String, TextA, TextInt
         }
         InterNalLabel Label;
         Types.DesignControlData _designControlData;
@@ -415,7 +419,7 @@ namespace CustomControls
             }
             if (TextType == eTextType.Number)
             {
-                if (Common.IsNumber(key) || (Common.IsControl(key) || (specialKeys.Contains(key))))
+                if (Common.CommonTools.IsNumber(key) || (Common.CommonTools.IsControl(key) || (specialKeys.Contains(key))))
                 {
                     bResult = true;
                 }
@@ -426,7 +430,7 @@ namespace CustomControls
             }
             else if (TextType == eTextType.Decimal)
             {
-                if (Common.IsNumber(key) || (Common.IsControl(key) || (specialKeys.Contains(key))))
+                if (Common.CommonTools.IsNumber(key) || (Common.CommonTools.IsControl(key) || (specialKeys.Contains(key))))
                 {
                     bResult = true;
                 }

@@ -49,7 +49,7 @@ namespace CustomControls
         /// <summary>
         /// مقادیر ستون در صورت از جنس ComboBox یا DropDownList بودن ستون
         /// </summary>
-        public ValueList EditValueList { get; set; }
+        public GridEXValueListItemCollection EditValueList { get; set; }
 
 
         /// <summary>
@@ -70,7 +70,8 @@ namespace CustomControls
             ComboBox,
             DropDownList,
             Currency,
-            Text
+            Text,
+            Check, Combobox, CreateValueList, DropDown, Editable_Amount, LongOrInt, NumberTextBox, TextBox, check
         }
 
         #endregion
