@@ -252,6 +252,30 @@ namespace Types
             return dt;
         }
 
+        [System.Runtime.InteropServices.DllImport("user32.dll")]
+        private static extern bool PostMessage(IntPtr hWnd, uint Msg, IntPtr wParam, IntPtr lParam);
+
+        /// <summary>Posts a window message to the window's queue (Win32 PostMessage).</summary>
+        public static bool PostMessage(IntPtr hWnd, int Msg, int wParam, int lParam)
+        {
+            return PostMessage(hWnd, (uint)Msg, (IntPtr)wParam, (IntPtr)lParam);
+        }
+
+        /// <summary>
+        /// The weighted average due date of the rows (their first date column as due dates, their
+        /// first decimal column as amounts) counted from SourceDate: [days, date].
+        /// </summary>
+        public static List<object> CalcRaasDate(DateTime SourceDate, List<DataRow> Rows)
+        {
+            DataTable table = Rows[0].Table;
+            DataColumn date = table.Columns.Cast<DataColumn>().First(c => c.DataType == typeof(DateTime));
+            DataColumn amount = table.Columns.Cast<DataColumn>().First(c => c.DataType == typeof(decimal));
+            decimal sum = Rows.Sum(r => r.Field<decimal>(amount));
+            decimal weighted = Rows.Sum(r => r.Field<decimal>(amount) * (decimal)(r.Field<DateTime>(date).Date - SourceDate.Date).TotalDays);
+            int days = (int)Math.Round(weighted / sum);
+            return new List<object> { days, SourceDate.Date.AddDays(days) };
+        }
+
         /// <summary>Compares two dotted versions: negative, zero or positive.</summary>
         public static int CompareVer(string Ver1, string Ver2)
         {

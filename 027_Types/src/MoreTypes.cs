@@ -141,6 +141,15 @@ namespace Types
         {
             return CustomExtensions.ByteArrayToImage(Bytes);
         }
+
+        public static byte[] imageToByteArray(System.Drawing.Image Image)
+        {
+            using (System.IO.MemoryStream ms = new System.IO.MemoryStream())
+            {
+                Image.Save(ms, System.Drawing.Imaging.ImageFormat.Jpeg);
+                return ms.ToArray();
+            }
+        }
     }
 }
 
