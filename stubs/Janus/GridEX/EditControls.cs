@@ -36,8 +36,9 @@ namespace Janus.Windows.GridEX.EditControls
             textBox.MouseUp += (s, e) => OnMouseUp(e);
             Controls.Add(textBox);
             Controls.Add(button);
-            Size = new Size(100, 20);
         }
+
+        protected override Size DefaultSize { get { return new Size(100, 20); } }
 
         public event EventHandler ButtonClick;
         protected virtual void OnButtonClick(EventArgs e) { ButtonClick?.Invoke(this, e); }
