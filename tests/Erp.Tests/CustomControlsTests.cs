@@ -1,0 +1,97 @@
+using System;
+using System.Data;
+using System.Data.Common;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using BaseOperationClass.System;
+using CustomControls;
+using CustomControls.BankDisk;
+using DataApp;
+using Types;
+using Xunit;
+
+namespace Erp.Tests
+{
+    /// <summary>The shared controls of 009_CustomControls doing their jobs.</summary>
+    public class CustomControlsTests
+    {
+        [Fact]
+        public void SearchBoxFindsAFormByCodeAndByName()
+        {
+            var data = new TData(false, eDBType.DevTest);
+            string err = "";
+            DbConnection connection = null;
+            data.SessionId = data.MiddleLayer.Connect(data.ServerName, data.DataBaseName, false, data.DBUserName(data.ServerName, data.DataBaseName),
+                data.DBPassWord(data.ServerName, data.DataBaseName), ref err, ref connection, false);
+            Assert.True(data.SessionId != 0, err);
+            var forms = new SysForms(data.MiddleLayer);
+            var box = new SearchBox { KeyFieldName = "FormId", Desc1FieldName = "FormName", Desc2FieldName = "FormCaption" };
+            box.MethodGetData = filter => forms.GetUserForms(data.SessionId, 1, false, null);
+            SearchFormOutputData selected = null;
+            box.Selected += (sender, e) => selected = e;
+
+            box.Search("BaseF2.FrmBackup", true);
+            Assert.Equal(7, Convert.ToInt32(selected.SelectRow.Rows[0]["FormId"]));
+            Assert.Equal(7, Convert.ToInt32(box.KeyValue));
+
+            box.Search("دسترسی", false);
+            Assert.Equal(8, Convert.ToInt32(selected.SelectRow.Rows[0]["FormId"]));
+        }
+
+        [Fact]
+        public void CustomGridShowsItsBoundRows()
+        {
+            var table = new DataTable();
+            table.Columns.Add("ID", typeof(int));
+            table.Columns.Add("Name");
+            table.Rows.Add(1, "Alpha");
+            table.Rows.Add(2, "Beta");
+            table.Rows.Add(3, "Gamma");
+            using (var form = new Form())
+            {
+                var grid = new CustomGrid { Dock = DockStyle.Fill };
+                form.Controls.Add(grid);
+                grid.DataSource = table;
+                form.Show();
+                Application.DoEvents();
+                Assert.Equal(3, grid.gridMain.RowCount);
+                Assert.Equal("Beta", grid.GetRowWithRowIndex(1)["Name"]);
+            }
+        }
+
+        [Fact]
+        public void BankDiskWritesTheHeaderAndOneLineARow()
+        {
+            var columns = new DataTable();
+            columns.Columns.Add("GridFieldName");
+            columns.Columns.Add("ControlName");
+            columns.Columns.Add("ControlProp");
+            var bank = new FormatBank(columns);
+            var file = new FormatFile(columns) { FileName = "bank.txt" };
+            bank.FormatFiles.Add(file);
+            var header = new FormatLine(columns) { Kind = FormatLine.eKind.Header, Seperator = "," };
+            file.FormatLines.Add(header);
+            header.Items.Add(new Item(columns) { Caption = "Count", GridFieldName = "__count", Length = 3 });
+            header.Items.Add(new Item(columns) { Caption = "Sum", GridFieldName = "__elementvalue", Length = 8 });
+            var detail = new FormatLine(columns) { Kind = FormatLine.eKind.Detail, Seperator = "," };
+            file.FormatLines.Add(detail);
+            detail.Items.Add(new Item(columns) { Caption = "Row", GridFieldName = "__rownumber", Length = 2 });
+            detail.Items.Add(new Item(columns) { Caption = "Account", GridFieldName = "Account", Length = 6 });
+            detail.Items.Add(new Item(columns) { Caption = "Amount", GridFieldName = "ElementValue", Length = 8 });
+            bank.ItemValueRequest += (sender, e) => e.Value = "";
+            var people = new DataTable();
+            people.Columns.Add("Account");
+            people.Columns.Add("ElementValue", typeof(decimal));
+            people.Rows.Add("1234", 1500m);
+            people.Rows.Add("987654321", 250m);
+            string dir = Path.Combine(Path.GetTempPath(), "bankdisk" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(dir);
+
+            Assert.Null(bank.CreateFiles(dir, people, null));
+            string written = File.ReadAllText(Directory.GetFiles(dir).Single());
+            Assert.Equal(new[] { "002,00001750", "01,001234,00001500", "02,987654,00000250" },
+                written.Split(new[] { "\r\n" }, StringSplitOptions.RemoveEmptyEntries));
+        }
+    }
+}
