@@ -25,7 +25,11 @@ sealed class Session : IDisposable
     readonly int _spid = Interlocked.Increment(ref _lastSpid) + 50;
     static int _lastSpid;
 
-    public Session(Database db, TcpClient client) { _db = db; _client = client; _conn = db.Open(); }
+    public Session(Database db, TcpClient client)
+    {
+        _db = db; _client = client; _conn = db.Open();
+        _conn.CreateFunction("db_name", () => _database, isDeterministic: false);
+    }
     public void Dispose() { _conn.Dispose(); }
 
     public void Run()
@@ -189,6 +193,7 @@ sealed class Session : IDisposable
         if (_tranCount == 0) throw new StandInException(3902, "The COMMIT TRANSACTION request has no corresponding BEGIN TRANSACTION.");
         if (--_tranCount > 0) return;
         Sql("COMMIT");
+        _db.SchemaChanged();   // what the transaction created is now seen by the other connections
         w.WriteEnvChange(9, [], BitConverter.GetBytes(_tranId));
     }
 
@@ -205,6 +210,7 @@ sealed class Session : IDisposable
     {
         error = null;
         byte done = inProc ? TokenWriter.DoneInProc : TokenWriter.Done;
+        bool noCount = _noCount;
         try
         {
             var list = Translator.Split(batch);
@@ -217,6 +223,11 @@ sealed class Session : IDisposable
             error = e is StandInException { Written: true } ? "error in procedure" : WriteError(w, e);
             w.WriteDone(done, TokenWriter.DoneError | TokenWriter.DoneMore, 0);
             return false;
+        }
+        finally
+        {
+            // SET NOCOUNT inside a procedure or sp_executesql holds until it returns.
+            if (inProc) _noCount = noCount;
         }
     }
 
@@ -327,6 +338,10 @@ sealed class Session : IDisposable
             case "commit": Commit(w); w.WriteDone(done, more, 0); return;
             case "rollback": Rollback(w); w.WriteDone(done, more, 0); return;
             case "proc": CreateProcedure(st.Tokens); w.WriteDone(done, more, 0); return;
+            case "dropproc":
+                if (!DropProcedure(Translator.TableName(st.Tokens.Skip(2).ToList())))
+                    throw new StandInException(3701, $"Cannot drop the procedure '{Translator.Join(st.Tokens.Skip(2))}', because it does not exist or you do not have permission.");
+                w.WriteDone(done, more, 0); return;
             case "declare": Declare(st.Tokens, vars); return;
             case "set": Assign(st.Tokens, vars); return;
             case "exec": ExecStatement(st.Tokens, vars, w); return;
@@ -735,6 +750,17 @@ sealed class Session : IDisposable
         return list;
     }
 
+    /// <summary>DROP PROCEDURE name, and the old text that CREATE PROCEDURE replaces; false when there was none.</summary>
+    bool DropProcedure(string name)
+    {
+        using var del = _conn.CreateCommand();
+        del.CommandText = "DELETE FROM __procedure_params WHERE proc = $n; DELETE FROM __procedures WHERE name = $n";
+        del.Parameters.AddWithValue("$n", name);
+        bool dropped = del.ExecuteNonQuery() > 0;
+        _db.SchemaChanged();
+        return dropped;
+    }
+
     /// <summary>CREATE PROCEDURE name @p type [= default] [OUTPUT], ... AS body: kept in __procedures.</summary>
     void CreateProcedure(List<Token> t)
     {
@@ -743,9 +769,7 @@ sealed class Session : IDisposable
         while (nameEnd + 1 < t.Count && t[nameEnd + 1].IsOp(".")) nameEnd += 2;
         string name = Translator.TableName(t.GetRange(2, nameEnd - 1));
         var head = t.GetRange(nameEnd + 1, asAt - nameEnd - 1);
-        using var del = _conn.CreateCommand();
-        del.CommandText = "DELETE FROM __procedures WHERE name = $n; DELETE FROM __procedure_params WHERE proc = $n";
-        del.Parameters.AddWithValue("$n", name); del.ExecuteNonQuery();
+        DropProcedure(name);
         int ordinal = 0;
         foreach (var p in ParseParams(head))
         {
@@ -761,6 +785,7 @@ sealed class Session : IDisposable
         insp.Parameters.AddWithValue("$n", name);
         insp.Parameters.AddWithValue("$b", Translator.Join(t.Skip(asAt + 1)));
         insp.ExecuteNonQuery();
+        _db.SchemaChanged();
     }
 }
 
