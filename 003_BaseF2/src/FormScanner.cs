@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Data;
 using System.Drawing;
 using System.IO;
+using System.Reflection;
 using System.Windows.Forms;
 using BaseOperationClass.System;
 using DataApp;
@@ -155,10 +156,11 @@ namespace BaseF2
                     FData.MiddleLayer.MessageCenter.ShowMessage("اسکنر در دسترس نیست");
                     return;
                 }
-                dynamic dialog = Activator.CreateInstance(dialogType);
-                dynamic image = dialog.ShowAcquireImage();
+                object dialog = Activator.CreateInstance(dialogType);
+                object image = dialogType.InvokeMember("ShowAcquireImage", BindingFlags.InvokeMethod, null, dialog, null);
                 if (image == null) return;
-                buffer = (byte[])image.FileData.BinaryData;
+                object fileData = image.GetType().InvokeMember("FileData", BindingFlags.GetProperty, null, image, null);
+                buffer = (byte[])fileData.GetType().InvokeMember("BinaryData", BindingFlags.GetProperty, null, fileData, null);
             }
             catch (Exception ex)
             {

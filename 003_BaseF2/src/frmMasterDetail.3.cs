@@ -58,7 +58,7 @@ namespace BaseF2
                         r.AutoCheck = false;
                         r.Text = dr["StatName"].ToStringDBNULL();
                         r.Tag = dr["StatusId"].ToInt();
-                        r.Click += new EventHandler(rbVoucherStatus_Click);
+                        r.Click += new EventHandler(rbTableRow_Click);
                         // The 2-pixel lift is applied only beside the normal button, so the new
                         // buttons line up with it.
                         r.Top = c == rbNormal ? c.Top - 2 : c.Top;
