@@ -476,7 +476,7 @@ namespace BaseF2
 
             SessionInformation SessionInfo = FData.MiddleLayer.GetSessionInfo(FData.SessionId); 
 
-            uiTab1_SelectedTabChanged(e.Page.Index);
+            TabSelectindex(e.Page.Index);
 
             // The custom field panel is shown only on the header tab and only when the form has
             // custom fields.

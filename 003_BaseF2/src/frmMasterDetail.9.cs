@@ -1,4 +1,7 @@
 using System;
+using System.Collections.Generic;
+using System.Drawing;
+using System.Linq;
 using System.Data;
 using System.Windows.Forms;
 using BaseOperationClass;
@@ -16,6 +19,9 @@ namespace BaseF2
         protected UICommand btnDefualtValueExtraIns;
         protected UICommand btnDefualtValueExtraDel;
         protected UICommand cmdExtra;
+        protected UICommand btnDefualtvalueDetailLock;
+        protected UICommand btnDefualtvalueDetailDelLock;
+        protected UICommand btnReportFilter;
         protected CustomControls.DragControl dragControlHeader;
         protected TableLayoutPanel tlpDetailFields;
         #endregion
@@ -86,6 +92,139 @@ namespace BaseF2
         private void OperationClass_ResetBind(object sender, EventArgs e)
         {
             _headerId = 0;
+        }
+        /// <summary>The source voucher types that can fill a document of this form.</summary>
+        private DataTable MainData(string filterStr)
+        {
+            TBaseOperation.TMethodInfo mi = new TBaseOperation.TMethodInfo(FData.MiddleLayer);
+            mi.Filters.AddManualFilters("DestVoucherTypeId", GetVoucherTypeIdForRefer(), Types.FilterInfo.eOperationType.Equal);
+            return _SysRefer.MainShow(FData.SessionId, mi);
+        }
+
+        /// <summary>The detail rows of the reference chosen in sbRefer, for sbReferDet.</summary>
+        private DataTable sbReferDet_MethodGetData(string filterStr)
+        {
+            DataTable dtRefer = sbRefer.GetSelectRows();
+            if (dtRefer == null || dtRefer.Rows.Count == 0 || _referOperation == null) return null;
+            DataRow r = dtRefer.Rows[0];
+            int systemId = Convert.ToInt32(r["SystemId"]);
+            int? entityId = r["EntityId"] == DBNull.Value ? (int?)null : Convert.ToInt32(r["EntityId"]);
+            int? voucherTypeId = r["VoucherTypeId"] == DBNull.Value ? (int?)null : Convert.ToInt32(r["VoucherTypeId"]);
+            return GetReferDet(_referOperation, systemId, entityId, voucherTypeId, null, _CtrlReferPress, filterStr)
+                ?? ReferDetOpen(_referOperation, systemId, entityId, voucherTypeId, null, _CtrlReferPress, filterStr);
+        }
+
+        /// <summary>Clearing the reference type drops the operation that was built for it.</summary>
+        private void sbRefer_Cleared(object sender, ClearedEventArgs e)
+        {
+            if (_referOperation != null)
+            {
+                _referOperation.Dispose();
+                _referOperation = null;
+            }
+            Ggm57yjWRW = null;
+            _referCaption = null;
+        }
+
+        /// <summary>
+        /// Multi-edit: the selected documents of the list take the header values typed next; only
+        /// save and cancel stay enabled.
+        /// </summary>
+        protected virtual void SetMultiEdit()
+        {
+            if (FormStat == eFormStat.fsMultiEdit) return;
+            if (GridTop.GetSelectedOrCurrentDataRow().Count <= 0)
+            {
+                FData.MiddleLayer.MessageCenter.ShowMessage("سطری انتخاب نشده است");
+                return;
+            }
+            if (!SetBrowseMode(false)) return;
+            _operationclass.ResetBinding();
+            FormStat = eFormStat.fsMultiEdit;
+            btnNew.Enabled = InheritableBoolean.False;
+            btnDelete.Enabled = InheritableBoolean.False;
+            btnSave.Enabled = InheritableBoolean.True;
+            btnCancel.Enabled = InheritableBoolean.True;
+            FData.MiddleLayer.MessageCenter.ShowMessage("در حالت ویرایش گروهی لطفا پس از اعمال تغییرات جهت اعمال تغییرات بر روی سطر های انتخاب شده دکمه ذخیره را فشار دهید");
+        }
+
+        protected virtual bool SaveMultiEdit()
+        {
+            MultiSave(GridTop.GetSelectedOrCurrentDataRow());
+            isChangefFieldValue = false;
+            return SetBrowseMode(true);
+        }
+
+        /// <summary>The header tab shows the custom fields and the detail; the list tabs do not.</summary>
+        protected virtual void TabSelectindex(int index)
+        {
+            pnlDetail.Visible = (index == 0);
+        }
+
+        /// <summary>The detail grid's cells show their row's errors as a hint.</summary>
+        private void ConfigureDetailGridErrorHint()
+        {
+            DetailGrid.FormattingRow += ryGridTop_RowLoaded;
+        }
+
+        private void lblVoucherStatus_DoubleClick(object sender, EventArgs e)
+        {
+            DoCancel();
+        }
+
+        private void frmMasterDetail_Shown(object sender, EventArgs e)
+        {
+            if (_firstcontrol != null && _firstcontrol.CanFocus) _firstcontrol.Focus();
+        }
+
+        private void frmMasterDetail_FormClosed(object sender, FormClosedEventArgs e)
+        {
+            if (_referOperation != null) _referOperation.Dispose();
+            _referOperation = null;
+        }
+
+        /// <summary>Typing in the detail grid counts as an edit of the document.</summary>
+        private void DetailGrid_Enter(object sender, EventArgs e)
+        {
+            _entercontrol = true;
+        }
+
+        private void ErrorGrid_CurrentRowChanged(DataRow row)
+        {
+            if (row != null) lblVoucherStatus.Text = row["Text"].ToString();
+        }
+
+        private void timerBase_Tick(object sender, EventArgs e)
+        {
+            timerBase.Stop();
+        }
+
+        public virtual void cbOtherInfo_CommandClick(object sender, CommandEventArgs e)
+        {
+        }
+
+        public virtual void cbOtherInfo_CommandPopup(object sender, CommandEventArgs e)
+        {
+        }
+
+        /// <summary>
+        /// A field kind dragged from the design bar onto the header tab becomes a new control of
+        /// that kind where it is dropped.
+        /// </summary>
+        private void tpHeader_DragEnter(object sender, DragEventArgs e)
+        {
+            e.Effect = e.Data.GetDataPresent(typeof(DragItem)) ? DragDropEffects.Move : DragDropEffects.None;
+        }
+
+        private void tpHeader_DragDrop(object sender, DragEventArgs e)
+        {
+            DragItem item = e.Data.GetData(typeof(DragItem)) as DragItem;
+            if (item == null) return;
+            Control c = item.Kind == DragItem.eKind.SearchBox ? (Control)new SearchBox()
+                : item.Kind == DragItem.eKind.ComboBox ? (Control)new CustomComboBox() : new CustomEdit();
+            c.Location = tpHeader.PointToClient(new Point(e.X, e.Y));
+            tpHeader.Controls.Add(c);
+            item.Object = c;
         }
     }
 }
