@@ -132,7 +132,7 @@ namespace BaseF2
                         // call does not depend on the DataRow later on.
                         int ifid = dr["UserControl"].ToInt();
                         an.NewRecordClass = _CommonInfoSelect;
-                        an.MethodGetData = delegate ()
+                        an.MethodGetData = delegate
                         {
                             return _CommonInfoSelect.MainShowForThisType(FData.SessionId, ifid);
                         };
@@ -209,7 +209,7 @@ namespace BaseF2
                         int? cCmdbTag1 = null;
                         if (dr["ClassMethodTag1"] != DBNull.Value)
                             cCmdbTag1 = dr["ClassMethodTag1"].ToInt();
-                        kmsl.MethodGetData = delegate ()
+                        kmsl.MethodGetData = delegate
                          {
                              return OpFK.MainShowForThisType(FData.SessionId, cCmdbTag1);
                          };

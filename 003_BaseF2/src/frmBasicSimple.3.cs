@@ -108,6 +108,18 @@ namespace BaseF2
         #endregion
 
         #region Save
+        /// <summary>
+        /// A new record gets the session's financial year in the operation's pYearId field, when
+        /// the operation has one.
+        /// </summary>
+        public virtual void SetDefaultvalue(bool InsertMode, TBaseOperation op)
+        {
+            if (!InsertMode) return;
+            System.Reflection.PropertyInfo p = op.GetType().GetProperty("pYearId");
+            if (p != null)
+                ((TBaseOperation.FieldInfo)p.GetValue(op, null)).Value = FData.MiddleLayer.GetSessionInfo(FData.SessionId).YearId;
+        }
+
         protected virtual int DoInsert(long SessionId)
         {
             return FOperationClass.MainInsert(SessionId);
@@ -161,6 +173,7 @@ namespace BaseF2
                 if (empty.CanFocus) empty.Focus();
                 return false;
             }
+            SetDefaultvalue(isNew, FOperationClass);
             int key;
             bool ok;
             if (isNew)
