@@ -40,7 +40,7 @@ public partial class frmBase : RadForm
 				FData.MiddleLayer.MessageCenter.ShowMessage(MethodBase.GetCurrentMethod()!.GetRealName() + ": " + MessageClass.GetMessageText(MessageType.MessageTableInfo, "106002"), showMessage: false);
 				return;
 			}
-			TBaseOperation operationClass = frmMasterDetail.GetBaseOperationClass();
+			TBaseOperation operationClass = frmMasterDetail.OperationClass;
 			int keyValue = operationClass.GetKeyValue();
 			TData fData = FData;
 			TFormInfo fFormInfo = FFormInfo;

@@ -226,5 +226,10 @@ namespace BaseF2
             tpHeader.Controls.Add(c);
             item.Object = c;
         }
+        /// <summary>The document row that the list has current, or null.</summary>
+        public DataRow GetCurrentRow()
+        {
+            return GridTop.GetCurrentRow(false);
+        }
     }
 }
