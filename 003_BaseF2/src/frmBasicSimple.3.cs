@@ -5,6 +5,7 @@ using System.Linq;
 using System.Windows.Forms;
 using BaseOperationClass;
 using CustomControls;
+using Types;
 using Janus.Windows.GridEX;
 using Janus.Windows.UI.CommandBars;
 using InheritableBoolean = Janus.Windows.UI.InheritableBoolean;
@@ -405,8 +406,10 @@ namespace BaseF2
             FTextChanged(sender, e);
         }
 
-        void ReadFromExcel_GetExtraFields(object sender, EventArgs e)
+        /// <summary>The import asks the form for the fields it sets on every imported row.</summary>
+        List<KeyValue<string, string>> ReadFromExcel_GetExtraFields(TBaseOperation op)
         {
+            return GetExcelExtraFields(op);
         }
 
         void pnlBaseBottom_LocationChanged(object sender, EventArgs e)
