@@ -17,6 +17,7 @@ using Janus.Windows.UI.Tab;
 using Janus.Windows.EditControls;
 using BaseOperationClass;
 using Reports;
+using ResourceStrings;
 using Janus.Windows.GridEX.EditControls;
 using System.IO.Compression;
 using Microsoft.Reporting.WinForms;
