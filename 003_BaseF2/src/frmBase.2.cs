@@ -286,10 +286,10 @@ namespace BaseF2
                 sb.GetHeaderId += GetCurrentKeyValue;
                 sb.GetDataDt += GetPackageFields;
                 sb.GetClassMethodOP += CreateCustomFieldOperation;
-                sb.GetClassMetohdDt += E22nNvm8T1;
+                sb.GetClassMetohdDt += GetClassMethodTable;
                 // An empty handler is attached so the event always has a subscriber.
                 sb.ClassMetohsSetDataGrid += (dt) => { };
-                sb.GetFormData += RQVnt88HEA;
+                sb.GetFormData += GetCustomFieldsForDetail;
             }
             catch (Exception ex)
             {

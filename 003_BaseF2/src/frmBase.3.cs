@@ -551,6 +551,9 @@ namespace BaseF2
             if (FData.AddFormTitleAction != null && ShowFormInToolBar)
                 FData.AddFormTitleAction(Text, base.Handle, Icon);
             string strResult = string.Empty;
+            RefreshFormInfo();
+            RefreshClassMethods();
+            RefreshUserFilters();
             // A failure here is shown to the user but does not stop the load.
             if (!SearchAndFindControl(this, out strResult, ControlTypeRefresh.All))
                 MessageBox.Show(strResult);

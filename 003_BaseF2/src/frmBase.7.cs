@@ -64,6 +64,12 @@ namespace BaseF2
             _SerachBoxPlaceInfo.SearchBoxName = ((Control)sender).Name;
         }
 
+        /// <summary>The class methods that a multi-select field offers.</summary>
+        private DataTable GetClassMethodTable()
+        {
+            return _ClassMethodTable;
+        }
+
         private void GridPrintBottonClick(object sender, System.EventArgs e)
         {
             OnPrintshortcut(sender);
