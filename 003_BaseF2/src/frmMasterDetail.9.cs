@@ -22,6 +22,8 @@ namespace BaseF2
         protected UICommand btnDefualtvalueDetailLock;
         protected UICommand btnDefualtvalueDetailDelLock;
         protected UICommand btnReportFilter;
+        /// <summary>Holds the header's custom fields; shown only on the header tab of a form that has them.</summary>
+        protected Janus.Windows.EditControls.UIGroupBox uiexpfCustomField = new Janus.Windows.EditControls.UIGroupBox() { Visible = false };
         protected CustomControls.DragControl dragControlHeader;
         protected TableLayoutPanel tlpDetailFields;
         #endregion
@@ -230,6 +232,22 @@ namespace BaseF2
         public DataRow GetCurrentRow()
         {
             return GridTop.GetCurrentRow(false);
+        }
+        /// <summary>The field kind picked on the design bar, dragged onto the header tab next.</summary>
+        private DragItem.eKind? _designKind;
+
+        private void CommandBarDesign_CommandClick(object sender, CommandEventArgs e)
+        {
+            if (e.Command == btnAddText) _designKind = DragItem.eKind.TextBox;
+            else if (e.Command == btnAddCombo) _designKind = DragItem.eKind.ComboBox;
+            else if (e.Command == btnAddSearchBox) _designKind = DragItem.eKind.SearchBox;
+            else _designKind = null;
+        }
+
+        private void CommandBarDesign_MouseDown(object sender, MouseEventArgs e)
+        {
+            if (_designKind.HasValue)
+                DoDragDrop(new DragItem(_designKind.Value), DragDropEffects.Move);
         }
     }
 }
