@@ -25,7 +25,7 @@ sealed record Token(Tok Kind, string Text)
 /// <summary>One statement of a batch, split and classified.</summary>
 sealed class Statement
 {
-    public string Kind = "sql";     // sql, noop, nocount, begin, commit, rollback, exec, proc, declare, set
+    public string Kind = "sql";     // sql, noop, nocount, begin, commit, rollback, exec, proc, dropproc, declare, set
     public List<Token> Tokens;      // significant tokens of the statement as written
     public string Sql;              // SQLite text, for kind sql
     public string Arg;              // nocount: "on"/"off"
@@ -33,10 +33,12 @@ sealed class Statement
 
 static class Translator
 {
-    /// <summary>Schemas seen in names such as System.FormAccess; dbo is the default schema.</summary>
+    /// <summary>Schemas that CREATE SCHEMA made; dbo is the default schema.</summary>
     static readonly HashSet<string> Schemas = new(StringComparer.OrdinalIgnoreCase) { "dbo" };
     static void AddSchema(string s) { lock (Schemas) Schemas.Add(s); }
-    static bool IsSchema(string s) { lock (Schemas) return Schemas.Contains(s); }
+    /// <summary>Whether a table, view or procedure named "s.X" exists (System.FormAccess makes System a schema).</summary>
+    public static Func<string, bool> IsTablePrefix = _ => false;
+    static bool IsSchema(string s) { lock (Schemas) if (Schemas.Contains(s)) return true; return IsTablePrefix(s); }
     /// <summary>Column name → declared types seen in any table, so that "+" between text columns joins strings.</summary>
     public static Func<string, bool> IsTextColumn = _ => false;
     /// <summary>Told the declared type of an IDENTITY column (table, column, type), which SQLite holds as INTEGER.</summary>
@@ -174,6 +176,7 @@ static class Translator
                 if (w1 is "PROCEDURE" or "PROC") { st.Kind = "proc"; return st; }
                 if (w1 == "SCHEMA") { if (t.Count > 2) AddSchema(t[2].Text); st.Kind = "noop"; return st; }
                 break;
+            case "DROP" when w1 is "PROCEDURE" or "PROC": st.Kind = "dropproc"; return st;
             case "TRUNCATE": t = [new Token(Tok.Word, "DELETE"), new Token(Tok.Word, "FROM"), .. t.Skip(2)]; st.Tokens = t; break;
             case "SELECT" when t.Count > 2 && t[1].Text.StartsWith('@') && !t[1].Text.StartsWith("@@") && t[2].IsOp("="): st.Kind = "set"; return st;
         }
@@ -228,7 +231,9 @@ static class Translator
             t = [new Token(Tok.Word, "CREATE"), .. target.Text.StartsWith('#') ? new[] { new Token(Tok.Word, "TEMP") } : [], new Token(Tok.Word, "TABLE"), target, new Token(Tok.Word, "AS"), .. t.Take(into), .. t.Skip(into + 2)];
         }
         var o = new List<Token>();
-        bool isCreateTable = t.Count > 2 && t[0].Is("CREATE") && (t[1].Is("TABLE") || t[2].Is("TABLE")) && !t.Any(x => x.Is("SELECT"));
+        // ALTER TABLE x ADD column type, ... declares columns as CREATE TABLE does (outside parentheses).
+        bool isAlterAdd = t.Count > 4 && t[0].Is("ALTER") && t[1].Is("TABLE") && t[3].Is("ADD") && !t[4].Is("CONSTRAINT");
+        bool isCreateTable = isAlterAdd || t.Count > 2 && t[0].Is("CREATE") && (t[1].Is("TABLE") || t[2].Is("TABLE")) && !t.Any(x => x.Is("SELECT"));
         var pendingLimit = new Dictionary<int, string>();
         int depth = 0;
         for (int i = 0; i < t.Count; i++)
@@ -242,6 +247,10 @@ static class Translator
                 depth--;
             }
             if (k.Kind == Tok.String) { o.Add(k); continue; }
+            // [nvarchar](50): a bracketed type is the type itself.
+            if (isCreateTable && k.Kind == Tok.Quoted && o.Count > 1 && o[^1].IsName && ColumnNameBefore(o) && TdsType.FromDeclared(k.Text) != null) k = new Token(Tok.Word, k.Text);
+            // SQLite adds one column an ALTER TABLE: ADD a int, b int → ADD a int; ALTER TABLE x ADD b int
+            if (isAlterAdd && depth == 0 && k.IsOp(",")) { o.AddRange([new(Tok.Op, ";"), t[0], t[1], t[2], t[3]]); continue; }
             // TOP n / TOP (n) → LIMIT n at the end of this SELECT.
             if (k.Is("TOP") && o.Count > 0 && (o[^1].Is("SELECT") || o[^1].Is("DISTINCT")))
             {
@@ -319,7 +328,7 @@ static class Translator
                         o.Add(new(Tok.Word, "UNIQUE")); i++; continue;
                     }
                     // Declared T-SQL types stay as they are (SQLite keeps the text); max becomes -1; text columns compare without case.
-                    if (depth == 1 && o.Count > 1 && o[^1].IsName && ColumnNameBefore(o) && TdsType.FromDeclared(k.Text) != null)
+                    if (depth == (isAlterAdd ? 0 : 1) && o.Count > 1 && o[^1].IsName && ColumnNameBefore(o) && TdsType.FromDeclared(k.Text) != null)
                     {
                         var decl = new StringBuilder(k.Text);
                         if (Next().IsOp("("))
@@ -346,7 +355,7 @@ static class Translator
         return Join(o);
     }
 
-    static bool ColumnNameBefore(List<Token> o) => o.Count >= 2 && (o[^2].IsOp("(") || o[^2].IsOp(","));
+    static bool ColumnNameBefore(List<Token> o) => o.Count >= 2 && (o[^2].IsOp("(") || o[^2].IsOp(",") || o[^2].Is("ADD") || o[^2].Is("COLUMN"));
 
     static readonly HashSet<string> TextFunctions = new(StringComparer.OrdinalIgnoreCase) { "LTRIM", "RTRIM", "TRIM", "UPPER", "LOWER", "SUBSTRING", "SUBSTR",
         "REPLACE", "LEFT", "RIGHT", "tsql_left", "tsql_right", "REPLICATE", "SPACE", "CHAR", "NCHAR", "CONCAT", "QUOTENAME", "NEWID" };
@@ -374,7 +383,7 @@ static class Translator
         return t.Count - 1;
     }
 
-    /// <summary>CONVERT(type, expr[, style]) → CAST(expr AS type).</summary>
+    /// <summary>CONVERT(type, expr[, style]) → CAST(expr AS type), or strftime for a date style.</summary>
     static int Convert(List<Token> t, int i, List<Token> o)
     {
         int close = SkipParens(t, i + 1), d = 0;
@@ -385,6 +394,9 @@ static class Translator
             if (t[j].IsOp(",") && d == 0) { parts.Add(new()); continue; }
             parts[^1].Add(t[j]);
         }
+        // A date style turns a date into text of that form: 111 yyyy/mm/dd, 108 hh:mi:ss.
+        string format = parts.Count > 2 && parts[2].Count == 1 && TextTypes.Contains(parts[0][0].Text) ? parts[2][0].Text switch { "111" => "%Y/%m/%d", "108" => "%H:%M:%S", _ => null } : null;
+        if (format != null) { o.Add(new(Tok.Word, "strftime('" + format + "', " + ToSqlite(parts[1]) + ")")); return close; }
         var cast = new List<Token> { new(Tok.Word, "CAST"), new(Tok.Op, "(") };
         cast.AddRange(parts.Count > 1 ? parts[1] : []);
         cast.Add(new(Tok.Word, "AS")); cast.AddRange(parts[0]); cast.Add(new(Tok.Op, ")"));
@@ -392,24 +404,23 @@ static class Translator
         return close;
     }
 
-    /// <summary>Schema-qualified names (dbo.X, System.FormAccess, db.dbo.X) become one table name SQLite can hold.</summary>
-    static List<Token> MapNames(List<Token> t)
+    /// <summary>Schema-qualified names (dbo.X, System.FormAccess, db.dbo.X) become one table name SQLite can hold.
+    /// Where a table name stands (after FROM, JOIN, INTO, ...) a dotted name is always one; elsewhere (a.Id, dbo.X.Id)
+    /// only when its first part is a schema, so that an alias's column stays as it is.</summary>
+    static List<Token> MapNames(List<Token> t, bool tableAtStart = false)
     {
-        for (int i = 0; i + 2 < t.Count; i++)
-            if (t[i].IsName && t[i + 1].IsOp(".") && t[i + 2].IsName && (i == 0 || !t[i - 1].IsOp(".")))
-            {
-                bool tablePos = i > 0 && (t[i - 1].Is("FROM") || t[i - 1].Is("JOIN") || t[i - 1].Is("INTO") || t[i - 1].Is("UPDATE") || t[i - 1].Is("TABLE") || t[i - 1].Is("REFERENCES") || t[i - 1].Is("EXEC") || t[i - 1].Is("EXECUTE") || t[i - 1].Is("VIEW") || (t[i - 1].Is("ON") && t[0].Is("CREATE") && t.Take(5).Any(x => x.Is("INDEX"))) || t[i - 1].Is("PROCEDURE") || t[i - 1].Is("PROC") || t[i - 1].Is("DELETE"));
-                if (tablePos && i + 4 < t.Count && t[i + 3].IsOp(".") && t[i + 4].IsName) continue; // db.schema.table: handled below
-                if (tablePos && !t[i].Text.StartsWith('@')) AddSchema(t[i].Text);
-            }
         var o = new List<Token>();
+        bool Dot(int j) => j < t.Count && t[j].IsOp(".");
+        bool Name(int j) => j < t.Count && t[j].IsName;
         for (int i = 0; i < t.Count; i++)
         {
-            // db..X and db.dbo.X → X
-            if (t[i].IsName && i + 3 < t.Count && t[i + 1].IsOp(".") && t[i + 2].IsOp(".") && t[i + 3].IsName) { i += 2; continue; }
-            if (t[i].IsName && i + 4 < t.Count && t[i + 1].IsOp(".") && t[i + 2].IsName && IsSchema(t[i + 2].Text) && t[i + 3].IsOp(".") && t[i + 4].IsName && (i == 0 || !t[i - 1].IsOp(".")))
-            { i += 2; }
-            if (t[i].IsName && i + 2 < t.Count && t[i + 1].IsOp(".") && t[i + 2].IsName && IsSchema(t[i].Text) && (i == 0 || !t[i - 1].IsOp(".")))
+            if (!t[i].IsName || i > 0 && t[i - 1].IsOp(".")) { o.Add(t[i]); continue; }
+            bool tablePos = i == 0 ? tableAtStart : t[i - 1].Is("FROM") || t[i - 1].Is("JOIN") || t[i - 1].Is("INTO") || t[i - 1].Is("UPDATE") || t[i - 1].Is("TABLE") || t[i - 1].Is("REFERENCES") || t[i - 1].Is("EXEC") || t[i - 1].Is("EXECUTE") || t[i - 1].Is("VIEW") || (t[i - 1].Is("ON") && t[0].Is("CREATE") && t.Take(5).Any(x => x.Is("INDEX"))) || t[i - 1].Is("PROCEDURE") || t[i - 1].Is("PROC") || t[i - 1].Is("DELETE");
+            // db..X → X
+            if (Dot(i + 1) && Dot(i + 2) && Name(i + 3)) { i += 2; continue; }
+            // db.dbo.X → dbo.X
+            if (Dot(i + 1) && Name(i + 2) && Dot(i + 3) && Name(i + 4) && (tablePos || IsSchema(t[i + 2].Text))) i += 2;
+            if (Dot(i + 1) && Name(i + 2) && (tablePos || IsSchema(t[i].Text)))
             {
                 o.Add(t[i].Text.Equals("dbo", StringComparison.OrdinalIgnoreCase) ? t[i + 2] : new Token(Tok.Quoted, t[i].Text + "." + t[i + 2].Text));
                 i += 2; continue;
@@ -420,7 +431,7 @@ static class Translator
     }
 
     /// <summary>Name of a table as SQLite holds it (dbo.X → X, System.FormAccess → "System.FormAccess").</summary>
-    public static string TableName(List<Token> t) => MapNames(t) is var m && m.Count > 0 ? m[0].Text : "";
+    public static string TableName(List<Token> t) => MapNames(t, true) is var m && m.Count > 0 ? m[0].Text : "";
 
     public static string Join(IEnumerable<Token> toks)
     {
