@@ -17,6 +17,11 @@ namespace BaseF2.FaMessages
         public const string ERROR_IN_GET_HEADER_AND_DETAIL = "خطا در دریافت اطلاعات سرفصل و جزئیات سند";
         public const string ERROR_IN_GET_DETAIL = "خطا در دریافت اطلاعات جزئیات سند";
     }
+
+    public static class PublicMessage
+    {
+        public const string Message_No_Access = "شما به این بخش دسترسی ندارید";
+    }
 }
 
 namespace Business
