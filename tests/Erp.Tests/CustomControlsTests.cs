@@ -1,6 +1,5 @@
 using System;
 using System.Data;
-using System.Data.Common;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
@@ -19,12 +18,7 @@ namespace Erp.Tests
         [Fact]
         public void SearchBoxFindsAFormByCodeAndByName()
         {
-            var data = new TData(false, eDBType.DevTest);
-            string err = "";
-            DbConnection connection = null;
-            data.SessionId = data.MiddleLayer.Connect(data.ServerName, data.DataBaseName, false, data.DBUserName(data.ServerName, data.DataBaseName),
-                data.DBPassWord(data.ServerName, data.DataBaseName), ref err, ref connection, false);
-            Assert.True(data.SessionId != 0, err);
+            TData data = Db.Connect();
             var forms = new SysForms(data.MiddleLayer);
             var box = new SearchBox { KeyFieldName = "FormId", Desc1FieldName = "FormName", Desc2FieldName = "FormCaption" };
             box.MethodGetData = filter => forms.GetUserForms(data.SessionId, 1, false, null);

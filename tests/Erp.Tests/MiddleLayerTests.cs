@@ -1,5 +1,4 @@
 using System.Data;
-using System.Data.Common;
 using DataApp;
 using Types;
 using WelreVel;
@@ -10,17 +9,6 @@ namespace Erp.Tests
     /// <summary>The middle layer as the program's start builds it, against the SQL Server stand-in.</summary>
     public class MiddleLayerTests
     {
-        static TData Connect()
-        {
-            var data = new TData(false, eDBType.DevTest);
-            string err = "";
-            DbConnection connection = null;
-            data.SessionId = data.MiddleLayer.Connect(data.ServerName, data.DataBaseName, data.WindowsAuthenticationMode,
-                data.DBUserName(data.ServerName, data.DataBaseName), data.DBPassWord(data.ServerName, data.DataBaseName), ref err, ref connection, false);
-            Assert.True(data.SessionId != 0, err);
-            return data;
-        }
-
         static TOperation Operation(TData data, TOperation.TOperationType type, params string[] fieldsAndValues)
         {
             var op = new TOperation { Tablename = "LogLogin", KeyName = "Id", OperationType = type, SessionId = data.SessionId };
@@ -32,7 +20,7 @@ namespace Erp.Tests
         [Fact]
         public void OpenCtrlQueryGivesRowsOrNullWithTheError()
         {
-            TData data = Connect();
+            TData data = Db.Connect();
             DataTable users = data.MiddleLayer.Open_CtrlQuery(null, data.SessionId, "SELECT syUserName FROM SyUser", out string err);
             Assert.Equal("Admin", users.Rows[0]["syUserName"]);
 
@@ -43,7 +31,7 @@ namespace Erp.Tests
         [Fact]
         public void DoOperationInsertsThenUpdatesARow()
         {
-            TData data = Connect();
+            TData data = Db.Connect();
             TOperation insert = Operation(data, TOperation.TOperationType.otInsert, "UserIDS", "1", "PlaceIP", "host IP:127.0.0.1");
             Assert.True(data.MiddleLayer.DoOperation(insert), insert.ControlMessages.ToString());
             Assert.True(insert.LastId > 0);
@@ -64,7 +52,7 @@ namespace Erp.Tests
         [Fact]
         public void ShamsiAndMiladiDatesConvertBothWays()
         {
-            TData data = Connect();
+            TData data = Db.Connect();
             Assert.True(data.MiddleLayer.ShamsiToMiladi(data.SessionId, "1399/01/01", "", out string miladi));
             Assert.StartsWith("2020/03/20", miladi.Replace('-', '/'));
             string shamsi = "";

@@ -1,5 +1,4 @@
 using System.Data;
-using System.Data.Common;
 using System.Linq;
 using BaseOperationClass;
 using BaseOperationClass.System;
@@ -12,17 +11,6 @@ namespace Erp.Tests
     /// <summary>BaseOperationClass entities on the SQL Server stand-in, through the middle layer as the start builds it.</summary>
     public class OperationTests
     {
-        static TData Connect()
-        {
-            var data = new TData(false, eDBType.DevTest);
-            string err = "";
-            DbConnection connection = null;
-            data.SessionId = data.MiddleLayer.Connect(data.ServerName, data.DataBaseName, data.WindowsAuthenticationMode,
-                data.DBUserName(data.ServerName, data.DataBaseName), data.DBPassWord(data.ServerName, data.DataBaseName), ref err, ref connection, false);
-            Assert.True(data.SessionId != 0, err);
-            return data;
-        }
-
         static string[] FormNames(TData data, SysFormLog log, TBaseOperation.TMethodInfo info)
         {
             DataTable rows = log.MainShow(data.SessionId, info);
@@ -33,7 +21,7 @@ namespace Erp.Tests
         [Fact]
         public void FiltersSelectTheRowsTheySay()
         {
-            TData data = Connect();
+            TData data = Db.Connect();
             var log = new SysFormLog(data.MiddleLayer);
             Assert.True(log.MainInsert(data.SessionId, 701, "a", "frmGoods", "1402/01/01") > 0, log.ErrorMessage);
             Assert.True(log.MainInsert(data.SessionId, 701, "b", "frmPerson", "1402/01/15") > 0, log.ErrorMessage);
@@ -54,7 +42,7 @@ namespace Erp.Tests
         [Fact]
         public void RecordIsInsertedUpdatedAndDeleted()
         {
-            TData data = Connect();
+            TData data = Db.Connect();
             var log = new SysFormLog(data.MiddleLayer);
             int id = log.MainInsert(data.SessionId, 702, "caption", "frmBank", "1402/03/01");
             Assert.True(id > 0, log.ErrorMessage);
@@ -72,7 +60,7 @@ namespace Erp.Tests
         [Fact]
         public void UserFormsAreTheFormsTheUserMaySee()
         {
-            TData data = Connect();
+            TData data = Db.Connect();
             var forms = new SysForms(data.MiddleLayer);
             DataTable mine = forms.GetUserForms(data.SessionId, 1, false, null);
             Assert.Equal(new[] { 7, 8 }, mine.Rows.Cast<DataRow>().Select(r => (int)r["FormId"]).OrderBy(i => i).ToArray());
