@@ -8,6 +8,7 @@ using BaseOperationClass;
 using CustomControls;
 using Janus.Windows.GridEX;
 using Janus.Windows.UI;
+using InheritableBoolean = Janus.Windows.UI.InheritableBoolean;
 using Janus.Windows.UI.CommandBars;
 using Reports;
 using Types;
@@ -228,7 +229,7 @@ namespace BaseF2
             string errStr;
             // The current report row is run in the given mode. A failure shows a generic error
             // message, not errStr.
-            if (!ReportManager.ExecReport(FData, FData.SessionId, ReportManager.CreateReportParam(FData, FData.SessionId, currentRow, false, ProccessVar), GetReportDataTable, GetCrystalParameterValue, "", out errStr))
+            if (!ReportManager.ExecReport(FData, FData.SessionId, ReportManager.CreateReportParam(FData, FData.SessionId, currentRow, false, ProccessVar, 0, null), GetReportDataTable, GetCrystalParameterValue, "", out errStr))
                 FData.MiddleLayer.MessageCenter.ShowMessageError("در چاپ گزارش مشکلی پیدا شده است", null);
         }
         #endregion
@@ -317,7 +318,7 @@ namespace BaseF2
             }
             var DBCommand = string.Empty;
            ReportManager rm = new ReportManager(FData, FData.SessionId);
-            rm.ShowReportDesign((string)currentRow["ReportPath"], ref DBCommand);
+            rm.ShowReportDesign((string)currentRow["ReportPath"], out DBCommand);
         }
         #endregion
 

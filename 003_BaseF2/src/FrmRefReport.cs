@@ -222,7 +222,7 @@ namespace BaseF2
 			// ignored.
 			if (currentRow["nekgpanTreeVoucherId"] != DBNull.Value && Convert.ToInt32(currentRow["nekgpanTreeVoucherId"]) > 0)
 			{
-				FData.CreateForm("", "", "", Convert.ToInt32(currentRow["ndftvTypeId"]), isReadOnly: false, null, Convert.ToInt32(currentRow["nekgpanTreeVoucherId"]), visibleSaveAndNew: true, OpenAsDialog: false);
+				FData.CreateForm("", "", "", Convert.ToInt32(currentRow["ndftvTypeId"]), false, null, Convert.ToInt32(currentRow["nekgpanTreeVoucherId"]));
 			}
 		}
 
@@ -275,7 +275,7 @@ namespace BaseF2
 			{
 				int vId = Convert.ToInt32(currentRow["nekdhnruDHeaderVoucherId"]);
 				int vTypeId = Convert.ToInt32(currentRow["ndftvTypeId"]);
-				FData.CreateForm("", "", "", vTypeId, isReadOnly: false, null, vId, visibleSaveAndNew: true, OpenAsDialog: false);
+				FData.CreateForm("", "", "", vTypeId, false, null, vId);
 			}
 		}
 

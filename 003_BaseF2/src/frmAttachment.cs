@@ -589,10 +589,10 @@ namespace BaseF2
                         AddImage = Grxs.Any(a => a.Cells["ScanId"].Value.ToInt(0) == 0);
                     if (AddImage)
                     {
-                        if (Att.MainShow(FData.SessionId, _frmVoucherStatus == false ? 0 : _VoucherHeaderId, _TableId, 3
+                        if (Att.MainShow(FData.SessionId, _frmVoucherStatus == false ? 0 : _VoucherHeaderId, _TableId, 3, true
                             , Grxs.Where(a => a.Cells["ScanId"].Value.ToInt(0) == 0).
                             Select(a => a.Cells[MainAttachment.AttachmentId.GridFieldName].Value)
-                            .ToList(), true, false) == null)
+                            .ToList(), false) == null)
                         {
                             FData.MiddleLayer.MessageCenter.ShowMessageError("خطای در خواندن اطلاعات");
                             return;

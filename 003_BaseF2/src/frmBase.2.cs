@@ -47,7 +47,7 @@ namespace BaseF2
                     SaveGridInfo.SessionId = FData.SessionId;
                     SaveGridInfo.ControlName = ControlName;
                     SaveGridInfo.MethodName = MethodName;
-                    SaveGridInfo.UserId = FData.MiddleLayer.Sessions.GetSessionInfo(FData.SessionId, ref ErrOut).UserId;
+                    SaveGridInfo.UserId = FData.MiddleLayer.Sessions.GetSessionInfo(FData.SessionId, out ErrOut).UserId;
 
                     // Columns are sent in display order (Position), not collection order, so the
                     // saved list matches what the user sees. With positions 2, 0, 1 the list is
@@ -98,7 +98,7 @@ namespace BaseF2
             catch (Exception ex)
             {
                 bResult = false;
-                FData.MiddleLayer.MessageCenter.ShowMessageError(Consts.Msg_Caption_Error, ex.Message);
+                FData.MiddleLayer.MessageCenter.ShowMessageError(Consts.Msg_Caption_Error, ex);
             }
             return bResult;
         }
@@ -234,7 +234,7 @@ namespace BaseF2
                 FSaveGridInfo.SessionId = FData.SessionId;
                 // GetSessionInfo reports failure through msg. A non-empty msg aborts the setup,
                 // and the catch returns false with that text.
-                FSaveGridInfo.UserId = FData.MiddleLayer.Sessions.GetSessionInfo(FData.SessionId, ref msg).UserId;
+                FSaveGridInfo.UserId = FData.MiddleLayer.Sessions.GetSessionInfo(FData.SessionId, out msg).UserId;
                 if (msg != string.Empty)
                     throw new Exception(msg);
                 // A single shared field is reused for every search box. The box receives the
@@ -545,7 +545,7 @@ namespace BaseF2
             
             if (!bRes)
             {
-                FData.MiddleLayer.MessageCenter.ShowMessageError(Consts.Msg_Caption_Error, ex);
+                FData.MiddleLayer.MessageCenter.ShowMessageError(Consts.Msg_Caption_Error, new Exception(ex));
                 bResult = false;
             }
             return bResult;
@@ -562,7 +562,7 @@ namespace BaseF2
             bool bResult = FData.MiddleLayer.GetClassMethod(FData.SessionId, null, ref _ClassMethodTable, ref ex, false);
             if (!bResult)
             {
-                FData.MiddleLayer.MessageCenter.ShowMessageError(Consts.Msg_Caption_Error, ex);
+                FData.MiddleLayer.MessageCenter.ShowMessageError(Consts.Msg_Caption_Error, new Exception(ex));
                 bResult = false;
             }
             return bResult;
@@ -579,7 +579,7 @@ namespace BaseF2
             bool bResult = FData.MiddleLayer.GetUserFilterTable(FData.SessionId, null, ref _UserFilterTable, ref ex, false);
             if (!bResult)
             {
-                FData.MiddleLayer.MessageCenter.ShowMessageError(Consts.Msg_Caption_Error, ex);
+                FData.MiddleLayer.MessageCenter.ShowMessageError(Consts.Msg_Caption_Error, new Exception(ex));
                 bResult = false;
             }
             return bResult;
@@ -604,7 +604,7 @@ namespace BaseF2
                     SaveGridInfo.FormName = this.Name;
                     SaveGridInfo.SessionId = FData.SessionId;
                     SaveGridInfo.ControlName = grid.Name;
-                    SaveGridInfo.UserId = FData.MiddleLayer.Sessions.GetSessionInfo(FData.SessionId, ref ErrOut).UserId;
+                    SaveGridInfo.UserId = FData.MiddleLayer.Sessions.GetSessionInfo(FData.SessionId, out ErrOut).UserId;
                     SaveGridInfo.MethodName = grid.TagSaveColumn;
 
                     var iOrderedEnumerable = from GridEXColumn a in grid.gridMain.RootTable.Columns orderby a.Position select a;

@@ -280,7 +280,7 @@ namespace BaseF2
                     
                     string ReportPath;
 
-                    Reports.ReportManager.ExecReport(FData,FData.SessionId, Reports.ReportManager.CreateReportParam(FData,FData.SessionId,dr,false, ReportWithCriteria), GetReportDataTable, GetCrystalParameterValue,"",out ReportPath);
+                    Reports.ReportManager.ExecReport(FData,FData.SessionId, Reports.ReportManager.CreateReportParam(FData,FData.SessionId,dr,false, ReportWithCriteria, 0, null), GetReportDataTable, GetCrystalParameterValue,"",out ReportPath);
                 }
 
             }
@@ -473,7 +473,7 @@ namespace BaseF2
                  sg.ControlName = ControlName;
                  sg.MethodName = MethodName;
                  sg.UserId =
-                 FData.MiddleLayer.Sessions.GetSessionInfo(FData.SessionId, ref ErrMsg).UserId;
+                 FData.MiddleLayer.Sessions.GetSessionInfo(FData.SessionId, out ErrMsg).UserId;
                  // Uses the same kind value as SetUseId, so both address the same saved record.
                  sg.kind=1;
                  if (ErrMsg != string.Empty)
@@ -504,7 +504,7 @@ namespace BaseF2
                  sg.ControlName = ControlName;
                  sg.MethodName = MethodName;
                  sg.UserId =
-                 FData.MiddleLayer.Sessions.GetSessionInfo(FData.SessionId, ref ErrMsg).UserId;
+                 FData.MiddleLayer.Sessions.GetSessionInfo(FData.SessionId, out ErrMsg).UserId;
                  // Must match the kind used in GetUseId so that the saved selection can be read
                  // back.
                  sg.kind=1;

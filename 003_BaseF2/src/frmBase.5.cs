@@ -160,7 +160,7 @@ public partial class frmBase : RadForm
 			// CustomerId column; otherwise the click does nothing and shows no message.
 			if (frmMasterDetail.FormStat != frmMasterDetail.eFormStat.fsNew && currentRow != null && currentRow.Table.Columns.Contains("CustomerId") && currentRow["CustomerId"] != DBNull.Value && currentRow["CustomerId"] != null)
 			{
-				FData.CreateForm("", "", "", 202, modal: false, null, Convert.ToInt32(CustomExtensions.ToInt(currentRow["CustomerId"], 0)), null, showInToolBar: true, saveData: false, null);
+				FData.CreateForm("", "", "", 202, false, null, Convert.ToInt32(CustomExtensions.ToInt(currentRow["CustomerId"], 0)), null, true, false, null);
 			}
 		}
 		else
@@ -174,7 +174,7 @@ public partial class frmBase : RadForm
 			// non-numeric value opens nothing.
 			if ((this as frmBasicSimple).FormStat != frmBasicSimple.TFormStat.fsNew && fieldInfo != null && CustomExtensions.ToInt(fieldInfo.Value, 0) > 0)
 			{
-				FData.CreateForm("", "", "", 202, modal: false, null, CustomExtensions.ToInt(fieldInfo.Value, 0), null, showInToolBar: true, saveData: false, null);
+				FData.CreateForm("", "", "", 202, false, null, CustomExtensions.ToInt(fieldInfo.Value, 0), null, true, false, null);
 			}
 		}
 	}
@@ -197,7 +197,7 @@ public partial class frmBase : RadForm
 			{
 				// The alarm form receives the data object, this form's id, the record key and the
 				// description from GetAlarmDesc, in that order.
-				FData.CreateForm("", "", "", 710, modal: false, null, null, null, showInToolBar: true, saveData: false, new object[4]
+				FData.CreateForm("", "", "", 710, false, null, null, null, true, false, new object[4]
 				{
 					FData,
 					FFormInfo.FormId,
@@ -398,7 +398,7 @@ public partial class frmBase : RadForm
 		// non-modal notice.
 		if (sessionInfo.UserType == eUserType.Root || sessionInfo.UserType == eUserType.Modir || sessionInfo.UserType == eUserType.Admin)
 		{
-			FData.CreateForm("BaseF2.dll", "BaseF2.frmUserAccessForm", "دسترسی کاربران به " + Text, 0, modal: false, base.Icon, null, null, showInToolBar: true, saveData: false, new object[2] { FData, this });
+			FData.CreateForm("BaseF2.dll", "BaseF2.frmUserAccessForm", "دسترسی کاربران به " + Text, 0, false, base.Icon, null, null, true, false, new object[2] { FData, this });
 		}
 		else
 		{
@@ -477,7 +477,7 @@ public partial class frmBase : RadForm
 		int keyChar = e.KeyChar;
 		// A typed character found in the source list is swapped for the character at the same
 		// index in the destination list, so both lists must stay aligned.
-		int num = FData.ReplaceChar_Source.IndexOf(keyChar);
+		int num = FData.ReplaceChar_Source.IndexOf((char)keyChar);
 		if (num >= 0)
 		{
 			e.KeyChar = (char)FData.ReplaceChar_Dest[num];

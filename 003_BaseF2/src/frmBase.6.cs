@@ -171,7 +171,7 @@ namespace BaseF2
                         var OpFK = FData.CreateOperationClass("Persons.", strs[0] + "Operation." + strs[1] + "Operation." + strs[2], FData.MiddleLayer, out MsgError);
                         if (OpFK == null)
                         {
-                            FData.MiddleLayer.MessageCenter.ShowError(MsgError, DateTime.Now);
+                            FData.MiddleLayer.MessageCenter.ShowError(MsgError, DateTime.Now, 0);
                             FData.MiddleLayer.MessageCenter.ShowMessage("فرم کد/نام مورد نظر یافت نشد");
                             // Returning here leaves the empty panel pnlMain, named after the
                             // header id, attached to fParent with no field inside.
@@ -367,7 +367,7 @@ namespace BaseF2
             var bop = FData.CreateOperationClass("CustomField" + "s", strs[0] + "Operation." + strs[1] + "Operation." + strs[2], FData.MiddleLayer, out msg);
             if (bop == null)
             {
-                FData.MiddleLayer.MessageCenter.ShowError(msg, DateTime.Now);
+                FData.MiddleLayer.MessageCenter.ShowError(msg, DateTime.Now, 0);
                 FData.MiddleLayer.MessageCenter.ShowMessage("فرم کد/نام مورد نظر یافت نشد");
                 KeyField = "";
                 return null;

@@ -13,6 +13,7 @@ using CustomControls;
 using Janus.Windows.GridEX;
 using Janus.Windows.GridEX.EditControls;
 using Janus.Windows.UI;
+using InheritableBoolean = Janus.Windows.UI.InheritableBoolean;
 using Janus.Windows.UI.CommandBars;
 using Janus.Windows.UI.Tab;
 using MHMiddle;
@@ -597,12 +598,12 @@ namespace BaseF2
         void InitReferSearchBox(object sender)
         {
             SysRefer sr = new SysRefer(FData.MiddleLayer);
-            sbRefer.MethodGetData = delegate ()
+            sbRefer.MethodGetData = delegate
             {
                 SearchFormOutputData fc;
                 // The refer search box is hidden while the search form is open and shown again
                 // when it closes.
-                sbRefer.@Visible = InheritableBoolean.@False;
+                sbRefer.@Visible = false;
                 // The form type decides the search view and filter: voucher types, entity types,
                 // or refer details for any other type.
                 if (_typeForm == EntityForm.VoucherType)
@@ -620,7 +621,7 @@ namespace BaseF2
                     sbRefer.SearchTable = "vwReferDetail";
                     fc = (SearchFormOutputData)ShowSearchForm(sbRefer, FData, new vwReferDetailFilterfrmBasicSimple11());
                 }
-                sbRefer.@Visible = InheritableBoolean.@True;
+                sbRefer.@Visible = true;
                 return fc;
             };
 

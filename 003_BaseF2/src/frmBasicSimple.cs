@@ -11,6 +11,7 @@ using DataApp;
 using Janus.Windows.GridEX;
 using Janus.Windows.GridEX.EditControls;
 using Janus.Windows.UI;
+using InheritableBoolean = Janus.Windows.UI.InheritableBoolean;
 using Janus.Windows.UI.CommandBars;
 using Janus.Windows.UI.Dock;
 using Types;

@@ -526,7 +526,7 @@ namespace BaseF2
                         // The remaining space is split evenly over the automatic columns, in
                         // millimetres. For example, 18.8 cm shared by 3 columns gives round(188 /
                         // 3) = 63 each. DataTable_FillGroupCol then absorbs the rounding.
-                        item.Width = Math.Round((temp * 10) / LstNoChangeWidth.Count());
+                        item.Width = (int)Math.Round((temp * 10) / LstNoChangeWidth.Count());
                         item.ChangeWidth = false;
                     }
                     DataTable_FillGroupCol();

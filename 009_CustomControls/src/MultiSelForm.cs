@@ -1,4 +1,4 @@
-using System;
+﻿using System;
 using System.Data;
 using System.Drawing;
 using System.Linq;
@@ -14,16 +14,18 @@ namespace CustomControls
     /// </summary>
     public class MultiSelForm : UserControl
     {
-        public delegate DataTable OnGetCommonInfoDt(object sender, int headerId);
-        public delegate DataTable OnGetDataTable(object sender);
-        public delegate int OnGetHeaderId(object sender);
-        public delegate bool OnGetConfirm(object sender);
-        public delegate object OnGetClassMethodOP(object sender);
+        public delegate DataTable OnGetCommonInfoDt(int headerId);
+        public delegate DataTable OnGetDataTable(int customFieldsId);
+        public delegate DataTable OnGetClassMethodDt();
+        public delegate DataTable OnGetFormData(int formId, int headerId, int tableId);
+        public delegate int OnGetHeaderId();
+        public delegate bool OnGetConfirm(string message);
+        public delegate object OnGetClassMethodOP(string[] names, out string keyField);
 
         public event OnGetCommonInfoDt GetCommonInfoDt;
         public event OnGetDataTable GetDataDt;
-        public event OnGetDataTable GetClassMetohdDt;
-        public event OnGetDataTable GetFormData;
+        public event OnGetClassMethodDt GetClassMetohdDt;
+        public event OnGetFormData GetFormData;
         public event OnGetHeaderId GetHeaderId;
         public event OnGetConfirm GetConfirm;
         public event OnGetClassMethodOP GetClassMethodOP;
@@ -95,8 +97,8 @@ namespace CustomControls
         void SelectValues()
         {
             DataTable table = ShowType == 0
-                ? (GetCommonInfoDt == null ? null : GetCommonInfoDt(this, GetHeaderId == null ? CustomFieldsHeaderId : GetHeaderId(this)))
-                : (GetDataDt == null ? null : GetDataDt(this));
+                ? (GetCommonInfoDt == null ? null : GetCommonInfoDt(CustomFieldsHeaderId))
+                : (GetDataDt == null ? null : GetDataDt(CustomFieldsId));
             if (table == null || table.Columns.Count < 2)
                 return;
             string key = table.Columns[0].ColumnName;
@@ -121,7 +123,7 @@ namespace CustomControls
                     CommonSetDataGrid(frm.gridMain, null, ref msg, table);
                 frm.gridMain.DataSource = input.DataView;
                 frm.ShowDialog(FindForm());
-                if (frm._OutputData.SelectAnyRow && (GetConfirm == null || GetConfirm(this)))
+                if (frm._OutputData.SelectAnyRow && (GetConfirm == null || GetConfirm(LabelText)))
                 {
                     Text = string.Join(",", frm._OutputData.SelectRow.Rows.Cast<DataRow>().Select(r => Convert.ToString(r[key])));
                     Text2 = string.Join(",", frm._OutputData.SelectRow.Rows.Cast<DataRow>().Select(r => Convert.ToString(r[desc])));

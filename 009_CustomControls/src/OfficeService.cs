@@ -39,6 +39,7 @@ namespace CustomControls
             public bool Saved
             {
                 get { return _doc == null || _doc.Saved; }
+                set { if (_doc != null) _doc.Saved = value; }
             }
 
             public void Connect(byte[] data)

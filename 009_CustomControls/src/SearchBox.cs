@@ -16,7 +16,7 @@ namespace CustomControls
     /// button, the rows open in FrmSearchBox. A selection sets KeyValue, Desc1Value and Desc2Value
     /// and raises Selecting and Selected.
     /// </summary>
-    public class SearchBox : UserControl, ILabelShowed
+    public partial class SearchBox : UserControl, ILabelShowed
     {
         public enum eGridShowMode
         {

@@ -7,7 +7,7 @@ namespace CustomControls
     /// Result handed back by the lookup form. SelectRow starts as an empty table, never null, so
     /// callers can read Rows without a null check when nothing was chosen.
     /// </summary>
-    public class SearchFormOutputData 
+    public partial class SearchFormOutputData
     {
         #region Public
         public SearchFormOutputData()

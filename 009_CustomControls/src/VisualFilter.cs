@@ -16,13 +16,14 @@ namespace CustomControls
     {
         public delegate void OnButtonConfirmClick(object sender, ButtonConfirmClickEventArgs e);
         public delegate void OnRaiseError(object sender, Common.RaisedErrorEventArg e);
-        public delegate List<string> OnLoadFilters(object sender);
-        public delegate bool OnFilterName(object sender, string filterName);
-        public delegate void OnGetFilterData(object sender, InitItemParameterEventArgs e);
+        public delegate DataTable OnLoadFilters(object sender, string findRow, string formGridView);
+        public delegate bool OnFilterName(object sender, string filterName, string formGridView);
+        public delegate bool OnSaveFilters(object sender, string filterName, string formGridView, List<VisualFilterItem> items);
+        public delegate DataTable OnGetFilterData(object sender, string[] namesInfo);
 
         public event OnButtonConfirmClick ButtonConfirmClick;
         public event OnRaiseError RaiseError;
-        public event OnFilterName SaveFilters;
+        public event OnSaveFilters SaveFilters;
         public event OnLoadFilters LoadFilters;
         public event OnFilterName DeleteFilter;
         public event OnGetFilterData GetFilterData;
@@ -104,10 +105,14 @@ namespace CustomControls
             item.ButtonItemAddClick += (s, e) => AddItem(Common.VisualFilterItemType.OfSearchExt);
             item.ButtonItemDeleteClick += (s, e) => RemoveItem((VisualFilterItem)s);
             item.ButtonItemConfirmClick += (s, e) => { if (ButtonConfirmClick != null) ButtonConfirmClick(this, new ButtonConfirmClickEventArgs()); };
-            item.InitItemPrameter += (s, e) => { if (GetFilterData != null) GetFilterData(this, e); };
-            item.SaveClick += (s, name) => SaveFilters != null && SaveFilters(this, name);
-            item.LoadClick += s => LoadFilters == null ? new List<string>() : LoadFilters(this);
-            item.DeleteItemClick += (s, name) => DeleteFilter != null && DeleteFilter(this, name);
+            // The filters are saved, listed and deleted under this panel's name as their grid view.
+            item.SaveClick += (s, name) => SaveFilters != null && SaveFilters(this, name, Name, GetAllFilters());
+            item.LoadClick += s =>
+            {
+                DataTable filters = LoadFilters == null ? null : LoadFilters(this, null, Name);
+                return filters == null ? new List<string>() : filters.Rows.Cast<DataRow>().Select(r => Convert.ToString(r["FilterName"])).Distinct().ToList();
+            };
+            item.DeleteItemClick += (s, name) => DeleteFilter != null && DeleteFilter(this, name, Name);
             item.RaiseError += (s, e) => { if (RaiseError != null) RaiseError(this, e); };
             _items.Add(item);
             pnlItems.Controls.Add(item);

@@ -4,7 +4,7 @@ using System.Data;
 
 namespace BaseOperationClass.Common
 {
-    public class CommonInfo : TBaseOperation
+    public partial class CommonInfo : TBaseOperation
     {
         public FieldInfo CommonId, CommonDesc, CommonTypeId;
 
