@@ -38,9 +38,12 @@ namespace CustomControls
 
             public bool Saved
             {
-                get { return _doc == null || _doc.Saved; }
-                set { if (_doc != null) _doc.Saved = value; }
+                get { return _doc == null || _doc.Saved || _markedSaved; }
+                set { _markedSaved = value; }
             }
+
+            /// <summary>The document is taken as saved though Word did not write it (its data is kept elsewhere).</summary>
+            bool _markedSaved;
 
             public void Connect(byte[] data)
             {

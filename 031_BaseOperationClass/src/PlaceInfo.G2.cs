@@ -2,7 +2,7 @@ namespace BaseOperationClass
 {
     public partial class PlaceInfo
     {
-        /// <summary>The search box that asks for the rows, when PlaceType is SerachBox.</summary>
+        /// <summary>The search box whose place access is asked for.</summary>
         public string SearchBoxName;
     }
 }
