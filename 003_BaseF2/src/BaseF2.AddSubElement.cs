@@ -647,16 +647,16 @@ namespace BaseF2
             TOperation op;
             TOperations ops = new TOperations();
             op = new TOperation();
-            op.OperationType = TOperation.TOperationType.Update;
+            op.OperationType = TOperation.TOperationType.otUpdate;
             op.SessionId = FData.SessionId;
             // The table is passed as a table-valued parameter, so its columns must keep the shape
             // built in GetDataTableForMabElement.
             op.TVPFieldName.Add(new Types.NameValue("AddElementManualDetailTVPType",
                 GetDataTableForMabElement(_ChengeTable)));
-            op.AddInfo("parHeaderId", FVoucherHeaderId.ToString(), "", ref alertstr);
-            op.AddInfo("parPlaceId", FData.MiddleLayer.GetSessionInfo(FData.SessionId).PlaceId.ToString(), "", ref alertstr);
-            op.AddInfo("parFieldForHeader", "Id", "", ref alertstr);
-            op.AddInfo("parT_Tag", T_Tag.ToString(), "", ref alertstr);
+            op.AddInfo("parHeaderId", FVoucherHeaderId.ToString(), "", out alertstr);
+            op.AddInfo("parPlaceId", FData.MiddleLayer.GetSessionInfo(FData.SessionId).PlaceId.ToString(), "", out alertstr);
+            op.AddInfo("parFieldForHeader", "Id", "", out alertstr);
+            op.AddInfo("parT_Tag", T_Tag.ToString(), "", out alertstr);
             op.Tablename = "AddElementManualDetail";
             string str = string.Empty;
             // The reference-system name tells the server which document type the rows belong to.
@@ -664,19 +664,19 @@ namespace BaseF2
             switch (ShowElementMode)
             {
                 case eShowElementMode.Sale:
-                    op.AddInfo("parReferSystem", "Sale", "", ref str);
+                    op.AddInfo("parReferSystem", "Sale", "", out str);
                     break;
                 case eShowElementMode.Inv:
-                    op.AddInfo("parReferSystem", "INV", "", ref str);
+                    op.AddInfo("parReferSystem", "INV", "", out str);
                     break;
                 case eShowElementMode.Buy:
-                    op.AddInfo("parReferSystem", "Buy", "", ref str);
+                    op.AddInfo("parReferSystem", "Buy", "", out str);
                     break;
                 case eShowElementMode.cmr:
-                    op.AddInfo("parReferSystem", "CMR", "", ref str);
+                    op.AddInfo("parReferSystem", "CMR", "", out str);
                     break;
                 case eShowElementMode.cnt:
-                    op.AddInfo("parReferSystem", "Cnt", "", ref str);
+                    op.AddInfo("parReferSystem", "Cnt", "", out str);
                     break;
             }
 

@@ -335,7 +335,7 @@ namespace BaseF2
                 // empty list.
                 if (connection == null)
                 {
-                    MessageCenter.ShowMessage(ErrorM, false);
+                    FData.MiddleLayer.MessageCenter.ShowMessage(ErrorM, false);
                     return null;
                 }
                 DataTable sheets;
@@ -450,7 +450,7 @@ namespace BaseF2
                 {
                     if (connection == null)
                     {
-                        MessageCenter.ShowMessage(ErrorM, false);
+                        FData.MiddleLayer.MessageCenter.ShowMessage(ErrorM, false);
                         return;
                     }
                     // Keeping only TABLE_TYPE 'TABLE' drops system tables and views from the list.
@@ -479,7 +479,7 @@ namespace BaseF2
             {
                 if (connection == null)
                 {
-                    MessageCenter.ShowMessage(ErrorM, false);
+                    FData.MiddleLayer.MessageCenter.ShowMessage(ErrorM, false);
                     return null;
                 }
                 OleDbCommand cmd = new OleDbCommand(String_Connection, connection);
@@ -501,7 +501,7 @@ namespace BaseF2
             {
                 if (connection == null)
                 {
-                    MessageCenter.ShowMessage(ErrorM, false);
+                    FData.MiddleLayer.MessageCenter.ShowMessage(ErrorM, false);
                     return null;
                 }
                 OleDbCommand cmd = new OleDbCommand(String_Connection, connection);

@@ -61,7 +61,7 @@ namespace BaseF2
         private void ShowGrid()
         {
             // A null table means loading failed. Returning here leaves the grid unbound.
-            if (FSysAutoVoucher.MainShow(this.FData.SessionId, null, _AutoVoucherPlaceInfo) == null)
+            if (FSysAutoVoucher.MainShow(this.FData.SessionId, null, _ShowBaseInfoPlaceInfo) == null)
             {
                 this.FData.MiddleLayer.MessageCenter.ShowMessageError("خطا در دریافت اطلاعات مکان ها",null);
                 return;

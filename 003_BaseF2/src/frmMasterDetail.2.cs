@@ -8,6 +8,7 @@ using Janus.Windows.GridEX;
 using Janus.Windows.GridEX.EditControls;
 using Janus.Windows.UI.CommandBars;
 using Janus.Windows.UI;
+using InheritableBoolean = Janus.Windows.UI.InheritableBoolean;
 using Janus.Windows.UI.Tab;
 using System.Reflection;
 using System.Data.SqlClient;

@@ -10,6 +10,7 @@ using System.Windows.Forms;
 
 using Janus.Windows.GridEX;
 using Janus.Windows.UI;
+using InheritableBoolean = Janus.Windows.UI.InheritableBoolean;
 using Janus.Windows.UI.CommandBars;
 using Janus.Windows.UI.Tab;
 using Types;

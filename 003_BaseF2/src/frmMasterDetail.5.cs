@@ -10,6 +10,7 @@ using Janus.Windows.UI.CommandBars;
 using BaseOperationClass;
 using BaseOperationClass.System;
 using Janus.Windows.UI;
+using InheritableBoolean = Janus.Windows.UI.InheritableBoolean;
 using System.Drawing;
 using System.Linq;
 using Janus.Windows.UI.Dock;

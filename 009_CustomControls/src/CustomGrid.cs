@@ -16,7 +16,7 @@ namespace CustomControls
     /// the current, selected and checked rows as DataRows and raises the grid's events in the
     /// project's own forms.
     /// </summary>
-    public class CustomGrid : UserControl
+    public partial class CustomGrid : UserControl
     {
         public enum ePrintButtonMode
         {

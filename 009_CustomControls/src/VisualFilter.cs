@@ -12,7 +12,7 @@ namespace CustomControls
     /// lines on the user's filter fields. Each line's add button adds another, its confirm button
     /// raises ButtonConfirmClick, and GetFilter gathers every line into the middle layer's filters.
     /// </summary>
-    public class VisualFilter : UserControl
+    public partial class VisualFilter : UserControl
     {
         public delegate void OnButtonConfirmClick(object sender, ButtonConfirmClickEventArgs e);
         public delegate void OnRaiseError(object sender, Common.RaisedErrorEventArg e);

@@ -85,7 +85,7 @@ namespace Types
 namespace Types
 {
     /// <summary>A column computed by a formula of other columns when the condition column changes.</summary>
-    public class CustomFormul
+    public partial class CustomFormul
     {
         public string CondCol { get; set; }
         public string Formul { get; set; }

@@ -4,7 +4,7 @@ namespace BaseOperationClass
     /// The place (branch) a form shows its rows for: the session's current and main place, the
     /// form, and which kind of list is asked for.
     /// </summary>
-    public class PlaceInfo
+    public partial class PlaceInfo
     {
         public enum ePlaceType { Current, ShowBaseInfo, ShowVoucher, SerachBox, ShowVoucherSearchBox }
 

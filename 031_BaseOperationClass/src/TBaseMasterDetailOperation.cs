@@ -12,7 +12,7 @@ namespace BaseOperationClass
     /// A header table with its detail rows: the header is this operation's main table, the rows
     /// are FDetailOperation's, joined by the detail's DetailLinkField holding the header's key.
     /// </summary>
-    public class TBaseMasterDetailOperation : TBaseOperation
+    public partial class TBaseMasterDetailOperation : TBaseOperation
     {
         public TBaseOperation FDetailOperation;
         /// <summary>The detail column that holds the header's key.</summary>

@@ -10,7 +10,7 @@ namespace BaseOperationClass
         /// One column of the operation's select: its name in the table, its name in the grid and
         /// the shown table, its caption, and the value of the current record.
         /// </summary>
-        public class FieldInfo
+        public partial class FieldInfo
         {
             public TBaseOperation Owner;
             /// <summary>The column's name in its table.</summary>

@@ -242,13 +242,14 @@ namespace BaseOperationClass
         }
 
         /// <summary>Shows the current record's values in the bound controls.</summary>
-        public void WriteControls()
+        public void WriteControls(FieldInfo Only = null)
         {
             FFilling = true;
             try
             {
                 foreach (Relation r in FRelations)
                 {
+                    if (Only != null && r.Field != Only && r.DisplayField != Only) continue;
                     PropertyInfo p = ValueProperty(r.Control, r.Order);
                     if (p == null || !p.CanWrite) continue;
                     object v = (r.DisplayField ?? r.Field).Value;

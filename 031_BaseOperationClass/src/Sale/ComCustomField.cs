@@ -4,7 +4,7 @@ using System.Data;
 
 namespace BaseOperationClass.Sale
 {
-    public class ComCustomField : TBaseOperation
+    public partial class ComCustomField : TBaseOperation
     {
         public FieldInfo CustomFieldId, ClassName, DllName, MethodName, FormId, FieldName;
 
@@ -17,6 +17,7 @@ namespace BaseOperationClass.Sale
             MethodName = AddField("MethodName", typeof(string));
             FormId = AddField("FormId", typeof(int));
             FieldName = AddField("FieldName", typeof(string));
+            Caption = AddField("Caption", typeof(string));
         }
 
         /// <summary>The custom fields of form AFormId, narrowed by MethodInfo.</summary>
