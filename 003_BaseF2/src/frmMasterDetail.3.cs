@@ -535,7 +535,7 @@ namespace BaseF2
             // the middle layer.
             TBaseMasterDetailOperation t = Activator.CreateInstance(_operationclass.GetType(),
                 new object[] { FData.MiddleLayer }) as TBaseMasterDetailOperation;
-            t.Initialize(FData.SessionId, null);
+            t.Initialize(FData.SessionId);
             bool hasErrror = false;
             int FRowsIndex = 0;
             try
@@ -624,7 +624,7 @@ namespace BaseF2
             using (TBaseMasterDetailOperation t = Activator.CreateInstance(_operationclass.GetType(),
                 new object[] { FData.MiddleLayer }) as TBaseMasterDetailOperation)
             {
-                t.Initialize(FData.SessionId, null);
+                t.Initialize(FData.SessionId);
                 bool hasErrror = false;
                 int FRowsIndex = 0;
                 // Without a pVoucherStatId field the status cannot be cleared, so the operation
@@ -711,30 +711,34 @@ namespace BaseF2
             SessionInformation sessionInfo = FData.MiddleLayer.GetSessionInfo(FData.SessionId);
             FrmPrintReport aFrm = new FrmPrintReport(FData, _operationclass.GetType().ToString(), aRptStat,
                 _PrintSelectedRow.Count == 0 ? 1 : _PrintSelectedRow.Count, GridTop.GetSelectedOrCurrentDataRow());
+            // The report form asks by the index of the printed row; the mail, fax and person of a
+            // row are the ones this form's own callbacks give.
             aFrm.GetRowMail += new FrmPrintReport.OnGetRowMail(
-            delegate(TBaseOperation.TMethodInfo mi1)
+            delegate(int RowId)
             {
-                mi1.Name = "";
-                return _operationclass.GetMail(0, mi1, 0, sessionInfo.UserUnitId);
+                return GetRowMail != null ? GetRowMail(RowId) : null;
             }
             );
             aFrm.GetRowFax += new FrmPrintReport.OnGetRowFax(
-            delegate(TBaseOperation.TMethodInfo mi1)
+            delegate(int RowId)
             {
-                return _operationclass.GetFax(0, mi1, 0);
+                return GetRowFax != null ? GetRowFax(RowId) : null;
             }
             );
             aFrm.GetPersonId += new FrmPrintReport.OnGetPersonId(
-            delegate(int HeaderId, TBaseOperation.FieldInfo info)
+            delegate(int RowId)
             {
-                TBaseOperation.TMethodInfo mii = new TBaseOperation.TMethodInfo(FData.MiddleLayer);
-                mii.Filters.AddManualFilters("RelatedUserTypeCode", Types.Constants.PersonIsRelation, FilterInfo.eOperationType.otEqual);
-                mii.Filters.AddManualFilters(info.Restriction, info.Value, FilterInfo.eOperationType.otEqual);
-                return _operationclass.GetManualListOfPereson(mii);
+                return GetPersonId != null ? GetPersonId(RowId) : 0;
             }
             );
-            aFrm.GetHeaderId += new FrmPrintReport.OnGetHeaderId(delegate(int Id)
+            List<DataRow> printRows = GridTop.GetSelectedOrCurrentDataRow();
+            aFrm.GetHeaderId += new FrmPrintReport.OnGetHeaderId(delegate(int RowId, out int TableId, out string FormTitle)
             {
+                TableId = _operationclass.MainOpInfo.TableId;
+                FormTitle = Text;
+                if (RowId >= printRows.Count)
+                    return 0;
+                int Id = printRows[RowId][GetHeaderKeyName()].ToInt(0);
                 TBaseOperation.TMethodInfo mii = new TBaseOperation.TMethodInfo(FData.MiddleLayer);
                 mii.Filters.AddManualFilters(GetHeaderKeyName(), Id, FilterInfo.eOperationType.otEqual);
                 mii.Filters.AddManualFilters("EntityId", _operationclass.FFormInfo.EntityId, FilterInfo.eOperationType.otEqual);

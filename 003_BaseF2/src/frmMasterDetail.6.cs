@@ -438,7 +438,7 @@ namespace BaseF2
             {
                 TBaseOperation.TMethodInfo mInfo = new TBaseOperation.TMethodInfo(FData.MiddleLayer);
                 mInfo.Filters.AddManualFilters("SelectRow", Convert.ToInt32(sbRefer.KeyValue), FilterInfo.eOperationType.Equals);
-                dtRefer = new Common.ComVoucherType(FData.MiddleLayer).MainShow(FData.SessionId, mInfo);
+                dtRefer = new ComVoucherType(FData.MiddleLayer).MainShow(FData.SessionId, mInfo);
                 if (dtRefer == null)
                     return;
             }

@@ -38,7 +38,7 @@ namespace BaseF2
             #region _SysRefReportFormat
 
             _SysRefReportFormat = new SysRefReportFormat(
-                middleLayer: FData.MiddleLayer);
+                MiddleLayer: FData.MiddleLayer);
 
             #endregion
 
@@ -132,7 +132,7 @@ namespace BaseF2
 
         private string func_GetVoucherTypeName(int VoucherTypeId)
         {
-            var _ComVoucherType = new ComVoucherType(middleLayer: FData.MiddleLayer);
+            var _ComVoucherType = new ComVoucherType(MiddleLayer: FData.MiddleLayer);
 
             var vchTypeTBL = new DataTable();
 
@@ -164,7 +164,7 @@ namespace BaseF2
 
         private int func_GetSystemId(int VoucherTypeId)
         {
-            var _ComVoucherType = new ComVoucherType(middleLayer: FData.MiddleLayer);
+            var _ComVoucherType = new ComVoucherType(MiddleLayer: FData.MiddleLayer);
 
             var vchTypeTBL = new DataTable();
 
@@ -607,7 +607,7 @@ namespace BaseF2
 
                 // Any error from building the input table stops the refresh before the report
                 // form's settings are changed.
-                Ce=RouteSelector.GetReportDataTable(out td_Input);
+                Ce=RouteSelector.GetReportDataTable(ref td_Input);
 
                 if (Ce!=null) throw new Exception(Ce.Message);
 

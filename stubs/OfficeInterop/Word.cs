@@ -7,7 +7,7 @@ namespace Microsoft.Office.Interop.Word
 {
     public enum WdExportFormat { wdExportFormatPDF = 17, wdExportFormatXPS = 18 }
 
-    public class Application
+    public partial class Application
     {
         public Application()
         {
@@ -17,7 +17,7 @@ namespace Microsoft.Office.Interop.Word
         public void Quit() { }
     }
 
-    public class Document
+    public partial class Document
     {
         private Document() { }
         public void ExportAsFixedFormat(string OutputFileName, WdExportFormat ExportFormat) { }

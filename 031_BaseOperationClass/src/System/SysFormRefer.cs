@@ -6,7 +6,7 @@ namespace BaseOperationClass.System
 {
     public class SysFormRefer : TBaseOperation
     {
-        public FieldInfo FormReferId, ComponentName, FormId, PropertyName, ReferVoucherTypeId;
+        public FieldInfo FormReferId, ComponentName, FormId, PropertyName, ReferVoucherTypeId, FieldName;
 
         public SysFormRefer(MHMiddle.TMiddleLayer MiddleLayer) : base(MiddleLayer)
         {
@@ -16,6 +16,7 @@ namespace BaseOperationClass.System
             FormId = AddField("FormId", typeof(int));
             PropertyName = AddField("PropertyName", typeof(string));
             ReferVoucherTypeId = AddField("ReferVoucherTypeId", typeof(int));
+            FieldName = AddField("FieldName", typeof(string));
         }
     }
 }

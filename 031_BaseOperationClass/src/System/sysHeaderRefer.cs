@@ -5,7 +5,7 @@ using System.Data;
 
 namespace BaseOperationClass.System
 {
-    public class sysHeaderRefer : TBaseOperation
+    public partial class sysHeaderRefer : TBaseOperation
     {
         public FieldInfo Id, FatherId, VoucherNumber, VoucherTypeDesc, HeaderId, VoucherTypeId, ReferVoucherTypeId, EntityId;
 
@@ -20,6 +20,7 @@ namespace BaseOperationClass.System
             VoucherTypeId = AddField("VoucherTypeId", typeof(int));
             ReferVoucherTypeId = AddField("ReferVoucherTypeId", typeof(int));
             EntityId = AddField("EntityId", typeof(int));
+            IsBackwardVoucher = AddField("IsBackwardVoucher", typeof(bool));
         }
 
         /// <summary>
