@@ -89,7 +89,7 @@ namespace BaseF2
             }
 
             string strMsg = "";
-            DataTable dt = FData.MiddleLayer.GetDataBase(_SInfo.ServerName,
+            string[] dt = FData.MiddleLayer.GetDataBase(_SInfo.ServerName,
                 FData.WindowsAuthenticationMode, FData.DBUserName(_SInfo.ServerName, _SInfo.DBName)
                 ,FData.DBPassWord(_SInfo.ServerName, _SInfo.DBName), out strMsg);
             this.cmbDatabase.DataSource =(object)dt;

@@ -93,7 +93,7 @@ namespace BaseF2
 
                     // Non-numeric input converts to 0 and is rejected together with negative
                     // values.
-                    this.RecodsPerFile = CustomExtensions.ToInt(Edit_RecordsPerFile.Value, 0);
+                    this.RecodsPerFile = Types.CustomExtensions.ToInt(Edit_RecordsPerFile.Value, 0);
                     if (this.RecodsPerFile <= 0)
                     {
                         FData.MiddleLayer.MessageCenter.ShowMessage("تعداد رکورد در هر فایل نام صحیح وارد شده است", false);
@@ -603,7 +603,7 @@ namespace BaseF2
         /// </summary>
         private void Edit_RecordsPerFile_TextChanged(object sender, EventArgs e)
         {
-            int count = CustomExtensions.ToInt(Edit_RecordsPerFile.Value, 0);
+            int count = Types.CustomExtensions.ToInt(Edit_RecordsPerFile.Value, 0);
             if (count > 0)
                 Edit_FileCount.Text = (Math.Ceiling(double.Parse(oSysLog.LogCount.Value.ToString())/count)).ToString();
             else

@@ -102,7 +102,7 @@ namespace BaseF2
                             // Items are copied one by one so the stored combo text maps to the
                             // same choices as on the entry screen.
                             foreach (Janus.Windows.EditControls.UIComboBoxItem CmbItem in (item as CustomComboBox).Items)
-                                c.Items.Add(CmbItem.Text, CmbItem.Value);
+                                c.Items.Add(CmbItem.Value, CmbItem.Text);
                         c.LabelVisable = (item as CustomComboBox).LabelVisable;
                         c.Parent = uiGroupBox1;
                 }
@@ -154,7 +154,7 @@ namespace BaseF2
 
             // Each row names a copied control and a property; for plain editors the property is
             // ignored and the value goes straight into Text.
-            var DefaultList = _ResultDefaultId.AsEnumerable().Select(d => new { ComponentName = d[SysDefaults.ComponentName.GridFieldName], PropertyName = d[SysDefaults.PropertyName.GridFieldName], Val = d[SysDefaults.Value.GridFieldName] });
+            var DefaultList = _ResultDefaultId.AsEnumerable().Select(d => new { ComponentName = d[SysDefaults.ComponentName.GridFieldName], PropertyName = d[SysDefaults.PropertyName.GridFieldName], Val = d[SysDefaults.DefaultValue.GridFieldName] });
             foreach (var item in DefaultList)
             {
                 foreach (Control control in uiGroupBox1.Controls)
@@ -302,7 +302,7 @@ namespace BaseF2
             this.uiGroupBox1.Controls.Add(this.Button1);
             this.uiGroupBox1.Controls.Add(this.Button2);
             this.uiGroupBox1.Dock = DockStyle.Fill;
-            this.uiGroupBox1.FrameStyle = FrameStyle.None;
+            this.uiGroupBox1.FrameStyle = Janus.Windows.EditControls.FrameStyle.None;
             this.uiGroupBox1.Location = new Point(0, 0);
             this.uiGroupBox1.Name = "uiGroupBox1";
             this.uiGroupBox1.Size = new Size(349, 289);

@@ -11,6 +11,8 @@ using ClientService;
 using CustomControls;
 using DataApp;
 using Types.CustomClasses;
+using Types;
+using static BaseOperationClass.TBaseOperation;
 using Janus.Windows.GridEX;
 
 namespace BaseF2

@@ -232,7 +232,7 @@ namespace BaseF2
                 {
                     // The integrity check runs only when skip is unchecked and the backup is not
                     // protected. Protected files are always read without that check.
-                    exp = restore.GetFileGroupInfoFromFile(backupFilePath, fileNameList, !this.chkSkipCheck.Checked && !this._from_SelectPaginate, ref ifDifferentialBackup, this._from_SelectPaginate, this.edtBackupPassword.Text);
+                    exp = restore.GetFileGroupInfoFromFile(backupFilePath, fileNameList, !this.chkSkipCheck.Checked && !this._from_SelectPaginate, out ifDifferentialBackup, this._from_SelectPaginate, this.edtBackupPassword.Text);
                     if (exp != null)
                     {
                         throw new Exception(exp.Message);

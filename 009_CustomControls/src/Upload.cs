@@ -14,7 +14,7 @@ namespace CustomControls
     /// SynDownload reads "a.upl?query" into the result's stream, PostSynFile posts the result's
     /// file and post data there as a multipart form. Progress and the end are raised as events.
     /// </summary>
-    public class Upload : IDisposable
+    public partial class Upload : IDisposable
     {
         readonly TPortalSetting _portalSetting;
         HttpWebRequest _request;

@@ -389,7 +389,7 @@ END CATCH", sqlCn as SqlConnection);
 				if (sqlCn != null) { 
                     FData.MiddleLayer.MessageCenter.ShowError(ex2.Message,DateTime.Now);
                     FData.MiddleLayer.DisConnectAndDispose(ref sqlCn); }
-                FData.MiddleLayer.MessageCenter.ShowMessageError("خطایی در اجرای بروزرسانی به وقع پیوسته است.\a" + ex2.Message, this);
+                FData.MiddleLayer.MessageCenter.ShowMessageError("خطایی در اجرای بروزرسانی به وقع پیوسته است.\a" + ex2.Message);
 			}
 			return result;
 

@@ -9,7 +9,7 @@ namespace MessageCenter
     /// Shows the program's messages, errors and questions to the user as message boxes, right to
     /// left, and keeps the last error's text.
     /// </summary>
-    public class TMessageCenter
+    public partial class TMessageCenter
     {
         private const MessageBoxOptions RtlOptions = MessageBoxOptions.RightAlign | MessageBoxOptions.RtlReading;
 

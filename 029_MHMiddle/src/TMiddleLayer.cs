@@ -17,7 +17,7 @@ namespace MHMiddle
     /// a session for each call, runs queries, procedures and operations through the database
     /// layer, and shows messages through its message center.
     /// </summary>
-    public class TMiddleLayer : IDisposable
+    public partial class TMiddleLayer : IDisposable
     {
         public delegate void TExecutingJob(int number_zerobase, string JobDesc, bool IsFinished, bool Res);
 

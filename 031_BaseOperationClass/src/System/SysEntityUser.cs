@@ -22,14 +22,14 @@ namespace BaseOperationClass.System
         }
 
         /// <summary>The rights of users on entity AEntityId: of AUserId alone unless 0, of designation ADesignationId when given.</summary>
-        public DataTable ShowEntityUsers(long SessionId, int AUserId, int? ADesignationId, int Unused, int AEntityId, bool AllUsers, object Extra)
+        public DataTable ShowEntityUsers(long SessionId, int? AUserId, int? ADesignationId, int Unused, int AEntityId, bool AllUsers, object Extra)
         {
             return SelectRows(SessionId, Extra as TMethodInfo, "SysEntityUser.EntityId = @x0 and (@x1 = 0 or SysEntityUser.UserId = @x1) and (@x2 = 0 or SysEntityUser.DesignationId = @x2)",
-                AEntityId, AUserId, ADesignationId ?? 0);
+                AEntityId, AUserId ?? 0, ADesignationId ?? 0);
         }
 
         /// <summary>Sets the rights of ARowUserId on entity AEntityId, adding the row when it has none; a null right stays as it is.</summary>
-        public bool InsertUpdate_One(long SessionId, int AUserId, int? ADesignationId, int ARowUserId, object Transaction, int AEntityId, bool? ACanSee, bool? ACanEdit, bool? ACanDelete)
+        public bool InsertUpdate_One(long SessionId, int? AUserId, int? ADesignationId, int? ARowUserId, object Transaction, int AEntityId, bool? ACanSee, bool? ACanEdit, bool? ACanDelete)
         {
             DataTable dt = SelectRows(SessionId, null, "SysEntityUser.EntityId = @x0 and SysEntityUser.UserId = @x1", AEntityId, ARowUserId);
             if (dt == null) return false;
@@ -48,7 +48,7 @@ namespace BaseOperationClass.System
         }
 
         /// <summary>Writes the changed rows of Changes (columns UserId, CanSee, CanEdit, CanDelete) for entity AEntityId.</summary>
-        public bool InsertUpdate(long SessionId, int AUserId, int? ADesignationId, int AEntityId, DataTable Changes)
+        public bool InsertUpdate(long SessionId, int? AUserId, int? ADesignationId, int AEntityId, DataTable Changes)
         {
             if (Changes == null) return true;
             foreach (DataRow r in Changes.Rows)

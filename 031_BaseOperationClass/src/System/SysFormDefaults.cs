@@ -37,7 +37,7 @@ namespace BaseOperationClass.System
         /// AUserId, of kind ADefaultType and state AState; the earlier default of the same form,
         /// component, property, user, kind and state is replaced.
         /// </summary>
-        public bool InsertFromForm(long SessionId, int AFormId, string AComponentName, string APropertyName, string AValue, int AUserId, int ADefaultType, string AState, byte[] AData, bool AIsLock)
+        public bool InsertFromForm(long SessionId, int AFormId, string AComponentName, string APropertyName, string AValue, int AUserId, int ADefaultType, string AState, byte[] AData = null, bool AIsLock = false)
         {
             DataTable form = OpenQuery(SessionId, "select FormName from SysForms where FormId = @p0", AFormId);
             if (form == null) return false;
