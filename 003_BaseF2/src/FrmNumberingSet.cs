@@ -86,9 +86,9 @@ namespace BaseF2
                     sbVoucherType.Desc1Value = dt.Rows[0][vt.VoucherTypeDesc.GridFieldName].ToString();
                 }
             }
-            // Only fields flagged CanAutoNumber are offered. If none are flagged, the combo stays
+            // Only fields flagged IsAutoNumber are offered. If none are flagged, the combo stays
             // empty and the Load handler selects nothing.
-            cboFieldName.DataSource = TBase.GetFieldInfos().Where(a => a.CanAutoNumber == true).Select(a => new {
+            cboFieldName.DataSource = TBase.GetFieldInfos().Where(a => a.IsAutoNumber == true).Select(a => new {
                 Name = a.FieldName, 
                 Value = a.Caption 
             }).ToList();

@@ -713,7 +713,7 @@ namespace BaseF2
             this.cmbEntity.VisualStyle = Janus.Windows.UI.VisualStyle.VS2005;
             this.cmbEntity.SelectedValueChanged += new EventHandler(this.cmbEntity_SelectedValueChanged);
             this.ConstControlGrid.Anchor = AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right;
-            this.ConstControlGrid.BorderStyle = BorderStyle.FixedSingle;
+            this.ConstControlGrid.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.ConstControlGrid.CustomCultureInfo = null;
             this.ConstControlGrid.DataSource = null;
             this.ConstControlGrid.DoFilterWithCurrentRowChange = false;

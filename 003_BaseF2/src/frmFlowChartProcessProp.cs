@@ -288,7 +288,7 @@ namespace BaseF2
             this.PanelManagerMain.AddDockPanelInfo(new Guid(OgJSN4PuWebC1agDKV.pQIMdWDSfdm7lABhqF.e0b4GnTTT0(10316)), PanelDockStyle.Right, new Size(0x17d, 0x183), true);
             this.PanelManagerMain.AddFloatingPanelInfo(new Guid(OgJSN4PuWebC1agDKV.pQIMdWDSfdm7lABhqF.e0b4GnTTT0(10392)), new Point(-1, -1), new Size(-1, -1), false);
             this.PanelManagerMain.EndPanelInfo();
-            this.panelMain.CaptionVisible = InheritableBoolean.False;
+            this.panelMain.CaptionVisible = Janus.Windows.UI.InheritableBoolean.False;
             this.panelMain.InnerAreaStyle = PanelInnerAreaStyle.ContainerPanel;
             this.panelMain.InnerContainer = this.panelMainContainer;
             this.panelMain.Location = new Point(0, 0);

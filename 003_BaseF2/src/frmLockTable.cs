@@ -204,7 +204,7 @@ namespace BaseF2
 			this.Controls.Add(this.MainGrid);
 			this.Controls.Add(this.uiPanel1);
 			this.Name = "frmLockTable";
-			this.Text = this.GetStrConstOfLanguage("TitleUserTools");
+			this.Text = MHMiddle.clsLanguage.GetTranslate("TitleUserTools");
 			((System.ComponentModel.ISupportInitialize)(this.PanelManagerMain)).EndInit();
 			((System.ComponentModel.ISupportInitialize)(this.uiPanel1)).EndInit();
 			this.uiPanel1.ResumeLayout(false);

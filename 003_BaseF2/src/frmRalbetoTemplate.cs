@@ -4,6 +4,7 @@ using System.Data;
 using System.Windows.Forms;
 using CustomControls;
 using DataApp;
+using BaseOperationClass;
 using BaseOperationClass.System;
 using Janus.Windows.GridEX;
 using WelreVel;

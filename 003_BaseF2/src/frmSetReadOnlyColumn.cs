@@ -458,7 +458,7 @@ namespace BaseF2
                 // to rebuild the free-column row after the delete.
                 obj.Clear();
                 obj.Add(Dr[SysFormRestrictionColumns.CompName.GridFieldName]);
-                obj.Add(Dr[SysFormRestrictionColumns.Caption.GridFieldName]);
+                obj.Add(Dr[SysFormRestrictionColumns.CompCaption.GridFieldName]);
                 SysFormRestrictionColumns.FormRestrictionId.Value = Dr[SysFormRestrictionColumns.FormRestrictionId.GridFieldName];
                 if (SysFormRestrictionColumns.MainDelete(FData.SessionId))
                 {

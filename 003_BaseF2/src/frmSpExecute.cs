@@ -155,7 +155,7 @@ namespace BaseF2
                 tmpOpr.SessionId = FData.SessionId;
                 tmpOpr.Tablename = MainGrid.GetCurrentRow()["TfReport_ReportFile"].ToString();
                 // تعیین عملیات اجرایی برای تابع سمت مرکزی 
-                tmpOpr.OperationType = TOperation.TOperationType.SpExecute;
+                tmpOpr.OperationType = TOperation.TOperationType.otExecute;
 
                 if (tmpTable != null)
                     foreach (DataRow tmpRow in tmpTable.Rows)

@@ -342,7 +342,7 @@ namespace BaseF2
 
             if (tabAccess.SelectedTab == tabStock)
             {
-                Method.Filters.AddManualFilters(UserStock.TabelTableName.Text, list, Types.FilterInfo.eOperationType.IN);
+                Method.Filters.AddManualFilters(UserStock.TabelTableName.FieldName, list, Types.FilterInfo.eOperationType.IN);
             }
             else if (tabAccess.SelectedTab == tabAccount)
             {

@@ -665,7 +665,7 @@ namespace BaseF2
                     {
                         // Rows are matched by CompName, and only the first match is marked. If two
                         // controls share a name, only the earlier row changes.
-                        DataRow ctrlitemw = _controlsTable.AsEnumerable().Where(t => t.Field<string>("CompName") == item1[((BaseOperationClass.System.SysFormRestriction)(_restrictionControl)).CompName.GridFieldName].ToStringDBNULL()).FirstOrDefault();
+                        DataRow ctrlitemw = _controlsTable.AsEnumerable().Where(t => t.Field<string>("CompName") == item1[_restrictionControl.ControlName.GridFieldName].ToStringDBNULL()).FirstOrDefault();
 
                         if (ctrlitemw != null) ctrlitemw["IsDefaultValue"] = true;
                     }

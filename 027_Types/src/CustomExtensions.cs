@@ -11,7 +11,7 @@ namespace Types
     /// Conversions of cell and field values: DBNull, null or text that does not convert gives
     /// the default.
     /// </summary>
-    public static class CustomExtensions
+    public static partial class CustomExtensions
     {
         public static int ToInt(this object value, int Default = 0)
         {

@@ -6,7 +6,7 @@ namespace BaseOperationClass.Common
 {
     public class ComLogEvents : TBaseOperation
     {
-        public FieldInfo ComLogEventsId, TableId, RecordId, UserId, EventDate, EventDesc, IsBackUp;
+        public FieldInfo ComLogEventsId, TableId, TableName, RecordId, UserId, EventDate, EventDesc, IsBackUp;
 
         /// <summary>The log's columns of the logged fields' values, captioned by LogField.</summary>
         public FieldInfo field_1 { get; private set; }
@@ -25,6 +25,7 @@ namespace BaseOperationClass.Common
             SetMainTable("ComLogEvents", 0, "ComLogEventsId");
             ComLogEventsId = AddField("ComLogEventsId", typeof(int));
             TableId = AddField("TableId", typeof(int));
+            TableName = AddField("TableName", typeof(string));
             RecordId = AddField("RecordId", typeof(int));
             UserId = AddField("UserId", typeof(int));
             EventDate = AddField("EventDate", typeof(string));

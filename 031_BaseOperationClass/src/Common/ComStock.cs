@@ -14,16 +14,16 @@ namespace BaseOperationClass.Common
             StockID = AddField("StockID", typeof(int));
         }
 
-        /// <summary>The rows that user AUserId (group AGroupId when AUserId is not given) may use, by the users' table rights.</summary>
-        public DataTable ShowForUserAccess(long SessionId, int? AUserId, int? AGroupId, PlaceInfo PlaceInfo = null)
+        /// <summary>The rows that user AUserId may use, by the users' table rights.</summary>
+        public DataTable ShowForUserAccess(long SessionId, int? AUserId, PlaceInfo PlaceInfo = null)
         {
-            return SelectRows(SessionId, null, "exists (select 1 from SysTablesUser where SysTablesUser.StockID = ComStock.StockID and SysTablesUser.UserID = @x0)", AUserId > 0 ? AUserId : AGroupId);
+            return SelectRows(SessionId, null, "exists (select 1 from SysTablesUser where SysTablesUser.StockID = ComStock.StockID and SysTablesUser.UserID = @x0)", AUserId);
         }
 
-        /// <summary>The rows that user AUserId (group AGroupId when AUserId is not given) may use, by the users' table rights.</summary>
-        public DataTable ShowForGroupAccess(long SessionId, int? AUserId, int? AGroupId, PlaceInfo PlaceInfo = null)
+        /// <summary>The rows that group AGroupId may use, by the users' table rights.</summary>
+        public DataTable ShowForGroupAccess(long SessionId, int? AGroupId, PlaceInfo PlaceInfo = null)
         {
-            return SelectRows(SessionId, null, "exists (select 1 from SysTablesUser where SysTablesUser.StockID = ComStock.StockID and SysTablesUser.UserID = @x0)", AUserId > 0 ? AUserId : AGroupId);
+            return SelectRows(SessionId, null, "exists (select 1 from SysTablesUser where SysTablesUser.StockID = ComStock.StockID and SysTablesUser.UserID = @x0)", AGroupId);
         }
     }
 }

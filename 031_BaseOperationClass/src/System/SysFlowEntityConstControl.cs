@@ -7,6 +7,8 @@ namespace BaseOperationClass.System
     public class SysFlowEntityConstControl : TBaseOperation
     {
         public FieldInfo ConstControlId, Condition, ConstControlDesc;
+        /// <summary>The entity whose flow the control belongs to (hides the operation's own EntityId number).</summary>
+        public new FieldInfo EntityId;
 
         public SysFlowEntityConstControl(MHMiddle.TMiddleLayer MiddleLayer) : base(MiddleLayer)
         {
@@ -14,6 +16,7 @@ namespace BaseOperationClass.System
             ConstControlId = AddField("ConstControlId", typeof(int));
             Condition = AddField("Condition", typeof(string));
             ConstControlDesc = AddField("ConstControlDesc", typeof(string));
+            EntityId = AddField("EntityId", typeof(int));
         }
     }
 }

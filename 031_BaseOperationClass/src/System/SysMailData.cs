@@ -6,7 +6,10 @@ namespace BaseOperationClass.System
 {
     public class SysMailData : TBaseOperation
     {
-        public FieldInfo SysMailDataId, Info, BccDisplay, BccMail, CcDisplay, CcMail, EceKind, HasAttachment, IsRead, Size, TableId, HeaderId, FormTitle, UserMailId, MailDate, MailFrom, UserName, MailTo, Subject, Body, IsSent;
+        public StringFieldInfo BccDisplay, BccMail, CcDisplay, CcMail;
+        public IntFieldInfo EceKind, Size;
+        public BoolFieldInfo HasAttachment, IsRead;
+        public FieldInfo SysMailDataId, Info, TableId, HeaderId, FormTitle, UserMailId, MailDate, MailFrom, UserName, MailTo, Subject, Body, IsSent;
 
         public SysMailData(MHMiddle.TMiddleLayer MiddleLayer) : base(MiddleLayer)
         {
@@ -14,14 +17,14 @@ namespace BaseOperationClass.System
             SysMailDataId = AddField("SysMailDataId", typeof(int));
             Info = AddField("Info", typeof(byte[]));
             Info.Visible = false;
-            BccDisplay = AddField("BccDisplay", typeof(string));
-            BccMail = AddField("BccMail", typeof(string));
-            CcDisplay = AddField("CcDisplay", typeof(string));
-            CcMail = AddField("CcMail", typeof(string));
-            EceKind = AddField("EceKind", typeof(int));
-            HasAttachment = AddField("HasAttachment", typeof(bool));
-            IsRead = AddField("IsRead", typeof(bool));
-            Size = AddField("Size", typeof(int));
+            BccDisplay = (StringFieldInfo)AddField("BccDisplay", typeof(string));
+            BccMail = (StringFieldInfo)AddField("BccMail", typeof(string));
+            CcDisplay = (StringFieldInfo)AddField("CcDisplay", typeof(string));
+            CcMail = (StringFieldInfo)AddField("CcMail", typeof(string));
+            EceKind = (IntFieldInfo)AddField("EceKind", typeof(int));
+            HasAttachment = (BoolFieldInfo)AddField("HasAttachment", typeof(bool));
+            IsRead = (BoolFieldInfo)AddField("IsRead", typeof(bool));
+            Size = (IntFieldInfo)AddField("Size", typeof(int));
             TableId = AddField("TableId", typeof(int));
             HeaderId = AddField("HeaderId", typeof(int));
             FormTitle = AddField("FormTitle", typeof(string));

@@ -6,7 +6,7 @@ namespace BaseOperationClass.System
 {
     public class SysRalbetoItem : TBaseOperation
     {
-        public FieldInfo SysRalbetoItemId, MessageSendId, Phone, MessageText;
+        public FieldInfo Caption, SysRalbetoItemId, MessageSendId, Phone, MessageText;
 
         public SysRalbetoItem(MHMiddle.TMiddleLayer MiddleLayer) : base(MiddleLayer)
         {
@@ -15,6 +15,7 @@ namespace BaseOperationClass.System
             MessageSendId = AddField("MessageSendId", typeof(int));
             Phone = AddField("Phone", typeof(string));
             MessageText = AddField("MessageText", typeof(string));
+            Caption = AddField("Caption", typeof(string));
         }
 
         /// <summary>The items (recipients and texts) of the sent messages MessageSendIds.</summary>

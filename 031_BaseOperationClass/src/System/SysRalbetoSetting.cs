@@ -6,7 +6,7 @@ namespace BaseOperationClass.System
 {
     public class SysRalbetoSetting : TBaseOperation
     {
-        public FieldInfo SysRalbetoSettingID, BoundRate, Domain, OrginalPhones, SendTimeOut, SenderType, pwd, usr;
+        public FieldInfo Caption, SysRalbetoSettingID, BoundRate, Domain, OrginalPhones, SendTimeOut, SenderType, pwd, usr;
 
         public SysRalbetoSetting(MHMiddle.TMiddleLayer MiddleLayer) : base(MiddleLayer)
         {
@@ -19,6 +19,7 @@ namespace BaseOperationClass.System
             SenderType = AddField("SenderType", typeof(int));
             pwd = AddField("pwd", typeof(string));
             usr = AddField("usr", typeof(string));
+            Caption = AddField("Caption", typeof(string));
         }
 
         /// <summary>The settings row ASettingId.</summary>

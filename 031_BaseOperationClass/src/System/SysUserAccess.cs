@@ -5,7 +5,7 @@ using System.Data;
 namespace BaseOperationClass.System
 {
     /// <summary>The rights of each user on each form (table SysUserAccess, which SysForms.GetUserForms reads).</summary>
-    public class SysUserAccess : TBaseOperation
+    public partial class SysUserAccess : TBaseOperation
     {
         public FieldInfo UserAccessId, UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow;
 
