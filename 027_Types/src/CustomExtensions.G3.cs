@@ -14,22 +14,6 @@ namespace Types
     {
         private static readonly string[] ImageExtensions = { ".bmp", ".gif", ".jpg", ".jpeg", ".png", ".tif", ".tiff", ".emf", ".wmf" };
 
-        /// <summary>The bytes compressed as CommonTask.Compress does.</summary>
-        public static byte[] Compress(this byte[] Data)
-        {
-            return CommonTask.Compress(Data);
-        }
-
-        /// <summary>The image as PNG bytes.</summary>
-        public static byte[] ImageToByte(this Image Image)
-        {
-            using (MemoryStream ms = new MemoryStream())
-            {
-                Image.Save(ms, ImageFormat.Png);
-                return ms.ToArray();
-            }
-        }
-
         /// <summary>True when the file's extension is that of an image.</summary>
         public static bool IsImageFile(this string FileName)
         {
