@@ -26,6 +26,9 @@ namespace BaseOperationClass
 
         public enum PredefinedOperationType { BasicSimple, MasterDetail }
 
+        /// <summary>How a form is opened on an operation's record.</summary>
+        public enum eShowType { Main, New, Insert, Edit, EditOrShow, View, Dialog, Delete, Deleted, MasterDetailEdit, Inbox, OutBox, Send, Sender, Reciever, PostCheck, Others, Insert2, New2 }
+
         public event OnResetBiniding ResetBind;
         public event EventHandler FillControl;
         public event EventHandler AfterFillControl;
@@ -49,6 +52,8 @@ namespace BaseOperationClass
         public bool FillControlOnChangeRecord = true;
         public string ErrorMessage = "";
         public eMessageType MessageType;
+        /// <summary>When set, a saved or deleted record is put into MainTable too, so a grid bound to it shows the change.</summary>
+        public bool IsUpdateGrid = true;
 
         public TBaseOperation(MHMiddle.TMiddleLayer MiddleLayer)
         {
@@ -506,6 +511,7 @@ namespace BaseOperationClass
                 op.AddInfo(f.FieldName, Text(f.Value), "", out err);
             if (!Execute(op)) return 0;
             SetKeyValue(op.LastId);
+            UpdateGrid(false);
             if (InsertRecord != null) InsertRecord(this, EventArgs.Empty);
             return op.LastId;
         }
@@ -524,7 +530,9 @@ namespace BaseOperationClass
             foreach (FieldInfo f in Fields.Where(x => !x.IsKey))
                 op.AddInfo(f.FieldName, Text(f.Value), "", out err);
             op.LastId = GetKeyValue();
-            return Execute(op);
+            if (!Execute(op)) return false;
+            UpdateGrid(false);
+            return true;
         }
 
         public bool MainUpdate(long SessionId, object Transaction, TOpInfo OpInfo, List<FieldInfo> Fields)
@@ -539,7 +547,55 @@ namespace BaseOperationClass
             TOperation op = NewOperation(SessionId, TOperation.TOperationType.otDelete);
             op.AddInfo(MainOpInfo.KeyName, Text(GetKeyValue()), "", out err);
             op.LastId = GetKeyValue();
-            return Execute(op);
+            if (!Execute(op)) return false;
+            UpdateGrid(true);
+            return true;
+        }
+
+        /// <summary>Puts the current record into MainTable (its row by key, added when missing), or takes it out.</summary>
+        private void UpdateGrid(bool Remove)
+        {
+            if (!IsUpdateGrid || FMainTable == null || KeyField == null || !FMainTable.Columns.Contains(KeyFieldName)) return;
+            DataRow row = FMainTable.Rows.Cast<DataRow>().FirstOrDefault(r => r.RowState != DataRowState.Deleted && r[KeyFieldName] != DBNull.Value && Convert.ToInt32(r[KeyFieldName]) == GetKeyValue());
+            if (Remove)
+            {
+                if (row != null) FMainTable.Rows.Remove(row);
+                return;
+            }
+            if (row == null) { row = FMainTable.NewRow(); FMainTable.Rows.Add(row); }
+            foreach (FieldInfo f in FFields.Where(x => x.IsMainField && FMainTable.Columns.Contains(x.GridFieldName)))
+                if (!FMainTable.Columns[f.GridFieldName].ReadOnly)
+                    row[f.GridFieldName] = f.IsNull ? DBNull.Value : Convert.ChangeType(f.Value, FMainTable.Columns[f.GridFieldName].DataType);
+            row.AcceptChanges();
+        }
+
+        /// <summary>The inserts queued by MainInsertTemp, saved by Commit.</summary>
+        public TOperations Operations = new TOperations();
+
+        /// <summary>Queues the insert of the current record; Commit saves the queue.</summary>
+        public bool MainInsertTemp(long SessionId)
+        {
+            string err;
+            TOperation op = NewOperation(SessionId, TOperation.TOperationType.otInsert);
+            foreach (FieldInfo f in FFields.Where(x => x.IsMainField && x.CanInsert && !x.IsKey && !x.IsNull))
+                op.AddInfo(f.FieldName, Text(f.Value), "", out err);
+            Operations.Add(op);
+            return true;
+        }
+
+        /// <summary>Saves the queued inserts in their order and empties the queue; false at the first failure.</summary>
+        public bool Commit()
+        {
+            try
+            {
+                foreach (TOperation op in Operations)
+                    if (!Execute(op)) return false;
+                return true;
+            }
+            finally
+            {
+                Operations.Clear();
+            }
         }
 
         /// <summary>Inserts the current record when it has no key yet, else updates it.</summary>
