@@ -1,4 +1,4 @@
-using Common;
+using CustomControls.Common;
 
 using System;
 

@@ -1,4 +1,5 @@
 using Types;
+using CustomControls.Common;
 using System;
 
 
