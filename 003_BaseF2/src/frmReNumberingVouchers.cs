@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
-using BaseOperationClass.RunMethodClasses_And_OtherFunctions;
 using BaseOperationClass;
 using Janus.Windows.GridEX;
 using Types;
@@ -11,7 +10,7 @@ using System.Linq;
 using Janus.Windows.ButtonBar;
 using ClientService;
 using CustomControls;
-using CustomControls.Common;
+using static CustomControls.Common;
 using DataApp;
 
 namespace BaseF2

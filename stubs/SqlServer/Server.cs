@@ -342,19 +342,81 @@ sealed class Session : IDisposable
         byte done = inProc ? TokenWriter.DoneInProc : TokenWriter.Done;
         try
         {
-            foreach (var st in Translator.Split(batch))
-            {
-                if (st.Kind == "return") { vars["@@return"] = st.Tokens.Count > 1 ? Scalar(st.Tokens.Skip(1).ToList(), vars) : 0L; break; }
-                Run(st, vars, w, done);
-            }
+            var list = Translator.Split(batch);
+            RunRange(list, 0, list.Count, vars, w, done);
             return true;
         }
         catch (Exception e)
         {
-            error = WriteError(w, e);
+            // An error inside a called procedure has been written already.
+            error = e is StandInException { Written: true } ? "error in procedure" : WriteError(w, e);
             w.WriteDone(done, TokenWriter.DoneError | TokenWriter.DoneMore, 0);
             return false;
         }
+    }
+
+    /// <summary>Runs statements from..to with IF/ELSE, WHILE and BEGIN...END blocks; false once RETURN ran.</summary>
+    bool RunRange(List<Statement> list, int from, int to, Dictionary<string, object> vars, TokenWriter w, byte done)
+    {
+        for (int i = from; i < to;)
+        {
+            var st = list[i];
+            switch (st.Kind)
+            {
+                case "return": vars["@@return"] = st.Tokens.Count > 1 ? Scalar(st.Tokens.Skip(1).ToList(), vars) : 0L; return false;
+                case "catch": i = BlockEnd(list, i); continue;   // no error reaches a CATCH block: errors end the batch
+                case "if":
+                {
+                    int thenEnd = BlockEnd(list, i + 1), elseEnd = thenEnd;
+                    bool hasElse = thenEnd < to && list[thenEnd].Kind == "else";
+                    if (hasElse) elseEnd = BlockEnd(list, thenEnd + 1);
+                    bool ok = Condition(st, vars) ? RunRange(list, i + 1, thenEnd, vars, w, done) : !hasElse || RunRange(list, thenEnd + 1, elseEnd, vars, w, done);
+                    if (!ok) return false;
+                    i = elseEnd; continue;
+                }
+                case "while":
+                {
+                    int end = BlockEnd(list, i + 1);
+                    for (int n = 0; Condition(st, vars); n++)
+                    {
+                        if (n > 1_000_000) throw new StandInException(50000, "WHILE ran a million times");
+                        if (!RunRange(list, i + 1, end, vars, w, done)) return false;
+                    }
+                    i = end; continue;
+                }
+                default: Run(st, vars, w, done); i++; continue;
+            }
+        }
+        return true;
+    }
+
+    /// <summary>Index after the statement or BEGIN...END block that starts at i (an IF takes its ELSE along).</summary>
+    static int BlockEnd(List<Statement> list, int i)
+    {
+        if (i >= list.Count) throw new StandInException(102, "Incorrect syntax: a statement is missing at the end of the batch.");
+        switch (list[i].Kind)
+        {
+            case "block": case "catch":
+                for (int d = 0, j = i; j < list.Count; j++)
+                {
+                    if (list[j].Kind is "block" or "catch") d++;
+                    else if (list[j].Kind == "end" && --d == 0) return j + 1;
+                }
+                throw new StandInException(102, "Incorrect syntax: BEGIN without END.");
+            case "if":
+                int e = BlockEnd(list, i + 1);
+                return e < list.Count && list[e].Kind == "else" ? BlockEnd(list, e + 1) : e;
+            case "while": return BlockEnd(list, i + 1);
+            default: return i + 1;
+        }
+    }
+
+    bool Condition(Statement st, Dictionary<string, object> vars)
+    {
+        var cond = new List<Token> { new(Tok.Word, "CASE"), new(Tok.Word, "WHEN") };
+        cond.AddRange(st.Tokens.Skip(1));
+        cond.AddRange([new(Tok.Word, "THEN"), new(Tok.Number, "1"), new(Tok.Word, "ELSE"), new(Tok.Number, "0"), new(Tok.Word, "END")]);
+        return Convert.ToInt64(Scalar(cond, vars)) == 1;
     }
 
     static string WriteError(TokenWriter w, Exception e)
@@ -379,7 +441,7 @@ sealed class Session : IDisposable
         ushort more = TokenWriter.DoneMore;
         switch (st.Kind)
         {
-            case "noop": return;
+            case "noop": case "block": case "end": case "else": return;
             case "nocount": _noCount = st.Arg != "off"; return;
             case "begin": Begin(w); w.WriteDone(done, more, 0); return;
             case "commit": Commit(w); w.WriteDone(done, more, 0); return;
@@ -433,7 +495,7 @@ sealed class Session : IDisposable
     static object ToSqlite(object v) => v switch
     {
         null => DBNull.Value,
-        DateTime d => d.TimeOfDay == TimeSpan.Zero && d.Kind == DateTimeKind.Unspecified ? d.ToString("yyyy-MM-dd HH:mm:ss.fff", CultureInfo.InvariantCulture) : d.ToString("yyyy-MM-dd HH:mm:ss.fff", CultureInfo.InvariantCulture),
+        DateTime d => d.ToString("yyyy-MM-dd HH:mm:ss.fff", CultureInfo.InvariantCulture),
         TimeSpan t => t.ToString(@"hh\:mm\:ss\.fffffff", CultureInfo.InvariantCulture),
         Guid g => g.ToString().ToUpperInvariant(),
         decimal m => (double)m,
@@ -472,6 +534,8 @@ sealed class Session : IDisposable
     {
         var vals = rows.Select(r => r[i]).Where(v => v is not DBNull).ToList();
         if (vals.Count == 0) return TdsType.Int;
+        // GETDATE() and dates kept as text come back as datetime, as SQL Server types them.
+        if (vals.All(v => v is string s && Regex.IsMatch(s, @"^\d{4}-\d\d-\d\d \d\d:\d\d:\d\d\.\d{3}$"))) return new TdsType("datetime", 8);
         if (vals.Any(v => v is string)) return vals.Any(v => v is string s && s.Length > 4000) ? TdsType.NVarCharMax : new TdsType("nvarchar", 8000);
         if (vals.Any(v => v is byte[])) return TdsType.VarBinaryMax;
         if (vals.Any(v => v is double)) return TdsType.Float;
@@ -645,7 +709,12 @@ sealed class Session : IDisposable
             cmd.CommandText = "SELECT name, type_name, length, precision, scale, is_output, default_value FROM __procedure_params WHERE proc = $n ORDER BY ordinal";
             cmd.Parameters.AddWithValue("$n", Translator.TableName(Translator.Tokenize(proc).Where(k => k.Kind != Tok.Space).ToList()));
             using var r = cmd.ExecuteReader();
-            while (r.Read()) declared.Add((r.GetString(0), TdsType.FromDeclared(r.GetString(1) + "(" + (r.GetInt32(2) == -1 ? "max" : r.GetInt32(2).ToString()) + "," + r.GetInt32(4) + ")") is var ty && ty?.Name == "decimal" ? new TdsType("decimal", 17, (byte)r.GetInt32(3), (byte)r.GetInt32(4)) : ty ?? TdsType.NVarCharMax, r.GetInt32(5) == 1, r.IsDBNull(6) ? null : r.GetString(6)));
+            while (r.Read())
+            {
+                string type = r.GetString(1);
+                var size = type is "decimal" or "numeric" ? $"({r.GetInt32(3)},{r.GetInt32(4)})" : r.GetInt32(2) == -1 ? "(max)" : r.GetInt32(2) > 0 ? $"({r.GetInt32(2)})" : "";
+                declared.Add((r.GetString(0), TdsType.FromDeclared(type + size) ?? TdsType.NVarCharMax, r.GetInt32(5) == 1, r.IsDBNull(6) ? null : r.GetString(6)));
+            }
         }
         var vars = new Dictionary<string, object>(StringComparer.OrdinalIgnoreCase);
         for (int i = 0; i < declared.Count; i++)
@@ -676,7 +745,7 @@ sealed class Session : IDisposable
         int nameEnd = 2;
         while (nameEnd + 1 < t.Count && t[nameEnd + 1].IsOp(".")) nameEnd += 2;
         string name = Translator.TableName(t.GetRange(2, nameEnd - 1));
-        var head = t.GetRange(nameEnd + 1, asAt - nameEnd - 1).Where(k => !k.IsOp("(") || true).ToList();
+        var head = t.GetRange(nameEnd + 1, asAt - nameEnd - 1);
         using var del = _conn.CreateCommand();
         del.CommandText = "DELETE FROM __procedures WHERE name = $n; DELETE FROM __procedure_params WHERE proc = $n";
         del.Parameters.AddWithValue("$n", name); del.ExecuteNonQuery();
@@ -699,8 +768,7 @@ sealed class Session : IDisposable
                 else if (head[j].Is("OUTPUT") || head[j].Is("OUT")) output = true;
             }
             var tt = TdsType.FromDeclared(type);
-            if (length == 0 && tt != null && tt.Name is not ("decimal")) length = tt.IsMax ? -1 : tt.Name.StartsWith('n') ? tt.Size / 2 : tt.Size;
-            if (type is "nvarchar" or "nchar" && length > 0) length *= 1;
+            if (length == 0 && tt != null && tt.Name != "decimal") length = tt.IsMax ? -1 : tt.Name is "nvarchar" or "nchar" ? tt.Size / 2 : tt.Size;
             using var ins = _conn.CreateCommand();
             ins.CommandText = "INSERT INTO __procedure_params VALUES ($p, $o, $n, $t, $l, $pr, $s, $out, $out + 1, $d)";
             ins.Parameters.AddWithValue("$p", name); ins.Parameters.AddWithValue("$o", ++ordinal); ins.Parameters.AddWithValue("$n", pname);
