@@ -154,10 +154,11 @@ static class Translator
         string w0 = t[0].Text.ToUpperInvariant(), w1 = t.Count > 1 && t[1].Kind == Tok.Word ? t[1].Text.ToUpperInvariant() : "";
         switch (w0)
         {
-            case "GO": case "USE": st.Kind = "noop"; return st;
-            case "PRINT": case "RAISERROR": case "THROW" when t.Count > 1: case "RETURN": st.Kind = w0.ToLowerInvariant(); return st;
+            case "GO": st.Kind = "noop"; return st;
+            case "USE": st.Kind = "use"; st.Arg = t.Count > 1 ? t[1].Text : ""; return st;
+            case "PRINT": case "RAISERROR": case "THROW": case "RETURN": st.Kind = w0.ToLowerInvariant(); return st;
             case "BEGIN":
-                st.Kind = w1 is "TRAN" or "TRANSACTION" ? "begin" : w1 == "CATCH" ? "catch" : "block"; return st;
+                st.Kind = w1 is "TRAN" or "TRANSACTION" ? "begin" : w1 == "CATCH" ? "catch" : w1 == "TRY" ? "try" : "block"; return st;
             case "END": st.Kind = "end"; return st;
             case "IF": case "WHILE": case "ELSE": st.Kind = w0.ToLowerInvariant(); return st;
             case "COMMIT": st.Kind = "commit"; return st;
@@ -271,7 +272,7 @@ static class Translator
                 if (u == "@@ROWCOUNT") { o.Add(new(Tok.Word, "changes()")); continue; }
                 // Session values are bound as parameters @__name by the session.
                 if (u is "@@TRANCOUNT" or "@@SPID" or "@@VERSION" or "@@SERVERNAME") { o.Add(new(Tok.Word, "@__" + u[2..])); continue; }
-                if (u is "DB_NAME" or "APP_NAME" or "HOST_NAME" or "SUSER_SNAME" or "SUSER_NAME" or "USER_NAME" && Next().IsOp("(") && Next(2).IsOp(")"))
+                if (u is "DB_NAME" or "APP_NAME" or "HOST_NAME" or "SUSER_SNAME" or "SUSER_NAME" or "USER_NAME" or "ERROR_MESSAGE" or "ERROR_NUMBER" && Next().IsOp("(") && Next(2).IsOp(")"))
                 { o.Add(new(Tok.Word, "@__" + u)); i += 2; continue; }
                 // DATEADD(day, ...) → dateadd('day', ...): the part is a word that SQLite would take for a column.
                 if (u is "DATEADD" or "DATEDIFF" or "DATEPART" && Next().IsOp("(") && Next(2).Kind == Tok.Word)
@@ -282,6 +283,13 @@ static class Translator
                     if (f != null) { o.Add(new(Tok.Word, f)); continue; }
                 }
                 if (u == "CONVERT" && Next().IsOp("(")) { i = Convert(t, i, o); continue; }
+                // OFFSET n ROWS [FETCH NEXT m ROWS ONLY] → LIMIT m OFFSET n
+                if (u == "OFFSET" && (Next(2).Is("ROWS") || Next(2).Is("ROW")))
+                {
+                    bool fetch = Next(3).Is("FETCH") && (Next(6).Is("ROWS") || Next(6).Is("ROW")) && Next(7).Is("ONLY");
+                    o.AddRange([new(Tok.Word, "LIMIT"), fetch ? Next(5) : new(Tok.Number, "-1"), new(Tok.Word, "OFFSET"), Next()]);
+                    i += fetch ? 7 : 2; continue;
+                }
                 // CAST(x AS datetime) keeps text: SQLite's NUMERIC affinity would cut '2024-01-01' to 2024.
                 if (u == "AS" && depth > 0 && Next().Kind == Tok.Word && DateTypes.Contains(Next().Text) && !isCreateTable)
                 { o.Add(k); o.Add(new(Tok.Word, "TEXT")); i++; if (Next().IsOp("(")) i = SkipParens(t, i + 1); continue; }
