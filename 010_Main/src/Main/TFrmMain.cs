@@ -10,7 +10,7 @@ using CustomControls;
 using BaseF2;
 using BaseOperationClass.Common;
 using MHMiddle;
-using BaseOperationClass.TBaseOperation;
+using static BaseOperationClass.TBaseOperation;
 using BaseOperationClass.System;
 using MH = MHMiddle;
 namespace Main
