@@ -41,11 +41,28 @@ namespace Janus.Windows.EditControls
         public UI.Appearance Appearance { get; set; }
         public bool UseThemes { get; set; }
         public UI.CommandBars.UIContextMenu DropDownContextMenu { get; set; }
+        public UIButtonStateStyles StateStyles { get; } = new UIButtonStateStyles();
         protected override void OnClick(EventArgs e)
         {
             base.OnClick(e);
             if (DropDownContextMenu != null && (ButtonStyle == ButtonStyle.DropDown || ButtonStyle == ButtonStyle.DropDownButton)) DropDownContextMenu.Show(this, new Point(0, Height));
         }
+    }
+
+    // The button's styles by state; kept, not drawn.
+    public class UIButtonFormatStyle
+    {
+        public Color BackColor { get; set; }
+        public Color BackColorGradient { get; set; }
+        public int Alpha { get; set; }
+        public UI.AlphaMode BackColorAlphaMode { get; set; }
+        public UI.BackgroundGradientMode BackgroundGradientMode { get; set; }
+    }
+    public class UIButtonStateStyles
+    {
+        public UIButtonFormatStyle FormatStyle { get; } = new UIButtonFormatStyle();
+        public UIButtonFormatStyle HotFormatStyle { get; } = new UIButtonFormatStyle();
+        public UIButtonFormatStyle DisabledFormatStyle { get; } = new UIButtonFormatStyle();
     }
 
     public class UIGroupBox : GroupBox, ISupportInitialize
