@@ -46,5 +46,16 @@ namespace BaseOperationClass.Common
             return SelectRows(SessionId, mi, "ComLogEvents.TableId = @x0" + (WithBackUp ? "" : " and isnull(ComLogEvents.IsBackUp, 0) = 0")
                 + (string.IsNullOrEmpty(ExtraFilter) ? "" : " and (" + ExtraFilter + ")"), ATableId);
         }
+
+        /// <summary>
+        /// Whether the log holds changes not yet moved to its backup; IsCompletedArchive tells
+        /// whether a backup of the log has been made.
+        /// </summary>
+        public bool LogEventIsFull(long SessionId, ref bool IsCompletedArchive)
+        {
+            IsCompletedArchive = GetBackUpHistoryCount(SessionId) > 0;
+            DataTable dt = OpenQuery(SessionId, "select count(*) from ComLogEvents where isnull(IsBackUp, 0) = 0");
+            return dt != null && Convert.ToInt32(dt.Rows[0][0]) > 0;
+        }
     }
 }
