@@ -19,15 +19,6 @@ namespace CustomControls
         }
 
         /// <summary>
-        /// The value as an integer, or defaultValue when it is null, DBNull or not a number.
-        /// </summary>
-        static public int ToInt(this object value, int defaultValue)
-        {
-            int result;
-            return value != null && value != DBNull.Value && int.TryParse(Convert.ToString(value), out result) ? result : defaultValue;
-        }
-
-        /// <summary>
         /// Each page of a multipage TIFF as a JPEG image, in page order.
         /// </summary>
         static public System.Collections.Generic.List<System.Drawing.Image> ConvertTiffToJpeg(System.Drawing.Image tiff)

@@ -1,3 +1,4 @@
+using Types;
 namespace CustomControls.PdfReport {
 	using System;
 	using System.ComponentModel;
