@@ -129,7 +129,7 @@ namespace Main
         /// <summary>An item of a drop-down: one form, which the item's click opens.</summary>
         private ButtonCommand AddNewRibbonDropDownItem(DropDownCommand ddbtn, string Caption, string DllName, string FormName, int FormId)
         {
-            var item = new ButtonCommand(FormId.ToString(), Caption);
+            var item = new ButtonCommand { Key = FormId.ToString(), Text = Caption };
             item.Tag = new MoreVisitItem { FormID = FormId, DllName = DllName, FormName = FormName, Caption = Caption };
             item.Click += ribbonx_CommandClick;
             ddbtn.Commands.Add(item);
