@@ -44,7 +44,7 @@ namespace Main
             RightToLeft = RightToLeft.Yes;
             BackgroundImageLayout = ImageLayout.Stretch;
             BackColor = Color.SteelBlue;
-            WindowState = FormWindowState.Maximized;
+            Dock = DockStyle.Fill;
             lblInfo = new Label { Dock = DockStyle.Top, Height = 60, BackColor = Color.Transparent, ForeColor = Color.White, Font = new Font("Tahoma", 10f, FontStyle.Bold), Padding = new Padding(10) };
             pnlCommands = new FlowLayoutPanel { Dock = DockStyle.Right, Width = 130, BackColor = Color.Transparent, FlowDirection = FlowDirection.TopDown };
             AddCommand("ورود مجدد", CommandType.ReEnter);
