@@ -1,14 +1,17 @@
-// Stands in for the login to the online portal, a sign-in service that is not rebuilt: it always refuses, with its reason.
+// Stands in for the sign-in gate of the company's web portal: the portal is a sign-in service
+// that is not reachable from here, so every login is refused with its reason.
 using Types;
 
 namespace CustomControls
 {
     public static class FrmPortalGate
     {
-        /// <summary>The portal's id of the user, or "" with the reason in Err when the login fails.</summary>
-        public static string Login(int UserId, string UserName, string PortalUserName, string PortalPassword, ref string Err, TPortalSetting Setting)
+        /// <summary>
+        /// The portal session's id, or "" with the reason in error.
+        /// </summary>
+        public static string Login(int userId, string userName, string portalUserName, string portalPassword, ref string error, TPortalSetting portalSetting)
         {
-            Err = "ورود به پورتال در دسترس نیست";
+            error = "درگاه پورتال " + (portalSetting == null ? "" : portalSetting.PortalPath) + " در دسترس نیست";
             return "";
         }
     }
