@@ -1,8 +1,6 @@
 using System;
 using System.ComponentModel;
 using System.Drawing;
-using System.Linq;
-using System.Threading;
 using System.Windows.Forms;
 using Janus.Windows.Ribbon;
 using BaseOperationClass.Common;
@@ -201,7 +199,7 @@ namespace Main
         private void OnStartButtonClick(object sender, EventArgs e)
         {
             if (startForm == null || startForm.IsDisposed)
-                startForm = new MainTest1.frmStart(LocalClasses.FData, ribbon, visitedForms, Do_Show);
+                startForm = new MainTest1.frmStart(ribbon, visitedForms, Do_Show);
             startForm.Show();
         }
 

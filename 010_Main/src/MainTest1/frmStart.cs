@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
-using DataApp;
 using Janus.Windows.Ribbon;
 using Main;
 using PinnedVisitButtons;
@@ -20,7 +19,7 @@ namespace MainTest1
         private readonly Panel pnlVisited;
         private readonly Panel pnlMenus;
 
-        internal frmStart(TData AData, Ribbon ribbon, List<MoreVisitItem> VisitedForms, PortalSync.PortalSyncHost.FormOpenHandler OpenForm)
+        internal frmStart(Ribbon ribbon, List<MoreVisitItem> VisitedForms, PortalSync.PortalSyncHost.FormOpenHandler OpenForm)
         {
             this.OpenForm = OpenForm;
             FormBorderStyle = FormBorderStyle.FixedToolWindow;
