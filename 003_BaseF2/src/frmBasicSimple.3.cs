@@ -5,6 +5,7 @@ using System.Linq;
 using System.Windows.Forms;
 using BaseOperationClass;
 using CustomControls;
+using Types;
 using Janus.Windows.GridEX;
 using Janus.Windows.UI.CommandBars;
 using InheritableBoolean = Janus.Windows.UI.InheritableBoolean;
@@ -108,6 +109,18 @@ namespace BaseF2
         #endregion
 
         #region Save
+        /// <summary>
+        /// A new record gets the session's financial year in the operation's pYearId field, when
+        /// the operation has one.
+        /// </summary>
+        public virtual void SetDefaultvalue(bool InsertMode, TBaseOperation op)
+        {
+            if (!InsertMode) return;
+            System.Reflection.PropertyInfo p = op.GetType().GetProperty("pYearId");
+            if (p != null)
+                ((TBaseOperation.FieldInfo)p.GetValue(op, null)).Value = FData.MiddleLayer.GetSessionInfo(FData.SessionId).YearId;
+        }
+
         protected virtual int DoInsert(long SessionId)
         {
             return FOperationClass.MainInsert(SessionId);
@@ -161,6 +174,7 @@ namespace BaseF2
                 if (empty.CanFocus) empty.Focus();
                 return false;
             }
+            SetDefaultvalue(isNew, FOperationClass);
             int key;
             bool ok;
             if (isNew)
@@ -392,8 +406,10 @@ namespace BaseF2
             FTextChanged(sender, e);
         }
 
-        void ReadFromExcel_GetExtraFields(object sender, EventArgs e)
+        /// <summary>The import asks the form for the fields it sets on every imported row.</summary>
+        List<KeyValue<string, string>> ReadFromExcel_GetExtraFields(TBaseOperation op)
         {
+            return GetExcelExtraFields(op);
         }
 
         void pnlBaseBottom_LocationChanged(object sender, EventArgs e)
