@@ -384,7 +384,6 @@ namespace BaseF2
             if (FData.MainForm != null)
                 SetForegroundWindow(FData.MainForm.Handle.ToInt32());
             PanelManagerMain.Dispose();
-            GC.WaitForFullGCComplete();
             GC.Collect();
         }
 
