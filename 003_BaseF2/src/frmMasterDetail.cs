@@ -243,7 +243,7 @@ namespace BaseF2
             // Row deletion from the grid's context menu follows the form's CanDelRow permission.
             menuStringGrid1.Items[menuStringGrid1.Items.IndexOfKey("btnDelRow")].Enabled = FFormInfo.CanDelRow;
             CommandBarDesign.Visible = FData.IsDesignMode;
-            dragControl1.DesignMode = FData.IsDesignMode;
+            dragControlHeader.DesignMode = FData.IsDesignMode;
 
             btnShowLogField.Visible = FData.IsUserSupporterClass(FData.SessionId) ? Janus.Windows.UI.InheritableBoolean.True : Janus.Windows.UI.InheritableBoolean.False;
             btnNumbering.Visible = FData.IsUserAdminClass(FData.SessionId) ? Janus.Windows.UI.InheritableBoolean.True : Janus.Windows.UI.InheritableBoolean.False;
