@@ -14,13 +14,17 @@ if [ -f stubs/SqlServer/SqlServer.csproj ] && ! (exec 3<>/dev/tcp/127.0.0.1/1433
   for i in $(seq 1 50); do (exec 3<>/dev/tcp/127.0.0.1/1433) 2>/dev/null && break; sleep 0.2; done
 fi
 runner=$(ls ~/.nuget/packages/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe)
-run=(mono "$runner" tests/Erp.Tests/bin/Debug/net48/Erp.Tests.dll -xml /tmp/erp-tests.xml -parallel none)
+run=(mono "$runner" tests/Erp.Tests/bin/Debug/net48/Erp.Tests.dll -parallel none)
 if [ -z "${DISPLAY:-}" ]; then run=(xvfb-run -a "${run[@]}"); fi
 status=0
-"${run[@]}" || status=$?
+# The main window's test runs in a process of its own: the window's work leaves an ambient
+# transaction behind it, in which later connections would enlist.
+"${run[@]}" -noclass Erp.Tests.MainWindowTests -xml /tmp/erp-tests.xml || status=$?
+"${run[@]}" -class Erp.Tests.MainWindowTests -xml /tmp/erp-tests-main.xml || status=$?
 python3 - <<'PY'
 import xml.etree.ElementTree as ET
-a = ET.parse('/tmp/erp-tests.xml').getroot().find('assembly')
-print(f"{int(a.get('passed'))} passed, {int(a.get('failed')) + int(a.get('errors', 0))} failed, {a.get('skipped')} skipped")
+runs = [ET.parse(f).getroot().find('assembly') for f in ('/tmp/erp-tests.xml', '/tmp/erp-tests-main.xml')]
+count = lambda key: sum(int(a.get(key, 0)) for a in runs)
+print(f"{count('passed')} passed, {count('failed') + count('errors')} failed, {count('skipped')} skipped")
 PY
 exit $status

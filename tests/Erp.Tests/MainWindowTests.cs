@@ -41,9 +41,6 @@ namespace Erp.Tests
                 main.PrepareForClose();
             }
             closer.Stop();
-            // The window's work leaves a pooled connection whose next open asks for a distributed
-            // transaction's address, which the stand-in does not serve: later tests start afresh.
-            System.Data.SqlClient.SqlConnection.ClearAllPools();
         }
     }
 }
