@@ -1,7 +1,6 @@
 using System;
 using System.Windows.Forms;
 using DataApp;using Types;
-using Types.UtilsShare;
 
 namespace AstF
 {

@@ -2,7 +2,6 @@ using System.Data;
 using Janus.Windows.GridEX;
 using System.Windows.Forms;
 using Janus.Windows.UI.Dock;
-using PlatFormOperation;
 using BaseOperationClass.AstVoucher;
 using BaseOperationClass.TBaseOperation;
 using BaseOperationClass.Common;

@@ -15,17 +15,13 @@ using BaseOperationClass.Global;
 using BaseOperationClass.TBaseOperation;
 using CustomControls;
 using DataApp;
-using DataApp.My.Resources;
 using Janus.Data;
 using Janus.Windows.EditControls;
 using Janus.Windows.GridEX;
 using Janus.Windows.GridEX.EditControls;
 using Janus.Windows.UI.Tab;
-using MHGlobal;
 using MHMiddle;
 using WelreVel;
-using WelreVel.CommonFunction;
-using WelreVel.MessageBox;
 
 namespace AstF;
 

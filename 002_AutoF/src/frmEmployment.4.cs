@@ -8,7 +8,6 @@ using BaseF2;
 using Janus.Windows.GridEX;
 using System.Reflection.Emit;
 using System.Collections.Generic;
-using SendQ;
 using CustomControls.Common;
 
 namespace AutoF

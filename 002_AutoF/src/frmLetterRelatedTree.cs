@@ -7,7 +7,6 @@ using Janus.Windows.GridEX.EditControls;
 using BaseOperationClass;
 using Types;
 using BaseOperationClass.Auto;
-using MHMiddle.Auto;
 
 namespace AutoF
 {

@@ -18,7 +18,6 @@ using DataApp;
 using Microsoft.Win32;
 using TextRuler;
 using Types;
-using Types.Extensions10;
 
 namespace AutoF
 {

@@ -10,7 +10,6 @@ using DataApp;
 using Janus.Windows.EditControls;
 using Janus.Windows.GridEX;
 using Types;
-using Types.Security;
 
 
 namespace BaseF2

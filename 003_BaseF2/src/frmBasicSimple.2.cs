@@ -19,7 +19,6 @@ using Janus.Windows.UI.Tab;
 using MHMiddle;
 using Reports;
 using Types;
-using Process = Types.Process;
 
 namespace BaseF2
 {

@@ -8,8 +8,6 @@ using Janus.Windows.GridEX;
 using BaseOperationClass.System;
 using Telerik.WinControls.UI;
 using Janus.Windows.Ribbon;
-using Types.Enumeration;
-using Types.Messages;
 using DataApp;
 
 namespace BaseF2

@@ -10,7 +10,6 @@ using BaseOperationClass.System;
 using ClientService;
 using CustomControls;
 using DataApp;
-using Types.CustomClasses;
 using Types;
 using static BaseOperationClass.TBaseOperation;
 using Janus.Windows.GridEX;

@@ -10,7 +10,6 @@ using DataApp;
 using BaseOperationClass;
 using Janus.Windows.GridEX;
 using FarsiLibrary.Utils;
-using CommonFunctions = Types.CommonOperationMethods;
 using TDataOperationType = Types.FilterInfo.eOperationType;
 using TMethodInfo = BaseOperationClass.TBaseOperation.TMethodInfo;
 using MessageType = Types.MessageType;

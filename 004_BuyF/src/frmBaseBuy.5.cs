@@ -1,16 +1,9 @@
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
-using BaseForms;
 using BaseOperationClass;
-using BaseProject;
-using CompanyOperation;
 using CustomControls;
-using DBOperations;
-using DefaultAccountingPublics;
-using DetectionPublics;
 using BaseF2;
-using CompanyOperationProject;
 using Janus.Windows.GridEX;
 using Janus.Windows.GridEX.EditControls;
 

@@ -8,7 +8,6 @@ using System.Collections.Generic;
 using System.Linq;
 using Types;
 using System.Windows.Forms;
-using Managment;
 using System.Data;
 
 

@@ -13,15 +13,11 @@ namespace BuyF
     using BaseOperationClass.Sale;
     using BaseOperationClass.Common;
     using BaseOperationClass.Accounting;
-    using BaseOperationClass.Buy;
     using BaseOperationClass.BuyVoucher;
     using BaseOperationClass.Store;
-    using MHMiddle.Helper;
     using Service;
     using Service.AccessLevels;
     using BaseF2;
-    using DataApp.PayCheckAcc;
-    using Base;
     using _15OctoberUtility;
     using MHMiddle;
 

@@ -10,12 +10,9 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Runtime.CompilerServices;
 using System.Windows.Forms;
-using DataApp.DefinedModule;
 using System.Data.SqlClient;
 using WelreVel;
-using DataApp.HandlingData;
 using DataApp;
-using MHMiddle.TableSave;
 
 namespace BuyF
 {

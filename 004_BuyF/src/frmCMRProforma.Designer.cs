@@ -9,9 +9,7 @@ namespace BuyF {
     using BaseF2;
     using Types;
     using WelreVel;
-    using WelreVel.Common;
     using LansaRia;
-    using MHVelmelin;
     using BaseOperationClass;
     public partial class frmCMRProforma : BaseF2.frmMasterDetail {
         protected BaseOperationClass.CMR.BuyProformaVoucher _Main;

@@ -8,7 +8,6 @@ using BaseOperationClass.Trh;
 using CustomControls;
 using DataApp;
 using LansaRia;
-using BaseOperationClass.Buy;
 using CustomControls.Common;
 
 namespace BuyF

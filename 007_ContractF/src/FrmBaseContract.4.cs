@@ -9,13 +9,10 @@ using System.Data.SqlClient;
 using BaseOperationClass;
 using BaseOperationClass.Common;
 using BaseOperationClass.System;
-using ManageMTSQLAction.ManageMTSQLActionService;
 using System.Linq;
 using Types;
 using Janus.Windows.UI.CommandBars;
-using BO.WelreVelClass;
 using Janus.Windows.UI.Dock;
-using TTBaseCommonInterface;
 
 namespace ContractF
 {

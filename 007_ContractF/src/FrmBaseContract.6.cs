@@ -1,5 +1,4 @@
 using System;
-using MHDataTypes;
 using System.Collections.Generic;
 using BaseOperationClass.Accounting;
 using System.Windows.Forms;
@@ -9,13 +8,9 @@ using BaseOperationClass;
 using BaseOperationClass.Common;
 using BaseOperationClass.Contract;
 using Janus.Windows.GridEX;
-using MHDataDesigner.Classes;
-using MHMessageService;
 using WelreVel;
 using MHPersonnelWare;
-using MHPersonnelWare.ProjectManagement;
 using Types;
-using WelreVelPackage;
 
 namespace ContractF
 {

@@ -17,7 +17,6 @@ using Aspose.Words.Saving;
 using System.IO;
 using Aspose.Pdf.Devices;
 using Aspose.Pdf;
-using Types.Definition;
 using Aspose;
 using System.Security.Cryptography;
 

@@ -1,4 +1,3 @@
-using FData.MiddleLayer;
 using System;
 using System.ComponentModel;
 using System.Data;

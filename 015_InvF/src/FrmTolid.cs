@@ -9,7 +9,6 @@ using BaseOperationClass;
 using BaseOperationClass.Common;
 using BaseOperationClass.InvVoucher;
 using CustomControls;
-using DSInvoice;
 using DataApp;
 using Types;
 #pragma warning disable 168, 219, 612

@@ -12,7 +12,6 @@ using Janus.Windows.GridEX;
 using BaseF2;
 using System.Data;
 using System.Collections.Generic;
-using FData;
 using System.Linq;
 
 

@@ -18,7 +18,6 @@ using ReportForm;
 using Telerik.WinControls.UI;
 using Types;
 using MHMiddle;
-using Types.JsonText;
 
 namespace InvF
 {

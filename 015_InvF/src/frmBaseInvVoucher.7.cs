@@ -9,8 +9,6 @@ using BaseOperationClass.Inv;
 using Types;
 using CustomControls;
 using BaseOperationClass.InvVoucher;
-using Types.Search;
-using Types.BaseControl;
 
 namespace InvF
 {

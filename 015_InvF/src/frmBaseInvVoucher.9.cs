@@ -11,7 +11,6 @@ using BaseOperationClass;
 using BaseOperationClass.Common;
 using BaseOperationClass.InvVoucher;
 using BaseF2;
-using ExceptionHandler;
 using Types;
 using Janus.Windows.GridEX;
 

@@ -6,7 +6,6 @@ using System.Windows.Forms;
 using BaseF2;
 using DataApp;
 using InvF;
-using ComND;
 using BaseOperationClass;
 using BaseOperationClass.TBaseOperation;
 using BaseOperationClass.Common;

@@ -5,8 +5,6 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 
-using FData.Lib10;
-using FData;
 using Types;
 using BaseOperationClass.TBaseOperation;
 

@@ -13,7 +13,6 @@ using BaseOperationClass.SaleVoucher;
 using BaseOperationClass.Inv.Voucher;
 using BaseOperationClass.Sale;
 using BaseOperationClass.Inv;
-using Types.TaskManager;
 using BaseOperationClass.Drug.Voucher;
 using BaseOperationClass.Trh;
 using Janus.Windows.UI.Tab;

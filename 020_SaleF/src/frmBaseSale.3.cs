@@ -2,18 +2,15 @@ using System;
 using System.Data;
 using System.Linq;
 using System.Windows.Forms;
-using BaseConditions.Public;
 using BaseF2;
 using BaseOperationClass.Inv;
 using BaseOperationClass.Sale;
 using BaseOperationClass.SaleVoucher;
 using static BaseOperationClass.TBaseOperation;
-using BVWF;
 using CustomControls;
 using DataApp;
 using Janus.Windows.GridEX;
 using Janus.Windows.UI.Tab;
-using MHCore;
 using Types;
 using Voucher = BaseF2.Voucher;
 

@@ -9,7 +9,6 @@ using BaseOperationClass.Sale;
 using BaseOperationClass.SaleVoucher;
 using CustomControls;
 using BaseF2;
-using WelreVel.Inv;
 using System.Collections.Generic;
 using Types;
 

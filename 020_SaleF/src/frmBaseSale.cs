@@ -13,7 +13,6 @@ using BaseOperationClass.Inv;
 using BaseOperationClass.TrhVoucher;
 using BaseOperationClass.TBaseOperation;
 using BaseOperationClass.Marketing;
-using UtilityLanguage;
 using BaseOperationClass.Rfp;
 using CustomControls;
 using Janus.Data;

@@ -6,10 +6,8 @@ using BaseF2;
 using BaseOperationClass;
 using BaseOperationClass.SaleVoucher;
 
-using MHValueMember;
 using DataApp;
 using WelreVel;
-using MHMiddle.Base;
 
 namespace SaleF
 {

@@ -13,10 +13,6 @@ using CustomControls;
 using DataApp;
 using BaseF2;
 using Types;
-using Types.Filter;
-using Types.Reports;
-using Types.AccLayouts;
-using Trh;
 
 namespace SaleF
 {

@@ -6,7 +6,6 @@ using BaseOperationClass.Trh;
 using Telerik.WinControls;
 using Types;
 using System.Data;
-using Types.Constant;
 using CustomControls;
 
 namespace SaleF

@@ -1,6 +1,5 @@
 using BaseOperationClass;
 using BaseOperationClass.System;
-using BaseOperationClass.General;
 using BaseOperationClass.stf;
 
 using DataApp;

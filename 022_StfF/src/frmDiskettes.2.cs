@@ -16,7 +16,6 @@ using System.Data;
 using System.IO;
 using System.Text;
 using System.Windows.Forms;
-using MhMessage;
 using MHMiddle;
 using Janus.Windows.UI;
 using Types;

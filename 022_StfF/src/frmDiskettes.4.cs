@@ -5,7 +5,6 @@ using System.Drawing;
 using System.Reflection;
 using System.Linq;
 using System.Drawing.Printing;
-using WelreVel.Prints;
 using System.Windows.Forms;
 
 using BaseF2;

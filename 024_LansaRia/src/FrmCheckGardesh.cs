@@ -14,8 +14,6 @@ using CustomControls;
 using DataApp;
 using Janus.Windows.UI.Dock;
 using WelreVel;
-using WelreVel.MergeOperation;
-using WelreVel.TrhVoucher;
 using Types;
 
 #endregion

@@ -10,7 +10,6 @@ using System;
 using System.Data;
 using System.Linq;
 using Types;
-using FData.MiddleLayer;
 
 namespace LansaRia
 {

@@ -8,7 +8,6 @@ using System.Data;
 using System.Runtime.CompilerServices;
 using TMethodInfo = BaseOperationClass.TBaseOperation.TMethodInfo;
 using BaseOperationClass.TrhVoucher;
-using TLanguageResources;
 using BaseOperationClass.DgAccounting.accVoucher;
 using Types;
 using static Types.FilterInfo;
@@ -16,9 +15,7 @@ using Janus.Windows.GridEX;
 using Janus.Windows.UI.CommandBars;
 using BaseOperationClass.Common;
 using BaseOperationClass.Trh;
-using WelreVelMaster;
 using MHMiddle;
-using DataApp.Gds.Goods;
 
 
 namespace LansaRia

@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using System.Collections.Generic;
 using System.Data;
 using Types;
-using Types.Date;
 using Janus.Windows.GridEX;
 using FieldInfo = BaseOperationClass.TBaseOperation.FieldInfo;
 using CustomControls;

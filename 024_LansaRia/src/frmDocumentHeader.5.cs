@@ -8,7 +8,6 @@ using BaseOperationClass.Trh;
 using BaseOperationClass.TrhVoucher;
 using BaseOperationClass.Right;
 using Janus.Windows.UI.CommandBars;
-using MHMessBox2;
 using Types;
 using System.Windows.Forms;
 

@@ -4,13 +4,9 @@ using System.Windows.Forms;
 
 using System.Data;
 
-using Base;
 using Types;
 using BaseOperationClass;
 using BaseOperationClass.Accounting;
-using StorehouseControlsForApp;
-using MHMessages;
-using MHFilter;
 using BaseOperationClass.Trh;
 using CustomControls;
 using BaseOperationClass.TrhVoucher;

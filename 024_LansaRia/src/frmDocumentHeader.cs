@@ -1,7 +1,6 @@
 using System.ComponentModel;
 using System.Data;
 using System.Windows.Forms;
-using QForms;
 using BaseOperationClass;
 using BaseOperationClass.TBaseOperation;
 using BaseOperationClass.CHEqDocument;
@@ -11,13 +10,9 @@ using CustomControls;
 using Janus.Windows.UI.Tab;
 using Janus.Windows.EditControls;
 using Janus.Windows.UI.CommandBars;
-using ManageHesabdariMiddleLayer;
-using QApplicationClass;
 using BaseOperationClass.Accounting;
 using DataApp;
 using BaseOperationClass.TrhVoucher;
-using MessageVarizifrm;
-using WelreVel.TrhOperation;
 using BaseF2;
 using Janus.Windows.GridEX;
 

@@ -12,7 +12,6 @@ using CustomControls;
 using Janus.Windows.UI.CommandBars;
 using Types;
 using BaseOperationClass.Sale;
-using BaseOperationClass.Buy;
 
 namespace LansaRia
 {

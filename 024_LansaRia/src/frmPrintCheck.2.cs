@@ -14,7 +14,6 @@ using Janus.Windows.UI.CommandBars;
 using Janus.Windows.Ribbon;
 
 using DataApp;
-using DataApp.DataSet;
 using WelreVel;
 using MHMiddle;
 using BaseOperationClass;

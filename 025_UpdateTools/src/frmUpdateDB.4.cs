@@ -6,9 +6,6 @@ using System.Runtime.CompilerServices;
 using System.Windows.Forms;
 using BaseF2;
 using Types;
-using Types.Control;
-using Types.DataModel;
-using Types.DateService;
 
 
 namespace UpdateTools {

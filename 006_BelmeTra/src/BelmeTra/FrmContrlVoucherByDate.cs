@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using BaseOperationClass;
-using BaseOperationClass.General;
 using CustomControls;
 using BaseOperationClass.Common;
 using DataApp;

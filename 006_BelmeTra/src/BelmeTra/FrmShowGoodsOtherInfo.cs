@@ -3,7 +3,6 @@ using System.Windows.Forms;
 using System.Data;
 using DataApp;
 using CustomControls;
-using MHRepClient.MHMessage;
 using System.Collections.Generic;
 using BaseOperationClass;
 using BaseOperationClass.Common;

@@ -14,7 +14,6 @@ using CustomControls;
 using CustomControls.Common;
 using Janus.Windows.UI.CommandBars;
 using WelreVel;
-using PublicOperation;
 using Types;
 using System.Data.SqlClient;
 

@@ -8,7 +8,6 @@ using CustomControls;
 using BaseOperationClass;
 using Types;
 using DataApp;
-using MiddleF;
 
 namespace BelmeTra
 {

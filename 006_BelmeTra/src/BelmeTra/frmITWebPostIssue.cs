@@ -6,18 +6,14 @@ namespace BelmeTra
 	using System.Drawing;
 	using System.Linq;
 	using System.Windows.Forms;
-	using Types.Libraries.BaseOperation;
 
 	using BaseF2;
 	using BaseOperationClass.Common;
 	using Types;
-	using Types.Libraries.L1.Printing;
 	using BaseOperationClass;
 	using CustomControls;
 	using DataApp;
 	using Janus.Windows.EditControls;
-	using Types.Libraries.L1;
-	using Types.Libraries.L2;
 	#endregion
 	public partial class frmITWebPostIssue : frmBasicSimple
 	{

@@ -5,7 +5,6 @@ using System.Linq;
 using System.Windows.Forms;
 using Janus.Windows.GridEX;
 using System.Collections.Generic;
-using Types.Classes.Interface;
 
 namespace BelmeTra
 {

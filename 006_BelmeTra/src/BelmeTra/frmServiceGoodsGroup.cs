@@ -8,7 +8,6 @@ using BaseF2;
 using CustomControls;
 using DataApp;
 using Types;
-using ClientMessagesClass;
 using MHEncDec;
 
 using BaseOperationClass;

@@ -4,7 +4,6 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Data;
 using System.Windows.Forms;
-using MHMenu;
 using WelreVel;
 using BaseF2;
 using Janus.Data;

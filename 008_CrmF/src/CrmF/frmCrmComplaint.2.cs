@@ -15,7 +15,6 @@ using BaseF2;
 using BaseOperationClass.Crm;
 using CustomControls;
 using DataApp;
-using DataMidApp;
 #endregion
 
 namespace CrmF

@@ -12,7 +12,6 @@ using Types;
 using WelreVel;
 using MHMess;
 using BaseOperationClass;
-using BaseOperationClass.General;
 using BaseOperationClass.System;
 using BaseOperationClass.Product;
 using MHMiddle;

@@ -15,7 +15,6 @@ namespace CrmF
     using System.Runtime.CompilerServices;
     using System.Windows.Forms;
     using Types;
-    using Types.Crm;
     using CommandEventArgs = Janus.Windows.UI.CommandBars.CommandEventArgs;
     using GridEXRow = Janus.Windows.GridEX.GridEXRow;
     using TabEventArgs = Janus.Windows.UI.Tab.TabEventArgs;

@@ -6,20 +6,17 @@ using Janus.Windows.UI.StatusBar;
 using System.Linq;
 using System.Drawing.Printing;
 using Types;
-using Types.MessStrings;
 
 using BaseOperationClass;
 using BaseOperationClass.Common;
 using BaseOperationClass.Crm;
 using BaseOperationClass.stf;
 
-using MiddleBaseF;
 using DataApp;
 
 using Janus.Windows.GridEX;
 using CustomControls;
 using BaseF2;
-using DataApp.Sessions;
 using Janus.Windows.GridEX.SelectionFormatting;
 using FarsiLibrary.Win;
 
