@@ -13,6 +13,12 @@ namespace Types
     /// </summary>
     public static partial class CustomExtensions
     {
+        /// <summary>A size in bytes as megabytes.</summary>
+        public static double ToMegaByte(this int Bytes)
+        {
+            return Bytes / (1024.0 * 1024.0);
+        }
+
         public static int ToInt(this object value, int Default = 0)
         {
             if (value == null || value == DBNull.Value)
