@@ -17,13 +17,16 @@ runner=$(ls ~/.nuget/packages/xunit.runner.console/2.9.3/tools/net48/xunit.conso
 run=(mono "$runner" tests/Erp.Tests/bin/Debug/net48/Erp.Tests.dll -parallel none)
 if [ -z "${DISPLAY:-}" ]; then run=(xvfb-run -a "${run[@]}"); fi
 status=0
-# The main window's test runs in a process of its own: the window's work leaves an ambient
-# transaction behind it, in which later connections would enlist.
-"${run[@]}" -noclass Erp.Tests.MainWindowTests -xml /tmp/erp-tests.xml || status=$?
-"${run[@]}" -class Erp.Tests.MainWindowTests -xml /tmp/erp-tests-main.xml || status=$?
+# The main window's and the update tool's tests run in processes of their own: the window's work
+# leaves an ambient transaction behind it, in which later connections would enlist, and the update
+# tool ends its thread's message loop.
+own=(MainWindowTests UpdateToolTests)
+rm -f /tmp/erp-tests*.xml
+"${run[@]}" $(printf -- '-noclass Erp.Tests.%s ' "${own[@]}") -xml /tmp/erp-tests.xml || status=$?
+for c in "${own[@]}"; do "${run[@]}" -class "Erp.Tests.$c" -xml "/tmp/erp-tests-$c.xml" || status=$?; done
 python3 - <<'PY'
-import xml.etree.ElementTree as ET
-runs = [ET.parse(f).getroot().find('assembly') for f in ('/tmp/erp-tests.xml', '/tmp/erp-tests-main.xml')]
+import glob, xml.etree.ElementTree as ET
+runs = [ET.parse(f).getroot().find('assembly') for f in glob.glob('/tmp/erp-tests*.xml')]
 count = lambda key: sum(int(a.get(key, 0)) for a in runs)
 print(f"{count('passed')} passed, {count('failed') + count('errors')} failed, {count('skipped')} skipped")
 PY
