@@ -48,6 +48,9 @@ namespace Erp.Tests
             Assert.Equal("seven", rows.Rows.Cast<DataRow>().Single()["Name"]);
             DataTable version = data.MiddleLayer.Open_CtrlQuery(null, data.SessionId, "SELECT Version FROM _DB_VERSION WHERE Program = 'E10'", out err);
             Assert.Equal(Application.ProductVersion, version.Rows[0]["Version"]);
+            data.MainForm.Dispose();
+            data.Dispose();
+            System.Data.SqlClient.SqlConnection.ClearAllPools();
         }
     }
 }
