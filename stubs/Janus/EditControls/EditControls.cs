@@ -88,6 +88,8 @@ namespace Janus.Windows.EditControls
     {
         public UIRadioButton() { base.AutoCheck = false; }
         public VisualStyleManager VisualStyleManager { get; set; }
+        public Size ImageSize { get; set; }
+        public TextAlignment TextAlignment { get; set; }
         public new bool AutoCheck { get; set; } = true;
         protected override void OnClick(EventArgs e) { if (AutoCheck) Checked = true; base.OnClick(e); }
         protected override void OnCheckedChanged(EventArgs e)
