@@ -17,14 +17,12 @@ runner=$(ls ~/.nuget/packages/xunit.runner.console/2.9.3/tools/net48/xunit.conso
 run=(mono "$runner" tests/Erp.Tests/bin/Debug/net48/Erp.Tests.dll -parallel none)
 if [ -z "${DISPLAY:-}" ]; then run=(xvfb-run -a "${run[@]}"); fi
 status=0
-# The main window's and the update tool's tests run in processes of their own: the
-# window's work leaves an ambient transaction behind it, in which later connections would enlist,
-# and the update tool's leaves finalizers that outlast the runner's wait when its domain unloads,
-# so these runs are judged by the results they write.
-own=(MainWindowTests UpdateToolTests)
+# The main window's test runs in a process of its own: the window's work leaves an ambient
+# transaction behind it, in which later connections would enlist.
+own=(MainWindowTests)
 rm -f /tmp/erp-tests*.xml
 "${run[@]}" $(printf -- '-noclass Erp.Tests.%s ' "${own[@]}") -xml /tmp/erp-tests.xml || status=$?
-for c in "${own[@]}"; do "${run[@]}" -class "Erp.Tests.$c" -xml "/tmp/erp-tests-$c.xml" || true; done
+for c in "${own[@]}"; do "${run[@]}" -class "Erp.Tests.$c" -xml "/tmp/erp-tests-$c.xml" || status=$?; done
 python3 - "${#own[@]}" <<'PY' || status=1
 import glob, sys, xml.etree.ElementTree as ET
 files = glob.glob('/tmp/erp-tests*.xml')
