@@ -207,6 +207,8 @@ namespace UpdateTools
             // frmUpdateDB
             // 
             this.ClientSize = new System.Drawing.Size(784, 561);
+            this.Controls.Add(this.grpMain);
+            this.Controls.Add(this.uiPanel2);
             this.Name = "frmUpdateDB";
             this.Text = "به روز رسانی پایگاه داده";
             this.Load += new System.EventHandler(this.frmUpdateDB_Load);
