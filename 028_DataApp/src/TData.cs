@@ -121,7 +121,7 @@ namespace DataApp
             DataBaseName = Setting("ERP_DB_NAME", DBType == eDBType.DevTest ? "ErpDevTest" : "Erp");
             FDBUserName = Setting("ERP_DB_USER", "sa");
             FDBPassWord = Setting("ERP_DB_PASSWORD", "");
-            ExePath_EndedWithSlash = AppDomain.CurrentDomain.BaseDirectory;
+            ExePath_EndedWithSlash = AppDomain.CurrentDomain.BaseDirectory.TrimEnd(System.IO.Path.DirectorySeparatorChar) + System.IO.Path.DirectorySeparatorChar;
             ErpPath_EndedWithSlash = ExePath_EndedWithSlash;
             FormatCell_DecimalSeparator = ".";
             FormatCell_1000Separator = ",";

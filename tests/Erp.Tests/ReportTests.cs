@@ -1,0 +1,77 @@
+using System.Collections.Generic;
+using System.Data;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using DataApp;
+using Reports;
+using Types;
+using Xunit;
+
+namespace Erp.Tests
+{
+    /// <summary>
+    /// A report run by ReportManager: its data and parameters asked of the form, and the print log.
+    /// Behind the licence check: the session's user may report, as a successful login sets it.
+    /// </summary>
+    public class ReportTests
+    {
+        static ExceReportParam Param(TData data, string caption) => new ExceReportParam
+        {
+            FData = data, SessionId = data.SessionId, ReportPath = "job.frx", ReportCaption = caption,
+            ClassName = "Job", MethodName = "Print", ExecuteReportType = eExecuteReportType.Show
+        };
+
+        [Fact]
+        public void ReportGetsItsDataAndParametersAndIsLogged()
+        {
+            TData data = Db.Connect();
+            data.MiddleLayer.GetSessionInfo(data.SessionId).UserCanReport = true;
+            Directory.CreateDirectory(data.ErpPath_EndedWithSlash + "Reports");
+            File.WriteAllText(data.ErpPath_EndedWithSlash + "Reports/job.frx",
+                "<Report><Dictionary><Parameter Name=\"Customer\"/><Parameter Name=\"ReportTitle\"/></Dictionary></Report>");
+            var rows = new DataTable();
+            rows.Columns.Add("Name");
+            rows.Rows.Add("a"); rows.Rows.Add("b"); rows.Rows.Add("c");
+            string caption = "Job " + System.Guid.NewGuid().ToString("N").Substring(0, 8);
+            string dataFor = null;
+            var asked = new List<string>();
+            var closer = new Timer { Interval = 500 };
+            closer.Tick += (sender, e) => { foreach (Form f in Application.OpenForms.Cast<Form>().ToList()) f.Close(); };
+            closer.Start();
+            ExceReportParam param = Param(data, caption);
+            bool shown = ReportManager.ExecReport(data, data.SessionId, param,
+                (string path, string dll, string cls, string method, bool useForm, out object dt, ReportParamType type, int row, bool detail) => { dataFor = path + " " + type; dt = rows; return true; },
+                (cls, method, name) => { asked.Add(name); return "X"; }, Path.GetTempPath(), out string outPath);
+            closer.Stop();
+
+            Assert.True(shown, param.Err);
+            Assert.Equal("job.frx " + ReportParamType.ForList, dataFor);
+            // The report's title comes from its caption; only its own parameter is asked of the form.
+            Assert.Equal(new[] { "@customer" }, asked);
+            DataTable log = data.MiddleLayer.Open_CtrlQuery(null, data.SessionId, "SELECT CrystalReport, PrintTimes FROM Public_LogPrint WHERE CrystalName = '" + caption + "'", out string err);
+            Assert.True(log != null, err);
+            Assert.Equal("job.frx", log.Rows.Cast<DataRow>().Single()["CrystalReport"]);
+            Assert.Equal(3, System.Convert.ToInt32(log.Rows[0]["PrintTimes"]));
+        }
+
+        [Fact]
+        public void ReportIsRefusedBeforeItsDataIsAskedWhenTheUserMayNotReport()
+        {
+            TData data = Db.Connect();
+            bool asked = false;
+            ExceReportParam param = Param(data, "refused");
+            var closer = new Timer { Interval = 300 };
+            closer.Tick += (sender, e) => { foreach (Form f in Application.OpenForms.Cast<Form>().ToList()) f.Close(); };
+            closer.Start();
+            bool shown = ReportManager.ExecReport(data, data.SessionId, param,
+                (string path, string dll, string cls, string method, bool useForm, out object dt, ReportParamType type, int row, bool detail) => { asked = true; dt = null; return true; },
+                (cls, method, name) => "X", Path.GetTempPath(), out string outPath);
+            closer.Stop();
+
+            Assert.False(shown);
+            Assert.False(asked);
+            Assert.NotEqual("", param.Err);
+        }
+    }
+}
