@@ -238,7 +238,7 @@ namespace BaseF2
             dr["BackVoucherStatId"] = rel.LineEx.SaveSetting.BackVoucherStatId;
             dr["MustUserSelect"] = rel.LineEx.SaveSetting.MustUserSelect;
             // An Undefined sort order is stored as DBNull instead of its numeric value.
-            if (rel.LineEx.SaveSetting.AccSortOrder != CostTypeDC.Undefined)
+            if (rel.LineEx.SaveSetting.AccSortOrder != FlowChartTools.eAccSortOrder.Undefined)
             {
                 dr["AccSortOrder"] = (byte) rel.LineEx.SaveSetting.AccSortOrder;
             }
@@ -298,7 +298,7 @@ namespace BaseF2
             dr["Bed_Sum"] = rel.LineEx.SaveSetting.Bed_Sum;
             dr["Bes_Sum"] = rel.LineEx.SaveSetting.Bes_Sum;
             dr["CanEditAcc"] = rel.LineEx.SaveSetting.CanEditAcc;
-            if (rel.LineEx.SaveSetting.AccSortOrder != CostTypeDC.Undefined)
+            if (rel.LineEx.SaveSetting.AccSortOrder != FlowChartTools.eAccSortOrder.Undefined)
             {
                 dr["AccSortOrder"] = (byte) rel.LineEx.SaveSetting.AccSortOrder;
             }

@@ -3,6 +3,7 @@ namespace BaseF2
     using BaseOperationClass.System;
     using CustomControls;
     using CustomControls.Common;
+    using CustomControls.Ralbeto;
     using DataApp;
     using Janus.Windows.UI.Dock;
     using System;

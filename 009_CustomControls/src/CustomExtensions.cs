@@ -163,5 +163,15 @@ namespace CustomControls
             }
         }
 
+        /// <summary>
+        /// The Description attribute of the enum member, or its name when it has none.
+        /// </summary>
+        static public string GetEnumDescription(this Enum value)
+        {
+            FieldInfo field = value.GetType().GetField(value.ToString());
+            var attribute = field == null ? null : field.GetCustomAttributes(typeof(System.ComponentModel.DescriptionAttribute), false).FirstOrDefault() as System.ComponentModel.DescriptionAttribute;
+            return attribute == null ? value.ToString() : attribute.Description;
+        }
+
     }
 }

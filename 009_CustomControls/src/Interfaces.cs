@@ -24,6 +24,7 @@ namespace CustomControls
     public interface IDesigning
     {
         Types.DesignControlData DesignControlData { get; set; }
+        Common.eDesignMode DesignMode { get; set; }
     }
 
     /// <summary>

@@ -1,6 +1,7 @@
 using System;
 using System.IO;
 using System.Net;
+using System.Runtime.Serialization.Formatters.Binary;
 using System.Text;
 
 namespace CustomControls
@@ -42,6 +43,38 @@ namespace CustomControls
                 transferResult.ClientErrorMes = e.Message;
                 return false;
             }
+        }
+
+        /// <summary>
+        /// PostSynFile, with the answer also read into ResString when RetStringRes is set.
+        /// </summary>
+        public bool SilmplePostFile(string queryString, CTransferResult transferResult)
+        {
+            if (!PostSynFile(queryString, transferResult))
+                return false;
+            if (transferResult.RetStringRes)
+                transferResult.ResString = new StreamReader(transferResult.ResStream).ReadToEnd();
+            return true;
+        }
+
+        /// <summary>
+        /// The portal's gzip-packed answer unpacked; GetBuffer gives exactly its bytes.
+        /// </summary>
+        public static MemoryStream UnZip(Stream packed)
+        {
+            MemoryStream source = new MemoryStream();
+            packed.CopyTo(source);
+            byte[] data = Types.CommonTask.Decompress(source.ToArray(), 4096);
+            return new MemoryStream(data, 0, data.Length, false, true);
+        }
+
+        /// <summary>
+        /// The object whose binary serialization the portal sent as Base64 text.
+        /// </summary>
+        public static T DeserializeFromString<T>(string text)
+        {
+            using (MemoryStream stream = new MemoryStream(Convert.FromBase64String(text)))
+                return (T)new BinaryFormatter().Deserialize(stream);
         }
     }
 }

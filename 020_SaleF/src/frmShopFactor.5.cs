@@ -206,7 +206,7 @@ namespace SaleF
                         this.kxkIIrtTBY.selectRow<int>(this._operationclass.FDetailOperation.KeyFieldName, num);
                         // The cursor moves to the last visible column of the last row so entry can
                         // go on from the end of the invoice.
-                        ColumnInfo item = this.kxkIIrtTBY.stringGrid.ColInfo.Where<ColumnInfo>(x => x.IsVisibled).LastOrDefault<ColumnInfo>();
+                        ColumnInfo item = this.kxkIIrtTBY.stringGrid.ColInfo.Where<ColumnInfo>(x => x.Visable).LastOrDefault<ColumnInfo>();
                         if (item != null)
                         {
                             GridEXColumn column = this.kxkIIrtTBY.stringGrid.RootTable.Columns.OfType<GridEXColumn>().Where<GridEXColumn>(x => x.DataMember == item.BindingMember).FirstOrDefault<GridEXColumn>();

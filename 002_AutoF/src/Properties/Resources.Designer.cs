@@ -53,7 +53,7 @@ namespace AutoF.Properties {
         /// <summary>
         ///   Looks up a localized resource of type System.Drawing.Bitmap.
         /// </summary>
-        internal static System.Drawing.Bitmap SecondImage {
+        internal static System.Drawing.Bitmap _2 {
             get {
                 object obj = ResourceManager.GetObject("2", resourceCulture);
                 return ((System.Drawing.Bitmap)(obj));
@@ -597,6 +597,42 @@ namespace AutoF.Properties {
             get {
                 object obj = ResourceManager.GetObject("Word2", resourceCulture);
                 return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        internal static string PersonId {
+            get {
+                return ResourceManager.GetString("PersonId", resourceCulture);
+            }
+        }
+        
+        internal static string SignId {
+            get {
+                return ResourceManager.GetString("SignId", resourceCulture);
+            }
+        }
+        
+        internal static string SignTypeDesc {
+            get {
+                return ResourceManager.GetString("SignTypeDesc", resourceCulture);
+            }
+        }
+        
+        internal static string SignTypeId {
+            get {
+                return ResourceManager.GetString("SignTypeId", resourceCulture);
+            }
+        }
+        
+        internal static string UserId {
+            get {
+                return ResourceManager.GetString("UserId", resourceCulture);
+            }
+        }
+        
+        internal static string UserName {
+            get {
+                return ResourceManager.GetString("UserName", resourceCulture);
             }
         }
     }

@@ -14,6 +14,7 @@ namespace BelmeTra
 	using CustomControls;
 	using DataApp;
 	using Janus.Windows.EditControls;
+	using CustomExtensions = Types.CustomExtensions;
 	#endregion
 	public partial class frmITWebPostIssue : frmBasicSimple
 	{

@@ -137,11 +137,12 @@ namespace CustomControls.Ralbeto
         }
 
         /// <summary>
-        /// Shows the service's messages: name, number, text, and the result once sent.
+        /// Shows the service's messages: name, number, text, and the result once sent; no error.
         /// </summary>
-        public void ConfigureGrid()
+        public CustomException ConfigureGrid()
         {
             grid.DataSource = RalbetoService == null ? null : RalbetoService.RalbetoOuts.Select(a => new { a.Name, a.Number, a.Text, a.MessageID, a.ErrorText }).ToList();
+            return null;
         }
 
         void btnSend_Click(object sender, EventArgs e)

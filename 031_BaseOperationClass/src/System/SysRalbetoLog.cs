@@ -6,16 +6,19 @@ namespace BaseOperationClass.System
 {
     public class SysRalbetoLog : TBaseOperation
     {
-        public FieldInfo SysRalbetoLogId, MessageSendId, Phone, IsSent, SendDate;
+        public FieldInfo RalbetoLogID, MessageID, Phone, IsSent, SendDate, RalbetoStatus, RalbetoImageIndex;
 
         public SysRalbetoLog(MHMiddle.TMiddleLayer MiddleLayer) : base(MiddleLayer)
         {
-            SetMainTable("SysRalbetoLog", 0, "SysRalbetoLogId");
-            SysRalbetoLogId = AddField("SysRalbetoLogId", typeof(int));
-            MessageSendId = AddField("MessageSendId", typeof(int));
+            SetMainTable("SysRalbetoLog", 0, "RalbetoLogID");
+            RalbetoLogID = AddField("RalbetoLogID", typeof(int));
+            MessageID = AddField("MessageID", typeof(string));
             Phone = AddField("Phone", typeof(string));
             IsSent = AddField("IsSent", typeof(bool));
             SendDate = AddField("SendDate", typeof(string));
+            RalbetoStatus = AddField("RalbetoStatus", typeof(byte));
+            // The icon of the status (CustomControls.Ralbeto.SysRalbetoLog's eRalbetoStatusImage): NotMach for Error, Operated for Receive, else NotOperated.
+            RalbetoImageIndex = AddExpressionField("RalbetoImageIndex", "case when SysRalbetoLog.RalbetoStatus = 6 then 2 when SysRalbetoLog.RalbetoStatus = 5 then 0 else 1 end", typeof(int));
         }
 
         /// <summary>Stores each row of Log (columns by name) as a log row; NewId gets the last new id.</summary>
@@ -25,7 +28,7 @@ namespace BaseOperationClass.System
             {
                 foreach (FieldInfo f in Fields)
                     f.Value = Log.Columns.Contains(f.GridFieldName) ? r[f.GridFieldName] : null;
-                SysRalbetoLogId.Value = null;
+                RalbetoLogID.Value = null;
                 NewId = MainInsert(SessionId);
                 if (NewId == 0) return false;
             }

@@ -47,7 +47,7 @@ namespace BelmeTra.Properties {
             }
         }
         
-        internal static global::System.Drawing.Bitmap Plus16Image {
+        internal static global::System.Drawing.Bitmap _1354371264_plus_16 {
             get {
                 object obj = ResourceManager.GetObject("_1354371264_plus_16", resourceCulture);
                 return (global::System.Drawing.Bitmap)(obj);
