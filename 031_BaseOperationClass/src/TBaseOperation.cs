@@ -42,7 +42,8 @@ namespace BaseOperationClass
         /// <summary>Columns of the class's own queries (ResultField), found by GetFieldInfo after the select's.</summary>
         private readonly List<FieldInfo> FResultFields = new List<FieldInfo>();
         protected DataTable FMainTable;
-        private bool FBindingSuspended = true;
+        /// <summary>The bound controls whose changes already set their fields.</summary>
+        private readonly HashSet<Control> FBoundControls = new HashSet<Control>();
         private bool FFilling;
 
         public TOpInfo MainOpInfo = new TOpInfo();
@@ -193,12 +194,13 @@ namespace BaseOperationClass
             return l.Count > 0 ? l : null;
         }
 
-        /// <summary>Starts two-way binding: a change in a bound control sets its field's value.</summary>
+        /// <summary>
+        /// Starts two-way binding: a change in a bound control sets its field's value; controls
+        /// related after an earlier call are bound by the next.
+        /// </summary>
         public void ResumeBinding()
         {
-            if (!FBindingSuspended) return;
-            FBindingSuspended = false;
-            foreach (Control c in FRelations.Select(r => r.Control).Distinct())
+            foreach (Control c in FRelations.Select(r => r.Control).Distinct().Where(FBoundControls.Add).ToList())
             {
                 Control cc = c;
                 EventHandler h = (s, e) => ReadControl(cc);

@@ -4,6 +4,11 @@ using System.Data;
 
 namespace BaseOperationClass.System
 {
+    /// <summary>
+    /// The message templates of a form (frmRalbetoTemplate): name and text, the form they belong
+    /// to (SysRalbetoFormId, which frmRalbetoTemplate calls _formId), and the sending setting,
+    /// whose caption is joined in.
+    /// </summary>
     public class SysRalbetoTemplate : TBaseOperation
     {
         public FieldInfo RalbetoTemplateId, AutoSend, RalbetoSettingCaption, RalbetoSettingId, Stat, SysRalbetoFormId, TemplateName, TemplateText, VouchergId, _formId;
@@ -11,16 +16,20 @@ namespace BaseOperationClass.System
         public SysRalbetoTemplate(MHMiddle.TMiddleLayer MiddleLayer) : base(MiddleLayer)
         {
             SetMainTable("SysRalbetoTemplate", 0, "RalbetoTemplateId");
+            FromClause = "SysRalbetoTemplate left join SysRalbetoSetting on (SysRalbetoSetting.SysRalbetoSettingID = SysRalbetoTemplate.RalbetoSettingId)";
             RalbetoTemplateId = AddField("RalbetoTemplateId", typeof(int));
             AutoSend = AddField("AutoSend", typeof(bool));
-            RalbetoSettingCaption = AddField("RalbetoSettingCaption", typeof(string));
+            RalbetoSettingCaption = AddField("Caption", typeof(string), null, "SysRalbetoSetting");
+            RalbetoSettingCaption.GridFieldName = "RalbetoSettingCaption";
+            RalbetoSettingCaption.CanInsert = RalbetoSettingCaption.CanUpdate = false;
             RalbetoSettingId = AddField("RalbetoSettingId", typeof(int));
-            Stat = AddField("Stat", typeof(int));
-            SysRalbetoFormId = AddField("SysRalbetoFormId", typeof(int));
+            Stat = AddField("Stat", typeof(string));
+            SysRalbetoFormId = AddField("FormID", typeof(int));
+            _formId = SysRalbetoFormId;
             TemplateName = AddField("TemplateName", typeof(string));
+            TemplateName.AllowNullWhenNew = false;
             TemplateText = AddField("TemplateText", typeof(string));
             VouchergId = AddField("VouchergId", typeof(int));
-            _formId = AddField("_formId", typeof(int));
         }
     }
 }

@@ -1,0 +1,94 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Linq;
+using System.Windows.Forms;
+using BaseF2;
+using CustomControls;
+using DataApp;
+using Janus.Windows.UI.CommandBars;
+using Xunit;
+
+namespace Erp.Tests
+{
+    /// <summary>
+    /// A frmBasicSimple form as the program opens it (frmRalbetoTemplate, from a base form that
+    /// CreateForm opened with the user's rights): its rows, a refused empty required field, and
+    /// insert, edit and delete through its tool bar, as a user types and clicks.
+    /// </summary>
+    public class BasicSimpleFormTests
+    {
+        static IEnumerable<Control> All(Control c) => c.Controls.Cast<Control>().SelectMany(x => new[] { x }.Concat(All(x)));
+
+        static void Click(Form form, string key)
+        {
+            All(form).OfType<ToolStrip>().SelectMany(t => t.Items.Cast<ToolStripItem>()).First(i => (i.Tag as UICommand)?.Key == key).PerformClick();
+            Application.DoEvents();
+        }
+
+        static void Type(Form form, string name, string text)
+        {
+            Control box = All(form).First(c => c.Name == name);
+            form.Activate();
+            box.Focus();
+            Application.DoEvents();
+            box.Text = text;
+            Application.DoEvents();
+        }
+
+        static string[] Templates(TData data, int formId)
+        {
+            DataTable t = data.MiddleLayer.Open_CtrlQuery(null, data.SessionId, "SELECT TemplateName FROM SysRalbetoTemplate WHERE FormID = " + formId + " ORDER BY RalbetoTemplateId", out string err);
+            Assert.True(t != null, err);
+            return t.Rows.Cast<DataRow>().Select(r => (string)r[0]).ToArray();
+        }
+
+        [Fact]
+        public void FormLoadsInsertsEditsDeletesAndRefusesAnEmptyRequiredField()
+        {
+            TData data = Db.Connect();
+            data.MiddleLayer.GetSession(data.SessionId).SetUserInfo(1, 0, 1);
+            int other = new Random().Next(1000, 1000000);
+            data.MiddleLayer.Open_CtrlQuery(null, data.SessionId, "DELETE FROM SysRalbetoTemplate WHERE FormID = 7; INSERT INTO SysRalbetoTemplate (FormID, TemplateName) VALUES (7, N'seed'); INSERT INTO SysRalbetoTemplate (FormID, TemplateName) VALUES (" + other + ", N'other')", out string err);
+            int boxes = 0;
+            // The form's message boxes are answered with their first button (OK, Yes).
+            var answer = new Timer { Interval = 300 };
+            answer.Tick += (sender, e) =>
+            {
+                foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Assembly == typeof(Form).Assembly).ToList())
+                {
+                    boxes++;
+                    All(box).OfType<Button>().First().PerformClick();
+                }
+            };
+            answer.Start();
+            using (var parent = (Form)data.CreateForm("BaseF2.dll", "FrmBackup", "", 7, false, null))
+            using (var form = new frmRalbetoTemplate(data, data.GetFormInfo().FormId, ""))
+            {
+                form.Show();
+                Application.DoEvents();
+                Assert.Equal(1, ((CustomGrid)All(form).First(c => c.Name == "MainGrid")).GridMain.RowCount);
+
+                Click(form, "btnBaseNew");
+                Type(form, "txtTemplateText", "hello");
+                Click(form, "btnBaseSave");
+                Assert.Equal(1, boxes);
+                Assert.Equal(new[] { "seed" }, Templates(data, 7));
+
+                Type(form, "txtTemplateName", "new");
+                Click(form, "btnBaseSave");
+                Assert.Equal(new[] { "seed", "new" }, Templates(data, 7));
+
+                Type(form, "txtTemplateName", "edited");
+                Click(form, "btnBaseSave");
+                Assert.Equal(new[] { "seed", "edited" }, Templates(data, 7));
+
+                Click(form, "btnBaseDelete");
+                Assert.Equal(new[] { "seed" }, Templates(data, 7));
+                Assert.Equal(new[] { "other" }, Templates(data, other));
+                form.Close();
+            }
+            answer.Stop();
+        }
+    }
+}
