@@ -332,7 +332,7 @@ namespace BaseF2
             this.PanelManagerMain.PanelPadding.Right = 0;
             this.PanelManagerMain.PanelPadding.Top = 0;
             this.PanelManagerMain.SplitterSize = 1;
-            this.uiPanel0.Id = new Guid("6686bc91-f4d9-456c-b70a-f9e5c7259eade4bab985-198d-44b1-a76b-34e742b9b1c2");
+            this.uiPanel0.Id = new Guid("6686bc91-f4d9-456c-b70a-f9e5c7259ead");
             this.PanelManagerMain.Panels.Add(this.uiPanel0);
             this.PanelManagerMain.BeginPanelInfo();
             this.PanelManagerMain.AddDockPanelInfo(new Guid("8df85feb-1852-4b7c-b11a-022ab0300a51"), PanelDockStyle.Left, new Size(0x37e, 0x2cc), true);
