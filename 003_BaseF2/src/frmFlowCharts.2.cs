@@ -28,7 +28,7 @@ namespace BaseF2
             // Saves the current flowchart: it is validated first, a new chart is asked for a name,
             // and then each route's links are turned into process rows and stored with the control
             // and operation tables and the serialized relation list.
-            CustomControls.ChartFlowPage chartFlowPage1 = GetCurrentFlowPage();
+            CustomControls.ChartFlowPage chartFlowPage1 = GetSelectedChartFlowPage();
 
             CustomControls.ChartFlowControl chartFlow = new CustomControls.ChartFlowControl(chartFlowPage1);
             List<string> comreterrorList = new List<string>();
@@ -38,7 +38,7 @@ namespace BaseF2
             {
                 comreterrorList.ForEach(r => MessageBox.Show(r));
 
-                BqU28KDLml.MiddleLayer.MessageCenter.ShowMessageError("فلوچارت نا کامل است", null);
+                BaseF2Data.MiddleLayer.MessageCenter.ShowMessageError("فلوچارت نا کامل است", null);
                 return;
             }
 
@@ -54,7 +54,7 @@ namespace BaseF2
             // name.
             if (chartFlowPage1.ProcessInfo.ProcessId == 0)
             {
-                FrmFlowChartSave _FrmFlowChartSave = new FrmFlowChartSave(BqU28KDLml);
+                FrmFlowChartSave _FrmFlowChartSave = new FrmFlowChartSave(BaseF2Data);
 
                 _FrmFlowChartSave.ShowDialog();
 
@@ -76,9 +76,9 @@ namespace BaseF2
                 try
                 {
 
-                    DataTable dt = GetProcessTable();
+                    DataTable dt = tablempBase();
                     DataTable AllControlData = GetControlDataTable();
-                    DataTable OperationForSave = GetOperationTableConfiguration();
+                    DataTable OperationForSave = tablempF16();
                     List<List<CustomControls.RelationInfo>> routs = chartFlowPage1.FindRouts();
                     // Numbering is per route within this save: the first route's rows get 1, the
                     // second's get 2, and so on. With three routes, processId ends at 4.
@@ -137,7 +137,7 @@ namespace BaseF2
 
 
                     //شماره مرجع  از جلسه کاری که لاگین شده گرقته میشود
-                    int placeId = BqU28KDLml.MiddleLayer.GetSessionInfo(BqU28KDLml.SessionId).PlaceId;
+                    int placeId = BaseF2Data.MiddleLayer.GetSessionInfo(BaseF2Data.SessionId).PlaceId;
                     int pid = chartFlowPage1.ProcessInfo.ProcessId;
 
 
@@ -146,19 +146,19 @@ namespace BaseF2
                     BinaryFormatter ser = new BinaryFormatter();
                     using (MemoryStream pViewState = new MemoryStream())
                     {
-                        ser.Serialize(pViewState, ((CustomControls.ChartFlowPage)(GetCurrentFlowPage()))._lstRelationInfo);
+                        ser.Serialize(pViewState, ((CustomControls.ChartFlowPage)(GetSelectedChartFlowPage()))._lstRelationInfo);
                         // pid goes in as the current id (0 for a new chart) and comes back as the
                         // id that was saved. A false result becomes an exception, which is shown
                         // by the catch below.
-                        if (!B0T2apt2mD.MainInsert(BqU28KDLml.SessionId, _outputValue.ProcessName, placeId, pViewState.ToArray(), dt, AdataTable_AllControlData, OperationForSave, ref pid))
+                        if (!_SysFlowProcess.MainInsert(BaseF2Data.SessionId, _outputValue.ProcessName, placeId, pViewState.ToArray(), dt, AdataTable_AllControlData, OperationForSave, ref pid))
                             throw new Exception("اطلاعات تغییرات فلوچارت قبلی ذخیره نشده");
 
                     }
 
-                    cWlx5Ev5rJ.SelectedTab.Text = _outputValue.ProcessName;
+                    tabCharts.SelectedTab.Text = _outputValue.ProcessName;
                     // After a successful save the page gets new ProcessInfo, so saving again
                     // counts as an update and does not open the naming dialog.
-                    cWlx5Ev5rJ.SelectedTab.Tag = 0;
+                    tabCharts.SelectedTab.Tag = 0;
                     CustomControls.ChartFlowPage.ProcessInfoClass processInfo = new CustomControls.ChartFlowPage.ProcessInfoClass();
                     processInfo.PlaceId = placeId;
                     processInfo.ProcessDesc = _outputValue.ProcessName;
@@ -170,7 +170,7 @@ namespace BaseF2
                 }
                 catch (Exception ex)
                 {
-                    BqU28KDLml.MiddleLayer.MessageCenter.ShowMessageError(ex.Message, null);
+                    BaseF2Data.MiddleLayer.MessageCenter.ShowMessageError(ex.Message, null);
                 }
             }
         }

@@ -24,7 +24,7 @@ namespace BaseF2
                 theProcessInfo.ProcessDesc = pInfo.ProcessDesc;
                 theProcessInfo.ProcessId = pInfo.ProcessId;
                 
-                ChartFlowPage chart = fillChart(theProcessInfo);
+                ChartFlowPage chart = AddTabPage(theProcessInfo);
 
                 streamInfo.Write(fileArray, 0, fileArray.Length);
                 streamInfo.Position = 0;
@@ -42,40 +42,40 @@ namespace BaseF2
 
                 foreach (var comItem in objectsFromDb.Union(objectsFromDb2))
                 {
-                    comItem.MenuItemClick -= new CommonShape.OnMenuItemClick(ShowEntity_Click);
-                    comItem.MenuItemClick += new CommonShape.OnMenuItemClick(ShowEntity_Click);
+                    comItem.MenuItemClick -= new CommonShape.OnMenuItemClick(ChartFlowPage_MenuItemClick);
+                    comItem.MenuItemClick += new CommonShape.OnMenuItemClick(ChartFlowPage_MenuItemClick);
                 }
-                DataTable dtFlowPlanOptions = OTA_QUEUE_RULE.ShowProcessWithChart(AppSession.SessionId, null, theProcessInfo.ProcessId);
+                DataTable dtFlowPlanOptions = _SysFlowChart.ShowProcessWithChart(BaseF2Data.SessionId, null, theProcessInfo.ProcessId);
 
                 if (dtFlowPlanOptions == null)
                 {
-                    AppSession.MiddleLayer.MessageCenter.ShowMessageError("Failed to load the process rules.", null); return;
+                    BaseF2Data.MiddleLayer.MessageCenter.ShowMessageError("Failed to load the process rules.", null); return;
                 }
-                DataTable dtEntityControls = entityControl.MainShow(AppSession.SessionId, null);
-                DataTable dtConditionControl = conditionControl.MainShow(AppSession.SessionId, null);
-                DataTable dtExitEntity = exitEntityOperation.ShowWithProcessId(AppSession.SessionId, theProcessInfo.ProcessId);
-                dtActions = actionOperation.MainShow(AppSession.SessionId, null);
+                DataTable dtEntityControls = _SysFlowControl.MainShow(BaseF2Data.SessionId, null);
+                DataTable dtConditionControl = _SysFlowControlUndo.MainShow(BaseF2Data.SessionId, null);
+                DataTable dtExitEntity = _SysFlowProcessChart.ShowWithProcessId(BaseF2Data.SessionId, theProcessInfo.ProcessId);
+                dtSysFlowEntityConstControl = _SysFlowEntityConstControl.MainShow(BaseF2Data.SessionId, null);
 
-                if (dtEntityControls == null) { AppSession.MiddleLayer.MessageCenter.ShowMessageError("Failed to load the entity controls.", null); return; }
-                if (dtActions == null) { AppSession.MiddleLayer.MessageCenter.ShowMessageError("Failed to load the actions.", null); return; }
+                if (dtEntityControls == null) { BaseF2Data.MiddleLayer.MessageCenter.ShowMessageError("Failed to load the entity controls.", null); return; }
+                if (dtSysFlowEntityConstControl == null) { BaseF2Data.MiddleLayer.MessageCenter.ShowMessageError("Failed to load the actions.", null); return; }
 
                 foreach (DataRow row in dtFlowPlanOptions.Rows)
                 {
-                    if (row[OTA_QUEUE_RULE.OldVoucherStatId.GridFieldName] == System.DBNull.Value && row[OTA_QUEUE_RULE.NewVoucherStatId.GridFieldName] == System.DBNull.Value)
+                    if (row[_SysFlowChart.OldVoucherStatId.GridFieldName] == System.DBNull.Value && row[_SysFlowChart.NewVoucherStatId.GridFieldName] == System.DBNull.Value)
                     {
-                        var temp1 = chart._lstRelationInfo.Where(ri => ri.Shape1 is OpretionProcess && ((OpretionProcess)ri.Shape1).FlowChartId == Convert.ToInt32(row[OTA_QUEUE_RULE.FlowChartId.GridFieldName])).SingleOrDefault();
+                        var temp1 = chart._lstRelationInfo.Where(ri => ri.Shape1 is OpretionProcess && ((OpretionProcess)ri.Shape1).FlowChartId == Convert.ToInt32(row[_SysFlowChart.FlowChartId.GridFieldName])).SingleOrDefault();
 
                         var existsInDb = false;
                         if (temp1 == null)
                         {
-                            temp1 = _lstrelationinfo.Find(ri => ri.Shape1 is OpretionProcess && ((OpretionProcess)ri.Shape1).FlowChartId == Convert.ToInt32(row[OTA_QUEUE_RULE.FlowChartId.GridFieldName]));
+                            temp1 = _lstrelationinfo.Find(ri => ri.Shape1 is OpretionProcess && ((OpretionProcess)ri.Shape1).FlowChartId == Convert.ToInt32(row[_SysFlowChart.FlowChartId.GridFieldName]));
                             existsInDb = true;
                         }
-                        temp1.LineEx.SaveSetting.UserIdSelectedStr = CustomExtensions.ToStringDBNULL(row[OTA_QUEUE_RULE.userIds.GridFieldName]);
+                        temp1.LineEx.SaveSetting.UserIdSelectedStr = CustomExtensions.ToStringDBNULL(row[_SysFlowChart.userIds.GridFieldName]);
 
-                        ((OpretionProcess)temp1.Shape2).SaveSetting.VocherTypeTable = this.SelectVoucherType(((OpretionProcess)temp1.Shape2).EntityId);
+                        ((OpretionProcess)temp1.Shape2).SaveSetting.VocherTypeTable = this._vocherType(((OpretionProcess)temp1.Shape2).EntityId);
                         if (temp1.Shape1 is OpretionProcess)
-                            ((OpretionProcess)temp1.Shape1).SaveSetting.VocherTypeTable = this.SelectVoucherType(((OpretionProcess)temp1.Shape1).EntityId);
+                            ((OpretionProcess)temp1.Shape1).SaveSetting.VocherTypeTable = this._vocherType(((OpretionProcess)temp1.Shape1).EntityId);
 
 
 
@@ -105,76 +105,76 @@ namespace BaseF2
                         if (existsInDb)
                             chart._lstRelationInfo.Add(temp1);
                     }
-                    else if (Convert.ToInt32(row[OTA_QUEUE_RULE.OldVoucherStatId.GridFieldName]) == 1 && row[OTA_QUEUE_RULE.NewVoucherStatId.GridFieldName] != System.DBNull.Value)
+                    else if (Convert.ToInt32(row[_SysFlowChart.OldVoucherStatId.GridFieldName]) == 1 && row[_SysFlowChart.NewVoucherStatId.GridFieldName] != System.DBNull.Value)
                     {
-                        var temp1 = chart._lstRelationInfo.Where(ri => ri.Shape2 is OpretionProcess && ((OpretionProcess)ri.Shape2).FlowChartId == Convert.ToInt32(row[OTA_QUEUE_RULE.FlowChartId.GridFieldName])).SingleOrDefault(); ;
+                        var temp1 = chart._lstRelationInfo.Where(ri => ri.Shape2 is OpretionProcess && ((OpretionProcess)ri.Shape2).FlowChartId == Convert.ToInt32(row[_SysFlowChart.FlowChartId.GridFieldName])).SingleOrDefault(); ;
 
 
                         var existsInDb = false;
                         if (temp1 == null)
                         {
-                            temp1 = (from ri in _lstrelationinfo where ri.Shape1 is OpretionProcess && ((OpretionProcess)ri.Shape1).FlowChartId == Convert.ToInt32(row[OTA_QUEUE_RULE.OldVoucherStatId.GridFieldName]) select ri).FirstOrDefault();
+                            temp1 = (from ri in _lstrelationinfo where ri.Shape1 is OpretionProcess && ((OpretionProcess)ri.Shape1).FlowChartId == Convert.ToInt32(row[_SysFlowChart.OldVoucherStatId.GridFieldName]) select ri).FirstOrDefault();
                             existsInDb = true;
                         }
-                        DataRow[] masterControl = dtEntityControls.Select(entityControl.FlowChartId.GridFieldName + "=" + row[OTA_QUEUE_RULE.FlowChartId.GridFieldName].ToString());
-                        temp1.LineEx.SaveSetting.UserIdSelectedStr = CustomExtensions.ToStringDBNULL(row[OTA_QUEUE_RULE.userIds.GridFieldName]);
+                        DataRow[] masterControl = dtEntityControls.Select(_SysFlowControl.FlowChartId.GridFieldName + "=" + row[_SysFlowChart.FlowChartId.GridFieldName].ToString());
+                        temp1.LineEx.SaveSetting.UserIdSelectedStr = CustomExtensions.ToStringDBNULL(row[_SysFlowChart.userIds.GridFieldName]);
 
 
 
 
 
-                        temp1.LineEx.SaveSetting.IsExportToAcc = Convert.ToBoolean(row[OTA_QUEUE_RULE.IsExportToAcc.GridFieldName]);
+                        temp1.LineEx.SaveSetting.IsExportToAcc = Convert.ToBoolean(row[_SysFlowChart.IsExportToAcc.GridFieldName]);
 
-                        temp1.LineEx.SaveSetting.Bed_Sum = row[OTA_QUEUE_RULE.Bed_Sum.GridFieldName] == DBNull.Value ? false : Convert.ToBoolean(row[OTA_QUEUE_RULE.Bed_Sum.GridFieldName]);
-                        temp1.LineEx.SaveSetting.Bes_Sum = row[OTA_QUEUE_RULE.Bes_Sum.GridFieldName] == DBNull.Value ? false : Convert.ToBoolean(row[OTA_QUEUE_RULE.Bes_Sum.GridFieldName]);
-                        temp1.LineEx.SaveSetting.CanEditAcc = row[OTA_QUEUE_RULE.CanEditAcc.GridFieldName] == DBNull.Value ? false : Convert.ToBoolean(row[OTA_QUEUE_RULE.CanEditAcc.GridFieldName]);
-                        temp1.LineEx.SaveSetting.AccOneToOne = CustomExtensions.ToBoolDBNULL(row[OTA_QUEUE_RULE.AccOneToOne.GridFieldName], false);
+                        temp1.LineEx.SaveSetting.Bed_Sum = row[_SysFlowChart.Bed_Sum.GridFieldName] == DBNull.Value ? false : Convert.ToBoolean(row[_SysFlowChart.Bed_Sum.GridFieldName]);
+                        temp1.LineEx.SaveSetting.Bes_Sum = row[_SysFlowChart.Bes_Sum.GridFieldName] == DBNull.Value ? false : Convert.ToBoolean(row[_SysFlowChart.Bes_Sum.GridFieldName]);
+                        temp1.LineEx.SaveSetting.CanEditAcc = row[_SysFlowChart.CanEditAcc.GridFieldName] == DBNull.Value ? false : Convert.ToBoolean(row[_SysFlowChart.CanEditAcc.GridFieldName]);
+                        temp1.LineEx.SaveSetting.AccOneToOne = CustomExtensions.ToBoolDBNULL(row[_SysFlowChart.AccOneToOne.GridFieldName], false);
                         temp1.LineEx.SaveSetting.Condition = CustomExtensions.ToStringDBNULL(row["Condition"]);
                         temp1.LineEx.SaveSetting.ConditionBack = CustomExtensions.ToStringDBNULL(row["ConditionBack"]);
                         temp1.LineEx.SaveSetting.BackVoucherStatId = CustomExtensions.ToInt(row["BackVoucherStatId"], 0);
                         temp1.LineEx.SaveSetting.MustUserSelect = CustomExtensions.ToBoolDBNULL(row["MustUserSelect"], false);
-                        temp1.LineEx.SaveSetting.AccSortOrder = row[OTA_QUEUE_RULE.AccSortOrder.GridFieldName] == DBNull.Value ? (CustomControls.FlowChartTools.eAccSortOrder)(-1) : (CustomControls.FlowChartTools.eAccSortOrder)Enum.ToObject(typeof(CustomControls.FlowChartTools.eAccSortOrder), row[OTA_QUEUE_RULE.AccSortOrder.GridFieldName]);
+                        temp1.LineEx.SaveSetting.AccSortOrder = row[_SysFlowChart.AccSortOrder.GridFieldName] == DBNull.Value ? (CustomControls.FlowChartTools.eAccSortOrder)(-1) : (CustomControls.FlowChartTools.eAccSortOrder)Enum.ToObject(typeof(CustomControls.FlowChartTools.eAccSortOrder), row[_SysFlowChart.AccSortOrder.GridFieldName]);
                         if (masterControl.Length > 0)
-                            temp1.LineEx.SaveSetting.ShowForm = (bool)(from c in masterControl select c).FirstOrDefault()[entityControl.ShowForm.GridFieldName];
-                        ((OpretionProcess)temp1.Shape1).SaveSetting.VocherTypeTable = this.SelectVoucherType(((OpretionProcess)temp1.Shape1).EntityId);
+                            temp1.LineEx.SaveSetting.ShowForm = (bool)(from c in masterControl select c).FirstOrDefault()[_SysFlowControl.ShowForm.GridFieldName];
+                        ((OpretionProcess)temp1.Shape1).SaveSetting.VocherTypeTable = this._vocherType(((OpretionProcess)temp1.Shape1).EntityId);
                         if (existsInDb)
                         {
                             if (masterControl.Length == 0)
                             {
                                 var frmNameDefault = "";
-                                if ((row[OTA_QUEUE_RULE.NewVoucherStatId.GridFieldName] as int? ?? 0) == 6)
+                                if ((row[_SysFlowChart.NewVoucherStatId.GridFieldName] as int? ?? 0) == 6)
                                     frmNameDefault = "Forms.frmRefuseVoucher,BaseF3";
-                                else if ((row[OTA_QUEUE_RULE.NewVoucherStatId.GridFieldName] as int? ?? 0) == 20)
+                                else if ((row[_SysFlowChart.NewVoucherStatId.GridFieldName] as int? ?? 0) == 20)
                                     frmNameDefault = "Forms.frmModificationNeeded,BaseF3";
-                                else if ((row[OTA_QUEUE_RULE.NewVoucherStatId.GridFieldName] as int? ?? 0) == 50)
+                                else if ((row[_SysFlowChart.NewVoucherStatId.GridFieldName] as int? ?? 0) == 50)
                                     frmNameDefault = "BaseF3.ucCancelVoucher";
-                                temp1.LineEx.SaveSetting.dtControlInsert((string)row[OTA_QUEUE_RULE.DllName.GridFieldName],
-                                (string)row[OTA_QUEUE_RULE.ClassName.GridFieldName],
+                                temp1.LineEx.SaveSetting.dtControlInsert((string)row[_SysFlowChart.DllName.GridFieldName],
+                                (string)row[_SysFlowChart.ClassName.GridFieldName],
                                 frmNameDefault);
                             }
                             else
                             {
                                 foreach (var row2 in masterControl)
                                 {
-                                    temp1.LineEx.SaveSetting.dtControlInsert((string)row2[entityControl.DllName.GridFieldName],
-                                        (string)row2[entityControl.ClassName.GridFieldName],
-                                        (string)row2[entityControl.MethodName.GridFieldName]);
+                                    temp1.LineEx.SaveSetting.dtControlInsert((string)row2[_SysFlowControl.DllName.GridFieldName],
+                                        (string)row2[_SysFlowControl.ClassName.GridFieldName],
+                                        (string)row2[_SysFlowControl.MethodName.GridFieldName]);
                                 }
                             }
 
-                            var masterConditionControl = dtConditionControl.Select(conditionControl.FlowChartId.GridFieldName + "=" + row[OTA_QUEUE_RULE.FlowChartId.GridFieldName].ToString());
+                            var masterConditionControl = dtConditionControl.Select(_SysFlowControlUndo.FlowChartId.GridFieldName + "=" + row[_SysFlowChart.FlowChartId.GridFieldName].ToString());
 
                             if (masterControl.Length == 0)
                             {
                                 var frmNameDefault = "";
-                                if ((row[OTA_QUEUE_RULE.NewVoucherStatId.GridFieldName] as int? ?? 0) == 6)
+                                if ((row[_SysFlowChart.NewVoucherStatId.GridFieldName] as int? ?? 0) == 6)
                                     frmNameDefault = "Forms.frmRefuseVoucher,BaseF3";
-                                else if ((row[OTA_QUEUE_RULE.NewVoucherStatId.GridFieldName] as int? ?? 0) == 20)
+                                else if ((row[_SysFlowChart.NewVoucherStatId.GridFieldName] as int? ?? 0) == 20)
                                     frmNameDefault = "Forms.frmModificationNeeded,BaseF3";
-                                else if ((row[OTA_QUEUE_RULE.NewVoucherStatId.GridFieldName] as int? ?? 0) == 50)
+                                else if ((row[_SysFlowChart.NewVoucherStatId.GridFieldName] as int? ?? 0) == 50)
                                     frmNameDefault = "BaseF3.ucCancelVoucher";
-                                temp1.LineEx.SaveSetting.dtControlUndoInsert((string)row[OTA_QUEUE_RULE.DllName.GridFieldName],
-                                (string)row[OTA_QUEUE_RULE.ClassName.GridFieldName],
+                                temp1.LineEx.SaveSetting.dtControlUndoInsert((string)row[_SysFlowChart.DllName.GridFieldName],
+                                (string)row[_SysFlowChart.ClassName.GridFieldName],
                                 frmNameDefault);
                             }
                             else
@@ -182,59 +182,59 @@ namespace BaseF2
                                 foreach (var row2 in masterConditionControl)
                                 {
 
-                                    temp1.LineEx.SaveSetting.dtControlUndoInsert((string)row2[conditionControl.DllName.GridFieldName],
-                                        (string)row2[conditionControl.ClassName.GridFieldName],
-                                        (string)row2[conditionControl.MethodName.GridFieldName]);
+                                    temp1.LineEx.SaveSetting.dtControlUndoInsert((string)row2[_SysFlowControlUndo.DllName.GridFieldName],
+                                        (string)row2[_SysFlowControlUndo.ClassName.GridFieldName],
+                                        (string)row2[_SysFlowControlUndo.MethodName.GridFieldName]);
                                 }
                             }
                             chart._lstRelationInfo.Add(temp1);
                         }
                     }
-                    else if ((int)row[OTA_QUEUE_RULE.OldVoucherStatId.GridFieldName] != 1 && row[OTA_QUEUE_RULE.NewVoucherStatId.GridFieldName] != System.DBNull.Value)
+                    else if ((int)row[_SysFlowChart.OldVoucherStatId.GridFieldName] != 1 && row[_SysFlowChart.NewVoucherStatId.GridFieldName] != System.DBNull.Value)
                     {
-                        var temp1 = chart._lstRelationInfo.Where(ri => (ri.Shape2 is OpretionProcess) && ((OpretionProcess)ri.Shape2).FlowChartId == Convert.ToInt32(row[OTA_QUEUE_RULE.FlowChartId.GridFieldName])).SingleOrDefault();
+                        var temp1 = chart._lstRelationInfo.Where(ri => (ri.Shape2 is OpretionProcess) && ((OpretionProcess)ri.Shape2).FlowChartId == Convert.ToInt32(row[_SysFlowChart.FlowChartId.GridFieldName])).SingleOrDefault();
                         var existsInDb = false;
                         if (temp1 == null)
                         {
-                            temp1 = (from ri in _lstrelationinfo where ri.Shape1 is OpretionProcess && ((OpretionProcess)ri.Shape1).FlowChartId == Convert.ToInt32(row[OTA_QUEUE_RULE.OldVoucherStatId.GridFieldName]) select ri).SingleOrDefault();
+                            temp1 = (from ri in _lstrelationinfo where ri.Shape1 is OpretionProcess && ((OpretionProcess)ri.Shape1).FlowChartId == Convert.ToInt32(row[_SysFlowChart.OldVoucherStatId.GridFieldName]) select ri).SingleOrDefault();
 
                             existsInDb = true;
                         }
                         if (temp1 == null)
-                            AppSession.MiddleLayer.MessageCenter.ShowMessage("The relation for this rule was not found.", false);
+                            BaseF2Data.MiddleLayer.MessageCenter.ShowMessage("The relation for this rule was not found.", false);
                         else
                         {
 
-                            DataRow[] masterControl = dtEntityControls.Select(entityControl.FlowChartId.GridFieldName + "=" + row[OTA_QUEUE_RULE.FlowChartId.GridFieldName].ToString());
+                            DataRow[] masterControl = dtEntityControls.Select(_SysFlowControl.FlowChartId.GridFieldName + "=" + row[_SysFlowChart.FlowChartId.GridFieldName].ToString());
 
 
-                            temp1.LineEx.SaveSetting.UserIdSelectedStr = CustomExtensions.ToStringDBNULL(row[OTA_QUEUE_RULE.userIds.GridFieldName]);
-                            temp1.LineEx.SaveSetting.IsExportToAcc = Convert.ToBoolean(row[OTA_QUEUE_RULE.IsExportToAcc.GridFieldName]);
-                            temp1.LineEx.SaveSetting.Bed_Sum = row[OTA_QUEUE_RULE.Bed_Sum.GridFieldName] == DBNull.Value ? false : Convert.ToBoolean(row[OTA_QUEUE_RULE.Bed_Sum.GridFieldName]);
-                        temp1.LineEx.SaveSetting.Bes_Sum = row[OTA_QUEUE_RULE.Bes_Sum.GridFieldName] == DBNull.Value ? false : Convert.ToBoolean(row[OTA_QUEUE_RULE.Bes_Sum.GridFieldName]);
-                            temp1.LineEx.SaveSetting.CanEditAcc = row[OTA_QUEUE_RULE.CanEditAcc.GridFieldName] == DBNull.Value ? false : Convert.ToBoolean(row[OTA_QUEUE_RULE.CanEditAcc.GridFieldName]);
-                        temp1.LineEx.SaveSetting.AccOneToOne = CustomExtensions.ToBoolDBNULL(row[OTA_QUEUE_RULE.AccOneToOne.GridFieldName], false);
+                            temp1.LineEx.SaveSetting.UserIdSelectedStr = CustomExtensions.ToStringDBNULL(row[_SysFlowChart.userIds.GridFieldName]);
+                            temp1.LineEx.SaveSetting.IsExportToAcc = Convert.ToBoolean(row[_SysFlowChart.IsExportToAcc.GridFieldName]);
+                            temp1.LineEx.SaveSetting.Bed_Sum = row[_SysFlowChart.Bed_Sum.GridFieldName] == DBNull.Value ? false : Convert.ToBoolean(row[_SysFlowChart.Bed_Sum.GridFieldName]);
+                        temp1.LineEx.SaveSetting.Bes_Sum = row[_SysFlowChart.Bes_Sum.GridFieldName] == DBNull.Value ? false : Convert.ToBoolean(row[_SysFlowChart.Bes_Sum.GridFieldName]);
+                            temp1.LineEx.SaveSetting.CanEditAcc = row[_SysFlowChart.CanEditAcc.GridFieldName] == DBNull.Value ? false : Convert.ToBoolean(row[_SysFlowChart.CanEditAcc.GridFieldName]);
+                        temp1.LineEx.SaveSetting.AccOneToOne = CustomExtensions.ToBoolDBNULL(row[_SysFlowChart.AccOneToOne.GridFieldName], false);
                             temp1.LineEx.SaveSetting.Condition = CustomExtensions.ToStringDBNULL(row["Condition"]);
                             temp1.LineEx.SaveSetting.ConditionBack = CustomExtensions.ToStringDBNULL(row["ConditionBack"]);
                         temp1.LineEx.SaveSetting.BackVoucherStatId = CustomExtensions.ToInt(row["BackVoucherStatId"], 0);
                             temp1.LineEx.SaveSetting.MustUserSelect = CustomExtensions.ToBoolDBNULL(row["MustUserSelect"], false);
-                        temp1.LineEx.SaveSetting.AccSortOrder = row[OTA_QUEUE_RULE.AccSortOrder.GridFieldName] == DBNull.Value ? (CustomControls.FlowChartTools.eAccSortOrder)(-1) : (CustomControls.FlowChartTools.eAccSortOrder)Enum.ToObject(typeof(CustomControls.FlowChartTools.eAccSortOrder), row[OTA_QUEUE_RULE.AccSortOrder.GridFieldName]);
+                        temp1.LineEx.SaveSetting.AccSortOrder = row[_SysFlowChart.AccSortOrder.GridFieldName] == DBNull.Value ? (CustomControls.FlowChartTools.eAccSortOrder)(-1) : (CustomControls.FlowChartTools.eAccSortOrder)Enum.ToObject(typeof(CustomControls.FlowChartTools.eAccSortOrder), row[_SysFlowChart.AccSortOrder.GridFieldName]);
                         if (masterControl.Length > 0)
 
-                                temp1.LineEx.SaveSetting.ShowForm = (bool)(from c in masterControl select c).FirstOrDefault()[entityControl.ShowForm.GridFieldName];
+                                temp1.LineEx.SaveSetting.ShowForm = (bool)(from c in masterControl select c).FirstOrDefault()[_SysFlowControl.ShowForm.GridFieldName];
                             if (existsInDb)
                             {
                                 if (masterControl.Length == 0)
                                 {
                                     var frmNameDefault = "";
-                                    if ((row[OTA_QUEUE_RULE.NewVoucherStatId.GridFieldName] as int? ?? 0) == 6)
+                                    if ((row[_SysFlowChart.NewVoucherStatId.GridFieldName] as int? ?? 0) == 6)
                                         frmNameDefault = "Forms.frmRefuseVoucher,BaseF3";
-                                    else if ((row[OTA_QUEUE_RULE.NewVoucherStatId.GridFieldName] as int? ?? 0) == 20)
+                                    else if ((row[_SysFlowChart.NewVoucherStatId.GridFieldName] as int? ?? 0) == 20)
                                         frmNameDefault = "Forms.frmModificationNeeded,BaseF3";
-                                    else if ((row[OTA_QUEUE_RULE.NewVoucherStatId.GridFieldName] as int? ?? 0) == 50)
+                                    else if ((row[_SysFlowChart.NewVoucherStatId.GridFieldName] as int? ?? 0) == 50)
                                         frmNameDefault = "BaseF3.ucCancelVoucher";
-                                    temp1.LineEx.SaveSetting.dtControlInsert((string)row[OTA_QUEUE_RULE.DllName.GridFieldName],
-                                    (string)row[OTA_QUEUE_RULE.ClassName.GridFieldName],
+                                    temp1.LineEx.SaveSetting.dtControlInsert((string)row[_SysFlowChart.DllName.GridFieldName],
+                                    (string)row[_SysFlowChart.ClassName.GridFieldName],
                                     frmNameDefault);
                                 }
                                 else
@@ -242,34 +242,34 @@ namespace BaseF2
 
                                     foreach (var row2 in masterControl)
                                     {
-                                        temp1.LineEx.SaveSetting.dtControlInsert((string)row2[entityControl.DllName.GridFieldName],
-                                        (string)row2[entityControl.ClassName.GridFieldName],
-                                        (string)row2[entityControl.MethodName.GridFieldName]);
+                                        temp1.LineEx.SaveSetting.dtControlInsert((string)row2[_SysFlowControl.DllName.GridFieldName],
+                                        (string)row2[_SysFlowControl.ClassName.GridFieldName],
+                                        (string)row2[_SysFlowControl.MethodName.GridFieldName]);
                                     }
                                 }
 
-                                var masterConditionControl = dtConditionControl.Select(conditionControl.FlowChartId.GridFieldName + "=" + row[OTA_QUEUE_RULE.FlowChartId.GridFieldName].ToString());
+                                var masterConditionControl = dtConditionControl.Select(_SysFlowControlUndo.FlowChartId.GridFieldName + "=" + row[_SysFlowChart.FlowChartId.GridFieldName].ToString());
 
                                 if (masterControl.Length == 0)
                                 {
                                     var frmNameDefault = "";
-                                    if ((row[OTA_QUEUE_RULE.NewVoucherStatId.GridFieldName] as int? ?? 0) == 6)
+                                    if ((row[_SysFlowChart.NewVoucherStatId.GridFieldName] as int? ?? 0) == 6)
                                         frmNameDefault = "Forms.frmRefuseVoucher,BaseF3";
-                                    else if ((row[OTA_QUEUE_RULE.NewVoucherStatId.GridFieldName] as int? ?? 0) == 20)
+                                    else if ((row[_SysFlowChart.NewVoucherStatId.GridFieldName] as int? ?? 0) == 20)
                                         frmNameDefault = "Forms.frmModificationNeeded,BaseF3";
-                                    else if ((row[OTA_QUEUE_RULE.NewVoucherStatId.GridFieldName] as int? ?? 0) == 50)
+                                    else if ((row[_SysFlowChart.NewVoucherStatId.GridFieldName] as int? ?? 0) == 50)
                                         frmNameDefault = "BaseF3.ucCancelVoucher";
-                                    temp1.LineEx.SaveSetting.dtControlUndoInsert((string)row[OTA_QUEUE_RULE.DllName.GridFieldName],
-                                    (string)row[OTA_QUEUE_RULE.ClassName.GridFieldName],
+                                    temp1.LineEx.SaveSetting.dtControlUndoInsert((string)row[_SysFlowChart.DllName.GridFieldName],
+                                    (string)row[_SysFlowChart.ClassName.GridFieldName],
                                     frmNameDefault);
                                 }
                                 else
                                 {
                                     foreach (var row2 in masterConditionControl)
                                     {
-                                        temp1.LineEx.SaveSetting.dtControlUndoInsert((string)row2[conditionControl.DllName.GridFieldName],
-                                            (string)row2[conditionControl.ClassName.GridFieldName],
-                                            (string)row2[conditionControl.MethodName.GridFieldName]);
+                                        temp1.LineEx.SaveSetting.dtControlUndoInsert((string)row2[_SysFlowControlUndo.DllName.GridFieldName],
+                                            (string)row2[_SysFlowControlUndo.ClassName.GridFieldName],
+                                            (string)row2[_SysFlowControlUndo.MethodName.GridFieldName]);
                                     }
                                 }
                                 chart._lstRelationInfo.Add(temp1);
@@ -289,12 +289,12 @@ namespace BaseF2
                 #region ConstControl
                 foreach (var item in dtFlowPlanOptions.AsEnumerable().Select(row => new
                 {
-                    QueueFlowChartId = row.Field<int>(OTA_QUEUE_RULE.FlowChartId.GridFieldName),
-                    EntityId = row.Field<int>(OTA_QUEUE_RULE.EntityId.GridFieldName),
-                    VoucherId = row.Field<int>(OTA_QUEUE_RULE.VoucherId.GridFieldName)
+                    QueueFlowChartId = row.Field<int>(_SysFlowChart.FlowChartId.GridFieldName),
+                    EntityId = row.Field<int>(_SysFlowChart.EntityId.GridFieldName),
+                    VoucherId = row.Field<int>(_SysFlowChart.VoucherId.GridFieldName)
                 }).Distinct())
                 {
-                    var dtCommon = from myRow in dtActions.AsEnumerable()
+                    var dtCommon = from myRow in dtSysFlowEntityConstControl.AsEnumerable()
                                    where myRow.Field<int>("EntityId") == item.EntityId
                                    && myRow.Field<int>("VoucherId") == item.VoucherId
                                    select new

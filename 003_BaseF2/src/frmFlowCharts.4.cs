@@ -17,9 +17,9 @@ namespace BaseF2
             // The row's EntityId is cast straight to int, so a DBNull or non-int value throws
             // InvalidCastException.
             OpretionProcess process = new OpretionProcess {
-                EntityId = (int) row[DDC2SQqrLq.EntityId.GridFieldName]
+                EntityId = (int) row[_SysFlowChart.EntityId.GridFieldName]
             };
-            OpretionProcess process2 = this.I6Q2JF0NUA.Where<CustomControls.CommonShape>(delegate (CustomControls.CommonShape z) {
+            OpretionProcess process2 = this.mDragCommonShape.Where<CustomControls.CommonShape>(delegate (CustomControls.CommonShape z) {
                 // Only the template shape with a negative SystemId is taken as the source; shapes
                 // placed on a chart are not matched. SingleOrDefault throws if two templates share
                 // the EntityId, and a missing template leaves process2 null, so the reads that
@@ -38,11 +38,11 @@ namespace BaseF2
         {
             // isNew picks which status column names the node: the new status for the target end of
             // a link, the old status for the source end.
-            string columnName = isNew ? this.DDC2SQqrLq.NewVoucherStatId.GridFieldName : this.DDC2SQqrLq.OldVoucherStatId.GridFieldName;
+            string columnName = isNew ? this._SysFlowChart.NewVoucherStatId.GridFieldName : this._SysFlowChart.OldVoucherStatId.GridFieldName;
             ControlProcess process = new ControlProcess();
             // SingleOrDefault throws when two ControlProcess shapes share a VoucherStatId. When
             // none matches, shape is null and the VoucherStatDesc reads below throw.
-            CustomControls.CommonShape shape = this.I6Q2JF0NUA.Where<CustomControls.CommonShape>(delegate (CustomControls.CommonShape z) {
+            CustomControls.CommonShape shape = this.mDragCommonShape.Where<CustomControls.CommonShape>(delegate (CustomControls.CommonShape z) {
                 return (z is ControlProcess) && ((z as ControlProcess).VoucherStatId == ((int) row[columnName]));
             }).SingleOrDefault<CustomControls.CommonShape>();
             process.VoucherStatId = (int) row[columnName];
@@ -70,12 +70,12 @@ namespace BaseF2
                     if (info.Shape1 is OpretionProcess)
                     {
                         OpretionProcess process = info.Shape1 as OpretionProcess;
-                        process.SaveSetting.VocherTypeTable = this.GetVoucherTable(process.EntityId);
+                        process.SaveSetting.VocherTypeTable = this._vocherType(process.EntityId);
                     }
                     if (info.Shape2 is OpretionProcess)
                     {
                         OpretionProcess process2 = info.Shape2 as OpretionProcess;
-                        process2.SaveSetting.VocherTypeTable = this.GetVoucherTable(process2.EntityId);
+                        process2.SaveSetting.VocherTypeTable = this._vocherType(process2.EntityId);
                     }
                 }
             }
@@ -185,9 +185,9 @@ namespace BaseF2
         private ChartFlowPage GetSelectedChartFlowPage()
         {
             ChartFlowPage page = null;
-            if ((this.cWlx5Ev5rJ.SelectedTab != null) && (this.cWlx5Ev5rJ.SelectedTab.Controls.Count > 0))
+            if ((this.tabCharts.SelectedTab != null) && (this.tabCharts.SelectedTab.Controls.Count > 0))
             {
-                foreach (Control control in this.cWlx5Ev5rJ.SelectedTab.Controls)
+                foreach (Control control in this.tabCharts.SelectedTab.Controls)
                 {
                     if (control is ChartFlowPage)
                     {
@@ -204,17 +204,17 @@ namespace BaseF2
         /// </summary>
         public void SaveOperationControl(List<RelationInfo> route, RelationInfo rel, DataRow dr, DataRow controlRow, DataRow controlUndoRow, DataTable dtCostControl, int RouteIndex)
         {
-            dr[this.DDC2SQqrLq.FlowChartId.GridFieldName] = 0;
-            dr[this.DDC2SQqrLq.EntityId.GridFieldName] = (rel.Shape1 as OpretionProcess).EntityId;
+            dr[this._SysFlowChart.FlowChartId.GridFieldName] = 0;
+            dr[this._SysFlowChart.EntityId.GridFieldName] = (rel.Shape1 as OpretionProcess).EntityId;
             // An operation-to-status link always starts from status 1, since an operation node has
             // no status of its own.
-            dr[this.DDC2SQqrLq.OldVoucherStatId.GridFieldName] = 1;
-            dr[this.DDC2SQqrLq.NewVoucherStatId.GridFieldName] = (rel.Shape2 as ControlProcess).VoucherStatId;
-            dr[this.DDC2SQqrLq.FlowChartOrder.GridFieldName] = rel.Order;
-            dr[this.DDC2SQqrLq.SourceEntityId.GridFieldName] = DBNull.Value;
-            dr[this.DDC2SQqrLq.SourceFlowChartId.GridFieldName] = DBNull.Value;
-            dr[this.DDC2SQqrLq.userIds.GridFieldName] = rel.LineEx.SaveSetting.UserIdSelectedStr;
-            dr[this.DDC2SQqrLq.IsExportToAcc.GridFieldName] = rel.LineEx.SaveSetting.IsExportToAcc;
+            dr[this._SysFlowChart.OldVoucherStatId.GridFieldName] = 1;
+            dr[this._SysFlowChart.NewVoucherStatId.GridFieldName] = (rel.Shape2 as ControlProcess).VoucherStatId;
+            dr[this._SysFlowChart.FlowChartOrder.GridFieldName] = rel.Order;
+            dr[this._SysFlowChart.SourceEntityId.GridFieldName] = DBNull.Value;
+            dr[this._SysFlowChart.SourceFlowChartId.GridFieldName] = DBNull.Value;
+            dr[this._SysFlowChart.userIds.GridFieldName] = rel.LineEx.SaveSetting.UserIdSelectedStr;
+            dr[this._SysFlowChart.IsExportToAcc.GridFieldName] = rel.LineEx.SaveSetting.IsExportToAcc;
             // UniCodeRoute packs the route index and the link id into one key, e.g. route 3 and
             // link 7 give 307. It stays unique only while link ids are below 100; a link id of 100
             // on route 2 would collide with link 0 on route 3.
@@ -271,15 +271,15 @@ namespace BaseF2
             // If no page is selected, or the route does not lead back to an operation, opp may be
             // null, and the reads that follow would throw.
             OpretionProcess opp = FlowChartTools.GetParentOperationProcess(rel.Shape1, page, route);
-            dr[this.DDC2SQqrLq.FlowChartId.GridFieldName] = 0;
-            dr[this.DDC2SQqrLq.EntityId.GridFieldName] = FlowChartTools.GetParentOperationProcess(rel.Shape1, page, route).EntityId;
-            dr[this.DDC2SQqrLq.OldVoucherStatId.GridFieldName] = (rel.Shape1 as ControlProcess).VoucherStatId;
-            dr[this.DDC2SQqrLq.NewVoucherStatId.GridFieldName] = (rel.Shape2 as ControlProcess).VoucherStatId;
-            dr[this.DDC2SQqrLq.FlowChartOrder.GridFieldName] = rel.Order;
-            dr[this.DDC2SQqrLq.SourceEntityId.GridFieldName] = DBNull.Value;
-            dr[this.DDC2SQqrLq.SourceFlowChartId.GridFieldName] = DBNull.Value;
-            dr[this.DDC2SQqrLq.userIds.GridFieldName] = rel.LineEx.SaveSetting.UserIdSelectedStr;
-            dr[this.DDC2SQqrLq.IsExportToAcc.GridFieldName] = rel.LineEx.SaveSetting.IsExportToAcc;
+            dr[this._SysFlowChart.FlowChartId.GridFieldName] = 0;
+            dr[this._SysFlowChart.EntityId.GridFieldName] = FlowChartTools.GetParentOperationProcess(rel.Shape1, page, route).EntityId;
+            dr[this._SysFlowChart.OldVoucherStatId.GridFieldName] = (rel.Shape1 as ControlProcess).VoucherStatId;
+            dr[this._SysFlowChart.NewVoucherStatId.GridFieldName] = (rel.Shape2 as ControlProcess).VoucherStatId;
+            dr[this._SysFlowChart.FlowChartOrder.GridFieldName] = rel.Order;
+            dr[this._SysFlowChart.SourceEntityId.GridFieldName] = DBNull.Value;
+            dr[this._SysFlowChart.SourceFlowChartId.GridFieldName] = DBNull.Value;
+            dr[this._SysFlowChart.userIds.GridFieldName] = rel.LineEx.SaveSetting.UserIdSelectedStr;
+            dr[this._SysFlowChart.IsExportToAcc.GridFieldName] = rel.LineEx.SaveSetting.IsExportToAcc;
             int num = (RouteIndex * 100) + rel.Id;
             dr["UniCodeRoute"] = num;
             dr["MyNodeId"] = rel.Id;

@@ -28,28 +28,28 @@ namespace BaseF2
         {
 
             RelationInfo Itemrel = rel;
-            ChartFlowPage pg = page;
+            ChartFlowPage pg = GetSelectedChartFlowPage();
             // Zero marks the row as new; this method fills a control-to-operation row, so the
             // target shape must be an OpretionProcess and the source has no entity.
-            dr[_objSysFlowChart.FlowChartId.GridFieldName] = 0;
+            dr[_SysFlowChart.FlowChartId.GridFieldName] = 0;
 
-            dr[_objSysFlowChart.EntityId.GridFieldName] = (Itemrel.Shape2 as OpretionProcess).EntityId;
-            dr[_objSysFlowChart.OldVoucherStatId.GridFieldName] = DBNull.Value;
-            dr[_objSysFlowChart.NewVoucherStatId.GridFieldName] = DBNull.Value;
-            dr[_objSysFlowChart.FlowChartOrder.GridFieldName] = Itemrel.Order;
-            dr[_objSysFlowChart.IsExportToAcc.GridFieldName] = DBNull.Value;
-            dr[_objSysFlowChart.Bed_Sum.GridFieldName] = DBNull.Value;
-            dr[_objSysFlowChart.Bes_Sum.GridFieldName] = DBNull.Value;
-            dr[_objSysFlowChart.CanEditAcc.GridFieldName] = DBNull.Value;
+            dr[_SysFlowChart.EntityId.GridFieldName] = (Itemrel.Shape2 as OpretionProcess).EntityId;
+            dr[_SysFlowChart.OldVoucherStatId.GridFieldName] = DBNull.Value;
+            dr[_SysFlowChart.NewVoucherStatId.GridFieldName] = DBNull.Value;
+            dr[_SysFlowChart.FlowChartOrder.GridFieldName] = Itemrel.Order;
+            dr[_SysFlowChart.IsExportToAcc.GridFieldName] = DBNull.Value;
+            dr[_SysFlowChart.Bed_Sum.GridFieldName] = DBNull.Value;
+            dr[_SysFlowChart.Bes_Sum.GridFieldName] = DBNull.Value;
+            dr[_SysFlowChart.CanEditAcc.GridFieldName] = DBNull.Value;
 
-            dr[_objSysFlowChart.SourceEntityId.GridFieldName] = DBNull.Value;
-            dr[_objSysFlowChart.SourceFlowChartId.GridFieldName] = DBNull.Value;
+            dr[_SysFlowChart.SourceEntityId.GridFieldName] = DBNull.Value;
+            dr[_SysFlowChart.SourceFlowChartId.GridFieldName] = DBNull.Value;
 
-            dr[_objSysFlowChart.userIds.GridFieldName] = Itemrel.LineEx.SaveSetting.UserIdSelectedStr;
-            dr[_objSysFlowChart.Condition.GridFieldName] = Itemrel.LineEx.SaveSetting.Condition;
-            dr[_objSysFlowChart.ConditionBack.GridFieldName] = Itemrel.LineEx.SaveSetting.ConditionBack;
-            dr[_objSysFlowChart.BackVoucherStatId.GridFieldName] = Itemrel.LineEx.SaveSetting.BackVoucherStatId;
-            dr[_objSysFlowChart.MustUserSelect.GridFieldName] = Itemrel.LineEx.SaveSetting.MustUserSelect;
+            dr[_SysFlowChart.userIds.GridFieldName] = Itemrel.LineEx.SaveSetting.UserIdSelectedStr;
+            dr[_SysFlowChart.Condition.GridFieldName] = Itemrel.LineEx.SaveSetting.Condition;
+            dr[_SysFlowChart.ConditionBack.GridFieldName] = Itemrel.LineEx.SaveSetting.ConditionBack;
+            dr[_SysFlowChart.BackVoucherStatId.GridFieldName] = Itemrel.LineEx.SaveSetting.BackVoucherStatId;
+            dr[_SysFlowChart.MustUserSelect.GridFieldName] = Itemrel.LineEx.SaveSetting.MustUserSelect;
 
             var parent = FlowChartTools.GetParentOperationProcess(Itemrel.Shape2, pg, route);
 
@@ -62,7 +62,7 @@ namespace BaseF2
                 var routeId = RouteIndex * 100 + Itemrel.Id;
                 // Field<int> throws if a VoucherTypeId cell in the parent's voucher table is
                 // DBNull.
-                var vouchers = parent.SaveSetting.VocherTypeTable.AsEnumerable().Select(p => p.Field<int>(_objSysFlowChart.VoucherTypeId.FieldName));
+                var vouchers = parent.SaveSetting.VocherTypeTable.AsEnumerable().Select(p => p.Field<int>(_SysFlowChart.VoucherTypeId.FieldName));
 
                 if (vouchers != null)
                 {
@@ -79,39 +79,39 @@ namespace BaseF2
                         {
 
                             DataRow row = dtRef.NewRow();
-                            row[_objSysFlowChart.RouteId.GridFieldName] = routeId;
-                            row[_objSysFlowChart.VoucherTypeId.GridFieldName] = Externalitem.VoucherId;
-                            row[_objSysFlowChart.ReferenceVoucherTypeId.GridFieldName] = Internalitem;
+                            row[_SysFlowChart.RouteId.GridFieldName] = routeId;
+                            row[_SysFlowChart.VoucherTypeId.GridFieldName] = Externalitem.VoucherId;
+                            row[_SysFlowChart.ReferenceVoucherTypeId.GridFieldName] = Internalitem;
                             // A reference row is added only when no row with the same route,
                             // voucher type and reference voucher type exists, so repeated RefId
                             // values or repeated saves into the same dtRef give one row each.
-                            if (!dtRef.AsEnumerable().Any(t => t[_objSysFlowChart.RouteId.GridFieldName].ToString() == routeId.ToString() && t[_objSysFlowChart.VoucherTypeId.GridFieldName].ToString() == Externalitem.VoucherId.ToString()
-                                && t[_objSysFlowChart.ReferenceVoucherTypeId.GridFieldName].ToString() == Convert.ToString(Internalitem)))
+                            if (!dtRef.AsEnumerable().Any(t => t[_SysFlowChart.RouteId.GridFieldName].ToString() == routeId.ToString() && t[_SysFlowChart.VoucherTypeId.GridFieldName].ToString() == Externalitem.VoucherId.ToString()
+                                && t[_SysFlowChart.ReferenceVoucherTypeId.GridFieldName].ToString() == Convert.ToString(Internalitem)))
                                 dtRef.Rows.Add(row);
 
                         }
                     }
                 }
 
-                dr[_objSysFlowChart.RouteId_old.GridFieldName] = routeId;
+                dr[_SysFlowChart.RouteId_old.GridFieldName] = routeId;
                 var relGet = route.Where(t => t.Shape2 == Itemrel.Shape1).FirstOrDefault();
                 // Unlike SaveOperationOperation, relGet is not null-checked here, so this throws
                 // when no relation ends at Shape1; RouteId_next takes the same RouteIndex * 100 +
                 // Id form as RouteId_old.
-                dr[_objSysFlowChart.RouteId_next.GridFieldName] = RouteIndex * 100 + relGet.Id;
-                dr[_objSysFlowChart.FlowChartMasterId.GridFieldName] = Itemrel.Id;
+                dr[_SysFlowChart.RouteId_next.GridFieldName] = RouteIndex * 100 + relGet.Id;
+                dr[_SysFlowChart.FlowChartMasterId.GridFieldName] = Itemrel.Id;
             }
-            dr[_objSysFlowChart.SaveOperationEntityId.GridFieldName] = DBNull.Value;
-            dr[_objSysFlowChart.RelationShipId.GridFieldName] = DBNull.Value;
+            dr[_SysFlowChart.SaveOperationEntityId.GridFieldName] = DBNull.Value;
+            dr[_SysFlowChart.RelationShipId.GridFieldName] = DBNull.Value;
 
-            dr[_objSysFlowChart.SaveOperationGroupEntityId.GridFieldName] = DBNull.Value;
-            dr[_objSysFlowChart.SaveOperationGroupVoucherTypeId.GridFieldName] = DBNull.Value;
-            dr[_objSysFlowChart.SaveOperationGroupValue.GridFieldName] = DBNull.Value;
+            dr[_SysFlowChart.SaveOperationGroupEntityId.GridFieldName] = DBNull.Value;
+            dr[_SysFlowChart.SaveOperationGroupVoucherTypeId.GridFieldName] = DBNull.Value;
+            dr[_SysFlowChart.SaveOperationGroupValue.GridFieldName] = DBNull.Value;
 
-            dr[_objSysFlowChart.SelectOperationEntityId.GridFieldName] = DBNull.Value;
-            dr[_objSysFlowChart.SelectOperationGroupEntityId.GridFieldName] = DBNull.Value;
-            dr[_objSysFlowChart.SelectOperationGroupVoucherTypeId.GridFieldName] = DBNull.Value;
-            dr[_objSysFlowChart.SelectOperationGroupValue.GridFieldName] = DBNull.Value;
+            dr[_SysFlowChart.SelectOperationEntityId.GridFieldName] = DBNull.Value;
+            dr[_SysFlowChart.SelectOperationGroupEntityId.GridFieldName] = DBNull.Value;
+            dr[_SysFlowChart.SelectOperationGroupVoucherTypeId.GridFieldName] = DBNull.Value;
+            dr[_SysFlowChart.SelectOperationGroupValue.GridFieldName] = DBNull.Value;
 
         }
 
@@ -127,36 +127,36 @@ namespace BaseF2
         public void SaveOperationOperation(List<RelationInfo> route, RelationInfo rel, DataRow dr, DataTable dtRef, int RouteIndex)
         {
             RelationInfo Itemrel = rel;
-            ChartFlowPage pg = page;
+            ChartFlowPage pg = GetSelectedChartFlowPage();
 
-            dr[_objSysFlowChart.FlowChartId.GridFieldName] = 0;
+            dr[_SysFlowChart.FlowChartId.GridFieldName] = 0;
 
-            dr[_objSysFlowChart.EntityId.GridFieldName] = (Itemrel.Shape2 as OpretionProcess).EntityId;
-            dr[_objSysFlowChart.OldVoucherStatId.GridFieldName] = DBNull.Value;
-            dr[_objSysFlowChart.NewVoucherStatId.GridFieldName] = DBNull.Value;
-            dr[_objSysFlowChart.FlowChartOrder.GridFieldName] = Itemrel.Order;
-            dr[_objSysFlowChart.IsExportToAcc.GridFieldName] = DBNull.Value;
-            dr[_objSysFlowChart.Bed_Sum.GridFieldName] = DBNull.Value;
-            dr[_objSysFlowChart.Bes_Sum.GridFieldName] = DBNull.Value;
-            dr[_objSysFlowChart.CanEditAcc.GridFieldName] = DBNull.Value;
+            dr[_SysFlowChart.EntityId.GridFieldName] = (Itemrel.Shape2 as OpretionProcess).EntityId;
+            dr[_SysFlowChart.OldVoucherStatId.GridFieldName] = DBNull.Value;
+            dr[_SysFlowChart.NewVoucherStatId.GridFieldName] = DBNull.Value;
+            dr[_SysFlowChart.FlowChartOrder.GridFieldName] = Itemrel.Order;
+            dr[_SysFlowChart.IsExportToAcc.GridFieldName] = DBNull.Value;
+            dr[_SysFlowChart.Bed_Sum.GridFieldName] = DBNull.Value;
+            dr[_SysFlowChart.Bes_Sum.GridFieldName] = DBNull.Value;
+            dr[_SysFlowChart.CanEditAcc.GridFieldName] = DBNull.Value;
 
             // For an operation-to-operation link the source shape is also an operation, so its
             // entity is stored as the source.
-            dr[_objSysFlowChart.SourceEntityId.GridFieldName] = (Itemrel.Shape1 as OpretionProcess).EntityId;
-            dr[_objSysFlowChart.SourceFlowChartId.GridFieldName] = DBNull.Value;
+            dr[_SysFlowChart.SourceEntityId.GridFieldName] = (Itemrel.Shape1 as OpretionProcess).EntityId;
+            dr[_SysFlowChart.SourceFlowChartId.GridFieldName] = DBNull.Value;
 
-            dr[_objSysFlowChart.userIds.GridFieldName] = Itemrel.LineEx.SaveSetting.UserIdSelectedStr;
-            dr[_objSysFlowChart.Condition.GridFieldName] = Itemrel.LineEx.SaveSetting.Condition;
-            dr[_objSysFlowChart.ConditionBack.GridFieldName] = Itemrel.LineEx.SaveSetting.ConditionBack;
-            dr[_objSysFlowChart.BackVoucherStatId.GridFieldName] = Itemrel.LineEx.SaveSetting.BackVoucherStatId;
-            dr[_objSysFlowChart.MustUserSelect.GridFieldName] = Itemrel.LineEx.SaveSetting.MustUserSelect;
+            dr[_SysFlowChart.userIds.GridFieldName] = Itemrel.LineEx.SaveSetting.UserIdSelectedStr;
+            dr[_SysFlowChart.Condition.GridFieldName] = Itemrel.LineEx.SaveSetting.Condition;
+            dr[_SysFlowChart.ConditionBack.GridFieldName] = Itemrel.LineEx.SaveSetting.ConditionBack;
+            dr[_SysFlowChart.BackVoucherStatId.GridFieldName] = Itemrel.LineEx.SaveSetting.BackVoucherStatId;
+            dr[_SysFlowChart.MustUserSelect.GridFieldName] = Itemrel.LineEx.SaveSetting.MustUserSelect;
 
             var parent = FlowChartTools.GetParentOperationProcess(Itemrel.Shape2, pg, route);
 
             if (parent != null)
             {
                 var routeId = RouteIndex * 100 + Itemrel.Id;
-                var vouchers = parent.SaveSetting.VocherTypeTable.AsEnumerable().Select(p => p.Field<int>(_objSysFlowChart.VoucherTypeId.FieldName));
+                var vouchers = parent.SaveSetting.VocherTypeTable.AsEnumerable().Select(p => p.Field<int>(_SysFlowChart.VoucherTypeId.FieldName));
 
                 if (vouchers != null)
                 {
@@ -171,38 +171,38 @@ namespace BaseF2
                         {
 
                             DataRow row = dtRef.NewRow();
-                            row[_objSysFlowChart.RouteId.GridFieldName] = routeId;
-                            row[_objSysFlowChart.VoucherTypeId.GridFieldName] = Externalitem.VoucherId;
-                            row[_objSysFlowChart.ReferenceVoucherTypeId.GridFieldName] = Internalitem;
-                            if (!dtRef.AsEnumerable().Any(t => t[_objSysFlowChart.RouteId.GridFieldName].ToString() == routeId.ToString() && t[_objSysFlowChart.VoucherTypeId.GridFieldName].ToString() == Externalitem.VoucherId.ToString()
-                                && t[_objSysFlowChart.ReferenceVoucherTypeId.GridFieldName].ToString() == Convert.ToString(Internalitem)))
+                            row[_SysFlowChart.RouteId.GridFieldName] = routeId;
+                            row[_SysFlowChart.VoucherTypeId.GridFieldName] = Externalitem.VoucherId;
+                            row[_SysFlowChart.ReferenceVoucherTypeId.GridFieldName] = Internalitem;
+                            if (!dtRef.AsEnumerable().Any(t => t[_SysFlowChart.RouteId.GridFieldName].ToString() == routeId.ToString() && t[_SysFlowChart.VoucherTypeId.GridFieldName].ToString() == Externalitem.VoucherId.ToString()
+                                && t[_SysFlowChart.ReferenceVoucherTypeId.GridFieldName].ToString() == Convert.ToString(Internalitem)))
                                 dtRef.Rows.Add(row);
                         }
                     }
 
                 }
-                dr[_objSysFlowChart.RouteId_old.GridFieldName] = routeId;
+                dr[_SysFlowChart.RouteId_old.GridFieldName] = routeId;
                 // SingleOrDefault throws when more than one relation ends at Shape1; when none
                 // does, RouteId_next is left unset.
                 var relGet = route.Where(t => t.Shape2 == Itemrel.Shape1).SingleOrDefault();
                 // A missing incoming relation is allowed here, unlike in SaveControlOperation.
                 if (relGet != null)
-                    dr[_objSysFlowChart.RouteId_next.GridFieldName] = RouteIndex * 100 + relGet.Id;
+                    dr[_SysFlowChart.RouteId_next.GridFieldName] = RouteIndex * 100 + relGet.Id;
 
-                dr[_objSysFlowChart.FlowChartMasterId.GridFieldName] = Itemrel.Id;
+                dr[_SysFlowChart.FlowChartMasterId.GridFieldName] = Itemrel.Id;
             }
 
-            dr[_objSysFlowChart.SaveOperationEntityId.GridFieldName] = DBNull.Value;
-            dr[_objSysFlowChart.RelationShipId.GridFieldName] = DBNull.Value;
+            dr[_SysFlowChart.SaveOperationEntityId.GridFieldName] = DBNull.Value;
+            dr[_SysFlowChart.RelationShipId.GridFieldName] = DBNull.Value;
 
-            dr[_objSysFlowChart.SaveOperationGroupEntityId.GridFieldName] = DBNull.Value;
-            dr[_objSysFlowChart.SaveOperationGroupVoucherTypeId.GridFieldName] = DBNull.Value;
-            dr[_objSysFlowChart.SaveOperationGroupValue.GridFieldName] = DBNull.Value;
+            dr[_SysFlowChart.SaveOperationGroupEntityId.GridFieldName] = DBNull.Value;
+            dr[_SysFlowChart.SaveOperationGroupVoucherTypeId.GridFieldName] = DBNull.Value;
+            dr[_SysFlowChart.SaveOperationGroupValue.GridFieldName] = DBNull.Value;
 
-            dr[_objSysFlowChart.SelectOperationEntityId.GridFieldName] = DBNull.Value;
-            dr[_objSysFlowChart.SelectOperationGroupEntityId.GridFieldName] = DBNull.Value;
-            dr[_objSysFlowChart.SelectOperationGroupVoucherTypeId.GridFieldName] = DBNull.Value;
-            dr[_objSysFlowChart.SelectOperationGroupValue.GridFieldName] = DBNull.Value;
+            dr[_SysFlowChart.SelectOperationEntityId.GridFieldName] = DBNull.Value;
+            dr[_SysFlowChart.SelectOperationGroupEntityId.GridFieldName] = DBNull.Value;
+            dr[_SysFlowChart.SelectOperationGroupVoucherTypeId.GridFieldName] = DBNull.Value;
+            dr[_SysFlowChart.SelectOperationGroupValue.GridFieldName] = DBNull.Value;
         }
 
         #endregion
@@ -225,7 +225,7 @@ namespace BaseF2
                 // overlap until moved.
                 start.Location = new Point(114, 96);
                 start.Refresh();
-                page.AddItem(start);
+                GetSelectedChartFlowPage().AddItem(start);
                 return;
             }
 
@@ -234,7 +234,7 @@ namespace BaseF2
                 EndShape end = new EndShape();
                 end.Location = new Point(114, 96);
                 end.Refresh();
-                page.AddItem(end);
+                GetSelectedChartFlowPage().AddItem(end);
                 return;
             }
 
@@ -256,7 +256,7 @@ namespace BaseF2
             // when none has a Tag.
             int Count = 1;
             // Convert.ToInt32 requires every non-null tab Tag to be numeric.
-            var number = tabGraph.TabPages.OfType<TabPage>().Where(p => p.Tag != null).Select(p => Convert.ToInt32(p.Tag));
+            var number = tabCharts.TabPages.OfType<TabPage>().Where(p => p.Tag != null).Select(p => Convert.ToInt32(p.Tag));
             if (number.Count() > 0)
             {
                 Count = number.Max() + 1;
@@ -284,7 +284,9 @@ namespace BaseF2
             chartFlowPage.DragControlItemMethod = DragControlToList;
             chartFlowPage.BackColor = Color.White;
             chartFlowPage.AllowDrop = true;
-            chartFlowPage.ItemSelected += new ChartFlowPage.OnItemSelected(pg_ItemSelected);
+            chartFlowPage.DragEnter += ChartFlowPage_DragEnter;
+            chartFlowPage.DragDrop += ChartFlowPage_DragDrop;
+            chartFlowPage.ItemSelected += new ChartFlowPage.OnItemSelected(UIDataGroup_ItemSelected);
             chartFlowPage.EndDrawLine += new ChartFlowPage.OnEndDrawLine(chartFlowPage_EndDrawLine);
 
             if (Process == null)
@@ -292,11 +294,11 @@ namespace BaseF2
             else
                 chartFlowPage.ProcessInfo = Process;
 
-            tabGraph.TabPages.Add(page);
+            tabCharts.TabPages.Add(page);
             page.Controls.Add(chartFlowPage);
 
             // Selecting the new tab makes it the current page that the save and link handlers use.
-            tabGraph.SelectedTab = page;
+            tabCharts.SelectedTab = page;
             return chartFlowPage;
         }
 
@@ -312,7 +314,7 @@ namespace BaseF2
             if (e.RelationInfo.RealtionType == RelationInfo.eRealtionType.ControlOperation || e.RelationInfo.RealtionType == RelationInfo.eRealtionType.OperationOperation)
             {
                 List<OpretionProcess> listOpretionProcess = new List<OpretionProcess>();
-                ChartFlowPage chartFlowPage = page;
+                ChartFlowPage chartFlowPage = GetSelectedChartFlowPage();
                 // Status 1 is the value used for operation-to-operation links; a control link uses
                 // the control's own voucher status instead.
                 int stat = 1;
@@ -329,14 +331,13 @@ namespace BaseF2
                     stat = 1;
                 }
 
-                // Entity ids are joined as a comma-separated list for the server call; an EntityId
-                // that is not a string becomes null in the list.
-                var entityIds = string.Join(",", listOpretionProcess.Select(t => t.EntityId as string).ToArray<string>());
+                // Entity ids are joined as a comma-separated list for the server call.
+                var entityIds = string.Join(",", listOpretionProcess.Select(t => t.EntityId.ToString()).ToArray<string>());
                 // The target shape is cast to ControlProcess here, so a non-control target makes
                 // vouchstatid throw.
                 var vouchstatid = (e.RelationInfo.Shape2 as ControlProcess).VoucherStatId;
 
-                var dt = _objSysFlowChart.GetCostCenterWithEntity(data.SessionId, entityIds, stat, vouchstatid);
+                var dt = _SysFlowChart.GetCostCenterWithEntity(BaseF2Data.SessionId, entityIds, stat, vouchstatid);
 
                 // A null result adds nothing; rows are appended to any cost-control data the link
                 // already holds, so a second call would add them again.
@@ -345,8 +346,8 @@ namespace BaseF2
                     {
                         e.RelationInfo.LineEx.SaveSetting.ListConstControlData.Add(new LineEx.ConstControlData()
                         {
-                            ConstControlId = Convert.ToInt32(item[_objSysFlowChart.ConstControlId.GridFieldName]),
-                            EntityId = Convert.ToInt32(item[_objSysFlowChart.EntityId.GridFieldName])
+                            ConstControlId = Convert.ToInt32(item[_SysFlowChart.ConstControlId.GridFieldName]),
+                            EntityId = Convert.ToInt32(item[_SysFlowChart.EntityId.GridFieldName])
                         });
                     }
             }

@@ -26,18 +26,18 @@ namespace BaseF2
         private void UIDataGroup_ItemSelected(object sender, ItemSelectedEventArgs e)
         {
 
-            teVxtcl1Go.Text = string.Empty;
+            pnlSide.Text = string.Empty;
 
-            ChartFlowPage cfp = GetSelectedFlowChartPage();
+            ChartFlowPage cfp = GetSelectedChartFlowPage();
             // Only one property panel is shown at a time, so both the line panel and the process
             // panel are disposed before a new one is built, whichever kind was shown before.
-            if (m0Yxxe8cy4 != null) m0Yxxe8cy4.Dispose();
-            if (NfNxKgiWoZ != null) NfNxKgiWoZ.Dispose();
+            if (_frmFlowChartLineProp != null) _frmFlowChartLineProp.Dispose();
+            if (_frmFlowChartProcessProp != null) _frmFlowChartProcessProp.Dispose();
 
             if (e.ActionType == eActionType.CreateFlowForm)
             {
                 var tmp = cfp._lstRelationInfo.Where(c => c.TmpLineInfoId == e.Item.TmpLineInfoId).FirstOrDefault();
-                teVxtcl1Go.Text = "شکل اول : " + tmp.Shape1.TitleText + "\r\n" + "شکل دوم : " + tmp.Shape2.TitleText;
+                pnlSide.Text = "شکل اول : " + tmp.Shape1.TitleText + "\r\n" + "شکل دوم : " + tmp.Shape2.TitleText;
 
                 List<KeyValue<int, string>> lstKeyValue = new List<KeyValue<int, string>>();
                 if (tmp.RealtionType == eRealtionType.CalledWithWaitingReplyFromPareDierct)
@@ -116,34 +116,34 @@ namespace BaseF2
 
                 // This panel is built as a child form with no border, docked to fill the property
                 // host, so it behaves like an embedded control.
-                m0Yxxe8cy4 = new frmFlowChartLineProp(BqU28KDLml, tmp, RZXxeQFxVw, lstKeyValue);
-                m0Yxxe8cy4.TopLevel = false;
-                m0Yxxe8cy4.AutoSize = true;
+                _frmFlowChartLineProp = new frmFlowChartLineProp(BaseF2Data, tmp, dtSysFlowEntityConstControl, lstKeyValue);
+                _frmFlowChartLineProp.TopLevel = false;
+                _frmFlowChartLineProp.AutoSize = true;
 
                 // Binding the panel's Text to the host container keeps the two captions the same.
-                m0Yxxe8cy4.DataBindings.Add("Text", TFvxhsnwt2, "Text");
+                _frmFlowChartLineProp.DataBindings.Add("Text", pnlSideContainer, "Text");
 
-                m0Yxxe8cy4.Dock = DockStyle.Fill;
-                m0Yxxe8cy4.Parent = TFvxhsnwt2;
-                m0Yxxe8cy4.FormBorderStyle = FormBorderStyle.None;
-                m0Yxxe8cy4.Show();
+                _frmFlowChartLineProp.Dock = DockStyle.Fill;
+                _frmFlowChartLineProp.Parent = pnlSideContainer;
+                _frmFlowChartLineProp.FormBorderStyle = FormBorderStyle.None;
+                _frmFlowChartLineProp.Show();
             }
             else if (e.ActionType == eActionType.CreateOperationProcess)
             {
-                teVxtcl1Go.Text = ((e.Item as OpretionProcess) as CommonShape).TitleText;
+                pnlSide.Text = ((e.Item as OpretionProcess) as CommonShape).TitleText;
 
 
 
                 List<OpretionProcess> lstParentsOperationProcess = FlowChartTools.GetParentsOperationProcess((e.Item as OpretionProcess) as CommonShape, cfp, cfp._lstRelationInfo);
 
-                NfNxKgiWoZ = new frmFlowChartProcessProp(BqU28KDLml, lstParentsOperationProcess, (e.Item as OpretionProcess), mRYx2wKrrZ);
-                NfNxKgiWoZ.TopLevel = false;
-                NfNxKgiWoZ.AutoSize = true;
+                _frmFlowChartProcessProp = new frmFlowChartProcessProp(BaseF2Data, lstParentsOperationProcess, (e.Item as OpretionProcess), mVocherType);
+                _frmFlowChartProcessProp.TopLevel = false;
+                _frmFlowChartProcessProp.AutoSize = true;
 
-                NfNxKgiWoZ.Dock = DockStyle.Fill;
-                NfNxKgiWoZ.Parent = TFvxhsnwt2;
-                NfNxKgiWoZ.FormBorderStyle = FormBorderStyle.None;
-                NfNxKgiWoZ.Show();
+                _frmFlowChartProcessProp.Dock = DockStyle.Fill;
+                _frmFlowChartProcessProp.Parent = pnlSideContainer;
+                _frmFlowChartProcessProp.FormBorderStyle = FormBorderStyle.None;
+                _frmFlowChartProcessProp.Show();
             }
         }
 
@@ -153,43 +153,43 @@ namespace BaseF2
 
         private void btnFindRouts_Click(object sender, EventArgs e)
         {
-            GetSelectedFlowChartPage().FindRouts();
+            GetSelectedChartFlowPage().FindRouts();
         }
 
         private void btnChartSave_Click(object sender, CommandEventArgs e)
         {
-            SaveChart();
+            btnProccesSave_Click();
         }
 
         private void btnChartDelete_Click(object sender, CommandEventArgs e)
         {
-            DeleteChart();
+            DeleteFlowChart();
         }
 
         private void ddc_EditMenuOpening(object sender, CommandCancelEventArgs e)
         {
-            if (oQxxIlYwXy == null)
-                oQxxIlYwXy = new DataTable();
+            if (dtSysFlowProcess == null)
+                dtSysFlowProcess = new DataTable();
 
-            B0T2apt2mD = new SysFlowProcess(BqU28KDLml.MiddleLayer);
+            _SysFlowProcess = new SysFlowProcess(BaseF2Data.MiddleLayer);
             // The process list is read again from the middle layer each time the menu opens, so
             // new or renamed processes show without a restart. C_Click looks rows up in this same
             // table.
-            oQxxIlYwXy = B0T2apt2mD.MainShow(BqU28KDLml.SessionId, null);
+            dtSysFlowProcess = _SysFlowProcess.MainShow(BaseF2Data.SessionId, null);
 
-            GivxuH53ZS.Commands.Clear();
+            cmdEditDropDown.Commands.Clear();
 
-            foreach (DataRow dr in oQxxIlYwXy.Rows)
+            foreach (DataRow dr in dtSysFlowProcess.Rows)
             {
                 DropDownCommand c = new DropDownCommand();
                 c.Click += C_Click;
                 c.Image = Properties.Resources.graph;
-                c.Text = dr[B0T2apt2mD.FlowProcessDesc.GridFieldName].ToString();
+                c.Text = dr[_SysFlowProcess.FlowProcessDesc.GridFieldName].ToString();
                 // The Tag holds the process id as an int, and C_Click casts it back to find the
                 // row.
-                c.Tag = (int)dr[B0T2apt2mD.FlowProcessId.GridFieldName];
+                c.Tag = (int)dr[_SysFlowProcess.FlowProcessId.GridFieldName];
 
-                GivxuH53ZS.Commands.Add(c);
+                cmdEditDropDown.Commands.Add(c);
             }
 
         }
@@ -200,19 +200,19 @@ namespace BaseF2
             // First throws when no row matches the clicked command's Tag, so the null check below
             // never takes effect. The list is rebuilt each time the menu opens, which keeps tags
             // and rows in step.
-            DataRow dr = oQxxIlYwXy.AsEnumerable().Where(c => (int)c[B0T2apt2mD.FlowProcessId.GridFieldName] == (int)((DropDownCommand)sender).Tag).First();
+            DataRow dr = dtSysFlowProcess.AsEnumerable().Where(c => (int)c[_SysFlowProcess.FlowProcessId.GridFieldName] == (int)((DropDownCommand)sender).Tag).First();
 
             OpenProcessInfoClass _pInfo = new OpenProcessInfoClass();
 
             if (dr != null)
             {
-                _pInfo.ProcessId = (int)dr[B0T2apt2mD.FlowProcessId.GridFieldName];
-                _pInfo.ProcessDesc = (string)dr[B0T2apt2mD.FlowProcessDesc.GridFieldName];
-                _pInfo.PlaceId = Convert.ToInt32(dr[B0T2apt2mD.PlaceId.GridFieldName]);
+                _pInfo.ProcessId = (int)dr[_SysFlowProcess.FlowProcessId.GridFieldName];
+                _pInfo.ProcessDesc = (string)dr[_SysFlowProcess.FlowProcessDesc.GridFieldName];
+                _pInfo.PlaceId = Convert.ToInt32(dr[_SysFlowProcess.PlaceId.GridFieldName]);
                 // The saved chart is read as raw bytes from the "FlowProcessXML" column.
                 _pInfo.info = (byte[])dr[("FlowProcessXML")];
 
-                ResetProcessInfo(_pInfo);
+                fillFlowPage(_pInfo);
             }
 
         }
@@ -224,7 +224,7 @@ namespace BaseF2
 
         private void ddlAdvince_Click(object sender, CommandEventArgs e)
         {
-            CustomControls.ChartFlowPage cfp = GetSelectedFlowChartPage();
+            CustomControls.ChartFlowPage cfp = GetSelectedChartFlowPage();
 
             if (cfp != null && cfp.SelectItem != null)
             {
@@ -240,7 +240,7 @@ namespace BaseF2
         {
             // The operation is identified to the dialog by its EntityId. The dialog is modal and
             // is disposed once it closes.
-            var frm = new frmOpeException(BqU28KDLml, process.EntityId);
+            var frm = new frmOpeException(BaseF2Data, process.EntityId);
             frm.StartPosition = FormStartPosition.CenterScreen;
             frm.ShowDialog();
             frm.Dispose();
@@ -275,22 +275,22 @@ namespace BaseF2
 
         private void btnChartNew_Click(object sender, CommandEventArgs e)
         {
-            NewPageChart();
+            AddTabPage();
         }
 
         private void btnSaveXmlToCpmras_Click(object sender, CommandEventArgs e)
         {
-            ChartFlowPage cfp = GetSelectedFlowChartPage();
+            ChartFlowPage cfp = GetSelectedChartFlowPage();
             if (cfp == null) return;
 
             using (SaveFileDialog sfd = new SaveFileDialog())
             {
                 // The suggested file name is the process description, or the tab caption when no
                 // description is set.
-                sfd.FileName = (cfp.ProcessInfo == null || string.IsNullOrEmpty(cfp.ProcessInfo.ProcessDesc)) ? cWlx5Ev5rJ.SelectedTab.Text : cfp.ProcessInfo.ProcessDesc;
+                sfd.FileName = (cfp.ProcessInfo == null || string.IsNullOrEmpty(cfp.ProcessInfo.ProcessDesc)) ? tabCharts.SelectedTab.Text : cfp.ProcessInfo.ProcessDesc;
                 if (sfd.ShowDialog() == DialogResult.OK)
                 {
-                    string str = FlowChartTools.GetXmlFlowChartPage(GetSelectedFlowChartPage());
+                    string str = FlowChartTools.GetXmlFlowChartPage(GetSelectedChartFlowPage());
                     File.WriteAllText(sfd.FileName, str);
                 }
             }
@@ -310,24 +310,24 @@ namespace BaseF2
                 {
                     string str = File.ReadAllText(OpenFileDialog1.FileName);
                     OpenProcessInfoClass _pInfo = FlowChartTools.GetProcessInfoFromXml(str);
-                    ResetProcessInfo(_pInfo);
+                    fillFlowPage(_pInfo);
 
                     // Setting the id to zero after loading from a file makes the next save treat
                     // the chart as a new process, not an overwrite of an existing one.
-                    GetSelectedFlowChartPage().ProcessInfo.ProcessId = 0;
+                    GetSelectedChartFlowPage().ProcessInfo.ProcessId = 0;
                 }
             }
         }
 
         private void btnOperationConstControl_Click(object sender, CommandEventArgs e)
         {
-            ChartFlowPage cfp = GetSelectedFlowChartPage();
+            ChartFlowPage cfp = GetSelectedChartFlowPage();
 
             if (cfp != null && cfp.SelectItem != null)
             {
                 if (cfp.SelectItem.ActionType == eActionType.CreateOperationProcess)
                 {
-                    var frm = new frmOperationConstControl(BqU28KDLml, (cfp.SelectItem as OpretionProcess).EntityId);
+                    var frm = new frmOperationConstControl(BaseF2Data, (cfp.SelectItem as OpretionProcess).EntityId);
                     frm.ShowDialog();
                     frm.Dispose();
                 }
@@ -338,21 +338,21 @@ namespace BaseF2
         {
             // Reopens the property panel if the user closed it. It does nothing when the panel is
             // already open.
-            if (this.CDIxNtGBJ7.Closed)
-                this.CDIxNtGBJ7.Closed = false;
+            if (this.pnlGroupSide.Closed)
+                this.pnlGroupSide.Closed = false;
 
         }
 
         private void btnRenamedChart_Click(object sender, CommandEventArgs e)
         {
-            ChartFlowPage cfp = GetSelectedFlowChartPage();
+            ChartFlowPage cfp = GetSelectedChartFlowPage();
 
             // Renaming needs a process already saved, with an id above zero. An unsaved chart is
             // ignored.
             if (cfp != null && cfp.ProcessInfo.ProcessId > 0)
             {
 
-                using (FrmFlowChartSave _frm = new FrmFlowChartSave(BqU28KDLml))
+                using (FrmFlowChartSave _frm = new FrmFlowChartSave(BaseF2Data))
                 {
                     _frm.Text = "جا به جایی و تغییر نام فرآیند";
                     _frm.txtProcess.Text = cfp.ProcessInfo.ProcessDesc;
@@ -361,15 +361,15 @@ namespace BaseF2
 
                     if (_frm.outputValue.isConfirm)
                     {
-                        SysFlowProcess _sysflow = new SysFlowProcess(BqU28KDLml.MiddleLayer);
-                        if (!_sysflow.RenameFlowProcessDsc(BqU28KDLml.SessionId, cfp.ProcessInfo.ProcessId, _frm.outputValue.ProcessName))
-                            BqU28KDLml.MiddleLayer.MessageCenter.ShowMessage("تغییر نام و جابجایی انجام نشد.");
+                        SysFlowProcess _sysflow = new SysFlowProcess(BaseF2Data.MiddleLayer);
+                        if (!_sysflow.RenameFlowProcessDsc(BaseF2Data.SessionId, cfp.ProcessInfo.ProcessId, _frm.outputValue.ProcessName))
+                            BaseF2Data.MiddleLayer.MessageCenter.ShowMessage("تغییر نام و جابجایی انجام نشد.");
                         else
                         {
                             // The local description and the tab caption change only after the
                             // server reports success.
                             cfp.ProcessInfo.ProcessDesc = _frm.outputValue.ProcessName;
-                            cWlx5Ev5rJ.SelectedTab.Text = _frm.outputValue.ProcessName;
+                            tabCharts.SelectedTab.Text = _frm.outputValue.ProcessName;
                         }
                     }
                 }
@@ -378,9 +378,9 @@ namespace BaseF2
 
         private void btnOpenFlowChart_Click(object sender, CommandEventArgs e)
         {
-            frmEntityFlowChart frm = new frmEntityFlowChart(BqU28KDLml);
+            frmEntityFlowChart frm = new frmEntityFlowChart(BaseF2Data);
             // The child form's handle is registered with the session before the form is shown.
-            BqU28KDLml.SetParentForm(frm.Handle.ToInt32());
+            BaseF2Data.SetParentForm(frm.Handle.ToInt32());
             frm.Show();
 
 
@@ -390,20 +390,20 @@ namespace BaseF2
         {
             // Entity access rights open only for admin, developer and creator users. Other users
             // get no message.
-            if (BqU28KDLml.MiddleLayer.GetSessionInfo(BqU28KDLml.SessionId).UserType == eUserType.AdminUser || BqU28KDLml.MiddleLayer.GetSessionInfo(BqU28KDLml.SessionId).UserType == eUserType.Developer
-                || BqU28KDLml.MiddleLayer.GetSessionInfo(BqU28KDLml.SessionId).UserType == eUserType.Creator)
+            if (BaseF2Data.MiddleLayer.GetSessionInfo(BaseF2Data.SessionId).UserType == eUserType.AdminUser || BaseF2Data.MiddleLayer.GetSessionInfo(BaseF2Data.SessionId).UserType == eUserType.Developer
+                || BaseF2Data.MiddleLayer.GetSessionInfo(BaseF2Data.SessionId).UserType == eUserType.Creator)
             {
-                FrmEntityAccess frm = new FrmEntityAccess(BqU28KDLml);
-                BqU28KDLml.SetParentForm(frm.Handle.ToInt32());
+                FrmEntityAccess frm = new FrmEntityAccess(BaseF2Data);
+                BaseF2Data.SetParentForm(frm.Handle.ToInt32());
                 frm.Show();
             }
         }
 
         protected override void Dispose(bool disposing)
         {
-            if (disposing && ke8xViUGJh != null)
+            if (disposing && comp != null)
             {
-                ke8xViUGJh.Dispose();
+                comp.Dispose();
             }
             base.Dispose(disposing);
         }

@@ -21,14 +21,14 @@ namespace BaseF2
         /// Maps a string key to each open flow chart control; keys are unique, so adding an
         /// existing key throws rather than replacing the chart.
         /// </summary>
-        Dictionary<String, FlowControl.FlowChartControl> m_dictpnlPanels = new Dictionary<string, FlowControl.FlowChartControl>();
+        Dictionary<String, CustomControls.ChartFlowPage> m_dictpnlPanels = new Dictionary<string, CustomControls.ChartFlowPage>();
 
         /// <summary>
         /// Designer-built layout; panel Guids must match the panel info entries.
         /// </summary>
         private void InitializeComponent()
         {
-            this.components = new System.ComponentModel.Container();
+            this.comp = new System.ComponentModel.Container();
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frmFlowCharts));
             Janus.Windows.ButtonBar.ButtonBarGroup buttonBarGroup1 = new Janus.Windows.ButtonBar.ButtonBarGroup();
             Janus.Windows.ButtonBar.ButtonBarGroup buttonBarGroup2 = new Janus.Windows.ButtonBar.ButtonBarGroup();
@@ -64,7 +64,7 @@ namespace BaseF2
             this.barCharts = new Janus.Windows.ButtonBar.ButtonBar();
             this.barTools = new Janus.Windows.ButtonBar.ButtonBar();
             this.lstCharts = new System.Windows.Forms.ListBox();
-            this.commandManager = new Janus.Windows.UI.CommandBars.UICommandManager(this.components);
+            this.commandManager = new Janus.Windows.UI.CommandBars.UICommandManager(this.comp);
             this.rebarBottom = new Janus.Windows.UI.CommandBars.UIRebar();
             this.cmdCommand1 = new Janus.Windows.UI.CommandBars.UICommand("cmdCommand1");
             this.cmdWindowList = new Janus.Windows.UI.CommandBars.UICommand("cmdWindowList");
@@ -219,7 +219,7 @@ namespace BaseF2
             this.cmdFile1.Style = Janus.Windows.Ribbon.CommandStyle.Image;
             this.cmdFile1.SuperTipSettings.ImageListProvider = this.cmdFile1;
             this.cmdFile1.Text = "Command 1";
-            this.cmdFile1.Click += new Janus.Windows.Ribbon.CommandEventHandler(this.cmdFile1_Click);
+            this.cmdFile1.Click += new Janus.Windows.Ribbon.CommandEventHandler(this.btnChartSave_Click);
             // 
             // cmdFile2
             // 
@@ -229,7 +229,7 @@ namespace BaseF2
             this.cmdFile2.SizeStyle = Janus.Windows.Ribbon.CommandSizeStyle.Small;
             this.cmdFile2.SuperTipSettings.ImageListProvider = this.cmdFile2;
             this.cmdFile2.Text = "Command 2";
-            this.cmdFile2.Click += new Janus.Windows.Ribbon.CommandEventHandler(this.cmdFile2_Click);
+            this.cmdFile2.Click += new Janus.Windows.Ribbon.CommandEventHandler(this.btnChartDelete_Click);
             // 
             // commandBoxEdit
             // 
@@ -248,7 +248,7 @@ namespace BaseF2
             this.cmdEdit1.SizeStyle = Janus.Windows.Ribbon.CommandSizeStyle.Medium;
             this.cmdEdit1.SuperTipSettings.ImageListProvider = this.cmdEdit1;
             this.cmdEdit1.Text = "Command 3";
-            this.cmdEdit1.Click += new Janus.Windows.Ribbon.CommandEventHandler(this.cmdEdit1_Click);
+            this.cmdEdit1.Click += new Janus.Windows.Ribbon.CommandEventHandler(this.ddlSimple_ExecuteCommand);
             // 
             // cmdEdit2
             // 
@@ -258,7 +258,7 @@ namespace BaseF2
             this.cmdEdit2.SizeStyle = Janus.Windows.Ribbon.CommandSizeStyle.Medium;
             this.cmdEdit2.SuperTipSettings.ImageListProvider = this.cmdEdit2;
             this.cmdEdit2.Text = "Command 4";
-            this.cmdEdit2.Click += new Janus.Windows.Ribbon.CommandEventHandler(this.cmdEdit2_Click);
+            this.cmdEdit2.Click += new Janus.Windows.Ribbon.CommandEventHandler(this.ddlAdvince_Click);
             // 
             // cmdEditDropDown
             // 
@@ -268,7 +268,7 @@ namespace BaseF2
             this.cmdEditDropDown.SizeStyle = Janus.Windows.Ribbon.CommandSizeStyle.Medium;
             this.cmdEditDropDown.SuperTipSettings.ImageListProvider = this.cmdEditDropDown;
             this.cmdEditDropDown.Text = "Command 5";
-            this.cmdEditDropDown.DropDownOpening += new Janus.Windows.Ribbon.CommandCancelEventHandler(this.cmdEditDropDown_DropDownOpening);
+            this.cmdEditDropDown.DropDownOpening += new Janus.Windows.Ribbon.CommandCancelEventHandler(this.ddc_EditMenuOpening);
             // 
             // cmdHome1
             // 
@@ -278,7 +278,7 @@ namespace BaseF2
             this.cmdHome1.SizeStyle = Janus.Windows.Ribbon.CommandSizeStyle.Medium;
             this.cmdHome1.SuperTipSettings.ImageListProvider = this.cmdHome1;
             this.cmdHome1.Text = "Command 6";
-            this.cmdHome1.Click += new Janus.Windows.Ribbon.CommandEventHandler(this.cmdHome1_Click);
+            this.cmdHome1.Click += new Janus.Windows.Ribbon.CommandEventHandler(this.btnChartNew_Click);
             // 
             // cmdHome2
             // 
@@ -288,7 +288,7 @@ namespace BaseF2
             this.cmdHome2.SizeStyle = Janus.Windows.Ribbon.CommandSizeStyle.Medium;
             this.cmdHome2.SuperTipSettings.ImageListProvider = this.cmdHome2;
             this.cmdHome2.Text = "Command 7";
-            this.cmdHome2.Click += new Janus.Windows.Ribbon.CommandEventHandler(this.cmdHome2_Click);
+            this.cmdHome2.Click += new Janus.Windows.Ribbon.CommandEventHandler(this.btnSaveXmlToCpmras_Click);
             // 
             // cmdHome3
             // 
@@ -297,7 +297,7 @@ namespace BaseF2
             this.cmdHome3.SizeStyle = Janus.Windows.Ribbon.CommandSizeStyle.Medium;
             this.cmdHome3.SuperTipSettings.ImageListProvider = this.cmdHome3;
             this.cmdHome3.Text = "Command 8";
-            this.cmdHome3.Click += new Janus.Windows.Ribbon.CommandEventHandler(this.cmdHome3_Click);
+            this.cmdHome3.Click += new Janus.Windows.Ribbon.CommandEventHandler(this.btnLoadXmlFromCpmras_Click);
             // 
             // ribbonTabTools
             // 
@@ -328,7 +328,7 @@ namespace BaseF2
             this.cmdTools1.Name = "cmdTools1";
             this.cmdTools1.SuperTipSettings.ImageListProvider = this.cmdTools1;
             this.cmdTools1.Text = "Command 9";
-            this.cmdTools1.Click += new Janus.Windows.Ribbon.CommandEventHandler(this.cmdTools1_Click);
+            this.cmdTools1.Click += new Janus.Windows.Ribbon.CommandEventHandler(this.btnOperationConstControl_Click);
             // 
             // cmdTools2
             // 
@@ -337,7 +337,7 @@ namespace BaseF2
             this.cmdTools2.Name = "cmdTools2";
             this.cmdTools2.SuperTipSettings.ImageListProvider = this.cmdTools2;
             this.cmdTools2.Text = "Command 10";
-            this.cmdTools2.Click += new Janus.Windows.Ribbon.CommandEventHandler(this.cmdTools2_Click);
+            this.cmdTools2.Click += new Janus.Windows.Ribbon.CommandEventHandler(this.btnClosedPropertyPanel_Click);
             // 
             // cmdTools3
             // 
@@ -346,7 +346,7 @@ namespace BaseF2
             this.cmdTools3.Name = "cmdTools3";
             this.cmdTools3.SuperTipSettings.ImageListProvider = this.cmdTools3;
             this.cmdTools3.Text = "Command 11";
-            this.cmdTools3.Click += new Janus.Windows.Ribbon.CommandEventHandler(this.cmdTools3_Click);
+            this.cmdTools3.Click += new Janus.Windows.Ribbon.CommandEventHandler(this.btnRenamedChart_Click);
             // 
             // ribbonGroupView
             // 
@@ -366,7 +366,7 @@ namespace BaseF2
             this.cmdView1.Name = "cmdView1";
             this.cmdView1.SuperTipSettings.ImageListProvider = this.cmdView1;
             this.cmdView1.Text = "Command 12";
-            this.cmdView1.Click += new Janus.Windows.Ribbon.CommandEventHandler(this.cmdView1_Click);
+            this.cmdView1.Click += new Janus.Windows.Ribbon.CommandEventHandler(this.btnOpenFlowChart_Click);
             // 
             // cmdView2
             // 
@@ -375,7 +375,7 @@ namespace BaseF2
             this.cmdView2.Name = "cmdView2";
             this.cmdView2.SuperTipSettings.ImageListProvider = this.cmdView2;
             this.cmdView2.Text = "Command 13";
-            this.cmdView2.Click += new Janus.Windows.Ribbon.CommandEventHandler(this.cmdView2_Click);
+            this.cmdView2.Click += new Janus.Windows.Ribbon.CommandEventHandler(this.UIButton2_Click);
             // 
             // pnlGroupSide
             // 
@@ -451,7 +451,7 @@ namespace BaseF2
             this.barTools.TabIndex = 2;
             this.barTools.Text = "barTools";
             this.barTools.VisualStyle = Janus.Windows.ButtonBar.VisualStyle.Office2010;
-            this.barTools.ItemClick += new Janus.Windows.ButtonBar.ItemEventHandler(this.barTools_ItemClick);
+            this.barTools.ItemClick += new Janus.Windows.ButtonBar.ItemEventHandler(this.ribbon1_ItemClicked);
             // 
             // lstCharts
             // 
@@ -461,8 +461,8 @@ namespace BaseF2
             this.lstCharts.Size = new System.Drawing.Size(120, 160);
             this.lstCharts.TabIndex = 2;
             this.lstCharts.Visible = false;
-            this.lstCharts.Click += new System.EventHandler(this.lstCharts_Click);
-            this.lstCharts.SelectedIndexChanged += new System.EventHandler(this.lstCharts_SelectedIndexChanged);
+            this.lstCharts.Click += new System.EventHandler(this.ribbon1_Click);
+            this.lstCharts.SelectedIndexChanged += new System.EventHandler(this.btnFindRouts_Click);
             // 
             // commandManager
             // 

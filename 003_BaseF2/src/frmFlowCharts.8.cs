@@ -21,7 +21,7 @@ namespace BaseF2
 
         private void LogError(string errorMessage)
         {
-            BqU28KDLml.MiddleLayer.MessageCenter.ShowError(errorMessage, DateTime.Now, 0, "", false);
+            BaseF2Data.MiddleLayer.MessageCenter.ShowError(errorMessage, DateTime.Now, 0, "", false);
         }
 
         /// <summary>
@@ -30,11 +30,11 @@ namespace BaseF2
         /// </summary>
         private int GetDesVoucherTypeId(DataRow row)
         {
-            return row.Field<int>(lnW2UllxFN.DesVoucherTypeId.GridFieldName);
+            return row.Field<int>(_SysFlowChartSDVoucherType.DesVoucherTypeId.GridFieldName);
         }
         private int GetSourceVoucherTypeId(DataRow row)
         {
-            return row.Field<int>(lnW2UllxFN.SourceVoucherTypeId.GridFieldName);
+            return row.Field<int>(_SysFlowChartSDVoucherType.SourceVoucherTypeId.GridFieldName);
         }
         /// <summary>
         /// The three values, in order flow chart, entity and relation, together form the row's key;
@@ -43,9 +43,9 @@ namespace BaseF2
         private Tuple<int, int, int> GetKeyValuesSYsFlowChart(DataRow row)
         {
             return new Tuple<int, int, int>(
-             row.Field<int>(DDC2SQqrLq.FlowChartId.GridFieldName),
-             row.Field<int>(DDC2SQqrLq.EntityId.GridFieldName),
-             row.Field<int>(DDC2SQqrLq.relationId.GridFieldName));
+             row.Field<int>(_SysFlowChart.FlowChartId.GridFieldName),
+             row.Field<int>(_SysFlowChart.EntityId.GridFieldName),
+             row.Field<int>(_SysFlowChart.relationId.GridFieldName));
         }
         /// <summary>
         /// Key of a chart-to-control-constant link: the flow chart id first, then the control
@@ -54,8 +54,8 @@ namespace BaseF2
         private Tuple<int, int> GetKeyValuesSysFlowChartConstControl(DataRow row)
         {
             return new Tuple<int, int>(
-                row.Field<int>(ibdxO9SNb5.FlowChartId.GridFieldName),
-                row.Field<int>(ibdxO9SNb5.ConstControlId.GridFieldName));
+                row.Field<int>(_SysFlowChartConstControl.FlowChartId.GridFieldName),
+                row.Field<int>(_SysFlowChartConstControl.ConstControlId.GridFieldName));
         }
 
         #endregion

@@ -45,7 +45,6 @@ namespace BaseF2
         private System.ComponentModel.IContainer comp = null;
         private Janus.Windows.UI.Dock.UIPanel uiPanel0;
         private Janus.Windows.UI.Dock.UIPanelInnerContainer uiPanel0Container;
-        private Janus.Windows.UI.Dock.UIPanelGroup UIPanelOpretionProp;
         private Janus.Windows.UI.Dock.UIPanel uiPanel1;
         private Janus.Windows.UI.Dock.UIPanelInnerContainer uiPanel1Container;
         private Janus.Windows.UI.CommandBars.UICommandManager uiCommandManager1;
@@ -54,13 +53,11 @@ namespace BaseF2
         private Janus.Windows.UI.CommandBars.UIRebar RightRebar1;
         private Janus.Windows.UI.CommandBars.UIRebar TopRebar1;
         private Janus.Windows.ButtonBar.ButtonBar buttonBar1;
-        private System.Windows.Forms.TabControl uiTab2;
         private Janus.Windows.UI.CommandBars.UICommand uiCommand1;
         private Janus.Windows.ButtonBar.ButtonBar buttonBar2;
         private Janus.Windows.UI.CommandBars.UICommand uiCommand2;
         private System.Windows.Forms.ListBox listBox1;
         private Janus.Windows.Ribbon.Ribbon ribbon1;
-        private Janus.Windows.Ribbon.RibbonTab ribbonTab4;
         private Janus.Windows.Ribbon.RibbonGroup ribbonGroupMain;
         private Janus.Windows.Ribbon.ButtonGroup buttonGroup1;
         private Janus.Windows.Ribbon.ButtonCommand buttonCommand1;
@@ -92,7 +89,7 @@ namespace BaseF2
 
         private void frmFlowCharts_Load(object sender, EventArgs e)
         {
-            ribbonTab6.Visible = BaseF2Data.MiddleLayer.GetSessionInfo(BaseF2Data.SessionId).UserType == Types.eUserType.DefaultUser || BaseF2Data.MiddleLayer.GetSessionInfo(BaseF2Data.SessionId).UserType == Types.eUserType.Administrator || BaseF2Data.MiddleLayer.GetSessionInfo(BaseF2Data.SessionId).UserType == Types.eUserType.OperationalManager;
+            ribbonTabTools.Visible = BaseF2Data.MiddleLayer.GetSessionInfo(BaseF2Data.SessionId).UserType == Types.eUserType.DefaultUser || BaseF2Data.MiddleLayer.GetSessionInfo(BaseF2Data.SessionId).UserType == Types.eUserType.Administrator || BaseF2Data.MiddleLayer.GetSessionInfo(BaseF2Data.SessionId).UserType == Types.eUserType.OperationalManager;
             _SysFlowsEntity = new SysFlowsEntity(BaseF2Data.MiddleLayer);
             _SysFlowProcess = new SysFlowProcess(BaseF2Data.MiddleLayer);
             _SysFlowChart = new SysFlowChart(BaseF2Data.MiddleLayer);
@@ -105,7 +102,7 @@ namespace BaseF2
 
             var systemsTable = _SysFlowsEntity.MainShow(BaseF2Data.SessionId);
             var documentsGroup = new Janus.Windows.Ribbon.RibbonGroup("Documents", "فاکتورها");
-            ribbonTab4.Groups.Add(documentsGroup);
+            ribbonTabHome.Groups.Add(documentsGroup);
 
             Janus.Windows.Ribbon.RibbonGroup directlyVoucherDeclatationGroup = null;
             // Rows split on DirectVoucherDeclatation; a DBNull in that column throws
@@ -120,7 +117,7 @@ namespace BaseF2
             {
                 directlyVoucherDeclatationGroup = new Janus.Windows.Ribbon.RibbonGroup("declatationDocumentToCandidate", "صدور سند حسابداری مستقیم");
 
-                ribbonTab4.Groups.Add(directlyVoucherDeclatationGroup);
+                ribbonTabHome.Groups.Add(directlyVoucherDeclatationGroup);
             }
 
 
@@ -162,7 +159,7 @@ namespace BaseF2
                     // This template shape is kept in mDragCommonShape and found again by its
                     // Button reference when dropped; the button instance is the lookup key, not
                     // the EntityId.
-                    OpretionProcess item1 = new OpretionProcess { Button = systemsButton, ClassName = entity.ClassName, DllName = entity.DllName, EntityCaption = entity.EntityCaption, EntityId = entity.EntityId, SystemId = entity.SystemId.ToString() };
+                    OpretionProcess item1 = new OpretionProcess { Button = systemsButton, ClassName = entity.ClassName, DllName = entity.DllName, EntityCaption = entity.EntityCaption, EntityId = entity.EntityId, SystemId = entity.SystemId };
                     // _vocherType returns null if the voucher type table cannot be loaded, and
                     // that null is stored in VocherTypeTable for every entity.
                     item1.SaveSetting.VocherTypeTable = _vocherType(entity.EntityId);
@@ -206,7 +203,7 @@ namespace BaseF2
                         DllName = entity.DllName,
                         EntityCaption = entity.EntityCaption,
                         EntityId = entity.EntityId,
-                        SystemId = entity.SystemId.ToString()
+                        SystemId = entity.SystemId
                     };
                     item1.SaveSetting.VocherTypeTable = _vocherType(entity.EntityId);
                     mDragCommonShape.Add(item1);
@@ -216,7 +213,7 @@ namespace BaseF2
             // Statuses form their own group holding a single "Status" dropdown; each status
             // becomes a draggable child tagged "Controlling".
             Janus.Windows.Ribbon.RibbonGroup ribbonGroup1 = new Janus.Windows.Ribbon.RibbonGroup("Status", "صدور سند حسابداری مستقیم");
-            ribbonTab4.Groups.Add(ribbonGroup1);
+            ribbonTabHome.Groups.Add(ribbonGroup1);
             Janus.Windows.Ribbon.DropDownCommand ribbonButton9 = new Janus.Windows.Ribbon.DropDownCommand("Status", "وضعیت ها");
             ribbonButton9.LargeImage = Properties.Resources.document_copies;
             ribbonGroup1.Commands.Add(ribbonButton9);
@@ -334,9 +331,9 @@ namespace BaseF2
                 };
                 itemCopy.MenuItemClick += new CommonShape.OnMenuItemClick(ChartFlowPage_MenuItemClick);
                 itemCopy.Refresh();
-                // The shape goes onto ActiveVisualFlowChartPage(), not the activeChartFlowPage
+                // The shape goes onto GetSelectedChartFlowPage(), not the activeChartFlowPage
                 // parameter.
-                ActiveVisualFlowChartPage().AddItem(itemCopy);
+                GetSelectedChartFlowPage().AddItem(itemCopy);
             }
         }
 
@@ -349,7 +346,7 @@ namespace BaseF2
             else if (e.MenuItemKind == MenuItemClickEventArgs.eMenuItemKind.Delete) (sender as CommonShape).Delete();
             else if (e.MenuItemKind == MenuItemClickEventArgs.eMenuItemKind.ControlingProp)
             {
-                if (UIPanelOpretionProp.Closed) UIPanelOpretionProp.Closed = false;
+                if (pnlGroupSide.Closed) pnlGroupSide.Closed = false;
             }
             else if (e.MenuItemKind == MenuItemClickEventArgs.eMenuItemKind.Run)
             {
@@ -396,7 +393,7 @@ namespace BaseF2
             if (BaseF2Data.MiddleLayer.MessageCenter.ShowMessage("آیا مایلید فرآیند جاری بسته شود؟", "فرآیند جاری بسته شوند و ذخیره تغییرات صورت گیرد", "ذخیره نشوند و بسته شوند") == 0)
                 return;
             var ProcessInfo = new ChartFlowPage.ProcessInfoClass();
-            ProcessInfo = ActiveVisualFlowChartPage().ProcessInfo;
+            ProcessInfo = GetSelectedChartFlowPage().ProcessInfo;
             // The process record is deleted before the tab closes; on failure this throws and the
             // page stays open.
             if (!_SysFlowProcess.MainDelete(BaseF2Data.SessionId, ProcessInfo.ProcessId))
@@ -407,12 +404,12 @@ namespace BaseF2
 
         private void closeProcess()
         {
-            if (uiTab2.SelectedTab != null)
+            if (tabCharts.SelectedTab != null)
             {
                 // The page is taken before its tab is removed, because after removal the active
                 // page would be another tab.
-                var activeChartFlowPage = ActiveVisualFlowChartPage();
-                uiTab2.TabPages.Remove(uiTab2.SelectedTab);
+                var activeChartFlowPage = GetSelectedChartFlowPage();
+                tabCharts.TabPages.Remove(tabCharts.SelectedTab);
                 // Only the first DragControl in comp whose parent is the closed page is disposed;
                 // any others stay alive.
                 var control =

@@ -1,6 +1,10 @@
 using System;
+using System.Collections.Generic;
 using System.Drawing;
 using System.Drawing.Drawing2D;
+using System.Linq;
+using System.Reflection;
+using System.Runtime.Serialization;
 using System.Windows.Forms;
 using CustomControls.Common;
 
@@ -10,7 +14,7 @@ namespace CustomControls
     /// A shape of a flow chart: a box with its title that lines join at the middle of its sides.
     /// </summary>
     [Serializable]
-    public class CommonShape : UserControl, IAction
+    public class CommonShape : UserControl, IAction, ISerializable
     {
         public enum Position { None, Top, Down, Right, Left }
 
@@ -27,6 +31,28 @@ namespace CustomControls
             ContextMenuStrip = new ContextMenuStrip { RightToLeft = RightToLeft.Yes };
             AddMenuItem("menuItem_Prop", "مشخصات");
             AddMenuItem("menuItem_Del", "حذف");
+        }
+
+        /// <summary>
+        /// A shape is stored (with the lines of its chart) as its place, its size and the settable
+        /// properties of its own classes, the tool-bar command aside; a control itself can't be.
+        /// </summary>
+        protected CommonShape(SerializationInfo info, StreamingContext context) : this()
+        {
+            foreach (PropertyInfo p in StoredProperties(GetType()))
+                p.SetValue(this, info.GetValue(p.Name, p.PropertyType));
+        }
+
+        public void GetObjectData(SerializationInfo info, StreamingContext context)
+        {
+            foreach (PropertyInfo p in StoredProperties(GetType()))
+                info.AddValue(p.Name, p.GetValue(this), p.PropertyType);
+        }
+
+        static IEnumerable<PropertyInfo> StoredProperties(Type type)
+        {
+            return type.GetProperties().Where(p => p.CanWrite && p.GetIndexParameters().Length == 0 && p.Name != "Button"
+                && (typeof(CommonShape).IsAssignableFrom(p.DeclaringType) || p.Name == "Location" || p.Name == "Size"));
         }
 
         public eActionType ActionType { get; set; }

@@ -13,6 +13,8 @@ namespace CustomControls
             ActionType = Common.eActionType.Contorl;
         }
 
+        protected ControlProcess(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context) : base(info, context) { }
+
         public int VoucherStatId { get; set; }
         public string VoucherStatDesc { get; set; }
     }

@@ -17,6 +17,8 @@ namespace CustomControls
             SaveSetting = new SaveSettingClass();
         }
 
+        protected OpretionProcess(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context) : base(info, context) { }
+
         public int EntityId { get; set; }
         public int FlowChartId { get; set; }
         public string EntityCaption { get; set; }

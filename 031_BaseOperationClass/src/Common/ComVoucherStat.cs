@@ -6,12 +6,13 @@ namespace BaseOperationClass.Common
 {
     public class ComVoucherStat : TBaseOperation
     {
-        public FieldInfo ComVoucherStatId;
+        public FieldInfo VoucherStatId, VoucherStatDesc;
 
         public ComVoucherStat(MHMiddle.TMiddleLayer MiddleLayer) : base(MiddleLayer)
         {
-            SetMainTable("ComVoucherStat", 0, "ComVoucherStatId");
-            ComVoucherStatId = AddField("ComVoucherStatId", typeof(int));
+            SetMainTable("ComVoucherStat", 0, "VoucherStatId");
+            VoucherStatId = AddField("VoucherStatId", typeof(int));
+            VoucherStatDesc = AddField("VoucherStatDesc", typeof(string));
         }
     }
 }

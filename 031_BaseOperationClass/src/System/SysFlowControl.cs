@@ -6,12 +6,17 @@ namespace BaseOperationClass.System
 {
     public class SysFlowControl : TBaseOperation
     {
-        public FieldInfo SysFlowControlId;
+        public FieldInfo SysFlowControlId, FlowChartId, DllName, ClassName, MethodName, ShowForm;
 
         public SysFlowControl(MHMiddle.TMiddleLayer MiddleLayer) : base(MiddleLayer)
         {
             SetMainTable("SysFlowControl", 0, "SysFlowControlId");
             SysFlowControlId = AddField("SysFlowControlId", typeof(int));
+            FlowChartId = AddField("FlowChartId", typeof(int));
+            DllName = AddField("DllName", typeof(string));
+            ClassName = AddField("ClassName", typeof(string));
+            MethodName = AddField("MethodName", typeof(string));
+            ShowForm = AddField("ShowForm", typeof(bool));
         }
     }
 }

@@ -14,7 +14,7 @@ namespace BaseOperationClass.System
             FlowProcessId = AddField("FlowProcessId", typeof(int));
             FlowProcessDesc = AddField("FlowProcessDesc", typeof(string));
             PlaceId = AddField("PlaceId", typeof(int));
-            ViewState = AddField("ViewState", typeof(byte[]));
+            ViewState = AddField("FlowProcessXML", typeof(byte[]));
         }
 
         /// <summary>Renames flow process AProcessId.</summary>

@@ -7,7 +7,7 @@ namespace BaseOperationClass.System
 {
     public class SysFlowsEntity : TBaseOperation
     {
-        public FieldInfo EntityId, ClassName, DllName, EntityCaption, ShowCondition, SystemDesc, SystemId;
+        public FieldInfo EntityId, ClassName, DllName, EntityCaption, ShowCondition, SystemDesc, SystemId, EntityDesc, DirectVoucherDeclatation;
 
         public SysFlowsEntity(MHMiddle.TMiddleLayer MiddleLayer) : base(MiddleLayer)
         {
@@ -19,6 +19,8 @@ namespace BaseOperationClass.System
             ShowCondition = AddField("ShowCondition", typeof(string));
             SystemDesc = AddField("SystemDesc", typeof(string));
             SystemId = AddField("SystemId", typeof(int));
+            EntityDesc = AddExpressionField("EntityDesc", "SysFlowsEntity.EntityCaption", typeof(string));
+            DirectVoucherDeclatation = AddField("DirectVoucherDeclatation", typeof(bool));
         }
 
         /// <summary>
