@@ -131,19 +131,23 @@ namespace WelreVelInterface
                 }
             }
             StringBuilder sql = new StringBuilder();
+            // The blob fields (byte[] values) are set beside the others, as parameters @B0, @B1, ...
+            List<NameValue> blobs = op.BLobFieldName ?? new List<NameValue>();
+            List<string> columns = fields.Select(i => "[" + op.FieldNames[i] + "]").Concat(blobs.Select(b => "[" + b.Name + "]")).ToList();
+            List<string> values = fields.Select(i => "@P" + i).Concat(blobs.Select((b, j) => "@B" + j)).ToList();
             switch (op.OperationType)
             {
                 case TOperation.TOperationType.otInsert:
-                    sql.Append("INSERT INTO " + table + (fields.Count == 0 ? " DEFAULT VALUES" : " (" + string.Join(", ", fields.Select(i => "[" + op.FieldNames[i] + "]")) + ") VALUES ("
-                        + string.Join(", ", fields.Select(i => "@P" + i)) + ")") + "; SELECT SCOPE_IDENTITY()");
+                    sql.Append("INSERT INTO " + table + (columns.Count == 0 ? " DEFAULT VALUES" : " (" + string.Join(", ", columns) + ") VALUES ("
+                        + string.Join(", ", values) + ")") + "; SELECT SCOPE_IDENTITY()");
                     break;
                 case TOperation.TOperationType.otUpdate:
-                    if (fields.Count == 0)
+                    if (columns.Count == 0)
                     {
                         err = "Update of " + op.Tablename + " has no field to set";
                         return false;
                     }
-                    sql.Append("UPDATE " + table + " SET " + string.Join(", ", fields.Select(i => "[" + op.FieldNames[i] + "] = @P" + i)) + where);
+                    sql.Append("UPDATE " + table + " SET " + string.Join(", ", columns.Select((c, j) => c + " = " + values[j])) + where);
                     break;
                 case TOperation.TOperationType.otDelete:
                     sql.Append("DELETE FROM " + table + where);
@@ -156,8 +160,17 @@ namespace WelreVelInterface
                     return false;
             }
             if (op.OperationType == TOperation.TOperationType.otInsert || op.OperationType == TOperation.TOperationType.otUpdate)
+            {
                 foreach (int i in fields)
                     AddParameter(command, "@P" + i, op.FieldValues[i]);
+                for (int j = 0; j < blobs.Count; j++)
+                {
+                    DbParameter p = command.CreateParameter();
+                    p.ParameterName = "@B" + j;
+                    p.Value = blobs[j].Value ?? DBNull.Value;
+                    command.Parameters.Add(p);
+                }
+            }
             command.CommandText = sql.ToString();
             return true;
         }

@@ -228,6 +228,7 @@ namespace Janus.Windows.Ribbon
         {
             ToolStripDropDownItem d = DropDownStyle == DropDownButtonStyle.SplitButton ? new ToolStripSplitButton() : (ToolStripDropDownItem)new ToolStripDropDownButton();
             if (d is ToolStripSplitButton sb) sb.ButtonClick += (s, e) => PerformClick();
+            else d.Click += (s, e) => { if (Commands.Count == 0) PerformClick(); };
             d.DropDownOpening += (s, e) =>
             {
                 var a = new CommandCancelEventArgs(this);

@@ -1,0 +1,96 @@
+-- Tables of the flow chart designer (003 frmFlowCharts): the entities and voucher states that its
+-- ribbon offers, the voucher types of an entity, the controls of an entity's flow, and the saved
+-- flow processes with their drawing, their steps and the forms a step runs or undoes.
+CREATE TABLE dbo.SysFlowsEntity (
+    EntityId int NOT NULL PRIMARY KEY,
+    ClassName nvarchar(200) NULL,
+    DllName nvarchar(200) NULL,
+    EntityCaption nvarchar(200) NULL,
+    ShowCondition nvarchar(max) NULL,
+    SystemDesc nvarchar(200) NULL,
+    SystemId int NOT NULL,
+    DirectVoucherDeclatation bit NOT NULL DEFAULT 0
+)
+GO
+
+CREATE TABLE dbo.ComVoucherStat (
+    VoucherStatId int NOT NULL PRIMARY KEY,
+    VoucherStatDesc nvarchar(200) NULL
+)
+GO
+
+CREATE TABLE dbo.ComVoucherType (
+    VoucherTypeID int NOT NULL PRIMARY KEY,
+    CustomText nvarchar(200) NULL,
+    StateID int NULL,
+    SystemId int NULL,
+    VoucherTypeDesc nvarchar(200) NULL,
+    EntityId int NULL,
+    VoucherIdentityId int NULL
+)
+GO
+
+CREATE TABLE dbo.SysFlowEntityConstControl (
+    ConstControlId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    Condition nvarchar(max) NULL,
+    ConstControlDesc nvarchar(200) NULL,
+    EntityId int NULL
+)
+GO
+
+CREATE TABLE dbo.SysFlowProcess (
+    FlowProcessId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    FlowProcessDesc nvarchar(200) NULL,
+    PlaceId int NULL,
+    FlowProcessXML varbinary(max) NULL
+)
+GO
+
+CREATE TABLE dbo.SysFlowProcessChart (
+    SysFlowProcessChartId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    FlowProcessId int NOT NULL,
+    FlowChartId int NOT NULL,
+    EntityId int NULL,
+    VoucherId int NULL,
+    RefEntityId int NULL,
+    OldVoucherStatId int NULL,
+    NewVoucherStatId int NULL,
+    userIds nvarchar(max) NULL,
+    IsExportToAcc bit NULL,
+    Bed_Sum bit NULL,
+    Bes_Sum bit NULL,
+    CanEditAcc bit NULL,
+    AccOneToOne bit NULL,
+    AccSortOrder tinyint NULL,
+    Condition nvarchar(max) NULL,
+    ConditionBack nvarchar(max) NULL,
+    BackVoucherStatId int NULL,
+    MustUserSelect bit NULL,
+    DllName nvarchar(200) NULL,
+    ClassName nvarchar(200) NULL
+)
+GO
+
+CREATE TABLE dbo.SysFlowControl (
+    SysFlowControlId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    FlowChartId int NULL,
+    DllName nvarchar(200) NULL,
+    ClassName nvarchar(200) NULL,
+    MethodName nvarchar(200) NULL,
+    ShowForm bit NULL
+)
+GO
+
+CREATE TABLE dbo.SysFlowControlUndo (
+    SysFlowControlUndoId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    FlowChartId int NULL,
+    DllName nvarchar(200) NULL,
+    ClassName nvarchar(200) NULL,
+    MethodName nvarchar(200) NULL
+)
+GO
+
+INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategoryId) VALUES (44, N'BaseF2.frmFlowCharts', N'BaseF2.dll', N'نمودار گردش', 1)
+GO
+INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 44, 1, 1, 1, 1, 1, 1)
+GO

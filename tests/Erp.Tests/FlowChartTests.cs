@@ -1,0 +1,92 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Drawing;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using BaseF2;
+using CustomControls;
+using DataApp;
+using Xunit;
+
+namespace Erp.Tests
+{
+    /// <summary>
+    /// The flow chart designer as the program opens it: an entity and a status of its ribbon
+    /// dropped on a chart page and joined, the chart saved under the name its dialog takes, and
+    /// read back from the open menu onto a page of its own.
+    /// </summary>
+    public class FlowChartTests
+    {
+        static IEnumerable<Control> All(Control c) => c.Controls.Cast<Control>().SelectMany(x => new[] { x }.Concat(All(x)));
+
+        static IEnumerable<ToolStripItem> Items(ToolStripItemCollection items) => items.Cast<ToolStripItem>().SelectMany(i => new[] { i }.Concat(i is ToolStripDropDownItem d ? Items(d.DropDownItems) : Enumerable.Empty<ToolStripItem>()));
+
+        static ToolStripItem Command(Form form, Func<Janus.Windows.Ribbon.CommandBase, bool> match) =>
+            All(form).OfType<ToolStrip>().SelectMany(t => Items(t.Items)).First(i => i.Tag is Janus.Windows.Ribbon.CommandBase c && match(c));
+
+        static void Drop(ChartFlowPage page, Janus.Windows.Ribbon.CommandBase command, Point at)
+        {
+            Point screen = page.PointToScreen(at);
+            var e = new DragEventArgs(new DataObject(command), 0, screen.X, screen.Y, DragDropEffects.Copy, DragDropEffects.Copy);
+            typeof(Control).GetMethod("OnDragDrop", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(page, new object[] { e });
+        }
+
+        [Fact]
+        public void AChartIsDrawnSavedAndReadBack()
+        {
+            TData data = Db.Connect();
+            data.MiddleLayer.GetSession(data.SessionId).SetUserInfo(1, 0, 1);
+            string name = "chart " + Guid.NewGuid().ToString("N").Substring(0, 6);
+            data.MiddleLayer.Open_CtrlQuery(null, data.SessionId, "DELETE FROM SysFlowsEntity WHERE EntityId = 901; DELETE FROM ComVoucherStat WHERE VoucherStatId = 6; DELETE FROM ComVoucherType WHERE VoucherTypeID = 9011;"
+                + " INSERT INTO SysFlowsEntity (EntityId, DllName, ClassName, EntityCaption, SystemDesc, SystemId, DirectVoucherDeclatation) VALUES (901, N'BaseF2.dll', N'FrmBackup', N'order', N'sales', 1, 0);"
+                + " INSERT INTO ComVoucherStat (VoucherStatId, VoucherStatDesc) VALUES (6, N'refused'); INSERT INTO ComVoucherType (VoucherTypeID, VoucherTypeDesc, EntityId) VALUES (9011, N'order type', 901)", out string err);
+            Assert.Equal("", err ?? "");
+            // The name dialog takes the chart's name and is confirmed.
+            var answer = new Timer { Interval = 300 };
+            answer.Tick += (sender, e) =>
+            {
+                foreach (FrmFlowChartSave dialog in Application.OpenForms.OfType<FrmFlowChartSave>().ToList())
+                {
+                    dialog.txtProcess.Text = name;
+                    All(dialog).OfType<Button>().First(b => b.Text == "OK").PerformClick();
+                }
+            };
+            answer.Start();
+            using (var form = (Form)data.CreateForm("BaseF2.dll", "frmFlowCharts", "", 44, false, null))
+            {
+                Application.DoEvents();
+                var templates = (List<CommonShape>)typeof(frmFlowCharts).GetField("mDragCommonShape", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
+                ChartFlowPage page = All(form).OfType<ChartFlowPage>().Single();
+                Drop(page, templates.OfType<OpretionProcess>().Single(t => t.EntityId == 901).Button, new Point(40, 40));
+                Drop(page, templates.OfType<ControlProcess>().Single(t => t.VoucherStatId == 6).Button, new Point(40, 200));
+                var order = page.Controls.OfType<OpretionProcess>().Single();
+                var refused = page.Controls.OfType<ControlProcess>().Single();
+                Assert.Equal(new Point(40, 200), refused.Location);
+                page.AddRelation(order, refused);
+
+                Command(form, c => c.Key == "cmdFile1").PerformClick();
+                Application.DoEvents();
+                DataTable saved = data.MiddleLayer.Open_CtrlQuery(null, data.SessionId, "SELECT FlowProcessId FROM SysFlowProcess WHERE FlowProcessDesc = N'" + name + "'", out err);
+                Assert.Single(saved.Rows);
+
+                var open = (ToolStripDropDownItem)Command(form, c => c.Key == "cmdEditDropDown");
+                open.ShowDropDown();
+                Items(open.DropDownItems).First(i => i.Text == name).PerformClick();
+                Application.DoEvents();
+                ChartFlowPage read = All(form).OfType<ChartFlowPage>().Single(p => p != page);
+                Assert.Equal(name, read.Parent.Text);
+                Assert.Equal(new[] { "order", "refused" }, read.Controls.OfType<CommonShape>().Select(s => s.TitleText).OrderBy(t => t));
+                var line = read._lstRelationInfo.Single();
+                Assert.Equal(901, ((OpretionProcess)line.Shape1).EntityId);
+                Assert.Equal(6, ((ControlProcess)line.Shape2).VoucherStatId);
+                Assert.Equal(new Point(40, 200), line.Shape2.Location);
+                form.Close();
+            }
+            answer.Stop();
+            data.Dispose();
+            System.Data.SqlClient.SqlConnection.ClearAllPools();
+        }
+    }
+}
