@@ -13,6 +13,7 @@ using System.Windows.Forms;
 using Janus.Windows.GridEX;
 using Janus.Windows.EditControls;
 using Janus.Windows.UI;
+using Common = CustomControls.Common;
 
 namespace BaseF2
 {

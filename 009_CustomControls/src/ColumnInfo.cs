@@ -12,7 +12,7 @@ namespace CustomControls
     /// whether it shows and takes input, and, for a search-box column, the box and the field of the
     /// selected row that the cell shows.
     /// </summary>
-    public class ColumnInfo
+    public class ColumnInfo : IDesigning
     {
         public enum eColumnType
         {
@@ -98,6 +98,11 @@ namespace CustomControls
         /// </summary>
         public string Type { get; set; }
         public object InfoTag { get; set; }
+        /// <summary>
+        /// The component, field and table lists that the control designer hands the column, and its design mode.
+        /// </summary>
+        public Types.DesignControlData DesignControlData { get; set; }
+        public Common.eDesignMode DesignMode { get; set; }
         /// <summary>
         /// The current row's value of this column in the grid that shows it.
         /// </summary>

@@ -119,13 +119,18 @@ namespace Janus.Windows.Ribbon
         bool visible = true;
         internal Ribbon Ribbon;
         internal TabPage Page;
-        public RibbonTab() { Groups = new RibbonCollection<RibbonGroup> { Owner = () => Ribbon }; }
-        public RibbonCollection<RibbonGroup> Groups { get; }
+        public RibbonTab() { Groups = new RibbonGroupCollection { Owner = () => Ribbon }; }
+        public RibbonGroupCollection Groups { get; }
         public string Text { get; set; }
         public string Key { get; set; }
         public string Name { get; set; }
         public object Tag { get; set; }
         public bool Visible { get => visible; set { visible = value; Ribbon?.Rebuild(); } }
+    }
+
+    public class RibbonGroupCollection : RibbonCollection<RibbonGroup>
+    {
+        public bool Contains(string key) => this.Any(g => g.Key == key);
     }
 
     public class RibbonGroupStyle { public Color ForeColor { get; set; } }
