@@ -1,0 +1,42 @@
+using System.Collections.Generic;
+using System.Linq;
+using System.Windows.Forms;
+using DataApp;
+using Janus.Windows.Ribbon;
+using Xunit;
+
+namespace Erp.Tests
+{
+    /// <summary>
+    /// The user's desktop as CreateForm opens it: the saved rows of the session's user show as one
+    /// ribbon group a system, one drop-down a category and one entry a form, and no other user's.
+    /// </summary>
+    public class UserDesktopTests
+    {
+        static IEnumerable<Control> All(Control c) => c.Controls.Cast<Control>().SelectMany(x => new[] { x }.Concat(All(x)));
+
+        [Fact]
+        public void DesktopShowsTheUsersSystemsCategoriesAndForms()
+        {
+            TData data = Db.Connect();
+            data.MiddleLayer.GetSession(data.SessionId).SetUserInfo(1, 0, 1);
+            data.MiddleLayer.Open_CtrlQuery(null, data.SessionId, "DELETE FROM UserDesktop WHERE UserId IN (1, 2);"
+                + " INSERT INTO UserDesktop (UserId, SystemId, CategoryDesc, FormId) VALUES (1, 1, N'daily', 7);"
+                + " INSERT INTO UserDesktop (UserId, SystemId, CategoryDesc, FormId) VALUES (1, 1, N'daily', 8);"
+                + " INSERT INTO UserDesktop (UserId, SystemId, CategoryDesc, FormId) VALUES (2, 1, N'other', 7)", out string err);
+            Assert.True(err == null || err == "", err);
+            using (var form = (Form)data.CreateForm("BaseF2.dll", "frmUserDesktop", "", 0, false, null))
+            {
+                form.Show();
+                Application.DoEvents();
+                RibbonGroup group = All(form).OfType<Ribbon>().Single().Tabs[0].Groups.Single();
+                Assert.Equal("مدیریت سیستم", group.Text);
+                var category = (DropDownCommand)group.Commands.Single();
+                Assert.Equal("daily", category.Text);
+                // The two forms, then the category's own three menu entries.
+                Assert.Equal(new[] { "پشتیبان گیری", "دسترسی کاربران" }, category.Commands.Take(2).Select(c => c.Text));
+                Assert.Equal(5, category.Commands.Count);
+            }
+        }
+    }
+}
