@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.Data;
 using System.Linq;
 using System.Windows.Forms;
 using DataApp;
@@ -9,26 +10,33 @@ namespace Erp.Tests
 {
     /// <summary>
     /// The user's desktop as CreateForm opens it: the saved rows of the session's user show as one
-    /// ribbon group a system, one drop-down a category and one entry a form, and no other user's.
+    /// ribbon group a system, one drop-down a category and one entry a form, and no other user's;
+    /// a category's delete entry, once confirmed, removes its rows and its drop-down.
     /// </summary>
     public class UserDesktopTests
     {
         static IEnumerable<Control> All(Control c) => c.Controls.Cast<Control>().SelectMany(x => new[] { x }.Concat(All(x)));
 
-        [Fact]
-        public void DesktopShowsTheUsersSystemsCategoriesAndForms()
+        static Form Open(TData data)
         {
-            TData data = Db.Connect();
             data.MiddleLayer.GetSession(data.SessionId).SetUserInfo(1, 0, 1);
             data.MiddleLayer.Open_CtrlQuery(null, data.SessionId, "DELETE FROM UserDesktop WHERE UserId IN (1, 2);"
                 + " INSERT INTO UserDesktop (UserId, SystemId, CategoryDesc, FormId) VALUES (1, 1, N'daily', 7);"
                 + " INSERT INTO UserDesktop (UserId, SystemId, CategoryDesc, FormId) VALUES (1, 1, N'daily', 8);"
                 + " INSERT INTO UserDesktop (UserId, SystemId, CategoryDesc, FormId) VALUES (2, 1, N'other', 7)", out string err);
-            Assert.True(err == null || err == "", err);
-            using (var form = (Form)data.CreateForm("BaseF2.dll", "frmUserDesktop", "", 0, false, null))
+            Assert.True(string.IsNullOrEmpty(err), err);
+            var form = (Form)data.CreateForm("BaseF2.dll", "frmUserDesktop", "", 0, false, null);
+            form.Show();
+            Application.DoEvents();
+            return form;
+        }
+
+        [Fact]
+        public void DesktopShowsTheUsersSystemsCategoriesAndForms()
+        {
+            TData data = Db.Connect();
+            using (Form form = Open(data))
             {
-                form.Show();
-                Application.DoEvents();
                 RibbonGroup group = All(form).OfType<Ribbon>().Single().Tabs[0].Groups.Single();
                 Assert.Equal("مدیریت سیستم", group.Text);
                 var category = (DropDownCommand)group.Commands.Single();
@@ -37,6 +45,29 @@ namespace Erp.Tests
                 Assert.Equal(new[] { "پشتیبان گیری", "دسترسی کاربران" }, category.Commands.Take(2).Select(c => c.Text));
                 Assert.Equal(5, category.Commands.Count);
             }
+        }
+
+        [Fact]
+        public void DeletingACategoryRemovesItsRowsAndItsDropDown()
+        {
+            TData data = Db.Connect();
+            // The confirmation is answered with its first button.
+            var answer = new Timer { Interval = 300 };
+            answer.Tick += (sender, e) =>
+            {
+                foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.GetType() == typeof(Form)).ToList())
+                    All(box).OfType<Button>().First().PerformClick();
+            };
+            answer.Start();
+            using (Form form = Open(data))
+            {
+                RibbonGroup group = All(form).OfType<Ribbon>().Single().Tabs[0].Groups.Single();
+                ((DropDownCommand)group.Commands.Single()).Commands.Last().PerformClick();
+                Assert.Empty(group.Commands);
+            }
+            answer.Stop();
+            DataTable rows = data.MiddleLayer.Open_CtrlQuery(null, data.SessionId, "SELECT UserId FROM UserDesktop WHERE UserId IN (1, 2)", out string err);
+            Assert.Equal(new[] { 2 }, rows.Rows.Cast<DataRow>().Select(r => (int)r[0]));
         }
     }
 }

@@ -152,6 +152,12 @@ namespace Janus.Windows.Ribbon
         public SuperTipSettings SuperTipSettings { get; } = new SuperTipSettings();
         public SuperTipSettings DialogButtonSuperTipSettings { get; } = new SuperTipSettings();
         public RibbonGroupStyle ForegroundStyle { get; } = new RibbonGroupStyle();
+        // A disposed group leaves its tab.
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing) Ribbon?.Tabs.FirstOrDefault(t => t.Groups.Contains(this))?.Groups.Remove(this);
+            base.Dispose(disposing);
+        }
         internal Control Build()
         {
             var strip = new ToolStrip { Dock = DockStyle.Fill, GripStyle = ToolStripGripStyle.Hidden, AutoSize = true };
@@ -187,6 +193,14 @@ namespace Janus.Windows.Ribbon
         public CommandStyle Style { get; set; }
         public SuperTipSettings SuperTipSettings { get; } = new SuperTipSettings();
         internal virtual IEnumerable<CommandBase> Children => Enumerable.Empty<CommandBase>();
+        // A disposed command leaves the group or drop-down that holds it.
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && Ribbon != null)
+                foreach (var list in Ribbon.Tabs.SelectMany(t => t.Groups).Select(g => g.Commands).Concat(Ribbon.GetAllCommands().OfType<DropDownCommand>().Select(d => d.Commands)).ToList())
+                    list.Remove(this);
+            base.Dispose(disposing);
+        }
         public void PerformClick()
         {
             if (CheckOnClick) Checked = !Checked;
@@ -238,7 +252,7 @@ namespace Janus.Windows.Ribbon
                 var a = new CommandCancelEventArgs(this);
                 DropDownOpening?.Invoke(this, a);
                 d.DropDownItems.Clear();
-                if (!a.Cancel) foreach (var c in Commands) foreach (var i in c.Items(Ribbon)) d.DropDownItems.Add(i is ToolStripButton ? Menu(c) : i);
+                if (!a.Cancel) foreach (var c in Commands) foreach (var i in c.Items(Ribbon)) d.DropDownItems.Add(i is ToolStripButton || c is DropDownCommand dd && dd.Commands.Count == 0 ? Menu(c) : i);
             };
             d.DropDownItems.Add(new ToolStripMenuItem());
             return d;
