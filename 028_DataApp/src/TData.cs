@@ -59,7 +59,7 @@ namespace DataApp
         public Color NormalColor { get; set; }
         public bool IsDesignMode { get; set; }
 
-        public SerialPort FSerialPortControl { get; private set; }
+        public SerialPortControl FSerialPortControl { get; private set; }
         public UdpClient UDP { get; set; }
 
         /// <summary>The system's settings of each part.</summary>
@@ -128,12 +128,14 @@ namespace DataApp
             GridFont = new Font("Tahoma", 8.25f);
             RequiredColor = Color.FromArgb(255, 255, 192);
             NormalColor = SystemColors.Window;
-            FSerialPortControl = new SerialPort();
+            FSerialPortControl = new SerialPortControl();
+            // The reading is handed on in hex, as the settings form shows it, and as its format gives it.
             FSerialPortControl.DataReceived += delegate
             {
                 string data = FSerialPortControl.ReadExisting();
+                string hex = string.Concat(data.Select(c => ((int)c).ToString("X2")));
                 if (GetData != null)
-                    GetData(data, data, eGetType.ComPort);
+                    GetData(hex, SerialPortEvalFormat(hex, data), eGetType.ComPort);
             };
             PortalSetting = new TPortalSetting();
             SysSetting = new BaseOperationClass.System.SysSetting(MiddleLayer);
@@ -285,6 +287,17 @@ namespace DataApp
         public void SetSerialPortFormat(string Format)
         {
             FSerialPortFormat = Format;
+        }
+
+        /// <summary>
+        /// A reading as the serial port's format (SetSerialPortFormat) gives it: Text, the reading
+        /// as read. The format's fields, separated by "|", are only named Field1, Field2, ... in
+        /// the settings form, which tells nothing of what each takes from a reading, so a set format
+        /// leaves the reading as it is.
+        /// </summary>
+        public string SerialPortEvalFormat(string Data, string Text)
+        {
+            return Text;
         }
 
         /// <summary>Creates the operation class ClassName (found by its name in this program) on Middle.</summary>
