@@ -1,0 +1,36 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Windows.Forms;
+using DataApp;
+using Janus.Windows.EditControls;
+using Xunit;
+
+namespace Erp.Tests
+{
+    /// <summary>
+    /// The serial-port settings form as CreateForm opens it: a reading typed into its receive box
+    /// and taken with Get, as the port would hand it on, shows as text, as hex and as its format gives it.
+    /// </summary>
+    public class ComPortSettingTests
+    {
+        static IEnumerable<Control> All(Control c) => c.Controls.Cast<Control>().SelectMany(x => new[] { x }.Concat(All(x)));
+
+        [Fact]
+        public void AReadingTriedWithoutADeviceShowsAsTextHexAndFormatted()
+        {
+            TData data = Db.Connect();
+            data.MiddleLayer.GetSession(data.SessionId).SetUserInfo(1, 0, 1);
+            using (var form = (Form)data.CreateForm("BaseF2.dll", "frmComPortSetting", "", 0, false, null))
+            {
+                form.Show();
+                Application.DoEvents();
+                ((UICheckBox)All(form).First(c => c.Name == "chkVeiwValue")).Checked = true;
+                All(form).First(c => c.Name == "edtFormat").Text = "414243";
+                ((Button)All(form).First(c => c.Name == "btnGet")).PerformClick();
+                Assert.Equal("Get: ABC   ( 414243)   414243" + Environment.NewLine, All(form).First(c => c.Name == "frmMessage_txtData").Text);
+                form.Close();
+            }
+        }
+    }
+}
