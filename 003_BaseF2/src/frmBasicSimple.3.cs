@@ -221,7 +221,7 @@ namespace BaseF2
         {
             List<TBaseOperation.FieldInfo> lf = new List<TBaseOperation.FieldInfo>();
             CollectFilledFields(GetMultiSaveParentControl(), lf);
-            List<object> keys = MainGrid.GetSelectedRow(FOperationClass.KeyFieldName);
+            List<object> keys = MainGrid.GetSelectedRow<object>(FOperationClass.KeyFieldName);
             DataTable dt = MainGrid.gridMain.DataSource as DataTable;
             Dictionary<string, object> values = lf.ToDictionary(f => f.FieldName, f => f.Value);
             progressBaseMain.Visible = true;

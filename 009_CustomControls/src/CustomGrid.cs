@@ -352,9 +352,11 @@ namespace CustomControls
             return GetSelectedDataRow().Where(r => r.Table.Columns.Contains(fieldName) && r[fieldName] != DBNull.Value).Select(r => (T)Convert.ChangeType(r[fieldName], typeof(T))).ToList();
         }
 
+        /// <summary>The cells (GridEXCell) of fieldName in the checked, or else the selected, rows.</summary>
         public List<object> GetSelectedRow(string fieldName)
         {
-            return GetSelectedRow<object>(fieldName);
+            IEnumerable<GridEXRow> rows = gridMain.RowSelectorVisible ? gridMain.GetCheckedRows() : (IEnumerable<GridEXRow>)GetSelectedRow();
+            return rows.Where(r => r.Table.Columns[fieldName] != null).Select(r => (object)r.Cells[fieldName]).ToList();
         }
 
         /// <summary>

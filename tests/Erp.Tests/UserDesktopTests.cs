@@ -69,5 +69,22 @@ namespace Erp.Tests
             DataTable rows = data.MiddleLayer.Open_CtrlQuery(null, data.SessionId, "SELECT UserId FROM UserDesktop WHERE UserId IN (1, 2)", out string err);
             Assert.Equal(new[] { 2 }, rows.Rows.Cast<DataRow>().Select(r => (int)r[0]));
         }
+    
+        [Fact]
+        public void AddingACategoryStoresTheChosenFormUnderIt()
+        {
+            TData data = Db.Connect();
+            data.MiddleLayer.GetSession(data.SessionId).SetUserInfo(1, 0, 1);
+            data.MiddleLayer.Open_CtrlQuery(null, data.SessionId, "DELETE FROM UserDesktop WHERE UserId = 1", out string err);
+            using (var form = new BaseF2.FrmGetCategoryForm(data, 1, 1, ""))
+            {
+                form.Show();
+                Application.DoEvents();
+                All(form).First(c => c.Name == "txtCategoryName").Text = "weekly";
+                ((Janus.Windows.EditControls.UIButton)All(form).First(c => c.Name == "btnOneToLeft")).PerformClick();
+            }
+            DataTable rows = data.MiddleLayer.Open_CtrlQuery(null, data.SessionId, "SELECT CategoryDesc, FormId FROM UserDesktop WHERE UserId = 1", out err);
+            Assert.Equal("weekly 7", string.Join("; ", rows.Rows.Cast<DataRow>().Select(r => r[0] + " " + r[1])));
+        }
     }
 }
