@@ -29,7 +29,7 @@ namespace BaseF2
         [MethodImpl(MethodImplOptions.NoInlining)]
         Form OpenForm(TBaseOperation.eShowType ShowingType, string DllName, string ClassName, string Title, int FormId
             , bool DialogMode, TBaseMasterDetailOperation ops, DataTable dtAcc, object[] Key, int CategoryId
-            , Func<TBaseMasterDetailOperation, object[], int, bool> AfterAccSave
+            , Func<TBaseMasterDetailOperation, List<TAccInfo>, int, bool> AfterAccSave
             , List<TAccInfo> aai
             , Action<object> AfterSuccessFullSave
             , List<DataRow> SelectedRow
@@ -143,7 +143,7 @@ namespace BaseF2
                 {
                     // Without an AfterAccSave list the form's export save goes to this form's own
                     // handler; with one, the given callback runs and also receives the CategoryId.
-                    if (aai == null) (ff as frmMasterDetail).ExportSave += new frmMasterDetail.OnExportSave(AfterAccSaveInFrmControl);
+                    if (aai == null) (ff as frmMasterDetail).ExportSave += new frmMasterDetail.OnExportSave(DoSaveAccVoucher);
                     else
                         (ff as frmMasterDetail).ExportSave += new frmMasterDetail.OnExportSave((ops2, vv) => AfterAccSave(ops2, vv, CategoryId));
                 }
@@ -187,7 +187,7 @@ namespace BaseF2
             ops.SetSystemId(aai[0].systemId);
 
             this.OpenForm(TBaseOperation.eShowType.Insert, "FI2.dll", "FI2.frmGeneralVoucher", "تهیه سند حسابداری", 202, false,
-                ops, keyVals, null, aai[0].systemId, null, aai, x => AfterSaveDefault(x), SelectedRow, ArchiveMode);
+                ops, keyVals, null, aai[0].systemId, null, aai, x => DoDeleteControl(SelectedRow), SelectedRow, ArchiveMode);
 
         }
 
@@ -212,10 +212,11 @@ namespace BaseF2
             // The handler runs after the first operation executes and maps each saved voucher row
             // back to its source by VoucherTypeId, storing the new key in the first column of that
             // row.
-            MDO.Operations[0].OnAfterExec += new TOperation.TOnAfterExec((x, y) =>
+            MDO.Operations[0].OnAfterExec += new TOperation.TOnAfterExec((object x, TOperation y, TOperation next, out string err) =>
                 {
+                    err = "";
                     string strfilter = " VoucherTypeID IN (" + string.Join(", ", aai.Select(u => u.VoucherTypeId.ToString()).ToArray()) + " )  ";
-                    DataView dv = new DataView(y.ResultInfoDS.Tables[1], strfilter, "", System.Data.DataViewRowState.CurrentRows);
+                    DataView dv = new DataView(y.DataTable, strfilter, "", System.Data.DataViewRowState.CurrentRows);
 
                     foreach (var itr in dv.ToTable()?.AsEnumerable())
                     {
@@ -228,6 +229,7 @@ namespace BaseF2
                         if (indx < 0) continue;
                         bos[indx].KeyValueOfSavedOps = new object[] { itr[0] };
                     }
+                    return true;
                 });
 
             // At least three operations are required before commit; with fewer, no save is
@@ -321,7 +323,7 @@ namespace BaseF2
                     }
 
 
-                    AfterSaveDefault(SelectedRow);
+                    DoDeleteControl(SelectedRow);
                 }
             }
         }
@@ -379,8 +381,8 @@ namespace BaseF2
             {
                 // After a successful restore the deleted-vouchers view is clicked so the grid
                 // reloads.
-                ExecuteClickMethod(gQoEhEoFd9, null);
-                AfterSaveDefault(SelectedRow);
+                rbCurrentStat_CheckedChanged(rdoStatistical, null);
+                DoDeleteControl(SelectedRow);
             }
         }
 
@@ -389,10 +391,10 @@ namespace BaseF2
         {
             // Radio order decides the mode: 0, 1, 2, then -4 for deleted vouchers; with none
             // checked the mode is 0.
-            if (UmMEt9Gn0l.Checked) return 0;
-            if (yFsENpSEIm.Checked) return 1;
-            if (VRsEmTft8E.Checked) return 2;
-            else if (gQoEhEoFd9.Checked) return -4;
+            if (rdoGeneral.Checked) return 0;
+            if (rdoDetailed.Checked) return 1;
+            if (rdoAll.Checked) return 2;
+            else if (rdoStatistical.Checked) return -4;
             else return 0;
         }
 
@@ -405,11 +407,11 @@ namespace BaseF2
             // is left as it is.
             if (x == 0) return;
 
-            MRvE9Qiodg.Enabled = yFsENpSEIm.Checked;
-            aggEymUCNC.Enabled = yFsENpSEIm.Checked;
-            fsTEZyHoOA.Enabled = VRsEmTft8E.Checked;
-            OcwE5j2nyR.Enabled = gQoEhEoFd9.Checked;
-            vCqEjJ2AJS.Enabled = gQoEhEoFd9.Checked;
+            cmdNewList.Enabled = rdoDetailed.Checked;
+            cmdExcel.Enabled = rdoDetailed.Checked;
+            cmdTools.Enabled = rdoAll.Checked;
+            cmdPrint.Enabled = rdoStatistical.Checked;
+            cmdRalbeto.Enabled = rdoStatistical.Checked;
 
             List<TBaseOperation> bos = new List<TBaseOperation>();
 
@@ -452,7 +454,7 @@ namespace BaseF2
 
             int ss = GetCurrentMode();
 
-            if (CrvExSb9vK != null) { CrvExSb9vK.Clear(); CrvExSb9vK = null; }
+            if (Maindt != null) { Maindt.Clear(); Maindt = null; }
             foreach (TBaseOperation bo in bos)
             {
                 // The condition is found by matching the exact runtime type, so an entity whose
@@ -466,14 +468,14 @@ namespace BaseF2
                 // current, current only, or next only; the deleted mode adds none.
                 if (_EntityId.HasValue)
                 {
-                    if (UmMEt9Gn0l.Checked) cx += "  and " + bo.GetVoucherStatFilterAlias() + " IN (" + _NextVoucherStatId.ToInt(0) + "," + _CurrentVoucherStatId.ToInt(0) + ") ";
-                    else if (yFsENpSEIm.Checked) cx += "  and " + bo.GetVoucherStatFilterAlias() + " IN (" + _CurrentVoucherStatId.ToInt(0) + ") ";
-                    else if (VRsEmTft8E.Checked) cx += "  and " + bo.GetVoucherStatFilterAlias() + " IN (" + _NextVoucherStatId.ToInt(0) + ") ";
+                    if (rdoGeneral.Checked) cx += "  and " + bo.GetVoucherStatFilterAlias() + " IN (" + _NextVoucherStatId.ToInt(0) + "," + _CurrentVoucherStatId.ToInt(0) + ") ";
+                    else if (rdoDetailed.Checked) cx += "  and " + bo.GetVoucherStatFilterAlias() + " IN (" + _CurrentVoucherStatId.ToInt(0) + ") ";
+                    else if (rdoAll.Checked) cx += "  and " + bo.GetVoucherStatFilterAlias() + " IN (" + _NextVoucherStatId.ToInt(0) + ") ";
                 }
 
 
                 TBaseOperation.TMethodInfo ff1 = new TBaseOperation.TMethodInfo(this.FData.MiddleLayer);
-                foreach (FilterInfo f in GBXEb91gQ8.Filters.GetManualFilters())
+                foreach (FilterInfo f in MethodInfo.Filters.GetManualFilters())
                 {
                     ff1.Filters.AddManualFilters(f.FilterName, (List<object>)f.Values, f.OperationType);
                 }
@@ -499,31 +501,31 @@ namespace BaseF2
             if (bos.Count > 0)
             {
                 MainGrid.TagSaveColumn = x + "Record" + (!_EntityId.HasValue ? "" : _EntityId.ToString())
-                    + (gQoEhEoFd9.Checked ? "" : "d");
-                feBEeT3ttU = null;
+                    + (rdoStatistical.Checked ? "" : "d");
+                _ExecTB = null;
                 // A master-detail entity is preferred as the one kept for later column settings;
                 // otherwise the first is kept, and all the others are disposed.
                 foreach (var bb in bos)
-                    if (bb is TBaseMasterDetailOperation) { feBEeT3ttU = bb; break; }
+                    if (bb is TBaseMasterDetailOperation) { _ExecTB = bb; break; }
 
-                if (feBEeT3ttU == null)
-                    feBEeT3ttU = bos[0];
+                if (_ExecTB == null)
+                    _ExecTB = bos[0];
 
                 // The row-changed handler is removed while the columns are rebuilt and added back
                 // afterwards, then called once by hand so the current row is processed a single
                 // time.
-                this.MainGrid.CurrentRowChanged -= new CustomGrid.OnCurrentRowChanged(MainGrid_CurrentRowChanged);
-                if (gQoEhEoFd9.Checked)
+                this.MainGrid.CurrentRowChanged -= new CustomGrid.OnCurrentRowChanged(GetLastControl);
+                if (rdoStatistical.Checked)
                     bos[0].SetDeletedColumnGrid(this.MainGrid, _arrInfoColumnValue, ref clmName, Maindt);
                 else
                     bos[0].SetControlColumnGrid(this.MainGrid, _arrInfoColumnValue, ref clmName, Maindt);
 
 
                 for (int i = 0; i < bos.Count; i++)
-                    if (!(bos[i] == feBEeT3ttU))
+                    if (!(bos[i] == _ExecTB))
                         bos[i].Dispose();
-                this.MainGrid.CurrentRowChanged += new CustomGrid.OnCurrentRowChanged(MainGrid_CurrentRowChanged);
-                MainGrid_CurrentRowChanged(this.MainGrid.GetCurrentRow(false));
+                this.MainGrid.CurrentRowChanged += new CustomGrid.OnCurrentRowChanged(GetLastControl);
+                GetLastControl(this.MainGrid.GetCurrentRow(false));
             }
 
             else
@@ -538,12 +540,12 @@ namespace BaseF2
         {
             if (e.Action == CustomControls.SelectColumnSettingItemEventArgs.eAction.All_Columns)
             {
-                if (feBEeT3ttU == null) return;
+                if (_ExecTB == null) return;
                 string clmName = "";
-                if (gQoEhEoFd9.Checked)
-                    feBEeT3ttU.SetDeletedColumnGrid(this.MainGrid, (InfoColumnValue[])null, ref clmName, (MainGrid.DataSource as DataView).Table);
+                if (rdoStatistical.Checked)
+                    _ExecTB.SetDeletedColumnGrid(this.MainGrid, (InfoColumnValue[])null, ref clmName, (MainGrid.DataSource as DataView).Table);
                 else
-                    feBEeT3ttU.SetControlColumnGrid(this.MainGrid, (InfoColumnValue[])null, ref clmName, (MainGrid.DataSource as DataView).Table);
+                    _ExecTB.SetControlColumnGrid(this.MainGrid, (InfoColumnValue[])null, ref clmName, (MainGrid.DataSource as DataView).Table);
             }
             else if (e.Action == CustomControls.SelectColumnSettingItemEventArgs.eAction.SaveColumns)
             {

@@ -31,7 +31,7 @@ namespace BaseF2
             // Zero means no system is selected, so there is nothing to restrict.
             if (MenuId == 0)
                 return;
-            ShowForm(TBaseOperation.eShowType.Others, "SysControlParameter", "ShowControlList", "فرم اعمال محدودیت", 202, false, null, null, new object[] { MenuId }, 0, null, null, null, null, false);
+            OpenForm(TBaseOperation.eShowType.Others, "SysControlParameter", "ShowControlList", "فرم اعمال محدودیت", 202, false, null, null, new object[] { MenuId }, 0, null, null, null, null, false);
         }
 
         /// <summary>
@@ -53,7 +53,7 @@ namespace BaseF2
                 param = new object[] { _MenuId, OtherId };
             else
                 param = new object[] { _MenuId };
-            ShowForm(ShowAs, dt2.Rows[0][sf.DllName.GridFieldName].ToString(), dt2.Rows[0][sf.FormName.GridFieldName].ToString(), dt2.Rows[0][sf.FormCaption.GridFieldName].ToString(), InCodingId, false, null, null, param, 0, null, null, act, null, false);
+            OpenForm(ShowAs, dt2.Rows[0][sf.DllName.GridFieldName].ToString(), dt2.Rows[0][sf.FormName.GridFieldName].ToString(), dt2.Rows[0][sf.FormCaption.GridFieldName].ToString(), InCodingId, false, null, null, param, 0, null, null, act, null, false);
         }
 
         void MainGrid_CellDoubleClick(object sender, CellDoubleClickEventArgs e)
@@ -67,11 +67,11 @@ namespace BaseF2
             // Both checkbox branches test the same thing: a document date is set and the status is
             // 5. Only then does the document open editable, with DocDateProcess as its callback.
             // Otherwise it opens read-only with no callback.
-            if ((yFsENpSEIm.Checked && dr["Temp_DocDate"] != DBNull.Value && (Convert.ToInt32(dr["Temp_DocStatus"]) == 5 || Convert.ToInt32(dr["Temp_DocStatus"]) == 5)) ||
-                (VRsEmTft8E.Checked && dr["Temp_DocDate"] != DBNull.Value && Convert.ToInt32(dr["Temp_DocStatus"]) == 5))
+            if ((rdoDetailed.Checked && dr["Temp_DocDate"] != DBNull.Value && (Convert.ToInt32(dr["Temp_DocStatus"]) == 5 || Convert.ToInt32(dr["Temp_DocStatus"]) == 5)) ||
+                (rdoAll.Checked && dr["Temp_DocDate"] != DBNull.Value && Convert.ToInt32(dr["Temp_DocStatus"]) == 5))
             {
                 ShowType = TBaseOperation.eShowType.EditOrShow;
-                act = DocDateProcess;
+                act = frmVC_Load;
             }
             else
             {
@@ -92,8 +92,8 @@ namespace BaseF2
             if (dr == null)
                 return;
             // Editing is allowed only when the row carries a nonzero MinConLevelToEdit.
-            ldoEMTQIR2.Enabled = dr != null && dr.Table.Columns.Contains("MinConLevelToEdit") && dr["MinConLevelToEdit"]!=DBNull.Value && (int)dr["MinConLevelToEdit"] != 0;
-            DataTable LastControl = QwHEP1E7rM.GetLastVoucherControl(FData.SessionId, dr["VoucherHeaderId"].ToInt(), dr["VoucherStatId"].ToInt());
+            cmdBoardHistory.Enabled = dr != null && dr.Table.Columns.Contains("MinConLevelToEdit") && dr["MinConLevelToEdit"]!=DBNull.Value && (int)dr["MinConLevelToEdit"] != 0;
+            DataTable LastControl = _Wf.GetLastVoucherControl(FData.SessionId, dr["VoucherHeaderId"].ToInt(), dr["VoucherStatId"].ToInt());
             DescStat = eDescStat.New;
             // A null result shows a message, but the row info still refreshes below.
             if (LastControl == null)
@@ -112,19 +112,18 @@ namespace BaseF2
         /// </summary>
         protected void GetRowInfo(bool WithColumnSave)
         {
-            if (!s8YEQG9A0B.Visible)
+            if (!gridDetail.Visible)
                 return;
             DataRow dr = MainGrid.GetCurrentRow();
             if (dr == null)
                 return;
-            using (var obj = CreateClass(dr["AssemblyName"].ToString(), dr["ClassName"].ToString()) as TBaseOperation)
+            using (var obj = CreateClass(dr["AssemblyName"].ToString(), dr["ClassName"].ToString(), null) as TBaseOperation)
             {
                 if (obj != null)
                 {
                     string error = "";
                     var smi = new TBaseOperation.TMethodInfo(FData.MiddleLayer);
                     smi.Filters.AddManualFilters("TableCodingId", dr["TableCodingId"]);
-                    GetInfoLevel();
                     long selectedId;
                     // A SelectedId that is not numeric parses to 0, so the query then filters on
                     // key 0.
@@ -133,12 +132,12 @@ namespace BaseF2
                     if (dt != null)
                     {
                         LastInfodt = dt.Copy();
-                        s8YEQG9A0B.TagSaveColumn = dr["TableCodingId"].ToString();
-                        obj.SetDataGrid1(s8YEQG9A0B, _arrInfoColumnValue,  ref error, Uu7EKhalfq);
+                        gridDetail.TagSaveColumn = dr["TableCodingId"].ToString();
+                        obj.SetDataGrid1(gridDetail, _arrInfoColumnValue,  ref error, LastInfodt);
                     }
                     else
                     {
-                        s8YEQG9A0B.ColumnClear();
+                        gridDetail.ColumnClear();
                         // The old info rows are cleared so they never outlive a failed fetch.
                         LastInfodt.Clear();
                     }
@@ -177,7 +176,7 @@ namespace BaseF2
             }
             else
             {
-                MainCls.VoucherControlId.Value = QwHEP1E7rM.VoucherControlId.Value;
+                MainCls.VoucherControlId.Value = _Wf.VoucherControlId.Value;
                 if (!MainCls.MainUpdate(FData.SessionId, new List<TBaseOperation.FieldInfo>() { MainCls.VoucherControlId, MainCls.ControlDesc }))
                 {
                     FData.MiddleLayer.MessageCenter.ShowMessageError("152023", null);
@@ -214,7 +213,7 @@ namespace BaseF2
             {
                 // One check form per FormCodingId and SubjectDesc pair. Duplicate rows collapse
                 // here before the dialog is built.
-                using (DataTable ConDT = (from row in ConstControl.AsEnumerable() select new { FormCodingId = row.Field<Int32>("FormCodingId"), SubjectDesc = row.Field<String>("SubjectDesc") }).Distinct().LINQToDataTable())
+                using (DataTable ConDT = CommonTask.LINQToDataTable((from row in ConstControl.AsEnumerable() select new { FormCodingId = row.Field<Int32>("FormCodingId"), SubjectDesc = row.Field<String>("SubjectDesc") }).Distinct()))
                 using (DataTable ResConDT = ConDT.Clone())
                 {
                     bool Res = true;
@@ -250,7 +249,7 @@ namespace BaseF2
                                 drErr[col.ColumnName] = drConstControl[col.ColumnName];
                             try
                             {
-                                BaseOperationClass._BaseOperation obj = FData.CreateOperationClass(drConstControl["BLLAssemblyName"].ToString(), drConstControl["BLLClassName"].ToString());
+                                BaseOperationClass._BaseOperation obj = FData.CreateOperationClass(drConstControl["BLLAssemblyName"].ToString(), drConstControl["BLLClassName"].ToString(), FData.MiddleLayer, out err);
                                 if (obj != null && obj.AfterMainUpdateControl(FData.SessionId, drConstControl))
                                 {
                                     ResConDT.Rows.Add(drErr);
@@ -261,7 +260,7 @@ namespace BaseF2
                                     // The failure text gets the info panel code appended when that
                                     // panel has text. The catch branch below adds the plain
                                     // description only.
-                                    ResDt.Add(new NameValue { Name = drConstControl.Field<Int32>("FormCodingId").ToString(), Value = drConstControl.Field<String>("ConstControlDesc").ToString() + (string.IsNullOrEmpty(ShowInfoPanel1.Text) ? "" : " کد" + ShowInfoPanel1.Text) });
+                                    ResDt.Add(new NameValue { Name = drConstControl.Field<Int32>("FormCodingId").ToString(), Value = drConstControl.Field<String>("ConstControlDesc").ToString() + (string.IsNullOrEmpty(cmdBackColor.Text) ? "" : " کد" + cmdBackColor.Text) });
                                 }
                             }
                             catch (Exception)

@@ -36,7 +36,7 @@ namespace BaseF2
                 return;
             }
 
-            if(sender == this.NewProgram)
+            if(sender == this.cmdNewList)
             {
                 // Settlement is refused for the whole batch if any row is at flow step 5. One such
                 // row among twenty blocks all twenty.
@@ -56,7 +56,7 @@ namespace BaseF2
                 }
             }
 
-            if (sender == this.RemoveProgram)
+            if (sender == this.cmdExcel)
             {
                 // For removal, rows at step 5 are allowed only after three separate confirmations.
                 // Answering No to any of them cancels the whole command.
@@ -82,21 +82,21 @@ namespace BaseF2
 
             // The three payment commands return here. None of the flow-field, budget or
             // process-structure checks below apply to them.
-            if(sender == this.AutomaticPaymentResolution)
+            if(sender == this.cmdTools)
             {
-                this.PaymentResolution(SelectedRow, false);
+                this.PreSave(SelectedRow, false);
                 return;
             }
 
-            if(sender == this.PaymentDocument)
+            if(sender == this.cmdRalbeto)
             {
-                DoPaymentDocument(SelectedRow);
+                PreDelete(SelectedRow);
                 return;
             }
 
-            if (sender == this.AutomaticPaymentResolution2)
+            if (sender == this.cmdPrint)
             {
-                this.PaymentResolution(SelectedRow, true);
+                this.PreSave(SelectedRow, true);
                 return;
             }
 
@@ -133,7 +133,7 @@ namespace BaseF2
 
             // Settlement first moves the rows through Terminal using the process structure. The
             // accounting steps below run only if that succeeds.
-            if (sender == this.NewProgram)
+            if (sender == this.cmdNewList)
             {
                 using(BaseOperationClass.System.SysFlowChartConstControl _sfc = new BaseOperationClass.System.SysFlowChartConstControl(FData.MiddleLayer))
                 {
@@ -160,7 +160,7 @@ namespace BaseF2
                     }
 
                     // A false result from Terminal stops the command before any accounting runs.
-                    if (!this.Terminal(_FlowIds, SelectedRow)) return;
+                    if (!this.DoConstControls(_FlowIds, SelectedRow)) return;
                 }
             }
 
@@ -213,7 +213,7 @@ namespace BaseF2
                         _IsAccOneToOne = false;
 
                         string _vDate = _DataSend.Max(bp => bp.VoucherDate);
-                        AutomaticCalcAccTermGen(_tblAcc.Copy(), _vDate, _DataSend.CopyTo(), SelectedRow, !_HasManayEditAcc);
+                        CreateVouchers(_tblAcc.Copy(), _vDate, _DataSend.ToList(), SelectedRow, !_HasManayEditAcc);
 
                         _tblAcc.Dispose();
                         _tblAcc = null;
@@ -341,15 +341,15 @@ namespace BaseF2
                                 case "isdirectmanager":
                                     // Each command passes its own code to the module, so one
                                     // method can tell which command called it.
-                                    if (sender == this.NewProgram)
+                                    if (sender == this.cmdNewList)
                                         _args.Add(78000);
-                                    else if (sender == this.RemoveProgram)
+                                    else if (sender == this.cmdExcel)
                                         _args.Add(78001);
-                                    else if (sender == this.AutomaticPaymentResolution2)
+                                    else if (sender == this.cmdPrint)
                                         _args.Add(78002);
-                                    else if (sender == this.AutomaticPaymentResolution)
+                                    else if (sender == this.cmdTools)
                                         _args.Add(78003);
-                                    else if (sender == this.PaymentDocument)
+                                    else if (sender == this.cmdRalbeto)
                                         _args.Add(78004);
                                     else
                                         _args.Add(0);
@@ -427,14 +427,14 @@ namespace BaseF2
             if (_IsAccOneToOne)
             {
                 string vDate = _DataSend.Max(dt => dt.VoucherDate);
-                AutomaticCalcAccTermGen(_tblAcc, vDate, _DataSend, SelectedRow, !_HasManayEditAcc);
+                CreateVouchers(_tblAcc, vDate, _DataSend, SelectedRow, !_HasManayEditAcc);
             }
 
                 // Only the result of the last invoked entry decides whether the follow-up flow
                 // step runs.
                 if (_out is bool && (bool)_out)
                 {
-                    if(sender == this.NewProgram)
+                    if(sender == this.cmdNewList)
                     {
                         using (var _sFlow = new BaseOperationClass.System.SysFlowChartConstControl(FData.MiddleLayer))
                         {
@@ -447,10 +447,10 @@ namespace BaseF2
                                 FData.MiddleLayer.MessageCenter.ShowMessageError("خطا در بازیابی ساختار فرآیند", null); return;
                             }
 
-                            Terminal(_FlowIds, SelectedRow);
+                            DoConstControls(_FlowIds, SelectedRow);
                         }
                     }
-                    else if (sender == this.RemoveProgram)
+                    else if (sender == this.cmdExcel)
                     {
 
                         using (var _sFlow = new BaseOperationClass.System.SysFlowChartConstControl(FData.MiddleLayer))
@@ -496,7 +496,7 @@ namespace BaseF2
 
             //-------------------------
             if (!_IsAccOneToOne)
-                DoWorkAfterTerminal(SelectedRow);
+                DoDeleteControl(SelectedRow);
         }
     }
 }

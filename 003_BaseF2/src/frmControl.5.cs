@@ -8,6 +8,7 @@ using CustomControls;
 using Janus.Windows.GridEX;
 using BaseOperationClass;
 using BaseOperationClass.System;
+using CustomControls.Ralbeto;
 
 namespace BaseF2
 {
@@ -15,7 +16,7 @@ namespace BaseF2
     {
         private void frmControl_Load(object sender, EventArgs e)
         {
-            DoNewSelect(null);
+            frmVC_Load(null);
         }
 
         private void DoDeleteControl(object obj)
@@ -23,7 +24,7 @@ namespace BaseF2
             // The handler is detached so that deleting several rows does not fire a row-change
             // event for each one. It is reattached afterwards even when a delete fails, because
             // the catch swallows the error.
-            MainGrid.CurrentRowChanged -= MainGrid_CurrentRowChanged;
+            MainGrid.CurrentRowChanged -= GetLastControl;
 
             try
             {
@@ -35,7 +36,7 @@ namespace BaseF2
             {
                 FData.MiddleLayer.MessageCenter.ShowMessage(ex.Message, false);
             }
-            MainGrid.CurrentRowChanged += MainGrid_CurrentRowChanged;
+            MainGrid.CurrentRowChanged += GetLastControl;
         }
 
         private void B_New_Click(object sender, Janus.Windows.Ribbon.CommandEventArgs e)
@@ -99,7 +100,7 @@ namespace BaseF2
                 // designer.
                 _KeyActionList.Item.Add(new Action<object>(InvokeBtnDoClick), Keys.K | Keys.Alt);
                 if (_IsAcc)
-                    NewCommand_Click(wDBEkOOP5B, null);
+                    NewCommand_Click(cmdNoReply, null);
             }
         }
 
@@ -107,7 +108,7 @@ namespace BaseF2
         {
             // The shortcut has no effect while the form is hidden.
             if (Visible)
-                BtnDoSelect_Click(obj, new Janus.Windows.Ribbon.CommandEventArgs(MRvE9Qiodg));
+                ProcessCommand_Click(obj, new Janus.Windows.Ribbon.CommandEventArgs(cmdNewList));
         }
 
         private void frmControl_Shown(object sender, EventArgs e)
@@ -121,7 +122,7 @@ namespace BaseF2
 
         private void IsNew_selected_controll_rList_MainShowNewDataTableCompleted(object sender, EventArgs e)
         {
-            DoNewSelect(null);
+            frmVC_Load(null);
         }
 
         protected void DoBackControl(List<DataRow> SelectedRow, bool IsBack)
@@ -186,7 +187,7 @@ namespace BaseF2
         {
             if(e.SelectAnyRow)
             {
-                _ThisUserId = kCbEXWd62k.KeyValue.ToInt(0);
+                _ThisUserId = sbReview.KeyValue.ToInt(0);
                 // The data source is cleared before the gallery is rebuilt for the chosen user.
                 MainGrid.DataSource = null;
                 AddGroupToGallery(_ThisUserId);
@@ -272,7 +273,7 @@ namespace BaseF2
 
         protected bool SendAutoRalbeto_Thread(object obj)
         {
-            Action<string> _AfterSendOpration_Thread = new Action<string>(AfterSendOpration_Thread);
+            Action<string> _AfterSendOpration_Thread = new Action<string>(ShowErrorMessage);
             try
             {
                 List<object> _ObjSend = obj as List<object>;
@@ -376,9 +377,9 @@ namespace BaseF2
 
         private void ButtonCommandF7_Click(object sender, Janus.Windows.Ribbon.CommandEventArgs e)
         {
-            ss7E3tZf9x.Checked = !ss7E3tZf9x.Checked;
-            s8YEQG9A0B.Visible = ss7E3tZf9x.Checked;
-            GetRowInfo();
+            cmdBackColor.Checked = !cmdBackColor.Checked;
+            gridDetail.Visible = cmdBackColor.Checked;
+            GetRowInfo(true);
         }
 
         private void SelectColumnF7_RegisterBtnAccepted(object sender, SelectColumnSettingItemEventArgs e)
@@ -386,23 +387,23 @@ namespace BaseF2
             if (e.Action == SelectColumnSettingItemEventArgs.eAction.OK)
                 GetRowInfo(false);
             else if (e.Action == SelectColumnSettingItemEventArgs.eAction.Apply)
-                FindGridAndSaveColumn(s8YEQG9A0B);
+                FindGridAndSaveColumn(gridDetail);
         }
 
         private void NewCommand_Click(object sender, Janus.Windows.Ribbon.CommandEventArgs e)
         {
             // The button's Tag holds the system id. A missing Tag gives 0.
             _CurrentSystemId = (sender as Janus.Windows.Ribbon.ButtonCommand).Tag.ToInt(0);
-            DoNewSelect(null);
+            frmVC_Load(null);
         }
 
         protected override void Dispose(bool disposing)
         {
             // The field is disposed before the base form is disposed, and only on an explicit
             // dispose.
-            if (disposing && aYoECkENQd != null)
+            if (disposing && components != null)
             {
-                aYoECkENQd.Dispose();
+                components.Dispose();
             }
             base.Dispose(disposing);
         }

@@ -22,18 +22,18 @@ namespace BaseF2
                 string reportFile = null;
                 try
                 {
-                    foreach (DataRow dr in aov.aou.ConDT.Rows)
+                    foreach (DataRow dr in ConDT.Rows)
                     {
                         // The row's value is passed as the progress percentage, and
                         // ProgressChanged treats it as the progress form's row index. The user
                         // state is the status: 0 while the row is running, 1 on plain success, 2
                         // when the procedure returned a message.
                         bw.ReportProgress(Convert.ToInt32(dr[""]), 0);
-                        var controls = aov.aou.aot.ConstControl.AsEnumerable()
+                        var controls = ConstControl.AsEnumerable()
                                            .Where(a => a.Field<int>("") == Convert.ToInt32(dr[""]));
-                        DataTable flowIds = CommonTask.LINQToDataTable(aov.aou.aot.SelectedRow
+                        DataTable flowIds = CommonTask.LINQToDataTable(SelectedRow
                                                .Where(a => controls.Select(c => c.Field<int>("")).ToList().Contains(a.Field<int>("")))
-                                               .Select(a => new af<int, int, int>(a.Field<int>(""), 0, 0)));
+                                               .Select(a => new Tuple<int, int, int>(a.Field<int>(""), 0, 0)));
                         // First throws if no control matches this row. The outer catch then ends
                         // the whole run with Res false.
                         DataRow control = controls.First();
@@ -45,7 +45,7 @@ namespace BaseF2
                             // paramValues is handed to ExecSp together with paramNames. The checks
                             // below read paramValues[0] after the call as the procedure's returned
                             // value.
-                            DataTable result = sv.ExecSp(aov.aou.aot.aos.FData.SessionId, control.Field<string>(""), "", paramNames, paramValues,
+                            DataTable result = sv.ExecSp(Owner.FData.SessionId, control.Field<string>(""), "", paramNames, paramValues,
                                                          new List<NameValue>() { new NameValue("", flowIds) });
                             // A null table means the call itself failed. The remaining rows are
                             // skipped.
@@ -61,9 +61,9 @@ namespace BaseF2
                             // returned rows. ResConDT records which control rows produced them.
                             if (result.Rows.Count > 0)
                             {
-                                object form = aov.aou.aot.aos.CreateClass(control.Field<string>(""), control.Field<string>(""), null);
+                                object form = Owner.CreateClass(control.Field<string>(""), control.Field<string>(""), null);
                                 ResDt.Add(new NameValue(dr[""].ToString(), new object[] { form, result }));
-                                aov.ResConDT.Rows.Add(new object[] { dr[""], control.Field<string>("") });
+                                ResConDT.Rows.Add(new object[] { dr[""], control.Field<string>("") });
                             }
                             // Res stays true only while every procedure has returned an empty
                             // first value. A message therefore turns the run into error mode
@@ -76,54 +76,54 @@ namespace BaseF2
                             {
                                 // CopyToDataTable throws when no selected row matches. That
                                 // exception lands in the outer catch.
-                                using (DataTable rows = aov.aou.aot.SelectedRow
+                                using (DataTable rows = SelectedRow
                                            .Where(a => controls.Select(c => c.Field<int>("")).ToList().Contains(a.Field<int>("")))
                                            .CopyToDataTable())
                                 {
-                                    Res = aov.aou.aot.aos.cdiHTxNeZU(rows);
+                                    Res = Owner.DoSendMessage(rows);
                                     if (!Res)
                                         return;
                                 }
                             }
                             else if (control.Field<object>("").ToString() == "")
                             {
-                                using (DataTable rows = aov.aou.aot.SelectedRow
+                                using (DataTable rows = SelectedRow
                                            .Where(a => controls.Select(c => c.Field<int>("")).ToList().Contains(a.Field<int>("")))
                                            .CopyToDataTable())
                                 {
-                                    using (BaseOperationClass.System.Reports reports = new BaseOperationClass.System.Reports(aov.aou.aot.aos.FData.MiddleLayer, true))
+                                    using (BaseOperationClass.System.Reports reports = new BaseOperationClass.System.Reports(Owner.FData.MiddleLayer, true))
                                     {
                                         // The default report is looked up from the first selected
                                         // row only. The same report is then used for every row.
-                                        DataTable defaultReports = reports.GetDefaultRepId(aov.aou.aot.aos.FData.SessionId, rows.Rows[0][""].ToInt(0), "");
+                                        DataTable defaultReports = reports.GetDefaultRepId(Owner.FData.SessionId, rows.Rows[0][""].ToInt(0), "");
                                         if (defaultReports == null || defaultReports.Rows.Count == 0)
                                         {
-                                            aov.aou.aot.aos.FData.MiddleLayer.MessageCenter.ShowError("", DateTime.Now, 0, "", false);
+                                            Owner.FData.MiddleLayer.MessageCenter.ShowError("", DateTime.Now, 0, "", false);
                                             Res = false;
                                             return;
                                         }
                                         DataRow reportRow = defaultReports.Rows[0];
                                         ExceReport exceReport = new ExceReport();
-                                        using (TBaseOperation operation = (TBaseOperation)aov.aou.aot.aos.CreateClass(control.Field<string>(""), control.Field<string>(""), null))
+                                        using (TBaseOperation operation = (TBaseOperation)Owner.CreateClass(control.Field<string>(""), control.Field<string>(""), null))
                                         {
                                             // The previous key table is cleared and disposed
                                             // before SelectedIds replaces it, so no stale keys
                                             // reach the report callbacks.
-                                            if (aov.aou.aot.aos._KeyValueAllForPrint != null)
+                                            if (Owner._KeyValueAllForPrint != null)
                                             {
-                                                aov.aou.aot.aos._KeyValueAllForPrint.Clear();
-                                                aov.aou.aot.aos._KeyValueAllForPrint.Dispose();
-                                                aov.aou.aot.aos._KeyValueAllForPrint = null;
+                                                Owner._KeyValueAllForPrint.Clear();
+                                                Owner._KeyValueAllForPrint.Dispose();
+                                                Owner._KeyValueAllForPrint = null;
                                             }
-                                            aov.aou.aot.aos._KeyValueAllForPrint = aov.aou.aot.aos.FData.SelectedIds;
+                                            Owner._KeyValueAllForPrint = Owner.FData.SelectedIds;
                                             // Every selected key is appended before any export
                                             // starts. The report data handlers can then see the
                                             // full set.
                                             foreach (DataRow row in rows.Rows)
-                                                aov.aou.aot.aos._KeyValueAllForPrint.Rows.Add(new object[] { row[""] });
+                                                Owner._KeyValueAllForPrint.Rows.Add(new object[] { row[""] });
 
                                             object reportData = null;
-                                            if (!aov.aou.aot.aos.GetReportDataTable(""
+                                            if (!Owner.GetReportDataTable(""
                                                     , reportRow[((TBaseOperation.FieldInfo)reports.DllName).GridFieldName].ToStringDBNULL()
                                                     , reportRow[((TBaseOperation.FieldInfo)reports.ClassName).GridFieldName].ToStringDBNULL()
                                                     , reportRow[((TBaseOperation.FieldInfo)reports.MethodName).GridFieldName].ToStringDBNULL()
@@ -133,43 +133,43 @@ namespace BaseF2
                                                     , 0
                                                     , reportRow[((TBaseOperation.FieldInfo)reports.IsForDetail).GridFieldName].ToBoolDBNULL(false)))
                                             {
-                                                aov.aou.aot.aos.FData.MiddleLayer.ShowFormatedMess(106001, true, false, new string[0]);
+                                                Owner.FData.MiddleLayer.ShowFormatedMess(106001, true, false, new string[0]);
                                                 Res = false;
                                                 return;
                                             }
                                             // Only a DataTable can be used as print data. Any
                                             // other result is reported as a failure.
                                             if (reportData is DataTable)
-                                                aov.aou.aot.aos.PrintDt = reportData as DataTable;
+                                                Owner.PrintDt = reportData as DataTable;
                                             else
                                             {
-                                                aov.aou.aot.aos.FData.MiddleLayer.ShowFormatedMess(106001, true, false, new string[0]);
+                                                Owner.FData.MiddleLayer.ShowFormatedMess(106001, true, false, new string[0]);
                                                 Res = false;
                                                 return;
                                             }
                                             // The key field name and the two handlers must be set
                                             // before ExecReport runs, because the export calls
                                             // back into them.
-                                            aov.aou.aot.aos._KeyNameFormPrint = operation.KeyFieldName;
-                                            exceReport.OnGetReportDataTable += aov.aou.aot.aos.wirHA1uvds;
-                                            exceReport.OnGetCrystalParameterValue += aov.aou.aot.aos.GetCrystalParameterValue;
+                                            Owner._KeyNameFormPrint = operation.KeyFieldName;
+                                            exceReport.OnGetReportDataTable += Owner.GetPrintValue;
+                                            exceReport.OnGetCrystalParameterValue += Owner.GetCrystalParameterValue;
                                             // Each row is exported to a file on its own, with
                                             // _KeyValueForPrint set to that row's key. The file is
                                             // then attached to that record. reportFile is passed
                                             // by ref and receives the path of the latest export.
                                             foreach (DataRow row in rows.Rows)
                                             {
-                                                aov.aou.aot.aos._KeyValueForPrint = row[""].ToInt(0);
-                                                if (!exceReport.ExecReport(ReportManager.CreateReportParam(aov.aou.aot.aos.FData, aov.aou.aot.aos.FData.SessionId, reportRow, false, eExecuteReportType.ExportToFile, 0, (List<string>)null)
-                                                        , ref reportFile, ref aov.aou.aot.err))
+                                                Owner._KeyValueForPrint = row[""].ToInt(0);
+                                                if (!exceReport.ExecReport(ReportManager.CreateReportParam(Owner.FData, Owner.FData.SessionId, reportRow, false, eExecuteReportType.ExportToFile, 0, (List<string>)null)
+                                                        , out reportFile, out err))
                                                 {
                                                     Res = false;
-                                                    aov.aou.aot.aos.FData.MiddleLayer.MessageCenter.ShowError(aov.aou.aot.err, DateTime.Now, 0, "", false);
+                                                    Owner.FData.MiddleLayer.MessageCenter.ShowError(err, DateTime.Now, 0, "", false);
                                                     return;
                                                 }
                                                 // The first attach that fails stops the loop.
                                                 // Records already handled keep their attachments.
-                                                Res = operation.AttachPrint(aov.aou.aot.aos.FData.SessionId, aov.aou.aot.aos._KeyValueForPrint, File.ReadAllBytes(reportFile));
+                                                Res = operation.AttachPrint(Owner.FData.SessionId, Owner._KeyValueForPrint, File.ReadAllBytes(reportFile));
                                                 if (!Res)
                                                     return;
                                             }
@@ -179,18 +179,18 @@ namespace BaseF2
                             }
                             else
                             {
-                                object controlObject = aov.aou.aot.aos.CreateClass(control.Field<string>(""), control.Field<string>(""), null);
+                                object controlObject = Owner.CreateClass(control.Field<string>(""), control.Field<string>(""), null);
                                 // The method is found by name among the public methods. It must
                                 // take the session id and the selected rows, otherwise Invoke
                                 // throws into the outer catch.
                                 MethodInfo controlMethod = controlObject.GetType().GetMethod(control.Field<string>(""));
                                 if (controlMethod == null)
                                 {
-                                    aov.aou.aot.aos.FData.MiddleLayer.MessageCenter.ShowError("", DateTime.Now, 0, "", false);
+                                    Owner.FData.MiddleLayer.MessageCenter.ShowError("", DateTime.Now, 0, "", false);
                                     Res = false;
                                     return;
                                 }
-                                object methodResult = controlMethod.Invoke(controlObject, new object[] { aov.aou.aot.aos.FData.SessionId, aov.aou.aot.SelectedRow });
+                                object methodResult = controlMethod.Invoke(controlObject, new object[] { Owner.FData.SessionId, SelectedRow });
                                 // A result that is not true stops the loop at this row.
                                 if (!methodResult.ToBoolDBNULL(false))
                                     return;
@@ -205,7 +205,7 @@ namespace BaseF2
                     // Any exception in any step ends the run and shows its message. Res false puts
                     // the progress form into error mode.
                     Res = false;
-                    aov.aou.aot.aos.FData.MiddleLayer.MessageCenter.ShowError(ex.Message, DateTime.Now, 0, "", false);
+                    Owner.FData.MiddleLayer.MessageCenter.ShowError(ex.Message, DateTime.Now, 0, "", false);
                 }
             }
 

@@ -143,38 +143,25 @@ namespace BaseF2
         private Janus.Windows.UI.Dock.UIPanel uiPanelFilter;
         private Janus.Windows.UI.Dock.UIPanelInnerContainer uiPanelFilterContainer;
         private Janus.Windows.EditControls.UIRadioButton rbOption1;
-        private Janus.Windows.EditControls.UIRadioButton rbCurrentStat;
         private Janus.Windows.EditControls.UIRadioButton rbOption3;
         private Janus.Windows.EditControls.UIRadioButton rbOption4;
         private Janus.Windows.Ribbon.Ribbon ribbonMain;
         private Janus.Windows.Ribbon.RibbonTab ribbonTabMain;
         private Janus.Windows.Ribbon.RibbonGroup ribbonGroup1;
         private Janus.Windows.Ribbon.RibbonGroup ribbonGroup2;
-        private Janus.Windows.Ribbon.RibbonGroup ribbonGroup3;
         private Janus.Windows.Ribbon.ButtonCommand buttonCommand1;
         private Janus.Windows.Ribbon.ButtonCommand buttonCommand2;
         private Janus.Windows.Ribbon.ButtonCommand buttonCommand3;
         private Janus.Windows.Ribbon.ButtonCommand buttonCommand4;
         private Janus.Windows.Ribbon.RibbonGroup ribbonGroup4;
-        private Janus.Windows.Ribbon.ButtonCommand buttonCommand5;
-        private Janus.Windows.Ribbon.ButtonCommand buttonCommand6;
-        private Janus.Windows.Ribbon.Gallery galleryGroups;
+        private Janus.Windows.Ribbon.ButtonCommand buttonCommand5 = new Janus.Windows.Ribbon.ButtonCommand(); // not on this designer's ribbon
+        private Janus.Windows.Ribbon.ButtonCommand buttonCommand6 = new Janus.Windows.Ribbon.ButtonCommand(); // not on this designer's ribbon
         private Janus.Windows.Ribbon.ButtonCommand buttonCommand7;
-        private Janus.Windows.EditControls.UIButton btnShow;
-        private Janus.Windows.Ribbon.ButtonCommand cmdFilter;
-        private CustomControls.SearchBox sbUser;
+        private Janus.Windows.Ribbon.ButtonCommand cmdFilter = new Janus.Windows.Ribbon.ButtonCommand(); // not on this designer's ribbon
         private Janus.Windows.Ribbon.RibbonGroup ribbonGroup5;
-        private CustomControls.CustomCheckBox chkOption;
-        private Janus.Windows.Ribbon.ButtonCommand buttonCommand8;
+        private Janus.Windows.Ribbon.ButtonCommand buttonCommand8 = new Janus.Windows.Ribbon.ButtonCommand(); // not on this designer's ribbon
         private CustomControls.CustomGrid secondaryGrid;
         private Janus.Windows.Ribbon.ButtonCommand buttonCommand9;
-        private Janus.Windows.Ribbon.ButtonCommand cmdSaveForAcc;
-        private Janus.Windows.Ribbon.ButtonCommand cmdNewSend;
-        private Janus.Windows.Ribbon.ButtonCommand cmdOldSend;
-        private Janus.Windows.Ribbon.ButtonCommand cmdAccepted;
-        private Janus.Windows.Ribbon.ButtonCommand cmdRejected;
-        private Janus.Windows.Ribbon.ButtonCommand cmdMissing;
-        private Janus.Windows.Ribbon.ButtonCommand cmdRecycleBin;
         #endregion
 
 
@@ -208,7 +195,7 @@ namespace BaseF2
 
             // Cleared before querying so a reload never leaves stale gallery items next to new
             // counts.
-            this.galleryGroups.GalleryItems.Clear();
+            this.galReportHeaders.GalleryItems.Clear();
             SysFlowsEntity ObjEntity = new SysFlowsEntity(FData.MiddleLayer);
             DataTable dt;
 
@@ -224,42 +211,42 @@ namespace BaseF2
                 // lists passed to ShowWithGroup above; a missing row leaves the count blank rather
                 // than zero.
                 var TempQ = SortQuery.Where(p => p.Field<int>(_UF.col_EntityId) == 5000 && p.Field<int>(_UF.col_VoucherStatId) == 5).FirstOrDefault();
-                cmdSaveForAcc.Text = GetStringWithLen(_UF.col_SaveFormForAcc, 20) + Environment.NewLine + (TempQ == null ? "" : TempQ[_UF.col_EntityCount].ToString());
-                cmdSaveForAcc.Tag = 5;
+                cmdNoReply.Text = GetStringWithLen(_UF.col_SaveFormForAcc, 20) + Environment.NewLine + (TempQ == null ? "" : TempQ[_UF.col_EntityCount].ToString());
+                cmdNoReply.Tag = 5;
             }
             else
             {
                 var TempQ = SortQuery.Where(p => p.Field<int>(_UF.col_EntityId) == 1 && p.Field<int>(_UF.col_VoucherStatId) == 1).FirstOrDefault();
-                cmdNewSend.Text = GetStringWithLen(_UF.col_StatNewSend, 20) + Environment.NewLine + (TempQ != null ? TempQ[_UF.col_EntityCount].ToString() : "");
-                cmdNewSend.Tag = 1;
+                cmdNoReplyIncident.Text = GetStringWithLen(_UF.col_StatNewSend, 20) + Environment.NewLine + (TempQ != null ? TempQ[_UF.col_EntityCount].ToString() : "");
+                cmdNoReplyIncident.Tag = 1;
 
                 var O1Count1 = SortQuery.Where(p => p.Field<int>(_UF.col_EntityId) == 1 && p.Field<int>(_UF.col_VoucherStatId) == 2).FirstOrDefault();
                 var O1Count2 = SortQuery.Where(p => p.Field<int>(_UF.col_EntityId) == 1 && p.Field<int>(_UF.col_VoucherStatId) == 3).FirstOrDefault();
                 // The "old send" button sums two states (2 and 3) of entity 1, so it always shows
                 // a number; e.g. counts 4 and 7 display 11, and absent rows count as 0.
-                cmdOldSend.Text = GetStringWithLen(_UF.col_StatOldSend, 20) + Environment.NewLine + ((O1Count1 != null ? O1Count1[_UF.col_EntityCount].ToInt(0) : 0) + (O1Count2 != null ? O1Count2[_UF.col_EntityCount].ToInt(0) : 0)).ToString();
-                cmdOldSend.Tag = 2;
+                cmdDelayCompilation.Text = GetStringWithLen(_UF.col_StatOldSend, 20) + Environment.NewLine + ((O1Count1 != null ? O1Count1[_UF.col_EntityCount].ToInt(0) : 0) + (O1Count2 != null ? O1Count2[_UF.col_EntityCount].ToInt(0) : 0)).ToString();
+                cmdDelayCompilation.Tag = 2;
 
                 TempQ = SortQuery.Where(p => p.Field<int>(_UF.col_EntityId) == 2 && p.Field<int>(_UF.col_VoucherStatId) == 4).FirstOrDefault();
-                cmdAccepted.Text = GetStringWithLen(_UF.col_StatAccepted, 20) + Environment.NewLine + (TempQ != null ? TempQ[_UF.col_EntityCount].ToString() : "");
-                cmdAccepted.Tag = 3;
+                cmdDelayApproval.Text = GetStringWithLen(_UF.col_StatAccepted, 20) + Environment.NewLine + (TempQ != null ? TempQ[_UF.col_EntityCount].ToString() : "");
+                cmdDelayApproval.Tag = 3;
 
                 TempQ = SortQuery.Where(p => p.Field<int>(_UF.col_EntityId) == 2 && p.Field<int>(_UF.col_VoucherStatId) == 6).FirstOrDefault();
-                cmdRejected.Text = GetStringWithLen(_UF.col_StatRejected, 20) + Environment.NewLine + (TempQ != null ? TempQ[_UF.col_EntityCount].ToString() : "");
-                cmdRejected.Tag = 6;
+                cmdConditionalBelowMinimum.Text = GetStringWithLen(_UF.col_StatRejected, 20) + Environment.NewLine + (TempQ != null ? TempQ[_UF.col_EntityCount].ToString() : "");
+                cmdConditionalBelowMinimum.Tag = 6;
 
                 TempQ = SortQuery.Where(p => p.Field<int>(_UF.col_EntityId) == 3 && p.Field<int>(_UF.col_VoucherStatId) == 5).FirstOrDefault();
-                cmdMissing.Text = GetStringWithLen(_UF.col_StatMissing, 20) + Environment.NewLine + (TempQ != null ? TempQ[_UF.col_EntityCount].ToString() : "");
-                cmdMissing.Tag = 4;
+                cmdQuantityQuality.Text = GetStringWithLen(_UF.col_StatMissing, 20) + Environment.NewLine + (TempQ != null ? TempQ[_UF.col_EntityCount].ToString() : "");
+                cmdQuantityQuality.Tag = 4;
 
                 // No state filter here, so only the first entity 4 row is shown if several states
                 // exist.
                 TempQ = SortQuery.Where(p => p.Field<int>(_UF.col_EntityId) == 4).FirstOrDefault();
-                cmdRecycleBin.Text = GetStringWithLen(_UF.col_StatRecycleBin, 20) + Environment.NewLine + (TempQ != null ? TempQ[_UF.col_EntityCount].ToString() : "");
+                cmdMaxSessionLength.Text = GetStringWithLen(_UF.col_StatRecycleBin, 20) + Environment.NewLine + (TempQ != null ? TempQ[_UF.col_EntityCount].ToString() : "");
                 // Button tags are the values handlers read back, not the state ids used for
                 // counting: Missing counts state 5 but is tagged 4, and Recycle Bin matches any
                 // state of entity 4 and is tagged 70.
-                cmdRecycleBin.Tag = 70;
+                cmdMaxSessionLength.Tag = 70;
             }
         }
 
@@ -269,7 +256,7 @@ namespace BaseF2
         }
 
         /// <summary>
-        /// This overload skips the gallery fill and hides ribbonGroup3, turning the option checkbox
+        /// This overload skips the gallery fill and hides grpShipping, turning the option checkbox
         /// into an icon-sized box with its text moved to the tooltip.
         /// </summary>
         public frmControl(DataApp.TData AData, int EntityId, int SystemId, int VoucherStatId)
@@ -278,13 +265,13 @@ namespace BaseF2
             _DescStat = eDescStat.New;
 
             InitForm(false);
-            chkOption.ToolTipText = chkOption.Text;
-            chkOption.Text = "";
-            chkOption.Width = 20;
+            chkNewReportList.ToolTipText = chkNewReportList.Text;
+            chkNewReportList.Text = "";
+            chkNewReportList.Width = 20;
             // Placed 2 pixels right of btnShow since its text was removed.
-            chkOption.Left = btnShow.Left + btnShow.Width + 2;
+            chkNewReportList.Left = btnRefresh.Left + btnRefresh.Width + 2;
 
-            ribbonGroup3.Visible = false;
+            grpShipping.Visible = false;
 
 
             _EntityId = EntityId;
@@ -300,9 +287,9 @@ namespace BaseF2
 
             // The handler is detached while checking so the forced check does not trigger a
             // refresh before the entity and states are set; RefreshGrid runs once at the end.
-            rbCurrentStat.CheckedChanged -= new System.EventHandler(this.rbCurrentStat_CheckedChanged);
-            rbCurrentStat.Checked = true;
-            rbCurrentStat.CheckedChanged += new System.EventHandler(this.rbCurrentStat_CheckedChanged);
+            rdoDetailed.CheckedChanged -= new System.EventHandler(this.rbCurrentStat_CheckedChanged);
+            rdoDetailed.Checked = true;
+            rdoDetailed.CheckedChanged += new System.EventHandler(this.rbCurrentStat_CheckedChanged);
 
             SysFlowChart fc = new SysFlowChart(FData.MiddleLayer);
             TBaseOperation.TMethodInfo fc_MethodInfo = new TBaseOperation.TMethodInfo(FData.MiddleLayer);
@@ -315,7 +302,7 @@ namespace BaseF2
             if (fcDtInfo != null && fcDtInfo.Rows.Count > 0)
                 _CurrentVoucherStatId = fcDtInfo.Rows[0][SysFlowChart.FName.VoucherStatId2].ToInt(0);
 
-            RefreshGrid(null);
+            frmVC_Load(null);
         }
 
         protected void InitForm(bool FillGroup)
@@ -325,12 +312,12 @@ namespace BaseF2
             // Visibility follows the user's category rights; for the accounting form the lines
             // below override several of these.
             cmdFilter.Visible = FData.CategoryIds.Contains(_UF.Cat_Filter);
-            cmdNewSend.Visible = FData.CategoryIds.Contains(_UF.Cat_NewReqOutBox);
-            cmdOldSend.Visible = FData.CategoryIds.Contains(_UF.Cat_OldRegister) || FData.CategoryIds.Contains(_UF.Cat_OldSendOutBox);
-            cmdRejected.Visible = FData.CategoryIds.Contains(_UF.Cat_Rejects);
-            cmdMissing.Visible = FData.CategoryIds.Contains(_UF.Cat_Missing);
-            cmdRecycleBin.Visible = FData.CategoryIds.Contains(_UF.Cat_Recycle) || FData.CategoryIds.Contains(_UF.Cat_ConfirmVoucher);
-            cmdAccepted.Visible = FData.CategoryIds.Contains(_UF.Cat_Accepteds);
+            cmdNoReplyIncident.Visible = FData.CategoryIds.Contains(_UF.Cat_NewReqOutBox);
+            cmdDelayCompilation.Visible = FData.CategoryIds.Contains(_UF.Cat_OldRegister) || FData.CategoryIds.Contains(_UF.Cat_OldSendOutBox);
+            cmdConditionalBelowMinimum.Visible = FData.CategoryIds.Contains(_UF.Cat_Rejects);
+            cmdQuantityQuality.Visible = FData.CategoryIds.Contains(_UF.Cat_Missing);
+            cmdMaxSessionLength.Visible = FData.CategoryIds.Contains(_UF.Cat_Recycle) || FData.CategoryIds.Contains(_UF.Cat_ConfirmVoucher);
+            cmdDelayApproval.Visible = FData.CategoryIds.Contains(_UF.Cat_Accepteds);
 
             buttonCommand8.Visible = false;
 
@@ -347,10 +334,10 @@ namespace BaseF2
             _formatstyleRed.BackColor = Color.Red;
 
             BaseOperationClass.Common.User User = new BaseOperationClass.Common.User(FData.MiddleLayer);
-            sbUser.MethodGetData = User.GetWithFilter;
-            sbUser.SetDataGrid = User.SetDataGrid1;
-            sbUser.KeyFieldName = User.KeyFieldName;
-            sbUser.Desc1FieldName = User.PersonFullName.GridFieldName;
+            sbReview.MethodGetData = User.GetWithFilter;
+            sbReview.SetDataGrid = User.SetDataGrid1;
+            sbReview.KeyFieldName = User.KeyFieldName;
+            sbReview.Desc1FieldName = User.PersonFullName.GridFieldName;
 
             SessionInformation SInfo = FData.MiddleLayer.GetSessionInfo(FData.SessionId);
             _ThisUserId = SInfo.UserId;
@@ -358,19 +345,19 @@ namespace BaseF2
             // count as accounting.
             _IsAcc = this is frmControl_Acc;
 
-            cmdSaveForAcc.Visible = _IsAcc;
+            cmdNoReply.Visible = _IsAcc;
 
             // Runs after the rights checks, so on the accounting form these buttons are hidden
             // regardless of rights, while on other forms rights still hide buttons here only as
             // far as chained assignment leaves them true.
             buttonCommand5.Visible =
                 buttonCommand6.Visible =
-                cmdAccepted.Visible =
-                cmdRejected.Visible =
-                cmdOldSend.Visible =
-                cmdNewSend.Visible =
-                cmdMissing.Visible =
-                cmdRecycleBin.Visible = !_IsAcc;
+                cmdDelayApproval.Visible =
+                cmdConditionalBelowMinimum.Visible =
+                cmdDelayCompilation.Visible =
+                cmdNoReplyIncident.Visible =
+                cmdQuantityQuality.Visible =
+                cmdMaxSessionLength.Visible = !_IsAcc;
 
 
             cmdFilter.Text = _IsAcc ? _UF.col_AdvSearch : _UF.col_AFilter;
@@ -390,7 +377,7 @@ namespace BaseF2
             // CheckedChanged fires for both the radio being cleared and the one being set; only
             // the newly checked one reloads, so a switch refreshes once.
             if ((sender as UIRadioButton).Checked)
-                RefreshGrid(null);
+                frmVC_Load(null);
         }
     }
 }

@@ -131,9 +131,9 @@ namespace BaseF2
 			this.MainGrid.TagSaveColumn = "";
 			this.MainGrid.VisualFilter = null;
 			this.MainGrid.CellDoubleClick += new CustomControls.CustomGrid.OnCellDoubleClick(this.MainGrid_CellDoubleClick);
-			this.MainGrid.CurrentRowChanged += new CustomControls.CustomGrid.OnCurrentRowChanged(this.MainGrid_CurrentRowChanged);
-			this.MainGrid.FormattingRow += new CustomControls.CustomGrid.OnFormattingRow(this.MainGrid_FormattingRow);
-			this.MainGrid.SelectColumnSettingItem += new CustomControls.CustomGrid.OnSelectColumnSettingItem(this.MainGrid_SelectColumnSettingItem);
+			this.MainGrid.CurrentRowChanged += new CustomControls.CustomGrid.OnCurrentRowChanged(this.GetLastControl);
+			this.MainGrid.FormattingRow += new CustomControls.CustomGrid.OnFormattingRow(this.MainGrid_RowLoaded);
+			this.MainGrid.SelectColumnSettingItem += new CustomControls.CustomGrid.OnSelectColumnSettingItem(this.MainGrid_SelectColumnSettingItemClick);
 			// 
 			// pnlReportType
 			// 
@@ -178,7 +178,7 @@ namespace BaseF2
 			this.btnRefresh.Name = "yqcE67AXR7";
 			this.btnRefresh.Size = new System.Drawing.Size(24, 22);
 			this.btnRefresh.TabIndex = 4;
-			this.btnRefresh.Click += new System.EventHandler(this.btnRefresh_Click);
+			this.btnRefresh.Click += new System.EventHandler(this.IsNew_selected_controll_rList_MainShowNewDataTableCompleted);
 			// 
 			// rdoStatistical
 			// 
@@ -190,7 +190,7 @@ namespace BaseF2
 			this.rdoStatistical.TabIndex = 3;
 			this.rdoStatistical.Text = "آماری";
 			this.rdoStatistical.VisualStyle = Janus.Windows.UI.VisualStyle.VS2010;
-			this.rdoStatistical.CheckedChanged += new System.EventHandler(this.Report_CheckedChanged);
+			this.rdoStatistical.CheckedChanged += new System.EventHandler(this.rbCurrentStat_CheckedChanged);
 			// 
 			// rdoAll
 			// 
@@ -202,7 +202,7 @@ namespace BaseF2
 			this.rdoAll.TabIndex = 2;
 			this.rdoAll.Text = "همه";
 			this.rdoAll.VisualStyle = Janus.Windows.UI.VisualStyle.VS2010;
-			this.rdoAll.CheckedChanged += new System.EventHandler(this.Report_CheckedChanged);
+			this.rdoAll.CheckedChanged += new System.EventHandler(this.rbCurrentStat_CheckedChanged);
 			// 
 			// rdoDetailed
 			// 
@@ -216,7 +216,7 @@ namespace BaseF2
 			this.rdoDetailed.TabStop = true;
 			this.rdoDetailed.Text = "تفصیلی";
 			this.rdoDetailed.VisualStyle = Janus.Windows.UI.VisualStyle.VS2010;
-			this.rdoDetailed.CheckedChanged += new System.EventHandler(this.Report_CheckedChanged);
+			this.rdoDetailed.CheckedChanged += new System.EventHandler(this.rbCurrentStat_CheckedChanged);
 			// 
 			// rdoGeneral
 			// 
@@ -228,7 +228,7 @@ namespace BaseF2
 			this.rdoGeneral.TabIndex = 0;
 			this.rdoGeneral.Text = "عمومی";
 			this.rdoGeneral.VisualStyle = Janus.Windows.UI.VisualStyle.VS2010;
-			this.rdoGeneral.CheckedChanged += new System.EventHandler(this.Report_CheckedChanged);
+			this.rdoGeneral.CheckedChanged += new System.EventHandler(this.rbCurrentStat_CheckedChanged);
 			// 
 			// ribbonMain
 			// 
@@ -289,7 +289,7 @@ namespace BaseF2
 			this.cmdNewList.SuperTipSettings.ImageListProvider = this.cmdNewList;
 			this.cmdNewList.SuperTipSettings.Text = "لیست جدید";
 			this.cmdNewList.Text = "لیست جدید";
-			this.cmdNewList.Click += new Janus.Windows.Ribbon.CommandEventHandler(this.Do);
+			this.cmdNewList.Click += new Janus.Windows.Ribbon.CommandEventHandler(this.ProcessCommand_Click);
 			// 
 			// cmdTools
 			// 
@@ -299,7 +299,7 @@ namespace BaseF2
 			this.cmdTools.SuperTipSettings.ImageListProvider = this.cmdTools;
 			this.cmdTools.SuperTipSettings.Text = "ابزار";
 			this.cmdTools.Text = "ابزار";
-			this.cmdTools.Click += new Janus.Windows.Ribbon.CommandEventHandler(this.Do);
+			this.cmdTools.Click += new Janus.Windows.Ribbon.CommandEventHandler(this.ProcessCommand_Click);
 			// 
 			// grpClipboard
 			// 
@@ -321,7 +321,7 @@ namespace BaseF2
 			this.cmdPrint.SuperTipSettings.ImageListProvider = this.cmdPrint;
 			this.cmdPrint.SuperTipSettings.Text = "چاپ";
 			this.cmdPrint.Text = "چاپ";
-			this.cmdPrint.Click += new Janus.Windows.Ribbon.CommandEventHandler(this.Do);
+			this.cmdPrint.Click += new Janus.Windows.Ribbon.CommandEventHandler(this.ProcessCommand_Click);
 			// 
 			// cmdExcel
 			// 
@@ -332,7 +332,7 @@ namespace BaseF2
 			this.cmdExcel.SuperTipSettings.ImageListProvider = this.cmdExcel;
 			this.cmdExcel.SuperTipSettings.Text = "اکسل";
 			this.cmdExcel.Text = "اکسل";
-			this.cmdExcel.Click += new Janus.Windows.Ribbon.CommandEventHandler(this.Do);
+			this.cmdExcel.Click += new Janus.Windows.Ribbon.CommandEventHandler(this.ProcessCommand_Click);
 			// 
 			// cmdRalbeto
 			// 
@@ -343,7 +343,7 @@ namespace BaseF2
 			this.cmdRalbeto.SuperTipSettings.ImageListProvider = this.cmdRalbeto;
 			this.cmdRalbeto.SuperTipSettings.Text = "پیامک";
 			this.cmdRalbeto.Text = "پیامک";
-			this.cmdRalbeto.Click += new Janus.Windows.Ribbon.CommandEventHandler(this.Do);
+			this.cmdRalbeto.Click += new Janus.Windows.Ribbon.CommandEventHandler(this.ProcessCommand_Click);
 			// 
 			// grpShipping
 			// 
@@ -366,7 +366,7 @@ namespace BaseF2
 			this.cmdCeremony.SuperTipSettings.ImageListProvider = this.cmdCeremony;
 			this.cmdCeremony.SuperTipSettings.Text = "مراسم در روز بورس";
 			this.cmdCeremony.Text = "مراسم در روز بورس";
-			this.cmdCeremony.Click += new Janus.Windows.Ribbon.CommandEventHandler(this.cmdCeremony_Click);
+			this.cmdCeremony.Click += new Janus.Windows.Ribbon.CommandEventHandler(this.B_New_Click);
 			// 
 			// cmdBoardHistory
 			// 
@@ -377,7 +377,7 @@ namespace BaseF2
 			this.cmdBoardHistory.SuperTipSettings.ImageListProvider = this.cmdBoardHistory;
 			this.cmdBoardHistory.SuperTipSettings.Text = "تاریخچه هیات رئیسه";
 			this.cmdBoardHistory.Text = "تاریخچه هیات رئیسه";
-			this.cmdBoardHistory.Click += new Janus.Windows.Ribbon.CommandEventHandler(this.cmdBoardHistory_Click);
+			this.cmdBoardHistory.Click += new Janus.Windows.Ribbon.CommandEventHandler(this.B_Edit_Click);
 			// 
 			// cmdArchive
 			// 
@@ -387,7 +387,7 @@ namespace BaseF2
 			this.cmdArchive.SuperTipSettings.ImageListProvider = this.cmdArchive;
 			this.cmdArchive.SuperTipSettings.Text = "بایگانی";
 			this.cmdArchive.Text = "بایگانی";
-			this.cmdArchive.Click += new Janus.Windows.Ribbon.CommandEventHandler(this.cmdArchive_Click);
+			this.cmdArchive.Click += new Janus.Windows.Ribbon.CommandEventHandler(this.miAddControl_Click);
 			// 
 			// cmdRestoreBelowMinimum
 			// 
@@ -396,7 +396,7 @@ namespace BaseF2
 			this.cmdRestoreBelowMinimum.Name = "uUnEubFsTY";
 			this.cmdRestoreBelowMinimum.SuperTipSettings.ImageListProvider = this.cmdRestoreBelowMinimum;
 			this.cmdRestoreBelowMinimum.Text = "بازگردان زیر کفی";
-			this.cmdRestoreBelowMinimum.Click += new Janus.Windows.Ribbon.CommandEventHandler(this.cmdRestoreBelowMinimum_Click);
+			this.cmdRestoreBelowMinimum.Click += new Janus.Windows.Ribbon.CommandEventHandler(this.miHistory_Click);
 			// 
 			// grpActions
 			// 
@@ -425,7 +425,7 @@ namespace BaseF2
 			this.galReportHeaders.SuperTipSettings.ImageListProvider = this.galReportHeaders;
 			this.galReportHeaders.Text = "هدر گزارشها";
 			this.galReportHeaders.Visible = false;
-			this.galReportHeaders.SelectedItemChanged += new System.EventHandler(this.Gallery_SelectedItemChanged);
+			this.galReportHeaders.SelectedItemChanged += new System.EventHandler(this.IsNew_selected_controll_rList_MainShowNewDataTableCompleted);
 			// 
 			// cmdNoReply
 			// 
@@ -434,7 +434,7 @@ namespace BaseF2
 			this.cmdNoReply.Name = "wDBEkOOP5B";
 			this.cmdNoReply.SuperTipSettings.ImageListProvider = this.cmdNoReply;
 			this.cmdNoReply.Text = "عدم پاسخ سوالات";
-			this.cmdNoReply.Click += new Janus.Windows.Ribbon.CommandEventHandler(this.Action_Click);
+			this.cmdNoReply.Click += new Janus.Windows.Ribbon.CommandEventHandler(this.NewCommand_Click);
 			// 
 			// cmdNoReplyIncident
 			// 
@@ -443,7 +443,7 @@ namespace BaseF2
 			this.cmdNoReplyIncident.Name = "eAOEL6QyrY";
 			this.cmdNoReplyIncident.SuperTipSettings.ImageListProvider = this.cmdNoReplyIncident;
 			this.cmdNoReplyIncident.Text = "عدم پاسخ سوالات و حادثه";
-			this.cmdNoReplyIncident.Click += new Janus.Windows.Ribbon.CommandEventHandler(this.Action_Click);
+			this.cmdNoReplyIncident.Click += new Janus.Windows.Ribbon.CommandEventHandler(this.NewCommand_Click);
 			// 
 			// cmdDelayCompilation
 			// 
@@ -452,7 +452,7 @@ namespace BaseF2
 			this.cmdDelayCompilation.Name = "t9PEYq0wm0";
 			this.cmdDelayCompilation.SuperTipSettings.ImageListProvider = this.cmdDelayCompilation;
 			this.cmdDelayCompilation.Text = "تعویق در نوبت تدوین";
-			this.cmdDelayCompilation.Click += new Janus.Windows.Ribbon.CommandEventHandler(this.Action_Click);
+			this.cmdDelayCompilation.Click += new Janus.Windows.Ribbon.CommandEventHandler(this.NewCommand_Click);
 			// 
 			// cmdDelayApproval
 			// 
@@ -461,7 +461,7 @@ namespace BaseF2
 			this.cmdDelayApproval.Name = "kUcEF3rxcp";
 			this.cmdDelayApproval.SuperTipSettings.ImageListProvider = this.cmdDelayApproval;
 			this.cmdDelayApproval.Text = "تعویق در نوبت تصویب";
-			this.cmdDelayApproval.Click += new Janus.Windows.Ribbon.CommandEventHandler(this.Action_Click);
+			this.cmdDelayApproval.Click += new Janus.Windows.Ribbon.CommandEventHandler(this.NewCommand_Click);
 			// 
 			// cmdConditionalBelowMinimum
 			// 
@@ -470,7 +470,7 @@ namespace BaseF2
 			this.cmdConditionalBelowMinimum.Name = "TkUEcEkBik";
 			this.cmdConditionalBelowMinimum.SuperTipSettings.ImageListProvider = this.cmdConditionalBelowMinimum;
 			this.cmdConditionalBelowMinimum.Text = "شرطی زیر کفی";
-			this.cmdConditionalBelowMinimum.Click += new Janus.Windows.Ribbon.CommandEventHandler(this.Action_Click);
+			this.cmdConditionalBelowMinimum.Click += new Janus.Windows.Ribbon.CommandEventHandler(this.NewCommand_Click);
 			// 
 			// cmdQuantityQuality
 			// 
@@ -479,7 +479,7 @@ namespace BaseF2
 			this.cmdQuantityQuality.Name = "kZ0EfjtM9w";
 			this.cmdQuantityQuality.SuperTipSettings.ImageListProvider = this.cmdQuantityQuality;
 			this.cmdQuantityQuality.Text = "کمیت/کیفیت/در حد نصاب/عالی";
-			this.cmdQuantityQuality.Click += new Janus.Windows.Ribbon.CommandEventHandler(this.Action_Click);
+			this.cmdQuantityQuality.Click += new Janus.Windows.Ribbon.CommandEventHandler(this.NewCommand_Click);
 			// 
 			// cmdMaxSessionLength
 			// 
@@ -488,7 +488,7 @@ namespace BaseF2
 			this.cmdMaxSessionLength.Name = "Q5FEnPNcKf";
 			this.cmdMaxSessionLength.SuperTipSettings.ImageListProvider = this.cmdMaxSessionLength;
 			this.cmdMaxSessionLength.Text = "حداکثر طول جلسه";
-			this.cmdMaxSessionLength.Click += new Janus.Windows.Ribbon.CommandEventHandler(this.Action_Click);
+			this.cmdMaxSessionLength.Click += new Janus.Windows.Ribbon.CommandEventHandler(this.NewCommand_Click);
 			// 
 			// grpSupport
 			// 
@@ -506,7 +506,7 @@ namespace BaseF2
 			this.cmdBackColor.Name = "ss7E3tZf9x";
 			this.cmdBackColor.SuperTipSettings.ImageListProvider = this.cmdBackColor;
 			this.cmdBackColor.Text = "رنگ پس زمینه";
-			this.cmdBackColor.Click += new Janus.Windows.Ribbon.CommandEventHandler(this.cmdBackColor_Click);
+			this.cmdBackColor.Click += new Janus.Windows.Ribbon.CommandEventHandler(this.ButtonCommandF7_Click);
 			// 
 			// sbReview
 			// 
@@ -553,7 +553,7 @@ namespace BaseF2
 			this.sbReview.TreeModeOption = treeModeOptionClass1;
 			this.sbReview.Visible = false;
 			this.sbReview.VisualStyleManager = null;
-			this.sbReview.Selected += new CustomControls.SearchBox.OnSelected(this.sbReview_Selected);
+			this.sbReview.Selected += new CustomControls.SearchBox.OnSelected(this.SearchBoxUser_AfterSearchButtonClick);
 			// 
 			// gridDetail
 			// 
@@ -601,7 +601,7 @@ namespace BaseF2
 			this.gridDetail.TagSaveColumn = "";
 			this.gridDetail.Visible = false;
 			this.gridDetail.VisualFilter = null;
-			this.gridDetail.SelectColumnSettingItem += new CustomControls.CustomGrid.OnSelectColumnSettingItem(this.gridDetail_SelectColumnSettingItem);
+			this.gridDetail.SelectColumnSettingItem += new CustomControls.CustomGrid.OnSelectColumnSettingItem(this.SelectColumnF7_RegisterBtnAccepted);
 			// 
 			// frmControl
 			// 

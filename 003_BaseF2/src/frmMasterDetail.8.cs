@@ -17,7 +17,7 @@ namespace BaseF2
         /// does not say how the result is used.
         /// </summary>
         protected delegate bool OnAfterSave();
-        public delegate void OnAfterSuccessFullSave();
+        public delegate void OnAfterSuccessFullSave(object Operation);
         /// <summary>
         /// Receives the master-detail operation and its account info list so an export handler can
         /// save them.

@@ -325,6 +325,13 @@ namespace CustomControls
                 RowsSetCheckBox(KeyFieldName, keyValues);
         }
 
+        /// <summary>Takes the grid's rows and columns away.</summary>
+        public void ColumnClear()
+        {
+            DataSource = null;
+            gridMain.RootTable.Columns.Clear();
+        }
+
         public void AddColumn(GridEXColumn column)
         {
             gridMain.RootTable.Columns.Add(column);

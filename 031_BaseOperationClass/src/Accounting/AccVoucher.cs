@@ -4,7 +4,7 @@ using System.Data;
 
 namespace BaseOperationClass.Accounting
 {
-    public class AccVoucher : TBaseOperation
+    public class AccVoucher : TBaseMasterDetailOperation
     {
         public FieldInfo VoucherId, VoucherDate, VoucherTypeID, VoucherTypeText, YearId, SystemId;
 
