@@ -131,7 +131,7 @@ namespace BaseF2
 
             #region full events
 
-            // Settlement first moves the rows through Terminal using the process structure. The
+            // Settlement first moves the rows through DoConstControls using the process structure. The
             // accounting steps below run only if that succeeds.
             if (sender == this.cmdNewList)
             {
@@ -153,13 +153,13 @@ namespace BaseF2
                     if(_step8!= null && _step8.Count() > 0)//چک فی
                     {
                         // If the structure has no FlowFuncId 5002 entry for that flow chart, one
-                        // is appended so that Terminal also processes that step.
+                        // is appended so that DoConstControls also processes that step.
                         DataRow[] _rForFlow8 = _FlowIds.Select("FlowChartId=" + _step8.SingleOrDefault().FlowChartId.ToString() + " And FlowFuncId=5002");
                         if(_rForFlow8 == null || _rForFlow8.Count() <= 0)
                             _FlowIds.Rows.Add(_step8.SingleOrDefault().FlowChartId, 5002,"","","","");//"مرحله چک فی"
                     }
 
-                    // A false result from Terminal stops the command before any accounting runs.
+                    // A false result from DoConstControls stops the command before any accounting runs.
                     if (!this.DoConstControls(_FlowIds, SelectedRow)) return;
                 }
             }

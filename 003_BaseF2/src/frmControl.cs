@@ -286,7 +286,7 @@ namespace BaseF2
             _NextVoucherStatId = VoucherStatId;
 
             // The handler is detached while checking so the forced check does not trigger a
-            // refresh before the entity and states are set; RefreshGrid runs once at the end.
+            // refresh before the entity and states are set; frmVC_Load runs once at the end.
             rdoDetailed.CheckedChanged -= new System.EventHandler(this.rbCurrentStat_CheckedChanged);
             rdoDetailed.Checked = true;
             rdoDetailed.CheckedChanged += new System.EventHandler(this.rbCurrentStat_CheckedChanged);
