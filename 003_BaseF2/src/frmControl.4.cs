@@ -36,7 +36,7 @@ namespace BaseF2
                 return;
             }
 
-            if(sender == this.NewProgram)
+            if(sender == this.cmdNewList)
             {
                 // Settlement is refused for the whole batch if any row is at flow step 5. One such
                 // row among twenty blocks all twenty.
@@ -56,7 +56,7 @@ namespace BaseF2
                 }
             }
 
-            if (sender == this.RemoveProgram)
+            if (sender == this.cmdExcel)
             {
                 // For removal, rows at step 5 are allowed only after three separate confirmations.
                 // Answering No to any of them cancels the whole command.
@@ -82,21 +82,21 @@ namespace BaseF2
 
             // The three payment commands return here. None of the flow-field, budget or
             // process-structure checks below apply to them.
-            if(sender == this.AutomaticPaymentResolution)
+            if(sender == this.cmdTools)
             {
-                this.PaymentResolution(SelectedRow, false);
+                this.PreSave(SelectedRow, false);
                 return;
             }
 
-            if(sender == this.PaymentDocument)
+            if(sender == this.cmdRalbeto)
             {
-                DoPaymentDocument(SelectedRow);
+                PreDelete(SelectedRow);
                 return;
             }
 
-            if (sender == this.AutomaticPaymentResolution2)
+            if (sender == this.cmdPrint)
             {
-                this.PaymentResolution(SelectedRow, true);
+                this.PreSave(SelectedRow, true);
                 return;
             }
 
@@ -131,9 +131,9 @@ namespace BaseF2
 
             #region full events
 
-            // Settlement first moves the rows through Terminal using the process structure. The
+            // Settlement first moves the rows through DoConstControls using the process structure. The
             // accounting steps below run only if that succeeds.
-            if (sender == this.NewProgram)
+            if (sender == this.cmdNewList)
             {
                 using(BaseOperationClass.System.SysFlowChartConstControl _sfc = new BaseOperationClass.System.SysFlowChartConstControl(FData.MiddleLayer))
                 {
@@ -153,14 +153,14 @@ namespace BaseF2
                     if(_step8!= null && _step8.Count() > 0)//چک فی
                     {
                         // If the structure has no FlowFuncId 5002 entry for that flow chart, one
-                        // is appended so that Terminal also processes that step.
+                        // is appended so that DoConstControls also processes that step.
                         DataRow[] _rForFlow8 = _FlowIds.Select("FlowChartId=" + _step8.SingleOrDefault().FlowChartId.ToString() + " And FlowFuncId=5002");
                         if(_rForFlow8 == null || _rForFlow8.Count() <= 0)
                             _FlowIds.Rows.Add(_step8.SingleOrDefault().FlowChartId, 5002,"","","","");//"مرحله چک فی"
                     }
 
-                    // A false result from Terminal stops the command before any accounting runs.
-                    if (!this.Terminal(_FlowIds, SelectedRow)) return;
+                    // A false result from DoConstControls stops the command before any accounting runs.
+                    if (!this.DoConstControls(_FlowIds, SelectedRow)) return;
                 }
             }
 
@@ -213,7 +213,7 @@ namespace BaseF2
                         _IsAccOneToOne = false;
 
                         string _vDate = _DataSend.Max(bp => bp.VoucherDate);
-                        AutomaticCalcAccTermGen(_tblAcc.Copy(), _vDate, _DataSend.CopyTo(), SelectedRow, !_HasManayEditAcc);
+                        CreateVouchers(_tblAcc.Copy(), _vDate, _DataSend.ToList(), SelectedRow, !_HasManayEditAcc);
 
                         _tblAcc.Dispose();
                         _tblAcc = null;
@@ -341,15 +341,15 @@ namespace BaseF2
                                 case "isdirectmanager":
                                     // Each command passes its own code to the module, so one
                                     // method can tell which command called it.
-                                    if (sender == this.NewProgram)
+                                    if (sender == this.cmdNewList)
                                         _args.Add(78000);
-                                    else if (sender == this.RemoveProgram)
+                                    else if (sender == this.cmdExcel)
                                         _args.Add(78001);
-                                    else if (sender == this.AutomaticPaymentResolution2)
+                                    else if (sender == this.cmdPrint)
                                         _args.Add(78002);
-                                    else if (sender == this.AutomaticPaymentResolution)
+                                    else if (sender == this.cmdTools)
                                         _args.Add(78003);
-                                    else if (sender == this.PaymentDocument)
+                                    else if (sender == this.cmdRalbeto)
                                         _args.Add(78004);
                                     else
                                         _args.Add(0);
@@ -427,14 +427,14 @@ namespace BaseF2
             if (_IsAccOneToOne)
             {
                 string vDate = _DataSend.Max(dt => dt.VoucherDate);
-                AutomaticCalcAccTermGen(_tblAcc, vDate, _DataSend, SelectedRow, !_HasManayEditAcc);
+                CreateVouchers(_tblAcc, vDate, _DataSend, SelectedRow, !_HasManayEditAcc);
             }
 
                 // Only the result of the last invoked entry decides whether the follow-up flow
                 // step runs.
                 if (_out is bool && (bool)_out)
                 {
-                    if(sender == this.NewProgram)
+                    if(sender == this.cmdNewList)
                     {
                         using (var _sFlow = new BaseOperationClass.System.SysFlowChartConstControl(FData.MiddleLayer))
                         {
@@ -447,10 +447,10 @@ namespace BaseF2
                                 FData.MiddleLayer.MessageCenter.ShowMessageError("خطا در بازیابی ساختار فرآیند", null); return;
                             }
 
-                            Terminal(_FlowIds, SelectedRow);
+                            DoConstControls(_FlowIds, SelectedRow);
                         }
                     }
-                    else if (sender == this.RemoveProgram)
+                    else if (sender == this.cmdExcel)
                     {
 
                         using (var _sFlow = new BaseOperationClass.System.SysFlowChartConstControl(FData.MiddleLayer))
@@ -496,7 +496,7 @@ namespace BaseF2
 
             //-------------------------
             if (!_IsAccOneToOne)
-                DoWorkAfterTerminal(SelectedRow);
+                DoDeleteControl(SelectedRow);
         }
     }
 }
