@@ -124,6 +124,7 @@ namespace BaseF2
                     string error = "";
                     var smi = new TBaseOperation.TMethodInfo(FData.MiddleLayer);
                     smi.Filters.AddManualFilters("TableCodingId", dr["TableCodingId"]);
+                    GetInfoLevel();
                     long selectedId;
                     // A SelectedId that is not numeric parses to 0, so the query then filters on
                     // key 0.

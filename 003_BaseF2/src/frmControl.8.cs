@@ -10,6 +10,13 @@ namespace BaseF2
 {
     public partial class frmControl
     {
+        /// <summary>The control level of the grid's current row (MinConLevelToEdit), 0 when it has none.</summary>
+        private int GetInfoLevel()
+        {
+            DataRow row = MainGrid.GetCurrentRow(false);
+            return row != null && row.Table.Columns.Contains("MinConLevelToEdit") ? row["MinConLevelToEdit"].ToInt() : 0;
+        }
+
         /// <summary>The column that holds a row's accounting key, when it has one other than KeyId.</summary>
         private const string KeyItem = "KeyItem";
 
