@@ -1,5 +1,4 @@
 using System;
-using System.Collections.Generic;
 using System.Data;
 using System.Linq;
 using System.Windows.Forms;
@@ -18,17 +17,15 @@ namespace Erp.Tests
     /// </summary>
     public class BasicSimpleFormTests
     {
-        static IEnumerable<Control> All(Control c) => c.Controls.Cast<Control>().SelectMany(x => new[] { x }.Concat(All(x)));
-
         static void Click(Form form, string key)
         {
-            All(form).OfType<ToolStrip>().SelectMany(t => t.Items.Cast<ToolStripItem>()).First(i => (i.Tag as UICommand)?.Key == key).PerformClick();
+            Ui.All(form).OfType<ToolStrip>().SelectMany(t => t.Items.Cast<ToolStripItem>()).First(i => (i.Tag as UICommand)?.Key == key).PerformClick();
             Application.DoEvents();
         }
 
         static void Type(Form form, string name, string text)
         {
-            Control box = All(form).First(c => c.Name == name);
+            Control box = Ui.All(form).First(c => c.Name == name);
             form.Activate();
             box.Focus();
             Application.DoEvents();
@@ -52,22 +49,13 @@ namespace Erp.Tests
             data.MiddleLayer.Open_CtrlQuery(null, data.SessionId, "DELETE FROM SysRalbetoTemplate WHERE FormID = 7; INSERT INTO SysRalbetoTemplate (FormID, TemplateName) VALUES (7, N'seed'); INSERT INTO SysRalbetoTemplate (FormID, TemplateName) VALUES (" + other + ", N'other')", out string err);
             int boxes = 0;
             // The form's message boxes are answered with their first button (OK, Yes).
-            var answer = new Timer { Interval = 300 };
-            answer.Tick += (sender, e) =>
-            {
-                foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Assembly == typeof(Form).Assembly).ToList())
-                {
-                    boxes++;
-                    All(box).OfType<Button>().First().PerformClick();
-                }
-            };
-            answer.Start();
+            Timer answer = Ui.Answer(Ui.IsMessageBox, box => { boxes++; Ui.All(box).OfType<Button>().First().PerformClick(); });
             using (var parent = (Form)data.CreateForm("BaseF2.dll", "FrmBackup", "", 7, false, null))
             using (var form = new frmRalbetoTemplate(data, data.GetFormInfo().FormId, ""))
             {
                 form.Show();
                 Application.DoEvents();
-                Assert.Equal(1, ((CustomGrid)All(form).First(c => c.Name == "MainGrid")).GridMain.RowCount);
+                Assert.Equal(1, ((CustomGrid)Ui.All(form).First(c => c.Name == "MainGrid")).GridMain.RowCount);
 
                 Click(form, "btnBaseNew");
                 Type(form, "txtTemplateText", "hello");

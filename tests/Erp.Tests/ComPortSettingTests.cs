@@ -1,5 +1,4 @@
 using System;
-using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 using DataApp;
@@ -14,8 +13,6 @@ namespace Erp.Tests
     /// </summary>
     public class ComPortSettingTests
     {
-        static IEnumerable<Control> All(Control c) => c.Controls.Cast<Control>().SelectMany(x => new[] { x }.Concat(All(x)));
-
         [Fact]
         public void AReadingTriedWithoutADeviceShowsAsTextHexAndFormatted()
         {
@@ -25,10 +22,10 @@ namespace Erp.Tests
             {
                 form.Show();
                 Application.DoEvents();
-                ((UICheckBox)All(form).First(c => c.Name == "chkVeiwValue")).Checked = true;
-                All(form).First(c => c.Name == "edtFormat").Text = "414243";
-                ((Button)All(form).First(c => c.Name == "btnGet")).PerformClick();
-                Assert.Equal("Get: ABC   ( 414243)   414243" + Environment.NewLine, All(form).First(c => c.Name == "frmMessage_txtData").Text);
+                ((UICheckBox)Ui.All(form).First(c => c.Name == "chkVeiwValue")).Checked = true;
+                Ui.All(form).First(c => c.Name == "edtFormat").Text = "414243";
+                ((Button)Ui.All(form).First(c => c.Name == "btnGet")).PerformClick();
+                Assert.Equal("Get: ABC   ( 414243)   414243" + Environment.NewLine, Ui.All(form).First(c => c.Name == "frmMessage_txtData").Text);
                 form.Close();
             }
         }

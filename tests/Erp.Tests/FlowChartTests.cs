@@ -19,12 +19,10 @@ namespace Erp.Tests
     /// </summary>
     public class FlowChartTests
     {
-        static IEnumerable<Control> All(Control c) => c.Controls.Cast<Control>().SelectMany(x => new[] { x }.Concat(All(x)));
-
         static IEnumerable<ToolStripItem> Items(ToolStripItemCollection items) => items.Cast<ToolStripItem>().SelectMany(i => new[] { i }.Concat(i is ToolStripDropDownItem d ? Items(d.DropDownItems) : Enumerable.Empty<ToolStripItem>()));
 
         static ToolStripItem Command(Form form, Func<Janus.Windows.Ribbon.CommandBase, bool> match) =>
-            All(form).OfType<ToolStrip>().SelectMany(t => Items(t.Items)).First(i => i.Tag is Janus.Windows.Ribbon.CommandBase c && match(c));
+            Ui.All(form).OfType<ToolStrip>().SelectMany(t => Items(t.Items)).First(i => i.Tag is Janus.Windows.Ribbon.CommandBase c && match(c));
 
         static void Drop(ChartFlowPage page, Janus.Windows.Ribbon.CommandBase command, Point at)
         {
@@ -44,21 +42,16 @@ namespace Erp.Tests
                 + " INSERT INTO ComVoucherStat (VoucherStatId, VoucherStatDesc) VALUES (6, N'refused'); INSERT INTO ComVoucherType (VoucherTypeID, VoucherTypeDesc, EntityId) VALUES (9011, N'order type', 901)", out string err);
             Assert.Equal("", err ?? "");
             // The name dialog takes the chart's name and is confirmed.
-            var answer = new Timer { Interval = 300 };
-            answer.Tick += (sender, e) =>
+            Timer answer = Ui.Answer(f => f is FrmFlowChartSave, dialog =>
             {
-                foreach (FrmFlowChartSave dialog in Application.OpenForms.OfType<FrmFlowChartSave>().ToList())
-                {
-                    dialog.txtProcess.Text = name;
-                    All(dialog).OfType<Button>().First(b => b.Text == "OK").PerformClick();
-                }
-            };
-            answer.Start();
+                ((FrmFlowChartSave)dialog).txtProcess.Text = name;
+                Ui.All(dialog).OfType<Button>().First(b => b.Text == "OK").PerformClick();
+            });
             using (var form = (Form)data.CreateForm("BaseF2.dll", "frmFlowCharts", "", 44, false, null))
             {
                 Application.DoEvents();
                 var templates = (List<CommonShape>)typeof(frmFlowCharts).GetField("mDragCommonShape", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
-                ChartFlowPage page = All(form).OfType<ChartFlowPage>().Single();
+                ChartFlowPage page = Ui.All(form).OfType<ChartFlowPage>().Single();
                 Drop(page, templates.OfType<OpretionProcess>().Single(t => t.EntityId == 901).Button, new Point(40, 40));
                 Drop(page, templates.OfType<ControlProcess>().Single(t => t.VoucherStatId == 6).Button, new Point(40, 200));
                 var order = page.Controls.OfType<OpretionProcess>().Single();
@@ -75,7 +68,7 @@ namespace Erp.Tests
                 open.ShowDropDown();
                 Items(open.DropDownItems).First(i => i.Text == name).PerformClick();
                 Application.DoEvents();
-                ChartFlowPage read = All(form).OfType<ChartFlowPage>().Single(p => p != page);
+                ChartFlowPage read = Ui.All(form).OfType<ChartFlowPage>().Single(p => p != page);
                 Assert.Equal(name, read.Parent.Text);
                 Assert.Equal(new[] { "order", "refused" }, read.Controls.OfType<CommonShape>().Select(s => s.TitleText).OrderBy(t => t));
                 var line = read._lstRelationInfo.Single();

@@ -20,13 +20,7 @@ namespace Erp.Tests
             LocalClasses.FData = data;
             // The window's own message boxes (the ribbon's error with the hidden-string
             // placeholders, ...) are answered as a user closes them.
-            var closer = new Timer { Interval = 300 };
-            closer.Tick += (sender, e) =>
-            {
-                foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Assembly == typeof(Form).Assembly).ToList())
-                    box.Close();
-            };
-            closer.Start();
+            Timer closer = Ui.Answer(Ui.IsMessageBox, box => box.Close());
             using (var main = new TFrmMain())
             {
                 data.MainForm = main;

@@ -36,9 +36,7 @@ namespace Erp.Tests
             string caption = "Job " + System.Guid.NewGuid().ToString("N").Substring(0, 8);
             string dataFor = null;
             var asked = new List<string>();
-            var closer = new Timer { Interval = 500 };
-            closer.Tick += (sender, e) => { foreach (Form f in Application.OpenForms.Cast<Form>().ToList()) f.Close(); };
-            closer.Start();
+            Timer closer = Ui.Answer(f => true, f => f.Close(), 500);
             ExceReportParam param = Param(data, caption);
             bool shown = ReportManager.ExecReport(data, data.SessionId, param,
                 (string path, string dll, string cls, string method, bool useForm, out object dt, ReportParamType type, int row, bool detail) => { dataFor = path + " " + type; dt = rows; return true; },
@@ -61,9 +59,7 @@ namespace Erp.Tests
             TData data = Db.Connect();
             bool asked = false;
             ExceReportParam param = Param(data, "refused");
-            var closer = new Timer { Interval = 300 };
-            closer.Tick += (sender, e) => { foreach (Form f in Application.OpenForms.Cast<Form>().ToList()) f.Close(); };
-            closer.Start();
+            Timer closer = Ui.Answer(f => true, f => f.Close());
             bool shown = ReportManager.ExecReport(data, data.SessionId, param,
                 (string path, string dll, string cls, string method, bool useForm, out object dt, ReportParamType type, int row, bool detail) => { asked = true; dt = null; return true; },
                 (cls, method, name) => "X", Path.GetTempPath(), out string outPath);

@@ -28,13 +28,7 @@ namespace Erp.Tests
                     + "<InsertUpdate Name=\"rows\">INSERT INTO dbo." + table + " (Id, Name) VALUES (7, N'seven')</InsertUpdate></Updates></Root>");
                 file.Save(zip);
             }
-            var closer = new Timer { Interval = 300 };
-            closer.Tick += (sender, e) =>
-            {
-                foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Assembly == typeof(Form).Assembly).ToList())
-                    box.Close();
-            };
-            closer.Start();
+            Timer closer = Ui.Answer(Ui.IsMessageBox, box => box.Close());
             using (var form = new frmUpdateDB(data) { FilAddress = zip, HowGetUpdateFile = frmUpdateDB.eHowGetUpdateFile.formLocalSystem })
             {
                 form.Show();

@@ -1,4 +1,3 @@
-using System.Collections.Generic;
 using System.Data;
 using System.Linq;
 using System.Windows.Forms;
@@ -15,8 +14,6 @@ namespace Erp.Tests
     /// </summary>
     public class UserDesktopTests
     {
-        static IEnumerable<Control> All(Control c) => c.Controls.Cast<Control>().SelectMany(x => new[] { x }.Concat(All(x)));
-
         static Form Open(TData data)
         {
             data.MiddleLayer.GetSession(data.SessionId).SetUserInfo(1, 0, 1);
@@ -37,7 +34,7 @@ namespace Erp.Tests
             TData data = Db.Connect();
             using (Form form = Open(data))
             {
-                RibbonGroup group = All(form).OfType<Ribbon>().Single().Tabs[0].Groups.Single();
+                RibbonGroup group = Ui.All(form).OfType<Ribbon>().Single().Tabs[0].Groups.Single();
                 Assert.Equal("مدیریت سیستم", group.Text);
                 var category = (DropDownCommand)group.Commands.Single();
                 Assert.Equal("daily", category.Text);
@@ -52,16 +49,10 @@ namespace Erp.Tests
         {
             TData data = Db.Connect();
             // The confirmation is answered with its first button.
-            var answer = new Timer { Interval = 300 };
-            answer.Tick += (sender, e) =>
-            {
-                foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.GetType() == typeof(Form)).ToList())
-                    All(box).OfType<Button>().First().PerformClick();
-            };
-            answer.Start();
+            Timer answer = Ui.Answer(f => f.GetType() == typeof(Form), box => Ui.All(box).OfType<Button>().First().PerformClick());
             using (Form form = Open(data))
             {
-                RibbonGroup group = All(form).OfType<Ribbon>().Single().Tabs[0].Groups.Single();
+                RibbonGroup group = Ui.All(form).OfType<Ribbon>().Single().Tabs[0].Groups.Single();
                 ((DropDownCommand)group.Commands.Single()).Commands.Last().PerformClick();
                 Assert.Empty(group.Commands);
             }
@@ -80,8 +71,8 @@ namespace Erp.Tests
             {
                 form.Show();
                 Application.DoEvents();
-                All(form).First(c => c.Name == "txtCategoryName").Text = "weekly";
-                ((Janus.Windows.EditControls.UIButton)All(form).First(c => c.Name == "btnOneToLeft")).PerformClick();
+                Ui.All(form).First(c => c.Name == "txtCategoryName").Text = "weekly";
+                ((Janus.Windows.EditControls.UIButton)Ui.All(form).First(c => c.Name == "btnOneToLeft")).PerformClick();
             }
             DataTable rows = data.MiddleLayer.Open_CtrlQuery(null, data.SessionId, "SELECT CategoryDesc, FormId FROM UserDesktop WHERE UserId = 1", out err);
             Assert.Equal("weekly 7", string.Join("; ", rows.Rows.Cast<DataRow>().Select(r => r[0] + " " + r[1])));
