@@ -5,6 +5,15 @@ using Janus.Windows.GridEX;
 
 namespace CustomControls
 {
+    /// <summary>
+    /// Raised as a StringGridEX moves to another row, so that its columns can be set for that row.
+    /// </summary>
+    public class InitColumnInfoEventArgs : EventArgs
+    {
+        public InitColumnInfoEventArgs(DataRow currentRow) { CurrentRow = currentRow; }
+        public DataRow CurrentRow { get; private set; }
+    }
+
     public class CellDoubleClickEventArgs : EventArgs
     {
         public CellDoubleClickEventArgs(GridEXRow row, GridEXColumn column)

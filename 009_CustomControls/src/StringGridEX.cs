@@ -36,6 +36,7 @@ namespace CustomControls
         public event StringGrid.OnCellMoveing OnAddNewRow;
         public event RowLoadEventHandler FormattingRow;
         public event EventHandler RowChanged;
+        public event EventHandler<InitColumnInfoEventArgs> InitColumnInfo;
         public event EventHandler GridCurrentCellChanged;
 
         public StringGrid stringGrid;
@@ -346,6 +347,8 @@ namespace CustomControls
             if (stringGrid.Row != _lastRow)
             {
                 _lastRow = stringGrid.Row;
+                if (InitColumnInfo != null)
+                    InitColumnInfo(this, new InitColumnInfoEventArgs(stringGrid.GetCurrentRow()));
                 if (RowChanged != null)
                     RowChanged(this, e);
             }

@@ -49,7 +49,7 @@ namespace StfF
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        protected override MailInfo GetRowMail(int RowID)
+        protected MailInfo GetRowMail(int RowID)
         {
             List<DataRow> dr = MainGrid.GetSelectedOrCurrentDataRow();
             // RowID indexes the list of selected rows, falling back to the current row, so it must

@@ -636,5 +636,40 @@ namespace StfF
             this.UIPanelInnerContainer1.ResumeLayout(false);
             this.ResumeLayout(false);
         }
+        private CustomControls.SearchBox SearchBox1;
+        private System.Windows.Forms.ContextMenuStrip cmsMenu;
+        private System.Windows.Forms.ToolStripMenuItem addMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem editMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem tsmiGetFingerData;
+        private Janus.Windows.UI.CommandBars.UICommandManager UiCommandManager1;
+        private Janus.Windows.UI.CommandBars.UIRebar BottomRebar1;
+        private Janus.Windows.UI.CommandBars.UICommandBar uiCommandBar1;
+        private Janus.Windows.UI.CommandBars.UICommand cmdClearFilter;
+        private Janus.Windows.UI.CommandBars.UICommand InsertCommand;
+        private Janus.Windows.UI.CommandBars.UICommand DeleteCommand;
+        private Janus.Windows.UI.CommandBars.UICommand deleteCommand;
+        private Janus.Windows.UI.CommandBars.UICommand ViewCommand;
+        private Janus.Windows.UI.CommandBars.UICommand PrintCommand;
+        private Janus.Windows.UI.CommandBars.UICommand cmdExit;
+        private Janus.Windows.UI.CommandBars.UICommand cmdRefresh;
+        private Janus.Windows.UI.CommandBars.UICommand cmdSave;
+        private Janus.Windows.UI.CommandBars.UICommand cmdRefreshForm;
+        private Janus.Windows.UI.CommandBars.UICommand cmdFooter;
+        private Janus.Windows.UI.CommandBars.UIRebar LeftRebar1;
+        private Janus.Windows.UI.CommandBars.UIRebar RightRebar1;
+        private Janus.Windows.UI.CommandBars.UIRebar TopRebar1;
+        private CustomControls.CustomCheckBox refreshCheckBox;
+        private Janus.Windows.UI.Tab.UITab Tabs;
+        private Janus.Windows.UI.Tab.UITabPage DayWork_tab;
+        private CustomControls.CustomGrid dailyGrid;
+        private Janus.Windows.UI.Tab.UITabPage ShiftPairing_tab;
+        private CustomControls.CustomGrid detailGrid;
+        private CustomControls.CustomGrid ReportGrid;
+        private CustomControls.VisualFilter YearFilter;
+        private CustomControls.CustomCheckBox staffCheckBox;
+        private CustomControls.CustomCheckBox AbbreviatedCheckBox;
+        private Janus.Windows.UI.Dock.UIPanel DateGridPanel;
+        private Janus.Windows.UI.Dock.UIPanelInnerContainer UIPanelInnerContainer1;
+        private CustomControls.CustomGrid PersonGrd;
     }
 }

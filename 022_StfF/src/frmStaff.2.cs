@@ -9,7 +9,6 @@ using MidO = BaseOperationClass;
 using StringResources;using System.Runtime.CompilerServices;using Types;
 using BaseOperationClass.stf;
 using Janus.Windows.GridEX;
-using BaseF2.stf;
 
 namespace StfF
 {
