@@ -391,6 +391,7 @@ namespace BaseF2
             this.BasejanusSuperTip = new Janus.Windows.Common.JanusSuperTip(this.components);
             this.customShape1 = new Telerik.WinControls.CustomShape(this.components);
             this.imageList1 = new System.Windows.Forms.ImageList(this.components);
+            this.officeAdornerMain = new Janus.Windows.Ribbon.OfficeFormAdorner(this.components);
             ((System.ComponentModel.ISupportInitialize)(this.PanelManagerMain)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this)).BeginInit();
             this.SuspendLayout();

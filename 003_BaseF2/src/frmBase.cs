@@ -102,6 +102,7 @@ namespace BaseF2
 
         private System.ComponentModel.IContainer components = null;
         protected Janus.Windows.UI.Dock.UIPanelManager PanelManagerMain;
+        protected Janus.Windows.Ribbon.OfficeFormAdorner officeAdornerMain;
         protected Janus.Windows.Common.JanusSuperTip BasejanusSuperTip;
         private Telerik.WinControls.CustomShape customShape1;
         private System.Windows.Forms.ImageList imageList1;

@@ -75,16 +75,16 @@ namespace StfF
             {
                 // The loop stops at the first row with an empty TafsiliCode or CostCenterCode, so
                 // no row after it is counted. This includes rows that are filled in.
-                if (GridRow.Cells["TafsiliCode"].Value.ToString() == "" || GridRow.Cells["CostCenterCode"].Value.ToString() == "")
+                if (GridRow.GetDataRow()["TafsiliCode"].ToString() == "" || GridRow.GetDataRow()["CostCenterCode"].ToString() == "")
                     break;
 
                 // A "bs" CreditOrDebit value, compared case-insensitively, adds ItemValue to the
                 // approved total. Every other value adds ItemValue times 30 to the pending total.
                 // For example, rows bs=500 and xx=20 give approved 500 and pending 600.
-                if (GridRow.Cells["CreditOrDebit"].Value.ToString().ToLower() == "bs")
-                    Dynamic1 += Convert.ToInt32(GridRow.Cells["ItemValue"].Value);
+                if (GridRow.GetDataRow()["CreditOrDebit"].ToString().ToLower() == "bs")
+                    Dynamic1 += Convert.ToInt32(GridRow.GetDataRow()["ItemValue"]);
                 else
-                    Dynamic2 += Convert.ToInt32(GridRow.Cells["ItemValue"].Value) * 30;
+                    Dynamic2 += Convert.ToInt32(GridRow.GetDataRow()["ItemValue"]) * 30;
             }
 
             this.editApprovedTotal.Text = Dynamic1.ToString();
@@ -101,8 +101,8 @@ namespace StfF
                 // Otherwise the grid keeps its current data source.
                 if (IsResetBinding)
                 {
-                    JYPattve1m.GetCommissionProperty(FData.SessionId, 0, _ShowBaseInfoPlaceInfo);
-                    commissionGrid.stringGrid.DataSource = JYPattve1m.MainTable;
+                    commissionProperty.GetCommissionProperty(FData.SessionId, 0, _ShowBaseInfoPlaceInfo);
+                    commissionGrid.stringGrid.DataSource = commissionProperty.MainTable;
                 }
 
                 ReloadPremiumGrid();
@@ -114,7 +114,7 @@ namespace StfF
             }
 
             // Cancel stays enabled whether or not base SetNewMode succeeded.
-            this.btnBaseCancel.Enabled = InheritableBoolean.True;
+            this.btnBaseCancel.Enabled = Janus.Windows.UI.InheritableBoolean.True;
             return res;
         }
 
@@ -141,7 +141,7 @@ namespace StfF
             {
                 // Existing premium rows are cleared first. Regeneration replaces the list rather
                 // than appending to it.
-                rgBaftckgl.MainTable.Clear();
+                commissionPremium.MainTable.Clear();
                 var parameters = new BaseOperationClass.TBaseOperation.TMethodInfo(FData.MiddleLayer);
 
                 parameters.Filters.AddManualFilters("CommissionId", this.commission.CommissionID.Value,
@@ -154,7 +154,7 @@ namespace StfF
                     FData.SessionId,
                     1,
                     Convert.ToInt32(mRow.Cells[commission.StaffID.GridFieldName].Value),
-                    FFormStat != TFormStat.View ? (int)mRow.Cells[commission.CommissionID.GridFieldName].Value : 0,
+                    FFormStat != TFormStat.fsNew ? (int)mRow.Cells[commission.CommissionID.GridFieldName].Value : 0,
                     mRow.Cells[commission.CommissionEffectDate.GridFieldName].Value.ToString(),
                     null);
 
@@ -174,25 +174,25 @@ namespace StfF
                 {
                     // A premium row is copied only when its amount is positive and its description
                     // is not null. A DBNull amount counts as 0 and is skipped.
-                    if (Convert.ToInt32(q[rgBaftckgl.PremiumAmount.GridFieldName] == DBNull.Value ? 0 : q[oStfCommissionPremium.PremiumAmount.GridFieldName]) > 0)
+                    if (Convert.ToInt32(q[commissionPremium.PremiumAmount.GridFieldName] == DBNull.Value ? 0 : q[oStfCommissionPremium.PremiumAmount.GridFieldName]) > 0)
                         if (q[oStfCommissionPremium.PremiumDesc.GridFieldName] != null)
                         {
-                            var premRow = rgBaftckgl.MainTable.NewRow();
-                            premRow[rgBaftckgl.PremiumAmount.GridFieldName] = q[rgBaftckgl.PremiumAmount.GridFieldName];
-                            premRow[rgBaftckgl.PremiumId.GridFieldName] = q[rgBaftckgl.PremiumId.GridFieldName];
-                            premRow[rgBaftckgl.PremiumDesc.GridFieldName] = q[rgBaftckgl.PremiumDesc.GridFieldName];
+                            var premRow = commissionPremium.MainTable.NewRow();
+                            premRow[commissionPremium.PremiumAmount.GridFieldName] = q[commissionPremium.PremiumAmount.GridFieldName];
+                            premRow[commissionPremium.PremiumId.GridFieldName] = q[commissionPremium.PremiumId.GridFieldName];
+                            premRow[commissionPremium.PremiumDesc.GridFieldName] = q[commissionPremium.PremiumDesc.GridFieldName];
                             // CommissionId is set only outside View state. Otherwise the new rows
                             // have no commission link.
-                            if (FFormStat != TFormStat.View)
-                                premRow[rgBaftckgl.CommissionId.GridFieldName] = commission.CommissionID.Value;
-                            rgBaftckgl.MainTable.Rows.Add(premRow);
+                            if (FFormStat != TFormStat.fsNew)
+                                premRow[commissionPremium.CommissionId.GridFieldName] = commission.CommissionID.Value;
+                            commissionPremium.MainTable.Rows.Add(premRow);
                         }
                 }
 
                 // This flag marks the premium list as changed so that it is included in the save.
                 isChangedPremium = true;
 
-                if (FFormStat != TFormStat.View)
+                if (FFormStat != TFormStat.fsNew)
                 {
                     // Outside View state the regenerated rows are saved at once. A return value of
                     // 0 is reported as a failure, and browse mode is entered either way.
@@ -219,8 +219,8 @@ namespace StfF
             this.ShowAttachButton = true;
             // Every search control shows a second description, and the first description column is
             // 60 wide.
-            this.searchCostCenter.ShowDesc2 = this.searchStaff.ShowDesc2 = this.searchCompany.ShowDesc2 = this.searchProject.ShowDesc2 = this.searchPost.ShowDesc2 = this.searchPersonnel.ShowDesc2 = this.searchUnit.ShowDesc2 = this.oxuah5ddur.ShowDesc2 = this.searchPlace.ShowDesc2 = this.searchPremiumType.ShowDesc2 = true;
-            this.searchCostCenter.Desc1With = this.searchStaff.Desc1With = this.searchCompany.Desc1With = this.searchProject.Desc1With = this.searchPost.Desc1With = this.searchPersonnel.Desc1With = this.searchUnit.Desc1With = this.oxuah5ddur.Desc1With = this.searchPlace.Desc1With = this.searchPremiumType.Desc1With = 60;
+            this.searchCostCenter.ShowDesc2 = this.searchStaff.ShowDesc2 = this.searchCompany.ShowDesc2 = this.searchProject.ShowDesc2 = this.searchPost.ShowDesc2 = this.searchPersonnel.ShowDesc2 = this.searchUnit.ShowDesc2 = this.searchBudgetItem.ShowDesc2 = this.searchPlace.ShowDesc2 = this.searchPremiumType.ShowDesc2 = true;
+            this.searchCostCenter.Desc1With = this.searchStaff.Desc1With = this.searchCompany.Desc1With = this.searchProject.Desc1With = this.searchPost.Desc1With = this.searchPersonnel.Desc1With = this.searchUnit.Desc1With = this.searchBudgetItem.Desc1With = this.searchPlace.Desc1With = this.searchPremiumType.Desc1With = 60;
         }
 
         private DataTable BuildPropertyExportTable()
@@ -229,18 +229,18 @@ namespace StfF
 
             // For each selected row, Amount is copied into IsDefault before the columns are
             // stripped. The saved table then carries the chosen amount in IsDefault.
-            foreach (DataRow row in dt.AsEnumerable().Where(x => x["IsSelected"].ToBoolean() == true))
+            foreach (DataRow row in dt.AsEnumerable().Where(x => x["IsSelected"].ToBoolDBNULL() == true))
                 row["IsDefault"] = row["Amount"];
 
             // Columns are removed only when the copy has more than two columns.
             if (dt.Columns.Count > 2)
             {
-                if (dt.Columns.IndexOf(((BaseOperationClass.TBaseOperation.FieldInfo)JYPattve1m.CommissionPropValueId).GridFieldName) > -1) dt.Columns.RemoveAt(dt.Columns.IndexOf(((BaseOperationClass.TBaseOperation.FieldInfo)JYPattve1m.CommissionPropValueId).GridFieldName));
-                if (dt.Columns.IndexOf(((BaseOperationClass.TBaseOperation.FieldInfo)JYPattve1m.PropertyDesc).GridFieldName) > -1) dt.Columns.RemoveAt(dt.Columns.IndexOf(((BaseOperationClass.TBaseOperation.FieldInfo)JYPattve1m.PropertyDesc).GridFieldName));
-                if (dt.Columns.IndexOf(((BaseOperationClass.TBaseOperation.FieldInfo)JYPattve1m.ValueDesc).GridFieldName) > -1) dt.Columns.RemoveAt(dt.Columns.IndexOf(((BaseOperationClass.TBaseOperation.FieldInfo)JYPattve1m.ValueDesc).GridFieldName));
-                if (dt.Columns.IndexOf(((BaseOperationClass.TBaseOperation.FieldInfo)JYPattve1m.PropertyType).GridFieldName) > -1) dt.Columns.RemoveAt(dt.Columns.IndexOf(((BaseOperationClass.TBaseOperation.FieldInfo)JYPattve1m.PropertyType).GridFieldName));
-                if (dt.Columns.IndexOf(((BaseOperationClass.TBaseOperation.FieldInfo)JYPattve1m.PropertyDataType).GridFieldName) > -1) dt.Columns.RemoveAt(dt.Columns.IndexOf(((BaseOperationClass.TBaseOperation.FieldInfo)JYPattve1m.PropertyDataType).GridFieldName));
-                if (dt.Columns.IndexOf(((BaseOperationClass.TBaseOperation.FieldInfo)JYPattve1m.PlaceId).GridFieldName) > -1) dt.Columns.RemoveAt(dt.Columns.IndexOf(((BaseOperationClass.TBaseOperation.FieldInfo)JYPattve1m.PlaceId).GridFieldName));
+                if (dt.Columns.IndexOf(((BaseOperationClass.TBaseOperation.FieldInfo)commissionProperty.CommissionPropValueId).GridFieldName) > -1) dt.Columns.RemoveAt(dt.Columns.IndexOf(((BaseOperationClass.TBaseOperation.FieldInfo)commissionProperty.CommissionPropValueId).GridFieldName));
+                if (dt.Columns.IndexOf(((BaseOperationClass.TBaseOperation.FieldInfo)commissionProperty.PropertyDesc).GridFieldName) > -1) dt.Columns.RemoveAt(dt.Columns.IndexOf(((BaseOperationClass.TBaseOperation.FieldInfo)commissionProperty.PropertyDesc).GridFieldName));
+                if (dt.Columns.IndexOf(((BaseOperationClass.TBaseOperation.FieldInfo)commissionProperty.ValueDesc).GridFieldName) > -1) dt.Columns.RemoveAt(dt.Columns.IndexOf(((BaseOperationClass.TBaseOperation.FieldInfo)commissionProperty.ValueDesc).GridFieldName));
+                if (dt.Columns.IndexOf(((BaseOperationClass.TBaseOperation.FieldInfo)commissionProperty.PropertyType).GridFieldName) > -1) dt.Columns.RemoveAt(dt.Columns.IndexOf(((BaseOperationClass.TBaseOperation.FieldInfo)commissionProperty.PropertyType).GridFieldName));
+                if (dt.Columns.IndexOf(((BaseOperationClass.TBaseOperation.FieldInfo)commissionProperty.PropertyDataType).GridFieldName) > -1) dt.Columns.RemoveAt(dt.Columns.IndexOf(((BaseOperationClass.TBaseOperation.FieldInfo)commissionProperty.PropertyDataType).GridFieldName));
+                if (dt.Columns.IndexOf(((BaseOperationClass.TBaseOperation.FieldInfo)commissionProperty.PlaceId).GridFieldName) > -1) dt.Columns.RemoveAt(dt.Columns.IndexOf(((BaseOperationClass.TBaseOperation.FieldInfo)commissionProperty.PlaceId).GridFieldName));
                 // This test is "> 0", unlike the "> -1" tests above. If IsSelected is the first
                 // column (index 0), it is kept.
                 if (dt.Columns.IndexOf("IsSelected") > 0) dt.Columns.RemoveAt(dt.Columns.IndexOf("IsSelected"));
@@ -279,9 +279,9 @@ namespace StfF
             this.searchPlace.Desc1Value = DinamicBaseOperation.MainTable.Rows[0]["StaffCode"].ToString();
             this.searchPlace.Desc2Value = DinamicBaseOperation.MainTable.Rows[0]["StaffName"].ToString();
 
-            this.oxuah5ddur.KeyValue = DinamicBaseOperation.MainTable.Rows[0]["AuthorityTypeID"];
-            this.oxuah5ddur.Desc1Value = DinamicBaseOperation.MainTable.Rows[0]["AuthorityTypeCode"].ToString();
-            this.oxuah5ddur.Desc2Value = DinamicBaseOperation.MainTable.Rows[0]["AuthorityTypeDesc"].ToString();
+            this.searchBudgetItem.KeyValue = DinamicBaseOperation.MainTable.Rows[0]["AuthorityTypeID"];
+            this.searchBudgetItem.Desc1Value = DinamicBaseOperation.MainTable.Rows[0]["AuthorityTypeCode"].ToString();
+            this.searchBudgetItem.Desc2Value = DinamicBaseOperation.MainTable.Rows[0]["AuthorityTypeDesc"].ToString();
 
             this.searchUnit.KeyValue = DinamicBaseOperation.MainTable.Rows[0]["OfficeJobID"];
             this.searchUnit.Desc1Value = DinamicBaseOperation.MainTable.Rows[0]["OfficeJobCode"].ToString();
@@ -318,7 +318,7 @@ namespace StfF
 
             // Properties loaded from the template are marked Added, so they are saved as new rows
             // of this decree rather than as updates to the template's rows.
-            foreach (DataRow row in JYPattve1m.MainTable.Rows)
+            foreach (DataRow row in commissionProperty.MainTable.Rows)
             {
                 row.SetAdded();
             }
@@ -355,7 +355,7 @@ namespace StfF
         private void UpdateMultiSelect(object sender)
         {
             // Multi-select for premium types is allowed only in View state.
-            if (FFormStat == TFormStat.View)
+            if (FFormStat == TFormStat.fsNew)
             {
                 searchPremiumType.MultiSelect = true;
             }
@@ -396,7 +396,7 @@ namespace StfF
 
         private void OnRadioStaffMode0Changed(object sender, System.EventArgs e)
         {
-            if (kCeag0qNxA.Checked)
+            if (radioStaffMode0.Checked)
             {
                 // Each radio handler acts only when its own button becomes checked. Because the
                 // unchecked button's event is ignored, the grid reloads once per switch.

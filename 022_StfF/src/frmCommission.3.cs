@@ -228,7 +228,7 @@ namespace StfF
                     {
                         // The attachment is read for the first selected row only; the checks above
                         // ensure it is the only one.
-                        DataTable dt1 = att.MainShow(FData.SessionId, dataRows[0][FOperationClass.KeyFieldName].ToInt(0), commission.MainOpInfo.TableId, 10, true, default(int?), false);
+                        DataTable dt1 = att.MainShow(FData.SessionId, dataRows[0][FOperationClass.KeyFieldName].ToInt(0), commission.MainOpInfo.TableId, 10, true, null, false);
                         if (dt1 == null)
                         {
                             FData.MiddleLayer.ShowFormatedMess(106001, true, false);

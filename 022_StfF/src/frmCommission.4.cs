@@ -148,8 +148,8 @@ public partial class frmCommission : frmBasicSimple
         this.pnlJanusBaseGridContainer.Size = new Size(1050, 324);
         this.pnlBaseMain.Size = new Size(1050, 324);
         this.MainGrid.Size = new Size(1050, 292);
-        this.MainGrid.CellDoubleClick += this.OnMainGridCellDoubleClick;
-        this.MainGrid.CurrentRowChanged += this.OnMainGridCurrentRowChanged;
+        this.MainGrid.CellDoubleClick += this.MainGrid_CellDoubleClick;
+        this.MainGrid.CurrentRowChanged += this.MainGrid_CurrentRowChanged;
         this.pnlJanusBaseGrid.Location = new Point(0, 61);
         this.pnlJanusBaseGrid.Size = new Size(1050, 324);
         this.lblVoucherStatus.Location = new Point(7095, 9);
@@ -334,7 +334,6 @@ public partial class frmCommission : frmBasicSimple
         this.commissionGrid.TabIndex = 25;
         this.commissionGrid.VisableRowNumber = false;
         this.commissionGrid.VisableSelector = false;
-        this.commissionGrid.RowChanged += this.OnCommissionGridRowChanged;
         this.commissionGrid.InitColumnInfo += this.OnInitColumnInfo;
         this.labelService.Anchor = (AnchorStyles.Top | AnchorStyles.Right);
         this.labelService.AutoSize = true;
@@ -1473,7 +1472,7 @@ public partial class frmCommission : frmBasicSimple
         this.Name = "frmCommission";
         this.Text = "فرم حسابداری هزینه بانک";
         base.WindowState = FormWindowState.Maximized;
-        this.Load += this.OnFormLoad;
+        this.Load += this.frmCommission_Load;
         base.Controls.SetChildIndex(this.sbBaseMain, 0);
         base.Controls.SetChildIndex(this.gbBaseCustomFields, 0);
         base.Controls.SetChildIndex(this.toolBarBaseMain, 0);
@@ -1527,6 +1526,7 @@ public partial class frmCommission : frmBasicSimple
         this.tabPageInfo.ResumeLayout(false);
         this.ResumeLayout(false);
     }
+    private IContainer components = null;
     private Janus.Windows.UI.Dock.UIPanel panelOptions;
     private Janus.Windows.UI.Dock.UIPanelInnerContainer panelOptionsContainer;
     private UIGroupBox groupStaffMode;

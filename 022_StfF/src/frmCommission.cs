@@ -19,6 +19,32 @@ namespace StfF
 {
     public partial class frmCommission : frmBasicSimple
     {
+        private StfCommission commission, lastPremium, lastInfo, commissionLoan;
+        private StfCommissionProperty commissionProperty;
+        private StfCommissionPremium commissionPremium;
+        private StfPremium premium;
+        private bool _ShowMode, isChangedPremium;
+        private int _CommissionMode, _StaffMode;
+
+        public frmCommission(DataApp.TData AData)
+            : base(AData)
+        {
+            InitializeComponent();
+            commission = new StfCommission(FData.MiddleLayer);
+            lastPremium = new StfCommission(FData.MiddleLayer);
+            lastInfo = new StfCommission(FData.MiddleLayer);
+            commissionProperty = new StfCommissionProperty(FData.MiddleLayer);
+            commissionPremium = new StfCommissionPremium(FData.MiddleLayer);
+            premium = new StfPremium(FData.MiddleLayer);
+            FOperationClass = commission;
+            commission.AddRealation(commission.CommissionCode, editCode);
+            commission.AddRealation(commission.CommissionDesc, editDescription);
+            commission.AddRealation(commission.RecruitmentDate, maskRecruitmentDate);
+            commission.AddRealation(commission.StaffID, searchPremiumType);
+            commission.AddRealation(commission.CostCenterId, searchCostCenter);
+            commission.ResumeBinding();
+        }
+
         /// <summary>
         /// دسته حقوق و دستمزد تغيير کرد
         /// </summary>
@@ -92,7 +118,7 @@ namespace StfF
 
         private void OnCommissionModeChecked(object sender, EventArgs e)
         {
-            if (this.rbPrevious.Checked)
+            if (this.radioCommissionMode.Checked)
             {
                 this._CommissionMode = 1;
                 this.ReloadMainGrid();                
@@ -101,7 +127,7 @@ namespace StfF
 
         private void OnDefaultModeChecked(object sender, EventArgs e)
         {
-            if (this.rbNext.Checked)
+            if (this.radioDefaultMode.Checked)
             {
                 this._CommissionMode = 0;
                 this.ReloadMainGrid();
@@ -117,8 +143,8 @@ namespace StfF
 
             // Recomputes the mode from the radio buttons rather than trusting the field: next
             // gives 0, previous gives 1, and any other state gives 2.
-            this._CommissionMode =  (this.rbNext.Checked == true) ? 0 : 
-                                    ((this.rbPrevious.Checked == true) ? 1 : 2);
+            this._CommissionMode =  (this.radioDefaultMode.Checked == true) ? 0 : 
+                                    ((this.radioCommissionMode.Checked == true) ? 1 : 2);
 
             // Detaches the row-changed handler while the grid is rebuilt, so that rebinding the
             // data does not trigger a detail reload for each intermediate row.
@@ -146,7 +172,7 @@ namespace StfF
         {
             if (e.SelectRowCount > 0)
             {
-                this.txtCommissionDesc.Text = this.searchCommission.Desc1Value;
+                this.txtCommissionDesc.Text = this.searchCounterparty.Desc1Value;
             }
         }
 
@@ -155,7 +181,7 @@ namespace StfF
         /// </summary>
         private void OnDetailTabChanged(object sender, Janus.Windows.UI.Tab.TabEventArgs e)
         {
-            if (e.Page.Name == "BaseKind" && FFormStat != TFormStat.Show)
+            if (e.Page.Name == "BaseKind" && FFormStat != TFormStat.fsNew)
             {
                 // Recomputing editNote below would mark the form as changed just by switching
                 // tabs. The flag is saved here and restored afterwards so that the derived total
@@ -181,15 +207,15 @@ namespace StfF
                 // In insert mode no record exists yet, so ids of 0 are passed to load empty
                 // last-premium and last-info grids.
                 this.lastPremium.ShowCommission_LastPremium(this.FData.SessionId,
-                                                        this.FFormStat != TFormStat.Insert ? commission.CommissionID.Value.ToInt(0) : 0,
-                                                        this.FFormStat != TFormStat.Insert ? commission.StaffID.Value.ToInt(0) : 0);
-                this.lastPremium.SetDataGrid1(this.gridLastPremium, this._arrInfoColumnValue, ref Error);
+                                                        this.FFormStat != TFormStat.fsNew ? commission.CommissionID.Value.ToInt(0) : 0,
+                                                        this.FFormStat != TFormStat.fsNew ? commission.StaffID.Value.ToInt(0) : 0);
+                this.lastPremium.SetDataGrid1(this.gridInfo, this._arrInfoColumnValue, ref Error);
 
 
                 this.lastInfo.ShowCommission_LastInfo(this.FData.SessionId,
-                                                        this.FFormStat != TFormStat.Insert ? commission.CommissionID.Value.ToInt(0) : 0,
-                                                        this.FFormStat != TFormStat.Insert ? commission.StaffID.Value.ToInt(0) : 0);
-                this.lastInfo.SetDataGrid1(this.gridLastInfo, this._arrInfoColumnValue, ref Error);
+                                                        this.FFormStat != TFormStat.fsNew ? commission.CommissionID.Value.ToInt(0) : 0,
+                                                        this.FFormStat != TFormStat.fsNew ? commission.StaffID.Value.ToInt(0) : 0);
+                this.lastInfo.SetDataGrid1(this.gridInfo2, this._arrInfoColumnValue, ref Error);
             }
         }
 
@@ -295,7 +321,7 @@ namespace StfF
         {
 
             // Saving requires a month and returns 0 before anything else is touched.
-            if (this.txtMonth.Text == "")
+            if (this.maskSecondDate.Text == "")
             {
                 FData.MiddleLayer.MessageCenter.ShowError(
                     "تهیه فیش حقوقی بر اساس پرسنل انتخاب شده بدون انتخاب ماه انجام نمی شود!", DateTime.Now, 0,
@@ -305,7 +331,7 @@ namespace StfF
 
             // Moving focus commits any pending edit in the amounts tab before its values are read.
             // Focus failures are ignored because the save can proceed without it.
-            if (this.tabs.SelectedTab == this.tabPageAmounts)
+            if (this.tabs.SelectedTab == this.tabPageOther)
             {
                 try
                 {
@@ -327,7 +353,7 @@ namespace StfF
             {
                 // A new record always starts with voucher status 1. The premium table is sent only
                 // if premiums changed, and the flag tells the data layer whether to use it.
-                if (this.FFormStat == TFormStat.Insert)
+                if (this.FFormStat == TFormStat.fsNew)
                 {
                     //اجرای مرجع قانونی فيش حقوق و دستمزد
                     this.commission.VoucherStatId.Value = 1;
@@ -358,7 +384,7 @@ namespace StfF
 
                 }
 
-                if (this.FFormStat == TFormStat.Edit)
+                if (this.FFormStat == TFormStat.fsEdit)
                 {
                     // In edit mode the premium table is built only when premiums changed, so
                     // unchanged premiums are never resent.
@@ -461,10 +487,10 @@ namespace StfF
 
             // The delegate captures the filtered table, and this list is rebuilt each time
             // InitPremiumSearch runs.
-            this.premiumSearchBox.MethodGetData = delegate { return DTInputData; };
-            this.premiumSearchBox.SetDataGrid = this.premium.SetDataGrid1;
-            this.premiumSearchBox.KeyFieldName = this.premium.KeyFieldName;
-            this.premiumSearchBox.Desc1FieldName = this.premium.PremiumDesc.GridFieldName;
+            this.searchPremium.MethodGetData = delegate { return DTInputData; };
+            this.searchPremium.SetDataGrid = this.premium.SetDataGrid1;
+            this.searchPremium.KeyFieldName = this.premium.KeyFieldName;
+            this.searchPremium.Desc1FieldName = this.premium.PremiumDesc.GridFieldName;
 
         }
 
@@ -480,13 +506,13 @@ namespace StfF
                 this.lastPremium.ShowCommission_LastPremium(this.FData.SessionId,
                                                         this.commission.CommissionID.Value.ToInt(0),
                                                         this.commission.StaffID.Value.ToInt(0));
-                this.lastPremium.SetDataGrid1(this.gridLastPremium, this._arrInfoColumnValue, ref Error);
+                this.lastPremium.SetDataGrid1(this.gridInfo, this._arrInfoColumnValue, ref Error);
 
 
                 this.lastInfo.ShowCommission_LastInfo(this.FData.SessionId,
                                                         this.commission.CommissionID.Value.ToInt(0),
                                                         this.commission.StaffID.Value.ToInt(0));
-                this.lastInfo.SetDataGrid1(this.gridLastInfo, this._arrInfoColumnValue, ref Error);
+                this.lastInfo.SetDataGrid1(this.gridInfo2, this._arrInfoColumnValue, ref Error);
             }
 
 
@@ -498,7 +524,7 @@ namespace StfF
                 // Reloads the loan grid for the commission currently loaded, not for the row r
                 // that was passed in.
                 this.commissionLoan.ShowCommissionInfo(this.FData.SessionId, this.commission.CommissionID.Value.ToInt(0));
-                this.commissionLoan.SetDataGrid1(this.gridCommissionLoan, null, ref Error);
+                this.commissionLoan.SetDataGrid1(this.gridOtherView, null, ref Error);
             }
 
 
@@ -567,7 +593,7 @@ namespace StfF
             /*
              * بارگذاری ویرایش ایجاد درخواست حقوق و دستمزد
              * */
-            if (this.FFormStat != TFormStat.Insert)
+            if (this.FFormStat != TFormStat.fsNew)
             {
                 // The type tag keeps its previous value when there is no current row, while the
                 // staff key and sum are cleared.
@@ -624,7 +650,7 @@ namespace StfF
                                     this.commissionPremium.PremiumDesc.Caption,
                                     250);
             Obj2.ColumnType = ColumnInfo.eColumnType.SearchBox;
-            Obj2.SearchBox = premiumSearchBox;
+            Obj2.SearchBox = searchPremium;
             // Picking a description from the search box also fills the related PremiumId column,
             // which is what the duplicate filter checks.
             Obj2.RelatedColumn.AddRange(new string[] { this.commissionPremium.PremiumId.GridFieldName });
@@ -677,6 +703,12 @@ namespace StfF
             * بروز رسانی مبالغ حقوق و دستمزد و مزایا
             * */
             this.CalculateTotals();
+        }
+
+        /// <summary>The deposit choices of a property row: 0 no deposit, 1 deposit.</summary>
+        private string[] GetDepositItems()
+        {
+            return new[] { "0", "1" };
         }
 
         /// <summary>
