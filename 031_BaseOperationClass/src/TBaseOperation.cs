@@ -614,9 +614,16 @@ namespace BaseOperationClass
                     saved = OpenQuery(SessionId, cmd);
                 if (saved == null) return;
             }
-            if (row != null) FMainTable.Rows.Remove(row);
-            if (saved != null && saved.Rows.Count > 0)
-                FMainTable.ImportRow(saved.Rows[0]);
+            // A saved record that the table holds keeps its row, so a grid bound to it keeps its place.
+            if (row != null && saved != null && saved.Rows.Count > 0)
+                foreach (DataColumn c in saved.Columns.Cast<DataColumn>().Where(c => FMainTable.Columns.Contains(c.ColumnName)))
+                    row[c.ColumnName] = saved.Rows[0][c];
+            else
+            {
+                if (row != null) FMainTable.Rows.Remove(row);
+                if (saved != null && saved.Rows.Count > 0)
+                    FMainTable.ImportRow(saved.Rows[0]);
+            }
             FMainTable.AcceptChanges();
         }
 

@@ -1,0 +1,97 @@
+using System.Collections.Generic;
+using System.Data;
+using System.Linq;
+using System.Windows.Forms;
+using CustomControls;
+using DataApp;
+using Janus.Windows.UI.CommandBars;
+using Main;
+using Xunit;
+
+namespace Erp.Tests
+{
+    /// <summary>
+    /// The staff part's forms, each opened from the main window by its SysForms row as the
+    /// program opens it, behind the licence check.
+    /// </summary>
+    public class StaffFormsTests
+    {
+        /// <summary>The text of a message box: Mono's box keeps it in a field of its own.</summary>
+        static string Text(Form box)
+        {
+            var field = box.GetType().GetField("msgbox_text", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic);
+            return field != null ? (string)field.GetValue(box) : string.Join(" ", Ui.All(box).Select(c => c.Text));
+        }
+
+        static void Click(Form form, string key)
+        {
+            Ui.All(form).OfType<ToolStrip>().SelectMany(t => t.Items.Cast<ToolStripItem>()).First(i => (i.Tag as UICommand)?.Key == key).PerformClick();
+            Application.DoEvents();
+        }
+
+        static void Type(Form form, string name, string text)
+        {
+            Control box = Ui.All(form).First(c => c.Name == name);
+            form.Activate();
+            box.Focus();
+            Application.DoEvents();
+            box.Text = text;
+            Application.DoEvents();
+        }
+
+        static string[] Rows(TData data, string sql)
+        {
+            DataTable t = data.MiddleLayer.Open_CtrlQuery(null, data.SessionId, sql, out string err);
+            Assert.True(t != null, err);
+            return t.Rows.Cast<DataRow>().Select(r => string.Join("|", r.ItemArray)).ToArray();
+        }
+
+        [Fact]
+        public void CommissionFormShowsSavesEditsDeletesAndRefusesAnEmptyDate()
+        {
+            TData data = Db.Connect();
+            Assert.True(data.MiddleLayer.GetSession(data.SessionId).SetUserInfo(1, 0, 1));
+            LocalClasses.FData = data;
+            Rows(data, "DELETE FROM StfCommission; INSERT INTO StfCommission (StaffID, CommissionCode, CommissionDesc) VALUES (5, N'C-1', N'first')");
+            var boxes = new List<string>();
+            // Message boxes are answered with their first button (OK, Yes) and their texts kept.
+            Timer answer = Ui.Answer(Ui.IsMessageBox, box => { boxes.Add(Text(box)); Ui.All(box).OfType<Button>().First().PerformClick(); });
+            using (var main = new TFrmMain())
+            {
+                data.MainForm = main;
+                main.Show();
+                // The main window's own boxes (the hidden strings' placeholders) come before the form.
+                for (int i = 0; i < 30; i++) { Application.DoEvents(); System.Threading.Thread.Sleep(50); }
+                boxes.Clear();
+                var form = main.Do_Show("", "", "", 2201, false, null, null, null, true, false, null) as Form;
+                Assert.Equal("frmCommission", form.GetType().Name);
+                Application.DoEvents();
+                // Every form's opening meets the style manager's missing colour scheme (the main
+                // window's, for every form): that box alone is expected.
+                Assert.Equal(1, boxes.RemoveAll(b => b.StartsWith("خطا در از سرگیری کنترل ها")));
+                Assert.Empty(boxes);
+                Assert.Equal(1, ((CustomGrid)Ui.All(form).First(c => c.Name == "MainGrid")).GridMain.RowCount);
+
+                Click(form, "btnBaseNew");
+                Type(form, "txt2AC7", "C-2");
+                Click(form, "btnBaseSave");
+                Assert.StartsWith("تهیه فیش حقوقی", boxes.First());
+                Assert.Equal(new[] { "C-1" }, Rows(data, "SELECT CommissionCode FROM StfCommission ORDER BY StfCommissionId"));
+
+                boxes.Clear();
+                Type(form, "txttarikh2", "1402/02/01");
+                Click(form, "btnBaseSave");
+                Assert.Equal(new[] { "C-1", "C-2" }, Rows(data, "SELECT CommissionCode FROM StfCommission ORDER BY StfCommissionId"));
+
+                Type(form, "txt2AC9", "second");
+                Click(form, "btnBaseSave");
+                Assert.Equal(new[] { "C-1|first", "C-2|second" }, Rows(data, "SELECT CommissionCode, CommissionDesc FROM StfCommission ORDER BY StfCommissionId"));
+                Click(form, "btnBaseDelete");
+                Assert.Equal(new[] { "C-1" }, Rows(data, "SELECT CommissionCode FROM StfCommission ORDER BY StfCommissionId"));
+                Assert.Equal(new[] { "آیا از حذف 1 سطر انتخاب شده اطمینان دارید ؟" }, boxes);
+                main.PrepareForClose();
+            }
+            answer.Stop();
+        }
+    }
+}
