@@ -1,9 +1,0 @@
-namespace BaseOperationClass.stfVoucher
-{
-    public class StfReport : TBaseOperation
-    {
-        public StfReport(MHMiddle.TMiddleLayer MiddleLayer) : base(MiddleLayer)
-        {
-        }
-    }
-}
