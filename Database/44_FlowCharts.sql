@@ -26,7 +26,17 @@ CREATE TABLE dbo.ComVoucherType (
     SystemId int NULL,
     VoucherTypeDesc nvarchar(200) NULL,
     EntityId int NULL,
-    VoucherIdentityId int NULL
+    VoucherIdentityId int NULL,
+    SysName int NULL,
+    Type1 int NULL,
+    Type2 int NULL,
+    InOutType int NULL,
+    AccMode int NULL,
+    InspectionMode bit NULL,
+    IsConsumeCenter bit NULL,
+    IsGaranty bit NULL,
+    PricingInVoucher bit NULL,
+    InActive bit NULL
 )
 GO
 

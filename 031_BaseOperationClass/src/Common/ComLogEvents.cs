@@ -6,7 +6,11 @@ namespace BaseOperationClass.Common
 {
     public class ComLogEvents : TBaseOperation
     {
-        public FieldInfo ComLogEventsId, TableId, TableName, RecordId, UserId, EventDate, EventDesc, IsBackUp;
+        public FieldInfo ComLogEventsId, TableId, TableName, TableDesc, RecordId, UserId, PersonFullName, EventDate, LogDate, EventDesc, OperationDesc, EventType,
+            ComputerName, LoginDateTime, IsBackUp, Data1, Data2, Data3, Data4, Data5, Data6, Data7, Data8, Data9, Data10;
+
+        /// <summary>The kinds of logged event (column EventType): entering, leaving, printing and previewing; AllLogs for any.</summary>
+        public enum ShowLogFor { AllLogs, CameIn, Comeout, PrintLogs, PreviewLogs }
 
         /// <summary>The log's columns of the logged fields' values, captioned by LogField.</summary>
         public FieldInfo field_1 { get; private set; }
@@ -26,21 +30,26 @@ namespace BaseOperationClass.Common
             ComLogEventsId = AddField("ComLogEventsId", typeof(int));
             TableId = AddField("TableId", typeof(int));
             TableName = AddField("TableName", typeof(string));
+            TableDesc = AddField("TableDesc", typeof(string));
             RecordId = AddField("RecordId", typeof(int));
             UserId = AddField("UserId", typeof(int));
-            EventDate = AddField("EventDate", typeof(string));
-            EventDesc = AddField("EventDesc", typeof(string));
+            PersonFullName = AddExpressionField("PersonFullName", "(select syUserName from SyUser where SyUser.SyUserId = ComLogEvents.UserId)", typeof(string));
+            EventDate = LogDate = AddField("EventDate", typeof(string));
+            EventDesc = OperationDesc = AddField("EventDesc", typeof(string));
+            EventType = AddField("EventType", typeof(int));
+            ComputerName = AddField("ComputerName", typeof(string));
+            LoginDateTime = AddField("LoginDateTime", typeof(string));
             IsBackUp = AddField("IsBackUp", typeof(bool));
-            field_1 = AddField("field_1", typeof(string));
-            field_2 = AddField("field_2", typeof(string));
-            field_3 = AddField("field_3", typeof(string));
-            field_4 = AddField("field_4", typeof(string));
-            field_5 = AddField("field_5", typeof(string));
-            field_6 = AddField("field_6", typeof(string));
-            field_7 = AddField("field_7", typeof(string));
-            field_8 = AddField("field_8", typeof(string));
-            field_9 = AddField("field_9", typeof(string));
-            field_10 = AddField("field_10", typeof(string));
+            Data1 = field_1 = AddField("field_1", typeof(string));
+            Data2 = field_2 = AddField("field_2", typeof(string));
+            Data3 = field_3 = AddField("field_3", typeof(string));
+            Data4 = field_4 = AddField("field_4", typeof(string));
+            Data5 = field_5 = AddField("field_5", typeof(string));
+            Data6 = field_6 = AddField("field_6", typeof(string));
+            Data7 = field_7 = AddField("field_7", typeof(string));
+            Data8 = field_8 = AddField("field_8", typeof(string));
+            Data9 = field_9 = AddField("field_9", typeof(string));
+            Data10 = field_10 = AddField("field_10", typeof(string));
         }
 
         /// <summary>How many changes of the log have been moved to its backup.</summary>
@@ -79,6 +88,13 @@ namespace BaseOperationClass.Common
             IsCompletedArchive = GetBackUpHistoryCount(SessionId) > 0;
             DataTable dt = OpenQuery(SessionId, "select count(*) from ComLogEvents where isnull(IsBackUp, 0) = 0");
             return dt != null && Convert.ToInt32(dt.Rows[0][0]) > 0;
+        }
+
+        /// <summary>The logged events of kinds Input and Output (any kind where either is AllLogs), latest first.</summary>
+        public DataTable ShowReportLogEvents(long SessionId, ShowLogFor Input, ShowLogFor Output)
+        {
+            OrderBy = "ComLogEvents.EventDate desc";
+            return SelectRows(SessionId, null, "@x0 = 0 or @x1 = 0 or ComLogEvents.EventType in (@x0, @x1)", Input, Output);
         }
     }
 }

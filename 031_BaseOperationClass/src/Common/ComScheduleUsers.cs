@@ -6,7 +6,8 @@ namespace BaseOperationClass.Common
 {
     public class ComScheduleUsers : TBaseOperation
     {
-        public FieldInfo ScheduleUserId, ScheduleId, UserId, JobId, RunTime, Done;
+        public FieldInfo ScheduleUserId, ScheduleId, UserId, JobId, RunTime, Done, ScheduleDesc, ScheduleType, ScheduleInsType, ScheduleDuration,
+            DayDuration, DayDurationType, DayValue, StartDate, StartTime, IsEnable, JobShowType, TableId, Tag;
 
         public ComScheduleUsers(MHMiddle.TMiddleLayer MiddleLayer) : base(MiddleLayer)
         {
@@ -17,6 +18,19 @@ namespace BaseOperationClass.Common
             JobId = AddField("JobId", typeof(int));
             RunTime = AddField("RunTime", typeof(DateTime));
             Done = AddField("Done", typeof(bool));
+            ScheduleDesc = AddField("ScheduleDesc", typeof(string));
+            ScheduleType = AddField("ScheduleType", typeof(int));
+            ScheduleInsType = AddField("ScheduleInsType", typeof(int));
+            ScheduleDuration = AddField("ScheduleDuration", typeof(int));
+            DayDuration = AddField("DayDuration", typeof(int));
+            DayDurationType = AddField("DayDurationType", typeof(int));
+            DayValue = AddField("DayValue", typeof(string));
+            StartDate = AddField("StartDate", typeof(string));
+            StartTime = AddField("StartTime", typeof(string));
+            IsEnable = AddField("IsEnable", typeof(bool));
+            JobShowType = AddField("JobShowType", typeof(int));
+            TableId = AddField("TableId", typeof(int));
+            Tag = AddField("Tag", typeof(int));
         }
 
         /// <summary>

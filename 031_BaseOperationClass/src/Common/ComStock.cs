@@ -6,12 +6,19 @@ namespace BaseOperationClass.Common
 {
     public class ComStock : TBaseOperation
     {
-        public FieldInfo StockID;
+        public FieldInfo StockID, StockCode, StockDesc, StockDescL, StockCountMode, IsFormSale, NoCheckGoodsCount, InActive;
 
         public ComStock(MHMiddle.TMiddleLayer MiddleLayer) : base(MiddleLayer)
         {
             SetMainTable("ComStock", 0, "StockID");
             StockID = AddField("StockID", typeof(int));
+            StockCode = AddField("StockCode", typeof(string));
+            StockDesc = AddField("StockDesc", typeof(string));
+            StockDescL = AddField("StockDescL", typeof(string));
+            StockCountMode = AddField("StockCountMode", typeof(int));
+            IsFormSale = AddField("IsFormSale", typeof(bool));
+            NoCheckGoodsCount = AddField("NoCheckGoodsCount", typeof(bool));
+            InActive = AddField("InActive", typeof(bool));
         }
 
         /// <summary>The rows that user AUserId may use, by the users' table rights.</summary>

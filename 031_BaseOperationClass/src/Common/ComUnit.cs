@@ -6,12 +6,15 @@ namespace BaseOperationClass.Common
 {
     public class ComUnit : TBaseOperation
     {
-        public FieldInfo ComUnitId;
+        public FieldInfo ComUnitId, UnitID, UnitCode, UnitDesc, UnitDescL;
 
         public ComUnit(MHMiddle.TMiddleLayer MiddleLayer) : base(MiddleLayer)
         {
-            SetMainTable("ComUnit", 0, "ComUnitId");
-            ComUnitId = AddField("ComUnitId", typeof(int));
+            SetMainTable("ComUnit", 0, "UnitID");
+            ComUnitId = UnitID = AddField("UnitID", typeof(int));
+            UnitCode = AddField("UnitCode", typeof(string));
+            UnitDesc = AddField("UnitDesc", typeof(string));
+            UnitDescL = AddField("UnitDescL", typeof(string));
         }
     }
 }

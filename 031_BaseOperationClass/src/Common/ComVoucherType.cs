@@ -6,7 +6,8 @@ namespace BaseOperationClass.Common
 {
     public class ComVoucherType : TBaseOperation
     {
-        public FieldInfo VoucherTypeID, CustomText, StateID, SystemId, VoucherTypeDesc, EntityId, VoucherIdentityId;
+        public FieldInfo VoucherTypeID, CustomText, StateID, SystemId, VoucherTypeDesc, EntityId, VoucherIdentityId, VoucherIdentityID, VoucherIdentityDesc,
+            SysName, Type1, Type2, InOutType, AccMode, AccModeDesc, InspectionMode, IsConsumeCenter, IsGaranty, PricingInVoucher, InActive;
 
         public ComVoucherType(MHMiddle.TMiddleLayer MiddleLayer) : base(MiddleLayer)
         {
@@ -17,7 +18,19 @@ namespace BaseOperationClass.Common
             SystemId = AddField("SystemId", typeof(int));
             VoucherTypeDesc = AddField("VoucherTypeDesc", typeof(string));
             EntityId = AddField("EntityId", typeof(int));
-            VoucherIdentityId = AddField("VoucherIdentityId", typeof(int));
+            VoucherIdentityId = VoucherIdentityID = AddField("VoucherIdentityId", typeof(int));
+            VoucherIdentityDesc = AddExpressionField("VoucherIdentityDesc", "(select VoucherIdentityDesc from ComVoucherIdentity where ComVoucherIdentity.VoucherIdentityId = ComVoucherType.VoucherIdentityId)", typeof(string));
+            SysName = AddField("SysName", typeof(int));
+            Type1 = AddField("Type1", typeof(int));
+            Type2 = AddField("Type2", typeof(int));
+            InOutType = AddField("InOutType", typeof(int));
+            AccMode = AddField("AccMode", typeof(int));
+            AccModeDesc = AddExpressionField("AccModeDesc", "(select CommonDesc from CommonInfo where CommonInfo.CommonId = ComVoucherType.AccMode)", typeof(string));
+            InspectionMode = AddField("InspectionMode", typeof(bool));
+            IsConsumeCenter = AddField("IsConsumeCenter", typeof(bool));
+            IsGaranty = AddField("IsGaranty", typeof(bool));
+            PricingInVoucher = AddField("PricingInVoucher", typeof(bool));
+            InActive = AddField("InActive", typeof(bool));
         }
 
         /// <summary>The voucher types of entity AEntityId.</summary>
@@ -30,6 +43,18 @@ namespace BaseOperationClass.Common
         public DataTable ShowWithVoucherIdentity(long SessionId, int ASystemId, int AVoucherIdentityId, TMethodInfo MethodInfo)
         {
             return SelectRows(SessionId, MethodInfo, "(@x0 = 0 or ComVoucherType.SystemId = @x0) and ComVoucherType.VoucherIdentityId = @x1", ASystemId, AVoucherIdentityId);
+        }
+
+        /// <summary>
+        /// Shows in Grid the voucher types that MethodInfo picks, for setting their properties;
+        /// the accounting mode's columns only when WithAccMode.
+        /// </summary>
+        public bool MainShowSelectForSettingVoucher(long SessionId, TMethodInfo MethodInfo, object Grid, bool WithAccMode)
+        {
+            AccMode.Visible = AccModeDesc.Visible = WithAccMode;
+            if (SelectRows(SessionId, MethodInfo) == null) return false;
+            string msg = "";
+            return SetDataGrid1(Grid, null, ref msg);
         }
     }
 }

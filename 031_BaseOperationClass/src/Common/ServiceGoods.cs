@@ -5,17 +5,69 @@ using System.Data;
 
 namespace BaseOperationClass.Common
 {
+    /// <summary>
+    /// The goods and services (table ServiceGoods): codes and names, group, type, units (the
+    /// main unit UnitID, the second unit SecUnitType of ComUnitSec), detection items, price and
+    /// eighteen free other-info texts whose captions the settings give.
+    /// </summary>
     public class ServiceGoods : TBaseOperation
     {
-        public FieldInfo ServiceGoodsId, ServiceGoodsCode, ServiceGoodsDesc, SGGroupId;
+        public FieldInfo ServiceGoodsId, ServiceGoodsCode, ServiceGoodsDesc, SGGroupId, ServiceGoodsDescL, GroupID, GroupDesc, TypeID, TypeDesc, IsService,
+            UnitID, UnitDesc, SecUnitType, SecUnitTypeDesc, SecUnitDesc, ChangeValue, BarCode, IranCode, TechnicalNumber, TechnicalInfo, FirstWeight, Volume,
+            ServiceGoodsPrice, HasDetectionBuy, HasDetectionInv, HasDetectionSale, HaveAnalyze, Inactive,
+            OtherInfo1, OtherInfo2, OtherInfo3, OtherInfo4, OtherInfo5, OtherInfo6, OtherInfo7, OtherInfo8, OtherInfo9,
+            OtherInfo10, OtherInfo11, OtherInfo12, OtherInfo13, OtherInfo14, OtherInfo15, OtherInfo16, OtherInfo17, OtherInfo18;
 
         public ServiceGoods(MHMiddle.TMiddleLayer MiddleLayer) : base(MiddleLayer)
         {
             SetMainTable("ServiceGoods", 0, "ServiceGoodsId");
+            FromClause = "ServiceGoods left join ComUnitSec on (ComUnitSec.UnitSecID = ServiceGoods.SecUnitType)";
+            OrderBy = "ServiceGoods.ServiceGoodsCode";
             ServiceGoodsId = AddField("ServiceGoodsId", typeof(int));
             ServiceGoodsCode = AddField("ServiceGoodsCode", typeof(string));
             ServiceGoodsDesc = AddField("ServiceGoodsDesc", typeof(string));
-            SGGroupId = AddField("SGGroupId", typeof(int));
+            SGGroupId = GroupID = AddField("SGGroupId", typeof(int));
+            ServiceGoodsDescL = AddField("ServiceGoodsDescL", typeof(string));
+            GroupDesc = AddExpressionField("GroupDesc", "(select SGGroupDesc from ComSGGroup where ComSGGroup.SGGroupId = ServiceGoods.SGGroupId)", typeof(string));
+            TypeID = AddField("TypeID", typeof(int));
+            TypeDesc = AddExpressionField("TypeDesc", "(select CommonDesc from CommonInfo where CommonInfo.CommonId = ServiceGoods.TypeID)", typeof(string));
+            IsService = AddField("IsService", typeof(bool));
+            UnitID = AddField("UnitID", typeof(int));
+            UnitDesc = AddExpressionField("UnitDesc", "(select UnitDesc from ComUnit where ComUnit.UnitID = ServiceGoods.UnitID)", typeof(string));
+            SecUnitType = AddField("SecUnitType", typeof(int));
+            SecUnitTypeDesc = AddExpressionField("SecUnitTypeDesc", "ComUnitSec.SecUnitDesc", typeof(string));
+            SecUnitDesc = AddExpressionField("SecUnitDesc", "ComUnitSec.SecUnitDesc", typeof(string));
+            ChangeValue = AddExpressionField("ChangeValue", "ComUnitSec.ChangeValue", typeof(decimal));
+            BarCode = AddField("BarCode", typeof(string));
+            IranCode = AddField("IranCode", typeof(string));
+            TechnicalNumber = AddField("TechnicalNumber", typeof(string));
+            TechnicalInfo = AddField("TechnicalInfo", typeof(string));
+            FirstWeight = AddField("FirstWeight", typeof(decimal));
+            Volume = AddField("Volume", typeof(decimal));
+            ServiceGoodsPrice = AddField("ServiceGoodsPrice", typeof(decimal));
+            HasDetectionBuy = AddField("HasDetectionBuy", typeof(bool));
+            HasDetectionInv = AddField("HasDetectionInv", typeof(bool));
+            HasDetectionSale = AddField("HasDetectionSale", typeof(bool));
+            HaveAnalyze = AddField("HaveAnalyze", typeof(bool));
+            Inactive = AddField("Inactive", typeof(bool));
+            OtherInfo1 = AddField("OtherInfo1", typeof(string));
+            OtherInfo2 = AddField("OtherInfo2", typeof(string));
+            OtherInfo3 = AddField("OtherInfo3", typeof(string));
+            OtherInfo4 = AddField("OtherInfo4", typeof(string));
+            OtherInfo5 = AddField("OtherInfo5", typeof(string));
+            OtherInfo6 = AddField("OtherInfo6", typeof(string));
+            OtherInfo7 = AddField("OtherInfo7", typeof(string));
+            OtherInfo8 = AddField("OtherInfo8", typeof(string));
+            OtherInfo9 = AddField("OtherInfo9", typeof(string));
+            OtherInfo10 = AddField("OtherInfo10", typeof(string));
+            OtherInfo11 = AddField("OtherInfo11", typeof(string));
+            OtherInfo12 = AddField("OtherInfo12", typeof(string));
+            OtherInfo13 = AddField("OtherInfo13", typeof(string));
+            OtherInfo14 = AddField("OtherInfo14", typeof(string));
+            OtherInfo15 = AddField("OtherInfo15", typeof(string));
+            OtherInfo16 = AddField("OtherInfo16", typeof(string));
+            OtherInfo17 = AddField("OtherInfo17", typeof(string));
+            OtherInfo18 = AddField("OtherInfo18", typeof(string));
         }
 
         /// <summary>
@@ -30,6 +82,94 @@ namespace BaseOperationClass.Common
             if (SelectedIds != null && SelectedIds.Count > 0)
                 mi.Filters.AddManualFilters(ServiceGoodsId, SelectedIds, Types.FilterInfo.eOperationType.NotIn);
             return SelectRows(SessionId, mi);
+        }
+
+        /// <summary>Services (IsService) or goods: the record being edited is of that kind.</summary>
+        public void SetMode(bool IsService)
+        {
+            this.IsService.Value = IsService;
+        }
+
+        /// <summary>The captions of the other-info fields: each the setting "ServiceGoods.OtherInfoN" where one is set.</summary>
+        public void SettingOtherInfoCaption(System.SysSetting Setting)
+        {
+            DataTable dt = Setting.MainShow(FMiddleLayer.Sessions.GetAllSessions().Last().SessionId);
+            if (dt == null) return;
+            foreach (DataRow r in dt.Rows)
+            {
+                string name = Convert.ToString(r[Setting.SettingName.GridFieldName]);
+                FieldInfo f = name.StartsWith("ServiceGoods.OtherInfo") ? GetFieldInfo(name.Substring("ServiceGoods.".Length)) : null;
+                if (f != null && r[Setting.SettingValue.GridFieldName] != DBNull.Value) f.Caption = Convert.ToString(r[Setting.SettingValue.GridFieldName]);
+            }
+        }
+
+        /// <summary>
+        /// Adds to a voucher's rows a read-only column for each other info named in OtherInfos
+        /// (comma separated, e.g. "Info1,Info4": the voucher's "OtherInfo1", ...), filled from
+        /// the chosen goods.
+        /// </summary>
+        public void AddOtherInfosToStringGrid(CustomControls.StringGridEX Grid, int SystemId, string OtherInfos)
+        {
+            foreach (string item in (OtherInfos ?? "").Split(new[] { ',' }, StringSplitOptions.RemoveEmptyEntries))
+            {
+                FieldInfo f = GetFieldInfo("Other" + item.Trim());
+                if (f == null) continue;
+                Grid.stringGrid.ColInfo.Add(new CustomControls.ColumnInfo(f.GridFieldName, f.Caption, f.Width) { ReadOnly = true, Visable = true, ShowField = f.GridFieldName });
+            }
+        }
+
+        /// <summary>Shows the second unit's quantity column only where a goods has a second unit (or when Show says so).</summary>
+        public void ShowHideQuantityColumns(CustomControls.StringGridEX Grid, bool Show = true)
+        {
+            DataRow row = Grid.stringGrid.GetCurrentRow();
+            CustomControls.ColumnInfo col = Grid.stringGrid.ColInfo.FirstOrDefault(c => c.ShowField == SecUnitDesc.GridFieldName || c.FieldName == SecUnitDesc.GridFieldName);
+            if (col != null) col.Visable = Show || (row != null && row.Table.Columns.Contains(SecUnitType.GridFieldName) && row[SecUnitType.GridFieldName] != DBNull.Value);
+        }
+
+        /// <summary>
+        /// The active goods to choose on a voucher of system SystemId dated VoucherDate, narrowed by
+        /// MethodInfo: those that stock StockId keeps (any goods when it lists none), only
+        /// GoodsIds when given, only BarCode when given.
+        /// </summary>
+        public DataTable SelectForVouchers(long SessionId, TMethodInfo MethodInfo, DataTable Parameters, string VoucherDate, int StockId, bool WithRemain, bool OnlyWithRemain,
+            int SystemId, DataTable Properties, PlaceInfo PlaceInfo, bool IsConsume, bool WithService, List<int> GoodsIds, string BarCode = "", int PersonId = 0)
+        {
+            var mi = MethodInfo ?? new TMethodInfo(FMiddleLayer);
+            if (GoodsIds != null && GoodsIds.Count > 0)
+                mi.Filters.AddManualFilters(ServiceGoodsId, GoodsIds, Types.FilterInfo.eOperationType.In);
+            return SelectRows(SessionId, mi, "isnull(ServiceGoods.Inactive, 0) = 0 and (@x0 = '' or ServiceGoods.BarCode = @x0)"
+                + " and (@x1 = 0 or not exists (select 1 from ComStockGoods where ComStockGoods.StockID = @x1)"
+                + " or exists (select 1 from ComStockGoods where ComStockGoods.StockID = @x1 and ComStockGoods.ServiceGoodsId = ServiceGoods.ServiceGoodsId))", BarCode ?? "", StockId);
+        }
+
+        /// <summary>The goods related to goods ServiceGoodsFatherId (ServiceGoodsRelated), as SelectForVouchers narrows them.</summary>
+        public DataTable SelectForRelatedGoods(long SessionId, TMethodInfo MethodInfo, DataTable Parameters, string VoucherDate, int StockId, bool WithRemain, bool OnlyWithRemain,
+            int SystemId, int ServiceGoodsFatherId, DataTable Properties, PlaceInfo PlaceInfo, bool WithService)
+        {
+            var mi = MethodInfo ?? new TMethodInfo(FMiddleLayer);
+            mi.Filters.AddManualFilters(ServiceGoodsId, RelatedGoods(SessionId, ServiceGoodsFatherId), Types.FilterInfo.eOperationType.In);
+            return SelectForVouchers(SessionId, mi, Parameters, VoucherDate, StockId, WithRemain, OnlyWithRemain, SystemId, Properties, PlaceInfo, false, WithService, null);
+        }
+
+        private List<object> RelatedGoods(long SessionId, int ServiceGoodsFatherId)
+        {
+            DataTable dt = OpenQuery(SessionId, "select ServiceGoodsId from ServiceGoodsRelated where ServiceGoodsFatherId = @p0", ServiceGoodsFatherId);
+            var ids = dt == null ? new List<object>() : dt.Rows.Cast<DataRow>().Select(r => r[0]).ToList();
+            if (ids.Count == 0) ids.Add(0);
+            return ids;
+        }
+
+        /// <summary>The goods of contract ContractId (all active goods for 0), narrowed by MethodInfo.</summary>
+        public DataTable MainShowForCntContract(long SessionId, TMethodInfo MethodInfo, PlaceInfo PlaceInfo, int ContractId)
+        {
+            return SelectRows(SessionId, MethodInfo, "isnull(ServiceGoods.Inactive, 0) = 0 and (@x0 = 0 or ServiceGoods.ServiceGoodsId in"
+                + " (select ServiceGoodsId from CntContractDetail where CntContractDetail.VoucherHeaderId = @x0))", ContractId);
+        }
+
+        /// <summary>The services that the program's jobs are about: the active services.</summary>
+        public DataTable ShowSystems(long SessionId, System.SysSetting Setting)
+        {
+            return SelectRows(SessionId, null, "isnull(ServiceGoods.Inactive, 0) = 0 and ServiceGoods.IsService = 1");
         }
     }
 }

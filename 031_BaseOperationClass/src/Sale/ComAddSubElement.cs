@@ -6,7 +6,11 @@ namespace BaseOperationClass.Sale
 {
     public class ComAddSubElement : TBaseOperation
     {
-        public FieldInfo AddElementID, AddElementDesc, AddSubCompWay, AddSubType, AddSubTypeDesc, ElValue, InActive;
+        public FieldInfo AddElementID, AddElementDesc, AddSubCompWay, AddSubType, AddSubTypeDesc, ElValue, InActive, IsActive, _IsAddSubBasedSelfAmount,
+            SystemID, AccountID, RelatedAccountID, TafsiliID, FifthID, SixthID, SeventhID, IsAvarez, IsValueAdded, EshantionMode;
+
+        /// <summary>Which count of elements a voucher keeps.</summary>
+        public enum AddSubCountpKey { SaleCountKey, BuyCountKey, InvCountKey }
 
         public ComAddSubElement(MHMiddle.TMiddleLayer MiddleLayer) : base(MiddleLayer)
         {
@@ -18,6 +22,24 @@ namespace BaseOperationClass.Sale
             AddSubTypeDesc = AddField("AddSubTypeDesc", typeof(string));
             ElValue = AddField("ElValue", typeof(decimal));
             InActive = AddField("InActive", typeof(bool));
+            IsActive = AddExpressionField("IsActive", "(1 - isnull(ComAddSubElement.InActive, 0))", typeof(bool));
+            _IsAddSubBasedSelfAmount = AddExpressionField("_IsAddSubBasedSelfAmount", "ComAddSubElement.AddSubCompWay", typeof(int));
+            SystemID = AddField("SystemID", typeof(int));
+            AccountID = AddField("AccountID", typeof(int));
+            RelatedAccountID = AddField("RelatedAccountID", typeof(int));
+            TafsiliID = AddField("TafsiliID", typeof(int));
+            FifthID = AddField("FifthID", typeof(int));
+            SixthID = AddField("SixthID", typeof(int));
+            SeventhID = AddField("SeventhID", typeof(int));
+            IsAvarez = AddField("IsAvarez", typeof(bool));
+            IsValueAdded = AddField("IsValueAdded", typeof(bool));
+            EshantionMode = AddField("EshantionMode", typeof(int));
+        }
+
+        /// <summary>The active elements that a voucher's rows compute, narrowed by MethodInfo.</summary>
+        public DataTable GetRowElements(long SessionId, TMethodInfo MethodInfo, PlaceInfo PlaceInfo)
+        {
+            return SelectRows(SessionId, MethodInfo, "isnull(ComAddSubElement.InActive, 0) = 0");
         }
 
         /// <summary>The elements that Select (com_Select.MaxSelect's text) picks, kept as MainTable.</summary>

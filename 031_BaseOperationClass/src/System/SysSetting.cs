@@ -19,6 +19,10 @@ namespace BaseOperationClass.System
             public bool IsLastRowAferSave;
             /// <summary>The places whose reports a form lists, comma separated; empty for all.</summary>
             public string Reports_PlaceIds = "";
+            /// <summary>Whether a voucher's goods list is read again only when the user asks.</summary>
+            public bool IsManualGoodsRefresh;
+            /// <summary>Whether goods codes follow the special coding.</summary>
+            public bool IsSpecialGoodscode;
         }
 
         public class TAutoSetting

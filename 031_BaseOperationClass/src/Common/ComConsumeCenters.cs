@@ -1,0 +1,55 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+
+namespace BaseOperationClass.Common
+{
+    /// <summary>
+    /// The consume centers (table ComConsumeCenters), each with the account that its consumption
+    /// is booked to and which detail levels that account asks for; the goods that a center takes
+    /// are in ComConsumeCenterGoods (a center with none there takes any goods).
+    /// </summary>
+    public class ComConsumeCenters : TBaseOperation
+    {
+        public FieldInfo ConsumeCenterID, ConsumeCenterCode, ConsumeCenterDesc, AccountID, HasTafsili, HasFifth, HasSixth, HasSeventh, InActive;
+
+        public ComConsumeCenters() : this(null)
+        {
+        }
+
+        public ComConsumeCenters(MHMiddle.TMiddleLayer MiddleLayer) : base(MiddleLayer)
+        {
+            SetMainTable("ComConsumeCenters", 0, "ConsumeCenterID");
+            OrderBy = "ComConsumeCenters.ConsumeCenterCode";
+            ConsumeCenterID = AddField("ConsumeCenterID", typeof(int));
+            ConsumeCenterCode = AddField("ConsumeCenterCode", typeof(string));
+            ConsumeCenterDesc = AddField("ConsumeCenterDesc", typeof(string));
+            AccountID = AddField("AccountID", typeof(int));
+            HasTafsili = AddField("HasTafsili", typeof(bool));
+            HasFifth = AddField("HasFifth", typeof(bool));
+            HasSixth = AddField("HasSixth", typeof(bool));
+            HasSeventh = AddField("HasSeventh", typeof(bool));
+            InActive = AddField("InActive", typeof(bool));
+        }
+
+        /// <summary>The active consume centers.</summary>
+        public DataTable GetForContract(long SessionId, PlaceInfo PlaceInfo)
+        {
+            return SelectRows(SessionId, null, "isnull(ComConsumeCenters.InActive, 0) = 0");
+        }
+
+        /// <summary>The active consume centers that take goods ServiceGoodsId (all of them for 0).</summary>
+        public DataTable GetForContract(long SessionId, int ServiceGoodsId, PlaceInfo PlaceInfo)
+        {
+            return SelectRows(SessionId, null, "isnull(ComConsumeCenters.InActive, 0) = 0 and (@x0 = 0"
+                + " or not exists (select 1 from ComConsumeCenterGoods G where G.ConsumeCenterID = ComConsumeCenters.ConsumeCenterID)"
+                + " or exists (select 1 from ComConsumeCenterGoods G where G.ConsumeCenterID = ComConsumeCenters.ConsumeCenterID and G.ServiceGoodsId = @x0))", ServiceGoodsId);
+        }
+
+        /// <summary>The active consume centers, for a buy voucher's rows.</summary>
+        public DataTable GetForBuy(long SessionId, PlaceInfo PlaceInfo)
+        {
+            return GetForContract(SessionId, PlaceInfo);
+        }
+    }
+}

@@ -1,0 +1,39 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+
+namespace BaseOperationClass.Common
+{
+    /// <summary>The goods (table ServiceGoods) as the stock and sale lists show them.</summary>
+    public class ComGoods : TBaseOperation
+    {
+        public FieldInfo ServiceGoodsId, ServiceGoodsCode, ServiceGoodsDesc;
+
+        public ComGoods(MHMiddle.TMiddleLayer MiddleLayer) : base(MiddleLayer)
+        {
+            SetMainTable("ServiceGoods", 0, "ServiceGoodsId");
+            OrderBy = "ServiceGoods.ServiceGoodsCode";
+            ServiceGoodsId = AddField("ServiceGoodsId", typeof(int));
+            ServiceGoodsCode = AddField("ServiceGoodsCode", typeof(string));
+            ServiceGoodsDesc = AddField("ServiceGoodsDesc", typeof(string));
+        }
+
+        /// <summary>The goods that stock StockId does not hold yet (ComStockGoods).</summary>
+        public DataTable ShowGoodsNotInStock(long SessionId, int StockId, PlaceInfo PlaceInfo)
+        {
+            return SelectRows(SessionId, null, "not exists (select 1 from ComStockGoods where ComStockGoods.StockID = @x0 and ComStockGoods.ServiceGoodsId = ServiceGoods.ServiceGoodsId)", StockId);
+        }
+
+        /// <summary>The goods of sale voucher SaleVoucherId.</summary>
+        public DataTable ShowSaleVoucherAnalyze(long SessionId, int SaleVoucherId)
+        {
+            return SelectRows(SessionId, null, "ServiceGoods.ServiceGoodsId in (select ServiceGoodsId from SaleVoucherDetail where SaleVoucherId = @x0)", SaleVoucherId);
+        }
+
+        /// <summary>The goods to label, narrowed by MethodInfo; in stock mode only those that a stock holds.</summary>
+        public DataTable SelectForStockTag(long SessionId, TMethodInfo MethodInfo, string StockNumberingId, string Filter, bool StockMode)
+        {
+            return SelectRows(SessionId, MethodInfo, "@x0 = 0 or exists (select 1 from ComStockGoods where ComStockGoods.ServiceGoodsId = ServiceGoods.ServiceGoodsId)", StockMode);
+        }
+    }
+}

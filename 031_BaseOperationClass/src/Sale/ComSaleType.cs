@@ -1,0 +1,27 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+
+namespace BaseOperationClass.Sale
+{
+    /// <summary>The kinds of buy and sale (table ComSaleType); IsSale marks those of sales.</summary>
+    public class ComSaleType : TBaseOperation
+    {
+        public FieldInfo BuySaleTypeID, BuySaleTypeCode, BuySaleTypeDesc, IsSale;
+
+        public ComSaleType(MHMiddle.TMiddleLayer MiddleLayer) : base(MiddleLayer)
+        {
+            SetMainTable("ComSaleType", 0, "BuySaleTypeID");
+            BuySaleTypeID = AddField("BuySaleTypeID", typeof(int));
+            BuySaleTypeCode = AddField("BuySaleTypeCode", typeof(string));
+            BuySaleTypeDesc = AddField("BuySaleTypeDesc", typeof(string));
+            IsSale = AddField("IsSale", typeof(bool));
+        }
+
+        /// <summary>The kinds of sale, narrowed by MethodInfo.</summary>
+        public DataTable MainShowSaleType(long SessionId, TMethodInfo MethodInfo, PlaceInfo PlaceInfo)
+        {
+            return SelectRows(SessionId, MethodInfo, "ComSaleType.IsSale = 1");
+        }
+    }
+}
