@@ -1,7 +1,7 @@
 using BaseF2;
 using BaseOperationClass.Ast;
 using BaseOperationClass.AstVoucher;
-using BaseOperationClass.TBaseOperation;
+using static BaseOperationClass.TBaseOperation;
 using BaseOperationClass.Common;
 using BaseOperationClass.Accounting;
 using CustomControls;

@@ -6,7 +6,7 @@ using DataApp;
 using BaseOperationClass;
 using BaseF2;
 using BaseOperationClass.Ast;
-using BaseOperationClass.TBaseOperation;
+using static BaseOperationClass.TBaseOperation;
 using CustomControls;
 namespace AstF
 {

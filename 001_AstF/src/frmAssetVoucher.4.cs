@@ -3,7 +3,7 @@ using Janus.Windows.GridEX;
 using System.Windows.Forms;
 using Janus.Windows.UI.Dock;
 using BaseOperationClass.AstVoucher;
-using BaseOperationClass.TBaseOperation;
+using static BaseOperationClass.TBaseOperation;
 using BaseOperationClass.Common;
 using BaseOperationClass;
 using BaseOperationClass.Ast;

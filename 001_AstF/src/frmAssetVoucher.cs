@@ -12,7 +12,7 @@ using BaseOperationClass.AstVoucher;
 using BaseOperationClass.Common;
 using BaseOperationClass.DataBase;
 using BaseOperationClass.Global;
-using BaseOperationClass.TBaseOperation;
+using static BaseOperationClass.TBaseOperation;
 using CustomControls;
 using DataApp;
 using Janus.Data;

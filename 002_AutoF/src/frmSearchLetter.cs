@@ -7,7 +7,7 @@ using System.ComponentModel;
 using BaseF2;
 using BaseOperationClass.Auto;
 using BaseOperationClass.WWfSite;
-using BaseOperationClass.TBaseOperation;
+using static BaseOperationClass.TBaseOperation;
 using System.Runtime.CompilerServices;
 using Janus.Windows.UI.Dock;
 using System.Drawing.Design;

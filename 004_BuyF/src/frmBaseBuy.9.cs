@@ -6,7 +6,7 @@ namespace BuyF
     using System.Data.SqlClient;
     using System.Windows.Forms;
     using Janus.Windows.GridEX;
-    using BaseOperationClass.TBaseOperation;
+    using static BaseOperationClass.TBaseOperation;
     using BaseOperationClass;
     using Types;
     using CustomControls;

@@ -9,7 +9,7 @@ using BaseOperationClass.Accounting;
 using BaseOperationClass.Common;
 using BaseOperationClass.Contract;
 using BaseOperationClass.Enum;
-using BaseOperationClass.TBaseOperation;
+using static BaseOperationClass.TBaseOperation;
 using Types;
 using BaseF2;
 using CustomControls;

@@ -2,7 +2,7 @@ using BaseF2;
 using BaseOperationClass.Common;
 using BaseOperationClass.CreatorInformations;
 using BaseOperationClass.InvVoucher;
-using BaseOperationClass.TBaseOperation;
+using static BaseOperationClass.TBaseOperation;
 using CustomControls;
 using Janus.Windows.GridEX;
 using Janus.Windows.UI.CommandBars;

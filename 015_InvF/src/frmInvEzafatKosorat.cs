@@ -8,7 +8,6 @@ using DataApp;
 using CustomControls;
 using Types;
 using BaseOperationClass;
-using ReportForm.Base;
 using BaseOperationClass.InvVoucher;
 
 namespace InvF

@@ -6,7 +6,7 @@ using System.Drawing;
 using System.Windows.Forms;
 
 using Types;
-using BaseOperationClass.TBaseOperation;
+using static BaseOperationClass.TBaseOperation;
 
 using CustomControls;
 using Janus.Windows.GridEX;

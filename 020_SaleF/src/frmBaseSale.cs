@@ -11,7 +11,7 @@ using Janus.Windows.GridEX;
 using System.Data;
 using BaseOperationClass.Inv;
 using BaseOperationClass.TrhVoucher;
-using BaseOperationClass.TBaseOperation;
+using static BaseOperationClass.TBaseOperation;
 using BaseOperationClass.Marketing;
 using BaseOperationClass.Rfp;
 using CustomControls;

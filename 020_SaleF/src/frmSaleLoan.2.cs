@@ -8,8 +8,6 @@ using BaseOperationClass;
 using CustomControls;
 using DataApp;
 using BaseF2;
-using ReportForm.Utility;
-using ReportForm.FReports;
 using BaseOperationClass.Retailor.Fenf;
 using BaseOperationClass.Trh;
 using BaseOperationClass.Common;

@@ -1,7 +1,7 @@
 using System;
 using System.Data;
 using System.Windows.Forms;
-using BaseOperationClass.TBaseOperation;
+using static BaseOperationClass.TBaseOperation;
 using CustomControls;
 using Janus.Windows.GridEX;
 using DataApp;

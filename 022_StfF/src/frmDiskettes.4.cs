@@ -10,7 +10,7 @@ using System.Windows.Forms;
 using BaseF2;
 using CustomControls;
 using Types;
-using BaseOperationClass.TBaseOperation;
+using static BaseOperationClass.TBaseOperation;
 using BaseOperationClass.stfVoucher;
 using BaseOperationClass.System;
 using CustomControls.BankDisk;

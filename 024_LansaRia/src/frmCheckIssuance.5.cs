@@ -6,7 +6,7 @@ using BaseOperationClass.Accounting;
 using CustomControls;
 using BaseOperationClass.Common;
 using BaseOperationClass.Trh;
-using BaseOperationClass.TBaseOperation;
+using static BaseOperationClass.TBaseOperation;
 using BaseOperationClass.TrhVoucher;
 using BaseF2;
 

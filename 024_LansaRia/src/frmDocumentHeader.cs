@@ -2,7 +2,7 @@ using System.ComponentModel;
 using System.Data;
 using System.Windows.Forms;
 using BaseOperationClass;
-using BaseOperationClass.TBaseOperation;
+using static BaseOperationClass.TBaseOperation;
 using BaseOperationClass.CHEqDocument;
 using BaseOperationClass.Common;
 using BaseOperationClass.Trh;

@@ -4,7 +4,7 @@ using BaseOperationClass.Budget;
 using BaseOperationClass.Common;
 using BaseOperationClass.System;
 using BaseOperationClass.Trh;
-using BaseOperationClass.TBaseOperation;
+using static BaseOperationClass.TBaseOperation;
 using BaseF2;
 using CustomControls;
 using DataApp;

@@ -1,7 +1,7 @@
 using BaseOperationClass.Common;
 using BaseOperationClass.System;
 using BaseOperationClass.Trh;
-using BaseOperationClass.TBaseOperation;
+using static BaseOperationClass.TBaseOperation;
 using BaseF2;
 using DataApp;
 using System;

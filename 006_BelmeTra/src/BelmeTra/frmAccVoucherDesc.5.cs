@@ -3,7 +3,7 @@ using BaseOperationClass;
 using BaseOperationClass.Accounting;
 using BaseOperationClass.Common;
 using BaseOperationClass.Public.Project;
-using BaseOperationClass.TBaseOperation;
+using static BaseOperationClass.TBaseOperation;
 using ClientService;
 using CustomControls;
 using DataApp;

@@ -8,7 +8,7 @@ using BaseF2;
 using DataApp;
 using Types;
 using BaseOperationClass.Common;
-using BaseOperationClass.TBaseOperation;
+using static BaseOperationClass.TBaseOperation;
 using BaseOperationClass.Sale;
 using CustomControls;
 using Janus.Windows.GridEX;

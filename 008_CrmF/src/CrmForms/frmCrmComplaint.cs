@@ -14,7 +14,7 @@ using BaseOperationClass.Auto;
 using BaseOperationClass.System;
 using BaseOperationClass.InvVoucher;
 using BaseOperationClass.SaleVoucher;
-using BaseOperationClass.TBaseOperation;
+using static BaseOperationClass.TBaseOperation;
 
 namespace CrmForms
 {

@@ -1,0 +1,87 @@
+using System;
+using System.Data;
+using System.Data.SqlClient;
+using DataApp;
+
+namespace ReportForm
+{
+    /// <summary>
+    /// The stock card (cardex) of one goods: its inventory voucher rows of the fiscal year from
+    /// _filterstartdate to _filterenddate, in the stock _stockid (every stock when null) or of the
+    /// detection _detectionid, each with what came in, what went out and what is left after it,
+    /// starting from what the year's earlier vouchers left.
+    /// </summary>
+    public class InvCardex
+    {
+        private readonly TData FData;
+        /// <summary>The conditions on the rows' property columns (" And Column = value ...").</summary>
+        public string _Propertyfilter = "";
+        public int? _stockid;
+        public int? _tafsiliid;
+        public int? _detectionid;
+        public int _servicegoodsid;
+        public int _filterstartyearid;
+        public string _filterstartdate;
+        public string _filterenddate;
+        public bool HasInvDetection;
+        /// <summary>Whether the user sees amounts in rials.</summary>
+        public bool IsRial;
+        public string ErrorMessage = "";
+
+        public InvCardex(TData FData)
+        {
+            this.FData = FData;
+        }
+
+        public void SetRlsType(bool IsRial)
+        {
+            this.IsRial = IsRial;
+        }
+
+        /// <summary>The card's rows by date (VoucherDate, InvVoucherHeaderId, StockID, InQuantity, OutQuantity, Remain); null with ErrorMessage when it fails.</summary>
+        public DataTable MainShow()
+        {
+            try
+            {
+                using (var con = (SqlConnection)FData.MiddleLayer.GetSession(FData.SessionId).CreateConnection())
+                using (var cmd = new SqlCommand())
+                {
+                    con.Open();
+                    cmd.Connection = con;
+                    cmd.Parameters.AddWithValue("@Goods", _servicegoodsid);
+                    cmd.Parameters.AddWithValue("@Year", _filterstartyearid);
+                    cmd.Parameters.AddWithValue("@Start", _filterstartdate ?? "");
+                    cmd.Parameters.AddWithValue("@End", _filterenddate ?? "");
+                    string where = " from InvVoucherDetail d inner join InvVoucherHeader h on (h.InvVoucherHeaderId = d.InvVoucherHeaderId)"
+                        + " where d.GoodsId = @Goods and h.YearId = @Year and isnull(d.IsReserve, 0) = 0";
+                    if (_stockid.HasValue) { where += " and h.StockID = @Stock"; cmd.Parameters.AddWithValue("@Stock", _stockid.Value); }
+                    if (_detectionid.HasValue) { where += " and d.DetectionId = @Detection"; cmd.Parameters.AddWithValue("@Detection", _detectionid.Value); }
+                    where += _Propertyfilter ?? "";
+
+                    cmd.CommandText = "select isnull(sum(d.Quantity), 0)" + where + " and h.VoucherDate < @Start";
+                    decimal remain = Convert.ToDecimal(cmd.ExecuteScalar());
+                    cmd.CommandText = "select h.VoucherDate as VoucherDate, h.InvVoucherHeaderId as InvVoucherHeaderId, h.StockID as StockID,"
+                        + " case when d.Quantity > 0 then d.Quantity else 0 end as InQuantity,"
+                        + " case when d.Quantity < 0 then -d.Quantity else 0 end as OutQuantity, d.Quantity as Remain"
+                        + where + " and h.VoucherDate >= @Start and h.VoucherDate <= @End order by h.VoucherDate, h.InvVoucherHeaderId, d.InvVoucherDetailId";
+                    var dt = new DataTable("InvCardex");
+                    using (var da = new SqlDataAdapter(cmd))
+                        da.Fill(dt);
+                    dt.Columns["Remain"].ReadOnly = false;
+                    foreach (DataRow row in dt.Rows)
+                    {
+                        remain += Convert.ToDecimal(row["Remain"]);
+                        row["Remain"] = remain;
+                    }
+                    ErrorMessage = "";
+                    return dt;
+                }
+            }
+            catch (Exception ex)
+            {
+                ErrorMessage = ex.Message;
+                return null;
+            }
+        }
+    }
+}
