@@ -17,19 +17,14 @@ runner=$(ls ~/.nuget/packages/xunit.runner.console/2.9.3/tools/net48/xunit.conso
 run=(mono "$runner" tests/Erp.Tests/bin/Debug/net48/Erp.Tests.dll -parallel none)
 if [ -z "${DISPLAY:-}" ]; then run=(xvfb-run -a "${run[@]}"); fi
 status=0
-# The main window's test runs in a process of its own: the window's work leaves an ambient
-# transaction behind it, in which later connections would enlist.
-own=(MainWindowTests)
-rm -f /tmp/erp-tests*.xml
-"${run[@]}" $(printf -- '-noclass Erp.Tests.%s ' "${own[@]}") -xml /tmp/erp-tests.xml || status=$?
-for c in "${own[@]}"; do "${run[@]}" -class "Erp.Tests.$c" -xml "/tmp/erp-tests-$c.xml" || status=$?; done
-python3 - "${#own[@]}" <<'PY' || status=1
-import glob, sys, xml.etree.ElementTree as ET
-files = glob.glob('/tmp/erp-tests*.xml')
-runs = [ET.parse(f).getroot().find('assembly') for f in files]
-count = lambda key: sum(int(a.get(key, 0)) for a in runs)
+rm -f /tmp/erp-tests.xml
+"${run[@]}" -xml /tmp/erp-tests.xml || status=$?
+python3 - <<'PY' || status=1
+import sys, xml.etree.ElementTree as ET
+run = ET.parse('/tmp/erp-tests.xml').getroot().find('assembly')
+count = lambda key: int(run.get(key, 0))
 failed = count('failed') + count('errors')
 print(f"{count('passed')} passed, {failed} failed, {count('skipped')} skipped")
-sys.exit(1 if failed or len(files) != int(sys.argv[1]) + 1 else 0)
+sys.exit(1 if failed else 0)
 PY
 exit $status

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Data;
 using System.Drawing;
 using System.ServiceModel;
+using System.ServiceModel.Channels;
 using System.Windows.Forms;
 using ClientService.ServiceReference2;
 using Message = ClientService.ServiceReference2.Message;
@@ -35,7 +36,11 @@ namespace ClientService
         {
             string server = Environment.GetEnvironmentVariable("ERP_CHAT_SERVER");
             var address = new EndpointAddress("net.tcp://" + (string.IsNullOrEmpty(server) ? "127.0.0.1:8731" : server) + "/Chat");
-            FFactory = new DuplexChannelFactory<IChat>(new InstanceContext(this), new NetTcpBinding(SecurityMode.None), address);
+            // Without transaction flow (the binding's default): Mono's flow element would leave its
+            // transaction as the thread's ambient one, and every later connection would enlist in it.
+            var binding = new CustomBinding(new NetTcpBinding(SecurityMode.None));
+            binding.Elements.Remove<TransactionFlowBindingElement>();
+            FFactory = new DuplexChannelFactory<IChat>(new InstanceContext(this), binding, address);
             FChannel = FFactory.CreateChannel();
             bool connected = FChannel.Connect(FClient);
             ((ICommunicationObject)FChannel).Faulted += delegate
