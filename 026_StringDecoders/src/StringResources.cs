@@ -1,13 +1,13 @@
 // Stand-in for the project's hidden-string decoders: every call returns a placeholder built from its
-// number alone, in GUID form ("00000000-0000-0000-0000-" and the number in 12 decimal digits), so that
-// `new Guid(...)` call sites still construct. It holds no table and decodes nothing.
+// number alone: the number in 32 decimal digits, which `new Guid(...)` reads as a GUID and a number parse
+// reads as the number. It holds no table and decodes nothing.
 namespace StringResources
 {
     internal static class Placeholder
     {
         public static string Of(long number)
         {
-            return "00000000-0000-0000-0000-" + number.ToString("D12");
+            return number.ToString("D32");
         }
     }
 
