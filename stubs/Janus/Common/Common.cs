@@ -35,9 +35,10 @@ namespace Janus.Windows.Common
         public Color WindowColor { get; set; }
         public Color WindowTextColor { get; set; }
     }
+    // A scheme by its name; a name that no scheme holds gives the first scheme (null when there is none).
     public class JanusColorSchemeCollection : Collection<JanusColorScheme>
     {
-        public JanusColorScheme this[string name] => this.FirstOrDefault(s => s.Name == name);
+        public JanusColorScheme this[string name] => this.FirstOrDefault(s => s.Name == name) ?? this.FirstOrDefault();
     }
     public class VisualStyleManager : Component
     {
