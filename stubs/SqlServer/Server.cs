@@ -51,6 +51,8 @@ static class Program
 sealed class Database
 {
     public readonly string Path;
+    /// <summary>The name of the one database: the last that a login named other than master.</summary>
+    public volatile string Name = "master";
     readonly ConcurrentDictionary<string, Dictionary<string, TdsType>> _tables = new(StringComparer.OrdinalIgnoreCase);
     readonly ConcurrentDictionary<string, string> _identity = new(StringComparer.OrdinalIgnoreCase);
     volatile HashSet<string> _textColumns, _schemas;
@@ -91,8 +93,8 @@ sealed class Database
         Exec(c, @"CREATE VIEW ""sys.tables"" AS SELECT * FROM ""sys.objects"" WHERE type = 'U'");
         Exec(c, @"CREATE VIEW ""sys.columns"" AS SELECT m.rowid AS object_id, c.name, c.cid + 1 AS column_id, CASE WHEN c.""notnull"" = 1 OR c.pk = 1 THEN 0 ELSE 1 END AS is_nullable
             FROM sqlite_master m JOIN pragma_table_info(m.name) c WHERE m.type IN ('table', 'view') AND " + user.Replace("name", "m.name"));
-        // The one database, under the name the session uses (db_name()); user databases are numbered from 5.
-        Exec(c, @"CREATE VIEW ""sys.databases"" AS SELECT db_name() AS name, seq + 5 AS database_id FROM pragma_database_list WHERE name = 'main'");
+        // The one database, under the name that logins give it (master until one names another); user databases are numbered from 5.
+        Exec(c, @"CREATE VIEW ""sys.databases"" AS SELECT database_name() AS name, seq + 5 AS database_id FROM pragma_database_list WHERE name = 'main'");
         Exec(c, @"CREATE VIEW ""sys.database_files"" AS SELECT 1 AS file_id, 0 AS type, 'ROWS' AS type_desc, 1 AS data_space_id, db_name() AS name, file AS physical_name,
             (SELECT page_count FROM pragma_page_count) * (SELECT page_size FROM pragma_page_size) / 8192 AS size FROM pragma_database_list WHERE name = 'main'");
         Exec(c, "CREATE TABLE __procedure_params (proc sysname COLLATE NOCASE, ordinal int, name sysname COLLATE NOCASE, type_name sysname, length smallint, precision tinyint, scale tinyint, is_output int, column_type smallint, default_value nvarchar(4000))");
@@ -130,6 +132,7 @@ sealed class Database
         c.CreateFunction("object_id", (string name) => ObjectId(name), isDeterministic: false);
         c.CreateFunction("object_id", (string name, string type) => ObjectId(name), isDeterministic: false);
         c.CreateFunction("db_name", () => "master", isDeterministic: false);
+        c.CreateFunction("database_name", () => Name, isDeterministic: false);
         // COL_LENGTH('dbo.X', 'Y') → the column's length in bytes, NULL when the table or column is missing.
         c.CreateFunction("col_length", (string table, string column) =>
             Columns(c, Translator.TableName(Translator.Tokenize(table ?? "").Where(k => k.Kind != Tok.Space).ToList())).TryGetValue(column ?? "", out var t)

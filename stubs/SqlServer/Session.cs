@@ -94,6 +94,7 @@ sealed class Session : IDisposable
         string database = _database = _loginDatabase = dbLength > 0 ? r.UnicodeAt(dbOffset, dbLength) : "master";
         string Field(int at) => r.UnicodeAt(BitConverter.ToUInt16(data, at), BitConverter.ToUInt16(data, at + 2));
         _hostName = Field(36); _userName = Field(40); _appName = Field(48);
+        if (!database.Equals("master", StringComparison.OrdinalIgnoreCase)) _db.Name = database;
         // Any user name and password are accepted.
         w.WriteEnvChange(1, database, "master");
         w.WriteInfo(5701, $"Changed database context to '{database}'.");
@@ -342,6 +343,18 @@ sealed class Session : IDisposable
                 if (!DropProcedure(Translator.TableName(st.Tokens.Skip(2).ToList())))
                     throw new StandInException(3701, $"Cannot drop the procedure '{Translator.Join(st.Tokens.Skip(2))}', because it does not exist or you do not have permission.");
                 w.WriteDone(done, more, 0); return;
+            case "backup":
+            {
+                // BACKUP DATABASE name TO DISK = path [, DISK = ...] WITH [NO]INIT, ...: the one database copied
+                // (VACUUM INTO) into the first disk's file, a Windows path's backslashes read as separators.
+                int disk = st.Tokens.FindIndex(k => k.Is("DISK")) + 2;
+                if (disk < 2) throw new StandInException(3201, "BACKUP DATABASE: this stand-in backs up TO DISK only.");
+                string path = Convert.ToString(Scalar(st.Tokens.Skip(disk).TakeWhile(k => !k.IsOp(",") && !k.Is("WITH")).ToList(), vars), CultureInfo.InvariantCulture).Replace('\\', '/');
+                if (st.Tokens.Any(k => k.Is("INIT"))) File.Delete(path);
+                using (var vacuum = _conn.CreateCommand()) { vacuum.CommandText = "VACUUM INTO $path"; vacuum.Parameters.AddWithValue("$path", path); vacuum.ExecuteNonQuery(); }
+                w.WriteInfo(3211, "100 percent processed.");
+                w.WriteDone(done, more, 0); return;
+            }
             case "declare": Declare(st.Tokens, vars); return;
             case "set": Assign(st.Tokens, vars); return;
             case "exec": ExecStatement(st.Tokens, vars, w); return;

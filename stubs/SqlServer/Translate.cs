@@ -25,7 +25,7 @@ sealed record Token(Tok Kind, string Text)
 /// <summary>One statement of a batch, split and classified.</summary>
 sealed class Statement
 {
-    public string Kind = "sql";     // sql, noop, nocount, begin, commit, rollback, exec, proc, dropproc, declare, set
+    public string Kind = "sql";     // sql, noop, nocount, begin, commit, rollback, exec, proc, dropproc, backup, declare, set
     public List<Token> Tokens;      // significant tokens of the statement as written
     public string Sql;              // SQLite text, for kind sql
     public string Arg;              // nocount: "on"/"off"
@@ -177,6 +177,7 @@ static class Translator
                 if (w1 == "SCHEMA") { if (t.Count > 2) AddSchema(t[2].Text); st.Kind = "noop"; return st; }
                 break;
             case "DROP" when w1 is "PROCEDURE" or "PROC": st.Kind = "dropproc"; return st;
+            case "BACKUP" when w1 == "DATABASE": st.Kind = "backup"; return st;
             case "TRUNCATE": t = [new Token(Tok.Word, "DELETE"), new Token(Tok.Word, "FROM"), .. t.Skip(2)]; st.Tokens = t; break;
             case "SELECT" when t.Count > 2 && t[1].Text.StartsWith('@') && !t[1].Text.StartsWith("@@") && t[2].IsOp("="): st.Kind = "set"; return st;
         }
