@@ -27,6 +27,12 @@ namespace BaseOperationClass
         {
         }
 
+        /// <summary>Empties the header for a new one, as TBaseOperation does, and takes the detail rows' columns into _emptydatatable.</summary>
+        public override bool Initialize(long SessionId)
+        {
+            return base.Initialize(SessionId) && ShowDetail(SessionId, 0) != null;
+        }
+
         /// <summary>The detail rows of header HeaderId.</summary>
         public DataTable ShowDetail(long SessionId, int HeaderId)
         {
