@@ -241,7 +241,7 @@ namespace BaseF2
             BeforeSaveAttachment += new OnBeforeSaveAttachment(frmSaleContract_BeforeSaveAttachment);
 
             // Row deletion from the grid's context menu follows the form's CanDelRow permission.
-            menuStringGrid1.Items[menuStringGrid1.Items.IndexOfKey("btnDelRow")].Enabled = FFormInfo.CanDelRow;
+            menuStringGrid1.Items[menuStringGrid1.Items.IndexOfKey("tsmDelete")].Enabled = FFormInfo.CanDelRow;
             CommandBarDesign.Visible = FData.IsDesignMode;
             dragControlHeader.DesignMode = FData.IsDesignMode;
 

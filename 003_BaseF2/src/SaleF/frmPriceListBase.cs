@@ -88,6 +88,7 @@ namespace SaleF
 
         protected void InitForm()
         {
+            _operationclass = Main = new PriceListHeader(FData.MiddleLayer);
             comUnit = new ComUnit(FData.MiddleLayer);
             serviceGood = new ServiceGoods(FData.MiddleLayer);
             salePriceListHeaderInfo = new SalePriceListHeaderInfo(FData.MiddleLayer);
