@@ -1,14 +1,6 @@
 -- Price lists (003_BaseF2's frmPriceListBase, a master-detail form): a header with its dates and its
--- rows, one price a goods (PriceListHeader, PriceListDetail); the goods and units they price; the
+-- rows, one price a goods (PriceListHeader, PriceListDetail; the goods are 30_Common.sql's); the
 -- custom fields (goods groups) that a form offers; and the form's entry for the seeded user.
-CREATE TABLE dbo.ServiceGoods (
-    ServiceGoodsId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
-    ServiceGoodsCode nvarchar(50) NOT NULL,
-    ServiceGoodsDesc nvarchar(200) NOT NULL,
-    SGGroupId int NULL
-)
-GO
-
 CREATE TABLE dbo.ComCustomField (
     CustomFieldId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
     FormId int NOT NULL,
@@ -50,10 +42,6 @@ CREATE TABLE dbo.PriceListDetail (
 )
 GO
 
-INSERT INTO dbo.ServiceGoods (ServiceGoodsCode, ServiceGoodsDesc) VALUES (N'101', N'کالای نمونه')
-GO
-INSERT INTO dbo.ServiceGoods (ServiceGoodsCode, ServiceGoodsDesc) VALUES (N'102', N'خدمت نمونه')
-GO
 INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategoryId) VALUES (45, N'SaleF.frmPriceListBase', N'BaseF2.dll', N'لیست قیمت', 1)
 GO
 INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 45, 1, 1, 1, 1, 1, 1)
