@@ -29,7 +29,7 @@ namespace Belmetra
     public class frmCommonInfo : frmBasicSimple
     {
         CommonInfo comInfo;
-        CommonType comType;
+        BaseOperationClass.Common.CommonType comType;
         TMethodInfo _MethodInfoSearch;
         SaleCustomer saleCustomer;
         ComPostLink comPostLink;
@@ -72,7 +72,7 @@ namespace Belmetra
             // Starts on the كالا type. RefreshGrid and SetNewMode switch it to the selected type
             // through SetCommandType.
             comInfo = new CommonInfo(FData.MiddleLayer, CommonInfo.TCommonType.كالا);
-            comType = new CommonType(FData.MiddleLayer);
+            comType = new BaseOperationClass.Common.CommonType(FData.MiddleLayer);
             FOperationClass = comInfo;
             SearchBox1.MethodGetData += new SearchBox.OnMethodGetData(SearchBox1_MethodGetData);
             SearchBox1.SetDataGrid += new SearchBox.OnSetDataGrid(comType.SetDataGrid1);
