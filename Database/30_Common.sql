@@ -355,6 +355,26 @@ CREATE TABLE dbo.ComAddSubElement (
 )
 GO
 
+-- The added and subtracted elements entered on a voucher (SystemKind Sale, Buy, Inv, ...; HeaderId its header).
+CREATE TABLE dbo.ComAddElementValue (
+    AddElementValueID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    AddElementDesc nvarchar(200) NULL,
+    AddElementID int NULL,
+    AddSubCompWay int NULL,
+    AddSubType int NULL,
+    AddSubTypeDesc nvarchar(200) NULL,
+    CheckIncludeComputePriority nvarchar(200) NULL,
+    ComputePriority int NULL,
+    CurrencyMab decimal(18, 4) NULL,
+    Mab decimal(18, 4) NULL,
+    ManualDesc nvarchar(400) NULL,
+    PercentValue decimal(18, 4) NULL,
+    SystemKind nvarchar(50) NULL,
+    HeaderId int NULL,
+    Tag int NULL
+)
+GO
+
 CREATE TABLE dbo.ComSchadule (
     ScheduleId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
     ScheduleDesc nvarchar(400) NULL,

@@ -1,14 +1,6 @@
 -- Price lists (003_BaseF2's frmPriceListBase, a master-detail form): a header with its dates and its
--- rows, one price a goods (PriceListHeader, PriceListDetail); the goods and units they price; the
--- custom fields (goods groups) that a form offers; and the form's entry for the seeded user.
-CREATE TABLE dbo.ServiceGoods (
-    ServiceGoodsId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
-    ServiceGoodsCode nvarchar(50) NOT NULL,
-    ServiceGoodsDesc nvarchar(200) NOT NULL,
-    SGGroupId int NULL
-)
-GO
-
+-- rows, one price a goods (PriceListHeader, PriceListDetail); the goods they price (ServiceGoods, in
+-- 30_Common.sql); the custom fields (goods groups) that a form offers; and the form's entry for the seeded user.
 CREATE TABLE dbo.ComCustomField (
     CustomFieldId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
     FormId int NOT NULL,

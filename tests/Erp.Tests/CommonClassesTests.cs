@@ -149,7 +149,9 @@ namespace Erp.Tests
             Assert.True(goods.MainInsert(data.SessionId) > 0, goods.ErrorMessage);
 
             var other = new ComGoods(data.MiddleLayer);
-            Assert.Equal(new[] { "1201" }, Column(other.ShowGoodsNotInStock(data.SessionId, 1, null), other.ServiceGoodsCode));
+            string[] notInStock = Column(other.ShowGoodsNotInStock(data.SessionId, 1, null), other.ServiceGoodsCode);
+            Assert.Contains("1201", notInStock);
+            Assert.DoesNotContain("1001", notInStock);
             Assert.Equal(new[] { "1001" }, Column(goods.SelectForVouchers(data.SessionId, null, null, "", 1, false, false, 2, null, null, false, true, null), goods.ServiceGoodsCode));
             Assert.Equal(new[] { "1201" }, Column(goods.SelectForVouchers(data.SessionId, null, null, "", 0, false, false, 2, null, null, false, true, null, "6260000001201"), goods.ServiceGoodsCode));
         }
@@ -166,7 +168,7 @@ namespace Erp.Tests
             center.ConsumeCenterDesc.Value = "کارگاه";
             int c2 = center.MainInsert(data.SessionId);
             Assert.True(c1 > 0 && c2 > 0, center.ErrorMessage);
-            data.MiddleLayer.Open_CtrlQuery(null, data.SessionId, "insert into ComConsumeCenterGoods (ConsumeCenterID, ServiceGoodsId) values (" + c2 + ", 1)", out string err);
+            Run(data, "insert into ComConsumeCenterGoods (ConsumeCenterID, ServiceGoodsId) values (" + c2 + ", 1)");
 
             Assert.Equal(new[] { "C1", "C2" }, Column(center.GetForContract(data.SessionId, 1, null), center.ConsumeCenterCode));
             Assert.Equal(new[] { "C1" }, Column(center.GetForContract(data.SessionId, 99, null), center.ConsumeCenterCode));
@@ -210,6 +212,49 @@ namespace Erp.Tests
             DataTable calls = call.RepContactInfo(data.SessionId, 0, "09121111111", null, null, null, 0);
             Assert.Equal(new[] { "شرکت نمونه" }, Column(calls, call.CallerName));
             Assert.Equal("Admin", calls.Rows[0][call.UserName.GridFieldName]);
+        }
+
+        static void Run(TData data, string sql)
+        {
+            data.MiddleLayer.Open_CtrlQuery(null, data.SessionId, sql, out string err);
+            Assert.True(string.IsNullOrEmpty(err), err);
+        }
+
+        [Fact]
+        public void LastAndAverageBuyFeesOfAGoods()
+        {
+            TData data = Db.Connect();
+            Run(data, "insert into BuyHeader (BuyHeaderId, YearId, VoucherDate) values (901, 7, '1402/01/10')");
+            Run(data, "insert into BuyHeader (BuyHeaderId, YearId, VoucherDate) values (902, 7, '1402/02/10')");
+            Run(data, "insert into BuyDetail (BuyHeaderId, ServiceGoodsID, Quantity, Fee, RowMab) values (901, 1, 10, 100, 1000)");
+            Run(data, "insert into BuyDetail (BuyHeaderId, ServiceGoodsID, Quantity, Fee, RowMab) values (902, 1, 10, 200, 1800)");
+            Run(data, "insert into ComAddSubElement (AddElementDesc, IsValueAdded) values ('vat', 1)");
+            Run(data, "insert into ComAddElementValue (AddElementID, PercentValue, SystemKind, HeaderId) values ((select max(AddElementID) from ComAddSubElement), 9, 'Buy', 902)");
+
+            var goods = new ServiceGoods(data.MiddleLayer);
+            DataTable fees = goods.GetLast_AverageBuyFee(data.SessionId, 7, new List<int> { 1 });
+            Assert.True(fees != null, goods.ErrorMessage);
+            DataRow row = Assert.Single(fees.Rows.Cast<DataRow>());
+            Assert.Equal(200m, System.Convert.ToDecimal(row["Fee"]));
+            Assert.Equal(218m, System.Convert.ToDecimal(row["FeeHaveVat"]));
+            Assert.Equal(180m, System.Convert.ToDecimal(row["dkh_BuyFeeDiscount_Customer_ForMiddle"]));
+            Assert.Equal(140m, System.Convert.ToDecimal(row["dkh_AverageBuyFeeDiscount_Customer_ForMiddle"]));
+            Assert.Empty(goods.GetLast_AverageBuyFee(data.SessionId, 8, new List<int> { 1 }).Rows.Cast<DataRow>());
+        }
+
+        [Fact]
+        public void LastSaleFeeIsTheCustomers()
+        {
+            TData data = Db.Connect();
+            Run(data, "insert into SaleHeader (SaleHeaderID, YearId, CustomerID) values (911, 7, 1)");
+            Run(data, "insert into SaleHeader (SaleHeaderID, YearId, CustomerID) values (912, 7, 2)");
+            Run(data, "insert into SaleDetail (SaleHeaderID, ServiceGoodsID, Quantity, Fee) values (911, 1, 1, 300)");
+            Run(data, "insert into SaleDetail (SaleHeaderID, ServiceGoodsID, Quantity, Fee) values (912, 1, 1, 350)");
+
+            var goods = new ServiceGoods(data.MiddleLayer);
+            DataTable fees = goods.GetLastCustomerSellPrice(data.SessionId, 7, 1, new List<int> { 1 });
+            Assert.True(fees != null, goods.ErrorMessage);
+            Assert.Equal(300m, System.Convert.ToDecimal(Assert.Single(fees.Rows.Cast<DataRow>())["Fee_"]));
         }
     }
 }

@@ -63,7 +63,7 @@ namespace Erp.Tests
             TData data = Db.Connect();
             var forms = new SysForms(data.MiddleLayer);
             DataTable mine = forms.GetUserForms(data.SessionId, 1, false, null);
-            Assert.Equal(new[] { 7, 8, 44 }, mine.Rows.Cast<DataRow>().Select(r => (int)r["FormId"]).OrderBy(i => i).ToArray());
+            Assert.Equal(new[] { 7, 8, 44, 45 }, mine.Rows.Cast<DataRow>().Select(r => (int)r["FormId"]).OrderBy(i => i).ToArray());
             Assert.Equal(0, forms.GetUserForms(data.SessionId, 2, false, null).Rows.Count);
         }
     }

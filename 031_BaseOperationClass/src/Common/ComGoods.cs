@@ -24,10 +24,10 @@ namespace BaseOperationClass.Common
             return SelectRows(SessionId, null, "not exists (select 1 from ComStockGoods where ComStockGoods.StockID = @x0 and ComStockGoods.ServiceGoodsId = ServiceGoods.ServiceGoodsId)", StockId);
         }
 
-        /// <summary>The goods of sale voucher SaleVoucherId.</summary>
-        public DataTable ShowSaleVoucherAnalyze(long SessionId, int SaleVoucherId)
+        /// <summary>The goods of sale voucher SaleHeaderId.</summary>
+        public DataTable ShowSaleVoucherAnalyze(long SessionId, int SaleHeaderId)
         {
-            return SelectRows(SessionId, null, "ServiceGoods.ServiceGoodsId in (select ServiceGoodsId from SaleVoucherDetail where SaleVoucherId = @x0)", SaleVoucherId);
+            return SelectRows(SessionId, null, "ServiceGoods.ServiceGoodsId in (select ServiceGoodsID from SaleDetail where SaleDetail.SaleHeaderID = @x0)", SaleHeaderId);
         }
 
         /// <summary>The goods to label, narrowed by MethodInfo; in stock mode only those that a stock holds.</summary>

@@ -171,5 +171,62 @@ namespace BaseOperationClass.Common
         {
             return SelectRows(SessionId, null, "isnull(ServiceGoods.Inactive, 0) = 0 and ServiceGoods.IsService = 1");
         }
+
+        /// <summary>"in (@p1, @p2, ...)" for GoodsIds, their values after the First ones.</summary>
+        private static string GoodsIn(List<int> GoodsIds, int First, List<object> Values)
+        {
+            var names = new List<string>();
+            foreach (int id in GoodsIds ?? new List<int>()) { names.Add("@p" + (First + names.Count)); Values.Add(id); }
+            return names.Count == 0 ? "in (null)" : "in (" + string.Join(", ", names) + ")";
+        }
+
+        /// <summary>The share of value added that the elements of voucher Alias.HeaderColumn of kind SystemKind add (0.09 for 9 percent).</summary>
+        private static string VatRate(string SystemKind, string HeaderColumn)
+        {
+            return "isnull((select sum(V.PercentValue) from ComAddElementValue V join ComAddSubElement E on (E.AddElementID = V.AddElementID)"
+                + " where V.SystemKind = '" + SystemKind + "' and V.HeaderId = " + HeaderColumn + " and E.IsValueAdded = 1), 0) / 100.0";
+        }
+
+        /// <summary>
+        /// The buy prices in year YearId of each of GoodsIds: the last purchase's fee (Fee), with
+        /// its voucher's value added (FeeHaveVat) and after its row's discounts
+        /// (dkh_BuyFeeDiscount_Customer_ForMiddle), and the year's average net fee
+        /// (dkh_AverageBuyFeeDiscount_Customer_ForMiddle).
+        /// </summary>
+        public DataTable GetLast_AverageBuyFee(long SessionId, int YearId, List<int> GoodsIds)
+        {
+            var values = new List<object> { YearId };
+            return OpenQuery(SessionId, "select L.ServiceGoodsID, L.Fee, L.Fee * (1 + " + VatRate("Buy", "L.BuyHeaderId") + ") as FeeHaveVat,"
+                + " L.RowMab * 1.0 / nullif(L.Quantity, 0) as dkh_BuyFeeDiscount_Customer_ForMiddle,"
+                + " (select sum(D.RowMab) * 1.0 / nullif(sum(D.Quantity), 0) from BuyDetail D join BuyHeader H on (H.BuyHeaderId = D.BuyHeaderId)"
+                + " where H.YearId = @p0 and D.ServiceGoodsID = L.ServiceGoodsID) as dkh_AverageBuyFeeDiscount_Customer_ForMiddle"
+                + " from BuyDetail L where L.BuyDetailId in (select max(D.BuyDetailId) from BuyDetail D join BuyHeader H on (H.BuyHeaderId = D.BuyHeaderId)"
+                + " where H.YearId = @p0 and D.ServiceGoodsID " + GoodsIn(GoodsIds, 1, values) + " group by D.ServiceGoodsID)", values.ToArray());
+        }
+
+        /// <summary>The fee (Fee_) at which each of GoodsIds was last sold to customer CustomerId in year YearId.</summary>
+        public DataTable GetLastCustomerSellPrice(long SessionId, int YearId, int CustomerId, List<int> GoodsIds)
+        {
+            var values = new List<object> { YearId, CustomerId };
+            return OpenQuery(SessionId, "select L.ServiceGoodsID, L.Fee as Fee_ from SaleDetail L where L.SaleDetailID in (select max(D.SaleDetailID)"
+                + " from SaleDetail D join SaleHeader H on (H.SaleHeaderID = D.SaleHeaderID) where H.YearId = @p0 and H.CustomerID = @p1"
+                + " and D.ServiceGoodsID " + GoodsIn(GoodsIds, 2, values) + " group by D.ServiceGoodsID)", values.ToArray());
+        }
+
+        /// <summary>
+        /// The average sale prices in year YearId of each of GoodsIds without value added: of a
+        /// whole unit (Gd_SellNotVat_ForMiddle, also Fee, and FeeHaveVat with the value added of
+        /// its last sale) and of the smallest unit (Gd_SellNotVat_Average_ByDayMonth).
+        /// </summary>
+        public DataTable GetLast_Average_AnalyzePrice(long SessionId, int YearId, List<int> GoodsIds)
+        {
+            var values = new List<object> { YearId };
+            return OpenQuery(SessionId, "select D.ServiceGoodsID, sum(D.RowMab) * 1.0 / nullif(sum(D.Quantity), 0) as Gd_SellNotVat_ForMiddle,"
+                + " sum(D.RowMab) * 1.0 / nullif(sum(D.Quantity), 0) as Fee,"
+                + " sum(D.RowMab) * 1.0 / nullif(sum(D.Quantity), 0) * (1 + " + VatRate("Sale", "(select max(S.SaleHeaderID) from SaleDetail S where S.ServiceGoodsID = D.ServiceGoodsID)") + ") as FeeHaveVat,"
+                + " sum(D.RowMab) * 1.0 / nullif(sum(D.Quantity * isnull(D.ChangeValue, 1)), 0) as Gd_SellNotVat_Average_ByDayMonth"
+                + " from SaleDetail D join SaleHeader H on (H.SaleHeaderID = D.SaleHeaderID) where H.YearId = @p0 and D.ServiceGoodsID " + GoodsIn(GoodsIds, 1, values)
+                + " group by D.ServiceGoodsID", values.ToArray());
+        }
     }
 }
