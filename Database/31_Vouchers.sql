@@ -256,3 +256,223 @@ CREATE TABLE dbo.InvVoucherHeader (
     IsTemp bit NULL
 )
 GO
+
+-- The customers, sellers, payment ways, providers, staff, tafsilis and accounts, and the treasury's cheques, cashiers and opening balances.
+CREATE TABLE dbo.SaleCustomer (
+    CustomerID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    CustomerCode nvarchar(200) NULL,
+    PersonID int NULL,
+    TafsiliId int NULL,
+    CustomerDesc nvarchar(200) NULL,
+    CustomerClassID int NULL,
+    CustomerTypeId int NULL,
+    CustomerRelaterName nvarchar(200) NULL,
+    CustomerStatusDesc nvarchar(200) NULL,
+    InActive bit NULL,
+    SaleTypeID int NULL,
+    PaymentWayID int NULL,
+    SellerID int NULL,
+    VisitorID int NULL,
+    DeliverCenterId int NULL,
+    SaleCenterId int NULL,
+    GeoDesc nvarchar(200) NULL,
+    GrandDesc nvarchar(200) NULL
+)
+GO
+
+CREATE TABLE dbo.SaleSellerVisitor (
+    SellerVisitorID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    PersonID int NULL,
+    PersonTypeID int NULL,
+    CustomerClassID int NULL,
+    IsSellerVisitor bit NULL,
+    InActive bit NULL,
+    ToDate nvarchar(200) NULL
+)
+GO
+
+CREATE TABLE dbo.SalePaymentWay (
+    PaymentWayID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    PaymentWayCode nvarchar(200) NULL,
+    PaymentWayDesc nvarchar(200) NULL,
+    PaymentWayOtherDesc nvarchar(200) NULL,
+    DurationPayDays int NULL,
+    IsBuy bit NULL,
+    InActive bit NULL
+)
+GO
+
+CREATE TABLE dbo.SaleCarDriver (
+    CarDriverId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    CarId int NULL,
+    DriverId int NULL,
+    SetupDate nvarchar(200) NULL
+)
+GO
+
+CREATE TABLE dbo.StfComputeYears (
+    ComputeYearID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    ComputeYear nvarchar(200) NULL,
+    MonthNumber nvarchar(200) NULL,
+    DescMonth nvarchar(200) NULL,
+    StartDate nvarchar(200) NULL,
+    EndDate nvarchar(200) NULL
+)
+GO
+
+CREATE TABLE dbo.StfStaff (
+    StaffID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    StaffCode nvarchar(200) NULL,
+    PersonID int NULL,
+    StaffSexId int NULL,
+    ReligionId int NULL,
+    FaithId int NULL,
+    SourceId int NULL,
+    InActive bit NULL
+)
+GO
+
+CREATE TABLE dbo.BuyProvider (
+    ProviderId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    PersonId int NULL,
+    TafsiliId int NULL,
+    ServiceDate nvarchar(200) NULL,
+    InActive bit NULL
+)
+GO
+
+CREATE TABLE dbo.AccTafsiliAccount (
+    TafsiliAccountId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    TafsiliId int NULL,
+    BankID int NULL,
+    BankBranch nvarchar(200) NULL,
+    BranchCode nvarchar(200) NULL,
+    AccountCode nvarchar(200) NULL,
+    AccountHolder nvarchar(200) NULL,
+    CardNumber nvarchar(200) NULL,
+    ShabaAccountNumber nvarchar(200) NULL,
+    BankAccountTypeId int NULL,
+    DeclarationDate nvarchar(200) NULL,
+    InActive bit NULL
+)
+GO
+
+CREATE TABLE dbo.AccAccountTafsili (
+    AccountTafsiliId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    AccountId int NULL,
+    TafsiliId int NULL,
+    AssigneLevel int NULL
+)
+GO
+
+CREATE TABLE dbo.TrhDocumentCheque (
+    ChequeId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    BankID int NULL,
+    BranchCode nvarchar(200) NULL,
+    BankBranch nvarchar(200) NULL,
+    AccountCode nvarchar(200) NULL,
+    LocationID int NULL,
+    DocNum nvarchar(200) NULL,
+    Serial nvarchar(200) NULL,
+    DocPrice decimal(18, 4) NULL,
+    MaturityDate nvarchar(200) NULL,
+    TafsiliId int NULL,
+    BankAccountId int NULL,
+    VoucherTypeID int NULL,
+    IsReceived bit NULL
+)
+GO
+
+CREATE TABLE dbo.TrhFirstCustomer (
+    FirstValueId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    YearID int NULL,
+    CustomerId int NULL,
+    SaleTypeId int NULL,
+    FirstPrice decimal(18, 4) NULL
+)
+GO
+
+CREATE TABLE dbo.TrhFirstProvider (
+    FirstValueId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    YearID int NULL,
+    ProviderId int NULL,
+    FirstPrice decimal(18, 4) NULL
+)
+GO
+
+CREATE TABLE dbo.AccTafsili (
+    TafsiliId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    TafsiliCode nvarchar(200) NULL,
+    TafsiliDesc nvarchar(200) NULL,
+    AccountId int NULL,
+    TafsiliLevel int NULL,
+    TafsiliTypeId int NULL,
+    PersonId int NULL,
+    InActive bit NULL
+)
+GO
+
+CREATE TABLE dbo.AccAccount (
+    AccountID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    AccountCode nvarchar(200) NULL,
+    AccountFullCode nvarchar(200) NULL,
+    AccountDesc nvarchar(200) NULL,
+    AccountLevel int NULL,
+    HasTafsili bit NULL,
+    HasFifth bit NULL,
+    HasSixth bit NULL,
+    HasSeventh bit NULL
+)
+GO
+
+CREATE TABLE dbo.TrhCashierCurrency (
+    CashierCurrencyID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    CashierID int NULL,
+    IsCash bit NULL,
+    IsDocument bit NULL,
+    CurrencyID int NULL,
+    TafsiliId int NULL,
+    HasCurrency bit NULL,
+    InActive bit NULL
+)
+GO
+
+CREATE TABLE dbo.TrhTankhahDarCurrency (
+    TankhahDarCurrencyID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    TrhTankhahDarID int NULL,
+    MaximumTankhah nvarchar(200) NULL,
+    CurrencyID int NULL,
+    TafsiliId int NULL,
+    HasCurrency bit NULL,
+    InActive bit NULL
+)
+GO
+
+-- The price lists (031 PriceListHeader) and their rows.
+CREATE TABLE dbo.PriceListHeader (
+    PriceListHeaderID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    VoucherNumber int NULL,
+    VoucherDate nvarchar(10) NULL,
+    PriceListStartDate nvarchar(10) NULL,
+    PriceListEndDate nvarchar(10) NULL,
+    PriceListDesc nvarchar(200) NULL,
+    IsConsumeList bit NULL,
+    SystemId int NULL,
+    YearId int NULL
+)
+GO
+CREATE TABLE dbo.PriceListDetail (
+    PriceListDetailID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    PriceListHeaderID int NULL,
+    RowNum int NULL,
+    ServiceGoodsID int NULL,
+    UnitID int NULL,
+    UnitDesc nvarchar(200) NULL,
+    SecUnitDesc nvarchar(200) NULL,
+    PriceListFee decimal(18, 4) NULL,
+    SecPriceListFee decimal(18, 4) NULL,
+    FeeConsume decimal(18, 4) NULL,
+    ChangeValue decimal(18, 4) NULL,
+    DetailDesc nvarchar(200) NULL
+)
+GO

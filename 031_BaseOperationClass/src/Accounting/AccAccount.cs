@@ -1,24 +1,40 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
+using System.Linq;
 
 namespace BaseOperationClass.Accounting
 {
+    /// <summary>The accounts (table AccAccount): kol, moeen (AccountLevel 3) and their codes; a moeen says which tafsili levels its postings name.</summary>
     public class AccAccount : TBaseOperation
     {
-        public FieldInfo AccountID, AccountDesc;
+        public FieldInfo AccountID, AccountCode, AccountFullCode, AccountDesc, AccountLevel, HasTafsili, HasFifth, HasSixth, HasSeventh;
 
         public AccAccount(MHMiddle.TMiddleLayer MiddleLayer) : base(MiddleLayer)
         {
             SetMainTable("AccAccount", 0, "AccountID");
             AccountID = AddField("AccountID", typeof(int));
+            AccountCode = AddField("AccountCode", typeof(string));
+            AccountFullCode = AddField("AccountFullCode", typeof(string));
             AccountDesc = AddField("AccountDesc", typeof(string));
+            AccountLevel = AddField("AccountLevel", typeof(int));
+            HasTafsili = AddField("HasTafsili", typeof(bool));
+            HasFifth = AddField("HasFifth", typeof(bool));
+            HasSixth = AddField("HasSixth", typeof(bool));
+            HasSeventh = AddField("HasSeventh", typeof(bool));
+            OrderBy = "AccAccount.AccountFullCode";
         }
 
         /// <summary>The rows that user AUserId (group AGroupId when AUserId is not given) may use, by the users' table rights.</summary>
         public DataTable MainShowForAccess(long SessionId, int? AUserId, int? AGroupId, object Unused1 = null, object Unused2 = null)
         {
             return SelectRows(SessionId, null, "exists (select 1 from SysTablesUser where SysTablesUser.AccountID = AccAccount.AccountID and SysTablesUser.UserID = @x0)", AUserId > 0 ? AUserId : AGroupId);
+        }
+
+        /// <summary>The moeen accounts (level 3).</summary>
+        public DataTable MoeenShow(long SessionId)
+        {
+            return SelectRows(SessionId, null, "AccAccount.AccountLevel = 3");
         }
     }
 }

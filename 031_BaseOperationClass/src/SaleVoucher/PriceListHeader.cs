@@ -38,7 +38,7 @@ namespace BaseOperationClass.SaleVoucher
             }
         }
 
-        public FieldInfo PriceListHeaderID, VoucherNumber, VoucherDate, PriceListStartDate, PriceListEndDate, PriceListDesc, IsConsumeList;
+        public FieldInfo PriceListHeaderID, VoucherNumber, VoucherDate, PriceListStartDate, PriceListEndDate, PriceListDesc, IsConsumeList, SystemId, YearId;
         public PriceListDetail Detail;
         /// <summary>The goods groups the list is made for (columns CustomFieldValueID, CustomFieldValueKey).</summary>
         public DataTable HeaderIds;
@@ -54,6 +54,8 @@ namespace BaseOperationClass.SaleVoucher
             PriceListEndDate = AddField("PriceListEndDate", typeof(string));
             PriceListDesc = AddField("PriceListDesc", typeof(string));
             IsConsumeList = AddField("IsConsumeList", typeof(bool));
+            SystemId = AddField("SystemId", typeof(int));
+            YearId = AddField("YearId", typeof(int));
             FDetailOperation = Detail = new PriceListDetail(MiddleLayer);
             DetailLinkField = Detail.PriceListHeaderID;
         }

@@ -15,6 +15,12 @@ namespace BaseOperationClass.SaleVoucher
         {
         }
 
+        /// <summary>The price rows last shown.</summary>
+        public DataTable DetailDataTable
+        {
+            get { return Detail.MainTable; }
+        }
+
         /// <summary>
         /// The price rows of the lists valid on ARequestDate, narrowed by MethodInfo, of goods
         /// AGoodsId and of the goods Selected (first column ServiceGoodsID) when given.

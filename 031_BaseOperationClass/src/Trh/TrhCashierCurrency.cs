@@ -1,17 +1,55 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
+using System.Linq;
 
 namespace BaseOperationClass.Trh
 {
+    /// <summary>The currencies of a cashier (table TrhCashierCurrency), each with its tafsili.</summary>
     public class TrhCashierCurrency : TBaseOperation
     {
-        public FieldInfo CashierCurrencyID;
+        public FieldInfo CashierCurrencyID, CashierID, IsCash, IsDocument, CurrencyID, CurrencyDesc, TafsiliId, TafsiliCode, FullName, HasCurrency,
+            InActive, CashierFullName;
 
         public TrhCashierCurrency(MHMiddle.TMiddleLayer MiddleLayer) : base(MiddleLayer)
         {
             SetMainTable("TrhCashierCurrency", 0, "CashierCurrencyID");
             CashierCurrencyID = AddField("CashierCurrencyID", typeof(int));
+            CashierID = AddField("CashierID", typeof(int));
+            IsCash = AddField("IsCash", typeof(bool));
+            IsDocument = AddField("IsDocument", typeof(bool));
+            CurrencyID = AddField("CurrencyID", typeof(int));
+            CurrencyDesc = AddExpressionField("CurrencyDesc", "(select R.CurrencyDesc from ComCurrency R where R.CurrencyID = TrhCashierCurrency.CurrencyID)", typeof(string));
+            TafsiliId = AddField("TafsiliId", typeof(int));
+            TafsiliCode = AddExpressionField("TafsiliCode", "(select R.TafsiliCode from AccTafsili R where R.TafsiliId = TrhCashierCurrency.TafsiliId)", typeof(string));
+            FullName = AddExpressionField("FullName", "(select R.TafsiliDesc from AccTafsili R where R.TafsiliId = TrhCashierCurrency.TafsiliId)", typeof(string));
+            HasCurrency = AddField("HasCurrency", typeof(bool));
+            InActive = AddField("InActive", typeof(bool));
+            CashierFullName = AddExpressionField("CashierFullName", "(select R.TafsiliDesc from AccTafsili R where R.TafsiliId = TrhCashierCurrency.TafsiliId)", typeof(string));
+        }
+
+        /// <summary>The program's session, for the search boxes that ask with their filter text alone.</summary>
+        private long ProgramSessionId
+        {
+            get { return FMiddleLayer.Sessions.GetAllSessions().Last().SessionId; }
+        }
+
+        /// <summary>The currencies of CashierID AOwnerId (all when empty), narrowed by MethodInfo; only the active ones when ActiveOnly.</summary>
+        public DataTable ShowWithCurrency_Form(long SessionId, string AOwnerId, TMethodInfo MethodInfo, bool a1, bool ActiveOnly)
+        {
+            return SelectRows(SessionId, MethodInfo, "(@x0 = '' or TrhCashierCurrency.CashierID = @x0)" + (ActiveOnly ? " and isnull(TrhCashierCurrency.InActive, 0) = 0" : ""), AOwnerId ?? "");
+        }
+
+        /// <summary>The active rows, as a search box of the other side of a posting asks with its filter text.</summary>
+        public DataTable GetDetailJohn(string Filter)
+        {
+            return SelectRows(ProgramSessionId, null, "isnull(TrhCashierCurrency.InActive, 0) = 0");
+        }
+
+        /// <summary>The active cashiers' currencies that treasury documents may name.</summary>
+        public DataTable ShowForDocumentVoucher(long SessionId, PlaceInfo PlaceInfo)
+        {
+            return SelectRows(SessionId, null, "TrhCashierCurrency.IsDocument = 1 and isnull(TrhCashierCurrency.InActive, 0) = 0");
         }
     }
 }
