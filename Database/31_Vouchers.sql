@@ -476,3 +476,92 @@ CREATE TABLE dbo.PriceListDetail (
     DetailDesc nvarchar(200) NULL
 )
 GO
+
+-- The treasury documents of receipts and payments, bank deposits and transfers.
+CREATE TABLE dbo.TrhDocumentDetail (
+    DocumentDetailID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    DocumentHeaderID int NULL,
+    RowNum nvarchar(200) NULL,
+    RPWayId int NULL,
+    DocNum nvarchar(200) NULL,
+    Serial nvarchar(200) NULL,
+    MaturityDate nvarchar(200) NULL,
+    Price decimal(18, 4) NULL,
+    DocPrice decimal(18, 4) NULL,
+    BankID int NULL,
+    BranchCode nvarchar(200) NULL,
+    BankBranch nvarchar(200) NULL,
+    LocationID int NULL,
+    AccountId int NULL,
+    TafsiliId int NULL,
+    FifthId int NULL,
+    SixthId int NULL,
+    SeventhId int NULL,
+    BankAccountID int NULL,
+    CashierCurrencyID int NULL,
+    TankhahDarCurrencyId int NULL,
+    RecPayOrderId int NULL,
+    RecPayOrderNumber nvarchar(200) NULL,
+    PaymentNumber nvarchar(200) NULL,
+    CTDetailID int NULL,
+    DetailDesc nvarchar(200) NULL
+)
+GO
+
+CREATE TABLE dbo.TrhDocumentHeader (
+    DocumentHeaderID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    VoucherNumber int NULL,
+    VoucherDate nvarchar(200) NULL,
+    VoucherTypeID int NULL,
+    DocumentTypeID int NULL,
+    YearId int NULL,
+    TafsiliId int NULL,
+    CashierCurrencyID int NULL,
+    RPWayId int NULL,
+    ReferNumber nvarchar(200) NULL,
+    ReferHeaderId int NULL,
+    VoucherIdentityId int NULL,
+    VoucherNature int NULL,
+    PlaceId int NULL,
+    CashMab decimal(18, 4) NULL,
+    VoucherDesc nvarchar(200) NULL,
+    IsDeleted bit NULL,
+    IsTemp bit NULL
+)
+GO
+
+CREATE TABLE dbo.TrhVarizi (
+    RPBankID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    DocumentHeaderID int NULL,
+    BankAccountId int NULL,
+    FishNumber nvarchar(200) NULL,
+    Price decimal(18, 4) NULL,
+    RPWayId int NULL,
+    VoucherDesc nvarchar(200) NULL
+)
+GO
+
+CREATE TABLE dbo.TrhCTDetail (
+    CTDetailID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    CTHeaderID int NULL,
+    RowNum nvarchar(200) NULL,
+    TafsiliId int NULL,
+    Price decimal(18, 4) NULL,
+    DetailDesc nvarchar(200) NULL
+)
+GO
+
+CREATE TABLE dbo.TrhCTHeader (
+    CTHeaderID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    VoucherNumber int NULL,
+    VoucherDate nvarchar(200) NULL,
+    SecondNumber int NULL,
+    ReferNumber nvarchar(200) NULL,
+    ReferDate nvarchar(200) NULL,
+    CurrencyId int NULL,
+    AccVoucherNum nvarchar(200) NULL,
+    VoucherDesc nvarchar(200) NULL,
+    IsDeleted bit NULL,
+    IsTemp bit NULL
+)
+GO

@@ -1,0 +1,130 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Linq;
+
+namespace BaseOperationClass.TrhVoucher
+{
+    /// <summary>
+    /// The treasury documents (table TrhDocumentHeader) of receipts and payments, of a tafsili, a
+    /// cashier and a way, with their rows (TrhDocumentDetail); ReferHeaderId is the sale voucher paid.
+    /// </summary>
+    public class TrhDocumentHeader : TBaseMasterDetailOperation
+    {
+        /// <summary>The rows of a treasury document (table TrhDocumentDetail): a way of receipt or payment, a cheque's bank and number, an amount and its accounts.</summary>
+        public class TrhDocumentDetail : TBaseOperation
+        {
+            public FieldInfo DocumentDetailID, DocumentHeaderID, RowNum, RPWayId, DocNum, Serial, MaturityDate, Price, DocPrice, BankID, BankCode,
+                BankDesc, BranchCode, BankBranch, LocationID, LocationCode, LocationDesc, AccountId, AccountCode, AccountDesc, AccountFullCode,
+                HasTafsili, HasFifth, HasSixth, HasSeventh, TafsiliId, TafsiliCode, TafsiliDesc, FifthId, FifthCode, FifthDesc, SixthId, SixthCode,
+                SixthDesc, SeventhId, SeventhCode, SeventhDesc, BankAccountID, CashierCurrencyID, TankhahDarCurrencyId, RecPayOrderId, RecPayOrderNumber,
+                PaymentNumber, CTDetailID, DetailDesc, VoucherDate, VoucherDesc, VoucherTypeID, VoucherTypeDesc;
+
+            public TrhDocumentDetail(MHMiddle.TMiddleLayer MiddleLayer) : base(MiddleLayer)
+            {
+                SetMainTable("TrhDocumentDetail", 0, "DocumentDetailID");
+                DocumentDetailID = AddField("DocumentDetailID", typeof(int));
+                DocumentHeaderID = AddField("DocumentHeaderID", typeof(int));
+                RowNum = AddField("RowNum", typeof(string));
+                RPWayId = AddField("RPWayId", typeof(int));
+                DocNum = AddField("DocNum", typeof(string));
+                Serial = AddField("Serial", typeof(string));
+                MaturityDate = AddField("MaturityDate", typeof(string));
+                Price = AddField("Price", typeof(decimal));
+                DocPrice = AddField("DocPrice", typeof(decimal));
+                BankID = AddField("BankID", typeof(int));
+                BankCode = AddExpressionField("BankCode", "(select R.BankCode from ComBank R where R.BankID = TrhDocumentDetail.BankID)", typeof(string));
+                BankDesc = AddExpressionField("BankDesc", "(select R.BankDesc from ComBank R where R.BankID = TrhDocumentDetail.BankID)", typeof(string));
+                BranchCode = AddField("BranchCode", typeof(string));
+                BankBranch = AddField("BankBranch", typeof(string));
+                LocationID = AddField("LocationID", typeof(int));
+                LocationCode = AddExpressionField("LocationCode", "(select R.LocationCode from ComLocation R where R.LocationID = TrhDocumentDetail.LocationID)", typeof(string));
+                LocationDesc = AddExpressionField("LocationDesc", "(select R.LocationDesc from ComLocation R where R.LocationID = TrhDocumentDetail.LocationID)", typeof(string));
+                AccountId = AddField("AccountId", typeof(int));
+                AccountCode = AddExpressionField("AccountCode", "(select R.AccountCode from AccAccount R where R.AccountID = TrhDocumentDetail.AccountId)", typeof(string));
+                AccountDesc = AddExpressionField("AccountDesc", "(select R.AccountDesc from AccAccount R where R.AccountID = TrhDocumentDetail.AccountId)", typeof(string));
+                AccountFullCode = AddExpressionField("AccountFullCode", "(select R.AccountFullCode from AccAccount R where R.AccountID = TrhDocumentDetail.AccountId)", typeof(string));
+                HasTafsili = AddExpressionField("HasTafsili", "(select R.HasTafsili from AccAccount R where R.AccountID = TrhDocumentDetail.AccountID)", typeof(bool));
+                HasFifth = AddExpressionField("HasFifth", "(select R.HasFifth from AccAccount R where R.AccountID = TrhDocumentDetail.AccountID)", typeof(bool));
+                HasSixth = AddExpressionField("HasSixth", "(select R.HasSixth from AccAccount R where R.AccountID = TrhDocumentDetail.AccountID)", typeof(bool));
+                HasSeventh = AddExpressionField("HasSeventh", "(select R.HasSeventh from AccAccount R where R.AccountID = TrhDocumentDetail.AccountID)", typeof(bool));
+                TafsiliId = AddField("TafsiliId", typeof(int));
+                TafsiliCode = AddExpressionField("TafsiliCode", "(select R.TafsiliCode from AccTafsili R where R.TafsiliId = TrhDocumentDetail.TafsiliId)", typeof(string));
+                TafsiliDesc = AddExpressionField("TafsiliDesc", "(select R.TafsiliDesc from AccTafsili R where R.TafsiliId = TrhDocumentDetail.TafsiliId)", typeof(string));
+                FifthId = AddField("FifthId", typeof(int));
+                FifthCode = AddExpressionField("FifthCode", "(select R.TafsiliCode from AccTafsili R where R.TafsiliId = TrhDocumentDetail.FifthId)", typeof(string));
+                FifthDesc = AddExpressionField("FifthDesc", "(select R.TafsiliDesc from AccTafsili R where R.TafsiliId = TrhDocumentDetail.FifthId)", typeof(string));
+                SixthId = AddField("SixthId", typeof(int));
+                SixthCode = AddExpressionField("SixthCode", "(select R.TafsiliCode from AccTafsili R where R.TafsiliId = TrhDocumentDetail.SixthId)", typeof(string));
+                SixthDesc = AddExpressionField("SixthDesc", "(select R.TafsiliDesc from AccTafsili R where R.TafsiliId = TrhDocumentDetail.SixthId)", typeof(string));
+                SeventhId = AddField("SeventhId", typeof(int));
+                SeventhCode = AddExpressionField("SeventhCode", "(select R.TafsiliCode from AccTafsili R where R.TafsiliId = TrhDocumentDetail.SeventhId)", typeof(string));
+                SeventhDesc = AddExpressionField("SeventhDesc", "(select R.TafsiliDesc from AccTafsili R where R.TafsiliId = TrhDocumentDetail.SeventhId)", typeof(string));
+                BankAccountID = AddField("BankAccountID", typeof(int));
+                CashierCurrencyID = AddField("CashierCurrencyID", typeof(int));
+                TankhahDarCurrencyId = AddField("TankhahDarCurrencyId", typeof(int));
+                RecPayOrderId = AddField("RecPayOrderId", typeof(int));
+                RecPayOrderNumber = AddField("RecPayOrderNumber", typeof(string));
+                PaymentNumber = AddField("PaymentNumber", typeof(string));
+                CTDetailID = AddField("CTDetailID", typeof(int));
+                DetailDesc = AddField("DetailDesc", typeof(string));
+                VoucherDate = AddExpressionField("VoucherDate", "(select H.VoucherDate from TrhDocumentHeader H where H.DocumentHeaderID = TrhDocumentDetail.DocumentHeaderID)", typeof(string));
+                VoucherDesc = AddExpressionField("VoucherDesc", "(select H.VoucherDesc from TrhDocumentHeader H where H.DocumentHeaderID = TrhDocumentDetail.DocumentHeaderID)", typeof(string));
+                VoucherTypeID = AddExpressionField("VoucherTypeID", "(select H.VoucherTypeID from TrhDocumentHeader H where H.DocumentHeaderID = TrhDocumentDetail.DocumentHeaderID)", typeof(int));
+                VoucherTypeDesc = AddExpressionField("VoucherTypeDesc", "(select R.VoucherTypeDesc from ComVoucherType R inner join TrhDocumentHeader H on (H.VoucherTypeID = R.VoucherTypeID) where H.DocumentHeaderID = TrhDocumentDetail.DocumentHeaderID)", typeof(string));
+            }
+        }
+        public FieldInfo DocumentHeaderID, VoucherNumber, VoucherDate, VoucherTypeID, DocumentTypeID, YearId, TafsiliId, CashierCurrencyID,
+            CashierFullName, RPWayId, ReferNumber, ReferHeaderId, VoucherIdentityId, VoucherNature, PlaceId, CashMab, VoucherDesc;
+        public FieldInfo RPWayDesc;
+        public TrhDocumentDetail Detail;
+        /// <summary>The bank deposits (TrhVarizi rows) a receipt document is saved with.</summary>
+        public DataTable VariziDT;
+
+        public TrhDocumentHeader(MHMiddle.TMiddleLayer MiddleLayer) : base(MiddleLayer)
+        {
+            SetMainTable("TrhDocumentHeader", 0, "DocumentHeaderID");
+            DocumentHeaderID = AddField("DocumentHeaderID", typeof(int));
+            VoucherNumber = AddField("VoucherNumber", typeof(int));
+            VoucherDate = AddField("VoucherDate", typeof(string));
+            VoucherTypeID = AddField("VoucherTypeID", typeof(int));
+            DocumentTypeID = AddField("DocumentTypeID", typeof(int));
+            YearId = AddField("YearId", typeof(int));
+            TafsiliId = AddField("TafsiliId", typeof(int));
+            CashierCurrencyID = AddField("CashierCurrencyID", typeof(int));
+            CashierFullName = AddExpressionField("CashierFullName", "(select R.TafsiliDesc from TrhCashierCurrency C inner join AccTafsili R on (R.TafsiliId = C.TafsiliId) where C.CashierCurrencyID = TrhDocumentHeader.CashierCurrencyID)", typeof(string));
+            RPWayId = AddField("RPWayId", typeof(int));
+            ReferNumber = AddField("ReferNumber", typeof(string));
+            ReferHeaderId = AddField("ReferHeaderId", typeof(int));
+            VoucherIdentityId = AddField("VoucherIdentityId", typeof(int));
+            VoucherNature = AddField("VoucherNature", typeof(int));
+            PlaceId = AddField("PlaceId", typeof(int));
+            CashMab = AddField("CashMab", typeof(decimal));
+            VoucherDesc = AddField("VoucherDesc", typeof(string));
+            VoucherNumber.IsAutoNumber = true;
+            RPWayDesc = ResultField("RPWayDesc", typeof(string));
+            FDetailOperation = Detail = new TrhDocumentDetail(MiddleLayer);
+            DetailLinkField = Detail.DocumentHeaderID;
+        }
+
+        /// <summary>The documents MethodInfo chooses in state VoucherStat.</summary>
+        public DataTable MainShow(long SessionId, TMethodInfo MethodInfo, int VoucherStat, int UserId)
+        {
+            return MainShow(SessionId, MethodInfo, VoucherStat, UserId, null);
+        }
+
+        /// <summary>The documents with their rows that MethodInfo chooses, for the treasury report.</summary>
+        public DataTable TrhReportMDDocument(long SessionId, TMethodInfo MethodInfo, PlaceInfo PlaceInfo)
+        {
+            return MainMDShow(SessionId, MethodInfo, PlaceInfo);
+        }
+    }
+
+    /// <summary>The receipt documents: treasury documents received, saved with their bank deposits.</summary>
+    public class TrhReceiveDoc : TrhDocumentHeader
+    {
+        public TrhReceiveDoc(MHMiddle.TMiddleLayer MiddleLayer) : base(MiddleLayer)
+        {
+        }
+    }
+}

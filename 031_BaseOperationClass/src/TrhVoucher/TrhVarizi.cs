@@ -1,0 +1,28 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Linq;
+
+namespace BaseOperationClass.TrhVoucher
+{
+    /// <summary>The bank deposits of a receipt (table TrhVarizi): a bank account, a slip number and an amount.</summary>
+    public class TrhVarizi : TBaseOperation
+    {
+        public FieldInfo RPBankID, DocumentHeaderID, BankAccountId, FishNumber, Price, RPWayId, VoucherDesc;
+        public FieldInfo BankAccountDesc, RPWayDesc;
+
+        public TrhVarizi(MHMiddle.TMiddleLayer MiddleLayer) : base(MiddleLayer)
+        {
+            SetMainTable("TrhVarizi", 0, "RPBankID");
+            RPBankID = AddField("RPBankID", typeof(int));
+            DocumentHeaderID = AddField("DocumentHeaderID", typeof(int));
+            BankAccountId = AddField("BankAccountId", typeof(int));
+            FishNumber = AddField("FishNumber", typeof(string));
+            Price = AddField("Price", typeof(decimal));
+            RPWayId = AddField("RPWayId", typeof(int));
+            VoucherDesc = AddField("VoucherDesc", typeof(string));
+            BankAccountDesc = ResultField("BankAccountDesc", typeof(string));
+            RPWayDesc = ResultField("RPWayDesc", typeof(string));
+        }
+    }
+}
