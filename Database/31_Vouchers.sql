@@ -565,3 +565,20 @@ CREATE TABLE dbo.TrhCTHeader (
     IsTemp bit NULL
 )
 GO
+
+-- The detections (serial, batch, expiry, ...) of the goods in the stocks.
+CREATE TABLE dbo.InvDetection (
+    DetectionId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    ServiceGoodsId int NULL,
+    StockId int NULL,
+    RegDate nvarchar(10) NULL,
+    Field1 nvarchar(200) NULL,
+    Field2 nvarchar(200) NULL,
+    Field3 nvarchar(200) NULL,
+    Field4 nvarchar(200) NULL,
+    Field5 nvarchar(200) NULL,
+    Field6 nvarchar(200) NULL,
+    Field7 nvarchar(200) NULL,
+    Field8 nvarchar(200) NULL
+)
+GO
