@@ -28,7 +28,9 @@ CREATE TABLE dbo.SysForms (
     CustomFormCaption nvarchar(200) NULL,
     SystemCategoryId int NULL,
     StateID int NULL,
-    ReportFilterEnable bit NOT NULL DEFAULT 0
+    ReportFilterEnable bit NOT NULL DEFAULT 0,
+    InActive bit NOT NULL DEFAULT 0,
+    ByProperty bit NOT NULL DEFAULT 0
 )
 GO
 
@@ -78,7 +80,13 @@ CREATE TABLE dbo.SysSetting (
     SystemID int NULL,
     SettingName nvarchar(100) NOT NULL,
     SettingDesc nvarchar(200) NULL,
-    SettingValue nvarchar(400) NULL
+    SettingValue nvarchar(400) NULL,
+    SettingType int NOT NULL DEFAULT 0,
+    ValueCaption nvarchar(200) NULL,
+    ClassMethodName nvarchar(200) NULL,
+    ClassMethodFieldName nvarchar(200) NULL,
+    ValueDesc nvarchar(400) NULL,
+    Menu nvarchar(200) NULL
 )
 GO
 

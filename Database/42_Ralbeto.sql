@@ -9,7 +9,9 @@ CREATE TABLE dbo.SysRalbetoSetting (
     SendTimeOut int NULL,
     SenderType int NULL,
     pwd nvarchar(200) NULL,
-    usr nvarchar(200) NULL
+    usr nvarchar(200) NULL,
+    IsActive int NULL,
+    IsDefault bit NOT NULL DEFAULT 0
 )
 GO
 

@@ -1,7 +1,7 @@
 using System;
 using System.Windows.Forms;
 using BaseF2;
-using BaseOperationClass.Auto.AutoDailyWork;
+using static BaseOperationClass.Auto.AutoDailyWork;
 using DataApp;
 using Janus.Windows.UI.Dock;
 using CustomControls;

@@ -9,7 +9,7 @@ using System.Collections.Generic;
 using System.Globalization;
 using Janus.Windows.UI.Dock;
 using BaseOperationClass;
-using BaseOperationClass.Auto.AutoDailyWork;
+using static BaseOperationClass.Auto.AutoDailyWork;
 
 namespace AutoF
     {

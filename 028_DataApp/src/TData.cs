@@ -33,6 +33,8 @@ namespace DataApp
 
         public TMiddleLayer MiddleLayer { get; private set; }
         public long SessionId { get; set; }
+        /// <summary>The hidden string table that forms read by number.</summary>
+        public global::StringResources.ResourceTable StringResources { get; } = new global::StringResources.ResourceTable();
         public eDBType DBType { get; private set; }
         public bool IsWeb { get; private set; }
 

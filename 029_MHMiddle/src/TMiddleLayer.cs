@@ -395,6 +395,23 @@ namespace MHMiddle
             }
         }
 
+        private DataTable FVoucherTypeDetection;
+
+        /// <summary>The detection type of each voucher type (SysVoucherTypeDetection), read on first use; the voucher type also as voucherid, the detection type also as DetectionType.</summary>
+        public DataTable _VoucherTypeDetection
+        {
+            get
+            {
+                if (FVoucherTypeDetection == null)
+                {
+                    string err;
+                    FVoucherTypeDetection = Open_CtrlQuery(null, AnySessionId, "select VoucherTypeId, VoucherTypeId as voucherid, DetectionTypeId, DetectionTypeId as DetectionType"
+                        + " from SysVoucherTypeDetection", out err);
+                }
+                return FVoucherTypeDetection ?? new DataTable();
+            }
+        }
+
         /// <summary>The voucher types, read on first use.</summary>
         public DataTable ComVoucherType
         {

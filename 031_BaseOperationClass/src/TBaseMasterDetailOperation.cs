@@ -19,7 +19,6 @@ namespace BaseOperationClass
         public FieldInfo DetailLinkField;
         public DataTable ErrorListDatatable;
         public DataTable _emptydatatable;
-        public string AutoMessage = "";
         /// <summary>The key of the header last saved, as text.</summary>
         public string Key;
 
@@ -189,12 +188,6 @@ namespace BaseOperationClass
         public bool DoSaveChangeTemp(long SessionId, object Transaction, DataTable Details, bool IsNew, bool Unused)
         {
             return DoSaveChange(SessionId, Details, IsNew, true);
-        }
-
-        /// <summary>Marks the header deleted, keeping it and its rows.</summary>
-        public bool DoDeleteTemp(long SessionId, bool a1, bool a2)
-        {
-            return MainDeleteTemp(SessionId);
         }
 
         /// <summary>Deletes the header's detail rows and then the header.</summary>

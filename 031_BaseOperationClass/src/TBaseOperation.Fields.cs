@@ -72,6 +72,10 @@ namespace BaseOperationClass
 
             public bool IsNull { get { return Value == null || Value == DBNull.Value; } }
 
+            /// <summary>How a search by the control's value compares it: as part of the text, or exactly.</summary>
+            public enum eSearchOperaror { eOptLike, eOptBinary }
+            public eSearchOperaror SearchOperator;
+
             public override string ToString()
             {
                 return GridFieldName;
@@ -120,8 +124,18 @@ namespace BaseOperationClass
         /// <summary>What a select is asked with: its filters.</summary>
         public class TMethodInfo
         {
+            /// <summary>The kinds of value a control bound with a method info's type holds.</summary>
+            public enum DataType { String, Integer, Float, Date }
+
             public string Name;
             public MHMiddle.Filters Filters;
+            /// <summary>The message that the select leaves; empty for none.</summary>
+            public string Msg = "";
+            /// <summary>What a search form asked with this info selects: the key field, the fields shown, the values it returns, whether it comes from a grid, the form it ends on and the kind of request.</summary>
+            public object FKeyField, EndFormType, RequestType;
+            public List<object> SelectedFilteds = new List<object>();
+            public List<int> ReturnValues = new List<int>();
+            public bool IsFromGrid = true;
 
             public TMethodInfo(object MiddleLayer)
             {

@@ -54,6 +54,8 @@ namespace BaseOperationClass
         public int EntityId;
         public bool FillControlOnChangeRecord = true;
         public string ErrorMessage = "";
+        /// <summary>The message that a save leaves for the form to show; empty for none.</summary>
+        public string AutoMessage = "";
         public eMessageType MessageType;
         /// <summary>When set, a saved or deleted record is put into MainTable too, so a grid bound to it shows the change.</summary>
         public bool IsUpdateGrid = true;
@@ -163,6 +165,19 @@ namespace BaseOperationClass
         public void AddRealation(FieldInfo Field, Control Control)
         {
             AddRealation(Field, null, Control, null);
+        }
+
+        /// <summary>Binds Field to Control; a search by the control's value compares it as Operator says.</summary>
+        public void AddRealation(FieldInfo Field, Control Control, FieldInfo.eSearchOperaror Operator)
+        {
+            Field.SearchOperator = Operator;
+            AddRealation(Field, Control);
+        }
+
+        /// <summary>Binds Field to Control, which holds a value of kind Type.</summary>
+        public void AddRealation(FieldInfo Field, Control Control, TMethodInfo.DataType Type)
+        {
+            AddRealation(Field, Control);
         }
 
         public void AddRealation(FieldInfo Field, Control Control, string Caption)
@@ -704,6 +719,12 @@ namespace BaseOperationClass
         public bool MainDeleteTemp(long SessionId)
         {
             return SetDeleted(SessionId, GetKeyValue(), true);
+        }
+
+        /// <summary>Marks the record deleted, keeping it (and a voucher's rows).</summary>
+        public bool DoDeleteTemp(long SessionId, bool a1, bool a2)
+        {
+            return MainDeleteTemp(SessionId);
         }
 
         public bool DoDeleteTemp_Temp(long SessionId)

@@ -38,7 +38,10 @@ namespace ReportForm
             this.IsRial = IsRial;
         }
 
-        /// <summary>The card's rows by date (VoucherDate, InvVoucherHeaderId, StockID, InQuantity, OutQuantity, Remain); null with ErrorMessage when it fails.</summary>
+        /// <summary>A row's quantity as it moves the stock: an issue (InOutType 2) takes it out.</summary>
+        private const string Signed = "case when h.InOutType = 2 then -d.Quantity else d.Quantity end";
+
+        /// <summary>The card's rows by date (VoucherDate, VoucherNumber, VoucherHeaderId, StockID, InQuantity, OutQuantity, Remain); null with ErrorMessage when it fails.</summary>
         public DataTable MainShow()
         {
             try
@@ -52,18 +55,18 @@ namespace ReportForm
                     cmd.Parameters.AddWithValue("@Year", _filterstartyearid);
                     cmd.Parameters.AddWithValue("@Start", _filterstartdate ?? "");
                     cmd.Parameters.AddWithValue("@End", _filterenddate ?? "");
-                    string where = " from InvVoucherDetail d inner join InvVoucherHeader h on (h.InvVoucherHeaderId = d.InvVoucherHeaderId)"
-                        + " where d.GoodsId = @Goods and h.YearId = @Year and isnull(d.IsReserve, 0) = 0";
+                    string where = " from InvVoucherDetail d inner join InvVoucherHeader h on (h.VoucherHeaderId = d.VoucherHeaderId)"
+                        + " where d.ServiceGoodsID = @Goods and h.YearId = @Year and isnull(d.IsReserve, 0) = 0 and isnull(h.IsDeleted, 0) = 0";
                     if (_stockid.HasValue) { where += " and h.StockID = @Stock"; cmd.Parameters.AddWithValue("@Stock", _stockid.Value); }
                     if (_detectionid.HasValue) { where += " and d.DetectionId = @Detection"; cmd.Parameters.AddWithValue("@Detection", _detectionid.Value); }
                     where += _Propertyfilter ?? "";
 
-                    cmd.CommandText = "select isnull(sum(d.Quantity), 0)" + where + " and h.VoucherDate < @Start";
+                    cmd.CommandText = "select isnull(sum(" + Signed + "), 0)" + where + " and h.VoucherDate < @Start";
                     decimal remain = Convert.ToDecimal(cmd.ExecuteScalar());
-                    cmd.CommandText = "select h.VoucherDate as VoucherDate, h.InvVoucherHeaderId as InvVoucherHeaderId, h.StockID as StockID,"
-                        + " case when d.Quantity > 0 then d.Quantity else 0 end as InQuantity,"
-                        + " case when d.Quantity < 0 then -d.Quantity else 0 end as OutQuantity, d.Quantity as Remain"
-                        + where + " and h.VoucherDate >= @Start and h.VoucherDate <= @End order by h.VoucherDate, h.InvVoucherHeaderId, d.InvVoucherDetailId";
+                    cmd.CommandText = "select h.VoucherDate as VoucherDate, h.VoucherNumber as VoucherNumber, h.VoucherHeaderId as VoucherHeaderId, h.StockID as StockID,"
+                        + " case when h.InOutType = 2 then 0 else d.Quantity end as InQuantity,"
+                        + " case when h.InOutType = 2 then d.Quantity else 0 end as OutQuantity, " + Signed + " as Remain"
+                        + where + " and h.VoucherDate >= @Start and h.VoucherDate <= @End order by h.VoucherDate, h.VoucherHeaderId, d.VoucherDetailId";
                     var dt = new DataTable("InvCardex");
                     using (var da = new SqlDataAdapter(cmd))
                         da.Fill(dt);

@@ -9,7 +9,7 @@ using Types;
 using BaseOperationClass.Accounting;
 using BaseOperationClass.Common;
 using BaseOperationClass.System;
-using BaseOperationClass.Auto.AutoDailyWork;
+using static BaseOperationClass.Auto.AutoDailyWork;
 
 namespace BelmeTra {
     public class FrmTelPortCom : BaseF2.frmBase {

@@ -127,6 +127,19 @@ namespace BaseOperationClass.Auto
             if (Open) Process.Start(path);
         }
 
+        /// <summary>
+        /// Writes Info as file AFileName in folder AFolder (the temporary folder when empty), with
+        /// AAttributes, and opens it with its program when Open; AFileName becomes the file's path.
+        /// </summary>
+        public void CreateAttachOutSide(byte[] Info, string AFolder, ref string AFileName, object Unused, FileAttributes AAttributes, bool Open)
+        {
+            if (Info == null) return;
+            AFileName = Path.Combine(string.IsNullOrEmpty(AFolder) ? Path.GetTempPath() : AFolder, AFileName);
+            File.WriteAllBytes(AFileName, Info);
+            File.SetAttributes(AFileName, AAttributes);
+            if (Open) Process.Start(AFileName);
+        }
+
         /// <summary>The attachments that Filter (SQL of the caller's own, starting with "AND") chooses.</summary>
         public DataTable MainShow(long SessionId, global::System.Text.StringBuilder Filter, bool WithContent, bool Unused)
         {

@@ -31,6 +31,13 @@ namespace BaseOperationClass.System
             IsLock = AddField("IsLock", typeof(bool));
         }
 
+        /// <summary>The defaults of form AFormId that the session's user stored, of kind AKind.</summary>
+        public DataTable ShowCurrentUser(long SessionId, int AFormId, object AKind)
+        {
+            return SelectRows(SessionId, null, "SysFormDefaults.FormId = @x0 and SysFormDefaults.UserId = @x1 and SysFormDefaults.DefaultType = @x2",
+                AFormId, FMiddleLayer.GetSessionInfo(SessionId).UserId, Convert.ToInt32(AKind));
+        }
+
         /// <summary>
         /// Stores a default of form AFormId (its type name read from SysForms): the value AValue
         /// of property APropertyName of component AComponentName, or the form's content AData, for

@@ -15,6 +15,12 @@ namespace BaseOperationClass.System
 
         public FieldInfo FormId, FormName, DllName, FormCaption, CustomFormCaption, SystemCategoryId, CategoryDesc,
             SystemId, SystemDesc, ScopeId, ScopeDesc, StateID, ReportFilterEnable;
+        /// <summary>A form state that is no longer used, or that follows a property (CRM states).</summary>
+        public FieldInfo InActive, ByProperty;
+        /// <summary>The order of the system, category and form: their ids, as the lists are ordered.</summary>
+        public FieldInfo SystemOrders, CategoryOrders, FormOrders, SystemName;
+        public FieldInfo SystemID { get { return SystemId; } }
+        public FieldInfo SystemScopeId { get { return ScopeId; } }
         public FieldInfo Id, FatherId, level, SDesc, FKRef_FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow;
 
         public SysForms(MHMiddle.TMiddleLayer MiddleLayer) : base(MiddleLayer)
@@ -38,6 +44,12 @@ namespace BaseOperationClass.System
             ScopeDesc = AddField("ScopeDesc", typeof(string), null, "SysScope");
             StateID = AddField("StateID", typeof(int));
             ReportFilterEnable = AddField("ReportFilterEnable", typeof(bool));
+            InActive = AddField("InActive", typeof(bool));
+            ByProperty = AddField("ByProperty", typeof(bool));
+            SystemName = AddExpressionField("SystemName", "SysSystems.SystemDesc", typeof(string));
+            SystemOrders = AddExpressionField("SystemOrders", "SysSystems.SystemId", typeof(int));
+            CategoryOrders = AddExpressionField("CategoryOrders", "SysSystemCategory.SystemCategoryId", typeof(int));
+            FormOrders = AddExpressionField("FormOrders", "SysForms.FormId", typeof(int));
 
             Id = ResultField("Id", typeof(int));
             FatherId = ResultField("FatherId", typeof(int));
@@ -62,6 +74,27 @@ namespace BaseOperationClass.System
                 return SelectRows(SessionId, MethodInfo);
             return SelectRows(SessionId, MethodInfo,
                 "exists (select 1 from SysUserAccess where SysUserAccess.FormId = SysForms.FormId and SysUserAccess.UserId = @x0 and SysUserAccess.CanSee = 1)", UserId);
+        }
+
+        /// <summary>The forms of the reports' systems that UserId may see, narrowed by MethodInfo.</summary>
+        public DataTable MainShowForReports(long SessionId, TMethodInfo MethodInfo, int UserId)
+        {
+            return GetUserForms(SessionId, UserId, false, MethodInfo);
+        }
+
+        /// <summary>The forms (CRM states) that MethodInfo chooses and that are in use, when UserId may see them.</summary>
+        public DataTable MainShowForCrm(long SessionId, TMethodInfo MethodInfo, int UserId)
+        {
+            return UserId == AllUsers ? SelectRows(SessionId, MethodInfo, "isnull(SysForms.InActive, 0) = 0")
+                : SelectRows(SessionId, MethodInfo, "isnull(SysForms.InActive, 0) = 0 and exists (select 1 from SysUserAccess where SysUserAccess.FormId = SysForms.FormId"
+                    + " and SysUserAccess.UserId = @x0 and SysUserAccess.CanSee = 1)", UserId);
+        }
+
+        /// <summary>The custom form defined on form AFormId; 0 when there is none.</summary>
+        public int GetCustomFormId(long SessionId, int AFormId)
+        {
+            DataTable dt = OpenQuery(SessionId, "select CustomFormId from SysCustomForms where FormId = @p0", AFormId);
+            return (dt == null || dt.Rows.Count == 0 || dt.Rows[0][0] == DBNull.Value) ? 0 : Convert.ToInt32(dt.Rows[0][0]);
         }
 
         /// <summary>UserId's rights on form FormId: one row, or none when the user has none.</summary>

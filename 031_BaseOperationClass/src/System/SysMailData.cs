@@ -9,6 +9,8 @@ namespace BaseOperationClass.System
         public StringFieldInfo BccDisplay, BccMail, CcDisplay, CcMail;
         public IntFieldInfo EceKind, Size;
         public BoolFieldInfo HasAttachment, IsRead;
+        /// <summary>The receiver's address, as the mail-file form names it.</summary>
+        public FieldInfo ToMail { get { return MailTo; } }
         public FieldInfo SysMailDataId, Info, TableId, HeaderId, FormTitle, UserMailId, MailDate, MailFrom, UserName, MailTo, Subject, Body, IsSent;
 
         public SysMailData(MHMiddle.TMiddleLayer MiddleLayer) : base(MiddleLayer)

@@ -6,6 +6,11 @@ namespace BaseOperationClass.System
 {
     public class SysRalbetoSetting : TBaseOperation
     {
+        /// <summary>The kinds of message providers (SenderType).</summary>
+        public enum eSenderType { Modem, Web, Web2 }
+
+        /// <summary>Whether the provider is accepted (its state), and whether it is the one offered first.</summary>
+        public FieldInfo IsActive, IsDefault;
         public FieldInfo Caption, SysRalbetoSettingID, BoundRate, Domain, OrginalPhones, SendTimeOut, SenderType, pwd, usr;
 
         public SysRalbetoSetting(MHMiddle.TMiddleLayer MiddleLayer) : base(MiddleLayer)
@@ -20,6 +25,8 @@ namespace BaseOperationClass.System
             pwd = AddField("pwd", typeof(string));
             usr = AddField("usr", typeof(string));
             Caption = AddField("Caption", typeof(string));
+            IsActive = AddField("IsActive", typeof(int));
+            IsDefault = AddField("IsDefault", typeof(bool));
         }
 
         /// <summary>The settings row ASettingId.</summary>

@@ -11,6 +11,7 @@ namespace BaseOperationClass.System
     /// </summary>
     public class SysRalbetoTemplate : TBaseOperation
     {
+        public FieldInfo RalbetoTemplateID { get { return RalbetoTemplateId; } }
         public FieldInfo RalbetoTemplateId, AutoSend, RalbetoSettingCaption, RalbetoSettingId, Stat, SysRalbetoFormId, TemplateName, TemplateText, VouchergId, _formId;
 
         public SysRalbetoTemplate(MHMiddle.TMiddleLayer MiddleLayer) : base(MiddleLayer)
@@ -30,6 +31,18 @@ namespace BaseOperationClass.System
             TemplateName.AllowNullWhenNew = false;
             TemplateText = AddField("TemplateText", typeof(string));
             VouchergId = AddField("VouchergId", typeof(int));
+        }
+
+        /// <summary>
+        /// The template that form AFormId sends by itself (AutoSend), narrowed by ExtraFilter (SQL of
+        /// the caller's own) when given: its sending setting and its text; null when there is none.
+        /// </summary>
+        public object[] GetAutoSend(long SessionId, int AFormId, string ExtraFilter)
+        {
+            DataTable dt = SelectRows(SessionId, null, "SysRalbetoTemplate.FormID = @x0 and SysRalbetoTemplate.AutoSend = 1"
+                + (string.IsNullOrEmpty(ExtraFilter) ? "" : " and " + ExtraFilter), AFormId);
+            if (dt == null || dt.Rows.Count == 0) return null;
+            return new object[] { dt.Rows[0][RalbetoSettingId.GridFieldName], dt.Rows[0][TemplateText.GridFieldName] };
         }
     }
 }

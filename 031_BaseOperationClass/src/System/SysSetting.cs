@@ -30,12 +30,67 @@ namespace BaseOperationClass.System
             /// <summary>The largest attachment of a letter, in kilobytes.</summary>
             public int SizeLetterAttachment = 10240;
             public bool FaxModemJustCanSendTif;
+            /// <summary>The folder the fax server writes received faxes to.</summary>
+            public string FaxInboxPath = "";
+            public bool IsSeparatedLetterSubject;
         }
 
         public class TInvSetting
         {
             public bool IsShowRemainMojoodi;
+            public bool DBNoRial, GoodsCodebyGroupCategory, IsActiveBarCode, IsComPortToGridColumn, IsDetectionOnlineMode, IsEffectRelatedGoods, IsFenvaVex,
+                IsQuantity8, IsSelectStockFromDetail, IsShowEstimateFee, MojoodiInSelectGood, PrimarySeconaryUnit_Related;
+            public int GoodsCategoryId;
+            /// <summary>The other-info controls shown beside the goods, comma separated.</summary>
+            public string IsInvShowOtherInfo = "";
+            public string QuantityCaption = "";
+            /// <summary>Column expressions of the voucher grid; empty for none.</summary>
+            public string QuantityFormula = "", QuantityFormulaInGrid = "", FeeFormulaInGrid = "", SecQuantityFormulaInGrid = "";
         }
+
+        public class TAstSetting
+        {
+            /// <summary>The digits of an asset code; 0 for no padding.</summary>
+            public int AssetCodeLen;
+            public int CategoryLevelCount;
+            /// <summary>The field whose value 141005 the asset search leaves out.</summary>
+            public string AssetSearchFilters = "";
+            public bool BaseOnCategoryCode, BaseOnGroupCode, BaseOnPlaceId, IncludePlaceId, IsAminAmval, IsAssetAutoCode, WithAlphabetic, WithCategoryCode, WithGroupCode;
+        }
+
+        public class TBaskoolSetting
+        {
+            public bool IsContiniousRead, Is_SaleVoucher;
+            /// <summary>The users (ids, comma separated) who may edit a weight by hand.</summary>
+            public string UsersCanEdit = "";
+        }
+
+        public class TBuySetting
+        {
+            public bool IsActiveBarCode, ShowCardexMenu;
+            public string IsBuyShowOtherInfo = "";
+        }
+
+        public class TCommonSetting
+        {
+            /// <summary>The field that a common value's search filters by its type.</summary>
+            public string SearchFilters = "";
+        }
+
+        public class TSaleSetting
+        {
+            public bool DoNotShowFeeChange, IsActiveBarCode, IsEffectSaleManRoad, IsEffectSellerInVouchers, IsFeeZero, ShowBuyFeeMenu, ShowSaleFeeMenu;
+            public string IsSaleShowOtherInfo = "", QuantityFormulaInGrid = "", SaleFeeFormula = "";
+        }
+
+        public class TTrhSetting
+        {
+            /// <summary>The days before its maturity that a cheque counts as due.</summary>
+            public int DailyDayCount;
+        }
+
+        /// <summary>The settings that a single row names (SettingName the member's name).</summary>
+        public enum TSettingType { AreaToParent, _ForSHghl }
 
         public class TPublicSetting
         {
@@ -44,11 +99,19 @@ namespace BaseOperationClass.System
         }
 
         public FieldInfo SettingID, SystemID, SettingName, SettingDesc, SettingValue;
+        /// <summary>How the value is entered (0 on/off, 1 integer, 2 decimal, 3 one key of a lookup, 4 several keys), the lookup's caption, class method and shown field, the chosen key's description and the menu.</summary>
+        public FieldInfo SettingType, ValueCaption, ClassMethodName, ClassMethodFieldName, ValueDesc, Menu;
 
         public TCommonSystem CommonSystem = new TCommonSystem();
         public TAutoSetting AutoSetting = new TAutoSetting();
         public TInvSetting InvSetting = new TInvSetting();
         public TPublicSetting PublicSetting = new TPublicSetting();
+        public TAstSetting AstSetting = new TAstSetting();
+        public TBaskoolSetting BaskoolSetting = new TBaskoolSetting();
+        public TBuySetting BuySetting = new TBuySetting();
+        public TCommonSetting CommonSetting = new TCommonSetting();
+        public TSaleSetting SaleSetting = new TSaleSetting();
+        public TTrhSetting TrhSetting = new TTrhSetting();
 
         public SysSetting(MHMiddle.TMiddleLayer MiddleLayer) : base(MiddleLayer)
         {
@@ -59,6 +122,21 @@ namespace BaseOperationClass.System
             SettingName = AddField("SettingName", typeof(string));
             SettingDesc = AddField("SettingDesc", typeof(string));
             SettingValue = AddField("SettingValue", typeof(string));
+            SettingType = AddField("SettingType", typeof(int));
+            ValueCaption = AddField("ValueCaption", typeof(string));
+            ClassMethodName = AddField("ClassMethodName", typeof(string));
+            ClassMethodFieldName = AddField("ClassMethodFieldName", typeof(string));
+            ValueDesc = AddField("ValueDesc", typeof(string));
+            Menu = AddField("Menu", typeof(string));
+        }
+
+        /// <summary>Whether setting Type has a row with a value other than empty, 0 or false; its row is kept as MainTable.</summary>
+        public bool GetSettingType(long SessionId, TSettingType Type)
+        {
+            DataTable dt = SelectRows(SessionId, null, "SysSetting.SettingName = @x0", Type.ToString());
+            if (dt == null || dt.Rows.Count == 0) return false;
+            string v = Convert.ToString(dt.Rows[0][SettingValue.GridFieldName]).Trim();
+            return v != "" && v != "0" && !v.Equals("false", StringComparison.OrdinalIgnoreCase);
         }
 
         /// <summary>Reads every setting row into its group's member; members without a row keep their value.</summary>
@@ -68,7 +146,9 @@ namespace BaseOperationClass.System
             if (dt == null) return false;
             var groups = new Dictionary<string, object>(StringComparer.OrdinalIgnoreCase)
             {
-                { "CommonSystem", CommonSystem }, { "AutoSetting", AutoSetting }, { "InvSetting", InvSetting }, { "PublicSetting", PublicSetting }
+                { "CommonSystem", CommonSystem }, { "AutoSetting", AutoSetting }, { "InvSetting", InvSetting }, { "PublicSetting", PublicSetting },
+                { "AstSetting", AstSetting }, { "BaskoolSetting", BaskoolSetting }, { "BuySetting", BuySetting }, { "CommonSetting", CommonSetting },
+                { "SaleSetting", SaleSetting }, { "TrhSetting", TrhSetting }
             };
             foreach (DataRow row in dt.Rows)
             {

@@ -7,6 +7,14 @@ namespace BaseOperationClass.System
     public class SysUserMail : TBaseOperation
     {
         public FieldInfo SysUserMailId, UserId, MailKind, MailAddress, MailPassword, MailSrv, MailSrvPort, EnableSSL, MailBody, MailSubject;
+        /// <summary>Whether the account is in use, and the login of its server when it is not the address's.</summary>
+        public FieldInfo Active, CredentialUserName, CredentialPassword;
+        /// <summary>The names that the mail forms give the columns above.</summary>
+        public FieldInfo UserMailId { get { return SysUserMailId; } }
+        public FieldInfo UserID { get { return UserId; } }
+        public FieldInfo Kind { get { return MailKind; } }
+        public FieldInfo MailAdr { get { return MailAddress; } }
+        public FieldInfo MailPwd { get { return MailPassword; } }
 
         public SysUserMail(MHMiddle.TMiddleLayer MiddleLayer) : base(MiddleLayer)
         {
@@ -21,6 +29,21 @@ namespace BaseOperationClass.System
             EnableSSL = AddField("EnableSSL", typeof(bool));
             MailBody = AddField("MailBody", typeof(string));
             MailSubject = AddField("MailSubject", typeof(string));
+            Active = AddField("Active", typeof(bool));
+            CredentialUserName = AddField("CredentialUserName", typeof(string));
+            CredentialPassword = AddField("CredentialPassword", typeof(string));
+        }
+
+        /// <summary>The mail accounts of AUserId for mails of kind AKind.</summary>
+        public DataTable MainShow(long SessionId, int AUserId, Types.eMailKind AKind)
+        {
+            return SelectRows(SessionId, null, "SysUserMail.UserId = @x0 and SysUserMail.MailKind = @x1", AUserId, (int)AKind);
+        }
+
+        /// <summary>The mail accounts of AUserId for mails of kind AKind that are in use.</summary>
+        public DataTable GetMailInfo(long SessionId, int AUserId, Types.eMailKind AKind)
+        {
+            return SelectRows(SessionId, null, "SysUserMail.UserId = @x0 and SysUserMail.MailKind = @x1 and isnull(SysUserMail.Active, 1) = 1", AUserId, (int)AKind);
         }
 
         /// <summary>

@@ -15,6 +15,13 @@ namespace BaseOperationClass.System
     {
         public FieldInfo SysValueId, CompanyName, CompanyId, PortalUser, PortalPassword, BackupPath, LD;
 
+        /// <summary>The columns of the payment rows that the payment forms build; each is its own name.</summary>
+        public static class FieldName
+        {
+            public const string BankLoanID = "BankLoanID", BuyDCID = "BuyDCID", BuyHeaderID = "BuyHeaderID", CTDetailId = "CTDetailId", Mab = "Mab", PaymentId = "PaymentId",
+                ResidualMab = "ResidualMab", RetBuyHeaderID = "RetBuyHeaderID", RetSaleHeaderID = "RetSaleHeaderID", SaleDCID = "SaleDCID", VoucherID = "VoucherID";
+        }
+
         public SysValue(MHMiddle.TMiddleLayer MiddleLayer) : base(MiddleLayer)
         {
             SetMainTable("SysValue", 2, "SysValueId");
@@ -55,6 +62,30 @@ namespace BaseOperationClass.System
         {
             var pc = new PersianCalendar();
             return pc.GetYear(d).ToString("0000") + "/" + pc.GetMonth(d).ToString("00") + "/" + pc.GetDayOfMonth(d).ToString("00");
+        }
+
+        /// <summary>The Persian date ADays days after AShamsiDate (yyyy/MM/dd); empty with ErrorMessage set when the date is not one.</summary>
+        public string AddToShamsiDate(long SessionId, string AShamsiDate, int ADays, ref string ErrorMessage)
+        {
+            try
+            {
+                string[] p = (AShamsiDate ?? "").Split('/');
+                DateTime d = new PersianCalendar().ToDateTime(int.Parse(p[0]), int.Parse(p[1]), int.Parse(p[2]), 0, 0, 0, 0);
+                ErrorMessage = "";
+                return Shamsi(d.AddDays(ADays));
+            }
+            catch (Exception ex)
+            {
+                ErrorMessage = ex.Message;
+                return "";
+            }
+        }
+
+        /// <summary>Whether a row of table ATable (a name of the caller's own) refers to person APersonId.</summary>
+        public bool CheckHasRowConstraint(long SessionId, string ATable, object APersonId)
+        {
+            DataTable dt = OpenQuery(SessionId, "select count(*) from " + ATable + " where PersonId = @p0", APersonId);
+            return dt != null && dt.Rows.Count > 0 && Convert.ToInt32(dt.Rows[0][0]) > 0;
         }
 
         /// <summary>The server's date in the Persian calendar, yyyy/MM/dd.</summary>
