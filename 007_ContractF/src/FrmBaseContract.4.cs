@@ -317,7 +317,7 @@ namespace ContractF
         {
             // Goods-exit info needs a saved voucher, so in search mode the user is asked to save
             // first.
-            if (_formStat == eFormStat.Search)
+            if (_formStat == eFormStat.fsNew)
             {
                 FData.MiddleLayer.ShowFormatedMess_SaveBeforeOp();
                 return;

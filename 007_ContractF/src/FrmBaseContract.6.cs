@@ -9,7 +9,6 @@ using BaseOperationClass.Common;
 using BaseOperationClass.Contract;
 using Janus.Windows.GridEX;
 using WelreVel;
-using MHPersonnelWare;
 using Types;
 
 namespace ContractF

@@ -8,6 +8,7 @@ using System.Drawing;
 using System.Resources;
 using System.Windows.Forms;
 using Types;
+using BaseF2;
 using Common = CustomControls.Common;
 
 namespace ContractF
@@ -1053,8 +1054,8 @@ namespace ContractF
             addSubElementSale.IsCurrency = false;
             addSubElementSale.Location = new System.Drawing.Point(560, 0);
             addSubElementSale.Name = "addSubElementSale";
-            addSubElementSale.ShowElementForCnt = AddSubElement.eShowElementMode.ZeroShow;
-            addSubElementSale.ShowElementMode = AddSubElement.eShowElementMode.ForDoc;
+            addSubElementSale.ShowElementForCnt = AddSubElement.eShowElementMode.None;
+            addSubElementSale.ShowElementMode = AddSubElement.eShowElementMode.cnt;
             addSubElementSale.Size = new Size(556, 131);
             addSubElementSale.SubValue = 0m;
             addSubElementSale.SubValue_WithoutCurrency = 0m;

@@ -145,6 +145,7 @@ namespace ContractF
         protected void Init()
         {
 
+            _operationclass = _Main = new CntContract(FData.MiddleLayer);
             rbNormal.Left = rbTempSave.Left;
             ShowAttachButton = true;
             _ContractPlace = new CommonInfo(FData.MiddleLayer);

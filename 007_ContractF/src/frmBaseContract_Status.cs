@@ -9,7 +9,7 @@ using BaseOperationClass.Accounting;
 using BaseOperationClass.Common;
 using BaseOperationClass.Contract;
 using BaseOperationClass.Enum;
-using BaseOperationClass.TBaseOperation;
+using static BaseOperationClass.TBaseOperation;
 using Types;
 using BaseF2;
 using CustomControls;
@@ -68,6 +68,7 @@ namespace ContractF
         /// </summary>
         protected void Init()
         {
+            _operationclass = _Main = new CntContract(FData.MiddleLayer);
             rbNormal.Left = rbTempSave.Left;
             ShowAttachButton = true;
             _StatusType = new CommonInfo(FData.MiddleLayer);
@@ -397,8 +398,7 @@ namespace ContractF
         #region Events
 
         /// <summary>
-        /// _Main must be set by the derived form before Load, because every binding here reads its
-        /// fields.
+        /// Init sets _Main before Load, because every binding here reads its fields.
         /// </summary>
         private void FrmBaseContract_Load(object sender, EventArgs e)
         {
@@ -1692,7 +1692,7 @@ namespace ContractF
             this.addSubElementSale.Location = new System.Drawing.Point(551, 0);
             this.addSubElementSale.Name = "addSubElementSale";
             this.addSubElementSale.ShowElementForCnt = BaseF2.AddSubElement.eShowElementMode.None;
-            this.addSubElementSale.ShowElementMode = BaseF2.AddSubElement.eShowElementMode.AddSub;
+            this.addSubElementSale.ShowElementMode = BaseF2.AddSubElement.eShowElementMode.cnt;
             this.addSubElementSale.Size = new System.Drawing.Size(501, 134);
             this.addSubElementSale.SubValue = new decimal(new int[] {
             0,

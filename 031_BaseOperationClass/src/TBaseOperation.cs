@@ -332,7 +332,7 @@ namespace BaseOperationClass
         protected static object ParamValue(object v)
         {
             if (v == null) return DBNull.Value;
-            if (v is Enum) return Convert.ToInt32(v);
+            if (v is global::System.Enum) return Convert.ToInt32(v);
             return v;
         }
 
@@ -496,7 +496,7 @@ namespace BaseOperationClass
             if (v == null || v == DBNull.Value) return null;
             if (v is bool b) return b ? "1" : "0";
             if (v is DateTime d) return d.ToString("yyyy-MM-dd HH:mm:ss");
-            if (v is Enum) return Convert.ToInt32(v).ToString();
+            if (v is global::System.Enum) return Convert.ToInt32(v).ToString();
             if (v is IFormattable f) return f.ToString(null, global::System.Globalization.CultureInfo.InvariantCulture);
             return v.ToString();
         }

@@ -7,6 +7,8 @@ namespace BaseOperationClass.Common
     public class ComVoucherType : TBaseOperation
     {
         public FieldInfo VoucherTypeID, CustomText, StateID, SystemId, VoucherTypeDesc, EntityId, VoucherIdentityId;
+        /// <summary>The accounting mode of the vouchers' rows (1 cost centres, 2 projects, 3 detail accounts) and whether they name a consumption centre.</summary>
+        public FieldInfo AccMode, IsConsumeCenter;
 
         public ComVoucherType(MHMiddle.TMiddleLayer MiddleLayer) : base(MiddleLayer)
         {
@@ -18,6 +20,8 @@ namespace BaseOperationClass.Common
             VoucherTypeDesc = AddField("VoucherTypeDesc", typeof(string));
             EntityId = AddField("EntityId", typeof(int));
             VoucherIdentityId = AddField("VoucherIdentityId", typeof(int));
+            AccMode = AddField("AccMode", typeof(decimal));
+            IsConsumeCenter = AddField("IsConsumeCenter", typeof(bool));
         }
 
         /// <summary>The voucher types of entity AEntityId.</summary>
