@@ -106,10 +106,6 @@ CREATE TABLE dbo.CntContractDetail (
 )
 GO
 
--- A voucher type's accounting mode (1 cost centres, 2 projects, 3 detail accounts) and whether its
--- rows name a consumption centre: the contract forms show the row columns by them.
-ALTER TABLE dbo.ComVoucherType ADD AccMode decimal(18,0) NULL, IsConsumeCenter bit NULL
-GO
 INSERT INTO dbo.ComVoucherType (VoucherTypeID, CustomText, SystemId, VoucherTypeDesc, VoucherIdentityId, AccMode, IsConsumeCenter) VALUES (530003, N'قرارداد فروش', 53, N'قرارداد فروش', 53002, 0, 0)
 GO
 INSERT INTO dbo.ComVoucherType (VoucherTypeID, CustomText, SystemId, VoucherTypeDesc, VoucherIdentityId, AccMode, IsConsumeCenter) VALUES (530007, N'قرارداد خرید', 53, N'قرارداد خرید', 53001, 0, 0)

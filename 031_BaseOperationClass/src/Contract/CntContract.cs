@@ -95,7 +95,7 @@ namespace BaseOperationClass.Contract
             YearId = AddField("YearId", typeof(int));
             VoucherTypeId = AddField("VoucherTypeId", typeof(int));
             VoucherTypeDesc = AddField("VoucherTypeDesc", typeof(string), null, "ComVoucherType");
-            AccMode = AddField("AccMode", typeof(decimal), null, "ComVoucherType");
+            AccMode = AddField("AccMode", typeof(int), null, "ComVoucherType");
             IsConsumeCenter = AddField("IsConsumeCenter", typeof(bool), null, "ComVoucherType");
             VoucherNumber = AddField("VoucherNumber", typeof(int));
             VoucherNumber.IsAutoNumber = true;
