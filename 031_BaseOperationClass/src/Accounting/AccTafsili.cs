@@ -6,12 +6,13 @@ namespace BaseOperationClass.Accounting
 {
     public class AccTafsili : TBaseOperation
     {
-        public FieldInfo TafsiliId, TafsiliDesc, AccountId, TafsiliLevel;
+        public FieldInfo TafsiliId, TafsiliCode, TafsiliDesc, AccountId, TafsiliLevel;
 
         public AccTafsili(MHMiddle.TMiddleLayer MiddleLayer) : base(MiddleLayer)
         {
             SetMainTable("AccTafsili", 0, "TafsiliId");
             TafsiliId = AddField("TafsiliId", typeof(int));
+            TafsiliCode = AddField("TafsiliCode", typeof(string));
             TafsiliDesc = AddField("TafsiliDesc", typeof(string));
             AccountId = AddField("AccountId", typeof(int));
             TafsiliLevel = AddField("TafsiliLevel", typeof(int));

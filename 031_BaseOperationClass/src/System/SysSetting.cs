@@ -35,6 +35,8 @@ namespace BaseOperationClass.System
         public class TInvSetting
         {
             public bool IsShowRemainMojoodi;
+            /// <summary>Whether a row's second quantity is its first quantity times the goods' change value, and back.</summary>
+            public bool PrimarySeconaryUnit_Related;
         }
 
         public class TPublicSetting

@@ -57,6 +57,24 @@ namespace BaseOperationClass.System
             return pc.GetYear(d).ToString("0000") + "/" + pc.GetMonth(d).ToString("00") + "/" + pc.GetDayOfMonth(d).ToString("00");
         }
 
+        /// <summary>
+        /// Persian date ADate (yyyy/MM/dd) moved by ADays days, in the same form; "" with ErrorMsg
+        /// when ADate is no such date.
+        /// </summary>
+        public string AddToShamsiDate(long SessionId, string ADate, int ADays, ref string ErrorMsg)
+        {
+            try
+            {
+                string[] d = ADate.Split('/');
+                return Shamsi(new PersianCalendar().ToDateTime(int.Parse(d[0]), int.Parse(d[1]), int.Parse(d[2]), 0, 0, 0, 0).AddDays(ADays));
+            }
+            catch (Exception ex) when (ex is FormatException || ex is IndexOutOfRangeException || ex is ArgumentException || ex is OverflowException)
+            {
+                ErrorMsg = ex.Message;
+                return "";
+            }
+        }
+
         /// <summary>The server's date in the Persian calendar, yyyy/MM/dd.</summary>
         public string GetServerDate(long SessionId)
         {
