@@ -266,7 +266,7 @@ namespace ContractF
             sbServiceGood.Desc2FieldName = _Goods.ServiceGoodsDesc.GridFieldName;
             // dpVoucherDate.Text is read each time the lookup opens, not once here. Changing the
             // voucher date changes which goods are offered on the next search.
-            sbServiceGood.MethodGetData = (filterStr) => { return _Goods.SelectForVouchers(FData.SessionId, null, null, dpVoucherDate.Text, 0, false, false, 1, null, _SerachBoxPlaceInfo); };
+            sbServiceGood.MethodGetData = (filterStr) => { return _Goods.SelectForVouchers(FData.SessionId, null, null, dpVoucherDate.Text, 0, false, false, 1, null, _SerachBoxPlaceInfo, false, false, null); };
             _ConsumeCenter = new ComConsumeCenters(FData.MiddleLayer);
             sbConsumeCenter.MethodGetData = delegate(String filterStr)
             {
