@@ -11,7 +11,6 @@ using MHMess;
 using BaseOperationClass.Common;
 using Janus.Windows.GridEX.EditControls;
 using ReportForm;
-using BaseOperationClass.CommonClass;
 namespace BuyF
 {
     public partial class frmBaseBuy : frmMasterDetail

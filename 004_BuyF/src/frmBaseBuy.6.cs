@@ -226,7 +226,7 @@ namespace BuyF
                 // otherwise the 'as' cast gives null and throws.
                 if ((DetailGrid.stringGrid[s].InfoTag as PropertyInfp)._IsLookupProperty)
                 {
-                    (sender as CustomControls.SearchBox).MethodGetData = filter => new DetailRefs().GetPropertyLookupValues(DetailGrid.stringGrid[s].InfoTag, drr, _ShowBaseInfoPlaceInfo);
+                    (sender as CustomControls.SearchBox).MethodGetData = new PropertyLookupContext { Owner = this, Row = drr, columnKey = s }.LoadPropertyValues;
                 }
             }
         }

@@ -6,7 +6,7 @@ namespace BuyF
     using System.Data.SqlClient;
     using System.Windows.Forms;
     using Janus.Windows.GridEX;
-    using BaseOperationClass.TBaseOperation;
+    using static BaseOperationClass.TBaseOperation;
     using BaseOperationClass;
     using Types;
     using CustomControls;
@@ -14,11 +14,7 @@ namespace BuyF
     using BaseOperationClass.Common;
     using BaseOperationClass.Accounting;
     using BaseOperationClass.BuyVoucher;
-    using BaseOperationClass.Store;
-    using Service;
-    using Service.AccessLevels;
     using BaseF2;
-    using _15OctoberUtility;
     using MHMiddle;
 
     public partial class frmBaseBuy : frmMasterDetail

@@ -16,9 +16,7 @@ using BaseF2;
 using ReportForm;
 using CustomControls;
 using CustomControls.Common;
-using BaseOperationClass.Tadbir;
 using Types;
-using LansaRia;
 
 
 namespace BuyF
@@ -26,7 +24,7 @@ namespace BuyF
 	public partial class frmBaseBuy:BaseF2.frmMasterDetail
 	{
 		[System.Diagnostics.DebuggerStepThrough()]
-		private void InitializeComponent()
+		private void DesignUI()
 		{
 			ComponentResourceManager resources = new ComponentResourceManager(typeof(frmBaseBuy));
 			TreeModeOptionClass TreeModeOptionClass1 = new TreeModeOptionClass();

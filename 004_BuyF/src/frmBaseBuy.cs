@@ -1,4 +1,3 @@
-using BaseF2.DataControl;
 using CustomControls;
 using ReportForm;
 using System;

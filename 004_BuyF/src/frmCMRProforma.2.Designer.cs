@@ -1,10 +1,10 @@
-using BuyF.CommonModule;
 using CustomControls;
 using Janus.Windows.GridEX;
 using Janus.Windows.GridEX.EditControls;
 using Janus.Windows.UI.CommandBars;
 using Janus.Windows.UI.Dock;
 using Types;
+using Common = CustomControls.Common;
 using System;
 using System.ComponentModel;
 using System.Drawing;
@@ -932,7 +932,7 @@ namespace BuyF
             this.addSubElementSale.AddValue = new decimal();
             this.addSubElementSale.AddValue_WithoutCurrency = new decimal();
             this.addSubElementSale.BackColor = Color.Transparent;
-            this.addSubElementSale.BorderStyle = BorderStyle.FixedSingle;
+            this.addSubElementSale.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.addSubElementSale.Dock = DockStyle.Right;
             this.addSubElementSale.IsCurrency = false;
             this.addSubElementSale.Location = new System.Drawing.Point(395, 0);
@@ -944,7 +944,7 @@ namespace BuyF
             this.addSubElementSale.SubValue_WithoutCurrency = new decimal();
             this.addSubElementSale.T_Tag = 0;
             this.addSubElementSale.TabIndex = 5;
-            this.addSubElementSale.ChangeElementValue += new EventHandler(this.addSubElementSale_ChangeElementValue);
+            this.addSubElementSale.ChangeElementValue += new EventHandler(this.OnGridRowsRefreshed);
             this.declarationNumberEdit.AllowNegative = false;
             this.declarationNumberEdit.AllowNewline = true;
             this.declarationNumberEdit.CanShowBigTextEdit = true;

@@ -9,7 +9,6 @@ namespace BuyF {
     using BaseF2;
     using Types;
     using WelreVel;
-    using LansaRia;
     using BaseOperationClass;
     public partial class frmCMRProforma : BaseF2.frmMasterDetail {
         protected BaseOperationClass.CMR.BuyProformaVoucher _Main;

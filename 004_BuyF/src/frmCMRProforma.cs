@@ -68,7 +68,7 @@ namespace BuyF
                 if (FormStat == BaseF2.frmMasterDetail.eFormStat.Insert)
                     Tmp[0].OnBeforExec = (object s, WelreVel.TOperation current, WelreVel.TOperation previous, out string message) =>
                         {
-                            BaseOperationClass.TBaseClassOperation OPClass = s as BaseOperationClass.TBaseClassOperation;
+                            BaseOperationClass.TBaseOperation OPClass = s as BaseOperationClass.TBaseOperation;
                             message = string.Empty;
                             return true;
                         };

@@ -7,7 +7,6 @@ using BaseOperationClass.Common;
 using BaseOperationClass.Trh;
 using CustomControls;
 using DataApp;
-using LansaRia;
 using CustomControls.Common;
 
 namespace BuyF

@@ -1,0 +1,23 @@
+// Stand-in for the project's hidden-string decoder StringTable.StringLookup, as 004_BuyF's forms call it
+// from their namespace BuyF: it decodes nothing and returns a placeholder built from the number alone
+// (see StringResources.Placeholder).
+using StringResources;
+
+namespace BuyF
+{
+    internal static class StringTable
+    {
+        internal static class StringLookup
+        {
+            public static string GetString(int number)
+            {
+                return Placeholder.Of(number);
+            }
+
+            public static string hopUOZLlkJ(int number)
+            {
+                return Placeholder.Of(number);
+            }
+        }
+    }
+}
