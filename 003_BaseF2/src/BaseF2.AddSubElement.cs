@@ -511,6 +511,9 @@ namespace BaseF2
             set { _ShowElementForCnt = value; }
         }
 
+        /// <summary>The data member that a designer names for the panel (frmBaseBuy sets it empty).</summary>
+        public string DataMenberField { get; set; }
+
         /// <summary>
         /// These totals are read-only in effect, because the setters discard any value.
         /// </summary>

@@ -289,7 +289,7 @@ namespace BuyF
             // The base fill runs after the columns and read-only state are prepared, and before
             // the refer element is loaded from the selected rows.
             base.AfterRefHeaderFilled(SelecetdRow);
-            AddSubElement.eShowElementMode showMode = AddSubElement.eShowElementMode.Null;
+            AddSubElement.eShowElementMode showMode = AddSubElement.eShowElementMode.None;
             // RelatedSysID is read only when the refer header result has that column. Otherwise it
             // defaults to 0.
             int relatedSysId =
@@ -303,7 +303,7 @@ namespace BuyF
                     // present, RelatedVoucherHeaderID replaces the header id.
                     if (sbRefer.GetSelectRows().Rows[0]["VoucherTypeValue"].ToInt(0) != 14)
                     {
-                        showMode = AddSubElement.eShowElementMode.Refer;
+                        showMode = AddSubElement.eShowElementMode.Buy;
                     }
                     if (sbSelectReferHeader.GetSelectRows().Columns.Contains("RelatedVoucherHeaderID"))
                     {
@@ -315,7 +315,7 @@ namespace BuyF
                     // Without VoucherHeaderIdentity the id becomes 0 and a warning is shown.
                     if (relatedSysId >= 800 && relatedSysId <= 818)
                     {
-                        showMode = AddSubElement.eShowElementMode.Document;
+                        showMode = AddSubElement.eShowElementMode.None;
                         if (!sbSelectReferHeader.GetSelectRows().Columns.Contains("VoucherHeaderIdentity"))
                         {
                             FData.MiddleLayer.MessageCenter.ShowWarning("حسابداری مربوط به این سند صادر نشده است", DateTime.Now, 0, MessageCenterEnum.eShowMessageType.Error, false);
@@ -326,14 +326,14 @@ namespace BuyF
                     }
                     else
                     {
-                        showMode = AddSubElement.eShowElementMode.VirtualDocument;
+                        showMode = AddSubElement.eShowElementMode.None;
                     }
                     break;
                 case 8:
-                    showMode = AddSubElement.eShowElementMode.Document;
+                    showMode = AddSubElement.eShowElementMode.None;
                     break;
                 case 16:
-                    showMode = AddSubElement.eShowElementMode.Order;
+                    showMode = AddSubElement.eShowElementMode.cmr;
                     // Person ids other than 160001 and 160003 keep orderType 0.
                     switch (sbRefer.GetSelectRows().Rows[0]["PersonID"].ToInt(0))
                     {
@@ -347,7 +347,7 @@ namespace BuyF
                     break;
 
                 default:
-                    showMode = AddSubElement.eShowElementMode.Null;
+                    showMode = AddSubElement.eShowElementMode.None;
                     break;
             }
             // The element view is reset to an empty voucher before the referred elements are

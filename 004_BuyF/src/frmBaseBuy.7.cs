@@ -226,7 +226,7 @@ namespace BuyF
             {
                 // Payments are only shown for a saved invoice; in add-new mode there is no header
                 // id yet.
-                if (_Main.MainTable == null || FormStat == eFormStat.AddNew)
+                if (_Main.MainTable == null || FormStat == eFormStat.fsNew)
                     return;
                 FrmShowPaymentVoucher payshow = new FrmShowPaymentVoucher(FData, FrmShowPaymentVoucher.VoucherMode.PurchaseFactor,
                     _Main.BuyHeaderId.Value);
@@ -381,8 +381,8 @@ namespace BuyF
         {
             // An edit on a new record keeps add-new mode so it is still inserted, not updated.
             // Totals are recalculated on every change.
-            if (FormStat != eFormStat.AddNew)
-                FormStat = eFormStat.Edit;
+            if (FormStat != eFormStat.fsNew)
+                FormStat = eFormStat.fsEdit;
             RecalculateTotals(DetailGrid.stringGrid.DataSource as DataTable);
         }
 

@@ -1174,8 +1174,8 @@ namespace BuyF
 			this.addSubElementSale.IsCurrency = false;
 			this.addSubElementSale.Location = new System.Drawing.Point(0, 0);
 			this.addSubElementSale.Name = "addSubElementSale";
-			this.addSubElementSale.ShowElementForCnt = BaseF2.AddSubElement.eShowElementMode.Hidden;
-			this.addSubElementSale.ShowElementMode = BaseF2.AddSubElement.eShowElementMode.Vertical;
+			this.addSubElementSale.ShowElementForCnt = BaseF2.AddSubElement.eShowElementMode.None;
+			this.addSubElementSale.ShowElementMode = BaseF2.AddSubElement.eShowElementMode.Buy;
 			this.addSubElementSale.Size = new System.Drawing.Size(614, 104);
 			this.addSubElementSale.SubValue = ((decimal)(0));
 			this.addSubElementSale.SubValue_WithoutCurrency = ((decimal)(0));

@@ -938,7 +938,7 @@ namespace BuyF
             this.addSubElementSale.Location = new System.Drawing.Point(395, 0);
             this.addSubElementSale.Name = "addSubElementSale";
             this.addSubElementSale.ShowElementForCnt = BaseF2.AddSubElement.eShowElementMode.None;
-            this.addSubElementSale.ShowElementMode = BaseF2.AddSubElement.eShowElementMode.All;
+            this.addSubElementSale.ShowElementMode = BaseF2.AddSubElement.eShowElementMode.cmr;
             this.addSubElementSale.Size = new System.Drawing.Size(644, 123);
             this.addSubElementSale.SubValue = new decimal();
             this.addSubElementSale.SubValue_WithoutCurrency = new decimal();

@@ -98,7 +98,7 @@ namespace BuyF
             // state do not mark it as changed. Totals are recomputed in every case.
             if (base.FormStat != 0)
             {
-                base.FormStat = eFormStat.Changed;
+                base.FormStat = eFormStat.fsEdit;
             }
 
             UpdateSumTotals(DetailGrid.stringGrid.DataSource as DataTable);

@@ -98,7 +98,7 @@ namespace BuyF {
         [MethodImpl(MethodImplOptions.NoInlining)]
         protected void InitForm () {
             InitializeComponent();
-            this.addSubElementSale.ShowElementMode = AddSubElement.eShowElementMode.ForVoucher;
+            this.addSubElementSale.ShowElementMode = AddSubElement.eShowElementMode.cmr;
             this.addSubElementSale.T_Tag = 0;
             OpenDetail += new EventHandler(LoadProformaDetail);
             this._Provider = new BaseOperationClass.Buy.BuyProvider(this.FData.MiddleLayer);

@@ -65,7 +65,7 @@ namespace BuyF
             {
                 // Only the first element gets the hook, so this relies on the returned list having
                 // at least one operation.
-                if (FormStat == BaseF2.frmMasterDetail.eFormStat.Insert)
+                if (FormStat == BaseF2.frmMasterDetail.eFormStat.fsNew)
                     Tmp[0].OnBeforExec = (object s, WelreVel.TOperation current, WelreVel.TOperation previous, out string message) =>
                         {
                             BaseOperationClass.TBaseOperation OPClass = s as BaseOperationClass.TBaseOperation;

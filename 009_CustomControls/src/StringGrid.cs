@@ -152,7 +152,7 @@ namespace CustomControls
         /// <summary>
         /// The key (IsKey column) of the current row, or 0.
         /// </summary>
-        public int GetCurrentRowId()
+        public int? GetCurrentRowId()
         {
             DataRow row = GetCurrentRow();
             ColumnInfo key = ColInfo.FirstOrDefault(a => a.IsKey);
