@@ -213,3 +213,5 @@ INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategory
 GO
 INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 408, 1, 1, 1, 1, 1, 1)
 GO
+INSERT INTO dbo.SaleCustomerClass (CustomerClassCode, CustomerClassDesc, InActive) VALUES (N'1', N'تامین کنندگان کالا', 0)
+GO

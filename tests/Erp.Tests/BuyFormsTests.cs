@@ -1,0 +1,83 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Linq;
+using System.Windows.Forms;
+using CustomControls;
+using DataApp;
+using Main;
+using Xunit;
+
+namespace Erp.Tests
+{
+    /// <summary>
+    /// 004_BuyF's forms as the program opens them: behind the licence check, the main window shown,
+    /// then the form by its SysForms row through Do_Show. A message box that a test does not expect fails it.
+    /// </summary>
+    public class BuyFormsTests
+    {
+        static T Find<T>(Control form, string name) where T : Control => (T)Ui.All(form).First(c => c.Name == name);
+
+        static object Scalar(TData data, string sql)
+        {
+            DataTable t = data.MiddleLayer.Open_CtrlQuery(null, data.SessionId, sql, out string err);
+            Assert.True(t != null, err);
+            return t.Rows[0][0];
+        }
+
+        /// <summary>Opens form FormName (FormId) from the main window; Job runs on it while each message box's text is recorded and the box closed.</summary>
+        static List<string> Open(int FormId, string FormName, Action<TData, Form> Job)
+        {
+            TData data = Db.Connect();
+            Assert.True(data.MiddleLayer.GetSession(data.SessionId).SetUserInfo(1, 0, 1));
+            LocalClasses.FData = data;
+            var boxes = new List<string>();
+            Timer closer = Ui.Answer(Ui.IsMessageBox, box => { boxes.Add(string.Join(" | ", Ui.All(box).Select(c => c.Text).Where(t => t != ""))); box.Close(); });
+            try
+            {
+                using (var main = new TFrmMain())
+                {
+                    data.MainForm = main;
+                    main.Show();
+                    Application.DoEvents();
+                    boxes.Clear();
+                    var form = main.Do_Show("BuyF.dll", "BuyF." + FormName, "", FormId, false, null, null, null, true, false, null) as Form;
+                    Assert.NotNull(form);
+                    Assert.Equal(FormName, form.GetType().Name);
+                    Application.DoEvents();
+                    Job(data, form);
+                    form.Close();
+                    main.PrepareForClose();
+                }
+            }
+            finally
+            {
+                closer.Stop();
+            }
+            return boxes;
+        }
+
+        [Fact]
+        public void ProviderClassGoodsAddsAndRemovesTheChosenGoodsOfAClass()
+        {
+            List<string> boxes = Open(407, "frmProviderClassGoods", (data, form) =>
+            {
+                data.MiddleLayer.Open_CtrlQuery(null, data.SessionId, "DELETE FROM SaleCustomerClassGoods", out string err);
+                var classes = Find<CustomGrid>(form, "GridTop");
+                var goods = Find<CustomGrid>(form, "GridRigth");
+                Assert.True(classes.GridMain.RowCount > 0);
+                Assert.True(goods.GridMain.RowCount > 0);
+                classes.GridMain.Row = 0;
+                goods.GridMain.Row = 0;
+                Application.DoEvents();
+                Find<Button>(form, "btnOneToLeft").PerformClick();
+                Application.DoEvents();
+                Assert.Equal(1, Convert.ToInt32(Scalar(data, "SELECT COUNT(*) FROM SaleCustomerClassGoods")));
+                Find<Button>(form, "btnOneToLeft").PerformClick();
+                Application.DoEvents();
+                Assert.Equal(1, Convert.ToInt32(Scalar(data, "SELECT COUNT(*) FROM SaleCustomerClassGoods")));
+            });
+            Assert.Empty(boxes);
+        }
+    }
+}
