@@ -157,6 +157,7 @@ namespace BuyF
             List<DataRow> ClassGoodsId = GridLeft.GetSelectedOrCurrentDataRow();
             for (int i = 0; i < ClassGoodsId.Count; i++)
             {                
+                customerClassGoods.SetKeyValue(ClassGoodsId[i][customerClassGoods.KeyFieldName]);
                 customerClassGoods.MainDelete(FData.SessionId);            
             }
         }

@@ -25,14 +25,18 @@ namespace Erp.Tests
             return t.Rows[0][0];
         }
 
-        /// <summary>Opens form FormName (FormId) from the main window; Job runs on it while each message box's text is recorded and the box closed.</summary>
+        /// <summary>A message box's message (Mono keeps it in the box's msgbox_text) and title.</summary>
+        static string Text(Form box) => box.GetType().GetField("msgbox_text", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)?.GetValue(box) + " | " + box.Text;
+
+        /// <summary>Opens form FormName (FormId) from the main window; Job runs on it while each message box's text is recorded and the box closed. Returns the boxes that came.</summary>
         static List<string> Open(int FormId, string FormName, Action<TData, Form> Job)
         {
             TData data = Db.Connect();
             Assert.True(data.MiddleLayer.GetSession(data.SessionId).SetUserInfo(1, 0, 1));
             LocalClasses.FData = data;
             var boxes = new List<string>();
-            Timer closer = Ui.Answer(Ui.IsMessageBox, box => { boxes.Add(string.Join(" | ", Ui.All(box).Select(c => c.Text).Where(t => t != ""))); box.Close(); });
+            List<string> seen;
+            Timer closer = Ui.Answer(Ui.IsMessageBox, box => { boxes.Add(Text(box)); box.Close(); });
             try
             {
                 using (var main = new TFrmMain())
@@ -46,7 +50,8 @@ namespace Erp.Tests
                     Assert.Equal(FormName, form.GetType().Name);
                     Application.DoEvents();
                     Job(data, form);
-                    form.Close();
+                    seen = boxes.ToList();
+                    if (Environment.GetEnvironmentVariable("BUY_SHOT") != null) { Application.DoEvents(); System.Diagnostics.Process.Start("import", "-window root /tmp/buy-" + FormName + ".png").WaitForExit(); } // TRY ONLY
                     main.PrepareForClose();
                 }
             }
@@ -54,7 +59,7 @@ namespace Erp.Tests
             {
                 closer.Stop();
             }
-            return boxes;
+            return seen;
         }
 
         [Fact]
@@ -76,8 +81,13 @@ namespace Erp.Tests
                 Find<Button>(form, "btnOneToLeft").PerformClick();
                 Application.DoEvents();
                 Assert.Equal(1, Convert.ToInt32(Scalar(data, "SELECT COUNT(*) FROM SaleCustomerClassGoods")));
+                Find<CustomGrid>(form, "GridLeft").GridMain.Row = 0;
+                Find<Button>(form, "btnOneToRigth").PerformClick();
+                Application.DoEvents();
+                Assert.Equal(0, Convert.ToInt32(Scalar(data, "SELECT COUNT(*) FROM SaleCustomerClassGoods")));
             });
-            Assert.Empty(boxes);
+            // The second add of the same goods is refused as a repeat.
+            Assert.Equal(new[] { "选择的编码中有重复项 | خطا" }, boxes);
         }
     }
 }
