@@ -29,6 +29,8 @@ namespace BaseF2
         protected bool _CustomFieldFixedSize = false;
         private Types.SaveGridInfo FSaveGridInfo = null;
         protected DataApp.TData FData = null;
+        /// <summary>The middle layer's message boxes, as the forms show their messages.</summary>
+        protected global::MessageCenter.TMessageCenter MessageCenter { get { return FData.MiddleLayer.MessageCenter; } }
         protected DataApp.TFormInfo FFormInfo = null;
         protected bool _MinimumLoadForm = false;
         
