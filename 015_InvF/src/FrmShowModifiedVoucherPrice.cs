@@ -4,6 +4,7 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using BaseOperationClass;
+using InvVoucher = BaseOperationClass.InvVoucher;
 using DataApp;
 
 namespace InvF

@@ -1,5 +1,6 @@
 using BaseF2;
 using BaseOperationClass;
+using InvVoucher = BaseOperationClass.InvVoucher;
 using DataApp;
 using System.ComponentModel;
 using System.Data;

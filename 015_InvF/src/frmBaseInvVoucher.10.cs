@@ -223,7 +223,7 @@ namespace InvF
         {
             return _VoucherIdentityId;
         }
-        public override void SetVoucherTypeId(int VoucherTypeId, string VoucherTypeDesc)
+        public void SetVoucherTypeId(int VoucherTypeId, string VoucherTypeDesc)
         {
             sbVoucherType.KeyValue = VoucherTypeId;
             sbVoucherType.Desc1Value = VoucherTypeDesc;

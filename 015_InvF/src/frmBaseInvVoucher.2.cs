@@ -235,41 +235,6 @@ namespace InvF
 
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        protected void AGetData(string Data, string FormatedDate, eGetType Type)
-        {
-            Action action = () =>
-            {
-                // The lookup can overwrite the number box, so its text is saved here and restored
-                // on both the error path and the success path.
-                string backNumber = Number_back_ListEdit.StringValue;
-                var demDet = FData.MiddleLayer.GetData_Deduction(Data, FormatedDate, Type);
-                if (!string.IsNullOrEmpty(demDet.Error))
-                {
-                    ShowError(demDet.Error);
-                    Number_back_ListEdit.StringValue = backNumber;
-                    Cursor.Current = Cursors.Default;
-                    return;
-                }
-                var DeductResult = demDet.DeductResult;
-                R0pqgPDJuG(DeductResult);
-                Number_back_ListEdit.StringValue = backNumber;
-                Fee.Text = DeductResult.TotalPrice.ToString();
-
-            };
-            // AGetData may be called from a worker thread, and the action touches controls, so it
-            // is marshalled to the UI thread when needed.
-            if (InvokeRequired)
-            {
-                Invoke(action);
-            }
-            else
-            {
-                action();
-            }
-        }
-
-
-        [MethodImpl(MethodImplOptions.NoInlining)]
         protected override bool ProcessCmdKey(ref Message msg, Keys keyData)
         {
             // Only a key-down message toggles the flag; otherwise the key-up of the same chord

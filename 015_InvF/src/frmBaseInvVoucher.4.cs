@@ -10,7 +10,7 @@ using BaseF2;
 using BaseOperationClass.Auto;
 using BaseOperationClass.Common;
 using BaseOperationClass.InvVoucher;
-using BaseOperationClass.TBaseOperation;
+using static BaseOperationClass.TBaseOperation;
 using CustomControls;
 using Janus.Windows.EditControls;
 using Janus.Windows.GridEX;

@@ -2,7 +2,7 @@ using BaseF2;
 using BaseOperationClass.Common;
 using BaseOperationClass.CreatorInformations;
 using BaseOperationClass.InvVoucher;
-using BaseOperationClass.TBaseOperation;
+using static BaseOperationClass.TBaseOperation;
 using CustomControls;
 using Janus.Windows.GridEX;
 using Janus.Windows.UI.CommandBars;
@@ -15,8 +15,6 @@ using System.Globalization;
 using System.Linq;
 using System.Windows.Forms;
 using Types;
-using static FData;
-using static FData.MiddleLayer;
 
 namespace InvF
 {

@@ -7,7 +7,7 @@ using BaseF2;
 using DataApp;
 using InvF;
 using BaseOperationClass;
-using BaseOperationClass.TBaseOperation;
+using static BaseOperationClass.TBaseOperation;
 using BaseOperationClass.Common;
 using BaseOperationClass.Accounting;
 using BaseOperationClass.Inv;

@@ -19,6 +19,8 @@ namespace InvF
     using System.Drawing;
     using System.Windows.Forms;
     using Types;
+    using VisualStyle = Janus.Windows.UI.VisualStyle;
+    using InheritableBoolean = Janus.Windows.UI.InheritableBoolean;
 
     public class frmStockCountDetail : frmBase
     {

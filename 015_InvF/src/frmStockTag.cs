@@ -8,7 +8,7 @@ using DataApp;
 using BaseOperationClass.Common;
 using BaseOperationClass.Inv;
 using CustomControls;
-using BaseOperationClass.TBaseOperation;
+using static BaseOperationClass.TBaseOperation;
 using Types;
 using BaseOperationClass.Finance;
 

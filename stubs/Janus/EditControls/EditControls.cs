@@ -134,6 +134,8 @@ namespace Janus.Windows.EditControls
         ComboBox.ObjectCollection Base => owner.BaseItems;
         public int Count => Base.Count;
         public UIComboBoxItem this[int index] => Base[index] as UIComboBoxItem;
+        // The item whose Value is Value (compared as text too), null when none.
+        public UIComboBoxItem this[object Value] => this.Cast<UIComboBoxItem>().FirstOrDefault(i => Equals(i.Value, Value) || i.Value != null && Value != null && i.Value.ToString() == Value.ToString());
         public int Add(UIComboBoxItem item) => Base.Add(item);
         public int Add(object value) => Base.Add(value as UIComboBoxItem ?? new UIComboBoxItem(value?.ToString(), value));
         public int Add(object value, string text) => Base.Add(new UIComboBoxItem(text, value));
