@@ -19,7 +19,7 @@ if [ -z "${DISPLAY:-}" ]; then run=(xvfb-run -a "${run[@]}"); fi
 status=0
 # The main window's test runs in a process of its own: the window's work leaves an ambient
 # transaction behind it, in which later connections would enlist.
-own=(MainWindowTests)
+own=(MainWindowTests InvFormsTests)
 rm -f /tmp/erp-tests*.xml
 "${run[@]}" $(printf -- '-noclass Erp.Tests.%s ' "${own[@]}") -xml /tmp/erp-tests.xml || status=$?
 for c in "${own[@]}"; do "${run[@]}" -class "Erp.Tests.$c" -xml "/tmp/erp-tests-$c.xml" || status=$?; done

@@ -1,6 +1,4 @@
-using BaseOperationClass.Worksheet;
 using DataApp;
-using BaseOperationClass.Pri;
 using BaseF2;
 using BaseOperationClass;
 using BaseOperationClass.Inv;

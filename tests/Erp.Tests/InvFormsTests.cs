@@ -1,0 +1,147 @@
+using System;
+using System.Data;
+using System.Linq;
+using System.Windows.Forms;
+using CustomControls;
+using DataApp;
+using Janus.Windows.UI.CommandBars;
+using Main;
+using Xunit;
+
+namespace Erp.Tests
+{
+    /// <summary>
+    /// The inventory forms (015_InvF) as the main window opens them by their desktop entries,
+    /// behind the licence check: a session from the middle layer's connect and the user set.
+    /// </summary>
+    public class InvFormsTests : IClassFixture<InvFormsTests.MainWindow>
+    {
+        static void Click(Form form, string key)
+        {
+            Ui.All(form).OfType<ToolStrip>().SelectMany(t => t.Items.Cast<ToolStripItem>()).First(i => (i.Tag as UICommand)?.Key == key).PerformClick();
+            Application.DoEvents();
+        }
+
+        static void Type(Form form, string name, string text)
+        {
+            Control box = Ui.All(form).First(c => c.Name == name);
+            form.Activate();
+            box.Focus();
+            Application.DoEvents();
+            box.Text = text;
+            Application.DoEvents();
+        }
+
+        /// <summary>A message box's text (Mono's box draws it, so it is no control's).</summary>
+        static string Text(Form Box)
+        {
+            var f = Box.GetType().GetField("msgbox_text", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
+            return f != null ? Convert.ToString(f.GetValue(Box)) : Box.Text;
+        }
+
+        static string[] Column(TData data, string sql)
+        {
+            DataTable t = data.MiddleLayer.Open_CtrlQuery(null, data.SessionId, sql, out string err);
+            Assert.True(t != null, err);
+            return t.Rows.Cast<DataRow>().Select(r => Convert.ToString(r[0])).ToArray();
+        }
+
+        /// <summary>
+        /// The running main window, one for the class: closing it leaves an ambient transaction
+        /// behind, in which a later window's connections would enlist.
+        /// </summary>
+        public sealed class MainWindow : IDisposable
+        {
+            public readonly TData Data = Db.Connect();
+            public readonly TFrmMain Main;
+
+            public MainWindow()
+            {
+                Assert.True(Data.MiddleLayer.GetSession(Data.SessionId).SetUserInfo(1, 0, 1));
+                LocalClasses.FData = Data;
+                Timer closer = Ui.Answer(Ui.IsMessageBox, box => box.Close());
+                Main = new TFrmMain();
+                Data.MainForm = Main;
+                Main.Show();
+                Application.DoEvents();
+                closer.Stop();
+            }
+
+            public void Dispose()
+            {
+                Main.PrepareForClose();
+                Main.Dispose();
+            }
+        }
+
+        readonly MainWindow Window;
+
+        public InvFormsTests(MainWindow Window)
+        {
+            this.Window = Window;
+        }
+
+        /// <summary>Opens form FormName (desktop entry FormId) from the running main window; Boxes records the message boxes' texts, each answered with its first button.</summary>
+        void Open(string FormName, int FormId, Action<TData, Form, System.Collections.Generic.List<string>> Job, params object[] CtorParam)
+        {
+            TData data = Window.Data;
+            var boxes = new System.Collections.Generic.List<string>();
+            Timer answer = Ui.Answer(Ui.IsMessageBox, box => { boxes.Add(Text(box)); Ui.All(box).OfType<Button>().First().PerformClick(); });
+            try
+            {
+                var form = Window.Main.Do_Show("InvF.dll", "InvF." + FormName, "", FormId, false, null, null, null, true, false, CtorParam.Select(p => p is Func<TData, object> f ? f(data) : p).ToArray()) as Form;
+                Application.DoEvents();
+                Assert.NotNull(form);
+                Assert.Equal(FormName, form.GetType().Name);
+                Job(data, form, boxes);
+                form.Close();
+            }
+            finally
+            {
+                answer.Stop();
+            }
+        }
+
+        [Fact]
+        public void ProductSharingCostShowsInsertsEditsDeletesAndRefusesAnEmptyWorkValue()
+        {
+            Open("frmProductSharingCost", 1517, (data, form, boxes) =>
+            {
+                Column(data, "DELETE FROM InvProductSharingCost");
+                Click(form, "btnBaseNew");
+                Type(form, "valPersonCount", "3");
+                Click(form, "btnBaseSave");
+                Assert.Single(boxes);
+                Assert.Empty(Column(data, "SELECT PersonCount FROM InvProductSharingCost"));
+
+                Type(form, "valWorkValueHour", "1500");
+                Click(form, "btnBaseSave");
+                Assert.Single(boxes);
+                Assert.Equal(new[] { "3" }, Column(data, "SELECT PersonCount FROM InvProductSharingCost WHERE IsDetail = 0 AND ReferId = 0"));
+                Assert.Equal(1, ((CustomGrid)Ui.All(form).First(c => c.Name == "MainGrid")).GridMain.RowCount);
+
+                Type(form, "valPersonCount", "4");
+                Click(form, "btnBaseSave");
+                Assert.Equal(new[] { "4" }, Column(data, "SELECT PersonCount FROM InvProductSharingCost"));
+
+                Click(form, "btnBaseDelete");
+                Assert.Empty(Column(data, "SELECT PersonCount FROM InvProductSharingCost"));
+                Assert.Single(boxes);
+            });
+        }
+
+        [Fact]
+        public void WaybillOfAVoucherIsSavedAndShownAgain()
+        {
+            Open("FrmBarName", 1502, (data, form, boxes) =>
+            {
+                Column(data, "DELETE FROM InvBarName");
+                Type(form, "txtDriverCode", "D-17");
+                Type(form, "txtPelakSerial", "12ب345");
+                ((Button)Ui.All(form).First(c => c.Name == "btnSave")).PerformClick();
+                Application.DoEvents();
+                Assert.Equal(new[] { "D-17" }, Column(data, "SELECT DriverCode FROM InvBarName WHERE InvHeaderId = 41"));
+            }, (Func<TData, object>)(d => d), 41);
+        }
+    }
+}
