@@ -30,6 +30,8 @@ namespace BaseOperationClass
             public bool CanInsert = true;
             public bool CanUpdate = true;
             public bool AllowNullWhenNew = true;
+            /// <summary>AllowNullWhenNew under the name that the voucher forms set.</summary>
+            public bool AllowNull { get { return AllowNullWhenNew; } set { AllowNullWhenNew = value; } }
             public bool IsAutoNumber;
             public int Length;
             /// <summary>The total that the grid shows under the column.</summary>
