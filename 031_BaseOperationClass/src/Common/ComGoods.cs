@@ -30,8 +30,8 @@ namespace BaseOperationClass.Common
             return SelectRows(SessionId, null, "ServiceGoods.ServiceGoodsId in (select ServiceGoodsId from SaleVoucherDetail where SaleVoucherId = @x0)", SaleVoucherId);
         }
 
-        /// <summary>The goods to label, narrowed by MethodInfo; in stock mode only those that a stock holds.</summary>
-        public DataTable SelectForStockTag(long SessionId, TMethodInfo MethodInfo, string StockNumberingId, string Filter, bool StockMode)
+        /// <summary>The goods to label, narrowed by MethodInfo: all for StockMode 0, else only those that a stock holds.</summary>
+        public DataTable SelectForStockTag(long SessionId, TMethodInfo MethodInfo, string StockNumberingId, string Filter, int StockMode)
         {
             return SelectRows(SessionId, MethodInfo, "@x0 = 0 or exists (select 1 from ComStockGoods where ComStockGoods.ServiceGoodsId = ServiceGoods.ServiceGoodsId)", StockMode);
         }
