@@ -140,5 +140,8 @@ namespace BaseF2
     public static class Consts
     {
         public const string Msg_Caption_Error = "خطا : ";
+        /// <summary>The captions of frmNumberingMethod's fields, and the filter of its goods groups' choice (their ids).</summary>
+        public const string cboNumberingMethod = "روش شماره گذاری", edParam = "شرح", SeFirstSepara = "گروه اول", SeFirstDesc = "شرح گروه اول",
+            SeThirdCount = "گروه دوم", SeThirdDesc = "شرح گروه دوم", SeSecondCount = "شمارنده", SeSecondDesc = "شرح شمارنده", isGetGroup = "CommonId";
     }
 }
