@@ -15,8 +15,6 @@ using System.Globalization;
 using System.Linq;
 using System.Windows.Forms;
 using Types;
-using static FData;
-using static FData.MiddleLayer;
 
 namespace InvF
 {
