@@ -448,35 +448,6 @@ CREATE TABLE dbo.TrhTankhahDarCurrency (
 )
 GO
 
--- The price lists (031 PriceListHeader) and their rows.
-CREATE TABLE dbo.PriceListHeader (
-    PriceListHeaderID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
-    VoucherNumber int NULL,
-    VoucherDate nvarchar(10) NULL,
-    PriceListStartDate nvarchar(10) NULL,
-    PriceListEndDate nvarchar(10) NULL,
-    PriceListDesc nvarchar(200) NULL,
-    IsConsumeList bit NULL,
-    SystemId int NULL,
-    YearId int NULL
-)
-GO
-CREATE TABLE dbo.PriceListDetail (
-    PriceListDetailID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
-    PriceListHeaderID int NULL,
-    RowNum int NULL,
-    ServiceGoodsID int NULL,
-    UnitID int NULL,
-    UnitDesc nvarchar(200) NULL,
-    SecUnitDesc nvarchar(200) NULL,
-    PriceListFee decimal(18, 4) NULL,
-    SecPriceListFee decimal(18, 4) NULL,
-    FeeConsume decimal(18, 4) NULL,
-    ChangeValue decimal(18, 4) NULL,
-    DetailDesc nvarchar(200) NULL
-)
-GO
-
 -- The treasury documents of receipts and payments, bank deposits and transfers.
 CREATE TABLE dbo.TrhDocumentDetail (
     DocumentDetailID int IDENTITY(1,1) NOT NULL PRIMARY KEY,

@@ -20,6 +20,7 @@ CREATE TABLE dbo.PriceListHeader (
     PriceListEndDate nvarchar(10) NULL,
     PriceListDesc nvarchar(400) NULL,
     IsConsumeList bit NOT NULL DEFAULT 0,
+    SystemId int NULL,
     YearId int NULL,
     IsDeleted bit NOT NULL DEFAULT 0,
     IsTemp bit NOT NULL DEFAULT 0

@@ -15,7 +15,6 @@ namespace BaseOperationClass
             public bool IsRequired { get { return !AllowNullWhenNew; } }
 
             /// <summary>Whether the field may stay empty: AllowNullWhenNew, as the forms name it.</summary>
-            public bool AllowNull { get { return AllowNullWhenNew; } set { AllowNullWhenNew = value; } }
 
             /// <summary>The column's place among the grid's columns.</summary>
             public int DisplayIndex;

@@ -126,7 +126,7 @@ namespace Erp.Tests
 
                 Click(form, "btnBaseDelete");
                 Assert.Empty(Column(data, "SELECT PersonCount FROM InvProductSharingCost"));
-                Assert.Single(boxes);
+                Assert.Equal(2, boxes.Count); // the refusal, then the delete's question, answered
             });
         }
 
