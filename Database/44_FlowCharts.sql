@@ -25,8 +25,18 @@ CREATE TABLE dbo.ComVoucherType (
     StateID int NULL,
     SystemId int NULL,
     VoucherTypeDesc nvarchar(200) NULL,
-    EntityId int NULL,
-    VoucherIdentityId int NULL
+    EntityId int NOT NULL DEFAULT 0,
+    VoucherIdentityId int NULL,
+    SysName int NULL,
+    Type1 int NULL,
+    Type2 int NULL,
+    InOutType int NULL,
+    AccMode int NULL,
+    InspectionMode bit NULL,
+    IsConsumeCenter bit NULL,
+    IsGaranty bit NULL,
+    PricingInVoucher bit NULL,
+    InActive bit NULL
 )
 GO
 
@@ -50,7 +60,7 @@ CREATE TABLE dbo.SysFlowProcessChart (
     SysFlowProcessChartId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
     FlowProcessId int NOT NULL,
     FlowChartId int NOT NULL,
-    EntityId int NULL,
+    EntityId int NOT NULL DEFAULT 0,
     VoucherId int NULL,
     RefEntityId int NULL,
     OldVoucherStatId int NULL,

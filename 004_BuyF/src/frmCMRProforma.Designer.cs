@@ -9,7 +9,6 @@ namespace BuyF {
     using BaseF2;
     using Types;
     using WelreVel;
-    using LansaRia;
     using BaseOperationClass;
     public partial class frmCMRProforma : BaseF2.frmMasterDetail {
         protected BaseOperationClass.CMR.BuyProformaVoucher _Main;
@@ -99,7 +98,7 @@ namespace BuyF {
         [MethodImpl(MethodImplOptions.NoInlining)]
         protected void InitForm () {
             InitializeComponent();
-            this.addSubElementSale.ShowElementMode = AddSubElement.eShowElementMode.ForVoucher;
+            this.addSubElementSale.ShowElementMode = AddSubElement.eShowElementMode.cmr;
             this.addSubElementSale.T_Tag = 0;
             OpenDetail += new EventHandler(LoadProformaDetail);
             this._Provider = new BaseOperationClass.Buy.BuyProvider(this.FData.MiddleLayer);

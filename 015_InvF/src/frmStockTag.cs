@@ -8,9 +8,8 @@ using DataApp;
 using BaseOperationClass.Common;
 using BaseOperationClass.Inv;
 using CustomControls;
-using BaseOperationClass.TBaseOperation;
+using static BaseOperationClass.TBaseOperation;
 using Types;
-using BaseOperationClass.Finance;
 
 namespace InvF
 {

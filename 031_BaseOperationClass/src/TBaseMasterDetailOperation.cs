@@ -19,12 +19,17 @@ namespace BaseOperationClass
         public FieldInfo DetailLinkField;
         public DataTable ErrorListDatatable;
         public DataTable _emptydatatable;
-        public string AutoMessage = "";
         /// <summary>The key of the header last saved, as text.</summary>
         public string Key;
 
         public TBaseMasterDetailOperation(MHMiddle.TMiddleLayer MiddleLayer) : base(MiddleLayer)
         {
+        }
+
+        /// <summary>Empties the header for a new one, as TBaseOperation does, and takes the detail rows' columns into _emptydatatable.</summary>
+        public override bool Initialize(long SessionId)
+        {
+            return base.Initialize(SessionId) && ShowDetail(SessionId, 0) != null;
         }
 
         /// <summary>The detail rows of header HeaderId.</summary>
@@ -189,12 +194,6 @@ namespace BaseOperationClass
         public bool DoSaveChangeTemp(long SessionId, object Transaction, DataTable Details, bool IsNew, bool Unused)
         {
             return DoSaveChange(SessionId, Details, IsNew, true);
-        }
-
-        /// <summary>Marks the header deleted, keeping it and its rows.</summary>
-        public bool DoDeleteTemp(long SessionId, bool a1, bool a2)
-        {
-            return MainDeleteTemp(SessionId);
         }
 
         /// <summary>Deletes the header's detail rows and then the header.</summary>

@@ -54,6 +54,8 @@ namespace BaseOperationClass
         public int EntityId;
         public bool FillControlOnChangeRecord = true;
         public string ErrorMessage = "";
+        /// <summary>The message that a save leaves for the form to show; empty for none.</summary>
+        public string AutoMessage = "";
         public eMessageType MessageType;
         /// <summary>When set, a saved or deleted record is put into MainTable too, so a grid bound to it shows the change.</summary>
         public bool IsUpdateGrid = true;
@@ -163,6 +165,19 @@ namespace BaseOperationClass
         public void AddRealation(FieldInfo Field, Control Control)
         {
             AddRealation(Field, null, Control, null);
+        }
+
+        /// <summary>Binds Field to Control; a search by the control's value compares it as Operator says.</summary>
+        public void AddRealation(FieldInfo Field, Control Control, FieldInfo.eSearchOperaror Operator)
+        {
+            Field.SearchOperator = Operator;
+            AddRealation(Field, Control);
+        }
+
+        /// <summary>Binds Field to Control, which holds a value of kind Type.</summary>
+        public void AddRealation(FieldInfo Field, Control Control, TMethodInfo.DataType Type)
+        {
+            AddRealation(Field, Control);
         }
 
         public void AddRealation(FieldInfo Field, Control Control, string Caption)
@@ -332,7 +347,7 @@ namespace BaseOperationClass
         protected static object ParamValue(object v)
         {
             if (v == null) return DBNull.Value;
-            if (v is Enum) return Convert.ToInt32(v);
+            if (v is global::System.Enum) return Convert.ToInt32(v);
             return v;
         }
 
@@ -496,7 +511,7 @@ namespace BaseOperationClass
             if (v == null || v == DBNull.Value) return null;
             if (v is bool b) return b ? "1" : "0";
             if (v is DateTime d) return d.ToString("yyyy-MM-dd HH:mm:ss");
-            if (v is Enum) return Convert.ToInt32(v).ToString();
+            if (v is global::System.Enum) return Convert.ToInt32(v).ToString();
             if (v is IFormattable f) return f.ToString(null, global::System.Globalization.CultureInfo.InvariantCulture);
             return v.ToString();
         }
@@ -711,6 +726,12 @@ namespace BaseOperationClass
         public bool MainDeleteTemp(long SessionId)
         {
             return SetDeleted(SessionId, GetKeyValue(), true);
+        }
+
+        /// <summary>Marks the record deleted, keeping it (and a voucher's rows).</summary>
+        public bool DoDeleteTemp(long SessionId, bool a1, bool a2)
+        {
+            return MainDeleteTemp(SessionId);
         }
 
         public bool DoDeleteTemp_Temp(long SessionId)
