@@ -66,9 +66,6 @@ namespace Erp.Tests
                 var form = main.Do_Show("", "", "", 2201, false, null, null, null, true, false, null) as Form;
                 Assert.Equal("frmCommission", form.GetType().Name);
                 Application.DoEvents();
-                // Every form's opening meets the style manager's missing colour scheme (the main
-                // window's, for every form): that box alone is expected.
-                Assert.Equal(1, boxes.RemoveAll(b => b.StartsWith("خطا در از سرگیری کنترل ها")));
                 Assert.Empty(boxes);
                 Assert.Equal(1, ((CustomGrid)Ui.All(form).First(c => c.Name == "MainGrid")).GridMain.RowCount);
 
