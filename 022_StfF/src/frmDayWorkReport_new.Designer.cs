@@ -636,6 +636,7 @@ namespace StfF
             this.UIPanelInnerContainer1.ResumeLayout(false);
             this.ResumeLayout(false);
         }
+        private System.ComponentModel.IContainer components = null;
         private CustomControls.SearchBox SearchBox1;
         private System.Windows.Forms.ContextMenuStrip cmsMenu;
         private System.Windows.Forms.ToolStripMenuItem addMenuItem;

@@ -1834,6 +1834,7 @@ namespace StfF
       this.TopRebar1.ResumeLayout(false);
       base.ResumeLayout(false);
     }
+      private System.ComponentModel.IContainer components = null;
       private Janus.Windows.UI.Dock.UIPanel PanelFilter;
       private Janus.Windows.UI.Dock.UIPanelInnerContainer uiPanelInnerContainer1;
       private CustomControls.CustomMaskEdit RegisterCodeMask;

@@ -2581,6 +2581,7 @@ namespace StfF
             this.ResumeLayout(false);
 
         }
+        private System.ComponentModel.IContainer components = null;
         private Janus.Windows.UI.Tab.UITab MainTab;
         private Janus.Windows.UI.Tab.UITabPage uiTabPage1;
         private CustomControls.SearchBox LastStaffBy;

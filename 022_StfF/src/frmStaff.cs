@@ -300,7 +300,7 @@ namespace StfF
                 // period list is not limited by year.
                 TBaseOperation.TMethodInfo mi = new TBaseOperation.TMethodInfo(FData.MiddleLayer);
                 mi.Filters.AddManualFilters("YearIndex", FData.MiddleLayer.GetSessionInfo(FData.SessionId).YearId);
-                PFB7uCEZY2.MethodGetData = () => computeYears.SearchProject.Show((int?)null);
+                PFB7uCEZY2.MethodGetData = s => computeYears.SearchProject.Show((int?)null);
                 PFB7uCEZY2.SetDataGrid = computeYears.SetDataGrid1;
                 PFB7uCEZY2.KeyFieldName = computeYears.KeyFieldName;
                 PFB7uCEZY2.Desc1FieldName = computeYears.DescMonth.GridFieldName;
