@@ -171,8 +171,9 @@ namespace BaseOperationClass
         }
 
         /// <summary>
-        /// Binds Field to Control; the control shows DisplayField when one is given. Fields bound
-        /// to the same control one after another take its key, then its descriptions.
+        /// Binds Field to Control, at once (master-detail forms relate their controls and never
+        /// resume); the control shows DisplayField when one is given. Fields bound to the same
+        /// control one after another take its key, then its descriptions.
         /// </summary>
         public void AddRealation(FieldInfo Field, FieldInfo DisplayField, Control Control, string Caption)
         {
@@ -186,6 +187,7 @@ namespace BaseOperationClass
                 Caption = Caption,
                 Order = FRelations.Count(r => r.Control == Control)
             });
+            ResumeBinding();
         }
 
         public List<FieldInfo> GetControlFieldInfos(Control Control)
