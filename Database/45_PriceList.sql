@@ -27,7 +27,7 @@ CREATE TABLE dbo.PriceListHeader (
     PriceListStartDate nvarchar(10) NOT NULL,
     PriceListEndDate nvarchar(10) NULL,
     PriceListDesc nvarchar(400) NULL,
-    IsConsumeList bit NOT NULL DEFAULT 0,
+    IsConsumeList bit NULL,
     YearId int NULL,
     IsDeleted bit NOT NULL DEFAULT 0,
     IsTemp bit NOT NULL DEFAULT 0

@@ -17,14 +17,15 @@ runner=$(ls ~/.nuget/packages/xunit.runner.console/2.9.3/tools/net48/xunit.conso
 run=(mono "$runner" tests/Erp.Tests/bin/Debug/net48/Erp.Tests.dll -parallel none)
 if [ -z "${DISPLAY:-}" ]; then run=(xvfb-run -a "${run[@]}"); fi
 status=0
-rm -f /tmp/erp-tests.xml
-"${run[@]}" -xml /tmp/erp-tests.xml || status=$?
-python3 - <<'PY' || status=1
+xml=$(mktemp --suffix=.xml)
+"${run[@]}" -xml "$xml" || status=$?
+python3 - "$xml" <<'PY' || status=1
 import sys, xml.etree.ElementTree as ET
-run = ET.parse('/tmp/erp-tests.xml').getroot().find('assembly')
+run = ET.parse(sys.argv[1]).getroot().find('assembly')
 count = lambda key: int(run.get(key, 0))
 failed = count('failed') + count('errors')
 print(f"{count('passed')} passed, {failed} failed, {count('skipped')} skipped")
 sys.exit(1 if failed else 0)
 PY
+rm -f "$xml"
 exit $status

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Data;
 using System.Linq;
 using System.Windows.Forms;
@@ -12,7 +13,7 @@ namespace Erp.Tests
 {
     /// <summary>
     /// A frmBasicSimple form as the program opens it (frmRalbetoTemplate, from a base form that
-    /// CreateForm opened with the user's rights): its rows, a refused empty required field, and
+    /// the main window opened with the user's rights): its rows, a refused empty required field, and
     /// insert, edit and delete through its tool bar, as a user types and clicks.
     /// </summary>
     public class BasicSimpleFormTests
@@ -43,16 +44,16 @@ namespace Erp.Tests
         [Fact]
         public void FormLoadsInsertsEditsDeletesAndRefusesAnEmptyRequiredField()
         {
-            TData data = Db.Connect();
-            data.MiddleLayer.GetSession(data.SessionId).SetUserInfo(1, 0, 1);
-            int other = new Random().Next(1000, 1000000);
-            data.MiddleLayer.Open_CtrlQuery(null, data.SessionId, "DELETE FROM SysRalbetoTemplate WHERE FormID = 7; INSERT INTO SysRalbetoTemplate (FormID, TemplateName) VALUES (7, N'seed'); INSERT INTO SysRalbetoTemplate (FormID, TemplateName) VALUES (" + other + ", N'other')", out string err);
-            int boxes = 0;
-            // The form's message boxes are answered with their first button (OK, Yes).
-            Timer answer = Ui.Answer(Ui.IsMessageBox, box => { boxes++; Ui.All(box).OfType<Button>().First().PerformClick(); });
-            using (var parent = (Form)data.CreateForm("BaseF2.dll", "FrmBackup", "", 7, false, null))
+            var boxes = new List<string>();
+            Timer answer = Ui.Boxes(boxes);
+            using (var main = Ui.Main(out TData data, boxes))
+            using (var parent = Ui.Open(main, "BaseF2.FrmBackup", 7))
             using (var form = new frmRalbetoTemplate(data, data.GetFormInfo().FormId, ""))
             {
+                int other = new Random().Next(1000, 1000000);
+                data.MiddleLayer.Open_CtrlQuery(null, data.SessionId, "DELETE FROM SysRalbetoTemplate WHERE FormID = 7; INSERT INTO SysRalbetoTemplate (FormID, TemplateName) VALUES (7, N'seed'); INSERT INTO SysRalbetoTemplate (FormID, TemplateName) VALUES (" + other + ", N'other')", out string err);
+                // As the base form's template command opens it.
+                data.SetParentForm(form.Handle.ToInt32());
                 form.Show();
                 Application.DoEvents();
                 Assert.Equal(1, ((CustomGrid)Ui.All(form).First(c => c.Name == "MainGrid")).GridMain.RowCount);
@@ -60,7 +61,7 @@ namespace Erp.Tests
                 Click(form, "btnBaseNew");
                 Type(form, "txtTemplateText", "hello");
                 Click(form, "btnBaseSave");
-                Assert.Equal(1, boxes);
+                Assert.Single(boxes);
                 Assert.Equal(new[] { "seed" }, Templates(data, 7));
 
                 Type(form, "txtTemplateName", "new");
@@ -74,6 +75,8 @@ namespace Erp.Tests
                 Click(form, "btnBaseDelete");
                 Assert.Equal(new[] { "seed" }, Templates(data, 7));
                 Assert.Equal(new[] { "other" }, Templates(data, other));
+                // The refusal of the empty name, then the delete's confirmation.
+                Assert.Equal(2, boxes.Count);
                 form.Close();
             }
             answer.Stop();

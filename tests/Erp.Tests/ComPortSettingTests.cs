@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 using DataApp;
@@ -8,7 +9,7 @@ using Xunit;
 namespace Erp.Tests
 {
     /// <summary>
-    /// The serial-port settings form as CreateForm opens it: a reading typed into its receive box
+    /// The serial-port settings form as the main window opens it: a reading typed into its receive box
     /// and taken with Get, as the port would hand it on, shows as text, as hex and as its format gives it.
     /// </summary>
     public class ComPortSettingTests
@@ -16,18 +17,19 @@ namespace Erp.Tests
         [Fact]
         public void AReadingTriedWithoutADeviceShowsAsTextHexAndFormatted()
         {
-            TData data = Db.Connect();
-            data.MiddleLayer.GetSession(data.SessionId).SetUserInfo(1, 0, 1);
-            using (var form = (Form)data.CreateForm("BaseF2.dll", "frmComPortSetting", "", 0, false, null))
+            var boxes = new List<string>();
+            Timer answer = Ui.Boxes(boxes);
+            using (var main = Ui.Main(out TData data, boxes))
+            using (var form = Ui.Open(main, "frmComPortSetting", 0))
             {
-                form.Show();
-                Application.DoEvents();
                 ((UICheckBox)Ui.All(form).First(c => c.Name == "chkVeiwValue")).Checked = true;
                 Ui.All(form).First(c => c.Name == "edtFormat").Text = "414243";
                 ((Button)Ui.All(form).First(c => c.Name == "btnGet")).PerformClick();
                 Assert.Equal("Get: ABC   ( 414243)   414243" + Environment.NewLine, Ui.All(form).First(c => c.Name == "frmMessage_txtData").Text);
+                Assert.Empty(boxes);
                 form.Close();
             }
+            answer.Stop();
         }
     }
 }

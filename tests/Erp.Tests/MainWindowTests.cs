@@ -1,40 +1,43 @@
+using System.Collections.Generic;
+using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using DataApp;
-using Main;
 using Xunit;
 
 namespace Erp.Tests
 {
     /// <summary>
-    /// Behind the licence check: a session from the middle layer's connect, the user set as a
-    /// successful login sets it, then the main window as the start builds it.
+    /// Behind the licence check: the main window as the start builds it opens the backup form by
+    /// its SysForms row, which lists the server's database and backs it up into a file.
     /// </summary>
     public class MainWindowTests
     {
         [Fact]
-        public void MainWindowShowsAndOpensAFormByItsDllAndFormNames()
+        public void MainWindowOpensTheBackupFormWhichBacksTheDatabaseUp()
         {
-            TData data = Db.Connect();
-            Assert.True(data.MiddleLayer.GetSession(data.SessionId).SetUserInfo(1, 0, 1));
-            LocalClasses.FData = data;
-            // The window's own message boxes (the ribbon's error with the hidden-string
-            // placeholders, ...) are answered as a user closes them.
-            Timer closer = Ui.Answer(Ui.IsMessageBox, box => box.Close());
-            using (var main = new TFrmMain())
+            var boxes = new List<string>();
+            Timer answer = Ui.Boxes(boxes);
+            using (var main = Ui.Main(out TData data, boxes))
             {
-                data.MainForm = main;
-                main.Show();
-                Application.DoEvents();
                 Assert.True(main.Visible);
-
-                var form = main.Do_Show("BaseF2.dll", "BaseF2.FrmBackup", "", 7, false, null, null, null, true, false, null) as Form;
-                Assert.NotNull(form);
-                Assert.Equal("FrmBackup", form.GetType().Name);
+                Form form = Ui.Open(main, "BaseF2.FrmBackup", 7);
                 Assert.Contains(form, Application.OpenForms.Cast<Form>());
+                var databases = (ComboBox)Ui.All(form).First(c => c.Name == "cmbDatabase");
+                Assert.Equal(new object[] { data.DataBaseName }, databases.Items.Cast<object>());
+
+                string file = Path.Combine(Path.GetTempPath(), "erp-backup-test.bak");
+                File.Delete(file);
+                Ui.All(form).First(c => c.Name == "txtBackupPath").Text = file;
+                ((Button)Ui.All(form).First(c => c.Name == "btnBackup")).PerformClick();
+                Application.DoEvents();
+                Assert.True(File.Exists(file));
+                // Only the form's own word that the backup is done.
+                Assert.Equal(new[] { "تهیه نسخه پشتیبان بانک اطلاعاتی با موفقیت به اتمام رسید" }, boxes);
+                form.Close();
                 main.PrepareForClose();
             }
-            closer.Stop();
+            answer.Stop();
         }
     }
 }

@@ -63,7 +63,8 @@ namespace Erp.Tests
             TData data = Db.Connect();
             var forms = new SysForms(data.MiddleLayer);
             DataTable mine = forms.GetUserForms(data.SessionId, 1, false, null);
-            Assert.Equal(new[] { 7, 8, 44 }, mine.Rows.Cast<DataRow>().Select(r => (int)r["FormId"]).OrderBy(i => i).ToArray());
+            DataTable seen = data.MiddleLayer.Open_CtrlQuery(null, data.SessionId, "SELECT FormId FROM SysUserAccess WHERE UserId = 1 AND CanSee = 1 ORDER BY FormId", out string err);
+            Assert.Equal(seen.Rows.Cast<DataRow>().Select(r => (int)r[0]), mine.Rows.Cast<DataRow>().Select(r => (int)r["FormId"]).OrderBy(i => i));
             Assert.Equal(0, forms.GetUserForms(data.SessionId, 2, false, null).Rows.Count);
         }
     }

@@ -1,7 +1,11 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
+using DataApp;
+using Main;
+using Xunit;
 
 namespace Erp.Tests
 {
@@ -28,6 +32,48 @@ namespace Erp.Tests
             };
             timer.Start();
             return timer;
+        }
+
+        /// <summary>The text of a message box: Windows Forms' own keeps it in a field, the program's question window in its label.</summary>
+        public static string Text(Form Box) =>
+            Box.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic)?.GetValue(Box) as string ?? string.Join(" ", All(Box).OfType<Label>().Select(l => l.Text));
+
+        /// <summary>
+        /// Started: each message box of the program (Windows Forms' own, or its question window) has its
+        /// text added to Texts and is answered with its first button (OK, Yes), as a user answers it.
+        /// </summary>
+        public static Timer Boxes(List<string> Texts) => Answer(f => IsMessageBox(f) || f.GetType() == typeof(Form), box =>
+        {
+            Texts.Add(Text(box));
+            Button first = All(box).OfType<Button>().FirstOrDefault();
+            if (first != null) first.PerformClick(); else box.Close();
+        });
+
+        /// <summary>
+        /// The main window as the start builds it after a successful login (behind the licence check:
+        /// a session from the middle layer's connect, the seeded user set), shown. Boxes records the
+        /// boxes (Boxes(...) started); the window's own name hidden strings only (the ribbon's columns,
+        /// the start form) and are taken off.
+        /// </summary>
+        public static TFrmMain Main(out TData Data, List<string> Boxes)
+        {
+            Data = Db.Connect();
+            Assert.True(Data.MiddleLayer.GetSession(Data.SessionId).SetUserInfo(1, 0, 1));
+            LocalClasses.FData = Data;
+            var main = new TFrmMain();
+            main.Show();
+            Application.DoEvents();
+            Assert.All(Boxes, box => Assert.Matches(@"\d{32}", box));
+            Boxes.Clear();
+            return main;
+        }
+
+        /// <summary>Opens a form from the main window as its ribbon item does, by its DLL and form names and its id.</summary>
+        public static Form Open(TFrmMain Main, string FormName, int FormId, string DllName = "BaseF2.dll")
+        {
+            var form = (Form)Main.Do_Show(DllName, FormName, "", FormId, false, null, null, null, true, false, null);
+            Application.DoEvents();
+            return form;
         }
     }
 }

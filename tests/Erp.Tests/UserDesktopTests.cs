@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using System.Data;
 using System.Linq;
 using System.Windows.Forms;
@@ -8,31 +9,29 @@ using Xunit;
 namespace Erp.Tests
 {
     /// <summary>
-    /// The user's desktop as CreateForm opens it: the saved rows of the session's user show as one
+    /// The user's desktop as the main window opens it: the saved rows of the session's user show as one
     /// ribbon group a system, one drop-down a category and one entry a form, and no other user's;
     /// a category's delete entry, once confirmed, removes its rows and its drop-down.
     /// </summary>
     public class UserDesktopTests
     {
-        static Form Open(TData data)
+        static Form Open(Main.TFrmMain main, TData data)
         {
-            data.MiddleLayer.GetSession(data.SessionId).SetUserInfo(1, 0, 1);
             data.MiddleLayer.Open_CtrlQuery(null, data.SessionId, "DELETE FROM UserDesktop WHERE UserId IN (1, 2);"
                 + " INSERT INTO UserDesktop (UserId, SystemId, CategoryDesc, FormId) VALUES (1, 1, N'daily', 7);"
                 + " INSERT INTO UserDesktop (UserId, SystemId, CategoryDesc, FormId) VALUES (1, 1, N'daily', 8);"
                 + " INSERT INTO UserDesktop (UserId, SystemId, CategoryDesc, FormId) VALUES (2, 1, N'other', 7)", out string err);
             Assert.True(string.IsNullOrEmpty(err), err);
-            var form = (Form)data.CreateForm("BaseF2.dll", "frmUserDesktop", "", 0, false, null);
-            form.Show();
-            Application.DoEvents();
-            return form;
+            return Ui.Open(main, "frmUserDesktop", 0);
         }
 
         [Fact]
         public void DesktopShowsTheUsersSystemsCategoriesAndForms()
         {
-            TData data = Db.Connect();
-            using (Form form = Open(data))
+            var boxes = new List<string>();
+            Timer answer = Ui.Boxes(boxes);
+            using (var main = Ui.Main(out TData data, boxes))
+            using (Form form = Open(main, data))
             {
                 RibbonGroup group = Ui.All(form).OfType<Ribbon>().Single().Tabs[0].Groups.Single();
                 Assert.Equal("مدیریت سیستم", group.Text);
@@ -41,20 +40,25 @@ namespace Erp.Tests
                 // The two forms, then the category's own three menu entries.
                 Assert.Equal(new[] { "پشتیبان گیری", "دسترسی کاربران" }, category.Commands.Take(2).Select(c => c.Text));
                 Assert.Equal(5, category.Commands.Count);
+                Assert.Empty(boxes);
             }
+            answer.Stop();
         }
 
         [Fact]
         public void DeletingACategoryRemovesItsRowsAndItsDropDown()
         {
-            TData data = Db.Connect();
             // The confirmation is answered with its first button.
-            Timer answer = Ui.Answer(f => f.GetType() == typeof(Form), box => Ui.All(box).OfType<Button>().First().PerformClick());
-            using (Form form = Open(data))
+            var boxes = new List<string>();
+            Timer answer = Ui.Boxes(boxes);
+            TData data;
+            using (var main = Ui.Main(out data, boxes))
+            using (Form form = Open(main, data))
             {
                 RibbonGroup group = Ui.All(form).OfType<Ribbon>().Single().Tabs[0].Groups.Single();
                 ((DropDownCommand)group.Commands.Single()).Commands.Last().PerformClick();
                 Assert.Empty(group.Commands);
+                Assert.Single(boxes);
             }
             answer.Stop();
             DataTable rows = data.MiddleLayer.Open_CtrlQuery(null, data.SessionId, "SELECT UserId FROM UserDesktop WHERE UserId IN (1, 2)", out string err);
