@@ -79,12 +79,13 @@ namespace BaseOperationClass.System
         {
             const string access = ", null as CanSee, null as CanInsert, null as CanUpdate, null as CanDelete, null as CanDeleteTemp, null as CanDelRow";
             return OpenQuery(SessionId,
-                "select 2000000000 + ScopeId as Id, null as FatherId, 0 as level, ScopeDesc as SDesc, null as FormId, null as FKRef_FormId" + access + " from SysScope"
+                // The forms first: their rights columns give the result's types (bit), which the tree reads as bool.
+                "select f.FormId as Id, 1000000000 + f.SystemCategoryId as FatherId, 3 as level, f.FormCaption as SDesc, f.FormId as FormId, f.FormId as FKRef_FormId,"
+                + " a.CanSee as CanSee, a.CanInsert as CanInsert, a.CanUpdate as CanUpdate, a.CanDelete as CanDelete, a.CanDeleteTemp as CanDeleteTemp, a.CanDelRow as CanDelRow"
+                + " from SysForms f left join SysUserAccess a on (a.FormId = f.FormId and a.UserId = @p0)"
+                + " union all select 2000000000 + ScopeId, null, 0, ScopeDesc, null, null" + access + " from SysScope"
                 + " union all select 1500000000 + SystemId, 2000000000 + ScopeId, 1, SystemDesc, null, null" + access + " from SysSystems"
-                + " union all select 1000000000 + SystemCategoryId, 1500000000 + SystemId, 2, CategoryDesc, null, null" + access + " from SysSystemCategory"
-                + " union all select f.FormId, 1000000000 + f.SystemCategoryId, 3, f.FormCaption, f.FormId, f.FormId,"
-                + " a.CanSee, a.CanInsert, a.CanUpdate, a.CanDelete, a.CanDeleteTemp, a.CanDelRow"
-                + " from SysForms f left join SysUserAccess a on (a.FormId = f.FormId and a.UserId = @p0)", UserId);
+                + " union all select 1000000000 + SystemCategoryId, 1500000000 + SystemId, 2, CategoryDesc, null, null" + access + " from SysSystemCategory", UserId);
         }
     }
 }
