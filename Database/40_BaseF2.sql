@@ -20,3 +20,15 @@ CREATE TABLE dbo.CtrlQuery (
     SearchBoxName nvarchar(200) NULL
 )
 GO
+
+-- The financial years (ComYear): the session's year is read from its row as the user is set, and
+-- frmUserAccess lists them; the seeded user's year.
+CREATE TABLE dbo.ComYear (
+    YearID int NOT NULL PRIMARY KEY,
+    YearDesc nvarchar(100) NOT NULL,
+    StartDate nvarchar(10) NOT NULL,
+    FinishDate nvarchar(10) NOT NULL
+)
+GO
+INSERT INTO dbo.ComYear (YearID, YearDesc, StartDate, FinishDate) VALUES (1, N'سال 1405', N'1405/01/01', N'1405/12/29')
+GO

@@ -627,6 +627,24 @@ namespace MHSession
                 this.SessionInformation.UserId = AUserId;
                 this.SessionInformation.SetLogLoginId(LogLoginId);
                 this.SessionInformation.YearId = AYearId;
+                // The year's description and dates, from its row.
+                using (DbConnection connection = this.CreateConnection())
+                using (DbCommand command = connection.CreateCommand())
+                {
+                    connection.Open();
+                    command.CommandText = "SELECT YearDesc, StartDate, FinishDate FROM ComYear WHERE YearID = @YearID";
+                    DbParameter year = command.CreateParameter();
+                    year.ParameterName = "@YearID";
+                    year.Value = AYearId;
+                    command.Parameters.Add(year);
+                    using (DbDataReader reader = command.ExecuteReader())
+                        if (reader.Read())
+                        {
+                            this.SessionInformation.YearDesc = CustomExtensions.ToStringDBNULL(reader[0]);
+                            this.SessionInformation.YearStartDate = CustomExtensions.ToStringDBNULL(reader[1]);
+                            this.SessionInformation.YearEndDate = CustomExtensions.ToStringDBNULL(reader[2]);
+                        }
+                }
                 return true;
             }
         }
