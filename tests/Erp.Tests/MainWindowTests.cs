@@ -8,7 +8,7 @@ using Xunit;
 namespace Erp.Tests
 {
     /// <summary>
-    /// Behind the licence check: the main window as the start builds it opens the backup form by
+    /// Behind the licence check: the main window as the start builds it shows the session's year and opens the backup form by
     /// its SysForms row, which lists the server's database and backs it up into a file.
     /// </summary>
     public class MainWindowTests
@@ -21,6 +21,8 @@ namespace Erp.Tests
             using (var main = Ui.Main(out TData data, boxes))
             {
                 Assert.True(main.Visible);
+                // The session's year from its row, in the info panel.
+                Assert.Contains(Ui.All(main).OfType<Label>(), label => label.Text.Contains("سال 1405") && label.Text.Contains("1405/01/01 - 1405/12/29"));
                 Form form = Ui.Open(main, "BaseF2.FrmBackup", 7);
                 Assert.Contains(form, Application.OpenForms.Cast<Form>());
                 var databases = (ComboBox)Ui.All(form).First(c => c.Name == "cmbDatabase");
