@@ -113,6 +113,8 @@ sealed class Database
         c.CreateFunction("tsql_right", (string s, long n) => s?[^(int)Math.Clamp(n, 0, s.Length)..]);
         c.CreateFunction("replicate", (string s, long n) => s == null ? null : string.Concat(Enumerable.Repeat(s, (int)Math.Max(n, 0))));
         c.CreateFunction("space", (long n) => new string(' ', (int)Math.Max(n, 0)));
+        // DATALENGTH: bytes of the value as SQL Server holds it (text as UTF-16).
+        c.CreateFunction("datalength", (object v) => v switch { null => (long?)null, byte[] b => b.Length, string t => t.Length * 2L, _ => 8L });
         c.CreateFunction("charindex", (string find, string s) => s == null || find == null ? 0 : s.IndexOf(find, StringComparison.OrdinalIgnoreCase) + 1);
         // Date functions; the part (day, month, ...) arrives as text, dates as 'yyyy-MM-dd HH:mm:ss.fff'.
         c.CreateFunction("dateadd", (string part, double n, string d) => d == null ? null : Text(DateAdd(part, (int)n, Date(d))));
