@@ -32,3 +32,43 @@ CREATE TABLE dbo.ComYear (
 GO
 INSERT INTO dbo.ComYear (YearID, YearDesc, StartDate, FinishDate) VALUES (1, N'سال 1405', N'1405/01/01', N'1405/12/29')
 GO
+
+-- Tables that base forms read as they open: the database errors the server logged (SysDBError,
+-- FrmShowDBError), the forms' reference settings (SysFormRefer, frmFillSysRefer), the log that
+-- FrmSaveLog saves to files (SysLog), the program's tables (SysTables, frmLockTable) and the places'
+-- automatic vouchers (SysAutoVoucher, frmCopyAutoVoucher).
+CREATE TABLE dbo.SysDBError (
+    Id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    YearId int NULL,
+    PlaceId int NULL,
+    ErrorText nvarchar(max) NULL
+)
+GO
+CREATE TABLE dbo.SysFormRefer (
+    FormReferId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    FormId int NOT NULL,
+    ComponentName nvarchar(200) NULL,
+    PropertyName nvarchar(200) NULL,
+    ReferVoucherTypeId int NULL,
+    FieldName nvarchar(200) NULL
+)
+GO
+CREATE TABLE dbo.SysLog (
+    LogId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    LogDate nvarchar(20) NULL,
+    UserId int NULL,
+    LogText nvarchar(max) NULL
+)
+GO
+CREATE TABLE dbo.SysTables (
+    TableId int NOT NULL PRIMARY KEY,
+    TableName nvarchar(200) NOT NULL,
+    Caption nvarchar(200) NULL,
+    IsCtrl bit NOT NULL DEFAULT 0
+)
+GO
+CREATE TABLE dbo.SysAutoVoucher (
+    AutoVoucherId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    PlaceId int NULL
+)
+GO
