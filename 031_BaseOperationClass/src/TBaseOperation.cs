@@ -186,8 +186,9 @@ namespace BaseOperationClass
         }
 
         /// <summary>
-        /// Binds Field to Control; the control shows DisplayField when one is given. Fields bound
-        /// to the same control one after another take its key, then its descriptions.
+        /// Binds Field to Control, at once (master-detail forms relate their controls and never
+        /// resume); the control shows DisplayField when one is given. Fields bound to the same
+        /// control one after another take its key, then its descriptions.
         /// </summary>
         public void AddRealation(FieldInfo Field, FieldInfo DisplayField, Control Control, string Caption)
         {
@@ -201,6 +202,7 @@ namespace BaseOperationClass
                 Caption = Caption,
                 Order = FRelations.Count(r => r.Control == Control)
             });
+            ResumeBinding();
         }
 
         public List<FieldInfo> GetControlFieldInfos(Control Control)
@@ -445,6 +447,9 @@ namespace BaseOperationClass
                 PropertyInfo ds = target.GetType().GetProperty("DataSource");
                 if (ds == null) { Msg = target.GetType().Name + " has no DataSource"; return false; }
                 ds.SetValue(target, (Table as DataTable) ?? FMainTable, null);
+                // A table of the caller's own: the grid's DataSource is its view, as the callers read it back.
+                PropertyInfo outer = target == grid ? null : grid.GetType().GetProperty("DataSource");
+                if (Table is DataTable && outer != null) outer.SetValue(grid, ((DataTable)Table).DefaultView, null);
                 MethodInfo retrieve = target.GetType().GetMethod("RetrieveStructure", Type.EmptyTypes);
                 if (retrieve != null) retrieve.Invoke(target, null);
                 ApplyColumns(target);
