@@ -279,6 +279,7 @@ GO
 
 CREATE TABLE dbo.ComProperty (
     PropertyId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    FieldName nvarchar(100) NULL,
     PropertyDesc nvarchar(200) NULL,
     PropertyLDesc nvarchar(200) NULL,
     PropertyRef int NULL,

@@ -59,6 +59,8 @@ namespace BaseOperationClass
         public eMessageType MessageType;
         /// <summary>When set, a saved or deleted record is put into MainTable too, so a grid bound to it shows the change.</summary>
         public bool IsUpdateGrid = true;
+        /// <summary>When cleared, a change in a bound control no longer sets its field: the caller sets the fields itself.</summary>
+        public bool ReadFromControl = true;
 
         public TBaseOperation(MHMiddle.TMiddleLayer MiddleLayer)
         {
@@ -247,7 +249,7 @@ namespace BaseOperationClass
 
         private void ReadControl(Control c)
         {
-            if (FFilling) return;
+            if (FFilling || !ReadFromControl) return;
             foreach (Relation r in FRelations.Where(x => x.Control == c))
             {
                 PropertyInfo p = ValueProperty(c, r.Order);
@@ -567,6 +569,21 @@ namespace BaseOperationClass
             SetKeyValue(op.LastId);
             UpdateGrid(SessionId, false);
             if (InsertRecord != null) InsertRecord(this, EventArgs.Empty);
+            return op.LastId;
+        }
+
+        /// <summary>Inserts the current record within the caller's transaction Trans (none: on its own); the new key, 0 when it fails.</summary>
+        public int MainInsert(long SessionId, global::System.Data.Common.DbTransaction Trans)
+        {
+            if (Trans == null) return MainInsert(SessionId);
+            var ops = new TOperations();
+            TOperation op = InsertOperation(SessionId);
+            ops.Add(op);
+            string order = "";
+            bool ok = FMiddleLayer.DoOperations(ref ops, Trans, ref order);
+            ErrorMessage = ok ? "" : op.ControlMessages.ToString();
+            if (!ok) return 0;
+            SetKeyValue(op.LastId);
             return op.LastId;
         }
 

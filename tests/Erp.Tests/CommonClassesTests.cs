@@ -55,6 +55,24 @@ namespace Erp.Tests
         }
 
         [Fact]
+        public void ANumberSavedForANewPersonWithADependentLinksAllThree()
+        {
+            TData data = Db.Connect();
+            var person = new PersonCompnay(data.MiddleLayer);
+            person.PersonTitle.Value = "شرکت تماس گیرنده";
+            var dependent = new ComPersonDependent(data.MiddleLayer);
+            dependent.PersonName.Value = "رضا نوری";
+            var contact = new ComContact(data.MiddleLayer);
+            contact.Phone.Value = "02166000000";
+            Assert.True(contact.MainInsert(data.SessionId, person, dependent) > 0, contact.ErrorMessage);
+
+            DataRow found = Assert.Single(contact.SearchTelNumber(data.SessionId, "02166000000", false, null).Rows.Cast<DataRow>());
+            Assert.Equal("رضا نوری", found["DependentFullName"]);
+            Assert.Equal(person.GetKeyValue(), found["ComPersonId"]);
+            Assert.Equal(person.GetKeyValue(), dependent.PersonID.Value);
+        }
+
+        [Fact]
         public void SamePersonIsFoundByNationalCodeButNotItself()
         {
             TData data = Db.Connect();

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
+using System.Linq;
 
 namespace BaseOperationClass.Common
 {
@@ -87,6 +88,32 @@ namespace BaseOperationClass.Common
                 + " from ComContact C left join PersonCompnay P on (P.PersonId = C.PersonID) left join ComPersonDependent D on (D.DependentID = C.DependentID)"
                 + " where C.Phone like @p0 or C.Phone2 like @p0 or C.PhoneWork like @p0 or C.PhoneHome like @p0 or C.Mobile like @p0 or C.Mobile2 like @p0 or C.OtherPhones like @p0",
                 WithEnd ? "%" + TelNumber : TelNumber);
+        }
+
+        /// <summary>
+        /// Inserts Person and, when given, Dependent of it, then this contact of theirs. The
+        /// contact's new key; 0 when one of them fails.
+        /// </summary>
+        public int MainInsert(long SessionId, PersonCompnay Person, ComPersonDependent Dependent = null)
+        {
+            int person = Person.MainInsert(SessionId);
+            if (person == 0) { ErrorMessage = Person.ErrorMessage; return 0; }
+            PersonID.Value = person;
+            if (Dependent != null)
+            {
+                Dependent.PersonID.Value = person;
+                int dependent = Dependent.MainInsert(SessionId);
+                if (dependent == 0) { ErrorMessage = Dependent.ErrorMessage; return 0; }
+                DependentID.Value = dependent;
+            }
+            return MainInsert(SessionId);
+        }
+
+        /// <summary>Writes the values set on Person, then those set on this contact.</summary>
+        public bool MainUpdate(long SessionId, PersonCompnay Person)
+        {
+            if (!Person.MainUpdate(SessionId, Person.Fields.Where(f => f.IsMainField && !f.IsNull).ToList())) { ErrorMessage = Person.ErrorMessage; return false; }
+            return MainUpdate(SessionId, Fields.Where(f => f.IsMainField && !f.IsNull).ToList());
         }
     }
 }

@@ -5,17 +5,10 @@ using System.Data;
 namespace BaseOperationClass.Common
 {
     /// <summary>The goods (table ServiceGoods) as the stock and sale lists show them.</summary>
-    public class ComGoods : TBaseOperation
+    public class ComGoods : ServiceGoods
     {
-        public FieldInfo ServiceGoodsId, ServiceGoodsCode, ServiceGoodsDesc;
-
         public ComGoods(MHMiddle.TMiddleLayer MiddleLayer) : base(MiddleLayer)
         {
-            SetMainTable("ServiceGoods", 0, "ServiceGoodsId");
-            OrderBy = "ServiceGoods.ServiceGoodsCode";
-            ServiceGoodsId = AddField("ServiceGoodsId", typeof(int));
-            ServiceGoodsCode = AddField("ServiceGoodsCode", typeof(string));
-            ServiceGoodsDesc = AddField("ServiceGoodsDesc", typeof(string));
         }
 
         /// <summary>The goods that stock StockId does not hold yet (ComStockGoods).</summary>

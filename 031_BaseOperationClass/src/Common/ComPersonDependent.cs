@@ -34,5 +34,11 @@ namespace BaseOperationClass.Common
             InActive = AddField("InActive", typeof(bool));
             IsDeleted = AddField("IsDeleted", typeof(bool));
         }
+
+        /// <summary>Writes Fields of the dependent; the person's tafsili (TafsiliTypeId, TafsiliId) keeps its own name.</summary>
+        public bool MainUpdate(long SessionId, int TafsiliTypeId, int TafsiliId, List<FieldInfo> Fields)
+        {
+            return MainUpdate(SessionId, Fields);
+        }
     }
 }

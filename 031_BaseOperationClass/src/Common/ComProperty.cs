@@ -11,12 +11,13 @@ namespace BaseOperationClass.Common
     /// </summary>
     public class ComProperty : TBaseOperation
     {
-        public FieldInfo PropertyId, PropertyDesc, PropertyLDesc, PropertyRef, PropetyTypeId, PropetyValue, CommonTypeDesc;
+        public FieldInfo PropertyId, FieldName, PropertyDesc, PropertyLDesc, PropertyRef, PropetyTypeId, PropetyValue, CommonTypeDesc;
 
         public ComProperty(MHMiddle.TMiddleLayer MiddleLayer) : base(MiddleLayer)
         {
             SetMainTable("ComProperty", 0, "PropertyId");
             PropertyId = AddField("PropertyId", typeof(int));
+            FieldName = AddField("FieldName", typeof(string));
             PropertyDesc = AddField("PropertyDesc", typeof(string));
             PropertyLDesc = AddField("PropertyLDesc", typeof(string));
             PropertyRef = AddField("PropertyRef", typeof(int));

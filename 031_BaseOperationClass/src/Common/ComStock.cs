@@ -32,5 +32,11 @@ namespace BaseOperationClass.Common
         {
             return SelectRows(SessionId, null, "exists (select 1 from SysTablesUser where SysTablesUser.StockID = ComStock.StockID and SysTablesUser.UserID = @x0)", AGroupId);
         }
+
+        /// <summary>The active stocks, narrowed by MethodInfo, for a voucher's header or (IsDetail) its rows alike.</summary>
+        public DataTable MainShowSelect(long SessionId, TMethodInfo MethodInfo, bool IsDetail, PlaceInfo PlaceInfo)
+        {
+            return SelectRows(SessionId, MethodInfo, "isnull(ComStock.InActive, 0) = 0");
+        }
     }
 }

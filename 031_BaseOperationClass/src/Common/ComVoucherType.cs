@@ -40,7 +40,7 @@ namespace BaseOperationClass.Common
         }
 
         /// <summary>The voucher types of system ASystemId (any for 0) numbered by identity AVoucherIdentityId, narrowed by MethodInfo.</summary>
-        public DataTable ShowWithVoucherIdentity(long SessionId, int ASystemId, int AVoucherIdentityId, TMethodInfo MethodInfo)
+        public DataTable ShowWithVoucherIdentity(long SessionId, int ASystemId, int AVoucherIdentityId, TMethodInfo MethodInfo = null)
         {
             return SelectRows(SessionId, MethodInfo, "(@x0 = 0 or ComVoucherType.SystemId = @x0) and ComVoucherType.VoucherIdentityId = @x1", ASystemId, AVoucherIdentityId);
         }

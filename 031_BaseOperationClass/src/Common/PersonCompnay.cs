@@ -17,10 +17,12 @@ namespace BaseOperationClass.Common
             CustomerClassId, CustomerClassDesc, ProviderClassId, ProviderClassDesc, PersonNumber, ContactId, Phone, Mobile, Address,
             PostCode, UserName;
 
-        /// <summary>Set by a form that fills the fields itself instead of from its bound controls.</summary>
-        public bool ReadFromControl = true;
         /// <summary>Whether the last save also wrote a related record.</summary>
         public bool IsRelatedInsertUpdate;
+
+        public PersonCompnay() : this(null)
+        {
+        }
 
         public PersonCompnay(MHMiddle.TMiddleLayer MiddleLayer) : base(MiddleLayer)
         {
@@ -66,7 +68,7 @@ namespace BaseOperationClass.Common
         }
 
         /// <summary>The active persons and companies, narrowed by MethodInfo, for a lookup.</summary>
-        public DataTable MainShowLimitColumn(long SessionId, TMethodInfo MethodInfo, PlaceInfo PlaceInfo = null)
+        public DataTable MainShowLimitColumn(long SessionId, TMethodInfo MethodInfo = null, PlaceInfo PlaceInfo = null)
         {
             return SelectRows(SessionId, MethodInfo, "isnull(PersonCompnay.InActive, 0) = 0");
         }

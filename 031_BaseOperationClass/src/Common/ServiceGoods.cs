@@ -132,7 +132,7 @@ namespace BaseOperationClass.Common
         /// GoodsIds when given, only BarCode when given.
         /// </summary>
         public DataTable SelectForVouchers(long SessionId, TMethodInfo MethodInfo, DataTable Parameters, string VoucherDate, int StockId, bool WithRemain, bool OnlyWithRemain,
-            int SystemId, DataTable Properties, PlaceInfo PlaceInfo, bool IsConsume, bool WithService, List<int> GoodsIds, string BarCode = "", int PersonId = 0)
+            int SystemId, DataTable Properties, PlaceInfo PlaceInfo, bool IsConsume = false, bool WithService = false, List<int> GoodsIds = null, string BarCode = "", int PersonId = 0)
         {
             var mi = MethodInfo ?? new TMethodInfo(FMiddleLayer);
             if (GoodsIds != null && GoodsIds.Count > 0)

@@ -12,6 +12,10 @@ namespace BaseOperationClass.Sale
         /// <summary>Which count of elements a voucher keeps.</summary>
         public enum AddSubCountpKey { SaleCountKey, BuyCountKey, InvCountKey }
 
+        public ComAddSubElement() : this(null)
+        {
+        }
+
         public ComAddSubElement(MHMiddle.TMiddleLayer MiddleLayer) : base(MiddleLayer)
         {
             SetMainTable("ComAddSubElement", 0, "AddElementID");

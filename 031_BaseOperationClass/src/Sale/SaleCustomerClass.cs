@@ -15,6 +15,10 @@ namespace BaseOperationClass.Sale
 
         public FieldInfo SaleCustomerClassId, CustomerClassID, CustomerClassCode, CustomerClassDesc, FatherId, CustomerClassLevel, PersonTypeId, InActive;
 
+        public SaleCustomerClass() : this(null)
+        {
+        }
+
         public SaleCustomerClass(MHMiddle.TMiddleLayer MiddleLayer) : base(MiddleLayer)
         {
             SetMainTable("SaleCustomerClass", 0, "CustomerClassID");
