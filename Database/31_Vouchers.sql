@@ -85,6 +85,7 @@ CREATE TABLE dbo.SaleHeader (
     Volume decimal(18, 4) NULL,
     VoucherDesc nvarchar(200) NULL,
     CreateDate nvarchar(200) NULL,
+    BuySaleWithPrice bit NULL,
     PorsantDate nvarchar(10) NULL,
     IsDeleted bit NULL,
     IsTemp bit NULL
@@ -157,6 +158,8 @@ CREATE TABLE dbo.BuyHeader (
     BuyRequestPersonID int NULL,
     BuyPlaceRequestID int NULL,
     BuyTypeID int NULL,
+    CurrencySaleType bit NULL,
+    IsAccMode bit NULL,
     PaymentWayID int NULL,
     PayWayDays int NULL,
     StockID int NULL,
@@ -334,6 +337,7 @@ GO
 
 CREATE TABLE dbo.BuyProvider (
     ProviderId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    ProviderCode nvarchar(200) NULL,
     PersonId int NULL,
     TafsiliId int NULL,
     ServiceDate nvarchar(200) NULL,
@@ -445,35 +449,6 @@ CREATE TABLE dbo.TrhTankhahDarCurrency (
     TafsiliId int NULL,
     HasCurrency bit NULL,
     InActive bit NULL
-)
-GO
-
--- The price lists (031 PriceListHeader) and their rows.
-CREATE TABLE dbo.PriceListHeader (
-    PriceListHeaderID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
-    VoucherNumber int NULL,
-    VoucherDate nvarchar(10) NULL,
-    PriceListStartDate nvarchar(10) NULL,
-    PriceListEndDate nvarchar(10) NULL,
-    PriceListDesc nvarchar(200) NULL,
-    IsConsumeList bit NULL,
-    SystemId int NULL,
-    YearId int NULL
-)
-GO
-CREATE TABLE dbo.PriceListDetail (
-    PriceListDetailID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
-    PriceListHeaderID int NULL,
-    RowNum int NULL,
-    ServiceGoodsID int NULL,
-    UnitID int NULL,
-    UnitDesc nvarchar(200) NULL,
-    SecUnitDesc nvarchar(200) NULL,
-    PriceListFee decimal(18, 4) NULL,
-    SecPriceListFee decimal(18, 4) NULL,
-    FeeConsume decimal(18, 4) NULL,
-    ChangeValue decimal(18, 4) NULL,
-    DetailDesc nvarchar(200) NULL
 )
 GO
 

@@ -21,6 +21,7 @@ CREATE TABLE dbo.PriceListHeader (
     PriceListDesc nvarchar(400) NULL,
     IsConsumeList bit NOT NULL DEFAULT 0,
     YearId int NULL,
+    SystemId int NULL,
     IsDeleted bit NOT NULL DEFAULT 0,
     IsTemp bit NOT NULL DEFAULT 0
 )

@@ -4,6 +4,8 @@ using System.Linq;
 using BaseOperationClass.Accounting;
 using BaseOperationClass.BuyVoucher;
 using BaseOperationClass.InvVoucher;
+using BaseOperationClass.SaleVoucher;
+using BaseOperationClass.TrhVoucher;
 using DataApp;
 using Xunit;
 
@@ -95,6 +97,31 @@ namespace Erp.Tests
             Assert.False(hasError, error);
             // 80 of service cost over 200 and 600 of goods: the first row takes 20, 10 a unit.
             Assert.Equal(110m, System.Convert.ToDecimal(priced.Rows[0]["RemainPrice"]));
+        }
+
+        [Fact]
+        public void FactorLeftToPayIsItsAmountLessTheDocumentsPaidForIt()
+        {
+            TData data = Db.Connect();
+            var sale = new SaleFactor(data.MiddleLayer);
+            int paid = Insert(data, sale, (sale.VoucherDate, "1402/05/01"), (sale.TafsiliId, 9101), (sale.VoucherTypeID, 1));
+            int open = Insert(data, sale, (sale.VoucherDate, "1402/05/02"), (sale.TafsiliId, 9101), (sale.VoucherTypeID, 1));
+            var d = sale.Detail;
+            Insert(data, d, (d.SaleHeaderID, paid), (d.Quantity, 1m), (d.RowMab, 500m));
+            Insert(data, d, (d.SaleHeaderID, open), (d.Quantity, 2m), (d.RowMab, 300m));
+            var doc = new TrhReceiveDoc(data.MiddleLayer);
+            int received = Insert(data, doc, (doc.VoucherDate, "1402/05/03"), (doc.TafsiliId, 9101), (doc.ReferHeaderId, paid));
+            Insert(data, doc.Detail, (doc.Detail.DocumentHeaderID, received), (doc.Detail.Price, 500m), (doc.Detail.DocNum, "C-1"));
+            Insert(data, doc.Detail, (doc.Detail.DocumentHeaderID, Insert(data, doc, (doc.TafsiliId, 9101), (doc.ReferHeaderId, open))), (doc.Detail.Price, 120m));
+
+            DataTable left = sale.MainShowTrhPaymentForm(data.SessionId, 0, true, 9101, null, 1, 0, null, 0);
+            Assert.True(left != null, sale.ErrorMessage);
+            DataRow row = Assert.Single(left.Rows.Cast<DataRow>());
+            Assert.Equal(open, (int)row[sale.SaleHeaderID.GridFieldName]);
+            Assert.Equal(180m, System.Convert.ToDecimal(row[sale.RemainPayment.GridFieldName]));
+            Assert.Equal(2, sale.MainShowTrhPaymentForm(data.SessionId, 1, true, 9101, null, 1, 0, null, 0).Rows.Count);
+            DataTable payments = sale.GetFactorPaymentVoucher(data.SessionId, new List<int> { paid }, null, null, null);
+            Assert.Equal("C-1", (string)Assert.Single(payments.Rows.Cast<DataRow>())["DocNum"]);
         }
 
         /// <summary>The key of the first row of purchase AHeaderId, as a receipt's row refers to it.</summary>

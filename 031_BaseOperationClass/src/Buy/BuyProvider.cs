@@ -15,7 +15,7 @@ namespace BaseOperationClass.Buy
         {
             SetMainTable("BuyProvider", 0, "ProviderId");
             ProviderId = AddField("ProviderId", typeof(int));
-            ProviderCode = AddExpressionField("ProviderCode", "(select R.PersonCode from PersonCompnay R where R.PersonId = BuyProvider.ProviderId)", typeof(string));
+            ProviderCode = AddField("ProviderCode", typeof(string));
             PersonId = AddField("PersonId", typeof(int));
             FullName = AddExpressionField("FullName", "(select coalesce(P.PersonTitle, ltrim(isnull(P.PersonFName, '') + ' ' + isnull(P.PersonLName, ''))) from PersonCompnay P where P.PersonId = BuyProvider.PersonId)", typeof(string));
             TafsiliId = AddField("TafsiliId", typeof(int));

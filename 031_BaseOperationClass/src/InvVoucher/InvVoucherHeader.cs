@@ -46,7 +46,7 @@ namespace BaseOperationClass.InvVoucher
                 ServiceGoodsDesc = AddExpressionField("ServiceGoodsDesc", "(select R.ServiceGoodsDesc from ServiceGoods R where R.ServiceGoodsId = InvVoucherDetail.ServiceGoodsID)", typeof(string));
                 BarCode = AddField("BarCode", typeof(string));
                 GoodsGroupDesc = AddExpressionField("GoodsGroupDesc", "(select R.SGGroupDesc from ComSGGroup R inner join ServiceGoods G on (G.SGGroupId = R.SGGroupId) where G.ServiceGoodsId = InvVoucherDetail.ServiceGoodsID)", typeof(string));
-                SGTypeDesc = AddExpressionField("SGTypeDesc", "(select R.SGTypeDesc from ComSGType R inner join ServiceGoods G on (G.SGTypeId = R.SGTypeId) where G.ServiceGoodsId = InvVoucherDetail.ServiceGoodsID)", typeof(string));
+                SGTypeDesc = AddExpressionField("SGTypeDesc", "(select R.CommonDesc from CommonInfo R inner join ServiceGoods G on (G.TypeID = R.CommonId) where G.ServiceGoodsId = InvVoucherDetail.ServiceGoodsID)", typeof(string));
                 StockID = AddField("StockID", typeof(int));
                 DetStockCode = AddExpressionField("DetStockCode", "(select R.StockCode from ComStock R where R.StockID = InvVoucherDetail.StockID)", typeof(string));
                 DetStockDesc = AddExpressionField("DetStockDesc", "(select R.StockDesc from ComStock R where R.StockID = InvVoucherDetail.StockID)", typeof(string));
@@ -55,7 +55,7 @@ namespace BaseOperationClass.InvVoucher
                 SecQuantityRemain = AddField("SecQuantityRemain", typeof(decimal));
                 UnitSecID = AddField("UnitSecID", typeof(int));
                 SecUnitDesc = AddExpressionField("SecUnitDesc", "(select R.SecUnitDesc from ComUnitSec R where R.UnitSecID = InvVoucherDetail.UnitSecID)", typeof(string));
-                UnitDesc = AddExpressionField("UnitDesc", "(select R.UnitDesc from ComUnit R inner join ServiceGoods G on (G.UnitId = R.ComUnitId) where G.ServiceGoodsId = InvVoucherDetail.ServiceGoodsID)", typeof(string));
+                UnitDesc = AddExpressionField("UnitDesc", "(select R.UnitDesc from ComUnit R inner join ServiceGoods G on (G.UnitID = R.UnitID) where G.ServiceGoodsId = InvVoucherDetail.ServiceGoodsID)", typeof(string));
                 SecUnitType = AddField("SecUnitType", typeof(int));
                 ChangeValue = AddField("ChangeValue", typeof(decimal));
                 Price = AddField("Price", typeof(decimal));

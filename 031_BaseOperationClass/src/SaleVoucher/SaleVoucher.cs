@@ -43,7 +43,7 @@ namespace BaseOperationClass.SaleVoucher
                 SecQuantity = AddField("SecQuantity", typeof(decimal));
                 UnitSecID = AddField("UnitSecID", typeof(int));
                 SecUnitDesc = AddExpressionField("SecUnitDesc", "(select R.SecUnitDesc from ComUnitSec R where R.UnitSecID = SaleDetail.UnitSecID)", typeof(string));
-                UnitDesc = AddExpressionField("UnitDesc", "(select R.UnitDesc from ComUnit R inner join ServiceGoods G on (G.UnitId = R.ComUnitId) where G.ServiceGoodsId = SaleDetail.ServiceGoodsID)", typeof(string));
+                UnitDesc = AddExpressionField("UnitDesc", "(select R.UnitDesc from ComUnit R inner join ServiceGoods G on (G.UnitID = R.UnitID) where G.ServiceGoodsId = SaleDetail.ServiceGoodsID)", typeof(string));
                 SecUnitType = AddField("SecUnitType", typeof(int));
                 UnitType = AddField("UnitType", typeof(int));
                 ChangeValue = AddField("ChangeValue", typeof(decimal));
@@ -155,7 +155,7 @@ namespace BaseOperationClass.SaleVoucher
             CustomerFax = AddExpressionField("CustomerFax", "(select min(CT.Fax) from SaleCustomer C inner join ComContact CT on (CT.PersonID = C.PersonID) where C.CustomerID = SaleHeader.CustomerID)", typeof(string));
             PersonID = AddExpressionField("PersonID", "(select C.PersonID from SaleCustomer C where C.CustomerID = SaleHeader.CustomerID)", typeof(int));
             CustomerClassId = AddExpressionField("CustomerClassId", "(select C.CustomerClassID from SaleCustomer C where C.CustomerID = SaleHeader.CustomerID)", typeof(int));
-            BuySaleWithPrice = AddExpressionField("BuySaleWithPrice", "(select R.BuySaleWithPrice from ComSaleType R where R.BuySaleTypeID = SaleHeader.SaleTypeID)", typeof(bool));
+            BuySaleWithPrice = AddField("BuySaleWithPrice", typeof(bool));
             Mab = AddExpressionField("Mab", "isnull((select sum(D.RowMab) from SaleDetail D where D.SaleHeaderID = SaleHeader.SaleHeaderID), 0)", typeof(decimal));
             MabPayment = AddExpressionField("MabPayment", "isnull((select sum(DD.Price) from TrhDocumentDetail DD inner join TrhDocumentHeader DH on (DH.DocumentHeaderID = DD.DocumentHeaderID) where DH.ReferHeaderId = SaleHeader.SaleHeaderID), 0)", typeof(decimal));
             RemainPayment = AddExpressionField("RemainPayment", "isnull((select sum(D.RowMab) from SaleDetail D where D.SaleHeaderID = SaleHeader.SaleHeaderID), 0) - isnull((select sum(DD.Price) from TrhDocumentDetail DD inner join TrhDocumentHeader DH on (DH.DocumentHeaderID = DD.DocumentHeaderID) where DH.ReferHeaderId = SaleHeader.SaleHeaderID), 0)", typeof(decimal));
