@@ -55,7 +55,13 @@ CREATE TABLE dbo.SaleDetail (
     SendQty decimal(18, 4) NULL,
     Store nvarchar(200) NULL,
     PackNum int NULL,
-    MergedPropertyId int NULL
+    MergedPropertyId int NULL,
+    PackCount decimal(18, 4) NULL,
+    PackValue decimal(18, 4) NULL,
+    PrimitiveCost decimal(18, 4) NULL,
+    Freight decimal(18, 4) NULL,
+    ExtraServicesCost decimal(18, 4) NULL,
+    EtiketCost decimal(18, 4) NULL
 )
 GO
 
@@ -88,7 +94,8 @@ CREATE TABLE dbo.SaleHeader (
     BuySaleWithPrice bit NULL,
     PorsantDate nvarchar(10) NULL,
     IsDeleted bit NULL,
-    IsTemp bit NULL
+    IsTemp bit NULL,
+    DistributerId int NULL
 )
 GO
 
@@ -458,11 +465,14 @@ CREATE TABLE dbo.TrhDocumentDetail (
     DocumentHeaderID int NULL,
     RowNum nvarchar(200) NULL,
     RPWayId int NULL,
+    ChequeID int NULL,
+    ChequeStat int NULL,
     DocNum nvarchar(200) NULL,
     Serial nvarchar(200) NULL,
     MaturityDate nvarchar(200) NULL,
     Price decimal(18, 4) NULL,
     DocPrice decimal(18, 4) NULL,
+    DocPriceRial decimal(18, 4) NULL,
     BankID int NULL,
     BranchCode nvarchar(200) NULL,
     BankBranch nvarchar(200) NULL,
@@ -488,20 +498,35 @@ CREATE TABLE dbo.TrhDocumentHeader (
     VoucherNumber int NULL,
     VoucherDate nvarchar(200) NULL,
     VoucherTypeID int NULL,
+    VoucherType_Type2 nvarchar(200) NULL,
     DocumentTypeID int NULL,
     YearId int NULL,
     TafsiliId int NULL,
+    FifthId int NULL,
+    SixthId int NULL,
+    SeventhId int NULL,
     CashierCurrencyID int NULL,
+    ToCashierCurrencyID int NULL,
+    BankAccountID int NULL,
     RPWayId int NULL,
     ReferNumber nvarchar(200) NULL,
+    ReferDate nvarchar(200) NULL,
     ReferHeaderId int NULL,
+    RecPayOrderId int NULL,
+    RecPayOrderNumber nvarchar(200) NULL,
+    RecPayOrderDate nvarchar(200) NULL,
+    IsChequeSelected bit NULL,
     VoucherIdentityId int NULL,
     VoucherNature int NULL,
     PlaceId int NULL,
     CashMab decimal(18, 4) NULL,
+    AccVoucherNum nvarchar(200) NULL,
     VoucherDesc nvarchar(200) NULL,
     IsDeleted bit NULL,
-    IsTemp bit NULL
+    IsTemp bit NULL,
+    CashMoeenID int NULL,
+    CashTafsiliID int NULL,
+    HasCashTafsili bit NULL
 )
 GO
 
@@ -520,8 +545,30 @@ CREATE TABLE dbo.TrhCTDetail (
     CTDetailID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
     CTHeaderID int NULL,
     RowNum nvarchar(200) NULL,
-    TafsiliId int NULL,
+    RPWayId int NULL,
+    ChequeID int NULL,
+    ChequeStat int NULL,
+    DocNum nvarchar(200) NULL,
+    Serial nvarchar(200) NULL,
+    MaturityDate nvarchar(200) NULL,
     Price decimal(18, 4) NULL,
+    DocPrice decimal(18, 4) NULL,
+    DocPriceRial decimal(18, 4) NULL,
+    BankID int NULL,
+    BranchCode nvarchar(200) NULL,
+    BankBranch nvarchar(200) NULL,
+    LocationID int NULL,
+    AccountId int NULL,
+    TafsiliId int NULL,
+    FifthId int NULL,
+    SixthId int NULL,
+    SeventhId int NULL,
+    BankAccountID int NULL,
+    CashierCurrencyID int NULL,
+    TankhahDarCurrencyId int NULL,
+    RecPayOrderId int NULL,
+    RecPayOrderNumber nvarchar(200) NULL,
+    PaymentNumber nvarchar(200) NULL,
     DetailDesc nvarchar(200) NULL
 )
 GO
@@ -530,6 +577,7 @@ CREATE TABLE dbo.TrhCTHeader (
     CTHeaderID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
     VoucherNumber int NULL,
     VoucherDate nvarchar(200) NULL,
+    VoucherTypeID int NULL,
     SecondNumber int NULL,
     ReferNumber nvarchar(200) NULL,
     ReferDate nvarchar(200) NULL,
@@ -540,6 +588,7 @@ CREATE TABLE dbo.TrhCTHeader (
     IsTemp bit NULL
 )
 GO
+
 
 -- The detections (serial, batch, expiry, ...) of the goods in the stocks.
 CREATE TABLE dbo.InvDetection (

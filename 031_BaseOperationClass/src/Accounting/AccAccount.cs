@@ -31,10 +31,10 @@ namespace BaseOperationClass.Accounting
             return SelectRows(SessionId, null, "exists (select 1 from SysTablesUser where SysTablesUser.AccountID = AccAccount.AccountID and SysTablesUser.UserID = @x0)", AUserId > 0 ? AUserId : AGroupId);
         }
 
-        /// <summary>The moeen accounts (level 3).</summary>
-        public DataTable MoeenShow(long SessionId)
+        /// <summary>The moeen accounts (level 3), narrowed by MethodInfo.</summary>
+        public DataTable MoeenShow(long SessionId, TMethodInfo MethodInfo = null, PlaceInfo PlaceInfo = null)
         {
-            return SelectRows(SessionId, null, "AccAccount.AccountLevel = 3");
+            return SelectRows(SessionId, MethodInfo, "AccAccount.AccountLevel = 3");
         }
     }
 }

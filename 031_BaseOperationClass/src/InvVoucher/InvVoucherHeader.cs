@@ -215,6 +215,12 @@ namespace BaseOperationClass.InvVoucher
 
         private long FSessionId;
 
+        /// <summary>The headers with their rows that MethodInfo chooses, for the list grid.</summary>
+        public DataTable MainMDShow(long SessionId, TMethodInfo MethodInfo, PlaceInfo PlaceInfo, object GridList)
+        {
+            return MainMDShow(SessionId, MethodInfo, PlaceInfo);
+        }
+
         /// <summary>The voucher types of the voucher's entity (ComVoucherType rows).</summary>
         public DataTable GetVoucherTypeDt()
         {

@@ -26,6 +26,10 @@ namespace BaseOperationClass.SaleVoucher
                 RetQuantity, RetRemainQuantity, RetSecQuantity, RetUnitSecID, RetSaleDocId, GoodsCount, SaleGoodsCount, SaleGoodsPrice, SendQty, Store,
                 PackNum, MergedPropertyId, CustomerID;
 
+            public FieldInfo PackCount, PackValue, PrimitiveCost, Freight, ExtraServicesCost, EtiketCost, GoodsDesc;
+            /// <summary>The same column as ServiceGoodsID, under the name some forms use.</summary>
+            public FieldInfo GoodsId;
+
             public SaleVoucherDetail(MHMiddle.TMiddleLayer MiddleLayer) : base(MiddleLayer)
             {
                 SetMainTable("SaleDetail", 0, "SaleDetailID");
@@ -91,6 +95,14 @@ namespace BaseOperationClass.SaleVoucher
                 PackNum = AddField("PackNum", typeof(int));
                 MergedPropertyId = AddField("MergedPropertyId", typeof(int));
                 CustomerID = AddExpressionField("CustomerID", "(select H.CustomerID from SaleHeader H where H.SaleHeaderID = SaleDetail.SaleHeaderID)", typeof(int));
+                GoodsId = ServiceGoodsID;
+                PackCount = AddField("PackCount", typeof(decimal));
+                PackValue = AddField("PackValue", typeof(decimal));
+                PrimitiveCost = AddField("PrimitiveCost", typeof(decimal));
+                Freight = AddField("Freight", typeof(decimal));
+                ExtraServicesCost = AddField("ExtraServicesCost", typeof(decimal));
+                EtiketCost = AddField("EtiketCost", typeof(decimal));
+                GoodsDesc = AddExpressionField("GoodsDesc", "(select R.ServiceGoodsDesc from ServiceGoods R where R.ServiceGoodsId = SaleDetail.ServiceGoodsID)", typeof(string));
             }
         }
         public FieldInfo SaleHeaderID, VoucherNumber, VoucherDate, VoucherTypeID, VoucherTypeDesc, VoucherStatID, YearId, SecondNumber, ReferNumber,
@@ -107,6 +119,8 @@ namespace BaseOperationClass.SaleVoucher
         public DataTable ManualHeaderElementTable = new DataTable("ManualHeaderElement");
         /// <summary>The rows a form last showed with their details.</summary>
         public DataTable _mddatatable;
+
+        public FieldInfo DistributerId, DistributerCode, DistributerFullName;
 
         public SaleVoucher(MHMiddle.TMiddleLayer MiddleLayer) : base(MiddleLayer)
         {
@@ -170,6 +184,9 @@ namespace BaseOperationClass.SaleVoucher
             MaturityDate = ResultField("MaturityDate", typeof(string));
             PaymentId = ResultField("PaymentId", typeof(int));
             LoanId = ResultField("LoanId", typeof(int));
+            DistributerId = AddField("DistributerId", typeof(int));
+            DistributerCode = AddExpressionField("DistributerCode", "(select R.PersonCode from PersonCompnay R where R.PersonId = SaleHeader.DistributerId)", typeof(string));
+            DistributerFullName = AddExpressionField("DistributerFullName", "(select coalesce(P.PersonTitle, ltrim(isnull(P.PersonFName, '') + ' ' + isnull(P.PersonLName, ''))) from PersonCompnay P where P.PersonId = SaleHeader.DistributerId)", typeof(string));
         }
 
         /// <summary>The header of the voucher: the voucher itself, whose fields are the header's.</summary>
@@ -193,6 +210,12 @@ namespace BaseOperationClass.SaleVoucher
         /// <summary>The captions of the voucher's other information, from the settings; the voucher has no such fields of its own.</summary>
         public void SettingOtherInfoCaption(BaseOperationClass.System.SysSetting Setting)
         {
+        }
+
+        /// <summary>Shows MainTable, the rows last selected, in the grid.</summary>
+        public bool SetDataMDGrid(object Grid, InfoColumnValue[] SGI, ref string Msg)
+        {
+            return SetDataMDGrid(Grid, SGI, ref Msg, null);
         }
 
         /// <summary>The headers with their rows that MethodInfo chooses, for the list grid.</summary>

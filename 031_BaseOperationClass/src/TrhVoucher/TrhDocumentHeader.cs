@@ -14,11 +14,11 @@ namespace BaseOperationClass.TrhVoucher
         /// <summary>The rows of a treasury document (table TrhDocumentDetail): a way of receipt or payment, a cheque's bank and number, an amount and its accounts.</summary>
         public class TrhDocumentDetail : TBaseOperation
         {
-            public FieldInfo DocumentDetailID, DocumentHeaderID, RowNum, RPWayId, DocNum, Serial, MaturityDate, Price, DocPrice, BankID, BankCode,
-                BankDesc, BranchCode, BankBranch, LocationID, LocationCode, LocationDesc, AccountId, AccountCode, AccountDesc, AccountFullCode,
-                HasTafsili, HasFifth, HasSixth, HasSeventh, TafsiliId, TafsiliCode, TafsiliDesc, FifthId, FifthCode, FifthDesc, SixthId, SixthCode,
-                SixthDesc, SeventhId, SeventhCode, SeventhDesc, BankAccountID, CashierCurrencyID, TankhahDarCurrencyId, RecPayOrderId, RecPayOrderNumber,
-                PaymentNumber, CTDetailID, DetailDesc, VoucherDate, VoucherDesc, VoucherTypeID, VoucherTypeDesc;
+            public FieldInfo DocumentDetailID, DocumentHeaderID, RowNum, RPWayId, ChequeID, ChequeStat, DocNum, Serial, MaturityDate, Price, DocPrice,
+                DocPriceRial, BankID, BankCode, BankDesc, BranchCode, BankBranch, LocationID, LocationCode, LocationDesc, AccountId, AccountCode,
+                AccountDesc, AccountFullCode, HasTafsili, HasFifth, HasSixth, HasSeventh, TafsiliId, TafsiliCode, TafsiliDesc, FifthId, FifthCode,
+                FifthDesc, SixthId, SixthCode, SixthDesc, SeventhId, SeventhCode, SeventhDesc, BankAccountID, CashierCurrencyID, TankhahDarCurrencyId,
+                RecPayOrderId, RecPayOrderNumber, PaymentNumber, CTDetailID, DetailDesc, VoucherDate, VoucherDesc, VoucherTypeID, VoucherTypeDesc;
 
             public TrhDocumentDetail(MHMiddle.TMiddleLayer MiddleLayer) : base(MiddleLayer)
             {
@@ -27,11 +27,14 @@ namespace BaseOperationClass.TrhVoucher
                 DocumentHeaderID = AddField("DocumentHeaderID", typeof(int));
                 RowNum = AddField("RowNum", typeof(string));
                 RPWayId = AddField("RPWayId", typeof(int));
+                ChequeID = AddField("ChequeID", typeof(int));
+                ChequeStat = AddField("ChequeStat", typeof(int));
                 DocNum = AddField("DocNum", typeof(string));
                 Serial = AddField("Serial", typeof(string));
                 MaturityDate = AddField("MaturityDate", typeof(string));
                 Price = AddField("Price", typeof(decimal));
                 DocPrice = AddField("DocPrice", typeof(decimal));
+                DocPriceRial = AddField("DocPriceRial", typeof(decimal));
                 BankID = AddField("BankID", typeof(int));
                 BankCode = AddExpressionField("BankCode", "(select R.BankCode from ComBank R where R.BankID = TrhDocumentDetail.BankID)", typeof(string));
                 BankDesc = AddExpressionField("BankDesc", "(select R.BankDesc from ComBank R where R.BankID = TrhDocumentDetail.BankID)", typeof(string));
@@ -74,9 +77,16 @@ namespace BaseOperationClass.TrhVoucher
                 VoucherTypeDesc = AddExpressionField("VoucherTypeDesc", "(select R.VoucherTypeDesc from ComVoucherType R inner join TrhDocumentHeader H on (H.VoucherTypeID = R.VoucherTypeID) where H.DocumentHeaderID = TrhDocumentDetail.DocumentHeaderID)", typeof(string));
             }
         }
-        public FieldInfo DocumentHeaderID, VoucherNumber, VoucherDate, VoucherTypeID, DocumentTypeID, YearId, TafsiliId, CashierCurrencyID,
-            CashierFullName, RPWayId, ReferNumber, ReferHeaderId, VoucherIdentityId, VoucherNature, PlaceId, CashMab, VoucherDesc;
-        public FieldInfo RPWayDesc;
+        public FieldInfo DocumentHeaderID, VoucherNumber, VoucherDate, VoucherTypeID, VoucherTypeDesc, VoucherType_Type2, DocumentTypeID, YearId,
+            TafsiliId, OtherSideCode, OtherSideDesc, FifthId, FifthCode, FifthDesc, SixthId, SixthCode, SixthDesc, SeventhId, SeventhCode,
+            SeventhDesc, CashierCurrencyID, CashierFullName, ToCashierCurrencyID, BankAccountID, RPWayId, ReferNumber, ReferDate, ReferHeaderId,
+            RecPayOrderId, RecPayOrderNumber, RecPayOrderDate, IsChequeSelected, VoucherIdentityId, VoucherNature, PlaceId, CashMab, AccVoucherNum,
+            VoucherDesc;
+        public FieldInfo RPWayDesc, RPWayCode;
+        /// <summary>The columns of a document's cash moeen and tafsili, as rows of any document name them.</summary>
+        public static readonly FieldInfo CashMoeenID = new FieldInfo(null, "TrhDocumentHeader", "CashMoeenID", typeof(int)),
+            CashTafsiliID = new FieldInfo(null, "TrhDocumentHeader", "CashTafsiliID", typeof(int)),
+            HasCashTafsili = new FieldInfo(null, "TrhDocumentHeader", "HasCashTafsili", typeof(bool));
         public TrhDocumentDetail Detail;
         /// <summary>The bank deposits (TrhVarizi rows) a receipt document is saved with.</summary>
         public DataTable VariziDT;
@@ -88,21 +98,45 @@ namespace BaseOperationClass.TrhVoucher
             VoucherNumber = AddField("VoucherNumber", typeof(int));
             VoucherDate = AddField("VoucherDate", typeof(string));
             VoucherTypeID = AddField("VoucherTypeID", typeof(int));
+            VoucherTypeDesc = AddExpressionField("VoucherTypeDesc", "(select R.VoucherTypeDesc from ComVoucherType R where R.VoucherTypeID = TrhDocumentHeader.VoucherTypeID)", typeof(string));
+            VoucherType_Type2 = AddField("VoucherType_Type2", typeof(string));
             DocumentTypeID = AddField("DocumentTypeID", typeof(int));
             YearId = AddField("YearId", typeof(int));
             TafsiliId = AddField("TafsiliId", typeof(int));
+            OtherSideCode = AddExpressionField("OtherSideCode", "(select R.TafsiliCode from AccTafsili R where R.TafsiliId = TrhDocumentHeader.TafsiliId)", typeof(string));
+            OtherSideDesc = AddExpressionField("OtherSideDesc", "(select R.TafsiliDesc from AccTafsili R where R.TafsiliId = TrhDocumentHeader.TafsiliId)", typeof(string));
+            FifthId = AddField("FifthId", typeof(int));
+            FifthCode = AddExpressionField("FifthCode", "(select R.TafsiliCode from AccTafsili R where R.TafsiliId = TrhDocumentHeader.FifthId)", typeof(string));
+            FifthDesc = AddExpressionField("FifthDesc", "(select R.TafsiliDesc from AccTafsili R where R.TafsiliId = TrhDocumentHeader.FifthId)", typeof(string));
+            SixthId = AddField("SixthId", typeof(int));
+            SixthCode = AddExpressionField("SixthCode", "(select R.TafsiliCode from AccTafsili R where R.TafsiliId = TrhDocumentHeader.SixthId)", typeof(string));
+            SixthDesc = AddExpressionField("SixthDesc", "(select R.TafsiliDesc from AccTafsili R where R.TafsiliId = TrhDocumentHeader.SixthId)", typeof(string));
+            SeventhId = AddField("SeventhId", typeof(int));
+            SeventhCode = AddExpressionField("SeventhCode", "(select R.TafsiliCode from AccTafsili R where R.TafsiliId = TrhDocumentHeader.SeventhId)", typeof(string));
+            SeventhDesc = AddExpressionField("SeventhDesc", "(select R.TafsiliDesc from AccTafsili R where R.TafsiliId = TrhDocumentHeader.SeventhId)", typeof(string));
             CashierCurrencyID = AddField("CashierCurrencyID", typeof(int));
             CashierFullName = AddExpressionField("CashierFullName", "(select R.TafsiliDesc from TrhCashierCurrency C inner join AccTafsili R on (R.TafsiliId = C.TafsiliId) where C.CashierCurrencyID = TrhDocumentHeader.CashierCurrencyID)", typeof(string));
+            ToCashierCurrencyID = AddField("ToCashierCurrencyID", typeof(int));
+            BankAccountID = AddField("BankAccountID", typeof(int));
             RPWayId = AddField("RPWayId", typeof(int));
             ReferNumber = AddField("ReferNumber", typeof(string));
+            ReferDate = AddField("ReferDate", typeof(string));
             ReferHeaderId = AddField("ReferHeaderId", typeof(int));
+            RecPayOrderId = AddField("RecPayOrderId", typeof(int));
+            RecPayOrderNumber = AddField("RecPayOrderNumber", typeof(string));
+            RecPayOrderDate = AddField("RecPayOrderDate", typeof(string));
+            IsChequeSelected = AddField("IsChequeSelected", typeof(bool));
             VoucherIdentityId = AddField("VoucherIdentityId", typeof(int));
             VoucherNature = AddField("VoucherNature", typeof(int));
             PlaceId = AddField("PlaceId", typeof(int));
             CashMab = AddField("CashMab", typeof(decimal));
+            AccVoucherNum = AddField("AccVoucherNum", typeof(string));
             VoucherDesc = AddField("VoucherDesc", typeof(string));
             VoucherNumber.IsAutoNumber = true;
             RPWayDesc = ResultField("RPWayDesc", typeof(string));
+            RPWayCode = ResultField("RPWayCode", typeof(string));
+            foreach (FieldInfo f in new[] { CashMoeenID, CashTafsiliID, HasCashTafsili })
+                AddField(f.FieldName, f.DataType);
             FDetailOperation = Detail = new TrhDocumentDetail(MiddleLayer);
             DetailLinkField = Detail.DocumentHeaderID;
         }
