@@ -3,6 +3,8 @@ using System.Data;
 using System.Linq;
 using BaseOperationClass.Accounting;
 using BaseOperationClass.BuyVoucher;
+using BaseOperationClass.Inv;
+using BaseOperationClass.Sale;
 using BaseOperationClass.InvVoucher;
 using BaseOperationClass.SaleVoucher;
 using BaseOperationClass.TrhVoucher;
@@ -122,6 +124,43 @@ namespace Erp.Tests
             Assert.Equal(2, sale.MainShowTrhPaymentForm(data.SessionId, 1, true, 9101, null, 1, 0, null, 0).Rows.Count);
             DataTable payments = sale.GetFactorPaymentVoucher(data.SessionId, new List<int> { paid }, null, null, null);
             Assert.Equal("C-1", (string)Assert.Single(payments.Rows.Cast<DataRow>())["DocNum"]);
+        }
+
+        [Fact]
+        public void CustomerOfACrmContactBuysAndItsGoodsAreSummed()
+        {
+            TData data = Db.Connect();
+            var customer = new SaleCustomer(data.MiddleLayer);
+            int id = customer.InsertCustomerForCrmInfo(data.SessionId, 0, "Reza", "Karimi");
+            Assert.True(id > 0, customer.ErrorMessage);
+            DataRow row = Assert.Single(customer.ReturnAdditionalInfo(data.SessionId, id).Rows.Cast<DataRow>());
+            Assert.Equal("Reza Karimi", row[customer.PersonFullName.GridFieldName]);
+            Assert.DoesNotContain(customer.MainShowSelect_HasFactor(data.SessionId, null).Rows.Cast<DataRow>(), r => (int)r[customer.CustomerID.GridFieldName] == id);
+
+            var sale = new SaleFactor(data.MiddleLayer);
+            int factor = Insert(data, sale, (sale.VoucherDate, "1402/06/01"), (sale.CustomerID, id));
+            Insert(data, sale.Detail, (sale.Detail.SaleHeaderID, factor), (sale.Detail.ServiceGoodsID, 821), (sale.Detail.Quantity, 2m), (sale.Detail.RowMab, 40m));
+            Insert(data, sale.Detail, (sale.Detail.SaleHeaderID, factor), (sale.Detail.ServiceGoodsID, 821), (sale.Detail.Quantity, 3m), (sale.Detail.RowMab, 60m));
+            DataRow goods = Assert.Single(customer.ShowFactorCustomerGoods(data.SessionId, id).Rows.Cast<DataRow>());
+            Assert.Equal(5m, System.Convert.ToDecimal(goods["Quantity"]));
+            Assert.Equal(100m, System.Convert.ToDecimal(goods["RowMab"]));
+            Assert.Contains(customer.MainShowSelect_HasFactor(data.SessionId, null).Rows.Cast<DataRow>(), r => (int)r[customer.CustomerID.GridFieldName] == id);
+        }
+
+        [Fact]
+        public void DetectionsOfAGoodsAreThoseOfItsStockRegisteredByTheDate()
+        {
+            TData data = Db.Connect();
+            var detection = new InvDetection(data.MiddleLayer);
+            Insert(data, detection, (detection.ServiceGoodsId, 831), (detection.StockId, 41), (detection.RegDate, "1402/01/10"), (detection.Field1, "SN-1"));
+            Insert(data, detection, (detection.ServiceGoodsId, 831), (detection.StockId, 41), (detection.RegDate, "1402/03/10"), (detection.Field1, "SN-2"));
+            Insert(data, detection, (detection.ServiceGoodsId, 831), (detection.StockId, 42), (detection.RegDate, "1402/01/10"), (detection.Field1, "SN-3"));
+            Insert(data, detection, (detection.ServiceGoodsId, 832), (detection.StockId, 41), (detection.RegDate, "1402/01/10"), (detection.Field1, "SN-4"));
+
+            DataTable dt = detection.InvSelectDetection(data.SessionId, 831, 41, null, "1402/02/01", null, "", false, false);
+            Assert.True(dt != null, detection.ErrorMessage);
+            Assert.Equal(new[] { "SN-1" }, dt.Rows.Cast<DataRow>().Select(r => (string)r["Field1"]).ToArray());
+            Assert.Equal(3, detection.InvSelectDetection(data.SessionId, 831, 0, null, "", null, "", false, false).Rows.Count);
         }
 
         /// <summary>The key of the first row of purchase AHeaderId, as a receipt's row refers to it.</summary>
