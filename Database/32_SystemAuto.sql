@@ -196,3 +196,19 @@ CREATE TABLE dbo.SysVoucherTypeDetection (
     DetectionTypeId int NOT NULL
 )
 GO
+
+-- The kinds of the users' defaults, each of a system, and the value each user chose of a kind.
+CREATE TABLE dbo.SysUserDefaultKind (
+    Kind int NOT NULL PRIMARY KEY,
+    SystemId int NULL,
+    KindDesc nvarchar(200) NULL
+)
+GO
+
+CREATE TABLE dbo.SysUserDefault (
+    UserDefaultId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    UserId int NOT NULL,
+    Kind int NOT NULL,
+    DefaultValue nvarchar(400) NULL
+)
+GO

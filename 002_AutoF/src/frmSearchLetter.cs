@@ -92,7 +92,7 @@ namespace AutoF
 				return;
 			}
 			string empty = "";
-			((BaseOperationClass.TBaseOperation.TBaseOperation)autoLetters).SetDataGrid1(grid, _arrInfoColumnValue, ref empty, null);
+			((BaseOperationClass.TBaseOperation)autoLetters).SetDataGrid1(grid, _arrInfoColumnValue, ref empty, null);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -109,7 +109,7 @@ namespace AutoF
 				string empty = "";
 				// Passing null column info rebuilds the grid from its stored layout; on failure
 				// the message comes back through empty.
-				if (!((BaseOperationClass.TBaseOperation.TBaseOperation)autoLetters).SetDataGrid1(grid, null, ref empty, null))
+				if (!((BaseOperationClass.TBaseOperation)autoLetters).SetDataGrid1(grid, null, ref empty, null))
 				{
 					FData.MiddleLayer.MessageCenter.ShowMessage(empty);
 				}

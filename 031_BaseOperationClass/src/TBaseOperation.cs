@@ -485,6 +485,7 @@ namespace BaseOperationClass
                     c.HeaderText = f.Caption;
                     c.Width = f.Width;
                     c.Visible = f.Visible;
+                    if (f.DisplayIndex >= 0) c.DisplayIndex = Math.Min(f.DisplayIndex, dgv.Columns.Count - 1);
                 }
                 return;
             }
@@ -501,6 +502,8 @@ namespace BaseOperationClass
                 if (width != null && width.PropertyType == typeof(int)) width.SetValue(c, f.Width, null);
                 PropertyInfo vis = c.GetType().GetProperty("Visible");
                 if (vis != null && vis.PropertyType == typeof(bool)) vis.SetValue(c, f.Visible, null);
+                PropertyInfo position = c.GetType().GetProperty("Position");
+                if (position != null && f.DisplayIndex >= 0) position.SetValue(c, f.DisplayIndex, null);
             }
         }
         #endregion

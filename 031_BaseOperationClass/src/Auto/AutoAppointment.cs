@@ -16,14 +16,15 @@ namespace BaseOperationClass.Auto
     {
         public FieldInfo AppointmentId, PersonId, StartTime, EndTime, Subject, Text, CategoryId, RoomId, HaveReminder, EstablishmentDetailId,
             InsertPersonName, UpdatePersonName, PersonFullName, PersonIds;
-        /// <summary>The slots' columns: the slot's time, whether an appointment takes it, and who it is with.</summary>
+        /// <summary>The slots' columns: the slot's time, whether an appointment takes it, and who it is with, and the slot's order in the day.</summary>
         public FieldInfo Times, IsInEvent, EventPersons, Appointment;
+        public new FieldInfo OrderBy;
 
         public AutoAppointment(MHMiddle.TMiddleLayer MiddleLayer) : base(MiddleLayer)
         {
             SetMainTable("AutoAppointment", 0, "AppointmentId");
             FromClause = "AutoAppointment left join PersonCompnay on (PersonCompnay.PersonId = AutoAppointment.PersonId)";
-            OrderBy = "AutoAppointment.StartTime";
+            base.OrderBy = "AutoAppointment.StartTime";
             AppointmentId = AddField("AppointmentId", typeof(int));
             PersonId = AddField("PersonId", typeof(int));
             StartTime = AddField("StartTime", typeof(string));
@@ -42,6 +43,7 @@ namespace BaseOperationClass.Auto
             IsInEvent = ResultField("IsInEvent", typeof(int));
             EventPersons = ResultField("EventPersons", typeof(string));
             Appointment = ResultField("Appointment", typeof(string));
+            OrderBy = ResultField("OrderBy", typeof(int));
         }
 
         private string UserName(long SessionId)
@@ -116,6 +118,7 @@ namespace BaseOperationClass.Auto
             foreach (FieldInfo f in new[] { Times, EventPersons, Subject, Text, StartTime, EndTime, PersonFullName, PersonIds, Appointment })
                 slots.Columns.Add(f.GridFieldName, typeof(string));
             slots.Columns.Add(IsInEvent.GridFieldName, typeof(int));
+            slots.Columns.Add(OrderBy.GridFieldName, typeof(int));
             slots.Columns.Add(AppointmentId.GridFieldName, typeof(int));
             slots.Columns.Add(CategoryId.GridFieldName, typeof(int));
             slots.Columns.Add(HaveReminder.GridFieldName, typeof(bool));
@@ -127,6 +130,7 @@ namespace BaseOperationClass.Auto
                 DataRow slot = slots.NewRow();
                 string time = day + " " + t.ToString(@"hh\:mm");
                 slot[Times.GridFieldName] = t.ToString(@"hh\:mm");
+                slot[OrderBy.GridFieldName] = slots.Rows.Count;
                 DataRow e = rows.FirstOrDefault(r => string.CompareOrdinal(TimeOf(r[StartTime.GridFieldName]), time) <= 0 && string.CompareOrdinal(time, TimeOf(r[EndTime.GridFieldName])) < 0);
                 slot[IsInEvent.GridFieldName] = e == null ? 0 : 1;
                 if (e != null)
