@@ -212,3 +212,16 @@ CREATE TABLE dbo.SysUserDefault (
     DefaultValue nvarchar(400) NULL
 )
 GO
+
+-- The text messages sent (SysRalbetoLog): the provider's message id, the phone, when, through
+-- which provider, and the state the provider last reported.
+CREATE TABLE dbo.SysRalbetoLog (
+    RalbetoLogID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    MessageID nvarchar(100) NULL,
+    Phone nvarchar(50) NULL,
+    IsSent bit NULL,
+    SendDate nvarchar(20) NULL,
+    RalbetoStatus tinyint NULL,
+    SysRalbetoSettingID int NULL
+)
+GO

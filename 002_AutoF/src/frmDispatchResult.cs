@@ -417,7 +417,7 @@ namespace AutoF
             {
                 nullable = new int?(Convert.ToInt32(base.MainGrid.GetCurrentRow(false)[this._CustomClass.DispatchResultId.GridFieldName]));
             }
-            base.FData.CreateForm.Invoke("BaseFo.RequestF1.frmNotificationInfo", "AutoF.frmDispatchCost", "اعلام هزینه", 0, true, null, null, null, true, false, new object[] { base.FData, nullable, this, base.FFormStat == TFormStat.Insert });
+            base.FData.CreateForm("BaseFo.RequestF1.frmNotificationInfo", "AutoF.frmDispatchCost", "اعلام هزینه", 0, true, null, null, null, true, false, new object[] { base.FData, nullable, this, base.FFormStat == TFormStat.Insert });
             if (this._DTDetail != null)
             {
                 this.UIEditTransferCost.Text = this._DTDetail.AsEnumerable().Where<DataRow>(p => p.RowState != DataRowState.Deleted).Sum<DataRow>(p => p.Field<decimal?>("InsureCost")).ToString();
@@ -433,7 +433,7 @@ namespace AutoF
         {
             if (e.Command == this.uiTab1Tab2)
             {
-                base.FData.CreateForm.Invoke("Phone.SelectedReport.frmDPResultCostRep", "AutoF.frmDPResultCostRep", "گزارش هزینه", 0, false, null, null, null, true, false, null);
+                base.FData.CreateForm("Phone.SelectedReport.frmDPResultCostRep", "AutoF.frmDPResultCostRep", "گزارش هزینه", 0, false, null, null, null, true, false, null);
             }
         }
 

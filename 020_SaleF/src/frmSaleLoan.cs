@@ -391,7 +391,7 @@ namespace SaleF
             DataRow cRow = Gk7RaPlI9D.GetCurrentRow();
             if (cRow == null)
                 return;
-            FData.CreateForm.Invoke("", "", "", 190, false, null, Types.CustomExtensions.ToInt(cRow[_Cash.CTHeaderID.GridFieldName], 0), null, true, false, null);
+            FData.CreateForm("", "", "", 190, false, null, Types.CustomExtensions.ToInt(cRow[_Cash.CTHeaderID.GridFieldName], 0), null, true, false, null);
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -410,7 +410,7 @@ namespace SaleF
             DataRow cRow = EbrRQY7mwv.GetCurrentRow();
             if (cRow == null)
                 return;
-            FData.CreateForm.Invoke("", "", "", 184, false, null, Types.CustomExtensions.ToInt(cRow[_Variz.RPBankID.GridFieldName], 0), null, true, false, null);
+            FData.CreateForm("", "", "", 184, false, null, Types.CustomExtensions.ToInt(cRow[_Variz.RPBankID.GridFieldName], 0), null, true, false, null);
           
         }
 
@@ -425,7 +425,7 @@ namespace SaleF
                     return;
                 var frmVoucher = new BaseF2.FrmShowPaymentVoucher(FData, BaseF2.FrmShowPaymentVoucher.VoucherMode.Loan, cRow[ayfRJ5yHvH.LoanId.GridFieldName]);
                 // Reading Handle creates the window handle, so the parent can be set before Show.
-                FData.SetParentForm.Invoke(frmVoucher.Handle.ToInt32());
+                FData.SetParentForm(frmVoucher.Handle.ToInt32());
                 frmVoucher.Show();
             }
         }

@@ -49,6 +49,11 @@ namespace Erp.Tests
             Assert.True(setting.GetSettingType(data.SessionId, SysSetting.TSettingType.AreaToParent));
             Assert.Equal("1", setting.MainTable.Rows[0][setting.SettingValue.GridFieldName]);
             Assert.False(setting.GetSettingType(data.SessionId, SysSetting.TSettingType._ForSHghl));
+
+            Assert.True(setting.InsertUpdate(data.SessionId, 9104, "0", false), setting.ErrorMessage);
+            Assert.False(setting.GetSettingType(data.SessionId, SysSetting.TSettingType.AreaToParent));
+            Assert.True(setting.InsertUpdate(data.SessionId, 9104, "", true), setting.ErrorMessage);
+            Assert.Equal(System.DBNull.Value, Exec(data, "select SettingValue from SysSetting where SettingID = 9104"));
         }
 
         [Fact]

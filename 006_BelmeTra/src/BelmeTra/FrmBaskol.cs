@@ -414,10 +414,10 @@ namespace BelmeTra
 
             // Type 4000 opens form 166 and type 1001 opens form 163; any other type opens nothing.
             if (_Baskol.VoucherTypeId_ == 4000)
-                this.FData.CreateForm.Invoke("", "", "",
+                this.FData.CreateForm("", "", "",
                     166, false, null, invheaderid, default(int?), true, false, null);
             else if (_Baskol.VoucherTypeId_ == 1001)
-                FData.CreateForm.Invoke("", "", "",
+                FData.CreateForm("", "", "",
                     163, false, null, invheaderid, default(int?), true, false, null);
         }
 

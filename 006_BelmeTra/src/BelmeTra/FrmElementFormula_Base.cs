@@ -458,13 +458,13 @@ namespace BelmeTra
                 // The default-value form and the copy form are opened non-modally, after being
                 // parented to the main window through its handle.
                 Form frmTmp = (Form)base.CreateClass(SpTuskit.Spc7OYJYNLxW.kcvOo2N5az18(82226), SpTuskit.Spc7OYJYNLxW.kcvOo2N5az18(82250), new object[] { FData, 2, FFormInfo.FormId, 1});
-                FData.SetParentForm.Invoke((int)frmTmp.Handle);
+                FData.SetParentForm((int)frmTmp.Handle);
                 frmTmp.Show();
             }
             else if (e.Command == cmdCopyElementFormula)
             {
                 frmCopyElementFormula frm = new frmCopyElementFormula(this.FData,true);
-                FData.SetParentForm.Invoke((int)frm.Handle);
+                FData.SetParentForm((int)frm.Handle);
                 frm.Show();
             }
         }

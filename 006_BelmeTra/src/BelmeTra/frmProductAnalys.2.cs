@@ -368,7 +368,7 @@ namespace BelmeTra
         case "uiCommand3":
           row = this.gridFormulas.GetCurrentRow(false);
           // Assumes a current formula row. A null row throws here.
-          this.FData.CreateForm.Invoke("", "", "", 596, false, (Icon) null, new int?(), new int?(), true, false, (object) this.FData, (object) Types.CustomExtensions.ToInt(row[productFormulas.ProductFormulaId.GridFieldName], 0), (object) row[this.productFormulas.ServiceGoodsCode.GridFieldName].ToString(), (object) row[this.productFormulas.ServiceGoodsDesc.GridFieldName].ToString());
+          this.FData.CreateForm("", "", "", 596, false, (Icon) null, new int?(), new int?(), true, false, (object) this.FData, (object) Types.CustomExtensions.ToInt(row[productFormulas.ProductFormulaId.GridFieldName], 0), (object) row[this.productFormulas.ServiceGoodsCode.GridFieldName].ToString(), (object) row[this.productFormulas.ServiceGoodsDesc.GridFieldName].ToString());
           break;
       }
       // These three commands all open the copy form. They are matched on Key, not Name, so they
@@ -376,7 +376,7 @@ namespace BelmeTra
       if (b.Command.Key == "uiCommand2" || b.Command.Key == "uiCommand5" || b.Command.Key == "uiCommand6")
       {
         frmCopyProductAnalyze copyProductAnalyze = new frmCopyProductAnalyze(this.FData, b.Command.Key);
-        this.FData.SetParentForm.Invoke((int) copyProductAnalyze.Handle);
+        this.FData.SetParentForm((int) copyProductAnalyze.Handle);
         copyProductAnalyze.Text = b.Command.Text;
         copyProductAnalyze.Show();
       }

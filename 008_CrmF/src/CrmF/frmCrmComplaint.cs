@@ -28,7 +28,7 @@ namespace CrmF
         #region Events
         private void OpenFollowForm(object sender, Janus.Windows.GridEX.RowActionEventArgs e)
         {
-            FData.CreateForm.Invoke("CrmF.frmCrmWorkFollow", "CrmWorkFollow",
+            FData.CreateForm("CrmF.frmCrmWorkFollow", "CrmWorkFollow",
                  "CrmComplaint", 0, true, null, null, null, true, false, new Object[]
                  {FData,(int)e.Row.Cells[autoWorkFollow.WorkFollowId.GridFieldName].Value,
                      e.Row.Cells[autoWorkFollow.WorkDesc.GridFieldName].Value.ToStringDBNULL(),
@@ -63,7 +63,7 @@ namespace CrmF
         private void OpenPersonsAddress(object sender, RowActionEventArgs e)
         {
             DataRow _Row = MainGrid.GetCurrentRow();
-            object frmName = FData.CreateForm.Invoke("CrmF.frmPersonsAddress", "PersonsAddress", "PersonsAddress",
+            object frmName = FData.CreateForm("CrmF.frmPersonsAddress", "PersonsAddress", "PersonsAddress",
                 0, false, null, null, null, true, false,
                 new object[] { FData,  _Row["ContactId"],customerSearchBox.Desc1Value,true,_Row["PersonId"]});
 

@@ -260,7 +260,7 @@ namespace CrmF
                         Convert.ToInt32(referRow[ResourceStrings.StringTable.U4vtCF2Exn(22622)]),
                         Convert.ToInt32(referRow[ResourceStrings.StringTable.U4vtCF2Exn(22652)] == DBNull.Value ? (object)0 : referRow[ResourceStrings.StringTable.U4vtCF2Exn(22692)]),
                         selectedIds);
-                    FData.SetParentForm.Invoke((int)referForm.Handle);
+                    FData.SetParentForm((int)referForm.Handle);
                     referForm.Show();
                 }
             }
@@ -293,7 +293,7 @@ namespace CrmF
                     // 23:30 start gives an end of 00:30 on the same day, not the next.
                     TimeSpan endSpan = startSpan.Add(durationSpan);
 
-                    object appointmentForm = FData.CreateForm.Invoke(ResourceStrings.StringTable.U4vtCF2Exn(22762), ResourceStrings.StringTable.U4vtCF2Exn(22784),
+                    object appointmentForm = FData.CreateForm(ResourceStrings.StringTable.U4vtCF2Exn(22762), ResourceStrings.StringTable.U4vtCF2Exn(22784),
                         ResourceStrings.StringTable.U4vtCF2Exn(22818), 0, true, null, null, null, true, false,
                         FData, null, followDay, followDay, startTime, new TimeSpan(endSpan.Hours, endSpan.Minutes, 0).ToString().Substring(0, 5),
                         new object[] { FData.MiddleLayer.GetSessionInfo(FData.SessionId).PersonId },
@@ -320,7 +320,7 @@ namespace CrmF
                 else
                 {
                     DataRow followRow = FollowGrid.GetCurrentRow(false);
-                    FData.CreateForm.Invoke(ResourceStrings.StringTable.U4vtCF2Exn(22908), ResourceStrings.StringTable.U4vtCF2Exn(22930),
+                    FData.CreateForm(ResourceStrings.StringTable.U4vtCF2Exn(22908), ResourceStrings.StringTable.U4vtCF2Exn(22930),
                         ResourceStrings.StringTable.U4vtCF2Exn(22974), 0, false, null, null, null, true, false,
                         FData, CurrentRow[CrmInfo.CompanyId.GridFieldName], followRow != null ? followRow[_crmFollow.FollowDate.GridFieldName].ToStringDBNULL() : "");
                 }
@@ -331,7 +331,7 @@ namespace CrmF
                 // from the main grid. The name, though, is read from CurrentRow on the customer
                 // tab and from the company search box otherwise.
                 DataRow CrmIRow = (DetailTabs.SelectedTab == CustomerTabPage ? CustomerGrid : MainGrid).GetCurrentRow(false);
-                FData.CreateForm.Invoke(ResourceStrings.StringTable.U4vtCF2Exn(23000), ResourceStrings.StringTable.U4vtCF2Exn(23022),
+                FData.CreateForm(ResourceStrings.StringTable.U4vtCF2Exn(23000), ResourceStrings.StringTable.U4vtCF2Exn(23022),
                 ResourceStrings.StringTable.U4vtCF2Exn(23064), 
                  0, false, null, null, null, true, false, FData, CrmInfo.MainOpInfo.TableId, CrmIRow[CrmInfo.CrmInfoId.GridFieldName].ToInt(0), (DetailTabs.SelectedTab == CustomerTabPage?
                  CurrentRow[CompanyCrmInfo.CompanyName.GridFieldName].ToStringDBNULL(): CompanySearch.Desc1Value));
@@ -342,7 +342,7 @@ namespace CrmF
                 // A call needs a nonzero value in the checked column. Otherwise a message is shown
                 // and no form opens.
                 if (!ValidateSelectedRow(CurrentRow)) return;
-                FData.CreateForm.Invoke(FAE.FHWMVkFq8CY(47085), FAE.FHWMVkFq8CY(47147),
+                FData.CreateForm(FAE.FHWMVkFq8CY(47085), FAE.FHWMVkFq8CY(47147),
 
                     FAE.FHWMVkFq8CY(47273), 251, false, null, null, null, true, false, FData, CurrentRow[CrmInfo.CrmInfoId.GridFieldName].ToInt(0), CurrentRow[ResourceStrings.StringTable.U4vtCF2Exn(23088)].ToInt(0), CurrentRow[ResourceStrings.StringTable.U4vtCF2Exn(23112)].ToStringDBNULL(), CurrentRow[CrmInfo.CompanyName.GridFieldName].ToStringDBNULL());
             }
@@ -351,7 +351,7 @@ namespace CrmF
                 // Meetings follow the same rule as calls: a row whose checked value is zero stops
                 // here with a message, before any form opens.
                 if (!ValidateSelectedRow(CurrentRow)) return;
-                FData.CreateForm.Invoke(FAE.FHWMVkFq8CY(47285),  FAE.FHWMVkFq8CY(47317),
+                FData.CreateForm(FAE.FHWMVkFq8CY(47285),  FAE.FHWMVkFq8CY(47317),
                     FAE.FHWMVkFq8CY(47455), 252, false, null, null, null, true, false, FData, CurrentRow[CrmInfo.CrmInfoId.GridFieldName].ToInt(0), CurrentRow[ResourceStrings.StringTable.U4vtCF2Exn(23140)].ToInt(0), CurrentRow[ResourceStrings.StringTable.U4vtCF2Exn(23164)].ToStringDBNULL(), CurrentRow[CrmInfo.CompanyName.GridFieldName].ToStringDBNULL());
 
             }
@@ -359,7 +359,7 @@ namespace CrmF
             {
                 // Tasks are gated the same way as calls and meetings.
                 if (!ValidateSelectedRow(CurrentRow)) return;
-                FData.CreateForm.Invoke(FAE.FHWMVkFq8CY(47475), FAE.FHWMVkFq8CY(47507),
+                FData.CreateForm(FAE.FHWMVkFq8CY(47475), FAE.FHWMVkFq8CY(47507),
                 FAE.FHWMVkFq8CY(47559), 254, false, null, null, null, true, false, FData, CurrentRow[CrmInfo.CrmInfoId.GridFieldName].ToInt(0), CurrentRow[ResourceStrings.StringTable.U4vtCF2Exn(23192)].ToInt(0), CurrentRow[ResourceStrings.StringTable.U4vtCF2Exn(23216)].ToStringDBNULL(), CurrentRow[CrmInfo.CompanyName.GridFieldName].ToStringDBNULL());
             }
         }

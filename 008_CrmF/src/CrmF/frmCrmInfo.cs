@@ -16,7 +16,7 @@ namespace CrmF
         #region  Methods
         private void OnWorkRowAction(object sender, Janus.Windows.GridEX.RowActionEventArgs e)
         {
-            FData.CreateForm.Invoke(ResourceStrings.StringTable.GetString(21086), ResourceStrings.StringTable.GetString(21108), ResourceStrings.StringTable.GetString(21158), 0, true, null, null, null, true, false, FData, (int)e.Row.Cells[autoWorkFollowOperation.WorkFollowId.GridFieldName].Value, e.Row.Cells[autoWorkFollowOperation.WorkDesc.GridFieldName].Value.ToStringDBNULL(), (int)e.Row.Cells[autoWorkFollowOperation.CreateUserId.GridFieldName].Value, 6);
+            FData.CreateForm(ResourceStrings.StringTable.GetString(21086), ResourceStrings.StringTable.GetString(21108), ResourceStrings.StringTable.GetString(21158), 0, true, null, null, null, true, false, FData, (int)e.Row.Cells[autoWorkFollowOperation.WorkFollowId.GridFieldName].Value, e.Row.Cells[autoWorkFollowOperation.WorkDesc.GridFieldName].Value.ToStringDBNULL(), (int)e.Row.Cells[autoWorkFollowOperation.CreateUserId.GridFieldName].Value, 6);
         }
 
         private void OnVoucherRowAction(object sender, Janus.Windows.GridEX.RowActionEventArgs e)
@@ -39,7 +39,7 @@ namespace CrmF
             var dataRow = MainGrid.GetCurrentRow(false);
             // The form is only hooked when one was created; a null result means nothing was opened
             // and no close handler is attached.
-            object form = FData.CreateForm.Invoke(ResourceStrings.StringTable.GetString(21212), ResourceStrings.StringTable.GetString(21232), ResourceStrings.StringTable.GetString(21272), 0, false, null, null, null, true, false, FData, dataRow[ResourceStrings.StringTable.GetString(21300)], CompanySearch.Desc1Value, true, dataRow[ResourceStrings.StringTable.GetString(21322)]);
+            object form = FData.CreateForm(ResourceStrings.StringTable.GetString(21212), ResourceStrings.StringTable.GetString(21232), ResourceStrings.StringTable.GetString(21272), 0, false, null, null, null, true, false, FData, dataRow[ResourceStrings.StringTable.GetString(21300)], CompanySearch.Desc1Value, true, dataRow[ResourceStrings.StringTable.GetString(21322)]);
             if (form != null)
             {
                 (form as BaseF2.frmBasicSimple).Disposed += new EventHandler(OnFollowUpFormClosed);
@@ -441,7 +441,7 @@ namespace CrmF
 
         void OnGridDoubleClick(object sender, CustomControls.CellDoubleClickEventArgs e)
         {
-            FData.CreateForm.Invoke(ResourceStrings.StringTable.GetString(21692), ResourceStrings.StringTable.GetString(21712), ResourceStrings.StringTable.GetString(21752), 0, false, null,
+            FData.CreateForm(ResourceStrings.StringTable.GetString(21692), ResourceStrings.StringTable.GetString(21712), ResourceStrings.StringTable.GetString(21752), 0, false, null,
                 null, null, true, false,
                 FData, null, null, PersonGrid.GetCurrentRow(false)[ResourceStrings.StringTable.GetString(21780)], PersonGrid.GetCurrentRow(false)[ResourceStrings.StringTable.GetString(21806)].ToString(), true,
                 CompanySearch.Desc1Value);

@@ -129,7 +129,7 @@ namespace CrmF
         {
             // The registration report opens for the current customer and the service goods of the
             // double-clicked row.
-            this.FData.CreateForm.Invoke("", "CrmF.frmEstablishmentRep", "", 0, true, null, null, null, true, false, new object[]
+            this.FData.CreateForm("", "CrmF.frmEstablishmentRep", "", 0, true, null, null, null, true, false, new object[]
             {
                 this.FData,
                 this.sbCustomer.KeyValue,
@@ -205,7 +205,7 @@ namespace CrmF
         private void gridTaskDet_Enter(object sender, EventArgs e)
         {
             // The appointment form gets the date of the current session row as text.
-            this.FData.CreateForm.Invoke("", "CrmF.frmCrmAppointment", "", 0x289, false, null, null, null, true, false, new object[]
+            this.FData.CreateForm("", "CrmF.frmCrmAppointment", "", 0x289, false, null, null, null, true, false, new object[]
             {
                 this.FData,
                 this.DetailGrid.stringGrid.CurrentRow.Cells[this._Header.Detail.DetailDate.GridFieldName].Value.ToString()
@@ -702,7 +702,7 @@ namespace CrmF
                 }
                 else
                 {
-                    this.FData.CreateForm.Invoke("", "", "", 0x336, true, null, null, null, true, false, new object[]
+                    this.FData.CreateForm("", "", "", 0x336, true, null, null, null, true, false, new object[]
                     {
                         this.FData,
                         currentRow[this._Header.PersonId.GridFieldName].ToInt(0),

@@ -27,7 +27,7 @@ namespace CrmForms
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void OpenCrmComplaintForm(object sender, CustomControls.CellDoubleClickEventArgs e)
         {
-            FData.CreateForm.Invoke(ResourceStrings.StringTable.GetString(7438),
+            FData.CreateForm(ResourceStrings.StringTable.GetString(7438),
                 ResourceStrings.StringTable.GetString(7458),
                 ResourceStrings.StringTable.GetString(7498),
                 0, false, null, null, null, true, false,
@@ -321,7 +321,7 @@ namespace CrmForms
                      ] == DBNull.Value ? (object)0 : currentRow[ResourceStrings.StringTable.GetString(8642)
                     ]), selectedIds);
                     // The form is parented to the host window by its handle before it is shown.
-                    FData.SetParentForm.Invoke(referForm.Handle.ToInt32());
+                    FData.SetParentForm(referForm.Handle.ToInt32());
                     referForm.Show();
                 }
             }
@@ -363,7 +363,7 @@ namespace CrmForms
                     // used as both start and end date. A value of 9 characters or fewer passes
                     // empty strings. The end time is cut to "HH:mm" from the "hh:mm:ss" form
                     // TimeSpan.ToString produces.
-                    object createdForm = FData.CreateForm.Invoke(
+                    object createdForm = FData.CreateForm(
                         ResourceStrings.StringTable.GetString(8712)
                          , ResourceStrings.StringTable.GetString(8734)
                          , ResourceStrings.StringTable.GetString(8768)
@@ -397,7 +397,7 @@ namespace CrmForms
                 else
                 {
                     System.Data.DataRow followRow = complaintsGrid.GetCurrentRow(false);
-                    FData.CreateForm.Invoke(ResourceStrings.StringTable.GetString(8858)
+                    FData.CreateForm(ResourceStrings.StringTable.GetString(8858)
                      , ResourceStrings.StringTable.GetString(8880)
                      , ResourceStrings.StringTable.GetString(8924)
                      , 0, false, null, null, null, true, false,
@@ -412,7 +412,7 @@ namespace CrmForms
                 // Otherwise it uses the main complaint and the name shown in the customer box.
                 var grid = detailTabs.SelectedTab == costTabPage ? costGrid : MainGrid;
                 System.Data.DataRow exportRow = grid.GetCurrentRow(false);
-                FData.CreateForm.Invoke(ResourceStrings.StringTable.GetString(8950),
+                FData.CreateForm(ResourceStrings.StringTable.GetString(8950),
                     ResourceStrings.StringTable.GetString(8972),
                     ResourceStrings.StringTable.GetString(9014),
                     0, false, null, null, null, true, false,

@@ -29,8 +29,8 @@ namespace BaseOperationClass.System
             IsDefault = AddField("IsDefault", typeof(bool));
         }
 
-        /// <summary>The settings row ASettingId.</summary>
-        public DataTable MainShow(long SessionId, int ASettingId)
+        /// <summary>The settings row ASettingId; the providers are the company's, for every place.</summary>
+        public DataTable MainShow(long SessionId, int ASettingId, PlaceInfo APlaceInfo = null)
         {
             return SelectRows(SessionId, null, "SysRalbetoSetting.SysRalbetoSettingID = @x0", ASettingId);
         }

@@ -130,6 +130,22 @@ namespace BaseOperationClass.System
             Menu = AddField("Menu", typeof(string));
         }
 
+        /// <summary>
+        /// Gives setting ASettingId the value AValue (with the chosen key's description ValueDesc),
+        /// or takes its value away when ADelete; a setting without a row gets one with the current field values.
+        /// </summary>
+        public bool InsertUpdate(long SessionId, int ASettingId, string AValue, bool ADelete)
+        {
+            DataTable dt = OpenQuery(SessionId, "select count(*) from SysSetting where SettingID = @p0", ASettingId);
+            if (dt == null) return false;
+            SettingID.Value = ASettingId;
+            SettingValue.Value = ADelete ? null : AValue;
+            if (ADelete) ValueDesc.Value = null;
+            if (Convert.ToInt32(dt.Rows[0][0]) == 0)
+                return MainInsert(SessionId) != 0;
+            return MainUpdate(SessionId, new List<FieldInfo> { SettingID, SettingValue, ValueDesc });
+        }
+
         /// <summary>Whether setting Type has a row with a value other than empty, 0 or false; its row is kept as MainTable.</summary>
         public bool GetSettingType(long SessionId, TSettingType Type)
         {

@@ -113,6 +113,12 @@ namespace BaseOperationClass.System
             return ServerNow(SessionId).ToString("yyyy/MM/dd HH:mm:ss", CultureInfo.InvariantCulture);
         }
 
+        /// <summary>Runs stored procedure Name with its parameters.</summary>
+        public DataTable ExecSp(long SessionId, string Name, List<string> ParamsName, List<string> ParamsValue)
+        {
+            return RunSp(SessionId, Name, ParamsName, ParamsValue, null);
+        }
+
         /// <summary>Runs stored procedure Schema.Name (Schema alone when Name is empty) with its parameters.</summary>
         public DataTable ExecSp(long SessionId, string Schema, string Name, List<string> ParamsName, List<string> ParamsValue, List<NameValue> TVPFieldName)
         {
