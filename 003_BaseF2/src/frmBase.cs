@@ -29,6 +29,8 @@ namespace BaseF2
         protected bool _CustomFieldFixedSize = false;
         private Types.SaveGridInfo FSaveGridInfo = null;
         protected DataApp.TData FData = null;
+        /// <summary>The middle layer's message boxes, as the forms show their messages.</summary>
+        protected global::MessageCenter.TMessageCenter MessageCenter { get { return FData.MiddleLayer.MessageCenter; } }
         protected DataApp.TFormInfo FFormInfo = null;
         protected bool _MinimumLoadForm = false;
         
@@ -102,6 +104,7 @@ namespace BaseF2
 
         private System.ComponentModel.IContainer components = null;
         protected Janus.Windows.UI.Dock.UIPanelManager PanelManagerMain;
+        protected Janus.Windows.Ribbon.OfficeFormAdorner officeAdornerMain;
         protected Janus.Windows.Common.JanusSuperTip BasejanusSuperTip;
         private Telerik.WinControls.CustomShape customShape1;
         private System.Windows.Forms.ImageList imageList1;

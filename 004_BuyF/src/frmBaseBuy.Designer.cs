@@ -16,9 +16,7 @@ using BaseF2;
 using ReportForm;
 using CustomControls;
 using CustomControls.Common;
-using BaseOperationClass.Tadbir;
 using Types;
-using LansaRia;
 
 
 namespace BuyF
@@ -26,7 +24,7 @@ namespace BuyF
 	public partial class frmBaseBuy:BaseF2.frmMasterDetail
 	{
 		[System.Diagnostics.DebuggerStepThrough()]
-		private void InitializeComponent()
+		private void DesignUI()
 		{
 			ComponentResourceManager resources = new ComponentResourceManager(typeof(frmBaseBuy));
 			TreeModeOptionClass TreeModeOptionClass1 = new TreeModeOptionClass();
@@ -1176,8 +1174,8 @@ namespace BuyF
 			this.addSubElementSale.IsCurrency = false;
 			this.addSubElementSale.Location = new System.Drawing.Point(0, 0);
 			this.addSubElementSale.Name = "addSubElementSale";
-			this.addSubElementSale.ShowElementForCnt = BaseF2.AddSubElement.eShowElementMode.Hidden;
-			this.addSubElementSale.ShowElementMode = BaseF2.AddSubElement.eShowElementMode.Vertical;
+			this.addSubElementSale.ShowElementForCnt = BaseF2.AddSubElement.eShowElementMode.None;
+			this.addSubElementSale.ShowElementMode = BaseF2.AddSubElement.eShowElementMode.Buy;
 			this.addSubElementSale.Size = new System.Drawing.Size(614, 104);
 			this.addSubElementSale.SubValue = ((decimal)(0));
 			this.addSubElementSale.SubValue_WithoutCurrency = ((decimal)(0));

@@ -347,7 +347,7 @@ namespace BaseOperationClass
         protected static object ParamValue(object v)
         {
             if (v == null) return DBNull.Value;
-            if (v is Enum) return Convert.ToInt32(v);
+            if (v is global::System.Enum) return Convert.ToInt32(v);
             return v;
         }
 
@@ -514,7 +514,7 @@ namespace BaseOperationClass
             if (v == null || v == DBNull.Value) return null;
             if (v is bool b) return b ? "1" : "0";
             if (v is DateTime d) return d.ToString("yyyy-MM-dd HH:mm:ss");
-            if (v is Enum) return Convert.ToInt32(v).ToString();
+            if (v is global::System.Enum) return Convert.ToInt32(v).ToString();
             if (v is IFormattable f) return f.ToString(null, global::System.Globalization.CultureInfo.InvariantCulture);
             return v.ToString();
         }
@@ -632,9 +632,16 @@ namespace BaseOperationClass
                     saved = OpenQuery(SessionId, cmd);
                 if (saved == null) return;
             }
-            if (row != null) FMainTable.Rows.Remove(row);
-            if (saved != null && saved.Rows.Count > 0)
-                FMainTable.ImportRow(saved.Rows[0]);
+            // A saved record that the table holds keeps its row, so a grid bound to it keeps its place.
+            if (row != null && saved != null && saved.Rows.Count > 0)
+                foreach (DataColumn c in saved.Columns.Cast<DataColumn>().Where(c => FMainTable.Columns.Contains(c.ColumnName)))
+                    row[c.ColumnName] = saved.Rows[0][c];
+            else
+            {
+                if (row != null) FMainTable.Rows.Remove(row);
+                if (saved != null && saved.Rows.Count > 0)
+                    FMainTable.ImportRow(saved.Rows[0]);
+            }
             FMainTable.AcceptChanges();
         }
 
