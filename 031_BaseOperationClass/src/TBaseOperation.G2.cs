@@ -16,8 +16,6 @@ namespace BaseOperationClass
 
             /// <summary>Whether the field may stay empty: AllowNullWhenNew, as the forms name it.</summary>
 
-            /// <summary>The column's place among the grid's columns.</summary>
-            public int DisplayIndex;
         }
 
         /// <summary>Writes Field's value into the controls bound to it.</summary>
