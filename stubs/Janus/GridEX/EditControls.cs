@@ -45,7 +45,7 @@ namespace Janus.Windows.GridEX.EditControls
         protected virtual void OnTextBoxTextChanged(EventArgs e) { }
 
         public override string Text { get => textBox.Text; set => textBox.Text = value; }
-        public override Color BackColor { get => textBox.BackColor; set { textBox.BackColor = value; base.BackColor = value; } }
+        public override Color BackColor { get => base.BackColor; set { textBox.BackColor = value; base.BackColor = value; } }
         public override Color ForeColor { get => textBox.ForeColor; set { textBox.ForeColor = value; base.ForeColor = value; } }
         public override RightToLeft RightToLeft { get => base.RightToLeft; set { base.RightToLeft = value; textBox.RightToLeft = value; } }
         protected override void OnFontChanged(EventArgs e) { textBox.Font = Font; base.OnFontChanged(e); }
