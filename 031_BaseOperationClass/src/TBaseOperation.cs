@@ -201,6 +201,8 @@ namespace BaseOperationClass
                 Caption = Caption,
                 Order = FRelations.Count(r => r.Control == Control)
             });
+            // A field that already holds a value (an auto number given before the relation) shows it.
+            if (!(DisplayField ?? Field).IsNull) WriteControls(Field);
         }
 
         public List<FieldInfo> GetControlFieldInfos(Control Control)
@@ -236,9 +238,12 @@ namespace BaseOperationClass
 
         private static readonly string[] SearchBoxMembers = { "KeyValue", "Desc1Value", "Desc2Value", "Desc3Value" };
 
-        private static PropertyInfo ValueProperty(Control c, int Order)
+        /// <summary>The control's property that Name names (a relation's caption such as "KeyValue", "Desc1Value", "Text"), else the one its kind and Order give.</summary>
+        private static PropertyInfo ValueProperty(Control c, int Order, string Name = null)
         {
             Type t = c.GetType();
+            if (!string.IsNullOrEmpty(Name) && t.GetProperty(Name) != null)
+                return t.GetProperty(Name);
             if (t.GetProperty("KeyValue") != null && Order < SearchBoxMembers.Length)
                 return t.GetProperty(SearchBoxMembers[Order]);
             if (c is CheckBox || t.GetProperty("Checked", typeof(bool)) != null) return t.GetProperty("Checked", typeof(bool));
@@ -250,12 +255,19 @@ namespace BaseOperationClass
             if (FFilling) return;
             foreach (Relation r in FRelations.Where(x => x.Control == c))
             {
-                PropertyInfo p = ValueProperty(c, r.Order);
+                PropertyInfo p = ValueProperty(c, r.Order, r.Caption);
                 if (p == null || !p.CanRead) continue;
                 object v = p.GetValue(c, null);
                 if (v is string s && s == "" && r.Field.DataType != typeof(string)) v = null;
                 r.Field.Value = v;
             }
+        }
+
+        /// <summary>Takes the bound controls' values into their fields.</summary>
+        public void ReadControls()
+        {
+            foreach (Control c in FRelations.Select(r => r.Control).Distinct().ToList())
+                ReadControl(c);
         }
 
         /// <summary>Shows the current record's values in the bound controls.</summary>
@@ -267,7 +279,7 @@ namespace BaseOperationClass
                 foreach (Relation r in FRelations)
                 {
                     if (Only != null && r.Field != Only && r.DisplayField != Only) continue;
-                    PropertyInfo p = ValueProperty(r.Control, r.Order);
+                    PropertyInfo p = ValueProperty(r.Control, r.Order, r.Caption);
                     if (p == null || !p.CanWrite) continue;
                     object v = (r.DisplayField ?? r.Field).Value;
                     if (v == DBNull.Value) v = null;
