@@ -123,3 +123,13 @@ INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, Can
 GO
 INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 5302, 1, 1, 1, 1, 1, 1)
 GO
+
+-- Contract types (FrmBaseContract's lookup, CommonTypeId 254) and status types (FrmBaseContract_Status, 320).
+INSERT INTO dbo.CommonInfo (CommonId, CommonCode, CommonDesc, CommonTypeId) VALUES (25401, N'1', N'پیمانکاری', 254)
+GO
+INSERT INTO dbo.CommonInfo (CommonId, CommonCode, CommonDesc, CommonTypeId) VALUES (25402, N'2', N'خدمات', 254)
+GO
+INSERT INTO dbo.CommonInfo (CommonId, CommonCode, CommonDesc, CommonTypeId) VALUES (32001, N'1', N'در حال اجرا', 320)
+GO
+INSERT INTO dbo.CommonInfo (CommonId, CommonCode, CommonDesc, CommonTypeId) VALUES (32002, N'2', N'خاتمه یافته', 320)
+GO

@@ -1,0 +1,128 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using BaseF2;
+using CustomControls;
+using DataApp;
+using Janus.Windows.UI.CommandBars;
+using Main;
+using Xunit;
+
+namespace Erp.Tests
+{
+    /// <summary>
+    /// The contract forms (007_ContractF) as the program opens them: from the main window by their
+    /// SysForms rows, behind the licence check; a user picks from the lookups, types and saves.
+    /// </summary>
+    public class ContractFormsTests
+    {
+        /// <summary>Opens form FormId from the running main window and runs Job on it; the message boxes that came after it opened.</summary>
+        static List<string> WithForm(int FormId, string FormName, Action<TData, Form> Job)
+        {
+            TData data = Db.Connect();
+            Assert.True(data.MiddleLayer.GetSession(data.SessionId).SetUserInfo(1, 0, 1));
+            LocalClasses.FData = data;
+            var boxes = new List<string>();
+            Timer answer = Ui.Answer(Ui.IsMessageBox, box =>
+            {
+                boxes.Add(Convert.ToString(box.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance)?.GetValue(box)));
+                box.Close();
+            });
+            try
+            {
+                using (var main = new TFrmMain())
+                {
+                    data.MainForm = main;
+                    main.Show();
+                    Application.DoEvents();
+                    // The main window's own boxes (its hidden strings' placeholders) are not the form's.
+                    boxes.Clear();
+                    var form = main.Do_Show("ContractF.dll", FormName, "", FormId, false, null, null, null, true, false, null) as Form;
+                    Assert.NotNull(form);
+                    Application.DoEvents();
+                    Job(data, form);
+                    main.PrepareForClose();
+                }
+            }
+            finally
+            {
+                answer.Stop();
+            }
+            return boxes;
+        }
+
+        static T Control<T>(Form form, string name) where T : Control => (T)Ui.All(form).First(c => c.Name == name);
+
+        static void Save(Form form)
+        {
+            var save = (UICommand)typeof(frmMasterDetail).GetField("btnSave", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
+            Ui.All(form).OfType<ToolStrip>().SelectMany(t => t.Items.Cast<ToolStripItem>()).First(i => i.Tag == save).PerformClick();
+            Application.DoEvents();
+        }
+
+        static DataTable Query(TData data, string sql)
+        {
+            DataTable t = data.MiddleLayer.Open_CtrlQuery(null, data.SessionId, sql, out string err);
+            Assert.True(t != null, err);
+            return t;
+        }
+
+        [Fact]
+        public void AContractWithItsRowsIsSaved()
+        {
+            string subject = "contract " + Guid.NewGuid().ToString("N");
+            DataTable header = null, rows = null;
+            List<string> boxes = WithForm(5301, "ContractF.FrmBaseContract", (data, form) =>
+            {
+                Control<SearchBox>(form, "sbVoucherType").Search("قرارداد فروش", true);
+                Control<SearchBox>(form, "sbPerson").Search("رضایی", false);
+                Control<Control>(form, "txtContractSubject").Text = subject;
+                var detail = (DataTable)Ui.All(form).OfType<StringGridEX>().First().stringGrid.DataSource;
+                DataRow row = detail.NewRow();
+                row["ServiceGoodsId"] = 1;
+                row["ServiceGoodsDesc"] = "کالای نمونه";
+                row["Quantity"] = 2m;
+                row["Fee"] = 1500m;
+                row["RowMab"] = 3000m;
+                detail.Rows.Add(row);
+                Save(form);
+                header = Query(data, "SELECT VoucherHeaderId, VoucherTypeId, PersonId, ContractPersonName, VoucherNumber FROM CntContractHeader WHERE ContractSubject = N'" + subject + "'");
+                if (header.Rows.Count == 1)
+                    rows = Query(data, "SELECT ServiceGoodsId, Quantity, RowMab FROM CntContractDetail WHERE VoucherHeaderId = " + header.Rows[0][0]);
+            });
+            Assert.Empty(boxes);
+            Assert.Equal(1, header.Rows.Count);
+            Assert.Equal(530003, Convert.ToInt32(header.Rows[0]["VoucherTypeId"]));
+            Assert.Equal(2, Convert.ToInt32(header.Rows[0]["PersonId"]));
+            Assert.Equal("علی رضایی", header.Rows[0]["ContractPersonName"]);
+            Assert.NotEqual(DBNull.Value, header.Rows[0]["VoucherNumber"]);
+            Assert.Equal(1, rows.Rows.Count);
+            Assert.Equal(3000m, Convert.ToDecimal(rows.Rows[0]["RowMab"]));
+        }
+
+        [Fact]
+        public void AContractsStatusIsChangedWithItsRows()
+        {
+            int number = new Random().Next(100000, 999999);
+            DataTable status = null;
+            int contract = 0;
+            List<string> boxes = WithForm(5302, "ContractF.FrmBaseContract_Status", (data, form) =>
+            {
+                Query(data, "INSERT INTO CntContractHeader (VoucherTypeId, VoucherNumber, VoucherDate, PersonId, ContractPersonName, ContractSubject) VALUES (530003, " + number + ", N'1405/01/10', 2, N'علی رضایی', N'status test')");
+                contract = Convert.ToInt32(Query(data, "SELECT VoucherHeaderId FROM CntContractHeader WHERE VoucherNumber = " + number).Rows[0][0]);
+                Query(data, "INSERT INTO CntContractDetail (VoucherHeaderId, ServiceGoodsId, ServiceGoodsCode, ServiceGoodsDesc, Quantity, Fee, RowMab) VALUES (" + contract + ", 1, N'1001', N'کالای نمونه', 3, 100, 300)");
+                Control<SearchBox>(form, "sbContract").Search(number.ToString(), true);
+                Control<SearchBox>(form, "sbStatusType").Search("در حال اجرا", true);
+                Save(form);
+                status = Query(data, "SELECT h.StatusTypeId, (SELECT count(*) FROM CntContractDetail d WHERE d.VoucherHeaderId = h.VoucherHeaderId) AS Rows FROM CntContractHeader h WHERE h.BaseContractHeaderId = " + contract);
+            });
+            Assert.Empty(boxes);
+            Assert.Equal(1, status.Rows.Count);
+            Assert.Equal(32001, Convert.ToInt32(status.Rows[0]["StatusTypeId"]));
+            Assert.Equal(1, Convert.ToInt32(status.Rows[0]["Rows"]));
+        }
+    }
+}
