@@ -5,6 +5,7 @@ using BaseF2;
 using BaseOperationClass;
 using BaseOperationClass.Common;
 using BaseOperationClass.Trh;
+using BaseOperationClass.Buy;
 using CustomControls;
 using DataApp;
 using CustomControls.Common;

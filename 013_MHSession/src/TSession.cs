@@ -627,6 +627,18 @@ namespace MHSession
                 this.SessionInformation.UserId = AUserId;
                 this.SessionInformation.SetLogLoginId(LogLoginId);
                 this.SessionInformation.YearId = AYearId;
+                // The year's description, which the forms show beside its id (frmCurrentInfo, a new record's year).
+                using (DbConnection con = CreateConnection())
+                {
+                    con.Open();
+                    DbCommand cmd = con.CreateCommand();
+                    cmd.CommandText = "SELECT YearDesc FROM ComYear WHERE YearID = @YearId";
+                    DbParameter year = cmd.CreateParameter();
+                    year.ParameterName = "@YearId";
+                    year.Value = AYearId;
+                    cmd.Parameters.Add(year);
+                    this.SessionInformation.YearDesc = cmd.ExecuteScalar() as string;
+                }
                 return true;
             }
         }

@@ -77,6 +77,15 @@ namespace BaseOperationClass
             /// <summary>How a search by the control's value compares it: as part of the text, or exactly.</summary>
             public enum eSearchOperaror { eOptLike, eOptBinary }
             public eSearchOperaror SearchOperator;
+            /// <summary>The column's place among the grid's columns; -1 for where the select puts it.</summary>
+            public int DisplayIndex = -1;
+
+            /// <summary>The column as the filters name it.</summary>
+            public string ToFieldName() { return SelectExpression; }
+
+            /// <summary>What the column is in the data: the name that filters give it.</summary>
+            public class TMetaData { public string DataField; }
+            public TMetaData MetaData { get { return new TMetaData { DataField = SelectExpression }; } }
 
             public override string ToString()
             {

@@ -13,12 +13,6 @@ namespace BaseOperationClass
 
             /// <summary>A field that a new row may not leave empty.</summary>
             public bool IsRequired { get { return !AllowNullWhenNew; } }
-
-            /// <summary>Whether the field may stay empty: AllowNullWhenNew, as the forms name it.</summary>
-            public bool AllowNull { get { return AllowNullWhenNew; } set { AllowNullWhenNew = value; } }
-
-            /// <summary>The column's place among the grid's columns.</summary>
-            public int DisplayIndex;
         }
 
         /// <summary>Writes Field's value into the controls bound to it.</summary>

@@ -221,8 +221,12 @@ namespace BaseOperationClass
                 EventHandler h = (s, e) => ReadControl(cc);
                 if (cc is CheckBox) ((CheckBox)cc).CheckedChanged += h;
                 cc.TextChanged += h;
-                EventInfo ev = cc.GetType().GetEvent("ValueChanged");
-                if (ev != null && ev.EventHandlerType == typeof(EventHandler)) ev.AddEventHandler(cc, h);
+                // A search box tells of a chosen row by KeyValueChanged.
+                foreach (string name in new[] { "ValueChanged", "KeyValueChanged" })
+                {
+                    EventInfo ev = cc.GetType().GetEvent(name);
+                    if (ev != null && ev.EventHandlerType == typeof(EventHandler)) ev.AddEventHandler(cc, h);
+                }
             }
         }
 

@@ -28,7 +28,7 @@ namespace Erp.Tests
         /// <summary>A message box's message (Mono keeps it in the box's msgbox_text) and title.</summary>
         static string Text(Form box) => box.GetType().GetField("msgbox_text", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)?.GetValue(box) + " | " + box.Text;
 
-        /// <summary>Opens form FormName (FormId) from the main window; Job runs on it while each message box's text is recorded and the box closed. Returns the boxes that came.</summary>
+        /// <summary>Opens form FormName (FormId) from the main window; Job runs on it while each message box's text is recorded and the box answered with its first button (OK, Yes). Returns the boxes that came.</summary>
         static List<string> Open(int FormId, string FormName, Action<TData, Form> Job)
         {
             TData data = Db.Connect();
@@ -36,7 +36,12 @@ namespace Erp.Tests
             LocalClasses.FData = data;
             var boxes = new List<string>();
             List<string> seen;
-            Timer closer = Ui.Answer(Ui.IsMessageBox, box => { boxes.Add(Text(box)); box.Close(); });
+            Timer closer = Ui.Answer(Ui.IsMessageBox, box =>
+            {
+                boxes.Add(Text(box));
+                Button first = Ui.All(box).OfType<Button>().FirstOrDefault();
+                if (first != null) first.PerformClick(); else box.Close();
+            });
             try
             {
                 using (var main = new TFrmMain())
@@ -60,6 +65,60 @@ namespace Erp.Tests
                 closer.Stop();
             }
             return seen;
+        }
+
+        static void Click(Form form, string key)
+        {
+            Ui.All(form).OfType<ToolStrip>().SelectMany(t => t.Items.Cast<ToolStripItem>()).First(i => (i.Tag as Janus.Windows.UI.CommandBars.UICommand)?.Key == key).PerformClick();
+            Application.DoEvents();
+        }
+
+        static void Type(Form form, string name, string text)
+        {
+            Control box = Find<Control>(form, name);
+            form.Activate();
+            box.Focus();
+            Application.DoEvents();
+            box.Text = text;
+            Application.DoEvents();
+        }
+
+        /// <summary>Chooses in search box Name the row whose first description (its code or name) is Text, as a user types it.</summary>
+        static void Choose(Form form, string name, string text)
+        {
+            var box = Find<SearchBox>(form, name);
+            box.Focus();
+            box.Search(text, true);
+            Application.DoEvents();
+        }
+
+        static string Rows(TData data, string sql) => string.Join("; ", data.MiddleLayer.Open_CtrlQuery(null, data.SessionId, sql, out string err).Rows.Cast<DataRow>().Select(r => string.Join(" ", r.ItemArray.Select(v => v is decimal d ? d.ToString("0") : v.ToString()))));
+
+        [Fact]
+        public void ProviderFirstPeriodSavesEditsAndDeletesAProvidersOpeningBalance()
+        {
+            List<string> boxes = Open(408, "frmProviderFirstPriod", (data, form) =>
+            {
+                Assert.Equal(1, Find<CustomGrid>(form, "MainGrid").GridMain.RowCount);
+                Click(form, "btnBaseNew");
+                Choose(form, "sbProvider", "شرکت نمونه");
+                Type(form, "txtFirstPrice", "250");
+                Click(form, "btnBaseSave");
+                Assert.Equal("1 1 1000; 1 1 250", Rows(data, "SELECT YearID, ProviderId, FirstPrice FROM TrhFirstProvider ORDER BY FirstValueId"));
+                // Checked as negative, the amount turns -250 and is saved so.
+                var negative = Find<CheckBox>(form, "chkNegative");
+                form.Activate();
+                negative.Focus();
+                Application.DoEvents();
+                negative.Checked = true;
+                Application.DoEvents();
+                Click(form, "btnBaseSave");
+                Assert.Equal("1000; -250", Rows(data, "SELECT FirstPrice FROM TrhFirstProvider ORDER BY FirstValueId"));
+                Click(form, "btnBaseDelete");
+                Assert.Equal("1000", Rows(data, "SELECT FirstPrice FROM TrhFirstProvider ORDER BY FirstValueId"));
+            });
+            // The delete is confirmed.
+            Assert.Single(boxes);
         }
 
         [Fact]
