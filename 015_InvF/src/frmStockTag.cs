@@ -10,7 +10,6 @@ using BaseOperationClass.Inv;
 using CustomControls;
 using static BaseOperationClass.TBaseOperation;
 using Types;
-using BaseOperationClass.Finance;
 
 namespace InvF
 {
