@@ -126,7 +126,36 @@ namespace Erp.Tests
 
                 Click(form, "btnBaseDelete");
                 Assert.Empty(Column(data, "SELECT PersonCount FROM InvProductSharingCost"));
+                Assert.Equal(2, boxes.Count);
+            });
+        }
+
+        [Fact]
+        public void NumberingMethodInsertsEditsDeletesAndRefusesAnEmptyDescription()
+        {
+            Open("frmNumberingMethod", 1516, (data, form, boxes) =>
+            {
+                Column(data, "DELETE FROM InvNumberingMethod");
+                Click(form, "btnBaseNew");
+                ((ComboBox)Ui.All(form).First(c => c.Name == "cboNumberingMethod")).SelectedIndex = 1;
+                Application.DoEvents();
+                Type(form, "edParam", "x");
+                Type(form, "edParam", "");
+                Click(form, "btnBaseSave");
                 Assert.Single(boxes);
+                Assert.Empty(Column(data, "SELECT NumberingMethodDesc FROM InvNumberingMethod"));
+
+                Type(form, "edParam", "by place");
+                Click(form, "btnBaseSave");
+                Assert.Equal(new[] { "by place" }, Column(data, "SELECT NumberingMethodDesc FROM InvNumberingMethod"));
+
+                Type(form, "edParam", "by shelf");
+                Click(form, "btnBaseSave");
+                Assert.Equal(new[] { "by shelf" }, Column(data, "SELECT NumberingMethodDesc FROM InvNumberingMethod"));
+
+                Click(form, "btnBaseDelete");
+                Assert.Empty(Column(data, "SELECT NumberingMethodDesc FROM InvNumberingMethod"));
+                Assert.Equal(2, boxes.Count);
             });
         }
 
