@@ -23,14 +23,11 @@ GO
 
 -- The financial years (ComYear): the session's year is read from its row as the user is set, and
 -- frmUserAccess lists them; the seeded user's year.
-CREATE TABLE dbo.ComYear (
-    YearID int NOT NULL PRIMARY KEY,
-    YearDesc nvarchar(100) NOT NULL,
-    StartDate nvarchar(10) NOT NULL,
-    FinishDate nvarchar(10) NOT NULL
-)
+SET IDENTITY_INSERT dbo.ComYear ON
 GO
 INSERT INTO dbo.ComYear (YearID, YearDesc, StartDate, FinishDate) VALUES (1, N'سال 1405', N'1405/01/01', N'1405/12/29')
+GO
+SET IDENTITY_INSERT dbo.ComYear OFF
 GO
 
 -- Tables that base forms read as they open: the database errors the server logged (SysDBError,
@@ -65,10 +62,5 @@ CREATE TABLE dbo.SysTables (
     TableName nvarchar(200) NOT NULL,
     Caption nvarchar(200) NULL,
     IsCtrl bit NOT NULL DEFAULT 0
-)
-GO
-CREATE TABLE dbo.SysAutoVoucher (
-    AutoVoucherId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
-    PlaceId int NULL
 )
 GO

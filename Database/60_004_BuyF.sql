@@ -215,8 +215,6 @@ INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, Can
 GO
 INSERT INTO dbo.SaleCustomerClass (CustomerClassCode, CustomerClassDesc, InActive) VALUES (N'1', N'تامین کنندگان کالا', 0)
 GO
-INSERT INTO dbo.ComYear (YearDesc, StartDate, FinishDate) VALUES (N'1405', N'1405/01/01', N'1405/12/29')
-GO
 INSERT INTO dbo.BuyProvider (PersonId, InActive) VALUES (1, 0)
 GO
 INSERT INTO dbo.TrhFirstProvider (YearID, ProviderId, FirstPrice) VALUES (1, 1, 1000)

@@ -129,7 +129,6 @@ namespace BaseOperationClass
         /// </summary>
         public bool DoSaveChange(long SessionId, DataTable Details, bool IsNew, bool IsTemp = false, TOperations ExtraOperations = null)
         {
-            ReadControls();
             if (IsNew ? MainInsert(SessionId) == 0 : !MainUpdate(SessionId)) return false;
             int headerId = GetKeyValue();
             Key = headerId.ToString();

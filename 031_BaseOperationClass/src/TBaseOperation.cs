@@ -204,8 +204,6 @@ namespace BaseOperationClass
                 Caption = Caption,
                 Order = FRelations.Count(r => r.Control == Control)
             });
-            // A field that already holds a value (an auto number given before the relation) shows it.
-            if (!(DisplayField ?? Field).IsNull) WriteControls(Field);
             ResumeBinding();
         }
 

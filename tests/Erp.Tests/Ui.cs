@@ -18,13 +18,17 @@ namespace Erp.Tests
         /// <summary>A message box of the program (Windows Forms' own).</summary>
         public static bool IsMessageBox(Form Form) => Form.GetType().Assembly == typeof(Form).Assembly;
 
+        static Timer Started;
+
         /// <summary>
         /// Started: each time it ticks, every open window that Which chooses gets Answer (closed,
         /// or a button pressed) while the test's own call waits on it. Stop it when done.
         /// </summary>
         public static Timer Answer(Func<Form, bool> Which, Action<Form> Answer, int Interval = 300)
         {
-            var timer = new Timer { Interval = Interval };
+            // One test at a time: a timer that an earlier (failed) test left running would take this test's windows.
+            Started?.Stop();
+            var timer = Started = new Timer { Interval = Interval };
             timer.Tick += (sender, e) =>
             {
                 foreach (Form form in Application.OpenForms.Cast<Form>().Where(Which).ToList())
