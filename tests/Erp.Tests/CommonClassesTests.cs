@@ -274,5 +274,68 @@ namespace Erp.Tests
             Assert.True(fees != null, goods.ErrorMessage);
             Assert.Equal(300m, System.Convert.ToDecimal(Assert.Single(fees.Rows.Cast<DataRow>())["Fee_"]));
         }
+
+        [Fact]
+        public void AContractOffersItsOwnGoodsAndAGoodsItsRelatedOnes()
+        {
+            TData data = Db.Connect();
+            var goods = new ServiceGoods(data.MiddleLayer);
+            goods.ServiceGoodsCode.Value = "1301";
+            goods.ServiceGoodsDesc.Value = "قطعه یدکی";
+            int spare = goods.MainInsert(data.SessionId);
+            Assert.True(spare > 0, goods.ErrorMessage);
+            Run(data, "insert into CntContractDetail (VoucherHeaderId, ServiceGoodsId) values (921, " + spare + ")");
+            Run(data, "insert into ServiceGoodsRelated (ServiceGoodsFatherId, ServiceGoodsId) values (1, " + spare + ")");
+
+            Assert.Equal(new[] { "1301" }, Column(goods.MainShowForCntContract(data.SessionId, null, null, 921), goods.ServiceGoodsCode));
+            Assert.Contains("1001", Column(goods.MainShowForCntContract(data.SessionId, null, null, 0), goods.ServiceGoodsCode));
+            Assert.Equal(new[] { "1301" }, Column(goods.SelectForRelatedGoods(data.SessionId, null, null, "", 0, false, false, 1, 1, null, null, true), goods.ServiceGoodsCode));
+            Assert.Empty(goods.SelectForRelatedGoods(data.SessionId, null, null, "", 0, false, false, 1, spare, null, null, true).Rows.Cast<DataRow>());
+        }
+
+        [Fact]
+        public void PropertyValuesAreThoseTheGoodsHas()
+        {
+            TData data = Db.Connect();
+            var property = new ComProperty(data.MiddleLayer);
+            property.PropertyLDesc.Value = "Color";
+            property.PropetyTypeId.Value = 2;
+            int color = property.MainInsert(data.SessionId);
+            Assert.True(color > 0, property.ErrorMessage);
+            property.PropetyTypeId.Value = null;
+            property.PropertyRef.Value = color;
+            var values = new Dictionary<string, int>();
+            foreach (string v in new[] { "Red", "Blue" })
+            {
+                property.PropertyLDesc.Value = v;
+                values[v] = property.MainInsert(data.SessionId);
+            }
+            Assert.Equal(new[] { "Blue", "Red" }, Column(property.GetPropertyValues(data.SessionId, 2, 1, "Color"), property.PropertyLDesc));
+            Run(data, "insert into ComGoodsPropery (ServiceGoodsId, PropertyId) values (1, " + values["Red"] + ")");
+            Assert.Equal(new[] { "Red" }, Column(property.GetPropertyValues(data.SessionId, 2, 1, "Color"), property.PropertyLDesc));
+        }
+
+        [Fact]
+        public void LogEventsOfTheChosenKinds()
+        {
+            TData data = Db.Connect();
+            Run(data, "insert into ComLogEvents (EventDesc, EventType, EventDate) values ('in', 1, '1402/01/01')");
+            Run(data, "insert into ComLogEvents (EventDesc, EventType, EventDate) values ('print', 3, '1402/01/02')");
+            Run(data, "insert into ComLogEvents (EventDesc, EventType, EventDate) values ('preview', 4, '1402/01/03')");
+            var log = new ComLogEvents(data.MiddleLayer);
+            Assert.Equal(new[] { "in", "print" }, Column(log.ShowReportLogEvents(data.SessionId, ComLogEvents.ShowLogFor.CameIn, ComLogEvents.ShowLogFor.PrintLogs), log.OperationDesc));
+            Assert.Contains("preview", Column(log.ShowReportLogEvents(data.SessionId, ComLogEvents.ShowLogFor.CameIn, ComLogEvents.ShowLogFor.AllLogs), log.OperationDesc));
+        }
+
+        [Fact]
+        public void AFreeTextBoxOffersTheValuesEnteredBefore()
+        {
+            TData data = Db.Connect();
+            var box = new CustomControls.SearchBox();
+            new CommonInfo(data.MiddleLayer).GetOneFieldNameTable(data.SessionId, "ComCostCenter", "CostCenterID", "CostCenterDesc", "", ref box, "CostCenterFatherID is null");
+            DataTable offered = box.MethodGetData("");
+            Assert.Equal(new[] { "تولید" }, offered.Rows.Cast<DataRow>().Select(r => (string)r["CostCenterDesc"]).ToArray());
+            Assert.Equal("CostCenterDesc", box.KeyFieldName);
+        }
     }
 }
