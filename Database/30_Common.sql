@@ -175,14 +175,6 @@ CREATE TABLE dbo.ComVoucherIdentity (
 )
 GO
 
-CREATE TABLE dbo.ComYear (
-    YearID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
-    YearDesc nvarchar(50) NULL,
-    StartDate nvarchar(10) NULL,
-    FinishDate nvarchar(10) NULL
-)
-GO
-
 CREATE TABLE dbo.ComUnit (
     UnitID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
     UnitCode nvarchar(20) NULL,

@@ -24,19 +24,23 @@ GO
 -- The financial years (ComYear): the session's year is read from its row as the user is set, and
 -- frmUserAccess lists them; the seeded user's year.
 CREATE TABLE dbo.ComYear (
-    YearID int NOT NULL PRIMARY KEY,
+    YearID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
     YearDesc nvarchar(100) NOT NULL,
     StartDate nvarchar(10) NOT NULL,
     FinishDate nvarchar(10) NOT NULL
 )
 GO
+SET IDENTITY_INSERT dbo.ComYear ON
+GO
 INSERT INTO dbo.ComYear (YearID, YearDesc, StartDate, FinishDate) VALUES (1, N'سال 1405', N'1405/01/01', N'1405/12/29')
+GO
+SET IDENTITY_INSERT dbo.ComYear OFF
 GO
 
 -- Tables that base forms read as they open: the database errors the server logged (SysDBError,
 -- FrmShowDBError), the forms' reference settings (SysFormRefer, frmFillSysRefer), the log that
--- FrmSaveLog saves to files (SysLog), the program's tables (SysTables, frmLockTable) and the places'
--- automatic vouchers (SysAutoVoucher, frmCopyAutoVoucher).
+-- FrmSaveLog saves to files (SysLog) and the program's tables (SysTables, frmLockTable); the places'
+-- automatic vouchers that frmCopyAutoVoucher reads are 32_SystemAuto.sql's SysAutoVoucher.
 CREATE TABLE dbo.SysDBError (
     Id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
     YearId int NULL,
@@ -65,10 +69,5 @@ CREATE TABLE dbo.SysTables (
     TableName nvarchar(200) NOT NULL,
     Caption nvarchar(200) NULL,
     IsCtrl bit NOT NULL DEFAULT 0
-)
-GO
-CREATE TABLE dbo.SysAutoVoucher (
-    AutoVoucherId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
-    PlaceId int NULL
 )
 GO

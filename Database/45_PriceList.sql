@@ -22,7 +22,6 @@ CREATE TABLE dbo.PriceListHeader (
     IsConsumeList bit NULL,
     SystemId int NULL,
     YearId int NULL,
-    SystemId int NULL,
     IsDeleted bit NOT NULL DEFAULT 0,
     IsTemp bit NOT NULL DEFAULT 0
 )
