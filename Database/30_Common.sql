@@ -443,7 +443,7 @@ GO
 
 -- Seed rows: the place types and the kinds of person class, a country down to a city, a company
 -- with a dependent and their contacts, a cost center with a work station, a project with a part,
--- a currency, a bank and its account, a unit, a goods group, a goods in a stock, a sale type.
+-- a currency, a bank and its account, a unit, a goods group, a goods in a stock and a service, a sale type.
 INSERT INTO dbo.Common_Type (CT_ID, CT_Desc) VALUES (4, N'نوع شخص')
 GO
 INSERT INTO dbo.Common_Type (CT_ID, CT_Desc) VALUES (34, N'طبقه بندی اشخاص')
@@ -501,6 +501,8 @@ GO
 INSERT INTO dbo.ComStock (StockCode, StockDesc, InActive) VALUES (N'1', N'انبار مرکزی', 0)
 GO
 INSERT INTO dbo.ServiceGoods (ServiceGoodsCode, ServiceGoodsDesc, SGGroupId, UnitID, IsService, Inactive) VALUES (N'1001', N'کالای نمونه', 1, 1, 0, 0)
+GO
+INSERT INTO dbo.ServiceGoods (ServiceGoodsCode, ServiceGoodsDesc, SGGroupId, UnitID, IsService, Inactive) VALUES (N'1002', N'خدمت نمونه', 1, 1, 1, 0)
 GO
 INSERT INTO dbo.ComStockGoods (StockID, ServiceGoodsId) VALUES (1, 1)
 GO

@@ -264,13 +264,13 @@ namespace Erp.Tests
         public void LastSaleFeeIsTheCustomers()
         {
             TData data = Db.Connect();
-            Run(data, "insert into SaleHeader (SaleHeaderID, YearId, CustomerID) values (911, 7, 1)");
-            Run(data, "insert into SaleHeader (SaleHeaderID, YearId, CustomerID) values (912, 7, 2)");
+            Run(data, "insert into SaleHeader (SaleHeaderID, YearId, CustomerID) values (911, 7, 9501)");
+            Run(data, "insert into SaleHeader (SaleHeaderID, YearId, CustomerID) values (912, 7, 9502)");
             Run(data, "insert into SaleDetail (SaleHeaderID, ServiceGoodsID, Quantity, Fee) values (911, 1, 1, 300)");
             Run(data, "insert into SaleDetail (SaleHeaderID, ServiceGoodsID, Quantity, Fee) values (912, 1, 1, 350)");
 
             var goods = new ServiceGoods(data.MiddleLayer);
-            DataTable fees = goods.GetLastCustomerSellPrice(data.SessionId, 7, 1, new List<int> { 1 });
+            DataTable fees = goods.GetLastCustomerSellPrice(data.SessionId, 7, 9501, new List<int> { 1 });
             Assert.True(fees != null, goods.ErrorMessage);
             Assert.Equal(300m, System.Convert.ToDecimal(Assert.Single(fees.Rows.Cast<DataRow>())["Fee_"]));
         }
