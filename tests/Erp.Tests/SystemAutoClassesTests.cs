@@ -160,5 +160,18 @@ namespace Erp.Tests
             Assert.Equal(1, System.Convert.ToInt32(Exec(data, "select count(*) from SysAutoVoucherMap where AutoVoucherId = " + id)));
             Assert.Equal("VoucherDate", Exec(data, "select min(SourceField) from SysAutoVoucherMap where AutoVoucherId = " + id));
         }
+
+        [Fact]
+        public void UsersDefaultOfAKindIsTheLastSavedForTheSessionsUser()
+        {
+            TData data = Session();
+            var defaults = new SysUserDefault(data.MiddleLayer);
+            Assert.True(defaults.SaveUserDefault(data.SessionId, 1, 6, "7"), defaults.ErrorMessage);
+            Assert.True(defaults.SaveUserDefault(data.SessionId, 1, 6, "8"), defaults.ErrorMessage);
+            Assert.True(defaults.SaveUserDefault(data.SessionId, 2, 6, "9"), defaults.ErrorMessage);
+            Assert.True(defaults.MainShow(data.SessionId) != null, defaults.ErrorMessage);
+            Assert.Equal("8", defaults.GetCurrentUserKindValue(6));
+            Assert.Equal(System.DBNull.Value, defaults.GetCurrentUserKindValue(5));
+        }
     }
 }

@@ -24,6 +24,25 @@ namespace BaseOperationClass.System
             SystemId = AddExpressionField("SystemId", "SysUserDefaultKind.SystemId", typeof(int));
         }
 
+        /// <summary>The user of the session that the defaults were last read for.</summary>
+        private int FUserId;
+
+        public override DataTable MainShow(long SessionId, TMethodInfo MethodInfo = null, PlaceInfo PlaceInfo = null)
+        {
+            FUserId = FMiddleLayer.GetSessionInfo(SessionId).UserId;
+            return base.MainShow(SessionId, MethodInfo, PlaceInfo);
+        }
+
+        /// <summary>The value that the session's user chose for kind AKind among the defaults read by MainShow; DBNull when none.</summary>
+        public object GetCurrentUserKindValue(int AKind)
+        {
+            if (MainTable != null)
+                foreach (DataRow r in MainTable.Rows)
+                    if (Convert.ToInt32(r[UserId.GridFieldName]) == FUserId && Convert.ToInt32(r[Kind.GridFieldName]) == AKind)
+                        return r[DefaultValue.GridFieldName];
+            return DBNull.Value;
+        }
+
         /// <summary>The defaults that MethodInfo chooses of the kinds of system ASystemId.</summary>
         public DataTable MainShowWithSystem(long SessionId, TMethodInfo MethodInfo, int ASystemId)
         {
