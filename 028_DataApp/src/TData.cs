@@ -286,6 +286,19 @@ namespace DataApp
             BarCodeFormul = Formul;
         }
 
+        /// <summary>
+        /// The barcode that BarCodeFormul makes of a row: each field the settings form puts in it
+        /// ("BarCodeField1#" to "BarCodeField5#") becomes the row's value of that field; the rest stays.
+        /// </summary>
+        public string BarCodeFormulEval(string Field1, string Field2, string Field3, string Field4, string Field5)
+        {
+            string[] fields = { Field1, Field2, Field3, Field4, Field5 };
+            string barcode = BarCodeFormul ?? "";
+            for (int i = 0; i < fields.Length; i++)
+                barcode = barcode.Replace("BarCodeField" + (i + 1) + "#", fields[i] ?? "");
+            return barcode;
+        }
+
         public void SetSerialPortFormat(string Format)
         {
             FSerialPortFormat = Format;

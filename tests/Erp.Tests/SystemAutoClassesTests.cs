@@ -173,5 +173,13 @@ namespace Erp.Tests
             Assert.Equal("8", defaults.GetCurrentUserKindValue(6));
             Assert.Equal(System.DBNull.Value, defaults.GetCurrentUserKindValue(5));
         }
+
+        [Fact]
+        public void BarcodeFormulaPutsTheRowsFieldsInPlaceOfItsFields()
+        {
+            var data = new TData(false, Types.eDBType.DevTest);
+            data.SetBarCodeFormul("BarCodeField1#-BarCodeField4#/BarCodeField3#");
+            Assert.Equal("G12-2/5", data.BarCodeFormulEval("G12", "1403/01/01", "5", "2", ""));
+        }
     }
 }
