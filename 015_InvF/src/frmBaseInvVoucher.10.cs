@@ -11,6 +11,7 @@ using CustomControls;
 using DataApp;
 using BaseF2;
 using BaseOperationClass;
+using static BaseOperationClass.TBaseOperation;
 using Janus.Windows.GridEX.EditControls;
 using Types;
 using Janus.Windows.UI.Tab;
