@@ -8,7 +8,7 @@ namespace ReportForm
     /// <summary>
     /// The stock card (cardex) of one goods: its inventory voucher rows of the fiscal year from
     /// _filterstartdate to _filterenddate, in the stock _stockid (every stock when null) or of the
-    /// detection _detectionid, each with what came in, what went out and what is left after it,
+    /// detection _detectionid (of the detail account _tafsiliid when given), each with what came in, what went out and what is left after it,
     /// starting from what the year's earlier vouchers left.
     /// </summary>
     public class InvCardex
@@ -24,7 +24,7 @@ namespace ReportForm
         public string _filterstartdate;
         public string _filterenddate;
         public bool HasInvDetection;
-        /// <summary>Whether the user sees amounts in rials.</summary>
+        /// <summary>Whether the user sees amounts in rials: the card then shows each row's price and amount.</summary>
         public bool IsRial;
         public string ErrorMessage = "";
 
@@ -58,6 +58,7 @@ namespace ReportForm
                     string where = " from InvVoucherDetail d inner join InvVoucherHeader h on (h.VoucherHeaderId = d.VoucherHeaderId)"
                         + " where d.ServiceGoodsID = @Goods and h.YearId = @Year and isnull(d.IsReserve, 0) = 0 and isnull(h.IsDeleted, 0) = 0";
                     if (_stockid.HasValue) { where += " and h.StockID = @Stock"; cmd.Parameters.AddWithValue("@Stock", _stockid.Value); }
+                    if (_tafsiliid.HasValue) { where += " and h.TafsiliID = @Tafsili"; cmd.Parameters.AddWithValue("@Tafsili", _tafsiliid.Value); }
                     if (_detectionid.HasValue) { where += " and d.DetectionId = @Detection"; cmd.Parameters.AddWithValue("@Detection", _detectionid.Value); }
                     where += _Propertyfilter ?? "";
 
@@ -66,6 +67,7 @@ namespace ReportForm
                     cmd.CommandText = "select h.VoucherDate as VoucherDate, h.VoucherNumber as VoucherNumber, h.VoucherHeaderId as VoucherHeaderId, h.StockID as StockID,"
                         + " case when h.InOutType = 2 then 0 else d.Quantity end as InQuantity,"
                         + " case when h.InOutType = 2 then d.Quantity else 0 end as OutQuantity, " + Signed + " as Remain"
+                        + (IsRial ? ", d.Price as Price, d.RowMab as RowMab" : "")
                         + where + " and h.VoucherDate >= @Start and h.VoucherDate <= @End order by h.VoucherDate, h.VoucherHeaderId, d.VoucherDetailId";
                     var dt = new DataTable("InvCardex");
                     using (var da = new SqlDataAdapter(cmd))

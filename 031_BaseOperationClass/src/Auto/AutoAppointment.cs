@@ -105,7 +105,8 @@ namespace BaseOperationClass.Auto
         /// The half-hour slots of the day ADays days after AShamsiDate (from AFromTime, "HH:mm", when
         /// given), each with the appointment of room ARoomId (any when null) and of the persons
         /// APersonIds (any when null or empty) that takes it: IsInEvent, AppointmentId, PersonIds,
-        /// and EventPersons ("person (subject) : text"). Kept as MainTable.
+        /// and EventPersons ("person (subject) : text"). Kept as MainTable. The slots carry their
+        /// times whether or not the caller refills its time list from them (AWithTimes).
         /// </summary>
         public DataTable ShowAppointment(long SessionId, string AShamsiDate, int ADays, bool AWithTimes, string AFromTime, int? ARoomId, List<int> APersonIds)
         {
