@@ -82,6 +82,10 @@ namespace BaseOperationClass
 
             /// <summary>The column as the filters name it.</summary>
             public string ToFieldName() { return SelectExpression; }
+            public string Alias { get { return SelectExpression; } }
+
+            /// <summary>Whether the column's value is numbered by the program: IsAutoNumber, as the forms name it.</summary>
+            public bool AutoNumber { get { return IsAutoNumber; } set { IsAutoNumber = value; } }
 
             /// <summary>What the column is in the data: the name that filters give it.</summary>
             public class TMetaData { public string DataField; }

@@ -412,11 +412,6 @@ namespace BaseOperationClass
             return SelectRows(SessionId, MethodInfo);
         }
 
-        public DataTable MainShow(long SessionId, TMethodInfo MethodInfo, StringBuilder ExtraFilter)
-        {
-            return SelectRows(SessionId, MethodInfo, ExtraFilter == null ? null : ExtraFilter.ToString());
-        }
-
         public DataTable MainShowSelect(long SessionId, TMethodInfo MethodInfo = null, PlaceInfo PlaceInfo = null)
         {
             return SelectRows(SessionId, MethodInfo);
@@ -839,6 +834,19 @@ namespace BaseOperationClass
         public virtual void Dispose()
         {
             if (FMainTable != null) FMainTable.Dispose();
+        }
+    }
+
+    /// <summary>
+    /// The select with a filter of the caller's own. It stands beside the class as an extension, so
+    /// that MainShow(SessionId, MethodInfo, null) still means the place overload.
+    /// </summary>
+    public static class TBaseOperationExtraFilter
+    {
+        /// <summary>The rows that MethodInfo and ExtraFilter (SQL of the caller's own) choose.</summary>
+        public static DataTable MainShow(this TBaseOperation Operation, long SessionId, TBaseOperation.TMethodInfo MethodInfo, StringBuilder ExtraFilter)
+        {
+            return Operation.SelectRows(SessionId, MethodInfo, ExtraFilter == null ? null : ExtraFilter.ToString());
         }
     }
 }
