@@ -160,5 +160,26 @@ namespace Erp.Tests
             Assert.Equal(1, System.Convert.ToInt32(Exec(data, "select count(*) from SysAutoVoucherMap where AutoVoucherId = " + id)));
             Assert.Equal("VoucherDate", Exec(data, "select min(SourceField) from SysAutoVoucherMap where AutoVoucherId = " + id));
         }
+
+        [Fact]
+        public void UsersDefaultOfAKindIsTheLastSavedForTheSessionsUser()
+        {
+            TData data = Session();
+            var defaults = new SysUserDefault(data.MiddleLayer);
+            Assert.True(defaults.SaveUserDefault(data.SessionId, 1, 6, "7"), defaults.ErrorMessage);
+            Assert.True(defaults.SaveUserDefault(data.SessionId, 1, 6, "8"), defaults.ErrorMessage);
+            Assert.True(defaults.SaveUserDefault(data.SessionId, 2, 6, "9"), defaults.ErrorMessage);
+            Assert.True(defaults.MainShow(data.SessionId) != null, defaults.ErrorMessage);
+            Assert.Equal("8", defaults.GetCurrentUserKindValue(6));
+            Assert.Equal(System.DBNull.Value, defaults.GetCurrentUserKindValue(5));
+        }
+
+        [Fact]
+        public void BarcodeFormulaPutsTheRowsFieldsInPlaceOfItsFields()
+        {
+            var data = new TData(false, Types.eDBType.DevTest);
+            data.SetBarCodeFormul("BarCodeField1#-BarCodeField4#/BarCodeField3#");
+            Assert.Equal("G12-2/5", data.BarCodeFormulEval("G12", "1403/01/01", "5", "2", ""));
+        }
     }
 }
