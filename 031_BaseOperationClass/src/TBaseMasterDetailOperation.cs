@@ -123,13 +123,11 @@ namespace BaseOperationClass
         }
 
         /// <summary>
-        /// Saves the header as its bound controls show it (insert when IsNew, else update) and then
-        /// the detail table's added, changed and deleted rows; then ExtraOperations. False with
-        /// ErrorMessage at the first failure.
+        /// Saves the header (insert when IsNew, else update) and then the detail table's added,
+        /// changed and deleted rows; then ExtraOperations. False with ErrorMessage at the first failure.
         /// </summary>
         public bool DoSaveChange(long SessionId, DataTable Details, bool IsNew, bool IsTemp = false, TOperations ExtraOperations = null)
         {
-            ReadControls();
             if (IsNew ? MainInsert(SessionId) == 0 : !MainUpdate(SessionId)) return false;
             int headerId = GetKeyValue();
             Key = headerId.ToString();

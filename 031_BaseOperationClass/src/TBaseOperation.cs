@@ -204,8 +204,6 @@ namespace BaseOperationClass
                 Caption = Caption,
                 Order = FRelations.Count(r => r.Control == Control)
             });
-            // A field that already holds a value (an auto number given before the relation) shows it.
-            if (!(DisplayField ?? Field).IsNull) WriteControls(Field);
             ResumeBinding();
         }
 
@@ -269,13 +267,6 @@ namespace BaseOperationClass
                 if (v is string s && s == "" && r.Field.DataType != typeof(string)) v = null;
                 r.Field.Value = v;
             }
-        }
-
-        /// <summary>Takes the bound controls' values into their fields.</summary>
-        public void ReadControls()
-        {
-            foreach (Control c in FRelations.Select(r => r.Control).Distinct().ToList())
-                ReadControl(c);
         }
 
         /// <summary>Shows the current record's values in the bound controls.</summary>
