@@ -8,7 +8,6 @@ using BaseF2;
 using CustomControls;
 using DataApp;
 using Janus.Windows.UI.CommandBars;
-using Main;
 using Xunit;
 
 namespace Erp.Tests
@@ -22,27 +21,14 @@ namespace Erp.Tests
         /// <summary>Opens form FormId from the running main window and runs Job on it; the message boxes that came after it opened.</summary>
         static List<string> WithForm(int FormId, string FormName, Action<TData, Form> Job)
         {
-            TData data = Db.Connect();
-            Assert.True(data.MiddleLayer.GetSession(data.SessionId).SetUserInfo(1, 0, 1));
-            LocalClasses.FData = data;
             var boxes = new List<string>();
-            Timer answer = Ui.Answer(Ui.IsMessageBox, box =>
-            {
-                boxes.Add(Convert.ToString(box.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance)?.GetValue(box)));
-                box.Close();
-            });
+            Timer answer = Ui.Boxes(boxes);
             try
             {
-                using (var main = new TFrmMain())
+                using (var main = Ui.Main(out TData data, boxes))
                 {
-                    data.MainForm = main;
-                    main.Show();
-                    Application.DoEvents();
-                    // The main window's own boxes (its hidden strings' placeholders) are not the form's.
-                    boxes.Clear();
-                    var form = main.Do_Show("ContractF.dll", FormName, "", FormId, false, null, null, null, true, false, null) as Form;
+                    var form = Ui.Open(main, FormName, FormId, "ContractF.dll");
                     Assert.NotNull(form);
-                    Application.DoEvents();
                     Job(data, form);
                     main.PrepareForClose();
                 }
