@@ -269,13 +269,6 @@ namespace BaseOperationClass
             }
         }
 
-        /// <summary>Takes the bound controls' values into their fields.</summary>
-        public void ReadControls()
-        {
-            foreach (Control c in FRelations.Select(r => r.Control).Distinct().ToList())
-                ReadControl(c);
-        }
-
         /// <summary>Shows the current record's values in the bound controls.</summary>
         public void WriteControls(FieldInfo Only = null)
         {
