@@ -1,5 +1,6 @@
 -- 004_BuyF (purchasing): the tables of its own entity classes, its seed rows, and its forms in SysForms
--- under the purchasing system, with the seeded user's rights on them.
+-- under the purchasing system, with the seeded user's rights on them: the forms in the build that open by
+-- themselves (frmCMRProforma is the base of frmCMRBuyContract and sets no voucher class of its own).
 CREATE TABLE dbo.BuyProformaVoucher (
     ProformaHeaderId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
     BankAccountId int NULL,
@@ -181,29 +182,9 @@ INSERT INTO dbo.SysSystems (SystemId, SystemDesc, ScopeId) VALUES (4, N'خرید
 GO
 INSERT INTO dbo.SysSystemCategory (SystemCategoryId, SystemId, CategoryDesc) VALUES (4, 4, N'خرید')
 GO
-INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategoryId) VALUES (401, N'BuyF.frmBaseBuy', N'BuyF.dll', N'خرید', 4)
-GO
-INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 401, 1, 1, 1, 1, 1, 1)
-GO
-INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategoryId) VALUES (402, N'BuyF.frmBuyDC', N'BuyF.dll', N'سند بدهکار و بستانکار خرید', 4)
-GO
-INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 402, 1, 1, 1, 1, 1, 1)
-GO
-INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategoryId) VALUES (403, N'BuyF.frmBuyFactor', N'BuyF.dll', N'فاکتور خرید', 4)
-GO
-INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 403, 1, 1, 1, 1, 1, 1)
-GO
-INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategoryId) VALUES (404, N'BuyF.frmBuyRetFactor', N'BuyF.dll', N'برگشت از خرید', 4)
-GO
-INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 404, 1, 1, 1, 1, 1, 1)
-GO
 INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategoryId) VALUES (405, N'BuyF.frmCMRBuyContract', N'BuyF.dll', N'قرارداد خرید', 4)
 GO
 INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 405, 1, 1, 1, 1, 1, 1)
-GO
-INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategoryId) VALUES (406, N'BuyF.frmCMRProforma', N'BuyF.dll', N'پیش فاکتور خرید', 4)
-GO
-INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 406, 1, 1, 1, 1, 1, 1)
 GO
 INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategoryId) VALUES (407, N'BuyF.frmProviderClassGoods', N'BuyF.dll', N'کالاهای گروه تامین کنندگان', 4)
 GO
@@ -214,8 +195,6 @@ GO
 INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 408, 1, 1, 1, 1, 1, 1)
 GO
 INSERT INTO dbo.SaleCustomerClass (CustomerClassCode, CustomerClassDesc, InActive) VALUES (N'1', N'تامین کنندگان کالا', 0)
-GO
-INSERT INTO dbo.ComYear (YearDesc, StartDate, FinishDate) VALUES (N'1405', N'1405/01/01', N'1405/12/29')
 GO
 INSERT INTO dbo.BuyProvider (PersonId, InActive) VALUES (1, 0)
 GO

@@ -18,7 +18,6 @@ using Types;
 using BaseOperationClass.Common;
 using ReportForm;
 using BaseOperationClass.Inv;
-using BaseOperationClass.Acc;
 using BaseOperationClass;
 using System.Data;
 

@@ -28,8 +28,8 @@ namespace Erp.Tests
         /// <summary>A message box's message (Mono keeps it in the box's msgbox_text) and title.</summary>
         static string Text(Form box) => box.GetType().GetField("msgbox_text", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)?.GetValue(box) + " | " + box.Text;
 
-        /// <summary>Opens form FormName (FormId) from the main window; Job runs on it while each message box's text is recorded and the box answered with its first button (OK, Yes). Returns the boxes that came.</summary>
-        static List<string> Open(int FormId, string FormName, Action<TData, Form> Job)
+        /// <summary>Opens form FormName (FormId) from the main window; Job runs on it (with the boxes so far) while each message box's text is recorded and the box answered with its first button (OK, Yes). Returns the boxes that came.</summary>
+        static List<string> Open(int FormId, string FormName, Action<TData, Form, List<string>> Job)
         {
             TData data = Db.Connect();
             Assert.True(data.MiddleLayer.GetSession(data.SessionId).SetUserInfo(1, 0, 1));
@@ -54,9 +54,8 @@ namespace Erp.Tests
                     Assert.NotNull(form);
                     Assert.Equal(FormName, form.GetType().Name);
                     Application.DoEvents();
-                    Job(data, form);
+                    Job(data, form, boxes);
                     seen = boxes.ToList();
-                    if (Environment.GetEnvironmentVariable("BUY_SHOT") != null) { Application.DoEvents(); System.Diagnostics.Process.Start("import", "-window root /tmp/buy-" + FormName + ".png").WaitForExit(); } // TRY ONLY
                     main.PrepareForClose();
                 }
             }
@@ -97,7 +96,7 @@ namespace Erp.Tests
         [Fact]
         public void ProviderFirstPeriodSavesEditsAndDeletesAProvidersOpeningBalance()
         {
-            List<string> boxes = Open(408, "frmProviderFirstPriod", (data, form) =>
+            List<string> boxes = Open(408, "frmProviderFirstPriod", (data, form, shown) =>
             {
                 Assert.Equal(1, Find<CustomGrid>(form, "MainGrid").GridMain.RowCount);
                 Click(form, "btnBaseNew");
@@ -121,10 +120,50 @@ namespace Erp.Tests
             Assert.Single(boxes);
         }
 
+        /// <summary>A control or command of the form by its field (the base form's names are hidden strings).</summary>
+        static T Field<T>(Form form, string name)
+        {
+            for (var type = form.GetType(); type != null; type = type.BaseType)
+                if (type.GetField(name, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.DeclaredOnly) is System.Reflection.FieldInfo field)
+                    return (T)field.GetValue(form);
+            return default(T);
+        }
+
+        static void Command(Form form, string command) => Click(form, Field<Janus.Windows.UI.CommandBars.UICommand>(form, command).Key);
+
+        [Fact]
+        public void BuyContractSavesItsRowsAndRefusesOneWithoutProvider()
+        {
+            Open(405, "frmCMRBuyContract", (data, form, shown) =>
+            {
+                data.MiddleLayer.Open_CtrlQuery(null, data.SessionId, "DELETE FROM BuyProformaDetail; DELETE FROM BuyProformaVoucher", out string err);
+                Command(form, "btnNew");
+                // The provider list filters by a column whose name is a hidden string, so the provider is picked as the list's pick hands it on.
+                var provider = Find<SearchBox>(form, "sbProvider");
+                provider.Focus();
+                provider.RaiseSelected(new BaseOperationClass.Buy.BuyProvider(data.MiddleLayer).MainShowSelect(data.SessionId, null));
+                Application.DoEvents();
+                var rows = (DataTable)Field<StringGridEX>(form, "DetailGrid").stringGrid.DataSource;
+                DataRow row = rows.NewRow();
+                row["ServiceGoodsID"] = 1;
+                row["Quantity"] = 2m;
+                row["Fee"] = 100m;
+                rows.Rows.Add(row);
+                Command(form, "btnSave");
+                Assert.Equal("1 1 2 100", Rows(data, "SELECT h.ProviderID, d.ServiceGoodsID, d.Quantity, d.Fee FROM BuyProformaVoucher h JOIN BuyProformaDetail d ON d.ProformaHeaderId = h.ProformaHeaderId"));
+                Assert.Empty(shown);
+
+                // A contract without its provider is refused: nothing more is stored.
+                Command(form, "btnNew");
+                Command(form, "btnSave");
+                Assert.Equal("1", Rows(data, "SELECT COUNT(*) FROM BuyProformaVoucher"));
+            });
+        }
+
         [Fact]
         public void ProviderClassGoodsAddsAndRemovesTheChosenGoodsOfAClass()
         {
-            List<string> boxes = Open(407, "frmProviderClassGoods", (data, form) =>
+            List<string> boxes = Open(407, "frmProviderClassGoods", (data, form, shown) =>
             {
                 data.MiddleLayer.Open_CtrlQuery(null, data.SessionId, "DELETE FROM SaleCustomerClassGoods", out string err);
                 var classes = Find<CustomGrid>(form, "GridTop");
