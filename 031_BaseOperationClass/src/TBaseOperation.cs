@@ -583,10 +583,17 @@ namespace BaseOperationClass
 
         /// <summary>
         /// Inserts the current record's values of the main table's columns; the key comes back
-        /// from the database. Returns the new key, 0 when the insert fails.
+        /// from the database. Returns the new key, 0 when the insert fails or a field that a new
+        /// record may not leave empty (AllowNullWhenNew false) is empty.
         /// </summary>
         public virtual int MainInsert(long SessionId)
         {
+            FieldInfo empty = FFields.FirstOrDefault(x => x.IsMainField && !x.AllowNullWhenNew && (x.IsNull || x.Value.ToString().Trim() == ""));
+            if (empty != null)
+            {
+                ErrorMessage = "مقدار " + empty.Caption + " الزامی است";
+                return 0;
+            }
             TOperation op = InsertOperation(SessionId);
             if (!Execute(op)) return 0;
             if (!MainOpInfo.KeyIsIdentity) op.LastId = GetKeyValue();
