@@ -206,8 +206,9 @@ namespace BaseOperationClass
                 EventHandler h = (s, e) => ReadControl(cc);
                 if (cc is CheckBox) ((CheckBox)cc).CheckedChanged += h;
                 cc.TextChanged += h;
-                EventInfo ev = cc.GetType().GetEvent("ValueChanged");
-                if (ev != null && ev.EventHandlerType == typeof(EventHandler)) ev.AddEventHandler(cc, h);
+                // A search box's key changes by its KeyValueChanged.
+                foreach (EventInfo ev in new[] { "ValueChanged", "KeyValueChanged" }.Select(n => cc.GetType().GetEvent(n)))
+                    if (ev != null && ev.EventHandlerType == typeof(EventHandler)) ev.AddEventHandler(cc, h);
             }
         }
 
