@@ -160,6 +160,28 @@ namespace Erp.Tests
         }
 
         [Fact]
+        public void StockNumberingSavesAStocksNumberingAndRefusesOneWithoutItsStock()
+        {
+            Open("frmStockNumbering", 1519, (data, form, boxes) =>
+            {
+                Column(data, "DELETE FROM InvStockNumbering; DELETE FROM InvNumberingMethod; INSERT INTO InvNumberingMethod (NumberingCount, NumberingMethodDesc) VALUES (0, N'simple')");
+                Click(form, "btnBaseNew");
+                Type(form, "txtStartTagNumber", "100");
+                Click(form, "btnBaseSave");
+                Assert.Single(boxes);
+                Assert.Empty(Column(data, "SELECT StartTagNumber FROM InvStockNumbering"));
+
+                ((SearchBox)Ui.All(form).First(c => c.Name == "sbStock")).Search("انبار مرکزی", true);
+                ((SearchBox)Ui.All(form).First(c => c.Name == "sbNumberingMethod")).Search("simple", true);
+                Application.DoEvents();
+                Click(form, "btnBaseSave");
+                Assert.Single(boxes);
+                Assert.Equal(new[] { "100 1" }, Column(data, "SELECT StartTagNumber || ' ' || StockId FROM InvStockNumbering"));
+                Assert.Equal("انبار مرکزی", ((CustomGrid)Ui.All(form).First(c => c.Name == "MainGrid")).GridMain.GetRow(0).Cells["StockDesc"].Value);
+            });
+        }
+
+        [Fact]
         public void WaybillOfAVoucherIsSavedAndShownAgain()
         {
             Open("FrmBarName", 1502, (data, form, boxes) =>

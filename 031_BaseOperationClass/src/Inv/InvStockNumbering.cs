@@ -24,7 +24,7 @@ namespace BaseOperationClass.Inv
             NumberingMethodId.AllowNullWhenNew = false;
             NumberingMethodDesc = Joined("NumberingMethodDesc", "InvNumberingMethod");
             PersonId = TafsiliId = AddField("TafsiliId", typeof(int));
-            PersonFullName = AddExpressionField("PersonFullName", "coalesce(PersonCompnay.PersonTitle, ltrim(isnull(PersonCompnay.PersonFName, '') + ' ' + isnull(PersonCompnay.PersonLName, '')))", typeof(string));
+            PersonFullName = AddExpressionField("PersonFullName", "cast(coalesce(PersonCompnay.PersonTitle, ltrim(isnull(PersonCompnay.PersonFName, '') + ' ' + isnull(PersonCompnay.PersonLName, ''))) as nvarchar(300))", typeof(string));
             StockId = AddField("StockId", typeof(int));
             StockId.AllowNullWhenNew = false;
             StockDesc = Joined("StockDesc", "ComStock");
