@@ -90,6 +90,12 @@ namespace BaseOperationClass.System
                     + " and SysUserAccess.UserId = @x0 and SysUserAccess.CanSee = 1)", UserId);
         }
 
+        /// <summary>The forms' filters also name the table Sys_Forms.</summary>
+        protected override string FilterExpression(string Name)
+        {
+            return base.FilterExpression(Name != null && Name.StartsWith("Sys_Forms.") ? "SysForms." + Name.Substring(10) : Name);
+        }
+
         /// <summary>The custom form defined on form AFormId; 0 when there is none.</summary>
         public int GetCustomFormId(long SessionId, int AFormId)
         {
