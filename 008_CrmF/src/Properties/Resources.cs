@@ -1,0 +1,11 @@
+// The customer relations forms' images are not part of the sources: each is a blank 16x16 placeholder.
+using System.Drawing;
+
+namespace CrmF.Properties
+{
+    internal static class Resources
+    {
+        internal static Bitmap arrowadd16 { get; } = new Bitmap(16, 16);
+        internal static Bitmap arrowdel16 { get; } = new Bitmap(16, 16);
+    }
+}

@@ -1,0 +1,29 @@
+-- 008_CrmF: the customer relations stations' forms (BaseOperationClass.Crm CRMFormStat), a station
+-- to start with, and the part's forms in SysForms.
+CREATE TABLE dbo.CRMFormStat (
+    CRMFormStatId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    CRMStatId int NOT NULL,
+    FormId int NOT NULL,
+    State int NULL,
+    InActive bit NULL,
+    ByProperty bit NULL
+)
+GO
+
+INSERT INTO dbo.CommonInfo (CommonId, CommonCode, CommonDesc, CommonTypeId, InActive) VALUES (800, N'1', N'ایستگاه پذیرش', 236, 0)
+GO
+INSERT INTO dbo.CRMFormStat (CRMStatId, FormId, State, InActive, ByProperty) VALUES (800, 44, 0, 0, 0)
+GO
+
+INSERT INTO dbo.SysSystems (SystemId, SystemDesc, ScopeId) VALUES (8, N'ارتباط با مشتری', 1)
+GO
+INSERT INTO dbo.SysSystemCategory (SystemCategoryId, SystemId, CategoryDesc) VALUES (8, 8, N'ارتباط با مشتری')
+GO
+INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategoryId) VALUES (801, N'CrmF.frmCRMUserInfo', N'CrmF.dll', N'ایستگاه های کاربر', 8)
+GO
+INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategoryId) VALUES (802, N'CrmF.frmCrmFormState', N'CrmF.dll', N'فرم های ایستگاه ها', 8)
+GO
+INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 801, 1, 1, 1, 1, 1, 1)
+GO
+INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 802, 1, 1, 1, 1, 1, 1)
+GO

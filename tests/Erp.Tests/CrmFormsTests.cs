@@ -1,0 +1,96 @@
+using System.Collections.Generic;
+using System.Data;
+using System.Linq;
+using System.Windows.Forms;
+using CustomControls;
+using DataApp;
+using Janus.Windows.GridEX;
+using Main;
+using Xunit;
+
+namespace Erp.Tests
+{
+    /// <summary>
+    /// The customer relations part's forms, each opened from the main window by its SysForms row as
+    /// the program opens it, behind the licence check.
+    /// </summary>
+    public class CrmFormsTests
+    {
+        /// <summary>The text of a message box: Mono's box keeps it in a field of its own.</summary>
+        static string Text(Form box)
+        {
+            var field = box.GetType().GetField("msgbox_text", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic);
+            return field != null ? (string)field.GetValue(box) : string.Join(" ", Ui.All(box).Select(c => c.Text));
+        }
+
+        static string[] Rows(TData data, string sql)
+        {
+            DataTable t = data.MiddleLayer.Open_CtrlQuery(null, data.SessionId, sql, out string err);
+            Assert.True(t != null, err);
+            return t.Rows.Cast<DataRow>().Select(r => string.Join("|", r.ItemArray)).ToArray();
+        }
+
+        static CustomGrid Grid(Form form, string name) => (CustomGrid)Ui.All(form).First(c => c.Name == name);
+
+        /// <summary>
+        /// Opens form FormId from the running main window, its station holding the flow chart form
+        /// alone, and hands it to Job; Boxes gets every message box's text.
+        /// </summary>
+        static void Open(int FormId, string Name, System.Action<TData, Form, List<string>> Job)
+        {
+            TData data = Db.Connect();
+            Assert.True(data.MiddleLayer.GetSession(data.SessionId).SetUserInfo(1, 0, 1));
+            LocalClasses.FData = data;
+            Rows(data, "DELETE FROM CRMFormStat; INSERT INTO CRMFormStat (CRMStatId, FormId, State, InActive, ByProperty) VALUES (800, 44, 0, 0, 0)");
+            var boxes = new List<string>();
+            Timer answer = Ui.Answer(Ui.IsMessageBox, box => { boxes.Add(Text(box)); Ui.All(box).OfType<Button>().First().PerformClick(); });
+            using (var main = new TFrmMain())
+            {
+                data.MainForm = main;
+                main.Show();
+                // The main window's own boxes (the hidden strings' placeholders) come before the form.
+                for (int i = 0; i < 30; i++) { Application.DoEvents(); System.Threading.Thread.Sleep(50); }
+                boxes.Clear();
+                var form = main.Do_Show("", "", "", FormId, false, null, null, null, true, false, null) as Form;
+                Assert.Equal(Name, form.GetType().Name);
+                Application.DoEvents();
+                Job(data, form, boxes);
+                main.PrepareForClose();
+            }
+            answer.Stop();
+        }
+
+        [Fact]
+        public void UserStationsShowTheFormsTheUserMaySee()
+        {
+            Open(801, "frmCRMUserInfo", (data, form, boxes) =>
+            {
+                Assert.Empty(boxes);
+                DataTable tree = (DataTable)Grid(form, "customGrid1").gridMain.DataSource;
+                Assert.Equal(new[] { "ایستگاه پذیرش", "نمودار گردش" }, tree.Rows.Cast<DataRow>().Select(r => r["SDESC"].ToString()).ToArray());
+            });
+        }
+
+        [Fact]
+        public void StationFormsMoveBetweenTheStationAndTheOtherForms()
+        {
+            Open(802, "frmCrmFormState", (data, form, boxes) =>
+            {
+                Application.DoEvents();
+                Assert.Empty(boxes);
+                CustomGrid left = Grid(form, "GridLeft"), right = Grid(form, "GridRigth");
+                Assert.Equal(1, left.gridMain.RowCount);
+                // A form checked in the right grid joins the station; the station's own form leaves it.
+                GridEXRow moved = right.gridMain.GetRow(right.gridMain.RowCount - 1);
+                string movedId = moved.Cells["FormId"].Value.ToString();
+                moved.IsChecked = true;
+                Ui.All(form).OfType<Button>().First(b => b.Name == "btnOneToLeft").PerformClick();
+                left.gridMain.GetRow(0).IsChecked = true;
+                Ui.All(form).OfType<Button>().First(b => b.Name == "btnOneToRigth").PerformClick();
+                Application.DoEvents();
+                Assert.Equal(new[] { movedId }, Rows(data, "SELECT FormId FROM CRMFormStat WHERE CRMStatId = 800"));
+                Assert.Empty(boxes);
+            });
+        }
+    }
+}
