@@ -102,6 +102,8 @@ CREATE TABLE dbo.ComContactPhone (
     UserId int NULL,
     ComPersonId int NULL,
     TafsiliPersonId int NULL,
+    CallStatus int NULL,
+    TelephoneRelationEnum int NOT NULL DEFAULT 0,
     Voice varbinary(max) NULL
 )
 GO

@@ -10,7 +10,7 @@ namespace BaseOperationClass.Common
     /// </summary>
     public class ComContactPhone : TBaseOperation
     {
-        public FieldInfo clsContactPhoneId, CallerNumber, CallerName, PreNumber, InnerCode, StartDateTime, UserId, UserName, ComPersonId, TafsiliPersonId;
+        public FieldInfo clsContactPhoneId, CallerNumber, CallerName, PreNumber, InnerCode, StartDateTime, UserId, UserName, ComPersonId, TafsiliPersonId, CallStatus, TelephoneRelationEnum;
 
         public ComContactPhone(MHMiddle.TMiddleLayer MiddleLayer) : base(MiddleLayer)
         {
@@ -26,6 +26,9 @@ namespace BaseOperationClass.Common
             UserName = AddExpressionField("UserName", "(select syUserName from SyUser where SyUser.SyUserId = ComContactPhone.UserId)", typeof(string));
             ComPersonId = AddField("ComPersonId", typeof(int));
             TafsiliPersonId = AddField("TafsiliPersonId", typeof(int));
+            // The call's kind (3 inner, 4 outgoing, 5 and 6 outgoing and busy) and its relation to the customer (2 the customer's last call).
+            CallStatus = AddField("CallStatus", typeof(int));
+            TelephoneRelationEnum = AddField("TelephoneRelationEnum", typeof(int));
         }
 
         /// <summary>Records a call from TelNumber now, of person ComPersonId (and TafsiliPersonId when it is the person's own number).</summary>
@@ -39,10 +42,10 @@ namespace BaseOperationClass.Common
             return MainInsert(SessionId) != 0;
         }
 
-        /// <summary>The calls, narrowed by MethodInfo, of user UserId when given (0 for all users).</summary>
-        public DataTable RepContactInfo(long SessionId, int Mode, object CallerNumber, object InnerCode, object Date, TMethodInfo MethodInfo, int UserId)
+        /// <summary>The calls, narrowed by MethodInfo, of user UserId when given (0 or null for all users).</summary>
+        public DataTable RepContactInfo(long SessionId, int Mode, object CallerNumber, object InnerCode, object Date, TMethodInfo MethodInfo, int? UserId)
         {
-            return SelectRows(SessionId, MethodInfo, "(@x0 = 0 or ComContactPhone.UserId = @x0) and (@x1 is null or ComContactPhone.CallerNumber = @x1)"
+            return SelectRows(SessionId, MethodInfo, "(isnull(@x0, 0) = 0 or ComContactPhone.UserId = @x0) and (@x1 is null or ComContactPhone.CallerNumber = @x1)"
                 + " and (@x2 is null or ComContactPhone.InnerCode = @x2) and (@x3 is null or ComContactPhone.StartDateTime like @x3 + '%')", UserId, CallerNumber, InnerCode, Date);
         }
 
