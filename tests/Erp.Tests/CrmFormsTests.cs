@@ -32,16 +32,18 @@ namespace Erp.Tests
 
         static CustomGrid Grid(Form form, string name) => (CustomGrid)Ui.All(form).First(c => c.Name == name);
 
+        const string OneStation = "DELETE FROM CRMFormStat; INSERT INTO CRMFormStat (CRMStatId, FormId, State, InActive, ByProperty) VALUES (800, 44, 0, 0, 0)";
+
         /// <summary>
-        /// Opens form FormId from the running main window, its station holding the flow chart form
-        /// alone, and hands it to Job; Boxes gets every message box's text.
+        /// Runs Seed, opens form FormId from the running main window and hands it to Job; Boxes
+        /// gets every message box's text.
         /// </summary>
-        static void Open(int FormId, string Name, System.Action<TData, Form, List<string>> Job)
+        static void Open(int FormId, string Name, string Seed, System.Action<TData, Form, List<string>> Job)
         {
             TData data = Db.Connect();
             Assert.True(data.MiddleLayer.GetSession(data.SessionId).SetUserInfo(1, 0, 1));
             LocalClasses.FData = data;
-            Rows(data, "DELETE FROM CRMFormStat; INSERT INTO CRMFormStat (CRMStatId, FormId, State, InActive, ByProperty) VALUES (800, 44, 0, 0, 0)");
+            Rows(data, Seed);
             var boxes = new List<string>();
             Timer answer = Ui.Answer(Ui.IsMessageBox, box => { boxes.Add(Text(box)); Ui.All(box).OfType<Button>().First().PerformClick(); });
             using (var main = new TFrmMain())
@@ -63,7 +65,7 @@ namespace Erp.Tests
         [Fact]
         public void UserStationsShowTheFormsTheUserMaySee()
         {
-            Open(801, "frmCRMUserInfo", (data, form, boxes) =>
+            Open(801, "frmCRMUserInfo", OneStation, (data, form, boxes) =>
             {
                 Assert.Empty(boxes);
                 DataTable tree = (DataTable)Grid(form, "customGrid1").gridMain.DataSource;
@@ -74,7 +76,7 @@ namespace Erp.Tests
         [Fact]
         public void StationFormsMoveBetweenTheStationAndTheOtherForms()
         {
-            Open(802, "frmCrmFormState", (data, form, boxes) =>
+            Open(802, "frmCrmFormState", OneStation, (data, form, boxes) =>
             {
                 Application.DoEvents();
                 Assert.Empty(boxes);
@@ -89,6 +91,23 @@ namespace Erp.Tests
                 Ui.All(form).OfType<Button>().First(b => b.Name == "btnOneToRigth").PerformClick();
                 Application.DoEvents();
                 Assert.Equal(new[] { movedId }, Rows(data, "SELECT FormId FROM CRMFormStat WHERE CRMStatId = 800"));
+                Assert.Empty(boxes);
+            });
+        }
+
+        [Fact]
+        public void CallsReportShowsTheCallsOfTheGivenKinds()
+        {
+            // Inner and outgoing calls are checked, busy calls and the customers' last calls are not.
+            Open(803, "frmRepContactInfo", "DELETE FROM ComContactPhone; INSERT INTO ComContactPhone (CallerNumber, CallStatus, TelephoneRelationEnum) VALUES (N'111', 3, 0), (N'222', 4, 0), (N'333', 5, 0), (N'444', 3, 2)", (data, form, boxes) =>
+            {
+                Assert.Empty(boxes);
+                CustomGrid grid = Grid(form, "gridContacts");
+                string[] Shown() => ((DataTable)grid.gridMain.DataSource).Rows.Cast<DataRow>().Select(r => r["CallerNumber"].ToString()).OrderBy(n => n).ToArray();
+                Assert.Equal(new[] { "111", "222", "333" }, Shown());
+                ((Janus.Windows.EditControls.UICheckBox)Ui.All(form).First(c => c.Name == "chkLastCustomerCall")).Checked = true;
+                Ui.All(form).First(c => c.Name == "buttonBarMode").Controls.OfType<Button>().First(b => ((Janus.Windows.ButtonBar.ButtonBarItem)b.Tag).Key == "1000").PerformClick();
+                Assert.Equal(new[] { "111", "222", "333", "444" }, Shown());
                 Assert.Empty(boxes);
             });
         }

@@ -200,15 +200,15 @@ namespace CrmF
             // 
             this.buttonBarMode.AllowDragGroups = false;
             this.buttonBarMode.Dock = System.Windows.Forms.DockStyle.Right;
-            buttonBarItem1.Key = "1";
+            buttonBarItem1.Key = "1000";
             buttonBarItem1.TagString = "0";
             buttonBarItem1.Text = "پیش شماره";
             buttonBarItem1.TextAlignment = Janus.Windows.ButtonBar.Alignment.Far;
-            buttonBarItem2.Key = "2";
+            buttonBarItem2.Key = "1001";
             buttonBarItem2.TagString = "1";
             buttonBarItem2.Text = "پیش شماره+شماره";
             buttonBarItem2.TextAlignment = Janus.Windows.ButtonBar.Alignment.Far;
-            buttonBarItem3.Key = "3";
+            buttonBarItem3.Key = "1002";
             buttonBarItem3.TagString = "2";
             buttonBarItem3.Text = "پیش شماره+شماره+زمان";
             buttonBarItem3.TextAlignment = Janus.Windows.ButtonBar.Alignment.Far;
