@@ -196,3 +196,32 @@ CREATE TABLE dbo.SysVoucherTypeDetection (
     DetectionTypeId int NOT NULL
 )
 GO
+
+-- The kinds of the users' defaults, each of a system, and the value each user chose of a kind.
+CREATE TABLE dbo.SysUserDefaultKind (
+    Kind int NOT NULL PRIMARY KEY,
+    SystemId int NULL,
+    KindDesc nvarchar(200) NULL
+)
+GO
+
+CREATE TABLE dbo.SysUserDefault (
+    UserDefaultId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    UserId int NOT NULL,
+    Kind int NOT NULL,
+    DefaultValue nvarchar(400) NULL
+)
+GO
+
+-- The text messages sent (SysRalbetoLog): the provider's message id, the phone, when, through
+-- which provider, and the state the provider last reported.
+CREATE TABLE dbo.SysRalbetoLog (
+    RalbetoLogID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    MessageID nvarchar(100) NULL,
+    Phone nvarchar(50) NULL,
+    IsSent bit NULL,
+    SendDate nvarchar(20) NULL,
+    RalbetoStatus tinyint NULL,
+    SysRalbetoSettingID int NULL
+)
+GO

@@ -59,6 +59,8 @@ namespace BaseOperationClass
         public eMessageType MessageType;
         /// <summary>When set, a saved or deleted record is put into MainTable too, so a grid bound to it shows the change.</summary>
         public bool IsUpdateGrid = true;
+        /// <summary>When cleared, a change in a bound control no longer sets its field: the caller sets the fields itself.</summary>
+        public bool ReadFromControl = true;
 
         public TBaseOperation(MHMiddle.TMiddleLayer MiddleLayer)
         {
@@ -186,8 +188,9 @@ namespace BaseOperationClass
         }
 
         /// <summary>
-        /// Binds Field to Control; the control shows DisplayField when one is given. Fields bound
-        /// to the same control one after another take its key, then its descriptions.
+        /// Binds Field to Control, at once (master-detail forms relate their controls and never
+        /// resume); the control shows DisplayField when one is given. Fields bound to the same
+        /// control one after another take its key, then its descriptions.
         /// </summary>
         public void AddRealation(FieldInfo Field, FieldInfo DisplayField, Control Control, string Caption)
         {
@@ -201,6 +204,9 @@ namespace BaseOperationClass
                 Caption = Caption,
                 Order = FRelations.Count(r => r.Control == Control)
             });
+            // A field that already holds a value (an auto number given before the relation) shows it.
+            if (!(DisplayField ?? Field).IsNull) WriteControls(Field);
+            ResumeBinding();
         }
 
         public List<FieldInfo> GetControlFieldInfos(Control Control)
@@ -221,8 +227,12 @@ namespace BaseOperationClass
                 EventHandler h = (s, e) => ReadControl(cc);
                 if (cc is CheckBox) ((CheckBox)cc).CheckedChanged += h;
                 cc.TextChanged += h;
-                EventInfo ev = cc.GetType().GetEvent("ValueChanged");
-                if (ev != null && ev.EventHandlerType == typeof(EventHandler)) ev.AddEventHandler(cc, h);
+                // A search box tells of a chosen row by KeyValueChanged.
+                foreach (string name in new[] { "ValueChanged", "KeyValueChanged" })
+                {
+                    EventInfo ev = cc.GetType().GetEvent(name);
+                    if (ev != null && ev.EventHandlerType == typeof(EventHandler)) ev.AddEventHandler(cc, h);
+                }
             }
         }
 
@@ -236,9 +246,12 @@ namespace BaseOperationClass
 
         private static readonly string[] SearchBoxMembers = { "KeyValue", "Desc1Value", "Desc2Value", "Desc3Value" };
 
-        private static PropertyInfo ValueProperty(Control c, int Order)
+        /// <summary>The control's property that Name names (a relation's caption such as "KeyValue", "Desc1Value", "Text"), else the one its kind and Order give.</summary>
+        private static PropertyInfo ValueProperty(Control c, int Order, string Name = null)
         {
             Type t = c.GetType();
+            if (!string.IsNullOrEmpty(Name) && t.GetProperty(Name) != null)
+                return t.GetProperty(Name);
             if (t.GetProperty("KeyValue") != null && Order < SearchBoxMembers.Length)
                 return t.GetProperty(SearchBoxMembers[Order]);
             if (c is CheckBox || t.GetProperty("Checked", typeof(bool)) != null) return t.GetProperty("Checked", typeof(bool));
@@ -247,15 +260,22 @@ namespace BaseOperationClass
 
         private void ReadControl(Control c)
         {
-            if (FFilling) return;
+            if (FFilling || !ReadFromControl) return;
             foreach (Relation r in FRelations.Where(x => x.Control == c))
             {
-                PropertyInfo p = ValueProperty(c, r.Order);
+                PropertyInfo p = ValueProperty(c, r.Order, r.Caption);
                 if (p == null || !p.CanRead) continue;
                 object v = p.GetValue(c, null);
                 if (v is string s && s == "" && r.Field.DataType != typeof(string)) v = null;
                 r.Field.Value = v;
             }
+        }
+
+        /// <summary>Takes the bound controls' values into their fields.</summary>
+        public void ReadControls()
+        {
+            foreach (Control c in FRelations.Select(r => r.Control).Distinct().ToList())
+                ReadControl(c);
         }
 
         /// <summary>Shows the current record's values in the bound controls.</summary>
@@ -267,7 +287,7 @@ namespace BaseOperationClass
                 foreach (Relation r in FRelations)
                 {
                     if (Only != null && r.Field != Only && r.DisplayField != Only) continue;
-                    PropertyInfo p = ValueProperty(r.Control, r.Order);
+                    PropertyInfo p = ValueProperty(r.Control, r.Order, r.Caption);
                     if (p == null || !p.CanWrite) continue;
                     object v = (r.DisplayField ?? r.Field).Value;
                     if (v == DBNull.Value) v = null;
@@ -445,6 +465,9 @@ namespace BaseOperationClass
                 PropertyInfo ds = target.GetType().GetProperty("DataSource");
                 if (ds == null) { Msg = target.GetType().Name + " has no DataSource"; return false; }
                 ds.SetValue(target, (Table as DataTable) ?? FMainTable, null);
+                // A table of the caller's own: the grid's DataSource is its view, as the callers read it back.
+                PropertyInfo outer = target == grid ? null : grid.GetType().GetProperty("DataSource");
+                if (Table is DataTable && outer != null) outer.SetValue(grid, ((DataTable)Table).DefaultView, null);
                 MethodInfo retrieve = target.GetType().GetMethod("RetrieveStructure", Type.EmptyTypes);
                 if (retrieve != null) retrieve.Invoke(target, null);
                 ApplyColumns(target);
@@ -485,6 +508,7 @@ namespace BaseOperationClass
                     c.HeaderText = f.Caption;
                     c.Width = f.Width;
                     c.Visible = f.Visible;
+                    if (f.DisplayIndex >= 0) c.DisplayIndex = Math.Min(f.DisplayIndex, dgv.Columns.Count - 1);
                 }
                 return;
             }
@@ -501,6 +525,8 @@ namespace BaseOperationClass
                 if (width != null && width.PropertyType == typeof(int)) width.SetValue(c, f.Width, null);
                 PropertyInfo vis = c.GetType().GetProperty("Visible");
                 if (vis != null && vis.PropertyType == typeof(bool)) vis.SetValue(c, f.Visible, null);
+                PropertyInfo position = c.GetType().GetProperty("Position");
+                if (position != null && f.DisplayIndex >= 0) position.SetValue(c, f.DisplayIndex, null);
             }
         }
         #endregion
@@ -567,6 +593,21 @@ namespace BaseOperationClass
             SetKeyValue(op.LastId);
             UpdateGrid(SessionId, false);
             if (InsertRecord != null) InsertRecord(this, EventArgs.Empty);
+            return op.LastId;
+        }
+
+        /// <summary>Inserts the current record within the caller's transaction Trans (none: on its own); the new key, 0 when it fails.</summary>
+        public int MainInsert(long SessionId, global::System.Data.Common.DbTransaction Trans)
+        {
+            if (Trans == null) return MainInsert(SessionId);
+            var ops = new TOperations();
+            TOperation op = InsertOperation(SessionId);
+            ops.Add(op);
+            string order = "";
+            bool ok = FMiddleLayer.DoOperations(ref ops, Trans, ref order);
+            ErrorMessage = ok ? "" : op.ControlMessages.ToString();
+            if (!ok) return 0;
+            SetKeyValue(op.LastId);
             return op.LastId;
         }
 
