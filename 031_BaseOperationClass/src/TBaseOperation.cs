@@ -204,8 +204,6 @@ namespace BaseOperationClass
                 Caption = Caption,
                 Order = FRelations.Count(r => r.Control == Control)
             });
-            // A field that already holds a value (an auto number given before the relation) shows it.
-            if (!(DisplayField ?? Field).IsNull) WriteControls(Field);
             ResumeBinding();
         }
 
@@ -269,13 +267,6 @@ namespace BaseOperationClass
                 if (v is string s && s == "" && r.Field.DataType != typeof(string)) v = null;
                 r.Field.Value = v;
             }
-        }
-
-        /// <summary>Takes the bound controls' values into their fields.</summary>
-        public void ReadControls()
-        {
-            foreach (Control c in FRelations.Select(r => r.Control).Distinct().ToList())
-                ReadControl(c);
         }
 
         /// <summary>Shows the current record's values in the bound controls.</summary>
@@ -432,11 +423,6 @@ namespace BaseOperationClass
             return SelectRows(SessionId, MethodInfo);
         }
 
-        public DataTable MainShow(long SessionId, TMethodInfo MethodInfo, StringBuilder ExtraFilter)
-        {
-            return SelectRows(SessionId, MethodInfo, ExtraFilter == null ? null : ExtraFilter.ToString());
-        }
-
         public DataTable MainShowSelect(long SessionId, TMethodInfo MethodInfo = null, PlaceInfo PlaceInfo = null)
         {
             return SelectRows(SessionId, MethodInfo);
@@ -583,10 +569,17 @@ namespace BaseOperationClass
 
         /// <summary>
         /// Inserts the current record's values of the main table's columns; the key comes back
-        /// from the database. Returns the new key, 0 when the insert fails.
+        /// from the database. Returns the new key, 0 when the insert fails or a field that a new
+        /// record may not leave empty (AllowNullWhenNew false) is empty.
         /// </summary>
         public virtual int MainInsert(long SessionId)
         {
+            FieldInfo empty = FFields.FirstOrDefault(x => x.IsMainField && !x.AllowNullWhenNew && (x.IsNull || x.Value.ToString().Trim() == ""));
+            if (empty != null)
+            {
+                ErrorMessage = "مقدار " + empty.Caption + " الزامی است";
+                return 0;
+            }
             TOperation op = InsertOperation(SessionId);
             if (!Execute(op)) return 0;
             if (!MainOpInfo.KeyIsIdentity) op.LastId = GetKeyValue();
@@ -877,6 +870,19 @@ namespace BaseOperationClass
         public virtual void Dispose()
         {
             if (FMainTable != null) FMainTable.Dispose();
+        }
+    }
+
+    /// <summary>
+    /// The select with a filter of the caller's own. It stands beside the class as an extension, so
+    /// that MainShow(SessionId, MethodInfo, null) still means the place overload.
+    /// </summary>
+    public static class TBaseOperationExtraFilter
+    {
+        /// <summary>The rows that MethodInfo and ExtraFilter (SQL of the caller's own) choose.</summary>
+        public static DataTable MainShow(this TBaseOperation Operation, long SessionId, TBaseOperation.TMethodInfo MethodInfo, StringBuilder ExtraFilter)
+        {
+            return Operation.SelectRows(SessionId, MethodInfo, ExtraFilter == null ? null : ExtraFilter.ToString());
         }
     }
 }
