@@ -263,15 +263,16 @@ namespace Types
 
         /// <summary>
         /// The weighted average due date of the rows (their first date column as due dates, their
-        /// first decimal column as amounts) counted from SourceDate: [days, date].
+        /// first decimal column as amounts) counted from SourceDate: [days, date]. Rows with no date
+        /// column give their due dates as text in DateMiladi.
         /// </summary>
         public static List<object> CalcRaasDate(DateTime SourceDate, List<DataRow> Rows)
         {
             DataTable table = Rows[0].Table;
-            DataColumn date = table.Columns.Cast<DataColumn>().First(c => c.DataType == typeof(DateTime));
+            DataColumn date = table.Columns.Cast<DataColumn>().FirstOrDefault(c => c.DataType == typeof(DateTime)) ?? table.Columns["DateMiladi"];
             DataColumn amount = table.Columns.Cast<DataColumn>().First(c => c.DataType == typeof(decimal));
             decimal sum = Rows.Sum(r => r.Field<decimal>(amount));
-            decimal weighted = Rows.Sum(r => r.Field<decimal>(amount) * (decimal)(r.Field<DateTime>(date).Date - SourceDate.Date).TotalDays);
+            decimal weighted = Rows.Sum(r => r.Field<decimal>(amount) * (decimal)(Convert.ToDateTime(r[date]).Date - SourceDate.Date).TotalDays);
             int days = (int)Math.Round(weighted / sum);
             return new List<object> { days, SourceDate.Date.AddDays(days) };
         }
