@@ -1,0 +1,25 @@
+-- 024_LansaRia: the treasury forms' tables (BaseOperationClass.Trh TrhCurrencyRate) and the forms' rows in SysForms.
+CREATE TABLE dbo.TrhCurrencyRate (
+    CurrencyRateID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    CurrencyID int NULL,
+    ToCurrencyID int NULL,
+    Rate decimal(18, 4) NULL,
+    RateDate nvarchar(10) NULL
+)
+GO
+
+INSERT INTO dbo.ComCurrency (CurrencyCode, CurrencyDesc) VALUES (N'USD', N'دلار')
+GO
+
+INSERT INTO dbo.SysSystems (SystemId, SystemDesc, ScopeId) VALUES (24, N'خزانه داری', 1)
+GO
+INSERT INTO dbo.SysSystemCategory (SystemCategoryId, SystemId, CategoryDesc) VALUES (24, 24, N'خزانه داری')
+GO
+INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategoryId) VALUES (2401, N'LansaRia.frmCurrencyRate', N'LansaRia.dll', N'نرخ ارز', 24)
+GO
+INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 2401, 1, 1, 1, 1, 1, 1)
+GO
+INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategoryId) VALUES (2402, N'LansaRia.FrmRasGiri', N'LansaRia.dll', N'راس گیری', 24)
+GO
+INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 2402, 1, 1, 1, 1, 1, 1)
+GO

@@ -1,0 +1,125 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Linq;
+using System.Windows.Forms;
+using CustomControls;
+using DataApp;
+using Janus.Windows.UI.CommandBars;
+using Xunit;
+
+namespace Erp.Tests
+{
+    /// <summary>
+    /// The treasury forms (024_LansaRia) as the program opens them: from the main window by their
+    /// SysForms rows, behind the licence check.
+    /// </summary>
+    public class TreasuryFormsTests
+    {
+        /// <summary>Opens form FormId from the running main window and runs Job on it; the message boxes that came after it opened.</summary>
+        static List<string> WithForm(int FormId, string FormName, Action<TData, Form> Job)
+        {
+            var boxes = new List<string>();
+            Timer answer = Ui.Boxes(boxes);
+            try
+            {
+                using (var main = Ui.Main(out TData data, boxes))
+                {
+                    var form = Ui.Open(main, FormName, FormId, "LansaRia.dll");
+                    Assert.True(form != null, string.Join(" | ", boxes));
+                    Assert.Equal(FormName, form.GetType().FullName);
+                    Job(data, form);
+                    main.PrepareForClose();
+                }
+            }
+            finally
+            {
+                answer.Stop();
+            }
+            return boxes;
+        }
+
+        static T Control<T>(Form form, string name) where T : Control => (T)Ui.All(form).First(c => c.Name == name);
+
+        static void Click(Form form, string key)
+        {
+            Ui.All(form).OfType<ToolStrip>().SelectMany(t => t.Items.Cast<ToolStripItem>()).First(i => (i.Tag as UICommand)?.Key == key).PerformClick();
+            Application.DoEvents();
+        }
+
+        static void Type(Form form, string name, string text)
+        {
+            Control box = Control<Control>(form, name);
+            form.Activate();
+            box.Focus();
+            Application.DoEvents();
+            box.Text = text;
+            Application.DoEvents();
+        }
+
+        static DataTable Query(TData data, string sql)
+        {
+            DataTable t = data.MiddleLayer.Open_CtrlQuery(null, data.SessionId, sql, out string err);
+            Assert.True(t != null, err);
+            return t;
+        }
+
+        [Fact]
+        public void ACurrencyRateIsSavedEditedDeletedAndAnEmptyOneRefused()
+        {
+            DataTable rates = null, edited = null, deleted = null;
+            int before = 0;
+            List<string> boxes = WithForm(2401, "LansaRia.frmCurrencyRate", (data, form) =>
+            {
+                before = Query(data, "SELECT CurrencyRateID FROM TrhCurrencyRate").Rows.Count;
+                Click(form, "btnBaseNew");
+                Type(form, "txtRate", "1");
+                Click(form, "btnBaseSave");
+                Assert.Equal(before, Query(data, "SELECT CurrencyRateID FROM TrhCurrencyRate").Rows.Count);
+                Control<SearchBox>(form, "txtCurrency1").Search("دلار", true);
+                Control<SearchBox>(form, "txtCurrency2").Search("ریال", true);
+                Control<Control>(form, "txtRate").Text = "500000";
+                Control<Control>(form, "mskDate").Text = "1405/01/10";
+                Click(form, "btnBaseSave");
+                rates = Query(data, "SELECT CurrencyID, ToCurrencyID, Rate FROM TrhCurrencyRate WHERE RateDate = N'1405/01/10'");
+                Type(form, "txtRate", "600000");
+                Click(form, "btnBaseSave");
+                edited = Query(data, "SELECT Rate FROM TrhCurrencyRate WHERE RateDate = N'1405/01/10'");
+                Click(form, "btnBaseDelete");
+                deleted = Query(data, "SELECT Rate FROM TrhCurrencyRate WHERE RateDate = N'1405/01/10'");
+            });
+            Assert.Equal(1, rates.Rows.Count);
+            Assert.Equal(500000m, Convert.ToDecimal(rates.Rows[0]["Rate"]));
+            Assert.Equal(600000m, Convert.ToDecimal(edited.Rows[0]["Rate"]));
+            Assert.Equal(0, deleted.Rows.Count);
+            // The refusal of the empty currencies, then the delete's confirmation.
+            Assert.Equal(2, boxes.Count);
+        }
+    
+        [Fact]
+        public void TheInstallmentsOfARowAreAddedAndTheirDueDateFound()
+        {
+            string[] dates = null;
+            string rasDate = null;
+            List<string> boxes = WithForm(2402, "LansaRia.FrmRasGiri", (data, form) =>
+            {
+                var grid = Control<StringGridEX>(form, "gridRas").stringGrid;
+                var table = (DataTable)grid.DataSource;
+                // The row as the grid keeps it once a user types its date: the Gregorian date beside it.
+                data.MiddleLayer.ShamsiToMiladi(data.SessionId, "1405/01/01", "MiladyDate", out string miladi);
+                table.Rows.Add(1, "1405/01/01", miladi, 1000m);
+                Application.DoEvents();
+                Type(form, "txtBaseDate", "1405/01/01");
+                Type(form, "txtInstallmentCount", "2");
+                Type(form, "txtInstallmentPeriod", "30");
+                Control<Button>(form, "btnInstallment").PerformClick();
+                Application.DoEvents();
+                rasDate = Control<Control>(form, "txtRasDate").Text;
+                dates = table.Rows.Cast<DataRow>().Select(r => r["DateShamsi"].ToString()).ToArray();
+            });
+            Assert.Empty(boxes);
+            Assert.Equal(new[] { "1405/01/01", "1405/01/31", "1405/02/30" }, dates);
+            Assert.Equal("1405/01/31", rasDate);
+        }
+    }
+}
