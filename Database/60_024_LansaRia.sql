@@ -1,10 +1,20 @@
--- 024_LansaRia: the treasury forms' tables (BaseOperationClass.Trh TrhCurrencyRate) and the forms' rows in SysForms.
+-- 024_LansaRia: the treasury forms' tables (BaseOperationClass.Trh TrhCurrencyRate, TrhRpWayDesc) and the forms' rows in SysForms.
 CREATE TABLE dbo.TrhCurrencyRate (
     CurrencyRateID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
     CurrencyID int NULL,
     ToCurrencyID int NULL,
     Rate decimal(18, 4) NULL,
     RateDate nvarchar(10) NULL
+)
+GO
+
+CREATE TABLE dbo.TrhRpWayDesc (
+    RpWayDescId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    RpWayId int NULL,
+    IsHeaderDesc bit NULL,
+    Code nvarchar(50) NULL,
+    Description nvarchar(400) NULL,
+    Description2 nvarchar(400) NULL
 )
 GO
 
@@ -22,4 +32,8 @@ GO
 INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategoryId) VALUES (2402, N'LansaRia.FrmRasGiri', N'LansaRia.dll', N'راس گیری', 24)
 GO
 INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 2402, 1, 1, 1, 1, 1, 1)
+GO
+INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategoryId) VALUES (2403, N'LansaRia.frmRpWayDesc', N'LansaRia.dll', N'شرح روش دریافت و پرداخت', 24)
+GO
+INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 2403, 1, 1, 1, 1, 1, 1)
 GO

@@ -121,5 +121,42 @@ namespace Erp.Tests
             Assert.Equal(new[] { "1405/01/01", "1405/01/31", "1405/02/30" }, dates);
             Assert.Equal("1405/01/31", rasDate);
         }
+    
+        [Fact]
+        public void AWaysDescriptionIsSavedUnderItsWayAndAnEmptyOneRefused()
+        {
+            DataTable saved = null;
+            int shown = -1;
+            var boxes = new List<string>();
+            Timer answer = Ui.Boxes(boxes);
+            try
+            {
+                using (var main = Ui.Main(out TData data, boxes))
+                {
+                    Query(data, "DELETE FROM TrhRpWayDesc; INSERT INTO TrhRpWayDesc (RpWayId, IsHeaderDesc, Code, Description) VALUES (7, 1, N'1', N'seed'); INSERT INTO TrhRpWayDesc (RpWayId, IsHeaderDesc, Code, Description) VALUES (8, 1, N'1', N'other')");
+                    // As frmRPWay opens it for the header descriptions of way 7.
+                    var form = (Form)main.Do_Show("", "", "", 2403, false, null, null, null, true, false, new object[] { data, true, 7, "شرح" });
+                    Application.DoEvents();
+                    shown = Control<CustomGrid>(form, "MainGrid").GridMain.RowCount;
+                    Click(form, "btnBaseNew");
+                    Type(form, "Code", "2");
+                    Click(form, "btnBaseSave");
+                    Assert.Single(boxes);
+                    Type(form, "Description", "second");
+                    Click(form, "btnBaseSave");
+                    saved = Query(data, "SELECT RpWayId, IsHeaderDesc, Code FROM TrhRpWayDesc WHERE Description = N'second'");
+                    main.PrepareForClose();
+                }
+            }
+            finally
+            {
+                answer.Stop();
+            }
+            Assert.Equal(1, shown);
+            Assert.Single(boxes);
+            Assert.Equal(1, saved.Rows.Count);
+            Assert.Equal(7, Convert.ToInt32(saved.Rows[0]["RpWayId"]));
+            Assert.True(Convert.ToBoolean(saved.Rows[0]["IsHeaderDesc"]));
+        }
     }
 }

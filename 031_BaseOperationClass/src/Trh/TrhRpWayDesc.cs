@@ -1,0 +1,20 @@
+namespace BaseOperationClass.Trh
+{
+    /// <summary>The descriptions kept for a receipt or payment way, for its header or its rows (table TrhRpWayDesc).</summary>
+    public class TrhRpWayDesc : TBaseOperation
+    {
+        public FieldInfo RpWayDescId, RpWayId, IsHeaderDesc, Code, Description, Description2;
+
+        public TrhRpWayDesc(MHMiddle.TMiddleLayer MiddleLayer) : base(MiddleLayer)
+        {
+            SetMainTable("TrhRpWayDesc", 0, "RpWayDescId");
+            RpWayDescId = AddField("RpWayDescId", typeof(int));
+            RpWayId = AddField("RpWayId", typeof(int));
+            IsHeaderDesc = AddField("IsHeaderDesc", typeof(bool));
+            Code = AddField("Code", typeof(string));
+            Description = AddField("Description", typeof(string));
+            Description.AllowNullWhenNew = false;
+            Description2 = AddField("Description2", typeof(string));
+        }
+    }
+}
