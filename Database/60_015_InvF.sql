@@ -117,30 +117,6 @@ GO
 INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 1502, 1, 1, 1, 1, 1, 1)
 GO
 
-INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategoryId) VALUES (1503, N'InvF.FrmHavale', N'InvF.dll', N'حواله', 15)
-GO
-
-INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 1503, 1, 1, 1, 1, 1, 1)
-GO
-
-INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategoryId) VALUES (1504, N'InvF.FrmHavale_Barghasht', N'InvF.dll', N'برگشت حواله', 15)
-GO
-
-INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 1504, 1, 1, 1, 1, 1, 1)
-GO
-
-INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategoryId) VALUES (1505, N'InvF.FrmResid', N'InvF.dll', N'رسید', 15)
-GO
-
-INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 1505, 1, 1, 1, 1, 1, 1)
-GO
-
-INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategoryId) VALUES (1506, N'InvF.FrmResid_Barghasht', N'InvF.dll', N'برگشت رسید', 15)
-GO
-
-INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 1506, 1, 1, 1, 1, 1, 1)
-GO
-
 INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategoryId) VALUES (1507, N'InvF.FrmSelectPropertyFilter', N'InvF.dll', N'فیلتر ویژگی ها', 15)
 GO
 
@@ -157,36 +133,6 @@ INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategory
 GO
 
 INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 1509, 1, 1, 1, 1, 1, 1)
-GO
-
-INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategoryId) VALUES (1510, N'InvF.FrmTolid', N'InvF.dll', N'تولید', 15)
-GO
-
-INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 1510, 1, 1, 1, 1, 1, 1)
-GO
-
-INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategoryId) VALUES (1511, N'InvF.FrmTolid_Barghasht', N'InvF.dll', N'برگشت تولید', 15)
-GO
-
-INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 1511, 1, 1, 1, 1, 1, 1)
-GO
-
-INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategoryId) VALUES (1512, N'InvF.frmBaseInvVoucher', N'InvF.dll', N'سند انبار', 15)
-GO
-
-INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 1512, 1, 1, 1, 1, 1, 1)
-GO
-
-INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategoryId) VALUES (1513, N'InvF.frmInvEzafatKosorat', N'InvF.dll', N'اضافات و کسورات انبار', 15)
-GO
-
-INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 1513, 1, 1, 1, 1, 1, 1)
-GO
-
-INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategoryId) VALUES (1514, N'InvF.frmInvRequest', N'InvF.dll', N'درخواست کالا', 15)
-GO
-
-INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 1514, 1, 1, 1, 1, 1, 1)
 GO
 
 INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategoryId) VALUES (1515, N'InvF.frmModifyShow', N'InvF.dll', N'اصلاح قیمت', 15)

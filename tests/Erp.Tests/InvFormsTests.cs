@@ -182,6 +182,21 @@ namespace Erp.Tests
         }
 
         [Fact]
+        public void RialResultShowsTheRowsItIsGiven()
+        {
+            var result = new DataTable();
+            result.Columns.Add("VoucherNumber", typeof(int));
+            result.Columns.Add("Mess", typeof(string));
+            result.Rows.Add(12, "remain below zero");
+            result.Rows.Add(13, "price changed");
+            Open("FrmShowRialiResult", 1509, (data, form, boxes) =>
+            {
+                Assert.Equal(2, ((CustomGrid)Ui.All(form).OfType<CustomGrid>().First()).GridMain.RowCount);
+                Assert.Empty(boxes);
+            }, (Func<TData, object>)(d => d), result);
+        }
+
+        [Fact]
         public void WaybillOfAVoucherIsSavedAndShownAgain()
         {
             Open("FrmBarName", 1502, (data, form, boxes) =>
