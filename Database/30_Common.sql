@@ -102,6 +102,8 @@ CREATE TABLE dbo.ComContactPhone (
     UserId int NULL,
     ComPersonId int NULL,
     TafsiliPersonId int NULL,
+    CallStatus int NULL,
+    TelephoneRelationEnum int NOT NULL DEFAULT 0,
     Voice varbinary(max) NULL
 )
 GO
@@ -172,14 +174,6 @@ GO
 CREATE TABLE dbo.ComVoucherIdentity (
     VoucherIdentityId int NOT NULL PRIMARY KEY,
     VoucherIdentityDesc nvarchar(200) NOT NULL
-)
-GO
-
-CREATE TABLE dbo.ComYear (
-    YearID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
-    YearDesc nvarchar(50) NULL,
-    StartDate nvarchar(10) NULL,
-    FinishDate nvarchar(10) NULL
 )
 GO
 
@@ -279,6 +273,7 @@ GO
 
 CREATE TABLE dbo.ComProperty (
     PropertyId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    FieldName nvarchar(100) NULL,
     PropertyDesc nvarchar(200) NULL,
     PropertyLDesc nvarchar(200) NULL,
     PropertyRef int NULL,
@@ -352,6 +347,26 @@ CREATE TABLE dbo.ComAddSubElement (
     IsAvarez bit NULL,
     IsValueAdded bit NULL,
     EshantionMode int NULL
+)
+GO
+
+-- The added and subtracted elements entered on a voucher (SystemKind Sale, Buy, Inv, ...; HeaderId its header).
+CREATE TABLE dbo.ComAddElementValue (
+    AddElementValueID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    AddElementDesc nvarchar(200) NULL,
+    AddElementID int NULL,
+    AddSubCompWay int NULL,
+    AddSubType int NULL,
+    AddSubTypeDesc nvarchar(200) NULL,
+    CheckIncludeComputePriority nvarchar(200) NULL,
+    ComputePriority int NULL,
+    CurrencyMab decimal(18, 4) NULL,
+    Mab decimal(18, 4) NULL,
+    ManualDesc nvarchar(400) NULL,
+    PercentValue decimal(18, 4) NULL,
+    SystemKind nvarchar(50) NULL,
+    HeaderId int NULL,
+    Tag int NULL
 )
 GO
 
@@ -430,7 +445,7 @@ GO
 
 -- Seed rows: the place types and the kinds of person class, a country down to a city, a company
 -- with a dependent and their contacts, a cost center with a work station, a project with a part,
--- a currency, a bank and its account, a unit, a goods group, a goods in a stock, a sale type.
+-- a currency, a bank and its account, a unit, a goods group, a goods in a stock and a service, a sale type.
 INSERT INTO dbo.Common_Type (CT_ID, CT_Desc) VALUES (4, N'نوع شخص')
 GO
 INSERT INTO dbo.Common_Type (CT_ID, CT_Desc) VALUES (34, N'طبقه بندی اشخاص')
@@ -488,6 +503,8 @@ GO
 INSERT INTO dbo.ComStock (StockCode, StockDesc, InActive) VALUES (N'1', N'انبار مرکزی', 0)
 GO
 INSERT INTO dbo.ServiceGoods (ServiceGoodsCode, ServiceGoodsDesc, SGGroupId, UnitID, IsService, Inactive) VALUES (N'1001', N'کالای نمونه', 1, 1, 0, 0)
+GO
+INSERT INTO dbo.ServiceGoods (ServiceGoodsCode, ServiceGoodsDesc, SGGroupId, UnitID, IsService, Inactive) VALUES (N'1002', N'خدمت نمونه', 1, 1, 1, 0)
 GO
 INSERT INTO dbo.ComStockGoods (StockID, ServiceGoodsId) VALUES (1, 1)
 GO

@@ -20,3 +20,54 @@ CREATE TABLE dbo.CtrlQuery (
     SearchBoxName nvarchar(200) NULL
 )
 GO
+
+-- The financial years (ComYear): the session's year is read from its row as the user is set, and
+-- frmUserAccess lists them; the seeded user's year.
+CREATE TABLE dbo.ComYear (
+    YearID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    YearDesc nvarchar(100) NOT NULL,
+    StartDate nvarchar(10) NOT NULL,
+    FinishDate nvarchar(10) NOT NULL
+)
+GO
+SET IDENTITY_INSERT dbo.ComYear ON
+GO
+INSERT INTO dbo.ComYear (YearID, YearDesc, StartDate, FinishDate) VALUES (1, N'سال 1405', N'1405/01/01', N'1405/12/29')
+GO
+SET IDENTITY_INSERT dbo.ComYear OFF
+GO
+
+-- Tables that base forms read as they open: the database errors the server logged (SysDBError,
+-- FrmShowDBError), the forms' reference settings (SysFormRefer, frmFillSysRefer), the log that
+-- FrmSaveLog saves to files (SysLog) and the program's tables (SysTables, frmLockTable); the places'
+-- automatic vouchers that frmCopyAutoVoucher reads are 32_SystemAuto.sql's SysAutoVoucher.
+CREATE TABLE dbo.SysDBError (
+    Id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    YearId int NULL,
+    PlaceId int NULL,
+    ErrorText nvarchar(max) NULL
+)
+GO
+CREATE TABLE dbo.SysFormRefer (
+    FormReferId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    FormId int NOT NULL,
+    ComponentName nvarchar(200) NULL,
+    PropertyName nvarchar(200) NULL,
+    ReferVoucherTypeId int NULL,
+    FieldName nvarchar(200) NULL
+)
+GO
+CREATE TABLE dbo.SysLog (
+    LogId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    LogDate nvarchar(20) NULL,
+    UserId int NULL,
+    LogText nvarchar(max) NULL
+)
+GO
+CREATE TABLE dbo.SysTables (
+    TableId int NOT NULL PRIMARY KEY,
+    TableName nvarchar(200) NOT NULL,
+    Caption nvarchar(200) NULL,
+    IsCtrl bit NOT NULL DEFAULT 0
+)
+GO

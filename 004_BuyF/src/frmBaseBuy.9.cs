@@ -14,11 +14,7 @@ namespace BuyF
     using BaseOperationClass.Common;
     using BaseOperationClass.Accounting;
     using BaseOperationClass.BuyVoucher;
-    using BaseOperationClass.Store;
-    using Service;
-    using Service.AccessLevels;
     using BaseF2;
-    using _15OctoberUtility;
     using MHMiddle;
 
     public partial class frmBaseBuy : frmMasterDetail

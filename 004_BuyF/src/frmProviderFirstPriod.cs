@@ -5,9 +5,9 @@ using BaseF2;
 using BaseOperationClass;
 using BaseOperationClass.Common;
 using BaseOperationClass.Trh;
+using BaseOperationClass.Buy;
 using CustomControls;
 using DataApp;
-using LansaRia;
 using CustomControls.Common;
 
 namespace BuyF

@@ -33,6 +33,8 @@ namespace DataApp
 
         public TMiddleLayer MiddleLayer { get; private set; }
         public long SessionId { get; set; }
+        /// <summary>The hidden string table that forms read by number.</summary>
+        public global::StringResources.ResourceTable StringResources { get; } = new global::StringResources.ResourceTable();
         public eDBType DBType { get; private set; }
         public bool IsWeb { get; private set; }
 
@@ -282,6 +284,19 @@ namespace DataApp
         public void SetBarCodeFormul(string Formul)
         {
             BarCodeFormul = Formul;
+        }
+
+        /// <summary>
+        /// The barcode that BarCodeFormul makes of a row: each field the settings form puts in it
+        /// ("BarCodeField1#" to "BarCodeField5#") becomes the row's value of that field; the rest stays.
+        /// </summary>
+        public string BarCodeFormulEval(string Field1, string Field2, string Field3, string Field4, string Field5)
+        {
+            string[] fields = { Field1, Field2, Field3, Field4, Field5 };
+            string barcode = BarCodeFormul ?? "";
+            for (int i = 0; i < fields.Length; i++)
+                barcode = barcode.Replace("BarCodeField" + (i + 1) + "#", fields[i] ?? "");
+            return barcode;
         }
 
         public void SetSerialPortFormat(string Format)

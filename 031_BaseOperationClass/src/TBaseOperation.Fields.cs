@@ -74,6 +74,23 @@ namespace BaseOperationClass
 
             public bool IsNull { get { return Value == null || Value == DBNull.Value; } }
 
+            /// <summary>How a search by the control's value compares it: as part of the text, or exactly.</summary>
+            public enum eSearchOperaror { eOptLike, eOptBinary }
+            public eSearchOperaror SearchOperator;
+            /// <summary>The column's place among the grid's columns; -1 for where the select puts it.</summary>
+            public int DisplayIndex = -1;
+
+            /// <summary>The column as the filters name it.</summary>
+            public string ToFieldName() { return SelectExpression; }
+            public string Alias { get { return SelectExpression; } }
+
+            /// <summary>Whether the column's value is numbered by the program: IsAutoNumber, as the forms name it.</summary>
+            public bool AutoNumber { get { return IsAutoNumber; } set { IsAutoNumber = value; } }
+
+            /// <summary>What the column is in the data: the name that filters give it.</summary>
+            public class TMetaData { public string DataField; }
+            public TMetaData MetaData { get { return new TMetaData { DataField = SelectExpression }; } }
+
             public override string ToString()
             {
                 return GridFieldName;
@@ -122,8 +139,18 @@ namespace BaseOperationClass
         /// <summary>What a select is asked with: its filters.</summary>
         public class TMethodInfo
         {
+            /// <summary>The kinds of value a control bound with a method info's type holds.</summary>
+            public enum DataType { String, Integer, Float, Date }
+
             public string Name;
             public MHMiddle.Filters Filters;
+            /// <summary>The message that the select leaves; empty for none.</summary>
+            public string Msg = "";
+            /// <summary>What a search form asked with this info selects: the key field, the fields shown, the values it returns, whether it comes from a grid, the form it ends on and the kind of request.</summary>
+            public object FKeyField, EndFormType, RequestType;
+            public List<object> SelectedFilteds = new List<object>();
+            public List<int> ReturnValues = new List<int>();
+            public bool IsFromGrid = true;
 
             public TMethodInfo(object MiddleLayer)
             {

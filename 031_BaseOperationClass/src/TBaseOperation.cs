@@ -54,9 +54,13 @@ namespace BaseOperationClass
         public int EntityId;
         public bool FillControlOnChangeRecord = true;
         public string ErrorMessage = "";
+        /// <summary>The message that a save leaves for the form to show; empty for none.</summary>
+        public string AutoMessage = "";
         public eMessageType MessageType;
         /// <summary>When set, a saved or deleted record is put into MainTable too, so a grid bound to it shows the change.</summary>
         public bool IsUpdateGrid = true;
+        /// <summary>When cleared, a change in a bound control no longer sets its field: the caller sets the fields itself.</summary>
+        public bool ReadFromControl = true;
 
         public TBaseOperation(MHMiddle.TMiddleLayer MiddleLayer)
         {
@@ -165,14 +169,28 @@ namespace BaseOperationClass
             AddRealation(Field, null, Control, null);
         }
 
+        /// <summary>Binds Field to Control; a search by the control's value compares it as Operator says.</summary>
+        public void AddRealation(FieldInfo Field, Control Control, FieldInfo.eSearchOperaror Operator)
+        {
+            Field.SearchOperator = Operator;
+            AddRealation(Field, Control);
+        }
+
+        /// <summary>Binds Field to Control, which holds a value of kind Type.</summary>
+        public void AddRealation(FieldInfo Field, Control Control, TMethodInfo.DataType Type)
+        {
+            AddRealation(Field, Control);
+        }
+
         public void AddRealation(FieldInfo Field, Control Control, string Caption)
         {
             AddRealation(Field, null, Control, Caption);
         }
 
         /// <summary>
-        /// Binds Field to Control; the control shows DisplayField when one is given. Fields bound
-        /// to the same control one after another take its key, then its descriptions.
+        /// Binds Field to Control, at once (master-detail forms relate their controls and never
+        /// resume); the control shows DisplayField when one is given. Fields bound to the same
+        /// control one after another take its key, then its descriptions.
         /// </summary>
         public void AddRealation(FieldInfo Field, FieldInfo DisplayField, Control Control, string Caption)
         {
@@ -186,6 +204,7 @@ namespace BaseOperationClass
                 Caption = Caption,
                 Order = FRelations.Count(r => r.Control == Control)
             });
+            ResumeBinding();
         }
 
         public List<FieldInfo> GetControlFieldInfos(Control Control)
@@ -206,9 +225,12 @@ namespace BaseOperationClass
                 EventHandler h = (s, e) => ReadControl(cc);
                 if (cc is CheckBox) ((CheckBox)cc).CheckedChanged += h;
                 cc.TextChanged += h;
-                // A search box's key changes by its KeyValueChanged.
-                foreach (EventInfo ev in new[] { "ValueChanged", "KeyValueChanged" }.Select(n => cc.GetType().GetEvent(n)))
+                // A search box tells of a chosen row by KeyValueChanged.
+                foreach (string name in new[] { "ValueChanged", "KeyValueChanged" })
+                {
+                    EventInfo ev = cc.GetType().GetEvent(name);
                     if (ev != null && ev.EventHandlerType == typeof(EventHandler)) ev.AddEventHandler(cc, h);
+                }
             }
         }
 
@@ -222,9 +244,12 @@ namespace BaseOperationClass
 
         private static readonly string[] SearchBoxMembers = { "KeyValue", "Desc1Value", "Desc2Value", "Desc3Value" };
 
-        private static PropertyInfo ValueProperty(Control c, int Order)
+        /// <summary>The control's property that Name names (a relation's caption such as "KeyValue", "Desc1Value", "Text"), else the one its kind and Order give.</summary>
+        private static PropertyInfo ValueProperty(Control c, int Order, string Name = null)
         {
             Type t = c.GetType();
+            if (!string.IsNullOrEmpty(Name) && t.GetProperty(Name) != null)
+                return t.GetProperty(Name);
             if (t.GetProperty("KeyValue") != null && Order < SearchBoxMembers.Length)
                 return t.GetProperty(SearchBoxMembers[Order]);
             if (c is CheckBox || t.GetProperty("Checked", typeof(bool)) != null) return t.GetProperty("Checked", typeof(bool));
@@ -233,10 +258,10 @@ namespace BaseOperationClass
 
         private void ReadControl(Control c)
         {
-            if (FFilling) return;
+            if (FFilling || !ReadFromControl) return;
             foreach (Relation r in FRelations.Where(x => x.Control == c))
             {
-                PropertyInfo p = ValueProperty(c, r.Order);
+                PropertyInfo p = ValueProperty(c, r.Order, r.Caption);
                 if (p == null || !p.CanRead) continue;
                 object v = p.GetValue(c, null);
                 if (v is string s && s == "" && r.Field.DataType != typeof(string)) v = null;
@@ -253,7 +278,7 @@ namespace BaseOperationClass
                 foreach (Relation r in FRelations)
                 {
                     if (Only != null && r.Field != Only && r.DisplayField != Only) continue;
-                    PropertyInfo p = ValueProperty(r.Control, r.Order);
+                    PropertyInfo p = ValueProperty(r.Control, r.Order, r.Caption);
                     if (p == null || !p.CanWrite) continue;
                     object v = (r.DisplayField ?? r.Field).Value;
                     if (v == DBNull.Value) v = null;
@@ -333,7 +358,7 @@ namespace BaseOperationClass
         protected static object ParamValue(object v)
         {
             if (v == null) return DBNull.Value;
-            if (v is Enum) return Convert.ToInt32(v);
+            if (v is global::System.Enum) return Convert.ToInt32(v);
             return v;
         }
 
@@ -398,11 +423,6 @@ namespace BaseOperationClass
             return SelectRows(SessionId, MethodInfo);
         }
 
-        public DataTable MainShow(long SessionId, TMethodInfo MethodInfo, StringBuilder ExtraFilter)
-        {
-            return SelectRows(SessionId, MethodInfo, ExtraFilter == null ? null : ExtraFilter.ToString());
-        }
-
         public DataTable MainShowSelect(long SessionId, TMethodInfo MethodInfo = null, PlaceInfo PlaceInfo = null)
         {
             return SelectRows(SessionId, MethodInfo);
@@ -431,6 +451,9 @@ namespace BaseOperationClass
                 PropertyInfo ds = target.GetType().GetProperty("DataSource");
                 if (ds == null) { Msg = target.GetType().Name + " has no DataSource"; return false; }
                 ds.SetValue(target, (Table as DataTable) ?? FMainTable, null);
+                // A table of the caller's own: the grid's DataSource is its view, as the callers read it back.
+                PropertyInfo outer = target == grid ? null : grid.GetType().GetProperty("DataSource");
+                if (Table is DataTable && outer != null) outer.SetValue(grid, ((DataTable)Table).DefaultView, null);
                 MethodInfo retrieve = target.GetType().GetMethod("RetrieveStructure", Type.EmptyTypes);
                 if (retrieve != null) retrieve.Invoke(target, null);
                 ApplyColumns(target);
@@ -471,6 +494,7 @@ namespace BaseOperationClass
                     c.HeaderText = f.Caption;
                     c.Width = f.Width;
                     c.Visible = f.Visible;
+                    if (f.DisplayIndex >= 0) c.DisplayIndex = Math.Min(f.DisplayIndex, dgv.Columns.Count - 1);
                 }
                 return;
             }
@@ -487,6 +511,8 @@ namespace BaseOperationClass
                 if (width != null && width.PropertyType == typeof(int)) width.SetValue(c, f.Width, null);
                 PropertyInfo vis = c.GetType().GetProperty("Visible");
                 if (vis != null && vis.PropertyType == typeof(bool)) vis.SetValue(c, f.Visible, null);
+                PropertyInfo position = c.GetType().GetProperty("Position");
+                if (position != null && f.DisplayIndex >= 0) position.SetValue(c, f.DisplayIndex, null);
             }
         }
         #endregion
@@ -497,7 +523,7 @@ namespace BaseOperationClass
             if (v == null || v == DBNull.Value) return null;
             if (v is bool b) return b ? "1" : "0";
             if (v is DateTime d) return d.ToString("yyyy-MM-dd HH:mm:ss");
-            if (v is Enum) return Convert.ToInt32(v).ToString();
+            if (v is global::System.Enum) return Convert.ToInt32(v).ToString();
             if (v is IFormattable f) return f.ToString(null, global::System.Globalization.CultureInfo.InvariantCulture);
             return v.ToString();
         }
@@ -543,16 +569,38 @@ namespace BaseOperationClass
 
         /// <summary>
         /// Inserts the current record's values of the main table's columns; the key comes back
-        /// from the database. Returns the new key, 0 when the insert fails.
+        /// from the database. Returns the new key, 0 when the insert fails or a field that a new
+        /// record may not leave empty (AllowNullWhenNew false) is empty.
         /// </summary>
         public virtual int MainInsert(long SessionId)
         {
+            FieldInfo empty = FFields.FirstOrDefault(x => x.IsMainField && !x.AllowNullWhenNew && (x.IsNull || x.Value.ToString().Trim() == ""));
+            if (empty != null)
+            {
+                ErrorMessage = "مقدار " + empty.Caption + " الزامی است";
+                return 0;
+            }
             TOperation op = InsertOperation(SessionId);
             if (!Execute(op)) return 0;
             if (!MainOpInfo.KeyIsIdentity) op.LastId = GetKeyValue();
             SetKeyValue(op.LastId);
             UpdateGrid(SessionId, false);
             if (InsertRecord != null) InsertRecord(this, EventArgs.Empty);
+            return op.LastId;
+        }
+
+        /// <summary>Inserts the current record within the caller's transaction Trans (none: on its own); the new key, 0 when it fails.</summary>
+        public int MainInsert(long SessionId, global::System.Data.Common.DbTransaction Trans)
+        {
+            if (Trans == null) return MainInsert(SessionId);
+            var ops = new TOperations();
+            TOperation op = InsertOperation(SessionId);
+            ops.Add(op);
+            string order = "";
+            bool ok = FMiddleLayer.DoOperations(ref ops, Trans, ref order);
+            ErrorMessage = ok ? "" : op.ControlMessages.ToString();
+            if (!ok) return 0;
+            SetKeyValue(op.LastId);
             return op.LastId;
         }
 
@@ -615,9 +663,16 @@ namespace BaseOperationClass
                     saved = OpenQuery(SessionId, cmd);
                 if (saved == null) return;
             }
-            if (row != null) FMainTable.Rows.Remove(row);
-            if (saved != null && saved.Rows.Count > 0)
-                FMainTable.ImportRow(saved.Rows[0]);
+            // A saved record that the table holds keeps its row, so a grid bound to it keeps its place.
+            if (row != null && saved != null && saved.Rows.Count > 0)
+                foreach (DataColumn c in saved.Columns.Cast<DataColumn>().Where(c => FMainTable.Columns.Contains(c.ColumnName)))
+                    row[c.ColumnName] = saved.Rows[0][c];
+            else
+            {
+                if (row != null) FMainTable.Rows.Remove(row);
+                if (saved != null && saved.Rows.Count > 0)
+                    FMainTable.ImportRow(saved.Rows[0]);
+            }
             FMainTable.AcceptChanges();
         }
 
@@ -705,6 +760,12 @@ namespace BaseOperationClass
         public bool MainDeleteTemp(long SessionId)
         {
             return SetDeleted(SessionId, GetKeyValue(), true);
+        }
+
+        /// <summary>Marks the record deleted, keeping it (and a voucher's rows).</summary>
+        public bool DoDeleteTemp(long SessionId, bool a1, bool a2)
+        {
+            return MainDeleteTemp(SessionId);
         }
 
         public bool DoDeleteTemp_Temp(long SessionId)
@@ -809,6 +870,19 @@ namespace BaseOperationClass
         public virtual void Dispose()
         {
             if (FMainTable != null) FMainTable.Dispose();
+        }
+    }
+
+    /// <summary>
+    /// The select with a filter of the caller's own. It stands beside the class as an extension, so
+    /// that MainShow(SessionId, MethodInfo, null) still means the place overload.
+    /// </summary>
+    public static class TBaseOperationExtraFilter
+    {
+        /// <summary>The rows that MethodInfo and ExtraFilter (SQL of the caller's own) choose.</summary>
+        public static DataTable MainShow(this TBaseOperation Operation, long SessionId, TBaseOperation.TMethodInfo MethodInfo, StringBuilder ExtraFilter)
+        {
+            return Operation.SelectRows(SessionId, MethodInfo, ExtraFilter == null ? null : ExtraFilter.ToString());
         }
     }
 }

@@ -55,6 +55,24 @@ namespace Erp.Tests
         }
 
         [Fact]
+        public void ANumberSavedForANewPersonWithADependentLinksAllThree()
+        {
+            TData data = Db.Connect();
+            var person = new PersonCompnay(data.MiddleLayer);
+            person.PersonTitle.Value = "شرکت تماس گیرنده";
+            var dependent = new ComPersonDependent(data.MiddleLayer);
+            dependent.PersonName.Value = "رضا نوری";
+            var contact = new ComContact(data.MiddleLayer);
+            contact.Phone.Value = "02166000000";
+            Assert.True(contact.MainInsert(data.SessionId, person, dependent) > 0, contact.ErrorMessage);
+
+            DataRow found = Assert.Single(contact.SearchTelNumber(data.SessionId, "02166000000", false, null).Rows.Cast<DataRow>());
+            Assert.Equal("رضا نوری", found["DependentFullName"]);
+            Assert.Equal(person.GetKeyValue(), found["ComPersonId"]);
+            Assert.Equal(person.GetKeyValue(), dependent.PersonID.Value);
+        }
+
+        [Fact]
         public void SamePersonIsFoundByNationalCodeButNotItself()
         {
             TData data = Db.Connect();
@@ -149,7 +167,9 @@ namespace Erp.Tests
             Assert.True(goods.MainInsert(data.SessionId) > 0, goods.ErrorMessage);
 
             var other = new ComGoods(data.MiddleLayer);
-            Assert.Equal(new[] { "1201" }, Column(other.ShowGoodsNotInStock(data.SessionId, 1, null), other.ServiceGoodsCode));
+            string[] notInStock = Column(other.ShowGoodsNotInStock(data.SessionId, 1, null), other.ServiceGoodsCode);
+            Assert.Contains("1201", notInStock);
+            Assert.DoesNotContain("1001", notInStock);
             Assert.Equal(new[] { "1001" }, Column(goods.SelectForVouchers(data.SessionId, null, null, "", 1, false, false, 2, null, null, false, true, null), goods.ServiceGoodsCode));
             Assert.Equal(new[] { "1201" }, Column(goods.SelectForVouchers(data.SessionId, null, null, "", 0, false, false, 2, null, null, false, true, null, "6260000001201"), goods.ServiceGoodsCode));
         }
@@ -166,7 +186,7 @@ namespace Erp.Tests
             center.ConsumeCenterDesc.Value = "کارگاه";
             int c2 = center.MainInsert(data.SessionId);
             Assert.True(c1 > 0 && c2 > 0, center.ErrorMessage);
-            data.MiddleLayer.Open_CtrlQuery(null, data.SessionId, "insert into ComConsumeCenterGoods (ConsumeCenterID, ServiceGoodsId) values (" + c2 + ", 1)", out string err);
+            Run(data, "insert into ComConsumeCenterGoods (ConsumeCenterID, ServiceGoodsId) values (" + c2 + ", 1)");
 
             Assert.Equal(new[] { "C1", "C2" }, Column(center.GetForContract(data.SessionId, 1, null), center.ConsumeCenterCode));
             Assert.Equal(new[] { "C1" }, Column(center.GetForContract(data.SessionId, 99, null), center.ConsumeCenterCode));
@@ -210,6 +230,112 @@ namespace Erp.Tests
             DataTable calls = call.RepContactInfo(data.SessionId, 0, "09121111111", null, null, null, 0);
             Assert.Equal(new[] { "شرکت نمونه" }, Column(calls, call.CallerName));
             Assert.Equal("Admin", calls.Rows[0][call.UserName.GridFieldName]);
+        }
+
+        static void Run(TData data, string sql)
+        {
+            data.MiddleLayer.Open_CtrlQuery(null, data.SessionId, sql, out string err);
+            Assert.True(string.IsNullOrEmpty(err), err);
+        }
+
+        [Fact]
+        public void LastAndAverageBuyFeesOfAGoods()
+        {
+            TData data = Db.Connect();
+            Run(data, "insert into BuyHeader (BuyHeaderId, YearId, VoucherDate) values (901, 7, '1402/01/10')");
+            Run(data, "insert into BuyHeader (BuyHeaderId, YearId, VoucherDate) values (902, 7, '1402/02/10')");
+            Run(data, "insert into BuyDetail (BuyHeaderId, ServiceGoodsID, Quantity, Fee, RowMab) values (901, 1, 10, 100, 1000)");
+            Run(data, "insert into BuyDetail (BuyHeaderId, ServiceGoodsID, Quantity, Fee, RowMab) values (902, 1, 10, 200, 1800)");
+            Run(data, "insert into ComAddSubElement (AddElementDesc, IsValueAdded) values ('vat', 1)");
+            Run(data, "insert into ComAddElementValue (AddElementID, PercentValue, SystemKind, HeaderId) values ((select max(AddElementID) from ComAddSubElement), 9, 'Buy', 902)");
+
+            var goods = new ServiceGoods(data.MiddleLayer);
+            DataTable fees = goods.GetLast_AverageBuyFee(data.SessionId, 7, new List<int> { 1 });
+            Assert.True(fees != null, goods.ErrorMessage);
+            DataRow row = Assert.Single(fees.Rows.Cast<DataRow>());
+            Assert.Equal(200m, System.Convert.ToDecimal(row["Fee"]));
+            Assert.Equal(218m, System.Convert.ToDecimal(row["FeeHaveVat"]));
+            Assert.Equal(180m, System.Convert.ToDecimal(row["dkh_BuyFeeDiscount_Customer_ForMiddle"]));
+            Assert.Equal(140m, System.Convert.ToDecimal(row["dkh_AverageBuyFeeDiscount_Customer_ForMiddle"]));
+            Assert.Empty(goods.GetLast_AverageBuyFee(data.SessionId, 8, new List<int> { 1 }).Rows.Cast<DataRow>());
+        }
+
+        [Fact]
+        public void LastSaleFeeIsTheCustomers()
+        {
+            TData data = Db.Connect();
+            Run(data, "insert into SaleHeader (SaleHeaderID, YearId, CustomerID) values (911, 7, 9501)");
+            Run(data, "insert into SaleHeader (SaleHeaderID, YearId, CustomerID) values (912, 7, 9502)");
+            Run(data, "insert into SaleDetail (SaleHeaderID, ServiceGoodsID, Quantity, Fee) values (911, 1, 1, 300)");
+            Run(data, "insert into SaleDetail (SaleHeaderID, ServiceGoodsID, Quantity, Fee) values (912, 1, 1, 350)");
+
+            var goods = new ServiceGoods(data.MiddleLayer);
+            DataTable fees = goods.GetLastCustomerSellPrice(data.SessionId, 7, 9501, new List<int> { 1 });
+            Assert.True(fees != null, goods.ErrorMessage);
+            Assert.Equal(300m, System.Convert.ToDecimal(Assert.Single(fees.Rows.Cast<DataRow>())["Fee_"]));
+        }
+
+        [Fact]
+        public void AContractOffersItsOwnGoodsAndAGoodsItsRelatedOnes()
+        {
+            TData data = Db.Connect();
+            var goods = new ServiceGoods(data.MiddleLayer);
+            goods.ServiceGoodsCode.Value = "1301";
+            goods.ServiceGoodsDesc.Value = "قطعه یدکی";
+            int spare = goods.MainInsert(data.SessionId);
+            Assert.True(spare > 0, goods.ErrorMessage);
+            Run(data, "insert into CntContractDetail (VoucherHeaderId, ServiceGoodsId) values (921, " + spare + ")");
+            Run(data, "insert into ServiceGoodsRelated (ServiceGoodsFatherId, ServiceGoodsId) values (1, " + spare + ")");
+
+            Assert.Equal(new[] { "1301" }, Column(goods.MainShowForCntContract(data.SessionId, null, null, 921), goods.ServiceGoodsCode));
+            Assert.Contains("1001", Column(goods.MainShowForCntContract(data.SessionId, null, null, 0), goods.ServiceGoodsCode));
+            Assert.Equal(new[] { "1301" }, Column(goods.SelectForRelatedGoods(data.SessionId, null, null, "", 0, false, false, 1, 1, null, null, true), goods.ServiceGoodsCode));
+            Assert.Empty(goods.SelectForRelatedGoods(data.SessionId, null, null, "", 0, false, false, 1, spare, null, null, true).Rows.Cast<DataRow>());
+        }
+
+        [Fact]
+        public void PropertyValuesAreThoseTheGoodsHas()
+        {
+            TData data = Db.Connect();
+            var property = new ComProperty(data.MiddleLayer);
+            property.PropertyLDesc.Value = "Color";
+            property.PropetyTypeId.Value = 2;
+            int color = property.MainInsert(data.SessionId);
+            Assert.True(color > 0, property.ErrorMessage);
+            property.PropetyTypeId.Value = null;
+            property.PropertyRef.Value = color;
+            var values = new Dictionary<string, int>();
+            foreach (string v in new[] { "Red", "Blue" })
+            {
+                property.PropertyLDesc.Value = v;
+                values[v] = property.MainInsert(data.SessionId);
+            }
+            Assert.Equal(new[] { "Blue", "Red" }, Column(property.GetPropertyValues(data.SessionId, 2, 1, "Color"), property.PropertyLDesc));
+            Run(data, "insert into ComGoodsPropery (ServiceGoodsId, PropertyId) values (1, " + values["Red"] + ")");
+            Assert.Equal(new[] { "Red" }, Column(property.GetPropertyValues(data.SessionId, 2, 1, "Color"), property.PropertyLDesc));
+        }
+
+        [Fact]
+        public void LogEventsOfTheChosenKinds()
+        {
+            TData data = Db.Connect();
+            Run(data, "insert into ComLogEvents (EventDesc, EventType, EventDate) values ('in', 1, '1402/01/01')");
+            Run(data, "insert into ComLogEvents (EventDesc, EventType, EventDate) values ('print', 3, '1402/01/02')");
+            Run(data, "insert into ComLogEvents (EventDesc, EventType, EventDate) values ('preview', 4, '1402/01/03')");
+            var log = new ComLogEvents(data.MiddleLayer);
+            Assert.Equal(new[] { "in", "print" }, Column(log.ShowReportLogEvents(data.SessionId, ComLogEvents.ShowLogFor.CameIn, ComLogEvents.ShowLogFor.PrintLogs), log.OperationDesc));
+            Assert.Contains("preview", Column(log.ShowReportLogEvents(data.SessionId, ComLogEvents.ShowLogFor.CameIn, ComLogEvents.ShowLogFor.AllLogs), log.OperationDesc));
+        }
+
+        [Fact]
+        public void AFreeTextBoxOffersTheValuesEnteredBefore()
+        {
+            TData data = Db.Connect();
+            var box = new CustomControls.SearchBox();
+            new CommonInfo(data.MiddleLayer).GetOneFieldNameTable(data.SessionId, "ComCostCenter", "CostCenterID", "CostCenterDesc", "", ref box, "CostCenterFatherID is null");
+            DataTable offered = box.MethodGetData("");
+            Assert.Equal(new[] { "تولید" }, offered.Rows.Cast<DataRow>().Select(r => (string)r["CostCenterDesc"]).ToArray());
+            Assert.Equal("CostCenterDesc", box.KeyFieldName);
         }
     }
 }
