@@ -197,6 +197,24 @@ namespace Erp.Tests
         }
 
         [Fact]
+        public void ModifiedVoucherPricesListTheLaterVouchersOfTheRowsGoodsInItsStock()
+        {
+            Column(Window.Data, "DELETE FROM InvVoucherDetail WHERE VoucherHeaderId IN (SELECT VoucherHeaderId FROM InvVoucherHeader WHERE VoucherNumber BETWEEN 9501 AND 9503); DELETE FROM InvVoucherHeader WHERE VoucherNumber BETWEEN 9501 AND 9503;"
+                + " INSERT INTO InvVoucherHeader (VoucherNumber, VoucherDate, StockID) VALUES (9501, N'1403/01/01', 1);"
+                + " INSERT INTO InvVoucherHeader (VoucherNumber, VoucherDate, StockID) VALUES (9502, N'1403/02/01', 1);"
+                + " INSERT INTO InvVoucherHeader (VoucherNumber, VoucherDate, StockID) VALUES (9503, N'1402/12/01', 1);"
+                + " INSERT INTO InvVoucherDetail (VoucherHeaderId, ServiceGoodsID, Quantity) SELECT VoucherHeaderId, 1, 2 FROM InvVoucherHeader WHERE VoucherNumber BETWEEN 9501 AND 9503");
+            int row = int.Parse(Column(Window.Data, "SELECT d.VoucherDetailId FROM InvVoucherDetail d INNER JOIN InvVoucherHeader h ON (h.VoucherHeaderId = d.VoucherHeaderId) WHERE h.VoucherNumber = 9501")[0]);
+            Open("FrmShowModifiedVoucherPrice", 1508, (data, form, boxes) =>
+            {
+                var grid = Ui.All(form).OfType<CustomGrid>().First().GridMain;
+                Assert.Equal(1, grid.RowCount);
+                Assert.Equal(9502, Convert.ToInt32(grid.GetRow(0).Cells["VoucherNumber"].Value));
+                Assert.Empty(boxes);
+            }, (Func<TData, object>)(d => d), row, true);
+        }
+
+        [Fact]
         public void WaybillOfAVoucherIsSavedAndShownAgain()
         {
             Open("FrmBarName", 1502, (data, form, boxes) =>
