@@ -5,7 +5,6 @@ using System.Linq;
 using System.Windows.Forms;
 using CustomControls;
 using DataApp;
-using Main;
 using Xunit;
 
 namespace Erp.Tests
@@ -18,52 +17,28 @@ namespace Erp.Tests
     {
         static T Find<T>(Control form, string name) where T : Control => (T)Ui.All(form).First(c => c.Name == name);
 
-        static object Scalar(TData data, string sql)
-        {
-            DataTable t = data.MiddleLayer.Open_CtrlQuery(null, data.SessionId, sql, out string err);
-            Assert.True(t != null, err);
-            return t.Rows[0][0];
-        }
-
-        /// <summary>A message box's message (Mono keeps it in the box's msgbox_text) and title.</summary>
-        static string Text(Form box) => box.GetType().GetField("msgbox_text", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)?.GetValue(box) + " | " + box.Text;
-
         /// <summary>Opens form FormName (FormId) from the main window; Job runs on it (with the boxes so far) while each message box's text is recorded and the box answered with its first button (OK, Yes). Returns the boxes that came.</summary>
         static List<string> Open(int FormId, string FormName, Action<TData, Form, List<string>> Job)
         {
-            TData data = Db.Connect();
-            Assert.True(data.MiddleLayer.GetSession(data.SessionId).SetUserInfo(1, 0, 1));
-            LocalClasses.FData = data;
             var boxes = new List<string>();
-            List<string> seen;
-            Timer closer = Ui.Answer(Ui.IsMessageBox, box =>
-            {
-                boxes.Add(Text(box));
-                Button first = Ui.All(box).OfType<Button>().FirstOrDefault();
-                if (first != null) first.PerformClick(); else box.Close();
-            });
+            Timer answer = Ui.Boxes(boxes);
             try
             {
-                using (var main = new TFrmMain())
+                using (var main = Ui.Main(out TData data, boxes))
                 {
-                    data.MainForm = main;
-                    main.Show();
-                    Application.DoEvents();
-                    boxes.Clear();
-                    var form = main.Do_Show("BuyF.dll", "BuyF." + FormName, "", FormId, false, null, null, null, true, false, null) as Form;
+                    var form = Ui.Open(main, "BuyF." + FormName, FormId, "BuyF.dll");
                     Assert.NotNull(form);
                     Assert.Equal(FormName, form.GetType().Name);
-                    Application.DoEvents();
                     Job(data, form, boxes);
-                    seen = boxes.ToList();
+                    List<string> seen = boxes.ToList();
                     main.PrepareForClose();
+                    return seen;
                 }
             }
             finally
             {
-                closer.Stop();
+                answer.Stop();
             }
-            return seen;
         }
 
         static void Click(Form form, string key)
@@ -175,17 +150,19 @@ namespace Erp.Tests
                 Application.DoEvents();
                 Find<Button>(form, "btnOneToLeft").PerformClick();
                 Application.DoEvents();
-                Assert.Equal(1, Convert.ToInt32(Scalar(data, "SELECT COUNT(*) FROM SaleCustomerClassGoods")));
+                Assert.Equal("1", Rows(data, "SELECT COUNT(*) FROM SaleCustomerClassGoods"));
+                goods.GridMain.Row = 0;
+                Application.DoEvents();
                 Find<Button>(form, "btnOneToLeft").PerformClick();
                 Application.DoEvents();
-                Assert.Equal(1, Convert.ToInt32(Scalar(data, "SELECT COUNT(*) FROM SaleCustomerClassGoods")));
+                Assert.Equal("1", Rows(data, "SELECT COUNT(*) FROM SaleCustomerClassGoods"));
                 Find<CustomGrid>(form, "GridLeft").GridMain.Row = 0;
                 Find<Button>(form, "btnOneToRigth").PerformClick();
                 Application.DoEvents();
-                Assert.Equal(0, Convert.ToInt32(Scalar(data, "SELECT COUNT(*) FROM SaleCustomerClassGoods")));
+                Assert.Equal("0", Rows(data, "SELECT COUNT(*) FROM SaleCustomerClassGoods"));
             });
             // The second add of the same goods is refused as a repeat.
-            Assert.Equal(new[] { "选择的编码中有重复项 | خطا" }, boxes);
+            Assert.Equal(new[] { "选择的编码中有重复项" }, boxes);
         }
     }
 }
