@@ -12,6 +12,7 @@ using CustomControls;
 using Janus.Windows.UI.CommandBars;
 using Types;
 using BaseOperationClass.Sale;
+using BaseOperationClass.Buy;
 
 namespace LansaRia
 {
