@@ -10,8 +10,6 @@ using BaseOperationClass.Accounting;
 using BaseOperationClass.Ast;
 using BaseOperationClass.AstVoucher;
 using BaseOperationClass.Common;
-using BaseOperationClass.DataBase;
-using BaseOperationClass.Global;
 using static BaseOperationClass.TBaseOperation;
 using CustomControls;
 using DataApp;

@@ -34,7 +34,6 @@ using Types;
 
 using CustomControls;
 
-using BaseOperationClass.DataBase;
 
 using BaseOperationClass.Politric;
 using Telerik.WinControls.UI;

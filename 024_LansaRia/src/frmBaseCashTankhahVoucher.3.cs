@@ -14,7 +14,6 @@ using BaseOperationClass.Accounting;
 using Types;
 using MHMess;
 using CustomControls;
-using BaseOperationClass.Finance;
 using BaseOperationClass.TrhVoucher;
 namespace LansaRia
 {

@@ -9,7 +9,6 @@ using BaseOperationClass.FundControl;
 using System.Windows.Forms;
 using Janus.Windows.GridEX;
 using Janus.Windows.GridEX.EditControls;
-using BaseOperationClass.Account;
 using BaseOperationClass.Trh;
 using System.Collections.Generic;
 using Types;

@@ -8,7 +8,6 @@ using DataApp;
 using BaseOperationClass;
 using BaseOperationClass.Trh;
 using BaseOperationClass.Salary;
-using BaseOperationClass.Global;
 using BaseOperationClass.Acnt;
 using BaseOperationClass.Basic;
 

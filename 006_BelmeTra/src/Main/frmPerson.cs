@@ -8,7 +8,6 @@ using CustomControls;
 using MHServices;
 using Janus.Windows.GridEX;
 using System.Data.SqlClient;
-using BaseOperationClass.Management;
 using BaseOperationClass.Common;
 using BaseOperationClass.Programing;
 using BaseF2;
