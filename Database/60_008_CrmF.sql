@@ -31,3 +31,42 @@ INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategory
 GO
 INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 803, 1, 1, 1, 1, 1, 1)
 GO
+
+CREATE TABLE dbo.CrmSetupHeader (
+    VoucherHeaderId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    VoucherNumber int NULL,
+    VoucherDate nvarchar(10) NULL,
+    ReferVoucherTypeId int NULL,
+    ReferVoucherTypeDesc nvarchar(200) NULL,
+    ReferNumber nvarchar(50) NULL,
+    ReferDate nvarchar(10) NULL,
+    TransfereeName nvarchar(200) NULL,
+    VoucherDesc nvarchar(400) NULL,
+    MayAnewSetup bit NULL,
+    InActive bit NULL,
+    CustomerId int NULL,
+    CustomerName nvarchar(200) NULL,
+    InstallerId int NULL,
+    InstallerName nvarchar(200) NULL,
+    HasAttach bit NULL
+)
+GO
+
+CREATE TABLE dbo.CrmSetupDetail (
+    VoucherDetailId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    VoucherHeaderId int NOT NULL,
+    RowNum int NULL,
+    ReferId int NULL,
+    Ref_Number nvarchar(50) NULL,
+    ServiceGoodsId int NULL,
+    ServiceGoodsCode nvarchar(50) NULL,
+    ServiceGoodsDesc nvarchar(200) NULL,
+    Quantity decimal(18, 4) NULL,
+    RemainQuantity decimal(18, 4) NULL
+)
+GO
+
+INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategoryId) VALUES (804, N'CrmF.frmSetup', N'CrmF.dll', N'نصب', 8)
+GO
+INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 804, 1, 1, 1, 1, 1, 1)
+GO

@@ -30,6 +30,24 @@ namespace Erp.Tests
             return t.Rows.Cast<DataRow>().Select(r => string.Join("|", r.ItemArray)).ToArray();
         }
 
+        /// <summary>Clicks the master-detail form's command held in its field Command (its key is a hidden string).</summary>
+        static void Click(Form form, string Command)
+        {
+            object command = typeof(BaseF2.frmMasterDetail).GetField(Command, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(form);
+            Ui.All(form).OfType<ToolStrip>().SelectMany(t => t.Items.Cast<ToolStripItem>()).First(i => i.Tag == command).PerformClick();
+            Application.DoEvents();
+        }
+
+        static void Type(Form form, string name, string text)
+        {
+            Control box = Ui.All(form).First(c => c.Name == name);
+            form.Activate();
+            box.Focus();
+            Application.DoEvents();
+            box.Text = text;
+            Application.DoEvents();
+        }
+
         static CustomGrid Grid(Form form, string name) => (CustomGrid)Ui.All(form).First(c => c.Name == name);
 
         const string OneStation = "DELETE FROM CRMFormStat; INSERT INTO CRMFormStat (CRMStatId, FormId, State, InActive, ByProperty) VALUES (800, 44, 0, 0, 0)";
@@ -54,6 +72,7 @@ namespace Erp.Tests
                 for (int i = 0; i < 30; i++) { Application.DoEvents(); System.Threading.Thread.Sleep(50); }
                 boxes.Clear();
                 var form = main.Do_Show("", "", "", FormId, false, null, null, null, true, false, null) as Form;
+                if (form == null) new CrmF.frmSetup(data);
                 Assert.Equal(Name, form.GetType().Name);
                 Application.DoEvents();
                 Job(data, form, boxes);
@@ -108,6 +127,34 @@ namespace Erp.Tests
                 ((Janus.Windows.EditControls.UICheckBox)Ui.All(form).First(c => c.Name == "chkLastCustomerCall")).Checked = true;
                 Ui.All(form).First(c => c.Name == "buttonBarMode").Controls.OfType<Button>().First(b => ((Janus.Windows.ButtonBar.ButtonBarItem)b.Tag).Key == "1000").PerformClick();
                 Assert.Equal(new[] { "111", "222", "333", "444" }, Shown());
+                Assert.Empty(boxes);
+            });
+        }
+
+        [Fact]
+        public void SetupVoucherSavesWithItsRowsAndEdits()
+        {
+            Open(804, "frmSetup", "DELETE FROM CrmSetupDetail; DELETE FROM CrmSetupHeader", (data, form, boxes) =>
+            {
+                Assert.Empty(boxes);
+                Click(form, "btnNew");
+                Type(form, "txtTransfereeName", "T-1");
+                var customer = (SearchBox)Ui.All(form).First(c => c.Name == "sbCustomer");
+                customer.Desc1Value = "C5";
+                customer.KeyValue = "5";
+                DataTable rows = (DataTable)Ui.All(form).OfType<StringGridEX>().First().stringGrid.DataSource;
+                DataRow row = rows.NewRow();
+                row["ServiceGoodsCode"] = "G1";
+                row["Quantity"] = 2;
+                rows.Rows.Add(row);
+                Click(form, "btnSave");
+                string header = Rows(data, "SELECT VoucherHeaderId FROM CrmSetupHeader").Single();
+                Assert.Equal(new[] { "5|C5|T-1" }, Rows(data, "SELECT CustomerId, CustomerName, TransfereeName FROM CrmSetupHeader"));
+                Assert.Equal(new[] { header + "|G1|2" }, Rows(data, "SELECT VoucherHeaderId, ServiceGoodsCode, CAST(Quantity AS int) FROM CrmSetupDetail"));
+
+                Type(form, "txtTransfereeName", "T-2");
+                Click(form, "btnSave");
+                Assert.Equal(new[] { "T-2" }, Rows(data, "SELECT TransfereeName FROM CrmSetupHeader"));
                 Assert.Empty(boxes);
             });
         }

@@ -20,7 +20,6 @@ using BaseF2;
 using Janus.Windows.GridEX.SelectionFormatting;
 using FarsiLibrary.Win;
 
-using BaseF2.ReportClass;
 
 namespace CrmF
 {
