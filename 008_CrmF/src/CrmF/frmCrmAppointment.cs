@@ -2047,7 +2047,7 @@ namespace CrmF
         }
         #endregion
 
-        private void gridReminders_CurrentRowChanged(object sender, DataRow e)
+        private void gridReminders_CurrentRowChanged(DataRow e)
         {
             // A null row arrives when the list has no current row.
             if (e == null) return;
