@@ -70,3 +70,42 @@ INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategory
 GO
 INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 804, 1, 1, 1, 1, 1, 1)
 GO
+
+CREATE TABLE dbo.CrmRequestSetupHeader (
+    VoucherHeaderId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    VoucherNumber int NULL,
+    VoucherDate nvarchar(10) NULL,
+    ReferVoucherTypeId int NULL,
+    ReferVoucherTypeDesc nvarchar(200) NULL,
+    ReferNumber nvarchar(50) NULL,
+    ReferDate nvarchar(10) NULL,
+    SetupDate nvarchar(10) NULL,
+    SetupTime nvarchar(10) NULL,
+    ClientsCount bigint NULL,
+    VoucherDesc nvarchar(400) NULL,
+    HasRealDB bit NULL,
+    InActive bit NULL,
+    InOrOutCompany bit NULL,
+    CustomerId int NULL,
+    CustomerName nvarchar(200) NULL
+)
+GO
+
+CREATE TABLE dbo.CrmRequestSetupDetail (
+    VoucherDetailId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    VoucherHeaderId int NOT NULL,
+    RowNum int NULL,
+    ReferId int NULL,
+    Ref_Number nvarchar(50) NULL,
+    ServiceGoodsId int NULL,
+    ServiceGoodsCode nvarchar(50) NULL,
+    ServiceGoodsDesc nvarchar(200) NULL,
+    Quantity decimal(18, 4) NULL,
+    RemainQuantity decimal(18, 4) NULL
+)
+GO
+
+INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategoryId) VALUES (805, N'CrmF.frmRequestSetup', N'CrmF.dll', N'درخواست نصب', 8)
+GO
+INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 805, 1, 1, 1, 1, 1, 1)
+GO

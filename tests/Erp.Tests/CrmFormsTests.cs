@@ -131,14 +131,17 @@ namespace Erp.Tests
             });
         }
 
-        [Fact]
-        public void SetupVoucherSavesWithItsRowsAndEdits()
+        /// <summary>
+        /// A voucher of the master-detail form FormId (tables Header and Detail) is saved in new
+        /// mode with its customer and one row, then its description edited and saved again.
+        /// </summary>
+        static void SavesWithRowsAndEdits(int FormId, string Name, string Header, string Detail)
         {
-            Open(804, "frmSetup", "DELETE FROM CrmSetupDetail; DELETE FROM CrmSetupHeader", (data, form, boxes) =>
+            Open(FormId, Name, "DELETE FROM " + Detail + "; DELETE FROM " + Header, (data, form, boxes) =>
             {
                 Assert.Empty(boxes);
                 Click(form, "btnNew");
-                Type(form, "txtTransfereeName", "T-1");
+                Type(form, "txtVoucherDesc", "D-1");
                 var customer = (SearchBox)Ui.All(form).First(c => c.Name == "sbCustomer");
                 customer.Desc1Value = "C5";
                 customer.KeyValue = "5";
@@ -148,15 +151,21 @@ namespace Erp.Tests
                 row["Quantity"] = 2;
                 rows.Rows.Add(row);
                 Click(form, "btnSave");
-                string header = Rows(data, "SELECT VoucherHeaderId FROM CrmSetupHeader").Single();
-                Assert.Equal(new[] { "5|C5|T-1" }, Rows(data, "SELECT CustomerId, CustomerName, TransfereeName FROM CrmSetupHeader"));
-                Assert.Equal(new[] { header + "|G1|2" }, Rows(data, "SELECT VoucherHeaderId, ServiceGoodsCode, CAST(Quantity AS int) FROM CrmSetupDetail"));
+                string header = Rows(data, "SELECT VoucherHeaderId FROM " + Header).Single();
+                Assert.Equal(new[] { "5|C5|D-1" }, Rows(data, "SELECT CustomerId, CustomerName, VoucherDesc FROM " + Header));
+                Assert.Equal(new[] { header + "|G1|2" }, Rows(data, "SELECT VoucherHeaderId, ServiceGoodsCode, CAST(Quantity AS int) FROM " + Detail));
 
-                Type(form, "txtTransfereeName", "T-2");
+                Type(form, "txtVoucherDesc", "D-2");
                 Click(form, "btnSave");
-                Assert.Equal(new[] { "T-2" }, Rows(data, "SELECT TransfereeName FROM CrmSetupHeader"));
+                Assert.Equal(new[] { "D-2" }, Rows(data, "SELECT VoucherDesc FROM " + Header));
                 Assert.Empty(boxes);
             });
         }
+
+        [Fact]
+        public void SetupVoucherSavesWithItsRowsAndEdits() => SavesWithRowsAndEdits(804, "frmSetup", "CrmSetupHeader", "CrmSetupDetail");
+
+        [Fact]
+        public void SetupRequestSavesWithItsRowsAndEdits() => SavesWithRowsAndEdits(805, "frmRequestSetup", "CrmRequestSetupHeader", "CrmRequestSetupDetail");
     }
 }

@@ -667,7 +667,7 @@ namespace CrmF
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(920, 543);
-            this.FormStat = BaseF2.frmMasterDetail.eFormStat.None;
+            this.FormStat = BaseF2.frmMasterDetail.eFormStat.fsNone;
             this.Name = "frmRequestSetup";
             this.Text = "مستند : ";
             this.Controls.SetChildIndex(this.TopRebar1, 0);
