@@ -160,6 +160,61 @@ namespace Erp.Tests
         }
 
         [Fact]
+        public void StockNumberingSavesAStocksNumberingAndRefusesOneWithoutItsStock()
+        {
+            Open("frmStockNumbering", 1519, (data, form, boxes) =>
+            {
+                Column(data, "DELETE FROM InvStockNumbering; DELETE FROM InvNumberingMethod; INSERT INTO InvNumberingMethod (NumberingCount, NumberingMethodDesc) VALUES (0, N'simple')");
+                Click(form, "btnBaseNew");
+                Type(form, "txtStartTagNumber", "100");
+                Click(form, "btnBaseSave");
+                Assert.Single(boxes);
+                Assert.Empty(Column(data, "SELECT StartTagNumber FROM InvStockNumbering"));
+
+                ((SearchBox)Ui.All(form).First(c => c.Name == "sbStock")).Search("انبار مرکزی", true);
+                ((SearchBox)Ui.All(form).First(c => c.Name == "sbNumberingMethod")).Search("simple", true);
+                Application.DoEvents();
+                Click(form, "btnBaseSave");
+                Assert.Single(boxes);
+                Assert.Equal(new[] { "100 1" }, Column(data, "SELECT StartTagNumber || ' ' || StockId FROM InvStockNumbering"));
+                Assert.Equal("انبار مرکزی", ((CustomGrid)Ui.All(form).First(c => c.Name == "MainGrid")).GridMain.GetRow(0).Cells["StockDesc"].Value);
+            });
+        }
+
+        [Fact]
+        public void RialResultShowsTheRowsItIsGiven()
+        {
+            var result = new DataTable();
+            result.Columns.Add("VoucherNumber", typeof(int));
+            result.Columns.Add("Mess", typeof(string));
+            result.Rows.Add(12, "remain below zero");
+            result.Rows.Add(13, "price changed");
+            Open("FrmShowRialiResult", 1509, (data, form, boxes) =>
+            {
+                Assert.Equal(2, ((CustomGrid)Ui.All(form).OfType<CustomGrid>().First()).GridMain.RowCount);
+                Assert.Empty(boxes);
+            }, (Func<TData, object>)(d => d), result);
+        }
+
+        [Fact]
+        public void ModifiedVoucherPricesListTheLaterVouchersOfTheRowsGoodsInItsStock()
+        {
+            Column(Window.Data, "DELETE FROM InvVoucherDetail WHERE VoucherHeaderId IN (SELECT VoucherHeaderId FROM InvVoucherHeader WHERE VoucherNumber BETWEEN 9501 AND 9503); DELETE FROM InvVoucherHeader WHERE VoucherNumber BETWEEN 9501 AND 9503;"
+                + " INSERT INTO InvVoucherHeader (VoucherNumber, VoucherDate, StockID) VALUES (9501, N'1403/01/01', 1);"
+                + " INSERT INTO InvVoucherHeader (VoucherNumber, VoucherDate, StockID) VALUES (9502, N'1403/02/01', 1);"
+                + " INSERT INTO InvVoucherHeader (VoucherNumber, VoucherDate, StockID) VALUES (9503, N'1402/12/01', 1);"
+                + " INSERT INTO InvVoucherDetail (VoucherHeaderId, ServiceGoodsID, Quantity) SELECT VoucherHeaderId, 1, 2 FROM InvVoucherHeader WHERE VoucherNumber BETWEEN 9501 AND 9503");
+            int row = int.Parse(Column(Window.Data, "SELECT d.VoucherDetailId FROM InvVoucherDetail d INNER JOIN InvVoucherHeader h ON (h.VoucherHeaderId = d.VoucherHeaderId) WHERE h.VoucherNumber = 9501")[0]);
+            Open("FrmShowModifiedVoucherPrice", 1508, (data, form, boxes) =>
+            {
+                var grid = Ui.All(form).OfType<CustomGrid>().First().GridMain;
+                Assert.Equal(1, grid.RowCount);
+                Assert.Equal(9502, Convert.ToInt32(grid.GetRow(0).Cells["VoucherNumber"].Value));
+                Assert.Empty(boxes);
+            }, (Func<TData, object>)(d => d), row, true);
+        }
+
+        [Fact]
         public void WaybillOfAVoucherIsSavedAndShownAgain()
         {
             Open("FrmBarName", 1502, (data, form, boxes) =>
