@@ -239,7 +239,8 @@ GO
 CREATE TABLE dbo.ServiceGoodsRelated (
     ServiceGoodsRelatedId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
     ServiceGoodsFatherId int NOT NULL,
-    ServiceGoodsId int NOT NULL
+    ServiceGoodsId int NOT NULL,
+    Quantity decimal(18, 4) NULL
 )
 GO
 
