@@ -167,5 +167,8 @@ namespace Erp.Tests
 
         [Fact]
         public void SetupRequestSavesWithItsRowsAndEdits() => SavesWithRowsAndEdits(805, "frmRequestSetup", "CrmRequestSetupHeader", "CrmRequestSetupDetail");
+
+        [Fact]
+        public void EstablishmentRequestSavesWithItsRowsAndEdits() => SavesWithRowsAndEdits(806, "frmReuestEstablishment", "CrmRequestEstablishmentHeader", "CrmRequestEstablishmentDetail");
     }
 }
