@@ -169,8 +169,9 @@ namespace Janus.Windows.GridEX
         /// <summary>Builds one column for each field of the data source.</summary>
         public void RetrieveStructure()
         {
-            rootTable.Columns.Clear();
+            // The sort keys go first: their clearing fetches the rows again, while the old columns still stand.
             rootTable.SortKeys.Clear();
+            rootTable.Columns.Clear();
             if (list != null)
                 foreach (PropertyDescriptor p in fields)
                 {
