@@ -319,7 +319,7 @@ namespace AstF
         #region [ Fnction and Procedur ]
         protected override bool SaveChange()
         {
-            if (FFormStat == TFormStat.fstAdd)
+            if (FFormStat == TFormStat.fsNew)
             {
                 // A new place hangs under the selected row unless nothing is selected or the
                 // selected row has ID 0; then it becomes a root with no father and level 1.
@@ -337,7 +337,7 @@ namespace AstF
                     FbsAstAssetPlace.PlaceLevel.Value = 1;
                 }
             }
-            else if (FFormStat == TFormStat.fstEdit)
+            else if (FFormStat == TFormStat.fsEdit)
                 FbsAstAssetPlace.PlaceFatherId.Value = (Int32)MainGrid.GetCurrentRow()[FbsAstAssetPlace.PlaceFatherId.GridFieldName] == 0 ? null : MainGrid.GetCurrentRow()[FbsAstAssetPlace.PlaceFatherId.GridFieldName];
 
             return base.SaveChange();

@@ -1,0 +1,99 @@
+using System.Collections.Generic;
+using System.Data;
+using System.Linq;
+using System.Windows.Forms;
+using CustomControls;
+using DataApp;
+using Janus.Windows.UI.CommandBars;
+using Xunit;
+
+namespace Erp.Tests
+{
+    /// <summary>
+    /// The fixed assets part's forms, each opened from the main window by its SysForms row as the
+    /// program opens it, behind the licence check.
+    /// </summary>
+    public class AssetFormsTests
+    {
+        static void Click(Form form, string key)
+        {
+            Ui.All(form).OfType<ToolStrip>().SelectMany(t => t.Items.Cast<ToolStripItem>()).First(i => (i.Tag as UICommand)?.Key == key).PerformClick();
+            Application.DoEvents();
+        }
+
+        static void Type(Form form, string name, string text)
+        {
+            Control box = Ui.All(form).First(c => c.Name == name);
+            form.Activate();
+            box.Focus();
+            Application.DoEvents();
+            box.Text = text;
+            Application.DoEvents();
+        }
+
+        static string[] Rows(TData data, string sql)
+        {
+            DataTable t = data.MiddleLayer.Open_CtrlQuery(null, data.SessionId, sql, out string err);
+            Assert.True(t != null, err);
+            return t.Rows.Cast<DataRow>().Select(r => string.Join("|", r.ItemArray)).ToArray();
+        }
+
+        /// <summary>
+        /// Runs Seed, opens form FormId from the running main window, and checks that it shows one
+        /// row, refuses a new record without its description (Desc left empty), saves it with one,
+        /// edits it and deletes it; Table's Columns show each step.
+        /// </summary>
+        static void ShowSaveEditDelete(int FormId, string Seed, string Code, string Desc, string Columns)
+        {
+            var boxes = new List<string>();
+            Timer answer = Ui.Boxes(boxes);
+            try
+            {
+                using (var main = Ui.Main(out TData data, boxes))
+                {
+                    Rows(data, Seed);
+                    string select = "SELECT " + Columns + " ORDER BY 1";
+                    Form form = Ui.Open(main, "", FormId, "");
+                    Assert.Empty(boxes);
+                    Assert.Equal(1, ((CustomGrid)Ui.All(form).First(c => c.Name == "MainGrid")).GridMain.RowCount);
+                    string[] before = Rows(data, select);
+
+                    Click(form, "btnBaseNew");
+                    Type(form, Code, "7");
+                    Click(form, "btnBaseSave");
+                    Assert.Single(boxes);
+                    Assert.Equal(before, Rows(data, select));
+
+                    Type(form, Desc, "new");
+                    Click(form, "btnBaseSave");
+                    Assert.Equal(before.Concat(new[] { "7|new" }), Rows(data, select));
+
+                    Type(form, Desc, "edited");
+                    Click(form, "btnBaseSave");
+                    Assert.Equal(before.Concat(new[] { "7|edited" }), Rows(data, select));
+
+                    Click(form, "btnBaseDelete");
+                    Assert.Equal(before, Rows(data, select));
+                    // The refusal of the empty description, then the delete's confirmation.
+                    Assert.Equal(2, boxes.Count);
+                    main.PrepareForClose();
+                }
+            }
+            finally { answer.Stop(); }
+        }
+
+        [Fact]
+        public void AssetGroupsShowSaveEditDeleteAndRefuseAnEmptyDescription()
+        {
+            ShowSaveEditDelete(101, "DELETE FROM AstAssetGroup; INSERT INTO AstAssetGroup (AssetGroupCode, AssetGroupDesc) VALUES (1, N'buildings')",
+                "txtTitle", "txtCode", "AssetGroupCode, AssetGroupDesc FROM AstAssetGroup");
+        }
+
+        [Fact]
+        public void AssetPlacesShowSaveEditDeleteAndRefuseAnEmptyDescription()
+        {
+            ShowSaveEditDelete(102, "DELETE FROM AstAssetPlace; INSERT INTO AstAssetPlace (AssetPlaceCode, AssetPlaceDesc, PlaceLevel) VALUES (N'1', N'office', 1)",
+                "Text_SnPlaceCodeF", "Text_SnPlaceDescF", "AssetPlaceCode, AssetPlaceDesc FROM AstAssetPlace");
+        }
+    }
+}
