@@ -1,4 +1,5 @@
--- 001_AstF: the fixed assets' groups and places (BaseOperationClass.Ast), and the part's forms in SysForms.
+-- 001_AstF: the fixed assets' groups and places, the depreciation rules with their structures and
+-- methods (BaseOperationClass.Ast), and the part's forms in SysForms.
 CREATE TABLE dbo.AstAssetGroup (
     AssetGroupId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
     AssetGroupCode int NULL,
@@ -15,6 +16,36 @@ CREATE TABLE dbo.AstAssetPlace (
     PlaceLevel int NULL
 )
 GO
+CREATE TABLE dbo.AstDepRuleGroup (
+    GroupId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    GroupCode nvarchar(50) NULL,
+    GroupDesc nvarchar(200) NULL
+)
+GO
+CREATE TABLE dbo.AstDepRule (
+    DepRuleId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    RuleCode nvarchar(50) NULL,
+    RuleDesc nvarchar(200) NULL,
+    DepPercent nvarchar(100) NULL,
+    GroupId int NULL,
+    DepId int NULL
+)
+GO
+-- The depreciation methods (CommonInfo type AstPriceIncetive, 66) by the ids that the rules' form tells apart.
+SET IDENTITY_INSERT dbo.CommonInfo ON
+GO
+INSERT INTO dbo.CommonInfo (CommonId, CommonCode, CommonDesc, CommonTypeId, InActive) VALUES (115, N'1', N'خط مستقیم', 66, 0)
+GO
+INSERT INTO dbo.CommonInfo (CommonId, CommonCode, CommonDesc, CommonTypeId, InActive) VALUES (116, N'2', N'نزولی', 66, 0)
+GO
+INSERT INTO dbo.CommonInfo (CommonId, CommonCode, CommonDesc, CommonTypeId, InActive) VALUES (117, N'3', N'تابع', 66, 0)
+GO
+INSERT INTO dbo.CommonInfo (CommonId, CommonCode, CommonDesc, CommonTypeId, InActive) VALUES (510, N'4', N'بدون', 66, 0)
+GO
+SET IDENTITY_INSERT dbo.CommonInfo OFF
+GO
+INSERT INTO dbo.AstDepRuleGroup (GroupCode, GroupDesc) VALUES (N'1', N'ساختمان ها')
+GO
 
 INSERT INTO dbo.SysSystems (SystemId, SystemDesc, ScopeId) VALUES (61, N'اموال', 1)
 GO
@@ -27,4 +58,8 @@ GO
 INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategoryId) VALUES (102, N'AstF.frmAstSettingPlace', N'AstF.dll', N'محل های دارائی', 61)
 GO
 INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 102, 1, 1, 1, 1, 1, 1)
+GO
+INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategoryId) VALUES (103, N'AstF.frmDepriciationRule', N'AstF.dll', N'قوانین استهلاک', 61)
+GO
+INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 103, 1, 1, 1, 1, 1, 1)
 GO

@@ -41,9 +41,10 @@ namespace Erp.Tests
         /// <summary>
         /// Runs Seed, opens form FormId from the running main window, and checks that it shows one
         /// row, refuses a new record without its description (Desc left empty), saves it with one,
-        /// edits it and deletes it; Table's Columns show each step.
+        /// edits it and deletes it; Columns (of a table) show each step. Fill fills the record's other
+        /// controls, which Extra shows after the code and the description.
         /// </summary>
-        static void ShowSaveEditDelete(int FormId, string Seed, string Code, string Desc, string Columns)
+        static void ShowSaveEditDelete(int FormId, string Seed, string Code, string Desc, string Columns, System.Action<Form> Fill = null, string Extra = "")
         {
             var boxes = new List<string>();
             Timer answer = Ui.Boxes(boxes);
@@ -60,17 +61,18 @@ namespace Erp.Tests
 
                     Click(form, "btnBaseNew");
                     Type(form, Code, "7");
+                    Fill?.Invoke(form);
                     Click(form, "btnBaseSave");
                     Assert.Single(boxes);
                     Assert.Equal(before, Rows(data, select));
 
                     Type(form, Desc, "new");
                     Click(form, "btnBaseSave");
-                    Assert.Equal(before.Concat(new[] { "7|new" }), Rows(data, select));
+                    Assert.Equal(before.Concat(new[] { "7|new" + Extra }), Rows(data, select));
 
                     Type(form, Desc, "edited");
                     Click(form, "btnBaseSave");
-                    Assert.Equal(before.Concat(new[] { "7|edited" }), Rows(data, select));
+                    Assert.Equal(before.Concat(new[] { "7|edited" + Extra }), Rows(data, select));
 
                     Click(form, "btnBaseDelete");
                     Assert.Equal(before, Rows(data, select));
@@ -94,6 +96,23 @@ namespace Erp.Tests
         {
             ShowSaveEditDelete(102, "DELETE FROM AstAssetPlace; INSERT INTO AstAssetPlace (AssetPlaceCode, AssetPlaceDesc, PlaceLevel) VALUES (N'1', N'office', 1)",
                 "Text_SnPlaceCodeF", "Text_SnPlaceDescF", "AssetPlaceCode, AssetPlaceDesc FROM AstAssetPlace");
+        }
+
+        [Fact]
+        public void DepreciationRulesSaveTheirStructureAndMethodAndRefuseAnEmptyDescription()
+        {
+            ShowSaveEditDelete(103, "DELETE FROM AstDepRule; INSERT INTO AstDepRule (RuleCode, RuleDesc, DepPercent, GroupId, DepId) VALUES (N'1', N'buildings', N'7', 1, 116)",
+                "txtRuleCode", "txtRuleDesc", "RuleCode, RuleDesc, DepPercent, GroupId, DepId FROM AstDepRule", form =>
+                {
+                    Type(form, "txtDepPercent", "10");
+                    foreach (var (box, text) in new[] { ("sbSelRuleGroup", "1"), ("sbDepreciationRuleMethod", "خط مستقیم") })
+                    {
+                        var search = (SearchBox)Ui.All(form).First(c => c.Name == box);
+                        search.Focus();
+                        search.Search(text, true);
+                        Application.DoEvents();
+                    }
+                }, "|10|1|115");
         }
     }
 }
