@@ -1,4 +1,4 @@
--- 001_AstF: the fixed assets' groups and places, the depreciation rules with their structures and
+-- 001_AstF: the fixed assets' groups, places and holders, the depreciation rules with their structures and
 -- methods (BaseOperationClass.Ast), and the part's forms in SysForms.
 CREATE TABLE dbo.AstAssetGroup (
     AssetGroupId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
@@ -14,6 +14,13 @@ CREATE TABLE dbo.AstAssetPlace (
     InActive bit NULL,
     PlaceFatherId int NULL,
     PlaceLevel int NULL
+)
+GO
+CREATE TABLE dbo.AstAssetJamdar (
+    AssetJamdarId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    PersonID int NULL,
+    StartDate nvarchar(10) NULL,
+    DisposeDate nvarchar(10) NULL
 )
 GO
 CREATE TABLE dbo.AstDepRuleGroup (
@@ -62,4 +69,8 @@ GO
 INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategoryId) VALUES (103, N'AstF.frmDepriciationRule', N'AstF.dll', N'قوانین استهلاک', 61)
 GO
 INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 103, 1, 1, 1, 1, 1, 1)
+GO
+INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategoryId) VALUES (104, N'AstF.frmAssetJamdar', N'AstF.dll', N'جمعدار اموال', 61)
+GO
+INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 104, 1, 1, 1, 1, 1, 1)
 GO

@@ -114,5 +114,47 @@ namespace Erp.Tests
                     }
                 }, "|10|1|115");
         }
+
+        [Fact]
+        public void AssetHoldersSaveThePersonChosenAndRefuseAnEmptyStartDate()
+        {
+            var boxes = new List<string>();
+            Timer answer = Ui.Boxes(boxes);
+            try
+            {
+                using (var main = Ui.Main(out TData data, boxes))
+                {
+                    Rows(data, "DELETE FROM AstAssetJamdar; INSERT INTO AstAssetJamdar (PersonID, StartDate) VALUES (1, N'1401/01/01')");
+                    const string select = "SELECT PersonID, StartDate, DisposeDate FROM AstAssetJamdar ORDER BY AssetJamdarId";
+                    Form form = Ui.Open(main, "", 104, "");
+                    Assert.Empty(boxes);
+                    Assert.Equal(1, ((CustomGrid)Ui.All(form).First(c => c.Name == "MainGrid")).GridMain.RowCount);
+
+                    Click(form, "btnBaseNew");
+                    var person = (SearchBox)Ui.All(form).First(c => c.Name == "PersonName");
+                    person.Focus();
+                    person.Search("علی رضایی", true);
+                    Application.DoEvents();
+                    Type(form, "txtEndDate", "1403/03/01");
+                    Click(form, "btnBaseSave");
+                    Assert.Single(boxes);
+                    Assert.Equal(new[] { "1|1401/01/01|" }, Rows(data, select));
+
+                    Type(form, "txtStartDate", "1402/02/01");
+                    Click(form, "btnBaseSave");
+                    Assert.Equal(new[] { "1|1401/01/01|", "2|1402/02/01|1403/03/01" }, Rows(data, select));
+
+                    Type(form, "txtEndDate", "1404/04/01");
+                    Click(form, "btnBaseSave");
+                    Assert.Equal(new[] { "1|1401/01/01|", "2|1402/02/01|1404/04/01" }, Rows(data, select));
+
+                    Click(form, "btnBaseDelete");
+                    Assert.Equal(new[] { "1|1401/01/01|" }, Rows(data, select));
+                    Assert.Equal(2, boxes.Count);
+                    main.PrepareForClose();
+                }
+            }
+            finally { answer.Stop(); }
+        }
     }
 }
