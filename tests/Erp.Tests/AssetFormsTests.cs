@@ -1,0 +1,160 @@
+using System.Collections.Generic;
+using System.Data;
+using System.Linq;
+using System.Windows.Forms;
+using CustomControls;
+using DataApp;
+using Janus.Windows.UI.CommandBars;
+using Xunit;
+
+namespace Erp.Tests
+{
+    /// <summary>
+    /// The fixed assets part's forms, each opened from the main window by its SysForms row as the
+    /// program opens it, behind the licence check.
+    /// </summary>
+    public class AssetFormsTests
+    {
+        static void Click(Form form, string key)
+        {
+            Ui.All(form).OfType<ToolStrip>().SelectMany(t => t.Items.Cast<ToolStripItem>()).First(i => (i.Tag as UICommand)?.Key == key).PerformClick();
+            Application.DoEvents();
+        }
+
+        static void Type(Form form, string name, string text)
+        {
+            Control box = Ui.All(form).First(c => c.Name == name);
+            form.Activate();
+            box.Focus();
+            Application.DoEvents();
+            box.Text = text;
+            Application.DoEvents();
+        }
+
+        static string[] Rows(TData data, string sql)
+        {
+            DataTable t = data.MiddleLayer.Open_CtrlQuery(null, data.SessionId, sql, out string err);
+            Assert.True(t != null, err);
+            return t.Rows.Cast<DataRow>().Select(r => string.Join("|", r.ItemArray)).ToArray();
+        }
+
+        /// <summary>
+        /// Runs Seed, opens form FormId from the running main window, and checks that it shows one
+        /// row, refuses a new record without its description (Desc left empty), saves it with one,
+        /// edits it and deletes it; Columns (of a table) show each step. Fill fills the record's other
+        /// controls, which Extra shows after the code and the description.
+        /// </summary>
+        static void ShowSaveEditDelete(int FormId, string Seed, string Code, string Desc, string Columns, System.Action<Form> Fill = null, string Extra = "")
+        {
+            var boxes = new List<string>();
+            Timer answer = Ui.Boxes(boxes);
+            try
+            {
+                using (var main = Ui.Main(out TData data, boxes))
+                {
+                    Rows(data, Seed);
+                    string select = "SELECT " + Columns + " ORDER BY 1";
+                    Form form = Ui.Open(main, "", FormId, "");
+                    Assert.Empty(boxes);
+                    Assert.Equal(1, ((CustomGrid)Ui.All(form).First(c => c.Name == "MainGrid")).GridMain.RowCount);
+                    string[] before = Rows(data, select);
+
+                    Click(form, "btnBaseNew");
+                    Type(form, Code, "7");
+                    Fill?.Invoke(form);
+                    Click(form, "btnBaseSave");
+                    Assert.Single(boxes);
+                    Assert.Equal(before, Rows(data, select));
+
+                    Type(form, Desc, "new");
+                    Click(form, "btnBaseSave");
+                    Assert.Equal(before.Concat(new[] { "7|new" + Extra }), Rows(data, select));
+
+                    Type(form, Desc, "edited");
+                    Click(form, "btnBaseSave");
+                    Assert.Equal(before.Concat(new[] { "7|edited" + Extra }), Rows(data, select));
+
+                    Click(form, "btnBaseDelete");
+                    Assert.Equal(before, Rows(data, select));
+                    // The refusal of the empty description, then the delete's confirmation.
+                    Assert.Equal(2, boxes.Count);
+                    main.PrepareForClose();
+                }
+            }
+            finally { answer.Stop(); }
+        }
+
+        [Fact]
+        public void AssetGroupsShowSaveEditDeleteAndRefuseAnEmptyDescription()
+        {
+            ShowSaveEditDelete(101, "DELETE FROM AstAssetGroup; INSERT INTO AstAssetGroup (AssetGroupCode, AssetGroupDesc) VALUES (1, N'buildings')",
+                "txtTitle", "txtCode", "AssetGroupCode, AssetGroupDesc FROM AstAssetGroup");
+        }
+
+        [Fact]
+        public void AssetPlacesShowSaveEditDeleteAndRefuseAnEmptyDescription()
+        {
+            ShowSaveEditDelete(102, "DELETE FROM AstAssetPlace; INSERT INTO AstAssetPlace (AssetPlaceCode, AssetPlaceDesc, PlaceLevel) VALUES (N'1', N'office', 1)",
+                "Text_SnPlaceCodeF", "Text_SnPlaceDescF", "AssetPlaceCode, AssetPlaceDesc FROM AstAssetPlace");
+        }
+
+        [Fact]
+        public void DepreciationRulesSaveTheirStructureAndMethodAndRefuseAnEmptyDescription()
+        {
+            ShowSaveEditDelete(103, "DELETE FROM AstDepRule; INSERT INTO AstDepRule (RuleCode, RuleDesc, DepPercent, GroupId, DepId) VALUES (N'1', N'buildings', N'7', 1, 116)",
+                "txtRuleCode", "txtRuleDesc", "RuleCode, RuleDesc, DepPercent, GroupId, DepId FROM AstDepRule", form =>
+                {
+                    Type(form, "txtDepPercent", "10");
+                    foreach (var (box, text) in new[] { ("sbSelRuleGroup", "1"), ("sbDepreciationRuleMethod", "خط مستقیم") })
+                    {
+                        var search = (SearchBox)Ui.All(form).First(c => c.Name == box);
+                        search.Focus();
+                        search.Search(text, true);
+                        Application.DoEvents();
+                    }
+                }, "|10|1|115");
+        }
+
+        [Fact]
+        public void AssetHoldersSaveThePersonChosenAndRefuseAnEmptyStartDate()
+        {
+            var boxes = new List<string>();
+            Timer answer = Ui.Boxes(boxes);
+            try
+            {
+                using (var main = Ui.Main(out TData data, boxes))
+                {
+                    Rows(data, "DELETE FROM AstAssetJamdar; INSERT INTO AstAssetJamdar (PersonID, StartDate) VALUES (1, N'1401/01/01')");
+                    const string select = "SELECT PersonID, StartDate, DisposeDate FROM AstAssetJamdar ORDER BY AssetJamdarId";
+                    Form form = Ui.Open(main, "", 104, "");
+                    Assert.Empty(boxes);
+                    Assert.Equal(1, ((CustomGrid)Ui.All(form).First(c => c.Name == "MainGrid")).GridMain.RowCount);
+
+                    Click(form, "btnBaseNew");
+                    var person = (SearchBox)Ui.All(form).First(c => c.Name == "PersonName");
+                    person.Focus();
+                    person.Search("علی رضایی", true);
+                    Application.DoEvents();
+                    Type(form, "txtEndDate", "1403/03/01");
+                    Click(form, "btnBaseSave");
+                    Assert.Single(boxes);
+                    Assert.Equal(new[] { "1|1401/01/01|" }, Rows(data, select));
+
+                    Type(form, "txtStartDate", "1402/02/01");
+                    Click(form, "btnBaseSave");
+                    Assert.Equal(new[] { "1|1401/01/01|", "2|1402/02/01|1403/03/01" }, Rows(data, select));
+
+                    Type(form, "txtEndDate", "1404/04/01");
+                    Click(form, "btnBaseSave");
+                    Assert.Equal(new[] { "1|1401/01/01|", "2|1402/02/01|1404/04/01" }, Rows(data, select));
+
+                    Click(form, "btnBaseDelete");
+                    Assert.Equal(new[] { "1|1401/01/01|" }, Rows(data, select));
+                    Assert.Equal(2, boxes.Count);
+                    main.PrepareForClose();
+                }
+            }
+            finally { answer.Stop(); }
+        }
+    }
+}
