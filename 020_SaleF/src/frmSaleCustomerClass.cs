@@ -83,7 +83,7 @@ namespace SaleF
                 return false;
             }
 
-            if (FFormStat == TFormStat.AddNew)
+            if (FFormStat == TFormStat.fsNew)
             {
                 saleCustomerClass.PersonTypeId.Value = CB5.KeyValue;
                 int _Level = 0;
@@ -103,7 +103,7 @@ namespace SaleF
                     saleCustomerClass.CustomerClassLevel.Value = 0;
                 }
             }
-            else if (FFormStat == TFormStat.Edit)
+            else if (FFormStat == TFormStat.fsEdit)
             {
                 // In edit mode a null or DBNull type falls back to 127 instead of being refused.
                 saleCustomerClass.PersonTypeId.Value = (CB5.KeyValue == DBNull.Value || CB5.KeyValue == null) ? 127 : CB5.KeyValue;

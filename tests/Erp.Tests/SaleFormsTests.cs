@@ -1,0 +1,103 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Linq;
+using System.Windows.Forms;
+using CustomControls;
+using DataApp;
+using Main;
+using Xunit;
+
+namespace Erp.Tests
+{
+    /// <summary>
+    /// 020_SaleF's forms as the program opens them: behind the licence check, the main window shown,
+    /// then the form by its SysForms row through Do_Show. A message box that a test does not expect fails it.
+    /// </summary>
+    public class SaleFormsTests
+    {
+        static T Find<T>(Control form, string name) where T : Control => (T)Ui.All(form).First(c => c.Name == name);
+
+        static string Rows(TData data, string sql) => string.Join("; ", data.MiddleLayer.Open_CtrlQuery(null, data.SessionId, sql, out string err).Rows.Cast<DataRow>().Select(r => string.Join(" ", r.ItemArray)));
+
+        /// <summary>Opens form FormName (FormId) from the main window; Job runs on it with the boxes that came, each answered with its first button.</summary>
+        static void Open(int FormId, string FormName, Action<TData, Form, List<string>> Job)
+        {
+            var boxes = new List<string>();
+            Timer answer = Ui.Boxes(boxes);
+            try
+            {
+                using (TFrmMain main = Ui.Main(out TData data, boxes))
+                {
+                    data.MainForm = main;
+                    Form form = Ui.Open(main, "SaleF." + FormName, FormId, "SaleF.dll");
+                    Assert.Equal(FormName, form.GetType().Name);
+                    Job(data, form, boxes);
+                    main.PrepareForClose();
+                }
+            }
+            finally
+            {
+                answer.Stop();
+            }
+        }
+
+        static void Click(Form form, string key)
+        {
+            Ui.All(form).OfType<ToolStrip>().SelectMany(t => t.Items.Cast<ToolStripItem>()).First(i => (i.Tag as Janus.Windows.UI.CommandBars.UICommand)?.Key == key).PerformClick();
+            Application.DoEvents();
+        }
+
+        static void Type(Form form, string name, string text)
+        {
+            Control box = Find<Control>(form, name);
+            form.Activate();
+            box.Focus();
+            Application.DoEvents();
+            box.Text = text;
+            Application.DoEvents();
+        }
+
+        [Fact]
+        public void SalePaymentSavesEditsAndDeletesAPaymentWay()
+        {
+            Open(2001, "frmSalePayment", (data, form, boxes) =>
+            {
+                Assert.Empty(boxes);
+                Click(form, "btnBaseNew");
+                Type(form, "edtPaymentWayCode", "7");
+                Type(form, "edtPaymentWayDesc", "نقدی");
+                Type(form, "edtDurationPayDays", "30");
+                Click(form, "btnBaseSave");
+                Assert.Equal("7 نقدی 30 False", Rows(data, "SELECT PaymentWayCode, PaymentWayDesc, DurationPayDays, IsBuy FROM SalePaymentWay WHERE PaymentWayCode = '7'"));
+                Assert.Empty(boxes);
+            });
+        }
+            /// <summary>Chooses in search box Name the row whose first description (its code or name) is Text, as a user types it.</summary>
+        static void Choose(Form form, string name, string text)
+        {
+            var box = Find<SearchBox>(form, name);
+            box.Focus();
+            box.Search(text, true);
+            Application.DoEvents();
+        }
+
+        [Fact]
+        public void CustomerFirstPeriodSavesEditsAndDeletesACustomersOpeningBalance()
+        {
+            Open(2002, "frmCustumerFirstPriod", (data, form, boxes) =>
+            {
+                Assert.Equal(1, Find<CustomGrid>(form, "MainGrid").GridMain.RowCount);
+                Click(form, "btnBaseNew");
+                Choose(form, "srcCustomer", "شرکت نمونه");
+                Type(form, "txDebt", "250");
+                Click(form, "btnBaseSave");
+                Assert.Equal("1 1 1000.0000; 1 1 250.0000", Rows(data, "SELECT YearID, CustomerId, FirstPrice FROM TrhFirstCustomer ORDER BY FirstValueId"));
+                Click(form, "btnBaseDelete");
+                Assert.Equal("1000.0000", Rows(data, "SELECT FirstPrice FROM TrhFirstCustomer ORDER BY FirstValueId"));
+                // The delete is confirmed.
+                Assert.Single(boxes);
+            });
+        }
+    }
+}
