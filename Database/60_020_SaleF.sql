@@ -18,3 +18,7 @@ INSERT INTO dbo.SaleCustomer (CustomerCode, PersonID, InActive) VALUES (N'1', 1,
 GO
 INSERT INTO dbo.TrhFirstCustomer (YearID, CustomerId, SaleTypeId, FirstPrice) VALUES (1, 1, 1, 1000)
 GO
+INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategoryId) VALUES (2003, N'SaleF.FrmSellerChart', N'SaleF.dll', N'چارت فروشندگان', 20)
+GO
+INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 2003, 1, 1, 1, 1, 1, 1)
+GO

@@ -168,7 +168,7 @@ namespace SaleF
 
         protected override bool SaveChange()
         {
-            if (FFormStat == TFormStat.New)
+            if (FFormStat == TFormStat.fsNew)
             {
                 // Every channel saved here gets PersonTypeId 129, the same value
                 // ChartF_FOnOpenMainSp filters on. A channel saved with any other value would not
@@ -197,7 +197,7 @@ namespace SaleF
                     _SaleCustomerClass.CustomerClassLevel.Value = 0;
                 }
             }
-            else if (FFormStat == TFormStat.Edit)
+            else if (FFormStat == TFormStat.fsEdit)
             {
                 _SaleCustomerClass.PersonTypeId.Value = 129;
                 // Editing is refused when no real channel is current. Returning false here skips

@@ -99,5 +99,15 @@ namespace Erp.Tests
                 Assert.Single(boxes);
             });
         }
+
+        [Fact]
+        public void SellerChartShowsThePersonsThatMayBecomeSellers()
+        {
+            Open(2003, "FrmSellerChart", (data, form, boxes) =>
+            {
+                Assert.Empty(boxes);
+                Assert.True(Find<CustomGrid>(form, "grdPerson").GridMain.RowCount > 0);
+            });
+        }
     }
 }
