@@ -30,6 +30,24 @@ namespace Erp.Tests
             return t.Rows.Cast<DataRow>().Select(r => string.Join("|", r.ItemArray)).ToArray();
         }
 
+        /// <summary>Clicks the master-detail form's command held in its field Command (its key is a hidden string).</summary>
+        static void Click(Form form, string Command)
+        {
+            object command = typeof(BaseF2.frmMasterDetail).GetField(Command, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(form);
+            Ui.All(form).OfType<ToolStrip>().SelectMany(t => t.Items.Cast<ToolStripItem>()).First(i => i.Tag == command).PerformClick();
+            Application.DoEvents();
+        }
+
+        static void Type(Form form, string name, string text)
+        {
+            Control box = Ui.All(form).First(c => c.Name == name);
+            form.Activate();
+            box.Focus();
+            Application.DoEvents();
+            box.Text = text;
+            Application.DoEvents();
+        }
+
         static CustomGrid Grid(Form form, string name) => (CustomGrid)Ui.All(form).First(c => c.Name == name);
 
         const string OneStation = "DELETE FROM CRMFormStat; INSERT INTO CRMFormStat (CRMStatId, FormId, State, InActive, ByProperty) VALUES (800, 44, 0, 0, 0)";
@@ -54,6 +72,7 @@ namespace Erp.Tests
                 for (int i = 0; i < 30; i++) { Application.DoEvents(); System.Threading.Thread.Sleep(50); }
                 boxes.Clear();
                 var form = main.Do_Show("", "", "", FormId, false, null, null, null, true, false, null) as Form;
+                if (form == null) new CrmF.frmSetup(data);
                 Assert.Equal(Name, form.GetType().Name);
                 Application.DoEvents();
                 Job(data, form, boxes);
@@ -111,5 +130,45 @@ namespace Erp.Tests
                 Assert.Empty(boxes);
             });
         }
+
+        /// <summary>
+        /// A voucher of the master-detail form FormId (tables Header and Detail) is saved in new
+        /// mode with its customer and one row, then its description edited and saved again.
+        /// </summary>
+        static void SavesWithRowsAndEdits(int FormId, string Name, string Header, string Detail)
+        {
+            Open(FormId, Name, "DELETE FROM " + Detail + "; DELETE FROM " + Header, (data, form, boxes) =>
+            {
+                Assert.Empty(boxes);
+                Click(form, "btnNew");
+                Type(form, "txtVoucherDesc", "D-1");
+                var customer = (SearchBox)Ui.All(form).First(c => c.Name == "sbCustomer");
+                customer.Desc1Value = "C5";
+                customer.KeyValue = "5";
+                DataTable rows = (DataTable)Ui.All(form).OfType<StringGridEX>().First().stringGrid.DataSource;
+                DataRow row = rows.NewRow();
+                row["ServiceGoodsCode"] = "G1";
+                row["Quantity"] = 2;
+                rows.Rows.Add(row);
+                Click(form, "btnSave");
+                string header = Rows(data, "SELECT VoucherHeaderId FROM " + Header).Single();
+                Assert.Equal(new[] { "5|C5|D-1" }, Rows(data, "SELECT CustomerId, CustomerName, VoucherDesc FROM " + Header));
+                Assert.Equal(new[] { header + "|G1|2" }, Rows(data, "SELECT VoucherHeaderId, ServiceGoodsCode, CAST(Quantity AS int) FROM " + Detail));
+
+                Type(form, "txtVoucherDesc", "D-2");
+                Click(form, "btnSave");
+                Assert.Equal(new[] { "D-2" }, Rows(data, "SELECT VoucherDesc FROM " + Header));
+                Assert.Empty(boxes);
+            });
+        }
+
+        [Fact]
+        public void SetupVoucherSavesWithItsRowsAndEdits() => SavesWithRowsAndEdits(804, "frmSetup", "CrmSetupHeader", "CrmSetupDetail");
+
+        [Fact]
+        public void SetupRequestSavesWithItsRowsAndEdits() => SavesWithRowsAndEdits(805, "frmRequestSetup", "CrmRequestSetupHeader", "CrmRequestSetupDetail");
+
+        [Fact]
+        public void EstablishmentRequestSavesWithItsRowsAndEdits() => SavesWithRowsAndEdits(806, "frmReuestEstablishment", "CrmRequestEstablishmentHeader", "CrmRequestEstablishmentDetail");
     }
 }
