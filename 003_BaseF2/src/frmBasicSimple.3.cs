@@ -375,7 +375,7 @@ namespace BaseF2
         void MainGrid_LoadingRow(object sender, RowLoadEventArgs e)
         {
             if (_InActiveField == null || e.Row.RowType != RowType.Record) return;
-            object v = e.Row.Cells[_InActiveField.GridFieldName].Value;
+            object v = (e.Row.DataRow as DataRowView)?[_InActiveField.GridFieldName];
             if (v is bool && (bool)v) e.Row.RowStyle = _formatstyleRed;
         }
 
