@@ -18,7 +18,7 @@ namespace Erp.Tests
     /// </summary>
     public class BasicSimpleFormTests
     {
-        static void Click(Form form, string key)
+        internal static void Click(Form form, string key)
         {
             Ui.All(form).OfType<ToolStrip>().SelectMany(t => t.Items.Cast<ToolStripItem>()).First(i => (i.Tag as UICommand)?.Key == key).PerformClick();
             Application.DoEvents();

@@ -1,7 +1,5 @@
 using BaseOperationClass;
 using BaseOperationClass.Common;
-using BaseOperationClass.GroupingBox;
-using BaseOperationClass.ToolbarBase;
 using CustomControls;
 using CustomControls.Common;
 using DataApp;

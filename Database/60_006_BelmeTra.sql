@@ -1,0 +1,53 @@
+-- 006_BelmeTra: the basic information forms' own table (the goods and services' types) and the
+-- part's forms in SysForms with the seeded user's rights.
+CREATE TABLE dbo.ComSGType (
+    TypeID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    SGTypeDesc nvarchar(200) NOT NULL,
+    SGTypeDescL nvarchar(200) NULL,
+    InActive bit NULL
+)
+GO
+
+INSERT INTO dbo.ComSGType (SGTypeDesc, InActive) VALUES (N'کالا', 0)
+GO
+
+INSERT INTO dbo.SysSystems (SystemId, SystemDesc, ScopeId) VALUES (6, N'اطلاعات پایه', 1)
+GO
+INSERT INTO dbo.SysSystemCategory (SystemCategoryId, SystemId, CategoryDesc) VALUES (6, 6, N'اطلاعات پایه')
+GO
+INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategoryId) VALUES (601, N'BelmeTra.frmYear', N'BelmeTra.dll', N'سال مالی', 6)
+GO
+INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 601, 1, 1, 1, 1, 1, 1)
+GO
+INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategoryId) VALUES (602, N'BelmeTra.frmCurrency', N'BelmeTra.dll', N'ارز', 6)
+GO
+INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 602, 1, 1, 1, 1, 1, 1)
+GO
+INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategoryId) VALUES (603, N'Main.FrmUnit', N'Main.dll', N'واحد کالا', 6)
+GO
+INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 603, 1, 1, 1, 1, 1, 1)
+GO
+INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategoryId) VALUES (604, N'Main.frmsgType', N'Main.dll', N'نوع کالا و خدمات', 6)
+GO
+INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 604, 1, 1, 1, 1, 1, 1)
+GO
+INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategoryId) VALUES (605, N'Main.frmServiceGoodsType', N'Main.dll', N'انواع کالا و خدمات', 6)
+GO
+INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 605, 1, 1, 1, 1, 1, 1)
+GO
+INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategoryId) VALUES (606, N'Main.frmBank', N'Main.dll', N'بانک', 6)
+GO
+INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 606, 1, 1, 1, 1, 1, 1)
+GO
+INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategoryId) VALUES (607, N'Belmetra.frmServiceGoodsGroup', N'Belmetra.dll', N'گروه کالا و خدمات', 6)
+GO
+INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 607, 1, 1, 1, 1, 1, 1)
+GO
+INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategoryId) VALUES (608, N'Belmetra.frmStock', N'Belmetra.dll', N'انبار', 6)
+GO
+INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 608, 1, 1, 1, 1, 1, 1)
+GO
+INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategoryId) VALUES (609, N'Main.frmUpdateCSaleReport', N'Main.dll', N'کاربران گزارش فروش', 6)
+GO
+INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 609, 1, 1, 1, 1, 1, 1)
+GO

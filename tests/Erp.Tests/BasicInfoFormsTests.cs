@@ -1,0 +1,135 @@
+using System.Collections.Generic;
+using System.Data;
+using System.Linq;
+using System.Windows.Forms;
+using CustomControls;
+using DataApp;
+using Xunit;
+
+namespace Erp.Tests
+{
+    /// <summary>
+    /// The basic information part's forms (006_BelmeTra), each opened from the running main window by
+    /// its SysForms row, behind the licence check: its rows shown, a new record saved as a user types it.
+    /// </summary>
+    public class BasicInfoFormsTests
+    {
+        static string[] Rows(TData data, string sql)
+        {
+            DataTable t = data.MiddleLayer.Open_CtrlQuery(null, data.SessionId, sql, out string err);
+            Assert.True(t != null, err);
+            return t.Rows.Cast<DataRow>().Select(r => string.Join("|", r.ItemArray)).ToArray();
+        }
+
+        /// <summary>
+        /// Opens FormName (FormId) from the main window, checks that its list shows the seeded rows,
+        /// types Fields into a new record, saves it and hands the boxes to Check.
+        /// </summary>
+        static void Job(string FormName, int FormId, string Table, string Shown, (string Control, string Text)[] Fields, System.Action<TData, List<string>> Check)
+        {
+            var boxes = new List<string>();
+            Timer answer = Ui.Boxes(boxes);
+            try
+            {
+                using (var main = Ui.Main(out TData data, boxes))
+                {
+                    Form form = Ui.Open(main, FormName, FormId, FormName.Split('.')[0] + ".dll");
+                    Assert.True(form != null, string.Join("; ", boxes));
+                    Assert.Equal(FormName, form.GetType().FullName);
+                    Assert.Empty(boxes);
+                    Assert.Equal(Rows(data, "SELECT COUNT(*) FROM " + Table)[0], ((CustomGrid)Ui.All(form).First(c => c.Name == "MainGrid")).GridMain.RowCount.ToString());
+                    BasicSimpleFormTests.Click(form, "btnBaseNew");
+                    foreach (var f in Fields) Type(form, f.Control, f.Text);
+                    BasicSimpleFormTests.Click(form, "btnBaseSave");
+                    Check(data, boxes);
+                    form.Close();
+                    main.PrepareForClose();
+                }
+            }
+            finally { answer.Stop(); }
+        }
+
+        /// <summary>Types Text into the form's control held in field Name (some designers hide the controls' names).</summary>
+        static void Type(Form form, string Name, string Text)
+        {
+            var box = (Control)form.GetType().GetField(Name, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public).GetValue(form);
+            form.Activate();
+            box.Focus();
+            Application.DoEvents();
+            box.Text = Text;
+            Application.DoEvents();
+        }
+
+        static System.Action<TData, List<string>> Saved(string Sql, string Row) => (data, boxes) =>
+        {
+            Assert.Empty(boxes);
+            Assert.Contains(Row, Rows(data, Sql));
+        };
+
+        [Fact]
+        public void YearSavesItsDates() => Job("BelmeTra.frmYear", 601, "ComYear", "",
+            new[] { ("txtYearDesc", "1406"), ("mskStartDate", "1406/01/01"), ("mskFinishDate", "1406/12/29") },
+            Saved("SELECT YearDesc, StartDate, FinishDate FROM ComYear", "1406|1406/01/01|1406/12/29"));
+
+        [Fact]
+        public void CurrencySaves() => Job("BelmeTra.frmCurrency", 602, "ComCurrency", "",
+            new[] { ("cCurrencyCode", "USD"), ("cCurrencyDesc", "دلار"), ("cCurrencySign", "$") },
+            Saved("SELECT CurrencyCode, CurrencyDesc, CurrencySign FROM ComCurrency", "USD|دلار|$"));
+
+        [Fact]
+        public void UnitSaves() => Job("Main.FrmUnit", 603, "ComUnit", "",
+            new[] { ("UnitCode", "2"), ("UnitDesc", "کیلو") },
+            Saved("SELECT UnitCode, UnitDesc FROM ComUnit", "2|کیلو"));
+
+        [Fact]
+        public void GoodsTypeSaves() => Job("Main.frmsgType", 604, "ComSGType", "",
+            new[] { ("SGTypeDesc", "خدمت") },
+            Saved("SELECT SGTypeDesc FROM ComSGType", "خدمت"));
+
+        [Fact]
+        public void GoodsTypesRefuseAnEmptyDescription() => Job("Main.frmServiceGoodsType", 605, "ComSGType", "",
+            new[] { ("txtSGTypeDescL", "x") },
+            (data, boxes) => { Assert.Single(boxes); Assert.DoesNotContain("||x|", Rows(data, "SELECT * FROM ComSGType").Select(r => "|" + r + "|")); });
+
+        [Fact]
+        public void BankSaves() => Job("Main.frmBank", 606, "ComBank", "",
+            new[] { ("txtBankCode", "18"), ("txtBankDesc", "بانک تجارت") },
+            Saved("SELECT BankCode, BankDesc FROM ComBank", "18|بانک تجارت"));
+
+        [Fact]
+        public void GoodsGroupSaves() => Job("Belmetra.frmServiceGoodsGroup", 607, "ComSGGroup", "",
+            new[] { ("txtGroupCode", "2"), ("txtGroupDesc", "لوازم") },
+            Saved("SELECT SGGroupCode, SGGroupDesc FROM ComSGGroup", "2|لوازم"));
+
+        [Fact]
+        public void StockSaves() => Job("Belmetra.frmStock", 608, "ComStock", "",
+            new[] { ("medStockCode", "2"), ("medStockDesc", "انبار دوم") },
+            Saved("SELECT StockCode, StockDesc FROM ComStock", "2|انبار دوم"));
+
+        [Fact]
+        public void SaleReportUserMovesToTheReportUsers()
+        {
+            var boxes = new List<string>();
+            Timer answer = Ui.Boxes(boxes);
+            try
+            {
+                using (var main = Ui.Main(out TData data, boxes))
+                {
+                    Rows(data, "UPDATE SyUser SET IsCSaleReport = 0");
+                    Form form = Ui.Open(main, "Main.frmUpdateCSaleReport", 609, "Main.dll");
+                    Assert.True(form != null, string.Join("; ", boxes));
+                    var right = (CustomGrid)typeof(BaseF2.frmBasicSelect).GetField("GridRigth", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public).GetValue(form);
+                    Assert.Equal(Rows(data, "SELECT COUNT(*) FROM SyUser")[0], right.GridMain.RowCount.ToString());
+                    right.GridMain.Row = 0;
+                    ((Button)typeof(BaseF2.frmBasicSelect).GetField("btnOneToLeft", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public).GetValue(form)).PerformClick();
+                    Application.DoEvents();
+                    Assert.Empty(boxes);
+                    Assert.Equal(new[] { "1" }, Rows(data, "SELECT COUNT(*) FROM SyUser WHERE IsCSaleReport = 1"));
+                    form.Close();
+                    main.PrepareForClose();
+                }
+            }
+            finally { answer.Stop(); }
+        }
+    }
+}
