@@ -10,7 +10,7 @@ namespace Erp.Tests
 {
     /// <summary>
     /// The basic information part's forms (006_BelmeTra), each opened from the running main window by
-    /// its SysForms row, behind the licence check: its rows shown, a new record saved as a user types it.
+    /// its SysForms row, behind the licence check: its rows shown, a new record saved as a user types it, edited and deleted.
     /// </summary>
     public class BasicInfoFormsTests
     {
@@ -23,9 +23,10 @@ namespace Erp.Tests
 
         /// <summary>
         /// Opens FormName (FormId) from the main window, checks that its list shows the seeded rows,
-        /// types Fields into a new record, saves it and hands the boxes to Check.
+        /// types Fields into a new record, saves it and hands the boxes to Check; then, where Column
+        /// names the first field's column, edits that field and deletes the record.
         /// </summary>
-        static void Job(string FormName, int FormId, string Table, string Shown, (string Control, string Text)[] Fields, System.Action<TData, List<string>> Check)
+        static void Job(string FormName, int FormId, string Table, string Column, (string Control, string Text)[] Fields, System.Action<TData, List<string>> Check)
         {
             var boxes = new List<string>();
             Timer answer = Ui.Boxes(boxes);
@@ -37,11 +38,22 @@ namespace Erp.Tests
                     Assert.True(form != null, string.Join("; ", boxes));
                     Assert.Equal(FormName, form.GetType().FullName);
                     Assert.Empty(boxes);
-                    Assert.Equal(Rows(data, "SELECT COUNT(*) FROM " + Table)[0], ((CustomGrid)Ui.All(form).First(c => c.Name == "MainGrid")).GridMain.RowCount.ToString());
+                    string[] before = Rows(data, "SELECT * FROM " + Table);
+                    Assert.Equal(before.Length.ToString(), ((CustomGrid)Ui.All(form).First(c => c.Name == "MainGrid")).GridMain.RowCount.ToString());
                     BasicSimpleFormTests.Click(form, "btnBaseNew");
                     foreach (var f in Fields) Type(form, f.Control, f.Text);
                     BasicSimpleFormTests.Click(form, "btnBaseSave");
                     Check(data, boxes);
+                    if (Column != "")
+                    {
+                        // The saved record stays current: edited, then deleted (the delete's confirmation answered).
+                        Type(form, Fields[0].Control, Fields[0].Text + "9");
+                        BasicSimpleFormTests.Click(form, "btnBaseSave");
+                        Assert.Contains(Fields[0].Text + "9", Rows(data, "SELECT " + Column + " FROM " + Table));
+                        BasicSimpleFormTests.Click(form, "btnBaseDelete");
+                        Assert.Equal(before, Rows(data, "SELECT * FROM " + Table));
+                        Assert.Single(boxes);
+                    }
                     form.Close();
                     main.PrepareForClose();
                 }
@@ -67,7 +79,7 @@ namespace Erp.Tests
         };
 
         [Fact]
-        public void YearSavesItsDates() => Job("BelmeTra.frmYear", 601, "ComYear", "",
+        public void YearSavesItsDates() => Job("BelmeTra.frmYear", 601, "ComYear", "YearDesc",
             new[] { ("txtYearDesc", "1406"), ("mskStartDate", "1406/01/01"), ("mskFinishDate", "1406/12/29") },
             Saved("SELECT YearDesc, StartDate, FinishDate FROM ComYear", "1406|1406/01/01|1406/12/29"));
 
@@ -77,12 +89,12 @@ namespace Erp.Tests
             Saved("SELECT CurrencyCode, CurrencyDesc, CurrencySign FROM ComCurrency", "USD|دلار|$"));
 
         [Fact]
-        public void UnitSaves() => Job("Main.FrmUnit", 603, "ComUnit", "",
+        public void UnitSaves() => Job("Main.FrmUnit", 603, "ComUnit", "UnitCode",
             new[] { ("UnitCode", "2"), ("UnitDesc", "کیلو") },
             Saved("SELECT UnitCode, UnitDesc FROM ComUnit", "2|کیلو"));
 
         [Fact]
-        public void GoodsTypeSaves() => Job("Main.frmsgType", 604, "ComSGType", "",
+        public void GoodsTypeSaves() => Job("Main.frmsgType", 604, "ComSGType", "SGTypeDesc",
             new[] { ("SGTypeDesc", "خدمت") },
             Saved("SELECT SGTypeDesc FROM ComSGType", "خدمت"));
 
@@ -92,17 +104,17 @@ namespace Erp.Tests
             (data, boxes) => { Assert.Single(boxes); Assert.DoesNotContain("||x|", Rows(data, "SELECT * FROM ComSGType").Select(r => "|" + r + "|")); });
 
         [Fact]
-        public void BankSaves() => Job("Main.frmBank", 606, "ComBank", "",
+        public void BankSaves() => Job("Main.frmBank", 606, "ComBank", "BankCode",
             new[] { ("txtBankCode", "18"), ("txtBankDesc", "بانک تجارت") },
             Saved("SELECT BankCode, BankDesc FROM ComBank", "18|بانک تجارت"));
 
         [Fact]
-        public void GoodsGroupSaves() => Job("Belmetra.frmServiceGoodsGroup", 607, "ComSGGroup", "",
+        public void GoodsGroupSaves() => Job("Belmetra.frmServiceGoodsGroup", 607, "ComSGGroup", "SGGroupCode",
             new[] { ("txtGroupCode", "2"), ("txtGroupDesc", "لوازم") },
             Saved("SELECT SGGroupCode, SGGroupDesc FROM ComSGGroup", "2|لوازم"));
 
         [Fact]
-        public void StockSaves() => Job("Belmetra.frmStock", 608, "ComStock", "",
+        public void StockSaves() => Job("Belmetra.frmStock", 608, "ComStock", "StockCode",
             new[] { ("medStockCode", "2"), ("medStockDesc", "انبار دوم") },
             Saved("SELECT StockCode, StockDesc FROM ComStock", "2|انبار دوم"));
 
