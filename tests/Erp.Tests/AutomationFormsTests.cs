@@ -1,0 +1,72 @@
+using System.Collections.Generic;
+using System.Data;
+using System.Linq;
+using System.Windows.Forms;
+using CustomControls;
+using DataApp;
+using Janus.Windows.UI.CommandBars;
+using Xunit;
+
+namespace Erp.Tests
+{
+    /// <summary>
+    /// The office automation part's forms, each opened from the main window by its SysForms row as
+    /// the program opens it, behind the licence check.
+    /// </summary>
+    public class AutomationFormsTests
+    {
+        static void Click(Form form, string key)
+        {
+            Ui.All(form).OfType<ToolStrip>().SelectMany(t => t.Items.Cast<ToolStripItem>()).First(i => (i.Tag as UICommand)?.Key == key).PerformClick();
+            Application.DoEvents();
+        }
+
+        static void Type(Form form, string name, string text)
+        {
+            Control box = Ui.All(form).First(c => c.Name == name);
+            form.Activate();
+            box.Focus();
+            Application.DoEvents();
+            box.Text = text;
+            Application.DoEvents();
+        }
+
+        static string[] Rows(TData data, string sql)
+        {
+            DataTable t = data.MiddleLayer.Open_CtrlQuery(null, data.SessionId, sql, out string err);
+            Assert.True(t != null, err);
+            return t.Rows.Cast<DataRow>().Select(r => string.Join("|", r.ItemArray)).ToArray();
+        }
+
+        [Fact]
+        public void SessionRoomsShowSaveEditAndDelete()
+        {
+            var boxes = new List<string>();
+            Timer answer = Ui.Boxes(boxes);
+            try
+            {
+                using (var main = Ui.Main(out TData data, boxes))
+                {
+                    Rows(data, "DELETE FROM AutoSessionRoom; INSERT INTO AutoSessionRoom (RoomName, RoomDesc) VALUES (N'R1', N'first')");
+                    Form form = Ui.Open(main, "AutoF.frmSessionRoom", 201, "AutoF.dll");
+                    Assert.Equal("frmSessionRoom", form.GetType().Name);
+                    Assert.Empty(boxes);
+                    Assert.Equal(1, ((CustomGrid)Ui.All(form).First(c => c.Name == "MainGrid")).GridMain.RowCount);
+
+                    Click(form, "btnBaseNew");
+                    Type(form, "txtRoomName", "R2");
+                    Click(form, "btnBaseSave");
+                    Assert.Equal(new[] { "R1", "R2" }, Rows(data, "SELECT RoomName FROM AutoSessionRoom ORDER BY RoomId"));
+                    Type(form, "txtRoomDesc", "second");
+                    Click(form, "btnBaseSave");
+                    Assert.Equal(new[] { "R1|first", "R2|second" }, Rows(data, "SELECT RoomName, RoomDesc FROM AutoSessionRoom ORDER BY RoomId"));
+                    Click(form, "btnBaseDelete");
+                    Assert.Equal(new[] { "R1" }, Rows(data, "SELECT RoomName FROM AutoSessionRoom ORDER BY RoomId"));
+                    Assert.Equal(new[] { "آیا از حذف 1 سطر انتخاب شده اطمینان دارید ؟" }, boxes);
+                    main.PrepareForClose();
+                }
+            }
+            finally { answer.Stop(); }
+        }
+    }
+}
