@@ -6,12 +6,12 @@ namespace BaseOperationClass.Auto
 {
     public class PortalConnectionSetting : TBaseOperation
     {
-        public FieldInfo PortalConnectionSettingId, AddressPort, Domain, IsActive, Password, ProxyAddress, UseDefaultCredential, UsePassword, UserName, UserId;
+        public FieldInfo ConnectionSettingId, AddressPort, Domain, IsActive, Password, ProxyAddress, UseDefaultCredential, UsePassword, UserName, UserId;
 
         public PortalConnectionSetting(MHMiddle.TMiddleLayer MiddleLayer) : base(MiddleLayer)
         {
-            SetMainTable("PortalConnectionSetting", 0, "PortalConnectionSettingId");
-            PortalConnectionSettingId = AddField("PortalConnectionSettingId", typeof(int));
+            SetMainTable("PortalConnectionSetting", 0, "ConnectionSettingId");
+            ConnectionSettingId = AddField("ConnectionSettingId", typeof(int));
             AddressPort = AddField("AddressPort", typeof(string));
             Domain = AddField("Domain", typeof(string));
             IsActive = AddField("IsActive", typeof(bool));
