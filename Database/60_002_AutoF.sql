@@ -14,3 +14,21 @@ INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategory
 GO
 INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 201, 1, 1, 1, 1, 1, 1)
 GO
+
+CREATE TABLE dbo.PortalConnectionSetting (
+    ConnectionSettingId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    UserId int NULL,
+    IsActive bit NULL,
+    UsePassword bit NULL,
+    UseDefaultCredential bit NULL,
+    ProxyAddress nvarchar(200) NULL,
+    AddressPort nvarchar(20) NULL,
+    UserName nvarchar(200) NULL,
+    Password nvarchar(200) NULL,
+    Domain nvarchar(200) NULL
+)
+GO
+INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategoryId) VALUES (202, N'AutoF.frmPortalSetting', N'AutoF.dll', N'تنظیمات اتصال به پرتال', 2)
+GO
+INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 202, 1, 1, 1, 1, 1, 1)
+GO

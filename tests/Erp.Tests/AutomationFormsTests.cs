@@ -68,5 +68,6 @@ namespace Erp.Tests
             }
             finally { answer.Stop(); }
         }
+    
     }
 }
