@@ -1,3 +1,4 @@
+using System;
 using System.Data;
 
 namespace BaseOperationClass
@@ -10,6 +11,14 @@ namespace BaseOperationClass
             public bool IsThreeDigit;
             /// <summary>The decimals a number is shown with.</summary>
             public int FloatingCount;
+
+            /// <summary>A value read from a row of this column as T: default(T) for a null or DBNull.</summary>
+            public T ConvertDbValueToTypeValue<T>(object DbValue)
+            {
+                if (DbValue == null || DbValue == DBNull.Value)
+                    return default(T);
+                return (T)Convert.ChangeType(DbValue, Nullable.GetUnderlyingType(typeof(T)) ?? typeof(T));
+            }
         }
 
         /// <summary>
