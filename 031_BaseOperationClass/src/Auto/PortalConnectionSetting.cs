@@ -7,6 +7,8 @@ namespace BaseOperationClass.Auto
     public class PortalConnectionSetting : TBaseOperation
     {
         public FieldInfo PortalConnectionSettingId, AddressPort, Domain, IsActive, Password, ProxyAddress, UseDefaultCredential, UsePassword, UserName, UserId;
+        /// <summary>The same column as PortalConnectionSettingId, under the name the portal setting form uses.</summary>
+        public FieldInfo ConnectionSettingId;
 
         public PortalConnectionSetting(MHMiddle.TMiddleLayer MiddleLayer) : base(MiddleLayer)
         {
@@ -21,6 +23,7 @@ namespace BaseOperationClass.Auto
             UsePassword = AddField("UsePassword", typeof(bool));
             UserName = AddField("UserName", typeof(string));
             UserId = AddField("UserId", typeof(int));
+            ConnectionSettingId = PortalConnectionSettingId;
         }
 
         /// <summary>The portal connection settings of UserId.</summary>
