@@ -19,6 +19,8 @@ namespace BaseOperationClass
         public FieldInfo DetailLinkField;
         public DataTable ErrorListDatatable;
         public DataTable _emptydatatable;
+        /// <summary>The detail rows' columns (_emptydatatable), null until Initialize takes them.</summary>
+        public DataTable _detailtypetable { get { return _emptydatatable; } }
         /// <summary>The key of the header last saved, as text.</summary>
         public string Key;
 
