@@ -276,6 +276,29 @@ namespace Types
             return new List<object> { days, SourceDate.Date.AddDays(days) };
         }
 
+        /// <summary>
+        /// The weighted average date of sale vouchers' rows (VoucherDate, a Shamsi yyyy/MM/dd, weighted
+        /// by RemainPayment) counted from SourceDate: [days, date]. Mode "0" counts in days, "1" in
+        /// whole Shamsi months, the average month then taken from SourceDate.
+        /// </summary>
+        public static List<object> CalcSaleRaasDate(DateTime SourceDate, List<DataRow> Rows, string Mode)
+        {
+            var pc = new PersianCalendar();
+            decimal sum = 0, weighted = 0;
+            foreach (DataRow r in Rows)
+            {
+                string[] d = Convert.ToString(r["VoucherDate"]).Trim().Split('/', '-');
+                DateTime date = pc.ToDateTime(int.Parse(d[0]), int.Parse(d[1]), int.Parse(d[2]), 0, 0, 0, 0);
+                decimal amount = Convert.ToDecimal(r["RemainPayment"]);
+                decimal distance = Mode == "1" ? (pc.GetYear(date) - pc.GetYear(SourceDate)) * 12 + pc.GetMonth(date) - pc.GetMonth(SourceDate) : (decimal)(date - SourceDate.Date).TotalDays;
+                sum += amount;
+                weighted += amount * distance;
+            }
+            int average = (int)Math.Round(weighted / sum);
+            DateTime result = Mode == "1" ? pc.AddMonths(SourceDate.Date, average) : SourceDate.Date.AddDays(average);
+            return new List<object> { (int)(result - SourceDate.Date).TotalDays, result };
+        }
+
         /// <summary>Compares two dotted versions: negative, zero or positive.</summary>
         public static int CompareVer(string Ver1, string Ver2)
         {
