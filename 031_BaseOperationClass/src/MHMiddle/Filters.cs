@@ -1,6 +1,7 @@
 using System;
 using System.Collections;
 using System.Collections.Generic;
+using System.Data;
 using System.Data.SqlClient;
 using System.Linq;
 using System.Text;
@@ -20,6 +21,7 @@ namespace MHMiddle
         private readonly List<FilterInfo> FManualFilters = new List<FilterInfo>();
         private readonly List<FilterInfo> FFieldFilters = new List<FilterInfo>();
         private readonly List<FilterInfo> FDateFilters = new List<FilterInfo>();
+        private readonly List<FilterInfo> FUserFilters = new List<FilterInfo>();
 
         public Filters(object MiddleLayer)
         {
@@ -59,6 +61,35 @@ namespace MHMiddle
         public void AddManualTupleFilters(object Field, FilterInfo.eOperationType OperationType, params object[] Values)
         {
             AddManualFilters(Field, Values.ToList(), OperationType);
+        }
+
+        /// <summary>
+        /// Takes the items of the filters that the session's user saved for grid GridView, each item's
+        /// field, operation and values (Value1, and Value2 where set), until JoinWithManualFilters.
+        /// </summary>
+        public void GetUserFilters(long SessionId, string GridView)
+        {
+            FUserFilters.Clear();
+            using (var saved = new BaseOperationClass.System.SysUserVisualFilters((TMiddleLayer)FMiddleLayer))
+            {
+                DataTable dt = saved.SelectRows(SessionId, null, "SysUserVisualFilters.UserId = @x0 and SysUserVisualFilters.GridView = @x1",
+                    ((TMiddleLayer)FMiddleLayer).GetSessionInfo(SessionId).UserId, GridView);
+                if (dt == null) return;
+                foreach (DataRow r in dt.Rows)
+                {
+                    var values = new List<object> { r[saved.Value1.GridFieldName] };
+                    if (r[saved.Value2.GridFieldName] != DBNull.Value) values.Add(r[saved.Value2.GridFieldName]);
+                    FUserFilters.Add(new FilterInfo { FilterName = Convert.ToString(r[saved.ItemName.GridFieldName]), Values = values, OperationType = (FilterInfo.eOperationType)Convert.ToInt32(r[saved.OpType.GridFieldName]) });
+                }
+            }
+        }
+
+        /// <summary>Adds the user's saved filters to the manual ones; Condition is then all the conditions as text.</summary>
+        public void JoinWithManualFilters(out string Condition)
+        {
+            FManualFilters.AddRange(FUserFilters);
+            FUserFilters.Clear();
+            Condition = GetConditionString();
         }
 
         public List<FilterInfo> GetManualFilters()
