@@ -190,7 +190,7 @@ namespace SaleF
             // The main grid only ever lists the instalments of this sale header.
             _Filter.Filters.AddManualFilters(@"a.SaleHeaderId", _saleHeaderId);
             _Filter.Msg = "";
-            this.FOnOpenMainSp += _Filter.CallMethod;
+            this.FOnOpenMainSp += () => _saleLoan.MainShow(FData.SessionId, _Filter);
 
 
             MainGrid.ShowSumPanel = true;
