@@ -97,7 +97,7 @@ namespace InvF
             MethodInfoUnit.Filters.AddManualFilters("CCID",
                             (int)((GridEX)DetailGrid.stringGrid).CurrentRow.Cells[_Main.Detail.CostCenterId.GridFieldName].Value,
                                 FilterInfo.eOperationType.EqualTo);
-            sbWorkStation.MethodGetData = new SearchBox.OnMethodGetData(MethodInfoUnit.GetDataTable);
+            sbWorkStation.MethodGetData = new SearchBox.OnMethodGetData(s => BInkRyHHGM.MainShow(FData.SessionId, MethodInfoUnit));
             sbWorkStation.SetDataGrid = new SearchBox.OnSetDataGrid(BInkRyHHGM.SetDataGrid1);
             sbWorkStation.KeyFieldName = BInkRyHHGM.CostCenterID.GridFieldName;
             sbWorkStation.Desc1FieldName = BInkRyHHGM.CostCenterDesc.GridFieldName;
@@ -118,7 +118,7 @@ namespace InvF
             MethodInfoUnit.Filters.AddManualFilters("ProjectID",
                             (int)((GridEX)DetailGrid.stringGrid).CurrentRow.Cells[_Main.Detail.ProjectId.GridFieldName].Value,
                                 FilterInfo.eOperationType.EqualTo);
-            sbProjectCenter.MethodGetData = new SearchBox.OnMethodGetData(MethodInfoUnit.GetDataTable);
+            sbProjectCenter.MethodGetData = new SearchBox.OnMethodGetData(s => KYOk6JlKdh.MainShow(FData.SessionId, MethodInfoUnit));
             sbProjectCenter.SetDataGrid = new SearchBox.OnSetDataGrid(KYOk6JlKdh.SetDataGrid1);
             sbProjectCenter.KeyFieldName = KYOk6JlKdh.ProjectId.GridFieldName;
             sbProjectCenter.Desc1FieldName = KYOk6JlKdh.ProjectDesc.GridFieldName;
