@@ -48,7 +48,7 @@ namespace LansaRia
             // 0 when nothing is chosen, and to detail-level entries only.
             KdsibEJmqQ._MethodInfo.Filters.AddManualFilters("lansaRia1", (GBWU9Z7lZr.KeyValue == null || GBWU9Z7lZr.KeyValue == DBNull.Value) ? 0 : Convert.ToInt32(GBWU9Z7lZr.KeyValue), Types.FilterInfo.eOperationType.EqualSign);
             KdsibEJmqQ._MethodInfo.Filters.AddManualFilters("lansaRia3", TstrESDataMember.IsHeaderDescFalse, Types.FilterInfo.eOperationType.EqualSign);
-            KdsibEJmqQ.MethodGetData = FData.MiddleLayer.GetData;
+            KdsibEJmqQ.MethodGetData = s => niVUt0QDid.MainShow(FData.SessionId, KdsibEJmqQ._MethodInfo);
             KdsibEJmqQ.SetDataGrid = niVUt0QDid.SetDataGrid1;
             KdsibEJmqQ.KeyFieldName = niVUt0QDid.KeyFieldName;
             KdsibEJmqQ.Desc1FieldName = ((FieldInfo)niVUt0QDid.Description).FieldName;
