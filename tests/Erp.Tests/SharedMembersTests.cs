@@ -66,6 +66,8 @@ namespace Erp.Tests
                 + " (1, 9300, 'Visual_MorePeopleR', 'Mine', 'StaffCode', " + (int)FilterInfo.eOperationType.Between + ", '10', '20'),"
                 + " (2, 9300, 'Visual_MorePeopleR', 'Other', 'StaffCode', " + (int)FilterInfo.eOperationType.Equal + ", '99', null),"
                 + " (1, 9300, 'Visual_MorePeopleA', 'Mine', 'StaffCode', " + (int)FilterInfo.eOperationType.Equal + ", '77', null)");
+            try
+            {
             var filters = new Filters(data.MiddleLayer);
             filters.GetUserFilters(data.SessionId, "Visual_MorePeopleR");
             filters.AddManualFilters("StaffLName", "Ahmadi", FilterInfo.eOperationType.Equal);
@@ -81,6 +83,12 @@ namespace Erp.Tests
             Assert.Contains("StaffCode", condition);
             Assert.DoesNotContain("99", condition);
             Assert.DoesNotContain("77", condition);
+            }
+            finally
+            {
+                // The saved filters are the seeded user's: other forms' filter bars would read them too.
+                Exec(data, "delete from SysUserVisualFilters where FormId = 9300");
+            }
         }
     }
 }
