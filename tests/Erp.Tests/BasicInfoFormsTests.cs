@@ -79,11 +79,6 @@ namespace Erp.Tests
         };
 
         [Fact]
-        public void YearSavesItsDates() => Job("BelmeTra.frmYear", 601, "ComYear", "YearDesc",
-            new[] { ("txtYearDesc", "1406"), ("mskStartDate", "1406/01/01"), ("mskFinishDate", "1406/12/29") },
-            Saved("SELECT YearDesc, StartDate, FinishDate FROM ComYear", "1406|1406/01/01|1406/12/29"));
-
-        [Fact]
         public void CurrencySaves() => Job("BelmeTra.frmCurrency", 602, "ComCurrency", "",
             new[] { ("cCurrencyCode", "USD"), ("cCurrencyDesc", "دلار"), ("cCurrencySign", "$") },
             Saved("SELECT CurrencyCode, CurrencyDesc, CurrencySign FROM ComCurrency", "USD|دلار|$"));

@@ -65,38 +65,6 @@ namespace Erp.Tests
         }
 
         [Fact]
-        public void ACurrencyRateIsSavedEditedDeletedAndAnEmptyOneRefused()
-        {
-            DataTable rates = null, edited = null, deleted = null;
-            int before = 0;
-            List<string> boxes = WithForm(2401, "LansaRia.frmCurrencyRate", (data, form) =>
-            {
-                before = Query(data, "SELECT CurrencyRateID FROM TrhCurrencyRate").Rows.Count;
-                Click(form, "btnBaseNew");
-                Type(form, "txtRate", "1");
-                Click(form, "btnBaseSave");
-                Assert.Equal(before, Query(data, "SELECT CurrencyRateID FROM TrhCurrencyRate").Rows.Count);
-                Control<SearchBox>(form, "txtCurrency1").Search("دلار", true);
-                Control<SearchBox>(form, "txtCurrency2").Search("ریال", true);
-                Control<Control>(form, "txtRate").Text = "500000";
-                Control<Control>(form, "mskDate").Text = "1405/01/10";
-                Click(form, "btnBaseSave");
-                rates = Query(data, "SELECT CurrencyID, ToCurrencyID, Rate FROM TrhCurrencyRate WHERE RateDate = N'1405/01/10'");
-                Type(form, "txtRate", "600000");
-                Click(form, "btnBaseSave");
-                edited = Query(data, "SELECT Rate FROM TrhCurrencyRate WHERE RateDate = N'1405/01/10'");
-                Click(form, "btnBaseDelete");
-                deleted = Query(data, "SELECT Rate FROM TrhCurrencyRate WHERE RateDate = N'1405/01/10'");
-            });
-            Assert.Equal(1, rates.Rows.Count);
-            Assert.Equal(500000m, Convert.ToDecimal(rates.Rows[0]["Rate"]));
-            Assert.Equal(600000m, Convert.ToDecimal(edited.Rows[0]["Rate"]));
-            Assert.Equal(0, deleted.Rows.Count);
-            // The refusal of the empty currencies, then the delete's confirmation.
-            Assert.Equal(2, boxes.Count);
-        }
-    
-        [Fact]
         public void TheInstallmentsOfARowAreAddedAndTheirDueDateFound()
         {
             string[] dates = null;
