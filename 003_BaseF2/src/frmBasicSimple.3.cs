@@ -196,6 +196,7 @@ namespace BaseF2
             IsChangedFieldValue = false;
             OpenShowSp();
             LocateRecord(key);
+            if (isNew && IsFastMode) SetNewMode();
             return true;
         }
 

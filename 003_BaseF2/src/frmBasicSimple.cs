@@ -33,6 +33,8 @@ namespace BaseF2
         protected bool _iseditbutton = false;
         protected bool _IsShowOneId = false;
         protected int _KeyId;
+        /// <summary>A new record is made ready again as soon as one is saved.</summary>
+        protected bool IsFastMode;
 
         protected TBaseOperation.FieldInfo _InActiveField;
         protected GridEXFormatStyle _formatstyleRed;
