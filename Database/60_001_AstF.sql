@@ -38,6 +38,57 @@ CREATE TABLE dbo.AstDepRule (
     DepId int NULL
 )
 GO
+CREATE TABLE dbo.AstAsset (
+    AssetID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    AssetCode nvarchar(50) NULL,
+    AssetDesc nvarchar(200) NULL,
+    AssetPlaceID int NULL,
+    CostCenterID int NULL,
+    UserID int NULL,
+    ProjectID int NULL,
+    ProjectCenterID int NULL,
+    DepId int NULL,
+    MuchWorked int NULL
+)
+GO
+CREATE TABLE dbo.AstWorkedPlane (
+    WorkedPlaneId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    AssetId int NULL,
+    WorkedDate nvarchar(10) NULL,
+    WorkedTime nvarchar(20) NULL,
+    MuchWorkedTotal nvarchar(20) NULL,
+    WorkedDesc nvarchar(200) NULL
+)
+GO
+CREATE TABLE dbo.AstAssetVoucher (
+    VoucherHeaderId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    VoucherNumber int NULL,
+    VoucherDate nvarchar(10) NULL,
+    VoucherDesc nvarchar(200) NULL,
+    VoucherTypeID int NULL,
+    YearID int NULL,
+    AccVoucherNum int NULL,
+    DisposeCost decimal(18, 2) NULL,
+    AssetID int NULL,
+    CostCenterID int NULL,
+    AssetPlaceID int NULL,
+    ConsumerID int NULL,
+    ProjectId int NULL,
+    ProjectCenterId int NULL,
+    ReferVoucherTypeId int NULL
+)
+GO
+-- The asset vouchers' types, each under its own number as the forms name it (SysName).
+INSERT INTO dbo.ComVoucherType (VoucherTypeID, SystemId, VoucherTypeDesc, SysName) VALUES (16006, 61, N'اسقاط', 16006)
+GO
+INSERT INTO dbo.ComVoucherType (VoucherTypeID, SystemId, VoucherTypeDesc, SysName) VALUES (16007, 61, N'فروش', 16007)
+GO
+INSERT INTO dbo.ComVoucherType (VoucherTypeID, SystemId, VoucherTypeDesc, SysName) VALUES (16008, 61, N'مفقودی', 16008)
+GO
+INSERT INTO dbo.ComVoucherType (VoucherTypeID, SystemId, VoucherTypeDesc, SysName) VALUES (16009, 61, N'اهداء', 16009)
+GO
+INSERT INTO dbo.ComVoucherType (VoucherTypeID, SystemId, VoucherTypeDesc, SysName) VALUES (16013, 61, N'افزایش و کاهش ارزش', 16013)
+GO
 -- The depreciation methods (CommonInfo type AstPriceIncetive, 66) by the ids that the rules' form tells apart.
 SET IDENTITY_INSERT dbo.CommonInfo ON
 GO
@@ -73,4 +124,16 @@ GO
 INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategoryId) VALUES (104, N'AstF.frmAssetJamdar', N'AstF.dll', N'جمعدار اموال', 61)
 GO
 INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 104, 1, 1, 1, 1, 1, 1)
+GO
+INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategoryId) VALUES (105, N'AstF.frmWorkedPlane', N'AstF.dll', N'کارکرد اموال', 61)
+GO
+INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 105, 1, 1, 1, 1, 1, 1)
+GO
+INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategoryId) VALUES (106, N'AstF.frmIncDec', N'AstF.dll', N'افزایش و کاهش ارزش اموال', 61)
+GO
+INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 106, 1, 1, 1, 1, 1, 1)
+GO
+INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategoryId) VALUES (107, N'AstF.frmAssetDispose', N'AstF.dll', N'اسقاط و واگذاری اموال', 61)
+GO
+INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 107, 1, 1, 1, 1, 1, 1)
 GO

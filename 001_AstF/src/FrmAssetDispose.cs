@@ -11,7 +11,6 @@ using System.Data;
 using Types;
 using CustomControls;
 using DataApp;
-using BaseOperationClass.MiddleLayerClasses;
 
 namespace AstF
 {
@@ -41,6 +40,14 @@ namespace AstF
 
 
       
+
+        /// <summary>
+        /// The form's own setup after the designer's, in both constructors: the designer's part
+        /// (FrmAssetDispose.Auto.cs) already sets every control, so nothing is left to it.
+        /// </summary>
+        private void InitializeComponentCustom()
+        {
+        }
 
         public void InitializeComponentFinal()
         {
@@ -198,7 +205,7 @@ namespace AstF
         #region Multi Select هماهنگ کردن مولتی سلکت باحالت جدید بودن سند
         private void sbAsset_Showing(object a)
         {
-            if (FFormStat == TFormStat.New)
+            if (FFormStat == TFormStat.fsNew)
                 sbAsset.MultiSelect = true;
             else
                 sbAsset.MultiSelect = false;

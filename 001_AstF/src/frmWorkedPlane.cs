@@ -184,18 +184,18 @@ namespace AstF
 
         private void txtWorkedDays_TextChanged(object sender, EventArgs e)
         {
-            // Outside fsNormal the row's saved value is the baseline; if the text still equals it,
+            // Outside fsNew the row's saved value is the baseline; if the text still equals it,
             // nothing was edited and the total must stay as loaded.
-            string workedTime = FFormStat == TFormStat.fsNormal ? "" : Convert.ToString(MainGrid.GetCurrentGridRow().Cells[ mcOperation.WorkedTime.GridFieldName].Value); ;
+            string workedTime = FFormStat == TFormStat.fsNew ? "" : Convert.ToString(MainGrid.GetCurrentGridRow().Cells[ mcOperation.WorkedTime.GridFieldName].Value); ;
             if (workedTime == txtWorkedDays.Text)
                 return;
 
             var h1 = 0;var h2 = 0;
             var h3= 0;
-            int.TryParse(FFormStat == TFormStat.fsNormal && txtMuchWorkedTotal.Tag != null ? Convert.ToString(txtMuchWorkedTotal.Tag) : Convert.ToString(MainGrid.GetCurrentGridRow().Cells[mcOperation.MuchWorkedTotal.GridFieldName].Value), out h1);
+            int.TryParse(FFormStat == TFormStat.fsNew && txtMuchWorkedTotal.Tag != null ? Convert.ToString(txtMuchWorkedTotal.Tag) : Convert.ToString(MainGrid.GetCurrentGridRow().Cells[mcOperation.MuchWorkedTotal.GridFieldName].Value), out h1);
             int.TryParse(txtWorkedDays.Text, out h2);
             
-            if (FFormStat != TFormStat.fsNormal)
+            if (FFormStat != TFormStat.fsNew)
             {
                 int.TryParse(workedTime, out h3);
             }
@@ -211,7 +211,7 @@ namespace AstF
             if (MainGrid.GetCurrentGridRow() != null && MainGrid.GetCurrentGridRow().Cells[mcOperation.WorkedTime.GridFieldName].Value == null)
                 return;
 
-            string workedTime = FFormStat == TFormStat.fsNormal ? "" : Convert.ToString(MainGrid.GetCurrentGridRow().Cells[ mcOperation.WorkedTime.GridFieldName].Value); ;
+            string workedTime = FFormStat == TFormStat.fsNew ? "" : Convert.ToString(MainGrid.GetCurrentGridRow().Cells[ mcOperation.WorkedTime.GridFieldName].Value); ;
             if (workedTime == txtWorkedTime.Text)
                 return;
 
@@ -223,8 +223,8 @@ namespace AstF
                 var h3 = 0; var m3 = 0;
                
                 // The base total comes from the asset's total kept in the Tag when a new entry is
-                // being made (fsNormal), otherwise from the grid row being edited.
-                var m = FFormStat == TFormStat.fsNormal && txtMuchWorkedTotal.Tag != null ? Convert.ToString(txtMuchWorkedTotal.Tag) : Convert.ToString(MainGrid.GetCurrentGridRow().Cells[mcOperation.MuchWorkedTotal.GridFieldName].Value);
+                // being made (fsNew), otherwise from the grid row being edited.
+                var m = FFormStat == TFormStat.fsNew && txtMuchWorkedTotal.Tag != null ? Convert.ToString(txtMuchWorkedTotal.Tag) : Convert.ToString(MainGrid.GetCurrentGridRow().Cells[mcOperation.MuchWorkedTotal.GridFieldName].Value);
 
                 // A total of zero or one characters cannot hold "h:m", so it counts as 0:00
                 // instead of reaching Substring with IndexOf returning -1.
@@ -243,7 +243,7 @@ namespace AstF
                 
                 int.TryParse(txtWorkedTime.Text.Substring(txtWorkedTime.Text.IndexOf(':') + 1, txtWorkedTime.Text.Length - txtWorkedTime.Text.IndexOf(':') - 1), out m2);
 
-                if (FFormStat != TFormStat.fsNormal)
+                if (FFormStat != TFormStat.fsNew)
                 {
                     int.TryParse(workedTime.Substring(0, workedTime.IndexOf(':')), out h3);
                     int.TryParse(workedTime.Substring(workedTime.IndexOf(':') + 1, workedTime.Length - workedTime.IndexOf(':') - 1), out m3);

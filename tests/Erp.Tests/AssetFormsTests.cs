@@ -156,5 +156,54 @@ namespace Erp.Tests
             }
             finally { answer.Stop(); }
         }
+
+        const string Assets = "DELETE FROM AstAssetVoucher; DELETE FROM AstWorkedPlane; DELETE FROM AstAsset;"
+            + " INSERT INTO AstAsset (AssetCode, AssetDesc, CostCenterID, AssetPlaceID, DepId, MuchWorked) VALUES (N'1', N'lathe', 1, 1, 510, 100);"
+            + " INSERT INTO AstAsset (AssetCode, AssetDesc, DepId) VALUES (N'2', N'press', 510)";
+
+        [Fact]
+        public void WorkedPlanAddsTheHoursToTheAssetsTotalAndWarnsBeforeTheRepair()
+        {
+            var boxes = new List<string>();
+            Timer answer = Ui.Boxes(boxes);
+            try
+            {
+                using (var main = Ui.Main(out TData data, boxes))
+                {
+                    Rows(data, Assets + "; INSERT INTO AstWorkedPlane (AssetId, WorkedDate, WorkedTime, MuchWorkedTotal) SELECT AssetID, N'1402/01/01', N'80:50', N'80:50' FROM AstAsset WHERE AssetCode = N'1'");
+                    const string select = "SELECT AssetCode, WorkedDate, WorkedTime, MuchWorkedTotal, WorkedDesc FROM AstWorkedPlane JOIN AstAsset ON AstAsset.AssetID = AstWorkedPlane.AssetId ORDER BY WorkedPlaneId";
+                    Form form = Ui.Open(main, "", 105, "");
+                    Assert.Empty(boxes);
+                    Assert.Equal(1, ((CustomGrid)Ui.All(form).First(c => c.Name == "MainGrid")).GridMain.RowCount);
+
+                    // The form's controls go by the names that its designer gives them: the asset, time, date and description.
+                    Click(form, "btnBaseNew");
+                    var asset = (SearchBox)Ui.All(form).First(c => c.Name == "lBMuyBq3Qg");
+                    asset.Focus();
+                    asset.Search("1", true);
+                    Application.DoEvents();
+                    Type(form, "d9kuRYZg6Z", "10:20");
+                    Click(form, "btnBaseSave");
+                    Assert.Single(boxes);
+                    Assert.Single(Rows(data, select));
+
+                    Type(form, "ALyufkZhZC", "1402/02/01");
+                    Click(form, "btnBaseSave");
+                    Assert.Equal(new[] { "1|1402/01/01|80:50|80:50|", "1|1402/02/01|10:20|91:10|" }, Rows(data, select));
+                    // The refusal of the empty date, then the warning: 100 hours to the repair, 91 done.
+                    Assert.Equal(2, boxes.Count);
+                    Assert.Contains(" 9 ", boxes[1]);
+
+                    Type(form, "VSsuatAiy5", "edited");
+                    Click(form, "btnBaseSave");
+                    Assert.Equal("1|1402/02/01|10:20|91:10|edited", Rows(data, select)[1]);
+
+                    Click(form, "btnBaseDelete");
+                    Assert.Single(Rows(data, select));
+                    main.PrepareForClose();
+                }
+            }
+            finally { answer.Stop(); }
+        }
     }
 }

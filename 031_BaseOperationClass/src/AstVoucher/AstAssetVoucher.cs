@@ -1,0 +1,85 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using WelreVel;
+
+namespace BaseOperationClass.AstVoucher
+{
+    /// <summary>
+    /// The vouchers of fixed assets (table AstAssetVoucher), one row for each asset of a voucher:
+    /// its number, date, type (ComVoucherType) and year, the asset with where it stood (cost
+    /// center, place, consumer, project), the amount (DisposeCost) and the accounting voucher's
+    /// number. The date and the asset are required.
+    /// </summary>
+    public class AstAssetVoucher : TBaseOperation
+    {
+        public FieldInfo VoucherHeaderId, VoucherNumber, VoucherDate, VoucherDesc, VoucherTypeID, VoucherTypeDesc, SysName, YearID, AccVoucherNum, DisposeCost,
+            AssetID, AssetCode, AssetDesc, CostCenterID, AssetPlaceID, ConsumerID, ProjectId, ProjectCenterId, ReferVoucherTypeId, ReferVoucherTypeDesc;
+
+        public AstAssetVoucher(MHMiddle.TMiddleLayer MiddleLayer) : base(MiddleLayer)
+        {
+            SetMainTable("AstAssetVoucher", 0, "VoucherHeaderId");
+            FromClause = "AstAssetVoucher left join AstAsset on (AstAsset.AssetID = AstAssetVoucher.AssetID)"
+                + " left join ComVoucherType on (ComVoucherType.VoucherTypeID = AstAssetVoucher.VoucherTypeID)";
+            OrderBy = "AstAssetVoucher.VoucherNumber, AstAssetVoucher.VoucherHeaderId";
+            VoucherHeaderId = AddField("VoucherHeaderId", typeof(int));
+            VoucherNumber = AddField("VoucherNumber", typeof(int));
+            VoucherNumber.IsAutoNumber = true;
+            VoucherDate = AddField("VoucherDate", typeof(string));
+            VoucherDesc = AddField("VoucherDesc", typeof(string));
+            VoucherTypeID = AddField("VoucherTypeID", typeof(int));
+            VoucherTypeDesc = AddField("VoucherTypeDesc", typeof(string), null, "ComVoucherType");
+            SysName = AddField("SysName", typeof(int), null, "ComVoucherType");
+            YearID = AddField("YearID", typeof(int));
+            AccVoucherNum = AddField("AccVoucherNum", typeof(int));
+            DisposeCost = AddField("DisposeCost", typeof(decimal));
+            AssetID = AddField("AssetID", typeof(int));
+            AssetCode = AddField("AssetCode", typeof(string), null, "AstAsset");
+            AssetDesc = AddField("AssetDesc", typeof(string), null, "AstAsset");
+            CostCenterID = AddField("CostCenterID", typeof(int));
+            AssetPlaceID = AddField("AssetPlaceID", typeof(int));
+            ConsumerID = AddField("ConsumerID", typeof(int));
+            ProjectId = AddField("ProjectId", typeof(int));
+            ProjectCenterId = AddField("ProjectCenterId", typeof(int));
+            ReferVoucherTypeId = AddField("ReferVoucherTypeId", typeof(int));
+            ReferVoucherTypeDesc = AddExpressionField("ReferVoucherTypeDesc", "(select VoucherTypeDesc from ComVoucherType r where r.VoucherTypeID = AstAssetVoucher.ReferVoucherTypeId)", typeof(string));
+            VoucherDate.AllowNullWhenNew = AssetCode.AllowNullWhenNew = AssetID.AllowNullWhenNew = false;
+        }
+
+        /// <summary>
+        /// Saves the current voucher once for each asset of AssetIds, all or none; the last row's
+        /// key, 0 when it fails or no asset is given.
+        /// </summary>
+        public int MainInsert(long SessionId, List<object> AssetIds)
+        {
+            if (AssetIds.Count == 0 || AssetIds.Any(a => a == null || a == DBNull.Value))
+            {
+                ErrorMessage = "مقدار " + AssetID.Caption + " الزامی است";
+                return 0;
+            }
+            TOperation last = null;
+            foreach (object id in AssetIds)
+            {
+                AssetID.Value = id;
+                Operations.Add(last = InsertOperation(SessionId));
+            }
+            if (!Commit()) return 0;
+            SetKeyValue(last.LastId);
+            return last.LastId;
+        }
+    }
+
+    /// <summary>The increases and decreases of assets' values (voucher type 16013).</summary>
+    public class astIncDecAsset : AstAssetVoucher
+    {
+        public astIncDecAsset(MHMiddle.TMiddleLayer MiddleLayer) : base(MiddleLayer) { }
+    }
+
+    /// <summary>The disposals of assets (voucher types 16006 to 16009); _VoucherTypeId is the type the form was opened for, 0 for any.</summary>
+    public class astDisposeAsset : AstAssetVoucher
+    {
+        public int _VoucherTypeId;
+
+        public astDisposeAsset(MHMiddle.TMiddleLayer MiddleLayer) : base(MiddleLayer) { }
+    }
+}
