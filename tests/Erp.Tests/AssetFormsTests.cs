@@ -205,5 +205,88 @@ namespace Erp.Tests
             }
             finally { answer.Stop(); }
         }
+
+        [Fact]
+        public void ValueChangeSavesTheChosenAssetWhereItStandsAndRefusesAnEmptyDate()
+        {
+            var boxes = new List<string>();
+            Timer answer = Ui.Boxes(boxes);
+            try
+            {
+                using (var main = Ui.Main(out TData data, boxes))
+                {
+                    Rows(data, Assets + "; INSERT INTO AstAssetVoucher (VoucherNumber, VoucherDate, VoucherTypeID, AssetID) SELECT 1, N'1402/01/01', 16013, AssetID FROM AstAsset WHERE AssetCode = N'2'");
+                    const string select = "SELECT VoucherNumber, VoucherTypeID, AssetCode, AstAssetVoucher.CostCenterID, AstAssetVoucher.AssetPlaceID, DisposeCost, VoucherDate, VoucherDesc FROM AstAssetVoucher JOIN AstAsset ON AstAsset.AssetID = AstAssetVoucher.AssetID ORDER BY VoucherHeaderId";
+                    Form form = Ui.Open(main, "", 106, "");
+                    Assert.Empty(boxes);
+                    Assert.Equal(1, ((CustomGrid)Ui.All(form).First(c => c.Name == "MainGrid")).GridMain.RowCount);
+
+                    Click(form, "btnBaseNew");
+                    var asset = (SearchBox)Ui.All(form).First(c => c.Name == "m_AssetID");
+                    asset.Focus();
+                    asset.Search("1", true);
+                    Application.DoEvents();
+                    Type(form, "m_DisposeCost", "500");
+                    Click(form, "btnBaseSave");
+                    Assert.Single(boxes);
+                    Assert.Single(Rows(data, select));
+
+                    Type(form, "m_VoucherDatePersianEdit", "1402/03/01");
+                    Click(form, "btnBaseSave");
+                    Assert.Equal("2|16013|1|1|1|500|1402/03/01|", Rows(data, select)[1].Replace(".00", ""));
+
+                    Type(form, "m_VoucherDesc", "edited");
+                    Click(form, "btnBaseSave");
+                    Assert.Equal("2|16013|1|1|1|500|1402/03/01|edited", Rows(data, select)[1].Replace(".00", ""));
+
+                    Click(form, "btnBaseDelete");
+                    Assert.Single(Rows(data, select));
+                    Assert.Equal(2, boxes.Count);
+                    main.PrepareForClose();
+                }
+            }
+            finally { answer.Stop(); }
+        }
+
+        [Fact]
+        public void DisposalTakesTheAssetOutOfTheListAndStartsTheNextVoucher()
+        {
+            var boxes = new List<string>();
+            Timer answer = Ui.Boxes(boxes);
+            try
+            {
+                using (var main = Ui.Main(out TData data, boxes))
+                {
+                    Rows(data, Assets + "; INSERT INTO AstAsset (AssetCode, AssetDesc) VALUES (N'3', N'old'); INSERT INTO AstAssetVoucher (VoucherNumber, VoucherDate, VoucherTypeID, AssetID, YearID)"
+                        + " SELECT 1, N'1402/01/01', 16006, AssetID, 1 FROM AstAsset WHERE AssetCode = N'3'");
+                    const string select = "SELECT VoucherNumber, VoucherTypeID, AssetCode, AstAssetVoucher.CostCenterID, VoucherDate, VoucherDesc, YearID FROM AstAssetVoucher JOIN AstAsset ON AstAsset.AssetID = AstAssetVoucher.AssetID ORDER BY VoucherHeaderId";
+                    Form form = Ui.Open(main, "", 107, "");
+                    var grid = (CustomGrid)Ui.All(form).First(c => c.Name == "MainGrid");
+                    Assert.Empty(boxes);
+                    Assert.Equal(1, grid.GridMain.RowCount);
+
+                    Click(form, "btnBaseNew");
+                    var asset = (SearchBox)Ui.All(form).First(c => c.Name == "sbAsset");
+                    DataTable offered = asset.MethodGetData("");
+                    Assert.Equal(2, offered.Rows.Count);
+                    asset.RaiseSelected(offered.Select("AssetCode = '1'").CopyToDataTable());
+                    Type(form, "edtVoucherDesc", "scrapped");
+                    Click(form, "btnBaseSave");
+                    Assert.Single(boxes);
+                    Assert.Single(Rows(data, select));
+
+                    Type(form, "MedVoucherDate", "1402/04/01");
+                    Click(form, "btnBaseSave");
+                    Assert.Equal("2|16006|1|1|1402/04/01|scrapped|1", Rows(data, select)[1]);
+                    Assert.Equal(2, grid.GridMain.RowCount);
+                    // Ready for the next voucher, where the disposed asset is no longer offered.
+                    Assert.Equal("3", Ui.All(form).First(c => c.Name == "edtAccVoucherNum").Text);
+                    Assert.Equal(new[] { "2" }, asset.MethodGetData("").Rows.Cast<DataRow>().Select(r => r["AssetCode"].ToString()));
+                    Assert.Single(boxes);
+                    main.PrepareForClose();
+                }
+            }
+            finally { answer.Stop(); }
+        }
     }
 }
