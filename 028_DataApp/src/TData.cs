@@ -403,7 +403,8 @@ namespace DataApp
             Form form = Control.FromHandle(new IntPtr(Handle)) as Form;
             if (form == null || MainForm == null || form == MainForm)
                 return;
-            if (MainForm.IsMdiContainer)
+            // Mono's MDI client takes no tool window (it casts the child's window manager): such a form is owned instead.
+            if (MainForm.IsMdiContainer && form.FormBorderStyle != FormBorderStyle.FixedToolWindow && form.FormBorderStyle != FormBorderStyle.SizableToolWindow)
                 form.MdiParent = MainForm;
             else
                 form.Owner = MainForm;
