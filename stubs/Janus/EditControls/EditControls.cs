@@ -171,7 +171,7 @@ namespace Janus.Windows.EditControls
             get => DataSource != null ? base.SelectedValue : SelectedItem?.Value;
             set
             {
-                if (DataSource != null) { base.SelectedValue = value; return; }
+                if (DataSource != null) { if (value == null) SelectedIndex = -1; else base.SelectedValue = value; return; }
                 var item = Items.Cast<UIComboBoxItem>().FirstOrDefault(i => Equals(i.Value, value) || i.Value != null && value != null && i.Value.ToString() == value.ToString());
                 SelectedIndex = item == null ? -1 : Items.IndexOf(item);
             }
