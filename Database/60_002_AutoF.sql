@@ -32,3 +32,38 @@ INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategory
 GO
 INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 202, 1, 1, 1, 1, 1, 1)
 GO
+
+CREATE TABLE dbo.AutoSession (
+    SessionId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    SessionNumber nvarchar(50) NULL,
+    Subject nvarchar(400) NULL,
+    Descr nvarchar(max) NULL,
+    EffectDate nvarchar(10) NULL,
+    StartTime nvarchar(5) NULL,
+    FinishTime nvarchar(5) NULL,
+    Status int NULL,
+    RoomId int NULL,
+    BossPersonId int NULL,
+    DabirPersonId int NULL,
+    PriorityId int NULL,
+    AppointmentId int NULL
+)
+GO
+CREATE TABLE dbo.AutoSessionParticipant (
+    SessionParticipantId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    SessionId int NULL,
+    PersonId int NULL,
+    PrioritySign int NULL,
+    BossName nvarchar(200) NULL,
+    VisitDate nvarchar(30) NULL,
+    SignDate nvarchar(30) NULL
+)
+GO
+INSERT INTO dbo.CommonInfo (CommonCode, CommonDesc, CommonTypeId) VALUES (N'1', N'جلسه', 64)
+GO
+INSERT INTO dbo.CommonInfo (CommonCode, CommonDesc, CommonTypeId) VALUES (N'2', N'تماس', 64)
+GO
+INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategoryId) VALUES (203, N'AutoF.FrmNewApp', N'AutoF.dll', N'قرار ملاقات جدید', 2)
+GO
+INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 203, 1, 1, 1, 1, 1, 1)
+GO

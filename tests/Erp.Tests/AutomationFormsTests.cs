@@ -68,6 +68,40 @@ namespace Erp.Tests
             }
             finally { answer.Stop(); }
         }
-    
+
+        [Fact]
+        public void NewAppointmentSavesWithItsPersonsAndRefusesNoPerson()
+        {
+            var boxes = new List<string>();
+            Timer answer = Ui.Boxes(boxes);
+            try
+            {
+                using (var main = Ui.Main(out TData data, boxes))
+                {
+                    Rows(data, "DELETE FROM AutoAppointment; DELETE FROM AutoAppointmentPerson");
+                    object[] Args(object[] persons) => new object[] { data, null, "1403/01/10", "1403/01/10", "10:00", "11:00", persons, "", new object[] { 1 }, "",
+                        "subject", "text", null, false, true, true, 1, "admin", "1403/01/09" };
+                    Form form = (Form)main.Do_Show("AutoF.dll", "AutoF.FrmNewApp", "", 203, false, null, null, null, true, false, Args(null));
+                    Application.DoEvents();
+                    Assert.Empty(boxes);
+                    Click(form, "tbSave");
+                    Assert.Equal(new[] { "ابتدا نام را وارد کنید" }, boxes);
+                    Assert.Empty(Rows(data, "SELECT * FROM AutoAppointment"));
+                    form.Dispose();
+                    boxes.Clear();
+
+                    form = (Form)main.Do_Show("AutoF.dll", "AutoF.FrmNewApp", "", 203, false, null, null, null, true, false, Args(new object[] { 2 }));
+                    Application.DoEvents();
+                    Click(form, "tbSave");
+                    Assert.Empty(boxes);
+                    Assert.Equal(new[] { "1|1403/01/10 10:00|1403/01/10 11:00|subject|text" }, Rows(data, "SELECT PersonId, StartTime, EndTime, Subject, Text FROM AutoAppointment"));
+                    Assert.Equal(new[] { "2|False", "1|True" }, Rows(data, "SELECT PersonId, IsInform FROM AutoAppointmentPerson ORDER BY IsInform"));
+                    form.Dispose();
+                    Rows(data, "DELETE FROM AutoAppointment; DELETE FROM AutoAppointmentPerson");
+                    main.PrepareForClose();
+                }
+            }
+            finally { answer.Stop(); }
+        }
     }
 }
