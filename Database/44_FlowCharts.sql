@@ -14,7 +14,7 @@ CREATE TABLE dbo.SysFlowsEntity (
 GO
 
 CREATE TABLE dbo.ComVoucherStat (
-    VoucherStatId int NOT NULL PRIMARY KEY,
+    VoucherStatId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
     VoucherStatDesc nvarchar(200) NULL
 )
 GO
