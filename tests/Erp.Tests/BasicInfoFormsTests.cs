@@ -74,7 +74,7 @@ namespace Erp.Tests
 
         static System.Action<TData, List<string>> Saved(string Sql, string Row) => (data, boxes) =>
         {
-            Assert.Empty(boxes);
+            Assert.True(boxes.Count == 0, string.Join("; ", boxes));
             Assert.Contains(Row, Rows(data, Sql));
         };
 
@@ -112,6 +112,11 @@ namespace Erp.Tests
         public void StockSaves() => Job("Belmetra.frmStock", 608, "ComStock", "StockCode",
             new[] { ("medStockCode", "2"), ("medStockDesc", "انبار دوم") },
             Saved("SELECT StockCode, StockDesc FROM ComStock", "2|انبار دوم"));
+
+        [Fact]
+        public void VoucherStatSaves() => Job("Main.frmVoucherStat", 610, "ComVoucherStat", "VoucherStatDesc",
+            new[] { ("txtVoucherStatDesc", "تایید شده") },
+            Saved("SELECT VoucherStatDesc FROM ComVoucherStat", "تایید شده"));
 
         [Fact]
         public void SaleReportUserMovesToTheReportUsers()
