@@ -20,5 +20,13 @@ namespace BaseF2
         {
             InitializeComponent();
         }
+
+        /// <summary>
+        /// Hooks the form's events; a select form's designer wires its load and move buttons in
+        /// InitializeComponent, so nothing is left to hook here.
+        /// </summary>
+        protected void OnSetEvent()
+        {
+        }
     }
 }

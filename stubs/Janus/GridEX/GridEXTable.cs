@@ -254,12 +254,14 @@ namespace Janus.Windows.GridEX
         public object Value { get; set; }
         public string Text { get; set; }
         public object Tag { get; set; }
+        public int ImageIndex { get; set; } = -1;
         public override string ToString() => Text;
     }
 
     public class GridEXValueListItemCollection : GridEXCollection<GridEXValueListItem>
     {
         public GridEXValueListItem Add(object value, string text) { var item = new GridEXValueListItem(value, text); Add(item); return item; }
+        public GridEXValueListItem Add(object value, string text, int imageIndex) { var item = Add(value, text); item.ImageIndex = imageIndex; return item; }
         internal GridEXValueListItem FindByValue(object value) => this.FirstOrDefault(i => ConditionEvaluator.Compare(i.Value, value) == 0);
 
     }
