@@ -119,7 +119,16 @@ namespace Erp.Tests
             Saved("SELECT VoucherStatDesc FROM ComVoucherStat", "تایید شده"));
 
         [Fact]
-        public void SaleReportUserMovesToTheReportUsers()
+        public void SaleReportUserMovesToTheReportUsers() => MovesToTheLeft("Main.frmUpdateCSaleReport", 609, "IsCSaleReport");
+
+        [Fact]
+        public void AccessUpdateUserMovesToTheUpdateUsers() => MovesToTheLeft("Main.frmUpdateAccesses", 613, "UpdateAccess");
+
+        /// <summary>
+        /// Opens a select form that lists the users by their flag Column (left: set, right: clear),
+        /// moves the first user of the right list to the left one and checks the flag saved.
+        /// </summary>
+        static void MovesToTheLeft(string FormName, int FormId, string Column)
         {
             var boxes = new List<string>();
             Timer answer = Ui.Boxes(boxes);
@@ -127,8 +136,8 @@ namespace Erp.Tests
             {
                 using (var main = Ui.Main(out TData data, boxes))
                 {
-                    Rows(data, "UPDATE SyUser SET IsCSaleReport = 0");
-                    Form form = Ui.Open(main, "Main.frmUpdateCSaleReport", 609, "Main.dll");
+                    Rows(data, "UPDATE SyUser SET " + Column + " = 0");
+                    Form form = Ui.Open(main, FormName, FormId, "Main.dll");
                     Assert.True(form != null, string.Join("; ", boxes));
                     var right = (CustomGrid)typeof(BaseF2.frmBasicSelect).GetField("GridRigth", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public).GetValue(form);
                     Assert.Equal(Rows(data, "SELECT COUNT(*) FROM SyUser")[0], right.GridMain.RowCount.ToString());
@@ -136,7 +145,36 @@ namespace Erp.Tests
                     ((Button)typeof(BaseF2.frmBasicSelect).GetField("btnOneToLeft", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public).GetValue(form)).PerformClick();
                     Application.DoEvents();
                     Assert.Empty(boxes);
-                    Assert.Equal(new[] { "1" }, Rows(data, "SELECT COUNT(*) FROM SyUser WHERE IsCSaleReport = 1"));
+                    Assert.Equal(new[] { "1" }, Rows(data, "SELECT COUNT(*) FROM SyUser WHERE " + Column + " = 1"));
+                    form.Close();
+                    main.PrepareForClose();
+                }
+            }
+            finally { answer.Stop(); }
+        }
+
+        [Fact]
+        public void ProjectSavesUnderTheCurrentProject() => Job("Main.frmProject", 612, "ComProject", "ProjectDesc",
+            new[] { ("ctvProjectDesc", "فاز دو"), ("ctvProjectCode", "102") },
+            Saved("SELECT ProjectCode, ProjectDesc, ProjectFatherId FROM ComProject", "102|فاز دو|1"));
+
+        [Fact]
+        public void ChatRefusesAnEmptyMessage()
+        {
+            var boxes = new List<string>();
+            Timer answer = Ui.Boxes(boxes);
+            try
+            {
+                using (var main = Ui.Main(out TData data, boxes))
+                {
+                    Form form = Ui.Open(main, "BelmeTra.FrmChat", 614, "BelmeTra.dll");
+                    Assert.True(form != null, string.Join("; ", boxes));
+                    // The support service is not on this machine: its list fails with an error box.
+                    for (int i = 0; i < 100 && !boxes.Contains("خطا در واکشی اطلاعات"); i++) { Application.DoEvents(); System.Threading.Thread.Sleep(50); }
+                    Assert.Contains("خطا در واکشی اطلاعات", boxes);
+                    boxes.Clear();
+                    ((Button)Ui.All(form).First(c => c.Name == "cusBtnSend")).PerformClick();
+                    Assert.Contains(" لطفا متن پیام را وارد کنید", boxes);
                     form.Close();
                     main.PrepareForClose();
                 }

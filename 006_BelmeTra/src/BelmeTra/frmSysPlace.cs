@@ -451,7 +451,7 @@ namespace BelmeTra
             this.uiButton2.VisualStyle = Janus.Windows.UI.VisualStyle.Office2007;
             this.uiButton2.Click += new EventHandler(this.btnSelectFile_Click);
             this.pcbPlace.Anchor = (AnchorStyles.Top | AnchorStyles.Right);
-            this.pcbPlace.BorderStyle = BorderStyle.Fixed3D;
+            this.pcbPlace.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
             this.pcbPlace.Location = new Point(0x22, 0x4f);
             this.pcbPlace.Name = "pcbPlace";
             this.pcbPlace.Size = new Size(70, 0x52);
@@ -775,7 +775,7 @@ namespace BelmeTra
             this._PreviousImage = this.pcbPlace.Image;
             // In Insert mode the record has no PlaceID yet, so the scanner opens without a table
             // and record link; otherwise it opens on the scans already stored for this place.
-            FormScanner scanner = (this.FFormStat != frmBasicSimple.TFormStat.Insert) ? new FormScanner(this.FData, this._PlaceInfo.MainOpInfo.TableId, Convert.ToInt32(this._PlaceInfo.PlaceID.Value), 0, true, true) : new FormScanner(this.FData, true, true);
+            FormScanner scanner = (this.FFormStat != frmBasicSimple.TFormStat.fsNew) ? new FormScanner(this.FData, this._PlaceInfo.MainOpInfo.TableId, Convert.ToInt32(this._PlaceInfo.PlaceID.Value), 0, true, true) : new FormScanner(this.FData, true, true);
             scanner.ShowDialog();
             Image lastImage = scanner.GetLastImage();
             if ((lastImage != null) && (lastImage != this.pcbPlace.Image))

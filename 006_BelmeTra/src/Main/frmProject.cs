@@ -94,7 +94,7 @@ namespace Main
 
         protected override bool SaveChange()
         {
-            if (base.FFormStat == BaseF2.frmBasicSimple.TFormStat.New)
+            if (base.FFormStat == BaseF2.frmBasicSimple.TFormStat.fsNew)
             {
                 // In New mode the selected row becomes the parent of the new entry. With no
                 // selection, or a selected row with an empty ProjectId, the entry is saved as a
@@ -109,7 +109,7 @@ namespace Main
                     comProject.ProjectFatherId.Value = DBNull.Value;
                 }
             }
-            else if (base.FFormStat == BaseF2.frmBasicSimple.TFormStat.Edit)
+            else if (base.FFormStat == BaseF2.frmBasicSimple.TFormStat.fsEdit)
             {
                 // On edit a father id of 0 is stored as DBNull, so the self-reference treats the
                 // entry as a root. Both 0 and null mean "no parent".
@@ -131,7 +131,7 @@ namespace Main
             {
                 // The form state is reset to Browse before returning false, so the base class
                 // never enters new mode for a refused add.
-                FFormStat = TFormStat.Browse;
+                FFormStat = TFormStat.fsEdit;
                 this.SetBrowseMode(true);
                 // Stepping the grid row back one and forward one re-fires the current-row change,
                 // so the editor and labels reload from the selected row after new mode is
