@@ -170,5 +170,8 @@ namespace Erp.Tests
 
         [Fact]
         public void EstablishmentRequestSavesWithItsRowsAndEdits() => SavesWithRowsAndEdits(806, "frmReuestEstablishment", "CrmRequestEstablishmentHeader", "CrmRequestEstablishmentDetail");
+
+        [Fact]
+        public void EstablishmentScheduleSavesWithItsRowsAndEdits() => SavesWithRowsAndEdits(807, "frmScheduleEstablishment", "CrmScheduleEstablishmentHeader", "CrmScheduleEstablishmentDetail");
     }
 }

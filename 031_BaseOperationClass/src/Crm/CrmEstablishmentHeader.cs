@@ -72,4 +72,10 @@ namespace BaseOperationClass.Crm
     {
         public CrmRequestEstablishment(MHMiddle.TMiddleLayer MiddleLayer) : base(MiddleLayer, "CrmRequestEstablishmentHeader", "CrmRequestEstablishmentDetail") { }
     }
+
+    /// <summary>The establishment schedules (voucher type 990006): vouchers of their own tables, CrmScheduleEstablishmentHeader and its rows.</summary>
+    public class CrmScheduleEstablishment : CrmEstablishmentHeader
+    {
+        public CrmScheduleEstablishment(MHMiddle.TMiddleLayer MiddleLayer) : base(MiddleLayer, "CrmScheduleEstablishmentHeader", "CrmScheduleEstablishmentDetail") { }
+    }
 }
