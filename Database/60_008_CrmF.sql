@@ -122,7 +122,11 @@ CREATE TABLE dbo.CrmRequestEstablishmentHeader (
     InActive bit NULL,
     InstallerName nvarchar(200) NULL,
     CustomerId int NULL,
-    CustomerName nvarchar(200) NULL
+    CustomerName nvarchar(200) NULL,
+    ReferHeaderId int NULL,
+    HasAttach bit NULL,
+    CustomerStatusDesc nvarchar(200) NULL,
+    SumCost decimal(18, 4) NULL
 )
 GO
 
@@ -168,7 +172,11 @@ CREATE TABLE dbo.CrmScheduleEstablishmentHeader (
     InActive bit NULL,
     InstallerName nvarchar(200) NULL,
     CustomerId int NULL,
-    CustomerName nvarchar(200) NULL
+    CustomerName nvarchar(200) NULL,
+    ReferHeaderId int NULL,
+    HasAttach bit NULL,
+    CustomerStatusDesc nvarchar(200) NULL,
+    SumCost decimal(18, 4) NULL
 )
 GO
 
@@ -200,4 +208,62 @@ GO
 INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategoryId) VALUES (807, N'CrmF.frmScheduleEstablishment', N'CrmF.dll', N'زمان بندی استقرار', 8)
 GO
 INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 807, 1, 1, 1, 1, 1, 1)
+GO
+
+CREATE TABLE dbo.CrmEstablishmentHeader (
+    VoucherHeaderId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    VoucherNumber int NULL,
+    VoucherDate nvarchar(10) NULL,
+    ReferVoucherTypeId int NULL,
+    ReferVoucherTypeDesc nvarchar(200) NULL,
+    ReferNumber nvarchar(50) NULL,
+    ReferDate nvarchar(10) NULL,
+    VoucherDesc nvarchar(400) NULL,
+    InActive bit NULL,
+    InstallerName nvarchar(200) NULL,
+    CustomerId int NULL,
+    CustomerName nvarchar(200) NULL,
+    ReferHeaderId int NULL,
+    HasAttach bit NULL,
+    CustomerStatusDesc nvarchar(200) NULL,
+    SumCost decimal(18, 4) NULL
+)
+GO
+
+CREATE TABLE dbo.CrmEstablishmentDetail (
+    VoucherDetailId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    VoucherHeaderId int NOT NULL,
+    RowNum int NULL,
+    ReferId int NULL,
+    Ref_Number nvarchar(50) NULL,
+    ServiceGoodsId int NULL,
+    ServiceGoodsCode nvarchar(50) NULL,
+    ServiceGoodsDesc nvarchar(200) NULL,
+    Quantity decimal(18, 4) NULL,
+    RemainQuantity decimal(18, 4) NULL,
+    GoodsRelatedDetailId int NULL,
+    SupporterId int NULL,
+    SupporterName nvarchar(200) NULL,
+    DetailDate nvarchar(10) NULL,
+    StartTime nvarchar(10) NULL,
+    EndTime nvarchar(10) NULL,
+    EPercent decimal(18, 4) NULL,
+    SectionName nvarchar(200) NULL,
+    DetailDesc nvarchar(400) NULL,
+    IsCanceled bit NULL,
+    CancelDesc nvarchar(400) NULL
+)
+GO
+
+INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategoryId) VALUES (808, N'CrmF.frmEstablishment', N'CrmF.dll', N'استقرار', 8)
+GO
+INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 808, 1, 1, 1, 1, 1, 1)
+GO
+INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategoryId) VALUES (809, N'CrmF.frmEstablishmentRep', N'CrmF.dll', N'گزارش استقرار نرم افزار', 8)
+GO
+INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 809, 1, 1, 1, 1, 1, 1)
+GO
+INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategoryId) VALUES (810, N'CrmF.frmCrmReportSetup', N'CrmF.dll', N'گزارش استقرار مشتری', 8)
+GO
+INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 810, 1, 1, 1, 1, 1, 1)
 GO

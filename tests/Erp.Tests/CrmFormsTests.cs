@@ -50,6 +50,16 @@ namespace Erp.Tests
 
         static CustomGrid Grid(Form form, string name) => (CustomGrid)Ui.All(form).First(c => c.Name == name);
 
+        /// <summary>The form's field name (of its class or a base), for the controls whose names are hidden strings.</summary>
+        static T Field<T>(Form form, string name)
+        {
+            for (System.Type t = form.GetType(); ; t = t.BaseType)
+            {
+                var f = t.GetField(name, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.DeclaredOnly);
+                if (f != null) return (T)f.GetValue(form);
+            }
+        }
+
         const string OneStation = "DELETE FROM CRMFormStat; INSERT INTO CRMFormStat (CRMStatId, FormId, State, InActive, ByProperty) VALUES (800, 44, 0, 0, 0)";
 
         /// <summary>
@@ -173,5 +183,40 @@ namespace Erp.Tests
 
         [Fact]
         public void EstablishmentScheduleSavesWithItsRowsAndEdits() => SavesWithRowsAndEdits(807, "frmScheduleEstablishment", "CrmScheduleEstablishmentHeader", "CrmScheduleEstablishmentDetail");
+
+        /// <summary>A request of two rows (software 7 and 8), an establishment on it with one session of its first row and another establishment.</summary>
+        const string OneEstablishment = "DELETE FROM CrmRequestEstablishmentDetail; DELETE FROM CrmRequestEstablishmentHeader; DELETE FROM CrmEstablishmentDetail; DELETE FROM CrmEstablishmentHeader;"
+            + " INSERT INTO CrmRequestEstablishmentHeader (VoucherHeaderId, VoucherNumber, CustomerId, CustomerName) VALUES (1, 1, 5, N'C5');"
+            + " INSERT INTO CrmRequestEstablishmentDetail (VoucherDetailId, VoucherHeaderId, RowNum, ServiceGoodsId, ServiceGoodsDesc, Quantity) VALUES (1, 1, 1, 7, N'S7', 1), (2, 1, 2, 8, N'S8', 1);"
+            + " INSERT INTO CrmEstablishmentHeader (VoucherHeaderId, VoucherNumber, ReferVoucherTypeId, ReferHeaderId, CustomerId, CustomerName, VoucherDesc) VALUES (1, 1, 990005, 1, 5, N'C5', N'E-1'), (2, 2, 0, 0, 6, N'C6', N'E-2');"
+            + " INSERT INTO CrmEstablishmentDetail (VoucherHeaderId, RowNum, ReferId, ServiceGoodsId, Quantity, DetailDate, StartTime, EndTime, EPercent, SectionName, DetailDesc) VALUES (1, 1, 1, 7, 1, N'1405/09/03', N'08:00', N'10:30', 40, N'Sec', N'first')";
+
+        [Fact]
+        public void EstablishmentShowsTheRequestRowsAndSavesTheirSessions()
+        {
+            Open(808, "frmEstablishment", OneEstablishment, (data, form, boxes) =>
+            {
+                Field<Janus.Windows.UI.Tab.UITab>(form, "TabMain").SelectedTab = Field<Janus.Windows.UI.Tab.UITabPage>(form, "tpVoucherList");
+                Application.DoEvents();
+                Field<CustomGrid>(form, "GridTop").selectRow("VoucherHeaderId", 2);
+                Field<CustomGrid>(form, "GridTop").selectRow("VoucherHeaderId", 1);
+                Application.DoEvents();
+                // The request's rows, the first with its session's share and date.
+                CustomGrid registration = Field<CustomGrid>(form, "AllRegistration");
+                Assert.Equal(new[] { "S7|40|1405/09/03", "S8||" }, ((registration.gridMain.DataSource as DataTable) ?? ((DataView)registration.gridMain.DataSource).Table).Rows.Cast<DataRow>()
+                    .Select(r => r["ServiceGoodsDesc"] + "|" + (r["SumPercent"] is System.DBNull ? "" : System.Convert.ToDecimal(r["SumPercent"]).ToString("0")) + "|" + r["LastDetailDate"]).ToArray());
+                Field<Control>(form, "txtDetailDesc").Text = "edited";
+                Click(form, "btnSave");
+                Assert.Equal(new[] { "1|edited" }, Rows(data, "SELECT ReferId, DetailDesc FROM CrmEstablishmentDetail"));
+
+                // The second row's first session.
+                registration.gridMain.Row = 1;
+                Application.DoEvents();
+                Field<Control>(form, "txtDetailDesc").Text = "second";
+                Click(form, "btnSave");
+                Assert.Equal(new[] { "1|edited", "2|second" }, Rows(data, "SELECT ReferId, DetailDesc FROM CrmEstablishmentDetail ORDER BY ReferId"));
+                Assert.Empty(boxes);
+            });
+        }
     }
 }

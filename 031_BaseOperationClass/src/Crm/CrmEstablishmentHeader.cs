@@ -1,4 +1,6 @@
 using System;
+using System.Collections.Generic;
+using System.Data;
 
 namespace BaseOperationClass.Crm
 {
@@ -38,12 +40,30 @@ namespace BaseOperationClass.Crm
                 DetailDesc = AddField("DetailDesc", typeof(string));
                 IsCanceled = AddField("IsCanceled", typeof(bool));
                 CancelDesc = AddField("CancelDesc", typeof(string));
+                EstablishmentDetailId = AddExpressionField("EstablishmentDetailId", Table + ".VoucherDetailId", typeof(int));
+                SumPercent = ResultField("SumPercent", typeof(decimal));
             }
+
+            /// <summary>The row's key as the establishment sessions refer to it; the sum of their shares (registration rows only).</summary>
+            public FieldInfo EstablishmentDetailId, SumPercent;
         }
 
         public FieldInfo VoucherHeaderId, VoucherNumber, VoucherDate, ReferVoucherTypeId, ReferVoucherTypeDesc, ReferNumber, ReferDate, VoucherDesc, InActive,
             InstallerName, CustomerId, CustomerName;
+        /// <summary>
+        /// The voucher it refers to, its attachment flag, the customer's status and the cost; its key
+        /// and customer under the names the establishment form reads; its rows' share sum, first date
+        /// and minutes (from StartTime to EndTime), computed.
+        /// </summary>
+        public FieldInfo ReferHeaderId, HasAttach, CustomerStatusDesc, SumCost, EstablishmentHeaderId, PersonId, SumPercent, FirstDetailDate, SumTime;
+        /// <summary>The last session date of a registration row (ShowDetail of the refer voucher).</summary>
+        public FieldInfo LastDetailDate;
+        /// <summary>The type of the voucher whose rows ShowDetail gives as the registration rows.</summary>
+        public int _VoucherTypeId;
         public CrmEstablishmentDetail Detail;
+
+        /// <summary>The registration rows: the rows of the establishment requests and schedules that establishments refer to.</summary>
+        public CrmEstablishmentHeader(MHMiddle.TMiddleLayer MiddleLayer) : this(MiddleLayer, "CrmRequestEstablishmentHeader", "CrmRequestEstablishmentDetail") { }
 
         /// <summary>The vouchers of table Header with their rows in table Detail.</summary>
         protected CrmEstablishmentHeader(MHMiddle.TMiddleLayer MiddleLayer, string Header, string Detail) : base(MiddleLayer)
@@ -62,8 +82,51 @@ namespace BaseOperationClass.Crm
             InstallerName = AddField("InstallerName", typeof(string));
             CustomerId = AddField("CustomerId", typeof(int));
             CustomerName = AddField("CustomerName", typeof(string));
+            ReferHeaderId = AddField("ReferHeaderId", typeof(int));
+            HasAttach = AddField("HasAttach", typeof(bool));
+            CustomerStatusDesc = AddField("CustomerStatusDesc", typeof(string));
+            SumCost = AddField("SumCost", typeof(decimal));
+            EstablishmentHeaderId = AddExpressionField("EstablishmentHeaderId", Header + ".VoucherHeaderId", typeof(int));
+            PersonId = AddExpressionField("PersonId", Header + ".CustomerId", typeof(int));
+            string rows = " from " + Detail + " r where r.VoucherHeaderId = " + Header + ".VoucherHeaderId)";
+            SumPercent = AddExpressionField("SumPercent", "(select sum(r.EPercent)" + rows, typeof(decimal));
+            FirstDetailDate = AddExpressionField("FirstDetailDate", "(select min(r.DetailDate)" + rows, typeof(string));
+            SumTime = AddExpressionField("SumTime", "(select sum(datediff(minute, r.StartTime, r.EndTime))" + rows, typeof(int));
+            LastDetailDate = ResultField("LastDetailDate", typeof(string));
             FDetailOperation = this.Detail = new CrmEstablishmentDetail(MiddleLayer, Detail);
             DetailLinkField = this.Detail.VoucherHeaderId;
+        }
+
+        /// <summary>
+        /// The registration rows of voucher HeaderId of type VoucherTypeId (an establishment request,
+        /// 990005, or schedule, 990006; none of another type), each with ReferId and
+        /// EstablishmentDetailId its own key, the last date and the share sum of the establishment
+        /// sessions that refer to it. No caller gives the three filters between.
+        /// </summary>
+        public DataTable ShowDetail(long SessionId, int HeaderId, int? Unused1, int? Unused2, int? Unused3, int VoucherTypeId)
+        {
+            string table = VoucherTypeId == 990005 ? "CrmRequestEstablishmentDetail" : VoucherTypeId == 990006 ? "CrmScheduleEstablishmentDetail" : null;
+            if (table == null)
+                return OpenQuery(SessionId, "select null as EstablishmentDetailId, null as ReferId, null as ServiceGoodsId, null as ServiceGoodsDesc, null as Quantity, null as SumPercent, null as LastDetailDate where 1 = 0");
+            string sessions = " from CrmEstablishmentDetail s join CrmEstablishmentHeader h on (h.VoucherHeaderId = s.VoucherHeaderId) where h.ReferVoucherTypeId = @p1 and s.ReferId = d.VoucherDetailId)";
+            return OpenQuery(SessionId, "select d.VoucherDetailId as EstablishmentDetailId, d.VoucherDetailId as ReferId, d.ServiceGoodsId, d.ServiceGoodsDesc, d.Quantity,"
+                + " (select sum(s.EPercent)" + sessions + " as SumPercent, (select max(s.DetailDate)" + sessions + " as LastDetailDate"
+                + " from " + table + " d where d.VoucherHeaderId = @p0 order by d.RowNum", HeaderId, VoucherTypeId);
+        }
+    }
+
+    /// <summary>The establishments (voucher type 990007): sessions of work on the rows of a request or schedule, on tables CrmEstablishmentHeader and CrmEstablishmentDetail.</summary>
+    public class CrmEstablishment : CrmEstablishmentHeader
+    {
+        public CrmEstablishment(MHMiddle.TMiddleLayer MiddleLayer) : base(MiddleLayer, "CrmEstablishmentHeader", "CrmEstablishmentDetail") { }
+
+        /// <summary>The sessions of establishment HeaderId; of the registration row EstablishmentDetailId alone when given.</summary>
+        public DataTable ShowDetail(long SessionId, int HeaderId, int? EstablishmentDetailId)
+        {
+            DataTable dt = EstablishmentDetailId == null ? ShowDetail(SessionId, HeaderId)
+                : Detail.SelectRows(SessionId, null, DetailLinkField.SelectExpression + " = @x0 and " + Detail.ReferId.SelectExpression + " = @x1", HeaderId, EstablishmentDetailId.Value);
+            if (dt != null) _emptydatatable = dt.Clone();
+            return dt;
         }
     }
 
