@@ -61,11 +61,11 @@ namespace InvF
         }
         protected virtual void sbVoucherType_Showing(object sender)
         {          
-            sbVoucherType.MethodGetData = new SearchBox.OnMethodGetData(VoucherTypeMethodGetData);
+            sbVoucherType.MethodGetData = new SearchBox.OnMethodGetData(FillVoucherType);
         }
         protected void sbTafsili_Showing(object sender)
         {
-            sbTafsili.MethodGetData = new SearchBox.OnMethodGetData(TafsiliMethodGetData);
+            sbTafsili.MethodGetData = new SearchBox.OnMethodGetData(FillTafsili);
         }
 
         /// <summary>
@@ -74,11 +74,11 @@ namespace InvF
         /// </summary>
         protected void sbunit_Showing(object sender)
         {
-            am8kVf5LXC = new TMethodInfo(FData.MiddleLayer);
-            am8kVf5LXC.Filters.AddManualFilters("ServGoodID=",
+            _MethodInfo = new TMethodInfo(FData.MiddleLayer);
+            _MethodInfo.Filters.AddManualFilters("ServGoodID=",
                             (int)((GridEX)DetailGrid.stringGrid).CurrentRow.Cells[_Main.Detail.ServiceGoodsID.GridFieldName].Value,
                             FilterInfo.eOperationType.EqualTo);
-            QQq9m6b3RQ.MethodGetData = new SearchBox.OnMethodGetData(UnitMethodGetData);
+            sbUnit.MethodGetData = new SearchBox.OnMethodGetData(FillUnitSec);
         }
         /// <summary>
         /// Without a cost centre on the current row the lookup is left unchanged, so the search box
@@ -97,10 +97,10 @@ namespace InvF
             MethodInfoUnit.Filters.AddManualFilters("CCID",
                             (int)((GridEX)DetailGrid.stringGrid).CurrentRow.Cells[_Main.Detail.CostCenterId.GridFieldName].Value,
                                 FilterInfo.eOperationType.EqualTo);
-            sbWorkStation.MethodGetData = new SearchBox.OnMethodGetData(s => BInkRyHHGM.MainShow(FData.SessionId, MethodInfoUnit));
-            sbWorkStation.SetDataGrid = new SearchBox.OnSetDataGrid(BInkRyHHGM.SetDataGrid1);
-            sbWorkStation.KeyFieldName = BInkRyHHGM.CostCenterID.GridFieldName;
-            sbWorkStation.Desc1FieldName = BInkRyHHGM.CostCenterDesc.GridFieldName;
+            sbWorkStation.MethodGetData = new SearchBox.OnMethodGetData(s => _ComWorkStationInfo.MainShow(FData.SessionId, MethodInfoUnit));
+            sbWorkStation.SetDataGrid = new SearchBox.OnSetDataGrid(_ComWorkStationInfo.SetDataGrid1);
+            sbWorkStation.KeyFieldName = _ComWorkStationInfo.CostCenterID.GridFieldName;
+            sbWorkStation.Desc1FieldName = _ComWorkStationInfo.CostCenterDesc.GridFieldName;
         }
         /// <summary>
         /// Without a project on the current row the lookup is left unchanged. Otherwise it lists
@@ -118,10 +118,10 @@ namespace InvF
             MethodInfoUnit.Filters.AddManualFilters("ProjectID",
                             (int)((GridEX)DetailGrid.stringGrid).CurrentRow.Cells[_Main.Detail.ProjectId.GridFieldName].Value,
                                 FilterInfo.eOperationType.EqualTo);
-            sbProjectCenter.MethodGetData = new SearchBox.OnMethodGetData(s => KYOk6JlKdh.MainShow(FData.SessionId, MethodInfoUnit));
-            sbProjectCenter.SetDataGrid = new SearchBox.OnSetDataGrid(KYOk6JlKdh.SetDataGrid1);
-            sbProjectCenter.KeyFieldName = KYOk6JlKdh.ProjectId.GridFieldName;
-            sbProjectCenter.Desc1FieldName = KYOk6JlKdh.ProjectDesc.GridFieldName;
+            sbProjectCenter.MethodGetData = new SearchBox.OnMethodGetData(s => _ComProjectCenterInfo.MainShow(FData.SessionId, MethodInfoUnit));
+            sbProjectCenter.SetDataGrid = new SearchBox.OnSetDataGrid(_ComProjectCenterInfo.SetDataGrid1);
+            sbProjectCenter.KeyFieldName = _ComProjectCenterInfo.ProjectId.GridFieldName;
+            sbProjectCenter.Desc1FieldName = _ComProjectCenterInfo.ProjectDesc.GridFieldName;
         }
 
         /// <summary>
@@ -307,7 +307,7 @@ namespace InvF
             txtSumKosorat.Text = "0";
             SetAddElementVisible(0);
             addSubElementInv.ShowElementForVoucher(-1, 0);
-            lxjkMWaM4j.HideDetectionColumn(DetailGrid);
+            inv_Detection.HideDetectionColumn(DetailGrid);
             // Voucher identity 2000 starts with the first option of cbReferFirstVoucher selected.
             if (_VoucherIdentityId == 2000)
             {
@@ -319,9 +319,9 @@ namespace InvF
             }
 
             HideAllCenters();
-            if (k2Y9NAxXRk.Visible)
+            if (txtSelectedRowsSum.Visible)
             {
-                k2Y9NAxXRk.Focus();
+                txtSelectedRowsSum.Focus();
             }
 
             // Items handed in through _ProductDt replace the detail rows once. The table is then
@@ -489,49 +489,49 @@ namespace InvF
         void BindDetailGrid(object DataSource)
         {
 
-            if (CdI9F59AT1 == null || DataSource == null || !TyP9llJPr5.Visible)
+            if (txtTotalPlus == null || DataSource == null || !panel1.Visible)
             {
                 return;
             }
 
-            if (n8w9hpwwYr.DataBindings.Count > 0)
+            if (txtBackBalance.DataBindings.Count > 0)
             {
-                n8w9hpwwYr.DataBindings.Remove(n8w9hpwwYr.DataBindings[0]);
+                txtBackBalance.DataBindings.Remove(txtBackBalance.DataBindings[0]);
             }
 
-            if (D2Q9p0nP8e.DataBindings.Count > 0)
+            if (txtLastBalance.DataBindings.Count > 0)
             {
-                D2Q9p0nP8e.DataBindings.Remove(D2Q9p0nP8e.DataBindings[0]);
+                txtLastBalance.DataBindings.Remove(txtLastBalance.DataBindings[0]);
             }
 
-            if (RKk9vYwDhY.DataBindings.Count > 0)
+            if (txtLastPlus.DataBindings.Count > 0)
             {
-                RKk9vYwDhY.DataBindings.Remove(RKk9vYwDhY.DataBindings[0]);
+                txtLastPlus.DataBindings.Remove(txtLastPlus.DataBindings[0]);
             }
 
-            if (CdI9F59AT1.DataBindings.Count > 0)
+            if (txtTotalPlus.DataBindings.Count > 0)
             {
-                CdI9F59AT1.DataBindings.Remove(CdI9F59AT1.DataBindings[0]);
+                txtTotalPlus.DataBindings.Remove(txtTotalPlus.DataBindings[0]);
             }
 
-            if (R2I9JuABj1.DataBindings.Count > 0)
+            if (txtBackPlus.DataBindings.Count > 0)
             {
-                R2I9JuABj1.DataBindings.Remove(R2I9JuABj1.DataBindings[0]);
+                txtBackPlus.DataBindings.Remove(txtBackPlus.DataBindings[0]);
             }
 
-            if (vVj9boCWQM.DataBindings.Count > 0)
+            if (txtBackMin.DataBindings.Count > 0)
             {
-                vVj9boCWQM.DataBindings.Remove(vVj9boCWQM.DataBindings[0]);
+                txtBackMin.DataBindings.Remove(txtBackMin.DataBindings[0]);
             }
 
             if (DataSource is DataTable)
             {
-                n8w9hpwwYr.DataBindings.Add(new Binding("Text", DataSource, _Main.Detail.TechnicalInfo.GridFieldName));
-                D2Q9p0nP8e.DataBindings.Add(new Binding("Text", DataSource, _Main.Detail.TechnicalNumber.GridFieldName));
-                RKk9vYwDhY.DataBindings.Add(new Binding("Text", DataSource, _Main.Detail.TariffCode.GridFieldName));
-                CdI9F59AT1.DataBindings.Add(new Binding("Text", DataSource, _Main.Detail.SGTypeDesc.GridFieldName));
-                R2I9JuABj1.DataBindings.Add(new Binding("Text", DataSource, _Main.Detail.GoodsGroupDesc.GridFieldName));
-                vVj9boCWQM.DataBindings.Add(new Binding("Text", DataSource, _Main.Detail.BarCode.GridFieldName));
+                txtBackBalance.DataBindings.Add(new Binding("Text", DataSource, _Main.Detail.TechnicalInfo.GridFieldName));
+                txtLastBalance.DataBindings.Add(new Binding("Text", DataSource, _Main.Detail.TechnicalNumber.GridFieldName));
+                txtLastPlus.DataBindings.Add(new Binding("Text", DataSource, _Main.Detail.TariffCode.GridFieldName));
+                txtTotalPlus.DataBindings.Add(new Binding("Text", DataSource, _Main.Detail.SGTypeDesc.GridFieldName));
+                txtBackPlus.DataBindings.Add(new Binding("Text", DataSource, _Main.Detail.GoodsGroupDesc.GridFieldName));
+                txtBackMin.DataBindings.Add(new Binding("Text", DataSource, _Main.Detail.BarCode.GridFieldName));
             }
         }
 
@@ -580,14 +580,14 @@ namespace InvF
         /// </summary>
         private void lblTafsiliDet_Click(object sender, EventArgs e)
         {
-            TyP9llJPr5.Visible = !TyP9llJPr5.Visible;
-            if (TyP9llJPr5.Visible == false)
+            panel1.Visible = !panel1.Visible;
+            if (panel1.Visible == false)
             {
-                wZs9PTaWKo.Image = Properties.Resources.Raise;
+                btnCalculator.Image = Properties.Resources.Raise;
             }
             else
             {
-                wZs9PTaWKo.Image = Properties.Resources.arrowadd_2_16;
+                btnCalculator.Image = Properties.Resources.arrowadd_2_16;
             }
             BindDetailGrid(DetailGrid.stringGrid.DataSource as DataTable);
         }

@@ -3,7 +3,6 @@ using Types;
 using BaseOperationClass.Inv;
 using System.Windows.Forms;
 using Telerik.WinControls.UI;
-using BaseOperationClass.Purchase;
 using BaseOperationClass.Common;
 using BaseOperationClass.InvVoucher;
 using BaseOperationClass.Sale;
@@ -127,13 +126,13 @@ namespace InvF
                 // 7006 and 7007 the search goes by the selected tafsili and ignores the stock
                 // (passed as 0); for every other type it goes by the stock and passes 0 for the
                 // tafsili. A null or DBNull stock becomes 0.
-                DataTable dt = lxjkMWaM4j.InvSelectDetection
+                DataTable dt = inv_Detection.InvSelectDetection
                  (FData.SessionId,
                   0,
                   show ? 0 : sbStock.KeyValue == null || sbStock.KeyValue == DBNull.Value  ? 0 : Convert.ToInt32(sbStock.KeyValue),
                   show ? sbTafsili.KeyValue.ToInt(0) : 0,
                   dpVoucherDate.Text,
-                  GetAllPropertyValue(),k2Y9NAxXRk.Text,_ShowVoucherPlaceInfo,false);
+                  GetAllPropertyValue(),txtSelectedRowsSum.Text,_ShowVoucherPlaceInfo,false);
                 // A null table means the lookup failed, which is a different case from finding no
                 // stock (zero rows).
                 if (dt == null)
@@ -209,7 +208,7 @@ namespace InvF
                 // empty.
                 FillPropertyAfterDetection(dr,sr);
                 SetColumnVisible(DetailGrid);
-                k2Y9NAxXRk.Clear();
+                txtSelectedRowsSum.Clear();
             }
         }
         #endregion validating
@@ -235,18 +234,18 @@ namespace InvF
                 if (cbReferFirstVoucher.SelectedIndex == 1)
                 {
                     sbLastYear.MethodGetData = new SearchBox.OnMethodGetData(_MainShowCountYear);
-                    sbLastYear.SetDataGrid = JDw9kxTTM7.SetDataGrid1;
-                    sbLastYear.KeyFieldName = JDw9kxTTM7.YearID.GridFieldName;
-                    sbLastYear.Desc1FieldName = JDw9kxTTM7.StartDate.GridFieldName;
-                    sbLastYear.Desc2FieldName = JDw9kxTTM7.FinishDate.GridFieldName;
+                    sbLastYear.SetDataGrid = _LastYearInfo.SetDataGrid1;
+                    sbLastYear.KeyFieldName = _LastYearInfo.YearID.GridFieldName;
+                    sbLastYear.Desc1FieldName = _LastYearInfo.StartDate.GridFieldName;
+                    sbLastYear.Desc2FieldName = _LastYearInfo.FinishDate.GridFieldName;
                 }
                 else if (cbReferFirstVoucher.SelectedIndex == 2)
                 {
                     sbLastYear.MethodGetData = new SearchBox.OnMethodGetData(_MainShowCountYear);
-                    sbLastYear.SetDataGrid = JDw9kxTTM7.SetDataGrid1;
-                    sbLastYear.KeyFieldName = JDw9kxTTM7.YearID.GridFieldName;
-                    sbLastYear.Desc1FieldName = JDw9kxTTM7.StartDate.GridFieldName;
-                    sbLastYear.Desc2FieldName = JDw9kxTTM7.FinishDate.GridFieldName;
+                    sbLastYear.SetDataGrid = _LastYearInfo.SetDataGrid1;
+                    sbLastYear.KeyFieldName = _LastYearInfo.YearID.GridFieldName;
+                    sbLastYear.Desc1FieldName = _LastYearInfo.StartDate.GridFieldName;
+                    sbLastYear.Desc2FieldName = _LastYearInfo.FinishDate.GridFieldName;
                 }
             }
 
@@ -293,12 +292,12 @@ namespace InvF
                                 new Tuple<string, VEControls.BoundControlInfo, FilterInfo.eOperationType, TBaseOperation.FieldInfo>("SC.ParentYear", new VEControls.BoundControlInfo(MainYearId,null,TypeCode.Int32), FilterInfo.eOperationType.Equal, null)
                             }
                         );
-                return mHY99C3KRI.SetDataGrid1_Stock(FData.SessionId, GridTop.SetCriteriaInfo(stockCountMethods));
+                return _StockCountHeaderInfo.SetDataGrid1_Stock(FData.SessionId, GridTop.SetCriteriaInfo(stockCountMethods));
             };
-            sbStockCountHeader.SetDataGrid = mHY99C3KRI.SetDataGrid1;
-            sbStockCountHeader.KeyFieldName = mHY99C3KRI.StockCountHeaderId.GridFieldName;
-            sbStockCountHeader.Desc1FieldName = mHY99C3KRI.StockCode.GridFieldName;
-            sbStockCountHeader.Desc2FieldName = mHY99C3KRI.StockDesc.GridFieldName;
+            sbStockCountHeader.SetDataGrid = _StockCountHeaderInfo.SetDataGrid1;
+            sbStockCountHeader.KeyFieldName = _StockCountHeaderInfo.StockCountHeaderId.GridFieldName;
+            sbStockCountHeader.Desc1FieldName = _StockCountHeaderInfo.StockCode.GridFieldName;
+            sbStockCountHeader.Desc2FieldName = _StockCountHeaderInfo.StockDesc.GridFieldName;
             // Show opens the picker, and the selection is read right after it; only the first
             // selected count is used.
             sbStockCountHeader.Show();
@@ -325,9 +324,9 @@ namespace InvF
                 // The voucher's stock is set to the count's stock, and the existing lines are
                 // cleared, only after source lines were found. An empty result leaves the voucher
                 // as it was.
-                sbStock.KeyValue = dt.Rows[0][mHY99C3KRI.StockId.GridFieldName];
-                sbStock.Desc1Value = dt.Rows[0][mHY99C3KRI.StockCode.GridFieldName].ToString();
-                sbStock.Desc2Value = dt.Rows[0][mHY99C3KRI.StockDesc.GridFieldName].ToString();
+                sbStock.KeyValue = dt.Rows[0][_StockCountHeaderInfo.StockId.GridFieldName];
+                sbStock.Desc1Value = dt.Rows[0][_StockCountHeaderInfo.StockCode.GridFieldName].ToString();
+                sbStock.Desc2Value = dt.Rows[0][_StockCountHeaderInfo.StockDesc.GridFieldName].ToString();
 
                 (DetailGrid.stringGrid.DataSource as DataTable).Rows.Clear();
                 DataTable EmptyDt = _Main._emptydatatable;

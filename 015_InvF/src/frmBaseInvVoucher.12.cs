@@ -5,7 +5,6 @@ using System.Data;
 using System.Windows.Forms;
 using CustomControls;
 using System.Drawing.Drawing2D;
-using Evvalia.MsgBox;
 using Types;
 using BaseF2;
 using BaseOperationClass;

@@ -26,7 +26,7 @@ namespace InvF
         /// <returns></returns>
         DataTable FillConsumeCenters(string str)
         {
-            System.Data.DataTable _dt = this.kp1kW0MWGo.GetForInv(this.FData.SessionId, this._SerachBoxPlaceInfo);
+            System.Data.DataTable _dt = this._ComConsumeCentersInfo.GetForInv(this.FData.SessionId, this._SerachBoxPlaceInfo);
 
             return _dt;
         }
@@ -38,7 +38,7 @@ namespace InvF
         /// <returns></returns>
         DataTable FillStocks(string str)
         {
-            System.Data.DataTable _dt = this.s6jkY71ifu.MainShowSelect(this.FData.SessionId, null, false, this._SerachBoxPlaceInfo);
+            System.Data.DataTable _dt = this._ReferStockInfo.MainShowSelect(this.FData.SessionId, null, false, this._SerachBoxPlaceInfo);
             return _dt;
         }
         /// <summary>
@@ -49,12 +49,12 @@ namespace InvF
         /// <returns></returns>
         DataTable FillStocksReq(string str)
         {
-            System.Data.DataTable _dt = this.UhHksPZ2BG.MainShowSelect(this.FData.SessionId, null, false, this._SerachBoxPlaceInfo, true);
+            System.Data.DataTable _dt = this._DetReferStockInfo.MainShowSelect(this.FData.SessionId, null, false, this._SerachBoxPlaceInfo, true);
             return _dt;
         }
         DataTable FillPersonCompanyTafsili(string str)
         {
-            System.Data.DataTable _dt = this.at7kS0xMkA.ShowPersonCompanyTafsili(this.FData.SessionId, null);
+            System.Data.DataTable _dt = this._DetAccTafsili.ShowPersonCompanyTafsili(this.FData.SessionId, null);
             return _dt;
         }
         /// <summary>
@@ -71,19 +71,19 @@ namespace InvF
         }
         DataTable FillCostCenter(string str)
         {
-            System.Data.DataTable _dt = this.foEkTxoqj3.MainShowSelect(this.FData.SessionId, null, this._SerachBoxPlaceInfo);
+            System.Data.DataTable _dt = this._ComCostCenterInfo.MainShowSelect(this.FData.SessionId, null, this._SerachBoxPlaceInfo);
 
             return _dt;
         }
         DataTable FillCostCenterWorkStation()
         {
-            System.Data.DataTable _dt = this.BInkRyHHGM.GetWorkStation(this.FData.SessionId, null, this._SerachBoxPlaceInfo);
+            System.Data.DataTable _dt = this._ComWorkStationInfo.GetWorkStation(this.FData.SessionId, null, this._SerachBoxPlaceInfo);
             return _dt;
         }
         DataTable FillProject(string str)
         {
 
-            System.Data.DataTable _dt = this.Qrrk5y6wip.MainShowSelect(this.FData.SessionId, null, this._SerachBoxPlaceInfo);
+            System.Data.DataTable _dt = this._ComProjectInfo.MainShowSelect(this.FData.SessionId, null, this._SerachBoxPlaceInfo);
 
             return _dt;
         }
@@ -92,30 +92,30 @@ namespace InvF
         {
 
 
-            System.Data.DataTable _dt = this.x38kxPqKvU.MainShowSelect(this.FData.SessionId, null, false, this._SerachBoxPlaceInfo);
+            System.Data.DataTable _dt = this._ReferDetStockInfo.MainShowSelect(this.FData.SessionId, null, false, this._SerachBoxPlaceInfo);
 
             return _dt;
 
         }
         DataTable FillTafsiliDoc()
         {
-            return this.WQ6kfu1tcR.MainShowSelect(this.FData.SessionId, null);
+            return this._DetAccTafsili5.MainShowSelect(this.FData.SessionId, null);
         }
         DataTable FillTafsiliDocDetail()
         {
-            return this.YEfkUt4CLE.MainShowSelect(this.FData.SessionId, null);
+            return this._DetAccTafsili6.MainShowSelect(this.FData.SessionId, null);
         }
         DataTable FillTafsiliDet()
         {
-            return this.OVWkEpASTM.MainShowSelect(this.FData.SessionId, null);
+            return this._DetAccTafsili7.MainShowSelect(this.FData.SessionId, null);
         }
         DataTable FillTafsiliDetail()
         {
-            return this.OVWkEpASTM.MainShowSelect(this.FData.SessionId, null);
+            return this._DetAccTafsili7.MainShowSelect(this.FData.SessionId, null);
         }
         DataTable FillCommonInfo(string str)
         {
-            return this.twbkz0F16r.MainShow(this.FData.SessionId, null);
+            return this._ReferInfo.MainShow(this.FData.SessionId, null);
         }
         /// <summary>
         /// تابع مربوط به سرچ باکس تفصیلی مدار
@@ -129,7 +129,7 @@ namespace InvF
             int _MoeenId = ((Janus.Windows.GridEX.GridEX)DetailGrid.stringGrid).CurrentRow.Cells[_Main.Detail.AccountID.GridFieldName].Value.ToInt(0);
             // The third argument selects the tafsili level: 0 here, then 1, 2 and 3 in the
             // following lookups.
-            return this.WQ6kfu1tcR.ShowMoeenTafsili(this.FData.SessionId, _MoeenId, 0, null, this._SerachBoxPlaceInfo);
+            return this._DetAccTafsili5.ShowMoeenTafsili(this.FData.SessionId, _MoeenId, 0, null, this._SerachBoxPlaceInfo);
 
         }
         /// <summary>
@@ -141,7 +141,7 @@ namespace InvF
         DataTable FillMoeenTafsiliDocDetail(string str)
         {
             int _MoeenId = ((Janus.Windows.GridEX.GridEX)DetailGrid.stringGrid).CurrentRow.Cells[_Main.Detail.AccountID.GridFieldName].Value.ToInt(0);
-            return this.YEfkUt4CLE.ShowMoeenTafsili(this.FData.SessionId, _MoeenId, 1, null, this._SerachBoxPlaceInfo);
+            return this._DetAccTafsili6.ShowMoeenTafsili(this.FData.SessionId, _MoeenId, 1, null, this._SerachBoxPlaceInfo);
 
         }
         /// <summary>
@@ -154,7 +154,7 @@ namespace InvF
         {
             int _MoeenId = ((Janus.Windows.GridEX.GridEX)DetailGrid.stringGrid).CurrentRow.Cells[_Main.Detail.AccountID.GridFieldName].Value.ToInt(0);
 
-            return this.OVWkEpASTM.ShowMoeenTafsili(this.FData.SessionId, _MoeenId, 2, null, this._SerachBoxPlaceInfo);
+            return this._DetAccTafsili7.ShowMoeenTafsili(this.FData.SessionId, _MoeenId, 2, null, this._SerachBoxPlaceInfo);
 
         }
         /// <summary>
@@ -166,7 +166,7 @@ namespace InvF
         DataTable FillMoeenTafsiliDetail(string str)
         {
             int _MoeenId = ((Janus.Windows.GridEX.GridEX)DetailGrid.stringGrid).CurrentRow.Cells[_Main.Detail.AccountID.GridFieldName].Value.ToInt(0);
-            return this.EX7ktZFuP8.ShowMoeenTafsili(this.FData.SessionId, _MoeenId, 3, null, this._SerachBoxPlaceInfo);
+            return this._DetAccTafsili8.ShowMoeenTafsili(this.FData.SessionId, _MoeenId, 3, null, this._SerachBoxPlaceInfo);
 
         }
         #region Methods
@@ -198,7 +198,7 @@ namespace InvF
 
         DataTable FillYear(string str)
         {
-            System.Data.DataTable _dt = (this.JDw9kxTTM7.MainShowSelect(this.FData.SessionId, null));
+            System.Data.DataTable _dt = (this._LastYearInfo.MainShowSelect(this.FData.SessionId, null));
 
             return _dt;
         }
@@ -311,12 +311,12 @@ namespace InvF
         /// </summary>
         DataTable FillTafsili(string str)
         {
-            return this.yMqk7bjAyI.ShowTafsiliForInv(this.FData.SessionId, this.GetVoucherTypeIdForRefer());
+            return this._AccTafsili.ShowTafsiliForInv(this.FData.SessionId, this.GetVoucherTypeIdForRefer());
         }
 
         DataTable FillUnitSec(string str)
         {
-            System.Data.DataTable _dt = this.fBCkCBU8LB.MainShowSelect(this.FData.SessionId, this.am8kVf5LXC, this._SerachBoxPlaceInfo);
+            System.Data.DataTable _dt = this._ComUnitSedInfo.MainShowSelect(this.FData.SessionId, this._MethodInfo, this._SerachBoxPlaceInfo);
 
             return _dt;
         }
@@ -351,7 +351,7 @@ namespace InvF
 
         DataTable FillYearList(string str)
         {
-            System.Data.DataTable _dt = (this.JDw9kxTTM7.MainShowSelect(this.FData.SessionId, null));
+            System.Data.DataTable _dt = (this._LastYearInfo.MainShowSelect(this.FData.SessionId, null));
             return _dt;
         }
     }

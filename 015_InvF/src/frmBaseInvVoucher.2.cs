@@ -25,45 +25,45 @@ namespace InvF
         [MethodImpl(MethodImplOptions.NoInlining)]
         protected void InitForm()
         {
-            cX9kQlI7Fk();
+            InitializeComponent();
             Shown += frmBaseInvVoucher_Shown;
             // The goods list is re-queried on each open unless the system setting asks for a
             // manual refresh.
             sbServiceGood.ReOpenDataTable = !FData.SysSetting.CommonSystem.IsManualGoodsRefresh;
             _ScanWithArchive = true;
             ShowOtherInfoButton = true;
-            ButtonRalbetoClick += h3PUgx8Wa;
+            ButtonRalbetoClick += btnInvCarryToTransfer_Click;
 
 
             addSubElementInv.AData = FData;
 
-            JDw9kxTTM7 = new ComYear(FData.MiddleLayer);
-            mHY99C3KRI = new InvStockCountHeader(FData.MiddleLayer);
+            _LastYearInfo = new ComYear(FData.MiddleLayer);
+            _StockCountHeaderInfo = new InvStockCountHeader(FData.MiddleLayer);
             OpenDetail += AfterDetailOpen;
 
-            aJUkqKOSkZ = new ServiceGoods(FData.MiddleLayer);
-            fBCkCBU8LB = new ComUnitSec(FData.MiddleLayer);
+            _ServiceGoodsInfo = new ServiceGoods(FData.MiddleLayer);
+            _ComUnitSedInfo = new ComUnitSec(FData.MiddleLayer);
 
 
             _VoucherType = new ComVoucherType(FData.MiddleLayer);
-            U9Jka0uyJK = new CommonInfo(FData.MiddleLayer, CommonInfo.TCommonType.Stock);
-            U9Jka0uyJK.MainShow(FData.SessionId);
-            NDbk4BD3CP = new ComProperty(FData.MiddleLayer);
+            _CommonInfo = new CommonInfo(FData.MiddleLayer, CommonInfo.TCommonType.Stock);
+            _CommonInfo.MainShow(FData.SessionId);
+            _ComPropertyInfo = new ComProperty(FData.MiddleLayer);
             _operationclass = _Main;
 
-            lxjkMWaM4j = new InvDetection(FData.MiddleLayer);
-            sbDetection.SetDataGrid = lxjkMWaM4j.SetDataGrid1;
-            sbDetection.KeyFieldName = lxjkMWaM4j.DetectionId.GridFieldName;
-            sbDetection.Desc1FieldName = lxjkMWaM4j.Field1.GridFieldName;
+            inv_Detection = new InvDetection(FData.MiddleLayer);
+            sbDetection.SetDataGrid = inv_Detection.SetDataGrid1;
+            sbDetection.KeyFieldName = inv_Detection.DetectionId.GridFieldName;
+            sbDetection.Desc1FieldName = inv_Detection.Field1.GridFieldName;
             sbDetection.ReOpenDataTable = true;
 
-            kp1kW0MWGo = new ComConsumeCenters(FData.MiddleLayer);
-            sbConsumeCenter.MethodGetData = p7Ak1TRGsN;
-            sbConsumeCenter.SetDataGrid = kp1kW0MWGo.SetDataGrid1;
-            sbConsumeCenter.KeyFieldName = kp1kW0MWGo.ConsumeCenterID.GridFieldName;
-            sbConsumeCenter.Desc1FieldName = kp1kW0MWGo.ConsumeCenterDesc.GridFieldName;
+            _ComConsumeCentersInfo = new ComConsumeCenters(FData.MiddleLayer);
+            sbConsumeCenter.MethodGetData = FillConsumeCenters;
+            sbConsumeCenter.SetDataGrid = _ComConsumeCentersInfo.SetDataGrid1;
+            sbConsumeCenter.KeyFieldName = _ComConsumeCentersInfo.ConsumeCenterID.GridFieldName;
+            sbConsumeCenter.Desc1FieldName = _ComConsumeCentersInfo.ConsumeCenterDesc.GridFieldName;
             sbConsumeCenter.ReOpenDataTable = true;
-            sbConsumeCenter.NewRecordClass = kp1kW0MWGo;
+            sbConsumeCenter.NewRecordClass = _ComConsumeCentersInfo;
             // _VoucherType is created a second time here, replacing the instance built above. The
             // lookup binds to this later one.
             _VoucherType = new ComVoucherType(FData.MiddleLayer);
@@ -71,141 +71,141 @@ namespace InvF
             sbVoucherType.KeyFieldName = _VoucherType.VoucherTypeID.GridFieldName;
             sbVoucherType.Desc1FieldName = _VoucherType.CustomText.GridFieldName;
 
-            s6jkY71ifu = new ComStock(FData.MiddleLayer);
-            sbStock.MethodGetData = ey3kmoHGM4;
-            sbStock.SetDataGrid = s6jkY71ifu.SetDataGrid1;
-            sbStock.KeyFieldName = s6jkY71ifu.StockID.GridFieldName;
-            sbStock.Desc1FieldName = s6jkY71ifu.StockCode.GridFieldName;
-            sbStock.Desc2FieldName = s6jkY71ifu.StockDesc.GridFieldName;
-            sbStock.NewRecordClass = s6jkY71ifu;
+            _ReferStockInfo = new ComStock(FData.MiddleLayer);
+            sbStock.MethodGetData = FillStocks;
+            sbStock.SetDataGrid = _ReferStockInfo.SetDataGrid1;
+            sbStock.KeyFieldName = _ReferStockInfo.StockID.GridFieldName;
+            sbStock.Desc1FieldName = _ReferStockInfo.StockCode.GridFieldName;
+            sbStock.Desc2FieldName = _ReferStockInfo.StockDesc.GridFieldName;
+            sbStock.NewRecordClass = _ReferStockInfo;
 
-            UhHksPZ2BG = new ComStock(FData.MiddleLayer);
-            sbToStock.MethodGetData = UJoknUFLdN;
-            sbToStock.SetDataGrid = UhHksPZ2BG.SetDataGrid1;
-            sbToStock.KeyFieldName = UhHksPZ2BG.StockID.GridFieldName;
-            sbToStock.Desc1FieldName = UhHksPZ2BG.StockCode.GridFieldName;
-            sbToStock.Desc2FieldName = UhHksPZ2BG.StockDesc.GridFieldName;
-            sbToStock.NewRecordClass = UhHksPZ2BG;
+            _DetReferStockInfo = new ComStock(FData.MiddleLayer);
+            sbToStock.MethodGetData = FillStocksReq;
+            sbToStock.SetDataGrid = _DetReferStockInfo.SetDataGrid1;
+            sbToStock.KeyFieldName = _DetReferStockInfo.StockID.GridFieldName;
+            sbToStock.Desc1FieldName = _DetReferStockInfo.StockCode.GridFieldName;
+            sbToStock.Desc2FieldName = _DetReferStockInfo.StockDesc.GridFieldName;
+            sbToStock.NewRecordClass = _DetReferStockInfo;
 
 
-            yMqk7bjAyI = new AccTafsili(FData.MiddleLayer);
-            sbTafsili.SetDataGrid = yMqk7bjAyI.SetDataGrid1;
-            sbTafsili.KeyFieldName = yMqk7bjAyI.TafsiliId.GridFieldName;
-            sbTafsili.Desc1FieldName = yMqk7bjAyI.TafsiliCode.GridFieldName;
-            sbTafsili.Desc2FieldName = yMqk7bjAyI.TafsiliDesc.GridFieldName;
-            sbTafsili.NewRecordClass = yMqk7bjAyI;
+            _AccTafsili = new AccTafsili(FData.MiddleLayer);
+            sbTafsili.SetDataGrid = _AccTafsili.SetDataGrid1;
+            sbTafsili.KeyFieldName = _AccTafsili.TafsiliId.GridFieldName;
+            sbTafsili.Desc1FieldName = _AccTafsili.TafsiliCode.GridFieldName;
+            sbTafsili.Desc2FieldName = _AccTafsili.TafsiliDesc.GridFieldName;
+            sbTafsili.NewRecordClass = _AccTafsili;
 
-            at7kS0xMkA = new AccTafsili(FData.MiddleLayer);
-            sbToTafsili.MethodGetData = gkIkyFAy3V;
-            sbToTafsili.SetDataGrid = at7kS0xMkA.SetDataGrid1;
-            sbToTafsili.KeyFieldName = at7kS0xMkA.TafsiliId.GridFieldName;
-            sbToTafsili.Desc1FieldName = at7kS0xMkA.TafsiliCode.GridFieldName;
-            sbToTafsili.Desc2FieldName = at7kS0xMkA.TafsiliDesc.GridFieldName;
-            sbToTafsili.NewRecordClass = at7kS0xMkA;
+            _DetAccTafsili = new AccTafsili(FData.MiddleLayer);
+            sbToTafsili.MethodGetData = FillPersonCompanyTafsili;
+            sbToTafsili.SetDataGrid = _DetAccTafsili.SetDataGrid1;
+            sbToTafsili.KeyFieldName = _DetAccTafsili.TafsiliId.GridFieldName;
+            sbToTafsili.Desc1FieldName = _DetAccTafsili.TafsiliCode.GridFieldName;
+            sbToTafsili.Desc2FieldName = _DetAccTafsili.TafsiliDesc.GridFieldName;
+            sbToTafsili.NewRecordClass = _DetAccTafsili;
 
             // This replaces the ServiceGoods instance created earlier in the method, so
             // sbServiceGood is bound to this later instance.
-            aJUkqKOSkZ = new ServiceGoods(FData.MiddleLayer);
-            sbServiceGood.MethodGetData = FY2kZGCdSe;
-            sbServiceGood.SetDataGrid = aJUkqKOSkZ.SetDataGrid1;
-            sbServiceGood.KeyFieldName = aJUkqKOSkZ.ServiceGoodsId.GridFieldName;
-            sbServiceGood.Desc1FieldName = aJUkqKOSkZ.ServiceGoodsCode.GridFieldName;
-            sbServiceGood.Desc2FieldName = aJUkqKOSkZ.ServiceGoodsDesc.GridFieldName;
-            sbServiceGood.NewRecordClass = aJUkqKOSkZ;
+            _ServiceGoodsInfo = new ServiceGoods(FData.MiddleLayer);
+            sbServiceGood.MethodGetData = FillServiceGoods;
+            sbServiceGood.SetDataGrid = _ServiceGoodsInfo.SetDataGrid1;
+            sbServiceGood.KeyFieldName = _ServiceGoodsInfo.ServiceGoodsId.GridFieldName;
+            sbServiceGood.Desc1FieldName = _ServiceGoodsInfo.ServiceGoodsCode.GridFieldName;
+            sbServiceGood.Desc2FieldName = _ServiceGoodsInfo.ServiceGoodsDesc.GridFieldName;
+            sbServiceGood.NewRecordClass = _ServiceGoodsInfo;
 
-            fBCkCBU8LB = new ComUnitSec(FData.MiddleLayer);
-            QQq9m6b3RQ.SetDataGrid = fBCkCBU8LB.SetDataGrid1;
-            QQq9m6b3RQ.KeyFieldName = fBCkCBU8LB.UnitSecID.GridFieldName;
-            QQq9m6b3RQ.Desc1FieldName = fBCkCBU8LB.SecUnitDesc.GridFieldName;
-            QQq9m6b3RQ.ReOpenDataTable = true;
-            QQq9m6b3RQ.NewRecordClass = fBCkCBU8LB;
+            _ComUnitSedInfo = new ComUnitSec(FData.MiddleLayer);
+            sbUnit.SetDataGrid = _ComUnitSedInfo.SetDataGrid1;
+            sbUnit.KeyFieldName = _ComUnitSedInfo.UnitSecID.GridFieldName;
+            sbUnit.Desc1FieldName = _ComUnitSedInfo.SecUnitDesc.GridFieldName;
+            sbUnit.ReOpenDataTable = true;
+            sbUnit.NewRecordClass = _ComUnitSedInfo;
 
-            foEkTxoqj3 = new ComCostCenter(FData.MiddleLayer);
-            sbCostCenter.MethodGetData = Ivakr82Hdb;
-            sbCostCenter.SetDataGrid = foEkTxoqj3.SetDataGrid1;
+            _ComCostCenterInfo = new ComCostCenter(FData.MiddleLayer);
+            sbCostCenter.MethodGetData = FillCostCenter;
+            sbCostCenter.SetDataGrid = _ComCostCenterInfo.SetDataGrid1;
             // The cost center lookup binds its key to FatherId in tree mode. Parent and child
             // links come from ID and TreeFatherID.
-            sbCostCenter.KeyFieldName = foEkTxoqj3.FatherId.GridFieldName;
-            sbCostCenter.Desc1FieldName = foEkTxoqj3.FatherDesc.GridFieldName;
-            sbCostCenter.TreeModeOption.ChildDataMember = foEkTxoqj3.TreeFatherID.GridFieldName;
-            sbCostCenter.TreeModeOption.ExpandColumnDataMember = foEkTxoqj3.CostCenterCode.GridFieldName;
-            sbCostCenter.TreeModeOption.ParentDataMember = foEkTxoqj3.ID.GridFieldName;
+            sbCostCenter.KeyFieldName = _ComCostCenterInfo.FatherId.GridFieldName;
+            sbCostCenter.Desc1FieldName = _ComCostCenterInfo.FatherDesc.GridFieldName;
+            sbCostCenter.TreeModeOption.ChildDataMember = _ComCostCenterInfo.TreeFatherID.GridFieldName;
+            sbCostCenter.TreeModeOption.ExpandColumnDataMember = _ComCostCenterInfo.CostCenterCode.GridFieldName;
+            sbCostCenter.TreeModeOption.ParentDataMember = _ComCostCenterInfo.ID.GridFieldName;
             sbCostCenter.ReOpenDataTable = true;
 
-            sbCostCenter.NewRecordClass = foEkTxoqj3;
+            sbCostCenter.NewRecordClass = _ComCostCenterInfo;
 
-            BInkRyHHGM = new ComCostCenter(FData.MiddleLayer);
+            _ComWorkStationInfo = new ComCostCenter(FData.MiddleLayer);
             sbWorkStation.ReOpenDataTable = true;
-            sbWorkStation.MethodExcelGetData = oGFkKfLOKL;
+            sbWorkStation.MethodExcelGetData = FillCostCenterWorkStation;
 
-            Qrrk5y6wip = new ComProject(FData.MiddleLayer);
-            sbProject.MethodGetData = SSdklPs31J;
-            sbProject.SetDataGrid = Qrrk5y6wip.SetDataGrid1;
-            sbProject.KeyFieldName = Qrrk5y6wip.FatherId.GridFieldName;
-            sbProject.Desc1FieldName = Qrrk5y6wip.FatherDesc.GridFieldName;
-            sbProject.TreeModeOption.ChildDataMember = Qrrk5y6wip.ProjectFatherId.GridFieldName;
-            sbProject.TreeModeOption.ExpandColumnDataMember = Qrrk5y6wip.ProjectCode.GridFieldName;
-            sbProject.TreeModeOption.ParentDataMember = Qrrk5y6wip.ProjectId.GridFieldName;
+            _ComProjectInfo = new ComProject(FData.MiddleLayer);
+            sbProject.MethodGetData = FillProject;
+            sbProject.SetDataGrid = _ComProjectInfo.SetDataGrid1;
+            sbProject.KeyFieldName = _ComProjectInfo.FatherId.GridFieldName;
+            sbProject.Desc1FieldName = _ComProjectInfo.FatherDesc.GridFieldName;
+            sbProject.TreeModeOption.ChildDataMember = _ComProjectInfo.ProjectFatherId.GridFieldName;
+            sbProject.TreeModeOption.ExpandColumnDataMember = _ComProjectInfo.ProjectCode.GridFieldName;
+            sbProject.TreeModeOption.ParentDataMember = _ComProjectInfo.ProjectId.GridFieldName;
             sbProject.ReOpenDataTable = true;
 
-            KYOk6JlKdh = new ComProject(FData.MiddleLayer);
+            _ComProjectCenterInfo = new ComProject(FData.MiddleLayer);
             sbProjectCenter.ReOpenDataTable = true;
 
-            x38kxPqKvU = new ComStock(FData.MiddleLayer);
-            sbDetStock.MethodGetData = tn0kpOPLW3;
-            sbDetStock.SetDataGrid = x38kxPqKvU.SetDataGrid1;
-            sbDetStock.NewRecordClass = x38kxPqKvU;
-            sbDetStock.KeyFieldName = x38kxPqKvU.StockID.GridFieldName;
-            sbDetStock.Desc1FieldName = x38kxPqKvU.StockDesc.GridFieldName;
+            _ReferDetStockInfo = new ComStock(FData.MiddleLayer);
+            sbDetStock.MethodGetData = GetCheque;
+            sbDetStock.SetDataGrid = _ReferDetStockInfo.SetDataGrid1;
+            sbDetStock.NewRecordClass = _ReferDetStockInfo;
+            sbDetStock.KeyFieldName = _ReferDetStockInfo.StockID.GridFieldName;
+            sbDetStock.Desc1FieldName = _ReferDetStockInfo.StockDesc.GridFieldName;
 
-            WQ6kfu1tcR = new AccTafsili(FData.MiddleLayer);
+            _DetAccTafsili5 = new AccTafsili(FData.MiddleLayer);
             // Only the code and description are shown in the detail account pickers. The key comes
             // from the class's KeyFieldName rather than a grid field.
-            WQ6kfu1tcR.SetFieldInfoVisible(new List<TBaseOperation.FieldInfo>() { WQ6kfu1tcR.TafsiliCode, WQ6kfu1tcR.TafsiliDesc });
-            sbDetTafsili.NewRecordClass = WQ6kfu1tcR;
-            sbDetTafsili.SetDataGrid = WQ6kfu1tcR.SetDataGrid1;
-            sbDetTafsili.KeyFieldName = WQ6kfu1tcR.KeyFieldName;
-            sbDetTafsili.Desc1FieldName = WQ6kfu1tcR.TafsiliDesc.FieldName;
-            sbDetTafsili.MethodExcelGetData = vp2khPawLi;
+            _DetAccTafsili5.SetFieldInfoVisible(new List<TBaseOperation.FieldInfo>() { _DetAccTafsili5.TafsiliCode, _DetAccTafsili5.TafsiliDesc });
+            sbDetTafsili.NewRecordClass = _DetAccTafsili5;
+            sbDetTafsili.SetDataGrid = _DetAccTafsili5.SetDataGrid1;
+            sbDetTafsili.KeyFieldName = _DetAccTafsili5.KeyFieldName;
+            sbDetTafsili.Desc1FieldName = _DetAccTafsili5.TafsiliDesc.FieldName;
+            sbDetTafsili.MethodExcelGetData = FillTafsiliDoc;
             sbDetTafsili.ReOpenDataTable = true;
 
 
-            YEfkUt4CLE = new AccTafsili(FData.MiddleLayer);
-            YEfkUt4CLE.SetFieldInfoVisible(new List<TBaseOperation.FieldInfo>() { YEfkUt4CLE.TafsiliCode, YEfkUt4CLE.TafsiliDesc });
-            sbDetFifth.NewRecordClass = YEfkUt4CLE;
-            sbDetFifth.SetDataGrid = YEfkUt4CLE.SetDataGrid1;
-            sbDetFifth.KeyFieldName = YEfkUt4CLE.KeyFieldName;
-            sbDetFifth.Desc1FieldName = YEfkUt4CLE.TafsiliDesc.FieldName;
-            sbDetFifth.MethodExcelGetData = W1AkJ2Ome6;
+            _DetAccTafsili6 = new AccTafsili(FData.MiddleLayer);
+            _DetAccTafsili6.SetFieldInfoVisible(new List<TBaseOperation.FieldInfo>() { _DetAccTafsili6.TafsiliCode, _DetAccTafsili6.TafsiliDesc });
+            sbDetFifth.NewRecordClass = _DetAccTafsili6;
+            sbDetFifth.SetDataGrid = _DetAccTafsili6.SetDataGrid1;
+            sbDetFifth.KeyFieldName = _DetAccTafsili6.KeyFieldName;
+            sbDetFifth.Desc1FieldName = _DetAccTafsili6.TafsiliDesc.FieldName;
+            sbDetFifth.MethodExcelGetData = FillTafsiliDocDetail;
             sbDetFifth.ReOpenDataTable = true;
 
-            OVWkEpASTM = new AccTafsili(FData.MiddleLayer);
-            OVWkEpASTM.SetFieldInfoVisible(new List<TBaseOperation.FieldInfo>() { OVWkEpASTM.TafsiliCode, OVWkEpASTM.TafsiliDesc });
-            sbDetSixth.NewRecordClass = OVWkEpASTM;
-            sbDetSixth.SetDataGrid = OVWkEpASTM.SetDataGrid1;
-            sbDetSixth.KeyFieldName = OVWkEpASTM.KeyFieldName;
-            sbDetSixth.Desc1FieldName = OVWkEpASTM.TafsiliDesc.FieldName;
-            sbDetSixth.MethodExcelGetData = OQRkFs967G;
+            _DetAccTafsili7 = new AccTafsili(FData.MiddleLayer);
+            _DetAccTafsili7.SetFieldInfoVisible(new List<TBaseOperation.FieldInfo>() { _DetAccTafsili7.TafsiliCode, _DetAccTafsili7.TafsiliDesc });
+            sbDetSixth.NewRecordClass = _DetAccTafsili7;
+            sbDetSixth.SetDataGrid = _DetAccTafsili7.SetDataGrid1;
+            sbDetSixth.KeyFieldName = _DetAccTafsili7.KeyFieldName;
+            sbDetSixth.Desc1FieldName = _DetAccTafsili7.TafsiliDesc.FieldName;
+            sbDetSixth.MethodExcelGetData = FillTafsiliDet;
             sbDetSixth.ReOpenDataTable = true;
 
-            EX7ktZFuP8 = new AccTafsili(FData.MiddleLayer);
-            EX7ktZFuP8.SetFieldInfoVisible(new List<TBaseOperation.FieldInfo>() { EX7ktZFuP8.TafsiliCode, EX7ktZFuP8.TafsiliDesc });
-            sbDetSeventh.NewRecordClass = EX7ktZFuP8;
-            sbDetSeventh.SetDataGrid = EX7ktZFuP8.SetDataGrid1;
-            sbDetSeventh.KeyFieldName = EX7ktZFuP8.KeyFieldName;
-            sbDetSeventh.Desc1FieldName = EX7ktZFuP8.TafsiliDesc.FieldName;
-            sbDetSeventh.MethodExcelGetData = Ylgkv3W7xN;
+            _DetAccTafsili8 = new AccTafsili(FData.MiddleLayer);
+            _DetAccTafsili8.SetFieldInfoVisible(new List<TBaseOperation.FieldInfo>() { _DetAccTafsili8.TafsiliCode, _DetAccTafsili8.TafsiliDesc });
+            sbDetSeventh.NewRecordClass = _DetAccTafsili8;
+            sbDetSeventh.SetDataGrid = _DetAccTafsili8.SetDataGrid1;
+            sbDetSeventh.KeyFieldName = _DetAccTafsili8.KeyFieldName;
+            sbDetSeventh.Desc1FieldName = _DetAccTafsili8.TafsiliDesc.FieldName;
+            sbDetSeventh.MethodExcelGetData = FillTafsiliDetail;
             sbDetSeventh.ReOpenDataTable = true;
 
-            twbkz0F16r = new CommonInfo(FData.MiddleLayer, CommonInfo.TCommonType.DetailStatus);
-            sbDetailStatus.MethodGetData = KDNkbKsKHv;
-            sbDetailStatus.SetDataGrid = twbkz0F16r.SetDataGrid1;
-            sbDetailStatus.KeyFieldName = twbkz0F16r.CommonId.GridFieldName;
-            sbDetailStatus.Desc1FieldName = twbkz0F16r.CommonDesc.GridFieldName;
+            _ReferInfo = new CommonInfo(FData.MiddleLayer, CommonInfo.TCommonType.DetailStatus);
+            sbDetailStatus.MethodGetData = FillCommonInfo;
+            sbDetailStatus.SetDataGrid = _ReferInfo.SetDataGrid1;
+            sbDetailStatus.KeyFieldName = _ReferInfo.CommonId.GridFieldName;
+            sbDetailStatus.Desc1FieldName = _ReferInfo.CommonDesc.GridFieldName;
 
             #region Grid
             GridList.gridMain.FilterApplied += GridList_FilterApplied;
-            DetailGrid.stringGrid.ChangedAnyValue += X3wAO6jOv;
+            DetailGrid.stringGrid.ChangedAnyValue += BaseFrm_CellEdited;
             DetailGrid.GridCurrentCellChanged += XcIkP3UOTo;
             DetailGrid.stringGrid.SelectedBox += DetailGrid_SelectedBox;
 
@@ -215,7 +215,7 @@ namespace InvF
             // loaded.
             this.ShowHideStock();
 
-            DetailGrid.FormattingRow += PR3wxkbDF;
+            DetailGrid.FormattingRow += DetailGrid_LoadingRow;
             ShowAccForm = true;
             ShowAttachButton = true;
             #endregion Grid

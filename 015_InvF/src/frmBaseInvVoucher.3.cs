@@ -6,7 +6,6 @@ using System.Linq;
 using System.Windows.Forms;
 using BaseF2;
 using BaseOperationClass;
-using BaseOperationClass.Account;
 using BaseOperationClass.Auto;
 using BaseOperationClass.Common;
 using BaseOperationClass.Inv;
@@ -52,7 +51,7 @@ namespace InvF
                     : InheritableBoolean.False;
 
 
-            lxjkMWaM4j.HideDetectionColumn(DetailGrid);
+            inv_Detection.HideDetectionColumn(DetailGrid);
             SetColumnVisible(DetailGrid);
             SetDetectionVisible();
             SetDetailStatusAndConfirm(CustomExtensions.ToInt(sbVoucherType.KeyValue));
@@ -70,7 +69,7 @@ namespace InvF
                         _Main.PricingInVoucher.Value != null
                         && Convert.ToBoolean(_Main.PricingInVoucher.Value));
             UserModeStatus();
-            aJUkqKOSkZ.ShowHideQuantityColumns(DetailGrid, false);
+            _ServiceGoodsInfo.ShowHideQuantityColumns(DetailGrid, false);
             SetAddElementVisible(Convert.ToInt32(_Main.VoucherTypeID.Value));
             // Element values are loaded only when the element panel was made visible for type 7003
             // just above.
@@ -275,12 +274,12 @@ namespace InvF
             
             // This item only holds a submenu; it is refilled with the selected line's attachments
             // every time the menu opens.
-            Ego9DoDmpa = new CustomToolStripMenuItem
+            _ExportVoucherRow = new CustomToolStripMenuItem
                                     {
                                         Name = "ViewAttachmentsBtn",
                                         Text = @"نمایش فایل های ضمیمه"
                                     };
-            menuStringGrid1.Items.Add(Ego9DoDmpa);
+            menuStringGrid1.Items.Add(_ExportVoucherRow);
 
             menuStringGrid1.Items.Add(GetDetailAttachMenu());
 
@@ -322,7 +321,7 @@ namespace InvF
         {
             // Cleared first so attachments of a previously selected line never remain when the
             // current line has none.
-            Ego9DoDmpa.DropDownItems.Clear();
+            _ExportVoucherRow.DropDownItems.Clear();
             var currentRow = DetailGrid.stringGrid.GetCurrentRow();
             // With no current line, or a ServiceGoodsID of 0 or unreadable, the submenu stays
             // empty.
@@ -357,7 +356,7 @@ namespace InvF
                     itemsResult.Add(item);
                 };
                 // All items are added in one call after the loop.
-                Ego9DoDmpa.DropDownItems.AddRange(itemsResult.ToArray());
+                _ExportVoucherRow.DropDownItems.AddRange(itemsResult.ToArray());
             }
         }
         

@@ -375,15 +375,15 @@ namespace InvF
 
             // A chosen cost center without a parent link clears the line's work station instead of
             // setting it, so only child entries can be placed on a line.
-            if (e.SelectRows[0][foEkTxoqj3.FatherRelated.GridFieldName] == null || e.SelectRows[0][foEkTxoqj3.FatherRelated.GridFieldName] == DBNull.Value)
+            if (e.SelectRows[0][_ComCostCenterInfo.FatherRelated.GridFieldName] == null || e.SelectRows[0][_ComCostCenterInfo.FatherRelated.GridFieldName] == DBNull.Value)
             {
                 (DetailGrid.stringGrid)[_Main.Detail.WorkStationId.GridFieldName].Value = DBNull.Value;
                 (DetailGrid.stringGrid)[_Main.Detail.WorkStationDesc.GridFieldName].Value = DBNull.Value;
                 return;
             }
 
-            (DetailGrid.stringGrid)[_Main.Detail.WorkStationId.GridFieldName].Value = e.SelectRows[0][foEkTxoqj3.CostCenterID.GridFieldName];
-            (DetailGrid.stringGrid)[_Main.Detail.WorkStationDesc.GridFieldName].Value = e.SelectRows[0][foEkTxoqj3.CostCenterDesc.GridFieldName];
+            (DetailGrid.stringGrid)[_Main.Detail.WorkStationId.GridFieldName].Value = e.SelectRows[0][_ComCostCenterInfo.CostCenterID.GridFieldName];
+            (DetailGrid.stringGrid)[_Main.Detail.WorkStationDesc.GridFieldName].Value = e.SelectRows[0][_ComCostCenterInfo.CostCenterDesc.GridFieldName];
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -396,15 +396,15 @@ namespace InvF
 
             // Same rule as for cost centers: an entry without a parent link clears the project on
             // the line.
-            if (e.SelectRows[0][Qrrk5y6wip.FatherRelated.GridFieldName] == null || e.SelectRows[0][Qrrk5y6wip.FatherRelated.GridFieldName] == DBNull.Value)
+            if (e.SelectRows[0][_ComProjectInfo.FatherRelated.GridFieldName] == null || e.SelectRows[0][_ComProjectInfo.FatherRelated.GridFieldName] == DBNull.Value)
             {
                 (DetailGrid.stringGrid)[_Main.Detail.ProjectCenterId.GridFieldName].Value = DBNull.Value;
                 (DetailGrid.stringGrid)[_Main.Detail.ProjectCenterDesc.GridFieldName].Value = DBNull.Value;
                 return;
             }
 
-            (DetailGrid.stringGrid)[_Main.Detail.ProjectCenterId.GridFieldName].Value = e.SelectRows[0][Qrrk5y6wip.ProjectId.GridFieldName];
-            (DetailGrid.stringGrid)[_Main.Detail.ProjectCenterDesc.GridFieldName].Value = e.SelectRows[0][Qrrk5y6wip.ProjectDesc.GridFieldName];
+            (DetailGrid.stringGrid)[_Main.Detail.ProjectCenterId.GridFieldName].Value = e.SelectRows[0][_ComProjectInfo.ProjectId.GridFieldName];
+            (DetailGrid.stringGrid)[_Main.Detail.ProjectCenterDesc.GridFieldName].Value = e.SelectRows[0][_ComProjectInfo.ProjectDesc.GridFieldName];
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -505,11 +505,11 @@ namespace InvF
                     return;
                 }
 
-                sbLastYear.MethodGetData = TlDkNUH3vc;
-                sbLastYear.SetDataGrid = JDw9kxTTM7.SetDataGrid1;
-                sbLastYear.KeyFieldName = JDw9kxTTM7.YearID.GridFieldName;
-                sbLastYear.Desc1FieldName = JDw9kxTTM7.StartDate.GridFieldName;
-                sbLastYear.Desc2FieldName = JDw9kxTTM7.FinishDate.GridFieldName;
+                sbLastYear.MethodGetData = FillYearList;
+                sbLastYear.SetDataGrid = _LastYearInfo.SetDataGrid1;
+                sbLastYear.KeyFieldName = _LastYearInfo.YearID.GridFieldName;
+                sbLastYear.Desc1FieldName = _LastYearInfo.StartDate.GridFieldName;
+                sbLastYear.Desc2FieldName = _LastYearInfo.FinishDate.GridFieldName;
                 sbLastYear.Show();
             }
         }

@@ -9,7 +9,6 @@ using System.Runtime.CompilerServices;
 using System.Windows.Forms;
 using BaseOperationClass;
 using BaseOperationClass.Common;
-using BaseOperationClass.Han;
 using BaseOperationClass.Inv;
 using BaseOperationClass.InvVoucher;
 using CustomControls;
@@ -190,9 +189,9 @@ namespace InvF
             // A missing voucher type counts as 0, which matches neither 7006 nor 7007.
             var VoucherTypeId = sbVoucherType.KeyValue == DBNull.Value ? 0 : Convert.ToInt32(sbVoucherType.KeyValue);
             if (!IsRelatedGoods)
-                return aJUkqKOSkZ.SelectForVouchers(FData.SessionId, mi, null, dpVoucherDate.Text, this.IsSelectStockFromDetail() ? (int)DetailGrid.stringGrid.CurrentRow.Cells[this._Main.Detail.StockID.GridFieldName].Value : sbVoucherType.KeyValue != DBNull.Value && (VoucherTypeId == 7006 || VoucherTypeId == 7007) ? 0 : Convert.ToInt32(sbStock.KeyValue), sbVoucherType.KeyValue == DBNull.Value || sbVoucherType.KeyValue == null || FData.SysSetting.InvSetting.MojoodiInSelectGood == false ? false : true, false, 2, null, this._SerachBoxPlaceInfo, false, false, null, BarCode, 0);
+                return _ServiceGoodsInfo.SelectForVouchers(FData.SessionId, mi, null, dpVoucherDate.Text, this.IsSelectStockFromDetail() ? (int)DetailGrid.stringGrid.CurrentRow.Cells[this._Main.Detail.StockID.GridFieldName].Value : sbVoucherType.KeyValue != DBNull.Value && (VoucherTypeId == 7006 || VoucherTypeId == 7007) ? 0 : Convert.ToInt32(sbStock.KeyValue), sbVoucherType.KeyValue == DBNull.Value || sbVoucherType.KeyValue == null || FData.SysSetting.InvSetting.MojoodiInSelectGood == false ? false : true, false, 2, null, this._SerachBoxPlaceInfo, false, false, null, BarCode, 0);
             else
-                return aJUkqKOSkZ.SelectForRelatedGoods(FData.SessionId, mi, null, dpVoucherDate.Text, this.IsSelectStockFromDetail() ? (int)DetailGrid.stringGrid.CurrentRow.Cells[this._Main.Detail.StockID.GridFieldName].Value : sbVoucherType.KeyValue != DBNull.Value && (VoucherTypeId == 7006 || VoucherTypeId == 7007) ? 0 : Convert.ToInt32(sbStock.KeyValue), sbVoucherType.KeyValue == DBNull.Value || sbVoucherType.KeyValue == null || sbVoucherType.Tag == null || Convert.ToInt32(sbVoucherType.Tag) != 2 || FData.SysSetting.InvSetting.MojoodiInSelectGood == false ? false : true, false, 2, ServiceGoodsFatherId, null, this._SerachBoxPlaceInfo, false);
+                return _ServiceGoodsInfo.SelectForRelatedGoods(FData.SessionId, mi, null, dpVoucherDate.Text, this.IsSelectStockFromDetail() ? (int)DetailGrid.stringGrid.CurrentRow.Cells[this._Main.Detail.StockID.GridFieldName].Value : sbVoucherType.KeyValue != DBNull.Value && (VoucherTypeId == 7006 || VoucherTypeId == 7007) ? 0 : Convert.ToInt32(sbStock.KeyValue), sbVoucherType.KeyValue == DBNull.Value || sbVoucherType.KeyValue == null || sbVoucherType.Tag == null || Convert.ToInt32(sbVoucherType.Tag) != 2 || FData.SysSetting.InvSetting.MojoodiInSelectGood == false ? false : true, false, 2, ServiceGoodsFatherId, null, this._SerachBoxPlaceInfo, false);
         }
 
         /// <summary>
@@ -233,7 +232,7 @@ namespace InvF
 
             if (e.ColumnGridFieldName.Contains("GridxDetectionValue"))
             {
-                e.SetBackColorToGray = lxjkMWaM4j.SetDetectionEnable(this.DetailGrid, e.Row, GetDetectionTypeId(), "GridxDetectionValue", DetectGoodsDt, e.ColumnGridFieldName, FData.SysSetting);
+                e.SetBackColorToGray = inv_Detection.SetDetectionEnable(this.DetailGrid, e.Row, GetDetectionTypeId(), "GridxDetectionValue", DetectGoodsDt, e.ColumnGridFieldName, FData.SysSetting);
             }
             else if (e.ColumnGridFieldName == _Main.Detail.SecUnitDesc.GridFieldName)
             {
@@ -295,22 +294,22 @@ namespace InvF
                 if (FData.SysSetting.InvSetting.MojoodiInSelectGood)
                 {
                     if (e.SelectDataRow != null)
-                        if (e.SelectDataRow.Table.Columns.Contains(aJUkqKOSkZ.GoodsCount.GridFieldName))
+                        if (e.SelectDataRow.Table.Columns.Contains(_ServiceGoodsInfo.GoodsCount.GridFieldName))
                         {
                             if (e.SearchBox == sbServiceGood)
                             {
                                 DetailGrid.stringGrid[_Main.Detail.GoodsCount.GridFieldName].Visable = true;
-                                e.GridCurrentDataRow[_Main.Detail.GoodsCount.GridFieldName] = e.SelectDataRow[aJUkqKOSkZ.GoodsCount.GridFieldName].ToStringDBNULL();
+                                e.GridCurrentDataRow[_Main.Detail.GoodsCount.GridFieldName] = e.SelectDataRow[_ServiceGoodsInfo.GoodsCount.GridFieldName].ToStringDBNULL();
                                 if (FData.SysSetting.InvSetting.IsShowRemainMojoodi)
                                 {
                                     DetailGrid.stringGrid[_Main.Detail.RemainGoodsCount.GridFieldName].Visable = true;
-                                    e.GridCurrentDataRow[_Main.Detail.RemainGoodsCount.GridFieldName] = e.SelectDataRow[aJUkqKOSkZ.RemainGoodsCount.GridFieldName].ToString();
+                                    e.GridCurrentDataRow[_Main.Detail.RemainGoodsCount.GridFieldName] = e.SelectDataRow[_ServiceGoodsInfo.RemainGoodsCount.GridFieldName].ToString();
                                 }
-                                e.GridCurrentDataRow[_Main.Detail.TechnicalInfo.GridFieldName] = e.SelectDataRow[aJUkqKOSkZ.TechnicalInfo.GridFieldName].ToStringDBNULL();
-                                e.GridCurrentDataRow[_Main.Detail.TechnicalNumber.GridFieldName] = e.SelectDataRow[aJUkqKOSkZ.TechnicalNumber.GridFieldName].ToStringDBNULL();
-                                e.GridCurrentDataRow[_Main.Detail.BarCode.GridFieldName] = e.SelectDataRow[aJUkqKOSkZ.BarCode.GridFieldName].ToStringDBNULL();
-                                e.GridCurrentDataRow[_Main.Detail.GoodsGroupDesc.GridFieldName] = e.SelectDataRow[aJUkqKOSkZ.GroupCode.GridFieldName].ToStringDBNULL();
-                                e.GridCurrentDataRow[_Main.Detail.SGTypeDesc.GridFieldName] = e.SelectDataRow[aJUkqKOSkZ.TypeDesc.GridFieldName].ToStringDBNULL();
+                                e.GridCurrentDataRow[_Main.Detail.TechnicalInfo.GridFieldName] = e.SelectDataRow[_ServiceGoodsInfo.TechnicalInfo.GridFieldName].ToStringDBNULL();
+                                e.GridCurrentDataRow[_Main.Detail.TechnicalNumber.GridFieldName] = e.SelectDataRow[_ServiceGoodsInfo.TechnicalNumber.GridFieldName].ToStringDBNULL();
+                                e.GridCurrentDataRow[_Main.Detail.BarCode.GridFieldName] = e.SelectDataRow[_ServiceGoodsInfo.BarCode.GridFieldName].ToStringDBNULL();
+                                e.GridCurrentDataRow[_Main.Detail.GoodsGroupDesc.GridFieldName] = e.SelectDataRow[_ServiceGoodsInfo.GroupCode.GridFieldName].ToStringDBNULL();
+                                e.GridCurrentDataRow[_Main.Detail.SGTypeDesc.GridFieldName] = e.SelectDataRow[_ServiceGoodsInfo.TypeDesc.GridFieldName].ToStringDBNULL();
                             }
                         }
                     if (e.SearchBox.Name.Contains("Row_sbServiceGood") && FData.SysSetting.InvSetting.MojoodiInSelectGood)

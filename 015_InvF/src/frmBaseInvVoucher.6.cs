@@ -1,6 +1,5 @@
 using BaseF2;
 using BaseOperationClass.Common;
-using BaseOperationClass.CreatorInformations;
 using BaseOperationClass.InvVoucher;
 using static BaseOperationClass.TBaseOperation;
 using CustomControls;
@@ -223,9 +222,9 @@ namespace InvF
             this.ako9QgffiF.ShowDesc2 = false;
             this.ako9QgffiF.ReOpenDataTable = true;
             this.uiPanel1Container.Controls.Add(this.ako9QgffiF);
-            this.ako9QgffiF.SetDataGrid = U9Jka0uyJK.SetDataGrid1;
-            this.ako9QgffiF.KeyFieldName = NDbk4BD3CP.PropertyLDesc.GridFieldName;
-            this.ako9QgffiF.Desc1FieldName = NDbk4BD3CP.PropertyLDesc.GridFieldName;
+            this.ako9QgffiF.SetDataGrid = _CommonInfo.SetDataGrid1;
+            this.ako9QgffiF.KeyFieldName = _ComPropertyInfo.PropertyLDesc.GridFieldName;
+            this.ako9QgffiF.Desc1FieldName = _ComPropertyInfo.PropertyLDesc.GridFieldName;
             this.ako9QgffiF.Name = "sbProperty";
             this.ako9QgffiF.Showing += new SearchBox.OnShowing(this.sbProperty_Showing);
 
@@ -238,11 +237,11 @@ namespace InvF
                 dr => dr["PropertyPropId"].ToIntN().HasValue
                     ).Select(dr => dr["PropertyPropId"].ToIntN()).ToArray();
 
-            if (aJUkqKOSkZ != null)
+            if (_ServiceGoodsInfo != null)
             {
                 // Quantity columns are refreshed first; editability and the formula then depend on
                 // the current row, so nothing more happens without one.
-                aJUkqKOSkZ.ShowHideQuantityColumns(DetailGrid, false);
+                _ServiceGoodsInfo.ShowHideQuantityColumns(DetailGrid, false);
 
                 var rowProp = grid.stringGrid.GetCurrentRow() as DataRow;
                 if (rowProp == null)
@@ -274,10 +273,10 @@ namespace InvF
 
                     return tableInfo;
                 };
-            (sender as SearchBox).SetDataGrid = this.NDbk4BD3CP.SetDataGrid1;
+            (sender as SearchBox).SetDataGrid = this._ComPropertyInfo.SetDataGrid1;
 
-            ((BaseOperationClass.TBaseOperation.FieldInfo)NDbk4BD3CP.PropertyLDesc).Caption = grid.Caption;
-            ((BaseOperationClass.TBaseOperation.FieldInfo)NDbk4BD3CP.PropertyLDesc).Visible = true;
+            ((BaseOperationClass.TBaseOperation.FieldInfo)_ComPropertyInfo.PropertyLDesc).Caption = grid.Caption;
+            ((BaseOperationClass.TBaseOperation.FieldInfo)_ComPropertyInfo.PropertyLDesc).Visible = true;
         }
 
         private void DetailGrid_BeforeOpeningCalendar(object sender, StringGridEX.BeforeOpeningCalendarEventArgs e)

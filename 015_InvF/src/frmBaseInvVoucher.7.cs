@@ -33,7 +33,7 @@ namespace InvF
         protected void SetDetectionVisible()
         {
             int DetectionTypeId = GetDetectionTypeId();
-            lxjkMWaM4j.ShowHideInStringGrid(DetailGrid, DetectionTypeId, 2, "sbDetection", DetectGoodsDt);
+            inv_Detection.ShowHideInStringGrid(DetailGrid, DetectionTypeId, 2, "sbDetection", DetectGoodsDt);
             DataRow dr = DetailGrid.stringGrid.GetCurrentRow();
             // With no current row there is nothing to enable or disable, so only the column
             // visibility is applied.
@@ -48,14 +48,14 @@ namespace InvF
             int DetectionTypeId = GetDetectionTypeId();
             // The on-line detection code field and its panel show only when on-line mode is on and
             // the type is 138002, 138006, 138008 or 138009.
-            k2Y9NAxXRk.Visible = FData.SysSetting.InvSetting.IsDetectionOnlineMode && DetectionTypeId.ExistIN(new int[] { 138002, 138006, 138008, 138009 });
-            pnB9HjIdf4.Visible = k2Y9NAxXRk.Visible;
+            txtSelectedRowsSum.Visible = FData.SysSetting.InvSetting.IsDetectionOnlineMode && DetectionTypeId.ExistIN(new int[] { 138002, 138006, 138008, 138009 });
+            lblSelectedRows.Visible = txtSelectedRowsSum.Visible;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         protected void SetDetectionEnable(DataRow dr, int DetectionTypeId)
         {
-            lxjkMWaM4j.SetDetectionEnable(DetailGrid, dr, DetectionTypeId, "sbDetection", DetectGoodsDt,null,FData.SysSetting);
+            inv_Detection.SetDetectionEnable(DetailGrid, dr, DetectionTypeId, "sbDetection", DetectGoodsDt,null,FData.SysSetting);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -88,16 +88,16 @@ namespace InvF
             // eshantion and refer values as they were here.
             sbDetection.MethodGetData = () =>
             {
-                if (lxjkMWaM4j.AllowToGetData(DetailGrid, sbDetection, FData, FFormInfo.FormId, false, 0, 0, false,null,null, _iseshantion, this._ReferId, this._ReferNumber))
+                if (inv_Detection.AllowToGetData(DetailGrid, sbDetection, FData, FFormInfo.FormId, false, 0, 0, false,null,null, _iseshantion, this._ReferId, this._ReferNumber))
                 {
-                    if (lxjkMWaM4j.InvDetectionHeader.MultiRedif == true)
-                        sbDetection.FillDataWith(lxjkMWaM4j.InvDetectionData.AsDataView());
+                    if (inv_Detection.InvDetectionHeader.MultiRedif == true)
+                        sbDetection.FillDataWith(inv_Detection.InvDetectionData.AsDataView());
                     else
-                        sbDetection.FillDataOneWith(Convert.ToInt32(lxjkMWaM4j.InvDetectionData.Select(0)[lxjkMWaM4j.InvDetectionData.KeyFieldName]));
+                        sbDetection.FillDataOneWith(Convert.ToInt32(inv_Detection.InvDetectionData.Select(0)[inv_Detection.InvDetectionData.KeyFieldName]));
                 }
                 else
                 {
-                    if (lxjkMWaM4j.InvDetectionData == null)
+                    if (inv_Detection.InvDetectionData == null)
                     {
                         sbDetection.FillDataOne(null);
                         return;
@@ -107,10 +107,10 @@ namespace InvF
                         // The row's GeneralField1 value must be found through the data's view sort
                         // key; a miss throws.
                         object cat4 = dr[_Details.GeneralField1.FieldName];
-                        int RowIndex = lxjkMWaM4j.InvDetectionData.AsDataView().Find(cat4);
+                        int RowIndex = inv_Detection.InvDetectionData.AsDataView().Find(cat4);
                         if (RowIndex >= 0)
                         {
-                            sbDetection.FillDataOneWith(Convert.ToInt32(lxjkMWaM4j.InvDetectionData.Select(0)[lxjkMWaM4j.InvDetectionData.KeyFieldName]));
+                            sbDetection.FillDataOneWith(Convert.ToInt32(inv_Detection.InvDetectionData.Select(0)[inv_Detection.InvDetectionData.KeyFieldName]));
                         }
                         else throw new Exception();
                     }

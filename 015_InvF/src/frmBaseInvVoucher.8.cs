@@ -32,34 +32,34 @@ namespace InvF
             // its RelatedColumn list. ShowField names the field read from the lookup's result.
             columnInfo = new ColumnInfo(((FieldInfo)_Main.Detail.ServiceGoodsID).GridFieldName);
             columnInfo.Visable = false;
-            columnInfo.ShowField = ((FieldInfo)aJUkqKOSkZ.ServiceGoodsId).GridFieldName;
+            columnInfo.ShowField = ((FieldInfo)_ServiceGoodsInfo.ServiceGoodsId).GridFieldName;
             // Visable is set to false twice here. The second assignment does not change the
             // result.
             columnInfo.Visable = false;
             base.DetailGrid.stringGrid.ColInfo.Add(columnInfo);
             columnInfo = new ColumnInfo(((FieldInfo)_Main.Detail.UnitSecID).GridFieldName);
             columnInfo.Visable = false;
-            columnInfo.ShowField = ((FieldInfo)fBCkCBU8LB.UnitSecID).GridFieldName;
+            columnInfo.ShowField = ((FieldInfo)_ComUnitSedInfo.UnitSecID).GridFieldName;
             base.DetailGrid.stringGrid.ColInfo.Add(columnInfo);
             columnInfo = new ColumnInfo(((FieldInfo)_Main.Detail.ChangeValue).GridFieldName);
             columnInfo.Visable = false;
-            columnInfo.ShowField = ((FieldInfo)fBCkCBU8LB.ChangeValue).GridFieldName;
+            columnInfo.ShowField = ((FieldInfo)_ComUnitSedInfo.ChangeValue).GridFieldName;
             base.DetailGrid.stringGrid.ColInfo.Add(columnInfo);
             columnInfo = new ColumnInfo(((FieldInfo)_Main.Detail.SecUnitType).GridFieldName);
             columnInfo.Visable = false;
-            columnInfo.ShowField = ((FieldInfo)aJUkqKOSkZ.SecUnitType).GridFieldName;
+            columnInfo.ShowField = ((FieldInfo)_ServiceGoodsInfo.SecUnitType).GridFieldName;
             base.DetailGrid.stringGrid.ColInfo.Add(columnInfo);
             columnInfo = new ColumnInfo(((FieldInfo)_Main.Detail.HasDetectionBuy).GridFieldName);
             columnInfo.Visable = false;
-            columnInfo.ShowField = ((FieldInfo)aJUkqKOSkZ.HasDetectionBuy).GridFieldName;
+            columnInfo.ShowField = ((FieldInfo)_ServiceGoodsInfo.HasDetectionBuy).GridFieldName;
             base.DetailGrid.stringGrid.ColInfo.Add(columnInfo);
             columnInfo = new ColumnInfo(((FieldInfo)_Main.Detail.HasDetectionInv).GridFieldName);
             columnInfo.Visable = false;
-            columnInfo.ShowField = ((FieldInfo)aJUkqKOSkZ.HasDetectionInv).GridFieldName;
+            columnInfo.ShowField = ((FieldInfo)_ServiceGoodsInfo.HasDetectionInv).GridFieldName;
             base.DetailGrid.stringGrid.ColInfo.Add(columnInfo);
             columnInfo = new ColumnInfo(((FieldInfo)_Main.Detail.HasDetectionSale).GridFieldName);
             columnInfo.Visable = false;
-            columnInfo.ShowField = ((FieldInfo)aJUkqKOSkZ.HasDetectionSale).GridFieldName;
+            columnInfo.ShowField = ((FieldInfo)_ServiceGoodsInfo.HasDetectionSale).GridFieldName;
             base.DetailGrid.stringGrid.ColInfo.Add(columnInfo);
             columnInfo = new ColumnInfo(((FieldInfo)_Main.Detail.ReferId).GridFieldName);
             columnInfo.ShowField = V4QsTRZi5MktxENTxj.xV81tgy5ej629n4OxK.xhanSwcQjM(10438);
@@ -78,7 +78,7 @@ namespace InvF
             AddBarCodeColumn();
             columnInfo = new ColumnInfo(((FieldInfo)_Main.Detail.StockID).GridFieldName);
             columnInfo.Visable = false;
-            columnInfo.ShowField = ((FieldInfo)x38kxPqKvU.StockID).GridFieldName;
+            columnInfo.ShowField = ((FieldInfo)_ReferDetStockInfo.StockID).GridFieldName;
             base.DetailGrid.stringGrid.ColInfo.Add(columnInfo);
             columnInfo = new ColumnInfo(((FieldInfo)_Main.Detail.DetStockDesc).GridFieldName, ((FieldInfo)_Main.Detail.DetStockDesc).Caption, ((FieldInfo)_Main.Detail.DetStockDesc).Width);
             // Visibility is decided once, when the columns are built. A later change to
@@ -108,7 +108,7 @@ namespace InvF
             columnInfo.ReadOnly = true;
             columnInfo.ColumnType = (ColumnInfo.eColumnType)4;
             columnInfo.SearchBox = sbServiceGood;
-            columnInfo.ShowField = ((FieldInfo)aJUkqKOSkZ.ServiceGoodsCode).GridFieldName;
+            columnInfo.ShowField = ((FieldInfo)_ServiceGoodsInfo.ServiceGoodsCode).GridFieldName;
             // Picking a goods code copies these ten values into the row. The hidden id, unit and
             // detection columns they name are added near the top of CreateGridColumn so they exist
             // before this link is made.
@@ -128,12 +128,12 @@ namespace InvF
             base.DetailGrid.stringGrid.ColInfo.Add(columnInfo);
             columnInfo = new ColumnInfo(((FieldInfo)_Main.Detail.ServiceGoodsDesc).GridFieldName, ((FieldInfo)_Main.Detail.ServiceGoodsDesc).Caption, ((FieldInfo)_Main.Detail.ServiceGoodsDesc).Width);
             columnInfo.ReadOnly = true;
-            columnInfo.ShowField = ((FieldInfo)aJUkqKOSkZ.ServiceGoodsDesc).GridFieldName;
+            columnInfo.ShowField = ((FieldInfo)_ServiceGoodsInfo.ServiceGoodsDesc).GridFieldName;
             columnInfo.Visable = true;
             base.DetailGrid.stringGrid.ColInfo.Add(columnInfo);
-            H00qVBYao();
+            SetServiceGoodOtherInformationColumns();
             columnInfo = new ColumnInfo(((FieldInfo)_Main.Detail.UnitDesc).GridFieldName, ((FieldInfo)_Main.Detail.UnitDesc).Caption, ((FieldInfo)_Main.Detail.UnitDesc).Width);
-            columnInfo.ShowField = ((FieldInfo)aJUkqKOSkZ.UnitDesc).GridFieldName;
+            columnInfo.ShowField = ((FieldInfo)_ServiceGoodsInfo.UnitDesc).GridFieldName;
             columnInfo.ReadOnly = true;
             columnInfo.ColumnType = (ColumnInfo.eColumnType)2;
             columnInfo.Visable = true;
@@ -154,10 +154,10 @@ namespace InvF
             // The secondary unit is chosen from its own search box. That choice sets UnitSecID and
             // ChangeValue, which the goods lookup also fills.
             columnInfo = new ColumnInfo(((FieldInfo)_Main.Detail.SecUnitDesc).GridFieldName, ((FieldInfo)_Main.Detail.SecUnitDesc).Caption, ((FieldInfo)_Main.Detail.SecUnitDesc).Width);
-            columnInfo.ShowField = ((FieldInfo)fBCkCBU8LB.SecUnitDesc).GridFieldName;
+            columnInfo.ShowField = ((FieldInfo)_ComUnitSedInfo.SecUnitDesc).GridFieldName;
             columnInfo.ReadOnly = true;
             columnInfo.ColumnType = (ColumnInfo.eColumnType)0;
-            columnInfo.SearchBox = QQq9m6b3RQ;
+            columnInfo.SearchBox = sbUnit;
             columnInfo.RelatedColumn.AddRange(new string[2]
             {
                 ((FieldInfo)_Main.Detail.UnitSecID).GridFieldName,
@@ -181,17 +181,17 @@ namespace InvF
             base.DetailGrid.stringGrid.ColInfo.Add(columnInfo);
             // Detection columns are appended right after RemainQuantity and before the price
             // columns. So they also sit before the index used for the centre columns at the end.
-            lxjkMWaM4j.AddColumnToStringGrid(FData.SessionId, base.DetailGrid, 0, sbDetection, 2, true);
+            inv_Detection.AddColumnToStringGrid(FData.SessionId, base.DetailGrid, 0, sbDetection, 2, true);
             CreateRialColumn();
             // The account column is hidden and is filled through the consume-centre lookup rather
             // than edited directly.
             columnInfo = new ColumnInfo(((FieldInfo)_Main.Detail.AccountID).GridFieldName, ((FieldInfo)_Main.Detail.AccountID).Caption, ((FieldInfo)_Main.Detail.AccountID).Width);
             columnInfo.Visable = false;
-            columnInfo.ShowField = ((FieldInfo)kp1kW0MWGo.AccountID).GridFieldName;
+            columnInfo.ShowField = ((FieldInfo)_ComConsumeCentersInfo.AccountID).GridFieldName;
             columnInfo.ColumnType = (ColumnInfo.eColumnType)1;
             base.DetailGrid.stringGrid.ColInfo.Add(columnInfo);
             columnInfo = new ColumnInfo(((FieldInfo)_Main.Detail.TafsiliId).GridFieldName);
-            columnInfo.ShowField = ((FieldInfo)WQ6kfu1tcR.TafsiliId).GridFieldName;
+            columnInfo.ShowField = ((FieldInfo)_DetAccTafsili5.TafsiliId).GridFieldName;
             columnInfo.Visable = false;
             base.DetailGrid.stringGrid.ColInfo.Add(columnInfo);
             // Each sub-ledger level follows the same pattern: a hidden id column, then a read-only
@@ -207,7 +207,7 @@ namespace InvF
             });
             base.DetailGrid.stringGrid.ColInfo.Add(columnInfo);
             columnInfo = new ColumnInfo(((FieldInfo)_Main.Detail.FifthId).GridFieldName);
-            columnInfo.ShowField = ((FieldInfo)YEfkUt4CLE.TafsiliId).GridFieldName;
+            columnInfo.ShowField = ((FieldInfo)_DetAccTafsili6.TafsiliId).GridFieldName;
             columnInfo.Visable = false;
             base.DetailGrid.stringGrid.ColInfo.Add(columnInfo);
             columnInfo = new ColumnInfo(((FieldInfo)_Main.Detail.FifthDesc).GridFieldName, ((FieldInfo)_Main.Detail.FifthDesc).Caption, ((FieldInfo)_Main.Detail.FifthDesc).Width);
@@ -221,7 +221,7 @@ namespace InvF
             });
             base.DetailGrid.stringGrid.ColInfo.Add(columnInfo);
             columnInfo = new ColumnInfo(((FieldInfo)_Main.Detail.SixthId).GridFieldName);
-            columnInfo.ShowField = ((FieldInfo)OVWkEpASTM.TafsiliId).GridFieldName;
+            columnInfo.ShowField = ((FieldInfo)_DetAccTafsili7.TafsiliId).GridFieldName;
             columnInfo.Visable = false;
             base.DetailGrid.stringGrid.ColInfo.Add(columnInfo);
             columnInfo = new ColumnInfo(((FieldInfo)_Main.Detail.SixthDesc).GridFieldName, ((FieldInfo)_Main.Detail.SixthDesc).Caption, ((FieldInfo)_Main.Detail.SixthDesc).Width);
@@ -235,7 +235,7 @@ namespace InvF
             });
             base.DetailGrid.stringGrid.ColInfo.Add(columnInfo);
             columnInfo = new ColumnInfo(((FieldInfo)_Main.Detail.SeventhId).GridFieldName);
-            columnInfo.ShowField = ((FieldInfo)EX7ktZFuP8.TafsiliId).GridFieldName;
+            columnInfo.ShowField = ((FieldInfo)_DetAccTafsili8.TafsiliId).GridFieldName;
             columnInfo.Visable = false;
             base.DetailGrid.stringGrid.ColInfo.Add(columnInfo);
             columnInfo = new ColumnInfo(((FieldInfo)_Main.Detail.SeventhDesc).GridFieldName, ((FieldInfo)_Main.Detail.SeventhDesc).Caption, ((FieldInfo)_Main.Detail.SeventhDesc).Width);
@@ -255,28 +255,28 @@ namespace InvF
             columnInfo.IsCurrency = false;
             columnInfo.Visable = false;
             columnInfo.ReadOnly = true;
-            columnInfo.ShowField = ((FieldInfo)kp1kW0MWGo.HasTafsili).GridFieldName;
+            columnInfo.ShowField = ((FieldInfo)_ComConsumeCentersInfo.HasTafsili).GridFieldName;
             base.DetailGrid.stringGrid.ColInfo.Add(columnInfo);
             columnInfo = new ColumnInfo(((FieldInfo)_Main.Detail.HasFifth).GridFieldName, ((FieldInfo)_Main.Detail.HasFifth).Caption, ((FieldInfo)_Main.Detail.HasFifth).Width);
             columnInfo.ColumnType = (ColumnInfo.eColumnType)0;
             columnInfo.IsCurrency = false;
             columnInfo.Visable = false;
             columnInfo.ReadOnly = true;
-            columnInfo.ShowField = ((FieldInfo)kp1kW0MWGo.HasFifth).GridFieldName;
+            columnInfo.ShowField = ((FieldInfo)_ComConsumeCentersInfo.HasFifth).GridFieldName;
             base.DetailGrid.stringGrid.ColInfo.Add(columnInfo);
             columnInfo = new ColumnInfo(((FieldInfo)_Main.Detail.HasSixth).GridFieldName, ((FieldInfo)_Main.Detail.HasSixth).Caption, ((FieldInfo)_Main.Detail.HasSixth).Width);
             columnInfo.ColumnType = (ColumnInfo.eColumnType)0;
             columnInfo.IsCurrency = false;
             columnInfo.Visable = false;
             columnInfo.ReadOnly = true;
-            columnInfo.ShowField = ((FieldInfo)kp1kW0MWGo.HasSixth).GridFieldName;
+            columnInfo.ShowField = ((FieldInfo)_ComConsumeCentersInfo.HasSixth).GridFieldName;
             base.DetailGrid.stringGrid.ColInfo.Add(columnInfo);
             columnInfo = new ColumnInfo(((FieldInfo)_Main.Detail.HasSeventh).GridFieldName, ((FieldInfo)_Main.Detail.HasSeventh).Caption, ((FieldInfo)_Main.Detail.HasSeventh).Width);
             columnInfo.ColumnType = (ColumnInfo.eColumnType)0;
             columnInfo.IsCurrency = false;
             columnInfo.Visable = false;
             columnInfo.ReadOnly = true;
-            columnInfo.ShowField = ((FieldInfo)kp1kW0MWGo.HasSeventh).GridFieldName;
+            columnInfo.ShowField = ((FieldInfo)_ComConsumeCentersInfo.HasSeventh).GridFieldName;
             base.DetailGrid.stringGrid.ColInfo.Add(columnInfo);
             // RevokDate is a hidden date-typed column.
             columnInfo = new ColumnInfo(((FieldInfo)_Main.Detail.RevokDate).GridFieldName, ((FieldInfo)_Main.Detail.RevokDate).Caption, ((FieldInfo)_Main.Detail.RevokDate).Width);
@@ -285,7 +285,7 @@ namespace InvF
             base.DetailGrid.stringGrid.ColInfo.Add(columnInfo);
             columnInfo = new ColumnInfo(((FieldInfo)_Main.Detail.DetailStatusId).GridFieldName);
             columnInfo.Visable = false;
-            columnInfo.ShowField = ((FieldInfo)twbkz0F16r.CommonId).GridFieldName;
+            columnInfo.ShowField = ((FieldInfo)_ReferInfo.CommonId).GridFieldName;
             base.DetailGrid.stringGrid.ColInfo.Add(columnInfo);
             columnInfo = new ColumnInfo(((FieldInfo)_Main.Detail.DetailStatusDesc).GridFieldName, ((FieldInfo)_Main.Detail.DetailStatusDesc).Caption, ((FieldInfo)_Main.Detail.DetailStatusDesc).Width);
             columnInfo.ReadOnly = true;

@@ -5,7 +5,6 @@ using System.Linq;
 using System.Runtime.CompilerServices;
 using System.Windows.Forms;
 using CustomControls;
-using Library.CustomControls;
 using MHMessage;
 using BaseOperationClass;
 using BaseOperationClass.Common;
@@ -104,7 +103,7 @@ namespace InvF
 
             col = new CustomControls.ColumnInfo(_Main.Detail.ProjectId.GridFieldName);
             col.ColumnType = CustomControls.ColumnInfo.eColumnType.Hidden;
-            col.ShowField = foEkTxoqj3.FatherId.GridFieldName;
+            col.ShowField = _ComCostCenterInfo.FatherId.GridFieldName;
             col.IsCurrency = true;
             col.Visable = false;
             DetailGrid.stringGrid.ColInfo.Insert(Index, col);
@@ -133,7 +132,7 @@ namespace InvF
 
             col = new CustomControls.ColumnInfo(_Main.Detail.CostCenterId.GridFieldName);
             col.ColumnType = CustomControls.ColumnInfo.eColumnType.Hidden;
-            col.ShowField = foEkTxoqj3.FatherId.GridFieldName;
+            col.ShowField = _ComCostCenterInfo.FatherId.GridFieldName;
             col.IsCurrency = true;
             col.Visable = false;
             DetailGrid.stringGrid.ColInfo.Insert(Index, col);
@@ -312,25 +311,25 @@ namespace InvF
         private void frmBaseAccounting_PropertyChangedEvent(object sender)
         {
             // When the property changes, the data getter of each level search box is bound again.
-            sbDetTafsili.MethodGetData = sbDetTafsili_MethodGetData;
+            sbDetTafsili.MethodGetData = FillMoeenTafsiliDoc;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void frmBaseAccounting_PropertyChangedEvent_1(object sender)
         {
-            sbDetFifth.MethodGetData = sbDetFifth_MethodGetData;
+            sbDetFifth.MethodGetData = FillMoeenTafsiliDocDetail;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void frmBaseAccounting_PropertyChangedEvent_2(object sender)
         {
-            sbDetSixth.MethodGetData = sbDetSixth_MethodGetData;
+            sbDetSixth.MethodGetData = FillMoeenTafsiliDet;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void frmBaseAccounting_PropertyChangedEvent_3(object sender)
         {
-            sbDetSeventh.MethodGetData = sbDetSeventh_MethodGetData;
+            sbDetSeventh.MethodGetData = FillMoeenTafsiliDetail;
         }
 
         /// <summary>

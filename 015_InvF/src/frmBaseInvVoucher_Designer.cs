@@ -179,7 +179,7 @@ namespace InvF
 			// 
 			((System.Windows.Forms.Control)(this.DetailGrid)).Size = new System.Drawing.Size(1048, 200);
 			this.DetailGrid.RowChanged += new System.EventHandler(this.gridDetail_RowChanged);
-			this.DetailGrid.CellButtonClick += new CustomControls.StringGrid.OnCellButtonClick(this.gridDetail_CellButtonClick);
+			this.DetailGrid.CellButtonClick += new CustomControls.StringGrid.OnCellButtonClick(this.gridEX1_EditingCell);
 			this.DetailGrid.DarwCustomCellStyle += new CustomControls.StringGridEX.OnDarwCustomCellStyle(this.DetailGrid_DarwCustomCellStyle);
 			this.DetailGrid.CellMoveing += new CustomControls.StringGrid.OnCellMoveing(this.DetailGrid_CellMoveing);
 			this.DetailGrid.BeforeOpeningCalendar += new CustomControls.StringGridEX.OnBeforeOpeningCalendar(this.DetailGrid_BeforeOpeningCalendar);
@@ -1010,7 +1010,7 @@ namespace InvF
 			((System.Windows.Forms.Control)(this.cbReferFirstVoucher)).TabIndex = 13;
 			((System.Windows.Forms.Control)(this.cbReferFirstVoucher)).Visible = false;
 			this.cbReferFirstVoucher.VisualStyle = Janus.Windows.UI.VisualStyle.Office2007;
-			this.cbReferFirstVoucher.SelectedIndexChanged += new System.EventHandler(this.cmbReferFirstVoucher_SelectedIndexChanged);
+			this.cbReferFirstVoucher.SelectedIndexChanged += new System.EventHandler(this.cbReferFirstVoucher_SelectedIndexChanged);
 			// 
 			// cmdAdd
 			// 
@@ -1066,7 +1066,7 @@ namespace InvF
 			this.sbDetection.TreeModeOption = sbDetection_TreeModeOption0;
 			((System.Windows.Forms.Control)(this.sbDetection)).Visible = false;
 			this.sbDetection.VisualStyleManager = null;
-			this.sbDetection.Showing += new CustomControls.SearchBox.OnShowing(this.sbDetection_Showing);
+			this.sbDetection.Showing += new CustomControls.SearchBox.OnShowing(this.PrepareDetectionSearch);
 			// 
 			// cmdEdit
 			// 
@@ -1370,7 +1370,7 @@ namespace InvF
 			this.sbDetTafsili.TreeModeOption = sbDetTafsili_TreeModeOption0;
 			((System.Windows.Forms.Control)(this.sbDetTafsili)).Visible = false;
 			this.sbDetTafsili.VisualStyleManager = null;
-			this.sbDetTafsili.Showing += new CustomControls.SearchBox.OnShowing(this.sbDetTafsili_Showing);
+			this.sbDetTafsili.Showing += new CustomControls.SearchBox.OnShowing(this.frmBaseAccounting_PropertyChangedEvent);
 			// 
 			// sbDetFifth
 			// 
@@ -1415,7 +1415,7 @@ namespace InvF
 			this.sbDetFifth.TreeModeOption = sbDetFifth_TreeModeOption0;
 			((System.Windows.Forms.Control)(this.sbDetFifth)).Visible = false;
 			this.sbDetFifth.VisualStyleManager = null;
-			this.sbDetFifth.Showing += new CustomControls.SearchBox.OnShowing(this.sbDetFifth_Showing);
+			this.sbDetFifth.Showing += new CustomControls.SearchBox.OnShowing(this.frmBaseAccounting_PropertyChangedEvent_1);
 			// 
 			// sbDetSixth
 			// 
@@ -1460,7 +1460,7 @@ namespace InvF
 			this.sbDetSixth.TreeModeOption = sbDetSixth_TreeModeOption0;
 			((System.Windows.Forms.Control)(this.sbDetSixth)).Visible = false;
 			this.sbDetSixth.VisualStyleManager = null;
-			this.sbDetSixth.Showing += new CustomControls.SearchBox.OnShowing(this.sbDetSixth_Showing);
+			this.sbDetSixth.Showing += new CustomControls.SearchBox.OnShowing(this.frmBaseAccounting_PropertyChangedEvent_2);
 			// 
 			// sbDetSeventh
 			// 
@@ -1505,7 +1505,7 @@ namespace InvF
 			this.sbDetSeventh.TreeModeOption = sbDetSeventh_TreeModeOption0;
 			((System.Windows.Forms.Control)(this.sbDetSeventh)).Visible = false;
 			this.sbDetSeventh.VisualStyleManager = null;
-			this.sbDetSeventh.Showing += new CustomControls.SearchBox.OnShowing(this.sbDetSeventh_Showing);
+			this.sbDetSeventh.Showing += new CustomControls.SearchBox.OnShowing(this.frmBaseAccounting_PropertyChangedEvent_3);
 			// 
 			// panel1
 			// 
@@ -1669,7 +1669,7 @@ namespace InvF
 			((System.Windows.Forms.Control)(this.btnCalculator)).Name = global::V4QsTRZi5MktxENTxj.xV81tgy5ej629n4OxK.xhanSwcQjM(18904);
 			((System.Windows.Forms.Control)(this.btnCalculator)).Size = new System.Drawing.Size(20, 20);
 			((System.Windows.Forms.Control)(this.btnCalculator)).TabIndex = 10;
-			((System.Windows.Forms.Control)(this.btnCalculator)).Click += new System.EventHandler(this.btnCalculator_Click);
+			((System.Windows.Forms.Control)(this.btnCalculator)).Click += new System.EventHandler(this.lblTafsiliDet_Click);
 			// 
 			// txtSelectedRowsSum
 			// 
@@ -1692,8 +1692,8 @@ namespace InvF
 			this.txtSelectedRowsSum.TextType = CustomControls.CustomEdit.eTextType.String;
 			this.txtSelectedRowsSum.Value = "";
 			((System.Windows.Forms.Control)(this.txtSelectedRowsSum)).Visible = false;
-			((System.Windows.Forms.Control)(this.txtSelectedRowsSum)).KeyDown += new System.Windows.Forms.KeyEventHandler(this.txtSelectedRowsSum_KeyDown);
-			((System.Windows.Forms.Control)(this.txtSelectedRowsSum)).KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txtSelectedRowsSum_KeyPress);
+			((System.Windows.Forms.Control)(this.txtSelectedRowsSum)).KeyDown += new System.Windows.Forms.KeyEventHandler(this.txtDetectionCurrentTafsiliCode_KeyDown);
+			((System.Windows.Forms.Control)(this.txtSelectedRowsSum)).KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txtDetectionCurrentTafsiliCode_KeyPress);
 			// 
 			// lblSelectedRows
 			// 
@@ -1862,7 +1862,7 @@ namespace InvF
 			this.sbLastYear.TreeModeOption = sbLastYear_TreeModeOption0;
 			((System.Windows.Forms.Control)(this.sbLastYear)).Visible = false;
 			this.sbLastYear.VisualStyleManager = null;
-			this.sbLastYear.Selected += new CustomControls.SearchBox.OnSelected(this.cmbLastPeriod_Selected);
+			this.sbLastYear.Selected += new CustomControls.SearchBox.OnSelected(this.sbLastYear_PopupSelect);
 			this.sbLastYear.Showing += new CustomControls.SearchBox.OnShowing(this.cmbLastPeriod_Showing);
 			// 
 			// cmdBasePreYearRiali
@@ -1880,7 +1880,7 @@ namespace InvF
 			((System.Windows.Forms.Control)(this)).MinimumSize = new System.Drawing.Size(600, 400);
 			((System.Windows.Forms.Control)(this)).Name = global::V4QsTRZi5MktxENTxj.xV81tgy5ej629n4OxK.xhanSwcQjM(19442);
 			((System.Windows.Forms.Control)(this)).Text = global::V4QsTRZi5MktxENTxj.xV81tgy5ej629n4OxK.xhanSwcQjM(19480);
-			((System.Windows.Forms.Form)(this)).FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.frmBaseInv_FormClosed);
+			((System.Windows.Forms.Form)(this)).FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.frmBaseInvVoucher_FormClosed);
 			((System.Windows.Forms.Form)(this)).Load += new System.EventHandler(this.frmBaseInvVoucher_Load);
 			((System.Windows.Forms.Control)(this)).Controls.SetChildIndex((System.Windows.Forms.Control)(this.sbBaseMain), 0);
 			((System.Windows.Forms.Control)(this)).Controls.SetChildIndex((System.Windows.Forms.Control)(this.TopRebar1), 0);
