@@ -115,7 +115,7 @@ namespace InvF
         /// </summary>
         protected override bool SaveChange(bool IsTempSave)
         {
-            if (_formStat == eFormStat.New)
+            if (_formStat == eFormStat.fsNew)
             {
                 _Main.VoucherIdentityId.Value = sbVoucherType.Tag1;
             }

@@ -108,7 +108,7 @@ namespace InvF
         /// </summary>
         protected override bool SaveChange(bool IsTempSave)
         {
-            if (_formStat == eFormStat.New)
+            if (_formStat == eFormStat.fsNew)
             {
                 _Main.VoucherIdentityId.Value = sbVoucherType.Tag1;
             }

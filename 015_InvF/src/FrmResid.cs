@@ -114,7 +114,7 @@ namespace InvF
         {
             // The voucher identity is written only for a new voucher, before the base save runs,
             // so the base save persists it; editing an existing voucher keeps its stored identity.
-            if (_formStat == eFormStat.FormNew)
+            if (_formStat == eFormStat.fsNew)
                 _Main.VoucherIdentityId.Value = sbVoucherType.Tag1;
             return base.SaveChange(IsTempSave);
         }
@@ -123,7 +123,7 @@ namespace InvF
         {
             // The price-calculation option is offered only for a new voucher whose
             // refer-to-first-voucher choice is at index 1; any other index or form state hides it.
-            chkIsCalcPrice.Visible = _formStat == eFormStat.FormNew && cbReferFirstVoucher.SelectedIndex == 1;
+            chkIsCalcPrice.Visible = _formStat == eFormStat.fsNew && cbReferFirstVoucher.SelectedIndex == 1;
         }
 
         protected override bool SetNewMode(bool CanChangeTabOnEmpty)

@@ -82,7 +82,7 @@ namespace InvF
 
 		protected override bool SaveChange(bool IsTempSave)
 		{
-			if (this._formStat == eFormStat.New)
+			if (this._formStat == eFormStat.fsNew)
 			{
 				this._Main.VoucherIdentityId.Value = this.sbVoucherType.Tag1;
 			}

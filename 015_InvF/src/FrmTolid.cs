@@ -112,7 +112,7 @@ namespace InvF
 
         protected override bool SaveChange(bool IsTempSave)
         {
-            if (_formStat == eFormStat.fsNEW)
+            if (_formStat == eFormStat.fsNew)
             {
                 DataTable tmpVoucherType = sbVoucherType.GetSelectRows();
                 // Only a new voucher takes its identity from the T1 column of the selected voucher
@@ -127,7 +127,7 @@ namespace InvF
         {
             // The consumption voucher is built from the saved detail row, so a new voucher or one
             // with unsaved edits is refused with message 106004.
-            if (_formStat == eFormStat.fsNEW || _isChangefFieldValue)
+            if (_formStat == eFormStat.fsNew || _isChangefFieldValue)
             {
                 FData.MiddleLayer.ShowFormatedMess(106004, false, false);
                 return;

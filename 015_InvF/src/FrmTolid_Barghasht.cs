@@ -98,7 +98,7 @@ namespace InvF
 
         protected override bool SaveChange(bool IsTempSave)
         {
-            if (_formStat == eFormStat.fsNEW)
+            if (_formStat == eFormStat.fsNew)
             {
                 DataTable tmpVoucherType = sbVoucherType.GetSelectRows();
                 // Only a new voucher takes its identity from the T1 column of the selected voucher

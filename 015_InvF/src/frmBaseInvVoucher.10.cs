@@ -442,7 +442,7 @@ namespace InvF
             TOperations Tmp = addSubElementInv.GetElementOperation();
             if (Tmp != null)
             {
-                if (FormStat == eFormStat.Insert)
+                if (FormStat == eFormStat.fsNew)
                 {
                     // On insert the element step is tagged SubType 1 and the allocation step below
                     // is tagged SubType 2. The first step is read through index 0, so the returned
@@ -469,7 +469,7 @@ namespace InvF
                 // The allocation step is appended after the element steps, so it runs after them.
                 // A missing header id becomes 0 through ToInt(0).
                 TOperation op = _Main.GetInvTashimOP(FData.SessionId, _Main.VoucherHeaderId.Value.ToInt(0));
-                if (FormStat == eFormStat.Insert)
+                if (FormStat == eFormStat.fsNew)
                 {
                     op.OnBeforExec = e => e.DynamicParams.Add("SubType", 2);
                 }

@@ -1,5 +1,6 @@
 using System;
 using Types;
+using BaseOperationClass;
 using BaseOperationClass.Inv;
 using System.Windows.Forms;
 using Telerik.WinControls.UI;

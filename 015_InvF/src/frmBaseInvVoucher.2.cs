@@ -206,10 +206,10 @@ namespace InvF
             #region Grid
             GridList.gridMain.FilterApplied += GridList_FilterApplied;
             DetailGrid.stringGrid.ChangedAnyValue += BaseFrm_CellEdited;
-            DetailGrid.GridCurrentCellChanged += XcIkP3UOTo;
+            DetailGrid.GridCurrentCellChanged += ScmdPropertyManagement_Click;
             DetailGrid.stringGrid.SelectedBox += DetailGrid_SelectedBox;
 
-            DetailGrid.RowChanged += znGkHobuZq;
+            DetailGrid.RowChanged += DetailGrid_Event_AddRow;
 
             // Stock visibility is applied once the grid events are wired, before any data is
             // loaded.

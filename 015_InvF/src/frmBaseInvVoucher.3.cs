@@ -12,6 +12,7 @@ using BaseOperationClass.Inv;
 using BaseOperationClass.InvVoucher;
 using CustomControls;
 using DataApp;
+using Janus.Windows.UI;
 using Janus.Windows.UI.CommandBars;
 using ReportForm;
 using Telerik.WinControls.UI;

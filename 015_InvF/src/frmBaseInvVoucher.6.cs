@@ -40,12 +40,12 @@ namespace InvF
             {
                 if (dtServiceGood == null)
                 {
-                    MessageCenter.ShowMessageError(Translate.xHanSwcqjM(10521));
+                    MessageCenter.ShowMessageError(V4QsTRZi5MktxENTxj.xV81tgy5ej629n4OxK.xhanSwcQjM(10521));
                     return null;
                 }
                 if (dtServiceGood.Rows.Count <= 0)
                 {
-                    MessageCenter.ShowMessage(Translate.xHanSwcqjM(10539));
+                    MessageCenter.ShowMessage(V4QsTRZi5MktxENTxj.xV81tgy5ej629n4OxK.xhanSwcQjM(10539));
                     DetailGrid.Focus();
                     return null;
                 }
@@ -53,7 +53,7 @@ namespace InvF
                 // processing continues rather than returning.
                 if (dtServiceGood.Rows.Count > 1)
                 {
-                    MessageCenter.ShowMessage(Translate.xHanSwcqjM(10581));
+                    MessageCenter.ShowMessage(V4QsTRZi5MktxENTxj.xV81tgy5ej629n4OxK.xhanSwcQjM(10581));
                     DetailGrid.Focus();
                 }
                 // Matches only rows holding both the first matched item's id and this exact
@@ -102,7 +102,7 @@ namespace InvF
 
         protected void AddBarCodeColumn()
         {
-            if (SysSetting.InvSetting.IsActiveBarCode)
+            if (FData.SysSetting.InvSetting.IsActiveBarCode)
             {
                 var BarCode = new ColumnInfo(_Main.Detail.BarCode.GridFieldName, _Main.Detail.BarCode.Caption, _Main.Detail.BarCode.Width);
                 BarCode.ColumnType = ColumnInfo.eColumnType.NormalText;
@@ -185,7 +185,7 @@ namespace InvF
             {
                 // Any failure while totalling is shown to the user instead of propagating out of
                 // the form.
-                MessageCenter.ShowError(ex.Message, DateTime.Now, 0, Translate.xHanSwcqjM(10606), false);
+                MessageCenter.ShowError(ex.Message, DateTime.Now, 0, V4QsTRZi5MktxENTxj.xV81tgy5ej629n4OxK.xhanSwcQjM(10606), false);
             }
         }
 
@@ -216,19 +216,19 @@ namespace InvF
         {
             // The created box is kept in a field and added to uiPanel1Container before being
             // returned.
-            this.ako9QgffiF = new CustomControls.SearchBox();
+            this.sbProperty = new CustomControls.SearchBox();
 
-            this.ako9QgffiF.VisualStyleManager = (Janus.Windows.Common.VisualStyleManager)FData.StyleManager;
-            this.ako9QgffiF.ShowDesc2 = false;
-            this.ako9QgffiF.ReOpenDataTable = true;
-            this.uiPanel1Container.Controls.Add(this.ako9QgffiF);
-            this.ako9QgffiF.SetDataGrid = _CommonInfo.SetDataGrid1;
-            this.ako9QgffiF.KeyFieldName = _ComPropertyInfo.PropertyLDesc.GridFieldName;
-            this.ako9QgffiF.Desc1FieldName = _ComPropertyInfo.PropertyLDesc.GridFieldName;
-            this.ako9QgffiF.Name = "sbProperty";
-            this.ako9QgffiF.Showing += new SearchBox.OnShowing(this.sbProperty_Showing);
+            this.sbProperty.VisualStyleManager = (Janus.Windows.Common.VisualStyleManager)FData.StyleManager;
+            this.sbProperty.ShowDesc2 = false;
+            this.sbProperty.ReOpenDataTable = true;
+            this.uiPanel1Container.Controls.Add(this.sbProperty);
+            this.sbProperty.SetDataGrid = _CommonInfo.SetDataGrid1;
+            this.sbProperty.KeyFieldName = _ComPropertyInfo.PropertyLDesc.GridFieldName;
+            this.sbProperty.Desc1FieldName = _ComPropertyInfo.PropertyLDesc.GridFieldName;
+            this.sbProperty.Name = "sbProperty";
+            this.sbProperty.Showing += new SearchBox.OnShowing(this.sbProperty_Showing);
 
-            return this.ako9QgffiF;
+            return this.sbProperty;
         }
 
         protected void SetColumnVisible(StringGridEX grid)
@@ -304,7 +304,7 @@ namespace InvF
         /// </summary>
         protected void CalculateQuanByProperty()
         {
-            var formula = SysSetting.InvSetting.QuantityFormula;
+            var formula = FData.SysSetting.InvSetting.QuantityFormula;
             // An empty formula setting disables quantity calculation entirely.
             if (formula == "")
                 return;
@@ -335,14 +335,14 @@ namespace InvF
                 // The formula is evaluated by the database as a SELECT expression.
                 string Query = "Select " + formula + " as Quantity";
                 string _UserMessage;
-                decimal qua = Convert.ToDecimal(Open_CtrlQuery(null, SessionId, Query, out _UserMessage).Rows[0]["Quantity"]);
+                decimal qua = Convert.ToDecimal(FData.MiddleLayer.Open_CtrlQuery(null, FData.SessionId, Query, out _UserMessage).Rows[0]["Quantity"]);
                 // Result rounded to four places, e.g. 1.23456 becomes 1.2346.
                 qua = Math.Round(qua, 4);
                 DetailGrid.stringGrid.CurrentRow.Cells[_Main.Detail.Quantity.GridFieldName].Value = qua;
             }
             catch (Exception e)
             {
-                MessageCenter.ShowError(e.Message, DateTime.Now, 0, Translate.xHanSwcqjM(10639), false);
+                MessageCenter.ShowError(e.Message, DateTime.Now, 0, V4QsTRZi5MktxENTxj.xV81tgy5ej629n4OxK.xhanSwcQjM(10639), false);
             }
         }
 
@@ -350,7 +350,7 @@ namespace InvF
         {
             // Rows are appended to the table held in SelectedIds itself, so repeated calls
             // accumulate rows there.
-            DataTable SearchBoxValues = SelectedIds;
+            DataTable SearchBoxValues = FData.SelectedIds;
             foreach (ColumnInfo item in DetailGrid.stringGrid.ColInfo.Where(row => row.InfoTag is PropertyInfp))
             {
                 // Null and description properties are skipped here, unlike GetAllPropertyValue
@@ -367,7 +367,7 @@ namespace InvF
         protected DataTable GetAllPropertyValue()
         {
 
-            DataTable SearchBoxValues = SelectedIds;
+            DataTable SearchBoxValues = FData.SelectedIds;
             foreach (ColumnInfo item in DetailGrid.stringGrid.ColInfo.Where(row => row.InfoTag is PropertyInfp))
             {
 

@@ -64,7 +64,7 @@ namespace InvF
             // This flag is set before the Excel import runs so that rows filled from the file skip
             // the property step on detection select.
             _IgnorePropertyOnDetectionSelect = true;
-            frm._ActionAfterRowFillData = VXtk8yCAeD;
+            frm._ActionAfterRowFillData = ColumnTrim_ColumnValueChanged;
             base.BeforeReadFromExcel(frm);
         }
 
@@ -86,7 +86,7 @@ namespace InvF
             }
             // The lambda runs later, when the search asks for data, and keeps this row and the
             // eshantion and refer values as they were here.
-            sbDetection.MethodGetData = () =>
+            sbDetection.MethodGetData = s =>
             {
                 if (inv_Detection.AllowToGetData(DetailGrid, sbDetection, FData, FFormInfo.FormId, false, 0, 0, false,null,null, _iseshantion, this._ReferId, this._ReferNumber))
                 {

@@ -67,6 +67,7 @@ namespace InvF
         protected int _VoucherIdentityId;
         public RialType _IsRls;
         private SearchBox sbTafsiliRiali;
+        private SearchBox sbProperty;
         public bool _IsConsumeCenter;
         protected int _ReferId;
         protected int _ReferNumber;

@@ -178,7 +178,7 @@ namespace InvF
 			// DetailGrid
 			// 
 			((System.Windows.Forms.Control)(this.DetailGrid)).Size = new System.Drawing.Size(1048, 200);
-			this.DetailGrid.RowChanged += new System.EventHandler(this.gridDetail_RowChanged);
+			this.DetailGrid.RowChanged += new System.EventHandler(this.CalculateSum);
 			this.DetailGrid.CellButtonClick += new CustomControls.StringGrid.OnCellButtonClick(this.gridEX1_EditingCell);
 			this.DetailGrid.DarwCustomCellStyle += new CustomControls.StringGridEX.OnDarwCustomCellStyle(this.DetailGrid_DarwCustomCellStyle);
 			this.DetailGrid.CellMoveing += new CustomControls.StringGrid.OnCellMoveing(this.DetailGrid_CellMoveing);
@@ -572,8 +572,8 @@ namespace InvF
 			this.sbServiceGood.TreeModeOption = sbServiceGood_TreeModeOption0;
 			((System.Windows.Forms.Control)(this.sbServiceGood)).Visible = false;
 			this.sbServiceGood.VisualStyleManager = null;
-			this.sbServiceGood.Selected += new CustomControls.SearchBox.OnSelected(this.sbService_Selected);
-			this.sbServiceGood.Showing += new CustomControls.SearchBox.OnShowing(this.sbService_Showing);
+			this.sbServiceGood.Selected += new CustomControls.SearchBox.OnSelected(this.OpenRefCancelForm);
+			this.sbServiceGood.Showing += new CustomControls.SearchBox.OnShowing(this.DetailGrid_HeaderTextChanged);
 			// 
 			// sbUnit
 			// 
@@ -1265,8 +1265,8 @@ namespace InvF
 			this.addSubElementInv.IsCurrency = false;
 			((System.Windows.Forms.Control)(this.addSubElementInv)).Location = new System.Drawing.Point(569, 0);
 			((System.Windows.Forms.Control)(this.addSubElementInv)).Name = global::V4QsTRZi5MktxENTxj.xV81tgy5ej629n4OxK.xhanSwcQjM(18128);
-			this.addSubElementInv.ShowElementForCnt = BaseF2.AddSubElement.eShowElementMode.Show_One;
-			this.addSubElementInv.ShowElementMode = BaseF2.AddSubElement.eShowElementMode.Show_Four;
+			this.addSubElementInv.ShowElementForCnt = BaseF2.AddSubElement.eShowElementMode.None;
+			this.addSubElementInv.ShowElementMode = BaseF2.AddSubElement.eShowElementMode.Inv;
 			((System.Windows.Forms.Control)(this.addSubElementInv)).Size = new System.Drawing.Size(478, 124);
 			this.addSubElementInv.SubValue = new decimal(new int[] {
             0,
@@ -1281,7 +1281,7 @@ namespace InvF
 			this.addSubElementInv.T_Tag = 0;
 			((System.Windows.Forms.Control)(this.addSubElementInv)).TabIndex = 7;
 			((System.Windows.Forms.Control)(this.addSubElementInv)).Visible = false;
-			this.addSubElementInv.ChangeElementValue += new System.EventHandler(this.addSubElementInv_ChangeElementValue);
+			this.addSubElementInv.ChangeElementValue += new System.EventHandler(this.DetailGrid_ValueChanged);
 			// 
 			// txtSumEzafat
 			// 
@@ -1863,7 +1863,7 @@ namespace InvF
 			((System.Windows.Forms.Control)(this.sbLastYear)).Visible = false;
 			this.sbLastYear.VisualStyleManager = null;
 			this.sbLastYear.Selected += new CustomControls.SearchBox.OnSelected(this.sbLastYear_PopupSelect);
-			this.sbLastYear.Showing += new CustomControls.SearchBox.OnShowing(this.cmbLastPeriod_Showing);
+			this.sbLastYear.Showing += new CustomControls.SearchBox.OnShowing(this.cbReferFirstVoucher_SelectedItemChanged);
 			// 
 			// cmdBasePreYearRiali
 			// 
