@@ -37,7 +37,7 @@ namespace InvF
             // nothing is saved.
             if (FData.MiddleLayer.GetSessionInfo(FData.SessionId).UserRlsType == 0)
             {
-                FData.MiddleLayer.MessageCenter.ShowError(Language.GetMessage("18"));
+                FData.MiddleLayer.MessageCenter.ShowError(FData.lm.Message("18"));
                 return false;
             }
             // The price list is read for all listed headers in one call; a null result ends the
