@@ -286,7 +286,8 @@ CREATE TABLE dbo.SaleCustomer (
     DeliverCenterId int NULL,
     SaleCenterId int NULL,
     GeoDesc nvarchar(200) NULL,
-    GrandDesc nvarchar(200) NULL
+    GrandDesc nvarchar(200) NULL,
+    MainCustomerId int NULL
 )
 GO
 
