@@ -19,3 +19,58 @@ INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategory
 GO
 INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 2003, 1, 1, 1, 1, 1, 1)
 GO
+INSERT INTO dbo.SaleCustomer (CustomerCode, PersonID, InActive, MainCustomerId) VALUES (N'2', 2, 0, 1)
+GO
+CREATE TABLE dbo.SaleCar (
+    CarId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    CarName nvarchar(200) NULL,
+    MotorNumber nvarchar(200) NULL,
+    PlaqueNumber nvarchar(200) NULL,
+    CarSerial nvarchar(200) NULL,
+    PortableWiegth nvarchar(200) NULL,
+    ShasiNumber nvarchar(200) NULL,
+    Volume nvarchar(200) NULL,
+    EmptyWiegth nvarchar(200) NULL,
+    CarType int NULL,
+    OwnerType bit NULL
+)
+GO
+CREATE TABLE dbo.SaleCustomerRelated (
+    CustomerRelatedId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    CustomerId int NULL,
+    SecCustomerId int NULL
+)
+GO
+CREATE TABLE dbo.SaleCredit (
+    CreditId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    CustomerId int NULL,
+    CreditAmount decimal(18, 4) NULL,
+    CreditDate nvarchar(10) NULL,
+    CreditDayCount int NULL,
+    IsCanSaveFactor bit NULL,
+    CreditDesc nvarchar(200) NULL,
+    CashControlId int NULL
+)
+GO
+INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategoryId) VALUES (2004, N'SaleF.frmCar', N'SaleF.dll', N'تعریف خودروها', 20)
+GO
+INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 2004, 1, 1, 1, 1, 1, 1)
+GO
+INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategoryId) VALUES (2005, N'SaleF.frmCarDriver', N'SaleF.dll', N'رانندگان خودروها', 20)
+GO
+INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 2005, 1, 1, 1, 1, 1, 1)
+GO
+INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategoryId) VALUES (2006, N'SaleF.FrmCustomerRelated', N'SaleF.dll', N'مشتریان مرتبط', 20)
+GO
+INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 2006, 1, 1, 1, 1, 1, 1)
+GO
+INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategoryId) VALUES (2007, N'SaleF.frmSaleCredit', N'SaleF.dll', N'اعتبار مشتریان', 20)
+GO
+INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 2007, 1, 1, 1, 1, 1, 1)
+GO
+INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategoryId) VALUES (2008, N'SaleF.frmSaleCustomerClass', N'SaleF.dll', N'طبقه بندی مشتریان', 20)
+GO
+INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 2008, 1, 1, 1, 1, 1, 1)
+GO
+INSERT INTO dbo.SaleCar (CarName, PlaqueNumber, CarType, OwnerType) VALUES (N'خاور', N'12 ع 345', 0, 0)
+GO

@@ -109,5 +109,73 @@ namespace Erp.Tests
                 Assert.True(Find<CustomGrid>(form, "grdPerson").GridMain.RowCount > 0);
             });
         }
+
+        [Fact]
+        public void CarRefusesACarWithoutOwnershipThenSavesAndDeletesIt()
+        {
+            Open(2004, "frmCar", (data, form, boxes) =>
+            {
+                Assert.Empty(boxes);
+                Click(form, "btnBaseNew");
+                Type(form, "txtCarName", "بنز");
+                Click(form, "btnBaseSave");
+                // The refusal, then the base form's box for a save that gave no key.
+                Assert.Contains("لطفا نوع مالکیت را مشخص کنید.", boxes[0]);
+                Assert.Equal("خاور", Rows(data, "SELECT CarName FROM SaleCar"));
+                Find<CustomRadioButton>(form, "rbShared").Checked = true;
+                Click(form, "btnBaseSave");
+                Assert.Equal("خاور False; بنز True", Rows(data, "SELECT CarName, OwnerType FROM SaleCar ORDER BY CarId"));
+                Click(form, "btnBaseDelete");
+                Assert.Equal("خاور", Rows(data, "SELECT CarName FROM SaleCar"));
+            });
+        }
+
+        [Fact]
+        public void CustomerRelatedJoinsACustomerToItsMainCustomerAndParts()
+        {
+            Open(2006, "FrmCustomerRelated", (data, form, boxes) =>
+            {
+                Assert.Empty(boxes);
+                Assert.Equal(1, Find<CustomGrid>(form, "Customer2Grid").GridMain.RowCount);
+                Find<Button>(form, "btnInsert").PerformClick();
+                Assert.Equal("1 2", Rows(data, "SELECT CustomerId, SecCustomerId FROM SaleCustomerRelated"));
+                Assert.Equal(1, Find<CustomGrid>(form, "CustomerRelatedGrid").GridMain.RowCount);
+                Find<Button>(form, "btnDelete").PerformClick();
+                Assert.Equal("", Rows(data, "SELECT CustomerId FROM SaleCustomerRelated"));
+                Assert.Empty(boxes);
+            });
+        }
+
+        [Fact]
+        public void SaleCreditSavesACustomersCredit()
+        {
+            Open(2007, "frmSaleCredit", (data, form, boxes) =>
+            {
+                Assert.Empty(boxes);
+                Click(form, "btnBaseNew");
+                Choose(form, "searchBoxCustomerId", "1");
+                Type(form, "customEdit1", "5000");
+                Type(form, "customEdit2", "30");
+                Click(form, "btnBaseSave");
+                Assert.Equal("1 5000.0000 30", Rows(data, "SELECT CustomerId, CreditAmount, CreditDayCount FROM SaleCredit"));
+                Click(form, "btnBaseDelete");
+                Assert.Equal("", Rows(data, "SELECT CustomerId FROM SaleCredit"));
+            });
+        }
+
+        [Fact]
+        public void CarDriverGivesACarItsDriver()
+        {
+            Open(2005, "frmCarDriver", (data, form, boxes) =>
+            {
+                Assert.Equal(1, Find<CustomGrid>(form, "GridTop").GridMain.RowCount);
+                // The form names its controls with hidden strings: the box is taken by its field.
+                ((CustomCheckBox)form.GetType().GetField("chkShowAllPersons", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(form)).Checked = true;
+                Find<Button>(form, "btnOneToLeft").PerformClick();
+                Assert.Equal("1 1", Rows(data, "SELECT CarId, DriverId FROM SaleCarDriver"));
+                data.MiddleLayer.Open_CtrlQuery(null, data.SessionId, "DELETE FROM SaleCarDriver", out string err);
+                Assert.Empty(boxes);
+            });
+        }
     }
 }
