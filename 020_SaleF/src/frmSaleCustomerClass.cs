@@ -27,6 +27,22 @@ namespace SaleF
             InitializeComponent();
         }
 
+        public frmSaleCustomerClass(TData AData)
+            : base(AData)
+        {
+            InitializeComponent();
+            saleCustomerClass = new BaseOperationClass.Sale.SaleCustomerClass(FData.MiddleLayer);
+            commonInfo = new BaseOperationClass.Common.CommonInfo(FData.MiddleLayer, BaseOperationClass.Common.CommonInfo.TCommonType.CustomerClass);
+            FOperationClass = saleCustomerClass;
+            FOperationClass.AddRealation(saleCustomerClass.CustomerClassCode, txtCustomerClassCode, "کد");
+            FOperationClass.AddRealation(saleCustomerClass.CustomerClassDesc, txtCustomerClassDesc, "شرح");
+            FOperationClass.AddRealation(saleCustomerClass.InActive, chkInActive, "غیر فعال");
+            CB5.MethodGetData = s => commonInfo.MainShow(FData.SessionId);
+            CB5.SetDataGrid = commonInfo.SetDataGrid1;
+            CB5.KeyFieldName = commonInfo.KeyFieldName;
+            CB5.Desc1FieldName = commonInfo.CommonDesc.GridFieldName;
+        }
+
         private void InitGrid()
         {
             MainGrid.gridMain.RetrieveStructure();
@@ -141,7 +157,7 @@ namespace SaleF
             methodInfo = new BaseOperationClass.TBaseOperation.TMethodInfo(FData.MiddleLayer);
             // The grid data is filtered to the customer type chosen in CB5, so the tree only holds
             // that type's classes.
-            methodInfo.Filters.AddManualFilters("dbo.W_Sale_CustomerClass.PersonTypeId", this.CB5.KeyValue, FilterInfo.eOperationType.EQ);
+            methodInfo.Filters.AddManualFilters("dbo.SaleCustomerClass.PersonTypeId", this.CB5.KeyValue, FilterInfo.eOperationType.EQ);
             string s = string.Empty;
 
             // The data is reloaded before InitGrid, which needs the retrieved structure to find

@@ -177,5 +177,27 @@ namespace Erp.Tests
                 Assert.Empty(boxes);
             });
         }
+
+        [Fact]
+        public void SaleCustomerClassRefusesAClassWithoutItsKindThenSavesOne()
+        {
+            Open(2008, "frmSaleCustomerClass", (data, form, boxes) =>
+            {
+                Assert.Empty(boxes);
+                Click(form, "btnBaseNew");
+                Type(form, "txtCustomerClassCode", "9");
+                Type(form, "txtCustomerClassDesc", "عمده");
+                Click(form, "btnBaseSave");
+                Assert.Contains("نوع مشتری", Assert.Single(boxes));
+                Choose(form, "CB5", "مشتری");
+                Click(form, "btnBaseNew");
+                Type(form, "txtCustomerClassCode", "9");
+                Type(form, "txtCustomerClassDesc", "عمده");
+                Click(form, "btnBaseSave");
+                Assert.Equal("9 عمده 127 0", Rows(data, "SELECT CustomerClassCode, CustomerClassDesc, PersonTypeId, CustomerClassLevel FROM SaleCustomerClass WHERE CustomerClassCode = '9'"));
+                Click(form, "btnBaseDelete");
+                Assert.Equal("", Rows(data, "SELECT CustomerClassCode FROM SaleCustomerClass WHERE CustomerClassCode = '9'"));
+            });
+        }
     }
 }
