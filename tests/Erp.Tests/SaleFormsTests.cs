@@ -101,12 +101,21 @@ namespace Erp.Tests
         }
 
         [Fact]
-        public void SellerChartShowsThePersonsThatMayBecomeSellers()
+        public void SellerChartShowsThePersonsThatMayBecomeSellersAndSavesAChannel()
         {
             Open(2003, "FrmSellerChart", (data, form, boxes) =>
             {
                 Assert.Empty(boxes);
                 Assert.True(Find<CustomGrid>(form, "grdPerson").GridMain.RowCount > 0);
+                Click(form, "btnBaseNew");
+                Type(form, "txtPersonTypeCode", "5");
+                Type(form, "txtPersonTypeDesc", "شمال");
+                Click(form, "btnBaseSave");
+                Assert.Equal("5 شمال 129 0", Rows(data, "SELECT CustomerClassCode, CustomerClassDesc, PersonTypeId, CustomerClassLevel FROM SaleCustomerClass WHERE CustomerClassCode = '5'"));
+                Click(form, "btnBaseDelete");
+                Assert.Equal("", Rows(data, "SELECT CustomerClassCode FROM SaleCustomerClass WHERE CustomerClassCode = '5'"));
+                // The delete is confirmed.
+                Assert.Single(boxes);
             });
         }
 
