@@ -44,7 +44,8 @@ CREATE TABLE dbo.PersonCompnay (
     NotVisible bit NULL,
     CustomerClassId int NULL,
     ProviderClassId int NULL,
-    PersonNumber nvarchar(50) NULL
+    PersonNumber nvarchar(50) NULL,
+    AliasName nvarchar(200) NULL
 )
 GO
 

@@ -342,6 +342,13 @@ CREATE TABLE dbo.StfStaff (
 )
 GO
 
+CREATE TABLE dbo.StfBankFormat (
+    BankFormatId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    BankId int NULL,
+    BankFormatDesc nvarchar(200) NULL
+)
+GO
+
 CREATE TABLE dbo.BuyProvider (
     ProviderId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
     ProviderCode nvarchar(200) NULL,

@@ -15,7 +15,7 @@ namespace BaseOperationClass.Common
             NationalIdentity, IdentityNumber, BirthDate, BirthLocationId, BirthDesc, RegisterLocationId, RegDesc, CountryLocationId,
             CountryDesc, PersonTypeId, PersonTypeDesc, PersonTypes, TafsiliKindId, IsPerson, IsExemption5, InActive, NotVisible,
             CustomerClassId, CustomerClassDesc, ProviderClassId, ProviderClassDesc, PersonNumber, ContactId, Phone, Mobile, Address,
-            PostCode, UserName;
+            PostCode, UserName, AliasName;
 
         /// <summary>Whether the last save also wrote a related record.</summary>
         public bool IsRelatedInsertUpdate;
@@ -59,6 +59,7 @@ namespace BaseOperationClass.Common
             ProviderClassId = AddField("ProviderClassId", typeof(int));
             ProviderClassDesc = AddExpressionField("ProviderClassDesc", "(select CustomerClassDesc from SaleCustomerClass where SaleCustomerClass.CustomerClassID = PersonCompnay.ProviderClassId)", typeof(string));
             PersonNumber = AddField("PersonNumber", typeof(string));
+            AliasName = AddField("AliasName", typeof(string));
             ContactId = AddExpressionField("ContactId", "PC.ContactID", typeof(int));
             Phone = AddExpressionField("Phone", "PC.Phone", typeof(string));
             Mobile = AddExpressionField("Mobile", "PC.Mobile", typeof(string));

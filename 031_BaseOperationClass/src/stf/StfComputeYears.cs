@@ -9,19 +9,36 @@ namespace BaseOperationClass.stf
     /// <summary>The months of the staff's pay years (table StfComputeYears): each month of a year with its dates.</summary>
     public class StfComputeYears : TBaseOperation
     {
-        public FieldInfo ComputeYearID, ComputeYear, YearDesc, MonthNumber, DescMonth, StartDate, EndDate;
+        public FieldInfo ComputeYearID, ComputeYear, YearNum, YearDesc, MonthNumber, MonthNum, DescMonth, StartDate, EndDate;
 
         public StfComputeYears(MHMiddle.TMiddleLayer MiddleLayer) : base(MiddleLayer)
         {
             SetMainTable("StfComputeYears", 0, "ComputeYearID");
             ComputeYearID = AddField("ComputeYearID", typeof(int));
-            ComputeYear = AddField("ComputeYear", typeof(string));
+            ComputeYear = YearNum = AddField("ComputeYear", typeof(string));
             YearDesc = AddExpressionField("YearDesc", "cast(StfComputeYears.ComputeYear as nvarchar(10))", typeof(string));
-            MonthNumber = AddField("MonthNumber", typeof(string));
+            MonthNumber = MonthNum = AddField("MonthNumber", typeof(string));
             DescMonth = AddField("DescMonth", typeof(string));
             StartDate = AddField("StartDate", typeof(string));
             EndDate = AddField("EndDate", typeof(string));
             OrderBy = "StfComputeYears.ComputeYear, StfComputeYears.MonthNumber";
+        }
+
+        /// <summary>The months searched: the class itself, over the months that it last selected.</summary>
+        public StfComputeYears SearchProject { get { return this; } }
+
+        /// <summary>The months last selected, those of pay year AYear only when it is given.</summary>
+        public DataTable Show(int? AYear)
+        {
+            if (MainTable == null || !AYear.HasValue) return MainTable;
+            DataView v = new DataView(MainTable, "ComputeYear = '" + AYear.Value + "'", null, DataViewRowState.CurrentRows);
+            return v.ToTable();
+        }
+
+        /// <summary>The months of the pay years that MethodInfo chooses, for staff StaffId.</summary>
+        public DataTable MainShow(long SessionId, TMethodInfo MethodInfo, int StaffId, int Kind, PlaceInfo PlaceInfo)
+        {
+            return SelectRows(SessionId, MethodInfo);
         }
 
         /// <summary>The months of pay year AYear, in their order.</summary>

@@ -9,7 +9,8 @@ namespace BaseOperationClass.stf
     /// <summary>The staff (table StfStaff): a person employed, with a staff code.</summary>
     public class StfStaff : TBaseOperation
     {
-        public FieldInfo StaffID, StaffCode, PersonID, FullName, StaffSexId, ReligionId, FaithId, SourceId, InActive;
+        public FieldInfo StaffID, StaffCode, PersonID, FullName, StaffSexId, ReligionId, FaithId, SourceId, InActive,
+            NationalCode, IdentityNumber, FatherName, BirthDate, LocationBirthN, LocationPlaceIssueN;
 
         public StfStaff(MHMiddle.TMiddleLayer MiddleLayer) : base(MiddleLayer)
         {
@@ -23,8 +24,27 @@ namespace BaseOperationClass.stf
             FaithId = AddField("FaithId", typeof(int));
             SourceId = AddField("SourceId", typeof(int));
             InActive = AddField("InActive", typeof(bool));
+            NationalCode = PersonField("NationalCode", "P.NationalCode");
+            IdentityNumber = PersonField("IdentityNumber", "P.IdentityNumber");
+            FatherName = PersonField("FatherName", "P.FatherName");
+            BirthDate = PersonField("BirthDate", "P.BirthDate");
+            LocationBirthN = PersonField("LocationBirthN", "(select L.LocationDesc from ComLocation L where L.LocationID = P.BirthLocationId)");
+            LocationPlaceIssueN = PersonField("LocationPlaceIssueN", "(select L.LocationDesc from ComLocation L where L.LocationID = P.RegisterLocationId)");
             StaffCode.IsAutoNumber = true;
             OrderBy = "StfStaff.StaffCode";
+        }
+
+        /// <summary>A column of the staff's person (P in Expression).</summary>
+        private FieldInfo PersonField(string Name, string Expression)
+        {
+            return AddExpressionField(Name, "(select " + Expression + " from PersonCompnay P where P.PersonId = StfStaff.PersonID)", typeof(string));
+        }
+
+        /// <summary>The staff of the staff card, narrowed by MethodInfo; the inactive too when WithInActive.</summary>
+        public DataTable ShowMain(long SessionId, TMethodInfo MethodInfo, int? StaffId, int? PersonId, int? OfficeId, int? ComputeYearId, string ExtraFilter,
+            PlaceInfo PlaceInfo, bool WithInActive, int UserId, int? FlowChartId, bool OnlyWithCommission, bool ReadOnlyView)
+        {
+            return SelectRows(SessionId, MethodInfo, "@x0 = 1 or isnull(StfStaff.InActive, 0) = 0", WithInActive);
         }
 
         /// <summary>The active staff with their code and name only, narrowed by MethodInfo.</summary>

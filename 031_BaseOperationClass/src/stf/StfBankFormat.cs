@@ -1,0 +1,21 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+
+namespace BaseOperationClass.stf
+{
+    /// <summary>The banks' disk formats (table StfBankFormat): a format of a bank's pay disk.</summary>
+    public class StfBankFormat : TBaseOperation
+    {
+        public FieldInfo BankFormatId, BankId, BankDesc, BankFormatDesc;
+
+        public StfBankFormat(MHMiddle.TMiddleLayer MiddleLayer) : base(MiddleLayer)
+        {
+            SetMainTable("StfBankFormat", 0, "BankFormatId");
+            BankFormatId = AddField("BankFormatId", typeof(int));
+            BankId = AddField("BankId", typeof(int));
+            BankDesc = AddExpressionField("BankDesc", "(select B.BankDesc from ComBank B where B.BankID = StfBankFormat.BankId)", typeof(string));
+            BankFormatDesc = AddField("BankFormatDesc", typeof(string));
+        }
+    }
+}
