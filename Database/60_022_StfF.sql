@@ -1,5 +1,7 @@
 -- 022_StfF: the commission form's tables (BaseOperationClass.stf StfCommission, StfCommissionProperty,
--- StfCommissionPremium, StfPremium, StfCommissionDesc) and the form's row in SysForms.
+-- StfCommissionPremium, StfPremium, StfCommissionDesc), the staff card's tabs (StfStaffPayPlace,
+-- StfStaffStudyHistory, StfStaffSponsor, StfStaffSponsorCount) and its lists' common values, and the
+-- forms' rows in SysForms.
 CREATE TABLE dbo.StfCommission (
     StfCommissionId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
     FlowChartId int NULL,
@@ -71,6 +73,55 @@ CREATE TABLE dbo.StfCommissionDesc (
 )
 GO
 
+CREATE TABLE dbo.StfStaffPayPlace (
+    StaffPayPlaceId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    StaffID int NULL, PayPlaceId int NULL, BankFormatId int NULL, ComputeYearId int NULL,
+    AccountNumber nvarchar(50) NULL, CartNumber nvarchar(50) NULL, Shaba nvarchar(50) NULL
+)
+GO
+
+CREATE TABLE dbo.StfStaffStudyHistory (
+    StudyHistoryId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    StaffID int NULL, StudyLevelId int NULL, BranchID int NULL, CountryId int NULL,
+    InstituteName nvarchar(200) NULL, Avrage decimal(18, 2) NULL,
+    StartDate nvarchar(10) NULL, EndDate nvarchar(10) NULL, FinishDate nvarchar(10) NULL, GetStudyDate nvarchar(10) NULL,
+    InCommission bit NULL, IsOK bit NULL, IsStudent bit NULL, XtraDesc nvarchar(400) NULL
+)
+GO
+
+CREATE TABLE dbo.StfStaffSponsor (
+    SponsorId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    StaffID int NULL, SponsorFName nvarchar(100) NULL, SponsorLName nvarchar(100) NULL, FatherName nvarchar(100) NULL,
+    SponsorIdentityNumber nvarchar(20) NULL, NationalityCode nvarchar(20) NULL, SponsorshipBirthDate nvarchar(10) NULL,
+    BirthLocationID int NULL, ExportLocationID int NULL, SponsorTypeId int NULL, MarriageStatID int NULL, RelationTypeID int NULL,
+    SponsorSex int NULL, InActive bit NULL, SponsorshipWorkingStat bit NULL, XtraDesc nvarchar(400) NULL
+)
+GO
+
+CREATE TABLE dbo.StfStaffSponsorCount (
+    SponsorCountId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    StaffID int NULL, ComputeYearId int NULL, SponsorCount int NULL, ChildCount int NULL,
+    UnSponsorCount int NULL, UnSponsorCount1 int NULL, SecSponsorCount int NULL
+)
+GO
+
+-- The staff card's lists: pay places 2201, study branches 2202, study levels 2203, dependant types 2204,
+-- marriage states 2205, relations 2206, religions 2207 (CommonInfo.CommonTypeId).
+INSERT INTO dbo.CommonInfo (CommonCode, CommonDesc, CommonTypeId) VALUES (N'1', N'دفتر مرکزی', 2201)
+GO
+INSERT INTO dbo.CommonInfo (CommonCode, CommonDesc, CommonTypeId) VALUES (N'1', N'حسابداری', 2202)
+GO
+INSERT INTO dbo.CommonInfo (CommonCode, CommonDesc, CommonTypeId) VALUES (N'1', N'کارشناسی', 2203)
+GO
+INSERT INTO dbo.CommonInfo (CommonCode, CommonDesc, CommonTypeId) VALUES (N'1', N'همسر', 2204)
+GO
+INSERT INTO dbo.CommonInfo (CommonCode, CommonDesc, CommonTypeId) VALUES (N'1', N'متاهل', 2205)
+GO
+INSERT INTO dbo.CommonInfo (CommonCode, CommonDesc, CommonTypeId) VALUES (N'1', N'فرزند', 2206)
+GO
+INSERT INTO dbo.CommonInfo (CommonCode, CommonDesc, CommonTypeId) VALUES (N'1', N'اسلام', 2207)
+GO
+
 INSERT INTO dbo.StfPremium (PremiumDesc, IsDaily) VALUES (N'حق سرپرستی', 0)
 GO
 INSERT INTO dbo.StfPremium (PremiumDesc, IsDaily) VALUES (N'حق الزحمه روزانه', 1)
@@ -83,4 +134,8 @@ GO
 INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategoryId) VALUES (2201, N'StfF.frmCommission', N'StfF.dll', N'احکام ماموریت', 22)
 GO
 INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 2201, 1, 1, 1, 1, 1, 1)
+GO
+INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategoryId) VALUES (2202, N'StfF.frmStaff', N'StfF.dll', N'پرونده پرسنلی', 22)
+GO
+INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 2202, 1, 1, 1, 1, 1, 1)
 GO

@@ -42,24 +42,24 @@ namespace StfF
                  // Each AddRealation ties one data field to a control under the given name. An ID
                  // field and its description share a search box, so both halves of a lookup stay
                  // together.
-                 FOperationClass.AddRealation(sponsorOperation.SponsorshipBirthDate, SponsorBirthDatePicker, "dtpBirthDate");
-                 FOperationClass.AddRealation(sponsorOperation.XtraDesc, SponsorDescriptionBox, "txtDescription"); 
-                 FOperationClass.AddRealation(sponsorOperation.FatherName,SponsorFatherNameBox, "txtFatherName"); 
-                 FOperationClass.AddRealation(sponsorOperation.SponsorIdentityNumber, SponsorIdentityNoBox, "txtIdentityNo"); 
-                 FOperationClass.AddRealation(sponsorOperation.SponsorLName,SponsorLastNameBox, "txtLName");
-                 FOperationClass.AddRealation(sponsorOperation.SponsorFName, SponsorFirstNameBox, "txtName"); 
-                 FOperationClass.AddRealation(sponsorOperation.NationalityCode, SponsorNationalCodeBox, "txtNationalityCode"); 
-                 FOperationClass.AddRealation(sponsorOperation.InActive, SponsorInactiveBox, "txtOut");
-                 FOperationClass.AddRealation(sponsorOperation.SponsorshipWorkingStat, SponsorWorkingStatBox, "txtSponsorSuitableRatio");
-                 FOperationClass.AddRealation(sponsorOperation.BirthLocationID, BirthLocationSearchBox, "txtSponsorBirthLocationID");
-                 FOperationClass.AddRealation(sponsorOperation.BirthLocation, BirthLocationSearchBox, "txtSponsorBirthLocation");
-                 FOperationClass.AddRealation(sponsorOperation.SponsorTypeId, SponsorTypeSearchBox, "txtSponsorTypeID");
-                 FOperationClass.AddRealation(sponsorOperation.SponsorTypeDesc, SponsorTypeSearchBox, "txtSponsorTypeDesc");
+                 FOperationClass.AddRealation(sponsorOperation.SponsorshipBirthDate, BranchPosition, "dtpBirthDate");
+                 FOperationClass.AddRealation(sponsorOperation.XtraDesc, AddressP, "txtDescription"); 
+                 FOperationClass.AddRealation(sponsorOperation.FatherName,Tel1, "txtFatherName"); 
+                 FOperationClass.AddRealation(sponsorOperation.SponsorIdentityNumber, InsurancesNo, "txtIdentityNo"); 
+                 FOperationClass.AddRealation(sponsorOperation.SponsorLName,PosCode, "txtLName");
+                 FOperationClass.AddRealation(sponsorOperation.SponsorFName, PosShare, "txtName"); 
+                 FOperationClass.AddRealation(sponsorOperation.NationalityCode, PosNumber, "txtNationalityCode"); 
+                 FOperationClass.AddRealation(sponsorOperation.InActive, cbxIsPasport, "txtOut");
+                 FOperationClass.AddRealation(sponsorOperation.SponsorshipWorkingStat, cbxIsTile, "txtSponsorSuitableRatio");
+                 FOperationClass.AddRealation(sponsorOperation.BirthLocationID, Location1, "txtSponsorBirthLocationID");
+                 FOperationClass.AddRealation(sponsorOperation.BirthLocation, Location1, "txtSponsorBirthLocation");
+                 FOperationClass.AddRealation(sponsorOperation.SponsorTypeId, RetirementType, "txtSponsorTypeID");
+                 FOperationClass.AddRealation(sponsorOperation.SponsorTypeDesc, RetirementType, "txtSponsorTypeDesc");
 
-                 SponsorTypeSearchBox.MethodGetData = GetSponsorTypes;
-                 SponsorTypeSearchBox.SetDataGrid = CommonDescOperation.SetDataGrid1;
-                 SponsorTypeSearchBox.KeyFieldName = CommonDescOperation.KeyFieldName;
-                 SponsorTypeSearchBox.Desc1FieldName = CommonDescOperation.CommonDesc.GridFieldName;
+                 RetirementType.MethodGetData = GetSponsorTypes;
+                 RetirementType.SetDataGrid = CommonDescOperation.SetDataGrid1;
+                 RetirementType.KeyFieldName = CommonDescOperation.KeyFieldName;
+                 RetirementType.Desc1FieldName = CommonDescOperation.CommonDesc.GridFieldName;
 
                  // The birth-location list is fetched once here, with a manual BlockEqual filter
                  // on CountryID, before the search box is pointed at it.
@@ -67,35 +67,35 @@ namespace StfF
                  mi.Filters.AddManualFilters("CountryID", StringLookup.Lookup.zJS2jRU80G(163516), FilterInfo.eOperationType.BlockEqual);
                  sponsorHandlers._BirthLocation.MainShow(FData.SessionId, mi);
 
-                 BirthLocationSearchBox.MethodGetData = sponsorHandlers.GetBirthLocations;
-                 BirthLocationSearchBox.SetDataGrid = sponsorHandlers._BirthLocation.SetDataGrid1;
-                 BirthLocationSearchBox.KeyFieldName = sponsorHandlers._BirthLocation.KeyFieldName;
-                 BirthLocationSearchBox.Desc1FieldName = sponsorHandlers._BirthLocation.LocationDesc.GridFieldName;
+                 Location1.MethodGetData = sponsorHandlers.GetBirthLocations;
+                 Location1.SetDataGrid = sponsorHandlers._BirthLocation.SetDataGrid1;
+                 Location1.KeyFieldName = sponsorHandlers._BirthLocation.KeyFieldName;
+                 Location1.Desc1FieldName = sponsorHandlers._BirthLocation.LocationDesc.GridFieldName;
 
-                 FOperationClass.AddRealation(sponsorOperation.ExportLocationID, ExportLocationSearchBox, "txtExportLocationID"); 
-                 FOperationClass.AddRealation(sponsorOperation.ExportLocation, ExportLocationSearchBox, "txtExportLocation");                
+                 FOperationClass.AddRealation(sponsorOperation.ExportLocationID, Location2, "txtExportLocationID"); 
+                 FOperationClass.AddRealation(sponsorOperation.ExportLocation, Location2, "txtExportLocation");                
                  // Export locations reuse the birth-location grid setup and field names, so both
                  // boxes show the same columns.
-                 ExportLocationSearchBox.MethodGetData = sponsorHandlers.GetExportLocations;
-                 ExportLocationSearchBox.SetDataGrid = sponsorHandlers._BirthLocation.SetDataGrid1;
-                 ExportLocationSearchBox.KeyFieldName = sponsorHandlers._BirthLocation.KeyFieldName;
-                 ExportLocationSearchBox.Desc1FieldName = sponsorHandlers._BirthLocation.LocationDesc.GridFieldName;
+                 Location2.MethodGetData = sponsorHandlers.GetExportLocations;
+                 Location2.SetDataGrid = sponsorHandlers._BirthLocation.SetDataGrid1;
+                 Location2.KeyFieldName = sponsorHandlers._BirthLocation.KeyFieldName;
+                 Location2.Desc1FieldName = sponsorHandlers._BirthLocation.LocationDesc.GridFieldName;
 
 
-                 FOperationClass.AddRealation(sponsorOperation.MarriageStatID, MarriageStatusSearchBox, "txtMarriageStatusID"); 
-                 FOperationClass.AddRealation(sponsorOperation.MarriageStat, MarriageStatusSearchBox, "txtMarriageStatusDesc");   
-                 MarriageStatusSearchBox.MethodGetData = GetMarriageStatuses;
-                 MarriageStatusSearchBox.SetDataGrid = CommonDescOperation.SetDataGrid1;
-                 MarriageStatusSearchBox.KeyFieldName = CommonDescOperation.KeyFieldName;
-                 MarriageStatusSearchBox.Desc1FieldName = CommonDescOperation.CommonDesc.GridFieldName;
+                 FOperationClass.AddRealation(sponsorOperation.MarriageStatID, CompanyType, "txtMarriageStatusID"); 
+                 FOperationClass.AddRealation(sponsorOperation.MarriageStat, CompanyType, "txtMarriageStatusDesc");   
+                 CompanyType.MethodGetData = GetMarriageStatuses;
+                 CompanyType.SetDataGrid = CommonDescOperation.SetDataGrid1;
+                 CompanyType.KeyFieldName = CommonDescOperation.KeyFieldName;
+                 CompanyType.Desc1FieldName = CommonDescOperation.CommonDesc.GridFieldName;
 
 
-                 FOperationClass.AddRealation(sponsorOperation.RelationTypeID, RelationTypeSearchBox, "txtRelationTypeID"); 
-                 FOperationClass.AddRealation(sponsorOperation.RelationType, RelationTypeSearchBox, "txtRelationType");
-                 RelationTypeSearchBox.MethodGetData = GetRelationTypes;
-                 RelationTypeSearchBox.SetDataGrid = CommonDescOperation.SetDataGrid1;
-                 RelationTypeSearchBox.KeyFieldName = CommonDescOperation.KeyFieldName;
-                 RelationTypeSearchBox.Desc1FieldName = CommonDescOperation.CommonDesc.GridFieldName;
+                 FOperationClass.AddRealation(sponsorOperation.RelationTypeID, RetirementMethod, "txtRelationTypeID"); 
+                 FOperationClass.AddRealation(sponsorOperation.RelationType, RetirementMethod, "txtRelationType");
+                 RetirementMethod.MethodGetData = GetRelationTypes;
+                 RetirementMethod.SetDataGrid = CommonDescOperation.SetDataGrid1;
+                 RetirementMethod.KeyFieldName = CommonDescOperation.KeyFieldName;
+                 RetirementMethod.Desc1FieldName = CommonDescOperation.CommonDesc.GridFieldName;
              }
              else { FOperationClass = sponsorOperation; }
 
@@ -144,11 +144,11 @@ namespace StfF
                  ComputeYearsOperation = new BaseOperationClass.stf.StfComputeYears(FData.MiddleLayer);
 
                  FOperationClass = PayPlaceOperation;
-                 FOperationClass.AddRealation(PayPlaceOperation.AccountNumber, AccountNumberBox, "txtAccountNumber");
-                 FOperationClass.AddRealation(PayPlaceOperation.CartNumber, CardNumberBox, "txtCardNumber");
-                 FOperationClass.AddRealation(PayPlaceOperation.Shaba, ShabaBox, "txtShaba");
-                 FOperationClass.AddRealation(PayPlaceOperation.PayPlaceId, PayPlaceSearchBox, "txtPayPlaceID");
-                 FOperationClass.AddRealation(PayPlaceOperation.PayPlace, PayPlaceSearchBox, "txtPayPlace");
+                 FOperationClass.AddRealation(PayPlaceOperation.AccountNumber, OwnerCode, "txtAccountNumber");
+                 FOperationClass.AddRealation(PayPlaceOperation.CartNumber, ServiceTel, "txtCardNumber");
+                 FOperationClass.AddRealation(PayPlaceOperation.Shaba, OfficeCode, "txtShaba");
+                 FOperationClass.AddRealation(PayPlaceOperation.PayPlaceId, label237, "txtPayPlaceID");
+                 FOperationClass.AddRealation(PayPlaceOperation.PayPlace, label237, "txtPayPlace");
                  
                  // Bank, bank format and its ID share BankSearchBox, which shows two description
                  // columns: bank and format.
@@ -164,10 +164,10 @@ namespace StfF
 
 
 
-                 PayPlaceSearchBox.MethodGetData =GetPayPlaces;
-                 PayPlaceSearchBox.SetDataGrid = CommonDescOperation.SetDataGrid1;
-                 PayPlaceSearchBox.KeyFieldName = CommonDescOperation.KeyFieldName;
-                 PayPlaceSearchBox.Desc1FieldName = CommonDescOperation.CommonDesc.GridFieldName;
+                 label237.MethodGetData =GetPayPlaces;
+                 label237.SetDataGrid = CommonDescOperation.SetDataGrid1;
+                 label237.KeyFieldName = CommonDescOperation.KeyFieldName;
+                 label237.Desc1FieldName = CommonDescOperation.CommonDesc.GridFieldName;
 
 
                  BankSearchBox.MethodGetData = payPlaceHandlers.GetBankFormats;
@@ -255,44 +255,44 @@ namespace StfF
                  StudyHistoryOperation = new StfStaffStudyHistory(FData.MiddleLayer);
                  CommonInfoService = new BaseOperationClass.Common.CommonInfo(FData.MiddleLayer);
                  FOperationClass = StudyHistoryOperation;
-                 FOperationClass.AddRealation(StudyHistoryOperation.Avrage, AverageBox, "txtAverage");
-                 FOperationClass.AddRealation(StudyHistoryOperation.FinishDate, FinishDatePicker, "txtFinishDate");
-                 FOperationClass.AddRealation(StudyHistoryOperation.StartDate, StartDatePicker, "txtStartDate");
-                 FOperationClass.AddRealation(StudyHistoryOperation.EndDate, EndDatePicker, "txtEndDate");
+                 FOperationClass.AddRealation(StudyHistoryOperation.Avrage, StudyNumberEdit, "txtAverage");
+                 FOperationClass.AddRealation(StudyHistoryOperation.FinishDate, StudyDate1Edit, "txtFinishDate");
+                 FOperationClass.AddRealation(StudyHistoryOperation.StartDate, StudyDate2Edit, "txtStartDate");
+                 FOperationClass.AddRealation(StudyHistoryOperation.EndDate, StudyDate3Edit, "txtEndDate");
                  
-                 FOperationClass.AddRealation(StudyHistoryOperation.GetStudyDate, GetStudyDatePicker, "txtGetStudyDate");
+                 FOperationClass.AddRealation(StudyHistoryOperation.GetStudyDate, StudyDate4Edit, "txtGetStudyDate");
                  FOperationClass.AddRealation(StudyHistoryOperation.InstituteName, InstituteSearchBox, "txtInstituteName");
-                 FOperationClass.AddRealation(StudyHistoryOperation.XtraDesc, StudyDescriptionBox, "txtDescription");
-                 FOperationClass.AddRealation(StudyHistoryOperation.InCommission,InCommissionBox,"txtInCommission");
-                 FOperationClass.AddRealation(StudyHistoryOperation.IsOK,IsOkBox,"txtIsOk");
-                 FOperationClass.AddRealation(StudyHistoryOperation.IsStudent,IsStudentBox,"txtIsStudent");
-                 FOperationClass.AddRealation(StudyHistoryOperation.BranchID, StudyBranchSearchBox, "txtBranchID");
-                 FOperationClass.AddRealation(StudyHistoryOperation.StudyBranch, StudyBranchSearchBox, "txtBranchDesc");
+                 FOperationClass.AddRealation(StudyHistoryOperation.XtraDesc, StudyDescEdit, "txtDescription");
+                 FOperationClass.AddRealation(StudyHistoryOperation.InCommission,StudyCheck1,"txtInCommission");
+                 FOperationClass.AddRealation(StudyHistoryOperation.IsOK,StudyCheck2,"txtIsOk");
+                 FOperationClass.AddRealation(StudyHistoryOperation.IsStudent,StudyCheck3,"txtIsStudent");
+                 FOperationClass.AddRealation(StudyHistoryOperation.BranchID, StudySearchBox1, "txtBranchID");
+                 FOperationClass.AddRealation(StudyHistoryOperation.StudyBranch, StudySearchBox1, "txtBranchDesc");
 
 
 
 
-                 StudyBranchSearchBox.MethodGetData = GetStudyBranches;
-                 StudyBranchSearchBox.SetDataGrid = CommonDescOperation.SetDataGrid1;
-                 StudyBranchSearchBox.KeyFieldName = CommonDescOperation.KeyFieldName;
-                 StudyBranchSearchBox.Desc1FieldName = CommonDescOperation.CommonDesc.GridFieldName;
+                 StudySearchBox1.MethodGetData = GetStudyBranches;
+                 StudySearchBox1.SetDataGrid = CommonDescOperation.SetDataGrid1;
+                 StudySearchBox1.KeyFieldName = CommonDescOperation.KeyFieldName;
+                 StudySearchBox1.Desc1FieldName = CommonDescOperation.CommonDesc.GridFieldName;
 
-                 FOperationClass.AddRealation(StudyHistoryOperation.StudyLevelId, StudyLevelSearchBox, "txtStudyLevelID");
-                 FOperationClass.AddRealation(StudyHistoryOperation.StudyLevel, StudyLevelSearchBox, "txtStudyLevelDesc");
+                 FOperationClass.AddRealation(StudyHistoryOperation.StudyLevelId, StudySearchBox2, "txtStudyLevelID");
+                 FOperationClass.AddRealation(StudyHistoryOperation.StudyLevel, StudySearchBox2, "txtStudyLevelDesc");
 
-                 StudyLevelSearchBox.MethodGetData = GetStudyLevels;
-                 StudyLevelSearchBox.SetDataGrid = CommonDescOperation.SetDataGrid1;
-                 StudyLevelSearchBox.KeyFieldName = CommonDescOperation.KeyFieldName;
-                 StudyLevelSearchBox.Desc1FieldName = CommonDescOperation.CommonDesc.GridFieldName;
+                 StudySearchBox2.MethodGetData = GetStudyLevels;
+                 StudySearchBox2.SetDataGrid = CommonDescOperation.SetDataGrid1;
+                 StudySearchBox2.KeyFieldName = CommonDescOperation.KeyFieldName;
+                 StudySearchBox2.Desc1FieldName = CommonDescOperation.CommonDesc.GridFieldName;
 
 
                  CountryLocation = new BaseOperationClass.Common.ComLocation(FData.MiddleLayer);
-                 FOperationClass.AddRealation(StudyHistoryOperation.CountryId, CountrySearchBox, "txtCountryID");
-                 FOperationClass.AddRealation(StudyHistoryOperation.CountryDesc, CountrySearchBox, "txtCountryDesc");
-                 CountrySearchBox.MethodGetData = GetCountries;
-                 CountrySearchBox.SetDataGrid = CountryLocation.SetDataGrid1;
-                 CountrySearchBox.KeyFieldName = CountryLocation.KeyFieldName;
-                 CountrySearchBox.Desc1FieldName = CountryLocation.LocationDesc.GridFieldName;
+                 FOperationClass.AddRealation(StudyHistoryOperation.CountryId, StudySearchBox3, "txtCountryID");
+                 FOperationClass.AddRealation(StudyHistoryOperation.CountryDesc, StudySearchBox3, "txtCountryDesc");
+                 StudySearchBox3.MethodGetData = GetCountries;
+                 StudySearchBox3.SetDataGrid = CountryLocation.SetDataGrid1;
+                 StudySearchBox3.KeyFieldName = CountryLocation.KeyFieldName;
+                 StudySearchBox3.Desc1FieldName = CountryLocation.LocationDesc.GridFieldName;
              }
              else { FOperationClass = StudyHistoryOperation; }
 
@@ -359,7 +359,7 @@ namespace StfF
             }
              // If the form is still not in browse mode after the cancel, the person can no longer
              // be chosen.
-             if (FFormStat != TFormStat.Browse)
+             if (FFormStat != TFormStat.fsEdit)
              {
                  PersonSearchBox.Enabled = false;
              }
@@ -378,12 +378,12 @@ namespace StfF
              {
                  if (e.SelectRow.Rows[0][StringLookup.Lookup.zJS2jRU80G(164252)].ToString() == StringLookup.Lookup.zJS2jRU80G(164276))
                  {
-                     DependentSearchBox.KeyValue = null;
-                     DependentSearchBox.Desc1Value = "";
-                     DependentSearchBox.Enabled = false;
+                     Religon.KeyValue = null;
+                     Religon.Desc1Value = "";
+                     Religon.Enabled = false;
                  }
                  else
-                     DependentSearchBox.Enabled = true;
+                     Religon.Enabled = true;
              }
          }
 
@@ -395,10 +395,10 @@ namespace StfF
          {
              if (this.DesignMode) return;                                     
  
-             monthSearchBox.ShowDesc2 =BankSearchBox.ShowDesc2 = ExtraSearchBox.ShowDesc2 = true;
+             monthSearchBox.ShowDesc2 =BankSearchBox.ShowDesc2 = txtFindComand.ShowDesc2 = true;
              monthSearchBox.Desc1With = 60;
              BankSearchBox.Desc1With = 120;
-             ExtraSearchBox.Desc1With = 72;
+             txtFindComand.Desc1With = 72;
              SetBrowseMode(true);
 
              base.ShowAttachButton = true;

@@ -28,7 +28,7 @@ namespace StfF
                     return false;
                 }
 
-                if (FFormStat != TFormStat.Browse)
+                if (FFormStat != TFormStat.fsEdit)
                 {
                     SetBrowseMode(true);
                 }
@@ -175,14 +175,14 @@ namespace StfF
 
         private void ScanPrimaryDocument(object sender, EventArgs e)
         {
-            if (FFormStat == TFormStat.Browse)
+            if (FFormStat == TFormStat.fsEdit)
             {
                FData.MiddleLayer.MessageCenter.ShowMessage( "ابتدا یک کارمند را انتخاب نمایید",false);
                 return;
             }
             savedPhoto = PhotoBox.Image;
             FormScanner oFormScanner;
-            if (FFormStat != TFormStat.Browse)
+            if (FFormStat != TFormStat.fsEdit)
             {
                 oFormScanner = new FormScanner(FData, StaffOperation.MainOpInfo.TableId, Convert.ToInt32(MainGrid.GetCurrentGridRow().Cells[StaffOperation.StaffID.GridFieldName].Value), 0, true, true);
             }
@@ -211,14 +211,14 @@ namespace StfF
 
         private void ScanSecondaryDocument(object sender, EventArgs e)
         {
-            if (FFormStat == TFormStat.Browse)
+            if (FFormStat == TFormStat.fsEdit)
             {
                FData.MiddleLayer.MessageCenter.ShowMessage("ابتدا یک کارمند را انتخاب نمایید", false);
                 return;
             }
             savedDocumentImage = DocumentPictureBox.Image;
             FormScanner oFormScanner;
-            if (FFormStat != TFormStat.Browse)
+            if (FFormStat != TFormStat.fsEdit)
             {
                 oFormScanner = new FormScanner(FData, StaffOperation.MainOpInfo.TableId, Convert.ToInt32(MainGrid.GetCurrentGridRow().Cells[StaffOperation.StaffID.GridFieldName].Value), 1, true, true);
             }

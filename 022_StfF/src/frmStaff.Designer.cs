@@ -774,7 +774,7 @@ namespace StfF
             this.PieceRelize.TabIndex = 20;
             this.PieceRelize.TextHorizontalAlignment = Janus.Windows.EditControls.TextAlignment.Center;
             this.PieceRelize.VisualStyle = Janus.Windows.UI.VisualStyle.Office2007;
-            this.PieceRelize.Click += new System.EventHandler(this.DeletePrimaryDocument);
+            this.PieceRelize.Click += new System.EventHandler(this.OnDeletePhotoClick);
             // 
             // PieceCancel
             // 
@@ -1497,7 +1497,7 @@ namespace StfF
             treeModeOptionClass11.ParentDataMember = null;
             this.label237.TreeModeOption = treeModeOptionClass11;
             this.label237.VisualStyleManager = null;
-            this.label237.Selected += new CustomControls.SearchBox.OnSelected(this.OnPayPlaceSelected);
+            this.label237.Selected += new CustomControls.SearchBox.OnSelected(this.OnPayPlaceSearchSelected);
             // 
             // StudyTabPage
             // 
@@ -2525,7 +2525,7 @@ namespace StfF
             this.ClientSize = new System.Drawing.Size(1072, 619);
             this.Name = "frmStaff";
             this.Text = "?";
-            this.Load += new System.EventHandler(this.frmStaff_Load);
+            this.Load += new System.EventHandler(this.OnFormLoad);
             this.Controls.SetChildIndex(this.sbBaseMain, 0);
             this.Controls.SetChildIndex(this.gbBaseCustomFields, 0);
             this.Controls.SetChildIndex(this.toolBarBaseMain, 0);

@@ -105,7 +105,7 @@ namespace StfF
                 LoadTabData();
                 // Browse mode is entered only when the form is in some edit state; a form in None
                 // stays as it is.
-                if (FFormStat != TFormStat.None)
+                if (FFormStat != TFormStat.fsNew)
                     SetBrowseMode(true);
             }
             else
@@ -284,27 +284,27 @@ namespace StfF
 
                 FOperationClass.AddRealation(sponsorCountOperation.UnSponsorCount, unSponsorCountEdit, "Text");
 
-                FOperationClass.AddRealation(sponsorCountOperation.UnSponsorCount1, Rpc77VATue, "Text");
+                FOperationClass.AddRealation(sponsorCountOperation.UnSponsorCount1, Label56, "Text");
 
                 FOperationClass.AddRealation(sponsorCountOperation.SecSponsorCount, secSponsorCountEdit, "Text");
 
                 // The period picker feeds three fields at once: its key becomes ComputeYearId and
                 // its two description columns the month and year text.
-                FOperationClass.AddRealation(sponsorCountOperation.ComputeYearId, PFB7uCEZY2, "KeyID");
+                FOperationClass.AddRealation(sponsorCountOperation.ComputeYearId, txtFindComand, "KeyID");
 
-                FOperationClass.AddRealation(sponsorCountOperation.MonthDesc, PFB7uCEZY2, "Desc1");
+                FOperationClass.AddRealation(sponsorCountOperation.MonthDesc, txtFindComand, "Desc1");
 
-                FOperationClass.AddRealation(sponsorCountOperation.YearDesc, PFB7uCEZY2, "Desc2");
+                FOperationClass.AddRealation(sponsorCountOperation.YearDesc, txtFindComand, "Desc2");
 
                 // This filter on the session year is built but never given to the picker, so the
                 // period list is not limited by year.
                 TBaseOperation.TMethodInfo mi = new TBaseOperation.TMethodInfo(FData.MiddleLayer);
                 mi.Filters.AddManualFilters("YearIndex", FData.MiddleLayer.GetSessionInfo(FData.SessionId).YearId);
-                PFB7uCEZY2.MethodGetData = s => computeYears.SearchProject.Show((int?)null);
-                PFB7uCEZY2.SetDataGrid = computeYears.SetDataGrid1;
-                PFB7uCEZY2.KeyFieldName = computeYears.KeyFieldName;
-                PFB7uCEZY2.Desc1FieldName = computeYears.DescMonth.GridFieldName;
-                PFB7uCEZY2.Desc2FieldName = computeYears.YearDesc.GridFieldName;
+                txtFindComand.MethodGetData = s => computeYears.SearchProject.Show((int?)null);
+                txtFindComand.SetDataGrid = computeYears.SetDataGrid1;
+                txtFindComand.KeyFieldName = computeYears.KeyFieldName;
+                txtFindComand.Desc1FieldName = computeYears.DescMonth.GridFieldName;
+                txtFindComand.Desc2FieldName = computeYears.YearDesc.GridFieldName;
             }
             else
                 FOperationClass = sponsorCountOperation;
@@ -314,7 +314,113 @@ namespace StfF
             LoadTabData();
             // With no detail row for this person the form drops back to the None state.
             if (DetailGrid.GetCurrentRow(false) == null)
-                FFormStat = TFormStat.None;
+                FFormStat = TFormStat.fsNew;
+        }
+
+        private StfStaff StaffOperation;
+        private StfStaffPayPlace PayPlaceOperation;
+        private StfStaffStudyHistory StudyHistoryOperation;
+        private StfStaffSponsor sponsorOperation;
+        private StfStaffSponsorCount sponsorCountOperation;
+        private StfComputeYears ComputeYearsOperation;
+        private BaseOperationClass.Common.CommonInfo CommonDescOperation, CommonInfoService;
+        private BaseOperationClass.Common.PersonCompnay PersonInfo;
+        private BaseOperationClass.Common.ComLocation CountryLocation;
+        private SysScan ScanOperation;
+        private TBaseOperation.TMethodInfo tabMethodInfo;
+        private int previousTabIndex, _Allow;
+        private bool tabVisited, IsReadOnlyView;
+        private Image savedPhoto, savedDocumentImage;
+        private byte[] photoData, lIJ3ViaMEZ;
+
+        /// <summary>The staff's common values (CommonInfo.CommonTypeId) that the card's lists offer.</summary>
+        private const int PayPlaceType = 2201, StudyBranchType = 2202, StudyLevelType = 2203, SponsorType = 2204, MarriageStatusType = 2205, RelationType = 2206,
+            ReligionType = 2207;
+
+        public frmStaff(DataApp.TData AData)
+            : base(AData)
+        {
+            InitializeComponent();
+            StaffOperation = new StfStaff(FData.MiddleLayer);
+            PersonInfo = new BaseOperationClass.Common.PersonCompnay(FData.MiddleLayer);
+            ScanOperation = new SysScan(FData.MiddleLayer);
+            CommonDescOperation = new BaseOperationClass.Common.CommonInfo(FData.MiddleLayer);
+            FOperationClass = StaffOperation;
+            StaffOperation.AddRealation(StaffOperation.PersonID, PersonSearchBox);
+            StaffOperation.AddRealation(StaffOperation.FullName, PersonSearchBox);
+            StaffOperation.AddRealation(StaffOperation.ReligionId, Religon);
+            StaffOperation.AddRealation(StaffOperation.InActive, RankOfService);
+            PersonSearchBox.MethodGetData = s => PersonInfo.MainShow(FData.SessionId);
+            PersonSearchBox.SetDataGrid = PersonInfo.SetDataGrid1;
+            PersonSearchBox.KeyFieldName = PersonInfo.KeyFieldName;
+            PersonSearchBox.Desc1FieldName = PersonInfo.PersonFullName.GridFieldName;
+            Religon.MethodGetData = s => GetCommonValues(ReligionType);
+            Religon.SetDataGrid = CommonDescOperation.SetDataGrid1;
+            Religon.KeyFieldName = CommonDescOperation.KeyFieldName;
+            Religon.Desc1FieldName = CommonDescOperation.CommonDesc.GridFieldName;
+            StaffOperation.ResumeBinding();
+        }
+
+        /// <summary>The common values of type TypeId.</summary>
+        private DataTable GetCommonValues(int TypeId)
+        {
+            CommonDescOperation.SetCommandType(TypeId);
+            return CommonDescOperation.MainShow(FData.SessionId);
+        }
+
+        private DataTable GetPayPlaces(string filterStr) { return GetCommonValues(PayPlaceType); }
+        private DataTable GetStudyBranches(string filterStr) { return GetCommonValues(StudyBranchType); }
+        private DataTable GetStudyLevels(string filterStr) { return GetCommonValues(StudyLevelType); }
+        private DataTable GetSponsorTypes(string filterStr) { return GetCommonValues(SponsorType); }
+        private DataTable GetMarriageStatuses(string filterStr) { return GetCommonValues(MarriageStatusType); }
+        private DataTable GetRelationTypes(string filterStr) { return GetCommonValues(RelationType); }
+
+        /// <summary>The countries: the places of the first level.</summary>
+        private DataTable GetCountries(string filterStr)
+        {
+            TBaseOperation.TMethodInfo mi = new TBaseOperation.TMethodInfo(FData.MiddleLayer);
+            mi.Filters.AddManualFilters("Level", 1, FilterInfo.eOperationType.Equal);
+            return CountryLocation.MainShow(FData.SessionId, mi);
+        }
+
+        /// <summary>The pay months that ShowComputeYears chose when the box opened.</summary>
+        private DataTable GetComputeYears(string filterStr)
+        {
+            return ComputeYearsOperation.MainTable;
+        }
+
+        /// <summary>Shows the scan that was just taken: 1 the staff photo, 2 the document.</summary>
+        private void ShowScannedImage(int a)
+        {
+            LoadScanImages(a);
+        }
+
+        /// <summary>Filling the controls from a record is no change of the user's.</summary>
+        private void OnStaffFillControl(object sender, EventArgs e)
+        {
+            IsChangedFieldValue = false;
+        }
+
+        /// <summary>The bank of a pay place can be chosen only where the place has a bank format.</summary>
+        private void OnPayPlaceFillControl(object sender, EventArgs e)
+        {
+            BankSearchBox.Enabled = PayPlaceOperation.BankFormatId.Value.ToInt(0) != 0;
+        }
+
+        /// <summary>The dependants' places of birth and of issue, chosen from the places loaded with the country filter.</summary>
+        private class SponsorFormHandlers
+        {
+            public BaseOperationClass.Common.ComLocation _BirthLocation;
+            public DataTable GetBirthLocations(string filterStr) { return _BirthLocation.MainTable; }
+            public DataTable GetExportLocations(string filterStr) { return _BirthLocation.MainTable; }
+        }
+
+        /// <summary>The banks' disk formats that a pay place's bank is chosen from.</summary>
+        private class PayPlaceFormHandlers
+        {
+            public frmStaff owner;
+            public StfBankFormat _BankFormat;
+            public DataTable GetBankFormats(string filterStr) { return _BankFormat.MainShow(owner.FData.SessionId); }
         }
     }
 }

@@ -90,5 +90,61 @@ namespace Erp.Tests
             }
             answer.Stop();
         }
+    
+
+        [Fact]
+        public void StaffCardShowsSavesEditsAndDeletesAStaffAndRefusesAScanWhileBrowsing()
+        {
+            TData data = Db.Connect();
+            Rows(data, "DELETE FROM StfStaff; INSERT INTO StfStaff (StaffCode, PersonID) VALUES (N'1', 1)");
+            var boxes = new List<string>();
+            Timer answer = Ui.Boxes(boxes);
+            try
+            {
+                using (var main = Ui.Main(out data, boxes))
+                {
+                    var form = Ui.Open(main, "StfF.frmStaff", 2202, "StfF.dll");
+                    Assert.True(form != null, string.Join(" | ", boxes));
+                    Assert.Equal("frmStaff", form.GetType().Name);
+                    Assert.Empty(boxes);
+                    Assert.Equal(1, ((CustomGrid)Ui.All(form).First(c => c.Name == "MainGrid")).GridMain.RowCount);
+
+                    // Scanning a photo while a staff is only shown is refused.
+                    ((Janus.Windows.EditControls.UIButton)Ui.All(form).First(c => c.Name == "PieceCancel")).PerformClick();
+                    Application.DoEvents();
+                    Assert.Equal(new[] { "ابتدا یک کارمند را انتخاب نمایید" }, boxes);
+                    boxes.Clear();
+
+                    Click(form, "btnBaseNew");
+                    var person = (SearchBox)Ui.All(form).First(c => c.Name == "PersonSearchBox");
+                    person.Focus();
+                    person.Search("علی رضایی", true);
+                    Application.DoEvents();
+                    Assert.Equal("0012345678", Ui.All(form).First(c => c.Name == "NationalCodeEdit").Text);
+                    Click(form, "btnBaseSave");
+                    Assert.Equal(new[] { "1|1", "2|2" }, Rows(data, "SELECT StaffCode, PersonID FROM StfStaff ORDER BY StaffID"));
+
+                    var religion = (SearchBox)Ui.All(form).First(c => c.Name == "Religon");
+                    form.Activate();
+                    religion.Focus();
+                    Application.DoEvents();
+                    // Typed into the box, then looked up, as a user types a value and presses Enter.
+                    Ui.All(religion).OfType<TextBox>().First().Text = "اسلام";
+                    religion.Search("اسلام", true);
+                    Click(form, "btnBaseSave");
+                    Assert.Equal(new[] { "2|اسلام" }, Rows(data, "SELECT PersonID, (SELECT CommonDesc FROM CommonInfo WHERE CommonId = ReligionId) FROM StfStaff WHERE ReligionId IS NOT NULL"));
+
+                    Click(form, "btnBaseDelete");
+                    Assert.Equal(new[] { "1" }, Rows(data, "SELECT PersonID FROM StfStaff"));
+                    main.PrepareForClose();
+                }
+            }
+            finally
+            {
+                answer.Stop();
+                Rows(data, "DELETE FROM StfStaff");
+            }
+            Assert.Equal(new[] { "آیا از حذف 1 سطر انتخاب شده اطمینان دارید ؟" }, boxes);
+        }
     }
 }
