@@ -324,7 +324,7 @@ namespace StfF
             this.uiTabPage1.Controls.Add(this.RankOfService);
             this.uiTabPage1.Controls.Add(this.PersonelSingleInfo);
             this.uiTabPage1.Location = new System.Drawing.Point(1, 21);
-            this.uiTabPage1.Name = "uiTabPage1";
+            this.uiTabPage1.Name = "اطلاعات پرسنلی";
             this.uiTabPage1.Size = new System.Drawing.Size(1068, 180);
             this.uiTabPage1.TabStop = true;
             this.uiTabPage1.Text = "اطلاعات شخصی";
@@ -1243,7 +1243,7 @@ namespace StfF
             this.BankTabPage.Controls.Add(this.OwnerCode);
             this.BankTabPage.Controls.Add(this.label237);
             this.BankTabPage.Location = new System.Drawing.Point(1, 21);
-            this.BankTabPage.Name = "BankTabPage";
+            this.BankTabPage.Name = "اطلاعات شناسنامه";
             this.BankTabPage.Size = new System.Drawing.Size(993, 180);
             this.BankTabPage.TabStop = true;
             this.BankTabPage.Text = "محل خدمتی / محل تامین حقوق";
@@ -1515,7 +1515,7 @@ namespace StfF
             this.StudyTabPage.Controls.Add(this.StudySearchBox2);
             this.StudyTabPage.Controls.Add(this.StudySearchBox3);
             this.StudyTabPage.Location = new System.Drawing.Point(1, 21);
-            this.StudyTabPage.Name = "StudyTabPage";
+            this.StudyTabPage.Name = "تصاویر پرسنلی";
             this.StudyTabPage.Size = new System.Drawing.Size(1068, 180);
             this.StudyTabPage.TabStop = true;
             this.StudyTabPage.Text = "";
@@ -1890,7 +1890,7 @@ namespace StfF
             this.RadioTabPage.Controls.Add(this.PosShare);
             this.RadioTabPage.Controls.Add(this.PosNumber);
             this.RadioTabPage.Location = new System.Drawing.Point(1, 21);
-            this.RadioTabPage.Name = "RadioTabPage";
+            this.RadioTabPage.Name = "مشخصات مرجع";
             this.RadioTabPage.Size = new System.Drawing.Size(1105, 180);
             this.RadioTabPage.TabStop = true;
             this.RadioTabPage.Text = "اطلاعات تکمیلی";
@@ -2336,7 +2336,7 @@ namespace StfF
             this.uiTabPage4.Controls.Add(this.txtFindComand);
             this.uiTabPage4.Controls.Add(this.sponsorCountEdit);
             this.uiTabPage4.Location = new System.Drawing.Point(1, 21);
-            this.uiTabPage4.Name = "uiTabPage4";
+            this.uiTabPage4.Name = "آمار پرسنلی";
             this.uiTabPage4.Size = new System.Drawing.Size(1105, 180);
             this.uiTabPage4.TabStop = true;
             this.uiTabPage4.Text = "فایل";

@@ -345,7 +345,9 @@ namespace StfF
             PersonInfo = new BaseOperationClass.Common.PersonCompnay(FData.MiddleLayer);
             ScanOperation = new SysScan(FData.MiddleLayer);
             CommonDescOperation = new BaseOperationClass.Common.CommonInfo(FData.MiddleLayer);
+            // The staff tab is shown first, with the bindings made here: its first visit is this one.
             FOperationClass = StaffOperation;
+            tabVisited = true;
             StaffOperation.AddRealation(StaffOperation.PersonID, PersonSearchBox);
             StaffOperation.AddRealation(StaffOperation.FullName, PersonSearchBox);
             StaffOperation.AddRealation(StaffOperation.ReligionId, Religon);
@@ -358,7 +360,19 @@ namespace StfF
             Religon.SetDataGrid = CommonDescOperation.SetDataGrid1;
             Religon.KeyFieldName = CommonDescOperation.KeyFieldName;
             Religon.Desc1FieldName = CommonDescOperation.CommonDesc.GridFieldName;
+            // The other-information menu's first command saves the tab shown; its caption follows the tab.
+            var saveTab = new Janus.Windows.UI.CommandBars.UICommand("cmdSaveTab", "ذخیره اطلاعات پرسنلی");
+            saveTab.Click += (sender, e) => Save();
+            cmdOtherInfo.Commands.Add(saveTab);
             StaffOperation.ResumeBinding();
+        }
+
+        /// <summary>A tab's new row is of the staff chosen on the main grid; none is saved while no staff is chosen.</summary>
+        protected override int DoInsert(long SessionId)
+        {
+            if (MainTab.SelectedIndex != 0 && PrepareSelectedTabData() == 0)
+                return 0;
+            return base.DoInsert(SessionId);
         }
 
         /// <summary>The common values of type TypeId.</summary>

@@ -93,7 +93,7 @@ namespace Erp.Tests
     
 
         [Fact]
-        public void StaffCardShowsSavesEditsAndDeletesAStaffAndRefusesAScanWhileBrowsing()
+        public void StaffCardSavesEditsAndDeletesAStaffWithADependantAndRefusesAScanWhileBrowsing()
         {
             TData data = Db.Connect();
             Rows(data, "DELETE FROM StfStaff; INSERT INTO StfStaff (StaffCode, PersonID) VALUES (N'1', 1)");
@@ -134,6 +134,17 @@ namespace Erp.Tests
                     Click(form, "btnBaseSave");
                     Assert.Equal(new[] { "2|اسلام" }, Rows(data, "SELECT PersonID, (SELECT CommonDesc FROM CommonInfo WHERE CommonId = ReligionId) FROM StfStaff WHERE ReligionId IS NOT NULL"));
 
+                    // A dependant of the staff on the sponsor tab.
+                    var tab = (Janus.Windows.UI.Tab.UITab)Ui.All(form).First(c => c.Name == "MainTab");
+                    tab.SelectedIndex = 3;
+                    Application.DoEvents();
+                    Click(form, "btnBaseNew");
+                    Type(form, "PosShare", "مریم");
+                    Click(form, "btnBaseSave");
+                    Assert.Equal(new[] { "2|مریم" }, Rows(data, "SELECT StaffID, SponsorFName FROM StfStaffSponsor"));
+                    Assert.Equal(1, ((CustomGrid)Ui.All(form).First(c => c.Name == "DetailGrid")).GridMain.RowCount);
+                    tab.SelectedIndex = 0;
+                    Application.DoEvents();
                     Click(form, "btnBaseDelete");
                     Assert.Equal(new[] { "1" }, Rows(data, "SELECT PersonID FROM StfStaff"));
                     main.PrepareForClose();
@@ -142,7 +153,7 @@ namespace Erp.Tests
             finally
             {
                 answer.Stop();
-                Rows(data, "DELETE FROM StfStaff");
+                Rows(data, "DELETE FROM StfStaff; DELETE FROM StfStaffSponsor");
             }
             Assert.Equal(new[] { "آیا از حذف 1 سطر انتخاب شده اطمینان دارید ؟" }, boxes);
         }
