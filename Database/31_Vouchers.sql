@@ -606,3 +606,22 @@ CREATE TABLE dbo.InvDetection (
     Field8 nvarchar(200) NULL
 )
 GO
+
+-- The payments that a treasury or trade document makes towards vouchers (BaseOperationClass.Trh.TrhPayment):
+-- the paying document by kind (DocType) and id, and the one voucher, loan, cash row or return each row pays.
+CREATE TABLE dbo.TrhPayment (
+    PaymentId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    DocType int NULL,
+    DocId int NULL,
+    PaymentDate nvarchar(10) NULL,
+    Mab decimal(18, 2) NULL,
+    VoucherID int NULL,
+    BankLoanID int NULL,
+    CTDetailId int NULL,
+    RetSaleHeaderID int NULL,
+    SaleDCID int NULL,
+    BuyHeaderID int NULL,
+    BuyDCID int NULL,
+    RetBuyHeaderID int NULL
+)
+GO

@@ -266,7 +266,16 @@ namespace BaseOperationClass.SaleVoucher
             string cond = "SaleHeader.TafsiliId = @x0 and isnull(SaleHeader.IsDeleted, 0) = 0";
             if (Mode == 0) cond += " and " + RemainPayment.Expression + " > 0";
             if (Mode == 2) cond += " and SaleHeader.VoucherTypeID = @x1 and exists (select 1 from TrhDocumentHeader DH where DH.DocumentHeaderID = @x2 and DH.ReferHeaderId = SaleHeader.SaleHeaderID)";
-            return SelectRows(SessionId, null, cond, ATafsiliId, AReferVoucherTypeId, AHeaderId);
+            DataTable dt = SelectRows(SessionId, null, cond, ATafsiliId, AReferVoucherTypeId, AHeaderId);
+            if (dt == null) return null;
+            // Each voucher's payment row by the paying document (TrhPayment), which a save updates and a delete takes away.
+            dt.Columns.Add(PaymentId.GridFieldName, typeof(int));
+            dt.Columns.Add(LoanId.GridFieldName, typeof(int));
+            DataTable paid = OpenQuery(SessionId, "select PaymentId, VoucherID from TrhPayment where DocType = @p0 and DocId = @p1", DocType, AHeaderId);
+            foreach (DataRow r in dt.Rows)
+                r[PaymentId.GridFieldName] = paid?.AsEnumerable().Where(p => p["VoucherID"].Equals(r[SaleHeaderID.GridFieldName])).Select(p => p["PaymentId"]).FirstOrDefault() ?? DBNull.Value;
+            dt.AcceptChanges();
+            return dt;
         }
 
         /// <summary>

@@ -1,0 +1,92 @@
+using System;
+using System.Data;
+using System.Linq;
+
+namespace BaseOperationClass.Trh
+{
+    /// <summary>
+    /// The payments that a treasury or trade document makes towards vouchers (table TrhPayment):
+    /// the paying document by its kind (DocType, frmPayment's eDocPayment) and id, the amount and date,
+    /// and the one voucher, loan, cash row or return that each row pays.
+    /// </summary>
+    public class TrhPayment : TBaseOperation
+    {
+        public FieldInfo PaymentId, DocType, DocId, PaymentDate, Mab, VoucherID, BankLoanID, CTDetailId, RetSaleHeaderID, SaleDCID, BuyHeaderID,
+            BuyDCID, RetBuyHeaderID;
+
+        public TrhPayment(MHMiddle.TMiddleLayer MiddleLayer) : base(MiddleLayer)
+        {
+            SetMainTable("TrhPayment", 0, "PaymentId");
+            PaymentId = AddField("PaymentId", typeof(int));
+            DocType = AddField("DocType", typeof(int));
+            DocId = AddField("DocId", typeof(int));
+            PaymentDate = AddField("PaymentDate", typeof(string));
+            Mab = AddField("Mab", typeof(decimal));
+            VoucherID = AddField("VoucherID", typeof(int));
+            BankLoanID = AddField("BankLoanID", typeof(int));
+            CTDetailId = AddField("CTDetailId", typeof(int));
+            RetSaleHeaderID = AddField("RetSaleHeaderID", typeof(int));
+            SaleDCID = AddField("SaleDCID", typeof(int));
+            BuyHeaderID = AddField("BuyHeaderID", typeof(int));
+            BuyDCID = AddField("BuyDCID", typeof(int));
+            RetBuyHeaderID = AddField("RetBuyHeaderID", typeof(int));
+        }
+
+        /// <summary>The sum of what the document ADocId of kind ADocType has paid, in one row under Mab's name.</summary>
+        public DataTable GetSumMabPayment(long SessionId, int ADocType, int ADocId)
+        {
+            return OpenQuery(SessionId, "select isnull(sum(Mab), 0) as Mab from TrhPayment where DocType = @p0 and DocId = @p1", ADocType, ADocId);
+        }
+
+        /// <summary>
+        /// Saves the payment rows Rows of the paying document (the one of the id arguments that is
+        /// given; their order is the callers'): Action 1 inserts the rows without a PaymentId and
+        /// updates the others, Action 3 deletes the rows by PaymentId. Rows carry the date in Mab
+        /// and the amount in ResidualMab. All or nothing.
+        /// </summary>
+        public bool InsertUpdateBach(long SessionId, DataTable Rows, string RPBankId, string CTDetailIdDoc, string DocumentHeaderId, string PaymentWayId,
+            int Action, string RetSaleHeaderId, string SaleDCId, string BuyDCId, string RetBuyHeaderId, string FirstVoucherId, string CheckIssuanceHeaderId,
+            string BuyHeaderId)
+        {
+            string[] ids = { DocumentHeaderId, CTDetailIdDoc, RPBankId, PaymentWayId, RetSaleHeaderId, SaleDCId, RetBuyHeaderId, FirstVoucherId, CheckIssuanceHeaderId, BuyHeaderId, BuyDCId };
+            int docType = Array.FindIndex(ids, s => s != null);
+            if (docType < 0) return false;
+            string[] cols = { "VoucherID", "BankLoanID", "CTDetailId", "RetSaleHeaderID", "SaleDCID", "BuyHeaderID", "BuyDCID", "RetBuyHeaderID" };
+            try
+            {
+                using (var con = OpenConnection(SessionId))
+                using (var tr = con.BeginTransaction())
+                {
+                    foreach (DataRow r in Rows.Rows)
+                    {
+                        var cmd = new global::System.Data.SqlClient.SqlCommand("", con, tr);
+                        cmd.Parameters.AddWithValue("@id", ParamValue(r["PaymentId"]));
+                        if (Action == 3)
+                            cmd.CommandText = "delete from TrhPayment where PaymentId = @id";
+                        else
+                        {
+                            cmd.Parameters.AddWithValue("@DocType", docType);
+                            cmd.Parameters.AddWithValue("@DocId", Convert.ToInt32(ids[docType]));
+                            cmd.Parameters.AddWithValue("@PaymentDate", r["Mab"]);
+                            cmd.Parameters.AddWithValue("@Mab", r["ResidualMab"]);
+                            foreach (string c in cols)
+                                cmd.Parameters.AddWithValue("@" + c, r[c]);
+                            cmd.CommandText = r["PaymentId"] == DBNull.Value
+                                ? "insert into TrhPayment (DocType, DocId, PaymentDate, Mab, " + string.Join(", ", cols) + ") values (@DocType, @DocId, @PaymentDate, @Mab, @" + string.Join(", @", cols) + ")"
+                                : "update TrhPayment set PaymentDate = @PaymentDate, Mab = @Mab where PaymentId = @id";
+                        }
+                        cmd.ExecuteNonQuery();
+                    }
+                    tr.Commit();
+                }
+                ErrorMessage = "";
+                return true;
+            }
+            catch (Exception ex)
+            {
+                ErrorMessage = ex.Message;
+                return false;
+            }
+        }
+    }
+}
