@@ -7,8 +7,6 @@ using BaseOperationClass;
 using Janus.Windows.GridEX;
 using DataApp;
 using Janus.Windows.UI.CommandBars;
-using BaseOperationClass.Payroll;
-using BaseOperationClass.SaleBuy;
 using BaseOperationClass.SaleVoucher;
 using BaseOperationClass.System;
 using BaseOperationClass.Trh;
@@ -234,7 +232,7 @@ namespace LansaRia
 
             // Reads the whole underlying table, not the filtered view, so allocated rows hidden by
             // a grid filter are still saved.
-            var linq = ((DataView)(MainGrid.DataSource as BindingSource).DataSource).Table.AsEnumerable();
+            var linq = ((DataTable)MainGrid.gridMain.DataSource).AsEnumerable();
             foreach (DataRow row in linq.Where(HasPaymentMab))
             {
                 DataRow dr = dt.NewRow();

@@ -126,5 +126,56 @@ namespace Erp.Tests
             Assert.Equal(7, Convert.ToInt32(saved.Rows[0]["RpWayId"]));
             Assert.True(Convert.ToBoolean(saved.Rows[0]["IsHeaderDesc"]));
         }
+    
+        [Fact]
+        public void ADocumentsPaymentIsSharedOverItsVouchersAndSaved()
+        {
+            DataTable saved = null;
+            int remain = -1, related = -1, sale = 0;
+            var boxes = new List<string>();
+            Timer answer = Ui.Boxes(boxes);
+            try
+            {
+                using (var main = Ui.Main(out TData data, boxes))
+                {
+                    Query(data, "DELETE FROM TrhPayment; INSERT INTO SaleHeader (VoucherNumber, VoucherDate, VoucherTypeID, TafsiliId) VALUES (9901, N'1405/01/01', 1, 9901); "
+                        + "INSERT INTO SaleDetail (SaleHeaderID, RowMab) SELECT max(SaleHeaderID), 700 FROM SaleHeader; INSERT INTO TrhDocumentHeader (VoucherNumber, ReferHeaderId) SELECT 9901, max(SaleHeaderID) FROM SaleHeader");
+                    int doc = Convert.ToInt32(Query(data, "SELECT max(DocumentHeaderID) FROM TrhDocumentHeader").Rows[0][0]);
+                    sale = Convert.ToInt32(Query(data, "SELECT max(SaleHeaderID) FROM SaleHeader").Rows[0][0]);
+                    try
+                    {
+                        // As a treasury document opens it for the 1000 it received from tafsili 9901.
+                        var form = (Form)main.Do_Show("", "", "", 2404, false, null, null, null, true, false, new object[] { data, 0, doc, 9901, "x", (decimal?)1000m, 1, "1405/01/01" });
+                        Application.DoEvents();
+                        Assert.True(form != null, string.Join(" | ", boxes));
+                        var grid = Control<CustomGrid>(form, "MainGrid").gridMain;
+                        remain = grid.RowCount;
+                        Control<CustomRadioButton>(form, "rbRelatedDocs").Checked = true;
+                        Application.DoEvents();
+                        related = grid.RowCount;
+                        grid.GetRows()[0].IsChecked = true;
+                        Click(form, "cmdSave");
+                        saved = Query(data, "SELECT DocType, DocId, VoucherID, Mab FROM TrhPayment");
+                        Assert.Equal("300", Control<Control>(form, "txtRemainMab").Text);
+                    }
+                    finally
+                    {
+                        Query(data, "DELETE FROM TrhPayment; DELETE FROM TrhDocumentHeader WHERE DocumentHeaderID = " + doc + "; DELETE FROM SaleDetail WHERE SaleHeaderID = " + sale + "; DELETE FROM SaleHeader WHERE SaleHeaderID = " + sale);
+                    }
+                    main.PrepareForClose();
+                }
+            }
+            finally
+            {
+                answer.Stop();
+            }
+            Assert.Equal(new[] { "ثبت اطلاعات با موفقیت انجام شد." }, boxes);
+            Assert.Equal(1, remain);
+            Assert.Equal(1, related);
+            Assert.Equal(1, saved.Rows.Count);
+            Assert.Equal(0, Convert.ToInt32(saved.Rows[0]["DocType"]));
+            Assert.Equal(sale, Convert.ToInt32(saved.Rows[0]["VoucherID"]));
+            Assert.Equal(700m, Convert.ToDecimal(saved.Rows[0]["Mab"]));
+        }
     }
 }
