@@ -625,3 +625,15 @@ CREATE TABLE dbo.TrhPayment (
     RetBuyHeaderID int NULL
 )
 GO
+
+-- The ways of receipt and payment: an account offered to a treasury voucher type (BaseOperationClass.Trh.TrhRPWay).
+CREATE TABLE dbo.TrhRPWay (
+    RPWayId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    VoucherTypeId int NULL,
+    AccountId int NULL,
+    RPWayCode nvarchar(50) NULL,
+    RPWayDesc nvarchar(200) NULL,
+    ReferVoucherTypeId int NULL,
+    InActive bit NULL
+)
+GO

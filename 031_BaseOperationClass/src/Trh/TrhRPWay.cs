@@ -1,0 +1,31 @@
+namespace BaseOperationClass.Trh
+{
+    /// <summary>
+    /// The ways of receipt and payment (table TrhRPWay): each an account (moeen) offered to a
+    /// treasury voucher type, with the voucher type it may refer to, and the tafsili levels its account takes.
+    /// </summary>
+    public class TrhRPWay : TBaseOperation
+    {
+        public FieldInfo RPWayId, VoucherTypeId, AccountId, AccountFullCode, AccountDesc, RPWayCode, RPWayDesc, ReferVoucherTypeId, InActive,
+            HasTafsili, HasFifth, HasSixth, HasSeventh;
+
+        public TrhRPWay(MHMiddle.TMiddleLayer MiddleLayer) : base(MiddleLayer)
+        {
+            SetMainTable("TrhRPWay", 0, "RPWayId");
+            RPWayId = AddField("RPWayId", typeof(int));
+            VoucherTypeId = AddField("VoucherTypeId", typeof(int));
+            AccountId = AddField("AccountId", typeof(int));
+            AccountFullCode = AddExpressionField("AccountFullCode", "(select R.AccountFullCode from AccAccount R where R.AccountID = TrhRPWay.AccountId)", typeof(string));
+            AccountDesc = AddExpressionField("AccountDesc", "(select R.AccountDesc from AccAccount R where R.AccountID = TrhRPWay.AccountId)", typeof(string));
+            RPWayCode = AddField("RPWayCode", typeof(string));
+            RPWayDesc = AddField("RPWayDesc", typeof(string));
+            ReferVoucherTypeId = AddField("ReferVoucherTypeId", typeof(int));
+            InActive = AddField("InActive", typeof(bool));
+            HasTafsili = AddExpressionField("HasTafsili", "(select R.HasTafsili from AccAccount R where R.AccountID = TrhRPWay.AccountId)", typeof(bool));
+            HasFifth = AddExpressionField("HasFifth", "(select R.HasFifth from AccAccount R where R.AccountID = TrhRPWay.AccountId)", typeof(bool));
+            HasSixth = AddExpressionField("HasSixth", "(select R.HasSixth from AccAccount R where R.AccountID = TrhRPWay.AccountId)", typeof(bool));
+            HasSeventh = AddExpressionField("HasSeventh", "(select R.HasSeventh from AccAccount R where R.AccountID = TrhRPWay.AccountId)", typeof(bool));
+            OrderBy = "TrhRPWay.RPWayCode";
+        }
+    }
+}
