@@ -41,3 +41,12 @@ INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategory
 GO
 INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 2404, 1, 1, 1, 1, 1, 1)
 GO
+INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategoryId) VALUES (2405, N'LansaRia.frmRPWay', N'LansaRia.dll', N'روش های دریافت و پرداخت', 24)
+GO
+INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 2405, 1, 1, 1, 1, 1, 1)
+GO
+-- The treasury's voucher types (identity 3), whose ways of receipt and payment frmRPWay lists.
+INSERT INTO dbo.ComVoucherType (VoucherTypeID, CustomText, SystemId, VoucherTypeDesc, VoucherIdentityId, AccMode, IsConsumeCenter) VALUES (2401, N'دریافت', 24, N'دریافت', 3, 0, 0)
+GO
+INSERT INTO dbo.ComVoucherType (VoucherTypeID, CustomText, SystemId, VoucherTypeDesc, VoucherIdentityId, AccMode, IsConsumeCenter) VALUES (2402, N'پرداخت', 24, N'پرداخت', 3, 0, 0)
+GO

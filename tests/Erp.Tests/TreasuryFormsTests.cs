@@ -17,7 +17,7 @@ namespace Erp.Tests
     public class TreasuryFormsTests
     {
         /// <summary>Opens form FormId from the running main window and runs Job on it; the message boxes that came after it opened.</summary>
-        static List<string> WithForm(int FormId, string FormName, Action<TData, Form> Job)
+        static List<string> WithForm(int FormId, string FormName, Action<TData, Form> Job, string Seed = null)
         {
             var boxes = new List<string>();
             Timer answer = Ui.Boxes(boxes);
@@ -25,6 +25,7 @@ namespace Erp.Tests
             {
                 using (var main = Ui.Main(out TData data, boxes))
                 {
+                    if (Seed != null) Query(data, Seed);
                     var form = Ui.Open(main, FormName, FormId, "LansaRia.dll");
                     Assert.True(form != null, string.Join(" | ", boxes));
                     Assert.Equal(FormName, form.GetType().FullName);
@@ -176,6 +177,37 @@ namespace Erp.Tests
             Assert.Equal(0, Convert.ToInt32(saved.Rows[0]["DocType"]));
             Assert.Equal(sale, Convert.ToInt32(saved.Rows[0]["VoucherID"]));
             Assert.Equal(700m, Convert.ToDecimal(saved.Rows[0]["Mab"]));
+        }
+    
+        [Fact]
+        public void AnAccountBecomesAWayOfTheVoucherTypeAndIsEditedAndTakenAway()
+        {
+            DataTable added = null, edited = null, left = null;
+            List<string> boxes = WithForm(2405, "LansaRia.frmRPWay", (data, form) =>
+            {
+                try
+                {
+                    Control<Janus.Windows.EditControls.UIButton>(form, "btnOneToLeft").PerformClick();
+                    Application.DoEvents();
+                    added = Query(data, "SELECT VoucherTypeId, RPWayCode, RPWayDesc FROM TrhRPWay");
+                    Type(form, "txtRPWayDesc", "cash");
+                    Click(form, "Command2");
+                    edited = Query(data, "SELECT RPWayDesc FROM TrhRPWay");
+                    Control<Janus.Windows.EditControls.UIButton>(form, "btnOneToRigth").PerformClick();
+                    Application.DoEvents();
+                    left = Query(data, "SELECT RPWayId FROM TrhRPWay");
+                }
+                finally
+                {
+                    Query(data, "DELETE FROM TrhRPWay; DELETE FROM AccAccount WHERE AccountCode = N'9901'");
+                }
+            }, "DELETE FROM TrhRPWay; INSERT INTO AccAccount (AccountCode, AccountFullCode, AccountDesc, AccountLevel) VALUES (N'9901', N'1019901', N'cash box', 3)");
+            Assert.Empty(boxes);
+            Assert.Equal(1, added.Rows.Count);
+            Assert.Equal(2401, Convert.ToInt32(added.Rows[0]["VoucherTypeId"]));
+            Assert.Equal("9901", added.Rows[0]["RPWayCode"]);
+            Assert.Equal("cash", edited.Rows[0]["RPWayDesc"]);
+            Assert.Equal(0, left.Rows.Count);
         }
     }
 }
