@@ -50,3 +50,45 @@ INSERT INTO dbo.ComVoucherType (VoucherTypeID, CustomText, SystemId, VoucherType
 GO
 INSERT INTO dbo.ComVoucherType (VoucherTypeID, CustomText, SystemId, VoucherTypeDesc, VoucherIdentityId, AccMode, IsConsumeCenter) VALUES (2402, N'پرداخت', 24, N'پرداخت', 3, 0, 0)
 GO
+
+-- The cheque books placed on bank accounts (BaseOperationClass.Trh.TrhCheckPlaceMent).
+CREATE TABLE dbo.TrhCheckPlaceMent (
+    CheckPlaceMentId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    BankAccountId int NULL,
+    CheckFormatId int NULL,
+    FromNumber int NULL,
+    ToNumber int NULL,
+    Count int NULL
+)
+GO
+
+-- The vouchers of issued cheques and their cheques, pending, passed (1) or voided (2) (BaseOperationClass.TrhVoucher.TrhDocumentPayment).
+CREATE TABLE dbo.TrhCheckIssuanceHeader (
+    CheckIssuanceHeaderID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    VoucherNumber int NULL,
+    VoucherDate nvarchar(10) NULL,
+    VoucherTypeID int NULL,
+    YearId int NULL,
+    TafsiliID int NULL,
+    FifthID int NULL,
+    SixthID int NULL,
+    RPWayId int NULL,
+    CheckPlaceMentID int NULL
+)
+GO
+
+CREATE TABLE dbo.TrhCheckIssuanceDetail (
+    CheckIssuanceDetailID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    CheckIssuanceHeaderID int NULL,
+    DocNum nvarchar(50) NULL,
+    MaturityDate nvarchar(10) NULL,
+    DocPrice decimal(18, 2) NULL,
+    PaymentStatId int NULL,
+    PassDate nvarchar(10) NULL,
+    FalseDate nvarchar(10) NULL
+)
+GO
+INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategoryId) VALUES (2406, N'LansaRia.frmTrhDocumentPayment', N'LansaRia.dll', N'وصول و ابطال چک های پرداختی', 24)
+GO
+INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 2406, 1, 1, 1, 1, 1, 1)
+GO

@@ -209,5 +209,49 @@ namespace Erp.Tests
             Assert.Equal("cash", edited.Rows[0]["RPWayDesc"]);
             Assert.Equal(0, left.Rows.Count);
         }
+    
+        /// <summary>A command of a form whose key is hidden: the key is the placeholder of its number.</summary>
+        static string Hidden(int Number) => Number.ToString("D32");
+
+        /// <summary>The control that the form's field Name holds, where its name is hidden.</summary>
+        static T Field<T>(Form form, string Name) => (T)form.GetType().GetField(Name, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public).GetValue(form);
+
+        [Fact]
+        public void AnIssuedChequeIsPassedOnItsDateAndAnotherVoidedButNotWithoutADate()
+        {
+            int all = -1, pending = -1;
+            DataTable cheques = null;
+            List<string> boxes = WithForm(2406, "LansaRia.frmTrhDocumentPayment", (data, form) =>
+            {
+                try
+                {
+                    var grid = Field<CustomGrid>(form, "MainGrid");
+                    all = grid.gridMain.RowCount;
+                    Field<CustomRadioButton>(form, "rdoPending").Checked = true;
+                    Application.DoEvents();
+                    pending = grid.gridMain.RowCount;
+                    // Refused: no date given.
+                    Click(form, Hidden(98388));
+                    Field<CustomMaskEdit>(form, "txtDate").Text = "1405/02/01";
+                    Click(form, Hidden(98388));
+                    grid.gridMain.Row = 0;
+                    Click(form, Hidden(98586));
+                    cheques = Query(data, "SELECT DocNum, PaymentStatId, PassDate, FalseDate FROM TrhCheckIssuanceDetail ORDER BY DocNum");
+                }
+                finally
+                {
+                    Query(data, "DELETE FROM TrhCheckIssuanceDetail; DELETE FROM TrhCheckIssuanceHeader");
+                }
+            }, "DELETE FROM TrhCheckIssuanceDetail; DELETE FROM TrhCheckIssuanceHeader; INSERT INTO TrhCheckIssuanceHeader (VoucherNumber, VoucherDate) VALUES (1, N'1405/01/05'); "
+                + "INSERT INTO TrhCheckIssuanceDetail (CheckIssuanceHeaderID, DocNum, MaturityDate, DocPrice) SELECT max(CheckIssuanceHeaderID), N'501', N'1405/01/10', 100 FROM TrhCheckIssuanceHeader; "
+                + "INSERT INTO TrhCheckIssuanceDetail (CheckIssuanceHeaderID, DocNum, MaturityDate, DocPrice) SELECT max(CheckIssuanceHeaderID), N'502', N'1405/01/20', 200 FROM TrhCheckIssuanceHeader");
+            Assert.Equal(new[] { Hidden(96898) }, boxes);
+            Assert.Equal(2, all);
+            Assert.Equal(2, pending);
+            Assert.Equal(1, Convert.ToInt32(cheques.Rows[0]["PaymentStatId"]));
+            Assert.Equal("1405/02/01", cheques.Rows[0]["PassDate"]);
+            Assert.Equal(2, Convert.ToInt32(cheques.Rows[1]["PaymentStatId"]));
+            Assert.Equal("1405/02/01", cheques.Rows[1]["FalseDate"]);
+        }
     }
 }
