@@ -41,6 +41,7 @@ GO
 CREATE TABLE dbo.AstAsset (
     AssetID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
     AssetCode nvarchar(50) NULL,
+    LastAssetCode nvarchar(50) NULL,
     AssetDesc nvarchar(200) NULL,
     AssetPlaceID int NULL,
     CostCenterID int NULL,
@@ -79,13 +80,15 @@ CREATE TABLE dbo.AstAssetVoucher (
 )
 GO
 -- The asset vouchers' types, each under its own number as the forms name it (SysName).
-INSERT INTO dbo.ComVoucherType (VoucherTypeID, SystemId, VoucherTypeDesc, SysName) VALUES (16006, 61, N'اسقاط', 16006)
+INSERT INTO dbo.ComVoucherType (VoucherTypeID, SystemId, VoucherTypeDesc, SysName) VALUES (16006, 61, N'دارایی های در دست نصب', 16006)
 GO
-INSERT INTO dbo.ComVoucherType (VoucherTypeID, SystemId, VoucherTypeDesc, SysName) VALUES (16007, 61, N'فروش', 16007)
+INSERT INTO dbo.ComVoucherType (VoucherTypeID, SystemId, VoucherTypeDesc, SysName) VALUES (16007, 61, N'حذف دارایی ثابت', 16007)
 GO
-INSERT INTO dbo.ComVoucherType (VoucherTypeID, SystemId, VoucherTypeDesc, SysName) VALUES (16008, 61, N'مفقودی', 16008)
+INSERT INTO dbo.ComVoucherType (VoucherTypeID, SystemId, VoucherTypeDesc, SysName) VALUES (16008, 61, N'انتقال دارایی ثابت و نامشهود', 16008)
 GO
-INSERT INTO dbo.ComVoucherType (VoucherTypeID, SystemId, VoucherTypeDesc, SysName) VALUES (16009, 61, N'اهداء', 16009)
+INSERT INTO dbo.ComVoucherType (VoucherTypeID, SystemId, VoucherTypeDesc, SysName) VALUES (16009, 61, N'تبدیل دارایی نامشهود به ثابت', 16009)
+GO
+INSERT INTO dbo.ComVoucherType (VoucherTypeID, SystemId, VoucherTypeDesc, SysName) VALUES (16004, 61, N'اهداء', 16004)
 GO
 INSERT INTO dbo.ComVoucherType (VoucherTypeID, SystemId, VoucherTypeDesc, SysName) VALUES (16013, 61, N'افزایش و کاهش ارزش', 16013)
 GO
@@ -133,7 +136,11 @@ INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategory
 GO
 INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 106, 1, 1, 1, 1, 1, 1)
 GO
-INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategoryId) VALUES (107, N'AstF.frmAssetDispose', N'AstF.dll', N'اسقاط و واگذاری اموال', 61)
+INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategoryId) VALUES (107, N'AstF.frmAssetDispose', N'AstF.dll', N'حذف و انتقال اموال', 61)
 GO
 INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 107, 1, 1, 1, 1, 1, 1)
+GO
+INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategoryId) VALUES (108, N'AstF.frmAssetGift', N'AstF.dll', N'اهداء اموال', 61)
+GO
+INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 108, 1, 1, 1, 1, 1, 1)
 GO

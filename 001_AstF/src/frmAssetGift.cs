@@ -9,16 +9,11 @@ using BaseOperationClass;
 using BaseF2;
 using BaseOperationClass.AstVoucher;
 using DataApp;
-using BaseOperationClass.Classes;
 using BaseOperationClass.Common;
 using BaseOperationClass.Ast;
 using CustomControls;
-using BaseOperationClass.PayVoucher;
 using Janus.Windows.GridEX;
-using BaseOperationClass.AsrVoucher;
 using Types;
-using BaseOperationClass.LtrVoucher;
-using BaseOperationClass.GnrVoucher;
 using MHMiddle;
 using WelreVel;
 
@@ -196,7 +191,7 @@ namespace AstF
         /// </summary>
         private void sbAsset_Showing(object se)
         {
-            if (FFormStat == TFormStat.DataInserting)
+            if (FFormStat == TFormStat.fsNew)
                 this.sbAsset.MultiSelect = true;
             else
                 sbAsset.MultiSelect = false;

@@ -258,11 +258,16 @@ namespace Erp.Tests
                 using (var main = Ui.Main(out TData data, boxes))
                 {
                     Rows(data, Assets + "; INSERT INTO AstAsset (AssetCode, AssetDesc) VALUES (N'3', N'old'); INSERT INTO AstAssetVoucher (VoucherNumber, VoucherDate, VoucherTypeID, AssetID, YearID)"
-                        + " SELECT 1, N'1402/01/01', 16006, AssetID, 1 FROM AstAsset WHERE AssetCode = N'3'");
-                    const string select = "SELECT VoucherNumber, VoucherTypeID, AssetCode, AstAssetVoucher.CostCenterID, VoucherDate, VoucherDesc, YearID FROM AstAssetVoucher JOIN AstAsset ON AstAsset.AssetID = AstAssetVoucher.AssetID ORDER BY VoucherHeaderId";
+                        + " SELECT 1, N'1402/01/01', 16007, AssetID, 1 FROM AstAsset WHERE AssetCode = N'3'");
+                    const string select = "SELECT VoucherNumber, VoucherTypeID, AssetCode, AstAssetVoucher.CostCenterID, DisposeCost, VoucherDate, VoucherDesc, YearID FROM AstAssetVoucher JOIN AstAsset ON AstAsset.AssetID = AstAssetVoucher.AssetID ORDER BY VoucherHeaderId";
                     Form form = Ui.Open(main, "", 107, "");
                     var grid = (CustomGrid)Ui.All(form).First(c => c.Name == "MainGrid");
                     Assert.Empty(boxes);
+                    // The exclusions' tab: its voucher takes the asset out and has an amount.
+                    var tabs = (Janus.Windows.UI.Tab.UITab)Ui.All(form).First(c => c.Name == "uiTab1");
+                    Assert.Equal(0, grid.GridMain.RowCount);
+                    tabs.SelectedTab = tabs.TabPages.Cast<Janus.Windows.UI.Tab.UITabPage>().First(p => (string)p.Tag == "16007");
+                    Application.DoEvents();
                     Assert.Equal(1, grid.GridMain.RowCount);
 
                     Click(form, "btnBaseNew");
@@ -271,18 +276,63 @@ namespace Erp.Tests
                     Assert.Equal(2, offered.Rows.Count);
                     asset.RaiseSelected(offered.Select("AssetCode = '1'").CopyToDataTable());
                     Type(form, "edtVoucherDesc", "scrapped");
+                    Type(form, "edtDisposeCost", "700");
                     Click(form, "btnBaseSave");
                     Assert.Single(boxes);
                     Assert.Single(Rows(data, select));
 
                     Type(form, "MedVoucherDate", "1402/04/01");
                     Click(form, "btnBaseSave");
-                    Assert.Equal("2|16006|1|1|1402/04/01|scrapped|1", Rows(data, select)[1]);
+                    Assert.Equal("2|16007|1|1|700|1402/04/01|scrapped|1", Rows(data, select)[1].Replace(".00", ""));
                     Assert.Equal(2, grid.GridMain.RowCount);
                     // Ready for the next voucher, where the disposed asset is no longer offered.
                     Assert.Equal("3", Ui.All(form).First(c => c.Name == "edtAccVoucherNum").Text);
                     Assert.Equal(new[] { "2" }, asset.MethodGetData("").Rows.Cast<DataRow>().Select(r => r["AssetCode"].ToString()));
                     Assert.Single(boxes);
+                    main.PrepareForClose();
+                }
+            }
+            finally { answer.Stop(); }
+        }
+
+        [Fact]
+        public void GiftSavesThePersonAndTakesTheAssetOutAndRefusesNoPerson()
+        {
+            var boxes = new List<string>();
+            Timer answer = Ui.Boxes(boxes);
+            try
+            {
+                using (var main = Ui.Main(out TData data, boxes))
+                {
+                    Rows(data, Assets);
+                    const string select = "SELECT VoucherTypeID, AssetCode, ConsumerID, AstAssetVoucher.CostCenterID, AstAssetVoucher.AssetPlaceID, VoucherDate, VoucherDesc FROM AstAssetVoucher JOIN AstAsset ON AstAsset.AssetID = AstAssetVoucher.AssetID";
+                    Form form = Ui.Open(main, "", 108, "");
+                    Assert.Empty(boxes);
+
+                    Click(form, "btnBaseNew");
+                    var asset = (SearchBox)Ui.All(form).First(c => c.Name == "sbAsset");
+                    DataTable offered = asset.MethodGetData("");
+                    asset.RaiseSelected(offered.Select("AssetCode = '1'").CopyToDataTable());
+                    Type(form, "cmbVoucherDate", "1402/05/01");
+                    Click(form, "btnBaseSave");
+                    Assert.Single(boxes);
+                    Assert.Empty(Rows(data, select));
+
+                    var person = (SearchBox)Ui.All(form).First(c => c.Name == "sbPersonFullName");
+                    person.Focus();
+                    person.Search("علی رضایی", true);
+                    Application.DoEvents();
+                    Click(form, "btnBaseSave");
+                    Assert.Equal(new[] { "16004|1|2|1|1|1402/05/01|اهدا" }, Rows(data, select));
+                    Assert.Equal(new[] { "2" }, asset.MethodGetData("").Rows.Cast<DataRow>().Select(r => r["AssetCode"].ToString()));
+
+                    Type(form, "cmbVoucherDate", "1402/05/02");
+                    Click(form, "btnBaseSave");
+                    Assert.Equal(new[] { "16004|1|2|1|1|1402/05/02|اهدا" }, Rows(data, select));
+
+                    Click(form, "btnBaseDelete");
+                    Assert.Empty(Rows(data, select));
+                    Assert.Equal(2, boxes.Count);
                     main.PrepareForClose();
                 }
             }

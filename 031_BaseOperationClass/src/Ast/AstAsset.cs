@@ -6,44 +6,56 @@ namespace BaseOperationClass.Ast
     /// The fixed assets (table AstAsset): each with its code and description, where it stands
     /// (place, cost center, project), who uses it (UserID), its depreciation method (DepId) and the
     /// work it may do between two preventive repairs (MuchWorked); its total work so far is the
-    /// last worked-plan entry's total (AstWorkedPlane).
+    /// last worked-plan entry's total (AstWorkedPlane). Its code before the last recoding is
+    /// LastAssetCode. The gift form reads where it stands also as COST_CENTER_ID, ASSET_PLACE_ID,
+    /// PROJECT_ID and PROJECT_CENTER_ID.
     /// </summary>
     public class AstAsset : TBaseOperation
     {
-        public FieldInfo AssetID, FixedAssetID, AssetCode, AssetDesc, AssetPlaceID, AssetPlaceDesc, CostCenterID, ChkPoint, ProjectId, ProjectCenterId,
-            DepId, MuchWorked, MuchWorkedTotal;
+        public FieldInfo AssetID, FixedAssetID, AssetCode, LastAssetCode, AssetDesc, AssetPlaceID, AssetPlaceCode, AssetPlaceDesc, CostCenterID, CostCenterCode, CostCenterDesc,
+            ChkPoint, ConsumerDesc, ProjectId, ProjectCenterId, DepId, MuchWorked, MuchWorkedTotal;
 
         public AstAsset(MHMiddle.TMiddleLayer MiddleLayer) : base(MiddleLayer)
         {
             SetMainTable("AstAsset", 0, "AssetID");
-            FromClause = "AstAsset left join AstAssetPlace on (AstAssetPlace.AssetPlaceID = AstAsset.AssetPlaceID)";
+            FromClause = "AstAsset left join AstAssetPlace on (AstAssetPlace.AssetPlaceID = AstAsset.AssetPlaceID)"
+                + " left join ComCostCenter on (ComCostCenter.CostCenterID = AstAsset.CostCenterID) left join PersonCompnay on (PersonCompnay.PersonId = AstAsset.UserID)";
             OrderBy = "AstAsset.AssetCode";
             AssetID = AddField("AssetID", typeof(int));
             FixedAssetID = AddExpressionField("FixedAssetID", "AstAsset.AssetID", typeof(int));
             AssetCode = AddField("AssetCode", typeof(string));
+            LastAssetCode = AddField("LastAssetCode", typeof(string));
             AssetDesc = AddField("AssetDesc", typeof(string));
             AssetPlaceID = AddField("AssetPlaceID", typeof(int));
+            AssetPlaceCode = AddField("AssetPlaceCode", typeof(string), null, "AstAssetPlace");
             AssetPlaceDesc = AddField("AssetPlaceDesc", typeof(string), null, "AstAssetPlace");
             CostCenterID = AddField("CostCenterID", typeof(int));
+            CostCenterCode = AddField("CostCenterCode", typeof(string), null, "ComCostCenter");
+            CostCenterDesc = AddField("CostCenterDesc", typeof(string), null, "ComCostCenter");
             ChkPoint = AddField("UserID", typeof(int));
+            ConsumerDesc = AddExpressionField("ConsumerDesc", "coalesce(PersonCompnay.PersonTitle, ltrim(isnull(PersonCompnay.PersonFName, '') + ' ' + isnull(PersonCompnay.PersonLName, '')))", typeof(string));
             ProjectId = AddField("ProjectID", typeof(int));
             ProjectCenterId = AddField("ProjectCenterID", typeof(int));
             DepId = AddField("DepId", typeof(int));
             MuchWorked = AddField("MuchWorked", typeof(int));
             MuchWorkedTotal = AddExpressionField("MuchWorkedTotal", "(select MuchWorkedTotal from AstWorkedPlane where AstWorkedPlane.AssetId = AstAsset.AssetID"
                 + " and AstWorkedPlane.WorkedPlaneId = (select max(WorkedPlaneId) from AstWorkedPlane w where w.AssetId = AstAsset.AssetID))", typeof(string));
+            AddExpressionField("COST_CENTER_ID", "AstAsset.CostCenterID", typeof(int));
+            AddExpressionField("ASSET_PLACE_ID", "AstAsset.AssetPlaceID", typeof(int));
+            AddExpressionField("PROJECT_ID", "AstAsset.ProjectID", typeof(int));
+            AddExpressionField("PROJECT_CENTER_ID", "AstAsset.ProjectCenterID", typeof(int));
             AssetCode.AllowNullWhenNew = AssetDesc.AllowNullWhenNew = false;
         }
 
         /// <summary>
         /// The assets that MethodInfo picks: all of them for ShowType 0, else only those that no
-        /// disposal voucher (types 16006 to 16009) has taken out. The other arguments narrow nothing.
+        /// voucher has taken out (16007, their exclusion, or 16004, their gift). The other arguments narrow nothing.
         /// </summary>
         public DataTable MainShow(long SessionId, TMethodInfo MethodInfo, int ShowType, bool? filterByPostCurrentPlace = null, int? yearId = null, int? mali = null,
             Types.FilterInfo.eOperationType filterOperationType = Types.FilterInfo.eOperationType.Equal, int? startYearId = null, int? endYearId = null, PlaceInfo placeInfo = null)
         {
             return SelectRows(SessionId, MethodInfo, ShowType == 0 ? null
-                : "not exists (select 1 from AstAssetVoucher v where v.AssetID = AstAsset.AssetID and v.VoucherTypeID between 16006 and 16009)");
+                : "not exists (select 1 from AstAssetVoucher v where v.AssetID = AstAsset.AssetID and v.VoucherTypeID in (16007, 16004))");
         }
     }
 }

@@ -75,11 +75,34 @@ namespace BaseOperationClass.AstVoucher
         public astIncDecAsset(MHMiddle.TMiddleLayer MiddleLayer) : base(MiddleLayer) { }
     }
 
-    /// <summary>The disposals of assets (voucher types 16006 to 16009); _VoucherTypeId is the type the form was opened for, 0 for any.</summary>
+    /// <summary>The assets' installation, exclusion, transfer and conversion vouchers (types 16006 to 16009); _VoucherTypeId is the type the form was opened for, 0 for any.</summary>
     public class astDisposeAsset : AstAssetVoucher
     {
         public int _VoucherTypeId;
 
         public astDisposeAsset(MHMiddle.TMiddleLayer MiddleLayer) : base(MiddleLayer) { }
+    }
+
+    /// <summary>
+    /// The gifts of assets to persons (voucher type 16004): the person (ConsumerID) and where the
+    /// asset stood, by code and name, with the asset's former code.
+    /// </summary>
+    public class astGiftAsset : AstAssetVoucher
+    {
+        public FieldInfo ConsumerCode, ConsumerDesc, LastAssetCode, CostCenterCode, CostCenterDesc, AssetPlaceCode, AssetPlaceDesc;
+
+        public astGiftAsset(MHMiddle.TMiddleLayer MiddleLayer) : base(MiddleLayer)
+        {
+            FromClause += " left join PersonCompnay on (PersonCompnay.PersonId = AstAssetVoucher.ConsumerID)"
+                + " left join ComCostCenter on (ComCostCenter.CostCenterID = AstAssetVoucher.CostCenterID) left join AstAssetPlace on (AstAssetPlace.AssetPlaceID = AstAssetVoucher.AssetPlaceID)";
+            ConsumerCode = AddExpressionField("ConsumerCode", "PersonCompnay.PersonCode", typeof(string));
+            ConsumerDesc = AddExpressionField("ConsumerDesc", "coalesce(PersonCompnay.PersonTitle, ltrim(isnull(PersonCompnay.PersonFName, '') + ' ' + isnull(PersonCompnay.PersonLName, '')))", typeof(string));
+            LastAssetCode = AddField("LastAssetCode", typeof(string), null, "AstAsset");
+            CostCenterCode = AddField("CostCenterCode", typeof(string), null, "ComCostCenter");
+            CostCenterDesc = AddField("CostCenterDesc", typeof(string), null, "ComCostCenter");
+            AssetPlaceCode = AddField("AssetPlaceCode", typeof(string), null, "AstAssetPlace");
+            AssetPlaceDesc = AddField("AssetPlaceDesc", typeof(string), null, "AstAssetPlace");
+            ConsumerID.AllowNullWhenNew = false;
+        }
     }
 }
