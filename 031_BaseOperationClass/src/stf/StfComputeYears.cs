@@ -6,7 +6,7 @@ using Types;
 
 namespace BaseOperationClass.stf
 {
-    /// <summary>The months of the staff's pay years (table StfComputeYears): each month of a year with its dates.</summary>
+    /// <summary>The months of the staff's pay years (table StfComputeYears): each month of a year with its dates, and its place in time (orderNo).</summary>
     public class StfComputeYears : TBaseOperation
     {
         public FieldInfo ComputeYearID, ComputeYear, YearDesc, MonthNumber, DescMonth, StartDate, EndDate;
@@ -21,6 +21,7 @@ namespace BaseOperationClass.stf
             DescMonth = AddField("DescMonth", typeof(string));
             StartDate = AddField("StartDate", typeof(string));
             EndDate = AddField("EndDate", typeof(string));
+            AddExpressionField("orderNo", "cast(StfComputeYears.ComputeYear as int) * 100 + cast(StfComputeYears.MonthNumber as int)", typeof(int));
             OrderBy = "StfComputeYears.ComputeYear, StfComputeYears.MonthNumber";
         }
 
