@@ -49,7 +49,9 @@ CREATE TABLE dbo.AstAsset (
     ProjectID int NULL,
     ProjectCenterID int NULL,
     DepId int NULL,
-    MuchWorked int NULL
+    MuchWorked int NULL,
+    OfficePrice decimal(18, 2) NULL,
+    FinalDepreciation decimal(18, 2) NULL
 )
 GO
 CREATE TABLE dbo.AstWorkedPlane (
@@ -77,6 +79,36 @@ CREATE TABLE dbo.AstAssetVoucher (
     ProjectId int NULL,
     ProjectCenterId int NULL,
     ReferVoucherTypeId int NULL
+)
+GO
+CREATE TABLE dbo.AstSaleHeader (
+    VoucherHeaderId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    VoucherNumber int NULL,
+    VoucherDate nvarchar(10) NULL,
+    SalePrice decimal(18, 2) NULL,
+    SaleDesc nvarchar(200) NULL,
+    InActive bit NULL,
+    AccountId int NULL,
+    CustomerId int NULL,
+    AccVoucherNum int NULL,
+    ReferVoucherTypeId int NULL
+)
+GO
+CREATE TABLE dbo.AstSaleDetail (
+    VoucherDetailId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    VoucherHeaderId int NULL,
+    RowNum int NULL,
+    ReferID int NULL,
+    Ref_Number nvarchar(50) NULL,
+    AssetId int NULL,
+    OfficePrice decimal(18, 2) NULL,
+    FinalDepreciation decimal(18, 2) NULL,
+    EndPrice decimal(18, 2) NULL,
+    Quantity decimal(18, 2) NULL,
+    UnitId int NULL,
+    Description nvarchar(200) NULL,
+    FinancialVoucherId int NULL,
+    FinancialVoucherNumber int NULL
 )
 GO
 -- The asset vouchers' types, each under its own number as the forms name it (SysName).
@@ -143,4 +175,8 @@ GO
 INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategoryId) VALUES (108, N'AstF.frmAssetGift', N'AstF.dll', N'اهداء اموال', 61)
 GO
 INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 108, 1, 1, 1, 1, 1, 1)
+GO
+INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategoryId) VALUES (109, N'AstF.AssetSale', N'AstF.dll', N'فروش اموال', 61)
+GO
+INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 109, 1, 1, 1, 1, 1, 1)
 GO

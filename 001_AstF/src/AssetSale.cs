@@ -61,18 +61,18 @@ namespace AstF
 
             // Each call links a header field to a control and passes a detail field index as the
             // third argument.
-            _operationclass.AddRealation(_astSale.AccVoucherNum, this.txtAccVoucherNum, _astSale.Detail.ReferID.FieldIndex);
-            _operationclass.AddRealation(_astSale.ReferVoucherTypeId, this.sbRefer, _astSale.Detail.AssetId.FieldIndex);
-            _operationclass.AddRealation(_astSale.ReferVoucherTypeDesc, this.sbRefer, _astSale.Detail.Ref_Number.FieldIndex);
-            _operationclass.AddRealation(_astSale.VoucherDate, this.dpVoucherDate, _astSale.Detail.AssetCode.FieldIndex);
-            _operationclass.AddRealation(_astSale.SalePrice, this.txtSalePrice, _astSale.Detail.AssetDesc.FieldIndex);
-            _operationclass.AddRealation(_astSale.SaleDesc, this.txtSaleDesc, _astSale.Detail.EndPrice.FieldIndex);
-            _operationclass.AddRealation(_astSale.VoucherNumber, this.txtVoucherNumber, _astSale.Detail.FinalDepreciation.FieldIndex);
-            _operationclass.AddRealation(_astSale.InActive, this.chkInActive, _astSale.Detail.OfficePrice.FieldIndex);
+            _operationclass.AddRealation(_astSale.AccVoucherNum, this.txtAccVoucherNum);
+            _operationclass.AddRealation(_astSale.ReferVoucherTypeId, this.sbRefer);
+            _operationclass.AddRealation(_astSale.ReferVoucherTypeDesc, this.sbRefer);
+            _operationclass.AddRealation(_astSale.VoucherDate, this.dpVoucherDate);
+            _operationclass.AddRealation(_astSale.SalePrice, this.txtSalePrice);
+            _operationclass.AddRealation(_astSale.SaleDesc, this.txtSaleDesc);
+            _operationclass.AddRealation(_astSale.VoucherNumber, this.txtVoucherNumber);
+            _operationclass.AddRealation(_astSale.InActive, this.chkInActive);
 
-            _operationclass.AddRealation(_astSale.AccountId, this.sbAccount, _astSale.Detail.Description.FieldIndex);
-            _operationclass.AddRealation(_astSale.AccountCode, this.sbAccount, _astSale.Detail.FinancialVoucherNumber.FieldIndex);
-            _operationclass.AddRealation(_astSale.AccountDesc, this.sbAccount, _astSale.Detail.FinancialVoucherId.FieldIndex);
+            _operationclass.AddRealation(_astSale.AccountId, this.sbAccount);
+            _operationclass.AddRealation(_astSale.AccountCode, this.sbAccount);
+            _operationclass.AddRealation(_astSale.AccountDesc, this.sbAccount);
             // The typed filter text is ignored; the full account list is loaded and filtered by
             // the search box itself.
             this.sbAccount.MethodGetData += delegate(string filterStr) { return _Account.MoeenShow(FData.SessionId, null); };
@@ -83,8 +83,8 @@ namespace AstF
 
 
 
-            _operationclass.AddRealation(_astSale.CustomerId, this.sbCustomer, _astSale.Detail.Quantity.FieldIndex);
-            _operationclass.AddRealation(_astSale.CustomerName, this.sbCustomer, _astSale.Detail.UnitId.FieldIndex);
+            _operationclass.AddRealation(_astSale.CustomerId, this.sbCustomer);
+            _operationclass.AddRealation(_astSale.CustomerName, this.sbCustomer);
             // The filter text is ignored here as well.
             this.sbCustomer.MethodGetData += delegate(string filterStr) { return _customer.MainShowLimitColumn(FData.SessionId, null, null); };
             this.sbCustomer.SetDataGrid = _customer.SetDataGrid1;

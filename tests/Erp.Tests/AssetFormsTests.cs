@@ -338,5 +338,56 @@ namespace Erp.Tests
             }
             finally { answer.Stop(); }
         }
+
+        [Fact]
+        public void SaleSavesItsAssetsRowsAndTakesThemOutAndRefusesNoBuyer()
+        {
+            var boxes = new List<string>();
+            Timer answer = Ui.Boxes(boxes);
+            try
+            {
+                using (var main = Ui.Main(out TData data, boxes))
+                {
+                    Rows(data, Assets + "; DELETE FROM AstSaleDetail; DELETE FROM AstSaleHeader; UPDATE AstAsset SET OfficePrice = 1000, FinalDepreciation = 300");
+                    Form form = Ui.Open(main, "", 109, "");
+                    Assert.Empty(boxes);
+                    // The master-detail form's commands and date box go by hidden names: they are found by their fields.
+                    var fields = System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic;
+                    System.Action<string> click = name =>
+                    {
+                        object command = typeof(BaseF2.frmMasterDetail).GetField(name, fields).GetValue(form);
+                        Ui.All(form).OfType<ToolStrip>().SelectMany(t => t.Items.Cast<ToolStripItem>()).First(i => i.Tag == command).PerformClick();
+                        Application.DoEvents();
+                    };
+
+                    click("btnNew");
+                    ((Control)typeof(BaseF2.frmMasterDetail).GetField("dpVoucherDate", fields).GetValue(form)).Text = "1402/06/01";
+                    Type(form, "txtSalePrice", "900");
+                    var asset = (SearchBox)Ui.All(form).First(c => c.Name == "sbAsset");
+                    DataRow chosen = asset.MethodGetData("").Select("AssetCode = '1'").Single();
+                    DataTable rows = (DataTable)Ui.All(form).OfType<StringGridEX>().First().stringGrid.DataSource;
+                    DataRow row = rows.NewRow();
+                    foreach (string column in new[] { "AssetId", "AssetCode", "AssetDesc", "OfficePrice", "FinalDepreciation", "EndPrice" })
+                        row[column] = chosen[column == "AssetId" ? "AssetID" : column];
+                    rows.Rows.Add(row);
+                    click("btnSave");
+                    // Refused without its buyer: the form keeps the failure's message out of a box.
+                    Assert.Empty(boxes);
+                    Assert.Empty(Rows(data, "SELECT * FROM AstSaleHeader"));
+
+                    var buyer = (SearchBox)Ui.All(form).First(c => c.Name == "sbCustomer");
+                    buyer.Focus();
+                    buyer.Search("علی رضایی", true);
+                    Application.DoEvents();
+                    click("btnSave");
+                    Assert.Equal(new[] { "1|1402/06/01|900|2" }, Rows(data, "SELECT VoucherNumber, VoucherDate, CAST(SalePrice AS int), CustomerId FROM AstSaleHeader"));
+                    Assert.Equal(new[] { "1|1000|300|700" }, Rows(data, "SELECT AssetCode, CAST(AstSaleDetail.OfficePrice AS int), CAST(AstSaleDetail.FinalDepreciation AS int), CAST(EndPrice AS int) FROM AstSaleDetail JOIN AstAsset ON AstAsset.AssetID = AstSaleDetail.AssetId"));
+                    Assert.Equal(new[] { "2" }, asset.MethodGetData("").Rows.Cast<DataRow>().Select(r => r["AssetCode"].ToString()));
+                    Assert.Empty(boxes);
+                    main.PrepareForClose();
+                }
+            }
+            finally { answer.Stop(); }
+        }
     }
 }

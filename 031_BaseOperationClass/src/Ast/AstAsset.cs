@@ -5,7 +5,8 @@ namespace BaseOperationClass.Ast
     /// <summary>
     /// The fixed assets (table AstAsset): each with its code and description, where it stands
     /// (place, cost center, project), who uses it (UserID), its depreciation method (DepId) and the
-    /// work it may do between two preventive repairs (MuchWorked); its total work so far is the
+    /// work it may do between two preventive repairs (MuchWorked), its price (OfficePrice), the
+    /// depreciation taken from it so far (FinalDepreciation) and so its value (EndPrice); its total work so far is the
     /// last worked-plan entry's total (AstWorkedPlane). Its code before the last recoding is
     /// LastAssetCode. The gift form reads where it stands also as COST_CENTER_ID, ASSET_PLACE_ID,
     /// PROJECT_ID and PROJECT_CENTER_ID.
@@ -13,7 +14,7 @@ namespace BaseOperationClass.Ast
     public class AstAsset : TBaseOperation
     {
         public FieldInfo AssetID, FixedAssetID, AssetCode, LastAssetCode, AssetDesc, AssetPlaceID, AssetPlaceCode, AssetPlaceDesc, CostCenterID, CostCenterCode, CostCenterDesc,
-            ChkPoint, ConsumerDesc, ProjectId, ProjectCenterId, DepId, MuchWorked, MuchWorkedTotal;
+            ChkPoint, ConsumerDesc, ProjectId, ProjectCenterId, DepId, MuchWorked, MuchWorkedTotal, OfficePrice, FinalDepreciation, EndPrice;
 
         public AstAsset(MHMiddle.TMiddleLayer MiddleLayer) : base(MiddleLayer)
         {
@@ -40,6 +41,9 @@ namespace BaseOperationClass.Ast
             MuchWorked = AddField("MuchWorked", typeof(int));
             MuchWorkedTotal = AddExpressionField("MuchWorkedTotal", "(select MuchWorkedTotal from AstWorkedPlane where AstWorkedPlane.AssetId = AstAsset.AssetID"
                 + " and AstWorkedPlane.WorkedPlaneId = (select max(WorkedPlaneId) from AstWorkedPlane w where w.AssetId = AstAsset.AssetID))", typeof(string));
+            OfficePrice = AddField("OfficePrice", typeof(decimal));
+            FinalDepreciation = AddField("FinalDepreciation", typeof(decimal));
+            EndPrice = AddExpressionField("EndPrice", "isnull(AstAsset.OfficePrice, 0) - isnull(AstAsset.FinalDepreciation, 0)", typeof(decimal));
             AddExpressionField("COST_CENTER_ID", "AstAsset.CostCenterID", typeof(int));
             AddExpressionField("ASSET_PLACE_ID", "AstAsset.AssetPlaceID", typeof(int));
             AddExpressionField("PROJECT_ID", "AstAsset.ProjectID", typeof(int));
@@ -49,13 +53,16 @@ namespace BaseOperationClass.Ast
 
         /// <summary>
         /// The assets that MethodInfo picks: all of them for ShowType 0, else only those that no
-        /// voucher has taken out (16007, their exclusion, or 16004, their gift). The other arguments narrow nothing.
+        /// voucher has taken out (16007, their exclusion, or 16004, their gift) and no sale has sold.
+        /// The other arguments narrow nothing.
         /// </summary>
         public DataTable MainShow(long SessionId, TMethodInfo MethodInfo, int ShowType, bool? filterByPostCurrentPlace = null, int? yearId = null, int? mali = null,
-            Types.FilterInfo.eOperationType filterOperationType = Types.FilterInfo.eOperationType.Equal, int? startYearId = null, int? endYearId = null, PlaceInfo placeInfo = null)
+            Types.FilterInfo.eOperationType filterOperationType = Types.FilterInfo.eOperationType.Equal, int? startYearId = null, int? endYearId = null, PlaceInfo placeInfo = null,
+            bool withPlace = false, object extra1 = null, object extra2 = null, int extra3 = 0)
         {
             return SelectRows(SessionId, MethodInfo, ShowType == 0 ? null
-                : "not exists (select 1 from AstAssetVoucher v where v.AssetID = AstAsset.AssetID and v.VoucherTypeID in (16007, 16004))");
+                : "not exists (select 1 from AstAssetVoucher v where v.AssetID = AstAsset.AssetID and v.VoucherTypeID in (16007, 16004))"
+                + " and not exists (select 1 from AstSaleDetail s where s.AssetId = AstAsset.AssetID)");
         }
     }
 }
