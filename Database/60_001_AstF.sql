@@ -78,7 +78,13 @@ CREATE TABLE dbo.AstAssetVoucher (
     ConsumerID int NULL,
     ProjectId int NULL,
     ProjectCenterId int NULL,
-    ReferVoucherTypeId int NULL
+    ReferVoucherTypeId int NULL,
+    TrLastAssetCode nvarchar(50) NULL,
+    TrCostCenterCode nvarchar(50) NULL,
+    TrCostCenterDesc nvarchar(200) NULL,
+    TrAssetPlaceCode nvarchar(50) NULL,
+    TrAssetPlaceDesc nvarchar(200) NULL,
+    TrConsumer nvarchar(200) NULL
 )
 GO
 CREATE TABLE dbo.AstSaleHeader (
@@ -121,6 +127,8 @@ GO
 INSERT INTO dbo.ComVoucherType (VoucherTypeID, SystemId, VoucherTypeDesc, SysName) VALUES (16009, 61, N'تبدیل دارایی نامشهود به ثابت', 16009)
 GO
 INSERT INTO dbo.ComVoucherType (VoucherTypeID, SystemId, VoucherTypeDesc, SysName) VALUES (16004, 61, N'اهداء', 16004)
+GO
+INSERT INTO dbo.ComVoucherType (VoucherTypeID, SystemId, VoucherTypeDesc, SysName) VALUES (16010, 61, N'انتقال اموال', 16010)
 GO
 INSERT INTO dbo.ComVoucherType (VoucherTypeID, SystemId, VoucherTypeDesc, SysName) VALUES (16013, 61, N'افزایش و کاهش ارزش', 16013)
 GO
@@ -179,4 +187,8 @@ GO
 INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategoryId) VALUES (109, N'AstF.AssetSale', N'AstF.dll', N'فروش اموال', 61)
 GO
 INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 109, 1, 1, 1, 1, 1, 1)
+GO
+INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategoryId) VALUES (110, N'AstF.frmAssetTransfer', N'AstF.dll', N'انتقال اموال', 61)
+GO
+INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 110, 1, 1, 1, 1, 1, 1)
 GO

@@ -389,5 +389,51 @@ namespace Erp.Tests
             }
             finally { answer.Stop(); }
         }
+
+        [Fact]
+        public void TransferKeepsWhereTheAssetStoodMovesItAndRefusesNoPlace()
+        {
+            var boxes = new List<string>();
+            Timer answer = Ui.Boxes(boxes);
+            try
+            {
+                using (var main = Ui.Main(out TData data, boxes))
+                {
+                    Rows(data, Assets + "; DELETE FROM AstAssetPlace; INSERT INTO AstAssetPlace (AssetPlaceCode, AssetPlaceDesc, PlaceLevel) VALUES (N'A', N'office', 1), (N'B', N'store', 1);"
+                        + " UPDATE AstAsset SET UserID = 2, AssetPlaceID = (SELECT AssetPlaceID FROM AstAssetPlace WHERE AssetPlaceCode = N'A') WHERE AssetCode = N'1'");
+                    const string select = "SELECT VoucherTypeID, VoucherDate, TrCostCenterCode, TrAssetPlaceDesc, TrConsumer, CostCenterID FROM AstAssetVoucher";
+                    const string where = "SELECT AssetCode, CostCenterID, AssetPlaceDesc FROM AstAsset JOIN AstAssetPlace ON AstAssetPlace.AssetPlaceID = AstAsset.AssetPlaceID";
+                    Form form = Ui.Open(main, "", 110, "");
+                    Assert.Empty(boxes);
+
+                    Click(form, "btnBaseNew");
+                    foreach (var (box, code) in new[] { ("sbAsset", "1"), ("sbCostCenter", "1001") })
+                    {
+                        var search = (SearchBox)Ui.All(form).First(c => c.Name == box);
+                        search.Focus();
+                        search.Search(code, true);
+                        Application.DoEvents();
+                    }
+                    Type(form, "edVoucherDate", "1402/07/01");
+                    Click(form, "btnBaseSave");
+                    Assert.Single(boxes);
+                    Assert.Empty(Rows(data, select));
+
+                    var place = (SearchBox)Ui.All(form).First(c => c.Name == "sbLastAssetPlace");
+                    place.Focus();
+                    place.Search("B", true);
+                    Application.DoEvents();
+                    Click(form, "btnBaseSave");
+                    Assert.Equal(new[] { "16010|1402/07/01|10|office|علی رضایی|2" }, Rows(data, select));
+                    Assert.Equal(new[] { "1|2|store" }, Rows(data, where));
+
+                    Click(form, "btnBaseDelete");
+                    Assert.Empty(Rows(data, select));
+                    Assert.Equal(2, boxes.Count);
+                    main.PrepareForClose();
+                }
+            }
+            finally { answer.Stop(); }
+        }
     }
 }

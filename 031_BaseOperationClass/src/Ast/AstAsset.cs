@@ -9,7 +9,7 @@ namespace BaseOperationClass.Ast
     /// depreciation taken from it so far (FinalDepreciation) and so its value (EndPrice); its total work so far is the
     /// last worked-plan entry's total (AstWorkedPlane). Its code before the last recoding is
     /// LastAssetCode. The gift form reads where it stands also as COST_CENTER_ID, ASSET_PLACE_ID,
-    /// PROJECT_ID and PROJECT_CENTER_ID.
+    /// PROJECT_ID and PROJECT_CENTER_ID, and its projects' names as ProjectDesc and ProjectCenterDesc.
     /// </summary>
     public class AstAsset : TBaseOperation
     {
@@ -48,6 +48,8 @@ namespace BaseOperationClass.Ast
             AddExpressionField("ASSET_PLACE_ID", "AstAsset.AssetPlaceID", typeof(int));
             AddExpressionField("PROJECT_ID", "AstAsset.ProjectID", typeof(int));
             AddExpressionField("PROJECT_CENTER_ID", "AstAsset.ProjectCenterID", typeof(int));
+            AddExpressionField("ProjectDesc", "(select ProjectDesc from ComProject where ComProject.ProjectId = AstAsset.ProjectID)", typeof(string));
+            AddExpressionField("ProjectCenterDesc", "(select ProjectDesc from ComProject where ComProject.ProjectId = AstAsset.ProjectCenterID)", typeof(string));
             AssetCode.AllowNullWhenNew = AssetDesc.AllowNullWhenNew = false;
         }
 
@@ -63,6 +65,21 @@ namespace BaseOperationClass.Ast
             return SelectRows(SessionId, MethodInfo, ShowType == 0 ? null
                 : "not exists (select 1 from AstAssetVoucher v where v.AssetID = AstAsset.AssetID and v.VoucherTypeID in (16007, 16004))"
                 + " and not exists (select 1 from AstSaleDetail s where s.AssetId = AstAsset.AssetID)");
+        }
+
+        /// <summary>
+        /// The assets still in hand (as MainShow gives them for a ShowType other than 0), each
+        /// with where it stands as a transfer shows it: SourceVoucherNumber (its former code),
+        /// TrCostCenterCode, TrCostCenterDesc, TrAssetPlaceCode, TrAssetPlaceDesc and TrConsumer.
+        /// </summary>
+        public DataTable MainShowForTransfer(long SessionId, TMethodInfo MethodInfo, PlaceInfo PlaceInfo)
+        {
+            DataTable dt = MainShow(SessionId, MethodInfo, 1);
+            if (dt == null) return null;
+            foreach (var c in new[] { new[] { "SourceVoucherNumber", "LastAssetCode" }, new[] { "TrCostCenterCode", "CostCenterCode" }, new[] { "TrCostCenterDesc", "CostCenterDesc" },
+                new[] { "TrAssetPlaceCode", "AssetPlaceCode" }, new[] { "TrAssetPlaceDesc", "AssetPlaceDesc" }, new[] { "TrConsumer", "ConsumerDesc" } })
+                dt.Columns.Add(c[0], typeof(string), "[" + c[1] + "]");
+            return dt;
         }
     }
 }

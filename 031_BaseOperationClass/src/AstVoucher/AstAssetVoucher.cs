@@ -105,4 +105,58 @@ namespace BaseOperationClass.AstVoucher
             ConsumerID.AllowNullWhenNew = false;
         }
     }
+
+    /// <summary>
+    /// The transfers of assets (voucher type 16010) to another cost center, place, consumer and
+    /// project: where the asset stood before is kept as text (the Tr fields); a saved transfer
+    /// moves the asset.
+    /// </summary>
+    public class astTransferAsset : AstAssetVoucher
+    {
+        public FieldInfo TrLastAssetCode, TrCostCenterCode, TrCostCenterDesc, TrAssetPlaceCode, TrAssetPlaceDesc, TrConsumer, LastAssetCode, CostCenterCode, CostCenterDesc,
+            AssetPlaceCode, AssetPlaceDesc, ConsumerDesc, ProjectDesc, ProjectCenterDesc;
+
+        public astTransferAsset(MHMiddle.TMiddleLayer MiddleLayer) : base(MiddleLayer)
+        {
+            FromClause += " left join PersonCompnay on (PersonCompnay.PersonId = AstAssetVoucher.ConsumerID)"
+                + " left join ComCostCenter on (ComCostCenter.CostCenterID = AstAssetVoucher.CostCenterID) left join AstAssetPlace on (AstAssetPlace.AssetPlaceID = AstAssetVoucher.AssetPlaceID)";
+            TrLastAssetCode = AddField("TrLastAssetCode", typeof(string));
+            TrCostCenterCode = AddField("TrCostCenterCode", typeof(string));
+            TrCostCenterDesc = AddField("TrCostCenterDesc", typeof(string));
+            TrAssetPlaceCode = AddField("TrAssetPlaceCode", typeof(string));
+            TrAssetPlaceDesc = AddField("TrAssetPlaceDesc", typeof(string));
+            TrConsumer = AddField("TrConsumer", typeof(string));
+            LastAssetCode = AddField("LastAssetCode", typeof(string), null, "AstAsset");
+            CostCenterCode = AddField("CostCenterCode", typeof(string), null, "ComCostCenter");
+            CostCenterDesc = AddField("CostCenterDesc", typeof(string), null, "ComCostCenter");
+            AssetPlaceCode = AddField("AssetPlaceCode", typeof(string), null, "AstAssetPlace");
+            AssetPlaceDesc = AddField("AssetPlaceDesc", typeof(string), null, "AstAssetPlace");
+            ConsumerDesc = AddExpressionField("ConsumerDesc", "coalesce(PersonCompnay.PersonTitle, ltrim(isnull(PersonCompnay.PersonFName, '') + ' ' + isnull(PersonCompnay.PersonLName, '')))", typeof(string));
+            ProjectDesc = AddExpressionField("ProjectDesc", "(select ProjectDesc from ComProject where ComProject.ProjectId = AstAssetVoucher.ProjectId)", typeof(string));
+            ProjectCenterDesc = AddExpressionField("ProjectCenterDesc", "(select ProjectDesc from ComProject where ComProject.ProjectId = AstAssetVoucher.ProjectCenterId)", typeof(string));
+            CostCenterID.AllowNullWhenNew = AssetPlaceID.AllowNullWhenNew = false;
+        }
+
+        /// <summary>Saves the transfer of the assets AssetIds, then moves each to where the transfer sends it; the last row's key, 0 when either fails.</summary>
+        public new int MainInsert(long SessionId, List<object> AssetIds)
+        {
+            int key = base.MainInsert(SessionId, AssetIds);
+            var asset = new Ast.AstAsset(FMiddleLayer);
+            foreach (object id in key > 0 ? AssetIds : new List<object>())
+            {
+                asset.AssetID.Value = id;
+                asset.CostCenterID.Value = CostCenterID.Value;
+                asset.AssetPlaceID.Value = AssetPlaceID.Value;
+                asset.ChkPoint.Value = ConsumerID.Value;
+                asset.ProjectId.Value = ProjectId.Value;
+                asset.ProjectCenterId.Value = ProjectCenterId.Value;
+                if (!asset.MainUpdate(SessionId, new List<FieldInfo> { asset.CostCenterID, asset.AssetPlaceID, asset.ChkPoint, asset.ProjectId, asset.ProjectCenterId }))
+                {
+                    ErrorMessage = asset.ErrorMessage;
+                    return 0;
+                }
+            }
+            return key;
+        }
+    }
 }
