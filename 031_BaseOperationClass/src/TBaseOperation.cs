@@ -709,11 +709,12 @@ namespace BaseOperationClass
         }
 
         /// <summary>
-        /// Gives each auto-number field of a new record the next number: one more than the
-        /// highest in its table.
+        /// Gives each auto-number field of a new record (one with no key yet) the next number: one
+        /// more than the highest in its table. A saved record keeps its number.
         /// </summary>
         public void SetAutoNumberField(long SessionId)
         {
+            if (GetKeyValue() != 0) return;
             foreach (FieldInfo f in FFields.Where(x => x.IsAutoNumber && x.IsMainField))
             {
                 DataTable dt = OpenQuery(SessionId, "select max(" + f.FieldName + ") from " + MainOpInfo.TableName);
