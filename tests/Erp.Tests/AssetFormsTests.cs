@@ -220,6 +220,10 @@ namespace Erp.Tests
                     Form form = Ui.Open(main, "", 106, "");
                     Assert.Empty(boxes);
                     Assert.Equal(1, ((CustomGrid)Ui.All(form).First(c => c.Name == "MainGrid")).GridMain.RowCount);
+                    // The voucher shown on opening keeps its number when it is edited.
+                    Type(form, "m_VoucherDesc", "seen");
+                    Click(form, "btnBaseSave");
+                    Assert.Equal(new[] { "1|16013|2||||1402/01/01|seen" }, Rows(data, select));
 
                     Click(form, "btnBaseNew");
                     var asset = (SearchBox)Ui.All(form).First(c => c.Name == "m_AssetID");
