@@ -1,6 +1,5 @@
 using BaseF2;
 using BaseOperationClass.Common;
-using BaseOperationClass.CreatorInformations;
 using BaseOperationClass.InvVoucher;
 using static BaseOperationClass.TBaseOperation;
 using CustomControls;
@@ -41,12 +40,12 @@ namespace InvF
             {
                 if (dtServiceGood == null)
                 {
-                    MessageCenter.ShowMessageError(Translate.xHanSwcqjM(10521));
+                    MessageCenter.ShowMessageError(V4QsTRZi5MktxENTxj.xV81tgy5ej629n4OxK.xhanSwcQjM(10521));
                     return null;
                 }
                 if (dtServiceGood.Rows.Count <= 0)
                 {
-                    MessageCenter.ShowMessage(Translate.xHanSwcqjM(10539));
+                    MessageCenter.ShowMessage(V4QsTRZi5MktxENTxj.xV81tgy5ej629n4OxK.xhanSwcQjM(10539));
                     DetailGrid.Focus();
                     return null;
                 }
@@ -54,7 +53,7 @@ namespace InvF
                 // processing continues rather than returning.
                 if (dtServiceGood.Rows.Count > 1)
                 {
-                    MessageCenter.ShowMessage(Translate.xHanSwcqjM(10581));
+                    MessageCenter.ShowMessage(V4QsTRZi5MktxENTxj.xV81tgy5ej629n4OxK.xhanSwcQjM(10581));
                     DetailGrid.Focus();
                 }
                 // Matches only rows holding both the first matched item's id and this exact
@@ -103,7 +102,7 @@ namespace InvF
 
         protected void AddBarCodeColumn()
         {
-            if (SysSetting.InvSetting.IsActiveBarCode)
+            if (FData.SysSetting.InvSetting.IsActiveBarCode)
             {
                 var BarCode = new ColumnInfo(_Main.Detail.BarCode.GridFieldName, _Main.Detail.BarCode.Caption, _Main.Detail.BarCode.Width);
                 BarCode.ColumnType = ColumnInfo.eColumnType.NormalText;
@@ -186,7 +185,7 @@ namespace InvF
             {
                 // Any failure while totalling is shown to the user instead of propagating out of
                 // the form.
-                MessageCenter.ShowError(ex.Message, DateTime.Now, 0, Translate.xHanSwcqjM(10606), false);
+                MessageCenter.ShowError(ex.Message, DateTime.Now, 0, V4QsTRZi5MktxENTxj.xV81tgy5ej629n4OxK.xhanSwcQjM(10606), false);
             }
         }
 
@@ -217,19 +216,19 @@ namespace InvF
         {
             // The created box is kept in a field and added to uiPanel1Container before being
             // returned.
-            this.ako9QgffiF = new CustomControls.SearchBox();
+            this.sbProperty = new CustomControls.SearchBox();
 
-            this.ako9QgffiF.VisualStyleManager = (Janus.Windows.Common.VisualStyleManager)FData.StyleManager;
-            this.ako9QgffiF.ShowDesc2 = false;
-            this.ako9QgffiF.ReOpenDataTable = true;
-            this.uiPanel1Container.Controls.Add(this.ako9QgffiF);
-            this.ako9QgffiF.SetDataGrid = U9Jka0uyJK.SetDataGrid1;
-            this.ako9QgffiF.KeyFieldName = NDbk4BD3CP.PropertyLDesc.GridFieldName;
-            this.ako9QgffiF.Desc1FieldName = NDbk4BD3CP.PropertyLDesc.GridFieldName;
-            this.ako9QgffiF.Name = "sbProperty";
-            this.ako9QgffiF.Showing += new SearchBox.OnShowing(this.sbProperty_Showing);
+            this.sbProperty.VisualStyleManager = (Janus.Windows.Common.VisualStyleManager)FData.StyleManager;
+            this.sbProperty.ShowDesc2 = false;
+            this.sbProperty.ReOpenDataTable = true;
+            this.uiPanel1Container.Controls.Add(this.sbProperty);
+            this.sbProperty.SetDataGrid = _CommonInfo.SetDataGrid1;
+            this.sbProperty.KeyFieldName = _ComPropertyInfo.PropertyLDesc.GridFieldName;
+            this.sbProperty.Desc1FieldName = _ComPropertyInfo.PropertyLDesc.GridFieldName;
+            this.sbProperty.Name = "sbProperty";
+            this.sbProperty.Showing += new SearchBox.OnShowing(this.sbProperty_Showing);
 
-            return this.ako9QgffiF;
+            return this.sbProperty;
         }
 
         protected void SetColumnVisible(StringGridEX grid)
@@ -238,11 +237,11 @@ namespace InvF
                 dr => dr["PropertyPropId"].ToIntN().HasValue
                     ).Select(dr => dr["PropertyPropId"].ToIntN()).ToArray();
 
-            if (aJUkqKOSkZ != null)
+            if (_ServiceGoodsInfo != null)
             {
                 // Quantity columns are refreshed first; editability and the formula then depend on
                 // the current row, so nothing more happens without one.
-                aJUkqKOSkZ.ShowHideQuantityColumns(DetailGrid, false);
+                _ServiceGoodsInfo.ShowHideQuantityColumns(DetailGrid, false);
 
                 var rowProp = grid.stringGrid.GetCurrentRow() as DataRow;
                 if (rowProp == null)
@@ -274,10 +273,10 @@ namespace InvF
 
                     return tableInfo;
                 };
-            (sender as SearchBox).SetDataGrid = this.NDbk4BD3CP.SetDataGrid1;
+            (sender as SearchBox).SetDataGrid = this._ComPropertyInfo.SetDataGrid1;
 
-            ((BaseOperationClass.TBaseOperation.FieldInfo)NDbk4BD3CP.PropertyLDesc).Caption = grid.Caption;
-            ((BaseOperationClass.TBaseOperation.FieldInfo)NDbk4BD3CP.PropertyLDesc).Visible = true;
+            ((BaseOperationClass.TBaseOperation.FieldInfo)_ComPropertyInfo.PropertyLDesc).Caption = grid.Caption;
+            ((BaseOperationClass.TBaseOperation.FieldInfo)_ComPropertyInfo.PropertyLDesc).Visible = true;
         }
 
         private void DetailGrid_BeforeOpeningCalendar(object sender, StringGridEX.BeforeOpeningCalendarEventArgs e)
@@ -305,7 +304,7 @@ namespace InvF
         /// </summary>
         protected void CalculateQuanByProperty()
         {
-            var formula = SysSetting.InvSetting.QuantityFormula;
+            var formula = FData.SysSetting.InvSetting.QuantityFormula;
             // An empty formula setting disables quantity calculation entirely.
             if (formula == "")
                 return;
@@ -336,14 +335,14 @@ namespace InvF
                 // The formula is evaluated by the database as a SELECT expression.
                 string Query = "Select " + formula + " as Quantity";
                 string _UserMessage;
-                decimal qua = Convert.ToDecimal(Open_CtrlQuery(null, SessionId, Query, out _UserMessage).Rows[0]["Quantity"]);
+                decimal qua = Convert.ToDecimal(FData.MiddleLayer.Open_CtrlQuery(null, FData.SessionId, Query, out _UserMessage).Rows[0]["Quantity"]);
                 // Result rounded to four places, e.g. 1.23456 becomes 1.2346.
                 qua = Math.Round(qua, 4);
                 DetailGrid.stringGrid.CurrentRow.Cells[_Main.Detail.Quantity.GridFieldName].Value = qua;
             }
             catch (Exception e)
             {
-                MessageCenter.ShowError(e.Message, DateTime.Now, 0, Translate.xHanSwcqjM(10639), false);
+                MessageCenter.ShowError(e.Message, DateTime.Now, 0, V4QsTRZi5MktxENTxj.xV81tgy5ej629n4OxK.xhanSwcQjM(10639), false);
             }
         }
 
@@ -351,7 +350,7 @@ namespace InvF
         {
             // Rows are appended to the table held in SelectedIds itself, so repeated calls
             // accumulate rows there.
-            DataTable SearchBoxValues = SelectedIds;
+            DataTable SearchBoxValues = FData.SelectedIds;
             foreach (ColumnInfo item in DetailGrid.stringGrid.ColInfo.Where(row => row.InfoTag is PropertyInfp))
             {
                 // Null and description properties are skipped here, unlike GetAllPropertyValue
@@ -368,7 +367,7 @@ namespace InvF
         protected DataTable GetAllPropertyValue()
         {
 
-            DataTable SearchBoxValues = SelectedIds;
+            DataTable SearchBoxValues = FData.SelectedIds;
             foreach (ColumnInfo item in DetailGrid.stringGrid.ColInfo.Where(row => row.InfoTag is PropertyInfp))
             {
 

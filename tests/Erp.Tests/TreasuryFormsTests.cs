@@ -17,7 +17,7 @@ namespace Erp.Tests
     public class TreasuryFormsTests
     {
         /// <summary>Opens form FormId from the running main window and runs Job on it; the message boxes that came after it opened.</summary>
-        static List<string> WithForm(int FormId, string FormName, Action<TData, Form> Job)
+        static List<string> WithForm(int FormId, string FormName, Action<TData, Form> Job, string Seed = null)
         {
             var boxes = new List<string>();
             Timer answer = Ui.Boxes(boxes);
@@ -25,6 +25,7 @@ namespace Erp.Tests
             {
                 using (var main = Ui.Main(out TData data, boxes))
                 {
+                    if (Seed != null) Query(data, Seed);
                     var form = Ui.Open(main, FormName, FormId, "LansaRia.dll");
                     Assert.True(form != null, string.Join(" | ", boxes));
                     Assert.Equal(FormName, form.GetType().FullName);
@@ -125,6 +126,132 @@ namespace Erp.Tests
             Assert.Equal(1, saved.Rows.Count);
             Assert.Equal(7, Convert.ToInt32(saved.Rows[0]["RpWayId"]));
             Assert.True(Convert.ToBoolean(saved.Rows[0]["IsHeaderDesc"]));
+        }
+    
+        [Fact]
+        public void ADocumentsPaymentIsSharedOverItsVouchersAndSaved()
+        {
+            DataTable saved = null;
+            int remain = -1, related = -1, sale = 0;
+            var boxes = new List<string>();
+            Timer answer = Ui.Boxes(boxes);
+            try
+            {
+                using (var main = Ui.Main(out TData data, boxes))
+                {
+                    Query(data, "DELETE FROM TrhPayment; INSERT INTO SaleHeader (VoucherNumber, VoucherDate, VoucherTypeID, TafsiliId) VALUES (9901, N'1405/01/01', 1, 9901); "
+                        + "INSERT INTO SaleDetail (SaleHeaderID, RowMab) SELECT max(SaleHeaderID), 700 FROM SaleHeader; INSERT INTO TrhDocumentHeader (VoucherNumber, ReferHeaderId) SELECT 9901, max(SaleHeaderID) FROM SaleHeader");
+                    int doc = Convert.ToInt32(Query(data, "SELECT max(DocumentHeaderID) FROM TrhDocumentHeader").Rows[0][0]);
+                    sale = Convert.ToInt32(Query(data, "SELECT max(SaleHeaderID) FROM SaleHeader").Rows[0][0]);
+                    try
+                    {
+                        // As a treasury document opens it for the 1000 it received from tafsili 9901.
+                        var form = (Form)main.Do_Show("", "", "", 2404, false, null, null, null, true, false, new object[] { data, 0, doc, 9901, "x", (decimal?)1000m, 1, "1405/01/01" });
+                        Application.DoEvents();
+                        Assert.True(form != null, string.Join(" | ", boxes));
+                        var grid = Control<CustomGrid>(form, "MainGrid").gridMain;
+                        remain = grid.RowCount;
+                        Control<CustomRadioButton>(form, "rbRelatedDocs").Checked = true;
+                        Application.DoEvents();
+                        related = grid.RowCount;
+                        grid.GetRows()[0].IsChecked = true;
+                        Click(form, "cmdSave");
+                        saved = Query(data, "SELECT DocType, DocId, VoucherID, Mab FROM TrhPayment");
+                        Assert.Equal("300", Control<Control>(form, "txtRemainMab").Text);
+                    }
+                    finally
+                    {
+                        Query(data, "DELETE FROM TrhPayment; DELETE FROM TrhDocumentHeader WHERE DocumentHeaderID = " + doc + "; DELETE FROM SaleDetail WHERE SaleHeaderID = " + sale + "; DELETE FROM SaleHeader WHERE SaleHeaderID = " + sale);
+                    }
+                    main.PrepareForClose();
+                }
+            }
+            finally
+            {
+                answer.Stop();
+            }
+            Assert.Equal(new[] { "ثبت اطلاعات با موفقیت انجام شد." }, boxes);
+            Assert.Equal(1, remain);
+            Assert.Equal(1, related);
+            Assert.Equal(1, saved.Rows.Count);
+            Assert.Equal(0, Convert.ToInt32(saved.Rows[0]["DocType"]));
+            Assert.Equal(sale, Convert.ToInt32(saved.Rows[0]["VoucherID"]));
+            Assert.Equal(700m, Convert.ToDecimal(saved.Rows[0]["Mab"]));
+        }
+    
+        [Fact]
+        public void AnAccountBecomesAWayOfTheVoucherTypeAndIsEditedAndTakenAway()
+        {
+            DataTable added = null, edited = null, left = null;
+            List<string> boxes = WithForm(2405, "LansaRia.frmRPWay", (data, form) =>
+            {
+                try
+                {
+                    Control<Janus.Windows.EditControls.UIButton>(form, "btnOneToLeft").PerformClick();
+                    Application.DoEvents();
+                    added = Query(data, "SELECT VoucherTypeId, RPWayCode, RPWayDesc FROM TrhRPWay");
+                    Type(form, "txtRPWayDesc", "cash");
+                    Click(form, "Command2");
+                    edited = Query(data, "SELECT RPWayDesc FROM TrhRPWay");
+                    Control<Janus.Windows.EditControls.UIButton>(form, "btnOneToRigth").PerformClick();
+                    Application.DoEvents();
+                    left = Query(data, "SELECT RPWayId FROM TrhRPWay");
+                }
+                finally
+                {
+                    Query(data, "DELETE FROM TrhRPWay; DELETE FROM AccAccount WHERE AccountCode = N'9901'");
+                }
+            }, "DELETE FROM TrhRPWay; INSERT INTO AccAccount (AccountCode, AccountFullCode, AccountDesc, AccountLevel) VALUES (N'9901', N'1019901', N'cash box', 3)");
+            Assert.Empty(boxes);
+            Assert.Equal(1, added.Rows.Count);
+            Assert.Equal(2401, Convert.ToInt32(added.Rows[0]["VoucherTypeId"]));
+            Assert.Equal("9901", added.Rows[0]["RPWayCode"]);
+            Assert.Equal("cash", edited.Rows[0]["RPWayDesc"]);
+            Assert.Equal(0, left.Rows.Count);
+        }
+    
+        /// <summary>A command of a form whose key is hidden: the key is the placeholder of its number.</summary>
+        static string Hidden(int Number) => Number.ToString("D32");
+
+        /// <summary>The control that the form's field Name holds, where its name is hidden.</summary>
+        static T Field<T>(Form form, string Name) => (T)form.GetType().GetField(Name, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public).GetValue(form);
+
+        [Fact]
+        public void AnIssuedChequeIsPassedOnItsDateAndAnotherVoidedButNotWithoutADate()
+        {
+            int all = -1, pending = -1;
+            DataTable cheques = null;
+            List<string> boxes = WithForm(2406, "LansaRia.frmTrhDocumentPayment", (data, form) =>
+            {
+                try
+                {
+                    var grid = Field<CustomGrid>(form, "MainGrid");
+                    all = grid.gridMain.RowCount;
+                    Field<CustomRadioButton>(form, "rdoPending").Checked = true;
+                    Application.DoEvents();
+                    pending = grid.gridMain.RowCount;
+                    // Refused: no date given.
+                    Click(form, Hidden(98388));
+                    Field<CustomMaskEdit>(form, "txtDate").Text = "1405/02/01";
+                    Click(form, Hidden(98388));
+                    grid.gridMain.Row = 0;
+                    Click(form, Hidden(98586));
+                    cheques = Query(data, "SELECT DocNum, PaymentStatId, PassDate, FalseDate FROM TrhCheckIssuanceDetail ORDER BY DocNum");
+                }
+                finally
+                {
+                    Query(data, "DELETE FROM TrhCheckIssuanceDetail; DELETE FROM TrhCheckIssuanceHeader");
+                }
+            }, "DELETE FROM TrhCheckIssuanceDetail; DELETE FROM TrhCheckIssuanceHeader; INSERT INTO TrhCheckIssuanceHeader (VoucherNumber, VoucherDate) VALUES (1, N'1405/01/05'); "
+                + "INSERT INTO TrhCheckIssuanceDetail (CheckIssuanceHeaderID, DocNum, MaturityDate, DocPrice) SELECT max(CheckIssuanceHeaderID), N'501', N'1405/01/10', 100 FROM TrhCheckIssuanceHeader; "
+                + "INSERT INTO TrhCheckIssuanceDetail (CheckIssuanceHeaderID, DocNum, MaturityDate, DocPrice) SELECT max(CheckIssuanceHeaderID), N'502', N'1405/01/20', 200 FROM TrhCheckIssuanceHeader");
+            Assert.Equal(new[] { Hidden(96898) }, boxes);
+            Assert.Equal(2, all);
+            Assert.Equal(2, pending);
+            Assert.Equal(1, Convert.ToInt32(cheques.Rows[0]["PaymentStatId"]));
+            Assert.Equal("1405/02/01", cheques.Rows[0]["PassDate"]);
+            Assert.Equal(2, Convert.ToInt32(cheques.Rows[1]["PaymentStatId"]));
+            Assert.Equal("1405/02/01", cheques.Rows[1]["FalseDate"]);
         }
     }
 }
