@@ -117,6 +117,41 @@ CREATE TABLE dbo.AstSaleDetail (
     FinancialVoucherNumber int NULL
 )
 GO
+CREATE TABLE dbo.AstAssetCategory (
+    AssetCategoryId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    AssetCategoryCode nvarchar(50) NULL,
+    AssetCategoryDesc nvarchar(200) NULL,
+    AssetCategoryDescL nvarchar(200) NULL,
+    AssetCategoryFatherId int NULL,
+    DepPercent decimal(18, 2) NULL,
+    CategoryTypeId int NULL,
+    AssetAccountID int NULL,
+    BuyAccountID int NULL,
+    AccReceiveOtherId int NULL,
+    AccGiftId int NULL,
+    DepAccountID int NULL,
+    FullDepAccountID int NULL,
+    ProfitAccountID int NULL,
+    InsuranceAccountId int NULL,
+    InsuranceOpponentAccountId int NULL,
+    InsuranceCostAccountId int NULL
+)
+GO
+CREATE TABLE dbo.AstAssetCategoryDep (
+    CategoryDepId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    AssetCategoryId int NULL,
+    EffectDate nvarchar(10) NULL,
+    DepId int NULL,
+    DepPercent decimal(18, 2) NULL
+)
+GO
+-- The root of the assets' groups, which the groups' form keeps and never deletes.
+SET IDENTITY_INSERT dbo.AstAssetCategory ON
+GO
+INSERT INTO dbo.AstAssetCategory (AssetCategoryId, AssetCategoryCode, AssetCategoryDesc) VALUES (0, N'0', N'گروه های دارایی')
+GO
+SET IDENTITY_INSERT dbo.AstAssetCategory OFF
+GO
 -- The asset vouchers' types, each under its own number as the forms name it (SysName).
 INSERT INTO dbo.ComVoucherType (VoucherTypeID, SystemId, VoucherTypeDesc, SysName) VALUES (16006, 61, N'دارایی های در دست نصب', 16006)
 GO
@@ -132,7 +167,8 @@ INSERT INTO dbo.ComVoucherType (VoucherTypeID, SystemId, VoucherTypeDesc, SysNam
 GO
 INSERT INTO dbo.ComVoucherType (VoucherTypeID, SystemId, VoucherTypeDesc, SysName) VALUES (16013, 61, N'افزایش و کاهش ارزش', 16013)
 GO
--- The depreciation methods (CommonInfo type AstPriceIncetive, 66) by the ids that the rules' form tells apart.
+-- The depreciation methods (CommonInfo type AstPriceIncetive, 66) by the ids that the rules' form tells apart; the
+-- groups' depreciation methods (AstAssetDepMethod, 69) and kinds (AstAssetCategoryType, 70).
 SET IDENTITY_INSERT dbo.CommonInfo ON
 GO
 INSERT INTO dbo.CommonInfo (CommonId, CommonCode, CommonDesc, CommonTypeId, InActive) VALUES (115, N'1', N'خط مستقیم', 66, 0)
@@ -142,6 +178,14 @@ GO
 INSERT INTO dbo.CommonInfo (CommonId, CommonCode, CommonDesc, CommonTypeId, InActive) VALUES (117, N'3', N'تابع', 66, 0)
 GO
 INSERT INTO dbo.CommonInfo (CommonId, CommonCode, CommonDesc, CommonTypeId, InActive) VALUES (510, N'4', N'بدون', 66, 0)
+GO
+INSERT INTO dbo.CommonInfo (CommonId, CommonCode, CommonDesc, CommonTypeId, InActive) VALUES (6901, N'1', N'خط مستقیم', 69, 0)
+GO
+INSERT INTO dbo.CommonInfo (CommonId, CommonCode, CommonDesc, CommonTypeId, InActive) VALUES (6902, N'2', N'نزولی', 69, 0)
+GO
+INSERT INTO dbo.CommonInfo (CommonId, CommonCode, CommonDesc, CommonTypeId, InActive) VALUES (7001, N'1', N'مستهلک شونده', 70, 0)
+GO
+INSERT INTO dbo.CommonInfo (CommonId, CommonCode, CommonDesc, CommonTypeId, InActive) VALUES (7002, N'2', N'مستهلک نشونده', 70, 0)
 GO
 SET IDENTITY_INSERT dbo.CommonInfo OFF
 GO
@@ -191,4 +235,8 @@ GO
 INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategoryId) VALUES (110, N'AstF.frmAssetTransfer', N'AstF.dll', N'انتقال اموال', 61)
 GO
 INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 110, 1, 1, 1, 1, 1, 1)
+GO
+INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategoryId) VALUES (111, N'AstF.frmAssetCategory', N'AstF.dll', N'گروه بندی دارایی ها', 61)
+GO
+INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 111, 1, 1, 1, 1, 1, 1)
 GO

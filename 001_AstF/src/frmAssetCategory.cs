@@ -282,7 +282,7 @@ namespace AstF
             // گروه جدید اگر که پدر نداشته باشد
             if (FIsChild || fTabControl1.SelectedTab == fTabPage1)
             {
-                if (FFormStat == TFormStat.New)
+                if (FFormStat == TFormStat.fsNew)
                 {
                     // When adding, the selected row becomes the father. With no row, or a row
                     // whose id is 0, the new group is top level and gets a null father.
@@ -297,7 +297,7 @@ namespace AstF
                     }
                 }
                 else
-                if (FFormStat == TFormStat.Edit)
+                if (FFormStat == TFormStat.fsEdit)
                 {
                     // When editing, a stored father of 0 is written back as null, so 0 and DBNull
                     // both mean "no father". A DBNull father leaves the field as it already was.
@@ -368,8 +368,8 @@ namespace AstF
         {
 
             // During an edit, changing a field locks the other tab so the two record types cannot
-            // be edited together. In Flow state both tabs are unlocked again.
-            if (FFormStat != TFormStat.Flow)
+            // be edited together. In multi-edit both tabs are unlocked again.
+            if (FFormStat != TFormStat.fsMultiEdit)
             {
                 // IsChangedFieldValue follows FEnterControl, so only changes typed by the user,
                 // after a control was entered, count as edits. Changes made by code do not.
@@ -740,9 +740,9 @@ namespace AstF
             {
                 Janus.Windows.GridEX.GridEXRow lCurrRow = MainGrid.GetCurrentGridRow();
                 frmDepriciationRule DeprRule = new frmDepriciationRule(
-                    FData, lCurrRow.Cells["HasChild"].Value == DBNull.Value, FFormStat == TFormStat.New);
+                    FData, lCurrRow.Cells["HasChild"].Value == DBNull.Value, FFormStat == TFormStat.fsNew);
                 DeprRule.ShowDialog();
-                if (DeprRule.GroupCode != null && FFormStat == TFormStat.New)
+                if (DeprRule.GroupCode != null && FFormStat == TFormStat.fsNew)
                 {
                     FLaypazir.Text = DeprRule.GroupCode;
                     FCoding1.Text = DeprRule.GroupDesc;

@@ -439,5 +439,49 @@ namespace Erp.Tests
             }
             finally { answer.Stop(); }
         }
+
+        [Fact]
+        public void GroupsTakeAGroupUnderTheRootAndAChildWithItsDepreciationAndRefuseAnEmptyName()
+        {
+            var boxes = new List<string>();
+            Timer answer = Ui.Boxes(boxes);
+            try
+            {
+                using (var main = Ui.Main(out TData data, boxes))
+                {
+                    Rows(data, "DELETE FROM AstAssetCategoryDep; DELETE FROM AstAssetCategory WHERE AssetCategoryId <> 0");
+                    const string select = "SELECT c.AssetCategoryCode, c.AssetCategoryDesc, f.AssetCategoryCode, c.DepPercent FROM AstAssetCategory c LEFT JOIN AstAssetCategory f ON f.AssetCategoryId = c.AssetCategoryFatherId ORDER BY c.AssetCategoryId";
+                    Form form = Ui.Open(main, "", 111, "");
+                    Assert.Empty(boxes);
+                    var grid = (CustomGrid)Ui.All(form).First(c => c.Name == "MainGrid");
+                    Assert.Equal(1, grid.GridMain.RowCount);
+
+                    Click(form, "btnBaseNew");
+                    Type(form, "FLaypazir", "7");
+                    Click(form, "btnBaseSave");
+                    Assert.Single(boxes);
+                    Type(form, "FCoding1", "machines");
+                    Click(form, "btnBaseSave");
+                    Assert.Equal(new[] { "0|گروه های دارایی||", "7|machines||" }, Rows(data, select));
+
+                    // Under the new group, a child group with its first depreciation.
+                    Click(form, "btnBaseNew");
+                    Type(form, "FLaypazir", "71");
+                    Type(form, "FCoding1", "lathes");
+                    Type(form, "fDepPercent", "10");
+                    Type(form, "txtEnterDate", "1402/01/01");
+                    var method = (SearchBox)Ui.All(form).First(c => c.Name == "fEnterMethodId");
+                    method.Focus();
+                    method.Search("خط مستقیم", true);
+                    Application.DoEvents();
+                    Click(form, "btnBaseSave");
+                    Assert.Equal("71|lathes|7|10", Rows(data, select)[2].Replace(".00", ""));
+                    Assert.Equal(new[] { "1402/01/01|6901|10" }, Rows(data, "SELECT EffectDate, DepId, CAST(DepPercent AS int) FROM AstAssetCategoryDep"));
+                    Assert.Single(boxes);
+                    main.PrepareForClose();
+                }
+            }
+            finally { answer.Stop(); }
+        }
     }
 }
