@@ -220,6 +220,10 @@ namespace Erp.Tests
                     Form form = Ui.Open(main, "", 106, "");
                     Assert.Empty(boxes);
                     Assert.Equal(1, ((CustomGrid)Ui.All(form).First(c => c.Name == "MainGrid")).GridMain.RowCount);
+                    // The voucher shown on opening keeps its number when it is edited.
+                    Type(form, "m_VoucherDesc", "seen");
+                    Click(form, "btnBaseSave");
+                    Assert.Equal(new[] { "1|16013|2||||1402/01/01|seen" }, Rows(data, select));
 
                     Click(form, "btnBaseNew");
                     var asset = (SearchBox)Ui.All(form).First(c => c.Name == "m_AssetID");
@@ -258,11 +262,16 @@ namespace Erp.Tests
                 using (var main = Ui.Main(out TData data, boxes))
                 {
                     Rows(data, Assets + "; INSERT INTO AstAsset (AssetCode, AssetDesc) VALUES (N'3', N'old'); INSERT INTO AstAssetVoucher (VoucherNumber, VoucherDate, VoucherTypeID, AssetID, YearID)"
-                        + " SELECT 1, N'1402/01/01', 16006, AssetID, 1 FROM AstAsset WHERE AssetCode = N'3'");
-                    const string select = "SELECT VoucherNumber, VoucherTypeID, AssetCode, AstAssetVoucher.CostCenterID, VoucherDate, VoucherDesc, YearID FROM AstAssetVoucher JOIN AstAsset ON AstAsset.AssetID = AstAssetVoucher.AssetID ORDER BY VoucherHeaderId";
+                        + " SELECT 1, N'1402/01/01', 16007, AssetID, 1 FROM AstAsset WHERE AssetCode = N'3'");
+                    const string select = "SELECT VoucherNumber, VoucherTypeID, AssetCode, AstAssetVoucher.CostCenterID, DisposeCost, VoucherDate, VoucherDesc, YearID FROM AstAssetVoucher JOIN AstAsset ON AstAsset.AssetID = AstAssetVoucher.AssetID ORDER BY VoucherHeaderId";
                     Form form = Ui.Open(main, "", 107, "");
                     var grid = (CustomGrid)Ui.All(form).First(c => c.Name == "MainGrid");
                     Assert.Empty(boxes);
+                    // The exclusions' tab: its voucher takes the asset out and has an amount.
+                    var tabs = (Janus.Windows.UI.Tab.UITab)Ui.All(form).First(c => c.Name == "uiTab1");
+                    Assert.Equal(0, grid.GridMain.RowCount);
+                    tabs.SelectedTab = tabs.TabPages.Cast<Janus.Windows.UI.Tab.UITabPage>().First(p => (string)p.Tag == "16007");
+                    Application.DoEvents();
                     Assert.Equal(1, grid.GridMain.RowCount);
 
                     Click(form, "btnBaseNew");
@@ -271,17 +280,203 @@ namespace Erp.Tests
                     Assert.Equal(2, offered.Rows.Count);
                     asset.RaiseSelected(offered.Select("AssetCode = '1'").CopyToDataTable());
                     Type(form, "edtVoucherDesc", "scrapped");
+                    Type(form, "edtDisposeCost", "700");
                     Click(form, "btnBaseSave");
                     Assert.Single(boxes);
                     Assert.Single(Rows(data, select));
 
                     Type(form, "MedVoucherDate", "1402/04/01");
                     Click(form, "btnBaseSave");
-                    Assert.Equal("2|16006|1|1|1402/04/01|scrapped|1", Rows(data, select)[1]);
+                    Assert.Equal("2|16007|1|1|700|1402/04/01|scrapped|1", Rows(data, select)[1].Replace(".00", ""));
                     Assert.Equal(2, grid.GridMain.RowCount);
                     // Ready for the next voucher, where the disposed asset is no longer offered.
                     Assert.Equal("3", Ui.All(form).First(c => c.Name == "edtAccVoucherNum").Text);
                     Assert.Equal(new[] { "2" }, asset.MethodGetData("").Rows.Cast<DataRow>().Select(r => r["AssetCode"].ToString()));
+                    Assert.Single(boxes);
+                    main.PrepareForClose();
+                }
+            }
+            finally { answer.Stop(); }
+        }
+
+        [Fact]
+        public void GiftSavesThePersonAndTakesTheAssetOutAndRefusesNoPerson()
+        {
+            var boxes = new List<string>();
+            Timer answer = Ui.Boxes(boxes);
+            try
+            {
+                using (var main = Ui.Main(out TData data, boxes))
+                {
+                    Rows(data, Assets);
+                    const string select = "SELECT VoucherTypeID, AssetCode, ConsumerID, AstAssetVoucher.CostCenterID, AstAssetVoucher.AssetPlaceID, VoucherDate, VoucherDesc FROM AstAssetVoucher JOIN AstAsset ON AstAsset.AssetID = AstAssetVoucher.AssetID";
+                    Form form = Ui.Open(main, "", 108, "");
+                    Assert.Empty(boxes);
+
+                    Click(form, "btnBaseNew");
+                    var asset = (SearchBox)Ui.All(form).First(c => c.Name == "sbAsset");
+                    DataTable offered = asset.MethodGetData("");
+                    asset.RaiseSelected(offered.Select("AssetCode = '1'").CopyToDataTable());
+                    Type(form, "cmbVoucherDate", "1402/05/01");
+                    Click(form, "btnBaseSave");
+                    Assert.Single(boxes);
+                    Assert.Empty(Rows(data, select));
+
+                    var person = (SearchBox)Ui.All(form).First(c => c.Name == "sbPersonFullName");
+                    person.Focus();
+                    person.Search("علی رضایی", true);
+                    Application.DoEvents();
+                    Click(form, "btnBaseSave");
+                    Assert.Equal(new[] { "16004|1|2|1|1|1402/05/01|اهدا" }, Rows(data, select));
+                    Assert.Equal(new[] { "2" }, asset.MethodGetData("").Rows.Cast<DataRow>().Select(r => r["AssetCode"].ToString()));
+
+                    Type(form, "cmbVoucherDate", "1402/05/02");
+                    Click(form, "btnBaseSave");
+                    Assert.Equal(new[] { "16004|1|2|1|1|1402/05/02|اهدا" }, Rows(data, select));
+
+                    Click(form, "btnBaseDelete");
+                    Assert.Empty(Rows(data, select));
+                    Assert.Equal(2, boxes.Count);
+                    main.PrepareForClose();
+                }
+            }
+            finally { answer.Stop(); }
+        }
+
+        [Fact]
+        public void SaleSavesItsAssetsRowsAndTakesThemOutAndRefusesNoBuyer()
+        {
+            var boxes = new List<string>();
+            Timer answer = Ui.Boxes(boxes);
+            try
+            {
+                using (var main = Ui.Main(out TData data, boxes))
+                {
+                    Rows(data, Assets + "; DELETE FROM AstSaleDetail; DELETE FROM AstSaleHeader; UPDATE AstAsset SET OfficePrice = 1000, FinalDepreciation = 300");
+                    Form form = Ui.Open(main, "", 109, "");
+                    Assert.Empty(boxes);
+                    // The master-detail form's commands and date box go by hidden names: they are found by their fields.
+                    var fields = System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic;
+                    System.Action<string> click = name =>
+                    {
+                        object command = typeof(BaseF2.frmMasterDetail).GetField(name, fields).GetValue(form);
+                        Ui.All(form).OfType<ToolStrip>().SelectMany(t => t.Items.Cast<ToolStripItem>()).First(i => i.Tag == command).PerformClick();
+                        Application.DoEvents();
+                    };
+
+                    click("btnNew");
+                    ((Control)typeof(BaseF2.frmMasterDetail).GetField("dpVoucherDate", fields).GetValue(form)).Text = "1402/06/01";
+                    Type(form, "txtSalePrice", "900");
+                    var asset = (SearchBox)Ui.All(form).First(c => c.Name == "sbAsset");
+                    DataRow chosen = asset.MethodGetData("").Select("AssetCode = '1'").Single();
+                    DataTable rows = (DataTable)Ui.All(form).OfType<StringGridEX>().First().stringGrid.DataSource;
+                    DataRow row = rows.NewRow();
+                    foreach (string column in new[] { "AssetId", "AssetCode", "AssetDesc", "OfficePrice", "FinalDepreciation", "EndPrice" })
+                        row[column] = chosen[column == "AssetId" ? "AssetID" : column];
+                    rows.Rows.Add(row);
+                    click("btnSave");
+                    // Refused without its buyer: the form keeps the failure's message out of a box.
+                    Assert.Empty(boxes);
+                    Assert.Empty(Rows(data, "SELECT * FROM AstSaleHeader"));
+
+                    var buyer = (SearchBox)Ui.All(form).First(c => c.Name == "sbCustomer");
+                    buyer.Focus();
+                    buyer.Search("علی رضایی", true);
+                    Application.DoEvents();
+                    click("btnSave");
+                    Assert.Equal(new[] { "1|1402/06/01|900|2" }, Rows(data, "SELECT VoucherNumber, VoucherDate, CAST(SalePrice AS int), CustomerId FROM AstSaleHeader"));
+                    Assert.Equal(new[] { "1|1000|300|700" }, Rows(data, "SELECT AssetCode, CAST(AstSaleDetail.OfficePrice AS int), CAST(AstSaleDetail.FinalDepreciation AS int), CAST(EndPrice AS int) FROM AstSaleDetail JOIN AstAsset ON AstAsset.AssetID = AstSaleDetail.AssetId"));
+                    Assert.Equal(new[] { "2" }, asset.MethodGetData("").Rows.Cast<DataRow>().Select(r => r["AssetCode"].ToString()));
+                    Assert.Empty(boxes);
+                    main.PrepareForClose();
+                }
+            }
+            finally { answer.Stop(); }
+        }
+
+        [Fact]
+        public void TransferKeepsWhereTheAssetStoodMovesItAndRefusesNoPlace()
+        {
+            var boxes = new List<string>();
+            Timer answer = Ui.Boxes(boxes);
+            try
+            {
+                using (var main = Ui.Main(out TData data, boxes))
+                {
+                    Rows(data, Assets + "; DELETE FROM AstAssetPlace; INSERT INTO AstAssetPlace (AssetPlaceCode, AssetPlaceDesc, PlaceLevel) VALUES (N'A', N'office', 1), (N'B', N'store', 1);"
+                        + " UPDATE AstAsset SET UserID = 2, AssetPlaceID = (SELECT AssetPlaceID FROM AstAssetPlace WHERE AssetPlaceCode = N'A') WHERE AssetCode = N'1'");
+                    const string select = "SELECT VoucherTypeID, VoucherDate, TrCostCenterCode, TrAssetPlaceDesc, TrConsumer, CostCenterID FROM AstAssetVoucher";
+                    const string where = "SELECT AssetCode, CostCenterID, AssetPlaceDesc FROM AstAsset JOIN AstAssetPlace ON AstAssetPlace.AssetPlaceID = AstAsset.AssetPlaceID";
+                    Form form = Ui.Open(main, "", 110, "");
+                    Assert.Empty(boxes);
+
+                    Click(form, "btnBaseNew");
+                    foreach (var (box, code) in new[] { ("sbAsset", "1"), ("sbCostCenter", "1001") })
+                    {
+                        var search = (SearchBox)Ui.All(form).First(c => c.Name == box);
+                        search.Focus();
+                        search.Search(code, true);
+                        Application.DoEvents();
+                    }
+                    Type(form, "edVoucherDate", "1402/07/01");
+                    Click(form, "btnBaseSave");
+                    Assert.Single(boxes);
+                    Assert.Empty(Rows(data, select));
+
+                    var place = (SearchBox)Ui.All(form).First(c => c.Name == "sbLastAssetPlace");
+                    place.Focus();
+                    place.Search("B", true);
+                    Application.DoEvents();
+                    Click(form, "btnBaseSave");
+                    Assert.Equal(new[] { "16010|1402/07/01|10|office|علی رضایی|2" }, Rows(data, select));
+                    Assert.Equal(new[] { "1|2|store" }, Rows(data, where));
+
+                    Click(form, "btnBaseDelete");
+                    Assert.Empty(Rows(data, select));
+                    Assert.Equal(2, boxes.Count);
+                    main.PrepareForClose();
+                }
+            }
+            finally { answer.Stop(); }
+        }
+
+        [Fact]
+        public void GroupsTakeAGroupUnderTheRootAndAChildWithItsDepreciationAndRefuseAnEmptyName()
+        {
+            var boxes = new List<string>();
+            Timer answer = Ui.Boxes(boxes);
+            try
+            {
+                using (var main = Ui.Main(out TData data, boxes))
+                {
+                    Rows(data, "DELETE FROM AstAssetCategoryDep; DELETE FROM AstAssetCategory WHERE AssetCategoryId <> 0");
+                    const string select = "SELECT c.AssetCategoryCode, c.AssetCategoryDesc, f.AssetCategoryCode, c.DepPercent FROM AstAssetCategory c LEFT JOIN AstAssetCategory f ON f.AssetCategoryId = c.AssetCategoryFatherId ORDER BY c.AssetCategoryId";
+                    Form form = Ui.Open(main, "", 111, "");
+                    Assert.Empty(boxes);
+                    var grid = (CustomGrid)Ui.All(form).First(c => c.Name == "MainGrid");
+                    Assert.Equal(1, grid.GridMain.RowCount);
+
+                    Click(form, "btnBaseNew");
+                    Type(form, "FLaypazir", "7");
+                    Click(form, "btnBaseSave");
+                    Assert.Single(boxes);
+                    Type(form, "FCoding1", "machines");
+                    Click(form, "btnBaseSave");
+                    Assert.Equal(new[] { "0|گروه های دارایی||", "7|machines||" }, Rows(data, select));
+
+                    // Under the new group, a child group with its first depreciation.
+                    Click(form, "btnBaseNew");
+                    Type(form, "FLaypazir", "71");
+                    Type(form, "FCoding1", "lathes");
+                    Type(form, "fDepPercent", "10");
+                    Type(form, "txtEnterDate", "1402/01/01");
+                    var method = (SearchBox)Ui.All(form).First(c => c.Name == "fEnterMethodId");
+                    method.Focus();
+                    method.Search("خط مستقیم", true);
+                    Application.DoEvents();
+                    Click(form, "btnBaseSave");
+                    Assert.Equal("71|lathes|7|10", Rows(data, select)[2].Replace(".00", ""));
+                    Assert.Equal(new[] { "1402/01/01|6901|10" }, Rows(data, "SELECT EffectDate, DepId, CAST(DepPercent AS int) FROM AstAssetCategoryDep"));
                     Assert.Single(boxes);
                     main.PrepareForClose();
                 }
