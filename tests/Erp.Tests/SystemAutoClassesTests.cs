@@ -93,7 +93,7 @@ namespace Erp.Tests
             Assert.Equal(new[] { first }, mine.Rows.Cast<DataRow>().Select(r => System.Convert.ToInt32(r["AppointmentId"])).ToArray());
             Assert.Equal("9301,9302", mine.Rows[0]["PersonIds"]);
 
-            DataTable slots = app.ShowAppointment(data.SessionId, "1403/02/31", 1, true, "09:30", null, new List<int> { 9301 });
+            DataTable slots = app.ShowAppointment(data.SessionId, "1403/03/01", "30Minutes", true, "09:30", null, new List<int> { 9301 });
             Assert.Equal("09:30", slots.Rows[0]["Times"]);
             Assert.Equal(new[] { "10:00", "10:30" }, slots.Rows.Cast<DataRow>().Where(r => (int)r["IsInEvent"] == 1).Select(r => (string)r["Times"]).ToArray());
             Assert.EndsWith("(s1) : t1", (string)slots.Rows[1]["EventPersons"]);

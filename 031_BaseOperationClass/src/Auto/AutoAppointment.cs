@@ -9,7 +9,7 @@ namespace BaseOperationClass.Auto
     /// <summary>
     /// Appointments (table AutoAppointment): subject, text, start and end ("yyyy/MM/dd HH:mm" in
     /// the Persian calendar), category, room, the company person they are with, and their
-    /// participants and informed persons (AutoAppointmentPerson); and the day's half-hour slots
+    /// participants and informed persons (AutoAppointmentPerson); and the day's slots
     /// that the calendar forms show, each with the appointment that takes it.
     /// </summary>
     public class AutoAppointment : TBaseOperation
@@ -93,24 +93,30 @@ namespace BaseOperationClass.Auto
             return MainUpdate(SessionId) && SetPersons(SessionId, Convert.ToInt32(AppointmentId.Value), APersons, AInforms);
         }
 
-        /// <summary>The appointments of the persons APersonIds (all when null or empty), newest last.</summary>
-        public DataTable ShowPersonAppointments(long SessionId, List<int> APersonIds)
+        /// <summary>The appointments of the persons APersonIds (one id or a list of them; all when null or empty), newest last.</summary>
+        public DataTable ShowPersonAppointments(long SessionId, object APersons)
         {
+            List<int> APersonIds = APersons is global::System.Collections.IEnumerable list && !(APersons is string) ? list.Cast<object>().Select(Convert.ToInt32).ToList()
+                : APersons == null || APersons == DBNull.Value ? null : new List<int> { Convert.ToInt32(APersons) };
             if (APersonIds == null || APersonIds.Count == 0) return WithPersonIds(SessionId, SelectRows(SessionId, null));
             return WithPersonIds(SessionId, SelectRows(SessionId, null, "exists (select 1 from AutoAppointmentPerson p where p.AppointmentId = AutoAppointment.AppointmentId and p.PersonId in ("
                 + string.Join(", ", APersonIds.Select((x, i) => "@x" + i)) + "))", APersonIds.Cast<object>().ToArray()));
         }
 
         /// <summary>
-        /// The half-hour slots of the day ADays days after AShamsiDate (from AFromTime, "HH:mm", when
-        /// given), each with the appointment of room ARoomId (any when null) and of the persons
-        /// APersonIds (any when null or empty) that takes it: IsInEvent, AppointmentId, PersonIds,
+        /// The slots of the day AShamsiDate, ADistance long ("15Minutes", "30Minutes", or hours as
+        /// "0.5", "1", "2"; else an hour), from AFromTime ("HH:mm", when given), each with the
+        /// appointment of room ARoomId (any when null) and of the persons APersonIds (one or a
+        /// list; any when null or empty) that takes it: IsInEvent, AppointmentId, PersonIds,
         /// and EventPersons ("person (subject) : text"). Kept as MainTable. The slots carry their
         /// times whether or not the caller refills its time list from them (AWithTimes).
         /// </summary>
-        public DataTable ShowAppointment(long SessionId, string AShamsiDate, int ADays, bool AWithTimes, string AFromTime, int? ARoomId, List<int> APersonIds)
+        public DataTable ShowAppointment(long SessionId, string AShamsiDate, string ADistance, bool AWithTimes, string AFromTime, int? ARoomId, object APersonIds)
         {
-            string day = AddDays(AShamsiDate, ADays);
+            string day = AddDays(AShamsiDate, 0);
+            double hours;
+            TimeSpan step = ADistance == "15Minutes" ? TimeSpan.FromMinutes(15) : ADistance == "30Minutes" ? TimeSpan.FromMinutes(30)
+                : double.TryParse(ADistance, NumberStyles.Float, CultureInfo.InvariantCulture, out hours) && hours > 0 ? TimeSpan.FromHours(hours) : TimeSpan.FromHours(1);
             DataTable events = ShowPersonAppointments(SessionId, APersonIds);
             if (events == null || day == null) return null;
             var rows = events.Rows.Cast<DataRow>().Where(r => Convert.ToString(r[StartTime.GridFieldName]).StartsWith(day)
@@ -126,7 +132,7 @@ namespace BaseOperationClass.Auto
             slots.Columns.Add(EstablishmentDetailId.GridFieldName, typeof(int));
             TimeSpan from;
             if (!TimeSpan.TryParseExact(AFromTime ?? "", @"hh\:mm", CultureInfo.InvariantCulture, out from)) from = TimeSpan.Zero;
-            for (TimeSpan t = from; t < TimeSpan.FromDays(1); t += TimeSpan.FromMinutes(30))
+            for (TimeSpan t = from; t < TimeSpan.FromDays(1); t += step)
             {
                 DataRow slot = slots.NewRow();
                 string time = day + " " + t.ToString(@"hh\:mm");
@@ -134,6 +140,7 @@ namespace BaseOperationClass.Auto
                 slot[OrderBy.GridFieldName] = slots.Rows.Count;
                 DataRow e = rows.FirstOrDefault(r => string.CompareOrdinal(TimeOf(r[StartTime.GridFieldName]), time) <= 0 && string.CompareOrdinal(time, TimeOf(r[EndTime.GridFieldName])) < 0);
                 slot[IsInEvent.GridFieldName] = e == null ? 0 : 1;
+                slot[HaveReminder.GridFieldName] = false;
                 if (e != null)
                 {
                     foreach (DataColumn c in slots.Columns)
@@ -147,9 +154,9 @@ namespace BaseOperationClass.Auto
         }
 
         /// <summary>The slots of the day, as ShowAppointment, for the appointments of an establishment (all persons and rooms).</summary>
-        public DataTable ShowAppointEstablishment(long SessionId, string AShamsiDate, int ADays, bool AWithTimes, string AFromTime)
+        public DataTable ShowAppointEstablishment(long SessionId, string AShamsiDate, string ADistance, bool AWithTimes, string AFromTime)
         {
-            return ShowAppointment(SessionId, AShamsiDate, ADays, AWithTimes, AFromTime, null, null);
+            return ShowAppointment(SessionId, AShamsiDate, ADistance, AWithTimes, AFromTime, null, null);
         }
 
         /// <summary>A start or end as "yyyy/MM/dd HH:mm", its hour padded to two digits.</summary>
