@@ -97,6 +97,8 @@ namespace AutoF
             // The month calendar goes under the two group boxes, with a 10 px gap.
             monthView.Top = uiGroupBox0.Height + uiGroupBox1.Height + 10;
             uiPanel0Container.Controls.Add(monthView);
+            // The grid's row change, which the first load raises under Mono, hides UiButton1.
+            UiButton1 = new UIButton();
             // The first load runs before the row styles below are created.
             monthView_SelectedDateTimeChanged(null, null);
 
@@ -138,7 +140,6 @@ namespace AutoF
             (stringGridEXshanbe5.stringGrid).MouseHover += new EventHandler(CustomGrid_MouseHover);
             (stringGridEXjome.stringGrid).MouseHover += new EventHandler(CustomGrid_MouseHover);
 
-            UiButton1 = new UIButton();
             (stringGridEXP.stringGrid).SizingColumn += new SizingColumnEventHandler(stringGridEX1_SizingColumn);
             (stringGridEXshanbeh.stringGrid).SizingColumn += new SizingColumnEventHandler(stringGridEX1_SizingColumn);
             (stringGridEXshanbe1.stringGrid).SizingColumn += new SizingColumnEventHandler(stringGridEX1_SizingColumn);

@@ -103,5 +103,29 @@ namespace Erp.Tests
             }
             finally { answer.Stop(); }
         }
+
+        [Fact]
+        public void AppointmentsCalendarShowsTheDaysAppointment()
+        {
+            var boxes = new List<string>();
+            Timer answer = Ui.Boxes(boxes);
+            try
+            {
+                using (var main = Ui.Main(out TData data, boxes))
+                {
+                    string today = new BaseOperationClass.System.SysValue(data.MiddleLayer).GetServerDate(data.SessionId);
+                    Rows(data, "DELETE FROM AutoAppointment; DELETE FROM AutoAppointmentPerson; INSERT INTO AutoAppointment (PersonId, StartTime, EndTime, Subject, Text) VALUES (1, N'" + today + " 10:00', N'" + today + " 11:00', N'visit', N'talk')");
+                    Form form = Ui.Open(main, "AutoF.FrmAppointment", 204, "AutoF.dll");
+                    Assert.Empty(boxes);
+                    var day = (DataTable)Ui.All(form).OfType<StringGridEX>().First(g => g.Name == "stringGridEXP").stringGrid.DataSource;
+                    Assert.Equal(new[] { "10:00", "10:30" }, day.Rows.Cast<DataRow>().Where(r => (int)r["IsInEvent"] == 1).Select(r => (string)r["Times"]).ToArray());
+                    Assert.EndsWith("(visit) : talk", (string)day.Rows.Cast<DataRow>().First(r => (int)r["IsInEvent"] == 1)["EventPersons"]);
+                    form.Dispose();
+                    Rows(data, "DELETE FROM AutoAppointment");
+                    main.PrepareForClose();
+                }
+            }
+            finally { answer.Stop(); }
+        }
     }
 }

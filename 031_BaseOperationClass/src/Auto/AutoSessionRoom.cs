@@ -15,5 +15,11 @@ namespace BaseOperationClass.Auto
             RoomName = AddField("RoomName", typeof(string));
             RoomDesc = AddField("RoomDesc", typeof(string));
         }
+
+        /// <summary>The rooms that the session's user can book (every room), kept as MainTable.</summary>
+        public DataTable ShowForPerson(long SessionId)
+        {
+            return MainShow(SessionId);
+        }
     }
 }
