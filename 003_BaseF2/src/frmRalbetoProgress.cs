@@ -87,6 +87,11 @@ namespace BaseF2
         /// With no form id the templates cannot be filtered to a form, so template picking is
         /// turned off and only the given text is sent.
         /// </summary>
+        /// <summary>The messages of form formid to the rows of dtInfo, with no fixed text.</summary>
+        public frmRalbetoProgress(TData _data, int formid, DataTable dtInfo, string MobailNameFieldName, string MobailNumberFieldName) : this(_data, "", formid, dtInfo, MobailNameFieldName, MobailNumberFieldName)
+        {
+        }
+
         public frmRalbetoProgress(TData _data, string ConstRalbetoText, DataTable dtInfo, string MobailNameFieldName, string MobailNumberFieldName) : this(_data, ConstRalbetoText, 0, dtInfo, MobailNameFieldName, MobailNumberFieldName)
         {
             this.searchBox1.Enabled = false;
