@@ -50,6 +50,9 @@ namespace BaseOperationClass.Sale
             SaleCenterDesc = AddExpressionField("SaleCenterDesc", "(select R.CostCenterDesc from ComCostCenter R where R.CostCenterID = SaleCustomer.SaleCenterId)", typeof(string));
             GeoDesc = AddField("GeoDesc", typeof(string));
             GrandDesc = AddField("GrandDesc", typeof(string));
+            // The columns of a customer's bought services (ShowFactorCustomerGoods).
+            ServiceGoodsCode = ResultField("ServiceGoodsCode", typeof(string), "کد خدمت");
+            ServiceGoodsDesc = ResultField("ServiceGoodsDesc", typeof(string), "خدمت");
             
             
             OrderBy = "SaleCustomer.CustomerCode";
