@@ -71,3 +71,46 @@ INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategory
 GO
 INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 204, 1, 1, 1, 1, 1, 1)
 GO
+
+CREATE TABLE dbo.StfPosition (
+    PositionId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    PositionDesc nvarchar(200) NULL
+)
+GO
+INSERT INTO dbo.StfPosition (PositionDesc) VALUES (N'مدیر عامل')
+GO
+CREATE TABLE dbo.AutoFeedback (
+    FeedbackId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    FeedbackDesc nvarchar(max) NULL,
+    CreatorName nvarchar(100) NULL,
+    CreateDate nvarchar(30) NULL,
+    CreateUserId int NULL,
+    ReciverPositionId int NULL,
+    TypeId int NULL
+)
+GO
+INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategoryId) VALUES (205, N'AutoF.frmFeedBack', N'AutoF.dll', N'پیشنهادات و انتقادات', 2)
+GO
+INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 205, 1, 1, 1, 1, 1, 1)
+GO
+INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategoryId) VALUES (206, N'AutoF.frmDailyWorkReport', N'AutoF.dll', N'گزارش کار روزانه', 2)
+GO
+INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 206, 1, 1, 1, 1, 1, 1)
+GO
+INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategoryId) VALUES (207, N'AutoF.frmCustomerReport', N'AutoF.dll', N'گزارش کار روزانه مشتری', 2)
+GO
+INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 207, 1, 1, 1, 1, 1, 1)
+GO
+
+CREATE TABLE dbo.AutoSupportCustomer (
+    SupportCustomerId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    EffectDate nvarchar(10) NULL,
+    CustomerId int NULL,
+    ServiceGoodsId int NULL,
+    SupportUserId int NULL
+)
+GO
+INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategoryId) VALUES (208, N'AutoF.frmSupportCustomer', N'AutoF.dll', N'پشتیبانی مشتریان', 2)
+GO
+INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 208, 1, 1, 1, 1, 1, 1)
+GO

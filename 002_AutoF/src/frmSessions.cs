@@ -84,7 +84,7 @@ namespace AutoF
             // the message is built from the saved session fields.
             base.ButtonRalbetoClick += (s, ev) =>
             {
-                if (FFormStat == TFormStat.Insert || IsChangedFieldValue)
+                if (FFormStat == TFormStat.fsNew || IsChangedFieldValue)
                 {
                     FData.MiddleLayer.ShowFormatedMess_SaveBeforeOp();
                     return;

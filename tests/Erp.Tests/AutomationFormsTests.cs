@@ -127,5 +127,92 @@ namespace Erp.Tests
             }
             finally { answer.Stop(); }
         }
+
+        [Fact]
+        public void FeedbackSavesAsTheUsersEditsAndDeletes()
+        {
+            var boxes = new List<string>();
+            Timer answer = Ui.Boxes(boxes);
+            try
+            {
+                using (var main = Ui.Main(out TData data, boxes))
+                {
+                    Rows(data, "DELETE FROM AutoFeedback");
+                    Form form = Ui.Open(main, "AutoF.frmFeedBack", 205, "AutoF.dll");
+                    Assert.Empty(boxes);
+                    Click(form, "btnBaseNew");
+                    Type(form, "txtFeedbackDesc", "more light");
+                    Click(form, "btnBaseSave");
+                    Assert.Equal(new[] { "more light|1" }, Rows(data, "SELECT FeedbackDesc, CreateUserId FROM AutoFeedback"));
+                    Type(form, "txtFeedbackDesc", "less noise");
+                    Click(form, "btnBaseSave");
+                    Assert.Equal(new[] { "less noise" }, Rows(data, "SELECT FeedbackDesc FROM AutoFeedback"));
+                    Click(form, "btnBaseDelete");
+                    Assert.Empty(Rows(data, "SELECT * FROM AutoFeedback"));
+                    Assert.Single(boxes);
+                    form.Dispose();
+                    main.PrepareForClose();
+                }
+            }
+            finally { answer.Stop(); }
+        }
+
+        [Fact]
+        public void DailyWorkReportShowsTheRowsOfTheDates()
+        {
+            var boxes = new List<string>();
+            Timer answer = Ui.Boxes(boxes);
+            try
+            {
+                using (var main = Ui.Main(out TData data, boxes))
+                {
+                    Rows(data, "DELETE FROM AutoDailyWork; DELETE FROM AutoDailyWorkDetail; INSERT INTO AutoDailyWork (PersonID, VoucherDate) VALUES (1, N'1403/05/01');"
+                        + " INSERT INTO AutoDailyWorkDetail (DailyWorkID, RowNum, DetailDesc) SELECT max(DailyWorkID), 1, N'met' FROM AutoDailyWork");
+                    Form form = Ui.Open(main, "AutoF.frmDailyWorkReport", 206, "AutoF.dll");
+                    Assert.Empty(boxes);
+                    var grid = (CustomGrid)Ui.All(form).First(c => c.Name == "dgShow");
+                    Assert.Equal(0, grid.GridMain.RowCount);
+                    Type(form, "txtDateFrom", "1403/04/01");
+                    Type(form, "txtDateTo", "1403/06/01");
+                    ((Button)Ui.All(form).First(c => c.Name == "btnRefresh")).PerformClick();
+                    Application.DoEvents();
+                    Assert.Equal(1, grid.GridMain.RowCount);
+                    Assert.Empty(boxes);
+                    form.Dispose();
+                    Rows(data, "DELETE FROM AutoDailyWork; DELETE FROM AutoDailyWorkDetail");
+                    main.PrepareForClose();
+                }
+            }
+            finally { answer.Stop(); }
+        }
+
+        [Fact]
+        public void CustomerSupportSavesEditsAndDeletes()
+        {
+            var boxes = new List<string>();
+            Timer answer = Ui.Boxes(boxes);
+            try
+            {
+                using (var main = Ui.Main(out TData data, boxes))
+                {
+                    Rows(data, "DELETE FROM AutoSupportCustomer");
+                    Form form = Ui.Open(main, "AutoF.frmSupportCustomer", 208, "AutoF.dll");
+                    Assert.Empty(boxes);
+                    Click(form, "btnBaseNew");
+                    Type(form, "meEffectDate", "1403/05/01");
+                    Click(form, "btnBaseSave");
+                    Assert.Equal(new[] { "1403/05/01" }, Rows(data, "SELECT EffectDate FROM AutoSupportCustomer"));
+                    Type(form, "meEffectDate", "1403/06/01");
+                    Click(form, "btnBaseSave");
+                    Assert.Equal(new[] { "1403/06/01" }, Rows(data, "SELECT EffectDate FROM AutoSupportCustomer"));
+                    Click(form, "btnBaseDelete");
+                    Assert.Empty(Rows(data, "SELECT * FROM AutoSupportCustomer"));
+                    Assert.Single(boxes);
+                    form.Dispose();
+                    main.PrepareForClose();
+                }
+            }
+            finally { answer.Stop(); }
+        }
     }
 }

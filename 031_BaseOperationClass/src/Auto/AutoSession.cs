@@ -7,7 +7,7 @@ namespace BaseOperationClass.Auto
     /// <summary>
     /// Sessions (table AutoSession): number, subject, date and times, room, its chair (Boss) and
     /// secretary (Dabir), priority (CommonInfo), status and the appointment that booked it; with
-    /// the session user's own participant row (visited, signed) and their participants (AutoSessionParticipant).
+    /// a person's own participant row (visited, signed) and their participants (AutoSessionParticipant).
     /// </summary>
     public class AutoSession : TBaseOperation
     {
@@ -20,7 +20,7 @@ namespace BaseOperationClass.Auto
             FromClause = "AutoSession left join AutoSessionRoom on (AutoSessionRoom.RoomId = AutoSession.RoomId)"
                 + " left join PersonCompnay Boss on (Boss.PersonId = AutoSession.BossPersonId) left join PersonCompnay Dabir on (Dabir.PersonId = AutoSession.DabirPersonId)"
                 + " left join CommonInfo on (CommonInfo.CommonId = AutoSession.PriorityId)"
-                + " left join AutoSessionParticipant Mine on (Mine.SessionId = AutoSession.SessionId and Mine.PersonId = (select PersonId from SyUser where SyUserId = @x0))";
+                + " left join AutoSessionParticipant Mine on (Mine.SessionId = AutoSession.SessionId and Mine.PersonId = @x0)";
             SessionId = AddField("SessionId", typeof(int));
             SessionNumber = AddField("SessionNumber", typeof(string));
             Subject = AddField("Subject", typeof(string));
@@ -45,10 +45,10 @@ namespace BaseOperationClass.Auto
             HasAttach = AddExpressionField("HasAttach", "case when exists (select 1 from AutoAttachment a where a.TableId = 0 and a.HeaderId = AutoSession.SessionId) then 1 else 0 end", typeof(bool));
         }
 
-        /// <summary>The sessions that the filters choose, with the session user's own participant row.</summary>
-        public override DataTable MainShow(long SessionId, TMethodInfo MethodInfo = null, PlaceInfo PlaceInfo = null)
+        /// <summary>The sessions that the filters choose where person APersonId takes part, chairs or keeps the minutes, with their own participant row.</summary>
+        public DataTable MainShow(long SessionId, TMethodInfo MethodInfo, int APersonId)
         {
-            return SelectRows(SessionId, MethodInfo, "1 = 1", FMiddleLayer.GetSessionInfo(SessionId).UserId);
+            return SelectRows(SessionId, MethodInfo, "(Mine.SessionParticipantId is not null or AutoSession.BossPersonId = @x0 or AutoSession.DabirPersonId = @x0)", APersonId);
         }
 
         /// <summary>Stores a new session with the current field values and its participants (AutoSessionParticipant.ParticapantTbl rows); its id, 0 on failure.</summary>
