@@ -114,3 +114,14 @@ INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategory
 GO
 INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 208, 1, 1, 1, 1, 1, 1)
 GO
+
+CREATE TABLE dbo.AutoWordTempBackImage (
+    WordTempBackImageId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    Caption nvarchar(200) NULL,
+    BackImage varbinary(max) NULL
+)
+GO
+INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategoryId) VALUES (209, N'AutoF.FrmWordTempBackImage', N'AutoF.dll', N'تصاویر زمینه قالب نامه', 2)
+GO
+INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 209, 1, 1, 1, 1, 1, 1)
+GO

@@ -8,7 +8,6 @@ using BaseOperationClass.Auto;
 using System.Data;
 using Janus.Windows.GridEX;
 using CustomControls;
-using BaseOperationClass.CommandLayer;
 using Janus.Windows.Common;
 using Types;
 using System.IO;

@@ -214,5 +214,34 @@ namespace Erp.Tests
             }
             finally { answer.Stop(); }
         }
+
+        [Fact]
+        public void TemplateBackgroundSavesEditsAndDeletes()
+        {
+            var boxes = new List<string>();
+            Timer answer = Ui.Boxes(boxes);
+            try
+            {
+                using (var main = Ui.Main(out TData data, boxes))
+                {
+                    Rows(data, "DELETE FROM AutoWordTempBackImage");
+                    Form form = Ui.Open(main, "AutoF.FrmWordTempBackImage", 209, "AutoF.dll");
+                    Assert.Empty(boxes);
+                    Click(form, "btnBaseNew");
+                    Type(form, "txtTitle", "logo");
+                    Click(form, "btnBaseSave");
+                    Assert.Equal(new[] { "logo|" }, Rows(data, "SELECT Caption, BackImage FROM AutoWordTempBackImage"));
+                    Type(form, "txtTitle", "seal");
+                    Click(form, "btnBaseSave");
+                    Assert.Equal(new[] { "seal" }, Rows(data, "SELECT Caption FROM AutoWordTempBackImage"));
+                    Click(form, "btnBaseDelete");
+                    Assert.Empty(Rows(data, "SELECT * FROM AutoWordTempBackImage"));
+                    Assert.Single(boxes);
+                    form.Dispose();
+                    main.PrepareForClose();
+                }
+            }
+            finally { answer.Stop(); }
+        }
     }
 }
