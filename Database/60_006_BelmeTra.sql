@@ -11,6 +11,19 @@ GO
 INSERT INTO dbo.ComSGType (SGTypeDesc, InActive) VALUES (N'کالا', 0)
 GO
 
+-- The chat's default messages (FrmChatDefault; FrmShowChats offers them by their short key).
+CREATE TABLE dbo.SysChatDefault (
+    ChatDefaultId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    Title nvarchar(200) NULL,
+    DText nvarchar(2000) NULL,
+    ShortKey nvarchar(50) NULL
+)
+GO
+
+-- A detection type of the voucher types (CommonInfo of type 3, as frmShowAllVoucherDetection shows the rules).
+INSERT INTO dbo.CommonInfo (CommonCode, CommonDesc, CommonTypeId, InActive) VALUES (N'1', N'کنترل موجودی', 3, 0)
+GO
+
 INSERT INTO dbo.SysSystems (SystemId, SystemDesc, ScopeId) VALUES (6, N'اطلاعات پایه', 1)
 GO
 INSERT INTO dbo.SysSystemCategory (SystemCategoryId, SystemId, CategoryDesc) VALUES (6, 6, N'اطلاعات پایه')
@@ -70,4 +83,12 @@ GO
 INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategoryId) VALUES (614, N'BelmeTra.FrmChat', N'BelmeTra.dll', N'گفتگو با پشتیبانی', 6)
 GO
 INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 614, 1, 1, 1, 1, 1, 1)
+GO
+INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategoryId) VALUES (615, N'BelmeTra.FrmChatDefault', N'BelmeTra.dll', N'پیام های پیش فرض گفتگو', 6)
+GO
+INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 615, 1, 1, 1, 1, 1, 1)
+GO
+INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategoryId) VALUES (616, N'BelmeTra.frmShowAllVoucherDetection', N'BelmeTra.dll', N'قواعد تشخیص انواع سند', 6)
+GO
+INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 616, 1, 1, 1, 1, 1, 1)
 GO

@@ -119,6 +119,38 @@ namespace Erp.Tests
             Saved("SELECT VoucherStatDesc FROM ComVoucherStat", "تایید شده"));
 
         [Fact]
+        public void ChatDefaultMessageSaves() => Job("BelmeTra.FrmChatDefault", 615, "SysChatDefault", "Title",
+            new[] { ("txtTitle", "سلام"), ("txtDText", "با سلام و احترام") },
+            Saved("SELECT Title, DText FROM SysChatDefault", "سلام|با سلام و احترام"));
+
+        [Fact]
+        public void VoucherDetectionRulesShow()
+        {
+            var boxes = new List<string>();
+            Timer answer = Ui.Boxes(boxes);
+            try
+            {
+                using (var main = Ui.Main(out TData data, boxes))
+                {
+                    Rows(data, "INSERT INTO SysVoucherTypeDetection (VoucherTypeId, DetectionTypeId) SELECT 1, CommonId FROM CommonInfo WHERE CommonTypeId = 3");
+                    try
+                    {
+                        Form form = Ui.Open(main, "BelmeTra.frmShowAllVoucherDetection", 616, "BelmeTra.dll");
+                        Assert.True(form != null, string.Join("; ", boxes));
+                        var grid = (CustomGrid)Ui.All(form).First(c => c.Name == "customGrid1");
+                        Assert.Equal(1, grid.GridMain.RowCount);
+                        Assert.Equal("کنترل موجودی", grid.GridMain.GetRow(0).Cells["DetectionTypeDesc"].Value);
+                        Assert.Empty(boxes);
+                        form.Close();
+                    }
+                    finally { Rows(data, "DELETE FROM SysVoucherTypeDetection"); }
+                    main.PrepareForClose();
+                }
+            }
+            finally { answer.Stop(); }
+        }
+
+        [Fact]
         public void SaleReportUserMovesToTheReportUsers() => MovesToTheLeft("Main.frmUpdateCSaleReport", 609, "IsCSaleReport");
 
         [Fact]

@@ -138,7 +138,7 @@ namespace BelmeTra
             this.pnlBaseBottom.BeginInit();
             this.pnlBaseBottom.SuspendLayout();
             this.CommandManagerBaseMain.BeginInit();
-            this.pictureBox1.BeginInit();
+            ((System.ComponentModel.ISupportInitialize)this.pictureBox1).BeginInit();
             this.CommandBarBase.BeginInit();
             this.CommandBarFromSetting.BeginInit();
             this.pnlJanusBaseGridContainer.SuspendLayout();
@@ -332,7 +332,7 @@ namespace BelmeTra
             this.pnlBaseBottom.EndInit();
             this.pnlBaseBottom.ResumeLayout(false);
             this.CommandManagerBaseMain.EndInit();
-            this.pictureBox1.EndInit();
+            ((System.ComponentModel.ISupportInitialize)this.pictureBox1).EndInit();
             this.CommandBarBase.EndInit();
             this.CommandBarFromSetting.EndInit();
             this.pnlJanusBaseGridContainer.ResumeLayout(false);

@@ -1,5 +1,4 @@
 using BaseOperationClass;
-using BaseOperationClass.Original;
 using BaseOperationClass.System;
 using System.Data;
 using DataApp;
@@ -7,7 +6,6 @@ using System.Windows.Forms;
 using BaseF2;
 using CustomControls;
 using Types;
-using BaseOperationClass.Master;
 using OpenPop.Pop3;
 using OpenPop.Mime;
 using Message = OpenPop.Mime.Message;

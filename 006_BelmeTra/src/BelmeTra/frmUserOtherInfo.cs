@@ -209,7 +209,7 @@ namespace BelmeTra
             pnlBaseBottom.BeginInit();
             pnlBaseBottom.SuspendLayout();
             CommandManagerBaseMain.BeginInit();
-            pictureBox1.BeginInit();
+            ((System.ComponentModel.ISupportInitialize)this.pictureBox1).BeginInit();
             CommandBarBase.BeginInit();
             CommandBarFromSetting.BeginInit();
             pnlJanusBaseGridContainer.SuspendLayout();
@@ -437,7 +437,7 @@ namespace BelmeTra
             pnlBaseBottom.EndInit();
             pnlBaseBottom.ResumeLayout(false);
             CommandManagerBaseMain.EndInit();
-            pictureBox1.EndInit();
+            ((System.ComponentModel.ISupportInitialize)this.pictureBox1).EndInit();
             CommandBarBase.EndInit();
             CommandBarFromSetting.EndInit();
             pnlJanusBaseGridContainer.ResumeLayout(false);
