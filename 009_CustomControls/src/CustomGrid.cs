@@ -282,21 +282,22 @@ namespace CustomControls
         }
 
         /// <summary>
-        /// Moves to the first row whose field holds the value.
+        /// Moves to the first row whose field holds the value; whether one did.
         /// </summary>
-        public void selectRow(string fieldName, object value)
+        public bool selectRow(string fieldName, object value)
         {
             if (value == null || string.IsNullOrEmpty(fieldName))
-                return;
+                return false;
             foreach (GridEXRow row in gridMain.GetRows())
             {
                 DataRow dr = row.GetDataRow();
                 if (dr != null && dr.Table.Columns.Contains(fieldName) && Convert.ToString(dr[fieldName]) == Convert.ToString(value))
                 {
                     gridMain.MoveTo(row);
-                    return;
+                    return true;
                 }
             }
+            return false;
         }
 
         /// <summary>
