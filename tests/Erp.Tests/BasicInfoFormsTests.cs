@@ -151,6 +151,11 @@ namespace Erp.Tests
         }
 
         [Fact]
+        public void ContactSaves() => Job("BelmeTra.frmAutoContact", 617, "ComContact", "Description",
+            new[] { ("txtDescription", "دفتر مرکزی"), ("txtAddress", "تهران") },
+            Saved("SELECT Description, Address FROM ComContact", "دفتر مرکزی|تهران"));
+
+        [Fact]
         public void SaleReportUserMovesToTheReportUsers() => MovesToTheLeft("Main.frmUpdateCSaleReport", 609, "IsCSaleReport");
 
         [Fact]
