@@ -23,10 +23,10 @@ namespace Erp.Tests
 
         /// <summary>
         /// Opens FormName (FormId) from the main window, checks that its list shows the seeded rows,
-        /// types Fields into a new record, saves it and hands the boxes to Check; then, where Column
-        /// names the first field's column, edits that field and deletes the record.
+        /// moves to row Row, types Fields into a new record, saves it and hands the boxes to Check;
+        /// then, where Column names the first field's column, edits that field and deletes the record.
         /// </summary>
-        static void Job(string FormName, int FormId, string Table, string Column, (string Control, string Text)[] Fields, System.Action<TData, List<string>> Check)
+        static void Job(string FormName, int FormId, string Table, string Column, (string Control, string Text)[] Fields, System.Action<TData, List<string>> Check, int Row = 0)
         {
             var boxes = new List<string>();
             Timer answer = Ui.Boxes(boxes);
@@ -39,7 +39,9 @@ namespace Erp.Tests
                     Assert.Equal(FormName, form.GetType().FullName);
                     Assert.Empty(boxes);
                     string[] before = Rows(data, "SELECT * FROM " + Table);
-                    Assert.Equal(before.Length.ToString(), ((CustomGrid)Ui.All(form).First(c => c.Name == "MainGrid")).GridMain.RowCount.ToString());
+                    var grid = (CustomGrid)Ui.All(form).First(c => c.Name == "MainGrid");
+                    Assert.Equal(before.Length.ToString(), grid.GridMain.RowCount.ToString());
+                    grid.GridMain.Row = Row;
                     BasicSimpleFormTests.Click(form, "btnBaseNew");
                     foreach (var f in Fields) Type(form, f.Control, f.Text);
                     BasicSimpleFormTests.Click(form, "btnBaseSave");
@@ -154,6 +156,11 @@ namespace Erp.Tests
         public void ContactSaves() => Job("BelmeTra.frmAutoContact", 617, "ComContact", "Description",
             new[] { ("txtDescription", "دفتر مرکزی"), ("txtAddress", "تهران") },
             Saved("SELECT Description, Address FROM ComContact", "دفتر مرکزی|تهران"));
+
+        [Fact]
+        public void PlaceSavesUnderTheCurrentPlace() => Job("BelmeTra.frmLocation", 618, "ComLocation", "LocationCode",
+            new[] { ("txtLocationDesc", "12"), ("rceLocationCode", "شمیرانات") },
+            Saved("SELECT LocationCode, LocationDesc, FatherLocationID, Level FROM ComLocation", "12|شمیرانات|2|2"), 1);
 
         [Fact]
         public void SaleReportUserMovesToTheReportUsers() => MovesToTheLeft("Main.frmUpdateCSaleReport", 609, "IsCSaleReport");

@@ -113,7 +113,7 @@ namespace BelmeTra
         /// <returns></returns>
         protected override bool SaveChange()
         {
-            if (FFormStat == TFormStat.fstAppend)
+            if (FFormStat == TFormStat.fsNew)
             {
                 // When a row with a LocationID is selected, the new place is added as a child of
                 // that row.
@@ -134,7 +134,7 @@ namespace BelmeTra
 
                 }
             }
-            else if (FFormStat == TFormStat.fstEdit)
+            else if (FFormStat == TFormStat.fsEdit)
             {
                 // On edit, the father is taken from the current row so the place keeps its
                 // position in the tree. A stored 0 is written back as 0.
