@@ -59,6 +59,12 @@ namespace BaseOperationClass.Common
             return dt == null ? 0 : Convert.ToInt32(dt.Rows[0][0]);
         }
 
+        /// <summary>The logged changes that MethodInfo chooses, without those moved to the backup unless WithBackUp.</summary>
+        public DataTable MainShow(long SessionId, TMethodInfo MethodInfo, bool WithBackUp)
+        {
+            return SelectRows(SessionId, MethodInfo, WithBackUp ? "1 = 1" : "isnull(ComLogEvents.IsBackUp, 0) = 0");
+        }
+
         /// <summary>The logged changes of the records FieldIds of table ATableId.</summary>
         public DataTable ShowforThisId_MultiTable(long SessionId, int ATableId, List<int> FieldIds)
         {
