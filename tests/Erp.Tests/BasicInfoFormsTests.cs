@@ -163,6 +163,31 @@ namespace Erp.Tests
             Saved("SELECT LocationCode, LocationDesc, FatherLocationID, Level FROM ComLocation", "12|شمیرانات|2|2"), 1);
 
         [Fact]
+        public void LogViewerListsTheUpdates()
+        {
+            var boxes = new List<string>();
+            Timer answer = Ui.Boxes(boxes);
+            try
+            {
+                using (var main = Ui.Main(out TData data, boxes))
+                {
+                    Form form = Ui.Open(main, "Main.frmLogLoginShow", 619, "Main.dll");
+                    Assert.True(form != null, string.Join("; ", boxes));
+                    var tab = Ui.All(form).OfType<Janus.Windows.UI.Tab.UITab>().First();
+                    tab.SelectedTab = tab.TabPages.Cast<Janus.Windows.UI.Tab.UITabPage>().First(p => p.Name == "uiTabLogUpdate");
+                    Application.DoEvents();
+                    var grid = (CustomGrid)Ui.All(form).First(c => c.Name == "MAIN_GRID_NAME");
+                    Assert.Equal(Rows(data, "SELECT COUNT(*) FROM _DB_VERSION")[0], grid.GridMain.RowCount.ToString());
+                    Assert.Equal("E10", grid.GridMain.GetRow(0).Cells["Program"].Value);
+                    Assert.Empty(boxes);
+                    form.Close();
+                    main.PrepareForClose();
+                }
+            }
+            finally { answer.Stop(); }
+        }
+
+        [Fact]
         public void SaleReportUserMovesToTheReportUsers() => MovesToTheLeft("Main.frmUpdateCSaleReport", 609, "IsCSaleReport");
 
         [Fact]
