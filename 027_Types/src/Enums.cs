@@ -13,6 +13,15 @@ namespace Types
         MobileApp
     }
 
+    /// <summary>The editions a user may log in to (SyUser.LoginType holds their names joined by "-"), as frmMultiUserInsert writes them.</summary>
+    public enum TLoginType
+    {
+        None,
+        نسخه_کاربری_نرمال,
+        نسخه_کاربری_ورود_عملکرد,
+        نسخه_کاربری_ارزیابی_عملکرد
+    }
+
     public enum eMessageType
     {
         Simple,
