@@ -188,6 +188,29 @@ namespace Erp.Tests
         }
 
         [Fact]
+        public void MultiUserInsertRefusesWithoutALevel()
+        {
+            var boxes = new List<string>();
+            Timer answer = Ui.Boxes(boxes);
+            try
+            {
+                using (var main = Ui.Main(out TData data, boxes))
+                {
+                    Form form = Ui.Open(main, "BelmeTra.frmMultiUserInsert", 620, "BelmeTra.dll");
+                    Assert.True(form != null, string.Join("; ", boxes));
+                    Assert.Equal(Rows(data, "SELECT COUNT(*) FROM PersonCompnay")[0], ((CustomGrid)Ui.All(form).First(c => c.Name == "cGP1")).GridMain.RowCount.ToString());
+                    string[] users = Rows(data, "SELECT * FROM SyUser");
+                    ((Button)Ui.All(form).First(c => c.Name == "btnSave")).PerformClick();
+                    Assert.Equal(new[] { "لطفا نوع سطح کاربری را مشخص کنید" }, boxes);
+                    Assert.Equal(users, Rows(data, "SELECT * FROM SyUser"));
+                    form.Close();
+                    main.PrepareForClose();
+                }
+            }
+            finally { answer.Stop(); }
+        }
+
+        [Fact]
         public void SaleReportUserMovesToTheReportUsers() => MovesToTheLeft("Main.frmUpdateCSaleReport", 609, "IsCSaleReport");
 
         [Fact]
