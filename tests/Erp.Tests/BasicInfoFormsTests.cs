@@ -211,6 +211,11 @@ namespace Erp.Tests
         }
 
         [Fact]
+        public void TextMessageProviderSaves() => Job("BelmeTra.frmRalbetoSetting", 621, "SysRalbetoSetting", "Caption",
+            new[] { ("txtCaption", "سامانه پیامک"), ("txtUsername", "user1"), ("txtDomain", "sms.local") },
+            Saved("SELECT Caption, usr, Domain FROM SysRalbetoSetting", "سامانه پیامک|user1|sms.local"));
+
+        [Fact]
         public void SaleReportUserMovesToTheReportUsers() => MovesToTheLeft("Main.frmUpdateCSaleReport", 609, "IsCSaleReport");
 
         [Fact]

@@ -72,7 +72,7 @@ namespace BelmeTra
             // Each enum member becomes an ID and description pair; DisplayMember and ValueMember
             // below must match the member names of that pair type.
             cboSenderType.DataSource = Enum.GetValues(typeof(eRalbetoSenderType)).OfType<eRalbetoSenderType>()
-                .Select(a => new l<int, string>((int)a, a.GetEnumDescription())).ToList();
+                .Select(a => new { ID = (int)a, name = a.GetEnumDescription() }).ToList();
 
             cboSenderType.DisplayMember = "name";
             cboSenderType.ValueMember = "ID";
