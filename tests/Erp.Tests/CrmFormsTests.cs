@@ -66,7 +66,7 @@ namespace Erp.Tests
         /// Runs Seed, opens form FormId from the running main window and hands it to Job; Boxes
         /// gets every message box's text.
         /// </summary>
-        static void Open(int FormId, string Name, string Seed, System.Action<TData, Form, List<string>> Job)
+        static void Open(int FormId, string Name, string Seed, System.Action<TData, Form, List<string>> Job, params object[] Args)
         {
             TData data = Db.Connect();
             Assert.True(data.MiddleLayer.GetSession(data.SessionId).SetUserInfo(1, 0, 1));
@@ -81,7 +81,7 @@ namespace Erp.Tests
                 // The main window's own boxes (the hidden strings' placeholders) come before the form.
                 for (int i = 0; i < 30; i++) { Application.DoEvents(); System.Threading.Thread.Sleep(50); }
                 boxes.Clear();
-                var form = main.Do_Show("", "", "", FormId, false, null, null, null, true, false, null) as Form;
+                var form = main.Do_Show("", "", "", FormId, false, null, null, null, true, false, Args.Length == 0 ? null : new object[] { data }.Concat(Args).ToArray()) as Form;
                 if (form == null) new CrmF.frmSetup(data);
                 Assert.Equal(Name, form.GetType().Name);
                 Application.DoEvents();
@@ -184,6 +184,8 @@ namespace Erp.Tests
         [Fact]
         public void EstablishmentScheduleSavesWithItsRowsAndEdits() => SavesWithRowsAndEdits(807, "frmScheduleEstablishment", "CrmScheduleEstablishmentHeader", "CrmScheduleEstablishmentDetail");
 
+        static string[] Shown(CustomGrid grid, string Column) => ((grid.gridMain.DataSource as DataTable) ?? ((DataView)grid.gridMain.DataSource).Table).Rows.Cast<DataRow>().Select(r => r[Column].ToString()).ToArray();
+
         /// <summary>A request of two rows (software 7 and 8), an establishment on it with one session of its first row and another establishment.</summary>
         const string OneEstablishment = "DELETE FROM CrmRequestEstablishmentDetail; DELETE FROM CrmRequestEstablishmentHeader; DELETE FROM CrmEstablishmentDetail; DELETE FROM CrmEstablishmentHeader;"
             + " INSERT INTO CrmRequestEstablishmentHeader (VoucherHeaderId, VoucherNumber, CustomerId, CustomerName) VALUES (1, 1, 5, N'C5');"
@@ -217,6 +219,31 @@ namespace Erp.Tests
                 Assert.Equal(new[] { "1|edited", "2|second" }, Rows(data, "SELECT ReferId, DetailDesc FROM CrmEstablishmentDetail ORDER BY ReferId"));
                 Assert.Empty(boxes);
             });
+        }
+
+        [Fact]
+        public void EstablishmentChartShowsTheSessionsOfTheCustomersSoftware()
+        {
+            Open(809, "frmEstablishmentRep", OneEstablishment + "; INSERT INTO CrmEstablishmentDetail (VoucherHeaderId, ReferId, ServiceGoodsId, DetailDesc) VALUES (1, 2, 8, N'other')", (data, form, boxes) =>
+            {
+                Assert.Equal(new[] { "first" }, Shown(Field<CustomGrid>(form, "gridReport"), "DetailDesc"));
+                Assert.Empty(boxes);
+            }, 5, 7);
+        }
+
+        [Fact]
+        public void CustomerEstablishmentReportShowsTheChosenSessionsTexts()
+        {
+            Open(810, "frmCrmReportSetup", OneEstablishment + "; INSERT INTO CrmEstablishmentDetail (VoucherHeaderId, ReferId, ServiceGoodsId, DetailDesc, CancelDesc) VALUES (1, 2, 8, N'other', N'late'), (2, 1, 7, N'of C6', NULL)", (data, form, boxes) =>
+            {
+                CustomGrid grid = Field<CustomGrid>(form, "MainGrid");
+                Assert.Equal(new[] { "first", "other" }, Shown(grid, "DetailDesc").OrderBy(d => d));
+                grid.gridMain.Row = System.Array.IndexOf(Shown(grid, "DetailDesc"), "first");
+                grid.gridMain.Row = System.Array.IndexOf(Shown(grid, "DetailDesc"), "other");
+                Application.DoEvents();
+                Assert.Equal(new[] { "other", "late", "E-1" }, new[] { "txtDetailDesc", "txtCancelDesc", "txtVoucherTextZoom" }.Select(n => Field<Control>(form, n).Text).ToArray());
+                Assert.Empty(boxes);
+            }, 5);
         }
     }
 }

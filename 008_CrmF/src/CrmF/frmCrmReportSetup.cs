@@ -74,8 +74,8 @@ namespace CrmF
             }
 
             
-            txtDetailDesc.Text = currentRow[Crm_ReportF80.Detail.CancelDesc.GridFieldName].ToStringDBNULL();
-            txtCancelDesc.Text = currentRow[Crm_ReportF80.Detail.DetailDesc.GridFieldName].ToStringDBNULL();
+            txtDetailDesc.Text = currentRow[Crm_ReportF80.Detail.DetailDesc.GridFieldName].ToStringDBNULL();
+            txtCancelDesc.Text = currentRow[Crm_ReportF80.Detail.CancelDesc.GridFieldName].ToStringDBNULL();
             txtVoucherTextZoom.Text = currentRow[Crm_ReportF80.VoucherDesc.GridFieldName].ToStringDBNULL();
         }
 
