@@ -267,3 +267,25 @@ INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategory
 GO
 INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 810, 1, 1, 1, 1, 1, 1)
 GO
+
+CREATE TABLE dbo.SaleContractHeader (
+    ID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    VoucherDate nvarchar(10) NULL,
+    YearID int NULL,
+    SourceId int NULL
+)
+GO
+
+CREATE TABLE dbo.SaleContractDetail (
+    ID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    HeaderID int NOT NULL,
+    ServiceGoodsId int NULL,
+    Quantity decimal(18, 4) NULL,
+    Fee decimal(18, 4) NULL
+)
+GO
+
+INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategoryId) VALUES (811, N'CrmForms.frmCopyContract', N'CrmForms.dll', N'کپی قرارداد', 8)
+GO
+INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 811, 1, 1, 1, 1, 1, 1)
+GO

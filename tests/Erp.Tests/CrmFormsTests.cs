@@ -245,5 +245,24 @@ namespace Erp.Tests
                 Assert.Empty(boxes);
             }, 5);
         }
+
+        [Fact]
+        public void ContractsAreCopiedWithTheirRowsIntoTheGivenYearAndDate()
+        {
+            var source = new DataTable();
+            source.Columns.Add("SourceId", typeof(int));
+            source.Rows.Add(1);
+            Open(811, "frmCopyContract", "DELETE FROM SaleContractDetail; DELETE FROM SaleContractHeader; INSERT INTO SaleContractHeader (ID, VoucherDate, YearID) VALUES (1, N'1404/05/01', 1), (2, N'1404/06/01', 1);"
+                + " INSERT INTO SaleContractDetail (HeaderID, ServiceGoodsId, Quantity) VALUES (1, 7, 2), (1, 8, 3), (2, 9, 1)", (data, form, boxes) =>
+            {
+                Field<Control>(form, "txtDate").Text = "1405/01/15";
+                Field<SearchBox>(form, "lsBudget").KeyValue = 2;
+                Field<Janus.Windows.EditControls.UIButton>(form, "btnSee").PerformClick();
+                Application.DoEvents();
+                Assert.Equal(new[] { "3|1405/01/15|2|1" }, Rows(data, "SELECT ID, VoucherDate, YearID, SourceId FROM SaleContractHeader WHERE ID > 2"));
+                Assert.Equal(new[] { "3|7|2", "3|8|3" }, Rows(data, "SELECT HeaderID, ServiceGoodsId, CAST(Quantity AS int) FROM SaleContractDetail WHERE HeaderID > 2 ORDER BY ServiceGoodsId"));
+                Assert.Equal(new[] { "تعداد 1 قرارداد کپی شد" }, boxes);
+            }, source);
+        }
     }
 }

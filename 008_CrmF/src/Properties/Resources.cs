@@ -8,5 +8,6 @@ namespace CrmF.Properties
         internal static Bitmap arrowadd16 { get; } = new Bitmap(16, 16);
         internal static Bitmap arrowdel16 { get; } = new Bitmap(16, 16);
         internal static Bitmap document { get; } = new Bitmap(16, 16);
+        internal static Bitmap btnBaseSave_Image { get; } = new Bitmap(16, 16);
     }
 }
