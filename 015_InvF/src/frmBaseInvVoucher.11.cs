@@ -222,8 +222,8 @@ namespace InvF
                                         new List<string>() { "Detection.DetectionCode", "Detection.Desc1", "ServiceGoods.ServiceGoodsCode", "ServiceGoods.ServiceGoodsDesc" },
                                         new List<FilterInfo.eOperationType>() { FilterInfo.eOperationType.Like, FilterInfo.eOperationType.Like, FilterInfo.eOperationType.Equal, FilterInfo.eOperationType.Equal },
                                         typeof(ServiceGoods));
-                coSelectData.OnGetData += new FrmSelectData.GetData(PR_OnGetData);
-                coSelectData.OnInsertData += new FrmSelectData.InsertData(coSelectData_OnInsertData);
+                coSelectData.OnGetData += new FrmSelectData.GetData(FillDetection_ServiceGoodsId);
+                coSelectData.OnInsertData += new FrmSelectData.InsertData(SelectedVirtualCombo);
                 coSelectData.ShowDialog();
             }
         }
@@ -234,7 +234,7 @@ namespace InvF
                 // the same way; they differ only in what runs after a year is picked.
                 if (cbReferFirstVoucher.SelectedIndex == 1)
                 {
-                    sbLastYear.MethodGetData = new SearchBox.OnMethodGetData(_MainShowCountYear);
+                    sbLastYear.MethodGetData = new SearchBox.OnMethodGetData(FillYear);
                     sbLastYear.SetDataGrid = _LastYearInfo.SetDataGrid1;
                     sbLastYear.KeyFieldName = _LastYearInfo.YearID.GridFieldName;
                     sbLastYear.Desc1FieldName = _LastYearInfo.StartDate.GridFieldName;
@@ -242,7 +242,7 @@ namespace InvF
                 }
                 else if (cbReferFirstVoucher.SelectedIndex == 2)
                 {
-                    sbLastYear.MethodGetData = new SearchBox.OnMethodGetData(_MainShowCountYear);
+                    sbLastYear.MethodGetData = new SearchBox.OnMethodGetData(FillYear);
                     sbLastYear.SetDataGrid = _LastYearInfo.SetDataGrid1;
                     sbLastYear.KeyFieldName = _LastYearInfo.YearID.GridFieldName;
                     sbLastYear.Desc1FieldName = _LastYearInfo.StartDate.GridFieldName;
