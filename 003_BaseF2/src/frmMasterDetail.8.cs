@@ -46,7 +46,7 @@ namespace BaseF2
         /// <summary>
         /// Editing states of the screen; fsMultiEdit is distinct from fsEdit.
         /// </summary>
-        public enum eFormStat { fsNew, fsEdit, fsBrowse, fsMultiEdit, fsNone, SetDelete };
+        public enum eFormStat { fsNew, fsEdit, fsBrowse, fsMultiEdit, fsNone, SetDelete, FillType };
     }
 
 

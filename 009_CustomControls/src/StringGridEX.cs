@@ -138,14 +138,16 @@ namespace CustomControls
         }
 
         /// <summary>
-        /// Adds a row as AddNewRow does; RowId is its place in the table, or -1 when none was added.
+        /// Adds a row as AddNewRow does; RowId is its place in the table, or -1 when none was added
+        /// (and then false is returned).
         /// </summary>
-        public void AddNewRow(ref int RowId)
+        public bool AddNewRow(ref int RowId)
         {
             DataTable table = Table;
             int count = table == null ? 0 : table.Rows.Count;
             AddNewRow();
             RowId = table != null && table.Rows.Count > count ? table.Rows.Count - 1 : -1;
+            return RowId >= 0;
         }
 
         static int NextNumber(DataTable table, string field)

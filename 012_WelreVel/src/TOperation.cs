@@ -19,6 +19,9 @@ namespace WelreVel
 
         public TOnAfterExec OnAfterExec;
 
+        /// <summary>Named values that the handlers before and after the operation add to it (e.g. SubType).</summary>
+        public Dictionary<string, object> DynamicParams = new Dictionary<string, object>();
+
         public bool NotResetPagingInfo { get; set; }
 
         public string OperationName { get; set; }
@@ -546,7 +549,8 @@ namespace WelreVel
         {
             stUserUnit,
             stControlUnit,
-            stKernelUnit
+            stKernelUnit,
+            Manual
         }
 
         /// <summary>

@@ -17,4 +17,10 @@ namespace Types
     {
         Admin = 1
     }
+
+    public static class Enums
+    {
+        /// <summary>How many detail levels a voucher row's account takes (its AccDocSegmentStatus), rising with the level.</summary>
+        public enum AccDocSegmentStatus { WithoutTafsili = 0, WithLevelTwo = 2, WithLevelThree = 3, WithLevelFour = 4, WithLevelFive = 5 }
+    }
 }

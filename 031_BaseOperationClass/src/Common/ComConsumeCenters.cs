@@ -46,6 +46,12 @@ namespace BaseOperationClass.Common
                 + " or exists (select 1 from ComConsumeCenterGoods G where G.ConsumeCenterID = ComConsumeCenters.ConsumeCenterID and G.ServiceGoodsId = @x0))", ServiceGoodsId);
         }
 
+        /// <summary>The active consume centers, for an inventory voucher's rows.</summary>
+        public DataTable GetForInv(long SessionId, PlaceInfo PlaceInfo)
+        {
+            return GetForContract(SessionId, PlaceInfo);
+        }
+
         /// <summary>The active consume centers, for a buy voucher's rows.</summary>
         public DataTable GetForBuy(long SessionId, PlaceInfo PlaceInfo)
         {

@@ -34,6 +34,11 @@ namespace BaseOperationClass.Common
         }
 
         /// <summary>The active stocks, narrowed by MethodInfo, for a voucher's header or (IsDetail) its rows alike.</summary>
+        public DataTable MainShowSelect(long SessionId, TMethodInfo MethodInfo, bool IsDetail, PlaceInfo PlaceInfo, bool IsRequest)
+        {
+            return MainShowSelect(SessionId, MethodInfo, IsDetail, PlaceInfo);
+        }
+
         public DataTable MainShowSelect(long SessionId, TMethodInfo MethodInfo, bool IsDetail, PlaceInfo PlaceInfo)
         {
             return SelectRows(SessionId, MethodInfo, "isnull(ComStock.InActive, 0) = 0");

@@ -17,6 +17,8 @@ namespace BaseOperationClass.Common
             ServiceGoodsPrice, HasDetectionBuy, HasDetectionInv, HasDetectionSale, HaveAnalyze, Inactive,
             OtherInfo1, OtherInfo2, OtherInfo3, OtherInfo4, OtherInfo5, OtherInfo6, OtherInfo7, OtherInfo8, OtherInfo9,
             OtherInfo10, OtherInfo11, OtherInfo12, OtherInfo13, OtherInfo14, OtherInfo15, OtherInfo16, OtherInfo17, OtherInfo18;
+        /// <summary>The group's code, and the goods' stock and remaining stock where a voucher's goods query returns them.</summary>
+        public FieldInfo GroupCode, GoodsCount, RemainGoodsCount;
 
         public ServiceGoods(MHMiddle.TMiddleLayer MiddleLayer) : base(MiddleLayer)
         {
@@ -29,6 +31,9 @@ namespace BaseOperationClass.Common
             SGGroupId = GroupID = AddField("SGGroupId", typeof(int));
             ServiceGoodsDescL = AddField("ServiceGoodsDescL", typeof(string));
             GroupDesc = AddExpressionField("GroupDesc", "(select SGGroupDesc from ComSGGroup where ComSGGroup.SGGroupId = ServiceGoods.SGGroupId)", typeof(string));
+            GroupCode = AddExpressionField("GroupCode", "(select SGGroupCode from ComSGGroup where ComSGGroup.SGGroupId = ServiceGoods.SGGroupId)", typeof(string));
+            GoodsCount = ResultField("GoodsCount", typeof(decimal));
+            RemainGoodsCount = ResultField("RemainGoodsCount", typeof(decimal));
             TypeID = AddField("TypeID", typeof(int));
             TypeDesc = AddExpressionField("TypeDesc", "(select CommonDesc from CommonInfo where CommonInfo.CommonId = ServiceGoods.TypeID)", typeof(string));
             IsService = AddField("IsService", typeof(bool));
