@@ -45,6 +45,14 @@ CREATE TABLE dbo.InvProductSharingCost (
 )
 GO
 
+CREATE TABLE dbo.InvGoodsExitInfo (
+    GoodsExitInfoId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    SerialNo int NOT NULL,
+    PlaqueNo nvarchar(50) NULL,
+    ChassiNo nvarchar(50) NULL
+)
+GO
+
 CREATE TABLE dbo.InvBarName (
     BarNameId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
     InvHeaderId int NOT NULL,
