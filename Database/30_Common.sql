@@ -195,6 +195,14 @@ CREATE TABLE dbo.ComUnitSec (
 )
 GO
 
+CREATE TABLE dbo.ProdProductionChart (
+    ProductionChartId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    ServiceGoodsId int NOT NULL,
+    SubServiceGoodsId int NOT NULL,
+    Size decimal(18,4) NULL
+)
+GO
+
 CREATE TABLE dbo.ComSGGroup (
     SGGroupId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
     SGGroupCode nvarchar(50) NULL,

@@ -262,6 +262,8 @@ CREATE TABLE dbo.InvVoucherHeader (
     VoucherIdentityId int NULL,
     AccVoucherNumber int NULL,
     VoucherDesc nvarchar(200) NULL,
+    AutoSenderVoucherTypeId int NULL,
+    AutoSenderVoucherId nvarchar(50) NULL,
     IsDeleted bit NULL,
     IsTemp bit NULL
 )

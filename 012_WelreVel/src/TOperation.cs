@@ -13,11 +13,23 @@ namespace WelreVel
     /// values, status, messages and the form and session that raised it. Field names and values are
     /// held in parallel lists, so every add or remove must touch both at the same index.
     /// </summary>
-    public class TOperation : IDisposable
+    public class TOperation : IDisposable, System.Runtime.Serialization.ISerializable
     {
         public TOnBeforExec OnBeforExec;
 
         public TOnAfterExec OnAfterExec;
+
+        /// <summary>A statement for a check point: its text, and the class and method that run it with their parameters.</summary>
+        public string CommandText, ClassName, MethodName;
+        public Type[] ParameterType;
+        public object[] Parameter;
+
+        public void GetObjectData(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context)
+        {
+            info.AddValue("CommandText", CommandText);
+            info.AddValue("ClassName", ClassName);
+            info.AddValue("MethodName", MethodName);
+        }
 
         /// <summary>Named values that the handlers before and after the operation add to it (e.g. SubType).</summary>
         public Dictionary<string, object> DynamicParams = new Dictionary<string, object>();
@@ -549,8 +561,7 @@ namespace WelreVel
         {
             stUserUnit,
             stControlUnit,
-            stKernelUnit,
-            Manual
+            stKernelUnit
         }
 
         /// <summary>

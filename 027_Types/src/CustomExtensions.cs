@@ -96,6 +96,12 @@ namespace Types
             }
         }
 
+        /// <summary>The value as a number; 0 when it is empty or no number.</summary>
+        public static decimal ToDecimal(this object value)
+        {
+            return ToDecimalDBNULL(value);
+        }
+
         public static decimal? ToDecimalN(this object value)
         {
             if (value == null || value == DBNull.Value)

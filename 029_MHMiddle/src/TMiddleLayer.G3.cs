@@ -7,6 +7,15 @@ namespace MHMiddle
 {
     public partial class TMiddleLayer
     {
+        /// <summary>Runs the statements (CommandText) of the check point's operations on a connection of the session; false at the first that fails.</summary>
+        public bool CreateCheckPoint(long SessionId, System.Runtime.Serialization.ISerializable[] Operations, bool Wait)
+        {
+            foreach (WelreVel.TOperation op in Operations)
+                if (Open_CtrlQuery(null, SessionId, op.CommandText, out string err) == null)
+                    return false;
+            return true;
+        }
+
         /// <summary>
         /// Marks Connection (within Trans, where given) with the session's user and Info, as the
         /// server's context info, so that what runs on it can tell who ran it and why.

@@ -26,6 +26,15 @@ namespace BaseOperationClass.Common
             CommonTypeDesc = AddExpressionField("CommonTypeDesc", "(select P.PropertyDesc from ComProperty P where P.PropertyId = ComProperty.PropertyRef)", typeof(string));
         }
 
+        /// <summary>The property whose values lookup LookupId lists: the property LookupId, or the one it refers to (PropertyRef); 0 when there is none.</summary>
+        public int GetLookup(long SessionId, int LookupId)
+        {
+            DataTable dt = SelectRows(SessionId, null, "ComProperty.PropertyId = @x0", LookupId);
+            if (dt == null || dt.Rows.Count == 0) return 0;
+            object r = dt.Rows[0][PropertyRef.GridFieldName];
+            return r == DBNull.Value ? LookupId : Convert.ToInt32(r);
+        }
+
         /// <summary>
         /// The values of the property named PropertyName (its PropertyLDesc) of type TypeId that
         /// goods ServiceGoodsId has (ComGoodsPropery); all the property's values when the goods

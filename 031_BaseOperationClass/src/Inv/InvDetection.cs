@@ -42,6 +42,39 @@ namespace BaseOperationClass.Inv
                 AGoodsId, AStockId ?? 0, ADate ?? "");
         }
 
+        /// <summary>How the detections of a row are chosen: several at once (MultiRedif) or one.</summary>
+        public class TDetectionHeader { public bool MultiRedif; }
+        public TDetectionHeader InvDetectionHeader = new TDetectionHeader();
+
+        /// <summary>The detections that AllowToGetData found, by their key.</summary>
+        public class TDetectionData : DataTable
+        {
+            public string KeyFieldName = "DetectionId";
+            public DataRow Select(int Index) { return Rows[Index]; }
+        }
+        public TDetectionData InvDetectionData;
+
+        /// <summary>
+        /// Gets the detections of the goods of Grid's current row, in the row's stock (any stock when it names
+        /// none), into InvDetectionData; false, with no data, when the row has no goods or none is found.
+        /// Several may be chosen when Box is multi-select.
+        /// </summary>
+        public bool AllowToGetData(StringGridEX Grid, SearchBox Box, DataApp.TData Data, int FormId, bool a1, int a2, int a3, bool a4, object a5, object a6,
+            bool IsEshantion, int ReferId, int ReferNumber)
+        {
+            InvDetectionData = null;
+            DataRow row = Grid.stringGrid.GetCurrentRow();
+            string goods = row == null ? null : new[] { "ServiceGoodsID", "ServiceGoodsId", "GoodsId" }.FirstOrDefault(row.Table.Columns.Contains);
+            if (goods == null || row[goods] == DBNull.Value) return false;
+            int stock = row.Table.Columns.Contains("StockID") && row["StockID"] != DBNull.Value ? Convert.ToInt32(row["StockID"]) : 0;
+            DataTable dt = InvSelectDetection(Data.SessionId, Convert.ToInt32(row[goods]), stock, null, "", null, "", false, false);
+            if (dt == null || dt.Rows.Count == 0) return false;
+            InvDetectionData = new TDetectionData();
+            InvDetectionData.Merge(dt);
+            InvDetectionHeader.MultiRedif = Box.MultiSelect;
+            return true;
+        }
+
         /// <summary>The grid's detection columns.</summary>
         private static IEnumerable<ColumnInfo> DetectionColumns(StringGridEX Grid)
         {
