@@ -125,6 +125,24 @@ GO
 INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 1502, 1, 1, 1, 1, 1, 1)
 GO
 
+INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategoryId) VALUES (1503, N'InvF.FrmHavale', N'InvF.dll', N'حواله انبار', 15)
+GO
+
+INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 1503, 1, 1, 1, 1, 1, 1)
+GO
+
+INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategoryId) VALUES (1505, N'InvF.FrmResid', N'InvF.dll', N'رسید انبار', 15)
+GO
+
+INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 1505, 1, 1, 1, 1, 1, 1)
+GO
+
+INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategoryId) VALUES (1514, N'InvF.frmInvRequest', N'InvF.dll', N'درخواست کالا', 15)
+GO
+
+INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 1514, 1, 1, 1, 1, 1, 1)
+GO
+
 INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategoryId) VALUES (1507, N'InvF.FrmSelectPropertyFilter', N'InvF.dll', N'فیلتر ویژگی ها', 15)
 GO
 

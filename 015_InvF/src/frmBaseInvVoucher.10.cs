@@ -447,15 +447,16 @@ namespace InvF
                     // On insert the element step is tagged SubType 1 and the allocation step below
                     // is tagged SubType 2. The first step is read through index 0, so the returned
                     // list must not be empty.
-                    Tmp[0].OnBeforExec = e => e.DynamicParams.Add("SubType", 1);
+                    Tmp[0].OnBeforExec = (object t, TOperation e, TOperation p, out string m) => { m = ""; e.DynamicParams.Add("SubType", 1); return true; };
                 }
                 // After the element step runs, a checkpoint is queued that adds an ElementTypeId
                 // column to the session's Table_001_ table. The table name is built from the
                 // trimmed session id.
-                Tmp[0].OnAfterExec += (c1, e1) => 
+                Tmp[0].OnAfterExec += (object c1, TOperation e1, TOperation n, out string m) =>
                 {
+                    m = "";
                     TOperation Q = new TOperation();
-                    Q.CommandText = "Alter Table Table_001_" + FData.SessionId.Trim() + " Add ElementTypeId tinyint";
+                    Q.CommandText = "Alter Table Table_001_" + FData.SessionId.ToString().Trim() + " Add ElementTypeId tinyint";
                     Q.ClassName = "CountingSystem.BasicDefinition.ElementDef";
                     Q.MethodName = "RunActionNoReturn";
                     Q.ParameterType = new Type[] { typeof(string), typeof(string), typeof(bool) };
@@ -463,6 +464,7 @@ namespace InvF
                     ISerializable[] r = new ISerializable[1];
                     r[0] = Q;
                     FData.MiddleLayer.CreateCheckPoint(FData.SessionId, r, false);
+                    return true;
                 };
 
 
@@ -471,7 +473,7 @@ namespace InvF
                 TOperation op = _Main.GetInvTashimOP(FData.SessionId, _Main.VoucherHeaderId.Value.ToInt(0));
                 if (FormStat == eFormStat.fsNew)
                 {
-                    op.OnBeforExec = e => e.DynamicParams.Add("SubType", 2);
+                    op.OnBeforExec = (object t, TOperation e, TOperation p, out string m) => { m = ""; e.DynamicParams.Add("SubType", 2); return true; };
                 }
                 Tmp.Add(op);
                 return Tmp;

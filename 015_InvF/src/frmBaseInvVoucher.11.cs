@@ -107,7 +107,7 @@ namespace InvF
                     }
                 }
                 // The form receives the built table together with the report file name.
-                frmRalbetoProgress frmSP = new frmRalbetoProgress(FData, FFormInfo.FormId,
+                frmRalbetoProgress frmSP = new frmRalbetoProgress(FData, "", FFormInfo.FormId,
                  dt, "CarVoucher.rpt", "CarVoucher");
                 frmSP.ShowDialog();
                 frmSP.Dispose();
@@ -133,7 +133,7 @@ namespace InvF
                   show ? 0 : sbStock.KeyValue == null || sbStock.KeyValue == DBNull.Value  ? 0 : Convert.ToInt32(sbStock.KeyValue),
                   show ? sbTafsili.KeyValue.ToInt(0) : 0,
                   dpVoucherDate.Text,
-                  GetAllPropertyValue(),txtSelectedRowsSum.Text,_ShowVoucherPlaceInfo,false);
+                  GetAllPropertyValue(),txtSelectedRowsSum.Text,false,false);
                 // A null table means the lookup failed, which is a different case from finding no
                 // stock (zero rows).
                 if (dt == null)

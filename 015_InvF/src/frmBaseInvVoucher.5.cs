@@ -108,7 +108,7 @@ namespace InvF
                                         // A failed save stops the loop at once, so headers after
                                         // this one are not processed, while those saved earlier
                                         // stay saved and are already counted in HeaderEffected.
-                                        if (!MainTemp.DoSaveChange(FData.SessionId, null, Details, false, false, Op, true, false))
+                                        if (!MainTemp.DoSaveChange(FData.SessionId, null, Details, false, false, Op))
                                         {
                                             // Finding the voucher code is only for the message;
                                             // any failure here is swallowed so the line errors

@@ -198,16 +198,15 @@ namespace InvF
             if (!(DetailGrid.stringGrid[gridColumn.FieldName].InfoTag as PropertyInfp)._IsLookupProperty)
                 return;
 
-            (sender as SearchBox).MethodGetData = (tableInfo) =>
+            (sender as SearchBox).MethodGetData = str =>
             {
                 var table = (DataRow)DetailGrid.stringGrid.GetCurrentRow();
                 // Falls back to 75000 when there is no current row or its property id is not an
                 // int; otherwise the lookup for that property is substituted.
-                var searchValue = (table == null || !(table[_Main.Detail.PropertyPropId.GridFieldName] is int)) ? "75000" : AllSetting.Lookup.GetLookup(Session, (int)PropertyInfp.GetByPropertyId(Convert.ToInt32(table[_Main.Detail.PropertyPropId.GridFieldName])).LookupId).ToString();
+                var searchValue = (table == null || !(table[_Main.Detail.PropertyPropId.GridFieldName] is int)) ? "75000" : _ComPropertyInfo.GetLookup(FData.SessionId, DetailGrid.stringGrid.ColInfo.Select(c => c.InfoTag as PropertyInfp).First(p => p != null && p._PropertyId == Convert.ToInt32(table[_Main.Detail.PropertyPropId.GridFieldName]))._LookupId).ToString();
                 // The value passes through ToDecimal so only a numeric literal replaces
                 // @PropertyId in the query text.
-                tableInfo.Query = tableInfo.Query.Replace(@"@PropertyId", searchValue.ToDecimal().ToString());
-                return tableInfo;
+                return _ComPropertyInfo.SelectRows(FData.SessionId, null, "ComProperty.PropertyRef = @x0", searchValue.ToDecimal());
             };
 
         }
@@ -256,22 +255,20 @@ namespace InvF
         void sbProperty_Showing(object sender)
         {
             var grid = DetailGrid.stringGrid.CurrentColumn;
-            (sender as SearchBox).MethodGetData = (tableInfo) =>
+            (sender as SearchBox).MethodGetData = str =>
                 {
                     PropertyInfp prpInfp;
                     ColumnInfo selCol = DetailGrid.stringGrid.ColInfo.FirstOrDefault(row => row.FieldName == grid.DataMember);
                     if (selCol == null)
-                        return tableInfo;
+                        return null;
 
                     prpInfp = (PropertyInfp)selCol.InfoTag;
                     // Columns with a lookup id below 1 keep the query unchanged, leaving
                     // @PropertyId unreplaced.
                     if (prpInfp._LookupId < 1)
-                        return tableInfo;
+                        return null;
 
-                    tableInfo.Query = tableInfo.Query.Replace("@PropertyId", AllSetting.Lookup.GetLookup(Session, prpInfp._LookupId).ToString());
-
-                    return tableInfo;
+                    return _ComPropertyInfo.SelectRows(FData.SessionId, null, "ComProperty.PropertyRef = @x0", _ComPropertyInfo.GetLookup(FData.SessionId, prpInfp._LookupId));
                 };
             (sender as SearchBox).SetDataGrid = this._ComPropertyInfo.SetDataGrid1;
 

@@ -86,7 +86,7 @@ namespace InvF
             }
             // The lambda runs later, when the search asks for data, and keeps this row and the
             // eshantion and refer values as they were here.
-            sbDetection.MethodGetData = s =>
+            sbDetection.MethodGetData = s => sbDetection.DataFilledBy(() =>
             {
                 if (inv_Detection.AllowToGetData(DetailGrid, sbDetection, FData, FFormInfo.FormId, false, 0, 0, false,null,null, _iseshantion, this._ReferId, this._ReferNumber))
                 {
@@ -104,9 +104,9 @@ namespace InvF
                     }
                     else
                     {
-                        // The row's GeneralField1 value must be found through the data's view sort
+                        // The row's first detection field must be found through the data's view sort
                         // key; a miss throws.
-                        object cat4 = dr[_Details.GeneralField1.FieldName];
+                        object cat4 = dr[_Main.Detail.DetectionField1.GridFieldName];
                         int RowIndex = inv_Detection.InvDetectionData.AsDataView().Find(cat4);
                         if (RowIndex >= 0)
                         {
@@ -115,7 +115,7 @@ namespace InvF
                         else throw new Exception();
                     }
                 }
-            };
+            });
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]

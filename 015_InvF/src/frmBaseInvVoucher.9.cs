@@ -201,7 +201,7 @@ namespace InvF
                     DataTable dt = _inv.GetCurrentListGoodCount(FData.SessionId,
                         _sesInfo.YearId,
                         _sesInfo.YearStartDate,
-                        dpVoucherDate.Text, lst,
+                        dpVoucherDate.Text, lst.ConvertAll(Convert.ToInt32),
                         IsSelectStockFromDetail() ? (int)((GridEX)DetailGrid.stringGrid).CurrentRow.Cells[_Main.Detail.StockID.GridFieldName].Value : Convert.ToInt32(sbStock.KeyValue),
                         GetPropertyValue(),
                         FData.SysSetting.InvSetting.IsSelectStockFromDetail,

@@ -278,7 +278,7 @@ namespace InvF
                 FilterInfo.eOperationType.ftEqualString);
             // A null result means the consumption voucher could not be loaded. The helper is
             // disposed on every early return.
-            if (frmInvConsumeOperation_Main.MainShow(FData.SessionId, MethodInfo, -1, FData.MiddleLayer.GetSessionInfo(FData.SessionId).UserId) == null)
+            if (frmInvConsumeOperation_Main.MainShow(FData.SessionId, MethodInfo, -1, FData.MiddleLayer.GetSessionInfo(FData.SessionId).UserId, null) == null)
             {
                 FData.MiddleLayer.MessageCenter.ShowMessageError(V4QsTRZi5MktxENTxj.xV81tgy5ej629n4OxK.xhanSwcQjM(27960), null);
                 frmInvConsumeOperation_Main.Dispose();
@@ -294,7 +294,7 @@ namespace InvF
                 return;
             }
 
-            if (!frmInvConsumeOperation_Main.MainDelete(FData.SessionId, null, V4QsTRZi5MktxENTxj.xV81tgy5ej629n4OxK.xhanSwcQjM(28118), TOperation.TSenderType.Manual))
+            if (!frmInvConsumeOperation_Main.MainDelete(FData.SessionId))
                 FData.MiddleLayer.MessageCenter.ShowMessage(V4QsTRZi5MktxENTxj.xV81tgy5ej629n4OxK.xhanSwcQjM(28164), false);
             else
                 FData.MiddleLayer.MessageCenter.ShowMessage(V4QsTRZi5MktxENTxj.xV81tgy5ej629n4OxK.xhanSwcQjM(28242), true);
