@@ -74,3 +74,38 @@ INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, Can
 GO
 INSERT INTO dbo.SaleCar (CarName, PlaqueNumber, CarType, OwnerType) VALUES (N'خاور', N'12 ع 345', 0, 0)
 GO
+CREATE TABLE dbo.SaleMarketerHeader (
+    MarketerHeaderId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    MarketerTypeId int NULL,
+    VoucherNumber int NULL,
+    VoucherDate nvarchar(10) NULL,
+    StartDate nvarchar(10) NULL,
+    EndDate nvarchar(10) NULL,
+    LimitMab decimal(18, 4) NULL,
+    IsLimitInAllVoucher bit NULL,
+    IsDeleted bit NULL,
+    IsTemp bit NULL
+)
+GO
+CREATE TABLE dbo.SaleMarketerDetail (
+    MarketerDetailId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    MarketerHeaderId int NULL,
+    RowNum int NULL,
+    ServiceGoodsId int NULL,
+    QuantityFormul nvarchar(400) NULL
+)
+GO
+CREATE TABLE dbo.SaleMarketerRelated (
+    MarketerHeaderId int NOT NULL,
+    VoucherHeaderId int NULL,
+    VoucherNo nvarchar(50) NULL
+)
+GO
+INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategoryId) VALUES (2009, N'SaleF.frmSaleMarketer', N'SaleF.dll', N'بازاریابی فروشندگان', 20)
+GO
+INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 2009, 1, 1, 1, 1, 1, 1)
+GO
+INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategoryId) VALUES (2010, N'SaleF.frmSaleMarketer_SaleMan', N'SaleF.dll', N'بازاریابی فروشندگان بازاریاب', 20)
+GO
+INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 2010, 1, 1, 1, 1, 1, 1)
+GO

@@ -1018,7 +1018,7 @@ namespace SaleF
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(856, 545);
             this.Controls.Add(this.pbUnit);
-            this.FormStat = BaseF2.frmMasterDetail.eFormStat.New;
+            this.FormStat = BaseF2.frmMasterDetail.eFormStat.fsNew;
             this.Name = "frmSaleMarketer";
             this.Text = "بازاریاب فروش";
             this.Load += new System.EventHandler(this.frmSaleMarketer_Load);

@@ -208,5 +208,35 @@ namespace Erp.Tests
                 Assert.Equal("", Rows(data, "SELECT CustomerClassCode FROM SaleCustomerClass WHERE CustomerClassCode = '9'"));
             });
         }
+
+        [Fact]
+        public void SaleMarketerSavesASellersVoucherWithItsGoods()
+        {
+            Open(2009, "frmSaleMarketer", (data, form, boxes) =>
+            {
+                Assert.Empty(boxes);
+                // The master-detail form's commands are named by hidden strings: each is taken by its field.
+                void Command(string name)
+                {
+                    object command = typeof(BaseF2.frmMasterDetail).GetField(name, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(form);
+                    Ui.All(form).OfType<ToolStrip>().SelectMany(t => t.Items.Cast<ToolStripItem>()).First(i => i.Tag == command).PerformClick();
+                    Application.DoEvents();
+                }
+                Command("btnNew");
+                Type(form, "dpStartDate", "1405/01/01");
+                Type(form, "dpEndDate", "1405/06/31");
+                Type(form, "txtLimitMab", "9000");
+                DataTable rows = (DataTable)Ui.All(form).OfType<StringGridEX>().First().stringGrid.DataSource;
+                DataRow row = rows.NewRow();
+                row["ServiceGoodsId"] = 1;
+                row["QuantityFormul"] = "Q*2";
+                rows.Rows.Add(row);
+                Command("btnSave");
+                Assert.Equal("129 1405/01/01 1405/06/31 9000.0000", Rows(data, "SELECT MarketerTypeId, StartDate, EndDate, LimitMab FROM SaleMarketerHeader"));
+                Assert.Equal("1 1 Q*2", Rows(data, "SELECT MarketerHeaderId, ServiceGoodsId, QuantityFormul FROM SaleMarketerDetail"));
+                data.MiddleLayer.Open_CtrlQuery(null, data.SessionId, "DELETE FROM SaleMarketerDetail; DELETE FROM SaleMarketerHeader", out string err);
+                Assert.Empty(boxes);
+            });
+        }
     }
 }
