@@ -676,17 +676,18 @@ namespace BaseOperationClass
             FMainTable.AcceptChanges();
         }
 
-        /// <summary>The inserts queued by MainInsertTemp, saved by Commit.</summary>
+        /// <summary>The inserts queued by MainInsertTemp, saved by Commit; after Commit they stay readable (their LastId) until the next is queued.</summary>
         public TOperations Operations = new TOperations();
+        private bool FCommitted;
 
         /// <summary>Queues the insert of the current record; Commit saves the queue.</summary>
         public bool MainInsertTemp(long SessionId)
         {
-            Operations.Add(InsertOperation(SessionId));
+            AddTempOperations(new TOperations { InsertOperation(SessionId) });
             return true;
         }
 
-        /// <summary>Saves the queued inserts in their order and empties the queue; false at the first failure.</summary>
+        /// <summary>Saves the queued inserts in their order, and a new queue begins with the next; false at the first failure.</summary>
         public bool Commit()
         {
             try
@@ -698,7 +699,7 @@ namespace BaseOperationClass
             }
             finally
             {
-                Operations.Clear();
+                FCommitted = true;
             }
         }
 
@@ -793,6 +794,8 @@ namespace BaseOperationClass
         /// <summary>Queues Ops after the inserts that MainInsertTemp queued.</summary>
         public void AddTempOperations(TOperations Ops)
         {
+            if (FCommitted) Operations.Clear();
+            FCommitted = false;
             Operations.Add(Ops);
         }
 
