@@ -108,17 +108,18 @@ namespace BaseOperationClass.Sale
             return MainInsert(SessionId);
         }
 
-        /// <summary>Puts customer AId into MainTable as it is saved now (added, or taken out when deleted).</summary>
+        /// <summary>Puts customer AId into MainTable as it is saved now (added, or taken out when deleted); with no MainTable yet, it becomes the table.</summary>
         public void UpdateGridRows(int AId, WelreVel.TOperation.TOperationType Type, long SessionId, object Transaction)
         {
-            if (FMainTable == null) return;
-            foreach (DataRow r in FMainTable.Select(KeyFieldName + " = " + AId)) FMainTable.Rows.Remove(r);
+            if (FMainTable != null)
+                foreach (DataRow r in FMainTable.Select(KeyFieldName + " = " + AId)) FMainTable.Rows.Remove(r);
             if (Type != WelreVel.TOperation.TOperationType.otDelete)
             {
                 DataTable saved = new SaleCustomer(FMiddleLayer).SelectRows(SessionId, null, "SaleCustomer.CustomerID = @x0", AId);
-                if (saved != null && saved.Rows.Count > 0) FMainTable.ImportRow(saved.Rows[0]);
+                if (FMainTable == null) FMainTable = saved;
+                else if (saved != null && saved.Rows.Count > 0) FMainTable.ImportRow(saved.Rows[0]);
             }
-            FMainTable.AcceptChanges();
+            FMainTable?.AcceptChanges();
         }
     }
 }
