@@ -120,7 +120,7 @@ namespace SaleF
                         }
 
                         //set personId Customer
-                        CCustomer.Operations[0].ChangeInfo(CCustomer.PersonID.GridFieldName, ret.ToString(), ref ErrMess);
+                        CCustomer.Operations[0].ChangeInfo(CCustomer.PersonID.GridFieldName, ret.ToString(), out ErrMess);
 
                         //Contactinfo
                         using (ComContact ComCont = new ComContact(FData.MiddleLayer))
@@ -155,7 +155,7 @@ namespace SaleF
                 if (CCustomer.Commit())
                 {
                     //---------------Update Grid
-                    CCustomer.UpdateGridRows(CCustomer.Operations[0].LastId, TOperation.TOperationType.IDInsert, FData.SessionId, null);
+                    CCustomer.UpdateGridRows(CCustomer.Operations[0].LastId, TOperation.TOperationType.otInsert, FData.SessionId, null);
 
                     // The public output fields are filled only when at least one row comes back;
                     // otherwise they keep their previous values and the dialog returns No even

@@ -238,5 +238,25 @@ namespace Erp.Tests
                 Assert.Empty(boxes);
             });
         }
+
+        [Fact]
+        public void CustomerRegisterSavesAPersonWithItsContactAsACustomer()
+        {
+            Open(2011, "FrmCustomerRegister", (data, form, boxes) =>
+            {
+                Assert.Empty(boxes);
+                Type(form, "txtFirstName", "رضا");
+                Type(form, "txtLastName", "کریمی");
+                Type(form, "txtMobile", "09120000000");
+                Find<Button>(form, "btnSave").PerformClick();
+                Application.DoEvents();
+                string person = Rows(data, "SELECT PersonId FROM PersonCompnay WHERE PersonLName = N'کریمی'");
+                Assert.Equal("رضا " + person + " 09120000000", Rows(data, "SELECT P.PersonFName, C.PersonID, K.Mobile FROM SaleCustomer C JOIN PersonCompnay P ON P.PersonId = C.PersonID JOIN ComContact K ON K.PersonID = P.PersonId WHERE P.PersonLName = N'کریمی'"));
+                Assert.Equal(DialogResult.OK, form.DialogResult);
+                data.MiddleLayer.Open_CtrlQuery(null, data.SessionId, "DELETE FROM SaleCustomer WHERE PersonID = " + person + "; DELETE FROM ComContact WHERE PersonID = " + person + "; DELETE FROM PersonCompnay WHERE PersonId = " + person, out string err);
+                // The window closes itself: a closing window brings the main window forward through Win32's SetForegroundWindow, which Mono lacks.
+                Assert.All(boxes, box => Assert.Contains("SetForegroundWindow", box));
+            });
+        }
     }
 }
