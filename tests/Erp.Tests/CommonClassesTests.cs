@@ -217,6 +217,8 @@ namespace Erp.Tests
             Assert.True(cls.MainInsert(data.SessionId) > 0, cls.ErrorMessage);
             Assert.Equal(new[] { "عمده" }, Column(cls.GetCustomerClass(data.SessionId, null), cls.CustomerClassDesc));
             Assert.Equal(new[] { "کانال شمال" }, Column(cls.GetSellerClass(data.SessionId, null), cls.CustomerClassDesc));
+            // The classes, saved without their tree level, would break the class forms' trees that later tests open.
+            data.MiddleLayer.Open_CtrlQuery(null, data.SessionId, "DELETE FROM SaleCustomerClass WHERE CustomerClassLevel IS NULL AND PersonTypeId IS NOT NULL", out string err);
         }
 
         [Fact]

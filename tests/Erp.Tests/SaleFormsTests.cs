@@ -181,7 +181,7 @@ namespace Erp.Tests
                 // The form names its controls with hidden strings: the box is taken by its field.
                 ((CustomCheckBox)form.GetType().GetField("chkShowAllPersons", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(form)).Checked = true;
                 Find<Button>(form, "btnOneToLeft").PerformClick();
-                Assert.Equal("1 1", Rows(data, "SELECT CarId, DriverId FROM SaleCarDriver"));
+                Assert.Equal("1 " + Find<CustomGrid>(form, "GridRigth").GetCurrentRow(false)["PersonId"], Rows(data, "SELECT CarId, DriverId FROM SaleCarDriver"));
                 data.MiddleLayer.Open_CtrlQuery(null, data.SessionId, "DELETE FROM SaleCarDriver", out string err);
                 Assert.Empty(boxes);
             });
@@ -250,8 +250,9 @@ namespace Erp.Tests
                 Type(form, "txtMobile", "09120000000");
                 Find<Button>(form, "btnSave").PerformClick();
                 Application.DoEvents();
-                string person = Rows(data, "SELECT PersonId FROM PersonCompnay WHERE PersonLName = N'کریمی'");
-                Assert.Equal("رضا " + person + " 09120000000", Rows(data, "SELECT P.PersonFName, C.PersonID, K.Mobile FROM SaleCustomer C JOIN PersonCompnay P ON P.PersonId = C.PersonID JOIN ComContact K ON K.PersonID = P.PersonId WHERE P.PersonLName = N'کریمی'"));
+                // The form's customers are of kind 123001.
+                string person = Rows(data, "SELECT PersonID FROM SaleCustomer WHERE CustomerTypeId = 123001");
+                Assert.Equal("رضا کریمی 09120000000", Rows(data, "SELECT P.PersonFName, P.PersonLName, K.Mobile FROM PersonCompnay P JOIN ComContact K ON K.PersonID = P.PersonId WHERE P.PersonId = " + person));
                 Assert.Equal(DialogResult.OK, form.DialogResult);
                 data.MiddleLayer.Open_CtrlQuery(null, data.SessionId, "DELETE FROM SaleCustomer WHERE PersonID = " + person + "; DELETE FROM ComContact WHERE PersonID = " + person + "; DELETE FROM PersonCompnay WHERE PersonId = " + person, out string err);
                 // The window closes itself: a closing window brings the main window forward through Win32's SetForegroundWindow, which Mono lacks.
