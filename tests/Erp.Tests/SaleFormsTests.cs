@@ -181,7 +181,7 @@ namespace Erp.Tests
                 // The form names its controls with hidden strings: the box is taken by its field.
                 ((CustomCheckBox)form.GetType().GetField("chkShowAllPersons", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(form)).Checked = true;
                 Find<Button>(form, "btnOneToLeft").PerformClick();
-                Assert.Equal("1 1", Rows(data, "SELECT CarId, DriverId FROM SaleCarDriver"));
+                Assert.Equal("1 " + Find<CustomGrid>(form, "GridRigth").GetCurrentRow(false)["PersonId"], Rows(data, "SELECT CarId, DriverId FROM SaleCarDriver"));
                 data.MiddleLayer.Open_CtrlQuery(null, data.SessionId, "DELETE FROM SaleCarDriver", out string err);
                 Assert.Empty(boxes);
             });
@@ -206,6 +206,57 @@ namespace Erp.Tests
                 Assert.Equal("9 عمده 127 0", Rows(data, "SELECT CustomerClassCode, CustomerClassDesc, PersonTypeId, CustomerClassLevel FROM SaleCustomerClass WHERE CustomerClassCode = '9'"));
                 Click(form, "btnBaseDelete");
                 Assert.Equal("", Rows(data, "SELECT CustomerClassCode FROM SaleCustomerClass WHERE CustomerClassCode = '9'"));
+            });
+        }
+
+        [Fact]
+        public void SaleMarketerSavesASellersVoucherWithItsGoods()
+        {
+            Open(2009, "frmSaleMarketer", (data, form, boxes) =>
+            {
+                Assert.Empty(boxes);
+                // The master-detail form's commands are named by hidden strings: each is taken by its field.
+                void Command(string name)
+                {
+                    object command = typeof(BaseF2.frmMasterDetail).GetField(name, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(form);
+                    Ui.All(form).OfType<ToolStrip>().SelectMany(t => t.Items.Cast<ToolStripItem>()).First(i => i.Tag == command).PerformClick();
+                    Application.DoEvents();
+                }
+                Command("btnNew");
+                Type(form, "dpStartDate", "1405/01/01");
+                Type(form, "dpEndDate", "1405/06/31");
+                Type(form, "txtLimitMab", "9000");
+                DataTable rows = (DataTable)Ui.All(form).OfType<StringGridEX>().First().stringGrid.DataSource;
+                DataRow row = rows.NewRow();
+                row["ServiceGoodsId"] = 1;
+                row["QuantityFormul"] = "Q*2";
+                rows.Rows.Add(row);
+                Command("btnSave");
+                Assert.Equal("129 1405/01/01 1405/06/31 9000.0000", Rows(data, "SELECT MarketerTypeId, StartDate, EndDate, LimitMab FROM SaleMarketerHeader"));
+                Assert.Equal("1 1 Q*2", Rows(data, "SELECT MarketerHeaderId, ServiceGoodsId, QuantityFormul FROM SaleMarketerDetail"));
+                data.MiddleLayer.Open_CtrlQuery(null, data.SessionId, "DELETE FROM SaleMarketerDetail; DELETE FROM SaleMarketerHeader", out string err);
+                Assert.Empty(boxes);
+            });
+        }
+
+        [Fact]
+        public void CustomerRegisterSavesAPersonWithItsContactAsACustomer()
+        {
+            Open(2011, "FrmCustomerRegister", (data, form, boxes) =>
+            {
+                Assert.Empty(boxes);
+                Type(form, "txtFirstName", "رضا");
+                Type(form, "txtLastName", "کریمی");
+                Type(form, "txtMobile", "09120000000");
+                Find<Button>(form, "btnSave").PerformClick();
+                Application.DoEvents();
+                // The form's customers are of kind 123001.
+                string person = Rows(data, "SELECT PersonID FROM SaleCustomer WHERE CustomerTypeId = 123001");
+                Assert.Equal("رضا کریمی 09120000000", Rows(data, "SELECT P.PersonFName, P.PersonLName, K.Mobile FROM PersonCompnay P JOIN ComContact K ON K.PersonID = P.PersonId WHERE P.PersonId = " + person));
+                Assert.Equal(DialogResult.OK, form.DialogResult);
+                data.MiddleLayer.Open_CtrlQuery(null, data.SessionId, "DELETE FROM SaleCustomer WHERE PersonID = " + person + "; DELETE FROM ComContact WHERE PersonID = " + person + "; DELETE FROM PersonCompnay WHERE PersonId = " + person, out string err);
+                // The window closes itself: a closing window brings the main window forward through Win32's SetForegroundWindow, which Mono lacks.
+                Assert.All(boxes, box => Assert.Contains("SetForegroundWindow", box));
             });
         }
     }
