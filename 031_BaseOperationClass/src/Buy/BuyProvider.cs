@@ -9,7 +9,7 @@ namespace BaseOperationClass.Buy
     /// <summary>The providers that purchases are made from (table BuyProvider): a person or company with its code.</summary>
     public class BuyProvider : TBaseOperation
     {
-        public FieldInfo ProviderId, ProviderCode, PersonId, FullName, TafsiliId, ServiceDate, InActive;
+        public FieldInfo ProviderId, ProviderCode, PersonId, PersonCode, FullName, TafsiliId, ServiceDate, InActive;
 
         public BuyProvider(MHMiddle.TMiddleLayer MiddleLayer) : base(MiddleLayer)
         {
@@ -17,6 +17,7 @@ namespace BaseOperationClass.Buy
             ProviderId = AddField("ProviderId", typeof(int));
             ProviderCode = AddField("ProviderCode", typeof(string));
             PersonId = AddField("PersonId", typeof(int));
+            PersonCode = AddExpressionField("PersonCode", "(select P.PersonCode from PersonCompnay P where P.PersonId = BuyProvider.PersonId)", typeof(string));
             FullName = AddExpressionField("FullName", "(select coalesce(P.PersonTitle, ltrim(isnull(P.PersonFName, '') + ' ' + isnull(P.PersonLName, ''))) from PersonCompnay P where P.PersonId = BuyProvider.PersonId)", typeof(string));
             TafsiliId = AddField("TafsiliId", typeof(int));
             ServiceDate = AddField("ServiceDate", typeof(string));

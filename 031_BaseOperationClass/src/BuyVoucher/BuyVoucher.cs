@@ -86,6 +86,8 @@ namespace BaseOperationClass.BuyVoucher
                 ProformaDetailId = AddField("ProformaDetailId", typeof(int));
             }
         }
+        /// <summary>The voucher's financial year, under the name that the voucher form sets a new voucher's year by.</summary>
+        public FieldInfo pYearId { get { return YearId; } }
         public FieldInfo BuyHeaderId, VoucherNumber, VoucherDate, VoucherTypeID, VoucherTypeDesc, VoucherStatID, YearId, InOutType, SecondNumber,
             ReferNumber, ReferDate, ReferVoucherTypeId, ReferVoucherTypeDesc, ProviderId, ProviderCode, ProvPersonFullName, PersonId, TafsiliId,
             ServicerId, ServicerFullName, BuyRequestPersonID, BuyPersonRequestCode, BuyPersonRequest, BuyPlaceRequestID, BuyPlaceRequestCode,
