@@ -182,6 +182,14 @@ INSERT INTO dbo.SysSystems (SystemId, SystemDesc, ScopeId) VALUES (4, N'خرید
 GO
 INSERT INTO dbo.SysSystemCategory (SystemCategoryId, SystemId, CategoryDesc) VALUES (4, 4, N'خرید')
 GO
+INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategoryId) VALUES (401, N'BuyF.frmBuyFactor', N'BuyF.dll', N'فاکتور خرید', 4)
+GO
+INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 401, 1, 1, 1, 1, 1, 1)
+GO
+INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategoryId) VALUES (402, N'BuyF.frmBuyRetFactor', N'BuyF.dll', N'برگشت از خرید', 4)
+GO
+INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 402, 1, 1, 1, 1, 1, 1)
+GO
 INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategoryId) VALUES (405, N'BuyF.frmCMRBuyContract', N'BuyF.dll', N'قرارداد خرید', 4)
 GO
 INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 405, 1, 1, 1, 1, 1, 1)

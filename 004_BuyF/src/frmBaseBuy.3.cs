@@ -138,7 +138,7 @@ namespace BuyF
                 SessionInformation _ses2 = FData.MiddleLayer.GetSessionInfo(FData.SessionId);
 
                 var dt = voucherHeader.GetCurrentListGoodCount
-                    (FData.SessionId, _ses2.YearId, _ses2.YearStartDate, dpVoucherDate.Text, gcollection,
+                    (FData.SessionId, _ses2.YearId, _ses2.YearStartDate, dpVoucherDate.Text, gcollection.ConvertAll(Convert.ToInt32),
                     Convert.ToInt32(sbStock.KeyValue), GetPropertyValue(), FData.SysSetting.InvSetting.IsSelectStockFromDetail, _ShowVoucherPlaceInfo);
                 if (selectedRows.Count() > 0)
                 {

@@ -438,6 +438,10 @@ namespace BuyF
                 DetailGrid.stringGrid.ColInfo.Add(newColumn);
             }
 
+            // The rows' delete coefficient and place columns, which LoadDefaultDetail keeps hidden.
+            DetailGrid.stringGrid.ColInfo.Add(new ColumnInfo("SetDeleteCoef") { Visable = false });
+            DetailGrid.stringGrid.ColInfo.Add(new ColumnInfo("SetRowPlace") { Visable = false });
+
             // ايجاد ستون مرکز مصرف
             int index = DetailGrid.stringGrid.ColInfo.IndexOf(DetailGrid.stringGrid[_Main.Detail.RemainQuantity.GridFieldName]);
             CreateConsumeCenterColumn(index + 1);

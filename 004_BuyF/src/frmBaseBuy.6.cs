@@ -384,7 +384,7 @@ namespace BuyF
                             select new
                             {
                                 Quantity = x.Field<decimal?>("Quantity"),
-                                Mab = x.Field<decimal?>("Mab"),
+                                Mab = x.Field<decimal?>("RowMab"),
                                 SecQuantity = x.Field<decimal?>("SecQuantity")
                             }).ToList();
                 decimal? nullable = (from x in list select x.Quantity).Sum();

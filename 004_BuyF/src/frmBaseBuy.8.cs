@@ -21,6 +21,9 @@ namespace BuyF
             {
                 return;
             }
+            // The voucher keeps the chosen purchase type's currency and accounting flags.
+            _Main.CurrencySaleType.Value = output.SelectRow.Rows[0][buyType.CurrencySaleType.GridFieldName];
+            _Main.IsAccMode.Value = output.SelectRow.Rows[0][buyType.IsAccMode.GridFieldName];
             // The rate box, the currency search box and the currency amount column are shown
             // together from the chosen purchase type's currency flag, and the same flag sets
             // whether a currency is required.

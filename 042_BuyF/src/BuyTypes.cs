@@ -1,3 +1,5 @@
+using FieldInfo = BaseOperationClass.TBaseOperation.FieldInfo;
+
 namespace BuyF
 {
     /// <summary>A detail row's quantity, amount and second quantity, as frmBaseBuy's sums read them.</summary>
@@ -21,5 +23,19 @@ namespace BuyF
     {
         public const string USD_EZAFE = "USD_EZAFE";
         public const string USD_KOSORAT = "USD_KOSORAT";
+    }
+
+    /// <summary>The columns of a chosen goods row that fill the detail row's detection title and warranty and creator dates.</summary>
+    internal static class FDetection
+    {
+        public static readonly FieldInfo ReportTitle = new FieldInfo(null, "ServiceGoods", "ReportTitle", typeof(string)),
+            EndDateGaranty = new FieldInfo(null, "ServiceGoods", "EndDateGaranty", typeof(string)),
+            EndDateStockCreator = new FieldInfo(null, "ServiceGoods", "EndDateStockCreator", typeof(string));
+    }
+
+    /// <summary>The column of a chosen source row that fills the detail row's ReferId.</summary>
+    internal static class CRefer
+    {
+        public static readonly FieldInfo ReferId = new FieldInfo(null, "", "ReferId", typeof(int));
     }
 }

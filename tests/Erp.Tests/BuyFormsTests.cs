@@ -164,5 +164,41 @@ namespace Erp.Tests
             // The second add of the same goods is refused as a repeat.
             Assert.Equal(new[] { "选择的编码中有重复项" }, boxes);
         }
+    
+
+        [Fact]
+        public void BuyInvoiceSavesEditsListsAndDeletesAnInvoiceWithItsRows()
+        {
+            List<string> boxes = Open(401, "frmBuyFactor", (data, form, shown) =>
+            {
+                data.MiddleLayer.Open_CtrlQuery(null, data.SessionId, "DELETE FROM BuyDetail; DELETE FROM BuyHeader", out string err);
+                Command(form, "btnNew");
+                var provider = Find<SearchBox>(form, "sbProvider");
+                provider.Focus();
+                provider.RaiseSelected(new BaseOperationClass.Buy.BuyProvider(data.MiddleLayer).MainShowSelect(data.SessionId, null));
+                Application.DoEvents();
+                Choose(form, "sbBuyType", "1");
+                var rows = (DataTable)Field<StringGridEX>(form, "DetailGrid").stringGrid.DataSource;
+                DataRow row = rows.NewRow();
+                row["ServiceGoodsID"] = 1;
+                row["Quantity"] = 3m;
+                row["Fee"] = 50m;
+                rows.Rows.Add(row);
+                Command(form, "btnSave");
+                Assert.Equal("1 1 True 1 3 50", Rows(data, "SELECT h.ProviderId, h.BuyTypeID, h.IsAccMode, d.ServiceGoodsID, d.Quantity, d.Fee FROM BuyHeader h JOIN BuyDetail d ON d.BuyHeaderId = h.BuyHeaderId"));
+
+                rows = (DataTable)Field<StringGridEX>(form, "DetailGrid").stringGrid.DataSource;
+                rows.Rows[0]["Quantity"] = 4m;
+                Command(form, "btnSave");
+                Assert.Equal("4", Rows(data, "SELECT Quantity FROM BuyDetail"));
+
+                Command(form, "btnRefresh");
+                Assert.Equal(1, Field<CustomGrid>(form, "GridTop").GridMain.RowCount);
+                Assert.Empty(shown);
+                Command(form, "btnDelete");
+                Assert.Equal("0", Rows(data, "SELECT COUNT(*) FROM BuyHeader"));
+            });
+            Assert.Equal(new[] { "سند به طور کامل از سيستم حذف خواهد شد و شما دوباره امکان دسترسي به اطلاعات سند را نخواهيد داشت.آيا مطمئن هستيد؟" }, boxes);
+        }
     }
 }
