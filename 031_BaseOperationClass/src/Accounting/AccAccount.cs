@@ -23,6 +23,10 @@ namespace BaseOperationClass.Accounting
             HasSixth = AddField("HasSixth", typeof(bool));
             HasSeventh = AddField("HasSeventh", typeof(bool));
             OrderBy = "AccAccount.AccountFullCode";
+            // The same four flags under the names that the purchase debit and credit form reads, for its credit (1 to 4) and debtor (5 to 8) account.
+            string[] levels = { "HasTafsili", "HasFifth", "HasSixth", "HasSeventh" };
+            for (int i = 0; i < 8; i++)
+                AddExpressionField("FactorGroup500000000" + (i + 1), "isnull(AccAccount." + levels[i % 4] + ", 0)", typeof(bool));
         }
 
         /// <summary>The rows that user AUserId (group AGroupId when AUserId is not given) may use, by the users' table rights.</summary>
