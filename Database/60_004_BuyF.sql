@@ -190,6 +190,12 @@ INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategory
 GO
 INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 402, 1, 1, 1, 1, 1, 1)
 GO
+INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategoryId) VALUES (403, N'BuyF.frmBuyDC', N'BuyF.dll', N'بدهکار و بستانکار خرید', 4)
+GO
+INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 403, 1, 1, 1, 1, 1, 1)
+GO
+INSERT INTO dbo.ComVoucherType (VoucherTypeID, CustomText, SystemId, VoucherTypeDesc, AccMode, IsConsumeCenter) VALUES (819, N'بدهکار و بستانکار خرید', 4, N'بدهکار و بستانکار خرید', 1, 0)
+GO
 INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategoryId) VALUES (405, N'BuyF.frmCMRBuyContract', N'BuyF.dll', N'قرارداد خرید', 4)
 GO
 INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 405, 1, 1, 1, 1, 1, 1)

@@ -200,5 +200,31 @@ namespace Erp.Tests
             });
             Assert.Equal(new[] { "سند به طور کامل از سيستم حذف خواهد شد و شما دوباره امکان دسترسي به اطلاعات سند را نخواهيد داشت.آيا مطمئن هستيد؟" }, boxes);
         }
+    
+
+        [Fact]
+        public void BuyDebitCreditSavesEditsAndDeletesAVoucher()
+        {
+            List<string> boxes = Open(403, "frmBuyDC", (data, form, shown) =>
+            {
+                Click(form, "btnBaseNew");
+                Choose(form, "VoucherTypeControl", "بدهکار و بستانکار خرید");
+                var provider = Find<SearchBox>(form, "txtSanadCode");
+                provider.Focus();
+                provider.RaiseSelected(new BaseOperationClass.Buy.BuyProvider(data.MiddleLayer).MainShowSelect(data.SessionId, null));
+                Type(form, "txtFactorNumber", "1200");
+                Click(form, "btnBaseSave");
+                Assert.Equal("819 1 1200", Rows(data, "SELECT VoucherTypeId, ProviderId, Mab FROM BuyDC"));
+                Assert.Equal(1, Find<CustomGrid>(form, "MainGrid").GridMain.RowCount);
+
+                Type(form, "txtDesc", "برگشت تخفیف");
+                Click(form, "btnBaseSave");
+                Assert.Equal("برگشت تخفیف", Rows(data, "SELECT VoucherDesc FROM BuyDC"));
+                Assert.Empty(shown);
+                Click(form, "btnBaseDelete");
+                Assert.Equal("0", Rows(data, "SELECT COUNT(*) FROM BuyDC"));
+            });
+            Assert.Equal(new[] { "آیا از حذف 1 سطر انتخاب شده اطمینان دارید ؟" }, boxes);
+        }
     }
 }

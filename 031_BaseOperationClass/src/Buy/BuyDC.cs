@@ -59,6 +59,13 @@ namespace BaseOperationClass.Buy
             VoucherNumber = AddField("VoucherNumber", typeof(int));
             VoucherTypeDesc = AddField("VoucherTypeDesc", typeof(string));
             VoucherTypeId = AddField("VoucherTypeId", typeof(int));
+            // Whether the account (levels 1 to 4) and the debtor account (5B to 8B) take a tafsili, fifth, sixth and seventh, as the form enables their boxes.
+            string[] levels = { "HasTafsili", "HasFifth", "HasSixth", "HasSeventh" };
+            for (int i = 0; i < 4; i++)
+            {
+                AddExpressionField("FactorGroup500000000" + (i + 1), "isnull((select A." + levels[i] + " from AccAccount A where A.AccountID = BuyDC.AccountId), 0)", typeof(bool));
+                AddExpressionField("FactorGroup500000000" + (i + 5) + "B", "isnull((select A." + levels[i] + " from AccAccount A where A.AccountID = BuyDC.BedAccountId), 0)", typeof(bool));
+            }
         }
     }
 }
