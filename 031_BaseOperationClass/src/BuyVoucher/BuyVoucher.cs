@@ -127,8 +127,8 @@ namespace BaseOperationClass.BuyVoucher
             BuyPlaceRequestCode = AddExpressionField("BuyPlaceRequestCode", "(select R.TafsiliCode from AccTafsili R where R.TafsiliId = BuyHeader.BuyPlaceRequestID)", typeof(string));
             BuyPlaceRequest = AddExpressionField("BuyPlaceRequest", "(select R.TafsiliDesc from AccTafsili R where R.TafsiliId = BuyHeader.BuyPlaceRequestID)", typeof(string));
             BuyTypeID = AddField("BuyTypeID", typeof(int));
-            BuyTypeCode = AddExpressionField("BuyTypeCode", "(select R.BuySaleTypeCode from ComSaleType R where R.BuySaleTypeID = BuyHeader.BuyTypeID)", typeof(string));
-            BuyTypeDesc = AddExpressionField("BuyTypeDesc", "(select R.BuySaleTypeDesc from ComSaleType R where R.BuySaleTypeID = BuyHeader.BuyTypeID)", typeof(string));
+            BuyTypeCode = AddExpressionField("BuyTypeCode", "(select R.BuySaleTypeCode from ComBuyType R where R.BuySaleTypeID = BuyHeader.BuyTypeID)", typeof(string));
+            BuyTypeDesc = AddExpressionField("BuyTypeDesc", "(select R.BuySaleTypeDesc from ComBuyType R where R.BuySaleTypeID = BuyHeader.BuyTypeID)", typeof(string));
             CurrencySaleType = AddField("CurrencySaleType", typeof(bool));
             IsAccMode = AddField("IsAccMode", typeof(bool));
             PaymentWayID = AddField("PaymentWayID", typeof(int));
