@@ -132,8 +132,8 @@ namespace LansaRia
             {
                 FMethodInfo.Filters.AddManualFilters(FDailyDocumentPayment.Detail.PassDate.FieldName
                                                     , new List<object>() {
-                                                            new DateTime(_si.YearStartDate.Year, _si.YearStartDate.Month, _si.YearStartDate.Day),
-                                                            new DateTime(_si.YearEndDate.Year, _si.YearEndDate.Month, _si.YearEndDate.Day)
+                                                            _si.YearStartDate,
+                                                            _si.YearEndDate
                                                         }
                                                     , FilterInfo.eOperationType.Between);
 
@@ -287,7 +287,7 @@ namespace LansaRia
         {
             if (FDailyDocumentPayment == null) return;
 
-            FrmPrintReport _f = new FrmPrintReport(FData, FDailyDocumentPayment.GetType().ToString(), "");
+            FrmPrintReport _f = new FrmPrintReport(FData, FDailyDocumentPayment.GetType().ToString(), "", 0, null);
             _f.GetFormDataTable += _f_GetFormDataTable;
             _f.ShowDialog();
         }
@@ -298,7 +298,7 @@ namespace LansaRia
         /// </summary>
         object _f_GetFormDataTable(ReportData p)
         {
-            return ((MainGrid.DataSource as BindingSource).DataSource as DataView).Table.Copy();
+            return ((DataTable)MainGrid.gridMain.DataSource).Copy();
         }
         private void MainGrid_CellDoubleClick(object sender, CellDoubleClickEventArgs e)
         {

@@ -253,5 +253,44 @@ namespace Erp.Tests
             Assert.Equal(2, Convert.ToInt32(cheques.Rows[1]["PaymentStatId"]));
             Assert.Equal("1405/02/01", cheques.Rows[1]["FalseDate"]);
         }
+    
+        [Fact]
+        public void ADueChequeIsSettledOnItsDateAndThenListedAsPassed()
+        {
+            int inCirculation = -1, due = -1, passed = -1;
+            DataTable cheques = null;
+            List<string> boxes = WithForm(2407, "LansaRia.frmDailyDocumentPayment", (data, form) =>
+            {
+                try
+                {
+                    var grid = Field<CustomGrid>(form, "MainGrid").gridMain;
+                    inCirculation = grid.RowCount;
+                    Control<CustomRadioButton>(form, "CustomRadioButtonVosool").Checked = true;
+                    Application.DoEvents();
+                    due = grid.RowCount;
+                    // Refused: no date given.
+                    Click(form, "UCommandVosool");
+                    Control<Control>(form, "UMaskEditReceivedDate").Text = "1405/02/01";
+                    Click(form, "UCommandVosool");
+                    Control<CustomRadioButton>(form, "CustomRadioButtonBargasht").Checked = true;
+                    Application.DoEvents();
+                    passed = grid.RowCount;
+                    cheques = Query(data, "SELECT DocNum, PaymentStatId, PassDate FROM TrhCheckIssuanceDetail ORDER BY DocNum");
+                }
+                finally
+                {
+                    Query(data, "DELETE FROM TrhCheckIssuanceDetail; DELETE FROM TrhCheckIssuanceHeader");
+                }
+            }, "DELETE FROM TrhCheckIssuanceDetail; DELETE FROM TrhCheckIssuanceHeader; INSERT INTO TrhCheckIssuanceHeader (VoucherNumber, VoucherDate, YearId) VALUES (1, N'1405/01/05', 1); "
+                + "INSERT INTO TrhCheckIssuanceDetail (CheckIssuanceHeaderID, DocNum, MaturityDate, DocPrice) SELECT max(CheckIssuanceHeaderID), N'601', N'1405/01/10', 100 FROM TrhCheckIssuanceHeader; "
+                + "INSERT INTO TrhCheckIssuanceDetail (CheckIssuanceHeaderID, DocNum, MaturityDate, DocPrice) SELECT max(CheckIssuanceHeaderID), N'602', N'1499/01/01', 200 FROM TrhCheckIssuanceHeader");
+            Assert.Equal(new[] { "ThisDataInput" }, boxes);
+            Assert.Equal(2, inCirculation);
+            Assert.Equal(1, due);
+            Assert.Equal(1, passed);
+            Assert.Equal(1, Convert.ToInt32(cheques.Rows[0]["PaymentStatId"]));
+            Assert.Equal("1405/02/01", cheques.Rows[0]["PassDate"]);
+            Assert.Equal(DBNull.Value, cheques.Rows[1]["PaymentStatId"]);
+        }
     }
 }
