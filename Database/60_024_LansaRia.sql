@@ -88,6 +88,15 @@ CREATE TABLE dbo.TrhCheckIssuanceDetail (
     FalseDate nvarchar(10) NULL
 )
 GO
+-- The void leaves of the cheque books (BaseOperationClass.Trh.TrhCheckFalse).
+CREATE TABLE dbo.TrhCheckFalse (
+    CheckFalseId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    CheckPlaceMentId int NULL,
+    DocNum int NULL,
+    FalseDate nvarchar(10) NULL,
+    VoucherDesc nvarchar(400) NULL
+)
+GO
 INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategoryId) VALUES (2406, N'LansaRia.frmTrhDocumentPayment', N'LansaRia.dll', N'وصول و ابطال چک های پرداختی', 24)
 GO
 INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 2406, 1, 1, 1, 1, 1, 1)
@@ -95,4 +104,8 @@ GO
 INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategoryId) VALUES (2407, N'LansaRia.frmDailyDocumentPayment', N'LansaRia.dll', N'وصول روزانه چک های پرداختی', 24)
 GO
 INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 2407, 1, 1, 1, 1, 1, 1)
+GO
+INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategoryId) VALUES (2408, N'LansaRia.frmTrhCheckFalse', N'LansaRia.dll', N'برگ های باطل دسته چک', 24)
+GO
+INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 2408, 1, 1, 1, 1, 1, 1)
 GO

@@ -292,5 +292,48 @@ namespace Erp.Tests
             Assert.Equal("1405/02/01", cheques.Rows[0]["PassDate"]);
             Assert.Equal(DBNull.Value, cheques.Rows[1]["PaymentStatId"]);
         }
+    
+        [Fact]
+        public void AVoidLeafOfAChequeBookIsTickedAndSaved()
+        {
+            int leaves = -1;
+            DataTable voids = null;
+            var boxes = new List<string>();
+            Timer answer = Ui.Boxes(boxes);
+            try
+            {
+                using (var main = Ui.Main(out TData data, boxes))
+                {
+                    Query(data, "DELETE FROM TrhCheckFalse; DELETE FROM TrhCheckPlaceMent; INSERT INTO TrhCheckPlaceMent (FromNumber, ToNumber, Count) VALUES (1001, 1010, 10)");
+                    int book = Convert.ToInt32(Query(data, "SELECT max(CheckPlaceMentId) FROM TrhCheckPlaceMent").Rows[0][0]);
+                    try
+                    {
+                        // As the cheque books' form opens it for its current book.
+                        var form = (Form)main.Do_Show("", "", "", 2408, false, null, null, null, true, false, new object[] { data, book });
+                        Application.DoEvents();
+                        var table = (DataTable)Field<StringGridEX>(form, "stringGridMain").stringGrid.DataSource;
+                        leaves = table.Rows.Count;
+                        table.Rows[2]["DocExist"] = true;
+                        table.Rows[2]["FalseDate"] = "1405/03/01";
+                        Click(form, "cmdExcell");
+                        voids = Query(data, "SELECT CheckPlaceMentId, DocNum, FalseDate FROM TrhCheckFalse");
+                    }
+                    finally
+                    {
+                        Query(data, "DELETE FROM TrhCheckFalse; DELETE FROM TrhCheckPlaceMent");
+                    }
+                    main.PrepareForClose();
+                }
+            }
+            finally
+            {
+                answer.Stop();
+            }
+            Assert.Equal(new[] { "اطلاعات با موفقیت ذخیره شد" }, boxes);
+            Assert.Equal(10, leaves);
+            Assert.Equal(1, voids.Rows.Count);
+            Assert.Equal(1003, Convert.ToInt32(voids.Rows[0]["DocNum"]));
+            Assert.Equal("1405/03/01", voids.Rows[0]["FalseDate"]);
+        }
     }
 }
