@@ -157,9 +157,9 @@ namespace CustomControls.PrintCheck
         }
 
         /// <summary>
-        /// Shows the pages in the print preview; the error is returned, not thrown.
+        /// Shows the pages in the print preview (sends them to the printer at once when Direct); the error is returned, not thrown.
         /// </summary>
-        public CustomException Preview()
+        public CustomException Preview(bool Direct)
         {
             try
             {
@@ -177,8 +177,11 @@ namespace CustomControls.PrintCheck
                         e.Graphics.DrawString(cheque.BackCheckWritting ?? "", _design.Font, Brushes.Black, e.MarginBounds);
                     e.HasMorePages = ++page < PrintItems.Count;
                 };
-                using (PrintPreviewDialog dialog = new PrintPreviewDialog { Document = document })
-                    dialog.ShowDialog();
+                if (Direct)
+                    document.Print();
+                else
+                    using (PrintPreviewDialog dialog = new PrintPreviewDialog { Document = document })
+                        dialog.ShowDialog();
                 return null;
             }
             catch (Exception ex)
