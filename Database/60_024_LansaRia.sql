@@ -73,7 +73,9 @@ CREATE TABLE dbo.TrhCheckIssuanceHeader (
     FifthID int NULL,
     SixthID int NULL,
     RPWayId int NULL,
-    CheckPlaceMentID int NULL
+    CheckPlaceMentID int NULL,
+    Description nvarchar(400) NULL,
+    VoucherDesc nvarchar(400) NULL
 )
 GO
 
@@ -85,7 +87,27 @@ CREATE TABLE dbo.TrhCheckIssuanceDetail (
     DocPrice decimal(18, 2) NULL,
     PaymentStatId int NULL,
     PassDate nvarchar(10) NULL,
-    FalseDate nvarchar(10) NULL
+    FalseDate nvarchar(10) NULL,
+    DetailXDesc nvarchar(400) NULL
+)
+GO
+
+-- The cheque formats: the print layout of a bank's cheques (ImageFile, the layout that the cheque designer saves).
+CREATE TABLE dbo.TrhCheckFormat (
+    CheckFormatId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    CheckFormatDesc nvarchar(200) NULL,
+    ImageFile varbinary(max) NULL
+)
+GO
+
+-- The front texts printed on issued cheques (BaseOperationClass.Trh.TrhPrintChequeChage).
+CREATE TABLE dbo.TrhPrintChequeChage (
+    PrintChequeChageId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    CheckIssuanceDetailID int NULL,
+    FrontPersonDesc nvarchar(400) NULL,
+    Descriptions nvarchar(400) NULL,
+    VoucherDesc nvarchar(400) NULL,
+    NationalCode nvarchar(20) NULL
 )
 GO
 -- The void leaves of the cheque books (BaseOperationClass.Trh.TrhCheckFalse).
@@ -108,4 +130,8 @@ GO
 INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategoryId) VALUES (2408, N'LansaRia.frmTrhCheckFalse', N'LansaRia.dll', N'برگ های باطل دسته چک', 24)
 GO
 INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 2408, 1, 1, 1, 1, 1, 1)
+GO
+INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategoryId) VALUES (2409, N'LansaRia.frmTrhPrintCheck', N'LansaRia.dll', N'چاپ چک', 24)
+GO
+INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 2409, 1, 1, 1, 1, 1, 1)
 GO

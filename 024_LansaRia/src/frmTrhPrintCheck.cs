@@ -64,8 +64,14 @@ namespace LansaRia
             }
 
             // Fills the grid first, then opens its row selector so several cheques can be chosen.
-            _cls.SetDataMDGrid(gheckDetail, _arrInfoColumnValue, ref result);
+            _cls.SetDataMDGrid(gheckDetail, _arrInfoColumnValue, ref result, dt);
             gheckDetail.btnShowSelector_Click();
+        }
+
+        /// <summary>Puts the text boxes in the state of the side checked at start: the front's editable, the back's not.</summary>
+        private void InitializeFormControl()
+        {
+            rbFrontCheck_CheckedChanged(rbFrontCheck, EventArgs.Empty);
         }
 
         private void gheckDetail_CrystalButtonClick(object sender, CrystalButtonClickEventArgs e)

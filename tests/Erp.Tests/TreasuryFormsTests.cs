@@ -335,5 +335,54 @@ namespace Erp.Tests
             Assert.Equal(1003, Convert.ToInt32(voids.Rows[0]["DocNum"]));
             Assert.Equal("1405/03/01", voids.Rows[0]["FalseDate"]);
         }
+    
+        [Fact]
+        public void AChequesEditedFrontTextIsKeptWhenPrintedAndAMissingLayoutRefused()
+        {
+            string payee = null;
+            int cheques = -1;
+            DataTable kept = null;
+            var boxes = new List<string>();
+            Timer answer = Ui.Boxes(boxes);
+            try
+            {
+                using (var main = Ui.Main(out TData data, boxes))
+                {
+                    Query(data, "DELETE FROM TrhPrintChequeChage; DELETE FROM TrhCheckIssuanceDetail; DELETE FROM TrhCheckIssuanceHeader; INSERT INTO AccTafsili (TafsiliCode, TafsiliDesc) VALUES (N'9902', N'payee'); "
+                        + "INSERT INTO TrhCheckIssuanceHeader (VoucherNumber, VoucherDate, TafsiliID, Description) SELECT 1, N'1405/01/05', max(TafsiliId), N'rent' FROM AccTafsili; "
+                        + "INSERT INTO TrhCheckIssuanceDetail (CheckIssuanceHeaderID, DocNum, MaturityDate, DocPrice) SELECT max(CheckIssuanceHeaderID), N'701', N'1405/02/01', 1250000 FROM TrhCheckIssuanceHeader; "
+                        + "INSERT INTO TrhCheckIssuanceDetail (CheckIssuanceHeaderID, DocNum, MaturityDate, DocPrice) SELECT max(CheckIssuanceHeaderID), N'702', N'1405/03/01', 1250000 FROM TrhCheckIssuanceHeader");
+                    int voucher = Convert.ToInt32(Query(data, "SELECT max(CheckIssuanceHeaderID) FROM TrhCheckIssuanceHeader").Rows[0][0]);
+                    try
+                    {
+                        // As the cheques' voucher opens it for its cheques.
+                        var form = (Form)main.Do_Show("", "", "", 2409, false, null, null, null, true, false, new object[] { data, voucher });
+                        Application.DoEvents();
+                        payee = Control<Control>(form, "txtPayTafsiliDesc").Text;
+                        var grid = Control<CustomGrid>(form, "gheckDetail");
+                        cheques = grid.gridMain.RowCount;
+                        Type(form, "txtDescription", "rent of farvardin");
+                        Ui.All(grid).OfType<Button>().First(b => b.Text == "چاپ").PerformClick();
+                        Application.DoEvents();
+                        kept = Query(data, "SELECT CheckIssuanceDetailID, FrontPersonDesc, Descriptions FROM TrhPrintChequeChage");
+                    }
+                    finally
+                    {
+                        Query(data, "DELETE FROM TrhPrintChequeChage; DELETE FROM TrhCheckIssuanceDetail; DELETE FROM TrhCheckIssuanceHeader; DELETE FROM AccTafsili WHERE TafsiliCode = N'9902'");
+                    }
+                    main.PrepareForClose();
+                }
+            }
+            finally
+            {
+                answer.Stop();
+            }
+            Assert.Equal(new[] { "الگوی چاپ چک موجود نیست" }, boxes);
+            Assert.Equal("payee", payee);
+            Assert.Equal(2, cheques);
+            Assert.Equal(1, kept.Rows.Count);
+            Assert.Equal("payee", kept.Rows[0]["FrontPersonDesc"]);
+            Assert.Equal("rent of farvardin", kept.Rows[0]["Descriptions"]);
+        }
     }
 }
