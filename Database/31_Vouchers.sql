@@ -286,7 +286,8 @@ CREATE TABLE dbo.SaleCustomer (
     DeliverCenterId int NULL,
     SaleCenterId int NULL,
     GeoDesc nvarchar(200) NULL,
-    GrandDesc nvarchar(200) NULL
+    GrandDesc nvarchar(200) NULL,
+    MainCustomerId int NULL
 )
 GO
 
@@ -339,6 +340,13 @@ CREATE TABLE dbo.StfStaff (
     FaithId int NULL,
     SourceId int NULL,
     InActive bit NULL
+)
+GO
+
+CREATE TABLE dbo.StfBankFormat (
+    BankFormatId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    BankId int NULL,
+    BankFormatDesc nvarchar(200) NULL
 )
 GO
 
