@@ -208,7 +208,7 @@ INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategory
 GO
 INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 408, 1, 1, 1, 1, 1, 1)
 GO
-INSERT INTO dbo.SaleCustomerClass (CustomerClassCode, CustomerClassDesc, InActive) VALUES (N'1', N'تامین کنندگان کالا', 0)
+INSERT INTO dbo.SaleCustomerClass (CustomerClassCode, CustomerClassDesc, CustomerClassLevel, PersonTypeId, InActive) VALUES (N'1', N'تامین کنندگان کالا', 0, 128, 0)
 GO
 INSERT INTO dbo.BuyProvider (PersonId, InActive) VALUES (1, 0)
 GO
