@@ -47,6 +47,12 @@ namespace BaseF2
         /// Editing states of the screen; fsMultiEdit is distinct from fsEdit.
         /// </summary>
         public enum eFormStat { fsNew, fsEdit, fsBrowse, fsMultiEdit, fsNone, SetDelete };
+
+        /// <summary>The CRM person of the voucher shown, which a voucher form gives; none here, as on frmBasicSimple.</summary>
+        protected virtual int? GetCrmPersonId()
+        {
+            return null;
+        }
     }
 
 
