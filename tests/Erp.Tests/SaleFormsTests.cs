@@ -120,7 +120,7 @@ namespace Erp.Tests
         }
 
         [Fact]
-        public void CarRefusesACarWithoutOwnershipThenSavesAndDeletesIt()
+        public void CarRefusesACarWithoutOwnershipThenSavesEditsAndDeletesIt()
         {
             Open(2004, "frmCar", (data, form, boxes) =>
             {
@@ -134,6 +134,9 @@ namespace Erp.Tests
                 Find<CustomRadioButton>(form, "rbShared").Checked = true;
                 Click(form, "btnBaseSave");
                 Assert.Equal("خاور False; بنز True", Rows(data, "SELECT CarName, OwnerType FROM SaleCar ORDER BY CarId"));
+                Type(form, "txtPlaqueNumber", "11 ب 111");
+                Click(form, "btnBaseSave");
+                Assert.Equal("بنز 11 ب 111", Rows(data, "SELECT CarName, PlaqueNumber FROM SaleCar WHERE CarName = N'بنز'"));
                 Click(form, "btnBaseDelete");
                 Assert.Equal("خاور", Rows(data, "SELECT CarName FROM SaleCar"));
             });
