@@ -41,6 +41,7 @@ GO
 CREATE TABLE dbo.AstAsset (
     AssetID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
     AssetCode nvarchar(50) NULL,
+    LastAssetCode nvarchar(50) NULL,
     AssetDesc nvarchar(200) NULL,
     AssetPlaceID int NULL,
     CostCenterID int NULL,
@@ -48,7 +49,9 @@ CREATE TABLE dbo.AstAsset (
     ProjectID int NULL,
     ProjectCenterID int NULL,
     DepId int NULL,
-    MuchWorked int NULL
+    MuchWorked int NULL,
+    OfficePrice decimal(18, 2) NULL,
+    FinalDepreciation decimal(18, 2) NULL
 )
 GO
 CREATE TABLE dbo.AstWorkedPlane (
@@ -75,21 +78,97 @@ CREATE TABLE dbo.AstAssetVoucher (
     ConsumerID int NULL,
     ProjectId int NULL,
     ProjectCenterId int NULL,
+    ReferVoucherTypeId int NULL,
+    TrLastAssetCode nvarchar(50) NULL,
+    TrCostCenterCode nvarchar(50) NULL,
+    TrCostCenterDesc nvarchar(200) NULL,
+    TrAssetPlaceCode nvarchar(50) NULL,
+    TrAssetPlaceDesc nvarchar(200) NULL,
+    TrConsumer nvarchar(200) NULL
+)
+GO
+CREATE TABLE dbo.AstSaleHeader (
+    VoucherHeaderId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    VoucherNumber int NULL,
+    VoucherDate nvarchar(10) NULL,
+    SalePrice decimal(18, 2) NULL,
+    SaleDesc nvarchar(200) NULL,
+    InActive bit NULL,
+    AccountId int NULL,
+    CustomerId int NULL,
+    AccVoucherNum int NULL,
     ReferVoucherTypeId int NULL
 )
 GO
+CREATE TABLE dbo.AstSaleDetail (
+    VoucherDetailId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    VoucherHeaderId int NULL,
+    RowNum int NULL,
+    ReferID int NULL,
+    Ref_Number nvarchar(50) NULL,
+    AssetId int NULL,
+    OfficePrice decimal(18, 2) NULL,
+    FinalDepreciation decimal(18, 2) NULL,
+    EndPrice decimal(18, 2) NULL,
+    Quantity decimal(18, 2) NULL,
+    UnitId int NULL,
+    Description nvarchar(200) NULL,
+    FinancialVoucherId int NULL,
+    FinancialVoucherNumber int NULL
+)
+GO
+CREATE TABLE dbo.AstAssetCategory (
+    AssetCategoryId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    AssetCategoryCode nvarchar(50) NULL,
+    AssetCategoryDesc nvarchar(200) NULL,
+    AssetCategoryDescL nvarchar(200) NULL,
+    AssetCategoryFatherId int NULL,
+    DepPercent decimal(18, 2) NULL,
+    CategoryTypeId int NULL,
+    AssetAccountID int NULL,
+    BuyAccountID int NULL,
+    AccReceiveOtherId int NULL,
+    AccGiftId int NULL,
+    DepAccountID int NULL,
+    FullDepAccountID int NULL,
+    ProfitAccountID int NULL,
+    InsuranceAccountId int NULL,
+    InsuranceOpponentAccountId int NULL,
+    InsuranceCostAccountId int NULL
+)
+GO
+CREATE TABLE dbo.AstAssetCategoryDep (
+    CategoryDepId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    AssetCategoryId int NULL,
+    EffectDate nvarchar(10) NULL,
+    DepId int NULL,
+    DepPercent decimal(18, 2) NULL
+)
+GO
+-- The root of the assets' groups, which the groups' form keeps and never deletes.
+SET IDENTITY_INSERT dbo.AstAssetCategory ON
+GO
+INSERT INTO dbo.AstAssetCategory (AssetCategoryId, AssetCategoryCode, AssetCategoryDesc) VALUES (0, N'0', N'گروه های دارایی')
+GO
+SET IDENTITY_INSERT dbo.AstAssetCategory OFF
+GO
 -- The asset vouchers' types, each under its own number as the forms name it (SysName).
-INSERT INTO dbo.ComVoucherType (VoucherTypeID, SystemId, VoucherTypeDesc, SysName) VALUES (16006, 61, N'اسقاط', 16006)
+INSERT INTO dbo.ComVoucherType (VoucherTypeID, SystemId, VoucherTypeDesc, SysName) VALUES (16006, 61, N'دارایی های در دست نصب', 16006)
 GO
-INSERT INTO dbo.ComVoucherType (VoucherTypeID, SystemId, VoucherTypeDesc, SysName) VALUES (16007, 61, N'فروش', 16007)
+INSERT INTO dbo.ComVoucherType (VoucherTypeID, SystemId, VoucherTypeDesc, SysName) VALUES (16007, 61, N'حذف دارایی ثابت', 16007)
 GO
-INSERT INTO dbo.ComVoucherType (VoucherTypeID, SystemId, VoucherTypeDesc, SysName) VALUES (16008, 61, N'مفقودی', 16008)
+INSERT INTO dbo.ComVoucherType (VoucherTypeID, SystemId, VoucherTypeDesc, SysName) VALUES (16008, 61, N'انتقال دارایی ثابت و نامشهود', 16008)
 GO
-INSERT INTO dbo.ComVoucherType (VoucherTypeID, SystemId, VoucherTypeDesc, SysName) VALUES (16009, 61, N'اهداء', 16009)
+INSERT INTO dbo.ComVoucherType (VoucherTypeID, SystemId, VoucherTypeDesc, SysName) VALUES (16009, 61, N'تبدیل دارایی نامشهود به ثابت', 16009)
+GO
+INSERT INTO dbo.ComVoucherType (VoucherTypeID, SystemId, VoucherTypeDesc, SysName) VALUES (16004, 61, N'اهداء', 16004)
+GO
+INSERT INTO dbo.ComVoucherType (VoucherTypeID, SystemId, VoucherTypeDesc, SysName) VALUES (16010, 61, N'انتقال اموال', 16010)
 GO
 INSERT INTO dbo.ComVoucherType (VoucherTypeID, SystemId, VoucherTypeDesc, SysName) VALUES (16013, 61, N'افزایش و کاهش ارزش', 16013)
 GO
--- The depreciation methods (CommonInfo type AstPriceIncetive, 66) by the ids that the rules' form tells apart.
+-- The depreciation methods (CommonInfo type AstPriceIncetive, 66) by the ids that the rules' form tells apart; the
+-- groups' depreciation methods (AstAssetDepMethod, 69) and kinds (AstAssetCategoryType, 70).
 SET IDENTITY_INSERT dbo.CommonInfo ON
 GO
 INSERT INTO dbo.CommonInfo (CommonId, CommonCode, CommonDesc, CommonTypeId, InActive) VALUES (115, N'1', N'خط مستقیم', 66, 0)
@@ -99,6 +178,14 @@ GO
 INSERT INTO dbo.CommonInfo (CommonId, CommonCode, CommonDesc, CommonTypeId, InActive) VALUES (117, N'3', N'تابع', 66, 0)
 GO
 INSERT INTO dbo.CommonInfo (CommonId, CommonCode, CommonDesc, CommonTypeId, InActive) VALUES (510, N'4', N'بدون', 66, 0)
+GO
+INSERT INTO dbo.CommonInfo (CommonId, CommonCode, CommonDesc, CommonTypeId, InActive) VALUES (6901, N'1', N'خط مستقیم', 69, 0)
+GO
+INSERT INTO dbo.CommonInfo (CommonId, CommonCode, CommonDesc, CommonTypeId, InActive) VALUES (6902, N'2', N'نزولی', 69, 0)
+GO
+INSERT INTO dbo.CommonInfo (CommonId, CommonCode, CommonDesc, CommonTypeId, InActive) VALUES (7001, N'1', N'مستهلک شونده', 70, 0)
+GO
+INSERT INTO dbo.CommonInfo (CommonId, CommonCode, CommonDesc, CommonTypeId, InActive) VALUES (7002, N'2', N'مستهلک نشونده', 70, 0)
 GO
 SET IDENTITY_INSERT dbo.CommonInfo OFF
 GO
@@ -133,7 +220,23 @@ INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategory
 GO
 INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 106, 1, 1, 1, 1, 1, 1)
 GO
-INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategoryId) VALUES (107, N'AstF.frmAssetDispose', N'AstF.dll', N'اسقاط و واگذاری اموال', 61)
+INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategoryId) VALUES (107, N'AstF.frmAssetDispose', N'AstF.dll', N'حذف و انتقال اموال', 61)
 GO
 INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 107, 1, 1, 1, 1, 1, 1)
+GO
+INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategoryId) VALUES (108, N'AstF.frmAssetGift', N'AstF.dll', N'اهداء اموال', 61)
+GO
+INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 108, 1, 1, 1, 1, 1, 1)
+GO
+INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategoryId) VALUES (109, N'AstF.AssetSale', N'AstF.dll', N'فروش اموال', 61)
+GO
+INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 109, 1, 1, 1, 1, 1, 1)
+GO
+INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategoryId) VALUES (110, N'AstF.frmAssetTransfer', N'AstF.dll', N'انتقال اموال', 61)
+GO
+INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 110, 1, 1, 1, 1, 1, 1)
+GO
+INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategoryId) VALUES (111, N'AstF.frmAssetCategory', N'AstF.dll', N'گروه بندی دارایی ها', 61)
+GO
+INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 111, 1, 1, 1, 1, 1, 1)
 GO

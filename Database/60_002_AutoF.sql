@@ -67,3 +67,61 @@ INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategory
 GO
 INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 203, 1, 1, 1, 1, 1, 1)
 GO
+INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategoryId) VALUES (204, N'AutoF.FrmAppointment', N'AutoF.dll', N'قرار ملاقات ها', 2)
+GO
+INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 204, 1, 1, 1, 1, 1, 1)
+GO
+
+CREATE TABLE dbo.StfPosition (
+    PositionId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    PositionDesc nvarchar(200) NULL
+)
+GO
+INSERT INTO dbo.StfPosition (PositionDesc) VALUES (N'مدیر عامل')
+GO
+CREATE TABLE dbo.AutoFeedback (
+    FeedbackId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    FeedbackDesc nvarchar(max) NULL,
+    CreatorName nvarchar(100) NULL,
+    CreateDate nvarchar(30) NULL,
+    CreateUserId int NULL,
+    ReciverPositionId int NULL,
+    TypeId int NULL
+)
+GO
+INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategoryId) VALUES (205, N'AutoF.frmFeedBack', N'AutoF.dll', N'پیشنهادات و انتقادات', 2)
+GO
+INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 205, 1, 1, 1, 1, 1, 1)
+GO
+INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategoryId) VALUES (206, N'AutoF.frmDailyWorkReport', N'AutoF.dll', N'گزارش کار روزانه', 2)
+GO
+INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 206, 1, 1, 1, 1, 1, 1)
+GO
+INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategoryId) VALUES (207, N'AutoF.frmCustomerReport', N'AutoF.dll', N'گزارش کار روزانه مشتری', 2)
+GO
+INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 207, 1, 1, 1, 1, 1, 1)
+GO
+
+CREATE TABLE dbo.AutoSupportCustomer (
+    SupportCustomerId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    EffectDate nvarchar(10) NULL,
+    CustomerId int NULL,
+    ServiceGoodsId int NULL,
+    SupportUserId int NULL
+)
+GO
+INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategoryId) VALUES (208, N'AutoF.frmSupportCustomer', N'AutoF.dll', N'پشتیبانی مشتریان', 2)
+GO
+INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 208, 1, 1, 1, 1, 1, 1)
+GO
+
+CREATE TABLE dbo.AutoWordTempBackImage (
+    WordTempBackImageId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    Caption nvarchar(200) NULL,
+    BackImage varbinary(max) NULL
+)
+GO
+INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategoryId) VALUES (209, N'AutoF.FrmWordTempBackImage', N'AutoF.dll', N'تصاویر زمینه قالب نامه', 2)
+GO
+INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 209, 1, 1, 1, 1, 1, 1)
+GO

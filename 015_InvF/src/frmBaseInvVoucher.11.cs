@@ -107,7 +107,7 @@ namespace InvF
                     }
                 }
                 // The form receives the built table together with the report file name.
-                frmRalbetoProgress frmSP = new frmRalbetoProgress(FData, FFormInfo.FormId,
+                frmRalbetoProgress frmSP = new frmRalbetoProgress(FData, "", FFormInfo.FormId,
                  dt, "CarVoucher.rpt", "CarVoucher");
                 frmSP.ShowDialog();
                 frmSP.Dispose();
@@ -133,7 +133,7 @@ namespace InvF
                   show ? 0 : sbStock.KeyValue == null || sbStock.KeyValue == DBNull.Value  ? 0 : Convert.ToInt32(sbStock.KeyValue),
                   show ? sbTafsili.KeyValue.ToInt(0) : 0,
                   dpVoucherDate.Text,
-                  GetAllPropertyValue(),txtSelectedRowsSum.Text,_ShowVoucherPlaceInfo,false);
+                  GetAllPropertyValue(),txtSelectedRowsSum.Text,false,false);
                 // A null table means the lookup failed, which is a different case from finding no
                 // stock (zero rows).
                 if (dt == null)
@@ -222,8 +222,8 @@ namespace InvF
                                         new List<string>() { "Detection.DetectionCode", "Detection.Desc1", "ServiceGoods.ServiceGoodsCode", "ServiceGoods.ServiceGoodsDesc" },
                                         new List<FilterInfo.eOperationType>() { FilterInfo.eOperationType.Like, FilterInfo.eOperationType.Like, FilterInfo.eOperationType.Equal, FilterInfo.eOperationType.Equal },
                                         typeof(ServiceGoods));
-                coSelectData.OnGetData += new FrmSelectData.GetData(PR_OnGetData);
-                coSelectData.OnInsertData += new FrmSelectData.InsertData(coSelectData_OnInsertData);
+                coSelectData.OnGetData += new FrmSelectData.GetData(FillDetection_ServiceGoodsId);
+                coSelectData.OnInsertData += new FrmSelectData.InsertData(SelectedVirtualCombo);
                 coSelectData.ShowDialog();
             }
         }
@@ -234,7 +234,7 @@ namespace InvF
                 // the same way; they differ only in what runs after a year is picked.
                 if (cbReferFirstVoucher.SelectedIndex == 1)
                 {
-                    sbLastYear.MethodGetData = new SearchBox.OnMethodGetData(_MainShowCountYear);
+                    sbLastYear.MethodGetData = new SearchBox.OnMethodGetData(FillYear);
                     sbLastYear.SetDataGrid = _LastYearInfo.SetDataGrid1;
                     sbLastYear.KeyFieldName = _LastYearInfo.YearID.GridFieldName;
                     sbLastYear.Desc1FieldName = _LastYearInfo.StartDate.GridFieldName;
@@ -242,7 +242,7 @@ namespace InvF
                 }
                 else if (cbReferFirstVoucher.SelectedIndex == 2)
                 {
-                    sbLastYear.MethodGetData = new SearchBox.OnMethodGetData(_MainShowCountYear);
+                    sbLastYear.MethodGetData = new SearchBox.OnMethodGetData(FillYear);
                     sbLastYear.SetDataGrid = _LastYearInfo.SetDataGrid1;
                     sbLastYear.KeyFieldName = _LastYearInfo.YearID.GridFieldName;
                     sbLastYear.Desc1FieldName = _LastYearInfo.StartDate.GridFieldName;
