@@ -203,6 +203,35 @@ namespace Erp.Tests
     
 
         [Fact]
+        public void BuyReturnSavesAReturnWithItsRowsAndDeletesIt()
+        {
+            List<string> boxes = Open(402, "frmBuyRetFactor", (data, form, shown) =>
+            {
+                data.MiddleLayer.Open_CtrlQuery(null, data.SessionId, "DELETE FROM BuyDetail; DELETE FROM BuyHeader", out string err);
+                Command(form, "btnNew");
+                var provider = Find<SearchBox>(form, "sbProvider");
+                provider.Focus();
+                provider.RaiseSelected(new BaseOperationClass.Buy.BuyProvider(data.MiddleLayer).MainShowSelect(data.SessionId, null));
+                Application.DoEvents();
+                Choose(form, "sbBuyType", "1");
+                var rows = (DataTable)Field<StringGridEX>(form, "DetailGrid").stringGrid.DataSource;
+                DataRow row = rows.NewRow();
+                row["ServiceGoodsID"] = 1;
+                row["Quantity"] = 2m;
+                row["Fee"] = 70m;
+                rows.Rows.Add(row);
+                Command(form, "btnSave");
+                Assert.Equal("1 1 2 70", Rows(data, "SELECT h.ProviderId, d.ServiceGoodsID, d.Quantity, d.Fee FROM BuyHeader h JOIN BuyDetail d ON d.BuyHeaderId = h.BuyHeaderId"));
+                Command(form, "btnRefresh");
+                Assert.Equal(1, Field<CustomGrid>(form, "GridTop").GridMain.RowCount);
+                Assert.Empty(shown);
+                Command(form, "btnDelete");
+                Assert.Equal("0", Rows(data, "SELECT COUNT(*) FROM BuyHeader"));
+            });
+            Assert.Single(boxes);
+        }
+
+        [Fact]
         public void BuyDebitCreditSavesEditsAndDeletesAVoucher()
         {
             List<string> boxes = Open(403, "frmBuyDC", (data, form, shown) =>
