@@ -644,6 +644,19 @@ namespace MHSession
                             this.SessionInformation.YearStartDate = CustomExtensions.ToStringDBNULL(reader[1]);
                             this.SessionInformation.YearEndDate = CustomExtensions.ToStringDBNULL(reader[2]);
                         }
+                    // The user's name and person, which the forms read from the session.
+                    command.CommandText = "SELECT syUserName, PersonId FROM SyUser WHERE SyUserId = @UserId";
+                    command.Parameters.Clear();
+                    DbParameter user = command.CreateParameter();
+                    user.ParameterName = "@UserId";
+                    user.Value = AUserId;
+                    command.Parameters.Add(user);
+                    using (DbDataReader reader = command.ExecuteReader())
+                        if (reader.Read())
+                        {
+                            this.SessionInformation.UserName = CustomExtensions.ToStringDBNULL(reader[0]);
+                            this.SessionInformation.PersonId = reader[1] == DBNull.Value ? 0 : Convert.ToInt32(reader[1]);
+                        }
                 }
                 return true;
             }
