@@ -125,3 +125,10 @@ INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategory
 GO
 INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 209, 1, 1, 1, 1, 1, 1)
 GO
+
+CREATE TABLE dbo.SysCompanyUsers (
+    CompanyUserId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    PersonId int NULL,
+    UserName nvarchar(100) NULL
+)
+GO

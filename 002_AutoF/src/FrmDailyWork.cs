@@ -287,7 +287,7 @@ namespace AutoF
         /// </summary>
         protected override bool SaveChange(bool IsTempSave)
         {
-            if (FormStat == eFormStat.CreateNew)
+            if (FormStat == eFormStat.fsNew)
             {
                 TBaseOperation.TMethodInfo Minfo = new TBaseOperation.TMethodInfo(FData.MiddleLayer);
                 AutoDailyWork Tbl = new AutoDailyWork(FData.MiddleLayer);
