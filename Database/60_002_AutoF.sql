@@ -132,3 +132,27 @@ CREATE TABLE dbo.SysCompanyUsers (
     UserName nvarchar(100) NULL
 )
 GO
+
+CREATE TABLE dbo.AutoDispatchRequest (
+    DispatchRequestId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    FatherId int NULL,
+    VoucherNumber int NULL,
+    VoucherDate nvarchar(10) NULL,
+    NeedDate nvarchar(10) NULL,
+    EducationTime nvarchar(10) NULL,
+    CompanyId int NULL,
+    SystemIds nvarchar(400) NULL,
+    SystemDesc nvarchar(400) NULL,
+    PersonName nvarchar(100) NULL,
+    VoucherDesc nvarchar(max) NULL,
+    VoucherTypeId int NULL,
+    VoucherStatId int NULL,
+    StepDesc nvarchar(100) NULL,
+    RequestId int NULL,
+    DispatchResultId int NULL
+)
+GO
+INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategoryId) VALUES (211, N'AutoF.frmRepDispatch', N'AutoF.dll', N'گزارش درخواست ها', 2)
+GO
+INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 211, 1, 1, 1, 1, 1, 1)
+GO

@@ -243,5 +243,30 @@ namespace Erp.Tests
             }
             finally { answer.Stop(); }
         }
+
+        [Fact]
+        public void DispatchReportShowsTheCustomersRequests()
+        {
+            var boxes = new List<string>();
+            Timer answer = Ui.Boxes(boxes);
+            try
+            {
+                using (var main = Ui.Main(out TData data, boxes))
+                {
+                    Rows(data, "DELETE FROM AutoDispatchRequest; INSERT INTO AutoDispatchRequest (VoucherNumber, CompanyId, VoucherDesc) VALUES (1, 7, N'first');"
+                        + " INSERT INTO AutoDispatchRequest (VoucherNumber, CompanyId, VoucherDesc, FatherId) SELECT 2, 7, N'next', max(DispatchRequestId) FROM AutoDispatchRequest;"
+                        + " INSERT INTO AutoDispatchRequest (VoucherNumber, CompanyId, VoucherDesc) VALUES (3, 8, N'other')");
+                    var form = (Form)main.Do_Show("AutoF.dll", "AutoF.frmRepDispatch", "", 211, false, null, null, null, true, false, new object[] { data, 7, null });
+                    Application.DoEvents();
+                    Assert.Empty(boxes);
+                    var shown = (DataTable)((CustomGrid)Ui.All(form).First(c => c.Name == "gridMain1")).gridMain.DataSource;
+                    Assert.Equal(new[] { "first", "next" }, shown.Rows.Cast<DataRow>().Select(r => (string)r["VoucherDesc"]).ToArray());
+                    form.Dispose();
+                    Rows(data, "DELETE FROM AutoDispatchRequest");
+                    main.PrepareForClose();
+                }
+            }
+            finally { answer.Stop(); }
+        }
     }
 }
