@@ -44,7 +44,8 @@ CREATE TABLE dbo.PersonCompnay (
     NotVisible bit NULL,
     CustomerClassId int NULL,
     ProviderClassId int NULL,
-    PersonNumber nvarchar(50) NULL
+    PersonNumber nvarchar(50) NULL,
+    AliasName nvarchar(200) NULL
 )
 GO
 
@@ -191,6 +192,14 @@ CREATE TABLE dbo.ComUnitSec (
     SecUnitDesc nvarchar(100) NOT NULL,
     ChangeValue decimal(18, 4) NULL,
     ShowInFactor bit NULL
+)
+GO
+
+CREATE TABLE dbo.ProdProductionChart (
+    ProductionChartId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    ServiceGoodsId int NOT NULL,
+    SubServiceGoodsId int NOT NULL,
+    Size decimal(18,4) NULL
 )
 GO
 

@@ -262,6 +262,8 @@ CREATE TABLE dbo.InvVoucherHeader (
     VoucherIdentityId int NULL,
     AccVoucherNumber int NULL,
     VoucherDesc nvarchar(200) NULL,
+    AutoSenderVoucherTypeId int NULL,
+    AutoSenderVoucherId nvarchar(50) NULL,
     IsDeleted bit NULL,
     IsTemp bit NULL
 )
@@ -286,7 +288,8 @@ CREATE TABLE dbo.SaleCustomer (
     DeliverCenterId int NULL,
     SaleCenterId int NULL,
     GeoDesc nvarchar(200) NULL,
-    GrandDesc nvarchar(200) NULL
+    GrandDesc nvarchar(200) NULL,
+    MainCustomerId int NULL
 )
 GO
 
@@ -339,6 +342,13 @@ CREATE TABLE dbo.StfStaff (
     FaithId int NULL,
     SourceId int NULL,
     InActive bit NULL
+)
+GO
+
+CREATE TABLE dbo.StfBankFormat (
+    BankFormatId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    BankId int NULL,
+    BankFormatDesc nvarchar(200) NULL
 )
 GO
 
@@ -604,5 +614,36 @@ CREATE TABLE dbo.InvDetection (
     Field6 nvarchar(200) NULL,
     Field7 nvarchar(200) NULL,
     Field8 nvarchar(200) NULL
+)
+GO
+
+-- The payments that a treasury or trade document makes towards vouchers (BaseOperationClass.Trh.TrhPayment):
+-- the paying document by kind (DocType) and id, and the one voucher, loan, cash row or return each row pays.
+CREATE TABLE dbo.TrhPayment (
+    PaymentId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    DocType int NULL,
+    DocId int NULL,
+    PaymentDate nvarchar(10) NULL,
+    Mab decimal(18, 2) NULL,
+    VoucherID int NULL,
+    BankLoanID int NULL,
+    CTDetailId int NULL,
+    RetSaleHeaderID int NULL,
+    SaleDCID int NULL,
+    BuyHeaderID int NULL,
+    BuyDCID int NULL,
+    RetBuyHeaderID int NULL
+)
+GO
+
+-- The ways of receipt and payment: an account offered to a treasury voucher type (BaseOperationClass.Trh.TrhRPWay).
+CREATE TABLE dbo.TrhRPWay (
+    RPWayId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    VoucherTypeId int NULL,
+    AccountId int NULL,
+    RPWayCode nvarchar(50) NULL,
+    RPWayDesc nvarchar(200) NULL,
+    ReferVoucherTypeId int NULL,
+    InActive bit NULL
 )
 GO

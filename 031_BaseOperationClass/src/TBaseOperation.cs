@@ -528,14 +528,14 @@ namespace BaseOperationClass
             return v.ToString();
         }
 
-        /// <summary>Adds Field's value to Op: a byte[] as a blob, anything else as text.</summary>
+        /// <summary>Adds Field's value to Op: a byte[] as a blob, anything else as text (empty text of a field of another type as null, as a control's is read).</summary>
         private static void AddValue(TOperation Op, FieldInfo Field)
         {
             string err;
             if (Field.Value is byte[])
                 Op.BLobFieldName.Add(new NameValue(Field.FieldName, Field.Value));
             else
-                Op.AddInfo(Field.FieldName, Text(Field.Value), "", out err);
+                Op.AddInfo(Field.FieldName, Field.Value is string s && s.Trim() == "" && Field.DataType != typeof(string) ? null : Text(Field.Value), "", out err);
         }
 
         protected TOperation NewOperation(long SessionId, TOperation.TOperationType Type)
@@ -676,17 +676,18 @@ namespace BaseOperationClass
             FMainTable.AcceptChanges();
         }
 
-        /// <summary>The inserts queued by MainInsertTemp, saved by Commit.</summary>
+        /// <summary>The inserts queued by MainInsertTemp, saved by Commit; after Commit they stay readable (their LastId) until the next is queued.</summary>
         public TOperations Operations = new TOperations();
+        private bool FCommitted;
 
         /// <summary>Queues the insert of the current record; Commit saves the queue.</summary>
         public bool MainInsertTemp(long SessionId)
         {
-            Operations.Add(InsertOperation(SessionId));
+            AddTempOperations(new TOperations { InsertOperation(SessionId) });
             return true;
         }
 
-        /// <summary>Saves the queued inserts in their order and empties the queue; false at the first failure.</summary>
+        /// <summary>Saves the queued inserts in their order, and a new queue begins with the next; false at the first failure.</summary>
         public bool Commit()
         {
             try
@@ -698,7 +699,7 @@ namespace BaseOperationClass
             }
             finally
             {
-                Operations.Clear();
+                FCommitted = true;
             }
         }
 
@@ -709,11 +710,12 @@ namespace BaseOperationClass
         }
 
         /// <summary>
-        /// Gives each auto-number field of a new record the next number: one more than the
-        /// highest in its table.
+        /// Gives each auto-number field of a new record (one with no key yet) the next number: one
+        /// more than the highest in its table. A saved record keeps its number.
         /// </summary>
         public void SetAutoNumberField(long SessionId)
         {
+            if (GetKeyValue() != 0) return;
             foreach (FieldInfo f in FFields.Where(x => x.IsAutoNumber && x.IsMainField))
             {
                 DataTable dt = OpenQuery(SessionId, "select max(" + f.FieldName + ") from " + MainOpInfo.TableName);
@@ -793,6 +795,8 @@ namespace BaseOperationClass
         /// <summary>Queues Ops after the inserts that MainInsertTemp queued.</summary>
         public void AddTempOperations(TOperations Ops)
         {
+            if (FCommitted) Operations.Clear();
+            FCommitted = false;
             Operations.Add(Ops);
         }
 
