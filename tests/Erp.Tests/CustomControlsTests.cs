@@ -29,7 +29,7 @@ namespace Erp.Tests
             Assert.Equal(7, Convert.ToInt32(selected.SelectRow.Rows[0]["FormId"]));
             Assert.Equal(7, Convert.ToInt32(box.KeyValue));
 
-            box.Search("دسترسی", false);
+            box.Search("دسترسی کاربران", false);
             Assert.Equal(8, Convert.ToInt32(selected.SelectRow.Rows[0]["FormId"]));
         }
 
