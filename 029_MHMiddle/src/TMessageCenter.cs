@@ -78,7 +78,8 @@ namespace MessageCenter
 
         public void ShowMessageError(string Message, bool showMessage)
         {
-            ShowMessageError(Message);
+            if (showMessage) ShowMessageError(Message);
+            else ErrorMessage = Message;
         }
 
         public void ShowError(string Message, string mMessageTitle = "")
@@ -90,7 +91,8 @@ namespace MessageCenter
         /// <summary>Shows an error with the time it happened and its code.</summary>
         public void ShowError(string Message, DateTime Time, int Code, string mMessageTitle = "", bool showMessage = true)
         {
-            ShowError(Message + Environment.NewLine + Time.ToString() + (Code != 0 ? " (" + Code + ")" : ""), mMessageTitle);
+            if (showMessage) ShowError(Message + Environment.NewLine + Time.ToString() + (Code != 0 ? " (" + Code + ")" : ""), mMessageTitle);
+            else ErrorMessage = Message;
         }
 
         public void ShowInfo(string Message, DateTime Time, int Code)
@@ -105,7 +107,7 @@ namespace MessageCenter
 
         public void ShowWarning(string Message, DateTime Time, int Code, string mMessageTitle, bool showMessage)
         {
-            Show(Message, string.IsNullOrEmpty(mMessageTitle) ? "هشدار" : mMessageTitle, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+            if (showMessage) Show(Message, string.IsNullOrEmpty(mMessageTitle) ? "هشدار" : mMessageTitle, MessageBoxButtons.OK, MessageBoxIcon.Warning);
         }
 
         public void ShowWarning(string Message, DateTime Time, int Code, MessageCenterEnum.eShowMessageType MessageType, bool showMessage)
