@@ -528,14 +528,17 @@ namespace BaseOperationClass
             return v.ToString();
         }
 
-        /// <summary>Adds Field's value to Op: a byte[] as a blob, anything else as text (empty text of a field of another type as null, as a control's is read).</summary>
+        /// <summary>
+        /// Adds Field's value to Op: a byte[] as a blob, anything else as text; the empty text of a
+        /// decimal field as null, as no number reads it.
+        /// </summary>
         private static void AddValue(TOperation Op, FieldInfo Field)
         {
             string err;
             if (Field.Value is byte[])
                 Op.BLobFieldName.Add(new NameValue(Field.FieldName, Field.Value));
             else
-                Op.AddInfo(Field.FieldName, Field.Value is string s && s.Trim() == "" && Field.DataType != typeof(string) ? null : Text(Field.Value), "", out err);
+                Op.AddInfo(Field.FieldName, Field.Value is string s && s.Trim() == "" && Field.DataType == typeof(decimal) ? null : Text(Field.Value), "", out err);
         }
 
         protected TOperation NewOperation(long SessionId, TOperation.TOperationType Type)
