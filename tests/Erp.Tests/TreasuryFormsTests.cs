@@ -253,5 +253,136 @@ namespace Erp.Tests
             Assert.Equal(2, Convert.ToInt32(cheques.Rows[1]["PaymentStatId"]));
             Assert.Equal("1405/02/01", cheques.Rows[1]["FalseDate"]);
         }
+    
+        [Fact]
+        public void ADueChequeIsSettledOnItsDateAndThenListedAsPassed()
+        {
+            int inCirculation = -1, due = -1, passed = -1;
+            DataTable cheques = null;
+            List<string> boxes = WithForm(2407, "LansaRia.frmDailyDocumentPayment", (data, form) =>
+            {
+                try
+                {
+                    var grid = Field<CustomGrid>(form, "MainGrid").gridMain;
+                    inCirculation = grid.RowCount;
+                    Control<CustomRadioButton>(form, "CustomRadioButtonVosool").Checked = true;
+                    Application.DoEvents();
+                    due = grid.RowCount;
+                    // Refused: no date given.
+                    Click(form, "UCommandVosool");
+                    Control<Control>(form, "UMaskEditReceivedDate").Text = "1405/02/01";
+                    Click(form, "UCommandVosool");
+                    Control<CustomRadioButton>(form, "CustomRadioButtonBargasht").Checked = true;
+                    Application.DoEvents();
+                    passed = grid.RowCount;
+                    cheques = Query(data, "SELECT DocNum, PaymentStatId, PassDate FROM TrhCheckIssuanceDetail ORDER BY DocNum");
+                }
+                finally
+                {
+                    Query(data, "DELETE FROM TrhCheckIssuanceDetail; DELETE FROM TrhCheckIssuanceHeader");
+                }
+            }, "DELETE FROM TrhCheckIssuanceDetail; DELETE FROM TrhCheckIssuanceHeader; INSERT INTO TrhCheckIssuanceHeader (VoucherNumber, VoucherDate, YearId) VALUES (1, N'1405/01/05', 1); "
+                + "INSERT INTO TrhCheckIssuanceDetail (CheckIssuanceHeaderID, DocNum, MaturityDate, DocPrice) SELECT max(CheckIssuanceHeaderID), N'601', N'1405/01/10', 100 FROM TrhCheckIssuanceHeader; "
+                + "INSERT INTO TrhCheckIssuanceDetail (CheckIssuanceHeaderID, DocNum, MaturityDate, DocPrice) SELECT max(CheckIssuanceHeaderID), N'602', N'1499/01/01', 200 FROM TrhCheckIssuanceHeader");
+            Assert.Equal(new[] { "ThisDataInput" }, boxes);
+            Assert.Equal(2, inCirculation);
+            Assert.Equal(1, due);
+            Assert.Equal(1, passed);
+            Assert.Equal(1, Convert.ToInt32(cheques.Rows[0]["PaymentStatId"]));
+            Assert.Equal("1405/02/01", cheques.Rows[0]["PassDate"]);
+            Assert.Equal(DBNull.Value, cheques.Rows[1]["PaymentStatId"]);
+        }
+    
+        [Fact]
+        public void AVoidLeafOfAChequeBookIsTickedAndSaved()
+        {
+            int leaves = -1;
+            DataTable voids = null;
+            var boxes = new List<string>();
+            Timer answer = Ui.Boxes(boxes);
+            try
+            {
+                using (var main = Ui.Main(out TData data, boxes))
+                {
+                    Query(data, "DELETE FROM TrhCheckFalse; DELETE FROM TrhCheckPlaceMent; INSERT INTO TrhCheckPlaceMent (FromNumber, ToNumber, Count) VALUES (1001, 1010, 10)");
+                    int book = Convert.ToInt32(Query(data, "SELECT max(CheckPlaceMentId) FROM TrhCheckPlaceMent").Rows[0][0]);
+                    try
+                    {
+                        // As the cheque books' form opens it for its current book.
+                        var form = (Form)main.Do_Show("", "", "", 2408, false, null, null, null, true, false, new object[] { data, book });
+                        Application.DoEvents();
+                        var table = (DataTable)Field<StringGridEX>(form, "stringGridMain").stringGrid.DataSource;
+                        leaves = table.Rows.Count;
+                        table.Rows[2]["DocExist"] = true;
+                        table.Rows[2]["FalseDate"] = "1405/03/01";
+                        Click(form, "cmdExcell");
+                        voids = Query(data, "SELECT CheckPlaceMentId, DocNum, FalseDate FROM TrhCheckFalse");
+                    }
+                    finally
+                    {
+                        Query(data, "DELETE FROM TrhCheckFalse; DELETE FROM TrhCheckPlaceMent");
+                    }
+                    main.PrepareForClose();
+                }
+            }
+            finally
+            {
+                answer.Stop();
+            }
+            Assert.Equal(new[] { "اطلاعات با موفقیت ذخیره شد" }, boxes);
+            Assert.Equal(10, leaves);
+            Assert.Equal(1, voids.Rows.Count);
+            Assert.Equal(1003, Convert.ToInt32(voids.Rows[0]["DocNum"]));
+            Assert.Equal("1405/03/01", voids.Rows[0]["FalseDate"]);
+        }
+    
+        [Fact]
+        public void AChequesEditedFrontTextIsKeptWhenPrintedAndAMissingLayoutRefused()
+        {
+            string payee = null;
+            int cheques = -1;
+            DataTable kept = null;
+            var boxes = new List<string>();
+            Timer answer = Ui.Boxes(boxes);
+            try
+            {
+                using (var main = Ui.Main(out TData data, boxes))
+                {
+                    Query(data, "DELETE FROM TrhPrintChequeChage; DELETE FROM TrhCheckIssuanceDetail; DELETE FROM TrhCheckIssuanceHeader; INSERT INTO AccTafsili (TafsiliCode, TafsiliDesc) VALUES (N'9902', N'payee'); "
+                        + "INSERT INTO TrhCheckIssuanceHeader (VoucherNumber, VoucherDate, TafsiliID, Description) SELECT 1, N'1405/01/05', max(TafsiliId), N'rent' FROM AccTafsili; "
+                        + "INSERT INTO TrhCheckIssuanceDetail (CheckIssuanceHeaderID, DocNum, MaturityDate, DocPrice) SELECT max(CheckIssuanceHeaderID), N'701', N'1405/02/01', 1250000 FROM TrhCheckIssuanceHeader; "
+                        + "INSERT INTO TrhCheckIssuanceDetail (CheckIssuanceHeaderID, DocNum, MaturityDate, DocPrice) SELECT max(CheckIssuanceHeaderID), N'702', N'1405/03/01', 1250000 FROM TrhCheckIssuanceHeader");
+                    int voucher = Convert.ToInt32(Query(data, "SELECT max(CheckIssuanceHeaderID) FROM TrhCheckIssuanceHeader").Rows[0][0]);
+                    try
+                    {
+                        // As the cheques' voucher opens it for its cheques.
+                        var form = (Form)main.Do_Show("", "", "", 2409, false, null, null, null, true, false, new object[] { data, voucher });
+                        Application.DoEvents();
+                        payee = Control<Control>(form, "txtPayTafsiliDesc").Text;
+                        var grid = Control<CustomGrid>(form, "gheckDetail");
+                        cheques = grid.gridMain.RowCount;
+                        Type(form, "txtDescription", "rent of farvardin");
+                        Ui.All(grid).OfType<Button>().First(b => b.Text == "چاپ").PerformClick();
+                        Application.DoEvents();
+                        kept = Query(data, "SELECT CheckIssuanceDetailID, FrontPersonDesc, Descriptions FROM TrhPrintChequeChage");
+                    }
+                    finally
+                    {
+                        Query(data, "DELETE FROM TrhPrintChequeChage; DELETE FROM TrhCheckIssuanceDetail; DELETE FROM TrhCheckIssuanceHeader; DELETE FROM AccTafsili WHERE TafsiliCode = N'9902'");
+                    }
+                    main.PrepareForClose();
+                }
+            }
+            finally
+            {
+                answer.Stop();
+            }
+            Assert.Equal(new[] { "الگوی چاپ چک موجود نیست" }, boxes);
+            Assert.Equal("payee", payee);
+            Assert.Equal(2, cheques);
+            Assert.Equal(1, kept.Rows.Count);
+            Assert.Equal("payee", kept.Rows[0]["FrontPersonDesc"]);
+            Assert.Equal("rent of farvardin", kept.Rows[0]["Descriptions"]);
+        }
     }
 }
