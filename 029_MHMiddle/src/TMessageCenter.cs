@@ -78,8 +78,7 @@ namespace MessageCenter
 
         public void ShowMessageError(string Message, bool showMessage)
         {
-            if (showMessage) ShowMessageError(Message);
-            else ErrorMessage = Message;
+            ShowMessageError(Message);
         }
 
         public void ShowError(string Message, string mMessageTitle = "")
@@ -91,8 +90,7 @@ namespace MessageCenter
         /// <summary>Shows an error with the time it happened and its code.</summary>
         public void ShowError(string Message, DateTime Time, int Code, string mMessageTitle = "", bool showMessage = true)
         {
-            if (showMessage) ShowError(Message + Environment.NewLine + Time.ToString() + (Code != 0 ? " (" + Code + ")" : ""), mMessageTitle);
-            else ErrorMessage = Message;
+            ShowError(Message + Environment.NewLine + Time.ToString() + (Code != 0 ? " (" + Code + ")" : ""), mMessageTitle);
         }
 
         public void ShowInfo(string Message, DateTime Time, int Code)
@@ -107,7 +105,7 @@ namespace MessageCenter
 
         public void ShowWarning(string Message, DateTime Time, int Code, string mMessageTitle, bool showMessage)
         {
-            if (showMessage) Show(Message, string.IsNullOrEmpty(mMessageTitle) ? "هشدار" : mMessageTitle, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+            Show(Message, string.IsNullOrEmpty(mMessageTitle) ? "هشدار" : mMessageTitle, MessageBoxButtons.OK, MessageBoxIcon.Warning);
         }
 
         public void ShowWarning(string Message, DateTime Time, int Code, MessageCenterEnum.eShowMessageType MessageType, bool showMessage)
