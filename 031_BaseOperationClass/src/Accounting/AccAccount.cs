@@ -27,6 +27,13 @@ namespace BaseOperationClass.Accounting
             string[] levels = { "HasTafsili", "HasFifth", "HasSixth", "HasSeventh" };
             for (int i = 0; i < 8; i++)
                 AddExpressionField("FactorGroup500000000" + (i + 1), "isnull(AccAccount." + levels[i % 4] + ", 0)", typeof(bool));
+            // And under the names that the sales debit and credit form reads from a chosen account's row.
+            string[] names = { "tafsiliid", "fifthid", "sixthid", "seventhid" };
+            for (int i = 0; i < 4; i++)
+            {
+                AddExpressionField(names[i] + "ReadOnly", "isnull(AccAccount." + levels[i] + ", 0)", typeof(bool));
+                AddExpressionField(names[i] + "_BasType" + (i + 1) + "ReadOnly", "isnull(AccAccount." + levels[i] + ", 0)", typeof(bool));
+            }
         }
 
         /// <summary>The rows that user AUserId (group AGroupId when AUserId is not given) may use, by the users' table rights.</summary>
