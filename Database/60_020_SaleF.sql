@@ -113,3 +113,66 @@ INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategory
 GO
 INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 2011, 1, 1, 1, 1, 1, 1)
 GO
+
+CREATE TABLE dbo.SaleDC (
+    SaleDCId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    AccountDesc nvarchar(200) NULL,
+    AccountFullCode nvarchar(200) NULL,
+    AccountId int NULL,
+    BedAccountDesc nvarchar(200) NULL,
+    BedAccountFullCode nvarchar(200) NULL,
+    BedAccountId int NULL,
+    BedFifthCode nvarchar(200) NULL,
+    BedFifthDesc nvarchar(200) NULL,
+    BedFifthId int NULL,
+    BedSeventhCode nvarchar(200) NULL,
+    BedSeventhDesc nvarchar(200) NULL,
+    BedSeventhId int NULL,
+    BedSixthCode nvarchar(200) NULL,
+    BedSixthDesc nvarchar(200) NULL,
+    BedSixthId int NULL,
+    BedTafsiliCode nvarchar(200) NULL,
+    BedTafsiliDesc nvarchar(200) NULL,
+    BedTafsiliId int NULL,
+    CurrencyDesc nvarchar(200) NULL,
+    CurrencyID int NULL,
+    CurrencyMab decimal(28,6) NULL,
+    CurrencyRate decimal(28,6) NULL,
+    CustomerCode nvarchar(200) NULL,
+    CustomerFullName nvarchar(200) NULL,
+    CustomerId int NULL,
+    FifthCode nvarchar(200) NULL,
+    FifthDesc nvarchar(200) NULL,
+    FifthId int NULL,
+    Mab decimal(28,6) NULL,
+    OtherTafsiliCode nvarchar(200) NULL,
+    OtherTafsiliDesc nvarchar(200) NULL,
+    OtherTafsiliId int NULL,
+    PersonTafsili int NULL,
+    SaleTypeCode nvarchar(200) NULL,
+    SaleTypeDesc nvarchar(200) NULL,
+    SaleTypeID int NULL,
+    SellerFullName nvarchar(200) NULL,
+    SellerId int NULL,
+    SeventhCode nvarchar(200) NULL,
+    SeventhDesc nvarchar(200) NULL,
+    SeventhId int NULL,
+    SixthCode nvarchar(200) NULL,
+    SixthDesc nvarchar(200) NULL,
+    SixthId int NULL,
+    TafsiliCode nvarchar(200) NULL,
+    TafsiliDesc nvarchar(200) NULL,
+    TafsiliId int NULL,
+    VoucherDate nvarchar(200) NULL,
+    VoucherDesc nvarchar(200) NULL,
+    VoucherNumber int NULL,
+    VoucherTypeDesc nvarchar(200) NULL,
+    VoucherTypeId int NULL
+)
+GO
+INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategoryId) VALUES (2012, N'SaleF.frmSaleDC', N'SaleF.dll', N'بدهکار و بستانکار فروش', 20)
+GO
+INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 2012, 1, 1, 1, 1, 1, 1)
+GO
+INSERT INTO dbo.ComVoucherType (VoucherTypeID, CustomText, SystemId, VoucherTypeDesc, AccMode, IsConsumeCenter) VALUES (10, N'بدهکار و بستانکار فروش', 20, N'بدهکار و بستانکار فروش', 1, 0)
+GO

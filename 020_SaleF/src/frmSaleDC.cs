@@ -372,7 +372,7 @@ namespace SaleF
                 DataRow Dr = MainGrid.GetCurrentRow(false);
                 // Showing the payment voucher needs a saved row, so it is skipped while a record
                 // is being added.
-                if (Dr == null || FormStat == TFormStat.AddNew)
+                if (Dr == null || FormStat == TFormStat.fsNew)
                     return;
                 var Frm = new BaseF2.FrmShowPaymentVoucher(FData, BaseF2.FrmShowPaymentVoucher.VoucherMode.PaySale, Dr[mySaleDC.SaleDCId.GridFieldName]);
                 FData.SetParentForm(Frm.Handle.ToInt32());

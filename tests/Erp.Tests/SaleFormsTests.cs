@@ -262,5 +262,27 @@ namespace Erp.Tests
                 Assert.All(boxes, box => Assert.Contains("SetForegroundWindow", box));
             });
         }
+
+        [Fact]
+        public void SaleDebitCreditSavesEditsAndDeletesAVoucher()
+        {
+            Open(2012, "frmSaleDC", (data, form, boxes) =>
+            {
+                Assert.Empty(boxes);
+                Click(form, "btnBaseNew");
+                Choose(form, "sbVoucherType", "بدهکار و بستانکار فروش");
+                Choose(form, "sbCustomer", "1");
+                Type(form, "txtMab", "1200");
+                Click(form, "btnBaseSave");
+                Assert.Equal("10 1 1200.000000", Rows(data, "SELECT VoucherTypeId, CustomerId, Mab FROM SaleDC"));
+                Type(form, "txtVoucherDesc", "تخفیف");
+                Click(form, "btnBaseSave");
+                Assert.Equal("تخفیف", Rows(data, "SELECT VoucherDesc FROM SaleDC"));
+                Click(form, "btnBaseDelete");
+                Assert.Equal("0", Rows(data, "SELECT COUNT(*) FROM SaleDC"));
+                // The delete is confirmed.
+                Assert.Equal(new[] { "آیا از حذف 1 سطر انتخاب شده اطمینان دارید ؟" }, boxes);
+            });
+        }
     }
 }
