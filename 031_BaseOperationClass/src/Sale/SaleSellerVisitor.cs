@@ -12,6 +12,10 @@ namespace BaseOperationClass.Sale
         public FieldInfo SellerVisitorID, PersonID, PersonFullName, PersonTypeID, CustomerClassID, CustomerClassDesc, IsSellerVisitor, InActive,
             ToDate;
 
+        public SaleSellerVisitor() : this(null)
+        {
+        }
+
         public SaleSellerVisitor(MHMiddle.TMiddleLayer MiddleLayer) : base(MiddleLayer)
         {
             SetMainTable("SaleSellerVisitor", 0, "SellerVisitorID");
