@@ -176,3 +176,7 @@ INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, Can
 GO
 INSERT INTO dbo.ComVoucherType (VoucherTypeID, CustomText, SystemId, VoucherTypeDesc, AccMode, IsConsumeCenter) VALUES (10, N'بدهکار و بستانکار فروش', 20, N'بدهکار و بستانکار فروش', 1, 0)
 GO
+INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategoryId) VALUES (2013, N'SaleF.FrmSellerNew', N'SaleF.dll', N'فروشندگان', 20)
+GO
+INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 2013, 1, 1, 1, 1, 1, 1)
+GO

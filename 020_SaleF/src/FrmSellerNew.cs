@@ -44,7 +44,7 @@ namespace SaleF
             TMethodInfo MethodInfo = new TMethodInfo(FData.MiddleLayer);
             // Restricts the main list to person type 41, the same value preset on new records, so
             // saved records stay visible in the grid.
-            MethodInfo.Filters.AddManualFilters("PersonType", 41);
+            MethodInfo.Filters.AddManualFilters("PersonTypeID", 41);
             return FOperationClass.MainShow(FData.SessionId, MethodInfo);
         }
 

@@ -32,6 +32,41 @@ namespace SaleF
             Default_Load();
         }
 
+        public frmSellerVisitor(TData AData)
+            : base(AData)
+        {
+            InitializeComponent();
+            Default_Load();
+        }
+
+        /// <summary>
+        /// Builds the operation objects on the form's middle layer, binds the seller's person, person type,
+        /// class and state to its boxes, and sets the boxes' lists; the grid's row sets the class box's label.
+        /// </summary>
+        void Default_Load()
+        {
+            if (FData == null)
+                return;
+            _SaleSellerVisitor = new SaleSellerVisitor(FData.MiddleLayer);
+            _PersonCompany = new PersonCompnay(FData.MiddleLayer);
+            _SellerClass = new SaleCustomerClass(FData.MiddleLayer);
+            _GeographicalArea = new SaleCustomerClass(FData.MiddleLayer);
+            FOperationClass = _SaleSellerVisitor;
+            FOperationClass.AddRealation(_SaleSellerVisitor.PersonID, sbPersonCompany, "شخص را مشخص نمایید");
+            FOperationClass.AddRealation(_SaleSellerVisitor.PersonFullName, sbPersonCompany, "شخص را مشخص نمایید");
+            sbPersonCompany.SetDataGrid = _PersonCompany.SetDataGrid1;
+            sbPersonCompany.KeyFieldName = _PersonCompany.PersonId.GridFieldName;
+            sbPersonCompany.Desc1FieldName = _PersonCompany.PersonFullName.GridFieldName;
+            FOperationClass.AddRealation(_SaleSellerVisitor.CustomerClassID, sbCustomerClass, "طبقه را مشخص نمایید");
+            FOperationClass.AddRealation(_SaleSellerVisitor.CustomerClassDesc, sbCustomerClass, "طبقه را مشخص نمایید");
+            sbCustomerClass.SetDataGrid = _SellerClass.SetDataGrid1;
+            sbCustomerClass.KeyFieldName = _SellerClass.CustomerClassID.GridFieldName;
+            sbCustomerClass.Desc1FieldName = _SellerClass.CustomerClassDesc.GridFieldName;
+            FOperationClass.AddRealation(_SaleSellerVisitor.PersonTypeID, sbPersonType, "نوع شخص را مشخص نمایید");
+            FOperationClass.AddRealation(_SaleSellerVisitor.InActive, ChkInActive);
+            MainGrid.CurrentRowChanged += sbPersonType_AfterSelected;
+        }
+
         #region Events
         private void sbPersonCompany_Showing(object sender)
         {

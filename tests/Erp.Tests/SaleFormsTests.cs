@@ -284,5 +284,25 @@ namespace Erp.Tests
                 Assert.Equal(new[] { "آیا از حذف 1 سطر انتخاب شده اطمینان دارید ؟" }, boxes);
             });
         }
+
+        [Fact]
+        public void SellerNewSavesASellerAndRefusesItWithoutItsDate()
+        {
+            Open(2013, "FrmSellerNew", (data, form, boxes) =>
+            {
+                Assert.Empty(boxes);
+                Click(form, "btnBaseNew");
+                Type(form, "txtToDate", "1405/12/29");
+                Click(form, "btnBaseSave");
+                Assert.Equal("41 1405/12/29 True", Rows(data, "SELECT PersonTypeID, ToDate, IsSellerVisitor FROM SaleSellerVisitor"));
+                Assert.Equal(1, Find<CustomGrid>(form, "MainGrid").GridMain.RowCount);
+                Assert.Empty(boxes);
+                Type(form, "txtToDate", "");
+                Click(form, "btnBaseSave");
+                Assert.Contains("وارد نشده است", Assert.Single(boxes));
+                Click(form, "btnBaseDelete");
+                Assert.Equal("", Rows(data, "SELECT PersonTypeID FROM SaleSellerVisitor"));
+            });
+        }
     }
 }
