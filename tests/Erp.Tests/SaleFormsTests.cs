@@ -262,5 +262,47 @@ namespace Erp.Tests
                 Assert.All(boxes, box => Assert.Contains("SetForegroundWindow", box));
             });
         }
+
+        [Fact]
+        public void SaleDebitCreditSavesEditsAndDeletesAVoucher()
+        {
+            Open(2012, "frmSaleDC", (data, form, boxes) =>
+            {
+                Assert.Empty(boxes);
+                Click(form, "btnBaseNew");
+                Choose(form, "sbVoucherType", "بدهکار و بستانکار فروش");
+                Choose(form, "sbCustomer", "1");
+                Type(form, "txtMab", "1200");
+                Click(form, "btnBaseSave");
+                Assert.Equal("10 1 1200.000000", Rows(data, "SELECT VoucherTypeId, CustomerId, Mab FROM SaleDC"));
+                Type(form, "txtVoucherDesc", "تخفیف");
+                Click(form, "btnBaseSave");
+                Assert.Equal("تخفیف", Rows(data, "SELECT VoucherDesc FROM SaleDC"));
+                Click(form, "btnBaseDelete");
+                Assert.Equal("0", Rows(data, "SELECT COUNT(*) FROM SaleDC"));
+                // The delete is confirmed.
+                Assert.Equal(new[] { "آیا از حذف 1 سطر انتخاب شده اطمینان دارید ؟" }, boxes);
+            });
+        }
+
+        [Fact]
+        public void SellerNewSavesASellerAndRefusesItWithoutItsDate()
+        {
+            Open(2013, "FrmSellerNew", (data, form, boxes) =>
+            {
+                Assert.Empty(boxes);
+                Click(form, "btnBaseNew");
+                Type(form, "txtToDate", "1405/12/29");
+                Click(form, "btnBaseSave");
+                Assert.Equal("41 1405/12/29 True", Rows(data, "SELECT PersonTypeID, ToDate, IsSellerVisitor FROM SaleSellerVisitor"));
+                Assert.Equal(1, Find<CustomGrid>(form, "MainGrid").GridMain.RowCount);
+                Assert.Empty(boxes);
+                Type(form, "txtToDate", "");
+                Click(form, "btnBaseSave");
+                Assert.Contains("وارد نشده است", Assert.Single(boxes));
+                Click(form, "btnBaseDelete");
+                Assert.Equal("", Rows(data, "SELECT PersonTypeID FROM SaleSellerVisitor"));
+            });
+        }
     }
 }
