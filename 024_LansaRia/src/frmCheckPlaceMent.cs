@@ -26,6 +26,30 @@ namespace LansaRia
             InitializeComponent();
         }
 
+        public frmCheckPlaceMent(TData AData)
+            : base(AData)
+        {
+            InitializeComponent();
+            _CheckPlaceMent = new BaseOperationClass.Trh.TrhCheckPlaceMent(FData.MiddleLayer);
+            _ComBankAccount = new BaseOperationClass.Common.ComBankAccount(FData.MiddleLayer);
+            _CheckFormat = new BaseOperationClass.Trh.TrhCheckFormat(FData.MiddleLayer);
+            FOperationClass = _CheckPlaceMent;
+            FOperationClass.AddRealation(_CheckPlaceMent.BankAccountId, sbBankAccount, "حساب");
+            FOperationClass.AddRealation(_CheckPlaceMent.BankAccountDesc, sbBankAccount, "حساب");
+            sbBankAccount.MethodGetData = _ComBankAccount.GetData;
+            sbBankAccount.KeyFieldName = _ComBankAccount.KeyFieldName;
+            sbBankAccount.Desc1FieldName = _ComBankAccount.AccountNumber.GridFieldName;
+            FOperationClass.AddRealation(_CheckPlaceMent.CheckFormatId, sbCheckFormat, "فرمت");
+            FOperationClass.AddRealation(_CheckPlaceMent.CheckFormatDesc, sbCheckFormat, "فرمت");
+            sbCheckFormat.MethodGetData = Filter => _CheckFormat.MainShow(FData.SessionId, null, _SerachBoxPlaceInfo);
+            sbCheckFormat.KeyFieldName = _CheckFormat.KeyFieldName;
+            sbCheckFormat.Desc1FieldName = _CheckFormat.CheckFormatDesc.GridFieldName;
+            FOperationClass.AddRealation(_CheckPlaceMent.FromNumber, txtCheckDuration, "از شماره");
+            FOperationClass.AddRealation(_CheckPlaceMent.ToNumber, txtToDuration, "تا شماره");
+            FOperationClass.AddRealation(_CheckPlaceMent.Count, cmbFormatDuration, "SelectedValue");
+            _CheckPlaceMent.Count.Caption = "تعداد";
+        }
+
         protected override bool SetNewMode()
         {
             if (base.SetNewMode())

@@ -294,6 +294,36 @@ namespace Erp.Tests
         }
     
         [Fact]
+        public void AChequeBookOfTenLeavesIsPlacedOnAnAccountButNotWithoutOne()
+        {
+            DataTable saved = null;
+            int refused = -1;
+            List<string> boxes = WithForm(2410, "LansaRia.frmCheckPlaceMent", (data, form) =>
+            {
+                try
+                {
+                    int account = Convert.ToInt32(Query(data, "SELECT max(BankAccountID) FROM ComBankAccount WHERE AccountNumber = N'77-1'").Rows[0][0]);
+                    Click(form, "btnBaseSave");
+                    refused = Query(data, "SELECT CheckPlaceMentId FROM TrhCheckPlaceMent").Rows.Count;
+                    Control<SearchBox>(form, "sbBankAccount").KeyValue = account;
+                    Type(form, "txtCheckDuration", "101");
+                    Click(form, "btnBaseSave");
+                    saved = Query(data, "SELECT BankAccountId, FromNumber, ToNumber, Count FROM TrhCheckPlaceMent");
+                }
+                finally
+                {
+                    Query(data, "DELETE FROM TrhCheckPlaceMent; DELETE FROM ComBankAccount WHERE AccountNumber = N'77-1'");
+                }
+            }, "DELETE FROM TrhCheckPlaceMent; INSERT INTO ComBankAccount (AccountNumber) VALUES (N'77-1')");
+            Assert.Equal(0, refused);
+            Assert.Equal(1, saved.Rows.Count);
+            Assert.Equal(101, Convert.ToInt32(saved.Rows[0]["FromNumber"]));
+            Assert.Equal(110, Convert.ToInt32(saved.Rows[0]["ToNumber"]));
+            Assert.Equal(10, Convert.ToInt32(saved.Rows[0]["Count"]));
+            Assert.Single(boxes);
+        }
+    
+        [Fact]
         public void AVoidLeafOfAChequeBookIsTickedAndSaved()
         {
             int leaves = -1;

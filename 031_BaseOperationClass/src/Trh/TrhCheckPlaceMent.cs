@@ -6,7 +6,7 @@ namespace BaseOperationClass.Trh
     /// </summary>
     public class TrhCheckPlaceMent : TBaseOperation
     {
-        public FieldInfo CheckPlaceMentId, BankAccountId, CheckFormatId, FromNumber, ToNumber, Count, CheckPlaceMentFullDesc;
+        public FieldInfo CheckPlaceMentId, BankAccountId, CheckFormatId, FromNumber, ToNumber, Count, CheckPlaceMentFullDesc, BankAccountDesc, CheckFormatDesc;
 
         public TrhCheckPlaceMent(MHMiddle.TMiddleLayer MiddleLayer) : base(MiddleLayer)
         {
@@ -17,13 +17,16 @@ namespace BaseOperationClass.Trh
             FromNumber = AddField("FromNumber", typeof(int));
             ToNumber = AddField("ToNumber", typeof(int));
             Count = AddField("Count", typeof(int));
+            BankAccountId.AllowNullWhenNew = FromNumber.AllowNullWhenNew = false;
             CheckPlaceMentFullDesc = AddExpressionField("CheckPlaceMentFullDesc", FullDesc("TrhCheckPlaceMent.CheckPlaceMentId"), typeof(string));
+            BankAccountDesc = AddExpressionField("BankAccountDesc", "cast((select A.AccountNumber from ComBankAccount A where A.BankAccountID = TrhCheckPlaceMent.BankAccountId) as nvarchar(50))", typeof(string));
+            CheckFormatDesc = AddExpressionField("CheckFormatDesc", "cast((select F.CheckFormatDesc from TrhCheckFormat F where F.CheckFormatId = TrhCheckPlaceMent.CheckFormatId) as nvarchar(200))", typeof(string));
         }
 
         /// <summary>The SQL of a cheque book's description (its account's number and its first and last cheque numbers) by the id that Id selects.</summary>
         public static string FullDesc(string Id)
         {
-            return "(select isnull(A.AccountNumber, '') + ' : ' + cast(P.FromNumber as nvarchar(20)) + ' - ' + cast(P.ToNumber as nvarchar(20)) from TrhCheckPlaceMent P left join ComBankAccount A on (A.BankAccountID = P.BankAccountId) where P.CheckPlaceMentId = " + Id + ")";
+            return "cast((select isnull(A.AccountNumber, '') + ' : ' + cast(P.FromNumber as nvarchar(20)) + ' - ' + cast(P.ToNumber as nvarchar(20)) from TrhCheckPlaceMent P left join ComBankAccount A on (A.BankAccountID = P.BankAccountId) where P.CheckPlaceMentId = " + Id + ") as nvarchar(200))";
         }
     }
 }
