@@ -24,7 +24,7 @@ namespace BaseF2
         protected event TOnGetValue FOnGetValue;
         
         public BaseOperationClass.TBaseOperation FOperationClass = null;
-        public enum TFormStat { fsNew, fsEdit, fsMultiEdit};
+        public enum TFormStat { fsNew, fsEdit, fsMultiEdit, TransferingData };
 
         private bool FChangedFieldValue = false;
         protected bool FEnterControl = false;

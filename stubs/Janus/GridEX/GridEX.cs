@@ -51,6 +51,8 @@ namespace Janus.Windows.GridEX
             view.ColumnHeaderMouseClick += View_ColumnHeaderMouseClick;
             view.CellMouseClick += View_CellMouseClick;
             view.CellContentClick += View_CellContentClick;
+            // A cell that the code has disabled (GridEXCell.Enabled) takes no edit.
+            view.CellBeginEdit += (s, e) => { GridEXRow row = RowAt(e.RowIndex); if (row != null && view.Columns[e.ColumnIndex].Tag is GridEXColumn c && !row.Cells[c].Enabled) e.Cancel = true; };
             view.CellDoubleClick += (s, e) => { GridEXRow row = RowAt(e.RowIndex); if (row != null && row.RowType == RowType.Record) OnRowDoubleClick(new RowActionEventArgs(row)); };
             view.CurrentCellChanged += (s, e) => { if (!syncing) { OnCurrentCellChanged(EventArgs.Empty); CheckSelection(); } };
             view.ColumnWidthChanged += (s, e) =>

@@ -62,6 +62,7 @@ namespace Janus.Windows.GridEX
         public GridEXRow Row { get; }
         public GridEXColumn Column { get; }
         public GridEXFormatStyle FormatStyle { get; set; }
+        public bool Enabled { get; set; } = true;
 
         /// <summary>Reads and writes the record's field; unbound columns and the filter and total rows keep their own values.</summary>
         public object Value
