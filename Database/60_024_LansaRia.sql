@@ -139,3 +139,25 @@ INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategory
 GO
 INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 2410, 1, 1, 1, 1, 1, 1)
 GO
+-- The petty-cash funds and their holders (BaseOperationClass.Trh.TrhTankhah, TrhTankhahDar).
+CREATE TABLE dbo.TrhTankhah (
+    TankhahId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    AccountId int NULL,
+    MinMojodi decimal(18, 2) NULL,
+    MaxMojodi decimal(18, 2) NULL,
+    HasLimit bit NULL
+)
+GO
+CREATE TABLE dbo.TrhTankhahDar (
+    TankhahDarID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    TrhTankhahID int NULL,
+    PersonId int NULL,
+    MaxDate nvarchar(10) NULL,
+    EndDateG nvarchar(10) NULL,
+    AllCurrency bit NULL
+)
+GO
+INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategoryId) VALUES (2411, N'LansaRia.frmTankhah', N'LansaRia.dll', N'تنخواه گردان ها', 24)
+GO
+INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 2411, 1, 1, 1, 1, 1, 1)
+GO

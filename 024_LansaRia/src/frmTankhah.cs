@@ -16,7 +16,6 @@ using Types;
 using BaseOperationClass;
 using BaseOperationClass.Accounting;
 using BaseOperationClass.Common;
-using BaseOperationClass.Teb;
 using BaseOperationClass.Trh;
 using CustomControls;
 using DataApp;
@@ -39,6 +38,34 @@ namespace LansaRia
         {
             InitializeComponent();
            
+        }
+
+        public frmTankhah(TData AData)
+            : base(AData)
+        {
+            InitializeComponent();
+            MainOperation = new TrhTankhah(FData.MiddleLayer);
+            AccAccount = new AccAccount(FData.MiddleLayer);
+            TrhTankhahDar = new TrhTankhahDar(FData.MiddleLayer);
+            PersonCompnay = new PersonCompnay(FData.MiddleLayer);
+            TrhTankhahDarCurrency = new TrhTankhahDarCurrency(FData.MiddleLayer);
+            FOperationClass = MainOperation;
+            MainOperation.AddRealation(MainOperation.AccountId, M4052, "تنخواه گردان");
+            MainOperation.AddRealation(MainOperation.AccountDesc, M4052, "تنخواه گردان");
+            M4052.MethodGetData = Filter => AccAccount.MoeenShow(FData.SessionId, null, _SerachBoxPlaceInfo);
+            M4052.KeyFieldName = AccAccount.KeyFieldName;
+            M4052.Desc1FieldName = AccAccount.AccountDesc.GridFieldName;
+            MainOperation.AddRealation(MainOperation.MinMojodi, txtMin, "حداقل موجودی");
+            MainOperation.AddRealation(MainOperation.MaxMojodi, txtMax, "حداکثر موجودی");
+            MainOperation.AddRealation(MainOperation.HasLimit, CheckMahdoodiyat, "محدودیت");
+            TrhTankhahDar.AddRealation(TrhTankhahDar.PersonId, CmbUser, "نام کاربر تنخواه گردان");
+            TrhTankhahDar.AddRealation(TrhTankhahDar.PersonDesc, CmbUser, "نام کاربر تنخواه گردان");
+            CmbUser.MethodGetData = Filter => PersonCompnay.ShowPersonCompany(FData.SessionId);
+            CmbUser.KeyFieldName = PersonCompnay.KeyFieldName;
+            CmbUser.Desc1FieldName = PersonCompnay.PersonFullName.GridFieldName;
+            TrhTankhahDar.AddRealation(TrhTankhahDar.MaxDate, TxtDate, "تاریخ سقف");
+            TrhTankhahDar.AddRealation(TrhTankhahDar.EndDateG, LastDate, "تاریخ پایان");
+            TrhTankhahDar.AddRealation(TrhTankhahDar.AllCurrency, OName, "فعال کلیه ارزها");
         }
         
         /// <summary>

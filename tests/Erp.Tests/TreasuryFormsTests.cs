@@ -324,6 +324,46 @@ namespace Erp.Tests
         }
     
         [Fact]
+        public void AFundIsSavedOnItsAccountAndItsHolderWithTheCurrencyTickedButNotWithoutAnAccount()
+        {
+            DataTable fund = null, holder = null, currencies = null;
+            int refused = -1;
+            List<string> boxes = WithForm(2411, "LansaRia.frmTankhah", (data, form) =>
+            {
+                try
+                {
+                    Type(form, "txtMax", "5000");
+                    Click(form, "btnBaseSave");
+                    refused = Query(data, "SELECT TankhahId FROM TrhTankhah").Rows.Count;
+                    Control<SearchBox>(form, "M4052").KeyValue = Convert.ToInt32(Query(data, "SELECT max(AccountID) FROM AccAccount WHERE AccountCode = N'9902'").Rows[0][0]);
+                    Click(form, "btnBaseSave");
+                    fund = Query(data, "SELECT TankhahId, MaxMojodi FROM TrhTankhah");
+                    Control<Janus.Windows.UI.Tab.UITab>(form, "TebTatPage").SelectedIndex = 1;
+                    Application.DoEvents();
+                    Control<SearchBox>(form, "CmbUser").KeyValue = Convert.ToInt32(Query(data, "SELECT max(PersonId) FROM PersonCompnay WHERE PersonCode = N'T-1'").Rows[0][0]);
+                    Type(form, "LastDate", "1405/12/29");
+                    var table = (DataTable)Control<StringGridEX>(form, "StringGridEX").stringGrid.DataSource;
+                    table.Rows.Cast<DataRow>().First(r => r["CurrencyDesc"].ToString() == "دلار")["HasCurrency"] = true;
+                    Click(form, "btnBaseSave");
+                    holder = Query(data, "SELECT TankhahDarID, TrhTankhahID, EndDateG FROM TrhTankhahDar");
+                    currencies = Query(data, "SELECT C.CurrencyDesc FROM TrhTankhahDarCurrency D JOIN ComCurrency C ON C.CurrencyID = D.CurrencyID");
+                }
+                finally
+                {
+                    Query(data, "DELETE FROM TrhTankhahDarCurrency; DELETE FROM TrhTankhahDar; DELETE FROM TrhTankhah; DELETE FROM AccAccount WHERE AccountCode = N'9902'; DELETE FROM PersonCompnay WHERE PersonCode = N'T-1'");
+                }
+            }, "INSERT INTO AccAccount (AccountCode, AccountFullCode, AccountDesc, AccountLevel) VALUES (N'9902', N'1019902', N'petty cash', 3); INSERT INTO PersonCompnay (PersonCode, PersonFName, PersonLName) VALUES (N'T-1', N'Ali', N'Rezaei')");
+            Assert.Equal(0, refused);
+            Assert.Equal(1, fund.Rows.Count);
+            Assert.Equal(5000m, Convert.ToDecimal(fund.Rows[0]["MaxMojodi"]));
+            Assert.Equal(1, holder.Rows.Count);
+            Assert.Equal(fund.Rows[0]["TankhahId"].ToString(), holder.Rows[0]["TrhTankhahID"].ToString());
+            Assert.Equal("1405/12/29", holder.Rows[0]["EndDateG"]);
+            Assert.Equal(new[] { "دلار" }, currencies.Rows.Cast<DataRow>().Select(r => r[0].ToString()));
+            Assert.Single(boxes);
+        }
+    
+        [Fact]
         public void AVoidLeafOfAChequeBookIsTickedAndSaved()
         {
             int leaves = -1;

@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Linq;
+using Types;
 
 namespace BaseOperationClass.Trh
 {
@@ -32,10 +33,12 @@ namespace BaseOperationClass.Trh
             get { return FMiddleLayer.Sessions.GetAllSessions().Last().SessionId; }
         }
 
-        /// <summary>The currencies of TrhTankhahDarID AOwnerId (all when empty), narrowed by MethodInfo; only the active ones when ActiveOnly.</summary>
-        public DataTable ShowWithCurrency(long SessionId, string AOwnerId, TMethodInfo MethodInfo, bool a1, bool ActiveOnly)
+        /// <summary>Every currency, with what holder AOwnerId (TrhTankhahDarID; none for a new holder) keeps of it: ticked (HasCurrency), its ceiling and whether inactive, as MainTable.</summary>
+        public DataTable ShowWithCurrency(long SessionId, string AOwnerId, TMethodInfo MethodInfo, bool a1, bool a2)
         {
-            return SelectRows(SessionId, MethodInfo, "(@x0 = '' or TrhTankhahDarCurrency.TrhTankhahDarID = @x0)" + (ActiveOnly ? " and isnull(TrhTankhahDarCurrency.InActive, 0) = 0" : ""), AOwnerId ?? "");
+            DataTable dt = OpenQuery(SessionId, "select D.TankhahDarCurrencyID, C.CurrencyID, C.CurrencyDesc, cast(isnull(D.HasCurrency, 0) as bit) as HasCurrency, cast(D.MaximumTankhah as nvarchar(200)) as MaximumTankhah, cast(D.InActive as bit) as InActive from ComCurrency C left join TrhTankhahDarCurrency D on (D.CurrencyID = C.CurrencyID and D.TrhTankhahDarID = @p0)", AOwnerId.ToInt(0));
+            if (dt != null) FMainTable = dt;
+            return dt;
         }
 
         /// <summary>The active rows, as a search box of the other side of a posting asks with its filter text.</summary>
