@@ -382,7 +382,7 @@ namespace BaseF2
                 _dtColumnCustomFormuls_02 = null;
             }
             if (FData.MainForm != null)
-                SetForegroundWindow(FData.MainForm.Handle.ToInt32());
+                Types.CommonTask.SetForegroundWindow(FData.MainForm.Handle.ToInt32());
             PanelManagerMain.Dispose();
             GC.Collect();
         }
