@@ -264,5 +264,37 @@ namespace Erp.Tests
                 Assert.Equal(new[] { "تعداد 1 قرارداد کپی شد" }, boxes);
             }, source);
         }
+
+        [Fact]
+        public void AppointmentsFormShowsTheDaysMeetingAndMakesANewOne()
+        {
+            Open(812, "frmCrmAppointment", "DELETE FROM AutoAppointment; DELETE FROM AutoAppointmentPerson", (data, form, boxes) =>
+            {
+                Assert.Empty(boxes);
+                StringGridEX day = Ui.All(form).OfType<StringGridEX>().First(g => g.Name == "stringgridMain");
+                Assert.DoesNotContain(((DataTable)day.stringGrid.DataSource).Rows.Cast<DataRow>(), r => (int)r["IsInEvent"] == 1);
+                // The 10:00 slot's new meeting, made in the appointment dialog for person 1.
+                day.stringGrid.Row = ((DataTable)day.stringGrid.DataSource).Rows.Cast<DataRow>().ToList().FindIndex(r => (string)r["Times"] == "10:00");
+                // One timer answers both the dialog and the boxes (a second would stop the first).
+                // The dialog is disposed, not closed: frmBase's closing calls user32's SetForegroundWindow, which Mono lacks.
+                Timer dialog = Ui.Answer(f => f is AutoF.FrmNewApp || Ui.IsMessageBox(f), f =>
+                {
+                    if (Ui.IsMessageBox(f)) { boxes.Add(Text(f)); Ui.All(f).OfType<Button>().First().PerformClick(); return; }
+                    ((SearchBox)Ui.All(f).First(c => c.Name == "seUser")).KeyValue = new object[] { 1 };
+                    Ui.All(f).First(c => c.Name == "teSubject").Text = "visit";
+                    Ui.All(f).OfType<ToolStrip>().SelectMany(t => t.Items.Cast<ToolStripItem>()).First(i => (i.Tag as Janus.Windows.UI.CommandBars.UICommand)?.Key == "tbSave").PerformClick();
+                    f.Dispose();
+                });
+                try { Field<Janus.Windows.Ribbon.ButtonCommand>(form, "ribbonItemNext").PerformClick(); }
+                finally { dialog.Stop(); }
+                Assert.Empty(boxes);
+                string today = new BaseOperationClass.System.SysValue(data.MiddleLayer).GetServerDate(data.SessionId);
+                Assert.Equal(new[] { today + " 10:00|visit" }, Rows(data, "SELECT StartTime, Subject FROM AutoAppointment"));
+                DataTable shown = (DataTable)day.stringGrid.DataSource;
+                Assert.Equal(new[] { "10:00" }, shown.Rows.Cast<DataRow>().Where(r => (int)r["IsInEvent"] == 1).Select(r => (string)r["Times"]).ToArray());
+                Rows(data, "DELETE FROM AutoAppointment; DELETE FROM AutoAppointmentPerson");
+                form.Dispose();
+            });
+        }
     }
 }

@@ -102,6 +102,7 @@ namespace CrmF
             _Monthview.SelectedDateTimeChanged += MonthView_SelectedDateTimeChanged;
             _Monthview.Top = uiGroupBox1.Height + uiGroupBox2.Height + 10;
             panelDates_Container.Controls.Add(_Monthview);
+            uiButton1 = new Janus.Windows.EditControls.UIButton();
             // Loads the day grid once at construction. The panel is not yet visible, so this takes
             // the single-day branch.
             MonthView_SelectedDateTimeChanged(null, null);
@@ -139,7 +140,6 @@ namespace CrmF
             stringGridEXWed.stringGrid.MouseHover += stringGridEXSat1_Scroll;
             stringGridEXTues.stringGrid.MouseHover += stringGridEXSat1_Scroll;
             stringGridEXMon.stringGrid.MouseHover += stringGridEXSat1_Scroll;
-            uiButton1 = new Janus.Windows.EditControls.UIButton();
 
             stringgridMain.stringGrid.SizingColumn += DoNotResize;
 
@@ -508,7 +508,7 @@ namespace CrmF
             PesroCBO.Items.Clear();
             PesroCBO.Items.AddRange(_Appointment.MainTable.AsEnumerable().OrderBy(a => a.Field<string>(_Appointment.Times.GridFieldName))
                 .Select(a => a.Field<string>(_Appointment.Times.GridFieldName)).ToArray());
-            PesroCBO.SelectedItem = PesroCBO.Items[PesroCBO.Items.IndexOf(PesroCBO.Text)];
+            PesroCBO.SelectedItem = PesroCBO.Text;
         }
 
         private void radioButtonForOneHour_CheckedChanged(object sender, EventArgs e)
