@@ -27,7 +27,7 @@ namespace Janus.Windows.GridEX
     public enum HierarchicalMode { None, Standard, SelfReferencing, SelfReference, SelfReferenced, Tree, Parent, OutlookStyle, AdjacencyList, AncestorChild, IndentCellWithParent }
     public enum RowCheckStateBehavior { Default, Recursive, MatchAllChildren, SubtreeCheckState }
     public enum ColumnCompareTarget { Value, Text }
-    public enum CellButtonDisplayMode { Always, MouseOver, MouseDown }
+    public enum CellButtonDisplayMode { Always, MouseOver, MouseDown, ShowAlways = Always }
     public enum EnterKeyBehavior { None, NextCell, MoveToNewCell }
     public enum EditMode { Automatic, EditOn, EditOff }
     public enum UpdateMode { RowUpdate, CellUpdate }
