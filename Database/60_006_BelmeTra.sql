@@ -112,3 +112,20 @@ INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategory
 GO
 INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 621, 1, 1, 1, 1, 1, 1)
 GO
+-- The lists that users' alarms watch (Mode 2: a change, 3: a new document), those given to a user, and their recipients.
+CREATE TABLE dbo.SysJobTrigger (JobTriggerId int NOT NULL PRIMARY KEY, Mode int NOT NULL, Title nvarchar(100) NULL)
+GO
+CREATE TABLE dbo.SysJobTriggerUser (JobTriggerUserId int IDENTITY(1,1) PRIMARY KEY, JobTriggerId int NOT NULL, UserId int NOT NULL, EditStatus bit NULL, Del_Wating bit NULL, Del_Sarparast bit NULL, IsCurrentUserOnly bit NULL)
+GO
+CREATE TABLE dbo.Sys_JobTriggerUsers (JobTriggerUsersId int IDENTITY(1,1) PRIMARY KEY, JobTriggerId int NOT NULL, UserId int NOT NULL, RecUserId int NOT NULL, VoucherStatId int NOT NULL)
+GO
+INSERT INTO dbo.SysJobTrigger (JobTriggerId, Mode, Title) VALUES (1, 2, N'کالا و خدمات')
+GO
+INSERT INTO dbo.SysJobTrigger (JobTriggerId, Mode, Title) VALUES (2, 2, N'اشخاص')
+GO
+INSERT INTO dbo.SysJobTrigger (JobTriggerId, Mode, Title) VALUES (3, 3, N'فاکتور فروش')
+GO
+INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategoryId) VALUES (622, N'Main.FrmUserAlarmSetting', N'Main.dll', N'تنظیمات هشدار کاربر', 6)
+GO
+INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 622, 1, 1, 1, 1, 1, 1)
+GO

@@ -250,6 +250,40 @@ namespace Erp.Tests
             finally { answer.Stop(); }
         }
 
+        /// <summary>
+        /// Opens a user's alarm settings from the main window with the user and his name, gives him the first
+        /// waiting list of the change tab, then takes it back.
+        /// </summary>
+        [Fact]
+        public void UserAlarmListIsGivenAndTakenBack()
+        {
+            var boxes = new List<string>();
+            Timer answer = Ui.Boxes(boxes);
+            try
+            {
+                using (var main = Ui.Main(out TData data, boxes))
+                {
+                    var form = (Form)main.Do_Show("Main.dll", "", "", 622, false, null, null, null, true, false, new object[] { data, 1, "admin" });
+                    Application.DoEvents();
+                    Assert.True(form != null, string.Join("; ", boxes));
+                    T Field<T>(string Name) => (T)form.GetType().GetField(Name, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(form);
+                    CustomGrid given = Field<CustomGrid>("gridJobs"), waiting = Field<CustomGrid>("gridPendingJobs");
+                    Assert.Equal(Rows(data, "SELECT COUNT(*) FROM SysJobTrigger WHERE Mode = 2")[0], waiting.GridMain.RowCount.ToString());
+                    waiting.GridMain.Row = 0;
+                    Field<Button>("btnAdd").PerformClick();
+                    Assert.Equal(new[] { "1|1" }, Rows(data, "SELECT JobTriggerId, UserId FROM SysJobTriggerUser"));
+                    Assert.Equal(1, given.GridMain.RowCount);
+                    given.GridMain.Row = 0;
+                    Field<Button>("btnRemove").PerformClick();
+                    Assert.Empty(Rows(data, "SELECT * FROM SysJobTriggerUser"));
+                    Assert.Empty(boxes);
+                    form.Close();
+                    main.PrepareForClose();
+                }
+            }
+            finally { answer.Stop(); }
+        }
+
         [Fact]
         public void ProjectSavesUnderTheCurrentProject() => Job("Main.frmProject", 612, "ComProject", "ProjectDesc",
             new[] { ("ctvProjectDesc", "فاز دو"), ("ctvProjectCode", "102") },

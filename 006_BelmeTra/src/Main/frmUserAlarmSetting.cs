@@ -98,7 +98,7 @@ namespace Main
                 item.Width = 60;
                 item.DataMember = "cancelcolumn";
                 item.ButtonDisplayMode = CellButtonDisplayMode.ShowAlways;
-                item.ButtonStyle = ButtonStyle.EllipsisButton;
+                item.ButtonStyle = Janus.Windows.GridEX.ButtonStyle.EllipsisButton;
                 gridJobs.gridMain.RootTable.Columns.Add(item);
 
             }
