@@ -125,6 +125,12 @@ GO
 INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 1502, 1, 1, 1, 1, 1, 1)
 GO
 
+INSERT INTO dbo.ComVoucherType (VoucherTypeID, CustomText, SystemId, VoucherTypeDesc, InOutType, AccMode, IsConsumeCenter, PricingInVoucher) VALUES (1501, N'رسید', 15, N'رسید انبار', 1, 0, 0, 0)
+GO
+
+INSERT INTO dbo.ComVoucherType (VoucherTypeID, CustomText, SystemId, VoucherTypeDesc, InOutType, AccMode, IsConsumeCenter, PricingInVoucher) VALUES (1502, N'حواله', 15, N'حواله انبار', 2, 0, 0, 0)
+GO
+
 INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategoryId) VALUES (1503, N'InvF.FrmHavale', N'InvF.dll', N'حواله انبار', 15)
 GO
 

@@ -6,6 +6,7 @@ using CustomControls;
 using DataApp;
 using Janus.Windows.UI.CommandBars;
 using Main;
+using Types;
 using Xunit;
 
 namespace Erp.Tests
@@ -227,5 +228,71 @@ namespace Erp.Tests
                 Assert.Equal(new[] { "D-17" }, Column(data, "SELECT DriverCode FROM InvBarName WHERE InvHeaderId = 41"));
             }, (Func<TData, object>)(d => d), 41);
         }
+
+        /// <summary>A control or command of the form by its field (the voucher forms' names are hidden strings).</summary>
+        static T Field<T>(Form form, string name)
+        {
+            for (var type = form.GetType(); type != null; type = type.BaseType)
+                if (type.GetField(name, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.DeclaredOnly) is System.Reflection.FieldInfo field)
+                    return (T)field.GetValue(form);
+            return default(T);
+        }
+
+        static void Command(Form form, string command) => Click(form, Field<UICommand>(form, command).Key);
+
+        static void Pick(Form form, string box, DataTable rows)
+        {
+            var sb = Field<SearchBox>(form, box);
+            sb.Focus();
+            sb.RaiseSelected(rows);
+            Application.DoEvents();
+        }
+
+        /// <summary>
+        /// A voucher form's job: a voucher of type VoucherTypeId without its stock is refused; with it,
+        /// it is saved with its row, its row's quantity edited, and deleted from the list after the
+        /// confirmation (the one box).
+        /// </summary>
+        void VoucherJob(string FormName, int FormId, int VoucherTypeId)
+        {
+            Open(FormName, FormId, (data, form, boxes) =>
+            {
+                Column(data, "DELETE FROM InvVoucherDetail; DELETE FROM InvVoucherHeader");
+                Command(form, "btnNew");
+                Pick(form, "sbVoucherType", new BaseOperationClass.Common.ComVoucherType(data.MiddleLayer).SelectRows(data.SessionId, null, "ComVoucherType.VoucherTypeID = @x0", VoucherTypeId));
+                var grid = Field<StringGridEX>(form, "DetailGrid").stringGrid;
+                DataTable rows = (DataTable)grid.DataSource;
+                DataRow row = rows.NewRow();
+                row["ServiceGoodsID"] = 1;
+                row["Quantity"] = 5m;
+                rows.Rows.Add(row);
+                Command(form, "btnSave");
+                Assert.Empty(Column(data, "SELECT VoucherHeaderId FROM InvVoucherHeader"));
+
+                Pick(form, "sbStock", new BaseOperationClass.Common.ComStock(data.MiddleLayer).MainShowSelect(data.SessionId, null, false, null));
+                Command(form, "btnSave");
+                Assert.Equal(new[] { VoucherTypeId + " 1 1 1 5" }, Column(data, "SELECT h.VoucherTypeID || ' ' || h.YearId || ' ' || h.StockID || ' ' || d.ServiceGoodsID || ' ' || CAST(d.Quantity AS int) FROM InvVoucherHeader h JOIN InvVoucherDetail d ON d.VoucherHeaderId = h.VoucherHeaderId"));
+
+                ((DataTable)grid.DataSource).Rows[0]["Quantity"] = 7m;
+                grid.RaiseChangedAnyValue(new ChangedAnyValueEventArgs());
+                Command(form, "btnSave");
+                Assert.Equal(new[] { "7" }, Column(data, "SELECT CAST(Quantity AS int) FROM InvVoucherDetail"));
+                Assert.Empty(boxes);
+
+                var tabs = Field<Janus.Windows.UI.Tab.UITab>(form, "TabMain");
+                tabs.SelectedTab = tabs.TabPages[1];
+                Application.DoEvents();
+                Field<CustomGrid>(form, "GridTop").selectRow("VoucherHeaderId", Column(data, "SELECT VoucherHeaderId FROM InvVoucherHeader")[0].ToInt(0));
+                Command(form, "btnDelete");
+                Assert.Single(boxes);
+                Assert.Empty(Column(data, "SELECT VoucherHeaderId FROM InvVoucherHeader UNION ALL SELECT VoucherDetailId FROM InvVoucherDetail"));
+            });
+        }
+
+        [Fact]
+        public void ReceiptSavesItsRowsEditsAndDeletesAndRefusesOneWithoutItsStock() => VoucherJob("FrmResid", 1505, 1501);
+
+        [Fact]
+        public void IssueSavesItsRowsEditsAndDeletesAndRefusesOneWithoutItsStock() => VoucherJob("FrmHavale", 1503, 1502);
     }
 }

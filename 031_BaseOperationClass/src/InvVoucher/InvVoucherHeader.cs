@@ -148,6 +148,8 @@ namespace BaseOperationClass.InvVoucher
         /// <summary>The columns of the stock, pricing and average-price reports.</summary>
         public FieldInfo GoodsId, GroupCode1, GroupDesc1, Group1Id, InvDetailId, ServiceGoodsId, RemainQuantity, RemainPrice, RemainMab, Mess;
         public InvVoucherDetail Detail;
+        /// <summary>The voucher's year, which the voucher form sets to the session's year on a new voucher.</summary>
+        public FieldInfo pYearId { get { return YearId; } }
         /// <summary>The name of the header key column, as the rows and filters of other parts name it.</summary>
         public const string _InvHeaderId = "VoucherHeaderId";
         /// <summary>How the voucher's prices are shown and entered.</summary>
@@ -187,6 +189,8 @@ namespace BaseOperationClass.InvVoucher
             AccVoucherNumber = AddField("AccVoucherNumber", typeof(int));
             VoucherDesc = AddField("VoucherDesc", typeof(string));
             StockId = StockID;
+            // A voucher names its type and its stock.
+            VoucherTypeID.AllowNullWhenNew = StockID.AllowNullWhenNew = false;
             VoucherNumber.IsAutoNumber = true;
             OrderBy = "InvVoucherHeader.VoucherNumber";
             GoodsId = ResultField("GoodsId", typeof(int));
