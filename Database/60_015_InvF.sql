@@ -149,6 +149,24 @@ GO
 INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 1514, 1, 1, 1, 1, 1, 1)
 GO
 
+INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategoryId) VALUES (1504, N'InvF.FrmHavale_Barghasht', N'InvF.dll', N'برگشت حواله', 15)
+GO
+
+INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 1504, 1, 1, 1, 1, 1, 1)
+GO
+
+INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategoryId) VALUES (1506, N'InvF.FrmResid_Barghasht', N'InvF.dll', N'برگشت رسید', 15)
+GO
+
+INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 1506, 1, 1, 1, 1, 1, 1)
+GO
+
+INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategoryId) VALUES (1511, N'InvF.FrmTolid_Barghasht', N'InvF.dll', N'برگشت تولید', 15)
+GO
+
+INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 1511, 1, 1, 1, 1, 1, 1)
+GO
+
 INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategoryId) VALUES (1507, N'InvF.FrmSelectPropertyFilter', N'InvF.dll', N'فیلتر ویژگی ها', 15)
 GO
 
@@ -165,6 +183,12 @@ INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategory
 GO
 
 INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 1509, 1, 1, 1, 1, 1, 1)
+GO
+
+INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategoryId) VALUES (1513, N'InvF.frmInvEzafatKosorat', N'InvF.dll', N'اضافات و کسورات', 15)
+GO
+
+INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 1513, 1, 1, 1, 1, 1, 1)
 GO
 
 INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategoryId) VALUES (1515, N'InvF.frmModifyShow', N'InvF.dll', N'اصلاح قیمت', 15)

@@ -22,4 +22,12 @@ namespace BaseOperationClass.InvVoucher
         {
         }
     }
+
+    /// <summary>Additions and deductions vouchers (frmInvEzafatKosorat): inventory vouchers that add to or take from a stock's values.</summary>
+    public class InvEzafatKosorat : InvVoucherHeader
+    {
+        public InvEzafatKosorat(MHMiddle.TMiddleLayer MiddleLayer) : base(MiddleLayer)
+        {
+        }
+    }
 }
