@@ -204,8 +204,7 @@ namespace InvF
                 // Falls back to 75000 when there is no current row or its property id is not an
                 // int; otherwise the lookup for that property is substituted.
                 var searchValue = (table == null || !(table[_Main.Detail.PropertyPropId.GridFieldName] is int)) ? "75000" : _ComPropertyInfo.GetLookup(FData.SessionId, DetailGrid.stringGrid.ColInfo.Select(c => c.InfoTag as PropertyInfp).First(p => p != null && p._PropertyId == Convert.ToInt32(table[_Main.Detail.PropertyPropId.GridFieldName]))._LookupId).ToString();
-                // The value passes through ToDecimal so only a numeric literal replaces
-                // @PropertyId in the query text.
+                // The values listed are those of that property (through ToDecimal, a number).
                 return _ComPropertyInfo.SelectRows(FData.SessionId, null, "ComProperty.PropertyRef = @x0", searchValue.ToDecimal());
             };
 
@@ -263,8 +262,7 @@ namespace InvF
                         return null;
 
                     prpInfp = (PropertyInfp)selCol.InfoTag;
-                    // Columns with a lookup id below 1 keep the query unchanged, leaving
-                    // @PropertyId unreplaced.
+                    // Columns with a lookup id below 1 list nothing.
                     if (prpInfp._LookupId < 1)
                         return null;
 
