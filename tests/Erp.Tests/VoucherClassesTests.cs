@@ -87,7 +87,7 @@ namespace Erp.Tests
             Assert.True(buy.DoTashim(data.SessionId, 1, ids, null), buy.ErrorMessage);
             var inv = new InvVoucherHeader(data.MiddleLayer);
             var link = inv.Detail;
-            int receipt = Insert(data, inv, (inv.VoucherDate, "1402/04/02"), (inv.YearId, 1402), (inv.InOutType, 1));
+            int receipt = Insert(data, inv, (inv.VoucherDate, "1402/04/02"), (inv.YearId, 1402), (inv.StockID, 31), (inv.InOutType, 1));
             Insert(data, link, (link.VoucherHeaderId, receipt), (link.ServiceGoodsID, 811), (link.Quantity, 2m), (link.ReferId, FirstRow(data, header)));
             var selected = new DataTable();
             selected.Columns.Add("Id", typeof(int));

@@ -189,8 +189,8 @@ namespace BaseOperationClass.InvVoucher
             AccVoucherNumber = AddField("AccVoucherNumber", typeof(int));
             VoucherDesc = AddField("VoucherDesc", typeof(string));
             StockId = StockID;
-            // A voucher names its type and its stock.
-            VoucherTypeID.AllowNullWhenNew = StockID.AllowNullWhenNew = false;
+            // A voucher names its stock.
+            StockID.AllowNullWhenNew = false;
             VoucherNumber.IsAutoNumber = true;
             OrderBy = "InvVoucherHeader.VoucherNumber";
             GoodsId = ResultField("GoodsId", typeof(int));
