@@ -11,6 +11,19 @@ GO
 INSERT INTO dbo.ComSGType (SGTypeDesc, InActive) VALUES (N'کالا', 0)
 GO
 
+-- The chat's default messages (FrmChatDefault; FrmShowChats offers them by their short key).
+CREATE TABLE dbo.SysChatDefault (
+    ChatDefaultId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    Title nvarchar(200) NULL,
+    DText nvarchar(2000) NULL,
+    ShortKey nvarchar(50) NULL
+)
+GO
+
+-- A detection type of the voucher types (CommonInfo of type 3, as frmShowAllVoucherDetection shows the rules).
+INSERT INTO dbo.CommonInfo (CommonCode, CommonDesc, CommonTypeId, InActive) VALUES (N'1', N'کنترل موجودی', 3, 0)
+GO
+
 INSERT INTO dbo.SysSystems (SystemId, SystemDesc, ScopeId) VALUES (6, N'اطلاعات پایه', 1)
 GO
 INSERT INTO dbo.SysSystemCategory (SystemCategoryId, SystemId, CategoryDesc) VALUES (6, 6, N'اطلاعات پایه')
@@ -63,11 +76,39 @@ INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategory
 GO
 INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 612, 1, 1, 1, 1, 1, 1)
 GO
-INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategoryId) VALUES (613, N'Main.frmUpdateAccesses', N'Main.dll', N'کاربران به روز رسانی دسترسی', 6)
+INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategoryId) VALUES (613, N'Main.frmUpdateAccesses', N'Main.dll', N'کاربران مجاز به روز رسانی', 6)
 GO
 INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 613, 1, 1, 1, 1, 1, 1)
 GO
 INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategoryId) VALUES (614, N'BelmeTra.FrmChat', N'BelmeTra.dll', N'گفتگو با پشتیبانی', 6)
 GO
 INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 614, 1, 1, 1, 1, 1, 1)
+GO
+INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategoryId) VALUES (615, N'BelmeTra.FrmChatDefault', N'BelmeTra.dll', N'پیام های پیش فرض گفتگو', 6)
+GO
+INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 615, 1, 1, 1, 1, 1, 1)
+GO
+INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategoryId) VALUES (616, N'BelmeTra.frmShowAllVoucherDetection', N'BelmeTra.dll', N'قواعد تشخیص انواع سند', 6)
+GO
+INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 616, 1, 1, 1, 1, 1, 1)
+GO
+INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategoryId) VALUES (617, N'BelmeTra.frmAutoContact', N'BelmeTra.dll', N'اطلاعات تماس', 6)
+GO
+INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 617, 1, 1, 1, 1, 1, 1)
+GO
+INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategoryId) VALUES (618, N'BelmeTra.frmLocation', N'BelmeTra.dll', N'تقسیمات کشوری', 6)
+GO
+INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 618, 1, 1, 1, 1, 1, 1)
+GO
+INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategoryId) VALUES (619, N'Main.frmLogLoginShow', N'Main.dll', N'گزارش رویدادها', 6)
+GO
+INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 619, 1, 1, 1, 1, 1, 1)
+GO
+INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategoryId) VALUES (620, N'BelmeTra.frmMultiUserInsert', N'BelmeTra.dll', N'ایجاد گروهی کاربران', 6)
+GO
+INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 620, 1, 1, 1, 1, 1, 1)
+GO
+INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategoryId) VALUES (621, N'BelmeTra.frmRalbetoSetting', N'BelmeTra.dll', N'تنظیمات پیام کوتاه', 6)
+GO
+INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 621, 1, 1, 1, 1, 1, 1)
 GO

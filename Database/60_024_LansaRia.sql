@@ -73,7 +73,9 @@ CREATE TABLE dbo.TrhCheckIssuanceHeader (
     FifthID int NULL,
     SixthID int NULL,
     RPWayId int NULL,
-    CheckPlaceMentID int NULL
+    CheckPlaceMentID int NULL,
+    Description nvarchar(400) NULL,
+    VoucherDesc nvarchar(400) NULL
 )
 GO
 
@@ -85,10 +87,77 @@ CREATE TABLE dbo.TrhCheckIssuanceDetail (
     DocPrice decimal(18, 2) NULL,
     PaymentStatId int NULL,
     PassDate nvarchar(10) NULL,
-    FalseDate nvarchar(10) NULL
+    FalseDate nvarchar(10) NULL,
+    DetailXDesc nvarchar(400) NULL
+)
+GO
+
+-- The cheque formats: the print layout of a bank's cheques (ImageFile, the layout that the cheque designer saves).
+CREATE TABLE dbo.TrhCheckFormat (
+    CheckFormatId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    CheckFormatDesc nvarchar(200) NULL,
+    ImageFile varbinary(max) NULL
+)
+GO
+
+-- The front texts printed on issued cheques (BaseOperationClass.Trh.TrhPrintChequeChage).
+CREATE TABLE dbo.TrhPrintChequeChage (
+    PrintChequeChageId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    CheckIssuanceDetailID int NULL,
+    FrontPersonDesc nvarchar(400) NULL,
+    Descriptions nvarchar(400) NULL,
+    VoucherDesc nvarchar(400) NULL,
+    NationalCode nvarchar(20) NULL
+)
+GO
+-- The void leaves of the cheque books (BaseOperationClass.Trh.TrhCheckFalse).
+CREATE TABLE dbo.TrhCheckFalse (
+    CheckFalseId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    CheckPlaceMentId int NULL,
+    DocNum int NULL,
+    FalseDate nvarchar(10) NULL,
+    VoucherDesc nvarchar(400) NULL
 )
 GO
 INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategoryId) VALUES (2406, N'LansaRia.frmTrhDocumentPayment', N'LansaRia.dll', N'وصول و ابطال چک های پرداختی', 24)
 GO
 INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 2406, 1, 1, 1, 1, 1, 1)
+GO
+INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategoryId) VALUES (2407, N'LansaRia.frmDailyDocumentPayment', N'LansaRia.dll', N'وصول روزانه چک های پرداختی', 24)
+GO
+INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 2407, 1, 1, 1, 1, 1, 1)
+GO
+INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategoryId) VALUES (2408, N'LansaRia.frmTrhCheckFalse', N'LansaRia.dll', N'برگ های باطل دسته چک', 24)
+GO
+INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 2408, 1, 1, 1, 1, 1, 1)
+GO
+INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategoryId) VALUES (2409, N'LansaRia.frmTrhPrintCheck', N'LansaRia.dll', N'چاپ چک', 24)
+GO
+INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 2409, 1, 1, 1, 1, 1, 1)
+GO
+INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategoryId) VALUES (2410, N'LansaRia.frmCheckPlaceMent', N'LansaRia.dll', N'دسته چک ها', 24)
+GO
+INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 2410, 1, 1, 1, 1, 1, 1)
+GO
+-- The petty-cash funds and their holders (BaseOperationClass.Trh.TrhTankhah, TrhTankhahDar).
+CREATE TABLE dbo.TrhTankhah (
+    TankhahId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    AccountId int NULL,
+    MinMojodi decimal(18, 2) NULL,
+    MaxMojodi decimal(18, 2) NULL,
+    HasLimit bit NULL
+)
+GO
+CREATE TABLE dbo.TrhTankhahDar (
+    TankhahDarID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    TrhTankhahID int NULL,
+    PersonId int NULL,
+    MaxDate nvarchar(10) NULL,
+    EndDateG nvarchar(10) NULL,
+    AllCurrency bit NULL
+)
+GO
+INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategoryId) VALUES (2411, N'LansaRia.frmTankhah', N'LansaRia.dll', N'تنخواه گردان ها', 24)
+GO
+INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 2411, 1, 1, 1, 1, 1, 1)
 GO

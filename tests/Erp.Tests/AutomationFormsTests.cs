@@ -103,5 +103,170 @@ namespace Erp.Tests
             }
             finally { answer.Stop(); }
         }
+
+        [Fact]
+        public void AppointmentsCalendarShowsTheDaysAppointment()
+        {
+            var boxes = new List<string>();
+            Timer answer = Ui.Boxes(boxes);
+            try
+            {
+                using (var main = Ui.Main(out TData data, boxes))
+                {
+                    string today = new BaseOperationClass.System.SysValue(data.MiddleLayer).GetServerDate(data.SessionId);
+                    Rows(data, "DELETE FROM AutoAppointment; DELETE FROM AutoAppointmentPerson; INSERT INTO AutoAppointment (PersonId, StartTime, EndTime, Subject, Text) VALUES (1, N'" + today + " 10:00', N'" + today + " 11:00', N'visit', N'talk')");
+                    Form form = Ui.Open(main, "AutoF.FrmAppointment", 204, "AutoF.dll");
+                    Assert.Empty(boxes);
+                    var day = (DataTable)Ui.All(form).OfType<StringGridEX>().First(g => g.Name == "stringGridEXP").stringGrid.DataSource;
+                    Assert.Equal(new[] { "10:00", "10:30" }, day.Rows.Cast<DataRow>().Where(r => (int)r["IsInEvent"] == 1).Select(r => (string)r["Times"]).ToArray());
+                    Assert.EndsWith("(visit) : talk", (string)day.Rows.Cast<DataRow>().First(r => (int)r["IsInEvent"] == 1)["EventPersons"]);
+                    form.Dispose();
+                    Rows(data, "DELETE FROM AutoAppointment");
+                    main.PrepareForClose();
+                }
+            }
+            finally { answer.Stop(); }
+        }
+
+        [Fact]
+        public void FeedbackSavesAsTheUsersEditsAndDeletes()
+        {
+            var boxes = new List<string>();
+            Timer answer = Ui.Boxes(boxes);
+            try
+            {
+                using (var main = Ui.Main(out TData data, boxes))
+                {
+                    Rows(data, "DELETE FROM AutoFeedback");
+                    Form form = Ui.Open(main, "AutoF.frmFeedBack", 205, "AutoF.dll");
+                    Assert.Empty(boxes);
+                    Click(form, "btnBaseNew");
+                    Type(form, "txtFeedbackDesc", "more light");
+                    Click(form, "btnBaseSave");
+                    Assert.Equal(new[] { "more light|1" }, Rows(data, "SELECT FeedbackDesc, CreateUserId FROM AutoFeedback"));
+                    Type(form, "txtFeedbackDesc", "less noise");
+                    Click(form, "btnBaseSave");
+                    Assert.Equal(new[] { "less noise" }, Rows(data, "SELECT FeedbackDesc FROM AutoFeedback"));
+                    Click(form, "btnBaseDelete");
+                    Assert.Empty(Rows(data, "SELECT * FROM AutoFeedback"));
+                    Assert.Single(boxes);
+                    form.Dispose();
+                    main.PrepareForClose();
+                }
+            }
+            finally { answer.Stop(); }
+        }
+
+        [Fact]
+        public void DailyWorkReportShowsTheRowsOfTheDates()
+        {
+            var boxes = new List<string>();
+            Timer answer = Ui.Boxes(boxes);
+            try
+            {
+                using (var main = Ui.Main(out TData data, boxes))
+                {
+                    Rows(data, "DELETE FROM AutoDailyWork; DELETE FROM AutoDailyWorkDetail; INSERT INTO AutoDailyWork (PersonID, VoucherDate) VALUES (1, N'1403/05/01');"
+                        + " INSERT INTO AutoDailyWorkDetail (DailyWorkID, RowNum, DetailDesc) SELECT max(DailyWorkID), 1, N'met' FROM AutoDailyWork");
+                    Form form = Ui.Open(main, "AutoF.frmDailyWorkReport", 206, "AutoF.dll");
+                    Assert.Empty(boxes);
+                    var grid = (CustomGrid)Ui.All(form).First(c => c.Name == "dgShow");
+                    Assert.Equal(0, grid.GridMain.RowCount);
+                    Type(form, "txtDateFrom", "1403/04/01");
+                    Type(form, "txtDateTo", "1403/06/01");
+                    ((Button)Ui.All(form).First(c => c.Name == "btnRefresh")).PerformClick();
+                    Application.DoEvents();
+                    Assert.Equal(1, grid.GridMain.RowCount);
+                    Assert.Empty(boxes);
+                    form.Dispose();
+                    Rows(data, "DELETE FROM AutoDailyWork; DELETE FROM AutoDailyWorkDetail");
+                    main.PrepareForClose();
+                }
+            }
+            finally { answer.Stop(); }
+        }
+
+        [Fact]
+        public void CustomerSupportSavesEditsAndDeletes()
+        {
+            var boxes = new List<string>();
+            Timer answer = Ui.Boxes(boxes);
+            try
+            {
+                using (var main = Ui.Main(out TData data, boxes))
+                {
+                    Rows(data, "DELETE FROM AutoSupportCustomer");
+                    Form form = Ui.Open(main, "AutoF.frmSupportCustomer", 208, "AutoF.dll");
+                    Assert.Empty(boxes);
+                    Click(form, "btnBaseNew");
+                    Type(form, "meEffectDate", "1403/05/01");
+                    Click(form, "btnBaseSave");
+                    Assert.Equal(new[] { "1403/05/01" }, Rows(data, "SELECT EffectDate FROM AutoSupportCustomer"));
+                    Type(form, "meEffectDate", "1403/06/01");
+                    Click(form, "btnBaseSave");
+                    Assert.Equal(new[] { "1403/06/01" }, Rows(data, "SELECT EffectDate FROM AutoSupportCustomer"));
+                    Click(form, "btnBaseDelete");
+                    Assert.Empty(Rows(data, "SELECT * FROM AutoSupportCustomer"));
+                    Assert.Single(boxes);
+                    form.Dispose();
+                    main.PrepareForClose();
+                }
+            }
+            finally { answer.Stop(); }
+        }
+
+        [Fact]
+        public void TemplateBackgroundSavesEditsAndDeletes()
+        {
+            var boxes = new List<string>();
+            Timer answer = Ui.Boxes(boxes);
+            try
+            {
+                using (var main = Ui.Main(out TData data, boxes))
+                {
+                    Rows(data, "DELETE FROM AutoWordTempBackImage");
+                    Form form = Ui.Open(main, "AutoF.FrmWordTempBackImage", 209, "AutoF.dll");
+                    Assert.Empty(boxes);
+                    Click(form, "btnBaseNew");
+                    Type(form, "txtTitle", "logo");
+                    Click(form, "btnBaseSave");
+                    Assert.Equal(new[] { "logo|" }, Rows(data, "SELECT Caption, BackImage FROM AutoWordTempBackImage"));
+                    Type(form, "txtTitle", "seal");
+                    Click(form, "btnBaseSave");
+                    Assert.Equal(new[] { "seal" }, Rows(data, "SELECT Caption FROM AutoWordTempBackImage"));
+                    Click(form, "btnBaseDelete");
+                    Assert.Empty(Rows(data, "SELECT * FROM AutoWordTempBackImage"));
+                    Assert.Single(boxes);
+                    form.Dispose();
+                    main.PrepareForClose();
+                }
+            }
+            finally { answer.Stop(); }
+        }
+
+        [Fact]
+        public void DispatchReportShowsTheCustomersRequests()
+        {
+            var boxes = new List<string>();
+            Timer answer = Ui.Boxes(boxes);
+            try
+            {
+                using (var main = Ui.Main(out TData data, boxes))
+                {
+                    Rows(data, "DELETE FROM AutoDispatchRequest; INSERT INTO AutoDispatchRequest (VoucherNumber, CompanyId, VoucherDesc) VALUES (1, 7, N'first');"
+                        + " INSERT INTO AutoDispatchRequest (VoucherNumber, CompanyId, VoucherDesc, FatherId) SELECT 2, 7, N'next', max(DispatchRequestId) FROM AutoDispatchRequest;"
+                        + " INSERT INTO AutoDispatchRequest (VoucherNumber, CompanyId, VoucherDesc) VALUES (3, 8, N'other')");
+                    var form = (Form)main.Do_Show("AutoF.dll", "AutoF.frmRepDispatch", "", 211, false, null, null, null, true, false, new object[] { data, 7, null });
+                    Application.DoEvents();
+                    Assert.Empty(boxes);
+                    var shown = (DataTable)((CustomGrid)Ui.All(form).First(c => c.Name == "gridMain1")).gridMain.DataSource;
+                    Assert.Equal(new[] { "first", "next" }, shown.Rows.Cast<DataRow>().Select(r => (string)r["VoucherDesc"]).ToArray());
+                    form.Dispose();
+                    Rows(data, "DELETE FROM AutoDispatchRequest");
+                    main.PrepareForClose();
+                }
+            }
+            finally { answer.Stop(); }
+        }
     }
 }

@@ -23,10 +23,10 @@ namespace Erp.Tests
 
         /// <summary>
         /// Opens FormName (FormId) from the main window, checks that its list shows the seeded rows,
-        /// types Fields into a new record, saves it and hands the boxes to Check; then, where Column
-        /// names the first field's column, edits that field and deletes the record.
+        /// moves to row Row, types Fields into a new record, saves it and hands the boxes to Check;
+        /// then, where Column names the first field's column, edits that field and deletes the record.
         /// </summary>
-        static void Job(string FormName, int FormId, string Table, string Column, (string Control, string Text)[] Fields, System.Action<TData, List<string>> Check)
+        static void Job(string FormName, int FormId, string Table, string Column, (string Control, string Text)[] Fields, System.Action<TData, List<string>> Check, int Row = 0)
         {
             var boxes = new List<string>();
             Timer answer = Ui.Boxes(boxes);
@@ -39,7 +39,9 @@ namespace Erp.Tests
                     Assert.Equal(FormName, form.GetType().FullName);
                     Assert.Empty(boxes);
                     string[] before = Rows(data, "SELECT * FROM " + Table);
-                    Assert.Equal(before.Length.ToString(), ((CustomGrid)Ui.All(form).First(c => c.Name == "MainGrid")).GridMain.RowCount.ToString());
+                    var grid = (CustomGrid)Ui.All(form).First(c => c.Name == "MainGrid");
+                    Assert.Equal(before.Length.ToString(), grid.GridMain.RowCount.ToString());
+                    grid.GridMain.Row = Row;
                     BasicSimpleFormTests.Click(form, "btnBaseNew");
                     foreach (var f in Fields) Type(form, f.Control, f.Text);
                     BasicSimpleFormTests.Click(form, "btnBaseSave");
@@ -117,6 +119,101 @@ namespace Erp.Tests
         public void VoucherStatSaves() => Job("Main.frmVoucherStat", 610, "ComVoucherStat", "VoucherStatDesc",
             new[] { ("txtVoucherStatDesc", "تایید شده") },
             Saved("SELECT VoucherStatDesc FROM ComVoucherStat", "تایید شده"));
+
+        [Fact]
+        public void ChatDefaultMessageSaves() => Job("BelmeTra.FrmChatDefault", 615, "SysChatDefault", "Title",
+            new[] { ("txtTitle", "سلام"), ("txtDText", "با سلام و احترام") },
+            Saved("SELECT Title, DText FROM SysChatDefault", "سلام|با سلام و احترام"));
+
+        [Fact]
+        public void VoucherDetectionRulesShow()
+        {
+            var boxes = new List<string>();
+            Timer answer = Ui.Boxes(boxes);
+            try
+            {
+                using (var main = Ui.Main(out TData data, boxes))
+                {
+                    Rows(data, "INSERT INTO SysVoucherTypeDetection (VoucherTypeId, DetectionTypeId) SELECT 1, CommonId FROM CommonInfo WHERE CommonTypeId = 3");
+                    try
+                    {
+                        Form form = Ui.Open(main, "BelmeTra.frmShowAllVoucherDetection", 616, "BelmeTra.dll");
+                        Assert.True(form != null, string.Join("; ", boxes));
+                        var grid = (CustomGrid)Ui.All(form).First(c => c.Name == "customGrid1");
+                        Assert.Equal(1, grid.GridMain.RowCount);
+                        Assert.Equal("کنترل موجودی", grid.GridMain.GetRow(0).Cells["DetectionTypeDesc"].Value);
+                        Assert.Empty(boxes);
+                        form.Close();
+                    }
+                    finally { Rows(data, "DELETE FROM SysVoucherTypeDetection"); }
+                    main.PrepareForClose();
+                }
+            }
+            finally { answer.Stop(); }
+        }
+
+        [Fact]
+        public void ContactSaves() => Job("BelmeTra.frmAutoContact", 617, "ComContact", "Description",
+            new[] { ("txtDescription", "دفتر مرکزی"), ("txtAddress", "تهران") },
+            Saved("SELECT Description, Address FROM ComContact", "دفتر مرکزی|تهران"));
+
+        [Fact]
+        public void PlaceSavesUnderTheCurrentPlace() => Job("BelmeTra.frmLocation", 618, "ComLocation", "LocationCode",
+            new[] { ("txtLocationDesc", "12"), ("rceLocationCode", "شمیرانات") },
+            Saved("SELECT LocationCode, LocationDesc, FatherLocationID, Level FROM ComLocation", "12|شمیرانات|2|2"), 1);
+
+        [Fact]
+        public void LogViewerListsTheUpdates()
+        {
+            var boxes = new List<string>();
+            Timer answer = Ui.Boxes(boxes);
+            try
+            {
+                using (var main = Ui.Main(out TData data, boxes))
+                {
+                    Form form = Ui.Open(main, "Main.frmLogLoginShow", 619, "Main.dll");
+                    Assert.True(form != null, string.Join("; ", boxes));
+                    var tab = Ui.All(form).OfType<Janus.Windows.UI.Tab.UITab>().First();
+                    tab.SelectedTab = tab.TabPages.Cast<Janus.Windows.UI.Tab.UITabPage>().First(p => p.Name == "uiTabLogUpdate");
+                    Application.DoEvents();
+                    var grid = (CustomGrid)Ui.All(form).First(c => c.Name == "MAIN_GRID_NAME");
+                    Assert.Equal(Rows(data, "SELECT COUNT(*) FROM _DB_VERSION")[0], grid.GridMain.RowCount.ToString());
+                    Assert.Equal("E10", grid.GridMain.GetRow(0).Cells["Program"].Value);
+                    Assert.Empty(boxes);
+                    form.Close();
+                    main.PrepareForClose();
+                }
+            }
+            finally { answer.Stop(); }
+        }
+
+        [Fact]
+        public void MultiUserInsertRefusesWithoutALevel()
+        {
+            var boxes = new List<string>();
+            Timer answer = Ui.Boxes(boxes);
+            try
+            {
+                using (var main = Ui.Main(out TData data, boxes))
+                {
+                    Form form = Ui.Open(main, "BelmeTra.frmMultiUserInsert", 620, "BelmeTra.dll");
+                    Assert.True(form != null, string.Join("; ", boxes));
+                    Assert.Equal(Rows(data, "SELECT COUNT(*) FROM PersonCompnay")[0], ((CustomGrid)Ui.All(form).First(c => c.Name == "cGP1")).GridMain.RowCount.ToString());
+                    string[] users = Rows(data, "SELECT * FROM SyUser");
+                    ((Button)Ui.All(form).First(c => c.Name == "btnSave")).PerformClick();
+                    Assert.Equal(new[] { "لطفا نوع سطح کاربری را مشخص کنید" }, boxes);
+                    Assert.Equal(users, Rows(data, "SELECT * FROM SyUser"));
+                    form.Close();
+                    main.PrepareForClose();
+                }
+            }
+            finally { answer.Stop(); }
+        }
+
+        [Fact]
+        public void TextMessageProviderSaves() => Job("BelmeTra.frmRalbetoSetting", 621, "SysRalbetoSetting", "Caption",
+            new[] { ("txtCaption", "سامانه پیامک"), ("txtUsername", "user1"), ("txtDomain", "sms.local") },
+            Saved("SELECT Caption, usr, Domain FROM SysRalbetoSetting", "سامانه پیامک|user1|sms.local"));
 
         [Fact]
         public void SaleReportUserMovesToTheReportUsers() => MovesToTheLeft("Main.frmUpdateCSaleReport", 609, "IsCSaleReport");
