@@ -53,8 +53,8 @@ namespace BaseOperationClass.System
             /// <summary>The digits of an asset code; 0 for no padding.</summary>
             public int AssetCodeLen;
             public int CategoryLevelCount;
-            /// <summary>The field whose value 141005 the asset search leaves out.</summary>
-            public string AssetSearchFilters = "";
+            /// <summary>The field whose value 141005 the asset search leaves out: the kind of the asset's category.</summary>
+            public string AssetSearchFilters = "CategoryTypeId";
             public bool BaseOnCategoryCode, BaseOnGroupCode, BaseOnPlaceId, IncludePlaceId, IsAminAmval, IsAssetAutoCode, WithAlphabetic, WithCategoryCode, WithGroupCode;
         }
 
