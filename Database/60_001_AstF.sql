@@ -51,7 +51,40 @@ CREATE TABLE dbo.AstAsset (
     DepId int NULL,
     MuchWorked int NULL,
     OfficePrice decimal(18, 2) NULL,
-    FinalDepreciation decimal(18, 2) NULL
+    FinalDepreciation decimal(18, 2) NULL,
+    AssetDescL nvarchar(200) NULL,
+    AssetsCategoryID int NULL,
+    ReceiveDate nvarchar(10) NULL,
+    Seller nvarchar(200) NULL,
+    ReleaseDate nvarchar(10) NULL,
+    MuchHelpFullOld nvarchar(20) NULL
+)
+GO
+CREATE TABLE dbo.AstAssetInfo (
+    AssetInfoId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    AssetId int NULL,
+    PropertyDesc nvarchar(200) NULL,
+    InfoValue nvarchar(200) NULL,
+    CommonTypeId int NULL,
+    CommonId int NULL
+)
+GO
+CREATE TABLE dbo.AstAssetRepair (
+    RepairId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    AssetId int NULL,
+    RepairDate nvarchar(10) NULL,
+    Price decimal(18, 2) NULL,
+    RepairNum nvarchar(50) NULL,
+    RepairKind bit NULL,
+    EffectDate nvarchar(10) NULL,
+    Repairdesc nvarchar(400) NULL,
+    BuyPrice decimal(18, 2) NULL,
+    VoucherDate nvarchar(10) NULL,
+    MoeenRelation int NULL,
+    RepairPersonId int NULL,
+    WorkChangeType bit NULL,
+    WorkChangeValue nvarchar(20) NULL,
+    NewAssetId int NULL
 )
 GO
 CREATE TABLE dbo.AstWorkedPlane (
@@ -240,3 +273,6 @@ INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategory
 GO
 INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 111, 1, 1, 1, 1, 1, 1)
 GO
+INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategoryId) VALUES (112, N'AstF.frmZenleNiaRepair', N'AstF.dll', N'تعمیر دارائی', 61)
+GO
+INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 112, 1, 1, 1, 1, 1, 1)

@@ -221,7 +221,7 @@ namespace AstF
             txtWorkCount.Visible = !txtWorkTime.Visible;
             // Grids, code and description are only prefilled for a new record. Editing an existing
             // one keeps its stored values.
-            if (FFormStat == TFormStat.New)
+            if (FFormStat == TFormStat.fsNew)
             {
                 setDataGridProperty(grdAssetInfo, 0, Convert.ToInt32(e.SelectRow.Rows[0][Asset.AssetID.GridFieldName]), Convert.ToInt32(e.SelectRow.Rows[0][Asset.AssetsCategoryID.GridFieldName]));
                 setDataGridProperty(grdNewAssetInfo, 3, Convert.ToInt32(e.SelectRow.Rows[0][Asset.AssetID.GridFieldName]), Convert.ToInt32(e.SelectRow.Rows[0][Asset.AssetsCategoryID.GridFieldName]));
@@ -290,7 +290,7 @@ namespace AstF
             // incomplete, and the minute conversion below would fail on it.
             if (chkWorkChange.Checked && sbAsset.Tag.ToString() == RailDepId.ToString() && txtWorkTime.Text.Length < 6)
             {
-                FData.MiddleLayer.MessageCenter.ShowError("لطفا زمان پرواز قطار را صحیح ورودی نمایید", DateTime.Now, 0, FFormStat == TFormStat.New ? "ثبت" : "ویرایش", false);
+                FData.MiddleLayer.MessageCenter.ShowError("لطفا زمان پرواز قطار را صحیح ورودی نمایید", DateTime.Now, 0, FFormStat == TFormStat.fsNew ? "ثبت" : "ویرایش", false);
                 FData.MiddleLayer.MessageCenter.ShowMessageError("لطفا زمان پرواز قطار را صحیح ورودی نمایید", null);
                 return false;
             }
@@ -317,7 +317,7 @@ namespace AstF
             // The cost is read as a whole number. Text that does not parse gives 0.
             int.TryParse(txtPrice.Text, out price);
             MainClassR.BuyPrice.Value = price;
-            if (FFormStat == TFormStat.New)
+            if (FFormStat == TFormStat.fsNew)
             {
                 // A new record always takes a freshly generated code and a generated description.
                 // What was typed into the two text boxes is not used.

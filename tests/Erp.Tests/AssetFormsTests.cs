@@ -483,5 +483,48 @@ namespace Erp.Tests
             }
             finally { answer.Stop(); }
         }
+
+        [Fact]
+        public void RepairMakesTheNewAssetWithItsPropertiesAndRefusesAnEmptyDate()
+        {
+            var boxes = new List<string>();
+            Timer answer = Ui.Boxes(boxes);
+            try
+            {
+                using (var main = Ui.Main(out TData data, boxes))
+                {
+                    Rows(data, Assets + "; DELETE FROM AstAssetRepair; DELETE FROM AstAssetInfo; INSERT INTO AstAssetCategory (AssetCategoryCode, AssetCategoryDesc, CategoryTypeId) VALUES (N'9', N'machines', 141001);"
+                        + " UPDATE AstAsset SET DepId = 7, AssetsCategoryID = (SELECT AssetCategoryId FROM AstAssetCategory WHERE AssetCategoryCode = N'9');"
+                        + " INSERT INTO AstAssetInfo (AssetId, PropertyDesc, InfoValue, CommonTypeId, CommonId) SELECT AssetID, N'colour', N'red', 0, 0 FROM AstAsset WHERE AssetCode = N'1'");
+                    const string select = "SELECT AssetCode, RepairDate, CAST(Price AS int), (SELECT AssetCode FROM AstAsset n WHERE n.AssetID = NewAssetId) FROM AstAssetRepair JOIN AstAsset ON AstAsset.AssetID = AstAssetRepair.AssetId";
+                    Form form = Ui.Open(main, "", 112, "");
+                    Assert.Empty(boxes);
+
+                    // The form's controls go by the names that its designer gives them: the asset, new asset code, price and repair date.
+                    Click(form, "btnBaseNew");
+                    var asset = (SearchBox)Ui.All(form).First(c => c.Name == "tEq7zLif4ZAtEtEBSC");
+                    asset.Focus();
+                    asset.Search("1", true);
+                    Application.DoEvents();
+                    Assert.Equal("3", Ui.All(form).First(c => c.Name == "PsxBLd4RUDIJODU0Bm").Text);
+                    Type(form, "LEKC3zxwc7UlTJklz8", "500");
+                    Click(form, "btnBaseSave");
+                    Assert.Single(boxes);
+                    Assert.Empty(Rows(data, select));
+
+                    Type(form, "PLOts4KP9hdeGp7vrH", "1402/03/01");
+                    Click(form, "btnBaseSave");
+                    Assert.Equal(new[] { "1|1402/03/01|500|3" }, Rows(data, select));
+                    Assert.Equal(new[] { "colour|red" }, Rows(data, "SELECT PropertyDesc, InfoValue FROM AstAssetInfo JOIN AstAsset ON AstAsset.AssetID = AstAssetInfo.AssetId WHERE AssetCode = N'3'"));
+
+                    Click(form, "btnBaseDelete");
+                    Assert.Empty(Rows(data, select));
+                    Assert.Equal(2, boxes.Count);
+                    main.PrepareForClose();
+                    Rows(data, "DELETE FROM AstAssetInfo; DELETE FROM AstAssetCategory WHERE AssetCategoryCode = N'9'");
+                }
+            }
+            finally { answer.Stop(); }
+        }
     }
 }

@@ -10,11 +10,14 @@ namespace BaseOperationClass.Ast
     /// last worked-plan entry's total (AstWorkedPlane). Its code before the last recoding is
     /// LastAssetCode. The gift form reads where it stands also as COST_CENTER_ID, ASSET_PLACE_ID,
     /// PROJECT_ID and PROJECT_CENTER_ID, and its projects' names as ProjectDesc and ProjectCenterDesc.
+    /// Its category (AssetsCategoryID), Latin name, seller, receive and release dates and the work
+    /// done before it was taken (MuchHelpFullOld) are its own; VoucherDate is its last voucher's date.
     /// </summary>
     public class AstAsset : TBaseOperation
     {
         public FieldInfo AssetID, FixedAssetID, AssetCode, LastAssetCode, AssetDesc, AssetPlaceID, AssetPlaceCode, AssetPlaceDesc, CostCenterID, CostCenterCode, CostCenterDesc,
-            ChkPoint, ConsumerDesc, ProjectId, ProjectCenterId, DepId, MuchWorked, MuchWorkedTotal, OfficePrice, FinalDepreciation, EndPrice;
+            ChkPoint, ConsumerDesc, ProjectId, ProjectCenterId, DepId, MuchWorked, MuchWorkedTotal, OfficePrice, FinalDepreciation, EndPrice,
+            AssetDescL, AssetsCategoryID, CategoryDesc, CategoryTypeId, ReceiveDate, Seller, ReleaseDate, VoucherDate, BuyPrice, MuchHelpFullOld;
 
         public AstAsset(MHMiddle.TMiddleLayer MiddleLayer) : base(MiddleLayer)
         {
@@ -50,6 +53,16 @@ namespace BaseOperationClass.Ast
             AddExpressionField("PROJECT_CENTER_ID", "AstAsset.ProjectCenterID", typeof(int));
             AddExpressionField("ProjectDesc", "(select ProjectDesc from ComProject where ComProject.ProjectId = AstAsset.ProjectID)", typeof(string));
             AddExpressionField("ProjectCenterDesc", "(select ProjectDesc from ComProject where ComProject.ProjectId = AstAsset.ProjectCenterID)", typeof(string));
+            AssetDescL = AddField("AssetDescL", typeof(string));
+            AssetsCategoryID = AddField("AssetsCategoryID", typeof(int));
+            CategoryDesc = AddExpressionField("CategoryDesc", "(select AssetCategoryDesc from AstAssetCategory where AstAssetCategory.AssetCategoryId = AstAsset.AssetsCategoryID)", typeof(string));
+            CategoryTypeId = AddExpressionField("CategoryTypeId", "(select CategoryTypeId from AstAssetCategory where AstAssetCategory.AssetCategoryId = AstAsset.AssetsCategoryID)", typeof(int));
+            ReceiveDate = AddField("ReceiveDate", typeof(string));
+            Seller = AddField("Seller", typeof(string));
+            ReleaseDate = AddField("ReleaseDate", typeof(string));
+            VoucherDate = AddExpressionField("VoucherDate", "(select max(VoucherDate) from AstAssetVoucher v where v.AssetID = AstAsset.AssetID)", typeof(string));
+            BuyPrice = AddExpressionField("BuyPrice", "AstAsset.OfficePrice", typeof(decimal));
+            MuchHelpFullOld = AddField("MuchHelpFullOld", typeof(string));
             AssetCode.AllowNullWhenNew = AssetDesc.AllowNullWhenNew = false;
         }
 

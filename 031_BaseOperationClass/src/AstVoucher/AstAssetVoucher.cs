@@ -67,6 +67,22 @@ namespace BaseOperationClass.AstVoucher
             SetKeyValue(last.LastId);
             return last.LastId;
         }
+
+        /// <summary>
+        /// Code gets the next asset code: one more than the greatest numeric asset code so far (1
+        /// for the first). The code kinds by category or group (CodeType 0 to 4) are not written
+        /// and give false, as does a failed read.
+        /// </summary>
+        public bool GetMaxAssetCode(long SessionId, int CodeType, int? CategoryId, string GroupCode, string CategoryCode, object PlaceId, ref string Code)
+        {
+            global::System.Data.DataTable dt = CodeType == 5 ? OpenQuery(SessionId, "select AssetCode from AstAsset") : null;
+            if (dt == null) return false;
+            long max = 0, n;
+            foreach (global::System.Data.DataRow r in dt.Rows)
+                if (long.TryParse(Convert.ToString(r[0]), out n) && n > max) max = n;
+            Code = (max + 1).ToString();
+            return true;
+        }
     }
 
     /// <summary>The increases and decreases of assets' values (voucher type 16013).</summary>
