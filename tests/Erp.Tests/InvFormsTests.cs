@@ -294,5 +294,11 @@ namespace Erp.Tests
 
         [Fact]
         public void IssueSavesItsRowsEditsAndDeletesAndRefusesOneWithoutItsStock() => VoucherJob("FrmHavale", 1503, 1502);
+
+        [Fact]
+        public void ReceiptReturnSavesItsRowsEditsAndDeletesAndRefusesOneWithoutItsStock() => VoucherJob("FrmResid_Barghasht", 1506, 1502);
+
+        [Fact]
+        public void AdditionsAndDeductionsSaveTheirRowsEditAndDeleteAndRefuseOneWithoutItsStock() => VoucherJob("frmInvEzafatKosorat", 1513, 1501);
     }
 }
