@@ -15,21 +15,6 @@ namespace Erp.Tests
     /// </summary>
     public class AssetFormsTests
     {
-        static void Click(Form form, string key)
-        {
-            Ui.All(form).OfType<ToolStrip>().SelectMany(t => t.Items.Cast<ToolStripItem>()).First(i => (i.Tag as UICommand)?.Key == key).PerformClick();
-            Application.DoEvents();
-        }
-
-        static void Type(Form form, string name, string text)
-        {
-            Control box = Ui.All(form).First(c => c.Name == name);
-            form.Activate();
-            box.Focus();
-            Application.DoEvents();
-            box.Text = text;
-            Application.DoEvents();
-        }
 
         static string[] Rows(TData data, string sql)
         {
@@ -59,22 +44,22 @@ namespace Erp.Tests
                     Assert.Equal(1, ((CustomGrid)Ui.All(form).First(c => c.Name == "MainGrid")).GridMain.RowCount);
                     string[] before = Rows(data, select);
 
-                    Click(form, "btnBaseNew");
-                    Type(form, Code, "7");
+                    Ui.Click(form, "btnBaseNew");
+                    Ui.Type(form, Code, "7");
                     Fill?.Invoke(form);
-                    Click(form, "btnBaseSave");
+                    Ui.Click(form, "btnBaseSave");
                     Assert.Single(boxes);
                     Assert.Equal(before, Rows(data, select));
 
-                    Type(form, Desc, "new");
-                    Click(form, "btnBaseSave");
+                    Ui.Type(form, Desc, "new");
+                    Ui.Click(form, "btnBaseSave");
                     Assert.Equal(before.Concat(new[] { "7|new" + Extra }), Rows(data, select));
 
-                    Type(form, Desc, "edited");
-                    Click(form, "btnBaseSave");
+                    Ui.Type(form, Desc, "edited");
+                    Ui.Click(form, "btnBaseSave");
                     Assert.Equal(before.Concat(new[] { "7|edited" + Extra }), Rows(data, select));
 
-                    Click(form, "btnBaseDelete");
+                    Ui.Click(form, "btnBaseDelete");
                     Assert.Equal(before, Rows(data, select));
                     // The refusal of the empty description, then the delete's confirmation.
                     Assert.Equal(2, boxes.Count);
@@ -104,7 +89,7 @@ namespace Erp.Tests
             ShowSaveEditDelete(103, "DELETE FROM AstDepRule; INSERT INTO AstDepRule (RuleCode, RuleDesc, DepPercent, GroupId, DepId) VALUES (N'1', N'buildings', N'7', 1, 116)",
                 "txtRuleCode", "txtRuleDesc", "RuleCode, RuleDesc, DepPercent, GroupId, DepId FROM AstDepRule", form =>
                 {
-                    Type(form, "txtDepPercent", "10");
+                    Ui.Type(form, "txtDepPercent", "10");
                     foreach (var (box, text) in new[] { ("sbSelRuleGroup", "1"), ("sbDepreciationRuleMethod", "خط مستقیم") })
                     {
                         var search = (SearchBox)Ui.All(form).First(c => c.Name == box);
@@ -130,25 +115,25 @@ namespace Erp.Tests
                     Assert.Empty(boxes);
                     Assert.Equal(1, ((CustomGrid)Ui.All(form).First(c => c.Name == "MainGrid")).GridMain.RowCount);
 
-                    Click(form, "btnBaseNew");
+                    Ui.Click(form, "btnBaseNew");
                     var person = (SearchBox)Ui.All(form).First(c => c.Name == "PersonName");
                     person.Focus();
                     person.Search("علی رضایی", true);
                     Application.DoEvents();
-                    Type(form, "txtEndDate", "1403/03/01");
-                    Click(form, "btnBaseSave");
+                    Ui.Type(form, "txtEndDate", "1403/03/01");
+                    Ui.Click(form, "btnBaseSave");
                     Assert.Single(boxes);
                     Assert.Equal(new[] { "1|1401/01/01|" }, Rows(data, select));
 
-                    Type(form, "txtStartDate", "1402/02/01");
-                    Click(form, "btnBaseSave");
+                    Ui.Type(form, "txtStartDate", "1402/02/01");
+                    Ui.Click(form, "btnBaseSave");
                     Assert.Equal(new[] { "1|1401/01/01|", "2|1402/02/01|1403/03/01" }, Rows(data, select));
 
-                    Type(form, "txtEndDate", "1404/04/01");
-                    Click(form, "btnBaseSave");
+                    Ui.Type(form, "txtEndDate", "1404/04/01");
+                    Ui.Click(form, "btnBaseSave");
                     Assert.Equal(new[] { "1|1401/01/01|", "2|1402/02/01|1404/04/01" }, Rows(data, select));
 
-                    Click(form, "btnBaseDelete");
+                    Ui.Click(form, "btnBaseDelete");
                     Assert.Equal(new[] { "1|1401/01/01|" }, Rows(data, select));
                     Assert.Equal(2, boxes.Count);
                     main.PrepareForClose();
@@ -177,28 +162,28 @@ namespace Erp.Tests
                     Assert.Equal(1, ((CustomGrid)Ui.All(form).First(c => c.Name == "MainGrid")).GridMain.RowCount);
 
                     // The form's controls go by the names that its designer gives them: the asset, time, date and description.
-                    Click(form, "btnBaseNew");
+                    Ui.Click(form, "btnBaseNew");
                     var asset = (SearchBox)Ui.All(form).First(c => c.Name == "lBMuyBq3Qg");
                     asset.Focus();
                     asset.Search("1", true);
                     Application.DoEvents();
-                    Type(form, "d9kuRYZg6Z", "10:20");
-                    Click(form, "btnBaseSave");
+                    Ui.Type(form, "d9kuRYZg6Z", "10:20");
+                    Ui.Click(form, "btnBaseSave");
                     Assert.Single(boxes);
                     Assert.Single(Rows(data, select));
 
-                    Type(form, "ALyufkZhZC", "1402/02/01");
-                    Click(form, "btnBaseSave");
+                    Ui.Type(form, "ALyufkZhZC", "1402/02/01");
+                    Ui.Click(form, "btnBaseSave");
                     Assert.Equal(new[] { "1|1402/01/01|80:50|80:50|", "1|1402/02/01|10:20|91:10|" }, Rows(data, select));
                     // The refusal of the empty date, then the warning: 100 hours to the repair, 91 done.
                     Assert.Equal(2, boxes.Count);
                     Assert.Contains(" 9 ", boxes[1]);
 
-                    Type(form, "VSsuatAiy5", "edited");
-                    Click(form, "btnBaseSave");
+                    Ui.Type(form, "VSsuatAiy5", "edited");
+                    Ui.Click(form, "btnBaseSave");
                     Assert.Equal("1|1402/02/01|10:20|91:10|edited", Rows(data, select)[1]);
 
-                    Click(form, "btnBaseDelete");
+                    Ui.Click(form, "btnBaseDelete");
                     Assert.Single(Rows(data, select));
                     main.PrepareForClose();
                 }
@@ -221,29 +206,29 @@ namespace Erp.Tests
                     Assert.Empty(boxes);
                     Assert.Equal(1, ((CustomGrid)Ui.All(form).First(c => c.Name == "MainGrid")).GridMain.RowCount);
                     // The voucher shown on opening keeps its number when it is edited.
-                    Type(form, "m_VoucherDesc", "seen");
-                    Click(form, "btnBaseSave");
+                    Ui.Type(form, "m_VoucherDesc", "seen");
+                    Ui.Click(form, "btnBaseSave");
                     Assert.Equal(new[] { "1|16013|2||||1402/01/01|seen" }, Rows(data, select));
 
-                    Click(form, "btnBaseNew");
+                    Ui.Click(form, "btnBaseNew");
                     var asset = (SearchBox)Ui.All(form).First(c => c.Name == "m_AssetID");
                     asset.Focus();
                     asset.Search("1", true);
                     Application.DoEvents();
-                    Type(form, "m_DisposeCost", "500");
-                    Click(form, "btnBaseSave");
+                    Ui.Type(form, "m_DisposeCost", "500");
+                    Ui.Click(form, "btnBaseSave");
                     Assert.Single(boxes);
                     Assert.Single(Rows(data, select));
 
-                    Type(form, "m_VoucherDatePersianEdit", "1402/03/01");
-                    Click(form, "btnBaseSave");
+                    Ui.Type(form, "m_VoucherDatePersianEdit", "1402/03/01");
+                    Ui.Click(form, "btnBaseSave");
                     Assert.Equal("2|16013|1|1|1|500|1402/03/01|", Rows(data, select)[1].Replace(".00", ""));
 
-                    Type(form, "m_VoucherDesc", "edited");
-                    Click(form, "btnBaseSave");
+                    Ui.Type(form, "m_VoucherDesc", "edited");
+                    Ui.Click(form, "btnBaseSave");
                     Assert.Equal("2|16013|1|1|1|500|1402/03/01|edited", Rows(data, select)[1].Replace(".00", ""));
 
-                    Click(form, "btnBaseDelete");
+                    Ui.Click(form, "btnBaseDelete");
                     Assert.Single(Rows(data, select));
                     Assert.Equal(2, boxes.Count);
                     main.PrepareForClose();
@@ -274,19 +259,19 @@ namespace Erp.Tests
                     Application.DoEvents();
                     Assert.Equal(1, grid.GridMain.RowCount);
 
-                    Click(form, "btnBaseNew");
+                    Ui.Click(form, "btnBaseNew");
                     var asset = (SearchBox)Ui.All(form).First(c => c.Name == "sbAsset");
                     DataTable offered = asset.MethodGetData("");
                     Assert.Equal(2, offered.Rows.Count);
                     asset.RaiseSelected(offered.Select("AssetCode = '1'").CopyToDataTable());
-                    Type(form, "edtVoucherDesc", "scrapped");
-                    Type(form, "edtDisposeCost", "700");
-                    Click(form, "btnBaseSave");
+                    Ui.Type(form, "edtVoucherDesc", "scrapped");
+                    Ui.Type(form, "edtDisposeCost", "700");
+                    Ui.Click(form, "btnBaseSave");
                     Assert.Single(boxes);
                     Assert.Single(Rows(data, select));
 
-                    Type(form, "MedVoucherDate", "1402/04/01");
-                    Click(form, "btnBaseSave");
+                    Ui.Type(form, "MedVoucherDate", "1402/04/01");
+                    Ui.Click(form, "btnBaseSave");
                     Assert.Equal("2|16007|1|1|700|1402/04/01|scrapped|1", Rows(data, select)[1].Replace(".00", ""));
                     Assert.Equal(2, grid.GridMain.RowCount);
                     // Ready for the next voucher, where the disposed asset is no longer offered.
@@ -313,12 +298,12 @@ namespace Erp.Tests
                     Form form = Ui.Open(main, "", 108, "");
                     Assert.Empty(boxes);
 
-                    Click(form, "btnBaseNew");
+                    Ui.Click(form, "btnBaseNew");
                     var asset = (SearchBox)Ui.All(form).First(c => c.Name == "sbAsset");
                     DataTable offered = asset.MethodGetData("");
                     asset.RaiseSelected(offered.Select("AssetCode = '1'").CopyToDataTable());
-                    Type(form, "cmbVoucherDate", "1402/05/01");
-                    Click(form, "btnBaseSave");
+                    Ui.Type(form, "cmbVoucherDate", "1402/05/01");
+                    Ui.Click(form, "btnBaseSave");
                     Assert.Single(boxes);
                     Assert.Empty(Rows(data, select));
 
@@ -326,15 +311,15 @@ namespace Erp.Tests
                     person.Focus();
                     person.Search("علی رضایی", true);
                     Application.DoEvents();
-                    Click(form, "btnBaseSave");
+                    Ui.Click(form, "btnBaseSave");
                     Assert.Equal(new[] { "16004|1|2|1|1|1402/05/01|اهدا" }, Rows(data, select));
                     Assert.Equal(new[] { "2" }, asset.MethodGetData("").Rows.Cast<DataRow>().Select(r => r["AssetCode"].ToString()));
 
-                    Type(form, "cmbVoucherDate", "1402/05/02");
-                    Click(form, "btnBaseSave");
+                    Ui.Type(form, "cmbVoucherDate", "1402/05/02");
+                    Ui.Click(form, "btnBaseSave");
                     Assert.Equal(new[] { "16004|1|2|1|1|1402/05/02|اهدا" }, Rows(data, select));
 
-                    Click(form, "btnBaseDelete");
+                    Ui.Click(form, "btnBaseDelete");
                     Assert.Empty(Rows(data, select));
                     Assert.Equal(2, boxes.Count);
                     main.PrepareForClose();
@@ -366,7 +351,7 @@ namespace Erp.Tests
 
                     click("btnNew");
                     ((Control)typeof(BaseF2.frmMasterDetail).GetField("dpVoucherDate", fields).GetValue(form)).Text = "1402/06/01";
-                    Type(form, "txtSalePrice", "900");
+                    Ui.Type(form, "txtSalePrice", "900");
                     var asset = (SearchBox)Ui.All(form).First(c => c.Name == "sbAsset");
                     DataRow chosen = asset.MethodGetData("").Select("AssetCode = '1'").Single();
                     DataTable rows = (DataTable)Ui.All(form).OfType<StringGridEX>().First().stringGrid.DataSource;
@@ -410,7 +395,7 @@ namespace Erp.Tests
                     Form form = Ui.Open(main, "", 110, "");
                     Assert.Empty(boxes);
 
-                    Click(form, "btnBaseNew");
+                    Ui.Click(form, "btnBaseNew");
                     foreach (var (box, code) in new[] { ("sbAsset", "1"), ("sbCostCenter", "1001") })
                     {
                         var search = (SearchBox)Ui.All(form).First(c => c.Name == box);
@@ -418,8 +403,8 @@ namespace Erp.Tests
                         search.Search(code, true);
                         Application.DoEvents();
                     }
-                    Type(form, "edVoucherDate", "1402/07/01");
-                    Click(form, "btnBaseSave");
+                    Ui.Type(form, "edVoucherDate", "1402/07/01");
+                    Ui.Click(form, "btnBaseSave");
                     Assert.Single(boxes);
                     Assert.Empty(Rows(data, select));
 
@@ -427,11 +412,11 @@ namespace Erp.Tests
                     place.Focus();
                     place.Search("B", true);
                     Application.DoEvents();
-                    Click(form, "btnBaseSave");
+                    Ui.Click(form, "btnBaseSave");
                     Assert.Equal(new[] { "16010|1402/07/01|10|office|علی رضایی|2" }, Rows(data, select));
                     Assert.Equal(new[] { "1|2|store" }, Rows(data, where));
 
-                    Click(form, "btnBaseDelete");
+                    Ui.Click(form, "btnBaseDelete");
                     Assert.Empty(Rows(data, select));
                     Assert.Equal(2, boxes.Count);
                     main.PrepareForClose();
@@ -456,25 +441,25 @@ namespace Erp.Tests
                     var grid = (CustomGrid)Ui.All(form).First(c => c.Name == "MainGrid");
                     Assert.Equal(1, grid.GridMain.RowCount);
 
-                    Click(form, "btnBaseNew");
-                    Type(form, "FLaypazir", "7");
-                    Click(form, "btnBaseSave");
+                    Ui.Click(form, "btnBaseNew");
+                    Ui.Type(form, "FLaypazir", "7");
+                    Ui.Click(form, "btnBaseSave");
                     Assert.Single(boxes);
-                    Type(form, "FCoding1", "machines");
-                    Click(form, "btnBaseSave");
+                    Ui.Type(form, "FCoding1", "machines");
+                    Ui.Click(form, "btnBaseSave");
                     Assert.Equal(new[] { "0|گروه های دارایی||", "7|machines||" }, Rows(data, select));
 
                     // Under the new group, a child group with its first depreciation.
-                    Click(form, "btnBaseNew");
-                    Type(form, "FLaypazir", "71");
-                    Type(form, "FCoding1", "lathes");
-                    Type(form, "fDepPercent", "10");
-                    Type(form, "txtEnterDate", "1402/01/01");
+                    Ui.Click(form, "btnBaseNew");
+                    Ui.Type(form, "FLaypazir", "71");
+                    Ui.Type(form, "FCoding1", "lathes");
+                    Ui.Type(form, "fDepPercent", "10");
+                    Ui.Type(form, "txtEnterDate", "1402/01/01");
                     var method = (SearchBox)Ui.All(form).First(c => c.Name == "fEnterMethodId");
                     method.Focus();
                     method.Search("خط مستقیم", true);
                     Application.DoEvents();
-                    Click(form, "btnBaseSave");
+                    Ui.Click(form, "btnBaseSave");
                     Assert.Equal("71|lathes|7|10", Rows(data, select)[2].Replace(".00", ""));
                     Assert.Equal(new[] { "1402/01/01|6901|10" }, Rows(data, "SELECT EffectDate, DepId, CAST(DepPercent AS int) FROM AstAssetCategoryDep"));
                     Assert.Single(boxes);
@@ -501,23 +486,23 @@ namespace Erp.Tests
                     Assert.Empty(boxes);
 
                     // The form's controls go by the names that its designer gives them: the asset, new asset code, price and repair date.
-                    Click(form, "btnBaseNew");
+                    Ui.Click(form, "btnBaseNew");
                     var asset = (SearchBox)Ui.All(form).First(c => c.Name == "tEq7zLif4ZAtEtEBSC");
                     asset.Focus();
                     asset.Search("1", true);
                     Application.DoEvents();
                     Assert.Equal("3", Ui.All(form).First(c => c.Name == "PsxBLd4RUDIJODU0Bm").Text);
-                    Type(form, "LEKC3zxwc7UlTJklz8", "500");
-                    Click(form, "btnBaseSave");
+                    Ui.Type(form, "LEKC3zxwc7UlTJklz8", "500");
+                    Ui.Click(form, "btnBaseSave");
                     Assert.Single(boxes);
                     Assert.Empty(Rows(data, select));
 
-                    Type(form, "PLOts4KP9hdeGp7vrH", "1402/03/01");
-                    Click(form, "btnBaseSave");
+                    Ui.Type(form, "PLOts4KP9hdeGp7vrH", "1402/03/01");
+                    Ui.Click(form, "btnBaseSave");
                     Assert.Equal(new[] { "1|1402/03/01|500|3" }, Rows(data, select));
                     Assert.Equal(new[] { "colour|red" }, Rows(data, "SELECT PropertyDesc, InfoValue FROM AstAssetInfo JOIN AstAsset ON AstAsset.AssetID = AstAssetInfo.AssetId WHERE AssetCode = N'3'"));
 
-                    Click(form, "btnBaseDelete");
+                    Ui.Click(form, "btnBaseDelete");
                     Assert.Empty(Rows(data, select));
                     Assert.Equal(2, boxes.Count);
                     main.PrepareForClose();

@@ -15,21 +15,6 @@ namespace Erp.Tests
     /// </summary>
     public class AutomationFormsTests
     {
-        static void Click(Form form, string key)
-        {
-            Ui.All(form).OfType<ToolStrip>().SelectMany(t => t.Items.Cast<ToolStripItem>()).First(i => (i.Tag as UICommand)?.Key == key).PerformClick();
-            Application.DoEvents();
-        }
-
-        static void Type(Form form, string name, string text)
-        {
-            Control box = Ui.All(form).First(c => c.Name == name);
-            form.Activate();
-            box.Focus();
-            Application.DoEvents();
-            box.Text = text;
-            Application.DoEvents();
-        }
 
         static string[] Rows(TData data, string sql)
         {
@@ -53,14 +38,14 @@ namespace Erp.Tests
                     Assert.Empty(boxes);
                     Assert.Equal(1, ((CustomGrid)Ui.All(form).First(c => c.Name == "MainGrid")).GridMain.RowCount);
 
-                    Click(form, "btnBaseNew");
-                    Type(form, "txtRoomName", "R2");
-                    Click(form, "btnBaseSave");
+                    Ui.Click(form, "btnBaseNew");
+                    Ui.Type(form, "txtRoomName", "R2");
+                    Ui.Click(form, "btnBaseSave");
                     Assert.Equal(new[] { "R1", "R2" }, Rows(data, "SELECT RoomName FROM AutoSessionRoom ORDER BY RoomId"));
-                    Type(form, "txtRoomDesc", "second");
-                    Click(form, "btnBaseSave");
+                    Ui.Type(form, "txtRoomDesc", "second");
+                    Ui.Click(form, "btnBaseSave");
                     Assert.Equal(new[] { "R1|first", "R2|second" }, Rows(data, "SELECT RoomName, RoomDesc FROM AutoSessionRoom ORDER BY RoomId"));
-                    Click(form, "btnBaseDelete");
+                    Ui.Click(form, "btnBaseDelete");
                     Assert.Equal(new[] { "R1" }, Rows(data, "SELECT RoomName FROM AutoSessionRoom ORDER BY RoomId"));
                     Assert.Equal(new[] { "آیا از حذف 1 سطر انتخاب شده اطمینان دارید ؟" }, boxes);
                     main.PrepareForClose();
@@ -84,7 +69,7 @@ namespace Erp.Tests
                     Form form = (Form)main.Do_Show("AutoF.dll", "AutoF.FrmNewApp", "", 203, false, null, null, null, true, false, Args(null));
                     Application.DoEvents();
                     Assert.Empty(boxes);
-                    Click(form, "tbSave");
+                    Ui.Click(form, "tbSave");
                     Assert.Equal(new[] { "ابتدا نام را وارد کنید" }, boxes);
                     Assert.Empty(Rows(data, "SELECT * FROM AutoAppointment"));
                     form.Dispose();
@@ -92,7 +77,7 @@ namespace Erp.Tests
 
                     form = (Form)main.Do_Show("AutoF.dll", "AutoF.FrmNewApp", "", 203, false, null, null, null, true, false, Args(new object[] { 2 }));
                     Application.DoEvents();
-                    Click(form, "tbSave");
+                    Ui.Click(form, "tbSave");
                     Assert.Empty(boxes);
                     Assert.Equal(new[] { "1|1403/01/10 10:00|1403/01/10 11:00|subject|text" }, Rows(data, "SELECT PersonId, StartTime, EndTime, Subject, Text FROM AutoAppointment"));
                     Assert.Equal(new[] { "2|False", "1|True" }, Rows(data, "SELECT PersonId, IsInform FROM AutoAppointmentPerson ORDER BY IsInform"));
@@ -140,14 +125,14 @@ namespace Erp.Tests
                     Rows(data, "DELETE FROM AutoFeedback");
                     Form form = Ui.Open(main, "AutoF.frmFeedBack", 205, "AutoF.dll");
                     Assert.Empty(boxes);
-                    Click(form, "btnBaseNew");
-                    Type(form, "txtFeedbackDesc", "more light");
-                    Click(form, "btnBaseSave");
+                    Ui.Click(form, "btnBaseNew");
+                    Ui.Type(form, "txtFeedbackDesc", "more light");
+                    Ui.Click(form, "btnBaseSave");
                     Assert.Equal(new[] { "more light|1" }, Rows(data, "SELECT FeedbackDesc, CreateUserId FROM AutoFeedback"));
-                    Type(form, "txtFeedbackDesc", "less noise");
-                    Click(form, "btnBaseSave");
+                    Ui.Type(form, "txtFeedbackDesc", "less noise");
+                    Ui.Click(form, "btnBaseSave");
                     Assert.Equal(new[] { "less noise" }, Rows(data, "SELECT FeedbackDesc FROM AutoFeedback"));
-                    Click(form, "btnBaseDelete");
+                    Ui.Click(form, "btnBaseDelete");
                     Assert.Empty(Rows(data, "SELECT * FROM AutoFeedback"));
                     Assert.Single(boxes);
                     form.Dispose();
@@ -172,8 +157,8 @@ namespace Erp.Tests
                     Assert.Empty(boxes);
                     var grid = (CustomGrid)Ui.All(form).First(c => c.Name == "dgShow");
                     Assert.Equal(0, grid.GridMain.RowCount);
-                    Type(form, "txtDateFrom", "1403/04/01");
-                    Type(form, "txtDateTo", "1403/06/01");
+                    Ui.Type(form, "txtDateFrom", "1403/04/01");
+                    Ui.Type(form, "txtDateTo", "1403/06/01");
                     ((Button)Ui.All(form).First(c => c.Name == "btnRefresh")).PerformClick();
                     Application.DoEvents();
                     Assert.Equal(1, grid.GridMain.RowCount);
@@ -198,14 +183,14 @@ namespace Erp.Tests
                     Rows(data, "DELETE FROM AutoSupportCustomer");
                     Form form = Ui.Open(main, "AutoF.frmSupportCustomer", 208, "AutoF.dll");
                     Assert.Empty(boxes);
-                    Click(form, "btnBaseNew");
-                    Type(form, "meEffectDate", "1403/05/01");
-                    Click(form, "btnBaseSave");
+                    Ui.Click(form, "btnBaseNew");
+                    Ui.Type(form, "meEffectDate", "1403/05/01");
+                    Ui.Click(form, "btnBaseSave");
                     Assert.Equal(new[] { "1403/05/01" }, Rows(data, "SELECT EffectDate FROM AutoSupportCustomer"));
-                    Type(form, "meEffectDate", "1403/06/01");
-                    Click(form, "btnBaseSave");
+                    Ui.Type(form, "meEffectDate", "1403/06/01");
+                    Ui.Click(form, "btnBaseSave");
                     Assert.Equal(new[] { "1403/06/01" }, Rows(data, "SELECT EffectDate FROM AutoSupportCustomer"));
-                    Click(form, "btnBaseDelete");
+                    Ui.Click(form, "btnBaseDelete");
                     Assert.Empty(Rows(data, "SELECT * FROM AutoSupportCustomer"));
                     Assert.Single(boxes);
                     form.Dispose();
@@ -227,14 +212,14 @@ namespace Erp.Tests
                     Rows(data, "DELETE FROM AutoWordTempBackImage");
                     Form form = Ui.Open(main, "AutoF.FrmWordTempBackImage", 209, "AutoF.dll");
                     Assert.Empty(boxes);
-                    Click(form, "btnBaseNew");
-                    Type(form, "txtTitle", "logo");
-                    Click(form, "btnBaseSave");
+                    Ui.Click(form, "btnBaseNew");
+                    Ui.Type(form, "txtTitle", "logo");
+                    Ui.Click(form, "btnBaseSave");
                     Assert.Equal(new[] { "logo|" }, Rows(data, "SELECT Caption, BackImage FROM AutoWordTempBackImage"));
-                    Type(form, "txtTitle", "seal");
-                    Click(form, "btnBaseSave");
+                    Ui.Type(form, "txtTitle", "seal");
+                    Ui.Click(form, "btnBaseSave");
                     Assert.Equal(new[] { "seal" }, Rows(data, "SELECT Caption FROM AutoWordTempBackImage"));
-                    Click(form, "btnBaseDelete");
+                    Ui.Click(form, "btnBaseDelete");
                     Assert.Empty(Rows(data, "SELECT * FROM AutoWordTempBackImage"));
                     Assert.Single(boxes);
                     form.Dispose();

@@ -42,17 +42,17 @@ namespace Erp.Tests
                     var grid = (CustomGrid)Ui.All(form).First(c => c.Name == "MainGrid");
                     Assert.Equal(before.Length.ToString(), grid.GridMain.RowCount.ToString());
                     grid.GridMain.Row = Row;
-                    BasicSimpleFormTests.Click(form, "btnBaseNew");
+                    Ui.Click(form, "btnBaseNew");
                     foreach (var f in Fields) Type(form, f.Control, f.Text);
-                    BasicSimpleFormTests.Click(form, "btnBaseSave");
+                    Ui.Click(form, "btnBaseSave");
                     Check(data, boxes);
                     if (Column != "")
                     {
                         // The saved record stays current: edited, then deleted (the delete's confirmation answered).
                         Type(form, Fields[0].Control, Fields[0].Text + "9");
-                        BasicSimpleFormTests.Click(form, "btnBaseSave");
+                        Ui.Click(form, "btnBaseSave");
                         Assert.Contains(Fields[0].Text + "9", Rows(data, "SELECT " + Column + " FROM " + Table));
-                        BasicSimpleFormTests.Click(form, "btnBaseDelete");
+                        Ui.Click(form, "btnBaseDelete");
                         Assert.Equal(before, Rows(data, "SELECT * FROM " + Table));
                         Assert.Single(boxes);
                     }

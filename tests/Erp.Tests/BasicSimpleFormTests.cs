@@ -18,21 +18,6 @@ namespace Erp.Tests
     /// </summary>
     public class BasicSimpleFormTests
     {
-        internal static void Click(Form form, string key)
-        {
-            Ui.All(form).OfType<ToolStrip>().SelectMany(t => t.Items.Cast<ToolStripItem>()).First(i => (i.Tag as UICommand)?.Key == key).PerformClick();
-            Application.DoEvents();
-        }
-
-        static void Type(Form form, string name, string text)
-        {
-            Control box = Ui.All(form).First(c => c.Name == name);
-            form.Activate();
-            box.Focus();
-            Application.DoEvents();
-            box.Text = text;
-            Application.DoEvents();
-        }
 
         static string[] Templates(TData data, int formId)
         {
@@ -58,21 +43,21 @@ namespace Erp.Tests
                 Application.DoEvents();
                 Assert.Equal(1, ((CustomGrid)Ui.All(form).First(c => c.Name == "MainGrid")).GridMain.RowCount);
 
-                Click(form, "btnBaseNew");
-                Type(form, "txtTemplateText", "hello");
-                Click(form, "btnBaseSave");
+                Ui.Click(form, "btnBaseNew");
+                Ui.Type(form, "txtTemplateText", "hello");
+                Ui.Click(form, "btnBaseSave");
                 Assert.Single(boxes);
                 Assert.Equal(new[] { "seed" }, Templates(data, 7));
 
-                Type(form, "txtTemplateName", "new");
-                Click(form, "btnBaseSave");
+                Ui.Type(form, "txtTemplateName", "new");
+                Ui.Click(form, "btnBaseSave");
                 Assert.Equal(new[] { "seed", "new" }, Templates(data, 7));
 
-                Type(form, "txtTemplateName", "edited");
-                Click(form, "btnBaseSave");
+                Ui.Type(form, "txtTemplateName", "edited");
+                Ui.Click(form, "btnBaseSave");
                 Assert.Equal(new[] { "seed", "edited" }, Templates(data, 7));
 
-                Click(form, "btnBaseDelete");
+                Ui.Click(form, "btnBaseDelete");
                 Assert.Equal(new[] { "seed" }, Templates(data, 7));
                 Assert.Equal(new[] { "other" }, Templates(data, other));
                 // The refusal of the empty name, then the delete's confirmation.

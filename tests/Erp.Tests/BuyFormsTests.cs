@@ -41,22 +41,6 @@ namespace Erp.Tests
             }
         }
 
-        static void Click(Form form, string key)
-        {
-            Ui.All(form).OfType<ToolStrip>().SelectMany(t => t.Items.Cast<ToolStripItem>()).First(i => (i.Tag as Janus.Windows.UI.CommandBars.UICommand)?.Key == key).PerformClick();
-            Application.DoEvents();
-        }
-
-        static void Type(Form form, string name, string text)
-        {
-            Control box = Find<Control>(form, name);
-            form.Activate();
-            box.Focus();
-            Application.DoEvents();
-            box.Text = text;
-            Application.DoEvents();
-        }
-
         /// <summary>Chooses in search box Name the row whose first description (its code or name) is Text, as a user types it.</summary>
         static void Choose(Form form, string name, string text)
         {
@@ -74,10 +58,10 @@ namespace Erp.Tests
             List<string> boxes = Open(408, "frmProviderFirstPriod", (data, form, shown) =>
             {
                 Assert.Equal(1, Find<CustomGrid>(form, "MainGrid").GridMain.RowCount);
-                Click(form, "btnBaseNew");
+                Ui.Click(form, "btnBaseNew");
                 Choose(form, "sbProvider", "شرکت نمونه");
-                Type(form, "txtFirstPrice", "250");
-                Click(form, "btnBaseSave");
+                Ui.Type(form, "txtFirstPrice", "250");
+                Ui.Click(form, "btnBaseSave");
                 Assert.Equal("1 1 1000; 1 1 250", Rows(data, "SELECT YearID, ProviderId, FirstPrice FROM TrhFirstProvider ORDER BY FirstValueId"));
                 // Checked as negative, the amount turns -250 and is saved so.
                 var negative = Find<CheckBox>(form, "chkNegative");
@@ -86,9 +70,9 @@ namespace Erp.Tests
                 Application.DoEvents();
                 negative.Checked = true;
                 Application.DoEvents();
-                Click(form, "btnBaseSave");
+                Ui.Click(form, "btnBaseSave");
                 Assert.Equal("1000; -250", Rows(data, "SELECT FirstPrice FROM TrhFirstProvider ORDER BY FirstValueId"));
-                Click(form, "btnBaseDelete");
+                Ui.Click(form, "btnBaseDelete");
                 Assert.Equal("1000", Rows(data, "SELECT FirstPrice FROM TrhFirstProvider ORDER BY FirstValueId"));
             });
             // The delete is confirmed.
@@ -104,7 +88,7 @@ namespace Erp.Tests
             return default(T);
         }
 
-        static void Command(Form form, string command) => Click(form, Field<Janus.Windows.UI.CommandBars.UICommand>(form, command).Key);
+        static void Command(Form form, string command) => Ui.Click(form, Field<Janus.Windows.UI.CommandBars.UICommand>(form, command).Key);
 
         [Fact]
         public void BuyContractSavesItsRowsAndRefusesOneWithoutProvider()
@@ -236,21 +220,21 @@ namespace Erp.Tests
         {
             List<string> boxes = Open(403, "frmBuyDC", (data, form, shown) =>
             {
-                Click(form, "btnBaseNew");
+                Ui.Click(form, "btnBaseNew");
                 Choose(form, "VoucherTypeControl", "بدهکار و بستانکار خرید");
                 var provider = Find<SearchBox>(form, "txtSanadCode");
                 provider.Focus();
                 provider.RaiseSelected(new BaseOperationClass.Buy.BuyProvider(data.MiddleLayer).MainShowSelect(data.SessionId, null));
-                Type(form, "txtFactorNumber", "1200");
-                Click(form, "btnBaseSave");
+                Ui.Type(form, "txtFactorNumber", "1200");
+                Ui.Click(form, "btnBaseSave");
                 Assert.Equal("819 1 1200", Rows(data, "SELECT VoucherTypeId, ProviderId, Mab FROM BuyDC"));
                 Assert.Equal(1, Find<CustomGrid>(form, "MainGrid").GridMain.RowCount);
 
-                Type(form, "txtDesc", "برگشت تخفیف");
-                Click(form, "btnBaseSave");
+                Ui.Type(form, "txtDesc", "برگشت تخفیف");
+                Ui.Click(form, "btnBaseSave");
                 Assert.Equal("برگشت تخفیف", Rows(data, "SELECT VoucherDesc FROM BuyDC"));
                 Assert.Empty(shown);
-                Click(form, "btnBaseDelete");
+                Ui.Click(form, "btnBaseDelete");
                 Assert.Equal("0", Rows(data, "SELECT COUNT(*) FROM BuyDC"));
             });
             Assert.Equal(new[] { "آیا از حذف 1 سطر انتخاب شده اطمینان دارید ؟" }, boxes);

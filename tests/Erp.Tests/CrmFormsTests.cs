@@ -38,16 +38,6 @@ namespace Erp.Tests
             Application.DoEvents();
         }
 
-        static void Type(Form form, string name, string text)
-        {
-            Control box = Ui.All(form).First(c => c.Name == name);
-            form.Activate();
-            box.Focus();
-            Application.DoEvents();
-            box.Text = text;
-            Application.DoEvents();
-        }
-
         static CustomGrid Grid(Form form, string name) => (CustomGrid)Ui.All(form).First(c => c.Name == name);
 
         /// <summary>The form's field name (of its class or a base), for the controls whose names are hidden strings.</summary>
@@ -151,7 +141,7 @@ namespace Erp.Tests
             {
                 Assert.Empty(boxes);
                 Click(form, "btnNew");
-                Type(form, "txtVoucherDesc", "D-1");
+                Ui.Type(form, "txtVoucherDesc", "D-1");
                 var customer = (SearchBox)Ui.All(form).First(c => c.Name == "sbCustomer");
                 customer.Desc1Value = "C5";
                 customer.KeyValue = "5";
@@ -165,7 +155,7 @@ namespace Erp.Tests
                 Assert.Equal(new[] { "5|C5|D-1" }, Rows(data, "SELECT CustomerId, CustomerName, VoucherDesc FROM " + Header));
                 Assert.Equal(new[] { header + "|G1|2" }, Rows(data, "SELECT VoucherHeaderId, ServiceGoodsCode, CAST(Quantity AS int) FROM " + Detail));
 
-                Type(form, "txtVoucherDesc", "D-2");
+                Ui.Type(form, "txtVoucherDesc", "D-2");
                 Click(form, "btnSave");
                 Assert.Equal(new[] { "D-2" }, Rows(data, "SELECT VoucherDesc FROM " + Header));
                 Assert.Empty(boxes);

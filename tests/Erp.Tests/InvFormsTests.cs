@@ -17,21 +17,6 @@ namespace Erp.Tests
     /// </summary>
     public class InvFormsTests : IClassFixture<InvFormsTests.MainWindow>
     {
-        static void Click(Form form, string key)
-        {
-            Ui.All(form).OfType<ToolStrip>().SelectMany(t => t.Items.Cast<ToolStripItem>()).First(i => (i.Tag as UICommand)?.Key == key).PerformClick();
-            Application.DoEvents();
-        }
-
-        static void Type(Form form, string name, string text)
-        {
-            Control box = Ui.All(form).First(c => c.Name == name);
-            form.Activate();
-            box.Focus();
-            Application.DoEvents();
-            box.Text = text;
-            Application.DoEvents();
-        }
 
         /// <summary>A message box's text (Mono's box draws it, so it is no control's).</summary>
         static string Text(Form Box)
@@ -109,23 +94,23 @@ namespace Erp.Tests
             Open("frmProductSharingCost", 1517, (data, form, boxes) =>
             {
                 Column(data, "DELETE FROM InvProductSharingCost");
-                Click(form, "btnBaseNew");
-                Type(form, "valPersonCount", "3");
-                Click(form, "btnBaseSave");
+                Ui.Click(form, "btnBaseNew");
+                Ui.Type(form, "valPersonCount", "3");
+                Ui.Click(form, "btnBaseSave");
                 Assert.Single(boxes);
                 Assert.Empty(Column(data, "SELECT PersonCount FROM InvProductSharingCost"));
 
-                Type(form, "valWorkValueHour", "1500");
-                Click(form, "btnBaseSave");
+                Ui.Type(form, "valWorkValueHour", "1500");
+                Ui.Click(form, "btnBaseSave");
                 Assert.Single(boxes);
                 Assert.Equal(new[] { "3" }, Column(data, "SELECT PersonCount FROM InvProductSharingCost WHERE IsDetail = 0 AND ReferId = 0"));
                 Assert.Equal(1, ((CustomGrid)Ui.All(form).First(c => c.Name == "MainGrid")).GridMain.RowCount);
 
-                Type(form, "valPersonCount", "4");
-                Click(form, "btnBaseSave");
+                Ui.Type(form, "valPersonCount", "4");
+                Ui.Click(form, "btnBaseSave");
                 Assert.Equal(new[] { "4" }, Column(data, "SELECT PersonCount FROM InvProductSharingCost"));
 
-                Click(form, "btnBaseDelete");
+                Ui.Click(form, "btnBaseDelete");
                 Assert.Empty(Column(data, "SELECT PersonCount FROM InvProductSharingCost"));
                 Assert.Equal(2, boxes.Count);
             });
@@ -137,24 +122,24 @@ namespace Erp.Tests
             Open("frmNumberingMethod", 1516, (data, form, boxes) =>
             {
                 Column(data, "DELETE FROM InvNumberingMethod");
-                Click(form, "btnBaseNew");
+                Ui.Click(form, "btnBaseNew");
                 ((ComboBox)Ui.All(form).First(c => c.Name == "cboNumberingMethod")).SelectedIndex = 1;
                 Application.DoEvents();
-                Type(form, "edParam", "x");
-                Type(form, "edParam", "");
-                Click(form, "btnBaseSave");
+                Ui.Type(form, "edParam", "x");
+                Ui.Type(form, "edParam", "");
+                Ui.Click(form, "btnBaseSave");
                 Assert.Single(boxes);
                 Assert.Empty(Column(data, "SELECT NumberingMethodDesc FROM InvNumberingMethod"));
 
-                Type(form, "edParam", "by place");
-                Click(form, "btnBaseSave");
+                Ui.Type(form, "edParam", "by place");
+                Ui.Click(form, "btnBaseSave");
                 Assert.Equal(new[] { "by place" }, Column(data, "SELECT NumberingMethodDesc FROM InvNumberingMethod"));
 
-                Type(form, "edParam", "by shelf");
-                Click(form, "btnBaseSave");
+                Ui.Type(form, "edParam", "by shelf");
+                Ui.Click(form, "btnBaseSave");
                 Assert.Equal(new[] { "by shelf" }, Column(data, "SELECT NumberingMethodDesc FROM InvNumberingMethod"));
 
-                Click(form, "btnBaseDelete");
+                Ui.Click(form, "btnBaseDelete");
                 Assert.Empty(Column(data, "SELECT NumberingMethodDesc FROM InvNumberingMethod"));
                 Assert.Equal(2, boxes.Count);
             });
@@ -166,16 +151,16 @@ namespace Erp.Tests
             Open("frmStockNumbering", 1519, (data, form, boxes) =>
             {
                 Column(data, "DELETE FROM InvStockNumbering; DELETE FROM InvNumberingMethod; INSERT INTO InvNumberingMethod (NumberingCount, NumberingMethodDesc) VALUES (0, N'simple')");
-                Click(form, "btnBaseNew");
-                Type(form, "txtStartTagNumber", "100");
-                Click(form, "btnBaseSave");
+                Ui.Click(form, "btnBaseNew");
+                Ui.Type(form, "txtStartTagNumber", "100");
+                Ui.Click(form, "btnBaseSave");
                 Assert.Single(boxes);
                 Assert.Empty(Column(data, "SELECT StartTagNumber FROM InvStockNumbering"));
 
                 ((SearchBox)Ui.All(form).First(c => c.Name == "sbStock")).Search("انبار مرکزی", true);
                 ((SearchBox)Ui.All(form).First(c => c.Name == "sbNumberingMethod")).Search("simple", true);
                 Application.DoEvents();
-                Click(form, "btnBaseSave");
+                Ui.Click(form, "btnBaseSave");
                 Assert.Single(boxes);
                 Assert.Equal(new[] { "100 1" }, Column(data, "SELECT StartTagNumber || ' ' || StockId FROM InvStockNumbering"));
                 Assert.Equal("انبار مرکزی", ((CustomGrid)Ui.All(form).First(c => c.Name == "MainGrid")).GridMain.GetRow(0).Cells["StockDesc"].Value);
@@ -221,8 +206,8 @@ namespace Erp.Tests
             Open("FrmBarName", 1502, (data, form, boxes) =>
             {
                 Column(data, "DELETE FROM InvBarName");
-                Type(form, "txtDriverCode", "D-17");
-                Type(form, "txtPelakSerial", "12ب345");
+                Ui.Type(form, "txtDriverCode", "D-17");
+                Ui.Type(form, "txtPelakSerial", "12ب345");
                 ((Button)Ui.All(form).First(c => c.Name == "btnSave")).PerformClick();
                 Application.DoEvents();
                 Assert.Equal(new[] { "D-17" }, Column(data, "SELECT DriverCode FROM InvBarName WHERE InvHeaderId = 41"));
@@ -238,7 +223,7 @@ namespace Erp.Tests
             return default(T);
         }
 
-        static void Command(Form form, string command) => Click(form, Field<UICommand>(form, command).Key);
+        static void Command(Form form, string command) => Ui.Click(form, Field<UICommand>(form, command).Key);
 
         static void Pick(Form form, string box, DataTable rows)
         {

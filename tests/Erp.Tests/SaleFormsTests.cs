@@ -42,33 +42,17 @@ namespace Erp.Tests
             }
         }
 
-        static void Click(Form form, string key)
-        {
-            Ui.All(form).OfType<ToolStrip>().SelectMany(t => t.Items.Cast<ToolStripItem>()).First(i => (i.Tag as Janus.Windows.UI.CommandBars.UICommand)?.Key == key).PerformClick();
-            Application.DoEvents();
-        }
-
-        static void Type(Form form, string name, string text)
-        {
-            Control box = Find<Control>(form, name);
-            form.Activate();
-            box.Focus();
-            Application.DoEvents();
-            box.Text = text;
-            Application.DoEvents();
-        }
-
         [Fact]
         public void SalePaymentSavesEditsAndDeletesAPaymentWay()
         {
             Open(2001, "frmSalePayment", (data, form, boxes) =>
             {
                 Assert.Empty(boxes);
-                Click(form, "btnBaseNew");
-                Type(form, "edtPaymentWayCode", "7");
-                Type(form, "edtPaymentWayDesc", "نقدی");
-                Type(form, "edtDurationPayDays", "30");
-                Click(form, "btnBaseSave");
+                Ui.Click(form, "btnBaseNew");
+                Ui.Type(form, "edtPaymentWayCode", "7");
+                Ui.Type(form, "edtPaymentWayDesc", "نقدی");
+                Ui.Type(form, "edtDurationPayDays", "30");
+                Ui.Click(form, "btnBaseSave");
                 Assert.Equal("7 نقدی 30 False", Rows(data, "SELECT PaymentWayCode, PaymentWayDesc, DurationPayDays, IsBuy FROM SalePaymentWay WHERE PaymentWayCode = '7'"));
                 Assert.Empty(boxes);
             });
@@ -88,12 +72,12 @@ namespace Erp.Tests
             Open(2002, "frmCustumerFirstPriod", (data, form, boxes) =>
             {
                 Assert.Equal(1, Find<CustomGrid>(form, "MainGrid").GridMain.RowCount);
-                Click(form, "btnBaseNew");
+                Ui.Click(form, "btnBaseNew");
                 Choose(form, "srcCustomer", "شرکت نمونه");
-                Type(form, "txDebt", "250");
-                Click(form, "btnBaseSave");
+                Ui.Type(form, "txDebt", "250");
+                Ui.Click(form, "btnBaseSave");
                 Assert.Equal("1 1 1000.0000; 1 1 250.0000", Rows(data, "SELECT YearID, CustomerId, FirstPrice FROM TrhFirstCustomer ORDER BY FirstValueId"));
-                Click(form, "btnBaseDelete");
+                Ui.Click(form, "btnBaseDelete");
                 Assert.Equal("1000.0000", Rows(data, "SELECT FirstPrice FROM TrhFirstCustomer ORDER BY FirstValueId"));
                 // The delete is confirmed.
                 Assert.Single(boxes);
@@ -107,12 +91,12 @@ namespace Erp.Tests
             {
                 Assert.Empty(boxes);
                 Assert.True(Find<CustomGrid>(form, "grdPerson").GridMain.RowCount > 0);
-                Click(form, "btnBaseNew");
-                Type(form, "txtPersonTypeCode", "5");
-                Type(form, "txtPersonTypeDesc", "شمال");
-                Click(form, "btnBaseSave");
+                Ui.Click(form, "btnBaseNew");
+                Ui.Type(form, "txtPersonTypeCode", "5");
+                Ui.Type(form, "txtPersonTypeDesc", "شمال");
+                Ui.Click(form, "btnBaseSave");
                 Assert.Equal("5 شمال 129 0", Rows(data, "SELECT CustomerClassCode, CustomerClassDesc, PersonTypeId, CustomerClassLevel FROM SaleCustomerClass WHERE CustomerClassCode = '5'"));
-                Click(form, "btnBaseDelete");
+                Ui.Click(form, "btnBaseDelete");
                 Assert.Equal("", Rows(data, "SELECT CustomerClassCode FROM SaleCustomerClass WHERE CustomerClassCode = '5'"));
                 // The delete is confirmed.
                 Assert.Single(boxes);
@@ -125,19 +109,19 @@ namespace Erp.Tests
             Open(2004, "frmCar", (data, form, boxes) =>
             {
                 Assert.Empty(boxes);
-                Click(form, "btnBaseNew");
-                Type(form, "txtCarName", "بنز");
-                Click(form, "btnBaseSave");
+                Ui.Click(form, "btnBaseNew");
+                Ui.Type(form, "txtCarName", "بنز");
+                Ui.Click(form, "btnBaseSave");
                 // The refusal, then the base form's box for a save that gave no key.
                 Assert.Contains("لطفا نوع مالکیت را مشخص کنید.", boxes[0]);
                 Assert.Equal("خاور", Rows(data, "SELECT CarName FROM SaleCar"));
                 Find<CustomRadioButton>(form, "rbShared").Checked = true;
-                Click(form, "btnBaseSave");
+                Ui.Click(form, "btnBaseSave");
                 Assert.Equal("خاور False; بنز True", Rows(data, "SELECT CarName, OwnerType FROM SaleCar ORDER BY CarId"));
-                Type(form, "txtPlaqueNumber", "11 ب 111");
-                Click(form, "btnBaseSave");
+                Ui.Type(form, "txtPlaqueNumber", "11 ب 111");
+                Ui.Click(form, "btnBaseSave");
                 Assert.Equal("بنز 11 ب 111", Rows(data, "SELECT CarName, PlaqueNumber FROM SaleCar WHERE CarName = N'بنز'"));
-                Click(form, "btnBaseDelete");
+                Ui.Click(form, "btnBaseDelete");
                 Assert.Equal("خاور", Rows(data, "SELECT CarName FROM SaleCar"));
             });
         }
@@ -164,13 +148,13 @@ namespace Erp.Tests
             Open(2007, "frmSaleCredit", (data, form, boxes) =>
             {
                 Assert.Empty(boxes);
-                Click(form, "btnBaseNew");
+                Ui.Click(form, "btnBaseNew");
                 Choose(form, "searchBoxCustomerId", "1");
-                Type(form, "customEdit1", "5000");
-                Type(form, "customEdit2", "30");
-                Click(form, "btnBaseSave");
+                Ui.Type(form, "customEdit1", "5000");
+                Ui.Type(form, "customEdit2", "30");
+                Ui.Click(form, "btnBaseSave");
                 Assert.Equal("1 5000.0000 30", Rows(data, "SELECT CustomerId, CreditAmount, CreditDayCount FROM SaleCredit"));
-                Click(form, "btnBaseDelete");
+                Ui.Click(form, "btnBaseDelete");
                 Assert.Equal("", Rows(data, "SELECT CustomerId FROM SaleCredit"));
             });
         }
@@ -196,18 +180,18 @@ namespace Erp.Tests
             Open(2008, "frmSaleCustomerClass", (data, form, boxes) =>
             {
                 Assert.Empty(boxes);
-                Click(form, "btnBaseNew");
-                Type(form, "txtCustomerClassCode", "9");
-                Type(form, "txtCustomerClassDesc", "عمده");
-                Click(form, "btnBaseSave");
+                Ui.Click(form, "btnBaseNew");
+                Ui.Type(form, "txtCustomerClassCode", "9");
+                Ui.Type(form, "txtCustomerClassDesc", "عمده");
+                Ui.Click(form, "btnBaseSave");
                 Assert.Contains("نوع مشتری", Assert.Single(boxes));
                 Choose(form, "CB5", "مشتری");
-                Click(form, "btnBaseNew");
-                Type(form, "txtCustomerClassCode", "9");
-                Type(form, "txtCustomerClassDesc", "عمده");
-                Click(form, "btnBaseSave");
+                Ui.Click(form, "btnBaseNew");
+                Ui.Type(form, "txtCustomerClassCode", "9");
+                Ui.Type(form, "txtCustomerClassDesc", "عمده");
+                Ui.Click(form, "btnBaseSave");
                 Assert.Equal("9 عمده 127 0", Rows(data, "SELECT CustomerClassCode, CustomerClassDesc, PersonTypeId, CustomerClassLevel FROM SaleCustomerClass WHERE CustomerClassCode = '9'"));
-                Click(form, "btnBaseDelete");
+                Ui.Click(form, "btnBaseDelete");
                 Assert.Equal("", Rows(data, "SELECT CustomerClassCode FROM SaleCustomerClass WHERE CustomerClassCode = '9'"));
             });
         }
@@ -226,9 +210,9 @@ namespace Erp.Tests
                     Application.DoEvents();
                 }
                 Command("btnNew");
-                Type(form, "dpStartDate", "1405/01/01");
-                Type(form, "dpEndDate", "1405/06/31");
-                Type(form, "txtLimitMab", "9000");
+                Ui.Type(form, "dpStartDate", "1405/01/01");
+                Ui.Type(form, "dpEndDate", "1405/06/31");
+                Ui.Type(form, "txtLimitMab", "9000");
                 DataTable rows = (DataTable)Ui.All(form).OfType<StringGridEX>().First().stringGrid.DataSource;
                 DataRow row = rows.NewRow();
                 row["ServiceGoodsId"] = 1;
@@ -248,9 +232,9 @@ namespace Erp.Tests
             Open(2011, "FrmCustomerRegister", (data, form, boxes) =>
             {
                 Assert.Empty(boxes);
-                Type(form, "txtFirstName", "رضا");
-                Type(form, "txtLastName", "کریمی");
-                Type(form, "txtMobile", "09120000000");
+                Ui.Type(form, "txtFirstName", "رضا");
+                Ui.Type(form, "txtLastName", "کریمی");
+                Ui.Type(form, "txtMobile", "09120000000");
                 Find<Button>(form, "btnSave").PerformClick();
                 Application.DoEvents();
                 // The form's customers are of kind 123001.
@@ -269,16 +253,16 @@ namespace Erp.Tests
             Open(2012, "frmSaleDC", (data, form, boxes) =>
             {
                 Assert.Empty(boxes);
-                Click(form, "btnBaseNew");
+                Ui.Click(form, "btnBaseNew");
                 Choose(form, "sbVoucherType", "بدهکار و بستانکار فروش");
                 Choose(form, "sbCustomer", "1");
-                Type(form, "txtMab", "1200");
-                Click(form, "btnBaseSave");
+                Ui.Type(form, "txtMab", "1200");
+                Ui.Click(form, "btnBaseSave");
                 Assert.Equal("10 1 1200.000000", Rows(data, "SELECT VoucherTypeId, CustomerId, Mab FROM SaleDC"));
-                Type(form, "txtVoucherDesc", "تخفیف");
-                Click(form, "btnBaseSave");
+                Ui.Type(form, "txtVoucherDesc", "تخفیف");
+                Ui.Click(form, "btnBaseSave");
                 Assert.Equal("تخفیف", Rows(data, "SELECT VoucherDesc FROM SaleDC"));
-                Click(form, "btnBaseDelete");
+                Ui.Click(form, "btnBaseDelete");
                 Assert.Equal("0", Rows(data, "SELECT COUNT(*) FROM SaleDC"));
                 // The delete is confirmed.
                 Assert.Equal(new[] { "آیا از حذف 1 سطر انتخاب شده اطمینان دارید ؟" }, boxes);
@@ -291,16 +275,16 @@ namespace Erp.Tests
             Open(2013, "FrmSellerNew", (data, form, boxes) =>
             {
                 Assert.Empty(boxes);
-                Click(form, "btnBaseNew");
-                Type(form, "txtToDate", "1405/12/29");
-                Click(form, "btnBaseSave");
+                Ui.Click(form, "btnBaseNew");
+                Ui.Type(form, "txtToDate", "1405/12/29");
+                Ui.Click(form, "btnBaseSave");
                 Assert.Equal("41 1405/12/29 True", Rows(data, "SELECT PersonTypeID, ToDate, IsSellerVisitor FROM SaleSellerVisitor"));
                 Assert.Equal(1, Find<CustomGrid>(form, "MainGrid").GridMain.RowCount);
                 Assert.Empty(boxes);
-                Type(form, "txtToDate", "");
-                Click(form, "btnBaseSave");
+                Ui.Type(form, "txtToDate", "");
+                Ui.Click(form, "btnBaseSave");
                 Assert.Contains("وارد نشده است", Assert.Single(boxes));
-                Click(form, "btnBaseDelete");
+                Ui.Click(form, "btnBaseDelete");
                 Assert.Equal("", Rows(data, "SELECT PersonTypeID FROM SaleSellerVisitor"));
             });
         }

@@ -23,22 +23,6 @@ namespace Erp.Tests
             return field != null ? (string)field.GetValue(box) : string.Join(" ", Ui.All(box).Select(c => c.Text));
         }
 
-        static void Click(Form form, string key)
-        {
-            Ui.All(form).OfType<ToolStrip>().SelectMany(t => t.Items.Cast<ToolStripItem>()).First(i => (i.Tag as UICommand)?.Key == key).PerformClick();
-            Application.DoEvents();
-        }
-
-        static void Type(Form form, string name, string text)
-        {
-            Control box = Ui.All(form).First(c => c.Name == name);
-            form.Activate();
-            box.Focus();
-            Application.DoEvents();
-            box.Text = text;
-            Application.DoEvents();
-        }
-
         static string[] Rows(TData data, string sql)
         {
             DataTable t = data.MiddleLayer.Open_CtrlQuery(null, data.SessionId, sql, out string err);
@@ -69,21 +53,21 @@ namespace Erp.Tests
                 Assert.Empty(boxes);
                 Assert.Equal(1, ((CustomGrid)Ui.All(form).First(c => c.Name == "MainGrid")).GridMain.RowCount);
 
-                Click(form, "btnBaseNew");
-                Type(form, "txt2AC7", "C-2");
-                Click(form, "btnBaseSave");
+                Ui.Click(form, "btnBaseNew");
+                Ui.Type(form, "txt2AC7", "C-2");
+                Ui.Click(form, "btnBaseSave");
                 Assert.StartsWith("تهیه فیش حقوقی", boxes.First());
                 Assert.Equal(new[] { "C-1" }, Rows(data, "SELECT CommissionCode FROM StfCommission ORDER BY StfCommissionId"));
 
                 boxes.Clear();
-                Type(form, "txttarikh2", "1402/02/01");
-                Click(form, "btnBaseSave");
+                Ui.Type(form, "txttarikh2", "1402/02/01");
+                Ui.Click(form, "btnBaseSave");
                 Assert.Equal(new[] { "C-1", "C-2" }, Rows(data, "SELECT CommissionCode FROM StfCommission ORDER BY StfCommissionId"));
 
-                Type(form, "txt2AC9", "second");
-                Click(form, "btnBaseSave");
+                Ui.Type(form, "txt2AC9", "second");
+                Ui.Click(form, "btnBaseSave");
                 Assert.Equal(new[] { "C-1|first", "C-2|second" }, Rows(data, "SELECT CommissionCode, CommissionDesc FROM StfCommission ORDER BY StfCommissionId"));
-                Click(form, "btnBaseDelete");
+                Ui.Click(form, "btnBaseDelete");
                 Assert.Equal(new[] { "C-1" }, Rows(data, "SELECT CommissionCode FROM StfCommission ORDER BY StfCommissionId"));
                 Assert.Equal(new[] { "آیا از حذف 1 سطر انتخاب شده اطمینان دارید ؟" }, boxes);
                 main.PrepareForClose();
@@ -115,13 +99,13 @@ namespace Erp.Tests
                     Assert.Equal(new[] { "ابتدا یک کارمند را انتخاب نمایید" }, boxes);
                     boxes.Clear();
 
-                    Click(form, "btnBaseNew");
+                    Ui.Click(form, "btnBaseNew");
                     var person = (SearchBox)Ui.All(form).First(c => c.Name == "PersonSearchBox");
                     person.Focus();
                     person.Search("علی رضایی", true);
                     Application.DoEvents();
                     Assert.Equal("0012345678", Ui.All(form).First(c => c.Name == "NationalCodeEdit").Text);
-                    Click(form, "btnBaseSave");
+                    Ui.Click(form, "btnBaseSave");
                     Assert.Equal(new[] { "1|1", "2|2" }, Rows(data, "SELECT StaffCode, PersonID FROM StfStaff ORDER BY StaffID"));
 
                     var religion = (SearchBox)Ui.All(form).First(c => c.Name == "Religon");
@@ -131,21 +115,21 @@ namespace Erp.Tests
                     // Typed into the box, then looked up, as a user types a value and presses Enter.
                     Ui.All(religion).OfType<TextBox>().First().Text = "اسلام";
                     religion.Search("اسلام", true);
-                    Click(form, "btnBaseSave");
+                    Ui.Click(form, "btnBaseSave");
                     Assert.Equal(new[] { "2|اسلام" }, Rows(data, "SELECT PersonID, (SELECT CommonDesc FROM CommonInfo WHERE CommonId = ReligionId) FROM StfStaff WHERE ReligionId IS NOT NULL"));
 
                     // A dependant of the staff on the sponsor tab.
                     var tab = (Janus.Windows.UI.Tab.UITab)Ui.All(form).First(c => c.Name == "MainTab");
                     tab.SelectedIndex = 3;
                     Application.DoEvents();
-                    Click(form, "btnBaseNew");
-                    Type(form, "PosShare", "مریم");
-                    Click(form, "btnBaseSave");
+                    Ui.Click(form, "btnBaseNew");
+                    Ui.Type(form, "PosShare", "مریم");
+                    Ui.Click(form, "btnBaseSave");
                     Assert.Equal(new[] { "2|مریم" }, Rows(data, "SELECT StaffID, SponsorFName FROM StfStaffSponsor"));
                     Assert.Equal(1, ((CustomGrid)Ui.All(form).First(c => c.Name == "DetailGrid")).GridMain.RowCount);
                     tab.SelectedIndex = 0;
                     Application.DoEvents();
-                    Click(form, "btnBaseDelete");
+                    Ui.Click(form, "btnBaseDelete");
                     Assert.Equal(new[] { "1" }, Rows(data, "SELECT PersonID FROM StfStaff"));
                     main.PrepareForClose();
                 }

@@ -42,22 +42,6 @@ namespace Erp.Tests
 
         static T Control<T>(Form form, string name) where T : Control => (T)Ui.All(form).First(c => c.Name == name);
 
-        static void Click(Form form, string key)
-        {
-            Ui.All(form).OfType<ToolStrip>().SelectMany(t => t.Items.Cast<ToolStripItem>()).First(i => (i.Tag as UICommand)?.Key == key).PerformClick();
-            Application.DoEvents();
-        }
-
-        static void Type(Form form, string name, string text)
-        {
-            Control box = Control<Control>(form, name);
-            form.Activate();
-            box.Focus();
-            Application.DoEvents();
-            box.Text = text;
-            Application.DoEvents();
-        }
-
         static DataTable Query(TData data, string sql)
         {
             DataTable t = data.MiddleLayer.Open_CtrlQuery(null, data.SessionId, sql, out string err);
@@ -78,9 +62,9 @@ namespace Erp.Tests
                 data.MiddleLayer.ShamsiToMiladi(data.SessionId, "1405/01/01", "MiladyDate", out string miladi);
                 table.Rows.Add(1, "1405/01/01", miladi, 1000m);
                 Application.DoEvents();
-                Type(form, "txtBaseDate", "1405/01/01");
-                Type(form, "txtInstallmentCount", "2");
-                Type(form, "txtInstallmentPeriod", "30");
+                Ui.Type(form, "txtBaseDate", "1405/01/01");
+                Ui.Type(form, "txtInstallmentCount", "2");
+                Ui.Type(form, "txtInstallmentPeriod", "30");
                 Control<Button>(form, "btnInstallment").PerformClick();
                 Application.DoEvents();
                 rasDate = Control<Control>(form, "txtRasDate").Text;
@@ -107,12 +91,12 @@ namespace Erp.Tests
                     var form = (Form)main.Do_Show("", "", "", 2403, false, null, null, null, true, false, new object[] { data, true, 7, "شرح" });
                     Application.DoEvents();
                     shown = Control<CustomGrid>(form, "MainGrid").GridMain.RowCount;
-                    Click(form, "btnBaseNew");
-                    Type(form, "Code", "2");
-                    Click(form, "btnBaseSave");
+                    Ui.Click(form, "btnBaseNew");
+                    Ui.Type(form, "Code", "2");
+                    Ui.Click(form, "btnBaseSave");
                     Assert.Single(boxes);
-                    Type(form, "Description", "second");
-                    Click(form, "btnBaseSave");
+                    Ui.Type(form, "Description", "second");
+                    Ui.Click(form, "btnBaseSave");
                     saved = Query(data, "SELECT RpWayId, IsHeaderDesc, Code FROM TrhRpWayDesc WHERE Description = N'second'");
                     main.PrepareForClose();
                 }
@@ -155,7 +139,7 @@ namespace Erp.Tests
                         Application.DoEvents();
                         related = grid.RowCount;
                         grid.GetRows()[0].IsChecked = true;
-                        Click(form, "cmdSave");
+                        Ui.Click(form, "cmdSave");
                         saved = Query(data, "SELECT DocType, DocId, VoucherID, Mab FROM TrhPayment");
                         Assert.Equal("300", Control<Control>(form, "txtRemainMab").Text);
                     }
@@ -190,8 +174,8 @@ namespace Erp.Tests
                     Control<Janus.Windows.EditControls.UIButton>(form, "btnOneToLeft").PerformClick();
                     Application.DoEvents();
                     added = Query(data, "SELECT VoucherTypeId, RPWayCode, RPWayDesc FROM TrhRPWay");
-                    Type(form, "txtRPWayDesc", "cash");
-                    Click(form, "Command2");
+                    Ui.Type(form, "txtRPWayDesc", "cash");
+                    Ui.Click(form, "Command2");
                     edited = Query(data, "SELECT RPWayDesc FROM TrhRPWay");
                     Control<Janus.Windows.EditControls.UIButton>(form, "btnOneToRigth").PerformClick();
                     Application.DoEvents();
@@ -231,11 +215,11 @@ namespace Erp.Tests
                     Application.DoEvents();
                     pending = grid.gridMain.RowCount;
                     // Refused: no date given.
-                    Click(form, Hidden(98388));
+                    Ui.Click(form, Hidden(98388));
                     Field<CustomMaskEdit>(form, "txtDate").Text = "1405/02/01";
-                    Click(form, Hidden(98388));
+                    Ui.Click(form, Hidden(98388));
                     grid.gridMain.Row = 0;
-                    Click(form, Hidden(98586));
+                    Ui.Click(form, Hidden(98586));
                     cheques = Query(data, "SELECT DocNum, PaymentStatId, PassDate, FalseDate FROM TrhCheckIssuanceDetail ORDER BY DocNum");
                 }
                 finally
@@ -269,9 +253,9 @@ namespace Erp.Tests
                     Application.DoEvents();
                     due = grid.RowCount;
                     // Refused: no date given.
-                    Click(form, "UCommandVosool");
+                    Ui.Click(form, "UCommandVosool");
                     Control<Control>(form, "UMaskEditReceivedDate").Text = "1405/02/01";
-                    Click(form, "UCommandVosool");
+                    Ui.Click(form, "UCommandVosool");
                     Control<CustomRadioButton>(form, "CustomRadioButtonBargasht").Checked = true;
                     Application.DoEvents();
                     passed = grid.RowCount;
@@ -303,11 +287,11 @@ namespace Erp.Tests
                 try
                 {
                     int account = Convert.ToInt32(Query(data, "SELECT max(BankAccountID) FROM ComBankAccount WHERE AccountNumber = N'77-1'").Rows[0][0]);
-                    Click(form, "btnBaseSave");
+                    Ui.Click(form, "btnBaseSave");
                     refused = Query(data, "SELECT CheckPlaceMentId FROM TrhCheckPlaceMent").Rows.Count;
                     Control<SearchBox>(form, "sbBankAccount").KeyValue = account;
-                    Type(form, "txtCheckDuration", "101");
-                    Click(form, "btnBaseSave");
+                    Ui.Type(form, "txtCheckDuration", "101");
+                    Ui.Click(form, "btnBaseSave");
                     saved = Query(data, "SELECT BankAccountId, FromNumber, ToNumber, Count FROM TrhCheckPlaceMent");
                 }
                 finally
@@ -332,19 +316,19 @@ namespace Erp.Tests
             {
                 try
                 {
-                    Type(form, "txtMax", "5000");
-                    Click(form, "btnBaseSave");
+                    Ui.Type(form, "txtMax", "5000");
+                    Ui.Click(form, "btnBaseSave");
                     refused = Query(data, "SELECT TankhahId FROM TrhTankhah").Rows.Count;
                     Control<SearchBox>(form, "M4052").KeyValue = Convert.ToInt32(Query(data, "SELECT max(AccountID) FROM AccAccount WHERE AccountCode = N'9902'").Rows[0][0]);
-                    Click(form, "btnBaseSave");
+                    Ui.Click(form, "btnBaseSave");
                     fund = Query(data, "SELECT TankhahId, MaxMojodi FROM TrhTankhah");
                     Control<Janus.Windows.UI.Tab.UITab>(form, "TebTatPage").SelectedIndex = 1;
                     Application.DoEvents();
                     Control<SearchBox>(form, "CmbUser").KeyValue = Convert.ToInt32(Query(data, "SELECT max(PersonId) FROM PersonCompnay WHERE PersonCode = N'T-1'").Rows[0][0]);
-                    Type(form, "LastDate", "1405/12/29");
+                    Ui.Type(form, "LastDate", "1405/12/29");
                     var table = (DataTable)Control<StringGridEX>(form, "StringGridEX").stringGrid.DataSource;
                     table.Rows.Cast<DataRow>().First(r => r["CurrencyDesc"].ToString() == "دلار")["HasCurrency"] = true;
-                    Click(form, "btnBaseSave");
+                    Ui.Click(form, "btnBaseSave");
                     holder = Query(data, "SELECT TankhahDarID, TrhTankhahID, EndDateG FROM TrhTankhahDar");
                     currencies = Query(data, "SELECT C.CurrencyDesc FROM TrhTankhahDarCurrency D JOIN ComCurrency C ON C.CurrencyID = D.CurrencyID");
                 }
@@ -385,7 +369,7 @@ namespace Erp.Tests
                         leaves = table.Rows.Count;
                         table.Rows[2]["DocExist"] = true;
                         table.Rows[2]["FalseDate"] = "1405/03/01";
-                        Click(form, "cmdExcell");
+                        Ui.Click(form, "cmdExcell");
                         voids = Query(data, "SELECT CheckPlaceMentId, DocNum, FalseDate FROM TrhCheckFalse");
                     }
                     finally
@@ -431,7 +415,7 @@ namespace Erp.Tests
                         payee = Control<Control>(form, "txtPayTafsiliDesc").Text;
                         var grid = Control<CustomGrid>(form, "gheckDetail");
                         cheques = grid.gridMain.RowCount;
-                        Type(form, "txtDescription", "rent of farvardin");
+                        Ui.Type(form, "txtDescription", "rent of farvardin");
                         Ui.All(grid).OfType<Button>().First(b => b.Text == "چاپ").PerformClick();
                         Application.DoEvents();
                         kept = Query(data, "SELECT CheckIssuanceDetailID, FrontPersonDesc, Descriptions FROM TrhPrintChequeChage");

@@ -15,6 +15,24 @@ namespace Erp.Tests
         /// <summary>Every control inside Parent, at any depth.</summary>
         public static IEnumerable<Control> All(Control Parent) => Parent.Controls.Cast<Control>().SelectMany(x => new[] { x }.Concat(All(x)));
 
+        /// <summary>Clicks the command whose key is Key on the form's tool strips.</summary>
+        public static void Click(Form Form, string Key)
+        {
+            All(Form).OfType<ToolStrip>().SelectMany(t => t.Items.Cast<ToolStripItem>()).First(i => (i.Tag as Janus.Windows.UI.CommandBars.UICommand)?.Key == Key).PerformClick();
+            Application.DoEvents();
+        }
+
+        /// <summary>Types Text into the control named Name, as a user who focuses it first.</summary>
+        public static void Type(Form Form, string Name, string Text)
+        {
+            Control box = All(Form).First(c => c.Name == Name);
+            Form.Activate();
+            box.Focus();
+            Application.DoEvents();
+            box.Text = Text;
+            Application.DoEvents();
+        }
+
         /// <summary>A message box of the program (Windows Forms' own).</summary>
         public static bool IsMessageBox(Form Form) => Form.GetType().Assembly == typeof(Form).Assembly;
 
