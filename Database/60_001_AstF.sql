@@ -57,7 +57,9 @@ CREATE TABLE dbo.AstAsset (
     ReceiveDate nvarchar(10) NULL,
     Seller nvarchar(200) NULL,
     ReleaseDate nvarchar(10) NULL,
-    MuchHelpFullOld nvarchar(20) NULL
+    MuchHelpFullOld nvarchar(20) NULL,
+    SellerID int NULL,
+    DepComputeDate nvarchar(10) NULL
 )
 GO
 CREATE TABLE dbo.AstAssetInfo (
@@ -117,7 +119,8 @@ CREATE TABLE dbo.AstAssetVoucher (
     TrCostCenterDesc nvarchar(200) NULL,
     TrAssetPlaceCode nvarchar(50) NULL,
     TrAssetPlaceDesc nvarchar(200) NULL,
-    TrConsumer nvarchar(200) NULL
+    TrConsumer nvarchar(200) NULL,
+    Quantity int NULL
 )
 GO
 CREATE TABLE dbo.AstSaleHeader (
@@ -193,6 +196,8 @@ GO
 INSERT INTO dbo.ComVoucherType (VoucherTypeID, SystemId, VoucherTypeDesc, SysName) VALUES (16008, 61, N'انتقال دارایی ثابت و نامشهود', 16008)
 GO
 INSERT INTO dbo.ComVoucherType (VoucherTypeID, SystemId, VoucherTypeDesc, SysName) VALUES (16009, 61, N'تبدیل دارایی نامشهود به ثابت', 16009)
+GO
+INSERT INTO dbo.ComVoucherType (VoucherTypeID, SystemId, VoucherTypeDesc, SysName) VALUES (16005, 61, N'دریافت از دیگران', 16005)
 GO
 INSERT INTO dbo.ComVoucherType (VoucherTypeID, SystemId, VoucherTypeDesc, SysName) VALUES (16004, 61, N'اهداء', 16004)
 GO
@@ -276,3 +281,7 @@ GO
 INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategoryId) VALUES (112, N'AstF.frmZenleNiaRepair', N'AstF.dll', N'تعمیر دارائی', 61)
 GO
 INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 112, 1, 1, 1, 1, 1, 1)
+GO
+INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategoryId) VALUES (113, N'AstF.frmReciveFromOther', N'AstF.dll', N'دریافت دارایی از دیگران', 61)
+GO
+INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 113, 1, 1, 1, 1, 1, 1)

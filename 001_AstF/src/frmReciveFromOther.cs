@@ -98,7 +98,7 @@ namespace AstF
             // The id field is bound together with its display field, and the display field is then
             // bound to the same control. The same pattern is used for the category, place,
             // consumer and cost center search boxes.
-            FOperationClass.AddRealation(_OperationClass.SellerID, srchSeller, _OperationClass.Seller);
+            FOperationClass.AddRealation(_OperationClass.SellerID, _OperationClass.Seller, srchSeller, null);
             FOperationClass.AddRealation(_OperationClass.Seller, srchSeller);
             // ابزار جستجوی طرف حسابها
             this.srchSeller.MethodGetData = delegate { return this._PersonCompnay.MainShowLimitColumn(this.FData.SessionId); };
@@ -106,7 +106,7 @@ namespace AstF
             this.srchSeller.KeyFieldName = this._PersonCompnay.KeyFieldName;
             this.srchSeller.Desc1FieldName = this._PersonCompnay.PersonFullName.GridFieldName;
 
-            FOperationClass.AddRealation(_OperationClass.AssetsCategoryID, txtAssetCategoryCode, _OperationClass.CategoryCode);
+            FOperationClass.AddRealation(_OperationClass.AssetsCategoryID, _OperationClass.CategoryCode, txtAssetCategoryCode, null);
             FOperationClass.AddRealation(_OperationClass.CategoryCode, txtAssetCategoryCode);
             FOperationClass.AddRealation(_OperationClass.CategoryDesc, txtAssetCategoryCode);
 
@@ -123,7 +123,7 @@ namespace AstF
             this.txtAssetCategoryCode.Desc1FieldName = this._AssetCategory.AssetCategoryCode.GridFieldName;
             this.txtAssetCategoryCode.Desc2FieldName = this._AssetCategory.AssetCategoryDesc.GridFieldName;
 
-            FOperationClass.AddRealation(_OperationClass.AssetPlaceID, ctrlsrchAssetPlace, _OperationClass.AssetPlaceCode);
+            FOperationClass.AddRealation(_OperationClass.AssetPlaceID, _OperationClass.AssetPlaceCode, ctrlsrchAssetPlace, null);
             FOperationClass.AddRealation(_OperationClass.AssetPlaceCode, ctrlsrchAssetPlace);
             FOperationClass.AddRealation(_OperationClass.AssetPlaceDesc, ctrlsrchAssetPlace);
 
@@ -138,14 +138,14 @@ namespace AstF
             this.ctrlsrchAssetPlace.TreeModeOption.ChildDataMember = this._AssetPlace.PlaceFatherId.GridFieldName;
             this.ctrlsrchAssetPlace.TreeModeOption.ParentDataMember = this._AssetPlace.AssetPlaceID.GridFieldName;
             this.ctrlsrchAssetPlace.TreeModeOption.ExpandColumnDataMember = this._AssetPlace.AssetPlaceCode.GridFieldName;
-            FOperationClass.AddRealation(_OperationClass.ConsumerID, ctrlsrchConsumer, _OperationClass.ConsumerDesc);
+            FOperationClass.AddRealation(_OperationClass.ConsumerID, _OperationClass.ConsumerDesc, ctrlsrchConsumer, null);
             FOperationClass.AddRealation(_OperationClass.ConsumerDesc, ctrlsrchConsumer);
             // ابزار جستجوی متصدی
             this.ctrlsrchConsumer.MethodGetData = delegate { return this._PersonCompnay.MainShowLimitColumn(this.FData.SessionId); };
             this.ctrlsrchConsumer.SetDataGrid = new SearchBox.OnSetDataGrid(this._PersonCompnay.SetDataGrid1);
             this.ctrlsrchConsumer.KeyFieldName = this._PersonCompnay.KeyFieldName;
             this.ctrlsrchConsumer.Desc1FieldName = this._PersonCompnay.PersonFullName.GridFieldName;
-            FOperationClass.AddRealation(_OperationClass.CostCenterID, txtCostCenterCode, _OperationClass.CostCenterCode);
+            FOperationClass.AddRealation(_OperationClass.CostCenterID, _OperationClass.CostCenterCode, txtCostCenterCode, null);
             FOperationClass.AddRealation(_OperationClass.CostCenterCode, txtCostCenterCode);
             FOperationClass.AddRealation(_OperationClass.CostCenterDesc, txtCostCenterCode);
             this.txtCostCenterCode.MethodGetData = delegate { return this._ComCostCenter.GetCostCenter(this.FData.SessionId, null, this._SerachBoxPlaceInfo); };
@@ -246,30 +246,30 @@ namespace AstF
             {
                 if (FData.SysSetting.AstSetting.BaseOnCategoryCode)
                 {
-                    this._AstAssetVoucher.GetMaxAssetCode(FData.SessionId, 0, CatId, "", "", PlaceId, out Code);
+                    this._AstAssetVoucher.GetMaxAssetCode(FData.SessionId, 0, CatId, "", "", PlaceId, ref Code);
                 }
                 else if (FData.SysSetting.AstSetting.BaseOnGroupCode)
                 {
-                    this._AstAssetVoucher.GetMaxAssetCode(FData.SessionId, 1, CatId, "", "", PlaceId, out Code);
+                    this._AstAssetVoucher.GetMaxAssetCode(FData.SessionId, 1, CatId, "", "", PlaceId, ref Code);
                 }
                 else if (FData.SysSetting.AstSetting.WithCategoryCode && !FData.SysSetting.AstSetting.WithGroupCode)
                 {
-                    this._AstAssetVoucher.GetMaxAssetCode(FData.SessionId, 2, null, "", cat, PlaceId, out Code);
+                    this._AstAssetVoucher.GetMaxAssetCode(FData.SessionId, 2, null, "", cat, PlaceId, ref Code);
                 }
                 else if (FData.SysSetting.AstSetting.WithGroupCode && !FData.SysSetting.AstSetting.WithCategoryCode)
                 {
-                    this._AstAssetVoucher.GetMaxAssetCode(FData.SessionId, 3, null, grp, "", PlaceId, out Code);
+                    this._AstAssetVoucher.GetMaxAssetCode(FData.SessionId, 3, null, grp, "", PlaceId, ref Code);
                 }
                 else if (FData.SysSetting.AstSetting.WithGroupCode && FData.SysSetting.AstSetting.WithCategoryCode)
                 {
-                    this._AstAssetVoucher.GetMaxAssetCode(FData.SessionId, 4, null, grp, cat, PlaceId, out Code);
+                    this._AstAssetVoucher.GetMaxAssetCode(FData.SessionId, 4, null, grp, cat, PlaceId, ref Code);
                 }
             }
             else
             {
                 // In auto-code mode a false result is treated as the asset count having reached
                 // its maximum. An error is shown and an empty code is returned.
-                if (!this._AstAssetVoucher.GetMaxAssetCode(FData.SessionId, 5, null, "", "", PlaceId, out Code))
+                if (!this._AstAssetVoucher.GetMaxAssetCode(FData.SessionId, 5, null, "", "", PlaceId, ref Code))
                 {
                     FData.MiddleLayer.MessageCenter.ShowMessageError("تعداد اقلام دارایی به حداکثر رسیده است", null);
                     return "";
@@ -309,7 +309,7 @@ namespace AstF
                 // Only derives the depreciation date while the form is in Browse state and the
                 // release date has at least ten characters with no '*'. Otherwise the depreciation
                 // date field is left as it is.
-                if (FFormStat != TFormStat.Browse || txtReleaseDate.Text.Length < 10 || txtReleaseDate.Text.Contains("*"))
+                if (FFormStat != TFormStat.fsEdit || txtReleaseDate.Text.Length < 10 || txtReleaseDate.Text.Contains("*"))
                     return;
                 // Reads fixed positions of the "0000/00/00" mask: year at 0-3, month at 5-6, day
                 // at 8-9. A part that fails to parse becomes 0.

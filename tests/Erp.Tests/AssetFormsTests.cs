@@ -511,5 +511,49 @@ namespace Erp.Tests
             }
             finally { answer.Stop(); }
         }
+    
+
+        [Fact]
+        public void ReceiptFromOthersMakesOneAssetForEachOfItsQuantityAndRefusesAnEmptyDescription()
+        {
+            var boxes = new List<string>();
+            Timer answer = Ui.Boxes(boxes);
+            try
+            {
+                using (var main = Ui.Main(out TData data, boxes))
+                {
+                    Rows(data, Assets);
+                    const string select = "SELECT VoucherTypeID, VoucherDate, AssetCode, AssetDesc, CAST(OfficePrice AS int), ReceiveDate FROM AstAssetVoucher JOIN AstAsset ON AstAsset.AssetID = AstAssetVoucher.AssetID ORDER BY AssetCode";
+                    Form form = Ui.Open(main, "", 113, "");
+                    Assert.Empty(boxes);
+
+                    Ui.Click(form, "btnBaseNew");
+                    Ui.Type(form, "txtAssetCode", "5");
+                    Ui.Type(form, "txtVoucherDate", "1402/08/01");
+                    Ui.Type(form, "txtReceiveDate", "1402/07/20");
+                    Ui.Type(form, "txtQuantity", "2");
+                    Ui.Type(form, "BuyPrice", "1000");
+                    Ui.Click(form, "btnBaseSave");
+                    Assert.Single(boxes);
+                    Assert.Empty(Rows(data, select));
+
+                    // Two assets, the second under the next free code, each at half the price.
+                    Ui.Type(form, "txtAssetDesc", "chairs");
+                    Ui.Click(form, "btnBaseSave");
+                    Assert.Equal(new[] { "16005|1402/08/01|5|chairs|500|1402/07/20", "16005|1402/08/01|6|chairs|500|1402/07/20" }, Rows(data, select));
+
+                    Ui.Type(form, "txtAssetDesc", "desks");
+                    Ui.Click(form, "btnBaseSave");
+                    Assert.Contains("16005|1402/08/01|5|desks|500|1402/07/20", Rows(data, select));
+
+                    Ui.Click(form, "btnBaseDelete");
+                    Assert.Single(Rows(data, select));
+                    Assert.Equal(new[] { "1", "2", "6" }, Rows(data, "SELECT AssetCode FROM AstAsset ORDER BY AssetCode"));
+                    Assert.Equal(2, boxes.Count);
+                    main.PrepareForClose();
+                }
+            }
+            finally { answer.Stop(); }
+        }
     }
 }

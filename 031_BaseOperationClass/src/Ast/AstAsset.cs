@@ -11,13 +11,14 @@ namespace BaseOperationClass.Ast
     /// LastAssetCode. The gift form reads where it stands also as COST_CENTER_ID, ASSET_PLACE_ID,
     /// PROJECT_ID and PROJECT_CENTER_ID, and its projects' names as ProjectDesc and ProjectCenterDesc.
     /// Its category (AssetsCategoryID), Latin name, seller, receive and release dates and the work
-    /// done before it was taken (MuchHelpFullOld) are its own; VoucherDate is its last voucher's date.
+    /// done before it was taken (MuchHelpFullOld), the person it came from (SellerID) and the date its
+    /// depreciation counts from (DepComputeDate) are its own; VoucherDate is its last voucher's date.
     /// </summary>
     public class AstAsset : TBaseOperation
     {
         public FieldInfo AssetID, FixedAssetID, AssetCode, LastAssetCode, AssetDesc, AssetPlaceID, AssetPlaceCode, AssetPlaceDesc, CostCenterID, CostCenterCode, CostCenterDesc,
             ChkPoint, ConsumerDesc, ProjectId, ProjectCenterId, DepId, MuchWorked, MuchWorkedTotal, OfficePrice, FinalDepreciation, EndPrice,
-            AssetDescL, AssetsCategoryID, CategoryDesc, CategoryTypeId, ReceiveDate, Seller, ReleaseDate, VoucherDate, BuyPrice, MuchHelpFullOld;
+            AssetDescL, AssetsCategoryID, CategoryDesc, CategoryTypeId, ReceiveDate, Seller, ReleaseDate, VoucherDate, BuyPrice, MuchHelpFullOld, SellerID, DepComputeDate;
 
         public AstAsset(MHMiddle.TMiddleLayer MiddleLayer) : base(MiddleLayer)
         {
@@ -63,6 +64,8 @@ namespace BaseOperationClass.Ast
             VoucherDate = AddExpressionField("VoucherDate", "(select max(VoucherDate) from AstAssetVoucher v where v.AssetID = AstAsset.AssetID)", typeof(string));
             BuyPrice = AddExpressionField("BuyPrice", "AstAsset.OfficePrice", typeof(decimal));
             MuchHelpFullOld = AddField("MuchHelpFullOld", typeof(string));
+            SellerID = AddField("SellerID", typeof(int));
+            DepComputeDate = AddField("DepComputeDate", typeof(string));
             AssetCode.AllowNullWhenNew = AssetDesc.AllowNullWhenNew = false;
         }
 

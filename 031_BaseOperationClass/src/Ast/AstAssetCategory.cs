@@ -7,7 +7,7 @@ namespace BaseOperationClass.Ast
     /// The groups of assets (table AstAssetCategory), a tree under the root group (its key 0): each
     /// group with its code, names, kind (CommonInfo AstAssetCategoryType), depreciation percent and
     /// the accounts its vouchers post to. A group without a father is listed under the root;
-    /// IsChild marks a group under another, HasChild one that has groups under it. The code and
+    /// AstGroupCode is its father's code; IsChild marks a group under another, HasChild one that has groups under it. The code and
     /// the name are required.
     /// </summary>
     public class AstAssetCategory : TBaseOperation
@@ -16,7 +16,7 @@ namespace BaseOperationClass.Ast
             AssetAccountID, AssetCode, AssetDesc, BuyAccountID, BuyCode, BuyDesc, AccReceiveOtherId, ReciveOtherCode, ReciveOtherDesc, AccGiftId, GiftCode, GiftDesc,
             DepAccountID, DepCode, DepDesc, FullDepAccountID, FullDepCode, FullDepDesc, ProfitAccountID, ProfitCode, ProfitDesc,
             InsuranceAccountId, InsuranceAccountCode, InsuranceAccountDesc, InsuranceOpponentAccountId, InsuranceOpponentCode, InsuranceOpponentDesc,
-            InsuranceCostAccountId, InsuranceCostCode, InsuranceCostDesc;
+            InsuranceCostAccountId, InsuranceCostCode, InsuranceCostDesc, AstGroupCode;
 
         public AstAssetCategory(MHMiddle.TMiddleLayer MiddleLayer) : base(MiddleLayer)
         {
@@ -43,6 +43,7 @@ namespace BaseOperationClass.Ast
             a = Account("InsuranceAccountId", "InsuranceAccountCode", "InsuranceAccountDesc"); InsuranceAccountId = a[0]; InsuranceAccountCode = a[1]; InsuranceAccountDesc = a[2];
             a = Account("InsuranceOpponentAccountId", "InsuranceOpponentCode", "InsuranceOpponentDesc"); InsuranceOpponentAccountId = a[0]; InsuranceOpponentCode = a[1]; InsuranceOpponentDesc = a[2];
             a = Account("InsuranceCostAccountId", "InsuranceCostCode", "InsuranceCostDesc"); InsuranceCostAccountId = a[0]; InsuranceCostCode = a[1]; InsuranceCostDesc = a[2];
+            AstGroupCode = AddExpressionField("AstGroupCode", "(select f.AssetCategoryCode from AstAssetCategory f where f.AssetCategoryId = AstAssetCategory.AssetCategoryFatherId)", typeof(string));
             AddExpressionField("IsChild", "cast(case when AstAssetCategory.AssetCategoryFatherId is null then 0 else 1 end as int)", typeof(int));
             AddExpressionField("HasChild", "(select max(1) from AstAssetCategory c where c.AssetCategoryFatherId = AstAssetCategory.AssetCategoryId)", typeof(int));
             AssetCategoryCode.AllowNullWhenNew = AssetCategoryDesc.AllowNullWhenNew = false;

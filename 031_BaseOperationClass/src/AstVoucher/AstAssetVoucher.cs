@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Data;
 using System.Linq;
 using WelreVel;
 
@@ -173,6 +174,117 @@ namespace BaseOperationClass.AstVoucher
                 }
             }
             return key;
+        }
+    }
+}
+
+namespace BaseOperationClass.AstVoucher
+{
+    /// <summary>
+    /// The assets received from others (voucher type 16005): a voucher makes Quantity new assets,
+    /// each of the category, place, cost center and consumer given, at its part of the total BuyPrice, with one
+    /// voucher row for each. The first takes AssetCode, the others the next free codes. A row's
+    /// update writes its voucher and its asset; its delete takes both away.
+    /// </summary>
+    public class astReciveFromOtherAsset : AstAssetVoucher
+    {
+        public FieldInfo LastAssetCode, AssetDescL, ReleaseDate, ReceiveDate, Quantity, BuyPrice, DepComputeDate, SellerID, Seller, AssetsCategoryID, CategoryCode, CategoryDesc,
+            AssetPlaceCode, AssetPlaceDesc, ConsumerDesc, CostCenterCode, CostCenterDesc;
+        /// <summary>The digits of an asset code, as the settings give them.</summary>
+        public int AssetCodeLen;
+
+        public astReciveFromOtherAsset(MHMiddle.TMiddleLayer MiddleLayer) : base(MiddleLayer)
+        {
+            // The texts that no column gives are cast, so an empty list knows them as texts.
+            FromClause += " left join AstAssetCategory on (AstAssetCategory.AssetCategoryId = AstAsset.AssetsCategoryID) left join PersonCompnay on (PersonCompnay.PersonId = AstAssetVoucher.ConsumerID)"
+                + " left join ComCostCenter on (ComCostCenter.CostCenterID = AstAssetVoucher.CostCenterID) left join AstAssetPlace on (AstAssetPlace.AssetPlaceID = AstAssetVoucher.AssetPlaceID)";
+            LastAssetCode = AddField("LastAssetCode", typeof(string), null, "AstAsset");
+            AssetDescL = AddField("AssetDescL", typeof(string), null, "AstAsset");
+            ReleaseDate = AddField("ReleaseDate", typeof(string), null, "AstAsset");
+            ReceiveDate = AddField("ReceiveDate", typeof(string), null, "AstAsset");
+            Quantity = AddField("Quantity", typeof(int));
+            // The price shown is the voucher's total, as the form takes it; the form gives each asset its part.
+            BuyPrice = AddExpressionField("BuyPrice", "AstAsset.OfficePrice * isnull(AstAssetVoucher.Quantity, 1)", typeof(decimal));
+            DepComputeDate = AddField("DepComputeDate", typeof(string), null, "AstAsset");
+            SellerID = AddField("SellerID", typeof(int), null, "AstAsset");
+            Seller = AddField("Seller", typeof(string), null, "AstAsset");
+            AssetsCategoryID = AddField("AssetsCategoryID", typeof(int), null, "AstAsset");
+            CategoryCode = AddExpressionField("CategoryCode", "cast(AstAssetCategory.AssetCategoryCode as nvarchar(50))", typeof(string));
+            CategoryDesc = AddExpressionField("CategoryDesc", "cast(AstAssetCategory.AssetCategoryDesc as nvarchar(200))", typeof(string));
+            AssetPlaceCode = AddField("AssetPlaceCode", typeof(string), null, "AstAssetPlace");
+            AssetPlaceDesc = AddField("AssetPlaceDesc", typeof(string), null, "AstAssetPlace");
+            ConsumerDesc = AddExpressionField("ConsumerDesc", "cast(coalesce(PersonCompnay.PersonTitle, ltrim(isnull(PersonCompnay.PersonFName, '') + ' ' + isnull(PersonCompnay.PersonLName, ''))) as nvarchar(200))", typeof(string));
+            CostCenterCode = AddField("CostCenterCode", typeof(string), null, "ComCostCenter");
+            CostCenterDesc = AddField("CostCenterDesc", typeof(string), null, "ComCostCenter");
+            AssetDesc.AllowNullWhenNew = false;
+            AssetID.AllowNullWhenNew = true;
+        }
+
+        public override DataTable MainShow(long SessionId, TMethodInfo MethodInfo = null, PlaceInfo PlaceInfo = null)
+        {
+            return SelectRows(SessionId, MethodInfo, "AstAssetVoucher.VoucherTypeID = 16005");
+        }
+
+        /// <summary>The asset of the current row with the values of the record, and the fields that the record gives it.</summary>
+        private Ast.AstAsset Asset(object Code, List<FieldInfo> Written)
+        {
+            var asset = new Ast.AstAsset(FMiddleLayer);
+            asset.AssetID.Value = AssetID.Value;
+            asset.AssetCode.Value = Code;
+            Written.Add(asset.AssetCode);
+            foreach (var f in new[] { new[] { asset.LastAssetCode, LastAssetCode }, new[] { asset.AssetDesc, AssetDesc }, new[] { asset.AssetDescL, AssetDescL },
+                new[] { asset.ReleaseDate, ReleaseDate }, new[] { asset.ReceiveDate, ReceiveDate }, new[] { asset.OfficePrice, BuyPrice }, new[] { asset.DepComputeDate, DepComputeDate },
+                new[] { asset.SellerID, SellerID }, new[] { asset.Seller, Seller }, new[] { asset.AssetsCategoryID, AssetsCategoryID }, new[] { asset.AssetPlaceID, AssetPlaceID },
+                new[] { asset.CostCenterID, CostCenterID }, new[] { asset.ChkPoint, ConsumerID } })
+            {
+                f[0].Value = f[1].Value;
+                Written.Add(f[0]);
+            }
+            return asset;
+        }
+
+        /// <summary>Makes the Quantity assets and their voucher rows; the first row's key, 0 when one fails.</summary>
+        public override int MainInsert(long SessionId)
+        {
+            VoucherTypeID.Value = 16005;
+            int count = Quantity.IsNull ? 1 : Convert.ToInt32(Quantity.Value), first = 0;
+            string code = Convert.ToString(AssetCode.Value);
+            for (int i = 0; i < count; i++)
+            {
+                if (i > 0 && !GetMaxAssetCode(SessionId, 5, null, "", "", null, ref code)) return first;
+                var asset = Asset(code, new List<FieldInfo>());
+                asset.AssetID.Value = null;
+                int id = asset.MainInsert(SessionId);
+                if (id == 0)
+                {
+                    ErrorMessage = asset.ErrorMessage;
+                    return first;
+                }
+                AssetID.Value = id;
+                VoucherHeaderId.Value = null;
+                int key = base.MainInsert(SessionId);
+                if (key == 0) return first;
+                if (first == 0) first = key;
+            }
+            return first;
+        }
+
+        /// <summary>Writes the voucher row and its asset.</summary>
+        public override bool MainUpdate(long SessionId)
+        {
+            if (!base.MainUpdate(SessionId)) return false;
+            var written = new List<FieldInfo>();
+            var asset = Asset(AssetCode.Value, written);
+            if (asset.MainUpdate(SessionId, written)) return true;
+            ErrorMessage = asset.ErrorMessage;
+            return false;
+        }
+
+        /// <summary>Deletes the voucher row and the asset that it made.</summary>
+        public override bool MainDelete(long SessionId)
+        {
+            object asset = AssetID.Value;
+            return base.MainDelete(SessionId) && OpenQuery(SessionId, "delete from AstAsset where AssetID = @p0", asset) != null;
         }
     }
 }
