@@ -173,6 +173,15 @@ CREATE TABLE dbo.AstAssetCategory (
     InsuranceCostAccountId int NULL
 )
 GO
+CREATE TABLE dbo.AstDepreciation (
+    DepreciationId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    AssetId int NULL,
+    ComputeYearId int NULL,
+    Amount decimal(18, 2) NULL,
+    DepPercent decimal(18, 2) NULL,
+    DepId int NULL
+)
+GO
 CREATE TABLE dbo.AstAssetCategoryDep (
     CategoryDepId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
     AssetCategoryId int NULL,
@@ -285,3 +294,7 @@ GO
 INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategoryId) VALUES (113, N'AstF.frmReciveFromOther', N'AstF.dll', N'دریافت دارایی از دیگران', 61)
 GO
 INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 113, 1, 1, 1, 1, 1, 1)
+GO
+INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategoryId) VALUES (114, N'AstF.frmComputeDepreciation', N'AstF.dll', N'محاسبه استهلاک', 61)
+GO
+INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 114, 1, 1, 1, 1, 1, 1)

@@ -555,5 +555,59 @@ namespace Erp.Tests
             }
             finally { answer.Stop(); }
         }
+    
+
+        [Fact]
+        public void DepreciationComputesTheMonthsSharesShowsAndDeletesThemAndAsksForTheMonths()
+        {
+            var boxes = new List<string>();
+            Timer answer = Ui.Boxes(boxes);
+            try
+            {
+                using (var main = Ui.Main(out TData data, boxes))
+                {
+                    // A group at 12 % a year, straight; the asset bought for 1,200,000 counts from the first month.
+                    Rows(data, Assets + "; DELETE FROM AstDepreciation; DELETE FROM StfComputeYears; DELETE FROM AstAssetCategoryDep;"
+                        + " INSERT INTO StfComputeYears (ComputeYear, MonthNumber, DescMonth, StartDate, EndDate) VALUES (N'1405', N'1', N'farvardin', N'1405/01/01', N'1405/01/31'),"
+                        + " (N'1405', N'2', N'ordibehesht', N'1405/02/01', N'1405/02/31');"
+                        + " INSERT INTO AstAssetCategory (AssetCategoryCode, AssetCategoryDesc, DepPercent) VALUES (N'9', N'machines', 12);"
+                        + " INSERT INTO AstAssetCategoryDep (AssetCategoryId, EffectDate, DepId, DepPercent) SELECT AssetCategoryId, N'1405/01/01', 6901, 12 FROM AstAssetCategory WHERE AssetCategoryCode = N'9';"
+                        + " UPDATE AstAsset SET OfficePrice = 1200000, DepComputeDate = N'1405/01/01', AssetsCategoryID = (SELECT AssetCategoryId FROM AstAssetCategory WHERE AssetCategoryCode = N'9') WHERE AssetCode = N'1'");
+                    string[] months = Rows(data, "SELECT ComputeYearID FROM StfComputeYears ORDER BY ComputeYearID");
+                    data.MiddleLayer.GetSessionInfo(data.SessionId).ComputeYearId = int.Parse(months[0]);
+                    const string select = "SELECT AssetCode, CAST(Amount AS int), CAST(FinalDepreciation AS int) FROM AstDepreciation JOIN AstAsset ON AstAsset.AssetID = AstDepreciation.AssetId ORDER BY DepreciationId";
+                    Form form = Ui.Open(main, "", 114, "");
+                    // The form's controls have hidden names: they are found by their fields.
+                    System.Func<string, Control> field = name => (Control)form.GetType().GetField(name, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(form);
+                    var grid = (CustomGrid)field("grdData");
+                    Assert.Equal(2, grid.GridMain.RowCount);
+                    var to = (SearchBox)field("toMonthSearchBox");
+                    System.Action<string> click = name => { ((Button)field(name)).PerformClick(); Application.DoEvents(); };
+                    to.KeyValue = null;
+                    click("btnConfirm");
+                    Assert.Single(boxes);
+                    Assert.Empty(Rows(data, select));
+
+                    to.KeyValue = int.Parse(months[1]);
+                    click("btnConfirm");
+                    Assert.Equal(new[] { "1|12000|24000", "1|12000|24000" }, Rows(data, select));
+                    Assert.Equal("24000", grid.GridMain.GetRow(0).Cells["ComputedDepreciation"].Value.ToString().Replace(".00", ""));
+
+                    click("uiButton2");
+                    Form shown = Application.OpenForms.Cast<Form>().Last(f => f.GetType().Name == "frmCalcuteDepShow");
+                    Assert.Equal(2, Ui.All(shown).OfType<CustomGrid>().Single().GridMain.RowCount);
+                    shown.Close();
+
+                    click("cmdDelete");
+                    Assert.Empty(Rows(data, select));
+                    Assert.Equal(new[] { "0" }, Rows(data, "SELECT CAST(FinalDepreciation AS int) FROM AstAsset WHERE AssetCode = N'1'"));
+                    // The months' refusal, the question and the success of the computation and of the delete.
+                    Assert.Equal(5, boxes.Count);
+                    main.PrepareForClose();
+                    Rows(data, "DELETE FROM AstAssetCategoryDep; DELETE FROM AstAssetCategory WHERE AssetCategoryCode = N'9'; DELETE FROM StfComputeYears");
+                }
+            }
+            finally { answer.Stop(); }
+        }
     }
 }
