@@ -243,7 +243,7 @@ namespace BaseOperationClass.AstVoucher
             return asset;
         }
 
-        /// <summary>Makes the Quantity assets and their voucher rows; the first row's key, 0 when one fails.</summary>
+        /// <summary>Makes the Quantity assets and their voucher rows; the first row's key, 0 when one fails (those made before it stay).</summary>
         public override int MainInsert(long SessionId)
         {
             VoucherTypeID.Value = 16005;
@@ -251,19 +251,19 @@ namespace BaseOperationClass.AstVoucher
             string code = Convert.ToString(AssetCode.Value);
             for (int i = 0; i < count; i++)
             {
-                if (i > 0 && !GetMaxAssetCode(SessionId, 5, null, "", "", null, ref code)) return first;
+                if (i > 0 && !GetMaxAssetCode(SessionId, 5, null, "", "", null, ref code)) return 0;
                 var asset = Asset(code, new List<FieldInfo>());
                 asset.AssetID.Value = null;
                 int id = asset.MainInsert(SessionId);
                 if (id == 0)
                 {
                     ErrorMessage = asset.ErrorMessage;
-                    return first;
+                    return 0;
                 }
                 AssetID.Value = id;
                 VoucherHeaderId.Value = null;
                 int key = base.MainInsert(SessionId);
-                if (key == 0) return first;
+                if (key == 0) return 0;
                 if (first == 0) first = key;
             }
             return first;
