@@ -102,6 +102,8 @@ namespace CustomControls
             item.FuncShamsiToMiladi = FuncShamsiToMiladi;
             if (type == Common.VisualFilterItemType.OfSearchExt)
                 item.Reset(UserFilterTable);
+            else
+                item.internalUserFilter = UserFilterTable;
             item.ButtonItemAddClick += (s, e) => AddItem(Common.VisualFilterItemType.OfSearchExt);
             item.ButtonItemDeleteClick += (s, e) => RemoveItem((VisualFilterItem)s);
             item.ButtonItemConfirmClick += (s, e) => { if (ButtonConfirmClick != null) ButtonConfirmClick(this, new ButtonConfirmClickEventArgs()); };

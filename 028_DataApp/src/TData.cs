@@ -67,8 +67,8 @@ namespace DataApp
         /// <summary>The system's settings of each part.</summary>
         public BaseOperationClass.System.SysSetting SysSetting { get; private set; }
 
-        /// <summary>The rows that a list form hands to the form that it opens.</summary>
-        public DataTable SelectedIds { get; set; }
+        /// <summary>An empty list of chosen ids, one a row (the id first, two more values beside it), that a form fills and hands on.</summary>
+        public DataTable SelectedIds => new DataTable { Columns = { { "IDs", typeof(object) }, { "Id2", typeof(object) }, { "Id3", typeof(object) } } };
         public DataTable DtTrhSaleDetail { get; set; }
         public List<int> CategoryIds { get; set; }
         public int PlaceCount { get; set; }
@@ -143,7 +143,6 @@ namespace DataApp
             SysSetting = new BaseOperationClass.System.SysSetting(MiddleLayer);
             CategoryIds = new List<int>();
             lm = new TLanguageMessages();
-            SelectedIds = new DataTable();
             ReplaceChar_Source = "";
             ReplaceChar_Dest = "";
         }

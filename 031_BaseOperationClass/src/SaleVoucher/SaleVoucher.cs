@@ -226,11 +226,12 @@ namespace BaseOperationClass.SaleVoucher
 
         /// <summary>
         /// The headers that MethodInfo chooses in state VoucherStat for a commission (porsant)
-        /// calculation: with Mode no, all of them; with another mode, those not yet counted in one.
+        /// calculation: with byCaseThree those not yet counted in one, with byCaseTwo and byCaseFour
+        /// those counted, else all of them.
         /// </summary>
         public DataTable MainShowForPorsant(long SessionId, TMethodInfo MethodInfo, int VoucherStat, int UserId, PorsantMode Mode, PlaceInfo PlaceInfo)
         {
-            return SelectRows(SessionId, MethodInfo, Mode == PorsantMode.no ? null : "SaleHeader.PorsantDate is null");
+            return SelectRows(SessionId, MethodInfo, Mode == PorsantMode.byCaseThree ? "SaleHeader.PorsantDate is null" : Mode == PorsantMode.byCaseTwo || Mode == PorsantMode.byCaseFour ? "SaleHeader.PorsantDate is not null" : null);
         }
 
         /// <summary>The headers with their rows that MethodInfo chooses for a commission calculation.</summary>
@@ -239,11 +240,11 @@ namespace BaseOperationClass.SaleVoucher
             return MainMDShow(SessionId, MethodInfo);
         }
 
-        /// <summary>Counts the vouchers of Rows (column SaleHeaderID) in the commission calculation of ADate; false at the first failure.</summary>
+        /// <summary>Counts the vouchers of Rows (their ids first) in the commission calculation of ADate, or with byCaseThree takes them out of it; false at the first failure.</summary>
         public bool SaleCalculatePorsant(long SessionId, DataTable Rows, object Transaction, PorsantMode Mode, string ADate)
         {
             foreach (DataRow row in Rows.Rows)
-                if (OpenQuery(SessionId, "update SaleHeader set PorsantDate = @p0 where SaleHeaderID = @p1", ADate, row[SaleHeaderID.GridFieldName]) == null)
+                if (OpenQuery(SessionId, "update SaleHeader set PorsantDate = @p0 where SaleHeaderID = @p1", Mode == PorsantMode.byCaseThree ? null : ADate, row[0]) == null)
                     return false;
             return true;
         }
