@@ -180,3 +180,10 @@ INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategory
 GO
 INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 2013, 1, 1, 1, 1, 1, 1)
 GO
+-- The commission (porsant) form lists the sale vouchers by their special operation type; no form of the parts sets it.
+ALTER TABLE dbo.SaleHeader ADD SalePVspecialOperationTypeID int NULL
+GO
+INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategoryId) VALUES (2014, N'SaleF.frmSaleCalcPorsant', N'SaleF.dll', N'محاسبه پورسانت فروش', 20)
+GO
+INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 2014, 1, 1, 1, 1, 1, 1)
+GO

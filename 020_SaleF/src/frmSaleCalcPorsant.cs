@@ -56,10 +56,10 @@ namespace SaleF
             //
             Types.SessionInformation SIfodo = FData.MiddleLayer.GetSessionInfo(FData.SessionId);
             // Limits the date range and year to the fiscal year of the current session.
-            visualFilter1.AddDate().SetValue(SIfodo.YearStartDate, SIfodo.YearEndDate);
+            visualFilter1.AddDate().SetValue(SIfodo.YearStartDate, SIfodo.YearEndDate, null, null);
             var ob = visualFilter1.AddYear();
             ob.SetOperationType(Types.FilterInfo.eOperationType.FilterInfo_In);
-            ob.SetValue(SIfodo.YearId, null, SIfodo.YearDesc);
+            ob.SetValue(SIfodo.YearId, null, SIfodo.YearDesc, null);
             ob.Show();
         }
         #endregion Events - Load

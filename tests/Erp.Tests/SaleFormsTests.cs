@@ -288,5 +288,37 @@ namespace Erp.Tests
                 Assert.Equal("", Rows(data, "SELECT PersonTypeID FROM SaleSellerVisitor"));
             });
         }
+
+        /// <summary>Ticks every row of grid Name, as a user who shows its check column and ticks them.</summary>
+        static void TickAll(Form form, string name)
+        {
+            var grid = Find<CustomGrid>(form, name);
+            grid.btnShowSelector_Click(true);
+            grid.GridMain.CheckAllRecords();
+        }
+
+        [Fact]
+        public void SaleCalcPorsantCountsTheChosenInvoicesInTheCommissionAndTakesThemOut()
+        {
+            Open(2014, "frmSaleCalcPorsant", (data, form, boxes) =>
+            {
+                Rows(data, "INSERT INTO SaleHeader (VoucherNumber, SalePVspecialOperationTypeID, YearId) VALUES (901, 1, " + data.MiddleLayer.GetSessionInfo(data.SessionId).YearId + ")");
+                var grid = Find<CustomGrid>(form, "CustomGrid");
+                Find<CustomRadioButton>(form, "radRadioPorshrsnt").Checked = true;
+                Assert.Equal(1, grid.GridMain.RowCount);
+                TickAll(form, "CustomGrid");
+                Ui.Click(form, "btnMN2");
+                Assert.Equal(Find<Control>(form, "Customdate1").Text, Rows(data, "SELECT PorsantDate FROM SaleHeader WHERE VoucherNumber = 901"));
+                Assert.Equal(0, grid.GridMain.RowCount);
+                Ui.Click(form, "btnMN2");
+                Assert.Equal("نترن روشی را برای محاسبه پورسانت مشخص ", boxes[2]);
+                Find<CustomRadioButton>(form, "radRadioValpshrsnt").Checked = true;
+                Assert.Equal(1, grid.GridMain.RowCount);
+                TickAll(form, "CustomGrid");
+                Ui.Click(form, "btnMN3");
+                Assert.Equal("", Rows(data, "SELECT PorsantDate FROM SaleHeader WHERE VoucherNumber = 901"));
+                Assert.Equal(boxes[1], boxes[4]);
+            });
+        }
     }
 }
