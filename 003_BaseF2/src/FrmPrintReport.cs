@@ -150,8 +150,7 @@ namespace BaseF2
             cmdProperties.Enabled = (SelectToolTimRtype == 1 || FData.MiddleLayer.GetSessionInfo(FData.SessionId).UserType == eUserType.Manager_Expert || FData.MiddleLayer.GetSessionInfo(FData.SessionId).UserType == eUserType.Manager)
                                                                     ? InheritableBoolean.True : InheritableBoolean.False;
 
-            // Rows are added straight into FData.SelectedIds, not into a copy, so every time the
-            // list type is switched, the custom-report rows are added again to the same table.
+            // A fresh ids table from FData.SelectedIds each time the list type is switched.
             DataTable IdsReports = FData.SelectedIds;
             //در صوری که نمایش سفارشی تیک خورده باشد
             if (CustomReports.Visible) {

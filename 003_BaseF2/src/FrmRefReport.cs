@@ -241,8 +241,8 @@ namespace BaseF2
 			if (dr == null) return;
 			BaseOperationClass.System.sysHeaderRefer sysHeaderRefer = new BaseOperationClass.System.sysHeaderRefer(FData.MiddleLayer);
 			DataTable selectedIds = FData.SelectedIds;
-			// The selected-ids table comes from FData and is added to on every row change here;
-			// the new row carries the group master id and two nulls.
+			// A fresh selected-ids table from FData on every row change here; its row carries the
+			// group master id and two nulls.
 			selectedIds.Rows.Add(dr["dgkgrnuNoeSpsTafsiliGroupmasterId"], null, null);
 			// The tree is fetched for the row's year and goods, and the last argument asks for the
 			// voucher-mode tree only when the report is in voucher mode.

@@ -315,8 +315,8 @@ namespace BaseF2
                 if (!(lstDr.Count > 0))
                     lstDr.Add(GridTop.GetCurrentRow(false));
 
-                // Rows are added to the shared FData.SelectedIds table, not to a fresh copy, with
-                // the two other columns left null.
+                // Rows are added to the table that FData.SelectedIds hands out, with the two other
+                // columns left null.
                 foreach (var dr in lstDr)
                     selectedIds.Rows.Add(dr[_operationclass.KeyFieldName], null, null);
 

@@ -193,8 +193,7 @@ namespace BuyF
         [MethodImpl(MethodImplOptions.NoInlining)]
         protected DataTable GetPropertyValue()
         {
-            // Rows are added directly to the shared FData.SelectedIds table that is returned, not
-            // to a new table.
+            // Rows are added to the table that FData.SelectedIds hands out, which is returned.
             DataTable _table = FData.SelectedIds;
 
             foreach (var property in DetailGrid.stringGrid.ColInfo.Where(x => x.InfoTag != null))

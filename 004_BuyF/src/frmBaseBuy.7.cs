@@ -261,8 +261,8 @@ namespace BuyF
         [MethodImpl(MethodImplOptions.NoInlining)]
         protected DataTable GetTashimListId()
         {
-            // Rows are appended to the shared FData.SelectedIds table; one row per selected, or
-            // else current, header, holding its header id.
+            // Rows are added to the table that FData.SelectedIds hands out; one row per selected,
+            // or else current, header, holding its header id.
             DataTable dt = FData.SelectedIds;
             foreach (DataRow dr in this.GridTop.GetSelectedOrCurrentDataRow())
             {

@@ -145,8 +145,7 @@ namespace InvF
         }
         /// <summary>
         /// Builds the id list for batch actions from the selected top-grid rows, or from the
-        /// current row when none are selected. Rows are appended to FData.SelectedIds itself, so
-        /// rows already in that table remain in the result.
+        /// current row when none are selected, in the table that FData.SelectedIds hands out.
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
         protected DataTable GetSelectedListId()

@@ -343,8 +343,7 @@ namespace InvF
 
         protected DataTable GetPropertyValue()
         {
-            // Rows are appended to the table held in SelectedIds itself, so repeated calls
-            // accumulate rows there.
+            // Rows are added to the table that SelectedIds hands out, a fresh one each call.
             DataTable SearchBoxValues = FData.SelectedIds;
             foreach (ColumnInfo item in DetailGrid.stringGrid.ColInfo.Where(row => row.InfoTag is PropertyInfp))
             {

@@ -147,8 +147,7 @@ namespace InvF
         }
         /// <summary>
         /// Builds the group list sent with insert and update: one SGGroupId row per checked group.
-        /// Rows are appended to the shared FData.SelectedIds table, so rows already in it are sent
-        /// as well.
+        /// Rows are added to the table that FData.SelectedIds hands out.
         /// </summary>
         public DataTable ReturnSelectedSGGroup()
         {

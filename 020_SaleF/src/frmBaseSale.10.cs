@@ -44,8 +44,7 @@ namespace SaleF
         /// </summary>
         protected DataTable GetPropertyValue()
         {
-            // The rows are added to FData.SelectedIds itself, so a caller that needs an empty list
-            // has to clear that table first.
+            // The rows are added to the table that FData.SelectedIds hands out, a fresh one.
             DataTable r = FData.SelectedIds;
             foreach (CustomControls.ColumnInfo ci in this.DetailGrid.stringGrid.ColInfo.Where(a => a.InfoTag is frmBaseSale.PropertyInfp))
             {

@@ -199,7 +199,7 @@ namespace SaleF
         [MethodImpl(MethodImplOptions.NoInlining)]
         protected DataTable GetProperySelected(DataRow drr, CustomControls.StringGridEX grid)
         {
-            // Rows are appended to FData.SelectedIds itself and that same table is returned.
+            // Rows are added to the table that FData.SelectedIds hands out, which is returned.
             DataTable _Result = FData.SelectedIds; 
             // An explicit row wins; with null the grid's current row is read, so callers working
             // on rows other than the focused one must pass the row.

@@ -130,9 +130,8 @@ namespace StfF
                 }
                 else if (ParamType == typeof(System.Data.DataTable))
                 {
-                    // The rows are added to the table held by FData.SelectedIds, so that table
-                    // carries them after this call. Each row holds the commission ID followed by
-                    // two nulls.
+                    // The rows are added to the table that FData.SelectedIds hands out. Each row
+                    // holds the commission ID followed by two nulls.
                     DataTable dt = FData.SelectedIds;
                     // For a single-record report, the row at RowIndex of _PrintSelectedRow is
                     // used. When that list is null or empty, the commission ID currently loaded is

@@ -116,8 +116,7 @@ namespace	BelmeTra
                         null);
             else
                 RefreshSp();
-            // The rows added above are cleared before disposal, so the next caller of SelectedIds
-            // gets an empty table if that property hands back one shared table.
+            // The rows added above are cleared before disposal.
             dtIds.Rows.Clear();
             dtIds.Dispose();
 			}

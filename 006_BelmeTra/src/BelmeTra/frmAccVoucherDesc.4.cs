@@ -385,9 +385,8 @@ namespace BelmeTra
         }
         /// <summary>
         /// Appends one row per selected key to FData.SelectedIds, tagging each row with the given
-        /// id in ServiceItemId1. The caller passes 1 or 3 to tell the two search boxes apart. Both
-        /// calls in DoInsert and DoUpdate write into the same table, so their rows accumulate
-        /// there.
+        /// id in ServiceItemId1. The caller passes 1 or 3 to tell the two search boxes apart; each
+        /// call fills a table of its own.
         /// </summary>
         public DataTable GetSelectedItem(SearchBox sb, int id)
         {

@@ -41,8 +41,7 @@ namespace Belmetra
         private int _AccVoucherDescId;
         private bool _IsBed;
         /// <summary>
-        /// This holds the same table instance as FData.SelectedIds, not a copy. Clearing or filling
-        /// it here changes the caller's selection too, and insert and update send it as the group's
+        /// The ids table that FData.SelectedIds handed out; insert and update send it as the group's
         /// member list.
         /// </summary>
         private System.Data.DataTable _ActiveSGGroupMember;
@@ -90,7 +89,7 @@ namespace Belmetra
             FOperationClass = _ComAccVoucherGroup;
             _ComSGGroup = new ComSGGroup(FData.MiddleLayer);
             _AccAccount = new AccAccount(FData.MiddleLayer);
-            // Every later change to the member selection goes through this shared table.
+            // Every later change to the member selection goes through this table.
             _ActiveSGGroupMember = FData.SelectedIds;
 
             sbReferAccAccount.MethodGetData = delegate(string SearchText) { return _AccAccount.MoeenShow(FData.SessionId, null, _SerachBoxPlaceInfo); };

@@ -252,8 +252,8 @@ namespace CrmF
                     }
                     foreach (DataRow selectedRow in selectedRows)
                     {
-                        // These rows are added to the shared FData.SelectedIds table, which the
-                        // refer form receives, with the two trailing columns left null.
+                        // These rows are added to the table that FData.SelectedIds handed out, which
+                        // the refer form receives, with the two trailing columns left null.
                         selectedIds.Rows.Add(new object[] { selectedRow[ResourceStrings.StringTable.U4vtCF2Exn(22594)], null, null });
                     }
                     frmShowHeaderRefer referForm = new frmShowHeaderRefer(FData, GetActiveEntityId(),

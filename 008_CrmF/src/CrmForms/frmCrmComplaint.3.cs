@@ -310,7 +310,7 @@ namespace CrmForms
                     System.Data.DataTable selectedIds = FData.SelectedIds;
                     System.Collections.Generic.List<System.Data.DataRow> selectedRows = GetActiveGrid().GetSelectedDataRow();
                     // With no multi-selection, the current row alone is referred. Rows are
-                    // appended to FData.SelectedIds, which is shared and not cleared here.
+                    // added to the table that FData.SelectedIds hands out.
                     if (selectedRows.Count <= 0)
                         selectedRows.Add(GetActiveGrid().GetCurrentRow(false));
                     foreach (System.Data.DataRow selectedRow in selectedRows)
