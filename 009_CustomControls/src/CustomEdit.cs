@@ -29,7 +29,7 @@ namespace CustomControls
             Decimal,
             AbsNumeric, Aded, All, AllCharacter, AllNonPersian, AllType, Any, AnyThing, Comma3Digit, Curency, Currency,
             CustomInt2, Float, FloatNumric, Formul, General, Instance, Int, Integer, IntegerWithMinus, Long, Money, None,
-            Normal, NotSpecify, NumberFloat, NumberInt, Numeric, NumericFloat, NumricWithZeroAndPrefix, OnlyNumeric,
+            Normal, NotSpecify, NumberFloat, NumberInt, Numeric = Number, NumericFloat, NumricWithZeroAndPrefix, OnlyNumeric,
             StrEnNum, String, TextA, TextInt
         }
         InterNalLabel Label;
