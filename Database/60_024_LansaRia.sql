@@ -161,3 +161,42 @@ INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategory
 GO
 INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 2411, 1, 1, 1, 1, 1, 1)
 GO
+-- How a document is paid (BaseOperationClass.Trh.TrhPaymentWay): DocKind 1 cheque issuance, 2 treasury document, 3 bank, 4 pay order.
+CREATE TABLE dbo.TrhPaymentWay (
+    PaymentWayId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    DocKind int NULL,
+    VoucherHeaderId int NULL,
+    RPWayId int NULL,
+    TafsiliId int NULL,
+    FifthId int NULL,
+    SixthId int NULL,
+    SeventhId int NULL,
+    Price bigint NULL,
+    PaymentWayDesc nvarchar(200) NULL,
+    intReferVoucherID int NULL,
+    DocumentDate nvarchar(10) NULL,
+    Serial nvarchar(200) NULL,
+    BankFollowNo nvarchar(200) NULL,
+    ChequeNo nvarchar(200) NULL
+)
+GO
+CREATE TABLE dbo.StfBetweenMonthElement (
+    BetweenMonthElementId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    BetweenMonthDesc nvarchar(200) NULL
+)
+GO
+CREATE TABLE dbo.AccVoucherDesc (
+    AccVoucherDescId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    VoucherTypeId int NULL,
+    SalaryElementId int NULL
+)
+GO
+-- The opening bank documents (frmFirstDocumentBank): receivable cheques (48, identity 9) and the bank's own (53, identity 8).
+INSERT INTO dbo.ComVoucherType (VoucherTypeID, CustomText, SystemId, VoucherTypeDesc, VoucherIdentityId, AccMode, IsConsumeCenter) VALUES (48, N'اسناد دریافتنی', 24, N'اسناد دریافتنی', 9, 0, 0)
+GO
+INSERT INTO dbo.ComVoucherType (VoucherTypeID, CustomText, SystemId, VoucherTypeDesc, VoucherIdentityId, AccMode, IsConsumeCenter) VALUES (53, N'عادی بانک', 24, N'عادی بانک', 8, 0, 0)
+GO
+INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategoryId) VALUES (2412, N'LansaRia.frmFirstDocumentBank', N'LansaRia.dll', N'اسناد افتتاحیه بانک', 24)
+GO
+INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 2412, 1, 1, 1, 1, 1, 1)
+GO

@@ -81,7 +81,7 @@ namespace LansaRia
         {
             TMethodInfo MethodInfo = new TMethodInfo(FData.MiddleLayer);
 
-            foreach (FilterInfo FilterInfoItem in visualFilter.GetFilter().GetManualFilters())
+            foreach (FilterInfo FilterInfoItem in ((MHMiddle.Filters)visualFilter.GetFilter()).GetManualFilters())
             {
                 MethodInfo.Filters.AddManualFilters(FilterInfoItem.FilterName, FilterInfoItem.Values, FilterInfoItem.OperationType);
             }

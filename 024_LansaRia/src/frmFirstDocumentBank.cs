@@ -241,6 +241,10 @@ namespace LansaRia
                                                                       CalcSumValue(DetailGrid.stringGrid.DataSource as DataTable);
                                                                   }
                                                               };
+            // The payment ways of the document: its command, which the form's menu handler waits on.
+            var cmdPaymentInfo = new UICommand("cmdPaymentInfo", "اطلاعات پرداخت");
+            cmdPaymentInfo.Click += MnuPaymentInfoClick;
+            uiCommandBar1.Commands.Add(cmdPaymentInfo);
 
 
         }
@@ -511,12 +515,12 @@ namespace LansaRia
             // Reloading a voucher recomputes the controls that depend on it, because they are not
             // bound through AddRealation. SetInfo runs first so the header boxes match the loaded
             // voucher type before the rest of this handler reads them.
-            chkWithoutMaturity.Visible = _TrhVoucherHeader.VoucherNature.Value.GetValueOrDefault(0) == 62;
+            chkWithoutMaturity.Visible = _TrhVoucherHeader.VoucherNature.Value.ToInt(0) == 62;
             // The checkbox state is rebuilt from the data: it is checked only when no detail row
             // has a maturity date.
             chkWithoutMaturity.Checked = !CheckCheckBoxChecked();
             CalcSumValue(DetailGrid.stringGrid.DataSource as DataTable);
-            _TrhVoucherHeader.SetRpWayCanBeNull(_TrhVoucherHeader.VoucherIdentityId.Value.GetValueOrDefault(0));
+            _TrhVoucherHeader.SetRpWayCanBeNull(_TrhVoucherHeader.VoucherIdentityId.Value.ToInt(0));
             // The tafsili box stays enabled for type 48 or when the loaded header says it has a
             // tafsili. The first argument is false so the loaded values are not cleared.
             this.EnableDisableLevels(false, sbVoucherType.KeyValue.ToInt() == 48 || ((BaseOperationClass.TBaseOperation.FieldInfo)_TrhVoucherHeader.HasTafsili).Value.ToBoolDBNULL(false), false, false, false);
@@ -537,7 +541,7 @@ namespace LansaRia
             }
 
             var frmPaymentWay = new frmPaymentWay(FData,
-                BaseF2.frmPaymentWay.eDocStatShow.DocumentHeader,
+                LansaRia.frmPaymentWay.eDocStatShow.DocumentHeader,
                     Convert.ToInt32(_TrhVoucherHeader.DocumentHeaderID.Value),
                     DetailGrid.stringGrid.DataSource as DataTable, Convert.ToInt32(_TrhVoucherHeader.VoucherTypeID.Value), 0);
             frmPaymentWay.ShowDialog();

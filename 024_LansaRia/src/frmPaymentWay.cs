@@ -8,14 +8,12 @@ using BaseOperationClass.Trh;
 using System.Data;
 using BaseOperationClass.System;
 using BaseOperationClass.Accounting;
-using BaseOperationClass.BaseTable;
 using BaseF2;
 using BaseOperationClass;
 using CustomControls;
 using Janus.Windows.UI.Dock;
 using System.ComponentModel;
 using Janus.Windows.GridEX;
-using BaseOperationClass.Com;
 using Types;
 using Janus.Windows.UI.CommandBars;
 
@@ -239,7 +237,7 @@ namespace LansaRia
                         break;
                     case eDocStatShow.DocumentHeader:
                     case eDocStatShow.RecPayOrder:
-                        var item1 = FDetVoucher.Rows.Cast<DataRow>().Select(r => new { DocPrice = r.Field<decimal?>("mt_change_price") }).ToList()
+                        var item1 = FDetVoucher.Rows.Cast<DataRow>().Select(r => new { DocPrice = r.Field<decimal?>("DocPrice") }).ToList()
                                 .Sum(a => a.DocPrice);
                         rpAmount = item1 + _CashMab + _RPMab;
                         this.txtDocPrice.Text = rpAmount.ToString();

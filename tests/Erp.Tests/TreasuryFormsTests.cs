@@ -438,5 +438,79 @@ namespace Erp.Tests
             Assert.Equal("payee", kept.Rows[0]["FrontPersonDesc"]);
             Assert.Equal("rent of farvardin", kept.Rows[0]["Descriptions"]);
         }
+            [Fact]
+        public void AnOpeningBankDocumentIsSavedWithItsChequeAndItsPaymentWaysButNotAWayRowWithoutItsWay()
+        {
+            DataTable document = null, ways = null, refused = null;
+            bool errorsShown = false;
+            string remain = null;
+            Form dialogShown = null;
+            List<string> boxes = WithForm(2412, "LansaRia.frmFirstDocumentBank", (data, form) =>
+            {
+                try
+                {
+                    int way = Convert.ToInt32(Query(data, "SELECT max(RPWayId) FROM TrhRPWay").Rows[0][0]);
+                    Ui.Click(form, Field<UICommand>(form, "btnNew").Key);
+                    var type = Field<SearchBox>(form, "sbVoucherType");
+                    type.Focus();
+                    type.RaiseSelected(new BaseOperationClass.Common.ComVoucherType(data.MiddleLayer).SelectRows(data.SessionId, null, "ComVoucherType.VoucherTypeID = 48"));
+                    Application.DoEvents();
+                    var rows = (DataTable)Field<StringGridEX>(form, "DetailGrid").stringGrid.DataSource;
+                    DataRow row = rows.NewRow();
+                    row["DocNum"] = "881";
+                    row["DocPrice"] = 500m;
+                    rows.Rows.Add(row);
+                    Ui.Click(form, Field<UICommand>(form, "btnSave").Key);
+                    document = Query(data, "SELECT H.DocumentHeaderID, H.VoucherTypeID, D.DocNum, D.DocPrice FROM TrhDocumentHeader H JOIN TrhDocumentDetail D ON D.DocumentHeaderID = H.DocumentHeaderID WHERE H.VoucherTypeID = 48");
+                    var tabs = Field<Janus.Windows.UI.Tab.UITab>(form, "TabMain");
+                    tabs.SelectedTab = tabs.TabPages[1];
+                    Application.DoEvents();
+                    Field<CustomGrid>(form, "GridTop").selectRow("DocumentHeaderID", Convert.ToInt32(document.Rows[0]["DocumentHeaderID"]));
+                    Application.DoEvents();
+                    // The payment ways' dialog, as its command opens it (modal): a row without its way refused, then saved with it.
+                    var dialog = new Timer { Interval = 300 };
+                    dialog.Tick += (sender, e) =>
+                    {
+                        Form ways_ = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f is LansaRia.frmPaymentWay);
+                        if (ways_ == null) return;
+                        dialog.Stop();
+                        dialogShown = ways_;
+                        var table = (DataTable)Field<StringGridEX>(ways_, "stringGridEX").stringGrid.DataSource;
+                        DataRow wayRow = table.NewRow();
+                        wayRow["Price"] = 300L;
+                        table.Rows.Add(wayRow);
+                        Ui.Click(ways_, "cmdSave");
+                        refused = Query(data, "SELECT PaymentWayId FROM TrhPaymentWay");
+                        errorsShown = Field<CustomGrid>(ways_, "ErrorGrid").Visible;
+                        wayRow["RPWayId"] = way;
+                        Ui.Click(ways_, "cmdSave");
+                        ways = Query(data, "SELECT DocKind, VoucherHeaderId, RPWayId, Price FROM TrhPaymentWay");
+                        remain = Field<CustomEdit>(ways_, "txtRemain").Text;
+                        ways_.Close();
+                    };
+                    dialog.Start();
+                    Ui.Click(form, "cmdPaymentInfo");
+                    dialog.Stop();
+                    // A closed modal form is the opener's to dispose.
+                    dialogShown?.Dispose();
+                }
+                finally
+                {
+                    Query(data, "DELETE FROM TrhPaymentWay; DELETE FROM TrhDocumentDetail WHERE DocumentHeaderID IN (SELECT DocumentHeaderID FROM TrhDocumentHeader WHERE VoucherTypeID = 48); DELETE FROM TrhDocumentHeader WHERE VoucherTypeID = 48; DELETE FROM TrhRPWay");
+                }
+            }, "DELETE FROM TrhRPWay; INSERT INTO TrhRPWay (VoucherTypeId, RPWayCode, RPWayDesc) VALUES (48, N'1', N'bank')");
+            Assert.Equal(new[] { "سند مالی تایید گردیده است.\nامکان ثبت وجود ندارد.\nبا اعلام واحد حسابداری امکان تغییر به عدم تایید وجود دارد.", "ذخیره شد" }, boxes);
+            Assert.Equal(1, document.Rows.Count);
+            Assert.Equal(48, Convert.ToInt32(document.Rows[0]["VoucherTypeID"]));
+            Assert.Equal(500m, Convert.ToDecimal(document.Rows[0]["DocPrice"]));
+            Assert.Equal(0, refused.Rows.Count);
+            Assert.True(errorsShown);
+            Assert.Equal(1, ways.Rows.Count);
+            Assert.Equal(2, Convert.ToInt32(ways.Rows[0]["DocKind"]));
+            Assert.Equal(document.Rows[0]["DocumentHeaderID"].ToString(), ways.Rows[0]["VoucherHeaderId"].ToString());
+            Assert.Equal(300m, Convert.ToDecimal(ways.Rows[0]["Price"]));
+            // The document's 500 less the rows' 300.
+            Assert.Equal("200", remain);
+        }
     }
 }

@@ -27,5 +27,15 @@ namespace BaseOperationClass.Trh
             HasSeventh = AddExpressionField("HasSeventh", "(select R.HasSeventh from AccAccount R where R.AccountID = TrhRPWay.AccountId)", typeof(bool));
             OrderBy = "TrhRPWay.RPWayCode";
         }
+
+        /// <summary>Whether way RPWayId refers to a voucher type (ReferVoucherTypeId, given out); says so when it does not.</summary>
+        public bool CheckHaveReferVoucherHeader(long SessionId, int RPWayId, out int ReferVoucherTypeId)
+        {
+            var dt = OpenQuery(SessionId, "select ReferVoucherTypeId from TrhRPWay where RPWayId = @p0", RPWayId);
+            ReferVoucherTypeId = dt != null && dt.Rows.Count > 0 && dt.Rows[0][0] != global::System.DBNull.Value ? global::System.Convert.ToInt32(dt.Rows[0][0]) : 0;
+            if (ReferVoucherTypeId == 0)
+                FMiddleLayer.MessageCenter.ShowMessage("روش دریافت و پرداخت سند مرجع ندارد");
+            return ReferVoucherTypeId != 0;
+        }
     }
 }
