@@ -512,5 +512,43 @@ namespace Erp.Tests
             // The document's 500 less the rows' 300.
             Assert.Equal("200", remain);
         }
+        
+        [Fact]
+        public void AChequesCirculationListsTheDocumentsThatHoldIt()
+        {
+            int rows = -1;
+            string number = null;
+            var boxes = new List<string>();
+            Timer answer = Ui.Boxes(boxes);
+            try
+            {
+                using (var main = Ui.Main(out TData data, boxes))
+                {
+                    Query(data, "INSERT INTO TrhDocumentHeader (VoucherNumber, VoucherDate, VoucherTypeID) VALUES (9801, N'1405/01/05', 48); INSERT INTO TrhDocumentHeader (VoucherNumber, VoucherDate, VoucherTypeID) VALUES (9802, N'1405/02/05', 48); "
+                        + "INSERT INTO TrhDocumentDetail (DocumentHeaderID, ChequeID, DocNum) SELECT DocumentHeaderID, 9877, N'881' FROM TrhDocumentHeader WHERE VoucherNumber IN (9801, 9802); "
+                        + "INSERT INTO TrhDocumentDetail (DocumentHeaderID, ChequeID, DocNum) SELECT DocumentHeaderID, 9878, N'882' FROM TrhDocumentHeader WHERE VoucherNumber = 9801");
+                    try
+                    {
+                        // As a treasury document opens it for the cheque of its current row.
+                        var form = (Form)main.Do_Show("", "", "", 2413, false, null, null, null, true, false, new object[] { data, 9877, "881", "1405/03/01" });
+                        Application.DoEvents();
+                        rows = Field<CustomGrid>(form, "g1").gridMain.RowCount;
+                        number = Field<CustomEdit>(form, "txtDocNum").Text;
+                    }
+                    finally
+                    {
+                        Query(data, "DELETE FROM TrhDocumentDetail WHERE ChequeID IN (9877, 9878); DELETE FROM TrhDocumentHeader WHERE VoucherNumber IN (9801, 9802)");
+                    }
+                    main.PrepareForClose();
+                }
+            }
+            finally
+            {
+                answer.Stop();
+            }
+            Assert.Empty(boxes);
+            Assert.Equal(2, rows);
+            Assert.Equal("881", number);
+        }
     }
 }

@@ -147,10 +147,19 @@ namespace BaseOperationClass.TrhVoucher
             return MainShow(SessionId, MethodInfo, VoucherStat, UserId, null);
         }
 
-        /// <summary>The documents with their rows that MethodInfo chooses, for the treasury report.</summary>
+        /// <summary>
+        /// The circulation of a cheque: the rows of the documents that hold the cheque which
+        /// MethodInfo names under "TrhDocumentHeaderID=" (its ChequeID), each with its document
+        /// (TrhDocumentHeaderID), in date order, as MainTable.
+        /// </summary>
         public DataTable TrhReportMDDocument(long SessionId, TMethodInfo MethodInfo, PlaceInfo PlaceInfo)
         {
-            return MainMDShow(SessionId, MethodInfo, PlaceInfo);
+            Types.FilterInfo cheque = MethodInfo.Filters.GetManualFilters().First(f => f.FilterName == "TrhDocumentHeaderID=");
+            DataTable dt = OpenQuery(SessionId, "select H.DocumentHeaderID as TrhDocumentHeaderID, H.VoucherNumber, H.VoucherDate, " + VoucherTypeDesc.Expression.Replace("TrhDocumentHeader.", "H.")
+                + " as VoucherTypeDesc, D.DocNum, D.MaturityDate, D.DocPrice, D.ChequeStat, D.DetailDesc from TrhDocumentDetail D inner join TrhDocumentHeader H on (H.DocumentHeaderID = D.DocumentHeaderID) "
+                + "where D.ChequeID = @p0 and isnull(H.IsDeleted, 0) = 0 order by H.VoucherDate, H.DocumentHeaderID", cheque.Values[0]);
+            if (dt != null) FMainTable = dt;
+            return dt;
         }
     }
 
