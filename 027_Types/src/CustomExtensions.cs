@@ -1,4 +1,5 @@
 using System;
+using System.Data;
 using System.Drawing;
 using System.Globalization;
 using System.IO;
@@ -34,6 +35,12 @@ namespace Types
                     return (int)d;
                 return Default;
             }
+        }
+
+        /// <summary>The row's value in column ColumnName as a number, as ToInt reads a value.</summary>
+        public static int ToInt(this DataRow Row, string ColumnName, int Default = 0)
+        {
+            return Row[ColumnName].ToInt(Default);
         }
 
         public static int? ToIntN(this object value)
