@@ -161,6 +161,12 @@ GO
 INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 1506, 1, 1, 1, 1, 1, 1)
 GO
 
+INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategoryId) VALUES (1510, N'InvF.FrmTolid', N'InvF.dll', N'رسید تولید', 15)
+GO
+
+INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 1510, 1, 1, 1, 1, 1, 1)
+GO
+
 INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategoryId) VALUES (1511, N'InvF.FrmTolid_Barghasht', N'InvF.dll', N'برگشت تولید', 15)
 GO
 

@@ -101,10 +101,10 @@ namespace InvF
             if (_formStat == eFormStat.fsNew)
             {
                 DataTable tmpVoucherType = sbVoucherType.GetSelectRows();
-                // Only a new voucher takes its identity from the T1 column of the selected voucher
-                // type. With no selection it is 0. Existing vouchers keep the value they already
-                // have.
-                _Main.VoucherIdentityId.Value = tmpVoucherType == null || tmpVoucherType.Rows.Count == 0 ? (object)0 : tmpVoucherType.Rows[0]["T1"];
+                // Only a new voucher takes its identity from the VoucherIdentityId column of the
+                // selected voucher type. With no selection it is 0. Existing vouchers keep the value
+                // they already have.
+                _Main.VoucherIdentityId.Value = tmpVoucherType == null || tmpVoucherType.Rows.Count == 0 ? (object)0 : tmpVoucherType.Rows[0]["VoucherIdentityId"];
             }
             return base.SaveChange(IsTempSave);
         }

@@ -8,6 +8,7 @@ using System.Drawing.Drawing2D;
 using Types;
 using BaseF2;
 using BaseOperationClass;
+using Common = BaseOperationClass.Common;
 
 namespace InvF
 {
@@ -40,7 +41,7 @@ namespace InvF
             ei.AddEventHandler(frmprogress, eh);
             bw.ProgressChanged += new ProgressChangedEventHandler(bw_ProgressChanged);
             int head = -1;
-            DataRow drs = GridTop.GetSelectedOrCurrentDataRow();
+            List<DataRow> drs = GridTop.GetSelectedOrCurrentDataRow();
             bw.DoWork += new DoWorkEventHandler(
                 delegate(object o, DoWorkEventArgs args)
                 {

@@ -285,5 +285,14 @@ namespace Erp.Tests
 
         [Fact]
         public void AdditionsAndDeductionsSaveTheirRowsEditAndDeleteAndRefuseOneWithoutItsStock() => VoucherJob("frmInvEzafatKosorat", 1513, 1501);
+
+        [Fact]
+        public void IssueReturnSavesItsRowsEditsAndDeletesAndRefusesOneWithoutItsStock() => VoucherJob("FrmHavale_Barghasht", 1504, 1501);
+
+        [Fact]
+        public void ProductionSavesItsRowsEditsAndDeletesAndRefusesOneWithoutItsStock() => VoucherJob("FrmTolid", 1510, 1501);
+
+        [Fact]
+        public void ProductionReturnSavesItsRowsEditsAndDeletesAndRefusesOneWithoutItsStock() => VoucherJob("FrmTolid_Barghasht", 1511, 1502);
     }
 }
