@@ -1,3 +1,5 @@
+// The members that frmBaseInvVoucher.UpdateVoucherNo calls and no part holds; VoucherController and
+// MasterBase below are a plain stand-in for the general-ledger voucher layer, which no part holds.
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
