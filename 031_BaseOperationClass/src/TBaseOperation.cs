@@ -364,10 +364,13 @@ namespace BaseOperationClass
 
         /// <summary>
         /// The SQL text for a filter's field: the pseudo names that forms use, a field of this
-        /// operation by its grid name, or the name as it is.
+        /// operation by its grid name (@Name, a procedure parameter's name, is field Name), or the
+        /// name as it is.
         /// </summary>
         protected virtual string FilterExpression(string Name)
         {
+            if (Name != null && Name.StartsWith("@") && GetFieldInfo(Name.Substring(1)) != null)
+                Name = Name.Substring(1);
             if (string.Equals(Name, "OneIDforshow", StringComparison.OrdinalIgnoreCase) && KeyField != null)
                 return KeyField.SelectExpression;
             if (string.Equals(Name, "No_Load", StringComparison.OrdinalIgnoreCase))
