@@ -409,6 +409,8 @@ namespace BaseF2
         /// <param name="e">Args</param>
         protected virtual void FTextLeave(object sender, EventArgs e)
         {
+            // A control left while the form closes (its operation is already released) has nothing to mark.
+            if (_FormClosing) return;
             List<BaseOperationClass.TBaseOperation.FieldInfo> lst = _operationclass.GetControlFieldInfos(sender as Control);
             if (lst != null)
             {
