@@ -264,10 +264,11 @@ namespace BaseOperationClass.InvVoucher
                 + " and d.ServiceGoodsID in (" + ids + ") group by d.ServiceGoodsID, " + stock, values.ToArray());
         }
 
-        /// <summary>The rows that were made from row ADetailId (whose ReferId it is).</summary>
+        /// <summary>The analysis of row ADetailId: the parts of its goods (ProdProductionChart), each with its size times the row's quantity.</summary>
         public DataTable GetDetailAnalyze(long SessionId, int ADetailId)
         {
-            return Detail.SelectRows(SessionId, null, "InvVoucherDetail.ReferId = @x0", ADetailId);
+            return OpenQuery(SessionId, "select c.SubServiceGoodsId as ServiceGoodsID, c.Size * d.Quantity as Quantity from InvVoucherDetail d"
+                + " inner join ProdProductionChart c on (c.ServiceGoodsId = d.ServiceGoodsID) where d.VoucherDetailId = @p0", ADetailId);
         }
 
         /// <summary>The update that saves header AHeaderId again, so that its cost shares are worked out anew.</summary>
