@@ -131,6 +131,9 @@ GO
 INSERT INTO dbo.ComVoucherType (VoucherTypeID, CustomText, SystemId, VoucherTypeDesc, InOutType, AccMode, IsConsumeCenter, PricingInVoucher) VALUES (1502, N'حواله', 15, N'حواله انبار', 2, 0, 0, 0)
 GO
 
+INSERT INTO dbo.ComVoucherType (VoucherTypeID, CustomText, SystemId, VoucherTypeDesc, InOutType, AccMode, IsConsumeCenter, PricingInVoucher) VALUES (3000, N'مصرف', 15, N'حواله مصرف', 2, 0, 0, 0)
+GO
+
 INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategoryId) VALUES (1503, N'InvF.FrmHavale', N'InvF.dll', N'حواله انبار', 15)
 GO
 

@@ -162,10 +162,10 @@ namespace InvF
                     var DtCl = dt.Columns.OfType<DataColumn>().Where(a => dt1.Columns.Contains(a.ColumnName)).Select(a => a.ColumnName).ToList();
                     using (var Sgoods = new ServiceGoods(FData.MiddleLayer))
                     {
-                        // The goods lookup is limited to the distinct Tag2 values of the analysis
-                        // rows. Each row is then matched back by GoodsId.
+                        // The goods lookup is limited to the distinct goods of the analysis rows.
+                        // Each row is then matched back by its goods.
                         var FiltrGoodsList = dt.AsEnumerable()
-                                    .Select(a => a.ToInt("Tag2")).Distinct().ToList();
+                                    .Select(a => a.ToInt("ServiceGoodsID")).Distinct().ToList();
                         DataTable GoodsList = Sgoods.SelectForVouchers(FData.SessionId, null, null, "", 0, false, false, 0, null, null, false, false,FiltrGoodsList);
                         // A null goods list aborts the whole voucher rather than building rows
                         // without goods details.
@@ -183,8 +183,8 @@ namespace InvF
                         {
                             DataRow ndr = dt1.NewRow();
                             var GoodsRec =GoodsListA
-                                .Where(a => a.ToInt("GoodsId") == odr.ToInt("GoodsId")).FirstOrDefault();
-                            // A row whose GoodsId is not in the goods list keeps only the analysis
+                                .Where(a => a.ToInt("ServiceGoodsID") == odr.ToInt("ServiceGoodsID")).FirstOrDefault();
+                            // A row whose goods is not in the goods list keeps only the analysis
                             // columns; the goods columns stay at their defaults.
                             if(GoodsRec!=null)
                             foreach (var cl in GoodsListCl)
@@ -202,11 +202,11 @@ namespace InvF
                     var h = new FrmHavale(FData, dt1, DetailRow[_Main.Detail.VoucherDetailId.GridFieldName].ToInt());
                     FData.SetParentForm(h.Handle.ToInt32());
 
-                    // The production line's voucher type (Tag1) decides the issue voucher type:
+                    // The production voucher's type (VoucherTypeID) decides the issue voucher type:
                     // 2000, 2004 and 2006 map to 3000, 2001 to 3001, 2002, 2005 and 2007 to 3002,
-                    // 2003 to 3003. Any other value, including a missing Tag1 read as 0, falls
+                    // 2003 to 3003. Any other value, including an empty type read as 0, falls
                     // back to 3000.
-                    var vtid = MasterRow["Tag1"].ToInt(0);
+                    var vtid = MasterRow["VoucherTypeID"].ToInt(0);
                     if(vtid.ExistIN(2000,2004,2006))
                         vtid = 3000;
                     else if(vtid==2001)
@@ -219,12 +219,12 @@ namespace InvF
                         vtid = 3000;
                     // If the mapped type is not among the common voucher types, the voucher name
                     // header is left empty.
-                    var dr = FData.MiddleLayer.ComVoucherType.AsEnumerable().Where(a => a.ToInt("VoucherId") == vtid).FirstOrDefault();
+                    var dr = FData.MiddleLayer.ComVoucherType.AsEnumerable().Where(a => a.ToInt("VoucherTypeID") == vtid).FirstOrDefault();
                     List<NameValue> nv = new List<NameValue>();
                     nv.Add(new NameValue("T1", this.txtVoucherNumber.Text));
                     nv.Add(new NameValue("Date1", this.dpVoucherDate.Text));
                     nv.Add(new NameValue("J1", vtid));
-                    nv.Add(new NameValue("T2", dr == null ? "" : dr["VoucherName"].ToStringDBNULL()));
+                    nv.Add(new NameValue("T2", dr == null ? "" : dr["VoucherTypeDesc"].ToStringDBNULL()));
                     // The header values are set only after Show. The same order is kept here.
                     h.Show();
                     h.SetHeaderFromList(nv);

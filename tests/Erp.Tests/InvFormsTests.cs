@@ -235,10 +235,10 @@ namespace Erp.Tests
 
         /// <summary>
         /// A voucher form's job: a voucher of type VoucherTypeId without its stock is refused; with it,
-        /// it is saved with its row, its row's quantity edited, and deleted from the list after the
-        /// confirmation (the one box).
+        /// it is saved with its row, its row's quantity edited, chosen in the list (where Saved runs on
+        /// it) and deleted from there after the confirmation (the one box).
         /// </summary>
-        void VoucherJob(string FormName, int FormId, int VoucherTypeId)
+        void VoucherJob(string FormName, int FormId, int VoucherTypeId, Action<TData, Form> Saved = null)
         {
             Open(FormName, FormId, (data, form, boxes) =>
             {
@@ -268,6 +268,7 @@ namespace Erp.Tests
                 tabs.SelectedTab = tabs.TabPages[1];
                 Application.DoEvents();
                 Field<CustomGrid>(form, "GridTop").selectRow("VoucherHeaderId", Column(data, "SELECT VoucherHeaderId FROM InvVoucherHeader")[0].ToInt(0));
+                Saved?.Invoke(data, form);
                 Command(form, "btnDelete");
                 Assert.Single(boxes);
                 Assert.Empty(Column(data, "SELECT VoucherHeaderId FROM InvVoucherHeader UNION ALL SELECT VoucherDetailId FROM InvVoucherDetail"));
@@ -290,7 +291,18 @@ namespace Erp.Tests
         public void IssueReturnSavesItsRowsEditsAndDeletesAndRefusesOneWithoutItsStock() => VoucherJob("FrmHavale_Barghasht", 1504, 1501);
 
         [Fact]
-        public void ProductionSavesItsRowsEditsAndDeletesAndRefusesOneWithoutItsStock() => VoucherJob("FrmTolid", 1510, 1501);
+        public void ProductionSavesItsRowsEditsAndDeletesAndRefusesOneWithoutItsStockAndOpensTheConsumptionOfItsRow() => VoucherJob("FrmTolid", 1510, 1501, (data, form) =>
+        {
+            // Goods 1 is made of three of goods 2: the saved row of seven asks for 21.
+            Column(data, "INSERT INTO ProdProductionChart (ServiceGoodsId, SubServiceGoodsId, Size) VALUES (1, 2, 3)");
+            Field<MenuStringGrid>(form, "menuStringGrid1").MenuItem_Click(Field<CustomToolStripMenuItem>(form, "mnuConsumVoucher"), EventArgs.Empty);
+            Application.DoEvents();
+            var issue = Application.OpenForms.OfType<InvF.FrmHavale>().Single();
+            Assert.Equal(new[] { "2 21" }, ((DataTable)Field<StringGridEX>(issue, "DetailGrid").stringGrid.DataSource).Rows.Cast<DataRow>().Select(r => r["ServiceGoodsID"] + " " + r["Quantity"].ToInt(0)).ToArray());
+            Assert.Equal(3000, Field<SearchBox>(issue, "sbVoucherType").KeyValue.ToInt(0));
+            issue.Close();
+            Column(data, "DELETE FROM ProdProductionChart");
+        });
 
         [Fact]
         public void ProductionReturnSavesItsRowsEditsAndDeletesAndRefusesOneWithoutItsStock() => VoucherJob("FrmTolid_Barghasht", 1511, 1502);
