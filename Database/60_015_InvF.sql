@@ -131,6 +131,9 @@ GO
 INSERT INTO dbo.ComVoucherType (VoucherTypeID, CustomText, SystemId, VoucherTypeDesc, InOutType, AccMode, IsConsumeCenter, PricingInVoucher) VALUES (1502, N'حواله', 15, N'حواله انبار', 2, 0, 0, 0)
 GO
 
+INSERT INTO dbo.ComVoucherType (VoucherTypeID, CustomText, SystemId, VoucherTypeDesc, InOutType, AccMode, IsConsumeCenter, PricingInVoucher) VALUES (3000, N'مصرف', 15, N'حواله مصرف', 2, 0, 0, 0)
+GO
+
 INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategoryId) VALUES (1503, N'InvF.FrmHavale', N'InvF.dll', N'حواله انبار', 15)
 GO
 
@@ -159,6 +162,12 @@ INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategory
 GO
 
 INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 1506, 1, 1, 1, 1, 1, 1)
+GO
+
+INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategoryId) VALUES (1510, N'InvF.FrmTolid', N'InvF.dll', N'رسید تولید', 15)
+GO
+
+INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 1510, 1, 1, 1, 1, 1, 1)
 GO
 
 INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategoryId) VALUES (1511, N'InvF.FrmTolid_Barghasht', N'InvF.dll', N'برگشت تولید', 15)
