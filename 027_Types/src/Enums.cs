@@ -76,4 +76,10 @@ namespace Types
         utOperator,
         utSuperViser
     }
+
+    /// <summary>The forms that a search ends on (TMethodInfo.EndFormType).</summary>
+    public static class ConstMetod
+    {
+        public enum EndFormType { TFMainCategory }
+    }
 }

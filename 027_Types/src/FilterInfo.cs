@@ -10,6 +10,15 @@ namespace Types
         public string FilterName { get; set; }
         public List<object> Values { get; set; }
         public eOperationType OperationType { get; set; }
+        /// <summary>The field compared: the filter's name.</summary>
+        public string Left { get { return FilterName; } set { FilterName = value; } }
+        /// <summary>The value compared with: the filter's one value.</summary>
+        public object Right { get { return Values != null && Values.Count > 0 ? Values[0] : null; } set { Values = new List<object> { value }; } }
+        public eOperationType Operation { get { return OperationType; } set { OperationType = value; } }
+        /// <summary>With IgnoreCompare, an empty value leaves the filter out.</summary>
+        public eEmptyOperationType EmptyOperation { get; set; }
+        /// <summary>The group the caller puts the filter in; all filters are joined by AND.</summary>
+        public int FilterGroup { get; set; }
 
         public enum eFilterOperationType
         {

@@ -158,4 +158,10 @@ namespace BaseOperationClass
             }
         }
     }
+
+    /// <summary>The kinds of request that a search's method info makes (TMethodInfo.RequestType).</summary>
+    public static class EngTBaseOperation
+    {
+        public enum MethodRequestType { Request_OnDataSelect }
+    }
 }

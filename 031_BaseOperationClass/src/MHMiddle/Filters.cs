@@ -42,6 +42,19 @@ namespace MHMiddle
             return ((IEnumerable)Value).Cast<object>().ToList();
         }
 
+        /// <summary>The manual filter of Field, added (with no value yet) when there is none.</summary>
+        public FilterInfo this[object Field]
+        {
+            get
+            {
+                string name = NameOf(Field);
+                FilterInfo f = FManualFilters.FirstOrDefault(x => x.FilterName == name);
+                if (f == null)
+                    FManualFilters.Add(f = new FilterInfo { FilterName = name, Values = new List<object>(), OperationType = FilterInfo.eOperationType.Equal });
+                return f;
+            }
+        }
+
         public void AddManualFilters(object Field, object Value, FilterInfo.eOperationType OperationType)
         {
             FManualFilters.Add(new FilterInfo { FilterName = NameOf(Field), Values = ValuesOf(Value), OperationType = OperationType });
@@ -163,6 +176,8 @@ namespace MHMiddle
             var parts = new List<string>();
             foreach (FilterInfo f in All)
             {
+                if (f.EmptyOperation == FilterInfo.eEmptyOperationType.IgnoreCompare && Convert.ToString(f.Right) == "")
+                    continue;
                 string c = Condition(Expression == null ? f.FilterName : Expression(f.FilterName), OperatorOf(f.OperationType), f.Values ?? new List<object>(), AddValue);
                 if (!string.IsNullOrEmpty(c))
                     parts.Add("(" + c + ")");
