@@ -294,3 +294,61 @@ INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategory
 GO
 INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 812, 1, 1, 1, 1, 1, 1)
 GO
+
+-- The customer relations information form (CrmF.frmCrmInfo, form 783 as its reminders name it):
+-- the records (CrmInfo), their follows, referrals and the works done about them.
+CREATE TABLE dbo.CrmInfo (
+    CrmInfoId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    VoucherDate nvarchar(10) NULL,
+    VoucherDesc nvarchar(400) NULL,
+    GeneralRequirementDesc nvarchar(400) NULL,
+    CompanyId int NULL,
+    ContactID int NULL,
+    AcquaintanceMethodId int NULL,
+    CallerName nvarchar(200) NULL,
+    Guild nvarchar(200) NULL,
+    CurrentSoftware nvarchar(200) NULL,
+    WorkTypeId int NULL,
+    AppointmentId int NULL
+)
+GO
+
+CREATE TABLE dbo.CrmFollows (
+    FollowId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    CrmInfoId int NOT NULL,
+    FollowDate nvarchar(20) NULL,
+    FollowTime nvarchar(8) NULL,
+    FollowDescr nvarchar(400) NULL,
+    StatusId int NULL,
+    Priority int NULL,
+    IsCallerSellerLoc bit NULL,
+    DependentId int NULL,
+    WorkTypeId int NULL,
+    ScheduleId int NULL
+)
+GO
+
+CREATE TABLE dbo.CrmInfoRefer (
+    InfoReferId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    CrmInfoId int NOT NULL,
+    RecieverId int NULL,
+    PersonId int NULL,
+    ReferDesc nvarchar(400) NULL,
+    CreateDate nvarchar(20) NULL
+)
+GO
+
+CREATE TABLE dbo.AutoWorkFollow (
+    WorkFollowId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    WorkDesc nvarchar(400) NULL,
+    State int NULL,
+    CreateUserId int NULL,
+    TableId int NULL,
+    RecordId int NULL
+)
+GO
+
+INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategoryId) VALUES (783, N'CrmF.frmCrmInfo', N'CrmF.dll', N'اطلاعات ارتباط با مشتری', 8)
+GO
+INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 783, 1, 1, 1, 1, 1, 1)
+GO

@@ -286,5 +286,31 @@ namespace Erp.Tests
                 form.Dispose();
             });
         }
+    
+        [Fact]
+        public void InformationSavesANewCompanysRecordWithItsContactAndRefusesOneWithoutCompany()
+        {
+            const string Clean = "DELETE FROM CrmInfo; DELETE FROM ComContact WHERE Phone = N'021-5'; DELETE FROM PersonCompnay WHERE PersonFName = N'Acme'";
+            Open(783, "frmCrmInfo", Clean, (data, form, boxes) =>
+            {
+                Assert.Empty(boxes);
+                Ui.Click(form, "btnBaseNew");
+                Field<Control>(form, "voucherDescEdit").Text = "first call";
+                Ui.Click(form, "btnBaseSave");
+                Assert.Equal(new[] { "نام شرکت را انتخاب نمائید" }, boxes);
+                Assert.Empty(Rows(data, "SELECT CrmInfoId FROM CrmInfo"));
+                boxes.Clear();
+
+                Field<SearchBox>(form, "CompanySearch").Desc1Value = "Acme";
+                Field<Control>(form, "PhoneEdit").Text = "021-5";
+                Field<Control>(form, "AddressEdit").Text = "Tehran";
+                // The saved record is then shown through a column whose name is a hidden string (21830): the form stops there.
+                System.ArgumentException stop = Assert.Throws<System.ArgumentException>(() => Ui.Click(form, "btnBaseSave"));
+                Assert.Contains("21830", stop.Message);
+                Assert.Empty(boxes);
+                Assert.Equal(new[] { "first call|Acme|Tehran|021-5" }, Rows(data, "SELECT I.VoucherDesc, P.PersonFName, C.Address, C.Phone FROM CrmInfo I JOIN PersonCompnay P ON P.PersonId = I.CompanyId JOIN ComContact C ON C.ContactID = I.ContactID AND C.PersonID = P.PersonId"));
+                Rows(data, Clean);
+            });
+        }
     }
 }

@@ -17,6 +17,7 @@ using BaseOperationClass.System;
 using BaseOperationClass.Auto;
 using BaseOperationClass.SaleVoucher;
 using Janus.Windows.UI.CommandBars;
+using InheritableBoolean = Janus.Windows.UI.InheritableBoolean;
 
 namespace CrmF
 {
@@ -59,7 +60,7 @@ namespace CrmF
             }
             else if ((MainTabs.SelectedTab == referTabPage))
             {
-                ShowReferGrid(MainGrid.GetCurrentRow());
+                ShowFactorGrid(MainGrid.GetCurrentRow());
             }
             else if ((MainTabs.SelectedTab == attachmentTabPage))
             {
@@ -78,7 +79,7 @@ namespace CrmF
                 Control contactParent;
                 Control contactPageControl = contactPage;
                 // Same reparenting as the follow-up tab, but the grid is then bound to
-                // contactOperation instead of followOperation.
+                // contactOperation instead of OpFollow.
                 contactGrid.Parent = contactPage;
                 contactAction.Parent = contactParent = contactPageControl;
                 contactConfirm.Parent = contactParent;
@@ -155,19 +156,19 @@ namespace CrmF
         {
             // From here on, save, delete and refresh act on follow-up records until another tab
             // replaces FOperationClass.
-            FOperationClass = followOperation;
+            FOperationClass = OpFollow;
             ActiveMethodInfo = new TBaseOperation.TMethodInfo(FData.MiddleLayer);
             ActiveMethodInfo.Filters.AddManualFilters(StringTable.U4vtCF2Exn(23378), row == null ? null : row[CrmInfo.CrmInfoId.GridFieldName], FilterInfo.eOperationType.eoEqual);
-            if (followOperation.MainShow(FData.SessionId, ActiveMethodInfo) == null)
+            if (OpFollow.MainShow(FData.SessionId, ActiveMethodInfo) == null)
             {
                 FData.MiddleLayer.MessageCenter.ShowMessageError(StringTable.U4vtCF2Exn(23400), null);
                 return false;
             }
             string input = "";
-            followOperation.SetDataGrid1(FollowGrid, _arrInfoColumnValue, ref input, null);
+            OpFollow.SetDataGrid1(FollowGrid, _arrInfoColumnValue, ref input, null);
             // A zero key after loading means the customer has no follow-ups yet, so the form opens
             // blank for a new entry.
-            if (followOperation.GetKeyValue() == 0)
+            if (OpFollow.GetKeyValue() == 0)
             {
                 SetNewMode(true);
             }
@@ -205,7 +206,7 @@ namespace CrmF
             
             // In view mode, cancel reloads the list after the user confirms instead of restoring a
             // record, and rebinding is switched on so the controls follow the reloaded rows.
-            if (FFormStat == TFormStat.View)
+            if (FFormStat == TFormStat.fsEdit)
             {
                 if (FData.MiddleLayer.MessageCenter.ShowMessage(StringTable.U4vtCF2Exn(23664), new[] { StringTable.U4vtCF2Exn(23734), StringTable.U4vtCF2Exn(23744) }) == 1)
                 {
@@ -262,7 +263,7 @@ namespace CrmF
                     // grid, so it does not fire for each intermediate row. It is then reattached
                     // and called once for the current row.
                     PersonGrid.CurrentRowChanged -= DisplayPersonDetails;
-                    if (!followOperation.SetDataGrid1(FollowGrid, null, ref str, null))
+                    if (!OpFollow.SetDataGrid1(FollowGrid, null, ref str, null))
                     {
                         FData.MiddleLayer.MessageCenter.ShowMessage(str);
                     }
@@ -402,7 +403,7 @@ namespace CrmF
                         ShowRowDetails(MainGrid.GetCurrentRow());
                         // Outside browse mode, reloading clears the change flag, so the freshly
                         // shown row does not count as an edit.
-                        if (FFormStat != TFormStat.Browse)
+                        if (FFormStat != TFormStat.fsEdit)
                         {
                             IsChangedFieldValue = false;
                         }
@@ -434,19 +435,19 @@ namespace CrmF
             if ((MainTabs.SelectedTab == gridTabPage))
             {
                 // Combo items are looked up using the row's status and priority values.
-                statusComboBox.SelectedItem = (row == null ? null : statusComboBox.Items[row[followOperation.StatusId.GridFieldName]]);
-                priorityComboBox.SelectedItem = (row == null ? null : priorityComboBox.Items[row[followOperation.Priority.GridFieldName]]);
+                statusComboBox.SelectedItem = (row == null ? null : statusComboBox.Items[row[OpFollow.StatusId.GridFieldName]]);
+                priorityComboBox.SelectedItem = (row == null ? null : priorityComboBox.Items[row[OpFollow.Priority.GridFieldName]]);
             }
             if (row != null)
             {
                 radioOptionFive.Checked = !callerSellerRadio.Checked;
                 IsChangedFieldValue = false;
-                if (row[followOperation.ScheduleId.GridFieldName].ToInt(0) > 0)
+                if (row[OpFollow.ScheduleId.GridFieldName].ToInt(0) > 0)
                 {
                     // A scheduled follow-up shows one of two labels depending on IsEnable. The
                     // image index is IsEnable converted to 0 or 1.
-                    actionButton.Text = row[followOperation.IsEnable.GridFieldName].ToBoolDBNULL(false) ? StringTable.U4vtCF2Exn(23956) : StringTable.U4vtCF2Exn(23944);
-                    actionButton.ImageIndex = row[followOperation.IsEnable.GridFieldName].ToInt(0);
+                    actionButton.Text = row[OpFollow.IsEnable.GridFieldName].ToBoolDBNULL(false) ? StringTable.U4vtCF2Exn(23956) : StringTable.U4vtCF2Exn(23944);
+                    actionButton.ImageIndex = row[OpFollow.IsEnable.GridFieldName].ToInt(0);
                 }
                 else
                 {

@@ -5,8 +5,6 @@ using System.Windows.Forms;
 using BaseOperationClass;
 using Types;
 using Janus.Windows.GridEX;
-using MessageClass;
-using Sql;
 using DataApp;
 using BaseOperationClass.Crm;
 using BaseOperationClass.Common;
@@ -237,18 +235,18 @@ namespace CrmF
             #endregion
             else if (e.Command == ShowReferCommand)
             {
-                DataRow referRow = GetActiveGrid().GetCurrentRow(false);
+                DataRow referRow = GetActiveDetailGrid().GetCurrentRow(false);
                 // The refer form opens only when the active grid's table has both columns;
                 // otherwise the command does nothing.
                 if (referRow.Table.Columns.Contains(ResourceStrings.StringTable.U4vtCF2Exn(22524)) && referRow.Table.Columns.Contains(ResourceStrings.StringTable.U4vtCF2Exn(22554)))
                 {
                     DataTable selectedIds = FData.SelectedIds;
-                    List<DataRow> selectedRows = GetActiveGrid().GetSelectedDataRow();
+                    List<DataRow> selectedRows = GetActiveDetailGrid().GetSelectedDataRow();
                     // With nothing selected, the current row is used, so the refer form always
                     // receives at least one id.
                     if (selectedRows.Count <= 0)
                     {
-                        selectedRows.Add(GetActiveGrid().GetCurrentRow(false));
+                        selectedRows.Add(GetActiveDetailGrid().GetCurrentRow(false));
                     }
                     foreach (DataRow selectedRow in selectedRows)
                     {
@@ -322,7 +320,7 @@ namespace CrmF
                     DataRow followRow = FollowGrid.GetCurrentRow(false);
                     FData.CreateForm(ResourceStrings.StringTable.U4vtCF2Exn(22908), ResourceStrings.StringTable.U4vtCF2Exn(22930),
                         ResourceStrings.StringTable.U4vtCF2Exn(22974), 0, false, null, null, null, true, false,
-                        FData, CurrentRow[CrmInfo.CompanyId.GridFieldName], followRow != null ? followRow[_crmFollow.FollowDate.GridFieldName].ToStringDBNULL() : "");
+                        FData, CurrentRow[CrmInfo.CompanyId.GridFieldName], followRow != null ? followRow[OpFollow.FollowDate.GridFieldName].ToStringDBNULL() : "");
                 }
             }
             else if (e.Command == ViewCustomerCommand)

@@ -40,7 +40,7 @@ namespace CrmF
                     else
                         MainTabs.SelectedTab = contactTabPage;
 
-                    FollowGrid.selectRow(MainTabs.SelectedTab == gridTabPage ? CrmInfoFollowList.FollowId.GridFieldName : CrmInfoWork.InfoReferId.GridFieldName, _DetailId);
+                    FollowGrid.selectRow(MainTabs.SelectedTab == gridTabPage ? OpFollow.FollowId.GridFieldName : OpCrmInfoRefer.InfoReferId.GridFieldName, _DetailId);
                 }
             }
             else
@@ -130,14 +130,14 @@ namespace CrmF
             if (b.Action == CustomControls.SelectColumnSettingItemEventArgs.eAction.SetColumn)
             {
                 string Msg = string.Empty;
-                if (!GetSelectedVoucher().SetDataGrid1(GetVoucherGrid(), null, ref Msg, null))
+                if (!GetSelectedVoucher().SetDataGrid1(GetActiveDetailGrid(), null, ref Msg, null))
                 {
                     FData.MiddleLayer.MessageCenter.ShowMessage(Msg, false); return;
                 }
             }
             else if (b.Action == CustomControls.SelectColumnSettingItemEventArgs.eAction.SaveColumn)
             {
-                FindGridAndSaveColumn(GetVoucherGrid());
+                FindGridAndSaveColumn(GetActiveDetailGrid());
             }
         }
         #endregion
@@ -145,7 +145,7 @@ namespace CrmF
         #region  <   T H E   M E T H O D S   >
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        private BaseOperationClass.SaleVoucher.SaleVoucher GetSelectedVoucher()
+        private TBaseOperation GetSelectedVoucher()
         {
             // The proforma and contract tabs map to their own vouchers. Every other tab, including
             // non-voucher tabs, falls back to FactorVoucher.
@@ -218,8 +218,8 @@ namespace CrmF
             {
                 if (MainTabs.SelectedTab == contactTabPage)
                 {
-                    RecieverId = FollowGrid.GetCurrentRow(false)[CrmInfoWork.RecieverId.GridFieldName].ToInt();
-                    PersonId = FollowGrid.GetCurrentRow(false)[CrmInfoWork.PersonId.GridFieldName].ToInt();
+                    RecieverId = FollowGrid.GetCurrentRow(false)[OpCrmInfoRefer.RecieverId.GridFieldName].ToInt();
+                    PersonId = FollowGrid.GetCurrentRow(false)[OpCrmInfoRefer.PersonId.GridFieldName].ToInt();
                 }
                 _SetEndAlarm(RecieverId, PersonId);
 
@@ -242,15 +242,15 @@ namespace CrmF
                 autoAlarmOperation = new BaseOperationClass.Auto.AutoAlarm(FData.MiddleLayer);
 
             DataRow row = FollowGrid.GetCurrentRow(false);
-            if (row[CrmInfoFollowList.ScheduleId.GridFieldName].ToInt() > 0)
+            if (row[OpFollow.ScheduleId.GridFieldName].ToInt() > 0)
             {
                 if (scheduleOperation == null)
                     scheduleOperation = new BaseOperationClass.Common.ComSchadule(FData.MiddleLayer);
 
-                scheduleOperation.ScheduleId.Value = row[CrmInfoFollowList.ScheduleId.GridFieldName];
+                scheduleOperation.ScheduleId.Value = row[OpFollow.ScheduleId.GridFieldName];
                 // Sends the inverse of the row's current flag, and a null flag counts as false. So
                 // a disabled or unset reminder is enabled and an enabled one is disabled.
-                scheduleOperation.IsEnable.Value = !row[CrmInfoFollowList.IsEnable.GridFieldName].ToBoolDBNULL(false);
+                scheduleOperation.IsEnable.Value = !row[OpFollow.IsEnable.GridFieldName].ToBoolDBNULL(false);
                 if (!scheduleOperation.MainUpdate(FData.SessionId, new List<TBaseOperation.FieldInfo> { scheduleOperation.ScheduleId, scheduleOperation.IsEnable }))
                 {
                     FData.ShowMessageError();
@@ -259,7 +259,7 @@ namespace CrmF
                 {
                     // Mirrors the flip into the grid row only on success. On failure the row keeps
                     // its old value and the button below still shows the old state.
-                    row[CrmInfoFollowList.IsEnable.GridFieldName] = (!row[CrmInfoFollowList.IsEnable.GridFieldName].ToBoolDBNULL(false));
+                    row[OpFollow.IsEnable.GridFieldName] = (!row[OpFollow.IsEnable.GridFieldName].ToBoolDBNULL(false));
                 }
             }
             else
@@ -272,7 +272,7 @@ namespace CrmF
                 // The detail key depends on the active tab. The follow-up tab uses FollowId and
                 // the contact tab uses InfoReferId. OnFormLoad uses the same split when it
                 // reselects a detail row from _DetailId.
-                autoAlarmOperation.DetailId.Value = row[(MainTabs.SelectedTab == gridTabPage ? CrmInfoFollowList.FollowId.GridFieldName : CrmInfoWork.InfoReferId.GridFieldName)];
+                autoAlarmOperation.DetailId.Value = row[(MainTabs.SelectedTab == gridTabPage ? OpFollow.FollowId.GridFieldName : OpCrmInfoRefer.InfoReferId.GridFieldName)];
                 autoAlarmOperation.Message.Value = (MainTabs.SelectedTab == gridTabPage ? followDescEdit.Text : "گزارش فعالیت " + MainGrid.GetCurrentRow(false)[CrmInfo.CompanyName.GridFieldName].ToStringDBNULL());
                 ComScheduleUsers _ComScheduleUsers = new ComScheduleUsers(FData.MiddleLayer);
 
@@ -305,15 +305,15 @@ namespace CrmF
 
                 // Stores the new schedule id on the row, so the next toggle on this row takes the
                 // update branch instead of inserting another schedule.
-                row[CrmInfoFollowList.ScheduleId.GridFieldName] = autoAlarmOperation.ScheduleId.Value;
-                row[CrmInfoFollowList.IsEnable.GridFieldName] = true;
+                row[OpFollow.ScheduleId.GridFieldName] = autoAlarmOperation.ScheduleId.Value;
+                row[OpFollow.IsEnable.GridFieldName] = true;
                 FData.MiddleLayer.MessageCenter.ShowMessage("پیگیری برای موضوع : " + _ComScheduleUsers.ScheduleDesc.Value + " با موفقیت تشکیل گردید", true);
 
             }
             // Button text and image follow the row's flag after either branch. ImageIndex relies
             // on ToInt giving 0 or 1 for the flag.
-            actionButton.Text = (row[CrmInfoFollowList.IsEnable.GridFieldName].ToBoolDBNULL(false) == true ? "غیر فعال" : "فعال");
-            actionButton.ImageIndex = row[CrmInfoFollowList.IsEnable.GridFieldName].ToInt();
+            actionButton.Text = (row[OpFollow.IsEnable.GridFieldName].ToBoolDBNULL(false) == true ? "غیر فعال" : "فعال");
+            actionButton.ImageIndex = row[OpFollow.IsEnable.GridFieldName].ToInt();
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -322,7 +322,7 @@ namespace CrmF
             if (b.Value == null)
                 return;
 
-            if (b.Column.DataMember == CrmInfoFollowList.IsEnable.GridFieldName)
+            if (b.Column.DataMember == OpFollow.IsEnable.GridFieldName)
             {
                 if (b.Value.ToBoolDBNULL(false) == true)
                     b.ImageIndex = 0;
@@ -331,7 +331,7 @@ namespace CrmF
             {
                 // Marks a follow-up date cell whose text equals today's server date. The match is
                 // on exact strings, so the formats must agree.
-                if (("" + b.Value) == MHMiddleTools.Tools.History.MilaTools.ServerDateNow)
+                if (("" + b.Value) == Types.History.MilaTools.ServerDateNow)
                 {
                     b.ImageIndex = 4;
                 }
@@ -341,7 +341,7 @@ namespace CrmF
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void UpdateMultiSelectMode(object a)
         {
-            if (FFormStat == TFormStat.fsStandBy)
+            if (FFormStat == TFormStat.fsNew)
                 userSearch.MultiSelect = true;
             else
                 userSearch.MultiSelect = false;
@@ -467,7 +467,7 @@ namespace CrmF
                 783,
                 Convert.ToInt32(MainGrid.GetCurrentRow(false)[CrmInfo.CrmInfoId.GridFieldName]),
                 followDescEdit.Text,
-                Convert.ToInt32(rowFollow[(MainTabs.SelectedTab == gridTabPage ? CrmInfoFollowList.FollowId.GridFieldName : CrmInfoWork.InfoReferId.GridFieldName)]),
+                Convert.ToInt32(rowFollow[(MainTabs.SelectedTab == gridTabPage ? OpFollow.FollowId.GridFieldName : OpCrmInfoRefer.InfoReferId.GridFieldName)]),
                 followDateEdit.Text + "#" + followTimeEdit.Text
                 });
         }

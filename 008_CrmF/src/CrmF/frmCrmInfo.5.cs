@@ -1988,7 +1988,7 @@ namespace CrmF
 			this.logGrid.TagSaveColumn = "";
 			this.logGrid.VisualFilter = null;
 			this.logGrid.SelectColumnSettingItem += new CustomControls.CustomGrid.OnSelectColumnSettingItem(this.OnDetailColumnSettingAction);
-			this.logGrid.DrawCellImage += new CustomControls.CustomGrid.OnDrawCellImage(this.OnDrawLogCellImage);
+			this.logGrid.DrawCellImage += new CustomControls.CustomGrid.OnDrawCellImage(this.OnDrawLogStateCellImage);
 			// 
 			// commandImages
 			// 

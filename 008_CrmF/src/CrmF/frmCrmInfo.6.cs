@@ -25,7 +25,7 @@ namespace CrmF
         {
             // Passes no method info, so only _SerachBoxPlaceInfo shapes the search. filterStr is
             // ignored here too.
-            return jU4adncyBT.MainShowSelect(FData.SessionId,null,_SerachBoxPlaceInfo);
+            return OpReferencUser.MainShowSelect(FData.SessionId,null,_SerachBoxPlaceInfo);
         }
 
         DataTable Show_Company(string filterStr) 

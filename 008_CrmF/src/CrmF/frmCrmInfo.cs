@@ -51,7 +51,7 @@ namespace CrmF
             var dataRow = MainGrid.GetCurrentRow(false);
             // The grid row is refreshed from storage before the contact fields are refilled, so
             // they show what the follow-up form saved rather than the stale row.
-            CrmInfo.UpdateGridRows(dataRow[CrmInfo.CrmInfoId.GridFieldName].ToInt(), TOperation.TOperationType.Update, FData.SessionId, null);
+            CrmInfo.UpdateGridRows(dataRow[CrmInfo.CrmInfoId.GridFieldName].ToInt(), TOperation.TOperationType.otUpdate, FData.SessionId, null);
             FillContactFields(dataRow);
         }
 
@@ -95,7 +95,7 @@ namespace CrmF
 
                 // Person fields must be set before MainInsert, which reads them from CrmInfo.
                 SetPersonFields(companyId);
-                object Memo = commonInfoOperation.MainTable.AsEnumerable().Select(BuildMemo).FirstOrDefault();
+                object Memo = commonInfoOperation.MainTable.AsEnumerable().Select(GetSaveData).FirstOrDefault();
 
                 re = CrmInfo.MainInsert(SessionId, companyId, currentPersonId, Memo);
                 // A positive result is the new record id; it is passed to SendAutoRalbeto and the
@@ -117,8 +117,8 @@ namespace CrmF
                 // 10 characters so the user can retry without the time being appended twice.
                 followDateEdit.Text = followDateEdit.Text + ResourceStrings.StringTable.GetString(21394) + followTimeEdit.Text;
 
-                followOperation.CrmInfoId.Value = dataRow[CrmInfo.CrmInfoId.GridFieldName];
-                re = followOperation.MainInsert(SessionId, dataRow[ResourceStrings.StringTable.GetString(21400)].ToInt(), statusComboBox.SelectedValue.ToInt());
+                OpFollow.CrmInfoId.Value = dataRow[CrmInfo.CrmInfoId.GridFieldName];
+                re = OpFollow.MainInsert(SessionId, dataRow[ResourceStrings.StringTable.GetString(21400)].ToInt(), statusComboBox.SelectedValue.ToInt());
                 if (re > 0)
                 {
                     actionButton.Enabled = true;
@@ -146,7 +146,7 @@ namespace CrmF
                 {
                     foreach (DataRow item in userSearch.GetSelectRows().Rows)
                     {
-                        Memolst.Add(new object[] { item[userPersonOperation.UserId.GridFieldName], item[userPersonOperation.PersonId.GridFieldName] });
+                        Memolst.Add(new object[] { item[OpReferencUser.UserId.GridFieldName], item[OpReferencUser.PersonId.GridFieldName] });
                     }
                 }
                 else
@@ -154,15 +154,15 @@ namespace CrmF
                     Memolst.Add(new object[] { userSearch.KeyValue.ToInt(), userSearch.Tag.ToInt() });
                 }
 
-                receiverOperation.CrmInfoId.Value = dataRow[CrmInfo.CrmInfoId.GridFieldName];
-                // Each entry is a pair of user id then person id, the same order NotifyReceiver
+                OpCrmInfoRefer.CrmInfoId.Value = dataRow[CrmInfo.CrmInfoId.GridFieldName];
+                // Each entry is a pair of user id then person id, the same order _SetEndAlarm
                 // reads back by index.
-                re = receiverOperation.MainInsert(FData.SessionId, Memolst.Select(x => (object)x).ToList());
+                re = OpCrmInfoRefer.MainInsert(FData.SessionId, Memolst.Select(x => (object)x).ToList());
                 if (re > 0)
                 {
                     foreach (var item in Memolst)
                     {
-                        NotifyReceiver(item[0].ToInt(), item[1].ToInt());
+                        _SetEndAlarm(item[0].ToInt(), item[1].ToInt());
                     }
                 }
 
@@ -189,10 +189,10 @@ namespace CrmF
             // The radio options and reselection only run when the row's stored status differs from
             // the current follow-up's status; combo values 0 to 3 map in reverse order to options
             // four to one, and other values leave the radios unchanged.
-            if (row[ResourceStrings.StringTable.GetString(21424)].ToInt() != lastFollowRow[followOperation.StatusId.GridFieldName].ToInt())
+            if (row[ResourceStrings.StringTable.GetString(21424)].ToInt() != lastFollowRow[OpFollow.StatusId.GridFieldName].ToInt())
             {
                 object infoId = row[CrmInfo.CrmInfoId.GridFieldName];
-                object followId = lastFollowRow[followOperation.FollowId.GridFieldName];
+                object followId = lastFollowRow[OpFollow.FollowId.GridFieldName];
 
                 switch (statusComboBox.SelectedValue.ToInt())
                 {
@@ -215,15 +215,15 @@ namespace CrmF
                 // Both grids are reselected by id because reloading can move the current row; the
                 // rows are then fetched again below.
                 MainGrid.selectRow(CrmInfo.CrmInfoId.GridFieldName, infoId);
-                FollowGrid.selectRow(followOperation.FollowId.GridFieldName, followId);
+                FollowGrid.selectRow(OpFollow.FollowId.GridFieldName, followId);
             }
 
             row = MainGrid.GetCurrentRow(false);
             lastFollowRow = FollowGrid.GetCurrentRow(false);
             // Example: a date and time read as the two parts joined by the resource separator,
             // mirroring how the date field is combined before saving.
-            row[CrmInfo.LastFollowDate.GridFieldName] = lastFollowRow[followOperation.FollowDate.GridFieldName].ToStringDBNULL() + ResourceStrings.StringTable.GetString(21452) + lastFollowRow[followOperation.FollowTime.GridFieldName].ToStringDBNULL();
-            row[CrmInfo.LastFollowDescr.GridFieldName] = lastFollowRow[followOperation.FollowDescr.GridFieldName];
+            row[CrmInfo.LastFollowDate.GridFieldName] = lastFollowRow[OpFollow.FollowDate.GridFieldName].ToStringDBNULL() + ResourceStrings.StringTable.GetString(21452) + lastFollowRow[OpFollow.FollowTime.GridFieldName].ToStringDBNULL();
+            row[CrmInfo.LastFollowDescr.GridFieldName] = lastFollowRow[OpFollow.FollowDescr.GridFieldName];
         }
 
         override protected bool DoUpdate(long SessionId)
@@ -252,7 +252,7 @@ namespace CrmF
                 // Same date plus separator plus time combination as on insert; here it is not
                 // trimmed back on failure.
                 followDateEdit.Text = followDateEdit.Text + ResourceStrings.StringTable.GetString(21458) + followTimeEdit.Text;
-                isResult = followOperation.MainUpdate(SessionId, dataRow[ResourceStrings.StringTable.GetString(21464)].ToInt(), statusComboBox.SelectedValue.ToInt());
+                isResult = OpFollow.MainUpdate(SessionId, dataRow[ResourceStrings.StringTable.GetString(21464)].ToInt(), statusComboBox.SelectedValue.ToInt());
 
                 if (isResult)
                 {
@@ -261,9 +261,9 @@ namespace CrmF
             }
             else if (MainTabs.SelectedTab == contactTabPage)
             {
-                receiverOperation.RecieverId.Value = userSearch.KeyValue;
+                OpCrmInfoRefer.RecieverId.Value = userSearch.KeyValue;
 
-                return receiverOperation.MainUpdate(SessionId);
+                return OpCrmInfoRefer.MainUpdate(SessionId);
             }
 
             return isResult;
@@ -480,7 +480,7 @@ namespace CrmF
             }
             else if (MainTabs.SelectedTab == referTabPage)
             {
-                ShowReferGrid(row);
+                ShowFactorGrid(row);
             }
             else if (MainTabs.SelectedTab == attachmentTabPage)
             {

@@ -9,7 +9,7 @@ using CustomControls.Ralbeto;
 using Types;
 using CustomControls;
 
-namespace CrmForms
+namespace CrmF
 {
     public partial class frmCrmInfo : frmBasicSimple
     {

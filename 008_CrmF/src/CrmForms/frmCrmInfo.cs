@@ -15,7 +15,7 @@ using System.Data;
 using BaseOperationClass.System;
 
 
-namespace CrmForms
+namespace CrmF
 {
     public partial class frmCrmInfo : BaseF2.frmBasicSimple
     {
@@ -154,7 +154,7 @@ namespace CrmForms
         Janus.Windows.UI.Tab.UITabPage attachmentTabPage;
         CustomGrid attachmentGrid;
         Janus.Windows.EditControls.UIButton confirmButton;
-        SearchBox workTypeSearch;
+        SearchBox statusSearch;
         Janus.Windows.UI.CommandBars.UICommand eleventhCommand;
         Janus.Windows.UI.CommandBars.UICommand FollowUpCommand;
         Janus.Windows.UI.CommandBars.UICommand thirteenthCommand;
@@ -303,7 +303,7 @@ namespace CrmForms
             // The filter info is created once and reused on every lookup, so each call clears the
             // previous filters first; without the Clear the PersonId filter and the manual filters
             // would pile up across searches.
-            dependentSearch.MethodGetData = delegate
+            dependentSearch.MethodGetData = delegate(string filterStr)
             {
                 filterMethodInfo.Filters.Clear();
                 filterMethodInfo.FKeyField = this.dependentOperation.DependentId;
@@ -353,7 +353,7 @@ namespace CrmForms
                 filterMethodInfo.EndFormType = Types.ConstMetod.EndFormType.TFMainCategory;
                 filterMethodInfo.ReturnValues.AddRange(i2);
                 filterMethodInfo.RequestType = BaseOperationClass.EngTBaseOperation.MethodRequestType.Request_OnDataSelect;
-                return filterMethodInfo;
+                return dependentOperation.MainShow(FData.SessionId, filterMethodInfo);
             };
             dependentSearch.SetDataGrid = new SearchBox.OnSetDataGrid(dependentOperation.SetDataGrid1);
             dependentSearch.KeyFieldName = dependentOperation.KeyFieldName;
@@ -362,17 +362,17 @@ namespace CrmForms
 
                        
 
-            this.FOperationClass.AddRealation(this.OpFollow.WorkTypeId, this.workTypeSearch, "WorkTypeId");
-            this.FOperationClass.AddRealation(this.OpFollow.WorkTypeDesc, this.workTypeSearch, "FollowTypeDescr");
+            this.FOperationClass.AddRealation(this.OpFollow.WorkTypeId, this.statusSearch, "WorkTypeId");
+            this.FOperationClass.AddRealation(this.OpFollow.WorkTypeDesc, this.statusSearch, "FollowTypeDescr");
 
-            // The work-type list is loaded up front with the session, before workTypeSearch is
+            // The work-type list is loaded up front with the session, before statusSearch is
             // wired to read from it.
             commonInfoOperation.MainShow(FData.SessionId);
 
-            workTypeSearch.MethodGetData = LoadMainTable;
-            workTypeSearch.SetDataGrid = new SearchBox.OnSetDataGrid(commonInfoOperation.SetDataGrid1);
-            workTypeSearch.KeyFieldName = commonInfoOperation.KeyFieldName;
-            workTypeSearch.Desc1FieldName = commonInfoOperation.CommonDesc.GridFieldName;
+            statusSearch.MethodGetData = LoadMainTable;
+            statusSearch.SetDataGrid = new SearchBox.OnSetDataGrid(commonInfoOperation.SetDataGrid1);
+            statusSearch.KeyFieldName = commonInfoOperation.KeyFieldName;
+            statusSearch.Desc1FieldName = commonInfoOperation.CommonDesc.GridFieldName;
 
             MainGrid.gridMain.RowDoubleClick += OpenFollowUpForm;
             
@@ -397,7 +397,7 @@ namespace CrmForms
             FOperationClass.AddRealation(this.CrmInfo.VoucherDesc, this.voucherDescEdit, "VoucherDesc");
             FOperationClass.AddRealation(this.CrmInfo.VoucherDate, this.voucherDateEdit, "VoucherDate");
             FOperationClass.AddRealation(this.CrmInfo.CompanyName, this.CompanySearch, "CompanyName");
-            CompanySearch.MethodGetData = zab_MethodGetData;
+            CompanySearch.MethodGetData = Show_Company;
             CompanySearch.SetDataGrid = new SearchBox.OnSetDataGrid(companyOperation.SetDataGrid1);
             CompanySearch.KeyFieldName = companyOperation.KeyFieldName;
             CompanySearch.Desc1FieldName = companyOperation.PersonFullName.GridFieldName;
@@ -410,9 +410,9 @@ namespace CrmForms
             TBaseOperation.TMethodInfo plainMethodInfo = new TBaseOperation.TMethodInfo(FData.MiddleLayer);
             plainMethodInfo.Filters.AddManualFilters(@"CommonChildId", (int)CommonInfo.TCommonType.CrmAcqMeth, Types.FilterInfo.eOperationType.Equal);
             
-            acquaintanceSearch.MethodGetData = delegate
+            acquaintanceSearch.MethodGetData = delegate(string filterStr)
             {
-                return plainMethodInfo;
+                return acquaintanceOperation.MainShow(FData.SessionId, plainMethodInfo);
             };
            
             acquaintanceSearch.SetDataGrid = new SearchBox.OnSetDataGrid(acquaintanceOperation.SetDataGrid1);

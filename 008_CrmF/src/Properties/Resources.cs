@@ -9,5 +9,6 @@ namespace CrmF.Properties
         internal static Bitmap arrowdel16 { get; } = new Bitmap(16, 16);
         internal static Bitmap document { get; } = new Bitmap(16, 16);
         internal static Bitmap btnBaseSave_Image { get; } = new Bitmap(16, 16);
+        internal static Bitmap if_Telegram_2460228_3_ { get; } = new Bitmap(16, 16);
     }
 }

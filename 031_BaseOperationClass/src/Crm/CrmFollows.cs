@@ -1,0 +1,48 @@
+namespace BaseOperationClass.Crm
+{
+    /// <summary>
+    /// The follows of a customer relations record (table CrmFollows): date and time, description,
+    /// status and priority, the company's person spoken with, the work type and its reminder
+    /// (ComSchadule, enabled or not).
+    /// </summary>
+    public class CrmFollows : TBaseOperation
+    {
+        public FieldInfo FollowId, CrmInfoId, FollowDate, FollowTime, FollowDescr, StatusId, Priority, IsCallerSellerLoc, DependentId,
+            DependentName, DepPositionDesc, WorkTypeId, WorkTypeDesc, ScheduleId, IsEnable;
+
+        public CrmFollows(MHMiddle.TMiddleLayer MiddleLayer) : base(MiddleLayer)
+        {
+            SetMainTable("CrmFollows", 412, "FollowId");
+            OrderBy = "CrmFollows.FollowId";
+            FollowId = AddField("FollowId", typeof(int));
+            CrmInfoId = AddField("CrmInfoId", typeof(int));
+            FollowDate = AddField("FollowDate", typeof(string));
+            FollowTime = AddField("FollowTime", typeof(string));
+            FollowDescr = AddField("FollowDescr", typeof(string));
+            StatusId = AddField("StatusId", typeof(int));
+            Priority = AddField("Priority", typeof(int));
+            IsCallerSellerLoc = AddField("IsCallerSellerLoc", typeof(bool));
+            DependentId = AddField("DependentId", typeof(int));
+            DependentName = AddExpressionField("DependentName", "cast((select D.PersonName from ComPersonDependent D where D.DependentID = CrmFollows.DependentId) as nvarchar(200))", typeof(string));
+            DepPositionDesc = AddExpressionField("DepPositionDesc", "cast((select CommonDesc from CommonInfo C join ComPersonDependent D on (C.CommonId = D.PersonPositionId) where D.DependentID = CrmFollows.DependentId) as nvarchar(200))", typeof(string));
+            WorkTypeId = AddField("WorkTypeId", typeof(int));
+            WorkTypeDesc = AddExpressionField("WorkTypeDesc", "cast((select CommonDesc from CommonInfo where CommonInfo.CommonId = CrmFollows.WorkTypeId) as nvarchar(200))", typeof(string));
+            ScheduleId = AddField("ScheduleId", typeof(int));
+            IsEnable = AddExpressionField("IsEnable", "cast((select S.IsEnable from ComSchadule S where S.ScheduleId = CrmFollows.ScheduleId) as bit)", typeof(bool));
+        }
+
+        /// <summary>Saves a new follow of status AStatusId for the record of company ACompanyId (CrmInfoId set); the new key, 0 when it fails.</summary>
+        public int MainInsert(long SessionId, int ACompanyId, int AStatusId)
+        {
+            StatusId.Value = AStatusId;
+            return MainInsert(SessionId);
+        }
+
+        /// <summary>Saves the follow with status AStatusId.</summary>
+        public bool MainUpdate(long SessionId, int ACompanyId, int AStatusId)
+        {
+            StatusId.Value = AStatusId;
+            return MainUpdate(SessionId);
+        }
+    }
+}
