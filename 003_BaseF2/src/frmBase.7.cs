@@ -143,5 +143,9 @@ namespace BaseF2
         /// <summary>The captions of frmNumberingMethod's fields, and the filter of its goods groups' choice (their ids).</summary>
         public const string cboNumberingMethod = "روش شماره گذاری", edParam = "شرح", SeFirstSepara = "گروه اول", SeFirstDesc = "شرح گروه اول",
             SeThirdCount = "گروه دوم", SeThirdDesc = "شرح گروه دوم", SeSecondCount = "شمارنده", SeSecondDesc = "شرح شمارنده", isGetGroup = "CommonId";
+        /// <summary>The customer relations complaints' filters (the follows' and referrals' complaint, the forms' id, the invoices' customer) and texts.</summary>
+        public const string ComplaintHId = "CrmComplaintId", ReferId = "CrmComplaintId", FormTypeId = "FormId", IsSaveCustomerFieldName = "IsSaveCustomer",
+            NotConvertingState = "TafsiliId", coErrLoadTableInf = "خطا در بارگذاری اطلاعات", CancelChanges = "اطلاعات جدید ثبت نشده است، انصراف می دهید؟",
+            CancelChangesAndOperation = "تغییرات شما ذخیره نشده است لغو می‌کنید؟", YesCancelAllOperationDo = "انصراف", Yes = "بلی", No = "خیر";
     }
 }

@@ -173,5 +173,11 @@ namespace CustomControls
             return attribute == null ? value.ToString() : attribute.Description;
         }
 
+        /// <summary>Runs Action on Control's thread and waits until it is done.</summary>
+        static public void InvokeWait(this System.Windows.Forms.Control Control, Action Action)
+        {
+            Control.Invoke(Action);
+        }
+
     }
 }
