@@ -80,6 +80,12 @@ namespace Janus.Windows.UI.Tab
             syncing = false;
             if (SelectedTab != previous) OnSelectedIndexChanged(EventArgs.Empty);
         }
+        // The hidden pages are out of the control's children, so they are disposed with it here.
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing) foreach (var p in TabPages.Where(p => !p.TabVisible).ToList()) p.Dispose();
+            base.Dispose(disposing);
+        }
         protected override void OnSelecting(TabControlCancelEventArgs e)
         {
             base.OnSelecting(e);
