@@ -352,3 +352,80 @@ INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategory
 GO
 INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 783, 1, 1, 1, 1, 1, 1)
 GO
+
+-- The complaints form (CrmF.frmCrmComplaint, 329) and the saved customers' calls on it
+-- (CrmF.frmSaveCustomer, 487), as the forms name themselves in their reminders.
+CREATE TABLE dbo.CrmComplaint (
+    CrmComplaintId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    CrmComplaintNo int NULL,
+    VoucherDate nvarchar(10) NULL,
+    ComplaintTime nvarchar(8) NULL,
+    CompanyId int NULL,
+    ContactID int NULL,
+    CallerName nvarchar(200) NULL,
+    CallerMobile nvarchar(50) NULL,
+    CompanyFollowerName nvarchar(200) NULL,
+    GeneralRequirementDesc nvarchar(400) NULL,
+    ComplaintTypeId int NULL,
+    StateId int NULL,
+    ComplexId int NULL,
+    EffectiveId int NULL,
+    MattherId int NULL,
+    WorkTypeId int NULL,
+    FirstMasolName nvarchar(200) NULL,
+    ActTypeDescs nvarchar(200) NULL,
+    OfferDay int NULL,
+    StandardDay int NULL,
+    DayCount int NULL,
+    Grade int NULL,
+    CustomerOffer bit NULL,
+    AppointmentId int NULL,
+    IsSaveCustomer bit NULL,
+    CreateUserId int NULL
+)
+GO
+
+CREATE TABLE dbo.CrmComplaintFollows (
+    ComplaintFollowId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    CrmComplaintId int NOT NULL,
+    FollowDate nvarchar(20) NULL,
+    FollowTime nvarchar(8) NULL,
+    FollowDescr nvarchar(400) NULL,
+    StatusId int NULL,
+    Priority int NULL,
+    IsCallerSellerLoc bit NULL,
+    DependentId int NULL,
+    WorkTypeId int NULL,
+    ScheduleId int NULL,
+    ComplaintTypeId int NULL,
+    IsComplaint bit NULL,
+    IsFollowSucceed bit NULL,
+    OldComplaintFollowId int NULL
+)
+GO
+
+CREATE TABLE dbo.CrmComplaintRefer (
+    ComplaintReferId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    CrmComplaintId int NOT NULL,
+    RecieverId int NULL,
+    PersonId int NULL,
+    ReferDesc nvarchar(400) NULL,
+    CreateDate nvarchar(20) NULL
+)
+GO
+
+CREATE TABLE dbo.CrmWorkTypeUser (
+    WorkTypeUserId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    UserId int NOT NULL,
+    WorkTypeId int NOT NULL
+)
+GO
+
+INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategoryId) VALUES (329, N'CrmF.frmCrmComplaint', N'CrmF.dll', N'شکایات مشتریان', 8)
+GO
+INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 329, 1, 1, 1, 1, 1, 1)
+GO
+INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategoryId) VALUES (487, N'CrmF.frmSaveCustomer', N'CrmF.dll', N'ثبت تماس مشتری', 8)
+GO
+INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 487, 1, 1, 1, 1, 1, 1)
+GO

@@ -312,5 +312,47 @@ namespace Erp.Tests
                 Rows(data, Clean);
             });
         }
+            /// <summary>
+        /// A call of form FormId (the complaints' or the saved customers') refused without its caller,
+        /// then without Required (the control and the text of its refusal), then saved with a new company and its contact.
+        /// </summary>
+        static void SavesACallWithItsCompany(int FormId, string Name, string Required, string Refusal, object Value, string Saved)
+        {
+            const string Clean = "DELETE FROM CrmComplaint; DELETE FROM ComContact WHERE Phone = N'021-7'; DELETE FROM PersonCompnay WHERE PersonFName = N'Caller Co'";
+            Open(FormId, Name, Clean, (data, form, boxes) =>
+            {
+                Assert.Empty(boxes);
+                Ui.Click(form, "btnBaseNew");
+                Control subject = Field<Control>(form, "codeEdit");
+                form.Activate();
+                subject.Focus();
+                Application.DoEvents();
+                subject.Text = "no answer";
+                Ui.Click(form, "btnBaseSave");
+                Assert.Equal(new[] { "اطلاعات تماس به طور کامل وارد نشده است" }, boxes);
+                Field<SearchBox>(form, "customerSearchBox").Desc1Value = "Caller Co";
+                Field<Control>(form, "nameEdit").Text = "021-7";
+                Ui.Click(form, "btnBaseSave");
+                Assert.Equal(new[] { "اطلاعات تماس به طور کامل وارد نشده است", Refusal }, boxes);
+                Assert.Empty(Rows(data, "SELECT CrmComplaintId FROM CrmComplaint"));
+                boxes.Clear();
+
+                Control required = Field<Control>(form, Required);
+                if (required is SearchBox search) { search.Desc1Value = "chosen"; search.KeyValue = Value; } else required.Text = (string)Value;
+                // The list then shows the calls of the step that its radio's tag names; the tags are hidden strings (17810, 17858, 17920), so the saved call is not listed.
+                Ui.Click(form, "btnBaseSave");
+                Assert.Empty(boxes);
+                Assert.Equal(new[] { Saved }, Rows(data, "SELECT P.PersonFName, C.Phone, I.IsSaveCustomer, I.CreateUserId FROM CrmComplaint I JOIN PersonCompnay P ON P.PersonId = I.CompanyId JOIN ComContact C ON C.ContactID = I.ContactID AND C.PersonID = P.PersonId"));
+                Rows(data, Clean);
+            });
+        }
+
+        [Fact]
+        public void ComplaintIsSavedWithItsCompanyAndRefusedWithoutCallerOrMobile() =>
+            SavesACallWithItsCompany(329, "frmCrmComplaint", "serviceCodeEdit", "مقدار Text وارد نشده است", "0912", "Caller Co|021-7|False|1");
+
+        [Fact]
+        public void SavedCustomersCallIsSavedWithItsCompanyAndRefusedWithoutWorkType() =>
+            SavesACallWithItsCompany(487, "frmSaveCustomer", "productSearch", "مقدار Value وارد نشده است", 5, "Caller Co|021-7|True|1");
     }
 }

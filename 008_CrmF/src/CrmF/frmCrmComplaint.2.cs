@@ -37,12 +37,12 @@ namespace CrmF
         {
             // The three factor tags are filled only by the factor selection handlers; any of them
             // that was never picked reads as 0 here and blocks the calculation.
-            if (firstFactorSearch.Tag.ToInt(0) > 0 && districtSearch.Tag.ToInt(0) > 0 && BbYMOSqcoQ.Tag.ToInt(0) > 0)
+            if (firstFactorSearch.Tag.ToInt(0) > 0 && districtSearch.Tag.ToInt(0) > 0 && thirdFactorSearch.Tag.ToInt(0) > 0)
             {
                 // Runs only when all three factor tags parse to a positive integer, so an unset or
                 // zero factor leaves the previous score and category untouched. Example: factors
                 // 2, 2 and 3 give 12, which falls in the top band.
-                int quantity = firstFactorSearch.Tag.ToInt(0) * districtSearch.Tag.ToInt(0) * BbYMOSqcoQ.Tag.ToInt(0);
+                int quantity = firstFactorSearch.Tag.ToInt(0) * districtSearch.Tag.ToInt(0) * thirdFactorSearch.Tag.ToInt(0);
                 contactEmailEdit.Text = quantity.ToString();
                 // Bands are checked low to high: below 5, then 5 to 8, then 9 and above. The key,
                 // its description and the descriptive text must keep the same thresholds or they
@@ -67,7 +67,7 @@ namespace CrmF
         {
             if (outputData.SelectRowCount == 0)
                 return;
-            BbYMOSqcoQ.Tag = outputData.SelectRow.Rows[0][fieldCommonInfo.CommonTagStr.GridFieldName];
+            thirdFactorSearch.Tag = outputData.SelectRow.Rows[0][fieldCommonInfo.CommonTagStr.GridFieldName];
             RecalculateQuantity();
         }
 

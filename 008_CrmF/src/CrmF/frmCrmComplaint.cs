@@ -13,7 +13,6 @@ using WelreVel;
 using MHMess;
 using BaseOperationClass;
 using BaseOperationClass.System;
-using BaseOperationClass.Product;
 using MHMiddle;
 using BaseF2;
 using Janus.Windows.UI.Dock;
@@ -79,7 +78,7 @@ namespace CrmF
             complaint.IsSaveCustomer.Value = _IsSaveCustomer;
             // The stored complaint is re-selected by id, using the same IsSaveCustomer flag that
             // the form uses.
-            complaint.UpdateGridRows(_Row[complaint.CrmComplaintId.GridFieldName].ToInt(0), TOperation.TOperationType.EOT_Select, FData.SessionId);
+            complaint.UpdateGridRows(_Row[complaint.CrmComplaintId.GridFieldName].ToInt(0), TOperation.TOperationType.otSelect, FData.SessionId);
             SetContactTexts(_Row);
         }
         #endregion
@@ -209,7 +208,7 @@ namespace CrmF
 
                 }
             // درج اطلاعات پیگیری 
-            else if (mainTab.SelectedTab == followTabPage)
+            else if (mainTab.SelectedTab == complaintTabPage)
             {
                 DataRow _Row = MainGrid.GetCurrentRow();
                 // The follow-up time is appended to the due date before the insert, for example
@@ -284,7 +283,7 @@ namespace CrmF
                 var currentStepId = statusCombo.SelectedValue.ToInt(0);
 
                 complaint.UpdateGridRows(_CrmComplaintId.ToInt(0),
-                    WelreVel.TOperation.TOperationType.EOT_Update, FData.SessionId);
+                    WelreVel.TOperation.TOperationType.otUpdate, FData.SessionId);
                 // Step ids map to the radio buttons: 0 is pending, 1 is closed, 2 is open. Any
                 // other id leaves the radios unchanged.
                 switch (currentStepId)
@@ -339,7 +338,7 @@ namespace CrmF
                     result = complaint.MainUpdate(SessionId, _Row[complaint.ContactID.GridFieldName], UpdateContacts);
                 }
             }
-            else if (mainTab.SelectedTab == followTabPage)
+            else if (mainTab.SelectedTab == complaintTabPage)
             {
                 DataRow _ComplaintRow = MainGrid.GetCurrentRow();
                 // A follow-up step that has succeeded is locked, except when _IsSaveCustomer is
@@ -398,7 +397,7 @@ namespace CrmF
                     }
                 }
             }
-            else if (mainTab.SelectedTab == followTabPage || mainTab.SelectedTab == alarmTabPage)
+            else if (mainTab.SelectedTab == complaintTabPage || mainTab.SelectedTab == alarmTabPage)
             {
                 result = base.DoDelete(SessionId, IsTemp);
             }
@@ -463,7 +462,7 @@ namespace CrmF
                     voucherDateEdit.Text = serverdt.Substring(11, 5);
 
                 }
-                else if (mainTab.SelectedTab == followTabPage)
+                else if (mainTab.SelectedTab == complaintTabPage)
                 {
 
                     browseButton.Text = "ثبت گام بعدی";
@@ -548,7 +547,7 @@ namespace CrmF
             }
             else if (e.Command == cancelCommand)
             {
-                ViewPersonDephistyr(followGrid.GetCurrentRow());
+                LoadDependentRow(followGrid.GetCurrentRow());
             }
         }
         #endregion

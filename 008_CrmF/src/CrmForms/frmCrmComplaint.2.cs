@@ -13,7 +13,7 @@ using CustomControls;
 using DataApp;
 
 
-namespace CrmForms
+namespace CrmF
 {
     public partial class frmCrmComplaint : BaseF2.frmBasicSimple
     {
@@ -103,7 +103,7 @@ namespace CrmForms
             this.FOperationClass.AddRealation(
                 complaintFollows.StatusId, statusCombo, "Value");
             this.FOperationClass.AddRealation(
-                complaintFollows.IsCallerSellerLoc, chkIsClock, "Checked");
+                complaintFollows.IsCallerSellerLoc, enabledRadio, "Checked");
             this.FOperationClass.AddRealation(
                 complaintFollows.IsComplaint, attachmentCheckBox, "Checked");
 
@@ -145,8 +145,8 @@ namespace CrmForms
             attachmentSearch.KeyFieldName = fieldCommonInfo.KeyFieldName;
             attachmentSearch.Desc1FieldName = fieldCommonInfo.CommonDesc.GridFieldName;
 
-            // A double-click on a main grid row is handled by grid1_RowDoubleClick.
-            MainGrid.gridMain.RowDoubleClick += new RowActionEventHandler(grid1_RowDoubleClick);
+            // A double-click on a main grid row is handled by OpenPersonsAddress.
+            MainGrid.gridMain.RowDoubleClick += new RowActionEventHandler(OpenPersonsAddress);
 
             // The refer fields call AddRealation on complaintRefer directly, so they bind there
             // whatever FOperationClass holds. The assignment still has to come before the
@@ -194,7 +194,7 @@ namespace CrmForms
             this.FOperationClass.AddRealation(
                 complaint.ComplaintTypeDesc, customerSearch, "Text1");
 
-            customerSearch.MethodGetData = LoadComplaintTypes;
+            customerSearch.MethodGetData = LoadMainList;
             customerSearch.SetDataGrid = new SearchBox.OnSetDataGrid(fieldCommonInfo.SetDataGrid1);
             customerSearch.KeyFieldName = fieldCommonInfo.KeyFieldName;
             customerSearch.Desc1FieldName = fieldCommonInfo.CommonDesc.GridFieldName;
@@ -220,14 +220,14 @@ namespace CrmForms
             districtSearch.Desc1FieldName = fieldCommonInfo.CommonDesc.GridFieldName;
 
             this.FOperationClass.AddRealation(
-                complaint.EffectiveId, SearchEffective, "Value");
+                complaint.EffectiveId, thirdFactorSearch, "Value");
             this.FOperationClass.AddRealation(
-                complaint.EffectiveDesc, SearchEffective, "Text1");
+                complaint.EffectiveDesc, thirdFactorSearch, "Text1");
 
-            SearchEffective.MethodGetData = LoadCategoryList;
-            SearchEffective.SetDataGrid = new SearchBox.OnSetDataGrid(fieldCommonInfo.SetDataGrid1);
-            SearchEffective.KeyFieldName = fieldCommonInfo.KeyFieldName;
-            SearchEffective.Desc1FieldName = fieldCommonInfo.CommonDesc.GridFieldName;
+            thirdFactorSearch.MethodGetData = LoadCategoryList;
+            thirdFactorSearch.SetDataGrid = new SearchBox.OnSetDataGrid(fieldCommonInfo.SetDataGrid1);
+            thirdFactorSearch.KeyFieldName = fieldCommonInfo.KeyFieldName;
+            thirdFactorSearch.Desc1FieldName = fieldCommonInfo.CommonDesc.GridFieldName;
 
             this.FOperationClass.AddRealation(
                 complaint.MattherId, codeSearch, "Value");
@@ -322,7 +322,7 @@ namespace CrmForms
                 {
                     // rt[1] holds the template text and rt[0] the index passed to the settings
                     // lookup.
-                    _RalbetoTemplate = rt[1].ToString();
+                    ralbetoTemplate = rt[1].ToString();
                     gridIndex = rt[0].ToInt();
                     using (BaseOperationClass.System.SysRalbetoSetting operRalbetoTemplate = new BaseOperationClass.System.SysRalbetoSetting(FData.MiddleLayer))
                     {
@@ -335,7 +335,7 @@ namespace CrmForms
                             searchText = dtTemplate.Rows[0][operRalbetoTemplate.usr.GridFieldName].ToStringDBNULL();
                             codeText = dtTemplate.Rows[0][operRalbetoTemplate.pwd.GridFieldName].ToStringDBNULL();
                             nameText = dtTemplate.Rows[0][operRalbetoTemplate.OrginalPhones.GridFieldName].ToStringDBNULL();
-                            ralbetoDomain = dtTemplate.Rows[0][operRalbetoTemplate.Domain.GridFieldName].ToStringDBNULL();
+                            ralbetoSenderName = dtTemplate.Rows[0][operRalbetoTemplate.Domain.GridFieldName].ToStringDBNULL();
                         }
                     }
                 }
@@ -343,9 +343,9 @@ namespace CrmForms
 
 
             // Both free-text caller boxes share one KeyUp handler.
-            callerSearch.KeyUp += new KeyEventHandler(SearchBox_KeyUp);
-            companyFollowerSearch.KeyUp += new KeyEventHandler(SearchBox_KeyUp);
-            voucherGrid.gridMain.RowDoubleClick += new RowActionEventHandler(voucherGrid_gridMain_RowDoubleClick);
+            callerSearch.KeyUp += new KeyEventHandler(OnEditKeyDown);
+            companyFollowerSearch.KeyUp += new KeyEventHandler(OnEditKeyDown);
+            voucherGrid.gridMain.RowDoubleClick += new RowActionEventHandler(OpenVoucherDocument);
             ShowAttachButton = true;
             if (_IsSaveCustomer)
             {

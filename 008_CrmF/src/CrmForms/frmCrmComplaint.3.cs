@@ -19,7 +19,7 @@ using BaseOperationClass.Sale;
 using BaseOperationClass.System;
 using TMethodInfo = BaseOperationClass.TBaseOperation.TMethodInfo;
 
-namespace CrmForms
+namespace CrmF
 {
     public partial class frmCrmComplaint : BaseF2.frmBasicSimple
 
@@ -52,22 +52,22 @@ namespace CrmForms
                  ];
                 districtSearch.Tag = row[ResourceStrings.StringTable.GetString(7600)
                  ];
-                plateSearch.Tag = row[ResourceStrings.StringTable.GetString(7628)
+                thirdFactorSearch.Tag = row[ResourceStrings.StringTable.GetString(7628)
                  ];
             }
 
             if (mainTab.SelectedTab == contactTabPage)
                 LoadCompanyGrid(false, row);
-            else if (mainTab.SelectedTab == followTabPage)
+            else if (mainTab.SelectedTab == complaintTabPage)
             {
                 // The shared complaintsGrid is moved to whichever tab is showing. That tab's
                 // loader then fills the one grid instead of a separate grid per tab.
-                complaintsGrid.Parent = followTabPage;
+                complaintsGrid.Parent = complaintTabPage;
                 ShowComplaintFollows(row);
             }
             else if (mainTab.SelectedTab == followsTab)
                 RefreshTabGridOne(row);
-            else if (mainTab.SelectedTab == contractTabPage)
+            else if (mainTab.SelectedTab == attachmentsTabPage)
                 RefreshTabGridTwo(row);
             else if (mainTab.SelectedTab == referTabPage)
                 RefreshTabGridThree(row);
@@ -428,7 +428,7 @@ namespace CrmForms
             // Any tab other than the first two mapped here falls through to saleFactor's entity.
             if (mainTab.SelectedTab == followsTab) return proformaSale.EntityId;
             
-            if (mainTab.SelectedTab == contractTabPage)
+            if (mainTab.SelectedTab == attachmentsTabPage)
                 return saleContract.EntityId;
             else
                 return saleFactor.EntityId;
@@ -440,16 +440,16 @@ namespace CrmForms
             // The selected tab's name becomes the grid's save key, so layout settings are kept per
             // tab.
             complaintsGrid.TagSaveColumn = mainTab.SelectedTab.Name;
-            if (mainTab.SelectedTab == followTabPage)
+            if (mainTab.SelectedTab == complaintTabPage)
             {
-                searchButton.Parent = browseButton.Parent = complaintsGrid.Parent = followTabPage;
+                searchButton.Parent = browseButton.Parent = complaintsGrid.Parent = complaintTabPage;
                 ShowComplaintFollows(MainGrid.GetCurrentRow(false));
             }
             else if (mainTab.SelectedTab == contactTabPage)
                 LoadCompanyGrid(false, MainGrid.GetCurrentRow(false));
             else if (mainTab.SelectedTab == followsTab)
                 RefreshTabGridOne(MainGrid.GetCurrentRow(false));
-            else if (mainTab.SelectedTab == contractTabPage)
+            else if (mainTab.SelectedTab == attachmentsTabPage)
                 RefreshTabGridTwo(MainGrid.GetCurrentRow(false));
             else if (mainTab.SelectedTab == referTabPage)
                 RefreshTabGridThree(MainGrid.GetCurrentRow(false));

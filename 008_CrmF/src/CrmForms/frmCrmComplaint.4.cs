@@ -1,4 +1,4 @@
-namespace CrmForms
+namespace CrmF
 {
     using System;
     using System.Collections.Generic;
@@ -12,7 +12,6 @@ namespace CrmForms
     using BaseOperationClass.System;
     using BaseOperationClass.SaleVoucher;
     using BaseOperationClass.InvVoucher;
-    using BaseOperationClass.WorkFlow;
     using Janus.Windows.GridEX;
     using Types;
 
@@ -95,7 +94,7 @@ namespace CrmForms
 
             // In new mode, confirming drops the unsaved record by reloading the lists; declining
             // keeps the form as it is.
-            if (FFormStat == TFormStat.tfsNew)
+            if (FFormStat == TFormStat.fsNew)
             {
                 if (FData.MiddleLayer.MessageCenter.ShowMessage(Consts.CancelChanges, new string[] { Consts.YesCancelAllOperationDo, Consts.No }) == 1)
                 {
@@ -150,20 +149,20 @@ namespace CrmForms
             if (e.Action == SelectColumnSettingItemEventArgs.eAction.setting)
             {
                 String Err = String.Empty;
-                if (mainTab.SelectedTab == haypFF30kZ)
+                if (mainTab.SelectedTab == complaintTabPage)
                 {
                     // The row-changed handler is detached while the columns are reset so rebinding
                     // does not fire it, then attached again and called once for the current row.
-                    followGrid.CurrentRowChanged -= new CustomControls.CustomGrid.OnCurrentRowChanged(miVoix8wjn); ;
+                    followGrid.CurrentRowChanged -= new CustomControls.CustomGrid.OnCurrentRowChanged(LoadDependentRow); ;
 
                     //بازگرداندن تنظیمات گرید به حالت عادی
                     if (!complaintFollows.SetDataGrid1(complaintsGrid, null, ref Err))
                     {
                         FData.MiddleLayer.MessageCenter.ShowMessage(Err);
                     }
-                    followGrid.CurrentRowChanged += new CustomControls.CustomGrid.OnCurrentRowChanged(miVoix8wjn); ;
+                    followGrid.CurrentRowChanged += new CustomControls.CustomGrid.OnCurrentRowChanged(LoadDependentRow); ;
 
-                    miVoix8wjn(followGrid.GetCurrentRow());
+                    LoadDependentRow(followGrid.GetCurrentRow());
 
                 }
                 else
@@ -197,7 +196,7 @@ namespace CrmForms
                 return voucherGrid;
             else if (mainTab.SelectedTab == followsTab)
                 return followsGrid;
-            else if (mainTab.SelectedTab == RempzAtlLc)
+            else if (mainTab.SelectedTab == attachmentsTabPage)
                 return attachmentsGrid;
             return (defaultGrid);
         }
@@ -312,7 +311,7 @@ namespace CrmForms
                     {
                         MainGrid.CurrentRowChanged += new CustomControls.CustomGrid.OnCurrentRowChanged(LoadRowDetails);
                         LoadRowDetails(MainGrid.GetCurrentRow());
-                        if (FFormStat != TFormStat.tfsBrowse)
+                        if (FFormStat != TFormStat.fsEdit)
                         {
                             // In browse mode the changed flag is left as it is; in any other mode
                             // the reload counts as a fresh state with no pending edits.
@@ -345,14 +344,14 @@ namespace CrmForms
 
         private void ShowFollowState(DataRow sr)
         {
-            if (mainTab.SelectedTab == haypFF30kZ)
+            if (mainTab.SelectedTab == complaintTabPage)
             {
                 // Items are indexed by the row's StatusId value; with no row the combo is cleared.
                 statusCombo.SelectedItem = sr == null ? null : statusCombo.Items[sr[complaintFollows.StatusId.GridFieldName]];
             }
             if (sr != null)
             {
-                disabledRadio.Checked = !DBDpllia7n.Checked;
+                disabledRadio.Checked = !enabledRadio.Checked;
                 IsChangedFieldValue = false;
                 // A positive ScheduleId means the follow-up is scheduled, so the button text and
                 // image follow its IsEnable flag; otherwise a fixed text and the first image are

@@ -4,7 +4,7 @@ using System.Windows.Forms;
 using CustomControls;
 using ResourceStrings;
 
-namespace CrmForms
+namespace CrmF
 {
     public partial class frmCrmComplaint : BaseF2.frmBasicSimple
     {
@@ -569,8 +569,8 @@ namespace CrmForms
             followGrid.TagSaveColumn = "";
             followGrid.VisualFilter = null;
             followGrid.CellDoubleClick += new CustomGrid.OnCellDoubleClick(OpenCrmComplaintForm);
-            followGrid.CurrentRowChanged += new CustomGrid.OnCurrentRowChanged(OnFollowGridCurrentRowChanged);
-            followGrid.RowChanging += new CustomGrid.OnRowChanging(OnFollowGridRowChanging);
+            followGrid.CurrentRowChanged += new CustomGrid.OnCurrentRowChanged(LoadDependentRow);
+            followGrid.RowChanging += new CustomGrid.OnRowChanging(HandleDependentRowChanging);
             followGrid.SelectColumnSettingItem += new CustomGrid.OnSelectColumnSettingItem(OnMainGridColumnSettingAction);
             // 
             // checkPanel
@@ -1784,7 +1784,7 @@ namespace CrmForms
             enabledRadio.Text = StringTable.U4vtCF2Exn(16012);
             enabledRadio.VisualStyle = Janus.Windows.UI.VisualStyle.Office2010;
             enabledRadio.CheckedChanged += new EventHandler(OnRadioChanged);
-            enabledRadio.Enter += new EventHandler(OnEnabledRadioEnter);
+            enabledRadio.Enter += new EventHandler(OnSearchBoxEnterFocusEnd);
             // 
             // statusLabel
             // 
@@ -1888,7 +1888,7 @@ namespace CrmForms
             complaintsGrid.TabIndex = 18;
             complaintsGrid.TagSaveColumn = "";
             complaintsGrid.VisualFilter = null;
-            complaintsGrid.CurrentRowChanged += new CustomGrid.OnCurrentRowChanged(OnComplaintsGridCurrentRowChanged);
+            complaintsGrid.CurrentRowChanged += new CustomGrid.OnCurrentRowChanged(ShowFollowState);
             complaintsGrid.SelectColumnSettingItem += new CustomGrid.OnSelectColumnSettingItem(HandleTabColumnSetting);
             complaintsGrid.DrawCellImage += new CustomGrid.OnDrawCellImage(DrawIsEnableImage);
             // 

@@ -7,7 +7,7 @@ using BaseOperationClass.Crm;
 using DataApp;
 using Types;
 
-namespace CrmForms
+namespace CrmF
 {
     public partial class frmCrmComplaint : BaseF2.frmBasicSimple
     {

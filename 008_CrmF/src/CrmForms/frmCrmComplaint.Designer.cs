@@ -1,4 +1,4 @@
-namespace CrmForms
+namespace CrmF
 {
     using MHMiddle;
     using System;
@@ -21,7 +21,7 @@ namespace CrmForms
                 {
                     this.detailGroup.Height = 0x70;
                     this.detailGroup.Visible = true;
-                    this.companyFollowerSearch.Visible = this.contactEmailLabel.Visible = this.contactNameLabel.Visible = this.contactPhoneLabel.Visible = this.contactNameEdit.Visible = this.contactEmailEdit.Visible = this.genderSearch.Visible = this.firstFactorSearch.Visible = this.districtSearch.Visible = this.codeSearch.Visible = this.postalCodeEdit.Visible = this.cityEdit.Visible = this.contactPhoneEdit.Visible = false;
+                    this.companyFollowerSearch.Visible = this.contactEmailLabel.Visible = this.contactNameLabel.Visible = this.contactPhoneLabel.Visible = this.contactNameEdit.Visible = this.contactEmailEdit.Visible = this.thirdFactorSearch.Visible = this.firstFactorSearch.Visible = this.districtSearch.Visible = this.codeSearch.Visible = this.postalCodeEdit.Visible = this.cityEdit.Visible = this.contactPhoneEdit.Visible = false;
                     this.serviceCodeEdit.Visible = false;
                     this.contactTabPage.Text = "مشخصات شخص ارسال كننده";
                 }
@@ -42,13 +42,13 @@ namespace CrmForms
                     {
                         if (this._Tag == 0)
                         {
-                            this.mainTab.SelectedTab = this.followTabPage;
+                            this.mainTab.SelectedTab = this.complaintTabPage;
                         }
                         else
                         {
                             this.mainTab.SelectedTab = this.alarmTabPage;
                         }
-                        this.complaintsGrid.selectRow((this.mainTab.SelectedTab == this.followTabPage) ? this.complaintFollows.ComplaintFollowId.GridFieldName : this.complaintRefer.ComplaintReferId.GridFieldName, this._DetailId);
+                        this.complaintsGrid.selectRow((this.mainTab.SelectedTab == this.complaintTabPage) ? this.complaintFollows.ComplaintFollowId.GridFieldName : this.complaintRefer.ComplaintReferId.GridFieldName, this._DetailId);
                     }
                 }
                 else if ((this._PersonId.ToInt(0) != 0) || (this._PersonFName.ToStringDBNULL() != ""))
@@ -136,13 +136,13 @@ namespace CrmForms
             }
         }
 
-        private BaseOperationClass.SaleVoucher.SaleVoucher GetActiveVoucher()
+        private BaseOperationClass.TBaseOperation GetActiveVoucher()
         {
             if (this.mainTab.SelectedTab == this.followsTab)
             {
                 return this.proformaSale;
             }
-            if (this.mainTab.SelectedTab == this.contractTabPage)
+            if (this.mainTab.SelectedTab == this.attachmentsTabPage)
             {
                 return this.saleContract;
             }
@@ -214,12 +214,12 @@ namespace CrmForms
             {
                 this.autoAlarm.FormId.Value = this._IsSaveCustomer ? 0x1e7 : 0x149;
                 this.autoAlarm.HeaderId.Value = this.MainGrid.GetCurrentRow(false)[this.complaint.CrmComplaintId.GridFieldName];
-                this.autoAlarm.DetailId.Value = currentRow[(this.mainTab.SelectedTab == this.followTabPage) ? this.complaintFollows.ComplaintFollowId.GridFieldName : this.complaintRefer.ComplaintReferId.GridFieldName];
-                this.autoAlarm.Message.Value = (this.mainTab.SelectedTab == this.followTabPage) ? this.detailEdit.Text : ("مشکل تماس گیرنده :" + this.MainGrid.GetCurrentRow(false)[this.complaint.CompanyName.GridFieldName].ToStringDBNULL());
+                this.autoAlarm.DetailId.Value = currentRow[(this.mainTab.SelectedTab == this.complaintTabPage) ? this.complaintFollows.ComplaintFollowId.GridFieldName : this.complaintRefer.ComplaintReferId.GridFieldName];
+                this.autoAlarm.Message.Value = (this.mainTab.SelectedTab == this.complaintTabPage) ? this.detailEdit.Text : ("مشکل تماس گیرنده :" + this.MainGrid.GetCurrentRow(false)[this.complaint.CompanyName.GridFieldName].ToStringDBNULL());
                 BaseOperationClass.Common.ComScheduleUsers users = new BaseOperationClass.Common.ComScheduleUsers(this.FData.MiddleLayer)
                 {
                     ScheduleType = { Value = 0x15 },
-                    Tag = { Value = (this.mainTab.SelectedTab == this.followTabPage) ? 0 : 1 },
+                    Tag = { Value = (this.mainTab.SelectedTab == this.complaintTabPage) ? 0 : 1 },
                     ScheduleDuration = { Value = 1 },
                     DayDurationType = { Value = 2 },
                     DayDuration = { Value = 1 },
@@ -259,7 +259,7 @@ namespace CrmForms
 
         private void UpdateMultiSelect(object sender)
         {
-            if (this.FFormStat == BaseF2.frmBasicSimple.TFormStat.Insert)
+            if (this.FFormStat == BaseF2.frmBasicSimple.TFormStat.fsNew)
             {
                 this.alarmSearch.MultiSelect = true;
             }
@@ -274,7 +274,7 @@ namespace CrmForms
             if (e.Page == this.costTabPage)
             {
                 this.pnlBaseBottom.Visible = this.pnlJanusBaseGrid.Visible = false;
-                this.headerPanel.DockStyle = Janus.Windows.UI.Dock.PanelDockStyle.Fill;
+                this.filterPanel.DockStyle = Janus.Windows.UI.Dock.PanelDockStyle.Fill;
                 this._TabVoucherStatus = this.GetSelectedStatus();
                 if (this.relatedComplaint == null)
                 {
@@ -285,8 +285,8 @@ namespace CrmForms
             else
             {
                 this.pnlBaseBottom.Visible = this.pnlJanusBaseGrid.Visible = true;
-                this.headerPanel.DockStyle = Janus.Windows.UI.Dock.PanelDockStyle.Top;
-                this.headerPanel.Height = 0x2f;
+                this.filterPanel.DockStyle = Janus.Windows.UI.Dock.PanelDockStyle.Top;
+                this.filterPanel.Height = 0x2f;
                 this._TabListStatus = this.GetSelectedStatus();
                 this.SetSelectedStatus(this._TabVoucherStatus);
             }
@@ -374,7 +374,7 @@ namespace CrmForms
         private void OpenComplaintForm(object sender, EventArgs e)
         {
             System.Data.DataRow currentRow = this.complaintsGrid.GetCurrentRow(false);
-            this.FData.CreateForm("F_Crm", "frmCrmTracking", "BaseInfo", 0, true, null, null, null, true, false, new object[] { this.FData, this._IsSaveCustomer ? 0x1e7 : 0x149, Convert.ToInt32(this.MainGrid.GetCurrentRow(false)[this.complaint.CrmComplaintId.GridFieldName]), this.detailEdit.Text, Convert.ToInt32(currentRow[(this.mainTab.SelectedTab == this.followTabPage) ? this.complaintFollows.ComplaintFollowId.GridFieldName : this.complaintRefer.ComplaintReferId.GridFieldName]), this.dueDateEdit.Text + "_" + this.durationEdit.Text });
+            this.FData.CreateForm("F_Crm", "frmCrmTracking", "BaseInfo", 0, true, null, null, null, true, false, new object[] { this.FData, this._IsSaveCustomer ? 0x1e7 : 0x149, Convert.ToInt32(this.MainGrid.GetCurrentRow(false)[this.complaint.CrmComplaintId.GridFieldName]), this.detailEdit.Text, Convert.ToInt32(currentRow[(this.mainTab.SelectedTab == this.complaintTabPage) ? this.complaintFollows.ComplaintFollowId.GridFieldName : this.complaintRefer.ComplaintReferId.GridFieldName]), this.dueDateEdit.Text + "_" + this.durationEdit.Text });
         }
 
         private void OnSearchOutput(object sender, CustomControls.SearchFormOutputData e)

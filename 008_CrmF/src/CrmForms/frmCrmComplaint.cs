@@ -16,7 +16,7 @@ using BaseOperationClass.InvVoucher;
 using BaseOperationClass.SaleVoucher;
 using static BaseOperationClass.TBaseOperation;
 
-namespace CrmForms
+namespace CrmF
 {
     public partial class frmCrmComplaint : BaseF2.frmBasicSimple
     {
@@ -97,7 +97,7 @@ namespace CrmForms
         protected string _Phone;
         protected string _Address;
 
-        private string uniqueGuid;
+        private string ralbetoTemplate;
         /// <summary>
         /// -1 means no grid row is selected yet.
         /// </summary>
@@ -105,7 +105,7 @@ namespace CrmForms
         private string searchText;
         private string codeText;
         private string nameText;
-        private string descriptionGuid;
+        private string ralbetoSenderName;
         private int gridIndex;
         private GridEXFormatStyle closedRowStyle;
         #endregion
@@ -144,7 +144,7 @@ namespace CrmForms
         private UITab mainTab;
         private UITabPage generalTabPage;
         private CustomEdit remarkEdit;
-        private UITabPage detailTabPage;
+        private UITabPage complaintTabPage;
         private CustomEdit detailEdit;
         private CustomGrid complaintsGrid;
         private CustomMaskEdit dueDateEdit;
@@ -153,7 +153,7 @@ namespace CrmForms
         private UITabPage followsTab;
         private CustomGrid followsGrid;
         private CustomGrid followGrid;
-        private UIPanel sidePanel;
+        private UIPanel filterPanel;
         private UIPanelInnerContainer sidePanelContainer;
         private CustomRadioButton openRadio;
         private CustomRadioButton closedRadio;
@@ -164,8 +164,8 @@ namespace CrmForms
         private CustomRadioButton disabledRadio;
         private GroupBox priorityGroup;
         private SearchBox employeeSearch;
-        private TextBox employeeText;
-        private UITabPage listTabPage;
+        private TextBox focusTrapText;
+        private UITabPage attachmentsTabPage;
         private UITabPage referTabPage;
         private CustomGrid attachmentsGrid;
         private CustomGrid defaultGrid;
@@ -175,12 +175,12 @@ namespace CrmForms
         private TextBox referText;
         private CustomMaskEdit durationEdit;
         private Button browseButton;
-        private ImageList commandImages;
+        private ImageList statusImages;
         private UITabPage alarmTabPage;
         private CustomEdit alarmEdit;
         private SearchBox alarmSearch;
         private CustomEdit alarmNoteEdit;
-        private Label alarmNoteLabel;
+        private Label alarmLabel;
         private UITab detailTabs;
         private UITabPage scheduleTabPage;
         private UITabPage costTabPage;
@@ -213,7 +213,7 @@ namespace CrmForms
         private SearchBox codeSearch;
         private CustomEdit contactPhoneEdit;
         private CustomEdit contactEmailEdit;
-        private SearchBox personSearch;
+        private SearchBox thirdFactorSearch;
         private SearchBox districtSearch;
         private SearchBox firstFactorSearch;
         private SearchBox companyFollowerSearch;

@@ -10,12 +10,17 @@ namespace BaseOperationClass.Crm
         public FieldInfo FollowId, CrmInfoId, FollowDate, FollowTime, FollowDescr, StatusId, Priority, IsCallerSellerLoc, DependentId,
             DependentName, DepPositionDesc, WorkTypeId, WorkTypeDesc, ScheduleId, IsEnable;
 
-        public CrmFollows(MHMiddle.TMiddleLayer MiddleLayer) : base(MiddleLayer)
+        public CrmFollows(MHMiddle.TMiddleLayer MiddleLayer) : this(MiddleLayer, "CrmFollows", 412, "FollowId", "CrmInfoId")
         {
-            SetMainTable("CrmFollows", 412, "FollowId");
-            OrderBy = "CrmFollows.FollowId";
-            FollowId = AddField("FollowId", typeof(int));
-            CrmInfoId = AddField("CrmInfoId", typeof(int));
+        }
+
+        /// <summary>The follows of another kind of record: table TableName, key KeyName, the record's key HeaderName.</summary>
+        protected CrmFollows(MHMiddle.TMiddleLayer MiddleLayer, string TableName, int TableId, string KeyName, string HeaderName) : base(MiddleLayer)
+        {
+            SetMainTable(TableName, TableId, KeyName);
+            OrderBy = TableName + "." + KeyName;
+            FollowId = AddField(KeyName, typeof(int));
+            CrmInfoId = AddField(HeaderName, typeof(int));
             FollowDate = AddField("FollowDate", typeof(string));
             FollowTime = AddField("FollowTime", typeof(string));
             FollowDescr = AddField("FollowDescr", typeof(string));
@@ -23,12 +28,12 @@ namespace BaseOperationClass.Crm
             Priority = AddField("Priority", typeof(int));
             IsCallerSellerLoc = AddField("IsCallerSellerLoc", typeof(bool));
             DependentId = AddField("DependentId", typeof(int));
-            DependentName = AddExpressionField("DependentName", "cast((select D.PersonName from ComPersonDependent D where D.DependentID = CrmFollows.DependentId) as nvarchar(200))", typeof(string));
-            DepPositionDesc = AddExpressionField("DepPositionDesc", "cast((select CommonDesc from CommonInfo C join ComPersonDependent D on (C.CommonId = D.PersonPositionId) where D.DependentID = CrmFollows.DependentId) as nvarchar(200))", typeof(string));
+            DependentName = AddExpressionField("DependentName", "cast((select D.PersonName from ComPersonDependent D where D.DependentID = " + TableName + ".DependentId) as nvarchar(200))", typeof(string));
+            DepPositionDesc = AddExpressionField("DepPositionDesc", "cast((select CommonDesc from CommonInfo C join ComPersonDependent D on (C.CommonId = D.PersonPositionId) where D.DependentID = " + TableName + ".DependentId) as nvarchar(200))", typeof(string));
             WorkTypeId = AddField("WorkTypeId", typeof(int));
-            WorkTypeDesc = AddExpressionField("WorkTypeDesc", "cast((select CommonDesc from CommonInfo where CommonInfo.CommonId = CrmFollows.WorkTypeId) as nvarchar(200))", typeof(string));
+            WorkTypeDesc = AddExpressionField("WorkTypeDesc", "cast((select CommonDesc from CommonInfo where CommonInfo.CommonId = " + TableName + ".WorkTypeId) as nvarchar(200))", typeof(string));
             ScheduleId = AddField("ScheduleId", typeof(int));
-            IsEnable = AddExpressionField("IsEnable", "cast((select S.IsEnable from ComSchadule S where S.ScheduleId = CrmFollows.ScheduleId) as bit)", typeof(bool));
+            IsEnable = AddExpressionField("IsEnable", "cast((select S.IsEnable from ComSchadule S where S.ScheduleId = " + TableName + ".ScheduleId) as bit)", typeof(bool));
         }
 
         /// <summary>Saves a new follow of status AStatusId for the record of company ACompanyId (CrmInfoId set); the new key, 0 when it fails.</summary>

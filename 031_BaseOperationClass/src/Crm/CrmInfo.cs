@@ -77,33 +77,47 @@ namespace BaseOperationClass.Crm
         /// </summary>
         public int MainInsert(long SessionId, int? ACompanyId, object AContactId, object AWorkTypeId)
         {
-            if (!ACompanyId.HasValue)
-            {
-                DataTable p = OpenQuery(SessionId, "insert into PersonCompnay (PersonFName, PersonLName, IsPerson, InActive) values (@p0, @p1, 0, 0); select cast(scope_identity() as int)",
-                    PersonFName.Value, PersonLName.Value);
-                if (p == null) return 0;
-                ACompanyId = Convert.ToInt32(p.Rows[0][0]);
-            }
-            if (Convert.ToInt32(AContactId ?? 0) == 0)
-            {
-                DataTable c = OpenQuery(SessionId, "insert into ComContact (PersonID, Address, Phone, Mobile, Fax) values (@p0, @p1, @p2, @p3, @p4); select cast(scope_identity() as int)",
-                    ACompanyId, Address.Value, Phone.Value, Mobile.Value, Fax.Value);
-                if (c == null) return 0;
-                AContactId = c.Rows[0][0];
-            }
+            if (!SaveCompanyAndContact(SessionId, ref ACompanyId, ref AContactId, PersonFName.Value, PersonLName.Value, Address.Value, Phone.Value, Mobile.Value, Fax.Value))
+                return 0;
             CompanyId.Value = ACompanyId;
             ContactID.Value = AContactId;
             WorkTypeId.Value = AWorkTypeId;
             return MainInsert(SessionId);
         }
 
+        /// <summary>
+        /// For a new record: with no ACompanyId, a new company of the names FName and LName; with no
+        /// AContactId, a new contact of the company with the address, phones and fax given.
+        /// </summary>
+        public bool SaveCompanyAndContact(long SessionId, ref int? ACompanyId, ref object AContactId, object FName, object LName, object AAddress, object APhone, object AMobile, object AFax)
+        {
+            if (!ACompanyId.HasValue)
+            {
+                DataTable p = OpenQuery(SessionId, "insert into PersonCompnay (PersonFName, PersonLName, IsPerson, InActive) values (@p0, @p1, 0, 0); select cast(scope_identity() as int)", FName, LName);
+                if (p == null) return false;
+                ACompanyId = Convert.ToInt32(p.Rows[0][0]);
+            }
+            if (Convert.ToInt32(AContactId ?? 0) == 0)
+            {
+                DataTable c = OpenQuery(SessionId, "insert into ComContact (PersonID, Address, Phone, Mobile, Fax) values (@p0, @p1, @p2, @p3, @p4); select cast(scope_identity() as int)",
+                    ACompanyId, AAddress, APhone, AMobile, AFax);
+                if (c == null) return false;
+                AContactId = c.Rows[0][0];
+            }
+            return true;
+        }
+
         /// <summary>Saves the record; with PersonChange, its contact AContactId takes the address, phone, mobile and fax set.</summary>
         public bool MainUpdate(long SessionId, object AContactId, bool PersonChange)
         {
-            if (PersonChange && OpenQuery(SessionId, "update ComContact set Address = @p1, Phone = @p2, Mobile = @p3, Fax = @p4 where ContactID = @p0",
-                AContactId, Address.Value, Phone.Value, Mobile.Value, Fax.Value) == null)
-                return false;
-            return MainUpdate(SessionId);
+            return (!PersonChange || UpdateContact(SessionId, AContactId, Address.Value, Phone.Value, Mobile.Value, Fax.Value)) && MainUpdate(SessionId);
+        }
+
+        /// <summary>Contact AContactId takes the address, phones and fax given (a phone left null keeps its value).</summary>
+        public bool UpdateContact(long SessionId, object AContactId, object AAddress, object APhone, object AMobile, object AFax)
+        {
+            return OpenQuery(SessionId, "update ComContact set Address = @p1, Phone = @p2, Mobile = isnull(@p3, Mobile), Fax = @p4 where ContactID = @p0",
+                AContactId, AAddress, APhone, AMobile, AFax) != null;
         }
 
         /// <summary>After a record's delete: its follows and referrals, and its contact and company when no other record or customer uses them.</summary>

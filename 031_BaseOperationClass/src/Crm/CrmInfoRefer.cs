@@ -11,12 +11,17 @@ namespace BaseOperationClass.Crm
     {
         public FieldInfo InfoReferId, CrmInfoId, RecieverId, PersonId, ReferDesc, CreateDate;
 
-        public CrmInfoRefer(MHMiddle.TMiddleLayer MiddleLayer) : base(MiddleLayer)
+        public CrmInfoRefer(MHMiddle.TMiddleLayer MiddleLayer) : this(MiddleLayer, "CrmInfoRefer", 413, "InfoReferId", "CrmInfoId")
         {
-            SetMainTable("CrmInfoRefer", 413, "InfoReferId");
-            OrderBy = "CrmInfoRefer.InfoReferId";
-            InfoReferId = AddField("InfoReferId", typeof(int));
-            CrmInfoId = AddField("CrmInfoId", typeof(int));
+        }
+
+        /// <summary>The referrals of another kind of record: table TableName, key KeyName, the record's key HeaderName.</summary>
+        protected CrmInfoRefer(MHMiddle.TMiddleLayer MiddleLayer, string TableName, int TableId, string KeyName, string HeaderName) : base(MiddleLayer)
+        {
+            SetMainTable(TableName, TableId, KeyName);
+            OrderBy = TableName + "." + KeyName;
+            InfoReferId = AddField(KeyName, typeof(int));
+            CrmInfoId = AddField(HeaderName, typeof(int));
             RecieverId = AddField("RecieverId", typeof(int));
             PersonId = AddField("PersonId", typeof(int));
             ReferDesc = AddField("ReferDesc", typeof(string));
