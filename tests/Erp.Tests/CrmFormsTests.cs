@@ -312,7 +312,8 @@ namespace Erp.Tests
                 Rows(data, Clean);
             });
         }
-            /// <summary>
+
+        /// <summary>
         /// A call of form FormId (the complaints' or the saved customers') refused without its caller,
         /// then without Required (the control and the text of its refusal), then saved with a new company and its contact.
         /// </summary>
