@@ -286,7 +286,7 @@ namespace Erp.Tests
                 form.Dispose();
             });
         }
-    
+
         [Fact]
         public void InformationSavesANewCompanysRecordWithItsContactAndRefusesOneWithoutCompany()
         {
