@@ -129,3 +129,23 @@ INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategory
 GO
 INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 622, 1, 1, 1, 1, 1, 1)
 GO
+-- The support chat's messages (FrmShowChats): a customer's, written by the customers' portal, and the support side's replies (AddedBy).
+CREATE TABLE dbo.SysChat (
+    ChatId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    CustomerId int NOT NULL,
+    AUserId int NOT NULL,
+    PartId int NOT NULL,
+    ElemId int NOT NULL,
+    Message nvarchar(4000) NOT NULL,
+    AddedBy int NULL,
+    AddedTime nvarchar(19) NOT NULL
+)
+GO
+CREATE PROCEDURE dbo.SysChatHeader @CustomerId int, @AUserId int, @PartId int, @ElemId int, @Message nvarchar(4000), @AddedBy int, @AddedTime nvarchar(19)
+AS
+INSERT INTO dbo.SysChat (CustomerId, AUserId, PartId, ElemId, Message, AddedBy, AddedTime) VALUES (@CustomerId, @AUserId, @PartId, @ElemId, @Message, @AddedBy, @AddedTime)
+GO
+INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategoryId) VALUES (623, N'BelmeTra.FrmShowChats', N'BelmeTra.dll', N'گفتگوهای پشتیبانی', 6)
+GO
+INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 623, 1, 1, 1, 1, 1, 1)
+GO

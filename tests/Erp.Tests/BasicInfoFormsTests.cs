@@ -284,6 +284,104 @@ namespace Erp.Tests
             finally { answer.Stop(); }
         }
 
+        /// <summary>
+        /// Gives the user a list in his alarm settings, then opens its recipients from the list's button:
+        /// refused to a user whose type is not an admin's; for the admin, as the login hands his type on,
+        /// the recipients dialog adds the first user and the list shows it connected.
+        /// </summary>
+        [Fact]
+        public void AlarmRecipientIsAddedByAnAdminOnly()
+        {
+            var boxes = new List<string>();
+            string[] added = null;
+            Timer answer = Ui.Answer(f => Ui.IsMessageBox(f) || f.GetType() == typeof(Form) || f is Main.FrmUserAlarmSettingUsers, f =>
+            {
+                if (!(f is Main.FrmUserAlarmSettingUsers dialog)) { boxes.Add(Ui.Text(f)); Ui.All(f).OfType<Button>().First().PerformClick(); return; }
+                T Of<T>(string Name) => (T)dialog.GetType().GetField(Name, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(dialog);
+                Of<CustomGrid>("CtrlGridUser").GridMain.Row = 0;
+                Of<Button>("BtnInsert").PerformClick();
+                added = Rows(Of<TData>("FData"), "SELECT JobTriggerId, UserId, RecUserId, VoucherStatId FROM Sys_JobTriggerUsers");
+                dialog.Close();
+            });
+            try
+            {
+                using (var main = Ui.Main(out TData data, boxes))
+                {
+                    var form = (Form)main.Do_Show("Main.dll", "", "", 622, false, null, null, null, true, false, new object[] { data, 1, "admin" });
+                    Application.DoEvents();
+                    Assert.True(form != null, string.Join("; ", boxes));
+                    T Field<T>(string Name) => (T)form.GetType().GetField(Name, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(form);
+                    CustomGrid given = Field<CustomGrid>("gridJobs");
+                    Field<CustomGrid>("gridPendingJobs").GridMain.Row = 0;
+                    Field<Button>("btnAdd").PerformClick();
+                    given.GridMain.Row = 0;
+                    var recipients = given.GridMain.RootTable.Columns.Cast<Janus.Windows.GridEX.GridEXColumn>().First(c => c.DataMember == "cancelcolumn");
+                    void PressRecipients() => typeof(Janus.Windows.GridEX.GridEX).GetMethod("OnColumnButtonClick", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
+                        .Invoke(given.GridMain, new object[] { new Janus.Windows.GridEX.ColumnActionEventArgs(recipients) });
+                    PressRecipients();
+                    Assert.Equal(new[] { "شما مجوز ایجاد این رکورد را ندارید" }, boxes);
+                    Assert.Null(added);
+                    // The login hands the user's type from his row on to the session (behind the licence check).
+                    data.MiddleLayer.GetSessionInfo(data.SessionId).UserType = (Types.eUserType)int.Parse(Rows(data, "SELECT SyUserUserType FROM SyUser WHERE SyUserId = 1")[0]);
+                    PressRecipients();
+                    Assert.Equal(new[] { "1|1|1|0" }, added);
+                    Assert.Equal("متصل", given.GridMain.GetRow(0).Cells["cancelcolumn"].Value);
+                    Assert.Single(boxes);
+                    Rows(data, "DELETE FROM Sys_JobTriggerUsers");
+                    Rows(data, "DELETE FROM SysJobTriggerUser");
+                    form.Close();
+                    main.PrepareForClose();
+                }
+            }
+            finally { answer.Stop(); }
+        }
+
+        /// <summary>
+        /// The support side's chats: today's conversation listed (an old one only for all time) with its
+        /// customer's message; an empty reply refused; a reply saved on the conversation as the support user's.
+        /// </summary>
+        [Fact]
+        public void SupportReplyIsSavedOnTheConversation()
+        {
+            var boxes = new List<string>();
+            Timer answer = Ui.Boxes(boxes);
+            try
+            {
+                using (var main = Ui.Main(out TData data, boxes))
+                {
+                    string now = System.DateTime.Now.ToString("yyyy/MM/dd HH:mm:ss");
+                    Rows(data, "INSERT INTO SysChat (CustomerId, AUserId, PartId, ElemId, Message, AddedTime) VALUES (7, 3, 2, 5, N'سلام', '" + now + "')");
+                    Rows(data, "INSERT INTO SysChat (CustomerId, AUserId, PartId, ElemId, Message, AddedTime) VALUES (8, 4, 2, 6, N'قدیمی', '2020/01/01 10:00:00')");
+                    try
+                    {
+                        Form form = Ui.Open(main, "BelmeTra.FrmShowChats", 623, "BelmeTra.dll");
+                        Assert.True(form != null, string.Join("; ", boxes));
+                        T Field<T>(string Name) => (T)form.GetType().GetField(Name, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(form);
+                        CustomGrid contacts = Field<CustomGrid>("grdContacts"), messages = Field<CustomGrid>("grdMessages");
+                        Assert.Equal(1, contacts.GridMain.RowCount);
+                        Assert.Equal("سلام", messages.GridMain.GetRow(0).Cells["Message"].Value);
+                        Field<RadioButton>("rdbAllTime").Checked = true;
+                        Assert.Equal(2, contacts.GridMain.RowCount);
+                        Field<RadioButton>("rdbToday").PerformClick();
+                        Assert.Equal(1, contacts.GridMain.RowCount);
+                        // The reply is sent with the Enter key in its box.
+                        void Enter() => form.GetType().GetMethod("TxtReply_KeyDown", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(form, new object[] { null, new KeyEventArgs(Keys.Return) });
+                        Enter();
+                        Assert.Equal(new[] { "لطفا ابتدا پیغام پاسخ را بنویسید" }, boxes);
+                        Type(form, "txtReply", "در خدمتیم");
+                        Enter();
+                        for (int i = 0; i < 100 && Field<CustomControls.CustomEdit>("txtReply").Text != ""; i++) { Application.DoEvents(); System.Threading.Thread.Sleep(50); }
+                        Assert.Single(boxes);
+                        Assert.Equal(new[] { "7|3|2|5|در خدمتیم|1" }, Rows(data, "SELECT CustomerId, AUserId, PartId, ElemId, Message, AddedBy FROM SysChat WHERE AddedBy IS NOT NULL"));
+                        form.Close();
+                    }
+                    finally { Rows(data, "DELETE FROM SysChat"); }
+                    main.PrepareForClose();
+                }
+            }
+            finally { answer.Stop(); }
+        }
+
         [Fact]
         public void ProjectSavesUnderTheCurrentProject() => Job("Main.frmProject", 612, "ComProject", "ProjectDesc",
             new[] { ("ctvProjectDesc", "فاز دو"), ("ctvProjectCode", "102") },

@@ -231,10 +231,10 @@ namespace BelmeTra
                     System.Data.Common.DbConnection conn = null;
                     // Values are matched to these field names by position, so both lists must keep
                     // the same order and length.
-                    List<string> fields = new List<string>() { "CustomerId", "AUserId", "PartId", "ElemId", "Message", "AddedBy", "AddedTime" };
+                    List<string> fields = new List<string>() { "@CustomerId", "@AUserId", "@PartId", "@ElemId", "@Message", "@AddedBy", "@AddedTime" };
                     List<string> values = new List<string>() {
-                       dr["CId"].ToString(),dr["CAUSerId"].ToString(),Types.CustomExtensions.ToStringDBNULL(dr["PartId"]),
-                    FData.MiddleLayer.GetSessionInfo(FData.SessionId).UserId.ToString(),txtReply.Text,System.DateTime.Now.ToString("yyyy/MM/dd HH:mm:ss"),System.DateTime.Now.ToString("yyyy/MM/dd HH:mm:ss"),
+                       dr["CId"].ToString(),dr["CAUSerId"].ToString(),Types.CustomExtensions.ToStringDBNULL(dr["PartId"]),Types.CustomExtensions.ToStringDBNULL(dr["ElemId"]),
+                    txtReply.Text,FData.MiddleLayer.GetSessionInfo(FData.SessionId).UserId.ToString(),System.DateTime.Now.ToString("yyyy/MM/dd HH:mm:ss"),
                     };
                     if (FData.MiddleLayer.Exec_CtrlProc(null, FData.SessionId, ref conn, "SysChatHeader", fields, values, ref err))
                     {
