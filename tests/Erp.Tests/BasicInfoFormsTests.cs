@@ -382,6 +382,48 @@ namespace Erp.Tests
             finally { answer.Stop(); }
         }
 
+        /// <summary>
+        /// A process's moves, opened from the main window with the process: only its own listed; a new move
+        /// saved on that process, edited and deleted.
+        /// </summary>
+        [Fact]
+        public void ProcessMoveSavesOnItsProcess()
+        {
+            var boxes = new List<string>();
+            Timer answer = Ui.Boxes(boxes);
+            try
+            {
+                using (var main = Ui.Main(out TData data, boxes))
+                {
+                    Rows(data, "INSERT INTO AutoProccessFlow (ProccessId, ProccessflowDesc) VALUES (7, N'ارجاع')");
+                    Rows(data, "INSERT INTO AutoProccessFlow (ProccessId, ProccessflowDesc) VALUES (8, N'دیگر')");
+                    try
+                    {
+                        var form = (Form)main.Do_Show("BelmeTra.dll", "", "", 624, false, null, null, null, true, false, new object[] { data, 7 });
+                        Application.DoEvents();
+                        Assert.True(form != null, string.Join("; ", boxes));
+                        var grid = (CustomGrid)Ui.All(form).First(c => c.Name == "MainGrid");
+                        Assert.Equal(1, grid.GridMain.RowCount);
+                        Ui.Click(form, "btnBaseNew");
+                        Type(form, "txtTitle", "بررسی");
+                        Ui.Click(form, "btnBaseSave");
+                        Assert.True(boxes.Count == 0, string.Join("; ", boxes));
+                        Assert.Equal(new[] { "7|ارجاع", "7|بررسی" }, Rows(data, "SELECT ProccessId, ProccessflowDesc FROM AutoProccessFlow WHERE ProccessId = 7 ORDER BY ProccessflowId"));
+                        Type(form, "txtTitle", "بررسی نهایی");
+                        Ui.Click(form, "btnBaseSave");
+                        Assert.Contains("7|بررسی نهایی", Rows(data, "SELECT ProccessId, ProccessflowDesc FROM AutoProccessFlow"));
+                        Ui.Click(form, "btnBaseDelete");
+                        Assert.Equal(new[] { "7|ارجاع", "8|دیگر" }, Rows(data, "SELECT ProccessId, ProccessflowDesc FROM AutoProccessFlow ORDER BY ProccessflowId"));
+                        Assert.Single(boxes);
+                        form.Close();
+                    }
+                    finally { Rows(data, "DELETE FROM AutoProccessFlow"); }
+                    main.PrepareForClose();
+                }
+            }
+            finally { answer.Stop(); }
+        }
+
         [Fact]
         public void ProjectSavesUnderTheCurrentProject() => Job("Main.frmProject", 612, "ComProject", "ProjectDesc",
             new[] { ("ctvProjectDesc", "فاز دو"), ("ctvProjectCode", "102") },
