@@ -153,3 +153,19 @@ INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategory
 GO
 INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 624, 1, 1, 1, 1, 1, 1)
 GO
+-- The periods in which a system's vouchers are controlled (FrmContrlVoucherByDate).
+CREATE TABLE dbo.SysControlVoucherByDate (
+    ControlVoucherByDateId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    SystemId int NULL,
+    FromDate nvarchar(10) NULL,
+    ToDate nvarchar(10) NULL,
+    ControlDesc nvarchar(200) NULL,
+    InActive bit NULL,
+    StockId int NULL,
+    VoucherIdentityId int NULL
+)
+GO
+INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategoryId) VALUES (625, N'BelmeTra.FrmContrlVoucherByDate', N'BelmeTra.dll', N'کنترل اسناد بر اساس تاریخ', 6)
+GO
+INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 625, 1, 1, 1, 1, 1, 1)
+GO

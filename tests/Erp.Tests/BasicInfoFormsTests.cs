@@ -424,6 +424,52 @@ namespace Erp.Tests
             finally { answer.Stop(); }
         }
 
+        /// <summary>
+        /// A control period of a system's vouchers: the stock box shown for the system that has stocks,
+        /// the period saved with its system and stock, edited and deleted.
+        /// </summary>
+        [Fact]
+        public void VoucherControlPeriodSavesWithItsStock()
+        {
+            var boxes = new List<string>();
+            Timer answer = Ui.Boxes(boxes);
+            try
+            {
+                using (var main = Ui.Main(out TData data, boxes))
+                {
+                    Form form = Ui.Open(main, "BelmeTra.FrmContrlVoucherByDate", 625, "BelmeTra.dll");
+                    Assert.True(form != null, string.Join("; ", boxes));
+                    Ui.Click(form, "btnBaseNew");
+                    var stock = (SearchBox)Ui.All(form).First(c => c.Name == "sbStock");
+                    Assert.False(stock.Visible);
+                    foreach (var (box, text) in new[] { ("sbSystem", "اتوماسیون اداری"), ("sbStock", "1") })
+                    {
+                        var search = (SearchBox)Ui.All(form).First(c => c.Name == box);
+                        search.Focus();
+                        search.Search(text, true);
+                        Application.DoEvents();
+                    }
+                    Assert.True(stock.Visible);
+                    Type(form, "txtControlDesc", "بستن دوره");
+                    Type(form, "txtFromDate", "1403/01/01");
+                    Type(form, "txtToDate", "1403/06/31");
+                    Ui.Click(form, "btnBaseSave");
+                    Assert.True(boxes.Count == 0, string.Join("; ", boxes));
+                    const string select = "SELECT SystemId, StockId, ControlDesc, FromDate, ToDate FROM SysControlVoucherByDate";
+                    Assert.Equal(new[] { "2|1|بستن دوره|1403/01/01|1403/06/31" }, Rows(data, select));
+                    Type(form, "txtControlDesc", "بستن نیمه اول");
+                    Ui.Click(form, "btnBaseSave");
+                    Assert.Equal(new[] { "2|1|بستن نیمه اول|1403/01/01|1403/06/31" }, Rows(data, select));
+                    Ui.Click(form, "btnBaseDelete");
+                    Assert.Empty(Rows(data, select));
+                    Assert.Single(boxes);
+                    form.Close();
+                    main.PrepareForClose();
+                }
+            }
+            finally { answer.Stop(); }
+        }
+
         [Fact]
         public void ProjectSavesUnderTheCurrentProject() => Job("Main.frmProject", 612, "ComProject", "ProjectDesc",
             new[] { ("ctvProjectDesc", "فاز دو"), ("ctvProjectCode", "102") },
