@@ -169,3 +169,13 @@ INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategory
 GO
 INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 625, 1, 1, 1, 1, 1, 1)
 GO
+-- The post links that a voucher condition of the common values points at (frmCommonInfo).
+CREATE TABLE dbo.ComPostLink (
+    PostLinkId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    PostLinkDesc nvarchar(200) NOT NULL
+)
+GO
+INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategoryId) VALUES (626, N'Belmetra.frmCommonInfo', N'Belmetra.dll', N'اطلاعات عمومی', 6)
+GO
+INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 626, 1, 1, 1, 1, 1, 1)
+GO

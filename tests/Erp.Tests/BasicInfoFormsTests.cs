@@ -470,6 +470,48 @@ namespace Erp.Tests
             finally { answer.Stop(); }
         }
 
+        /// <summary>
+        /// The common values: a type chosen lists its own values only; a new value saved under that type,
+        /// edited and deleted.
+        /// </summary>
+        [Fact]
+        public void CommonValueSavesUnderTheTypeChosen()
+        {
+            var boxes = new List<string>();
+            Timer answer = Ui.Boxes(boxes);
+            try
+            {
+                using (var main = Ui.Main(out TData data, boxes))
+                {
+                    Form form = Ui.Open(main, "Belmetra.frmCommonInfo", 626, "Belmetra.dll");
+                    Assert.True(form != null, string.Join("; ", boxes));
+                    var type = (SearchBox)Ui.All(form).First(c => c.Name == "SearchBox1");
+                    type.Focus();
+                    type.Search("طبقه بندی اشخاص", true);
+                    Application.DoEvents();
+                    var grid = (CustomGrid)Ui.All(form).First(c => c.Name == "MainGrid");
+                    const string select = "SELECT CommonCode, CommonDesc FROM CommonInfo WHERE CommonTypeId = 34 ORDER BY CommonId";
+                    string[] before = Rows(data, select);
+                    Assert.Equal(before.Length, grid.GridMain.RowCount);
+                    Ui.Click(form, "btnBaseNew");
+                    Ui.Type(form, "txtCode", "5");
+                    Ui.Type(form, "txtDesc", "عمده فروش");
+                    Ui.Click(form, "btnBaseSave");
+                    Assert.True(boxes.Count == 0, string.Join("; ", boxes));
+                    Assert.Equal(before.Concat(new[] { "5|عمده فروش" }), Rows(data, select));
+                    Ui.Type(form, "txtDesc", "خرده فروش");
+                    Ui.Click(form, "btnBaseSave");
+                    Assert.Contains("5|خرده فروش", Rows(data, select));
+                    Ui.Click(form, "btnBaseDelete");
+                    Assert.Equal(before, Rows(data, select));
+                    Assert.Single(boxes);
+                    form.Close();
+                    main.PrepareForClose();
+                }
+            }
+            finally { answer.Stop(); }
+        }
+
         [Fact]
         public void ProjectSavesUnderTheCurrentProject() => Job("Main.frmProject", 612, "ComProject", "ProjectDesc",
             new[] { ("ctvProjectDesc", "فاز دو"), ("ctvProjectCode", "102") },

@@ -124,12 +124,12 @@ namespace Belmetra
         {
             // With the all-records option, every visible entry is listed regardless of the
             // selected type.
-            if (rbAllVoucher.Checked)
+            if (chkShowAll.Checked)
                 comInfo.MainShowAllVisiable(FData.SessionId, null);
             else
             {
                 _MethodInfoSearch = new TMethodInfo(FData.MiddleLayer);
-                _MethodInfoSearch.Filters.AddManualFilters("CT_KEYID", Convert.ToInt32(SearchBox1.KeyValue), FilterInfo.eOperationType.Equal);
+                _MethodInfoSearch.Filters.AddManualFilters(comInfo.CommonTypeId.FieldName, Convert.ToInt32(SearchBox1.KeyValue), FilterInfo.eOperationType.Equal);
 
                 // For type 10, when letter subjects are kept separate, only entries owned by the
                 // current user are listed.
