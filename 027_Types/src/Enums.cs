@@ -76,4 +76,12 @@ namespace Types
         utOperator,
         utSuperViser
     }
+
+    /// <summary>The acceptance of a text-message provider (SysRalbetoSetting.IsActive): refused, accepted, or waiting for acceptance.</summary>
+    public enum eAccept
+    {
+        NotAccept,
+        Accept,
+        WaitAccept
+    }
 }
