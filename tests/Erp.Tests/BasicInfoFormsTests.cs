@@ -512,6 +512,60 @@ namespace Erp.Tests
             finally { answer.Stop(); }
         }
 
+        /// <summary>
+        /// The text messages' log: only an accepted provider offered; connected, it lists the provider's
+        /// messages, all of them or only those without a final state; none offered, connecting is refused.
+        /// </summary>
+        [Fact]
+        public void MessageLogListsTheAcceptedProvidersMessages()
+        {
+            var boxes = new List<string>();
+            Timer answer = Ui.Boxes(boxes);
+            try
+            {
+                using (var main = Ui.Main(out TData data, boxes))
+                {
+                    Form form = Ui.Open(main, "BelmeTra.frmRalbetoLog", 627, "BelmeTra.dll");
+                    Assert.True(form != null, string.Join("; ", boxes));
+                    var step = (Button)Ui.All(form).First(c => c.Name == "btnStep");
+                    step.PerformClick();
+                    Assert.EndsWith("لطفا ارائه دهنده خدمات پیام کوتاه را انتخاب نمایید.", Assert.Single(boxes));
+                    form.Close();
+                    boxes.Clear();
+                    // The providers as their activation leaves them: one accepted (1), one refused (0); the accepted one's messages, one received (5).
+                    Rows(data, "INSERT INTO SysRalbetoSetting (Caption, SenderType, IsActive) VALUES (N'مودم', 0, 0)");
+                    Rows(data, "INSERT INTO SysRalbetoSetting (Caption, SenderType, IsActive) VALUES (N'سامانه', 0, 1)");
+                    Rows(data, "INSERT INTO SysRalbetoLog (MessageID, Phone, RalbetoStatus, SysRalbetoSettingID) SELECT N'm1', N'09120000001', 3, SysRalbetoSettingID FROM SysRalbetoSetting WHERE IsActive = 1");
+                    Rows(data, "INSERT INTO SysRalbetoLog (MessageID, Phone, RalbetoStatus, SysRalbetoSettingID) SELECT N'm2', N'09120000002', 5, SysRalbetoSettingID FROM SysRalbetoSetting WHERE IsActive = 1");
+                    try
+                    {
+                        form = Ui.Open(main, "BelmeTra.frmRalbetoLog", 627, "BelmeTra.dll");
+                        var providers = (CustomComboBox)Ui.All(form).First(c => c.Name == "cmbRalbetoSetting");
+                        Assert.Equal(new[] { "سامانه" }, ((BindingSource)providers.DataSource).Cast<DataRowView>().Select(r => (string)r["Caption"]));
+                        var grid = (CustomGrid)Ui.All(form).First(c => c.Name == "grdRalbetoLog");
+                        ((RadioButton)Ui.All(form).First(c => c.Name == "rdbAll")).Checked = true;
+                        step = (Button)Ui.All(form).First(c => c.Name == "btnStep");
+                        step.PerformClick();
+                        Assert.Equal(2, grid.GridMain.RowCount);
+                        step.PerformClick();
+                        ((RadioButton)Ui.All(form).First(c => c.Name == "rdbNew")).Checked = true;
+                        step.PerformClick();
+                        Assert.Equal(1, grid.GridMain.RowCount);
+                        Assert.Equal("m1", grid.GridMain.GetRow(0).Cells["MessageID"].Value);
+                        Assert.Empty(boxes);
+                        form.Close();
+                    }
+                    finally
+                    {
+                        Rows(data, "DELETE FROM SysRalbetoLog");
+                        Rows(data, "DELETE FROM SysRalbetoSetting WHERE IsActive IS NOT NULL");
+                    }
+                    main.PrepareForClose();
+                }
+            }
+            finally { answer.Stop(); }
+        }
+
         [Fact]
         public void ProjectSavesUnderTheCurrentProject() => Job("Main.frmProject", 612, "ComProject", "ProjectDesc",
             new[] { ("ctvProjectDesc", "فاز دو"), ("ctvProjectCode", "102") },
