@@ -183,3 +183,18 @@ INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategory
 GO
 INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 627, 1, 1, 1, 1, 1, 1)
 GO
+-- A stock's goods (frmStockGoods): their least and most quantity, order type, place in the stock, and whether their quantity may be changed.
+ALTER TABLE dbo.ComStockGoods ADD MinGoods decimal(18, 4) NULL
+GO
+ALTER TABLE dbo.ComStockGoods ADD MaxGoods decimal(18, 4) NULL
+GO
+ALTER TABLE dbo.ComStockGoods ADD OrderType nvarchar(50) NULL
+GO
+ALTER TABLE dbo.ComStockGoods ADD PartAddress nvarchar(200) NULL
+GO
+ALTER TABLE dbo.ComStockGoods ADD CanChangeQuantity bit NULL
+GO
+INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategoryId) VALUES (628, N'BelmeTra.frmStockGoods', N'BelmeTra.dll', N'کالاهای انبار', 6)
+GO
+INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 628, 1, 1, 1, 1, 1, 1)
+GO

@@ -566,6 +566,45 @@ namespace Erp.Tests
             finally { answer.Stop(); }
         }
 
+        /// <summary>
+        /// A stock's goods: the stock's own goods on the left, the others on the right; a checked goods
+        /// added to the stock with the count of goods added, then taken out again.
+        /// </summary>
+        [Fact]
+        public void StockGoodsAreAddedAndTakenOut()
+        {
+            var boxes = new List<string>();
+            Timer answer = Ui.Boxes(boxes);
+            try
+            {
+                using (var main = Ui.Main(out TData data, boxes))
+                {
+                    Form form = Ui.Open(main, "BelmeTra.frmStockGoods", 628, "BelmeTra.dll");
+                    Assert.True(form != null, string.Join("; ", boxes));
+                    T Field<T>(string Name) => (T)typeof(BaseF2.frmBasicSelect).GetField(Name, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public).GetValue(form);
+                    CustomGrid left = Field<CustomGrid>("GridLeft"), right = Field<CustomGrid>("GridRigth");
+                    const string select = "SELECT StockID, ServiceGoodsId FROM ComStockGoods ORDER BY StockGoodsId";
+                    Assert.Equal(new[] { "1|1" }, Rows(data, select));
+                    Assert.Equal(1, left.GridMain.RowCount);
+                    Assert.Equal(new[] { "1002" }, Enumerable.Range(0, right.GridMain.RowCount).Select(i => right.GridMain.GetRow(i).Cells["ServiceGoodsCode"].Value));
+                    right.GridMain.GetRow(0).IsChecked = true;
+                    Field<Button>("btnMultiToLeft").PerformClick();
+                    Assert.Equal(new[] { "1|1", "1|2" }, Rows(data, select));
+                    Assert.Equal(new[] { "تعداد انباري كه  انتخاب كرديد 1 و تعداد آیتم اضافه شده  1 مي باشد. " }, boxes);
+                    Assert.Equal(2, left.GridMain.RowCount);
+                    Assert.Equal(0, right.GridMain.RowCount);
+                    Enumerable.Range(0, 2).Select(i => left.GridMain.GetRow(i)).First(r => r.Cells["ServiceGoodsCode"].Value.Equals("1002")).IsChecked = true;
+                    Field<Button>("btnMultiToRigth").PerformClick();
+                    Assert.Equal(new[] { "1|1" }, Rows(data, select));
+                    Assert.Equal(1, right.GridMain.RowCount);
+                    Assert.Single(boxes);
+                    form.Close();
+                    main.PrepareForClose();
+                }
+            }
+            finally { answer.Stop(); }
+        }
+
         [Fact]
         public void ProjectSavesUnderTheCurrentProject() => Job("Main.frmProject", 612, "ComProject", "ProjectDesc",
             new[] { ("ctvProjectDesc", "فاز دو"), ("ctvProjectCode", "102") },

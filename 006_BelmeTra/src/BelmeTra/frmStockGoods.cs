@@ -106,8 +106,8 @@ namespace BelmeTra
                 ComStockGoods.CanChangeQuantity.Value = chkCanChangeQuantity.Checked;
                 ComStockGoods.OrderType.Value = txtOrderType.Value;
                 ComStockGoods.PartAddress.Value = txtPartAddress.Text;
-                // A return value of 0 from MainInsert is counted as a successful insert.
-                if (ComStockGoods.MainInsert(FData.SessionId) == 0)
+                // MainInsert gives the new row's key, 0 when the insert fails.
+                if (ComStockGoods.MainInsert(FData.SessionId) != 0)
                 {
                     Inserted += 1;
                 }
@@ -151,7 +151,7 @@ namespace BelmeTra
         private void GridRigth_DoubleClick(object sender, EventArgs e)
         {
             // Count is warehouses times checked items, e.g. 3 selected warehouses and 4 checked
-            // items give 12; Inserted can come out lower when an insert does not return 0.
+            // items give 12; Inserted can come out lower when an insert fails (returns 0).
             int Count = SelectedRowList().Count() * GridRigth.gridMain.GetCheckedRows().Count();
             int Inserted = 0;
             // Outer loop over checked items, inner loop over warehouses, so each item is inserted
@@ -163,7 +163,7 @@ namespace BelmeTra
                 {
                     ComStockGoods.StockID.Value = RowCentral[ComStock.StockID.GridFieldName];
                     ComStockGoods.ServiceGoodsID.Value = RowLeft.Cells[ComGoods.ServiceGoodsId.FieldName].Value;
-                    if (ComStockGoods.MainInsert(FData.SessionId) == 0)
+                    if (ComStockGoods.MainInsert(FData.SessionId) != 0)
                     {
                         Inserted += 1;
                     }
