@@ -605,6 +605,50 @@ namespace Erp.Tests
             finally { answer.Stop(); }
         }
 
+        /// <summary>
+        /// A user's mail account, opened from the main window with the user: refused while the password's
+        /// repeat differs; saved as his receiving account, edited and deleted.
+        /// </summary>
+        [Fact]
+        public void UserMailAccountSavesAfterAMismatchedPasswordIsRefused()
+        {
+            var boxes = new List<string>();
+            Timer answer = Ui.Boxes(boxes);
+            try
+            {
+                using (var main = Ui.Main(out TData data, boxes))
+                {
+                    var form = (Form)main.Do_Show("BelmeTra.dll", "", "", 629, false, null, null, null, true, false, new object[] { data, 1 });
+                    Application.DoEvents();
+                    Assert.True(form != null, string.Join("; ", boxes));
+                    const string select = "SELECT UserId, MailKind, MailAddress, MailPassword, MailSrv FROM SysUserMail";
+                    Assert.Empty(Rows(data, select));
+                    Ui.Click(form, "btnBaseNew");
+                    Ui.Type(form, "txtMailAdr", "user@mail.local");
+                    Ui.Type(form, "txtMailPwd", "secret");
+                    Ui.Type(form, "txtConfirmMailPwd", "secrex");
+                    Ui.Type(form, "txtMailSrv", "imap.mail.local");
+                    Ui.Click(form, "btnBaseSave");
+                    Assert.Contains("این اطلاعات در در سیستم ذخیره نمی شود", boxes);
+                    Assert.Empty(Rows(data, select));
+                    boxes.Clear();
+                    Ui.Type(form, "txtConfirmMailPwd", "secret");
+                    Ui.Click(form, "btnBaseSave");
+                    Assert.True(boxes.Count == 0, string.Join("; ", boxes));
+                    Assert.Equal(new[] { "1|1|user@mail.local|secret|imap.mail.local" }, Rows(data, select));
+                    Ui.Type(form, "txtMailSrv", "pop.mail.local");
+                    Ui.Click(form, "btnBaseSave");
+                    Assert.Equal(new[] { "1|1|user@mail.local|secret|pop.mail.local" }, Rows(data, select));
+                    Ui.Click(form, "btnBaseDelete");
+                    Assert.Empty(Rows(data, select));
+                    Assert.Single(boxes);
+                    form.Close();
+                    main.PrepareForClose();
+                }
+            }
+            finally { answer.Stop(); }
+        }
+
         [Fact]
         public void ProjectSavesUnderTheCurrentProject() => Job("Main.frmProject", 612, "ComProject", "ProjectDesc",
             new[] { ("ctvProjectDesc", "فاز دو"), ("ctvProjectCode", "102") },
