@@ -77,14 +77,17 @@ namespace BaseOperationClass.Common
         /// <summary>
         /// The contacts one of whose phone numbers is TelNumber (ends with it when WithEnd, so
         /// a number dialled without its area code is found), with their person (Tafsili,
-        /// ComPersonId; TafsiliPersonId when the contact is the person's own) and dependent.
+        /// ComPersonId; TafsiliPersonId when the contact is the person's own; the person's names and
+        /// kind) and dependent, and all the contact's numbers and address, as the caller's window shows them.
         /// </summary>
         public DataTable SearchTelNumber(long SessionId, string TelNumber, bool WithEnd, PlaceInfo PlaceInfo)
         {
             return OpenQuery(SessionId, "select C.ContactID, C.PersonID as Tafsili, C.PersonID as ComPersonId,"
                 + " case when C.DependentID is null then C.PersonID end as TafsiliPersonId, C.DependentID as DependentId,"
                 + " coalesce(D.PersonName, P.PersonTitle, ltrim(isnull(P.PersonFName, '') + ' ' + isnull(P.PersonLName, ''))) as DependentFullName,"
-                + " D.Mobile as DependentMobile, C.Phone, C.PhoneHome, C.PhoneWork, C.Mobile"
+                + " D.Mobile as DependentMobile, C.Phone, C.PhoneHome, C.PhoneWork, C.Mobile,"
+                + " C.PersonID, P.PersonFName, P.PersonLName, P.PersonTitle as PersonFullName, P.PersonTypeId as TafsiliTypeId, D.DependentDesc,"
+                + " C.Address, C.Phone2, C.Mobile2, C.Fax, C.HomeFax, C.WorkFax, C.OtherPhones"
                 + " from ComContact C left join PersonCompnay P on (P.PersonId = C.PersonID) left join ComPersonDependent D on (D.DependentID = C.DependentID)"
                 + " where C.Phone like @p0 or C.Phone2 like @p0 or C.PhoneWork like @p0 or C.PhoneHome like @p0 or C.Mobile like @p0 or C.Mobile2 like @p0 or C.OtherPhones like @p0",
                 WithEnd ? "%" + TelNumber : TelNumber);
