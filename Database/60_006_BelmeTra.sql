@@ -202,3 +202,18 @@ INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategory
 GO
 INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 629, 1, 1, 1, 1, 1, 1)
 GO
+-- The kinds of tafsili; those of persons and companies are what a person is saved as (FrmTelPortCom).
+CREATE TABLE dbo.AccTafsiliType (
+    TafsiliTypeID int NOT NULL PRIMARY KEY,
+    TafsiliTypeDesc nvarchar(200) NOT NULL,
+    IsPerson bit NOT NULL DEFAULT 0
+)
+GO
+INSERT INTO dbo.AccTafsiliType (TafsiliTypeID, TafsiliTypeDesc, IsPerson) VALUES (1, N'اشخاص', 1)
+GO
+INSERT INTO dbo.AccTafsiliType (TafsiliTypeID, TafsiliTypeDesc, IsPerson) VALUES (2, N'بانک ها', 0)
+GO
+INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategoryId) VALUES (630, N'BelmeTra.FrmTelPortCom', N'BelmeTra.dll', N'اطلاعات شماره تماس', 6)
+GO
+INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 630, 1, 1, 1, 1, 1, 1)
+GO

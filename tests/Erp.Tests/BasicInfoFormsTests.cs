@@ -649,6 +649,57 @@ namespace Erp.Tests
             finally { answer.Stop(); }
         }
 
+        /// <summary>
+        /// The caller's window for a number that no contact holds: the call logged, a new person of the
+        /// kind chosen saved with the number as his phone and then shown; sending with no user online refused.
+        /// </summary>
+        [Fact]
+        public void UnknownCallerIsSavedAsANewPerson()
+        {
+            var boxes = new List<string>();
+            Timer answer = Ui.Boxes(boxes);
+            try
+            {
+                using (var main = Ui.Main(out TData data, boxes))
+                {
+                    string[] persons = Rows(data, "SELECT PersonId FROM PersonCompnay");
+                    var form = (Form)main.Do_Show("BelmeTra.dll", "", "", 630, false, null, null, null, true, false, new object[] { data, "02188776655" });
+                    Application.DoEvents();
+                    Assert.True(form != null, string.Join("; ", boxes));
+                    try
+                    {
+                        Assert.Equal(new[] { "02188776655|1" }, Rows(data, "SELECT CallerNumber, UserId FROM ComContactPhone"));
+                        var kind = (SearchBox)Ui.All(form).First(c => c.Name == "sbTafsiliType");
+                        kind.Focus();
+                        kind.Search("اشخاص", true);
+                        Application.DoEvents();
+                        Ui.Type(form, "txtPersonFName", "علی");
+                        Ui.Type(form, "txtPersonLName", "رضایی");
+                        Ui.Type(form, "txtDependentFullName", "علی رضایی");
+                        ((Button)Ui.All(form).First(c => c.Name == "btnSave")).PerformClick();
+                        Application.DoEvents();
+                        Assert.True(boxes.Count == 0, string.Join("; ", boxes));
+                        Assert.Equal(new[] { "علی|رضایی|علی رضایی|1|02188776655" }, Rows(data, "SELECT P.PersonFName, P.PersonLName, P.PersonTitle, P.PersonTypeId, C.Phone FROM ComContact C JOIN PersonCompnay P ON P.PersonId = C.PersonID WHERE C.Phone = '02188776655'"));
+                        Assert.Equal("علی رضایی", Ui.All(form).First(c => c.Name == "txtPersonFullName").Text);
+                        var tab = Ui.All(form).OfType<Janus.Windows.UI.Tab.UITab>().First();
+                        tab.SelectedTab = tab.TabPages.Cast<Janus.Windows.UI.Tab.UITabPage>().First(p => p.Name == "tabPageUsers");
+                        Application.DoEvents();
+                        ((Button)Ui.All(form).First(c => c.Name == "btnSend")).PerformClick();
+                        Assert.Equal(new[] { "کاربری برای ارسال اطلاعات وجود ندارد" }, boxes);
+                        form.Close();
+                    }
+                    finally
+                    {
+                        Rows(data, "DELETE FROM ComContact WHERE Phone = '02188776655'");
+                        Rows(data, "DELETE FROM PersonCompnay WHERE PersonId NOT IN (" + string.Join(",", persons) + ")");
+                        Rows(data, "DELETE FROM ComContactPhone");
+                    }
+                    main.PrepareForClose();
+                }
+            }
+            finally { answer.Stop(); }
+        }
+
         [Fact]
         public void ProjectSavesUnderTheCurrentProject() => Job("Main.frmProject", 612, "ComProject", "ProjectDesc",
             new[] { ("ctvProjectDesc", "فاز دو"), ("ctvProjectCode", "102") },

@@ -1,0 +1,25 @@
+using System;
+using System.Data;
+
+namespace BaseOperationClass.Accounting
+{
+    /// <summary>The kinds of tafsili (table AccTafsiliType): persons, banks, ...; IsPerson marks those a person or company is of.</summary>
+    public class AccTafsiliType : TBaseOperation
+    {
+        public FieldInfo TafsiliTypeID, TafsiliTypeDesc, IsPerson;
+
+        public AccTafsiliType(MHMiddle.TMiddleLayer MiddleLayer) : base(MiddleLayer)
+        {
+            SetMainTable("AccTafsiliType", 0, "TafsiliTypeID");
+            TafsiliTypeID = AddField("TafsiliTypeID", typeof(int));
+            TafsiliTypeDesc = AddField("TafsiliTypeDesc", typeof(string));
+            IsPerson = AddField("IsPerson", typeof(bool));
+        }
+
+        /// <summary>The kinds of tafsili that a person or company is of.</summary>
+        public DataTable ShowTafsiliTypeForPerson(long SessionId)
+        {
+            return SelectRows(SessionId, null, "AccTafsiliType.IsPerson = 1");
+        }
+    }
+}
