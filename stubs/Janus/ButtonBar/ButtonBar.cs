@@ -66,7 +66,11 @@ namespace Janus.Windows.ButtonBar
     public class ButtonBarGroup
     {
         internal ButtonBar Bar;
-        public ButtonBarGroup() { Items = new ButtonBarCollection<ButtonBarItem> { Changed = () => Bar?.Rebuild() }; }
+        public ButtonBarGroup()
+        {
+            // An item's Index is its place in the group, as the callers' click handlers read it.
+            Items = new ButtonBarCollection<ButtonBarItem> { Changed = () => { for (int i = 0; i < Items.Count; i++) Items[i].Index = i; Bar?.Rebuild(); } };
+        }
         public ButtonBarCollection<ButtonBarItem> Items { get; }
         public string Key { get; set; }
         public string Text { get; set; }
