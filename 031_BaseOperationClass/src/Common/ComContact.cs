@@ -118,5 +118,21 @@ namespace BaseOperationClass.Common
             if (!Person.MainUpdate(SessionId, Person.Fields.Where(f => f.IsMainField && !f.IsNull).ToList())) { ErrorMessage = Person.ErrorMessage; return false; }
             return MainUpdate(SessionId, Fields.Where(f => f.IsMainField && !f.IsNull).ToList());
         }
+
+        /// <summary>Writes the names of contact group title Title, then inserts this contact as the title's. The contact's new key; 0 when one of them fails.</summary>
+        public int MainInsert(long SessionId, ComContactGroupTitle Title)
+        {
+            if (!Title.MainUpdate(SessionId, new List<FieldInfo> { Title.ContactGroupTitleID, Title.ContactGroupTitleName, Title.ContactGroupTitleFName })) { ErrorMessage = Title.ErrorMessage; return 0; }
+            ContactGroupTitleID.Value = Title.ContactGroupTitleID.Value;
+            return MainInsert(SessionId);
+        }
+
+        /// <summary>Writes the names of contact group title Title, then this contact of it.</summary>
+        public bool MainUpdate(long SessionId, ComContactGroupTitle Title)
+        {
+            if (!Title.MainUpdate(SessionId, new List<FieldInfo> { Title.ContactGroupTitleID, Title.ContactGroupTitleName, Title.ContactGroupTitleFName })) { ErrorMessage = Title.ErrorMessage; return false; }
+            ContactGroupTitleID.Value = Title.ContactGroupTitleID.Value;
+            return MainUpdate(SessionId);
+        }
     }
 }
