@@ -217,3 +217,23 @@ INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategory
 GO
 INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 630, 1, 1, 1, 1, 1, 1)
 GO
+-- The contact groups and the titles (people) kept in them (FrmContactGroup); group 1 is the program's own.
+CREATE TABLE dbo.ComContactGroup (
+    ContactGroupID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    ContactGroupDesc nvarchar(200) NOT NULL
+)
+GO
+INSERT INTO dbo.ComContactGroup (ContactGroupDesc) VALUES (N'عمومی')
+GO
+CREATE TABLE dbo.ComContactGroupTitle (
+    ContactGroupTitleID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    ContactGroupID int NOT NULL,
+    ContactGroupTitleName nvarchar(200) NOT NULL,
+    ContactGroupTitleFName nvarchar(200) NULL,
+    Mobile nvarchar(50) NULL
+)
+GO
+INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategoryId) VALUES (631, N'BelmeTra.FrmContactGroup', N'BelmeTra.dll', N'گروه بندی مخاطبین', 6)
+GO
+INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 631, 1, 1, 1, 1, 1, 1)
+GO

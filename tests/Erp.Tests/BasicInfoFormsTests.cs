@@ -700,6 +700,74 @@ namespace Erp.Tests
             finally { answer.Stop(); }
         }
 
+        /// <summary>
+        /// The contact groups: a group without a name refused; a group made under the root, a title saved
+        /// in it and listed, the title deleted, the group renamed and deleted.
+        /// </summary>
+        [Fact]
+        public void ContactGroupAndItsTitleAreMadeAndDeleted()
+        {
+            var boxes = new List<string>();
+            Timer answer = Ui.Boxes(boxes);
+            try
+            {
+                using (var main = Ui.Main(out TData data, boxes))
+                {
+                    Form form = Ui.Open(main, "BelmeTra.FrmContactGroup", 631, "BelmeTra.dll");
+                    Assert.True(form != null, string.Join("; ", boxes));
+                    try
+                    {
+                        T Field<T>(string Name) => (T)form.GetType().GetField(Name, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(form);
+                        var tree = Field<TreeView>("tvContactGroups");
+                        var grid = Field<CustomGrid>("grdShomareShenasname");
+                        void Item(int Index) { Ui.All(Field<Janus.Windows.ButtonBar.ButtonBar>("ButtonBar1")).OfType<Button>().First(b => ((Janus.Windows.ButtonBar.ButtonBarItem)b.Tag).Index == Index).PerformClick(); Application.DoEvents(); }
+                        void Caption(string Text) { Field<CustomEdit>("txtCaption").Text = Text; Application.DoEvents(); }
+                        TreeNode root = tree.Nodes[0];
+                        Assert.Equal(new[] { "گروه های شخصی", "گروه های تماس", "عمومی" }, root.Nodes.Cast<TreeNode>().Select(n => n.Text));
+                        Assert.Equal(new[] { "اشخاص" }, root.Nodes[0].Nodes.Cast<TreeNode>().Select(n => n.Text));
+                        tree.SelectedNode = root;
+                        Item(1);
+                        Item(2);
+                        Assert.Equal(new[] { "درج نام اجباری است." }, boxes);
+                        boxes.Clear();
+                        Caption("مشتریان");
+                        Item(2);
+                        Assert.Equal(new[] { "مشتریان" }, Rows(data, "SELECT ContactGroupDesc FROM ComContactGroup WHERE ContactGroupID > 1"));
+                        TreeNode group = root.Nodes.Cast<TreeNode>().Last();
+                        Assert.Equal("مشتریان", group.Text);
+                        tree.SelectedNode = group;
+                        Application.DoEvents();
+                        Assert.Equal(0, grid.GridMain.RowCount);
+                        Item(1);
+                        Caption("احمد");
+                        Field<CustomEdit>("txtFName").Text = "Ahmad";
+                        Item(2);
+                        Assert.Equal(new[] { "احمد|Ahmad|" + group.Tag }, Rows(data, "SELECT ContactGroupTitleName, ContactGroupTitleFName, ContactGroupID FROM ComContactGroupTitle"));
+                        Assert.Equal(1, grid.GridMain.RowCount);
+                        Field<Janus.Windows.EditControls.UIButton>("UIButton_TagReset").PerformClick();
+                        Assert.Empty(Rows(data, "SELECT * FROM ComContactGroupTitle"));
+                        Assert.Single(boxes);
+                        Item(0);
+                        Caption("مشتریان عمده");
+                        Item(2);
+                        Assert.Equal(new[] { "مشتریان عمده" }, Rows(data, "SELECT ContactGroupDesc FROM ComContactGroup WHERE ContactGroupID > 1"));
+                        Assert.Equal("مشتریان عمده", group.Text);
+                        Item(3);
+                        Assert.Empty(Rows(data, "SELECT * FROM ComContactGroup WHERE ContactGroupID > 1"));
+                        Assert.Single(boxes);
+                        form.Close();
+                    }
+                    finally
+                    {
+                        Rows(data, "DELETE FROM ComContactGroupTitle");
+                        Rows(data, "DELETE FROM ComContactGroup WHERE ContactGroupID > 1");
+                    }
+                    main.PrepareForClose();
+                }
+            }
+            finally { answer.Stop(); }
+        }
+
         [Fact]
         public void ProjectSavesUnderTheCurrentProject() => Job("Main.frmProject", 612, "ComProject", "ProjectDesc",
             new[] { ("ctvProjectDesc", "فاز دو"), ("ctvProjectCode", "102") },

@@ -157,7 +157,7 @@ namespace BelmeTra
             else
             {//--گروه تماس
                 saveScrollInedx = Types.CustomExtensions.ToInt(currentRow["grdContactGroupTitleID"], 0);
-                frmEdit = new frmComContact(FData, currentRow["grdContactGroupTitleID"], currentRow["grdTitleGrouptitle"].ToString(), currentRow["grdTafsiliCode"].ToString(), true);
+                frmEdit = new frmComContact(FData, null, currentRow["grdContactGroupTitleID"], null, currentRow["grdTitleGrouptitle"].ToString(), true, currentRow["grdTafsiliCode"].ToString());
             }
             frmEdit.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             frmEdit.BringToFront();

@@ -14,7 +14,7 @@ namespace BelmeTra
 	/// Contact-details form for one person, dependent or contact group. The owner keys passed in
 	/// decide which record is loaded, and every save writes them back.
 	/// </summary>
-	public class frmComContact : frmBasicSimple
+	public partial class frmComContact : frmBasicSimple
 	{
 		#region Construct
 		public frmComContact()
