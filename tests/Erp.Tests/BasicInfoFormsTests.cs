@@ -768,6 +768,49 @@ namespace Erp.Tests
             finally { answer.Stop(); }
         }
 
+        /// <summary>
+        /// A company's dependents, opened from the main window with the company: its name in the caption,
+        /// only its own dependents listed; a new dependent saved as its, then deleted.
+        /// </summary>
+        [Fact]
+        public void DependentSavesUnderItsCompany()
+        {
+            var boxes = new List<string>();
+            Timer answer = Ui.Boxes(boxes);
+            try
+            {
+                using (var main = Ui.Main(out TData data, boxes))
+                {
+                    Rows(data, "INSERT INTO ComPersonDependent (PersonID, PersonName) VALUES (2, N'دیگری')");
+                    try
+                    {
+                        var form = (Form)main.Do_Show("BelmeTra.dll", "", "", 632, false, null, null, null, true, false, new object[] { data, 1 });
+                        Application.DoEvents();
+                        Assert.True(form != null, string.Join("; ", boxes));
+                        Assert.EndsWith("شرکت نمونه", ((Janus.Windows.UI.Dock.UIPanel)Ui.All(form).First(c => c.Name == "pnlBaseBottom")).Text);
+                        var grid = (CustomGrid)Ui.All(form).First(c => c.Name == "MainGrid");
+                        Assert.Equal(Rows(data, "SELECT COUNT(*) FROM ComPersonDependent WHERE PersonID = 1")[0], grid.GridMain.RowCount.ToString());
+                        Ui.Click(form, "btnBaseNew");
+                        Ui.Type(form, "txtperson", "حسن کریمی");
+                        Ui.Type(form, "txtposition", "مدیر فروش");
+                        Ui.Type(form, "txtmobile", "09121112233");
+                        Ui.Click(form, "btnBaseSave");
+                        Assert.True(boxes.Count == 0, string.Join("; ", boxes));
+                        const string select = "SELECT PersonID, PersonName, PositionDesc, Mobile FROM ComPersonDependent WHERE PositionDesc IS NOT NULL";
+                        Assert.Equal(new[] { "1|حسن کریمی|مدیر فروش|09121112233" }, Rows(data, select));
+                        Ui.Click(form, "btnBaseDelete");
+                        Assert.Empty(Rows(data, select));
+                        Assert.Equal(new[] { "مریم احمدی" }, Rows(data, "SELECT PersonName FROM ComPersonDependent WHERE PersonID = 1"));
+                        Assert.Single(boxes);
+                        form.Close();
+                    }
+                    finally { Rows(data, "DELETE FROM ComPersonDependent WHERE PersonName IN (N'دیگری', N'حسن کریمی')"); }
+                    main.PrepareForClose();
+                }
+            }
+            finally { answer.Stop(); }
+        }
+
         [Fact]
         public void ProjectSavesUnderTheCurrentProject() => Job("Main.frmProject", 612, "ComProject", "ProjectDesc",
             new[] { ("ctvProjectDesc", "فاز دو"), ("ctvProjectCode", "102") },

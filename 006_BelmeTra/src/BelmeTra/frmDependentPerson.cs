@@ -58,7 +58,7 @@ namespace BelmeTra
             TBaseOperation.TMethodInfo _FilterMy1 = new TBaseOperation.TMethodInfo(FData.MiddleLayer);
             // The same filter loads the contact here and is reused by FOnOpenMainSp, so the title
             // and the grid both show only this contact.
-            _FilterMy1.Filters.AddManualFilters("C_PERSONCOMPANYID", PersonId, Types.FilterInfo.eOperationType.Equal);
+            _FilterMy1.Filters.AddManualFilters(oPersonDependent.PersonID.FieldName, PersonId, Types.FilterInfo.eOperationType.Equal);
             oPD.ShowAllPersonCompany(FData.SessionId, _FilterMy1);
             // Appends to the designer caption "Person : " and assumes the lookup found a row with
             // a non-null name.
@@ -72,7 +72,7 @@ namespace BelmeTra
 
         protected override bool SaveChange()
         {
-            // The grid filter is on C_PERSONCOMPANYID, so every saved dependant is tied back to
+            // The grid filter is on the person's id, so every saved dependant is tied back to
             // the contact this form was opened for, whatever the bound controls hold.
             this.oPersonDependent.PersonID.Value = FPersonId;
 
