@@ -811,6 +811,44 @@ namespace Erp.Tests
             finally { answer.Stop(); }
         }
 
+        /// <summary>
+        /// A person's contact details, opened from the main window with the person: his details shown under
+        /// his name and edited; no second record offered.
+        /// </summary>
+        [Fact]
+        public void PersonContactIsShownAndEdited()
+        {
+            var boxes = new List<string>();
+            Timer answer = Ui.Boxes(boxes);
+            try
+            {
+                using (var main = Ui.Main(out TData data, boxes))
+                {
+                    Rows(data, "INSERT INTO ComContact (PersonID, Phone, Mobile) VALUES (2, N'02133445566', N'09123334455')");
+                    try
+                    {
+                        var form = (Form)main.Do_Show("BelmeTra.dll", "", "", 633, false, null, null, null, true, false, new object[] { data, 2, "علی رضایی" });
+                        Application.DoEvents();
+                        Assert.True(form != null, string.Join("; ", boxes));
+                        Assert.Equal("علی رضایی", Ui.All(form).First(c => c.Name == "txtPFullName").Text);
+                        Assert.Equal("02133445566", Ui.All(form).First(c => c.Name == "txtPhone").Text);
+                        Ui.Type(form, "txtMobile", "09125556677");
+                        Ui.Click(form, "btnBaseSave");
+                        Assert.True(boxes.Count == 0, string.Join("; ", boxes));
+                        Assert.Equal(new[] { "02133445566|09125556677" }, Rows(data, "SELECT Phone, Mobile FROM ComContact WHERE PersonID = 2"));
+                        Ui.Click(form, "btnBaseNew");
+                        Ui.Click(form, "btnBaseSave");
+                        Assert.Single(Rows(data, "SELECT * FROM ComContact WHERE PersonID = 2"));
+                        Assert.Empty(boxes);
+                        form.Close();
+                    }
+                    finally { Rows(data, "DELETE FROM ComContact WHERE PersonID = 2"); }
+                    main.PrepareForClose();
+                }
+            }
+            finally { answer.Stop(); }
+        }
+
         [Fact]
         public void ProjectSavesUnderTheCurrentProject() => Job("Main.frmProject", 612, "ComProject", "ProjectDesc",
             new[] { ("ctvProjectDesc", "فاز دو"), ("ctvProjectCode", "102") },
