@@ -849,6 +849,46 @@ namespace Erp.Tests
             finally { answer.Stop(); }
         }
 
+        /// <summary>
+        /// New people of a contact group, opened from the main window with the group: a wrong mobile refused;
+        /// the people saved as the group's titles with their mobiles.
+        /// </summary>
+        [Fact]
+        public void GroupPeopleSaveAfterAWrongMobileIsRefused()
+        {
+            var boxes = new List<string>();
+            Timer answer = Ui.Boxes(boxes);
+            try
+            {
+                using (var main = Ui.Main(out TData data, boxes))
+                {
+                    try
+                    {
+                        var form = (BelmeTra.Ralbeto.FrmNewPerson)main.Do_Show("BelmeTra.dll", "", "", 634, false, null, null, null, true, false, new object[] { data, 1, "عمومی" });
+                        Application.DoEvents();
+                        Assert.True(form != null, string.Join("; ", boxes));
+                        var save = (Button)form.GetType().GetField("btnSave", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(form);
+                        form.InfoDt.Rows.Add("سارا محمدی", "0912123");
+                        form.InfoDt.Rows.Add("رضا کاظمی", "09127654321");
+                        Application.DoEvents();
+                        save.PerformClick();
+                        Assert.Equal(new[] { "فرمت شماره موبایل نادرست است" }, boxes);
+                        Assert.Empty(Rows(data, "SELECT * FROM ComContactGroupTitle"));
+                        boxes.Clear();
+                        form.InfoDt.Rows[0][1] = "09121234567";
+                        Application.DoEvents();
+                        save.PerformClick();
+                        Assert.Equal(new[] { "عملیات با موفقيت انجام گرفت" }, boxes);
+                        Assert.Equal(new[] { "1|سارا محمدی|09121234567", "1|رضا کاظمی|09127654321" }, Rows(data, "SELECT ContactGroupID, ContactGroupTitleName, Mobile FROM ComContactGroupTitle ORDER BY ContactGroupTitleID"));
+                        form.Close();
+                    }
+                    finally { Rows(data, "DELETE FROM ComContactGroupTitle"); }
+                    main.PrepareForClose();
+                }
+            }
+            finally { answer.Stop(); }
+        }
+
         [Fact]
         public void ProjectSavesUnderTheCurrentProject() => Job("Main.frmProject", 612, "ComProject", "ProjectDesc",
             new[] { ("ctvProjectDesc", "فاز دو"), ("ctvProjectCode", "102") },

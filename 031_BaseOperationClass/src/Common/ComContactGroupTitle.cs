@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Data;
 
 namespace BaseOperationClass.Common
@@ -22,6 +23,21 @@ namespace BaseOperationClass.Common
             ContactGroupTitleName.GridFieldName = "grdTitleGrouptitle";
             ContactGroupTitleFName = AddField("ContactGroupTitleFName", typeof(string));
             Mobile = AddField("Mobile", typeof(string));
+        }
+
+        /// <summary>Adds to group GroupId a title for each of Titles (its name and mobile); Message tells of the first that fails.</summary>
+        public bool SaveGroupTitleContact(long SessionId, int GroupId, List<object[]> Titles, ref string Message)
+        {
+            foreach (object[] t in Titles)
+            {
+                ContactGroupTitleID.Value = null;
+                ContactGroupID.Value = GroupId;
+                ContactGroupTitleName.Value = t[0];
+                ContactGroupTitleFName.Value = null;
+                Mobile.Value = t[1];
+                if (MainInsert(SessionId) == 0) { Message = ErrorMessage; return false; }
+            }
+            return true;
         }
 
         /// <summary>The titles of group GroupId, or only title TitleId when given.</summary>
