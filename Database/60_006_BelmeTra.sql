@@ -249,3 +249,26 @@ INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategory
 GO
 INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 634, 1, 1, 1, 1, 1, 1)
 GO
+-- The licence keys of the software the company sells, and the web information headers that list them (frmITKeyShow).
+CREATE TABLE dbo.ComITKeySoftware (
+    KeySoftwareId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    TypeId int NOT NULL,
+    KeyValue nvarchar(200) NOT NULL,
+    IsActivated bit NOT NULL DEFAULT 0
+)
+GO
+CREATE TABLE dbo.ComITKeyWebInfoHeader (
+    KeyWebInfoHeaderId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    PostTitle nvarchar(200) NULL
+)
+GO
+CREATE TABLE dbo.ComITKeyWebInfoDetail (
+    KeyWebInfoDetailId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    KeyWebInfoHeaderId int NOT NULL,
+    KeySoftwareId int NOT NULL
+)
+GO
+INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategoryId) VALUES (635, N'BelmeTra.frmITKeyShow', N'BelmeTra.dll', N'انتخاب کلید نرم افزار', 6)
+GO
+INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 635, 1, 1, 1, 1, 1, 1)
+GO

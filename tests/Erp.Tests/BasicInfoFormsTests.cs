@@ -889,6 +889,53 @@ namespace Erp.Tests
             finally { answer.Stop(); }
         }
 
+        /// <summary>
+        /// The licence key picker, opened from the main window with a software type: only its activated keys
+        /// listed, with the current key's web information; with a web information header, only the keys that
+        /// it lists; the key picked handed back with its value.
+        /// </summary>
+        [Fact]
+        public void LicenceKeyPickerListsTheActivatedKeysOfItsType()
+        {
+            var boxes = new List<string>();
+            Timer answer = Ui.Boxes(boxes);
+            try
+            {
+                using (var main = Ui.Main(out TData data, boxes))
+                {
+                    foreach (var (type, key, on) in new[] { (1, "AAA-1", 1), (1, "AAA-2", 0), (2, "BBB-1", 1), (1, "AAA-3", 1) })
+                        Rows(data, "INSERT INTO ComITKeySoftware (TypeId, KeyValue, IsActivated) VALUES (" + type + ", N'" + key + "', " + on + ")");
+                    Rows(data, "INSERT INTO ComITKeyWebInfoHeader (PostTitle) VALUES (N'معرفی')");
+                    Rows(data, "INSERT INTO ComITKeyWebInfoDetail (KeyWebInfoHeaderId, KeySoftwareId) SELECT 1, KeySoftwareId FROM ComITKeySoftware WHERE KeyValue = N'AAA-3'");
+                    try
+                    {
+                        BelmeTra.frmITKeyShow Open(object Header) { var f = (BelmeTra.frmITKeyShow)main.Do_Show("BelmeTra.dll", "", "", 635, false, null, null, null, true, false, new object[] { data, 1, Header, null, new int[0] }); Application.DoEvents(); return f; }
+                        string[] Keys(CustomGrid Grid) => Enumerable.Range(0, Grid.GridMain.RowCount).Select(i => (string)Grid.GridMain.GetRow(i).Cells["KeyValue"].Value).ToArray();
+                        CustomGrid Grid(Form f, string Name) => (CustomGrid)f.GetType().GetField(Name, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(f);
+                        var form = Open(null);
+                        Assert.True(form != null, string.Join("; ", boxes));
+                        Assert.Equal(new[] { "AAA-1", "AAA-3" }, Keys(Grid(form, "Grid1")));
+                        Assert.Equal(0, Grid(form, "Grid2").GridMain.RowCount);
+                        form.Close();
+                        form = Open(1);
+                        Assert.Equal(new[] { "AAA-3" }, Keys(Grid(form, "Grid1")));
+                        Assert.Equal(1, Grid(form, "Grid2").GridMain.RowCount);
+                        ((Button)form.GetType().GetField("btnSave", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(form)).PerformClick();
+                        Assert.Equal("AAA-3", form._Selected[1]);
+                        Assert.Empty(boxes);
+                    }
+                    finally
+                    {
+                        Rows(data, "DELETE FROM ComITKeyWebInfoDetail");
+                        Rows(data, "DELETE FROM ComITKeyWebInfoHeader");
+                        Rows(data, "DELETE FROM ComITKeySoftware");
+                    }
+                    main.PrepareForClose();
+                }
+            }
+            finally { answer.Stop(); }
+        }
+
         [Fact]
         public void ProjectSavesUnderTheCurrentProject() => Job("Main.frmProject", 612, "ComProject", "ProjectDesc",
             new[] { ("ctvProjectDesc", "فاز دو"), ("ctvProjectCode", "102") },
