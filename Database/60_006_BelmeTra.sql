@@ -129,3 +129,146 @@ INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategory
 GO
 INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 622, 1, 1, 1, 1, 1, 1)
 GO
+-- The support chat's messages (FrmShowChats): a customer's, written by the customers' portal, and the support side's replies (AddedBy).
+CREATE TABLE dbo.SysChat (
+    ChatId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    CustomerId int NOT NULL,
+    AUserId int NOT NULL,
+    PartId int NOT NULL,
+    ElemId int NOT NULL,
+    Message nvarchar(4000) NOT NULL,
+    AddedBy int NULL,
+    AddedTime nvarchar(19) NOT NULL
+)
+GO
+CREATE PROCEDURE dbo.SysChatHeader @CustomerId int, @AUserId int, @PartId int, @ElemId int, @Message nvarchar(4000), @AddedBy int, @AddedTime nvarchar(19)
+AS
+INSERT INTO dbo.SysChat (CustomerId, AUserId, PartId, ElemId, Message, AddedBy, AddedTime) VALUES (@CustomerId, @AUserId, @PartId, @ElemId, @Message, @AddedBy, @AddedTime)
+GO
+INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategoryId) VALUES (623, N'BelmeTra.FrmShowChats', N'BelmeTra.dll', N'گفتگوهای پشتیبانی', 6)
+GO
+INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 623, 1, 1, 1, 1, 1, 1)
+GO
+INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategoryId) VALUES (624, N'BelmeTra.frmProccessFlow', N'BelmeTra.dll', N'گردش فرآیند', 6)
+GO
+INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 624, 1, 1, 1, 1, 1, 1)
+GO
+-- The periods in which a system's vouchers are controlled (FrmContrlVoucherByDate).
+CREATE TABLE dbo.SysControlVoucherByDate (
+    ControlVoucherByDateId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    SystemId int NULL,
+    FromDate nvarchar(10) NULL,
+    ToDate nvarchar(10) NULL,
+    ControlDesc nvarchar(200) NULL,
+    InActive bit NULL,
+    StockId int NULL,
+    VoucherIdentityId int NULL
+)
+GO
+INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategoryId) VALUES (625, N'BelmeTra.FrmContrlVoucherByDate', N'BelmeTra.dll', N'کنترل اسناد بر اساس تاریخ', 6)
+GO
+INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 625, 1, 1, 1, 1, 1, 1)
+GO
+-- The post links that a voucher condition of the common values points at (frmCommonInfo).
+CREATE TABLE dbo.ComPostLink (
+    PostLinkId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    PostLinkDesc nvarchar(200) NOT NULL
+)
+GO
+INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategoryId) VALUES (626, N'Belmetra.frmCommonInfo', N'Belmetra.dll', N'اطلاعات عمومی', 6)
+GO
+INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 626, 1, 1, 1, 1, 1, 1)
+GO
+INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategoryId) VALUES (627, N'BelmeTra.frmRalbetoLog', N'BelmeTra.dll', N'گزارش پیام های کوتاه', 6)
+GO
+INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 627, 1, 1, 1, 1, 1, 1)
+GO
+-- A stock's goods (frmStockGoods): their least and most quantity, order type, place in the stock, and whether their quantity may be changed.
+ALTER TABLE dbo.ComStockGoods ADD MinGoods decimal(18, 4) NULL
+GO
+ALTER TABLE dbo.ComStockGoods ADD MaxGoods decimal(18, 4) NULL
+GO
+ALTER TABLE dbo.ComStockGoods ADD OrderType nvarchar(50) NULL
+GO
+ALTER TABLE dbo.ComStockGoods ADD PartAddress nvarchar(200) NULL
+GO
+ALTER TABLE dbo.ComStockGoods ADD CanChangeQuantity bit NULL
+GO
+INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategoryId) VALUES (628, N'BelmeTra.frmStockGoods', N'BelmeTra.dll', N'کالاهای انبار', 6)
+GO
+INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 628, 1, 1, 1, 1, 1, 1)
+GO
+INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategoryId) VALUES (629, N'BelmeTra.frmUserMailResive', N'BelmeTra.dll', N'ایمیل کاربر', 6)
+GO
+INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 629, 1, 1, 1, 1, 1, 1)
+GO
+-- The kinds of tafsili; those of persons and companies are what a person is saved as (FrmTelPortCom).
+CREATE TABLE dbo.AccTafsiliType (
+    TafsiliTypeID int NOT NULL PRIMARY KEY,
+    TafsiliTypeDesc nvarchar(200) NOT NULL,
+    IsPerson bit NOT NULL DEFAULT 0
+)
+GO
+INSERT INTO dbo.AccTafsiliType (TafsiliTypeID, TafsiliTypeDesc, IsPerson) VALUES (1, N'اشخاص', 1)
+GO
+INSERT INTO dbo.AccTafsiliType (TafsiliTypeID, TafsiliTypeDesc, IsPerson) VALUES (2, N'بانک ها', 0)
+GO
+INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategoryId) VALUES (630, N'BelmeTra.FrmTelPortCom', N'BelmeTra.dll', N'اطلاعات شماره تماس', 6)
+GO
+INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 630, 1, 1, 1, 1, 1, 1)
+GO
+-- The contact groups and the titles (people) kept in them (FrmContactGroup); group 1 is the program's own.
+CREATE TABLE dbo.ComContactGroup (
+    ContactGroupID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    ContactGroupDesc nvarchar(200) NOT NULL
+)
+GO
+INSERT INTO dbo.ComContactGroup (ContactGroupDesc) VALUES (N'عمومی')
+GO
+CREATE TABLE dbo.ComContactGroupTitle (
+    ContactGroupTitleID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    ContactGroupID int NOT NULL,
+    ContactGroupTitleName nvarchar(200) NOT NULL,
+    ContactGroupTitleFName nvarchar(200) NULL,
+    Mobile nvarchar(50) NULL
+)
+GO
+INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategoryId) VALUES (631, N'BelmeTra.FrmContactGroup', N'BelmeTra.dll', N'گروه بندی مخاطبین', 6)
+GO
+INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 631, 1, 1, 1, 1, 1, 1)
+GO
+INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategoryId) VALUES (632, N'BelmeTra.frmDependentPerson', N'BelmeTra.dll', N'وابستگان شخص', 6)
+GO
+INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 632, 1, 1, 1, 1, 1, 1)
+GO
+INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategoryId) VALUES (633, N'BelmeTra.frmComContact', N'BelmeTra.dll', N'اطلاعات تماس شخص', 6)
+GO
+INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 633, 1, 1, 1, 1, 1, 1)
+GO
+INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategoryId) VALUES (634, N'BelmeTra.Ralbeto.FrmNewPerson', N'BelmeTra.dll', N'افراد جدید گروه', 6)
+GO
+INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 634, 1, 1, 1, 1, 1, 1)
+GO
+-- The licence keys of the software the company sells, and the web information headers that list them (frmITKeyShow).
+CREATE TABLE dbo.ComITKeySoftware (
+    KeySoftwareId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    TypeId int NOT NULL,
+    KeyValue nvarchar(200) NOT NULL,
+    IsActivated bit NOT NULL DEFAULT 0
+)
+GO
+CREATE TABLE dbo.ComITKeyWebInfoHeader (
+    KeyWebInfoHeaderId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    PostTitle nvarchar(200) NULL
+)
+GO
+CREATE TABLE dbo.ComITKeyWebInfoDetail (
+    KeyWebInfoDetailId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    KeyWebInfoHeaderId int NOT NULL,
+    KeySoftwareId int NOT NULL
+)
+GO
+INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategoryId) VALUES (635, N'BelmeTra.frmITKeyShow', N'BelmeTra.dll', N'انتخاب کلید نرم افزار', 6)
+GO
+INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 635, 1, 1, 1, 1, 1, 1)
+GO

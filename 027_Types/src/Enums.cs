@@ -82,4 +82,12 @@ namespace Types
     {
         public enum EndFormType { TFMainCategory }
     }
+
+    /// <summary>The acceptance of a text-message provider (SysRalbetoSetting.IsActive): refused, accepted, or waiting for acceptance.</summary>
+    public enum eAccept
+    {
+        NotAccept,
+        Accept,
+        WaitAccept
+    }
 }
