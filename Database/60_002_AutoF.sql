@@ -156,3 +156,40 @@ INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategory
 GO
 INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 211, 1, 1, 1, 1, 1, 1)
 GO
+
+CREATE TABLE dbo.SysSign (
+    SignId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    SignTypeId int NULL,
+    UserId int NULL,
+    SignImage varbinary(max) NULL
+)
+GO
+INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategoryId) VALUES (212, N'AutoF.FrmSign', N'AutoF.dll', N'امضاها', 2)
+GO
+INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 212, 1, 1, 1, 1, 1, 1)
+GO
+
+CREATE TABLE dbo.AutoSuccessor (
+    SuccessorId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    UserId int NULL,
+    SuccessorUserId int NULL,
+    Descr nvarchar(max) NULL,
+    StartDate nvarchar(10) NULL,
+    FinishDate nvarchar(10) NULL,
+    StartTime nvarchar(5) NULL,
+    FinishTime nvarchar(5) NULL,
+    InActive bit NULL,
+    Frequency int NULL,
+    FrequencyType int NULL,
+    Days nvarchar(7) NULL
+)
+GO
+INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategoryId) VALUES (213, N'AutoF.frmSuccessor', N'AutoF.dll', N'جانشین', 2)
+GO
+INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 213, 1, 1, 1, 1, 1, 1)
+GO
+
+INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategoryId) VALUES (210, N'AutoF.FrmDailyWork', N'AutoF.dll', N'کار روزانه', 2)
+GO
+INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 210, 1, 1, 1, 1, 1, 1)
+GO

@@ -52,9 +52,9 @@ namespace AutoF
             // The detail operation is the one the master-detail base loads and saves.
             this._operationclass = _operationdetail;
 
-            // PersonID and PersonName both bind to VU_PERSONName, so the id and name of the
-            // recording user come from the same control.
-            _operationclass.AddRealation(_operationdetail.PersonID, VU_PERSONName);
+            // PersonID and PersonName both bind to VU_PERSONName, so the id (its Tag) and name
+            // (its text) of the recording user come from the same control.
+            _operationclass.AddRealation(_operationdetail.PersonID, VU_PERSONName, "Tag");
             _operationclass.AddRealation(_operationdetail.PersonName, VU_PERSONName);
             _operationclass.AddRealation(_operationdetail.VoucherDate, dpVoucherDate1);
             _operationclass.AddRealation(_operationdetail.VoucherDesc, txtVoucherDesc);
@@ -274,8 +274,8 @@ namespace AutoF
             _operationdetail.YearID.Value = FData.MiddleLayer.GetSessionInfo(FData.SessionId).YearId;
 
             #region Person
-            VU_PERSONName.Text = FData.MiddleLayer.GetSessionInfo(FData.SessionId).UserName.ToString();
             VU_PERSONName.Tag = FData.MiddleLayer.GetSessionInfo(FData.SessionId).PersonId;
+            VU_PERSONName.Text = FData.MiddleLayer.GetSessionInfo(FData.SessionId).UserName.ToString();
             #endregion
 
             return true;

@@ -792,6 +792,12 @@ namespace AutoF
 
         }
 
+        /// <summary>The week's days are chosen only when the stand-in runs to its end date: the designer checks "by times" before its change handler is joined.</summary>
+        private void AfterCreateControl()
+        {
+            UiGbP1.Enabled = rbBeEnd.Checked;
+        }
+
         private DataTable GetDataUserName(string textSearch)
         {
             return FOperationUser.ShowForSuccessor(FData.SessionId);

@@ -136,6 +136,7 @@ namespace Erp.Tests
                     Assert.Empty(Rows(data, "SELECT * FROM AutoFeedback"));
                     Assert.Single(boxes);
                     form.Dispose();
+                    Rows(data, "DELETE FROM AutoSuccessor");
                     main.PrepareForClose();
                 }
             }
@@ -248,6 +249,123 @@ namespace Erp.Tests
                     Assert.Equal(new[] { "first", "next" }, shown.Rows.Cast<DataRow>().Select(r => (string)r["VoucherDesc"]).ToArray());
                     form.Dispose();
                     Rows(data, "DELETE FROM AutoDispatchRequest");
+                    main.PrepareForClose();
+                }
+            }
+            finally { answer.Stop(); }
+        }
+
+        [Fact]
+        public void SignatureSavesAsTheUsersEditsAndDeletes()
+        {
+            var boxes = new List<string>();
+            Timer answer = Ui.Boxes(boxes);
+            try
+            {
+                using (var main = Ui.Main(out TData data, boxes))
+                {
+                    Rows(data, "DELETE FROM SysSign; DELETE FROM CommonInfo WHERE CommonTypeId = 56; INSERT INTO CommonInfo (CommonCode, CommonDesc, CommonTypeId) VALUES (N'1', N'paper', 56), (N'2', N'seal', 56)");
+                    Form form = Ui.Open(main, "AutoF.FrmSign", 212, "AutoF.dll");
+                    Assert.Empty(boxes);
+                    var signType = (SearchBox)Ui.All(form).First(c => c.Name == "sbSignType");
+                    Ui.Click(form, "btnBaseNew");
+                    foreach (string type in new[] { "paper", "seal" })
+                    {
+                        form.Activate();
+                        signType.Focus();
+                        Application.DoEvents();
+                        Ui.All(signType).OfType<TextBox>().First().Text = type;
+                        signType.Search(type, true);
+                        Application.DoEvents();
+                        Ui.Click(form, "btnBaseSave");
+                        Assert.Equal(new[] { "1|" + type }, Rows(data, "SELECT s.UserId, c.CommonDesc FROM SysSign s JOIN CommonInfo c ON c.CommonId = s.SignTypeId"));
+                    }
+                    Ui.Click(form, "btnBaseDelete");
+                    Assert.Empty(Rows(data, "SELECT * FROM SysSign"));
+                    Assert.Single(boxes);
+                    form.Dispose();
+                    Rows(data, "DELETE FROM CommonInfo WHERE CommonTypeId = 56");
+                    main.PrepareForClose();
+                }
+            }
+            finally { answer.Stop(); }
+        }
+
+        [Fact]
+        public void SuccessorSavesItsDaysEditsAndDeletes()
+        {
+            var boxes = new List<string>();
+            Timer answer = Ui.Boxes(boxes);
+            try
+            {
+                using (var main = Ui.Main(out TData data, boxes))
+                {
+                    Rows(data, "DELETE FROM AutoSuccessor; INSERT INTO AutoSuccessor (UserId, Descr, Frequency, FrequencyType) VALUES (1, N'trip', 1, 0)");
+                    Form form = Ui.Open(main, "AutoF.frmSuccessor", 213, "AutoF.dll");
+                    Assert.Empty(boxes);
+                    Control days = Ui.All(form).First(c => c.Name == "UiGbP1");
+                    Assert.False(days.Enabled);
+                    Ui.Click(form, "btnBaseNew");
+                    Ui.Type(form, "txtDescr", "leave");
+                    Ui.Click(form, "btnBaseSave");
+                    Assert.Equal(new[] { "1|trip|||0|", "1|leave|07:30|17:00|0|" }, Rows(data, "SELECT UserId, Descr, StartTime, FinishTime, FrequencyType, Days FROM AutoSuccessor ORDER BY SuccessorId"));
+                    foreach (string name in new[] { "rbBeEnd", "cbShanbe", "cbJome" })
+                    {
+                        Control box = Ui.All(form).First(c => c.Name == name);
+                        form.Activate();
+                        box.Focus();
+                        Application.DoEvents();
+                        box.GetType().GetProperty("Checked").SetValue(box, true);
+                    }
+                    Assert.True(days.Enabled);
+                    Ui.Click(form, "btnBaseSave");
+                    Assert.Equal(new[] { "0|", "1|06" }, Rows(data, "SELECT FrequencyType, Days FROM AutoSuccessor ORDER BY SuccessorId"));
+                    Ui.Click(form, "btnBaseDelete");
+                    Assert.Equal(new[] { "trip" }, Rows(data, "SELECT Descr FROM AutoSuccessor"));
+                    Assert.Single(boxes);
+                    form.Dispose();
+                    Rows(data, "DELETE FROM AutoSuccessor");
+                    main.PrepareForClose();
+                }
+            }
+            finally { answer.Stop(); }
+        }
+
+        [Fact]
+        public void DailyWorkSavesTheUsersDayWithItsRowAndRefusesASecond()
+        {
+            var boxes = new List<string>();
+            Timer answer = Ui.Boxes(boxes);
+            try
+            {
+                using (var main = Ui.Main(out TData data, boxes))
+                {
+                    Rows(data, "DELETE FROM AutoDailyWork; DELETE FROM AutoDailyWorkDetail");
+                    Form form = Ui.Open(main, "AutoF.FrmDailyWork", 210, "AutoF.dll");
+                    Assert.Empty(boxes);
+                    object person = data.MiddleLayer.GetSessionInfo(data.SessionId).PersonId;
+                    System.Action<string> click = name =>
+                    {
+                        object command = typeof(BaseF2.frmMasterDetail).GetField(name, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(form);
+                        Ui.All(form).OfType<ToolStrip>().SelectMany(t => t.Items.Cast<ToolStripItem>()).First(i => i.Tag == command).PerformClick();
+                        Application.DoEvents();
+                    };
+                    for (int i = 0; i < 2; i++)
+                    {
+                        click("btnNew");
+                        var date = (Control)form.GetType().GetField("dpVoucherDate1", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(form);
+                        date.Focus();
+                        date.Text = "1403/05/01";
+                        var rows = (DataTable)Ui.All(form).OfType<StringGridEX>().First().stringGrid.DataSource;
+                        DataRow row = rows.NewRow();
+                        row["DetailDesc"] = "met";
+                        rows.Rows.Add(row);
+                        click("btnSave");
+                        Assert.Equal(new[] { person + "|1403/05/01|met" }, Rows(data, "SELECT h.PersonID, h.VoucherDate, d.DetailDesc FROM AutoDailyWork h JOIN AutoDailyWorkDetail d ON d.DailyWorkID = h.DailyWorkID"));
+                    }
+                    Assert.Equal(new[] { "این کاربر در این تاریخ قبلا سوابق کار روزانه خود را ثبت کرده است" }, boxes);
+                    form.Dispose();
+                    Rows(data, "DELETE FROM AutoDailyWork; DELETE FROM AutoDailyWorkDetail");
                     main.PrepareForClose();
                 }
             }
