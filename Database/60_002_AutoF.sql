@@ -193,3 +193,32 @@ INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategory
 GO
 INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 210, 1, 1, 1, 1, 1, 1)
 GO
+
+CREATE TABLE dbo.AutoSystemCategory (
+    SystemCategoryId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    SystemCategoryDesc nvarchar(200) NULL,
+    RunPriority int NULL,
+    EducationTime int NULL,
+    SystemId int NULL,
+    SysCategoryId int NULL,
+    PreSystemsCatIds nvarchar(400) NULL
+)
+GO
+CREATE TABLE dbo.AutoCustomerTraining (
+    CustomerTrainingId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    CustomerId int NULL,
+    SystemCategoryId int NULL,
+    TrainingDate nvarchar(10) NULL,
+    TrainingStartTime nvarchar(5) NULL,
+    TrainingEndTime nvarchar(5) NULL,
+    CompleteDate nvarchar(10) NULL
+)
+GO
+INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategoryId) VALUES (214, N'AutoF.frmSystemCat', N'AutoF.dll', N'سامانه های آموزش', 2)
+GO
+INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 214, 1, 1, 1, 1, 1, 1)
+GO
+INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategoryId) VALUES (215, N'AutoF.frmSysEducation', N'AutoF.dll', N'آموزش سامانه ها', 2)
+GO
+INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 215, 1, 1, 1, 1, 1, 1)
+GO

@@ -11,10 +11,8 @@ using AutoF;
 using DataApp;
 using BaseF2;
 using BaseOperationClass.Auto;
-using BaseOperationClass.Frivilage;
 using CustomControls;
 using BaseOperationClass.System;
-using BaseOperationClass.Gerneral;
 using Types;
 
 using CustomControls.Common;
@@ -183,6 +181,7 @@ namespace AutoF
 
         protected override bool SetNewMode()
         {
+            if (!base.SetNewMode()) return false;
             var q = ((BaseOperationClass.TBaseOperation)(mOperation)).MainTable.AsEnumerable().Select(r => r.Field<int>("SystemCategoryId"));
             if (q.Count() > 0)
             {
@@ -192,7 +191,7 @@ namespace AutoF
             {
                 numSysOrder.Value = 1;
             }
-            return base.SetNewMode();
+            return true;
         }
 
 

@@ -371,5 +371,51 @@ namespace Erp.Tests
             }
             finally { answer.Stop(); }
         }
+
+        [Fact]
+        public void SystemsToTeachSaveEditAndDeleteAndTheirTeachingIsSaved()
+        {
+            var boxes = new List<string>();
+            Timer answer = Ui.Boxes(boxes);
+            try
+            {
+                using (var main = Ui.Main(out TData data, boxes))
+                {
+                    Rows(data, "DELETE FROM AutoSystemCategory; DELETE FROM AutoCustomerTraining; INSERT INTO AutoSystemCategory (SystemCategoryDesc, RunPriority) VALUES (N'basics', 1)");
+                    string next = Rows(data, "SELECT max(SystemCategoryId) + 1 FROM AutoSystemCategory")[0];
+                    Form form = Ui.Open(main, "AutoF.frmSystemCat", 214, "AutoF.dll");
+                    Assert.Empty(boxes);
+                    Ui.Click(form, "btnBaseNew");
+                    Ui.Type(form, "txtSystemCategoryDesc", "accounting");
+                    Ui.Type(form, "txtHourEdu", "90");
+                    Ui.Click(form, "btnBaseSave");
+                    Assert.Equal(new[] { "basics|1|", "accounting|" + next + "|90" }, Rows(data, "SELECT SystemCategoryDesc, RunPriority, EducationTime FROM AutoSystemCategory ORDER BY SystemCategoryId"));
+                    Ui.Type(form, "txtSystemCategoryDesc", "stores");
+                    Ui.Click(form, "btnBaseSave");
+                    Assert.Equal(new[] { "basics", "stores" }, Rows(data, "SELECT SystemCategoryDesc FROM AutoSystemCategory ORDER BY SystemCategoryId"));
+
+                    // Its button on the systems form is hidden: the teaching opens as that button opens it, for customer 10000001.
+                    var teaching = (Form)main.Do_Show("AutoF.dll", "AutoF.frmSysEducation", "", 215, false, null, null, null, true, false, new object[] { data, 10000001L, null });
+                    Application.DoEvents();
+                    var rows = (DataTable)Ui.All(teaching).OfType<StringGridEX>().First().stringGrid.DataSource;
+                    Assert.Equal(new[] { "basics", "stores" }, rows.Rows.Cast<DataRow>().Select(r => (string)r["SystemCategoryDesc"]).ToArray());
+                    rows.Rows[1]["TrainingDate"] = "1403/05/01";
+                    rows.Rows[1]["TrainingStartTime"] = "09:00";
+                    Ui.Click(teaching, "heBtnSave");
+                    Assert.Equal(new[] { "10000001|1403/05/01|09:00" }, Rows(data, "SELECT CustomerId, TrainingDate, TrainingStartTime FROM AutoCustomerTraining"));
+                    teaching.Dispose();
+
+                    ((CustomGrid)Ui.All(form).First(c => c.Name == "MainGrid")).selectRow("SystemCategoryId", int.Parse(next));
+                    Application.DoEvents();
+                    Ui.Click(form, "btnBaseDelete");
+                    Assert.Equal(new[] { "basics" }, Rows(data, "SELECT SystemCategoryDesc FROM AutoSystemCategory"));
+                    Assert.Single(boxes);
+                    form.Dispose();
+                    Rows(data, "DELETE FROM AutoSystemCategory; DELETE FROM AutoCustomerTraining");
+                    main.PrepareForClose();
+                }
+            }
+            finally { answer.Stop(); }
+        }
     }
 }
