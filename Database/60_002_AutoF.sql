@@ -222,3 +222,32 @@ INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategory
 GO
 INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 215, 1, 1, 1, 1, 1, 1)
 GO
+
+CREATE TABLE dbo.AutoAttachment (
+    AttachmentId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    AttachmentExtension nvarchar(20) NULL,
+    AttachmentFile nvarchar(400) NULL,
+    AttachmentName nvarchar(400) NULL,
+    AttachmentType int NULL,
+    CreateDate nvarchar(30) NULL,
+    CreatorName nvarchar(100) NULL,
+    HeaderId int NULL,
+    TableId int NULL,
+    content varbinary(max) NULL
+)
+GO
+CREATE TABLE dbo.AutoProccessSession (
+    ProccessSessionId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    SessionId int NULL,
+    ProccessId int NULL,
+    WorkFollowId int NULL,
+    VoucherDesc nvarchar(max) NULL,
+    ProccessSessionStatId int NULL,
+    ReceiverUserIds nvarchar(400) NULL,
+    ReceiverNames nvarchar(max) NULL
+)
+GO
+INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategoryId) VALUES (216, N'AutoF.frmSessions', N'AutoF.dll', N'جلسات', 2)
+GO
+INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 216, 1, 1, 1, 1, 1, 1)
+GO

@@ -139,9 +139,9 @@ namespace AutoF
         {
             string erro = "";
             _Filter.Filters.ClearManualFilter();
-            // Limits the left grid to session rows whose AutoProccessId matches the id passed to
-            // this form.
-            _Filter.Filters.AddManualFilters(_TableInfo_Main.AutoProccessId.MetaData.DataField, _SessionId, Types.FilterInfo.eOperationType.Equal);
+            // Limits the left grid to the processes of the session whose id is passed to this
+            // form.
+            _Filter.Filters.AddManualFilters(tbSession.SessionId.MetaData.DataField, _SessionId, Types.FilterInfo.eOperationType.Equal);
             DataTable res = tbSession.MainShow(FData.SessionId, _Filter);
             if (res != null)
                 tbSession.SetDataGrid1(GridLeft, _arrInfoColumnValue, ref erro, null);

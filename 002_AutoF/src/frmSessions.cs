@@ -389,12 +389,13 @@ namespace AutoF
 
         protected override bool SetNewMode()
         {
+            if (!base.SetNewMode()) return false;
             // A new record starts from an empty clone of the participant schema plus one blank
             // row. Status index 0 is the first combo item, which has value 0.
             gridEX_Participant.stringGrid.DataSource = opSessionParticipant.MainTable.Clone();
             gridEX_Participant.AddNewRow();
             ComboRepalnnerStatus.SelectedIndex = 0;
-            return base.SetNewMode();
+            return true;
         }
 
         private void menuItemNewRow_Click(object sender, EventArgs e)

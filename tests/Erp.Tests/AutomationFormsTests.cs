@@ -417,5 +417,68 @@ namespace Erp.Tests
             }
             finally { answer.Stop(); }
         }
+
+        [Fact]
+        public void SessionSavesWithItsParticipantTakesAProcessEditsAndDeletes()
+        {
+            var boxes = new List<string>();
+            Timer answer = Ui.Boxes(boxes);
+            try
+            {
+                using (var main = Ui.Main(out TData data, boxes))
+                {
+                    // The sessions listed are the user's person's: the user stands for a person here.
+                    string person = Rows(data, "SELECT PersonId FROM PersonCompnay WHERE PersonCode = N'1002'")[0];
+                    Rows(data, "UPDATE SyUser SET PersonId = " + person + " WHERE SyUserId = 1; DELETE FROM AutoSession; DELETE FROM AutoSessionParticipant; DELETE FROM AutoProccessSession;"
+                        + " DELETE FROM AutoProccess; INSERT INTO AutoProccess (ProccessDesc, ProcessStatId) VALUES (N'fix printer', 1);"
+                        + " INSERT INTO AutoSession (Subject, Status, BossPersonId) VALUES (N'weekly', 0, " + person + "), (N'monthly', 0, " + person + ");"
+                        + " INSERT INTO AutoSessionParticipant (SessionId, PersonId, PrioritySign) SELECT SessionId, " + person + ", 1 FROM AutoSession");
+                    Assert.True(data.MiddleLayer.GetSession(data.SessionId).SetUserInfo(1, 0, 1));
+                    Form form = Ui.Open(main, "AutoF.frmSessions", 216, "AutoF.dll");
+                    Assert.Empty(boxes);
+                    var sessions = (CustomGrid)Ui.All(form).First(c => c.Name == "MainGrid");
+                    // The grid tells of a current row only when it moves: the user goes to the second session.
+                    sessions.selectRow("Subject", "monthly");
+                    Application.DoEvents();
+                    Ui.Click(form, "btnBaseNew");
+                    Ui.Type(form, "txtSubject", "budget");
+                    Ui.Type(form, "txtEffectDate", "1403/05/01");
+                    var participants = (DataTable)Ui.All(form).OfType<StringGridEX>().First(g => g.Name == "gridEX_Participant").stringGrid.DataSource;
+                    participants.Rows[0]["PersonId"] = int.Parse(person);
+                    Ui.Click(form, "btnBaseSave");
+                    Assert.Equal(new[] { "budget|1403/05/01|" + person }, Rows(data, "SELECT s.Subject, s.EffectDate, p.PersonId FROM AutoSession s JOIN AutoSessionParticipant p ON p.SessionId = s.SessionId WHERE s.Subject = N'budget'"));
+                    string session = Rows(data, "SELECT SessionId FROM AutoSession WHERE Subject = N'budget'")[0];
+                    Ui.Type(form, "txtSubject", "budget 2");
+                    Ui.Click(form, "btnBaseSave");
+                    Assert.Equal(new[] { "weekly", "monthly", "budget 2" }, Rows(data, "SELECT Subject FROM AutoSession ORDER BY SessionId"));
+
+                    // The session's processes: the one waiting is brought to the session.
+                    Ui.Click(form, "HallDefine");
+                    Form processes = Application.OpenForms.Cast<Form>().First(f => f.GetType().Name == "frmProccessSession");
+                    Application.DoEvents();
+                    var waiting = (CustomGrid)Ui.All(processes).First(c => c.Name == "GridRigth");
+                    Assert.Equal(1, waiting.GridMain.RowCount);
+                    waiting.GridMain.GetRows()[0].IsChecked = true;
+                    ((Button)Ui.All(processes).First(c => c.Name == "btnOneToLeft")).PerformClick();
+                    Application.DoEvents();
+                    Assert.Equal(new[] { session + "|fix printer|118001" }, Rows(data, "SELECT ps.SessionId, p.ProccessDesc, ps.ProccessSessionStatId FROM AutoProccessSession ps JOIN AutoProccess p ON p.ProccessId = ps.ProccessId"));
+                    processes.Dispose();
+                    // Opened again, it lists the process among the session's, and no more among the waiting.
+                    Ui.Click(form, "HallDefine");
+                    processes = Application.OpenForms.Cast<Form>().First(f => f.GetType().Name == "frmProccessSession");
+                    Application.DoEvents();
+                    Assert.Equal(1, ((CustomGrid)Ui.All(processes).First(c => c.Name == "GridLeft")).GridMain.RowCount);
+                    processes.Dispose();
+
+                    Ui.Click(form, "btnBaseDelete");
+                    Assert.Equal(new[] { "weekly", "monthly" }, Rows(data, "SELECT Subject FROM AutoSession ORDER BY SessionId"));
+                    Assert.Single(boxes);
+                    form.Dispose();
+                    Rows(data, "UPDATE SyUser SET PersonId = NULL WHERE SyUserId = 1; DELETE FROM AutoSession; DELETE FROM AutoSessionParticipant; DELETE FROM AutoProccessSession; DELETE FROM AutoProccess");
+                    main.PrepareForClose();
+                }
+            }
+            finally { answer.Stop(); }
+        }
     }
 }
