@@ -462,6 +462,31 @@ namespace BaseF2
             _LastInsertUpdateRecordId = FOperationClass.GetKeyValue();
         }
         #endregion
+
+        /// <summary>
+        /// One radio button for each new-voucher status of the operation's entity (SysFlowChart),
+        /// placed right to left beside the normal button; its Tag holds the status, and its click
+        /// shows the rows of that status, as the status buttons of the designer do (rbAllVoucher_Click).
+        /// </summary>
+        protected void CreateVoucherStatRb()
+        {
+            using (var flow = new BaseOperationClass.System.SysFlowChart(FData.MiddleLayer))
+            {
+                Control c = rbNormal;
+                if (flow.GetEntityNewVoucherStatId(FData.SessionId, FOperationClass.EntityId) == null) return;
+                foreach (DataRow dr in flow.MainTable.Rows)
+                {
+                    var r = new Janus.Windows.EditControls.UIRadioButton { VisualStyleManager = FData.StyleManager, Anchor = AnchorStyles.Top | AnchorStyles.Right, AutoSize = false, Width = 90 };
+                    r.Text = dr["StatName"].ToStringDBNULL();
+                    r.Tag = dr["StatusId"].ToInt();
+                    r.Click += rbAllVoucher_Click;
+                    r.Top = c.Top;
+                    r.Left = c.Left - r.Width - 5;
+                    gbBaseVoucherStat.Controls.Add(r);
+                    c = r;
+                }
+            }
+        }
     }
 
     /// <summary>The status texts of the one-table form.</summary>
