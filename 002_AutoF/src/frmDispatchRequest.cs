@@ -248,7 +248,7 @@ namespace AutoF
             // Only the first two columns open the report without a company filter. Any later
             // column passes the row's company id. A null company cell would make Convert.ToInt32
             // give 0.
-            if (b.Column > 1)
+            if (b.Column.Index > 1)
             {
                 CompanyId = Convert.ToInt32(dr[this._dispatchRequest.CompanyId.GridFieldName]);
             }

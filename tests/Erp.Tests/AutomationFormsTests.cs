@@ -480,5 +480,35 @@ namespace Erp.Tests
             }
             finally { answer.Stop(); }
         }
+
+        [Fact]
+        public void DispatchRequestSavesAsTheUsersOfTodayEditsAndDeletes()
+        {
+            var boxes = new List<string>();
+            Timer answer = Ui.Boxes(boxes);
+            try
+            {
+                using (var main = Ui.Main(out TData data, boxes))
+                {
+                    string today = new BaseOperationClass.System.SysValue(data.MiddleLayer).GetServerDate(data.SessionId);
+                    Rows(data, "DELETE FROM AutoDispatchRequest");
+                    Form form = Ui.Open(main, "AutoF.frmDispatchRequest", 217, "AutoF.dll");
+                    Assert.Empty(boxes);
+                    Ui.Click(form, "btnBaseNew");
+                    Ui.Type(form, "edtVoucherDesc", "install");
+                    Ui.Click(form, "btnBaseSave");
+                    Assert.Equal(new[] { "install|" + today + "|Admin|990001" }, Rows(data, "SELECT VoucherDesc, VoucherDate, PersonName, VoucherTypeId FROM AutoDispatchRequest"));
+                    Ui.Type(form, "edtVoucherDesc", "train");
+                    Ui.Click(form, "btnBaseSave");
+                    Assert.Equal(new[] { "train" }, Rows(data, "SELECT VoucherDesc FROM AutoDispatchRequest"));
+                    Ui.Click(form, "btnBaseDelete");
+                    Assert.Empty(Rows(data, "SELECT * FROM AutoDispatchRequest"));
+                    Assert.Single(boxes);
+                    form.Dispose();
+                    main.PrepareForClose();
+                }
+            }
+            finally { answer.Stop(); }
+        }
     }
 }
