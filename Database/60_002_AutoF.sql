@@ -255,3 +255,15 @@ INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategory
 GO
 INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 217, 1, 1, 1, 1, 1, 1)
 GO
+
+CREATE TABLE dbo.AutoWordTemp (
+    WordTempId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    Caption nvarchar(200) NULL,
+    NewMethod bit NULL,
+    LastFileInfo varbinary(max) NULL
+)
+GO
+INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategoryId) VALUES (218, N'AutoF.frmWordTemp', N'AutoF.dll', N'قالب های نامه', 2)
+GO
+INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 218, 1, 1, 1, 1, 1, 1)
+GO

@@ -28,7 +28,7 @@ namespace AutoF
 			System.Data.DataTable dataTable = new System.Data.DataTable();
 			dataTable.Columns.Add(new System.Data.DataColumn("GridCaption", typeof(string)));
 			dataTable.Columns.Add(new System.Data.DataColumn("BookMarkPoint", typeof(string)));
-			BaseOperationClass.TBaseOperation.FieldInfo[] fieldInfos = new BaseOperationClass.Auto.AutoLetters(FData.MiddleLayer).GetFieldInfos();
+			var fieldInfos = new BaseOperationClass.Auto.AutoLetters(FData.MiddleLayer).GetFieldInfos();
 			foreach (BaseOperationClass.TBaseOperation.FieldInfo fieldInfo in fieldInfos)
 			{
 				// Only string fields with both a caption and a grid field name become rows, so a

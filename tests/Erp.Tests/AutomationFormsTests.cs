@@ -510,5 +510,50 @@ namespace Erp.Tests
             }
             finally { answer.Stop(); }
         }
+
+        [Fact]
+        public void LetterTemplateRefusedWithoutItsFileSavedEditedWithItsBookmarksAndDeleted()
+        {
+            var boxes = new List<string>();
+            Timer answer = Ui.Boxes(boxes);
+            try
+            {
+                using (var main = Ui.Main(out TData data, boxes))
+                {
+                    Rows(data, "DELETE FROM AutoWordTemp");
+                    Form form = Ui.Open(main, "AutoF.frmWordTemp", 218, "AutoF.dll");
+                    Assert.Empty(boxes);
+                    Ui.Click(form, "btnBaseNew");
+                    Ui.Type(form, "Caption", "contract");
+                    Ui.Click(form, "btnBaseSave");
+                    Assert.Equal(new[] { "لطفا فایلی مشخص کنید" }, boxes);
+                    Assert.Empty(Rows(data, "SELECT * FROM AutoWordTemp"));
+                    // The file that the file button's pick leaves on it.
+                    Ui.All(form).First(c => c.Name == "LastFileInfo").Tag = new byte[] { 80, 75, 3, 4 };
+                    Ui.Click(form, "btnBaseSave");
+                    Assert.Equal(new[] { "contract|True|4" }, Rows(data, "SELECT Caption, NewMethod, length(LastFileInfo) FROM AutoWordTemp"));
+                    Ui.Type(form, "Caption", "order");
+                    Ui.Click(form, "btnBaseSave");
+                    Assert.Equal(new[] { "order|4" }, Rows(data, "SELECT Caption, length(LastFileInfo) FROM AutoWordTemp"));
+
+                    // Its bookmarks: the letters' captioned text fields, then the fixed ones.
+                    Ui.Click(form, "uiCommand1");
+                    Form bookmarks = Application.OpenForms.Cast<Form>().First(f => f.GetType().Name == "frmBookMark");
+                    Application.DoEvents();
+                    var marks = ((DataView)((CustomGrid)Ui.All(bookmarks).First(c => c.Name == "cGrdMain")).DataSource).Table.Rows.Cast<DataRow>().Select(r => r["GridCaption"] + "|" + r["BookMarkPoint"]).ToList();
+                    Assert.Contains("موضوع|LetterSubject", marks);
+                    Assert.Equal("کد آراد دريافت|RefArCode", marks.Last());
+                    Assert.DoesNotContain(marks, m => m.EndsWith("|SenderID"));
+                    bookmarks.Dispose();
+
+                    Ui.Click(form, "btnBaseDelete");
+                    Assert.Empty(Rows(data, "SELECT * FROM AutoWordTemp"));
+                    Assert.Equal(2, boxes.Count);
+                    form.Dispose();
+                    main.PrepareForClose();
+                }
+            }
+            finally { answer.Stop(); }
+        }
     }
 }
