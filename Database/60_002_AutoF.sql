@@ -267,3 +267,51 @@ INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategory
 GO
 INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 218, 1, 1, 1, 1, 1, 1)
 GO
+
+CREATE TABLE dbo.AutoDabirkhane (
+    DabirkhaneId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    DabirkhaneCode nvarchar(50) NULL,
+    DabirkhaneShortName nvarchar(100) NULL,
+    DabirkhaneDesc nvarchar(200) NULL,
+    DabirkhaneTel nvarchar(50) NULL,
+    DabirkhaneFax nvarchar(50) NULL,
+    BeginNumType int NULL,
+    DabirkhaneConst nvarchar(50) NULL,
+    DabirkhaneConst_Import nvarchar(50) NULL,
+    DabirkhaneConst_Inter nvarchar(50) NULL,
+    DabirkhaneConst_Pre nvarchar(50) NULL,
+    ImportIndicatorBegin nvarchar(50) NULL,
+    ExportIndicatorBegin nvarchar(50) NULL,
+    InnerIndicatorBegin nvarchar(50) NULL,
+    ConstLeftToRight bit NULL,
+    IndicatorTypeCode int NULL
+)
+GO
+CREATE TABLE dbo.AutoLetters (
+    LetterId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    DabirkhaneID int NULL,
+    IndicatorDesc nvarchar(100) NULL,
+    LetterNO nvarchar(50) NULL,
+    LetterDate nvarchar(10) NULL,
+    LetterResidNO nvarchar(50) NULL,
+    LetterResidDate nvarchar(10) NULL,
+    SenderID int NULL,
+    ReceiverID int NULL,
+    DeliverTypeID int NULL,
+    GroupingID int NULL,
+    PriorityID int NULL,
+    SecurityID int NULL,
+    LetterSubject nvarchar(400) NULL,
+    LetterDesc nvarchar(max) NULL
+)
+GO
+CREATE TABLE dbo.AutoLetterRelated (
+    LetterRelatedId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    LetterID int NULL,
+    RelatedLetterId int NULL
+)
+GO
+INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategoryId) VALUES (219, N'AutoF.frmLetterRelatedTree', N'AutoF.dll', N'نامه های مرتبط', 2)
+GO
+INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 219, 1, 1, 1, 1, 1, 1)
+GO

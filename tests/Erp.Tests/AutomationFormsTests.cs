@@ -555,5 +555,34 @@ namespace Erp.Tests
             }
             finally { answer.Stop(); }
         }
+
+        [Fact]
+        public void RelatedLettersShowTheChainOfTheLetterChosen()
+        {
+            var boxes = new List<string>();
+            Timer answer = Ui.Boxes(boxes);
+            try
+            {
+                using (var main = Ui.Main(out TData data, boxes))
+                {
+                    Rows(data, "DELETE FROM AutoLetters; DELETE FROM AutoLetterRelated; INSERT INTO AutoLetters (IndicatorDesc, LetterSubject) VALUES (N'100', N'ask'), (N'101', N'answer'), (N'102', N'other');"
+                        + " INSERT INTO AutoLetterRelated (LetterID, RelatedLetterId) SELECT b.LetterId, a.LetterId FROM AutoLetters a, AutoLetters b WHERE a.IndicatorDesc = N'100' AND b.IndicatorDesc = N'101'");
+                    Form form = Ui.Open(main, "AutoF.frmLetterRelatedTree", 219, "AutoF.dll");
+                    Assert.Empty(boxes);
+                    var letter = (SearchBox)Ui.All(form).First(c => c.Name == "searchBox");
+                    letter.Focus();
+                    letter.Search("101", true);
+                    Application.DoEvents();
+                    var chain = (DataTable)((CustomGrid)Ui.All(form).First(c => c.Name == "gridRelated")).GridMain.DataSource;
+                    string ask = Rows(data, "SELECT LetterId FROM AutoLetters WHERE IndicatorDesc = N'100'")[0];
+                    Assert.Equal(new[] { "100|ask|", "101|answer|" + ask }, chain.Rows.Cast<DataRow>().Select(r => r["IndicatorNo"] + "|" + r["LetterSubject"] + "|" + r["PARENT_LETTER_ID"]).ToArray());
+                    Assert.Empty(boxes);
+                    form.Dispose();
+                    Rows(data, "DELETE FROM AutoLetters; DELETE FROM AutoLetterRelated");
+                    main.PrepareForClose();
+                }
+            }
+            finally { answer.Stop(); }
+        }
     }
 }

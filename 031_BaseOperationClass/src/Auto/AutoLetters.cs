@@ -41,6 +41,12 @@ namespace BaseOperationClass.Auto
             LetterDesc = AddField("LetterDesc", typeof(string), "خلاصه");
         }
 
+        /// <summary>Every letter, to choose the one whose related letters are shown.</summary>
+        public DataTable ShowForRelation(long SessionId)
+        {
+            return SelectRows(SessionId, null);
+        }
+
         /// <summary>The description (CommonInfo) of the letter's value AIdField.</summary>
         private FieldInfo CommonDesc(string AName, string AIdField, string ACaption)
         {
