@@ -584,5 +584,33 @@ namespace Erp.Tests
             }
             finally { answer.Stop(); }
         }
+
+        [Fact]
+        public void ImageViewerFillsItsWindowAndShowsTheImageAtItsSize()
+        {
+            var boxes = new List<string>();
+            Timer answer = Ui.Boxes(boxes);
+            try
+            {
+                using (var main = Ui.Main(out TData data, boxes))
+                using (var image = new System.Drawing.Bitmap(300, 150))
+                {
+                    var form = (Form)main.Do_Show("AutoF.dll", "AutoF.FrmShowingImage", "", 220, false, null, null, null, true, false, new object[] { data, "scan", image });
+                    Application.DoEvents();
+                    Assert.Empty(boxes);
+                    Assert.Equal("scan", form.Text);
+                    Assert.Same(image, ((PictureBox)Ui.All(form).First(c => c.Name == "pbxMainImg")).Image);
+                    Control panel = Ui.All(form).First(c => c.Name == "pnlimgcontainer");
+                    Assert.Equal(panel.Parent.Width - 20, panel.Width);
+                    Ui.Click(form, "uiB1");
+                    Assert.Equal(new System.Drawing.Size(300, 150), panel.Size);
+                    Ui.Click(form, "uiCShowForm");
+                    Assert.Equal(panel.Width / 2, panel.Height);
+                    form.Dispose();
+                    main.PrepareForClose();
+                }
+            }
+            finally { answer.Stop(); }
+        }
     }
 }
