@@ -246,7 +246,7 @@ namespace AutoF
 
         private void btnExit_Click(object sender, CommandEventArgs e)
         {
-            if (e.Command == cmdClose)
+            if (e.Command.Key == cmdClose.Key)
             {
                 // Cancelling clears the description on the object the caller passed in, which the
                 // caller can check after the form closes.
@@ -256,7 +256,7 @@ namespace AutoF
                 return;
             }
             // When validation fails, a message has already been shown and the form stays open.
-            if (e.Command == cmdSave && DataValidate())
+            if (e.Command.Key == cmdSave.Key && DataValidate())
             {
                 if (sch == null)
                     sch = new BaseOperationClass.Common.ComSchadule(FData.MiddleLayer);

@@ -612,5 +612,34 @@ namespace Erp.Tests
             }
             finally { answer.Stop(); }
         }
+
+        [Fact]
+        public void SchedulerRefusesAOnceWithoutItsTimeAndFillsTheSchedule()
+        {
+            var boxes = new List<string>();
+            Timer answer = Ui.Boxes(boxes);
+            try
+            {
+                using (var main = Ui.Main(out TData data, boxes))
+                {
+                    var schedule = new BaseOperationClass.Common.ComSchadule(data.MiddleLayer);
+                    var form = (Form)main.Do_Show("AutoF.dll", "AutoF.FrmScheduler", "", 221, false, null, null, null, true, false, new object[] { data, schedule });
+                    Application.DoEvents();
+                    Assert.Empty(boxes);
+                    ((RadioButton)Ui.All(form).First(c => c.Name == "rdbOnce")).Checked = true;
+                    Ui.Click(form, "cmdSave");
+                    Assert.Equal(new[] { "ساعت را وارد نمائید " }, boxes);
+                    Assert.Null(schedule.ScheduleType.Value);
+                    Ui.All(form).First(c => c.Name == "txtTime").Text = "08:30";
+                    Ui.Click(form, "cmdSave");
+                    Assert.Equal(1, schedule.ScheduleType.Value);
+                    Assert.StartsWith("08:30-", (string)schedule.ScheduleValue.Value);
+                    Assert.Equal(true, schedule.IsEnable.Value);
+                    Assert.True(form.IsDisposed || !form.Visible);
+                    main.PrepareForClose();
+                }
+            }
+            finally { answer.Stop(); }
+        }
     }
 }
