@@ -156,3 +156,170 @@ INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategory
 GO
 INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 211, 1, 1, 1, 1, 1, 1)
 GO
+
+CREATE TABLE dbo.SysSign (
+    SignId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    SignTypeId int NULL,
+    UserId int NULL,
+    SignImage varbinary(max) NULL
+)
+GO
+INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategoryId) VALUES (212, N'AutoF.FrmSign', N'AutoF.dll', N'امضاها', 2)
+GO
+INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 212, 1, 1, 1, 1, 1, 1)
+GO
+
+CREATE TABLE dbo.AutoSuccessor (
+    SuccessorId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    UserId int NULL,
+    SuccessorUserId int NULL,
+    Descr nvarchar(max) NULL,
+    StartDate nvarchar(10) NULL,
+    FinishDate nvarchar(10) NULL,
+    StartTime nvarchar(5) NULL,
+    FinishTime nvarchar(5) NULL,
+    InActive bit NULL,
+    Frequency int NULL,
+    FrequencyType int NULL,
+    Days nvarchar(7) NULL
+)
+GO
+INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategoryId) VALUES (213, N'AutoF.frmSuccessor', N'AutoF.dll', N'جانشین', 2)
+GO
+INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 213, 1, 1, 1, 1, 1, 1)
+GO
+
+INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategoryId) VALUES (210, N'AutoF.FrmDailyWork', N'AutoF.dll', N'کار روزانه', 2)
+GO
+INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 210, 1, 1, 1, 1, 1, 1)
+GO
+
+CREATE TABLE dbo.AutoSystemCategory (
+    SystemCategoryId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    SystemCategoryDesc nvarchar(200) NULL,
+    RunPriority int NULL,
+    EducationTime int NULL,
+    SystemId int NULL,
+    SysCategoryId int NULL,
+    PreSystemsCatIds nvarchar(400) NULL
+)
+GO
+CREATE TABLE dbo.AutoCustomerTraining (
+    CustomerTrainingId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    CustomerId int NULL,
+    SystemCategoryId int NULL,
+    TrainingDate nvarchar(10) NULL,
+    TrainingStartTime nvarchar(5) NULL,
+    TrainingEndTime nvarchar(5) NULL,
+    CompleteDate nvarchar(10) NULL
+)
+GO
+INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategoryId) VALUES (214, N'AutoF.frmSystemCat', N'AutoF.dll', N'سامانه های آموزش', 2)
+GO
+INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 214, 1, 1, 1, 1, 1, 1)
+GO
+INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategoryId) VALUES (215, N'AutoF.frmSysEducation', N'AutoF.dll', N'آموزش سامانه ها', 2)
+GO
+INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 215, 1, 1, 1, 1, 1, 1)
+GO
+
+CREATE TABLE dbo.AutoAttachment (
+    AttachmentId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    AttachmentExtension nvarchar(20) NULL,
+    AttachmentFile nvarchar(400) NULL,
+    AttachmentName nvarchar(400) NULL,
+    AttachmentType int NULL,
+    CreateDate nvarchar(30) NULL,
+    CreatorName nvarchar(100) NULL,
+    HeaderId int NULL,
+    TableId int NULL,
+    content varbinary(max) NULL
+)
+GO
+CREATE TABLE dbo.AutoProccessSession (
+    ProccessSessionId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    SessionId int NULL,
+    ProccessId int NULL,
+    WorkFollowId int NULL,
+    VoucherDesc nvarchar(max) NULL,
+    ProccessSessionStatId int NULL,
+    ReceiverUserIds nvarchar(400) NULL,
+    ReceiverNames nvarchar(max) NULL
+)
+GO
+INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategoryId) VALUES (216, N'AutoF.frmSessions', N'AutoF.dll', N'جلسات', 2)
+GO
+INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 216, 1, 1, 1, 1, 1, 1)
+GO
+INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategoryId) VALUES (217, N'AutoF.frmDispatchRequest', N'AutoF.dll', N'درخواست اعزام کارشناس', 2)
+GO
+INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 217, 1, 1, 1, 1, 1, 1)
+GO
+
+CREATE TABLE dbo.AutoWordTemp (
+    WordTempId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    Caption nvarchar(200) NULL,
+    NewMethod bit NULL,
+    LastFileInfo varbinary(max) NULL
+)
+GO
+INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategoryId) VALUES (218, N'AutoF.frmWordTemp', N'AutoF.dll', N'قالب های نامه', 2)
+GO
+INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 218, 1, 1, 1, 1, 1, 1)
+GO
+
+CREATE TABLE dbo.AutoDabirkhane (
+    DabirkhaneId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    DabirkhaneCode nvarchar(50) NULL,
+    DabirkhaneShortName nvarchar(100) NULL,
+    DabirkhaneDesc nvarchar(200) NULL,
+    DabirkhaneTel nvarchar(50) NULL,
+    DabirkhaneFax nvarchar(50) NULL,
+    BeginNumType int NULL,
+    DabirkhaneConst nvarchar(50) NULL,
+    DabirkhaneConst_Import nvarchar(50) NULL,
+    DabirkhaneConst_Inter nvarchar(50) NULL,
+    DabirkhaneConst_Pre nvarchar(50) NULL,
+    ImportIndicatorBegin nvarchar(50) NULL,
+    ExportIndicatorBegin nvarchar(50) NULL,
+    InnerIndicatorBegin nvarchar(50) NULL,
+    ConstLeftToRight bit NULL,
+    IndicatorTypeCode int NULL
+)
+GO
+CREATE TABLE dbo.AutoLetters (
+    LetterId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    DabirkhaneID int NULL,
+    IndicatorDesc nvarchar(100) NULL,
+    LetterNO nvarchar(50) NULL,
+    LetterDate nvarchar(10) NULL,
+    LetterResidNO nvarchar(50) NULL,
+    LetterResidDate nvarchar(10) NULL,
+    SenderID int NULL,
+    ReceiverID int NULL,
+    DeliverTypeID int NULL,
+    GroupingID int NULL,
+    PriorityID int NULL,
+    SecurityID int NULL,
+    LetterSubject nvarchar(400) NULL,
+    LetterDesc nvarchar(max) NULL
+)
+GO
+CREATE TABLE dbo.AutoLetterRelated (
+    LetterRelatedId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    LetterID int NULL,
+    RelatedLetterId int NULL
+)
+GO
+INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategoryId) VALUES (219, N'AutoF.frmLetterRelatedTree', N'AutoF.dll', N'نامه های مرتبط', 2)
+GO
+INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 219, 1, 1, 1, 1, 1, 1)
+GO
+INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategoryId) VALUES (220, N'AutoF.FrmShowingImage', N'AutoF.dll', N'نمایش تصویر', 2)
+GO
+INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 220, 1, 1, 1, 1, 1, 1)
+GO
+INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategoryId) VALUES (221, N'AutoF.FrmScheduler', N'AutoF.dll', N'زمان بندی', 2)
+GO
+INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 221, 1, 1, 1, 1, 1, 1)
+GO

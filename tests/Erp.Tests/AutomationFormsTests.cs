@@ -136,6 +136,7 @@ namespace Erp.Tests
                     Assert.Empty(Rows(data, "SELECT * FROM AutoFeedback"));
                     Assert.Single(boxes);
                     form.Dispose();
+                    Rows(data, "DELETE FROM AutoSuccessor");
                     main.PrepareForClose();
                 }
             }
@@ -248,6 +249,393 @@ namespace Erp.Tests
                     Assert.Equal(new[] { "first", "next" }, shown.Rows.Cast<DataRow>().Select(r => (string)r["VoucherDesc"]).ToArray());
                     form.Dispose();
                     Rows(data, "DELETE FROM AutoDispatchRequest");
+                    main.PrepareForClose();
+                }
+            }
+            finally { answer.Stop(); }
+        }
+
+        [Fact]
+        public void SignatureSavesAsTheUsersEditsAndDeletes()
+        {
+            var boxes = new List<string>();
+            Timer answer = Ui.Boxes(boxes);
+            try
+            {
+                using (var main = Ui.Main(out TData data, boxes))
+                {
+                    Rows(data, "DELETE FROM SysSign; DELETE FROM CommonInfo WHERE CommonTypeId = 56; INSERT INTO CommonInfo (CommonCode, CommonDesc, CommonTypeId) VALUES (N'1', N'paper', 56), (N'2', N'seal', 56)");
+                    Form form = Ui.Open(main, "AutoF.FrmSign", 212, "AutoF.dll");
+                    Assert.Empty(boxes);
+                    var signType = (SearchBox)Ui.All(form).First(c => c.Name == "sbSignType");
+                    Ui.Click(form, "btnBaseNew");
+                    foreach (string type in new[] { "paper", "seal" })
+                    {
+                        form.Activate();
+                        signType.Focus();
+                        Application.DoEvents();
+                        Ui.All(signType).OfType<TextBox>().First().Text = type;
+                        signType.Search(type, true);
+                        Application.DoEvents();
+                        Ui.Click(form, "btnBaseSave");
+                        Assert.Equal(new[] { "1|" + type }, Rows(data, "SELECT s.UserId, c.CommonDesc FROM SysSign s JOIN CommonInfo c ON c.CommonId = s.SignTypeId"));
+                    }
+                    Ui.Click(form, "btnBaseDelete");
+                    Assert.Empty(Rows(data, "SELECT * FROM SysSign"));
+                    Assert.Single(boxes);
+                    form.Dispose();
+                    Rows(data, "DELETE FROM CommonInfo WHERE CommonTypeId = 56");
+                    main.PrepareForClose();
+                }
+            }
+            finally { answer.Stop(); }
+        }
+
+        [Fact]
+        public void SuccessorSavesItsDaysEditsAndDeletes()
+        {
+            var boxes = new List<string>();
+            Timer answer = Ui.Boxes(boxes);
+            try
+            {
+                using (var main = Ui.Main(out TData data, boxes))
+                {
+                    Rows(data, "DELETE FROM AutoSuccessor; INSERT INTO AutoSuccessor (UserId, Descr, Frequency, FrequencyType) VALUES (1, N'trip', 1, 0)");
+                    Form form = Ui.Open(main, "AutoF.frmSuccessor", 213, "AutoF.dll");
+                    Assert.Empty(boxes);
+                    Control days = Ui.All(form).First(c => c.Name == "UiGbP1");
+                    Assert.False(days.Enabled);
+                    Ui.Click(form, "btnBaseNew");
+                    Ui.Type(form, "txtDescr", "leave");
+                    Ui.Click(form, "btnBaseSave");
+                    Assert.Equal(new[] { "1|trip|||0|", "1|leave|07:30|17:00|0|" }, Rows(data, "SELECT UserId, Descr, StartTime, FinishTime, FrequencyType, Days FROM AutoSuccessor ORDER BY SuccessorId"));
+                    foreach (string name in new[] { "rbBeEnd", "cbShanbe", "cbJome" })
+                    {
+                        Control box = Ui.All(form).First(c => c.Name == name);
+                        form.Activate();
+                        box.Focus();
+                        Application.DoEvents();
+                        box.GetType().GetProperty("Checked").SetValue(box, true);
+                    }
+                    Assert.True(days.Enabled);
+                    Ui.Click(form, "btnBaseSave");
+                    Assert.Equal(new[] { "0|", "1|06" }, Rows(data, "SELECT FrequencyType, Days FROM AutoSuccessor ORDER BY SuccessorId"));
+                    Ui.Click(form, "btnBaseDelete");
+                    Assert.Equal(new[] { "trip" }, Rows(data, "SELECT Descr FROM AutoSuccessor"));
+                    Assert.Single(boxes);
+                    form.Dispose();
+                    Rows(data, "DELETE FROM AutoSuccessor");
+                    main.PrepareForClose();
+                }
+            }
+            finally { answer.Stop(); }
+        }
+
+        [Fact]
+        public void DailyWorkSavesTheUsersDayWithItsRowAndRefusesASecond()
+        {
+            var boxes = new List<string>();
+            Timer answer = Ui.Boxes(boxes);
+            try
+            {
+                using (var main = Ui.Main(out TData data, boxes))
+                {
+                    Rows(data, "DELETE FROM AutoDailyWork; DELETE FROM AutoDailyWorkDetail");
+                    Form form = Ui.Open(main, "AutoF.FrmDailyWork", 210, "AutoF.dll");
+                    Assert.Empty(boxes);
+                    object person = data.MiddleLayer.GetSessionInfo(data.SessionId).PersonId;
+                    System.Action<string> click = name =>
+                    {
+                        object command = typeof(BaseF2.frmMasterDetail).GetField(name, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(form);
+                        Ui.All(form).OfType<ToolStrip>().SelectMany(t => t.Items.Cast<ToolStripItem>()).First(i => i.Tag == command).PerformClick();
+                        Application.DoEvents();
+                    };
+                    for (int i = 0; i < 2; i++)
+                    {
+                        click("btnNew");
+                        var date = (Control)form.GetType().GetField("dpVoucherDate1", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(form);
+                        date.Focus();
+                        date.Text = "1403/05/01";
+                        var rows = (DataTable)Ui.All(form).OfType<StringGridEX>().First().stringGrid.DataSource;
+                        DataRow row = rows.NewRow();
+                        row["DetailDesc"] = "met";
+                        rows.Rows.Add(row);
+                        click("btnSave");
+                        Assert.Equal(new[] { person + "|1403/05/01|met" }, Rows(data, "SELECT h.PersonID, h.VoucherDate, d.DetailDesc FROM AutoDailyWork h JOIN AutoDailyWorkDetail d ON d.DailyWorkID = h.DailyWorkID"));
+                    }
+                    Assert.Equal(new[] { "این کاربر در این تاریخ قبلا سوابق کار روزانه خود را ثبت کرده است" }, boxes);
+                    form.Dispose();
+                    Rows(data, "DELETE FROM AutoDailyWork; DELETE FROM AutoDailyWorkDetail");
+                    main.PrepareForClose();
+                }
+            }
+            finally { answer.Stop(); }
+        }
+
+        [Fact]
+        public void SystemsToTeachSaveEditAndDeleteAndTheirTeachingIsSaved()
+        {
+            var boxes = new List<string>();
+            Timer answer = Ui.Boxes(boxes);
+            try
+            {
+                using (var main = Ui.Main(out TData data, boxes))
+                {
+                    Rows(data, "DELETE FROM AutoSystemCategory; DELETE FROM AutoCustomerTraining; INSERT INTO AutoSystemCategory (SystemCategoryDesc, RunPriority) VALUES (N'basics', 1)");
+                    string next = Rows(data, "SELECT max(SystemCategoryId) + 1 FROM AutoSystemCategory")[0];
+                    Form form = Ui.Open(main, "AutoF.frmSystemCat", 214, "AutoF.dll");
+                    Assert.Empty(boxes);
+                    Ui.Click(form, "btnBaseNew");
+                    Ui.Type(form, "txtSystemCategoryDesc", "accounting");
+                    Ui.Type(form, "txtHourEdu", "90");
+                    Ui.Click(form, "btnBaseSave");
+                    Assert.Equal(new[] { "basics|1|", "accounting|" + next + "|90" }, Rows(data, "SELECT SystemCategoryDesc, RunPriority, EducationTime FROM AutoSystemCategory ORDER BY SystemCategoryId"));
+                    Ui.Type(form, "txtSystemCategoryDesc", "stores");
+                    Ui.Click(form, "btnBaseSave");
+                    Assert.Equal(new[] { "basics", "stores" }, Rows(data, "SELECT SystemCategoryDesc FROM AutoSystemCategory ORDER BY SystemCategoryId"));
+
+                    // Its button on the systems form is hidden: the teaching opens as that button opens it, for customer 10000001.
+                    var teaching = (Form)main.Do_Show("AutoF.dll", "AutoF.frmSysEducation", "", 215, false, null, null, null, true, false, new object[] { data, 10000001L, null });
+                    Application.DoEvents();
+                    var rows = (DataTable)Ui.All(teaching).OfType<StringGridEX>().First().stringGrid.DataSource;
+                    Assert.Equal(new[] { "basics", "stores" }, rows.Rows.Cast<DataRow>().Select(r => (string)r["SystemCategoryDesc"]).ToArray());
+                    rows.Rows[1]["TrainingDate"] = "1403/05/01";
+                    rows.Rows[1]["TrainingStartTime"] = "09:00";
+                    Ui.Click(teaching, "heBtnSave");
+                    Assert.Equal(new[] { "10000001|1403/05/01|09:00" }, Rows(data, "SELECT CustomerId, TrainingDate, TrainingStartTime FROM AutoCustomerTraining"));
+                    teaching.Dispose();
+
+                    ((CustomGrid)Ui.All(form).First(c => c.Name == "MainGrid")).selectRow("SystemCategoryId", int.Parse(next));
+                    Application.DoEvents();
+                    Ui.Click(form, "btnBaseDelete");
+                    Assert.Equal(new[] { "basics" }, Rows(data, "SELECT SystemCategoryDesc FROM AutoSystemCategory"));
+                    Assert.Single(boxes);
+                    form.Dispose();
+                    Rows(data, "DELETE FROM AutoSystemCategory; DELETE FROM AutoCustomerTraining");
+                    main.PrepareForClose();
+                }
+            }
+            finally { answer.Stop(); }
+        }
+
+        [Fact]
+        public void SessionSavesWithItsParticipantTakesAProcessEditsAndDeletes()
+        {
+            var boxes = new List<string>();
+            Timer answer = Ui.Boxes(boxes);
+            try
+            {
+                using (var main = Ui.Main(out TData data, boxes))
+                {
+                    // The sessions listed are the user's person's: the user stands for a person here.
+                    string person = Rows(data, "SELECT PersonId FROM PersonCompnay WHERE PersonCode = N'1002'")[0];
+                    Rows(data, "UPDATE SyUser SET PersonId = " + person + " WHERE SyUserId = 1; DELETE FROM AutoSession; DELETE FROM AutoSessionParticipant; DELETE FROM AutoProccessSession;"
+                        + " DELETE FROM AutoProccess; INSERT INTO AutoProccess (ProccessDesc, ProcessStatId) VALUES (N'fix printer', 1);"
+                        + " INSERT INTO AutoSession (Subject, Status, BossPersonId) VALUES (N'weekly', 0, " + person + "), (N'monthly', 0, " + person + ");"
+                        + " INSERT INTO AutoSessionParticipant (SessionId, PersonId, PrioritySign) SELECT SessionId, " + person + ", 1 FROM AutoSession");
+                    Assert.True(data.MiddleLayer.GetSession(data.SessionId).SetUserInfo(1, 0, 1));
+                    Form form = Ui.Open(main, "AutoF.frmSessions", 216, "AutoF.dll");
+                    Assert.Empty(boxes);
+                    var sessions = (CustomGrid)Ui.All(form).First(c => c.Name == "MainGrid");
+                    // The grid tells of a current row only when it moves: the user goes to the second session.
+                    sessions.selectRow("Subject", "monthly");
+                    Application.DoEvents();
+                    Ui.Click(form, "btnBaseNew");
+                    Ui.Type(form, "txtSubject", "budget");
+                    Ui.Type(form, "txtEffectDate", "1403/05/01");
+                    var participants = (DataTable)Ui.All(form).OfType<StringGridEX>().First(g => g.Name == "gridEX_Participant").stringGrid.DataSource;
+                    participants.Rows[0]["PersonId"] = int.Parse(person);
+                    Ui.Click(form, "btnBaseSave");
+                    Assert.Equal(new[] { "budget|1403/05/01|" + person }, Rows(data, "SELECT s.Subject, s.EffectDate, p.PersonId FROM AutoSession s JOIN AutoSessionParticipant p ON p.SessionId = s.SessionId WHERE s.Subject = N'budget'"));
+                    string session = Rows(data, "SELECT SessionId FROM AutoSession WHERE Subject = N'budget'")[0];
+                    Ui.Type(form, "txtSubject", "budget 2");
+                    Ui.Click(form, "btnBaseSave");
+                    Assert.Equal(new[] { "weekly", "monthly", "budget 2" }, Rows(data, "SELECT Subject FROM AutoSession ORDER BY SessionId"));
+
+                    // The session's processes: the one waiting is brought to the session.
+                    Ui.Click(form, "HallDefine");
+                    Form processes = Application.OpenForms.Cast<Form>().First(f => f.GetType().Name == "frmProccessSession");
+                    Application.DoEvents();
+                    var waiting = (CustomGrid)Ui.All(processes).First(c => c.Name == "GridRigth");
+                    Assert.Equal(1, waiting.GridMain.RowCount);
+                    waiting.GridMain.GetRows()[0].IsChecked = true;
+                    ((Button)Ui.All(processes).First(c => c.Name == "btnOneToLeft")).PerformClick();
+                    Application.DoEvents();
+                    Assert.Equal(new[] { session + "|fix printer|118001" }, Rows(data, "SELECT ps.SessionId, p.ProccessDesc, ps.ProccessSessionStatId FROM AutoProccessSession ps JOIN AutoProccess p ON p.ProccessId = ps.ProccessId"));
+                    processes.Dispose();
+                    // Opened again, it lists the process among the session's, and no more among the waiting.
+                    Ui.Click(form, "HallDefine");
+                    processes = Application.OpenForms.Cast<Form>().First(f => f.GetType().Name == "frmProccessSession");
+                    Application.DoEvents();
+                    Assert.Equal(1, ((CustomGrid)Ui.All(processes).First(c => c.Name == "GridLeft")).GridMain.RowCount);
+                    processes.Dispose();
+
+                    Ui.Click(form, "btnBaseDelete");
+                    Assert.Equal(new[] { "weekly", "monthly" }, Rows(data, "SELECT Subject FROM AutoSession ORDER BY SessionId"));
+                    Assert.Single(boxes);
+                    form.Dispose();
+                    Rows(data, "UPDATE SyUser SET PersonId = NULL WHERE SyUserId = 1; DELETE FROM AutoSession; DELETE FROM AutoSessionParticipant; DELETE FROM AutoProccessSession; DELETE FROM AutoProccess");
+                    main.PrepareForClose();
+                }
+            }
+            finally { answer.Stop(); }
+        }
+
+        [Fact]
+        public void DispatchRequestSavesAsTheUsersOfTodayEditsAndDeletes()
+        {
+            var boxes = new List<string>();
+            Timer answer = Ui.Boxes(boxes);
+            try
+            {
+                using (var main = Ui.Main(out TData data, boxes))
+                {
+                    string today = new BaseOperationClass.System.SysValue(data.MiddleLayer).GetServerDate(data.SessionId);
+                    Rows(data, "DELETE FROM AutoDispatchRequest");
+                    Form form = Ui.Open(main, "AutoF.frmDispatchRequest", 217, "AutoF.dll");
+                    Assert.Empty(boxes);
+                    Ui.Click(form, "btnBaseNew");
+                    Ui.Type(form, "edtVoucherDesc", "install");
+                    Ui.Click(form, "btnBaseSave");
+                    Assert.Equal(new[] { "install|" + today + "|Admin|990001" }, Rows(data, "SELECT VoucherDesc, VoucherDate, PersonName, VoucherTypeId FROM AutoDispatchRequest"));
+                    Ui.Type(form, "edtVoucherDesc", "train");
+                    Ui.Click(form, "btnBaseSave");
+                    Assert.Equal(new[] { "train" }, Rows(data, "SELECT VoucherDesc FROM AutoDispatchRequest"));
+                    Ui.Click(form, "btnBaseDelete");
+                    Assert.Empty(Rows(data, "SELECT * FROM AutoDispatchRequest"));
+                    Assert.Single(boxes);
+                    form.Dispose();
+                    main.PrepareForClose();
+                }
+            }
+            finally { answer.Stop(); }
+        }
+
+        [Fact]
+        public void LetterTemplateRefusedWithoutItsFileSavedEditedWithItsBookmarksAndDeleted()
+        {
+            var boxes = new List<string>();
+            Timer answer = Ui.Boxes(boxes);
+            try
+            {
+                using (var main = Ui.Main(out TData data, boxes))
+                {
+                    Rows(data, "DELETE FROM AutoWordTemp");
+                    Form form = Ui.Open(main, "AutoF.frmWordTemp", 218, "AutoF.dll");
+                    Assert.Empty(boxes);
+                    Ui.Click(form, "btnBaseNew");
+                    Ui.Type(form, "Caption", "contract");
+                    Ui.Click(form, "btnBaseSave");
+                    Assert.Equal(new[] { "لطفا فایلی مشخص کنید" }, boxes);
+                    Assert.Empty(Rows(data, "SELECT * FROM AutoWordTemp"));
+                    // The file that the file button's pick leaves on it.
+                    Ui.All(form).First(c => c.Name == "LastFileInfo").Tag = new byte[] { 80, 75, 3, 4 };
+                    Ui.Click(form, "btnBaseSave");
+                    Assert.Equal(new[] { "contract|True|4" }, Rows(data, "SELECT Caption, NewMethod, length(LastFileInfo) FROM AutoWordTemp"));
+                    Ui.Type(form, "Caption", "order");
+                    Ui.Click(form, "btnBaseSave");
+                    Assert.Equal(new[] { "order|4" }, Rows(data, "SELECT Caption, length(LastFileInfo) FROM AutoWordTemp"));
+
+                    // Its bookmarks: the letters' captioned text fields, then the fixed ones.
+                    Ui.Click(form, "uiCommand1");
+                    Form bookmarks = Application.OpenForms.Cast<Form>().First(f => f.GetType().Name == "frmBookMark");
+                    Application.DoEvents();
+                    var marks = ((DataView)((CustomGrid)Ui.All(bookmarks).First(c => c.Name == "cGrdMain")).DataSource).Table.Rows.Cast<DataRow>().Select(r => r["GridCaption"] + "|" + r["BookMarkPoint"]).ToList();
+                    Assert.Contains("موضوع|LetterSubject", marks);
+                    Assert.Equal("کد آراد دريافت|RefArCode", marks.Last());
+                    Assert.DoesNotContain(marks, m => m.EndsWith("|SenderID"));
+                    bookmarks.Dispose();
+
+                    Ui.Click(form, "btnBaseDelete");
+                    Assert.Empty(Rows(data, "SELECT * FROM AutoWordTemp"));
+                    Assert.Equal(2, boxes.Count);
+                    form.Dispose();
+                    main.PrepareForClose();
+                }
+            }
+            finally { answer.Stop(); }
+        }
+
+        [Fact]
+        public void RelatedLettersShowTheChainOfTheLetterChosen()
+        {
+            var boxes = new List<string>();
+            Timer answer = Ui.Boxes(boxes);
+            try
+            {
+                using (var main = Ui.Main(out TData data, boxes))
+                {
+                    Rows(data, "DELETE FROM AutoLetters; DELETE FROM AutoLetterRelated; INSERT INTO AutoLetters (IndicatorDesc, LetterSubject) VALUES (N'100', N'ask'), (N'101', N'answer'), (N'102', N'other');"
+                        + " INSERT INTO AutoLetterRelated (LetterID, RelatedLetterId) SELECT b.LetterId, a.LetterId FROM AutoLetters a, AutoLetters b WHERE a.IndicatorDesc = N'100' AND b.IndicatorDesc = N'101'");
+                    Form form = Ui.Open(main, "AutoF.frmLetterRelatedTree", 219, "AutoF.dll");
+                    Assert.Empty(boxes);
+                    var letter = (SearchBox)Ui.All(form).First(c => c.Name == "searchBox");
+                    letter.Focus();
+                    letter.Search("101", true);
+                    Application.DoEvents();
+                    var chain = (DataTable)((CustomGrid)Ui.All(form).First(c => c.Name == "gridRelated")).GridMain.DataSource;
+                    string ask = Rows(data, "SELECT LetterId FROM AutoLetters WHERE IndicatorDesc = N'100'")[0];
+                    Assert.Equal(new[] { "100|ask|", "101|answer|" + ask }, chain.Rows.Cast<DataRow>().Select(r => r["IndicatorNo"] + "|" + r["LetterSubject"] + "|" + r["PARENT_LETTER_ID"]).ToArray());
+                    Assert.Empty(boxes);
+                    form.Dispose();
+                    Rows(data, "DELETE FROM AutoLetters; DELETE FROM AutoLetterRelated");
+                    main.PrepareForClose();
+                }
+            }
+            finally { answer.Stop(); }
+        }
+
+        [Fact]
+        public void ImageViewerFillsItsWindowAndShowsTheImageAtItsSize()
+        {
+            var boxes = new List<string>();
+            Timer answer = Ui.Boxes(boxes);
+            try
+            {
+                using (var main = Ui.Main(out TData data, boxes))
+                using (var image = new System.Drawing.Bitmap(300, 150))
+                {
+                    var form = (Form)main.Do_Show("AutoF.dll", "AutoF.FrmShowingImage", "", 220, false, null, null, null, true, false, new object[] { data, "scan", image });
+                    Application.DoEvents();
+                    Assert.Empty(boxes);
+                    Assert.Equal("scan", form.Text);
+                    Assert.Same(image, ((PictureBox)Ui.All(form).First(c => c.Name == "pbxMainImg")).Image);
+                    Control panel = Ui.All(form).First(c => c.Name == "pnlimgcontainer");
+                    Assert.Equal(panel.Parent.Width - 20, panel.Width);
+                    Ui.Click(form, "uiB1");
+                    Assert.Equal(new System.Drawing.Size(300, 150), panel.Size);
+                    Ui.Click(form, "uiCShowForm");
+                    Assert.Equal(panel.Width / 2, panel.Height);
+                    form.Dispose();
+                    main.PrepareForClose();
+                }
+            }
+            finally { answer.Stop(); }
+        }
+
+        [Fact]
+        public void SchedulerRefusesAOnceWithoutItsTimeAndFillsTheSchedule()
+        {
+            var boxes = new List<string>();
+            Timer answer = Ui.Boxes(boxes);
+            try
+            {
+                using (var main = Ui.Main(out TData data, boxes))
+                {
+                    var schedule = new BaseOperationClass.Common.ComSchadule(data.MiddleLayer);
+                    var form = (Form)main.Do_Show("AutoF.dll", "AutoF.FrmScheduler", "", 221, false, null, null, null, true, false, new object[] { data, schedule });
+                    Application.DoEvents();
+                    Assert.Empty(boxes);
+                    ((RadioButton)Ui.All(form).First(c => c.Name == "rdbOnce")).Checked = true;
+                    Ui.Click(form, "cmdSave");
+                    Assert.Equal(new[] { "ساعت را وارد نمائید " }, boxes);
+                    Assert.Null(schedule.ScheduleType.Value);
+                    Ui.All(form).First(c => c.Name == "txtTime").Text = "08:30";
+                    Ui.Click(form, "cmdSave");
+                    Assert.Equal(1, schedule.ScheduleType.Value);
+                    Assert.StartsWith("08:30-", (string)schedule.ScheduleValue.Value);
+                    Assert.Equal(true, schedule.IsEnable.Value);
+                    Assert.True(form.IsDisposed || !form.Visible);
                     main.PrepareForClose();
                 }
             }
