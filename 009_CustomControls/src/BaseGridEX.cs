@@ -653,6 +653,7 @@ namespace CustomControls
         /// </summary>
         protected override void Dispose(bool disposing)
         {
+            if (disposing) {
             this.GroupCaptionStringFormat.Dispose();
             this._mnuSetting.Dispose();
             this.mnuItemSetting.Dispose();
@@ -668,6 +669,7 @@ namespace CustomControls
                 this.menuItemChecked.Dispose();
             if (this.menuItemCurrentRow != null)
                 this.menuItemCurrentRow.Dispose();
+            }
             base.Dispose(disposing);
         }
 
