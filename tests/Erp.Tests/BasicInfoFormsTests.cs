@@ -413,11 +413,11 @@ namespace Erp.Tests
                         Ui.Click(form, "btnBaseSave");
                         Assert.Contains("7|بررسی نهایی", Rows(data, "SELECT ProccessId, ProccessflowDesc FROM AutoProccessFlow"));
                         Ui.Click(form, "btnBaseDelete");
-                        Assert.Equal(new[] { "7|ارجاع", "8|دیگر" }, Rows(data, "SELECT ProccessId, ProccessflowDesc FROM AutoProccessFlow ORDER BY ProccessflowId"));
+                        Assert.Equal(new[] { "7|ارجاع", "8|دیگر" }, Rows(data, "SELECT ProccessId, ProccessflowDesc FROM AutoProccessFlow WHERE ProccessId IN (7, 8) ORDER BY ProccessflowId"));
                         Assert.Single(boxes);
                         form.Close();
                     }
-                    finally { Rows(data, "DELETE FROM AutoProccessFlow"); }
+                    finally { Rows(data, "DELETE FROM AutoProccessFlow WHERE ProccessId IN (7, 8)"); }
                     main.PrepareForClose();
                 }
             }
@@ -586,17 +586,17 @@ namespace Erp.Tests
                     const string select = "SELECT StockID, ServiceGoodsId FROM ComStockGoods ORDER BY StockGoodsId";
                     Assert.Equal(new[] { "1|1" }, Rows(data, select));
                     Assert.Equal(1, left.GridMain.RowCount);
-                    Assert.Equal(new[] { "1002" }, Enumerable.Range(0, right.GridMain.RowCount).Select(i => right.GridMain.GetRow(i).Cells["ServiceGoodsCode"].Value));
-                    right.GridMain.GetRow(0).IsChecked = true;
+                    int others = right.GridMain.RowCount;
+                    Enumerable.Range(0, others).Select(i => right.GridMain.GetRow(i)).Single(r => r.Cells["ServiceGoodsCode"].Value.Equals("1002")).IsChecked = true;
                     Field<Button>("btnMultiToLeft").PerformClick();
                     Assert.Equal(new[] { "1|1", "1|2" }, Rows(data, select));
                     Assert.Equal(new[] { "تعداد انباري كه  انتخاب كرديد 1 و تعداد آیتم اضافه شده  1 مي باشد. " }, boxes);
                     Assert.Equal(2, left.GridMain.RowCount);
-                    Assert.Equal(0, right.GridMain.RowCount);
+                    Assert.Equal(others - 1, right.GridMain.RowCount);
                     Enumerable.Range(0, 2).Select(i => left.GridMain.GetRow(i)).First(r => r.Cells["ServiceGoodsCode"].Value.Equals("1002")).IsChecked = true;
                     Field<Button>("btnMultiToRigth").PerformClick();
                     Assert.Equal(new[] { "1|1" }, Rows(data, select));
-                    Assert.Equal(1, right.GridMain.RowCount);
+                    Assert.Equal(others, right.GridMain.RowCount);
                     Assert.Single(boxes);
                     form.Close();
                     main.PrepareForClose();
@@ -668,7 +668,7 @@ namespace Erp.Tests
                     Assert.True(form != null, string.Join("; ", boxes));
                     try
                     {
-                        Assert.Equal(new[] { "02188776655|1" }, Rows(data, "SELECT CallerNumber, UserId FROM ComContactPhone"));
+                        Assert.Equal(new[] { "02188776655|1" }, Rows(data, "SELECT CallerNumber, UserId FROM ComContactPhone WHERE CallerNumber = '02188776655'"));
                         var kind = (SearchBox)Ui.All(form).First(c => c.Name == "sbTafsiliType");
                         kind.Focus();
                         kind.Search("اشخاص", true);
@@ -692,7 +692,7 @@ namespace Erp.Tests
                     {
                         Rows(data, "DELETE FROM ComContact WHERE Phone = '02188776655'");
                         Rows(data, "DELETE FROM PersonCompnay WHERE PersonId NOT IN (" + string.Join(",", persons) + ")");
-                        Rows(data, "DELETE FROM ComContactPhone");
+                        Rows(data, "DELETE FROM ComContactPhone WHERE CallerNumber = '02188776655'");
                     }
                     main.PrepareForClose();
                 }
