@@ -222,3 +222,59 @@ INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategory
 GO
 INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 215, 1, 1, 1, 1, 1, 1)
 GO
+
+CREATE TABLE dbo.AutoDabirkhane (
+    DabirkhaneId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    DabirkhaneCode nvarchar(50) NULL,
+    DabirkhaneDesc nvarchar(200) NULL,
+    DabirkhaneShortName nvarchar(100) NULL,
+    DabirkhaneTel nvarchar(50) NULL,
+    DabirkhaneFax nvarchar(50) NULL,
+    BeginNumType int NULL,
+    DabirkhaneConst nvarchar(50) NULL,
+    DabirkhaneConst_Import nvarchar(50) NULL,
+    DabirkhaneConst_Inter nvarchar(50) NULL,
+    DabirkhaneConst_Pre nvarchar(50) NULL,
+    ImportIndicatorBegin int NULL,
+    ExportIndicatorBegin int NULL,
+    InnerIndicatorBegin int NULL,
+    ConstLeftToRight bit NULL,
+    IndicatorTypeCode int NULL
+)
+GO
+CREATE TABLE dbo.AutoDabirkhaneUser (
+    DabirkhaneUserId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    DabirkhaneId int NULL,
+    UserId int NULL
+)
+GO
+CREATE TABLE dbo.AutoLetters (
+    LetterId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    LetterType int NULL,
+    DabirkhaneId int NULL,
+    IndicatorNo int NULL,
+    IndicatorDesc nvarchar(100) NULL,
+    LetterNO nvarchar(50) NULL,
+    LetterDate nvarchar(10) NULL,
+    LetterResidNO nvarchar(50) NULL,
+    LetterResidDate nvarchar(10) NULL,
+    LetterSubject nvarchar(400) NULL,
+    LetterDesc nvarchar(max) NULL,
+    SenderId int NULL,
+    ReceiverId int NULL,
+    DeliverTypeId int NULL,
+    GroupingId int NULL,
+    PriorityId int NULL,
+    SecurityId int NULL
+)
+GO
+CREATE TABLE dbo.AutoLetterText (
+    LetterTextId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    LetterId int NULL,
+    LetterText nvarchar(max) NULL
+)
+GO
+INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategoryId) VALUES (241, N'AutoF.FrmLetters', N'AutoF.dll', N'نامه ها', 2)
+GO
+INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 241, 1, 1, 1, 1, 1, 1)
+GO

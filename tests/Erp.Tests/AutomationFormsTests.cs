@@ -417,5 +417,36 @@ namespace Erp.Tests
             }
             finally { answer.Stop(); }
         }
+
+        [Fact]
+        public void LetterTakesItsSecretariatsNextIndicator()
+        {
+            var boxes = new List<string>();
+            Timer answer = Ui.Boxes(boxes);
+            try
+            {
+                using (var main = Ui.Main(out TData data, boxes))
+                {
+                    Rows(data, "DELETE FROM AutoDabirkhane; DELETE FROM AutoDabirkhaneUser; DELETE FROM AutoLetters;"
+                        + " INSERT INTO AutoDabirkhane (DabirkhaneCode, DabirkhaneShortName, ImportIndicatorBegin, ExportIndicatorBegin, DabirkhaneConst) VALUES (N'1', N'main', 10, 100, N'/S');"
+                        + " INSERT INTO AutoDabirkhane (DabirkhaneCode, DabirkhaneShortName) VALUES (N'2', N'other');"
+                        + " INSERT INTO AutoDabirkhaneUser (DabirkhaneId, UserId) SELECT DabirkhaneId, 1 FROM AutoDabirkhane WHERE DabirkhaneCode = N'1';"
+                        + " INSERT INTO AutoLetters (LetterType, DabirkhaneId, IndicatorNo) SELECT 2, DabirkhaneId, 120 FROM AutoDabirkhane WHERE DabirkhaneCode = N'1'");
+                    Form form = (Form)main.Do_Show("AutoF.dll", "AutoF.FrmLetters", "", 241, false, null, null, null, true, false, new object[] { data, AutoF.FrmLetters.TLetterType.Export });
+                    Application.DoEvents();
+                    Assert.Empty(boxes);
+                    var secretariat = (SearchBox)Ui.All(form).First(c => c.Name == "grupBox1");
+                    DataTable offered = secretariat.MethodGetData("");
+                    Assert.Equal(new[] { "main" }, offered.Rows.Cast<DataRow>().Select(r => (string)r["DabirkhaneShortName"]));
+                    secretariat.RaiseSelected(offered.Copy());
+                    Assert.Equal("121/S", Ui.All(form).First(c => c.Name == "txtIndicator").Text);
+                    Assert.Empty(boxes);
+                    form.Dispose();
+                    Rows(data, "DELETE FROM AutoDabirkhane; DELETE FROM AutoDabirkhaneUser; DELETE FROM AutoLetters");
+                    main.PrepareForClose();
+                }
+            }
+            finally { answer.Stop(); }
+        }
     }
 }
