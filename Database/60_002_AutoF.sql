@@ -278,3 +278,13 @@ INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategory
 GO
 INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 241, 1, 1, 1, 1, 1, 1)
 GO
+CREATE TABLE dbo.AutoLetterRelated (
+    LetterRelatedId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    LetterId int NULL,
+    RelatedLetterId int NULL
+)
+GO
+INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategoryId) VALUES (242, N'AutoF.frmLetterRelatedTree', N'AutoF.dll', N'نامه های مرتبط', 2)
+GO
+INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 242, 1, 1, 1, 1, 1, 1)
+GO

@@ -448,5 +448,34 @@ namespace Erp.Tests
             }
             finally { answer.Stop(); }
         }
+
+        [Fact]
+        public void RelatedLettersShowAsTheChosenLettersTree()
+        {
+            var boxes = new List<string>();
+            Timer answer = Ui.Boxes(boxes);
+            try
+            {
+                using (var main = Ui.Main(out TData data, boxes))
+                {
+                    Rows(data, "DELETE FROM AutoLetters; DELETE FROM AutoLetterRelated; INSERT INTO AutoLetters (IndicatorDesc, LetterSubject) VALUES (N'1/S', N'ask'), (N'2/S', N'answer'), (N'3/S', N'thanks'), (N'4/S', N'other')");
+                    string[] ids = Rows(data, "SELECT LetterId FROM AutoLetters ORDER BY LetterId");
+                    Rows(data, "INSERT INTO AutoLetterRelated (LetterId, RelatedLetterId) VALUES (" + ids[1] + ", " + ids[0] + "), (" + ids[2] + ", " + ids[1] + ")");
+                    Form form = Ui.Open(main, "AutoF.frmLetterRelatedTree", 242, "AutoF.dll");
+                    Assert.Empty(boxes);
+                    var letter = (SearchBox)Ui.All(form).First(c => c.Name == "searchBox");
+                    DataTable offered = letter.MethodGetData("");
+                    Assert.Equal(4, offered.Rows.Count);
+                    letter.RaiseSelected(offered.Select("LetterSubject = 'ask'").CopyToDataTable());
+                    var tree = (CustomGrid)Ui.All(form).First(c => c.Name == "gridRelated");
+                    Assert.Equal(new[] { "1/S|", "2/S|" + ids[0], "3/S|" + ids[1] }, tree.GridMain.GetRows().Select(r => ((DataRowView)r.DataRow)["IndicatorNo"] + "|" + ((DataRowView)r.DataRow)["PARENT_LETTER_ID"]).OrderBy(x => x).ToArray());
+                    Assert.Empty(boxes);
+                    form.Dispose();
+                    Rows(data, "DELETE FROM AutoLetters; DELETE FROM AutoLetterRelated");
+                    main.PrepareForClose();
+                }
+            }
+            finally { answer.Stop(); }
+        }
     }
 }
