@@ -288,3 +288,25 @@ INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategory
 GO
 INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 242, 1, 1, 1, 1, 1, 1)
 GO
+CREATE TABLE dbo.AutoReference (
+    ReferenceId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    LetterId int NULL,
+    SenderId int NULL,
+    ReferenceDate nvarchar(10) NULL,
+    ReferenceSubject nvarchar(400) NULL,
+    ReferenceDescription nvarchar(max) NULL,
+    RefTypeId int NULL,
+    PriorityId int NULL
+)
+GO
+CREATE TABLE dbo.AutoReferenceReceiver (
+    ReferenceReceiverId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    ReferenceId int NULL,
+    ReceiverId int NULL,
+    VisitDate nvarchar(30) NULL
+)
+GO
+INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategoryId) VALUES (243, N'AutoF.FrmRefFlow', N'AutoF.dll', N'گردش ارجاعات نامه', 2)
+GO
+INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 243, 1, 1, 1, 1, 1, 1)
+GO

@@ -477,5 +477,37 @@ namespace Erp.Tests
             }
             finally { answer.Stop(); }
         }
+
+        [Fact]
+        public void ReferralFlowShowsTheLettersReferralsAndTheCurrentOnesDetail()
+        {
+            var boxes = new List<string>();
+            Timer answer = Ui.Boxes(boxes);
+            try
+            {
+                using (var main = Ui.Main(out TData data, boxes))
+                {
+                    Rows(data, "DELETE FROM AutoLetters; DELETE FROM AutoReference; DELETE FROM AutoReferenceReceiver;"
+                        + " INSERT INTO AutoLetters (LetterType, IndicatorDesc, LetterSubject) VALUES (1, N'7/S', N'ask'), (1, N'8/S', N'other');"
+                        + " INSERT INTO AutoReference (LetterId, SenderId, ReferenceSubject, ReferenceDate) SELECT LetterId, 1, N'see to it', N'1403/02/01' FROM AutoLetters;"
+                        + " INSERT INTO AutoReferenceReceiver (ReferenceId, ReceiverId) SELECT ReferenceId, 1 FROM AutoReference; INSERT INTO AutoReferenceReceiver (ReferenceId, ReceiverId) SELECT min(ReferenceId), 2 FROM AutoReference");
+                    int letter = int.Parse(Rows(data, "SELECT min(LetterId) FROM AutoLetters")[0]);
+                    Form form = (Form)main.Do_Show("AutoF.dll", "AutoF.FrmRefFlow", "", 243, false, null, null, null, true, false, new object[] { data, letter });
+                    Application.DoEvents();
+                    Assert.Empty(boxes);
+                    Assert.Equal("ask|7/S|وارده", string.Join("|", new[] { "txtLetterSubject", "txtIndicator", "txtLetterType" }.Select(n => Ui.All(form).First(c => c.Name == n).Text)));
+                    var flow = (CustomGrid)Ui.All(form).First(c => c.Name == "gridMain");
+                    Assert.Equal(2, flow.GridMain.RowCount);
+                    flow.GridMain.Row = 1;
+                    Application.DoEvents();
+                    Assert.Equal("see to it|1403/02/01", Ui.All(form).First(c => c.Name == "txtReferenceSubject").Text + "|" + Ui.All(form).First(c => c.Name == "txtReferenceDate").Text);
+                    Assert.Empty(boxes);
+                    form.Dispose();
+                    Rows(data, "DELETE FROM AutoLetters; DELETE FROM AutoReference; DELETE FROM AutoReferenceReceiver");
+                    main.PrepareForClose();
+                }
+            }
+            finally { answer.Stop(); }
+        }
     }
 }

@@ -1,0 +1,57 @@
+using System;
+using System.Data;
+using System.Text;
+
+namespace BaseOperationClass.Auto
+{
+    /// <summary>The referrals of the letters (table AutoReference): who referred which letter, when, with what subject, description, kind and priority.</summary>
+    public class AutoReference : TBaseOperation
+    {
+        public FieldInfo ReferenceId, LetterId, SenderId, ReferenceDate, ReferenceSubject, ReferenceDescription, RefTypeId, PriorityId;
+
+        public AutoReference(MHMiddle.TMiddleLayer MiddleLayer) : base(MiddleLayer)
+        {
+            SetMainTable("AutoReference", 0, "ReferenceId");
+            ReferenceId = AddField("ReferenceId", typeof(int));
+            LetterId = AddField("LetterId", typeof(int));
+            SenderId = AddField("SenderId", typeof(int));
+            ReferenceDate = AddField("ReferenceDate", typeof(string), "تاریخ ارجاع");
+            ReferenceSubject = AddField("ReferenceSubject", typeof(string), "موضوع ارجاع");
+            ReferenceDescription = AddField("ReferenceDescription", typeof(string), "شرح ارجاع");
+            RefTypeId = AddField("RefTypeId", typeof(int));
+            PriorityId = AddField("PriorityId", typeof(int));
+        }
+    }
+
+    /// <summary>The receivers of each referral (table AutoReferenceReceiver) and when they saw it.</summary>
+    public class AutoReferenceReceiver : TBaseOperation
+    {
+        public FieldInfo ReferenceReceiverId, ReferenceId, ReceiverId, ReceiverName, SenderId, SenderName, ReferenceDate, ReferenceSubject, ReferenceDescription,
+            VisitDate, RefTypeDesc, PriorityDesc;
+
+        public AutoReferenceReceiver(MHMiddle.TMiddleLayer MiddleLayer) : base(MiddleLayer)
+        {
+            SetMainTable("AutoReferenceReceiver", 0, "ReferenceReceiverId");
+            FromClause = "AutoReferenceReceiver join AutoReference on (AutoReference.ReferenceId = AutoReferenceReceiver.ReferenceId)";
+            OrderBy = "AutoReferenceReceiver.ReferenceReceiverId";
+            ReferenceReceiverId = AddField("ReferenceReceiverId", typeof(int));
+            ReferenceId = AddField("ReferenceId", typeof(int));
+            ReceiverId = AddField("ReceiverId", typeof(int));
+            ReceiverName = AddExpressionField("ReceiverName", "(select u.syUserName from SyUser u where u.SyUserId = AutoReferenceReceiver.ReceiverId)", typeof(string), "گیرنده");
+            SenderId = AddField("SenderId", typeof(int), null, "AutoReference");
+            SenderName = AddExpressionField("SenderName", "(select u.syUserName from SyUser u where u.SyUserId = AutoReference.SenderId)", typeof(string), "فرستنده");
+            ReferenceDate = AddField("ReferenceDate", typeof(string), "تاریخ ارجاع", "AutoReference");
+            ReferenceSubject = AddField("ReferenceSubject", typeof(string), "موضوع ارجاع", "AutoReference");
+            ReferenceDescription = AddField("ReferenceDescription", typeof(string), "شرح ارجاع", "AutoReference");
+            VisitDate = AddField("VisitDate", typeof(string), "تاریخ رویت");
+            RefTypeDesc = AddExpressionField("RefTypeDesc", "(select c.CommonDesc from CommonInfo c where c.CommonId = AutoReference.RefTypeId)", typeof(string), "نوع ارجاع");
+            PriorityDesc = AddExpressionField("PriorityDesc", "(select c.CommonDesc from CommonInfo c where c.CommonId = AutoReference.PriorityId)", typeof(string), "اولویت");
+        }
+
+        /// <summary>The referrals of letter ALetterId, each receiver a row with its sender, kept as MainTable.</summary>
+        public DataTable MainShowReferenceFlow(long SessionId, string LetterId, StringBuilder ToolTipText, bool Print, bool All)
+        {
+            return SelectRows(SessionId, null, "AutoReference.LetterId = @x0", LetterId);
+        }
+    }
+}
