@@ -67,8 +67,21 @@ namespace DataApp
         /// <summary>The system's settings of each part.</summary>
         public BaseOperationClass.System.SysSetting SysSetting { get; private set; }
 
-        /// <summary>The rows that a list form hands to the form that it opens.</summary>
-        public DataTable SelectedIds { get; set; }
+        /// <summary>
+        /// A new, empty list of ids that a form fills and hands on (to another form or an
+        /// operation): each row an id and two values that go with it.
+        /// </summary>
+        public DataTable SelectedIds
+        {
+            get
+            {
+                var ids = new DataTable();
+                ids.Columns.Add("id", typeof(object));
+                ids.Columns.Add("ServiceItemId1", typeof(object));
+                ids.Columns.Add("ServiceItemId2", typeof(object));
+                return ids;
+            }
+        }
         public DataTable DtTrhSaleDetail { get; set; }
         public List<int> CategoryIds { get; set; }
         public int PlaceCount { get; set; }
@@ -143,7 +156,6 @@ namespace DataApp
             SysSetting = new BaseOperationClass.System.SysSetting(MiddleLayer);
             CategoryIds = new List<int>();
             lm = new TLanguageMessages();
-            SelectedIds = new DataTable();
             ReplaceChar_Source = "";
             ReplaceChar_Dest = "";
         }
