@@ -310,3 +310,13 @@ INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategory
 GO
 INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 243, 1, 1, 1, 1, 1, 1)
 GO
+CREATE TABLE dbo.AutoKartableReceiver (
+    KartableReceiverId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    LetterId int NULL,
+    DabirkhaneId int NULL
+)
+GO
+INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategoryId) VALUES (244, N'AutoF.FrmSendToKartable', N'AutoF.dll', N'ارسال نامه به کارتابل دبیرخانه', 2)
+GO
+INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 244, 1, 1, 1, 1, 1, 1)
+GO

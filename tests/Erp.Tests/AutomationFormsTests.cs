@@ -509,5 +509,45 @@ namespace Erp.Tests
             }
             finally { answer.Stop(); }
         }
+
+        [Fact]
+        public void LetterIsPutIntoAndTakenOutOfTheUsersSecretariatKartablesAndNoChangeIsRefused()
+        {
+            var boxes = new List<string>();
+            Timer answer = Ui.Boxes(boxes);
+            try
+            {
+                using (var main = Ui.Main(out TData data, boxes))
+                {
+                    Rows(data, "DELETE FROM AutoDabirkhane; DELETE FROM AutoDabirkhaneUser; DELETE FROM AutoKartableReceiver;"
+                        + " INSERT INTO AutoDabirkhane (DabirkhaneCode, DabirkhaneDesc) VALUES (N'1', N'A'), (N'2', N'B'), (N'3', N'C');"
+                        + " INSERT INTO AutoDabirkhaneUser (DabirkhaneId, UserId) SELECT DabirkhaneId, 1 FROM AutoDabirkhane WHERE DabirkhaneCode <> N'3';"
+                        + " INSERT INTO AutoKartableReceiver (LetterId, DabirkhaneId) SELECT 5, DabirkhaneId FROM AutoDabirkhane WHERE DabirkhaneCode = N'1'");
+                    Form form = (Form)main.Do_Show("AutoF.dll", "AutoF.FrmSendToKartable", "", 244, false, null, null, null, true, false, new object[] { data, 5 });
+                    Application.DoEvents();
+                    Assert.Empty(boxes);
+                    var secretariats = (CustomGrid)Ui.All(form).First(c => c.Name == "Gd1");
+                    var kartables = (CustomGrid)Ui.All(form).First(c => c.Name == "grid2");
+                    Assert.Equal(2, secretariats.GridMain.RowCount);
+                    Assert.Equal(1, kartables.GridMain.RowCount);
+                    ToolStripItem save = Ui.All(form).OfType<ToolStrip>().SelectMany(t => t.Items.Cast<ToolStripItem>()).First(t => t.Tag is Janus.Windows.Ribbon.ButtonCommand);
+                    save.PerformClick();
+                    Assert.Single(boxes);
+
+                    secretariats.selectRow("PersanName", "B");
+                    ((Button)Ui.All(form).First(c => c.Name == "btnAddToGrid2")).PerformClick();
+                    kartables.selectRow("PersanName", "A");
+                    ((Button)Ui.All(form).First(c => c.Name == "btnDelFromGrid2")).PerformClick();
+                    save.PerformClick();
+                    Assert.Equal(new[] { "5|B" }, Rows(data, "SELECT k.LetterId, d.DabirkhaneDesc FROM AutoKartableReceiver k JOIN AutoDabirkhane d ON d.DabirkhaneId = k.DabirkhaneId"));
+                    Assert.Equal(1, kartables.GridMain.RowCount);
+                    Assert.Equal(2, boxes.Count);
+                    form.Dispose();
+                    Rows(data, "DELETE FROM AutoDabirkhane; DELETE FROM AutoDabirkhaneUser; DELETE FROM AutoKartableReceiver");
+                    main.PrepareForClose();
+                }
+            }
+            finally { answer.Stop(); }
+        }
     }
 }
