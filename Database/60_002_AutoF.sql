@@ -292,6 +292,7 @@ CREATE TABLE dbo.AutoReference (
     ReferenceId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
     LetterId int NULL,
     SenderId int NULL,
+    SenderPositionId int NULL,
     ReferenceDate nvarchar(10) NULL,
     ReferenceSubject nvarchar(400) NULL,
     ReferenceDescription nvarchar(max) NULL,
@@ -319,4 +320,19 @@ GO
 INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategoryId) VALUES (244, N'AutoF.FrmSendToKartable', N'AutoF.dll', N'ارسال نامه به کارتابل دبیرخانه', 2)
 GO
 INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 244, 1, 1, 1, 1, 1, 1)
+GO
+CREATE TABLE dbo.AutoLetterCopy (
+    LetterCopyId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    LetterId int NULL,
+    RecieveUserID int NULL,
+    Comment nvarchar(400) NULL,
+    PriorityId int NULL,
+    SecurityLevel int NULL,
+    ActionTypeId int NULL,
+    ResponseDate nvarchar(10) NULL
+)
+GO
+INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategoryId) VALUES (245, N'AutoF.FrmLetterCopy', N'AutoF.dll', N'کپی مکاتبه', 2)
+GO
+INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 245, 1, 1, 1, 1, 1, 1)
 GO

@@ -433,7 +433,7 @@ namespace AutoF
             // 
             this.CommandBarBaseSetting.Size = new System.Drawing.Size(25, 28);
             this.CommandBarBaseSetting.CommandClick += new Janus.Windows.UI.CommandBars.CommandEventHandler(this.CBbaseMaintoolBaseMainsetting_CommandClick);
-            this.cmdOtherInfo.Commands.AddRange(new Janus.Windows.UI.CommandBars.UICommand[] {
+            this.cbOtherInfo.Commands.AddRange(new Janus.Windows.UI.CommandBars.UICommand[] {
             this.cmdOpenLetter});
             // 
             // progressBaseMain

@@ -549,5 +549,49 @@ namespace Erp.Tests
             }
             finally { answer.Stop(); }
         }
+
+        [Fact]
+        public void LetterCopiesQueueSaveEditAndDeleteAndBecomeReferralsAndAnEmptyQueueIsRefused()
+        {
+            var boxes = new List<string>();
+            Timer answer = Ui.Boxes(boxes);
+            try
+            {
+                using (var main = Ui.Main(out TData data, boxes))
+                {
+                    Rows(data, "DELETE FROM AutoLetterCopy; DELETE FROM AutoReference; DELETE FROM AutoReferenceReceiver");
+                    Form form = (Form)main.Do_Show("AutoF.dll", "AutoF.FrmLetterCopy", "", 245, false, null, null, null, true, false, new object[] { data, 5 });
+                    Application.DoEvents();
+                    Assert.Empty(boxes);
+                    // Its command stands in the menu of the bar's other commands.
+                    IEnumerable<ToolStripItem> Items(ToolStripItemCollection items) => items.Cast<ToolStripItem>().SelectMany(i => new[] { i }.Concat(i is ToolStripDropDownItem d ? Items(d.DropDownItems) : new ToolStripItem[0]));
+                    ToolStripItem open = Ui.All(form).OfType<ToolStrip>().SelectMany(t => Items(t.Items)).First(i => (i.Tag as UICommand)?.Key == "CopyAndOpenLetters");
+                    open.PerformClick();
+                    Assert.Equal(new[] { "مکاتبه ای در صف انتظار وجود ندارد." }, boxes);
+                    boxes.Clear();
+
+                    Ui.Click(form, "btnBaseNew");
+                    var user = (SearchBox)Ui.All(form).First(c => c.Name == "SBCopyFrom");
+                    user.RaiseSelected(user.MethodGetData("").Select("UserId = 1").CopyToDataTable());
+                    Ui.Type(form, "CEDCopyDesc", "for action");
+                    Ui.Click(form, "btnBaseSave");
+                    Assert.Equal(new[] { "5|1|for action" }, Rows(data, "SELECT LetterId, RecieveUserID, Comment FROM AutoLetterCopy"));
+                    Ui.Type(form, "CEDCopyDesc", "for info");
+                    Ui.Click(form, "btnBaseSave");
+                    Assert.Equal(new[] { "5|1|for info" }, Rows(data, "SELECT LetterId, RecieveUserID, Comment FROM AutoLetterCopy"));
+                    Assert.Empty(boxes);
+
+                    open.PerformClick();
+                    Assert.Equal(new[] { "5|1|1" }, Rows(data, "SELECT r.LetterId, r.SenderId, rr.ReceiverId FROM AutoReference r JOIN AutoReferenceReceiver rr ON rr.ReferenceId = r.ReferenceId"));
+                    Assert.Equal(3, boxes.Count);
+                    Ui.Click(form, "btnBaseDelete");
+                    Assert.Empty(Rows(data, "SELECT * FROM AutoLetterCopy"));
+                    form.Dispose();
+                    Rows(data, "DELETE FROM AutoLetterCopy; DELETE FROM AutoReference; DELETE FROM AutoReferenceReceiver");
+                    main.PrepareForClose();
+                }
+            }
+            finally { answer.Stop(); }
+        }
     }
 }

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Data;
 using System.Text;
 
@@ -7,19 +8,40 @@ namespace BaseOperationClass.Auto
     /// <summary>The referrals of the letters (table AutoReference): who referred which letter, when, with what subject, description, kind and priority.</summary>
     public class AutoReference : TBaseOperation
     {
-        public FieldInfo ReferenceId, LetterId, SenderId, ReferenceDate, ReferenceSubject, ReferenceDescription, RefTypeId, PriorityId;
+        public FieldInfo ReferenceId, LetterID, SenderID, SenderPositionId, ReferenceDate, ReferenceSubject, ReferenceDescription, RefTypeId, PriorityId;
 
         public AutoReference(MHMiddle.TMiddleLayer MiddleLayer) : base(MiddleLayer)
         {
             SetMainTable("AutoReference", 0, "ReferenceId");
             ReferenceId = AddField("ReferenceId", typeof(int));
-            LetterId = AddField("LetterId", typeof(int));
-            SenderId = AddField("SenderId", typeof(int));
+            LetterID = AddField("LetterId", typeof(int));
+            SenderID = AddField("SenderId", typeof(int));
+            SenderPositionId = AddField("SenderPositionId", typeof(int));
             ReferenceDate = AddField("ReferenceDate", typeof(string), "تاریخ ارجاع");
             ReferenceSubject = AddField("ReferenceSubject", typeof(string), "موضوع ارجاع");
             ReferenceDescription = AddField("ReferenceDescription", typeof(string), "شرح ارجاع");
             RefTypeId = AddField("RefTypeId", typeof(int));
             PriorityId = AddField("PriorityId", typeof(int));
+        }
+
+        /// <summary>
+        /// Refers each letter of ALetterIds, as the current field values give the referral, to the
+        /// receivers of AReceivers (their ReceiverUserID), dated today; the last referral's id, 0
+        /// on failure.
+        /// </summary>
+        public int InsertReference(long SessionId, DataTable AReceivers, object AAttachments, List<int> ALetterIds, object APositions, bool AIsAnswer)
+        {
+            int id = 0;
+            ReferenceDate.Value = new System.SysValue(FMiddleLayer).GetServerDate(SessionId);
+            foreach (int letter in ALetterIds)
+            {
+                LetterID.Value = letter;
+                id = MainInsert(SessionId);
+                if (id == 0) return 0;
+                foreach (DataRow r in AReceivers.Rows)
+                    if (OpenQuery(SessionId, "insert into AutoReferenceReceiver (ReferenceId, ReceiverId) values (@p0, @p1)", id, r["ReceiverUserID"]) == null) return 0;
+            }
+            return id;
         }
     }
 
