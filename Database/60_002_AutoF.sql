@@ -223,11 +223,56 @@ GO
 INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 215, 1, 1, 1, 1, 1, 1)
 GO
 
+CREATE TABLE dbo.AutoAttachment (
+    AttachmentId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    AttachmentExtension nvarchar(20) NULL,
+    AttachmentFile nvarchar(400) NULL,
+    AttachmentName nvarchar(400) NULL,
+    AttachmentType int NULL,
+    CreateDate nvarchar(30) NULL,
+    CreatorName nvarchar(100) NULL,
+    HeaderId int NULL,
+    TableId int NULL,
+    content varbinary(max) NULL
+)
+GO
+CREATE TABLE dbo.AutoProccessSession (
+    ProccessSessionId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    SessionId int NULL,
+    ProccessId int NULL,
+    WorkFollowId int NULL,
+    VoucherDesc nvarchar(max) NULL,
+    ProccessSessionStatId int NULL,
+    ReceiverUserIds nvarchar(400) NULL,
+    ReceiverNames nvarchar(max) NULL
+)
+GO
+INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategoryId) VALUES (216, N'AutoF.frmSessions', N'AutoF.dll', N'جلسات', 2)
+GO
+INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 216, 1, 1, 1, 1, 1, 1)
+GO
+INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategoryId) VALUES (217, N'AutoF.frmDispatchRequest', N'AutoF.dll', N'درخواست اعزام کارشناس', 2)
+GO
+INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 217, 1, 1, 1, 1, 1, 1)
+GO
+
+CREATE TABLE dbo.AutoWordTemp (
+    WordTempId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    Caption nvarchar(200) NULL,
+    NewMethod bit NULL,
+    LastFileInfo varbinary(max) NULL
+)
+GO
+INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategoryId) VALUES (218, N'AutoF.frmWordTemp', N'AutoF.dll', N'قالب های نامه', 2)
+GO
+INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 218, 1, 1, 1, 1, 1, 1)
+GO
+
 CREATE TABLE dbo.AutoDabirkhane (
     DabirkhaneId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
     DabirkhaneCode nvarchar(50) NULL,
-    DabirkhaneDesc nvarchar(200) NULL,
     DabirkhaneShortName nvarchar(100) NULL,
+    DabirkhaneDesc nvarchar(200) NULL,
     DabirkhaneTel nvarchar(50) NULL,
     DabirkhaneFax nvarchar(50) NULL,
     BeginNumType int NULL,
@@ -235,37 +280,48 @@ CREATE TABLE dbo.AutoDabirkhane (
     DabirkhaneConst_Import nvarchar(50) NULL,
     DabirkhaneConst_Inter nvarchar(50) NULL,
     DabirkhaneConst_Pre nvarchar(50) NULL,
-    ImportIndicatorBegin int NULL,
-    ExportIndicatorBegin int NULL,
-    InnerIndicatorBegin int NULL,
+    ImportIndicatorBegin nvarchar(50) NULL,
+    ExportIndicatorBegin nvarchar(50) NULL,
+    InnerIndicatorBegin nvarchar(50) NULL,
     ConstLeftToRight bit NULL,
     IndicatorTypeCode int NULL
-)
-GO
-CREATE TABLE dbo.AutoDabirkhaneUser (
-    DabirkhaneUserId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
-    DabirkhaneId int NULL,
-    UserId int NULL
 )
 GO
 CREATE TABLE dbo.AutoLetters (
     LetterId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
     LetterType int NULL,
-    DabirkhaneId int NULL,
+    DabirkhaneID int NULL,
     IndicatorNo int NULL,
     IndicatorDesc nvarchar(100) NULL,
     LetterNO nvarchar(50) NULL,
     LetterDate nvarchar(10) NULL,
     LetterResidNO nvarchar(50) NULL,
     LetterResidDate nvarchar(10) NULL,
+    SenderID int NULL,
+    ReceiverID int NULL,
+    DeliverTypeID int NULL,
+    GroupingID int NULL,
+    PriorityID int NULL,
+    SecurityID int NULL,
     LetterSubject nvarchar(400) NULL,
-    LetterDesc nvarchar(max) NULL,
-    SenderId int NULL,
-    ReceiverId int NULL,
-    DeliverTypeId int NULL,
-    GroupingId int NULL,
-    PriorityId int NULL,
-    SecurityId int NULL
+    LetterDesc nvarchar(max) NULL
+)
+GO
+CREATE TABLE dbo.AutoLetterRelated (
+    LetterRelatedId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    LetterID int NULL,
+    RelatedLetterId int NULL
+)
+GO
+INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategoryId) VALUES (219, N'AutoF.frmLetterRelatedTree', N'AutoF.dll', N'نامه های مرتبط', 2)
+GO
+INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 219, 1, 1, 1, 1, 1, 1)
+GO
+
+CREATE TABLE dbo.AutoDabirkhaneUser (
+    DabirkhaneUserId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    DabirkhaneId int NULL,
+    UserId int NULL
 )
 GO
 CREATE TABLE dbo.AutoLetterText (
@@ -277,16 +333,6 @@ GO
 INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategoryId) VALUES (241, N'AutoF.FrmLetters', N'AutoF.dll', N'نامه ها', 2)
 GO
 INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 241, 1, 1, 1, 1, 1, 1)
-GO
-CREATE TABLE dbo.AutoLetterRelated (
-    LetterRelatedId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
-    LetterId int NULL,
-    RelatedLetterId int NULL
-)
-GO
-INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategoryId) VALUES (242, N'AutoF.frmLetterRelatedTree', N'AutoF.dll', N'نامه های مرتبط', 2)
-GO
-INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 242, 1, 1, 1, 1, 1, 1)
 GO
 CREATE TABLE dbo.AutoReference (
     ReferenceId int IDENTITY(1,1) NOT NULL PRIMARY KEY,

@@ -419,6 +419,173 @@ namespace Erp.Tests
         }
 
         [Fact]
+        public void SessionSavesWithItsParticipantTakesAProcessEditsAndDeletes()
+        {
+            var boxes = new List<string>();
+            Timer answer = Ui.Boxes(boxes);
+            try
+            {
+                using (var main = Ui.Main(out TData data, boxes))
+                {
+                    // The sessions listed are the user's person's: the user stands for a person here.
+                    string person = Rows(data, "SELECT PersonId FROM PersonCompnay WHERE PersonCode = N'1002'")[0];
+                    Rows(data, "UPDATE SyUser SET PersonId = " + person + " WHERE SyUserId = 1; DELETE FROM AutoSession; DELETE FROM AutoSessionParticipant; DELETE FROM AutoProccessSession;"
+                        + " DELETE FROM AutoProccess; INSERT INTO AutoProccess (ProccessDesc, ProcessStatId) VALUES (N'fix printer', 1);"
+                        + " INSERT INTO AutoSession (Subject, Status, BossPersonId) VALUES (N'weekly', 0, " + person + "), (N'monthly', 0, " + person + ");"
+                        + " INSERT INTO AutoSessionParticipant (SessionId, PersonId, PrioritySign) SELECT SessionId, " + person + ", 1 FROM AutoSession");
+                    Assert.True(data.MiddleLayer.GetSession(data.SessionId).SetUserInfo(1, 0, 1));
+                    Form form = Ui.Open(main, "AutoF.frmSessions", 216, "AutoF.dll");
+                    Assert.Empty(boxes);
+                    var sessions = (CustomGrid)Ui.All(form).First(c => c.Name == "MainGrid");
+                    // The grid tells of a current row only when it moves: the user goes to the second session.
+                    sessions.selectRow("Subject", "monthly");
+                    Application.DoEvents();
+                    Ui.Click(form, "btnBaseNew");
+                    Ui.Type(form, "txtSubject", "budget");
+                    Ui.Type(form, "txtEffectDate", "1403/05/01");
+                    var participants = (DataTable)Ui.All(form).OfType<StringGridEX>().First(g => g.Name == "gridEX_Participant").stringGrid.DataSource;
+                    participants.Rows[0]["PersonId"] = int.Parse(person);
+                    Ui.Click(form, "btnBaseSave");
+                    Assert.Equal(new[] { "budget|1403/05/01|" + person }, Rows(data, "SELECT s.Subject, s.EffectDate, p.PersonId FROM AutoSession s JOIN AutoSessionParticipant p ON p.SessionId = s.SessionId WHERE s.Subject = N'budget'"));
+                    string session = Rows(data, "SELECT SessionId FROM AutoSession WHERE Subject = N'budget'")[0];
+                    Ui.Type(form, "txtSubject", "budget 2");
+                    Ui.Click(form, "btnBaseSave");
+                    Assert.Equal(new[] { "weekly", "monthly", "budget 2" }, Rows(data, "SELECT Subject FROM AutoSession ORDER BY SessionId"));
+
+                    // The session's processes: the one waiting is brought to the session.
+                    Ui.Click(form, "HallDefine");
+                    Form processes = Application.OpenForms.Cast<Form>().First(f => f.GetType().Name == "frmProccessSession");
+                    Application.DoEvents();
+                    var waiting = (CustomGrid)Ui.All(processes).First(c => c.Name == "GridRigth");
+                    Assert.Equal(1, waiting.GridMain.RowCount);
+                    waiting.GridMain.GetRows()[0].IsChecked = true;
+                    ((Button)Ui.All(processes).First(c => c.Name == "btnOneToLeft")).PerformClick();
+                    Application.DoEvents();
+                    Assert.Equal(new[] { session + "|fix printer|118001" }, Rows(data, "SELECT ps.SessionId, p.ProccessDesc, ps.ProccessSessionStatId FROM AutoProccessSession ps JOIN AutoProccess p ON p.ProccessId = ps.ProccessId"));
+                    processes.Dispose();
+                    // Opened again, it lists the process among the session's, and no more among the waiting.
+                    Ui.Click(form, "HallDefine");
+                    processes = Application.OpenForms.Cast<Form>().First(f => f.GetType().Name == "frmProccessSession");
+                    Application.DoEvents();
+                    Assert.Equal(1, ((CustomGrid)Ui.All(processes).First(c => c.Name == "GridLeft")).GridMain.RowCount);
+                    processes.Dispose();
+
+                    Ui.Click(form, "btnBaseDelete");
+                    Assert.Equal(new[] { "weekly", "monthly" }, Rows(data, "SELECT Subject FROM AutoSession ORDER BY SessionId"));
+                    Assert.Single(boxes);
+                    form.Dispose();
+                    Rows(data, "UPDATE SyUser SET PersonId = NULL WHERE SyUserId = 1; DELETE FROM AutoSession; DELETE FROM AutoSessionParticipant; DELETE FROM AutoProccessSession; DELETE FROM AutoProccess");
+                    main.PrepareForClose();
+                }
+            }
+            finally { answer.Stop(); }
+        }
+
+        [Fact]
+        public void DispatchRequestSavesAsTheUsersOfTodayEditsAndDeletes()
+        {
+            var boxes = new List<string>();
+            Timer answer = Ui.Boxes(boxes);
+            try
+            {
+                using (var main = Ui.Main(out TData data, boxes))
+                {
+                    string today = new BaseOperationClass.System.SysValue(data.MiddleLayer).GetServerDate(data.SessionId);
+                    Rows(data, "DELETE FROM AutoDispatchRequest");
+                    Form form = Ui.Open(main, "AutoF.frmDispatchRequest", 217, "AutoF.dll");
+                    Assert.Empty(boxes);
+                    Ui.Click(form, "btnBaseNew");
+                    Ui.Type(form, "edtVoucherDesc", "install");
+                    Ui.Click(form, "btnBaseSave");
+                    Assert.Equal(new[] { "install|" + today + "|Admin|990001" }, Rows(data, "SELECT VoucherDesc, VoucherDate, PersonName, VoucherTypeId FROM AutoDispatchRequest"));
+                    Ui.Type(form, "edtVoucherDesc", "train");
+                    Ui.Click(form, "btnBaseSave");
+                    Assert.Equal(new[] { "train" }, Rows(data, "SELECT VoucherDesc FROM AutoDispatchRequest"));
+                    Ui.Click(form, "btnBaseDelete");
+                    Assert.Empty(Rows(data, "SELECT * FROM AutoDispatchRequest"));
+                    Assert.Single(boxes);
+                    form.Dispose();
+                    main.PrepareForClose();
+                }
+            }
+            finally { answer.Stop(); }
+        }
+
+        [Fact]
+        public void LetterTemplateRefusedWithoutItsFileSavedEditedWithItsBookmarksAndDeleted()
+        {
+            var boxes = new List<string>();
+            Timer answer = Ui.Boxes(boxes);
+            try
+            {
+                using (var main = Ui.Main(out TData data, boxes))
+                {
+                    Rows(data, "DELETE FROM AutoWordTemp");
+                    Form form = Ui.Open(main, "AutoF.frmWordTemp", 218, "AutoF.dll");
+                    Assert.Empty(boxes);
+                    Ui.Click(form, "btnBaseNew");
+                    Ui.Type(form, "Caption", "contract");
+                    Ui.Click(form, "btnBaseSave");
+                    Assert.Equal(new[] { "لطفا فایلی مشخص کنید" }, boxes);
+                    Assert.Empty(Rows(data, "SELECT * FROM AutoWordTemp"));
+                    // The file that the file button's pick leaves on it.
+                    Ui.All(form).First(c => c.Name == "LastFileInfo").Tag = new byte[] { 80, 75, 3, 4 };
+                    Ui.Click(form, "btnBaseSave");
+                    Assert.Equal(new[] { "contract|True|4" }, Rows(data, "SELECT Caption, NewMethod, length(LastFileInfo) FROM AutoWordTemp"));
+                    Ui.Type(form, "Caption", "order");
+                    Ui.Click(form, "btnBaseSave");
+                    Assert.Equal(new[] { "order|4" }, Rows(data, "SELECT Caption, length(LastFileInfo) FROM AutoWordTemp"));
+
+                    // Its bookmarks: the letters' captioned text fields, then the fixed ones.
+                    Ui.Click(form, "uiCommand1");
+                    Form bookmarks = Application.OpenForms.Cast<Form>().First(f => f.GetType().Name == "frmBookMark");
+                    Application.DoEvents();
+                    var marks = ((DataView)((CustomGrid)Ui.All(bookmarks).First(c => c.Name == "cGrdMain")).DataSource).Table.Rows.Cast<DataRow>().Select(r => r["GridCaption"] + "|" + r["BookMarkPoint"]).ToList();
+                    Assert.Contains("موضوع|LetterSubject", marks);
+                    Assert.Equal("کد آراد دريافت|RefArCode", marks.Last());
+                    Assert.DoesNotContain(marks, m => m.EndsWith("|SenderID"));
+                    bookmarks.Dispose();
+
+                    Ui.Click(form, "btnBaseDelete");
+                    Assert.Empty(Rows(data, "SELECT * FROM AutoWordTemp"));
+                    Assert.Equal(2, boxes.Count);
+                    form.Dispose();
+                    main.PrepareForClose();
+                }
+            }
+            finally { answer.Stop(); }
+        }
+
+        [Fact]
+        public void RelatedLettersShowTheChainOfTheLetterChosen()
+        {
+            var boxes = new List<string>();
+            Timer answer = Ui.Boxes(boxes);
+            try
+            {
+                using (var main = Ui.Main(out TData data, boxes))
+                {
+                    Rows(data, "DELETE FROM AutoLetters; DELETE FROM AutoLetterRelated; INSERT INTO AutoLetters (IndicatorDesc, LetterSubject) VALUES (N'100', N'ask'), (N'101', N'answer'), (N'102', N'other');"
+                        + " INSERT INTO AutoLetterRelated (LetterID, RelatedLetterId) SELECT b.LetterId, a.LetterId FROM AutoLetters a, AutoLetters b WHERE a.IndicatorDesc = N'100' AND b.IndicatorDesc = N'101'");
+                    Form form = Ui.Open(main, "AutoF.frmLetterRelatedTree", 219, "AutoF.dll");
+                    Assert.Empty(boxes);
+                    var letter = (SearchBox)Ui.All(form).First(c => c.Name == "searchBox");
+                    letter.Focus();
+                    letter.Search("101", true);
+                    Application.DoEvents();
+                    var chain = (DataTable)((CustomGrid)Ui.All(form).First(c => c.Name == "gridRelated")).GridMain.DataSource;
+                    string ask = Rows(data, "SELECT LetterId FROM AutoLetters WHERE IndicatorDesc = N'100'")[0];
+                    Assert.Equal(new[] { "100|ask|", "101|answer|" + ask }, chain.Rows.Cast<DataRow>().Select(r => r["IndicatorNo"] + "|" + r["LetterSubject"] + "|" + r["PARENT_LETTER_ID"]).ToArray());
+                    Assert.Empty(boxes);
+                    form.Dispose();
+                    Rows(data, "DELETE FROM AutoLetters; DELETE FROM AutoLetterRelated");
+                    main.PrepareForClose();
+                }
+            }
+            finally { answer.Stop(); }
+        }
+
+        [Fact]
         public void LetterTakesItsSecretariatsNextIndicator()
         {
             var boxes = new List<string>();
@@ -443,35 +610,6 @@ namespace Erp.Tests
                     Assert.Empty(boxes);
                     form.Dispose();
                     Rows(data, "DELETE FROM AutoDabirkhane; DELETE FROM AutoDabirkhaneUser; DELETE FROM AutoLetters");
-                    main.PrepareForClose();
-                }
-            }
-            finally { answer.Stop(); }
-        }
-
-        [Fact]
-        public void RelatedLettersShowAsTheChosenLettersTree()
-        {
-            var boxes = new List<string>();
-            Timer answer = Ui.Boxes(boxes);
-            try
-            {
-                using (var main = Ui.Main(out TData data, boxes))
-                {
-                    Rows(data, "DELETE FROM AutoLetters; DELETE FROM AutoLetterRelated; INSERT INTO AutoLetters (IndicatorDesc, LetterSubject) VALUES (N'1/S', N'ask'), (N'2/S', N'answer'), (N'3/S', N'thanks'), (N'4/S', N'other')");
-                    string[] ids = Rows(data, "SELECT LetterId FROM AutoLetters ORDER BY LetterId");
-                    Rows(data, "INSERT INTO AutoLetterRelated (LetterId, RelatedLetterId) VALUES (" + ids[1] + ", " + ids[0] + "), (" + ids[2] + ", " + ids[1] + ")");
-                    Form form = Ui.Open(main, "AutoF.frmLetterRelatedTree", 242, "AutoF.dll");
-                    Assert.Empty(boxes);
-                    var letter = (SearchBox)Ui.All(form).First(c => c.Name == "searchBox");
-                    DataTable offered = letter.MethodGetData("");
-                    Assert.Equal(4, offered.Rows.Count);
-                    letter.RaiseSelected(offered.Select("LetterSubject = 'ask'").CopyToDataTable());
-                    var tree = (CustomGrid)Ui.All(form).First(c => c.Name == "gridRelated");
-                    Assert.Equal(new[] { "1/S|", "2/S|" + ids[0], "3/S|" + ids[1] }, tree.GridMain.GetRows().Select(r => ((DataRowView)r.DataRow)["IndicatorNo"] + "|" + ((DataRowView)r.DataRow)["PARENT_LETTER_ID"]).OrderBy(x => x).ToArray());
-                    Assert.Empty(boxes);
-                    form.Dispose();
-                    Rows(data, "DELETE FROM AutoLetters; DELETE FROM AutoLetterRelated");
                     main.PrepareForClose();
                 }
             }

@@ -5,7 +5,11 @@ using System.Linq;
 
 namespace BaseOperationClass.Auto
 {
-    /// <summary>The letters that follow another letter, as its answer or sequel (table AutoLetterRelated: LetterId follows RelatedLetterId).</summary>
+    /// <summary>
+    /// The letters that follow other letters (table AutoLetterRelated: a letter and the letter it
+    /// follows), shown as the tree of one chain: each letter (LETTER_ID) under the one it follows
+    /// (PARENT_LETTER_ID).
+    /// </summary>
     public class AutoLetterRelated : TBaseOperation
     {
         public FieldInfo LetterRelatedId, LetterID, RelatedLetterId, IndicatorNo, LetterSubject, LetterDate;
@@ -14,41 +18,44 @@ namespace BaseOperationClass.Auto
         {
             SetMainTable("AutoLetterRelated", 0, "LetterRelatedId");
             LetterRelatedId = AddField("LetterRelatedId", typeof(int));
-            LetterID = AddField("LetterId", typeof(int));
+            LetterID = AddField("LetterID", typeof(int));
             RelatedLetterId = AddField("RelatedLetterId", typeof(int));
-            IndicatorNo = ResultField("IndicatorNo", typeof(string), "شماره اندیکاتور");
+            IndicatorNo = ResultField("IndicatorNo", typeof(string), "اندیکاتور");
             LetterSubject = ResultField("LetterSubject", typeof(string), "موضوع");
-            LetterDate = ResultField("LetterDate", typeof(string), "تاریخ نامه");
+            LetterDate = ResultField("LetterDate", typeof(string), "تاریخ");
         }
 
         /// <summary>
-        /// Letter ALetterId and the letters that follow it, at any depth (each once): each row's LETTER_ID under
-        /// its PARENT_LETTER_ID (none for the first), with its indicator, subject and date; kept as
-        /// MainTable.
+        /// The chain of letter ALetterId, kept as MainTable: from the first letter it follows back
+        /// to, every letter that follows it, each with the letter it follows; null when it can't be read.
         /// </summary>
         public DataTable ShowLetterRelatedTree(long SessionId, int ALetterId)
         {
-            DataTable related = OpenQuery(SessionId, "select LetterId, RelatedLetterId from AutoLetterRelated");
-            DataTable letters = OpenQuery(SessionId, "select LetterId, IndicatorDesc as IndicatorNo, LetterSubject, LetterDate from AutoLetters");
-            if (related == null || letters == null) return null;
-            DataTable dt = letters.Clone();
-            dt.Columns.Add("LETTER_ID", typeof(int)).SetOrdinal(0);
-            dt.Columns.Add("PARENT_LETTER_ID", typeof(int)).SetOrdinal(1);
-            var shown = new HashSet<int>();
-            var next = new Queue<KeyValuePair<int, object>>();
-            next.Enqueue(new KeyValuePair<int, object>(ALetterId, DBNull.Value));
+            DataTable relations = OpenQuery(SessionId, "select LetterID, RelatedLetterId from AutoLetterRelated");
+            DataTable letters = relations == null ? null : OpenQuery(SessionId, "select LetterId, IndicatorDesc, LetterSubject, LetterDate from AutoLetters");
+            if (letters == null) return null;
+            var parent = relations.Rows.Cast<DataRow>().GroupBy(r => Convert.ToInt32(r[0])).ToDictionary(g => g.Key, g => Convert.ToInt32(g.First()[1]));
+            int root = ALetterId;
+            var seen = new HashSet<int> { root };
+            while (parent.ContainsKey(root) && seen.Add(parent[root])) root = parent[root];
+
+            var tree = new DataTable("AutoLetterRelated");
+            tree.Columns.Add("LETTER_ID", typeof(int));
+            tree.Columns.Add("PARENT_LETTER_ID", typeof(int));
+            tree.Columns.Add(LetterID.GridFieldName, typeof(int));
+            foreach (FieldInfo f in new[] { IndicatorNo, LetterSubject, LetterDate }) tree.Columns.Add(f.GridFieldName, typeof(string));
+            var next = new Queue<int>(new[] { root });
+            var added = new HashSet<int>();
             while (next.Count > 0)
             {
-                var item = next.Dequeue();
-                DataRow letter = letters.Select("LetterId = " + item.Key).FirstOrDefault();
-                if (letter == null || !shown.Add(item.Key)) continue;
-                DataRow row = dt.Rows.Add(item.Key, item.Value);
-                foreach (DataColumn c in letters.Columns) row[c.ColumnName] = letter[c];
-                foreach (DataRow r in related.Select("RelatedLetterId = " + item.Key))
-                    next.Enqueue(new KeyValuePair<int, object>(Convert.ToInt32(r["LetterId"]), item.Key));
+                int id = next.Dequeue();
+                if (!added.Add(id)) continue;
+                DataRow letter = letters.Rows.Cast<DataRow>().FirstOrDefault(r => Convert.ToInt32(r[0]) == id);
+                tree.Rows.Add(id, id == root ? (object)DBNull.Value : parent[id], id, letter?[1], letter?[2], letter?[3]);
+                foreach (var child in parent.Where(p => p.Value == id)) next.Enqueue(child.Key);
             }
-            FMainTable = dt;
-            return dt;
+            FMainTable = tree;
+            return tree;
         }
     }
 }
