@@ -386,3 +386,30 @@ INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategory
 GO
 INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 245, 1, 1, 1, 1, 1, 1)
 GO
+CREATE TABLE dbo.AutoMessageSender (
+    MessageSenderId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    SenderUserId int NULL,
+    SubjectText nvarchar(400) NULL,
+    BodyData varbinary(max) NULL,
+    SendDate nvarchar(16) NULL,
+    IsDelete bit NULL
+)
+GO
+CREATE TABLE dbo.AutoMessageReceiver (
+    MessageReceiverId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    MessageId int NULL,
+    ReceiverUserId int NULL,
+    IsDelete bit NULL
+)
+GO
+CREATE TABLE dbo.AutoMessageAttach (
+    MessageAttachId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    MessageId int NULL,
+    Title nvarchar(400) NULL,
+    [File] varbinary(max) NULL
+)
+GO
+INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategoryId) VALUES (246, N'AutoF.FrmMessagesReceiver', N'AutoF.dll', N'پیام ها', 2)
+GO
+INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 246, 1, 1, 1, 1, 1, 1)
+GO

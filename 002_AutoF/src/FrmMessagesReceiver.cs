@@ -18,6 +18,8 @@ using Janus.Windows.GridEX;
 using Janus.Windows.UI;
 using Janus.Windows.UI.CommandBars;
 using Janus.Windows.UI.Dock;
+using InheritableBoolean = Janus.Windows.UI.InheritableBoolean;
+using BorderStyle = System.Windows.Forms.BorderStyle;
 
 
 namespace AutoF

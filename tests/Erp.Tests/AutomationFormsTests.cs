@@ -759,5 +759,59 @@ namespace Erp.Tests
             }
             finally { answer.Stop(); }
         }
+
+        [Fact]
+        public void MessagesShowInTheBoxesAreTakenOutAndBroughtBack()
+        {
+            var boxes = new List<string>();
+            Timer answer = Ui.Boxes(boxes);
+            try
+            {
+                using (var main = Ui.Main(out TData data, boxes))
+                {
+                    Rows(data, "DELETE FROM AutoMessageSender; DELETE FROM AutoMessageReceiver; DELETE FROM AutoMessageAttach;"
+                        + " INSERT INTO AutoMessageSender (SenderUserId, SubjectText, BodyData, SendDate) VALUES (1, N'hello', unhex('68006900'), N'1403/02/01'), (1, N'later', null, N'1403/02/02');"
+                        + " INSERT INTO AutoMessageReceiver (MessageId, ReceiverUserId) SELECT MessageSenderId, 1 FROM AutoMessageSender;"
+                        + " INSERT INTO AutoMessageAttach (MessageId, Title, [File]) SELECT MessageSenderId, N'a.txt', unhex('41') FROM AutoMessageSender WHERE SubjectText = N'hello'");
+                    Form Open(AutoF.FrmMessagesReceiver.TMessageShowType type)
+                    {
+                        var opened = (Form)main.Do_Show("AutoF.dll", "AutoF.FrmMessagesReceiver", "", 246, false, null, null, null, true, false, new object[] { data, type });
+                        Application.DoEvents();
+                        return opened;
+                    }
+                    int Shown(Form opened) => ((CustomGrid)Ui.All(opened).First(c => c.Name == "MainGrid")).GridMain.RowCount;
+                    // The latest comes first; the earlier one, chosen, shows its text, sender and attachment.
+                    void ChooseTheEarlier(Form opened) { ((CustomGrid)Ui.All(opened).First(c => c.Name == "MainGrid")).GridMain.Row = 1; Application.DoEvents(); }
+                    Form form = Open(AutoF.FrmMessagesReceiver.TMessageShowType.Reciever);
+                    Assert.Empty(boxes);
+                    Assert.Equal(2, Shown(form));
+                    ChooseTheEarlier(form);
+                    Assert.Equal("hi|Admin|1", Ui.All(form).First(c => c.Name == "txtBodyData").Text + "|" + Ui.All(form).First(c => c.Name == "SenderName").Text + "|"
+                        + ((CustomGrid)Ui.All(form).First(c => c.Name == "GridAttached")).GridMain.RowCount);
+                    Ui.Click(form, "btnBaseDelete");
+                    Assert.Equal(new[] { "hello|True", "later|" }, Rows(data, "SELECT s.SubjectText, r.IsDelete FROM AutoMessageReceiver r JOIN AutoMessageSender s ON s.MessageSenderId = r.MessageId ORDER BY s.MessageSenderId"));
+                    form.Dispose();
+
+                    form = Open(AutoF.FrmMessagesReceiver.TMessageShowType.Deleted);
+                    Assert.Equal(1, Shown(form));
+                    Ui.Click(form, "BtnRec");
+                    Assert.Equal(new[] { "False", "" }, Rows(data, "SELECT IsDelete FROM AutoMessageReceiver ORDER BY MessageReceiverId"));
+                    Assert.Equal(0, Shown(form));
+                    form.Dispose();
+
+                    form = Open(AutoF.FrmMessagesReceiver.TMessageShowType.Sender);
+                    Assert.Equal(2, Shown(form));
+                    ChooseTheEarlier(form);
+                    Assert.Equal("Admin", Ui.All(form).First(c => c.Name == "SenderName").Text);
+                    Ui.Click(form, "btnBaseDelete");
+                    Assert.Equal(new[] { "hello|True", "later|" }, Rows(data, "SELECT SubjectText, IsDelete FROM AutoMessageSender ORDER BY MessageSenderId"));
+                    Assert.Equal(2, boxes.Count);
+                    form.Dispose();
+                    Rows(data, "DELETE FROM AutoMessageSender; DELETE FROM AutoMessageReceiver; DELETE FROM AutoMessageAttach");
+                    main.PrepareForClose();
+                }
+            }
+            finally { answer.Stop(); }
+        }
     }
 }
