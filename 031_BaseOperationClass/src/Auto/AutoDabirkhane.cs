@@ -32,9 +32,9 @@ namespace BaseOperationClass.Auto
             DabirkhaneConst_Import = AddField("DabirkhaneConst_Import", typeof(string));
             DabirkhaneConst_Inter = AddField("DabirkhaneConst_Inter", typeof(string));
             DabirkhaneConst_Pre = AddField("DabirkhaneConst_Pre", typeof(string));
-            ImportIndicatorBegin = AddField("ImportIndicatorBegin", typeof(int));
-            ExportIndicatorBegin = AddField("ExportIndicatorBegin", typeof(int));
-            InnerIndicatorBegin = AddField("InnerIndicatorBegin", typeof(int));
+            ImportIndicatorBegin = AddField("ImportIndicatorBegin", typeof(string));
+            ExportIndicatorBegin = AddField("ExportIndicatorBegin", typeof(string));
+            InnerIndicatorBegin = AddField("InnerIndicatorBegin", typeof(string));
             ConstLeftToRight = AddField("ConstLeftToRight", typeof(bool));
             IndicatorTypeCode = AddField("IndicatorTypeCode", typeof(int));
         }
