@@ -289,7 +289,9 @@ CREATE TABLE dbo.AutoDabirkhane (
 GO
 CREATE TABLE dbo.AutoLetters (
     LetterId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    LetterType int NULL,
     DabirkhaneID int NULL,
+    IndicatorNo int NULL,
     IndicatorDesc nvarchar(100) NULL,
     LetterNO nvarchar(50) NULL,
     LetterDate nvarchar(10) NULL,
@@ -322,4 +324,96 @@ GO
 INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategoryId) VALUES (221, N'AutoF.FrmScheduler', N'AutoF.dll', N'زمان بندی', 2)
 GO
 INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 221, 1, 1, 1, 1, 1, 1)
+GO
+
+CREATE TABLE dbo.AutoDabirkhaneUser (
+    DabirkhaneUserId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    DabirkhaneId int NULL,
+    UserId int NULL
+)
+GO
+CREATE TABLE dbo.AutoLetterText (
+    LetterTextId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    LetterId int NULL,
+    LetterText nvarchar(max) NULL
+)
+GO
+INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategoryId) VALUES (241, N'AutoF.FrmLetters', N'AutoF.dll', N'نامه ها', 2)
+GO
+INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 241, 1, 1, 1, 1, 1, 1)
+GO
+CREATE TABLE dbo.AutoReference (
+    ReferenceId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    LetterId int NULL,
+    SenderId int NULL,
+    SenderPositionId int NULL,
+    ReferenceDate nvarchar(10) NULL,
+    ReferenceSubject nvarchar(400) NULL,
+    ReferenceDescription nvarchar(max) NULL,
+    RefTypeId int NULL,
+    PriorityId int NULL
+)
+GO
+CREATE TABLE dbo.AutoReferenceReceiver (
+    ReferenceReceiverId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    ReferenceId int NULL,
+    ReceiverId int NULL,
+    VisitDate nvarchar(30) NULL
+)
+GO
+INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategoryId) VALUES (243, N'AutoF.FrmRefFlow', N'AutoF.dll', N'گردش ارجاعات نامه', 2)
+GO
+INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 243, 1, 1, 1, 1, 1, 1)
+GO
+CREATE TABLE dbo.AutoKartableReceiver (
+    KartableReceiverId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    LetterId int NULL,
+    DabirkhaneId int NULL
+)
+GO
+INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategoryId) VALUES (244, N'AutoF.FrmSendToKartable', N'AutoF.dll', N'ارسال نامه به کارتابل دبیرخانه', 2)
+GO
+INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 244, 1, 1, 1, 1, 1, 1)
+GO
+CREATE TABLE dbo.AutoLetterCopy (
+    LetterCopyId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    LetterId int NULL,
+    RecieveUserID int NULL,
+    Comment nvarchar(400) NULL,
+    PriorityId int NULL,
+    SecurityLevel int NULL,
+    ActionTypeId int NULL,
+    ResponseDate nvarchar(10) NULL
+)
+GO
+INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategoryId) VALUES (245, N'AutoF.FrmLetterCopy', N'AutoF.dll', N'کپی مکاتبه', 2)
+GO
+INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 245, 1, 1, 1, 1, 1, 1)
+GO
+CREATE TABLE dbo.AutoMessageSender (
+    MessageSenderId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    SenderUserId int NULL,
+    SubjectText nvarchar(400) NULL,
+    BodyData varbinary(max) NULL,
+    SendDate nvarchar(16) NULL,
+    IsDelete bit NULL
+)
+GO
+CREATE TABLE dbo.AutoMessageReceiver (
+    MessageReceiverId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    MessageId int NULL,
+    ReceiverUserId int NULL,
+    IsDelete bit NULL
+)
+GO
+CREATE TABLE dbo.AutoMessageAttach (
+    MessageAttachId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    MessageId int NULL,
+    Title nvarchar(400) NULL,
+    [File] varbinary(max) NULL
+)
+GO
+INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategoryId) VALUES (246, N'AutoF.FrmMessagesReceiver', N'AutoF.dll', N'پیام ها', 2)
+GO
+INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 246, 1, 1, 1, 1, 1, 1)
 GO

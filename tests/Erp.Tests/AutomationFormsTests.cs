@@ -641,5 +641,206 @@ namespace Erp.Tests
             }
             finally { answer.Stop(); }
         }
+
+        [Fact]
+        public void LetterTakesItsSecretariatsNextIndicator()
+        {
+            var boxes = new List<string>();
+            Timer answer = Ui.Boxes(boxes);
+            try
+            {
+                using (var main = Ui.Main(out TData data, boxes))
+                {
+                    Rows(data, "DELETE FROM AutoDabirkhane; DELETE FROM AutoDabirkhaneUser; DELETE FROM AutoLetters;"
+                        + " INSERT INTO AutoDabirkhane (DabirkhaneCode, DabirkhaneShortName, ImportIndicatorBegin, ExportIndicatorBegin, DabirkhaneConst) VALUES (N'1', N'main', 10, 100, N'/S');"
+                        + " INSERT INTO AutoDabirkhane (DabirkhaneCode, DabirkhaneShortName) VALUES (N'2', N'other');"
+                        + " INSERT INTO AutoDabirkhaneUser (DabirkhaneId, UserId) SELECT DabirkhaneId, 1 FROM AutoDabirkhane WHERE DabirkhaneCode = N'1';"
+                        + " INSERT INTO AutoLetters (LetterType, DabirkhaneId, IndicatorNo) SELECT 2, DabirkhaneId, 120 FROM AutoDabirkhane WHERE DabirkhaneCode = N'1'");
+                    Form form = (Form)main.Do_Show("AutoF.dll", "AutoF.FrmLetters", "", 241, false, null, null, null, true, false, new object[] { data, AutoF.FrmLetters.TLetterType.Export });
+                    Application.DoEvents();
+                    Assert.Empty(boxes);
+                    var secretariat = (SearchBox)Ui.All(form).First(c => c.Name == "grupBox1");
+                    DataTable offered = secretariat.MethodGetData("");
+                    Assert.Equal(new[] { "main" }, offered.Rows.Cast<DataRow>().Select(r => (string)r["DabirkhaneShortName"]));
+                    secretariat.RaiseSelected(offered.Copy());
+                    Assert.Equal("121/S", Ui.All(form).First(c => c.Name == "txtIndicator").Text);
+                    Assert.Empty(boxes);
+                    form.Dispose();
+                    Rows(data, "DELETE FROM AutoDabirkhane; DELETE FROM AutoDabirkhaneUser; DELETE FROM AutoLetters");
+                    main.PrepareForClose();
+                }
+            }
+            finally { answer.Stop(); }
+        }
+
+        [Fact]
+        public void ReferralFlowShowsTheLettersReferralsAndTheCurrentOnesDetail()
+        {
+            var boxes = new List<string>();
+            Timer answer = Ui.Boxes(boxes);
+            try
+            {
+                using (var main = Ui.Main(out TData data, boxes))
+                {
+                    Rows(data, "DELETE FROM AutoLetters; DELETE FROM AutoReference; DELETE FROM AutoReferenceReceiver;"
+                        + " INSERT INTO AutoLetters (LetterType, IndicatorDesc, LetterSubject) VALUES (1, N'7/S', N'ask'), (1, N'8/S', N'other');"
+                        + " INSERT INTO AutoReference (LetterId, SenderId, ReferenceSubject, ReferenceDate) SELECT LetterId, 1, N'see to it', N'1403/02/01' FROM AutoLetters;"
+                        + " INSERT INTO AutoReferenceReceiver (ReferenceId, ReceiverId) SELECT ReferenceId, 1 FROM AutoReference; INSERT INTO AutoReferenceReceiver (ReferenceId, ReceiverId) SELECT min(ReferenceId), 2 FROM AutoReference");
+                    int letter = int.Parse(Rows(data, "SELECT min(LetterId) FROM AutoLetters")[0]);
+                    Form form = (Form)main.Do_Show("AutoF.dll", "AutoF.FrmRefFlow", "", 243, false, null, null, null, true, false, new object[] { data, letter });
+                    Application.DoEvents();
+                    Assert.Empty(boxes);
+                    Assert.Equal("ask|7/S|وارده", string.Join("|", new[] { "txtLetterSubject", "txtIndicator", "txtLetterType" }.Select(n => Ui.All(form).First(c => c.Name == n).Text)));
+                    var flow = (CustomGrid)Ui.All(form).First(c => c.Name == "gridMain");
+                    Assert.Equal(2, flow.GridMain.RowCount);
+                    flow.GridMain.Row = 1;
+                    Application.DoEvents();
+                    Assert.Equal("see to it|1403/02/01", Ui.All(form).First(c => c.Name == "txtReferenceSubject").Text + "|" + Ui.All(form).First(c => c.Name == "txtReferenceDate").Text);
+                    Assert.Empty(boxes);
+                    form.Dispose();
+                    Rows(data, "DELETE FROM AutoLetters; DELETE FROM AutoReference; DELETE FROM AutoReferenceReceiver");
+                    main.PrepareForClose();
+                }
+            }
+            finally { answer.Stop(); }
+        }
+
+        [Fact]
+        public void LetterIsPutIntoAndTakenOutOfTheUsersSecretariatKartablesAndNoChangeIsRefused()
+        {
+            var boxes = new List<string>();
+            Timer answer = Ui.Boxes(boxes);
+            try
+            {
+                using (var main = Ui.Main(out TData data, boxes))
+                {
+                    Rows(data, "DELETE FROM AutoDabirkhane; DELETE FROM AutoDabirkhaneUser; DELETE FROM AutoKartableReceiver;"
+                        + " INSERT INTO AutoDabirkhane (DabirkhaneCode, DabirkhaneDesc) VALUES (N'1', N'A'), (N'2', N'B'), (N'3', N'C');"
+                        + " INSERT INTO AutoDabirkhaneUser (DabirkhaneId, UserId) SELECT DabirkhaneId, 1 FROM AutoDabirkhane WHERE DabirkhaneCode <> N'3';"
+                        + " INSERT INTO AutoKartableReceiver (LetterId, DabirkhaneId) SELECT 5, DabirkhaneId FROM AutoDabirkhane WHERE DabirkhaneCode = N'1'");
+                    Form form = (Form)main.Do_Show("AutoF.dll", "AutoF.FrmSendToKartable", "", 244, false, null, null, null, true, false, new object[] { data, 5 });
+                    Application.DoEvents();
+                    Assert.Empty(boxes);
+                    var secretariats = (CustomGrid)Ui.All(form).First(c => c.Name == "Gd1");
+                    var kartables = (CustomGrid)Ui.All(form).First(c => c.Name == "grid2");
+                    Assert.Equal(2, secretariats.GridMain.RowCount);
+                    Assert.Equal(1, kartables.GridMain.RowCount);
+                    ToolStripItem save = Ui.All(form).OfType<ToolStrip>().SelectMany(t => t.Items.Cast<ToolStripItem>()).First(t => t.Tag is Janus.Windows.Ribbon.ButtonCommand);
+                    save.PerformClick();
+                    Assert.Single(boxes);
+
+                    secretariats.selectRow("PersanName", "B");
+                    ((Button)Ui.All(form).First(c => c.Name == "btnAddToGrid2")).PerformClick();
+                    kartables.selectRow("PersanName", "A");
+                    ((Button)Ui.All(form).First(c => c.Name == "btnDelFromGrid2")).PerformClick();
+                    save.PerformClick();
+                    Assert.Equal(new[] { "5|B" }, Rows(data, "SELECT k.LetterId, d.DabirkhaneDesc FROM AutoKartableReceiver k JOIN AutoDabirkhane d ON d.DabirkhaneId = k.DabirkhaneId"));
+                    Assert.Equal(1, kartables.GridMain.RowCount);
+                    Assert.Equal(2, boxes.Count);
+                    form.Dispose();
+                    Rows(data, "DELETE FROM AutoDabirkhane; DELETE FROM AutoDabirkhaneUser; DELETE FROM AutoKartableReceiver");
+                    main.PrepareForClose();
+                }
+            }
+            finally { answer.Stop(); }
+        }
+
+        [Fact]
+        public void LetterCopiesQueueSaveEditAndDeleteAndBecomeReferralsAndAnEmptyQueueIsRefused()
+        {
+            var boxes = new List<string>();
+            Timer answer = Ui.Boxes(boxes);
+            try
+            {
+                using (var main = Ui.Main(out TData data, boxes))
+                {
+                    Rows(data, "DELETE FROM AutoLetterCopy; DELETE FROM AutoReference; DELETE FROM AutoReferenceReceiver");
+                    Form form = (Form)main.Do_Show("AutoF.dll", "AutoF.FrmLetterCopy", "", 245, false, null, null, null, true, false, new object[] { data, 5 });
+                    Application.DoEvents();
+                    Assert.Empty(boxes);
+                    // Its command stands in the menu of the bar's other commands.
+                    IEnumerable<ToolStripItem> Items(ToolStripItemCollection items) => items.Cast<ToolStripItem>().SelectMany(i => new[] { i }.Concat(i is ToolStripDropDownItem d ? Items(d.DropDownItems) : new ToolStripItem[0]));
+                    ToolStripItem open = Ui.All(form).OfType<ToolStrip>().SelectMany(t => Items(t.Items)).First(i => (i.Tag as UICommand)?.Key == "CopyAndOpenLetters");
+                    open.PerformClick();
+                    Assert.Equal(new[] { "مکاتبه ای در صف انتظار وجود ندارد." }, boxes);
+                    boxes.Clear();
+
+                    Ui.Click(form, "btnBaseNew");
+                    var user = (SearchBox)Ui.All(form).First(c => c.Name == "SBCopyFrom");
+                    user.RaiseSelected(user.MethodGetData("").Select("UserId = 1").CopyToDataTable());
+                    Ui.Type(form, "CEDCopyDesc", "for action");
+                    Ui.Click(form, "btnBaseSave");
+                    Assert.Equal(new[] { "5|1|for action" }, Rows(data, "SELECT LetterId, RecieveUserID, Comment FROM AutoLetterCopy"));
+                    Ui.Type(form, "CEDCopyDesc", "for info");
+                    Ui.Click(form, "btnBaseSave");
+                    Assert.Equal(new[] { "5|1|for info" }, Rows(data, "SELECT LetterId, RecieveUserID, Comment FROM AutoLetterCopy"));
+                    Assert.Empty(boxes);
+
+                    open.PerformClick();
+                    Assert.Equal(new[] { "5|1|1" }, Rows(data, "SELECT r.LetterId, r.SenderId, rr.ReceiverId FROM AutoReference r JOIN AutoReferenceReceiver rr ON rr.ReferenceId = r.ReferenceId"));
+                    Assert.Equal(3, boxes.Count);
+                    Ui.Click(form, "btnBaseDelete");
+                    Assert.Empty(Rows(data, "SELECT * FROM AutoLetterCopy"));
+                    form.Dispose();
+                    Rows(data, "DELETE FROM AutoLetterCopy; DELETE FROM AutoReference; DELETE FROM AutoReferenceReceiver");
+                    main.PrepareForClose();
+                }
+            }
+            finally { answer.Stop(); }
+        }
+
+        [Fact]
+        public void MessagesShowInTheBoxesAreTakenOutAndBroughtBack()
+        {
+            var boxes = new List<string>();
+            Timer answer = Ui.Boxes(boxes);
+            try
+            {
+                using (var main = Ui.Main(out TData data, boxes))
+                {
+                    Rows(data, "DELETE FROM AutoMessageSender; DELETE FROM AutoMessageReceiver; DELETE FROM AutoMessageAttach;"
+                        + " INSERT INTO AutoMessageSender (SenderUserId, SubjectText, BodyData, SendDate) VALUES (1, N'hello', unhex('68006900'), N'1403/02/01'), (1, N'later', null, N'1403/02/02');"
+                        + " INSERT INTO AutoMessageReceiver (MessageId, ReceiverUserId) SELECT MessageSenderId, 1 FROM AutoMessageSender;"
+                        + " INSERT INTO AutoMessageAttach (MessageId, Title, [File]) SELECT MessageSenderId, N'a.txt', unhex('41') FROM AutoMessageSender WHERE SubjectText = N'hello'");
+                    Form Open(AutoF.FrmMessagesReceiver.TMessageShowType type)
+                    {
+                        var opened = (Form)main.Do_Show("AutoF.dll", "AutoF.FrmMessagesReceiver", "", 246, false, null, null, null, true, false, new object[] { data, type });
+                        Application.DoEvents();
+                        return opened;
+                    }
+                    int Shown(Form opened) => ((CustomGrid)Ui.All(opened).First(c => c.Name == "MainGrid")).GridMain.RowCount;
+                    // The latest comes first; the earlier one, chosen, shows its text, sender and attachment.
+                    void ChooseTheEarlier(Form opened) { ((CustomGrid)Ui.All(opened).First(c => c.Name == "MainGrid")).GridMain.Row = 1; Application.DoEvents(); }
+                    Form form = Open(AutoF.FrmMessagesReceiver.TMessageShowType.Reciever);
+                    Assert.Empty(boxes);
+                    Assert.Equal(2, Shown(form));
+                    ChooseTheEarlier(form);
+                    Assert.Equal("hi|Admin|1", Ui.All(form).First(c => c.Name == "txtBodyData").Text + "|" + Ui.All(form).First(c => c.Name == "SenderName").Text + "|"
+                        + ((CustomGrid)Ui.All(form).First(c => c.Name == "GridAttached")).GridMain.RowCount);
+                    Ui.Click(form, "btnBaseDelete");
+                    Assert.Equal(new[] { "hello|True", "later|" }, Rows(data, "SELECT s.SubjectText, r.IsDelete FROM AutoMessageReceiver r JOIN AutoMessageSender s ON s.MessageSenderId = r.MessageId ORDER BY s.MessageSenderId"));
+                    form.Dispose();
+
+                    form = Open(AutoF.FrmMessagesReceiver.TMessageShowType.Deleted);
+                    Assert.Equal(1, Shown(form));
+                    Ui.Click(form, "BtnRec");
+                    Assert.Equal(new[] { "False", "" }, Rows(data, "SELECT IsDelete FROM AutoMessageReceiver ORDER BY MessageReceiverId"));
+                    Assert.Equal(0, Shown(form));
+                    form.Dispose();
+
+                    form = Open(AutoF.FrmMessagesReceiver.TMessageShowType.Sender);
+                    Assert.Equal(2, Shown(form));
+                    ChooseTheEarlier(form);
+                    Assert.Equal("Admin", Ui.All(form).First(c => c.Name == "SenderName").Text);
+                    Ui.Click(form, "btnBaseDelete");
+                    Assert.Equal(new[] { "hello|True", "later|" }, Rows(data, "SELECT SubjectText, IsDelete FROM AutoMessageSender ORDER BY MessageSenderId"));
+                    Assert.Equal(2, boxes.Count);
+                    form.Dispose();
+                    Rows(data, "DELETE FROM AutoMessageSender; DELETE FROM AutoMessageReceiver; DELETE FROM AutoMessageAttach");
+                    main.PrepareForClose();
+                }
+            }
+            finally { answer.Stop(); }
+        }
     }
 }

@@ -4,20 +4,24 @@ using System.Data;
 namespace BaseOperationClass.Auto
 {
     /// <summary>
-    /// The letters of the office (table AutoLetters): their registry office and indicator, number
+    /// The letters of the office (table AutoLetters): their kind (LetterType 1 incoming, 2 outgoing,
+    /// 3 inner), their registry office and indicator (its number IndicatorNo and its text), number
     /// and date, the receipt's number and date, sender (a person) and receiver (a user), the way
     /// they are sent, their group, priority and security (CommonInfo), subject and text. Its text
     /// fields with a caption are the bookmarks that a letter's Word template can hold.
     /// </summary>
     public class AutoLetters : TBaseOperation
     {
-        public FieldInfo LetterId, DabirkhaneID, DabirkhaneName, IndicatorDesc, LetterNO, LetterDate, LetterResidNO, LetterResidDate, SenderID, SenderName,
+        public FieldInfo LetterId, LetterType, LetterTypeDesc, IndicatorNo, DabirkhaneID, DabirkhaneName, IndicatorDesc, LetterNO, LetterDate, LetterResidNO, LetterResidDate, SenderID, SenderName,
             ReceiverID, ReceiverName, DeliverTypeID, DeliverDesc, GroupingID, GroupingDesc, PriorityID, PriorityDesc, SecurityID, SecurityDesc, LetterSubject, LetterDesc;
 
         public AutoLetters(MHMiddle.TMiddleLayer MiddleLayer) : base(MiddleLayer)
         {
             SetMainTable("AutoLetters", 0, "LetterId");
             LetterId = AddField("LetterId", typeof(int));
+            LetterType = AddField("LetterType", typeof(int));
+            LetterTypeDesc = AddExpressionField("LetterTypeDesc", "case AutoLetters.LetterType when 1 then N'وارده' when 2 then N'صادره' when 3 then N'داخلی' end", typeof(string));
+            IndicatorNo = AddField("IndicatorNo", typeof(int));
             DabirkhaneID = AddField("DabirkhaneID", typeof(int));
             DabirkhaneName = AddExpressionField("DabirkhaneName", "(select d.DabirkhaneShortName from AutoDabirkhane d where d.DabirkhaneId = AutoLetters.DabirkhaneID)", typeof(string), "دبیرخانه");
             IndicatorDesc = AddField("IndicatorDesc", typeof(string), "اندیکاتور");
@@ -41,6 +45,21 @@ namespace BaseOperationClass.Auto
             LetterDesc = AddField("LetterDesc", typeof(string), "خلاصه");
         }
 
+        /// <summary>
+        /// The next indicator numbers of secretariat ADabirkhaneId: of its incoming, outgoing and
+        /// inner letters (IncomingNumber, OutgoingNumber, InternalNumber), each one after the
+        /// highest of its kind, or the secretariat's first number of that kind while it has none;
+        /// and the secretariat's constant that follows them (IndicatorDesc).
+        /// </summary>
+        public DataTable GetMaxIndicator(long SessionId, string ADabirkhaneId, bool AReserved)
+        {
+            return OpenQuery(SessionId, "select"
+                + " isnull((select max(l.IndicatorNo) + 1 from AutoLetters l where l.DabirkhaneID = d.DabirkhaneId and l.LetterType = 1), isnull(d.ImportIndicatorBegin, 1)) as IncomingNumber,"
+                + " isnull((select max(l.IndicatorNo) + 1 from AutoLetters l where l.DabirkhaneID = d.DabirkhaneId and l.LetterType = 2), isnull(d.ExportIndicatorBegin, 1)) as OutgoingNumber,"
+                + " isnull((select max(l.IndicatorNo) + 1 from AutoLetters l where l.DabirkhaneID = d.DabirkhaneId and l.LetterType = 3), isnull(d.InnerIndicatorBegin, 1)) as InternalNumber,"
+                + " isnull(d.DabirkhaneConst, '') as IndicatorDesc from AutoDabirkhane d where d.DabirkhaneId = @p0", ADabirkhaneId);
+        }
+
         /// <summary>Every letter, to choose the one whose related letters are shown.</summary>
         public DataTable ShowForRelation(long SessionId)
         {
@@ -51,6 +70,20 @@ namespace BaseOperationClass.Auto
         private FieldInfo CommonDesc(string AName, string AIdField, string ACaption)
         {
             return AddExpressionField(AName, "(select c.CommonDesc from CommonInfo c where c.CommonId = AutoLetters." + AIdField + ")", typeof(string), ACaption);
+        }
+    }
+
+    /// <summary>The texts of the letters (table AutoLetterText).</summary>
+    public class AutoLetterText : TBaseOperation
+    {
+        public FieldInfo LetterTextId, LetterId, LetterText;
+
+        public AutoLetterText(MHMiddle.TMiddleLayer MiddleLayer) : base(MiddleLayer)
+        {
+            SetMainTable("AutoLetterText", 0, "LetterTextId");
+            LetterTextId = AddField("LetterTextId", typeof(int));
+            LetterId = AddField("LetterId", typeof(int));
+            LetterText = AddField("LetterText", typeof(string));
         }
     }
 }
