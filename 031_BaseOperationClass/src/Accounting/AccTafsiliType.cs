@@ -21,5 +21,11 @@ namespace BaseOperationClass.Accounting
         {
             return SelectRows(SessionId, null, "AccTafsiliType.IsPerson = 1");
         }
+
+        /// <summary>The kinds of the tafsilis that moeen account AAccountId is assigned at level ALevel (as AccTafsili.ShowMoeenTafsili chooses them), narrowed by MethodInfo.</summary>
+        public DataTable ShowForCurrentMoeenLevel(long SessionId, int AAccountId, int ALevel, TMethodInfo MethodInfo, PlaceInfo PlaceInfo)
+        {
+            return SelectRows(SessionId, MethodInfo, "exists (select 1 from AccTafsili T where T.TafsiliTypeId = AccTafsiliType.TafsiliTypeID and T.TafsiliLevel = @x1 and (T.AccountId = @x0 or exists (select 1 from AccAccountTafsili A where A.TafsiliId = T.TafsiliId and A.AccountId = @x0)))", AAccountId, ALevel);
+        }
     }
 }
