@@ -272,3 +272,29 @@ INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategory
 GO
 INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 635, 1, 1, 1, 1, 1, 1)
 GO
+-- The voucher groups of an accounting voucher's description, debit or credit side, and their goods groups (frmAccVoucherGroup).
+CREATE TABLE dbo.ComAccVoucherGroup (
+    AccVoucherGroupId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    AccVoucherDescId int NOT NULL,
+    IsBed bit NOT NULL DEFAULT 0,
+    AccountId int NULL,
+    TafsiliId int NULL,
+    TafsiliTypeId int NULL,
+    FifthId int NULL,
+    FifthTypeId int NULL,
+    SixthId int NULL,
+    SixthTypeId int NULL,
+    SeventhId int NULL,
+    SeventhTypeId int NULL
+)
+GO
+CREATE TABLE dbo.ComAccVoucherGroupInfo (
+    AccVoucherGroupInfoId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    AccVoucherGroupId int NOT NULL,
+    SGGroupId int NOT NULL
+)
+GO
+INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategoryId) VALUES (680, N'Belmetra.frmAccVoucherGroup', N'BelmeTra.dll', N'گروه های شرح سند', 6)
+GO
+INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 680, 1, 1, 1, 1, 1, 1)
+GO

@@ -964,5 +964,52 @@ namespace Erp.Tests
             }
             finally { answer.Stop(); }
         }
+
+        [Fact]
+        public void AccVoucherGroupSavesItsAccountAndGoodsGroups()
+        {
+            var boxes = new List<string>();
+            Timer answer = Ui.Boxes(boxes);
+            try
+            {
+                using (var main = Ui.Main(out TData data, boxes))
+                {
+                    Rows(data, "INSERT INTO AccAccount (AccountCode, AccountFullCode, AccountDesc, AccountLevel, HasTafsili, HasFifth, HasSixth, HasSeventh) VALUES (N'01', N'110101', N'صندوق', 3, 1, 0, 0, 0)");
+                    try
+                    {
+                        Form form = Ui.Open(main, "Belmetra.frmAccVoucherGroup", 680, "BelmeTra.dll");
+                        Assert.True(form != null, string.Join("; ", boxes));
+                        SearchBox Box(string Name) => (SearchBox)form.GetType().GetField(Name, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(form);
+                        // The user's choice in a search box's list: all the rows its own data method gives.
+                        void Choose(SearchBox box) => typeof(SearchBox).GetMethod("Select", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic, null, new[] { typeof(DataTable) }, null).Invoke(box, new object[] { box.MethodGetData("").Copy() });
+                        Ui.Click(form, "btnBaseNew");
+                        // The account's code typed into its box, as a user looks it up, then found.
+                        var code = Ui.All(Box("sbReferAccAccount")).OfType<TextBox>().First();
+                        form.Activate();
+                        code.Focus();
+                        Application.DoEvents();
+                        code.Text = "110101";
+                        Box("sbReferAccAccount").Search("110101", true);
+                        // The account keeps tafsilis only: the other levels' boxes are turned off.
+                        Assert.True(Box("sbTafsiliCenterReference").Enabled);
+                        Assert.False(Box("sbFifthCenterReference").Enabled);
+                        Choose(Box("sbSGGroupMember"));
+                        Ui.Click(form, "btnBaseSave");
+                        Assert.True(boxes.Count == 0, string.Join("; ", boxes));
+                        Assert.Equal(new[] { "0|0|110101" }, Rows(data, "SELECT G.AccVoucherDescId, CAST(G.IsBed AS int), A.AccountFullCode FROM ComAccVoucherGroup G JOIN AccAccount A ON A.AccountID = G.AccountId"));
+                        Assert.Equal(Rows(data, "SELECT SGGroupId FROM ComSGGroup"), Rows(data, "SELECT SGGroupId FROM ComAccVoucherGroupInfo"));
+                        form.Close();
+                    }
+                    finally
+                    {
+                        Rows(data, "DELETE FROM ComAccVoucherGroupInfo");
+                        Rows(data, "DELETE FROM ComAccVoucherGroup");
+                        Rows(data, "DELETE FROM AccAccount WHERE AccountFullCode = N'110101'");
+                    }
+                    main.PrepareForClose();
+                }
+            }
+            finally { answer.Stop(); }
+        }
     }
 }

@@ -285,7 +285,7 @@ namespace Belmetra
                 foreach (DataRow dr1 in dtSelect.Rows)
                 {
                     DataRow newRow = _ActiveSGGroupMember.NewRow();
-                    newRow["SGGroupId"] = dr1["SGGroupId"];
+                    newRow[0] = dr1["SGGroupId"];
                     activeGroup.Add(Types.CustomExtensions.ToInt(dr1["SGGroupId"]));
                     _ActiveSGGroupMember.Rows.Add(newRow);
                 }
@@ -326,7 +326,7 @@ namespace Belmetra
                 foreach (DataRow dr1 in e.SelectRow.Rows)
                 {
                     DataRow newRow = _ActiveSGGroupMember.NewRow();
-                    newRow["SGGroupId"] = dr1[_ComSGGroup.SGGroupId.GridFieldName];
+                    newRow[0] = dr1[_ComSGGroup.SGGroupId.GridFieldName];
                     _ActiveSGGroupMember.Rows.Add(newRow);
                 }
             }
