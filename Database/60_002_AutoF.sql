@@ -417,3 +417,28 @@ INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategory
 GO
 INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 246, 1, 1, 1, 1, 1, 1)
 GO
+CREATE TABLE dbo.AutoInstruction (
+    InstructionId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    FatherInstructionId int NULL,
+    InstructionCode nvarchar(50) NULL,
+    InstructionName nvarchar(400) NULL,
+    InstructionDesc nvarchar(max) NULL,
+    CostCenterIds nvarchar(max) NULL,
+    PersonIds nvarchar(max) NULL,
+    FromDate nvarchar(16) NULL,
+    ToDate nvarchar(16) NULL,
+    IsActive bit NULL,
+    ICreateDate nvarchar(20) NULL
+)
+GO
+CREATE TABLE dbo.AutoInstructionUser (
+    InstructionUserId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    InstructionId int NULL,
+    UserId int NULL,
+    CreateDate nvarchar(50) NULL
+)
+GO
+INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategoryId) VALUES (260, N'AutoF.frmInstruction', N'AutoF.dll', N'دستورالعمل ها', 2)
+GO
+INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 260, 1, 1, 1, 1, 1, 1)
+GO

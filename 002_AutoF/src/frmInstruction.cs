@@ -39,6 +39,30 @@ namespace AutoF
         private UICommand cmdInstruction;
         private UICommand cmdInsertInstructionUser;
 
+        public frmInstruction(DataApp.TData AData) : base(AData)
+        {
+            this.InitializeComponent();
+            this._AutoInstructionForM = new AutoInstruction(this.FData.MiddleLayer);
+            this._ComCostCenterForM = new ComCostCenter(this.FData.MiddleLayer);
+            this._PersonCompnayForM = new PersonCompnay(this.FData.MiddleLayer);
+            this.CupCostCenterId.MethodGetData = filterStr => this._ComCostCenterForM.GetCostCenter(this.FData.SessionId, null, null);
+            this.CupCostCenterId.SetDataGrid = this._ComCostCenterForM.SetDataGrid1;
+            this.CupCostCenterId.KeyFieldName = this._ComCostCenterForM.CostCenterID.FieldName;
+            this.CupCostCenterId.Desc1FieldName = this._ComCostCenterForM.CostCenterDesc.FieldName;
+            this.CupPersonCompnay.MethodGetData = filterStr => this._PersonCompnayForM.MainShowLimitColumn(this.FData.SessionId);
+            this.CupPersonCompnay.SetDataGrid = this._PersonCompnayForM.SetDataGrid1;
+            this.CupPersonCompnay.KeyFieldName = this._PersonCompnayForM.PersonId.FieldName;
+            this.CupPersonCompnay.Desc1FieldName = this._PersonCompnayForM.PersonFullName.GridFieldName;
+            this.FOperationClass = this._AutoInstructionForM;
+            this.FOperationClass.AddRealation(this._AutoInstructionForM.InstructionCode, this.txtInstructionCode);
+            this.FOperationClass.AddRealation(this._AutoInstructionForM.InstructionName, this.txtInstructionName);
+            this.FOperationClass.AddRealation(this._AutoInstructionForM.InstructionDesc, this.txtInstructionDesc);
+            this.FOperationClass.AddRealation(this._AutoInstructionForM.FromDate, this.txtFromDate);
+            this.FOperationClass.AddRealation(this._AutoInstructionForM.ToDate, this.txtToDate);
+            this.FOperationClass.AddRealation(this._AutoInstructionForM.IsActive, this.chkActive);
+            this.FOperationClass.ResumeBinding();
+        }
+
         /// <summary>
         /// Return in the multiline description sets a flag. When focus then moves on to sbReferDet,
         /// which is next in tab order, focus is sent back here.
@@ -210,7 +234,7 @@ namespace AutoF
             // New items may only be added under a top-level row. With a sub-item selected, the
             // form shows a message, returns to browse mode and cancels the new record, so the tree
             // never goes deeper than one level.
-            if (currentRow[this._AutoInstructionForM.FatherInstructionId.GridFieldName].ToInt(0) != 0)
+            if (currentRow != null && currentRow[this._AutoInstructionForM.FatherInstructionId.GridFieldName].ToInt(0) != 0)
             {
                 this.FData.MiddleLayer.MessageCenter.ShowMessage(CJFTKlXLwCPsVFKQnr.kgS1fgdWE9kIZ21vl2.dEKv411xvr(40838));
                 this.FFormStat = frmBasicSimple.TFormStat.Browse;
@@ -220,7 +244,7 @@ namespace AutoF
             // Here "isEdit" means the selected row has a real id, so the new record will become
             // its child. The parent's values are copied into the fields after base.SetNewMode,
             // which would otherwise clear them.
-            bool isEdit = currentRow[this._AutoInstructionForM.InstructionId.GridFieldName].ToInt(0) > 0;
+            bool isEdit = currentRow != null && currentRow[this._AutoInstructionForM.InstructionId.GridFieldName].ToInt(0) > 0;
             this.SetControl(isEdit);
             this.txtInstructionState.ReadOnly = true;
             base.SetNewMode();
@@ -324,7 +348,7 @@ namespace AutoF
             this.pnlBaseBottom.BeginInit();
             this.pnlBaseBottom.SuspendLayout();
             this.CommandManagerBaseMain.BeginInit();
-            this.pictureBox1.BeginInit();
+            ((ISupportInitialize)this.pictureBox1).BeginInit();
             this.CommandBarBase.BeginInit();
             this.CommandBarFromSetting.BeginInit();
             this.pnlJanusBaseGridContainer.SuspendLayout();
@@ -693,7 +717,7 @@ namespace AutoF
             this.pnlBaseBottom.EndInit();
             this.pnlBaseBottom.ResumeLayout(false);
             this.CommandManagerBaseMain.EndInit();
-            this.pictureBox1.EndInit();
+            ((ISupportInitialize)this.pictureBox1).EndInit();
             this.CommandBarBase.EndInit();
             this.CommandBarFromSetting.EndInit();
             this.pnlJanusBaseGridContainer.ResumeLayout(false);

@@ -842,5 +842,42 @@ namespace Erp.Tests
             }
             finally { answer.Stop(); }
         }
+
+        [Fact]
+        public void InstructionGainsASubItemUnderItsTopRowAndRefusesOneUnderASubItem()
+        {
+            var boxes = new List<string>();
+            Timer answer = Ui.Boxes(boxes);
+            try
+            {
+                using (var main = Ui.Main(out TData data, boxes))
+                {
+                    Rows(data, "DELETE FROM AutoInstruction");
+                    // With no instructions yet the form opens on a new top-level one.
+                    Form form = Ui.Open(main, "AutoF.frmInstruction", 260, "AutoF.dll");
+                    Ui.Type(form, 42578.ToString("D32"), "10");
+                    Ui.Type(form, 42628.ToString("D32"), "safety");
+                    Ui.Click(form, "btnBaseSave");
+                    Assert.Empty(boxes);
+                    // A new item under the chosen top row takes its code and name and names it as its parent.
+                    Ui.Click(form, "btnBaseNew");
+                    Ui.Type(form, 42678.ToString("D32"), "helmets");
+                    Ui.Click(form, "btnBaseSave");
+                    Assert.Equal(new[] { "10|safety||", "10|safety|helmets|1" }, Rows(data, "SELECT InstructionCode, InstructionName, InstructionDesc, FatherInstructionId FROM AutoInstruction ORDER BY InstructionId"));
+                    Assert.Empty(boxes);
+                    // Under a sub-item no new item is made; the sub-item stays chosen, to be edited and deleted.
+                    Ui.Click(form, "btnBaseNew");
+                    Assert.Equal(new[] { 40838.ToString("D32") }, boxes);
+                    Ui.Type(form, 42678.ToString("D32"), "gloves");
+                    Ui.Click(form, "btnBaseSave");
+                    Assert.Equal(new[] { "|safety", "1|gloves" }, Rows(data, "SELECT FatherInstructionId, isnull(InstructionDesc, InstructionName) FROM AutoInstruction ORDER BY InstructionId"));
+                    Ui.Click(form, "btnBaseDelete");
+                    Assert.Equal(new[] { "safety" }, Rows(data, "SELECT InstructionName FROM AutoInstruction"));
+                    Rows(data, "DELETE FROM AutoInstruction");
+                    main.PrepareForClose();
+                }
+            }
+            finally { answer.Stop(); }
+        }
     }
 }
