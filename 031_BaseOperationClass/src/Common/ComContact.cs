@@ -115,5 +115,19 @@ namespace BaseOperationClass.Common
             if (!Person.MainUpdate(SessionId, Person.Fields.Where(f => f.IsMainField && !f.IsNull).ToList())) { ErrorMessage = Person.ErrorMessage; return false; }
             return MainUpdate(SessionId, Fields.Where(f => f.IsMainField && !f.IsNull).ToList());
         }
+
+        /// <summary>Writes the names set on Title (a contact group's title), then inserts this contact; its new key, 0 when one fails.</summary>
+        public int MainInsert(long SessionId, ComContactGroupTitle Title)
+        {
+            if (!Title.MainUpdate(SessionId, Title.Fields.Where(f => f.IsMainField && !f.IsNull).ToList())) { ErrorMessage = Title.ErrorMessage; return 0; }
+            return MainInsert(SessionId);
+        }
+
+        /// <summary>Writes the names set on Title (a contact group's title), then those set on this contact.</summary>
+        public bool MainUpdate(long SessionId, ComContactGroupTitle Title)
+        {
+            if (!Title.MainUpdate(SessionId, Title.Fields.Where(f => f.IsMainField && !f.IsNull).ToList())) { ErrorMessage = Title.ErrorMessage; return false; }
+            return MainUpdate(SessionId, Fields.Where(f => f.IsMainField && !f.IsNull).ToList());
+        }
     }
 }
