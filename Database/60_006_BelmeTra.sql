@@ -129,3 +129,23 @@ INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategory
 GO
 INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 622, 1, 1, 1, 1, 1, 1)
 GO
+-- The tafsili types; a person's type has a kind (0 a company, 1 a person, 2 another).
+CREATE TABLE dbo.AccTafsiliType (TafsiliTypeId int NOT NULL PRIMARY KEY, TafsiliTypeDesc nvarchar(200) NOT NULL, TafsiliKindId tinyint NULL)
+GO
+INSERT INTO dbo.AccTafsiliType (TafsiliTypeId, TafsiliTypeDesc, TafsiliKindId) VALUES (10000500, N'اتباع خارجی', 1)
+GO
+INSERT INTO dbo.AccTafsiliType (TafsiliTypeId, TafsiliTypeDesc, TafsiliKindId) VALUES (10000501, N'شخص حقیقی', 1)
+GO
+INSERT INTO dbo.AccTafsiliType (TafsiliTypeId, TafsiliTypeDesc, TafsiliKindId) VALUES (10000502, N'شخص حقوقی', 0)
+GO
+-- The titles of the contacts' groups (ComContact.ContactGroupTitleID).
+CREATE TABLE dbo.ComContactGroupTitle (ContactGroupTitleID int IDENTITY(1,1) PRIMARY KEY, ContactGroupTitleName nvarchar(200) NULL, ContactGroupTitleFName nvarchar(200) NULL)
+GO
+INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategoryId) VALUES (660, N'Main.frmPerson', N'Main.dll', N'اشخاص', 6)
+GO
+INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 660, 1, 1, 1, 1, 1, 1)
+GO
+INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategoryId) VALUES (661, N'BelmeTra.frmComContact', N'BelmeTra.dll', N'اطلاعات تماس', 6)
+GO
+INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 661, 1, 1, 1, 1, 1, 1)
+GO

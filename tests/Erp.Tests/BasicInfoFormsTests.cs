@@ -312,5 +312,10 @@ namespace Erp.Tests
             }
             finally { answer.Stop(); }
         }
+
+        [Fact]
+        public void PersonSaves() => Job("Main.frmPerson", 660, "PersonCompnay", "PersonFName",
+            new[] { ("PersonNationalCode", "حسن"), ("PersonFatherName", "کریمی"), ("BarCodeCtr", "1003") },
+            Saved("SELECT PersonCode, PersonFName, PersonLName FROM PersonCompnay", "1003|حسن|کریمی"));
     }
 }

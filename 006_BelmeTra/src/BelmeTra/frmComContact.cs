@@ -158,6 +158,8 @@ namespace BelmeTra
 		private string __st_DependentName;
 		private string __st_ContactGroupTitleName;
         private string __st_ContactGroupTitleDName;
+		// The name box's label for a dependent, and the pieces of the warning about a person's and dependent's repeated contacts.
+		private readonly string[] TM_Msg = { "نام وابسته", "برای ", " و ", " بیش از یک اطلاعات تماس ثبت شده است" };
 
 		private void Initial(TData a)
 		{

@@ -5,11 +5,9 @@ using System.Windows.Forms;
 using DataApp;
 using Types;
 using CustomControls;
-using MHServices;
 using Janus.Windows.GridEX;
 using System.Data.SqlClient;
 using BaseOperationClass.Common;
-using BaseOperationClass.Programing;
 using BaseF2;
 namespace Main
 {
@@ -80,9 +78,9 @@ namespace Main
             FOperationClass.AddRealation(oPersonCompnay.FatherName, PersonRegisterNumber, "Value");
             FOperationClass.AddRealation(oPersonCompnay.NationalCode, PersonEconomicCode, "Value");
             FOperationClass.AddRealation(oPersonCompnay.PersonCode, BarCodeCtr, "Value");
-            FOperationClass.AddRealation(oPersonCompnay.InActive, IsActive, "CheckState");
-            FOperationClass.AddRealation(oPersonCompnay.IsPerson, IsJuridical, "CheckState");
-            FOperationClass.AddRealation(oPersonCompnay.IsExemption5, IsExemption5, "CheckState");
+            FOperationClass.AddRealation(oPersonCompnay.InActive, IsActive, "Checked");
+            FOperationClass.AddRealation(oPersonCompnay.IsPerson, IsJuridical, "Checked");
+            FOperationClass.AddRealation(oPersonCompnay.IsExemption5, IsExemption5, "Checked");
 
             // The checked list is bound through PersonTypesControl as one ";"-delimited string.
             FOperationClass.AddRealation(oPersonCompnay.PersonTypes, new PersonTypesControl(this.PersonType), "PersonTypesValue");
@@ -263,7 +261,7 @@ namespace Main
             System.Nullable<int> PersonID = null;
             // A new record has no key yet, so PersonID stays null. An existing record passes its
             // own key, presumably so the check does not report the record as its own duplicate.
-            if ((this.FFormStat != BaseF2.frmBasicSimple.TFormStat.New))
+            if ((this.FFormStat != BaseF2.frmBasicSimple.TFormStat.fsNew))
             {
                 PersonID = FOperationClass.GetKeyValue();
             }
