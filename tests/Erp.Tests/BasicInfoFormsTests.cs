@@ -317,5 +317,51 @@ namespace Erp.Tests
         public void PersonSaves() => Job("Main.frmPerson", 660, "PersonCompnay", "PersonFName",
             new[] { ("PersonNationalCode", "حسن"), ("PersonFatherName", "کریمی"), ("BarCodeCtr", "1003") },
             Saved("SELECT PersonCode, PersonFName, PersonLName FROM PersonCompnay", "1003|حسن|کریمی"));
+    
+        [Fact]
+        public void PersonsContactAndDependentSave()
+        {
+            var boxes = new List<string>();
+            Form dependents = null;
+            Timer answer = Ui.Answer(f => Ui.IsMessageBox(f) || f.GetType() == typeof(Form) || f is BelmeTra.frmDependentPerson, f =>
+            {
+                if (f is BelmeTra.frmDependentPerson)
+                {
+                    dependents = f;
+                    // The dependents' dialog that the contact form opens: a dependent typed and saved for the person.
+                    Ui.Click(f, "btnBaseNew");
+                    Type(f, "txtperson", "رضا کریمی");
+                    Ui.Click(f, "btnBaseSave");
+                    f.Close();
+                    return;
+                }
+                boxes.Add(Ui.Text(f));
+                Button first = Ui.All(f).OfType<Button>().FirstOrDefault();
+                if (first != null) first.PerformClick(); else f.Close();
+            });
+            try
+            {
+                using (var main = Ui.Main(out TData data, boxes))
+                {
+                    Form form = Ui.Open(main, "Main.frmPerson", 660, "Main.dll");
+                    Assert.True(form != null, string.Join("; ", boxes));
+                    ((CustomGrid)Ui.All(form).First(c => c.Name == "MainGrid")).GridMain.Row = 0;
+                    Ui.Click(form, "cmdCompContact");
+                    var contact = Application.OpenForms.OfType<BelmeTra.frmComContact>().Single();
+                    Ui.Click(contact, "btnBaseNew");
+                    Type(contact, "txtPhone", "02177777777");
+                    Ui.Click(contact, "btnBaseSave");
+                    Assert.Contains("1|02177777777", Rows(data, "SELECT PersonID, Phone FROM ComContact"));
+                    Ui.Click(contact, "cmdDependentPerson");
+                    dependents.Dispose();
+                    Assert.Contains("1|رضا کریمی", Rows(data, "SELECT PersonID, PersonName FROM ComPersonDependent"));
+                    Assert.Empty(boxes);
+                    contact.Close();
+                    form.Close();
+                    main.PrepareForClose();
+                }
+            }
+            finally { answer.Stop(); }
+        }
     }
 }

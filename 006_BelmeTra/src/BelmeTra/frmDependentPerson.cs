@@ -58,7 +58,7 @@ namespace BelmeTra
             TBaseOperation.TMethodInfo _FilterMy1 = new TBaseOperation.TMethodInfo(FData.MiddleLayer);
             // The same filter loads the contact here and is reused by FOnOpenMainSp, so the title
             // and the grid both show only this contact.
-            _FilterMy1.Filters.AddManualFilters("C_PERSONCOMPANYID", PersonId, Types.FilterInfo.eOperationType.Equal);
+            _FilterMy1.Filters.AddManualFilters("PersonId", PersonId, Types.FilterInfo.eOperationType.Equal);
             oPD.ShowAllPersonCompany(FData.SessionId, _FilterMy1);
             // Appends to the designer caption "Person : " and assumes the lookup found a row with
             // a non-null name.
