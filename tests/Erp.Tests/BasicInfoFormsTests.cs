@@ -363,5 +363,45 @@ namespace Erp.Tests
             }
             finally { answer.Stop(); }
         }
+    
+        [Fact]
+        public void PersonOfAnExistingNationalCodeIsRefused()
+        {
+            var boxes = new List<string>();
+            Form asked = null;
+            Timer answer = Ui.Answer(f => Ui.IsMessageBox(f) || f.GetType() == typeof(Form) || f is Main.FrmPersonDuplicate, f =>
+            {
+                if (f is Main.FrmPersonDuplicate)
+                {
+                    // The persons of that national code and father name are shown; the user does not go on.
+                    asked = f;
+                    ((Button)Ui.All(f).First(c => c.Name == "btnNo")).PerformClick();
+                    return;
+                }
+                boxes.Add(Ui.Text(f));
+                Button first = Ui.All(f).OfType<Button>().FirstOrDefault();
+                if (first != null) first.PerformClick(); else f.Close();
+            });
+            try
+            {
+                using (var main = Ui.Main(out TData data, boxes))
+                {
+                    Form form = Ui.Open(main, "Main.frmPerson", 660, "Main.dll");
+                    Assert.True(form != null, string.Join("; ", boxes));
+                    string[] before = Rows(data, "SELECT * FROM PersonCompnay");
+                    Ui.Click(form, "btnBaseNew");
+                    Type(form, "PersonNationalCode", "0012345678");
+                    Type(form, "PersonFatherName", "محمد");
+                    Ui.Click(form, "btnBaseSave");
+                    Assert.NotNull(asked);
+                    asked.Dispose();
+                    Assert.Equal(before, Rows(data, "SELECT * FROM PersonCompnay"));
+                    Assert.Empty(boxes);
+                    form.Close();
+                    main.PrepareForClose();
+                }
+            }
+            finally { answer.Stop(); }
+        }
     }
 }
