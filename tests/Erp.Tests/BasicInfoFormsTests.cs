@@ -348,10 +348,10 @@ namespace Erp.Tests
                     ((CustomGrid)Ui.All(form).First(c => c.Name == "MainGrid")).GridMain.Row = 0;
                     Ui.Click(form, "cmdCompContact");
                     var contact = Application.OpenForms.OfType<BelmeTra.frmComContact>().Single();
-                    Ui.Click(contact, "btnBaseNew");
+                    // The person's own contact is current (a second one is not started from here): its phone edited and saved.
                     Type(contact, "txtPhone", "02177777777");
                     Ui.Click(contact, "btnBaseSave");
-                    Assert.Contains("1|02177777777", Rows(data, "SELECT PersonID, Phone FROM ComContact"));
+                    Assert.Equal(new[] { "1|1|02177777777", "2|1|02188000001" }, Rows(data, "SELECT ContactID, PersonID, Phone FROM ComContact ORDER BY ContactID"));
                     Ui.Click(contact, "cmdDependentPerson");
                     dependents.Dispose();
                     Assert.Contains("1|رضا کریمی", Rows(data, "SELECT PersonID, PersonName FROM ComPersonDependent"));
