@@ -284,6 +284,571 @@ namespace Erp.Tests
             finally { answer.Stop(); }
         }
 
+        /// <summary>
+        /// Gives the user a list in his alarm settings, then opens its recipients from the list's button:
+        /// refused to a user whose type is not an admin's; for the admin, as the login hands his type on,
+        /// the recipients dialog adds the first user and the list shows it connected.
+        /// </summary>
+        [Fact]
+        public void AlarmRecipientIsAddedByAnAdminOnly()
+        {
+            var boxes = new List<string>();
+            string[] added = null;
+            Timer answer = Ui.Answer(f => Ui.IsMessageBox(f) || f.GetType() == typeof(Form) || f is Main.FrmUserAlarmSettingUsers, f =>
+            {
+                if (!(f is Main.FrmUserAlarmSettingUsers dialog)) { boxes.Add(Ui.Text(f)); Ui.All(f).OfType<Button>().First().PerformClick(); return; }
+                T Of<T>(string Name) => (T)dialog.GetType().GetField(Name, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(dialog);
+                Of<CustomGrid>("CtrlGridUser").GridMain.Row = 0;
+                Of<Button>("BtnInsert").PerformClick();
+                added = Rows(Of<TData>("FData"), "SELECT JobTriggerId, UserId, RecUserId, VoucherStatId FROM Sys_JobTriggerUsers");
+                dialog.Close();
+            });
+            try
+            {
+                using (var main = Ui.Main(out TData data, boxes))
+                {
+                    var form = (Form)main.Do_Show("Main.dll", "", "", 622, false, null, null, null, true, false, new object[] { data, 1, "admin" });
+                    Application.DoEvents();
+                    Assert.True(form != null, string.Join("; ", boxes));
+                    T Field<T>(string Name) => (T)form.GetType().GetField(Name, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(form);
+                    CustomGrid given = Field<CustomGrid>("gridJobs");
+                    Field<CustomGrid>("gridPendingJobs").GridMain.Row = 0;
+                    Field<Button>("btnAdd").PerformClick();
+                    given.GridMain.Row = 0;
+                    var recipients = given.GridMain.RootTable.Columns.Cast<Janus.Windows.GridEX.GridEXColumn>().First(c => c.DataMember == "cancelcolumn");
+                    void PressRecipients() => typeof(Janus.Windows.GridEX.GridEX).GetMethod("OnColumnButtonClick", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
+                        .Invoke(given.GridMain, new object[] { new Janus.Windows.GridEX.ColumnActionEventArgs(recipients) });
+                    PressRecipients();
+                    Assert.Equal(new[] { "شما مجوز ایجاد این رکورد را ندارید" }, boxes);
+                    Assert.Null(added);
+                    // The login hands the user's type from his row on to the session (behind the licence check).
+                    data.MiddleLayer.GetSessionInfo(data.SessionId).UserType = (Types.eUserType)int.Parse(Rows(data, "SELECT SyUserUserType FROM SyUser WHERE SyUserId = 1")[0]);
+                    PressRecipients();
+                    Assert.Equal(new[] { "1|1|1|0" }, added);
+                    Assert.Equal("متصل", given.GridMain.GetRow(0).Cells["cancelcolumn"].Value);
+                    Assert.Single(boxes);
+                    Rows(data, "DELETE FROM Sys_JobTriggerUsers");
+                    Rows(data, "DELETE FROM SysJobTriggerUser");
+                    form.Close();
+                    main.PrepareForClose();
+                }
+            }
+            finally { answer.Stop(); }
+        }
+
+        /// <summary>
+        /// The support side's chats: today's conversation listed (an old one only for all time) with its
+        /// customer's message; an empty reply refused; a reply saved on the conversation as the support user's.
+        /// </summary>
+        [Fact]
+        public void SupportReplyIsSavedOnTheConversation()
+        {
+            var boxes = new List<string>();
+            Timer answer = Ui.Boxes(boxes);
+            try
+            {
+                using (var main = Ui.Main(out TData data, boxes))
+                {
+                    string now = System.DateTime.Now.ToString("yyyy/MM/dd HH:mm:ss");
+                    Rows(data, "INSERT INTO SysChat (CustomerId, AUserId, PartId, ElemId, Message, AddedTime) VALUES (7, 3, 2, 5, N'سلام', '" + now + "')");
+                    Rows(data, "INSERT INTO SysChat (CustomerId, AUserId, PartId, ElemId, Message, AddedTime) VALUES (8, 4, 2, 6, N'قدیمی', '2020/01/01 10:00:00')");
+                    try
+                    {
+                        Form form = Ui.Open(main, "BelmeTra.FrmShowChats", 623, "BelmeTra.dll");
+                        Assert.True(form != null, string.Join("; ", boxes));
+                        T Field<T>(string Name) => (T)form.GetType().GetField(Name, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(form);
+                        CustomGrid contacts = Field<CustomGrid>("grdContacts"), messages = Field<CustomGrid>("grdMessages");
+                        Assert.Equal(1, contacts.GridMain.RowCount);
+                        Assert.Equal("سلام", messages.GridMain.GetRow(0).Cells["Message"].Value);
+                        Field<RadioButton>("rdbAllTime").Checked = true;
+                        Assert.Equal(2, contacts.GridMain.RowCount);
+                        Field<RadioButton>("rdbToday").PerformClick();
+                        Assert.Equal(1, contacts.GridMain.RowCount);
+                        // The reply is sent with the Enter key in its box.
+                        void Enter() => form.GetType().GetMethod("TxtReply_KeyDown", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(form, new object[] { null, new KeyEventArgs(Keys.Return) });
+                        Enter();
+                        Assert.Equal(new[] { "لطفا ابتدا پیغام پاسخ را بنویسید" }, boxes);
+                        Type(form, "txtReply", "در خدمتیم");
+                        Enter();
+                        for (int i = 0; i < 100 && Field<CustomControls.CustomEdit>("txtReply").Text != ""; i++) { Application.DoEvents(); System.Threading.Thread.Sleep(50); }
+                        Assert.Single(boxes);
+                        Assert.Equal(new[] { "7|3|2|5|در خدمتیم|1" }, Rows(data, "SELECT CustomerId, AUserId, PartId, ElemId, Message, AddedBy FROM SysChat WHERE AddedBy IS NOT NULL"));
+                        form.Close();
+                    }
+                    finally { Rows(data, "DELETE FROM SysChat"); }
+                    main.PrepareForClose();
+                }
+            }
+            finally { answer.Stop(); }
+        }
+
+        /// <summary>
+        /// A process's moves, opened from the main window with the process: only its own listed; a new move
+        /// saved on that process, edited and deleted.
+        /// </summary>
+        [Fact]
+        public void ProcessMoveSavesOnItsProcess()
+        {
+            var boxes = new List<string>();
+            Timer answer = Ui.Boxes(boxes);
+            try
+            {
+                using (var main = Ui.Main(out TData data, boxes))
+                {
+                    Rows(data, "INSERT INTO AutoProccessFlow (ProccessId, ProccessflowDesc) VALUES (7, N'ارجاع')");
+                    Rows(data, "INSERT INTO AutoProccessFlow (ProccessId, ProccessflowDesc) VALUES (8, N'دیگر')");
+                    try
+                    {
+                        var form = (Form)main.Do_Show("BelmeTra.dll", "", "", 624, false, null, null, null, true, false, new object[] { data, 7 });
+                        Application.DoEvents();
+                        Assert.True(form != null, string.Join("; ", boxes));
+                        var grid = (CustomGrid)Ui.All(form).First(c => c.Name == "MainGrid");
+                        Assert.Equal(1, grid.GridMain.RowCount);
+                        Ui.Click(form, "btnBaseNew");
+                        Type(form, "txtTitle", "بررسی");
+                        Ui.Click(form, "btnBaseSave");
+                        Assert.True(boxes.Count == 0, string.Join("; ", boxes));
+                        Assert.Equal(new[] { "7|ارجاع", "7|بررسی" }, Rows(data, "SELECT ProccessId, ProccessflowDesc FROM AutoProccessFlow WHERE ProccessId = 7 ORDER BY ProccessflowId"));
+                        Type(form, "txtTitle", "بررسی نهایی");
+                        Ui.Click(form, "btnBaseSave");
+                        Assert.Contains("7|بررسی نهایی", Rows(data, "SELECT ProccessId, ProccessflowDesc FROM AutoProccessFlow"));
+                        Ui.Click(form, "btnBaseDelete");
+                        Assert.Equal(new[] { "7|ارجاع", "8|دیگر" }, Rows(data, "SELECT ProccessId, ProccessflowDesc FROM AutoProccessFlow ORDER BY ProccessflowId"));
+                        Assert.Single(boxes);
+                        form.Close();
+                    }
+                    finally { Rows(data, "DELETE FROM AutoProccessFlow"); }
+                    main.PrepareForClose();
+                }
+            }
+            finally { answer.Stop(); }
+        }
+
+        /// <summary>
+        /// A control period of a system's vouchers: the stock box shown for the system that has stocks,
+        /// the period saved with its system and stock, edited and deleted.
+        /// </summary>
+        [Fact]
+        public void VoucherControlPeriodSavesWithItsStock()
+        {
+            var boxes = new List<string>();
+            Timer answer = Ui.Boxes(boxes);
+            try
+            {
+                using (var main = Ui.Main(out TData data, boxes))
+                {
+                    Form form = Ui.Open(main, "BelmeTra.FrmContrlVoucherByDate", 625, "BelmeTra.dll");
+                    Assert.True(form != null, string.Join("; ", boxes));
+                    Ui.Click(form, "btnBaseNew");
+                    var stock = (SearchBox)Ui.All(form).First(c => c.Name == "sbStock");
+                    Assert.False(stock.Visible);
+                    foreach (var (box, text) in new[] { ("sbSystem", "اتوماسیون اداری"), ("sbStock", "1") })
+                    {
+                        var search = (SearchBox)Ui.All(form).First(c => c.Name == box);
+                        search.Focus();
+                        search.Search(text, true);
+                        Application.DoEvents();
+                    }
+                    Assert.True(stock.Visible);
+                    Type(form, "txtControlDesc", "بستن دوره");
+                    Type(form, "txtFromDate", "1403/01/01");
+                    Type(form, "txtToDate", "1403/06/31");
+                    Ui.Click(form, "btnBaseSave");
+                    Assert.True(boxes.Count == 0, string.Join("; ", boxes));
+                    const string select = "SELECT SystemId, StockId, ControlDesc, FromDate, ToDate FROM SysControlVoucherByDate";
+                    Assert.Equal(new[] { "2|1|بستن دوره|1403/01/01|1403/06/31" }, Rows(data, select));
+                    Type(form, "txtControlDesc", "بستن نیمه اول");
+                    Ui.Click(form, "btnBaseSave");
+                    Assert.Equal(new[] { "2|1|بستن نیمه اول|1403/01/01|1403/06/31" }, Rows(data, select));
+                    Ui.Click(form, "btnBaseDelete");
+                    Assert.Empty(Rows(data, select));
+                    Assert.Single(boxes);
+                    form.Close();
+                    main.PrepareForClose();
+                }
+            }
+            finally { answer.Stop(); }
+        }
+
+        /// <summary>
+        /// The common values: a type chosen lists its own values only; a new value saved under that type,
+        /// edited and deleted.
+        /// </summary>
+        [Fact]
+        public void CommonValueSavesUnderTheTypeChosen()
+        {
+            var boxes = new List<string>();
+            Timer answer = Ui.Boxes(boxes);
+            try
+            {
+                using (var main = Ui.Main(out TData data, boxes))
+                {
+                    Form form = Ui.Open(main, "Belmetra.frmCommonInfo", 626, "Belmetra.dll");
+                    Assert.True(form != null, string.Join("; ", boxes));
+                    var type = (SearchBox)Ui.All(form).First(c => c.Name == "SearchBox1");
+                    type.Focus();
+                    type.Search("طبقه بندی اشخاص", true);
+                    Application.DoEvents();
+                    var grid = (CustomGrid)Ui.All(form).First(c => c.Name == "MainGrid");
+                    const string select = "SELECT CommonCode, CommonDesc FROM CommonInfo WHERE CommonTypeId = 34 ORDER BY CommonId";
+                    string[] before = Rows(data, select);
+                    Assert.Equal(before.Length, grid.GridMain.RowCount);
+                    Ui.Click(form, "btnBaseNew");
+                    Ui.Type(form, "txtCode", "5");
+                    Ui.Type(form, "txtDesc", "عمده فروش");
+                    Ui.Click(form, "btnBaseSave");
+                    Assert.True(boxes.Count == 0, string.Join("; ", boxes));
+                    Assert.Equal(before.Concat(new[] { "5|عمده فروش" }), Rows(data, select));
+                    Ui.Type(form, "txtDesc", "خرده فروش");
+                    Ui.Click(form, "btnBaseSave");
+                    Assert.Contains("5|خرده فروش", Rows(data, select));
+                    Ui.Click(form, "btnBaseDelete");
+                    Assert.Equal(before, Rows(data, select));
+                    Assert.Single(boxes);
+                    form.Close();
+                    main.PrepareForClose();
+                }
+            }
+            finally { answer.Stop(); }
+        }
+
+        /// <summary>
+        /// The text messages' log: only an accepted provider offered; connected, it lists the provider's
+        /// messages, all of them or only those without a final state; none offered, connecting is refused.
+        /// </summary>
+        [Fact]
+        public void MessageLogListsTheAcceptedProvidersMessages()
+        {
+            var boxes = new List<string>();
+            Timer answer = Ui.Boxes(boxes);
+            try
+            {
+                using (var main = Ui.Main(out TData data, boxes))
+                {
+                    Form form = Ui.Open(main, "BelmeTra.frmRalbetoLog", 627, "BelmeTra.dll");
+                    Assert.True(form != null, string.Join("; ", boxes));
+                    var step = (Button)Ui.All(form).First(c => c.Name == "btnStep");
+                    step.PerformClick();
+                    Assert.EndsWith("لطفا ارائه دهنده خدمات پیام کوتاه را انتخاب نمایید.", Assert.Single(boxes));
+                    form.Close();
+                    boxes.Clear();
+                    // The providers as their activation leaves them: one accepted (1), one refused (0); the accepted one's messages, one received (5).
+                    Rows(data, "INSERT INTO SysRalbetoSetting (Caption, SenderType, IsActive) VALUES (N'مودم', 0, 0)");
+                    Rows(data, "INSERT INTO SysRalbetoSetting (Caption, SenderType, IsActive) VALUES (N'سامانه', 0, 1)");
+                    Rows(data, "INSERT INTO SysRalbetoLog (MessageID, Phone, RalbetoStatus, SysRalbetoSettingID) SELECT N'm1', N'09120000001', 3, SysRalbetoSettingID FROM SysRalbetoSetting WHERE IsActive = 1");
+                    Rows(data, "INSERT INTO SysRalbetoLog (MessageID, Phone, RalbetoStatus, SysRalbetoSettingID) SELECT N'm2', N'09120000002', 5, SysRalbetoSettingID FROM SysRalbetoSetting WHERE IsActive = 1");
+                    try
+                    {
+                        form = Ui.Open(main, "BelmeTra.frmRalbetoLog", 627, "BelmeTra.dll");
+                        var providers = (CustomComboBox)Ui.All(form).First(c => c.Name == "cmbRalbetoSetting");
+                        Assert.Equal(new[] { "سامانه" }, ((BindingSource)providers.DataSource).Cast<DataRowView>().Select(r => (string)r["Caption"]));
+                        var grid = (CustomGrid)Ui.All(form).First(c => c.Name == "grdRalbetoLog");
+                        ((RadioButton)Ui.All(form).First(c => c.Name == "rdbAll")).Checked = true;
+                        step = (Button)Ui.All(form).First(c => c.Name == "btnStep");
+                        step.PerformClick();
+                        Assert.Equal(2, grid.GridMain.RowCount);
+                        step.PerformClick();
+                        ((RadioButton)Ui.All(form).First(c => c.Name == "rdbNew")).Checked = true;
+                        step.PerformClick();
+                        Assert.Equal(1, grid.GridMain.RowCount);
+                        Assert.Equal("m1", grid.GridMain.GetRow(0).Cells["MessageID"].Value);
+                        Assert.Empty(boxes);
+                        form.Close();
+                    }
+                    finally
+                    {
+                        Rows(data, "DELETE FROM SysRalbetoLog");
+                        Rows(data, "DELETE FROM SysRalbetoSetting WHERE IsActive IS NOT NULL");
+                    }
+                    main.PrepareForClose();
+                }
+            }
+            finally { answer.Stop(); }
+        }
+
+        /// <summary>
+        /// A stock's goods: the stock's own goods on the left, the others on the right; a checked goods
+        /// added to the stock with the count of goods added, then taken out again.
+        /// </summary>
+        [Fact]
+        public void StockGoodsAreAddedAndTakenOut()
+        {
+            var boxes = new List<string>();
+            Timer answer = Ui.Boxes(boxes);
+            try
+            {
+                using (var main = Ui.Main(out TData data, boxes))
+                {
+                    Form form = Ui.Open(main, "BelmeTra.frmStockGoods", 628, "BelmeTra.dll");
+                    Assert.True(form != null, string.Join("; ", boxes));
+                    T Field<T>(string Name) => (T)typeof(BaseF2.frmBasicSelect).GetField(Name, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public).GetValue(form);
+                    CustomGrid left = Field<CustomGrid>("GridLeft"), right = Field<CustomGrid>("GridRigth");
+                    const string select = "SELECT StockID, ServiceGoodsId FROM ComStockGoods ORDER BY StockGoodsId";
+                    Assert.Equal(new[] { "1|1" }, Rows(data, select));
+                    Assert.Equal(1, left.GridMain.RowCount);
+                    Assert.Equal(new[] { "1002" }, Enumerable.Range(0, right.GridMain.RowCount).Select(i => right.GridMain.GetRow(i).Cells["ServiceGoodsCode"].Value));
+                    right.GridMain.GetRow(0).IsChecked = true;
+                    Field<Button>("btnMultiToLeft").PerformClick();
+                    Assert.Equal(new[] { "1|1", "1|2" }, Rows(data, select));
+                    Assert.Equal(new[] { "تعداد انباري كه  انتخاب كرديد 1 و تعداد آیتم اضافه شده  1 مي باشد. " }, boxes);
+                    Assert.Equal(2, left.GridMain.RowCount);
+                    Assert.Equal(0, right.GridMain.RowCount);
+                    Enumerable.Range(0, 2).Select(i => left.GridMain.GetRow(i)).First(r => r.Cells["ServiceGoodsCode"].Value.Equals("1002")).IsChecked = true;
+                    Field<Button>("btnMultiToRigth").PerformClick();
+                    Assert.Equal(new[] { "1|1" }, Rows(data, select));
+                    Assert.Equal(1, right.GridMain.RowCount);
+                    Assert.Single(boxes);
+                    form.Close();
+                    main.PrepareForClose();
+                }
+            }
+            finally { answer.Stop(); }
+        }
+
+        /// <summary>
+        /// A user's mail account, opened from the main window with the user: refused while the password's
+        /// repeat differs; saved as his receiving account, edited and deleted.
+        /// </summary>
+        [Fact]
+        public void UserMailAccountSavesAfterAMismatchedPasswordIsRefused()
+        {
+            var boxes = new List<string>();
+            Timer answer = Ui.Boxes(boxes);
+            try
+            {
+                using (var main = Ui.Main(out TData data, boxes))
+                {
+                    var form = (Form)main.Do_Show("BelmeTra.dll", "", "", 629, false, null, null, null, true, false, new object[] { data, 1 });
+                    Application.DoEvents();
+                    Assert.True(form != null, string.Join("; ", boxes));
+                    const string select = "SELECT UserId, MailKind, MailAddress, MailPassword, MailSrv FROM SysUserMail";
+                    Assert.Empty(Rows(data, select));
+                    Ui.Click(form, "btnBaseNew");
+                    Ui.Type(form, "txtMailAdr", "user@mail.local");
+                    Ui.Type(form, "txtMailPwd", "secret");
+                    Ui.Type(form, "txtConfirmMailPwd", "secrex");
+                    Ui.Type(form, "txtMailSrv", "imap.mail.local");
+                    Ui.Click(form, "btnBaseSave");
+                    Assert.Contains("این اطلاعات در در سیستم ذخیره نمی شود", boxes);
+                    Assert.Empty(Rows(data, select));
+                    boxes.Clear();
+                    Ui.Type(form, "txtConfirmMailPwd", "secret");
+                    Ui.Click(form, "btnBaseSave");
+                    Assert.True(boxes.Count == 0, string.Join("; ", boxes));
+                    Assert.Equal(new[] { "1|1|user@mail.local|secret|imap.mail.local" }, Rows(data, select));
+                    Ui.Type(form, "txtMailSrv", "pop.mail.local");
+                    Ui.Click(form, "btnBaseSave");
+                    Assert.Equal(new[] { "1|1|user@mail.local|secret|pop.mail.local" }, Rows(data, select));
+                    Ui.Click(form, "btnBaseDelete");
+                    Assert.Empty(Rows(data, select));
+                    Assert.Single(boxes);
+                    form.Close();
+                    main.PrepareForClose();
+                }
+            }
+            finally { answer.Stop(); }
+        }
+
+        /// <summary>
+        /// The caller's window for a number that no contact holds: the call logged, a new person of the
+        /// kind chosen saved with the number as his phone and then shown; sending with no user online refused.
+        /// </summary>
+        [Fact]
+        public void UnknownCallerIsSavedAsANewPerson()
+        {
+            var boxes = new List<string>();
+            Timer answer = Ui.Boxes(boxes);
+            try
+            {
+                using (var main = Ui.Main(out TData data, boxes))
+                {
+                    string[] persons = Rows(data, "SELECT PersonId FROM PersonCompnay");
+                    var form = (Form)main.Do_Show("BelmeTra.dll", "", "", 630, false, null, null, null, true, false, new object[] { data, "02188776655" });
+                    Application.DoEvents();
+                    Assert.True(form != null, string.Join("; ", boxes));
+                    try
+                    {
+                        Assert.Equal(new[] { "02188776655|1" }, Rows(data, "SELECT CallerNumber, UserId FROM ComContactPhone"));
+                        var kind = (SearchBox)Ui.All(form).First(c => c.Name == "sbTafsiliType");
+                        kind.Focus();
+                        kind.Search("اشخاص", true);
+                        Application.DoEvents();
+                        Ui.Type(form, "txtPersonFName", "علی");
+                        Ui.Type(form, "txtPersonLName", "رضایی");
+                        Ui.Type(form, "txtDependentFullName", "علی رضایی");
+                        ((Button)Ui.All(form).First(c => c.Name == "btnSave")).PerformClick();
+                        Application.DoEvents();
+                        Assert.True(boxes.Count == 0, string.Join("; ", boxes));
+                        Assert.Equal(new[] { "علی|رضایی|علی رضایی|1|02188776655" }, Rows(data, "SELECT P.PersonFName, P.PersonLName, P.PersonTitle, P.PersonTypeId, C.Phone FROM ComContact C JOIN PersonCompnay P ON P.PersonId = C.PersonID WHERE C.Phone = '02188776655'"));
+                        Assert.Equal("علی رضایی", Ui.All(form).First(c => c.Name == "txtPersonFullName").Text);
+                        var tab = Ui.All(form).OfType<Janus.Windows.UI.Tab.UITab>().First();
+                        tab.SelectedTab = tab.TabPages.Cast<Janus.Windows.UI.Tab.UITabPage>().First(p => p.Name == "tabPageUsers");
+                        Application.DoEvents();
+                        ((Button)Ui.All(form).First(c => c.Name == "btnSend")).PerformClick();
+                        Assert.Equal(new[] { "کاربری برای ارسال اطلاعات وجود ندارد" }, boxes);
+                        form.Close();
+                    }
+                    finally
+                    {
+                        Rows(data, "DELETE FROM ComContact WHERE Phone = '02188776655'");
+                        Rows(data, "DELETE FROM PersonCompnay WHERE PersonId NOT IN (" + string.Join(",", persons) + ")");
+                        Rows(data, "DELETE FROM ComContactPhone");
+                    }
+                    main.PrepareForClose();
+                }
+            }
+            finally { answer.Stop(); }
+        }
+
+        /// <summary>
+        /// The contact groups: a group without a name refused; a group made under the root, a title saved
+        /// in it and listed, the title deleted, the group renamed and deleted.
+        /// </summary>
+        [Fact]
+        public void ContactGroupAndItsTitleAreMadeAndDeleted()
+        {
+            var boxes = new List<string>();
+            Timer answer = Ui.Boxes(boxes);
+            try
+            {
+                using (var main = Ui.Main(out TData data, boxes))
+                {
+                    Form form = Ui.Open(main, "BelmeTra.FrmContactGroup", 631, "BelmeTra.dll");
+                    Assert.True(form != null, string.Join("; ", boxes));
+                    try
+                    {
+                        T Field<T>(string Name) => (T)form.GetType().GetField(Name, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(form);
+                        var tree = Field<TreeView>("tvContactGroups");
+                        var grid = Field<CustomGrid>("grdShomareShenasname");
+                        void Item(int Index) { Ui.All(Field<Janus.Windows.ButtonBar.ButtonBar>("ButtonBar1")).OfType<Button>().First(b => ((Janus.Windows.ButtonBar.ButtonBarItem)b.Tag).Index == Index).PerformClick(); Application.DoEvents(); }
+                        void Caption(string Text) { Field<CustomEdit>("txtCaption").Text = Text; Application.DoEvents(); }
+                        TreeNode root = tree.Nodes[0];
+                        Assert.Equal(new[] { "گروه های شخصی", "گروه های تماس", "عمومی" }, root.Nodes.Cast<TreeNode>().Select(n => n.Text));
+                        Assert.Equal(new[] { "اشخاص" }, root.Nodes[0].Nodes.Cast<TreeNode>().Select(n => n.Text));
+                        tree.SelectedNode = root;
+                        Item(1);
+                        Item(2);
+                        Assert.Equal(new[] { "درج نام اجباری است." }, boxes);
+                        boxes.Clear();
+                        Caption("مشتریان");
+                        Item(2);
+                        Assert.Equal(new[] { "مشتریان" }, Rows(data, "SELECT ContactGroupDesc FROM ComContactGroup WHERE ContactGroupID > 1"));
+                        TreeNode group = root.Nodes.Cast<TreeNode>().Last();
+                        Assert.Equal("مشتریان", group.Text);
+                        tree.SelectedNode = group;
+                        Application.DoEvents();
+                        Assert.Equal(0, grid.GridMain.RowCount);
+                        Item(1);
+                        Caption("احمد");
+                        Field<CustomEdit>("txtFName").Text = "Ahmad";
+                        Item(2);
+                        Assert.Equal(new[] { "احمد|Ahmad|" + group.Tag }, Rows(data, "SELECT ContactGroupTitleName, ContactGroupTitleFName, ContactGroupID FROM ComContactGroupTitle"));
+                        Assert.Equal(1, grid.GridMain.RowCount);
+                        Field<Janus.Windows.EditControls.UIButton>("UIButton_TagReset").PerformClick();
+                        Assert.Empty(Rows(data, "SELECT * FROM ComContactGroupTitle"));
+                        Assert.Single(boxes);
+                        Item(0);
+                        Caption("مشتریان عمده");
+                        Item(2);
+                        Assert.Equal(new[] { "مشتریان عمده" }, Rows(data, "SELECT ContactGroupDesc FROM ComContactGroup WHERE ContactGroupID > 1"));
+                        Assert.Equal("مشتریان عمده", group.Text);
+                        Item(3);
+                        Assert.Empty(Rows(data, "SELECT * FROM ComContactGroup WHERE ContactGroupID > 1"));
+                        Assert.Single(boxes);
+                        form.Close();
+                    }
+                    finally
+                    {
+                        Rows(data, "DELETE FROM ComContactGroupTitle");
+                        Rows(data, "DELETE FROM ComContactGroup WHERE ContactGroupID > 1");
+                    }
+                    main.PrepareForClose();
+                }
+            }
+            finally { answer.Stop(); }
+        }
+
+        /// <summary>
+        /// A company's dependents, opened from the main window with the company: its name in the caption,
+        /// only its own dependents listed; a new dependent saved as its, then deleted.
+        /// </summary>
+        [Fact]
+        public void DependentSavesUnderItsCompany()
+        {
+            var boxes = new List<string>();
+            Timer answer = Ui.Boxes(boxes);
+            try
+            {
+                using (var main = Ui.Main(out TData data, boxes))
+                {
+                    Rows(data, "INSERT INTO ComPersonDependent (PersonID, PersonName) VALUES (2, N'دیگری')");
+                    try
+                    {
+                        var form = (Form)main.Do_Show("BelmeTra.dll", "", "", 632, false, null, null, null, true, false, new object[] { data, 1 });
+                        Application.DoEvents();
+                        Assert.True(form != null, string.Join("; ", boxes));
+                        Assert.EndsWith("شرکت نمونه", ((Janus.Windows.UI.Dock.UIPanel)Ui.All(form).First(c => c.Name == "pnlBaseBottom")).Text);
+                        var grid = (CustomGrid)Ui.All(form).First(c => c.Name == "MainGrid");
+                        Assert.Equal(Rows(data, "SELECT COUNT(*) FROM ComPersonDependent WHERE PersonID = 1")[0], grid.GridMain.RowCount.ToString());
+                        Ui.Click(form, "btnBaseNew");
+                        Ui.Type(form, "txtperson", "حسن کریمی");
+                        Ui.Type(form, "txtposition", "مدیر فروش");
+                        Ui.Type(form, "txtmobile", "09121112233");
+                        Ui.Click(form, "btnBaseSave");
+                        Assert.True(boxes.Count == 0, string.Join("; ", boxes));
+                        const string select = "SELECT PersonID, PersonName, PositionDesc, Mobile FROM ComPersonDependent WHERE PositionDesc IS NOT NULL";
+                        Assert.Equal(new[] { "1|حسن کریمی|مدیر فروش|09121112233" }, Rows(data, select));
+                        Ui.Click(form, "btnBaseDelete");
+                        Assert.Empty(Rows(data, select));
+                        Assert.Equal(new[] { "مریم احمدی" }, Rows(data, "SELECT PersonName FROM ComPersonDependent WHERE PersonID = 1"));
+                        Assert.Single(boxes);
+                        form.Close();
+                    }
+                    finally { Rows(data, "DELETE FROM ComPersonDependent WHERE PersonName IN (N'دیگری', N'حسن کریمی')"); }
+                    main.PrepareForClose();
+                }
+            }
+            finally { answer.Stop(); }
+        }
+
+        /// <summary>
+        /// A person's contact details, opened from the main window with the person: his details shown under
+        /// his name and edited; no second record offered.
+        /// </summary>
+        [Fact]
+        public void PersonContactIsShownAndEdited()
+        {
+            var boxes = new List<string>();
+            Timer answer = Ui.Boxes(boxes);
+            try
+            {
+                using (var main = Ui.Main(out TData data, boxes))
+                {
+                    Rows(data, "INSERT INTO ComContact (PersonID, Phone, Mobile) VALUES (2, N'02133445566', N'09123334455')");
+                    try
+                    {
+                        var form = (Form)main.Do_Show("BelmeTra.dll", "", "", 633, false, null, null, null, true, false, new object[] { data, 2, "علی رضایی" });
+                        Application.DoEvents();
+                        Assert.True(form != null, string.Join("; ", boxes));
+                        Assert.Equal("علی رضایی", Ui.All(form).First(c => c.Name == "txtPFullName").Text);
+                        Assert.Equal("02133445566", Ui.All(form).First(c => c.Name == "txtPhone").Text);
+                        Ui.Type(form, "txtMobile", "09125556677");
+                        Ui.Click(form, "btnBaseSave");
+                        Assert.True(boxes.Count == 0, string.Join("; ", boxes));
+                        Assert.Equal(new[] { "02133445566|09125556677" }, Rows(data, "SELECT Phone, Mobile FROM ComContact WHERE PersonID = 2"));
+                        Ui.Click(form, "btnBaseNew");
+                        Ui.Click(form, "btnBaseSave");
+                        Assert.Single(Rows(data, "SELECT * FROM ComContact WHERE PersonID = 2"));
+                        Assert.Empty(boxes);
+                        form.Close();
+                    }
+                    finally { Rows(data, "DELETE FROM ComContact WHERE PersonID = 2"); }
+                    main.PrepareForClose();
+                }
+            }
+            finally { answer.Stop(); }
+        }
+
         [Fact]
         public void ProjectSavesUnderTheCurrentProject() => Job("Main.frmProject", 612, "ComProject", "ProjectDesc",
             new[] { ("ctvProjectDesc", "فاز دو"), ("ctvProjectCode", "102") },

@@ -14,7 +14,7 @@ namespace BelmeTra
 	/// Contact-details form for one person, dependent or contact group. The owner keys passed in
 	/// decide which record is loaded, and every save writes them back.
 	/// </summary>
-	public class frmComContact : frmBasicSimple
+	public partial class frmComContact : frmBasicSimple
 	{
 		#region Construct
 		public frmComContact()
@@ -158,8 +158,6 @@ namespace BelmeTra
 		private string __st_DependentName;
 		private string __st_ContactGroupTitleName;
         private string __st_ContactGroupTitleDName;
-		// The name box's label for a dependent, and the pieces of the warning about a person's and dependent's repeated contacts.
-		private readonly string[] TM_Msg = { "نام وابسته", "برای ", " و ", " بیش از یک اطلاعات تماس ثبت شده است" };
 
 		private void Initial(TData a)
 		{

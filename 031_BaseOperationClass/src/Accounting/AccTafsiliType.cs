@@ -1,31 +1,30 @@
 using System;
-using System.Collections.Generic;
 using System.Data;
 
 namespace BaseOperationClass.Accounting
 {
     /// <summary>
-    /// The tafsili types (table AccTafsiliType): the kinds of tafsili account. A person's type is
-    /// one with a TafsiliKindId (0 a company, 1 a person, 2 another), which lays out the persons' form.
+    /// The kinds of tafsili (table AccTafsiliType): persons, banks, ...; IsPerson marks those a person or company is of,
+    /// TafsiliKindId (0 a company, 1 a person, 2 another) how the persons' form lays out one of it, PersonTypeId its id as a person's type.
     /// </summary>
     public class AccTafsiliType : TBaseOperation
     {
-        public FieldInfo TafsiliTypeId, TafsiliTypeDesc, TafsiliKindId;
+        public FieldInfo TafsiliTypeID, TafsiliTypeDesc, IsPerson, TafsiliKindId, PersonTypeId;
 
         public AccTafsiliType(MHMiddle.TMiddleLayer MiddleLayer) : base(MiddleLayer)
         {
-            SetMainTable("AccTafsiliType", 0, "TafsiliTypeId");
-            OrderBy = "AccTafsiliType.TafsiliTypeId";
-            TafsiliTypeId = AddField("TafsiliTypeId", typeof(int));
+            SetMainTable("AccTafsiliType", 0, "TafsiliTypeID");
+            TafsiliTypeID = AddField("TafsiliTypeID", typeof(int));
             TafsiliTypeDesc = AddField("TafsiliTypeDesc", typeof(string));
+            IsPerson = AddField("IsPerson", typeof(bool));
             TafsiliKindId = AddField("TafsiliKindId", typeof(byte));
+            PersonTypeId = AddExpressionField("PersonTypeId", "AccTafsiliType.TafsiliTypeID", typeof(int));
         }
 
-        /// <summary>The persons' types, each with its id also as PersonTypeId.</summary>
+        /// <summary>The kinds of tafsili that a person or company is of.</summary>
         public DataTable ShowTafsiliTypeForPerson(long SessionId)
         {
-            return OpenQuery(SessionId, "select TafsiliTypeId, TafsiliTypeDesc, TafsiliKindId, TafsiliTypeId as PersonTypeId from AccTafsiliType"
-                + " where TafsiliKindId is not null order by TafsiliTypeId");
+            return SelectRows(SessionId, null, "AccTafsiliType.IsPerson = 1");
         }
     }
 }
