@@ -84,4 +84,10 @@ namespace Types
         Accept,
         WaitAccept
     }
+
+    /// <summary>The forms that a search ends on (TMethodInfo.EndFormType).</summary>
+    public static class ConstMetod
+    {
+        public enum EndFormType { TFMainCategory }
+    }
 }
