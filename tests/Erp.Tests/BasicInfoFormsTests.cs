@@ -962,6 +962,7 @@ namespace Erp.Tests
                     asked.Dispose();
                     Assert.Equal(before, Rows(data, "SELECT * FROM PersonCompnay"));
                     Assert.Empty(boxes);
+                    Ui.Click(form, "btnBaseCancel");
                     form.Close();
                     main.PrepareForClose();
                 }
