@@ -969,5 +969,36 @@ namespace Erp.Tests
             }
             finally { answer.Stop(); }
         }
+    
+        [Fact]
+        public void TafsiliBankAccountSavesUnderItsTafsili()
+        {
+            var boxes = new List<string>();
+            Timer answer = Ui.Boxes(boxes);
+            try
+            {
+                using (var main = Ui.Main(out TData data, boxes))
+                {
+                    var form = (Form)main.Do_Show("BelmeTra.dll", "", "", 661, false, null, null, null, true, false, new object[] { data, 7 });
+                    Application.DoEvents();
+                    Assert.True(form != null, string.Join("; ", boxes));
+                    Ui.Click(form, "btnBaseNew");
+                    Type(form, "AccountCode", "0202020202");
+                    Type(form, "AccountHolder", "شرکت نمونه");
+                    Ui.Click(form, "btnBaseSave");
+                    Assert.True(boxes.Count == 0, string.Join("; ", boxes));
+                    Assert.Equal(new[] { "7|0202020202|شرکت نمونه" }, Rows(data, "SELECT TafsiliId, AccountCode, AccountHolder FROM AccTafsiliAccount"));
+                    Type(form, "AccountCode", "0303030303");
+                    Ui.Click(form, "btnBaseSave");
+                    Assert.Equal(new[] { "0303030303" }, Rows(data, "SELECT AccountCode FROM AccTafsiliAccount"));
+                    Ui.Click(form, "btnBaseDelete");
+                    Assert.Empty(Rows(data, "SELECT * FROM AccTafsiliAccount"));
+                    Assert.Single(boxes);
+                    form.Close();
+                    main.PrepareForClose();
+                }
+            }
+            finally { answer.Stop(); }
+        }
     }
 }
