@@ -294,9 +294,11 @@ namespace Erp.Tests
         {
             var boxes = new List<string>();
             string[] added = null;
+            var dialogs = new List<Form>();
             Timer answer = Ui.Answer(f => Ui.IsMessageBox(f) || f.GetType() == typeof(Form) || f is Main.FrmUserAlarmSettingUsers, f =>
             {
                 if (!(f is Main.FrmUserAlarmSettingUsers dialog)) { boxes.Add(Ui.Text(f)); Ui.All(f).OfType<Button>().First().PerformClick(); return; }
+                dialogs.Add(dialog);
                 T Of<T>(string Name) => (T)dialog.GetType().GetField(Name, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(dialog);
                 Of<CustomGrid>("CtrlGridUser").GridMain.Row = 0;
                 Of<Button>("BtnInsert").PerformClick();
@@ -329,6 +331,8 @@ namespace Erp.Tests
                     Assert.Single(boxes);
                     Rows(data, "DELETE FROM Sys_JobTriggerUsers");
                     Rows(data, "DELETE FROM SysJobTriggerUser");
+                    // A dialog shown modally is not disposed by its closing; left to the finalizer, its grid stops the run at its end.
+                    dialogs.ForEach(d => d.Dispose());
                     form.Close();
                     main.PrepareForClose();
                 }
