@@ -417,11 +417,11 @@ namespace Erp.Tests
                         Ui.Click(form, "btnBaseSave");
                         Assert.Contains("7|بررسی نهایی", Rows(data, "SELECT ProccessId, ProccessflowDesc FROM AutoProccessFlow"));
                         Ui.Click(form, "btnBaseDelete");
-                        Assert.Equal(new[] { "7|ارجاع", "8|دیگر" }, Rows(data, "SELECT ProccessId, ProccessflowDesc FROM AutoProccessFlow ORDER BY ProccessflowId"));
+                        Assert.Equal(new[] { "7|ارجاع", "8|دیگر" }, Rows(data, "SELECT ProccessId, ProccessflowDesc FROM AutoProccessFlow WHERE ProccessId IN (7, 8) ORDER BY ProccessflowId"));
                         Assert.Single(boxes);
                         form.Close();
                     }
-                    finally { Rows(data, "DELETE FROM AutoProccessFlow"); }
+                    finally { Rows(data, "DELETE FROM AutoProccessFlow WHERE ProccessId IN (7, 8)"); }
                     main.PrepareForClose();
                 }
             }
@@ -914,17 +914,22 @@ namespace Erp.Tests
                 {
                     Form form = Ui.Open(main, "Main.frmPerson", 660, "Main.dll");
                     Assert.True(form != null, string.Join("; ", boxes));
-                    ((CustomGrid)Ui.All(form).First(c => c.Name == "MainGrid")).GridMain.Row = 0;
+                    Assert.True(((CustomGrid)Ui.All(form).First(c => c.Name == "MainGrid")).selectRow("PersonId", 1));
+                    string[] before = Rows(data, "SELECT ContactID FROM ComContact");
                     Ui.Click(form, "cmdCompContact");
                     var contact = Application.OpenForms.OfType<BelmeTra.frmComContact>().Single();
                     // The person's own contact is current (a second one is not started from here): its phone edited and saved.
                     Type(contact, "txtPhone", "02177777777");
                     Ui.Click(contact, "btnBaseSave");
-                    Assert.Equal(new[] { "1|1|02177777777", "2|1|02188000001" }, Rows(data, "SELECT ContactID, PersonID, Phone FROM ComContact ORDER BY ContactID"));
+                    Assert.Equal(new[] { "02177777777" }, Rows(data, "SELECT Phone FROM ComContact WHERE PersonID = 1 AND DependentID IS NULL"));
+                    Assert.Equal(before, Rows(data, "SELECT ContactID FROM ComContact"));
                     Ui.Click(contact, "cmdDependentPerson");
                     dependents.Dispose();
                     Assert.Contains("1|رضا کریمی", Rows(data, "SELECT PersonID, PersonName FROM ComPersonDependent"));
                     Assert.Empty(boxes);
+                    // The seeded contact and dependents stand again for the other tests.
+                    Rows(data, "UPDATE ComContact SET Phone = N'02188000000' WHERE ContactID = 1");
+                    Rows(data, "DELETE FROM ComPersonDependent WHERE PersonName = N'رضا کریمی'");
                     contact.Close();
                     form.Close();
                     main.PrepareForClose();
