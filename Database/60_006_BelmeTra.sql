@@ -206,7 +206,8 @@ GO
 CREATE TABLE dbo.AccTafsiliType (
     TafsiliTypeID int NOT NULL PRIMARY KEY,
     TafsiliTypeDesc nvarchar(200) NOT NULL,
-    IsPerson bit NOT NULL DEFAULT 0
+    IsPerson bit NOT NULL DEFAULT 0,
+    TafsiliKindId tinyint NULL
 )
 GO
 INSERT INTO dbo.AccTafsiliType (TafsiliTypeID, TafsiliTypeDesc, IsPerson) VALUES (1, N'اشخاص', 1)
@@ -297,4 +298,12 @@ GO
 INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategoryId) VALUES (680, N'Belmetra.frmAccVoucherGroup', N'BelmeTra.dll', N'گروه های شرح سند', 6)
 GO
 INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 680, 1, 1, 1, 1, 1, 1)
+GO
+INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategoryId) VALUES (660, N'Main.frmPerson', N'Main.dll', N'اشخاص', 6)
+GO
+INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 660, 1, 1, 1, 1, 1, 1)
+GO
+INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategoryId) VALUES (661, N'BelmeTra.frmTafsiliAccount', N'BelmeTra.dll', N'حساب های بانکی تفصیلی', 6)
+GO
+INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 661, 1, 1, 1, 1, 1, 1)
 GO

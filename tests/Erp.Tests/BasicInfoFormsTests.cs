@@ -294,9 +294,11 @@ namespace Erp.Tests
         {
             var boxes = new List<string>();
             string[] added = null;
+            var dialogs = new List<Form>();
             Timer answer = Ui.Answer(f => Ui.IsMessageBox(f) || f.GetType() == typeof(Form) || f is Main.FrmUserAlarmSettingUsers, f =>
             {
                 if (!(f is Main.FrmUserAlarmSettingUsers dialog)) { boxes.Add(Ui.Text(f)); Ui.All(f).OfType<Button>().First().PerformClick(); return; }
+                dialogs.Add(dialog);
                 T Of<T>(string Name) => (T)dialog.GetType().GetField(Name, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(dialog);
                 Of<CustomGrid>("CtrlGridUser").GridMain.Row = 0;
                 Of<Button>("BtnInsert").PerformClick();
@@ -329,6 +331,8 @@ namespace Erp.Tests
                     Assert.Single(boxes);
                     Rows(data, "DELETE FROM Sys_JobTriggerUsers");
                     Rows(data, "DELETE FROM SysJobTriggerUser");
+                    // A dialog shown modally is not disposed by its closing; left to the finalizer, its grid stops the run at its end.
+                    dialogs.ForEach(d => d.Dispose());
                     form.Close();
                     main.PrepareForClose();
                 }
@@ -1006,6 +1010,134 @@ namespace Erp.Tests
                         Rows(data, "DELETE FROM ComAccVoucherGroup");
                         Rows(data, "DELETE FROM AccAccount WHERE AccountFullCode = N'110101'");
                     }
+                    main.PrepareForClose();
+                }
+            }
+            finally { answer.Stop(); }
+        }
+
+        [Fact]
+        public void PersonSaves() => Job("Main.frmPerson", 660, "PersonCompnay", "PersonFName",
+            new[] { ("PersonNationalCode", "حسن"), ("PersonFatherName", "کریمی"), ("BarCodeCtr", "1003") },
+            Saved("SELECT PersonCode, PersonFName, PersonLName FROM PersonCompnay", "1003|حسن|کریمی"));
+    
+        [Fact]
+        public void PersonsContactAndDependentSave()
+        {
+            var boxes = new List<string>();
+            Form dependents = null;
+            Timer answer = Ui.Answer(f => Ui.IsMessageBox(f) || f.GetType() == typeof(Form) || f is BelmeTra.frmDependentPerson, f =>
+            {
+                if (f is BelmeTra.frmDependentPerson)
+                {
+                    dependents = f;
+                    // The dependents' dialog that the contact form opens: a dependent typed and saved for the person.
+                    Ui.Click(f, "btnBaseNew");
+                    Type(f, "txtperson", "رضا کریمی");
+                    Ui.Click(f, "btnBaseSave");
+                    f.Close();
+                    return;
+                }
+                boxes.Add(Ui.Text(f));
+                Button first = Ui.All(f).OfType<Button>().FirstOrDefault();
+                if (first != null) first.PerformClick(); else f.Close();
+            });
+            try
+            {
+                using (var main = Ui.Main(out TData data, boxes))
+                {
+                    Form form = Ui.Open(main, "Main.frmPerson", 660, "Main.dll");
+                    Assert.True(form != null, string.Join("; ", boxes));
+                    Assert.True(((CustomGrid)Ui.All(form).First(c => c.Name == "MainGrid")).selectRow("PersonId", 1));
+                    string[] before = Rows(data, "SELECT ContactID FROM ComContact");
+                    Ui.Click(form, "cmdCompContact");
+                    var contact = Application.OpenForms.OfType<BelmeTra.frmComContact>().Single();
+                    // The person's own contact is current (a second one is not started from here): its phone edited and saved.
+                    Type(contact, "txtPhone", "02177777777");
+                    Ui.Click(contact, "btnBaseSave");
+                    Assert.Equal(new[] { "02177777777" }, Rows(data, "SELECT Phone FROM ComContact WHERE PersonID = 1 AND DependentID IS NULL"));
+                    Assert.Equal(before, Rows(data, "SELECT ContactID FROM ComContact"));
+                    Ui.Click(contact, "cmdDependentPerson");
+                    dependents.Dispose();
+                    Assert.Contains("1|رضا کریمی", Rows(data, "SELECT PersonID, PersonName FROM ComPersonDependent"));
+                    Assert.Empty(boxes);
+                    // The seeded contact and dependents stand again for the other tests.
+                    Rows(data, "UPDATE ComContact SET Phone = N'02188000000' WHERE ContactID = 1");
+                    Rows(data, "DELETE FROM ComPersonDependent WHERE PersonName = N'رضا کریمی'");
+                    contact.Close();
+                    form.Close();
+                    main.PrepareForClose();
+                }
+            }
+            finally { answer.Stop(); }
+        }
+    
+        [Fact]
+        public void PersonOfAnExistingNationalCodeIsRefused()
+        {
+            var boxes = new List<string>();
+            Form asked = null;
+            Timer answer = Ui.Answer(f => Ui.IsMessageBox(f) || f.GetType() == typeof(Form) || f is Main.FrmPersonDuplicate, f =>
+            {
+                if (f is Main.FrmPersonDuplicate)
+                {
+                    // The persons of that national code and father name are shown; the user does not go on.
+                    asked = f;
+                    ((Button)Ui.All(f).First(c => c.Name == "btnNo")).PerformClick();
+                    return;
+                }
+                boxes.Add(Ui.Text(f));
+                Button first = Ui.All(f).OfType<Button>().FirstOrDefault();
+                if (first != null) first.PerformClick(); else f.Close();
+            });
+            try
+            {
+                using (var main = Ui.Main(out TData data, boxes))
+                {
+                    Form form = Ui.Open(main, "Main.frmPerson", 660, "Main.dll");
+                    Assert.True(form != null, string.Join("; ", boxes));
+                    string[] before = Rows(data, "SELECT * FROM PersonCompnay");
+                    Ui.Click(form, "btnBaseNew");
+                    Type(form, "PersonNationalCode", "0012345678");
+                    Type(form, "PersonFatherName", "محمد");
+                    Ui.Click(form, "btnBaseSave");
+                    Assert.NotNull(asked);
+                    asked.Dispose();
+                    Assert.Equal(before, Rows(data, "SELECT * FROM PersonCompnay"));
+                    Assert.Empty(boxes);
+                    Ui.Click(form, "btnBaseCancel");
+                    form.Close();
+                    main.PrepareForClose();
+                }
+            }
+            finally { answer.Stop(); }
+        }
+    
+        [Fact]
+        public void TafsiliBankAccountSavesUnderItsTafsili()
+        {
+            var boxes = new List<string>();
+            Timer answer = Ui.Boxes(boxes);
+            try
+            {
+                using (var main = Ui.Main(out TData data, boxes))
+                {
+                    var form = (Form)main.Do_Show("BelmeTra.dll", "", "", 661, false, null, null, null, true, false, new object[] { data, 7 });
+                    Application.DoEvents();
+                    Assert.True(form != null, string.Join("; ", boxes));
+                    Ui.Click(form, "btnBaseNew");
+                    Type(form, "AccountCode", "0202020202");
+                    Type(form, "AccountHolder", "شرکت نمونه");
+                    Ui.Click(form, "btnBaseSave");
+                    Assert.True(boxes.Count == 0, string.Join("; ", boxes));
+                    Assert.Equal(new[] { "7|0202020202|شرکت نمونه" }, Rows(data, "SELECT TafsiliId, AccountCode, AccountHolder FROM AccTafsiliAccount"));
+                    Type(form, "AccountCode", "0303030303");
+                    Ui.Click(form, "btnBaseSave");
+                    Assert.Equal(new[] { "0303030303" }, Rows(data, "SELECT AccountCode FROM AccTafsiliAccount"));
+                    Ui.Click(form, "btnBaseDelete");
+                    Assert.Empty(Rows(data, "SELECT * FROM AccTafsiliAccount"));
+                    Assert.Single(boxes);
+                    form.Close();
                     main.PrepareForClose();
                 }
             }

@@ -3,10 +3,13 @@ using System.Data;
 
 namespace BaseOperationClass.Accounting
 {
-    /// <summary>The kinds of tafsili (table AccTafsiliType): persons, banks, ...; IsPerson marks those a person or company is of.</summary>
+    /// <summary>
+    /// The kinds of tafsili (table AccTafsiliType): persons, banks, ...; IsPerson marks those a person or company is of,
+    /// TafsiliKindId (0 a company, 1 a person, 2 another) how the persons' form lays out one of it, PersonTypeId its id as a person's type.
+    /// </summary>
     public class AccTafsiliType : TBaseOperation
     {
-        public FieldInfo TafsiliTypeID, TafsiliTypeDesc, IsPerson;
+        public FieldInfo TafsiliTypeID, TafsiliTypeDesc, IsPerson, TafsiliKindId, PersonTypeId;
 
         public AccTafsiliType(MHMiddle.TMiddleLayer MiddleLayer) : base(MiddleLayer)
         {
@@ -14,6 +17,8 @@ namespace BaseOperationClass.Accounting
             TafsiliTypeID = AddField("TafsiliTypeID", typeof(int));
             TafsiliTypeDesc = AddField("TafsiliTypeDesc", typeof(string));
             IsPerson = AddField("IsPerson", typeof(bool));
+            TafsiliKindId = AddField("TafsiliKindId", typeof(byte));
+            PersonTypeId = AddExpressionField("PersonTypeId", "AccTafsiliType.TafsiliTypeID", typeof(int));
         }
 
         /// <summary>The kinds of tafsili that a person or company is of.</summary>
