@@ -33,6 +33,8 @@ namespace BaseF2
         protected bool _iseditbutton = false;
         protected bool _IsShowOneId = false;
         protected int _KeyId;
+        /// <summary>The filter's name for the one record _KeyId that the form shows (the key field's).</summary>
+        protected string _keyFieldNameEgain = "OneIDforshow";
         /// <summary>A new record is made ready again as soon as one is saved.</summary>
         protected bool IsFastMode;
 

@@ -38,3 +38,13 @@ namespace GQOOdiNWI3ii8am6UP
         }
     }
 }
+
+namespace AutoF
+{
+    internal static class RuntimeInitializer
+    {
+        public static void Initialize()
+        {
+        }
+    }
+}

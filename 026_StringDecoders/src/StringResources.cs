@@ -24,3 +24,15 @@ namespace StringResources
         }
     }
 }
+
+// frmDispatchCost (namespace AutoF) names its decoder without a namespace.
+namespace AutoF
+{
+    internal static class StringDecoder
+    {
+        public static string Decode(int number)
+        {
+            return StringResources.Placeholder.Of(number);
+        }
+    }
+}
