@@ -152,6 +152,44 @@ CREATE TABLE dbo.AutoDispatchRequest (
     DispatchResultId int NULL
 )
 GO
+CREATE TABLE dbo.AutoRequestOutState (
+    RequestId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    StaffId int NULL,
+    StaffTypeId int NULL,
+    CompanyId int NULL,
+    FromDate nvarchar(10) NULL
+)
+GO
+CREATE TABLE dbo.AutoDispatchResult (
+    DispatchResultId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    RequestId int NULL,
+    StaffId int NULL,
+    DispatchDate nvarchar(10) NULL,
+    InTime nvarchar(10) NULL,
+    OutTime nvarchar(10) NULL,
+    ResultDesc nvarchar(max) NULL,
+    NextSessionWork nvarchar(max) NULL,
+    TransferCost decimal(18, 2) NULL,
+    EstablishmentHeaderId int NULL,
+    UserId int NULL
+)
+GO
+CREATE TABLE dbo.AutoDispatchResultCost (
+    DispatchResultCostId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    DispatchResultId int NULL,
+    CostDesc nvarchar(400) NULL,
+    InsureCost decimal(18, 2) NULL,
+    PlaceId int NULL
+)
+GO
+INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategoryId) VALUES (222, N'AutoF.frmDispatchResult', N'AutoF.dll', N'نتیجه اعزام کارشناس', 2)
+GO
+INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 222, 1, 1, 1, 1, 1, 1)
+GO
+INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategoryId) VALUES (223, N'AutoF.frmDPResultCostRep', N'AutoF.dll', N'گزارش هزینه', 2)
+GO
+INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 223, 1, 1, 1, 1, 1, 1)
+GO
 INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategoryId) VALUES (211, N'AutoF.frmRepDispatch', N'AutoF.dll', N'گزارش درخواست ها', 2)
 GO
 INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 211, 1, 1, 1, 1, 1, 1)

@@ -853,7 +853,7 @@ namespace AutoF
             this.CPage1.TabStop = true;
             this.CPage1.Text = "اطلاعات";
             this.UIButton1.Image = AutoF.Properties.Resources.bullet_star;
-            this.UIButton1.ImageHorizontalAlignment = (ImageHorizontalAlignment) 1;
+            this.UIButton1.ImageHorizontalAlignment = (Janus.Windows.EditControls.ImageHorizontalAlignment) 1;
             this.UIButton1.Location = new Point(20, 3);
             this.UIButton1.Name = "UIButton1";
             this.UIButton1.Size = new Size(21, 0x15);

@@ -879,5 +879,71 @@ namespace Erp.Tests
             }
             finally { answer.Stop(); }
         }
+
+        [Fact]
+        public void DispatchResultRefusedWithoutItsExpertSavedWithItsCostsEditedAndDeleted()
+        {
+            var boxes = new List<string>();
+            Timer answer = Ui.Boxes(boxes);
+            try
+            {
+                using (var main = Ui.Main(out TData data, boxes))
+                {
+                    Rows(data, "DELETE FROM AutoDispatchResult; DELETE FROM AutoDispatchResultCost; DELETE FROM StfStaff; INSERT INTO StfStaff (StaffCode, PersonID) VALUES (N'S1', 2)");
+                    string staff = Rows(data, "SELECT StaffID FROM StfStaff")[0];
+                    var form = (AutoF.frmDispatchResult)Ui.Open(main, "AutoF.frmDispatchResult", 222, "AutoF.dll");
+                    Assert.Empty(boxes);
+                    Ui.Click(form, "btnBaseNew");
+                    Ui.Type(form, "CustomEditDispatchDate", "1403/02/10");
+                    Ui.Type(form, "UIEditResultDesc", "installed");
+                    Ui.Click(form, "btnBaseSave");
+                    Assert.Empty(Rows(data, "SELECT * FROM AutoDispatchResult"));
+                    Assert.Contains("کارشناس", Assert.Single(boxes));
+
+                    ((SearchBox)Ui.All(form).First(c => c.Name == "CustomEditProcessDesc")).KeyValue = int.Parse(staff);
+                    // The cost lines as the cost dialog hands them on.
+                    form._DTDetail = new DataTable();
+                    form._DTDetail.Columns.Add("CostDesc", typeof(string));
+                    form._DTDetail.Columns.Add("InsureCost", typeof(decimal));
+                    form._DTDetail.Rows.Add("taxi", 150m);
+                    Ui.Click(form, "btnBaseSave");
+                    Assert.Equal(new[] { "1403/02/10|installed|" + staff + "|1" }, Rows(data, "SELECT DispatchDate, ResultDesc, StaffId, UserId FROM AutoDispatchResult"));
+                    Assert.Equal(new[] { "taxi|150" }, Rows(data, "SELECT CostDesc, CAST(InsureCost AS int) FROM AutoDispatchResultCost"));
+                    Ui.Type(form, "UIEditResultDesc", "trained");
+                    Ui.Click(form, "btnBaseSave");
+                    Assert.Equal(new[] { "trained" }, Rows(data, "SELECT ResultDesc FROM AutoDispatchResult"));
+                    Ui.Click(form, "btnBaseDelete");
+                    Assert.Empty(Rows(data, "SELECT * FROM AutoDispatchResult"));
+                    Assert.Empty(Rows(data, "SELECT * FROM AutoDispatchResultCost"));
+                    Assert.Equal(2, boxes.Count);
+                    Rows(data, "DELETE FROM StfStaff");
+                    form.Dispose();
+                    main.PrepareForClose();
+                }
+            }
+            finally { answer.Stop(); }
+        }
+
+        [Fact]
+        public void DispatchCostReportShowsEveryUsersResults()
+        {
+            var boxes = new List<string>();
+            Timer answer = Ui.Boxes(boxes);
+            try
+            {
+                using (var main = Ui.Main(out TData data, boxes))
+                {
+                    Rows(data, "DELETE FROM AutoDispatchResult; INSERT INTO AutoDispatchResult (DispatchDate, ResultDesc, TransferCost, UserId) VALUES (N'1403/02/10', N'installed', 150, 1), (N'1403/02/11', N'trained', 0, 2)");
+                    Form form = Ui.Open(main, "AutoF.frmDPResultCostRep", 223, "AutoF.dll");
+                    Assert.Empty(boxes);
+                    var grid = (CustomGrid)Ui.All(form).First(c => c.Name == "CustomGrid1");
+                    Assert.Equal(new[] { "installed", "trained" }, Enumerable.Range(0, grid.GridMain.RowCount).Select(i => (string)grid.GridMain.GetRow(i).Cells["ResultDesc"].Value).ToArray());
+                    Rows(data, "DELETE FROM AutoDispatchResult");
+                    form.Dispose();
+                    main.PrepareForClose();
+                }
+            }
+            finally { answer.Stop(); }
+        }
     }
 }
