@@ -945,5 +945,26 @@ namespace Erp.Tests
             }
             finally { answer.Stop(); }
         }
+
+        [Fact]
+        public void EnrollmentOpensWithItsFields()
+        {
+            var boxes = new List<string>();
+            Timer answer = Ui.Boxes(boxes);
+            try
+            {
+                using (var main = Ui.Main(out TData data, boxes))
+                {
+                    Form form = Ui.Open(main, "AutoF.Frn", 224, "AutoF.dll");
+                    Assert.Equal("Frn", form.GetType().Name);
+                    Assert.True(form.Visible);
+                    Assert.Empty(boxes);
+                    Assert.Equal("", Ui.All(form).First(c => c.Name == "cgName").Text);
+                    form.Dispose();
+                    main.PrepareForClose();
+                }
+            }
+            finally { answer.Stop(); }
+        }
     }
 }
