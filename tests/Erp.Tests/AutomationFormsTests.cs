@@ -889,8 +889,8 @@ namespace Erp.Tests
             {
                 using (var main = Ui.Main(out TData data, boxes))
                 {
-                    Rows(data, "DELETE FROM AutoDispatchResult; DELETE FROM AutoDispatchResultCost; DELETE FROM StfStaff; INSERT INTO StfStaff (StaffCode, PersonID) VALUES (N'S1', 2)");
-                    string staff = Rows(data, "SELECT StaffID FROM StfStaff")[0];
+                    Rows(data, "DELETE FROM AutoDispatchResult; DELETE FROM AutoDispatchResultCost; INSERT INTO StfStaff (StaffCode, PersonID) VALUES (N'DR1', 2)");
+                    string staff = Rows(data, "SELECT StaffID FROM StfStaff WHERE StaffCode = N'DR1'")[0];
                     var form = (AutoF.frmDispatchResult)Ui.Open(main, "AutoF.frmDispatchResult", 222, "AutoF.dll");
                     Assert.Empty(boxes);
                     Ui.Click(form, "btnBaseNew");
@@ -916,7 +916,7 @@ namespace Erp.Tests
                     Assert.Empty(Rows(data, "SELECT * FROM AutoDispatchResult"));
                     Assert.Empty(Rows(data, "SELECT * FROM AutoDispatchResultCost"));
                     Assert.Equal(2, boxes.Count);
-                    Rows(data, "DELETE FROM StfStaff");
+                    Rows(data, "DELETE FROM StfStaff WHERE StaffCode = N'DR1'");
                     form.Dispose();
                     main.PrepareForClose();
                 }
