@@ -442,3 +442,40 @@ INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategory
 GO
 INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 260, 1, 1, 1, 1, 1, 1)
 GO
+-- The message (SMS) sending jobs (FrmRalbetoJob), and the server's agent job that sends them
+-- hourly: its id, its state and whether it is enabled, which the procedures below report and set.
+CREATE TABLE dbo.SysRalbetoJobs (
+    RALBETO_JOB_CODE int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    RALBETO_TEMPLATE_CODE int NULL,
+    RalbetoText nvarchar(500) NULL,
+    Is_Enable bit NULL
+)
+GO
+CREATE TABLE dbo.ReplJobStatus (
+    ReplicationAgentId int NOT NULL PRIMARY KEY,
+    JobStatus nvarchar(50) NULL,
+    Is_enable bit NULL
+)
+GO
+INSERT INTO dbo.ReplJobStatus (ReplicationAgentId, JobStatus, Is_enable) VALUES (1, N'Idle', 0)
+GO
+CREATE PROCEDURE dbo.msdb_ManagenentSp_repl_jobstatus
+AS
+SELECT ReplicationAgentId, JobStatus, Is_enable FROM dbo.ReplJobStatus
+GO
+CREATE PROCEDURE ralbeto_StartJob.spName @jobId int, @status nvarchar(50)
+AS
+UPDATE dbo.ReplJobStatus SET JobStatus = @status, Is_enable = 1 WHERE ReplicationAgentId = @jobId
+GO
+CREATE PROCEDURE ralbeto_StopJob.spName @jobId nvarchar(50), @status nvarchar(50)
+AS
+UPDATE dbo.ReplJobStatus SET JobStatus = N'Idle', Is_enable = CASE WHEN @status = N'True' THEN 1 ELSE 0 END
+GO
+INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategoryId) VALUES (247, N'AutoF.FrmRalbetoJob', N'AutoF.dll', N'مدیریت ارسال پیامک', 2)
+GO
+INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 247, 1, 1, 1, 1, 1, 1)
+GO
+INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategoryId) VALUES (248, N'AutoF.FrmCaptureImage', N'AutoF.dll', N'تصاویر دوربین', 2)
+GO
+INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 248, 1, 1, 1, 1, 1, 1)
+GO

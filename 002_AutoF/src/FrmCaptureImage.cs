@@ -13,6 +13,7 @@ using Janus.Windows.EditControls;
 using Janus.Windows.UI;
 using Janus.Windows.UI.CommandBars;
 using Janus.Windows.UI.Dock;
+using BorderStyle = System.Windows.Forms.BorderStyle;
 
 namespace AutoF
 {

@@ -879,5 +879,83 @@ namespace Erp.Tests
             }
             finally { answer.Stop(); }
         }
+
+        [Fact]
+        public void RalbetoJobTurnsAJobOnAndTheSendingAgentOnAndOffAndRefusesNoAgent()
+        {
+            var boxes = new List<string>();
+            Timer answer = Ui.Boxes(boxes);
+            try
+            {
+                using (var main = Ui.Main(out TData data, boxes))
+                {
+                    Rows(data, "DELETE FROM SysRalbetoJobs; INSERT INTO SysRalbetoJobs (RALBETO_TEMPLATE_CODE, RalbetoText, Is_Enable) VALUES (3, N'birthday', 0); UPDATE ReplJobStatus SET JobStatus = N'Idle', Is_enable = 0");
+                    Form form = Ui.Open(main, "AutoF.FrmRalbetoJob", 247, "AutoF.dll");
+                    Control Named(string name) => Ui.All(form).First(c => c.Name == name);
+                    Assert.Empty(boxes);
+                    Assert.Equal("ارسال پیامک ها: خاموش", Named("Lbl_MainLoglog8").Text);
+                    Assert.Equal("1", Named("CEdtRalbetoJobId").Text);
+                    Assert.False(Named("UICmd_Suspend").Enabled);
+
+                    // A click on the job's enable cell turns the job on.
+                    DataGridView view = Ui.All(Named("Grid")).OfType<DataGridView>().First();
+                    int column = view.Columns.Cast<DataGridViewColumn>().First(c => (c.Tag as Janus.Windows.GridEX.GridEXColumn)?.DataMember == "Is_Enable").Index;
+                    view.CurrentCell = view[column, 0];
+                    System.Drawing.Rectangle cell = view.GetCellDisplayRectangle(column, 0, false);
+                    typeof(Control).GetMethod("OnMouseDown", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(view, new object[] { new MouseEventArgs(MouseButtons.Left, 1, cell.X + 3, cell.Y + 3, 0) });
+                    Assert.Equal(new[] { "birthday|True" }, Rows(data, "SELECT RalbetoText, Is_Enable FROM SysRalbetoJobs"));
+
+                    // No agent under an empty id: refused, and sending stays off.
+                    Named("CEdtRalbetoJobId").Text = "";
+                    ((Button)Named("UICmd_Resume")).PerformClick();
+                    Assert.Single(boxes);
+                    Assert.Equal("ارسال پیامک ها: خاموش", Named("Lbl_MainLoglog8").Text);
+                    Named("CEdtRalbetoJobId").Text = "1";
+                    ((Button)Named("UICmd_Resume")).PerformClick();
+                    Assert.Equal("ارسال پیامک ها: روشن", Named("Lbl_MainLoglog8").Text);
+                    Assert.True(Named("UICmd_Suspend").Enabled);
+                    ((Button)Named("UICmd_Suspend")).PerformClick();
+                    Assert.Equal("ارسال پیامک ها: خاموش", Named("Lbl_MainLoglog8").Text);
+                    Assert.Equal(new[] { "1|Idle|False" }, Rows(data, "SELECT * FROM ReplJobStatus"));
+                    Assert.Equal(3, boxes.Count);
+                    Rows(data, "DELETE FROM SysRalbetoJobs");
+                    main.PrepareForClose();
+                }
+            }
+            finally { answer.Stop(); }
+        }
+
+        /// <summary>The camera's window, as the camera's own program leaves it open: its captures in CapturedImages.</summary>
+        class FrmFilmBack : Form
+        {
+            public static List<System.Drawing.Image> CapturedImages;
+        }
+
+        [Fact]
+        public void CaptureImageHandsOnTheTickedCameraImagesAsPng()
+        {
+            var boxes = new List<string>();
+            Timer answer = Ui.Boxes(boxes);
+            try
+            {
+                using (var main = Ui.Main(out TData data, boxes))
+                using (var camera = new FrmFilmBack { Name = "FrmFilmBack" })
+                {
+                    FrmFilmBack.CapturedImages = new List<System.Drawing.Image> { new System.Drawing.Bitmap(4, 4), new System.Drawing.Bitmap(8, 8) };
+                    camera.Show();
+                    var form = (AutoF.FrmCaptureImage)Ui.Open(main, "AutoF.FrmCaptureImage", 248, "AutoF.dll");
+                    Assert.Empty(boxes);
+                    List<CheckBox> ticks = Ui.All(form).OfType<CheckBox>().ToList();
+                    Assert.Equal(2, ticks.Count);
+                    ticks[1].Checked = true;
+                    ((Button)Ui.All(form).First(c => c.Name == "UIButton1")).PerformClick();
+                    byte[] png = Assert.Single(form.ReturnVal);
+                    using (var image = System.Drawing.Image.FromStream(new System.IO.MemoryStream(png)))
+                        Assert.Equal(8, image.Width);
+                    main.PrepareForClose();
+                }
+            }
+            finally { answer.Stop(); }
+        }
     }
 }
