@@ -904,6 +904,16 @@ namespace Erp.Tests
                     System.Drawing.Rectangle cell = view.GetCellDisplayRectangle(column, 0, false);
                     typeof(Control).GetMethod("OnMouseDown", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(view, new object[] { new MouseEventArgs(MouseButtons.Left, 1, cell.X + 3, cell.Y + 3, 0) });
                     Assert.Equal(new[] { "birthday|True" }, Rows(data, "SELECT RalbetoText, Is_Enable FROM SysRalbetoJobs"));
+                    // The job text's button opens its templates, offering the items of the job's own template code.
+                    Rows(data, "INSERT INTO SysRalbetoItem (FormID, FieldName, Caption) VALUES (2470003, N'Name', N'name')");
+                    column = view.Columns.Cast<DataGridViewColumn>().First(c => (c.Tag as Janus.Windows.GridEX.GridEXColumn)?.DataMember == "RalbetoText").Index;
+                    cell = view.GetCellDisplayRectangle(column, 0, false);
+                    typeof(DataGridView).GetMethod("OnCellMouseClick", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(view, new object[] { new DataGridViewCellMouseEventArgs(column, 0, view.RightToLeft == RightToLeft.Yes ? 5 : cell.Width - 10, 5, new MouseEventArgs(MouseButtons.Left, 1, 0, 0, 0)) });
+                    Application.DoEvents();
+                    Form templates = Application.OpenForms.OfType<BaseF2.frmRalbetoTemplate>().Single();
+                    Assert.Equal("name", ((ComboBox)Ui.All(templates).First(c => c.Name == "cmbRalbetoItem")).Text);
+                    templates.Dispose();
+                    Rows(data, "DELETE FROM SysRalbetoItem WHERE FormID = 2470003");
 
                     // No agent under an empty id: refused, and sending stays off.
                     Named("CEdtRalbetoJobId").Text = "";
