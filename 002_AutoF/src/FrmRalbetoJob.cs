@@ -132,7 +132,7 @@ namespace AutoF
                 // ExecSp returning null is taken as failure and shows message 106001. Any non-null
                 // result shows 106002 and reloads the status.
                 if (sysValue.ExecSp(FData.SessionId, "ralbeto_StartJob", "spName",
-                        new System.Collections.Generic.List<string> { "@jobId", "@status" },
+                        new System.Collections.Generic.List<string> { "jobId", "status" },
                         new System.Collections.Generic.List<string> { CEdtRalbetoJobId.Text, "In progress" }, null) == null)
 
                 {
@@ -154,7 +154,7 @@ namespace AutoF
             using (SysValue sysValue = new SysValue(FData.MiddleLayer))
             {
                 if (sysValue.ExecSp(FData.SessionId, "ralbeto_StopJob", "spName",
-                        new System.Collections.Generic.List<string> { "@jobId", "@status" },
+                        new System.Collections.Generic.List<string> { "jobId", "status" },
                         new System.Collections.Generic.List<string> { "", false.ToString() }, null) == null)
 
                 {

@@ -219,9 +219,8 @@ namespace OBTERO
                 // least as many items as ParamsName. A null value is sent as DBNull.
                 for (int i = 0; i <= ParamsName.Count - 1; i++)
                 {
-                    // IndexOf uses the exact name, so names must include the "@" prefix that the
-                    // discovered parameters carry.
-                    if ((index = command.Parameters.IndexOf(ParamsName[i])) >= 0)
+                    // The discovered parameters carry the "@" prefix; callers name them with or without it.
+                    if ((index = command.Parameters.IndexOf(ParamsName[i])) >= 0 || (index = command.Parameters.IndexOf("@" + ParamsName[i])) >= 0)
                     {
                         if (ParamsValue[i] == null)
                             command.Parameters[index].Value = DBNull.Value;
