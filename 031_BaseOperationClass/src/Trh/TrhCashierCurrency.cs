@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Linq;
+using Types;
 
 namespace BaseOperationClass.Trh
 {
@@ -34,10 +35,12 @@ namespace BaseOperationClass.Trh
             get { return FMiddleLayer.Sessions.GetAllSessions().Last().SessionId; }
         }
 
-        /// <summary>The currencies of CashierID AOwnerId (all when empty), narrowed by MethodInfo; only the active ones when ActiveOnly.</summary>
-        public DataTable ShowWithCurrency_Form(long SessionId, string AOwnerId, TMethodInfo MethodInfo, bool a1, bool ActiveOnly)
+        /// <summary>Every currency, with what cashier AOwnerId (CashierID; 0 for a new cashier) holds of it: ticked (HasCurrency), cash, document and inactive, as MainTable.</summary>
+        public DataTable ShowWithCurrency_Form(long SessionId, string AOwnerId, TMethodInfo MethodInfo, bool a1, bool a2)
         {
-            return SelectRows(SessionId, MethodInfo, "(@x0 = '' or TrhCashierCurrency.CashierID = @x0)" + (ActiveOnly ? " and isnull(TrhCashierCurrency.InActive, 0) = 0" : ""), AOwnerId ?? "");
+            DataTable dt = OpenQuery(SessionId, "select D.CashierCurrencyID, C.CurrencyID, C.CurrencyDesc, cast(isnull(D.HasCurrency, 0) as bit) as HasCurrency, cast(D.IsCash as bit) as IsCash, cast(D.IsDocument as bit) as IsDocument, cast(D.InActive as bit) as InActive from ComCurrency C left join TrhCashierCurrency D on (D.CurrencyID = C.CurrencyID and D.CashierID = @p0)", AOwnerId.ToInt(0));
+            if (dt != null) FMainTable = dt;
+            return dt;
         }
 
         /// <summary>The active rows, as a search box of the other side of a posting asks with its filter text.</summary>
