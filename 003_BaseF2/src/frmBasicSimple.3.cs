@@ -93,7 +93,7 @@ namespace BaseF2
                 return false;
             FOperationClass.FillControlOnChangeRecord = true;
             FEnterControl = false;
-            DataRow row = MainGrid.GetCurrentRow(false);
+            DataRow row = GetMainGrid().GetCurrentRow(false);
             if (row != null) FOperationClass.SetCurrentRecord(row);
             FOperationClass.ResumeBinding();
             FEnterControl = false;
@@ -203,12 +203,12 @@ namespace BaseF2
         /// <summary>Makes the grid row of the record with key Key the current one.</summary>
         protected void LocateRecord(int Key)
         {
-            DataTable dt = MainGrid.gridMain.DataSource as DataTable;
+            DataTable dt = GetMainGrid().gridMain.DataSource as DataTable;
             if (dt == null || !dt.Columns.Contains(FOperationClass.KeyFieldName)) return;
             for (int i = 0; i < dt.Rows.Count; i++)
                 if (Convert.ToInt32(dt.Rows[i][FOperationClass.KeyFieldName]) == Key)
                 {
-                    MainGrid.gridMain.Row = i;
+                    GetMainGrid().gridMain.Row = i;
                     SetBrowseMode(true);
                     return;
                 }
