@@ -204,3 +204,33 @@ INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategory
 GO
 INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 2413, 1, 1, 1, 1, 1, 1)
 GO
+-- The cash boxes and their cashiers (BaseOperationClass.Trh.TrhCash, TrhCashier); a cashier's currencies are TrhCashierCurrency's rows.
+CREATE TABLE dbo.TrhCash (
+    CashId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    PersianTitle nvarchar(200) NULL,
+    UserName nvarchar(200) NULL,
+    AccountId1 int NULL,
+    AccountId2 int NULL,
+    AccountId3 int NULL,
+    AccountId4 int NULL,
+    AccountId5 int NULL,
+    IsMainCash bit NULL,
+    IsCashSale bit NULL,
+    IsCashPurchase bit NULL,
+    IsCashReceive bit NULL,
+    IsCashPayment bit NULL
+)
+GO
+CREATE TABLE dbo.TrhCashier (
+    CashierID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    CashId int NULL,
+    PersonId int NULL,
+    StartDate nvarchar(10) NULL,
+    EndDate nvarchar(10) NULL,
+    IsPersonal bit NULL
+)
+GO
+INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategoryId) VALUES (2414, N'LansaRia.frmCash', N'LansaRia.dll', N'صندوق', 24)
+GO
+INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 2414, 1, 1, 1, 1, 1, 1)
+GO

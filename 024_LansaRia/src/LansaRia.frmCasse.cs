@@ -18,6 +18,7 @@ namespace LansaRia
     using Types;
     using CustomControls;
     using TMethodInfo = BaseOperationClass.TBaseOperation.TMethodInfo;
+    using Common = CustomControls.Common;
 
     public class frmCash : frmBasicSimple
     {
@@ -53,6 +54,45 @@ namespace LansaRia
         private CustomMaskEdit meEndDate;
         private CustomMaskEdit meStartDate;
         private SearchBox sbWorkUnit;
+
+        public frmCash(DataApp.TData AData)
+            : base(AData)
+        {
+            this.InitializeComponent();
+            this.cash = new TrhCash(this.FData.MiddleLayer);
+            this.accAccount = new AccAccount(this.FData.MiddleLayer);
+            this.cashier = new TrhCashier(this.FData.MiddleLayer);
+            this.personCompany = new PersonCompnay(this.FData.MiddleLayer);
+            this.cashierCurrency = new TrhCashierCurrency(this.FData.MiddleLayer);
+            this.FOperationClass = this.cash;
+            this.cash.AddRealation(this.cash.PersianTitle, this.edtPersianTitle, this.edtPersianTitle.LabelText);
+            this.cash.AddRealation(this.cash.UserName, this.edtUserName, this.edtUserName.LabelText);
+            this.cash.AddRealation(this.cash.IsMainCash, this.chkMainCash, this.chkMainCash.Text);
+            this.cash.AddRealation(this.cash.IsCashSale, this.rbCashSale, this.rbCashSale.Text);
+            this.cash.AddRealation(this.cash.IsCashPurchase, this.rbCashPurchase, this.rbCashPurchase.Text);
+            this.cash.AddRealation(this.cash.IsCashReceive, this.rbCashReceive, this.rbCashReceive.Text);
+            this.cash.AddRealation(this.cash.IsCashPayment, this.rbCashPayment, this.rbCashPayment.Text);
+            SearchBox[] accounts = { this.sbAccount1, this.sbAccount2, this.sbAccount3, this.sbAccount4, this.sbAccount5 };
+            BaseOperationClass.TBaseOperation.FieldInfo[] accountFields = { this.cash.AccountId1, this.cash.AccountId2, this.cash.AccountId3, this.cash.AccountId4, this.cash.AccountId5 };
+            BaseOperationClass.TBaseOperation.FieldInfo[] accountDescs = { this.cash.AccountDesc1, this.cash.AccountDesc2, this.cash.AccountDesc3, this.cash.AccountDesc4, this.cash.AccountDesc5 };
+            for (int i = 0; i < accounts.Length; i++)
+            {
+                this.cash.AddRealation(accountFields[i], accounts[i], "حساب " + (i + 1));
+                this.cash.AddRealation(accountDescs[i], accounts[i], "حساب " + (i + 1));
+                accounts[i].MethodGetData = Filter => this.accAccount.MoeenShow(this.FData.SessionId, null, this._SerachBoxPlaceInfo);
+                accounts[i].KeyFieldName = this.accAccount.KeyFieldName;
+                accounts[i].Desc1FieldName = this.accAccount.AccountDesc.GridFieldName;
+            }
+            this.cashier.AddRealation(this.cashier.PersonId, this.sbWorkUnit, "صندوقدار");
+            this.cashier.AddRealation(this.cashier.PersonDesc, this.sbWorkUnit, "صندوقدار");
+            this.sbWorkUnit.MethodGetData = Filter => this.personCompany.ShowPersonCompany(this.FData.SessionId);
+            this.sbWorkUnit.KeyFieldName = this.personCompany.KeyFieldName;
+            this.sbWorkUnit.Desc1FieldName = this.personCompany.PersonFullName.GridFieldName;
+            this.cashier.AddRealation(this.cashier.StartDate, this.meStartDate, this.meStartDate.LabelText);
+            this.cashier.AddRealation(this.cashier.EndDate, this.meEndDate, this.meEndDate.LabelText);
+            this.cashier.AddRealation(this.cashier.IsPersonal, this.chkPersonal, this.chkPersonal.Text);
+            this.sgCurrency.stringGrid.ChangedAnyValue += this.OnCurrencyValueChanged;
+        }
 
         private void OnCurrencyValueChanged(object sender, CustomControls.ChangedAnyValueEventArgs e)
         {
@@ -124,10 +164,10 @@ namespace LansaRia
 
         protected override bool SetNewMode(bool IsResetBinding)
         {
-            // Payment is checked before base.SetNewMode runs, so a new cash box starts with
-            // payment selected.
-            rbCashPayment.Checked = true;
             bool flag = base.SetNewMode(IsResetBinding);
+            // Payment is checked after base.SetNewMode has emptied the record, so a new cash box
+            // starts with payment selected.
+            rbCashPayment.Checked = true;
             if (flag && (this.tabMain.SelectedTab == this.tpCashiers))
             {
                 this.LoadCashierCurrencies(0);
@@ -319,6 +359,12 @@ namespace LansaRia
             bool flag = base.SaveChange();
             if (flag)
             {
+                if (this.tabMain.SelectedIndex == 1)
+                {
+                    // The saved cashier's currencies are read again, so its currency rows carry
+                    // their keys before the next edit.
+                    this.OnCashierRowChanged(this.grdCashier.GetCurrentRow(false));
+                }
                 // After a successful save both tabs are enabled again, undoing the lock set in
                 // FTextChanged.
                 this.EnableAllTabs();

@@ -550,5 +550,62 @@ namespace Erp.Tests
             Assert.Equal(2, rows);
             Assert.Equal("881", number);
         }
+
+        [Fact]
+        public void ACashBoxIsSavedOnItsAccountAndItsCashierWithTheCurrencyTickedButNotWithoutAnAccount()
+        {
+            DataTable cash = null, cashier = null, currencies = null, edited = null;
+            int refused = -1, left = -1;
+            List<string> boxes = WithForm(2414, "LansaRia.frmCash", (data, form) =>
+            {
+                try
+                {
+                    Ui.Type(form, "edtPersianTitle", "Main cash");
+                    Ui.Click(form, "btnBaseSave");
+                    refused = Query(data, "SELECT CashId FROM TrhCash").Rows.Count;
+                    Control<SearchBox>(form, "sbAccount1").KeyValue = Convert.ToInt32(Query(data, "SELECT max(AccountID) FROM AccAccount WHERE AccountCode = N'9903'").Rows[0][0]);
+                    Ui.Click(form, "btnBaseSave");
+                    cash = Query(data, "SELECT CashId, PersianTitle, IsCashPayment FROM TrhCash");
+                    Control<Janus.Windows.UI.Tab.UITab>(form, "tabMain").SelectedIndex = 1;
+                    Application.DoEvents();
+                    Control<SearchBox>(form, "sbWorkUnit").KeyValue = Convert.ToInt32(Query(data, "SELECT max(PersonId) FROM PersonCompnay WHERE PersonCode = N'C-1'").Rows[0][0]);
+                    Ui.Type(form, "meEndDate", "1405/12/29");
+                    var table = (DataTable)Control<StringGridEX>(form, "sgCurrency").stringGrid.DataSource;
+                    table.Rows.Cast<DataRow>().First(r => r["CurrencyDesc"].ToString() == "دلار")["HasCurrency"] = true;
+                    Ui.Click(form, "btnBaseSave");
+                    cashier = Query(data, "SELECT CashierID, CashId, EndDate FROM TrhCashier");
+                    currencies = Query(data, "SELECT C.CurrencyDesc, D.CashierCurrencyID FROM TrhCashierCurrency D JOIN ComCurrency C ON C.CurrencyID = D.CurrencyID JOIN TrhCashier R ON R.CashierID = D.CashierID");
+                    // The cashier edited: the rial ticked as well, the dollar's row keeping its key.
+                    var view = Ui.All(Control<StringGridEX>(form, "sgCurrency")).OfType<DataGridView>().First();
+                    int Index(string name) => view.Columns.Cast<DataGridViewColumn>().First(c => (c.Tag as Janus.Windows.GridEX.GridEXColumn)?.DataMember == name).Index;
+                    int column = Index("HasCurrency");
+                    int rial = Enumerable.Range(0, view.RowCount).First(r => Convert.ToString(view[Index("CurrencyDesc"), r].Value) == "ریال");
+                    view.CurrentCell = view[column, rial];
+                    view[column, rial].Value = true;
+                    Ui.Click(form, "btnBaseSave");
+                    edited = Query(data, "SELECT C.CurrencyDesc, D.CashierCurrencyID FROM TrhCashierCurrency D JOIN ComCurrency C ON C.CurrencyID = D.CurrencyID ORDER BY C.CurrencyDesc");
+                    Ui.Click(form, "btnBaseDelete");
+                    left = Query(data, "SELECT CashierID FROM TrhCashier").Rows.Count;
+                }
+                finally
+                {
+                    Query(data, "DELETE FROM TrhCashierCurrency; DELETE FROM TrhCashier; DELETE FROM TrhCash; DELETE FROM AccAccount WHERE AccountCode = N'9903'; DELETE FROM PersonCompnay WHERE PersonCode = N'C-1'");
+                }
+            }, "INSERT INTO AccAccount (AccountCode, AccountFullCode, AccountDesc, AccountLevel) VALUES (N'9903', N'1019903', N'cash', 3); INSERT INTO PersonCompnay (PersonCode, PersonFName, PersonLName) VALUES (N'C-1', N'Reza', N'Karimi')");
+            Assert.Equal(0, refused);
+            Assert.Equal(1, cash.Rows.Count);
+            Assert.Equal("Main cash", cash.Rows[0]["PersianTitle"]);
+            // A new cash box starts as a payment box.
+            Assert.True(Convert.ToBoolean(cash.Rows[0]["IsCashPayment"]));
+            Assert.Equal(1, cashier.Rows.Count);
+            Assert.Equal(cash.Rows[0]["CashId"].ToString(), cashier.Rows[0]["CashId"].ToString());
+            Assert.Equal("1405/12/29", cashier.Rows[0]["EndDate"]);
+            Assert.Equal(new[] { "دلار" }, currencies.Rows.Cast<DataRow>().Select(r => r[0].ToString()));
+            Assert.Equal(new[] { "دلار", "ریال" }, edited.Rows.Cast<DataRow>().Select(r => r[0].ToString()));
+            Assert.Equal(currencies.Rows[0][1].ToString(), edited.Rows[0][1].ToString());
+            Assert.Equal(0, left);
+            // The refusal and the question before the delete.
+            Assert.Equal(2, boxes.Count);
+        }
     }
 }
