@@ -485,7 +485,11 @@ namespace CustomControls
             if (RowAndCellValidating != null)
                 RowAndCellValidating(this, validating);
             if (!validating.Cancel && RowAndCellValidated != null)
+            {
                 RowAndCellValidated(this, new RowAndCellValidatedEventArgs { ColIndex = validating.ColIndex, RowIndex = validating.RowIndex, Type = validating.Type });
+                // The edited cell commits its record at once (the grid updates cell by cell): the record's update follows.
+                RowAndCellValidated(this, new RowAndCellValidatedEventArgs { ColIndex = validating.ColIndex, RowIndex = validating.RowIndex, Type = RowAndCellValidaEventArgs.eType.Update });
+            }
         }
         #endregion
     }

@@ -12,6 +12,8 @@ namespace BaseOperationClass.Common
         public ComVoucherType(MHMiddle.TMiddleLayer MiddleLayer) : base(MiddleLayer)
         {
             SetMainTable("ComVoucherType", 0, "VoucherTypeID");
+            // The select names the voucher type VhC too, as frmVoucherTypeDetection filters it.
+            FromClause = "ComVoucherType left join ComVoucherType VhC on (VhC.VoucherTypeID = ComVoucherType.VoucherTypeID)";
             VoucherTypeID = AddField("VoucherTypeID", typeof(int));
             CustomText = AddField("CustomText", typeof(string));
             StateID = AddField("StateID", typeof(int));
