@@ -307,3 +307,13 @@ INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategory
 GO
 INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 661, 1, 1, 1, 1, 1, 1)
 GO
+-- The voucher types whose goods are checked by detection rules: frmVoucherTypeDetection lists those of
+-- TifSpecialID 1, 2 or 8, the kinds that frmGoodsExitInfo names its inventory, sale and buy vouchers by.
+ALTER TABLE dbo.ComVoucherType ADD TifSpecialID int NULL
+GO
+UPDATE dbo.ComVoucherType SET TifSpecialID = 8 WHERE VoucherTypeID = 819
+GO
+INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategoryId) VALUES (636, N'BelmeTra.frmVoucherTypeDetection', N'BelmeTra.dll', N'تشخیص انواع سند', 6)
+GO
+INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 636, 1, 1, 1, 1, 1, 1)
+GO

@@ -1143,5 +1143,51 @@ namespace Erp.Tests
             }
             finally { answer.Stop(); }
         }
+
+        // The goods and voucher-type forms (p006d).
+
+        /// <summary>The value that a user picks in column Column of row Row of a grid, as its cell's editor pushes it.</summary>
+        static void Pick(CustomGrid grid, int Row, string Column, object Value)
+        {
+            DataGridView view = Ui.All(grid).OfType<DataGridView>().First();
+            DataGridViewColumn column = view.Columns.Cast<DataGridViewColumn>().First(c => (c.Tag as Janus.Windows.GridEX.GridEXColumn)?.DataMember == Column);
+            view.CurrentCell = view[column.Index, Row];
+            view[column.Index, Row].Value = Value;
+            Application.DoEvents();
+        }
+
+        [Fact]
+        public void VoucherTypeDetectionRuleChangesAndGoes()
+        {
+            var boxes = new List<string>();
+            Timer answer = Ui.Boxes(boxes);
+            try
+            {
+                using (var main = Ui.Main(out TData data, boxes))
+                {
+                    Rows(data, "INSERT INTO CommonInfo (CommonCode, CommonDesc, CommonTypeId, InActive) VALUES (N'2', N'سریال کالا', 3, 0)");
+                    Rows(data, "INSERT INTO SysVoucherTypeDetection (VoucherTypeId, DetectionTypeId) SELECT 819, CommonId FROM CommonInfo WHERE CommonTypeId = 3 ORDER BY CommonCode");
+                    try
+                    {
+                        Form form = Ui.Open(main, "BelmeTra.frmVoucherTypeDetection", 636, "BelmeTra.dll");
+                        Assert.True(form != null, string.Join("; ", boxes));
+                        var types = (CustomGrid)Ui.All(form).First(c => c.Name == "grdVoucherType");
+                        Assert.Equal(new[] { "819" }, Enumerable.Range(0, types.GridMain.RowCount).Select(r => System.Convert.ToString(types.GridMain.GetRow(r).Cells["VoucherTypeID"].Value)));
+                        var rules = (CustomGrid)Ui.All(form).First(c => c.Name == "grdDetection");
+                        Assert.Equal("سریال کالا", rules.GridMain.GetRow(1).Cells["DetectionTypeDesc"].Value);
+                        // The second rule cleared goes; the first one's kind changed to the second's.
+                        Pick(rules, 1, "DetectionTypeDesc", System.DBNull.Value);
+                        Assert.Equal(new[] { "819|1" }, Rows(data, "SELECT d.VoucherTypeId, c.CommonCode FROM SysVoucherTypeDetection d JOIN CommonInfo c ON c.CommonId = d.DetectionTypeId"));
+                        Pick(rules, 0, "DetectionTypeDesc", "سریال کالا");
+                        Assert.Equal(new[] { "819|2" }, Rows(data, "SELECT d.VoucherTypeId, c.CommonCode FROM SysVoucherTypeDetection d JOIN CommonInfo c ON c.CommonId = d.DetectionTypeId"));
+                        Assert.Empty(boxes);
+                        form.Close();
+                    }
+                    finally { Rows(data, "DELETE FROM SysVoucherTypeDetection; DELETE FROM CommonInfo WHERE CommonTypeId = 3 AND CommonCode = N'2'"); }
+                    main.PrepareForClose();
+                }
+            }
+            finally { answer.Stop(); }
+        }
     }
 }

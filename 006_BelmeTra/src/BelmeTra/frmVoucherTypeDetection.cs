@@ -67,7 +67,7 @@ namespace BelmeTra
         {
             Janus.Windows.GridEX.GridEXValueListItemCollection lstVoucher = new Janus.Windows.GridEX.GridEXValueListItemCollection();
             CommonInfo oLookUpInfo = new CommonInfo(FData.MiddleLayer, CommonInfo.TCommonType.cVoucherDetectionType);
-            DataRow rowNew = oLookUpInfo.MainShow(FData.SessionId, null);
+            DataTable rowNew = oLookUpInfo.MainShow(FData.SessionId, null);
             // A null row means the lookup returned nothing. In that case the existing combo column
             // and id list are left as they are and an error is shown.
             if (rowNew != null)
