@@ -9,6 +9,8 @@ namespace BaseOperationClass.Common
     {
         public ComGoods(MHMiddle.TMiddleLayer MiddleLayer) : base(MiddleLayer)
         {
+            // The goods are named tbl too, with IsActive the opposite of Inactive, as frmDetectionGoods filters them.
+            FromClause += " left join (select ServiceGoodsId, case when Inactive = 1 then 0 else 1 end as IsActive from ServiceGoods) tbl on (tbl.ServiceGoodsId = ServiceGoods.ServiceGoodsId)";
         }
 
         /// <summary>The goods that stock StockId does not hold yet (ComStockGoods).</summary>
