@@ -45,11 +45,40 @@ CREATE TABLE dbo.InvProductSharingCost (
 )
 GO
 
+-- A goods exit: its vehicle by the voucher's SerialNo, or its bill of lading under an inventory, sale or buy voucher or line (frmGoodsExitInfo).
 CREATE TABLE dbo.InvGoodsExitInfo (
     GoodsExitInfoId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
-    SerialNo int NOT NULL,
+    SerialNo int NULL,
     PlaqueNo nvarchar(50) NULL,
-    ChassiNo nvarchar(50) NULL
+    ChassiNo nvarchar(50) NULL,
+    ArriveTime nvarchar(10) NULL,
+    BarDate nvarchar(10) NULL,
+    BarName nvarchar(200) NULL,
+    BarNumber int NULL,
+    CantinerNumber nvarchar(50) NULL,
+    CarNumber nvarchar(50) NULL,
+    DeliverPerson nvarchar(200) NULL,
+    DocumentNumber int NULL,
+    DriverName nvarchar(200) NULL,
+    EmptyWeigth int NULL,
+    ExitDate nvarchar(10) NULL,
+    ExitNumber int NULL,
+    ExitTime nvarchar(10) NULL,
+    FinanceNumber int NULL,
+    Fullweight int NULL,
+    PureWeight int NULL,
+    ReciverName nvarchar(200) NULL,
+    ReciverUnit nvarchar(200) NULL,
+    SendingAddress nvarchar(500) NULL,
+    DetailDesc nvarchar(500) NULL,
+    DeliverPlaceId int NULL,
+    InvHeaderId int NULL,
+    InvDetailId int NULL,
+    SaleHeaderId int NULL,
+    SaleDetailId int NULL,
+    BuyHeaderId int NULL,
+    BuyDetailId int NULL,
+    BaseHeaderId int NULL
 )
 GO
 

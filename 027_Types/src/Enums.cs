@@ -90,4 +90,14 @@ namespace Types
         Accept,
         WaitAccept
     }
+
+    /// <summary>The kind of edit control that a field is bound to (TBaseOperation.AddRealation): a date, a text, a whole number, a search box's key or its description.</summary>
+    public enum FormControlType
+    {
+        cbDateEdit,
+        cbCustomEdit,
+        cbInt,
+        eNumericSearch,
+        eDescSearch
+    }
 }

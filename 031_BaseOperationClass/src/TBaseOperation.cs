@@ -182,6 +182,12 @@ namespace BaseOperationClass
             AddRealation(Field, Control);
         }
 
+        /// <summary>Binds Field to Control, an edit of kind Type (a search box's key first, then its description).</summary>
+        public void AddRealation(FieldInfo Field, Control Control, Types.FormControlType Type)
+        {
+            AddRealation(Field, Control);
+        }
+
         public void AddRealation(FieldInfo Field, Control Control, string Caption)
         {
             AddRealation(Field, null, Control, Caption);
