@@ -317,3 +317,18 @@ INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategory
 GO
 INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 636, 1, 1, 1, 1, 1, 1)
 GO
+-- The detection items that goods can ask for on their vouchers (frmDetectionGoods links them to the goods).
+CREATE TABLE dbo.InvDetectionSetup (
+    InvDetectionSetupID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    ColTitle nvarchar(200) NOT NULL,
+    ColDataTypeDesc nvarchar(50) NULL,
+    ShowPriority int NULL,
+    IsActive bit NOT NULL DEFAULT 1
+)
+GO
+INSERT INTO dbo.InvDetectionSetup (ColTitle, ColDataTypeDesc, ShowPriority, IsActive) VALUES (N'شماره سریال', N'متن', 1, 1)
+GO
+INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategoryId) VALUES (637, N'BelmeTra.frmDetectionGoods', N'BelmeTra.dll', N'مشخصه های ردیابی کالا', 6)
+GO
+INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 637, 1, 1, 1, 1, 1, 1)
+GO

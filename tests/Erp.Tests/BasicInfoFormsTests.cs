@@ -1189,5 +1189,38 @@ namespace Erp.Tests
             }
             finally { answer.Stop(); }
         }
+        [Fact]
+        public void GoodsDetectionItemLinksAndUnlinks()
+        {
+            var boxes = new List<string>();
+            Timer answer = Ui.Boxes(boxes);
+            try
+            {
+                using (var main = Ui.Main(out TData data, boxes))
+                {
+                    Form form = Ui.Open(main, "BelmeTra.frmDetectionGoods", 637, "BelmeTra.dll");
+                    Assert.True(form != null, string.Join("; ", boxes));
+                    CustomGrid Grid(string name) => (CustomGrid)Ui.All(form).First(c => c.Name == name);
+                    Assert.Equal(Rows(data, "SELECT ServiceGoodsId FROM ServiceGoods WHERE Inactive = 0").Length, Grid("GridTop").GridMain.RowCount);
+                    string goods = System.Convert.ToString(Grid("GridTop").GetCurrentRow()["ServiceGoodsId"]);
+                    Assert.Equal("شماره سریال", Grid("GridRigth").GridMain.GetRow(0).Cells["ColTitle"].Value);
+                    // The item linked to the current goods moves to the left list; unlinked, it comes back.
+                    ((Button)Ui.All(form).First(c => c.Name == "btnMultiToLeft")).PerformClick();
+                    Application.DoEvents();
+                    Assert.Equal(new[] { goods + "|1" }, Rows(data, "SELECT GoodsId, DetectionSetupId FROM ComDetectionGoods"));
+                    Assert.Equal(1, Grid("GridLeft").GridMain.RowCount);
+                    Assert.Equal(0, Grid("GridRigth").GridMain.RowCount);
+                    ((Button)Ui.All(form).First(c => c.Name == "btnMultiToRigth")).PerformClick();
+                    Application.DoEvents();
+                    Assert.Empty(Rows(data, "SELECT * FROM ComDetectionGoods"));
+                    Assert.Equal(1, Grid("GridRigth").GridMain.RowCount);
+                    Assert.Empty(boxes);
+                    form.Close();
+                    main.PrepareForClose();
+                }
+            }
+            finally { answer.Stop(); }
+        }
+
     }
 }

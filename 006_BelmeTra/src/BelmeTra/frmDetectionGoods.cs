@@ -36,6 +36,13 @@ namespace BelmeTra
             TransferCaption();
         }
 
+        /// <summary>The captions that the designer leaves as the controls' names: the form's and the empty-value box's.</summary>
+        void TransferCaption()
+        {
+            Text = "مشخصه های ردیابی کالا";
+            chkAllowNull.Text = "مقدار خالی مجاز است";
+        }
+
         void GridService_CurrentRowChanged(DataRow CurrentRow)
         {
             GridTopCurrentRowChanged(CurrentRow);

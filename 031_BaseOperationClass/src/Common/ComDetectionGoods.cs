@@ -23,5 +23,11 @@ namespace BaseOperationClass.Common
         {
             return SelectRows(SessionId, null);
         }
+
+        /// <summary>The detection items of goods GoodsId.</summary>
+        public DataTable MainShow(long SessionId, int GoodsId)
+        {
+            return SelectRows(SessionId, null, "ComDetectionGoods.GoodsId = @x0", GoodsId);
+        }
     }
 }
