@@ -332,3 +332,15 @@ INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategory
 GO
 INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 637, 1, 1, 1, 1, 1, 1)
 GO
+-- The places goods are delivered to (a goods exit's, frmGoodsExitInfo).
+CREATE TABLE dbo.InvDeliverPlace (
+    DeliverPlaceId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    DeliverPlaceDesc nvarchar(200) NOT NULL
+)
+GO
+INSERT INTO dbo.InvDeliverPlace (DeliverPlaceDesc) VALUES (N'انبار مرکزی')
+GO
+INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategoryId) VALUES (638, N'BelmeTra.frmGoodsExitInfo', N'BelmeTra.dll', N'اطلاعات خروج کالا', 6)
+GO
+INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 638, 1, 1, 1, 1, 1, 1)
+GO

@@ -1189,6 +1189,7 @@ namespace Erp.Tests
             }
             finally { answer.Stop(); }
         }
+
         [Fact]
         public void GoodsDetectionItemLinksAndUnlinks()
         {
@@ -1222,5 +1223,40 @@ namespace Erp.Tests
             finally { answer.Stop(); }
         }
 
+        [Fact]
+        public void GoodsExitSavesUnderItsInventoryVoucher()
+        {
+            var boxes = new List<string>();
+            Timer answer = Ui.Boxes(boxes);
+            try
+            {
+                using (var main = Ui.Main(out TData data, boxes))
+                {
+                    // Opened for inventory voucher (system 2) 5 as a voucher form opens it; another voucher's exit is not listed.
+                    Rows(data, "INSERT INTO InvGoodsExitInfo (DriverName, SaleHeaderId) VALUES (N'رضا', 5)");
+                    var form = (Form)main.Do_Show("BelmeTra.dll", "", "", 638, false, null, null, null, true, false, new object[] { data, 2, 5, false, "کالای نمونه", 5 });
+                    Application.DoEvents();
+                    Assert.True(form != null, string.Join("; ", boxes));
+                    Assert.Equal(0, ((CustomGrid)Ui.All(form).First(c => c.Name == "MainGrid")).GridMain.RowCount);
+                    Ui.Click(form, "btnBaseNew");
+                    Type(form, "edDriverName", "علی");
+                    Type(form, "edFullWeight", "12500");
+                    Type(form, "edEmptyWeigth", "4300");
+                    Ui.Click(form, "btnBaseSave");
+                    Assert.True(boxes.Count == 0, string.Join("; ", boxes));
+                    Assert.Contains("علی|12500|4300|8200|5|5", Rows(data, "SELECT DriverName, Fullweight, EmptyWeigth, PureWeight, InvHeaderId, BaseHeaderId FROM InvGoodsExitInfo"));
+                    Type(form, "edDriverName", "علی9");
+                    Ui.Click(form, "btnBaseSave");
+                    Assert.Contains("علی9", Rows(data, "SELECT DriverName FROM InvGoodsExitInfo"));
+                    Ui.Click(form, "btnBaseDelete");
+                    Assert.Equal(new[] { "رضا" }, Rows(data, "SELECT DriverName FROM InvGoodsExitInfo"));
+                    Assert.Single(boxes);
+                    Rows(data, "DELETE FROM InvGoodsExitInfo");
+                    form.Close();
+                    main.PrepareForClose();
+                }
+            }
+            finally { answer.Stop(); }
+        }
     }
 }

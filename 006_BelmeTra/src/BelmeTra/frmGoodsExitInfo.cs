@@ -4,14 +4,11 @@ using System.Data;
 using System.Windows.Forms;
 using BaseOperationClass;
 using BaseOperationClass.Inv;
-using BaseOperationClass.Core;
 using BaseF2;
 using Types;
 using CustomControls;
 using DataApp;
-using BaseOperationClass.PersonF;
 using BaseOperationClass.Sale;
-using MHMiddleLayer;
 using Janus.Windows.GridEX;
 using Janus.Windows.UI.CommandBars;
 using Janus.Windows.GridEX.EditControls;
@@ -110,9 +107,9 @@ namespace BelmeTra
             // other id adds no manual filter.
             if (FSystemId == 2)
                 if (FForDetailVoucher)
-                    _Filter.Filters.AddManualFilters(DetailFullNames.SaleDetailTDetailId, FInvHeaderId);
+                    _Filter.Filters.AddManualFilters(DetailFullNames.InvDetailTDetailId, FInvHeaderId);
                 else
-                    _Filter.Filters.AddManualFilters(DetailFullNames.SaleHeaderTDetailId, FInvHeaderId);
+                    _Filter.Filters.AddManualFilters(DetailFullNames.InvHeaderTDetailId, FInvHeaderId);
             else if (FSystemId == 8)
                 if (FForDetailVoucher)
                     _Filter.Filters.AddManualFilters(DetailFullNames.BuyDetailTDetailId, FInvHeaderId);
@@ -120,9 +117,9 @@ namespace BelmeTra
                     _Filter.Filters.AddManualFilters(DetailFullNames.BuyHeaderTDetailId, FInvHeaderId);
             else if (FSystemId == 1)
                 if (FForDetailVoucher)
-                    _Filter.Filters.AddManualFilters(DetailFullNames.InvDetailTDetailId, FInvHeaderId);
+                    _Filter.Filters.AddManualFilters(DetailFullNames.SaleDetailTDetailId, FInvHeaderId);
                 else
-                    _Filter.Filters.AddManualFilters(DetailFullNames.InvHeaderTDetailId, FInvHeaderId);
+                    _Filter.Filters.AddManualFilters(DetailFullNames.SaleHeaderTDetailId, FInvHeaderId);
             string _Msg = "";
             // The data is loaded lazily when the base form opens its main data. The grid is set up
             // only when MainShow returns data. A non-table result comes back as null.
