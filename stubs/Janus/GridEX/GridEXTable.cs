@@ -255,6 +255,7 @@ namespace Janus.Windows.GridEX
         public string Text { get; set; }
         public object Tag { get; set; }
         public int ImageIndex { get; set; } = -1;
+        public string ImageKey { get; set; }
         public override string ToString() => Text;
     }
 
@@ -262,6 +263,7 @@ namespace Janus.Windows.GridEX
     {
         public GridEXValueListItem Add(object value, string text) { var item = new GridEXValueListItem(value, text); Add(item); return item; }
         public GridEXValueListItem Add(object value, string text, int imageIndex) { var item = Add(value, text); item.ImageIndex = imageIndex; return item; }
+        public GridEXValueListItem Add(object value, string text, string imageKey) { var item = Add(value, text); item.ImageKey = imageKey; return item; }
         internal GridEXValueListItem FindByValue(object value) => this.FirstOrDefault(i => ConditionEvaluator.Compare(i.Value, value) == 0);
 
     }
