@@ -8,6 +8,7 @@ using BaseOperationClass.Common;
 using FieldInfo = BaseOperationClass.TBaseOperation.FieldInfo;
 using TMethodInfo = BaseOperationClass.TBaseOperation.TMethodInfo;
 using Types;
+using ResourceStrings;
 
 namespace BelmeTra
 {
