@@ -307,3 +307,44 @@ INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategory
 GO
 INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 661, 1, 1, 1, 1, 1, 1)
 GO
+-- The voucher types whose goods are checked by detection rules: frmVoucherTypeDetection lists those of
+-- TifSpecialID 1, 2 or 8, the kinds that frmGoodsExitInfo names its inventory, sale and buy vouchers by.
+ALTER TABLE dbo.ComVoucherType ADD TifSpecialID int NULL
+GO
+UPDATE dbo.ComVoucherType SET TifSpecialID = 8 WHERE VoucherTypeID = 819
+GO
+INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategoryId) VALUES (636, N'BelmeTra.frmVoucherTypeDetection', N'BelmeTra.dll', N'تشخیص انواع سند', 6)
+GO
+INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 636, 1, 1, 1, 1, 1, 1)
+GO
+-- The detection items that goods can ask for on their vouchers (frmDetectionGoods links them to the goods).
+CREATE TABLE dbo.InvDetectionSetup (
+    InvDetectionSetupID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    ColTitle nvarchar(200) NOT NULL,
+    ColDataTypeDesc nvarchar(50) NULL,
+    ShowPriority int NULL,
+    IsActive bit NOT NULL DEFAULT 1
+)
+GO
+INSERT INTO dbo.InvDetectionSetup (ColTitle, ColDataTypeDesc, ShowPriority, IsActive) VALUES (N'شماره سریال', N'متن', 1, 1)
+GO
+INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategoryId) VALUES (637, N'BelmeTra.frmDetectionGoods', N'BelmeTra.dll', N'مشخصه های ردیابی کالا', 6)
+GO
+INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 637, 1, 1, 1, 1, 1, 1)
+GO
+-- The places goods are delivered to (a goods exit's, frmGoodsExitInfo).
+CREATE TABLE dbo.InvDeliverPlace (
+    DeliverPlaceId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    DeliverPlaceDesc nvarchar(200) NOT NULL
+)
+GO
+INSERT INTO dbo.InvDeliverPlace (DeliverPlaceDesc) VALUES (N'انبار مرکزی')
+GO
+INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategoryId) VALUES (638, N'BelmeTra.frmGoodsExitInfo', N'BelmeTra.dll', N'اطلاعات خروج کالا', 6)
+GO
+INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 638, 1, 1, 1, 1, 1, 1)
+GO
+INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategoryId) VALUES (639, N'BelmeTra.frmVoucherTypeProperty', N'BelmeTra.dll', N'ویژگی های انواع سند', 6)
+GO
+INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 639, 1, 1, 1, 1, 1, 1)
+GO
