@@ -244,12 +244,24 @@ namespace BaseOperationClass
 
         private static readonly string[] SearchBoxMembers = { "KeyValue", "Desc1Value", "Desc2Value", "Desc3Value" };
 
-        /// <summary>The control's property that Name names (a relation's caption such as "KeyValue", "Desc1Value", "Text"), else the one its kind and Order give.</summary>
-        private static PropertyInfo ValueProperty(Control c, int Order, string Name = null)
+        /// <summary>The field of relation R when other fields are bound to its control too (a search box's key and descriptions), else null.</summary>
+        private FieldInfo BoxField(Relation R)
+        {
+            return FRelations.Count(x => x.Control == R.Control) > 1 ? R.Field : null;
+        }
+
+        /// <summary>
+        /// The control's property that Name names (a relation's caption such as "KeyValue", "Desc1Value", "Text"),
+        /// a search box's member whose field name (KeyFieldName, Desc1FieldName, Desc2FieldName) is Field's, else the one its kind and Order give.
+        /// </summary>
+        private static PropertyInfo ValueProperty(Control c, int Order, string Name = null, FieldInfo Field = null)
         {
             Type t = c.GetType();
             if (!string.IsNullOrEmpty(Name) && t.GetProperty(Name) != null)
                 return t.GetProperty(Name);
+            for (int i = 0; Field != null && i < 3; i++)
+                if (string.Equals(t.GetProperty(new[] { "KeyFieldName", "Desc1FieldName", "Desc2FieldName" }[i])?.GetValue(c, null) as string, Field.GridFieldName, StringComparison.OrdinalIgnoreCase))
+                    return t.GetProperty(SearchBoxMembers[i]);
             if (t.GetProperty("KeyValue") != null && Order < SearchBoxMembers.Length)
                 return t.GetProperty(SearchBoxMembers[Order]);
             if (c is CheckBox || t.GetProperty("Checked", typeof(bool)) != null) return t.GetProperty("Checked", typeof(bool));
@@ -261,7 +273,7 @@ namespace BaseOperationClass
             if (FFilling || !ReadFromControl) return;
             foreach (Relation r in FRelations.Where(x => x.Control == c))
             {
-                PropertyInfo p = ValueProperty(c, r.Order, r.Caption);
+                PropertyInfo p = ValueProperty(c, r.Order, r.Caption, BoxField(r));
                 if (p == null || !p.CanRead) continue;
                 object v = p.GetValue(c, null);
                 if (v is string s && s == "" && r.Field.DataType != typeof(string)) v = null;
@@ -278,7 +290,7 @@ namespace BaseOperationClass
                 foreach (Relation r in FRelations)
                 {
                     if (Only != null && r.Field != Only && r.DisplayField != Only) continue;
-                    PropertyInfo p = ValueProperty(r.Control, r.Order, r.Caption);
+                    PropertyInfo p = ValueProperty(r.Control, r.Order, r.Caption, BoxField(r));
                     if (p == null || !p.CanWrite) continue;
                     object v = (r.DisplayField ?? r.Field).Value;
                     if (v == DBNull.Value) v = null;
