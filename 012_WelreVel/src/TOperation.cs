@@ -561,7 +561,9 @@ namespace WelreVel
         {
             stUserUnit,
             stControlUnit,
-            stKernelUnit
+            stKernelUnit,
+            /// <summary>A record deleted from another form that points to it (the weighbridge slip's invoice).</summary>
+            EditPointer
         }
 
         /// <summary>

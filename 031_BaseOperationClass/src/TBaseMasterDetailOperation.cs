@@ -108,7 +108,7 @@ namespace BaseOperationClass
             return SelectRows(SessionId, MethodInfo, cond, Count);
         }
 
-        public DataTable MainShow(long SessionId, TMethodInfo MethodInfo, int VoucherStat, int UserId, PlaceInfo PlaceInfo)
+        public DataTable MainShow(long SessionId, TMethodInfo MethodInfo, int VoucherStat, int UserId, PlaceInfo PlaceInfo = null)
         {
             return MainShow(SessionId, MethodInfo, VoucherStat, UserId, 0, PlaceInfo);
         }
@@ -209,6 +209,12 @@ namespace BaseOperationClass
                 if (!FDetailOperation.MainDelete(SessionId)) { ErrorMessage = FDetailOperation.ErrorMessage; return false; }
             }
             return base.MainDelete(SessionId);
+        }
+
+        /// <summary>Deletes the header and its rows, as MainDelete, for Sender with the reason Desc.</summary>
+        public bool MainDelete(long SessionId, object Transaction, string Desc, WelreVel.TOperation.TSenderType Sender)
+        {
+            return MainDelete(SessionId);
         }
     }
 }
