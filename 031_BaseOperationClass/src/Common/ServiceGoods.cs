@@ -19,6 +19,8 @@ namespace BaseOperationClass.Common
             OtherInfo10, OtherInfo11, OtherInfo12, OtherInfo13, OtherInfo14, OtherInfo15, OtherInfo16, OtherInfo17, OtherInfo18;
         /// <summary>The group's code, and the goods' stock and remaining stock where a voucher's goods query returns them.</summary>
         public FieldInfo GroupCode, GoodsCount, RemainGoodsCount;
+        /// <summary>The goods' price and its second unit's ratio, under the names that the weighbridge slip reads.</summary>
+        public FieldInfo Price, SConvertFactor;
 
         public ServiceGoods(MHMiddle.TMiddleLayer MiddleLayer) : base(MiddleLayer)
         {
@@ -43,6 +45,7 @@ namespace BaseOperationClass.Common
             SecUnitTypeDesc = AddExpressionField("SecUnitTypeDesc", "ComUnitSec.SecUnitDesc", typeof(string));
             SecUnitDesc = AddExpressionField("SecUnitDesc", "ComUnitSec.SecUnitDesc", typeof(string));
             ChangeValue = AddExpressionField("ChangeValue", "ComUnitSec.ChangeValue", typeof(decimal));
+            SConvertFactor = AddExpressionField("SConvertFactor", "ComUnitSec.ChangeValue", typeof(decimal));
             BarCode = AddField("BarCode", typeof(string));
             IranCode = AddField("IranCode", typeof(string));
             TechnicalNumber = AddField("TechnicalNumber", typeof(string));
@@ -50,6 +53,8 @@ namespace BaseOperationClass.Common
             FirstWeight = AddField("FirstWeight", typeof(decimal));
             Volume = AddField("Volume", typeof(decimal));
             ServiceGoodsPrice = AddField("ServiceGoodsPrice", typeof(decimal));
+            Price = AddExpressionField("Price", "ServiceGoods.ServiceGoodsPrice", typeof(decimal));
+            Price.Visible = SConvertFactor.Visible = false;
             HasDetectionBuy = AddField("HasDetectionBuy", typeof(bool));
             HasDetectionInv = AddField("HasDetectionInv", typeof(bool));
             HasDetectionSale = AddField("HasDetectionSale", typeof(bool));
