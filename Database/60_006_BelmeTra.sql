@@ -307,3 +307,47 @@ INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategory
 GO
 INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 661, 1, 1, 1, 1, 1, 1)
 GO
+-- The weighbridge slips of goods bought and sold (FrmBaskol_Buy, FrmBaskol_Sell); BaskolType is the slip's voucher type.
+CREATE TABLE dbo.ComBaskol (
+    BaskolId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    BaskolType int NULL,
+    YearId int NULL,
+    VoucherNumber int NULL,
+    VoucherDate nvarchar(10) NULL,
+    Price decimal(18, 2) NULL,
+    BaskolDesc nvarchar(400) NULL,
+    StockID int NULL,
+    TafsiliId int NULL,
+    CarDriverId int NULL,
+    ServiceGoodsId int NULL,
+    EmptyW decimal(18, 2) NULL,
+    FullW decimal(18, 2) NULL,
+    PureW decimal(18, 2) NULL,
+    EmptyTime nvarchar(5) NULL,
+    FullTime nvarchar(5) NULL,
+    BarNameNumber nvarchar(50) NULL,
+    BarNameDate nvarchar(10) NULL,
+    BarNameEmptyW decimal(18, 2) NULL,
+    BarNameFullW decimal(18, 2) NULL,
+    BarNamePureW decimal(18, 2) NULL,
+    ReferNumber nvarchar(50) NULL,
+    SaleTypeId int NULL,
+    PaymentWayId int NULL,
+    FullW_H decimal(18, 2) NULL,
+    EmptyW_H decimal(18, 2) NULL,
+    InvVoucherNumber int NULL
+)
+GO
+-- The invoice saved for slip @BaskolID: the inventory voucher that the slip sent (AutoSenderVoucherId).
+CREATE PROCEDURE dbo.GetInvVoucherHeaderInfoForBaskol @BaskolID int
+AS
+SELECT H.VoucherHeaderId FROM dbo.InvVoucherHeader H JOIN dbo.ComBaskol B ON (B.BaskolId = @BaskolID AND H.AutoSenderVoucherTypeId = B.BaskolType AND H.AutoSenderVoucherId = CAST(B.BaskolId AS nvarchar(50)))
+GO
+INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategoryId) VALUES (681, N'BelmeTra.FrmBaskol_Buy', N'BelmeTra.dll', N'باسکول خرید', 6)
+GO
+INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 681, 1, 1, 1, 1, 1, 1)
+GO
+INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategoryId) VALUES (682, N'BelmeTra.FrmBaskol_Sell', N'BelmeTra.dll', N'باسکول فروش', 6)
+GO
+INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 682, 1, 1, 1, 1, 1, 1)
+GO

@@ -1143,5 +1143,97 @@ namespace Erp.Tests
             }
             finally { answer.Stop(); }
         }
+
+        /// <summary>
+        /// A weighbridge slip of goods bought (681): its goods and car chosen, the full weight typed and saved;
+        /// its empty weight typed and saved, the net weight between; weighed twice, it shows in the second view; then deleted.
+        /// A slip with no goods is refused.
+        /// </summary>
+        [Fact]
+        public void BuyWeighbridgeSlipWeighsTwiceAndRefusesNoGoods()
+        {
+            var boxes = new List<string>();
+            Timer answer = Ui.Boxes(boxes);
+            try
+            {
+                using (var main = Ui.Main(out TData data, boxes))
+                {
+                    Rows(data, "INSERT INTO SaleCarDriver (CarId, DriverId) VALUES (1, 1)");
+                    Form form = Ui.Open(main, "BelmeTra.FrmBaskol_Buy", 681, "BelmeTra.dll");
+                    Assert.True(form != null, string.Join("; ", boxes));
+                    Assert.Empty(boxes);
+                    Ui.Click(form, "btnBaseNew");
+                    var car = (SearchBox)Ui.All(form).First(c => c.Name == "sbCarDriver");
+                    car.RaiseSelected(car.MethodGetData(""));
+                    Type(form, "txtFullW", "12500");
+                    Ui.Click(form, "btnBaseSave");
+                    Assert.Single(boxes);
+                    Assert.Empty(Rows(data, "SELECT * FROM ComBaskol"));
+
+                    var goods = (SearchBox)Ui.All(form).First(c => c.Name == "sbGoods");
+                    goods.RaiseSelected(goods.MethodGetData("").Select("ServiceGoodsCode = '1001'").CopyToDataTable());
+                    Ui.Click(form, "btnBaseSave");
+                    Assert.True(boxes.Count == 1, string.Join("; ", boxes));
+                    Assert.Equal(new[] { "1001|1|1|1|12500.00||" }, Rows(data, "SELECT BaskolType, VoucherNumber, CarDriverId, ServiceGoodsId, FullW, EmptyW, PureW FROM ComBaskol"));
+
+                    Type(form, "txtEmptyW", "4300");
+                    Ui.Click(form, "btnBaseSave");
+                    Assert.True(boxes.Count == 1, string.Join("; ", boxes));
+                    Assert.Equal(new[] { "12500.00|4300.00|8200.00" }, Rows(data, "SELECT FullW, EmptyW, PureW FROM ComBaskol"));
+                    // Weighed twice, the slip leaves the first view (those waiting) for the second.
+                    var grid = (CustomGrid)Ui.All(form).First(c => c.Name == "MainGrid");
+                    Assert.Equal(0, grid.GridMain.RowCount);
+                    ((CustomRadioButton)Ui.All(form).First(c => c.Name == "rbShowMode1")).Checked = true;
+                    Application.DoEvents();
+                    Assert.Equal(1, grid.GridMain.RowCount);
+                    Ui.Click(form, "btnBaseDelete");
+                    Assert.True(boxes.Count == 2, string.Join("; ", boxes));
+                    Assert.Empty(Rows(data, "SELECT * FROM ComBaskol"));
+                    Rows(data, "DELETE FROM SaleCarDriver");
+                    form.Close();
+                    main.PrepareForClose();
+                }
+            }
+            finally { answer.Stop(); }
+        }
+
+        /// <summary>
+        /// A weighbridge slip of goods sold (682) is weighed empty first and full second; its price times the net
+        /// weight shows as its amount.
+        /// </summary>
+        [Fact]
+        public void SellWeighbridgeSlipWeighsEmptyFirstAndShowsItsAmount()
+        {
+            var boxes = new List<string>();
+            Timer answer = Ui.Boxes(boxes);
+            try
+            {
+                using (var main = Ui.Main(out TData data, boxes))
+                {
+                    Rows(data, "INSERT INTO SaleCarDriver (CarId, DriverId) VALUES (1, 1)");
+                    Form form = Ui.Open(main, "BelmeTra.FrmBaskol_Sell", 682, "BelmeTra.dll");
+                    Assert.True(form != null, string.Join("; ", boxes));
+                    Ui.Click(form, "btnBaseNew");
+                    Assert.False(Ui.All(form).First(c => c.Name == "txtFullW").Enabled);
+                    foreach (string name in new[] { "sbCarDriver", "sbGoods" })
+                    {
+                        var box = (SearchBox)Ui.All(form).First(c => c.Name == name);
+                        box.RaiseSelected(box.MethodGetData("").AsEnumerable().Take(1).CopyToDataTable());
+                    }
+                    Type(form, "txtEmptyW", "4300");
+                    Ui.Click(form, "btnBaseSave");
+                    Type(form, "txtFullW", "12500");
+                    Type(form, "txtPrice", "150");
+                    Assert.Equal("1230000", ((CustomEdit)Ui.All(form).First(c => c.Name == "txtMab")).Value);
+                    Ui.Click(form, "btnBaseSave");
+                    Assert.True(boxes.Count == 0, string.Join("; ", boxes));
+                    Assert.Equal(new[] { "4000|4300.00|12500.00|8200.00|150.00" }, Rows(data, "SELECT BaskolType, EmptyW, FullW, PureW, Price FROM ComBaskol"));
+                    Rows(data, "DELETE FROM ComBaskol; DELETE FROM SaleCarDriver");
+                    form.Close();
+                    main.PrepareForClose();
+                }
+            }
+            finally { answer.Stop(); }
+        }
     }
 }

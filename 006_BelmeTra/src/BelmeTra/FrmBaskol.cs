@@ -482,7 +482,7 @@ namespace BelmeTra
             else
             {
                 // The row is re-read so the grid shows the weighing without its invoice.
-                _Baskol.UpdateGridRows(_Baskol.BaskolId.Value.ToInt(), TOperation.TOperationType.Select, this.FData.SessionId, null);
+                _Baskol.UpdateGridRows(_Baskol.BaskolId.Value.ToInt(), TOperation.TOperationType.otSelect, this.FData.SessionId, null);
                 this.FData.MiddleLayer.MessageCenter.ShowMessage("فاکتور باطل شد.", true);
             }
 
