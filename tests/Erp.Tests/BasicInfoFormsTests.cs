@@ -1174,7 +1174,7 @@ namespace Erp.Tests
                     goods.RaiseSelected(goods.MethodGetData("").Select("ServiceGoodsCode = '1001'").CopyToDataTable());
                     Ui.Click(form, "btnBaseSave");
                     Assert.True(boxes.Count == 1, string.Join("; ", boxes));
-                    Assert.Equal(new[] { "1001|1|1|1|12500.00||" }, Rows(data, "SELECT BaskolType, VoucherNumber, CarDriverId, ServiceGoodsId, FullW, EmptyW, PureW FROM ComBaskol"));
+                    Assert.Equal(new[] { "1001|1|1|1|12500.00||" }, Rows(data, "SELECT B.BaskolType, B.VoucherNumber, D.CarId, B.ServiceGoodsId, B.FullW, B.EmptyW, B.PureW FROM ComBaskol B JOIN SaleCarDriver D ON D.CarDriverId = B.CarDriverId"));
 
                     Type(form, "txtEmptyW", "4300");
                     Ui.Click(form, "btnBaseSave");
