@@ -204,3 +204,21 @@ INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategory
 GO
 INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 2413, 1, 1, 1, 1, 1, 1)
 GO
+
+-- The orders of receipt and payment (BaseOperationClass.Trh.TrhRecPayOrder) and the cheques chosen for them (TrhRecPayDetail).
+CREATE TABLE dbo.TrhRecPayOrder (
+    RecPayOrderId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    VoucherNumber int NULL,
+    VoucherDate nvarchar(10) NULL,
+    VoucherTypeId int NULL,
+    VoucherDesc nvarchar(400) NULL,
+    Price decimal(18, 2) NULL
+)
+GO
+CREATE TABLE dbo.TrhRecPayDetail (
+    RecPayDetailId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    RecPayOrderId int NULL,
+    ChequeID int NULL,
+    DetailDesc nvarchar(400) NULL
+)
+GO

@@ -1,0 +1,35 @@
+using System.Data;
+
+namespace BaseOperationClass.Trh
+{
+    /// <summary>The orders of receipt and payment (table TrhRecPayOrder): a voucher type's order of an amount, which a treasury document carries out.</summary>
+    public class TrhRecPayOrder : TBaseOperation
+    {
+        public FieldInfo RecPayOrderId, VoucherNumber, VoucherDate, VoucherTypeId, VoucherDesc, Price;
+
+        public TrhRecPayOrder(MHMiddle.TMiddleLayer MiddleLayer) : base(MiddleLayer)
+        {
+            SetMainTable("TrhRecPayOrder", 0, "RecPayOrderId");
+            RecPayOrderId = AddField("RecPayOrderId", typeof(int));
+            VoucherNumber = AddField("VoucherNumber", typeof(int));
+            VoucherDate = AddField("VoucherDate", typeof(string));
+            VoucherTypeId = AddField("VoucherTypeId", typeof(int));
+            VoucherDesc = AddField("VoucherDesc", typeof(string));
+            Price = AddField("Price", typeof(decimal));
+        }
+
+        /// <summary>The orders of voucher type VoucherTypeId.</summary>
+        public DataTable SelectForVoucherType(long SessionId, int VoucherTypeId, PlaceInfo PlaceInfo)
+        {
+            return SelectRows(SessionId, null, "TrhRecPayOrder.VoucherTypeId = @x0", VoucherTypeId);
+        }
+    }
+
+    /// <summary>The payment orders.</summary>
+    public class TrhPayOrder : TrhRecPayOrder
+    {
+        public TrhPayOrder(MHMiddle.TMiddleLayer MiddleLayer) : base(MiddleLayer)
+        {
+        }
+    }
+}
