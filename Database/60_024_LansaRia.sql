@@ -14,7 +14,8 @@ CREATE TABLE dbo.TrhRpWayDesc (
     IsHeaderDesc bit NULL,
     Code nvarchar(50) NULL,
     Description nvarchar(400) NULL,
-    Description2 nvarchar(400) NULL
+    Description2 nvarchar(400) NULL,
+    PlaceId int NULL
 )
 GO
 
@@ -221,4 +222,11 @@ CREATE TABLE dbo.TrhRecPayDetail (
     ChequeID int NULL,
     DetailDesc nvarchar(400) NULL
 )
+GO
+-- The returned cheques' documents (frmReceiptReject): a received cheque returned to the cash box (66), which names its cashier.
+INSERT INTO dbo.ComVoucherType (VoucherTypeID, CustomText, SystemId, VoucherTypeDesc, VoucherIdentityId, Type2, AccMode, IsConsumeCenter) VALUES (66, N'برگشت چک به صندوق', 24, N'برگشت چک به صندوق', 6, 1, 0, 0)
+GO
+INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategoryId) VALUES (2421, N'LansaRia.frmReceiptReject', N'LansaRia.dll', N'سند برگشت چک', 24)
+GO
+INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 2421, 1, 1, 1, 1, 1, 1)
 GO

@@ -677,7 +677,7 @@ namespace LansaRia
 
             sbRpWayDesc.MethodGetData = (filter) =>
             {
-                return _RpWayDesc.MainShowSelect(FData.SessionId, _mi, false);
+                return _RpWayDesc.MainShowSelect(FData.SessionId, _mi);
             };
 
             sbRpWayDesc.SetDataGrid = _RpWayDesc.SetDataGrid1;
@@ -704,7 +704,7 @@ namespace LansaRia
 
             sbDetailDesc.MethodGetData = (filter) =>
             {
-                return _RpWayDesc.MainShowSelect(FData.SessionId, _mi, false);
+                return _RpWayDesc.MainShowSelect(FData.SessionId, _mi);
             };
 
             sbDetailDesc.SetDataGrid = _RpWayDesc.SetDataGrid1;
@@ -969,7 +969,7 @@ namespace LansaRia
 
                     }
                 }
-                else if (_formStat == eFormStat.Edit)
+                else if (_formStat == eFormStat.fsEdit)
                 {
                     ((DataTable)DetailGrid.stringGrid.DataSource).Rows[0][((TrhReceiptReject)_operationclass).Detail.DocPrice.GridFieldName] = e.SelectRow.Rows[0][((TrhRecPayOrder)_PayOrder).Price.GridFieldName];
                 }

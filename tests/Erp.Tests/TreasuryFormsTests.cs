@@ -550,5 +550,54 @@ namespace Erp.Tests
             Assert.Equal(2, rows);
             Assert.Equal("881", number);
         }
+
+        [Fact]
+        public void AReturnedChequesDocumentIsSavedEditedAndDeletedButNotWithoutItsCashier()
+        {
+            DataTable refused = null, saved = null, edited = null, deleted = null;
+            bool stayedNew = false;
+            List<string> boxes = WithForm(2421, "LansaRia.frmReceiptReject", (data, form) =>
+            {
+                try
+                {
+                    Ui.Click(form, Field<UICommand>(form, "btnNew").Key);
+                    Field<SearchBox>(form, "sbVoucherType").RaiseSelected(new BaseOperationClass.Common.ComVoucherType(data.MiddleLayer).SelectRows(data.SessionId, null, "ComVoucherType.VoucherTypeID = 66"));
+                    var rows = (DataTable)Field<StringGridEX>(form, "DetailGrid").stringGrid.DataSource;
+                    DataRow row = rows.NewRow();
+                    row["ChequeID"] = Query(data, "SELECT ChequeId FROM TrhDocumentCheque WHERE DocNum = N'7771'").Rows[0][0];
+                    row["DocNum"] = "7771";
+                    row["DocPrice"] = 900m;
+                    row["DetailDesc"] = "returned";
+                    rows.Rows.Add(row);
+                    Ui.Click(form, Field<UICommand>(form, "btnSave").Key);
+                    // Type 66 names its cashier: without one the document stays new and unsaved.
+                    refused = Query(data, "SELECT DocumentHeaderID FROM TrhDocumentHeader WHERE VoucherTypeID = 66");
+                    stayedNew = ((BaseF2.frmMasterDetail)form).FormStat == BaseF2.frmMasterDetail.eFormStat.fsNew;
+                    Field<SearchBox>(form, "sbCashierCurrency").RaiseSelected(new BaseOperationClass.Trh.TrhCashierCurrency(data.MiddleLayer).ShowForDocumentVoucher(data.SessionId, null));
+                    Ui.Click(form, Field<UICommand>(form, "btnSave").Key);
+                    saved = Query(data, "SELECT H.DocumentHeaderID, H.VoucherTypeID, H.ToCashierCurrencyID, D.ChequeID, D.DocPrice FROM TrhDocumentHeader H JOIN TrhDocumentDetail D ON D.DocumentHeaderID = H.DocumentHeaderID WHERE H.VoucherTypeID = 66");
+                    Ui.Type(form, "txtVoucherDesc", "sent back");
+                    Ui.Click(form, Field<UICommand>(form, "btnSave").Key);
+                    edited = Query(data, "SELECT VoucherDesc FROM TrhDocumentHeader WHERE VoucherTypeID = 66");
+                    // Chosen in the list and deleted once the user confirms.
+                    Ui.Click(form, Field<UICommand>(form, "btnRefresh").Key);
+                    Field<CustomGrid>(form, "GridTop").selectRow("DocumentHeaderID", Convert.ToInt32(saved.Rows[0]["DocumentHeaderID"]));
+                    Ui.Click(form, Field<UICommand>(form, "btnDelete").Key);
+                    deleted = Query(data, "SELECT DocumentHeaderID FROM TrhDocumentHeader WHERE VoucherTypeID = 66 AND isnull(IsDeleted, 0) = 0");
+                }
+                finally
+                {
+                    Query(data, "DELETE FROM TrhDocumentDetail WHERE DocumentHeaderID IN (SELECT DocumentHeaderID FROM TrhDocumentHeader WHERE VoucherTypeID = 66); DELETE FROM TrhDocumentHeader WHERE VoucherTypeID = 66; DELETE FROM TrhDocumentCheque WHERE DocNum = N'7771'; DELETE FROM TrhCashierCurrency WHERE CashierID = 7701");
+                }
+            }, "INSERT INTO TrhDocumentCheque (DocNum, DocPrice, MaturityDate, VoucherTypeID) VALUES (N'7771', 900, N'1405/02/01', 66); INSERT INTO TrhCashierCurrency (CashierID, IsDocument) VALUES (7701, 1)");
+            Assert.Equal(new[] { "سند به طور کامل از سيستم حذف خواهد شد و شما دوباره امکان دسترسي به اطلاعات سند را نخواهيد داشت.آيا مطمئن هستيد؟" }, boxes);
+            Assert.Equal(0, refused.Rows.Count);
+            Assert.True(stayedNew);
+            Assert.Equal(1, saved.Rows.Count);
+            Assert.NotEqual(DBNull.Value, saved.Rows[0]["ToCashierCurrencyID"]);
+            Assert.Equal("900", Convert.ToInt32(saved.Rows[0]["DocPrice"]).ToString());
+            Assert.Equal("sent back", edited.Rows[0][0]);
+            Assert.Equal(0, deleted.Rows.Count);
+        }
     }
 }

@@ -37,5 +37,19 @@ namespace BaseOperationClass.Trh
                 FMiddleLayer.MessageCenter.ShowMessage("روش دریافت و پرداخت سند مرجع ندارد");
             return ReferVoucherTypeId != 0;
         }
+
+        /// <summary>
+        /// The text of description RpWayDescId (its second text for a row's description when Detail),
+        /// each of Values' names in it, as [Name], replaced by its value.
+        /// </summary>
+        public string GetRpWayDescription(long SessionId, bool IsHeader, int RpWayDescId, global::System.Collections.Generic.List<Types.NameValue> Values, bool Detail)
+        {
+            var dt = OpenQuery(SessionId, "select Description, Description2 from TrhRpWayDesc where RpWayDescId = @p0", RpWayDescId);
+            if (dt == null || dt.Rows.Count == 0) return "";
+            string text = global::System.Convert.ToString(dt.Rows[0][Detail ? 1 : 0]);
+            foreach (Types.NameValue v in Values)
+                text = text.Replace("[" + v.Name + "]", global::System.Convert.ToString(v.Value));
+            return text;
+        }
     }
 }

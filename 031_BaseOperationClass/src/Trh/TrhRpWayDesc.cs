@@ -3,7 +3,7 @@ namespace BaseOperationClass.Trh
     /// <summary>The descriptions kept for a receipt or payment way, for its header or its rows (table TrhRpWayDesc).</summary>
     public class TrhRpWayDesc : TBaseOperation
     {
-        public FieldInfo RpWayDescId, RpWayId, IsHeaderDesc, Code, Description, Description2;
+        public FieldInfo RpWayDescId, RpWayId, IsHeaderDesc, Code, Description, Description2, PlaceId;
 
         public TrhRpWayDesc(MHMiddle.TMiddleLayer MiddleLayer) : base(MiddleLayer)
         {
@@ -15,6 +15,7 @@ namespace BaseOperationClass.Trh
             Description = AddField("Description", typeof(string));
             Description.AllowNullWhenNew = false;
             Description2 = AddField("Description2", typeof(string));
+            PlaceId = AddField("PlaceId", typeof(int));
         }
     }
 }
