@@ -261,6 +261,15 @@ namespace BaseOperationClass
             if (FFilling || !ReadFromControl) return;
             foreach (Relation r in FRelations.Where(x => x.Control == c))
             {
+                // A search box's relation whose caption names no member of the box but a column of
+                // the row chosen in it takes that column, as the voucher forms read the same row.
+                DataTable chosen = string.IsNullOrEmpty(r.Caption) || c.GetType().GetProperty(r.Caption) != null ? null
+                    : c.GetType().GetMethod("GetSelectRows", Type.EmptyTypes)?.Invoke(c, null) as DataTable;
+                if (chosen != null && chosen.Rows.Count > 0 && chosen.Columns.Contains(r.Caption))
+                {
+                    r.Field.Value = chosen.Rows[0][r.Caption];
+                    continue;
+                }
                 PropertyInfo p = ValueProperty(c, r.Order, r.Caption);
                 if (p == null || !p.CanRead) continue;
                 object v = p.GetValue(c, null);

@@ -8,7 +8,7 @@ namespace BaseOperationClass.Common
     /// <summary>The bank accounts (table ComBankAccount): the bank and branch, the account number and its tafsili code.</summary>
     public class ComBankAccount : TBaseOperation
     {
-        public FieldInfo ComBankAccountId, BankAccountID, BankID, BankDesc, BranchCode, AccountNumber, FullName, TafsiliCode, TafsiliDesc, TafsiliTypeId, InActive;
+        public FieldInfo ComBankAccountId, BankAccountID, BankID, BankDesc, BranchCode, AccountNumber, FullName, TafsiliCode, TafsiliDesc, TafsiliId, TafsiliTypeId, InActive;
 
         public ComBankAccount(MHMiddle.TMiddleLayer MiddleLayer) : base(MiddleLayer)
         {
@@ -22,6 +22,7 @@ namespace BaseOperationClass.Common
             FullName = AddExpressionField("FullName", "isnull(ComBank.BankDesc, '') + ' - ' + isnull(ComBankAccount.BranchCode, '') + ' - ' + isnull(ComBankAccount.AccountNumber, '')", typeof(string));
             TafsiliCode = AddField("TafsiliCode", typeof(string));
             TafsiliDesc = AddExpressionField("TafsiliDesc", "isnull(ComBank.BankDesc, '') + ' - ' + isnull(ComBankAccount.AccountNumber, '')", typeof(string));
+            TafsiliId = AddExpressionField("TafsiliId", "(select T.TafsiliId from AccTafsili T where T.TafsiliCode = ComBankAccount.TafsiliCode)", typeof(int));
             TafsiliTypeId = AddExpressionField("TafsiliTypeId", "(select T.TafsiliTypeId from AccTafsili T where T.TafsiliCode = ComBankAccount.TafsiliCode)", typeof(int));
             InActive = AddField("InActive", typeof(bool));
         }
