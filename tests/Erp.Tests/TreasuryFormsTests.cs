@@ -554,7 +554,7 @@ namespace Erp.Tests
         [Fact]
         public void AReturnedChequesDocumentIsSavedEditedAndDeletedButNotWithoutItsCashier()
         {
-            DataTable refused = null, saved = null, edited = null, deleted = null;
+            DataTable refused = null, saved = null, edited = null, deleted = null, bank = null;
             bool stayedNew = false;
             List<string> boxes = WithForm(2421, "LansaRia.frmReceiptReject", (data, form) =>
             {
@@ -574,8 +574,11 @@ namespace Erp.Tests
                     refused = Query(data, "SELECT DocumentHeaderID FROM TrhDocumentHeader WHERE VoucherTypeID = 66");
                     stayedNew = ((BaseF2.frmMasterDetail)form).FormStat == BaseF2.frmMasterDetail.eFormStat.fsNew;
                     Field<SearchBox>(form, "sbCashierCurrency").RaiseSelected(new BaseOperationClass.Trh.TrhCashierCurrency(data.MiddleLayer).ShowForDocumentVoucher(data.SessionId, null));
+                    // The bank account is found by its tafsili's code; the document takes the account and its tafsili from the chosen row.
+                    Field<SearchBox>(form, "sbBankAccount").Search("B7001", true);
+                    bank = Query(data, "SELECT B.BankAccountID, T.TafsiliId FROM ComBankAccount B JOIN AccTafsili T ON T.TafsiliCode = B.TafsiliCode WHERE B.TafsiliCode = N'B7001'");
                     Ui.Click(form, Field<UICommand>(form, "btnSave").Key);
-                    saved = Query(data, "SELECT H.DocumentHeaderID, H.VoucherTypeID, H.ToCashierCurrencyID, D.ChequeID, D.DocPrice FROM TrhDocumentHeader H JOIN TrhDocumentDetail D ON D.DocumentHeaderID = H.DocumentHeaderID WHERE H.VoucherTypeID = 66");
+                    saved = Query(data, "SELECT H.DocumentHeaderID, H.VoucherTypeID, H.ToCashierCurrencyID, H.BankAccountID, H.TafsiliId, D.ChequeID, D.DocPrice FROM TrhDocumentHeader H JOIN TrhDocumentDetail D ON D.DocumentHeaderID = H.DocumentHeaderID WHERE H.VoucherTypeID = 66");
                     Ui.Type(form, "txtVoucherDesc", "sent back");
                     Ui.Click(form, Field<UICommand>(form, "btnSave").Key);
                     edited = Query(data, "SELECT VoucherDesc FROM TrhDocumentHeader WHERE VoucherTypeID = 66");
@@ -587,14 +590,17 @@ namespace Erp.Tests
                 }
                 finally
                 {
-                    Query(data, "DELETE FROM TrhDocumentDetail WHERE DocumentHeaderID IN (SELECT DocumentHeaderID FROM TrhDocumentHeader WHERE VoucherTypeID = 66); DELETE FROM TrhDocumentHeader WHERE VoucherTypeID = 66; DELETE FROM TrhDocumentCheque WHERE DocNum = N'7771'; DELETE FROM TrhCashierCurrency WHERE CashierID = 7701");
+                    Query(data, "DELETE FROM TrhDocumentDetail WHERE DocumentHeaderID IN (SELECT DocumentHeaderID FROM TrhDocumentHeader WHERE VoucherTypeID = 66); DELETE FROM TrhDocumentHeader WHERE VoucherTypeID = 66; DELETE FROM TrhDocumentCheque WHERE DocNum = N'7771'; DELETE FROM TrhCashierCurrency WHERE CashierID = 7701; DELETE FROM ComBankAccount WHERE TafsiliCode = N'B7001'; DELETE FROM AccTafsili WHERE TafsiliCode = N'B7001'");
                 }
-            }, "INSERT INTO TrhDocumentCheque (DocNum, DocPrice, MaturityDate, VoucherTypeID) VALUES (N'7771', 900, N'1405/02/01', 66); INSERT INTO TrhCashierCurrency (CashierID, IsDocument) VALUES (7701, 1)");
+            }, "INSERT INTO TrhDocumentCheque (DocNum, DocPrice, MaturityDate, VoucherTypeID) VALUES (N'7771', 900, N'1405/02/01', 66); INSERT INTO TrhCashierCurrency (CashierID, IsDocument) VALUES (7701, 1); "
+                + "INSERT INTO AccTafsili (TafsiliCode, TafsiliDesc) VALUES (N'B7001', N'bank account'); INSERT INTO ComBankAccount (AccountNumber, TafsiliCode) VALUES (N'7001', N'B7001')");
             Assert.Equal(new[] { "سند به طور کامل از سيستم حذف خواهد شد و شما دوباره امکان دسترسي به اطلاعات سند را نخواهيد داشت.آيا مطمئن هستيد؟" }, boxes);
             Assert.Equal(0, refused.Rows.Count);
             Assert.True(stayedNew);
             Assert.Equal(1, saved.Rows.Count);
             Assert.NotEqual(DBNull.Value, saved.Rows[0]["ToCashierCurrencyID"]);
+            Assert.Equal(saved.Rows[0]["BankAccountID"].ToString(), bank.Rows[0]["BankAccountID"].ToString());
+            Assert.Equal(saved.Rows[0]["TafsiliId"].ToString(), bank.Rows[0]["TafsiliId"].ToString());
             Assert.Equal("900", Convert.ToInt32(saved.Rows[0]["DocPrice"]).ToString());
             Assert.Equal("sent back", edited.Rows[0][0]);
             Assert.Equal(0, deleted.Rows.Count);
