@@ -879,5 +879,180 @@ namespace Erp.Tests
             }
             finally { answer.Stop(); }
         }
+
+        [Fact]
+        public void DispatchResultRefusedWithoutItsExpertSavedWithItsCostsEditedAndDeleted()
+        {
+            var boxes = new List<string>();
+            Timer answer = Ui.Boxes(boxes);
+            try
+            {
+                using (var main = Ui.Main(out TData data, boxes))
+                {
+                    Rows(data, "DELETE FROM AutoDispatchResult; DELETE FROM AutoDispatchResultCost; INSERT INTO StfStaff (StaffCode, PersonID) VALUES (N'DR1', 2)");
+                    string staff = Rows(data, "SELECT StaffID FROM StfStaff WHERE StaffCode = N'DR1'")[0];
+                    var form = (AutoF.frmDispatchResult)Ui.Open(main, "AutoF.frmDispatchResult", 222, "AutoF.dll");
+                    Assert.Empty(boxes);
+                    Ui.Click(form, "btnBaseNew");
+                    Ui.Type(form, "CustomEditDispatchDate", "1403/02/10");
+                    Ui.Type(form, "UIEditResultDesc", "installed");
+                    Ui.Click(form, "btnBaseSave");
+                    Assert.Empty(Rows(data, "SELECT * FROM AutoDispatchResult"));
+                    Assert.Contains("کارشناس", Assert.Single(boxes));
+
+                    ((SearchBox)Ui.All(form).First(c => c.Name == "CustomEditProcessDesc")).KeyValue = int.Parse(staff);
+                    // The cost lines as the cost dialog hands them on.
+                    form._DTDetail = new DataTable();
+                    form._DTDetail.Columns.Add("CostDesc", typeof(string));
+                    form._DTDetail.Columns.Add("InsureCost", typeof(decimal));
+                    form._DTDetail.Rows.Add("taxi", 150m);
+                    Ui.Click(form, "btnBaseSave");
+                    Assert.Equal(new[] { "1403/02/10|installed|" + staff + "|1" }, Rows(data, "SELECT DispatchDate, ResultDesc, StaffId, UserId FROM AutoDispatchResult"));
+                    Assert.Equal(new[] { "taxi|150" }, Rows(data, "SELECT CostDesc, CAST(InsureCost AS int) FROM AutoDispatchResultCost"));
+                    Ui.Type(form, "UIEditResultDesc", "trained");
+                    Ui.Click(form, "btnBaseSave");
+                    Assert.Equal(new[] { "trained" }, Rows(data, "SELECT ResultDesc FROM AutoDispatchResult"));
+                    Ui.Click(form, "btnBaseDelete");
+                    Assert.Empty(Rows(data, "SELECT * FROM AutoDispatchResult"));
+                    Assert.Empty(Rows(data, "SELECT * FROM AutoDispatchResultCost"));
+                    Assert.Equal(2, boxes.Count);
+                    Rows(data, "DELETE FROM StfStaff WHERE StaffCode = N'DR1'");
+                    form.Dispose();
+                    main.PrepareForClose();
+                }
+            }
+            finally { answer.Stop(); }
+        }
+
+        [Fact]
+        public void DispatchCostReportShowsEveryUsersResults()
+        {
+            var boxes = new List<string>();
+            Timer answer = Ui.Boxes(boxes);
+            try
+            {
+                using (var main = Ui.Main(out TData data, boxes))
+                {
+                    Rows(data, "DELETE FROM AutoDispatchResult; INSERT INTO AutoDispatchResult (DispatchDate, ResultDesc, TransferCost, UserId) VALUES (N'1403/02/10', N'installed', 150, 1), (N'1403/02/11', N'trained', 0, 2)");
+                    Form form = Ui.Open(main, "AutoF.frmDPResultCostRep", 223, "AutoF.dll");
+                    Assert.Empty(boxes);
+                    var grid = (CustomGrid)Ui.All(form).First(c => c.Name == "CustomGrid1");
+                    Assert.Equal(new[] { "installed", "trained" }, Enumerable.Range(0, grid.GridMain.RowCount).Select(i => (string)grid.GridMain.GetRow(i).Cells["ResultDesc"].Value).ToArray());
+                    Rows(data, "DELETE FROM AutoDispatchResult");
+                    form.Dispose();
+                    main.PrepareForClose();
+                }
+            }
+            finally { answer.Stop(); }
+        }
+
+        [Fact]
+        public void EnrollmentOpensWithItsFields()
+        {
+            var boxes = new List<string>();
+            Timer answer = Ui.Boxes(boxes);
+            try
+            {
+                using (var main = Ui.Main(out TData data, boxes))
+                {
+                    Form form = Ui.Open(main, "AutoF.Frn", 224, "AutoF.dll");
+                    Assert.Equal("Frn", form.GetType().Name);
+                    Assert.True(form.Visible);
+                    Assert.Empty(boxes);
+                    Assert.Equal("", Ui.All(form).First(c => c.Name == "cgName").Text);
+                    form.Dispose();
+                    main.PrepareForClose();
+                }
+            }
+            finally { answer.Stop(); }
+        }
+
+        [Fact]
+        public void RalbetoJobTurnsAJobOnAndTheSendingAgentOnAndOffAndRefusesNoAgent()
+        {
+            var boxes = new List<string>();
+            Timer answer = Ui.Boxes(boxes);
+            try
+            {
+                using (var main = Ui.Main(out TData data, boxes))
+                {
+                    Rows(data, "DELETE FROM SysRalbetoJobs; INSERT INTO SysRalbetoJobs (RALBETO_TEMPLATE_CODE, RalbetoText, Is_Enable) VALUES (3, N'birthday', 0); UPDATE ReplJobStatus SET JobStatus = N'Idle', Is_enable = 0");
+                    Form form = Ui.Open(main, "AutoF.FrmRalbetoJob", 247, "AutoF.dll");
+                    Control Named(string name) => Ui.All(form).First(c => c.Name == name);
+                    Assert.Empty(boxes);
+                    Assert.Equal("ارسال پیامک ها: خاموش", Named("Lbl_MainLoglog8").Text);
+                    Assert.Equal("1", Named("CEdtRalbetoJobId").Text);
+                    Assert.False(Named("UICmd_Suspend").Enabled);
+
+                    // A click on the job's enable cell turns the job on.
+                    DataGridView view = Ui.All(Named("Grid")).OfType<DataGridView>().First();
+                    int column = view.Columns.Cast<DataGridViewColumn>().First(c => (c.Tag as Janus.Windows.GridEX.GridEXColumn)?.DataMember == "Is_Enable").Index;
+                    view.CurrentCell = view[column, 0];
+                    System.Drawing.Rectangle cell = view.GetCellDisplayRectangle(column, 0, false);
+                    typeof(Control).GetMethod("OnMouseDown", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(view, new object[] { new MouseEventArgs(MouseButtons.Left, 1, cell.X + 3, cell.Y + 3, 0) });
+                    Assert.Equal(new[] { "birthday|True" }, Rows(data, "SELECT RalbetoText, Is_Enable FROM SysRalbetoJobs"));
+                    // The job text's button opens its templates, offering the items of the job's own template code.
+                    Rows(data, "INSERT INTO SysRalbetoItem (FormID, FieldName, Caption) VALUES (2470003, N'Name', N'name')");
+                    column = view.Columns.Cast<DataGridViewColumn>().First(c => (c.Tag as Janus.Windows.GridEX.GridEXColumn)?.DataMember == "RalbetoText").Index;
+                    cell = view.GetCellDisplayRectangle(column, 0, false);
+                    typeof(DataGridView).GetMethod("OnCellMouseClick", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(view, new object[] { new DataGridViewCellMouseEventArgs(column, 0, view.RightToLeft == RightToLeft.Yes ? 5 : cell.Width - 10, 5, new MouseEventArgs(MouseButtons.Left, 1, 0, 0, 0)) });
+                    Application.DoEvents();
+                    Form templates = Application.OpenForms.OfType<BaseF2.frmRalbetoTemplate>().Single();
+                    Assert.Equal("name", ((ComboBox)Ui.All(templates).First(c => c.Name == "cmbRalbetoItem")).Text);
+                    templates.Dispose();
+                    Rows(data, "DELETE FROM SysRalbetoItem WHERE FormID = 2470003");
+
+                    // No agent under an empty id: refused, and sending stays off.
+                    Named("CEdtRalbetoJobId").Text = "";
+                    ((Button)Named("UICmd_Resume")).PerformClick();
+                    Assert.Single(boxes);
+                    Assert.Equal("ارسال پیامک ها: خاموش", Named("Lbl_MainLoglog8").Text);
+                    Named("CEdtRalbetoJobId").Text = "1";
+                    ((Button)Named("UICmd_Resume")).PerformClick();
+                    Assert.Equal("ارسال پیامک ها: روشن", Named("Lbl_MainLoglog8").Text);
+                    Assert.True(Named("UICmd_Suspend").Enabled);
+                    ((Button)Named("UICmd_Suspend")).PerformClick();
+                    Assert.Equal("ارسال پیامک ها: خاموش", Named("Lbl_MainLoglog8").Text);
+                    Assert.Equal(new[] { "1|Idle|False" }, Rows(data, "SELECT * FROM ReplJobStatus"));
+                    Assert.Equal(3, boxes.Count);
+                    Rows(data, "DELETE FROM SysRalbetoJobs");
+                    main.PrepareForClose();
+                }
+            }
+            finally { answer.Stop(); }
+        }
+
+        /// <summary>The camera's window, as the camera's own program leaves it open: its captures in CapturedImages.</summary>
+        class FrmFilmBack : Form
+        {
+            public static List<System.Drawing.Image> CapturedImages;
+        }
+
+        [Fact]
+        public void CaptureImageHandsOnTheTickedCameraImagesAsPng()
+        {
+            var boxes = new List<string>();
+            Timer answer = Ui.Boxes(boxes);
+            try
+            {
+                using (var main = Ui.Main(out TData data, boxes))
+                using (var camera = new FrmFilmBack { Name = "FrmFilmBack" })
+                {
+                    FrmFilmBack.CapturedImages = new List<System.Drawing.Image> { new System.Drawing.Bitmap(4, 4), new System.Drawing.Bitmap(8, 8) };
+                    camera.Show();
+                    var form = (AutoF.FrmCaptureImage)Ui.Open(main, "AutoF.FrmCaptureImage", 248, "AutoF.dll");
+                    Assert.Empty(boxes);
+                    List<CheckBox> ticks = Ui.All(form).OfType<CheckBox>().ToList();
+                    Assert.Equal(2, ticks.Count);
+                    ticks[1].Checked = true;
+                    ((Button)Ui.All(form).First(c => c.Name == "UIButton1")).PerformClick();
+                    byte[] png = Assert.Single(form.ReturnVal);
+                    using (var image = System.Drawing.Image.FromStream(new System.IO.MemoryStream(png)))
+                        Assert.Equal(8, image.Width);
+                    main.PrepareForClose();
+                }
+            }
+            finally { answer.Stop(); }
+        }
     }
 }
