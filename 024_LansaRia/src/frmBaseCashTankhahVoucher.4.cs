@@ -228,7 +228,7 @@ namespace LansaRia
             DetailGrid.stringGrid[_TrhCTHeader.Detail.BankAccountID.GridFieldName].ShowField = _RecPay.ToBankAccountID.GridFieldName;
         }
 
-        private void sbRecPay_Cleared(object sender, SearchFormOutputData e)
+        private void sbRecPay_Cleared(object sender, CustomControls.ClearedEventArgs e)
         {
             DetailGrid.stringGrid[_TrhCTHeader.Detail.CashierCurrencyID.GridFieldName].ShowField = _TrhCTHeader.Detail.CashierCurrencyID.GridFieldName;
             DetailGrid.stringGrid[_TrhCTHeader.Detail.TankhahDarCurrencyId.GridFieldName].ShowField = _TrhCTHeader.Detail.TankhahDarCurrencyId.GridFieldName;
