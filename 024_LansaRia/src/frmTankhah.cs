@@ -66,6 +66,7 @@ namespace LansaRia
             TrhTankhahDar.AddRealation(TrhTankhahDar.MaxDate, TxtDate, "تاریخ سقف");
             TrhTankhahDar.AddRealation(TrhTankhahDar.EndDateG, LastDate, "تاریخ پایان");
             TrhTankhahDar.AddRealation(TrhTankhahDar.AllCurrency, OName, "فعال کلیه ارزها");
+            StringGridEX.stringGrid.ChangedAnyValue += C_ChangedAnyValue;
         }
         
         /// <summary>

@@ -330,7 +330,14 @@ namespace Erp.Tests
                     table.Rows.Cast<DataRow>().First(r => r["CurrencyDesc"].ToString() == "دلار")["HasCurrency"] = true;
                     Ui.Click(form, "btnBaseSave");
                     holder = Query(data, "SELECT TankhahDarID, TrhTankhahID, EndDateG FROM TrhTankhahDar");
-                    currencies = Query(data, "SELECT C.CurrencyDesc FROM TrhTankhahDarCurrency D JOIN ComCurrency C ON C.CurrencyID = D.CurrencyID");
+                    // The holder edited by ticking the rial alone, as a user ticks its cell.
+                    var view = Ui.All(Control<StringGridEX>(form, "StringGridEX")).OfType<DataGridView>().First();
+                    int Index(string name) => view.Columns.Cast<DataGridViewColumn>().First(c => (c.Tag as Janus.Windows.GridEX.GridEXColumn)?.DataMember == name).Index;
+                    int rial = Enumerable.Range(0, view.RowCount).First(r => Convert.ToString(view[Index("CurrencyDesc"), r].Value) == "ریال");
+                    view.CurrentCell = view[Index("HasCurrency"), rial];
+                    view[Index("HasCurrency"), rial].Value = true;
+                    Ui.Click(form, "btnBaseSave");
+                    currencies = Query(data, "SELECT C.CurrencyDesc FROM TrhTankhahDarCurrency D JOIN ComCurrency C ON C.CurrencyID = D.CurrencyID ORDER BY C.CurrencyDesc");
                 }
                 finally
                 {
@@ -343,7 +350,7 @@ namespace Erp.Tests
             Assert.Equal(1, holder.Rows.Count);
             Assert.Equal(fund.Rows[0]["TankhahId"].ToString(), holder.Rows[0]["TrhTankhahID"].ToString());
             Assert.Equal("1405/12/29", holder.Rows[0]["EndDateG"]);
-            Assert.Equal(new[] { "دلار" }, currencies.Rows.Cast<DataRow>().Select(r => r[0].ToString()));
+            Assert.Equal(new[] { "دلار", "ریال" }, currencies.Rows.Cast<DataRow>().Select(r => r[0].ToString()));
             Assert.Single(boxes);
         }
     
