@@ -1202,7 +1202,7 @@ namespace Erp.Tests
                     Form form = Ui.Open(main, "BelmeTra.frmDetectionGoods", 637, "BelmeTra.dll");
                     Assert.True(form != null, string.Join("; ", boxes));
                     CustomGrid Grid(string name) => (CustomGrid)Ui.All(form).First(c => c.Name == name);
-                    Assert.Equal(Rows(data, "SELECT ServiceGoodsId FROM ServiceGoods WHERE Inactive = 0").Length, Grid("GridTop").GridMain.RowCount);
+                    Assert.Equal(Rows(data, "SELECT ServiceGoodsId FROM ServiceGoods WHERE isnull(Inactive, 0) = 0").Length, Grid("GridTop").GridMain.RowCount);
                     string goods = System.Convert.ToString(Grid("GridTop").GetCurrentRow()["ServiceGoodsId"]);
                     Assert.Equal("شماره سریال", Grid("GridRigth").GridMain.GetRow(0).Cells["ColTitle"].Value);
                     // The item linked to the current goods moves to the left list; unlinked, it comes back.

@@ -125,7 +125,7 @@ namespace Erp.Tests
                     Ui.Click(form, "btnBaseNew");
                     Ui.Type(form, "PosShare", "مریم");
                     Ui.Click(form, "btnBaseSave");
-                    Assert.Equal(new[] { "2|مریم" }, Rows(data, "SELECT StaffID, SponsorFName FROM StfStaffSponsor"));
+                    Assert.Equal(new[] { "2|مریم" }, Rows(data, "SELECT s.PersonID, p.SponsorFName FROM StfStaffSponsor p JOIN StfStaff s ON s.StaffID = p.StaffID"));
                     Assert.Equal(1, ((CustomGrid)Ui.All(form).First(c => c.Name == "DetailGrid")).GridMain.RowCount);
                     tab.SelectedIndex = 0;
                     Application.DoEvents();
