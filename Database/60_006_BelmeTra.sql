@@ -260,7 +260,11 @@ CREATE TABLE dbo.ComITKeySoftware (
 GO
 CREATE TABLE dbo.ComITKeyWebInfoHeader (
     KeyWebInfoHeaderId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
-    PostTitle nvarchar(200) NULL
+    PostTitle nvarchar(200) NULL,
+    CustomerId int NOT NULL DEFAULT 0,
+    SoftwareId int NULL,
+    PostLink nvarchar(400) NULL,
+    KeyWord nvarchar(400) NULL
 )
 GO
 CREATE TABLE dbo.ComITKeyWebInfoDetail (
@@ -306,4 +310,36 @@ GO
 INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategoryId) VALUES (661, N'BelmeTra.frmTafsiliAccount', N'BelmeTra.dll', N'حساب های بانکی تفصیلی', 6)
 GO
 INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 661, 1, 1, 1, 1, 1, 1)
+GO
+-- The spatial keys of the web information headers and the issues of web posts (frmITWebPostIssue).
+CREATE TABLE dbo.ComITWebKeySpatial (
+    WebKeySpatialId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    KeyWebInfoHeaderId int NULL,
+    KeyValue nvarchar(200) NULL,
+    LinkAddress nvarchar(400) NULL
+)
+GO
+CREATE TABLE dbo.ComITWebPostIssue (
+    WebPostIssueId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    KeyWebInfoHeaderId int NULL,
+    VoucherDesc nvarchar(max) NULL,
+    KeyWord nvarchar(400) NULL,
+    PostLink nvarchar(400) NULL,
+    Meta nvarchar(max) NULL,
+    Quotation nvarchar(max) NULL,
+    QuotationLink nvarchar(400) NULL,
+    SpatialWord nvarchar(400) NULL,
+    IsOk bit NOT NULL DEFAULT 0,
+    IsLastOk bit NOT NULL DEFAULT 0,
+    UserWordPressId int NULL,
+    LinkWordId3 int NULL,
+    LinkAddress3 nvarchar(400) NULL,
+    LinkWordId4 int NULL,
+    LinkAddress4 nvarchar(400) NULL,
+    WebKeySpatialIds nvarchar(400) NULL
+)
+GO
+INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategoryId) VALUES (646, N'BelmeTra.frmITWebPostIssue', N'BelmeTra.dll', N'موضوعات پست وب', 6)
+GO
+INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 646, 1, 1, 1, 1, 1, 1)
 GO

@@ -1143,5 +1143,56 @@ namespace Erp.Tests
             }
             finally { answer.Stop(); }
         }
+
+        /// <summary>
+        /// A web post's issue (646): the post picked fills its link and keywords, the spatial keys
+        /// picked are saved as their ids and shown again as their words and ids; edited and deleted.
+        /// </summary>
+        [Fact]
+        public void WebPostIssueSavesItsPostAndSpatialKeys()
+        {
+            var boxes = new List<string>();
+            Timer answer = Ui.Boxes(boxes);
+            try
+            {
+                using (var main = Ui.Main(out TData data, boxes))
+                {
+                    Rows(data, "INSERT INTO ComITKeyWebInfoHeader (PostTitle, PostLink, KeyWord) VALUES (N'معرفی', N'http://a.com/p', N'erp')");
+                    Rows(data, "INSERT INTO ComITWebKeySpatial (KeyWebInfoHeaderId, KeyValue) SELECT KeyWebInfoHeaderId, N'انبار' FROM ComITKeyWebInfoHeader");
+                    Rows(data, "INSERT INTO ComITWebKeySpatial (KeyWebInfoHeaderId, KeyValue) SELECT KeyWebInfoHeaderId, N'فروش' FROM ComITKeyWebInfoHeader");
+                    string ids = string.Join(",", Rows(data, "SELECT WebKeySpatialId FROM ComITWebKeySpatial ORDER BY WebKeySpatialId"));
+                    Rows(data, "INSERT INTO ComITWebPostIssue (VoucherDesc) VALUES (N'پست قبلی')");
+                    try
+                    {
+                        Form form = Ui.Open(main, "BelmeTra.frmITWebPostIssue", 646, "BelmeTra.dll");
+                        Assert.True(form != null, string.Join("; ", boxes));
+                        Ui.Click(form, "btnBaseNew");
+                        SearchBox Box(string Name) => (SearchBox)Ui.All(form).First(c => c.Name == Name);
+                        Box("sbKeyWebInfoHeader").Search("معرفی", true);
+                        Type(form, "txtVoucherDesc", "پست اول");
+                        Box("sbWebKeySpatial").RaiseSelected(Box("sbWebKeySpatial").MethodGetData(""));
+                        Ui.Click(form, "btnBaseSave");
+                        Assert.True(boxes.Count == 0, string.Join("; ", boxes));
+                        Assert.Equal(new[] { "معرفی|پست اول|http://a.com/p|erp|" + ids }, Rows(data, "SELECT H.PostTitle, VoucherDesc, I.PostLink, I.KeyWord, WebKeySpatialIds FROM ComITWebPostIssue I JOIN ComITKeyWebInfoHeader H ON H.KeyWebInfoHeaderId = I.KeyWebInfoHeaderId"));
+                        Assert.Equal(ids, Ui.All(form).First(c => c.Name == "txtCode").Text);
+                        Type(form, "txtVoucherDesc", "پست دوم");
+                        Ui.Click(form, "btnBaseSave");
+                        Assert.Equal(new[] { "پست قبلی", "پست دوم" }, Rows(data, "SELECT VoucherDesc FROM ComITWebPostIssue ORDER BY WebPostIssueId"));
+                        Ui.Click(form, "btnBaseDelete");
+                        Assert.Equal(new[] { "پست قبلی" }, Rows(data, "SELECT VoucherDesc FROM ComITWebPostIssue"));
+                        Assert.Single(boxes);
+                        form.Close();
+                    }
+                    finally
+                    {
+                        Rows(data, "DELETE FROM ComITWebPostIssue");
+                        Rows(data, "DELETE FROM ComITWebKeySpatial");
+                        Rows(data, "DELETE FROM ComITKeyWebInfoHeader");
+                    }
+                    main.PrepareForClose();
+                }
+            }
+            finally { answer.Stop(); }
+        }
     }
 }
