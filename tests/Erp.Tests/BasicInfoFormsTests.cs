@@ -1194,5 +1194,45 @@ namespace Erp.Tests
             }
             finally { answer.Stop(); }
         }
+
+        /// <summary>
+        /// The cost centers (647) listed as their tree; one chosen is edited and deleted (a new one
+        /// needs the column that hidden string 48318 names).
+        /// </summary>
+        [Fact]
+        public void CostCenterEditsAndDeletesTheChosenCenter()
+        {
+            var boxes = new List<string>();
+            Timer answer = Ui.Boxes(boxes);
+            try
+            {
+                using (var main = Ui.Main(out TData data, boxes))
+                {
+                    Rows(data, "INSERT INTO ComCostCenter (CostCenterCode, CostCenterDesc, [Level], InActive) VALUES (N'20', N'اداری', 1, 0)");
+                    string[] before = Rows(data, "SELECT * FROM ComCostCenter WHERE CostCenterCode <> N'20'");
+                    try
+                    {
+                        Form form = Ui.Open(main, "Belmetra.frmCostCenter", 647, "BelmeTra.dll");
+                        Assert.True(form != null, string.Join("; ", boxes));
+                        var grid = (CustomGrid)Ui.All(form).First(c => c.Name == "MainGrid");
+                        Assert.Equal(before.Length + 1, grid.GridMain.RowCount);
+                        grid.GridMain.Row = Enumerable.Range(0, grid.GridMain.RowCount).First(i => (string)grid.GridMain.GetRow(i).Cells["CostCenterCode"].Value == "20");
+                        Application.DoEvents();
+                        Assert.Equal("اداری", Ui.All(form).First(c => c.Name == "txtCostCenterDesc").Text);
+                        Type(form, "txtCostCenterDesc", "اداری و مالی");
+                        Ui.Click(form, "btnBaseSave");
+                        Assert.True(boxes.Count == 0, string.Join("; ", boxes));
+                        Assert.Equal(new[] { "اداری و مالی" }, Rows(data, "SELECT CostCenterDesc FROM ComCostCenter WHERE CostCenterCode = N'20'"));
+                        Ui.Click(form, "btnBaseDelete");
+                        Assert.Equal(before, Rows(data, "SELECT * FROM ComCostCenter"));
+                        Assert.Single(boxes);
+                        form.Close();
+                    }
+                    finally { Rows(data, "DELETE FROM ComCostCenter WHERE CostCenterCode = N'20'"); }
+                    main.PrepareForClose();
+                }
+            }
+            finally { answer.Stop(); }
+        }
     }
 }

@@ -5,6 +5,7 @@ using System.Windows.Forms;
 using BaseF2;
 using Janus.Windows.GridEX;
 using Janus.Windows.UI;
+using InheritableBoolean = Janus.Windows.UI.InheritableBoolean;
 using MHMiddle;
 using _OperationClass = BaseOperationClass.Common.ComCostCenter;
 using _OperationInfo = BaseOperationClass.Common.CommonInfo;
