@@ -611,10 +611,11 @@ namespace CustomControls
             base.OnResize(e);
         }
         /// <summary>
-        /// Disposes the owned label and popups before the base control.
+        /// When disposed (not from the finalizer), disposes the owned label and popups before the base control.
         /// </summary>
         protected override void Dispose(bool disposing)
         {
+            if (disposing) {
             if (Label != null)
             {
                 Label.Dispose();
@@ -627,6 +628,7 @@ namespace CustomControls
             if (_frmCalculate != null)
             {
                 _frmCalculate.Dispose();
+            }
             }
             base.Dispose(disposing);
         }
