@@ -1144,6 +1144,121 @@ namespace Erp.Tests
             finally { answer.Stop(); }
         }
 
+        // The goods and voucher-type forms (p006d).
+
+        /// <summary>The value that a user picks in column Column of row Row of a grid, as its cell's editor pushes it.</summary>
+        static void Pick(CustomGrid grid, int Row, string Column, object Value)
+        {
+            DataGridView view = Ui.All(grid).OfType<DataGridView>().First();
+            DataGridViewColumn column = view.Columns.Cast<DataGridViewColumn>().First(c => (c.Tag as Janus.Windows.GridEX.GridEXColumn)?.DataMember == Column);
+            view.CurrentCell = view[column.Index, Row];
+            view[column.Index, Row].Value = Value;
+            Application.DoEvents();
+        }
+
+        [Fact]
+        public void VoucherTypeDetectionRuleChangesAndGoes()
+        {
+            var boxes = new List<string>();
+            Timer answer = Ui.Boxes(boxes);
+            try
+            {
+                using (var main = Ui.Main(out TData data, boxes))
+                {
+                    Rows(data, "INSERT INTO CommonInfo (CommonCode, CommonDesc, CommonTypeId, InActive) VALUES (N'2', N'سریال کالا', 3, 0)");
+                    Rows(data, "INSERT INTO SysVoucherTypeDetection (VoucherTypeId, DetectionTypeId) SELECT 819, CommonId FROM CommonInfo WHERE CommonTypeId = 3 ORDER BY CommonCode");
+                    try
+                    {
+                        Form form = Ui.Open(main, "BelmeTra.frmVoucherTypeDetection", 636, "BelmeTra.dll");
+                        Assert.True(form != null, string.Join("; ", boxes));
+                        var types = (CustomGrid)Ui.All(form).First(c => c.Name == "grdVoucherType");
+                        Assert.Equal(new[] { "819" }, Enumerable.Range(0, types.GridMain.RowCount).Select(r => System.Convert.ToString(types.GridMain.GetRow(r).Cells["VoucherTypeID"].Value)));
+                        var rules = (CustomGrid)Ui.All(form).First(c => c.Name == "grdDetection");
+                        Assert.Equal("سریال کالا", rules.GridMain.GetRow(1).Cells["DetectionTypeDesc"].Value);
+                        // The second rule cleared goes; the first one's kind changed to the second's.
+                        Pick(rules, 1, "DetectionTypeDesc", System.DBNull.Value);
+                        Assert.Equal(new[] { "819|1" }, Rows(data, "SELECT d.VoucherTypeId, c.CommonCode FROM SysVoucherTypeDetection d JOIN CommonInfo c ON c.CommonId = d.DetectionTypeId"));
+                        Pick(rules, 0, "DetectionTypeDesc", "سریال کالا");
+                        Assert.Equal(new[] { "819|2" }, Rows(data, "SELECT d.VoucherTypeId, c.CommonCode FROM SysVoucherTypeDetection d JOIN CommonInfo c ON c.CommonId = d.DetectionTypeId"));
+                        Assert.Empty(boxes);
+                        form.Close();
+                    }
+                    finally { Rows(data, "DELETE FROM SysVoucherTypeDetection; DELETE FROM CommonInfo WHERE CommonTypeId = 3 AND CommonCode = N'2'"); }
+                    main.PrepareForClose();
+                }
+            }
+            finally { answer.Stop(); }
+        }
+
+        [Fact]
+        public void GoodsDetectionItemLinksAndUnlinks()
+        {
+            var boxes = new List<string>();
+            Timer answer = Ui.Boxes(boxes);
+            try
+            {
+                using (var main = Ui.Main(out TData data, boxes))
+                {
+                    Form form = Ui.Open(main, "BelmeTra.frmDetectionGoods", 637, "BelmeTra.dll");
+                    Assert.True(form != null, string.Join("; ", boxes));
+                    CustomGrid Grid(string name) => (CustomGrid)Ui.All(form).First(c => c.Name == name);
+                    Assert.Equal(Rows(data, "SELECT ServiceGoodsId FROM ServiceGoods WHERE Inactive = 0").Length, Grid("GridTop").GridMain.RowCount);
+                    string goods = System.Convert.ToString(Grid("GridTop").GetCurrentRow()["ServiceGoodsId"]);
+                    Assert.Equal("شماره سریال", Grid("GridRigth").GridMain.GetRow(0).Cells["ColTitle"].Value);
+                    // The item linked to the current goods moves to the left list; unlinked, it comes back.
+                    ((Button)Ui.All(form).First(c => c.Name == "btnMultiToLeft")).PerformClick();
+                    Application.DoEvents();
+                    Assert.Equal(new[] { goods + "|1" }, Rows(data, "SELECT GoodsId, DetectionSetupId FROM ComDetectionGoods"));
+                    Assert.Equal(1, Grid("GridLeft").GridMain.RowCount);
+                    Assert.Equal(0, Grid("GridRigth").GridMain.RowCount);
+                    ((Button)Ui.All(form).First(c => c.Name == "btnMultiToRigth")).PerformClick();
+                    Application.DoEvents();
+                    Assert.Empty(Rows(data, "SELECT * FROM ComDetectionGoods"));
+                    Assert.Equal(1, Grid("GridRigth").GridMain.RowCount);
+                    Assert.Empty(boxes);
+                    form.Close();
+                    main.PrepareForClose();
+                }
+            }
+            finally { answer.Stop(); }
+        }
+
+        [Fact]
+        public void GoodsExitSavesUnderItsInventoryVoucher()
+        {
+            var boxes = new List<string>();
+            Timer answer = Ui.Boxes(boxes);
+            try
+            {
+                using (var main = Ui.Main(out TData data, boxes))
+                {
+                    // Opened for inventory voucher (system 2) 5 as a voucher form opens it; another voucher's exit is not listed.
+                    Rows(data, "INSERT INTO InvGoodsExitInfo (DriverName, SaleHeaderId) VALUES (N'رضا', 5)");
+                    var form = (Form)main.Do_Show("BelmeTra.dll", "", "", 638, false, null, null, null, true, false, new object[] { data, 2, 5, false, "کالای نمونه", 5 });
+                    Application.DoEvents();
+                    Assert.True(form != null, string.Join("; ", boxes));
+                    Assert.Equal(0, ((CustomGrid)Ui.All(form).First(c => c.Name == "MainGrid")).GridMain.RowCount);
+                    Ui.Click(form, "btnBaseNew");
+                    Type(form, "edDriverName", "علی");
+                    Type(form, "edFullWeight", "12500");
+                    Type(form, "edEmptyWeigth", "4300");
+                    Ui.Click(form, "btnBaseSave");
+                    Assert.True(boxes.Count == 0, string.Join("; ", boxes));
+                    Assert.Contains("علی|12500|4300|8200|5|5", Rows(data, "SELECT DriverName, Fullweight, EmptyWeigth, PureWeight, InvHeaderId, BaseHeaderId FROM InvGoodsExitInfo"));
+                    Type(form, "edDriverName", "علی9");
+                    Ui.Click(form, "btnBaseSave");
+                    Assert.Contains("علی9", Rows(data, "SELECT DriverName FROM InvGoodsExitInfo"));
+                    Ui.Click(form, "btnBaseDelete");
+                    Assert.Equal(new[] { "رضا" }, Rows(data, "SELECT DriverName FROM InvGoodsExitInfo"));
+                    Assert.Single(boxes);
+                    Rows(data, "DELETE FROM InvGoodsExitInfo");
+                    form.Close();
+                    main.PrepareForClose();
+                }
+            }
+            finally { answer.Stop(); }
+        }
+
         /// <summary>
         /// A web post's issue (646): the post picked fills its link and keywords, the spatial keys
         /// picked are saved as their ids and shown again as their words and ids; edited and deleted.
