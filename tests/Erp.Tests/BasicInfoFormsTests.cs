@@ -1350,5 +1350,96 @@ namespace Erp.Tests
             }
             finally { answer.Stop(); }
         }
+
+        /// <summary>
+        /// A web post's issue (646): the post picked fills its link and keywords, the spatial keys
+        /// picked are saved as their ids and shown again as their words and ids; edited and deleted.
+        /// </summary>
+        [Fact]
+        public void WebPostIssueSavesItsPostAndSpatialKeys()
+        {
+            var boxes = new List<string>();
+            Timer answer = Ui.Boxes(boxes);
+            try
+            {
+                using (var main = Ui.Main(out TData data, boxes))
+                {
+                    Rows(data, "INSERT INTO ComITKeyWebInfoHeader (PostTitle, PostLink, KeyWord) VALUES (N'معرفی', N'http://a.com/p', N'erp')");
+                    Rows(data, "INSERT INTO ComITWebKeySpatial (KeyWebInfoHeaderId, KeyValue) SELECT KeyWebInfoHeaderId, N'انبار' FROM ComITKeyWebInfoHeader");
+                    Rows(data, "INSERT INTO ComITWebKeySpatial (KeyWebInfoHeaderId, KeyValue) SELECT KeyWebInfoHeaderId, N'فروش' FROM ComITKeyWebInfoHeader");
+                    string ids = string.Join(",", Rows(data, "SELECT WebKeySpatialId FROM ComITWebKeySpatial ORDER BY WebKeySpatialId"));
+                    Rows(data, "INSERT INTO ComITWebPostIssue (VoucherDesc) VALUES (N'پست قبلی')");
+                    try
+                    {
+                        Form form = Ui.Open(main, "BelmeTra.frmITWebPostIssue", 646, "BelmeTra.dll");
+                        Assert.True(form != null, string.Join("; ", boxes));
+                        Ui.Click(form, "btnBaseNew");
+                        SearchBox Box(string Name) => (SearchBox)Ui.All(form).First(c => c.Name == Name);
+                        Box("sbKeyWebInfoHeader").Search("معرفی", true);
+                        Type(form, "txtVoucherDesc", "پست اول");
+                        Box("sbWebKeySpatial").RaiseSelected(Box("sbWebKeySpatial").MethodGetData(""));
+                        Ui.Click(form, "btnBaseSave");
+                        Assert.True(boxes.Count == 0, string.Join("; ", boxes));
+                        Assert.Equal(new[] { "معرفی|پست اول|http://a.com/p|erp|" + ids }, Rows(data, "SELECT H.PostTitle, VoucherDesc, I.PostLink, I.KeyWord, WebKeySpatialIds FROM ComITWebPostIssue I JOIN ComITKeyWebInfoHeader H ON H.KeyWebInfoHeaderId = I.KeyWebInfoHeaderId"));
+                        Assert.Equal(ids, Ui.All(form).First(c => c.Name == "txtCode").Text);
+                        Type(form, "txtVoucherDesc", "پست دوم");
+                        Ui.Click(form, "btnBaseSave");
+                        Assert.Equal(new[] { "پست قبلی", "پست دوم" }, Rows(data, "SELECT VoucherDesc FROM ComITWebPostIssue ORDER BY WebPostIssueId"));
+                        Ui.Click(form, "btnBaseDelete");
+                        Assert.Equal(new[] { "پست قبلی" }, Rows(data, "SELECT VoucherDesc FROM ComITWebPostIssue"));
+                        Assert.Single(boxes);
+                        form.Close();
+                    }
+                    finally
+                    {
+                        Rows(data, "DELETE FROM ComITWebPostIssue");
+                        Rows(data, "DELETE FROM ComITWebKeySpatial");
+                        Rows(data, "DELETE FROM ComITKeyWebInfoHeader");
+                    }
+                    main.PrepareForClose();
+                }
+            }
+            finally { answer.Stop(); }
+        }
+
+        /// <summary>
+        /// The cost centers (647) listed as their tree; one chosen is edited and deleted (a new one
+        /// needs the column that hidden string 48318 names).
+        /// </summary>
+        [Fact]
+        public void CostCenterEditsAndDeletesTheChosenCenter()
+        {
+            var boxes = new List<string>();
+            Timer answer = Ui.Boxes(boxes);
+            try
+            {
+                using (var main = Ui.Main(out TData data, boxes))
+                {
+                    Rows(data, "INSERT INTO ComCostCenter (CostCenterCode, CostCenterDesc, [Level], InActive) VALUES (N'20', N'اداری', 1, 0)");
+                    string[] before = Rows(data, "SELECT * FROM ComCostCenter WHERE CostCenterCode <> N'20'");
+                    try
+                    {
+                        Form form = Ui.Open(main, "Belmetra.frmCostCenter", 647, "BelmeTra.dll");
+                        Assert.True(form != null, string.Join("; ", boxes));
+                        var grid = (CustomGrid)Ui.All(form).First(c => c.Name == "MainGrid");
+                        Assert.Equal(before.Length + 1, grid.GridMain.RowCount);
+                        grid.GridMain.Row = Enumerable.Range(0, grid.GridMain.RowCount).First(i => (string)grid.GridMain.GetRow(i).Cells["CostCenterCode"].Value == "20");
+                        Application.DoEvents();
+                        Assert.Equal("اداری", Ui.All(form).First(c => c.Name == "txtCostCenterDesc").Text);
+                        Type(form, "txtCostCenterDesc", "اداری و مالی");
+                        Ui.Click(form, "btnBaseSave");
+                        Assert.True(boxes.Count == 0, string.Join("; ", boxes));
+                        Assert.Equal(new[] { "اداری و مالی" }, Rows(data, "SELECT CostCenterDesc FROM ComCostCenter WHERE CostCenterCode = N'20'"));
+                        Ui.Click(form, "btnBaseDelete");
+                        Assert.Equal(before, Rows(data, "SELECT * FROM ComCostCenter"));
+                        Assert.Single(boxes);
+                        form.Close();
+                    }
+                    finally { Rows(data, "DELETE FROM ComCostCenter WHERE CostCenterCode = N'20'"); }
+                    main.PrepareForClose();
+                }
+            }
+            finally { answer.Stop(); }
+        }
     }
 }
