@@ -453,10 +453,10 @@ namespace BaseOperationClass
                 object target = inner ?? grid;
                 PropertyInfo ds = target.GetType().GetProperty("DataSource");
                 if (ds == null) { Msg = target.GetType().Name + " has no DataSource"; return false; }
-                ds.SetValue(target, (Table as DataTable) ?? FMainTable, null);
-                // A table of the caller's own: the grid's DataSource is its view, as the callers read it back.
+                ds.SetValue(target, (object)(Table as DataView) ?? (Table as DataTable) ?? FMainTable, null);
+                // A table or view of the caller's own: the grid's DataSource is its view, as the callers read it back.
                 PropertyInfo outer = target == grid ? null : grid.GetType().GetProperty("DataSource");
-                if (Table is DataTable && outer != null) outer.SetValue(grid, ((DataTable)Table).DefaultView, null);
+                if ((Table is DataTable || Table is DataView) && outer != null) outer.SetValue(grid, (Table as DataView) ?? ((DataTable)Table).DefaultView, null);
                 MethodInfo retrieve = target.GetType().GetMethod("RetrieveStructure", Type.EmptyTypes);
                 if (retrieve != null) retrieve.Invoke(target, null);
                 ApplyColumns(target);
