@@ -442,3 +442,13 @@ INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategory
 GO
 INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 260, 1, 1, 1, 1, 1, 1)
 GO
+CREATE TABLE dbo.AutoWordTempDabirkhane (
+    WordTempDabirkhaneId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    DabirkhaneId int NULL,
+    WordTempId int NULL
+)
+GO
+INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategoryId) VALUES (231, N'AutoF.frmWordTempToDabirkhane', N'AutoF.dll', N'اطلاعات الگوي متن و دبيرخانه', 2)
+GO
+INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 231, 1, 1, 1, 1, 1, 1)
+GO

@@ -56,15 +56,15 @@ namespace AutoF
                 if (m_dt1 == null)
                     throw new Exception("Cant Load m_dt1 From Service!!!!!");
 
-                // IsSelected is added on the client because the service table has no such column;
+                // WordTempDabirkhaneID is added on the client because the service table has no such column;
                 // WordTempToMatches fills it.
-                m_dt1.Columns.Add("IsSelected",typeof(int));
+                m_dt1.Columns.Add("WordTempDabirkhaneID",typeof(int));
 
                 m_dv1 = new DataView(m_dt1);
                 m_dv2 = new DataView(m_dt1);
 
                 // Both views share m_dt1, so changing a row's WordTempDabirkhaneID moves it
-                // between the left (0, unlinked) and right (non-zero, linked) views with no
+                // between the right grid (0, unlinked) and the left grid (non-zero, linked) with no
                 // reload. A null ID matches neither filter.
                 m_dv1.RowFilter = "WordTempDabirkhaneID=0";
                 m_dv2.RowFilter = "WordTempDabirkhaneID<>0";
@@ -156,9 +156,9 @@ namespace AutoF
                 // Clear every row first so a previous office's marks do not carry over when the
                 // current office changes.
                 foreach (DataRow dr in m_dt1.Rows)
-                { dr["IsSelected"] = 0; }
+                { dr["WordTempDabirkhaneID"] = 0; }
 
-                // Only templates that appear in the office's list are marked. For each, IsSelected
+                // Only templates that appear in the office's list are marked. For each, WordTempDabirkhaneID
                 // takes that link's WordTempDabirkhaneID, so rows outside the list stay 0.
                 foreach (DataRow row in m_dt1.AsEnumerable().Where(a=>lst.Select(x=>x.WordTempID).Contains(a.Field<object>(_autoWordTemp.WordTempId.GridFieldName).ToInt())))
                 {
@@ -167,20 +167,20 @@ namespace AutoF
                               row[_autoWordTemp.WordTempId.GridFieldName].ToInt()).FirstOrDefault();
                     if (dat != null)
                     {
-                        row["IsSelected"] = dat.WordTempDabirkhaneID;
+                        row["WordTempDabirkhaneID"] = dat.WordTempDabirkhaneID;
                     }
                   
                 }
                 string L_ResultMessage = string.Empty;
                 // The same L_ResultMessage is reused for both grids, so a failure on the right
                 // grid may carry text from the left call.
-                if (!_autoWordTemp.SetDataGrid1(GridLeft, _arrInfoColumnValue, ref L_ResultMessage, m_dv1))
+                if (!_autoWordTemp.SetDataGrid1(GridLeft, _arrInfoColumnValue, ref L_ResultMessage, m_dv2))
                 {
                     throw new Exception(L_ResultMessage);
                 }
                 GridLeft.btnShowSelector_Click();
 
-                if (!_autoWordTemp.SetDataGrid1(GridRigth, _arrInfoColumnValue, ref L_ResultMessage, m_dv2))
+                if (!_autoWordTemp.SetDataGrid1(GridRigth, _arrInfoColumnValue, ref L_ResultMessage, m_dv1))
                 {
                     throw new Exception(L_ResultMessage);
                 }

@@ -879,5 +879,38 @@ namespace Erp.Tests
             }
             finally { answer.Stop(); }
         }
+    
+
+        // p002e: the word templates of each secretariat, the work referrals, the mail file, the reserved indicators, the messages and the letters to send.
+
+        [Fact]
+        public void WordTemplatesLinkToASecretariatAndAreReleased()
+        {
+            var boxes = new List<string>();
+            Timer answer = Ui.Boxes(boxes);
+            try
+            {
+                using (var main = Ui.Main(out TData data, boxes))
+                {
+                    Rows(data, "DELETE FROM AutoWordTempDabirkhane; DELETE FROM AutoWordTemp; DELETE FROM AutoDabirkhane; INSERT INTO AutoDabirkhane (DabirkhaneCode, DabirkhaneDesc) VALUES (N'1', N'central');"
+                        + " INSERT INTO AutoWordTemp (Caption) VALUES (N'letter')");
+                    Form form = Ui.Open(main, "AutoF.frmWordTempToDabirkhane", 231, "AutoF.dll");
+                    Assert.Empty(boxes);
+                    CustomGrid Grid(string name) => (CustomGrid)Ui.All(form).First(c => c.Name == name);
+                    void Press(string name) { ((Button)Ui.All(form).First(c => c.Name == name)).PerformClick(); Application.DoEvents(); }
+                    // The unlinked template shows on the right; moved left, the secretariat uses it.
+                    Assert.Equal(new[] { 0, 1 }, new[] { Grid("GridLeft").GridMain.RowCount, Grid("GridRigth").GridMain.RowCount });
+                    Press("btnOneToLeft");
+                    Assert.Single(Rows(data, "SELECT t.Caption FROM AutoWordTempDabirkhane x JOIN AutoWordTemp t ON t.WordTempId = x.WordTempId JOIN AutoDabirkhane d ON d.DabirkhaneId = x.DabirkhaneId WHERE d.DabirkhaneDesc = N'central' AND t.Caption = N'letter'"));
+                    Assert.Equal(new[] { 1, 0 }, new[] { Grid("GridLeft").GridMain.RowCount, Grid("GridRigth").GridMain.RowCount });
+                    Press("btnOneToRigth");
+                    Assert.Empty(Rows(data, "SELECT * FROM AutoWordTempDabirkhane"));
+                    Assert.Equal(new[] { 0, 1 }, new[] { Grid("GridLeft").GridMain.RowCount, Grid("GridRigth").GridMain.RowCount });
+                    Assert.Empty(boxes);
+                    main.PrepareForClose();
+                }
+            }
+            finally { answer.Stop(); }
+        }
     }
 }

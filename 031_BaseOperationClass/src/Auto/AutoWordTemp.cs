@@ -36,6 +36,12 @@ namespace BaseOperationClass.Auto
             return MainUpdate(SessionId) && SetFile(SessionId, id, AFile) ? id : 0;
         }
 
+        /// <summary>The templates without their files: WordTempId, Caption and NewMethod.</summary>
+        public DataTable MainShowWithoutTempFile(long SessionId, TMethodInfo MethodInfo)
+        {
+            return OpenQuery(SessionId, "select WordTempId, Caption, NewMethod from AutoWordTemp order by WordTempId");
+        }
+
         private bool SetFile(long SessionId, int AId, byte[] AFile)
         {
             return OpenQuery(SessionId, "update AutoWordTemp set LastFileInfo = @p0 where WordTempId = @p1", (object)AFile ?? DBNull.Value, AId) != null;
