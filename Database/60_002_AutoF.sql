@@ -452,3 +452,28 @@ INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategory
 GO
 INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 231, 1, 1, 1, 1, 1, 1)
 GO
+CREATE TABLE dbo.AutoWorkRefer (
+    WorkReferId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    WorkFollowId int NULL,
+    SenderUserId int NULL,
+    RecieverUserId int NULL,
+    SenderDesc nvarchar(max) NULL,
+    FollowDate nvarchar(10) NULL,
+    WorkStatId int NULL,
+    VisitDate nvarchar(20) NULL
+)
+GO
+CREATE TABLE dbo.AutoWorkFollowRefSteps (
+    WorkFollowRefStepsId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    WorkReferId int NULL,
+    VoucherDesc nvarchar(max) NULL
+)
+GO
+INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategoryId) VALUES (232, N'AutoF.frmShowWorkFollow', N'AutoF.dll', N'گردش کار سند', 2)
+GO
+INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 232, 1, 1, 1, 1, 1, 1)
+GO
+INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategoryId) VALUES (233, N'AutoF.frmWorkRefer', N'AutoF.dll', N'ارجاع کار', 2)
+GO
+INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 233, 1, 1, 1, 1, 1, 1)
+GO

@@ -912,5 +912,33 @@ namespace Erp.Tests
             }
             finally { answer.Stop(); }
         }
-    }
+    
+
+        [Fact]
+        public void WorkFollowShowsTheWorksReferralsAndTheStepsOfTheChosenOne()
+        {
+            var boxes = new List<string>();
+            Timer answer = Ui.Boxes(boxes);
+            try
+            {
+                using (var main = Ui.Main(out TData data, boxes))
+                {
+                    Rows(data, "DELETE FROM AutoWorkRefer; DELETE FROM AutoWorkFollowRefSteps;"
+                        + " INSERT INTO AutoWorkRefer (WorkReferId, WorkFollowId, SenderUserId, RecieverUserId, SenderDesc) VALUES (1, 7, 1, 1, N'check'), (2, 7, 1, 1, N'sign'), (3, 8, 1, 1, N'other work');"
+                        + " INSERT INTO AutoWorkFollowRefSteps (WorkReferId, VoucherDesc) VALUES (2, N'approved'), (3, N'other step')");
+                    var form = (Form)main.Do_Show("AutoF.dll", "AutoF.frmShowWorkFollow", "", 232, false, null, null, null, true, false, new object[] { data, 7, "repair", 1, 0 });
+                    Application.DoEvents();
+                    Assert.Empty(boxes);
+                    CustomGrid Grid(string name) => (CustomGrid)Ui.All(form).First(c => c.Name == name);
+                    Assert.Equal(new[] { "check", "sign" }, Grid("gridWorkFollow").GridMain.GetRows().Select(r => r.Cells["SenderDesc"].Value).ToArray());
+                    // The referral chosen, the history shows its steps.
+                    Grid("gridWorkFollow").GridMain.Row = 1;
+                    Application.DoEvents();
+                    Assert.Equal(new[] { "approved" }, Grid("gridWorkHistory").GridMain.GetRows().Select(r => r.Cells["VoucherDesc"].Value).ToArray());
+                    main.PrepareForClose();
+                }
+            }
+            finally { answer.Stop(); }
+        }
+}
 }
