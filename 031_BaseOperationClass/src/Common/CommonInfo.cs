@@ -60,6 +60,14 @@ namespace BaseOperationClass.Common
             return SelectRows(SessionId, MethodInfo, "@x0 = 0 or CommonInfo.CommonTypeId = @x0", FCommonTypeId);
         }
 
+        /// <summary>The names that the reserved indicators' kind search filters by: Typeflg the value's type, Codes its code.</summary>
+        protected override string FilterExpression(string Name)
+        {
+            if (Name == "Typeflg") return CommonTypeId.SelectExpression;
+            if (Name == "Codes") return CommonCode.SelectExpression;
+            return base.FilterExpression(Name);
+        }
+
         /// <summary>The values of every type, narrowed by MethodInfo.</summary>
         public DataTable MainShowAllVisiable(long SessionId, TMethodInfo MethodInfo)
         {
