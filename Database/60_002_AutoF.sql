@@ -477,3 +477,16 @@ INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategory
 GO
 INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 233, 1, 1, 1, 1, 1, 1)
 GO
+CREATE TABLE dbo.AutoReservedIndicator (
+    ReservedIndicatorId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    ReservedIndicatorCode int NULL,
+    DabirkhaneId int NULL,
+    IndicatorTypeCode int NULL,
+    UserId int NULL,
+    YearId int NULL
+)
+GO
+INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategoryId) VALUES (234, N'AutoF.frmReservedIndicator', N'AutoF.dll', N'نشانه ارسال نوشتجات دبیرخانه', 2)
+GO
+INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 234, 1, 1, 1, 1, 1, 1)
+GO

@@ -3,13 +3,10 @@ using BaseOperationClass;
 
 using BaseOperationClass.Auto;
 
-using BaseOperationClass.BaseTypes;
 
-using BaseOperationClass.FldOper;
 
 using BaseOperationClass.Common;
 
-using BaseOperationClass.Fld;
 
 using DataApp;
 
@@ -35,7 +32,6 @@ using Types;
 using CustomControls;
 
 
-using BaseOperationClass.Politric;
 using Telerik.WinControls.UI;
 
 
@@ -227,7 +223,7 @@ namespace AutoF
 
                 // A secretariat and an indicator type are required only when no record is being
                 // edited. Otherwise a missing value is read from the current grid row.
-                if (FFormStat == TFormStat.NONE && srcDabirkhane.KeyValue == null)
+                if (FFormStat == TFormStat.Browse && srcDabirkhane.KeyValue == null)
 
                 {
 
@@ -239,7 +235,7 @@ namespace AutoF
 
                 dabirkhaneId = srcDabirkhane.KeyValue != null ? srcDabirkhane.KeyValue : MainGrid.GetCurrentRow(false)[AutoReservedIndicatorM.DabirkhaneId.GridFieldName];
 
-                if (FFormStat == TFormStat.NONE && srcIndicatorType.KeyValue == null)
+                if (FFormStat == TFormStat.Browse && srcIndicatorType.KeyValue == null)
 
                 {
 
@@ -500,7 +496,7 @@ namespace AutoF
 
             // The current number is shown only while no record is being edited or added, and only
             // after both the secretariat and the indicator type are picked.
-            if ((FFormStat != TFormStat.NONE) ||
+            if ((FFormStat != TFormStat.Browse) ||
 
                 (srcDabirkhane.KeyValue == null) ||
 
@@ -697,7 +693,7 @@ namespace AutoF
 
             // After a reload during an edit, the start-number field is hidden and cleared so it
             // cannot be carried into an update.
-            if (FFormStat != TFormStat.NONE)
+            if (FFormStat != TFormStat.Browse)
 
             {
 

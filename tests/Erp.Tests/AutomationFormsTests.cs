@@ -940,5 +940,56 @@ namespace Erp.Tests
             }
             finally { answer.Stop(); }
         }
+
+        [Fact]
+        public void ReservedIndicatorsReserveARangeRefuseATakenNumberAndDelete()
+        {
+            var boxes = new List<string>();
+            Timer answer = Ui.Boxes(boxes);
+            try
+            {
+                using (var main = Ui.Main(out TData data, boxes))
+                {
+                    Rows(data, "DELETE FROM AutoReservedIndicator; DELETE FROM AutoDabirkhaneUser; DELETE FROM AutoDabirkhane; DELETE FROM CommonInfo WHERE CommonTypeId = 44;"
+                        + " INSERT INTO AutoDabirkhane (DabirkhaneId, DabirkhaneCode, DabirkhaneDesc, BeginNumType) VALUES (1, N'1', N'central', 1), (2, N'2', N'branch', 1);"
+                        + " INSERT INTO AutoDabirkhaneUser (DabirkhaneId, UserId) VALUES (1, 1); INSERT INTO CommonInfo (CommonCode, CommonDesc, CommonTypeId) VALUES (N'1', N'outgoing', 44);"
+                        + "");
+                    int year = data.MiddleLayer.GetSessionInfo(data.SessionId).YearId;
+                    Rows(data, "INSERT INTO AutoReservedIndicator (ReservedIndicatorCode, DabirkhaneId, IndicatorTypeCode, UserId, YearId) VALUES (5, 1, 1, 1, " + year + "), (7, 2, 1, 1, " + year + ")");
+                    Form form = Ui.Open(main, "AutoF.frmReservedIndicator", 234, "AutoF.dll");
+                    Assert.Empty(boxes);
+                    // The user's own secretariat's reservation only.
+                    Assert.Equal(1, ((CustomGrid)Ui.All(form).First(c => c.Name == "MainGrid")).GridMain.RowCount);
+                    void Reserve(string from, string to)
+                    {
+                        Ui.Click(form, "btnBaseNew");
+                        foreach (var (box, text) in new[] { ("srcDabirkhane", "central"), ("srcIndicatorType", "outgoing") })
+                        {
+                            var search = (SearchBox)Ui.All(form).First(c => c.Name == box);
+                            search.Focus();
+                            search.Search(text, true);
+                            Application.DoEvents();
+                        }
+                        Ui.Type(form, "CstIndicatorCode", from);
+                        Ui.Type(form, "CstBeginNum", to);
+                        Ui.Click(form, "btnBaseSave");
+                    }
+                    const string select = "SELECT ReservedIndicatorCode FROM AutoReservedIndicator WHERE DabirkhaneId = 1 ORDER BY ReservedIndicatorCode";
+                    Reserve("10", "12");
+                    Assert.Empty(boxes);
+                    Assert.Equal(new[] { "5", "10", "11", "12" }, Rows(data, select));
+                    Assert.Equal(4, ((CustomGrid)Ui.All(form).First(c => c.Name == "MainGrid")).GridMain.RowCount);
+                    // A number already reserved is refused, and none of its range is reserved.
+                    Reserve("9", "11");
+                    Assert.Equal(new[] { " شماره وارد شده تکراری می باشد " }, boxes);
+                    Assert.Equal(new[] { "5", "10", "11", "12" }, Rows(data, select));
+                    boxes.Clear();
+                    Ui.Click(form, "btnBaseDelete");
+                    Assert.Equal(3, Rows(data, select).Length);
+                    main.PrepareForClose();
+                }
+            }
+            finally { answer.Stop(); }
+        }
 }
 }

@@ -60,6 +60,12 @@ namespace BaseOperationClass.Auto
                 + " isnull(d.DabirkhaneConst, '') as IndicatorDesc from AutoDabirkhane d where d.DabirkhaneId = @p0", ADabirkhaneId);
         }
 
+        /// <summary>The columns of GetMaxIndicator that hold the next number of each kind of indicator: outgoing (V1), incoming (V2) and inner (V3).</summary>
+        public static class MaxNumber
+        {
+            public const string V1 = "OutgoingNumber", V2 = "IncomingNumber", V3 = "InternalNumber";
+        }
+
         /// <summary>Every letter, to choose the one whose related letters are shown.</summary>
         public DataTable ShowForRelation(long SessionId)
         {
