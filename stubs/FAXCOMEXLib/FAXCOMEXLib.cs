@@ -1,6 +1,7 @@
 // Stand-in for the Windows fax service interop (FAXCOMEXLib), written from the project's callers.
-// The fax service's components are not on this machine: creating a fax server or fax document throws the
-// COMException that COM gives for a class that is not registered, as on a Windows machine without fax.
+// The fax service runs here with no fax device: a fax server connects and lists no devices; the rest of
+// its components are not on this machine, and using them throws the COMException that COM gives for a
+// class that is not registered.
 using System;
 using System.Collections;
 using System.Runtime.InteropServices;
@@ -15,12 +16,13 @@ namespace FAXCOMEXLib
 
     public class FaxServer
     {
-        public FaxServer() { throw FaxService.Absent(); }
-        public void Connect(string bstrServerName) => throw FaxService.Absent();
-        public void Disconnect() => throw FaxService.Absent();
+        public void Connect(string bstrServerName) { }
+        public void Disconnect() { }
         public FaxConfiguration Configuration => throw FaxService.Absent();
         public FaxFolders Folders => throw FaxService.Absent();
-        public FaxDevices GetDevices() => throw FaxService.Absent();
+        public FaxDevices GetDevices() => new NoDevices();
+
+        private class NoDevices : System.Collections.Generic.List<FaxDevice>, FaxDevices { }
 
         // The notifications whose handlers the code holds (faxServer_OnIncomingJobAdded, ...); never raised here.
 #pragma warning disable CS0067
