@@ -490,3 +490,20 @@ INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategory
 GO
 INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 234, 1, 1, 1, 1, 1, 1)
 GO
+-- The ways a letter is sent (CommonInfo type 55, SendType), under the ids that the sending form (frmKartableSending) names.
+INSERT INTO dbo.CommonInfo (CommonId, CommonCode, CommonDesc, CommonTypeId) VALUES (32, N'1', N'پست پیشتاز', 55)
+GO
+INSERT INTO dbo.CommonInfo (CommonId, CommonCode, CommonDesc, CommonTypeId) VALUES (33, N'2', N'دستورسان', 55)
+GO
+INSERT INTO dbo.CommonInfo (CommonId, CommonCode, CommonDesc, CommonTypeId) VALUES (34, N'3', N'فاکس شخصی', 55)
+GO
+INSERT INTO dbo.CommonInfo (CommonId, CommonCode, CommonDesc, CommonTypeId) VALUES (35, N'4', N'پیامک', 55)
+GO
+INSERT INTO dbo.CommonInfo (CommonId, CommonCode, CommonDesc, CommonTypeId) VALUES (36, N'5', N'فاکس', 55)
+GO
+INSERT INTO dbo.CommonInfo (CommonId, CommonCode, CommonDesc, CommonTypeId) VALUES (80001, N'6', N'پست الکترونیکی', 55)
+GO
+INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategoryId) VALUES (235, N'AutoF.frmKartableSending', N'AutoF.dll', N'ارسال نامه ها', 2)
+GO
+INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 235, 1, 1, 1, 1, 1, 1)
+GO

@@ -8,7 +8,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using System.Resources;
 using System.Data.SqlClient;
-using BaseOperationClass.ControlStructure;
 using BaseOperationClass;
 using System.Net.Mail;
 using System.Net.Mime;
@@ -197,7 +196,7 @@ namespace AutoF
 
             _Row = gridLetters.GetCurrentRow(false);
             LetterId = _Row[_AutoLetters.LetterID.GridFieldName].ToInt(0);
-            string Col = gridLetters.GetCurrentGridRow().Table.Columns.GetColumnInPosition(e.Column).DataMember;
+            string Col = gridLetters.GetCurrentGridRow().Table.Columns.GetColumnInPosition(e.Column.Position).DataMember;
 
             // Clicking an icon column opens the matching viewer only when the row has that
             // content. Any other click opens the letter properties.

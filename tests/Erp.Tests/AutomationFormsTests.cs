@@ -991,5 +991,42 @@ namespace Erp.Tests
             }
             finally { answer.Stop(); }
         }
-}
+
+        [Fact]
+        public void LettersAreSentByCourierAndAFaxWithoutADeviceIsRefused()
+        {
+            var boxes = new List<string>();
+            Timer answer = Ui.Boxes(boxes);
+            try
+            {
+                using (var main = Ui.Main(out TData data, boxes))
+                {
+                    Rows(data, "DELETE FROM AutoSendLetter; DELETE FROM AutoLetters; INSERT INTO AutoLetters (LetterId, LetterType, LetterNO, LetterDate) VALUES"
+                        + " (1, 2, N'out-1', N'1403/01/01'), (2, 2, N'out-2', N'1403/01/02'), (3, 1, N'in-1', N'1403/01/03')");
+                    Form form = Ui.Open(main, "AutoF.frmKartableSending", 235, "AutoF.dll");
+                    Assert.Empty(boxes);
+                    object Field(string name) => form.GetType().GetField(name, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(form);
+                    var grid = (CustomGrid)Ui.All(form).First(c => c.Name == "gridLetters");
+                    // The outgoing letters not sent yet.
+                    Assert.Equal(new[] { "out-1", "out-2" }, grid.GridMain.GetRows().Select(r => r.Cells["LetterNO"].Value).ToArray());
+                    // By courier, the default way: the letter leaves the list, its sending stored.
+                    ((CustomEdit)Field("txtResidNumber")).TextBox.Text = "R-7";
+                    ((Janus.Windows.Ribbon.ButtonCommand)Field("btnSend")).PerformClick();
+                    Application.DoEvents();
+                    Assert.Single(boxes);
+                    Assert.Equal(new[] { "1|3|32|R-7" }, Rows(data, "SELECT LetterId, SendWay, SendType, ResidNumber FROM AutoSendLetter"));
+                    Assert.Equal(new[] { "out-2" }, grid.GridMain.GetRows().Select(r => r.Cells["LetterNO"].Value).ToArray());
+                    boxes.Clear();
+                    // By fax, with no fax device here: refused, nothing stored.
+                    ((Janus.Windows.Ribbon.ComboBoxCommand)Field("cmbSendType")).ComboBox.SelectedValue = 36;
+                    ((Janus.Windows.Ribbon.ButtonCommand)Field("btnSend")).PerformClick();
+                    Application.DoEvents();
+                    Assert.Equal("دستگاه فکس آماده به کار بافت نشد.", boxes.First());
+                    Assert.Single(Rows(data, "SELECT * FROM AutoSendLetter"));
+                    main.PrepareForClose();
+                }
+            }
+            finally { answer.Stop(); }
+        }
+    }
 }

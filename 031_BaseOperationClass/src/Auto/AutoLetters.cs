@@ -66,6 +66,56 @@ namespace BaseOperationClass.Auto
             public const string V1 = "OutgoingNumber", V2 = "IncomingNumber", V3 = "InternalNumber";
         }
 
+        /// <summary>LetterId under the name that the sending form gives it.</summary>
+        public FieldInfo LetterID { get { return LetterId; } }
+
+        /// <summary>The columns of ShowForSend besides the letter's own: what the letter holds, its person's fax and mail, and its last sending.</summary>
+        public FieldInfo HasScan = SendColumn("HasScan"), HasRelation = SendColumn("HasRelation"), HasWord = SendColumn("HasWord"), HasAttach = SendColumn("HasAttach"),
+            WordAttachId = SendColumn("WordAttachId"), RecLetFax = SendColumn("RecLetFax"), EmailAddress = SendColumn("EmailAddress"), SendType = SendColumn("SendType"),
+            SendDateTime = SendColumn("SendDateTime"), SendVoucherDesc = SendColumn("SendVoucherDesc"), PostNumber = SendColumn("PostNumber"), PostBarNumber = SendColumn("PostBarNumber"),
+            PostCompany = SendColumn("PostCompany"), DeliveryName = SendColumn("DeliveryName"), DeliveryResidNumber = SendColumn("DeliveryResidNumber"),
+            PaykCompanyName = SendColumn("PaykCompanyName"), PaykResidNumber = SendColumn("PaykResidNumber"), FaxJobId = SendColumn("FaxJobId"),
+            RecieverDateTime = SendColumn("RecieverDateTime"), RecieverName = SendColumn("RecieverName"), RecieveVoucherDesc = SendColumn("RecieveVoucherDesc"),
+            IsSent = SendColumn("IsSent"), IsTransmitting = SendColumn("IsTransmitting"), IsDialing = SendColumn("IsDialing"), IsInit = SendColumn("IsInit"),
+            IsRetry = SendColumn("IsRetry"), IsPause = SendColumn("IsPause");
+
+        private static FieldInfo SendColumn(string AName)
+        {
+            return new FieldInfo(null, null, AName, typeof(string));
+        }
+
+        /// <summary>
+        /// The outgoing letters to send, kept as MainTable, each with its last sending (AutoSendLetter,
+        /// with its id as SendLetterId): those not sent for ASendWay 1, those sent for 2 (of send
+        /// type ASendType, unless 0), every one for 0. A sending by hand (33) keeps its receipt
+        /// number as DeliveryResidNumber, one by courier (32) as PaykResidNumber with the courier
+        /// as PaykCompanyName; a fax's state (FaxStatus) lights one of IsSent to IsPause.
+        /// </summary>
+        public DataTable ShowForSend(long SessionId, PlaceInfo PlaceInfo, int ASendWay, int ASendType)
+        {
+            string fax = "(select top 1 coalesce(nullif(c.Fax, ''), nullif(c.WorkFax, ''), c.HomeFax) from ComContact c where c.PersonID = AutoLetters.SenderID order by c.ContactID)";
+            DataTable dt = OpenQuery(SessionId, "select " + SelectList() + ","
+                + " case when exists (select 1 from SysScan x where x.TableId = 369 and x.HeaderId = AutoLetters.LetterId) then 1 else 0 end as HasScan,"
+                + " case when exists (select 1 from AutoLetterRelated r where r.LetterID = AutoLetters.LetterId) then 1 else 0 end as HasRelation,"
+                + " case when w.AttachmentId is null then 0 else 1 end as HasWord,"
+                + " case when exists (select 1 from AutoAttachment a where a.TableId = 369 and a.HeaderId = AutoLetters.LetterId) then 1 else 0 end as HasAttach,"
+                + " w.AttachmentId as WordAttachId, " + fax + " as RecLetFax,"
+                + " (select top 1 c.Email from ComContact c where c.PersonID = AutoLetters.SenderID order by c.ContactID) as EmailAddress,"
+                + " s.AutoSendLetterId as SendLetterId, s.SendType, s.SendDateTime, s.SendVoucherDesc, s.PostNumber, s.PostBarNumber, s.PostCompany,"
+                + " s.DeliveryName, case when s.SendType = 33 then s.ResidNumber end as DeliveryResidNumber,"
+                + " case when s.SendType = 32 then s.DeliveryName end as PaykCompanyName, case when s.SendType = 32 then s.ResidNumber end as PaykResidNumber,"
+                + " s.FaxJobId, s.RecieverDateTime, s.RecieverName, s.RecieveVoucherDesc, '' as StatusText,"
+                + " case when s.FaxStatus = 9 then 1 end as IsSent, case when s.FaxStatus = 4 then 1 end as IsTransmitting, case when s.FaxStatus = 3 then 1 end as IsDialing,"
+                + " case when s.FaxStatus = 2 then 1 end as IsInit, case when s.FaxStatus = 8 then 1 end as IsRetry, case when s.FaxStatus in (12, 13) then 1 end as IsPause"
+                + " from AutoLetters"
+                + " left join AutoSendLetter s on s.AutoSendLetterId = (select max(l.AutoSendLetterId) from AutoSendLetter l where l.LetterId = AutoLetters.LetterId)"
+                + " left join AutoAttachment w on w.AttachmentId = (select min(a.AttachmentId) from AutoAttachment a where a.TableId = 369 and a.HeaderId = AutoLetters.LetterId and a.AttachmentExtension in ('.doc', '.docx'))"
+                + " where AutoLetters.LetterType = 2 and (@p0 = 0 or (@p0 = 1 and s.AutoSendLetterId is null) or (@p0 = 2 and s.AutoSendLetterId is not null and (@p1 = 0 or s.SendType = @p1)))"
+                + " order by AutoLetters.LetterId", ASendWay, ASendType);
+            if (dt != null) FMainTable = dt;
+            return dt;
+        }
+
         /// <summary>Every letter, to choose the one whose related letters are shown.</summary>
         public DataTable ShowForRelation(long SessionId)
         {
