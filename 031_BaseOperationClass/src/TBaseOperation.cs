@@ -453,6 +453,8 @@ namespace BaseOperationClass
                 object target = inner ?? grid;
                 PropertyInfo ds = target.GetType().GetProperty("DataSource");
                 if (ds == null) { Msg = target.GetType().Name + " has no DataSource"; return false; }
+                // A view of no table yet is a view of MainTable.
+                if (Table is DataView view && view.Table == null) view.Table = FMainTable;
                 ds.SetValue(target, (object)(Table as DataView) ?? (Table as DataTable) ?? FMainTable, null);
                 // A table or view of the caller's own: the grid's DataSource is its view, as the callers read it back.
                 PropertyInfo outer = target == grid ? null : grid.GetType().GetProperty("DataSource");
