@@ -180,6 +180,14 @@ namespace Types
             return Method == null ? "" : Method.DeclaringType.Name + "." + Method.Name;
         }
 
+        /// <summary>The image's format as the known formats name it (Png, Jpeg, Gif, ...), the raw format when none is.</summary>
+        public static System.Drawing.Imaging.ImageFormat GetImageFormat(this Image image)
+        {
+            var known = new[] { System.Drawing.Imaging.ImageFormat.Png, System.Drawing.Imaging.ImageFormat.Jpeg, System.Drawing.Imaging.ImageFormat.Gif,
+                System.Drawing.Imaging.ImageFormat.Bmp, System.Drawing.Imaging.ImageFormat.Tiff, System.Drawing.Imaging.ImageFormat.Icon };
+            return known.FirstOrDefault(f => f.Guid == image.RawFormat.Guid) ?? image.RawFormat;
+        }
+
         public static Image ByteArrayToImage(byte[] bytes)
         {
             // The stream stays open: the image reads from it for as long as it lives.
