@@ -507,3 +507,27 @@ INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategory
 GO
 INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 235, 1, 1, 1, 1, 1, 1)
 GO
+CREATE TABLE dbo.SysMailData (
+    SysMailDataId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    Info varbinary(max) NULL,
+    BccDisplay nvarchar(400) NULL,
+    BccMail nvarchar(400) NULL,
+    CcDisplay nvarchar(400) NULL,
+    CcMail nvarchar(400) NULL,
+    EceKind int NULL,
+    HasAttachment bit NULL,
+    IsRead bit NULL,
+    Size int NULL,
+    TableId int NULL,
+    HeaderId int NULL,
+    FormTitle nvarchar(200) NULL,
+    UserMailId int NULL,
+    MailDate nvarchar(30) NULL,
+    MailFrom nvarchar(200) NULL,
+    UserName nvarchar(100) NULL,
+    MailTo nvarchar(400) NULL,
+    Subject nvarchar(400) NULL,
+    Body nvarchar(max) NULL,
+    IsSent bit NULL
+)
+GO

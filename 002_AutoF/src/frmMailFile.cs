@@ -195,7 +195,7 @@ namespace AutoF
                     mi = new CustomControls.MailInfo();
                     mi.To = r[_sysMailData.ToMail.GridFieldName].ToString();
                     mi.Subject = r[_sysMailData.Subject.GridFieldName].ToString();
-                    mi.HeaderId = Types.CustomExtensions.ToInt(r[_sysMailData.HeaderId.GridFieldName], 0);
+                    mi.HeaderId = Types.CustomExtensions.ToInt(r["AutoReferenceResumeId"], 0);
                     #endregion
                     #region Create Attaches to MailInfo
 

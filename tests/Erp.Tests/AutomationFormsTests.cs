@@ -1028,5 +1028,64 @@ namespace Erp.Tests
             }
             finally { answer.Stop(); }
         }
+
+        [Fact]
+        public void ALetterIsMailedToItsPersonWithItsPicture()
+        {
+            var boxes = new List<string>();
+            string queued = null;
+            bool mailFileSent = false;
+            // The boxes answered as Ui.Boxes answers them; the mail file has its send button pressed once, and
+            // closes when the sending window has shown what it queued.
+            Timer answer = Ui.Answer(f => Ui.IsMessageBox(f) || f.GetType() == typeof(Form) || f is AutoF.frmMailFile || f is FrmSendMail, f =>
+            {
+                if (f is FrmSendMail)
+                {
+                    queued = string.Join("|", Ui.All(f).OfType<DataGridView>().SelectMany(g => g.Rows.Cast<DataGridViewRow>()).SelectMany(r => r.Cells.Cast<DataGridViewCell>()).Select(c => System.Convert.ToString(c.Value)));
+                    f.Close();
+                }
+                else if (f is AutoF.frmMailFile)
+                {
+                    if (!mailFileSent) { mailFileSent = true; ((Button)Ui.All(f).First(c => c.Name == "btnSend")).PerformClick(); }
+                    else if (queued != null) f.Close();
+                }
+                else
+                {
+                    boxes.Add(Ui.Text(f));
+                    Button first = Ui.All(f).OfType<Button>().FirstOrDefault();
+                    if (first != null) first.PerformClick(); else f.Close();
+                }
+            });
+            try
+            {
+                using (var main = Ui.Main(out TData data, boxes))
+                {
+                    Rows(data, "DELETE FROM AutoSendLetter; DELETE FROM AutoLetters; DELETE FROM SysUserMail; DELETE FROM AutoAttachment;"
+                        + " INSERT INTO AutoLetters (LetterId, LetterType, LetterNO, SenderID) VALUES (1, 2, N'out-1', 77);"
+                        + " DELETE FROM ComContact WHERE PersonID = 77; INSERT INTO ComContact (PersonID, Email) VALUES (77, N'client@example.org');"
+                        + " INSERT INTO SysUserMail (UserId, MailKind, MailAddress, MailPassword, MailSrv, MailSrvPort, EnableSSL) VALUES (1, 2, N'office@example.org', N'x', N'127.0.0.1', 2525, 0)");
+                    var png = new System.IO.MemoryStream();
+                    new System.Drawing.Bitmap(2, 2).Save(png, System.Drawing.Imaging.ImageFormat.Png);
+                    using (var cmd = new System.Data.SqlClient.SqlCommand("INSERT INTO AutoAttachment (TableId, HeaderId, AttachmentName, AttachmentExtension, content) VALUES (369, 1, N'plan.png', N'.png', @p0)",
+                        (System.Data.SqlClient.SqlConnection)data.MiddleLayer.GetSession(data.SessionId).CreateConnection()))
+                    {
+                        cmd.Parameters.AddWithValue("@p0", png.ToArray());
+                        cmd.Connection.Open();
+                        cmd.ExecuteNonQuery();
+                        cmd.Connection.Close();
+                    }
+                    Form form = Ui.Open(main, "AutoF.frmKartableSending", 235, "AutoF.dll");
+                    object Field(string name) => form.GetType().GetField(name, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(form);
+                    ((Janus.Windows.Ribbon.ComboBoxCommand)Field("cmbSendType")).ComboBox.SelectedValue = 80001;
+                    ((Janus.Windows.Ribbon.ButtonCommand)Field("btnSend")).PerformClick();
+                    Application.DoEvents();
+                    // Only the question whether to send (a letter without its files is refused in a box): the mail to the letter's person is queued.
+                    Assert.Single(boxes);
+                    Assert.Contains("client@example.org", queued);
+                    main.PrepareForClose();
+                }
+            }
+            finally { answer.Stop(); }
+        }
     }
 }

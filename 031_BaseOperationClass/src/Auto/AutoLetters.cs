@@ -93,14 +93,14 @@ namespace BaseOperationClass.Auto
         /// </summary>
         public DataTable ShowForSend(long SessionId, PlaceInfo PlaceInfo, int ASendWay, int ASendType)
         {
-            string fax = "(select top 1 coalesce(nullif(c.Fax, ''), nullif(c.WorkFax, ''), c.HomeFax) from ComContact c where c.PersonID = AutoLetters.SenderID order by c.ContactID)";
+            string fax = "(select coalesce(nullif(c.Fax, ''), nullif(c.WorkFax, ''), c.HomeFax) from ComContact c where c.ContactID = (select min(x.ContactID) from ComContact x where x.PersonID = AutoLetters.SenderID))";
             DataTable dt = OpenQuery(SessionId, "select " + SelectList() + ","
                 + " case when exists (select 1 from SysScan x where x.TableId = 369 and x.HeaderId = AutoLetters.LetterId) then 1 else 0 end as HasScan,"
                 + " case when exists (select 1 from AutoLetterRelated r where r.LetterID = AutoLetters.LetterId) then 1 else 0 end as HasRelation,"
                 + " case when w.AttachmentId is null then 0 else 1 end as HasWord,"
                 + " case when exists (select 1 from AutoAttachment a where a.TableId = 369 and a.HeaderId = AutoLetters.LetterId) then 1 else 0 end as HasAttach,"
                 + " w.AttachmentId as WordAttachId, " + fax + " as RecLetFax,"
-                + " (select top 1 c.Email from ComContact c where c.PersonID = AutoLetters.SenderID order by c.ContactID) as EmailAddress,"
+                + " (select c.Email from ComContact c where c.ContactID = (select min(x.ContactID) from ComContact x where x.PersonID = AutoLetters.SenderID)) as EmailAddress,"
                 + " s.AutoSendLetterId as SendLetterId, s.SendType, s.SendDateTime, s.SendVoucherDesc, s.PostNumber, s.PostBarNumber, s.PostCompany,"
                 + " s.DeliveryName, case when s.SendType = 33 then s.ResidNumber end as DeliveryResidNumber,"
                 + " case when s.SendType = 32 then s.DeliveryName end as PaykCompanyName, case when s.SendType = 32 then s.ResidNumber end as PaykResidNumber,"

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
+using System.Linq;
 using System.Text;
 
 namespace BaseOperationClass.Auto
@@ -22,6 +23,25 @@ namespace BaseOperationClass.Auto
             ReferenceDescription = AddField("ReferenceDescription", typeof(string), "شرح ارجاع");
             RefTypeId = AddField("RefTypeId", typeof(int));
             PriorityId = AddField("PriorityId", typeof(int));
+        }
+
+        /// <summary>
+        /// The files attached to the letters ALetterIds (AutoAttachment of the letters' table 369),
+        /// kept as MainTable: each with its letter (AutoReferenceResumeId), name, content and kind
+        /// (AutoReferenceAttachType: 0 Word, 1 Excel, 2 PDF, 3 picture, -1 any other); null when
+        /// they can't be read.
+        /// </summary>
+        public DataTable GetFilesForEmail(long SessionId, List<int> ALetterIds)
+        {
+            var ids = new List<string>();
+            for (int i = 0; i < ALetterIds.Count; i++) ids.Add("@p" + i);
+            DataTable dt = OpenQuery(SessionId, "select a.HeaderId as AutoReferenceResumeId, a.AttachmentName as AutoReferenceAttachFileName, a.content as AutoReferenceAttachBinary,"
+                + " case when lower(a.AttachmentExtension) in ('.doc', '.docx') then 0 when lower(a.AttachmentExtension) in ('.xls', '.xlsx') then 1 when lower(a.AttachmentExtension) = '.pdf' then 2"
+                + " when lower(a.AttachmentExtension) in ('.jpg', '.jpeg', '.png', '.bmp', '.gif', '.tif', '.tiff') then 3 else -1 end as AutoReferenceAttachType"
+                + " from AutoAttachment a where a.TableId = 369 and a.HeaderId in (" + (ids.Count > 0 ? string.Join(", ", ids) : "null") + ") order by a.AttachmentId",
+                ALetterIds.Cast<object>().ToArray());
+            if (dt != null) FMainTable = dt;
+            return dt;
         }
 
         /// <summary>
