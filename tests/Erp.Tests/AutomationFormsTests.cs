@@ -1082,6 +1082,7 @@ namespace Erp.Tests
                     // Only the question whether to send (a letter without its files is refused in a box): the mail to the letter's person is queued.
                     Assert.Single(boxes);
                     Assert.Contains("client@example.org", queued);
+                    Rows(data, "DELETE FROM SysUserMail");
                     main.PrepareForClose();
                 }
             }
