@@ -521,3 +521,92 @@ INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategory
 GO
 INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 248, 1, 1, 1, 1, 1, 1)
 GO
+CREATE TABLE dbo.AutoWordTempDabirkhane (
+    WordTempDabirkhaneId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    DabirkhaneId int NULL,
+    WordTempId int NULL
+)
+GO
+INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategoryId) VALUES (231, N'AutoF.frmWordTempToDabirkhane', N'AutoF.dll', N'اطلاعات الگوي متن و دبيرخانه', 2)
+GO
+INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 231, 1, 1, 1, 1, 1, 1)
+GO
+CREATE TABLE dbo.AutoWorkRefer (
+    WorkReferId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    WorkFollowId int NULL,
+    SenderUserId int NULL,
+    RecieverUserId int NULL,
+    SenderDesc nvarchar(max) NULL,
+    FollowDate nvarchar(10) NULL,
+    WorkStatId int NULL,
+    VisitDate nvarchar(20) NULL
+)
+GO
+CREATE TABLE dbo.AutoWorkFollowRefSteps (
+    WorkFollowRefStepsId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    WorkReferId int NULL,
+    VoucherDesc nvarchar(max) NULL
+)
+GO
+INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategoryId) VALUES (232, N'AutoF.frmShowWorkFollow', N'AutoF.dll', N'گردش کار سند', 2)
+GO
+INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 232, 1, 1, 1, 1, 1, 1)
+GO
+INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategoryId) VALUES (233, N'AutoF.frmWorkRefer', N'AutoF.dll', N'ارجاع کار', 2)
+GO
+INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 233, 1, 1, 1, 1, 1, 1)
+GO
+CREATE TABLE dbo.AutoReservedIndicator (
+    ReservedIndicatorId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    ReservedIndicatorCode int NULL,
+    DabirkhaneId int NULL,
+    IndicatorTypeCode int NULL,
+    UserId int NULL,
+    YearId int NULL
+)
+GO
+INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategoryId) VALUES (234, N'AutoF.frmReservedIndicator', N'AutoF.dll', N'نشانه ارسال نوشتجات دبیرخانه', 2)
+GO
+INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 234, 1, 1, 1, 1, 1, 1)
+GO
+-- The ways a letter is sent (CommonInfo type 55, SendType), under the ids that the sending form (frmKartableSending) names.
+INSERT INTO dbo.CommonInfo (CommonId, CommonCode, CommonDesc, CommonTypeId) VALUES (32, N'1', N'پست پیشتاز', 55)
+GO
+INSERT INTO dbo.CommonInfo (CommonId, CommonCode, CommonDesc, CommonTypeId) VALUES (33, N'2', N'دستورسان', 55)
+GO
+INSERT INTO dbo.CommonInfo (CommonId, CommonCode, CommonDesc, CommonTypeId) VALUES (34, N'3', N'فاکس شخصی', 55)
+GO
+INSERT INTO dbo.CommonInfo (CommonId, CommonCode, CommonDesc, CommonTypeId) VALUES (35, N'4', N'پیامک', 55)
+GO
+INSERT INTO dbo.CommonInfo (CommonId, CommonCode, CommonDesc, CommonTypeId) VALUES (36, N'5', N'فاکس', 55)
+GO
+INSERT INTO dbo.CommonInfo (CommonId, CommonCode, CommonDesc, CommonTypeId) VALUES (80001, N'6', N'پست الکترونیکی', 55)
+GO
+INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategoryId) VALUES (235, N'AutoF.frmKartableSending', N'AutoF.dll', N'ارسال نامه ها', 2)
+GO
+INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 235, 1, 1, 1, 1, 1, 1)
+GO
+CREATE TABLE dbo.SysMailData (
+    SysMailDataId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    Info varbinary(max) NULL,
+    BccDisplay nvarchar(400) NULL,
+    BccMail nvarchar(400) NULL,
+    CcDisplay nvarchar(400) NULL,
+    CcMail nvarchar(400) NULL,
+    EceKind int NULL,
+    HasAttachment bit NULL,
+    IsRead bit NULL,
+    Size int NULL,
+    TableId int NULL,
+    HeaderId int NULL,
+    FormTitle nvarchar(200) NULL,
+    UserMailId int NULL,
+    MailDate nvarchar(30) NULL,
+    MailFrom nvarchar(200) NULL,
+    UserName nvarchar(100) NULL,
+    MailTo nvarchar(400) NULL,
+    Subject nvarchar(400) NULL,
+    Body nvarchar(max) NULL,
+    IsSent bit NULL
+)
+GO

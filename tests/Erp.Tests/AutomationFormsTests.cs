@@ -1054,5 +1054,214 @@ namespace Erp.Tests
             }
             finally { answer.Stop(); }
         }
+    
+
+        // p002e: the word templates of each secretariat, the work referrals, the mail file, the reserved indicators, the messages and the letters to send.
+
+        [Fact]
+        public void WordTemplatesLinkToASecretariatAndAreReleased()
+        {
+            var boxes = new List<string>();
+            Timer answer = Ui.Boxes(boxes);
+            try
+            {
+                using (var main = Ui.Main(out TData data, boxes))
+                {
+                    Rows(data, "DELETE FROM AutoWordTempDabirkhane; DELETE FROM AutoWordTemp; DELETE FROM AutoDabirkhane; INSERT INTO AutoDabirkhane (DabirkhaneCode, DabirkhaneDesc) VALUES (N'1', N'central');"
+                        + " INSERT INTO AutoWordTemp (Caption) VALUES (N'letter')");
+                    Form form = Ui.Open(main, "AutoF.frmWordTempToDabirkhane", 231, "AutoF.dll");
+                    Assert.Empty(boxes);
+                    CustomGrid Grid(string name) => (CustomGrid)Ui.All(form).First(c => c.Name == name);
+                    void Press(string name) { ((Button)Ui.All(form).First(c => c.Name == name)).PerformClick(); Application.DoEvents(); }
+                    // The unlinked template shows on the right; moved left, the secretariat uses it.
+                    Assert.Equal(new[] { 0, 1 }, new[] { Grid("GridLeft").GridMain.RowCount, Grid("GridRigth").GridMain.RowCount });
+                    Press("btnOneToLeft");
+                    Assert.Single(Rows(data, "SELECT t.Caption FROM AutoWordTempDabirkhane x JOIN AutoWordTemp t ON t.WordTempId = x.WordTempId JOIN AutoDabirkhane d ON d.DabirkhaneId = x.DabirkhaneId WHERE d.DabirkhaneDesc = N'central' AND t.Caption = N'letter'"));
+                    Assert.Equal(new[] { 1, 0 }, new[] { Grid("GridLeft").GridMain.RowCount, Grid("GridRigth").GridMain.RowCount });
+                    Press("btnOneToRigth");
+                    Assert.Empty(Rows(data, "SELECT * FROM AutoWordTempDabirkhane"));
+                    Assert.Equal(new[] { 0, 1 }, new[] { Grid("GridLeft").GridMain.RowCount, Grid("GridRigth").GridMain.RowCount });
+                    Assert.Empty(boxes);
+                    main.PrepareForClose();
+                }
+            }
+            finally { answer.Stop(); }
+        }
+    
+
+        [Fact]
+        public void WorkFollowShowsTheWorksReferralsAndTheStepsOfTheChosenOne()
+        {
+            var boxes = new List<string>();
+            Timer answer = Ui.Boxes(boxes);
+            try
+            {
+                using (var main = Ui.Main(out TData data, boxes))
+                {
+                    Rows(data, "DELETE FROM AutoWorkRefer; DELETE FROM AutoWorkFollowRefSteps;"
+                        + " INSERT INTO AutoWorkRefer (WorkReferId, WorkFollowId, SenderUserId, RecieverUserId, SenderDesc) VALUES (1, 7, 1, 1, N'check'), (2, 7, 1, 1, N'sign'), (3, 8, 1, 1, N'other work');"
+                        + " INSERT INTO AutoWorkFollowRefSteps (WorkReferId, VoucherDesc) VALUES (2, N'approved'), (3, N'other step')");
+                    var form = (Form)main.Do_Show("AutoF.dll", "AutoF.frmShowWorkFollow", "", 232, false, null, null, null, true, false, new object[] { data, 7, "repair", 1, 0 });
+                    Application.DoEvents();
+                    Assert.Empty(boxes);
+                    CustomGrid Grid(string name) => (CustomGrid)Ui.All(form).First(c => c.Name == name);
+                    Assert.Equal(new[] { "check", "sign" }, Grid("gridWorkFollow").GridMain.GetRows().Select(r => r.Cells["SenderDesc"].Value).ToArray());
+                    // The referral chosen, the history shows its steps.
+                    Grid("gridWorkFollow").GridMain.Row = 1;
+                    Application.DoEvents();
+                    Assert.Equal(new[] { "approved" }, Grid("gridWorkHistory").GridMain.GetRows().Select(r => r.Cells["VoucherDesc"].Value).ToArray());
+                    main.PrepareForClose();
+                }
+            }
+            finally { answer.Stop(); }
+        }
+
+        [Fact]
+        public void ReservedIndicatorsReserveARangeRefuseATakenNumberAndDelete()
+        {
+            var boxes = new List<string>();
+            Timer answer = Ui.Boxes(boxes);
+            try
+            {
+                using (var main = Ui.Main(out TData data, boxes))
+                {
+                    Rows(data, "DELETE FROM AutoReservedIndicator; DELETE FROM AutoDabirkhaneUser; DELETE FROM AutoDabirkhane; DELETE FROM CommonInfo WHERE CommonTypeId = 44;"
+                        + " INSERT INTO AutoDabirkhane (DabirkhaneId, DabirkhaneCode, DabirkhaneDesc, BeginNumType) VALUES (1, N'1', N'central', 1), (2, N'2', N'branch', 1);"
+                        + " INSERT INTO AutoDabirkhaneUser (DabirkhaneId, UserId) VALUES (1, 1); INSERT INTO CommonInfo (CommonCode, CommonDesc, CommonTypeId) VALUES (N'1', N'outgoing', 44);"
+                        + "");
+                    int year = data.MiddleLayer.GetSessionInfo(data.SessionId).YearId;
+                    Rows(data, "INSERT INTO AutoReservedIndicator (ReservedIndicatorCode, DabirkhaneId, IndicatorTypeCode, UserId, YearId) VALUES (5, 1, 1, 1, " + year + "), (7, 2, 1, 1, " + year + ")");
+                    Form form = Ui.Open(main, "AutoF.frmReservedIndicator", 234, "AutoF.dll");
+                    Assert.Empty(boxes);
+                    // The user's own secretariat's reservation only.
+                    Assert.Equal(1, ((CustomGrid)Ui.All(form).First(c => c.Name == "MainGrid")).GridMain.RowCount);
+                    void Reserve(string from, string to)
+                    {
+                        Ui.Click(form, "btnBaseNew");
+                        foreach (var (box, text) in new[] { ("srcDabirkhane", "central"), ("srcIndicatorType", "outgoing") })
+                        {
+                            var search = (SearchBox)Ui.All(form).First(c => c.Name == box);
+                            search.Focus();
+                            search.Search(text, true);
+                            Application.DoEvents();
+                        }
+                        Ui.Type(form, "CstIndicatorCode", from);
+                        Ui.Type(form, "CstBeginNum", to);
+                        Ui.Click(form, "btnBaseSave");
+                    }
+                    const string select = "SELECT ReservedIndicatorCode FROM AutoReservedIndicator WHERE DabirkhaneId = 1 ORDER BY ReservedIndicatorCode";
+                    Reserve("10", "12");
+                    Assert.Empty(boxes);
+                    Assert.Equal(new[] { "5", "10", "11", "12" }, Rows(data, select));
+                    Assert.Equal(4, ((CustomGrid)Ui.All(form).First(c => c.Name == "MainGrid")).GridMain.RowCount);
+                    // A number already reserved is refused, and none of its range is reserved.
+                    Reserve("9", "11");
+                    Assert.Equal(new[] { " شماره وارد شده تکراری می باشد " }, boxes);
+                    Assert.Equal(new[] { "5", "10", "11", "12" }, Rows(data, select));
+                    boxes.Clear();
+                    Ui.Click(form, "btnBaseDelete");
+                    Assert.Equal(3, Rows(data, select).Length);
+                    main.PrepareForClose();
+                }
+            }
+            finally { answer.Stop(); }
+        }
+
+        [Fact]
+        public void LettersAreSentByCourierAndAFaxWithoutADeviceIsRefused()
+        {
+            var boxes = new List<string>();
+            Timer answer = Ui.Boxes(boxes);
+            try
+            {
+                using (var main = Ui.Main(out TData data, boxes))
+                {
+                    Rows(data, "DELETE FROM AutoSendLetter; DELETE FROM AutoLetters; INSERT INTO AutoLetters (LetterId, LetterType, LetterNO, LetterDate) VALUES"
+                        + " (1, 2, N'out-1', N'1403/01/01'), (2, 2, N'out-2', N'1403/01/02'), (3, 1, N'in-1', N'1403/01/03')");
+                    Form form = Ui.Open(main, "AutoF.frmKartableSending", 235, "AutoF.dll");
+                    Assert.Empty(boxes);
+                    object Field(string name) => form.GetType().GetField(name, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(form);
+                    var grid = (CustomGrid)Ui.All(form).First(c => c.Name == "gridLetters");
+                    // The outgoing letters not sent yet.
+                    Assert.Equal(new[] { "out-1", "out-2" }, grid.GridMain.GetRows().Select(r => r.Cells["LetterNO"].Value).ToArray());
+                    // By courier, the default way: the letter leaves the list, its sending stored.
+                    ((CustomEdit)Field("txtResidNumber")).TextBox.Text = "R-7";
+                    ((Janus.Windows.Ribbon.ButtonCommand)Field("btnSend")).PerformClick();
+                    Application.DoEvents();
+                    Assert.Single(boxes);
+                    Assert.Equal(new[] { "1|3|32|R-7" }, Rows(data, "SELECT LetterId, SendWay, SendType, ResidNumber FROM AutoSendLetter"));
+                    Assert.Equal(new[] { "out-2" }, grid.GridMain.GetRows().Select(r => r.Cells["LetterNO"].Value).ToArray());
+                    boxes.Clear();
+                    // By fax, with no fax device here: refused, nothing stored.
+                    ((Janus.Windows.Ribbon.ComboBoxCommand)Field("cmbSendType")).ComboBox.SelectedValue = 36;
+                    ((Janus.Windows.Ribbon.ButtonCommand)Field("btnSend")).PerformClick();
+                    Application.DoEvents();
+                    Assert.Equal("دستگاه فکس آماده به کار بافت نشد.", boxes.First());
+                    Assert.Single(Rows(data, "SELECT * FROM AutoSendLetter"));
+                    main.PrepareForClose();
+                }
+            }
+            finally { answer.Stop(); }
+        }
+
+        [Fact]
+        public void ALetterIsMailedToItsPersonWithItsPicture()
+        {
+            var boxes = new List<string>();
+            string queued = null;
+            bool mailFileSent = false;
+            // The boxes answered as Ui.Boxes answers them; the mail file has its send button pressed once, and
+            // closes when the sending window has shown what it queued.
+            Timer answer = Ui.Answer(f => Ui.IsMessageBox(f) || f.GetType() == typeof(Form) || f is AutoF.frmMailFile || f is FrmSendMail, f =>
+            {
+                if (f is FrmSendMail)
+                {
+                    queued = string.Join("|", Ui.All(f).OfType<DataGridView>().SelectMany(g => g.Rows.Cast<DataGridViewRow>()).SelectMany(r => r.Cells.Cast<DataGridViewCell>()).Select(c => System.Convert.ToString(c.Value)));
+                    f.Close();
+                }
+                else if (f is AutoF.frmMailFile)
+                {
+                    if (!mailFileSent) { mailFileSent = true; ((Button)Ui.All(f).First(c => c.Name == "btnSend")).PerformClick(); }
+                    else if (queued != null) f.Close();
+                }
+                else
+                {
+                    boxes.Add(Ui.Text(f));
+                    Button first = Ui.All(f).OfType<Button>().FirstOrDefault();
+                    if (first != null) first.PerformClick(); else f.Close();
+                }
+            });
+            try
+            {
+                using (var main = Ui.Main(out TData data, boxes))
+                {
+                    Rows(data, "DELETE FROM AutoSendLetter; DELETE FROM AutoLetters; DELETE FROM SysUserMail; DELETE FROM AutoAttachment;"
+                        + " INSERT INTO AutoLetters (LetterId, LetterType, LetterNO, SenderID) VALUES (1, 2, N'out-1', 77);"
+                        + " DELETE FROM ComContact WHERE PersonID = 77; INSERT INTO ComContact (PersonID, Email) VALUES (77, N'client@example.org');"
+                        + " INSERT INTO SysUserMail (UserId, MailKind, MailAddress, MailPassword, MailSrv, MailSrvPort, EnableSSL) VALUES (1, 2, N'office@example.org', N'x', N'127.0.0.1', 2525, 0)");
+                    var png = new System.IO.MemoryStream();
+                    new System.Drawing.Bitmap(2, 2).Save(png, System.Drawing.Imaging.ImageFormat.Png);
+                    using (var cmd = new System.Data.SqlClient.SqlCommand("INSERT INTO AutoAttachment (TableId, HeaderId, AttachmentName, AttachmentExtension, content) VALUES (369, 1, N'plan.png', N'.png', @p0)",
+                        (System.Data.SqlClient.SqlConnection)data.MiddleLayer.GetSession(data.SessionId).CreateConnection()))
+                    {
+                        cmd.Parameters.AddWithValue("@p0", png.ToArray());
+                        cmd.Connection.Open();
+                        cmd.ExecuteNonQuery();
+                        cmd.Connection.Close();
+                    }
+                    Form form = Ui.Open(main, "AutoF.frmKartableSending", 235, "AutoF.dll");
+                    object Field(string name) => form.GetType().GetField(name, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(form);
+                    ((Janus.Windows.Ribbon.ComboBoxCommand)Field("cmbSendType")).ComboBox.SelectedValue = 80001;
+                    ((Janus.Windows.Ribbon.ButtonCommand)Field("btnSend")).PerformClick();
+                    Application.DoEvents();
+                    // Only the question whether to send (a letter without its files is refused in a box): the mail to the letter's person is queued.
+                    Assert.Single(boxes);
+                    Assert.Contains("client@example.org", queued);
+                    Rows(data, "DELETE FROM SysUserMail");
+                    main.PrepareForClose();
+                }
+            }
+            finally { answer.Stop(); }
+        }
     }
 }
