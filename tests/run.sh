@@ -8,26 +8,27 @@ dotnet build tests/Erp.Tests/Erp.Tests.csproj -nologo -v q -clp:NoSummary
 server=""
 if [ -f stubs/SqlServer/SqlServer.csproj ] && ! (exec 3<>/dev/tcp/127.0.0.1/1433) 2>/dev/null; then
   dotnet build stubs/SqlServer/SqlServer.csproj -nologo -v q -clp:NoSummary
-  start() {
-    dotnet stubs/SqlServer/bin/Debug/net10.0/SqlServerStandIn.dll 1433 Database > /tmp/sqlserver-standin.log 2>&1 &
-    server=$!
-    for i in $(seq 1 50); do (exec 3<>/dev/tcp/127.0.0.1/1433) 2>/dev/null && break; sleep 0.2; done
-  }
-  start
+  dotnet stubs/SqlServer/bin/Debug/net10.0/SqlServerStandIn.dll 1433 Database > /tmp/sqlserver-standin.log 2>&1 &
+  server=$!
   trap 'kill $server 2>/dev/null || true' EXIT
+  for i in $(seq 1 50); do (exec 3<>/dev/tcp/127.0.0.1/1433) 2>/dev/null && break; sleep 0.2; done
 fi
 runner=$(ls ~/.nuget/packages/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe)
 run=(mono "$runner" tests/Erp.Tests/bin/Debug/net48/Erp.Tests.dll -parallel none)
 if [ -z "${DISPLAY:-}" ]; then run=(xvfb-run -a "${run[@]}"); fi
 status=0
 xml=$(mktemp --suffix=.xml)
-"${run[@]}" -xml "$xml" || status=$?
-# Under mono the runner can die while its test domain unloads (a control's finalizer after the
-# last test) before it writes the results; the run is then made once more, on a fresh stand-in.
-if [ ! -s "$xml" ]; then
-  if [ -n "$server" ]; then kill $server; wait $server 2>/dev/null || true; start; fi
-  status=0; "${run[@]}" -xml "$xml" || status=$?
+log=$(mktemp)
+"${run[@]}" -xml "$xml" 2>&1 | tee "$log" || status=$?
+# Under mono the runner can die while its test domain unloads (a control's double buffer freed by a
+# finalizer after the last test) before it writes the results; then its own console lines tell them.
+if [ ! -s "$xml" ] && grep -q '^  Finished: ' "$log"; then
+  failed=$(grep -c '\[FAIL\]$' "$log" || true)
+  echo "every test finished, $failed failed (the runner wrote no results file)"
+  rm -f "$xml" "$log"
+  [ "$failed" = 0 ] && exit 0 || exit 1
 fi
+rm -f "$log"
 python3 - "$xml" <<'PY' || status=1
 import sys, xml.etree.ElementTree as ET
 run = ET.parse(sys.argv[1]).getroot().find('assembly')

@@ -112,7 +112,8 @@ namespace CustomControls
         }
         protected override void Dispose(bool disposing)
         {
-            if (Label != null)
+            // Only when disposed: from the finalizer the label is no longer this control's to free.
+            if (disposing && Label != null)
             {
                 Label.Dispose();
                 Label = null;
