@@ -16,47 +16,14 @@ namespace Erp.Tests
     /// </summary>
     public class TreasuryFormsTests
     {
-        /// <summary>Opens form FormId from the running main window and runs Job on it; the message boxes that came after it opened.</summary>
-        static List<string> WithForm(int FormId, string FormName, Action<TData, Form> Job, string Seed = null)
-        {
-            var boxes = new List<string>();
-            Timer answer = Ui.Boxes(boxes);
-            try
-            {
-                using (var main = Ui.Main(out TData data, boxes))
-                {
-                    if (Seed != null) Query(data, Seed);
-                    var form = Ui.Open(main, FormName, FormId, "LansaRia.dll");
-                    Assert.True(form != null, string.Join(" | ", boxes));
-                    Assert.Equal(FormName, form.GetType().FullName);
-                    Job(data, form);
-                    main.PrepareForClose();
-                }
-            }
-            finally
-            {
-                answer.Stop();
-            }
-            return boxes;
-        }
-
-        static T Control<T>(Form form, string name) where T : Control => (T)Ui.All(form).First(c => c.Name == name);
-
-        static DataTable Query(TData data, string sql)
-        {
-            DataTable t = data.MiddleLayer.Open_CtrlQuery(null, data.SessionId, sql, out string err);
-            Assert.True(t != null, err);
-            return t;
-        }
-
         [Fact]
         public void TheInstallmentsOfARowAreAddedAndTheirDueDateFound()
         {
             string[] dates = null;
             string rasDate = null;
-            List<string> boxes = WithForm(2402, "LansaRia.FrmRasGiri", (data, form) =>
+            List<string> boxes = Ui.Run(2402, "LansaRia.FrmRasGiri", (data, form) =>
             {
-                var grid = Control<StringGridEX>(form, "gridRas").stringGrid;
+                var grid = Ui.Control<StringGridEX>(form, "gridRas").stringGrid;
                 var table = (DataTable)grid.DataSource;
                 // The row as the grid keeps it once a user types its date: the Gregorian date beside it.
                 data.MiddleLayer.ShamsiToMiladi(data.SessionId, "1405/01/01", "MiladyDate", out string miladi);
@@ -65,9 +32,9 @@ namespace Erp.Tests
                 Ui.Type(form, "txtBaseDate", "1405/01/01");
                 Ui.Type(form, "txtInstallmentCount", "2");
                 Ui.Type(form, "txtInstallmentPeriod", "30");
-                Control<Button>(form, "btnInstallment").PerformClick();
+                Ui.Control<Button>(form, "btnInstallment").PerformClick();
                 Application.DoEvents();
-                rasDate = Control<Control>(form, "txtRasDate").Text;
+                rasDate = Ui.Control<Control>(form, "txtRasDate").Text;
                 dates = table.Rows.Cast<DataRow>().Select(r => r["DateShamsi"].ToString()).ToArray();
             });
             Assert.Empty(boxes);
@@ -86,18 +53,18 @@ namespace Erp.Tests
             {
                 using (var main = Ui.Main(out TData data, boxes))
                 {
-                    Query(data, "DELETE FROM TrhRpWayDesc; INSERT INTO TrhRpWayDesc (RpWayId, IsHeaderDesc, Code, Description) VALUES (7, 1, N'1', N'seed'); INSERT INTO TrhRpWayDesc (RpWayId, IsHeaderDesc, Code, Description) VALUES (8, 1, N'1', N'other')");
+                    Ui.Query(data, "DELETE FROM TrhRpWayDesc; INSERT INTO TrhRpWayDesc (RpWayId, IsHeaderDesc, Code, Description) VALUES (7, 1, N'1', N'seed'); INSERT INTO TrhRpWayDesc (RpWayId, IsHeaderDesc, Code, Description) VALUES (8, 1, N'1', N'other')");
                     // As frmRPWay opens it for the header descriptions of way 7.
                     var form = (Form)main.Do_Show("", "", "", 2403, false, null, null, null, true, false, new object[] { data, true, 7, "شرح" });
                     Application.DoEvents();
-                    shown = Control<CustomGrid>(form, "MainGrid").GridMain.RowCount;
+                    shown = Ui.Control<CustomGrid>(form, "MainGrid").GridMain.RowCount;
                     Ui.Click(form, "btnBaseNew");
                     Ui.Type(form, "Code", "2");
                     Ui.Click(form, "btnBaseSave");
                     Assert.Single(boxes);
                     Ui.Type(form, "Description", "second");
                     Ui.Click(form, "btnBaseSave");
-                    saved = Query(data, "SELECT RpWayId, IsHeaderDesc, Code FROM TrhRpWayDesc WHERE Description = N'second'");
+                    saved = Ui.Query(data, "SELECT RpWayId, IsHeaderDesc, Code FROM TrhRpWayDesc WHERE Description = N'second'");
                     main.PrepareForClose();
                 }
             }
@@ -123,29 +90,29 @@ namespace Erp.Tests
             {
                 using (var main = Ui.Main(out TData data, boxes))
                 {
-                    Query(data, "DELETE FROM TrhPayment; INSERT INTO SaleHeader (VoucherNumber, VoucherDate, VoucherTypeID, TafsiliId) VALUES (9901, N'1405/01/01', 1, 9901); "
+                    Ui.Query(data, "DELETE FROM TrhPayment; INSERT INTO SaleHeader (VoucherNumber, VoucherDate, VoucherTypeID, TafsiliId) VALUES (9901, N'1405/01/01', 1, 9901); "
                         + "INSERT INTO SaleDetail (SaleHeaderID, RowMab) SELECT max(SaleHeaderID), 700 FROM SaleHeader; INSERT INTO TrhDocumentHeader (VoucherNumber, ReferHeaderId) SELECT 9901, max(SaleHeaderID) FROM SaleHeader");
-                    int doc = Convert.ToInt32(Query(data, "SELECT max(DocumentHeaderID) FROM TrhDocumentHeader").Rows[0][0]);
-                    sale = Convert.ToInt32(Query(data, "SELECT max(SaleHeaderID) FROM SaleHeader").Rows[0][0]);
+                    int doc = Convert.ToInt32(Ui.Query(data, "SELECT max(DocumentHeaderID) FROM TrhDocumentHeader").Rows[0][0]);
+                    sale = Convert.ToInt32(Ui.Query(data, "SELECT max(SaleHeaderID) FROM SaleHeader").Rows[0][0]);
                     try
                     {
                         // As a treasury document opens it for the 1000 it received from tafsili 9901.
                         var form = (Form)main.Do_Show("", "", "", 2404, false, null, null, null, true, false, new object[] { data, 0, doc, 9901, "x", (decimal?)1000m, 1, "1405/01/01" });
                         Application.DoEvents();
                         Assert.True(form != null, string.Join(" | ", boxes));
-                        var grid = Control<CustomGrid>(form, "MainGrid").gridMain;
+                        var grid = Ui.Control<CustomGrid>(form, "MainGrid").gridMain;
                         remain = grid.RowCount;
-                        Control<CustomRadioButton>(form, "rbRelatedDocs").Checked = true;
+                        Ui.Control<CustomRadioButton>(form, "rbRelatedDocs").Checked = true;
                         Application.DoEvents();
                         related = grid.RowCount;
                         grid.GetRows()[0].IsChecked = true;
                         Ui.Click(form, "cmdSave");
-                        saved = Query(data, "SELECT DocType, DocId, VoucherID, Mab FROM TrhPayment");
-                        Assert.Equal("300", Control<Control>(form, "txtRemainMab").Text);
+                        saved = Ui.Query(data, "SELECT DocType, DocId, VoucherID, Mab FROM TrhPayment");
+                        Assert.Equal("300", Ui.Control<Control>(form, "txtRemainMab").Text);
                     }
                     finally
                     {
-                        Query(data, "DELETE FROM TrhPayment; DELETE FROM TrhDocumentHeader WHERE DocumentHeaderID = " + doc + "; DELETE FROM SaleDetail WHERE SaleHeaderID = " + sale + "; DELETE FROM SaleHeader WHERE SaleHeaderID = " + sale);
+                        Ui.Query(data, "DELETE FROM TrhPayment; DELETE FROM TrhDocumentHeader WHERE DocumentHeaderID = " + doc + "; DELETE FROM SaleDetail WHERE SaleHeaderID = " + sale + "; DELETE FROM SaleHeader WHERE SaleHeaderID = " + sale);
                     }
                     main.PrepareForClose();
                 }
@@ -167,23 +134,23 @@ namespace Erp.Tests
         public void AnAccountBecomesAWayOfTheVoucherTypeAndIsEditedAndTakenAway()
         {
             DataTable added = null, edited = null, left = null;
-            List<string> boxes = WithForm(2405, "LansaRia.frmRPWay", (data, form) =>
+            List<string> boxes = Ui.Run(2405, "LansaRia.frmRPWay", (data, form) =>
             {
                 try
                 {
-                    Control<Janus.Windows.EditControls.UIButton>(form, "btnOneToLeft").PerformClick();
+                    Ui.Control<Janus.Windows.EditControls.UIButton>(form, "btnOneToLeft").PerformClick();
                     Application.DoEvents();
-                    added = Query(data, "SELECT VoucherTypeId, RPWayCode, RPWayDesc FROM TrhRPWay");
+                    added = Ui.Query(data, "SELECT VoucherTypeId, RPWayCode, RPWayDesc FROM TrhRPWay");
                     Ui.Type(form, "txtRPWayDesc", "cash");
                     Ui.Click(form, "Command2");
-                    edited = Query(data, "SELECT RPWayDesc FROM TrhRPWay");
-                    Control<Janus.Windows.EditControls.UIButton>(form, "btnOneToRigth").PerformClick();
+                    edited = Ui.Query(data, "SELECT RPWayDesc FROM TrhRPWay");
+                    Ui.Control<Janus.Windows.EditControls.UIButton>(form, "btnOneToRigth").PerformClick();
                     Application.DoEvents();
-                    left = Query(data, "SELECT RPWayId FROM TrhRPWay");
+                    left = Ui.Query(data, "SELECT RPWayId FROM TrhRPWay");
                 }
                 finally
                 {
-                    Query(data, "DELETE FROM TrhRPWay; DELETE FROM AccAccount WHERE AccountCode = N'9901'");
+                    Ui.Query(data, "DELETE FROM TrhRPWay; DELETE FROM AccAccount WHERE AccountCode = N'9901'");
                 }
             }, "DELETE FROM TrhRPWay; INSERT INTO AccAccount (AccountCode, AccountFullCode, AccountDesc, AccountLevel) VALUES (N'9901', N'1019901', N'cash box', 3)");
             Assert.Empty(boxes);
@@ -198,33 +165,32 @@ namespace Erp.Tests
         static string Hidden(int Number) => Number.ToString("D32");
 
         /// <summary>The control that the form's field Name holds, where its name is hidden.</summary>
-        static T Field<T>(Form form, string Name) => (T)form.GetType().GetField(Name, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public).GetValue(form);
 
         [Fact]
         public void AnIssuedChequeIsPassedOnItsDateAndAnotherVoidedButNotWithoutADate()
         {
             int all = -1, pending = -1;
             DataTable cheques = null;
-            List<string> boxes = WithForm(2406, "LansaRia.frmTrhDocumentPayment", (data, form) =>
+            List<string> boxes = Ui.Run(2406, "LansaRia.frmTrhDocumentPayment", (data, form) =>
             {
                 try
                 {
-                    var grid = Field<CustomGrid>(form, "MainGrid");
+                    var grid = Ui.Field<CustomGrid>(form, "MainGrid");
                     all = grid.gridMain.RowCount;
-                    Field<CustomRadioButton>(form, "rdoPending").Checked = true;
+                    Ui.Field<CustomRadioButton>(form, "rdoPending").Checked = true;
                     Application.DoEvents();
                     pending = grid.gridMain.RowCount;
                     // Refused: no date given.
                     Ui.Click(form, Hidden(98388));
-                    Field<CustomMaskEdit>(form, "txtDate").Text = "1405/02/01";
+                    Ui.Field<CustomMaskEdit>(form, "txtDate").Text = "1405/02/01";
                     Ui.Click(form, Hidden(98388));
                     grid.gridMain.Row = 0;
                     Ui.Click(form, Hidden(98586));
-                    cheques = Query(data, "SELECT DocNum, PaymentStatId, PassDate, FalseDate FROM TrhCheckIssuanceDetail ORDER BY DocNum");
+                    cheques = Ui.Query(data, "SELECT DocNum, PaymentStatId, PassDate, FalseDate FROM TrhCheckIssuanceDetail ORDER BY DocNum");
                 }
                 finally
                 {
-                    Query(data, "DELETE FROM TrhCheckIssuanceDetail; DELETE FROM TrhCheckIssuanceHeader");
+                    Ui.Query(data, "DELETE FROM TrhCheckIssuanceDetail; DELETE FROM TrhCheckIssuanceHeader");
                 }
             }, "DELETE FROM TrhCheckIssuanceDetail; DELETE FROM TrhCheckIssuanceHeader; INSERT INTO TrhCheckIssuanceHeader (VoucherNumber, VoucherDate) VALUES (1, N'1405/01/05'); "
                 + "INSERT INTO TrhCheckIssuanceDetail (CheckIssuanceHeaderID, DocNum, MaturityDate, DocPrice) SELECT max(CheckIssuanceHeaderID), N'501', N'1405/01/10', 100 FROM TrhCheckIssuanceHeader; "
@@ -243,27 +209,27 @@ namespace Erp.Tests
         {
             int inCirculation = -1, due = -1, passed = -1;
             DataTable cheques = null;
-            List<string> boxes = WithForm(2407, "LansaRia.frmDailyDocumentPayment", (data, form) =>
+            List<string> boxes = Ui.Run(2407, "LansaRia.frmDailyDocumentPayment", (data, form) =>
             {
                 try
                 {
-                    var grid = Field<CustomGrid>(form, "MainGrid").gridMain;
+                    var grid = Ui.Field<CustomGrid>(form, "MainGrid").gridMain;
                     inCirculation = grid.RowCount;
-                    Control<CustomRadioButton>(form, "CustomRadioButtonVosool").Checked = true;
+                    Ui.Control<CustomRadioButton>(form, "CustomRadioButtonVosool").Checked = true;
                     Application.DoEvents();
                     due = grid.RowCount;
                     // Refused: no date given.
                     Ui.Click(form, "UCommandVosool");
-                    Control<Control>(form, "UMaskEditReceivedDate").Text = "1405/02/01";
+                    Ui.Control<Control>(form, "UMaskEditReceivedDate").Text = "1405/02/01";
                     Ui.Click(form, "UCommandVosool");
-                    Control<CustomRadioButton>(form, "CustomRadioButtonBargasht").Checked = true;
+                    Ui.Control<CustomRadioButton>(form, "CustomRadioButtonBargasht").Checked = true;
                     Application.DoEvents();
                     passed = grid.RowCount;
-                    cheques = Query(data, "SELECT DocNum, PaymentStatId, PassDate FROM TrhCheckIssuanceDetail ORDER BY DocNum");
+                    cheques = Ui.Query(data, "SELECT DocNum, PaymentStatId, PassDate FROM TrhCheckIssuanceDetail ORDER BY DocNum");
                 }
                 finally
                 {
-                    Query(data, "DELETE FROM TrhCheckIssuanceDetail; DELETE FROM TrhCheckIssuanceHeader");
+                    Ui.Query(data, "DELETE FROM TrhCheckIssuanceDetail; DELETE FROM TrhCheckIssuanceHeader");
                 }
             }, "DELETE FROM TrhCheckIssuanceDetail; DELETE FROM TrhCheckIssuanceHeader; INSERT INTO TrhCheckIssuanceHeader (VoucherNumber, VoucherDate, YearId) VALUES (1, N'1405/01/05', 1); "
                 + "INSERT INTO TrhCheckIssuanceDetail (CheckIssuanceHeaderID, DocNum, MaturityDate, DocPrice) SELECT max(CheckIssuanceHeaderID), N'601', N'1405/01/10', 100 FROM TrhCheckIssuanceHeader; "
@@ -282,21 +248,21 @@ namespace Erp.Tests
         {
             DataTable saved = null;
             int refused = -1;
-            List<string> boxes = WithForm(2410, "LansaRia.frmCheckPlaceMent", (data, form) =>
+            List<string> boxes = Ui.Run(2410, "LansaRia.frmCheckPlaceMent", (data, form) =>
             {
                 try
                 {
-                    int account = Convert.ToInt32(Query(data, "SELECT max(BankAccountID) FROM ComBankAccount WHERE AccountNumber = N'77-1'").Rows[0][0]);
+                    int account = Convert.ToInt32(Ui.Query(data, "SELECT max(BankAccountID) FROM ComBankAccount WHERE AccountNumber = N'77-1'").Rows[0][0]);
                     Ui.Click(form, "btnBaseSave");
-                    refused = Query(data, "SELECT CheckPlaceMentId FROM TrhCheckPlaceMent").Rows.Count;
-                    Control<SearchBox>(form, "sbBankAccount").KeyValue = account;
+                    refused = Ui.Query(data, "SELECT CheckPlaceMentId FROM TrhCheckPlaceMent").Rows.Count;
+                    Ui.Control<SearchBox>(form, "sbBankAccount").KeyValue = account;
                     Ui.Type(form, "txtCheckDuration", "101");
                     Ui.Click(form, "btnBaseSave");
-                    saved = Query(data, "SELECT BankAccountId, FromNumber, ToNumber, Count FROM TrhCheckPlaceMent");
+                    saved = Ui.Query(data, "SELECT BankAccountId, FromNumber, ToNumber, Count FROM TrhCheckPlaceMent");
                 }
                 finally
                 {
-                    Query(data, "DELETE FROM TrhCheckPlaceMent; DELETE FROM ComBankAccount WHERE AccountNumber = N'77-1'");
+                    Ui.Query(data, "DELETE FROM TrhCheckPlaceMent; DELETE FROM ComBankAccount WHERE AccountNumber = N'77-1'");
                 }
             }, "DELETE FROM TrhCheckPlaceMent; INSERT INTO ComBankAccount (AccountNumber) VALUES (N'77-1')");
             Assert.Equal(0, refused);
@@ -312,36 +278,36 @@ namespace Erp.Tests
         {
             DataTable fund = null, holder = null, currencies = null;
             int refused = -1;
-            List<string> boxes = WithForm(2411, "LansaRia.frmTankhah", (data, form) =>
+            List<string> boxes = Ui.Run(2411, "LansaRia.frmTankhah", (data, form) =>
             {
                 try
                 {
                     Ui.Type(form, "txtMax", "5000");
                     Ui.Click(form, "btnBaseSave");
-                    refused = Query(data, "SELECT TankhahId FROM TrhTankhah").Rows.Count;
-                    Control<SearchBox>(form, "M4052").KeyValue = Convert.ToInt32(Query(data, "SELECT max(AccountID) FROM AccAccount WHERE AccountCode = N'9902'").Rows[0][0]);
+                    refused = Ui.Query(data, "SELECT TankhahId FROM TrhTankhah").Rows.Count;
+                    Ui.Control<SearchBox>(form, "M4052").KeyValue = Convert.ToInt32(Ui.Query(data, "SELECT max(AccountID) FROM AccAccount WHERE AccountCode = N'9902'").Rows[0][0]);
                     Ui.Click(form, "btnBaseSave");
-                    fund = Query(data, "SELECT TankhahId, MaxMojodi FROM TrhTankhah");
-                    Control<Janus.Windows.UI.Tab.UITab>(form, "TebTatPage").SelectedIndex = 1;
+                    fund = Ui.Query(data, "SELECT TankhahId, MaxMojodi FROM TrhTankhah");
+                    Ui.Control<Janus.Windows.UI.Tab.UITab>(form, "TebTatPage").SelectedIndex = 1;
                     Application.DoEvents();
-                    Control<SearchBox>(form, "CmbUser").KeyValue = Convert.ToInt32(Query(data, "SELECT max(PersonId) FROM PersonCompnay WHERE PersonCode = N'T-1'").Rows[0][0]);
+                    Ui.Control<SearchBox>(form, "CmbUser").KeyValue = Convert.ToInt32(Ui.Query(data, "SELECT max(PersonId) FROM PersonCompnay WHERE PersonCode = N'T-1'").Rows[0][0]);
                     Ui.Type(form, "LastDate", "1405/12/29");
-                    var table = (DataTable)Control<StringGridEX>(form, "StringGridEX").stringGrid.DataSource;
+                    var table = (DataTable)Ui.Control<StringGridEX>(form, "StringGridEX").stringGrid.DataSource;
                     table.Rows.Cast<DataRow>().First(r => r["CurrencyDesc"].ToString() == "دلار")["HasCurrency"] = true;
                     Ui.Click(form, "btnBaseSave");
-                    holder = Query(data, "SELECT TankhahDarID, TrhTankhahID, EndDateG FROM TrhTankhahDar");
+                    holder = Ui.Query(data, "SELECT TankhahDarID, TrhTankhahID, EndDateG FROM TrhTankhahDar");
                     // The holder edited by ticking the rial alone, as a user ticks its cell.
-                    var view = Ui.All(Control<StringGridEX>(form, "StringGridEX")).OfType<DataGridView>().First();
+                    var view = Ui.All(Ui.Control<StringGridEX>(form, "StringGridEX")).OfType<DataGridView>().First();
                     int Index(string name) => view.Columns.Cast<DataGridViewColumn>().First(c => (c.Tag as Janus.Windows.GridEX.GridEXColumn)?.DataMember == name).Index;
                     int rial = Enumerable.Range(0, view.RowCount).First(r => Convert.ToString(view[Index("CurrencyDesc"), r].Value) == "ریال");
                     view.CurrentCell = view[Index("HasCurrency"), rial];
                     view[Index("HasCurrency"), rial].Value = true;
                     Ui.Click(form, "btnBaseSave");
-                    currencies = Query(data, "SELECT C.CurrencyDesc FROM TrhTankhahDarCurrency D JOIN ComCurrency C ON C.CurrencyID = D.CurrencyID ORDER BY C.CurrencyDesc");
+                    currencies = Ui.Query(data, "SELECT C.CurrencyDesc FROM TrhTankhahDarCurrency D JOIN ComCurrency C ON C.CurrencyID = D.CurrencyID ORDER BY C.CurrencyDesc");
                 }
                 finally
                 {
-                    Query(data, "DELETE FROM TrhTankhahDarCurrency; DELETE FROM TrhTankhahDar; DELETE FROM TrhTankhah; DELETE FROM AccAccount WHERE AccountCode = N'9902'; DELETE FROM PersonCompnay WHERE PersonCode = N'T-1'");
+                    Ui.Query(data, "DELETE FROM TrhTankhahDarCurrency; DELETE FROM TrhTankhahDar; DELETE FROM TrhTankhah; DELETE FROM AccAccount WHERE AccountCode = N'9902'; DELETE FROM PersonCompnay WHERE PersonCode = N'T-1'");
                 }
             }, "INSERT INTO AccAccount (AccountCode, AccountFullCode, AccountDesc, AccountLevel) VALUES (N'9902', N'1019902', N'petty cash', 3); INSERT INTO PersonCompnay (PersonCode, PersonFName, PersonLName) VALUES (N'T-1', N'Ali', N'Rezaei')");
             Assert.Equal(0, refused);
@@ -365,23 +331,23 @@ namespace Erp.Tests
             {
                 using (var main = Ui.Main(out TData data, boxes))
                 {
-                    Query(data, "DELETE FROM TrhCheckFalse; DELETE FROM TrhCheckPlaceMent; INSERT INTO TrhCheckPlaceMent (FromNumber, ToNumber, Count) VALUES (1001, 1010, 10)");
-                    int book = Convert.ToInt32(Query(data, "SELECT max(CheckPlaceMentId) FROM TrhCheckPlaceMent").Rows[0][0]);
+                    Ui.Query(data, "DELETE FROM TrhCheckFalse; DELETE FROM TrhCheckPlaceMent; INSERT INTO TrhCheckPlaceMent (FromNumber, ToNumber, Count) VALUES (1001, 1010, 10)");
+                    int book = Convert.ToInt32(Ui.Query(data, "SELECT max(CheckPlaceMentId) FROM TrhCheckPlaceMent").Rows[0][0]);
                     try
                     {
                         // As the cheque books' form opens it for its current book.
                         var form = (Form)main.Do_Show("", "", "", 2408, false, null, null, null, true, false, new object[] { data, book });
                         Application.DoEvents();
-                        var table = (DataTable)Field<StringGridEX>(form, "stringGridMain").stringGrid.DataSource;
+                        var table = (DataTable)Ui.Field<StringGridEX>(form, "stringGridMain").stringGrid.DataSource;
                         leaves = table.Rows.Count;
                         table.Rows[2]["DocExist"] = true;
                         table.Rows[2]["FalseDate"] = "1405/03/01";
                         Ui.Click(form, "cmdExcell");
-                        voids = Query(data, "SELECT CheckPlaceMentId, DocNum, FalseDate FROM TrhCheckFalse");
+                        voids = Ui.Query(data, "SELECT CheckPlaceMentId, DocNum, FalseDate FROM TrhCheckFalse");
                     }
                     finally
                     {
-                        Query(data, "DELETE FROM TrhCheckFalse; DELETE FROM TrhCheckPlaceMent");
+                        Ui.Query(data, "DELETE FROM TrhCheckFalse; DELETE FROM TrhCheckPlaceMent");
                     }
                     main.PrepareForClose();
                 }
@@ -409,27 +375,27 @@ namespace Erp.Tests
             {
                 using (var main = Ui.Main(out TData data, boxes))
                 {
-                    Query(data, "DELETE FROM TrhPrintChequeChage; DELETE FROM TrhCheckIssuanceDetail; DELETE FROM TrhCheckIssuanceHeader; INSERT INTO AccTafsili (TafsiliCode, TafsiliDesc) VALUES (N'9902', N'payee'); "
+                    Ui.Query(data, "DELETE FROM TrhPrintChequeChage; DELETE FROM TrhCheckIssuanceDetail; DELETE FROM TrhCheckIssuanceHeader; INSERT INTO AccTafsili (TafsiliCode, TafsiliDesc) VALUES (N'9902', N'payee'); "
                         + "INSERT INTO TrhCheckIssuanceHeader (VoucherNumber, VoucherDate, TafsiliID, Description) SELECT 1, N'1405/01/05', max(TafsiliId), N'rent' FROM AccTafsili; "
                         + "INSERT INTO TrhCheckIssuanceDetail (CheckIssuanceHeaderID, DocNum, MaturityDate, DocPrice) SELECT max(CheckIssuanceHeaderID), N'701', N'1405/02/01', 1250000 FROM TrhCheckIssuanceHeader; "
                         + "INSERT INTO TrhCheckIssuanceDetail (CheckIssuanceHeaderID, DocNum, MaturityDate, DocPrice) SELECT max(CheckIssuanceHeaderID), N'702', N'1405/03/01', 1250000 FROM TrhCheckIssuanceHeader");
-                    int voucher = Convert.ToInt32(Query(data, "SELECT max(CheckIssuanceHeaderID) FROM TrhCheckIssuanceHeader").Rows[0][0]);
+                    int voucher = Convert.ToInt32(Ui.Query(data, "SELECT max(CheckIssuanceHeaderID) FROM TrhCheckIssuanceHeader").Rows[0][0]);
                     try
                     {
                         // As the cheques' voucher opens it for its cheques.
                         var form = (Form)main.Do_Show("", "", "", 2409, false, null, null, null, true, false, new object[] { data, voucher });
                         Application.DoEvents();
-                        payee = Control<Control>(form, "txtPayTafsiliDesc").Text;
-                        var grid = Control<CustomGrid>(form, "gheckDetail");
+                        payee = Ui.Control<Control>(form, "txtPayTafsiliDesc").Text;
+                        var grid = Ui.Control<CustomGrid>(form, "gheckDetail");
                         cheques = grid.gridMain.RowCount;
                         Ui.Type(form, "txtDescription", "rent of farvardin");
                         Ui.All(grid).OfType<Button>().First(b => b.Text == "چاپ").PerformClick();
                         Application.DoEvents();
-                        kept = Query(data, "SELECT CheckIssuanceDetailID, FrontPersonDesc, Descriptions FROM TrhPrintChequeChage");
+                        kept = Ui.Query(data, "SELECT CheckIssuanceDetailID, FrontPersonDesc, Descriptions FROM TrhPrintChequeChage");
                     }
                     finally
                     {
-                        Query(data, "DELETE FROM TrhPrintChequeChage; DELETE FROM TrhCheckIssuanceDetail; DELETE FROM TrhCheckIssuanceHeader; DELETE FROM AccTafsili WHERE TafsiliCode = N'9902'");
+                        Ui.Query(data, "DELETE FROM TrhPrintChequeChage; DELETE FROM TrhCheckIssuanceDetail; DELETE FROM TrhCheckIssuanceHeader; DELETE FROM AccTafsili WHERE TafsiliCode = N'9902'");
                     }
                     main.PrepareForClose();
                 }
@@ -452,27 +418,27 @@ namespace Erp.Tests
             bool errorsShown = false;
             string remain = null;
             Form dialogShown = null;
-            List<string> boxes = WithForm(2412, "LansaRia.frmFirstDocumentBank", (data, form) =>
+            List<string> boxes = Ui.Run(2412, "LansaRia.frmFirstDocumentBank", (data, form) =>
             {
                 try
                 {
-                    int way = Convert.ToInt32(Query(data, "SELECT max(RPWayId) FROM TrhRPWay").Rows[0][0]);
-                    Ui.Click(form, Field<UICommand>(form, "btnNew").Key);
-                    var type = Field<SearchBox>(form, "sbVoucherType");
+                    int way = Convert.ToInt32(Ui.Query(data, "SELECT max(RPWayId) FROM TrhRPWay").Rows[0][0]);
+                    Ui.Click(form, Ui.Field<UICommand>(form, "btnNew").Key);
+                    var type = Ui.Field<SearchBox>(form, "sbVoucherType");
                     type.Focus();
                     type.RaiseSelected(new BaseOperationClass.Common.ComVoucherType(data.MiddleLayer).SelectRows(data.SessionId, null, "ComVoucherType.VoucherTypeID = 48"));
                     Application.DoEvents();
-                    var rows = (DataTable)Field<StringGridEX>(form, "DetailGrid").stringGrid.DataSource;
+                    var rows = (DataTable)Ui.Field<StringGridEX>(form, "DetailGrid").stringGrid.DataSource;
                     DataRow row = rows.NewRow();
                     row["DocNum"] = "881";
                     row["DocPrice"] = 500m;
                     rows.Rows.Add(row);
-                    Ui.Click(form, Field<UICommand>(form, "btnSave").Key);
-                    document = Query(data, "SELECT H.DocumentHeaderID, H.VoucherTypeID, D.DocNum, D.DocPrice FROM TrhDocumentHeader H JOIN TrhDocumentDetail D ON D.DocumentHeaderID = H.DocumentHeaderID WHERE H.VoucherTypeID = 48");
-                    var tabs = Field<Janus.Windows.UI.Tab.UITab>(form, "TabMain");
+                    Ui.Click(form, Ui.Field<UICommand>(form, "btnSave").Key);
+                    document = Ui.Query(data, "SELECT H.DocumentHeaderID, H.VoucherTypeID, D.DocNum, D.DocPrice FROM TrhDocumentHeader H JOIN TrhDocumentDetail D ON D.DocumentHeaderID = H.DocumentHeaderID WHERE H.VoucherTypeID = 48");
+                    var tabs = Ui.Field<Janus.Windows.UI.Tab.UITab>(form, "TabMain");
                     tabs.SelectedTab = tabs.TabPages[1];
                     Application.DoEvents();
-                    Field<CustomGrid>(form, "GridTop").selectRow("DocumentHeaderID", Convert.ToInt32(document.Rows[0]["DocumentHeaderID"]));
+                    Ui.Field<CustomGrid>(form, "GridTop").selectRow("DocumentHeaderID", Convert.ToInt32(document.Rows[0]["DocumentHeaderID"]));
                     Application.DoEvents();
                     // The payment ways' dialog, as its command opens it (modal): a row without its way refused, then saved with it.
                     var dialog = new Timer { Interval = 300 };
@@ -482,17 +448,17 @@ namespace Erp.Tests
                         if (ways_ == null) return;
                         dialog.Stop();
                         dialogShown = ways_;
-                        var table = (DataTable)Field<StringGridEX>(ways_, "stringGridEX").stringGrid.DataSource;
+                        var table = (DataTable)Ui.Field<StringGridEX>(ways_, "stringGridEX").stringGrid.DataSource;
                         DataRow wayRow = table.NewRow();
                         wayRow["Price"] = 300L;
                         table.Rows.Add(wayRow);
                         Ui.Click(ways_, "cmdSave");
-                        refused = Query(data, "SELECT PaymentWayId FROM TrhPaymentWay");
-                        errorsShown = Field<CustomGrid>(ways_, "ErrorGrid").Visible;
+                        refused = Ui.Query(data, "SELECT PaymentWayId FROM TrhPaymentWay");
+                        errorsShown = Ui.Field<CustomGrid>(ways_, "ErrorGrid").Visible;
                         wayRow["RPWayId"] = way;
                         Ui.Click(ways_, "cmdSave");
-                        ways = Query(data, "SELECT DocKind, VoucherHeaderId, RPWayId, Price FROM TrhPaymentWay");
-                        remain = Field<CustomEdit>(ways_, "txtRemain").Text;
+                        ways = Ui.Query(data, "SELECT DocKind, VoucherHeaderId, RPWayId, Price FROM TrhPaymentWay");
+                        remain = Ui.Field<CustomEdit>(ways_, "txtRemain").Text;
                         ways_.Close();
                     };
                     dialog.Start();
@@ -503,7 +469,7 @@ namespace Erp.Tests
                 }
                 finally
                 {
-                    Query(data, "DELETE FROM TrhPaymentWay; DELETE FROM TrhDocumentDetail WHERE DocumentHeaderID IN (SELECT DocumentHeaderID FROM TrhDocumentHeader WHERE VoucherTypeID = 48); DELETE FROM TrhDocumentHeader WHERE VoucherTypeID = 48; DELETE FROM TrhRPWay");
+                    Ui.Query(data, "DELETE FROM TrhPaymentWay; DELETE FROM TrhDocumentDetail WHERE DocumentHeaderID IN (SELECT DocumentHeaderID FROM TrhDocumentHeader WHERE VoucherTypeID = 48); DELETE FROM TrhDocumentHeader WHERE VoucherTypeID = 48; DELETE FROM TrhRPWay");
                 }
             }, "DELETE FROM TrhRPWay; INSERT INTO TrhRPWay (VoucherTypeId, RPWayCode, RPWayDesc) VALUES (48, N'1', N'bank')");
             Assert.Equal(new[] { "سند مالی تایید گردیده است.\nامکان ثبت وجود ندارد.\nبا اعلام واحد حسابداری امکان تغییر به عدم تایید وجود دارد.", "ذخیره شد" }, boxes);
@@ -531,7 +497,7 @@ namespace Erp.Tests
             {
                 using (var main = Ui.Main(out TData data, boxes))
                 {
-                    Query(data, "INSERT INTO TrhDocumentHeader (VoucherNumber, VoucherDate, VoucherTypeID) VALUES (9801, N'1405/01/05', 48); INSERT INTO TrhDocumentHeader (VoucherNumber, VoucherDate, VoucherTypeID) VALUES (9802, N'1405/02/05', 48); "
+                    Ui.Query(data, "INSERT INTO TrhDocumentHeader (VoucherNumber, VoucherDate, VoucherTypeID) VALUES (9801, N'1405/01/05', 48); INSERT INTO TrhDocumentHeader (VoucherNumber, VoucherDate, VoucherTypeID) VALUES (9802, N'1405/02/05', 48); "
                         + "INSERT INTO TrhDocumentDetail (DocumentHeaderID, ChequeID, DocNum) SELECT DocumentHeaderID, 9877, N'881' FROM TrhDocumentHeader WHERE VoucherNumber IN (9801, 9802); "
                         + "INSERT INTO TrhDocumentDetail (DocumentHeaderID, ChequeID, DocNum) SELECT DocumentHeaderID, 9878, N'882' FROM TrhDocumentHeader WHERE VoucherNumber = 9801");
                     try
@@ -539,12 +505,12 @@ namespace Erp.Tests
                         // As a treasury document opens it for the cheque of its current row.
                         var form = (Form)main.Do_Show("", "", "", 2413, false, null, null, null, true, false, new object[] { data, 9877, "881", "1405/03/01" });
                         Application.DoEvents();
-                        rows = Field<CustomGrid>(form, "g1").gridMain.RowCount;
-                        number = Field<CustomEdit>(form, "txtDocNum").Text;
+                        rows = Ui.Field<CustomGrid>(form, "g1").gridMain.RowCount;
+                        number = Ui.Field<CustomEdit>(form, "txtDocNum").Text;
                     }
                     finally
                     {
-                        Query(data, "DELETE FROM TrhDocumentDetail WHERE ChequeID IN (9877, 9878); DELETE FROM TrhDocumentHeader WHERE VoucherNumber IN (9801, 9802)");
+                        Ui.Query(data, "DELETE FROM TrhDocumentDetail WHERE ChequeID IN (9877, 9878); DELETE FROM TrhDocumentHeader WHERE VoucherNumber IN (9801, 9802)");
                     }
                     main.PrepareForClose();
                 }
@@ -563,40 +529,40 @@ namespace Erp.Tests
         {
             DataTable cash = null, cashier = null, currencies = null, edited = null;
             int refused = -1, left = -1;
-            List<string> boxes = WithForm(2414, "LansaRia.frmCash", (data, form) =>
+            List<string> boxes = Ui.Run(2414, "LansaRia.frmCash", (data, form) =>
             {
                 try
                 {
                     Ui.Type(form, "edtPersianTitle", "Main cash");
                     Ui.Click(form, "btnBaseSave");
-                    refused = Query(data, "SELECT CashId FROM TrhCash").Rows.Count;
-                    Control<SearchBox>(form, "sbAccount1").KeyValue = Convert.ToInt32(Query(data, "SELECT max(AccountID) FROM AccAccount WHERE AccountCode = N'9903'").Rows[0][0]);
+                    refused = Ui.Query(data, "SELECT CashId FROM TrhCash").Rows.Count;
+                    Ui.Control<SearchBox>(form, "sbAccount1").KeyValue = Convert.ToInt32(Ui.Query(data, "SELECT max(AccountID) FROM AccAccount WHERE AccountCode = N'9903'").Rows[0][0]);
                     Ui.Click(form, "btnBaseSave");
-                    cash = Query(data, "SELECT CashId, PersianTitle, IsCashPayment FROM TrhCash");
-                    Control<Janus.Windows.UI.Tab.UITab>(form, "tabMain").SelectedIndex = 1;
+                    cash = Ui.Query(data, "SELECT CashId, PersianTitle, IsCashPayment FROM TrhCash");
+                    Ui.Control<Janus.Windows.UI.Tab.UITab>(form, "tabMain").SelectedIndex = 1;
                     Application.DoEvents();
-                    Control<SearchBox>(form, "sbWorkUnit").KeyValue = Convert.ToInt32(Query(data, "SELECT max(PersonId) FROM PersonCompnay WHERE PersonCode = N'C-1'").Rows[0][0]);
+                    Ui.Control<SearchBox>(form, "sbWorkUnit").KeyValue = Convert.ToInt32(Ui.Query(data, "SELECT max(PersonId) FROM PersonCompnay WHERE PersonCode = N'C-1'").Rows[0][0]);
                     Ui.Type(form, "meEndDate", "1405/12/29");
-                    var table = (DataTable)Control<StringGridEX>(form, "sgCurrency").stringGrid.DataSource;
+                    var table = (DataTable)Ui.Control<StringGridEX>(form, "sgCurrency").stringGrid.DataSource;
                     table.Rows.Cast<DataRow>().First(r => r["CurrencyDesc"].ToString() == "دلار")["HasCurrency"] = true;
                     Ui.Click(form, "btnBaseSave");
-                    cashier = Query(data, "SELECT CashierID, CashId, EndDate FROM TrhCashier");
-                    currencies = Query(data, "SELECT C.CurrencyDesc, D.CashierCurrencyID FROM TrhCashierCurrency D JOIN ComCurrency C ON C.CurrencyID = D.CurrencyID JOIN TrhCashier R ON R.CashierID = D.CashierID");
+                    cashier = Ui.Query(data, "SELECT CashierID, CashId, EndDate FROM TrhCashier");
+                    currencies = Ui.Query(data, "SELECT C.CurrencyDesc, D.CashierCurrencyID FROM TrhCashierCurrency D JOIN ComCurrency C ON C.CurrencyID = D.CurrencyID JOIN TrhCashier R ON R.CashierID = D.CashierID");
                     // The cashier edited: the rial ticked as well, the dollar's row keeping its key.
-                    var view = Ui.All(Control<StringGridEX>(form, "sgCurrency")).OfType<DataGridView>().First();
+                    var view = Ui.All(Ui.Control<StringGridEX>(form, "sgCurrency")).OfType<DataGridView>().First();
                     int Index(string name) => view.Columns.Cast<DataGridViewColumn>().First(c => (c.Tag as Janus.Windows.GridEX.GridEXColumn)?.DataMember == name).Index;
                     int column = Index("HasCurrency");
                     int rial = Enumerable.Range(0, view.RowCount).First(r => Convert.ToString(view[Index("CurrencyDesc"), r].Value) == "ریال");
                     view.CurrentCell = view[column, rial];
                     view[column, rial].Value = true;
                     Ui.Click(form, "btnBaseSave");
-                    edited = Query(data, "SELECT C.CurrencyDesc, D.CashierCurrencyID FROM TrhCashierCurrency D JOIN ComCurrency C ON C.CurrencyID = D.CurrencyID ORDER BY C.CurrencyDesc");
+                    edited = Ui.Query(data, "SELECT C.CurrencyDesc, D.CashierCurrencyID FROM TrhCashierCurrency D JOIN ComCurrency C ON C.CurrencyID = D.CurrencyID ORDER BY C.CurrencyDesc");
                     Ui.Click(form, "btnBaseDelete");
-                    left = Query(data, "SELECT CashierID FROM TrhCashier").Rows.Count;
+                    left = Ui.Query(data, "SELECT CashierID FROM TrhCashier").Rows.Count;
                 }
                 finally
                 {
-                    Query(data, "DELETE FROM TrhCashierCurrency; DELETE FROM TrhCashier; DELETE FROM TrhCash; DELETE FROM AccAccount WHERE AccountCode = N'9903'; DELETE FROM PersonCompnay WHERE PersonCode = N'C-1'");
+                    Ui.Query(data, "DELETE FROM TrhCashierCurrency; DELETE FROM TrhCashier; DELETE FROM TrhCash; DELETE FROM AccAccount WHERE AccountCode = N'9903'; DELETE FROM PersonCompnay WHERE PersonCode = N'C-1'");
                 }
             }, "INSERT INTO AccAccount (AccountCode, AccountFullCode, AccountDesc, AccountLevel) VALUES (N'9903', N'1019903', N'cash', 3); INSERT INTO PersonCompnay (PersonCode, PersonFName, PersonLName) VALUES (N'C-1', N'Reza', N'Karimi')");
             Assert.Equal(0, refused);
@@ -620,41 +586,41 @@ namespace Erp.Tests
         {
             DataTable refused = null, saved = null, edited = null, deleted = null, bank = null;
             bool stayedNew = false;
-            List<string> boxes = WithForm(2421, "LansaRia.frmReceiptReject", (data, form) =>
+            List<string> boxes = Ui.Run(2421, "LansaRia.frmReceiptReject", (data, form) =>
             {
                 try
                 {
-                    Ui.Click(form, Field<UICommand>(form, "btnNew").Key);
-                    Field<SearchBox>(form, "sbVoucherType").RaiseSelected(new BaseOperationClass.Common.ComVoucherType(data.MiddleLayer).SelectRows(data.SessionId, null, "ComVoucherType.VoucherTypeID = 66"));
-                    var rows = (DataTable)Field<StringGridEX>(form, "DetailGrid").stringGrid.DataSource;
+                    Ui.Click(form, Ui.Field<UICommand>(form, "btnNew").Key);
+                    Ui.Field<SearchBox>(form, "sbVoucherType").RaiseSelected(new BaseOperationClass.Common.ComVoucherType(data.MiddleLayer).SelectRows(data.SessionId, null, "ComVoucherType.VoucherTypeID = 66"));
+                    var rows = (DataTable)Ui.Field<StringGridEX>(form, "DetailGrid").stringGrid.DataSource;
                     DataRow row = rows.NewRow();
-                    row["ChequeID"] = Query(data, "SELECT ChequeId FROM TrhDocumentCheque WHERE DocNum = N'7771'").Rows[0][0];
+                    row["ChequeID"] = Ui.Query(data, "SELECT ChequeId FROM TrhDocumentCheque WHERE DocNum = N'7771'").Rows[0][0];
                     row["DocNum"] = "7771";
                     row["DocPrice"] = 900m;
                     row["DetailDesc"] = "returned";
                     rows.Rows.Add(row);
-                    Ui.Click(form, Field<UICommand>(form, "btnSave").Key);
+                    Ui.Click(form, Ui.Field<UICommand>(form, "btnSave").Key);
                     // Type 66 names its cashier: without one the document stays new and unsaved.
-                    refused = Query(data, "SELECT DocumentHeaderID FROM TrhDocumentHeader WHERE VoucherTypeID = 66");
+                    refused = Ui.Query(data, "SELECT DocumentHeaderID FROM TrhDocumentHeader WHERE VoucherTypeID = 66");
                     stayedNew = ((BaseF2.frmMasterDetail)form).FormStat == BaseF2.frmMasterDetail.eFormStat.fsNew;
-                    Field<SearchBox>(form, "sbCashierCurrency").RaiseSelected(new BaseOperationClass.Trh.TrhCashierCurrency(data.MiddleLayer).ShowForDocumentVoucher(data.SessionId, null));
+                    Ui.Field<SearchBox>(form, "sbCashierCurrency").RaiseSelected(new BaseOperationClass.Trh.TrhCashierCurrency(data.MiddleLayer).ShowForDocumentVoucher(data.SessionId, null));
                     // The bank account is found by its tafsili's code; the document takes the account and its tafsili from the chosen row.
-                    Field<SearchBox>(form, "sbBankAccount").Search("B7001", true);
-                    bank = Query(data, "SELECT B.BankAccountID, T.TafsiliId FROM ComBankAccount B JOIN AccTafsili T ON T.TafsiliCode = B.TafsiliCode WHERE B.TafsiliCode = N'B7001'");
-                    Ui.Click(form, Field<UICommand>(form, "btnSave").Key);
-                    saved = Query(data, "SELECT H.DocumentHeaderID, H.VoucherTypeID, H.ToCashierCurrencyID, H.BankAccountID, H.TafsiliId, D.ChequeID, D.DocPrice FROM TrhDocumentHeader H JOIN TrhDocumentDetail D ON D.DocumentHeaderID = H.DocumentHeaderID WHERE H.VoucherTypeID = 66");
+                    Ui.Field<SearchBox>(form, "sbBankAccount").Search("B7001", true);
+                    bank = Ui.Query(data, "SELECT B.BankAccountID, T.TafsiliId FROM ComBankAccount B JOIN AccTafsili T ON T.TafsiliCode = B.TafsiliCode WHERE B.TafsiliCode = N'B7001'");
+                    Ui.Click(form, Ui.Field<UICommand>(form, "btnSave").Key);
+                    saved = Ui.Query(data, "SELECT H.DocumentHeaderID, H.VoucherTypeID, H.ToCashierCurrencyID, H.BankAccountID, H.TafsiliId, D.ChequeID, D.DocPrice FROM TrhDocumentHeader H JOIN TrhDocumentDetail D ON D.DocumentHeaderID = H.DocumentHeaderID WHERE H.VoucherTypeID = 66");
                     Ui.Type(form, "txtVoucherDesc", "sent back");
-                    Ui.Click(form, Field<UICommand>(form, "btnSave").Key);
-                    edited = Query(data, "SELECT VoucherDesc FROM TrhDocumentHeader WHERE VoucherTypeID = 66");
+                    Ui.Click(form, Ui.Field<UICommand>(form, "btnSave").Key);
+                    edited = Ui.Query(data, "SELECT VoucherDesc FROM TrhDocumentHeader WHERE VoucherTypeID = 66");
                     // Chosen in the list and deleted once the user confirms.
-                    Ui.Click(form, Field<UICommand>(form, "btnRefresh").Key);
-                    Field<CustomGrid>(form, "GridTop").selectRow("DocumentHeaderID", Convert.ToInt32(saved.Rows[0]["DocumentHeaderID"]));
-                    Ui.Click(form, Field<UICommand>(form, "btnDelete").Key);
-                    deleted = Query(data, "SELECT DocumentHeaderID FROM TrhDocumentHeader WHERE VoucherTypeID = 66 AND isnull(IsDeleted, 0) = 0");
+                    Ui.Click(form, Ui.Field<UICommand>(form, "btnRefresh").Key);
+                    Ui.Field<CustomGrid>(form, "GridTop").selectRow("DocumentHeaderID", Convert.ToInt32(saved.Rows[0]["DocumentHeaderID"]));
+                    Ui.Click(form, Ui.Field<UICommand>(form, "btnDelete").Key);
+                    deleted = Ui.Query(data, "SELECT DocumentHeaderID FROM TrhDocumentHeader WHERE VoucherTypeID = 66 AND isnull(IsDeleted, 0) = 0");
                 }
                 finally
                 {
-                    Query(data, "DELETE FROM TrhDocumentDetail WHERE DocumentHeaderID IN (SELECT DocumentHeaderID FROM TrhDocumentHeader WHERE VoucherTypeID = 66); DELETE FROM TrhDocumentHeader WHERE VoucherTypeID = 66; DELETE FROM TrhDocumentCheque WHERE DocNum = N'7771'; DELETE FROM TrhCashierCurrency WHERE CashierID = 7701; DELETE FROM ComBankAccount WHERE TafsiliCode = N'B7001'; DELETE FROM AccTafsili WHERE TafsiliCode = N'B7001'");
+                    Ui.Query(data, "DELETE FROM TrhDocumentDetail WHERE DocumentHeaderID IN (SELECT DocumentHeaderID FROM TrhDocumentHeader WHERE VoucherTypeID = 66); DELETE FROM TrhDocumentHeader WHERE VoucherTypeID = 66; DELETE FROM TrhDocumentCheque WHERE DocNum = N'7771'; DELETE FROM TrhCashierCurrency WHERE CashierID = 7701; DELETE FROM ComBankAccount WHERE TafsiliCode = N'B7001'; DELETE FROM AccTafsili WHERE TafsiliCode = N'B7001'");
                 }
             }, "INSERT INTO TrhDocumentCheque (DocNum, DocPrice, MaturityDate, VoucherTypeID) VALUES (N'7771', 900, N'1405/02/01', 66); INSERT INTO TrhCashierCurrency (CashierID, IsDocument) VALUES (7701, 1); "
                 + "INSERT INTO AccTafsili (TafsiliCode, TafsiliDesc) VALUES (N'B7001', N'bank account'); INSERT INTO ComBankAccount (AccountNumber, TafsiliCode) VALUES (N'7001', N'B7001')");

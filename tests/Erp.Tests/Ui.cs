@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Data;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
@@ -15,23 +16,55 @@ namespace Erp.Tests
         /// <summary>Every control inside Parent, at any depth.</summary>
         public static IEnumerable<Control> All(Control Parent) => Parent.Controls.Cast<Control>().SelectMany(x => new[] { x }.Concat(All(x)));
 
-        /// <summary>Clicks the command whose key is Key on the form's tool strips.</summary>
+        /// <summary>
+        /// Clicks the command whose key is Key on the form's tool strips, or the command that the form
+        /// holds in its field Key (where the command's key is a hidden string).
+        /// </summary>
         public static void Click(Form Form, string Key)
         {
-            All(Form).OfType<ToolStrip>().SelectMany(t => t.Items.Cast<ToolStripItem>()).First(i => (i.Tag as Janus.Windows.UI.CommandBars.UICommand)?.Key == Key).PerformClick();
+            object command = FindField(Form, Key);
+            All(Form).OfType<ToolStrip>().SelectMany(t => t.Items.Cast<ToolStripItem>())
+                .First(i => (i.Tag as Janus.Windows.UI.CommandBars.UICommand)?.Key == Key || (command != null && i.Tag == command)).PerformClick();
             Application.DoEvents();
         }
 
-        /// <summary>Types Text into the control named Name, as a user who focuses it first.</summary>
+        /// <summary>Types Text into the control named Name (else held in the form's field Name), as a user who focuses it first.</summary>
         public static void Type(Form Form, string Name, string Text)
         {
-            Control box = All(Form).First(c => c.Name == Name);
+            Control box = All(Form).FirstOrDefault(c => c.Name == Name) ?? Field<Control>(Form, Name);
             Form.Activate();
             box.Focus();
             Application.DoEvents();
             box.Text = Text;
             Application.DoEvents();
         }
+
+        /// <summary>The control named Name inside Form.</summary>
+        public static T Control<T>(Form Form, string Name) where T : Control => (T)All(Form).First(c => c.Name == Name);
+
+        /// <summary>The value of Owner's field Name, declared by its class or a base (for the controls and commands whose names are hidden strings).</summary>
+        public static T Field<T>(object Owner, string Name) => (T)(FindField(Owner, Name) ?? throw new ArgumentException("no field " + Name));
+
+        static object FindField(object Owner, string Name)
+        {
+            for (Type t = Owner.GetType(); t != null; t = t.BaseType)
+            {
+                FieldInfo f = t.GetField(Name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.DeclaredOnly);
+                if (f != null) return f.GetValue(Owner);
+            }
+            return null;
+        }
+
+        /// <summary>Runs Sql on the session's database through the middle layer; the rows it returns.</summary>
+        public static DataTable Query(TData Data, string Sql)
+        {
+            DataTable t = Data.MiddleLayer.Open_CtrlQuery(null, Data.SessionId, Sql, out string err);
+            Assert.True(t != null, err);
+            return t;
+        }
+
+        /// <summary>The rows that Sql returns, each as its values joined by |.</summary>
+        public static string[] Rows(TData Data, string Sql) => Query(Data, Sql).Rows.Cast<DataRow>().Select(r => string.Join("|", r.ItemArray)).ToArray();
 
         /// <summary>A message box of the program (Windows Forms' own).</summary>
         public static bool IsMessageBox(Form Form) => Form.GetType().Assembly == typeof(Form).Assembly;
@@ -89,6 +122,40 @@ namespace Erp.Tests
             Boxes.Clear();
             return main;
         }
+
+        /// <summary>
+        /// The job of one form as a user runs it: Seed run on the database, the main window opened
+        /// (Main), form FormId opened from it by its SysForms row as its ribbon item does (Args handed
+        /// to its constructor, where an opening form hands them), Job run on it with the boxes so far,
+        /// and the main window closed. Every message box that came after the form was asked for.
+        /// </summary>
+        public static List<string> Run(int FormId, string FormName, Action<TData, Form, List<string>> Job, string Seed = null, params object[] Args)
+        {
+            var boxes = new List<string>();
+            Timer answer = Boxes(boxes);
+            try
+            {
+                using (var main = Main(out TData data, boxes))
+                {
+                    if (Seed != null) Query(data, Seed);
+                    var form = (Form)main.Do_Show("", "", "", FormId, false, null, null, null, true, false, Args.Length == 0 ? null : Args);
+                    Application.DoEvents();
+                    Assert.True(form != null, string.Join(" | ", boxes));
+                    Assert.Contains(FormName, new[] { form.GetType().FullName, form.GetType().Name });
+                    Job(data, form, boxes);
+                    main.PrepareForClose();
+                }
+            }
+            finally
+            {
+                answer.Stop();
+            }
+            return boxes;
+        }
+
+        /// <summary>Run, for a job that looks at the boxes only when it is done.</summary>
+        public static List<string> Run(int FormId, string FormName, Action<TData, Form> Job, string Seed = null, params object[] Args) =>
+            Run(FormId, FormName, (data, form, boxes) => Job(data, form), Seed, Args);
 
         /// <summary>Opens a form from the main window as its ribbon item does, by its DLL and form names and its id.</summary>
         public static Form Open(TFrmMain Main, string FormName, int FormId, string DllName = "BaseF2.dll")
