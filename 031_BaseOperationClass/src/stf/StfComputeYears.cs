@@ -9,12 +9,12 @@ namespace BaseOperationClass.stf
     /// <summary>The months of the staff's pay years (table StfComputeYears): each month of a year with its dates, and its place in time (orderNo).</summary>
     public class StfComputeYears : TBaseOperation
     {
-        public FieldInfo ComputeYearID, ComputeYear, YearNum, YearDesc, MonthNumber, MonthNum, DescMonth, StartDate, EndDate;
+        public FieldInfo ComputeYearID, YearID, ComputeYear, YearNum, YearDesc, MonthNumber, MonthNum, DescMonth, StartDate, EndDate;
 
         public StfComputeYears(MHMiddle.TMiddleLayer MiddleLayer) : base(MiddleLayer)
         {
             SetMainTable("StfComputeYears", 0, "ComputeYearID");
-            ComputeYearID = AddField("ComputeYearID", typeof(int));
+            ComputeYearID = YearID = AddField("ComputeYearID", typeof(int));
             ComputeYear = YearNum = AddField("ComputeYear", typeof(string));
             YearDesc = AddExpressionField("YearDesc", "cast(StfComputeYears.ComputeYear as nvarchar(10))", typeof(string));
             MonthNumber = MonthNum = AddField("MonthNumber", typeof(string));
