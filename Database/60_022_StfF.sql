@@ -1,7 +1,9 @@
 -- 022_StfF: the commission form's tables (BaseOperationClass.stf StfCommission, StfCommissionProperty,
 -- StfCommissionPremium, StfPremium, StfCommissionDesc), the staff card's tabs (StfStaffPayPlace,
--- StfStaffStudyHistory, StfStaffSponsor, StfStaffSponsorCount) and its lists' common values, and the
--- forms' rows in SysForms.
+-- StfStaffStudyHistory, StfStaffSponsor, StfStaffSponsorCount) and its lists' common values, the payroll
+-- disks' tables (the month's pay rows StfSalary that BaseOperationClass.stfVoucher StfReport lists, the
+-- bank formats' layouts and columns, the disks' histories, the insurance disk's rows, the tax settings),
+-- and the forms' rows in SysForms.
 CREATE TABLE dbo.StfCommission (
     StfCommissionId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
     FlowChartId int NULL,
@@ -105,6 +107,74 @@ CREATE TABLE dbo.StfStaffSponsorCount (
 )
 GO
 
+-- A month's pay rows, a row per staff and pay element (_Indn), as the payroll computation writes them:
+-- the amount paid, the taxable income and tax, and the insurance list's values.
+CREATE TABLE dbo.StfSalary (
+    _IndSlary int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    ComputeYearId int NOT NULL, StaffId int NOT NULL, _Indn int NULL, ElementDesc nvarchar(200) NULL, Price decimal(18, 0) NULL,
+    TaxableIncome decimal(18, 0) NULL, TaxPrice decimal(18, 0) NULL,
+    StaffInssuranceNumber nvarchar(20) NULL, StaffIdentityEmissionDate nvarchar(10) NULL, Nationality nvarchar(50) NULL,
+    JobInsCode nvarchar(20) NULL, JobInsDesc nvarchar(200) NULL, StartDate nvarchar(10) NULL, FinishDate nvarchar(10) NULL,
+    W0001 decimal(18, 0) NULL, E0009 decimal(18, 0) NULL, E0010 decimal(18, 0) NULL, E0022 decimal(18, 0) NULL,
+    E0027 decimal(18, 0) NULL, E0028 decimal(18, 0) NULL, E0029 decimal(18, 0) NULL,
+    LastTotalPrice decimal(18, 0) NULL, LastInsurance30Price decimal(18, 0) NULL, LastInsurance7Price decimal(18, 0) NULL,
+    LastUnEmploymentPrice decimal(18, 0) NULL, SumLastPrice decimal(18, 0) NULL, LastInsurance23Price decimal(18, 0) NULL,
+    LastInsurance1Price decimal(18, 0) NULL, AutoDeleteError int NULL, AutoCorrectError int NULL, NRow int NULL,
+    [Year] nvarchar(4) NULL, [Month] nvarchar(2) NULL, SInsuranceNum nvarchar(20) NULL, BankNum nvarchar(20) NULL, Division nvarchar(20) NULL,
+    Number nvarchar(20) NULL, BeginingDate nvarchar(10) NULL, BillNum nvarchar(20) NULL, InsuranceNum nvarchar(20) NULL,
+    FamilyName nvarchar(100) NULL, InsuranceNum1 nvarchar(20) NULL
+)
+GO
+
+CREATE TABLE dbo.StfColBankFromat (
+    ColBankFromatId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    GridFieldName nvarchar(100) NOT NULL, ControlName nvarchar(100) NULL, ControlProp nvarchar(100) NULL
+)
+GO
+
+CREATE TABLE dbo.StfBankDisketHistoryHeader (
+    HeaderId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    ComputeYearId int NULL, RegisterCode nvarchar(20) NULL, PayType nvarchar(100) NULL, SalaryElementDesc nvarchar(400) NULL,
+    CostCenterDesc nvarchar(400) NULL, BankFormatDesc nvarchar(200) NULL, BankDesc nvarchar(200) NULL, BranchDesc nvarchar(200) NULL,
+    BranchCode nvarchar(50) NULL, Sequence nvarchar(50) NULL, Description nvarchar(400) NULL, Reference nvarchar(100) NULL,
+    OfficeCode nvarchar(50) NULL, TaxNumber nvarchar(50) NULL, Amount nvarchar(50) NULL, IncludeInactive bit NULL, SortIndex int NULL, AllSalary bit NULL
+)
+GO
+
+CREATE TABLE dbo.StfBankDisketHistory (
+    HistoryId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    HeaderId int NOT NULL, _IndSlary int NULL, PersonnelNo nvarchar(50) NULL, Price decimal(18, 0) NULL
+)
+GO
+
+CREATE TABLE dbo.StfTaxSetting (
+    TaxSettingId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    TaxCenterId int NULL, CreditCode nvarchar(50) NULL, SFees decimal(18, 0) NULL, SConative decimal(18, 0) NULL
+)
+GO
+
+CREATE TABLE dbo.StfTaxHistoryHeader (
+    TaxHistoryHeaderId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    ComputeYearId int NULL, TaxCenterId int NULL, PayWayId int NULL, TaxMab nvarchar(50) NULL, ChequeNum nvarchar(50) NULL,
+    ChequeDate nvarchar(10) NULL, BankId int NULL, AccountNumber nvarchar(50) NULL, BankBranch nvarchar(200) NULL,
+    Value1 decimal(18, 0) NULL, Value2 decimal(18, 0) NULL, Value3 decimal(18, 0) NULL, Value4 decimal(18, 0) NULL,
+    Value5 decimal(18, 0) NULL, Value6 decimal(18, 0) NULL, AllAcceptance bit NULL
+)
+GO
+
+-- The insurance disk's employer row and worker rows, by disk, year and month.
+CREATE TABLE dbo.StfKar00 (
+    Kar00Id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    DiskNumber nvarchar(20) NULL, [Year] int NULL, [Month] int NULL
+)
+GO
+
+CREATE TABLE dbo.StfWor00 (
+    Wor00Id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    DiskNumber nvarchar(20) NULL, [Year] int NULL, [Month] int NULL
+)
+GO
+
 -- The staff card's lists: pay places 2201, study branches 2202, study levels 2203, dependant types 2204,
 -- marriage states 2205, relations 2206, religions 2207 (CommonInfo.CommonTypeId).
 INSERT INTO dbo.CommonInfo (CommonCode, CommonDesc, CommonTypeId) VALUES (N'1', N'دفتر مرکزی', 2201)
@@ -138,4 +208,8 @@ GO
 INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategoryId) VALUES (2202, N'StfF.frmStaff', N'StfF.dll', N'پرونده پرسنلی', 22)
 GO
 INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 2202, 1, 1, 1, 1, 1, 1)
+GO
+INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategoryId) VALUES (2203, N'StfF.frmDiskettes', N'StfF.dll', N'دیسکت بانک، بیمه و مالیات', 22)
+GO
+INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 2203, 1, 1, 1, 1, 1, 1)
 GO

@@ -75,7 +75,7 @@ namespace StfF
 
             string Error = "";
             GridReport.SetInsurranceColumn();
-            GridReport.SetDataGrid1(DataGrid, _arrInfoColumnValue, out Error, dtVoucherHeader);
+            GridReport.SetDataGrid1(DataGrid, _arrInfoColumnValue, ref Error, dtVoucherHeader);
             DataGrid.btnShowSelector_Click();
             DataGrid.gridMain.CheckAllRecords();
 
@@ -183,7 +183,7 @@ namespace StfF
                 return;
             }
             FData.MiddleLayer.MessageCenter.ShowMessage("ایجاد دیسکت ها با موفقیت انجام شد");
-            CreateFileCommand.Enabled = InheritableBoolean.False;
+            CreateFileCommand.Enabled = Janus.Windows.UI.InheritableBoolean.False;
 
         }
 
@@ -201,7 +201,7 @@ namespace StfF
             taxHistory.ChequeDate.Value = ChequeDateEdit.Text;
             taxHistory.BankId.Value = BankSearch.KeyValue;
             taxHistory.AccountNumber.Value = AccountNumberEdit.Text;
-            taxHistory.BankBranch.Value = gNok8cDJEM.Text;
+            taxHistory.BankBranch.Value = chequeInfoEdit.Text;
             // Only the first three rows are saved; the fourth row's values are not part of the
             // history.
             taxHistory.Value1.Value = dtTax.Rows[0]["Selected"];
@@ -219,9 +219,9 @@ namespace StfF
                 return false;
             }
             TOperation op = taxHistory.Operations[0];
-            op.OnAfterExec += delegate (TOperation p, uint SessionId)
+            op.OnAfterExec += delegate (object t, TOperation p, TOperation n, out string m)
             {
-
+                m = ""; return true;
             };
             // Commit runs the queued insert; the object is disposed whatever the result, and a
             // false result is reported as an already issued tax.
@@ -308,7 +308,7 @@ namespace StfF
                         Line1 += ChequeNumEdit.Text + StringResources.StringLookup.zJS2jRU80G(78552);
                         Line1 += ChequeDateEdit.Text.Replace(StringResources.StringLookup.zJS2jRU80G(78558), "") + StringResources.StringLookup.zJS2jRU80G(78564);
                         Line1 += BankSearch.Desc1Value.ToStringDBNULL().Trim() + StringResources.StringLookup.zJS2jRU80G(78570);
-                        Line1 += gNok8cDJEM.Text.Trim() + StringResources.StringLookup.zJS2jRU80G(78576);
+                        Line1 += chequeInfoEdit.Text.Trim() + StringResources.StringLookup.zJS2jRU80G(78576);
                         Line1 += AccountNumberEdit.Text + StringResources.StringLookup.zJS2jRU80G(78582);
                     }
                     else

@@ -218,13 +218,13 @@ namespace StfF
                     FormatBank fm = new FormatBank(dtS2);
                     
                     string SQL = "";
-                    // The query text ends with the contract key appended straight after the column
-                    // alias, for example "...AS CurrDate" followed by 5. CurrDate stays unset on
-                    // the format when no row comes back.
+                    // The date is read as the query's one column, whose alias the contract key
+                    // follows in the query text. CurrDate stays unset on the format when no row
+                    // comes back.
                     using (DataTable dtYears = FData.MiddleLayer.Open_CtrlQuery(null, FData.SessionId, "SELECT dbo.GETDATE() AS CurrDate" + ContractSearchBox.KeyValue.ToInt(0), out SQL))
                     {
                     if (dtYears != null && dtYears.Rows.Count > 0)
-                            fm.CurrDate = dtYears.Rows[0]["CurrDate"].ToStringDBNULL();
+                            fm.CurrDate = dtYears.Rows[0][0].ToStringDBNULL();
                     }
                     // The buffer is loaded and the value handler is attached before CreateFiles,
                     // which raises ItemValueRequest while it writes.
@@ -445,7 +445,7 @@ namespace StfF
             ChequeNumEdit.Enabled = PayWayCombo.SelectedIndex == 1;
             BankSearch.Enabled = PayWayCombo.SelectedIndex == 1;
             AccountNumberEdit.Enabled = PayWayCombo.SelectedIndex == 1;
-            AccountOwnerEdit.Enabled = PayWayCombo.SelectedIndex == 1;
+            chequeInfoEdit.Enabled = PayWayCombo.SelectedIndex == 1;
             ChequeDateEdit.Enabled = PayWayCombo.SelectedIndex == 1;
             ChequeNumEdit.Enabled = PayWayCombo.SelectedIndex == 1;
             CodeEdit.Enabled = !(PayWayCombo.SelectedIndex == 2);

@@ -39,8 +39,8 @@ namespace StfF
                 taxdt = (HistoryGrid.stringGrid.DataSource as DataTable);
             }
 
-            prnfrm.GetCrystalParamVal += (flds) =>
-            {
+            prnfrm.GetCrystalParamVal += (c, m, p) =>
+            { var flds = new CrystalParamField { Title = p };
                 switch (flds.Title)
                 {
                     case "RefID":
@@ -78,7 +78,7 @@ namespace StfF
                         flds.DataSourceValue = tbx;
                         break;
                 }
-            };
+            return flds.DataSourceValue ?? flds.DefaultValue; };
 
             // The parameter handler closes over taxdr, taxdt and tsh, so it sees the values
             // captured here when the dialog asks for them.
@@ -98,7 +98,7 @@ namespace StfF
         {
             // The control is enabled only when the selected type value is 2. A missing value
             // becomes 0, which disables it.
-            infk9qKREV.Enabled = ((Janus.Windows.EditControls.UIComboBox)typeCombo).SelectedItem.Value.ToInt(0).ExistIN(2);
+            SrcBxMarkazeHazineeArsal.Enabled = ((Janus.Windows.EditControls.UIComboBox)typeCombo).SelectedItem.Value.ToInt(0).ExistIN(2);
 
             LoadBankReport();
         }

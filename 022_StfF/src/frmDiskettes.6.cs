@@ -806,7 +806,7 @@ namespace StfF
       this.typeCombo.Size = new System.Drawing.Size(115, 21);
       this.typeCombo.TabIndex = 85;
       this.typeCombo.VisualStyle = Janus.Windows.UI.VisualStyle.TwoTone;
-      this.typeCombo.SelectedItemChanged += new System.EventHandler(this.OnTypeComboChanged);
+      this.typeCombo.SelectedItemChanged += new System.EventHandler(this.cmbSearchOrgTypeBARCODE_ValueChanged);
       this.SrcBxMarkazeHazineeArsal.AllowChangeHeight = false;
       this.SrcBxMarkazeHazineeArsal.AllowOnlineSearch = true;
       this.SrcBxMarkazeHazineeArsal.Anchor = (System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right);

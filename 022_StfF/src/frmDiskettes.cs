@@ -127,11 +127,11 @@ namespace StfF
             List<int> ListIndFlow = new List<int>();
             // A multi-select search returns an object array and a single select returns one value.
             // Either way the list gets at least one id, and an unreadable id becomes 0.
-            if (infk9qKREV.KeyValue is object[])
-                foreach (var id in (infk9qKREV.KeyValue as object[]))
+            if (SrcBxMarkazeHazineeArsal.KeyValue is object[])
+                foreach (var id in (SrcBxMarkazeHazineeArsal.KeyValue as object[]))
                     ListIndFlow.Add(id.ToInt(0));
             else
-                ListIndFlow.Add(infk9qKREV.KeyValue.ToInt(0));
+                ListIndFlow.Add(SrcBxMarkazeHazineeArsal.KeyValue.ToInt(0));
 
             var oParamElementCode = CompanySearch.KeyValue as object[];
             // Selected codes are joined with commas, so {3, 7} becomes "3,7". If nothing is
@@ -398,7 +398,7 @@ namespace StfF
                         RegisterCodeMask.Text,
                         typeCombo.Text,
                         this._BankDisketSalaryElementDesc,
-                        infk9qKREV.Desc1Value,
+                        SrcBxMarkazeHazineeArsal.Desc1Value,
                         salaryElementSearch.Desc1Value,
                         bankDescEdit.Text,
                         branchDescEdit.Text,

@@ -1,3 +1,4 @@
+using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Linq;
@@ -140,6 +141,81 @@ namespace Erp.Tests
                 Rows(data, "DELETE FROM StfStaff; DELETE FROM StfStaffSponsor");
             }
             Assert.Equal(new[] { "آیا از حذف 1 سطر انتخاب شده اطمینان دارید ؟" }, boxes);
+        }
+
+        /// <summary>A month (1399/05) of two staff's pay rows, their pay places' accounts, and a bank format whose layout writes a
+        /// header of the count and total and a line a row of the account (10 digits) and the amount.</summary>
+        static string PayrollSeed()
+        {
+            string layout = "<FormatBank><FormatFileName>test</FormatFileName><File><Index>0</Index><FileName>pay.txt</FileName>"
+                + "<Line><Index>0</Index><Kind>1</Kind><Seperator>,</Seperator><Item><GridFieldName>__count</GridFieldName></Item><Item><GridFieldName>__elementvalue</GridFieldName></Item></Line>"
+                + "<Line><Index>1</Index><Kind>2</Kind><Seperator>,</Seperator><Item><GridFieldName>To</GridFieldName><Length>10</Length></Item><Item><GridFieldName>ElementValue</GridFieldName></Item></Line></File></FormatBank>";
+            string hex = BitConverter.ToString(Types.CommonTask.Compress(System.Text.Encoding.UTF8.GetBytes(layout))).Replace("-", "");
+            return "DELETE FROM StfSalary; DELETE FROM StfBankDisketHistory; DELETE FROM StfBankDisketHistoryHeader; DELETE FROM StfComputeYears WHERE ComputeYearID = 901; DELETE FROM StfStaff WHERE StaffID IN (901, 902); "
+                + "DELETE FROM StfStaffPayPlace WHERE StaffID IN (901, 902); DELETE FROM StfBankFormat WHERE BankFormatId = 901; "
+                + "INSERT INTO StfComputeYears (ComputeYearID, ComputeYear, MonthNumber, DescMonth) VALUES (901, N'1399', N'05', N'مرداد'); "
+                + "INSERT INTO StfStaff (StaffID, StaffCode, PersonID) VALUES (901, N'P1', 2); INSERT INTO StfStaff (StaffID, StaffCode, PersonID) VALUES (902, N'P2', 1); "
+                + "INSERT INTO StfBankFormat (BankFormatId, BankId, BankFormatDesc, BranchCode, BranchDesc, OfficeCode, LogoInfor) VALUES (901, (SELECT MIN(BankID) FROM ComBank), N'فرمت آزمون', N'12', N'مرکزی', N'7', 0x" + hex + "); "
+                + "INSERT INTO StfStaffPayPlace (StaffID, BankFormatId, ComputeYearId, AccountNumber) VALUES (901, 901, 901, N'101'); "
+                + "INSERT INTO StfStaffPayPlace (StaffID, BankFormatId, ComputeYearId, AccountNumber) VALUES (902, 901, 901, N'202'); "
+                + "INSERT INTO StfSalary (ComputeYearId, StaffId, _Indn, ElementDesc, Price) VALUES (901, 901, 1, N'حقوق', 15000000); "
+                + "INSERT INTO StfSalary (ComputeYearId, StaffId, _Indn, ElementDesc, Price) VALUES (901, 902, 1, N'حقوق', 12000000)";
+        }
+
+        [Fact]
+        public void TheBankDiskOfAMonthIsWrittenFromItsPayRows()
+        {
+            string folder = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "bankdisk" + Guid.NewGuid().ToString("N"));
+            System.IO.Directory.CreateDirectory(folder);
+            string[] history = null;
+            List<string> boxes = Ui.Run(2203, "StfF.frmDiskettes", (data, form, seen) =>
+            {
+                var tabs = Ui.Field<Janus.Windows.UI.Tab.UITab>(form, "MainTabs");
+                tabs.SelectedTab = Ui.Field<Janus.Windows.UI.Tab.UITabPage>(form, "tabBankHistory");
+                Application.DoEvents();
+                Ui.Field<SearchBox>(form, "ContractSearchBox").Search("1399", true);
+                Ui.Field<SearchBox>(form, "salaryElementSearch").Search("فرمت آزمون", false);
+                // The pay element ticked in the multi-select list, as a user confirms it.
+                var element = Ui.Field<SearchBox>(form, "CompanySearch");
+                element.RaiseSelected(element.MethodGetData("").Select("_Indn = 1").CopyToDataTable());
+                Ui.Type(form, "RegisterCodeMask", "1234567890");
+                var grid = Ui.Field<CustomGrid>(form, "DataGrid");
+                Assert.Equal(2, grid.gridMain.RowCount);
+                grid.gridMain.CheckAllRecords();
+                // The disk's folder chosen in the folder dialog (OK); the boxes after it answered and kept again.
+                Ui.Field<FolderBrowserDialog>(form, "DestinationFolderDialog").SelectedPath = folder;
+                Ui.Answer(f => Ui.All(f).OfType<TreeView>().Any(), dialog =>
+                {
+                    Ui.All(dialog).OfType<Button>().First(b => b.Text == "OK").PerformClick();
+                    Ui.Boxes(seen);
+                });
+                Ui.Click(form, "CreateFileCommand");
+                history = Ui.Rows(data, "SELECT H.ComputeYearId, D.PersonnelNo, D.Price FROM StfBankDisketHistory D JOIN StfBankDisketHistoryHeader H ON H.HeaderId = D.HeaderId ORDER BY D.PersonnelNo");
+            }, PayrollSeed());
+            Assert.Equal(new[] { "دیسکت بانکی قبلا ذخیره و اطاعات در سوابق ذخیره شد" }, boxes);
+            Assert.Equal(new[] { "2,27000000", "0000000101,15000000", "0000000202,12000000" }, System.IO.File.ReadAllLines(System.IO.Path.Combine(folder, "pay.txt")));
+            Assert.Equal(new[] { "901|P1|15000000", "901|P2|12000000" }, history);
+        }
+    
+
+        [Fact]
+        public void ABankDiskWithNoMonthChosenIsRefused()
+        {
+            string[] history = null;
+            List<string> boxes = Ui.Run(2203, "StfF.frmDiskettes", (data, form) =>
+            {
+                Ui.Field<Janus.Windows.UI.Tab.UITab>(form, "MainTabs").SelectedTab = Ui.Field<Janus.Windows.UI.Tab.UITabPage>(form, "tabBankHistory");
+                Application.DoEvents();
+                Ui.Field<SearchBox>(form, "salaryElementSearch").Search("فرمت آزمون", false);
+                var element = Ui.Field<SearchBox>(form, "CompanySearch");
+                element.RaiseSelected(element.MethodGetData("").Select("_Indn = 1").CopyToDataTable());
+                Ui.Type(form, "RegisterCodeMask", "1234567890");
+                Ui.Field<CustomGrid>(form, "DataGrid").gridMain.CheckAllRecords();
+                Ui.Click(form, "CreateFileCommand");
+                history = Ui.Rows(data, "SELECT HeaderId FROM StfBankDisketHistoryHeader");
+            }, PayrollSeed());
+            Assert.Equal(new[] { "لطفا به خطای زیر توجه کنید\r\nهیچ ردیفی انتخاب نشده است" }, boxes);
+            Assert.Empty(history);
         }
     }
 }
