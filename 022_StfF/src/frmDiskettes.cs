@@ -337,15 +337,15 @@ namespace StfF
             try
             {
                 dt.Rows[0]["Value"] = dtTransferParam.Rows.Count;
-                dt.Rows[1]["Value"] = dtTransferParam.Compute("LastTotalPrice", "");
-                dt.Rows[2]["Value"] = dtTransferParam.Compute("LastInsurance30Price", "");
-                dt.Rows[3]["Value"] = dtTransferParam.Compute("LastInsurance7Price", "");
-                dt.Rows[0]["ValueE"] = dtTransferParam.Compute("LastUnEmploymentPrice", "");
-                dt.Rows[1]["ValueE"] = dtTransferParam.Compute("SumLastPrice", "");
-                dt.Rows[2]["ValueE"] = dtTransferParam.Compute("LastInsurance23Price", "");
-                dt.Rows[3]["ValueE"] = dtTransferParam.Compute("LastInsurance1Price", "");
-                dt.Rows[0]["ValueD"] = dtTransferParam.Compute("AutoDeleteError", "");
-                dt.Rows[1]["ValueD"] = dtTransferParam.Compute("AutoCorrectError", "");
+                dt.Rows[1]["Value"] = dtTransferParam.Compute("Sum(LastTotalPrice)", "");
+                dt.Rows[2]["Value"] = dtTransferParam.Compute("Sum(LastInsurance30Price)", "");
+                dt.Rows[3]["Value"] = dtTransferParam.Compute("Sum(LastInsurance7Price)", "");
+                dt.Rows[0]["ValueE"] = dtTransferParam.Compute("Sum(LastUnEmploymentPrice)", "");
+                dt.Rows[1]["ValueE"] = dtTransferParam.Compute("Sum(SumLastPrice)", "");
+                dt.Rows[2]["ValueE"] = dtTransferParam.Compute("Sum(LastInsurance23Price)", "");
+                dt.Rows[3]["ValueE"] = dtTransferParam.Compute("Sum(LastInsurance1Price)", "");
+                dt.Rows[0]["ValueD"] = dtTransferParam.Compute("Sum(AutoDeleteError)", "");
+                dt.Rows[1]["ValueD"] = dtTransferParam.Compute("Sum(AutoCorrectError)", "");
                 dt.Rows[2]["ValueD"] = 23;
                 dt.Rows[3]["ValueD"] = 0;
             }
