@@ -97,6 +97,19 @@ namespace CustomControls
         /// The kind of field the column shows, such as "CustomField" for a form's own fields.
         /// </summary>
         public string Type { get; set; }
+        /// <summary>The field's id, as the inventory vouchers' grid field lists name a column: its field name.</summary>
+        public int strID { get { int id; return int.TryParse(FieldName, out id) ? id : 0; } set { FieldName = Name = value.ToString(); } }
+        /// <summary>The name of the column's group.</summary>
+        public string strNGroup { get; set; }
+        /// <summary>The width as text.</summary>
+        public string strWidth { get { return width.ToString(); } set { int w; width = int.TryParse(value, out w) ? w : 100; } }
+
+        /// <summary>The grid column that shows this column: its field, caption, width and visibility, InfoTag as its Tag.</summary>
+        public GridEXColumn Convert()
+        {
+            return new GridEXColumn(FieldName) { DataMember = FieldName, Caption = caption, Width = width, Visible = Visable, Tag = InfoTag };
+        }
+
         public object InfoTag { get; set; }
         /// <summary>
         /// The component, field and table lists that the control designer hands the column, and its design mode.
@@ -153,6 +166,24 @@ namespace CustomControls
             {
                 DataSourceMethod = () => method();
             }
+        }
+    }
+
+    /// <summary>A grid table's columns as column infos, and back.</summary>
+    public static class GridEXTableColumnInfo
+    {
+        /// <summary>The table's columns in their order, each as a column info whose InfoTag is the column's Tag.</summary>
+        public static List<ColumnInfo> GetColumnsInfoList(this GridEXTable Table)
+        {
+            return Table.Columns.OfType<GridEXColumn>().Select(c => new ColumnInfo(c.DataMember, c.Caption, c.Width) { Visable = c.Visible, InfoTag = c.Tag }).ToList();
+        }
+
+        /// <summary>Makes the table's columns those of Columns, in their order.</summary>
+        public static void SetColumnInfo(this GridEXTable Table, List<ColumnInfo> Columns)
+        {
+            Table.Columns.Clear();
+            foreach (ColumnInfo c in Columns)
+                Table.Columns.Add(c.Convert());
         }
     }
 }

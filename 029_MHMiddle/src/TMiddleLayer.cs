@@ -451,7 +451,7 @@ namespace MHMiddle
             using (BaseOperationClass.System.SysUserVisualFilters filters = new BaseOperationClass.System.SysUserVisualFilters(this))
             {
                 BaseOperationClass.TBaseOperation.TMethodInfo mi = new BaseOperationClass.TBaseOperation.TMethodInfo(this);
-                mi.Filters.AddManualFilters(filters.UserId, si == null ? 0 : si.UserId, FilterInfo.eOperationType.Equal);
+                mi.Filters.AddManualFilters(filters.UserId, si == null ? 0 : si.UserId, Types.FilterInfo.eOperationType.Equal);
                 return FillTable(filters, filters.SelectRows(SessionId, mi), ref Table, ref ErrorMessage, ShowError);
             }
         }

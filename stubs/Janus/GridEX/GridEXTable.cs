@@ -40,12 +40,15 @@ namespace Janus.Windows.GridEX
             FormatConditions = new GridEXFormatConditionCollection { Changed = () => Grid?.Invalidate(true) };
             SelfReferencingSettings = new SelfReferencingSettings();
             RowFormatStyle = new GridEXFormatStyle();
+            Groups = new List<GridEXGroup> { new GridEXGroup(this) };
         }
 
         internal void SortKeysChanged() { Grid?.RequestLayout(); Grid?.Refetch(); }
 
         public GridEX Grid { get => grid; internal set => grid = value; }
         public GridEXColumnCollection Columns { get; }
+        /// <summary>The table's groups of columns: the first holds all of them.</summary>
+        public List<GridEXGroup> Groups { get; }
         public GridEXSortKeyCollection SortKeys { get; }
         public GridEXFormatConditionCollection FormatConditions { get; }
         public SelfReferencingSettings SelfReferencingSettings { get; }
@@ -64,6 +67,13 @@ namespace Janus.Windows.GridEX
     }
 
     public class GridEXTableCollection : GridEXCollection<GridEXTable> { }
+
+    /// <summary>A group of a table's columns: a column added to it is a column of the table.</summary>
+    public class GridEXGroup
+    {
+        public GridEXGroup(GridEXTable Table) { Columns = Table.Columns; }
+        public GridEXColumnCollection Columns { get; }
+    }
 
     public class SelfReferencingSettings
     {
