@@ -21,7 +21,7 @@ namespace InvF
     {
         /// <summary>
         /// Builds one context-menu entry for popup pp, and returns mii unchanged when the row's
-        /// F_Check column holds "0" or "False". Type 1 recurses with i + 1 and the new item as mii,
+        /// F_Check column holds "0" or "False". Type 1 recurses with i + 1, handing mii on,
         /// and stops only when a later call takes the non-1 branch.
         /// </summary>
         private MenuItemInfo FillContextMenu(DataRow dr1, int i, ComComponent.ComComponent.CDynamicInfo.TPopup pp, MenuItemInfo mii ,int rtyp)
@@ -36,7 +36,7 @@ namespace InvF
                         return mii;
                 mn = SetMenuToolstrip(i, pp.MethodName, pp.text, mn);
                 mn.CallerId = pp.Id;
-                return FillContextMenu(dr1, i + 1, pp, mn , rtyp);
+                return FillContextMenu(dr1, i + 1, pp, mii , rtyp);
             }
             else
             {
@@ -107,7 +107,7 @@ namespace InvF
                         {
                             // For the three-int overload, nothing runs while the form is in state
                             // None.
-                            if (FormStat == eFormStat.None)
+                            if (FormStat == eFormStat.fsNone)
                                 return;
 
                             SessionInformation sux = FData.MiddleLayer.GetSessionInfo(FData.SessionId);
@@ -149,7 +149,7 @@ namespace InvF
         {
 
             object obj = this;
-            System.Reflection.MethodInfo mInfo = obj.GetType().GetMethod(((System.Windows.Forms.Control)(sender as CustomSearchBox)).AccessibleName,
+            System.Reflection.MethodInfo mInfo = obj.GetType().GetMethod(((System.Windows.Forms.Control)(sender as SearchBox)).AccessibleName,
                                                                          new Type[] 
                                                                    { 
                                                                         typeof(Int32), typeof(Int32), typeof(Int32) 
@@ -162,7 +162,7 @@ namespace InvF
                 object[] param = new object[] 
                             { 
                                 DetailGrid.stringGrid.DataSource , 
-                                (sender as CustomSearchBox).Tag.ToInt(0) , 
+                                (sender as SearchBox).Tag.ToInt(0) , 
                                 DetailGrid.stringGrid.GetCurrentRow()[0].ToInt(0) , 
                                 DetailGrid.stringGrid.GetCurrentRow() ,
                                 ""
@@ -181,7 +181,7 @@ namespace InvF
                 // The public-method fallback passes the RowNum field as the row key, while the
                 // first branch passes column 0. The voucher type comes from sbVoucherType rather
                 // than the box Tag.
-                mInfo = obj.GetType().GetMethod(((System.Windows.Forms.Control)(sender as CustomSearchBox)).AccessibleName,
+                mInfo = obj.GetType().GetMethod(((System.Windows.Forms.Control)(sender as SearchBox)).AccessibleName,
                                                    BindingFlags.Instance | BindingFlags.Public);
                 object[] param = new object[] 
                             { 
@@ -210,7 +210,7 @@ namespace InvF
             if (MiddleLayer.FilterInfo == null)
             {
                 MiddleLayer.NewFilter();
-                MiddleLayer.SetFilter("FormId", FormId, FilterInfo.eFilterOperationType.Equals,
+                MiddleLayer.SetFilter("FormId", FFormInfo.FormId, FilterInfo.eFilterOperationType.Equals,
                               FilterInfo.eFilterAndOr.And);
                 MiddleLayer.SetFilter("Enabled", true, FilterInfo.eFilterOperationType.Equals,
                             FilterInfo.eFilterAndOr.And);
@@ -261,9 +261,9 @@ namespace InvF
                                                {
                                                    var ci = new CustomControls.ColumnInfo { InfoTag = dr["InfoId"], strID = ((int)dr["FldID"]), 
                                                                     strNGroup = dr["Text"].ToStringDBNULL(), 
-                                                                    strText = dr["Text"].ToStringDBNULL() + "-" + dr["Caption"].ToStringDBNULL(), 
+                                                                    caption = dr["Text"].ToStringDBNULL() + "-" + dr["Caption"].ToStringDBNULL(), 
                                                                     strWidth = dr["width"].ToStringDBNULL(), 
-                                                                    Visible = FldVisible.Contains(dr["FldID"].ToInt(0))  };
+                                                                    Visable = FldVisible.Contains(dr["FldID"].ToInt(0))  };
                                                    DetailGrid.stringGrid.RootTable.Groups[0].Columns.Add(ci.Convert());
                                                }
                         );
