@@ -14,70 +14,39 @@ namespace Erp.Tests
     /// </summary>
     public class BasicInfoFormsTests
     {
-        static string[] Rows(TData data, string sql)
-        {
-            DataTable t = data.MiddleLayer.Open_CtrlQuery(null, data.SessionId, sql, out string err);
-            Assert.True(t != null, err);
-            return t.Rows.Cast<DataRow>().Select(r => string.Join("|", r.ItemArray)).ToArray();
-        }
-
         /// <summary>
         /// Opens FormName (FormId) from the main window, checks that its list shows the seeded rows,
         /// moves to row Row, types Fields into a new record, saves it and hands the boxes to Check;
         /// then, where Column names the first field's column, edits that field and deletes the record.
         /// </summary>
-        static void Job(string FormName, int FormId, string Table, string Column, (string Control, string Text)[] Fields, System.Action<TData, List<string>> Check, int Row = 0)
-        {
-            var boxes = new List<string>();
-            Timer answer = Ui.Boxes(boxes);
-            try
+        static void Job(string FormName, int FormId, string Table, string Column, (string Control, string Text)[] Fields, System.Action<TData, List<string>> Check, int Row = 0) =>
+            Ui.Run(FormId, FormName, (data, form, boxes) =>
             {
-                using (var main = Ui.Main(out TData data, boxes))
+                Assert.Empty(boxes);
+                string[] before = Ui.Rows(data, "SELECT * FROM " + Table);
+                var grid = Ui.Control<CustomGrid>(form, "MainGrid");
+                Assert.Equal(before.Length.ToString(), grid.GridMain.RowCount.ToString());
+                grid.GridMain.Row = Row;
+                Ui.Click(form, "btnBaseNew");
+                foreach (var f in Fields) Ui.Type(form, f.Control, f.Text);
+                Ui.Click(form, "btnBaseSave");
+                Check(data, boxes);
+                if (Column != "")
                 {
-                    Form form = Ui.Open(main, FormName, FormId, FormName.Split('.')[0] + ".dll");
-                    Assert.True(form != null, string.Join("; ", boxes));
-                    Assert.Equal(FormName, form.GetType().FullName);
-                    Assert.Empty(boxes);
-                    string[] before = Rows(data, "SELECT * FROM " + Table);
-                    var grid = (CustomGrid)Ui.All(form).First(c => c.Name == "MainGrid");
-                    Assert.Equal(before.Length.ToString(), grid.GridMain.RowCount.ToString());
-                    grid.GridMain.Row = Row;
-                    Ui.Click(form, "btnBaseNew");
-                    foreach (var f in Fields) Type(form, f.Control, f.Text);
+                    // The saved record stays current: edited, then deleted (the delete's confirmation answered).
+                    Ui.Type(form, Fields[0].Control, Fields[0].Text + "9");
                     Ui.Click(form, "btnBaseSave");
-                    Check(data, boxes);
-                    if (Column != "")
-                    {
-                        // The saved record stays current: edited, then deleted (the delete's confirmation answered).
-                        Type(form, Fields[0].Control, Fields[0].Text + "9");
-                        Ui.Click(form, "btnBaseSave");
-                        Assert.Contains(Fields[0].Text + "9", Rows(data, "SELECT " + Column + " FROM " + Table));
-                        Ui.Click(form, "btnBaseDelete");
-                        Assert.Equal(before, Rows(data, "SELECT * FROM " + Table));
-                        Assert.Single(boxes);
-                    }
-                    form.Close();
-                    main.PrepareForClose();
+                    Assert.Contains(Fields[0].Text + "9", Ui.Rows(data, "SELECT " + Column + " FROM " + Table));
+                    Ui.Click(form, "btnBaseDelete");
+                    Assert.Equal(before, Ui.Rows(data, "SELECT * FROM " + Table));
+                    Assert.Single(boxes);
                 }
-            }
-            finally { answer.Stop(); }
-        }
-
-        /// <summary>Types Text into the form's control held in field Name (some designers hide the controls' names).</summary>
-        static void Type(Form form, string Name, string Text)
-        {
-            var box = (Control)form.GetType().GetField(Name, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public).GetValue(form);
-            form.Activate();
-            box.Focus();
-            Application.DoEvents();
-            box.Text = Text;
-            Application.DoEvents();
-        }
+            });
 
         static System.Action<TData, List<string>> Saved(string Sql, string Row) => (data, boxes) =>
         {
             Assert.True(boxes.Count == 0, string.Join("; ", boxes));
-            Assert.Contains(Row, Rows(data, Sql));
+            Assert.Contains(Row, Ui.Rows(data, Sql));
         };
 
         [Fact]
@@ -98,7 +67,7 @@ namespace Erp.Tests
         [Fact]
         public void GoodsTypesRefuseAnEmptyDescription() => Job("Main.frmServiceGoodsType", 605, "ComSGType", "",
             new[] { ("txtSGTypeDescL", "x") },
-            (data, boxes) => { Assert.Single(boxes); Assert.DoesNotContain("||x|", Rows(data, "SELECT * FROM ComSGType").Select(r => "|" + r + "|")); });
+            (data, boxes) => { Assert.Single(boxes); Assert.DoesNotContain("||x|", Ui.Rows(data, "SELECT * FROM ComSGType").Select(r => "|" + r + "|")); });
 
         [Fact]
         public void BankSaves() => Job("Main.frmBank", 606, "ComBank", "BankCode",
@@ -128,28 +97,17 @@ namespace Erp.Tests
         [Fact]
         public void VoucherDetectionRulesShow()
         {
-            var boxes = new List<string>();
-            Timer answer = Ui.Boxes(boxes);
-            try
+            Ui.Run(616, "BelmeTra.frmShowAllVoucherDetection", (data, form, boxes) =>
             {
-                using (var main = Ui.Main(out TData data, boxes))
+                try
                 {
-                    Rows(data, "INSERT INTO SysVoucherTypeDetection (VoucherTypeId, DetectionTypeId) SELECT 1, CommonId FROM CommonInfo WHERE CommonTypeId = 3");
-                    try
-                    {
-                        Form form = Ui.Open(main, "BelmeTra.frmShowAllVoucherDetection", 616, "BelmeTra.dll");
-                        Assert.True(form != null, string.Join("; ", boxes));
-                        var grid = (CustomGrid)Ui.All(form).First(c => c.Name == "customGrid1");
-                        Assert.Equal(1, grid.GridMain.RowCount);
-                        Assert.Equal("کنترل موجودی", grid.GridMain.GetRow(0).Cells["DetectionTypeDesc"].Value);
-                        Assert.Empty(boxes);
-                        form.Close();
-                    }
-                    finally { Rows(data, "DELETE FROM SysVoucherTypeDetection"); }
-                    main.PrepareForClose();
+                    var grid = (CustomGrid)Ui.All(form).First(c => c.Name == "customGrid1");
+                    Assert.Equal(1, grid.GridMain.RowCount);
+                    Assert.Equal("کنترل موجودی", grid.GridMain.GetRow(0).Cells["DetectionTypeDesc"].Value);
+                    Assert.Empty(boxes);
                 }
-            }
-            finally { answer.Stop(); }
+                finally { Ui.Rows(data, "DELETE FROM SysVoucherTypeDetection"); }
+            }, "INSERT INTO SysVoucherTypeDetection (VoucherTypeId, DetectionTypeId) SELECT 1, CommonId FROM CommonInfo WHERE CommonTypeId = 3");
         }
 
         [Fact]
@@ -165,49 +123,29 @@ namespace Erp.Tests
         [Fact]
         public void LogViewerListsTheUpdates()
         {
-            var boxes = new List<string>();
-            Timer answer = Ui.Boxes(boxes);
-            try
+            Ui.Run(619, "Main.frmLogLoginShow", (data, form, boxes) =>
             {
-                using (var main = Ui.Main(out TData data, boxes))
-                {
-                    Form form = Ui.Open(main, "Main.frmLogLoginShow", 619, "Main.dll");
-                    Assert.True(form != null, string.Join("; ", boxes));
-                    var tab = Ui.All(form).OfType<Janus.Windows.UI.Tab.UITab>().First();
-                    tab.SelectedTab = tab.TabPages.Cast<Janus.Windows.UI.Tab.UITabPage>().First(p => p.Name == "uiTabLogUpdate");
-                    Application.DoEvents();
-                    var grid = (CustomGrid)Ui.All(form).First(c => c.Name == "MAIN_GRID_NAME");
-                    Assert.Equal(Rows(data, "SELECT COUNT(*) FROM _DB_VERSION")[0], grid.GridMain.RowCount.ToString());
-                    Assert.Equal("E10", grid.GridMain.GetRow(0).Cells["Program"].Value);
-                    Assert.Empty(boxes);
-                    form.Close();
-                    main.PrepareForClose();
-                }
-            }
-            finally { answer.Stop(); }
+                var tab = Ui.All(form).OfType<Janus.Windows.UI.Tab.UITab>().First();
+                tab.SelectedTab = tab.TabPages.Cast<Janus.Windows.UI.Tab.UITabPage>().First(p => p.Name == "uiTabLogUpdate");
+                Application.DoEvents();
+                var grid = (CustomGrid)Ui.All(form).First(c => c.Name == "MAIN_GRID_NAME");
+                Assert.Equal(Ui.Rows(data, "SELECT COUNT(*) FROM _DB_VERSION")[0], grid.GridMain.RowCount.ToString());
+                Assert.Equal("E10", grid.GridMain.GetRow(0).Cells["Program"].Value);
+                Assert.Empty(boxes);
+            });
         }
 
         [Fact]
         public void MultiUserInsertRefusesWithoutALevel()
         {
-            var boxes = new List<string>();
-            Timer answer = Ui.Boxes(boxes);
-            try
+            Ui.Run(620, "BelmeTra.frmMultiUserInsert", (data, form, boxes) =>
             {
-                using (var main = Ui.Main(out TData data, boxes))
-                {
-                    Form form = Ui.Open(main, "BelmeTra.frmMultiUserInsert", 620, "BelmeTra.dll");
-                    Assert.True(form != null, string.Join("; ", boxes));
-                    Assert.Equal(Rows(data, "SELECT COUNT(*) FROM PersonCompnay")[0], ((CustomGrid)Ui.All(form).First(c => c.Name == "cGP1")).GridMain.RowCount.ToString());
-                    string[] users = Rows(data, "SELECT * FROM SyUser");
-                    ((Button)Ui.All(form).First(c => c.Name == "btnSave")).PerformClick();
-                    Assert.Equal(new[] { "لطفا نوع سطح کاربری را مشخص کنید" }, boxes);
-                    Assert.Equal(users, Rows(data, "SELECT * FROM SyUser"));
-                    form.Close();
-                    main.PrepareForClose();
-                }
-            }
-            finally { answer.Stop(); }
+                Assert.Equal(Ui.Rows(data, "SELECT COUNT(*) FROM PersonCompnay")[0], ((CustomGrid)Ui.All(form).First(c => c.Name == "cGP1")).GridMain.RowCount.ToString());
+                string[] users = Ui.Rows(data, "SELECT * FROM SyUser");
+                ((Button)Ui.All(form).First(c => c.Name == "btnSave")).PerformClick();
+                Assert.Equal(new[] { "لطفا نوع سطح کاربری را مشخص کنید" }, boxes);
+                Assert.Equal(users, Ui.Rows(data, "SELECT * FROM SyUser"));
+            });
         }
 
         [Fact]
@@ -225,30 +163,16 @@ namespace Erp.Tests
         /// Opens a select form that lists the users by their flag Column (left: set, right: clear),
         /// moves the first user of the right list to the left one and checks the flag saved.
         /// </summary>
-        static void MovesToTheLeft(string FormName, int FormId, string Column)
+        static void MovesToTheLeft(string FormName, int FormId, string Column) => Ui.Run(FormId, FormName, (data, form, boxes) =>
         {
-            var boxes = new List<string>();
-            Timer answer = Ui.Boxes(boxes);
-            try
-            {
-                using (var main = Ui.Main(out TData data, boxes))
-                {
-                    Rows(data, "UPDATE SyUser SET " + Column + " = 0");
-                    Form form = Ui.Open(main, FormName, FormId, "Main.dll");
-                    Assert.True(form != null, string.Join("; ", boxes));
-                    var right = (CustomGrid)typeof(BaseF2.frmBasicSelect).GetField("GridRigth", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public).GetValue(form);
-                    Assert.Equal(Rows(data, "SELECT COUNT(*) FROM SyUser")[0], right.GridMain.RowCount.ToString());
-                    right.GridMain.Row = 0;
-                    ((Button)typeof(BaseF2.frmBasicSelect).GetField("btnOneToLeft", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public).GetValue(form)).PerformClick();
-                    Application.DoEvents();
-                    Assert.Empty(boxes);
-                    Assert.Equal(new[] { "1" }, Rows(data, "SELECT COUNT(*) FROM SyUser WHERE " + Column + " = 1"));
-                    form.Close();
-                    main.PrepareForClose();
-                }
-            }
-            finally { answer.Stop(); }
-        }
+            var right = Ui.Field<CustomGrid>(form, "GridRigth");
+            Assert.Equal(Ui.Rows(data, "SELECT COUNT(*) FROM SyUser")[0], right.GridMain.RowCount.ToString());
+            right.GridMain.Row = 0;
+            Ui.Field<Button>(form, "btnOneToLeft").PerformClick();
+            Application.DoEvents();
+            Assert.Empty(boxes);
+            Assert.Equal(new[] { "1" }, Ui.Rows(data, "SELECT COUNT(*) FROM SyUser WHERE " + Column + " = 1"));
+        }, "UPDATE SyUser SET " + Column + " = 0");
 
         /// <summary>
         /// Opens a user's alarm settings from the main window with the user and his name, gives him the first
@@ -257,31 +181,19 @@ namespace Erp.Tests
         [Fact]
         public void UserAlarmListIsGivenAndTakenBack()
         {
-            var boxes = new List<string>();
-            Timer answer = Ui.Boxes(boxes);
-            try
+            Ui.Run(622, "Main.FrmUserAlarmSetting", (data, form, boxes) =>
             {
-                using (var main = Ui.Main(out TData data, boxes))
-                {
-                    var form = (Form)main.Do_Show("Main.dll", "", "", 622, false, null, null, null, true, false, new object[] { data, 1, "admin" });
-                    Application.DoEvents();
-                    Assert.True(form != null, string.Join("; ", boxes));
-                    T Field<T>(string Name) => (T)form.GetType().GetField(Name, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(form);
-                    CustomGrid given = Field<CustomGrid>("gridJobs"), waiting = Field<CustomGrid>("gridPendingJobs");
-                    Assert.Equal(Rows(data, "SELECT COUNT(*) FROM SysJobTrigger WHERE Mode = 2")[0], waiting.GridMain.RowCount.ToString());
-                    waiting.GridMain.Row = 0;
-                    Field<Button>("btnAdd").PerformClick();
-                    Assert.Equal(new[] { "1|1" }, Rows(data, "SELECT JobTriggerId, UserId FROM SysJobTriggerUser"));
-                    Assert.Equal(1, given.GridMain.RowCount);
-                    given.GridMain.Row = 0;
-                    Field<Button>("btnRemove").PerformClick();
-                    Assert.Empty(Rows(data, "SELECT * FROM SysJobTriggerUser"));
-                    Assert.Empty(boxes);
-                    form.Close();
-                    main.PrepareForClose();
-                }
-            }
-            finally { answer.Stop(); }
+                CustomGrid given = Ui.Field<CustomGrid>(form, "gridJobs"), waiting = Ui.Field<CustomGrid>(form, "gridPendingJobs");
+                Assert.Equal(Ui.Rows(data, "SELECT COUNT(*) FROM SysJobTrigger WHERE Mode = 2")[0], waiting.GridMain.RowCount.ToString());
+                waiting.GridMain.Row = 0;
+                Ui.Field<Button>(form, "btnAdd").PerformClick();
+                Assert.Equal(new[] { "1|1" }, Ui.Rows(data, "SELECT JobTriggerId, UserId FROM SysJobTriggerUser"));
+                Assert.Equal(1, given.GridMain.RowCount);
+                given.GridMain.Row = 0;
+                Ui.Field<Button>(form, "btnRemove").PerformClick();
+                Assert.Empty(Ui.Rows(data, "SELECT * FROM SysJobTriggerUser"));
+                Assert.Empty(boxes);
+            }, null, Ui.Session, 1, "admin");
         }
 
         /// <summary>
@@ -292,52 +204,39 @@ namespace Erp.Tests
         [Fact]
         public void AlarmRecipientIsAddedByAnAdminOnly()
         {
-            var boxes = new List<string>();
             string[] added = null;
             var dialogs = new List<Form>();
-            Timer answer = Ui.Answer(f => Ui.IsMessageBox(f) || f.GetType() == typeof(Form) || f is Main.FrmUserAlarmSettingUsers, f =>
+            Ui.Run(622, "Main.FrmUserAlarmSetting", (data, form, boxes) =>
             {
-                if (!(f is Main.FrmUserAlarmSettingUsers dialog)) { boxes.Add(Ui.Text(f)); Ui.All(f).OfType<Button>().First().PerformClick(); return; }
-                dialogs.Add(dialog);
-                T Of<T>(string Name) => (T)dialog.GetType().GetField(Name, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(dialog);
-                Of<CustomGrid>("CtrlGridUser").GridMain.Row = 0;
-                Of<Button>("BtnInsert").PerformClick();
-                added = Rows(Of<TData>("FData"), "SELECT JobTriggerId, UserId, RecUserId, VoucherStatId FROM Sys_JobTriggerUsers");
-                dialog.Close();
-            });
-            try
-            {
-                using (var main = Ui.Main(out TData data, boxes))
+                Ui.Dialog(f => f is Main.FrmUserAlarmSettingUsers, dialog =>
                 {
-                    var form = (Form)main.Do_Show("Main.dll", "", "", 622, false, null, null, null, true, false, new object[] { data, 1, "admin" });
-                    Application.DoEvents();
-                    Assert.True(form != null, string.Join("; ", boxes));
-                    T Field<T>(string Name) => (T)form.GetType().GetField(Name, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(form);
-                    CustomGrid given = Field<CustomGrid>("gridJobs");
-                    Field<CustomGrid>("gridPendingJobs").GridMain.Row = 0;
-                    Field<Button>("btnAdd").PerformClick();
-                    given.GridMain.Row = 0;
-                    var recipients = given.GridMain.RootTable.Columns.Cast<Janus.Windows.GridEX.GridEXColumn>().First(c => c.DataMember == "cancelcolumn");
-                    void PressRecipients() => typeof(Janus.Windows.GridEX.GridEX).GetMethod("OnColumnButtonClick", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
-                        .Invoke(given.GridMain, new object[] { new Janus.Windows.GridEX.ColumnActionEventArgs(recipients) });
-                    PressRecipients();
-                    Assert.Equal(new[] { "شما مجوز ایجاد این رکورد را ندارید" }, boxes);
-                    Assert.Null(added);
-                    // The login hands the user's type from his row on to the session (behind the licence check).
-                    data.MiddleLayer.GetSessionInfo(data.SessionId).UserType = (Types.eUserType)int.Parse(Rows(data, "SELECT SyUserUserType FROM SyUser WHERE SyUserId = 1")[0]);
-                    PressRecipients();
-                    Assert.Equal(new[] { "1|1|1|0" }, added);
-                    Assert.Equal("متصل", given.GridMain.GetRow(0).Cells["cancelcolumn"].Value);
-                    Assert.Single(boxes);
-                    Rows(data, "DELETE FROM Sys_JobTriggerUsers");
-                    Rows(data, "DELETE FROM SysJobTriggerUser");
-                    // A dialog shown modally is not disposed by its closing; left to the finalizer, its grid stops the run at its end.
-                    dialogs.ForEach(d => d.Dispose());
-                    form.Close();
-                    main.PrepareForClose();
-                }
-            }
-            finally { answer.Stop(); }
+                    dialogs.Add(dialog);
+                    Ui.Field<CustomGrid>(dialog, "CtrlGridUser").GridMain.Row = 0;
+                    Ui.Field<Button>(dialog, "BtnInsert").PerformClick();
+                    added = Ui.Rows(Ui.Field<TData>(dialog, "FData"), "SELECT JobTriggerId, UserId, RecUserId, VoucherStatId FROM Sys_JobTriggerUsers");
+                    dialog.Close();
+                });
+                CustomGrid given = Ui.Field<CustomGrid>(form, "gridJobs");
+                Ui.Field<CustomGrid>(form, "gridPendingJobs").GridMain.Row = 0;
+                Ui.Field<Button>(form, "btnAdd").PerformClick();
+                given.GridMain.Row = 0;
+                var recipients = given.GridMain.RootTable.Columns.Cast<Janus.Windows.GridEX.GridEXColumn>().First(c => c.DataMember == "cancelcolumn");
+                void PressRecipients() => typeof(Janus.Windows.GridEX.GridEX).GetMethod("OnColumnButtonClick", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
+                    .Invoke(given.GridMain, new object[] { new Janus.Windows.GridEX.ColumnActionEventArgs(recipients) });
+                PressRecipients();
+                Assert.Equal(new[] { "شما مجوز ایجاد این رکورد را ندارید" }, boxes);
+                Assert.Null(added);
+                // The login hands the user's type from his row on to the session (behind the licence check).
+                data.MiddleLayer.GetSessionInfo(data.SessionId).UserType = (Types.eUserType)int.Parse(Ui.Rows(data, "SELECT SyUserUserType FROM SyUser WHERE SyUserId = 1")[0]);
+                PressRecipients();
+                Assert.Equal(new[] { "1|1|1|0" }, added);
+                Assert.Equal("متصل", given.GridMain.GetRow(0).Cells["cancelcolumn"].Value);
+                Assert.Single(boxes);
+                Ui.Rows(data, "DELETE FROM Sys_JobTriggerUsers");
+                Ui.Rows(data, "DELETE FROM SysJobTriggerUser");
+                // A dialog shown modally is not disposed by its closing; left to the finalizer, its grid stops the run at its end.
+                dialogs.ForEach(d => d.Dispose());
+            }, null, Ui.Session, 1, "admin");
         }
 
         /// <summary>
@@ -347,43 +246,31 @@ namespace Erp.Tests
         [Fact]
         public void SupportReplyIsSavedOnTheConversation()
         {
-            var boxes = new List<string>();
-            Timer answer = Ui.Boxes(boxes);
-            try
+            string now = System.DateTime.Now.ToString("yyyy/MM/dd HH:mm:ss");
+            Ui.Run(623, "BelmeTra.FrmShowChats", (data, form, boxes) =>
             {
-                using (var main = Ui.Main(out TData data, boxes))
+                try
                 {
-                    string now = System.DateTime.Now.ToString("yyyy/MM/dd HH:mm:ss");
-                    Rows(data, "INSERT INTO SysChat (CustomerId, AUserId, PartId, ElemId, Message, AddedTime) VALUES (7, 3, 2, 5, N'سلام', '" + now + "')");
-                    Rows(data, "INSERT INTO SysChat (CustomerId, AUserId, PartId, ElemId, Message, AddedTime) VALUES (8, 4, 2, 6, N'قدیمی', '2020/01/01 10:00:00')");
-                    try
-                    {
-                        Form form = Ui.Open(main, "BelmeTra.FrmShowChats", 623, "BelmeTra.dll");
-                        Assert.True(form != null, string.Join("; ", boxes));
-                        T Field<T>(string Name) => (T)form.GetType().GetField(Name, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(form);
-                        CustomGrid contacts = Field<CustomGrid>("grdContacts"), messages = Field<CustomGrid>("grdMessages");
-                        Assert.Equal(1, contacts.GridMain.RowCount);
-                        Assert.Equal("سلام", messages.GridMain.GetRow(0).Cells["Message"].Value);
-                        Field<RadioButton>("rdbAllTime").Checked = true;
-                        Assert.Equal(2, contacts.GridMain.RowCount);
-                        Field<RadioButton>("rdbToday").PerformClick();
-                        Assert.Equal(1, contacts.GridMain.RowCount);
-                        // The reply is sent with the Enter key in its box.
-                        void Enter() => form.GetType().GetMethod("TxtReply_KeyDown", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(form, new object[] { null, new KeyEventArgs(Keys.Return) });
-                        Enter();
-                        Assert.Equal(new[] { "لطفا ابتدا پیغام پاسخ را بنویسید" }, boxes);
-                        Type(form, "txtReply", "در خدمتیم");
-                        Enter();
-                        for (int i = 0; i < 100 && Field<CustomControls.CustomEdit>("txtReply").Text != ""; i++) { Application.DoEvents(); System.Threading.Thread.Sleep(50); }
-                        Assert.Single(boxes);
-                        Assert.Equal(new[] { "7|3|2|5|در خدمتیم|1" }, Rows(data, "SELECT CustomerId, AUserId, PartId, ElemId, Message, AddedBy FROM SysChat WHERE AddedBy IS NOT NULL"));
-                        form.Close();
-                    }
-                    finally { Rows(data, "DELETE FROM SysChat"); }
-                    main.PrepareForClose();
+                    CustomGrid contacts = Ui.Field<CustomGrid>(form, "grdContacts"), messages = Ui.Field<CustomGrid>(form, "grdMessages");
+                    Assert.Equal(1, contacts.GridMain.RowCount);
+                    Assert.Equal("سلام", messages.GridMain.GetRow(0).Cells["Message"].Value);
+                    Ui.Field<RadioButton>(form, "rdbAllTime").Checked = true;
+                    Assert.Equal(2, contacts.GridMain.RowCount);
+                    Ui.Field<RadioButton>(form, "rdbToday").PerformClick();
+                    Assert.Equal(1, contacts.GridMain.RowCount);
+                    // The reply is sent with the Enter key in its box.
+                    void Enter() => form.GetType().GetMethod("TxtReply_KeyDown", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(form, new object[] { null, new KeyEventArgs(Keys.Return) });
+                    Enter();
+                    Assert.Equal(new[] { "لطفا ابتدا پیغام پاسخ را بنویسید" }, boxes);
+                    Ui.Type(form, "txtReply", "در خدمتیم");
+                    Enter();
+                    for (int i = 0; i < 100 && Ui.Field<CustomControls.CustomEdit>(form, "txtReply").Text != ""; i++) { Application.DoEvents(); System.Threading.Thread.Sleep(50); }
+                    Assert.Single(boxes);
+                    Assert.Equal(new[] { "7|3|2|5|در خدمتیم|1" }, Ui.Rows(data, "SELECT CustomerId, AUserId, PartId, ElemId, Message, AddedBy FROM SysChat WHERE AddedBy IS NOT NULL"));
                 }
-            }
-            finally { answer.Stop(); }
+                finally { Ui.Rows(data, "DELETE FROM SysChat"); }
+            }, "INSERT INTO SysChat (CustomerId, AUserId, PartId, ElemId, Message, AddedTime) VALUES (7, 3, 2, 5, N'سلام', '" + now + "'); "
+                + "INSERT INTO SysChat (CustomerId, AUserId, PartId, ElemId, Message, AddedTime) VALUES (8, 4, 2, 6, N'قدیمی', '2020/01/01 10:00:00')");
         }
 
         /// <summary>
@@ -393,39 +280,26 @@ namespace Erp.Tests
         [Fact]
         public void ProcessMoveSavesOnItsProcess()
         {
-            var boxes = new List<string>();
-            Timer answer = Ui.Boxes(boxes);
-            try
+            Ui.Run(624, "BelmeTra.frmProccessFlow", (data, form, boxes) =>
             {
-                using (var main = Ui.Main(out TData data, boxes))
+                try
                 {
-                    Rows(data, "INSERT INTO AutoProccessFlow (ProccessId, ProccessflowDesc) VALUES (7, N'ارجاع')");
-                    Rows(data, "INSERT INTO AutoProccessFlow (ProccessId, ProccessflowDesc) VALUES (8, N'دیگر')");
-                    try
-                    {
-                        var form = (Form)main.Do_Show("BelmeTra.dll", "", "", 624, false, null, null, null, true, false, new object[] { data, 7 });
-                        Application.DoEvents();
-                        Assert.True(form != null, string.Join("; ", boxes));
-                        var grid = (CustomGrid)Ui.All(form).First(c => c.Name == "MainGrid");
-                        Assert.Equal(1, grid.GridMain.RowCount);
-                        Ui.Click(form, "btnBaseNew");
-                        Type(form, "txtTitle", "بررسی");
-                        Ui.Click(form, "btnBaseSave");
-                        Assert.True(boxes.Count == 0, string.Join("; ", boxes));
-                        Assert.Equal(new[] { "7|ارجاع", "7|بررسی" }, Rows(data, "SELECT ProccessId, ProccessflowDesc FROM AutoProccessFlow WHERE ProccessId = 7 ORDER BY ProccessflowId"));
-                        Type(form, "txtTitle", "بررسی نهایی");
-                        Ui.Click(form, "btnBaseSave");
-                        Assert.Contains("7|بررسی نهایی", Rows(data, "SELECT ProccessId, ProccessflowDesc FROM AutoProccessFlow"));
-                        Ui.Click(form, "btnBaseDelete");
-                        Assert.Equal(new[] { "7|ارجاع", "8|دیگر" }, Rows(data, "SELECT ProccessId, ProccessflowDesc FROM AutoProccessFlow WHERE ProccessId IN (7, 8) ORDER BY ProccessflowId"));
-                        Assert.Single(boxes);
-                        form.Close();
-                    }
-                    finally { Rows(data, "DELETE FROM AutoProccessFlow WHERE ProccessId IN (7, 8)"); }
-                    main.PrepareForClose();
+                    var grid = (CustomGrid)Ui.All(form).First(c => c.Name == "MainGrid");
+                    Assert.Equal(1, grid.GridMain.RowCount);
+                    Ui.Click(form, "btnBaseNew");
+                    Ui.Type(form, "txtTitle", "بررسی");
+                    Ui.Click(form, "btnBaseSave");
+                    Assert.True(boxes.Count == 0, string.Join("; ", boxes));
+                    Assert.Equal(new[] { "7|ارجاع", "7|بررسی" }, Ui.Rows(data, "SELECT ProccessId, ProccessflowDesc FROM AutoProccessFlow WHERE ProccessId = 7 ORDER BY ProccessflowId"));
+                    Ui.Type(form, "txtTitle", "بررسی نهایی");
+                    Ui.Click(form, "btnBaseSave");
+                    Assert.Contains("7|بررسی نهایی", Ui.Rows(data, "SELECT ProccessId, ProccessflowDesc FROM AutoProccessFlow"));
+                    Ui.Click(form, "btnBaseDelete");
+                    Assert.Equal(new[] { "7|ارجاع", "8|دیگر" }, Ui.Rows(data, "SELECT ProccessId, ProccessflowDesc FROM AutoProccessFlow WHERE ProccessId IN (7, 8) ORDER BY ProccessflowId"));
+                    Assert.Single(boxes);
                 }
-            }
-            finally { answer.Stop(); }
+                finally { Ui.Rows(data, "DELETE FROM AutoProccessFlow WHERE ProccessId IN (7, 8)"); }
+            }, "INSERT INTO AutoProccessFlow (ProccessId, ProccessflowDesc) VALUES (7, N'ارجاع'); INSERT INTO AutoProccessFlow (ProccessId, ProccessflowDesc) VALUES (8, N'دیگر')", Ui.Session, 7);
         }
 
         /// <summary>
@@ -435,43 +309,33 @@ namespace Erp.Tests
         [Fact]
         public void VoucherControlPeriodSavesWithItsStock()
         {
-            var boxes = new List<string>();
-            Timer answer = Ui.Boxes(boxes);
-            try
+            Ui.Run(625, "BelmeTra.FrmContrlVoucherByDate", (data, form, boxes) =>
             {
-                using (var main = Ui.Main(out TData data, boxes))
+                Ui.Click(form, "btnBaseNew");
+                var stock = (SearchBox)Ui.All(form).First(c => c.Name == "sbStock");
+                Assert.False(stock.Visible);
+                foreach (var (box, text) in new[] { ("sbSystem", "اتوماسیون اداری"), ("sbStock", "1") })
                 {
-                    Form form = Ui.Open(main, "BelmeTra.FrmContrlVoucherByDate", 625, "BelmeTra.dll");
-                    Assert.True(form != null, string.Join("; ", boxes));
-                    Ui.Click(form, "btnBaseNew");
-                    var stock = (SearchBox)Ui.All(form).First(c => c.Name == "sbStock");
-                    Assert.False(stock.Visible);
-                    foreach (var (box, text) in new[] { ("sbSystem", "اتوماسیون اداری"), ("sbStock", "1") })
-                    {
-                        var search = (SearchBox)Ui.All(form).First(c => c.Name == box);
-                        search.Focus();
-                        search.Search(text, true);
-                        Application.DoEvents();
-                    }
-                    Assert.True(stock.Visible);
-                    Type(form, "txtControlDesc", "بستن دوره");
-                    Type(form, "txtFromDate", "1403/01/01");
-                    Type(form, "txtToDate", "1403/06/31");
-                    Ui.Click(form, "btnBaseSave");
-                    Assert.True(boxes.Count == 0, string.Join("; ", boxes));
-                    const string select = "SELECT SystemId, StockId, ControlDesc, FromDate, ToDate FROM SysControlVoucherByDate";
-                    Assert.Equal(new[] { "2|1|بستن دوره|1403/01/01|1403/06/31" }, Rows(data, select));
-                    Type(form, "txtControlDesc", "بستن نیمه اول");
-                    Ui.Click(form, "btnBaseSave");
-                    Assert.Equal(new[] { "2|1|بستن نیمه اول|1403/01/01|1403/06/31" }, Rows(data, select));
-                    Ui.Click(form, "btnBaseDelete");
-                    Assert.Empty(Rows(data, select));
-                    Assert.Single(boxes);
-                    form.Close();
-                    main.PrepareForClose();
+                    var search = (SearchBox)Ui.All(form).First(c => c.Name == box);
+                    search.Focus();
+                    search.Search(text, true);
+                    Application.DoEvents();
                 }
-            }
-            finally { answer.Stop(); }
+                Assert.True(stock.Visible);
+                Ui.Type(form, "txtControlDesc", "بستن دوره");
+                Ui.Type(form, "txtFromDate", "1403/01/01");
+                Ui.Type(form, "txtToDate", "1403/06/31");
+                Ui.Click(form, "btnBaseSave");
+                Assert.True(boxes.Count == 0, string.Join("; ", boxes));
+                const string select = "SELECT SystemId, StockId, ControlDesc, FromDate, ToDate FROM SysControlVoucherByDate";
+                Assert.Equal(new[] { "2|1|بستن دوره|1403/01/01|1403/06/31" }, Ui.Rows(data, select));
+                Ui.Type(form, "txtControlDesc", "بستن نیمه اول");
+                Ui.Click(form, "btnBaseSave");
+                Assert.Equal(new[] { "2|1|بستن نیمه اول|1403/01/01|1403/06/31" }, Ui.Rows(data, select));
+                Ui.Click(form, "btnBaseDelete");
+                Assert.Empty(Ui.Rows(data, select));
+                Assert.Single(boxes);
+            });
         }
 
         /// <summary>
@@ -481,39 +345,29 @@ namespace Erp.Tests
         [Fact]
         public void CommonValueSavesUnderTheTypeChosen()
         {
-            var boxes = new List<string>();
-            Timer answer = Ui.Boxes(boxes);
-            try
+            Ui.Run(626, "Belmetra.frmCommonInfo", (data, form, boxes) =>
             {
-                using (var main = Ui.Main(out TData data, boxes))
-                {
-                    Form form = Ui.Open(main, "Belmetra.frmCommonInfo", 626, "Belmetra.dll");
-                    Assert.True(form != null, string.Join("; ", boxes));
-                    var type = (SearchBox)Ui.All(form).First(c => c.Name == "SearchBox1");
-                    type.Focus();
-                    type.Search("طبقه بندی اشخاص", true);
-                    Application.DoEvents();
-                    var grid = (CustomGrid)Ui.All(form).First(c => c.Name == "MainGrid");
-                    const string select = "SELECT CommonCode, CommonDesc FROM CommonInfo WHERE CommonTypeId = 34 ORDER BY CommonId";
-                    string[] before = Rows(data, select);
-                    Assert.Equal(before.Length, grid.GridMain.RowCount);
-                    Ui.Click(form, "btnBaseNew");
-                    Ui.Type(form, "txtCode", "5");
-                    Ui.Type(form, "txtDesc", "عمده فروش");
-                    Ui.Click(form, "btnBaseSave");
-                    Assert.True(boxes.Count == 0, string.Join("; ", boxes));
-                    Assert.Equal(before.Concat(new[] { "5|عمده فروش" }), Rows(data, select));
-                    Ui.Type(form, "txtDesc", "خرده فروش");
-                    Ui.Click(form, "btnBaseSave");
-                    Assert.Contains("5|خرده فروش", Rows(data, select));
-                    Ui.Click(form, "btnBaseDelete");
-                    Assert.Equal(before, Rows(data, select));
-                    Assert.Single(boxes);
-                    form.Close();
-                    main.PrepareForClose();
-                }
-            }
-            finally { answer.Stop(); }
+                var type = (SearchBox)Ui.All(form).First(c => c.Name == "SearchBox1");
+                type.Focus();
+                type.Search("طبقه بندی اشخاص", true);
+                Application.DoEvents();
+                var grid = (CustomGrid)Ui.All(form).First(c => c.Name == "MainGrid");
+                const string select = "SELECT CommonCode, CommonDesc FROM CommonInfo WHERE CommonTypeId = 34 ORDER BY CommonId";
+                string[] before = Ui.Rows(data, select);
+                Assert.Equal(before.Length, grid.GridMain.RowCount);
+                Ui.Click(form, "btnBaseNew");
+                Ui.Type(form, "txtCode", "5");
+                Ui.Type(form, "txtDesc", "عمده فروش");
+                Ui.Click(form, "btnBaseSave");
+                Assert.True(boxes.Count == 0, string.Join("; ", boxes));
+                Assert.Equal(before.Concat(new[] { "5|عمده فروش" }), Ui.Rows(data, select));
+                Ui.Type(form, "txtDesc", "خرده فروش");
+                Ui.Click(form, "btnBaseSave");
+                Assert.Contains("5|خرده فروش", Ui.Rows(data, select));
+                Ui.Click(form, "btnBaseDelete");
+                Assert.Equal(before, Ui.Rows(data, select));
+                Assert.Single(boxes);
+            });
         }
 
         /// <summary>
@@ -523,51 +377,38 @@ namespace Erp.Tests
         [Fact]
         public void MessageLogListsTheAcceptedProvidersMessages()
         {
-            var boxes = new List<string>();
-            Timer answer = Ui.Boxes(boxes);
-            try
+            Ui.Run(627, "BelmeTra.frmRalbetoLog", (data, form, boxes) =>
             {
-                using (var main = Ui.Main(out TData data, boxes))
+                Ui.Control<Button>(form, "btnStep").PerformClick();
+                Assert.EndsWith("لطفا ارائه دهنده خدمات پیام کوتاه را انتخاب نمایید.", Assert.Single(boxes));
+            });
+            // The providers as their activation leaves them: one accepted (1), one refused (0); the accepted one's messages, one received (5).
+            Ui.Run(627, "BelmeTra.frmRalbetoLog", (data, form, boxes) =>
+            {
+                try
                 {
-                    Form form = Ui.Open(main, "BelmeTra.frmRalbetoLog", 627, "BelmeTra.dll");
-                    Assert.True(form != null, string.Join("; ", boxes));
-                    var step = (Button)Ui.All(form).First(c => c.Name == "btnStep");
+                    var providers = (CustomComboBox)Ui.All(form).First(c => c.Name == "cmbRalbetoSetting");
+                    Assert.Equal(new[] { "سامانه" }, ((BindingSource)providers.DataSource).Cast<DataRowView>().Select(r => (string)r["Caption"]));
+                    var grid = (CustomGrid)Ui.All(form).First(c => c.Name == "grdRalbetoLog");
+                    ((RadioButton)Ui.All(form).First(c => c.Name == "rdbAll")).Checked = true;
+                    var step = Ui.Control<Button>(form, "btnStep");
                     step.PerformClick();
-                    Assert.EndsWith("لطفا ارائه دهنده خدمات پیام کوتاه را انتخاب نمایید.", Assert.Single(boxes));
-                    form.Close();
-                    boxes.Clear();
-                    // The providers as their activation leaves them: one accepted (1), one refused (0); the accepted one's messages, one received (5).
-                    Rows(data, "INSERT INTO SysRalbetoSetting (Caption, SenderType, IsActive) VALUES (N'مودم', 0, 0)");
-                    Rows(data, "INSERT INTO SysRalbetoSetting (Caption, SenderType, IsActive) VALUES (N'سامانه', 0, 1)");
-                    Rows(data, "INSERT INTO SysRalbetoLog (MessageID, Phone, RalbetoStatus, SysRalbetoSettingID) SELECT N'm1', N'09120000001', 3, SysRalbetoSettingID FROM SysRalbetoSetting WHERE IsActive = 1");
-                    Rows(data, "INSERT INTO SysRalbetoLog (MessageID, Phone, RalbetoStatus, SysRalbetoSettingID) SELECT N'm2', N'09120000002', 5, SysRalbetoSettingID FROM SysRalbetoSetting WHERE IsActive = 1");
-                    try
-                    {
-                        form = Ui.Open(main, "BelmeTra.frmRalbetoLog", 627, "BelmeTra.dll");
-                        var providers = (CustomComboBox)Ui.All(form).First(c => c.Name == "cmbRalbetoSetting");
-                        Assert.Equal(new[] { "سامانه" }, ((BindingSource)providers.DataSource).Cast<DataRowView>().Select(r => (string)r["Caption"]));
-                        var grid = (CustomGrid)Ui.All(form).First(c => c.Name == "grdRalbetoLog");
-                        ((RadioButton)Ui.All(form).First(c => c.Name == "rdbAll")).Checked = true;
-                        step = (Button)Ui.All(form).First(c => c.Name == "btnStep");
-                        step.PerformClick();
-                        Assert.Equal(2, grid.GridMain.RowCount);
-                        step.PerformClick();
-                        ((RadioButton)Ui.All(form).First(c => c.Name == "rdbNew")).Checked = true;
-                        step.PerformClick();
-                        Assert.Equal(1, grid.GridMain.RowCount);
-                        Assert.Equal("m1", grid.GridMain.GetRow(0).Cells["MessageID"].Value);
-                        Assert.Empty(boxes);
-                        form.Close();
-                    }
-                    finally
-                    {
-                        Rows(data, "DELETE FROM SysRalbetoLog");
-                        Rows(data, "DELETE FROM SysRalbetoSetting WHERE IsActive IS NOT NULL");
-                    }
-                    main.PrepareForClose();
+                    Assert.Equal(2, grid.GridMain.RowCount);
+                    step.PerformClick();
+                    ((RadioButton)Ui.All(form).First(c => c.Name == "rdbNew")).Checked = true;
+                    step.PerformClick();
+                    Assert.Equal(1, grid.GridMain.RowCount);
+                    Assert.Equal("m1", grid.GridMain.GetRow(0).Cells["MessageID"].Value);
+                    Assert.Empty(boxes);
                 }
-            }
-            finally { answer.Stop(); }
+                finally
+                {
+                    Ui.Rows(data, "DELETE FROM SysRalbetoLog");
+                    Ui.Rows(data, "DELETE FROM SysRalbetoSetting WHERE IsActive IS NOT NULL");
+                }
+            }, "INSERT INTO SysRalbetoSetting (Caption, SenderType, IsActive) VALUES (N'مودم', 0, 0); INSERT INTO SysRalbetoSetting (Caption, SenderType, IsActive) VALUES (N'سامانه', 0, 1); "
+                + "INSERT INTO SysRalbetoLog (MessageID, Phone, RalbetoStatus, SysRalbetoSettingID) SELECT N'm1', N'09120000001', 3, SysRalbetoSettingID FROM SysRalbetoSetting WHERE IsActive = 1; "
+                + "INSERT INTO SysRalbetoLog (MessageID, Phone, RalbetoStatus, SysRalbetoSettingID) SELECT N'm2', N'09120000002', 5, SysRalbetoSettingID FROM SysRalbetoSetting WHERE IsActive = 1");
         }
 
         /// <summary>
@@ -577,36 +418,25 @@ namespace Erp.Tests
         [Fact]
         public void StockGoodsAreAddedAndTakenOut()
         {
-            var boxes = new List<string>();
-            Timer answer = Ui.Boxes(boxes);
-            try
+            Ui.Run(628, "BelmeTra.frmStockGoods", (data, form, boxes) =>
             {
-                using (var main = Ui.Main(out TData data, boxes))
-                {
-                    Form form = Ui.Open(main, "BelmeTra.frmStockGoods", 628, "BelmeTra.dll");
-                    Assert.True(form != null, string.Join("; ", boxes));
-                    T Field<T>(string Name) => (T)typeof(BaseF2.frmBasicSelect).GetField(Name, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public).GetValue(form);
-                    CustomGrid left = Field<CustomGrid>("GridLeft"), right = Field<CustomGrid>("GridRigth");
-                    const string select = "SELECT StockID, ServiceGoodsId FROM ComStockGoods ORDER BY StockGoodsId";
-                    Assert.Equal(new[] { "1|1" }, Rows(data, select));
-                    Assert.Equal(1, left.GridMain.RowCount);
-                    int others = right.GridMain.RowCount;
-                    Enumerable.Range(0, others).Select(i => right.GridMain.GetRow(i)).Single(r => r.Cells["ServiceGoodsCode"].Value.Equals("1002")).IsChecked = true;
-                    Field<Button>("btnMultiToLeft").PerformClick();
-                    Assert.Equal(new[] { "1|1", "1|2" }, Rows(data, select));
-                    Assert.Equal(new[] { "تعداد انباري كه  انتخاب كرديد 1 و تعداد آیتم اضافه شده  1 مي باشد. " }, boxes);
-                    Assert.Equal(2, left.GridMain.RowCount);
-                    Assert.Equal(others - 1, right.GridMain.RowCount);
-                    Enumerable.Range(0, 2).Select(i => left.GridMain.GetRow(i)).First(r => r.Cells["ServiceGoodsCode"].Value.Equals("1002")).IsChecked = true;
-                    Field<Button>("btnMultiToRigth").PerformClick();
-                    Assert.Equal(new[] { "1|1" }, Rows(data, select));
-                    Assert.Equal(others, right.GridMain.RowCount);
-                    Assert.Single(boxes);
-                    form.Close();
-                    main.PrepareForClose();
-                }
-            }
-            finally { answer.Stop(); }
+                CustomGrid left = Ui.Field<CustomGrid>(form, "GridLeft"), right = Ui.Field<CustomGrid>(form, "GridRigth");
+                const string select = "SELECT StockID, ServiceGoodsId FROM ComStockGoods ORDER BY StockGoodsId";
+                Assert.Equal(new[] { "1|1" }, Ui.Rows(data, select));
+                Assert.Equal(1, left.GridMain.RowCount);
+                int others = right.GridMain.RowCount;
+                Enumerable.Range(0, others).Select(i => right.GridMain.GetRow(i)).Single(r => r.Cells["ServiceGoodsCode"].Value.Equals("1002")).IsChecked = true;
+                Ui.Field<Button>(form, "btnMultiToLeft").PerformClick();
+                Assert.Equal(new[] { "1|1", "1|2" }, Ui.Rows(data, select));
+                Assert.Equal(new[] { "تعداد انباري كه  انتخاب كرديد 1 و تعداد آیتم اضافه شده  1 مي باشد. " }, boxes);
+                Assert.Equal(2, left.GridMain.RowCount);
+                Assert.Equal(others - 1, right.GridMain.RowCount);
+                Enumerable.Range(0, 2).Select(i => left.GridMain.GetRow(i)).First(r => r.Cells["ServiceGoodsCode"].Value.Equals("1002")).IsChecked = true;
+                Ui.Field<Button>(form, "btnMultiToRigth").PerformClick();
+                Assert.Equal(new[] { "1|1" }, Ui.Rows(data, select));
+                Assert.Equal(others, right.GridMain.RowCount);
+                Assert.Single(boxes);
+            });
         }
 
         /// <summary>
@@ -616,41 +446,30 @@ namespace Erp.Tests
         [Fact]
         public void UserMailAccountSavesAfterAMismatchedPasswordIsRefused()
         {
-            var boxes = new List<string>();
-            Timer answer = Ui.Boxes(boxes);
-            try
+            Ui.Run(629, "BelmeTra.frmUserMailResive", (data, form, boxes) =>
             {
-                using (var main = Ui.Main(out TData data, boxes))
-                {
-                    var form = (Form)main.Do_Show("BelmeTra.dll", "", "", 629, false, null, null, null, true, false, new object[] { data, 1 });
-                    Application.DoEvents();
-                    Assert.True(form != null, string.Join("; ", boxes));
-                    const string select = "SELECT UserId, MailKind, MailAddress, MailPassword, MailSrv FROM SysUserMail";
-                    Assert.Empty(Rows(data, select));
-                    Ui.Click(form, "btnBaseNew");
-                    Ui.Type(form, "txtMailAdr", "user@mail.local");
-                    Ui.Type(form, "txtMailPwd", "secret");
-                    Ui.Type(form, "txtConfirmMailPwd", "secrex");
-                    Ui.Type(form, "txtMailSrv", "imap.mail.local");
-                    Ui.Click(form, "btnBaseSave");
-                    Assert.Contains("این اطلاعات در در سیستم ذخیره نمی شود", boxes);
-                    Assert.Empty(Rows(data, select));
-                    boxes.Clear();
-                    Ui.Type(form, "txtConfirmMailPwd", "secret");
-                    Ui.Click(form, "btnBaseSave");
-                    Assert.True(boxes.Count == 0, string.Join("; ", boxes));
-                    Assert.Equal(new[] { "1|1|user@mail.local|secret|imap.mail.local" }, Rows(data, select));
-                    Ui.Type(form, "txtMailSrv", "pop.mail.local");
-                    Ui.Click(form, "btnBaseSave");
-                    Assert.Equal(new[] { "1|1|user@mail.local|secret|pop.mail.local" }, Rows(data, select));
-                    Ui.Click(form, "btnBaseDelete");
-                    Assert.Empty(Rows(data, select));
-                    Assert.Single(boxes);
-                    form.Close();
-                    main.PrepareForClose();
-                }
-            }
-            finally { answer.Stop(); }
+                const string select = "SELECT UserId, MailKind, MailAddress, MailPassword, MailSrv FROM SysUserMail";
+                Assert.Empty(Ui.Rows(data, select));
+                Ui.Click(form, "btnBaseNew");
+                Ui.Type(form, "txtMailAdr", "user@mail.local");
+                Ui.Type(form, "txtMailPwd", "secret");
+                Ui.Type(form, "txtConfirmMailPwd", "secrex");
+                Ui.Type(form, "txtMailSrv", "imap.mail.local");
+                Ui.Click(form, "btnBaseSave");
+                Assert.Contains("این اطلاعات در در سیستم ذخیره نمی شود", boxes);
+                Assert.Empty(Ui.Rows(data, select));
+                boxes.Clear();
+                Ui.Type(form, "txtConfirmMailPwd", "secret");
+                Ui.Click(form, "btnBaseSave");
+                Assert.True(boxes.Count == 0, string.Join("; ", boxes));
+                Assert.Equal(new[] { "1|1|user@mail.local|secret|imap.mail.local" }, Ui.Rows(data, select));
+                Ui.Type(form, "txtMailSrv", "pop.mail.local");
+                Ui.Click(form, "btnBaseSave");
+                Assert.Equal(new[] { "1|1|user@mail.local|secret|pop.mail.local" }, Ui.Rows(data, select));
+                Ui.Click(form, "btnBaseDelete");
+                Assert.Empty(Ui.Rows(data, select));
+                Assert.Single(boxes);
+            }, null, Ui.Session, 1);
         }
 
         /// <summary>
@@ -660,48 +479,37 @@ namespace Erp.Tests
         [Fact]
         public void UnknownCallerIsSavedAsANewPerson()
         {
-            var boxes = new List<string>();
-            Timer answer = Ui.Boxes(boxes);
-            try
+            Ui.Run(630, "BelmeTra.FrmTelPortCom", (data, form, boxes) =>
             {
-                using (var main = Ui.Main(out TData data, boxes))
+                string[] persons = Ui.Rows(data, "SELECT PersonId FROM PersonCompnay");
+                try
                 {
-                    string[] persons = Rows(data, "SELECT PersonId FROM PersonCompnay");
-                    var form = (Form)main.Do_Show("BelmeTra.dll", "", "", 630, false, null, null, null, true, false, new object[] { data, "02188776655" });
+                    Assert.Equal(new[] { "02188776655|1" }, Ui.Rows(data, "SELECT CallerNumber, UserId FROM ComContactPhone WHERE CallerNumber = '02188776655'"));
+                    var kind = (SearchBox)Ui.All(form).First(c => c.Name == "sbTafsiliType");
+                    kind.Focus();
+                    kind.Search("اشخاص", true);
                     Application.DoEvents();
-                    Assert.True(form != null, string.Join("; ", boxes));
-                    try
-                    {
-                        Assert.Equal(new[] { "02188776655|1" }, Rows(data, "SELECT CallerNumber, UserId FROM ComContactPhone WHERE CallerNumber = '02188776655'"));
-                        var kind = (SearchBox)Ui.All(form).First(c => c.Name == "sbTafsiliType");
-                        kind.Focus();
-                        kind.Search("اشخاص", true);
-                        Application.DoEvents();
-                        Ui.Type(form, "txtPersonFName", "علی");
-                        Ui.Type(form, "txtPersonLName", "رضایی");
-                        Ui.Type(form, "txtDependentFullName", "علی رضایی");
-                        ((Button)Ui.All(form).First(c => c.Name == "btnSave")).PerformClick();
-                        Application.DoEvents();
-                        Assert.True(boxes.Count == 0, string.Join("; ", boxes));
-                        Assert.Equal(new[] { "علی|رضایی|علی رضایی|1|02188776655" }, Rows(data, "SELECT P.PersonFName, P.PersonLName, P.PersonTitle, P.PersonTypeId, C.Phone FROM ComContact C JOIN PersonCompnay P ON P.PersonId = C.PersonID WHERE C.Phone = '02188776655'"));
-                        Assert.Equal("علی رضایی", Ui.All(form).First(c => c.Name == "txtPersonFullName").Text);
-                        var tab = Ui.All(form).OfType<Janus.Windows.UI.Tab.UITab>().First();
-                        tab.SelectedTab = tab.TabPages.Cast<Janus.Windows.UI.Tab.UITabPage>().First(p => p.Name == "tabPageUsers");
-                        Application.DoEvents();
-                        ((Button)Ui.All(form).First(c => c.Name == "btnSend")).PerformClick();
-                        Assert.Equal(new[] { "کاربری برای ارسال اطلاعات وجود ندارد" }, boxes);
-                        form.Close();
-                    }
-                    finally
-                    {
-                        Rows(data, "DELETE FROM ComContact WHERE Phone = '02188776655'");
-                        Rows(data, "DELETE FROM PersonCompnay WHERE PersonId NOT IN (" + string.Join(",", persons) + ")");
-                        Rows(data, "DELETE FROM ComContactPhone WHERE CallerNumber = '02188776655'");
-                    }
-                    main.PrepareForClose();
+                    Ui.Type(form, "txtPersonFName", "علی");
+                    Ui.Type(form, "txtPersonLName", "رضایی");
+                    Ui.Type(form, "txtDependentFullName", "علی رضایی");
+                    ((Button)Ui.All(form).First(c => c.Name == "btnSave")).PerformClick();
+                    Application.DoEvents();
+                    Assert.True(boxes.Count == 0, string.Join("; ", boxes));
+                    Assert.Equal(new[] { "علی|رضایی|علی رضایی|1|02188776655" }, Ui.Rows(data, "SELECT P.PersonFName, P.PersonLName, P.PersonTitle, P.PersonTypeId, C.Phone FROM ComContact C JOIN PersonCompnay P ON P.PersonId = C.PersonID WHERE C.Phone = '02188776655'"));
+                    Assert.Equal("علی رضایی", Ui.All(form).First(c => c.Name == "txtPersonFullName").Text);
+                    var tab = Ui.All(form).OfType<Janus.Windows.UI.Tab.UITab>().First();
+                    tab.SelectedTab = tab.TabPages.Cast<Janus.Windows.UI.Tab.UITabPage>().First(p => p.Name == "tabPageUsers");
+                    Application.DoEvents();
+                    ((Button)Ui.All(form).First(c => c.Name == "btnSend")).PerformClick();
+                    Assert.Equal(new[] { "کاربری برای ارسال اطلاعات وجود ندارد" }, boxes);
                 }
-            }
-            finally { answer.Stop(); }
+                finally
+                {
+                    Ui.Rows(data, "DELETE FROM ComContact WHERE Phone = '02188776655'");
+                    Ui.Rows(data, "DELETE FROM PersonCompnay WHERE PersonId NOT IN (" + string.Join(",", persons) + ")");
+                    Ui.Rows(data, "DELETE FROM ComContactPhone WHERE CallerNumber = '02188776655'");
+                }
+            }, null, Ui.Session, "02188776655");
         }
 
         /// <summary>
@@ -711,65 +519,54 @@ namespace Erp.Tests
         [Fact]
         public void ContactGroupAndItsTitleAreMadeAndDeleted()
         {
-            var boxes = new List<string>();
-            Timer answer = Ui.Boxes(boxes);
-            try
+            Ui.Run(631, "BelmeTra.FrmContactGroup", (data, form, boxes) =>
             {
-                using (var main = Ui.Main(out TData data, boxes))
+                try
                 {
-                    Form form = Ui.Open(main, "BelmeTra.FrmContactGroup", 631, "BelmeTra.dll");
-                    Assert.True(form != null, string.Join("; ", boxes));
-                    try
-                    {
-                        T Field<T>(string Name) => (T)form.GetType().GetField(Name, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(form);
-                        var tree = Field<TreeView>("tvContactGroups");
-                        var grid = Field<CustomGrid>("grdShomareShenasname");
-                        void Item(int Index) { Ui.All(Field<Janus.Windows.ButtonBar.ButtonBar>("ButtonBar1")).OfType<Button>().First(b => ((Janus.Windows.ButtonBar.ButtonBarItem)b.Tag).Index == Index).PerformClick(); Application.DoEvents(); }
-                        void Caption(string Text) { Field<CustomEdit>("txtCaption").Text = Text; Application.DoEvents(); }
-                        TreeNode root = tree.Nodes[0];
-                        Assert.Equal(new[] { "گروه های شخصی", "گروه های تماس", "عمومی" }, root.Nodes.Cast<TreeNode>().Select(n => n.Text));
-                        Assert.Equal(new[] { "اشخاص" }, root.Nodes[0].Nodes.Cast<TreeNode>().Select(n => n.Text));
-                        tree.SelectedNode = root;
-                        Item(1);
-                        Item(2);
-                        Assert.Equal(new[] { "درج نام اجباری است." }, boxes);
-                        boxes.Clear();
-                        Caption("مشتریان");
-                        Item(2);
-                        Assert.Equal(new[] { "مشتریان" }, Rows(data, "SELECT ContactGroupDesc FROM ComContactGroup WHERE ContactGroupID > 1"));
-                        TreeNode group = root.Nodes.Cast<TreeNode>().Last();
-                        Assert.Equal("مشتریان", group.Text);
-                        tree.SelectedNode = group;
-                        Application.DoEvents();
-                        Assert.Equal(0, grid.GridMain.RowCount);
-                        Item(1);
-                        Caption("احمد");
-                        Field<CustomEdit>("txtFName").Text = "Ahmad";
-                        Item(2);
-                        Assert.Equal(new[] { "احمد|Ahmad|" + group.Tag }, Rows(data, "SELECT ContactGroupTitleName, ContactGroupTitleFName, ContactGroupID FROM ComContactGroupTitle"));
-                        Assert.Equal(1, grid.GridMain.RowCount);
-                        Field<Janus.Windows.EditControls.UIButton>("UIButton_TagReset").PerformClick();
-                        Assert.Empty(Rows(data, "SELECT * FROM ComContactGroupTitle"));
-                        Assert.Single(boxes);
-                        Item(0);
-                        Caption("مشتریان عمده");
-                        Item(2);
-                        Assert.Equal(new[] { "مشتریان عمده" }, Rows(data, "SELECT ContactGroupDesc FROM ComContactGroup WHERE ContactGroupID > 1"));
-                        Assert.Equal("مشتریان عمده", group.Text);
-                        Item(3);
-                        Assert.Empty(Rows(data, "SELECT * FROM ComContactGroup WHERE ContactGroupID > 1"));
-                        Assert.Single(boxes);
-                        form.Close();
-                    }
-                    finally
-                    {
-                        Rows(data, "DELETE FROM ComContactGroupTitle");
-                        Rows(data, "DELETE FROM ComContactGroup WHERE ContactGroupID > 1");
-                    }
-                    main.PrepareForClose();
+                    var tree = Ui.Field<TreeView>(form, "tvContactGroups");
+                    var grid = Ui.Field<CustomGrid>(form, "grdShomareShenasname");
+                    void Item(int Index) { Ui.All(Ui.Field<Janus.Windows.ButtonBar.ButtonBar>(form, "ButtonBar1")).OfType<Button>().First(b => ((Janus.Windows.ButtonBar.ButtonBarItem)b.Tag).Index == Index).PerformClick(); Application.DoEvents(); }
+                    void Caption(string Text) { Ui.Field<CustomEdit>(form, "txtCaption").Text = Text; Application.DoEvents(); }
+                    TreeNode root = tree.Nodes[0];
+                    Assert.Equal(new[] { "گروه های شخصی", "گروه های تماس", "عمومی" }, root.Nodes.Cast<TreeNode>().Select(n => n.Text));
+                    Assert.Equal(new[] { "اشخاص" }, root.Nodes[0].Nodes.Cast<TreeNode>().Select(n => n.Text));
+                    tree.SelectedNode = root;
+                    Item(1);
+                    Item(2);
+                    Assert.Equal(new[] { "درج نام اجباری است." }, boxes);
+                    boxes.Clear();
+                    Caption("مشتریان");
+                    Item(2);
+                    Assert.Equal(new[] { "مشتریان" }, Ui.Rows(data, "SELECT ContactGroupDesc FROM ComContactGroup WHERE ContactGroupID > 1"));
+                    TreeNode group = root.Nodes.Cast<TreeNode>().Last();
+                    Assert.Equal("مشتریان", group.Text);
+                    tree.SelectedNode = group;
+                    Application.DoEvents();
+                    Assert.Equal(0, grid.GridMain.RowCount);
+                    Item(1);
+                    Caption("احمد");
+                    Ui.Field<CustomEdit>(form, "txtFName").Text = "Ahmad";
+                    Item(2);
+                    Assert.Equal(new[] { "احمد|Ahmad|" + group.Tag }, Ui.Rows(data, "SELECT ContactGroupTitleName, ContactGroupTitleFName, ContactGroupID FROM ComContactGroupTitle"));
+                    Assert.Equal(1, grid.GridMain.RowCount);
+                    Ui.Field<Janus.Windows.EditControls.UIButton>(form, "UIButton_TagReset").PerformClick();
+                    Assert.Empty(Ui.Rows(data, "SELECT * FROM ComContactGroupTitle"));
+                    Assert.Single(boxes);
+                    Item(0);
+                    Caption("مشتریان عمده");
+                    Item(2);
+                    Assert.Equal(new[] { "مشتریان عمده" }, Ui.Rows(data, "SELECT ContactGroupDesc FROM ComContactGroup WHERE ContactGroupID > 1"));
+                    Assert.Equal("مشتریان عمده", group.Text);
+                    Item(3);
+                    Assert.Empty(Ui.Rows(data, "SELECT * FROM ComContactGroup WHERE ContactGroupID > 1"));
+                    Assert.Single(boxes);
                 }
-            }
-            finally { answer.Stop(); }
+                finally
+                {
+                    Ui.Rows(data, "DELETE FROM ComContactGroupTitle");
+                    Ui.Rows(data, "DELETE FROM ComContactGroup WHERE ContactGroupID > 1");
+                }
+            });
         }
 
         /// <summary>
@@ -779,40 +576,28 @@ namespace Erp.Tests
         [Fact]
         public void DependentSavesUnderItsCompany()
         {
-            var boxes = new List<string>();
-            Timer answer = Ui.Boxes(boxes);
-            try
+            Ui.Run(632, "BelmeTra.frmDependentPerson", (data, form, boxes) =>
             {
-                using (var main = Ui.Main(out TData data, boxes))
+                try
                 {
-                    Rows(data, "INSERT INTO ComPersonDependent (PersonID, PersonName) VALUES (2, N'دیگری')");
-                    try
-                    {
-                        var form = (Form)main.Do_Show("BelmeTra.dll", "", "", 632, false, null, null, null, true, false, new object[] { data, 1 });
-                        Application.DoEvents();
-                        Assert.True(form != null, string.Join("; ", boxes));
-                        Assert.EndsWith("شرکت نمونه", ((Janus.Windows.UI.Dock.UIPanel)Ui.All(form).First(c => c.Name == "pnlBaseBottom")).Text);
-                        var grid = (CustomGrid)Ui.All(form).First(c => c.Name == "MainGrid");
-                        Assert.Equal(Rows(data, "SELECT COUNT(*) FROM ComPersonDependent WHERE PersonID = 1")[0], grid.GridMain.RowCount.ToString());
-                        Ui.Click(form, "btnBaseNew");
-                        Ui.Type(form, "txtperson", "حسن کریمی");
-                        Ui.Type(form, "txtposition", "مدیر فروش");
-                        Ui.Type(form, "txtmobile", "09121112233");
-                        Ui.Click(form, "btnBaseSave");
-                        Assert.True(boxes.Count == 0, string.Join("; ", boxes));
-                        const string select = "SELECT PersonID, PersonName, PositionDesc, Mobile FROM ComPersonDependent WHERE PositionDesc IS NOT NULL";
-                        Assert.Equal(new[] { "1|حسن کریمی|مدیر فروش|09121112233" }, Rows(data, select));
-                        Ui.Click(form, "btnBaseDelete");
-                        Assert.Empty(Rows(data, select));
-                        Assert.Equal(new[] { "مریم احمدی" }, Rows(data, "SELECT PersonName FROM ComPersonDependent WHERE PersonID = 1"));
-                        Assert.Single(boxes);
-                        form.Close();
-                    }
-                    finally { Rows(data, "DELETE FROM ComPersonDependent WHERE PersonName IN (N'دیگری', N'حسن کریمی')"); }
-                    main.PrepareForClose();
+                    Assert.EndsWith("شرکت نمونه", ((Janus.Windows.UI.Dock.UIPanel)Ui.All(form).First(c => c.Name == "pnlBaseBottom")).Text);
+                    var grid = (CustomGrid)Ui.All(form).First(c => c.Name == "MainGrid");
+                    Assert.Equal(Ui.Rows(data, "SELECT COUNT(*) FROM ComPersonDependent WHERE PersonID = 1")[0], grid.GridMain.RowCount.ToString());
+                    Ui.Click(form, "btnBaseNew");
+                    Ui.Type(form, "txtperson", "حسن کریمی");
+                    Ui.Type(form, "txtposition", "مدیر فروش");
+                    Ui.Type(form, "txtmobile", "09121112233");
+                    Ui.Click(form, "btnBaseSave");
+                    Assert.True(boxes.Count == 0, string.Join("; ", boxes));
+                    const string select = "SELECT PersonID, PersonName, PositionDesc, Mobile FROM ComPersonDependent WHERE PositionDesc IS NOT NULL";
+                    Assert.Equal(new[] { "1|حسن کریمی|مدیر فروش|09121112233" }, Ui.Rows(data, select));
+                    Ui.Click(form, "btnBaseDelete");
+                    Assert.Empty(Ui.Rows(data, select));
+                    Assert.Equal(new[] { "مریم احمدی" }, Ui.Rows(data, "SELECT PersonName FROM ComPersonDependent WHERE PersonID = 1"));
+                    Assert.Single(boxes);
                 }
-            }
-            finally { answer.Stop(); }
+                finally { Ui.Rows(data, "DELETE FROM ComPersonDependent WHERE PersonName IN (N'دیگری', N'حسن کریمی')"); }
+            }, "INSERT INTO ComPersonDependent (PersonID, PersonName) VALUES (2, N'دیگری')", Ui.Session, 1);
         }
 
         /// <summary>
@@ -822,35 +607,23 @@ namespace Erp.Tests
         [Fact]
         public void PersonContactIsShownAndEdited()
         {
-            var boxes = new List<string>();
-            Timer answer = Ui.Boxes(boxes);
-            try
+            Ui.Run(633, "BelmeTra.frmComContact", (data, form, boxes) =>
             {
-                using (var main = Ui.Main(out TData data, boxes))
+                try
                 {
-                    Rows(data, "INSERT INTO ComContact (PersonID, Phone, Mobile) VALUES (2, N'02133445566', N'09123334455')");
-                    try
-                    {
-                        var form = (Form)main.Do_Show("BelmeTra.dll", "", "", 633, false, null, null, null, true, false, new object[] { data, 2, "علی رضایی" });
-                        Application.DoEvents();
-                        Assert.True(form != null, string.Join("; ", boxes));
-                        Assert.Equal("علی رضایی", Ui.All(form).First(c => c.Name == "txtPFullName").Text);
-                        Assert.Equal("02133445566", Ui.All(form).First(c => c.Name == "txtPhone").Text);
-                        Ui.Type(form, "txtMobile", "09125556677");
-                        Ui.Click(form, "btnBaseSave");
-                        Assert.True(boxes.Count == 0, string.Join("; ", boxes));
-                        Assert.Equal(new[] { "02133445566|09125556677" }, Rows(data, "SELECT Phone, Mobile FROM ComContact WHERE PersonID = 2"));
-                        Ui.Click(form, "btnBaseNew");
-                        Ui.Click(form, "btnBaseSave");
-                        Assert.Single(Rows(data, "SELECT * FROM ComContact WHERE PersonID = 2"));
-                        Assert.Empty(boxes);
-                        form.Close();
-                    }
-                    finally { Rows(data, "DELETE FROM ComContact WHERE PersonID = 2"); }
-                    main.PrepareForClose();
+                    Assert.Equal("علی رضایی", Ui.All(form).First(c => c.Name == "txtPFullName").Text);
+                    Assert.Equal("02133445566", Ui.All(form).First(c => c.Name == "txtPhone").Text);
+                    Ui.Type(form, "txtMobile", "09125556677");
+                    Ui.Click(form, "btnBaseSave");
+                    Assert.True(boxes.Count == 0, string.Join("; ", boxes));
+                    Assert.Equal(new[] { "02133445566|09125556677" }, Ui.Rows(data, "SELECT Phone, Mobile FROM ComContact WHERE PersonID = 2"));
+                    Ui.Click(form, "btnBaseNew");
+                    Ui.Click(form, "btnBaseSave");
+                    Assert.Single(Ui.Rows(data, "SELECT * FROM ComContact WHERE PersonID = 2"));
+                    Assert.Empty(boxes);
                 }
-            }
-            finally { answer.Stop(); }
+                finally { Ui.Rows(data, "DELETE FROM ComContact WHERE PersonID = 2"); }
+            }, "INSERT INTO ComContact (PersonID, Phone, Mobile) VALUES (2, N'02133445566', N'09123334455')", Ui.Session, 2, "علی رضایی");
         }
 
         /// <summary>
@@ -860,37 +633,27 @@ namespace Erp.Tests
         [Fact]
         public void GroupPeopleSaveAfterAWrongMobileIsRefused()
         {
-            var boxes = new List<string>();
-            Timer answer = Ui.Boxes(boxes);
-            try
+            Ui.Run(634, "BelmeTra.Ralbeto.FrmNewPerson", (data, opened, boxes) =>
             {
-                using (var main = Ui.Main(out TData data, boxes))
+                var form = (BelmeTra.Ralbeto.FrmNewPerson)opened;
+                try
                 {
-                    try
-                    {
-                        var form = (BelmeTra.Ralbeto.FrmNewPerson)main.Do_Show("BelmeTra.dll", "", "", 634, false, null, null, null, true, false, new object[] { data, 1, "عمومی" });
-                        Application.DoEvents();
-                        Assert.True(form != null, string.Join("; ", boxes));
-                        var save = (Button)form.GetType().GetField("btnSave", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(form);
-                        form.InfoDt.Rows.Add("سارا محمدی", "0912123");
-                        form.InfoDt.Rows.Add("رضا کاظمی", "09127654321");
-                        Application.DoEvents();
-                        save.PerformClick();
-                        Assert.Equal(new[] { "فرمت شماره موبایل نادرست است" }, boxes);
-                        Assert.Empty(Rows(data, "SELECT * FROM ComContactGroupTitle"));
-                        boxes.Clear();
-                        form.InfoDt.Rows[0][1] = "09121234567";
-                        Application.DoEvents();
-                        save.PerformClick();
-                        Assert.Equal(new[] { "عملیات با موفقيت انجام گرفت" }, boxes);
-                        Assert.Equal(new[] { "1|سارا محمدی|09121234567", "1|رضا کاظمی|09127654321" }, Rows(data, "SELECT ContactGroupID, ContactGroupTitleName, Mobile FROM ComContactGroupTitle ORDER BY ContactGroupTitleID"));
-                        form.Close();
-                    }
-                    finally { Rows(data, "DELETE FROM ComContactGroupTitle"); }
-                    main.PrepareForClose();
+                    var save = (Button)form.GetType().GetField("btnSave", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(form);
+                    form.InfoDt.Rows.Add("سارا محمدی", "0912123");
+                    form.InfoDt.Rows.Add("رضا کاظمی", "09127654321");
+                    Application.DoEvents();
+                    save.PerformClick();
+                    Assert.Equal(new[] { "فرمت شماره موبایل نادرست است" }, boxes);
+                    Assert.Empty(Ui.Rows(data, "SELECT * FROM ComContactGroupTitle"));
+                    boxes.Clear();
+                    form.InfoDt.Rows[0][1] = "09121234567";
+                    Application.DoEvents();
+                    save.PerformClick();
+                    Assert.Equal(new[] { "عملیات با موفقيت انجام گرفت" }, boxes);
+                    Assert.Equal(new[] { "1|سارا محمدی|09121234567", "1|رضا کاظمی|09127654321" }, Ui.Rows(data, "SELECT ContactGroupID, ContactGroupTitleName, Mobile FROM ComContactGroupTitle ORDER BY ContactGroupTitleID"));
                 }
-            }
-            finally { answer.Stop(); }
+                finally { Ui.Rows(data, "DELETE FROM ComContactGroupTitle"); }
+            }, null, Ui.Session, 1, "عمومی");
         }
 
         /// <summary>
@@ -901,43 +664,31 @@ namespace Erp.Tests
         [Fact]
         public void LicenceKeyPickerListsTheActivatedKeysOfItsType()
         {
-            var boxes = new List<string>();
-            Timer answer = Ui.Boxes(boxes);
+            string[] Keys(CustomGrid Grid) => Enumerable.Range(0, Grid.GridMain.RowCount).Select(i => (string)Grid.GridMain.GetRow(i).Cells["KeyValue"].Value).ToArray();
+            string seed = string.Concat(new[] { (1, "AAA-1", 1), (1, "AAA-2", 0), (2, "BBB-1", 1), (1, "AAA-3", 1) }.Select(k =>
+                "INSERT INTO ComITKeySoftware (TypeId, KeyValue, IsActivated) VALUES (" + k.Item1 + ", N'" + k.Item2 + "', " + k.Item3 + "); "))
+                + "INSERT INTO ComITKeyWebInfoHeader (PostTitle) VALUES (N'معرفی'); "
+                + "INSERT INTO ComITKeyWebInfoDetail (KeyWebInfoHeaderId, KeySoftwareId) SELECT 1, KeySoftwareId FROM ComITKeySoftware WHERE KeyValue = N'AAA-3'";
             try
             {
-                using (var main = Ui.Main(out TData data, boxes))
+                Ui.Run(635, "BelmeTra.frmITKeyShow", (data, form, boxes) =>
                 {
-                    foreach (var (type, key, on) in new[] { (1, "AAA-1", 1), (1, "AAA-2", 0), (2, "BBB-1", 1), (1, "AAA-3", 1) })
-                        Rows(data, "INSERT INTO ComITKeySoftware (TypeId, KeyValue, IsActivated) VALUES (" + type + ", N'" + key + "', " + on + ")");
-                    Rows(data, "INSERT INTO ComITKeyWebInfoHeader (PostTitle) VALUES (N'معرفی')");
-                    Rows(data, "INSERT INTO ComITKeyWebInfoDetail (KeyWebInfoHeaderId, KeySoftwareId) SELECT 1, KeySoftwareId FROM ComITKeySoftware WHERE KeyValue = N'AAA-3'");
-                    try
-                    {
-                        BelmeTra.frmITKeyShow Open(object Header) { var f = (BelmeTra.frmITKeyShow)main.Do_Show("BelmeTra.dll", "", "", 635, false, null, null, null, true, false, new object[] { data, 1, Header, null, new int[0] }); Application.DoEvents(); return f; }
-                        string[] Keys(CustomGrid Grid) => Enumerable.Range(0, Grid.GridMain.RowCount).Select(i => (string)Grid.GridMain.GetRow(i).Cells["KeyValue"].Value).ToArray();
-                        CustomGrid Grid(Form f, string Name) => (CustomGrid)f.GetType().GetField(Name, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(f);
-                        var form = Open(null);
-                        Assert.True(form != null, string.Join("; ", boxes));
-                        Assert.Equal(new[] { "AAA-1", "AAA-3" }, Keys(Grid(form, "Grid1")));
-                        Assert.Equal(0, Grid(form, "Grid2").GridMain.RowCount);
-                        form.Close();
-                        form = Open(1);
-                        Assert.Equal(new[] { "AAA-3" }, Keys(Grid(form, "Grid1")));
-                        Assert.Equal(1, Grid(form, "Grid2").GridMain.RowCount);
-                        ((Button)form.GetType().GetField("btnSave", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(form)).PerformClick();
-                        Assert.Equal("AAA-3", form._Selected[1]);
-                        Assert.Empty(boxes);
-                    }
-                    finally
-                    {
-                        Rows(data, "DELETE FROM ComITKeyWebInfoDetail");
-                        Rows(data, "DELETE FROM ComITKeyWebInfoHeader");
-                        Rows(data, "DELETE FROM ComITKeySoftware");
-                    }
-                    main.PrepareForClose();
-                }
+                    Assert.Equal(new[] { "AAA-1", "AAA-3" }, Keys(Ui.Field<CustomGrid>(form, "Grid1")));
+                    Assert.Equal(0, Ui.Field<CustomGrid>(form, "Grid2").GridMain.RowCount);
+                }, seed, Ui.Session, 1, null, null, new int[0]);
+                Ui.Run(635, "BelmeTra.frmITKeyShow", (data, form, boxes) =>
+                {
+                    Assert.Equal(new[] { "AAA-3" }, Keys(Ui.Field<CustomGrid>(form, "Grid1")));
+                    Assert.Equal(1, Ui.Field<CustomGrid>(form, "Grid2").GridMain.RowCount);
+                    Ui.Field<Button>(form, "btnSave").PerformClick();
+                    Assert.Equal("AAA-3", ((BelmeTra.frmITKeyShow)form)._Selected[1]);
+                    Assert.Empty(boxes);
+                }, null, Ui.Session, 1, 1, null, new int[0]);
             }
-            finally { answer.Stop(); }
+            finally
+            {
+                Ui.Rows(Db.Connect(), "DELETE FROM ComITKeyWebInfoDetail; DELETE FROM ComITKeyWebInfoHeader; DELETE FROM ComITKeySoftware");
+            }
         }
 
         [Fact]
@@ -948,72 +699,51 @@ namespace Erp.Tests
         [Fact]
         public void ChatRefusesAnEmptyMessage()
         {
-            var boxes = new List<string>();
-            Timer answer = Ui.Boxes(boxes);
-            try
+            Ui.Run(614, "BelmeTra.FrmChat", (data, form, boxes) =>
             {
-                using (var main = Ui.Main(out TData data, boxes))
-                {
-                    Form form = Ui.Open(main, "BelmeTra.FrmChat", 614, "BelmeTra.dll");
-                    Assert.True(form != null, string.Join("; ", boxes));
-                    // The support service is not on this machine: its list fails with an error box.
-                    for (int i = 0; i < 100 && !boxes.Contains("خطا در واکشی اطلاعات"); i++) { Application.DoEvents(); System.Threading.Thread.Sleep(50); }
-                    Assert.Contains("خطا در واکشی اطلاعات", boxes);
-                    boxes.Clear();
-                    ((Button)Ui.All(form).First(c => c.Name == "cusBtnSend")).PerformClick();
-                    Assert.Contains(" لطفا متن پیام را وارد کنید", boxes);
-                    form.Close();
-                    main.PrepareForClose();
-                }
-            }
-            finally { answer.Stop(); }
+                // The support service is not on this machine: its list fails with an error box.
+                for (int i = 0; i < 100 && !boxes.Contains("خطا در واکشی اطلاعات"); i++) { Application.DoEvents(); System.Threading.Thread.Sleep(50); }
+                Assert.Contains("خطا در واکشی اطلاعات", boxes);
+                boxes.Clear();
+                ((Button)Ui.All(form).First(c => c.Name == "cusBtnSend")).PerformClick();
+                Assert.Contains(" لطفا متن پیام را وارد کنید", boxes);
+            });
         }
 
         [Fact]
         public void AccVoucherGroupSavesItsAccountAndGoodsGroups()
         {
-            var boxes = new List<string>();
-            Timer answer = Ui.Boxes(boxes);
-            try
+            Ui.Run(680, "Belmetra.frmAccVoucherGroup", (data, form, boxes) =>
             {
-                using (var main = Ui.Main(out TData data, boxes))
+                try
                 {
-                    Rows(data, "INSERT INTO AccAccount (AccountCode, AccountFullCode, AccountDesc, AccountLevel, HasTafsili, HasFifth, HasSixth, HasSeventh) VALUES (N'01', N'110101', N'صندوق', 3, 1, 0, 0, 0)");
-                    try
-                    {
-                        Form form = Ui.Open(main, "Belmetra.frmAccVoucherGroup", 680, "BelmeTra.dll");
-                        Assert.True(form != null, string.Join("; ", boxes));
-                        SearchBox Box(string Name) => (SearchBox)form.GetType().GetField(Name, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(form);
-                        // The user's choice in a search box's list: all the rows its own data method gives.
-                        void Choose(SearchBox box) => typeof(SearchBox).GetMethod("Select", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic, null, new[] { typeof(DataTable) }, null).Invoke(box, new object[] { box.MethodGetData("").Copy() });
-                        Ui.Click(form, "btnBaseNew");
-                        // The account's code typed into its box, as a user looks it up, then found.
-                        var code = Ui.All(Box("sbReferAccAccount")).OfType<TextBox>().First();
-                        form.Activate();
-                        code.Focus();
-                        Application.DoEvents();
-                        code.Text = "110101";
-                        Box("sbReferAccAccount").Search("110101", true);
-                        // The account keeps tafsilis only: the other levels' boxes are turned off.
-                        Assert.True(Box("sbTafsiliCenterReference").Enabled);
-                        Assert.False(Box("sbFifthCenterReference").Enabled);
-                        Choose(Box("sbSGGroupMember"));
-                        Ui.Click(form, "btnBaseSave");
-                        Assert.True(boxes.Count == 0, string.Join("; ", boxes));
-                        Assert.Equal(new[] { "0|0|110101" }, Rows(data, "SELECT G.AccVoucherDescId, CAST(G.IsBed AS int), A.AccountFullCode FROM ComAccVoucherGroup G JOIN AccAccount A ON A.AccountID = G.AccountId"));
-                        Assert.Equal(Rows(data, "SELECT SGGroupId FROM ComSGGroup"), Rows(data, "SELECT SGGroupId FROM ComAccVoucherGroupInfo"));
-                        form.Close();
-                    }
-                    finally
-                    {
-                        Rows(data, "DELETE FROM ComAccVoucherGroupInfo");
-                        Rows(data, "DELETE FROM ComAccVoucherGroup");
-                        Rows(data, "DELETE FROM AccAccount WHERE AccountFullCode = N'110101'");
-                    }
-                    main.PrepareForClose();
+                    SearchBox Box(string Name) => (SearchBox)form.GetType().GetField(Name, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(form);
+                    // The user's choice in a search box's list: all the rows its own data method gives.
+                    void Choose(SearchBox box) => typeof(SearchBox).GetMethod("Select", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic, null, new[] { typeof(DataTable) }, null).Invoke(box, new object[] { box.MethodGetData("").Copy() });
+                    Ui.Click(form, "btnBaseNew");
+                    // The account's code typed into its box, as a user looks it up, then found.
+                    var code = Ui.All(Box("sbReferAccAccount")).OfType<TextBox>().First();
+                    form.Activate();
+                    code.Focus();
+                    Application.DoEvents();
+                    code.Text = "110101";
+                    Box("sbReferAccAccount").Search("110101", true);
+                    // The account keeps tafsilis only: the other levels' boxes are turned off.
+                    Assert.True(Box("sbTafsiliCenterReference").Enabled);
+                    Assert.False(Box("sbFifthCenterReference").Enabled);
+                    Choose(Box("sbSGGroupMember"));
+                    Ui.Click(form, "btnBaseSave");
+                    Assert.True(boxes.Count == 0, string.Join("; ", boxes));
+                    Assert.Equal(new[] { "0|0|110101" }, Ui.Rows(data, "SELECT G.AccVoucherDescId, CAST(G.IsBed AS int), A.AccountFullCode FROM ComAccVoucherGroup G JOIN AccAccount A ON A.AccountID = G.AccountId"));
+                    Assert.Equal(Ui.Rows(data, "SELECT SGGroupId FROM ComSGGroup"), Ui.Rows(data, "SELECT SGGroupId FROM ComAccVoucherGroupInfo"));
                 }
-            }
-            finally { answer.Stop(); }
+                finally
+                {
+                    Ui.Rows(data, "DELETE FROM ComAccVoucherGroupInfo");
+                    Ui.Rows(data, "DELETE FROM ComAccVoucherGroup");
+                    Ui.Rows(data, "DELETE FROM AccAccount WHERE AccountFullCode = N'110101'");
+                }
+            }, "INSERT INTO AccAccount (AccountCode, AccountFullCode, AccountDesc, AccountLevel, HasTafsili, HasFifth, HasSixth, HasSeventh) VALUES (N'01', N'110101', N'صندوق', 3, 1, 0, 0, 0)");
         }
 
         [Fact]
@@ -1024,124 +754,77 @@ namespace Erp.Tests
         [Fact]
         public void PersonsContactAndDependentSave()
         {
-            var boxes = new List<string>();
             Form dependents = null;
-            Timer answer = Ui.Answer(f => Ui.IsMessageBox(f) || f.GetType() == typeof(Form) || f is BelmeTra.frmDependentPerson, f =>
+            Ui.Run(660, "Main.frmPerson", (data, form, boxes) =>
             {
-                if (f is BelmeTra.frmDependentPerson)
+                Ui.Dialog(f => f is BelmeTra.frmDependentPerson, f =>
                 {
                     dependents = f;
                     // The dependents' dialog that the contact form opens: a dependent typed and saved for the person.
                     Ui.Click(f, "btnBaseNew");
-                    Type(f, "txtperson", "رضا کریمی");
+                    Ui.Type(f, "txtperson", "رضا کریمی");
                     Ui.Click(f, "btnBaseSave");
                     f.Close();
-                    return;
-                }
-                boxes.Add(Ui.Text(f));
-                Button first = Ui.All(f).OfType<Button>().FirstOrDefault();
-                if (first != null) first.PerformClick(); else f.Close();
+                });
+                Assert.True(Ui.Control<CustomGrid>(form, "MainGrid").selectRow("PersonId", 1));
+                string[] before = Ui.Rows(data, "SELECT ContactID FROM ComContact");
+                Ui.Click(form, "cmdCompContact");
+                var contact = Application.OpenForms.OfType<BelmeTra.frmComContact>().Single();
+                // The person's own contact is current (a second one is not started from here): its phone edited and saved.
+                Ui.Type(contact, "txtPhone", "02177777777");
+                Ui.Click(contact, "btnBaseSave");
+                Assert.Equal(new[] { "02177777777" }, Ui.Rows(data, "SELECT Phone FROM ComContact WHERE PersonID = 1 AND DependentID IS NULL"));
+                Assert.Equal(before, Ui.Rows(data, "SELECT ContactID FROM ComContact"));
+                Ui.Click(contact, "cmdDependentPerson");
+                dependents.Dispose();
+                Assert.Contains("1|رضا کریمی", Ui.Rows(data, "SELECT PersonID, PersonName FROM ComPersonDependent"));
+                Assert.Empty(boxes);
+                // The seeded contact and dependents stand again for the other tests.
+                Ui.Rows(data, "UPDATE ComContact SET Phone = N'02188000000' WHERE ContactID = 1");
+                Ui.Rows(data, "DELETE FROM ComPersonDependent WHERE PersonName = N'رضا کریمی'");
+                contact.Close();
             });
-            try
-            {
-                using (var main = Ui.Main(out TData data, boxes))
-                {
-                    Form form = Ui.Open(main, "Main.frmPerson", 660, "Main.dll");
-                    Assert.True(form != null, string.Join("; ", boxes));
-                    Assert.True(((CustomGrid)Ui.All(form).First(c => c.Name == "MainGrid")).selectRow("PersonId", 1));
-                    string[] before = Rows(data, "SELECT ContactID FROM ComContact");
-                    Ui.Click(form, "cmdCompContact");
-                    var contact = Application.OpenForms.OfType<BelmeTra.frmComContact>().Single();
-                    // The person's own contact is current (a second one is not started from here): its phone edited and saved.
-                    Type(contact, "txtPhone", "02177777777");
-                    Ui.Click(contact, "btnBaseSave");
-                    Assert.Equal(new[] { "02177777777" }, Rows(data, "SELECT Phone FROM ComContact WHERE PersonID = 1 AND DependentID IS NULL"));
-                    Assert.Equal(before, Rows(data, "SELECT ContactID FROM ComContact"));
-                    Ui.Click(contact, "cmdDependentPerson");
-                    dependents.Dispose();
-                    Assert.Contains("1|رضا کریمی", Rows(data, "SELECT PersonID, PersonName FROM ComPersonDependent"));
-                    Assert.Empty(boxes);
-                    // The seeded contact and dependents stand again for the other tests.
-                    Rows(data, "UPDATE ComContact SET Phone = N'02188000000' WHERE ContactID = 1");
-                    Rows(data, "DELETE FROM ComPersonDependent WHERE PersonName = N'رضا کریمی'");
-                    contact.Close();
-                    form.Close();
-                    main.PrepareForClose();
-                }
-            }
-            finally { answer.Stop(); }
         }
     
         [Fact]
         public void PersonOfAnExistingNationalCodeIsRefused()
         {
-            var boxes = new List<string>();
             Form asked = null;
-            Timer answer = Ui.Answer(f => Ui.IsMessageBox(f) || f.GetType() == typeof(Form) || f is Main.FrmPersonDuplicate, f =>
+            Ui.Run(660, "Main.frmPerson", (data, form, boxes) =>
             {
-                if (f is Main.FrmPersonDuplicate)
-                {
-                    // The persons of that national code and father name are shown; the user does not go on.
-                    asked = f;
-                    ((Button)Ui.All(f).First(c => c.Name == "btnNo")).PerformClick();
-                    return;
-                }
-                boxes.Add(Ui.Text(f));
-                Button first = Ui.All(f).OfType<Button>().FirstOrDefault();
-                if (first != null) first.PerformClick(); else f.Close();
+                // The persons of that national code and father name are shown; the user does not go on.
+                Ui.Dialog(f => f is Main.FrmPersonDuplicate, f => { asked = f; Ui.Control<Button>(f, "btnNo").PerformClick(); });
+                string[] before = Ui.Rows(data, "SELECT * FROM PersonCompnay");
+                Ui.Click(form, "btnBaseNew");
+                Ui.Type(form, "PersonNationalCode", "0012345678");
+                Ui.Type(form, "PersonFatherName", "محمد");
+                Ui.Click(form, "btnBaseSave");
+                Assert.NotNull(asked);
+                asked.Dispose();
+                Assert.Equal(before, Ui.Rows(data, "SELECT * FROM PersonCompnay"));
+                Assert.Empty(boxes);
+                Ui.Click(form, "btnBaseCancel");
             });
-            try
-            {
-                using (var main = Ui.Main(out TData data, boxes))
-                {
-                    Form form = Ui.Open(main, "Main.frmPerson", 660, "Main.dll");
-                    Assert.True(form != null, string.Join("; ", boxes));
-                    string[] before = Rows(data, "SELECT * FROM PersonCompnay");
-                    Ui.Click(form, "btnBaseNew");
-                    Type(form, "PersonNationalCode", "0012345678");
-                    Type(form, "PersonFatherName", "محمد");
-                    Ui.Click(form, "btnBaseSave");
-                    Assert.NotNull(asked);
-                    asked.Dispose();
-                    Assert.Equal(before, Rows(data, "SELECT * FROM PersonCompnay"));
-                    Assert.Empty(boxes);
-                    Ui.Click(form, "btnBaseCancel");
-                    form.Close();
-                    main.PrepareForClose();
-                }
-            }
-            finally { answer.Stop(); }
         }
     
         [Fact]
         public void TafsiliBankAccountSavesUnderItsTafsili()
         {
-            var boxes = new List<string>();
-            Timer answer = Ui.Boxes(boxes);
-            try
+            Ui.Run(661, "BelmeTra.frmTafsiliAccount", (data, form, boxes) =>
             {
-                using (var main = Ui.Main(out TData data, boxes))
-                {
-                    var form = (Form)main.Do_Show("BelmeTra.dll", "", "", 661, false, null, null, null, true, false, new object[] { data, 7 });
-                    Application.DoEvents();
-                    Assert.True(form != null, string.Join("; ", boxes));
-                    Ui.Click(form, "btnBaseNew");
-                    Type(form, "AccountCode", "0202020202");
-                    Type(form, "AccountHolder", "شرکت نمونه");
-                    Ui.Click(form, "btnBaseSave");
-                    Assert.True(boxes.Count == 0, string.Join("; ", boxes));
-                    Assert.Equal(new[] { "7|0202020202|شرکت نمونه" }, Rows(data, "SELECT TafsiliId, AccountCode, AccountHolder FROM AccTafsiliAccount"));
-                    Type(form, "AccountCode", "0303030303");
-                    Ui.Click(form, "btnBaseSave");
-                    Assert.Equal(new[] { "0303030303" }, Rows(data, "SELECT AccountCode FROM AccTafsiliAccount"));
-                    Ui.Click(form, "btnBaseDelete");
-                    Assert.Empty(Rows(data, "SELECT * FROM AccTafsiliAccount"));
-                    Assert.Single(boxes);
-                    form.Close();
-                    main.PrepareForClose();
-                }
-            }
-            finally { answer.Stop(); }
+                Ui.Click(form, "btnBaseNew");
+                Ui.Type(form, "AccountCode", "0202020202");
+                Ui.Type(form, "AccountHolder", "شرکت نمونه");
+                Ui.Click(form, "btnBaseSave");
+                Assert.True(boxes.Count == 0, string.Join("; ", boxes));
+                Assert.Equal(new[] { "7|0202020202|شرکت نمونه" }, Ui.Rows(data, "SELECT TafsiliId, AccountCode, AccountHolder FROM AccTafsiliAccount"));
+                Ui.Type(form, "AccountCode", "0303030303");
+                Ui.Click(form, "btnBaseSave");
+                Assert.Equal(new[] { "0303030303" }, Ui.Rows(data, "SELECT AccountCode FROM AccTafsiliAccount"));
+                Ui.Click(form, "btnBaseDelete");
+                Assert.Empty(Ui.Rows(data, "SELECT * FROM AccTafsiliAccount"));
+                Assert.Single(boxes);
+            }, null, Ui.Session, 7);
         }
 
         // The goods and voucher-type forms (p006d).
@@ -1159,104 +842,70 @@ namespace Erp.Tests
         [Fact]
         public void VoucherTypeDetectionRuleChangesAndGoes()
         {
-            var boxes = new List<string>();
-            Timer answer = Ui.Boxes(boxes);
-            try
+            Ui.Run(636, "BelmeTra.frmVoucherTypeDetection", (data, form, boxes) =>
             {
-                using (var main = Ui.Main(out TData data, boxes))
+                try
                 {
-                    Rows(data, "INSERT INTO CommonInfo (CommonCode, CommonDesc, CommonTypeId, InActive) VALUES (N'2', N'سریال کالا', 3, 0)");
-                    Rows(data, "INSERT INTO SysVoucherTypeDetection (VoucherTypeId, DetectionTypeId) SELECT 819, CommonId FROM CommonInfo WHERE CommonTypeId = 3 ORDER BY CommonCode");
-                    try
-                    {
-                        Form form = Ui.Open(main, "BelmeTra.frmVoucherTypeDetection", 636, "BelmeTra.dll");
-                        Assert.True(form != null, string.Join("; ", boxes));
-                        var types = (CustomGrid)Ui.All(form).First(c => c.Name == "grdVoucherType");
-                        Assert.Equal(new[] { "819" }, Enumerable.Range(0, types.GridMain.RowCount).Select(r => System.Convert.ToString(types.GridMain.GetRow(r).Cells["VoucherTypeID"].Value)));
-                        var rules = (CustomGrid)Ui.All(form).First(c => c.Name == "grdDetection");
-                        Assert.Equal("سریال کالا", rules.GridMain.GetRow(1).Cells["DetectionTypeDesc"].Value);
-                        // The second rule cleared goes; the first one's kind changed to the second's.
-                        Pick(rules, 1, "DetectionTypeDesc", System.DBNull.Value);
-                        Assert.Equal(new[] { "819|1" }, Rows(data, "SELECT d.VoucherTypeId, c.CommonCode FROM SysVoucherTypeDetection d JOIN CommonInfo c ON c.CommonId = d.DetectionTypeId"));
-                        Pick(rules, 0, "DetectionTypeDesc", "سریال کالا");
-                        Assert.Equal(new[] { "819|2" }, Rows(data, "SELECT d.VoucherTypeId, c.CommonCode FROM SysVoucherTypeDetection d JOIN CommonInfo c ON c.CommonId = d.DetectionTypeId"));
-                        Assert.Empty(boxes);
-                        form.Close();
-                    }
-                    finally { Rows(data, "DELETE FROM SysVoucherTypeDetection; DELETE FROM CommonInfo WHERE CommonTypeId = 3 AND CommonCode = N'2'"); }
-                    main.PrepareForClose();
+                    var types = (CustomGrid)Ui.All(form).First(c => c.Name == "grdVoucherType");
+                    Assert.Equal(new[] { "819" }, Enumerable.Range(0, types.GridMain.RowCount).Select(r => System.Convert.ToString(types.GridMain.GetRow(r).Cells["VoucherTypeID"].Value)));
+                    var rules = (CustomGrid)Ui.All(form).First(c => c.Name == "grdDetection");
+                    Assert.Equal("سریال کالا", rules.GridMain.GetRow(1).Cells["DetectionTypeDesc"].Value);
+                    // The second rule cleared goes; the first one's kind changed to the second's.
+                    Pick(rules, 1, "DetectionTypeDesc", System.DBNull.Value);
+                    Assert.Equal(new[] { "819|1" }, Ui.Rows(data, "SELECT d.VoucherTypeId, c.CommonCode FROM SysVoucherTypeDetection d JOIN CommonInfo c ON c.CommonId = d.DetectionTypeId"));
+                    Pick(rules, 0, "DetectionTypeDesc", "سریال کالا");
+                    Assert.Equal(new[] { "819|2" }, Ui.Rows(data, "SELECT d.VoucherTypeId, c.CommonCode FROM SysVoucherTypeDetection d JOIN CommonInfo c ON c.CommonId = d.DetectionTypeId"));
+                    Assert.Empty(boxes);
                 }
-            }
-            finally { answer.Stop(); }
+                finally { Ui.Rows(data, "DELETE FROM SysVoucherTypeDetection; DELETE FROM CommonInfo WHERE CommonTypeId = 3 AND CommonCode = N'2'"); }
+            }, "INSERT INTO CommonInfo (CommonCode, CommonDesc, CommonTypeId, InActive) VALUES (N'2', N'سریال کالا', 3, 0); INSERT INTO SysVoucherTypeDetection (VoucherTypeId, DetectionTypeId) SELECT 819, CommonId FROM CommonInfo WHERE CommonTypeId = 3 ORDER BY CommonCode");
         }
 
         [Fact]
         public void GoodsDetectionItemLinksAndUnlinks()
         {
-            var boxes = new List<string>();
-            Timer answer = Ui.Boxes(boxes);
-            try
+            Ui.Run(637, "BelmeTra.frmDetectionGoods", (data, form, boxes) =>
             {
-                using (var main = Ui.Main(out TData data, boxes))
-                {
-                    Form form = Ui.Open(main, "BelmeTra.frmDetectionGoods", 637, "BelmeTra.dll");
-                    Assert.True(form != null, string.Join("; ", boxes));
-                    CustomGrid Grid(string name) => (CustomGrid)Ui.All(form).First(c => c.Name == name);
-                    Assert.Equal(Rows(data, "SELECT ServiceGoodsId FROM ServiceGoods WHERE isnull(Inactive, 0) = 0").Length, Grid("GridTop").GridMain.RowCount);
-                    string goods = System.Convert.ToString(Grid("GridTop").GetCurrentRow()["ServiceGoodsId"]);
-                    Assert.Equal("شماره سریال", Grid("GridRigth").GridMain.GetRow(0).Cells["ColTitle"].Value);
-                    // The item linked to the current goods moves to the left list; unlinked, it comes back.
-                    ((Button)Ui.All(form).First(c => c.Name == "btnMultiToLeft")).PerformClick();
-                    Application.DoEvents();
-                    Assert.Equal(new[] { goods + "|1" }, Rows(data, "SELECT GoodsId, DetectionSetupId FROM ComDetectionGoods"));
-                    Assert.Equal(1, Grid("GridLeft").GridMain.RowCount);
-                    Assert.Equal(0, Grid("GridRigth").GridMain.RowCount);
-                    ((Button)Ui.All(form).First(c => c.Name == "btnMultiToRigth")).PerformClick();
-                    Application.DoEvents();
-                    Assert.Empty(Rows(data, "SELECT * FROM ComDetectionGoods"));
-                    Assert.Equal(1, Grid("GridRigth").GridMain.RowCount);
-                    Assert.Empty(boxes);
-                    form.Close();
-                    main.PrepareForClose();
-                }
-            }
-            finally { answer.Stop(); }
+                CustomGrid Grid(string name) => (CustomGrid)Ui.All(form).First(c => c.Name == name);
+                Assert.Equal(Ui.Rows(data, "SELECT ServiceGoodsId FROM ServiceGoods WHERE isnull(Inactive, 0) = 0").Length, Grid("GridTop").GridMain.RowCount);
+                string goods = System.Convert.ToString(Grid("GridTop").GetCurrentRow()["ServiceGoodsId"]);
+                Assert.Equal("شماره سریال", Grid("GridRigth").GridMain.GetRow(0).Cells["ColTitle"].Value);
+                // The item linked to the current goods moves to the left list; unlinked, it comes back.
+                ((Button)Ui.All(form).First(c => c.Name == "btnMultiToLeft")).PerformClick();
+                Application.DoEvents();
+                Assert.Equal(new[] { goods + "|1" }, Ui.Rows(data, "SELECT GoodsId, DetectionSetupId FROM ComDetectionGoods"));
+                Assert.Equal(1, Grid("GridLeft").GridMain.RowCount);
+                Assert.Equal(0, Grid("GridRigth").GridMain.RowCount);
+                ((Button)Ui.All(form).First(c => c.Name == "btnMultiToRigth")).PerformClick();
+                Application.DoEvents();
+                Assert.Empty(Ui.Rows(data, "SELECT * FROM ComDetectionGoods"));
+                Assert.Equal(1, Grid("GridRigth").GridMain.RowCount);
+                Assert.Empty(boxes);
+            });
         }
 
         [Fact]
         public void GoodsExitSavesUnderItsInventoryVoucher()
         {
-            var boxes = new List<string>();
-            Timer answer = Ui.Boxes(boxes);
-            try
+            Ui.Run(638, "BelmeTra.frmGoodsExitInfo", (data, form, boxes) =>
             {
-                using (var main = Ui.Main(out TData data, boxes))
-                {
-                    // Opened for inventory voucher (system 2) 5 as a voucher form opens it; another voucher's exit is not listed.
-                    Rows(data, "INSERT INTO InvGoodsExitInfo (DriverName, SaleHeaderId) VALUES (N'رضا', 5)");
-                    var form = (Form)main.Do_Show("BelmeTra.dll", "", "", 638, false, null, null, null, true, false, new object[] { data, 2, 5, false, "کالای نمونه", 5 });
-                    Application.DoEvents();
-                    Assert.True(form != null, string.Join("; ", boxes));
-                    Assert.Equal(0, ((CustomGrid)Ui.All(form).First(c => c.Name == "MainGrid")).GridMain.RowCount);
-                    Ui.Click(form, "btnBaseNew");
-                    Type(form, "edDriverName", "علی");
-                    Type(form, "edFullWeight", "12500");
-                    Type(form, "edEmptyWeigth", "4300");
-                    Ui.Click(form, "btnBaseSave");
-                    Assert.True(boxes.Count == 0, string.Join("; ", boxes));
-                    Assert.Contains("علی|12500|4300|8200|5|5", Rows(data, "SELECT DriverName, Fullweight, EmptyWeigth, PureWeight, InvHeaderId, BaseHeaderId FROM InvGoodsExitInfo"));
-                    Type(form, "edDriverName", "علی9");
-                    Ui.Click(form, "btnBaseSave");
-                    Assert.Contains("علی9", Rows(data, "SELECT DriverName FROM InvGoodsExitInfo"));
-                    Ui.Click(form, "btnBaseDelete");
-                    Assert.Equal(new[] { "رضا" }, Rows(data, "SELECT DriverName FROM InvGoodsExitInfo"));
-                    Assert.Single(boxes);
-                    Rows(data, "DELETE FROM InvGoodsExitInfo");
-                    form.Close();
-                    main.PrepareForClose();
-                }
-            }
-            finally { answer.Stop(); }
+                // Opened for inventory voucher (system 2) 5 as a voucher form opens it; another voucher's exit is not listed.
+                Assert.Equal(0, ((CustomGrid)Ui.All(form).First(c => c.Name == "MainGrid")).GridMain.RowCount);
+                Ui.Click(form, "btnBaseNew");
+                Ui.Type(form, "edDriverName", "علی");
+                Ui.Type(form, "edFullWeight", "12500");
+                Ui.Type(form, "edEmptyWeigth", "4300");
+                Ui.Click(form, "btnBaseSave");
+                Assert.True(boxes.Count == 0, string.Join("; ", boxes));
+                Assert.Contains("علی|12500|4300|8200|5|5", Ui.Rows(data, "SELECT DriverName, Fullweight, EmptyWeigth, PureWeight, InvHeaderId, BaseHeaderId FROM InvGoodsExitInfo"));
+                Ui.Type(form, "edDriverName", "علی9");
+                Ui.Click(form, "btnBaseSave");
+                Assert.Contains("علی9", Ui.Rows(data, "SELECT DriverName FROM InvGoodsExitInfo"));
+                Ui.Click(form, "btnBaseDelete");
+                Assert.Equal(new[] { "رضا" }, Ui.Rows(data, "SELECT DriverName FROM InvGoodsExitInfo"));
+                Assert.Single(boxes);
+                Ui.Rows(data, "DELETE FROM InvGoodsExitInfo");
+            }, "INSERT INTO InvGoodsExitInfo (DriverName, SaleHeaderId) VALUES (N'رضا', 5)", Ui.Session, 2, 5, false, "کالای نمونه", 5);
         }
 
         /// <summary>
@@ -1267,49 +916,38 @@ namespace Erp.Tests
         [Fact]
         public void BuyWeighbridgeSlipWeighsTwiceAndRefusesNoGoods()
         {
-            var boxes = new List<string>();
-            Timer answer = Ui.Boxes(boxes);
-            try
+            Ui.Run(681, "BelmeTra.FrmBaskol_Buy", (data, form, boxes) =>
             {
-                using (var main = Ui.Main(out TData data, boxes))
-                {
-                    Rows(data, "INSERT INTO SaleCarDriver (CarId, DriverId) VALUES (1, 1)");
-                    Form form = Ui.Open(main, "BelmeTra.FrmBaskol_Buy", 681, "BelmeTra.dll");
-                    Assert.True(form != null, string.Join("; ", boxes));
-                    Assert.Empty(boxes);
-                    Ui.Click(form, "btnBaseNew");
-                    var car = (SearchBox)Ui.All(form).First(c => c.Name == "sbCarDriver");
-                    car.RaiseSelected(car.MethodGetData(""));
-                    Type(form, "txtFullW", "12500");
-                    Ui.Click(form, "btnBaseSave");
-                    Assert.Single(boxes);
-                    Assert.Empty(Rows(data, "SELECT * FROM ComBaskol"));
+                Assert.Empty(boxes);
+                Ui.Click(form, "btnBaseNew");
+                var car = (SearchBox)Ui.All(form).First(c => c.Name == "sbCarDriver");
+                car.RaiseSelected(car.MethodGetData(""));
+                Ui.Type(form, "txtFullW", "12500");
+                Ui.Click(form, "btnBaseSave");
+                Assert.Single(boxes);
+                Assert.Empty(Ui.Rows(data, "SELECT * FROM ComBaskol"));
 
-                    var goods = (SearchBox)Ui.All(form).First(c => c.Name == "sbGoods");
-                    goods.RaiseSelected(goods.MethodGetData("").Select("ServiceGoodsCode = '1001'").CopyToDataTable());
-                    Ui.Click(form, "btnBaseSave");
-                    Assert.True(boxes.Count == 1, string.Join("; ", boxes));
-                    Assert.Equal(new[] { "1001|1|1|1|12500.00||" }, Rows(data, "SELECT B.BaskolType, B.VoucherNumber, D.CarId, B.ServiceGoodsId, B.FullW, B.EmptyW, B.PureW FROM ComBaskol B JOIN SaleCarDriver D ON D.CarDriverId = B.CarDriverId"));
+                var goods = (SearchBox)Ui.All(form).First(c => c.Name == "sbGoods");
+                goods.RaiseSelected(goods.MethodGetData("").Select("ServiceGoodsCode = '1001'").CopyToDataTable());
+                Ui.Click(form, "btnBaseSave");
+                Assert.True(boxes.Count == 1, string.Join("; ", boxes));
+                Assert.Equal(new[] { "1001|1|1|1|12500.00||" }, Ui.Rows(data, "SELECT B.BaskolType, B.VoucherNumber, D.CarId, B.ServiceGoodsId, B.FullW, B.EmptyW, B.PureW FROM ComBaskol B JOIN SaleCarDriver D ON D.CarDriverId = B.CarDriverId"));
 
-                    Type(form, "txtEmptyW", "4300");
-                    Ui.Click(form, "btnBaseSave");
-                    Assert.True(boxes.Count == 1, string.Join("; ", boxes));
-                    Assert.Equal(new[] { "12500.00|4300.00|8200.00" }, Rows(data, "SELECT FullW, EmptyW, PureW FROM ComBaskol"));
-                    // Weighed twice, the slip leaves the first view (those waiting) for the second.
-                    var grid = (CustomGrid)Ui.All(form).First(c => c.Name == "MainGrid");
-                    Assert.Equal(0, grid.GridMain.RowCount);
-                    ((CustomRadioButton)Ui.All(form).First(c => c.Name == "rbShowMode1")).Checked = true;
-                    Application.DoEvents();
-                    Assert.Equal(1, grid.GridMain.RowCount);
-                    Ui.Click(form, "btnBaseDelete");
-                    Assert.True(boxes.Count == 2, string.Join("; ", boxes));
-                    Assert.Empty(Rows(data, "SELECT * FROM ComBaskol"));
-                    Rows(data, "DELETE FROM SaleCarDriver");
-                    form.Close();
-                    main.PrepareForClose();
-                }
-            }
-            finally { answer.Stop(); }
+                Ui.Type(form, "txtEmptyW", "4300");
+                Ui.Click(form, "btnBaseSave");
+                Assert.True(boxes.Count == 1, string.Join("; ", boxes));
+                Assert.Equal(new[] { "12500.00|4300.00|8200.00" }, Ui.Rows(data, "SELECT FullW, EmptyW, PureW FROM ComBaskol"));
+                // Weighed twice, the slip leaves the first view (those waiting) for the second.
+                var grid = (CustomGrid)Ui.All(form).First(c => c.Name == "MainGrid");
+                Assert.Equal(0, grid.GridMain.RowCount);
+                ((CustomRadioButton)Ui.All(form).First(c => c.Name == "rbShowMode1")).Checked = true;
+                Application.DoEvents();
+                Assert.Equal(1, grid.GridMain.RowCount);
+                Ui.Click(form, "btnBaseDelete");
+                Assert.True(boxes.Count == 2, string.Join("; ", boxes));
+                Assert.Empty(Ui.Rows(data, "SELECT * FROM ComBaskol"));
+                Ui.Rows(data, "DELETE FROM SaleCarDriver");
+            }, "INSERT INTO SaleCarDriver (CarId, DriverId) VALUES (1, 1)");
         }
 
         /// <summary>
@@ -1319,36 +957,25 @@ namespace Erp.Tests
         [Fact]
         public void SellWeighbridgeSlipWeighsEmptyFirstAndShowsItsAmount()
         {
-            var boxes = new List<string>();
-            Timer answer = Ui.Boxes(boxes);
-            try
+            Ui.Run(682, "BelmeTra.FrmBaskol_Sell", (data, form, boxes) =>
             {
-                using (var main = Ui.Main(out TData data, boxes))
+                Ui.Click(form, "btnBaseNew");
+                Assert.False(Ui.All(form).First(c => c.Name == "txtFullW").Enabled);
+                foreach (string name in new[] { "sbCarDriver", "sbGoods" })
                 {
-                    Rows(data, "INSERT INTO SaleCarDriver (CarId, DriverId) VALUES (1, 1)");
-                    Form form = Ui.Open(main, "BelmeTra.FrmBaskol_Sell", 682, "BelmeTra.dll");
-                    Assert.True(form != null, string.Join("; ", boxes));
-                    Ui.Click(form, "btnBaseNew");
-                    Assert.False(Ui.All(form).First(c => c.Name == "txtFullW").Enabled);
-                    foreach (string name in new[] { "sbCarDriver", "sbGoods" })
-                    {
-                        var box = (SearchBox)Ui.All(form).First(c => c.Name == name);
-                        box.RaiseSelected(box.MethodGetData("").AsEnumerable().Take(1).CopyToDataTable());
-                    }
-                    Type(form, "txtEmptyW", "4300");
-                    Ui.Click(form, "btnBaseSave");
-                    Type(form, "txtFullW", "12500");
-                    Type(form, "txtPrice", "150");
-                    Assert.Equal("1230000", ((CustomEdit)Ui.All(form).First(c => c.Name == "txtMab")).Value);
-                    Ui.Click(form, "btnBaseSave");
-                    Assert.True(boxes.Count == 0, string.Join("; ", boxes));
-                    Assert.Equal(new[] { "4000|4300.00|12500.00|8200.00|150.00" }, Rows(data, "SELECT BaskolType, EmptyW, FullW, PureW, Price FROM ComBaskol"));
-                    Rows(data, "DELETE FROM ComBaskol; DELETE FROM SaleCarDriver");
-                    form.Close();
-                    main.PrepareForClose();
+                    var box = (SearchBox)Ui.All(form).First(c => c.Name == name);
+                    box.RaiseSelected(box.MethodGetData("").AsEnumerable().Take(1).CopyToDataTable());
                 }
-            }
-            finally { answer.Stop(); }
+                Ui.Type(form, "txtEmptyW", "4300");
+                Ui.Click(form, "btnBaseSave");
+                Ui.Type(form, "txtFullW", "12500");
+                Ui.Type(form, "txtPrice", "150");
+                Assert.Equal("1230000", ((CustomEdit)Ui.All(form).First(c => c.Name == "txtMab")).Value);
+                Ui.Click(form, "btnBaseSave");
+                Assert.True(boxes.Count == 0, string.Join("; ", boxes));
+                Assert.Equal(new[] { "4000|4300.00|12500.00|8200.00|150.00" }, Ui.Rows(data, "SELECT BaskolType, EmptyW, FullW, PureW, Price FROM ComBaskol"));
+                Ui.Rows(data, "DELETE FROM ComBaskol; DELETE FROM SaleCarDriver");
+            }, "INSERT INTO SaleCarDriver (CarId, DriverId) VALUES (1, 1)");
         }
 
         /// <summary>
@@ -1358,48 +985,35 @@ namespace Erp.Tests
         [Fact]
         public void WebPostIssueSavesItsPostAndSpatialKeys()
         {
-            var boxes = new List<string>();
-            Timer answer = Ui.Boxes(boxes);
-            try
+            Ui.Run(646, "BelmeTra.frmITWebPostIssue", (data, form, boxes) =>
             {
-                using (var main = Ui.Main(out TData data, boxes))
+                string ids = string.Join(",", Ui.Rows(data, "SELECT WebKeySpatialId FROM ComITWebKeySpatial ORDER BY WebKeySpatialId"));
+                try
                 {
-                    Rows(data, "INSERT INTO ComITKeyWebInfoHeader (PostTitle, PostLink, KeyWord) VALUES (N'معرفی', N'http://a.com/p', N'erp')");
-                    Rows(data, "INSERT INTO ComITWebKeySpatial (KeyWebInfoHeaderId, KeyValue) SELECT KeyWebInfoHeaderId, N'انبار' FROM ComITKeyWebInfoHeader");
-                    Rows(data, "INSERT INTO ComITWebKeySpatial (KeyWebInfoHeaderId, KeyValue) SELECT KeyWebInfoHeaderId, N'فروش' FROM ComITKeyWebInfoHeader");
-                    string ids = string.Join(",", Rows(data, "SELECT WebKeySpatialId FROM ComITWebKeySpatial ORDER BY WebKeySpatialId"));
-                    Rows(data, "INSERT INTO ComITWebPostIssue (VoucherDesc) VALUES (N'پست قبلی')");
-                    try
-                    {
-                        Form form = Ui.Open(main, "BelmeTra.frmITWebPostIssue", 646, "BelmeTra.dll");
-                        Assert.True(form != null, string.Join("; ", boxes));
-                        Ui.Click(form, "btnBaseNew");
-                        SearchBox Box(string Name) => (SearchBox)Ui.All(form).First(c => c.Name == Name);
-                        Box("sbKeyWebInfoHeader").Search("معرفی", true);
-                        Type(form, "txtVoucherDesc", "پست اول");
-                        Box("sbWebKeySpatial").RaiseSelected(Box("sbWebKeySpatial").MethodGetData(""));
-                        Ui.Click(form, "btnBaseSave");
-                        Assert.True(boxes.Count == 0, string.Join("; ", boxes));
-                        Assert.Equal(new[] { "معرفی|پست اول|http://a.com/p|erp|" + ids }, Rows(data, "SELECT H.PostTitle, VoucherDesc, I.PostLink, I.KeyWord, WebKeySpatialIds FROM ComITWebPostIssue I JOIN ComITKeyWebInfoHeader H ON H.KeyWebInfoHeaderId = I.KeyWebInfoHeaderId"));
-                        Assert.Equal(ids, Ui.All(form).First(c => c.Name == "txtCode").Text);
-                        Type(form, "txtVoucherDesc", "پست دوم");
-                        Ui.Click(form, "btnBaseSave");
-                        Assert.Equal(new[] { "پست قبلی", "پست دوم" }, Rows(data, "SELECT VoucherDesc FROM ComITWebPostIssue ORDER BY WebPostIssueId"));
-                        Ui.Click(form, "btnBaseDelete");
-                        Assert.Equal(new[] { "پست قبلی" }, Rows(data, "SELECT VoucherDesc FROM ComITWebPostIssue"));
-                        Assert.Single(boxes);
-                        form.Close();
-                    }
-                    finally
-                    {
-                        Rows(data, "DELETE FROM ComITWebPostIssue");
-                        Rows(data, "DELETE FROM ComITWebKeySpatial");
-                        Rows(data, "DELETE FROM ComITKeyWebInfoHeader");
-                    }
-                    main.PrepareForClose();
+                    Ui.Click(form, "btnBaseNew");
+                    SearchBox Box(string Name) => (SearchBox)Ui.All(form).First(c => c.Name == Name);
+                    Box("sbKeyWebInfoHeader").Search("معرفی", true);
+                    Ui.Type(form, "txtVoucherDesc", "پست اول");
+                    Box("sbWebKeySpatial").RaiseSelected(Box("sbWebKeySpatial").MethodGetData(""));
+                    Ui.Click(form, "btnBaseSave");
+                    Assert.True(boxes.Count == 0, string.Join("; ", boxes));
+                    Assert.Equal(new[] { "معرفی|پست اول|http://a.com/p|erp|" + ids }, Ui.Rows(data, "SELECT H.PostTitle, VoucherDesc, I.PostLink, I.KeyWord, WebKeySpatialIds FROM ComITWebPostIssue I JOIN ComITKeyWebInfoHeader H ON H.KeyWebInfoHeaderId = I.KeyWebInfoHeaderId"));
+                    Assert.Equal(ids, Ui.All(form).First(c => c.Name == "txtCode").Text);
+                    Ui.Type(form, "txtVoucherDesc", "پست دوم");
+                    Ui.Click(form, "btnBaseSave");
+                    Assert.Equal(new[] { "پست قبلی", "پست دوم" }, Ui.Rows(data, "SELECT VoucherDesc FROM ComITWebPostIssue ORDER BY WebPostIssueId"));
+                    Ui.Click(form, "btnBaseDelete");
+                    Assert.Equal(new[] { "پست قبلی" }, Ui.Rows(data, "SELECT VoucherDesc FROM ComITWebPostIssue"));
+                    Assert.Single(boxes);
                 }
-            }
-            finally { answer.Stop(); }
+                finally
+                {
+                    Ui.Rows(data, "DELETE FROM ComITWebPostIssue");
+                    Ui.Rows(data, "DELETE FROM ComITWebKeySpatial");
+                    Ui.Rows(data, "DELETE FROM ComITKeyWebInfoHeader");
+                }
+            }, "INSERT INTO ComITKeyWebInfoHeader (PostTitle, PostLink, KeyWord) VALUES (N'معرفی', N'http://a.com/p', N'erp'); INSERT INTO ComITWebKeySpatial (KeyWebInfoHeaderId, KeyValue) SELECT KeyWebInfoHeaderId, N'انبار' FROM ComITKeyWebInfoHeader; INSERT INTO ComITWebKeySpatial (KeyWebInfoHeaderId, KeyValue) SELECT KeyWebInfoHeaderId, N'فروش' FROM ComITKeyWebInfoHeader; "
+                + "INSERT INTO ComITWebPostIssue (VoucherDesc) VALUES (N'پست قبلی')");
         }
 
         /// <summary>
@@ -1409,37 +1023,26 @@ namespace Erp.Tests
         [Fact]
         public void CostCenterEditsAndDeletesTheChosenCenter()
         {
-            var boxes = new List<string>();
-            Timer answer = Ui.Boxes(boxes);
-            try
+            Ui.Run(647, "Belmetra.frmCostCenter", (data, form, boxes) =>
             {
-                using (var main = Ui.Main(out TData data, boxes))
+                string[] before = Ui.Rows(data, "SELECT * FROM ComCostCenter WHERE CostCenterCode <> N'20'");
+                try
                 {
-                    Rows(data, "INSERT INTO ComCostCenter (CostCenterCode, CostCenterDesc, [Level], InActive) VALUES (N'20', N'اداری', 1, 0)");
-                    string[] before = Rows(data, "SELECT * FROM ComCostCenter WHERE CostCenterCode <> N'20'");
-                    try
-                    {
-                        Form form = Ui.Open(main, "Belmetra.frmCostCenter", 647, "BelmeTra.dll");
-                        Assert.True(form != null, string.Join("; ", boxes));
-                        var grid = (CustomGrid)Ui.All(form).First(c => c.Name == "MainGrid");
-                        Assert.Equal(before.Length + 1, grid.GridMain.RowCount);
-                        grid.GridMain.Row = Enumerable.Range(0, grid.GridMain.RowCount).First(i => (string)grid.GridMain.GetRow(i).Cells["CostCenterCode"].Value == "20");
-                        Application.DoEvents();
-                        Assert.Equal("اداری", Ui.All(form).First(c => c.Name == "txtCostCenterDesc").Text);
-                        Type(form, "txtCostCenterDesc", "اداری و مالی");
-                        Ui.Click(form, "btnBaseSave");
-                        Assert.True(boxes.Count == 0, string.Join("; ", boxes));
-                        Assert.Equal(new[] { "اداری و مالی" }, Rows(data, "SELECT CostCenterDesc FROM ComCostCenter WHERE CostCenterCode = N'20'"));
-                        Ui.Click(form, "btnBaseDelete");
-                        Assert.Equal(before, Rows(data, "SELECT * FROM ComCostCenter"));
-                        Assert.Single(boxes);
-                        form.Close();
-                    }
-                    finally { Rows(data, "DELETE FROM ComCostCenter WHERE CostCenterCode = N'20'"); }
-                    main.PrepareForClose();
+                    var grid = (CustomGrid)Ui.All(form).First(c => c.Name == "MainGrid");
+                    Assert.Equal(before.Length + 1, grid.GridMain.RowCount);
+                    grid.GridMain.Row = Enumerable.Range(0, grid.GridMain.RowCount).First(i => (string)grid.GridMain.GetRow(i).Cells["CostCenterCode"].Value == "20");
+                    Application.DoEvents();
+                    Assert.Equal("اداری", Ui.All(form).First(c => c.Name == "txtCostCenterDesc").Text);
+                    Ui.Type(form, "txtCostCenterDesc", "اداری و مالی");
+                    Ui.Click(form, "btnBaseSave");
+                    Assert.True(boxes.Count == 0, string.Join("; ", boxes));
+                    Assert.Equal(new[] { "اداری و مالی" }, Ui.Rows(data, "SELECT CostCenterDesc FROM ComCostCenter WHERE CostCenterCode = N'20'"));
+                    Ui.Click(form, "btnBaseDelete");
+                    Assert.Equal(before, Ui.Rows(data, "SELECT * FROM ComCostCenter"));
+                    Assert.Single(boxes);
                 }
-            }
-            finally { answer.Stop(); }
+                finally { Ui.Rows(data, "DELETE FROM ComCostCenter WHERE CostCenterCode = N'20'"); }
+            }, "INSERT INTO ComCostCenter (CostCenterCode, CostCenterDesc, [Level], InActive) VALUES (N'20', N'اداری', 1, 0)");
         }
     }
 }

@@ -97,12 +97,19 @@ namespace Erp.Tests
         /// Started: each message box of the program (Windows Forms' own, or its question window) has its
         /// text added to Texts and is answered with its first button (OK, Yes), as a user answers it.
         /// </summary>
-        public static Timer Boxes(List<string> Texts) => Answer(f => IsMessageBox(f) || f.GetType() == typeof(Form), box =>
+        public static Timer Boxes(List<string> Texts) => Answer(f => IsMessageBox(f) || f.GetType() == typeof(Form) || Dialogs.Any(d => d.Which(f)), box =>
         {
+            var dialog = Dialogs.FirstOrDefault(d => d.Which(box));
+            if (dialog.Answer != null) { dialog.Answer(box); return; }
             Texts.Add(Text(box));
             Button first = All(box).OfType<Button>().FirstOrDefault();
             if (first != null) first.PerformClick(); else box.Close();
         });
+
+        static readonly List<(Func<Form, bool> Which, Action<Form> Answer)> Dialogs = new List<(Func<Form, bool>, Action<Form>)>();
+
+        /// <summary>Inside Run's job: each window that Which chooses (a dialog the job fills) gets Answer, beside the boxes, till Run ends.</summary>
+        public static void Dialog(Func<Form, bool> Which, Action<Form> Answer) => Dialogs.Add((Which, Answer));
 
         /// <summary>
         /// The main window as the start builds it after a successful login (behind the licence check:
@@ -128,6 +135,7 @@ namespace Erp.Tests
         /// (Main), form FormId opened from it by its SysForms row as its ribbon item does (Args handed
         /// to its constructor, where an opening form hands them), Job run on it with the boxes so far,
         /// and the main window closed. Every message box that came after the form was asked for.
+        /// An argument that is a Func&lt;TData, object&gt; (such as Session) is handed on as its value for the session.
         /// </summary>
         public static List<string> Run(int FormId, string FormName, Action<TData, Form, List<string>> Job, string Seed = null, params object[] Args)
         {
@@ -138,7 +146,7 @@ namespace Erp.Tests
                 using (var main = Main(out TData data, boxes))
                 {
                     if (Seed != null) Query(data, Seed);
-                    var form = (Form)main.Do_Show("", "", "", FormId, false, null, null, null, true, false, Args.Length == 0 ? null : Args);
+                    var form = (Form)main.Do_Show("", "", "", FormId, false, null, null, null, true, false, Args.Length == 0 ? null : Args.Select(a => a is Func<TData, object> f ? f(data) : a).ToArray());
                     Application.DoEvents();
                     Assert.True(form != null, string.Join(" | ", boxes));
                     Assert.Contains(FormName, new[] { form.GetType().FullName, form.GetType().Name });
@@ -149,9 +157,13 @@ namespace Erp.Tests
             finally
             {
                 answer.Stop();
+                Dialogs.Clear();
             }
             return boxes;
         }
+
+        /// <summary>An argument of Run: the session's data, which an opening form hands on first.</summary>
+        public static readonly Func<TData, object> Session = Data => Data;
 
         /// <summary>Run, for a job that looks at the boxes only when it is done.</summary>
         public static List<string> Run(int FormId, string FormName, Action<TData, Form> Job, string Seed = null, params object[] Args) =>
