@@ -16,77 +16,59 @@ namespace Erp.Tests
     public class AssetFormsTests
     {
 
-        static string[] Rows(TData data, string sql)
-        {
-            DataTable t = data.MiddleLayer.Open_CtrlQuery(null, data.SessionId, sql, out string err);
-            Assert.True(t != null, err);
-            return t.Rows.Cast<DataRow>().Select(r => string.Join("|", r.ItemArray)).ToArray();
-        }
-
         /// <summary>
         /// Runs Seed, opens form FormId from the running main window, and checks that it shows one
         /// row, refuses a new record without its description (Desc left empty), saves it with one,
         /// edits it and deletes it; Columns (of a table) show each step. Fill fills the record's other
         /// controls, which Extra shows after the code and the description.
         /// </summary>
-        static void ShowSaveEditDelete(int FormId, string Seed, string Code, string Desc, string Columns, System.Action<Form> Fill = null, string Extra = "")
-        {
-            var boxes = new List<string>();
-            Timer answer = Ui.Boxes(boxes);
-            try
+        static void ShowSaveEditDelete(int FormId, string FormName, string Seed, string Code, string Desc, string Columns, System.Action<Form> Fill = null, string Extra = "") =>
+            Ui.Run(FormId, FormName, (data, form, boxes) =>
             {
-                using (var main = Ui.Main(out TData data, boxes))
-                {
-                    Rows(data, Seed);
-                    string select = "SELECT " + Columns + " ORDER BY 1";
-                    Form form = Ui.Open(main, "", FormId, "");
-                    Assert.Empty(boxes);
-                    Assert.Equal(1, ((CustomGrid)Ui.All(form).First(c => c.Name == "MainGrid")).GridMain.RowCount);
-                    string[] before = Rows(data, select);
+                string select = "SELECT " + Columns + " ORDER BY 1";
+                Assert.Empty(boxes);
+                Assert.Equal(1, Ui.Control<CustomGrid>(form, "MainGrid").GridMain.RowCount);
+                string[] before = Ui.Rows(data, select);
 
-                    Ui.Click(form, "btnBaseNew");
-                    Ui.Type(form, Code, "7");
-                    Fill?.Invoke(form);
-                    Ui.Click(form, "btnBaseSave");
-                    Assert.Single(boxes);
-                    Assert.Equal(before, Rows(data, select));
+                Ui.Click(form, "btnBaseNew");
+                Ui.Type(form, Code, "7");
+                Fill?.Invoke(form);
+                Ui.Click(form, "btnBaseSave");
+                Assert.Single(boxes);
+                Assert.Equal(before, Ui.Rows(data, select));
 
-                    Ui.Type(form, Desc, "new");
-                    Ui.Click(form, "btnBaseSave");
-                    Assert.Equal(before.Concat(new[] { "7|new" + Extra }), Rows(data, select));
+                Ui.Type(form, Desc, "new");
+                Ui.Click(form, "btnBaseSave");
+                Assert.Equal(before.Concat(new[] { "7|new" + Extra }), Ui.Rows(data, select));
 
-                    Ui.Type(form, Desc, "edited");
-                    Ui.Click(form, "btnBaseSave");
-                    Assert.Equal(before.Concat(new[] { "7|edited" + Extra }), Rows(data, select));
+                Ui.Type(form, Desc, "edited");
+                Ui.Click(form, "btnBaseSave");
+                Assert.Equal(before.Concat(new[] { "7|edited" + Extra }), Ui.Rows(data, select));
 
-                    Ui.Click(form, "btnBaseDelete");
-                    Assert.Equal(before, Rows(data, select));
-                    // The refusal of the empty description, then the delete's confirmation.
-                    Assert.Equal(2, boxes.Count);
-                    main.PrepareForClose();
-                }
-            }
-            finally { answer.Stop(); }
-        }
+                Ui.Click(form, "btnBaseDelete");
+                Assert.Equal(before, Ui.Rows(data, select));
+                // The refusal of the empty description, then the delete's confirmation.
+                Assert.Equal(2, boxes.Count);
+            }, Seed);
 
         [Fact]
         public void AssetGroupsShowSaveEditDeleteAndRefuseAnEmptyDescription()
         {
-            ShowSaveEditDelete(101, "DELETE FROM AstAssetGroup; INSERT INTO AstAssetGroup (AssetGroupCode, AssetGroupDesc) VALUES (1, N'buildings')",
+            ShowSaveEditDelete(101, "AstF.frmAssetGroup", "DELETE FROM AstAssetGroup; INSERT INTO AstAssetGroup (AssetGroupCode, AssetGroupDesc) VALUES (1, N'buildings')",
                 "txtTitle", "txtCode", "AssetGroupCode, AssetGroupDesc FROM AstAssetGroup");
         }
 
         [Fact]
         public void AssetPlacesShowSaveEditDeleteAndRefuseAnEmptyDescription()
         {
-            ShowSaveEditDelete(102, "DELETE FROM AstAssetPlace; INSERT INTO AstAssetPlace (AssetPlaceCode, AssetPlaceDesc, PlaceLevel) VALUES (N'1', N'office', 1)",
+            ShowSaveEditDelete(102, "AstF.frmAstSettingPlace", "DELETE FROM AstAssetPlace; INSERT INTO AstAssetPlace (AssetPlaceCode, AssetPlaceDesc, PlaceLevel) VALUES (N'1', N'office', 1)",
                 "Text_SnPlaceCodeF", "Text_SnPlaceDescF", "AssetPlaceCode, AssetPlaceDesc FROM AstAssetPlace");
         }
 
         [Fact]
         public void DepreciationRulesSaveTheirStructureAndMethodAndRefuseAnEmptyDescription()
         {
-            ShowSaveEditDelete(103, "DELETE FROM AstDepRule; INSERT INTO AstDepRule (RuleCode, RuleDesc, DepPercent, GroupId, DepId) VALUES (N'1', N'buildings', N'7', 1, 116)",
+            ShowSaveEditDelete(103, "AstF.frmDepriciationRule", "DELETE FROM AstDepRule; INSERT INTO AstDepRule (RuleCode, RuleDesc, DepPercent, GroupId, DepId) VALUES (N'1', N'buildings', N'7', 1, 116)",
                 "txtRuleCode", "txtRuleDesc", "RuleCode, RuleDesc, DepPercent, GroupId, DepId FROM AstDepRule", form =>
                 {
                     Ui.Type(form, "txtDepPercent", "10");
@@ -103,43 +85,34 @@ namespace Erp.Tests
         [Fact]
         public void AssetHoldersSaveThePersonChosenAndRefuseAnEmptyStartDate()
         {
-            var boxes = new List<string>();
-            Timer answer = Ui.Boxes(boxes);
-            try
+            Ui.Run(104, "AstF.frmAssetJamdar", (data, form, boxes) =>
             {
-                using (var main = Ui.Main(out TData data, boxes))
-                {
-                    Rows(data, "DELETE FROM AstAssetJamdar; INSERT INTO AstAssetJamdar (PersonID, StartDate) VALUES (1, N'1401/01/01')");
-                    const string select = "SELECT PersonID, StartDate, DisposeDate FROM AstAssetJamdar ORDER BY AssetJamdarId";
-                    Form form = Ui.Open(main, "", 104, "");
-                    Assert.Empty(boxes);
-                    Assert.Equal(1, ((CustomGrid)Ui.All(form).First(c => c.Name == "MainGrid")).GridMain.RowCount);
+                const string select = "SELECT PersonID, StartDate, DisposeDate FROM AstAssetJamdar ORDER BY AssetJamdarId";
+                Assert.Empty(boxes);
+                Assert.Equal(1, ((CustomGrid)Ui.All(form).First(c => c.Name == "MainGrid")).GridMain.RowCount);
 
-                    Ui.Click(form, "btnBaseNew");
-                    var person = (SearchBox)Ui.All(form).First(c => c.Name == "PersonName");
-                    person.Focus();
-                    person.Search("علی رضایی", true);
-                    Application.DoEvents();
-                    Ui.Type(form, "txtEndDate", "1403/03/01");
-                    Ui.Click(form, "btnBaseSave");
-                    Assert.Single(boxes);
-                    Assert.Equal(new[] { "1|1401/01/01|" }, Rows(data, select));
+                Ui.Click(form, "btnBaseNew");
+                var person = (SearchBox)Ui.All(form).First(c => c.Name == "PersonName");
+                person.Focus();
+                person.Search("علی رضایی", true);
+                Application.DoEvents();
+                Ui.Type(form, "txtEndDate", "1403/03/01");
+                Ui.Click(form, "btnBaseSave");
+                Assert.Single(boxes);
+                Assert.Equal(new[] { "1|1401/01/01|" }, Ui.Rows(data, select));
 
-                    Ui.Type(form, "txtStartDate", "1402/02/01");
-                    Ui.Click(form, "btnBaseSave");
-                    Assert.Equal(new[] { "1|1401/01/01|", "2|1402/02/01|1403/03/01" }, Rows(data, select));
+                Ui.Type(form, "txtStartDate", "1402/02/01");
+                Ui.Click(form, "btnBaseSave");
+                Assert.Equal(new[] { "1|1401/01/01|", "2|1402/02/01|1403/03/01" }, Ui.Rows(data, select));
 
-                    Ui.Type(form, "txtEndDate", "1404/04/01");
-                    Ui.Click(form, "btnBaseSave");
-                    Assert.Equal(new[] { "1|1401/01/01|", "2|1402/02/01|1404/04/01" }, Rows(data, select));
+                Ui.Type(form, "txtEndDate", "1404/04/01");
+                Ui.Click(form, "btnBaseSave");
+                Assert.Equal(new[] { "1|1401/01/01|", "2|1402/02/01|1404/04/01" }, Ui.Rows(data, select));
 
-                    Ui.Click(form, "btnBaseDelete");
-                    Assert.Equal(new[] { "1|1401/01/01|" }, Rows(data, select));
-                    Assert.Equal(2, boxes.Count);
-                    main.PrepareForClose();
-                }
-            }
-            finally { answer.Stop(); }
+                Ui.Click(form, "btnBaseDelete");
+                Assert.Equal(new[] { "1|1401/01/01|" }, Ui.Rows(data, select));
+                Assert.Equal(2, boxes.Count);
+            }, "DELETE FROM AstAssetJamdar; INSERT INTO AstAssetJamdar (PersonID, StartDate) VALUES (1, N'1401/01/01')");
         }
 
         const string Assets = "DELETE FROM AstAssetVoucher; DELETE FROM AstWorkedPlane; DELETE FROM AstAsset;"
@@ -149,465 +122,371 @@ namespace Erp.Tests
         [Fact]
         public void WorkedPlanAddsTheHoursToTheAssetsTotalAndWarnsBeforeTheRepair()
         {
-            var boxes = new List<string>();
-            Timer answer = Ui.Boxes(boxes);
-            try
+            Ui.Run(105, "AstF.frmWorkedPlane", (data, form, boxes) =>
             {
-                using (var main = Ui.Main(out TData data, boxes))
-                {
-                    Rows(data, Assets + "; INSERT INTO AstWorkedPlane (AssetId, WorkedDate, WorkedTime, MuchWorkedTotal) SELECT AssetID, N'1402/01/01', N'80:50', N'80:50' FROM AstAsset WHERE AssetCode = N'1'");
-                    const string select = "SELECT AssetCode, WorkedDate, WorkedTime, MuchWorkedTotal, WorkedDesc FROM AstWorkedPlane JOIN AstAsset ON AstAsset.AssetID = AstWorkedPlane.AssetId ORDER BY WorkedPlaneId";
-                    Form form = Ui.Open(main, "", 105, "");
-                    Assert.Empty(boxes);
-                    Assert.Equal(1, ((CustomGrid)Ui.All(form).First(c => c.Name == "MainGrid")).GridMain.RowCount);
+                const string select = "SELECT AssetCode, WorkedDate, WorkedTime, MuchWorkedTotal, WorkedDesc FROM AstWorkedPlane JOIN AstAsset ON AstAsset.AssetID = AstWorkedPlane.AssetId ORDER BY WorkedPlaneId";
+                Assert.Empty(boxes);
+                Assert.Equal(1, ((CustomGrid)Ui.All(form).First(c => c.Name == "MainGrid")).GridMain.RowCount);
 
-                    // The form's controls go by the names that its designer gives them: the asset, time, date and description.
-                    Ui.Click(form, "btnBaseNew");
-                    var asset = (SearchBox)Ui.All(form).First(c => c.Name == "lBMuyBq3Qg");
-                    asset.Focus();
-                    asset.Search("1", true);
-                    Application.DoEvents();
-                    Ui.Type(form, "d9kuRYZg6Z", "10:20");
-                    Ui.Click(form, "btnBaseSave");
-                    Assert.Single(boxes);
-                    Assert.Single(Rows(data, select));
+                // The form's controls go by the names that its designer gives them: the asset, time, date and description.
+                Ui.Click(form, "btnBaseNew");
+                var asset = (SearchBox)Ui.All(form).First(c => c.Name == "lBMuyBq3Qg");
+                asset.Focus();
+                asset.Search("1", true);
+                Application.DoEvents();
+                Ui.Type(form, "d9kuRYZg6Z", "10:20");
+                Ui.Click(form, "btnBaseSave");
+                Assert.Single(boxes);
+                Assert.Single(Ui.Rows(data, select));
 
-                    Ui.Type(form, "ALyufkZhZC", "1402/02/01");
-                    Ui.Click(form, "btnBaseSave");
-                    Assert.Equal(new[] { "1|1402/01/01|80:50|80:50|", "1|1402/02/01|10:20|91:10|" }, Rows(data, select));
-                    // The refusal of the empty date, then the warning: 100 hours to the repair, 91 done.
-                    Assert.Equal(2, boxes.Count);
-                    Assert.Contains(" 9 ", boxes[1]);
+                Ui.Type(form, "ALyufkZhZC", "1402/02/01");
+                Ui.Click(form, "btnBaseSave");
+                Assert.Equal(new[] { "1|1402/01/01|80:50|80:50|", "1|1402/02/01|10:20|91:10|" }, Ui.Rows(data, select));
+                // The refusal of the empty date, then the warning: 100 hours to the repair, 91 done.
+                Assert.Equal(2, boxes.Count);
+                Assert.Contains(" 9 ", boxes[1]);
 
-                    Ui.Type(form, "VSsuatAiy5", "edited");
-                    Ui.Click(form, "btnBaseSave");
-                    Assert.Equal("1|1402/02/01|10:20|91:10|edited", Rows(data, select)[1]);
+                Ui.Type(form, "VSsuatAiy5", "edited");
+                Ui.Click(form, "btnBaseSave");
+                Assert.Equal("1|1402/02/01|10:20|91:10|edited", Ui.Rows(data, select)[1]);
 
-                    Ui.Click(form, "btnBaseDelete");
-                    Assert.Single(Rows(data, select));
-                    main.PrepareForClose();
-                }
-            }
-            finally { answer.Stop(); }
+                Ui.Click(form, "btnBaseDelete");
+                Assert.Single(Ui.Rows(data, select));
+            }, Assets + "; INSERT INTO AstWorkedPlane (AssetId, WorkedDate, WorkedTime, MuchWorkedTotal) SELECT AssetID, N'1402/01/01', N'80:50', N'80:50' FROM AstAsset WHERE AssetCode = N'1'");
         }
 
         [Fact]
         public void ValueChangeSavesTheChosenAssetWhereItStandsAndRefusesAnEmptyDate()
         {
-            var boxes = new List<string>();
-            Timer answer = Ui.Boxes(boxes);
-            try
+            Ui.Run(106, "AstF.frmIncDec", (data, form, boxes) =>
             {
-                using (var main = Ui.Main(out TData data, boxes))
-                {
-                    Rows(data, Assets + "; INSERT INTO AstAssetVoucher (VoucherNumber, VoucherDate, VoucherTypeID, AssetID) SELECT 1, N'1402/01/01', 16013, AssetID FROM AstAsset WHERE AssetCode = N'2'");
-                    const string select = "SELECT VoucherNumber, VoucherTypeID, AssetCode, AstAssetVoucher.CostCenterID, AstAssetVoucher.AssetPlaceID, DisposeCost, VoucherDate, VoucherDesc FROM AstAssetVoucher JOIN AstAsset ON AstAsset.AssetID = AstAssetVoucher.AssetID ORDER BY VoucherHeaderId";
-                    Form form = Ui.Open(main, "", 106, "");
-                    Assert.Empty(boxes);
-                    Assert.Equal(1, ((CustomGrid)Ui.All(form).First(c => c.Name == "MainGrid")).GridMain.RowCount);
-                    // The voucher shown on opening keeps its number when it is edited.
-                    Ui.Type(form, "m_VoucherDesc", "seen");
-                    Ui.Click(form, "btnBaseSave");
-                    Assert.Equal(new[] { "1|16013|2||||1402/01/01|seen" }, Rows(data, select));
+                const string select = "SELECT VoucherNumber, VoucherTypeID, AssetCode, AstAssetVoucher.CostCenterID, AstAssetVoucher.AssetPlaceID, DisposeCost, VoucherDate, VoucherDesc FROM AstAssetVoucher JOIN AstAsset ON AstAsset.AssetID = AstAssetVoucher.AssetID ORDER BY VoucherHeaderId";
+                Assert.Empty(boxes);
+                Assert.Equal(1, ((CustomGrid)Ui.All(form).First(c => c.Name == "MainGrid")).GridMain.RowCount);
+                // The voucher shown on opening keeps its number when it is edited.
+                Ui.Type(form, "m_VoucherDesc", "seen");
+                Ui.Click(form, "btnBaseSave");
+                Assert.Equal(new[] { "1|16013|2||||1402/01/01|seen" }, Ui.Rows(data, select));
 
-                    Ui.Click(form, "btnBaseNew");
-                    var asset = (SearchBox)Ui.All(form).First(c => c.Name == "m_AssetID");
-                    asset.Focus();
-                    asset.Search("1", true);
-                    Application.DoEvents();
-                    Ui.Type(form, "m_DisposeCost", "500");
-                    Ui.Click(form, "btnBaseSave");
-                    Assert.Single(boxes);
-                    Assert.Single(Rows(data, select));
+                Ui.Click(form, "btnBaseNew");
+                var asset = (SearchBox)Ui.All(form).First(c => c.Name == "m_AssetID");
+                asset.Focus();
+                asset.Search("1", true);
+                Application.DoEvents();
+                Ui.Type(form, "m_DisposeCost", "500");
+                Ui.Click(form, "btnBaseSave");
+                Assert.Single(boxes);
+                Assert.Single(Ui.Rows(data, select));
 
-                    Ui.Type(form, "m_VoucherDatePersianEdit", "1402/03/01");
-                    Ui.Click(form, "btnBaseSave");
-                    Assert.Equal("2|16013|1|1|1|500|1402/03/01|", Rows(data, select)[1].Replace(".00", ""));
+                Ui.Type(form, "m_VoucherDatePersianEdit", "1402/03/01");
+                Ui.Click(form, "btnBaseSave");
+                Assert.Equal("2|16013|1|1|1|500|1402/03/01|", Ui.Rows(data, select)[1].Replace(".00", ""));
 
-                    Ui.Type(form, "m_VoucherDesc", "edited");
-                    Ui.Click(form, "btnBaseSave");
-                    Assert.Equal("2|16013|1|1|1|500|1402/03/01|edited", Rows(data, select)[1].Replace(".00", ""));
+                Ui.Type(form, "m_VoucherDesc", "edited");
+                Ui.Click(form, "btnBaseSave");
+                Assert.Equal("2|16013|1|1|1|500|1402/03/01|edited", Ui.Rows(data, select)[1].Replace(".00", ""));
 
-                    Ui.Click(form, "btnBaseDelete");
-                    Assert.Single(Rows(data, select));
-                    Assert.Equal(2, boxes.Count);
-                    main.PrepareForClose();
-                }
-            }
-            finally { answer.Stop(); }
+                Ui.Click(form, "btnBaseDelete");
+                Assert.Single(Ui.Rows(data, select));
+                Assert.Equal(2, boxes.Count);
+            }, Assets + "; INSERT INTO AstAssetVoucher (VoucherNumber, VoucherDate, VoucherTypeID, AssetID) SELECT 1, N'1402/01/01', 16013, AssetID FROM AstAsset WHERE AssetCode = N'2'");
         }
 
         [Fact]
         public void DisposalTakesTheAssetOutOfTheListAndStartsTheNextVoucher()
         {
-            var boxes = new List<string>();
-            Timer answer = Ui.Boxes(boxes);
-            try
+            Ui.Run(107, "AstF.frmAssetDispose", (data, form, boxes) =>
             {
-                using (var main = Ui.Main(out TData data, boxes))
-                {
-                    Rows(data, Assets + "; INSERT INTO AstAsset (AssetCode, AssetDesc) VALUES (N'3', N'old'); INSERT INTO AstAssetVoucher (VoucherNumber, VoucherDate, VoucherTypeID, AssetID, YearID)"
-                        + " SELECT 1, N'1402/01/01', 16007, AssetID, 1 FROM AstAsset WHERE AssetCode = N'3'");
-                    const string select = "SELECT VoucherNumber, VoucherTypeID, AssetCode, AstAssetVoucher.CostCenterID, DisposeCost, VoucherDate, VoucherDesc, YearID FROM AstAssetVoucher JOIN AstAsset ON AstAsset.AssetID = AstAssetVoucher.AssetID ORDER BY VoucherHeaderId";
-                    Form form = Ui.Open(main, "", 107, "");
-                    var grid = (CustomGrid)Ui.All(form).First(c => c.Name == "MainGrid");
-                    Assert.Empty(boxes);
-                    // The exclusions' tab: its voucher takes the asset out and has an amount.
-                    var tabs = (Janus.Windows.UI.Tab.UITab)Ui.All(form).First(c => c.Name == "uiTab1");
-                    Assert.Equal(0, grid.GridMain.RowCount);
-                    tabs.SelectedTab = tabs.TabPages.Cast<Janus.Windows.UI.Tab.UITabPage>().First(p => (string)p.Tag == "16007");
-                    Application.DoEvents();
-                    Assert.Equal(1, grid.GridMain.RowCount);
+                const string select = "SELECT VoucherNumber, VoucherTypeID, AssetCode, AstAssetVoucher.CostCenterID, DisposeCost, VoucherDate, VoucherDesc, YearID FROM AstAssetVoucher JOIN AstAsset ON AstAsset.AssetID = AstAssetVoucher.AssetID ORDER BY VoucherHeaderId";
+                var grid = (CustomGrid)Ui.All(form).First(c => c.Name == "MainGrid");
+                Assert.Empty(boxes);
+                // The exclusions' tab: its voucher takes the asset out and has an amount.
+                var tabs = (Janus.Windows.UI.Tab.UITab)Ui.All(form).First(c => c.Name == "uiTab1");
+                Assert.Equal(0, grid.GridMain.RowCount);
+                tabs.SelectedTab = tabs.TabPages.Cast<Janus.Windows.UI.Tab.UITabPage>().First(p => (string)p.Tag == "16007");
+                Application.DoEvents();
+                Assert.Equal(1, grid.GridMain.RowCount);
 
-                    Ui.Click(form, "btnBaseNew");
-                    var asset = (SearchBox)Ui.All(form).First(c => c.Name == "sbAsset");
-                    DataTable offered = asset.MethodGetData("");
-                    Assert.Equal(2, offered.Rows.Count);
-                    asset.RaiseSelected(offered.Select("AssetCode = '1'").CopyToDataTable());
-                    Ui.Type(form, "edtVoucherDesc", "scrapped");
-                    Ui.Type(form, "edtDisposeCost", "700");
-                    Ui.Click(form, "btnBaseSave");
-                    Assert.Single(boxes);
-                    Assert.Single(Rows(data, select));
+                Ui.Click(form, "btnBaseNew");
+                var asset = (SearchBox)Ui.All(form).First(c => c.Name == "sbAsset");
+                DataTable offered = asset.MethodGetData("");
+                Assert.Equal(2, offered.Rows.Count);
+                asset.RaiseSelected(offered.Select("AssetCode = '1'").CopyToDataTable());
+                Ui.Type(form, "edtVoucherDesc", "scrapped");
+                Ui.Type(form, "edtDisposeCost", "700");
+                Ui.Click(form, "btnBaseSave");
+                Assert.Single(boxes);
+                Assert.Single(Ui.Rows(data, select));
 
-                    Ui.Type(form, "MedVoucherDate", "1402/04/01");
-                    Ui.Click(form, "btnBaseSave");
-                    Assert.Equal("2|16007|1|1|700|1402/04/01|scrapped|1", Rows(data, select)[1].Replace(".00", ""));
-                    Assert.Equal(2, grid.GridMain.RowCount);
-                    // Ready for the next voucher, where the disposed asset is no longer offered.
-                    Assert.Equal("3", Ui.All(form).First(c => c.Name == "edtAccVoucherNum").Text);
-                    Assert.Equal(new[] { "2" }, asset.MethodGetData("").Rows.Cast<DataRow>().Select(r => r["AssetCode"].ToString()));
-                    Assert.Single(boxes);
-                    main.PrepareForClose();
-                }
-            }
-            finally { answer.Stop(); }
+                Ui.Type(form, "MedVoucherDate", "1402/04/01");
+                Ui.Click(form, "btnBaseSave");
+                Assert.Equal("2|16007|1|1|700|1402/04/01|scrapped|1", Ui.Rows(data, select)[1].Replace(".00", ""));
+                Assert.Equal(2, grid.GridMain.RowCount);
+                // Ready for the next voucher, where the disposed asset is no longer offered.
+                Assert.Equal("3", Ui.All(form).First(c => c.Name == "edtAccVoucherNum").Text);
+                Assert.Equal(new[] { "2" }, asset.MethodGetData("").Rows.Cast<DataRow>().Select(r => r["AssetCode"].ToString()));
+                Assert.Single(boxes);
+            }, Assets + "; INSERT INTO AstAsset (AssetCode, AssetDesc) VALUES (N'3', N'old'); INSERT INTO AstAssetVoucher (VoucherNumber, VoucherDate, VoucherTypeID, AssetID, YearID)"
+                + " SELECT 1, N'1402/01/01', 16007, AssetID, 1 FROM AstAsset WHERE AssetCode = N'3'");
         }
 
         [Fact]
         public void GiftSavesThePersonAndTakesTheAssetOutAndRefusesNoPerson()
         {
-            var boxes = new List<string>();
-            Timer answer = Ui.Boxes(boxes);
-            try
+            Ui.Run(108, "AstF.frmAssetGift", (data, form, boxes) =>
             {
-                using (var main = Ui.Main(out TData data, boxes))
-                {
-                    Rows(data, Assets);
-                    const string select = "SELECT VoucherTypeID, AssetCode, ConsumerID, AstAssetVoucher.CostCenterID, AstAssetVoucher.AssetPlaceID, VoucherDate, VoucherDesc FROM AstAssetVoucher JOIN AstAsset ON AstAsset.AssetID = AstAssetVoucher.AssetID";
-                    Form form = Ui.Open(main, "", 108, "");
-                    Assert.Empty(boxes);
+                const string select = "SELECT VoucherTypeID, AssetCode, ConsumerID, AstAssetVoucher.CostCenterID, AstAssetVoucher.AssetPlaceID, VoucherDate, VoucherDesc FROM AstAssetVoucher JOIN AstAsset ON AstAsset.AssetID = AstAssetVoucher.AssetID";
+                Assert.Empty(boxes);
 
-                    Ui.Click(form, "btnBaseNew");
-                    var asset = (SearchBox)Ui.All(form).First(c => c.Name == "sbAsset");
-                    DataTable offered = asset.MethodGetData("");
-                    asset.RaiseSelected(offered.Select("AssetCode = '1'").CopyToDataTable());
-                    Ui.Type(form, "cmbVoucherDate", "1402/05/01");
-                    Ui.Click(form, "btnBaseSave");
-                    Assert.Single(boxes);
-                    Assert.Empty(Rows(data, select));
+                Ui.Click(form, "btnBaseNew");
+                var asset = (SearchBox)Ui.All(form).First(c => c.Name == "sbAsset");
+                DataTable offered = asset.MethodGetData("");
+                asset.RaiseSelected(offered.Select("AssetCode = '1'").CopyToDataTable());
+                Ui.Type(form, "cmbVoucherDate", "1402/05/01");
+                Ui.Click(form, "btnBaseSave");
+                Assert.Single(boxes);
+                Assert.Empty(Ui.Rows(data, select));
 
-                    var person = (SearchBox)Ui.All(form).First(c => c.Name == "sbPersonFullName");
-                    person.Focus();
-                    person.Search("علی رضایی", true);
-                    Application.DoEvents();
-                    Ui.Click(form, "btnBaseSave");
-                    Assert.Equal(new[] { "16004|1|2|1|1|1402/05/01|اهدا" }, Rows(data, select));
-                    Assert.Equal(new[] { "2" }, asset.MethodGetData("").Rows.Cast<DataRow>().Select(r => r["AssetCode"].ToString()));
+                var person = (SearchBox)Ui.All(form).First(c => c.Name == "sbPersonFullName");
+                person.Focus();
+                person.Search("علی رضایی", true);
+                Application.DoEvents();
+                Ui.Click(form, "btnBaseSave");
+                Assert.Equal(new[] { "16004|1|2|1|1|1402/05/01|اهدا" }, Ui.Rows(data, select));
+                Assert.Equal(new[] { "2" }, asset.MethodGetData("").Rows.Cast<DataRow>().Select(r => r["AssetCode"].ToString()));
 
-                    Ui.Type(form, "cmbVoucherDate", "1402/05/02");
-                    Ui.Click(form, "btnBaseSave");
-                    Assert.Equal(new[] { "16004|1|2|1|1|1402/05/02|اهدا" }, Rows(data, select));
+                Ui.Type(form, "cmbVoucherDate", "1402/05/02");
+                Ui.Click(form, "btnBaseSave");
+                Assert.Equal(new[] { "16004|1|2|1|1|1402/05/02|اهدا" }, Ui.Rows(data, select));
 
-                    Ui.Click(form, "btnBaseDelete");
-                    Assert.Empty(Rows(data, select));
-                    Assert.Equal(2, boxes.Count);
-                    main.PrepareForClose();
-                }
-            }
-            finally { answer.Stop(); }
+                Ui.Click(form, "btnBaseDelete");
+                Assert.Empty(Ui.Rows(data, select));
+                Assert.Equal(2, boxes.Count);
+            }, Assets);
         }
 
         [Fact]
         public void SaleSavesItsAssetsRowsAndTakesThemOutAndRefusesNoBuyer()
         {
-            var boxes = new List<string>();
-            Timer answer = Ui.Boxes(boxes);
-            try
+            Ui.Run(109, "AstF.AssetSale", (data, form, boxes) =>
             {
-                using (var main = Ui.Main(out TData data, boxes))
-                {
-                    Rows(data, Assets + "; DELETE FROM AstSaleDetail; DELETE FROM AstSaleHeader; UPDATE AstAsset SET OfficePrice = 1000, FinalDepreciation = 300");
-                    Form form = Ui.Open(main, "", 109, "");
-                    Assert.Empty(boxes);
-                    // The master-detail form's commands and date box go by hidden names: they are found by their fields.
-                    var fields = System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic;
-                    System.Action<string> click = name =>
-                    {
-                        object command = typeof(BaseF2.frmMasterDetail).GetField(name, fields).GetValue(form);
-                        Ui.All(form).OfType<ToolStrip>().SelectMany(t => t.Items.Cast<ToolStripItem>()).First(i => i.Tag == command).PerformClick();
-                        Application.DoEvents();
-                    };
+                Assert.Empty(boxes);
+                // The master-detail form's commands and date box go by hidden names: they are found by their fields.
+                Ui.Click(form, "btnNew");
+                Ui.Field<Control>(form, "dpVoucherDate").Text = "1402/06/01";
+                Ui.Type(form, "txtSalePrice", "900");
+                var asset = (SearchBox)Ui.All(form).First(c => c.Name == "sbAsset");
+                DataRow chosen = asset.MethodGetData("").Select("AssetCode = '1'").Single();
+                DataTable rows = (DataTable)Ui.All(form).OfType<StringGridEX>().First().stringGrid.DataSource;
+                DataRow row = rows.NewRow();
+                foreach (string column in new[] { "AssetId", "AssetCode", "AssetDesc", "OfficePrice", "FinalDepreciation", "EndPrice" })
+                    row[column] = chosen[column == "AssetId" ? "AssetID" : column];
+                rows.Rows.Add(row);
+                Ui.Click(form, "btnSave");
+                // Refused without its buyer: the form keeps the failure's message out of a box.
+                Assert.Empty(boxes);
+                Assert.Empty(Ui.Rows(data, "SELECT * FROM AstSaleHeader"));
 
-                    click("btnNew");
-                    ((Control)typeof(BaseF2.frmMasterDetail).GetField("dpVoucherDate", fields).GetValue(form)).Text = "1402/06/01";
-                    Ui.Type(form, "txtSalePrice", "900");
-                    var asset = (SearchBox)Ui.All(form).First(c => c.Name == "sbAsset");
-                    DataRow chosen = asset.MethodGetData("").Select("AssetCode = '1'").Single();
-                    DataTable rows = (DataTable)Ui.All(form).OfType<StringGridEX>().First().stringGrid.DataSource;
-                    DataRow row = rows.NewRow();
-                    foreach (string column in new[] { "AssetId", "AssetCode", "AssetDesc", "OfficePrice", "FinalDepreciation", "EndPrice" })
-                        row[column] = chosen[column == "AssetId" ? "AssetID" : column];
-                    rows.Rows.Add(row);
-                    click("btnSave");
-                    // Refused without its buyer: the form keeps the failure's message out of a box.
-                    Assert.Empty(boxes);
-                    Assert.Empty(Rows(data, "SELECT * FROM AstSaleHeader"));
-
-                    var buyer = (SearchBox)Ui.All(form).First(c => c.Name == "sbCustomer");
-                    buyer.Focus();
-                    buyer.Search("علی رضایی", true);
-                    Application.DoEvents();
-                    click("btnSave");
-                    Assert.Equal(new[] { "1|1402/06/01|900|2" }, Rows(data, "SELECT VoucherNumber, VoucherDate, CAST(SalePrice AS int), CustomerId FROM AstSaleHeader"));
-                    Assert.Equal(new[] { "1|1000|300|700" }, Rows(data, "SELECT AssetCode, CAST(AstSaleDetail.OfficePrice AS int), CAST(AstSaleDetail.FinalDepreciation AS int), CAST(EndPrice AS int) FROM AstSaleDetail JOIN AstAsset ON AstAsset.AssetID = AstSaleDetail.AssetId"));
-                    Assert.Equal(new[] { "2" }, asset.MethodGetData("").Rows.Cast<DataRow>().Select(r => r["AssetCode"].ToString()));
-                    Assert.Empty(boxes);
-                    main.PrepareForClose();
-                }
-            }
-            finally { answer.Stop(); }
+                var buyer = (SearchBox)Ui.All(form).First(c => c.Name == "sbCustomer");
+                buyer.Focus();
+                buyer.Search("علی رضایی", true);
+                Application.DoEvents();
+                Ui.Click(form, "btnSave");
+                Assert.Equal(new[] { "1|1402/06/01|900|2" }, Ui.Rows(data, "SELECT VoucherNumber, VoucherDate, CAST(SalePrice AS int), CustomerId FROM AstSaleHeader"));
+                Assert.Equal(new[] { "1|1000|300|700" }, Ui.Rows(data, "SELECT AssetCode, CAST(AstSaleDetail.OfficePrice AS int), CAST(AstSaleDetail.FinalDepreciation AS int), CAST(EndPrice AS int) FROM AstSaleDetail JOIN AstAsset ON AstAsset.AssetID = AstSaleDetail.AssetId"));
+                Assert.Equal(new[] { "2" }, asset.MethodGetData("").Rows.Cast<DataRow>().Select(r => r["AssetCode"].ToString()));
+                Assert.Empty(boxes);
+            }, Assets + "; DELETE FROM AstSaleDetail; DELETE FROM AstSaleHeader; UPDATE AstAsset SET OfficePrice = 1000, FinalDepreciation = 300");
         }
 
         [Fact]
         public void TransferKeepsWhereTheAssetStoodMovesItAndRefusesNoPlace()
         {
-            var boxes = new List<string>();
-            Timer answer = Ui.Boxes(boxes);
-            try
+            Ui.Run(110, "AstF.frmAssetTransfer", (data, form, boxes) =>
             {
-                using (var main = Ui.Main(out TData data, boxes))
+                const string select = "SELECT VoucherTypeID, VoucherDate, TrCostCenterCode, TrAssetPlaceDesc, TrConsumer, CostCenterID FROM AstAssetVoucher";
+                const string where = "SELECT AssetCode, CostCenterID, AssetPlaceDesc FROM AstAsset JOIN AstAssetPlace ON AstAssetPlace.AssetPlaceID = AstAsset.AssetPlaceID";
+                Assert.Empty(boxes);
+
+                Ui.Click(form, "btnBaseNew");
+                foreach (var (box, code) in new[] { ("sbAsset", "1"), ("sbCostCenter", "1001") })
                 {
-                    Rows(data, Assets + "; DELETE FROM AstAssetPlace; INSERT INTO AstAssetPlace (AssetPlaceCode, AssetPlaceDesc, PlaceLevel) VALUES (N'A', N'office', 1), (N'B', N'store', 1);"
-                        + " UPDATE AstAsset SET UserID = 2, AssetPlaceID = (SELECT AssetPlaceID FROM AstAssetPlace WHERE AssetPlaceCode = N'A') WHERE AssetCode = N'1'");
-                    const string select = "SELECT VoucherTypeID, VoucherDate, TrCostCenterCode, TrAssetPlaceDesc, TrConsumer, CostCenterID FROM AstAssetVoucher";
-                    const string where = "SELECT AssetCode, CostCenterID, AssetPlaceDesc FROM AstAsset JOIN AstAssetPlace ON AstAssetPlace.AssetPlaceID = AstAsset.AssetPlaceID";
-                    Form form = Ui.Open(main, "", 110, "");
-                    Assert.Empty(boxes);
-
-                    Ui.Click(form, "btnBaseNew");
-                    foreach (var (box, code) in new[] { ("sbAsset", "1"), ("sbCostCenter", "1001") })
-                    {
-                        var search = (SearchBox)Ui.All(form).First(c => c.Name == box);
-                        search.Focus();
-                        search.Search(code, true);
-                        Application.DoEvents();
-                    }
-                    Ui.Type(form, "edVoucherDate", "1402/07/01");
-                    Ui.Click(form, "btnBaseSave");
-                    Assert.Single(boxes);
-                    Assert.Empty(Rows(data, select));
-
-                    var place = (SearchBox)Ui.All(form).First(c => c.Name == "sbLastAssetPlace");
-                    place.Focus();
-                    place.Search("B", true);
+                    var search = (SearchBox)Ui.All(form).First(c => c.Name == box);
+                    search.Focus();
+                    search.Search(code, true);
                     Application.DoEvents();
-                    Ui.Click(form, "btnBaseSave");
-                    Assert.Equal(new[] { "16010|1402/07/01|10|office|علی رضایی|2" }, Rows(data, select));
-                    Assert.Equal(new[] { "1|2|store" }, Rows(data, where));
-
-                    Ui.Click(form, "btnBaseDelete");
-                    Assert.Empty(Rows(data, select));
-                    Assert.Equal(2, boxes.Count);
-                    main.PrepareForClose();
                 }
-            }
-            finally { answer.Stop(); }
+                Ui.Type(form, "edVoucherDate", "1402/07/01");
+                Ui.Click(form, "btnBaseSave");
+                Assert.Single(boxes);
+                Assert.Empty(Ui.Rows(data, select));
+
+                var place = (SearchBox)Ui.All(form).First(c => c.Name == "sbLastAssetPlace");
+                place.Focus();
+                place.Search("B", true);
+                Application.DoEvents();
+                Ui.Click(form, "btnBaseSave");
+                Assert.Equal(new[] { "16010|1402/07/01|10|office|علی رضایی|2" }, Ui.Rows(data, select));
+                Assert.Equal(new[] { "1|2|store" }, Ui.Rows(data, where));
+
+                Ui.Click(form, "btnBaseDelete");
+                Assert.Empty(Ui.Rows(data, select));
+                Assert.Equal(2, boxes.Count);
+            }, Assets + "; DELETE FROM AstAssetPlace; INSERT INTO AstAssetPlace (AssetPlaceCode, AssetPlaceDesc, PlaceLevel) VALUES (N'A', N'office', 1), (N'B', N'store', 1);"
+                + " UPDATE AstAsset SET UserID = 2, AssetPlaceID = (SELECT AssetPlaceID FROM AstAssetPlace WHERE AssetPlaceCode = N'A') WHERE AssetCode = N'1'");
         }
 
         [Fact]
         public void GroupsTakeAGroupUnderTheRootAndAChildWithItsDepreciationAndRefuseAnEmptyName()
         {
-            var boxes = new List<string>();
-            Timer answer = Ui.Boxes(boxes);
-            try
+            Ui.Run(111, "AstF.frmAssetCategory", (data, form, boxes) =>
             {
-                using (var main = Ui.Main(out TData data, boxes))
-                {
-                    Rows(data, "DELETE FROM AstAssetCategoryDep; DELETE FROM AstAssetCategory WHERE AssetCategoryId <> 0");
-                    const string select = "SELECT c.AssetCategoryCode, c.AssetCategoryDesc, f.AssetCategoryCode, c.DepPercent FROM AstAssetCategory c LEFT JOIN AstAssetCategory f ON f.AssetCategoryId = c.AssetCategoryFatherId ORDER BY c.AssetCategoryId";
-                    Form form = Ui.Open(main, "", 111, "");
-                    Assert.Empty(boxes);
-                    var grid = (CustomGrid)Ui.All(form).First(c => c.Name == "MainGrid");
-                    Assert.Equal(1, grid.GridMain.RowCount);
+                const string select = "SELECT c.AssetCategoryCode, c.AssetCategoryDesc, f.AssetCategoryCode, c.DepPercent FROM AstAssetCategory c LEFT JOIN AstAssetCategory f ON f.AssetCategoryId = c.AssetCategoryFatherId ORDER BY c.AssetCategoryId";
+                Assert.Empty(boxes);
+                var grid = (CustomGrid)Ui.All(form).First(c => c.Name == "MainGrid");
+                Assert.Equal(1, grid.GridMain.RowCount);
 
-                    Ui.Click(form, "btnBaseNew");
-                    Ui.Type(form, "FLaypazir", "7");
-                    Ui.Click(form, "btnBaseSave");
-                    Assert.Single(boxes);
-                    Ui.Type(form, "FCoding1", "machines");
-                    Ui.Click(form, "btnBaseSave");
-                    Assert.Equal(new[] { "0|گروه های دارایی||", "7|machines||" }, Rows(data, select));
+                Ui.Click(form, "btnBaseNew");
+                Ui.Type(form, "FLaypazir", "7");
+                Ui.Click(form, "btnBaseSave");
+                Assert.Single(boxes);
+                Ui.Type(form, "FCoding1", "machines");
+                Ui.Click(form, "btnBaseSave");
+                Assert.Equal(new[] { "0|گروه های دارایی||", "7|machines||" }, Ui.Rows(data, select));
 
-                    // Under the new group, a child group with its first depreciation.
-                    Ui.Click(form, "btnBaseNew");
-                    Ui.Type(form, "FLaypazir", "71");
-                    Ui.Type(form, "FCoding1", "lathes");
-                    Ui.Type(form, "fDepPercent", "10");
-                    Ui.Type(form, "txtEnterDate", "1402/01/01");
-                    var method = (SearchBox)Ui.All(form).First(c => c.Name == "fEnterMethodId");
-                    method.Focus();
-                    method.Search("خط مستقیم", true);
-                    Application.DoEvents();
-                    Ui.Click(form, "btnBaseSave");
-                    Assert.Equal("71|lathes|7|10", Rows(data, select)[2].Replace(".00", ""));
-                    Assert.Equal(new[] { "1402/01/01|6901|10" }, Rows(data, "SELECT EffectDate, DepId, CAST(DepPercent AS int) FROM AstAssetCategoryDep"));
-                    Assert.Single(boxes);
-                    main.PrepareForClose();
-                }
-            }
-            finally { answer.Stop(); }
+                // Under the new group, a child group with its first depreciation.
+                Ui.Click(form, "btnBaseNew");
+                Ui.Type(form, "FLaypazir", "71");
+                Ui.Type(form, "FCoding1", "lathes");
+                Ui.Type(form, "fDepPercent", "10");
+                Ui.Type(form, "txtEnterDate", "1402/01/01");
+                var method = (SearchBox)Ui.All(form).First(c => c.Name == "fEnterMethodId");
+                method.Focus();
+                method.Search("خط مستقیم", true);
+                Application.DoEvents();
+                Ui.Click(form, "btnBaseSave");
+                Assert.Equal("71|lathes|7|10", Ui.Rows(data, select)[2].Replace(".00", ""));
+                Assert.Equal(new[] { "1402/01/01|6901|10" }, Ui.Rows(data, "SELECT EffectDate, DepId, CAST(DepPercent AS int) FROM AstAssetCategoryDep"));
+                Assert.Single(boxes);
+            }, "DELETE FROM AstAssetCategoryDep; DELETE FROM AstAssetCategory WHERE AssetCategoryId <> 0");
         }
 
         [Fact]
         public void RepairMakesTheNewAssetWithItsPropertiesAndRefusesAnEmptyDate()
         {
-            var boxes = new List<string>();
-            Timer answer = Ui.Boxes(boxes);
-            try
+            Ui.Run(112, "AstF.frmZenleNiaRepair", (data, form, boxes) =>
             {
-                using (var main = Ui.Main(out TData data, boxes))
-                {
-                    Rows(data, Assets + "; DELETE FROM AstAssetRepair; DELETE FROM AstAssetInfo; INSERT INTO AstAssetCategory (AssetCategoryCode, AssetCategoryDesc, CategoryTypeId) VALUES (N'9', N'machines', 141001);"
-                        + " UPDATE AstAsset SET DepId = 7, AssetsCategoryID = (SELECT AssetCategoryId FROM AstAssetCategory WHERE AssetCategoryCode = N'9');"
-                        + " INSERT INTO AstAssetInfo (AssetId, PropertyDesc, InfoValue, CommonTypeId, CommonId) SELECT AssetID, N'colour', N'red', 0, 0 FROM AstAsset WHERE AssetCode = N'1'");
-                    const string select = "SELECT AssetCode, RepairDate, CAST(Price AS int), (SELECT AssetCode FROM AstAsset n WHERE n.AssetID = NewAssetId) FROM AstAssetRepair JOIN AstAsset ON AstAsset.AssetID = AstAssetRepair.AssetId";
-                    Form form = Ui.Open(main, "", 112, "");
-                    Assert.Empty(boxes);
+                const string select = "SELECT AssetCode, RepairDate, CAST(Price AS int), (SELECT AssetCode FROM AstAsset n WHERE n.AssetID = NewAssetId) FROM AstAssetRepair JOIN AstAsset ON AstAsset.AssetID = AstAssetRepair.AssetId";
+                Assert.Empty(boxes);
 
-                    // The form's controls go by the names that its designer gives them: the asset, new asset code, price and repair date.
-                    Ui.Click(form, "btnBaseNew");
-                    var asset = (SearchBox)Ui.All(form).First(c => c.Name == "tEq7zLif4ZAtEtEBSC");
-                    asset.Focus();
-                    asset.Search("1", true);
-                    Application.DoEvents();
-                    Assert.Equal("3", Ui.All(form).First(c => c.Name == "PsxBLd4RUDIJODU0Bm").Text);
-                    Ui.Type(form, "LEKC3zxwc7UlTJklz8", "500");
-                    Ui.Click(form, "btnBaseSave");
-                    Assert.Single(boxes);
-                    Assert.Empty(Rows(data, select));
+                // The form's controls go by the names that its designer gives them: the asset, new asset code, price and repair date.
+                Ui.Click(form, "btnBaseNew");
+                var asset = (SearchBox)Ui.All(form).First(c => c.Name == "tEq7zLif4ZAtEtEBSC");
+                asset.Focus();
+                asset.Search("1", true);
+                Application.DoEvents();
+                Assert.Equal("3", Ui.All(form).First(c => c.Name == "PsxBLd4RUDIJODU0Bm").Text);
+                Ui.Type(form, "LEKC3zxwc7UlTJklz8", "500");
+                Ui.Click(form, "btnBaseSave");
+                Assert.Single(boxes);
+                Assert.Empty(Ui.Rows(data, select));
 
-                    Ui.Type(form, "PLOts4KP9hdeGp7vrH", "1402/03/01");
-                    Ui.Click(form, "btnBaseSave");
-                    Assert.Equal(new[] { "1|1402/03/01|500|3" }, Rows(data, select));
-                    Assert.Equal(new[] { "colour|red" }, Rows(data, "SELECT PropertyDesc, InfoValue FROM AstAssetInfo JOIN AstAsset ON AstAsset.AssetID = AstAssetInfo.AssetId WHERE AssetCode = N'3'"));
+                Ui.Type(form, "PLOts4KP9hdeGp7vrH", "1402/03/01");
+                Ui.Click(form, "btnBaseSave");
+                Assert.Equal(new[] { "1|1402/03/01|500|3" }, Ui.Rows(data, select));
+                Assert.Equal(new[] { "colour|red" }, Ui.Rows(data, "SELECT PropertyDesc, InfoValue FROM AstAssetInfo JOIN AstAsset ON AstAsset.AssetID = AstAssetInfo.AssetId WHERE AssetCode = N'3'"));
 
-                    Ui.Click(form, "btnBaseDelete");
-                    Assert.Empty(Rows(data, select));
-                    Assert.Equal(2, boxes.Count);
-                    main.PrepareForClose();
-                    Rows(data, "DELETE FROM AstAssetInfo; DELETE FROM AstAssetCategory WHERE AssetCategoryCode = N'9'");
-                }
-            }
-            finally { answer.Stop(); }
+                Ui.Click(form, "btnBaseDelete");
+                Assert.Empty(Ui.Rows(data, select));
+                Assert.Equal(2, boxes.Count);
+                Ui.Rows(data, "DELETE FROM AstAssetInfo; DELETE FROM AstAssetCategory WHERE AssetCategoryCode = N'9'");
+            }, Assets + "; DELETE FROM AstAssetRepair; DELETE FROM AstAssetInfo; INSERT INTO AstAssetCategory (AssetCategoryCode, AssetCategoryDesc, CategoryTypeId) VALUES (N'9', N'machines', 141001);"
+                + " UPDATE AstAsset SET DepId = 7, AssetsCategoryID = (SELECT AssetCategoryId FROM AstAssetCategory WHERE AssetCategoryCode = N'9');"
+                + " INSERT INTO AstAssetInfo (AssetId, PropertyDesc, InfoValue, CommonTypeId, CommonId) SELECT AssetID, N'colour', N'red', 0, 0 FROM AstAsset WHERE AssetCode = N'1'");
         }
     
 
         [Fact]
         public void ReceiptFromOthersMakesOneAssetForEachOfItsQuantityAndRefusesAnEmptyDescription()
         {
-            var boxes = new List<string>();
-            Timer answer = Ui.Boxes(boxes);
-            try
+            Ui.Run(113, "AstF.frmReciveFromOther", (data, form, boxes) =>
             {
-                using (var main = Ui.Main(out TData data, boxes))
-                {
-                    Rows(data, Assets);
-                    const string select = "SELECT VoucherTypeID, VoucherDate, AssetCode, AssetDesc, CAST(OfficePrice AS int), ReceiveDate FROM AstAssetVoucher JOIN AstAsset ON AstAsset.AssetID = AstAssetVoucher.AssetID ORDER BY AssetCode";
-                    Form form = Ui.Open(main, "", 113, "");
-                    Assert.Empty(boxes);
+                const string select = "SELECT VoucherTypeID, VoucherDate, AssetCode, AssetDesc, CAST(OfficePrice AS int), ReceiveDate FROM AstAssetVoucher JOIN AstAsset ON AstAsset.AssetID = AstAssetVoucher.AssetID ORDER BY AssetCode";
+                Assert.Empty(boxes);
 
-                    Ui.Click(form, "btnBaseNew");
-                    Ui.Type(form, "txtAssetCode", "5");
-                    Ui.Type(form, "txtVoucherDate", "1402/08/01");
-                    Ui.Type(form, "txtReceiveDate", "1402/07/20");
-                    Ui.Type(form, "txtQuantity", "2");
-                    Ui.Type(form, "BuyPrice", "1000");
-                    Ui.Click(form, "btnBaseSave");
-                    Assert.Single(boxes);
-                    Assert.Empty(Rows(data, select));
+                Ui.Click(form, "btnBaseNew");
+                Ui.Type(form, "txtAssetCode", "5");
+                Ui.Type(form, "txtVoucherDate", "1402/08/01");
+                Ui.Type(form, "txtReceiveDate", "1402/07/20");
+                Ui.Type(form, "txtQuantity", "2");
+                Ui.Type(form, "BuyPrice", "1000");
+                Ui.Click(form, "btnBaseSave");
+                Assert.Single(boxes);
+                Assert.Empty(Ui.Rows(data, select));
 
-                    // Two assets, the second under the next free code, each at half the price.
-                    Ui.Type(form, "txtAssetDesc", "chairs");
-                    Ui.Click(form, "btnBaseSave");
-                    Assert.Equal(new[] { "16005|1402/08/01|5|chairs|500|1402/07/20", "16005|1402/08/01|6|chairs|500|1402/07/20" }, Rows(data, select));
+                // Two assets, the second under the next free code, each at half the price.
+                Ui.Type(form, "txtAssetDesc", "chairs");
+                Ui.Click(form, "btnBaseSave");
+                Assert.Equal(new[] { "16005|1402/08/01|5|chairs|500|1402/07/20", "16005|1402/08/01|6|chairs|500|1402/07/20" }, Ui.Rows(data, select));
 
-                    Ui.Type(form, "txtAssetDesc", "desks");
-                    Ui.Click(form, "btnBaseSave");
-                    Assert.Contains("16005|1402/08/01|5|desks|500|1402/07/20", Rows(data, select));
+                Ui.Type(form, "txtAssetDesc", "desks");
+                Ui.Click(form, "btnBaseSave");
+                Assert.Contains("16005|1402/08/01|5|desks|500|1402/07/20", Ui.Rows(data, select));
 
-                    Ui.Click(form, "btnBaseDelete");
-                    Assert.Single(Rows(data, select));
-                    Assert.Equal(new[] { "1", "2", "6" }, Rows(data, "SELECT AssetCode FROM AstAsset ORDER BY AssetCode"));
-                    Assert.Equal(2, boxes.Count);
-                    main.PrepareForClose();
-                }
-            }
-            finally { answer.Stop(); }
+                Ui.Click(form, "btnBaseDelete");
+                Assert.Single(Ui.Rows(data, select));
+                Assert.Equal(new[] { "1", "2", "6" }, Ui.Rows(data, "SELECT AssetCode FROM AstAsset ORDER BY AssetCode"));
+                Assert.Equal(2, boxes.Count);
+            }, Assets);
         }
     
 
         [Fact]
         public void DepreciationComputesTheMonthsSharesShowsAndDeletesThemAndAsksForTheMonths()
         {
-            var boxes = new List<string>();
-            Timer answer = Ui.Boxes(boxes);
-            try
+            Ui.Run(114, "AstF.frmComputeDepreciation", (data, form, boxes) =>
             {
-                using (var main = Ui.Main(out TData data, boxes))
-                {
-                    // A group at 12 % a year, straight; the asset bought for 1,200,000 counts from the first month.
-                    Rows(data, Assets + "; DELETE FROM AstDepreciation; DELETE FROM StfComputeYears; DELETE FROM AstAssetCategoryDep;"
-                        + " INSERT INTO StfComputeYears (ComputeYear, MonthNumber, DescMonth, StartDate, EndDate) VALUES (N'1405', N'1', N'farvardin', N'1405/01/01', N'1405/01/31'),"
-                        + " (N'1405', N'2', N'ordibehesht', N'1405/02/01', N'1405/02/31');"
-                        + " INSERT INTO AstAssetCategory (AssetCategoryCode, AssetCategoryDesc, DepPercent) VALUES (N'9', N'machines', 12);"
-                        + " INSERT INTO AstAssetCategoryDep (AssetCategoryId, EffectDate, DepId, DepPercent) SELECT AssetCategoryId, N'1405/01/01', 6901, 12 FROM AstAssetCategory WHERE AssetCategoryCode = N'9';"
-                        + " UPDATE AstAsset SET OfficePrice = 1200000, DepComputeDate = N'1405/01/01', AssetsCategoryID = (SELECT AssetCategoryId FROM AstAssetCategory WHERE AssetCategoryCode = N'9') WHERE AssetCode = N'1'");
-                    string[] months = Rows(data, "SELECT ComputeYearID FROM StfComputeYears ORDER BY ComputeYearID");
-                    data.MiddleLayer.GetSessionInfo(data.SessionId).ComputeYearId = int.Parse(months[0]);
-                    const string select = "SELECT AssetCode, CAST(Amount AS int), CAST(FinalDepreciation AS int) FROM AstDepreciation JOIN AstAsset ON AstAsset.AssetID = AstDepreciation.AssetId ORDER BY DepreciationId";
-                    Form form = Ui.Open(main, "", 114, "");
-                    // The form's controls have hidden names: they are found by their fields.
-                    System.Func<string, Control> field = name => (Control)form.GetType().GetField(name, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(form);
-                    var grid = (CustomGrid)field("grdData");
-                    Assert.Equal(2, grid.GridMain.RowCount);
-                    var to = (SearchBox)field("toMonthSearchBox");
-                    System.Action<string> click = name => { ((Button)field(name)).PerformClick(); Application.DoEvents(); };
-                    to.KeyValue = null;
-                    click("btnConfirm");
-                    Assert.Single(boxes);
-                    Assert.Empty(Rows(data, select));
+                string[] months = Ui.Rows(data, "SELECT ComputeYearID FROM StfComputeYears ORDER BY ComputeYearID");
+                const string select = "SELECT AssetCode, CAST(Amount AS int), CAST(FinalDepreciation AS int) FROM AstDepreciation JOIN AstAsset ON AstAsset.AssetID = AstDepreciation.AssetId ORDER BY DepreciationId";
+                // The form's controls have hidden names: they are found by their fields.
+                var grid = Ui.Field<CustomGrid>(form, "grdData");
+                Assert.Equal(2, grid.GridMain.RowCount);
+                var to = Ui.Field<SearchBox>(form, "toMonthSearchBox");
+                System.Action<string> click = name => { Ui.Field<Button>(form, name).PerformClick(); Application.DoEvents(); };
+                to.KeyValue = null;
+                click("btnConfirm");
+                Assert.Single(boxes);
+                Assert.Empty(Ui.Rows(data, select));
 
-                    to.KeyValue = int.Parse(months[1]);
-                    click("btnConfirm");
-                    Assert.Equal(new[] { "1|12000|24000", "1|12000|24000" }, Rows(data, select));
-                    Assert.Equal("24000", grid.GridMain.GetRow(0).Cells["ComputedDepreciation"].Value.ToString().Replace(".00", ""));
+                to.KeyValue = int.Parse(months[1]);
+                click("btnConfirm");
+                Assert.Equal(new[] { "1|12000|24000", "1|12000|24000" }, Ui.Rows(data, select));
+                Assert.Equal("24000", grid.GridMain.GetRow(0).Cells["ComputedDepreciation"].Value.ToString().Replace(".00", ""));
 
-                    click("uiButton2");
-                    Form shown = Application.OpenForms.Cast<Form>().Last(f => f.GetType().Name == "frmCalcuteDepShow");
-                    Assert.Equal(2, Ui.All(shown).OfType<CustomGrid>().Single().GridMain.RowCount);
-                    shown.Close();
+                click("uiButton2");
+                Form shown = Application.OpenForms.Cast<Form>().Last(f => f.GetType().Name == "frmCalcuteDepShow");
+                Assert.Equal(2, Ui.All(shown).OfType<CustomGrid>().Single().GridMain.RowCount);
+                shown.Close();
 
-                    click("cmdDelete");
-                    Assert.Empty(Rows(data, select));
-                    Assert.Equal(new[] { "0" }, Rows(data, "SELECT CAST(FinalDepreciation AS int) FROM AstAsset WHERE AssetCode = N'1'"));
-                    // The months' refusal, the question and the success of the computation and of the delete.
-                    Assert.Equal(5, boxes.Count);
-                    main.PrepareForClose();
-                    Rows(data, "DELETE FROM AstAssetCategoryDep; DELETE FROM AstAssetCategory WHERE AssetCategoryCode = N'9'; DELETE FROM StfComputeYears");
-                }
-            }
-            finally { answer.Stop(); }
+                click("cmdDelete");
+                Assert.Empty(Ui.Rows(data, select));
+                Assert.Equal(new[] { "0" }, Ui.Rows(data, "SELECT CAST(FinalDepreciation AS int) FROM AstAsset WHERE AssetCode = N'1'"));
+                // The months' refusal, the question and the success of the computation and of the delete.
+                Assert.Equal(5, boxes.Count);
+                Ui.Rows(data, "DELETE FROM AstAssetCategoryDep; DELETE FROM AstAssetCategory WHERE AssetCategoryCode = N'9'; DELETE FROM StfComputeYears");
+            },
+            // A group at 12 % a year, straight; the asset bought for 1,200,000 counts from the first month.
+            Assets + "; DELETE FROM AstDepreciation; DELETE FROM StfComputeYears; DELETE FROM AstAssetCategoryDep;"
+                + " INSERT INTO StfComputeYears (ComputeYear, MonthNumber, DescMonth, StartDate, EndDate) VALUES (N'1405', N'1', N'farvardin', N'1405/01/01', N'1405/01/31'),"
+                + " (N'1405', N'2', N'ordibehesht', N'1405/02/01', N'1405/02/31');"
+                + " INSERT INTO AstAssetCategory (AssetCategoryCode, AssetCategoryDesc, DepPercent) VALUES (N'9', N'machines', 12);"
+                + " INSERT INTO AstAssetCategoryDep (AssetCategoryId, EffectDate, DepId, DepPercent) SELECT AssetCategoryId, N'1405/01/01', 6901, 12 FROM AstAssetCategory WHERE AssetCategoryCode = N'9';"
+                + " UPDATE AstAsset SET OfficePrice = 1200000, DepComputeDate = N'1405/01/01', AssetsCategoryID = (SELECT AssetCategoryId FROM AstAssetCategory WHERE AssetCategoryCode = N'9') WHERE AssetCode = N'1'", (System.Func<TData, object>)(data =>
+            {
+                // The session's computing year, as the login sets it, the first month, before the form opens with the session.
+                data.MiddleLayer.GetSessionInfo(data.SessionId).ComputeYearId = int.Parse(Ui.Rows(data, "SELECT min(ComputeYearID) FROM StfComputeYears")[0]);
+                return data;
+            }));
         }
     }
 }

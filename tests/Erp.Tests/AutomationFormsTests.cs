@@ -26,577 +26,423 @@ namespace Erp.Tests
         [Fact]
         public void SessionRoomsShowSaveEditAndDelete()
         {
-            var boxes = new List<string>();
-            Timer answer = Ui.Boxes(boxes);
-            try
+            Ui.Run(201, "AutoF.frmSessionRoom", (data, form, boxes) =>
             {
-                using (var main = Ui.Main(out TData data, boxes))
-                {
-                    Rows(data, "DELETE FROM AutoSessionRoom; INSERT INTO AutoSessionRoom (RoomName, RoomDesc) VALUES (N'R1', N'first')");
-                    Form form = Ui.Open(main, "AutoF.frmSessionRoom", 201, "AutoF.dll");
-                    Assert.Equal("frmSessionRoom", form.GetType().Name);
-                    Assert.Empty(boxes);
-                    Assert.Equal(1, ((CustomGrid)Ui.All(form).First(c => c.Name == "MainGrid")).GridMain.RowCount);
+                Assert.Equal("frmSessionRoom", form.GetType().Name);
+                Assert.Empty(boxes);
+                Assert.Equal(1, ((CustomGrid)Ui.All(form).First(c => c.Name == "MainGrid")).GridMain.RowCount);
 
-                    Ui.Click(form, "btnBaseNew");
-                    Ui.Type(form, "txtRoomName", "R2");
-                    Ui.Click(form, "btnBaseSave");
-                    Assert.Equal(new[] { "R1", "R2" }, Rows(data, "SELECT RoomName FROM AutoSessionRoom ORDER BY RoomId"));
-                    Ui.Type(form, "txtRoomDesc", "second");
-                    Ui.Click(form, "btnBaseSave");
-                    Assert.Equal(new[] { "R1|first", "R2|second" }, Rows(data, "SELECT RoomName, RoomDesc FROM AutoSessionRoom ORDER BY RoomId"));
-                    Ui.Click(form, "btnBaseDelete");
-                    Assert.Equal(new[] { "R1" }, Rows(data, "SELECT RoomName FROM AutoSessionRoom ORDER BY RoomId"));
-                    Assert.Equal(new[] { "آیا از حذف 1 سطر انتخاب شده اطمینان دارید ؟" }, boxes);
-                    main.PrepareForClose();
-                }
-            }
-            finally { answer.Stop(); }
+                Ui.Click(form, "btnBaseNew");
+                Ui.Type(form, "txtRoomName", "R2");
+                Ui.Click(form, "btnBaseSave");
+                Assert.Equal(new[] { "R1", "R2" }, Ui.Rows(data, "SELECT RoomName FROM AutoSessionRoom ORDER BY RoomId"));
+                Ui.Type(form, "txtRoomDesc", "second");
+                Ui.Click(form, "btnBaseSave");
+                Assert.Equal(new[] { "R1|first", "R2|second" }, Ui.Rows(data, "SELECT RoomName, RoomDesc FROM AutoSessionRoom ORDER BY RoomId"));
+                Ui.Click(form, "btnBaseDelete");
+                Assert.Equal(new[] { "R1" }, Ui.Rows(data, "SELECT RoomName FROM AutoSessionRoom ORDER BY RoomId"));
+                Assert.Equal(new[] { "آیا از حذف 1 سطر انتخاب شده اطمینان دارید ؟" }, boxes);
+            }, "DELETE FROM AutoSessionRoom; INSERT INTO AutoSessionRoom (RoomName, RoomDesc) VALUES (N'R1', N'first')");
         }
 
         [Fact]
         public void NewAppointmentSavesWithItsPersonsAndRefusesNoPerson()
         {
-            var boxes = new List<string>();
-            Timer answer = Ui.Boxes(boxes);
-            try
+            object[] Args(object[] persons) => new object[] { Ui.Session, null, "1403/01/10", "1403/01/10", "10:00", "11:00", persons, "", new object[] { 1 }, "",
+                "subject", "text", null, false, true, true, 1, "admin", "1403/01/09" };
+            Ui.Run(203, "AutoF.FrmNewApp", (data, form, boxes) =>
             {
-                using (var main = Ui.Main(out TData data, boxes))
-                {
-                    Rows(data, "DELETE FROM AutoAppointment; DELETE FROM AutoAppointmentPerson");
-                    object[] Args(object[] persons) => new object[] { data, null, "1403/01/10", "1403/01/10", "10:00", "11:00", persons, "", new object[] { 1 }, "",
-                        "subject", "text", null, false, true, true, 1, "admin", "1403/01/09" };
-                    Form form = (Form)main.Do_Show("AutoF.dll", "AutoF.FrmNewApp", "", 203, false, null, null, null, true, false, Args(null));
-                    Application.DoEvents();
-                    Assert.Empty(boxes);
-                    Ui.Click(form, "tbSave");
-                    Assert.Equal(new[] { "ابتدا نام را وارد کنید" }, boxes);
-                    Assert.Empty(Rows(data, "SELECT * FROM AutoAppointment"));
-                    form.Dispose();
-                    boxes.Clear();
+                Assert.Empty(boxes);
+                Ui.Click(form, "tbSave");
+                Assert.Equal(new[] { "ابتدا نام را وارد کنید" }, boxes);
+                Assert.Empty(Ui.Rows(data, "SELECT * FROM AutoAppointment"));
+                form.Dispose();
+                boxes.Clear();
 
-                    form = (Form)main.Do_Show("AutoF.dll", "AutoF.FrmNewApp", "", 203, false, null, null, null, true, false, Args(new object[] { 2 }));
-                    Application.DoEvents();
-                    Ui.Click(form, "tbSave");
-                    Assert.Empty(boxes);
-                    Assert.Equal(new[] { "1|1403/01/10 10:00|1403/01/10 11:00|subject|text" }, Rows(data, "SELECT PersonId, StartTime, EndTime, Subject, Text FROM AutoAppointment"));
-                    Assert.Equal(new[] { "2|False", "1|True" }, Rows(data, "SELECT PersonId, IsInform FROM AutoAppointmentPerson ORDER BY IsInform"));
-                    form.Dispose();
-                    Rows(data, "DELETE FROM AutoAppointment; DELETE FROM AutoAppointmentPerson");
-                    main.PrepareForClose();
-                }
-            }
-            finally { answer.Stop(); }
+                form = Ui.Open(data, 203, "AutoF.FrmNewApp", Args(new object[] { 2 }));
+                Ui.Click(form, "tbSave");
+                Assert.Empty(boxes);
+                Assert.Equal(new[] { "1|1403/01/10 10:00|1403/01/10 11:00|subject|text" }, Ui.Rows(data, "SELECT PersonId, StartTime, EndTime, Subject, Text FROM AutoAppointment"));
+                Assert.Equal(new[] { "2|False", "1|True" }, Ui.Rows(data, "SELECT PersonId, IsInform FROM AutoAppointmentPerson ORDER BY IsInform"));
+                form.Dispose();
+                Ui.Rows(data, "DELETE FROM AutoAppointment; DELETE FROM AutoAppointmentPerson");
+            }, "DELETE FROM AutoAppointment; DELETE FROM AutoAppointmentPerson", Args(null));
         }
 
         [Fact]
         public void AppointmentsCalendarShowsTheDaysAppointment()
         {
-            var boxes = new List<string>();
-            Timer answer = Ui.Boxes(boxes);
-            try
+            TData server = Db.Connect();
+            string today = new BaseOperationClass.System.SysValue(server.MiddleLayer).GetServerDate(server.SessionId);
+            Ui.Run(204, "AutoF.FrmAppointment", (data, form, boxes) =>
             {
-                using (var main = Ui.Main(out TData data, boxes))
-                {
-                    string today = new BaseOperationClass.System.SysValue(data.MiddleLayer).GetServerDate(data.SessionId);
-                    Rows(data, "DELETE FROM AutoAppointment; DELETE FROM AutoAppointmentPerson; INSERT INTO AutoAppointment (PersonId, StartTime, EndTime, Subject, Text) VALUES (1, N'" + today + " 10:00', N'" + today + " 11:00', N'visit', N'talk')");
-                    Form form = Ui.Open(main, "AutoF.FrmAppointment", 204, "AutoF.dll");
-                    Assert.Empty(boxes);
-                    var day = (DataTable)Ui.All(form).OfType<StringGridEX>().First(g => g.Name == "stringGridEXP").stringGrid.DataSource;
-                    Assert.Equal(new[] { "10:00", "10:30" }, day.Rows.Cast<DataRow>().Where(r => (int)r["IsInEvent"] == 1).Select(r => (string)r["Times"]).ToArray());
-                    Assert.EndsWith("(visit) : talk", (string)day.Rows.Cast<DataRow>().First(r => (int)r["IsInEvent"] == 1)["EventPersons"]);
-                    form.Dispose();
-                    Rows(data, "DELETE FROM AutoAppointment");
-                    main.PrepareForClose();
-                }
-            }
-            finally { answer.Stop(); }
+                Assert.Empty(boxes);
+                var day = (DataTable)Ui.All(form).OfType<StringGridEX>().First(g => g.Name == "stringGridEXP").stringGrid.DataSource;
+                Assert.Equal(new[] { "10:00", "10:30" }, day.Rows.Cast<DataRow>().Where(r => (int)r["IsInEvent"] == 1).Select(r => (string)r["Times"]).ToArray());
+                Assert.EndsWith("(visit) : talk", (string)day.Rows.Cast<DataRow>().First(r => (int)r["IsInEvent"] == 1)["EventPersons"]);
+                form.Dispose();
+                Ui.Rows(data, "DELETE FROM AutoAppointment");
+            }, "DELETE FROM AutoAppointment; DELETE FROM AutoAppointmentPerson; INSERT INTO AutoAppointment (PersonId, StartTime, EndTime, Subject, Text) VALUES (1, N'" + today + " 10:00', N'" + today + " 11:00', N'visit', N'talk')");
         }
 
         [Fact]
         public void FeedbackSavesAsTheUsersEditsAndDeletes()
         {
-            var boxes = new List<string>();
-            Timer answer = Ui.Boxes(boxes);
-            try
+            Ui.Run(205, "AutoF.frmFeedBack", (data, form, boxes) =>
             {
-                using (var main = Ui.Main(out TData data, boxes))
-                {
-                    Rows(data, "DELETE FROM AutoFeedback");
-                    Form form = Ui.Open(main, "AutoF.frmFeedBack", 205, "AutoF.dll");
-                    Assert.Empty(boxes);
-                    Ui.Click(form, "btnBaseNew");
-                    Ui.Type(form, "txtFeedbackDesc", "more light");
-                    Ui.Click(form, "btnBaseSave");
-                    Assert.Equal(new[] { "more light|1" }, Rows(data, "SELECT FeedbackDesc, CreateUserId FROM AutoFeedback"));
-                    Ui.Type(form, "txtFeedbackDesc", "less noise");
-                    Ui.Click(form, "btnBaseSave");
-                    Assert.Equal(new[] { "less noise" }, Rows(data, "SELECT FeedbackDesc FROM AutoFeedback"));
-                    Ui.Click(form, "btnBaseDelete");
-                    Assert.Empty(Rows(data, "SELECT * FROM AutoFeedback"));
-                    Assert.Single(boxes);
-                    form.Dispose();
-                    Rows(data, "DELETE FROM AutoSuccessor");
-                    main.PrepareForClose();
-                }
-            }
-            finally { answer.Stop(); }
+                Assert.Empty(boxes);
+                Ui.Click(form, "btnBaseNew");
+                Ui.Type(form, "txtFeedbackDesc", "more light");
+                Ui.Click(form, "btnBaseSave");
+                Assert.Equal(new[] { "more light|1" }, Ui.Rows(data, "SELECT FeedbackDesc, CreateUserId FROM AutoFeedback"));
+                Ui.Type(form, "txtFeedbackDesc", "less noise");
+                Ui.Click(form, "btnBaseSave");
+                Assert.Equal(new[] { "less noise" }, Ui.Rows(data, "SELECT FeedbackDesc FROM AutoFeedback"));
+                Ui.Click(form, "btnBaseDelete");
+                Assert.Empty(Ui.Rows(data, "SELECT * FROM AutoFeedback"));
+                Assert.Single(boxes);
+                form.Dispose();
+                Ui.Rows(data, "DELETE FROM AutoSuccessor");
+            }, "DELETE FROM AutoFeedback");
         }
 
         [Fact]
         public void DailyWorkReportShowsTheRowsOfTheDates()
         {
-            var boxes = new List<string>();
-            Timer answer = Ui.Boxes(boxes);
-            try
+            Ui.Run(206, "AutoF.frmDailyWorkReport", (data, form, boxes) =>
             {
-                using (var main = Ui.Main(out TData data, boxes))
-                {
-                    Rows(data, "DELETE FROM AutoDailyWork; DELETE FROM AutoDailyWorkDetail; INSERT INTO AutoDailyWork (PersonID, VoucherDate) VALUES (1, N'1403/05/01');"
-                        + " INSERT INTO AutoDailyWorkDetail (DailyWorkID, RowNum, DetailDesc) SELECT max(DailyWorkID), 1, N'met' FROM AutoDailyWork");
-                    Form form = Ui.Open(main, "AutoF.frmDailyWorkReport", 206, "AutoF.dll");
-                    Assert.Empty(boxes);
-                    var grid = (CustomGrid)Ui.All(form).First(c => c.Name == "dgShow");
-                    Assert.Equal(0, grid.GridMain.RowCount);
-                    Ui.Type(form, "txtDateFrom", "1403/04/01");
-                    Ui.Type(form, "txtDateTo", "1403/06/01");
-                    ((Button)Ui.All(form).First(c => c.Name == "btnRefresh")).PerformClick();
-                    Application.DoEvents();
-                    Assert.Equal(1, grid.GridMain.RowCount);
-                    Assert.Empty(boxes);
-                    form.Dispose();
-                    Rows(data, "DELETE FROM AutoDailyWork; DELETE FROM AutoDailyWorkDetail");
-                    main.PrepareForClose();
-                }
-            }
-            finally { answer.Stop(); }
+                Assert.Empty(boxes);
+                var grid = (CustomGrid)Ui.All(form).First(c => c.Name == "dgShow");
+                Assert.Equal(0, grid.GridMain.RowCount);
+                Ui.Type(form, "txtDateFrom", "1403/04/01");
+                Ui.Type(form, "txtDateTo", "1403/06/01");
+                ((Button)Ui.All(form).First(c => c.Name == "btnRefresh")).PerformClick();
+                Application.DoEvents();
+                Assert.Equal(1, grid.GridMain.RowCount);
+                Assert.Empty(boxes);
+                form.Dispose();
+                Ui.Rows(data, "DELETE FROM AutoDailyWork; DELETE FROM AutoDailyWorkDetail");
+            }, "DELETE FROM AutoDailyWork; DELETE FROM AutoDailyWorkDetail; INSERT INTO AutoDailyWork (PersonID, VoucherDate) VALUES (1, N'1403/05/01');"
+                + " INSERT INTO AutoDailyWorkDetail (DailyWorkID, RowNum, DetailDesc) SELECT max(DailyWorkID), 1, N'met' FROM AutoDailyWork");
         }
 
         [Fact]
         public void CustomerSupportSavesEditsAndDeletes()
         {
-            var boxes = new List<string>();
-            Timer answer = Ui.Boxes(boxes);
-            try
+            Ui.Run(208, "AutoF.frmSupportCustomer", (data, form, boxes) =>
             {
-                using (var main = Ui.Main(out TData data, boxes))
-                {
-                    Rows(data, "DELETE FROM AutoSupportCustomer");
-                    Form form = Ui.Open(main, "AutoF.frmSupportCustomer", 208, "AutoF.dll");
-                    Assert.Empty(boxes);
-                    Ui.Click(form, "btnBaseNew");
-                    Ui.Type(form, "meEffectDate", "1403/05/01");
-                    Ui.Click(form, "btnBaseSave");
-                    Assert.Equal(new[] { "1403/05/01" }, Rows(data, "SELECT EffectDate FROM AutoSupportCustomer"));
-                    Ui.Type(form, "meEffectDate", "1403/06/01");
-                    Ui.Click(form, "btnBaseSave");
-                    Assert.Equal(new[] { "1403/06/01" }, Rows(data, "SELECT EffectDate FROM AutoSupportCustomer"));
-                    Ui.Click(form, "btnBaseDelete");
-                    Assert.Empty(Rows(data, "SELECT * FROM AutoSupportCustomer"));
-                    Assert.Single(boxes);
-                    form.Dispose();
-                    main.PrepareForClose();
-                }
-            }
-            finally { answer.Stop(); }
+                Assert.Empty(boxes);
+                Ui.Click(form, "btnBaseNew");
+                Ui.Type(form, "meEffectDate", "1403/05/01");
+                Ui.Click(form, "btnBaseSave");
+                Assert.Equal(new[] { "1403/05/01" }, Ui.Rows(data, "SELECT EffectDate FROM AutoSupportCustomer"));
+                Ui.Type(form, "meEffectDate", "1403/06/01");
+                Ui.Click(form, "btnBaseSave");
+                Assert.Equal(new[] { "1403/06/01" }, Ui.Rows(data, "SELECT EffectDate FROM AutoSupportCustomer"));
+                Ui.Click(form, "btnBaseDelete");
+                Assert.Empty(Ui.Rows(data, "SELECT * FROM AutoSupportCustomer"));
+                Assert.Single(boxes);
+                form.Dispose();
+            }, "DELETE FROM AutoSupportCustomer");
         }
 
         [Fact]
         public void TemplateBackgroundSavesEditsAndDeletes()
         {
-            var boxes = new List<string>();
-            Timer answer = Ui.Boxes(boxes);
-            try
+            Ui.Run(209, "AutoF.FrmWordTempBackImage", (data, form, boxes) =>
             {
-                using (var main = Ui.Main(out TData data, boxes))
-                {
-                    Rows(data, "DELETE FROM AutoWordTempBackImage");
-                    Form form = Ui.Open(main, "AutoF.FrmWordTempBackImage", 209, "AutoF.dll");
-                    Assert.Empty(boxes);
-                    Ui.Click(form, "btnBaseNew");
-                    Ui.Type(form, "txtTitle", "logo");
-                    Ui.Click(form, "btnBaseSave");
-                    Assert.Equal(new[] { "logo|" }, Rows(data, "SELECT Caption, BackImage FROM AutoWordTempBackImage"));
-                    Ui.Type(form, "txtTitle", "seal");
-                    Ui.Click(form, "btnBaseSave");
-                    Assert.Equal(new[] { "seal" }, Rows(data, "SELECT Caption FROM AutoWordTempBackImage"));
-                    Ui.Click(form, "btnBaseDelete");
-                    Assert.Empty(Rows(data, "SELECT * FROM AutoWordTempBackImage"));
-                    Assert.Single(boxes);
-                    form.Dispose();
-                    main.PrepareForClose();
-                }
-            }
-            finally { answer.Stop(); }
+                Assert.Empty(boxes);
+                Ui.Click(form, "btnBaseNew");
+                Ui.Type(form, "txtTitle", "logo");
+                Ui.Click(form, "btnBaseSave");
+                Assert.Equal(new[] { "logo|" }, Ui.Rows(data, "SELECT Caption, BackImage FROM AutoWordTempBackImage"));
+                Ui.Type(form, "txtTitle", "seal");
+                Ui.Click(form, "btnBaseSave");
+                Assert.Equal(new[] { "seal" }, Ui.Rows(data, "SELECT Caption FROM AutoWordTempBackImage"));
+                Ui.Click(form, "btnBaseDelete");
+                Assert.Empty(Ui.Rows(data, "SELECT * FROM AutoWordTempBackImage"));
+                Assert.Single(boxes);
+                form.Dispose();
+            }, "DELETE FROM AutoWordTempBackImage");
         }
 
         [Fact]
         public void DispatchReportShowsTheCustomersRequests()
         {
-            var boxes = new List<string>();
-            Timer answer = Ui.Boxes(boxes);
-            try
+            Ui.Run(211, "AutoF.frmRepDispatch", (data, form, boxes) =>
             {
-                using (var main = Ui.Main(out TData data, boxes))
-                {
-                    Rows(data, "DELETE FROM AutoDispatchRequest; INSERT INTO AutoDispatchRequest (VoucherNumber, CompanyId, VoucherDesc) VALUES (1, 7, N'first');"
-                        + " INSERT INTO AutoDispatchRequest (VoucherNumber, CompanyId, VoucherDesc, FatherId) SELECT 2, 7, N'next', max(DispatchRequestId) FROM AutoDispatchRequest;"
-                        + " INSERT INTO AutoDispatchRequest (VoucherNumber, CompanyId, VoucherDesc) VALUES (3, 8, N'other')");
-                    var form = (Form)main.Do_Show("AutoF.dll", "AutoF.frmRepDispatch", "", 211, false, null, null, null, true, false, new object[] { data, 7, null });
-                    Application.DoEvents();
-                    Assert.Empty(boxes);
-                    var shown = (DataTable)((CustomGrid)Ui.All(form).First(c => c.Name == "gridMain1")).gridMain.DataSource;
-                    Assert.Equal(new[] { "first", "next" }, shown.Rows.Cast<DataRow>().Select(r => (string)r["VoucherDesc"]).ToArray());
-                    form.Dispose();
-                    Rows(data, "DELETE FROM AutoDispatchRequest");
-                    main.PrepareForClose();
-                }
-            }
-            finally { answer.Stop(); }
+                Assert.Empty(boxes);
+                var shown = (DataTable)((CustomGrid)Ui.All(form).First(c => c.Name == "gridMain1")).gridMain.DataSource;
+                Assert.Equal(new[] { "first", "next" }, shown.Rows.Cast<DataRow>().Select(r => (string)r["VoucherDesc"]).ToArray());
+                form.Dispose();
+                Ui.Rows(data, "DELETE FROM AutoDispatchRequest");
+            }, "DELETE FROM AutoDispatchRequest; INSERT INTO AutoDispatchRequest (VoucherNumber, CompanyId, VoucherDesc) VALUES (1, 7, N'first');"
+                + " INSERT INTO AutoDispatchRequest (VoucherNumber, CompanyId, VoucherDesc, FatherId) SELECT 2, 7, N'next', max(DispatchRequestId) FROM AutoDispatchRequest;"
+                + " INSERT INTO AutoDispatchRequest (VoucherNumber, CompanyId, VoucherDesc) VALUES (3, 8, N'other')", Ui.Session, 7, null);
         }
 
         [Fact]
         public void SignatureSavesAsTheUsersEditsAndDeletes()
         {
-            var boxes = new List<string>();
-            Timer answer = Ui.Boxes(boxes);
-            try
+            Ui.Run(212, "AutoF.FrmSign", (data, form, boxes) =>
             {
-                using (var main = Ui.Main(out TData data, boxes))
+                Assert.Empty(boxes);
+                var signType = (SearchBox)Ui.All(form).First(c => c.Name == "sbSignType");
+                Ui.Click(form, "btnBaseNew");
+                foreach (string type in new[] { "paper", "seal" })
                 {
-                    Rows(data, "DELETE FROM SysSign; DELETE FROM CommonInfo WHERE CommonTypeId = 56; INSERT INTO CommonInfo (CommonCode, CommonDesc, CommonTypeId) VALUES (N'1', N'paper', 56), (N'2', N'seal', 56)");
-                    Form form = Ui.Open(main, "AutoF.FrmSign", 212, "AutoF.dll");
-                    Assert.Empty(boxes);
-                    var signType = (SearchBox)Ui.All(form).First(c => c.Name == "sbSignType");
-                    Ui.Click(form, "btnBaseNew");
-                    foreach (string type in new[] { "paper", "seal" })
-                    {
-                        form.Activate();
-                        signType.Focus();
-                        Application.DoEvents();
-                        Ui.All(signType).OfType<TextBox>().First().Text = type;
-                        signType.Search(type, true);
-                        Application.DoEvents();
-                        Ui.Click(form, "btnBaseSave");
-                        Assert.Equal(new[] { "1|" + type }, Rows(data, "SELECT s.UserId, c.CommonDesc FROM SysSign s JOIN CommonInfo c ON c.CommonId = s.SignTypeId"));
-                    }
-                    Ui.Click(form, "btnBaseDelete");
-                    Assert.Empty(Rows(data, "SELECT * FROM SysSign"));
-                    Assert.Single(boxes);
-                    form.Dispose();
-                    Rows(data, "DELETE FROM CommonInfo WHERE CommonTypeId = 56");
-                    main.PrepareForClose();
+                    form.Activate();
+                    signType.Focus();
+                    Application.DoEvents();
+                    Ui.All(signType).OfType<TextBox>().First().Text = type;
+                    signType.Search(type, true);
+                    Application.DoEvents();
+                    Ui.Click(form, "btnBaseSave");
+                    Assert.Equal(new[] { "1|" + type }, Ui.Rows(data, "SELECT s.UserId, c.CommonDesc FROM SysSign s JOIN CommonInfo c ON c.CommonId = s.SignTypeId"));
                 }
-            }
-            finally { answer.Stop(); }
+                Ui.Click(form, "btnBaseDelete");
+                Assert.Empty(Ui.Rows(data, "SELECT * FROM SysSign"));
+                Assert.Single(boxes);
+                form.Dispose();
+                Ui.Rows(data, "DELETE FROM CommonInfo WHERE CommonTypeId = 56");
+            }, "DELETE FROM SysSign; DELETE FROM CommonInfo WHERE CommonTypeId = 56; INSERT INTO CommonInfo (CommonCode, CommonDesc, CommonTypeId) VALUES (N'1', N'paper', 56), (N'2', N'seal', 56)");
         }
 
         [Fact]
         public void SuccessorSavesItsDaysEditsAndDeletes()
         {
-            var boxes = new List<string>();
-            Timer answer = Ui.Boxes(boxes);
-            try
+            Ui.Run(213, "AutoF.frmSuccessor", (data, form, boxes) =>
             {
-                using (var main = Ui.Main(out TData data, boxes))
+                Assert.Empty(boxes);
+                Control days = Ui.All(form).First(c => c.Name == "UiGbP1");
+                Assert.False(days.Enabled);
+                Ui.Click(form, "btnBaseNew");
+                Ui.Type(form, "txtDescr", "leave");
+                Ui.Click(form, "btnBaseSave");
+                Assert.Equal(new[] { "1|trip|||0|", "1|leave|07:30|17:00|0|" }, Ui.Rows(data, "SELECT UserId, Descr, StartTime, FinishTime, FrequencyType, Days FROM AutoSuccessor ORDER BY SuccessorId"));
+                foreach (string name in new[] { "rbBeEnd", "cbShanbe", "cbJome" })
                 {
-                    Rows(data, "DELETE FROM AutoSuccessor; INSERT INTO AutoSuccessor (UserId, Descr, Frequency, FrequencyType) VALUES (1, N'trip', 1, 0)");
-                    Form form = Ui.Open(main, "AutoF.frmSuccessor", 213, "AutoF.dll");
-                    Assert.Empty(boxes);
-                    Control days = Ui.All(form).First(c => c.Name == "UiGbP1");
-                    Assert.False(days.Enabled);
-                    Ui.Click(form, "btnBaseNew");
-                    Ui.Type(form, "txtDescr", "leave");
-                    Ui.Click(form, "btnBaseSave");
-                    Assert.Equal(new[] { "1|trip|||0|", "1|leave|07:30|17:00|0|" }, Rows(data, "SELECT UserId, Descr, StartTime, FinishTime, FrequencyType, Days FROM AutoSuccessor ORDER BY SuccessorId"));
-                    foreach (string name in new[] { "rbBeEnd", "cbShanbe", "cbJome" })
-                    {
-                        Control box = Ui.All(form).First(c => c.Name == name);
-                        form.Activate();
-                        box.Focus();
-                        Application.DoEvents();
-                        box.GetType().GetProperty("Checked").SetValue(box, true);
-                    }
-                    Assert.True(days.Enabled);
-                    Ui.Click(form, "btnBaseSave");
-                    Assert.Equal(new[] { "0|", "1|06" }, Rows(data, "SELECT FrequencyType, Days FROM AutoSuccessor ORDER BY SuccessorId"));
-                    Ui.Click(form, "btnBaseDelete");
-                    Assert.Equal(new[] { "trip" }, Rows(data, "SELECT Descr FROM AutoSuccessor"));
-                    Assert.Single(boxes);
-                    form.Dispose();
-                    Rows(data, "DELETE FROM AutoSuccessor");
-                    main.PrepareForClose();
+                    Control box = Ui.All(form).First(c => c.Name == name);
+                    form.Activate();
+                    box.Focus();
+                    Application.DoEvents();
+                    box.GetType().GetProperty("Checked").SetValue(box, true);
                 }
-            }
-            finally { answer.Stop(); }
+                Assert.True(days.Enabled);
+                Ui.Click(form, "btnBaseSave");
+                Assert.Equal(new[] { "0|", "1|06" }, Ui.Rows(data, "SELECT FrequencyType, Days FROM AutoSuccessor ORDER BY SuccessorId"));
+                Ui.Click(form, "btnBaseDelete");
+                Assert.Equal(new[] { "trip" }, Ui.Rows(data, "SELECT Descr FROM AutoSuccessor"));
+                Assert.Single(boxes);
+                form.Dispose();
+                Ui.Rows(data, "DELETE FROM AutoSuccessor");
+            }, "DELETE FROM AutoSuccessor; INSERT INTO AutoSuccessor (UserId, Descr, Frequency, FrequencyType) VALUES (1, N'trip', 1, 0)");
         }
 
         [Fact]
         public void DailyWorkSavesTheUsersDayWithItsRowAndRefusesASecond()
         {
-            var boxes = new List<string>();
-            Timer answer = Ui.Boxes(boxes);
-            try
+            Ui.Run(210, "AutoF.FrmDailyWork", (data, form, boxes) =>
             {
-                using (var main = Ui.Main(out TData data, boxes))
+                Assert.Empty(boxes);
+                object person = data.MiddleLayer.GetSessionInfo(data.SessionId).PersonId;
+                System.Action<string> click = name =>
                 {
-                    Rows(data, "DELETE FROM AutoDailyWork; DELETE FROM AutoDailyWorkDetail");
-                    Form form = Ui.Open(main, "AutoF.FrmDailyWork", 210, "AutoF.dll");
-                    Assert.Empty(boxes);
-                    object person = data.MiddleLayer.GetSessionInfo(data.SessionId).PersonId;
-                    System.Action<string> click = name =>
-                    {
-                        object command = typeof(BaseF2.frmMasterDetail).GetField(name, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(form);
-                        Ui.All(form).OfType<ToolStrip>().SelectMany(t => t.Items.Cast<ToolStripItem>()).First(i => i.Tag == command).PerformClick();
-                        Application.DoEvents();
-                    };
-                    for (int i = 0; i < 2; i++)
-                    {
-                        click("btnNew");
-                        var date = (Control)form.GetType().GetField("dpVoucherDate1", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(form);
-                        date.Focus();
-                        date.Text = "1403/05/01";
-                        var rows = (DataTable)Ui.All(form).OfType<StringGridEX>().First().stringGrid.DataSource;
-                        DataRow row = rows.NewRow();
-                        row["DetailDesc"] = "met";
-                        rows.Rows.Add(row);
-                        click("btnSave");
-                        Assert.Equal(new[] { person + "|1403/05/01|met" }, Rows(data, "SELECT h.PersonID, h.VoucherDate, d.DetailDesc FROM AutoDailyWork h JOIN AutoDailyWorkDetail d ON d.DailyWorkID = h.DailyWorkID"));
-                    }
-                    Assert.Equal(new[] { "این کاربر در این تاریخ قبلا سوابق کار روزانه خود را ثبت کرده است" }, boxes);
-                    form.Dispose();
-                    Rows(data, "DELETE FROM AutoDailyWork; DELETE FROM AutoDailyWorkDetail");
-                    main.PrepareForClose();
+                    object command = typeof(BaseF2.frmMasterDetail).GetField(name, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(form);
+                    Ui.All(form).OfType<ToolStrip>().SelectMany(t => t.Items.Cast<ToolStripItem>()).First(i => i.Tag == command).PerformClick();
+                    Application.DoEvents();
+                };
+                for (int i = 0; i < 2; i++)
+                {
+                    click("btnNew");
+                    var date = (Control)form.GetType().GetField("dpVoucherDate1", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(form);
+                    date.Focus();
+                    date.Text = "1403/05/01";
+                    var rows = (DataTable)Ui.All(form).OfType<StringGridEX>().First().stringGrid.DataSource;
+                    DataRow row = rows.NewRow();
+                    row["DetailDesc"] = "met";
+                    rows.Rows.Add(row);
+                    click("btnSave");
+                    Assert.Equal(new[] { person + "|1403/05/01|met" }, Ui.Rows(data, "SELECT h.PersonID, h.VoucherDate, d.DetailDesc FROM AutoDailyWork h JOIN AutoDailyWorkDetail d ON d.DailyWorkID = h.DailyWorkID"));
                 }
-            }
-            finally { answer.Stop(); }
+                Assert.Equal(new[] { "این کاربر در این تاریخ قبلا سوابق کار روزانه خود را ثبت کرده است" }, boxes);
+                form.Dispose();
+                Ui.Rows(data, "DELETE FROM AutoDailyWork; DELETE FROM AutoDailyWorkDetail");
+            }, "DELETE FROM AutoDailyWork; DELETE FROM AutoDailyWorkDetail");
         }
 
         [Fact]
         public void SystemsToTeachSaveEditAndDeleteAndTheirTeachingIsSaved()
         {
-            var boxes = new List<string>();
-            Timer answer = Ui.Boxes(boxes);
-            try
+            Ui.Run(214, "AutoF.frmSystemCat", (data, form, boxes) =>
             {
-                using (var main = Ui.Main(out TData data, boxes))
-                {
-                    Rows(data, "DELETE FROM AutoSystemCategory; DELETE FROM AutoCustomerTraining; INSERT INTO AutoSystemCategory (SystemCategoryDesc, RunPriority) VALUES (N'basics', 1)");
-                    string next = Rows(data, "SELECT max(SystemCategoryId) + 1 FROM AutoSystemCategory")[0];
-                    Form form = Ui.Open(main, "AutoF.frmSystemCat", 214, "AutoF.dll");
-                    Assert.Empty(boxes);
-                    Ui.Click(form, "btnBaseNew");
-                    Ui.Type(form, "txtSystemCategoryDesc", "accounting");
-                    Ui.Type(form, "txtHourEdu", "90");
-                    Ui.Click(form, "btnBaseSave");
-                    Assert.Equal(new[] { "basics|1|", "accounting|" + next + "|90" }, Rows(data, "SELECT SystemCategoryDesc, RunPriority, EducationTime FROM AutoSystemCategory ORDER BY SystemCategoryId"));
-                    Ui.Type(form, "txtSystemCategoryDesc", "stores");
-                    Ui.Click(form, "btnBaseSave");
-                    Assert.Equal(new[] { "basics", "stores" }, Rows(data, "SELECT SystemCategoryDesc FROM AutoSystemCategory ORDER BY SystemCategoryId"));
+                string next = Ui.Rows(data, "SELECT max(SystemCategoryId) + 1 FROM AutoSystemCategory")[0];
+                Assert.Empty(boxes);
+                Ui.Click(form, "btnBaseNew");
+                Ui.Type(form, "txtSystemCategoryDesc", "accounting");
+                Ui.Type(form, "txtHourEdu", "90");
+                Ui.Click(form, "btnBaseSave");
+                Assert.Equal(new[] { "basics|1|", "accounting|" + next + "|90" }, Ui.Rows(data, "SELECT SystemCategoryDesc, RunPriority, EducationTime FROM AutoSystemCategory ORDER BY SystemCategoryId"));
+                Ui.Type(form, "txtSystemCategoryDesc", "stores");
+                Ui.Click(form, "btnBaseSave");
+                Assert.Equal(new[] { "basics", "stores" }, Ui.Rows(data, "SELECT SystemCategoryDesc FROM AutoSystemCategory ORDER BY SystemCategoryId"));
 
-                    // Its button on the systems form is hidden: the teaching opens as that button opens it, for customer 10000001.
-                    var teaching = (Form)main.Do_Show("AutoF.dll", "AutoF.frmSysEducation", "", 215, false, null, null, null, true, false, new object[] { data, 10000001L, null });
-                    Application.DoEvents();
-                    var rows = (DataTable)Ui.All(teaching).OfType<StringGridEX>().First().stringGrid.DataSource;
-                    Assert.Equal(new[] { "basics", "stores" }, rows.Rows.Cast<DataRow>().Select(r => (string)r["SystemCategoryDesc"]).ToArray());
-                    rows.Rows[1]["TrainingDate"] = "1403/05/01";
-                    rows.Rows[1]["TrainingStartTime"] = "09:00";
-                    Ui.Click(teaching, "heBtnSave");
-                    Assert.Equal(new[] { "10000001|1403/05/01|09:00" }, Rows(data, "SELECT CustomerId, TrainingDate, TrainingStartTime FROM AutoCustomerTraining"));
-                    teaching.Dispose();
+                // Its button on the systems form is hidden: the teaching opens as that button opens it, for customer 10000001.
+                var teaching = Ui.Open(data, 215, "AutoF.frmSysEducation", data, 10000001L, null);
+                var rows = (DataTable)Ui.All(teaching).OfType<StringGridEX>().First().stringGrid.DataSource;
+                Assert.Equal(new[] { "basics", "stores" }, rows.Rows.Cast<DataRow>().Select(r => (string)r["SystemCategoryDesc"]).ToArray());
+                rows.Rows[1]["TrainingDate"] = "1403/05/01";
+                rows.Rows[1]["TrainingStartTime"] = "09:00";
+                Ui.Click(teaching, "heBtnSave");
+                Assert.Equal(new[] { "10000001|1403/05/01|09:00" }, Ui.Rows(data, "SELECT CustomerId, TrainingDate, TrainingStartTime FROM AutoCustomerTraining"));
+                teaching.Dispose();
 
-                    ((CustomGrid)Ui.All(form).First(c => c.Name == "MainGrid")).selectRow("SystemCategoryId", int.Parse(next));
-                    Application.DoEvents();
-                    Ui.Click(form, "btnBaseDelete");
-                    Assert.Equal(new[] { "basics" }, Rows(data, "SELECT SystemCategoryDesc FROM AutoSystemCategory"));
-                    Assert.Single(boxes);
-                    form.Dispose();
-                    Rows(data, "DELETE FROM AutoSystemCategory; DELETE FROM AutoCustomerTraining");
-                    main.PrepareForClose();
-                }
-            }
-            finally { answer.Stop(); }
+                ((CustomGrid)Ui.All(form).First(c => c.Name == "MainGrid")).selectRow("SystemCategoryId", int.Parse(next));
+                Application.DoEvents();
+                Ui.Click(form, "btnBaseDelete");
+                Assert.Equal(new[] { "basics" }, Ui.Rows(data, "SELECT SystemCategoryDesc FROM AutoSystemCategory"));
+                Assert.Single(boxes);
+                form.Dispose();
+                Ui.Rows(data, "DELETE FROM AutoSystemCategory; DELETE FROM AutoCustomerTraining");
+            }, "DELETE FROM AutoSystemCategory; DELETE FROM AutoCustomerTraining; INSERT INTO AutoSystemCategory (SystemCategoryDesc, RunPriority) VALUES (N'basics', 1)");
         }
 
         [Fact]
         public void SessionSavesWithItsParticipantTakesAProcessEditsAndDeletes()
         {
-            var boxes = new List<string>();
-            Timer answer = Ui.Boxes(boxes);
-            try
+            // The sessions listed are the user's person's: the user stands for a person here.
+            string person = Ui.Rows(Db.Connect(), "SELECT PersonId FROM PersonCompnay WHERE PersonCode = N'1002'")[0];
+            Ui.Run(216, "AutoF.frmSessions", (data, form, boxes) =>
             {
-                using (var main = Ui.Main(out TData data, boxes))
-                {
-                    // The sessions listed are the user's person's: the user stands for a person here.
-                    string person = Rows(data, "SELECT PersonId FROM PersonCompnay WHERE PersonCode = N'1002'")[0];
-                    Rows(data, "UPDATE SyUser SET PersonId = " + person + " WHERE SyUserId = 1; DELETE FROM AutoSession; DELETE FROM AutoSessionParticipant; DELETE FROM AutoProccessSession;"
-                        + " DELETE FROM AutoProccess; INSERT INTO AutoProccess (ProccessDesc, ProcessStatId) VALUES (N'fix printer', 1);"
-                        + " INSERT INTO AutoSession (Subject, Status, BossPersonId) VALUES (N'weekly', 0, " + person + "), (N'monthly', 0, " + person + ");"
-                        + " INSERT INTO AutoSessionParticipant (SessionId, PersonId, PrioritySign) SELECT SessionId, " + person + ", 1 FROM AutoSession");
-                    Assert.True(data.MiddleLayer.GetSession(data.SessionId).SetUserInfo(1, 0, 1));
-                    Form form = Ui.Open(main, "AutoF.frmSessions", 216, "AutoF.dll");
-                    Assert.Empty(boxes);
-                    var sessions = (CustomGrid)Ui.All(form).First(c => c.Name == "MainGrid");
-                    // The grid tells of a current row only when it moves: the user goes to the second session.
-                    sessions.selectRow("Subject", "monthly");
-                    Application.DoEvents();
-                    Ui.Click(form, "btnBaseNew");
-                    Ui.Type(form, "txtSubject", "budget");
-                    Ui.Type(form, "txtEffectDate", "1403/05/01");
-                    var participants = (DataTable)Ui.All(form).OfType<StringGridEX>().First(g => g.Name == "gridEX_Participant").stringGrid.DataSource;
-                    participants.Rows[0]["PersonId"] = int.Parse(person);
-                    Ui.Click(form, "btnBaseSave");
-                    Assert.Equal(new[] { "budget|1403/05/01|" + person }, Rows(data, "SELECT s.Subject, s.EffectDate, p.PersonId FROM AutoSession s JOIN AutoSessionParticipant p ON p.SessionId = s.SessionId WHERE s.Subject = N'budget'"));
-                    string session = Rows(data, "SELECT SessionId FROM AutoSession WHERE Subject = N'budget'")[0];
-                    Ui.Type(form, "txtSubject", "budget 2");
-                    Ui.Click(form, "btnBaseSave");
-                    Assert.Equal(new[] { "weekly", "monthly", "budget 2" }, Rows(data, "SELECT Subject FROM AutoSession ORDER BY SessionId"));
+                Assert.Empty(boxes);
+                var sessions = (CustomGrid)Ui.All(form).First(c => c.Name == "MainGrid");
+                // The grid tells of a current row only when it moves: the user goes to the second session.
+                sessions.selectRow("Subject", "monthly");
+                Application.DoEvents();
+                Ui.Click(form, "btnBaseNew");
+                Ui.Type(form, "txtSubject", "budget");
+                Ui.Type(form, "txtEffectDate", "1403/05/01");
+                var participants = (DataTable)Ui.All(form).OfType<StringGridEX>().First(g => g.Name == "gridEX_Participant").stringGrid.DataSource;
+                participants.Rows[0]["PersonId"] = int.Parse(person);
+                Ui.Click(form, "btnBaseSave");
+                Assert.Equal(new[] { "budget|1403/05/01|" + person }, Ui.Rows(data, "SELECT s.Subject, s.EffectDate, p.PersonId FROM AutoSession s JOIN AutoSessionParticipant p ON p.SessionId = s.SessionId WHERE s.Subject = N'budget'"));
+                string session = Ui.Rows(data, "SELECT SessionId FROM AutoSession WHERE Subject = N'budget'")[0];
+                Ui.Type(form, "txtSubject", "budget 2");
+                Ui.Click(form, "btnBaseSave");
+                Assert.Equal(new[] { "weekly", "monthly", "budget 2" }, Ui.Rows(data, "SELECT Subject FROM AutoSession ORDER BY SessionId"));
 
-                    // The session's processes: the one waiting is brought to the session.
-                    Ui.Click(form, "HallDefine");
-                    Form processes = Application.OpenForms.Cast<Form>().First(f => f.GetType().Name == "frmProccessSession");
-                    Application.DoEvents();
-                    var waiting = (CustomGrid)Ui.All(processes).First(c => c.Name == "GridRigth");
-                    Assert.Equal(1, waiting.GridMain.RowCount);
-                    waiting.GridMain.GetRows()[0].IsChecked = true;
-                    ((Button)Ui.All(processes).First(c => c.Name == "btnOneToLeft")).PerformClick();
-                    Application.DoEvents();
-                    Assert.Equal(new[] { session + "|fix printer|118001" }, Rows(data, "SELECT ps.SessionId, p.ProccessDesc, ps.ProccessSessionStatId FROM AutoProccessSession ps JOIN AutoProccess p ON p.ProccessId = ps.ProccessId"));
-                    processes.Dispose();
-                    // Opened again, it lists the process among the session's, and no more among the waiting.
-                    Ui.Click(form, "HallDefine");
-                    processes = Application.OpenForms.Cast<Form>().First(f => f.GetType().Name == "frmProccessSession");
-                    Application.DoEvents();
-                    Assert.Equal(1, ((CustomGrid)Ui.All(processes).First(c => c.Name == "GridLeft")).GridMain.RowCount);
-                    processes.Dispose();
+                // The session's processes: the one waiting is brought to the session.
+                Ui.Click(form, "HallDefine");
+                Form processes = Application.OpenForms.Cast<Form>().First(f => f.GetType().Name == "frmProccessSession");
+                Application.DoEvents();
+                var waiting = (CustomGrid)Ui.All(processes).First(c => c.Name == "GridRigth");
+                Assert.Equal(1, waiting.GridMain.RowCount);
+                waiting.GridMain.GetRows()[0].IsChecked = true;
+                ((Button)Ui.All(processes).First(c => c.Name == "btnOneToLeft")).PerformClick();
+                Application.DoEvents();
+                Assert.Equal(new[] { session + "|fix printer|118001" }, Ui.Rows(data, "SELECT ps.SessionId, p.ProccessDesc, ps.ProccessSessionStatId FROM AutoProccessSession ps JOIN AutoProccess p ON p.ProccessId = ps.ProccessId"));
+                processes.Dispose();
+                // Opened again, it lists the process among the session's, and no more among the waiting.
+                Ui.Click(form, "HallDefine");
+                processes = Application.OpenForms.Cast<Form>().First(f => f.GetType().Name == "frmProccessSession");
+                Application.DoEvents();
+                Assert.Equal(1, ((CustomGrid)Ui.All(processes).First(c => c.Name == "GridLeft")).GridMain.RowCount);
+                processes.Dispose();
 
-                    Ui.Click(form, "btnBaseDelete");
-                    Assert.Equal(new[] { "weekly", "monthly" }, Rows(data, "SELECT Subject FROM AutoSession ORDER BY SessionId"));
-                    Assert.Single(boxes);
-                    form.Dispose();
-                    Rows(data, "UPDATE SyUser SET PersonId = NULL WHERE SyUserId = 1; DELETE FROM AutoSession; DELETE FROM AutoSessionParticipant; DELETE FROM AutoProccessSession; DELETE FROM AutoProccess");
-                    main.PrepareForClose();
-                }
-            }
-            finally { answer.Stop(); }
+                Ui.Click(form, "btnBaseDelete");
+                Assert.Equal(new[] { "weekly", "monthly" }, Ui.Rows(data, "SELECT Subject FROM AutoSession ORDER BY SessionId"));
+                Assert.Single(boxes);
+                form.Dispose();
+                Ui.Rows(data, "UPDATE SyUser SET PersonId = NULL WHERE SyUserId = 1; DELETE FROM AutoSession; DELETE FROM AutoSessionParticipant; DELETE FROM AutoProccessSession; DELETE FROM AutoProccess");
+            }, "UPDATE SyUser SET PersonId = " + person + " WHERE SyUserId = 1; DELETE FROM AutoSession; DELETE FROM AutoSessionParticipant; DELETE FROM AutoProccessSession;"
+                + " DELETE FROM AutoProccess; INSERT INTO AutoProccess (ProccessDesc, ProcessStatId) VALUES (N'fix printer', 1);"
+                + " INSERT INTO AutoSession (Subject, Status, BossPersonId) VALUES (N'weekly', 0, " + person + "), (N'monthly', 0, " + person + ");"
+                + " INSERT INTO AutoSessionParticipant (SessionId, PersonId, PrioritySign) SELECT SessionId, " + person + ", 1 FROM AutoSession");
         }
 
         [Fact]
         public void DispatchRequestSavesAsTheUsersOfTodayEditsAndDeletes()
         {
-            var boxes = new List<string>();
-            Timer answer = Ui.Boxes(boxes);
-            try
+            Ui.Run(217, "AutoF.frmDispatchRequest", (data, form, boxes) =>
             {
-                using (var main = Ui.Main(out TData data, boxes))
-                {
-                    string today = new BaseOperationClass.System.SysValue(data.MiddleLayer).GetServerDate(data.SessionId);
-                    Rows(data, "DELETE FROM AutoDispatchRequest");
-                    Form form = Ui.Open(main, "AutoF.frmDispatchRequest", 217, "AutoF.dll");
-                    Assert.Empty(boxes);
-                    Ui.Click(form, "btnBaseNew");
-                    Ui.Type(form, "edtVoucherDesc", "install");
-                    Ui.Click(form, "btnBaseSave");
-                    Assert.Equal(new[] { "install|" + today + "|Admin|990001" }, Rows(data, "SELECT VoucherDesc, VoucherDate, PersonName, VoucherTypeId FROM AutoDispatchRequest"));
-                    Ui.Type(form, "edtVoucherDesc", "train");
-                    Ui.Click(form, "btnBaseSave");
-                    Assert.Equal(new[] { "train" }, Rows(data, "SELECT VoucherDesc FROM AutoDispatchRequest"));
-                    Ui.Click(form, "btnBaseDelete");
-                    Assert.Empty(Rows(data, "SELECT * FROM AutoDispatchRequest"));
-                    Assert.Single(boxes);
-                    form.Dispose();
-                    main.PrepareForClose();
-                }
-            }
-            finally { answer.Stop(); }
+                string today = new BaseOperationClass.System.SysValue(data.MiddleLayer).GetServerDate(data.SessionId);
+                Assert.Empty(boxes);
+                Ui.Click(form, "btnBaseNew");
+                Ui.Type(form, "edtVoucherDesc", "install");
+                Ui.Click(form, "btnBaseSave");
+                Assert.Equal(new[] { "install|" + today + "|Admin|990001" }, Ui.Rows(data, "SELECT VoucherDesc, VoucherDate, PersonName, VoucherTypeId FROM AutoDispatchRequest"));
+                Ui.Type(form, "edtVoucherDesc", "train");
+                Ui.Click(form, "btnBaseSave");
+                Assert.Equal(new[] { "train" }, Ui.Rows(data, "SELECT VoucherDesc FROM AutoDispatchRequest"));
+                Ui.Click(form, "btnBaseDelete");
+                Assert.Empty(Ui.Rows(data, "SELECT * FROM AutoDispatchRequest"));
+                Assert.Single(boxes);
+                form.Dispose();
+            }, "DELETE FROM AutoDispatchRequest");
         }
 
         [Fact]
         public void LetterTemplateRefusedWithoutItsFileSavedEditedWithItsBookmarksAndDeleted()
         {
-            var boxes = new List<string>();
-            Timer answer = Ui.Boxes(boxes);
-            try
+            Ui.Run(218, "AutoF.frmWordTemp", (data, form, boxes) =>
             {
-                using (var main = Ui.Main(out TData data, boxes))
-                {
-                    Rows(data, "DELETE FROM AutoWordTemp");
-                    Form form = Ui.Open(main, "AutoF.frmWordTemp", 218, "AutoF.dll");
-                    Assert.Empty(boxes);
-                    Ui.Click(form, "btnBaseNew");
-                    Ui.Type(form, "Caption", "contract");
-                    Ui.Click(form, "btnBaseSave");
-                    Assert.Equal(new[] { "لطفا فایلی مشخص کنید" }, boxes);
-                    Assert.Empty(Rows(data, "SELECT * FROM AutoWordTemp"));
-                    // The file that the file button's pick leaves on it.
-                    Ui.All(form).First(c => c.Name == "LastFileInfo").Tag = new byte[] { 80, 75, 3, 4 };
-                    Ui.Click(form, "btnBaseSave");
-                    Assert.Equal(new[] { "contract|True|4" }, Rows(data, "SELECT Caption, NewMethod, length(LastFileInfo) FROM AutoWordTemp"));
-                    Ui.Type(form, "Caption", "order");
-                    Ui.Click(form, "btnBaseSave");
-                    Assert.Equal(new[] { "order|4" }, Rows(data, "SELECT Caption, length(LastFileInfo) FROM AutoWordTemp"));
+                Assert.Empty(boxes);
+                Ui.Click(form, "btnBaseNew");
+                Ui.Type(form, "Caption", "contract");
+                Ui.Click(form, "btnBaseSave");
+                Assert.Equal(new[] { "لطفا فایلی مشخص کنید" }, boxes);
+                Assert.Empty(Ui.Rows(data, "SELECT * FROM AutoWordTemp"));
+                // The file that the file button's pick leaves on it.
+                Ui.All(form).First(c => c.Name == "LastFileInfo").Tag = new byte[] { 80, 75, 3, 4 };
+                Ui.Click(form, "btnBaseSave");
+                Assert.Equal(new[] { "contract|True|4" }, Ui.Rows(data, "SELECT Caption, NewMethod, length(LastFileInfo) FROM AutoWordTemp"));
+                Ui.Type(form, "Caption", "order");
+                Ui.Click(form, "btnBaseSave");
+                Assert.Equal(new[] { "order|4" }, Ui.Rows(data, "SELECT Caption, length(LastFileInfo) FROM AutoWordTemp"));
 
-                    // Its bookmarks: the letters' captioned text fields, then the fixed ones.
-                    Ui.Click(form, "uiCommand1");
-                    Form bookmarks = Application.OpenForms.Cast<Form>().First(f => f.GetType().Name == "frmBookMark");
-                    Application.DoEvents();
-                    var marks = ((DataView)((CustomGrid)Ui.All(bookmarks).First(c => c.Name == "cGrdMain")).DataSource).Table.Rows.Cast<DataRow>().Select(r => r["GridCaption"] + "|" + r["BookMarkPoint"]).ToList();
-                    Assert.Contains("موضوع|LetterSubject", marks);
-                    Assert.Equal("کد آراد دريافت|RefArCode", marks.Last());
-                    Assert.DoesNotContain(marks, m => m.EndsWith("|SenderID"));
-                    bookmarks.Dispose();
+                // Its bookmarks: the letters' captioned text fields, then the fixed ones.
+                Ui.Click(form, "uiCommand1");
+                Form bookmarks = Application.OpenForms.Cast<Form>().First(f => f.GetType().Name == "frmBookMark");
+                Application.DoEvents();
+                var marks = ((DataView)((CustomGrid)Ui.All(bookmarks).First(c => c.Name == "cGrdMain")).DataSource).Table.Rows.Cast<DataRow>().Select(r => r["GridCaption"] + "|" + r["BookMarkPoint"]).ToList();
+                Assert.Contains("موضوع|LetterSubject", marks);
+                Assert.Equal("کد آراد دريافت|RefArCode", marks.Last());
+                Assert.DoesNotContain(marks, m => m.EndsWith("|SenderID"));
+                bookmarks.Dispose();
 
-                    Ui.Click(form, "btnBaseDelete");
-                    Assert.Empty(Rows(data, "SELECT * FROM AutoWordTemp"));
-                    Assert.Equal(2, boxes.Count);
-                    form.Dispose();
-                    main.PrepareForClose();
-                }
-            }
-            finally { answer.Stop(); }
+                Ui.Click(form, "btnBaseDelete");
+                Assert.Empty(Ui.Rows(data, "SELECT * FROM AutoWordTemp"));
+                Assert.Equal(2, boxes.Count);
+                form.Dispose();
+            }, "DELETE FROM AutoWordTemp");
         }
 
         [Fact]
         public void RelatedLettersShowTheChainOfTheLetterChosen()
         {
-            var boxes = new List<string>();
-            Timer answer = Ui.Boxes(boxes);
-            try
+            Ui.Run(219, "AutoF.frmLetterRelatedTree", (data, form, boxes) =>
             {
-                using (var main = Ui.Main(out TData data, boxes))
-                {
-                    Rows(data, "DELETE FROM AutoLetters; DELETE FROM AutoLetterRelated; INSERT INTO AutoLetters (IndicatorDesc, LetterSubject) VALUES (N'100', N'ask'), (N'101', N'answer'), (N'102', N'other');"
-                        + " INSERT INTO AutoLetterRelated (LetterID, RelatedLetterId) SELECT b.LetterId, a.LetterId FROM AutoLetters a, AutoLetters b WHERE a.IndicatorDesc = N'100' AND b.IndicatorDesc = N'101'");
-                    Form form = Ui.Open(main, "AutoF.frmLetterRelatedTree", 219, "AutoF.dll");
-                    Assert.Empty(boxes);
-                    var letter = (SearchBox)Ui.All(form).First(c => c.Name == "searchBox");
-                    letter.Focus();
-                    letter.Search("101", true);
-                    Application.DoEvents();
-                    var chain = (DataTable)((CustomGrid)Ui.All(form).First(c => c.Name == "gridRelated")).GridMain.DataSource;
-                    string ask = Rows(data, "SELECT LetterId FROM AutoLetters WHERE IndicatorDesc = N'100'")[0];
-                    Assert.Equal(new[] { "100|ask|", "101|answer|" + ask }, chain.Rows.Cast<DataRow>().Select(r => r["IndicatorNo"] + "|" + r["LetterSubject"] + "|" + r["PARENT_LETTER_ID"]).ToArray());
-                    Assert.Empty(boxes);
-                    form.Dispose();
-                    Rows(data, "DELETE FROM AutoLetters; DELETE FROM AutoLetterRelated");
-                    main.PrepareForClose();
-                }
-            }
-            finally { answer.Stop(); }
+                Assert.Empty(boxes);
+                var letter = (SearchBox)Ui.All(form).First(c => c.Name == "searchBox");
+                letter.Focus();
+                letter.Search("101", true);
+                Application.DoEvents();
+                var chain = (DataTable)((CustomGrid)Ui.All(form).First(c => c.Name == "gridRelated")).GridMain.DataSource;
+                string ask = Ui.Rows(data, "SELECT LetterId FROM AutoLetters WHERE IndicatorDesc = N'100'")[0];
+                Assert.Equal(new[] { "100|ask|", "101|answer|" + ask }, chain.Rows.Cast<DataRow>().Select(r => r["IndicatorNo"] + "|" + r["LetterSubject"] + "|" + r["PARENT_LETTER_ID"]).ToArray());
+                Assert.Empty(boxes);
+                form.Dispose();
+                Ui.Rows(data, "DELETE FROM AutoLetters; DELETE FROM AutoLetterRelated");
+            }, "DELETE FROM AutoLetters; DELETE FROM AutoLetterRelated; INSERT INTO AutoLetters (IndicatorDesc, LetterSubject) VALUES (N'100', N'ask'), (N'101', N'answer'), (N'102', N'other');"
+                + " INSERT INTO AutoLetterRelated (LetterID, RelatedLetterId) SELECT b.LetterId, a.LetterId FROM AutoLetters a, AutoLetters b WHERE a.IndicatorDesc = N'100' AND b.IndicatorDesc = N'101'");
         }
 
         [Fact]
         public void ImageViewerFillsItsWindowAndShowsTheImageAtItsSize()
         {
-            var boxes = new List<string>();
-            Timer answer = Ui.Boxes(boxes);
-            try
-            {
-                using (var main = Ui.Main(out TData data, boxes))
-                using (var image = new System.Drawing.Bitmap(300, 150))
+            using (var image = new System.Drawing.Bitmap(300, 150))
+                Ui.Run(220, "AutoF.FrmShowingImage", (data, form, boxes) =>
                 {
-                    var form = (Form)main.Do_Show("AutoF.dll", "AutoF.FrmShowingImage", "", 220, false, null, null, null, true, false, new object[] { data, "scan", image });
-                    Application.DoEvents();
                     Assert.Empty(boxes);
                     Assert.Equal("scan", form.Text);
                     Assert.Same(image, ((PictureBox)Ui.All(form).First(c => c.Name == "pbxMainImg")).Image);
@@ -607,419 +453,308 @@ namespace Erp.Tests
                     Ui.Click(form, "uiCShowForm");
                     Assert.Equal(panel.Width / 2, panel.Height);
                     form.Dispose();
-                    main.PrepareForClose();
-                }
-            }
-            finally { answer.Stop(); }
+                }, null, Ui.Session, "scan", image);
         }
 
         [Fact]
         public void SchedulerRefusesAOnceWithoutItsTimeAndFillsTheSchedule()
         {
-            var boxes = new List<string>();
-            Timer answer = Ui.Boxes(boxes);
-            try
+            BaseOperationClass.Common.ComSchadule schedule = null;
+            Ui.Run(221, "AutoF.FrmScheduler", (data, form, boxes) =>
             {
-                using (var main = Ui.Main(out TData data, boxes))
-                {
-                    var schedule = new BaseOperationClass.Common.ComSchadule(data.MiddleLayer);
-                    var form = (Form)main.Do_Show("AutoF.dll", "AutoF.FrmScheduler", "", 221, false, null, null, null, true, false, new object[] { data, schedule });
-                    Application.DoEvents();
-                    Assert.Empty(boxes);
-                    ((RadioButton)Ui.All(form).First(c => c.Name == "rdbOnce")).Checked = true;
-                    Ui.Click(form, "cmdSave");
-                    Assert.Equal(new[] { "ساعت را وارد نمائید " }, boxes);
-                    Assert.Null(schedule.ScheduleType.Value);
-                    Ui.All(form).First(c => c.Name == "txtTime").Text = "08:30";
-                    Ui.Click(form, "cmdSave");
-                    Assert.Equal(1, schedule.ScheduleType.Value);
-                    Assert.StartsWith("08:30-", (string)schedule.ScheduleValue.Value);
-                    Assert.Equal(true, schedule.IsEnable.Value);
-                    Assert.True(form.IsDisposed || !form.Visible);
-                    main.PrepareForClose();
-                }
-            }
-            finally { answer.Stop(); }
+                Assert.Empty(boxes);
+                ((RadioButton)Ui.All(form).First(c => c.Name == "rdbOnce")).Checked = true;
+                Ui.Click(form, "cmdSave");
+                Assert.Equal(new[] { "ساعت را وارد نمائید " }, boxes);
+                Assert.Null(schedule.ScheduleType.Value);
+                Ui.All(form).First(c => c.Name == "txtTime").Text = "08:30";
+                Ui.Click(form, "cmdSave");
+                Assert.Equal(1, schedule.ScheduleType.Value);
+                Assert.StartsWith("08:30-", (string)schedule.ScheduleValue.Value);
+                Assert.Equal(true, schedule.IsEnable.Value);
+                Assert.True(form.IsDisposed || !form.Visible);
+            }, null, Ui.Session, (System.Func<TData, object>)(data => schedule = new BaseOperationClass.Common.ComSchadule(data.MiddleLayer)));
         }
 
         [Fact]
         public void LetterTakesItsSecretariatsNextIndicator()
         {
-            var boxes = new List<string>();
-            Timer answer = Ui.Boxes(boxes);
-            try
+            Ui.Run(241, "AutoF.FrmLetters", (data, form, boxes) =>
             {
-                using (var main = Ui.Main(out TData data, boxes))
-                {
-                    Rows(data, "DELETE FROM AutoDabirkhane; DELETE FROM AutoDabirkhaneUser; DELETE FROM AutoLetters;"
-                        + " INSERT INTO AutoDabirkhane (DabirkhaneCode, DabirkhaneShortName, ImportIndicatorBegin, ExportIndicatorBegin, DabirkhaneConst) VALUES (N'1', N'main', 10, 100, N'/S');"
-                        + " INSERT INTO AutoDabirkhane (DabirkhaneCode, DabirkhaneShortName) VALUES (N'2', N'other');"
-                        + " INSERT INTO AutoDabirkhaneUser (DabirkhaneId, UserId) SELECT DabirkhaneId, 1 FROM AutoDabirkhane WHERE DabirkhaneCode = N'1';"
-                        + " INSERT INTO AutoLetters (LetterType, DabirkhaneId, IndicatorNo) SELECT 2, DabirkhaneId, 120 FROM AutoDabirkhane WHERE DabirkhaneCode = N'1'");
-                    Form form = (Form)main.Do_Show("AutoF.dll", "AutoF.FrmLetters", "", 241, false, null, null, null, true, false, new object[] { data, AutoF.FrmLetters.TLetterType.Export });
-                    Application.DoEvents();
-                    Assert.Empty(boxes);
-                    var secretariat = (SearchBox)Ui.All(form).First(c => c.Name == "grupBox1");
-                    DataTable offered = secretariat.MethodGetData("");
-                    Assert.Equal(new[] { "main" }, offered.Rows.Cast<DataRow>().Select(r => (string)r["DabirkhaneShortName"]));
-                    secretariat.RaiseSelected(offered.Copy());
-                    Assert.Equal("121/S", Ui.All(form).First(c => c.Name == "txtIndicator").Text);
-                    Assert.Empty(boxes);
-                    form.Dispose();
-                    Rows(data, "DELETE FROM AutoDabirkhane; DELETE FROM AutoDabirkhaneUser; DELETE FROM AutoLetters");
-                    main.PrepareForClose();
-                }
-            }
-            finally { answer.Stop(); }
+                Assert.Empty(boxes);
+                var secretariat = (SearchBox)Ui.All(form).First(c => c.Name == "grupBox1");
+                DataTable offered = secretariat.MethodGetData("");
+                Assert.Equal(new[] { "main" }, offered.Rows.Cast<DataRow>().Select(r => (string)r["DabirkhaneShortName"]));
+                secretariat.RaiseSelected(offered.Copy());
+                Assert.Equal("121/S", Ui.All(form).First(c => c.Name == "txtIndicator").Text);
+                Assert.Empty(boxes);
+                form.Dispose();
+                Ui.Rows(data, "DELETE FROM AutoDabirkhane; DELETE FROM AutoDabirkhaneUser; DELETE FROM AutoLetters");
+            }, "DELETE FROM AutoDabirkhane; DELETE FROM AutoDabirkhaneUser; DELETE FROM AutoLetters;"
+                + " INSERT INTO AutoDabirkhane (DabirkhaneCode, DabirkhaneShortName, ImportIndicatorBegin, ExportIndicatorBegin, DabirkhaneConst) VALUES (N'1', N'main', 10, 100, N'/S');"
+                + " INSERT INTO AutoDabirkhane (DabirkhaneCode, DabirkhaneShortName) VALUES (N'2', N'other');"
+                + " INSERT INTO AutoDabirkhaneUser (DabirkhaneId, UserId) SELECT DabirkhaneId, 1 FROM AutoDabirkhane WHERE DabirkhaneCode = N'1';"
+                + " INSERT INTO AutoLetters (LetterType, DabirkhaneId, IndicatorNo) SELECT 2, DabirkhaneId, 120 FROM AutoDabirkhane WHERE DabirkhaneCode = N'1'", Ui.Session, AutoF.FrmLetters.TLetterType.Export);
         }
 
         [Fact]
         public void ReferralFlowShowsTheLettersReferralsAndTheCurrentOnesDetail()
         {
-            var boxes = new List<string>();
-            Timer answer = Ui.Boxes(boxes);
-            try
+            Ui.Run(243, "AutoF.FrmRefFlow", (data, form, boxes) =>
             {
-                using (var main = Ui.Main(out TData data, boxes))
-                {
-                    Rows(data, "DELETE FROM AutoLetters; DELETE FROM AutoReference; DELETE FROM AutoReferenceReceiver;"
-                        + " INSERT INTO AutoLetters (LetterType, IndicatorDesc, LetterSubject) VALUES (1, N'7/S', N'ask'), (1, N'8/S', N'other');"
-                        + " INSERT INTO AutoReference (LetterId, SenderId, ReferenceSubject, ReferenceDate) SELECT LetterId, 1, N'see to it', N'1403/02/01' FROM AutoLetters;"
-                        + " INSERT INTO AutoReferenceReceiver (ReferenceId, ReceiverId) SELECT ReferenceId, 1 FROM AutoReference; INSERT INTO AutoReferenceReceiver (ReferenceId, ReceiverId) SELECT min(ReferenceId), 2 FROM AutoReference");
-                    int letter = int.Parse(Rows(data, "SELECT min(LetterId) FROM AutoLetters")[0]);
-                    Form form = (Form)main.Do_Show("AutoF.dll", "AutoF.FrmRefFlow", "", 243, false, null, null, null, true, false, new object[] { data, letter });
-                    Application.DoEvents();
-                    Assert.Empty(boxes);
-                    Assert.Equal("ask|7/S|وارده", string.Join("|", new[] { "txtLetterSubject", "txtIndicator", "txtLetterType" }.Select(n => Ui.All(form).First(c => c.Name == n).Text)));
-                    var flow = (CustomGrid)Ui.All(form).First(c => c.Name == "gridMain");
-                    Assert.Equal(2, flow.GridMain.RowCount);
-                    flow.GridMain.Row = 1;
-                    Application.DoEvents();
-                    Assert.Equal("see to it|1403/02/01", Ui.All(form).First(c => c.Name == "txtReferenceSubject").Text + "|" + Ui.All(form).First(c => c.Name == "txtReferenceDate").Text);
-                    Assert.Empty(boxes);
-                    form.Dispose();
-                    Rows(data, "DELETE FROM AutoLetters; DELETE FROM AutoReference; DELETE FROM AutoReferenceReceiver");
-                    main.PrepareForClose();
-                }
-            }
-            finally { answer.Stop(); }
+                Assert.Empty(boxes);
+                Assert.Equal("ask|7/S|وارده", string.Join("|", new[] { "txtLetterSubject", "txtIndicator", "txtLetterType" }.Select(n => Ui.All(form).First(c => c.Name == n).Text)));
+                var flow = (CustomGrid)Ui.All(form).First(c => c.Name == "gridMain");
+                Assert.Equal(2, flow.GridMain.RowCount);
+                flow.GridMain.Row = 1;
+                Application.DoEvents();
+                Assert.Equal("see to it|1403/02/01", Ui.All(form).First(c => c.Name == "txtReferenceSubject").Text + "|" + Ui.All(form).First(c => c.Name == "txtReferenceDate").Text);
+                Assert.Empty(boxes);
+                form.Dispose();
+                Ui.Rows(data, "DELETE FROM AutoLetters; DELETE FROM AutoReference; DELETE FROM AutoReferenceReceiver");
+            }, "DELETE FROM AutoLetters; DELETE FROM AutoReference; DELETE FROM AutoReferenceReceiver;"
+                + " INSERT INTO AutoLetters (LetterType, IndicatorDesc, LetterSubject) VALUES (1, N'7/S', N'ask'), (1, N'8/S', N'other');"
+                + " INSERT INTO AutoReference (LetterId, SenderId, ReferenceSubject, ReferenceDate) SELECT LetterId, 1, N'see to it', N'1403/02/01' FROM AutoLetters;"
+                + " INSERT INTO AutoReferenceReceiver (ReferenceId, ReceiverId) SELECT ReferenceId, 1 FROM AutoReference; INSERT INTO AutoReferenceReceiver (ReferenceId, ReceiverId) SELECT min(ReferenceId), 2 FROM AutoReference", Ui.Session, (System.Func<TData, object>)(data => int.Parse(Ui.Rows(data, "SELECT min(LetterId) FROM AutoLetters")[0])));
         }
 
         [Fact]
         public void LetterIsPutIntoAndTakenOutOfTheUsersSecretariatKartablesAndNoChangeIsRefused()
         {
-            var boxes = new List<string>();
-            Timer answer = Ui.Boxes(boxes);
-            try
+            Ui.Run(244, "AutoF.FrmSendToKartable", (data, form, boxes) =>
             {
-                using (var main = Ui.Main(out TData data, boxes))
-                {
-                    Rows(data, "DELETE FROM AutoDabirkhane; DELETE FROM AutoDabirkhaneUser; DELETE FROM AutoKartableReceiver;"
-                        + " INSERT INTO AutoDabirkhane (DabirkhaneCode, DabirkhaneDesc) VALUES (N'1', N'A'), (N'2', N'B'), (N'3', N'C');"
-                        + " INSERT INTO AutoDabirkhaneUser (DabirkhaneId, UserId) SELECT DabirkhaneId, 1 FROM AutoDabirkhane WHERE DabirkhaneCode <> N'3';"
-                        + " INSERT INTO AutoKartableReceiver (LetterId, DabirkhaneId) SELECT 5, DabirkhaneId FROM AutoDabirkhane WHERE DabirkhaneCode = N'1'");
-                    Form form = (Form)main.Do_Show("AutoF.dll", "AutoF.FrmSendToKartable", "", 244, false, null, null, null, true, false, new object[] { data, 5 });
-                    Application.DoEvents();
-                    Assert.Empty(boxes);
-                    var secretariats = (CustomGrid)Ui.All(form).First(c => c.Name == "Gd1");
-                    var kartables = (CustomGrid)Ui.All(form).First(c => c.Name == "grid2");
-                    Assert.Equal(2, secretariats.GridMain.RowCount);
-                    Assert.Equal(1, kartables.GridMain.RowCount);
-                    ToolStripItem save = Ui.All(form).OfType<ToolStrip>().SelectMany(t => t.Items.Cast<ToolStripItem>()).First(t => t.Tag is Janus.Windows.Ribbon.ButtonCommand);
-                    save.PerformClick();
-                    Assert.Single(boxes);
+                Assert.Empty(boxes);
+                var secretariats = (CustomGrid)Ui.All(form).First(c => c.Name == "Gd1");
+                var kartables = (CustomGrid)Ui.All(form).First(c => c.Name == "grid2");
+                Assert.Equal(2, secretariats.GridMain.RowCount);
+                Assert.Equal(1, kartables.GridMain.RowCount);
+                ToolStripItem save = Ui.All(form).OfType<ToolStrip>().SelectMany(t => t.Items.Cast<ToolStripItem>()).First(t => t.Tag is Janus.Windows.Ribbon.ButtonCommand);
+                save.PerformClick();
+                Assert.Single(boxes);
 
-                    secretariats.selectRow("PersanName", "B");
-                    ((Button)Ui.All(form).First(c => c.Name == "btnAddToGrid2")).PerformClick();
-                    kartables.selectRow("PersanName", "A");
-                    ((Button)Ui.All(form).First(c => c.Name == "btnDelFromGrid2")).PerformClick();
-                    save.PerformClick();
-                    Assert.Equal(new[] { "5|B" }, Rows(data, "SELECT k.LetterId, d.DabirkhaneDesc FROM AutoKartableReceiver k JOIN AutoDabirkhane d ON d.DabirkhaneId = k.DabirkhaneId"));
-                    Assert.Equal(1, kartables.GridMain.RowCount);
-                    Assert.Equal(2, boxes.Count);
-                    form.Dispose();
-                    Rows(data, "DELETE FROM AutoDabirkhane; DELETE FROM AutoDabirkhaneUser; DELETE FROM AutoKartableReceiver");
-                    main.PrepareForClose();
-                }
-            }
-            finally { answer.Stop(); }
+                secretariats.selectRow("PersanName", "B");
+                ((Button)Ui.All(form).First(c => c.Name == "btnAddToGrid2")).PerformClick();
+                kartables.selectRow("PersanName", "A");
+                ((Button)Ui.All(form).First(c => c.Name == "btnDelFromGrid2")).PerformClick();
+                save.PerformClick();
+                Assert.Equal(new[] { "5|B" }, Ui.Rows(data, "SELECT k.LetterId, d.DabirkhaneDesc FROM AutoKartableReceiver k JOIN AutoDabirkhane d ON d.DabirkhaneId = k.DabirkhaneId"));
+                Assert.Equal(1, kartables.GridMain.RowCount);
+                Assert.Equal(2, boxes.Count);
+                form.Dispose();
+                Ui.Rows(data, "DELETE FROM AutoDabirkhane; DELETE FROM AutoDabirkhaneUser; DELETE FROM AutoKartableReceiver");
+            }, "DELETE FROM AutoDabirkhane; DELETE FROM AutoDabirkhaneUser; DELETE FROM AutoKartableReceiver;"
+                + " INSERT INTO AutoDabirkhane (DabirkhaneCode, DabirkhaneDesc) VALUES (N'1', N'A'), (N'2', N'B'), (N'3', N'C');"
+                + " INSERT INTO AutoDabirkhaneUser (DabirkhaneId, UserId) SELECT DabirkhaneId, 1 FROM AutoDabirkhane WHERE DabirkhaneCode <> N'3';"
+                + " INSERT INTO AutoKartableReceiver (LetterId, DabirkhaneId) SELECT 5, DabirkhaneId FROM AutoDabirkhane WHERE DabirkhaneCode = N'1'", Ui.Session, 5);
         }
 
         [Fact]
         public void LetterCopiesQueueSaveEditAndDeleteAndBecomeReferralsAndAnEmptyQueueIsRefused()
         {
-            var boxes = new List<string>();
-            Timer answer = Ui.Boxes(boxes);
-            try
+            Ui.Run(245, "AutoF.FrmLetterCopy", (data, form, boxes) =>
             {
-                using (var main = Ui.Main(out TData data, boxes))
-                {
-                    Rows(data, "DELETE FROM AutoLetterCopy; DELETE FROM AutoReference; DELETE FROM AutoReferenceReceiver");
-                    Form form = (Form)main.Do_Show("AutoF.dll", "AutoF.FrmLetterCopy", "", 245, false, null, null, null, true, false, new object[] { data, 5 });
-                    Application.DoEvents();
-                    Assert.Empty(boxes);
-                    // Its command stands in the menu of the bar's other commands.
-                    IEnumerable<ToolStripItem> Items(ToolStripItemCollection items) => items.Cast<ToolStripItem>().SelectMany(i => new[] { i }.Concat(i is ToolStripDropDownItem d ? Items(d.DropDownItems) : new ToolStripItem[0]));
-                    ToolStripItem open = Ui.All(form).OfType<ToolStrip>().SelectMany(t => Items(t.Items)).First(i => (i.Tag as UICommand)?.Key == "CopyAndOpenLetters");
-                    open.PerformClick();
-                    Assert.Equal(new[] { "مکاتبه ای در صف انتظار وجود ندارد." }, boxes);
-                    boxes.Clear();
+                Assert.Empty(boxes);
+                // Its command stands in the menu of the bar's other commands.
+                IEnumerable<ToolStripItem> Items(ToolStripItemCollection items) => items.Cast<ToolStripItem>().SelectMany(i => new[] { i }.Concat(i is ToolStripDropDownItem d ? Items(d.DropDownItems) : new ToolStripItem[0]));
+                ToolStripItem open = Ui.All(form).OfType<ToolStrip>().SelectMany(t => Items(t.Items)).First(i => (i.Tag as UICommand)?.Key == "CopyAndOpenLetters");
+                open.PerformClick();
+                Assert.Equal(new[] { "مکاتبه ای در صف انتظار وجود ندارد." }, boxes);
+                boxes.Clear();
 
-                    Ui.Click(form, "btnBaseNew");
-                    var user = (SearchBox)Ui.All(form).First(c => c.Name == "SBCopyFrom");
-                    user.RaiseSelected(user.MethodGetData("").Select("UserId = 1").CopyToDataTable());
-                    Ui.Type(form, "CEDCopyDesc", "for action");
-                    Ui.Click(form, "btnBaseSave");
-                    Assert.Equal(new[] { "5|1|for action" }, Rows(data, "SELECT LetterId, RecieveUserID, Comment FROM AutoLetterCopy"));
-                    Ui.Type(form, "CEDCopyDesc", "for info");
-                    Ui.Click(form, "btnBaseSave");
-                    Assert.Equal(new[] { "5|1|for info" }, Rows(data, "SELECT LetterId, RecieveUserID, Comment FROM AutoLetterCopy"));
-                    Assert.Empty(boxes);
+                Ui.Click(form, "btnBaseNew");
+                var user = (SearchBox)Ui.All(form).First(c => c.Name == "SBCopyFrom");
+                user.RaiseSelected(user.MethodGetData("").Select("UserId = 1").CopyToDataTable());
+                Ui.Type(form, "CEDCopyDesc", "for action");
+                Ui.Click(form, "btnBaseSave");
+                Assert.Equal(new[] { "5|1|for action" }, Ui.Rows(data, "SELECT LetterId, RecieveUserID, Comment FROM AutoLetterCopy"));
+                Ui.Type(form, "CEDCopyDesc", "for info");
+                Ui.Click(form, "btnBaseSave");
+                Assert.Equal(new[] { "5|1|for info" }, Ui.Rows(data, "SELECT LetterId, RecieveUserID, Comment FROM AutoLetterCopy"));
+                Assert.Empty(boxes);
 
-                    open.PerformClick();
-                    Assert.Equal(new[] { "5|1|1" }, Rows(data, "SELECT r.LetterId, r.SenderId, rr.ReceiverId FROM AutoReference r JOIN AutoReferenceReceiver rr ON rr.ReferenceId = r.ReferenceId"));
-                    Assert.Equal(3, boxes.Count);
-                    Ui.Click(form, "btnBaseDelete");
-                    Assert.Empty(Rows(data, "SELECT * FROM AutoLetterCopy"));
-                    form.Dispose();
-                    Rows(data, "DELETE FROM AutoLetterCopy; DELETE FROM AutoReference; DELETE FROM AutoReferenceReceiver");
-                    main.PrepareForClose();
-                }
-            }
-            finally { answer.Stop(); }
+                open.PerformClick();
+                Assert.Equal(new[] { "5|1|1" }, Ui.Rows(data, "SELECT r.LetterId, r.SenderId, rr.ReceiverId FROM AutoReference r JOIN AutoReferenceReceiver rr ON rr.ReferenceId = r.ReferenceId"));
+                Assert.Equal(3, boxes.Count);
+                Ui.Click(form, "btnBaseDelete");
+                Assert.Empty(Ui.Rows(data, "SELECT * FROM AutoLetterCopy"));
+                form.Dispose();
+                Ui.Rows(data, "DELETE FROM AutoLetterCopy; DELETE FROM AutoReference; DELETE FROM AutoReferenceReceiver");
+            }, "DELETE FROM AutoLetterCopy; DELETE FROM AutoReference; DELETE FROM AutoReferenceReceiver", Ui.Session, 5);
         }
 
         [Fact]
         public void MessagesShowInTheBoxesAreTakenOutAndBroughtBack()
         {
-            var boxes = new List<string>();
-            Timer answer = Ui.Boxes(boxes);
-            try
+            Ui.Run(246, "AutoF.FrmMessagesReceiver", (data, form, boxes) =>
             {
-                using (var main = Ui.Main(out TData data, boxes))
-                {
-                    Rows(data, "DELETE FROM AutoMessageSender; DELETE FROM AutoMessageReceiver; DELETE FROM AutoMessageAttach;"
-                        + " INSERT INTO AutoMessageSender (SenderUserId, SubjectText, BodyData, SendDate) VALUES (1, N'hello', unhex('68006900'), N'1403/02/01'), (1, N'later', null, N'1403/02/02');"
-                        + " INSERT INTO AutoMessageReceiver (MessageId, ReceiverUserId) SELECT MessageSenderId, 1 FROM AutoMessageSender;"
-                        + " INSERT INTO AutoMessageAttach (MessageId, Title, [File]) SELECT MessageSenderId, N'a.txt', unhex('41') FROM AutoMessageSender WHERE SubjectText = N'hello'");
-                    Form Open(AutoF.FrmMessagesReceiver.TMessageShowType type)
-                    {
-                        var opened = (Form)main.Do_Show("AutoF.dll", "AutoF.FrmMessagesReceiver", "", 246, false, null, null, null, true, false, new object[] { data, type });
-                        Application.DoEvents();
-                        return opened;
-                    }
-                    int Shown(Form opened) => ((CustomGrid)Ui.All(opened).First(c => c.Name == "MainGrid")).GridMain.RowCount;
-                    // The latest comes first; the earlier one, chosen, shows its text, sender and attachment.
-                    void ChooseTheEarlier(Form opened) { ((CustomGrid)Ui.All(opened).First(c => c.Name == "MainGrid")).GridMain.Row = 1; Application.DoEvents(); }
-                    Form form = Open(AutoF.FrmMessagesReceiver.TMessageShowType.Reciever);
-                    Assert.Empty(boxes);
-                    Assert.Equal(2, Shown(form));
-                    ChooseTheEarlier(form);
-                    Assert.Equal("hi|Admin|1", Ui.All(form).First(c => c.Name == "txtBodyData").Text + "|" + Ui.All(form).First(c => c.Name == "SenderName").Text + "|"
-                        + ((CustomGrid)Ui.All(form).First(c => c.Name == "GridAttached")).GridMain.RowCount);
-                    Ui.Click(form, "btnBaseDelete");
-                    Assert.Equal(new[] { "hello|True", "later|" }, Rows(data, "SELECT s.SubjectText, r.IsDelete FROM AutoMessageReceiver r JOIN AutoMessageSender s ON s.MessageSenderId = r.MessageId ORDER BY s.MessageSenderId"));
-                    form.Dispose();
+                int Shown(Form opened) => ((CustomGrid)Ui.All(opened).First(c => c.Name == "MainGrid")).GridMain.RowCount;
+                // The latest comes first; the earlier one, chosen, shows its text, sender and attachment.
+                void ChooseTheEarlier(Form opened) { ((CustomGrid)Ui.All(opened).First(c => c.Name == "MainGrid")).GridMain.Row = 1; Application.DoEvents(); }
+                Assert.Empty(boxes);
+                Assert.Equal(2, Shown(form));
+                ChooseTheEarlier(form);
+                Assert.Equal("hi|Admin|1", Ui.All(form).First(c => c.Name == "txtBodyData").Text + "|" + Ui.All(form).First(c => c.Name == "SenderName").Text + "|"
+                    + ((CustomGrid)Ui.All(form).First(c => c.Name == "GridAttached")).GridMain.RowCount);
+                Ui.Click(form, "btnBaseDelete");
+                Assert.Equal(new[] { "hello|True", "later|" }, Ui.Rows(data, "SELECT s.SubjectText, r.IsDelete FROM AutoMessageReceiver r JOIN AutoMessageSender s ON s.MessageSenderId = r.MessageId ORDER BY s.MessageSenderId"));
+                form.Dispose();
 
-                    form = Open(AutoF.FrmMessagesReceiver.TMessageShowType.Deleted);
-                    Assert.Equal(1, Shown(form));
-                    Ui.Click(form, "BtnRec");
-                    Assert.Equal(new[] { "False", "" }, Rows(data, "SELECT IsDelete FROM AutoMessageReceiver ORDER BY MessageReceiverId"));
-                    Assert.Equal(0, Shown(form));
-                    form.Dispose();
+                form = Ui.Open(data, 246, "AutoF.FrmMessagesReceiver", data, AutoF.FrmMessagesReceiver.TMessageShowType.Deleted);
+                Assert.Equal(1, Shown(form));
+                Ui.Click(form, "BtnRec");
+                Assert.Equal(new[] { "False", "" }, Ui.Rows(data, "SELECT IsDelete FROM AutoMessageReceiver ORDER BY MessageReceiverId"));
+                Assert.Equal(0, Shown(form));
+                form.Dispose();
 
-                    form = Open(AutoF.FrmMessagesReceiver.TMessageShowType.Sender);
-                    Assert.Equal(2, Shown(form));
-                    ChooseTheEarlier(form);
-                    Assert.Equal("Admin", Ui.All(form).First(c => c.Name == "SenderName").Text);
-                    Ui.Click(form, "btnBaseDelete");
-                    Assert.Equal(new[] { "hello|True", "later|" }, Rows(data, "SELECT SubjectText, IsDelete FROM AutoMessageSender ORDER BY MessageSenderId"));
-                    Assert.Equal(2, boxes.Count);
-                    form.Dispose();
-                    Rows(data, "DELETE FROM AutoMessageSender; DELETE FROM AutoMessageReceiver; DELETE FROM AutoMessageAttach");
-                    main.PrepareForClose();
-                }
-            }
-            finally { answer.Stop(); }
+                form = Ui.Open(data, 246, "AutoF.FrmMessagesReceiver", data, AutoF.FrmMessagesReceiver.TMessageShowType.Sender);
+                Assert.Equal(2, Shown(form));
+                ChooseTheEarlier(form);
+                Assert.Equal("Admin", Ui.All(form).First(c => c.Name == "SenderName").Text);
+                Ui.Click(form, "btnBaseDelete");
+                Assert.Equal(new[] { "hello|True", "later|" }, Ui.Rows(data, "SELECT SubjectText, IsDelete FROM AutoMessageSender ORDER BY MessageSenderId"));
+                Assert.Equal(2, boxes.Count);
+                form.Dispose();
+                Ui.Rows(data, "DELETE FROM AutoMessageSender; DELETE FROM AutoMessageReceiver; DELETE FROM AutoMessageAttach");
+            }, "DELETE FROM AutoMessageSender; DELETE FROM AutoMessageReceiver; DELETE FROM AutoMessageAttach;"
+                + " INSERT INTO AutoMessageSender (SenderUserId, SubjectText, BodyData, SendDate) VALUES (1, N'hello', unhex('68006900'), N'1403/02/01'), (1, N'later', null, N'1403/02/02');"
+                + " INSERT INTO AutoMessageReceiver (MessageId, ReceiverUserId) SELECT MessageSenderId, 1 FROM AutoMessageSender;"
+                + " INSERT INTO AutoMessageAttach (MessageId, Title, [File]) SELECT MessageSenderId, N'a.txt', unhex('41') FROM AutoMessageSender WHERE SubjectText = N'hello'", Ui.Session, AutoF.FrmMessagesReceiver.TMessageShowType.Reciever);
         }
 
         [Fact]
         public void InstructionGainsASubItemUnderItsTopRowAndRefusesOneUnderASubItem()
         {
-            var boxes = new List<string>();
-            Timer answer = Ui.Boxes(boxes);
-            try
+            Ui.Run(260, "AutoF.frmInstruction", (data, form, boxes) =>
             {
-                using (var main = Ui.Main(out TData data, boxes))
-                {
-                    Rows(data, "DELETE FROM AutoInstruction");
-                    // With no instructions yet the form opens on a new top-level one.
-                    Form form = Ui.Open(main, "AutoF.frmInstruction", 260, "AutoF.dll");
-                    Ui.Type(form, 42578.ToString("D32"), "10");
-                    Ui.Type(form, 42628.ToString("D32"), "safety");
-                    Ui.Click(form, "btnBaseSave");
-                    Assert.Empty(boxes);
-                    // A new item under the chosen top row takes its code and name and names it as its parent.
-                    Ui.Click(form, "btnBaseNew");
-                    Ui.Type(form, 42678.ToString("D32"), "helmets");
-                    Ui.Click(form, "btnBaseSave");
-                    Assert.Equal(new[] { "10|safety||", "10|safety|helmets|1" }, Rows(data, "SELECT InstructionCode, InstructionName, InstructionDesc, FatherInstructionId FROM AutoInstruction ORDER BY InstructionId"));
-                    Assert.Empty(boxes);
-                    // Under a sub-item no new item is made; the sub-item stays chosen, to be edited and deleted.
-                    Ui.Click(form, "btnBaseNew");
-                    Assert.Equal(new[] { 40838.ToString("D32") }, boxes);
-                    Ui.Type(form, 42678.ToString("D32"), "gloves");
-                    Ui.Click(form, "btnBaseSave");
-                    Assert.Equal(new[] { "|safety", "1|gloves" }, Rows(data, "SELECT FatherInstructionId, isnull(InstructionDesc, InstructionName) FROM AutoInstruction ORDER BY InstructionId"));
-                    Ui.Click(form, "btnBaseDelete");
-                    Assert.Equal(new[] { "safety" }, Rows(data, "SELECT InstructionName FROM AutoInstruction"));
-                    Rows(data, "DELETE FROM AutoInstruction");
-                    main.PrepareForClose();
-                }
-            }
-            finally { answer.Stop(); }
+                // With no instructions yet the form opens on a new top-level one.
+                Ui.Type(form, 42578.ToString("D32"), "10");
+                Ui.Type(form, 42628.ToString("D32"), "safety");
+                Ui.Click(form, "btnBaseSave");
+                Assert.Empty(boxes);
+                // A new item under the chosen top row takes its code and name and names it as its parent.
+                Ui.Click(form, "btnBaseNew");
+                Ui.Type(form, 42678.ToString("D32"), "helmets");
+                Ui.Click(form, "btnBaseSave");
+                Assert.Equal(new[] { "10|safety||", "10|safety|helmets|1" }, Ui.Rows(data, "SELECT InstructionCode, InstructionName, InstructionDesc, FatherInstructionId FROM AutoInstruction ORDER BY InstructionId"));
+                Assert.Empty(boxes);
+                // Under a sub-item no new item is made; the sub-item stays chosen, to be edited and deleted.
+                Ui.Click(form, "btnBaseNew");
+                Assert.Equal(new[] { 40838.ToString("D32") }, boxes);
+                Ui.Type(form, 42678.ToString("D32"), "gloves");
+                Ui.Click(form, "btnBaseSave");
+                Assert.Equal(new[] { "|safety", "1|gloves" }, Ui.Rows(data, "SELECT FatherInstructionId, isnull(InstructionDesc, InstructionName) FROM AutoInstruction ORDER BY InstructionId"));
+                Ui.Click(form, "btnBaseDelete");
+                Assert.Equal(new[] { "safety" }, Ui.Rows(data, "SELECT InstructionName FROM AutoInstruction"));
+                Ui.Rows(data, "DELETE FROM AutoInstruction");
+            }, "DELETE FROM AutoInstruction");
         }
 
         [Fact]
         public void DispatchResultRefusedWithoutItsExpertSavedWithItsCostsEditedAndDeleted()
         {
-            var boxes = new List<string>();
-            Timer answer = Ui.Boxes(boxes);
-            try
+            Ui.Run(222, "AutoF.frmDispatchResult", (data, opened, boxes) =>
             {
-                using (var main = Ui.Main(out TData data, boxes))
-                {
-                    Rows(data, "DELETE FROM AutoDispatchResult; DELETE FROM AutoDispatchResultCost; INSERT INTO StfStaff (StaffCode, PersonID) VALUES (N'DR1', 2)");
-                    string staff = Rows(data, "SELECT StaffID FROM StfStaff WHERE StaffCode = N'DR1'")[0];
-                    var form = (AutoF.frmDispatchResult)Ui.Open(main, "AutoF.frmDispatchResult", 222, "AutoF.dll");
-                    Assert.Empty(boxes);
-                    Ui.Click(form, "btnBaseNew");
-                    Ui.Type(form, "CustomEditDispatchDate", "1403/02/10");
-                    Ui.Type(form, "UIEditResultDesc", "installed");
-                    Ui.Click(form, "btnBaseSave");
-                    Assert.Empty(Rows(data, "SELECT * FROM AutoDispatchResult"));
-                    Assert.Contains("کارشناس", Assert.Single(boxes));
+                var form = (AutoF.frmDispatchResult)opened;
+                string staff = Ui.Rows(data, "SELECT StaffID FROM StfStaff WHERE StaffCode = N'DR1'")[0];
+                Assert.Empty(boxes);
+                Ui.Click(form, "btnBaseNew");
+                Ui.Type(form, "CustomEditDispatchDate", "1403/02/10");
+                Ui.Type(form, "UIEditResultDesc", "installed");
+                Ui.Click(form, "btnBaseSave");
+                Assert.Empty(Ui.Rows(data, "SELECT * FROM AutoDispatchResult"));
+                Assert.Contains("کارشناس", Assert.Single(boxes));
 
-                    ((SearchBox)Ui.All(form).First(c => c.Name == "CustomEditProcessDesc")).KeyValue = int.Parse(staff);
-                    // The cost lines as the cost dialog hands them on.
-                    form._DTDetail = new DataTable();
-                    form._DTDetail.Columns.Add("CostDesc", typeof(string));
-                    form._DTDetail.Columns.Add("InsureCost", typeof(decimal));
-                    form._DTDetail.Rows.Add("taxi", 150m);
-                    Ui.Click(form, "btnBaseSave");
-                    Assert.Equal(new[] { "1403/02/10|installed|" + staff + "|1" }, Rows(data, "SELECT DispatchDate, ResultDesc, StaffId, UserId FROM AutoDispatchResult"));
-                    Assert.Equal(new[] { "taxi|150" }, Rows(data, "SELECT CostDesc, CAST(InsureCost AS int) FROM AutoDispatchResultCost"));
-                    Ui.Type(form, "UIEditResultDesc", "trained");
-                    Ui.Click(form, "btnBaseSave");
-                    Assert.Equal(new[] { "trained" }, Rows(data, "SELECT ResultDesc FROM AutoDispatchResult"));
-                    Ui.Click(form, "btnBaseDelete");
-                    Assert.Empty(Rows(data, "SELECT * FROM AutoDispatchResult"));
-                    Assert.Empty(Rows(data, "SELECT * FROM AutoDispatchResultCost"));
-                    Assert.Equal(2, boxes.Count);
-                    Rows(data, "DELETE FROM StfStaff WHERE StaffCode = N'DR1'");
-                    form.Dispose();
-                    main.PrepareForClose();
-                }
-            }
-            finally { answer.Stop(); }
+                ((SearchBox)Ui.All(form).First(c => c.Name == "CustomEditProcessDesc")).KeyValue = int.Parse(staff);
+                // The cost lines as the cost dialog hands them on.
+                form._DTDetail = new DataTable();
+                form._DTDetail.Columns.Add("CostDesc", typeof(string));
+                form._DTDetail.Columns.Add("InsureCost", typeof(decimal));
+                form._DTDetail.Rows.Add("taxi", 150m);
+                Ui.Click(form, "btnBaseSave");
+                Assert.Equal(new[] { "1403/02/10|installed|" + staff + "|1" }, Ui.Rows(data, "SELECT DispatchDate, ResultDesc, StaffId, UserId FROM AutoDispatchResult"));
+                Assert.Equal(new[] { "taxi|150" }, Ui.Rows(data, "SELECT CostDesc, CAST(InsureCost AS int) FROM AutoDispatchResultCost"));
+                Ui.Type(form, "UIEditResultDesc", "trained");
+                Ui.Click(form, "btnBaseSave");
+                Assert.Equal(new[] { "trained" }, Ui.Rows(data, "SELECT ResultDesc FROM AutoDispatchResult"));
+                Ui.Click(form, "btnBaseDelete");
+                Assert.Empty(Ui.Rows(data, "SELECT * FROM AutoDispatchResult"));
+                Assert.Empty(Ui.Rows(data, "SELECT * FROM AutoDispatchResultCost"));
+                Assert.Equal(2, boxes.Count);
+                Ui.Rows(data, "DELETE FROM StfStaff WHERE StaffCode = N'DR1'");
+                form.Dispose();
+            }, "DELETE FROM AutoDispatchResult; DELETE FROM AutoDispatchResultCost; INSERT INTO StfStaff (StaffCode, PersonID) VALUES (N'DR1', 2)");
         }
 
         [Fact]
         public void DispatchCostReportShowsEveryUsersResults()
         {
-            var boxes = new List<string>();
-            Timer answer = Ui.Boxes(boxes);
-            try
+            Ui.Run(223, "AutoF.frmDPResultCostRep", (data, form, boxes) =>
             {
-                using (var main = Ui.Main(out TData data, boxes))
-                {
-                    Rows(data, "DELETE FROM AutoDispatchResult; INSERT INTO AutoDispatchResult (DispatchDate, ResultDesc, TransferCost, UserId) VALUES (N'1403/02/10', N'installed', 150, 1), (N'1403/02/11', N'trained', 0, 2)");
-                    Form form = Ui.Open(main, "AutoF.frmDPResultCostRep", 223, "AutoF.dll");
-                    Assert.Empty(boxes);
-                    var grid = (CustomGrid)Ui.All(form).First(c => c.Name == "CustomGrid1");
-                    Assert.Equal(new[] { "installed", "trained" }, Enumerable.Range(0, grid.GridMain.RowCount).Select(i => (string)grid.GridMain.GetRow(i).Cells["ResultDesc"].Value).ToArray());
-                    Rows(data, "DELETE FROM AutoDispatchResult");
-                    form.Dispose();
-                    main.PrepareForClose();
-                }
-            }
-            finally { answer.Stop(); }
+                Assert.Empty(boxes);
+                var grid = (CustomGrid)Ui.All(form).First(c => c.Name == "CustomGrid1");
+                Assert.Equal(new[] { "installed", "trained" }, Enumerable.Range(0, grid.GridMain.RowCount).Select(i => (string)grid.GridMain.GetRow(i).Cells["ResultDesc"].Value).ToArray());
+                Ui.Rows(data, "DELETE FROM AutoDispatchResult");
+                form.Dispose();
+            }, "DELETE FROM AutoDispatchResult; INSERT INTO AutoDispatchResult (DispatchDate, ResultDesc, TransferCost, UserId) VALUES (N'1403/02/10', N'installed', 150, 1), (N'1403/02/11', N'trained', 0, 2)");
         }
 
         [Fact]
         public void EnrollmentOpensWithItsFields()
         {
-            var boxes = new List<string>();
-            Timer answer = Ui.Boxes(boxes);
-            try
+            Ui.Run(224, "AutoF.Frn", (data, form, boxes) =>
             {
-                using (var main = Ui.Main(out TData data, boxes))
-                {
-                    Form form = Ui.Open(main, "AutoF.Frn", 224, "AutoF.dll");
-                    Assert.Equal("Frn", form.GetType().Name);
-                    Assert.True(form.Visible);
-                    Assert.Empty(boxes);
-                    Assert.Equal("", Ui.All(form).First(c => c.Name == "cgName").Text);
-                    form.Dispose();
-                    main.PrepareForClose();
-                }
-            }
-            finally { answer.Stop(); }
+                Assert.Equal("Frn", form.GetType().Name);
+                Assert.True(form.Visible);
+                Assert.Empty(boxes);
+                Assert.Equal("", Ui.All(form).First(c => c.Name == "cgName").Text);
+                form.Dispose();
+            });
         }
 
         [Fact]
         public void RalbetoJobTurnsAJobOnAndTheSendingAgentOnAndOffAndRefusesNoAgent()
         {
-            var boxes = new List<string>();
-            Timer answer = Ui.Boxes(boxes);
-            try
+            Ui.Run(247, "AutoF.FrmRalbetoJob", (data, form, boxes) =>
             {
-                using (var main = Ui.Main(out TData data, boxes))
-                {
-                    Rows(data, "DELETE FROM SysRalbetoJobs; INSERT INTO SysRalbetoJobs (RALBETO_TEMPLATE_CODE, RalbetoText, Is_Enable) VALUES (3, N'birthday', 0); UPDATE ReplJobStatus SET JobStatus = N'Idle', Is_enable = 0");
-                    Form form = Ui.Open(main, "AutoF.FrmRalbetoJob", 247, "AutoF.dll");
-                    Control Named(string name) => Ui.All(form).First(c => c.Name == name);
-                    Assert.Empty(boxes);
-                    Assert.Equal("ارسال پیامک ها: خاموش", Named("Lbl_MainLoglog8").Text);
-                    Assert.Equal("1", Named("CEdtRalbetoJobId").Text);
-                    Assert.False(Named("UICmd_Suspend").Enabled);
+                Control Named(string name) => Ui.All(form).First(c => c.Name == name);
+                Assert.Empty(boxes);
+                Assert.Equal("ارسال پیامک ها: خاموش", Named("Lbl_MainLoglog8").Text);
+                Assert.Equal("1", Named("CEdtRalbetoJobId").Text);
+                Assert.False(Named("UICmd_Suspend").Enabled);
 
-                    // A click on the job's enable cell turns the job on.
-                    DataGridView view = Ui.All(Named("Grid")).OfType<DataGridView>().First();
-                    int column = view.Columns.Cast<DataGridViewColumn>().First(c => (c.Tag as Janus.Windows.GridEX.GridEXColumn)?.DataMember == "Is_Enable").Index;
-                    view.CurrentCell = view[column, 0];
-                    System.Drawing.Rectangle cell = view.GetCellDisplayRectangle(column, 0, false);
-                    typeof(Control).GetMethod("OnMouseDown", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(view, new object[] { new MouseEventArgs(MouseButtons.Left, 1, cell.X + 3, cell.Y + 3, 0) });
-                    Assert.Equal(new[] { "birthday|True" }, Rows(data, "SELECT RalbetoText, Is_Enable FROM SysRalbetoJobs"));
-                    // The job text's button opens its templates, offering the items of the job's own template code.
-                    Rows(data, "INSERT INTO SysRalbetoItem (FormID, FieldName, Caption) VALUES (2470003, N'Name', N'name')");
-                    column = view.Columns.Cast<DataGridViewColumn>().First(c => (c.Tag as Janus.Windows.GridEX.GridEXColumn)?.DataMember == "RalbetoText").Index;
-                    cell = view.GetCellDisplayRectangle(column, 0, false);
-                    typeof(DataGridView).GetMethod("OnCellMouseClick", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(view, new object[] { new DataGridViewCellMouseEventArgs(column, 0, view.RightToLeft == RightToLeft.Yes ? 5 : cell.Width - 10, 5, new MouseEventArgs(MouseButtons.Left, 1, 0, 0, 0)) });
-                    Application.DoEvents();
-                    Form templates = Application.OpenForms.OfType<BaseF2.frmRalbetoTemplate>().Single();
-                    Assert.Equal("name", ((ComboBox)Ui.All(templates).First(c => c.Name == "cmbRalbetoItem")).Text);
-                    templates.Dispose();
-                    Rows(data, "DELETE FROM SysRalbetoItem WHERE FormID = 2470003");
+                // A click on the job's enable cell turns the job on.
+                DataGridView view = Ui.All(Named("Grid")).OfType<DataGridView>().First();
+                int column = view.Columns.Cast<DataGridViewColumn>().First(c => (c.Tag as Janus.Windows.GridEX.GridEXColumn)?.DataMember == "Is_Enable").Index;
+                view.CurrentCell = view[column, 0];
+                System.Drawing.Rectangle cell = view.GetCellDisplayRectangle(column, 0, false);
+                typeof(Control).GetMethod("OnMouseDown", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(view, new object[] { new MouseEventArgs(MouseButtons.Left, 1, cell.X + 3, cell.Y + 3, 0) });
+                Assert.Equal(new[] { "birthday|True" }, Ui.Rows(data, "SELECT RalbetoText, Is_Enable FROM SysRalbetoJobs"));
+                // The job text's button opens its templates, offering the items of the job's own template code.
+                Ui.Rows(data, "INSERT INTO SysRalbetoItem (FormID, FieldName, Caption) VALUES (2470003, N'Name', N'name')");
+                column = view.Columns.Cast<DataGridViewColumn>().First(c => (c.Tag as Janus.Windows.GridEX.GridEXColumn)?.DataMember == "RalbetoText").Index;
+                cell = view.GetCellDisplayRectangle(column, 0, false);
+                typeof(DataGridView).GetMethod("OnCellMouseClick", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(view, new object[] { new DataGridViewCellMouseEventArgs(column, 0, view.RightToLeft == RightToLeft.Yes ? 5 : cell.Width - 10, 5, new MouseEventArgs(MouseButtons.Left, 1, 0, 0, 0)) });
+                Application.DoEvents();
+                Form templates = Application.OpenForms.OfType<BaseF2.frmRalbetoTemplate>().Single();
+                Assert.Equal("name", ((ComboBox)Ui.All(templates).First(c => c.Name == "cmbRalbetoItem")).Text);
+                templates.Dispose();
+                Ui.Rows(data, "DELETE FROM SysRalbetoItem WHERE FormID = 2470003");
 
-                    // No agent under an empty id: refused, and sending stays off.
-                    Named("CEdtRalbetoJobId").Text = "";
-                    ((Button)Named("UICmd_Resume")).PerformClick();
-                    Assert.Single(boxes);
-                    Assert.Equal("ارسال پیامک ها: خاموش", Named("Lbl_MainLoglog8").Text);
-                    Named("CEdtRalbetoJobId").Text = "1";
-                    ((Button)Named("UICmd_Resume")).PerformClick();
-                    Assert.Equal("ارسال پیامک ها: روشن", Named("Lbl_MainLoglog8").Text);
-                    Assert.True(Named("UICmd_Suspend").Enabled);
-                    ((Button)Named("UICmd_Suspend")).PerformClick();
-                    Assert.Equal("ارسال پیامک ها: خاموش", Named("Lbl_MainLoglog8").Text);
-                    Assert.Equal(new[] { "1|Idle|False" }, Rows(data, "SELECT * FROM ReplJobStatus"));
-                    Assert.Equal(3, boxes.Count);
-                    Rows(data, "DELETE FROM SysRalbetoJobs");
-                    main.PrepareForClose();
-                }
-            }
-            finally { answer.Stop(); }
+                // No agent under an empty id: refused, and sending stays off.
+                Named("CEdtRalbetoJobId").Text = "";
+                ((Button)Named("UICmd_Resume")).PerformClick();
+                Assert.Single(boxes);
+                Assert.Equal("ارسال پیامک ها: خاموش", Named("Lbl_MainLoglog8").Text);
+                Named("CEdtRalbetoJobId").Text = "1";
+                ((Button)Named("UICmd_Resume")).PerformClick();
+                Assert.Equal("ارسال پیامک ها: روشن", Named("Lbl_MainLoglog8").Text);
+                Assert.True(Named("UICmd_Suspend").Enabled);
+                ((Button)Named("UICmd_Suspend")).PerformClick();
+                Assert.Equal("ارسال پیامک ها: خاموش", Named("Lbl_MainLoglog8").Text);
+                Assert.Equal(new[] { "1|Idle|False" }, Ui.Rows(data, "SELECT * FROM ReplJobStatus"));
+                Assert.Equal(3, boxes.Count);
+                Ui.Rows(data, "DELETE FROM SysRalbetoJobs");
+            }, "DELETE FROM SysRalbetoJobs; INSERT INTO SysRalbetoJobs (RALBETO_TEMPLATE_CODE, RalbetoText, Is_Enable) VALUES (3, N'birthday', 0); UPDATE ReplJobStatus SET JobStatus = N'Idle', Is_enable = 0");
         }
 
         /// <summary>The camera's window, as the camera's own program leaves it open: its captures in CapturedImages.</summary>
@@ -1031,28 +766,22 @@ namespace Erp.Tests
         [Fact]
         public void CaptureImageHandsOnTheTickedCameraImagesAsPng()
         {
-            var boxes = new List<string>();
-            Timer answer = Ui.Boxes(boxes);
-            try
+            using (var camera = new FrmFilmBack { Name = "FrmFilmBack" })
             {
-                using (var main = Ui.Main(out TData data, boxes))
-                using (var camera = new FrmFilmBack { Name = "FrmFilmBack" })
+                FrmFilmBack.CapturedImages = new List<System.Drawing.Image> { new System.Drawing.Bitmap(4, 4), new System.Drawing.Bitmap(8, 8) };
+                camera.Show();
+                Ui.Run(248, "AutoF.FrmCaptureImage", (data, form, boxes) =>
                 {
-                    FrmFilmBack.CapturedImages = new List<System.Drawing.Image> { new System.Drawing.Bitmap(4, 4), new System.Drawing.Bitmap(8, 8) };
-                    camera.Show();
-                    var form = (AutoF.FrmCaptureImage)Ui.Open(main, "AutoF.FrmCaptureImage", 248, "AutoF.dll");
                     Assert.Empty(boxes);
                     List<CheckBox> ticks = Ui.All(form).OfType<CheckBox>().ToList();
                     Assert.Equal(2, ticks.Count);
                     ticks[1].Checked = true;
                     ((Button)Ui.All(form).First(c => c.Name == "UIButton1")).PerformClick();
-                    byte[] png = Assert.Single(form.ReturnVal);
+                    byte[] png = Assert.Single(((AutoF.FrmCaptureImage)form).ReturnVal);
                     using (var image = System.Drawing.Image.FromStream(new System.IO.MemoryStream(png)))
                         Assert.Equal(8, image.Width);
-                    main.PrepareForClose();
-                }
+                });
             }
-            finally { answer.Stop(); }
         }
     
 
@@ -1061,207 +790,151 @@ namespace Erp.Tests
         [Fact]
         public void WordTemplatesLinkToASecretariatAndAreReleased()
         {
-            var boxes = new List<string>();
-            Timer answer = Ui.Boxes(boxes);
-            try
+            Ui.Run(231, "AutoF.frmWordTempToDabirkhane", (data, form, boxes) =>
             {
-                using (var main = Ui.Main(out TData data, boxes))
-                {
-                    Rows(data, "DELETE FROM AutoWordTempDabirkhane; DELETE FROM AutoWordTemp; DELETE FROM AutoDabirkhane; INSERT INTO AutoDabirkhane (DabirkhaneCode, DabirkhaneDesc) VALUES (N'1', N'central');"
-                        + " INSERT INTO AutoWordTemp (Caption) VALUES (N'letter')");
-                    Form form = Ui.Open(main, "AutoF.frmWordTempToDabirkhane", 231, "AutoF.dll");
-                    Assert.Empty(boxes);
-                    CustomGrid Grid(string name) => (CustomGrid)Ui.All(form).First(c => c.Name == name);
-                    void Press(string name) { ((Button)Ui.All(form).First(c => c.Name == name)).PerformClick(); Application.DoEvents(); }
-                    // The unlinked template shows on the right; moved left, the secretariat uses it.
-                    Assert.Equal(new[] { 0, 1 }, new[] { Grid("GridLeft").GridMain.RowCount, Grid("GridRigth").GridMain.RowCount });
-                    Press("btnOneToLeft");
-                    Assert.Single(Rows(data, "SELECT t.Caption FROM AutoWordTempDabirkhane x JOIN AutoWordTemp t ON t.WordTempId = x.WordTempId JOIN AutoDabirkhane d ON d.DabirkhaneId = x.DabirkhaneId WHERE d.DabirkhaneDesc = N'central' AND t.Caption = N'letter'"));
-                    Assert.Equal(new[] { 1, 0 }, new[] { Grid("GridLeft").GridMain.RowCount, Grid("GridRigth").GridMain.RowCount });
-                    Press("btnOneToRigth");
-                    Assert.Empty(Rows(data, "SELECT * FROM AutoWordTempDabirkhane"));
-                    Assert.Equal(new[] { 0, 1 }, new[] { Grid("GridLeft").GridMain.RowCount, Grid("GridRigth").GridMain.RowCount });
-                    Assert.Empty(boxes);
-                    main.PrepareForClose();
-                }
-            }
-            finally { answer.Stop(); }
+                Assert.Empty(boxes);
+                CustomGrid Grid(string name) => (CustomGrid)Ui.All(form).First(c => c.Name == name);
+                void Press(string name) { ((Button)Ui.All(form).First(c => c.Name == name)).PerformClick(); Application.DoEvents(); }
+                // The unlinked template shows on the right; moved left, the secretariat uses it.
+                Assert.Equal(new[] { 0, 1 }, new[] { Grid("GridLeft").GridMain.RowCount, Grid("GridRigth").GridMain.RowCount });
+                Press("btnOneToLeft");
+                Assert.Single(Ui.Rows(data, "SELECT t.Caption FROM AutoWordTempDabirkhane x JOIN AutoWordTemp t ON t.WordTempId = x.WordTempId JOIN AutoDabirkhane d ON d.DabirkhaneId = x.DabirkhaneId WHERE d.DabirkhaneDesc = N'central' AND t.Caption = N'letter'"));
+                Assert.Equal(new[] { 1, 0 }, new[] { Grid("GridLeft").GridMain.RowCount, Grid("GridRigth").GridMain.RowCount });
+                Press("btnOneToRigth");
+                Assert.Empty(Ui.Rows(data, "SELECT * FROM AutoWordTempDabirkhane"));
+                Assert.Equal(new[] { 0, 1 }, new[] { Grid("GridLeft").GridMain.RowCount, Grid("GridRigth").GridMain.RowCount });
+                Assert.Empty(boxes);
+            }, "DELETE FROM AutoWordTempDabirkhane; DELETE FROM AutoWordTemp; DELETE FROM AutoDabirkhane; INSERT INTO AutoDabirkhane (DabirkhaneCode, DabirkhaneDesc) VALUES (N'1', N'central');"
+                + " INSERT INTO AutoWordTemp (Caption) VALUES (N'letter')");
         }
     
 
         [Fact]
         public void WorkFollowShowsTheWorksReferralsAndTheStepsOfTheChosenOne()
         {
-            var boxes = new List<string>();
-            Timer answer = Ui.Boxes(boxes);
-            try
+            Ui.Run(232, "AutoF.frmShowWorkFollow", (data, form, boxes) =>
             {
-                using (var main = Ui.Main(out TData data, boxes))
-                {
-                    Rows(data, "DELETE FROM AutoWorkRefer; DELETE FROM AutoWorkFollowRefSteps;"
-                        + " INSERT INTO AutoWorkRefer (WorkReferId, WorkFollowId, SenderUserId, RecieverUserId, SenderDesc) VALUES (1, 7, 1, 1, N'check'), (2, 7, 1, 1, N'sign'), (3, 8, 1, 1, N'other work');"
-                        + " INSERT INTO AutoWorkFollowRefSteps (WorkReferId, VoucherDesc) VALUES (2, N'approved'), (3, N'other step')");
-                    var form = (Form)main.Do_Show("AutoF.dll", "AutoF.frmShowWorkFollow", "", 232, false, null, null, null, true, false, new object[] { data, 7, "repair", 1, 0 });
-                    Application.DoEvents();
-                    Assert.Empty(boxes);
-                    CustomGrid Grid(string name) => (CustomGrid)Ui.All(form).First(c => c.Name == name);
-                    Assert.Equal(new[] { "check", "sign" }, Grid("gridWorkFollow").GridMain.GetRows().Select(r => r.Cells["SenderDesc"].Value).ToArray());
-                    // The referral chosen, the history shows its steps.
-                    Grid("gridWorkFollow").GridMain.Row = 1;
-                    Application.DoEvents();
-                    Assert.Equal(new[] { "approved" }, Grid("gridWorkHistory").GridMain.GetRows().Select(r => r.Cells["VoucherDesc"].Value).ToArray());
-                    main.PrepareForClose();
-                }
-            }
-            finally { answer.Stop(); }
+                Assert.Empty(boxes);
+                CustomGrid Grid(string name) => (CustomGrid)Ui.All(form).First(c => c.Name == name);
+                Assert.Equal(new[] { "check", "sign" }, Grid("gridWorkFollow").GridMain.GetRows().Select(r => r.Cells["SenderDesc"].Value).ToArray());
+                // The referral chosen, the history shows its steps.
+                Grid("gridWorkFollow").GridMain.Row = 1;
+                Application.DoEvents();
+                Assert.Equal(new[] { "approved" }, Grid("gridWorkHistory").GridMain.GetRows().Select(r => r.Cells["VoucherDesc"].Value).ToArray());
+            }, "DELETE FROM AutoWorkRefer; DELETE FROM AutoWorkFollowRefSteps;"
+                + " INSERT INTO AutoWorkRefer (WorkReferId, WorkFollowId, SenderUserId, RecieverUserId, SenderDesc) VALUES (1, 7, 1, 1, N'check'), (2, 7, 1, 1, N'sign'), (3, 8, 1, 1, N'other work');"
+                + " INSERT INTO AutoWorkFollowRefSteps (WorkReferId, VoucherDesc) VALUES (2, N'approved'), (3, N'other step')", Ui.Session, 7, "repair", 1, 0);
         }
 
         [Fact]
         public void ReservedIndicatorsReserveARangeRefuseATakenNumberAndDelete()
         {
-            var boxes = new List<string>();
-            Timer answer = Ui.Boxes(boxes);
-            try
+            // The year that the login sets (Ui.Main).
+            const int year = 1;
+            Ui.Run(234, "AutoF.frmReservedIndicator", (data, form, boxes) =>
             {
-                using (var main = Ui.Main(out TData data, boxes))
+                Assert.Equal(year, data.MiddleLayer.GetSessionInfo(data.SessionId).YearId);
+                Assert.Empty(boxes);
+                // The user's own secretariat's reservation only.
+                Assert.Equal(1, ((CustomGrid)Ui.All(form).First(c => c.Name == "MainGrid")).GridMain.RowCount);
+                void Reserve(string from, string to)
                 {
-                    Rows(data, "DELETE FROM AutoReservedIndicator; DELETE FROM AutoDabirkhaneUser; DELETE FROM AutoDabirkhane; DELETE FROM CommonInfo WHERE CommonTypeId = 44;"
-                        + " INSERT INTO AutoDabirkhane (DabirkhaneId, DabirkhaneCode, DabirkhaneDesc, BeginNumType) VALUES (1, N'1', N'central', 1), (2, N'2', N'branch', 1);"
-                        + " INSERT INTO AutoDabirkhaneUser (DabirkhaneId, UserId) VALUES (1, 1); INSERT INTO CommonInfo (CommonCode, CommonDesc, CommonTypeId) VALUES (N'1', N'outgoing', 44);"
-                        + "");
-                    int year = data.MiddleLayer.GetSessionInfo(data.SessionId).YearId;
-                    Rows(data, "INSERT INTO AutoReservedIndicator (ReservedIndicatorCode, DabirkhaneId, IndicatorTypeCode, UserId, YearId) VALUES (5, 1, 1, 1, " + year + "), (7, 2, 1, 1, " + year + ")");
-                    Form form = Ui.Open(main, "AutoF.frmReservedIndicator", 234, "AutoF.dll");
-                    Assert.Empty(boxes);
-                    // The user's own secretariat's reservation only.
-                    Assert.Equal(1, ((CustomGrid)Ui.All(form).First(c => c.Name == "MainGrid")).GridMain.RowCount);
-                    void Reserve(string from, string to)
+                    Ui.Click(form, "btnBaseNew");
+                    foreach (var (box, text) in new[] { ("srcDabirkhane", "central"), ("srcIndicatorType", "outgoing") })
                     {
-                        Ui.Click(form, "btnBaseNew");
-                        foreach (var (box, text) in new[] { ("srcDabirkhane", "central"), ("srcIndicatorType", "outgoing") })
-                        {
-                            var search = (SearchBox)Ui.All(form).First(c => c.Name == box);
-                            search.Focus();
-                            search.Search(text, true);
-                            Application.DoEvents();
-                        }
-                        Ui.Type(form, "CstIndicatorCode", from);
-                        Ui.Type(form, "CstBeginNum", to);
-                        Ui.Click(form, "btnBaseSave");
+                        var search = (SearchBox)Ui.All(form).First(c => c.Name == box);
+                        search.Focus();
+                        search.Search(text, true);
+                        Application.DoEvents();
                     }
-                    const string select = "SELECT ReservedIndicatorCode FROM AutoReservedIndicator WHERE DabirkhaneId = 1 ORDER BY ReservedIndicatorCode";
-                    Reserve("10", "12");
-                    Assert.Empty(boxes);
-                    Assert.Equal(new[] { "5", "10", "11", "12" }, Rows(data, select));
-                    Assert.Equal(4, ((CustomGrid)Ui.All(form).First(c => c.Name == "MainGrid")).GridMain.RowCount);
-                    // A number already reserved is refused, and none of its range is reserved.
-                    Reserve("9", "11");
-                    Assert.Equal(new[] { " شماره وارد شده تکراری می باشد " }, boxes);
-                    Assert.Equal(new[] { "5", "10", "11", "12" }, Rows(data, select));
-                    boxes.Clear();
-                    Ui.Click(form, "btnBaseDelete");
-                    Assert.Equal(3, Rows(data, select).Length);
-                    main.PrepareForClose();
+                    Ui.Type(form, "CstIndicatorCode", from);
+                    Ui.Type(form, "CstBeginNum", to);
+                    Ui.Click(form, "btnBaseSave");
                 }
-            }
-            finally { answer.Stop(); }
+                const string select = "SELECT ReservedIndicatorCode FROM AutoReservedIndicator WHERE DabirkhaneId = 1 ORDER BY ReservedIndicatorCode";
+                Reserve("10", "12");
+                Assert.Empty(boxes);
+                Assert.Equal(new[] { "5", "10", "11", "12" }, Ui.Rows(data, select));
+                Assert.Equal(4, ((CustomGrid)Ui.All(form).First(c => c.Name == "MainGrid")).GridMain.RowCount);
+                // A number already reserved is refused, and none of its range is reserved.
+                Reserve("9", "11");
+                Assert.Equal(new[] { " شماره وارد شده تکراری می باشد " }, boxes);
+                Assert.Equal(new[] { "5", "10", "11", "12" }, Ui.Rows(data, select));
+                boxes.Clear();
+                Ui.Click(form, "btnBaseDelete");
+                Assert.Equal(3, Ui.Rows(data, select).Length);
+            }, "DELETE FROM AutoReservedIndicator; DELETE FROM AutoDabirkhaneUser; DELETE FROM AutoDabirkhane; DELETE FROM CommonInfo WHERE CommonTypeId = 44;"
+                + " INSERT INTO AutoDabirkhane (DabirkhaneId, DabirkhaneCode, DabirkhaneDesc, BeginNumType) VALUES (1, N'1', N'central', 1), (2, N'2', N'branch', 1);"
+                + " INSERT INTO AutoDabirkhaneUser (DabirkhaneId, UserId) VALUES (1, 1); INSERT INTO CommonInfo (CommonCode, CommonDesc, CommonTypeId) VALUES (N'1', N'outgoing', 44);" + "" + "; " + "INSERT INTO AutoReservedIndicator (ReservedIndicatorCode, DabirkhaneId, IndicatorTypeCode, UserId, YearId) VALUES (5, 1, 1, 1, " + year + "), (7, 2, 1, 1, " + year + ")");
         }
 
         [Fact]
         public void LettersAreSentByCourierAndAFaxWithoutADeviceIsRefused()
         {
-            var boxes = new List<string>();
-            Timer answer = Ui.Boxes(boxes);
-            try
+            Ui.Run(235, "AutoF.frmKartableSending", (data, form, boxes) =>
             {
-                using (var main = Ui.Main(out TData data, boxes))
-                {
-                    Rows(data, "DELETE FROM AutoSendLetter; DELETE FROM AutoLetters; INSERT INTO AutoLetters (LetterId, LetterType, LetterNO, LetterDate) VALUES"
-                        + " (1, 2, N'out-1', N'1403/01/01'), (2, 2, N'out-2', N'1403/01/02'), (3, 1, N'in-1', N'1403/01/03')");
-                    Form form = Ui.Open(main, "AutoF.frmKartableSending", 235, "AutoF.dll");
-                    Assert.Empty(boxes);
-                    object Field(string name) => form.GetType().GetField(name, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(form);
-                    var grid = (CustomGrid)Ui.All(form).First(c => c.Name == "gridLetters");
-                    // The outgoing letters not sent yet.
-                    Assert.Equal(new[] { "out-1", "out-2" }, grid.GridMain.GetRows().Select(r => r.Cells["LetterNO"].Value).ToArray());
-                    // By courier, the default way: the letter leaves the list, its sending stored.
-                    ((CustomEdit)Field("txtResidNumber")).TextBox.Text = "R-7";
-                    ((Janus.Windows.Ribbon.ButtonCommand)Field("btnSend")).PerformClick();
-                    Application.DoEvents();
-                    Assert.Single(boxes);
-                    Assert.Equal(new[] { "1|3|32|R-7" }, Rows(data, "SELECT LetterId, SendWay, SendType, ResidNumber FROM AutoSendLetter"));
-                    Assert.Equal(new[] { "out-2" }, grid.GridMain.GetRows().Select(r => r.Cells["LetterNO"].Value).ToArray());
-                    boxes.Clear();
-                    // By fax, with no fax device here: refused, nothing stored.
-                    ((Janus.Windows.Ribbon.ComboBoxCommand)Field("cmbSendType")).ComboBox.SelectedValue = 36;
-                    ((Janus.Windows.Ribbon.ButtonCommand)Field("btnSend")).PerformClick();
-                    Application.DoEvents();
-                    Assert.Equal("دستگاه فکس آماده به کار بافت نشد.", boxes.First());
-                    Assert.Single(Rows(data, "SELECT * FROM AutoSendLetter"));
-                    main.PrepareForClose();
-                }
-            }
-            finally { answer.Stop(); }
+                Assert.Empty(boxes);
+                object Field(string name) => form.GetType().GetField(name, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(form);
+                var grid = (CustomGrid)Ui.All(form).First(c => c.Name == "gridLetters");
+                // The outgoing letters not sent yet.
+                Assert.Equal(new[] { "out-1", "out-2" }, grid.GridMain.GetRows().Select(r => r.Cells["LetterNO"].Value).ToArray());
+                // By courier, the default way: the letter leaves the list, its sending stored.
+                ((CustomEdit)Field("txtResidNumber")).TextBox.Text = "R-7";
+                ((Janus.Windows.Ribbon.ButtonCommand)Field("btnSend")).PerformClick();
+                Application.DoEvents();
+                Assert.Single(boxes);
+                Assert.Equal(new[] { "1|3|32|R-7" }, Ui.Rows(data, "SELECT LetterId, SendWay, SendType, ResidNumber FROM AutoSendLetter"));
+                Assert.Equal(new[] { "out-2" }, grid.GridMain.GetRows().Select(r => r.Cells["LetterNO"].Value).ToArray());
+                boxes.Clear();
+                // By fax, with no fax device here: refused, nothing stored.
+                ((Janus.Windows.Ribbon.ComboBoxCommand)Field("cmbSendType")).ComboBox.SelectedValue = 36;
+                ((Janus.Windows.Ribbon.ButtonCommand)Field("btnSend")).PerformClick();
+                Application.DoEvents();
+                Assert.Equal("دستگاه فکس آماده به کار بافت نشد.", boxes.First());
+                Assert.Single(Ui.Rows(data, "SELECT * FROM AutoSendLetter"));
+            }, "DELETE FROM AutoSendLetter; DELETE FROM AutoLetters; INSERT INTO AutoLetters (LetterId, LetterType, LetterNO, LetterDate) VALUES"
+                + " (1, 2, N'out-1', N'1403/01/01'), (2, 2, N'out-2', N'1403/01/02'), (3, 1, N'in-1', N'1403/01/03')");
         }
 
         [Fact]
         public void ALetterIsMailedToItsPersonWithItsPicture()
         {
-            var boxes = new List<string>();
             string queued = null;
             bool mailFileSent = false;
-            // The boxes answered as Ui.Boxes answers them; the mail file has its send button pressed once, and
-            // closes when the sending window has shown what it queued.
-            Timer answer = Ui.Answer(f => Ui.IsMessageBox(f) || f.GetType() == typeof(Form) || f is AutoF.frmMailFile || f is FrmSendMail, f =>
+            Ui.Run(235, "AutoF.frmKartableSending", (data, form, boxes) =>
             {
-                if (f is FrmSendMail)
+                // The mail file has its send button pressed once, and closes when the sending window has shown what it queued.
+                Ui.Dialog(f => f is FrmSendMail, f =>
                 {
                     queued = string.Join("|", Ui.All(f).OfType<DataGridView>().SelectMany(g => g.Rows.Cast<DataGridViewRow>()).SelectMany(r => r.Cells.Cast<DataGridViewCell>()).Select(c => System.Convert.ToString(c.Value)));
                     f.Close();
-                }
-                else if (f is AutoF.frmMailFile)
+                });
+                Ui.Dialog(f => f is AutoF.frmMailFile, f =>
                 {
                     if (!mailFileSent) { mailFileSent = true; ((Button)Ui.All(f).First(c => c.Name == "btnSend")).PerformClick(); }
                     else if (queued != null) f.Close();
-                }
-                else
+                });
+                var png = new System.IO.MemoryStream();
+                new System.Drawing.Bitmap(2, 2).Save(png, System.Drawing.Imaging.ImageFormat.Png);
+                using (var cmd = new System.Data.SqlClient.SqlCommand("INSERT INTO AutoAttachment (TableId, HeaderId, AttachmentName, AttachmentExtension, content) VALUES (369, 1, N'plan.png', N'.png', @p0)",
+                    (System.Data.SqlClient.SqlConnection)data.MiddleLayer.GetSession(data.SessionId).CreateConnection()))
                 {
-                    boxes.Add(Ui.Text(f));
-                    Button first = Ui.All(f).OfType<Button>().FirstOrDefault();
-                    if (first != null) first.PerformClick(); else f.Close();
+                    cmd.Parameters.AddWithValue("@p0", png.ToArray());
+                    cmd.Connection.Open();
+                    cmd.ExecuteNonQuery();
+                    cmd.Connection.Close();
                 }
-            });
-            try
-            {
-                using (var main = Ui.Main(out TData data, boxes))
-                {
-                    Rows(data, "DELETE FROM AutoSendLetter; DELETE FROM AutoLetters; DELETE FROM SysUserMail; DELETE FROM AutoAttachment;"
-                        + " INSERT INTO AutoLetters (LetterId, LetterType, LetterNO, SenderID) VALUES (1, 2, N'out-1', 77);"
-                        + " DELETE FROM ComContact WHERE PersonID = 77; INSERT INTO ComContact (PersonID, Email) VALUES (77, N'client@example.org');"
-                        + " INSERT INTO SysUserMail (UserId, MailKind, MailAddress, MailPassword, MailSrv, MailSrvPort, EnableSSL) VALUES (1, 2, N'office@example.org', N'x', N'127.0.0.1', 2525, 0)");
-                    var png = new System.IO.MemoryStream();
-                    new System.Drawing.Bitmap(2, 2).Save(png, System.Drawing.Imaging.ImageFormat.Png);
-                    using (var cmd = new System.Data.SqlClient.SqlCommand("INSERT INTO AutoAttachment (TableId, HeaderId, AttachmentName, AttachmentExtension, content) VALUES (369, 1, N'plan.png', N'.png', @p0)",
-                        (System.Data.SqlClient.SqlConnection)data.MiddleLayer.GetSession(data.SessionId).CreateConnection()))
-                    {
-                        cmd.Parameters.AddWithValue("@p0", png.ToArray());
-                        cmd.Connection.Open();
-                        cmd.ExecuteNonQuery();
-                        cmd.Connection.Close();
-                    }
-                    Form form = Ui.Open(main, "AutoF.frmKartableSending", 235, "AutoF.dll");
-                    object Field(string name) => form.GetType().GetField(name, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(form);
-                    ((Janus.Windows.Ribbon.ComboBoxCommand)Field("cmbSendType")).ComboBox.SelectedValue = 80001;
-                    ((Janus.Windows.Ribbon.ButtonCommand)Field("btnSend")).PerformClick();
-                    Application.DoEvents();
-                    // Only the question whether to send (a letter without its files is refused in a box): the mail to the letter's person is queued.
-                    Assert.Single(boxes);
-                    Assert.Contains("client@example.org", queued);
-                    Rows(data, "DELETE FROM SysUserMail");
-                    main.PrepareForClose();
-                }
-            }
-            finally { answer.Stop(); }
+                Ui.Field<Janus.Windows.Ribbon.ComboBoxCommand>(form, "cmbSendType").ComboBox.SelectedValue = 80001;
+                Ui.Field<Janus.Windows.Ribbon.ButtonCommand>(form, "btnSend").PerformClick();
+                Application.DoEvents();
+                // Only the question whether to send (a letter without its files is refused in a box): the mail to the letter's person is queued.
+                Assert.Single(boxes);
+                Assert.Contains("client@example.org", queued);
+                Ui.Rows(data, "DELETE FROM SysUserMail");
+            }, "DELETE FROM AutoSendLetter; DELETE FROM AutoLetters; DELETE FROM SysUserMail; DELETE FROM AutoAttachment;"
+                + " INSERT INTO AutoLetters (LetterId, LetterType, LetterNO, SenderID) VALUES (1, 2, N'out-1', 77);"
+                + " DELETE FROM ComContact WHERE PersonID = 77; INSERT INTO ComContact (PersonID, Email) VALUES (77, N'client@example.org');"
+                + " INSERT INTO SysUserMail (UserId, MailKind, MailAddress, MailPassword, MailSrv, MailSrvPort, EnableSSL) VALUES (1, 2, N'office@example.org', N'x', N'127.0.0.1', 2525, 0)");
         }
     }
 }

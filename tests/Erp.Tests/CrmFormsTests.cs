@@ -16,90 +16,27 @@ namespace Erp.Tests
     /// </summary>
     public class CrmFormsTests
     {
-        /// <summary>The text of a message box: Mono's box keeps it in a field of its own.</summary>
-        static string Text(Form box)
-        {
-            var field = box.GetType().GetField("msgbox_text", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic);
-            return field != null ? (string)field.GetValue(box) : string.Join(" ", Ui.All(box).Select(c => c.Text));
-        }
-
-        static string[] Rows(TData data, string sql)
-        {
-            DataTable t = data.MiddleLayer.Open_CtrlQuery(null, data.SessionId, sql, out string err);
-            Assert.True(t != null, err);
-            return t.Rows.Cast<DataRow>().Select(r => string.Join("|", r.ItemArray)).ToArray();
-        }
-
-        /// <summary>Clicks the master-detail form's command held in its field Command (its key is a hidden string).</summary>
-        static void Click(Form form, string Command)
-        {
-            object command = typeof(BaseF2.frmMasterDetail).GetField(Command, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(form);
-            Ui.All(form).OfType<ToolStrip>().SelectMany(t => t.Items.Cast<ToolStripItem>()).First(i => i.Tag == command).PerformClick();
-            Application.DoEvents();
-        }
-
-        static CustomGrid Grid(Form form, string name) => (CustomGrid)Ui.All(form).First(c => c.Name == name);
-
-        /// <summary>The form's field name (of its class or a base), for the controls whose names are hidden strings.</summary>
-        static T Field<T>(Form form, string name)
-        {
-            for (System.Type t = form.GetType(); ; t = t.BaseType)
-            {
-                var f = t.GetField(name, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.DeclaredOnly);
-                if (f != null) return (T)f.GetValue(form);
-            }
-        }
-
         const string OneStation = "DELETE FROM CRMFormStat; INSERT INTO CRMFormStat (CRMStatId, FormId, State, InActive, ByProperty) VALUES (800, 44, 0, 0, 0)";
-
-        /// <summary>
-        /// Runs Seed, opens form FormId from the running main window and hands it to Job; Boxes
-        /// gets every message box's text.
-        /// </summary>
-        static void Open(int FormId, string Name, string Seed, System.Action<TData, Form, List<string>> Job, params object[] Args)
-        {
-            TData data = Db.Connect();
-            Assert.True(data.MiddleLayer.GetSession(data.SessionId).SetUserInfo(1, 0, 1));
-            LocalClasses.FData = data;
-            Rows(data, Seed);
-            var boxes = new List<string>();
-            Timer answer = Ui.Answer(Ui.IsMessageBox, box => { boxes.Add(Text(box)); Ui.All(box).OfType<Button>().First().PerformClick(); });
-            using (var main = new TFrmMain())
-            {
-                data.MainForm = main;
-                main.Show();
-                // The main window's own boxes (the hidden strings' placeholders) come before the form.
-                for (int i = 0; i < 30; i++) { Application.DoEvents(); System.Threading.Thread.Sleep(50); }
-                boxes.Clear();
-                var form = main.Do_Show("", "", "", FormId, false, null, null, null, true, false, Args.Length == 0 ? null : new object[] { data }.Concat(Args).ToArray()) as Form;
-                if (form == null) new CrmF.frmSetup(data);
-                Assert.Equal(Name, form.GetType().Name);
-                Application.DoEvents();
-                Job(data, form, boxes);
-                main.PrepareForClose();
-            }
-            answer.Stop();
-        }
 
         [Fact]
         public void UserStationsShowTheFormsTheUserMaySee()
         {
-            Open(801, "frmCRMUserInfo", OneStation, (data, form, boxes) =>
+            Ui.Run(801, "frmCRMUserInfo", (data, form, boxes) =>
             {
                 Assert.Empty(boxes);
-                DataTable tree = (DataTable)Grid(form, "customGrid1").gridMain.DataSource;
+                DataTable tree = (DataTable)Ui.Control<CustomGrid>(form, "customGrid1").gridMain.DataSource;
                 Assert.Equal(new[] { "ایستگاه پذیرش", "نمودار گردش" }, tree.Rows.Cast<DataRow>().Select(r => r["SDESC"].ToString()).ToArray());
-            });
+            }, OneStation);
         }
 
         [Fact]
         public void StationFormsMoveBetweenTheStationAndTheOtherForms()
         {
-            Open(802, "frmCrmFormState", OneStation, (data, form, boxes) =>
+            Ui.Run(802, "frmCrmFormState", (data, form, boxes) =>
             {
                 Application.DoEvents();
                 Assert.Empty(boxes);
-                CustomGrid left = Grid(form, "GridLeft"), right = Grid(form, "GridRigth");
+                CustomGrid left = Ui.Control<CustomGrid>(form, "GridLeft"), right = Ui.Control<CustomGrid>(form, "GridRigth");
                 Assert.Equal(1, left.gridMain.RowCount);
                 // A form checked in the right grid joins the station; the station's own form leaves it.
                 GridEXRow moved = right.gridMain.GetRow(right.gridMain.RowCount - 1);
@@ -109,26 +46,26 @@ namespace Erp.Tests
                 left.gridMain.GetRow(0).IsChecked = true;
                 Ui.All(form).OfType<Button>().First(b => b.Name == "btnOneToRigth").PerformClick();
                 Application.DoEvents();
-                Assert.Equal(new[] { movedId }, Rows(data, "SELECT FormId FROM CRMFormStat WHERE CRMStatId = 800"));
+                Assert.Equal(new[] { movedId }, Ui.Rows(data, "SELECT FormId FROM CRMFormStat WHERE CRMStatId = 800"));
                 Assert.Empty(boxes);
-            });
+            }, OneStation);
         }
 
         [Fact]
         public void CallsReportShowsTheCallsOfTheGivenKinds()
         {
             // Inner and outgoing calls are checked, busy calls and the customers' last calls are not.
-            Open(803, "frmRepContactInfo", "DELETE FROM ComContactPhone; INSERT INTO ComContactPhone (CallerNumber, CallStatus, TelephoneRelationEnum) VALUES (N'111', 3, 0), (N'222', 4, 0), (N'333', 5, 0), (N'444', 3, 2)", (data, form, boxes) =>
+            Ui.Run(803, "frmRepContactInfo", (data, form, boxes) =>
             {
                 Assert.Empty(boxes);
-                CustomGrid grid = Grid(form, "gridContacts");
+                CustomGrid grid = Ui.Control<CustomGrid>(form, "gridContacts");
                 string[] Shown() => ((DataTable)grid.gridMain.DataSource).Rows.Cast<DataRow>().Select(r => r["CallerNumber"].ToString()).OrderBy(n => n).ToArray();
                 Assert.Equal(new[] { "111", "222", "333" }, Shown());
                 ((Janus.Windows.EditControls.UICheckBox)Ui.All(form).First(c => c.Name == "chkLastCustomerCall")).Checked = true;
                 Ui.All(form).First(c => c.Name == "buttonBarMode").Controls.OfType<Button>().First(b => ((Janus.Windows.ButtonBar.ButtonBarItem)b.Tag).Key == "1000").PerformClick();
                 Assert.Equal(new[] { "111", "222", "333", "444" }, Shown());
                 Assert.Empty(boxes);
-            });
+            }, "DELETE FROM ComContactPhone; INSERT INTO ComContactPhone (CallerNumber, CallStatus, TelephoneRelationEnum) VALUES (N'111', 3, 0), (N'222', 4, 0), (N'333', 5, 0), (N'444', 3, 2)");
         }
 
         /// <summary>
@@ -137,10 +74,10 @@ namespace Erp.Tests
         /// </summary>
         static void SavesWithRowsAndEdits(int FormId, string Name, string Header, string Detail)
         {
-            Open(FormId, Name, "DELETE FROM " + Detail + "; DELETE FROM " + Header, (data, form, boxes) =>
+            Ui.Run(FormId, Name, (data, form, boxes) =>
             {
                 Assert.Empty(boxes);
-                Click(form, "btnNew");
+                Ui.Click(form, "btnNew");
                 Ui.Type(form, "txtVoucherDesc", "D-1");
                 var customer = (SearchBox)Ui.All(form).First(c => c.Name == "sbCustomer");
                 customer.Desc1Value = "C5";
@@ -150,16 +87,16 @@ namespace Erp.Tests
                 row["ServiceGoodsCode"] = "G1";
                 row["Quantity"] = 2;
                 rows.Rows.Add(row);
-                Click(form, "btnSave");
-                string header = Rows(data, "SELECT VoucherHeaderId FROM " + Header).Single();
-                Assert.Equal(new[] { "5|C5|D-1" }, Rows(data, "SELECT CustomerId, CustomerName, VoucherDesc FROM " + Header));
-                Assert.Equal(new[] { header + "|G1|2" }, Rows(data, "SELECT VoucherHeaderId, ServiceGoodsCode, CAST(Quantity AS int) FROM " + Detail));
+                Ui.Click(form, "btnSave");
+                string header = Ui.Rows(data, "SELECT VoucherHeaderId FROM " + Header).Single();
+                Assert.Equal(new[] { "5|C5|D-1" }, Ui.Rows(data, "SELECT CustomerId, CustomerName, VoucherDesc FROM " + Header));
+                Assert.Equal(new[] { header + "|G1|2" }, Ui.Rows(data, "SELECT VoucherHeaderId, ServiceGoodsCode, CAST(Quantity AS int) FROM " + Detail));
 
                 Ui.Type(form, "txtVoucherDesc", "D-2");
-                Click(form, "btnSave");
-                Assert.Equal(new[] { "D-2" }, Rows(data, "SELECT VoucherDesc FROM " + Header));
+                Ui.Click(form, "btnSave");
+                Assert.Equal(new[] { "D-2" }, Ui.Rows(data, "SELECT VoucherDesc FROM " + Header));
                 Assert.Empty(boxes);
-            });
+            }, "DELETE FROM " + Detail + "; DELETE FROM " + Header);
         }
 
         [Fact]
@@ -186,54 +123,54 @@ namespace Erp.Tests
         [Fact]
         public void EstablishmentShowsTheRequestRowsAndSavesTheirSessions()
         {
-            Open(808, "frmEstablishment", OneEstablishment, (data, form, boxes) =>
+            Ui.Run(808, "frmEstablishment", (data, form, boxes) =>
             {
-                Field<Janus.Windows.UI.Tab.UITab>(form, "TabMain").SelectedTab = Field<Janus.Windows.UI.Tab.UITabPage>(form, "tpVoucherList");
+                Ui.Field<Janus.Windows.UI.Tab.UITab>(form, "TabMain").SelectedTab = Ui.Field<Janus.Windows.UI.Tab.UITabPage>(form, "tpVoucherList");
                 Application.DoEvents();
-                Field<CustomGrid>(form, "GridTop").selectRow("VoucherHeaderId", 2);
-                Field<CustomGrid>(form, "GridTop").selectRow("VoucherHeaderId", 1);
+                Ui.Field<CustomGrid>(form, "GridTop").selectRow("VoucherHeaderId", 2);
+                Ui.Field<CustomGrid>(form, "GridTop").selectRow("VoucherHeaderId", 1);
                 Application.DoEvents();
                 // The request's rows, the first with its session's share and date.
-                CustomGrid registration = Field<CustomGrid>(form, "AllRegistration");
+                CustomGrid registration = Ui.Field<CustomGrid>(form, "AllRegistration");
                 Assert.Equal(new[] { "S7|40|1405/09/03", "S8||" }, ((registration.gridMain.DataSource as DataTable) ?? ((DataView)registration.gridMain.DataSource).Table).Rows.Cast<DataRow>()
                     .Select(r => r["ServiceGoodsDesc"] + "|" + (r["SumPercent"] is System.DBNull ? "" : System.Convert.ToDecimal(r["SumPercent"]).ToString("0")) + "|" + r["LastDetailDate"]).ToArray());
-                Field<Control>(form, "txtDetailDesc").Text = "edited";
-                Click(form, "btnSave");
-                Assert.Equal(new[] { "1|edited" }, Rows(data, "SELECT ReferId, DetailDesc FROM CrmEstablishmentDetail"));
+                Ui.Field<Control>(form, "txtDetailDesc").Text = "edited";
+                Ui.Click(form, "btnSave");
+                Assert.Equal(new[] { "1|edited" }, Ui.Rows(data, "SELECT ReferId, DetailDesc FROM CrmEstablishmentDetail"));
 
                 // The second row's first session.
                 registration.gridMain.Row = 1;
                 Application.DoEvents();
-                Field<Control>(form, "txtDetailDesc").Text = "second";
-                Click(form, "btnSave");
-                Assert.Equal(new[] { "1|edited", "2|second" }, Rows(data, "SELECT ReferId, DetailDesc FROM CrmEstablishmentDetail ORDER BY ReferId"));
+                Ui.Field<Control>(form, "txtDetailDesc").Text = "second";
+                Ui.Click(form, "btnSave");
+                Assert.Equal(new[] { "1|edited", "2|second" }, Ui.Rows(data, "SELECT ReferId, DetailDesc FROM CrmEstablishmentDetail ORDER BY ReferId"));
                 Assert.Empty(boxes);
-            });
+            }, OneEstablishment);
         }
 
         [Fact]
         public void EstablishmentChartShowsTheSessionsOfTheCustomersSoftware()
         {
-            Open(809, "frmEstablishmentRep", OneEstablishment + "; INSERT INTO CrmEstablishmentDetail (VoucherHeaderId, ReferId, ServiceGoodsId, DetailDesc) VALUES (1, 2, 8, N'other')", (data, form, boxes) =>
+            Ui.Run(809, "frmEstablishmentRep", (data, form, boxes) =>
             {
-                Assert.Equal(new[] { "first" }, Shown(Field<CustomGrid>(form, "gridReport"), "DetailDesc"));
+                Assert.Equal(new[] { "first" }, Shown(Ui.Field<CustomGrid>(form, "gridReport"), "DetailDesc"));
                 Assert.Empty(boxes);
-            }, 5, 7);
+            }, OneEstablishment + "; INSERT INTO CrmEstablishmentDetail (VoucherHeaderId, ReferId, ServiceGoodsId, DetailDesc) VALUES (1, 2, 8, N'other')", Ui.Session, 5, 7);
         }
 
         [Fact]
         public void CustomerEstablishmentReportShowsTheChosenSessionsTexts()
         {
-            Open(810, "frmCrmReportSetup", OneEstablishment + "; INSERT INTO CrmEstablishmentDetail (VoucherHeaderId, ReferId, ServiceGoodsId, DetailDesc, CancelDesc) VALUES (1, 2, 8, N'other', N'late'), (2, 1, 7, N'of C6', NULL)", (data, form, boxes) =>
+            Ui.Run(810, "frmCrmReportSetup", (data, form, boxes) =>
             {
-                CustomGrid grid = Field<CustomGrid>(form, "MainGrid");
+                CustomGrid grid = Ui.Field<CustomGrid>(form, "MainGrid");
                 Assert.Equal(new[] { "first", "other" }, Shown(grid, "DetailDesc").OrderBy(d => d));
                 grid.gridMain.Row = System.Array.IndexOf(Shown(grid, "DetailDesc"), "first");
                 grid.gridMain.Row = System.Array.IndexOf(Shown(grid, "DetailDesc"), "other");
                 Application.DoEvents();
-                Assert.Equal(new[] { "other", "late", "E-1" }, new[] { "txtDetailDesc", "txtCancelDesc", "txtVoucherTextZoom" }.Select(n => Field<Control>(form, n).Text).ToArray());
+                Assert.Equal(new[] { "other", "late", "E-1" }, new[] { "txtDetailDesc", "txtCancelDesc", "txtVoucherTextZoom" }.Select(n => Ui.Field<Control>(form, n).Text).ToArray());
                 Assert.Empty(boxes);
-            }, 5);
+            }, OneEstablishment + "; INSERT INTO CrmEstablishmentDetail (VoucherHeaderId, ReferId, ServiceGoodsId, DetailDesc, CancelDesc) VALUES (1, 2, 8, N'other', N'late'), (2, 1, 7, N'of C6', NULL)", Ui.Session, 5);
         }
 
         [Fact]
@@ -242,75 +179,72 @@ namespace Erp.Tests
             var source = new DataTable();
             source.Columns.Add("SourceId", typeof(int));
             source.Rows.Add(1);
-            Open(811, "frmCopyContract", "DELETE FROM SaleContractDetail; DELETE FROM SaleContractHeader; INSERT INTO SaleContractHeader (ID, VoucherDate, YearID) VALUES (1, N'1404/05/01', 1), (2, N'1404/06/01', 1);"
-                + " INSERT INTO SaleContractDetail (HeaderID, ServiceGoodsId, Quantity) VALUES (1, 7, 2), (1, 8, 3), (2, 9, 1)", (data, form, boxes) =>
+            Ui.Run(811, "frmCopyContract", (data, form, boxes) =>
             {
-                Field<Control>(form, "txtDate").Text = "1405/01/15";
-                Field<SearchBox>(form, "lsBudget").KeyValue = 2;
-                Field<Janus.Windows.EditControls.UIButton>(form, "btnSee").PerformClick();
+                Ui.Field<Control>(form, "txtDate").Text = "1405/01/15";
+                Ui.Field<SearchBox>(form, "lsBudget").KeyValue = 2;
+                Ui.Field<Janus.Windows.EditControls.UIButton>(form, "btnSee").PerformClick();
                 Application.DoEvents();
-                Assert.Equal(new[] { "3|1405/01/15|2|1" }, Rows(data, "SELECT ID, VoucherDate, YearID, SourceId FROM SaleContractHeader WHERE ID > 2"));
-                Assert.Equal(new[] { "3|7|2", "3|8|3" }, Rows(data, "SELECT HeaderID, ServiceGoodsId, CAST(Quantity AS int) FROM SaleContractDetail WHERE HeaderID > 2 ORDER BY ServiceGoodsId"));
+                Assert.Equal(new[] { "3|1405/01/15|2|1" }, Ui.Rows(data, "SELECT ID, VoucherDate, YearID, SourceId FROM SaleContractHeader WHERE ID > 2"));
+                Assert.Equal(new[] { "3|7|2", "3|8|3" }, Ui.Rows(data, "SELECT HeaderID, ServiceGoodsId, CAST(Quantity AS int) FROM SaleContractDetail WHERE HeaderID > 2 ORDER BY ServiceGoodsId"));
                 Assert.Equal(new[] { "تعداد 1 قرارداد کپی شد" }, boxes);
-            }, source);
+            }, "DELETE FROM SaleContractDetail; DELETE FROM SaleContractHeader; INSERT INTO SaleContractHeader (ID, VoucherDate, YearID) VALUES (1, N'1404/05/01', 1), (2, N'1404/06/01', 1);"
+                + " INSERT INTO SaleContractDetail (HeaderID, ServiceGoodsId, Quantity) VALUES (1, 7, 2), (1, 8, 3), (2, 9, 1)", Ui.Session, source);
         }
 
         [Fact]
         public void AppointmentsFormShowsTheDaysMeetingAndMakesANewOne()
         {
-            Open(812, "frmCrmAppointment", "DELETE FROM AutoAppointment; DELETE FROM AutoAppointmentPerson", (data, form, boxes) =>
+            Ui.Run(812, "frmCrmAppointment", (data, form, boxes) =>
             {
                 Assert.Empty(boxes);
                 StringGridEX day = Ui.All(form).OfType<StringGridEX>().First(g => g.Name == "stringgridMain");
                 Assert.DoesNotContain(((DataTable)day.stringGrid.DataSource).Rows.Cast<DataRow>(), r => (int)r["IsInEvent"] == 1);
                 // The 10:00 slot's new meeting, made in the appointment dialog for person 1.
                 day.stringGrid.Row = ((DataTable)day.stringGrid.DataSource).Rows.Cast<DataRow>().ToList().FindIndex(r => (string)r["Times"] == "10:00");
-                // One timer answers both the dialog and the boxes (a second would stop the first).
                 // The dialog is disposed, not closed: frmBase's closing calls user32's SetForegroundWindow, which Mono lacks.
-                Timer dialog = Ui.Answer(f => f is AutoF.FrmNewApp || Ui.IsMessageBox(f), f =>
+                Ui.Dialog(f => f is AutoF.FrmNewApp, f =>
                 {
-                    if (Ui.IsMessageBox(f)) { boxes.Add(Text(f)); Ui.All(f).OfType<Button>().First().PerformClick(); return; }
                     ((SearchBox)Ui.All(f).First(c => c.Name == "seUser")).KeyValue = new object[] { 1 };
                     Ui.All(f).First(c => c.Name == "teSubject").Text = "visit";
-                    Ui.All(f).OfType<ToolStrip>().SelectMany(t => t.Items.Cast<ToolStripItem>()).First(i => (i.Tag as Janus.Windows.UI.CommandBars.UICommand)?.Key == "tbSave").PerformClick();
+                    Ui.Click(f, "tbSave");
                     f.Dispose();
                 });
-                try { Field<Janus.Windows.Ribbon.ButtonCommand>(form, "ribbonItemNext").PerformClick(); }
-                finally { dialog.Stop(); }
+                Ui.Field<Janus.Windows.Ribbon.ButtonCommand>(form, "ribbonItemNext").PerformClick();
                 Assert.Empty(boxes);
                 string today = new BaseOperationClass.System.SysValue(data.MiddleLayer).GetServerDate(data.SessionId);
-                Assert.Equal(new[] { today + " 10:00|visit" }, Rows(data, "SELECT StartTime, Subject FROM AutoAppointment"));
+                Assert.Equal(new[] { today + " 10:00|visit" }, Ui.Rows(data, "SELECT StartTime, Subject FROM AutoAppointment"));
                 DataTable shown = (DataTable)day.stringGrid.DataSource;
                 Assert.Equal(new[] { "10:00" }, shown.Rows.Cast<DataRow>().Where(r => (int)r["IsInEvent"] == 1).Select(r => (string)r["Times"]).ToArray());
-                Rows(data, "DELETE FROM AutoAppointment; DELETE FROM AutoAppointmentPerson");
+                Ui.Rows(data, "DELETE FROM AutoAppointment; DELETE FROM AutoAppointmentPerson");
                 form.Dispose();
-            });
+            }, "DELETE FROM AutoAppointment; DELETE FROM AutoAppointmentPerson");
         }
 
         [Fact]
         public void InformationSavesANewCompanysRecordWithItsContactAndRefusesOneWithoutCompany()
         {
             const string Clean = "DELETE FROM CrmInfo; DELETE FROM ComContact WHERE Phone = N'021-5'; DELETE FROM PersonCompnay WHERE PersonFName = N'Acme'";
-            Open(783, "frmCrmInfo", Clean, (data, form, boxes) =>
+            Ui.Run(783, "frmCrmInfo", (data, form, boxes) =>
             {
                 Assert.Empty(boxes);
                 Ui.Click(form, "btnBaseNew");
-                Field<Control>(form, "voucherDescEdit").Text = "first call";
+                Ui.Field<Control>(form, "voucherDescEdit").Text = "first call";
                 Ui.Click(form, "btnBaseSave");
                 Assert.Equal(new[] { "نام شرکت را انتخاب نمائید" }, boxes);
-                Assert.Empty(Rows(data, "SELECT CrmInfoId FROM CrmInfo"));
+                Assert.Empty(Ui.Rows(data, "SELECT CrmInfoId FROM CrmInfo"));
                 boxes.Clear();
 
-                Field<SearchBox>(form, "CompanySearch").Desc1Value = "Acme";
-                Field<Control>(form, "PhoneEdit").Text = "021-5";
-                Field<Control>(form, "AddressEdit").Text = "Tehran";
+                Ui.Field<SearchBox>(form, "CompanySearch").Desc1Value = "Acme";
+                Ui.Field<Control>(form, "PhoneEdit").Text = "021-5";
+                Ui.Field<Control>(form, "AddressEdit").Text = "Tehran";
                 // The saved record is then shown through a column whose name is a hidden string (21830): the form stops there.
                 System.ArgumentException stop = Assert.Throws<System.ArgumentException>(() => Ui.Click(form, "btnBaseSave"));
                 Assert.Contains("21830", stop.Message);
                 Assert.Empty(boxes);
-                Assert.Equal(new[] { "first call|Acme|Tehran|021-5" }, Rows(data, "SELECT I.VoucherDesc, P.PersonFName, C.Address, C.Phone FROM CrmInfo I JOIN PersonCompnay P ON P.PersonId = I.CompanyId JOIN ComContact C ON C.ContactID = I.ContactID AND C.PersonID = P.PersonId"));
-                Rows(data, Clean);
-            });
+                Assert.Equal(new[] { "first call|Acme|Tehran|021-5" }, Ui.Rows(data, "SELECT I.VoucherDesc, P.PersonFName, C.Address, C.Phone FROM CrmInfo I JOIN PersonCompnay P ON P.PersonId = I.CompanyId JOIN ComContact C ON C.ContactID = I.ContactID AND C.PersonID = P.PersonId"));
+                Ui.Rows(data, Clean);
+            }, Clean);
         }
 
         /// <summary>
@@ -320,32 +254,32 @@ namespace Erp.Tests
         static void SavesACallWithItsCompany(int FormId, string Name, string Required, string Refusal, object Value, string Saved)
         {
             const string Clean = "DELETE FROM CrmComplaint; DELETE FROM ComContact WHERE Phone = N'021-7'; DELETE FROM PersonCompnay WHERE PersonFName = N'Caller Co'";
-            Open(FormId, Name, Clean, (data, form, boxes) =>
+            Ui.Run(FormId, Name, (data, form, boxes) =>
             {
                 Assert.Empty(boxes);
                 Ui.Click(form, "btnBaseNew");
-                Control subject = Field<Control>(form, "codeEdit");
+                Control subject = Ui.Field<Control>(form, "codeEdit");
                 form.Activate();
                 subject.Focus();
                 Application.DoEvents();
                 subject.Text = "no answer";
                 Ui.Click(form, "btnBaseSave");
                 Assert.Equal(new[] { "اطلاعات تماس به طور کامل وارد نشده است" }, boxes);
-                Field<SearchBox>(form, "customerSearchBox").Desc1Value = "Caller Co";
-                Field<Control>(form, "nameEdit").Text = "021-7";
+                Ui.Field<SearchBox>(form, "customerSearchBox").Desc1Value = "Caller Co";
+                Ui.Field<Control>(form, "nameEdit").Text = "021-7";
                 Ui.Click(form, "btnBaseSave");
                 Assert.Equal(new[] { "اطلاعات تماس به طور کامل وارد نشده است", Refusal }, boxes);
-                Assert.Empty(Rows(data, "SELECT CrmComplaintId FROM CrmComplaint"));
+                Assert.Empty(Ui.Rows(data, "SELECT CrmComplaintId FROM CrmComplaint"));
                 boxes.Clear();
 
-                Control required = Field<Control>(form, Required);
+                Control required = Ui.Field<Control>(form, Required);
                 if (required is SearchBox search) { search.Desc1Value = "chosen"; search.KeyValue = Value; } else required.Text = (string)Value;
                 // The list then shows the calls of the step that its radio's tag names; the tags are hidden strings (17810, 17858, 17920), so the saved call is not listed.
                 Ui.Click(form, "btnBaseSave");
                 Assert.Empty(boxes);
-                Assert.Equal(new[] { Saved }, Rows(data, "SELECT P.PersonFName, C.Phone, I.IsSaveCustomer, I.CreateUserId FROM CrmComplaint I JOIN PersonCompnay P ON P.PersonId = I.CompanyId JOIN ComContact C ON C.ContactID = I.ContactID AND C.PersonID = P.PersonId"));
-                Rows(data, Clean);
-            });
+                Assert.Equal(new[] { Saved }, Ui.Rows(data, "SELECT P.PersonFName, C.Phone, I.IsSaveCustomer, I.CreateUserId FROM CrmComplaint I JOIN PersonCompnay P ON P.PersonId = I.CompanyId JOIN ComContact C ON C.ContactID = I.ContactID AND C.PersonID = P.PersonId"));
+                Ui.Rows(data, Clean);
+            }, Clean);
         }
 
         [Fact]

@@ -16,36 +16,13 @@ namespace Erp.Tests
     /// </summary>
     public class SaleFormsTests
     {
-        static T Find<T>(Control form, string name) where T : Control => (T)Ui.All(form).First(c => c.Name == name);
-
-        static string Rows(TData data, string sql) => string.Join("; ", data.MiddleLayer.Open_CtrlQuery(null, data.SessionId, sql, out string err).Rows.Cast<DataRow>().Select(r => string.Join(" ", r.ItemArray)));
-
-        /// <summary>Opens form FormName (FormId) from the main window; Job runs on it with the boxes that came, each answered with its first button.</summary>
-        static void Open(int FormId, string FormName, Action<TData, Form, List<string>> Job)
-        {
-            var boxes = new List<string>();
-            Timer answer = Ui.Boxes(boxes);
-            try
-            {
-                using (TFrmMain main = Ui.Main(out TData data, boxes))
-                {
-                    data.MainForm = main;
-                    Form form = Ui.Open(main, "SaleF." + FormName, FormId, "SaleF.dll");
-                    Assert.Equal(FormName, form.GetType().Name);
-                    Job(data, form, boxes);
-                    main.PrepareForClose();
-                }
-            }
-            finally
-            {
-                answer.Stop();
-            }
-        }
+        /// <summary>The rows that Sql returns, their values joined by spaces and the rows by semicolons.</summary>
+        static string Joined(TData data, string sql) => string.Join("; ", Ui.Rows(data, sql)).Replace("|", " ");
 
         [Fact]
         public void SalePaymentSavesEditsAndDeletesAPaymentWay()
         {
-            Open(2001, "frmSalePayment", (data, form, boxes) =>
+            Ui.Run(2001, "frmSalePayment", (data, form, boxes) =>
             {
                 Assert.Empty(boxes);
                 Ui.Click(form, "btnBaseNew");
@@ -53,32 +30,23 @@ namespace Erp.Tests
                 Ui.Type(form, "edtPaymentWayDesc", "نقدی");
                 Ui.Type(form, "edtDurationPayDays", "30");
                 Ui.Click(form, "btnBaseSave");
-                Assert.Equal("7 نقدی 30 False", Rows(data, "SELECT PaymentWayCode, PaymentWayDesc, DurationPayDays, IsBuy FROM SalePaymentWay WHERE PaymentWayCode = '7'"));
+                Assert.Equal("7 نقدی 30 False", Joined(data, "SELECT PaymentWayCode, PaymentWayDesc, DurationPayDays, IsBuy FROM SalePaymentWay WHERE PaymentWayCode = '7'"));
                 Assert.Empty(boxes);
             });
         }
-            /// <summary>Chooses in search box Name the row whose first description (its code or name) is Text, as a user types it.</summary>
-        static void Choose(Form form, string name, string text)
-        {
-            var box = Find<SearchBox>(form, name);
-            box.Focus();
-            box.Search(text, true);
-            Application.DoEvents();
-        }
-
-        [Fact]
+            [Fact]
         public void CustomerFirstPeriodSavesEditsAndDeletesACustomersOpeningBalance()
         {
-            Open(2002, "frmCustumerFirstPriod", (data, form, boxes) =>
+            Ui.Run(2002, "frmCustumerFirstPriod", (data, form, boxes) =>
             {
-                Assert.Equal(1, Find<CustomGrid>(form, "MainGrid").GridMain.RowCount);
+                Assert.Equal(1, Ui.Control<CustomGrid>(form, "MainGrid").GridMain.RowCount);
                 Ui.Click(form, "btnBaseNew");
-                Choose(form, "srcCustomer", "شرکت نمونه");
+                Ui.Choose(form, "srcCustomer", "شرکت نمونه");
                 Ui.Type(form, "txDebt", "250");
                 Ui.Click(form, "btnBaseSave");
-                Assert.Equal("1 1 1000.0000; 1 1 250.0000", Rows(data, "SELECT YearID, CustomerId, FirstPrice FROM TrhFirstCustomer ORDER BY FirstValueId"));
+                Assert.Equal("1 1 1000.0000; 1 1 250.0000", Joined(data, "SELECT YearID, CustomerId, FirstPrice FROM TrhFirstCustomer ORDER BY FirstValueId"));
                 Ui.Click(form, "btnBaseDelete");
-                Assert.Equal("1000.0000", Rows(data, "SELECT FirstPrice FROM TrhFirstCustomer ORDER BY FirstValueId"));
+                Assert.Equal("1000.0000", Joined(data, "SELECT FirstPrice FROM TrhFirstCustomer ORDER BY FirstValueId"));
                 // The delete is confirmed.
                 Assert.Single(boxes);
             });
@@ -87,17 +55,17 @@ namespace Erp.Tests
         [Fact]
         public void SellerChartShowsThePersonsThatMayBecomeSellersAndSavesAChannel()
         {
-            Open(2003, "FrmSellerChart", (data, form, boxes) =>
+            Ui.Run(2003, "FrmSellerChart", (data, form, boxes) =>
             {
                 Assert.Empty(boxes);
-                Assert.True(Find<CustomGrid>(form, "grdPerson").GridMain.RowCount > 0);
+                Assert.True(Ui.Control<CustomGrid>(form, "grdPerson").GridMain.RowCount > 0);
                 Ui.Click(form, "btnBaseNew");
                 Ui.Type(form, "txtPersonTypeCode", "5");
                 Ui.Type(form, "txtPersonTypeDesc", "شمال");
                 Ui.Click(form, "btnBaseSave");
-                Assert.Equal("5 شمال 129 0", Rows(data, "SELECT CustomerClassCode, CustomerClassDesc, PersonTypeId, CustomerClassLevel FROM SaleCustomerClass WHERE CustomerClassCode = '5'"));
+                Assert.Equal("5 شمال 129 0", Joined(data, "SELECT CustomerClassCode, CustomerClassDesc, PersonTypeId, CustomerClassLevel FROM SaleCustomerClass WHERE CustomerClassCode = '5'"));
                 Ui.Click(form, "btnBaseDelete");
-                Assert.Equal("", Rows(data, "SELECT CustomerClassCode FROM SaleCustomerClass WHERE CustomerClassCode = '5'"));
+                Assert.Equal("", Joined(data, "SELECT CustomerClassCode FROM SaleCustomerClass WHERE CustomerClassCode = '5'"));
                 // The delete is confirmed.
                 Assert.Single(boxes);
             });
@@ -106,7 +74,7 @@ namespace Erp.Tests
         [Fact]
         public void CarRefusesACarWithoutOwnershipThenSavesEditsAndDeletesIt()
         {
-            Open(2004, "frmCar", (data, form, boxes) =>
+            Ui.Run(2004, "frmCar", (data, form, boxes) =>
             {
                 Assert.Empty(boxes);
                 Ui.Click(form, "btnBaseNew");
@@ -114,30 +82,30 @@ namespace Erp.Tests
                 Ui.Click(form, "btnBaseSave");
                 // The refusal, then the base form's box for a save that gave no key.
                 Assert.Contains("لطفا نوع مالکیت را مشخص کنید.", boxes[0]);
-                Assert.Equal("خاور", Rows(data, "SELECT CarName FROM SaleCar"));
-                Find<CustomRadioButton>(form, "rbShared").Checked = true;
+                Assert.Equal("خاور", Joined(data, "SELECT CarName FROM SaleCar"));
+                Ui.Control<CustomRadioButton>(form, "rbShared").Checked = true;
                 Ui.Click(form, "btnBaseSave");
-                Assert.Equal("خاور False; بنز True", Rows(data, "SELECT CarName, OwnerType FROM SaleCar ORDER BY CarId"));
+                Assert.Equal("خاور False; بنز True", Joined(data, "SELECT CarName, OwnerType FROM SaleCar ORDER BY CarId"));
                 Ui.Type(form, "txtPlaqueNumber", "11 ب 111");
                 Ui.Click(form, "btnBaseSave");
-                Assert.Equal("بنز 11 ب 111", Rows(data, "SELECT CarName, PlaqueNumber FROM SaleCar WHERE CarName = N'بنز'"));
+                Assert.Equal("بنز 11 ب 111", Joined(data, "SELECT CarName, PlaqueNumber FROM SaleCar WHERE CarName = N'بنز'"));
                 Ui.Click(form, "btnBaseDelete");
-                Assert.Equal("خاور", Rows(data, "SELECT CarName FROM SaleCar"));
+                Assert.Equal("خاور", Joined(data, "SELECT CarName FROM SaleCar"));
             });
         }
 
         [Fact]
         public void CustomerRelatedJoinsACustomerToItsMainCustomerAndParts()
         {
-            Open(2006, "FrmCustomerRelated", (data, form, boxes) =>
+            Ui.Run(2006, "FrmCustomerRelated", (data, form, boxes) =>
             {
                 Assert.Empty(boxes);
-                Assert.Equal(1, Find<CustomGrid>(form, "Customer2Grid").GridMain.RowCount);
-                Find<Button>(form, "btnInsert").PerformClick();
-                Assert.Equal("1 2", Rows(data, "SELECT CustomerId, SecCustomerId FROM SaleCustomerRelated"));
-                Assert.Equal(1, Find<CustomGrid>(form, "CustomerRelatedGrid").GridMain.RowCount);
-                Find<Button>(form, "btnDelete").PerformClick();
-                Assert.Equal("", Rows(data, "SELECT CustomerId FROM SaleCustomerRelated"));
+                Assert.Equal(1, Ui.Control<CustomGrid>(form, "Customer2Grid").GridMain.RowCount);
+                Ui.Control<Button>(form, "btnInsert").PerformClick();
+                Assert.Equal("1 2", Joined(data, "SELECT CustomerId, SecCustomerId FROM SaleCustomerRelated"));
+                Assert.Equal(1, Ui.Control<CustomGrid>(form, "CustomerRelatedGrid").GridMain.RowCount);
+                Ui.Control<Button>(form, "btnDelete").PerformClick();
+                Assert.Equal("", Joined(data, "SELECT CustomerId FROM SaleCustomerRelated"));
                 Assert.Empty(boxes);
             });
         }
@@ -145,31 +113,31 @@ namespace Erp.Tests
         [Fact]
         public void SaleCreditSavesACustomersCredit()
         {
-            Open(2007, "frmSaleCredit", (data, form, boxes) =>
+            Ui.Run(2007, "frmSaleCredit", (data, form, boxes) =>
             {
                 Assert.Empty(boxes);
                 Ui.Click(form, "btnBaseNew");
-                Choose(form, "searchBoxCustomerId", "1");
+                Ui.Choose(form, "searchBoxCustomerId", "1");
                 Ui.Type(form, "customEdit1", "5000");
                 Ui.Type(form, "customEdit2", "30");
                 Ui.Click(form, "btnBaseSave");
-                Assert.Equal("1 5000.0000 30", Rows(data, "SELECT CustomerId, CreditAmount, CreditDayCount FROM SaleCredit"));
+                Assert.Equal("1 5000.0000 30", Joined(data, "SELECT CustomerId, CreditAmount, CreditDayCount FROM SaleCredit"));
                 Ui.Click(form, "btnBaseDelete");
-                Assert.Equal("", Rows(data, "SELECT CustomerId FROM SaleCredit"));
+                Assert.Equal("", Joined(data, "SELECT CustomerId FROM SaleCredit"));
             });
         }
 
         [Fact]
         public void CarDriverGivesACarItsDriver()
         {
-            Open(2005, "frmCarDriver", (data, form, boxes) =>
+            Ui.Run(2005, "frmCarDriver", (data, form, boxes) =>
             {
-                Assert.Equal(1, Find<CustomGrid>(form, "GridTop").GridMain.RowCount);
+                Assert.Equal(1, Ui.Control<CustomGrid>(form, "GridTop").GridMain.RowCount);
                 // The form names its controls with hidden strings: the box is taken by its field.
                 ((CustomCheckBox)form.GetType().GetField("chkShowAllPersons", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(form)).Checked = true;
-                Find<Button>(form, "btnOneToLeft").PerformClick();
-                Assert.Equal("1 " + Find<CustomGrid>(form, "GridRigth").GetCurrentRow(false)["PersonId"], Rows(data, "SELECT CarId, DriverId FROM SaleCarDriver"));
-                data.MiddleLayer.Open_CtrlQuery(null, data.SessionId, "DELETE FROM SaleCarDriver", out string err);
+                Ui.Control<Button>(form, "btnOneToLeft").PerformClick();
+                Assert.Equal("1 " + Ui.Control<CustomGrid>(form, "GridRigth").GetCurrentRow(false)["PersonId"], Joined(data, "SELECT CarId, DriverId FROM SaleCarDriver"));
+                Ui.Query(data, "DELETE FROM SaleCarDriver");
                 Assert.Empty(boxes);
             });
         }
@@ -177,7 +145,7 @@ namespace Erp.Tests
         [Fact]
         public void SaleCustomerClassRefusesAClassWithoutItsKindThenSavesOne()
         {
-            Open(2008, "frmSaleCustomerClass", (data, form, boxes) =>
+            Ui.Run(2008, "frmSaleCustomerClass", (data, form, boxes) =>
             {
                 Assert.Empty(boxes);
                 Ui.Click(form, "btnBaseNew");
@@ -185,21 +153,21 @@ namespace Erp.Tests
                 Ui.Type(form, "txtCustomerClassDesc", "عمده");
                 Ui.Click(form, "btnBaseSave");
                 Assert.Contains("نوع مشتری", Assert.Single(boxes));
-                Choose(form, "CB5", "مشتری");
+                Ui.Choose(form, "CB5", "مشتری");
                 Ui.Click(form, "btnBaseNew");
                 Ui.Type(form, "txtCustomerClassCode", "9");
                 Ui.Type(form, "txtCustomerClassDesc", "عمده");
                 Ui.Click(form, "btnBaseSave");
-                Assert.Equal("9 عمده 127 0", Rows(data, "SELECT CustomerClassCode, CustomerClassDesc, PersonTypeId, CustomerClassLevel FROM SaleCustomerClass WHERE CustomerClassCode = '9'"));
+                Assert.Equal("9 عمده 127 0", Joined(data, "SELECT CustomerClassCode, CustomerClassDesc, PersonTypeId, CustomerClassLevel FROM SaleCustomerClass WHERE CustomerClassCode = '9'"));
                 Ui.Click(form, "btnBaseDelete");
-                Assert.Equal("", Rows(data, "SELECT CustomerClassCode FROM SaleCustomerClass WHERE CustomerClassCode = '9'"));
+                Assert.Equal("", Joined(data, "SELECT CustomerClassCode FROM SaleCustomerClass WHERE CustomerClassCode = '9'"));
             });
         }
 
         [Fact]
         public void SaleMarketerSavesASellersVoucherWithItsGoods()
         {
-            Open(2009, "frmSaleMarketer", (data, form, boxes) =>
+            Ui.Run(2009, "frmSaleMarketer", (data, form, boxes) =>
             {
                 Assert.Empty(boxes);
                 // The master-detail form's commands are named by hidden strings: each is taken by its field.
@@ -219,9 +187,9 @@ namespace Erp.Tests
                 row["QuantityFormul"] = "Q*2";
                 rows.Rows.Add(row);
                 Command("btnSave");
-                Assert.Equal("129 1405/01/01 1405/06/31 9000.0000", Rows(data, "SELECT MarketerTypeId, StartDate, EndDate, LimitMab FROM SaleMarketerHeader"));
-                Assert.Equal("1 1 Q*2", Rows(data, "SELECT MarketerHeaderId, ServiceGoodsId, QuantityFormul FROM SaleMarketerDetail"));
-                data.MiddleLayer.Open_CtrlQuery(null, data.SessionId, "DELETE FROM SaleMarketerDetail; DELETE FROM SaleMarketerHeader", out string err);
+                Assert.Equal("129 1405/01/01 1405/06/31 9000.0000", Joined(data, "SELECT MarketerTypeId, StartDate, EndDate, LimitMab FROM SaleMarketerHeader"));
+                Assert.Equal("1 1 Q*2", Joined(data, "SELECT MarketerHeaderId, ServiceGoodsId, QuantityFormul FROM SaleMarketerDetail"));
+                Ui.Query(data, "DELETE FROM SaleMarketerDetail; DELETE FROM SaleMarketerHeader");
                 Assert.Empty(boxes);
             });
         }
@@ -229,19 +197,19 @@ namespace Erp.Tests
         [Fact]
         public void CustomerRegisterSavesAPersonWithItsContactAsACustomer()
         {
-            Open(2011, "FrmCustomerRegister", (data, form, boxes) =>
+            Ui.Run(2011, "FrmCustomerRegister", (data, form, boxes) =>
             {
                 Assert.Empty(boxes);
                 Ui.Type(form, "txtFirstName", "رضا");
                 Ui.Type(form, "txtLastName", "کریمی");
                 Ui.Type(form, "txtMobile", "09120000000");
-                Find<Button>(form, "btnSave").PerformClick();
+                Ui.Control<Button>(form, "btnSave").PerformClick();
                 Application.DoEvents();
                 // The form's customers are of kind 123001.
-                string person = Rows(data, "SELECT PersonID FROM SaleCustomer WHERE CustomerTypeId = 123001");
-                Assert.Equal("رضا کریمی 09120000000", Rows(data, "SELECT P.PersonFName, P.PersonLName, K.Mobile FROM PersonCompnay P JOIN ComContact K ON K.PersonID = P.PersonId WHERE P.PersonId = " + person));
+                string person = Joined(data, "SELECT PersonID FROM SaleCustomer WHERE CustomerTypeId = 123001");
+                Assert.Equal("رضا کریمی 09120000000", Joined(data, "SELECT P.PersonFName, P.PersonLName, K.Mobile FROM PersonCompnay P JOIN ComContact K ON K.PersonID = P.PersonId WHERE P.PersonId = " + person));
                 Assert.Equal(DialogResult.OK, form.DialogResult);
-                data.MiddleLayer.Open_CtrlQuery(null, data.SessionId, "DELETE FROM SaleCustomer WHERE PersonID = " + person + "; DELETE FROM ComContact WHERE PersonID = " + person + "; DELETE FROM PersonCompnay WHERE PersonId = " + person, out string err);
+                Ui.Query(data, "DELETE FROM SaleCustomer WHERE PersonID = " + person + "; DELETE FROM ComContact WHERE PersonID = " + person + "; DELETE FROM PersonCompnay WHERE PersonId = " + person);
                 // The window closes itself: a closing window brings the main window forward through Win32's SetForegroundWindow, which Mono lacks.
                 Assert.All(boxes, box => Assert.Contains("SetForegroundWindow", box));
             });
@@ -250,20 +218,20 @@ namespace Erp.Tests
         [Fact]
         public void SaleDebitCreditSavesEditsAndDeletesAVoucher()
         {
-            Open(2012, "frmSaleDC", (data, form, boxes) =>
+            Ui.Run(2012, "frmSaleDC", (data, form, boxes) =>
             {
                 Assert.Empty(boxes);
                 Ui.Click(form, "btnBaseNew");
-                Choose(form, "sbVoucherType", "بدهکار و بستانکار فروش");
-                Choose(form, "sbCustomer", "1");
+                Ui.Choose(form, "sbVoucherType", "بدهکار و بستانکار فروش");
+                Ui.Choose(form, "sbCustomer", "1");
                 Ui.Type(form, "txtMab", "1200");
                 Ui.Click(form, "btnBaseSave");
-                Assert.Equal("10 1 1200.000000", Rows(data, "SELECT VoucherTypeId, CustomerId, Mab FROM SaleDC"));
+                Assert.Equal("10 1 1200.000000", Joined(data, "SELECT VoucherTypeId, CustomerId, Mab FROM SaleDC"));
                 Ui.Type(form, "txtVoucherDesc", "تخفیف");
                 Ui.Click(form, "btnBaseSave");
-                Assert.Equal("تخفیف", Rows(data, "SELECT VoucherDesc FROM SaleDC"));
+                Assert.Equal("تخفیف", Joined(data, "SELECT VoucherDesc FROM SaleDC"));
                 Ui.Click(form, "btnBaseDelete");
-                Assert.Equal("0", Rows(data, "SELECT COUNT(*) FROM SaleDC"));
+                Assert.Equal("0", Joined(data, "SELECT COUNT(*) FROM SaleDC"));
                 // The delete is confirmed.
                 Assert.Equal(new[] { "آیا از حذف 1 سطر انتخاب شده اطمینان دارید ؟" }, boxes);
             });
@@ -272,27 +240,27 @@ namespace Erp.Tests
         [Fact]
         public void SellerNewSavesASellerAndRefusesItWithoutItsDate()
         {
-            Open(2013, "FrmSellerNew", (data, form, boxes) =>
+            Ui.Run(2013, "FrmSellerNew", (data, form, boxes) =>
             {
                 Assert.Empty(boxes);
                 Ui.Click(form, "btnBaseNew");
                 Ui.Type(form, "txtToDate", "1405/12/29");
                 Ui.Click(form, "btnBaseSave");
-                Assert.Equal("41 1405/12/29 True", Rows(data, "SELECT PersonTypeID, ToDate, IsSellerVisitor FROM SaleSellerVisitor"));
-                Assert.Equal(1, Find<CustomGrid>(form, "MainGrid").GridMain.RowCount);
+                Assert.Equal("41 1405/12/29 True", Joined(data, "SELECT PersonTypeID, ToDate, IsSellerVisitor FROM SaleSellerVisitor"));
+                Assert.Equal(1, Ui.Control<CustomGrid>(form, "MainGrid").GridMain.RowCount);
                 Assert.Empty(boxes);
                 Ui.Type(form, "txtToDate", "");
                 Ui.Click(form, "btnBaseSave");
                 Assert.Contains("وارد نشده است", Assert.Single(boxes));
                 Ui.Click(form, "btnBaseDelete");
-                Assert.Equal("", Rows(data, "SELECT PersonTypeID FROM SaleSellerVisitor"));
+                Assert.Equal("", Joined(data, "SELECT PersonTypeID FROM SaleSellerVisitor"));
             });
         }
 
         /// <summary>Ticks every row of grid Name, as a user who shows its check column and ticks them.</summary>
         static void TickAll(Form form, string name)
         {
-            var grid = Find<CustomGrid>(form, name);
+            var grid = Ui.Control<CustomGrid>(form, name);
             grid.btnShowSelector_Click(true);
             grid.GridMain.CheckAllRecords();
         }
@@ -300,23 +268,23 @@ namespace Erp.Tests
         [Fact]
         public void SaleCalcPorsantCountsTheChosenInvoicesInTheCommissionAndTakesThemOut()
         {
-            Open(2014, "frmSaleCalcPorsant", (data, form, boxes) =>
+            Ui.Run(2014, "frmSaleCalcPorsant", (data, form, boxes) =>
             {
-                Rows(data, "INSERT INTO SaleHeader (VoucherNumber, SalePVspecialOperationTypeID, YearId) VALUES (901, 1, " + data.MiddleLayer.GetSessionInfo(data.SessionId).YearId + ")");
-                var grid = Find<CustomGrid>(form, "CustomGrid");
-                Find<CustomRadioButton>(form, "radRadioPorshrsnt").Checked = true;
+                Joined(data, "INSERT INTO SaleHeader (VoucherNumber, SalePVspecialOperationTypeID, YearId) VALUES (901, 1, " + data.MiddleLayer.GetSessionInfo(data.SessionId).YearId + ")");
+                var grid = Ui.Control<CustomGrid>(form, "CustomGrid");
+                Ui.Control<CustomRadioButton>(form, "radRadioPorshrsnt").Checked = true;
                 Assert.Equal(1, grid.GridMain.RowCount);
                 TickAll(form, "CustomGrid");
                 Ui.Click(form, "btnMN2");
-                Assert.Equal(Find<Control>(form, "Customdate1").Text, Rows(data, "SELECT PorsantDate FROM SaleHeader WHERE VoucherNumber = 901"));
+                Assert.Equal(Ui.Control<Control>(form, "Customdate1").Text, Joined(data, "SELECT PorsantDate FROM SaleHeader WHERE VoucherNumber = 901"));
                 Assert.Equal(0, grid.GridMain.RowCount);
                 Ui.Click(form, "btnMN2");
                 Assert.Equal("نترن روشی را برای محاسبه پورسانت مشخص ", boxes[2]);
-                Find<CustomRadioButton>(form, "radRadioValpshrsnt").Checked = true;
+                Ui.Control<CustomRadioButton>(form, "radRadioValpshrsnt").Checked = true;
                 Assert.Equal(1, grid.GridMain.RowCount);
                 TickAll(form, "CustomGrid");
                 Ui.Click(form, "btnMN3");
-                Assert.Equal("", Rows(data, "SELECT PorsantDate FROM SaleHeader WHERE VoucherNumber = 901"));
+                Assert.Equal("", Joined(data, "SELECT PorsantDate FROM SaleHeader WHERE VoucherNumber = 901"));
                 Assert.Equal(boxes[1], boxes[4]);
             });
         }

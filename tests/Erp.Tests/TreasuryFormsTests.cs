@@ -47,31 +47,18 @@ namespace Erp.Tests
         {
             DataTable saved = null;
             int shown = -1;
-            var boxes = new List<string>();
-            Timer answer = Ui.Boxes(boxes);
-            try
+            var boxes = Ui.Run(2403, "LansaRia.frmRpWayDesc", (data, form, boxes) =>
             {
-                using (var main = Ui.Main(out TData data, boxes))
-                {
-                    Ui.Query(data, "DELETE FROM TrhRpWayDesc; INSERT INTO TrhRpWayDesc (RpWayId, IsHeaderDesc, Code, Description) VALUES (7, 1, N'1', N'seed'); INSERT INTO TrhRpWayDesc (RpWayId, IsHeaderDesc, Code, Description) VALUES (8, 1, N'1', N'other')");
-                    // As frmRPWay opens it for the header descriptions of way 7.
-                    var form = (Form)main.Do_Show("", "", "", 2403, false, null, null, null, true, false, new object[] { data, true, 7, "شرح" });
-                    Application.DoEvents();
-                    shown = Ui.Control<CustomGrid>(form, "MainGrid").GridMain.RowCount;
-                    Ui.Click(form, "btnBaseNew");
-                    Ui.Type(form, "Code", "2");
-                    Ui.Click(form, "btnBaseSave");
-                    Assert.Single(boxes);
-                    Ui.Type(form, "Description", "second");
-                    Ui.Click(form, "btnBaseSave");
-                    saved = Ui.Query(data, "SELECT RpWayId, IsHeaderDesc, Code FROM TrhRpWayDesc WHERE Description = N'second'");
-                    main.PrepareForClose();
-                }
-            }
-            finally
-            {
-                answer.Stop();
-            }
+                // As frmRPWay opens it for the header descriptions of way 7.
+                shown = Ui.Control<CustomGrid>(form, "MainGrid").GridMain.RowCount;
+                Ui.Click(form, "btnBaseNew");
+                Ui.Type(form, "Code", "2");
+                Ui.Click(form, "btnBaseSave");
+                Assert.Single(boxes);
+                Ui.Type(form, "Description", "second");
+                Ui.Click(form, "btnBaseSave");
+                saved = Ui.Query(data, "SELECT RpWayId, IsHeaderDesc, Code FROM TrhRpWayDesc WHERE Description = N'second'");
+            }, "DELETE FROM TrhRpWayDesc; INSERT INTO TrhRpWayDesc (RpWayId, IsHeaderDesc, Code, Description) VALUES (7, 1, N'1', N'seed'); INSERT INTO TrhRpWayDesc (RpWayId, IsHeaderDesc, Code, Description) VALUES (8, 1, N'1', N'other')", Ui.Session, true, 7, "شرح");
             Assert.Equal(1, shown);
             Assert.Single(boxes);
             Assert.Equal(1, saved.Rows.Count);
@@ -83,44 +70,29 @@ namespace Erp.Tests
         public void ADocumentsPaymentIsSharedOverItsVouchersAndSaved()
         {
             DataTable saved = null;
-            int remain = -1, related = -1, sale = 0;
-            var boxes = new List<string>();
-            Timer answer = Ui.Boxes(boxes);
-            try
+            int remain = -1, related = -1, sale = 0, doc = 0;
+            var boxes = Ui.Run(2404, "LansaRia.frmPayment", (data, form, boxes) =>
             {
-                using (var main = Ui.Main(out TData data, boxes))
+                // As a treasury document opens it for the 1000 it received from tafsili 9901.
+                sale = Convert.ToInt32(Ui.Query(data, "SELECT max(SaleHeaderID) FROM SaleHeader").Rows[0][0]);
+                try
                 {
-                    Ui.Query(data, "DELETE FROM TrhPayment; INSERT INTO SaleHeader (VoucherNumber, VoucherDate, VoucherTypeID, TafsiliId) VALUES (9901, N'1405/01/01', 1, 9901); "
-                        + "INSERT INTO SaleDetail (SaleHeaderID, RowMab) SELECT max(SaleHeaderID), 700 FROM SaleHeader; INSERT INTO TrhDocumentHeader (VoucherNumber, ReferHeaderId) SELECT 9901, max(SaleHeaderID) FROM SaleHeader");
-                    int doc = Convert.ToInt32(Ui.Query(data, "SELECT max(DocumentHeaderID) FROM TrhDocumentHeader").Rows[0][0]);
-                    sale = Convert.ToInt32(Ui.Query(data, "SELECT max(SaleHeaderID) FROM SaleHeader").Rows[0][0]);
-                    try
-                    {
-                        // As a treasury document opens it for the 1000 it received from tafsili 9901.
-                        var form = (Form)main.Do_Show("", "", "", 2404, false, null, null, null, true, false, new object[] { data, 0, doc, 9901, "x", (decimal?)1000m, 1, "1405/01/01" });
-                        Application.DoEvents();
-                        Assert.True(form != null, string.Join(" | ", boxes));
-                        var grid = Ui.Control<CustomGrid>(form, "MainGrid").gridMain;
-                        remain = grid.RowCount;
-                        Ui.Control<CustomRadioButton>(form, "rbRelatedDocs").Checked = true;
-                        Application.DoEvents();
-                        related = grid.RowCount;
-                        grid.GetRows()[0].IsChecked = true;
-                        Ui.Click(form, "cmdSave");
-                        saved = Ui.Query(data, "SELECT DocType, DocId, VoucherID, Mab FROM TrhPayment");
-                        Assert.Equal("300", Ui.Control<Control>(form, "txtRemainMab").Text);
-                    }
-                    finally
-                    {
-                        Ui.Query(data, "DELETE FROM TrhPayment; DELETE FROM TrhDocumentHeader WHERE DocumentHeaderID = " + doc + "; DELETE FROM SaleDetail WHERE SaleHeaderID = " + sale + "; DELETE FROM SaleHeader WHERE SaleHeaderID = " + sale);
-                    }
-                    main.PrepareForClose();
+                    var grid = Ui.Control<CustomGrid>(form, "MainGrid").gridMain;
+                    remain = grid.RowCount;
+                    Ui.Control<CustomRadioButton>(form, "rbRelatedDocs").Checked = true;
+                    Application.DoEvents();
+                    related = grid.RowCount;
+                    grid.GetRows()[0].IsChecked = true;
+                    Ui.Click(form, "cmdSave");
+                    saved = Ui.Query(data, "SELECT DocType, DocId, VoucherID, Mab FROM TrhPayment");
+                    Assert.Equal("300", Ui.Control<Control>(form, "txtRemainMab").Text);
                 }
-            }
-            finally
-            {
-                answer.Stop();
-            }
+                finally
+                {
+                    Ui.Query(data, "DELETE FROM TrhPayment; DELETE FROM TrhDocumentHeader WHERE DocumentHeaderID = " + doc + "; DELETE FROM SaleDetail WHERE SaleHeaderID = " + sale + "; DELETE FROM SaleHeader WHERE SaleHeaderID = " + sale);
+                }
+            }, "DELETE FROM TrhPayment; INSERT INTO SaleHeader (VoucherNumber, VoucherDate, VoucherTypeID, TafsiliId) VALUES (9901, N'1405/01/01', 1, 9901); "
+                + "INSERT INTO SaleDetail (SaleHeaderID, RowMab) SELECT max(SaleHeaderID), 700 FROM SaleHeader; INSERT INTO TrhDocumentHeader (VoucherNumber, ReferHeaderId) SELECT 9901, max(SaleHeaderID) FROM SaleHeader", Ui.Session, 0, (Func<TData, object>)(d => doc = Convert.ToInt32(Ui.Query(d, "SELECT max(DocumentHeaderID) FROM TrhDocumentHeader").Rows[0][0])), 9901, "x", (decimal?)1000m, 1, "1405/01/01");
             Assert.Equal(new[] { "ثبت اطلاعات با موفقیت انجام شد." }, boxes);
             Assert.Equal(1, remain);
             Assert.Equal(1, related);
@@ -325,37 +297,23 @@ namespace Erp.Tests
         {
             int leaves = -1;
             DataTable voids = null;
-            var boxes = new List<string>();
-            Timer answer = Ui.Boxes(boxes);
-            try
+            var boxes = Ui.Run(2408, "LansaRia.frmTrhCheckFalse", (data, form, boxes) =>
             {
-                using (var main = Ui.Main(out TData data, boxes))
+                try
                 {
-                    Ui.Query(data, "DELETE FROM TrhCheckFalse; DELETE FROM TrhCheckPlaceMent; INSERT INTO TrhCheckPlaceMent (FromNumber, ToNumber, Count) VALUES (1001, 1010, 10)");
-                    int book = Convert.ToInt32(Ui.Query(data, "SELECT max(CheckPlaceMentId) FROM TrhCheckPlaceMent").Rows[0][0]);
-                    try
-                    {
-                        // As the cheque books' form opens it for its current book.
-                        var form = (Form)main.Do_Show("", "", "", 2408, false, null, null, null, true, false, new object[] { data, book });
-                        Application.DoEvents();
-                        var table = (DataTable)Ui.Field<StringGridEX>(form, "stringGridMain").stringGrid.DataSource;
-                        leaves = table.Rows.Count;
-                        table.Rows[2]["DocExist"] = true;
-                        table.Rows[2]["FalseDate"] = "1405/03/01";
-                        Ui.Click(form, "cmdExcell");
-                        voids = Ui.Query(data, "SELECT CheckPlaceMentId, DocNum, FalseDate FROM TrhCheckFalse");
-                    }
-                    finally
-                    {
-                        Ui.Query(data, "DELETE FROM TrhCheckFalse; DELETE FROM TrhCheckPlaceMent");
-                    }
-                    main.PrepareForClose();
+                    // As the cheque books' form opens it for its current book.
+                    var table = (DataTable)Ui.Field<StringGridEX>(form, "stringGridMain").stringGrid.DataSource;
+                    leaves = table.Rows.Count;
+                    table.Rows[2]["DocExist"] = true;
+                    table.Rows[2]["FalseDate"] = "1405/03/01";
+                    Ui.Click(form, "cmdExcell");
+                    voids = Ui.Query(data, "SELECT CheckPlaceMentId, DocNum, FalseDate FROM TrhCheckFalse");
                 }
-            }
-            finally
-            {
-                answer.Stop();
-            }
+                finally
+                {
+                    Ui.Query(data, "DELETE FROM TrhCheckFalse; DELETE FROM TrhCheckPlaceMent");
+                }
+            }, "DELETE FROM TrhCheckFalse; DELETE FROM TrhCheckPlaceMent; INSERT INTO TrhCheckPlaceMent (FromNumber, ToNumber, Count) VALUES (1001, 1010, 10)", Ui.Session, (Func<TData, object>)(d => Convert.ToInt32(Ui.Query(d, "SELECT max(CheckPlaceMentId) FROM TrhCheckPlaceMent").Rows[0][0])));
             Assert.Equal(new[] { "اطلاعات با موفقیت ذخیره شد" }, boxes);
             Assert.Equal(10, leaves);
             Assert.Equal(1, voids.Rows.Count);
@@ -369,41 +327,27 @@ namespace Erp.Tests
             string payee = null;
             int cheques = -1;
             DataTable kept = null;
-            var boxes = new List<string>();
-            Timer answer = Ui.Boxes(boxes);
-            try
+            var boxes = Ui.Run(2409, "LansaRia.frmTrhPrintCheck", (data, form, boxes) =>
             {
-                using (var main = Ui.Main(out TData data, boxes))
+                try
                 {
-                    Ui.Query(data, "DELETE FROM TrhPrintChequeChage; DELETE FROM TrhCheckIssuanceDetail; DELETE FROM TrhCheckIssuanceHeader; INSERT INTO AccTafsili (TafsiliCode, TafsiliDesc) VALUES (N'9902', N'payee'); "
-                        + "INSERT INTO TrhCheckIssuanceHeader (VoucherNumber, VoucherDate, TafsiliID, Description) SELECT 1, N'1405/01/05', max(TafsiliId), N'rent' FROM AccTafsili; "
-                        + "INSERT INTO TrhCheckIssuanceDetail (CheckIssuanceHeaderID, DocNum, MaturityDate, DocPrice) SELECT max(CheckIssuanceHeaderID), N'701', N'1405/02/01', 1250000 FROM TrhCheckIssuanceHeader; "
-                        + "INSERT INTO TrhCheckIssuanceDetail (CheckIssuanceHeaderID, DocNum, MaturityDate, DocPrice) SELECT max(CheckIssuanceHeaderID), N'702', N'1405/03/01', 1250000 FROM TrhCheckIssuanceHeader");
-                    int voucher = Convert.ToInt32(Ui.Query(data, "SELECT max(CheckIssuanceHeaderID) FROM TrhCheckIssuanceHeader").Rows[0][0]);
-                    try
-                    {
-                        // As the cheques' voucher opens it for its cheques.
-                        var form = (Form)main.Do_Show("", "", "", 2409, false, null, null, null, true, false, new object[] { data, voucher });
-                        Application.DoEvents();
-                        payee = Ui.Control<Control>(form, "txtPayTafsiliDesc").Text;
-                        var grid = Ui.Control<CustomGrid>(form, "gheckDetail");
-                        cheques = grid.gridMain.RowCount;
-                        Ui.Type(form, "txtDescription", "rent of farvardin");
-                        Ui.All(grid).OfType<Button>().First(b => b.Text == "چاپ").PerformClick();
-                        Application.DoEvents();
-                        kept = Ui.Query(data, "SELECT CheckIssuanceDetailID, FrontPersonDesc, Descriptions FROM TrhPrintChequeChage");
-                    }
-                    finally
-                    {
-                        Ui.Query(data, "DELETE FROM TrhPrintChequeChage; DELETE FROM TrhCheckIssuanceDetail; DELETE FROM TrhCheckIssuanceHeader; DELETE FROM AccTafsili WHERE TafsiliCode = N'9902'");
-                    }
-                    main.PrepareForClose();
+                    // As the cheques' voucher opens it for its cheques.
+                    payee = Ui.Control<Control>(form, "txtPayTafsiliDesc").Text;
+                    var grid = Ui.Control<CustomGrid>(form, "gheckDetail");
+                    cheques = grid.gridMain.RowCount;
+                    Ui.Type(form, "txtDescription", "rent of farvardin");
+                    Ui.All(grid).OfType<Button>().First(b => b.Text == "چاپ").PerformClick();
+                    Application.DoEvents();
+                    kept = Ui.Query(data, "SELECT CheckIssuanceDetailID, FrontPersonDesc, Descriptions FROM TrhPrintChequeChage");
                 }
-            }
-            finally
-            {
-                answer.Stop();
-            }
+                finally
+                {
+                    Ui.Query(data, "DELETE FROM TrhPrintChequeChage; DELETE FROM TrhCheckIssuanceDetail; DELETE FROM TrhCheckIssuanceHeader; DELETE FROM AccTafsili WHERE TafsiliCode = N'9902'");
+                }
+            }, "DELETE FROM TrhPrintChequeChage; DELETE FROM TrhCheckIssuanceDetail; DELETE FROM TrhCheckIssuanceHeader; INSERT INTO AccTafsili (TafsiliCode, TafsiliDesc) VALUES (N'9902', N'payee'); "
+                + "INSERT INTO TrhCheckIssuanceHeader (VoucherNumber, VoucherDate, TafsiliID, Description) SELECT 1, N'1405/01/05', max(TafsiliId), N'rent' FROM AccTafsili; "
+                + "INSERT INTO TrhCheckIssuanceDetail (CheckIssuanceHeaderID, DocNum, MaturityDate, DocPrice) SELECT max(CheckIssuanceHeaderID), N'701', N'1405/02/01', 1250000 FROM TrhCheckIssuanceHeader; "
+                + "INSERT INTO TrhCheckIssuanceDetail (CheckIssuanceHeaderID, DocNum, MaturityDate, DocPrice) SELECT max(CheckIssuanceHeaderID), N'702', N'1405/03/01', 1250000 FROM TrhCheckIssuanceHeader", Ui.Session, (Func<TData, object>)(d => Convert.ToInt32(Ui.Query(d, "SELECT max(CheckIssuanceHeaderID) FROM TrhCheckIssuanceHeader").Rows[0][0])));
             Assert.Equal(new[] { "الگوی چاپ چک موجود نیست" }, boxes);
             Assert.Equal("payee", payee);
             Assert.Equal(2, cheques);
@@ -441,12 +385,8 @@ namespace Erp.Tests
                     Ui.Field<CustomGrid>(form, "GridTop").selectRow("DocumentHeaderID", Convert.ToInt32(document.Rows[0]["DocumentHeaderID"]));
                     Application.DoEvents();
                     // The payment ways' dialog, as its command opens it (modal): a row without its way refused, then saved with it.
-                    var dialog = new Timer { Interval = 300 };
-                    dialog.Tick += (sender, e) =>
+                    Ui.Dialog(f => f is LansaRia.frmPaymentWay && dialogShown == null, ways_ =>
                     {
-                        Form ways_ = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f is LansaRia.frmPaymentWay);
-                        if (ways_ == null) return;
-                        dialog.Stop();
                         dialogShown = ways_;
                         var table = (DataTable)Ui.Field<StringGridEX>(ways_, "stringGridEX").stringGrid.DataSource;
                         DataRow wayRow = table.NewRow();
@@ -460,10 +400,8 @@ namespace Erp.Tests
                         ways = Ui.Query(data, "SELECT DocKind, VoucherHeaderId, RPWayId, Price FROM TrhPaymentWay");
                         remain = Ui.Field<CustomEdit>(ways_, "txtRemain").Text;
                         ways_.Close();
-                    };
-                    dialog.Start();
+                    });
                     Ui.Click(form, "cmdPaymentInfo");
-                    dialog.Stop();
                     // A closed modal form is the opener's to dispose.
                     dialogShown?.Dispose();
                 }
@@ -491,34 +429,21 @@ namespace Erp.Tests
         {
             int rows = -1;
             string number = null;
-            var boxes = new List<string>();
-            Timer answer = Ui.Boxes(boxes);
-            try
+            var boxes = Ui.Run(2413, "LansaRia.FrmCheckGardesh", (data, form, boxes) =>
             {
-                using (var main = Ui.Main(out TData data, boxes))
+                try
                 {
-                    Ui.Query(data, "INSERT INTO TrhDocumentHeader (VoucherNumber, VoucherDate, VoucherTypeID) VALUES (9801, N'1405/01/05', 48); INSERT INTO TrhDocumentHeader (VoucherNumber, VoucherDate, VoucherTypeID) VALUES (9802, N'1405/02/05', 48); "
-                        + "INSERT INTO TrhDocumentDetail (DocumentHeaderID, ChequeID, DocNum) SELECT DocumentHeaderID, 9877, N'881' FROM TrhDocumentHeader WHERE VoucherNumber IN (9801, 9802); "
-                        + "INSERT INTO TrhDocumentDetail (DocumentHeaderID, ChequeID, DocNum) SELECT DocumentHeaderID, 9878, N'882' FROM TrhDocumentHeader WHERE VoucherNumber = 9801");
-                    try
-                    {
-                        // As a treasury document opens it for the cheque of its current row.
-                        var form = (Form)main.Do_Show("", "", "", 2413, false, null, null, null, true, false, new object[] { data, 9877, "881", "1405/03/01" });
-                        Application.DoEvents();
-                        rows = Ui.Field<CustomGrid>(form, "g1").gridMain.RowCount;
-                        number = Ui.Field<CustomEdit>(form, "txtDocNum").Text;
-                    }
-                    finally
-                    {
-                        Ui.Query(data, "DELETE FROM TrhDocumentDetail WHERE ChequeID IN (9877, 9878); DELETE FROM TrhDocumentHeader WHERE VoucherNumber IN (9801, 9802)");
-                    }
-                    main.PrepareForClose();
+                    // As a treasury document opens it for the cheque of its current row.
+                    rows = Ui.Field<CustomGrid>(form, "g1").gridMain.RowCount;
+                    number = Ui.Field<CustomEdit>(form, "txtDocNum").Text;
                 }
-            }
-            finally
-            {
-                answer.Stop();
-            }
+                finally
+                {
+                    Ui.Query(data, "DELETE FROM TrhDocumentDetail WHERE ChequeID IN (9877, 9878); DELETE FROM TrhDocumentHeader WHERE VoucherNumber IN (9801, 9802)");
+                }
+            }, "INSERT INTO TrhDocumentHeader (VoucherNumber, VoucherDate, VoucherTypeID) VALUES (9801, N'1405/01/05', 48); INSERT INTO TrhDocumentHeader (VoucherNumber, VoucherDate, VoucherTypeID) VALUES (9802, N'1405/02/05', 48); "
+                + "INSERT INTO TrhDocumentDetail (DocumentHeaderID, ChequeID, DocNum) SELECT DocumentHeaderID, 9877, N'881' FROM TrhDocumentHeader WHERE VoucherNumber IN (9801, 9802); "
+                + "INSERT INTO TrhDocumentDetail (DocumentHeaderID, ChequeID, DocNum) SELECT DocumentHeaderID, 9878, N'882' FROM TrhDocumentHeader WHERE VoucherNumber = 9801", Ui.Session, 9877, "881", "1405/03/01");
             Assert.Empty(boxes);
             Assert.Equal(2, rows);
             Assert.Equal("881", number);

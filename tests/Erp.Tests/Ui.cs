@@ -39,6 +39,15 @@ namespace Erp.Tests
             Application.DoEvents();
         }
 
+        /// <summary>Chooses in search box Name the row whose first description (its code or name) is Text, as a user types it.</summary>
+        public static void Choose(Form Form, string Name, string Text)
+        {
+            var box = Control<CustomControls.SearchBox>(Form, Name);
+            box.Focus();
+            box.Search(Text, true);
+            Application.DoEvents();
+        }
+
         /// <summary>The control named Name inside Form.</summary>
         public static T Control<T>(Form Form, string Name) where T : Control => (T)All(Form).First(c => c.Name == Name);
 
@@ -97,29 +106,44 @@ namespace Erp.Tests
         /// Started: each message box of the program (Windows Forms' own, or its question window) has its
         /// text added to Texts and is answered with its first button (OK, Yes), as a user answers it.
         /// </summary>
-        public static Timer Boxes(List<string> Texts) => Answer(f => IsMessageBox(f) || f.GetType() == typeof(Form) || Dialogs.Any(d => d.Which(f)), box =>
+        public static Timer Boxes(List<string> Texts) => Answer(f => IsMessageBox(f) || f.GetType() == typeof(Form), box =>
         {
-            var dialog = Dialogs.FirstOrDefault(d => d.Which(box));
-            if (dialog.Answer != null) { dialog.Answer(box); return; }
             Texts.Add(Text(box));
             Button first = All(box).OfType<Button>().FirstOrDefault();
             if (first != null) first.PerformClick(); else box.Close();
         });
 
-        static readonly List<(Func<Form, bool> Which, Action<Form> Answer)> Dialogs = new List<(Func<Form, bool>, Action<Form>)>();
+        static readonly List<Timer> Dialogs = new List<Timer>();
 
-        /// <summary>Inside Run's job: each window that Which chooses (a dialog the job fills) gets Answer, beside the boxes, till Run ends.</summary>
-        public static void Dialog(Func<Form, bool> Which, Action<Form> Answer) => Dialogs.Add((Which, Answer));
+        /// <summary>
+        /// Inside Run's job: each window that Which chooses (a dialog that the job fills) gets Answer, till Run
+        /// ends; on a timer of its own, so that the boxes that Answer brings up are answered meanwhile.
+        /// </summary>
+        public static void Dialog(Func<Form, bool> Which, Action<Form> Answer)
+        {
+            var timer = new Timer { Interval = 300 };
+            bool busy = false;
+            timer.Tick += (sender, e) =>
+            {
+                if (busy) return;
+                busy = true;
+                try { Application.OpenForms.Cast<Form>().Where(Which).ToList().ForEach(Answer); }
+                finally { busy = false; }
+            };
+            timer.Start();
+            Dialogs.Add(timer);
+        }
 
         /// <summary>
         /// The main window as the start builds it after a successful login (behind the licence check:
-        /// a session from the middle layer's connect, the seeded user set), shown. Boxes records the
+        /// a session from the middle layer's connect, Seed run on its database, the seeded user set), shown. Boxes records the
         /// boxes (Boxes(...) started); the window's own name hidden strings only (the ribbon's columns,
         /// the start form) and are taken off.
         /// </summary>
-        public static TFrmMain Main(out TData Data, List<string> Boxes)
+        public static TFrmMain Main(out TData Data, List<string> Boxes, string Seed = null)
         {
             Data = Db.Connect();
+            if (Seed != null) Query(Data, Seed);
             Assert.True(Data.MiddleLayer.GetSession(Data.SessionId).SetUserInfo(1, 0, 1));
             LocalClasses.FData = Data;
             var main = new TFrmMain();
@@ -132,10 +156,9 @@ namespace Erp.Tests
 
         /// <summary>
         /// The job of one form as a user runs it: Seed run on the database, the main window opened
-        /// (Main), form FormId opened from it by its SysForms row as its ribbon item does (Args handed
-        /// to its constructor, where an opening form hands them), Job run on it with the boxes so far,
+        /// (Main), form FormId opened from it by its SysForms row as its ribbon item does (or by its name
+        /// with Args for its constructor, where an opening form hands them: Open), Job run on it with the boxes so far,
         /// and the main window closed. Every message box that came after the form was asked for.
-        /// An argument that is a Func&lt;TData, object&gt; (such as Session) is handed on as its value for the session.
         /// </summary>
         public static List<string> Run(int FormId, string FormName, Action<TData, Form, List<string>> Job, string Seed = null, params object[] Args)
         {
@@ -143,11 +166,9 @@ namespace Erp.Tests
             Timer answer = Boxes(boxes);
             try
             {
-                using (var main = Main(out TData data, boxes))
+                using (var main = Main(out TData data, boxes, Seed))
                 {
-                    if (Seed != null) Query(data, Seed);
-                    var form = (Form)main.Do_Show("", "", "", FormId, false, null, null, null, true, false, Args.Length == 0 ? null : Args.Select(a => a is Func<TData, object> f ? f(data) : a).ToArray());
-                    Application.DoEvents();
+                    Form form = Open(data, FormId, FormName, Args);
                     Assert.True(form != null, string.Join(" | ", boxes));
                     Assert.Contains(FormName, new[] { form.GetType().FullName, form.GetType().Name });
                     Job(data, form, boxes);
@@ -157,6 +178,7 @@ namespace Erp.Tests
             finally
             {
                 answer.Stop();
+                Dialogs.ForEach(d => d.Dispose());
                 Dialogs.Clear();
             }
             return boxes;
@@ -168,6 +190,19 @@ namespace Erp.Tests
         /// <summary>Run, for a job that looks at the boxes only when it is done.</summary>
         public static List<string> Run(int FormId, string FormName, Action<TData, Form> Job, string Seed = null, params object[] Args) =>
             Run(FormId, FormName, (data, form, boxes) => Job(data, form), Seed, Args);
+
+        /// <summary>
+        /// Opens form FormId from the session's running main window, as Run does and a job's second form is
+        /// opened: by its SysForms row; or, where an opening form hands it Args or it has no row (FormId 0), by
+        /// FormName as its opener names it, with Args for its constructor (a Func&lt;TData, object&gt; as its value for the session).
+        /// </summary>
+        public static Form Open(TData Data, int FormId, string FormName, params object[] Args)
+        {
+            var form = (Form)((TFrmMain)Data.MainForm).Do_Show("", Args.Length == 0 && FormId != 0 ? "" : FormName, "", FormId, false, null, null, null, true, false,
+                Args.Length == 0 ? null : Args.Select(a => a is Func<TData, object> f ? f(Data) : a).ToArray());
+            Application.DoEvents();
+            return form;
+        }
 
         /// <summary>Opens a form from the main window as its ribbon item does, by its DLL and form names and its id.</summary>
         public static Form Open(TFrmMain Main, string FormName, int FormId, string DllName = "BaseF2.dll")
