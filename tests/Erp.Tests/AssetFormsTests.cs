@@ -15,7 +15,6 @@ namespace Erp.Tests
     /// </summary>
     public class AssetFormsTests
     {
-
         /// <summary>
         /// Runs Seed, opens form FormId from the running main window, and checks that it shows one
         /// row, refuses a new record without its description (Desc left empty), saves it with one,

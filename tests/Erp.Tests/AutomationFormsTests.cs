@@ -15,14 +15,6 @@ namespace Erp.Tests
     /// </summary>
     public class AutomationFormsTests
     {
-
-        static string[] Rows(TData data, string sql)
-        {
-            DataTable t = data.MiddleLayer.Open_CtrlQuery(null, data.SessionId, sql, out string err);
-            Assert.True(t != null, err);
-            return t.Rows.Cast<DataRow>().Select(r => string.Join("|", r.ItemArray)).ToArray();
-        }
-
         [Fact]
         public void SessionRoomsShowSaveEditAndDelete()
         {

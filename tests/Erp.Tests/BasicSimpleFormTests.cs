@@ -19,52 +19,44 @@ namespace Erp.Tests
     public class BasicSimpleFormTests
     {
 
-        static string[] Templates(TData data, int formId)
-        {
-            DataTable t = data.MiddleLayer.Open_CtrlQuery(null, data.SessionId, "SELECT TemplateName FROM SysRalbetoTemplate WHERE FormID = " + formId + " ORDER BY RalbetoTemplateId", out string err);
-            Assert.True(t != null, err);
-            return t.Rows.Cast<DataRow>().Select(r => (string)r[0]).ToArray();
-        }
-
         [Fact]
         public void FormLoadsInsertsEditsDeletesAndRefusesAnEmptyRequiredField()
         {
-            var boxes = new List<string>();
-            Timer answer = Ui.Boxes(boxes);
-            using (var main = Ui.Main(out TData data, boxes))
-            using (var parent = Ui.Open(main, "BaseF2.FrmBackup", 7))
-            using (var form = new frmRalbetoTemplate(data, data.GetFormInfo().FormId, ""))
+            Ui.Run(7, "BaseF2.FrmBackup", (data, parent, boxes) =>
             {
-                int other = new Random().Next(1000, 1000000);
-                data.MiddleLayer.Open_CtrlQuery(null, data.SessionId, "DELETE FROM SysRalbetoTemplate WHERE FormID = 7; INSERT INTO SysRalbetoTemplate (FormID, TemplateName) VALUES (7, N'seed'); INSERT INTO SysRalbetoTemplate (FormID, TemplateName) VALUES (" + other + ", N'other')", out string err);
-                // As the base form's template command opens it.
-                data.SetParentForm(form.Handle.ToInt32());
-                form.Show();
-                Application.DoEvents();
-                Assert.Equal(1, ((CustomGrid)Ui.All(form).First(c => c.Name == "MainGrid")).GridMain.RowCount);
+                using (var form = new frmRalbetoTemplate(data, data.GetFormInfo().FormId, ""))
+                {
+                    int other = new Random().Next(1000, 1000000);
+                    string[] Templates(int FormId) => Ui.Rows(data, "SELECT TemplateName FROM SysRalbetoTemplate WHERE FormID = " + FormId + " ORDER BY RalbetoTemplateId");
+                    Ui.Query(data, "DELETE FROM SysRalbetoTemplate WHERE FormID = 7; INSERT INTO SysRalbetoTemplate (FormID, TemplateName) VALUES (7, N'seed'); INSERT INTO SysRalbetoTemplate (FormID, TemplateName) VALUES (" + other + ", N'other')");
+                    // As the base form's template command opens it.
+                    data.SetParentForm(form.Handle.ToInt32());
+                    form.Show();
+                    Application.DoEvents();
+                    Assert.Equal(1, ((CustomGrid)Ui.All(form).First(c => c.Name == "MainGrid")).GridMain.RowCount);
 
-                Ui.Click(form, "btnBaseNew");
-                Ui.Type(form, "txtTemplateText", "hello");
-                Ui.Click(form, "btnBaseSave");
-                Assert.Single(boxes);
-                Assert.Equal(new[] { "seed" }, Templates(data, 7));
+                    Ui.Click(form, "btnBaseNew");
+                    Ui.Type(form, "txtTemplateText", "hello");
+                    Ui.Click(form, "btnBaseSave");
+                    Assert.Single(boxes);
+                    Assert.Equal(new[] { "seed" }, Templates(7));
 
-                Ui.Type(form, "txtTemplateName", "new");
-                Ui.Click(form, "btnBaseSave");
-                Assert.Equal(new[] { "seed", "new" }, Templates(data, 7));
+                    Ui.Type(form, "txtTemplateName", "new");
+                    Ui.Click(form, "btnBaseSave");
+                    Assert.Equal(new[] { "seed", "new" }, Templates(7));
 
-                Ui.Type(form, "txtTemplateName", "edited");
-                Ui.Click(form, "btnBaseSave");
-                Assert.Equal(new[] { "seed", "edited" }, Templates(data, 7));
+                    Ui.Type(form, "txtTemplateName", "edited");
+                    Ui.Click(form, "btnBaseSave");
+                    Assert.Equal(new[] { "seed", "edited" }, Templates(7));
 
-                Ui.Click(form, "btnBaseDelete");
-                Assert.Equal(new[] { "seed" }, Templates(data, 7));
-                Assert.Equal(new[] { "other" }, Templates(data, other));
-                // The refusal of the empty name, then the delete's confirmation.
-                Assert.Equal(2, boxes.Count);
-                form.Close();
-            }
-            answer.Stop();
+                    Ui.Click(form, "btnBaseDelete");
+                    Assert.Equal(new[] { "seed" }, Templates(7));
+                    Assert.Equal(new[] { "other" }, Templates(other));
+                    // The refusal of the empty name, then the delete's confirmation.
+                    Assert.Equal(2, boxes.Count);
+                    form.Close();
+                }
+            });
         }
     }
 }

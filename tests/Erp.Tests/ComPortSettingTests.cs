@@ -17,10 +17,7 @@ namespace Erp.Tests
         [Fact]
         public void AReadingTriedWithoutADeviceShowsAsTextHexAndFormatted()
         {
-            var boxes = new List<string>();
-            Timer answer = Ui.Boxes(boxes);
-            using (var main = Ui.Main(out TData data, boxes))
-            using (var form = Ui.Open(main, "frmComPortSetting", 0))
+            Ui.Run(0, "frmComPortSetting", (data, form, boxes) =>
             {
                 ((UICheckBox)Ui.All(form).First(c => c.Name == "chkVeiwValue")).Checked = true;
                 Ui.All(form).First(c => c.Name == "edtFormat").Text = "414243";
@@ -28,8 +25,7 @@ namespace Erp.Tests
                 Assert.Equal("Get: ABC   ( 414243)   414243" + Environment.NewLine, Ui.All(form).First(c => c.Name == "frmMessage_txtData").Text);
                 Assert.Empty(boxes);
                 form.Close();
-            }
-            answer.Stop();
+            });
         }
     }
 }

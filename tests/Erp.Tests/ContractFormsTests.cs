@@ -18,54 +18,16 @@ namespace Erp.Tests
     /// </summary>
     public class ContractFormsTests
     {
-        /// <summary>Opens form FormId from the running main window and runs Job on it; the message boxes that came after it opened.</summary>
-        static List<string> WithForm(int FormId, string FormName, Action<TData, Form> Job)
-        {
-            var boxes = new List<string>();
-            Timer answer = Ui.Boxes(boxes);
-            try
-            {
-                using (var main = Ui.Main(out TData data, boxes))
-                {
-                    var form = Ui.Open(main, FormName, FormId, "ContractF.dll");
-                    Assert.NotNull(form);
-                    Job(data, form);
-                    main.PrepareForClose();
-                }
-            }
-            finally
-            {
-                answer.Stop();
-            }
-            return boxes;
-        }
-
-        static T Control<T>(Form form, string name) where T : Control => (T)Ui.All(form).First(c => c.Name == name);
-
-        static void Save(Form form)
-        {
-            var save = (UICommand)typeof(frmMasterDetail).GetField("btnSave", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
-            Ui.All(form).OfType<ToolStrip>().SelectMany(t => t.Items.Cast<ToolStripItem>()).First(i => i.Tag == save).PerformClick();
-            Application.DoEvents();
-        }
-
-        static DataTable Query(TData data, string sql)
-        {
-            DataTable t = data.MiddleLayer.Open_CtrlQuery(null, data.SessionId, sql, out string err);
-            Assert.True(t != null, err);
-            return t;
-        }
-
         [Fact]
         public void AContractWithItsRowsIsSaved()
         {
             string subject = "contract " + Guid.NewGuid().ToString("N");
             DataTable header = null, rows = null;
-            List<string> boxes = WithForm(5301, "ContractF.FrmBaseContract", (data, form) =>
+            List<string> boxes = Ui.Run(5301, "ContractF.FrmBaseContract", (data, form) =>
             {
-                Control<SearchBox>(form, "sbVoucherType").Search("قرارداد فروش", true);
-                Control<SearchBox>(form, "sbPerson").Search("رضایی", false);
-                Control<Control>(form, "txtContractSubject").Text = subject;
+                Ui.Control<SearchBox>(form, "sbVoucherType").Search("قرارداد فروش", true);
+                Ui.Control<SearchBox>(form, "sbPerson").Search("رضایی", false);
+                Ui.Control<Control>(form, "txtContractSubject").Text = subject;
                 var detail = (DataTable)Ui.All(form).OfType<StringGridEX>().First().stringGrid.DataSource;
                 DataRow row = detail.NewRow();
                 row["ServiceGoodsId"] = 1;
@@ -74,10 +36,10 @@ namespace Erp.Tests
                 row["Fee"] = 1500m;
                 row["RowMab"] = 3000m;
                 detail.Rows.Add(row);
-                Save(form);
-                header = Query(data, "SELECT VoucherHeaderId, VoucherTypeId, PersonId, ContractPersonName, VoucherNumber FROM CntContractHeader WHERE ContractSubject = N'" + subject + "'");
+                Ui.Click(form, "btnSave");
+                header = Ui.Query(data, "SELECT VoucherHeaderId, VoucherTypeId, PersonId, ContractPersonName, VoucherNumber FROM CntContractHeader WHERE ContractSubject = N'" + subject + "'");
                 if (header.Rows.Count == 1)
-                    rows = Query(data, "SELECT ServiceGoodsId, Quantity, RowMab FROM CntContractDetail WHERE VoucherHeaderId = " + header.Rows[0][0]);
+                    rows = Ui.Query(data, "SELECT ServiceGoodsId, Quantity, RowMab FROM CntContractDetail WHERE VoucherHeaderId = " + header.Rows[0][0]);
             });
             Assert.Empty(boxes);
             Assert.Equal(1, header.Rows.Count);
@@ -95,15 +57,15 @@ namespace Erp.Tests
             int number = new Random().Next(100000, 999999);
             DataTable status = null;
             int contract = 0;
-            List<string> boxes = WithForm(5302, "ContractF.FrmBaseContract_Status", (data, form) =>
+            List<string> boxes = Ui.Run(5302, "ContractF.FrmBaseContract_Status", (data, form) =>
             {
-                Query(data, "INSERT INTO CntContractHeader (VoucherTypeId, VoucherNumber, VoucherDate, PersonId, ContractPersonName, ContractSubject) VALUES (530003, " + number + ", N'1405/01/10', 2, N'علی رضایی', N'status test')");
-                contract = Convert.ToInt32(Query(data, "SELECT VoucherHeaderId FROM CntContractHeader WHERE VoucherNumber = " + number).Rows[0][0]);
-                Query(data, "INSERT INTO CntContractDetail (VoucherHeaderId, ServiceGoodsId, ServiceGoodsCode, ServiceGoodsDesc, Quantity, Fee, RowMab) VALUES (" + contract + ", 1, N'1001', N'کالای نمونه', 3, 100, 300)");
-                Control<SearchBox>(form, "sbContract").Search(number.ToString(), true);
-                Control<SearchBox>(form, "sbStatusType").Search("در حال اجرا", true);
-                Save(form);
-                status = Query(data, "SELECT h.StatusTypeId, (SELECT count(*) FROM CntContractDetail d WHERE d.VoucherHeaderId = h.VoucherHeaderId) AS Rows FROM CntContractHeader h WHERE h.BaseContractHeaderId = " + contract);
+                Ui.Query(data, "INSERT INTO CntContractHeader (VoucherTypeId, VoucherNumber, VoucherDate, PersonId, ContractPersonName, ContractSubject) VALUES (530003, " + number + ", N'1405/01/10', 2, N'علی رضایی', N'status test')");
+                contract = Convert.ToInt32(Ui.Query(data, "SELECT VoucherHeaderId FROM CntContractHeader WHERE VoucherNumber = " + number).Rows[0][0]);
+                Ui.Query(data, "INSERT INTO CntContractDetail (VoucherHeaderId, ServiceGoodsId, ServiceGoodsCode, ServiceGoodsDesc, Quantity, Fee, RowMab) VALUES (" + contract + ", 1, N'1001', N'کالای نمونه', 3, 100, 300)");
+                Ui.Control<SearchBox>(form, "sbContract").Search(number.ToString(), true);
+                Ui.Control<SearchBox>(form, "sbStatusType").Search("در حال اجرا", true);
+                Ui.Click(form, "btnSave");
+                status = Ui.Query(data, "SELECT h.StatusTypeId, (SELECT count(*) FROM CntContractDetail d WHERE d.VoucherHeaderId = h.VoucherHeaderId) AS Rows FROM CntContractHeader h WHERE h.BaseContractHeaderId = " + contract);
             });
             Assert.Empty(boxes);
             Assert.Equal(1, status.Rows.Count);

@@ -34,22 +34,15 @@ namespace Erp.Tests
         [Fact]
         public void AChartIsDrawnSavedAndReadBack()
         {
-            TData data = Db.Connect();
-            data.MiddleLayer.GetSession(data.SessionId).SetUserInfo(1, 0, 1);
             string name = "chart " + Guid.NewGuid().ToString("N").Substring(0, 6);
-            data.MiddleLayer.Open_CtrlQuery(null, data.SessionId, "DELETE FROM SysFlowsEntity WHERE EntityId = 901; DELETE FROM ComVoucherStat WHERE VoucherStatId = 6; DELETE FROM ComVoucherType WHERE VoucherTypeID = 9011;"
-                + " INSERT INTO SysFlowsEntity (EntityId, DllName, ClassName, EntityCaption, SystemDesc, SystemId, DirectVoucherDeclatation) VALUES (901, N'BaseF2.dll', N'FrmBackup', N'order', N'sales', 1, 0);"
-                + " INSERT INTO ComVoucherStat (VoucherStatId, VoucherStatDesc) VALUES (6, N'refused'); INSERT INTO ComVoucherType (VoucherTypeID, VoucherTypeDesc, EntityId) VALUES (9011, N'order type', 901)", out string err);
-            Assert.Equal("", err ?? "");
-            // The name dialog takes the chart's name and is confirmed.
-            Timer answer = Ui.Answer(f => f is FrmFlowChartSave, dialog =>
+            Ui.Run(44, "BaseF2.frmFlowCharts", (data, form, boxes) =>
             {
-                ((FrmFlowChartSave)dialog).txtProcess.Text = name;
-                Ui.All(dialog).OfType<Button>().First(b => b.Text == "OK").PerformClick();
-            });
-            using (var form = (Form)data.CreateForm("BaseF2.dll", "frmFlowCharts", "", 44, false, null))
-            {
-                Application.DoEvents();
+                // The name dialog takes the chart's name and is confirmed.
+                Ui.Dialog(f => f is FrmFlowChartSave, dialog =>
+                {
+                    ((FrmFlowChartSave)dialog).txtProcess.Text = name;
+                    Ui.All(dialog).OfType<Button>().First(b => b.Text == "OK").PerformClick();
+                });
                 var templates = (List<CommonShape>)typeof(frmFlowCharts).GetField("mDragCommonShape", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
                 ChartFlowPage page = Ui.All(form).OfType<ChartFlowPage>().Single();
                 Drop(page, templates.OfType<OpretionProcess>().Single(t => t.EntityId == 901).Button, new Point(40, 40));
@@ -61,8 +54,7 @@ namespace Erp.Tests
 
                 Command(form, c => c.Key == "cmdFile1").PerformClick();
                 Application.DoEvents();
-                DataTable saved = data.MiddleLayer.Open_CtrlQuery(null, data.SessionId, "SELECT FlowProcessId FROM SysFlowProcess WHERE FlowProcessDesc = N'" + name + "'", out err);
-                Assert.Single(saved.Rows);
+                Assert.Single(Ui.Rows(data, "SELECT FlowProcessId FROM SysFlowProcess WHERE FlowProcessDesc = N'" + name + "'"));
 
                 var open = (ToolStripDropDownItem)Command(form, c => c.Key == "cmdEditDropDown");
                 open.ShowDropDown();
@@ -75,10 +67,11 @@ namespace Erp.Tests
                 Assert.Equal(901, ((OpretionProcess)line.Shape1).EntityId);
                 Assert.Equal(6, ((ControlProcess)line.Shape2).VoucherStatId);
                 Assert.Equal(new Point(40, 200), line.Shape2.Location);
+                Assert.Empty(boxes);
                 form.Close();
-            }
-            answer.Stop();
-            data.Dispose();
+            }, "DELETE FROM SysFlowsEntity WHERE EntityId = 901; DELETE FROM ComVoucherStat WHERE VoucherStatId = 6; DELETE FROM ComVoucherType WHERE VoucherTypeID = 9011;"
+                + " INSERT INTO SysFlowsEntity (EntityId, DllName, ClassName, EntityCaption, SystemDesc, SystemId, DirectVoucherDeclatation) VALUES (901, N'BaseF2.dll', N'FrmBackup', N'order', N'sales', 1, 0);"
+                + " INSERT INTO ComVoucherStat (VoucherStatId, VoucherStatDesc) VALUES (6, N'refused'); INSERT INTO ComVoucherType (VoucherTypeID, VoucherTypeDesc, EntityId) VALUES (9011, N'order type', 901)");
             System.Data.SqlClient.SqlConnection.ClearAllPools();
         }
     }

@@ -16,14 +16,12 @@ namespace Erp.Tests
         [Fact]
         public void MainWindowOpensTheBackupFormWhichBacksTheDatabaseUp()
         {
-            var boxes = new List<string>();
-            Timer answer = Ui.Boxes(boxes);
-            using (var main = Ui.Main(out TData data, boxes))
+            Ui.Run(7, "BaseF2.FrmBackup", (data, form, boxes) =>
             {
+                var main = data.MainForm;
                 Assert.True(main.Visible);
                 // The session's year from its row, in the info panel.
                 Assert.Contains(Ui.All(main).OfType<Label>(), label => label.Text.Contains("سال 1405") && label.Text.Contains("1405/01/01 - 1405/12/29"));
-                Form form = Ui.Open(main, "BaseF2.FrmBackup", 7);
                 Assert.Contains(form, Application.OpenForms.Cast<Form>());
                 var databases = (ComboBox)Ui.All(form).First(c => c.Name == "cmbDatabase");
                 Assert.Equal(new object[] { data.DataBaseName }, databases.Items.Cast<object>());
@@ -37,9 +35,7 @@ namespace Erp.Tests
                 // Only the form's own word that the backup is done.
                 Assert.Equal(new[] { "تهیه نسخه پشتیبان بانک اطلاعاتی با موفقیت به اتمام رسید" }, boxes);
                 form.Close();
-                main.PrepareForClose();
-            }
-            answer.Stop();
+            });
         }
     }
 }

@@ -16,40 +16,11 @@ namespace Erp.Tests
     /// </summary>
     public class StaffFormsTests
     {
-        /// <summary>The text of a message box: Mono's box keeps it in a field of its own.</summary>
-        static string Text(Form box)
-        {
-            var field = box.GetType().GetField("msgbox_text", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic);
-            return field != null ? (string)field.GetValue(box) : string.Join(" ", Ui.All(box).Select(c => c.Text));
-        }
-
-        static string[] Rows(TData data, string sql)
-        {
-            DataTable t = data.MiddleLayer.Open_CtrlQuery(null, data.SessionId, sql, out string err);
-            Assert.True(t != null, err);
-            return t.Rows.Cast<DataRow>().Select(r => string.Join("|", r.ItemArray)).ToArray();
-        }
-
         [Fact]
         public void CommissionFormShowsSavesEditsDeletesAndRefusesAnEmptyDate()
         {
-            TData data = Db.Connect();
-            Assert.True(data.MiddleLayer.GetSession(data.SessionId).SetUserInfo(1, 0, 1));
-            LocalClasses.FData = data;
-            Rows(data, "DELETE FROM StfCommission; INSERT INTO StfCommission (StaffID, CommissionCode, CommissionDesc) VALUES (5, N'C-1', N'first')");
-            var boxes = new List<string>();
-            // Message boxes are answered with their first button (OK, Yes) and their texts kept.
-            Timer answer = Ui.Answer(Ui.IsMessageBox, box => { boxes.Add(Text(box)); Ui.All(box).OfType<Button>().First().PerformClick(); });
-            using (var main = new TFrmMain())
+            Ui.Run(2201, "frmCommission", (data, form, boxes) =>
             {
-                data.MainForm = main;
-                main.Show();
-                // The main window's own boxes (the hidden strings' placeholders) come before the form.
-                for (int i = 0; i < 30; i++) { Application.DoEvents(); System.Threading.Thread.Sleep(50); }
-                boxes.Clear();
-                var form = main.Do_Show("", "", "", 2201, false, null, null, null, true, false, null) as Form;
-                Assert.Equal("frmCommission", form.GetType().Name);
-                Application.DoEvents();
                 Assert.Empty(boxes);
                 Assert.Equal(1, ((CustomGrid)Ui.All(form).First(c => c.Name == "MainGrid")).GridMain.RowCount);
 
@@ -57,39 +28,30 @@ namespace Erp.Tests
                 Ui.Type(form, "txt2AC7", "C-2");
                 Ui.Click(form, "btnBaseSave");
                 Assert.StartsWith("تهیه فیش حقوقی", boxes.First());
-                Assert.Equal(new[] { "C-1" }, Rows(data, "SELECT CommissionCode FROM StfCommission ORDER BY StfCommissionId"));
+                Assert.Equal(new[] { "C-1" }, Ui.Rows(data, "SELECT CommissionCode FROM StfCommission ORDER BY StfCommissionId"));
 
                 boxes.Clear();
                 Ui.Type(form, "txttarikh2", "1402/02/01");
                 Ui.Click(form, "btnBaseSave");
-                Assert.Equal(new[] { "C-1", "C-2" }, Rows(data, "SELECT CommissionCode FROM StfCommission ORDER BY StfCommissionId"));
+                Assert.Equal(new[] { "C-1", "C-2" }, Ui.Rows(data, "SELECT CommissionCode FROM StfCommission ORDER BY StfCommissionId"));
 
                 Ui.Type(form, "txt2AC9", "second");
                 Ui.Click(form, "btnBaseSave");
-                Assert.Equal(new[] { "C-1|first", "C-2|second" }, Rows(data, "SELECT CommissionCode, CommissionDesc FROM StfCommission ORDER BY StfCommissionId"));
+                Assert.Equal(new[] { "C-1|first", "C-2|second" }, Ui.Rows(data, "SELECT CommissionCode, CommissionDesc FROM StfCommission ORDER BY StfCommissionId"));
                 Ui.Click(form, "btnBaseDelete");
-                Assert.Equal(new[] { "C-1" }, Rows(data, "SELECT CommissionCode FROM StfCommission ORDER BY StfCommissionId"));
+                Assert.Equal(new[] { "C-1" }, Ui.Rows(data, "SELECT CommissionCode FROM StfCommission ORDER BY StfCommissionId"));
                 Assert.Equal(new[] { "آیا از حذف 1 سطر انتخاب شده اطمینان دارید ؟" }, boxes);
-                main.PrepareForClose();
-            }
-            answer.Stop();
+            }, "DELETE FROM StfCommission; INSERT INTO StfCommission (StaffID, CommissionCode, CommissionDesc) VALUES (5, N'C-1', N'first')");
         }
     
 
         [Fact]
         public void StaffCardSavesEditsAndDeletesAStaffWithADependantAndRefusesAScanWhileBrowsing()
         {
-            TData data = Db.Connect();
-            Rows(data, "DELETE FROM StfStaff; INSERT INTO StfStaff (StaffCode, PersonID) VALUES (N'1', 1)");
-            var boxes = new List<string>();
-            Timer answer = Ui.Boxes(boxes);
-            try
+            var boxes = Ui.Run(2202, "StfF.frmStaff", (data, form, boxes) =>
             {
-                using (var main = Ui.Main(out data, boxes))
+                try
                 {
-                    var form = Ui.Open(main, "StfF.frmStaff", 2202, "StfF.dll");
-                    Assert.True(form != null, string.Join(" | ", boxes));
-                    Assert.Equal("frmStaff", form.GetType().Name);
                     Assert.Empty(boxes);
                     Assert.Equal(1, ((CustomGrid)Ui.All(form).First(c => c.Name == "MainGrid")).GridMain.RowCount);
 
@@ -106,7 +68,7 @@ namespace Erp.Tests
                     Application.DoEvents();
                     Assert.Equal("0012345678", Ui.All(form).First(c => c.Name == "NationalCodeEdit").Text);
                     Ui.Click(form, "btnBaseSave");
-                    Assert.Equal(new[] { "1|1", "2|2" }, Rows(data, "SELECT StaffCode, PersonID FROM StfStaff ORDER BY StaffID"));
+                    Assert.Equal(new[] { "1|1", "2|2" }, Ui.Rows(data, "SELECT StaffCode, PersonID FROM StfStaff ORDER BY StaffID"));
 
                     var religion = (SearchBox)Ui.All(form).First(c => c.Name == "Religon");
                     form.Activate();
@@ -116,7 +78,7 @@ namespace Erp.Tests
                     Ui.All(religion).OfType<TextBox>().First().Text = "اسلام";
                     religion.Search("اسلام", true);
                     Ui.Click(form, "btnBaseSave");
-                    Assert.Equal(new[] { "2|اسلام" }, Rows(data, "SELECT PersonID, (SELECT CommonDesc FROM CommonInfo WHERE CommonId = ReligionId) FROM StfStaff WHERE ReligionId IS NOT NULL"));
+                    Assert.Equal(new[] { "2|اسلام" }, Ui.Rows(data, "SELECT PersonID, (SELECT CommonDesc FROM CommonInfo WHERE CommonId = ReligionId) FROM StfStaff WHERE ReligionId IS NOT NULL"));
 
                     // A dependant of the staff on the sponsor tab.
                     var tab = (Janus.Windows.UI.Tab.UITab)Ui.All(form).First(c => c.Name == "MainTab");
@@ -125,20 +87,18 @@ namespace Erp.Tests
                     Ui.Click(form, "btnBaseNew");
                     Ui.Type(form, "PosShare", "مریم");
                     Ui.Click(form, "btnBaseSave");
-                    Assert.Equal(new[] { "2|مریم" }, Rows(data, "SELECT s.PersonID, p.SponsorFName FROM StfStaffSponsor p JOIN StfStaff s ON s.StaffID = p.StaffID"));
+                    Assert.Equal(new[] { "2|مریم" }, Ui.Rows(data, "SELECT s.PersonID, p.SponsorFName FROM StfStaffSponsor p JOIN StfStaff s ON s.StaffID = p.StaffID"));
                     Assert.Equal(1, ((CustomGrid)Ui.All(form).First(c => c.Name == "DetailGrid")).GridMain.RowCount);
                     tab.SelectedIndex = 0;
                     Application.DoEvents();
                     Ui.Click(form, "btnBaseDelete");
-                    Assert.Equal(new[] { "1" }, Rows(data, "SELECT PersonID FROM StfStaff"));
-                    main.PrepareForClose();
+                    Assert.Equal(new[] { "1" }, Ui.Rows(data, "SELECT PersonID FROM StfStaff"));
                 }
-            }
-            finally
-            {
-                answer.Stop();
-                Rows(data, "DELETE FROM StfStaff; DELETE FROM StfStaffSponsor");
-            }
+                finally
+                {
+                    Ui.Rows(data, "DELETE FROM StfStaff; DELETE FROM StfStaffSponsor");
+                }
+            }, "DELETE FROM StfStaff; INSERT INTO StfStaff (StaffCode, PersonID) VALUES (N'1', 1)");
             Assert.Equal(new[] { "آیا از حذف 1 سطر انتخاب شده اطمینان دارید ؟" }, boxes);
         }
     }

@@ -30,26 +30,20 @@ namespace Erp.Tests
         [Fact]
         public void AUsersRightsOnTheFormsAreShownAndChanged()
         {
-            var boxes = new List<string>();
-            Timer answer = Ui.Boxes(boxes);
-            using (var main = Ui.Main(out TData data, boxes))
+            Ui.Run(8, "BaseF2.frmUserAccess", (data, form, boxes) =>
             {
-                data.MiddleLayer.Open_CtrlQuery(null, data.SessionId, "UPDATE SysUserAccess SET CanInsert = 1 WHERE UserId = 1 AND FormId = 8", out string err);
-                Form form = Ui.Open(main, "BaseF2.frmUserAccess", 8);
-                var tree = (DataTable)typeof(BaseF2.frmUserAccess).GetField("dtTree", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
+                var tree = Ui.Field<DataTable>(form, "dtTree");
                 DataRow rights = tree.Rows.Cast<DataRow>().Single(r => r["FormId"] is int id && id == 8);
                 Assert.True((bool)rights["CanInsert"]);
 
-                ClickCell((CustomGrid)typeof(BaseF2.frmUserAccess).GetField("FormGrid", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form), "Id", 8, "CanInsert");
+                ClickCell(Ui.Field<CustomGrid>(form, "FormGrid"), "Id", 8, "CanInsert");
                 Assert.False((bool)rights["CanInsert"]);
-                var users = (CustomGrid)typeof(BaseF2.frmUserAccess).GetField("MainGrid", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
+                var users = Ui.Field<CustomGrid>(form, "MainGrid");
                 Ui.All(users).OfType<Button>().First(b => b.Text == "ذخیره").PerformClick();
-                DataTable saved = data.MiddleLayer.Open_CtrlQuery(null, data.SessionId, "SELECT CanSee, CanInsert FROM SysUserAccess WHERE UserId = 1 AND FormId = 8", out err);
-                Assert.Equal("True False", saved.Rows[0][0] + " " + saved.Rows[0][1]);
+                Assert.Equal(new[] { "True|False" }, Ui.Rows(data, "SELECT CanSee, CanInsert FROM SysUserAccess WHERE UserId = 1 AND FormId = 8"));
                 Assert.Empty(boxes);
                 form.Close();
-            }
-            answer.Stop();
+            }, "UPDATE SysUserAccess SET CanInsert = 1 WHERE UserId = 1 AND FormId = 8");
         }
     }
 }

@@ -15,23 +15,15 @@ namespace Erp.Tests
     /// </summary>
     public class UserDesktopTests
     {
-        static Form Open(Main.TFrmMain main, TData data)
-        {
-            data.MiddleLayer.Open_CtrlQuery(null, data.SessionId, "DELETE FROM UserDesktop WHERE UserId IN (1, 2);"
-                + " INSERT INTO UserDesktop (UserId, SystemId, CategoryDesc, FormId) VALUES (1, 1, N'daily', 7);"
-                + " INSERT INTO UserDesktop (UserId, SystemId, CategoryDesc, FormId) VALUES (1, 1, N'daily', 8);"
-                + " INSERT INTO UserDesktop (UserId, SystemId, CategoryDesc, FormId) VALUES (2, 1, N'other', 7)", out string err);
-            Assert.True(string.IsNullOrEmpty(err), err);
-            return Ui.Open(main, "frmUserDesktop", 0);
-        }
+        const string Rows = "DELETE FROM UserDesktop WHERE UserId IN (1, 2);"
+            + " INSERT INTO UserDesktop (UserId, SystemId, CategoryDesc, FormId) VALUES (1, 1, N'daily', 7);"
+            + " INSERT INTO UserDesktop (UserId, SystemId, CategoryDesc, FormId) VALUES (1, 1, N'daily', 8);"
+            + " INSERT INTO UserDesktop (UserId, SystemId, CategoryDesc, FormId) VALUES (2, 1, N'other', 7)";
 
         [Fact]
         public void DesktopShowsTheUsersSystemsCategoriesAndForms()
         {
-            var boxes = new List<string>();
-            Timer answer = Ui.Boxes(boxes);
-            using (var main = Ui.Main(out TData data, boxes))
-            using (Form form = Open(main, data))
+            Ui.Run(0, "frmUserDesktop", (data, form, boxes) =>
             {
                 RibbonGroup group = Ui.All(form).OfType<Ribbon>().Single().Tabs[0].Groups.Single();
                 Assert.Equal("مدیریت سیستم", group.Text);
@@ -41,45 +33,39 @@ namespace Erp.Tests
                 Assert.Equal(new[] { "پشتیبان گیری", "دسترسی کاربران" }, category.Commands.Take(2).Select(c => c.Text));
                 Assert.Equal(5, category.Commands.Count);
                 Assert.Empty(boxes);
-            }
-            answer.Stop();
+                form.Dispose();
+            }, Rows);
         }
 
         [Fact]
         public void DeletingACategoryRemovesItsRowsAndItsDropDown()
         {
             // The confirmation is answered with its first button.
-            var boxes = new List<string>();
-            Timer answer = Ui.Boxes(boxes);
-            TData data;
-            using (var main = Ui.Main(out data, boxes))
-            using (Form form = Open(main, data))
+            Ui.Run(0, "frmUserDesktop", (data, form, boxes) =>
             {
                 RibbonGroup group = Ui.All(form).OfType<Ribbon>().Single().Tabs[0].Groups.Single();
                 ((DropDownCommand)group.Commands.Single()).Commands.Last().PerformClick();
                 Assert.Empty(group.Commands);
                 Assert.Single(boxes);
-            }
-            answer.Stop();
-            DataTable rows = data.MiddleLayer.Open_CtrlQuery(null, data.SessionId, "SELECT UserId FROM UserDesktop WHERE UserId IN (1, 2)", out string err);
-            Assert.Equal(new[] { 2 }, rows.Rows.Cast<DataRow>().Select(r => (int)r[0]));
+                form.Dispose();
+                Assert.Equal(new[] { "2" }, Ui.Rows(data, "SELECT UserId FROM UserDesktop WHERE UserId IN (1, 2)"));
+            }, Rows);
         }
     
         [Fact]
         public void AddingACategoryStoresTheChosenFormUnderIt()
         {
-            TData data = Db.Connect();
-            data.MiddleLayer.GetSession(data.SessionId).SetUserInfo(1, 0, 1);
-            data.MiddleLayer.Open_CtrlQuery(null, data.SessionId, "DELETE FROM UserDesktop WHERE UserId = 1", out string err);
-            using (var form = new BaseF2.FrmGetCategoryForm(data, 1, 1, ""))
+            Ui.Run(0, "frmUserDesktop", (data, desktop, boxes) =>
             {
-                form.Show();
-                Application.DoEvents();
-                Ui.All(form).First(c => c.Name == "txtCategoryName").Text = "weekly";
-                ((Janus.Windows.EditControls.UIButton)Ui.All(form).First(c => c.Name == "btnOneToLeft")).PerformClick();
-            }
-            DataTable rows = data.MiddleLayer.Open_CtrlQuery(null, data.SessionId, "SELECT CategoryDesc, FormId FROM UserDesktop WHERE UserId = 1", out err);
-            Assert.Equal("weekly 7", string.Join("; ", rows.Rows.Cast<DataRow>().Select(r => r[0] + " " + r[1])));
+                using (var form = new BaseF2.FrmGetCategoryForm(data, 1, 1, ""))
+                {
+                    form.Show();
+                    Application.DoEvents();
+                    Ui.All(form).First(c => c.Name == "txtCategoryName").Text = "weekly";
+                    ((Janus.Windows.EditControls.UIButton)Ui.All(form).First(c => c.Name == "btnOneToLeft")).PerformClick();
+                }
+                Assert.Equal(new[] { "weekly|7" }, Ui.Rows(data, "SELECT CategoryDesc, FormId FROM UserDesktop WHERE UserId = 1"));
+            }, "DELETE FROM UserDesktop WHERE UserId = 1");
         }
     }
 }
