@@ -625,12 +625,13 @@ namespace CustomControls
 
         protected override void Dispose(bool disposing)
         {
-            if (Label != null)
+            // Only when disposed: from the finalizer the label and the button are no longer this control's to free.
+            if (disposing && Label != null)
             {
                 Label.Dispose();
                 Label = null;
             }
-            if (_btnMonth != null)
+            if (disposing && _btnMonth != null)
             {
                 _btnMonth.Dispose();
                 _btnMonth = null;
