@@ -50,7 +50,7 @@ namespace Erp.Tests
         };
 
         [Fact]
-        public void CurrencySaves() => Job("BelmeTra.frmCurrency", 602, "ComCurrency", "",
+        public void CurrencySaves() => Job("BelmeTra.frmCurrency", 602, "ComCurrency", "CurrencyCode",
             new[] { ("cCurrencyCode", "USD"), ("cCurrencyDesc", "دلار"), ("cCurrencySign", "$") },
             Saved("SELECT CurrencyCode, CurrencyDesc, CurrencySign FROM ComCurrency", "USD|دلار|$"));
 

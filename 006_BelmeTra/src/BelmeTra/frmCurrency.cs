@@ -83,17 +83,15 @@ namespace BelmeTra
         #region UpdateClickedEvent
         protected override bool DoUpdate(long SessionId)
         {
-            // Capture the selected row before the base update, because MainShow reloads the list
+            // Capture the edited record's key before the base update, because MainShow reloads the list
             // and would otherwise lose the selection.
-            int selectedRow = MainGrid.gridMain.Row;
+            int selectedKey = ComCurrencyOp.GetKeyValue();
 
             bool result = base.DoUpdate(SessionId);
             if (result)
             {
                 ComCurrencyOp.MainShow(FData.SessionId);
-                // Restores the same grid index, not the same record. This relies on the reload
-                // keeping row order.
-                MainGrid.gridMain.Row = selectedRow;
+                ComCurrencyOp.SetCurrentRecord(ComCurrencyOp.MainTable.Select(ComCurrencyOp.KeyFieldName + " = " + selectedKey)[0]);
             }
 
             return result;
