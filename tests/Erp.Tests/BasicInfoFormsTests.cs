@@ -1044,5 +1044,10 @@ namespace Erp.Tests
                 finally { Ui.Rows(data, "DELETE FROM ComCostCenter WHERE CostCenterCode = N'20'"); }
             }, "INSERT INTO ComCostCenter (CostCenterCode, CostCenterDesc, [Level], InActive) VALUES (N'20', N'اداری', 1, 0)");
         }
+
+        [Fact]
+        public void YearSavesItsDates() => Job("BelmeTra.frmYear", 601, "ComYear", "YearDesc",
+            new[] { ("txtYearDesc", "1406"), ("mskStartDate", "1406/01/01"), ("mskFinishDate", "1406/12/29") },
+            Saved("SELECT YearDesc, StartDate, FinishDate FROM ComYear", "1406|1406/01/01|1406/12/29"));
     }
 }

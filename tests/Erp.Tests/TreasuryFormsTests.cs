@@ -560,5 +560,37 @@ namespace Erp.Tests
             Assert.Equal("sent back", edited.Rows[0][0]);
             Assert.Equal(0, deleted.Rows.Count);
         }
+
+        [Fact]
+        public void ACurrencyRateIsSavedEditedDeletedAndAnEmptyOneRefused()
+        {
+            DataTable rates = null, edited = null, deleted = null;
+            int before = 0;
+            List<string> boxes = Ui.Run(2401, "LansaRia.frmCurrencyRate", (data, form) =>
+            {
+                before = Ui.Query(data, "SELECT CurrencyRateID FROM TrhCurrencyRate").Rows.Count;
+                Ui.Click(form, "btnBaseNew");
+                Ui.Type(form, "txtRate", "1");
+                Ui.Click(form, "btnBaseSave");
+                Assert.Equal(before, Ui.Query(data, "SELECT CurrencyRateID FROM TrhCurrencyRate").Rows.Count);
+                Ui.Control<SearchBox>(form, "txtCurrency1").Search("دلار", true);
+                Ui.Control<SearchBox>(form, "txtCurrency2").Search("ریال", true);
+                Ui.Control<Control>(form, "txtRate").Text = "500000";
+                Ui.Control<Control>(form, "mskDate").Text = "1405/01/10";
+                Ui.Click(form, "btnBaseSave");
+                rates = Ui.Query(data, "SELECT CurrencyID, ToCurrencyID, Rate FROM TrhCurrencyRate WHERE RateDate = N'1405/01/10'");
+                Ui.Type(form, "txtRate", "600000");
+                Ui.Click(form, "btnBaseSave");
+                edited = Ui.Query(data, "SELECT Rate FROM TrhCurrencyRate WHERE RateDate = N'1405/01/10'");
+                Ui.Click(form, "btnBaseDelete");
+                deleted = Ui.Query(data, "SELECT Rate FROM TrhCurrencyRate WHERE RateDate = N'1405/01/10'");
+            });
+            Assert.Equal(1, rates.Rows.Count);
+            Assert.Equal(500000m, Convert.ToDecimal(rates.Rows[0]["Rate"]));
+            Assert.Equal(600000m, Convert.ToDecimal(edited.Rows[0]["Rate"]));
+            Assert.Equal(0, deleted.Rows.Count);
+            // The refusal of the empty currencies, then the delete's confirmation.
+            Assert.Equal(2, boxes.Count);
+        }
     }
 }
