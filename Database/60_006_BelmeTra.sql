@@ -432,3 +432,19 @@ INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategory
 GO
 INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 647, 1, 1, 1, 1, 1, 1)
 GO
+-- The kinds of sale (BuySaleType 0) and purchase (1) that frmComSaleType keeps.
+CREATE TABLE dbo.ComBuySaleType (
+    BuySaleTypeID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    BuySaleType int NOT NULL DEFAULT 0,
+    BuySaleTypeCode nvarchar(20) NULL,
+    BuySaleTypeDesc nvarchar(200) NOT NULL,
+    BuySaleWithPrice bit NULL,
+    IsAccMode bit NULL,
+    CurrencySaleType bit NULL,
+    InActive bit NULL
+)
+GO
+INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategoryId) VALUES (683, N'BelmeTra.frmComSaleType', N'BelmeTra.dll', N'انواع خرید و فروش', 6)
+GO
+INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 683, 1, 1, 1, 1, 1, 1)
+GO

@@ -1441,5 +1441,36 @@ namespace Erp.Tests
             }
             finally { answer.Stop(); }
         }
+
+        /// <summary>
+        /// The kinds of sale and purchase (683): a kind of purchase typed in is saved under its kind
+        /// (1, the purchase button chosen); the list that each refresh reloads is filtered by the
+        /// column that hidden string 81438 names.
+        /// </summary>
+        [Fact]
+        public void SaleTypeIsSavedUnderItsKind()
+        {
+            string[] saved = null, opened = null;
+            int listed = -1;
+            List<string> boxes = Ui.Run(683, "BelmeTra.frmComSaleType", (data, form, shown) =>
+            {
+                opened = shown.ToArray();
+                Ui.Field<CustomRadioButton>(form, "Productify_UIRadioButton").Checked = true;
+                Application.DoEvents();
+                shown.Clear();
+                Ui.Click(form, "btnBaseNew");
+                Ui.Type(form, "devCenter_CustomEdit4", "5");
+                Ui.Type(form, "devCenter_CustomEdit7", "خرید امانی");
+                Ui.Click(form, "btnBaseSave");
+                saved = Rows(data, "SELECT BuySaleType, BuySaleTypeCode, BuySaleTypeDesc FROM ComBuySaleType");
+                listed = Ui.Field<CustomGrid>(form, "MainGrid").GridMain.RowCount;
+                Ui.Query(data, "DELETE FROM ComBuySaleType");
+            });
+            Assert.Equal(new string[0], opened);
+            Assert.Equal(new string[0], boxes);
+            Assert.Equal(new[] { "1|5|خرید امانی" }, saved);
+            // Its list is filtered by the placeholder of hidden string 81438, which names no column.
+            Assert.Equal(0, listed);
+        }
     }
 }
