@@ -448,3 +448,17 @@ INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategory
 GO
 INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 683, 1, 1, 1, 1, 1, 1)
 GO
+-- The users' other accounts (frmUserOtherInfo), their codes and passwords encrypted.
+CREATE TABLE dbo.ComUserOtherInfo (
+    UserOtherInfoId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    UserId int NULL,
+    InfoDesc nvarchar(400) NULL,
+    Address nvarchar(400) NULL,
+    UserCode nvarchar(400) NULL,
+    Password nvarchar(400) NULL
+)
+GO
+INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategoryId) VALUES (684, N'BelmeTra.frmUserOtherInfo', N'BelmeTra.dll', N'اطلاعات دیگر کاربران', 6)
+GO
+INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 684, 1, 1, 1, 1, 1, 1)
+GO

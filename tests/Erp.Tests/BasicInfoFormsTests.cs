@@ -1472,5 +1472,36 @@ namespace Erp.Tests
             // Its list is filtered by the placeholder of hidden string 81438, which names no column.
             Assert.Equal(0, listed);
         }
+
+        /// <summary>
+        /// A user's other account (684) is refused while its password and its confirmation differ,
+        /// then saved under the session's user with its code and password encrypted.
+        /// </summary>
+        [Fact]
+        public void UsersOtherAccountIsSavedWithItsCredentialsEncrypted()
+        {
+            string[] refused = null, saved = null;
+            List<string> boxes = Ui.Run(684, "BelmeTra.frmUserOtherInfo", (data, form, shown) =>
+            {
+                Ui.Click(form, "btnBaseNew");
+                Ui.Type(form, "txtInfoDesc", "ایمیل");
+                Ui.Type(form, "txtAddress", "http://mail.example");
+                Ui.Type(form, "txtUserCode", "ali");
+                Ui.Type(form, "txtPassword", "123");
+                Ui.Type(form, "txtConfirmPassword", "124");
+                Ui.Click(form, "btnBaseSave");
+                refused = Rows(data, "SELECT * FROM ComUserOtherInfo");
+                Assert.Single(shown);
+                Ui.Type(form, "txtConfirmPassword", "123");
+                Ui.Click(form, "btnBaseSave");
+                saved = Rows(data, "SELECT UserId, InfoDesc, Address, UserCode, Password FROM ComUserOtherInfo");
+                Ui.Query(data, "DELETE FROM ComUserOtherInfo");
+            });
+            Assert.Empty(refused);
+            Assert.Equal(new string[0], boxes.Skip(1));
+            Assert.Single(saved);
+            Assert.StartsWith("1|ایمیل|http://mail.example|", saved[0]);
+            Assert.DoesNotContain("|ali|", saved[0]);
+        }
     }
 }
