@@ -374,7 +374,6 @@ namespace Erp.Tests
                         Assert.Equal(new[] { "لطفا ابتدا پیغام پاسخ را بنویسید" }, boxes);
                         Type(form, "txtReply", "در خدمتیم");
                         Enter();
-                        for (int i = 0; i < 100 && Field<CustomControls.CustomEdit>("txtReply").Text != ""; i++) { Application.DoEvents(); System.Threading.Thread.Sleep(50); }
                         Assert.Single(boxes);
                         Assert.Equal(new[] { "7|3|2|5|در خدمتیم|1" }, Rows(data, "SELECT CustomerId, AUserId, PartId, ElemId, Message, AddedBy FROM SysChat WHERE AddedBy IS NOT NULL"));
                         form.Close();
@@ -957,7 +956,6 @@ namespace Erp.Tests
                     Form form = Ui.Open(main, "BelmeTra.FrmChat", 614, "BelmeTra.dll");
                     Assert.True(form != null, string.Join("; ", boxes));
                     // The support service is not on this machine: its list fails with an error box.
-                    for (int i = 0; i < 100 && !boxes.Contains("خطا در واکشی اطلاعات"); i++) { Application.DoEvents(); System.Threading.Thread.Sleep(50); }
                     Assert.Contains("خطا در واکشی اطلاعات", boxes);
                     boxes.Clear();
                     ((Button)Ui.All(form).First(c => c.Name == "cusBtnSend")).PerformClick();
@@ -1502,6 +1500,24 @@ namespace Erp.Tests
             Assert.Single(saved);
             Assert.StartsWith("1|ایمیل|http://mail.example|", saved[0]);
             Assert.DoesNotContain("|ali|", saved[0]);
+        }
+
+        /// <summary>
+        /// The text messages' manager (685) opens with the message composer hosted in it and the
+        /// composer's commands added to its ribbon (whose names, hidden strings 180218 to 180330,
+        /// match none of those that its clicks tell apart, 180692 to 180750).
+        /// </summary>
+        [Fact]
+        public void TextMessagesManagerHostsTheComposer()
+        {
+            List<string> boxes = Ui.Run(685, "BelmeTra.frmRalbetoManage", (data, form) =>
+            {
+                var composer = Ui.Field<Form>(form, "frmRalbetoSimple");
+                Assert.Same(Ui.Field<Panel>(form, "panel2"), composer.Parent);
+                Assert.True(composer.Visible);
+                Assert.Equal(5, Ui.Field<Janus.Windows.Ribbon.RibbonTab>(form, "ribbonTab1").Groups.Cast<Janus.Windows.Ribbon.RibbonGroup>().Last().Commands.Count);
+            });
+            Assert.Empty(boxes);
         }
     }
 }
