@@ -134,7 +134,22 @@ GO
 
 CREATE TABLE dbo.SysCustomForms (
     CustomFormId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
-    FormId int NOT NULL
+    FormId int NOT NULL,
+    ColCount int NULL,
+    Height int NULL,
+    Width int NULL,
+    IsMaximize bit NULL
+)
+GO
+
+-- The fields of the custom forms (FrmCustomFormBasic).
+CREATE TABLE dbo.SysCustomFormFields (
+    CustomFormFieldId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    CustomFormId int NOT NULL,
+    FieldName nvarchar(200) NOT NULL,
+    FieldCaption nvarchar(200) NULL,
+    FieldOrder int NULL,
+    InActive bit NULL
 )
 GO
 
