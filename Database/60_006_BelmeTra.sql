@@ -466,3 +466,12 @@ INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategory
 GO
 INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 685, 1, 1, 1, 1, 1, 1)
 GO
+-- The records of a custom form with no definition (FrmCustomFormBasic lists them before its definition names its table).
+CREATE TABLE dbo.SysCustomFormBasic (
+    SysCustomFormBasicId int IDENTITY(1,1) NOT NULL PRIMARY KEY
+)
+GO
+INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategoryId) VALUES (686, N'BelmeTra.FrmCustomFormBasic', N'BelmeTra.dll', N'فرم سفارشی', 6)
+GO
+INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 686, 1, 1, 1, 1, 1, 1)
+GO

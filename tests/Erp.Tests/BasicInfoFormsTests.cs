@@ -1519,5 +1519,35 @@ namespace Erp.Tests
             });
             Assert.Empty(boxes);
         }
+
+        /// <summary>
+        /// A custom form (686) with no definition opens empty and says so; once defined with a field,
+        /// its opening reads the definition's first row by the column of hidden string 97172 and stops there.
+        /// </summary>
+        [Fact]
+        public void CustomFormReadsItsDefinition()
+        {
+            var boxes = new List<string>();
+            Timer answer = Ui.Boxes(boxes);
+            try
+            {
+                using (var main = Ui.Main(out TData data, boxes))
+                {
+                    Assert.NotNull(Ui.Open(main, "BelmeTra.FrmCustomFormBasic", 686, "BelmeTra.dll"));
+                    Assert.Equal(new[] { 97064.ToString("D32") }, boxes);
+                    boxes.Clear();
+                    Ui.Query(data, "INSERT INTO SysCustomForms (FormId, ColCount, Height, Width) VALUES (686, 2, 400, 600)");
+                    try
+                    {
+                        Ui.Query(data, "INSERT INTO SysCustomFormFields (CustomFormId, FieldName, FieldCaption, FieldOrder) SELECT CustomFormId, N'Title', N'عنوان', 1 FROM SysCustomForms");
+                        Assert.Null(Ui.Open(main, "BelmeTra.FrmCustomFormBasic", 686, "BelmeTra.dll"));
+                        Assert.Contains(97172.ToString("D32"), Assert.Single(boxes));
+                    }
+                    finally { Ui.Query(data, "DELETE FROM SysCustomFormFields; DELETE FROM SysCustomForms"); }
+                    main.PrepareForClose();
+                }
+            }
+            finally { answer.Stop(); }
+        }
     }
 }

@@ -11,6 +11,7 @@ using MHEncDec;
 using MHMess;
 using MHMiddle;
 using Types;
+using HH4UsvGAGdundYCxuu;
 using System.Drawing;
 using System.Linq;
 using System.ComponentModel;
