@@ -216,7 +216,10 @@ GO
 CREATE TABLE dbo.SysUserDefaultKind (
     Kind int NOT NULL PRIMARY KEY,
     SystemId int NULL,
-    KindDesc nvarchar(200) NULL
+    KindDesc nvarchar(200) NULL,
+    DllName nvarchar(200) NULL,
+    ClassName nvarchar(200) NULL,
+    MethodName nvarchar(200) NULL
 )
 GO
 
