@@ -1549,5 +1549,28 @@ namespace Erp.Tests
             }
             finally { answer.Stop(); }
         }
+
+        /// <summary>
+        /// The user's defaults (687) list the systems; the kinds of defaults of the current system are
+        /// filtered by the column that hidden string 24514 names, so the seeded kind of the system shows in none.
+        /// </summary>
+        [Fact]
+        public void UserDefaultsListTheSystems()
+        {
+            int systems = -1, kinds = -1, seeded = 0;
+            List<string> boxes = Ui.Run(687, "Main.frmUserDefault", (data, form) =>
+            {
+                try
+                {
+                    seeded = Rows(data, "SELECT * FROM SysSystems").Length;
+                    systems = Ui.Field<CustomGrid>(form, "GridTop").GridMain.RowCount;
+                    kinds = Ui.Field<CustomGrid>(form, "GridRigth").GridMain.RowCount;
+                }
+                finally { Ui.Query(data, "DELETE FROM SysUserDefaultKind WHERE Kind = 9901"); }
+            }, "INSERT INTO SysUserDefaultKind (Kind, SystemId, KindDesc, DllName, ClassName, MethodName) SELECT 9901, MIN(SystemId), N'نوع مشتری', N'Erp.exe', N'BaseOperationClass.Common.ComUnit', N'MainShow' FROM SysSystems");
+            Assert.Empty(boxes);
+            Assert.Equal(seeded, systems);
+            Assert.Equal(0, kinds);
+        }
     }
 }
