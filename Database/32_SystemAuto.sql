@@ -200,7 +200,10 @@ CREATE TABLE dbo.SysAutoVoucherMap (
     AutoVoucherId int NOT NULL,
     IsHeader bit NOT NULL DEFAULT 0,
     SourceField nvarchar(200) NULL,
-    DestField nvarchar(200) NULL
+    DestField nvarchar(200) NULL,
+    ManualValue nvarchar(400) NULL,
+    SelectValue nvarchar(200) NULL,
+    JoinStr nvarchar(max) NULL
 )
 GO
 
