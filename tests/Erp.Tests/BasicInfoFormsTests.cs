@@ -1572,5 +1572,27 @@ namespace Erp.Tests
             Assert.Equal(seeded, systems);
             Assert.Equal(0, kinds);
         }
+
+        /// <summary>
+        /// The automatic vouchers (688) list the stored setups; showing another one chosen reads its
+        /// row by the column that hidden string 1134 (cData.Application.GetWord) names and stops there.
+        /// </summary>
+        [Fact]
+        public void AutomaticVouchersListTheStoredSetups()
+        {
+            int listed = -1;
+            List<string> boxes = Ui.Run(688, "Main.frmAutoVoucher", (data, form, shown) =>
+            {
+                try
+                {
+                    var grid = Ui.Field<CustomGrid>(form, "grdAutoVoucher");
+                    listed = grid.GridMain.RowCount;
+                    Assert.Contains(1134.ToString("D32"), Assert.Throws<System.ArgumentException>(() => grid.GridMain.Row = 1).Message);
+                }
+                finally { Ui.Query(data, "DELETE FROM SysAutoVoucher"); }
+            }, "INSERT INTO SysAutoVoucher (SourceVoucherTypeId, DestVoucherTypeId) VALUES (7, 8); INSERT INTO SysAutoVoucher (SourceVoucherTypeId, DestVoucherTypeId) VALUES (8, 9)");
+            Assert.Equal(new string[0], boxes);
+            Assert.Equal(2, listed);
+        }
     }
 }

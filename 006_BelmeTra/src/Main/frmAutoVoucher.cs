@@ -503,7 +503,7 @@ namespace Main
 
             frmAutoVoucherMapValue frm = new frmAutoVoucherMapValue(FData);
             frm.ShowDialog();
-            if (frm.SelectType == frmAutoVoucherMapValue.eSelectType.None)
+            if (frm.SelectType == frmAutoVoucherMapValue.eSelectType.NoSelect)
             {
                 return;
             }
