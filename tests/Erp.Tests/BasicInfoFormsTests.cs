@@ -1044,5 +1044,160 @@ namespace Erp.Tests
                 finally { Ui.Rows(data, "DELETE FROM ComCostCenter WHERE CostCenterCode = N'20'"); }
             }, "INSERT INTO ComCostCenter (CostCenterCode, CostCenterDesc, [Level], InActive) VALUES (N'20', N'اداری', 1, 0)");
         }
+
+        /// <summary>
+        /// The kinds of sale and purchase (683): a kind of purchase typed in is saved under its kind
+        /// (1, the purchase button chosen); the list that each refresh reloads is filtered by the
+        /// column that hidden string 81438 names.
+        /// </summary>
+        [Fact]
+        public void SaleTypeIsSavedUnderItsKind()
+        {
+            string[] saved = null, opened = null;
+            int listed = -1;
+            List<string> boxes = Ui.Run(683, "BelmeTra.frmComSaleType", (data, form, shown) =>
+            {
+                opened = shown.ToArray();
+                Ui.Field<CustomRadioButton>(form, "Productify_UIRadioButton").Checked = true;
+                Application.DoEvents();
+                shown.Clear();
+                Ui.Click(form, "btnBaseNew");
+                Ui.Type(form, "devCenter_CustomEdit4", "5");
+                Ui.Type(form, "devCenter_CustomEdit7", "خرید امانی");
+                Ui.Click(form, "btnBaseSave");
+                saved = Ui.Rows(data, "SELECT BuySaleType, BuySaleTypeCode, BuySaleTypeDesc FROM ComBuySaleType");
+                listed = Ui.Field<CustomGrid>(form, "MainGrid").GridMain.RowCount;
+                Ui.Query(data, "DELETE FROM ComBuySaleType");
+            });
+            Assert.Equal(new string[0], opened);
+            Assert.Equal(new string[0], boxes);
+            Assert.Equal(new[] { "1|5|خرید امانی" }, saved);
+            // Its list is filtered by the placeholder of hidden string 81438, which names no column.
+            Assert.Equal(0, listed);
+        }
+
+        /// <summary>
+        /// A user's other account (684) is refused while its password and its confirmation differ,
+        /// then saved under the session's user with its code and password encrypted.
+        /// </summary>
+        [Fact]
+        public void UsersOtherAccountIsSavedWithItsCredentialsEncrypted()
+        {
+            string[] refused = null, saved = null;
+            List<string> boxes = Ui.Run(684, "BelmeTra.frmUserOtherInfo", (data, form, shown) =>
+            {
+                Ui.Click(form, "btnBaseNew");
+                Ui.Type(form, "txtInfoDesc", "ایمیل");
+                Ui.Type(form, "txtAddress", "http://mail.example");
+                Ui.Type(form, "txtUserCode", "ali");
+                Ui.Type(form, "txtPassword", "123");
+                Ui.Type(form, "txtConfirmPassword", "124");
+                Ui.Click(form, "btnBaseSave");
+                refused = Ui.Rows(data, "SELECT * FROM ComUserOtherInfo");
+                Assert.Single(shown);
+                Ui.Type(form, "txtConfirmPassword", "123");
+                Ui.Click(form, "btnBaseSave");
+                saved = Ui.Rows(data, "SELECT UserId, InfoDesc, Address, UserCode, Password FROM ComUserOtherInfo");
+                Ui.Query(data, "DELETE FROM ComUserOtherInfo");
+            });
+            Assert.Empty(refused);
+            Assert.Equal(new string[0], boxes.Skip(1));
+            Assert.Single(saved);
+            Assert.StartsWith("1|ایمیل|http://mail.example|", saved[0]);
+            Assert.DoesNotContain("|ali|", saved[0]);
+        }
+
+        /// <summary>
+        /// The text messages' manager (685) opens with the message composer hosted in it and the
+        /// composer's commands added to its ribbon (whose names, hidden strings 180218 to 180330,
+        /// match none of those that its clicks tell apart, 180692 to 180750).
+        /// </summary>
+        [Fact]
+        public void TextMessagesManagerHostsTheComposer()
+        {
+            List<string> boxes = Ui.Run(685, "BelmeTra.frmRalbetoManage", (data, form) =>
+            {
+                var composer = Ui.Field<Form>(form, "frmRalbetoSimple");
+                Assert.Same(Ui.Field<Panel>(form, "panel2"), composer.Parent);
+                Assert.True(composer.Visible);
+                Assert.Equal(5, Ui.Field<Janus.Windows.Ribbon.RibbonTab>(form, "ribbonTab1").Groups.Cast<Janus.Windows.Ribbon.RibbonGroup>().Last().Commands.Count);
+            });
+            Assert.Empty(boxes);
+        }
+
+        /// <summary>
+        /// A custom form (686) with no definition opens empty and says so; once defined with a field,
+        /// its opening reads the definition's first row by the column of hidden string 97172 and stops there.
+        /// </summary>
+        [Fact]
+        public void CustomFormReadsItsDefinition()
+        {
+            var boxes = new List<string>();
+            Timer answer = Ui.Boxes(boxes);
+            try
+            {
+                using (var main = Ui.Main(out TData data, boxes))
+                {
+                    Assert.NotNull(Ui.Open(main, "BelmeTra.FrmCustomFormBasic", 686, "BelmeTra.dll"));
+                    Assert.Equal(new[] { 97064.ToString("D32") }, boxes);
+                    boxes.Clear();
+                    Ui.Query(data, "INSERT INTO SysCustomForms (FormId, ColCount, Height, Width) VALUES (686, 2, 400, 600)");
+                    try
+                    {
+                        Ui.Query(data, "INSERT INTO SysCustomFormFields (CustomFormId, FieldName, FieldCaption, FieldOrder) SELECT CustomFormId, N'Title', N'عنوان', 1 FROM SysCustomForms");
+                        Assert.Null(Ui.Open(main, "BelmeTra.FrmCustomFormBasic", 686, "BelmeTra.dll"));
+                        Assert.Contains(97172.ToString("D32"), Assert.Single(boxes));
+                    }
+                    finally { Ui.Query(data, "DELETE FROM SysCustomFormFields; DELETE FROM SysCustomForms"); }
+                    main.PrepareForClose();
+                }
+            }
+            finally { answer.Stop(); }
+        }
+
+        /// <summary>
+        /// The user's defaults (687) list the systems; the kinds of defaults of the current system are
+        /// filtered by the column that hidden string 24514 names, so the seeded kind of the system shows in none.
+        /// </summary>
+        [Fact]
+        public void UserDefaultsListTheSystems()
+        {
+            int systems = -1, kinds = -1, seeded = 0;
+            List<string> boxes = Ui.Run(687, "Main.frmUserDefault", (data, form) =>
+            {
+                try
+                {
+                    seeded = Ui.Rows(data, "SELECT * FROM SysSystems").Length;
+                    systems = Ui.Field<CustomGrid>(form, "GridTop").GridMain.RowCount;
+                    kinds = Ui.Field<CustomGrid>(form, "GridRigth").GridMain.RowCount;
+                }
+                finally { Ui.Query(data, "DELETE FROM SysUserDefaultKind WHERE Kind = 9901"); }
+            }, "INSERT INTO SysUserDefaultKind (Kind, SystemId, KindDesc, DllName, ClassName, MethodName) SELECT 9901, MIN(SystemId), N'نوع مشتری', N'Erp.exe', N'BaseOperationClass.Common.ComUnit', N'MainShow' FROM SysSystems");
+            Assert.Empty(boxes);
+            Assert.Equal(seeded, systems);
+            Assert.Equal(0, kinds);
+        }
+
+        /// <summary>
+        /// The automatic vouchers (688) list the stored setups; showing another one chosen reads its
+        /// row by the column that hidden string 1134 (cData.Application.GetWord) names and stops there.
+        /// </summary>
+        [Fact]
+        public void AutomaticVouchersListTheStoredSetups()
+        {
+            int listed = -1;
+            List<string> boxes = Ui.Run(688, "Main.frmAutoVoucher", (data, form, shown) =>
+            {
+                try
+                {
+                    var grid = Ui.Field<CustomGrid>(form, "grdAutoVoucher");
+                    listed = grid.GridMain.RowCount;
+                    Assert.Contains(1134.ToString("D32"), Assert.Throws<System.ArgumentException>(() => grid.GridMain.Row = 1).Message);
+                }
+                finally { Ui.Query(data, "DELETE FROM SysAutoVoucher"); }
+            }, "INSERT INTO SysAutoVoucher (SourceVoucherTypeId, DestVoucherTypeId) VALUES (7, 8); INSERT INTO SysAutoVoucher (SourceVoucherTypeId, DestVoucherTypeId) VALUES (8, 9)");
+            Assert.Equal(new string[0], boxes);
+            Assert.Equal(2, listed);
+        }
     }
 }
