@@ -67,6 +67,9 @@ namespace DataApp
         /// <summary>The system's settings of each part.</summary>
         public BaseOperationClass.System.SysSetting SysSetting { get; private set; }
 
+        /// <summary>The default filter of a lookup: no filter.</summary>
+        public BaseOperationClass.TBaseOperation.TMethodInfo FilterDefult => new BaseOperationClass.TBaseOperation.TMethodInfo(MiddleLayer);
+
         /// <summary>An empty list of chosen ids, one a row (the id first, two more values beside it), that a form fills and hands on.</summary>
         public DataTable SelectedIds => new DataTable { Columns = { { "IDs", typeof(object) }, { "Id2", typeof(object) }, { "Id3", typeof(object) } } };
         public DataTable DtTrhSaleDetail { get; set; }

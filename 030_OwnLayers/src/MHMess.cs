@@ -12,5 +12,8 @@ namespace MHMess
         {
             this.Data = Data;
         }
+
+        /// <summary>The rows, as a search box's data method hands them on.</summary>
+        public static implicit operator System.Data.DataTable(Message<T> Message) => Message?.Data as System.Data.DataTable;
     }
 }

@@ -458,6 +458,15 @@ namespace BaseOperationClass
             return SelectRows(SessionId, MethodInfo);
         }
 
+        /// <summary>A row of the rows that GetData reads, as its callers name their type.</summary>
+        public class TDataRow { }
+
+        /// <summary>The rows that MethodInfo chooses (MainShow), read in the layer's last session, for a lookup.</summary>
+        public DataTable GetData(TMethodInfo MethodInfo)
+        {
+            return MainShow(FMiddleLayer.Sessions.GetAllSessions().Last().SessionId, MethodInfo);
+        }
+
         #endregion
 
         #region Grid
