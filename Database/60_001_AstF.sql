@@ -59,7 +59,9 @@ CREATE TABLE dbo.AstAsset (
     ReleaseDate nvarchar(10) NULL,
     MuchHelpFullOld nvarchar(20) NULL,
     SellerID int NULL,
-    DepComputeDate nvarchar(10) NULL
+    DepComputeDate nvarchar(10) NULL,
+    TechnicalNo int NULL,
+    BuyDate nvarchar(10) NULL
 )
 GO
 CREATE TABLE dbo.AstAssetInfo (
@@ -68,7 +70,10 @@ CREATE TABLE dbo.AstAssetInfo (
     PropertyDesc nvarchar(200) NULL,
     InfoValue nvarchar(200) NULL,
     CommonTypeId int NULL,
-    CommonId int NULL
+    CommonId int NULL,
+    Unit nvarchar(50) NULL,
+    PropertyTypeId int NULL,
+    AssetPartsDetailId int NULL
 )
 GO
 CREATE TABLE dbo.AstAssetRepair (
@@ -120,7 +125,17 @@ CREATE TABLE dbo.AstAssetVoucher (
     TrAssetPlaceCode nvarchar(50) NULL,
     TrAssetPlaceDesc nvarchar(200) NULL,
     TrConsumer nvarchar(200) NULL,
-    Quantity int NULL
+    Quantity int NULL,
+    MainPartQuantity int NULL,
+    DepreciationPrice decimal(18, 2) NULL,
+    ReferNumber nvarchar(50) NULL,
+    StatusId int NULL,
+    WorkStationId int NULL,
+    AssetJamdarId int NULL,
+    TafsiliId int NULL,
+    FifthId int NULL,
+    SixthId int NULL,
+    SeventhId int NULL
 )
 GO
 CREATE TABLE dbo.AstSaleHeader (
@@ -298,3 +313,11 @@ GO
 INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategoryId) VALUES (114, N'AstF.frmComputeDepreciation', N'AstF.dll', N'محاسبه استهلاک', 61)
 GO
 INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 114, 1, 1, 1, 1, 1, 1)
+GO
+INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategoryId) VALUES (115, N'AstF.frmAssetVoucher', N'AstF.dll', N'سند دارایی', 61)
+GO
+INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 115, 1, 1, 1, 1, 1, 1)
+GO
+INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategoryId) VALUES (116, N'AstF.frmZenleNia', N'AstF.dll', N'قطعات دارایی', 61)
+GO
+INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 116, 1, 1, 1, 1, 1, 1)

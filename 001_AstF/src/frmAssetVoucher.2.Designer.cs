@@ -10,8 +10,8 @@ using System; using System.Collections.Generic; using BaseF2; using BaseOperatio
                 txtWorked.Visible = tempInt == 510;
             txtMotorLandingerWorked.Visible = tempInt != 510;
             txtMotorLandingerHelpFull.Visible = tempInt != 510;
-            GVfXbQrdMZ.Text =
-                DKaXP5xDoX.Text =
+            lblToHour2.Text =
+                lblToHour1.Text =
                     tempInt == 370001 
                         ? "حساب تسویه حقوق و مزایا:" 
                         : tempInt == 510 
@@ -67,11 +67,11 @@ using System; using System.Collections.Generic; using BaseF2; using BaseOperatio
         }
         private void LoadFaEnKeyBorard(object sender, EventArgs e)
         {
-            raFSbTXyrS("00000401", 1);
+            LoadKeyboardLayout("00000401", 1);
         }
         private void LoadEnKeyBorard(object sender, EventArgs e)
         {
-            raFSbTXyrS("00000409", 1);
+            LoadKeyboardLayout("00000409", 1);
         }
         private void SetGridPropertyNewRow(object sender, CellButtonClickEventArgs e)
         {
@@ -81,7 +81,7 @@ using System; using System.Collections.Generic; using BaseF2; using BaseOperatio
                 {
                     FoiSTSbwHs.Filters.ClearManualFilter();
                     FoiSTSbwHs.Filters.AddManualFilters("CommonTypeId", GridPropertyInfo.stringGrid[LEnSZYG8OI.CommonTypeId.GridFieldName].Value, Types.FilterInfo.eOperationType.fEqual);
-                    eRrXVawY5V.MethodGetData = FkySF19ba0;
+                    eRrXVawY5V.MethodGetData = SelectCommonInfo;
                     eRrXVawY5V.SetDataGrid = wHrS1woIXr.SetDataGrid1;
                     eRrXVawY5V.KeyFieldName = wHrS1woIXr.CommonId.GridFieldName;
                     eRrXVawY5V.Desc1FieldName = wHrS1woIXr.CommonCode.GridFieldName;
@@ -132,7 +132,7 @@ using System; using System.Collections.Generic; using BaseF2; using BaseOperatio
             {
                 int tempAssetId;
                 int.TryParse(Convert.ToString(MainGrid.GetCurrentGridRow().Cells[_astFirst.AssetCode.GridFieldName].Value), out tempAssetId);
-                this.txtAssetCode.Text = CalcAstAssetCode(tempAssetId, Convert.ToString(MainGrid.GetCurrentGridRow().Cells[_astFirst.AstGroupCode.GridFieldName].Value), Convert.ToString(MainGrid.GetCurrentGridRow().Cells[_astFirst.CategoryCode.GridFieldName].Value), true);
+                this.txtAssetCode.Text = GetMaxAssetCode(tempAssetId, Convert.ToString(MainGrid.GetCurrentGridRow().Cells[_astFirst.AstGroupCode.GridFieldName].Value), Convert.ToString(MainGrid.GetCurrentGridRow().Cells[_astFirst.CategoryCode.GridFieldName].Value), true);
             }
             return ret;
         }
@@ -140,14 +140,14 @@ using System; using System.Collections.Generic; using BaseF2; using BaseOperatio
         {
             if (e.Page.Index == 1)
             {
-                this.EbZXMgJ1j1.ShowDesc2 = true;
-                this.xvVXIHedvd.ShowDesc2 = true;
-                this.wy9X2EF5qY.ShowDesc2 = true;
-                this.U81XuncJhi.ShowDesc2 = true;
-                this.EbZXMgJ1j1.Desc1With = 90;
-                this.xvVXIHedvd.Desc1With = 90;
-                this.wy9X2EF5qY.Desc1With = 90;
-                this.U81XuncJhi.Desc1With = 90;
+                this.sbTafsili.ShowDesc2 = true;
+                this.sbFifth.ShowDesc2 = true;
+                this.sbSixth.ShowDesc2 = true;
+                this.sbSeventh.ShowDesc2 = true;
+                this.sbTafsili.Desc1With = 90;
+                this.sbFifth.Desc1With = 90;
+                this.sbSixth.Desc1With = 90;
+                this.sbSeventh.Desc1With = 90;
             }
         }
         protected override Control GetMultiSaveParentControl()
@@ -178,7 +178,7 @@ using System; using System.Collections.Generic; using BaseF2; using BaseOperatio
             DataTable tempTable;
             BaseOperationClass.TBaseOperation.TMethodInfo m  = new BaseOperationClass.TBaseOperation.TMethodInfo(FData.MiddleLayer);
             if (_IsShowOneId)
-                m.Filters.AddManualFilters(_KeyInfo.FieldName, _KeyId, Types.FilterInfo.eOperationType.fEqual);
+                m.Filters.AddManualFilters(_keyFieldNameEgain, _KeyId, Types.FilterInfo.eOperationType.fEqual);
             else if (_VoucherStatId.HasValue)
             {
                 if (_VoucherStatId != -1)
@@ -210,14 +210,14 @@ using System; using System.Collections.Generic; using BaseF2; using BaseOperatio
             if (e.SelectRowCount <= 0)
                 return;
 
-            if (e.SelectRow.Rows[0][BPySYdqECF.FatherRelated.GridFieldName] is null || e.SelectRow.Rows[0][BPySYdqECF.FatherRelated.GridFieldName].Equals(DBNull.Value))
+            if (e.SelectRow.Rows[0][_project.FatherRelated.GridFieldName] is null || e.SelectRow.Rows[0][_project.FatherRelated.GridFieldName].Equals(DBNull.Value))
             {
-                A0uX9Xb1Iy.ClearAllField();
+                sbProjectCenter.ClearAllField();
                 return;
             }
-            QlpXJhIjnM.KeyValue = e.SelectRow.Rows[0][BPySYdqECF.ProjectFatherId.GridFieldName];
-            A0uX9Xb1Iy.KeyValue = e.SelectRow.Rows[0][BPySYdqECF.ProjectId.GridFieldName];
-            A0uX9Xb1Iy.Desc1Value = e.SelectRow.Rows[0][BPySYdqECF.ProjectDesc.GridFieldName].ToString();
+            sbProject.KeyValue = e.SelectRow.Rows[0][_project.ProjectFatherId.GridFieldName];
+            sbProjectCenter.KeyValue = e.SelectRow.Rows[0][_project.ProjectId.GridFieldName];
+            sbProjectCenter.Desc1Value = e.SelectRow.Rows[0][_project.ProjectDesc.GridFieldName].ToString();
         }
         protected override void GetSaveMultiOther(DataRow dr, List<BaseOperationClass.TBaseOperation.FieldInfo> lf)
         {

@@ -5,6 +5,10 @@ using DataApp;
 using BaseF2;
 using BaseOperationClass;
 using Types;
+using Ast = BaseOperationClass.Ast;
+using AstVoucher = BaseOperationClass.AstVoucher;
+using Accounting = BaseOperationClass.Accounting;
+using Common = BaseOperationClass.Common;
 
 namespace AstF
 {
@@ -14,7 +18,7 @@ namespace AstF
         /// NoInlining stops the JIT from inlining this method into its caller.
         /// </summary>
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        private void InitializeForm(TData Data)
+        private void ModDecTafsili(TData Data)
         {
             // Controls must exist before any of the AddRealation calls below reference them.
             InitializeComponent();
@@ -39,12 +43,12 @@ namespace AstF
             // The work station lookup uses its own ComCostCenter instance, so its data stays
             // separate from the cost center box.
             _workStation = new Common.ComCostCenter(FData.MiddleLayer);
-            _assetVoucher = new AstVoucher.AstAssetVoucher(FData.MiddleLayer);
-            _assetInfo = new Ast.AstAssetInfo(FData.MiddleLayer);
-            _commonInfo = new Common.CommonInfo(FData.MiddleLayer);
+            L18SOhrhRY = new AstVoucher.AstAssetVoucher(FData.MiddleLayer);
+            LEnSZYG8OI = new Ast.AstAssetInfo(FData.MiddleLayer);
+            wHrS1woIXr = new Common.CommonInfo(FData.MiddleLayer);
             _assetJamdar = new Ast.AstAssetJamdar(FData.MiddleLayer);
-            _methodInfo1 = new TBaseOperation.TMethodInfo(FData.MiddleLayer);
-            _methodInfo2 = new TBaseOperation.TMethodInfo(FData.MiddleLayer);
+            FoiSTSbwHs = new TBaseOperation.TMethodInfo(FData.MiddleLayer);
+            QlZSvGvDGA = new TBaseOperation.TMethodInfo(FData.MiddleLayer);
             _tafsili = new Accounting.AccTafsili(FData.MiddleLayer);
             _project = new Common.ComProject(FData.MiddleLayer);
             _projectCenter = new Common.ComProject(FData.MiddleLayer);
@@ -59,7 +63,7 @@ namespace AstF
             FOperationClass.AddRealation(((AstVoucher.AstAssetVoucher)_astFirst).Quantity, txtQuantity, str2base.Base(41904));
             FOperationClass.AddRealation(((AstVoucher.AstAssetVoucher)_astFirst).AssetCode, txtAssetCode, str2base.Base(41916));
             FOperationClass.AddRealation(((AstVoucher.AstAssetVoucher)_astFirst).LastAssetCode, txtLastAssetCode, str2base.Base(41928));
-            FOperationClass.AddRealation(((AstVoucher.AstAssetVoucher)_astFirst).AssetDesc, txtAssetDesc, str2base.Base(41940));
+            FOperationClass.AddRealation(((AstVoucher.AstAssetVoucher)_astFirst).AssetDesc, J6xXdTdKIQ, str2base.Base(41940));
             FOperationClass.AddRealation(((AstVoucher.AstAssetVoucher)_astFirst).AssetDescL, txtNameLatin, str2base.Base(41952));
             FOperationClass.AddRealation(((AstVoucher.AstAssetVoucher)_astFirst).ReleaseDate, txtReleaseDate, str2base.Base(41964));
             FOperationClass.AddRealation(((AstVoucher.AstAssetVoucher)_astFirst).TechnicalNo, txtTechnicalNo, str2base.Base(41976));
@@ -322,7 +326,7 @@ namespace AstF
             #region Events
             // This handler is attached to GridPropertyInfo.stringGrid, not to a control on this
             // form.
-            GridPropertyInfo.stringGrid.ChangedAnyValue += StringGrid_ChangedAnyValue;
+            GridPropertyInfo.stringGrid.ChangedAnyValue += GridPropertyInfo_ChangedAnyValue;
             #endregion
 
             // The voucher status radio buttons are created last, after binding has resumed.

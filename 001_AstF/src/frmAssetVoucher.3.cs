@@ -68,8 +68,8 @@ namespace AstF
             txtMotorLandingerWorked.Visible = txtMotorLandingerHelpFull.Visible = depType != 510;
             string _lbl = depType == 510 ? "مػ مجموع" :
                           depType == 370001 || depType == 370002 ? "مػ اولیه" : "مػ تکه";
-            DKaXP5xDoX.Text = _lbl;
-            GVfXbQrdMZ.Text = _lbl;
+            lblToHour1.Text = _lbl;
+            lblToHour2.Text = _lbl;
             sbAssetCat.Tag = depType;
             J6xXdTdKIQ.Tag = row.Cells[_astFirst.CategoryTypeId.GridFieldName].Value;
             setDataGridProperty(0, (int)row.Cells[_astFirst.AssetID.GridFieldName].Value);
@@ -82,21 +82,21 @@ namespace AstF
             _astFirst.AssetCodeLen = FData.SysSetting.AstSetting.AssetCodeLen;
             _astFirst.AssetDesc.Value = J6xXdTdKIQ.Text;
             _astFirst.AssetDescL.Value = txtNameLatin.Value;
-            _astFirst.BuyDate.Value = AMjSHHirsh.Text;
+            _astFirst.BuyDate.Value = txtBuyDate.Text;
             string qty = (txtQuantity.Text == "" ? "1" : txtQuantity.Text);
             // BuyPrice is stored per unit: the entered total is divided by the quantity, with a
             // blank quantity read as 1. For example, a total of 1200 with quantity 3 stores 400. A
             // quantity of "0" makes this division throw, and non-numeric text throws a format
             // error.
-            _astFirst.BuyPrice.Value = YGISzOylcu.Text == "" ? 0 : Convert.ToDecimal(Convert.ToDecimal(YGISzOylcu.Text) / Convert.ToDecimal(qty));
-            _astFirst.DepreciationPrice.Value = WEpXWbaKZ4.Text == "" ? 0 : Convert.ToDecimal(WEpXWbaKZ4.Text);
+            _astFirst.BuyPrice.Value = txtBuyPrice.Text == "" ? 0 : Convert.ToDecimal(Convert.ToDecimal(txtBuyPrice.Text) / Convert.ToDecimal(qty));
+            _astFirst.DepreciationPrice.Value = txtDepreciationPrice.Text == "" ? 0 : Convert.ToDecimal(txtDepreciationPrice.Text);
             _astFirst.DisposeCost.Value = _astFirst.DepreciationPrice.Value;
             _astFirst.LastAssetCode.Value = txtLastAssetCode.Text;
-            _astFirst.ReleaseDate.Value = VLVSiKehye.Text;
+            _astFirst.ReleaseDate.Value = txtReleaseDate.Text;
             _astFirst.DepComputeDate.Value = txtDepComputeDate.Text;
-            _astFirst.TechnicalNo.Value = NxeS5tdvdm.Text == "" ? 0 : Convert.ToInt32(NxeS5tdvdm.Text);
+            _astFirst.TechnicalNo.Value = txtTechnicalNo.Text == "" ? 0 : Convert.ToInt32(txtTechnicalNo.Text);
             _astFirst.Quantity.Value = txtQuantity.Text == "" ? 1 : Convert.ToInt32(txtQuantity.Text);
-            _astFirst.VoucherDate.Value = oQtXmdHude.Text;
+            _astFirst.VoucherDate.Value = txtVoucherDate.Text;
             // sbAssetCat.Tag holds the depreciation method id set by DoCancel or
             // sbAssetCat_Selected. It picks which pair of usage text boxes is saved, so the
             // visible pair and the saved pair match only while the Tag is kept current.
@@ -225,25 +225,25 @@ namespace AstF
 
         public void sbAssetCat_Selected(object sender, SearchFormOutputData e)
         {
-            // Informational mode only views a record, so choosing a category there changes
-            // nothing.
-            if (e.SelectRowCount == 0 || FFormStat == TFormStat.Informational)
+            // Multi-edit mode edits the grid's rows, not one record, so choosing a category there
+            // changes nothing.
+            if (e.SelectRowCount == 0 || FFormStat == TFormStat.fsMultiEdit)
                 return;
 
             int depType;
-            int.TryParse(e.SelectRow.Rows[0][TUYS6fAbvW.DepId.GridFieldName].ToString(), out depType);
+            int.TryParse(e.SelectRow.Rows[0][_assetCategory.DepId.GridFieldName].ToString(), out depType);
             txtHelpFullOld.Visible = txtWorked.Visible = depType == 510;
             txtMotorLandingerWorked.Visible = txtMotorLandingerHelpFull.Visible = depType != 510;
             string _lblText = depType == 510 ? "مػ مجموع" :
                               depType == 370001 || depType == 370002 ? "مػ اولیه" : "مػ تکه";
-            DKaXP5xDoX.Text = _lblText;
-            GVfXbQrdMZ.Text = _lblText;
+            lblToHour1.Text = _lblText;
+            lblToHour2.Text = _lblText;
 
             int assetInfoID = FFormStat == TFormStat.Edit ? Convert.ToInt32(MainGrid.GetCurrentGridRow().Cells[_astFirst.AssetID.GridFieldName].Value) : 0;
 
             sbAssetCat.Tag = depType;
             //Load Default property
-            J6xXdTdKIQ.Tag = e.SelectRow.Rows[0][TUYS6fAbvW.CategoryTypeId.GridFieldName];
+            J6xXdTdKIQ.Tag = e.SelectRow.Rows[0][_assetCategory.CategoryTypeId.GridFieldName];
 
             try
             {
@@ -251,7 +251,7 @@ namespace AstF
                 // category, the property grid is not reloaded. Any exception in this check is
                 // swallowed, and the reload goes ahead.
                 if (((GridEX)MainGrid.gridMain).Row < 0 && MainGrid.GetCurrentGridRow() != null &&
-                    MainGrid.GetCurrentGridRow().Cells[_astFirst.AssetsCategoryID.GridFieldName].Value.ToString() == e.SelectRow.Rows[0][TUYS6fAbvW.AssetCategoryId.GridFieldName].ToString())
+                    MainGrid.GetCurrentGridRow().Cells[_astFirst.AssetsCategoryID.GridFieldName].Value.ToString() == e.SelectRow.Rows[0][_assetCategory.AssetCategoryId.GridFieldName].ToString())
                     return;
             }
             catch { }
@@ -259,20 +259,20 @@ namespace AstF
             // is loaded with id 0.
             setDataGridProperty(0, assetInfoID);
 
-            _astFirst.AssetsCategoryID.Value = e.SelectRow.Rows[0][TUYS6fAbvW.AssetCategoryId.GridFieldName];
-            _astFirst.CategoryCode.Value = e.SelectRow.Rows[0][TUYS6fAbvW.AssetCategoryCode.GridFieldName];
-            _astFirst.CategoryDesc.Value = e.SelectRow.Rows[0][TUYS6fAbvW.AssetCategoryDesc.GridFieldName];
+            _astFirst.AssetsCategoryID.Value = e.SelectRow.Rows[0][_assetCategory.AssetCategoryId.GridFieldName];
+            _astFirst.CategoryCode.Value = e.SelectRow.Rows[0][_assetCategory.AssetCategoryCode.GridFieldName];
+            _astFirst.CategoryDesc.Value = e.SelectRow.Rows[0][_assetCategory.AssetCategoryDesc.GridFieldName];
 
             // حالت جدید پیدا کردن کد دارایی از تابع مربوطه دریافت شود
             if (FFormStat == TFormStat.Edit)
                 return;
 
             int assetCategoryId;
-            int.TryParse(Convert.ToString(e.SelectRow.Rows[0][TUYS6fAbvW.AssetCategoryId.GridFieldName]), out assetCategoryId);
+            int.TryParse(Convert.ToString(e.SelectRow.Rows[0][_assetCategory.AssetCategoryId.GridFieldName]), out assetCategoryId);
             txtAssetCode.Text = GetMaxAssetCode(
                 assetCategoryId,
-                Convert.ToString(e.SelectRow.Rows[0][TUYS6fAbvW.AstGroupCode.GridFieldName]),
-                Convert.ToString(e.SelectRow.Rows[0][TUYS6fAbvW.AssetCategoryCode.GridFieldName]), false);
+                Convert.ToString(e.SelectRow.Rows[0][_assetCategory.AstGroupCode.GridFieldName]),
+                Convert.ToString(e.SelectRow.Rows[0][_assetCategory.AssetCategoryCode.GridFieldName]), false);
             _astFirst.AssetCode.Value = txtAssetCode.Text;
         }
 
@@ -323,16 +323,16 @@ namespace AstF
         {
             if (e.SelectRowCount > 0)
             {
-                _astFirst.SellerID.Value = e.SelectRow.Rows[0][ss2SU2DgtA.PersonId.GridFieldName];
-                _astFirst.Seller.Value = e.SelectRow.Rows[0][ss2SU2DgtA.PersonFullName.GridFieldName];
+                _astFirst.SellerID.Value = e.SelectRow.Rows[0][_personCompany.PersonId.GridFieldName];
+                _astFirst.Seller.Value = e.SelectRow.Rows[0][_personCompany.PersonFullName.GridFieldName];
             }
         }
         private void sbStatus_Selected(object sender, SearchFormOutputData e)
         {
             if (e.SelectRowCount > 0)
             {
-                _astFirst.StatusId.Value = e.SelectRow.Rows[0][JY3S0uIQ0h.CommonId.GridFieldName];
-                _astFirst.StatusDesc.Value = e.SelectRow.Rows[0][JY3S0uIQ0h.CommonDesc.GridFieldName];
+                _astFirst.StatusId.Value = e.SelectRow.Rows[0][_voucherStatus.CommonId.GridFieldName];
+                _astFirst.StatusDesc.Value = e.SelectRow.Rows[0][_voucherStatus.CommonDesc.GridFieldName];
             }
         }
 
@@ -364,10 +364,10 @@ namespace AstF
             if (!DesignMode)
             {
                 txtAssetCode.MaxLength = FData.SysSetting.AstSetting.AssetCodeLen;
-                sbAssetCat.ShowDesc2 = UWvScQea3X.ShowDesc2 = true;
-                sbAssetCat.Desc1With = UWvScQea3X.Desc1With = 70;
+                sbAssetCat.ShowDesc2 = sbCostCenter.ShowDesc2 = true;
+                sbAssetCat.Desc1With = sbCostCenter.Desc1With = 70;
 
-                xA1S3uU4eR();
+                OnSetColumnGridProperty();
             }
         }
 
@@ -375,10 +375,10 @@ namespace AstF
         {
             // Only a cost centre that has a parent (FatherRelated is not empty) is accepted. Other
             // selections leave the current value unchanged.
-            if (e.SelectRowCount > 0 && e.SelectRow.Rows[0][oENSoGu3FM.FatherRelated.GridFieldName] != null && e.SelectRow.Rows[0][oENSoGu3FM.FatherRelated.GridFieldName] != DBNull.Value)
+            if (e.SelectRowCount > 0 && e.SelectRow.Rows[0][_costCenter.FatherRelated.GridFieldName] != null && e.SelectRow.Rows[0][_costCenter.FatherRelated.GridFieldName] != DBNull.Value)
             {
-                this.X5uSCbNtOo.KeyValue = e.SelectRow.Rows[0][oENSoGu3FM.CostCenterID.GridFieldName];
-                this.X5uSCbNtOo.Desc1Value = e.SelectRow.Rows[0][oENSoGu3FM.CostCenterDesc.GridFieldName].ToString();
+                this.sbWorkStation.KeyValue = e.SelectRow.Rows[0][_costCenter.CostCenterID.GridFieldName];
+                this.sbWorkStation.Desc1Value = e.SelectRow.Rows[0][_costCenter.CostCenterDesc.GridFieldName].ToString();
             }
         }
         #endregion

@@ -7,9 +7,6 @@ using static BaseOperationClass.TBaseOperation;
 using BaseOperationClass.Common;
 using BaseOperationClass;
 using BaseOperationClass.Ast;
-using TorrelorBasic.CommonInterface;
-using TorrelorBasic.CommonDlg;
-using AstF.Dlg;
 using BaseF2;
 
 

@@ -122,7 +122,7 @@ namespace AstF
             // 
             // CommandManagerBaseMain
             // 
-            this.CommandManagerBaseMain.CommandClick += new Janus.Windows.UI.CommandBars.CommandEventHandler(this.CommandManagerBaseMain_CommandClick);
+            this.CommandManagerBaseMain.CommandClick += new Janus.Windows.UI.CommandBars.CommandEventHandler(this.mainGrid_UbuttonPressed);
             // 
             // pictureBox1
             // 
@@ -164,7 +164,7 @@ namespace AstF
             // CommandBarBaseSetting
             //
             this.CommandBarBaseSetting.Size = new System.Drawing.Size(25, 28);
-            this.CommandBarBaseSetting.CommandClick += new Janus.Windows.UI.CommandBars.CommandEventHandler(this.CommandBarBaseSetting_CommandClick);
+            this.CommandBarBaseSetting.CommandClick += new Janus.Windows.UI.CommandBars.CommandEventHandler(this.SbDefinition_ButtonCustomClick);
             // 
             // progressBaseMain
             // 
@@ -304,8 +304,8 @@ namespace AstF
             this.txtNameLatin.TabIndex = 3;
             this.txtNameLatin.TextType = CustomControls.CustomEdit.eTextType.String;
             this.txtNameLatin.Value = "";
-            this.txtNameLatin.Enter += new System.EventHandler(this.txtNameLatin_Enter);
-            this.txtNameLatin.Leave += new System.EventHandler(this.txtNameLatin_Leave);
+            this.txtNameLatin.Enter += new System.EventHandler(this.LoadEnKeyBorard);
+            this.txtNameLatin.Leave += new System.EventHandler(this.LoadFaEnKeyBorard);
             // 
             // txtTotalPrice
             // 
@@ -983,8 +983,8 @@ namespace AstF
             this.GridPropertyInfo.Size = new System.Drawing.Size(359, 164);
             this.GridPropertyInfo.TabIndex = 42;
             this.GridPropertyInfo.VisableSelector = false;
-            this.GridPropertyInfo.RowChanged += new System.EventHandler(this.GridPropertyInfo_RowChanged);
-            this.GridPropertyInfo.CellButtonClick += new CustomControls.StringGrid.OnCellButtonClick(this.GridPropertyInfo_CellButtonClick);
+            this.GridPropertyInfo.RowChanged += new System.EventHandler(this.SetSelectedCellGeridProperty);
+            this.GridPropertyInfo.CellButtonClick += new CustomControls.StringGrid.OnCellButtonClick(this.SetGridPropertyNewRow);
             // 
             // txtMotorLandingerHelpFull
             // 
@@ -1159,7 +1159,7 @@ namespace AstF
                         this.tabMainInfo,
                         this.tabExtraInfo});
             this.MainTab.VisualStyle = Janus.Windows.UI.Tab.TabVisualStyle.Office2007;
-            this.MainTab.SelectedTabChanged += new Janus.Windows.UI.Tab.TabEventHandler(this.MainTab_SelectedTabChanged);
+            this.MainTab.SelectedTabChanged += new Janus.Windows.UI.Tab.TabEventHandler(this.RIBSTabs1_SelectionChanging);
             // 
             // tabMainInfo
             // 
@@ -1525,6 +1525,7 @@ namespace AstF
             this.tabMainInfo.PerformLayout();
             this.tabExtraInfo.ResumeLayout(false);
             this.tabExtraInfo.PerformLayout();
+            this.InitializeReadControls();
             this.ResumeLayout(false);
         }
 

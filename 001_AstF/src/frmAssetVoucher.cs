@@ -31,7 +31,7 @@ public partial class frmAssetVoucher : frmBasicSimple
 
 	private AstAssetPlace _assetPlace;
 
-	private CommonInfo _commonInfo;
+	private CommonInfo wHrS1woIXr;
 
 	private AstAssetCategory _assetCategory;
 
@@ -39,25 +39,25 @@ public partial class frmAssetVoucher : frmBasicSimple
 
 	private ComVoucherType _voucherType;
 
-	private ComCostCenter _secondCostCenter;
+	private ComCostCenter _workStation;
 
 	private AstAssetJamdar _assetJamdar;
 
-	private AstAssetVoucher _assetVoucher;
+	private AstAssetVoucher L18SOhrhRY;
 
-	private AstAssetInfo _assetInfo;
+	private AstAssetInfo LEnSZYG8OI;
 
-	private CommonInfo _secondCommonInfo;
+	private CommonInfo _voucherStatus;
 
-	private TMethodInfo _methodInfo;
+	private TMethodInfo FoiSTSbwHs;
 
-	private TMethodInfo _secondMethodInfo;
+	private TMethodInfo QlZSvGvDGA;
 
 	private AccTafsili _tafsili;
 
 	private ComProject _project;
 
-	private ComProject _secondProject;
+	private ComProject _projectCenter;
 
 	private List<string> _stringList;
 
@@ -77,43 +77,43 @@ public partial class frmAssetVoucher : frmBasicSimple
 	/// </summary>
 	protected int? _VoucherStatId;
 
-	private IContainer components;
+	private IContainer yGySBCSeH2;
 
-	private SearchBox searchBox1;
+	private SearchBox sbWorkPercent;
 
-	private SearchBox searchBox2;
+	private SearchBox sbDepreciationPeriod;
 
-	private CustomMaskEdit maskEdit1;
+	private CustomMaskEdit txtDepStartDate;
 
-	private CustomMaskEdit maskEdit2;
+	private CustomMaskEdit txtReceiptDate;
 
-	private SearchBox searchBox3;
+	private SearchBox sbOrgUnit;
 
-	private SearchBox searchBox4;
+	private SearchBox sbComputeMethod;
 
-	private SearchBox searchBox5;
+	private SearchBox sbDepreciationToDate;
 
-	private SearchBox searchBox6;
+	private SearchBox sbPurchaseFiscalYear;
 
-	private CustomEdit customEdit1;
+	private CustomEdit txtReceiptNumber;
 
-	private CustomEdit customEdit2;
+	private CustomEdit txtTotalPrice;
 
-	private CustomEdit customEdit3;
+	private CustomEdit txtDepreciationCount;
 
-	private SearchBox searchBox7;
+	private SearchBox sbLoadType;
 
-	private CustomEdit customEdit4;
+	private CustomEdit txtDepositAmount;
 
-	private CustomEdit customEdit5;
+	private CustomEdit txtPurchasePrice;
 
-	private CustomMaskEdit maskEdit3;
+	private CustomMaskEdit txtVoucherDate;
 
-	private CustomEdit customEdit6;
+	private CustomEdit txtAccountingName;
 
-	private Label label1;
+	private Label lblToHour1;
 
-	private Label label2;
+	private Label lblToHour2;
 
 	public CustomEdit txtLastAssetCode;
 
@@ -125,11 +125,11 @@ public partial class frmAssetVoucher : frmBasicSimple
 
 	public CustomEdit txtQuantity;
 
-	private SearchBox searchBox8;
+	private SearchBox sbLineSubscription;
 
 	public StringGridEX GridPropertyInfo;
 
-	private SearchBox searchBox9;
+	private SearchBox sbSubscription;
 
 	protected CustomEdit txtNameLatin;
 
@@ -141,25 +141,25 @@ public partial class frmAssetVoucher : frmBasicSimple
 
 	protected CustomMaskEdit txtWorked;
 
-	private UITabPage tabPage1;
+	private UITabPage tabMainInfo;
 
-	private UITabPage tabPage2;
+	private UITabPage tabExtraInfo;
 
-	private SearchBox searchBox10;
+	private SearchBox sbPurchaseType;
 
-	private SearchBox searchBox11;
+	private SearchBox sbSystemAssetRegister;
 
-	private SearchBox searchBox12;
+	private SearchBox sbAssetGroup;
 
-	private SearchBox searchBox13;
+	private SearchBox sbManagement;
 
 	public UITab MainTab;
 
 	public CustomEdit txtAssetCode;
 
-	private SearchBox searchBox14;
+	private SearchBox sbExtraOrgUnit;
 
-	private SearchBox searchBox15;
+	private SearchBox sbReceiverPerson;
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
 	public frmAssetVoucher()

@@ -662,7 +662,7 @@ namespace AstF
                     GridEXRow dr = MainGrid.GetCurrentGridRow();
                     if (e.SelectRow.Rows[0][Resources.CommonType] != System.DBNull.Value && Convert.ToInt32(e.SelectRow.Rows[0][Resources.CommonType]) == 141002)
                     {
-                        dgvGoToInfo(FFormStat == BaseF2.frmBasicSimple.TFormStat.New ? Convert.ToInt32(dr.Cells[Resources.AssetId].Value) : 0, Convert.ToInt32(e.SelectRow.Rows[0][Resources.CommonId]));
+                        dgvGoToInfo(FFormStat == BaseF2.frmBasicSimple.TFormStat.fsNew ? Convert.ToInt32(dr.Cells[Resources.AssetId].Value) : 0, Convert.ToInt32(e.SelectRow.Rows[0][Resources.CommonId]));
                         dgvShowFor(0, Convert.ToInt32(e.SelectRow.Rows[0][Resources.CommonTypeId]));
                         pnlAssetInfo.Visible = true;
                     }
@@ -776,7 +776,7 @@ namespace AstF
                     // number of parts currently loaded. This is integer division, so 20 columns
                     // gives 4 parts.
                     wearlLoopPop = (decimal)(_resAssetInfo.Columns.Count / 5); 
-                if (FFormStat != BaseF2.frmBasicSimple.TFormStat.Fetch)
+                if (FFormStat != BaseF2.frmBasicSimple.TFormStat.Browse)
                     {
                         int countPart = 0;
                     // A part is counted as filled when some row has a nonzero AssetPartsDetailId
@@ -827,7 +827,7 @@ namespace AstF
                 numMainPartQuantity.Text = numMainPartQuantity.Value.ToString();
                 // The grid is reloaded for the new count. In Fetch state, or when no parts are
                 // loaded, id 0 is passed and the type comes from sbAssetCat.
-                dgvGoToInfo(FFormStat != BaseF2.frmBasicSimple.TFormStat.Fetch && wearlLoopPop >0 ? Convert.ToInt32(dr.Cells[Resources.CommonId].Value) : 0, Convert.ToInt32(FFormStat != BaseF2.frmBasicSimple.TFormStat.Fetch ? dr.Cells[Resources.CommonTypeId].Value : sbAssetCat.KeyValue));
+                dgvGoToInfo(FFormStat != BaseF2.frmBasicSimple.TFormStat.Browse && wearlLoopPop >0 ? Convert.ToInt32(dr.Cells[Resources.CommonId].Value) : 0, Convert.ToInt32(FFormStat != BaseF2.frmBasicSimple.TFormStat.Browse ? dr.Cells[Resources.CommonTypeId].Value : sbAssetCat.KeyValue));
                 base.IsChangedFieldValue = true;
                 return;
             }

@@ -609,5 +609,32 @@ namespace Erp.Tests
             }
             finally { answer.Stop(); }
         }
+    
+
+        [Fact]
+        public void AssetVoucherSavesAnAssetWithItsHolderAndCostCentre()
+        {
+            List<string> boxes = Ui.Run(115, "AstF.frmAssetVoucher", (data, form, shown) =>
+            {
+                Assert.Empty(shown);
+                Ui.Click(form, "btnBaseNew");
+                Ui.Type(form, "txtAssetCode", "31");
+                Ui.Type(form, "J6xXdTdKIQ", "truck");
+                Ui.Type(form, "txtVoucherDate", "1402/08/01");
+                Ui.Control<SearchBox>(form, "sbJamdar").KeyValue = 1;
+                Ui.Control<SearchBox>(form, "sbCostCenter").KeyValue = 1;
+                Ui.Click(form, "btnBaseSave");
+                Assert.Equal(new[] { "16001|1402/08/01|1|1|31|truck" }, Ui.Rows(data, "SELECT VoucherTypeID, VoucherDate, AssetJamdarId, AstAssetVoucher.CostCenterID, AssetCode, AssetDesc"
+                    + " FROM AstAssetVoucher JOIN AstAsset ON AstAsset.AssetID = AstAssetVoucher.AssetID"));
+            }, Assets + "; DELETE FROM AstAssetJamdar; INSERT INTO AstAssetJamdar (PersonID, StartDate) VALUES (1, N'1402/01/01')");
+            Assert.Empty(boxes);
+        }
+    
+
+        [Fact]
+        public void AssetPartsFormOpensWithNoBox()
+        {
+            Assert.Empty(Ui.Run(116, "AstF.frmZenleNia", (data, form) => { }));
+        }
     }
 }

@@ -16,7 +16,7 @@ namespace BaseOperationClass.Ast
             AssetAccountID, AssetCode, AssetDesc, BuyAccountID, BuyCode, BuyDesc, AccReceiveOtherId, ReciveOtherCode, ReciveOtherDesc, AccGiftId, GiftCode, GiftDesc,
             DepAccountID, DepCode, DepDesc, FullDepAccountID, FullDepCode, FullDepDesc, ProfitAccountID, ProfitCode, ProfitDesc,
             InsuranceAccountId, InsuranceAccountCode, InsuranceAccountDesc, InsuranceOpponentAccountId, InsuranceOpponentCode, InsuranceOpponentDesc,
-            InsuranceCostAccountId, InsuranceCostCode, InsuranceCostDesc, AstGroupCode;
+            InsuranceCostAccountId, InsuranceCostCode, InsuranceCostDesc, AstGroupCode, DepId;
 
         public AstAssetCategory(MHMiddle.TMiddleLayer MiddleLayer) : base(MiddleLayer)
         {
@@ -32,6 +32,8 @@ namespace BaseOperationClass.Ast
             CategoryTypeDesc = AddExpressionField("CategoryTypeDesc", "(select CommonDesc from CommonInfo where CommonInfo.CommonId = AstAssetCategory.CategoryTypeId)", typeof(string));
             Method = AddExpressionField("Method", "(select CommonDesc from AstAssetCategoryDep d join CommonInfo on CommonInfo.CommonId = d.DepId where d.AssetCategoryId = AstAssetCategory.AssetCategoryId"
                 + " and d.CategoryDepId = (select max(CategoryDepId) from AstAssetCategoryDep e where e.AssetCategoryId = AstAssetCategory.AssetCategoryId))", typeof(string));
+            DepId = AddExpressionField("DepId", "(select d.DepId from AstAssetCategoryDep d where d.AssetCategoryId = AstAssetCategory.AssetCategoryId"
+                + " and d.CategoryDepId = (select max(CategoryDepId) from AstAssetCategoryDep e where e.AssetCategoryId = AstAssetCategory.AssetCategoryId))", typeof(int));
             FieldInfo[] a;
             a = Account("AssetAccountID", "AssetCode", "AssetDesc"); AssetAccountID = a[0]; AssetCode = a[1]; AssetDesc = a[2];
             a = Account("BuyAccountID", "BuyCode", "BuyDesc"); BuyAccountID = a[0]; BuyCode = a[1]; BuyDesc = a[2];

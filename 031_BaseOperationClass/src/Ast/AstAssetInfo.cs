@@ -8,7 +8,7 @@ namespace BaseOperationClass.Ast
     /// </summary>
     public class AstAssetInfo : TBaseOperation
     {
-        public FieldInfo AssetInfoId, AssetId, PropertyDesc, InfoValue, CommonTypeId, CommonId;
+        public FieldInfo AssetInfoId, AssetId, PropertyDesc, InfoValue, CommonTypeId, CommonId, Unit, PropertyTypeId, AssetPartsDetailId;
 
         public AstAssetInfo(MHMiddle.TMiddleLayer MiddleLayer) : base(MiddleLayer)
         {
@@ -19,12 +19,15 @@ namespace BaseOperationClass.Ast
             InfoValue = AddField("InfoValue", typeof(string));
             CommonTypeId = AddField("CommonTypeId", typeof(int));
             CommonId = AddField("CommonId", typeof(int));
+            Unit = AddField("Unit", typeof(string));
+            PropertyTypeId = AddField("PropertyTypeId", typeof(int));
+            AssetPartsDetailId = AddField("AssetPartsDetailId", typeof(int));
         }
 
         /// <summary>The properties of asset AssetId, in the order they were written.</summary>
         public DataTable ShowAssetInfo(long SessionId, int ShowMode, int AssetId, int AssetCategoryId, int Unused)
         {
-            return OpenQuery(SessionId, "select AssetInfoId, AssetId, PropertyDesc, InfoValue, CommonTypeId, CommonId from AstAssetInfo where AssetId = @p0 order by AssetInfoId", AssetId);
+            return OpenQuery(SessionId, "select AssetInfoId, AssetId, PropertyDesc, InfoValue, CommonTypeId, CommonId, Unit, PropertyTypeId, AssetPartsDetailId from AstAssetInfo where AssetId = @p0 order by AssetInfoId", AssetId);
         }
     }
 }

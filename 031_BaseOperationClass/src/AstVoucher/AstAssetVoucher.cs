@@ -16,6 +16,11 @@ namespace BaseOperationClass.AstVoucher
     {
         public FieldInfo VoucherHeaderId, VoucherNumber, VoucherDate, VoucherDesc, VoucherTypeID, VoucherTypeDesc, SysName, YearID, AccVoucherNum, DisposeCost,
             AssetID, AssetCode, AssetDesc, CostCenterID, AssetPlaceID, ConsumerID, ProjectId, ProjectCenterId, ReferVoucherTypeId, ReferVoucherTypeDesc;
+        /// <summary>The asset voucher's fields that its forms bind through this type; astFirstPeriod makes them.</summary>
+        public FieldInfo LastAssetCode, AssetDescL, ReleaseDate, ReceiveDate, BuyDate, BuyPrice, DepreciationPrice, FirstDepreciationPrice, TechnicalNo, DepComputeDate, MuchHelpFullOld, MuchWorked,
+            DepId, Quantity, MainPartQuantity, ReferNumber, SellerID, Seller, StatusId, StatusDesc, AssetsCategoryID, CategoryCode, CategoryDesc, AstGroupDesc, AssetPlaceDesc, ConsumerDesc,
+            CostCenterCode, CostCenterDesc, WorkStationId, WorkStationDesc, AssetJamdarId, JamdarName, TafsiliId, TafsiliCode, TafsiliDesc, FifthId, FifthCode, FifthDesc,
+            SixthId, SixthCode, SixthDesc, SeventhId, SeventhCode, SeventhDesc, ProjectDesc, ProjectCenterDesc;
 
         public AstAssetVoucher(MHMiddle.TMiddleLayer MiddleLayer) : base(MiddleLayer)
         {
@@ -45,6 +50,12 @@ namespace BaseOperationClass.AstVoucher
             ReferVoucherTypeId = AddField("ReferVoucherTypeId", typeof(int));
             ReferVoucherTypeDesc = AddExpressionField("ReferVoucherTypeDesc", "(select VoucherTypeDesc from ComVoucherType r where r.VoucherTypeID = AstAssetVoucher.ReferVoucherTypeId)", typeof(string));
             VoucherDate.AllowNullWhenNew = AssetCode.AllowNullWhenNew = AssetID.AllowNullWhenNew = false;
+        }
+
+        /// <summary>The vouchers that MethodInfo chooses (MainShow), as frmZenleNia asks for them.</summary>
+        public DataTable MainShow(long SessionId, TMethodInfo MethodInfo, object Unused, PlaceInfo PlaceInfo, bool a1, int a2, int a3, int a4)
+        {
+            return MainShow(SessionId, MethodInfo, PlaceInfo);
         }
 
         /// <summary>

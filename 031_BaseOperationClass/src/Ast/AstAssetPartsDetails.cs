@@ -1,0 +1,7 @@
+namespace BaseOperationClass.Ast
+{
+    public class AstAssetPartsDetails : TBaseOperation
+    {
+        public AstAssetPartsDetails(MHMiddle.TMiddleLayer MiddleLayer) : base(MiddleLayer) { }
+    }
+}
