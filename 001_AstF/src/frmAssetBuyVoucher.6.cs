@@ -4,12 +4,6 @@ namespace AstF
     using BaseOperationClass;
     using BaseOperationClass.Ast;
     using BaseOperationClass.AstVoucher;
-    using BaseOperationClass.Autometion;
-    using BaseOperationClass.NWageWage;
-    using BaseOperationClass.Order;
-    using BaseOperationClass.Taudit;
-    using BaseOperationClass.TBaudit;
-    using BaseOperationClass.TFinancial;
     using CustomControls;
     using Janus.Windows.GridEX;
     using System;

@@ -632,9 +632,22 @@ namespace Erp.Tests
     
 
         [Fact]
-        public void AssetPartsFormOpensWithNoBox()
+        public void AssetPartsFormSavesItsRecordOnAnAsset()
         {
-            Assert.Empty(Ui.Run(116, "AstF.frmZenleNia", (data, form) => { }));
+            List<string> boxes = Ui.Run(116, "AstF.frmZenleNia", (data, form, shown) =>
+            {
+                Assert.Empty(shown);
+                Ui.Click(form, "btnBaseNew");
+                Ui.Type(form, "txtAssetCode", "41");
+                Ui.Type(form, "J6xXdTdKIQ", "engine");
+                Ui.Type(form, "txtVoucherDate", "1402/08/01");
+                Ui.Control<SearchBox>(form, "sbAssetCat").KeyValue = int.Parse(Ui.Rows(data, "SELECT AssetCategoryId FROM AstAssetCategory WHERE AssetCategoryCode = N'9'")[0]);
+                Ui.Click(form, "btnBaseSave");
+                Assert.Equal(new[] { "16001|41|engine|9" }, Ui.Rows(data, "SELECT VoucherTypeID, AssetCode, AssetDesc, AssetCategoryCode FROM AstAssetVoucher"
+                    + " JOIN AstAsset ON AstAsset.AssetID = AstAssetVoucher.AssetID JOIN AstAssetCategory ON AstAssetCategory.AssetCategoryId = AstAsset.AssetsCategoryID"));
+            }, Assets + "; DELETE FROM AstAssetCategory WHERE AssetCategoryCode = N'9'; INSERT INTO AstAssetCategory (AssetCategoryCode, AssetCategoryDesc, CategoryTypeId) VALUES (N'9', N'machines', 7001)");
+            // The saved record's part quantity, bound again, marks the record changed: closing asks whether to leave it.
+            Assert.Single(boxes);
         }
     }
 }

@@ -71,6 +71,11 @@ namespace BaseOperationClass.AstVoucher
             SeventhId = levels[9]; SeventhCode = levels[10]; SeventhDesc = levels[11];
             ProjectDesc = AddExpressionField("ProjectDesc", "cast((select ProjectDesc from ComProject where ComProject.ProjectId = AstAssetVoucher.ProjectId) as nvarchar(200))", typeof(string));
             ProjectCenterDesc = AddExpressionField("ProjectCenterDesc", "cast((select ProjectDesc from ComProject where ComProject.ProjectId = AstAssetVoucher.ProjectCenterId) as nvarchar(200))", typeof(string));
+            // The asset parts form (frmZenleNia) reads its rows' category type (CommonId, of kind CommonType) and category (CommonTypeId, BmCategoryId) by these names.
+            AddExpressionField("CommonId", "cast(AstAssetCategory.CategoryTypeId as int)", typeof(int));
+            AddExpressionField("CommonType", "cast((select CommonType from CommonInfo where CommonInfo.CommonId = AstAssetCategory.CategoryTypeId) as int)", typeof(int));
+            AddExpressionField("CommonTypeId", "cast(AstAsset.AssetsCategoryID as int)", typeof(int));
+            AddExpressionField("BmCategoryId", "cast(AstAsset.AssetsCategoryID as int)", typeof(int));
             AssetDesc.AllowNullWhenNew = false;
             AssetID.AllowNullWhenNew = true;
         }
