@@ -20,14 +20,14 @@ namespace AstF
 		/// The lookup and entity fields below are left null by every constructor shown here, so
 		/// code that reads them must allow for null until something assigns them.
 		/// </summary>
-		private astBuyAsset _astBuyAsset;
-		private AstAssetPartsDetails _AstAssetPartsDetails;
-		private PersonCompnay _PersonCompnay;
-		private AstAssetPlace _AstAssetPlace;
-		private AstAssetCategory _AstAssetCategory;
-		private ComCostCenter _ComCostCenter;
-		private ComVoucherType _ComVoucherType;
-		private ComCostCenter _ComCostCenter1;
+		private astBuyAsset _buyAsset;
+		private AstAssetPartsDetails assetParts;
+		private PersonCompnay _personCompany;
+		private AstAssetPlace _assetPlace;
+		private AstAssetCategory a0rjkonIuK;
+		private ComCostCenter _costCenter;
+		private ComVoucherType _voucherType;
+		private ComCostCenter _workStation;
 		/// <summary>
 		/// Both constructors taking data leave this at zero, so zero is what code reading it sees
 		/// before any assignment.
@@ -38,8 +38,8 @@ namespace AstF
 		/// constructor shown leaves it null.
 		/// </summary>
 		protected int? _VoucherStatId;
-		private AstAssetVoucher _AstAssetVoucher;
-		private AstAssetInfo _AstAssetInfo;
+		private AstAssetVoucher jcbjQipHor;
+		private AstAssetInfo rk2jDdBCRr;
 		private CommonInfo _BuyAsset;
 		private CommonInfo _BuyAccessory;
 		private CommonInfo _DisPosable;
@@ -49,15 +49,15 @@ namespace AstF
 		/// Each entry is an inner list of loosely typed values. The type gives no fixed width or
 		/// column order, so code reading an entry must check its length and the type of each item.
 		/// </summary>
-		private List<List<object>> _TransDataList;
+		private List<List<object>> iCSjGTsbmV;
 		/// <summary>
 		/// Typed as object, so a reader must cast it and must allow for null, which is how every
 		/// constructor shown leaves it.
 		/// </summary>
 		protected object _AssetInfoId;
-		private AccTafsili _AccTafsili;
-		private ComProject _ComProject;
-		private ComProject _ComProject1;
+		private AccTafsili _tafsili;
+		private ComProject _project;
+		private ComProject _projectCenter;
 		private CommonInfo _CommonInfo6;
 		/// <summary>
 		/// Starts false in every instance, so only an explicit assignment marks the property
@@ -68,21 +68,21 @@ namespace AstF
 		/// Every constructor allocates this with exactly six slots, all starting at zero. An index
 		/// outside 0 to 5 throws IndexOutOfRangeException.
 		/// </summary>
-		private decimal[] _ArzRates;
+		private decimal[] VyajqTyFXH;
 		/// <summary>
 		/// Left at its default of false by every constructor shown.
 		/// </summary>
 		private bool _isLoading;
-		private TMethodInfo _TMethodInfo;
-		private ComLocation _ComLocation;
-		private AstAssetEstate _AstAssetEstate;
-		private AstAssetCar _AstAssetCar;
+		private TMethodInfo Filter;
+		private ComLocation _location;
+		private AstAssetEstate _assetEstate;
+		private AstAssetCar _assetCar;
 
 		/// <summary>
 		/// Stays null until something assigns it. Code that disposes of it must check for null
 		/// first.
 		/// </summary>
-		private IContainer components = null;
+		private IContainer FpYjOa1cYj = null;
 
 		private UITab uiTab1;
 
@@ -494,8 +494,8 @@ namespace AstF
 		{
 			// Created before InitializeComponent, so anything that runs during control setup
 			// already finds an empty list rather than null.
-			_TransDataList = new List<List<object>>();
-			_ArzRates = new decimal[6];
+			iCSjGTsbmV = new List<List<object>>();
+			VyajqTyFXH = new decimal[6];
 			InitializeComponent();
 		}
 
@@ -509,8 +509,8 @@ namespace AstF
 			// Both collections are created before Initalize runs, so Initalize and anything it
 			// calls can use them without a null check. Moving these lines below the call would
 			// break that.
-			_TransDataList = new List<List<object>>();
-			_ArzRates = new decimal[6];
+			iCSjGTsbmV = new List<List<object>>();
+			VyajqTyFXH = new decimal[6];
 			Initalize(AData);
 		}
 
@@ -524,8 +524,8 @@ namespace AstF
 		{
 			// Created before Initalize for the same reason as above. The list and the six-slot
 			// array must exist before any loading code runs.
-			_TransDataList = new List<List<object>>();
-			_ArzRates = new decimal[6];
+			iCSjGTsbmV = new List<List<object>>();
+			VyajqTyFXH = new decimal[6];
 			Initalize(AData);
 		}
 	}

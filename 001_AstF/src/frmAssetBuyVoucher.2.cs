@@ -2,7 +2,7 @@ namespace AstF
 {
     public partial class frmAssetBuyVoucher : BaseF2.frmBasicSimple
     {
-        private void InitVoucherForm(DataApp.TData data)
+        private void Initalize(DataApp.TData data)
         {
             // The controls created here are used by every binding below, so this call has to stay
             // first.
@@ -14,7 +14,7 @@ namespace AstF
             // This marks the form as working in voucher mode before any operation objects are
             // created.
             _VoucherMode = true;
-            _assetPartsDetails = new BaseOperationClass.Ast.AstAssetPartsDetails(FData.MiddleLayer);
+            assetParts = new BaseOperationClass.Ast.AstAssetPartsDetails(FData.MiddleLayer);
             _buyAsset = new BaseOperationClass.AstVoucher.astBuyAsset(FData.MiddleLayer);
             // This is the setting that also decides _ShowOtherCols at line 59 and whether the
             // estate and vehicle block at line 187 runs. All three stay tied to one flag.
@@ -25,14 +25,14 @@ namespace AstF
 
             _personCompany = new BaseOperationClass.Common.PersonCompnay(FData.MiddleLayer);
             _assetPlace = new BaseOperationClass.Ast.AstAssetPlace(FData.MiddleLayer);
-            _assetCategory = new BaseOperationClass.Ast.AstAssetCategory(FData.MiddleLayer);
+            a0rjkonIuK = new BaseOperationClass.Ast.AstAssetCategory(FData.MiddleLayer);
             _costCenter = new BaseOperationClass.Common.ComCostCenter(FData.MiddleLayer);
             _voucherType = new BaseOperationClass.Common.ComVoucherType(FData.MiddleLayer);
             // The work station lookup uses a cost-centre operation class. Its description column
             // is the cost-centre description, at line 130.
             _workStation = new BaseOperationClass.Common.ComCostCenter(FData.MiddleLayer);
-            _assetVoucher = new BaseOperationClass.AstVoucher.AstAssetVoucher(FData.MiddleLayer);
-            _assetInfo = new BaseOperationClass.Ast.AstAssetInfo(FData.MiddleLayer);
+            jcbjQipHor = new BaseOperationClass.AstVoucher.AstAssetVoucher(FData.MiddleLayer);
+            rk2jDdBCRr = new BaseOperationClass.Ast.AstAssetInfo(FData.MiddleLayer);
             // Whether the asset code is numbered automatically comes from the system setting. It
             // is set before the asset code field is bound at line 62.
             _buyAsset.AssetCode.AutoNumber = FData.SysSetting.AstSetting.IsAssetAutoCode;
@@ -49,25 +49,25 @@ namespace AstF
             // Each AddRealation call attaches to whatever FOperationClass holds at that moment.
             // Until line 60 reassigns it, the bindings below belong to the parts-detail object,
             // not the buy voucher.
-            FOperationClass = _assetPartsDetails;
+            FOperationClass = assetParts;
             // Each lookup binds its id field and its description field to the same search box. The
             // box then holds both the stored key and the shown text.
-            FOperationClass.AddRealation(_assetPartsDetails.AssetPartsDetailCode, txtPartsDetailCode, TextResources.Table.Get(3722));
-            FOperationClass.AddRealation(_assetPartsDetails.AssetPartsDetailDesc, txtPartsDetailDesc, TextResources.Table.Get(3734));
-            FOperationClass.AddRealation(_assetPartsDetails.Describtion, txtPartsDescription, TextResources.Table.Get(3746));
-            FOperationClass.AddRealation(_assetPartsDetails.HelpFullOld, txtPartsHelpFullOld, TextResources.Table.Get(3758));
-            FOperationClass.AddRealation(_assetPartsDetails.ReleaseDate, dtPartsReleaseDate, TextResources.Table.Get(3770));
-            FOperationClass.AddRealation(_assetPartsDetails.IsCalibratable, chkPartsIsCalibratable, TextResources.Table.Get(3782));
+            FOperationClass.AddRealation(assetParts.AssetPartsDetailCode, txtPartsDetailCode, TextResources.Table.Get(3722));
+            FOperationClass.AddRealation(assetParts.AssetPartsDetailDesc, txtPartsDetailDesc, TextResources.Table.Get(3734));
+            FOperationClass.AddRealation(assetParts.Describtion, txtPartsDescription, TextResources.Table.Get(3746));
+            FOperationClass.AddRealation(assetParts.HelpFullOld, txtPartsHelpFullOld, TextResources.Table.Get(3758));
+            FOperationClass.AddRealation(assetParts.ReleaseDate, dtPartsReleaseDate, TextResources.Table.Get(3770));
+            FOperationClass.AddRealation(assetParts.IsCalibratable, chkPartsIsCalibratable, TextResources.Table.Get(3782));
             // Both the id and the description of the part work unit go to sbPartWorkUnit, whose
             // grid comes from _usageInfo.
-            FOperationClass.AddRealation(_assetPartsDetails.PartWorkUnitId, sbPartWorkUnit, TextResources.Table.Get(3800));
-            FOperationClass.AddRealation(_assetPartsDetails.PartWorkUnitDesc, sbPartWorkUnit, TextResources.Table.Get(3820));
+            FOperationClass.AddRealation(assetParts.PartWorkUnitId, sbPartWorkUnit, TextResources.Table.Get(3800));
+            FOperationClass.AddRealation(assetParts.PartWorkUnitDesc, sbPartWorkUnit, TextResources.Table.Get(3820));
             sbPartWorkUnit.MethodGetData = new CustomControls.SearchBox.OnMethodGetData(voucherPanel.CreateDataSetForSearchBox);
             sbPartWorkUnit.SetDataGrid = new CustomControls.SearchBox.OnSetDataGrid(_usageInfo.SetDataGrid1);
             sbPartWorkUnit.KeyFieldName = _usageInfo.KeyFieldName;
             sbPartWorkUnit.Desc1FieldName = _usageInfo.CommonDesc.GridFieldName;
-            FOperationClass.AddRealation(_assetPartsDetails.MaterialId, sbMaterial, TextResources.Table.Get(3844));
-            FOperationClass.AddRealation(_assetPartsDetails.MaterialDesc, sbMaterial, TextResources.Table.Get(3864));
+            FOperationClass.AddRealation(assetParts.MaterialId, sbMaterial, TextResources.Table.Get(3844));
+            FOperationClass.AddRealation(assetParts.MaterialDesc, sbMaterial, TextResources.Table.Get(3864));
             sbMaterial.MethodGetData = new CustomControls.SearchBox.OnMethodGetData(voucherPanel.CreateDataSetForSearchBoxMaterial);
             sbMaterial.SetDataGrid = new CustomControls.SearchBox.OnSetDataGrid(_materialInfo.SetDataGrid1);
             sbMaterial.KeyFieldName = _materialInfo.KeyFieldName;
@@ -84,9 +84,9 @@ namespace AstF
             FOperationClass.AddRealation(_buyAsset.AccVoucherNum, txtAccVoucherNum, TextResources.Table.Get(3888));
             FOperationClass.AddRealation(_buyAsset.AssetCode, txtAssetCode, TextResources.Table.Get(3900));
             FOperationClass.AddRealation(_buyAsset.LastAssetCode, txtLastAssetCode, TextResources.Table.Get(3912));
-            FOperationClass.AddRealation(_buyAsset.AssetDesc, txtAssetDesc, TextResources.Table.Get(3924));
+            FOperationClass.AddRealation(_buyAsset.AssetDesc, grNj4WF0ii, TextResources.Table.Get(3924));
             FOperationClass.AddRealation(_buyAsset.AssetDescL, txtAssetDescL, TextResources.Table.Get(3936));
-            FOperationClass.AddRealation(_buyAsset.ReleaseDate, dtReleaseDate, TextResources.Table.Get(3948));
+            FOperationClass.AddRealation(_buyAsset.ReleaseDate, HZsjCWrdZk, TextResources.Table.Get(3948));
             FOperationClass.AddRealation(_buyAsset.TechnicalNo, txtTechnicalNo, TextResources.Table.Get(3960));
             FOperationClass.AddRealation(_buyAsset.BuyCost, txtBuyCost, TextResources.Table.Get(3972));
             FOperationClass.AddRealation(_buyAsset.ReceiveDate, dtReceiveDate, TextResources.Table.Get(3986));
@@ -94,11 +94,11 @@ namespace AstF
             FOperationClass.AddRealation(_buyAsset.VoucherDate, dtVoucherDate, TextResources.Table.Get(4010));
             FOperationClass.AddRealation(_buyAsset.ReferNumber, txtReferNumber, TextResources.Table.Get(4022));
             FOperationClass.AddRealation(_buyAsset.ReferDate, dtReferDate, TextResources.Table.Get(4034));
-            FOperationClass.AddRealation(_buyAsset.Quantity, txtQuantity, TextResources.Table.Get(4046));
+            FOperationClass.AddRealation(_buyAsset.Quantity, Slsj5mMkO8, TextResources.Table.Get(4046));
             FOperationClass.AddRealation(_buyAsset.VoucherDesc, txtVoucherDesc, TextResources.Table.Get(4058));
             FOperationClass.AddRealation(_buyAsset.MuchHelpFullOld, txtMuchHelpFullOld, TextResources.Table.Get(4070));
             FOperationClass.AddRealation(_buyAsset.MuchWorked, txtMuchWorked, TextResources.Table.Get(4082));
-            FOperationClass.AddRealation(_buyAsset.DepComputeDate, dtDepComputeDate, TextResources.Table.Get(4094));
+            FOperationClass.AddRealation(_buyAsset.DepComputeDate, TEmt3O97bc, TextResources.Table.Get(4094));
             FOperationClass.AddRealation(_buyAsset.ReferVoucherTypeId, sbRefer, TextResources.Table.Get(4106));
             FOperationClass.AddRealation(_buyAsset.ReferVoucherTypeDesc, sbRefer, TextResources.Table.Get(4126));
             FOperationClass.AddRealation(_buyAsset.ServiceGoodsCode, txtServiceGoodsCode, TextResources.Table.Get(4150));
@@ -113,14 +113,14 @@ namespace AstF
             FOperationClass.AddRealation(_buyAsset.CategoryDesc, sbAssetCategory, TextResources.Table.Get(4250));
             Filter = new BaseOperationClass.TBaseOperation.TMethodInfo(FData.MiddleLayer);
             // This filter keeps only category rows whose father id is greater than zero.
-            Filter.Filters.AddManualFilters(_assetCategory.AssetCategoryFatherId.GridFieldName, 0, Types.FilterInfo.eOperationType.Greater);
-            _assetCategory.AssetCategoryCode.Caption = TextResources.Table.Get(4274);
-            _assetCategory.AssetCategoryDesc.Caption = TextResources.Table.Get(4292);
+            Filter.Filters.AddManualFilters(a0rjkonIuK.AssetCategoryFatherId.GridFieldName, 0, Types.FilterInfo.eOperationType.Greater);
+            a0rjkonIuK.AssetCategoryCode.Caption = TextResources.Table.Get(4274);
+            a0rjkonIuK.AssetCategoryDesc.Caption = TextResources.Table.Get(4292);
             sbAssetCategory.MethodGetData = new CustomControls.SearchBox.OnMethodGetData(voucherPanel.CreateDataSetForSearchBoxAssetCategory);
-            sbAssetCategory.SetDataGrid = new CustomControls.SearchBox.OnSetDataGrid(_assetCategory.SetDataGrid1);
-            sbAssetCategory.KeyFieldName = _assetCategory.KeyFieldName;
-            sbAssetCategory.Desc1FieldName = _assetCategory.AssetCategoryCode.GridFieldName;
-            sbAssetCategory.Desc2FieldName = _assetCategory.AssetCategoryDesc.GridFieldName;
+            sbAssetCategory.SetDataGrid = new CustomControls.SearchBox.OnSetDataGrid(a0rjkonIuK.SetDataGrid1);
+            sbAssetCategory.KeyFieldName = a0rjkonIuK.KeyFieldName;
+            sbAssetCategory.Desc1FieldName = a0rjkonIuK.AssetCategoryCode.GridFieldName;
+            sbAssetCategory.Desc2FieldName = a0rjkonIuK.AssetCategoryDesc.GridFieldName;
             FOperationClass.AddRealation(_buyAsset.AssetPlaceID, sbAssetPlace, TextResources.Table.Get(4312));
             FOperationClass.AddRealation(_buyAsset.AssetPlaceDesc, sbAssetPlace, TextResources.Table.Get(4332));
             sbAssetPlace.MethodGetData = new CustomControls.SearchBox.OnMethodGetData(voucherPanel.CreateDataSetForSearchBoxFixNon);
@@ -545,7 +545,7 @@ namespace AstF
             // AddRealation call added later in the method would come after this point.
             FOperationClass.ResumeBinding();
             // The grid change handler is attached only after all bindings are set and resumed.
-            voucherPanel.stringGrid.ChangedAnyValue += StringGrid_ChangedAnyValue;
+            g5wtuagQI8.stringGrid.ChangedAnyValue += PropertyInfoChange;
             // The base form builds its voucher status buttons last, once all fields are bound.
             base.CreateVoucherStatRb();
         }

@@ -56,12 +56,12 @@ namespace AstF
             int IsInserted = 0;
             // Tab index 1 is the Excel import path. That path bypasses the voucher parameters and
             // the property list.
-            if(BghjZfStaQ.SelectedIndex != 1)
+            if(tabMain.SelectedIndex != 1)
             {
                 if (SaveParametersAssetBuyVoucher())
                 {
                     IsInserted =
-                        FLejJYDAJr.MainInsert(SessionId, _AssetInfoId, iCSjGTsbmV, FData.SysSetting.AstSetting.WithAlphabetic);
+                        _buyAsset.MainInsert(SessionId, _AssetInfoId, iCSjGTsbmV, FData.SysSetting.AstSetting.WithAlphabetic);
                 }
             }
             else
@@ -72,7 +72,7 @@ namespace AstF
             // Only the manual path refreshes the key and clears the pending property list after a
             // successful insert. It also disables the reference pickers so a saved voucher cannot
             // be relinked.
-            if (BghjZfStaQ.SelectedIndex != 1)
+            if (tabMain.SelectedIndex != 1)
             {
                 if (IsInserted > 0)
                 {
@@ -88,12 +88,12 @@ namespace AstF
         protected override bool DoUpdate(long SessionId)
         {
             bool UpdateInfo = false;
-            if (BghjZfStaQ.SelectedIndex != 1)
+            if (tabMain.SelectedIndex != 1)
             {
                 // Property data is cleared only when both gathering and the update succeed. After
                 // a failure it stays for a retry.
                 if (SaveParametersAssetBuyVoucher() &&
-                    FLejJYDAJr.MainUpdate(SessionId, _AssetInfoId, iCSjGTsbmV))
+                    _buyAsset.MainUpdate(SessionId, _AssetInfoId, iCSjGTsbmV))
                 {
                     iCSjGTsbmV = null;
                     return true;
@@ -108,13 +108,13 @@ namespace AstF
         private bool SaveParametersAssetBuyVoucher()
         {
             //تهیه پارامترهای فاکتور خرید
-            FLejJYDAJr.AssetCode.Value = EQfjRw2ms7.Text;
-            FLejJYDAJr.AssetCodeLen = FData.SysSetting.AstSetting.AssetCodeLen;
-            FLejJYDAJr.AssetDesc.Value = grNj4WF0ii.Text;
-            FLejJYDAJr.AssetDescL.Value = aN6jablsUI.Value;
-            FLejJYDAJr.ReceiveDate.Value = mSKjBOtEKU.Text;
-            FLejJYDAJr.VoucherNumber.Value = Qy6jYdjJs1.Text;
-            FLejJYDAJr.VoucherDate.Value = UsBjTXsaFM.Text;
+            _buyAsset.AssetCode.Value = txtAssetCode.Text;
+            _buyAsset.AssetCodeLen = FData.SysSetting.AstSetting.AssetCodeLen;
+            _buyAsset.AssetDesc.Value = grNj4WF0ii.Text;
+            _buyAsset.AssetDescL.Value = txtAssetDescL.Value;
+            _buyAsset.ReceiveDate.Value = dtReceiveDate.Text;
+            _buyAsset.VoucherNumber.Value = txtVoucherNumber.Text;
+            _buyAsset.VoucherDate.Value = dtVoucherDate.Text;
 
             int quantity;
             // An empty quantity box counts as one unit.
@@ -128,16 +128,16 @@ namespace AstF
                 // The per-unit share of slot 5 is written back to the control here, and the update
                 // branch and DisposeCost below read their values from that control.
                 CLPjfbUkkT.Text = Convert.ToString(VyajqTyFXH[5] / quantity);
-                FLejJYDAJr.BuyPrice.Value = VyajqTyFXH[0] / quantity;
-                FLejJYDAJr.TransferCost.Value = VyajqTyFXH[1] / quantity;
-                FLejJYDAJr.InsuranceCost.Value = VyajqTyFXH[2] / quantity;
-                FLejJYDAJr.InstallCost.Value = VyajqTyFXH[3] / quantity;
-                FLejJYDAJr.OtherCost.Value = VyajqTyFXH[4] / quantity;
+                _buyAsset.BuyPrice.Value = VyajqTyFXH[0] / quantity;
+                _buyAsset.TransferCost.Value = VyajqTyFXH[1] / quantity;
+                _buyAsset.InsuranceCost.Value = VyajqTyFXH[2] / quantity;
+                _buyAsset.InstallCost.Value = VyajqTyFXH[3] / quantity;
+                _buyAsset.OtherCost.Value = VyajqTyFXH[4] / quantity;
                 // This overwrites the price set two lines above. The unit price becomes the unit
                 // share of slot 5 less the unit shares of slots 1 to 4, because the two slot 0
                 // terms cancel. For example, with quantity 4, slot 5 at 1200 and slots 1 to 4 at
                 // 40, 20, 20 and 20, the price is 300 - (10 + 5 + 5 + 5) = 275.
-                FLejJYDAJr.BuyPrice.Value =
+                _buyAsset.BuyPrice.Value =
                     (VyajqTyFXH[0] / quantity + VyajqTyFXH[5] / quantity) -
                     (VyajqTyFXH[0] / quantity + VyajqTyFXH[1] / quantity + VyajqTyFXH[2] / quantity +
                      VyajqTyFXH[3] / quantity + VyajqTyFXH[4] / quantity);
@@ -146,33 +146,33 @@ namespace AstF
             {
                 // On insert, with one unit or with a reference detail row, the price is the
                 // undivided slot 5 total.
-                FLejJYDAJr.BuyPrice.Value = VyajqTyFXH[5];
+                _buyAsset.BuyPrice.Value = VyajqTyFXH[5];
             }
             else
             {
-                FLejJYDAJr.TransferCost.Value = VyajqTyFXH[1] / quantity;
-                FLejJYDAJr.InsuranceCost.Value = VyajqTyFXH[2] / quantity;
-                FLejJYDAJr.InstallCost.Value = VyajqTyFXH[3] / quantity;
-                FLejJYDAJr.OtherCost.Value = VyajqTyFXH[4] / quantity;
+                _buyAsset.TransferCost.Value = VyajqTyFXH[1] / quantity;
+                _buyAsset.InsuranceCost.Value = VyajqTyFXH[2] / quantity;
+                _buyAsset.InstallCost.Value = VyajqTyFXH[3] / quantity;
+                _buyAsset.OtherCost.Value = VyajqTyFXH[4] / quantity;
                 // On update the price comes from this control's text, not from the cost slots. It
                 // therefore holds whatever the split or the user last left there.
-                FLejJYDAJr.BuyPrice.Value = Convert.ToDecimal(CLPjfbUkkT.Text);
+                _buyAsset.BuyPrice.Value = Convert.ToDecimal(CLPjfbUkkT.Text);
             }
 
-            FLejJYDAJr.DisposeCost.Value = CLPjfbUkkT.Value;
-            FLejJYDAJr.LastAssetCode.Value = xHCjvQNUHF.Text;
-            FLejJYDAJr.ReleaseDate.Value = HZsjCWrdZk.Text;
-            FLejJYDAJr.DepComputeDate.Value = TEmt3O97bc.Text;
-            FLejJYDAJr.TechnicalNo.Value = rBTjiGvwEe.Text;
+            _buyAsset.DisposeCost.Value = CLPjfbUkkT.Value;
+            _buyAsset.LastAssetCode.Value = txtLastAssetCode.Text;
+            _buyAsset.ReleaseDate.Value = HZsjCWrdZk.Text;
+            _buyAsset.DepComputeDate.Value = TEmt3O97bc.Text;
+            _buyAsset.TechnicalNo.Value = txtTechnicalNo.Text;
             // This applies the same empty-means-one rule as the parse above, so the stored
             // quantity matches the divisor.
-            FLejJYDAJr.Quantity.Value = (Slsj5mMkO8.Text == "") ? 1 : Convert.ToInt32(Slsj5mMkO8.Text);
+            _buyAsset.Quantity.Value = (Slsj5mMkO8.Text == "") ? 1 : Convert.ToInt32(Slsj5mMkO8.Text);
             // The Tag holds the DepId stored when the category was chosen. Tag 510 reads the pair
             // of boxes shown only for that department, and every other value reads the other pair.
-            FLejJYDAJr.MuchHelpFullOld.Value = Convert.ToInt32(iVejcSdZuY.Tag) == 510
+            _buyAsset.MuchHelpFullOld.Value = Convert.ToInt32(iVejcSdZuY.Tag) == 510
                 ? nlMtSI4fUm.Text
                 : txtMotorLandingerHelpFull.Text;
-            FLejJYDAJr.MuchWorked.Value = Convert.ToInt32(iVejcSdZuY.Tag) == 510
+            _buyAsset.MuchWorked.Value = Convert.ToInt32(iVejcSdZuY.Tag) == 510
                 ? ALJtXE2JJ9.Text
                 : txtMotorLandingerWorked.Text;
 
@@ -186,7 +186,7 @@ namespace AstF
                 {
                     ColName = "VoucherDetailID";
                 }
-                FLejJYDAJr.ReferID.Value = sbReferDet.GetSelectRows().Rows[0][ColName];
+                _buyAsset.ReferID.Value = sbReferDet.GetSelectRows().Rows[0][ColName];
             }
 
             // The quantity is locked once parameters are gathered, so it cannot change after the
@@ -250,8 +250,8 @@ namespace AstF
                     TMethodInfo MethodCom = new TMethodInfo(FData.MiddleLayer);
                     MethodCom.Filters.AddManualFilters("CommonTypeID", dr.Cells[rk2jDdBCRr.CommonTypeId.GridFieldName].Value,
                         Types.FilterInfo.eOperationType.Eq);
-                    CPyjnhUlY8.MainShowSelect(FData.SessionId, MethodCom);
-                    var dvselect = (from DataRow dr2 in CPyjnhUlY8.MainTable.AsEnumerable()
+                    _commonInfo.MainShowSelect(FData.SessionId, MethodCom);
+                    var dvselect = (from DataRow dr2 in _commonInfo.MainTable.AsEnumerable()
                             where (int)dr2["CommonID"] == CommonId
                             select dr2).AsDataView();
 
@@ -316,19 +316,19 @@ namespace AstF
                 pYJtgh5ZCF.Text = vMYtVhTUuR.Text = reasonTitle;
 
             // On insert the id is 0, so the key change below refers to no saved asset.
-            int Id = (FFormStat == TFormStat.Update) ? Convert.ToInt32(MainGrid.GetCurrentGridRow().Cells[FLejJYDAJr.AssetID.GridFieldName].Value) : 0;
+            int Id = (FFormStat == TFormStat.Update) ? Convert.ToInt32(MainGrid.GetCurrentGridRow().Cells[_buyAsset.AssetID.GridFieldName].Value) : 0;
             // This Tag is read later to decide which pair of department boxes to save from.
             iVejcSdZuY.Tag = DepId;
             grNj4WF0ii.Tag = e.SelectRow.Rows[0][a0rjkonIuK.CategoryTypeId.GridFieldName];
 
             // If no grid row is positioned and the current row already has this category, nothing
             // is reapplied and no new code is generated.
-            if (MainGrid.gridMain.Row < 0 && MainGrid.GetCurrentGridRow() != null && MainGrid.GetCurrentGridRow().Cells[FLejJYDAJr.AssetsCategoryID.GridFieldName].Value.ToString() == e.SelectRow.Rows[0][a0rjkonIuK.AssetCategoryId.GridFieldName].ToString())
+            if (MainGrid.gridMain.Row < 0 && MainGrid.GetCurrentGridRow() != null && MainGrid.GetCurrentGridRow().Cells[_buyAsset.AssetsCategoryID.GridFieldName].Value.ToString() == e.SelectRow.Rows[0][a0rjkonIuK.AssetCategoryId.GridFieldName].ToString())
                 return;
 
-            FLejJYDAJr.AssetsCategoryID.Value = e.SelectRow.Rows[0][a0rjkonIuK.AssetCategoryId.GridFieldName];
-            FLejJYDAJr.CategoryCode.Value = e.SelectRow.Rows[0][a0rjkonIuK.AssetCategoryCode.GridFieldName];
-            FLejJYDAJr.CategoryDesc.Value = e.SelectRow.Rows[0][a0rjkonIuK.AssetCategoryDesc.GridFieldName];
+            _buyAsset.AssetsCategoryID.Value = e.SelectRow.Rows[0][a0rjkonIuK.AssetCategoryId.GridFieldName];
+            _buyAsset.CategoryCode.Value = e.SelectRow.Rows[0][a0rjkonIuK.AssetCategoryCode.GridFieldName];
+            _buyAsset.CategoryDesc.Value = e.SelectRow.Rows[0][a0rjkonIuK.AssetCategoryDesc.GridFieldName];
             FChangesKeyValue(Id);
 
             // An existing asset keeps its code when its category changes.
@@ -337,8 +337,8 @@ namespace AstF
 
             int CategoryId;
             int.TryParse(Convert.ToString(e.SelectRow.Rows[0][a0rjkonIuK.AssetCategoryId.GridFieldName]), out CategoryId);
-            EQfjRw2ms7.Text = FindAssetCode(Convert.ToInt32(CategoryId), Convert.ToString(e.SelectRow.Rows[0][a0rjkonIuK.AstGroupCode.GridFieldName]), Convert.ToString(e.SelectRow.Rows[0][a0rjkonIuK.AssetCategoryCode.GridFieldName]), false);
-            FLejJYDAJr.AssetCode.Value = EQfjRw2ms7.Text;
+            txtAssetCode.Text = FindAssetCode(Convert.ToInt32(CategoryId), Convert.ToString(e.SelectRow.Rows[0][a0rjkonIuK.AstGroupCode.GridFieldName]), Convert.ToString(e.SelectRow.Rows[0][a0rjkonIuK.AssetCategoryCode.GridFieldName]), false);
+            _buyAsset.AssetCode.Value = txtAssetCode.Text;
             GetTechinalNo();
         }
 
@@ -403,8 +403,8 @@ namespace AstF
             // The seller is set only when a person was actually selected.
             if (e.SelectRowCount > 0)
             {
-                FLejJYDAJr.SellerID.Value = e.SelectRow.Rows[0][Nnpje0sgEe.PersonId.GridFieldName];
-                FLejJYDAJr.Seller.Value = e.SelectRow.Rows[0][Nnpje0sgEe.PersonFullName.GridFieldName];
+                _buyAsset.SellerID.Value = e.SelectRow.Rows[0][_personCompany.PersonId.GridFieldName];
+                _buyAsset.Seller.Value = e.SelectRow.Rows[0][_personCompany.PersonFullName.GridFieldName];
             }
         }
     }

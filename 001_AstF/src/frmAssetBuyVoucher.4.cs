@@ -26,29 +26,29 @@ namespace AstF
             if (MainGrid.GetCurrentRow(false) != null)
             {
                 txtEditState.Text = "1";
-                _AccountId = row[assetAccount.AssetAccountID.GridFieldName].ToInt();
+                _AccountId = row[a0rjkonIuK.AssetAccountID.GridFieldName].ToInt();
                 SetTafsilis(row["CostCenter"].ToBoolDBNULL(), row["Person"].ToBoolDBNULL(), row["Activity"].ToBoolDBNULL(), row["DepCost"].ToBoolDBNULL());
                 if (tabMain.SelectedIndex == 1)
                 {
                     LoadAssetParts();
                 }
                 int depId;
-                int.TryParse(row[assetVoucher.DepId.GridFieldName].ToString(), out depId);
+                int.TryParse(row[_buyAsset.DepId.GridFieldName].ToString(), out depId);
                 // The note depends on the depreciation type: one text for 370001, one for 510, and
                 // a default for every other id. If the stored DepId does not parse, depId stays 0
                 // and the default note is shown.
                 lblDepreciationNote.Text = lblDepreciationNoteDetail.Text = depId == 370001 ? TMainUtility.ConstParttoCarr : depId == 510 ? "در نيمه دوم سال مشمول مستهلک يک نوبت در نظر گرفته می شود." : "دارایی جدیدالخدمه مشمول استهلاک یک نوبت می باشد.";
                 // Type 510 hides the usage fields and shows mskDepInfo1/2 instead, so their texts
                 // are blanked here rather than filled from the row.
-                txtMotorLandingerHelpFull.Text = (depId != 510) ? row[assetVoucher.MuchHelpFullOld.GridFieldName].ToString() : "";
-                txtMotorLandingerWorked.Text = (depId != 510) ? row[assetVoucher.MuchWorked.GridFieldName].ToString() : "";
+                txtMotorLandingerHelpFull.Text = (depId != 510) ? row[_buyAsset.MuchHelpFullOld.GridFieldName].ToString() : "";
+                txtMotorLandingerWorked.Text = (depId != 510) ? row[_buyAsset.MuchWorked.GridFieldName].ToString() : "";
                 ((Control)mskDepInfo1).Visible = (((Control)mskDepInfo2).Visible = (depId == 510));
                 ((Control)txtMotorLandingerWorked).Visible = (((Control)txtMotorLandingerHelpFull).Visible = (depId != 510));
                 ((Control)sbAssetType).Tag = depId;
-                ((Control)grpCategory).Tag = row[assetVoucher.CategoryTypeId.GridFieldName];
+                ((Control)grpCategory).Tag = row[_buyAsset.CategoryTypeId.GridFieldName];
                 if (tabMain.SelectedTab == tabPageAssetInfo)
                 {
-                    LoadAssetInfo(Convert.ToInt32(row[assetVoucher.AssetID.GridFieldName]));
+                    LoadAssetInfo(Convert.ToInt32(row[_buyAsset.AssetID.GridFieldName]));
                 }
                 // The flags are reset after the fields are filled, so loading a row does not count
                 // as a user edit.
@@ -59,15 +59,15 @@ namespace AstF
                 // CalculateTotalCost adds nothing for it. The slot order is buy, transfer,
                 // install, insurance, other.
                 int cost;
-                int.TryParse(Convert.ToString(row[assetVoucher.BuyPrice.GridFieldName]), out cost);
+                int.TryParse(Convert.ToString(row[_buyAsset.BuyPrice.GridFieldName]), out cost);
                 costItems[0] = cost;
-                int.TryParse(Convert.ToString(row[assetVoucher.TransferCost.GridFieldName]), out cost);
+                int.TryParse(Convert.ToString(row[_buyAsset.TransferCost.GridFieldName]), out cost);
                 costItems[1] = cost;
-                int.TryParse(Convert.ToString(row[assetVoucher.InstallCost.GridFieldName]), out cost);
+                int.TryParse(Convert.ToString(row[_buyAsset.InstallCost.GridFieldName]), out cost);
                 costItems[2] = cost;
-                int.TryParse(Convert.ToString(row[assetVoucher.InsuranceCost.GridFieldName]), out cost);
+                int.TryParse(Convert.ToString(row[_buyAsset.InsuranceCost.GridFieldName]), out cost);
                 costItems[3] = cost;
-                int.TryParse(Convert.ToString(row[assetVoucher.OtherCost.GridFieldName]), out cost);
+                int.TryParse(Convert.ToString(row[_buyAsset.OtherCost.GridFieldName]), out cost);
                 costItems[4] = cost;
                 CalculateTotalCost();
             }
@@ -79,7 +79,7 @@ namespace AstF
             TBaseOperation.TMethodInfo methodInfo = new TBaseOperation.TMethodInfo(FData.MiddleLayer);
             // Parts are filtered by the voucher's current AssetID, so they follow whichever
             // voucher is loaded.
-            methodInfo.Filters.AddManualFilters(assetParts.AssetId.FieldName, assetVoucher.AssetID.Value, FilterInfo.eOperationType.equal);
+            methodInfo.Filters.AddManualFilters(assetParts.AssetId.FieldName, _buyAsset.AssetID.Value, FilterInfo.eOperationType.equal);
             string msg = "";
             if (assetParts.MainShow(FData.SessionId, methodInfo) != null)
             {
@@ -153,7 +153,7 @@ namespace AstF
         {
             sbReferDet.ClearAllField();
             // On the parts tab, new mode adds a part and targets assetParts. On every other tab it
-            // adds a voucher and targets assetVoucher.
+            // adds a voucher and targets _buyAsset.
             if (tabMain.SelectedIndex == 1)
             {
                 txtPartDesc.Text = "";
@@ -164,7 +164,7 @@ namespace AstF
             else
             {
                 txtAssetCode.Text = (FData.SysSetting.AstSetting.IsAssetAutoCode ? "0" : "");
-                FOperationClass = assetVoucher;
+                FOperationClass = _buyAsset;
                 ((Control)sbRefer).Enabled = (((Control)sbReferDet).Enabled = true);
                 ((Control)mskDepInfo1).Text = (((Control)mskDepInfo2).Text = (txtMotorLandingerWorked.Text = (txtMotorLandingerHelpFull.Text = "")));
                 ((Control)txtStartField).Focus();
@@ -197,7 +197,7 @@ namespace AstF
             assetParts.ReleaseDate.Value = ((Control)mskPartReleaseDate).Text;
             if (FFormStat == TFormStat.Insert)
             {
-                assetParts.AssetId.Value = assetVoucher.AssetID.Value;
+                assetParts.AssetId.Value = _buyAsset.AssetID.Value;
                 // Inserting under the selected part makes it a child one level deeper. For
                 // example, a selected row at Level 2 gives the new part Level 3. With no
                 // selection, or a zero-id row, the new part is a root at Level 1.
@@ -287,13 +287,13 @@ namespace AstF
                 sbDetail4.Desc1With = 90;
                 // The asset info and buy info tabs both edit the voucher, so the save target is
                 // switched back to it here.
-                FOperationClass = assetVoucher;
+                FOperationClass = _buyAsset;
                 if (tabMain.SelectedTab == tabPageAssetInfo)
                 {
                     DataRow currentRow = MainGrid.GetCurrentRow(false);
                     if (currentRow != null)
                     {
-                        LoadAssetInfo(Convert.ToInt32(currentRow[assetVoucher.AssetID.GridFieldName]));
+                        LoadAssetInfo(Convert.ToInt32(currentRow[_buyAsset.AssetID.GridFieldName]));
                     }
                 }
                 ((Control)txtAssetCode).Focus();
@@ -330,23 +330,23 @@ namespace AstF
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void SetupAssetInfoColumns()
         {
-            ColumnInfo colInfo = new ColumnInfo(assetInfo.PropertyDesc.FieldName, assetInfo.PropertyDesc.Caption, assetInfo.PropertyDesc.Width - 100);
+            ColumnInfo colInfo = new ColumnInfo(rk2jDdBCRr.PropertyDesc.FieldName, rk2jDdBCRr.PropertyDesc.Caption, rk2jDdBCRr.PropertyDesc.Width - 100);
             colInfo.ReadOnly = true;
             colInfo.ColumnType = ColumnInfo.eColumnType.TextBox;
-            gridAssetInfo.stringGrid.ColInfo.Add(colInfo);
-            colInfo = new ColumnInfo(assetInfo.InfoValue.GridFieldName, assetInfo.InfoValue.Caption, assetInfo.InfoValue.Width);
+            g5wtuagQI8.stringGrid.ColInfo.Add(colInfo);
+            colInfo = new ColumnInfo(rk2jDdBCRr.InfoValue.GridFieldName, rk2jDdBCRr.InfoValue.Caption, rk2jDdBCRr.InfoValue.Width);
             colInfo.ColumnType = ColumnInfo.eColumnType.TextBox;
             colInfo.ShowButton = true;
-            gridAssetInfo.stringGrid.ColInfo.Add(colInfo);
-            colInfo = new ColumnInfo(assetInfo.CommonTypeId.GridFieldName, assetInfo.CommonTypeId.Caption, 40);
+            g5wtuagQI8.stringGrid.ColInfo.Add(colInfo);
+            colInfo = new ColumnInfo(rk2jDdBCRr.CommonTypeId.GridFieldName, rk2jDdBCRr.CommonTypeId.Caption, 40);
             colInfo.ColumnType = ColumnInfo.eColumnType.NoEdit;
             colInfo.Visable = false;
-            gridAssetInfo.stringGrid.ColInfo.Add(colInfo);
-            colInfo = new ColumnInfo(assetInfo.CommonId.GridFieldName, assetInfo.CommonId.Caption, 40);
+            g5wtuagQI8.stringGrid.ColInfo.Add(colInfo);
+            colInfo = new ColumnInfo(rk2jDdBCRr.CommonId.GridFieldName, rk2jDdBCRr.CommonId.Caption, 40);
             colInfo.ColumnType = ColumnInfo.eColumnType.NoEdit;
             colInfo.Visable = false;
-            gridAssetInfo.stringGrid.ColInfo.Add(colInfo);
-            gridAssetInfo.stringGrid.ShowColumn(StringGrid.eShowColumnType.IncludeDataSouce);
+            g5wtuagQI8.stringGrid.ColInfo.Add(colInfo);
+            g5wtuagQI8.stringGrid.ShowColumn(StringGrid.eShowColumnType.IncludeDataSouce);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -362,16 +362,16 @@ namespace AstF
                 int depId = 0;
                 if (currentGridRow != null)
                 {
-                    int.TryParse(currentGridRow.Cells[assetVoucher.DepId.GridFieldName].Value.ToString(), out depId);
+                    int.TryParse(currentGridRow.Cells[_buyAsset.DepId.GridFieldName].Value.ToString(), out depId);
                 }
                 ((Control)txtMotorLandingerHelpFull).Visible = (((Control)txtMotorLandingerWorked).Visible = (depId == 370001));
                 ((Control)mskDepInfo1).Visible = (((Control)mskDepInfo2).Visible = (depId != 370001));
                 lblDepreciationNote.Text = lblDepreciationNoteDetail.Text = ((depId == 370001) ? TMainUtility.ConstParttoCarr : ((depId == 510) ? "در نيمه دوم سال مشمول مستهلک يک نوبت در نظر گرفته می شود." : "دارایی جدیدالخدمه مشمول استهلاک یک نوبت می باشد."));
                 if (currentGridRow != null)
                 {
-                    txtMotorLandingerHelpFull.Text = ((depId != 510) ? currentGridRow.Cells[assetVoucher.MuchHelpFullOld.GridFieldName].Value.ToString() : "");
-                    txtMotorLandingerWorked.Text = ((depId != 510) ? currentGridRow.Cells[assetVoucher.MuchWorked.GridFieldName].Value.ToString() : "");
-                    ((Control)grpCategory).Tag = currentGridRow.Cells[assetVoucher.CategoryTypeId.GridFieldName].Value;
+                    txtMotorLandingerHelpFull.Text = ((depId != 510) ? currentGridRow.Cells[_buyAsset.MuchHelpFullOld.GridFieldName].Value.ToString() : "");
+                    txtMotorLandingerWorked.Text = ((depId != 510) ? currentGridRow.Cells[_buyAsset.MuchWorked.GridFieldName].Value.ToString() : "");
+                    ((Control)grpCategory).Tag = currentGridRow.Cells[_buyAsset.CategoryTypeId.GridFieldName].Value;
                 }
                 else
                 {
@@ -381,7 +381,7 @@ namespace AstF
                 // With no current row this passes 0, not the -1 that SetNewMode uses. The -1
                 // sentinel is the only value that clears the returned table, so here the table
                 // keeps whatever ShowAssetInfo returns for asset 0.
-                LoadAssetInfo((currentGridRow == null) ? 0 : ((int)currentGridRow.Cells[assetVoucher.AssetID.GridFieldName].Value));
+                LoadAssetInfo((currentGridRow == null) ? 0 : ((int)currentGridRow.Cells[_buyAsset.AssetID.GridFieldName].Value));
                 ((Control)sbRefer).Enabled = (((Control)sbReferDet).Enabled = false);
             }
             return true;
@@ -402,13 +402,13 @@ namespace AstF
             }
             // A property type with no father relation clears the cost centre. Otherwise the cost
             // centre is copied from the selected type.
-            if (e.SelectRow.Rows[0][propertiesType.FatherRelated.GridFieldName] == null || e.SelectRow.Rows[0][propertiesType.FatherRelated.GridFieldName] == DBNull.Value)
+            if (e.SelectRow.Rows[0][_costCenter.FatherRelated.GridFieldName] == null || e.SelectRow.Rows[0][_costCenter.FatherRelated.GridFieldName] == DBNull.Value)
             {
                 sbCostCenter.ClearAllField();
                 return;
             }
-            sbCostCenter.KeyValue = e.SelectRow.Rows[0][propertiesType.CostCenterID.GridFieldName];
-            sbCostCenter.Desc1Value = e.SelectRow.Rows[0][propertiesType.CostCenterDesc.GridFieldName].ToString();
+            sbCostCenter.KeyValue = e.SelectRow.Rows[0][_costCenter.CostCenterID.GridFieldName];
+            sbCostCenter.Desc1Value = e.SelectRow.Rows[0][_costCenter.CostCenterDesc.GridFieldName].ToString();
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -423,7 +423,7 @@ namespace AstF
             // The property list depends on the asset type chosen in sbAssetType. Convert.ToInt32
             // turns a null KeyValue into 0, but it throws if the key holds text that is not a
             // number.
-            DataTable dataTable = assetInfo.ShowAssetInfo(FData.SessionId, 0, assetId, Convert.ToInt32(sbAssetType.KeyValue), 0);
+            DataTable dataTable = rk2jDdBCRr.ShowAssetInfo(FData.SessionId, 0, assetId, Convert.ToInt32(sbAssetType.KeyValue), 0);
             if (dataTable != null)
             {
                 // -1 is the new-record sentinel. The table is still fetched so the grid keeps the
@@ -432,10 +432,10 @@ namespace AstF
                 {
                     dataTable.Clear();
                 }
-                gridAssetInfo.stringGrid.DataSource = dataTable;
+                g5wtuagQI8.stringGrid.DataSource = dataTable;
                 // The first row's id is kept as the asset's info id. On an empty table it becomes
                 // null, not zero.
-                _AssetInfoId = ((dataTable.Rows.Count > 0) ? dataTable.Rows[0][assetInfo.AssetInfoId.GridFieldName] : null);
+                _AssetInfoId = ((dataTable.Rows.Count > 0) ? dataTable.Rows[0][rk2jDdBCRr.AssetInfoId.GridFieldName] : null);
             }
             else
             {

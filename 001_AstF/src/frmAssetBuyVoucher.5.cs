@@ -72,13 +72,13 @@ namespace AstF
             // non-empty.
             oOtt2b4SAB.MethodGetData = delegate(string FilterPhrase, int TopRow)
             {
-                return CPyjnhUlY8.MainShow(FData.SessionId, mi.Filters.Phrase.ToString() + (FilterPhrase.Length > 0 ? " and " + FilterPhrase : "")
+                return _commonInfo.MainShow(FData.SessionId, mi.Filters.Phrase.ToString() + (FilterPhrase.Length > 0 ? " and " + FilterPhrase : "")
                         , TopRow, false);
             };
-            oOtt2b4SAB.SetDataGrid = new SearchBox.OnSetDataGrid(CPyjnhUlY8.SetDataGrid1);
-            oOtt2b4SAB.KeyFieldName = CPyjnhUlY8.CommonId.GridFieldName;
-            oOtt2b4SAB.Desc1FieldName = CPyjnhUlY8.CommonCode.GridFieldName;
-            oOtt2b4SAB.Desc2FieldName = CPyjnhUlY8.CommonDesc.GridFieldName;
+            oOtt2b4SAB.SetDataGrid = new SearchBox.OnSetDataGrid(_commonInfo.SetDataGrid1);
+            oOtt2b4SAB.KeyFieldName = _commonInfo.CommonId.GridFieldName;
+            oOtt2b4SAB.Desc1FieldName = _commonInfo.CommonCode.GridFieldName;
+            oOtt2b4SAB.Desc2FieldName = _commonInfo.CommonDesc.GridFieldName;
         }
 
         private void gridAssetInfoAssist_SelectionChanged(object sender, EventArgs e)
@@ -139,9 +139,9 @@ namespace AstF
             if (flg)
             {
                 int fisassetcode;
-                int.TryParse(Convert.ToString(MainGrid.GetCurrentGridRow().Cells[FLejJYDAJr.AssetCode.GridFieldName].Value), out fisassetcode);
-                EQfjRw2ms7.Text = CreateFisAssetCode(fisassetcode, Convert.ToString(MainGrid.GetCurrentGridRow().Cells[FLejJYDAJr.AstGroupCode.GridFieldName].Value),
-                    Convert.ToString(MainGrid.GetCurrentGridRow().Cells[FLejJYDAJr.CategoryCode.GridFieldName].Value), true);
+                int.TryParse(Convert.ToString(MainGrid.GetCurrentGridRow().Cells[_buyAsset.AssetCode.GridFieldName].Value), out fisassetcode);
+                txtAssetCode.Text = FindAssetCode(fisassetcode, Convert.ToString(MainGrid.GetCurrentGridRow().Cells[_buyAsset.AstGroupCode.GridFieldName].Value),
+                    Convert.ToString(MainGrid.GetCurrentGridRow().Cells[_buyAsset.CategoryCode.GridFieldName].Value), true);
             }
             return flg;
         }
@@ -155,15 +155,15 @@ namespace AstF
             // In edit mode each cost is read from the saved grid row. Otherwise it comes from the
             // working array filled by earlier selections on this form. A value that fails to parse
             // becomes 0.
-            decimal.TryParse(Convert.ToString(FFormStat != TFormStat.Edit ? (object)VyajqTyFXH[0] :  dr[FLejJYDAJr.BuyPrice.GridFieldName]), out val);
+            decimal.TryParse(Convert.ToString(FFormStat != TFormStat.Edit ? (object)VyajqTyFXH[0] :  dr[_buyAsset.BuyPrice.GridFieldName]), out val);
             costFrm.BuyPrice =  val;
-            decimal.TryParse(Convert.ToString(FFormStat != TFormStat.Edit ? (object)VyajqTyFXH[1] :  dr[FLejJYDAJr.TransferCost.GridFieldName]), out val);
+            decimal.TryParse(Convert.ToString(FFormStat != TFormStat.Edit ? (object)VyajqTyFXH[1] :  dr[_buyAsset.TransferCost.GridFieldName]), out val);
             costFrm.TranserCost =  val;
-            decimal.TryParse(Convert.ToString(FFormStat != TFormStat.Edit ? (object)VyajqTyFXH[2] :  dr[FLejJYDAJr.InsuranceCost.GridFieldName]), out val);
+            decimal.TryParse(Convert.ToString(FFormStat != TFormStat.Edit ? (object)VyajqTyFXH[2] :  dr[_buyAsset.InsuranceCost.GridFieldName]), out val);
             costFrm.InsuranceCost = val;
-            decimal.TryParse(Convert.ToString(FFormStat != TFormStat.Edit ? (object)VyajqTyFXH[3] :  dr[FLejJYDAJr.InstallCost.GridFieldName]), out val);
+            decimal.TryParse(Convert.ToString(FFormStat != TFormStat.Edit ? (object)VyajqTyFXH[3] :  dr[_buyAsset.InstallCost.GridFieldName]), out val);
             costFrm.InstallCost = val;
-            decimal.TryParse(Convert.ToString(FFormStat != TFormStat.Edit ? (object)VyajqTyFXH[4] :  dr[FLejJYDAJr.OtherCost.GridFieldName]), out val);
+            decimal.TryParse(Convert.ToString(FFormStat != TFormStat.Edit ? (object)VyajqTyFXH[4] :  dr[_buyAsset.OtherCost.GridFieldName]), out val);
             costFrm.OtherCost = val;
 
             costFrm.ShowDialog();
@@ -315,15 +315,15 @@ namespace AstF
             if (e.SelectRowCount > 0)
             {
                 // A selection without a parent relation clears the project instead of filling it.
-                if (e.SelectRow.Rows[0][LANjF9Zs5B.FatherRelated.GridFieldName] == null || e.SelectRow.Rows[0][LANjF9Zs5B.FatherRelated.GridFieldName] == DBNull.Value)
+                if (e.SelectRow.Rows[0][_project.FatherRelated.GridFieldName] == null || e.SelectRow.Rows[0][_project.FatherRelated.GridFieldName] == DBNull.Value)
                 {
                     dUxtyrwXEZ.ClearAllField();
                     return;
                 }
 
-                qs7trxC7Ms.KeyValue = e.SelectRow.Rows[0][LANjF9Zs5B.ProjectFatherId.GridFieldName];
-                dUxtyrwXEZ.KeyValue = e.SelectRow.Rows[0][LANjF9Zs5B.ProjectId.GridFieldName];
-                dUxtyrwXEZ.Desc1Value = e.SelectRow.Rows[0][LANjF9Zs5B.ProjectDesc.GridFieldName].ToString();
+                qs7trxC7Ms.KeyValue = e.SelectRow.Rows[0][_project.ProjectFatherId.GridFieldName];
+                dUxtyrwXEZ.KeyValue = e.SelectRow.Rows[0][_project.ProjectId.GridFieldName];
+                dUxtyrwXEZ.Desc1Value = e.SelectRow.Rows[0][_project.ProjectDesc.GridFieldName].ToString();
             }
         }
         #region _ Tabs
@@ -334,9 +334,9 @@ namespace AstF
             // from the row. IndexOf relies on the same FieldInfo instance that was added.
             if (lf.Any(f => f.FieldName == "AssetID") == false)
             {
-                lf.Add(FLejJYDAJr.AssetID);
+                lf.Add(_buyAsset.AssetID);
             }
-            lf[lf.IndexOf(FLejJYDAJr.AssetID)].Value = dr[FLejJYDAJr.AssetID.GridFieldName];
+            lf[lf.IndexOf(_buyAsset.AssetID)].Value = dr[_buyAsset.AssetID.GridFieldName];
         }
 
         protected override bool SaveChange()
@@ -344,20 +344,20 @@ namespace AstF
             bool res = false;
                 // The estate and vehicle tabs save only their own detail record and then refresh
                 // the voucher row. Every other tab goes through the normal voucher save.
-                if (BghjZfStaQ.SelectedTab == MT3t7n7pCr ||BghjZfStaQ.SelectedTab == PPIWTgCpn3 )
+                if (tabMain.SelectedTab == MT3t7n7pCr ||tabMain.SelectedTab == PPIWTgCpn3 )
                 {
-                    if (BghjZfStaQ.SelectedTab == MT3t7n7pCr)
+                    if (tabMain.SelectedTab == MT3t7n7pCr)
                     {
                         res = SaveDesigningAsset();
                     }
-                    else if (BghjZfStaQ.SelectedTab == PPIWTgCpn3)
+                    else if (tabMain.SelectedTab == PPIWTgCpn3)
                     {
                         res = SaveAssetCar();
                     }
 
                     if (res == true)
                     {
-                         ((TBaseOperation)FLejJYDAJr).UpdateGridRows(FLejJYDAJr.GetKeyValue(), TOperation.TOperationType.Other, FData.SessionId);
+                         ((TBaseOperation)_buyAsset).UpdateGridRows(_buyAsset.GetKeyValue(), TOperation.TOperationType.Other, FData.SessionId);
 
                         SetBrowseMode(true);
                     }
@@ -378,19 +378,19 @@ namespace AstF
             // A missing or zero estate id means no estate record exists yet, so one is inserted.
             // Otherwise the existing record is updated. Either way it is linked to the current
             // row's asset.
-            if (dr[lUOj6OV8FN.AssetEstateId.GridFieldName].ToInt(0) == 0)
+            if (dr[_assetEstate.AssetEstateId.GridFieldName].ToInt(0) == 0)
             {
-                lUOj6OV8FN.AssetEstateId.Value = DBNull.Value;
-                lUOj6OV8FN.AssetId.Value = dr[FLejJYDAJr.AssetID.GridFieldName];
+                _assetEstate.AssetEstateId.Value = DBNull.Value;
+                _assetEstate.AssetId.Value = dr[_buyAsset.AssetID.GridFieldName];
 
-                blSave = lUOj6OV8FN.MainInsert(FData.SessionId) > 0;
+                blSave = _assetEstate.MainInsert(FData.SessionId) > 0;
             }
             else
             {
-                lUOj6OV8FN.AssetEstateId.Value = dr[lUOj6OV8FN.AssetEstateId.GridFieldName];
-                lUOj6OV8FN.AssetId.Value = dr[FLejJYDAJr.AssetID.GridFieldName];
+                _assetEstate.AssetEstateId.Value = dr[_assetEstate.AssetEstateId.GridFieldName];
+                _assetEstate.AssetId.Value = dr[_buyAsset.AssetID.GridFieldName];
 
-                blSave = ((TBaseOperation)lUOj6OV8FN).MainUpdate(FData.SessionId, ((TBaseOperation)lUOj6OV8FN).GetFieldInfos());
+                blSave = ((TBaseOperation)_assetEstate).MainUpdate(FData.SessionId, ((TBaseOperation)_assetEstate).GetFieldInfos());
             }
             return blSave;
         }
@@ -399,19 +399,19 @@ namespace AstF
             DataRow dr = MainGrid.GetCurrentRow(false);
             bool blSave = false;
             // The same insert-or-update rule applies to the vehicle record, keyed by AssetCarId.
-            if (dr[CGSjoCnjLu.AssetCarId.GridFieldName].ToInt(0) == 0)
+            if (dr[_assetCar.AssetCarId.GridFieldName].ToInt(0) == 0)
             {
-                CGSjoCnjLu.AssetCarId.Value = DBNull.Value;
-                CGSjoCnjLu.AssetId.Value = dr[FLejJYDAJr.AssetID.GridFieldName];
+                _assetCar.AssetCarId.Value = DBNull.Value;
+                _assetCar.AssetId.Value = dr[_buyAsset.AssetID.GridFieldName];
 
-                blSave = ((TBaseOperation)CGSjoCnjLu).MainInsert(FData.SessionId) > 0;
+                blSave = ((TBaseOperation)_assetCar).MainInsert(FData.SessionId) > 0;
             }
             else
             {
-                CGSjoCnjLu.AssetCarId.Value = dr[CGSjoCnjLu.AssetCarId.GridFieldName];
-                CGSjoCnjLu.AssetId.Value = dr[FLejJYDAJr.AssetID.GridFieldName];
+                _assetCar.AssetCarId.Value = dr[_assetCar.AssetCarId.GridFieldName];
+                _assetCar.AssetId.Value = dr[_buyAsset.AssetID.GridFieldName];
 
-                blSave = ((TBaseOperation)CGSjoCnjLu).MainUpdate(FData.SessionId, ((TBaseOperation)CGSjoCnjLu).GetFieldInfos());
+                blSave = ((TBaseOperation)_assetCar).MainUpdate(FData.SessionId, ((TBaseOperation)_assetCar).GetFieldInfos());
             }
             return blSave;
         }
@@ -432,7 +432,7 @@ namespace AstF
                 {
                     
                     FTextLeave(sender, e);
-                    if (BghjZfStaQ.SelectedTab == DqHj145GwB)
+                    if (tabMain.SelectedTab == DqHj145GwB)
                     {
                         PPIWTgCpn3.Enabled = MT3t7n7pCr.Enabled = false;
                         DqHj145GwB.Enabled= true;
@@ -519,7 +519,7 @@ namespace AstF
             {
                 // The attachment form is opened for the current row's asset id. This throws if
                 // there is no current row.
-                fr = new BaseF2.frmAttachment(FData, 97, Convert.ToInt32(MainGrid.GetCurrentRow(false)[FLejJYDAJr.AssetID.GridFieldName]), new bool?(true), true, true, true, true, true, false);
+                fr = new BaseF2.frmAttachment(FData, 97, Convert.ToInt32(MainGrid.GetCurrentRow(false)[_buyAsset.AssetID.GridFieldName]), new bool?(true), true, true, true, true, true, false);
                 fr.ShowDialog();
             }
         }

@@ -27,7 +27,7 @@ namespace AstF
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
         private bool IsAssetIdField(TBaseOperation.FieldInfo a) => 
-            (a.GridFieldName == ((AstAssetVoucher) FLejJYDAJr).AssetID.GridFieldName);
+            (a.GridFieldName == ((AstAssetVoucher) _buyAsset).AssetID.GridFieldName);
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void OnFieldTextChanged(object a, EventArgs e)
@@ -67,7 +67,7 @@ namespace AstF
 
             [MethodImpl(MethodImplOptions.NoInlining)]
             internal DataTable ShowLimitColumns(string filterStr) => 
-                this.Owner.Nnpje0sgEe.MainShowLimitColumn(this.Owner.FData.SessionId, null, null);
+                this.Owner._personCompany.MainShowLimitColumn(this.Owner.FData.SessionId, null, null);
 
             /// <summary>
             /// Uses the Filter set on this object by its creator; if Filter was never assigned,
@@ -83,7 +83,7 @@ namespace AstF
 
             [MethodImpl(MethodImplOptions.NoInlining)]
             internal DataTable ShowLimitColumnsForSearch(string filterStr) => 
-                this.Owner.Nnpje0sgEe.MainShowLimitColumn(this.Owner.FData.SessionId, null, this.Owner._SerachBoxPlaceInfo);
+                this.Owner._personCompany.MainShowLimitColumn(this.Owner.FData.SessionId, null, this.Owner._SerachBoxPlaceInfo);
 
             [MethodImpl(MethodImplOptions.NoInlining)]
             internal DataTable ShowSelectList(string filterStr) => 
@@ -91,7 +91,7 @@ namespace AstF
 
             [MethodImpl(MethodImplOptions.NoInlining)]
             internal DataTable ShowWorkStations(string filterStr) => 
-                this.Owner.pl9jNIdehs.GetWorkStation(this.Owner.FData.SessionId, null, this.Owner._SerachBoxPlaceInfo);
+                this.Owner._workStation.GetWorkStation(this.Owner.FData.SessionId, null, this.Owner._SerachBoxPlaceInfo);
 
             /// <summary>
             /// The four place lists make the same call with the same search-box placement, so each
@@ -99,19 +99,19 @@ namespace AstF
             /// </summary>
             [MethodImpl(MethodImplOptions.NoInlining)]
             internal DataTable ShowPlaces1(string filterStr) => 
-                this.Owner.Laaj7Rvb5c.MainShowSelect(this.Owner.FData.SessionId, null, this.Owner._SerachBoxPlaceInfo);
+                this.Owner._assetPlace.MainShowSelect(this.Owner.FData.SessionId, null, this.Owner._SerachBoxPlaceInfo);
 
             [MethodImpl(MethodImplOptions.NoInlining)]
             internal DataTable ShowPlaces2(string filterStr) => 
-                this.Owner.Laaj7Rvb5c.MainShowSelect(this.Owner.FData.SessionId, null, this.Owner._SerachBoxPlaceInfo);
+                this.Owner._assetPlace.MainShowSelect(this.Owner.FData.SessionId, null, this.Owner._SerachBoxPlaceInfo);
 
             [MethodImpl(MethodImplOptions.NoInlining)]
             internal DataTable ShowPlaces3(string filterStr) => 
-                this.Owner.Laaj7Rvb5c.MainShowSelect(this.Owner.FData.SessionId, null, this.Owner._SerachBoxPlaceInfo);
+                this.Owner._assetPlace.MainShowSelect(this.Owner.FData.SessionId, null, this.Owner._SerachBoxPlaceInfo);
 
             [MethodImpl(MethodImplOptions.NoInlining)]
             internal DataTable ShowPlaces4(string filterStr) => 
-                this.Owner.Laaj7Rvb5c.MainShowSelect(this.Owner.FData.SessionId, null, this.Owner._SerachBoxPlaceInfo);
+                this.Owner._assetPlace.MainShowSelect(this.Owner.FData.SessionId, null, this.Owner._SerachBoxPlaceInfo);
 
             [MethodImpl(MethodImplOptions.NoInlining)]
             internal DataTable ShowSearchList(string filterStr) => 
@@ -119,11 +119,11 @@ namespace AstF
 
             [MethodImpl(MethodImplOptions.NoInlining)]
             internal DataTable ShowSelectList2(string filterStr) => 
-                this.Owner.LANjF9Zs5B.MainShowSelect(this.Owner.FData.SessionId, null);
+                this.Owner._project.MainShowSelect(this.Owner.FData.SessionId, null);
 
             [MethodImpl(MethodImplOptions.NoInlining)]
             internal DataTable ShowProjects(string filterStr) => 
-                this.Owner.wZEjxWWL1s.GetProject(this.Owner.FData.SessionId, null, null);
+                this.Owner._project.GetProject(this.Owner.FData.SessionId, null, null);
 
             /// <summary>
             /// Each list sends a different number to MQJOkIGjt on the same source, so the rows
@@ -132,86 +132,86 @@ namespace AstF
             /// </summary>
             [MethodImpl(MethodImplOptions.NoInlining)]
             internal DataTable ShowList279(string filterStr) => 
-                this.Owner.CPyjnhUlY8.MainShow(this.Owner.FData.SessionId, this.Owner.MQJOkIGjt(0x117));
+                this.Owner._commonInfo.MainShow(this.Owner.FData.SessionId, this.Owner.MQJOkIGjt(0x117));
 
             [MethodImpl(MethodImplOptions.NoInlining)]
             internal DataTable ShowList280(string filterStr) => 
-                this.Owner.CPyjnhUlY8.MainShow(this.Owner.FData.SessionId, this.Owner.MQJOkIGjt(280));
+                this.Owner._commonInfo.MainShow(this.Owner.FData.SessionId, this.Owner.MQJOkIGjt(280));
 
             [MethodImpl(MethodImplOptions.NoInlining)]
             internal DataTable ShowList281(string filterStr) => 
-                this.Owner.CPyjnhUlY8.MainShow(this.Owner.FData.SessionId, this.Owner.MQJOkIGjt(0x119));
+                this.Owner._commonInfo.MainShow(this.Owner.FData.SessionId, this.Owner.MQJOkIGjt(0x119));
 
             [MethodImpl(MethodImplOptions.NoInlining)]
             internal DataTable ShowList282(string filterStr) => 
-                this.Owner.CPyjnhUlY8.MainShow(this.Owner.FData.SessionId, this.Owner.MQJOkIGjt(0x11a));
+                this.Owner._commonInfo.MainShow(this.Owner.FData.SessionId, this.Owner.MQJOkIGjt(0x11a));
 
             [MethodImpl(MethodImplOptions.NoInlining)]
             internal DataTable ShowList283(string filterStr) => 
-                this.Owner.CPyjnhUlY8.MainShow(this.Owner.FData.SessionId, this.Owner.MQJOkIGjt(0x11b));
+                this.Owner._commonInfo.MainShow(this.Owner.FData.SessionId, this.Owner.MQJOkIGjt(0x11b));
 
             [MethodImpl(MethodImplOptions.NoInlining)]
             internal DataTable ShowList284(string filterStr) => 
-                this.Owner.CPyjnhUlY8.MainShow(this.Owner.FData.SessionId, this.Owner.MQJOkIGjt(0x11c));
+                this.Owner._commonInfo.MainShow(this.Owner.FData.SessionId, this.Owner.MQJOkIGjt(0x11c));
 
             [MethodImpl(MethodImplOptions.NoInlining)]
             internal DataTable ShowCities(string filterStr) => 
-                this.Owner.RVSj0fqZXS.ShwOnlyCities(this.Owner.FData.SessionId, null);
+                this.Owner._location.ShwOnlyCities(this.Owner.FData.SessionId, null);
 
             [MethodImpl(MethodImplOptions.NoInlining)]
             internal DataTable ShowCountries(string filterStr) => 
-                this.Owner.RVSj0fqZXS.ShowOnlyCountries(this.Owner.FData.SessionId, null);
+                this.Owner._location.ShowOnlyCountries(this.Owner.FData.SessionId, null);
 
             [MethodImpl(MethodImplOptions.NoInlining)]
             internal DataTable ShowStates(string filterStr) => 
-                this.Owner.RVSj0fqZXS.ShowOnlyStates(this.Owner.FData.SessionId, null);
+                this.Owner._location.ShowOnlyStates(this.Owner.FData.SessionId, null);
 
             [MethodImpl(MethodImplOptions.NoInlining)]
             internal DataTable ShowList289(string filterStr) => 
-                this.Owner.CPyjnhUlY8.MainShow(this.Owner.FData.SessionId, this.Owner.MQJOkIGjt(0x121));
+                this.Owner._commonInfo.MainShow(this.Owner.FData.SessionId, this.Owner.MQJOkIGjt(0x121));
 
             /// <summary>
             /// Repeats the 279 request for a second column, so both columns show the same rows.
             /// </summary>
             [MethodImpl(MethodImplOptions.NoInlining)]
             internal DataTable ShowList279Second(string filterStr) => 
-                this.Owner.CPyjnhUlY8.MainShow(this.Owner.FData.SessionId, this.Owner.MQJOkIGjt(0x117));
+                this.Owner._commonInfo.MainShow(this.Owner.FData.SessionId, this.Owner.MQJOkIGjt(0x117));
 
             [MethodImpl(MethodImplOptions.NoInlining)]
             internal DataTable ShowList290(string filterStr) => 
-                this.Owner.CPyjnhUlY8.MainShow(this.Owner.FData.SessionId, this.Owner.MQJOkIGjt(290));
+                this.Owner._commonInfo.MainShow(this.Owner.FData.SessionId, this.Owner.MQJOkIGjt(290));
 
             [MethodImpl(MethodImplOptions.NoInlining)]
             internal DataTable ShowList280Second(string filterStr) => 
-                this.Owner.CPyjnhUlY8.MainShow(this.Owner.FData.SessionId, this.Owner.MQJOkIGjt(280));
+                this.Owner._commonInfo.MainShow(this.Owner.FData.SessionId, this.Owner.MQJOkIGjt(280));
 
             [MethodImpl(MethodImplOptions.NoInlining)]
             internal DataTable ShowList291(string filterStr) => 
-                this.Owner.CPyjnhUlY8.MainShow(this.Owner.FData.SessionId, this.Owner.MQJOkIGjt(0x123));
+                this.Owner._commonInfo.MainShow(this.Owner.FData.SessionId, this.Owner.MQJOkIGjt(0x123));
 
             [MethodImpl(MethodImplOptions.NoInlining)]
             internal DataTable ShowList281Second(string filterStr) => 
-                this.Owner.CPyjnhUlY8.MainShow(this.Owner.FData.SessionId, this.Owner.MQJOkIGjt(0x119));
+                this.Owner._commonInfo.MainShow(this.Owner.FData.SessionId, this.Owner.MQJOkIGjt(0x119));
 
             [MethodImpl(MethodImplOptions.NoInlining)]
             internal DataTable ShowList282Second(string filterStr) => 
-                this.Owner.CPyjnhUlY8.MainShow(this.Owner.FData.SessionId, this.Owner.MQJOkIGjt(0x11a));
+                this.Owner._commonInfo.MainShow(this.Owner.FData.SessionId, this.Owner.MQJOkIGjt(0x11a));
 
             [MethodImpl(MethodImplOptions.NoInlining)]
             internal DataTable ShowList283Second(string filterStr) => 
-                this.Owner.CPyjnhUlY8.MainShow(this.Owner.FData.SessionId, this.Owner.MQJOkIGjt(0x11b));
+                this.Owner._commonInfo.MainShow(this.Owner.FData.SessionId, this.Owner.MQJOkIGjt(0x11b));
 
             [MethodImpl(MethodImplOptions.NoInlining)]
             internal DataTable ShowList284Second(string filterStr) => 
-                this.Owner.CPyjnhUlY8.MainShow(this.Owner.FData.SessionId, this.Owner.MQJOkIGjt(0x11c));
+                this.Owner._commonInfo.MainShow(this.Owner.FData.SessionId, this.Owner.MQJOkIGjt(0x11c));
 
             [MethodImpl(MethodImplOptions.NoInlining)]
             internal DataTable ShowCountriesSecond(string filterStr) => 
-                this.Owner.RVSj0fqZXS.ShowOnlyCountries(this.Owner.FData.SessionId, null);
+                this.Owner._location.ShowOnlyCountries(this.Owner.FData.SessionId, null);
 
             [MethodImpl(MethodImplOptions.NoInlining)]
             internal DataTable ShowList292(string filterStr) => 
-                this.Owner.CPyjnhUlY8.MainShow(this.Owner.FData.SessionId, this.Owner.MQJOkIGjt(0x124));
+                this.Owner._commonInfo.MainShow(this.Owner.FData.SessionId, this.Owner.MQJOkIGjt(0x124));
 
             [MethodImpl(MethodImplOptions.NoInlining)]
             internal DataTable ShowAllList(string filterStr) => 
@@ -243,7 +243,7 @@ namespace AstF
 
             [MethodImpl(MethodImplOptions.NoInlining)]
             internal DataTable GetSelect(string filterStr) => 
-                this.Owner.CPyjnhUlY8.MainShowSelect(this.Owner.FData.SessionId, this.mi);
+                this.Owner._commonInfo.MainShowSelect(this.Owner.FData.SessionId, this.mi);
         }
     }
 }
