@@ -374,6 +374,10 @@ CREATE TABLE dbo.AutoDabirkhaneUser (
     UserId int NULL
 )
 GO
+INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategoryId) VALUES (225, N'AutoF.FrmDabirkhane', N'AutoF.dll', N'دبیرخانه ها', 2)
+GO
+INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 225, 1, 1, 1, 1, 1, 1)
+GO
 CREATE TABLE dbo.AutoLetterText (
     LetterTextId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
     LetterId int NULL,

@@ -1263,5 +1263,23 @@ namespace Erp.Tests
             }
             finally { answer.Stop(); }
         }
+    
+        [Fact]
+        public void ASecretariatIsSavedWithItsLetterKinds()
+        {
+            DataTable saved = null;
+            List<string> boxes = Ui.Run(225, "AutoF.FrmDabirkhane", (data, form) =>
+            {
+                Ui.Click(form, "btnBaseNew");
+                Ui.Type(form, "ebBaseCode", "D1");
+                Ui.Type(form, "ebDabirkhaneOptionalCode", "central");
+                Ui.Control<CheckBox>(form, "chbExport").Checked = true;
+                Ui.Control<CheckBox>(form, "chbInnerSend").Checked = true;
+                Ui.Click(form, "btnBaseSave");
+                saved = Ui.Query(data, "SELECT DabirkhaneCode, DabirkhaneDesc, IndicatorTypeCode FROM AutoDabirkhane");
+            }, "DELETE FROM AutoDabirkhane");
+            Assert.Equal(new object[] { "D1", "central", 5 }, saved.Rows.Cast<DataRow>().Single().ItemArray);
+            Assert.Empty(boxes);
+        }
     }
 }
