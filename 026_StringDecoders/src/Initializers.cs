@@ -48,3 +48,13 @@ namespace AutoF
         }
     }
 }
+
+namespace u1ZOlDZvwj22Tjx0yi
+{
+    internal static class uBewQOKpk98WpZoJZt
+    {
+        public static void CEwBJ1QzQyBTa()
+        {
+        }
+    }
+}
