@@ -614,3 +614,24 @@ CREATE TABLE dbo.SysMailData (
     IsSent bit NULL
 )
 GO
+
+CREATE TABLE dbo.AutoFoodOrderHeader (
+    FoodOrderHeaderId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    CreateDate nvarchar(20) NULL,
+    CreatorName nvarchar(100) NULL,
+    StaffId int NULL
+)
+GO
+CREATE TABLE dbo.AutoFoodOrderDetail (
+    FoodOrderDetailId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    FoodOrderHeaderId int NULL,
+    PlaceId int NULL,
+    FoodName nvarchar(200) NULL,
+    PrePayPrice decimal(18, 2) NULL,
+    PayPrice decimal(18, 2) NULL
+)
+GO
+INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategoryId) VALUES (226, N'AutoF.frmFoodOrder', N'AutoF.dll', N'سفارش غذا', 2)
+GO
+INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 226, 1, 1, 1, 1, 1, 1)
+GO

@@ -1263,7 +1263,7 @@ namespace Erp.Tests
             }
             finally { answer.Stop(); }
         }
-    
+
         [Fact]
         public void ASecretariatIsSavedWithItsLetterKinds()
         {
@@ -1280,6 +1280,17 @@ namespace Erp.Tests
             }, "DELETE FROM AutoDabirkhane");
             Assert.Equal(new object[] { "D1", "central", 5 }, saved.Rows.Cast<DataRow>().Single().ItemArray);
             Assert.Empty(boxes);
+        }
+
+        [Fact]
+        public void ANewFoodOrderStopsAtItsHiddenStaffFilter()
+        {
+            // The list is empty, so the form opens in a new order, which looks its user up among the
+            // staff by the filter that hidden 37454 begins: the box says so, and nothing is stored.
+            List<string> boxes = Ui.Run(226, "AutoF.frmFoodOrder", (data, form) =>
+                Assert.Empty(Ui.Rows(data, "SELECT * FROM AutoFoodOrderHeader")),
+                "DELETE FROM AutoFoodOrderHeader; DELETE FROM StfStaff; INSERT INTO StfStaff (StaffCode, PersonID) VALUES (N'S1', 5)");
+            Assert.Contains("37454", Assert.Single(boxes));
         }
     }
 }
