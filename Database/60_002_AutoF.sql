@@ -635,3 +635,7 @@ INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategory
 GO
 INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 226, 1, 1, 1, 1, 1, 1)
 GO
+INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategoryId) VALUES (227, N'AutoF.frmSearchLetter', N'AutoF.dll', N'جستجوی نامه ها', 2)
+GO
+INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 227, 1, 1, 1, 1, 1, 1)
+GO

@@ -6,7 +6,6 @@ using System.ServiceModel;
 using System.ComponentModel;
 using BaseF2;
 using BaseOperationClass.Auto;
-using BaseOperationClass.WWfSite;
 using static BaseOperationClass.TBaseOperation;
 using System.Runtime.CompilerServices;
 using Janus.Windows.UI.Dock;

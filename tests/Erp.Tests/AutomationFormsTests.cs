@@ -1292,5 +1292,22 @@ namespace Erp.Tests
                 "DELETE FROM AutoFoodOrderHeader; DELETE FROM StfStaff; INSERT INTO StfStaff (StaffCode, PersonID) VALUES (N'S1', 5)");
             Assert.Contains("37454", Assert.Single(boxes));
         }
+
+        [Fact]
+        public void TheLetterSearchOpensWithNoFilterToConfirm()
+        {
+            bool confirmShown = true;
+            int listed = -1;
+            List<string> boxes = Ui.Run(227, "AutoF.frmSearchLetter", (data, form) =>
+            {
+                // Its filter's method and date fields are hidden strings (75606, 76650, 76596), and
+                // its line's confirm button is never shown (ShowBottn is only ever set false).
+                confirmShown = Ui.Control<Janus.Windows.EditControls.UIButton>(form, "btnConfirm").Visible;
+                listed = Ui.Field<CustomGrid>(form, "grid").GridMain.RowCount;
+            }, "DELETE FROM AutoLetters; INSERT INTO AutoLetters (LetterType, LetterNO) VALUES (1, N'in-1')");
+            Assert.Empty(boxes);
+            Assert.False(confirmShown);
+            Assert.Equal(0, listed);
+        }
     }
 }

@@ -116,6 +116,12 @@ namespace BaseOperationClass.Auto
             return dt;
         }
 
+        /// <summary>The letters that the search's filters MethodInfo choose, kept as MainTable.</summary>
+        public DataTable ShowSearchLetter(long SessionId, TMethodInfo MethodInfo, PlaceInfo PlaceInfo)
+        {
+            return SelectRows(SessionId, MethodInfo);
+        }
+
         /// <summary>Every letter, to choose the one whose related letters are shown.</summary>
         public DataTable ShowForRelation(long SessionId)
         {
