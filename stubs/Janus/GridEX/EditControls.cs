@@ -90,6 +90,7 @@ namespace Janus.Windows.GridEX.EditControls
         public char PasswordChar { get => textBox.PasswordChar; set => textBox.PasswordChar = value; }
         public ScrollBars ScrollBars { get => textBox.ScrollBars; set => textBox.ScrollBars = value; }
         public void SelectAll() { textBox.SelectAll(); }
+        public void Select(int Start, int Length) { textBox.Select(Start, Length); }
 
         public Color DisabledBackColor { get; set; }
         public VisualStyle VisualStyle { get; set; }
