@@ -639,3 +639,16 @@ INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategory
 GO
 INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 227, 1, 1, 1, 1, 1, 1)
 GO
+
+CREATE TABLE dbo.AutoLetterCategory (
+    LetterCategoryId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    Title nvarchar(200) NULL,
+    FurmulaDesc nvarchar(max) NULL,
+    FurmulaText nvarchar(max) NULL,
+    TypeId int NULL
+)
+GO
+INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategoryId) VALUES (228, N'AutoF.frmCategoryFurmula', N'AutoF.dll', N'فرمول دسته بندی نامه ها', 2)
+GO
+INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 228, 1, 1, 1, 1, 1, 1)
+GO

@@ -7,6 +7,7 @@ using CustomControls;
 using Types;
 using BaseF2;
 using BaseOperationClass;
+using Auto = BaseOperationClass.Auto;
 
 namespace AutoF
 {

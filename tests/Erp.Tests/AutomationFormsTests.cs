@@ -1309,5 +1309,25 @@ namespace Erp.Tests
             Assert.False(confirmShown);
             Assert.Equal(0, listed);
         }
+
+        [Fact]
+        public void AFormulaIsSavedOfKindZeroButNotListed()
+        {
+            string[] saved = null;
+            int listed = -1;
+            List<string> boxes = Ui.Run(228, "AutoF.frmCategoryFurmula", (data, form) =>
+            {
+                Ui.Click(form, "btnBaseNew");
+                Ui.Type(form, "txtTitle", "urgent");
+                Ui.Type(form, "txtFurmulaDesc", "[LetterSubject]");
+                Ui.Click(form, "btnBaseSave");
+                saved = Ui.Rows(data, "SELECT Title, FurmulaDesc, TypeId FROM AutoLetterCategory");
+                // The list is filtered by a field that hidden 11238 names.
+                listed = Ui.Field<CustomGrid>(form, "MainGrid").GridMain.RowCount;
+            }, "DELETE FROM AutoLetterCategory");
+            Assert.Empty(boxes);
+            Assert.Equal(new[] { "urgent|[LetterSubject]|0" }, saved);
+            Assert.Equal(0, listed);
+        }
     }
 }

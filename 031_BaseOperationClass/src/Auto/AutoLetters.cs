@@ -13,7 +13,7 @@ namespace BaseOperationClass.Auto
     public class AutoLetters : TBaseOperation
     {
         public FieldInfo LetterId, LetterType, LetterTypeDesc, IndicatorNo, DabirkhaneID, DabirkhaneName, IndicatorDesc, LetterNO, LetterDate, LetterResidNO, LetterResidDate, SenderID, SenderName,
-            ReceiverID, ReceiverName, DeliverTypeID, DeliverDesc, GroupingID, GroupingDesc, PriorityID, PriorityDesc, SecurityID, SecurityDesc, LetterSubject, LetterDesc;
+            ReceiverID, ReceiverName, DeliverTypeID, DeliverDesc, GroupingID, GroupingDesc, PriorityID, PriorityDesc, SecurityID, SecurityDesc, LetterSubject, LetterDesc, FieldValue1;
 
         public AutoLetters(MHMiddle.TMiddleLayer MiddleLayer) : base(MiddleLayer)
         {
@@ -43,6 +43,18 @@ namespace BaseOperationClass.Auto
             SecurityDesc = CommonDesc("SecurityDesc", "SecurityID", "طبقه بندی");
             LetterSubject = AddField("LetterSubject", typeof(string), "موضوع");
             LetterDesc = AddField("LetterDesc", typeof(string), "خلاصه");
+            FieldValue1 = ResultField("FieldValue1", typeof(string), "مقدار");
+        }
+
+        /// <summary>
+        /// The values (FieldValue1) that the letters hold in their field that ATag names, for a
+        /// formula's value search (ACommonId, the tag's CommonInfo row); none when no field has that name.
+        /// </summary>
+        public DataTable AutoGetFieldValue(long SessionId, int ACommonId, string ATag)
+        {
+            FieldInfo field = GetFieldInfo(ATag);
+            return OpenQuery(SessionId, "select distinct " + (field == null || field == FieldValue1 ? "null" : field.SelectExpression) + " as FieldValue1 from AutoLetters"
+                + (field == null ? " where 1 = 0" : ""));
         }
 
         /// <summary>
