@@ -481,8 +481,13 @@ CREATE TABLE dbo.AutoInstructionUser (
     InstructionUserId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
     InstructionId int NULL,
     UserId int NULL,
-    CreateDate nvarchar(50) NULL
+    CreateDate nvarchar(50) NULL,
+    AcceptanceDate nvarchar(20) NULL
 )
+GO
+INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategoryId) VALUES (229, N'AutoF.frmInstructionShow', N'AutoF.dll', N'دستورالعمل های من', 2)
+GO
+INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 229, 1, 1, 1, 1, 1, 1)
 GO
 INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategoryId) VALUES (260, N'AutoF.frmInstruction', N'AutoF.dll', N'دستورالعمل ها', 2)
 GO
