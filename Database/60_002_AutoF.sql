@@ -657,3 +657,7 @@ INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategory
 GO
 INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 228, 1, 1, 1, 1, 1, 1)
 GO
+INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategoryId) VALUES (230, N'AutoF.frmSearchLettersNew', N'AutoF.dll', N'جستجوی شماره نامه', 2)
+GO
+INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 230, 1, 1, 1, 1, 1, 1)
+GO

@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using BaseF2;
 using BaseOperationClass;
 using BaseOperationClass.Auto;
-using BaseOperationClass.Report;
 using CustomControls;
 using Types;
 

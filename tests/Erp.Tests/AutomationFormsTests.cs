@@ -1359,5 +1359,28 @@ namespace Erp.Tests
             Assert.Equal(new[] { "7|1" }, accepted);
             Assert.Matches(@"^\d{4}/\d{2}/\d{2}$", shownDate.ToString());
         }
+
+        [Fact]
+        public void LettersAreSearchedByNumberInTheTickedKinds()
+        {
+            object[] sent = null, both = null;
+            List<string> boxes = Ui.Run(230, "AutoF.frmSearchLettersNew", (data, form) =>
+            {
+                var grid = Ui.Field<CustomGrid>(form, "grdLetters");
+                Ui.Type(form, "txtLetterNumber", "12");
+                Ui.Control<CheckBox>(form, "chkSentLetters").Checked = true;
+                Ui.Control<Janus.Windows.EditControls.UIButton>(form, "btnSearch").PerformClick();
+                Application.DoEvents();
+                sent = grid.GridMain.GetRows().Select(r => r.Cells["LetterNO"].Value).ToArray();
+                Ui.Control<CheckBox>(form, "chkIncomingLetters").Checked = true;
+                Ui.Control<Janus.Windows.EditControls.UIButton>(form, "btnSearch").PerformClick();
+                Application.DoEvents();
+                both = grid.GridMain.GetRows().Select(r => r.Cells["LetterNO"].Value + "|" + r.Cells["IsModifiable"].Value).ToArray();
+            }, "DELETE FROM AutoLetters; DELETE FROM AutoReference; INSERT INTO AutoLetters (LetterId, LetterType, LetterNO) VALUES (1, 2, N'out-12'), (2, 1, N'in-120'), (3, 2, N'out-7');"
+                + " INSERT INTO AutoReference (LetterId) VALUES (2)");
+            Assert.Empty(boxes);
+            Assert.Equal(new object[] { "out-12" }, sent);
+            Assert.Equal(new object[] { "out-12|فعال", "in-120|غیرفعال" }, both);
+        }
     }
 }

@@ -69,7 +69,7 @@ namespace BaseOperationClass.Auto
     public class AutoReferenceReceiver : TBaseOperation
     {
         public FieldInfo ReferenceReceiverId, ReferenceId, ReceiverId, ReceiverName, SenderId, SenderName, ReferenceDate, ReferenceSubject, ReferenceDescription,
-            VisitDate, RefTypeDesc, PriorityDesc;
+            VisitDate, RefTypeDesc, PriorityDesc, LetterTypeId;
 
         public AutoReferenceReceiver(MHMiddle.TMiddleLayer MiddleLayer) : base(MiddleLayer)
         {
@@ -88,6 +88,29 @@ namespace BaseOperationClass.Auto
             VisitDate = AddField("VisitDate", typeof(string), "تاریخ رویت");
             RefTypeDesc = AddExpressionField("RefTypeDesc", "(select c.CommonDesc from CommonInfo c where c.CommonId = AutoReference.RefTypeId)", typeof(string), "نوع ارجاع");
             PriorityDesc = AddExpressionField("PriorityDesc", "(select c.CommonDesc from CommonInfo c where c.CommonId = AutoReference.PriorityId)", typeof(string), "اولویت");
+            LetterTypeId = ResultField("LetterTypeId", typeof(int));
+        }
+
+        /// <summary>
+        /// The letters whose number holds ALetterNumber: the outgoing ones when ASent, the incoming
+        /// ones when AIncoming, each with its kind (LetterTypeId) and whether it may still be
+        /// changed (IsModifiable: فعال while no referral of it is made, else غیرفعال). The eight
+        /// options of the sent letters and the two of the incoming ones choose nothing more: no file
+        /// says what each filters.
+        /// </summary>
+        public DataTable SearchLetters(long SessionId, string ALetterNumber, bool ASent, bool AIncoming, bool ASentOption1, bool ASentOption2, bool ASentOption3, bool ASentOption4,
+            bool ASentOption5, bool ASentOption6, bool ASentOption7, bool ASentOption8, bool AIncomingOption1, bool AIncomingOption2)
+        {
+            return OpenQuery(SessionId, "select l.LetterId, l.LetterType as LetterTypeId, l.LetterNO, l.LetterDate, l.LetterSubject,"
+                + " case when exists (select 1 from AutoReference r where r.LetterId = l.LetterId) then N'غیرفعال' else N'فعال' end as IsModifiable"
+                + " from AutoLetters l where l.LetterNO like '%' + @p0 + '%' and ((@p1 = 1 and l.LetterType = 2) or (@p2 = 1 and l.LetterType = 1)) order by l.LetterId",
+                ALetterNumber, ASent, AIncoming);
+        }
+
+        /// <summary>The columns of SearchLetters with no row.</summary>
+        public DataTable SearchLettersEmpty(long SessionId)
+        {
+            return SearchLetters(SessionId, "", false, false, false, false, false, false, false, false, false, false, false, false);
         }
 
         /// <summary>The referrals of letter ALetterId, each receiver a row with its sender, kept as MainTable.</summary>
