@@ -374,6 +374,10 @@ CREATE TABLE dbo.AutoDabirkhaneUser (
     UserId int NULL
 )
 GO
+INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategoryId) VALUES (225, N'AutoF.FrmDabirkhane', N'AutoF.dll', N'دبیرخانه ها', 2)
+GO
+INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 225, 1, 1, 1, 1, 1, 1)
+GO
 CREATE TABLE dbo.AutoLetterText (
     LetterTextId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
     LetterId int NULL,
@@ -477,8 +481,13 @@ CREATE TABLE dbo.AutoInstructionUser (
     InstructionUserId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
     InstructionId int NULL,
     UserId int NULL,
-    CreateDate nvarchar(50) NULL
+    CreateDate nvarchar(50) NULL,
+    AcceptanceDate nvarchar(20) NULL
 )
+GO
+INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategoryId) VALUES (229, N'AutoF.frmInstructionShow', N'AutoF.dll', N'دستورالعمل های من', 2)
+GO
+INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 229, 1, 1, 1, 1, 1, 1)
 GO
 INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategoryId) VALUES (260, N'AutoF.frmInstruction', N'AutoF.dll', N'دستورالعمل ها', 2)
 GO
@@ -609,4 +618,46 @@ CREATE TABLE dbo.SysMailData (
     Body nvarchar(max) NULL,
     IsSent bit NULL
 )
+GO
+
+CREATE TABLE dbo.AutoFoodOrderHeader (
+    FoodOrderHeaderId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    CreateDate nvarchar(20) NULL,
+    CreatorName nvarchar(100) NULL,
+    StaffId int NULL
+)
+GO
+CREATE TABLE dbo.AutoFoodOrderDetail (
+    FoodOrderDetailId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    FoodOrderHeaderId int NULL,
+    PlaceId int NULL,
+    FoodName nvarchar(200) NULL,
+    PrePayPrice decimal(18, 2) NULL,
+    PayPrice decimal(18, 2) NULL
+)
+GO
+INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategoryId) VALUES (226, N'AutoF.frmFoodOrder', N'AutoF.dll', N'سفارش غذا', 2)
+GO
+INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 226, 1, 1, 1, 1, 1, 1)
+GO
+INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategoryId) VALUES (227, N'AutoF.frmSearchLetter', N'AutoF.dll', N'جستجوی نامه ها', 2)
+GO
+INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 227, 1, 1, 1, 1, 1, 1)
+GO
+
+CREATE TABLE dbo.AutoLetterCategory (
+    LetterCategoryId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    Title nvarchar(200) NULL,
+    FurmulaDesc nvarchar(max) NULL,
+    FurmulaText nvarchar(max) NULL,
+    TypeId int NULL
+)
+GO
+INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategoryId) VALUES (228, N'AutoF.frmCategoryFurmula', N'AutoF.dll', N'فرمول دسته بندی نامه ها', 2)
+GO
+INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 228, 1, 1, 1, 1, 1, 1)
+GO
+INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategoryId) VALUES (230, N'AutoF.frmSearchLettersNew', N'AutoF.dll', N'جستجوی شماره نامه', 2)
+GO
+INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 230, 1, 1, 1, 1, 1, 1)
 GO
