@@ -112,7 +112,7 @@ namespace BaseF2
 
         }
 
-        void GridTop_CurrentRowChanged(DataRow dr)
+        protected void GridTop_CurrentRowChanged(DataRow dr)
         {
             if (_FormClosing) return;
             object key;

@@ -31,6 +31,12 @@ namespace MessageCenter
             Show(Message, "پیام", MessageBoxButtons.OK, MessageBoxIcon.Information);
         }
 
+        /// <summary>Shows message MessId of the message table.</summary>
+        public void ShowMessage(int MessId, bool showMessage)
+        {
+            ShowMessage(GetMessText(MessId), showMessage);
+        }
+
         public void ShowMessage(string Message, Exception Ex)
         {
             ShowMessageError(Message, Ex);
