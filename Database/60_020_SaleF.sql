@@ -187,3 +187,14 @@ INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategory
 GO
 INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 2014, 1, 1, 1, 1, 1, 1)
 GO
+
+-- The instalments of a sale voucher (SaleLoan), which the instalment sale form saves and the sales invoice lists.
+CREATE TABLE dbo.SaleLoan (
+    LoanId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    SaleHeaderId int NULL,
+    LoanNum int NULL,
+    LoanPrice decimal(18, 2) NULL,
+    LoanDate nvarchar(200) NULL,
+    InActive bit NULL
+)
+GO

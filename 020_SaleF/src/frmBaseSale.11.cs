@@ -6,7 +6,6 @@ using System.Windows.Forms;
 using BaseF2;
 using MHMessage;
 using Janus.Windows.GridEX.EditControls;
-using BaseOperationClass.Stock;
 using Janus.Windows.GridEX;
 using BaseOperationClass;
 using Types;

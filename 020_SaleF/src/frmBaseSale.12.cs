@@ -12,14 +12,12 @@ using BaseF2;
 using BaseOperationClass;
 using TMethodInfo = BaseOperationClass.TBaseOperation.TMethodInfo;
 using BaseOperationClass.Common;
-using BaseF2.MiddleLayer;
 using BaseOperationClass.Inv;
 using BaseOperationClass.Sale;
 using Janus.Windows.GridEX;
 using Janus.Windows.GridEX.EditControls;
 using Janus.Windows.UI.Tab;
 using BaseOperationClass.SaleVoucher;
-using BaseOperationClass.FileInfo;
 using System.Linq;
 using Types;
 

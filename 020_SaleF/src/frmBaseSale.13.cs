@@ -62,9 +62,9 @@ namespace SaleF
         }
         protected override void Dispose(bool disposing)
         {
-            if (disposing && (oYYXi4loiR != null))
+            if (disposing && (components != null))
             {
-                oYYXi4loiR.Dispose();
+                components.Dispose();
             }
             base.Dispose(disposing);
         }

@@ -1257,8 +1257,8 @@ namespace SaleF
             this.addSubElementSale.IsCurrency = false;
             this.addSubElementSale.Location = new System.Drawing.Point(0, 0);
             this.addSubElementSale.Name = "addSubElementSale";
-            this.addSubElementSale.ShowElementForCnt = BaseF2.AddSubElement.eShowElementMode.ShowAll;
-            this.addSubElementSale.ShowElementMode = BaseF2.AddSubElement.eShowElementMode.ShowSimpleX;
+            this.addSubElementSale.ShowElementForCnt = BaseF2.AddSubElement.eShowElementMode.None;
+            this.addSubElementSale.ShowElementMode = BaseF2.AddSubElement.eShowElementMode.Sale;
             this.addSubElementSale.Size = new System.Drawing.Size(819, 141);
             this.addSubElementSale.SubValue = 0m;
             this.addSubElementSale.SubValue_WithoutCurrency = 0m;

@@ -10,10 +10,8 @@ using Types;
 using BaseOperationClass.Common;
 using Janus.Windows.GridEX;
 using BaseOperationClass.SaleVoucher;
-using BaseOperationClass.Inv.Voucher;
 using BaseOperationClass.Sale;
 using BaseOperationClass.Inv;
-using BaseOperationClass.Drug.Voucher;
 using BaseOperationClass.Trh;
 using Janus.Windows.UI.Tab;
 using BaseOperationClass.TrhVoucher;
@@ -35,6 +33,7 @@ namespace SaleF
             // InitializeComponent must come first, because every later step reads controls that
             // only exist once the designer code has run.
             InitializeComponent();
+            InitializeCashComponent();
 
             // The user is resolved from the session held in FData, so FData and its SessionId must
             // already be set when InitForm is called.
@@ -47,7 +46,7 @@ namespace SaleF
             TabBaseInfo.ShowTabs = false;
             TabBaseInfoHeader.SelectedTab = QFgXpuKTf9;
 
-            pegXyM1KCF = new CommonTask();
+            _CommonTask = new CommonTask();
 
             OpenDetail += frmBaseSale_OpenDetail;
             #region Class Instance
@@ -64,16 +63,17 @@ namespace SaleF
             _SaleTrhPayment = new TrhPayment(FData.MiddleLayer);
             muGXkOQvjX = new TrhVarizi(FData.MiddleLayer);
             _TrhDocumentHeader = new TrhReceiveDoc(FData.MiddleLayer);
+            _TrhRPBank = new TrhRPBank(FData.MiddleLayer);
             _BranchCode = new TrhDocumentCheque(FData.MiddleLayer);
             // This branch lookup filters by the document header's LocationID, so the lookup must
             // not be opened before a location is chosen. Reading .Value on an empty location
             // throws.
-            GoGDkWuTuR.MethodGetData = delegate(out string Retstr)
+            GoGDkWuTuR.MethodGetData = delegate(string Retstr)
             {
                 Retstr = _BranchCode.MySearchBoxWhere(1, _TrhDocumentHeader.LocationID.Value.ToString());
                 // A null filter from the search-where call returns false, which tells the search
                 // box that no data is available.
-                return Retstr != null;
+                return Retstr != null ? _BranchCode.SelectRows(FData.SessionId, null, Retstr) : null;
             };
             GoGDkWuTuR.SetDataGrid = _BranchCode.SetDataGrid1;
             GoGDkWuTuR.KeyFieldName = _BranchCode.LocationID.GridFieldName;
@@ -82,9 +82,9 @@ namespace SaleF
             _ComBank = new ComBank(FData.MiddleLayer);            
             // An empty filter string with true means the lookup shows every row, unfiltered. The
             // same pattern is used by most lookups below.
-            Qx5D1dxp2Z.MethodGetData = delegate(out string Retstr) {
+            Qx5D1dxp2Z.MethodGetData = delegate(string Retstr) {
                 Retstr = "";
-                return true;
+                return _ComBank.SelectRows(FData.SessionId, null, Retstr);
             };
             Qx5D1dxp2Z.NewRecordClass = _ComBank;
             Qx5D1dxp2Z.SetDataGrid = _ComBank.SetDataGrid1;
@@ -93,10 +93,10 @@ namespace SaleF
 
             _ComLocation = new ComLocation(FData.MiddleLayer);
 
-            tbqDRELXXN.MethodGetData = delegate(out string Retstr)
+            tbqDRELXXN.MethodGetData = delegate(string Retstr)
             {
                 Retstr = "";
-                return true;
+                return _ComLocation.SelectRows(FData.SessionId, null, Retstr);
             };
             tbqDRELXXN.NewRecordClass = _ComLocation;
             tbqDRELXXN.SetDataGrid = _ComLocation.SetDataGrid1;
@@ -117,19 +117,19 @@ namespace SaleF
 
             TrhCashierCurrency _TrhCashierCurrency = new TrhCashierCurrency(FData.MiddleLayer);
             KSID7nfnM8.NewRecordClass = _TrhCashierCurrency;
-            KSID7nfnM8.MethodGetData = delegate(out string Retstr)
+            KSID7nfnM8.MethodGetData = delegate(string Retstr)
             {
                 Retstr = "";
-                return true;
+                return _TrhCashierCurrency.SelectRows(FData.SessionId, null, Retstr);
             };
             KSID7nfnM8.SetDataGrid = _TrhCashierCurrency.SetDataGrid1;
             KSID7nfnM8.KeyFieldName = _TrhCashierCurrency.KeyFieldName;
             KSID7nfnM8.Desc1FieldName = _TrhCashierCurrency.CashierFullName.GridFieldName;
             T3FX1LwL12 = new ComBankAccount(FData.MiddleLayer);
-            X9dDgvUOho.MethodGetData = delegate(out string Retstr)
+            X9dDgvUOho.MethodGetData = delegate(string Retstr)
             {
                 Retstr = "";
-                return true;
+                return T3FX1LwL12.SelectRows(FData.SessionId, null, Retstr);
             };
             X9dDgvUOho.SetDataGrid = T3FX1LwL12.SetDataGrid1;
             X9dDgvUOho.KeyFieldName = T3FX1LwL12.KeyFieldName;
@@ -137,20 +137,20 @@ namespace SaleF
             X9dDgvUOho.NewRecordClass = T3FX1LwL12;
 
             TrhRPWay _WayPay = new TrhRPWay(FData.MiddleLayer);
-            v0xDsuSKiU.MethodGetData = delegate(out string Retstr)
+            v0xDsuSKiU.MethodGetData = delegate(string Retstr)
             {
                 Retstr = "";
-                return true;
+                return _WayPay.SelectRows(FData.SessionId, null, Retstr);
             };
             v0xDsuSKiU.SetDataGrid = _WayPay.SetDataGrid1;
             v0xDsuSKiU.KeyFieldName = _WayPay.KeyFieldName;
             v0xDsuSKiU.Desc1FieldName = _WayPay.RPWayDesc.GridFieldName;
 
             _Customer = new SaleCustomer(FData.MiddleLayer);
-            sbCustomer.MethodGetData = delegate(out string Retstr)
+            sbCustomer.MethodGetData = delegate(string Retstr)
             {
                 Retstr = "";
-                return true;
+                return _Customer.SelectRows(FData.SessionId, null, Retstr);
             };
             sbCustomer.NewRecordClass = _Customer;
             sbCustomer.SetDataGrid = _Customer.SetDataGrid1;
@@ -161,10 +161,10 @@ namespace SaleF
             // The seller lookup below and the salesperson lookup use separate SaleSellerVisitor
             // instances, so one lookup's state does not leak into the other.
             MOlzf6hMS = new ComSaleType(FData.MiddleLayer);
-            sbSaleType.MethodGetData = delegate(out string Retstr)
+            sbSaleType.MethodGetData = delegate(string Retstr)
             {
                 Retstr = "";
-                return true;
+                return MOlzf6hMS.SelectRows(FData.SessionId, null, Retstr);
             };
             sbSaleType.SetDataGrid = MOlzf6hMS.SetDataGrid1;
             sbSaleType.NewRecordClass = MOlzf6hMS;
@@ -172,10 +172,10 @@ namespace SaleF
             sbSaleType.Desc1FieldName = MOlzf6hMS.BuySaleTypeCode.GridFieldName;
             sbSaleType.Desc2FieldName = MOlzf6hMS.BuySaleTypeDesc.GridFieldName;
             RsXXPxrFAC = new SaleSellerVisitor(FData.MiddleLayer);
-            sbSaleMan.MethodGetData = delegate(out string Retstr)
+            sbSaleMan.MethodGetData = delegate(string Retstr)
             {
                 Retstr = "";
-                return true;
+                return RsXXPxrFAC.SelectRows(FData.SessionId, null, Retstr);
             };
             sbSaleMan.SetDataGrid = RsXXPxrFAC.SetDataGrid1;
             sbSaleMan.NewRecordClass = RsXXPxrFAC;
@@ -183,10 +183,10 @@ namespace SaleF
             sbSaleMan.Desc1FieldName = RsXXPxrFAC.PersonCode.GridFieldName;
             sbSaleMan.Desc2FieldName = RsXXPxrFAC.PersonFullName.GridFieldName;
             aN1XDHrCPq = new SalePaymentWay_Sale(FData.MiddleLayer);
-            sbSalePayment.MethodGetData = delegate(out string Retstr)
+            sbSalePayment.MethodGetData = delegate(string Retstr)
             {
                 Retstr = "";
-                return true;
+                return aN1XDHrCPq.SelectRows(FData.SessionId, null, Retstr);
             };
             sbSalePayment.SetDataGrid = aN1XDHrCPq.SetDataGrid1;
             sbSalePayment.NewRecordClass = aN1XDHrCPq;
@@ -195,10 +195,10 @@ namespace SaleF
 
             GugXXGtyxk = new SaleSellerVisitor(FData.MiddleLayer);
 
-            sbSeller.MethodGetData = delegate(out string Retstr)
+            sbSeller.MethodGetData = delegate(string Retstr)
             {
                 Retstr = "";
-                return true;
+                return GugXXGtyxk.SelectRows(FData.SessionId, null, Retstr);
             };
             sbSeller.SetDataGrid = GugXXGtyxk.SetDataGrid1;
             sbSeller.KeyFieldName = GugXXGtyxk.SellerVisitorID.GridFieldName;
@@ -206,20 +206,20 @@ namespace SaleF
             sbSeller.Desc1FieldName = GugXXGtyxk.PersonCode.GridFieldName;
             sbSeller.Desc2FieldName = GugXXGtyxk.PersonFullName.GridFieldName;
             z1iXRoayJP = new ComCurrency(FData.MiddleLayer);
-            sbCurrency.MethodGetData = delegate(out string Retstr)
+            sbCurrency.MethodGetData = delegate(string Retstr)
             {
                 Retstr = "";
-                return true;
+                return z1iXRoayJP.SelectRows(FData.SessionId, null, Retstr);
             };
             sbCurrency.SetDataGrid = z1iXRoayJP.SetDataGrid1;
             sbCurrency.NewRecordClass = z1iXRoayJP;
             sbCurrency.KeyFieldName = z1iXRoayJP.CurrencyID.GridFieldName;
             sbCurrency.Desc1FieldName = z1iXRoayJP.CurrencyDesc.GridFieldName;
             SEvX7mL8fo = new ComStock(FData.MiddleLayer);
-            sbStock.MethodGetData = delegate(out string Retstr)
+            sbStock.MethodGetData = delegate(string Retstr)
             {
                 Retstr = "";
-                return true;
+                return SEvX7mL8fo.SelectRows(FData.SessionId, null, Retstr);
             };
             sbStock.SetDataGrid = SEvX7mL8fo.SetDataGrid1;
             sbStock.NewRecordClass = SEvX7mL8fo;
@@ -249,10 +249,10 @@ namespace SaleF
             aAhXqjO6Cv.Desc2FieldName = w11XZwC67c.ServiceGoodsDesc.GridFieldName;
 
             xN5XmyD6fr = new ComUnitSec(FData.MiddleLayer);
-            Dj7X9Td7St.MethodGetData = delegate(out string Retstr)
+            Dj7X9Td7St.MethodGetData = delegate(string Retstr)
             {
                 Retstr = "";
-                return true;
+                return xN5XmyD6fr.SelectRows(FData.SessionId, null, Retstr);
             };
             Dj7X9Td7St.SetDataGrid = xN5XmyD6fr.SetDataGrid1;
             Dj7X9Td7St.KeyFieldName = xN5XmyD6fr.UnitSecID.GridFieldName;
@@ -264,10 +264,10 @@ namespace SaleF
 
             nDOXIWw4sy = new ComStock(FData.MiddleLayer);
 
-            sbDetStock.MethodGetData = delegate(out string Retstr)
+            sbDetStock.MethodGetData = delegate(string Retstr)
             {
                 Retstr = "";
-                return true;
+                return nDOXIWw4sy.SelectRows(FData.SessionId, null, Retstr);
             };
             sbDetStock.SetDataGrid = nDOXIWw4sy.SetDataGrid1;
             sbDetStock.NewRecordClass = nDOXIWw4sy;
@@ -276,10 +276,10 @@ namespace SaleF
 
             yTcXsi9r7h = new InvDetection(FData.MiddleLayer);
             sbDetection.SetDataGrid = yTcXsi9r7h.SetDataGrid1;
-            sbDetection.MethodGetData = delegate(out string Retstr)
+            sbDetection.MethodGetData = delegate(string Retstr)
             {
                 Retstr = "";
-                return true;
+                return yTcXsi9r7h.SelectRows(FData.SessionId, null, Retstr);
             };
             sbDetection.KeyFieldName = yTcXsi9r7h.DetectionId.GridFieldName;
             sbDetection.Desc1FieldName = yTcXsi9r7h.Field1.GridFieldName;

@@ -12,7 +12,6 @@ using DataApp;
 using Janus.Windows.GridEX;
 using Janus.Windows.UI.Tab;
 using Types;
-using Voucher = BaseF2.Voucher;
 
 namespace SaleF
 {

@@ -193,7 +193,7 @@ namespace SaleF
             switch (Convert.ToInt32(sbRefer.GetSelectRows().Rows[0]["RefVoucherTypeId"]))
             {
                 case 1:
-                    eShowElementMode1 = AddSubElement.eShowElementMode.Refer;
+                    eShowElementMode1 = AddSubElement.eShowElementMode.Sale;
                     if (sbSelectReferHeader.GetSelectRows().Columns.Contains("VoucherNumberScan"))
                     {
                         RefVoucherRelationType = MainRow["VoucherNumberScan"].ToInt();
@@ -206,7 +206,7 @@ namespace SaleF
                     if (sbSelectReferHeader.GetSelectRows().Columns.Contains("RefVoucherTypeId") && sbSelectReferHeader.GetSelectRows().Rows[0]["RefVoucherTypeId"] != DBNull.Value
                         && Convert.ToInt32(sbSelectReferHeader.GetSelectRows().Rows[0]["RefVoucherTypeId"]) <= 10)
                     {
-                        eShowElementMode1 = AddSubElement.eShowElementMode.Refer;
+                        eShowElementMode1 = AddSubElement.eShowElementMode.Sale;
                         if (!sbSelectReferHeader.GetSelectRows().Columns.Contains("VoucherNumberScan"))
                         {
                             FData.MiddleLayer.MessageCenter.ShowWarning("برای فاکتور{o} مقدار شماره سند گردش ثبت نشده است");
@@ -221,11 +221,11 @@ namespace SaleF
                     }
                     else
                     {
-                        eShowElementMode1 = AddSubElement.eShowElementMode.Copy;
+                        eShowElementMode1 = AddSubElement.eShowElementMode.Sale;
                     }
                     break;
                 case 8:
-                    eShowElementMode1 = AddSubElement.eShowElementMode.ReferDirect;
+                    eShowElementMode1 = AddSubElement.eShowElementMode.Sale;
                     break;
                 default:
                     eShowElementMode1 = AddSubElement.eShowElementMode.None;
@@ -234,7 +234,7 @@ namespace SaleF
 
             // Items are shown for the voucher first, then the refer items are added using the mode
             // and relation value chosen above.
-            addSubElementSale.ShowElementForVoucher();
+            addSubElementSale.ShowElementForVoucher(_Main.SaleHeaderID.Value.ToInt(0), 1);
             addSubElementSale.AddReferElement(RefVoucherRelationType, eShowElementMode1);
         }
 
@@ -278,7 +278,7 @@ namespace SaleF
 
             txtCurrencyRate.Text = "";
             txtCurrencyRate.Visible = false;
-            addSubElementSale.ShowElementForVoucher();
+            addSubElementSale.ShowElementForVoucher(_Main.SaleHeaderID.Value.ToInt(0), 1);
             DetailGrid.stringGrid[_Main.Detail.GoodsCount.GridFieldName].Visable = false;
             DetailGrid.stringGrid[_Main.Detail.RemainGoodsCount.GridFieldName].Visable = false;
             DetailGrid.stringGrid[_Main.Detail.RemainQuantity.GridFieldName].Visable = false;

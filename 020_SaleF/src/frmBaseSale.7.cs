@@ -18,8 +18,8 @@ namespace SaleF
     using CustomControls;
     using BaseOperationClass.InvVoucher;
     using Janus.Windows.GridEX.EditControls;
-    using BaseOperationClass.TebTop;
     using Janus.Windows.UI;
+    using InheritableBoolean = Janus.Windows.UI.InheritableBoolean;
     using Janus.Windows.EditControls;
     using System.Drawing.Design;
     using Janus.Windows.UI.Tab;
@@ -103,7 +103,7 @@ namespace SaleF
                 // The stock comes from the current detail row when stock is chosen per line, and
                 // from the header stock box otherwise; the same per-line stock is used for every
                 // checked row.
-                var tbl = Instcounts.GetCurrentListGoodCount(FData.SessionId, smi0.YearId, smi0.YearStartDate, dpVoucherDate.Text, lstGoodIds, _IsSelectStockFromDetail ? Convert.ToInt32((DetailGrid.stringGrid.CurrentRow).Cells[_Main.Detail.StockID.GridFieldName].Value) : Convert.ToInt32(sbStock.KeyValue), GetPropertyValue(), FData.SysSetting.InvSetting.IsSelectStockFromDetail, _ShowVoucherPlaceInfo);
+                var tbl = Instcounts.GetCurrentListGoodCount(FData.SessionId, smi0.YearId, smi0.YearStartDate, dpVoucherDate.Text, lstGoodIds.ConvertAll<int>(Convert.ToInt32), _IsSelectStockFromDetail ? Convert.ToInt32((DetailGrid.stringGrid.CurrentRow).Cells[_Main.Detail.StockID.GridFieldName].Value) : Convert.ToInt32(sbStock.KeyValue), GetPropertyValue(), FData.SysSetting.InvSetting.IsSelectStockFromDetail, _ShowVoucherPlaceInfo);
                 if (wrows.Count() > 0)
                 {
                     foreach (GridEXRow row in wrows)
@@ -177,7 +177,7 @@ namespace SaleF
                 {
                     return;
                 }
-                else if (FormStat == eFormStat.View)
+                else if (FormStat == eFormStat.fsBrowse)
                 {
                     return;
                 }
@@ -198,7 +198,7 @@ namespace SaleF
             else if (e.Command == I3FXEeopcj)
             {
                 //نمایش گردش فاکتور
-                if (_formStat == eFormStat.View)
+                if (_formStat == eFormStat.fsBrowse)
                 {
                     return;
                 }
@@ -207,7 +207,7 @@ namespace SaleF
                 {
                     return;
                 }
-                else if (FormStat == eFormStat.View)
+                else if (FormStat == eFormStat.fsBrowse)
                 {
                     return;
                 }
@@ -257,7 +257,7 @@ namespace SaleF
 
             // Unsaved edits or view mode block the filter, because OpenHeader reloads the header
             // list.
-            if (isChangefFieldValue || _formStat == eFormStat.View)
+            if (isChangefFieldValue || _formStat == eFormStat.fsBrowse)
             {
                 FData.MiddleLayer.ShowFormatedMess(106004, false, false);
                 return;
@@ -302,7 +302,7 @@ namespace SaleF
         {
             // Sending to the terminal is refused while there are unsaved edits or in view mode, so
             // the amount sent matches the stored invoice.
-            if (isChangefFieldValue || _formStat == eFormStat.View)
+            if (isChangefFieldValue || _formStat == eFormStat.fsBrowse)
             {
                 FData.MiddleLayer.ShowFormatedMess(106004, false, false);
                 return;
@@ -324,7 +324,7 @@ namespace SaleF
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void cbLeftSide_CommandClick(object sender, CommandEventArgs e)
+        private void cmdVoucher_CommandClick(object sender, CommandEventArgs e)
         {
             if (e.Command == mKbX4ldJYs)
             {
@@ -359,7 +359,7 @@ namespace SaleF
             }
             else if (e.Command == NsIXxrgVjS)
             {
-                if (FormStat == eFormStat.View)
+                if (FormStat == eFormStat.fsBrowse)
                 {
                     return;
                 }

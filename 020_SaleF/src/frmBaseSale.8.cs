@@ -22,7 +22,7 @@ namespace SaleF
                 // Disables NsIXxrgVjS while there is no cash document to show and enables it in
                 // every other state. RPBankStat drives the same control, so whichever property was
                 // set last decides its state.
-                NsIXxrgVjS.Enabled = value == eFormStat.ShowEmpty ? InheritableBoolean.False : InheritableBoolean.True;
+                NsIXxrgVjS.Enabled = value == eFormStat.fsNone ? InheritableBoolean.False : InheritableBoolean.True;
                 _CashStat = value;
             }
         }
@@ -35,7 +35,7 @@ namespace SaleF
                 _RPBankStat = value;
                 // Same rule as CashStat, applied to the same control. Here the field is stored
                 // before the control is updated.
-                NsIXxrgVjS.Enabled = value == eFormStat.ShowEmpty ? InheritableBoolean.False : InheritableBoolean.True;
+                NsIXxrgVjS.Enabled = value == eFormStat.fsNone ? InheritableBoolean.False : InheritableBoolean.True;
             }
         }
 
@@ -139,7 +139,7 @@ namespace SaleF
         {
             // A payment is built only for a saved invoice with no pending field edits. Otherwise
             // its values could differ from what is stored.
-            if (base.FormStat == eFormStat.ShowEmpty || _isChangefFieldValue)
+            if (base.FormStat == eFormStat.fsNone || _isChangefFieldValue)
             {
                 FData.MiddleLayer.MessageCenter.ShowMessage("سند به درستی بسته نشده سند را ابتدا بسته و سپس مجدد تلاش کنید", false);
                 return;
@@ -163,7 +163,7 @@ namespace SaleF
                 return false;
             // The handler is attached to the last operation, which DoSaveChangeTemp queued.
             TOperation myhoper = _TrhDocumentHeader.Operations[_TrhDocumentHeader.Operations.Count - 1];
-            myhoper.OnAfterExec += delegate { };
+            myhoper.OnAfterExec += delegate (object Trans, TOperation Sender, TOperation NextOp, out string ErrMess) { ErrMess = ""; return true; };
 
             if (!_TrhDocumentHeader.Commit())
             {
@@ -227,7 +227,7 @@ namespace SaleF
 
             string outMess = "";
 
-            _TrhDocumentHeader.Operations[0].AddOtherInfo("Before", "After", ref outMess);
+            _TrhDocumentHeader.Operations[0].AddOtherInfo("Before", "After", out outMess);
 
             return _TrhDocumentHeader.Operations;
         }
@@ -249,7 +249,7 @@ namespace SaleF
 
             // The cash area starts out empty and disabled. It is enabled again only once
             // LoadTrhPayment_DocumentHeader finds a document with rows.
-            CashStat = eFormStat.ShowEmpty;
+            CashStat = eFormStat.fsNone;
 
             if (_SaleTrhPayment == null) return;
 
@@ -272,7 +272,7 @@ namespace SaleF
         protected void ClearCashPayment()
         {
             v6aDtYqZpv.Clear();
-            CashStat = eFormStat.ShowEmpty;
+            CashStat = eFormStat.fsNone;
             v0xDsuSKiU.KeyValue = null;
             v0xDsuSKiU.Desc1Value = "";
             CTmDDSXvRE.Clear();
@@ -368,7 +368,7 @@ namespace SaleF
             {
                 return Convert.ToDouble((z3SDmTqtUx.stringGrid.DataSource as DataTable).Rows.Cast<DataRow>().Where(row =>
                 row.RowState != DataRowState.Deleted).ToList().Select(row => (double?)row[_Main.Detail.SaleGoodsCount.FieldName].ToInt()
-                * row[_Main.Detail.SaleGoodsPrice.FieldName].ToDouble()).ToList().Sum());
+                * row[_Main.Detail.SaleGoodsPrice.FieldName].ToDouble(0)).ToList().Sum());
             }
             catch (Exception ex)
             {
@@ -383,7 +383,7 @@ namespace SaleF
             // (Cash_Enter). Values set in code while loading or clearing, with _CashEnter false,
             // do not mark the cash as changed.
             IsCashChanged = _CashEnter;
-            if (_formStat != eFormStat.ShowEmpty)
+            if (_formStat != eFormStat.fsNone)
             {
                 // Every live row of FaRXJYkGAo is flagged Modified so the next save sends it again
                 // with the new cash value. Deleted rows are skipped because they cannot be set to

@@ -356,7 +356,7 @@ namespace SaleF
             string _Result = string.Empty;
             // A configuration failure shows the error message but the box is still returned and
             // stays on the panel.
-            if (!ConfigureSearchBox(TKEXgbgAkD, null, ref _Result))
+            if (!ConfigureSearchBox(TKEXgbgAkD, null, out _Result))
             {
                 FData.MiddleLayer.MessageCenter.ShowMessageError(_Result, null);
             }

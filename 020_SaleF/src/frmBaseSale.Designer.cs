@@ -10,11 +10,11 @@ namespace SaleF
     [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
     private void PayWay_SelectedItem(object a, global::CustomControls.SearchFormOutputData b)
     {
-if (b.SelectRowCount == 0 || b.SelectRow.Rows[0][((global::BaseOperationClass.TBaseOperation.FieldInfo)((global::BaseOperationClass.Sale.SalePaymentWay)_salePaymentWay).DurationPayDays).GridFieldName] == global::System.DBNull.Value || b.SelectRow.Rows[0][((global::BaseOperationClass.TBaseOperation.FieldInfo)((global::BaseOperationClass.Sale.SalePaymentWay)_salePaymentWay).DurationPayDays).GridFieldName] == (object)null)
+if (b.SelectRowCount == 0 || b.SelectRow.Rows[0][((global::BaseOperationClass.TBaseOperation.FieldInfo)((global::BaseOperationClass.Sale.SalePaymentWay)aN1XDHrCPq).DurationPayDays).GridFieldName] == global::System.DBNull.Value || b.SelectRow.Rows[0][((global::BaseOperationClass.TBaseOperation.FieldInfo)((global::BaseOperationClass.Sale.SalePaymentWay)aN1XDHrCPq).DurationPayDays).GridFieldName] == (object)null)
       {
         return;
       }
-      txtPayWayDays.Value = b.SelectRow.Rows[0][((global::BaseOperationClass.TBaseOperation.FieldInfo)((global::BaseOperationClass.Sale.SalePaymentWay)_salePaymentWay).DurationPayDays).GridFieldName].ToString();
+      txtPayWayDays.Value = b.SelectRow.Rows[0][((global::BaseOperationClass.TBaseOperation.FieldInfo)((global::BaseOperationClass.Sale.SalePaymentWay)aN1XDHrCPq).DurationPayDays).GridFieldName].ToString();
       this.RefreshFee();
     }
 
@@ -24,7 +24,7 @@ if (b.SelectRowCount == 0 || b.SelectRow.Rows[0][((global::BaseOperationClass.TB
 if (b.SelectAnyRow == true)
       {
         this.IsCashChanged = true;
-        if (_formStat != global::BaseF2.frmMasterDetail.eFormStat.BrowseMode)
+        if (_formStat != global::BaseF2.frmMasterDetail.eFormStat.fsBrowse)
         {
           foreach (global::System.Data.DataRow item in _detailTable.AsEnumerable().Where((global::System.Data.DataRow dr) => dr.RowState == global::System.Data.DataRowState.Unchanged))
           {
@@ -97,7 +97,7 @@ if (this._Main.SaleHeaderID.Value == (object)null)
       if (elementOperation != null)
       {
         string text = "";
-        elementOperation[0].ChangeInfo("SaleHeaderID", this._Main.SaleHeaderID.Value.ToString(), ref text);
+        elementOperation[0].ChangeInfo("SaleHeaderID", this._Main.SaleHeaderID.Value.ToString(), out text);
         comAddElementValue.AddTempOperations(elementOperation);
         if (!comAddElementValue.Commit())
         {
@@ -105,7 +105,7 @@ if (this._Main.SaleHeaderID.Value == (object)null)
           return;
         }
         string text2 = "";
-        elementOperation[0].GetInfoValue("ReturnValue", ref text2);
+        elementOperation[0].GetInfoValue("ReturnValue", out text2);
         if (text2 != "False")
         {
           if (elementOperation[0].DataTable != null)
@@ -126,7 +126,7 @@ if (this._Main.SaleHeaderID.Value == (object)null)
     }
 
     [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-    private void TabInfo_SelectedTabChanged(object a, global::Janus.Windows.UI.Tab.TabEventArgs b)
+    private void TabBaseInfoHeader_SelectedTabChanged(object a, global::Janus.Windows.UI.Tab.TabEventArgs b)
     {
 btnAcceptInRoom.Enabled = ((object)b.Page == (object)tabPageAddRoom) ? global::Janus.Windows.UI.InheritableBoolean.True : global::Janus.Windows.UI.InheritableBoolean.False;
       if ((object)b.Page == (object)uc6_tpPayments)
@@ -299,7 +299,7 @@ global::SaleF.FrmCustomerRegister frmCustomerRegister = new global::SaleF.FrmCus
     {
       if (b.KeyCode == global::System.Windows.Forms.Keys.Return)
       {
-        global::System.Data.DataTable dataTable = _invDetection.InvSelectDetection(FData.SessionId, 0, new int?((this.sbStock.KeyValue == null || this.sbStock.KeyValue == global::System.DBNull.Value) ? 0 : Convert.ToInt32(this.sbStock.KeyValue)), new int?(0), ((global::System.Windows.Forms.Control)(object)this.dpVoucherDate).Text, (global::System.Data.DataTable)null, this.txtDetectionOnLine.Text, false, false);
+        global::System.Data.DataTable dataTable = yTcXsi9r7h.InvSelectDetection(FData.SessionId, 0, new int?((this.sbStock.KeyValue == null || this.sbStock.KeyValue == global::System.DBNull.Value) ? 0 : Convert.ToInt32(this.sbStock.KeyValue)), new int?(0), ((global::System.Windows.Forms.Control)(object)this.dpVoucherDate).Text, (global::System.Data.DataTable)null, this.txtDetectionOnLine.Text, false, false);
         if (dataTable == null)
         {
           FData.MiddleLayer.MessageCenter.ShowMessageError("مشخصه موجود نمی باشد.", null);
@@ -383,7 +383,7 @@ global::CustomControls.ColumnInfo columnInfo = new global::CustomControls.Column
       columnInfo.Visable = false;
       this.stringGridRP.stringGrid.ColInfo.Add(columnInfo);
       columnInfo = new global::CustomControls.ColumnInfo(((global::BaseOperationClass.TBaseOperation.FieldInfo)(object)this._TrhRPBank.BankAccountId).GridFieldName);
-      columnInfo.ShowField = ((global::BaseOperationClass.TBaseOperation.FieldInfo)(object)_BankAccount.BankAccountID).GridFieldName;
+      columnInfo.ShowField = ((global::BaseOperationClass.TBaseOperation.FieldInfo)(object)T3FX1LwL12.BankAccountID).GridFieldName;
       columnInfo.Visable = false;
       this.stringGridRP.stringGrid.ColInfo.Add(columnInfo);
       columnInfo = new global::CustomControls.ColumnInfo("wFVyabJ", ((global::BaseOperationClass.TBaseOperation.FieldInfo)(object)this._TrhRPBank.BankAccountCode).Caption, ((global::BaseOperationClass.TBaseOperation.FieldInfo)(object)this._TrhRPBank.BankAccountCode).Width);
@@ -399,7 +399,7 @@ global::CustomControls.ColumnInfo columnInfo = new global::CustomControls.Column
       columnInfo = new global::CustomControls.ColumnInfo(((global::BaseOperationClass.TBaseOperation.FieldInfo)(object)this._TrhRPBank.BankAccountDesc).GridFieldName, ((global::BaseOperationClass.TBaseOperation.FieldInfo)(object)this._TrhRPBank.BankAccountDesc).Caption, ((global::BaseOperationClass.TBaseOperation.FieldInfo)(object)this._TrhRPBank.BankAccountDesc).Width);
       columnInfo.ColumnType = global::CustomControls.ColumnInfo.eColumnType.Text;
       columnInfo.ReadOnly = true;
-      columnInfo.ShowField = ((global::BaseOperationClass.TBaseOperation.FieldInfo)(object)this._BankAccount.FullName).GridFieldName;
+      columnInfo.ShowField = ((global::BaseOperationClass.TBaseOperation.FieldInfo)(object)this.T3FX1LwL12.FullName).GridFieldName;
       this.stringGridRP.stringGrid.ColInfo.Add(columnInfo);
       columnInfo = new global::CustomControls.ColumnInfo(((global::BaseOperationClass.TBaseOperation.FieldInfo)(object)this._TrhRPBank.Price).GridFieldName, ((global::BaseOperationClass.TBaseOperation.FieldInfo)(object)this._TrhRPBank.Price).Caption, ((global::BaseOperationClass.TBaseOperation.FieldInfo)(object)this._TrhRPBank.Price).Width);
       columnInfo.ColumnType = global::CustomControls.ColumnInfo.eColumnType.NumericBox;

@@ -12,8 +12,6 @@ using System.Data;
 using BaseOperationClass.Inv;
 using BaseOperationClass.TrhVoucher;
 using static BaseOperationClass.TBaseOperation;
-using BaseOperationClass.Marketing;
-using BaseOperationClass.Rfp;
 using CustomControls;
 using Janus.Data;
 using Janus.Windows.EditControls;
@@ -23,20 +21,20 @@ namespace SaleF
     public partial class frmBaseSale : BaseF2.frmMasterDetail
     {
         protected SaleVoucher _Main;
-        ComSaleType SaleType;
+        ComSaleType MOlzf6hMS;
         protected SaleCustomer _Customer;
-        SaleSellerVisitor Seller;
-        SaleSellerVisitor SaleMan;
-        SalePaymentWay_Sale SalePayment;
-        ComStock _Stock;
-        ComAddSubElement _ElementF;
-        InvDetection InvDetect;
-        ServiceGoods ServiceGoodsF;
-        ComCurrency _Currency;
-        ComUnitSec _Unit;
+        SaleSellerVisitor GugXXGtyxk;
+        SaleSellerVisitor RsXXPxrFAC;
+        SalePaymentWay_Sale aN1XDHrCPq;
+        ComStock SEvX7mL8fo;
+        ComAddSubElement TFeXtIhkFP;
+        InvDetection yTcXsi9r7h;
+        ServiceGoods w11XZwC67c;
+        ComCurrency z1iXRoayJP;
+        ComUnitSec xN5XmyD6fr;
         protected SaleLoan _SaleLoan;
-        TrhVarizi _TrhVarizi;
-        ComBankAccount BankAccount;
+        TrhVarizi muGXkOQvjX;
+        ComBankAccount T3FX1LwL12;
         protected TrhReceiveDoc _TrhDocumentHeader;
         protected TrhDocumentCheque _BranchCode;
         protected ComBank _ComBank;
@@ -44,7 +42,7 @@ namespace SaleF
         protected TrhPayment _SaleTrhPayment;
         protected SaleEshantion _Eshantion;
         TMethodInfo _methodinfo;
-        ComStock _DetStockF;
+        ComStock nDOXIWw4sy;
         protected CommonInfo _PropertySelect;
         protected ComProperty _Property;
         ComDetectionGoods _dbDetectGoods;
@@ -57,7 +55,7 @@ namespace SaleF
         private DataTable m_NotConnectedStock;
 
         private CommonTask _CommonTask;
-        CustomToolStripMenuItem myCustomToolStripMenuItem3;
+        CustomToolStripMenuItem H5TX3C1p9N;
         SearchBox sbCar;
         bool _IsElementChanged;
         protected bool _CashEnter;
