@@ -198,3 +198,6 @@ CREATE TABLE dbo.SaleLoan (
     InActive bit NULL
 )
 GO
+-- Whether a kind of sale is in a foreign currency, which the sales invoice reads from the chosen kind.
+ALTER TABLE dbo.ComSaleType ADD CurrencySaleType bit NULL
+GO

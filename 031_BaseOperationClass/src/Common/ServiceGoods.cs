@@ -19,6 +19,8 @@ namespace BaseOperationClass.Common
             OtherInfo10, OtherInfo11, OtherInfo12, OtherInfo13, OtherInfo14, OtherInfo15, OtherInfo16, OtherInfo17, OtherInfo18;
         /// <summary>The group's code, and the goods' stock and remaining stock where a voucher's goods query returns them.</summary>
         public FieldInfo GroupCode, GoodsCount, RemainGoodsCount;
+        /// <summary>A related goods' condition, where a query of related goods returns it.</summary>
+        public FieldInfo RelationCondition;
         /// <summary>The goods' price and its second unit's ratio, under the names that the weighbridge slip reads.</summary>
         public FieldInfo Price, SConvertFactor;
 
@@ -36,6 +38,7 @@ namespace BaseOperationClass.Common
             GroupCode = AddExpressionField("GroupCode", "(select SGGroupCode from ComSGGroup where ComSGGroup.SGGroupId = ServiceGoods.SGGroupId)", typeof(string));
             GoodsCount = ResultField("GoodsCount", typeof(decimal));
             RemainGoodsCount = ResultField("RemainGoodsCount", typeof(decimal));
+            RelationCondition = ResultField("RelationCondition", typeof(string));
             TypeID = AddField("TypeID", typeof(int));
             TypeDesc = AddExpressionField("TypeDesc", "(select CommonDesc from CommonInfo where CommonInfo.CommonId = ServiceGoods.TypeID)", typeof(string));
             IsService = AddField("IsService", typeof(bool));

@@ -8,6 +8,8 @@ namespace BaseOperationClass.Sale
     public class ComSaleType : TBaseOperation
     {
         public FieldInfo BuySaleTypeID, BuySaleTypeCode, BuySaleTypeDesc, IsSale;
+        /// <summary>Whether a sale of this kind is in a foreign currency (the sales invoice then shows its currency and rate).</summary>
+        public FieldInfo CurrencySaleType;
 
         public ComSaleType(MHMiddle.TMiddleLayer MiddleLayer) : base(MiddleLayer)
         {
@@ -16,6 +18,7 @@ namespace BaseOperationClass.Sale
             BuySaleTypeCode = AddField("BuySaleTypeCode", typeof(string));
             BuySaleTypeDesc = AddField("BuySaleTypeDesc", typeof(string));
             IsSale = AddField("IsSale", typeof(bool));
+            CurrencySaleType = AddField("CurrencySaleType", typeof(bool));
         }
 
         /// <summary>The kinds of sale, narrowed by MethodInfo.</summary>

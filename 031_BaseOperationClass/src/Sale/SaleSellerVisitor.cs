@@ -11,6 +11,8 @@ namespace BaseOperationClass.Sale
     {
         public FieldInfo SellerVisitorID, PersonID, PersonFullName, PersonTypeID, CustomerClassID, CustomerClassDesc, IsSellerVisitor, InActive,
             ToDate;
+        /// <summary>The code of the seller's person.</summary>
+        public FieldInfo PersonCode;
 
         public SaleSellerVisitor() : this(null)
         {
@@ -28,6 +30,7 @@ namespace BaseOperationClass.Sale
             IsSellerVisitor = AddField("IsSellerVisitor", typeof(bool));
             InActive = AddField("InActive", typeof(bool));
             ToDate = AddField("ToDate", typeof(string));
+            PersonCode = AddExpressionField("PersonCode", "(select R.PersonCode from PersonCompnay R where R.PersonId = SaleSellerVisitor.PersonID)", typeof(string));
         }
 
         /// <summary>The active sellers (IsSellerVisitor), narrowed by MethodInfo.</summary>

@@ -10,6 +10,8 @@ namespace BaseOperationClass.TrhVoucher
     {
         public FieldInfo RPBankID, DocumentHeaderID, BankAccountId, FishNumber, Price, RPWayId, VoucherDesc;
         public FieldInfo BankAccountDesc, RPWayDesc;
+        /// <summary>The columns of the sales invoice's deposits grid: its row's key, its bank account's name, and the user and start flag its list is asked with; DocumentHeaderId is DocumentHeaderID under the name it uses.</summary>
+        public FieldInfo TrhRPBankId, BankAccountName, SystemStart, DocumentHeaderId;
 
         public TrhVarizi(MHMiddle.TMiddleLayer MiddleLayer) : base(MiddleLayer)
         {
@@ -23,6 +25,10 @@ namespace BaseOperationClass.TrhVoucher
             VoucherDesc = AddField("VoucherDesc", typeof(string));
             BankAccountDesc = ResultField("BankAccountDesc", typeof(string));
             RPWayDesc = ResultField("RPWayDesc", typeof(string));
+            TrhRPBankId = ResultField("TrhRPBankId", typeof(int));
+            BankAccountName = ResultField("BankAccountName", typeof(string));
+            SystemStart = ResultField("SystemStart", typeof(bool));
+            DocumentHeaderId = DocumentHeaderID;
         }
     }
 }
