@@ -260,3 +260,42 @@ INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategory
 GO
 INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 2421, 1, 1, 1, 1, 1, 1)
 GO
+-- The opening balances (frmFirstVoucher, BaseOperationClass.Trh.TrhFirstValue's kinds) of the bank accounts, the disputed ones, the cashiers' and the petty-cash holders' currencies; the customers' and providers' are in 31_Vouchers.sql.
+CREATE TABLE dbo.TrhFirstBankAccount (
+    FirstValueId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    YearID int NULL,
+    BankAccountID int NULL,
+    FirstPrice decimal(18, 4) NULL
+)
+GO
+CREATE TABLE dbo.TrhFirstConflictBankAccount (
+    FirstValueId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    YearID int NULL,
+    ConflictBankAccountID int NULL,
+    FirstPrice decimal(18, 4) NULL
+)
+GO
+CREATE TABLE dbo.TrhFirstCashier (
+    FirstValueId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    YearID int NULL,
+    CashierCurrencyID int NULL,
+    FirstPrice decimal(18, 4) NULL
+)
+GO
+CREATE TABLE dbo.TrhFirstTankhah (
+    FirstValueId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    YearID int NULL,
+    TankhahDarCurrencyID int NULL,
+    FirstPrice decimal(18, 4) NULL
+)
+GO
+-- One opening balance, as frmFirstVoucher finds the kind of the one it is asked to show (a customer's or a provider's).
+CREATE VIEW dbo.TrhFirstValue AS
+SELECT FirstValueId, YearID, CustomerId, NULL AS ProviderId, FirstPrice FROM dbo.TrhFirstCustomer
+UNION ALL
+SELECT FirstValueId, YearID, NULL, ProviderId, FirstPrice FROM dbo.TrhFirstProvider
+GO
+INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategoryId) VALUES (2415, N'LansaRia.frmFirstVoucher', N'LansaRia.dll', N'مانده اول دوره', 24)
+GO
+INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 2415, 1, 1, 1, 1, 1, 1)
+GO

@@ -869,6 +869,7 @@ mTrhProvider_FillControl); this.mSellerVisitor = new SaleSellerVisitor(this.FDat
             this.sbRefer.Size = new System.Drawing.Size(350, 21);
             this.sbRefer.Visible = true;
             this.sbRefer.Showing += new CustomControls.SearchBox.OnShowing(this.sbRefer_Showing);
+            this.sbRefer.Selected += new CustomControls.SearchBox.OnSelected(this.sbRefer_AfterSelect);
             // 
             // sbReferDet
             // 

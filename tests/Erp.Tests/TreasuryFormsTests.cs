@@ -635,5 +635,37 @@ namespace Erp.Tests
             Assert.Equal("sent back", edited.Rows[0][0]);
             Assert.Equal(0, deleted.Rows.Count);
         }
+    
+        [Fact]
+        public void AnOpeningBalanceOfABankAccountIsSavedUnderTheSessionsYear()
+        {
+            string[] saved = null;
+            int listed = -1;
+            List<string> boxes = Ui.Run(2415, "LansaRia.frmFirstVoucher", (data, form) =>
+            {
+                try
+                {
+                    Ui.Click(form, "btnBaseNew");
+                    // The account found by its number, as typed in the box: the base form's refer search
+                    // runs first, over the view vwReferDetail that no script holds (its box), then the tab's list.
+                    var refer = Ui.Field<SearchBox>(form, "sbRefer");
+                    refer.Focus();
+                    refer.Search("0101010101", false);
+                    Ui.Type(form, "txtFirstPrice", "2500");
+                    Ui.Click(form, "btnBaseSave");
+                    saved = Ui.Rows(data, "SELECT YearID, BankAccountID, FirstPrice FROM TrhFirstBankAccount");
+                    // The list filters the year by the column that hidden 43092 names: it shows none.
+                    listed = Ui.Control<CustomGrid>(form, "MainGrid").GridMain.RowCount;
+                }
+                finally
+                {
+                    Ui.Query(data, "DELETE FROM TrhFirstBankAccount");
+                }
+            });
+            Assert.Single(boxes);
+            Assert.Contains("vwReferDetail", boxes[0]);
+            Assert.Equal(new[] { "1|1|2500.0000" }, saved);
+            Assert.Equal(0, listed);
+        }
     }
 }
