@@ -348,7 +348,8 @@ GO
 CREATE TABLE dbo.StfBankFormat (
     BankFormatId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
     BankId int NULL,
-    BankFormatDesc nvarchar(200) NULL
+    BankFormatDesc nvarchar(200) NULL,
+    OfficeCode nvarchar(50) NULL
 )
 GO
 

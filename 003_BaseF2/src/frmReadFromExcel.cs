@@ -22,6 +22,8 @@ namespace BaseF2
         private readonly Action _AfterImport;
         /// <summary>Run on each new grid row once the sheet values are in it.</summary>
         public Action<DataRow> _ActionAfterRowFillData;
+        /// <summary>Asked whether a column (table, field) that the sheet's row relates to is filled from its table; false keeps the sheet's value.</summary>
+        public event Func<string, string, bool> OnFillRelated;
 
         protected TextBox txtFile;
         protected ComboBox cmbSheet;

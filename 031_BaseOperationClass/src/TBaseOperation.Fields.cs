@@ -38,6 +38,8 @@ namespace BaseOperationClass
             public Types.eAggregateFunction AggregateFunction;
             public Type DataType = typeof(string);
             public object Value;
+            /// <summary>The column of another table (the one a row is imported from) that gives this column its value.</summary>
+            public string ParrentFieldName;
 
             public FieldInfo() { }
 

@@ -10,6 +10,9 @@ namespace BaseOperationClass.Accounting
     {
         public FieldInfo TafsiliId, TafsiliCode, TafsiliDesc, AccountId, TafsiliLevel, TafsiliTypeId, PersonId, InActive;
 
+        /// <summary>Its columns alone, as a form names them before it has a session.</summary>
+        public AccTafsili() : this(null) { }
+
         public AccTafsili(MHMiddle.TMiddleLayer MiddleLayer) : base(MiddleLayer)
         {
             SetMainTable("AccTafsili", 0, "TafsiliId");

@@ -12,6 +12,9 @@ namespace BaseOperationClass.Accounting
         public FieldInfo TafsiliAccountId, TafsiliId, BankID, BankDesc, BankBranch, BranchCode, AccountCode, AccountHolder, CardNumber,
             ShabaAccountNumber, BankAccountTypeId, BankAccountTypeDesc, DeclarationDate, InActive;
 
+        /// <summary>Its columns alone, as a form names them before it has a session.</summary>
+        public AccTafsiliAccount() : this(null) { }
+
         public AccTafsiliAccount(MHMiddle.TMiddleLayer MiddleLayer) : base(MiddleLayer)
         {
             SetMainTable("AccTafsiliAccount", 0, "TafsiliAccountId");

@@ -6,7 +6,10 @@ namespace BaseOperationClass.Trh
     /// </summary>
     public class TrhCheckPlaceMent : TBaseOperation
     {
-        public FieldInfo CheckPlaceMentId, BankAccountId, CheckFormatId, FromNumber, ToNumber, Count, CheckPlaceMentFullDesc, BankAccountDesc, CheckFormatDesc;
+        public FieldInfo CheckPlaceMentId, BankAccountId, CheckFormatId, FromNumber, ToNumber, Count, CheckPlaceMentFullDesc, BankAccountDesc, CheckFormatDesc, BranchDesc;
+
+        /// <summary>Its columns alone, as a form names them before it has a session.</summary>
+        public TrhCheckPlaceMent() : this(null) { }
 
         public TrhCheckPlaceMent(MHMiddle.TMiddleLayer MiddleLayer) : base(MiddleLayer)
         {
@@ -20,6 +23,7 @@ namespace BaseOperationClass.Trh
             BankAccountId.AllowNullWhenNew = FromNumber.AllowNullWhenNew = false;
             CheckPlaceMentFullDesc = AddExpressionField("CheckPlaceMentFullDesc", FullDesc("TrhCheckPlaceMent.CheckPlaceMentId"), typeof(string));
             BankAccountDesc = AddExpressionField("BankAccountDesc", "cast((select A.AccountNumber from ComBankAccount A where A.BankAccountID = TrhCheckPlaceMent.BankAccountId) as nvarchar(50))", typeof(string));
+            BranchDesc = AddExpressionField("BranchDesc", "cast((select A.BranchCode from ComBankAccount A where A.BankAccountID = TrhCheckPlaceMent.BankAccountId) as nvarchar(50))", typeof(string));
             CheckFormatDesc = AddExpressionField("CheckFormatDesc", "cast((select F.CheckFormatDesc from TrhCheckFormat F where F.CheckFormatId = TrhCheckPlaceMent.CheckFormatId) as nvarchar(200))", typeof(string));
         }
 

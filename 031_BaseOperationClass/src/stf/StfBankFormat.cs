@@ -7,7 +7,10 @@ namespace BaseOperationClass.stf
     /// <summary>The banks' disk formats (table StfBankFormat): a format of a bank's pay disk.</summary>
     public class StfBankFormat : TBaseOperation
     {
-        public FieldInfo BankFormatId, BankId, BankDesc, BankFormatDesc;
+        public FieldInfo BankFormatId, BankId, BankDesc, BankFormatDesc, OfficeCode;
+
+        /// <summary>Its columns alone, as a form names them before it has a session.</summary>
+        public StfBankFormat() : this(null) { }
 
         public StfBankFormat(MHMiddle.TMiddleLayer MiddleLayer) : base(MiddleLayer)
         {
@@ -16,6 +19,7 @@ namespace BaseOperationClass.stf
             BankId = AddField("BankId", typeof(int));
             BankDesc = AddExpressionField("BankDesc", "(select B.BankDesc from ComBank B where B.BankID = StfBankFormat.BankId)", typeof(string));
             BankFormatDesc = AddField("BankFormatDesc", typeof(string));
+            OfficeCode = AddField("OfficeCode", typeof(string));
         }
     }
 }
