@@ -299,3 +299,21 @@ INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategory
 GO
 INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 2415, 1, 1, 1, 1, 1, 1)
 GO
+-- A cheque issuance's bank disk (frmCheckIssuanceDisket, BaseOperationClass.Trh.TrhCheckIssuanceDisket): its payees; the banks' disk formats' columns (BaseOperationClass.stf.StfColBankFromat).
+CREATE TABLE dbo.TrhCheckIssuanceDisket (
+    CheckIssuanceDisketId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    CheckIssuanceHeaderId int NULL,
+    TafsiliId int NULL,
+    AccountNumber nvarchar(50) NULL,
+    Price decimal(18, 4) NULL,
+    CheckNumber nvarchar(50) NULL
+)
+GO
+CREATE TABLE dbo.StfColBankFromat (
+    ColBankFromatId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    BankFormatId int NULL,
+    GridFieldName nvarchar(100) NULL,
+    ControlName nvarchar(100) NULL,
+    ControlProp nvarchar(100) NULL
+)
+GO

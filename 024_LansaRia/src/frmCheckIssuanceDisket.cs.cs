@@ -40,6 +40,22 @@ namespace LansaRia
             InitializeComponent();
             
         }
+
+        /// <summary>
+        /// As frmCheckIssuance opens it: the disk of issuance HeaderId, on cheque book CheckPlaceMentId,
+        /// whose payees must add up to Price.
+        /// </summary>
+        public frmCheckIssuanceDisket(DataApp.TData AData, int HeaderId, int CheckPlaceMentId, decimal Price)
+            : base(AData)
+        {
+            InitializeComponent();
+            _HeaderId = HeaderId;
+            _Price = Price;
+            CE_AmountPrices.Value = Price.ToString();
+            CheckIssuanceDisket = new TrhCheckIssuanceDisket(AData.MiddleLayer);
+            CheckPlaceMent = new TrhCheckPlaceMent(AData.MiddleLayer);
+            CheckPlaceMent.SelectRows(AData.SessionId, null, "TrhCheckPlaceMent.CheckPlaceMentId = @x0", CheckPlaceMentId);
+        }
         private IContainer components;
         private Janus.Windows.UI.Dock.UIPanel PanelTop;
         private Janus.Windows.UI.Dock.UIPanelInnerContainer uiPanel0Container;
