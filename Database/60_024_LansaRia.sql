@@ -317,3 +317,7 @@ CREATE TABLE dbo.StfColBankFromat (
     ControlProp nvarchar(100) NULL
 )
 GO
+INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategoryId) VALUES (2416, N'LansaRia.frmCheckIssuanceDisket', N'LansaRia.dll', N'دیسکت صدور چک', 24)
+GO
+INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 2416, 1, 1, 1, 1, 1, 1)
+GO

@@ -667,5 +667,50 @@ namespace Erp.Tests
             Assert.Equal(new[] { "1|1|2500.0000" }, saved);
             Assert.Equal(0, listed);
         }
+
+        [Fact]
+        public void AChequeIssuancesPayeesAreSavedForItsDiskUnderTheIssuance()
+        {
+            string[] saved = null;
+            string amount = null;
+            var boxes = new List<string>();
+            Timer answer = Ui.Boxes(boxes);
+            try
+            {
+                using (var main = Ui.Main(out TData data, boxes))
+                {
+                    try
+                    {
+                        // As frmCheckIssuance opens it for issuance 7 on cheque book 1, of 1500 in all.
+                        var form = (Form)main.Do_Show("", "", "", 2416, false, null, null, null, true, false, new object[] { data, 7, 1, 1500m });
+                        Application.DoEvents();
+                        var payees = (DataTable)Ui.Field<StringGridEX>(form, "StringGrid").stringGrid.DataSource;
+                        DataRow row = payees.NewRow();
+                        row["TafsiliId"] = 1;
+                        row["AccountNumber"] = "0202";
+                        row["Price"] = 1500m;
+                        row["CheckNumber"] = "881";
+                        payees.Rows.Add(row);
+                        amount = Ui.Field<CustomEdit>(form, "CE_AmountPrices").Value;
+                        // The letter's command saves the payees alone.
+                        Ui.Field<Button>(form, "BTN_CallLetter").PerformClick();
+                        Application.DoEvents();
+                        saved = Ui.Rows(data, "SELECT CheckIssuanceHeaderId, TafsiliId, AccountNumber, Price, CheckNumber FROM TrhCheckIssuanceDisket");
+                    }
+                    finally
+                    {
+                        Ui.Query(data, "DELETE FROM TrhCheckIssuanceDisket");
+                        main.PrepareForClose();
+                    }
+                }
+            }
+            finally
+            {
+                answer.Stop();
+            }
+            Assert.Equal(new[] { CustomControls.Common.LangResource.eLangResource.SaveSuccess }, boxes);
+            Assert.Equal("1500", amount);
+            Assert.Equal(new[] { "7|1|0202|1500.0000|881" }, saved);
+        }
     }
 }
