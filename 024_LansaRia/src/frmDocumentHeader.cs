@@ -37,8 +37,8 @@ namespace LansaRia
         protected TrhPayOrder _PayOrder;
         private TrhRPWay _WayCode;
         protected ComBankAccount _BankAccount;
-        private TrhReceiveDoc _ReceiveDoc;
-        private TrhVarizi _Varizi;
+        private TrhReceiveDoc abIUTq4g4h;
+        private TrhVarizi I5xUx8OEpV;
         private TrhCashierCurrency _CashierCurrency;
         private ComVoucherIdentity _DocCodingData;
         private CommonInfo _info;

@@ -27,7 +27,7 @@ namespace LansaRia
         private ComVoucherType _VoucherType;
         private AccTafsili _TafsiliFirst, _TafsiliSecond, _TafsiliThird, _TafsiliFourth;
         private TrhRPWay _RPWay;
-        private TrhTransferDoc _TransferDoc;
+        private TrhTransferDoc T7OMyTIMwg;
         private TrhCashierCurrency _CashierCurrency;
         private TrhDocumentCheque _DocumentCheque;
         private ComBankAccount _OtherBankAccount;
@@ -35,7 +35,7 @@ namespace LansaRia
         private TrhRpWayDesc _RpWayDesc;
         protected TrhPayOrder _PayOrder;
         private DataTable _DetailTable;
-        private TrhBardasht _Bardasht;
+        private TrhBardasht hwVMExa5D0;
 
         private System.ComponentModel.IContainer components;
         private SearchBox searchBox1;

@@ -14,7 +14,7 @@ namespace LansaRia
 
     public partial class frmRecPayOrder : frmBasicSimple
     {
-        private TrhRecPayOrder _RecPayOrder;
+        private TrhRecPayOrder vTrhTEmp;
         private TrhRecPayDetail _RecPayDetail;
         private ComVoucherType _VoucherType;
         private TrhRPWay _RPWay;
