@@ -432,3 +432,54 @@ INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategory
 GO
 INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 647, 1, 1, 1, 1, 1, 1)
 GO
+-- The kinds of sale (BuySaleType 0) and purchase (1) that frmComSaleType keeps.
+CREATE TABLE dbo.ComBuySaleType (
+    BuySaleTypeID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    BuySaleType int NOT NULL DEFAULT 0,
+    BuySaleTypeCode nvarchar(20) NULL,
+    BuySaleTypeDesc nvarchar(200) NOT NULL,
+    BuySaleWithPrice bit NULL,
+    IsAccMode bit NULL,
+    CurrencySaleType bit NULL,
+    InActive bit NULL
+)
+GO
+INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategoryId) VALUES (683, N'BelmeTra.frmComSaleType', N'BelmeTra.dll', N'انواع خرید و فروش', 6)
+GO
+INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 683, 1, 1, 1, 1, 1, 1)
+GO
+-- The users' other accounts (frmUserOtherInfo), their codes and passwords encrypted.
+CREATE TABLE dbo.ComUserOtherInfo (
+    UserOtherInfoId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    UserId int NULL,
+    InfoDesc nvarchar(400) NULL,
+    Address nvarchar(400) NULL,
+    UserCode nvarchar(400) NULL,
+    Password nvarchar(400) NULL
+)
+GO
+INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategoryId) VALUES (684, N'BelmeTra.frmUserOtherInfo', N'BelmeTra.dll', N'اطلاعات دیگر کاربران', 6)
+GO
+INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 684, 1, 1, 1, 1, 1, 1)
+GO
+INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategoryId) VALUES (685, N'BelmeTra.frmRalbetoManage', N'BelmeTra.dll', N'مدیریت پیامک', 6)
+GO
+INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 685, 1, 1, 1, 1, 1, 1)
+GO
+-- The records of a custom form with no definition (FrmCustomFormBasic lists them before its definition names its table).
+CREATE TABLE dbo.SysCustomFormBasic (
+    SysCustomFormBasicId int IDENTITY(1,1) NOT NULL PRIMARY KEY
+)
+GO
+INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategoryId) VALUES (686, N'BelmeTra.FrmCustomFormBasic', N'BelmeTra.dll', N'فرم سفارشی', 6)
+GO
+INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 686, 1, 1, 1, 1, 1, 1)
+GO
+INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategoryId) VALUES (687, N'Main.frmUserDefault', N'Main.dll', N'پیش فرض های کاربر', 6)
+GO
+INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 687, 1, 1, 1, 1, 1, 1)
+GO
+INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategoryId) VALUES (688, N'Main.frmAutoVoucher', N'Main.dll', N'صدور خودکار اسناد', 6)
+GO
+INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 688, 1, 1, 1, 1, 1, 1)
+GO

@@ -928,5 +928,124 @@ namespace Erp.Tests
                 + " DELETE FROM ComContact WHERE PersonID = 77; INSERT INTO ComContact (PersonID, Email) VALUES (77, N'client@example.org');"
                 + " INSERT INTO SysUserMail (UserId, MailKind, MailAddress, MailPassword, MailSrv, MailSrvPort, EnableSSL) VALUES (1, 2, N'office@example.org', N'x', N'127.0.0.1', 2525, 0)");
         }
+
+        [Fact]
+        public void ASecretariatIsSavedWithItsLetterKinds()
+        {
+            DataTable saved = null;
+            List<string> boxes = Ui.Run(225, "AutoF.FrmDabirkhane", (data, form) =>
+            {
+                Ui.Click(form, "btnBaseNew");
+                Ui.Type(form, "ebBaseCode", "D1");
+                Ui.Type(form, "ebDabirkhaneOptionalCode", "central");
+                Ui.Control<CheckBox>(form, "chbExport").Checked = true;
+                Ui.Control<CheckBox>(form, "chbInnerSend").Checked = true;
+                Ui.Click(form, "btnBaseSave");
+                saved = Ui.Query(data, "SELECT DabirkhaneCode, DabirkhaneDesc, IndicatorTypeCode FROM AutoDabirkhane");
+            }, "DELETE FROM AutoDabirkhane");
+            Assert.Equal(new object[] { "D1", "central", 5 }, saved.Rows.Cast<DataRow>().Single().ItemArray);
+            Assert.Empty(boxes);
+        }
+
+        [Fact]
+        public void ANewFoodOrderStopsAtItsHiddenStaffFilter()
+        {
+            // The list is empty, so the form opens in a new order, which looks its user up among the
+            // staff by the filter that hidden 37454 begins: the box says so, and nothing is stored.
+            List<string> boxes = Ui.Run(226, "AutoF.frmFoodOrder", (data, form) =>
+                Assert.Empty(Ui.Rows(data, "SELECT * FROM AutoFoodOrderHeader")),
+                "DELETE FROM AutoFoodOrderHeader; DELETE FROM StfStaff; INSERT INTO StfStaff (StaffCode, PersonID) VALUES (N'S1', 5)");
+            Assert.Contains("37454", Assert.Single(boxes));
+        }
+
+        [Fact]
+        public void TheLetterSearchOpensWithNoFilterToConfirm()
+        {
+            bool confirmShown = true;
+            int listed = -1;
+            List<string> boxes = Ui.Run(227, "AutoF.frmSearchLetter", (data, form) =>
+            {
+                // Its filter's method and date fields are hidden strings (75606, 76650, 76596), and
+                // its line's confirm button is never shown (ShowBottn is only ever set false).
+                confirmShown = Ui.Control<Janus.Windows.EditControls.UIButton>(form, "btnConfirm").Visible;
+                listed = Ui.Field<CustomGrid>(form, "grid").GridMain.RowCount;
+            }, "DELETE FROM AutoLetters; INSERT INTO AutoLetters (LetterType, LetterNO) VALUES (1, N'in-1')");
+            Assert.Empty(boxes);
+            Assert.False(confirmShown);
+            Assert.Equal(0, listed);
+        }
+
+        [Fact]
+        public void AFormulaIsSavedOfKindZeroButNotListed()
+        {
+            string[] saved = null;
+            int listed = -1;
+            List<string> boxes = Ui.Run(228, "AutoF.frmCategoryFurmula", (data, form) =>
+            {
+                Ui.Click(form, "btnBaseNew");
+                Ui.Type(form, "txtTitle", "urgent");
+                Ui.Type(form, "txtFurmulaDesc", "[LetterSubject]");
+                Ui.Click(form, "btnBaseSave");
+                saved = Ui.Rows(data, "SELECT Title, FurmulaDesc, TypeId FROM AutoLetterCategory");
+                // The list is filtered by a field that hidden 11238 names.
+                listed = Ui.Field<CustomGrid>(form, "MainGrid").GridMain.RowCount;
+            }, "DELETE FROM AutoLetterCategory");
+            Assert.Empty(boxes);
+            Assert.Equal(new[] { "urgent|[LetterSubject]|0" }, saved);
+            Assert.Equal(0, listed);
+        }
+
+        [Fact]
+        public void AnInstructionShownIsAcceptedInItsRecognizance()
+        {
+            string[] accepted = null;
+            object shownDate = null;
+            Timer accept = null;
+            List<string> boxes = Ui.Run(229, "AutoF.frmInstructionShow", (data, form, shown) =>
+            {
+                var grid = Ui.Field<CustomGrid>(form, "gridInstruction");
+                Assert.Equal(1, grid.GridMain.RowCount);
+                // The recognizance that a double-clicked row opens is accepted as a user accepts it; the boxes are answered as before.
+                accept = Ui.Answer(f => f is AutoF.frmInstRecognizance || Ui.IsMessageBox(f) || f.GetType() == typeof(Form), f =>
+                {
+                    if (f is AutoF.frmInstRecognizance) Ui.Control<Button>(f, "btnAccept").PerformClick();
+                    else { shown.Add(Ui.Text(f)); f.Close(); }
+                });
+                var view = Ui.All(form).OfType<DataGridView>().First();
+                typeof(DataGridView).GetMethod("OnCellDoubleClick", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
+                    .Invoke(view, new object[] { new DataGridViewCellEventArgs(0, 0) });
+                accepted = Ui.Rows(data, "SELECT InstructionId, UserId FROM AutoInstructionUser WHERE AcceptanceDate IS NOT NULL");
+                shownDate = grid.GetCurrentRow()["AcceptanceDate"];
+            }, "DELETE FROM AutoInstruction; DELETE FROM AutoInstructionUser;"
+                + " INSERT INTO AutoInstruction (InstructionId, InstructionCode, InstructionName, InstructionDesc, IsActive) VALUES (7, N'I7', N'safety', N'wear a helmet', 1);"
+                + " INSERT INTO AutoInstructionUser (InstructionId, UserId) VALUES (7, 1)");
+            accept.Stop();
+            Assert.Empty(boxes);
+            Assert.Equal(new[] { "7|1" }, accepted);
+            Assert.Matches(@"^\d{4}/\d{2}/\d{2}$", shownDate.ToString());
+        }
+
+        [Fact]
+        public void LettersAreSearchedByNumberInTheTickedKinds()
+        {
+            object[] sent = null, both = null;
+            List<string> boxes = Ui.Run(230, "AutoF.frmSearchLettersNew", (data, form) =>
+            {
+                var grid = Ui.Field<CustomGrid>(form, "grdLetters");
+                Ui.Type(form, "txtLetterNumber", "12");
+                Ui.Control<CheckBox>(form, "chkSentLetters").Checked = true;
+                Ui.Control<Janus.Windows.EditControls.UIButton>(form, "btnSearch").PerformClick();
+                Application.DoEvents();
+                sent = grid.GridMain.GetRows().Select(r => r.Cells["LetterNO"].Value).ToArray();
+                Ui.Control<CheckBox>(form, "chkIncomingLetters").Checked = true;
+                Ui.Control<Janus.Windows.EditControls.UIButton>(form, "btnSearch").PerformClick();
+                Application.DoEvents();
+                both = grid.GridMain.GetRows().Select(r => r.Cells["LetterNO"].Value + "|" + r.Cells["IsModifiable"].Value).ToArray();
+            }, "DELETE FROM AutoLetters; DELETE FROM AutoReference; INSERT INTO AutoLetters (LetterId, LetterType, LetterNO) VALUES (1, 2, N'out-12'), (2, 1, N'in-120'), (3, 2, N'out-7');"
+                + " INSERT INTO AutoReference (LetterId) VALUES (2)");
+            Assert.Empty(boxes);
+            Assert.Equal(new object[] { "out-12" }, sent);
+            Assert.Equal(new object[] { "out-12|فعال", "in-120|غیرفعال" }, both);
+        }
     }
 }
