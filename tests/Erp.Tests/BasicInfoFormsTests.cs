@@ -1192,7 +1192,7 @@ namespace Erp.Tests
                     Assert.Contains(1134.ToString("D32"), Assert.Throws<System.ArgumentException>(() => grid.GridMain.Row = 1).Message);
                 }
                 finally { Ui.Query(data, "DELETE FROM SysAutoVoucher"); }
-            }, "INSERT INTO SysAutoVoucher (SourceVoucherTypeId, DestVoucherTypeId) VALUES (7, 8); INSERT INTO SysAutoVoucher (SourceVoucherTypeId, DestVoucherTypeId) VALUES (8, 9)");
+            }, "DELETE FROM SysAutoVoucher; INSERT INTO SysAutoVoucher (SourceVoucherTypeId, DestVoucherTypeId) VALUES (7, 8); INSERT INTO SysAutoVoucher (SourceVoucherTypeId, DestVoucherTypeId) VALUES (8, 9)");
             Assert.Equal(new string[0], boxes);
             Assert.Equal(2, listed);
         }
