@@ -73,6 +73,7 @@ namespace CustomControls
         readonly Dictionary<string, Button> buttons = new Dictionary<string, Button>();
         object _DataSource;
         int _lastRow = -1;
+        GridEXRow _editedRow;
 
         public CustomGrid()
         {
@@ -102,6 +103,7 @@ namespace CustomControls
             gridMain.KeyPress += (s, e) => { if (GridMainKeyPress != null) GridMainKeyPress(this, e); };
             gridMain.InternalSelectColumnSettingItem += (s, e) => { if (SelectColumnSettingItem != null) SelectColumnSettingItem(this, e); };
             gridMain.CellValueChanged += gridMain_CellUpdated;
+            gridMain.Leave += (s, e) => EndRowEdit();
 
             EditableColumn = new EditableColumn(this);
             SortKeyItem = new List<CustomGridSortKey>();
@@ -421,13 +423,15 @@ namespace CustomControls
         }
 
         /// <summary>
-        /// RowChanging may cancel the move back to the row it left; CurrentRowChanged follows.
+        /// The edit of the row it left ends; RowChanging may cancel the move back to that row;
+        /// CurrentRowChanged follows.
         /// </summary>
         void gridMain_CurrentCellChanged(object sender, EventArgs e)
         {
             int row = gridMain.Row;
             if (row == _lastRow)
                 return;
+            EndRowEdit();
             if (RowChanging != null)
             {
                 RowChangingEventArgs args = new RowChangingEventArgs { OldRowIndex = _lastRow, NewRowIndex = row };
@@ -484,12 +488,32 @@ namespace CustomControls
             RowAndCellValidatingEventArgs validating = new RowAndCellValidatingEventArgs { ColIndex = e.Column.Index, RowIndex = gridMain.Row, Type = RowAndCellValidaEventArgs.eType.Cell };
             if (RowAndCellValidating != null)
                 RowAndCellValidating(this, validating);
-            if (!validating.Cancel && RowAndCellValidated != null)
-            {
-                RowAndCellValidated(this, new RowAndCellValidatedEventArgs { ColIndex = validating.ColIndex, RowIndex = validating.RowIndex, Type = validating.Type });
-                // The edited cell commits its record at once (the grid updates cell by cell): the record's update follows.
-                RowAndCellValidated(this, new RowAndCellValidatedEventArgs { ColIndex = validating.ColIndex, RowIndex = validating.RowIndex, Type = RowAndCellValidaEventArgs.eType.Update });
-            }
+            if (validating.Cancel)
+                return;
+            // The row's edit ends when another row becomes current or the grid is left.
+            _editedRow = gridMain.CurrentRow;
+            Validated(validating, RowAndCellValidaEventArgs.eType.Cell, RowAndCellValidaEventArgs.eType.CellValidated, RowAndCellValidaEventArgs.eType.CellUpdatedValid, RowAndCellValidaEventArgs.eType.ActionFinished);
+        }
+
+        /// <summary>The edited row's edit ends: RowAndCellValidating, then RowAndCellValidated of each kind of a row's end.</summary>
+        void EndRowEdit()
+        {
+            GridEXRow edited = _editedRow;
+            _editedRow = null;
+            if (edited == null || edited.Position < 0)
+                return;
+            RowAndCellValidatingEventArgs validating = new RowAndCellValidatingEventArgs { ColIndex = gridMain.Col, RowIndex = edited.Position, Type = RowAndCellValidaEventArgs.eType.Row };
+            if (RowAndCellValidating != null)
+                RowAndCellValidating(this, validating);
+            if (!validating.Cancel)
+                Validated(validating, RowAndCellValidaEventArgs.eType.Row, RowAndCellValidaEventArgs.eType.RowValidated, RowAndCellValidaEventArgs.eType.EditedRow, RowAndCellValidaEventArgs.eType.Update);
+        }
+
+        void Validated(RowAndCellValidaEventArgs validating, params RowAndCellValidaEventArgs.eType[] types)
+        {
+            foreach (RowAndCellValidaEventArgs.eType type in types)
+                if (RowAndCellValidated != null)
+                    RowAndCellValidated(this, new RowAndCellValidatedEventArgs { ColIndex = validating.ColIndex, RowIndex = validating.RowIndex, Type = type });
         }
         #endregion
     }
