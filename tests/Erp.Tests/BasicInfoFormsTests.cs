@@ -1175,10 +1175,11 @@ namespace Erp.Tests
                         Assert.Equal(new[] { "819" }, Enumerable.Range(0, types.GridMain.RowCount).Select(r => System.Convert.ToString(types.GridMain.GetRow(r).Cells["VoucherTypeID"].Value)));
                         var rules = (CustomGrid)Ui.All(form).First(c => c.Name == "grdDetection");
                         Assert.Equal("سریال کالا", rules.GridMain.GetRow(1).Cells["DetectionTypeDesc"].Value);
-                        // The second rule cleared goes; the first one's kind changed to the second's.
+                        // The second rule cleared goes, once its row is left; the first one's kind changed to the second's is saved when its row is left in turn.
                         Pick(rules, 1, "DetectionTypeDesc", System.DBNull.Value);
-                        Assert.Equal(new[] { "819|1" }, Rows(data, "SELECT d.VoucherTypeId, c.CommonCode FROM SysVoucherTypeDetection d JOIN CommonInfo c ON c.CommonId = d.DetectionTypeId"));
                         Pick(rules, 0, "DetectionTypeDesc", "سریال کالا");
+                        Assert.Equal(new[] { "819|1" }, Rows(data, "SELECT d.VoucherTypeId, c.CommonCode FROM SysVoucherTypeDetection d JOIN CommonInfo c ON c.CommonId = d.DetectionTypeId"));
+                        rules.GridMain.Row = 1;
                         Assert.Equal(new[] { "819|2" }, Rows(data, "SELECT d.VoucherTypeId, c.CommonCode FROM SysVoucherTypeDetection d JOIN CommonInfo c ON c.CommonId = d.DetectionTypeId"));
                         Assert.Empty(boxes);
                         form.Close();
