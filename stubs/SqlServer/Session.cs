@@ -444,7 +444,7 @@ sealed class Session : IDisposable
         while (reader.Read()) { var vals = new object[n]; reader.GetValues(vals); raw.Add(vals); }
         while (reader.NextResult()) { }
         var cols = new List<TdsColumn>();
-        for (int i = 0; i < n; i++) cols.Add(new TdsColumn(names[i], declared[i] ?? Infer(raw, i)));
+        for (int i = 0; i < n; i++) cols.Add(new TdsColumn(names[i], declared[i] ?? (raw.Count == 0 ? ItemType(st, i, n) : null) ?? Infer(raw, i)));
         foreach (var row in raw)
             for (int i = 0; i < n; i++) row[i] = ToClr(cols[i].Type, row[i]);
         return (cols, raw);
@@ -494,6 +494,65 @@ sealed class Session : IDisposable
             if (_db.Columns(_conn, Translator.TableName(t.GetRange(i + 1, end - i - 1))).TryGetValue(column, out var type))
                 return e[0].Is("AVG") && type.Name is not ("decimal" or "money" or "float") ? null
                     : e[0].Is("SUM") && type.Name == "decimal" ? type with { Precision = 38 } : type.Name is "bit" or "tinyint" or "smallint" && e[0].Is("SUM") ? TdsType.Int : type;
+        }
+        return null;
+    }
+
+    /// <summary>The type of select item index of an empty result, which has no value to tell it: by its expression (see ExpressionOf).</summary>
+    TdsType ItemType(Statement st, int index, int count)
+    {
+        var items = SelectItems(st.Tokens);
+        return items == null || items.Count != count ? null : ExpressionOf(items[index], st.Tokens);
+    }
+
+    /// <summary>The items of a SELECT's list, each without its alias (expr AS name, name = expr).</summary>
+    static List<List<Token>> SelectItems(List<Token> t)
+    {
+        if (t.Count == 0 || !t[0].Is("SELECT")) return null;
+        var items = new List<List<Token>> { new() };
+        int d = 0;
+        foreach (var k in t.Skip(1))
+        {
+            if (k.IsOp("(")) d++; else if (k.IsOp(")")) d--;
+            if (d == 0 && (k.Is("FROM") || k.Is("INTO") || k.Is("WHERE") || k.Is("UNION") || k.Is("ORDER") || k.Is("GROUP"))) break;
+            if (d == 0 && k.IsOp(",")) items.Add(new()); else items[^1].Add(k);
+        }
+        for (int i = 0; i < items.Count; i++)
+        {
+            var e = items[i].SkipWhile(k => k.Is("DISTINCT")).ToList();
+            if (e.Count > 2 && e[^2].Is("AS")) e = e.Take(e.Count - 2).ToList();
+            else if (e.Count > 2 && e[0].IsName && e[1].IsOp("=")) e = e.Skip(2).ToList();
+            else if (e.Count > 1 && e[^1].IsName && (e[^2].IsOp(")") || e[^2].IsName)) e = e.Take(e.Count - 1).ToList();
+            items[i] = e;
+        }
+        return items;
+    }
+
+    /// <summary>What SQL Server types an expression that SQLite leaves untyped: a scalar subquery as its one item,
+    /// an expression that makes text (a string literal in it) as nvarchar, else as the first column it reads
+    /// that a table of the statement declares (ISNULL(x.Id, 0), COALESCE(a, b)).</summary>
+    TdsType ExpressionOf(List<Token> e, List<Token> statement)
+    {
+        if (e.Count > 2 && e[0].IsOp("(") && e[1].Is("SELECT") && e[^1].IsOp(")"))
+        {
+            var sub = e.GetRange(1, e.Count - 2);
+            var items = SelectItems(sub);
+            return items?.Count == 1 ? ExpressionOf(items[0], sub) : null;
+        }
+        if (e.Any(k => k.Kind == Tok.String)) return new TdsType("nvarchar", 8000);
+        var tables = new List<string>();
+        for (int i = 0; i + 1 < statement.Count; i++)
+        {
+            if (!(statement[i].Is("FROM") || statement[i].Is("JOIN")) || !statement[i + 1].IsName) continue;
+            int end = i + 2;
+            while (end + 1 < statement.Count && statement[end].IsOp(".")) end += 2;
+            tables.Add(Translator.TableName(statement.GetRange(i + 1, end - i - 1)));
+        }
+        for (int i = 0; i < e.Count; i++)
+        {
+            if (!e[i].IsName || i + 1 < e.Count && (e[i + 1].IsOp("(") || e[i + 1].IsOp("."))) continue;
+            foreach (string table in tables)
+                if (_db.Columns(_conn, table).TryGetValue(e[i].Text, out var type)) return type;
         }
         return null;
     }

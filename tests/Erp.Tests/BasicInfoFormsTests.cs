@@ -1442,5 +1442,32 @@ namespace Erp.Tests
             }
             finally { answer.Stop(); }
         }
+
+        [Fact]
+        public void ContactOfAPersonWithNoContactSaves()
+        {
+            var boxes = new List<string>();
+            Timer answer = Ui.Boxes(boxes);
+            try
+            {
+                using (var main = Ui.Main(out TData data, boxes))
+                {
+                    try
+                    {
+                        // Opened for a person who has no contact yet (its list empty, as the person's form hands it on): the phone typed is saved as the person's contact.
+                        var form = (Form)main.Do_Show("BelmeTra.dll", "", "", 633, false, null, null, null, true, false, new object[] { data, 2, "علی رضایی" });
+                        Application.DoEvents();
+                        Ui.Type(form, "txtPhone", "02155555555");
+                        Ui.Click(form, "btnBaseSave");
+                        Assert.Equal(new[] { "02155555555" }, Rows(data, "SELECT Phone FROM ComContact WHERE PersonID = 2"));
+                        Assert.Empty(boxes);
+                        form.Close();
+                    }
+                    finally { Rows(data, "DELETE FROM ComContact WHERE PersonID = 2"); }
+                    main.PrepareForClose();
+                }
+            }
+            finally { answer.Stop(); }
+        }
     }
 }
