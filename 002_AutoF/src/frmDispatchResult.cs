@@ -99,6 +99,8 @@ namespace AutoF
         private void Init_Form(TData AData)
         {
             this.InitializeComponent();
+            // The base wires the change events of the tab selected at load alone: those of the processes tab, here.
+            this.AssignEventToControls(this.CPage2);
             this._CustomClass = new AutoDispatchResult(base.FData.MiddleLayer);
             this._CustomClass._EstablishmentHeaderId = this._EstablishmentHeaderId;
             this._CustomClassRequestInputState = new AutoRequestOutState(base.FData.MiddleLayer);

@@ -1263,5 +1263,25 @@ namespace Erp.Tests
             }
             finally { answer.Stop(); }
         }
+
+        [Fact]
+        public void DispatchResultsProcessIsSavedOnItsTab()
+        {
+            List<string> boxes = Ui.Run(222, "AutoF.frmDispatchResult", (data, form) =>
+            {
+                try
+                {
+                    // The processes tab of the current result: a new process typed there is saved under the result.
+                    Ui.Field<Janus.Windows.UI.Tab.UITab>(form, "UITab1").SelectedTab = Ui.Field<Janus.Windows.UI.Tab.UITabPage>(form, "CPage2");
+                    Application.DoEvents();
+                    Ui.Click(form, "btnBaseNew");
+                    Ui.Type(form, "UIEditProcessDesc", "fix printer");
+                    Ui.Click(form, "btnBaseSave");
+                    Assert.Equal(new[] { "fix printer|1" }, Ui.Rows(data, "SELECT p.ProccessDesc, p.UserId FROM AutoProccess p JOIN AutoDispatchResult r ON r.DispatchResultId = p.DispatchResultId"));
+                }
+                finally { Ui.Query(data, "DELETE FROM AutoDispatchResult; DELETE FROM AutoProccess"); }
+            }, "DELETE FROM AutoDispatchResult; DELETE FROM AutoProccess; INSERT INTO AutoDispatchResult (DispatchDate, ResultDesc, TransferCost, UserId) VALUES (N'1403/02/10', N'installed', 150, 1)");
+            Assert.Empty(boxes);
+        }
     }
 }
