@@ -1283,5 +1283,24 @@ namespace Erp.Tests
             }, "DELETE FROM AutoDispatchResult; DELETE FROM AutoProccess; INSERT INTO AutoDispatchResult (DispatchDate, ResultDesc, TransferCost, UserId) VALUES (N'1403/02/10', N'installed', 150, 1)");
             Assert.Empty(boxes);
         }
+
+        [Fact]
+        public void PortalSettingSavesTheUsersConnection()
+        {
+            List<string> boxes = Ui.Run(202, "AutoF.frmPortalSetting", (data, form) =>
+            {
+                try
+                {
+                    Assert.True(form.Visible);
+                    Ui.Control<CustomCheckBox>(form, "chkIsActive").Checked = true;
+                    Ui.Type(form, "txtServerAddress", "127.0.0.1");
+                    Ui.Control<Janus.Windows.EditControls.UIButton>(form, "btnSave").PerformClick();
+                    Application.DoEvents();
+                    Assert.Equal(new[] { "1|127.0.0.1|80|True" }, Ui.Rows(data, "SELECT UserId, ProxyAddress, AddressPort, IsActive FROM PortalConnectionSetting"));
+                }
+                finally { Ui.Query(data, "DELETE FROM PortalConnectionSetting"); }
+            });
+            Assert.Empty(boxes);
+        }
     }
 }
