@@ -850,10 +850,11 @@ namespace Erp.Tests
                     Assert.Equal(new[] { "819" }, Enumerable.Range(0, types.GridMain.RowCount).Select(r => System.Convert.ToString(types.GridMain.GetRow(r).Cells["VoucherTypeID"].Value)));
                     var rules = (CustomGrid)Ui.All(form).First(c => c.Name == "grdDetection");
                     Assert.Equal("سریال کالا", rules.GridMain.GetRow(1).Cells["DetectionTypeDesc"].Value);
-                    // The second rule cleared goes; the first one's kind changed to the second's.
+                    // The second rule cleared goes, once its row is left; the first one's kind changed to the second's is saved when its row is left in turn.
                     Pick(rules, 1, "DetectionTypeDesc", System.DBNull.Value);
-                    Assert.Equal(new[] { "819|1" }, Ui.Rows(data, "SELECT d.VoucherTypeId, c.CommonCode FROM SysVoucherTypeDetection d JOIN CommonInfo c ON c.CommonId = d.DetectionTypeId"));
                     Pick(rules, 0, "DetectionTypeDesc", "سریال کالا");
+                    Assert.Equal(new[] { "819|1" }, Ui.Rows(data, "SELECT d.VoucherTypeId, c.CommonCode FROM SysVoucherTypeDetection d JOIN CommonInfo c ON c.CommonId = d.DetectionTypeId"));
+                    rules.GridMain.Row = 1;
                     Assert.Equal(new[] { "819|2" }, Ui.Rows(data, "SELECT d.VoucherTypeId, c.CommonCode FROM SysVoucherTypeDetection d JOIN CommonInfo c ON c.CommonId = d.DetectionTypeId"));
                     Assert.Empty(boxes);
                 }
@@ -1195,6 +1196,23 @@ namespace Erp.Tests
             }, "DELETE FROM SysAutoVoucher; INSERT INTO SysAutoVoucher (SourceVoucherTypeId, DestVoucherTypeId) VALUES (7, 8); INSERT INTO SysAutoVoucher (SourceVoucherTypeId, DestVoucherTypeId) VALUES (8, 9)");
             Assert.Equal(new string[0], boxes);
             Assert.Equal(2, listed);
+        }
+
+        [Fact]
+        public void ContactOfAPersonWithNoContactSaves()
+        {
+            // Opened for a person who has no contact yet (its list empty, as the person's form hands it on): the phone typed is saved as the person's contact.
+            List<string> boxes = Ui.Run(633, "BelmeTra.frmComContact", (data, form) =>
+            {
+                try
+                {
+                    Ui.Type(form, "txtPhone", "02155555555");
+                    Ui.Click(form, "btnBaseSave");
+                    Assert.Equal(new[] { "02155555555" }, Ui.Rows(data, "SELECT Phone FROM ComContact WHERE PersonID = 2"));
+                }
+                finally { Ui.Rows(data, "DELETE FROM ComContact WHERE PersonID = 2"); }
+            }, null, Ui.Session, 2, "علی رضایی");
+            Assert.Empty(boxes);
         }
     }
 }
