@@ -33,6 +33,19 @@ namespace BaseF2
             KhadamatSale
         }
 
+        /// <summary>The hooks a voucher form hands the panel: its elements' list, a new element's form and the elements' list form.</summary>
+        public delegate DataTable OnMethodRefreshAddSub(long SessionId);
+        public delegate void OnMethodShowAddSub();
+        public delegate void OnMethodShowList();
+        public event OnMethodRefreshAddSub MethodRefreshAddSub;
+        public event OnMethodShowAddSub MethodShowAddSub;
+        public event OnMethodShowList MethodShowList;
+        /// <summary>The voucher form's detail grid and its rows, the counter its elements are numbered by, and the operation of its elements.</summary>
+        public StringGridEX _oldgrid;
+        public DataTable _oldtable;
+        public ComAddSubElement.AddSubCountpKey _AddSubElementCountKey;
+        public ComAddSubElement _ISubElementUse;
+
         #region PropertyField
 
         protected TData FData;

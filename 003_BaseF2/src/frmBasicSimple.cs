@@ -24,7 +24,7 @@ namespace BaseF2
         protected event TOnGetValue FOnGetValue;
         
         public BaseOperationClass.TBaseOperation FOperationClass = null;
-        public enum TFormStat { fsNew, fsEdit, fsMultiEdit, TransferingData, fsBrowse_Ins, Insert = fsNew, Edit = fsEdit, Browse = fsEdit, fsBrowse = fsEdit, normal = fsMultiEdit }; // browsing is fsEdit here (SetBrowseMode); the other names are the ones some forms use (normal: the state in which typing marks nothing changed, as FTextChanged skips multi-edit); fsBrowse_Ins (adding under the browsed row) no file sets
+        public enum TFormStat { fsNew, fsEdit, fsMultiEdit, TransferingData, fsBrowse_Ins, INTIAL, Insert = fsNew, New = fsNew, Add = fsNew, Edit = fsEdit, Browse = fsEdit, fsBrowse = fsEdit, normal = fsMultiEdit }; // browsing is fsEdit here (SetBrowseMode); the other names are the ones some forms use (normal: the state in which typing marks nothing changed, as FTextChanged skips multi-edit); fsBrowse_Ins (adding under the browsed row) no file sets; INTIAL: nothing chosen yet (the instalment sale's payment panels)
 
         private bool FChangedFieldValue = false;
         protected bool FEnterControl = false;

@@ -54,6 +54,12 @@ namespace BaseOperationClass.Sale
             if (dt != null) FMainTable = dt;
             return dt;
         }
+
+        /// <summary>The elements, for the voucher forms' element panel.</summary>
+        public DataTable ShowList(long SessionId)
+        {
+            return MainShow(SessionId);
+        }
     }
 
     /// <summary>The parts of the elements' select that the lookups join: the usable elements, their grouping and order.</summary>

@@ -10,6 +10,8 @@ namespace BaseOperationClass.Sale
         public FieldInfo BuySaleTypeID, BuySaleTypeCode, BuySaleTypeDesc, IsSale;
         /// <summary>Whether a sale of this kind is in a foreign currency (the sales invoice then shows its currency and rate).</summary>
         public FieldInfo CurrencySaleType;
+        /// <summary>Whether a sale of this kind is priced (its fees may be edited).</summary>
+        public FieldInfo IsCommercial;
 
         public ComSaleType(MHMiddle.TMiddleLayer MiddleLayer) : base(MiddleLayer)
         {
@@ -19,6 +21,7 @@ namespace BaseOperationClass.Sale
             BuySaleTypeDesc = AddField("BuySaleTypeDesc", typeof(string));
             IsSale = AddField("IsSale", typeof(bool));
             CurrencySaleType = AddField("CurrencySaleType", typeof(bool));
+            IsCommercial = AddField("IsCommercial", typeof(bool));
         }
 
         /// <summary>The kinds of sale, narrowed by MethodInfo.</summary>

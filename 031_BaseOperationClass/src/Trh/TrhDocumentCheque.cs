@@ -41,6 +41,16 @@ namespace BaseOperationClass.Trh
             return SelectRows(SessionId, null, "TrhDocumentCheque.VoucherTypeID = @x0 and (@x1 = 0 or TrhDocumentCheque.BankAccountId = @x1) and isnull(TrhDocumentCheque.IsReceived, 0) = @x2", AVoucherTypeId, ABankAccountId, Received);
         }
 
+        /// <summary>
+        /// The condition of a branch lookup: Mode 1 the cheques of location ALocationId, none (null)
+        /// while no location is chosen.
+        /// </summary>
+        public string MySearchBoxWhere(int Mode, string ALocationId)
+        {
+            int id;
+            return int.TryParse(ALocationId, out id) ? "TrhDocumentCheque.LocationID = " + id : null;
+        }
+
         /// <summary>The bank branches that the cheques of tafsili ATafsiliId (all when 0) name, once each.</summary>
         public DataTable ShowBranchCode(long SessionId, int ATafsiliId)
         {

@@ -13,6 +13,8 @@ namespace BaseOperationClass.Trh
     {
         public FieldInfo PaymentId, DocType, DocId, PaymentDate, Mab, VoucherID, BankLoanID, CTDetailId, RetSaleHeaderID, SaleDCID, BuyHeaderID,
             BuyDCID, RetBuyHeaderID;
+        /// <summary>The paying deposit and treasury document of a sale's payment, as MainShow_ForSale gives them.</summary>
+        public FieldInfo RpBankId, DocumentHeaderId;
 
         public TrhPayment(MHMiddle.TMiddleLayer MiddleLayer) : base(MiddleLayer)
         {
@@ -30,6 +32,45 @@ namespace BaseOperationClass.Trh
             BuyHeaderID = AddField("BuyHeaderID", typeof(int));
             BuyDCID = AddField("BuyDCID", typeof(int));
             RetBuyHeaderID = AddField("RetBuyHeaderID", typeof(int));
+            RpBankId = ResultField("RpBankId", typeof(int));
+            DocumentHeaderId = ResultField("DocumentHeaderId", typeof(int));
+        }
+
+        /// <summary>
+        /// The payments made for sale voucher SaleHeaderId (or for instalment LoanId): each with the kind
+        /// of what pays it (DocumentTypeCode), its paying treasury document, deposit or cash row, and amount.
+        /// </summary>
+        public DataTable MainShow_ForSale(long SessionId, int? SaleHeaderId, int? LoanId = null)
+        {
+            return OpenQuery(SessionId, "select PaymentId, DocType as DocumentTypeCode, case when DocType = @p2 then DocId end as LinkedDocumentHeaderID,"
+                + " case when DocType = @p2 then DocId end as DocumentHeaderId, case when DocType = @p3 then DocId end as RpBankId, CTDetailId, Mab, PaymentDate"
+                + " from TrhPayment where (@p0 is null or VoucherID = @p0) and (@p1 is null or BankLoanID = @p1)",
+                SaleHeaderId, LoanId, DocumentType.DocumentTypeCode.Sale, DocumentType.DocumentTypeCode.Varizi);
+        }
+
+        /// <summary>
+        /// Records a payment for sale voucher SaleHeaderId or its instalment LoanId: by the deposit RPBankId
+        /// (RPBankMab), the cash row CTDetailId (CashMab) or the treasury document DocumentHeaderId
+        /// (DocumentMab), whichever is given, on ADate, rounded when IsRound.
+        /// </summary>
+        public bool InsertPaymentFoSale(object Transaction, long SessionId, int? SaleHeaderId, int? LoanId, int? RPBankId, int? CTDetailId, int? DocumentHeaderId,
+            double? RPBankMab, double? CashMab, double? DocumentMab, string CashType, string ADate, bool IsRound)
+        {
+            int docType = RPBankId != null ? DocumentType.DocumentTypeCode.Varizi : CTDetailId != null ? DocumentType.DocumentTypeCode.Cash : DocumentType.DocumentTypeCode.Sale;
+            double mab = RPBankMab ?? CashMab ?? DocumentMab ?? 0;
+            return OpenQuery(SessionId, "insert into TrhPayment (DocType, DocId, PaymentDate, Mab, VoucherID, BankLoanID, CTDetailId) values (@p0, @p1, @p2, @p3, @p4, @p5, @p6)",
+                docType, RPBankId ?? CTDetailId ?? DocumentHeaderId, ADate, IsRound ? Math.Round(mab) : mab, SaleHeaderId, LoanId, CTDetailId) != null;
+        }
+
+        /// <summary>
+        /// Takes away the payments of sale voucher SaleHeaderId or instalment LoanId (whichever is given)
+        /// made by the cash voucher CTHeaderId, the deposit RPBankId or the treasury document DocumentHeaderId.
+        /// </summary>
+        public bool DeletePaymentForSale(long SessionId, int? SaleHeaderId, int? LoanId, int? CTHeaderId, int? CheckId, int? RPBankId, int? DocumentHeaderId)
+        {
+            return OpenQuery(SessionId, "delete from TrhPayment where (@p0 is null or VoucherID = @p0) and (@p1 is null or BankLoanID = @p1) and ("
+                + "(DocType = @p2 and CTDetailId in (select CTDetailID from TrhCTDetail where CTHeaderID = @p3)) or (DocType = @p4 and DocId = @p5) or (DocType = @p6 and DocId = @p7))",
+                SaleHeaderId, LoanId, DocumentType.DocumentTypeCode.Cash, CTHeaderId, DocumentType.DocumentTypeCode.Varizi, RPBankId, DocumentType.DocumentTypeCode.Sale, DocumentHeaderId) != null;
         }
 
         /// <summary>The sum of what the document ADocId of kind ADocType has paid, in one row under Mab's name.</summary>

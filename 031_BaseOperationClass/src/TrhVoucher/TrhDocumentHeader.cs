@@ -24,7 +24,7 @@ namespace BaseOperationClass.TrhVoucher
             {
                 SetMainTable("TrhDocumentDetail", 0, "DocumentDetailID");
                 DocumentDetailID = AddField("DocumentDetailID", typeof(int));
-                DocumentHeaderID = AddField("DocumentHeaderID", typeof(int));
+            DocumentHeaderID = AddField("DocumentHeaderID", typeof(int));
                 RowNum = AddField("RowNum", typeof(string));
                 RPWayId = AddField("RPWayId", typeof(int));
                 ChequeID = AddField("ChequeID", typeof(int));
@@ -83,6 +83,8 @@ namespace BaseOperationClass.TrhVoucher
             RecPayOrderId, RecPayOrderNumber, RecPayOrderDate, IsChequeSelected, VoucherIdentityId, VoucherNature, PlaceId, CashMab, AccVoucherNum,
             VoucherDesc;
         public FieldInfo RPWayDesc, RPWayCode;
+        /// <summary>The location whose bank branches a document's cheques are drawn on, as the sales invoice's cash panel chooses it; no column holds it.</summary>
+        public FieldInfo LocationID;
         /// <summary>The columns of a document's cash moeen and tafsili, as rows of any document name them.</summary>
         public static readonly FieldInfo CashMoeenID = new FieldInfo(null, "TrhDocumentHeader", "CashMoeenID", typeof(int)),
             CashTafsiliID = new FieldInfo(null, "TrhDocumentHeader", "CashTafsiliID", typeof(int)),
@@ -94,6 +96,7 @@ namespace BaseOperationClass.TrhVoucher
         public TrhDocumentHeader(MHMiddle.TMiddleLayer MiddleLayer) : base(MiddleLayer)
         {
             SetMainTable("TrhDocumentHeader", 0, "DocumentHeaderID");
+            LocationID = ResultField("LocationID", typeof(int));
             DocumentHeaderID = AddField("DocumentHeaderID", typeof(int));
             VoucherNumber = AddField("VoucherNumber", typeof(int));
             VoucherDate = AddField("VoucherDate", typeof(string));
