@@ -201,3 +201,31 @@ GO
 -- Whether a kind of sale is in a foreign currency, which the sales invoice reads from the chosen kind.
 ALTER TABLE dbo.ComSaleType ADD CurrencySaleType bit NULL
 GO
+-- Whether a kind of sale is priced, which the sales invoice reads from the chosen kind to let its fees be edited.
+ALTER TABLE dbo.ComSaleType ADD IsCommercial bit NULL
+GO
+-- A bank deposit made as a voucher of its own (the card reader's payment of a sale): its date, tafsili, voucher type and year.
+ALTER TABLE dbo.TrhVarizi ADD VoucherDate nvarchar(200) NULL
+GO
+ALTER TABLE dbo.TrhVarizi ADD TafsiliId int NULL
+GO
+ALTER TABLE dbo.TrhVarizi ADD VoucherTypeId int NULL
+GO
+ALTER TABLE dbo.TrhVarizi ADD YearId int NULL
+GO
+INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategoryId) VALUES (2015, N'SaleF.frmSaleFactor', N'SaleF.dll', N'فاکتور فروش', 20)
+GO
+INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 2015, 1, 1, 1, 1, 1, 1)
+GO
+INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategoryId) VALUES (2016, N'SaleF.frmSaleDeliver', N'SaleF.dll', N'حواله فروش', 20)
+GO
+INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 2016, 1, 1, 1, 1, 1, 1)
+GO
+INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategoryId) VALUES (2017, N'SaleF.frmSaleProforma', N'SaleF.dll', N'پیش فاکتور فروش', 20)
+GO
+INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 2017, 1, 1, 1, 1, 1, 1)
+GO
+INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategoryId) VALUES (2018, N'SaleF.frmSaleRetfactor', N'SaleF.dll', N'برگشت از فروش', 20)
+GO
+INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 2018, 1, 1, 1, 1, 1, 1)
+GO

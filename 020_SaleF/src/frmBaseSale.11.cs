@@ -127,7 +127,7 @@ namespace SaleF
 
         }
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        private void stringGrid_CellMoveing(object sender, CellMoveingEventArgs e)
+        private void DetailGrid_CellMoveing(object sender, CellMoveingEventArgs e)
         {
             // Only leaving the barcode column triggers a lookup. Moves from other columns keep the
             // grid's default behaviour.

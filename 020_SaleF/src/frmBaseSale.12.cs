@@ -382,7 +382,7 @@ namespace SaleF
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void sbCurrency_Selected(object sender, SearchFormOutputData e)
+        private void sbSaleType_Selected(object sender, SearchFormOutputData e)
         {
             // Nothing changes when the search closes with no selection.
             if (e.SelectRowCount == 0 || e.SelectRow == null)

@@ -93,7 +93,6 @@ namespace SaleF
             public bool _IsLookupProperty;
             public int _CommonTypeId;
             public bool _IsSelectPropertyValue, _IsEffectGoodsCount, _IsEffectPrice, _IsDesc;
-            public bool _IsSelectProperty;
             public SearchBox _searchbox;
             [MethodImpl(MethodImplOptions.NoInlining)]
             public PropertyInfp(int PropertyId, int PropetyTypeId, int CommonTypeId, string FieldName, string Formula, bool IsLookupProperty, bool IsDesc)

@@ -274,6 +274,8 @@ namespace SaleF
             this.K4sXrg7CTn = new Janus.Windows.UI.CommandBars.UICommand("K4sXrg7CTn");
             this.btnAcceptInRoom = new Janus.Windows.UI.CommandBars.UICommand("btnAcceptInRoom");
             this.btnPrintVoucher = new Janus.Windows.UI.CommandBars.UICommand("btnPrintVoucher");
+            this.uiCommand2 = new Janus.Windows.UI.CommandBars.UICommand("uiCommand2");
+            this.uiCommand7 = new Janus.Windows.UI.CommandBars.UICommand("uiCommand7");
         }
     }
 }

@@ -106,7 +106,7 @@ namespace SaleF
 
         #region Fill Based On Property and Currency
 
-        private void DetailGrid_ChangedAnyValue(object sender, ChangedAnyValueEventArgs e)
+        private void stringGrid_ChangedAnyValue(object sender, ChangedAnyValueEventArgs e)
         {
             try
             {

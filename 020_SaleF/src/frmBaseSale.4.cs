@@ -73,7 +73,7 @@ namespace SaleF
         /// Any change in the detail grid marks the form as edited and renumbers the rows of its
         /// DataTable.
         /// </summary>
-        void DetailGrid_GridChanged(object sender, EventArgs e)
+        void BaseRowChanged(object sender, EventArgs e)
         {
             isChangefFieldValue = true;
             IsElementChanged = true;

@@ -361,14 +361,14 @@ namespace SaleF
             }
         }
 
-        protected override Type[] GetMethodParameterType(string ClassName, string MethodName)
+        protected override System.Type[] GetMethodParameterType(string ClassName, string MethodName)
         {
             // The MD and P show methods take an extra DataTable argument; all others take only the
             // session id and method info.
             if (MethodName.ToLower() == "mainmdshow" || MethodName.ToLower() == "mainpshow")
-                return new Type[] { typeof(Int64), typeof(TBaseOperation.TMethodInfo), typeof(DataTable) };
+                return new System.Type[] { typeof(Int64), typeof(TBaseOperation.TMethodInfo), typeof(DataTable) };
             else
-                return new Type[] { typeof(Int64), typeof(TBaseOperation.TMethodInfo) };
+                return new System.Type[] { typeof(Int64), typeof(TBaseOperation.TMethodInfo) };
         }
 
         protected override DataTable GetHeaderDetailDt()

@@ -393,7 +393,7 @@ namespace SaleF
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void DetailGrid_CellStyleManager(object sender, DarwCustomCellStyleEventArgs e)
+        private void DetailGrid_DarwCustomCellStyle(object sender, DarwCustomCellStyleEventArgs e)
         {
             if (e.ColumnGridFieldName == _Main.Detail.SecUnitDesc.GridFieldName)
             {
@@ -433,7 +433,7 @@ namespace SaleF
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void DetailGrid_RowLoaded(object sender, Janus.Windows.GridEX.RowLoadEventArgs e)
+        private void DetailGrid_FormattingRow(object sender, Janus.Windows.GridEX.RowLoadEventArgs e)
         {
             try
             {

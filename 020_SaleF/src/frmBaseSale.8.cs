@@ -41,7 +41,7 @@ namespace SaleF
 
         //===================================================
 
-        private void DetailSearchBox_Selected(object sender, SelectedBoxEventArgs b)
+        private void BaseSelectedBoxSG(object sender, SelectedBoxEventArgs b)
         {
             if (((b.Type == SelectedBoxEventArgs.eType.SaveWeb))
             && (((System.Windows.Forms.Control)b.SearchBox).Name.Contains("Property")))

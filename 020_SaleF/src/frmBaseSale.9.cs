@@ -207,7 +207,7 @@ namespace SaleF
             // Only select properties that are not lookups are collected; every column in ColInfo
             // must carry a PropertyInfp tag, because the casts here dereference it without a null
             // check.
-            foreach (CustomControls.ColumnInfo column in grid.stringGrid.ColInfo.Where(column => (column.InfoTag as PropertyInfp)._IsSelectProperty
+            foreach (CustomControls.ColumnInfo column in grid.stringGrid.ColInfo.Where(column => column.InfoTag is PropertyInfp
                 && (column.InfoTag as PropertyInfp)._IsLookupProperty == false))
             {
                 DataRow _Temp = _Result.NewRow();
@@ -248,7 +248,7 @@ namespace SaleF
         [MethodImpl(MethodImplOptions.NoInlining)]
         protected void SetReadOnlyProperty(CustomControls.StringGridEX grid)
         {
-            foreach (CustomControls.ColumnInfo column in grid.stringGrid.ColInfo.Where(column => (column.InfoTag as PropertyInfp)._IsSelectProperty
+            foreach (CustomControls.ColumnInfo column in grid.stringGrid.ColInfo.Where(column => column.InfoTag is PropertyInfp
                 && (column.InfoTag as PropertyInfp)._IsLookupProperty == false))
             {
                 column.ReadOnly = true;
@@ -276,9 +276,9 @@ namespace SaleF
             }
             else
             {
-                (sender as SearchBox).MethodGetData = delegate() 
+                (sender as SearchBox).MethodGetData = delegate(string filterStr) 
                 {
-                    ShowProperyWhenselect((((DetailGrid.stringGrid[_PropertyName].InfoTag as PropertyInfp)._PropertyId)));
+                    return ShowProperyWhenselect((((DetailGrid.stringGrid[_PropertyName].InfoTag as PropertyInfp)._PropertyId)));
                 };
             }
         }
@@ -318,7 +318,7 @@ namespace SaleF
         [MethodImpl(MethodImplOptions.NoInlining)]
         protected void SetPropertyInfoVisible(CustomControls.StringGridEX grid)
         {
-            foreach (CustomControls.ColumnInfo column in grid.stringGrid.ColInfo.Where(column => (column.InfoTag as PropertyInfp)._IsSelectProperty
+            foreach (CustomControls.ColumnInfo column in grid.stringGrid.ColInfo.Where(column => column.InfoTag is PropertyInfp
                 && (column.InfoTag as PropertyInfp)._IsLookupProperty == false))
             {
                 column.Visable = false;  

@@ -8,7 +8,7 @@ namespace SaleF
   partial class frmBaseSale
   {
     [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-    private void PayWay_SelectedItem(object a, global::CustomControls.SearchFormOutputData b)
+    private void sbSalePayment_Selected(object a, global::CustomControls.SearchFormOutputData b)
     {
 if (b.SelectRowCount == 0 || b.SelectRow.Rows[0][((global::BaseOperationClass.TBaseOperation.FieldInfo)((global::BaseOperationClass.Sale.SalePaymentWay)aN1XDHrCPq).DurationPayDays).GridFieldName] == global::System.DBNull.Value || b.SelectRow.Rows[0][((global::BaseOperationClass.TBaseOperation.FieldInfo)((global::BaseOperationClass.Sale.SalePaymentWay)aN1XDHrCPq).DurationPayDays).GridFieldName] == (object)null)
       {
@@ -173,7 +173,7 @@ btnAcceptInRoom.Enabled = ((object)b.Page == (object)tabPageAddRoom) ? global::J
     }
 
     [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-    private void TabDetail_SelectedTabChanged(object a, global::Janus.Windows.UI.Tab.TabEventArgs b)
+    private void customTabBottomInfo_SelectedTabChanged(object a, global::Janus.Windows.UI.Tab.TabEventArgs b)
     {
     }
 
@@ -184,7 +184,7 @@ btnPrintVoucher.Enabled = global::Janus.Windows.UI.InheritableBoolean.False;
     }
 
     [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-    private void FeeSource_SelectedItem(object a, global::CustomControls.SearchFormOutputData b)
+    private void sbSeller_Selected(object a, global::CustomControls.SearchFormOutputData b)
     {
 if (b.SelectAnyRow == true)
       {
@@ -193,7 +193,7 @@ if (b.SelectAnyRow == true)
     }
 
     [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-    private void FeeSourceAlt_SelectedItem(object a, global::CustomControls.SearchFormOutputData b)
+    private void sbSaleMan_Selected(object a, global::CustomControls.SearchFormOutputData b)
     {
 if (b.SelectAnyRow == true)
       {
@@ -224,7 +224,7 @@ return "دریافت اطلاعات اقدام کننده در رویداد " + 
     }
 
     [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-    private void Grid_DrawCellImage(object a, global::CustomControls.DrawCellImageEventArgs b)
+    private void GridTop_DrawCellImage(object a, global::CustomControls.DrawCellImageEventArgs b)
     {
       try
       {

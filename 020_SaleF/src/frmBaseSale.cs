@@ -41,7 +41,6 @@ namespace SaleF
         protected ComLocation _ComLocation;
         protected TrhPayment _SaleTrhPayment;
         protected SaleEshantion _Eshantion;
-        TMethodInfo _methodinfo;
         ComStock nDOXIWw4sy;
         protected CommonInfo _PropertySelect;
         protected ComProperty _Property;
@@ -129,15 +128,12 @@ namespace SaleF
         private Janus.Windows.UI.Tab.UITabPage uiTabPage3;
         private Janus.Windows.UI.Tab.UITabPage uiTabPage4;
         private CustomControls.CustomGrid CustomGrid1;
-        private Janus.Windows.UI.CommandBars.UICommandBar uiCommandBar1;
-        private Janus.Windows.UI.CommandBars.UICommandManager uiCommandManager1;
         private Janus.Windows.UI.CommandBars.UIRebar uiRebar1;
         private Janus.Windows.UI.CommandBars.UIRebar uiRebar2;
         private Janus.Windows.UI.CommandBars.UIRebar uiRebar3;
         private Janus.Windows.UI.CommandBars.UICommand uiCommand2;
         private Janus.Windows.UI.CommandBars.UICommand uiCommand4;
         private CustomControls.SearchBox GSelStock;
-        private CustomControls.MenuStringGrid menuStringGrid1;
         private Janus.Windows.UI.CommandBars.UICommand uiCommand5;
         public CustomControls.SearchBox sbDetection;
         private Janus.Windows.UI.Tab.UITabPage tabPage1;
@@ -277,9 +273,7 @@ namespace SaleF
             _CustomerCode = CustomerCode;
             _CustomerDesc = CustomerDesc;
             // Restricts the method info to rows matching this CrmInfoId with a numeric comparison.
-            // It runs after the base constructor and before InitForm, and needs _methodinfo to
-            // already exist at this point; nothing shown in this class assigns it, so a null
-            // _methodinfo would throw here.
+            // It runs after the base constructor, which creates _methodinfo, and before InitForm.
             _methodinfo.Filters.AddManualFilters("CrmInfoId", _CrmInfoId, eOperationType.Numeric);
             InitForm();
         }

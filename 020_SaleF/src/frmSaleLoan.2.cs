@@ -8,10 +8,8 @@ using BaseOperationClass;
 using CustomControls;
 using DataApp;
 using BaseF2;
-using BaseOperationClass.Retailor.Fenf;
 using BaseOperationClass.Trh;
 using BaseOperationClass.Common;
-using BaseOperationClass.Retailor;
 using BaseOperationClass.Sale;
 using BaseOperationClass.TrhVoucher;
 
@@ -29,7 +27,7 @@ namespace SaleF
             ErrMess = "";
             int LoanId = 0;
 
-            LoanId = Convert.ToInt32(ayfRJ5yHvH.LoanId.Value);
+            LoanId = Convert.ToInt32(_saleLoan.LoanId.Value);
             // Each payment kind fills a different argument slot. For cash, the cash detail id and
             // amount are set, while the bank and document ids are passed as null.
             return _SaleTrhPayment.InsertPaymentFoSale(
@@ -38,13 +36,13 @@ namespace SaleF
                         null,
                         LoanId,
                         null,
-                        CashStat == TFormStat.New ? _NewCTDetailId : Gk7RaPlI9D.GetCurrentRow(false)[((TrhCTHeader)_Cash).Detail.CTDetailID.GridFieldName].ToInt(0),
+                        CashStat == TFormStat.New ? _NewCTDetailId : grdRepaymentFilter.GetCurrentRow(false)[((TrhCTHeader)_Cash).Detail.CTDetailID.GridFieldName].ToInt(0),
                         null,
                         null,
-                        Convert.ToDouble(yTnRYNNh8S.Value),
+                        Convert.ToDouble(txtFilterAmount.Value),
                         null,
                         CashTypes.ctRecieveCash,
-                        e5DR96v0QA.Text,
+                        txtCurrencyDate.Text,
                         false);
         }
 
@@ -53,7 +51,7 @@ namespace SaleF
         {
             ErrMess = "";
             int LoanId = 0;
-            LoanId = Convert.ToInt32(ayfRJ5yHvH.LoanId.Value);
+            LoanId = Convert.ToInt32(_saleLoan.LoanId.Value);
             // For a deposit, the bank id and amount occupy their own slots. In edit mode the id
             // comes from the loaded deposit record.
             return _SaleTrhPayment.InsertPaymentFoSale(
@@ -64,11 +62,11 @@ namespace SaleF
                     RPBankStat == TFormStat.New ? _NewRPBankId : ((TrhRPBank)_Variz).RPBankID.Value.ToInt(0),
                     null,
                     null,
-                    Convert.ToDouble(fUFRxejymY.Value),
+                    Convert.ToDouble(txtExtraAmount.Value),
                     null,
                     null,
                     CashTypes.ctRecieveChashVariz,
-                    e5DR96v0QA.Text,
+                    txtCurrencyDate.Text,
                     false);
         }
 
@@ -86,7 +84,7 @@ namespace SaleF
                 Trans,
                 FData.SessionId,
                 null,
-                ayfRJ5yHvH.LoanId.Value.ToInt(0),
+                _saleLoan.LoanId.Value.ToInt(0),
                 null,
                 null,
                 DocumentDetailId,
@@ -94,7 +92,7 @@ namespace SaleF
                 null,
                 Limit1Value,
                 CashTypes.ctDocument,
-                e5DR96v0QA.Text,
+                txtCurrencyDate.Text,
                 false);
         }
 
@@ -109,11 +107,7 @@ namespace SaleF
 
                     DataTable dt = _Cash.ShowDetail(
                         FData.SessionId,
-                        _Cash.Operations[0].LastId,
-                        Trans,
-                        null,
-                        null,
-                        null);
+                        _Cash.Operations[0].LastId);
                     // Catches the detail id of the cash document just inserted (first row of its
                     // detail) so the cash payment handler can link the payment to it. This must
                     // run before that handler. In edit mode nothing is stored here, because the id

@@ -20,7 +20,7 @@ namespace SaleF
             // The delete command starts disabled. It is enabled again only when exactly one header
             // loads with at least one row. So every early return below leaves delete off for the
             // document tab.
-            ewmmDb5rbf.Enabled = Janus.Windows.UI.InheritableBoolean.False;
+            cmdDelete.Enabled = Janus.Windows.UI.InheritableBoolean.False;
             var rowDHeader = dte.Where(p => p.Field<byte>(_TrhDocumentHeader.DocumentTypeID.GridFieldName) == 1).Select(p => new { DocumentHeaderId = Types.CustomExtensions.ToInt(p[_TrhDocumentHeader.DocumentHeaderID.FieldName]) });
             if (rowDHeader != null && rowDHeader.Count() > 1)
             {
@@ -46,18 +46,18 @@ namespace SaleF
                     ClearDocumentHeader();
                 else
                 {
-                    ewmmDb5rbf.Enabled = Janus.Windows.UI.InheritableBoolean.True;
+                    cmdDelete.Enabled = Janus.Windows.UI.InheritableBoolean.True;
 
                     // Set before the detail loads. The delete command on the document tab refuses
                     // to run while this id is null or not above zero.
                     _Payment_DocumentHeaderId = Convert.ToInt32(_TrhDocumentHeader.DocumentHeaderID.Value);
 
                     DataTable dt = _TrhDocumentHeader.ShowDetail(FData.SessionId, Convert.ToInt32(_TrhDocumentHeader.DocumentHeaderID.Value));
-                    YaoRTfkxLg.stringGrid.DataSource = dt;
+                    gridFloating.stringGrid.DataSource = dt;
                 }
                 // Runs in both branches so the column layout is reapplied after the data source
                 // changes.
-                YaoRTfkxLg.stringGrid.ShowColumn();
+                gridFloating.stringGrid.ShowColumn();
             }
             else
                 ClearDocumentHeader();
@@ -65,10 +65,10 @@ namespace SaleF
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         protected void ClearRpBankPayment()
         {
-            EdomsRBhLq.Clear();
+            txtExtraFromAmount.Clear();
             _Variz.ResetBinding();
             _RPBankStat = TFormStat.Add;
-            SetFormDefault(new List<Control>() { fUFRxejymY, h4eRvSn0hc, ojBRVSKsWM });
+            SetFormDefault(new List<Control>() { txtExtraAmount, sbExtraRepaymentType, sbExtraRepaymentStatus });
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -79,25 +79,25 @@ namespace SaleF
             // detail.
             _TrhDocumentHeader._emptydatatable.Rows.Clear();
             DataTable dte = _TrhDocumentHeader._emptydatatable;
-            YaoRTfkxLg.stringGrid.DataSource = dte;
-            YaoRTfkxLg.stringGrid.ShowColumn();
-            SetFormDefault(new List<Control>() { TepRpFPodu });
+            gridFloating.stringGrid.DataSource = dte;
+            gridFloating.stringGrid.ShowColumn();
+            SetFormDefault(new List<Control>() { sbLoanStatus });
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        private void txt_Cash_Price_Validated(object sender, EventArgs e)
+        private void FilterControl_TextChanged(object sender, EventArgs e)
             => IsCashChanged = _CashEnter;
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        private void txt_Cash_Price_Enter(object sender, EventArgs e)
+        private void SetZeroCtrl(object sender, EventArgs e)
             => _CashEnter = true;
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        private void txt_Variz_Price_Validated(object sender, EventArgs e)
+        private void ExtraControl_TextChanged(object sender, EventArgs e)
             => IsRPBankChanged = _RPBankEnter;
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        private void txt_Variz_Price_Enter(object sender, EventArgs e)
+        private void ExtraControl_Enter(object sender, EventArgs e)
             => _RPBankEnter = true;
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        private void SB_Variz_BankBranch_AfterSearch(object sender, CustomControls.SearchFormOutputData e)
+        private void sbExtra_Selected(object sender, CustomControls.SearchFormOutputData e)
             => IsRPBankChanged = true;
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -112,30 +112,30 @@ namespace SaleF
                 AutoNumber = true,
                 ReadOnly = true
             };
-            YaoRTfkxLg.stringGrid.ColInfo.Add(colInfo);
+            gridFloating.stringGrid.ColInfo.Add(colInfo);
 
             // Kept in the column list as a non-key column. It has no caption or width.
             colInfo = new CustomControls.ColumnInfo(_TrhDocumentHeader.Detail.DocumentDetailID.GridFieldName)
             { IsKey = false };
-            YaoRTfkxLg.stringGrid.ColInfo.Add(colInfo);
+            gridFloating.stringGrid.ColInfo.Add(colInfo);
 
             colInfo = new CustomControls.ColumnInfo(_TrhDocumentHeader.Detail.Serial.GridFieldName,
                                                     _TrhDocumentHeader.Detail.Serial.Caption,
                                                     _TrhDocumentHeader.Detail.Serial.Width);
             colInfo.Visable = false;
 
-            YaoRTfkxLg.stringGrid.ColInfo.Add(colInfo);
+            gridFloating.stringGrid.ColInfo.Add(colInfo);
 
             colInfo = new CustomControls.ColumnInfo(_TrhDocumentHeader.Detail.DocNum.GridFieldName,
                                                     _TrhDocumentHeader.Detail.DocNum.Caption,
                                                     _TrhDocumentHeader.Detail.DocNum.Width);
-            YaoRTfkxLg.stringGrid.ColInfo.Add(colInfo);
+            gridFloating.stringGrid.ColInfo.Add(colInfo);
 
             colInfo = new CustomControls.ColumnInfo(_TrhDocumentHeader.Detail.MaturityDate.GridFieldName,
                                                     _TrhDocumentHeader.Detail.MaturityDate.Caption,
                                                      _TrhDocumentHeader.Detail.MaturityDate.Width);
             colInfo.ColumnType = CustomControls.ColumnInfo.eColumnType.Date;
-            YaoRTfkxLg.stringGrid.ColInfo.Add(colInfo);
+            gridFloating.stringGrid.ColInfo.Add(colInfo);
 
             colInfo = new CustomControls.ColumnInfo(_TrhDocumentHeader.Detail.BankID.GridFieldName,
                                          _TrhDocumentHeader.Detail.BankID.Caption,
@@ -143,7 +143,7 @@ namespace SaleF
             colInfo.ReadOnly = true;
             colInfo.ShowField = _ComBank.BankID.GridFieldName;
             colInfo.Visable = false;
-            YaoRTfkxLg.stringGrid.ColInfo.Add(colInfo);
+            gridFloating.stringGrid.ColInfo.Add(colInfo);
 
             colInfo = new CustomControls.ColumnInfo(_TrhDocumentHeader.Detail.BankCode.GridFieldName,
                                          _TrhDocumentHeader.Detail.BankCode.Caption,
@@ -151,34 +151,34 @@ namespace SaleF
             colInfo.ReadOnly = true;
             colInfo.ShowField = aslNfyRT1xYQ3f0u1Y.qgKrAIZ733llCjJf83.qhNHkQwLUJ(45672);
             colInfo.Visable = false;
-            YaoRTfkxLg.stringGrid.ColInfo.Add(colInfo);
+            gridFloating.stringGrid.ColInfo.Add(colInfo);
 
             colInfo = new CustomControls.ColumnInfo(_TrhDocumentHeader.Detail.BankDesc.GridFieldName,
                                         _TrhDocumentHeader.Detail.BankDesc.Caption,
                                         _TrhDocumentHeader.Detail.BankDesc.Width);
             colInfo.ReadOnly = true;
             colInfo.ColumnType = CustomControls.ColumnInfo.eColumnType.SearchBox;
-            colInfo.SearchBox = pHLRo5TAce;
+            colInfo.SearchBox = sbFloatingHidden;
             // When a bank is chosen in the search box, both the hidden ID and the hidden code are
             // written into the row.
             colInfo.RelatedColumn.AddRange(new string[] { _TrhDocumentHeader.Detail.BankID.GridFieldName, _TrhDocumentHeader.Detail.BankCode.GridFieldName });
             colInfo.ShowField = aslNfyRT1xYQ3f0u1Y.qgKrAIZ733llCjJf83.qhNHkQwLUJ(45692);
-            YaoRTfkxLg.stringGrid.ColInfo.Add(colInfo);
+            gridFloating.stringGrid.ColInfo.Add(colInfo);
             colInfo = new CustomControls.ColumnInfo(_TrhDocumentHeader.Detail.BankBranch.GridFieldName,
                                    _TrhDocumentHeader.Detail.BankBranch.Caption,
                                    _TrhDocumentHeader.Detail.BankBranch.Width);
             // Branch stays editable as free text, unlike the read-only bank fields.
             colInfo.ReadOnly = false;
-            colInfo.SearchBox = pHLRo5TAce;
+            colInfo.SearchBox = sbFloatingHidden;
 
-            YaoRTfkxLg.stringGrid.ColInfo.Add(colInfo);
+            gridFloating.stringGrid.ColInfo.Add(colInfo);
 
 
             colInfo = new CustomControls.ColumnInfo(_TrhDocumentHeader.Detail.AccountCode.GridFieldName,
                                                           _TrhDocumentHeader.Detail.AccountCode.Caption,
                                                           _TrhDocumentHeader.Detail.AccountCode.Width);
             colInfo.ColumnType = CustomControls.ColumnInfo.eColumnType.Numeric;
-            YaoRTfkxLg.stringGrid.ColInfo.Add(colInfo);
+            gridFloating.stringGrid.ColInfo.Add(colInfo);
 
 
             colInfo = new CustomControls.ColumnInfo(_TrhDocumentHeader.Detail.LocationID.GridFieldName,
@@ -187,7 +187,7 @@ namespace SaleF
             colInfo.ReadOnly = true;
             colInfo.ShowField = _TrhDocumentHeader.Detail.LocationID.GridFieldName;
             colInfo.Visable = false;
-            YaoRTfkxLg.stringGrid.ColInfo.Add(colInfo);
+            gridFloating.stringGrid.ColInfo.Add(colInfo);
 
             colInfo = new CustomControls.ColumnInfo(_TrhDocumentHeader.Detail.LocationCode.GridFieldName,
                                                      _TrhDocumentHeader.Detail.LocationCode.Caption,
@@ -195,31 +195,31 @@ namespace SaleF
             colInfo.ReadOnly = true;
             colInfo.ShowField = aslNfyRT1xYQ3f0u1Y.qgKrAIZ733llCjJf83.qhNHkQwLUJ(45712);
             colInfo.Visable = false;
-            YaoRTfkxLg.stringGrid.ColInfo.Add(colInfo);
+            gridFloating.stringGrid.ColInfo.Add(colInfo);
 
             colInfo = new CustomControls.ColumnInfo(_TrhDocumentHeader.Detail.LocationDesc.GridFieldName,
                                                       _TrhDocumentHeader.Detail.LocationDesc.Caption,
                                                       _TrhDocumentHeader.Detail.LocationDesc.Width);
             colInfo.ReadOnly = true;
             colInfo.ColumnType = CustomControls.ColumnInfo.eColumnType.SearchBox;
-            colInfo.SearchBox = FnQRu4T2Wf;
+            colInfo.SearchBox = sbUsagePlace;
             // Same pairing as for the bank: picking a location fills its hidden ID and code.
             colInfo.RelatedColumn.AddRange(new string[] { _TrhDocumentHeader.Detail.LocationID.GridFieldName, _TrhDocumentHeader.Detail.LocationCode.GridFieldName });
             colInfo.ShowField = aslNfyRT1xYQ3f0u1Y.qgKrAIZ733llCjJf83.qhNHkQwLUJ(45740);
-            YaoRTfkxLg.stringGrid.ColInfo.Add(colInfo);
+            gridFloating.stringGrid.ColInfo.Add(colInfo);
 
             colInfo = new CustomControls.ColumnInfo(_TrhDocumentHeader.Detail.DocPrice.GridFieldName,
                                     _TrhDocumentHeader.Detail.DocPrice.Caption,
                                     _TrhDocumentHeader.Detail.DocPrice.Width);
             colInfo.ColumnType = CustomControls.ColumnInfo.eColumnType.Numeric;
             colInfo.IsCurrency = true;
-            YaoRTfkxLg.stringGrid.ColInfo.Add(colInfo);
+            gridFloating.stringGrid.ColInfo.Add(colInfo);
 
             colInfo = new CustomControls.ColumnInfo(_TrhDocumentHeader.Detail.DetailDesc.GridFieldName,
                                                      _TrhDocumentHeader.Detail.DetailDesc.Caption,
                                                      _TrhDocumentHeader.Detail.DetailDesc.Width);
             colInfo.ReadOnly = false;
-            YaoRTfkxLg.stringGrid.ColInfo.Add(colInfo);
+            gridFloating.stringGrid.ColInfo.Add(colInfo);
 
         }
 
@@ -228,46 +228,46 @@ namespace SaleF
         {
             if (row == null)
                 return;
-            LoadLoanPayments(Types.CustomExtensions.ToInt(ayfRJ5yHvH.LoanId.Value, 0));
+            LoadLoanPayments(Types.CustomExtensions.ToInt(_saleLoan.LoanId.Value, 0));
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        private void frm_CommandClick(object sender, Janus.Windows.UI.CommandBars.CommandEventArgs e)
+        private void cmdBarRepayment_CommandClick(object sender, Janus.Windows.UI.CommandBars.CommandEventArgs e)
         {
-            if (e.Command == ftCm7RLjIL)
+            if (e.Command == cmdPrint)
             {
                 // Saving the default needs a yes answer. The key combines a fixed prefix with the
                 // selected tab's Tag, so each tab keeps its own defaults.
                 if (!FData.MiddleLayer.MessageCenter.ShowMessage_YesNo(aslNfyRT1xYQ3f0u1Y.qgKrAIZ733llCjJf83.qhNHkQwLUJ(45768)))
                     return;
-                SaveFormDefault(l59Rb6eoNg.SelectedTab, aslNfyRT1xYQ3f0u1Y.qgKrAIZ733llCjJf83.qhNHkQwLUJ(45894) + l59Rb6eoNg.SelectedTab.Tag.ToStringDBNULL(), FFormInfo.FormId);
+                SaveFormDefault(tabRepayment.SelectedTab, aslNfyRT1xYQ3f0u1Y.qgKrAIZ733llCjJf83.qhNHkQwLUJ(45894) + tabRepayment.SelectedTab.Tag.ToStringDBNULL(), FFormInfo.FormId);
                 FData.MiddleLayer.MessageCenter.ShowMessage(aslNfyRT1xYQ3f0u1Y.qgKrAIZ733llCjJf83.qhNHkQwLUJ(45924));
                 return;
             }
-            if (e.Command == zBimXudo2m)
+            if (e.Command == cmdEdit)
             {
                 DoInsertUpdatePayment();
                 return;
             }
-            if (e.Command == ewmmDb5rbf)
+            if (e.Command == cmdDelete)
             {
                 // Nothing is stored yet in Add mode, so there is nothing to delete.
                 if (FormStat == TFormStat.Add)
                     return;
                 // Checks specific to the selected tab run before the confirmation, so the user is
                 // not asked to confirm a delete that cannot happen.
-                if (l59Rb6eoNg.SelectedTab == um7RU0rjTT)
+                if (tabRepayment.SelectedTab == tabPageRepaymentFilter)
                 {
-                    DataRow crR = Gk7RaPlI9D.GetCurrentRow();
+                    DataRow crR = grdRepaymentFilter.GetCurrentRow();
                     if (crR == null)
                     {
                         FData.MiddleLayer.MessageCenter.ShowMessage(aslNfyRT1xYQ3f0u1Y.qgKrAIZ733llCjJf83.qhNHkQwLUJ(45984), false);
                         return;
                     }
                 }
-                if (l59Rb6eoNg.SelectedTab == s2ZR4YqLip)
+                if (tabRepayment.SelectedTab == tabPageRepaymentExtra)
                 {
-                    DataRow crR = EbrRQY7mwv.GetCurrentRow();
+                    DataRow crR = grdRepaymentExtra.GetCurrentRow();
                     if (crR == null)
                     {
                         FData.MiddleLayer.MessageCenter.ShowMessage(aslNfyRT1xYQ3f0u1Y.qgKrAIZ733llCjJf83.qhNHkQwLUJ(46062), false);
@@ -275,7 +275,7 @@ namespace SaleF
                     }
                 }
 
-                if (l59Rb6eoNg.SelectedTab == IPrRwADrMr)
+                if (tabRepayment.SelectedTab == tabPageFloatingExtra)
                 {
                     if (Types.CustomExtensions.ToInt(_Payment_DocumentHeaderId, 0) <= 0)
                     {
@@ -290,42 +290,42 @@ namespace SaleF
                 // call targets only that kind of payment. On the document tab, both stay null and
                 // _Payment_DocumentHeaderId carries the target.
                 int? _CTHID = null;
-                if (l59Rb6eoNg.SelectedTab == um7RU0rjTT)
+                if (tabRepayment.SelectedTab == tabPageRepaymentFilter)
                 {
-                    _CTHID = Types.CustomExtensions.ToInt(Gk7RaPlI9D.GetCurrentRow()[_Cash.CTHeaderID.GridFieldName], 0);
+                    _CTHID = Types.CustomExtensions.ToInt(grdRepaymentFilter.GetCurrentRow()[_Cash.CTHeaderID.GridFieldName], 0);
                 }
                 int? _RpBank = null;
-                if (l59Rb6eoNg.SelectedTab == s2ZR4YqLip)
+                if (tabRepayment.SelectedTab == tabPageRepaymentExtra)
                 {
-                    _RpBank = Types.CustomExtensions.ToInt(EbrRQY7mwv.GetCurrentRow()[_Variz.RPBankID.GridFieldName], 0);
+                    _RpBank = Types.CustomExtensions.ToInt(grdRepaymentExtra.GetCurrentRow()[_Variz.RPBankID.GridFieldName], 0);
                 }
 
                 // On failure the grids are not reloaded, so the displayed payments stay as they
                 // were.
-                if (!_SaleTrhPayment.DeletePaymentForSale(FData.SessionId, null, Types.CustomExtensions.ToInt(ayfRJ5yHvH.LoanId.Value, 0), _CTHID, null, _RpBank, _Payment_DocumentHeaderId))
+                if (!_SaleTrhPayment.DeletePaymentForSale(FData.SessionId, null, Types.CustomExtensions.ToInt(_saleLoan.LoanId.Value, 0), _CTHID, null, _RpBank, _Payment_DocumentHeaderId))
                 {
                     FData.MiddleLayer.MessageCenter.ShowMessageError(aslNfyRT1xYQ3f0u1Y.qgKrAIZ733llCjJf83.qhNHkQwLUJ(46338));
                     return;
                 }
                 // Reloads the loan's payments and then refreshes the loan row in the main grid,
                 // since deleting a payment changes that row.
-                LoadLoanPayments(Types.CustomExtensions.ToInt(ayfRJ5yHvH.LoanId.Value, 0));
-                ayfRJ5yHvH.UpdateGridRows(Types.CustomExtensions.ToInt(ayfRJ5yHvH.LoanId.Value, 0), WelreVel.TOperation.TOperationType.Update, FData.SessionId);
+                LoadLoanPayments(Types.CustomExtensions.ToInt(_saleLoan.LoanId.Value, 0));
+                _saleLoan.UpdateGridRows(Types.CustomExtensions.ToInt(_saleLoan.LoanId.Value, 0), WelreVel.TOperation.TOperationType.otUpdate, FData.SessionId);
                 return;
             }
-            if (e.Command == qpSmPaODI5)
+            if (e.Command == cmdSave)
             {
                 // Clearing applies only to the cash and deposit tabs. The document tab shows a
                 // message instead of clearing.
-                if (l59Rb6eoNg.SelectedTab == um7RU0rjTT)
+                if (tabRepayment.SelectedTab == tabPageRepaymentFilter)
                 {
                     ClearCashPayment();
                 }
-                if (l59Rb6eoNg.SelectedTab == s2ZR4YqLip)
+                if (tabRepayment.SelectedTab == tabPageRepaymentExtra)
                 {
                     ClearRpBankPayment();
                 }
-                if (l59Rb6eoNg.SelectedTab == IPrRwADrMr)
+                if (tabRepayment.SelectedTab == tabPageFloatingExtra)
                 {
                     FData.MiddleLayer.MessageCenter.ShowMessage(aslNfyRT1xYQ3f0u1Y.qgKrAIZ733llCjJf83.qhNHkQwLUJ(46424), false);
                 }
@@ -336,11 +336,11 @@ namespace SaleF
 
         }
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        private void tab2_SelectedTabChanged(object sender, Janus.Windows.UI.Tab.TabEventArgs e)
+        private void tabMain_SelectedTabChanged(object sender, Janus.Windows.UI.Tab.TabEventArgs e)
         {
             // Reloads payments only when the payments tab becomes selected. In Add mode there is
             // no stored loan yet, so 0 is passed.
-            if (J22Re1F4rK.SelectedTab == iR5RcVJ6Uy)
+            if (tabMain.SelectedTab == tabPageRepayment)
             {
                 if (FFormStat == TFormStat.Add)
                 {
@@ -348,12 +348,12 @@ namespace SaleF
                 }
                 else
                 {
-                    LoadLoanPayments(Types.CustomExtensions.ToInt(ayfRJ5yHvH.LoanId.Value, 0));
+                    LoadLoanPayments(Types.CustomExtensions.ToInt(_saleLoan.LoanId.Value, 0));
                 }
             }
         }
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        private void sb_Customer_AfterSearch(object sender, CustomControls.SearchFormOutputData e)
+        private void sbFilter_Selected(object sender, CustomControls.SearchFormOutputData e)
         {
             // Sets the flag only when a row was actually picked. Cancelling the search leaves it
             // unchanged.
@@ -361,9 +361,9 @@ namespace SaleF
                 UscRyrqyeE = true;
         }
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        protected override Control GetPanelForAssignEventToControls() => un9RjKW52Y;
+        protected override Control GetPanelForAssignEventToControls() => pnlBaseControl;
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        private void GateGv_DiaryRowCurrentChanged(DataRow _CurrRow)
+        private void grdRepaymentFilter_CurrentRowChanged(DataRow _CurrRow)
         {
             if (_CurrRow == null)
                 return;
@@ -371,43 +371,43 @@ namespace SaleF
             CashStat = TFormStat.Edit;
 
             // The key is set before the description so the search box shows the matching text.
-            d9dRMAYRoa.KeyValue = _CurrRow[_Cash.CashierCurrencyID.GridFieldName];
-            d9dRMAYRoa.Desc1Value = _CurrRow[aslNfyRT1xYQ3f0u1Y.qgKrAIZ733llCjJf83.qhNHkQwLUJ(46518)].ToStringDBNULL();
+            sbFilterUser.KeyValue = _CurrRow[_Cash.CashierCurrencyID.GridFieldName];
+            sbFilterUser.Desc1Value = _CurrRow[aslNfyRT1xYQ3f0u1Y.qgKrAIZ733llCjJf83.qhNHkQwLUJ(46518)].ToStringDBNULL();
 
-            yTnRYNNh8S.Value = _CurrRow[_Cash.Detail.Price.GridFieldName].ToStringDBNULL();
-            aVdRGPMnte.Text = _CurrRow[aslNfyRT1xYQ3f0u1Y.qgKrAIZ733llCjJf83.qhNHkQwLUJ(46538)].ToStringDBNULL();
-            uwRRSNhXvx.Value = _CurrRow[_Cash.Detail.PaymentNumber.GridFieldName].ToStringDBNULL();
+            txtFilterAmount.Value = _CurrRow[_Cash.Detail.Price.GridFieldName].ToStringDBNULL();
+            txtFilterToDate.Text = _CurrRow[aslNfyRT1xYQ3f0u1Y.qgKrAIZ733llCjJf83.qhNHkQwLUJ(46538)].ToStringDBNULL();
+            txtFilterRepaymentNo.Value = _CurrRow[_Cash.Detail.PaymentNumber.GridFieldName].ToStringDBNULL();
 
-            co2R52InLC.Desc1Value = _CurrRow[_Cash.Detail.RPWayDesc.GridFieldName].ToStringDBNULL();
-            co2R52InLC.KeyValue = _CurrRow[_Cash.Detail.RPWayId.GridFieldName].ToStringDBNULL();
+            sbFilterAccount.Desc1Value = _CurrRow[_Cash.Detail.RPWayDesc.GridFieldName].ToStringDBNULL();
+            sbFilterAccount.KeyValue = _CurrRow[_Cash.Detail.RPWayId.GridFieldName].ToStringDBNULL();
 
-            Fromt5iiEb.Text = _CurrRow[_Cash.DetVoucherDesc.GridFieldName].ToStringDBNULL();
+            txtFilterFromAmount.Text = _CurrRow[_Cash.DetVoucherDesc.GridFieldName].ToStringDBNULL();
         }
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        private void JGateGv_DiaryCellDoubleClick(object sender, CustomControls.CellDoubleClickEventArgs e)
+        private void grdRepaymentFilter_CellDoubleClick(object sender, CustomControls.CellDoubleClickEventArgs e)
         {
             // Opens the form for the cash header of the current row. The id becomes 0 if it cannot
             // be converted.
-            DataRow cRow = Gk7RaPlI9D.GetCurrentRow();
+            DataRow cRow = grdRepaymentFilter.GetCurrentRow();
             if (cRow == null)
                 return;
             FData.CreateForm("", "", "", 190, false, null, Types.CustomExtensions.ToInt(cRow[_Cash.CTHeaderID.GridFieldName], 0), null, true, false, null);
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        private void GateGv_VarizRowCurrentChanged(DataRow _CurrRow)
+        private void grdRepaymentExtra_CurrentRowChanged(DataRow _CurrRow)
         {
             if (_CurrRow == null)
                 return;
 
-            EdomsRBhLq.Text = _CurrRow[_Variz.VoucherDesc.GridFieldName].ToStringDBNULL();
+            txtExtraFromAmount.Text = _CurrRow[_Variz.VoucherDesc.GridFieldName].ToStringDBNULL();
         }
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        private void GV_Variz_CellDoubleClick(object sender, CustomControls.CellDoubleClickEventArgs e)
+        private void grdRepaymentExtra_CellDoubleClick(object sender, CustomControls.CellDoubleClickEventArgs e)
         {
             // Opens the form for the deposit of the current row. The id becomes 0 if it cannot be
             // converted.
-            DataRow cRow = EbrRQY7mwv.GetCurrentRow();
+            DataRow cRow = grdRepaymentExtra.GetCurrentRow();
             if (cRow == null)
                 return;
             FData.CreateForm("", "", "", 184, false, null, Types.CustomExtensions.ToInt(cRow[_Variz.RPBankID.GridFieldName], 0), null, true, false, null);
@@ -415,15 +415,15 @@ namespace SaleF
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        private void PaymentVoucher_CommandClick(object sender, Janus.Windows.UI.CommandBars.CommandEventArgs e)
+        private void CommandBarBaseSetting_CommandClick(object sender, Janus.Windows.UI.CommandBars.CommandEventArgs e)
         {
-            if (e.Command == vY3mZ100Lm)
+            if (e.Command == cmdJournal)
             {
                 DataRow cRow = MainGrid.GetCurrentRow(false);
                 // Needs a selected loan row that is already stored. In Add mode nothing opens.
                 if (cRow == null || FormStat == TFormStat.Add)
                     return;
-                var frmVoucher = new BaseF2.FrmShowPaymentVoucher(FData, BaseF2.FrmShowPaymentVoucher.VoucherMode.Loan, cRow[ayfRJ5yHvH.LoanId.GridFieldName]);
+                var frmVoucher = new BaseF2.FrmShowPaymentVoucher(FData, BaseF2.FrmShowPaymentVoucher.VoucherMode.Loan, cRow[_saleLoan.LoanId.GridFieldName]);
                 // Reading Handle creates the window handle, so the parent can be set before Show.
                 FData.SetParentForm(frmVoucher.Handle.ToInt32());
                 frmVoucher.Show();
@@ -433,11 +433,11 @@ namespace SaleF
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         protected override void Dispose(bool disposing)
         {
-            // Disposes yGERKWNWgv only on an explicit Dispose, not from the finalizer path. The
+            // Disposes components only on an explicit Dispose, not from the finalizer path. The
             // base class then releases the rest.
-            if (disposing && (yGERKWNWgv != null))
+            if (disposing && (components != null))
             {
-                yGERKWNWgv.Dispose();
+                components.Dispose();
             }
             base.Dispose(disposing);
         }

@@ -39,55 +39,54 @@ namespace SaleF
         #endregion
 
         #region Controls
-        private System.ComponentModel.IContainer components;
-        private Janus.Windows.UI.Tab.UITab mainTab;
-        private Janus.Windows.UI.Tab.UITabPage mainTabPage1;
-        private Janus.Windows.UI.Tab.UITabPage mainTabPage2;
-        private CustomControls.CustomEdit loanPriceEdit;
-        private CustomControls.CustomMaskEdit loanDateEdit;
-        private CustomControls.CustomEdit loanNumEdit;
-        private CustomControls.CustomMaskEdit startDateEdit;
-        private CustomControls.CustomEdit loanCountEdit;
-        private CustomControls.CustomEdit roundDigitsEdit;
-        private Janus.Windows.EditControls.UIButton insertButton;
-        private CustomControls.CustomEdit monthIntervalEdit;
-        private CustomControls.CustomEdit totalPriceEdit;
-        private CustomControls.CustomCheckBox inActiveCheckBox;
-        private Janus.Windows.UI.Tab.UITabPage paymentTabPage;
-        private Janus.Windows.UI.Tab.UITab paymentTab;
-        private Janus.Windows.UI.Tab.UITabPage cashTabPage;
-        private CustomControls.CustomGrid cashGrid;
-        private CustomControls.CustomMaskEdit cashDateEdit;
-        private CustomControls.CustomEdit cashPriceEdit;
-        private CustomControls.SearchBox cashCashierSearchBox;
-        private CustomControls.CustomEdit cashDescEdit;
-        private CustomControls.SearchBox cashRPWaySearchBox;
-        private Janus.Windows.UI.Tab.UITabPage varizTabPage;
-        private CustomControls.CustomEdit fishNumberEdit;
-        private CustomControls.CustomGrid varizGrid;
-        private CustomControls.CustomEdit varizPriceEdit;
-        private CustomControls.SearchBox varizRPWaySearchBox;
-        private CustomControls.SearchBox bankAccountSearchBox;
-        private Janus.Windows.UI.Tab.UITabPage chequeTabPage;
-        private CustomControls.SearchBox locationSearchBox;
-        private CustomControls.StringGridEX chequeGrid;
-        private CustomControls.SearchBox cashierSearchBox;
-        private CustomControls.SearchBox documentRPWaySearchBox;
-        private CustomControls.SearchBox bankSearchBox;
-        private Janus.Windows.UI.CommandBars.UIRebar topRebar;
-        private Janus.Windows.UI.CommandBars.UICommandBar commandBar;
-        private Janus.Windows.UI.CommandBars.UICommandManager commandManager;
-        private Janus.Windows.UI.CommandBars.UIRebar bottomRebar;
-        private Janus.Windows.UI.CommandBars.UICommand exitCommand;
-        private Janus.Windows.UI.CommandBars.UIRebar leftRebar;
-        private Janus.Windows.UI.CommandBars.UIRebar rightRebar;
-        private Janus.Windows.UI.CommandBars.UICommand editCommand;
-        private Janus.Windows.UI.CommandBars.UICommand saveCommand;
-        private Janus.Windows.UI.CommandBars.UICommand deleteCommand;
-        private Janus.Windows.UI.CommandBars.UICommand newCommand;
-        private CustomControls.CustomEdit customEdit1;
-        private CustomControls.CustomEdit customEdit2;
-        private Janus.Windows.UI.CommandBars.UICommand paymentCommand;
+        private Janus.Windows.UI.Tab.UITab tabMain;
+        private Janus.Windows.UI.Tab.UITabPage tabPageCurrency;
+        private Janus.Windows.UI.Tab.UITabPage tabPageLoan;
+        private CustomControls.CustomEdit txtRialEquivalent;
+        private CustomControls.CustomMaskEdit txtCurrencyDate;
+        private CustomControls.CustomEdit txtExchangeRate;
+        private CustomControls.CustomMaskEdit txtRepaymentDeadline;
+        private CustomControls.CustomEdit txtSettlementAmount;
+        private CustomControls.CustomEdit txtBank;
+        private Janus.Windows.EditControls.UIButton btnLoanHistory;
+        private CustomControls.CustomEdit txtSCode;
+        private CustomControls.CustomEdit txtLoanDescription;
+        private CustomControls.CustomCheckBox chkCurrencyReturn;
+        private Janus.Windows.UI.Tab.UITabPage tabPageRepayment;
+        private Janus.Windows.UI.Tab.UITab tabRepayment;
+        private Janus.Windows.UI.Tab.UITabPage tabPageRepaymentFilter;
+        private CustomControls.CustomGrid grdRepaymentFilter;
+        private CustomControls.CustomMaskEdit txtFilterToDate;
+        private CustomControls.CustomEdit txtFilterAmount;
+        private CustomControls.SearchBox sbFilterUser;
+        private CustomControls.CustomEdit txtFilterFromAmount;
+        private CustomControls.SearchBox sbFilterAccount;
+        private Janus.Windows.UI.Tab.UITabPage tabPageRepaymentExtra;
+        private CustomControls.CustomEdit txtExtraToAmount;
+        private CustomControls.CustomGrid grdRepaymentExtra;
+        private CustomControls.CustomEdit txtExtraAmount;
+        private CustomControls.SearchBox sbExtraRepaymentType;
+        private CustomControls.SearchBox sbExtraRepaymentStatus;
+        private Janus.Windows.UI.Tab.UITabPage tabPageFloatingExtra;
+        private CustomControls.SearchBox sbUsagePlace;
+        private CustomControls.StringGridEX gridFloating;
+        private CustomControls.SearchBox sbFloatingRepaymentStatus;
+        private CustomControls.SearchBox sbLoanStatus;
+        private CustomControls.SearchBox sbFloatingHidden;
+        private Janus.Windows.UI.CommandBars.UIRebar topRebarRepayment;
+        private Janus.Windows.UI.CommandBars.UICommandBar cmdBarRepayment;
+        private Janus.Windows.UI.CommandBars.UICommandManager cmdManagerRepayment;
+        private Janus.Windows.UI.CommandBars.UIRebar bottomRebarRepayment;
+        private Janus.Windows.UI.CommandBars.UICommand cmdFooterCommands;
+        private Janus.Windows.UI.CommandBars.UIRebar leftRebarRepayment;
+        private Janus.Windows.UI.CommandBars.UIRebar rightRebarRepayment;
+        private Janus.Windows.UI.CommandBars.UICommand cmdEdit;
+        private Janus.Windows.UI.CommandBars.UICommand cmdSave;
+        private Janus.Windows.UI.CommandBars.UICommand cmdDelete;
+        private Janus.Windows.UI.CommandBars.UICommand cmdPrint;
+        private CustomControls.CustomEdit txtFilterRepaymentNo;
+        private CustomControls.CustomEdit txtExtraFromAmount;
+        private Janus.Windows.UI.CommandBars.UICommand cmdJournal;
         #endregion
 
         #region Properties
@@ -99,8 +98,8 @@ namespace SaleF
             get { return _CashStat; }
             set
             {
-                editCommand.Enabled = (value == TFormStat.INTIAL ? Janus.Windows.UI.InheritableBoolean.False : Janus.Windows.UI.InheritableBoolean.True);
-                deleteCommand.Enabled = (value == TFormStat.INTIAL ? Janus.Windows.UI.InheritableBoolean.False : Janus.Windows.UI.InheritableBoolean.True);
+                cmdEdit.Enabled = (value == TFormStat.INTIAL ? Janus.Windows.UI.InheritableBoolean.False : Janus.Windows.UI.InheritableBoolean.True);
+                cmdDelete.Enabled = (value == TFormStat.INTIAL ? Janus.Windows.UI.InheritableBoolean.False : Janus.Windows.UI.InheritableBoolean.True);
                 _CashStat = value;
             }
         }
@@ -111,8 +110,8 @@ namespace SaleF
             set
             {
                 _RPBankStat = value;
-                editCommand.Enabled = (value == TFormStat.INTIAL ? Janus.Windows.UI.InheritableBoolean.False : Janus.Windows.UI.InheritableBoolean.True);
-                deleteCommand.Enabled = (value == TFormStat.INTIAL ? Janus.Windows.UI.InheritableBoolean.False : Janus.Windows.UI.InheritableBoolean.True);
+                cmdEdit.Enabled = (value == TFormStat.INTIAL ? Janus.Windows.UI.InheritableBoolean.False : Janus.Windows.UI.InheritableBoolean.True);
+                cmdDelete.Enabled = (value == TFormStat.INTIAL ? Janus.Windows.UI.InheritableBoolean.False : Janus.Windows.UI.InheritableBoolean.True);
 
             }
         }
@@ -127,7 +126,7 @@ namespace SaleF
             set
             {
                 _isCashChanged = value;
-                saveCommand.Enabled = (value ? Janus.Windows.UI.InheritableBoolean.True : Janus.Windows.UI.InheritableBoolean.False);
+                cmdSave.Enabled = (value ? Janus.Windows.UI.InheritableBoolean.True : Janus.Windows.UI.InheritableBoolean.False);
             }
         }
 
@@ -137,7 +136,7 @@ namespace SaleF
             set
             {
                 _isDocumentChanged = value;
-                saveCommand.Enabled = (value ? Janus.Windows.UI.InheritableBoolean.True : Janus.Windows.UI.InheritableBoolean.False);
+                cmdSave.Enabled = (value ? Janus.Windows.UI.InheritableBoolean.True : Janus.Windows.UI.InheritableBoolean.False);
             }
         }
 
@@ -147,7 +146,7 @@ namespace SaleF
             set
             {
                 _isRPBankChanged = value;
-                saveCommand.Enabled = (value ? Janus.Windows.UI.InheritableBoolean.True : Janus.Windows.UI.InheritableBoolean.False);
+                cmdSave.Enabled = (value ? Janus.Windows.UI.InheritableBoolean.True : Janus.Windows.UI.InheritableBoolean.False);
             }
         }
         #endregion
@@ -163,8 +162,8 @@ namespace SaleF
             _factorMab = FactorMab;
             // The amount to split starts as the invoice total minus whatever has already been paid
             // against this sale. It must run after InitializeComponent, because it writes to
-            // totalPriceEdit.
-            totalPriceEdit.Text = (_factorMab - GetTrhPaymentMab()).ToString();
+            // txtLoanDescription.
+            txtLoanDescription.Text = (_factorMab - GetTrhPaymentMab()).ToString();
             Init();
         }
 
@@ -181,10 +180,10 @@ namespace SaleF
         {
             _saleLoan = new BaseOperationClass.Sale.SaleLoan(FData.MiddleLayer);
             FOperationClass = _saleLoan;
-            FOperationClass.AddRealation(_saleLoan.LoanNum, loanNumEdit, "عنوان چک");
-            FOperationClass.AddRealation(_saleLoan.LoanPrice, loanPriceEdit, "قیمت چک");
-            FOperationClass.AddRealation(_saleLoan.LoanDate, loanDateEdit, "تاریخ چک");
-            FOperationClass.AddRealation(_saleLoan.InActive, inActiveCheckBox, "وصول شده");
+            FOperationClass.AddRealation(_saleLoan.LoanNum, txtExchangeRate, "عنوان چک");
+            FOperationClass.AddRealation(_saleLoan.LoanPrice, txtRialEquivalent, "قیمت چک");
+            FOperationClass.AddRealation(_saleLoan.LoanDate, txtCurrencyDate, "تاریخ چک");
+            FOperationClass.AddRealation(_saleLoan.InActive, chkCurrencyReturn, "وصول شده");
 
             BaseOperationClass.TBaseOperation.TMethodInfo _Filter = new BaseOperationClass.TBaseOperation.TMethodInfo(FData.MiddleLayer);
             // The main grid only ever lists the instalments of this sale header.
@@ -197,16 +196,16 @@ namespace SaleF
 
 
             _Location = new BaseOperationClass.Common.ComLocation(FData.MiddleLayer);
-            locationSearchBox.MethodGetData = delegate (ref string pCountMsg, string pFilter, bool pIsConvert)
+            sbUsagePlace.MethodGetData = delegate (string pFilter)
             {
-                DataTable vDataTable = _Location.GetData_ForSearchBox1(FData.SessionId, ref pCountMsg, pFilter, pIsConvert);
+                DataTable vDataTable = _Location.MainShow(FData.SessionId);
 
                 return vDataTable;
             };
 
-            locationSearchBox.SetDataGrid = _Location.SetDataGrid1;
-            locationSearchBox.KeyFieldName = _Location.KeyFieldName;
-            locationSearchBox.Desc1FieldName = _Location.LocationDesc.GridFieldName;
+            sbUsagePlace.SetDataGrid = _Location.SetDataGrid1;
+            sbUsagePlace.KeyFieldName = _Location.KeyFieldName;
+            sbUsagePlace.Desc1FieldName = _Location.LocationDesc.GridFieldName;
 
 
 
@@ -225,12 +224,12 @@ namespace SaleF
             _Variz.Price.Caption = "مبلغ";
 
 
-            _Variz.AddRealation(_Variz.Price, varizPriceEdit, "مبلغ");
-            _Variz.AddRealation(_Variz.BankAccountId, bankAccountSearchBox, "حساب بانکی");
-            _Variz.AddRealation(_Variz.BankAccountDesc, bankAccountSearchBox, "");
-            _Variz.AddRealation(_Variz.RPWayId, varizRPWaySearchBox);
-            _Variz.AddRealation(_Variz.RPWayDesc, varizRPWaySearchBox);
-            _Variz.AddRealation(_Variz.FishNumber, fishNumberEdit);
+            _Variz.AddRealation(_Variz.Price, txtExtraAmount, "مبلغ");
+            _Variz.AddRealation(_Variz.BankAccountId, sbExtraRepaymentStatus, "حساب بانکی");
+            _Variz.AddRealation(_Variz.BankAccountDesc, sbExtraRepaymentStatus, "");
+            _Variz.AddRealation(_Variz.RPWayId, sbExtraRepaymentType);
+            _Variz.AddRealation(_Variz.RPWayDesc, sbExtraRepaymentType);
+            _Variz.AddRealation(_Variz.FishNumber, txtExtraToAmount);
 
 
 
@@ -239,31 +238,31 @@ namespace SaleF
             _TrhDocumentHeader.IsUpdateGrid = false;
 
             _ComBank = new BaseOperationClass.Common.ComBank(FData.MiddleLayer);
-            bankSearchBox.MethodGetData = delegate (ref string pCountMsg, string pFilter, bool pIsConvert)
+            sbFloatingHidden.MethodGetData = delegate (string pFilter)
             {
-                DataTable vDataTable = _ComBank.GetData_ForSearchBox(FData.SessionId, ref pCountMsg, pFilter, pIsConvert);
+                DataTable vDataTable = _ComBank.MainShow(FData.SessionId);
 
                 return vDataTable;
             };
 
-            bankSearchBox.NewRecordClass = _ComBank;
-            bankSearchBox.SetDataGrid = _ComBank.SetDataGrid1;
-            bankSearchBox.KeyFieldName = _ComBank.KeyFieldName;
-            bankSearchBox.Desc1FieldName = _ComBank.BankDesc.GridFieldName;
+            sbFloatingHidden.NewRecordClass = _ComBank;
+            sbFloatingHidden.SetDataGrid = _ComBank.SetDataGrid1;
+            sbFloatingHidden.KeyFieldName = _ComBank.KeyFieldName;
+            sbFloatingHidden.Desc1FieldName = _ComBank.BankDesc.GridFieldName;
 
 
 
-            _TrhDocumentHeader.AddRealation(_TrhDocumentHeader.CashierCurrencyID, cashierSearchBox);
-            _TrhDocumentHeader.AddRealation(_TrhDocumentHeader.CashierFullName, cashierSearchBox);
+            _TrhDocumentHeader.AddRealation(_TrhDocumentHeader.CashierCurrencyID, sbFloatingRepaymentStatus);
+            _TrhDocumentHeader.AddRealation(_TrhDocumentHeader.CashierFullName, sbFloatingRepaymentStatus);
 
             _TrhDocumentHeader.RPWayDesc.Caption = "شماره پیگیری/رمز کارت";
 
-            _TrhDocumentHeader.AddRealation(_TrhDocumentHeader.RPWayId, documentRPWaySearchBox);
-            _TrhDocumentHeader.AddRealation(_TrhDocumentHeader.RPWayDesc, documentRPWaySearchBox);
+            _TrhDocumentHeader.AddRealation(_TrhDocumentHeader.RPWayId, sbLoanStatus);
+            _TrhDocumentHeader.AddRealation(_TrhDocumentHeader.RPWayDesc, sbLoanStatus);
 
 
             // Any edit in the cheque grid counts as an unsaved cash change and enables Save.
-            chequeGrid.stringGrid.ChangedAnyValue += delegate (object pSender, EventArgs pE)
+            gridFloating.stringGrid.ChangedAnyValue += delegate (object pSender, CustomControls.ChangedAnyValueEventArgs pE)
             {
                 IsCashChanged = true;
             };
@@ -273,90 +272,90 @@ namespace SaleF
             BaseOperationClass.Trh.TrhCashierCurrency _TrhCashierCurrency = new BaseOperationClass.Trh.TrhCashierCurrency(FData.MiddleLayer);
 
 
-            cashierSearchBox.NewRecordClass = _TrhCashierCurrency;
-            cashierSearchBox.MethodGetData = delegate (ref string pCountMsg, string pFilter, bool pIsConvert)
+            sbFloatingRepaymentStatus.NewRecordClass = _TrhCashierCurrency;
+            sbFloatingRepaymentStatus.MethodGetData = delegate (string pFilter)
             {
-                DataTable vDataTable = _TrhCashierCurrency.GetData_ForSearchBox1(FData.SessionId, ref pCountMsg, pFilter, pIsConvert);
+                DataTable vDataTable = _TrhCashierCurrency.MainShow(FData.SessionId);
 
                 return vDataTable;
             };
 
 
-            cashierSearchBox.SetDataGrid = _TrhCashierCurrency.SetDataGrid1;
-            cashierSearchBox.KeyFieldName = _TrhCashierCurrency.KeyFieldName;
-            cashierSearchBox.Desc1FieldName = _TrhCashierCurrency.CashierFullName.GridFieldName;
+            sbFloatingRepaymentStatus.SetDataGrid = _TrhCashierCurrency.SetDataGrid1;
+            sbFloatingRepaymentStatus.KeyFieldName = _TrhCashierCurrency.KeyFieldName;
+            sbFloatingRepaymentStatus.Desc1FieldName = _TrhCashierCurrency.CashierFullName.GridFieldName;
 
 
 
-            cashCashierSearchBox.NewRecordClass = _TrhCashierCurrency;
-            cashCashierSearchBox.MethodGetData = delegate (ref string pCountMsg, string pFilter, bool pIsConvert)
+            sbFilterUser.NewRecordClass = _TrhCashierCurrency;
+            sbFilterUser.MethodGetData = delegate (string pFilter)
             {
-                DataTable vDataTable = _TrhCashierCurrency.GetData_ForSearchBox1(FData.SessionId, ref pCountMsg, pFilter, pIsConvert);
+                DataTable vDataTable = _TrhCashierCurrency.MainShow(FData.SessionId);
 
                 return vDataTable;
             };
 
 
-            cashCashierSearchBox.SetDataGrid = _TrhCashierCurrency.SetDataGrid1;
-            cashCashierSearchBox.KeyFieldName = _TrhCashierCurrency.KeyFieldName;
-            cashCashierSearchBox.Desc1FieldName = _TrhCashierCurrency.CashierFullName.GridFieldName;
+            sbFilterUser.SetDataGrid = _TrhCashierCurrency.SetDataGrid1;
+            sbFilterUser.KeyFieldName = _TrhCashierCurrency.KeyFieldName;
+            sbFilterUser.Desc1FieldName = _TrhCashierCurrency.CashierFullName.GridFieldName;
 
 
 
             BaseOperationClass.Common.ComBankAccount _BankAccount = new BaseOperationClass.Common.ComBankAccount(FData.MiddleLayer);
 
 
-            bankAccountSearchBox.MethodGetData = delegate (ref string pCountMsg, string pFilter, bool pIsConvert)
+            sbExtraRepaymentStatus.MethodGetData = delegate (string pFilter)
             {
-                DataTable vDataTable = _BankAccount.GetData_ForSearchBox1(FData.SessionId, ref pCountMsg, pFilter, pIsConvert);
+                DataTable vDataTable = _BankAccount.MainShow(FData.SessionId);
 
                 return vDataTable;
             };
-            bankAccountSearchBox.SetDataGrid = _BankAccount.SetDataGrid1;
-            bankAccountSearchBox.KeyFieldName = _BankAccount.KeyFieldName;
-            bankAccountSearchBox.Desc1FieldName = _BankAccount.FullName.GridFieldName;
-            bankAccountSearchBox.NewRecordClass = _BankAccount;
+            sbExtraRepaymentStatus.SetDataGrid = _BankAccount.SetDataGrid1;
+            sbExtraRepaymentStatus.KeyFieldName = _BankAccount.KeyFieldName;
+            sbExtraRepaymentStatus.Desc1FieldName = _BankAccount.FullName.GridFieldName;
+            sbExtraRepaymentStatus.NewRecordClass = _BankAccount;
 
 
 
             // One TrhRPWay instance serves the cash, document and deposit way search boxes.
             BaseOperationClass.Trh.TrhRPWay _WayPay = new BaseOperationClass.Trh.TrhRPWay(FData.MiddleLayer);
-            cashRPWaySearchBox.MethodGetData = delegate (ref string pCountMsg, string pFilter, bool pIsConvert)
+            sbFilterAccount.MethodGetData = delegate (string pFilter)
             {
-                DataTable vDataTable = _WayPay.GetData_ForSearchBox1(FData.SessionId, ref pCountMsg, pFilter, pIsConvert);
+                DataTable vDataTable = _WayPay.MainShow(FData.SessionId);
 
                 return vDataTable;
             };
 
-            cashRPWaySearchBox.SetDataGrid = _WayPay.SetDataGrid1;
-            cashRPWaySearchBox.KeyFieldName = _WayPay.KeyFieldName;
-            cashRPWaySearchBox.Desc1FieldName = _WayPay.RPWayDesc.GridFieldName;
+            sbFilterAccount.SetDataGrid = _WayPay.SetDataGrid1;
+            sbFilterAccount.KeyFieldName = _WayPay.KeyFieldName;
+            sbFilterAccount.Desc1FieldName = _WayPay.RPWayDesc.GridFieldName;
 
 
 
-            documentRPWaySearchBox.MethodGetData = delegate (ref string pCountMsg, string pFilter, bool pIsConvert)
+            sbLoanStatus.MethodGetData = delegate (string pFilter)
             {
-                DataTable vDataTable = _WayPay.GetData_ForSearchBox1(FData.SessionId, ref pCountMsg, pFilter, pIsConvert);
+                DataTable vDataTable = _WayPay.MainShow(FData.SessionId);
 
                 return vDataTable;
             };
 
-            documentRPWaySearchBox.SetDataGrid = _WayPay.SetDataGrid1;
-            documentRPWaySearchBox.KeyFieldName = _WayPay.KeyFieldName;
-            documentRPWaySearchBox.Desc1FieldName = _WayPay.RPWayDesc.GridFieldName;
+            sbLoanStatus.SetDataGrid = _WayPay.SetDataGrid1;
+            sbLoanStatus.KeyFieldName = _WayPay.KeyFieldName;
+            sbLoanStatus.Desc1FieldName = _WayPay.RPWayDesc.GridFieldName;
 
 
 
-            varizRPWaySearchBox.MethodGetData = delegate (ref string pCountMsg, string pFilter, bool pIsConvert)
+            sbExtraRepaymentType.MethodGetData = delegate (string pFilter)
             {
-                DataTable vDataTable = _WayPay.GetData_ForSearchBox1(FData.SessionId, ref pCountMsg, pFilter, pIsConvert);
+                DataTable vDataTable = _WayPay.MainShow(FData.SessionId);
 
                 return vDataTable;
             };
 
-            varizRPWaySearchBox.SetDataGrid = _WayPay.SetDataGrid1;
-            varizRPWaySearchBox.KeyFieldName = _WayPay.KeyFieldName;
-            varizRPWaySearchBox.Desc1FieldName = _WayPay.RPWayDesc.GridFieldName;
+            sbExtraRepaymentType.SetDataGrid = _WayPay.SetDataGrid1;
+            sbExtraRepaymentType.KeyFieldName = _WayPay.KeyFieldName;
+            sbExtraRepaymentType.Desc1FieldName = _WayPay.RPWayDesc.GridFieldName;
 
 
             CreateChequeColumn();
@@ -400,10 +399,10 @@ namespace SaleF
         {
 
 
-            string k = startDateEdit.Text;
+            string k = txtRepaymentDeadline.Text;
 
 
-            int DateN = Convert.ToInt32(monthIntervalEdit.Text);
+            int DateN = Convert.ToInt32(txtSCode.Text);
 
             // a is the zero-based instalment index, so instalment 0 falls on the start month and
             // each later one moves step * a months further.
@@ -442,7 +441,7 @@ namespace SaleF
         }
 
         /// <summary>
-        /// Rounds i to the nearest multiple of 10^n, where n is roundDigitsEdit, and halves round
+        /// Rounds i to the nearest multiple of 10^n, where n is txtBank, and halves round
         /// up. Example with n = 2: 12345 becomes 12300 and 12350 becomes 12400. Values are
         /// converted to int, so amounts must fit Int32.
         /// </summary>
@@ -455,7 +454,7 @@ namespace SaleF
             string Count = "1";
             // Builds the divisor as text, "1" followed by n zeros. With n = 0 it stays 1 and the
             // value passes through unrounded.
-            for (int i1 = 1; i1 <= Convert.ToInt32(roundDigitsEdit.Text); i1++)
+            for (int i1 = 1; i1 <= Convert.ToInt32(txtBank.Text); i1++)
             {
                 Count = Count + "0";
             }
@@ -481,17 +480,17 @@ namespace SaleF
             return Result;
         }
 
-        void insertButton_Click(object sender, System.EventArgs e)
+        void btnLoanHistory_Click(object sender, System.EventArgs e)
         {
             // This guards against Convert.ToDecimal being handed an empty string below.
-            if (totalPriceEdit.Text == "")
+            if (txtLoanDescription.Text == "")
             {
                 FData.MiddleLayer.MessageCenter.ShowMessageError("مبلغ نمی تواند خالی باشد",null);
                 return;
             }
 
             // The amount being split may not exceed the invoice total it was derived from.
-            if (Convert.ToDecimal(totalPriceEdit.Text) > _factorMab)
+            if (Convert.ToDecimal(txtLoanDescription.Text) > _factorMab)
             {
                 FData.MiddleLayer.MessageCenter.ShowMessageError("مبلغ اقساط نمیتواند بیشتر از کل مبلغ فاکتور باشد", null);
                 return;
@@ -501,21 +500,21 @@ namespace SaleF
 
             // An empty rounding field defaults to 2 digits and an empty month step to 1. The
             // defaults are written back into the edits so the user sees them.
-            if (roundDigitsEdit.Text == "")
+            if (txtBank.Text == "")
             {
-                roundDigitsEdit.Text = "2";
+                txtBank.Text = "2";
             }
-            if (monthIntervalEdit.Text == "")
+            if (txtSCode.Text == "")
             {
-                monthIntervalEdit.Text = "1";
+                txtSCode.Text = "1";
             }
             // With no instalment count nothing is generated and no message is shown.
-            if (loanCountEdit.Text == "")
+            if (txtSettlementAmount.Text == "")
             {
                 return;
             }
 
-            int TimesNumber = Convert.ToInt32(loanCountEdit.Text);
+            int TimesNumber = Convert.ToInt32(txtSettlementAmount.Text);
             // This is a running sum of the prices already given to earlier instalments, and it
             // feeds the last instalment's remainder.
             int TempHastPart = 0;
@@ -536,7 +535,7 @@ namespace SaleF
                 // TempHastPart - share), which is total minus everything already assigned, so the
                 // instalments always add up to the total. Example: total 1000000, count 3,
                 // rounding 2 gives 333300, 333300 and 333400.
-                _SaleLoanTimeMapandTemp.LoanPrice.Value = (i + 1 == TimesNumber) ? (decimal)Convert.ToInt32(Math.Round((Convert.ToDecimal(totalPriceEdit.Value) / TimesNumber), 0)) + (Convert.ToDecimal(totalPriceEdit.Value) - TempHastPart - (decimal)Convert.ToInt32(Math.Round((Convert.ToDecimal(totalPriceEdit.Value) / TimesNumber), 0))) : (decimal)MastGerd(Convert.ToInt32(Math.Round((Convert.ToDecimal(totalPriceEdit.Value) / TimesNumber), 0)));
+                _SaleLoanTimeMapandTemp.LoanPrice.Value = (i + 1 == TimesNumber) ? (decimal)Convert.ToInt32(Math.Round((Convert.ToDecimal(txtLoanDescription.Value) / TimesNumber), 0)) + (Convert.ToDecimal(txtLoanDescription.Value) - TempHastPart - (decimal)Convert.ToInt32(Math.Round((Convert.ToDecimal(txtLoanDescription.Value) / TimesNumber), 0))) : (decimal)MastGerd(Convert.ToInt32(Math.Round((Convert.ToDecimal(txtLoanDescription.Value) / TimesNumber), 0)));
                 TempHastPart += Convert.ToInt32(_SaleLoanTimeMapandTemp.LoanPrice.Value);
                 _SaleLoanTimeMapandTemp.SaleHeaderId.Value = _saleHeaderId;
                 // Each row is only staged here. If any one fails, the method returns before
@@ -582,7 +581,7 @@ namespace SaleF
 
             // The selected payment tab's Tag tells SetSaleTrhPayment which kind of payment to
             // record, and a Tag that is missing or not numeric gives 0.
-            if (!SetSaleTrhPayment(paymentTab.SelectedTab.Tag.ToInt(0)))
+            if (!SetSaleTrhPayment(tabRepayment.SelectedTab.Tag.ToInt(0)))
             {
                 FData.MiddleLayer.MessageCenter.ShowMessageError("اطلاعات قسط جاری اشتباه وارد شده است.\nدر صورت مشاهده این اخطار با مدیر سیستم تماس بگیرید", null);
                 return;
@@ -590,7 +589,7 @@ namespace SaleF
 
             // Only the current instalment's grid row is refreshed, so its new state shows without
             // reloading the whole list.
-            _saleLoan.UpdateGridRows(_saleLoan.LoanId.Value.ToInt(0), TOperation.TOperationType.EDIT, FData.SessionId, null);
+            _saleLoan.UpdateGridRows(_saleLoan.LoanId.Value.ToInt(0), TOperation.TOperationType.otUpdate, FData.SessionId, null);
         }
         #endregion
     }

@@ -50,7 +50,7 @@ namespace SaleF
             // The operation object must exist before InitializeComponent, since the base form
             // works through _operationclass.
             _Main = new SaleReturnFactor(this.FData.MiddleLayer);
-            this._operationclass = (TBaseOperation)_Main;
+            this._operationclass = _Main;
             // Marks this voucher as having row items, so the base form handles detail rows.
             this.FHasRowElement = true;
             InitializeComponent();

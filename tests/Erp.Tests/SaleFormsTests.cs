@@ -320,5 +320,12 @@ namespace Erp.Tests
                 Assert.Equal(boxes[1], boxes[4]);
             });
         }
-    }
+    
+        [Fact]
+        public void SaleInvoiceOpens()
+        {
+            List<string> boxes = Ui.Run(2015, "SaleF.frmSaleFactor", (data, form, shown) => Assert.Equal("SaleF.frmSaleFactor", form.GetType().FullName));
+            Assert.Empty(boxes);
+        }
+}
 }

@@ -17,5 +17,19 @@ namespace BaseOperationClass.Sale
             LoanDate = AddField("LoanDate", typeof(string));
             InActive = AddField("InActive", typeof(bool));
         }
+
+        /// <summary>Puts instalment AId into MainTable as it is saved now (taken out when deleted).</summary>
+        public void UpdateGridRows(int AId, WelreVel.TOperation.TOperationType Type, long SessionId, object Transaction = null)
+        {
+            if (FMainTable != null)
+                foreach (global::System.Data.DataRow r in FMainTable.Select(KeyFieldName + " = " + AId)) FMainTable.Rows.Remove(r);
+            if (Type != WelreVel.TOperation.TOperationType.otDelete)
+            {
+                global::System.Data.DataTable saved = new SaleLoan(FMiddleLayer).SelectRows(SessionId, null, "SaleLoan.LoanId = @x0", AId);
+                if (FMainTable == null) FMainTable = saved;
+                else if (saved != null && saved.Rows.Count > 0) FMainTable.ImportRow(saved.Rows[0]);
+            }
+            FMainTable?.AcceptChanges();
+        }
     }
 }

@@ -1,0 +1,31 @@
+namespace BaseOperationClass.TrhVoucher
+{
+    /// <summary>
+    /// The cash vouchers (treasury transfers, table TrhCTHeader) as the instalment sale's cash panel
+    /// reads them: their cashier and description by row, and rows that carry their way's description.
+    /// </summary>
+    public class TRhCashVouchers : TrhCTHeader
+    {
+        /// <summary>A cash voucher's rows with their payment way's description.</summary>
+        public class TrhCashTransactionDetail : TrhCTDetail
+        {
+            public FieldInfo RPWayDesc;
+
+            public TrhCashTransactionDetail(MHMiddle.TMiddleLayer MiddleLayer) : base(MiddleLayer)
+            {
+                RPWayDesc = AddExpressionField("RPWayDesc", "(select R.RPWayDesc from TrhRPWay R where R.RPWayId = TrhCTDetail.RPWayId)", typeof(string));
+            }
+        }
+
+        public FieldInfo CashierCurrencyID, DetVoucherDesc;
+        public new TrhCashTransactionDetail Detail;
+
+        public TRhCashVouchers(MHMiddle.TMiddleLayer MiddleLayer) : base(MiddleLayer)
+        {
+            CashierCurrencyID = AddExpressionField("CashierCurrencyID", "(select min(D.CashierCurrencyID) from TrhCTDetail D where D.CTHeaderID = TrhCTHeader.CTHeaderID)", typeof(int));
+            DetVoucherDesc = AddExpressionField("DetVoucherDesc", "(select min(D.DetailDesc) from TrhCTDetail D where D.CTHeaderID = TrhCTHeader.CTHeaderID)", typeof(string));
+            FDetailOperation = base.Detail = Detail = new TrhCashTransactionDetail(MiddleLayer);
+            DetailLinkField = Detail.CTHeaderID;
+        }
+    }
+}

@@ -1,0 +1,54 @@
+using System.Collections.Generic;
+using System.Data;
+using System.Windows.Forms;
+using Types;
+
+namespace SaleF
+{
+    // frmSaleLoan's members that its pieces call and no piece holds: written from their callers,
+    // their names and what the form's other members do.
+    public partial class frmSaleLoan
+    {
+        /// <summary>Set when a lookup of the cash panel has chosen a row.</summary>
+        private bool UscRyrqyeE;
+
+        /// <summary>The cash vouchers and deposits that paid instalment LoanId (none for 0), in their grids.</summary>
+        protected void LoadLoanPayments(int LoanId)
+        {
+            ClearCashPayment();
+            ClearRpBankPayment();
+            string msg = "";
+            DataTable cash = _Cash.SelectRows(FData.SessionId, null, "TrhCTHeader.CTHeaderID in (select D.CTHeaderID from TrhCTDetail D inner join TrhPayment P on (P.CTDetailId = D.CTDetailID) where P.BankLoanID = @x0)", LoanId);
+            _Cash.SetDataGrid1(grdRepaymentFilter, null, ref msg, cash);
+            DataTable variz = _Variz.SelectRows(FData.SessionId, null, "TrhVarizi.RPBankID in (select P.DocId from TrhPayment P where P.DocType = @x0 and P.BankLoanID = @x1)", BaseOperationClass.DocumentType.DocumentTypeCode.Varizi, LoanId);
+            _Variz.SetDataGrid1(grdRepaymentExtra, null, ref msg, variz);
+        }
+
+        /// <summary>The cash panel emptied for a new cash payment.</summary>
+        protected void ClearCashPayment()
+        {
+            txtFilterFromAmount.Clear();
+            _Cash.ResetBinding();
+            _CashStat = TFormStat.Add;
+            SetFormDefault(new List<Control>() { txtFilterAmount, sbFilterUser, sbFilterAccount });
+        }
+
+        /// <summary>The payment of the selected payment page: cash, a deposit or a treasury document.</summary>
+        protected bool SetSaleTrhPayment(int Kind)
+        {
+            string err;
+            if (tabRepayment.SelectedTab == tabPageRepaymentFilter)
+                return OperationLimit1_BeforeRunOperation(null, null, null, out err);
+            if (tabRepayment.SelectedTab == tabPageRepaymentExtra)
+                return OperationLimit1_1_BeforeRunOperation(null, null, null, out err);
+            return OperationLimit1_2_BeforeRunOperation(null, null, null, out err);
+        }
+
+        /// <summary>The treasury document's amount: the sum of its rows' prices.</summary>
+        protected double CalcLimit1Value()
+        {
+            DataTable dt = gridFloating.stringGrid.DataSource as DataTable;
+            return dt == null || dt.Rows.Count == 0 ? 0 : dt.Compute("sum(Price)", "").ToDouble(0);
+        }
+    }
+}
