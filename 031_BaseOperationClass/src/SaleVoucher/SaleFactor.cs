@@ -3,8 +3,19 @@ namespace BaseOperationClass.SaleVoucher
     /// <summary>The sale factors (invoices): sale vouchers, in table SaleHeader with their rows.</summary>
     public class SaleFactor : SaleVoucher
     {
+        /// <summary>The kind of sale voucher of an invoice, which the sales invoice form lists its invoices by.</summary>
+        public const int InvoiceVoucherTypeId = 123001;
+
         public SaleFactor(MHMiddle.TMiddleLayer MiddleLayer) : base(MiddleLayer)
         {
+        }
+
+        /// <summary>A new invoice is of the invoice kind.</summary>
+        public override int MainInsert(long SessionId)
+        {
+            if (VoucherTypeID.IsNull)
+                VoucherTypeID.Value = InvoiceVoucherTypeId;
+            return base.MainInsert(SessionId);
         }
     }
 }

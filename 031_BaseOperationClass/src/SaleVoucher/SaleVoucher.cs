@@ -121,6 +121,10 @@ namespace BaseOperationClass.SaleVoucher
         public DataTable _mddatatable;
 
         public FieldInfo DistributerId, DistributerCode, DistributerFullName;
+        /// <summary>The voucher's year, under the name the master-detail form gives a new voucher the session's year by.</summary>
+        public FieldInfo pYearId { get { return YearId; } }
+        /// <summary>The business financial period a voucher belongs to, which the sale forms' lists ask for; no column keeps one, so every voucher is of period 0.</summary>
+        public FieldInfo BizFinPeriodId;
 
         public SaleVoucher(MHMiddle.TMiddleLayer MiddleLayer) : base(MiddleLayer)
         {
@@ -174,6 +178,8 @@ namespace BaseOperationClass.SaleVoucher
             MabPayment = AddExpressionField("MabPayment", "isnull((select sum(DD.Price) from TrhDocumentDetail DD inner join TrhDocumentHeader DH on (DH.DocumentHeaderID = DD.DocumentHeaderID) where DH.ReferHeaderId = SaleHeader.SaleHeaderID), 0)", typeof(decimal));
             RemainPayment = AddExpressionField("RemainPayment", "isnull((select sum(D.RowMab) from SaleDetail D where D.SaleHeaderID = SaleHeader.SaleHeaderID), 0) - isnull((select sum(DD.Price) from TrhDocumentDetail DD inner join TrhDocumentHeader DH on (DH.DocumentHeaderID = DD.DocumentHeaderID) where DH.ReferHeaderId = SaleHeader.SaleHeaderID), 0)", typeof(decimal));
             CustomerId = CustomerID;
+            // A sale is made to a customer: a voucher without one is not saved.
+            CustomerID.AllowNullWhenNew = false;
             VoucherNumber.IsAutoNumber = true;
             OrderBy = "SaleHeader.VoucherNumber";
             FDetailOperation = Detail = new SaleVoucherDetail(MiddleLayer);
@@ -185,6 +191,7 @@ namespace BaseOperationClass.SaleVoucher
             PaymentId = ResultField("PaymentId", typeof(int));
             LoanId = ResultField("LoanId", typeof(int));
             DistributerId = AddField("DistributerId", typeof(int));
+            BizFinPeriodId = AddExpressionField("BizFinPeriodId", "0", typeof(int));
             DistributerCode = AddExpressionField("DistributerCode", "(select R.PersonCode from PersonCompnay R where R.PersonId = SaleHeader.DistributerId)", typeof(string));
             DistributerFullName = AddExpressionField("DistributerFullName", "(select coalesce(P.PersonTitle, ltrim(isnull(P.PersonFName, '') + ' ' + isnull(P.PersonLName, ''))) from PersonCompnay P where P.PersonId = SaleHeader.DistributerId)", typeof(string));
         }
