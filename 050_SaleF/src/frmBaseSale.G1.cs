@@ -94,7 +94,6 @@ namespace SaleF
             if (row == null)
                 return;
             row[_Main.Detail.RowMab.GridFieldName] = row[_Main.Detail.Quantity.GridFieldName].ToDecimalDBNULL() * row[_Main.Detail.Fee.GridFieldName].ToDecimalDBNULL();
-            GetHeaderDetailSum();
         }
 
         private void BaseChangedSG(object sender, ChangedAnyValueEventArgs e)
@@ -261,7 +260,6 @@ namespace SaleF
         private void addSubElementSale_ChangeElementValue(object sender, EventArgs e)
         {
             IsElementChanged = true;
-            GetHeaderDetailSum();
         }
 
         private void customEditText_TextChanged(object sender, EventArgs e)

@@ -322,10 +322,53 @@ namespace Erp.Tests
         }
     
         [Fact]
-        public void SaleInvoiceOpens()
+        public void SaleInvoiceSavesTwoRowsWithTheirTotalListsEditsAndDeletesItAndRefusesOneWithoutCustomer()
         {
-            List<string> boxes = Ui.Run(2015, "SaleF.frmSaleFactor", (data, form, shown) => Assert.Equal("SaleF.frmSaleFactor", form.GetType().FullName));
-            Assert.Empty(boxes);
+            List<string> boxes = Ui.Run(2015, "SaleF.frmSaleFactor", (data, form, shown) =>
+            {
+                Ui.Query(data, "DELETE FROM SaleDetail; DELETE FROM SaleHeader");
+                Ui.Click(form, "btnNew");
+                var customer = Ui.Field<SearchBox>(form, "sbCustomer");
+                customer.Focus();
+                customer.RaiseSelected(Ui.Query(data, "SELECT * FROM SaleCustomer WHERE CustomerCode = '1'"));
+                Application.DoEvents();
+                var rows = (DataTable)Ui.Field<StringGridEX>(form, "DetailGrid").stringGrid.DataSource;
+                foreach (var goods in new[] { new { Id = 1, Quantity = 2m, Fee = 100m }, new { Id = 2, Quantity = 1m, Fee = 50m } })
+                {
+                    DataRow row = rows.NewRow();
+                    row["ServiceGoodsID"] = goods.Id;
+                    row["Quantity"] = goods.Quantity;
+                    row["Fee"] = goods.Fee;
+                    row["RowMab"] = goods.Quantity * goods.Fee;
+                    rows.Rows.Add(row);
+                }
+                Ui.Click(form, "btnSave");
+                Assert.Equal(new[] { "1|1|2.0000|100.0000|200.0000", "1|2|1.0000|50.0000|50.0000" }, Ui.Rows(data, "SELECT h.CustomerID, d.ServiceGoodsID, d.Quantity, d.Fee, d.RowMab FROM SaleHeader h JOIN SaleDetail d ON d.SaleHeaderID = h.SaleHeaderID ORDER BY d.ServiceGoodsID"));
+                Assert.Equal(250m, Convert.ToDecimal(new BaseOperationClass.SaleVoucher.SaleFactor(data.MiddleLayer).SelectRows(data.SessionId, null).Rows[0]["Mab"]));
+                Assert.Empty(shown);
+
+                rows = (DataTable)Ui.Field<StringGridEX>(form, "DetailGrid").stringGrid.DataSource;
+                rows.Select("ServiceGoodsID = 2")[0]["Quantity"] = 3m;
+                Ui.Click(form, "btnSave");
+                Assert.Equal("3.0000", Ui.Rows(data, "SELECT Quantity FROM SaleDetail WHERE ServiceGoodsID = 2")[0]);
+
+                Ui.Click(form, "btnRefresh");
+                Assert.Equal(1, Ui.Field<CustomGrid>(form, "GridTop").GridMain.RowCount);
+                Ui.Click(form, "btnDelete");
+                Assert.Equal("0", Ui.Rows(data, "SELECT COUNT(*) FROM SaleHeader")[0]);
+
+                // An invoice without its customer is refused: nothing is stored.
+                Ui.Click(form, "btnNew");
+                rows = (DataTable)Ui.Field<StringGridEX>(form, "DetailGrid").stringGrid.DataSource;
+                DataRow single = rows.NewRow();
+                single["ServiceGoodsID"] = 1;
+                single["Quantity"] = 1m;
+                rows.Rows.Add(single);
+                Ui.Click(form, "btnSave");
+                Assert.Equal("0", Ui.Rows(data, "SELECT COUNT(*) FROM SaleHeader")[0]);
+            });
+            // The delete is confirmed.
+            Assert.Equal(new[] { "سند به طور کامل از سيستم حذف خواهد شد و شما دوباره امکان دسترسي به اطلاعات سند را نخواهيد داشت.آيا مطمئن هستيد؟" }, boxes);
         }
 }
 }
