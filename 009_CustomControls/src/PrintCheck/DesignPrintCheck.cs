@@ -33,6 +33,10 @@ namespace CustomControls.PrintCheck
         public ePageKind PageKind { get; set; }
         public bool UseDefaultPrinter { get; set; }
         public string PrinterName { get; set; }
+        /// <summary>The cheque's picture, shown behind the layout.</summary>
+        public Image CheckImage { get { return BackgroundImage; } set { BackgroundImage = value; } }
+        /// <summary>The picture of the cheque's back.</summary>
+        public Image CheckBackImage { get; set; }
 
         public int ChackAreaWidth
         {
