@@ -637,5 +637,44 @@ namespace Erp.Tests
             Assert.Equal("1500", amount);
             Assert.Equal(new[] { "7|1|0202|1500.0000|881" }, saved);
         }
+
+        [Fact]
+        public void AChequesNewLayoutIsSavedAsAFormatUnderItsName()
+        {
+            string[] saved = null;
+            string tab = null;
+            Form asked = null;
+            List<string> boxes = Ui.Run(2417, "LansaRia.frmPrintCheck", (data, form) =>
+            {
+                try
+                {
+                    // The save dialog (modal) answered with the format's name.
+                    var name = new Timer { Interval = 300 };
+                    name.Tick += (sender, e) =>
+                    {
+                        asked = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f is LansaRia.frmPrintCheckSave);
+                        if (asked == null) return;
+                        name.Stop();
+                        Ui.Type(asked, "txtCheckFormatName", "melli");
+                        Ui.Field<Button>(asked, "btnSave").PerformClick();
+                    };
+                    name.Start();
+                    Ui.Field<Janus.Windows.Ribbon.ButtonCommand>(form, "btnSave").PerformClick();
+                    name.Stop();
+                    Application.DoEvents();
+                    saved = Ui.Rows(data, "SELECT CheckFormatDesc, CAST(ImageFile AS nvarchar(4000)) FROM TrhCheckFormat WHERE CheckFormatDesc = N'melli'");
+                    tab = Ui.Field<Janus.Windows.UI.Tab.UITab>(form, "utrpnlDocument").SelectedTab.Text;
+                }
+                finally
+                {
+                    Ui.Query(data, "DELETE FROM TrhCheckFormat WHERE CheckFormatDesc = N'melli'");
+                }
+            });
+            Assert.Empty(boxes);
+            Assert.NotNull(asked);
+            Assert.Single(saved);
+            Assert.StartsWith("melli|<", saved[0]);
+            Assert.Equal("melli", tab);
+        }
     }
 }
