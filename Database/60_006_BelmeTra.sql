@@ -483,3 +483,19 @@ INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategory
 GO
 INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 688, 1, 1, 1, 1, 1, 1)
 GO
+-- The IT part's key values and the objects' parameters that use them (frmITKeyVelueDelete).
+CREATE TABLE dbo.ITKeyValue (
+    ITKeyValueId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    KeyValue nvarchar(400) NULL
+)
+GO
+CREATE TABLE dbo.objectparameter (
+    ObjectParameterId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    ITKeyValueId int NULL,
+    isdelete bit NOT NULL DEFAULT 0
+)
+GO
+INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategoryId) VALUES (689, N'BelmeTra.frmITKeyVelueDelete', N'BelmeTra.dll', N'حذف مقادیر کلید', 6)
+GO
+INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 689, 1, 1, 1, 1, 1, 1)
+GO

@@ -1594,5 +1594,31 @@ namespace Erp.Tests
             Assert.Equal(new string[0], boxes);
             Assert.Equal(2, listed);
         }
+
+        /// <summary>
+        /// The key values' delete (689) offers the common values of type 263; the one chosen is sent as
+        /// its delete, whose text (the descriptions framed by &amp;&amp;#) is no SQL: refused, the key stays.
+        /// </summary>
+        [Fact]
+        public void KeyValuesDeleteSendsTheChosenValues()
+        {
+            int offered = -1;
+            string[] left = null;
+            List<string> boxes = Ui.Run(689, "BelmeTra.frmITKeyVelueDelete", (data, form) =>
+            {
+                try
+                {
+                    var box = Ui.Control<SearchBox>(form, "searchBox");
+                    DataTable values = box.MethodGetData("");
+                    offered = values.Rows.Count;
+                    box.RaiseSelected(values);
+                    left = Rows(data, "SELECT KeyValue FROM ITKeyValue");
+                }
+                finally { Ui.Query(data, "DELETE FROM ITKeyValue; DELETE FROM CommonInfo WHERE CommonTypeId = 263"); }
+            }, "INSERT INTO ITKeyValue (KeyValue) VALUES (N'k1'); INSERT INTO CommonInfo (CommonCode, CommonDesc, CommonTypeId) SELECT N'1', CAST(MAX(ITKeyValueId) AS nvarchar(20)), 263 FROM ITKeyValue");
+            Assert.Equal(1, offered);
+            Assert.Equal(new[] { "k1" }, left);
+            Assert.Single(boxes);
+        }
     }
 }

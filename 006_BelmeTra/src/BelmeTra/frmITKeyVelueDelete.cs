@@ -24,7 +24,7 @@ namespace BelmeTra
             _commonInfo = new CommonInfo(FData.MiddleLayer);
 
             TBaseOperation.TMethodInfo _mi = new TBaseOperation.TMethodInfo(FData.MiddleLayer);
-            _mi.Filters.AddManualFilters("CommonSetTypeId", 263, FilterInfo.eOperationType.Equal);
+            _mi.Filters.AddManualFilters("CommonTypeId", 263, FilterInfo.eOperationType.Equal);
             //=============================
             searchBox.MethodGetData = (methodgetdata) =>
             {
