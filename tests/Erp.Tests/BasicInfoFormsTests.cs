@@ -1620,5 +1620,24 @@ namespace Erp.Tests
             Assert.Equal(new[] { "k1" }, left);
             Assert.Single(boxes);
         }
+
+        /// <summary>
+        /// The basic tables' transfer (690) lists the server's databases as its sources; the reference
+        /// items it compares are read from the chosen database's tables, which the stand-in's one database can't give.
+        /// </summary>
+        [Fact]
+        public void BasicTablesTransferListsTheServersDatabases()
+        {
+            string[] sources = null;
+            int compared = -1;
+            List<string> boxes = Ui.Run(690, "BelmeTra.FrmTransferBasicTable", (data, form) =>
+            {
+                sources = (string[])Ui.Control<CustomComboBox>(form, "cmbSrcAlias").DataSource;
+                compared = Ui.Control<CustomGrid>(form, "gridSource").GridMain.RowCount;
+            });
+            Assert.Empty(boxes);
+            Assert.Single(sources);
+            Assert.Equal(0, compared);
+        }
     }
 }

@@ -10,6 +10,7 @@ using BaseOperationClass.Common;
 using System.Data.Common;
 using DataApp;
 using Types;
+using Common = CustomControls.Common;
 
 namespace BelmeTra
 {
@@ -728,7 +729,7 @@ namespace BelmeTra
             string lastErrorString = "";
             string[] dataBases = FData.MiddleLayer.GetDataBase(GetServerName(false), FData.WindowsAuthenticationMode,
                 FData.DBUserName(GetServerName(false), ""),
-                FData.DBPassWord(GetServerName(false), ""), ref lastErrorString);
+                FData.DBPassWord(GetServerName(false), ""), out lastErrorString);
             // Binding a new list can change the selected alias, which reconnects and refreshes
             // through OnComboBoxSrcAliasSelectedIndexChanged. If no databases are returned,
             // lastErrorString is not shown to the user.
