@@ -308,7 +308,11 @@ CREATE TABLE dbo.ComConsumeCenters (
     HasFifth bit NULL,
     HasSixth bit NULL,
     HasSeventh bit NULL,
-    InActive bit NULL
+    InActive bit NULL,
+    DisplayOrder int NULL,
+    GroupDesc nvarchar(200) NULL,
+    AutoFillGroup bit NULL,
+    AutoCalcPrice bit NULL
 )
 GO
 

@@ -10,6 +10,10 @@ namespace BaseOperationClass.Accounting
     {
         public FieldInfo AccountID, AccountCode, AccountFullCode, AccountDesc, AccountLevel, HasTafsili, HasFifth, HasSixth, HasSeventh;
 
+        public AccAccount() : this(null)
+        {
+        }
+
         public AccAccount(MHMiddle.TMiddleLayer MiddleLayer) : base(MiddleLayer)
         {
             SetMainTable("AccAccount", 0, "AccountID");

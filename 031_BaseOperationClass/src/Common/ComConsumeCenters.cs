@@ -12,6 +12,8 @@ namespace BaseOperationClass.Common
     public class ComConsumeCenters : TBaseOperation
     {
         public FieldInfo ConsumeCenterID, ConsumeCenterCode, ConsumeCenterDesc, AccountID, HasTafsili, HasFifth, HasSixth, HasSeventh, InActive;
+        /// <summary>The order a center is shown in, its group, and whether its group is filled and its price reckoned by itself.</summary>
+        public FieldInfo DisplayOrder, GroupDesc, AutoFillGroup, AutoCalcPrice;
 
         public ComConsumeCenters() : this(null)
         {
@@ -30,6 +32,10 @@ namespace BaseOperationClass.Common
             HasSixth = AddField("HasSixth", typeof(bool));
             HasSeventh = AddField("HasSeventh", typeof(bool));
             InActive = AddField("InActive", typeof(bool));
+            DisplayOrder = AddField("DisplayOrder", typeof(int));
+            GroupDesc = AddField("GroupDesc", typeof(string));
+            AutoFillGroup = AddField("AutoFillGroup", typeof(bool));
+            AutoCalcPrice = AddField("AutoCalcPrice", typeof(bool));
         }
 
         /// <summary>The active consume centers.</summary>
