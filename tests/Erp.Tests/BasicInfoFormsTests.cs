@@ -1639,5 +1639,31 @@ namespace Erp.Tests
             Assert.Single(sources);
             Assert.Equal(0, compared);
         }
+
+        /// <summary>A consume centre (691) is saved with the account chosen as its code, its description, order and group.</summary>
+        [Fact]
+        public void ConsumeCenterIsSavedUnderItsAccount()
+        {
+            string[] saved = null, account = null;
+            List<string> boxes = Ui.Run(691, "BelmeTra.frmConsumeCenter", (data, form) =>
+            {
+                try
+                {
+                    Ui.Click(form, "btnBaseNew");
+                    var box = Ui.Field<SearchBox>(form, "sbConsumeCenterCode");
+                    DataTable moeen = box.MethodGetData("").AsEnumerable().Where(r => (string)r["AccountCode"] == "9911").CopyToDataTable();
+                    account = new[] { moeen.Rows[0]["AccountID"] + "|" + moeen.Rows[0]["AccountFullCode"] };
+                    box.RaiseSelected(moeen);
+                    Ui.Type(form, "txtDescription", "آشپزخانه");
+                    Ui.Type(form, "txtDisplayOrder", "3");
+                    Ui.Type(form, "txtGroup", "رستوران");
+                    Ui.Click(form, "btnBaseSave");
+                    saved = Rows(data, "SELECT AccountID, ConsumeCenterCode, ConsumeCenterDesc, DisplayOrder, GroupDesc FROM ComConsumeCenters WHERE ConsumeCenterDesc = N'آشپزخانه'");
+                }
+                finally { Ui.Query(data, "DELETE FROM ComConsumeCenters WHERE ConsumeCenterDesc = N'آشپزخانه'; DELETE FROM AccAccount WHERE AccountCode = N'9911'"); }
+            }, "INSERT INTO AccAccount (AccountCode, AccountFullCode, AccountDesc, AccountLevel) VALUES (N'9911', N'1019911', N'مصرف', 3)");
+            Assert.Empty(boxes);
+            Assert.Equal(new[] { account[0] + "|آشپزخانه|3|رستوران" }, saved);
+        }
     }
 }
