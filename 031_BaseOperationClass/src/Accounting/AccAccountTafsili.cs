@@ -11,6 +11,10 @@ namespace BaseOperationClass.Accounting
     {
         public FieldInfo AccountTafsiliId, AccountId, TafsiliId, TafsiliCode, TafsiliDesc, TafsiliTypeId, AssigneLevel;
 
+        public AccAccountTafsili() : this(null)
+        {
+        }
+
         public AccAccountTafsili(MHMiddle.TMiddleLayer MiddleLayer) : base(MiddleLayer)
         {
             SetMainTable("AccAccountTafsili", 0, "AccountTafsiliId");

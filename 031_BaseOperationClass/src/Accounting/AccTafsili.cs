@@ -10,6 +10,10 @@ namespace BaseOperationClass.Accounting
     {
         public FieldInfo TafsiliId, TafsiliCode, TafsiliDesc, AccountId, TafsiliLevel, TafsiliTypeId, PersonId, InActive;
 
+        public AccTafsili() : this(null)
+        {
+        }
+
         public AccTafsili(MHMiddle.TMiddleLayer MiddleLayer) : base(MiddleLayer)
         {
             SetMainTable("AccTafsili", 0, "TafsiliId");
