@@ -507,3 +507,14 @@ INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategory
 GO
 INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 691, 1, 1, 1, 1, 1, 1)
 GO
+-- The accounting elements whose codes the elements' formulas and the voucher descriptions name.
+CREATE TABLE dbo.ComAccElement (
+    AccElementID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    AccElementCode nvarchar(50) NULL,
+    AccElementDesc nvarchar(200) NULL
+)
+GO
+INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategoryId) VALUES (692, N'BelmeTra.frmAddSubElement', N'BelmeTra.dll', N'عناصر افزاینده و کاهنده', 6)
+GO
+INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 692, 1, 1, 1, 1, 1, 1)
+GO

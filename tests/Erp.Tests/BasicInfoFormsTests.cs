@@ -1665,5 +1665,32 @@ namespace Erp.Tests
             Assert.Empty(boxes);
             Assert.Equal(new[] { account[0] + "|آشپزخانه|3|رستوران" }, saved);
         }
+
+        /// <summary>
+        /// An element (692) is saved with its name and its module (1), not added to the value and no
+        /// avarez; choosing its account reads the account's settings (IsFifthReal, ...), which no table holds.
+        /// </summary>
+        [Fact]
+        public void AddSubElementIsSavedUnderItsModule()
+        {
+            string[] saved = null;
+            List<string> boxes = Ui.Run(692, "BelmeTra.frmAddSubElement", (data, form) =>
+            {
+                try
+                {
+                    Ui.Click(form, "btnBaseNew");
+                    Ui.Field<CustomComboBox>(form, "cmbModulCode").SelectedIndex = 0;
+                    Ui.Type(form, "txtElementName", "تخفیف ویژه");
+                    Ui.Click(form, "btnBaseSave");
+                    saved = Rows(data, "SELECT AddElementDesc, SystemID, IsValueAdded, IsAvarez, EshantionMode FROM ComAddSubElement WHERE AddElementDesc = N'تخفیف ویژه'");
+                    var box = Ui.Field<SearchBox>(form, "AdviceVoucherSSEname");
+                    DataTable account = box.MethodGetData("").AsEnumerable().Where(r => (string)r["AccountCode"] == "9912").CopyToDataTable();
+                    Assert.Contains("IsFifthReal", Assert.Throws<System.ArgumentException>(() => box.RaiseSelected(account)).Message);
+                }
+                finally { Ui.Query(data, "DELETE FROM ComAddSubElement WHERE AddElementDesc = N'تخفیف ویژه'; DELETE FROM AccAccount WHERE AccountCode = N'9912'"); }
+            }, "INSERT INTO AccAccount (AccountCode, AccountFullCode, AccountDesc, AccountLevel) VALUES (N'9912', N'1019912', N'تخفیفات', 3)");
+            Assert.Empty(boxes);
+            Assert.Equal(new[] { "تخفیف ویژه|1|False|False|0" }, saved);
+        }
     }
 }
