@@ -168,7 +168,21 @@ CREATE TABLE dbo.ComBankAccount (
     BranchCode nvarchar(50) NULL,
     AccountNumber nvarchar(50) NULL,
     TafsiliCode nvarchar(50) NULL,
-    InActive bit NULL
+    InActive bit NULL,
+    InitialBalance decimal(18, 2) NULL,
+    InitialBalanceDate nvarchar(10) NULL,
+    StartDate nvarchar(10) NULL,
+    CustomerNumber nvarchar(50) NULL,
+    Status int NULL,
+    AccountID int NULL,
+    ChequeCollectionAccountID int NULL,
+    ChequePaymentAccountID int NULL,
+    TaxAccountID int NULL,
+    InterestAccountID int NULL,
+    ChequeFeeAccountID int NULL,
+    IncompleteChequeFeeAccountID int NULL,
+    RialChequeAccountID int NULL,
+    FeeCostAccountID int NULL
 )
 GO
 

@@ -9,6 +9,12 @@ namespace BaseOperationClass.Common
     public class ComBankAccount : TBaseOperation
     {
         public FieldInfo ComBankAccountId, BankAccountID, BankID, BankDesc, BranchCode, AccountNumber, FullName, TafsiliCode, TafsiliDesc, TafsiliId, TafsiliTypeId, InActive;
+        /// <summary>
+        /// The account's opening balance and its date, the date it is used from, its customer number at
+        /// the bank's internet banking, its status (0 to 2), and the accounts its postings go to.
+        /// </summary>
+        public FieldInfo InitialBalance, InitialBalanceDate, StartDate, CustomerNumber, Status, AccountID, ChequeCollectionAccountID, ChequePaymentAccountID,
+            TaxAccountID, InterestAccountID, ChequeFeeAccountID, IncompleteChequeFeeAccountID, RialChequeAccountID, FeeCostAccountID;
 
         public ComBankAccount(MHMiddle.TMiddleLayer MiddleLayer) : base(MiddleLayer)
         {
@@ -25,6 +31,20 @@ namespace BaseOperationClass.Common
             TafsiliId = AddExpressionField("TafsiliId", "(select T.TafsiliId from AccTafsili T where T.TafsiliCode = ComBankAccount.TafsiliCode)", typeof(int));
             TafsiliTypeId = AddExpressionField("TafsiliTypeId", "(select T.TafsiliTypeId from AccTafsili T where T.TafsiliCode = ComBankAccount.TafsiliCode)", typeof(int));
             InActive = AddField("InActive", typeof(bool));
+            InitialBalance = AddField("InitialBalance", typeof(decimal));
+            InitialBalanceDate = AddField("InitialBalanceDate", typeof(string));
+            StartDate = AddField("StartDate", typeof(string));
+            CustomerNumber = AddField("CustomerNumber", typeof(string));
+            Status = AddField("Status", typeof(int));
+            AccountID = AddField("AccountID", typeof(int));
+            ChequeCollectionAccountID = AddField("ChequeCollectionAccountID", typeof(int));
+            ChequePaymentAccountID = AddField("ChequePaymentAccountID", typeof(int));
+            TaxAccountID = AddField("TaxAccountID", typeof(int));
+            InterestAccountID = AddField("InterestAccountID", typeof(int));
+            ChequeFeeAccountID = AddField("ChequeFeeAccountID", typeof(int));
+            IncompleteChequeFeeAccountID = AddField("IncompleteChequeFeeAccountID", typeof(int));
+            RialChequeAccountID = AddField("RialChequeAccountID", typeof(int));
+            FeeCostAccountID = AddField("FeeCostAccountID", typeof(int));
         }
 
         /// <summary>The active bank accounts, narrowed by MethodInfo.</summary>
