@@ -1692,5 +1692,33 @@ namespace Erp.Tests
             Assert.Empty(boxes);
             Assert.Equal(new[] { "تخفیف ویژه|1|False|False|0" }, saved);
         }
+
+        /// <summary>A bank account (693) is saved with its bank, number, opening balance, status and main account.</summary>
+        [Fact]
+        public void BankAccountIsSavedWithItsBankAndAccount()
+        {
+            string[] saved = null;
+            List<string> boxes = Ui.Run(693, "BelmeTra.frmBankAccount", (data, form) =>
+            {
+                try
+                {
+                    Ui.Click(form, "btnBaseNew");
+                    foreach (var (name, code) in new[] { ("sbBank", "BankCode"), ("sbMainAccount", "AccountCode") })
+                    {
+                        var box = Ui.Field<SearchBox>(form, name);
+                        box.RaiseSelected(box.MethodGetData("").AsEnumerable().Where(r => (string)r[code] == "9913").CopyToDataTable());
+                    }
+                    Ui.Type(form, "txtAccountNumber", "0101-55");
+                    Ui.Type(form, "txtBranchNumber", "12");
+                    Ui.Type(form, "txtInitialBalance", "5000");
+                    Ui.Field<Janus.Windows.EditControls.UIRadioButton>(form, "rbStatus2").Checked = true;
+                    Ui.Click(form, "btnBaseSave");
+                    saved = Rows(data, "SELECT B.BankDesc, A.AccountNumber, A.BranchCode, A.InitialBalance, A.Status, C.AccountCode FROM ComBankAccount A JOIN ComBank B ON B.BankID = A.BankID JOIN AccAccount C ON C.AccountID = A.AccountID");
+                }
+                finally { Ui.Query(data, "DELETE FROM ComBankAccount WHERE AccountNumber = N'0101-55'; DELETE FROM ComBank WHERE BankCode = N'9913'; DELETE FROM AccAccount WHERE AccountCode = N'9913'"); }
+            }, "INSERT INTO ComBank (BankCode, BankDesc) VALUES (N'9913', N'بانک ملت'); INSERT INTO AccAccount (AccountCode, AccountFullCode, AccountDesc, AccountLevel) VALUES (N'9913', N'1019913', N'بانک ها', 3)");
+            Assert.Empty(boxes);
+            Assert.Equal(new[] { "بانک ملت|0101-55|12|5000.00|1|9913" }, saved);
+        }
     }
 }

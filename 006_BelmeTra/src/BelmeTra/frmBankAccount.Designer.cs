@@ -14,7 +14,7 @@ namespace BelmeTra
     using Types;
     using System;
 
-    public class frmBankAccount : frmBasicSimple
+    public partial class frmBankAccount : frmBasicSimple
     {
         private ComBank m_ComBank;
         private ComBankAccountType m_ComBankAccountType;
