@@ -483,3 +483,42 @@ INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategory
 GO
 INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 688, 1, 1, 1, 1, 1, 1)
 GO
+-- The IT part's key values and the objects' parameters that use them (frmITKeyVelueDelete).
+CREATE TABLE dbo.ITKeyValue (
+    ITKeyValueId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    KeyValue nvarchar(400) NULL
+)
+GO
+CREATE TABLE dbo.objectparameter (
+    ObjectParameterId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    ITKeyValueId int NULL,
+    isdelete bit NOT NULL DEFAULT 0
+)
+GO
+INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategoryId) VALUES (689, N'BelmeTra.frmITKeyVelueDelete', N'BelmeTra.dll', N'حذف مقادیر کلید', 6)
+GO
+INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 689, 1, 1, 1, 1, 1, 1)
+GO
+INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategoryId) VALUES (690, N'BelmeTra.FrmTransferBasicTable', N'BelmeTra.dll', N'انتقال جداول پایه', 6)
+GO
+INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 690, 1, 1, 1, 1, 1, 1)
+GO
+INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategoryId) VALUES (691, N'BelmeTra.frmConsumeCenter', N'BelmeTra.dll', N'مراکز ارائه خدمات', 6)
+GO
+INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 691, 1, 1, 1, 1, 1, 1)
+GO
+-- The accounting elements whose codes the elements' formulas and the voucher descriptions name.
+CREATE TABLE dbo.ComAccElement (
+    AccElementID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    AccElementCode nvarchar(50) NULL,
+    AccElementDesc nvarchar(200) NULL
+)
+GO
+INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategoryId) VALUES (692, N'BelmeTra.frmAddSubElement', N'BelmeTra.dll', N'عناصر افزاینده و کاهنده', 6)
+GO
+INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 692, 1, 1, 1, 1, 1, 1)
+GO
+INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategoryId) VALUES (693, N'BelmeTra.frmBankAccount', N'BelmeTra.dll', N'حساب های بانکی', 6)
+GO
+INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 693, 1, 1, 1, 1, 1, 1)
+GO

@@ -1214,5 +1214,131 @@ namespace Erp.Tests
             }, null, Ui.Session, 2, "علی رضایی");
             Assert.Empty(boxes);
         }
+
+        /// <summary>
+        /// The key values' delete (689) offers the common values of type 263; the one chosen is sent as
+        /// its delete, whose text (the descriptions framed by &amp;&amp;#) is no SQL: refused, the key stays.
+        /// </summary>
+        [Fact]
+        public void KeyValuesDeleteSendsTheChosenValues()
+        {
+            int offered = -1;
+            string[] left = null;
+            List<string> boxes = Ui.Run(689, "BelmeTra.frmITKeyVelueDelete", (data, form) =>
+            {
+                try
+                {
+                    var box = Ui.Control<SearchBox>(form, "searchBox");
+                    DataTable values = box.MethodGetData("");
+                    offered = values.Rows.Count;
+                    box.RaiseSelected(values);
+                    left = Ui.Rows(data, "SELECT KeyValue FROM ITKeyValue");
+                }
+                finally { Ui.Query(data, "DELETE FROM ITKeyValue; DELETE FROM CommonInfo WHERE CommonTypeId = 263"); }
+            }, "INSERT INTO ITKeyValue (KeyValue) VALUES (N'k1'); INSERT INTO CommonInfo (CommonCode, CommonDesc, CommonTypeId) SELECT N'1', CAST(MAX(ITKeyValueId) AS nvarchar(20)), 263 FROM ITKeyValue");
+            Assert.Equal(1, offered);
+            Assert.Equal(new[] { "k1" }, left);
+            Assert.Single(boxes);
+        }
+
+        /// <summary>
+        /// The basic tables' transfer (690) lists the server's databases as its sources; the reference
+        /// items it compares are read from the chosen database's tables, which the stand-in's one database can't give.
+        /// </summary>
+        [Fact]
+        public void BasicTablesTransferListsTheServersDatabases()
+        {
+            string[] sources = null;
+            int compared = -1;
+            List<string> boxes = Ui.Run(690, "BelmeTra.FrmTransferBasicTable", (data, form) =>
+            {
+                sources = (string[])Ui.Control<CustomComboBox>(form, "cmbSrcAlias").DataSource;
+                compared = Ui.Control<CustomGrid>(form, "gridSource").GridMain.RowCount;
+            });
+            Assert.Empty(boxes);
+            Assert.Single(sources);
+            Assert.Equal(0, compared);
+        }
+
+        /// <summary>A consume centre (691) is saved with the account chosen as its code, its description, order and group.</summary>
+        [Fact]
+        public void ConsumeCenterIsSavedUnderItsAccount()
+        {
+            string[] saved = null, account = null;
+            List<string> boxes = Ui.Run(691, "BelmeTra.frmConsumeCenter", (data, form) =>
+            {
+                try
+                {
+                    Ui.Click(form, "btnBaseNew");
+                    var box = Ui.Field<SearchBox>(form, "sbConsumeCenterCode");
+                    DataTable moeen = box.MethodGetData("").AsEnumerable().Where(r => (string)r["AccountCode"] == "9911").CopyToDataTable();
+                    account = new[] { moeen.Rows[0]["AccountID"] + "|" + moeen.Rows[0]["AccountFullCode"] };
+                    box.RaiseSelected(moeen);
+                    Ui.Type(form, "txtDescription", "آشپزخانه");
+                    Ui.Type(form, "txtDisplayOrder", "3");
+                    Ui.Type(form, "txtGroup", "رستوران");
+                    Ui.Click(form, "btnBaseSave");
+                    saved = Ui.Rows(data, "SELECT AccountID, ConsumeCenterCode, ConsumeCenterDesc, DisplayOrder, GroupDesc FROM ComConsumeCenters WHERE ConsumeCenterDesc = N'آشپزخانه'");
+                }
+                finally { Ui.Query(data, "DELETE FROM ComConsumeCenters WHERE ConsumeCenterDesc = N'آشپزخانه'; DELETE FROM AccAccount WHERE AccountCode = N'9911'"); }
+            }, "INSERT INTO AccAccount (AccountCode, AccountFullCode, AccountDesc, AccountLevel) VALUES (N'9911', N'1019911', N'مصرف', 3)");
+            Assert.Empty(boxes);
+            Assert.Equal(new[] { account[0] + "|آشپزخانه|3|رستوران" }, saved);
+        }
+
+        /// <summary>
+        /// An element (692) is saved with its name and its module (1), not added to the value and no
+        /// avarez; choosing its account reads the account's settings (IsFifthReal, ...), which no table holds.
+        /// </summary>
+        [Fact]
+        public void AddSubElementIsSavedUnderItsModule()
+        {
+            string[] saved = null;
+            List<string> boxes = Ui.Run(692, "BelmeTra.frmAddSubElement", (data, form) =>
+            {
+                try
+                {
+                    Ui.Click(form, "btnBaseNew");
+                    Ui.Field<CustomComboBox>(form, "cmbModulCode").SelectedIndex = 0;
+                    Ui.Type(form, "txtElementName", "تخفیف ویژه");
+                    Ui.Click(form, "btnBaseSave");
+                    saved = Ui.Rows(data, "SELECT AddElementDesc, SystemID, IsValueAdded, IsAvarez, EshantionMode FROM ComAddSubElement WHERE AddElementDesc = N'تخفیف ویژه'");
+                    var box = Ui.Field<SearchBox>(form, "AdviceVoucherSSEname");
+                    DataTable account = box.MethodGetData("").AsEnumerable().Where(r => (string)r["AccountCode"] == "9912").CopyToDataTable();
+                    Assert.Contains("IsFifthReal", Assert.Throws<System.ArgumentException>(() => box.RaiseSelected(account)).Message);
+                }
+                finally { Ui.Query(data, "DELETE FROM ComAddSubElement WHERE AddElementDesc = N'تخفیف ویژه'; DELETE FROM AccAccount WHERE AccountCode = N'9912'"); }
+            }, "INSERT INTO AccAccount (AccountCode, AccountFullCode, AccountDesc, AccountLevel) VALUES (N'9912', N'1019912', N'تخفیفات', 3)");
+            Assert.Empty(boxes);
+            Assert.Equal(new[] { "تخفیف ویژه|1|False|False|0" }, saved);
+        }
+
+        /// <summary>A bank account (693) is saved with its bank, number, opening balance, status and main account.</summary>
+        [Fact]
+        public void BankAccountIsSavedWithItsBankAndAccount()
+        {
+            string[] saved = null;
+            List<string> boxes = Ui.Run(693, "BelmeTra.frmBankAccount", (data, form) =>
+            {
+                try
+                {
+                    Ui.Click(form, "btnBaseNew");
+                    foreach (var (name, code) in new[] { ("sbBank", "BankCode"), ("sbMainAccount", "AccountCode") })
+                    {
+                        var box = Ui.Field<SearchBox>(form, name);
+                        box.RaiseSelected(box.MethodGetData("").AsEnumerable().Where(r => (string)r[code] == "9913").CopyToDataTable());
+                    }
+                    Ui.Type(form, "txtAccountNumber", "0101-55");
+                    Ui.Type(form, "txtBranchNumber", "12");
+                    Ui.Type(form, "txtInitialBalance", "5000");
+                    Ui.Field<Janus.Windows.EditControls.UIRadioButton>(form, "rbStatus2").Checked = true;
+                    Ui.Click(form, "btnBaseSave");
+                    saved = Ui.Rows(data, "SELECT B.BankDesc, A.AccountNumber, A.BranchCode, A.InitialBalance, A.Status, C.AccountCode FROM ComBankAccount A JOIN ComBank B ON B.BankID = A.BankID JOIN AccAccount C ON C.AccountID = A.AccountID");
+                }
+                finally { Ui.Query(data, "DELETE FROM ComBankAccount WHERE AccountNumber = N'0101-55'; DELETE FROM ComBank WHERE BankCode = N'9913'; DELETE FROM AccAccount WHERE AccountCode = N'9913'"); }
+            }, "INSERT INTO ComBank (BankCode, BankDesc) VALUES (N'9913', N'بانک ملت'); INSERT INTO AccAccount (AccountCode, AccountFullCode, AccountDesc, AccountLevel) VALUES (N'9913', N'1019913', N'بانک ها', 3)");
+            Assert.Empty(boxes);
+            Assert.Equal(new[] { "بانک ملت|0101-55|12|5000.00|1|9913" }, saved);
+        }
     }
 }
