@@ -720,6 +720,13 @@ namespace BaseOperationClass
             FMainTable.AcceptChanges();
         }
 
+        /// <summary>Puts record Id into MainTable as it is saved now (takes it out for a delete).</summary>
+        public void UpdateGridRows(int Id, WelreVel.TOperation.TOperationType Type, long SessionId)
+        {
+            SetKeyValue(Id);
+            UpdateGrid(SessionId, Type == WelreVel.TOperation.TOperationType.otDelete);
+        }
+
         /// <summary>The inserts queued by MainInsertTemp, saved by Commit; after Commit they stay readable (their LastId) until the next is queued.</summary>
         public TOperations Operations = new TOperations();
         private bool FCommitted;

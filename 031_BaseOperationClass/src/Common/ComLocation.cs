@@ -34,5 +34,17 @@ namespace BaseOperationClass.Common
         {
             return SelectRows(SessionId, MethodInfo, "ComLocation.Level = @x0", CityLevel);
         }
+
+        /// <summary>The countries (level 0), narrowed by MethodInfo.</summary>
+        public DataTable ShowOnlyCountries(long SessionId, TMethodInfo MethodInfo)
+        {
+            return SelectRows(SessionId, MethodInfo, "ComLocation.Level = 0");
+        }
+
+        /// <summary>The provinces (level 1), narrowed by MethodInfo.</summary>
+        public DataTable ShowOnlyStates(long SessionId, TMethodInfo MethodInfo)
+        {
+            return SelectRows(SessionId, MethodInfo, "ComLocation.Level = 1");
+        }
     }
 }
