@@ -44,7 +44,7 @@ namespace AstF
 		private CommonInfo _BuyAccessory;
 		private CommonInfo _DisPosable;
 		private CommonInfo _MotorLandinger;
-		private AstAssetJamdar _AstAssetJamdar;
+		private AstAssetJamdar _assetJamdar;
 		/// <summary>
 		/// Each entry is an inner list of loosely typed values. The type gives no fixed width or
 		/// column order, so code reading an entry must check its length and the type of each item.

@@ -39,10 +39,10 @@ namespace AstF
         protected void SetTafsilis(bool HasTaf, bool HasFif, bool HasSix, bool HasSev)
         {
             // All four inputs are enabled whatever flags the category carries.
-            uwHtEeyb1O.Enabled = true;
-            H3DtLLLtYv.Enabled = true;
-            QyrtnXaZ97.Enabled = true;
-            aV8tDfhwZd.Enabled = true;
+            sbTafsili.Enabled = true;
+            sbFifth.Enabled = true;
+            sbSixth.Enabled = true;
+            sbSeventh.Enabled = true;
         }
         private void PropertyInfoChange(object sender, ChangedAnyValueEventArgs e)
         {
@@ -66,7 +66,7 @@ namespace AstF
             }
             else
             {
-                IsInserted = ImportExcelInsertCollectionAstAsset();
+                IsInserted = SavePart();
             }
            
             // Only the manual path refreshes the key and clears the pending property list after a
@@ -76,7 +76,7 @@ namespace AstF
             {
                 if (IsInserted > 0)
                 {
-                    FChangesKeyValue(IsInserted);
+                    LoadAssetInfo(IsInserted);
                     iCSjGTsbmV = null;
                     sbRefer.Enabled = sbReferDet.Enabled = false;
                 }
@@ -101,7 +101,7 @@ namespace AstF
             }
             else
             {
-                UpdateInfo = ImportExcelInsertCollectionAstAsset() > 0;
+                UpdateInfo = SavePart() > 0;
             }
             return UpdateInfo;
         }
@@ -169,10 +169,10 @@ namespace AstF
             _buyAsset.Quantity.Value = (Slsj5mMkO8.Text == "") ? 1 : Convert.ToInt32(Slsj5mMkO8.Text);
             // The Tag holds the DepId stored when the category was chosen. Tag 510 reads the pair
             // of boxes shown only for that department, and every other value reads the other pair.
-            _buyAsset.MuchHelpFullOld.Value = Convert.ToInt32(iVejcSdZuY.Tag) == 510
+            _buyAsset.MuchHelpFullOld.Value = Convert.ToInt32(sbAssetCategory.Tag) == 510
                 ? nlMtSI4fUm.Text
                 : txtMotorLandingerHelpFull.Text;
-            _buyAsset.MuchWorked.Value = Convert.ToInt32(iVejcSdZuY.Tag) == 510
+            _buyAsset.MuchWorked.Value = Convert.ToInt32(sbAssetCategory.Tag) == 510
                 ? ALJtXE2JJ9.Text
                 : txtMotorLandingerWorked.Text;
 
@@ -298,7 +298,7 @@ namespace AstF
                 CustomEdit Worked = txtMotorLandingerWorked;
                 CustomEdit HelpFull = txtMotorLandingerHelpFull;
                 nlMtSI4fUm.Visible = ALJtXE2JJ9.Visible = DepId == 510;
-                HelpFull.Visible = Worked.Visible = DepId != 510;
+                txtMotorLandingerHelpFull.Visible = txtMotorLandingerWorked.Visible = DepId != 510;
                 string reasonTitle;
                 switch (DepId)
                 {
@@ -316,9 +316,9 @@ namespace AstF
                 pYJtgh5ZCF.Text = vMYtVhTUuR.Text = reasonTitle;
 
             // On insert the id is 0, so the key change below refers to no saved asset.
-            int Id = (FFormStat == TFormStat.Update) ? Convert.ToInt32(MainGrid.GetCurrentGridRow().Cells[_buyAsset.AssetID.GridFieldName].Value) : 0;
+            int Id = (FFormStat == TFormStat.fsEdit) ? Convert.ToInt32(MainGrid.GetCurrentGridRow().Cells[_buyAsset.AssetID.GridFieldName].Value) : 0;
             // This Tag is read later to decide which pair of department boxes to save from.
-            iVejcSdZuY.Tag = DepId;
+            sbAssetCategory.Tag = DepId;
             grNj4WF0ii.Tag = e.SelectRow.Rows[0][a0rjkonIuK.CategoryTypeId.GridFieldName];
 
             // If no grid row is positioned and the current row already has this category, nothing
@@ -329,10 +329,10 @@ namespace AstF
             _buyAsset.AssetsCategoryID.Value = e.SelectRow.Rows[0][a0rjkonIuK.AssetCategoryId.GridFieldName];
             _buyAsset.CategoryCode.Value = e.SelectRow.Rows[0][a0rjkonIuK.AssetCategoryCode.GridFieldName];
             _buyAsset.CategoryDesc.Value = e.SelectRow.Rows[0][a0rjkonIuK.AssetCategoryDesc.GridFieldName];
-            FChangesKeyValue(Id);
+            LoadAssetInfo(Id);
 
             // An existing asset keeps its code when its category changes.
-            if (FFormStat == TFormStat.Update) //اگر آپدیت بود کد را عوض نمیکند
+            if (FFormStat == TFormStat.fsEdit) //اگر آپدیت بود کد را عوض نمیکند
                 return;
 
             int CategoryId;

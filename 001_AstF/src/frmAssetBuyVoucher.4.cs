@@ -46,7 +46,7 @@ namespace AstF
                 ((Control)txtMotorLandingerWorked).Visible = (((Control)txtMotorLandingerHelpFull).Visible = (depId != 510));
                 ((Control)sbAssetType).Tag = depId;
                 ((Control)grpCategory).Tag = row[_buyAsset.CategoryTypeId.GridFieldName];
-                if (tabMain.SelectedTab == tabPageAssetInfo)
+                if (tabMain.SelectedTab == DqHj145GwB)
                 {
                     LoadAssetInfo(Convert.ToInt32(row[_buyAsset.AssetID.GridFieldName]));
                 }
@@ -54,21 +54,21 @@ namespace AstF
                 // as a user edit.
                 _isChangedPropertyInfo = false;
                 IsChangedFieldValue = false;
-                ((EditBase)txtTotalCost).ReadOnly = true;
+                ((EditBase)CLPjfbUkkT).ReadOnly = true;
                 // Each cost column that is empty or not a whole number parses to 0, so
                 // CalculateTotalCost adds nothing for it. The slot order is buy, transfer,
                 // install, insurance, other.
                 int cost;
                 int.TryParse(Convert.ToString(row[_buyAsset.BuyPrice.GridFieldName]), out cost);
-                costItems[0] = cost;
+                VyajqTyFXH[0] = cost;
                 int.TryParse(Convert.ToString(row[_buyAsset.TransferCost.GridFieldName]), out cost);
-                costItems[1] = cost;
+                VyajqTyFXH[1] = cost;
                 int.TryParse(Convert.ToString(row[_buyAsset.InstallCost.GridFieldName]), out cost);
-                costItems[2] = cost;
+                VyajqTyFXH[2] = cost;
                 int.TryParse(Convert.ToString(row[_buyAsset.InsuranceCost.GridFieldName]), out cost);
-                costItems[3] = cost;
+                VyajqTyFXH[3] = cost;
                 int.TryParse(Convert.ToString(row[_buyAsset.OtherCost.GridFieldName]), out cost);
-                costItems[4] = cost;
+                VyajqTyFXH[4] = cost;
                 CalculateTotalCost();
             }
         }
@@ -145,7 +145,7 @@ namespace AstF
         private void SetPartFieldsEnabled(bool enabled)
         {
             txtPartDesc.Enabled = (((Control)pnlPartInfo).Enabled = enabled);
-            txtPartCode.Enabled = (txtPartDescription.Enabled = (sbPartWorkUnit.Enabled = (txtPartHelpFullOld.Enabled = (mskPartReleaseDate.Enabled = (((Control)sbPartMaterial).Enabled = enabled)))));
+            txtPartCode.Enabled = (txtPartDescription.Enabled = (sbPartWorkUnit.Enabled = (txtPartHelpFullOld.Enabled = (mskPartReleaseDate.Enabled = (((Control)sbMaterial).Enabled = enabled)))));
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -174,12 +174,12 @@ namespace AstF
                 tabPageCustodian.TabVisible = false;
                 tabPageCustodianExtra.TabVisible = false;
                 // Six slots are allocated, but ShowRowDetails fills only indexes 0 to 4.
-                costItems = new decimal[6];
+                VyajqTyFXH = new decimal[6];
             }
             // The base call runs after FOperationClass is chosen, so it acts on the entity that
             // matches the tab.
             base.SetNewMode();
-            ((EditBase)txtTotalCost).ReadOnly = true;
+            ((EditBase)CLPjfbUkkT).ReadOnly = true;
             txtEditState.Text = "0";
             btnBaseCancel.Enabled = Janus.Windows.UI.InheritableBoolean.True;
             return true;
@@ -193,7 +193,7 @@ namespace AstF
             assetParts.Describtion.Value = txtPartDescription.Text;
             assetParts.PartWorkUnitId.Value = sbPartWorkUnit.KeyValue;
             assetParts.HelpFullOld.Value = txtPartHelpFullOld.Text;
-            assetParts.MaterialId.Value = sbPartMaterial.KeyValue;
+            assetParts.MaterialId.Value = sbMaterial.KeyValue;
             assetParts.ReleaseDate.Value = ((Control)mskPartReleaseDate).Text;
             if (FFormStat == TFormStat.Insert)
             {
@@ -216,7 +216,7 @@ namespace AstF
                 // it is only 1 for success or 0 for failure.
                 return assetParts.MainInsert(FData.SessionId);
             }
-            if (FFormStat == TFormStat.Update)
+            if (FFormStat == TFormStat.fsEdit)
             {
                 // On update the father id is copied back from the current row, so an edit never
                 // moves a part in the tree. An empty value is stored as null, which keeps the part
@@ -275,20 +275,20 @@ namespace AstF
         private void tabMain_SelectedTabChanged(object sender, TabEventArgs e)
         {
             ((Janus.Windows.UI.Dock.UIPanelBase)pnlBaseBottom).Height = e.Page == tabPageCustodian || e.Page == tabPageCustodianExtra ? 336 : 245;
-            if (e.Page == tabPageAssetInfo || e.Page == tabPageBuyInfo)
+            if (e.Page == DqHj145GwB || e.Page == tabPageBuyInfo)
             {
-                sbDetail1.ShowDesc2 = true;
-                sbDetail2.ShowDesc2 = true;
-                sbDetail3.ShowDesc2 = true;
-                sbDetail4.ShowDesc2 = true;
-                sbDetail1.Desc1With = 90;
-                sbDetail2.Desc1With = 90;
-                sbDetail3.Desc1With = 90;
-                sbDetail4.Desc1With = 90;
+                sbTafsili.ShowDesc2 = true;
+                sbFifth.ShowDesc2 = true;
+                sbSixth.ShowDesc2 = true;
+                sbSeventh.ShowDesc2 = true;
+                sbTafsili.Desc1With = 90;
+                sbFifth.Desc1With = 90;
+                sbSixth.Desc1With = 90;
+                sbSeventh.Desc1With = 90;
                 // The asset info and buy info tabs both edit the voucher, so the save target is
                 // switched back to it here.
                 FOperationClass = _buyAsset;
-                if (tabMain.SelectedTab == tabPageAssetInfo)
+                if (tabMain.SelectedTab == DqHj145GwB)
                 {
                     DataRow currentRow = MainGrid.GetCurrentRow(false);
                     if (currentRow != null)

@@ -70,10 +70,10 @@ namespace AstF
             mi.Filters.AddManualFilters("CommonTypeId", g5wtuagQI8.stringGrid[rk2jDdBCRr.CommonTypeId.GridFieldName].Value, Types.FilterInfo.eOperationType.Comparison);
             // The caller's filter is appended to the type filter with "and" only when it is
             // non-empty.
-            oOtt2b4SAB.MethodGetData = delegate(string FilterPhrase, int TopRow)
+            oOtt2b4SAB.MethodGetData = delegate(string FilterPhrase)
             {
-                return _commonInfo.MainShow(FData.SessionId, mi.Filters.Phrase.ToString() + (FilterPhrase.Length > 0 ? " and " + FilterPhrase : "")
-                        , TopRow, false);
+                return _commonInfo.MainShow(FData.SessionId, "where " + mi.Filters.Phrase.ToString() + (FilterPhrase.Length > 0 ? " and " + FilterPhrase : "")
+                        , null, null);
             };
             oOtt2b4SAB.SetDataGrid = new SearchBox.OnSetDataGrid(_commonInfo.SetDataGrid1);
             oOtt2b4SAB.KeyFieldName = _commonInfo.CommonId.GridFieldName;
@@ -108,7 +108,7 @@ namespace AstF
             }
 
             grNj4WF0ii.Text = Convert.ToString(e.SelectRow.Rows[0]["DetailNo"]);
-            Os3tI3LfCk.Text = Convert.ToString(e.SelectRow.Rows[0]["AssetCode"]);
+            txtAssetCode.Text = Convert.ToString(e.SelectRow.Rows[0]["AssetCode"]);
             Slsj5mMkO8.Text = Convert.ToString(e.SelectRow.Rows[0]["AssetName"]);
             Bl3tM69Adm.Text = Convert.ToString(e.SelectRow.Rows[0]["StartDate"]);
             NiSjsiAgvp.Text = Convert.ToString(e.SelectRow.Rows[0]["NoiKhareDetailDesc"]);
@@ -192,7 +192,7 @@ namespace AstF
                 // Only runs while appending a new voucher and only once the masked date is
                 // complete. A full value is at least 10 characters with no '_' placeholders,
                 // because the substrings below read fixed positions 0-3, 5-6 and 8-9.
-                if (FFormStat != TFormStat.Append || HZsjCWrdZk.Text.Length < 10 || HZsjCWrdZk.Text.Contains("_"))
+                if (FFormStat != TFormStat.fsNew || HZsjCWrdZk.Text.Length < 10 || HZsjCWrdZk.Text.Contains("_"))
                 {
                     return;
                 }
@@ -259,7 +259,7 @@ namespace AstF
             TBaseOperation.TMethodInfo mi = new TBaseOperation.TMethodInfo(FData.MiddleLayer);
             if (_IsShowOneId)
             {
-                mi.Filters.AddManualFilters(TBaseOperation.KeyFieldName, _KeyId, Types.FilterInfo.eOperationType.Comparison);
+                mi.Filters.AddManualFilters(_keyFieldNameEgain, _KeyId, Types.FilterInfo.eOperationType.Comparison);
             }
             else
             {
@@ -317,13 +317,13 @@ namespace AstF
                 // A selection without a parent relation clears the project instead of filling it.
                 if (e.SelectRow.Rows[0][_project.FatherRelated.GridFieldName] == null || e.SelectRow.Rows[0][_project.FatherRelated.GridFieldName] == DBNull.Value)
                 {
-                    dUxtyrwXEZ.ClearAllField();
+                    sbProjectCenter.ClearAllField();
                     return;
                 }
 
-                qs7trxC7Ms.KeyValue = e.SelectRow.Rows[0][_project.ProjectFatherId.GridFieldName];
-                dUxtyrwXEZ.KeyValue = e.SelectRow.Rows[0][_project.ProjectId.GridFieldName];
-                dUxtyrwXEZ.Desc1Value = e.SelectRow.Rows[0][_project.ProjectDesc.GridFieldName].ToString();
+                sbProject.KeyValue = e.SelectRow.Rows[0][_project.ProjectFatherId.GridFieldName];
+                sbProjectCenter.KeyValue = e.SelectRow.Rows[0][_project.ProjectId.GridFieldName];
+                sbProjectCenter.Desc1Value = e.SelectRow.Rows[0][_project.ProjectDesc.GridFieldName].ToString();
             }
         }
         #region _ Tabs
@@ -357,7 +357,7 @@ namespace AstF
 
                     if (res == true)
                     {
-                         ((TBaseOperation)_buyAsset).UpdateGridRows(_buyAsset.GetKeyValue(), TOperation.TOperationType.Other, FData.SessionId);
+                         ((TBaseOperation)_buyAsset).UpdateGridRows(_buyAsset.GetKeyValue(), TOperation.TOperationType.otUpdate, FData.SessionId);
 
                         SetBrowseMode(true);
                     }
@@ -501,7 +501,7 @@ namespace AstF
                         }
                         else if (item is SearchBox)
                         {
-                            ((SearchBox)item).TextChanged += new SearchBox.OnTextChanged(txtProject_TextChanged);
+                            ((SearchBox)item).TextChanged += new SearchBox.OnTextChanged(OnFieldTextChanged);
                         }
 
                         item.Enter += new EventHandler(FControlEnter);

@@ -54,7 +54,7 @@ namespace AstF
                 // Only rows whose named field equals 182 are returned; the list built for 184
                 // below follows the same pattern with its own field.
                 mi.Filters.AddManualFilters(EEP0rLLShT3b7M2bg4.MQP0BCVQxtSIiVyM1N.jKm2WBRhKy(55072), 182, FilterInfo.eOperationType.Equal);
-                return this.Owner.T2CjLfoEJN.MainShowSelect(this.Owner.FData.SessionId, mi);
+                return this.Owner._usageInfo.MainShowSelect(this.Owner.FData.SessionId, mi);
             }
 
             [MethodImpl(MethodImplOptions.NoInlining)]
@@ -62,7 +62,7 @@ namespace AstF
             {
                 TBaseOperation.TMethodInfo mi = new TBaseOperation.TMethodInfo(this.Owner.FData.MiddleLayer);
                 mi.Filters.AddManualFilters(EEP0rLLShT3b7M2bg4.MQP0BCVQxtSIiVyM1N.jKm2WBRhKy(55100), 184, FilterInfo.eOperationType.Equal);
-                return this.Owner.X8NjESfg74.MainShowSelect(this.Owner.FData.SessionId, mi);
+                return this.Owner._materialInfo.MainShowSelect(this.Owner.FData.SessionId, mi);
             }
 
             [MethodImpl(MethodImplOptions.NoInlining)]
@@ -79,7 +79,7 @@ namespace AstF
 
             [MethodImpl(MethodImplOptions.NoInlining)]
             internal DataTable ShowSearchSelect(string filterStr) => 
-                this.Owner.xFvj3qjXKU.MainShowSelect(this.Owner.FData.SessionId, null, this.Owner._SerachBoxPlaceInfo);
+                this.Owner._assetPlace.MainShowSelect(this.Owner.FData.SessionId, null, this.Owner._SerachBoxPlaceInfo);
 
             [MethodImpl(MethodImplOptions.NoInlining)]
             internal DataTable ShowLimitColumnsForSearch(string filterStr) => 
@@ -87,35 +87,35 @@ namespace AstF
 
             [MethodImpl(MethodImplOptions.NoInlining)]
             internal DataTable ShowSelectList(string filterStr) => 
-                this.Owner.KX7jhX50oJ.MainShowSelect(this.Owner.FData.SessionId, null);
+                this.Owner._costCenter.MainShowSelect(this.Owner.FData.SessionId, null);
 
             [MethodImpl(MethodImplOptions.NoInlining)]
             internal DataTable ShowWorkStations(string filterStr) => 
                 this.Owner._workStation.GetWorkStation(this.Owner.FData.SessionId, null, this.Owner._SerachBoxPlaceInfo);
 
             /// <summary>
-            /// The four place lists make the same call with the same search-box placement, so each
-            /// returns the same rows; they differ only in which grid column is wired to them.
+            /// The four tafsili lists make the same call with the same search-box placement, so each
+            /// returns the same rows; they differ only in which box is wired to them.
             /// </summary>
             [MethodImpl(MethodImplOptions.NoInlining)]
             internal DataTable ShowPlaces1(string filterStr) => 
-                this.Owner._assetPlace.MainShowSelect(this.Owner.FData.SessionId, null, this.Owner._SerachBoxPlaceInfo);
+                this.Owner._tafsili.MainShowSelect(this.Owner.FData.SessionId, null, this.Owner._SerachBoxPlaceInfo);
 
             [MethodImpl(MethodImplOptions.NoInlining)]
             internal DataTable ShowPlaces2(string filterStr) => 
-                this.Owner._assetPlace.MainShowSelect(this.Owner.FData.SessionId, null, this.Owner._SerachBoxPlaceInfo);
+                this.Owner._tafsili.MainShowSelect(this.Owner.FData.SessionId, null, this.Owner._SerachBoxPlaceInfo);
 
             [MethodImpl(MethodImplOptions.NoInlining)]
             internal DataTable ShowPlaces3(string filterStr) => 
-                this.Owner._assetPlace.MainShowSelect(this.Owner.FData.SessionId, null, this.Owner._SerachBoxPlaceInfo);
+                this.Owner._tafsili.MainShowSelect(this.Owner.FData.SessionId, null, this.Owner._SerachBoxPlaceInfo);
 
             [MethodImpl(MethodImplOptions.NoInlining)]
             internal DataTable ShowPlaces4(string filterStr) => 
-                this.Owner._assetPlace.MainShowSelect(this.Owner.FData.SessionId, null, this.Owner._SerachBoxPlaceInfo);
+                this.Owner._tafsili.MainShowSelect(this.Owner.FData.SessionId, null, this.Owner._SerachBoxPlaceInfo);
 
             [MethodImpl(MethodImplOptions.NoInlining)]
             internal DataTable ShowSearchList(string filterStr) => 
-                this.Owner.UdKjyl0bOS.MainShow(this.Owner.FData.SessionId, null, this.Owner._SerachBoxPlaceInfo);
+                this.Owner._assetJamdar.MainShow(this.Owner.FData.SessionId, null, this.Owner._SerachBoxPlaceInfo);
 
             [MethodImpl(MethodImplOptions.NoInlining)]
             internal DataTable ShowSelectList2(string filterStr) => 
@@ -123,7 +123,7 @@ namespace AstF
 
             [MethodImpl(MethodImplOptions.NoInlining)]
             internal DataTable ShowProjects(string filterStr) => 
-                this.Owner._project.GetProject(this.Owner.FData.SessionId, null, null);
+                this.Owner._projectCenter.GetProject(this.Owner.FData.SessionId, null, null);
 
             /// <summary>
             /// Each list sends a different number to MQJOkIGjt on the same source, so the rows
@@ -215,7 +215,7 @@ namespace AstF
 
             [MethodImpl(MethodImplOptions.NoInlining)]
             internal DataTable ShowAllList(string filterStr) => 
-                this.Owner.TJkjUQR0lQ.MainShow(this.Owner.FData.SessionId, null);
+                this.Owner._carDocumentOwnerInfo.MainShow(this.Owner.FData.SessionId, null);
         }
 
         /// <summary>

@@ -649,5 +649,12 @@ namespace Erp.Tests
             // The saved record's part quantity, bound again, marks the record changed: closing asks whether to leave it.
             Assert.Single(boxes);
         }
+    
+
+        [Fact]
+        public void AssetBuyVoucherOpens()
+        {
+            Assert.Empty(Ui.Run(117, "AstF.frmAssetBuyVoucher", (data, form) => { }));
+        }
     }
 }

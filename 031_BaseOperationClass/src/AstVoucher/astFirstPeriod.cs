@@ -16,6 +16,8 @@ namespace BaseOperationClass.AstVoucher
         public FieldInfo CategoryTypeId, AstGroupCode;
         /// <summary>The digits of an asset code, as the settings give them.</summary>
         public int AssetCodeLen;
+        /// <summary>The type of the vouchers that the class lists and saves.</summary>
+        protected int VoucherType = 16001;
 
         public astFirstPeriod(MHMiddle.TMiddleLayer MiddleLayer) : base(MiddleLayer)
         {
@@ -82,7 +84,7 @@ namespace BaseOperationClass.AstVoucher
 
         public override DataTable MainShow(long SessionId, TMethodInfo MethodInfo = null, PlaceInfo PlaceInfo = null)
         {
-            return SelectRows(SessionId, MethodInfo, "AstAssetVoucher.VoucherTypeID = 16001");
+            return SelectRows(SessionId, MethodInfo, "AstAssetVoucher.VoucherTypeID = @x0", VoucherType);
         }
 
         /// <summary>The voucher's asset with the record's values; Written gets the fields that the record gives it.</summary>
@@ -114,7 +116,7 @@ namespace BaseOperationClass.AstVoucher
         /// </summary>
         public int MainInsert(long SessionId, object AssetInfoId, List<List<object>> Info, bool WithAlphabetic)
         {
-            VoucherTypeID.Value = 16001;
+            VoucherTypeID.Value = VoucherType;
             FieldInfo empty = Fields.Find(x => x.IsMainField && !x.AllowNullWhenNew && (x.IsNull || x.Value.ToString().Trim() == ""));
             if (empty != null)
             {

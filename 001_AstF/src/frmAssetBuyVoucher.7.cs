@@ -1,0 +1,28 @@
+using System.Linq;
+using BaseOperationClass;
+using BaseOperationClass.Common;
+
+namespace AstF
+{
+    /// <summary>The asset buy voucher's lists and helpers that its pieces use and no piece holds.</summary>
+    public partial class frmAssetBuyVoucher
+    {
+        private CommonInfo _commonInfo, _usageInfo, _materialInfo, _otherInfo, _carDocumentOwnerInfo;
+        private TBaseOperation.TMethodInfo veCjpsBN2b;
+
+        /// <summary>The filter of the common values of type CommonTypeId, for the estate's and the car's lists.</summary>
+        private TBaseOperation.TMethodInfo MQJOkIGjt(int CommonTypeId)
+        {
+            var mi = new TBaseOperation.TMethodInfo(FData.MiddleLayer);
+            mi.Filters.AddManualFilters("CommonTypeId", CommonTypeId, Types.FilterInfo.eOperationType.Equal);
+            return mi;
+        }
+
+        /// <summary>The capital price: the sum of the five costs (buy, transfer, insurance, install, other) into the last slot, shown.</summary>
+        private void CalculateTotalCost()
+        {
+            VyajqTyFXH[5] = VyajqTyFXH.Take(5).Sum();
+            CLPjfbUkkT.Text = System.Convert.ToString(VyajqTyFXH[5]);
+        }
+    }
+}
