@@ -424,8 +424,8 @@ namespace AstF
             // Once a field has been edited through user entry, the tabs other than the one being
             // edited are disabled. This stops the main voucher and the estate or vehicle details
             // from being changed in the same pending save. Without user entry, all tabs stay
-            // enabled.
-            if (FFormStat != TFormStat.Browse)
+            // enabled. In multi-edit (normal) typing marks nothing, as the base form's handler has it.
+            if (FFormStat != TFormStat.normal)
             {
                 IsChangedFieldValue = FEnterControl;
                 if (IsChangedFieldValue == true)

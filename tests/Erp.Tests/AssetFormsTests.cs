@@ -652,9 +652,37 @@ namespace Erp.Tests
     
 
         [Fact]
-        public void AssetBuyVoucherOpens()
+        public void AssetBuyVoucherSavesListsEditsAndDeletesAPurchaseOfTwoAssetsAndRefusesNoDescription()
         {
-            Assert.Empty(Ui.Run(117, "AstF.frmAssetBuyVoucher", (data, form) => { }));
+            const string select = "SELECT VoucherTypeID, VoucherDate, AssetCode, AssetDesc, CAST(OfficePrice AS int) FROM AstAssetVoucher JOIN AstAsset ON AstAsset.AssetID = AstAssetVoucher.AssetID ORDER BY AssetCode";
+            List<string> boxes = Ui.Run(117, "AstF.frmAssetBuyVoucher", (data, form, shown) =>
+            {
+                var grid = Ui.Control<CustomGrid>(form, "MainGrid");
+                Assert.Empty(shown);
+                Ui.Click(form, "btnBaseNew");
+                Ui.Type(form, "txtAssetCode", "51");
+                Ui.Type(form, "dtVoucherDate", "1402/08/01");
+                Ui.Type(form, "Slsj5mMkO8", "2");
+                Ui.Field<decimal[]>(form, "VyajqTyFXH")[5] = 1000;
+                Ui.Click(form, "btnBaseSave");
+                Assert.Single(shown);
+                Assert.Empty(Ui.Rows(data, select));
+
+                // Two assets, the second under the next free code, each at half the price; both listed.
+                Ui.Type(form, "grNj4WF0ii", "cars");
+                Ui.Click(form, "btnBaseSave");
+                Assert.Equal(new[] { "16002|1402/08/01|51|cars|500", "16002|1402/08/01|52|cars|500" }, Ui.Rows(data, select));
+                Assert.Equal(2, grid.GridMain.RowCount);
+
+                Ui.Type(form, "grNj4WF0ii", "vans");
+                Ui.Click(form, "btnBaseSave");
+                Assert.Contains("16002|1402/08/01|51|vans|500", Ui.Rows(data, select));
+
+                Ui.Click(form, "btnBaseDelete");
+                Assert.Single(Ui.Rows(data, select));
+            }, Assets);
+            // The refusal of the empty description, then the delete's confirmation.
+            Assert.Equal(2, boxes.Count);
         }
     }
 }

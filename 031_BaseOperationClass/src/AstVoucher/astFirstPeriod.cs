@@ -5,11 +5,12 @@ using System.Data;
 namespace BaseOperationClass.AstVoucher
 {
     /// <summary>
-    /// The asset vouchers (voucher type 16001) that bring an asset into the books: a voucher makes
-    /// its asset (AstAsset: code, names, dates, price, seller, category, where it stands and the
-    /// work it did before) and its voucher row, which keeps the voucher's number, date, quantity,
-    /// accumulated depreciation, status, holder (AssetJamdarId), work station and tafsili levels.
-    /// The price is stored for one unit. An update writes both, a delete takes both away.
+    /// The asset vouchers (voucher type 16001) that bring assets into the books: a voucher makes
+    /// Quantity assets (AstAsset: code, names, dates, price, seller, category, where it stands and
+    /// the work it did before), each with its voucher row, which keeps the voucher's number, date,
+    /// quantity, accumulated depreciation, status, holder (AssetJamdarId), work station and tafsili
+    /// levels. The price is stored for one unit. An update writes the row and its asset, a delete
+    /// takes both away.
     /// </summary>
     public class astFirstPeriod : AstAssetVoucher
     {
@@ -98,21 +99,29 @@ namespace BaseOperationClass.AstVoucher
                 new[] { asset.AssetsCategoryID, AssetsCategoryID }, new[] { asset.AssetPlaceID, AssetPlaceID }, new[] { asset.CostCenterID, CostCenterID }, new[] { asset.ChkPoint, ConsumerID },
                 new[] { asset.ProjectId, ProjectId }, new[] { asset.ProjectCenterId, ProjectCenterId } })
             {
-                f[0].Value = f[1].Value is string s && s.Trim() == "" ? null : f[1].Value;
+                f[0].Value = ValueOf(f[1]);
                 Written.Add(f[0]);
             }
             return asset;
         }
 
+        /// <summary>Field's value, none for an empty text (an empty box).</summary>
+        private static object ValueOf(FieldInfo Field)
+        {
+            return Field.Value is string s && s.Trim() == "" ? null : Field.Value;
+        }
+
         /// <summary>Writes the asset's technical number and buy date, which only this voucher keeps on it.</summary>
         private bool WriteAssetExtra(long SessionId)
         {
-            return OpenQuery(SessionId, "update AstAsset set TechnicalNo = @p0, BuyDate = @p1 where AssetID = @p2", TechnicalNo.Value, BuyDate.Value, AssetID.Value) != null;
+            return OpenQuery(SessionId, "update AstAsset set TechnicalNo = @p0, BuyDate = @p1 where AssetID = @p2", ValueOf(TechnicalNo), ValueOf(BuyDate), AssetID.Value) != null;
         }
 
         /// <summary>
-        /// Makes the asset, then the voucher row; the row's key, 0 when either fails (the asset then
-        /// goes again). The asset's property values of Info are written in its properties' order.
+        /// Makes Quantity assets (the first under AssetCode, the others under the next free codes),
+        /// each with its voucher row; the first row's key, 0 when one fails (its asset then goes
+        /// again; those made before it stay). The first asset's property values of Info are written
+        /// in its properties' order.
         /// </summary>
         public int MainInsert(long SessionId, object AssetInfoId, List<List<object>> Info, bool WithAlphabetic)
         {
@@ -123,24 +132,35 @@ namespace BaseOperationClass.AstVoucher
                 ErrorMessage = "مقدار " + empty.Caption + " الزامی است";
                 return 0;
             }
-            var asset = Asset(new List<FieldInfo>());
-            asset.AssetID.Value = null;
-            int id = asset.MainInsert(SessionId);
-            if (id == 0)
+            int count = Quantity.IsNull || Convert.ToString(Quantity.Value).Trim() == "" ? 1 : Convert.ToInt32(Quantity.Value), first = 0;
+            string code = Convert.ToString(AssetCode.Value);
+            for (int i = 0; i < Math.Max(count, 1); i++)
             {
-                ErrorMessage = asset.ErrorMessage;
-                return 0;
+                if (i > 0 && !GetMaxAssetCode(SessionId, 5, null, "", "", null, ref code)) return 0;
+                AssetCode.Value = code;
+                var asset = Asset(new List<FieldInfo>());
+                asset.AssetID.Value = null;
+                int id = asset.MainInsert(SessionId);
+                if (id == 0)
+                {
+                    ErrorMessage = asset.ErrorMessage;
+                    return 0;
+                }
+                AssetID.Value = id;
+                VoucherHeaderId.Value = null;
+                int key = WriteAssetExtra(SessionId) ? base.MainInsert(SessionId) : 0;
+                if (key == 0)
+                {
+                    OpenQuery(SessionId, "delete from AstAsset where AssetID = @p0", id);
+                    return 0;
+                }
+                if (first == 0)
+                {
+                    first = key;
+                    WriteInfo(SessionId, Info);
+                }
             }
-            AssetID.Value = id;
-            VoucherHeaderId.Value = null;
-            int key = WriteAssetExtra(SessionId) ? base.MainInsert(SessionId) : 0;
-            if (key == 0)
-            {
-                OpenQuery(SessionId, "delete from AstAsset where AssetID = @p0", id);
-                return 0;
-            }
-            WriteInfo(SessionId, Info);
-            return key;
+            return first;
         }
 
         /// <summary>Writes the voucher row, its asset and the asset's property values of Info.</summary>
