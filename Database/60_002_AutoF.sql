@@ -661,3 +661,15 @@ INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategory
 GO
 INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 230, 1, 1, 1, 1, 1, 1)
 GO
+
+CREATE TABLE dbo.TrnRelationFileds (
+    RelationFieldId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    COURSEID int NULL,
+    LADEGREEID int NULL,
+    LESSONID int NULL
+)
+GO
+INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategoryId) VALUES (236, N'AutoF.FrmRelationField', N'AutoF.dll', N'ارتباط رشته ها و دروس', 2)
+GO
+INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 236, 1, 1, 1, 1, 1, 1)
+GO

@@ -1382,5 +1382,24 @@ namespace Erp.Tests
             Assert.Equal(new object[] { "out-12" }, sent);
             Assert.Equal(new object[] { "out-12|فعال", "in-120|غیرفعال" }, both);
         }
+
+        [Fact]
+        public void TheDegreesAreListedButACoursesRelationStopsAtItsDegreeColumn()
+        {
+            object[] degrees = null;
+            string stop = null;
+            List<string> boxes = Ui.Run(236, "AutoF.FrmRelationField", (data, form) =>
+            {
+                var grid = Ui.Field<CustomGrid>(form, "DegreeGrid");
+                degrees = grid.GridMain.GetRows().Select(r => r.Cells["CommonDesc"].Value).ToArray();
+                // The second degree chosen: its row change reads the column LADEGREEID, which the degrees' CommonInfo rows lack.
+                var view = Ui.All(grid).OfType<DataGridView>().First();
+                try { view.CurrentCell = view.Rows[1].Cells[view.CurrentCell.ColumnIndex]; }
+                catch (System.ArgumentException e) { stop = e.Message; }
+            }, "DELETE FROM CommonInfo WHERE CommonTypeId IN (57, 58); INSERT INTO CommonInfo (CommonId, CommonCode, CommonDesc, CommonTypeId) VALUES (5701, N'1', N'bachelor', 57), (5702, N'2', N'master', 57), (5801, N'1', N'physics', 58)");
+            Assert.Empty(boxes);
+            Assert.Equal(new object[] { "bachelor", "master" }, degrees);
+            Assert.Contains("LADEGREEID", stop);
+        }
     }
 }
