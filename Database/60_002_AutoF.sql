@@ -673,3 +673,108 @@ INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategory
 GO
 INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 236, 1, 1, 1, 1, 1, 1)
 GO
+
+CREATE TABLE dbo.AutoEmployment (
+    SiteJobID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    FName nvarchar(100) NULL,
+    Lname nvarchar(100) NULL,
+    FatherName nvarchar(100) NULL,
+    IDCart nvarchar(20) NULL,
+    IssusePlace nvarchar(100) NULL,
+    NationalCode nvarchar(20) NULL,
+    BirthDate nvarchar(10) NULL,
+    Six bit NULL,
+    tahol bit NULL,
+    Din nvarchar(50) NULL,
+    Khedmat nvarchar(100) NULL,
+    Adress nvarchar(400) NULL,
+    Tel nvarchar(50) NULL,
+    EmialAdress nvarchar(200) NULL,
+    peyment nvarchar(200) NULL,
+    KindJob nvarchar(200) NULL,
+    JobDecs nvarchar(max) NULL,
+    Ashnaee nvarchar(200) NULL,
+    Date nvarchar(10) NULL,
+    InterviewDate nvarchar(10) NULL,
+    InterviewTime nvarchar(8) NULL,
+    Description nvarchar(max) NULL,
+    StatusId int NULL,
+    HasSee bit NULL
+)
+GO
+CREATE TABLE dbo.AutoEmpCollage (
+    EmpCollageId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    SiteJobId int NULL,
+    PlaceId int NULL,
+    CollageName nvarchar(200) NULL,
+    CollageTypeId int NULL,
+    CollageCountry nvarchar(100) NULL,
+    BranchId int NULL,
+    FieldofStudyId int NULL,
+    TendencyDesc nvarchar(200) NULL,
+    StartDate nvarchar(10) NULL,
+    FinishDate nvarchar(10) NULL,
+    Score decimal(18, 2) NULL
+)
+GO
+CREATE TABLE dbo.AutoEmpEducation (
+    EmpEducationId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    SiteJobId int NULL,
+    PlaceId int NULL,
+    CourseName nvarchar(200) NULL,
+    InstituteName nvarchar(200) NULL,
+    InstituteLocation nvarchar(200) NULL,
+    HaveISO bit NULL,
+    StartDate nvarchar(10) NULL,
+    FinishDate nvarchar(10) NULL
+)
+GO
+CREATE TABLE dbo.AutoEmpExprience (
+    EmpExprienceId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    SiteJobId int NULL,
+    PlaceId int NULL,
+    CompanyName nvarchar(200) NULL,
+    PositionDesc nvarchar(200) NULL,
+    StartDate nvarchar(10) NULL,
+    FinishDate nvarchar(10) NULL,
+    AssistType bit NULL,
+    SalaryValue decimal(18, 2) NULL,
+    Status bit NULL,
+    CauseStopDesc nvarchar(400) NULL,
+    ContactTel nvarchar(50) NULL,
+    IsContactPermission bit NULL
+)
+GO
+CREATE TABLE dbo.AutoEmpProficiency (
+    EmpProficiencyId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    SiteJobId int NULL,
+    PlaceId int NULL,
+    Title nvarchar(200) NULL,
+    LevelId int NULL
+)
+GO
+CREATE TABLE dbo.AutoEmpLanguage (
+    EmpLanguageId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    SiteJobId int NULL,
+    PlaceId int NULL,
+    LanguageId int NULL,
+    DialogeId int NULL,
+    TranslateId int NULL,
+    ReadingId int NULL,
+    WritingId int NULL
+)
+GO
+CREATE TABLE dbo.AutoEmpOtherAssist (
+    EmpOtherAssistId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    SiteJobId int NULL,
+    PlaceId int NULL,
+    FullName nvarchar(200) NULL,
+    OrganizationName nvarchar(200) NULL,
+    RelationDesc nvarchar(200) NULL,
+    Tel nvarchar(50) NULL
+)
+GO
+INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategoryId) VALUES (237, N'AutoF.frmEmployment', N'AutoF.dll', N'درخواست های استخدام', 2)
+GO
+INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 237, 1, 1, 1, 1, 1, 1)
+GO

@@ -19,64 +19,64 @@ namespace AutoF
         /// </summary>
         private void InitializeGridLanguage()
         {
-            ColumnInfo col = new ColumnInfo(piUU7xOTLw.LanguageId.GridFieldName);
+            ColumnInfo col = new ColumnInfo(c_objAutoEmpLanguage.LanguageId.GridFieldName);
             col.Visable = false;
             col.ColumnType = ColumnInfo.eColumnType.ComboBox;
-            col.ShowField = AELUx17nnH.CommonId.GridFieldName;
-            vkvDYXI3Ao.stringGrid.ColInfo.Add(col);
-            col = new ColumnInfo(piUU7xOTLw.LanguageDesc.GridFieldName, piUU7xOTLw.LanguageDesc.Caption, piUU7xOTLw.LanguageDesc.Width);
+            col.ShowField = FOperationInfo.CommonId.GridFieldName;
+            grdDetail3.stringGrid.ColInfo.Add(col);
+            col = new ColumnInfo(c_objAutoEmpLanguage.LanguageDesc.GridFieldName, c_objAutoEmpLanguage.LanguageDesc.Caption, c_objAutoEmpLanguage.LanguageDesc.Width);
             col.ColumnType = ColumnInfo.eColumnType.SearchBox;
-            col.SearchBox = pIGD5BLrqT;
-            col.RelatedColumn.AddRange(new string[] { piUU7xOTLw.LanguageId.GridFieldName });
-            vkvDYXI3Ao.stringGrid.ColInfo.Add(col);
+            col.SearchBox = sbDetail3;
+            col.RelatedColumn.AddRange(new string[] { c_objAutoEmpLanguage.LanguageId.GridFieldName });
+            grdDetail3.stringGrid.ColInfo.Add(col);
 
-            col = new ColumnInfo(piUU7xOTLw.DialogeId.GridFieldName);
+            col = new ColumnInfo(c_objAutoEmpLanguage.DialogeId.GridFieldName);
             col.Visable = false;
             col.ColumnType = ColumnInfo.eColumnType.ComboBox;
-            col.ShowField = AELUx17nnH.CommonId.GridFieldName;
-            vkvDYXI3Ao.stringGrid.ColInfo.Add(col);
-            col = new ColumnInfo(piUU7xOTLw.DialogeDesc.GridFieldName, piUU7xOTLw.DialogeDesc.Caption, piUU7xOTLw.DialogeDesc.Width);
+            col.ShowField = FOperationInfo.CommonId.GridFieldName;
+            grdDetail3.stringGrid.ColInfo.Add(col);
+            col = new ColumnInfo(c_objAutoEmpLanguage.DialogeDesc.GridFieldName, c_objAutoEmpLanguage.DialogeDesc.Caption, c_objAutoEmpLanguage.DialogeDesc.Width);
             col.ColumnType = ColumnInfo.eColumnType.SearchBox;
-            col.SearchBox = pIGD5BLrqT;
-            col.RelatedColumn.AddRange(new string[] { piUU7xOTLw.DialogeId.GridFieldName });
-            vkvDYXI3Ao.stringGrid.ColInfo.Add(col);
+            col.SearchBox = sbDetail3;
+            col.RelatedColumn.AddRange(new string[] { c_objAutoEmpLanguage.DialogeId.GridFieldName });
+            grdDetail3.stringGrid.ColInfo.Add(col);
 
-            col = new ColumnInfo(piUU7xOTLw.TranslateId.GridFieldName);
+            col = new ColumnInfo(c_objAutoEmpLanguage.TranslateId.GridFieldName);
             col.Visable = false;
             col.ColumnType = ColumnInfo.eColumnType.ComboBox;
-            col.ShowField = AELUx17nnH.CommonId.GridFieldName;
-            vkvDYXI3Ao.stringGrid.ColInfo.Add(col);
-            col = new ColumnInfo(piUU7xOTLw.TranslateDesc.GridFieldName, piUU7xOTLw.TranslateDesc.Caption, piUU7xOTLw.TranslateDesc.Width);
+            col.ShowField = FOperationInfo.CommonId.GridFieldName;
+            grdDetail3.stringGrid.ColInfo.Add(col);
+            col = new ColumnInfo(c_objAutoEmpLanguage.TranslateDesc.GridFieldName, c_objAutoEmpLanguage.TranslateDesc.Caption, c_objAutoEmpLanguage.TranslateDesc.Width);
             col.ColumnType = ColumnInfo.eColumnType.SearchBox;
-            col.SearchBox = pIGD5BLrqT;
-            col.RelatedColumn.AddRange(new string[] { piUU7xOTLw.TranslateId.GridFieldName });
-            vkvDYXI3Ao.stringGrid.ColInfo.Add(col);
+            col.SearchBox = sbDetail3;
+            col.RelatedColumn.AddRange(new string[] { c_objAutoEmpLanguage.TranslateId.GridFieldName });
+            grdDetail3.stringGrid.ColInfo.Add(col);
 
-            col = new ColumnInfo(piUU7xOTLw.ReadingId.GridFieldName);
+            col = new ColumnInfo(c_objAutoEmpLanguage.ReadingId.GridFieldName);
             col.Visable = false;
             col.ColumnType = ColumnInfo.eColumnType.ComboBox;
-            col.ShowField = AELUx17nnH.CommonId.GridFieldName;
-            vkvDYXI3Ao.stringGrid.ColInfo.Add(col);
-            col = new ColumnInfo(piUU7xOTLw.ReadingDesc.GridFieldName, piUU7xOTLw.ReadingDesc.Caption, piUU7xOTLw.ReadingDesc.Width);
+            col.ShowField = FOperationInfo.CommonId.GridFieldName;
+            grdDetail3.stringGrid.ColInfo.Add(col);
+            col = new ColumnInfo(c_objAutoEmpLanguage.ReadingDesc.GridFieldName, c_objAutoEmpLanguage.ReadingDesc.Caption, c_objAutoEmpLanguage.ReadingDesc.Width);
             col.ColumnType = ColumnInfo.eColumnType.SearchBox;
-            col.SearchBox = pIGD5BLrqT;
-            col.RelatedColumn.AddRange(new string[] { piUU7xOTLw.ReadingId.GridFieldName });
-            vkvDYXI3Ao.stringGrid.ColInfo.Add(col);
+            col.SearchBox = sbDetail3;
+            col.RelatedColumn.AddRange(new string[] { c_objAutoEmpLanguage.ReadingId.GridFieldName });
+            grdDetail3.stringGrid.ColInfo.Add(col);
 
-            col = new ColumnInfo(piUU7xOTLw.WritingId.GridFieldName);
+            col = new ColumnInfo(c_objAutoEmpLanguage.WritingId.GridFieldName);
             col.Visable = false;
             col.ColumnType = ColumnInfo.eColumnType.ComboBox;
-            col.ShowField = AELUx17nnH.CommonId.GridFieldName;
-            vkvDYXI3Ao.stringGrid.ColInfo.Add(col);
-            col = new ColumnInfo(piUU7xOTLw.WritingDesc.GridFieldName, piUU7xOTLw.WritingDesc.Caption, piUU7xOTLw.WritingDesc.Width);
+            col.ShowField = FOperationInfo.CommonId.GridFieldName;
+            grdDetail3.stringGrid.ColInfo.Add(col);
+            col = new ColumnInfo(c_objAutoEmpLanguage.WritingDesc.GridFieldName, c_objAutoEmpLanguage.WritingDesc.Caption, c_objAutoEmpLanguage.WritingDesc.Width);
             col.ColumnType = ColumnInfo.eColumnType.SearchBox;
-            col.SearchBox = pIGD5BLrqT;
-            col.RelatedColumn.AddRange(new string[] { piUU7xOTLw.WritingId.GridFieldName });
-            vkvDYXI3Ao.stringGrid.ColInfo.Add(col);
+            col.SearchBox = sbDetail3;
+            col.RelatedColumn.AddRange(new string[] { c_objAutoEmpLanguage.WritingId.GridFieldName });
+            grdDetail3.stringGrid.ColInfo.Add(col);
 
             // Shows only the columns defined in ColInfo. This must come after all the columns have
             // been added.
-            vkvDYXI3Ao.stringGrid.ShowColumn(StringGrid.eShowColumnType.ColInfo);
+            grdDetail3.stringGrid.ShowColumn(StringGrid.eShowColumnType.ColInfo);
         }
 
         /// <summary>
@@ -85,19 +85,19 @@ namespace AutoF
         /// </summary>
         private void InitializeGridPerson()
         {
-            ColumnInfo col = new ColumnInfo(K5cUyo99FH.FullName.GridFieldName, K5cUyo99FH.FullName.Caption, K5cUyo99FH.FullName.Width);
+            ColumnInfo col = new ColumnInfo(c_objAutoEmpOtherAssist.FullName.GridFieldName, c_objAutoEmpOtherAssist.FullName.Caption, c_objAutoEmpOtherAssist.FullName.Width);
             col.ColumnType = ColumnInfo.eColumnType.TextBox;
-            YkAD0TMiW5.stringGrid.ColInfo.Add(col);
-            col = new ColumnInfo(K5cUyo99FH.OrganizationName.GridFieldName, K5cUyo99FH.OrganizationName.Caption, K5cUyo99FH.OrganizationName.Width);
+            grdDetail3Bottom.stringGrid.ColInfo.Add(col);
+            col = new ColumnInfo(c_objAutoEmpOtherAssist.OrganizationName.GridFieldName, c_objAutoEmpOtherAssist.OrganizationName.Caption, c_objAutoEmpOtherAssist.OrganizationName.Width);
             col.ColumnType = ColumnInfo.eColumnType.TextBox;
-            YkAD0TMiW5.stringGrid.ColInfo.Add(col);
-            col = new ColumnInfo(K5cUyo99FH.RelationDesc.GridFieldName, K5cUyo99FH.RelationDesc.Caption, K5cUyo99FH.RelationDesc.Width);
+            grdDetail3Bottom.stringGrid.ColInfo.Add(col);
+            col = new ColumnInfo(c_objAutoEmpOtherAssist.RelationDesc.GridFieldName, c_objAutoEmpOtherAssist.RelationDesc.Caption, c_objAutoEmpOtherAssist.RelationDesc.Width);
             col.ColumnType = ColumnInfo.eColumnType.TextBox;
-            YkAD0TMiW5.stringGrid.ColInfo.Add(col);
-            col = new ColumnInfo(K5cUyo99FH.Tel.GridFieldName, K5cUyo99FH.Tel.Caption, K5cUyo99FH.Tel.Width);
+            grdDetail3Bottom.stringGrid.ColInfo.Add(col);
+            col = new ColumnInfo(c_objAutoEmpOtherAssist.Tel.GridFieldName, c_objAutoEmpOtherAssist.Tel.Caption, c_objAutoEmpOtherAssist.Tel.Width);
             col.ColumnType = ColumnInfo.eColumnType.TextBox;
-            YkAD0TMiW5.stringGrid.ColInfo.Add(col);
-            YkAD0TMiW5.stringGrid.ShowColumn(StringGrid.eShowColumnType.ColInfo);
+            grdDetail3Bottom.stringGrid.ColInfo.Add(col);
+            grdDetail3Bottom.stringGrid.ShowColumn(StringGrid.eShowColumnType.ColInfo);
         }
 
         /// <summary>
@@ -106,7 +106,7 @@ namespace AutoF
         /// </summary>
         private void frmEmployment_Load(object sender, EventArgs e)
         {
-            T3jDufTCit.LabelText = "SiteJob";
+            cmbStatus.LabelText = "SiteJob";
             InitializeGridCollage();
             InitializeGridEducation();
             InitializeGridExperience();
@@ -122,7 +122,7 @@ namespace AutoF
         /// </summary>
         protected override int DoInsert(long SessionId)
         {
-            return this.sIEUIuM6aK.MainInsert(
+            return this.FOperationEmployment.MainInsert(
                 SessionId,
                 GetCollageTable(),
                 GetEducationTable(),
@@ -142,28 +142,28 @@ namespace AutoF
         private DataTable GetCollageTable()
         {
             // Throws if the DataSource is not a DataTable, because the as cast then yields null.
-            DataTable res = (IUFD6VxClF.stringGrid.DataSource as DataTable).Copy();
-            if (res.Columns.IndexOf(kGuUBdqaYN.SiteJobId.GridFieldName) > -1)
+            DataTable res = (grdDetail1.stringGrid.DataSource as DataTable).Copy();
+            if (res.Columns.IndexOf(c_objAutoEmpCollage.SiteJobId.GridFieldName) > -1)
             {
-                res.Columns.RemoveAt(res.Columns.IndexOf(kGuUBdqaYN.SiteJobId.GridFieldName));
+                res.Columns.RemoveAt(res.Columns.IndexOf(c_objAutoEmpCollage.SiteJobId.GridFieldName));
             }
-            if (res.Columns.IndexOf(kGuUBdqaYN.PlaceId.GridFieldName) > -1)
+            if (res.Columns.IndexOf(c_objAutoEmpCollage.PlaceId.GridFieldName) > -1)
             {
-                res.Columns.RemoveAt(res.Columns.IndexOf(kGuUBdqaYN.PlaceId.GridFieldName));
-            }
-
-            if (res.Columns.IndexOf(kGuUBdqaYN.BranchDesc.GridFieldName) > -1)
-            {
-                res.Columns.RemoveAt(res.Columns.IndexOf(kGuUBdqaYN.BranchDesc.GridFieldName));
+                res.Columns.RemoveAt(res.Columns.IndexOf(c_objAutoEmpCollage.PlaceId.GridFieldName));
             }
 
-            if (res.Columns.IndexOf(kGuUBdqaYN.CollageTypeDesc.GridFieldName) > -1)
+            if (res.Columns.IndexOf(c_objAutoEmpCollage.BranchDesc.GridFieldName) > -1)
             {
-                res.Columns.RemoveAt(res.Columns.IndexOf(kGuUBdqaYN.CollageTypeDesc.GridFieldName));
+                res.Columns.RemoveAt(res.Columns.IndexOf(c_objAutoEmpCollage.BranchDesc.GridFieldName));
             }
-            if (res.Columns.IndexOf(kGuUBdqaYN.FieldofStudyDesc.GridFieldName) > -1)
+
+            if (res.Columns.IndexOf(c_objAutoEmpCollage.CollageTypeDesc.GridFieldName) > -1)
             {
-                res.Columns.RemoveAt(res.Columns.IndexOf(kGuUBdqaYN.FieldofStudyDesc.GridFieldName));
+                res.Columns.RemoveAt(res.Columns.IndexOf(c_objAutoEmpCollage.CollageTypeDesc.GridFieldName));
+            }
+            if (res.Columns.IndexOf(c_objAutoEmpCollage.FieldofStudyDesc.GridFieldName) > -1)
+            {
+                res.Columns.RemoveAt(res.Columns.IndexOf(c_objAutoEmpCollage.FieldofStudyDesc.GridFieldName));
             }
             // "County" is matched by literal name, not through a field descriptor, unlike the
             // other columns.
@@ -176,14 +176,14 @@ namespace AutoF
 
         private DataTable GetEducationTable()
         {
-            DataTable res = (lLLDSmSA0x.stringGrid.DataSource as DataTable).Copy();
-            if (res.Columns.IndexOf(UJQU14FKe9.SiteJobId.GridFieldName) > -1)
+            DataTable res = (grdDetail1Bottom.stringGrid.DataSource as DataTable).Copy();
+            if (res.Columns.IndexOf(c_objAutoEmpEducation.SiteJobId.GridFieldName) > -1)
             {
-                res.Columns.RemoveAt(res.Columns.IndexOf(UJQU14FKe9.SiteJobId.GridFieldName));
+                res.Columns.RemoveAt(res.Columns.IndexOf(c_objAutoEmpEducation.SiteJobId.GridFieldName));
             }
-            if (res.Columns.IndexOf(UJQU14FKe9.PlaceId.GridFieldName) > -1)
+            if (res.Columns.IndexOf(c_objAutoEmpEducation.PlaceId.GridFieldName) > -1)
             {
-                res.Columns.RemoveAt(res.Columns.IndexOf(UJQU14FKe9.PlaceId.GridFieldName));
+                res.Columns.RemoveAt(res.Columns.IndexOf(c_objAutoEmpEducation.PlaceId.GridFieldName));
             }
             if (res.Columns.IndexOf("County") > -1)
             {
@@ -195,25 +195,25 @@ namespace AutoF
 
         private DataTable GetExprienceTable()
         {
-            DataTable res = (Y9DDV2WieX.stringGrid.DataSource as DataTable).Copy();
-            if (res.Columns.IndexOf(DidUHML0TM.SiteJobId.GridFieldName) > -1)
+            DataTable res = (grdDetail2.stringGrid.DataSource as DataTable).Copy();
+            if (res.Columns.IndexOf(c_objAutoEmpExprience.SiteJobId.GridFieldName) > -1)
             {
-                res.Columns.RemoveAt(res.Columns.IndexOf(DidUHML0TM.SiteJobId.GridFieldName));
+                res.Columns.RemoveAt(res.Columns.IndexOf(c_objAutoEmpExprience.SiteJobId.GridFieldName));
             }
-            if (res.Columns.IndexOf(DidUHML0TM.PlaceId.GridFieldName) > -1)
+            if (res.Columns.IndexOf(c_objAutoEmpExprience.PlaceId.GridFieldName) > -1)
             {
-                res.Columns.RemoveAt(res.Columns.IndexOf(DidUHML0TM.PlaceId.GridFieldName));
-            }
-
-
-            if (res.Columns.IndexOf(DidUHML0TM.AssistTypeDesc.GridFieldName) > -1)
-            {
-                res.Columns.RemoveAt(res.Columns.IndexOf(DidUHML0TM.AssistTypeDesc.GridFieldName));
+                res.Columns.RemoveAt(res.Columns.IndexOf(c_objAutoEmpExprience.PlaceId.GridFieldName));
             }
 
-            if (res.Columns.IndexOf(DidUHML0TM.StatusDesc.GridFieldName) > -1)
+
+            if (res.Columns.IndexOf(c_objAutoEmpExprience.AssistTypeDesc.GridFieldName) > -1)
             {
-                res.Columns.RemoveAt(res.Columns.IndexOf(DidUHML0TM.StatusDesc.GridFieldName));
+                res.Columns.RemoveAt(res.Columns.IndexOf(c_objAutoEmpExprience.AssistTypeDesc.GridFieldName));
+            }
+
+            if (res.Columns.IndexOf(c_objAutoEmpExprience.StatusDesc.GridFieldName) > -1)
+            {
+                res.Columns.RemoveAt(res.Columns.IndexOf(c_objAutoEmpExprience.StatusDesc.GridFieldName));
             }
 
             if (res.Columns.IndexOf("County") > -1)
@@ -227,18 +227,18 @@ namespace AutoF
 
         private DataTable GetProficiencyTable()
         {
-            DataTable res = (SPDDRpiKPD.stringGrid.DataSource as DataTable).Copy();
-            if (res.Columns.IndexOf(YK2U2jCipN.SiteJobId.GridFieldName) > -1)
+            DataTable res = (grdDetail2Bottom.stringGrid.DataSource as DataTable).Copy();
+            if (res.Columns.IndexOf(c_objAutoEmpProficiency.SiteJobId.GridFieldName) > -1)
             {
-                res.Columns.RemoveAt(res.Columns.IndexOf(YK2U2jCipN.SiteJobId.GridFieldName));
+                res.Columns.RemoveAt(res.Columns.IndexOf(c_objAutoEmpProficiency.SiteJobId.GridFieldName));
             }
-            if (res.Columns.IndexOf(YK2U2jCipN.PlaceId.GridFieldName) > -1)
+            if (res.Columns.IndexOf(c_objAutoEmpProficiency.PlaceId.GridFieldName) > -1)
             {
-                res.Columns.RemoveAt(res.Columns.IndexOf(YK2U2jCipN.PlaceId.GridFieldName));
+                res.Columns.RemoveAt(res.Columns.IndexOf(c_objAutoEmpProficiency.PlaceId.GridFieldName));
             }
-            if (res.Columns.IndexOf(YK2U2jCipN.LevelDesc.GridFieldName) > -1)
+            if (res.Columns.IndexOf(c_objAutoEmpProficiency.LevelDesc.GridFieldName) > -1)
             {
-                res.Columns.RemoveAt(res.Columns.IndexOf(YK2U2jCipN.LevelDesc.GridFieldName));
+                res.Columns.RemoveAt(res.Columns.IndexOf(c_objAutoEmpProficiency.LevelDesc.GridFieldName));
             }
             if (res.Columns.IndexOf("County") > -1)
             {
@@ -253,37 +253,37 @@ namespace AutoF
         /// </summary>
         private DataTable GetLanguageTable()
         {
-            DataTable res = (vkvDYXI3Ao.stringGrid.DataSource as DataTable).Copy();
-            if (res.Columns.IndexOf(piUU7xOTLw.SiteJobId.GridFieldName) > -1)
+            DataTable res = (grdDetail3.stringGrid.DataSource as DataTable).Copy();
+            if (res.Columns.IndexOf(c_objAutoEmpLanguage.SiteJobId.GridFieldName) > -1)
             {
-                res.Columns.RemoveAt(res.Columns.IndexOf(piUU7xOTLw.SiteJobId.GridFieldName));
+                res.Columns.RemoveAt(res.Columns.IndexOf(c_objAutoEmpLanguage.SiteJobId.GridFieldName));
             }
-            if (res.Columns.IndexOf(piUU7xOTLw.PlaceId.GridFieldName) > -1)
+            if (res.Columns.IndexOf(c_objAutoEmpLanguage.PlaceId.GridFieldName) > -1)
             {
-                res.Columns.RemoveAt(res.Columns.IndexOf(piUU7xOTLw.PlaceId.GridFieldName));
-            }
-
-            if (res.Columns.IndexOf(piUU7xOTLw.LanguageDesc.GridFieldName) > -1)
-            {
-                res.Columns.RemoveAt(res.Columns.IndexOf(piUU7xOTLw.LanguageDesc.GridFieldName));
+                res.Columns.RemoveAt(res.Columns.IndexOf(c_objAutoEmpLanguage.PlaceId.GridFieldName));
             }
 
-            if (res.Columns.IndexOf(piUU7xOTLw.DialogeDesc.GridFieldName) > -1)
+            if (res.Columns.IndexOf(c_objAutoEmpLanguage.LanguageDesc.GridFieldName) > -1)
             {
-                res.Columns.RemoveAt(res.Columns.IndexOf(piUU7xOTLw.DialogeDesc.GridFieldName));
+                res.Columns.RemoveAt(res.Columns.IndexOf(c_objAutoEmpLanguage.LanguageDesc.GridFieldName));
             }
 
-            if (res.Columns.IndexOf(piUU7xOTLw.TranslateDesc.GridFieldName) > -1)
+            if (res.Columns.IndexOf(c_objAutoEmpLanguage.DialogeDesc.GridFieldName) > -1)
             {
-                res.Columns.RemoveAt(res.Columns.IndexOf(piUU7xOTLw.TranslateDesc.GridFieldName));
+                res.Columns.RemoveAt(res.Columns.IndexOf(c_objAutoEmpLanguage.DialogeDesc.GridFieldName));
             }
-            if (res.Columns.IndexOf(piUU7xOTLw.ReadingDesc.GridFieldName) > -1)
+
+            if (res.Columns.IndexOf(c_objAutoEmpLanguage.TranslateDesc.GridFieldName) > -1)
             {
-                res.Columns.RemoveAt(res.Columns.IndexOf(piUU7xOTLw.ReadingDesc.GridFieldName));
+                res.Columns.RemoveAt(res.Columns.IndexOf(c_objAutoEmpLanguage.TranslateDesc.GridFieldName));
             }
-            if (res.Columns.IndexOf(piUU7xOTLw.WritingDesc.GridFieldName) > -1)
+            if (res.Columns.IndexOf(c_objAutoEmpLanguage.ReadingDesc.GridFieldName) > -1)
             {
-                res.Columns.RemoveAt(res.Columns.IndexOf(piUU7xOTLw.WritingDesc.GridFieldName));
+                res.Columns.RemoveAt(res.Columns.IndexOf(c_objAutoEmpLanguage.ReadingDesc.GridFieldName));
+            }
+            if (res.Columns.IndexOf(c_objAutoEmpLanguage.WritingDesc.GridFieldName) > -1)
+            {
+                res.Columns.RemoveAt(res.Columns.IndexOf(c_objAutoEmpLanguage.WritingDesc.GridFieldName));
             }
             if (res.Columns.IndexOf("County") > -1)
             {
@@ -294,14 +294,14 @@ namespace AutoF
 
         private DataTable GetOtherAssistTable()
         {
-            DataTable res = (YkAD0TMiW5.stringGrid.DataSource as DataTable).Copy();
-            if (res.Columns.IndexOf(K5cUyo99FH.SiteJobId.GridFieldName) > -1)
+            DataTable res = (grdDetail3Bottom.stringGrid.DataSource as DataTable).Copy();
+            if (res.Columns.IndexOf(c_objAutoEmpOtherAssist.SiteJobId.GridFieldName) > -1)
             {
-                res.Columns.RemoveAt(res.Columns.IndexOf(K5cUyo99FH.SiteJobId.GridFieldName));
+                res.Columns.RemoveAt(res.Columns.IndexOf(c_objAutoEmpOtherAssist.SiteJobId.GridFieldName));
             }
-            if (res.Columns.IndexOf(K5cUyo99FH.PlaceId.GridFieldName) > -1)
+            if (res.Columns.IndexOf(c_objAutoEmpOtherAssist.PlaceId.GridFieldName) > -1)
             {
-                res.Columns.RemoveAt(res.Columns.IndexOf(K5cUyo99FH.PlaceId.GridFieldName));
+                res.Columns.RemoveAt(res.Columns.IndexOf(c_objAutoEmpOtherAssist.PlaceId.GridFieldName));
             }
             if (res.Columns.IndexOf("County") > -1)
             {
@@ -316,7 +316,7 @@ namespace AutoF
         /// </summary>
         protected override bool DoUpdate(long SessionId)
         {
-            return this.sIEUIuM6aK.MainUpdate(
+            return this.FOperationEmployment.MainUpdate(
                 SessionId,
                 GetCollageTable(),
                 GetEducationTable(),
@@ -335,18 +335,18 @@ namespace AutoF
         protected override bool SetNewMode()
         {
             bool res = base.SetNewMode();
-            IUFD6VxClF.stringGrid.DataSource = (IUFD6VxClF.stringGrid.DataSource as DataTable).Clone();
-            IUFD6VxClF.AddNewRow();
-            lLLDSmSA0x.stringGrid.DataSource = (lLLDSmSA0x.stringGrid.DataSource as DataTable).Clone();
-            lLLDSmSA0x.AddNewRow();
-            Y9DDV2WieX.stringGrid.DataSource = (Y9DDV2WieX.stringGrid.DataSource as DataTable).Clone();
-            Y9DDV2WieX.AddNewRow();
-            SPDDRpiKPD.stringGrid.DataSource = (SPDDRpiKPD.stringGrid.DataSource as DataTable).Clone();
-            SPDDRpiKPD.AddNewRow();
-            vkvDYXI3Ao.stringGrid.DataSource = (vkvDYXI3Ao.stringGrid.DataSource as DataTable).Clone();
-            vkvDYXI3Ao.AddNewRow();
-            YkAD0TMiW5.stringGrid.DataSource = (YkAD0TMiW5.stringGrid.DataSource as DataTable).Clone();
-            YkAD0TMiW5.AddNewRow();
+            grdDetail1.stringGrid.DataSource = (grdDetail1.stringGrid.DataSource as DataTable).Clone();
+            grdDetail1.AddNewRow();
+            grdDetail1Bottom.stringGrid.DataSource = (grdDetail1Bottom.stringGrid.DataSource as DataTable).Clone();
+            grdDetail1Bottom.AddNewRow();
+            grdDetail2.stringGrid.DataSource = (grdDetail2.stringGrid.DataSource as DataTable).Clone();
+            grdDetail2.AddNewRow();
+            grdDetail2Bottom.stringGrid.DataSource = (grdDetail2Bottom.stringGrid.DataSource as DataTable).Clone();
+            grdDetail2Bottom.AddNewRow();
+            grdDetail3.stringGrid.DataSource = (grdDetail3.stringGrid.DataSource as DataTable).Clone();
+            grdDetail3.AddNewRow();
+            grdDetail3Bottom.stringGrid.DataSource = (grdDetail3Bottom.stringGrid.DataSource as DataTable).Clone();
+            grdDetail3Bottom.AddNewRow();
             return res;
         }
         /// <summary>
@@ -362,7 +362,7 @@ namespace AutoF
                 DataRow dr = MainGrid.GetCurrentRow(false);
                 if (dr == null)
                     return res;
-                LoadDetailGrids(dr[sIEUIuM6aK.SiteJobID.GridFieldName]);
+                LoadMainTable(dr[FOperationEmployment.SiteJobID.GridFieldName]);
             }
 
             return res;
@@ -375,20 +375,20 @@ namespace AutoF
         /// </summary>
         protected override Control GetDefaultParentControl()
         {
-            return XcbDotCjJy;
+            return tpgGeneral;
         }
 
         protected override Control GetMultiSaveParentControl()
         {
-            return XcbDotCjJy;
+            return tpgGeneral;
         }
 
         protected override Control GetPanelForAssignEventToControls()
         {
-            return XcbDotCjJy;
+            return tpgGeneral;
         }
 
-        void stringGridEX1_Enter(object sender, EventArgs e)
+        void grdDetail1_GridCurrentCellChanged(object sender, EventArgs e)
         {
             // If CurrentColumn is null, reading DataMember throws and the catch leaves
             // _CommonTypeId as it was. The buttons then act on whichever grid was entered before.
@@ -396,42 +396,42 @@ namespace AutoF
             {
                 // The column under the cursor decides the value: CollageTypeDesc gives 207,
                 // BranchDesc gives 34, any other column gives 86. current() maps all three back to
-                // IUFD6VxClF, so buttons still target this grid whichever column is active.
-                _CommonTypeId = IUFD6VxClF.stringGrid.CurrentColumn.DataMember == kGuUBdqaYN.CollageTypeDesc.GridFieldName ? 207 :
-                    IUFD6VxClF.stringGrid.CurrentColumn.DataMember == kGuUBdqaYN.BranchDesc.GridFieldName ? 34 :
+                // grdDetail1, so buttons still target this grid whichever column is active.
+                _CommonTypeId = grdDetail1.stringGrid.CurrentColumn.DataMember == c_objAutoEmpCollage.CollageTypeDesc.GridFieldName ? 207 :
+                    grdDetail1.stringGrid.CurrentColumn.DataMember == c_objAutoEmpCollage.BranchDesc.GridFieldName ? 34 :
                     86;
             }
             catch { }
         }
 
-        void stringGridEX3_Enter(object sender, EventArgs e)
+        void grdDetail2_GridCurrentCellChanged(object sender, EventArgs e)
         {
             try
             {
-                // AssistTypeDesc gives -1 and any other column gives -2. Both map to Y9DDV2WieX in
+                // AssistTypeDesc gives -1 and any other column gives -2. Both map to grdDetail2 in
                 // current().
-                _CommonTypeId = Y9DDV2WieX.stringGrid.CurrentColumn.DataMember == DidUHML0TM.AssistTypeDesc.GridFieldName ? -1 : -2;
+                _CommonTypeId = grdDetail2.stringGrid.CurrentColumn.DataMember == c_objAutoEmpExprience.AssistTypeDesc.GridFieldName ? -1 : -2;
             }
             catch { }
         }
 
-        void stringGridEX5_Enter(object sender, EventArgs e)
+        void grdDetail3_GridCurrentCellChanged(object sender, EventArgs e)
         {
             try
             {
-                // LanguageDesc gives 209 and any other column gives 59. Both map to vkvDYXI3Ao in
+                // LanguageDesc gives 209 and any other column gives 59. Both map to grdDetail3 in
                 // current().
-                _CommonTypeId = vkvDYXI3Ao.stringGrid.CurrentColumn.DataMember == piUU7xOTLw.LanguageDesc.GridFieldName ? 209 : 59;
+                _CommonTypeId = grdDetail3.stringGrid.CurrentColumn.DataMember == c_objAutoEmpLanguage.LanguageDesc.GridFieldName ? 209 : 59;
             }
             catch { }
         }
 
-        private void button6_Click(object sender, EventArgs e)
+        private void mnuGridItem1_Click(object sender, EventArgs e)
         {
             current().AddNewRow();
         }
 
-        private void button7_Click(object sender, EventArgs e)
+        private void mnuGridItem2_Click(object sender, EventArgs e)
         {
             current().DeleteRows();
         }
@@ -439,43 +439,43 @@ namespace AutoF
         /// <summary>
         /// Maps the _CommonTypeId last set by a grid's Enter handler back to that grid, so the add
         /// and delete buttons act on the grid the user was last in. Any value not listed, including
-        /// one never set, falls back to IUFD6VxClF. Keep these cases in step with the values
+        /// one never set, falls back to grdDetail1. Keep these cases in step with the values
         /// assigned in the Enter handlers.
         /// </summary>
         private CustomControls.StringGridEX current()
         {
             switch (_CommonTypeId)
             {
-                case 34: return IUFD6VxClF;
-                case 86: return IUFD6VxClF;
-                case 207: return IUFD6VxClF;
-                case -20: return lLLDSmSA0x;
-                case -2: return Y9DDV2WieX;
-                case -1: return Y9DDV2WieX;
-                case -21: return SPDDRpiKPD;
-                case -22: return YkAD0TMiW5;
-                case 59: return vkvDYXI3Ao;
-                case 209: return vkvDYXI3Ao;
+                case 34: return grdDetail1;
+                case 86: return grdDetail1;
+                case 207: return grdDetail1;
+                case -20: return grdDetail1Bottom;
+                case -2: return grdDetail2;
+                case -1: return grdDetail2;
+                case -21: return grdDetail2Bottom;
+                case -22: return grdDetail3Bottom;
+                case 59: return grdDetail3;
+                case 209: return grdDetail3;
             }
-            return IUFD6VxClF;
+            return grdDetail1;
         }
 
-        private void stringGridEX2_Enter(object sender, EventArgs e)
+        private void grdDetail1Bottom_GridCurrentCellChanged(object sender, EventArgs e)
         {
             // This grid has no column-dependent value, so a fixed negative marker is used.
-            // current() maps -20 to lLLDSmSA0x.
+            // current() maps -20 to grdDetail1Bottom.
             _CommonTypeId = -20;
         }
 
-        private void stringGridEX4_Enter(object sender, EventArgs e)
+        private void grdDetail2Bottom_GridCurrentCellChanged(object sender, EventArgs e)
         {
-            // current() maps -21 to SPDDRpiKPD.
+            // current() maps -21 to grdDetail2Bottom.
             _CommonTypeId = -21;
         }
 
-        private void stringGridEX6_Enter(object sender, EventArgs e)
+        private void grdDetail3Bottom_GridCurrentCellChanged(object sender, EventArgs e)
         {
-            // current() maps -22 to YkAD0TMiW5.
+            // current() maps -22 to grdDetail3Bottom.
             _CommonTypeId = -22;
         }
 
@@ -490,10 +490,10 @@ namespace AutoF
                 DataRow dr = MainGrid.GetRowWithRowIndex(e.RowIndex);
                 // Copies the row's value into the field before MainUpdate runs, because MainUpdate
                 // reads the values from the FieldInfo objects in the list.
-                sIEUIuM6aK.HasSee.Value = dr[sIEUIuM6aK.HasSee.GridFieldName];
+                FOperationEmployment.HasSee.Value = dr[FOperationEmployment.HasSee.GridFieldName];
                 // Only SiteJobID and HasSee are sent: SiteJobID to identify the row, HasSee as the
                 // value written. The user is told when the save reports failure.
-                if (!sIEUIuM6aK.MainUpdate(FData.SessionId, new List<TBaseOperation.FieldInfo>() { sIEUIuM6aK.SiteJobID, sIEUIuM6aK.HasSee }))
+                if (!FOperationEmployment.MainUpdate(FData.SessionId, new List<TBaseOperation.FieldInfo>() { FOperationEmployment.SiteJobID, FOperationEmployment.HasSee }))
                     FData.MiddleLayer.MessageCenter.ShowMessageError("Occured problem in saving", null);
             }
 

@@ -16,8 +16,8 @@ namespace AutoF
 {
     public partial class frmEmployment : frmBasicSimple
     {
-        private void uiCommandManager_CommandClick(object sender, Janus.Windows.UI.CommandBars.CommandEventArgs e) {
-            if (e.Command == NgmD3mssXy ) {
+        private void CommandBarBaseSetting_CommandClick(object sender, Janus.Windows.UI.CommandBars.CommandEventArgs e) {
+            if (e.Command == cmdOtherInfoItem ) {
                 
                 // The grid row is read once and reused below for the duplicate check, the staff
                 // SourceId and the row refresh.
@@ -34,12 +34,12 @@ namespace AutoF
                 personCompanyCls.PersonTypes.Value = "PersonContactArchive";
                 personCompanyCls.PersonTypeId.Value = (int) 10000501;
                 
-                personCompanyCls.PersonFName.Value = Lw2D4DBJDK.Text;
-                personCompanyCls.PersonLName.Value = a7NDw6ZhRv.Text;
-                personCompanyCls.FatherName.Value = jRDDQfdMnW.Text;
-                personCompanyCls.IdentityNumber.Value = EkFUTsKoQw.Text;
-                personCompanyCls.NationalCode.Value = a66DL3nvYv.Text;
-                personCompanyCls.BirthDate.Value = VrVDhS6pZT.Text;
+                personCompanyCls.PersonFName.Value = txtLeftRow5.Text;
+                personCompanyCls.PersonLName.Value = txtLeftRow6.Text;
+                personCompanyCls.FatherName.Value = txtContact.Text;
+                personCompanyCls.IdentityNumber.Value = txtMiddleRow6.Text;
+                personCompanyCls.NationalCode.Value = txtLeftRow4.Text;
+                personCompanyCls.BirthDate.Value = txtRightRow6.Text;
 
                 personCompanyCls.InActive.Value = false;
                 
@@ -47,9 +47,9 @@ namespace AutoF
                 // PersonID starts at 0 on both contact and staff; InsertPersonContactStaff
                 // receives all three records together and links them.
                 contact.PersonID.Value = 0;
-                contact.Address.Value = CFLUKKWV5I.Text;
-                contact.Phone.Value = xBmUpdrklI.Text;
-                contact.Email.Value = QrZUef0aL9.Text;
+                contact.Address.Value = txtRightRow4.Text;
+                contact.Phone.Value = txtMiddleRow4.Text;
+                contact.Email.Value = txtRightRow3.Text;
                 
                 BaseOperationClass.stf.StfStaff staff = new BaseOperationClass.stf.StfStaff(FData.MiddleLayer);
                 // Set before the StaffCode check below, since AutoNumber decides whether a manual
@@ -59,10 +59,10 @@ namespace AutoF
                 staff.InActive.Value = false;
                 // Only the first list entry maps to 80; every other selection, including none,
                 // maps to 81.
-                staff.StaffSexId.Value = (cGZDnVdDvq.SelectedIndex == 0) ? 80 : 81;
+                staff.StaffSexId.Value = (cmbFlag1.SelectedIndex == 0) ? 80 : 81;
                 staff.FaithId.Value = 77;
                 staff.ReligionId.Value = 73;
-                staff.SourceId.Value = currentRow[sIEUIuM6aK.SiteJobID.GridFieldName];
+                staff.SourceId.Value = currentRow[FOperationEmployment.SiteJobID.GridFieldName];
 
                 // Without auto-numbering, StaffCode gets the fixed value "S1".
                 if (!staff.StaffCode.AutoNumber)
@@ -79,24 +79,19 @@ namespace AutoF
 
                 FData.MiddleLayer.MessageCenter.ShowMessage("استخدام در افراد و كاركنان ايجاد شده است", true);
                 // Refreshes the source row as an edit so the grid reflects the new state.
-                sIEUIuM6aK.UpdateGridRows(currentRow[sIEUIuM6aK.SiteJobID.GridFieldName].ToInt(), TOperation.TOperationType.Edit, FData.SessionId);
+                FOperationEmployment.UpdateGridRows(currentRow[FOperationEmployment.SiteJobID.GridFieldName].ToInt(), TOperation.TOperationType.otUpdate, FData.SessionId);
             }
 
         }
 
-        private void cbpGender_SelectedValueChanged(object sender, EventArgs e) {
+        private void cmbStatus_SelectedIndexChanged(object sender, EventArgs e) {
             // Keeps the last chosen gender value in Tag.
-            T3jDufTCit.Tag = T3jDufTCit.SelectedValue;
-        }
-
-        private void frmEmployment_Load(object sender, EventArgs e) {
-            
-
+            cmbStatus.Tag = cmbStatus.SelectedValue;
         }
 
         protected override void Dispose(bool disposing) {
-            if (disposing && FvNUmG1cB5 != null) {
-                FvNUmG1cB5.Dispose();
+            if (disposing && components != null) {
+                components.Dispose();
             }
             base.Dispose(disposing);
         }

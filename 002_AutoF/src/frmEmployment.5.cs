@@ -15,29 +15,29 @@ namespace AutoF
         /// </summary>
         private DataTable OnGetTable1Data(string SessionId)
         {
-            qKvUZZM89F.Filters.ClearManualFilter();
-            qKvUZZM89F.Filters.AddManualFilters("TContract", _CommonTypeId);
+            c_objMethodInfo.Filters.ClearManualFilter();
+            c_objMethodInfo.Filters.AddManualFilters("TContract", _CommonTypeId);
             // Queries use FData.SessionId, not the SessionId argument.
-            return AELUx17nnH.MainShowSelect(FData.SessionId, qKvUZZM89F);
+            return FOperationInfo.MainShowSelect(FData.SessionId, c_objMethodInfo);
         }
         private DataTable OnGetTable2Data(string SessionId)
         {
-            return UJbUaT78TT();
+            return GetCommonTypeDataTable();
         }
 
         private DataTable OnGetTable3Data(string SessionId)
         {
-            qKvUZZM89F.Filters.ClearManualFilter();
-            qKvUZZM89F.Filters.AddManualFilters("TCurrency", _CommonTypeId);
-            return AELUx17nnH.MainShowSelect(FData.SessionId, qKvUZZM89F);
+            c_objMethodInfo.Filters.ClearManualFilter();
+            c_objMethodInfo.Filters.AddManualFilters("TCurrency", _CommonTypeId);
+            return FOperationInfo.MainShowSelect(FData.SessionId, c_objMethodInfo);
         }
 
         private DataTable OnGetTable4Data(string SessionId)
         {
-            qKvUZZM89F.Filters.ClearManualFilter();
+            c_objMethodInfo.Filters.ClearManualFilter();
             // Fee list is pinned to category 59, whatever the record type.
-            qKvUZZM89F.Filters.AddManualFilters("TFee", 59);
-            return AELUx17nnH.MainShowSelect(FData.SessionId, qKvUZZM89F);
+            c_objMethodInfo.Filters.AddManualFilters("TFee", 59);
+            return FOperationInfo.MainShowSelect(FData.SessionId, c_objMethodInfo);
         }
     }
 }

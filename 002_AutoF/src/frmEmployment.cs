@@ -15,67 +15,67 @@ namespace AutoF
 	{
 		#region Private variables
 		private BaseOperationClass.Auto.AutoEmployment FOperationEmployment = null;
-		private BaseOperationClass.Auto.AutoEmpCollage FOperationCollage = null;
-		private BaseOperationClass.Auto.AutoEmpEducation FOperationEducation = null;
-		private BaseOperationClass.Auto.AutoEmpExprience FOperationExprience = null;
-		private BaseOperationClass.Auto.AutoEmpLanguage FOperationLanguage = null;
-		private BaseOperationClass.Auto.AutoEmpOtherAssist FOperationAssist = null;
-		private BaseOperationClass.Auto.AutoEmpProficiency FOperationProficiency = null;
+		private BaseOperationClass.Auto.AutoEmpCollage c_objAutoEmpCollage = null;
+		private BaseOperationClass.Auto.AutoEmpEducation c_objAutoEmpEducation = null;
+		private BaseOperationClass.Auto.AutoEmpExprience c_objAutoEmpExprience = null;
+		private BaseOperationClass.Auto.AutoEmpLanguage c_objAutoEmpLanguage = null;
+		private BaseOperationClass.Auto.AutoEmpOtherAssist c_objAutoEmpOtherAssist = null;
+		private BaseOperationClass.Auto.AutoEmpProficiency c_objAutoEmpProficiency = null;
 		private BaseOperationClass.Common.CommonInfo FOperationInfo = null;
-		private BaseOperationClass.TBaseOperation.TMethodInfo FMethodInfo = null;
+		private BaseOperationClass.TBaseOperation.TMethodInfo c_objMethodInfo = null;
 
 		#endregion
 
 		#region Controls
 		private System.ComponentModel.IContainer components;
-		private CustomControls.CustomEdit txtAdress;
-		private CustomControls.CustomEdit txtEmailAdress;
-		private CustomControls.CustomEdit txtAshnaee;
-		private CustomControls.CustomEdit txtPeyment;
-		private CustomControls.CustomEdit txtJobDecs;
-		private CustomControls.CustomEdit txtTel;
-		private CustomControls.CustomEdit txtIDCart;
-		private CustomControls.CustomEdit txtIssusePlace;
-		private CustomControls.CustomEdit txtDin;
-		private CustomControls.CustomEdit txtKhedmat;
-		private CustomControls.CustomEdit txtNationalCode;
-		private CustomControls.CustomEdit txtFName;
-		private CustomControls.CustomEdit txtLname;
-		private CustomControls.CustomEdit txtFatherName;
-		private CustomControls.CustomMaskEdit mskInterviewDate;
-		private CustomControls.CustomComboBox cmbSix;
-		private CustomControls.CustomEdit txtKindJob;
-		private CustomControls.CustomEdit txtDescription;
-		private CustomControls.CustomMaskEdit mskInterviewTime;
-		private System.Windows.Forms.Label label1;
-		private CustomControls.CustomEdit txtDate;
-		private CustomControls.CustomEdit txtBirthDate;
-		private CustomControls.CustomComboBox cmbTahol;
-		private Janus.Windows.UI.Tab.UITab uiTab1;
-		private Janus.Windows.UI.Tab.UITabPage uiTabPage1;
-		private Janus.Windows.UI.Tab.UITabPage uiTabPage2;
-		private Janus.Windows.UI.Tab.UITabPage uiTabPage3;
-		private Janus.Windows.UI.Tab.UITabPage uiTabPage4;
-		private CustomControls.StringGridEX stringGridEX1;
-		private System.Windows.Forms.Panel panel1;
-		private CustomControls.StringGridEX stringGridEX2;
-		private CustomControls.StringGridEX stringGridEX3;
-		private System.Windows.Forms.Panel panel2;
-		private CustomControls.StringGridEX stringGridEX4;
-		private CustomControls.StringGridEX stringGridEX5;
-		private System.Windows.Forms.Panel panel3;
-		private CustomControls.StringGridEX stringGridEX6;
-		private CustomControls.SearchBox searchBox1;
-		private CustomControls.SearchBox searchBoxCommonType;
-		private CustomControls.SearchBox searchBox2;
-		private CustomControls.SearchBox searchBox3;
-		private System.Windows.Forms.ContextMenuStrip contextMenuStrip1;
-		private System.Windows.Forms.ToolStripMenuItem toolStripMenuItem1;
-		private System.Windows.Forms.ToolStripMenuItem toolStripMenuItem2;
-		private Janus.Windows.UI.CommandBars.UICommand uiCommand1;
-		private Janus.Windows.UI.CommandBars.UICommand uiCommand2;
+		private CustomControls.CustomEdit txtRightRow4;
+		private CustomControls.CustomEdit txtRightRow3;
+		private CustomControls.CustomEdit txtRightRow2;
+		private CustomControls.CustomEdit txtMiddleRow2;
+		private CustomControls.CustomEdit txtMiddleRow3;
+		private CustomControls.CustomEdit txtMiddleRow4;
+		private CustomControls.CustomEdit txtMiddleRow6;
+		private CustomControls.CustomEdit txtMiddleRow1;
+		private CustomControls.CustomEdit txtLeftRow2;
+		private CustomControls.CustomEdit txtLeftRow3;
+		private CustomControls.CustomEdit txtLeftRow4;
+		private CustomControls.CustomEdit txtLeftRow5;
+		private CustomControls.CustomEdit txtLeftRow6;
+		private CustomControls.CustomEdit txtContact;
+		private CustomControls.CustomMaskEdit medDate;
+		private CustomControls.CustomComboBox cmbFlag1;
+		private CustomControls.CustomEdit txtFullRow1;
+		private CustomControls.CustomEdit txtFullRow2;
+		private CustomControls.CustomMaskEdit medTime;
+		private System.Windows.Forms.Label lblTime;
+		private CustomControls.CustomEdit txtLeftRow1;
+		private CustomControls.CustomEdit txtRightRow6;
+		private CustomControls.CustomComboBox cmbFlag2;
+		private Janus.Windows.UI.Tab.UITab tabMain;
+		private Janus.Windows.UI.Tab.UITabPage tpgGeneral;
+		private Janus.Windows.UI.Tab.UITabPage tpgDetail1;
+		private Janus.Windows.UI.Tab.UITabPage tpgDetail2;
+		private Janus.Windows.UI.Tab.UITabPage tpgDetail3;
+		private CustomControls.StringGridEX grdDetail1;
+		private System.Windows.Forms.Panel pnlDetail1Bottom;
+		private CustomControls.StringGridEX grdDetail1Bottom;
+		private CustomControls.StringGridEX grdDetail2;
+		private System.Windows.Forms.Panel pnlDetail2Bottom;
+		private CustomControls.StringGridEX grdDetail2Bottom;
+		private CustomControls.StringGridEX grdDetail3;
+		private System.Windows.Forms.Panel pnlDetail3Bottom;
+		private CustomControls.StringGridEX grdDetail3Bottom;
+		private CustomControls.SearchBox sbDetail1;
+		private CustomControls.SearchBox sbDetail2;
+		private CustomControls.SearchBox sbDetail2Bottom;
+		private CustomControls.SearchBox sbDetail3;
+		private System.Windows.Forms.ContextMenuStrip cmsGrid;
+		private System.Windows.Forms.ToolStripMenuItem mnuGridItem1;
+		private System.Windows.Forms.ToolStripMenuItem mnuGridItem2;
+		private Janus.Windows.UI.CommandBars.UICommand cmdExtra1;
+		private Janus.Windows.UI.CommandBars.UICommand cmdOtherInfoItem;
 		private CustomControls.CustomComboBox cmbStatus;
-		private Janus.Windows.EditControls.UIButton uiButton1;
+		private Janus.Windows.EditControls.UIButton btnTelegram;
 
 		#endregion
 
@@ -96,70 +96,70 @@ namespace AutoF
 			// Every operation object shares the same middle layer, so all of them run against the
 			// same session and connection settings.
 			FOperationEmployment = new AutoEmployment(this.FData.MiddleLayer);
-			FOperationCollage = new AutoEmpCollage(this.FData.MiddleLayer);
-			FOperationEducation = new AutoEmpEducation(this.FData.MiddleLayer);
-			FOperationExprience = new AutoEmpExprience(this.FData.MiddleLayer);
-			FOperationLanguage = new AutoEmpLanguage(this.FData.MiddleLayer);
-			FOperationAssist = new AutoEmpOtherAssist(this.FData.MiddleLayer);
-			FOperationProficiency = new AutoEmpProficiency(this.FData.MiddleLayer);
+			c_objAutoEmpCollage = new AutoEmpCollage(this.FData.MiddleLayer);
+			c_objAutoEmpEducation = new AutoEmpEducation(this.FData.MiddleLayer);
+			c_objAutoEmpExprience = new AutoEmpExprience(this.FData.MiddleLayer);
+			c_objAutoEmpLanguage = new AutoEmpLanguage(this.FData.MiddleLayer);
+			c_objAutoEmpOtherAssist = new AutoEmpOtherAssist(this.FData.MiddleLayer);
+			c_objAutoEmpProficiency = new AutoEmpProficiency(this.FData.MiddleLayer);
 			FOperationInfo = new CommonInfo(this.FData.MiddleLayer);
-			FMethodInfo = new BaseOperationClass.TBaseOperation.TMethodInfo(this.FData.MiddleLayer);
+			c_objMethodInfo = new BaseOperationClass.TBaseOperation.TMethodInfo(this.FData.MiddleLayer);
 			// MainGrid
 			this.FOperationClass = this.FOperationEmployment;
 
 			// FOperationClass has to be assigned before these calls, because each one binds a
 			// field to its editor on the main operation object. The text is the caption shown for
 			// that field.
-			this.FOperationClass.AddRealation(FOperationEmployment.Adress, txtAdress, "آدرس");
-			this.FOperationClass.AddRealation(FOperationEmployment.KindJob, txtKindJob, "جنسیت");
-			this.FOperationClass.AddRealation(FOperationEmployment.BirthDate, txtBirthDate, "تاریخ تولد");
-			this.FOperationClass.AddRealation(FOperationEmployment.Date, txtDate, "تاریخ ثبت درخواست");
-			this.FOperationClass.AddRealation(FOperationEmployment.Description, txtDescription, "شرح");
-			this.FOperationClass.AddRealation(FOperationEmployment.Din, txtDin, "کد ملی");
-			this.FOperationClass.AddRealation(FOperationEmployment.EmialAdress, txtEmailAdress, "آدرس ایمیل");
-			this.FOperationClass.AddRealation(FOperationEmployment.FatherName, txtFatherName, "نام پدر");
-			this.FOperationClass.AddRealation(FOperationEmployment.FName, txtFName, "نام");
-			this.FOperationClass.AddRealation(FOperationEmployment.IDCart, txtIDCart, "شماره شناسنامه");
-			this.FOperationClass.AddRealation(FOperationEmployment.InterviewDate, mskInterviewDate, "تاریخ مصاحبه");
-			this.FOperationClass.AddRealation(FOperationEmployment.InterviewTime, mskInterviewTime, "ساعت مصاحبه");
-			this.FOperationClass.AddRealation(FOperationEmployment.IssusePlace, txtIssusePlace, "محل صدور");
-			this.FOperationClass.AddRealation(FOperationEmployment.JobDecs, txtJobDecs, "شرحی از تجربیات خود در مورد سمت محل درخواست شغل");
-			this.FOperationClass.AddRealation(FOperationEmployment.Khedmat, txtKhedmat, "وضعیت خدمت وظیفه");
-			this.FOperationClass.AddRealation(FOperationEmployment.Ashnaee, txtAshnaee, "آشنایی");
-			this.FOperationClass.AddRealation(FOperationEmployment.Lname, txtLname, "نام خانوادگی");
-			this.FOperationClass.AddRealation(FOperationEmployment.NationalCode, txtNationalCode, "کد ملی");
-			this.FOperationClass.AddRealation(FOperationEmployment.peyment, txtPeyment, "ایمیل برای ارسال پیام پیامکی به داوطلب");
-			this.FOperationClass.AddRealation(FOperationEmployment.Tel, txtTel, "تلفن همراه");
-			this.FOperationClass.AddRealation(FOperationEmployment.tahol, cmbTahol, "وضعیت تاهل");
-			this.FOperationClass.AddRealation(FOperationEmployment.Six, cmbSix, "جنسیت");
+			this.FOperationClass.AddRealation(FOperationEmployment.Adress, txtRightRow4, "آدرس");
+			this.FOperationClass.AddRealation(FOperationEmployment.KindJob, txtFullRow1, "جنسیت");
+			this.FOperationClass.AddRealation(FOperationEmployment.BirthDate, txtRightRow6, "تاریخ تولد");
+			this.FOperationClass.AddRealation(FOperationEmployment.Date, txtLeftRow1, "تاریخ ثبت درخواست");
+			this.FOperationClass.AddRealation(FOperationEmployment.Description, txtFullRow2, "شرح");
+			this.FOperationClass.AddRealation(FOperationEmployment.Din, txtLeftRow2, "کد ملی");
+			this.FOperationClass.AddRealation(FOperationEmployment.EmialAdress, txtRightRow3, "آدرس ایمیل");
+			this.FOperationClass.AddRealation(FOperationEmployment.FatherName, txtContact, "نام پدر");
+			this.FOperationClass.AddRealation(FOperationEmployment.FName, txtLeftRow5, "نام");
+			this.FOperationClass.AddRealation(FOperationEmployment.IDCart, txtMiddleRow6, "شماره شناسنامه");
+			this.FOperationClass.AddRealation(FOperationEmployment.InterviewDate, medDate, "تاریخ مصاحبه");
+			this.FOperationClass.AddRealation(FOperationEmployment.InterviewTime, medTime, "ساعت مصاحبه");
+			this.FOperationClass.AddRealation(FOperationEmployment.IssusePlace, txtMiddleRow1, "محل صدور");
+			this.FOperationClass.AddRealation(FOperationEmployment.JobDecs, txtMiddleRow3, "شرحی از تجربیات خود در مورد سمت محل درخواست شغل");
+			this.FOperationClass.AddRealation(FOperationEmployment.Khedmat, txtLeftRow3, "وضعیت خدمت وظیفه");
+			this.FOperationClass.AddRealation(FOperationEmployment.Ashnaee, txtRightRow2, "آشنایی");
+			this.FOperationClass.AddRealation(FOperationEmployment.Lname, txtLeftRow6, "نام خانوادگی");
+			this.FOperationClass.AddRealation(FOperationEmployment.NationalCode, txtLeftRow4, "کد ملی");
+			this.FOperationClass.AddRealation(FOperationEmployment.peyment, txtMiddleRow2, "ایمیل برای ارسال پیام پیامکی به داوطلب");
+			this.FOperationClass.AddRealation(FOperationEmployment.Tel, txtMiddleRow4, "تلفن همراه");
+			this.FOperationClass.AddRealation(FOperationEmployment.tahol, cmbFlag2, "وضعیت تاهل");
+			this.FOperationClass.AddRealation(FOperationEmployment.Six, cmbFlag1, "جنسیت");
 			this.FOperationClass.AddRealation(FOperationEmployment.StatusId, cmbStatus, "ویژه");
 
-			searchBox1.MethodGetData = dkmUAXykym;
-			searchBox1.SetDataGrid = FOperationInfo.SetDataGrid1;
-			searchBox1.KeyFieldName = FOperationInfo.KeyFieldName;
-			searchBox1.Desc1FieldName = FOperationInfo.CommonDesc.GridFieldName;
+			sbDetail1.MethodGetData = OnGetTable1Data;
+			sbDetail1.SetDataGrid = FOperationInfo.SetDataGrid1;
+			sbDetail1.KeyFieldName = FOperationInfo.KeyFieldName;
+			sbDetail1.Desc1FieldName = FOperationInfo.CommonDesc.GridFieldName;
 
-			searchBoxCommonType.SetDataGrid = SetCommonTypeDataGrid;
-			searchBoxCommonType.MethodGetData = r6LUE3ip14;
-			searchBoxCommonType.KeyFieldName = CJFTKlXLwCPsVFKQnr.kgS1fgdWE9kIZ21vl2.dEKv411xvr(31122);
-			searchBoxCommonType.Desc1FieldName = CJFTKlXLwCPsVFKQnr.kgS1fgdWE9kIZ21vl2.dEKv411xvr(31142);
+			sbDetail2.SetDataGrid = SetCommonTypeDataGrid;
+			sbDetail2.MethodGetData = OnGetTable2Data;
+			sbDetail2.KeyFieldName = CJFTKlXLwCPsVFKQnr.kgS1fgdWE9kIZ21vl2.dEKv411xvr(31122);
+			sbDetail2.Desc1FieldName = CJFTKlXLwCPsVFKQnr.kgS1fgdWE9kIZ21vl2.dEKv411xvr(31142);
 			FOnOpenMainSp += OpenMainSp;
 
 			// Any edit in the detail grids marks the form as changed, so it can tell there are
 			// unsaved edits even when no bound field was touched.
-			stringGridEX1.stringGrid.ChangedAnyValue += StringGrid_ChangedAnyValue;
-			stringGridEX2.stringGrid.ChangedAnyValue += StringGrid_ChangedAnyValue;
-			stringGridEX3.stringGrid.ChangedAnyValue += StringGrid_ChangedAnyValue;
-			stringGridEX4.stringGrid.ChangedAnyValue += StringGrid_ChangedAnyValue;
-			stringGridEX5.stringGrid.ChangedAnyValue += StringGrid_ChangedAnyValue;
-			stringGridEX6.stringGrid.ChangedAnyValue += StringGrid_ChangedAnyValue;
+			grdDetail1.stringGrid.ChangedAnyValue += StringGrid_ChangedAnyValue;
+			grdDetail1Bottom.stringGrid.ChangedAnyValue += StringGrid_ChangedAnyValue;
+			grdDetail2.stringGrid.ChangedAnyValue += StringGrid_ChangedAnyValue;
+			grdDetail2Bottom.stringGrid.ChangedAnyValue += StringGrid_ChangedAnyValue;
+			grdDetail3.stringGrid.ChangedAnyValue += StringGrid_ChangedAnyValue;
+			grdDetail3Bottom.stringGrid.ChangedAnyValue += StringGrid_ChangedAnyValue;
 
 			// Clearing first keeps manual filters from piling up, so only this one filter applies
 			// to the following query.
-			this.FMethodInfo.Filters.ClearManualFilter();
-			this.FMethodInfo.Filters.AddManualFilters(CJFTKlXLwCPsVFKQnr.kgS1fgdWE9kIZ21vl2.dEKv411xvr(31166), -100, Types.FilterInfo.eOperationType.Equal);
+			this.c_objMethodInfo.Filters.ClearManualFilter();
+			this.c_objMethodInfo.Filters.AddManualFilters(CJFTKlXLwCPsVFKQnr.kgS1fgdWE9kIZ21vl2.dEKv411xvr(31166), -100, Types.FilterInfo.eOperationType.Equal);
 
-			FOperationInfo.MainShowSelect(this.FData.SessionId, FMethodInfo);
+			FOperationInfo.MainShowSelect(this.FData.SessionId, c_objMethodInfo);
 
 			//datatable 
 			FillAssistTypeDataTable();
@@ -167,14 +167,14 @@ namespace AutoF
 			// GetCommonTypeDataTable returns null.
 			FillStatusDataTable();
 
-			searchBox2.MethodGetData = MR5UFJFc0Y;
-			searchBox2.SetDataGrid = FOperationInfo.SetDataGrid1;
-			searchBox2.KeyFieldName = FOperationInfo.KeyFieldName;
-			searchBox2.Desc1FieldName = FOperationInfo.CommonDesc.GridFieldName;
-			searchBox3.MethodGetData = LjWUJbwZiH;
-			searchBox3.SetDataGrid = FOperationInfo.SetDataGrid1;
-			searchBox3.KeyFieldName = FOperationInfo.KeyFieldName;
-			searchBox3.Desc1FieldName = FOperationInfo.CommonDesc.GridFieldName;
+			sbDetail2Bottom.MethodGetData = OnGetTable3Data;
+			sbDetail2Bottom.SetDataGrid = FOperationInfo.SetDataGrid1;
+			sbDetail2Bottom.KeyFieldName = FOperationInfo.KeyFieldName;
+			sbDetail2Bottom.Desc1FieldName = FOperationInfo.CommonDesc.GridFieldName;
+			sbDetail3.MethodGetData = OnGetTable4Data;
+			sbDetail3.SetDataGrid = FOperationInfo.SetDataGrid1;
+			sbDetail3.KeyFieldName = FOperationInfo.KeyFieldName;
+			sbDetail3.Desc1FieldName = FOperationInfo.CommonDesc.GridFieldName;
 			
 			// Clearing first leaves the "seen" checkbox as the only editable column in the main
 			// grid.
@@ -337,15 +337,17 @@ namespace AutoF
 				return null;
 			}
 			MainGrid.CurrentRowChanged += MainGrid_CurrentRowChanged;
+			// An empty list makes no row current, so the detail grids are loaded as for no row (their blank rows edit nothing).
+			if (dt.Rows.Count == 0) { MainGrid_CurrentRowChanged(null); IsChangedFieldValue = false; }
 			return dt;
 		}
 
 		/// <summary>
 		/// Tag keeps a copy of the last selected gender value.
 		/// </summary>
-		private void cmbSix_SelectedValueChanged(object sender, EventArgs e)
+		private void cmbFlag1_SelectedIndexChanged(object sender, EventArgs e)
 		{
-			cmbSix.Tag = cmbSix.SelectedValue;
+			cmbFlag1.Tag = cmbFlag1.SelectedValue;
 		}
 
 		/// <summary>
@@ -357,11 +359,11 @@ namespace AutoF
 		{
 			if (row != null)
 			{
-				cmbSix.SelectedItem = cmbSix.Items[row[FOperationEmployment.Six.GridFieldName]];
-				cmbTahol.SelectedItem = cmbTahol.Items[row[FOperationEmployment.tahol.GridFieldName]];
+				cmbFlag1.SelectedItem = cmbFlag1.Items[row[FOperationEmployment.Six.GridFieldName]];
+				cmbFlag2.SelectedItem = cmbFlag2.Items[row[FOperationEmployment.tahol.GridFieldName]];
 				cmbStatus.SelectedItem = cmbStatus.Items[row[FOperationEmployment.StatusId.GridFieldName]];
 			}
-			KZSUqOhuu8(row == null ? 0 : row[FOperationEmployment.SiteJobID.GridFieldName]);
+			LoadMainTable(row == null ? 0 : row[FOperationEmployment.SiteJobID.GridFieldName]);
 		}
 
 		#endregion

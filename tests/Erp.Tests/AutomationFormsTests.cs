@@ -1401,5 +1401,30 @@ namespace Erp.Tests
             Assert.Equal(new object[] { "bachelor", "master" }, degrees);
             Assert.Contains("LADEGREEID", stop);
         }
+
+        [Fact]
+        public void AnEmploymentIsSavedWithItsDegreeAndLanguage()
+        {
+            string[] saved = null, degrees = null, languages = null;
+            List<string> boxes = Ui.Run(237, "AutoF.frmEmployment", (data, form) =>
+            {
+                Ui.Click(form, "btnBaseNew");
+                Ui.Type(form, "txtLeftRow5", "Sara");
+                Ui.Type(form, "txtLeftRow6", "Ahmadi");
+                var degree = (DataTable)Ui.Field<StringGridEX>(form, "grdDetail1").DataSource;
+                degree.Rows[degree.Rows.Count - 1]["CollageName"] = "Tehran";
+                var language = (DataTable)Ui.Field<StringGridEX>(form, "grdDetail3").DataSource;
+                language.Rows[language.Rows.Count - 1]["LanguageId"] = 20901;
+                Ui.Click(form, "btnBaseSave");
+                saved = Ui.Rows(data, "SELECT SiteJobID, FName, Lname FROM AutoEmployment");
+                degrees = Ui.Rows(data, "SELECT SiteJobId, CollageName FROM AutoEmpCollage");
+                languages = Ui.Rows(data, "SELECT SiteJobId, LanguageId FROM AutoEmpLanguage");
+            }, "DELETE FROM AutoEmployment; DELETE FROM AutoEmpCollage; DELETE FROM AutoEmpLanguage");
+            Assert.Empty(boxes);
+            string id = Assert.Single(saved).Split('|')[0];
+            Assert.Equal(id + "|Sara|Ahmadi", saved[0]);
+            Assert.Equal(new[] { id + "|Tehran" }, degrees);
+            Assert.Equal(new[] { id + "|20901" }, languages);
+        }
     }
 }
