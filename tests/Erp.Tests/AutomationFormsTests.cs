@@ -1086,5 +1086,49 @@ namespace Erp.Tests
             });
             Assert.Empty(boxes);
         }
+
+        [Fact]
+        public void TheDegreesAreListedButACoursesRelationStopsAtItsDegreeColumn()
+        {
+            object[] degrees = null;
+            string stop = null;
+            List<string> boxes = Ui.Run(236, "AutoF.FrmRelationField", (data, form) =>
+            {
+                var grid = Ui.Field<CustomGrid>(form, "DegreeGrid");
+                degrees = grid.GridMain.GetRows().Select(r => r.Cells["CommonDesc"].Value).ToArray();
+                // The second degree chosen: its row change reads the column LADEGREEID, which the degrees' CommonInfo rows lack.
+                var view = Ui.All(grid).OfType<DataGridView>().First();
+                try { view.CurrentCell = view.Rows[1].Cells[view.CurrentCell.ColumnIndex]; }
+                catch (System.ArgumentException e) { stop = e.Message; }
+            }, "DELETE FROM CommonInfo WHERE CommonTypeId IN (57, 58); INSERT INTO CommonInfo (CommonId, CommonCode, CommonDesc, CommonTypeId) VALUES (5701, N'1', N'bachelor', 57), (5702, N'2', N'master', 57), (5801, N'1', N'physics', 58)");
+            Assert.Empty(boxes);
+            Assert.Equal(new object[] { "bachelor", "master" }, degrees);
+            Assert.Contains("LADEGREEID", stop);
+        }
+
+        [Fact]
+        public void AnEmploymentIsSavedWithItsDegreeAndLanguage()
+        {
+            string[] saved = null, degrees = null, languages = null;
+            List<string> boxes = Ui.Run(237, "AutoF.frmEmployment", (data, form) =>
+            {
+                Ui.Click(form, "btnBaseNew");
+                Ui.Type(form, "txtLeftRow5", "Sara");
+                Ui.Type(form, "txtLeftRow6", "Ahmadi");
+                var degree = (DataTable)Ui.Field<StringGridEX>(form, "grdDetail1").DataSource;
+                degree.Rows[degree.Rows.Count - 1]["CollageName"] = "Tehran";
+                var language = (DataTable)Ui.Field<StringGridEX>(form, "grdDetail3").DataSource;
+                language.Rows[language.Rows.Count - 1]["LanguageId"] = 20901;
+                Ui.Click(form, "btnBaseSave");
+                saved = Ui.Rows(data, "SELECT SiteJobID, FName, Lname FROM AutoEmployment");
+                degrees = Ui.Rows(data, "SELECT SiteJobId, CollageName FROM AutoEmpCollage");
+                languages = Ui.Rows(data, "SELECT SiteJobId, LanguageId FROM AutoEmpLanguage");
+            }, "DELETE FROM AutoEmployment; DELETE FROM AutoEmpCollage; DELETE FROM AutoEmpLanguage");
+            Assert.Empty(boxes);
+            string id = Assert.Single(saved).Split('|')[0];
+            Assert.Equal(id + "|Sara|Ahmadi", saved[0]);
+            Assert.Equal(new[] { id + "|Tehran" }, degrees);
+            Assert.Equal(new[] { id + "|20901" }, languages);
+        }
     }
 }
