@@ -299,7 +299,7 @@ INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategory
 GO
 INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 2415, 1, 1, 1, 1, 1, 1)
 GO
--- A cheque issuance's bank disk (frmCheckIssuanceDisket, BaseOperationClass.Trh.TrhCheckIssuanceDisket): its payees; the banks' disk formats' columns (BaseOperationClass.stf.StfColBankFromat).
+-- A cheque issuance's bank disk (frmCheckIssuanceDisket, BaseOperationClass.Trh.TrhCheckIssuanceDisket): its payees (the banks' disk formats' columns, StfColBankFromat, are in 60_022_StfF.sql).
 CREATE TABLE dbo.TrhCheckIssuanceDisket (
     CheckIssuanceDisketId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
     CheckIssuanceHeaderId int NULL,
@@ -307,14 +307,6 @@ CREATE TABLE dbo.TrhCheckIssuanceDisket (
     AccountNumber nvarchar(50) NULL,
     Price decimal(18, 4) NULL,
     CheckNumber nvarchar(50) NULL
-)
-GO
-CREATE TABLE dbo.StfColBankFromat (
-    ColBankFromatId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
-    BankFormatId int NULL,
-    GridFieldName nvarchar(100) NULL,
-    ControlName nvarchar(100) NULL,
-    ControlProp nvarchar(100) NULL
 )
 GO
 INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategoryId) VALUES (2416, N'LansaRia.frmCheckIssuanceDisket', N'LansaRia.dll', N'دیسکت صدور چک', 24)
