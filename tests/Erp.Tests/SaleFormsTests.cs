@@ -294,7 +294,7 @@ namespace Erp.Tests
         {
             List<string> boxes = Ui.Run(2003, "SaleF.FrmSellerChart", (data, form, shown) =>
             {
-                var grid = Find<CustomGrid>(form, "MainGrid");
+                var grid = Ui.Control<CustomGrid>(form, "MainGrid");
                 Ui.Click(form, "btnBaseNew");
                 Ui.Type(form, "txtPersonTypeCode", "5");
                 Ui.Type(form, "txtPersonTypeDesc", "north");
@@ -306,14 +306,14 @@ namespace Erp.Tests
                 Ui.Click(form, "btnBaseSave");
                 Assert.Equal("north|0|; north east|1|north", string.Join("; ", Ui.Rows(data, "SELECT c.CustomerClassDesc, c.CustomerClassLevel, f.CustomerClassDesc FROM SaleCustomerClass c LEFT JOIN SaleCustomerClass f ON f.CustomerClassID = c.FatherId WHERE c.PersonTypeId = 129 ORDER BY c.CustomerClassID")));
                 Assert.True(grid.selectRow("CustomerClassCode", "51"));
-                var persons = Find<CustomGrid>(form, "grdPerson");
+                var persons = Ui.Control<CustomGrid>(form, "grdPerson");
                 persons.GridMain.GetRows()[0].IsChecked = true;
-                Find<Janus.Windows.EditControls.UIButton>(form, "uiButton1").PerformClick();
+                Ui.Control<Janus.Windows.EditControls.UIButton>(form, "uiButton1").PerformClick();
                 Application.DoEvents();
-                var sellers = Find<CustomGrid>(form, "grdCustom");
+                var sellers = Ui.Control<CustomGrid>(form, "grdCustom");
                 Assert.Equal(1, sellers.GridMain.RowCount);
                 sellers.GridMain.Row = 0;
-                Find<CustomCheckBox>(form, "chkInActiveSeller").Checked = true;
+                Ui.Control<CustomCheckBox>(form, "chkInActiveSeller").Checked = true;
                 Ui.Click(form, "cmdSaveSeller");
                 Assert.Equal(new[] { "True" }, Ui.Rows(data, "SELECT InActive FROM SaleSellerVisitor"));
                 Ui.Type(form, "txtPersonTypeDesc", "north west");
