@@ -59,7 +59,9 @@ CREATE TABLE dbo.AstAsset (
     ReleaseDate nvarchar(10) NULL,
     MuchHelpFullOld nvarchar(20) NULL,
     SellerID int NULL,
-    DepComputeDate nvarchar(10) NULL
+    DepComputeDate nvarchar(10) NULL,
+    TechnicalNo int NULL,
+    BuyDate nvarchar(10) NULL
 )
 GO
 CREATE TABLE dbo.AstAssetInfo (
@@ -68,7 +70,10 @@ CREATE TABLE dbo.AstAssetInfo (
     PropertyDesc nvarchar(200) NULL,
     InfoValue nvarchar(200) NULL,
     CommonTypeId int NULL,
-    CommonId int NULL
+    CommonId int NULL,
+    Unit nvarchar(50) NULL,
+    PropertyTypeId int NULL,
+    AssetPartsDetailId int NULL
 )
 GO
 CREATE TABLE dbo.AstAssetRepair (
@@ -120,7 +125,25 @@ CREATE TABLE dbo.AstAssetVoucher (
     TrAssetPlaceCode nvarchar(50) NULL,
     TrAssetPlaceDesc nvarchar(200) NULL,
     TrConsumer nvarchar(200) NULL,
-    Quantity int NULL
+    Quantity int NULL,
+    MainPartQuantity int NULL,
+    DepreciationPrice decimal(18, 2) NULL,
+    ReferNumber nvarchar(50) NULL,
+    StatusId int NULL,
+    WorkStationId int NULL,
+    AssetJamdarId int NULL,
+    TafsiliId int NULL,
+    FifthId int NULL,
+    SixthId int NULL,
+    SeventhId int NULL,
+    BuyCost decimal(18, 2) NULL,
+    TransferCost decimal(18, 2) NULL,
+    InsuranceCost decimal(18, 2) NULL,
+    InstallCost decimal(18, 2) NULL,
+    OtherCost decimal(18, 2) NULL,
+    ReferID int NULL,
+    ReferDate nvarchar(10) NULL,
+    ServiceGoodsCode nvarchar(50) NULL
 )
 GO
 CREATE TABLE dbo.AstSaleHeader (
@@ -298,3 +321,145 @@ GO
 INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategoryId) VALUES (114, N'AstF.frmComputeDepreciation', N'AstF.dll', N'محاسبه استهلاک', 61)
 GO
 INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 114, 1, 1, 1, 1, 1, 1)
+GO
+INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategoryId) VALUES (115, N'AstF.frmAssetVoucher', N'AstF.dll', N'سند دارایی', 61)
+GO
+INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 115, 1, 1, 1, 1, 1, 1)
+GO
+INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategoryId) VALUES (116, N'AstF.frmZenleNia', N'AstF.dll', N'قطعات دارایی', 61)
+GO
+INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 116, 1, 1, 1, 1, 1, 1)
+GO
+INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategoryId) VALUES (117, N'AstF.frmAssetBuyVoucher', N'AstF.dll', N'خرید دارایی', 61)
+GO
+INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 117, 1, 1, 1, 1, 1, 1)
+GO
+CREATE TABLE dbo.AstAssetCar (
+    AssetCarId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    AppointedItems nvarchar(200) NULL,
+    AssetId int NULL,
+    AxisQty nvarchar(200) NULL,
+    Capacity nvarchar(200) NULL,
+    CarDocumentDescr nvarchar(200) NULL,
+    CarDocumentOwnerId int NULL,
+    CarDocumentOwnerIdentity int NULL,
+    CarDocumentOwnerIdentityDesc nvarchar(200) NULL,
+    CarDocumentOwnerName nvarchar(200) NULL,
+    CarDocumentOwnershipTypeDesc nvarchar(200) NULL,
+    CarDocumentOwnershipTypeId int NULL,
+    CarDocumentPageNumber nvarchar(200) NULL,
+    CarDocumentQty nvarchar(200) NULL,
+    CarDocumentStateDesc nvarchar(200) NULL,
+    CarDocumentStateId int NULL,
+    CarDocumentStorageNumber nvarchar(200) NULL,
+    CarDocumentStorageStatus nvarchar(200) NULL,
+    CarDocumentTypeDesc nvarchar(200) NULL,
+    CarDocumentTypeId int NULL,
+    CarFollowNumber nvarchar(200) NULL,
+    CarLetterDate nvarchar(200) NULL,
+    CarLetterNo nvarchar(200) NULL,
+    CarLetterSubject nvarchar(200) NULL,
+    CarMadeCountryId int NULL,
+    CarModel nvarchar(200) NULL,
+    CarNotaryCode nvarchar(200) NULL,
+    CarNotaryPage nvarchar(200) NULL,
+    CarNotaryRegCode nvarchar(200) NULL,
+    CarNotaryRegDate nvarchar(200) NULL,
+    CarSellereAddress nvarchar(200) NULL,
+    CarSellereName nvarchar(200) NULL,
+    CarSellerePhone nvarchar(200) NULL,
+    CarStatusDesc nvarchar(200) NULL,
+    CarStatusId int NULL,
+    CarTypeDesc nvarchar(200) NULL,
+    CarTypeId int NULL,
+    CarUsageDesc nvarchar(200) NULL,
+    CarUsageId int NULL,
+    ChassisNumber nvarchar(200) NULL,
+    ColorId int NULL,
+    ColorName nvarchar(200) NULL,
+    CylinderQty nvarchar(200) NULL,
+    FuelCard nvarchar(200) NULL,
+    FuelTypeDesc nvarchar(200) NULL,
+    FuelTypeId int NULL,
+    MadeCountryName nvarchar(200) NULL,
+    MadeDate nvarchar(200) NULL,
+    MotorNumber nvarchar(200) NULL,
+    PoliceNumber nvarchar(200) NULL,
+    SecretPlaque nvarchar(200) NULL,
+    SpecificationCard nvarchar(200) NULL,
+    Specifications nvarchar(200) NULL,
+    UsageTypeDesc nvarchar(200) NULL,
+    UsageTypeId int NULL,
+    VINCode nvarchar(200) NULL,
+    WheelQty nvarchar(200) NULL
+)
+GO
+CREATE TABLE dbo.AstAssetEstate (
+    AssetEstateId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    AssetId int NULL,
+    Alphabet nvarchar(200) NULL,
+    Area nvarchar(200) NULL,
+    DocumentDescr nvarchar(200) NULL,
+    DocumentOwnerIdentityDesc nvarchar(200) NULL,
+    DocumentOwnerIdentityId int NULL,
+    DocumentOwnershipTypeDesc nvarchar(200) NULL,
+    DocumentOwnershipTypeId int NULL,
+    DocumentPageNumber nvarchar(200) NULL,
+    DocumentQty nvarchar(200) NULL,
+    DocumentStateDesc nvarchar(200) NULL,
+    DocumentStateId int NULL,
+    DocumentStorageNumber nvarchar(200) NULL,
+    DocumentStorageStatus nvarchar(200) NULL,
+    DocumentTypeDesc nvarchar(200) NULL,
+    DocumentTypeId int NULL,
+    EstateStatusDesc nvarchar(200) NULL,
+    EstateStatusId int NULL,
+    FollowNumber nvarchar(200) NULL,
+    LetterDate nvarchar(200) NULL,
+    LetterNo nvarchar(200) NULL,
+    LetterSubject nvarchar(200) NULL,
+    MainPlaque nvarchar(200) NULL,
+    NotaryCode nvarchar(200) NULL,
+    NotaryPage nvarchar(200) NULL,
+    NotaryRegCode nvarchar(200) NULL,
+    NotaryRegDate nvarchar(200) NULL,
+    OwnerAddress nvarchar(200) NULL,
+    OwnerArea nvarchar(200) NULL,
+    OwnerBlock nvarchar(200) NULL,
+    OwnerCityId int NULL,
+    OwnerCityName nvarchar(200) NULL,
+    OwnerCountryId int NULL,
+    OwnerCountryName nvarchar(200) NULL,
+    OwnerFloor nvarchar(200) NULL,
+    OwnerPostCode nvarchar(200) NULL,
+    OwnerRegPart nvarchar(200) NULL,
+    OwnerSide nvarchar(200) NULL,
+    OwnerStateId int NULL,
+    OwnerStateName nvarchar(200) NULL,
+    OwnerUnit nvarchar(200) NULL,
+    SecPlaque nvarchar(200) NULL,
+    Segment nvarchar(200) NULL,
+    SellereAddress nvarchar(200) NULL,
+    SellereName nvarchar(200) NULL,
+    SellerePhone nvarchar(200) NULL,
+    UsageDesc nvarchar(200) NULL,
+    UsageId int NULL
+)
+GO
+CREATE TABLE dbo.AstAssetPartsDetails (
+    AssetPartsDetailId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    AssetId int NULL,
+    AssetPartsDetailCode nvarchar(200) NULL,
+    AssetPartsDetailDesc nvarchar(200) NULL,
+    AssetPartsDetailFatherId int NULL,
+    Level int NULL,
+    Describtion nvarchar(200) NULL,
+    HelpFullOld nvarchar(200) NULL,
+    IsCalibratable bit NULL,
+    ReleaseDate nvarchar(200) NULL,
+    MaterialId int NULL,
+    MaterialDesc nvarchar(200) NULL,
+    PartWorkUnitId int NULL,
+    PartWorkUnitDesc nvarchar(200) NULL
+)
+GO

@@ -128,6 +128,7 @@ GO
 
 CREATE TABLE dbo.StfColBankFromat (
     ColBankFromatId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    BankFormatId int NULL,
     GridFieldName nvarchar(100) NOT NULL, ControlName nvarchar(100) NULL, ControlProp nvarchar(100) NULL
 )
 GO

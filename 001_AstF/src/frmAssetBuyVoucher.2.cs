@@ -2,7 +2,7 @@ namespace AstF
 {
     public partial class frmAssetBuyVoucher : BaseF2.frmBasicSimple
     {
-        private void InitVoucherForm(DataApp.TData data)
+        private void Initalize(DataApp.TData data)
         {
             // The controls created here are used by every binding below, so this call has to stay
             // first.
@@ -14,7 +14,7 @@ namespace AstF
             // This marks the form as working in voucher mode before any operation objects are
             // created.
             _VoucherMode = true;
-            _assetPartsDetails = new BaseOperationClass.Ast.AstAssetPartsDetails(FData.MiddleLayer);
+            assetParts = new BaseOperationClass.Ast.AstAssetPartsDetails(FData.MiddleLayer);
             _buyAsset = new BaseOperationClass.AstVoucher.astBuyAsset(FData.MiddleLayer);
             // This is the setting that also decides _ShowOtherCols at line 59 and whether the
             // estate and vehicle block at line 187 runs. All three stay tied to one flag.
@@ -25,14 +25,14 @@ namespace AstF
 
             _personCompany = new BaseOperationClass.Common.PersonCompnay(FData.MiddleLayer);
             _assetPlace = new BaseOperationClass.Ast.AstAssetPlace(FData.MiddleLayer);
-            _assetCategory = new BaseOperationClass.Ast.AstAssetCategory(FData.MiddleLayer);
+            a0rjkonIuK = new BaseOperationClass.Ast.AstAssetCategory(FData.MiddleLayer);
             _costCenter = new BaseOperationClass.Common.ComCostCenter(FData.MiddleLayer);
             _voucherType = new BaseOperationClass.Common.ComVoucherType(FData.MiddleLayer);
             // The work station lookup uses a cost-centre operation class. Its description column
             // is the cost-centre description, at line 130.
             _workStation = new BaseOperationClass.Common.ComCostCenter(FData.MiddleLayer);
-            _assetVoucher = new BaseOperationClass.AstVoucher.AstAssetVoucher(FData.MiddleLayer);
-            _assetInfo = new BaseOperationClass.Ast.AstAssetInfo(FData.MiddleLayer);
+            jcbjQipHor = new BaseOperationClass.AstVoucher.AstAssetVoucher(FData.MiddleLayer);
+            rk2jDdBCRr = new BaseOperationClass.Ast.AstAssetInfo(FData.MiddleLayer);
             // Whether the asset code is numbered automatically comes from the system setting. It
             // is set before the asset code field is bound at line 62.
             _buyAsset.AssetCode.AutoNumber = FData.SysSetting.AstSetting.IsAssetAutoCode;
@@ -49,26 +49,26 @@ namespace AstF
             // Each AddRealation call attaches to whatever FOperationClass holds at that moment.
             // Until line 60 reassigns it, the bindings below belong to the parts-detail object,
             // not the buy voucher.
-            FOperationClass = _assetPartsDetails;
+            FOperationClass = assetParts;
             // Each lookup binds its id field and its description field to the same search box. The
             // box then holds both the stored key and the shown text.
-            FOperationClass.AddRealation(_assetPartsDetails.AssetPartsDetailCode, txtPartsDetailCode, TextResources.Table.Get(3722));
-            FOperationClass.AddRealation(_assetPartsDetails.AssetPartsDetailDesc, txtPartsDetailDesc, TextResources.Table.Get(3734));
-            FOperationClass.AddRealation(_assetPartsDetails.Describtion, txtPartsDescription, TextResources.Table.Get(3746));
-            FOperationClass.AddRealation(_assetPartsDetails.HelpFullOld, txtPartsHelpFullOld, TextResources.Table.Get(3758));
-            FOperationClass.AddRealation(_assetPartsDetails.ReleaseDate, dtPartsReleaseDate, TextResources.Table.Get(3770));
-            FOperationClass.AddRealation(_assetPartsDetails.IsCalibratable, chkPartsIsCalibratable, TextResources.Table.Get(3782));
+            FOperationClass.AddRealation(assetParts.AssetPartsDetailCode, txtPartCode, TextResources.Table.Get(3722));
+            FOperationClass.AddRealation(assetParts.AssetPartsDetailDesc, txtPartDesc, TextResources.Table.Get(3734));
+            FOperationClass.AddRealation(assetParts.Describtion, txtPartDescription, TextResources.Table.Get(3746));
+            FOperationClass.AddRealation(assetParts.HelpFullOld, txtPartHelpFullOld, TextResources.Table.Get(3758));
+            FOperationClass.AddRealation(assetParts.ReleaseDate, mskPartReleaseDate, TextResources.Table.Get(3770));
+            FOperationClass.AddRealation(assetParts.IsCalibratable, chkPartsIsCalibratable, TextResources.Table.Get(3782));
             // Both the id and the description of the part work unit go to sbPartWorkUnit, whose
             // grid comes from _usageInfo.
-            FOperationClass.AddRealation(_assetPartsDetails.PartWorkUnitId, sbPartWorkUnit, TextResources.Table.Get(3800));
-            FOperationClass.AddRealation(_assetPartsDetails.PartWorkUnitDesc, sbPartWorkUnit, TextResources.Table.Get(3820));
-            sbPartWorkUnit.MethodGetData = new CustomControls.SearchBox.OnMethodGetData(voucherPanel.CreateDataSetForSearchBox);
+            FOperationClass.AddRealation(assetParts.PartWorkUnitId, sbPartWorkUnit, TextResources.Table.Get(3800));
+            FOperationClass.AddRealation(assetParts.PartWorkUnitDesc, sbPartWorkUnit, TextResources.Table.Get(3820));
+            sbPartWorkUnit.MethodGetData = new CustomControls.SearchBox.OnMethodGetData(voucherPanel.ShowFilteredList182);
             sbPartWorkUnit.SetDataGrid = new CustomControls.SearchBox.OnSetDataGrid(_usageInfo.SetDataGrid1);
             sbPartWorkUnit.KeyFieldName = _usageInfo.KeyFieldName;
             sbPartWorkUnit.Desc1FieldName = _usageInfo.CommonDesc.GridFieldName;
-            FOperationClass.AddRealation(_assetPartsDetails.MaterialId, sbMaterial, TextResources.Table.Get(3844));
-            FOperationClass.AddRealation(_assetPartsDetails.MaterialDesc, sbMaterial, TextResources.Table.Get(3864));
-            sbMaterial.MethodGetData = new CustomControls.SearchBox.OnMethodGetData(voucherPanel.CreateDataSetForSearchBoxMaterial);
+            FOperationClass.AddRealation(assetParts.MaterialId, sbMaterial, TextResources.Table.Get(3844));
+            FOperationClass.AddRealation(assetParts.MaterialDesc, sbMaterial, TextResources.Table.Get(3864));
+            sbMaterial.MethodGetData = new CustomControls.SearchBox.OnMethodGetData(voucherPanel.ShowFilteredList184);
             sbMaterial.SetDataGrid = new CustomControls.SearchBox.OnSetDataGrid(_materialInfo.SetDataGrid1);
             sbMaterial.KeyFieldName = _materialInfo.KeyFieldName;
             sbMaterial.Desc1FieldName = _materialInfo.CommonDesc.GridFieldName;
@@ -84,9 +84,9 @@ namespace AstF
             FOperationClass.AddRealation(_buyAsset.AccVoucherNum, txtAccVoucherNum, TextResources.Table.Get(3888));
             FOperationClass.AddRealation(_buyAsset.AssetCode, txtAssetCode, TextResources.Table.Get(3900));
             FOperationClass.AddRealation(_buyAsset.LastAssetCode, txtLastAssetCode, TextResources.Table.Get(3912));
-            FOperationClass.AddRealation(_buyAsset.AssetDesc, txtAssetDesc, TextResources.Table.Get(3924));
+            FOperationClass.AddRealation(_buyAsset.AssetDesc, grNj4WF0ii, TextResources.Table.Get(3924));
             FOperationClass.AddRealation(_buyAsset.AssetDescL, txtAssetDescL, TextResources.Table.Get(3936));
-            FOperationClass.AddRealation(_buyAsset.ReleaseDate, dtReleaseDate, TextResources.Table.Get(3948));
+            FOperationClass.AddRealation(_buyAsset.ReleaseDate, HZsjCWrdZk, TextResources.Table.Get(3948));
             FOperationClass.AddRealation(_buyAsset.TechnicalNo, txtTechnicalNo, TextResources.Table.Get(3960));
             FOperationClass.AddRealation(_buyAsset.BuyCost, txtBuyCost, TextResources.Table.Get(3972));
             FOperationClass.AddRealation(_buyAsset.ReceiveDate, dtReceiveDate, TextResources.Table.Get(3986));
@@ -94,36 +94,36 @@ namespace AstF
             FOperationClass.AddRealation(_buyAsset.VoucherDate, dtVoucherDate, TextResources.Table.Get(4010));
             FOperationClass.AddRealation(_buyAsset.ReferNumber, txtReferNumber, TextResources.Table.Get(4022));
             FOperationClass.AddRealation(_buyAsset.ReferDate, dtReferDate, TextResources.Table.Get(4034));
-            FOperationClass.AddRealation(_buyAsset.Quantity, txtQuantity, TextResources.Table.Get(4046));
+            FOperationClass.AddRealation(_buyAsset.Quantity, Slsj5mMkO8, TextResources.Table.Get(4046));
             FOperationClass.AddRealation(_buyAsset.VoucherDesc, txtVoucherDesc, TextResources.Table.Get(4058));
-            FOperationClass.AddRealation(_buyAsset.MuchHelpFullOld, txtMuchHelpFullOld, TextResources.Table.Get(4070));
-            FOperationClass.AddRealation(_buyAsset.MuchWorked, txtMuchWorked, TextResources.Table.Get(4082));
-            FOperationClass.AddRealation(_buyAsset.DepComputeDate, dtDepComputeDate, TextResources.Table.Get(4094));
+            FOperationClass.AddRealation(_buyAsset.MuchHelpFullOld, nlMtSI4fUm, TextResources.Table.Get(4070));
+            FOperationClass.AddRealation(_buyAsset.MuchWorked, ALJtXE2JJ9, TextResources.Table.Get(4082));
+            FOperationClass.AddRealation(_buyAsset.DepComputeDate, TEmt3O97bc, TextResources.Table.Get(4094));
             FOperationClass.AddRealation(_buyAsset.ReferVoucherTypeId, sbRefer, TextResources.Table.Get(4106));
             FOperationClass.AddRealation(_buyAsset.ReferVoucherTypeDesc, sbRefer, TextResources.Table.Get(4126));
             FOperationClass.AddRealation(_buyAsset.ServiceGoodsCode, txtServiceGoodsCode, TextResources.Table.Get(4150));
             FOperationClass.AddRealation(_buyAsset.SellerID, sbSeller, TextResources.Table.Get(4162));
             FOperationClass.AddRealation(_buyAsset.Seller, sbSeller, TextResources.Table.Get(4182));
-            sbSeller.MethodGetData = new CustomControls.SearchBox.OnMethodGetData(voucherPanel.CreateDataSetForSearchBoxPersonCompany);
+            sbSeller.MethodGetData = new CustomControls.SearchBox.OnMethodGetData(voucherPanel.ShowLimitColumns);
             sbSeller.SetDataGrid = new CustomControls.SearchBox.OnSetDataGrid(_personCompany.SetDataGrid1);
             sbSeller.KeyFieldName = _personCompany.KeyFieldName;
             sbSeller.Desc1FieldName = _personCompany.PersonFullName.GridFieldName;
             FOperationClass.AddRealation(_buyAsset.AssetsCategoryID, sbAssetCategory, TextResources.Table.Get(4206));
             FOperationClass.AddRealation(_buyAsset.CategoryCode, sbAssetCategory, TextResources.Table.Get(4226));
             FOperationClass.AddRealation(_buyAsset.CategoryDesc, sbAssetCategory, TextResources.Table.Get(4250));
-            Filter = new BaseOperationClass.TBaseOperation.TMethodInfo(FData.MiddleLayer);
+            voucherPanel.Filter = Filter = new BaseOperationClass.TBaseOperation.TMethodInfo(FData.MiddleLayer);
             // This filter keeps only category rows whose father id is greater than zero.
-            Filter.Filters.AddManualFilters(_assetCategory.AssetCategoryFatherId.GridFieldName, 0, Types.FilterInfo.eOperationType.Greater);
-            _assetCategory.AssetCategoryCode.Caption = TextResources.Table.Get(4274);
-            _assetCategory.AssetCategoryDesc.Caption = TextResources.Table.Get(4292);
-            sbAssetCategory.MethodGetData = new CustomControls.SearchBox.OnMethodGetData(voucherPanel.CreateDataSetForSearchBoxAssetCategory);
-            sbAssetCategory.SetDataGrid = new CustomControls.SearchBox.OnSetDataGrid(_assetCategory.SetDataGrid1);
-            sbAssetCategory.KeyFieldName = _assetCategory.KeyFieldName;
-            sbAssetCategory.Desc1FieldName = _assetCategory.AssetCategoryCode.GridFieldName;
-            sbAssetCategory.Desc2FieldName = _assetCategory.AssetCategoryDesc.GridFieldName;
+            Filter.Filters.AddManualFilters(a0rjkonIuK.AssetCategoryFatherId.GridFieldName, 0, Types.FilterInfo.eOperationType.Greater);
+            a0rjkonIuK.AssetCategoryCode.Caption = TextResources.Table.Get(4274);
+            a0rjkonIuK.AssetCategoryDesc.Caption = TextResources.Table.Get(4292);
+            sbAssetCategory.MethodGetData = new CustomControls.SearchBox.OnMethodGetData(voucherPanel.ShowFiltered);
+            sbAssetCategory.SetDataGrid = new CustomControls.SearchBox.OnSetDataGrid(a0rjkonIuK.SetDataGrid1);
+            sbAssetCategory.KeyFieldName = a0rjkonIuK.KeyFieldName;
+            sbAssetCategory.Desc1FieldName = a0rjkonIuK.AssetCategoryCode.GridFieldName;
+            sbAssetCategory.Desc2FieldName = a0rjkonIuK.AssetCategoryDesc.GridFieldName;
             FOperationClass.AddRealation(_buyAsset.AssetPlaceID, sbAssetPlace, TextResources.Table.Get(4312));
             FOperationClass.AddRealation(_buyAsset.AssetPlaceDesc, sbAssetPlace, TextResources.Table.Get(4332));
-            sbAssetPlace.MethodGetData = new CustomControls.SearchBox.OnMethodGetData(voucherPanel.CreateDataSetForSearchBoxFixNon);
+            sbAssetPlace.MethodGetData = new CustomControls.SearchBox.OnMethodGetData(voucherPanel.ShowSearchSelect);
             sbAssetPlace.SetDataGrid = new CustomControls.SearchBox.OnSetDataGrid(_assetPlace.SetDataGrid1);
             sbAssetPlace.KeyFieldName = _assetPlace.KeyFieldName;
             sbAssetPlace.Desc1FieldName = _assetPlace.AssetPlaceDesc.GridFieldName;
@@ -134,13 +134,13 @@ namespace AstF
             sbAssetPlace.TreeModeOption.ExpandColumnDataMember = _assetPlace.AssetPlaceCode.GridFieldName;
             FOperationClass.AddRealation(_buyAsset.ConsumerID, sbConsumer, TextResources.Table.Get(4356));
             FOperationClass.AddRealation(_buyAsset.ConsumerDesc, sbConsumer, TextResources.Table.Get(4376));
-            sbConsumer.MethodGetData = new CustomControls.SearchBox.OnMethodGetData(voucherPanel.CreateDataSetForSearchBoxPersonCompany);
+            sbConsumer.MethodGetData = new CustomControls.SearchBox.OnMethodGetData(voucherPanel.ShowLimitColumnsForSearch);
             sbConsumer.SetDataGrid = new CustomControls.SearchBox.OnSetDataGrid(_personCompany.SetDataGrid1);
             sbConsumer.KeyFieldName = _personCompany.KeyFieldName;
             sbConsumer.Desc1FieldName = _personCompany.PersonFullName.GridFieldName;
             FOperationClass.AddRealation(_buyAsset.CostCenterID, sbCostCenter, TextResources.Table.Get(4400));
             FOperationClass.AddRealation(_buyAsset.CostCenterDesc, sbCostCenter, TextResources.Table.Get(4420));
-            sbCostCenter.MethodGetData = new CustomControls.SearchBox.OnMethodGetData(voucherPanel.CreateDataSetForSearchBoxCostCenter);
+            sbCostCenter.MethodGetData = new CustomControls.SearchBox.OnMethodGetData(voucherPanel.ShowSelectList);
             sbCostCenter.SetDataGrid = new CustomControls.SearchBox.OnSetDataGrid(_costCenter.SetDataGrid1);
             // The key and description come from the father id and father description fields rather
             // than KeyFieldName, unlike the other lookups. The tree settings below build the
@@ -155,7 +155,7 @@ namespace AstF
             sbCostCenter.NewRecordClass = _costCenter;
             FOperationClass.AddRealation(_buyAsset.WorkStationId, sbWorkStation, TextResources.Table.Get(4444));
             FOperationClass.AddRealation(_buyAsset.WorkStationDesc, sbWorkStation, TextResources.Table.Get(4464));
-            sbWorkStation.MethodGetData = new CustomControls.SearchBox.OnMethodGetData(voucherPanel.CreateDataSetForSearchBoxWorkStation);
+            sbWorkStation.MethodGetData = new CustomControls.SearchBox.OnMethodGetData(voucherPanel.ShowWorkStations);
             sbWorkStation.SetDataGrid = new CustomControls.SearchBox.OnSetDataGrid(_workStation.SetDataGrid1);
             sbWorkStation.KeyFieldName = _workStation.KeyFieldName;
             sbWorkStation.Desc1FieldName = _workStation.CostCenterDesc.GridFieldName;
@@ -174,35 +174,35 @@ namespace AstF
             // The fifth, sixth and seventh boxes share this data method and the single _tafsili
             // instance with sbTafsili. Each shows the code as the first description and the text
             // as the second.
-            sbTafsili.MethodGetData = new CustomControls.SearchBox.OnMethodGetData(voucherPanel.CreateDataSetForSearchBoxTafsili);
+            sbTafsili.MethodGetData = new CustomControls.SearchBox.OnMethodGetData(voucherPanel.ShowPlaces1);
             sbTafsili.SetDataGrid = new CustomControls.SearchBox.OnSetDataGrid(_tafsili.SetDataGrid1);
             sbTafsili.KeyFieldName = _tafsili.KeyFieldName;
             sbTafsili.Desc1FieldName = _tafsili.TafsiliCode.GridFieldName;
             sbTafsili.Desc2FieldName = _tafsili.TafsiliDesc.GridFieldName;
-            sbFifth.MethodGetData = new CustomControls.SearchBox.OnMethodGetData(voucherPanel.CreateDataSetForSearchBoxTafsili);
+            sbFifth.MethodGetData = new CustomControls.SearchBox.OnMethodGetData(voucherPanel.ShowPlaces2);
             sbFifth.SetDataGrid = new CustomControls.SearchBox.OnSetDataGrid(_tafsili.SetDataGrid1);
             sbFifth.KeyFieldName = _tafsili.KeyFieldName;
             sbFifth.Desc1FieldName = _tafsili.TafsiliCode.GridFieldName;
             sbFifth.Desc2FieldName = _tafsili.TafsiliDesc.GridFieldName;
-            sbSixth.MethodGetData = new CustomControls.SearchBox.OnMethodGetData(voucherPanel.CreateDataSetForSearchBoxTafsili);
+            sbSixth.MethodGetData = new CustomControls.SearchBox.OnMethodGetData(voucherPanel.ShowPlaces3);
             sbSixth.SetDataGrid = new CustomControls.SearchBox.OnSetDataGrid(_tafsili.SetDataGrid1);
             sbSixth.KeyFieldName = _tafsili.KeyFieldName;
             sbSixth.Desc1FieldName = _tafsili.TafsiliCode.GridFieldName;
             sbSixth.Desc2FieldName = _tafsili.TafsiliDesc.GridFieldName;
-            sbSeventh.MethodGetData = new CustomControls.SearchBox.OnMethodGetData(voucherPanel.CreateDataSetForSearchBoxTafsili);
+            sbSeventh.MethodGetData = new CustomControls.SearchBox.OnMethodGetData(voucherPanel.ShowPlaces4);
             sbSeventh.SetDataGrid = new CustomControls.SearchBox.OnSetDataGrid(_tafsili.SetDataGrid1);
             sbSeventh.KeyFieldName = _tafsili.KeyFieldName;
             sbSeventh.Desc1FieldName = _tafsili.TafsiliCode.GridFieldName;
             sbSeventh.Desc2FieldName = _tafsili.TafsiliDesc.GridFieldName;
             FOperationClass.AddRealation(_buyAsset.AssetJamdarId, sbJamdar, TextResources.Table.Get(4760));
             FOperationClass.AddRealation(_buyAsset.JamdarName, sbJamdar, TextResources.Table.Get(4780));
-            sbJamdar.MethodGetData = new CustomControls.SearchBox.OnMethodGetData(voucherPanel.CreateDataSetForSearchBoxAssetJamdar);
+            sbJamdar.MethodGetData = new CustomControls.SearchBox.OnMethodGetData(voucherPanel.ShowSearchList);
             sbJamdar.SetDataGrid = new CustomControls.SearchBox.OnSetDataGrid(_assetJamdar.SetDataGrid1);
             sbJamdar.KeyFieldName = _assetJamdar.KeyFieldName;
             sbJamdar.Desc1FieldName = _assetJamdar.FullName.GridFieldName;
             FOperationClass.AddRealation(_buyAsset.ProjectId, sbProject, TextResources.Table.Get(4804));
             FOperationClass.AddRealation(_buyAsset.ProjectDesc, sbProject, TextResources.Table.Get(4824));
-            sbProject.MethodGetData = new CustomControls.SearchBox.OnMethodGetData(voucherPanel.CreateDataSetForSearchBoxProject);
+            sbProject.MethodGetData = new CustomControls.SearchBox.OnMethodGetData(voucherPanel.ShowSelectList2);
             sbProject.SetDataGrid = new CustomControls.SearchBox.OnSetDataGrid(_project.SetDataGrid1);
             sbProject.KeyFieldName = _project.KeyFieldName;
             sbProject.Desc1FieldName = _project.FatherDesc.GridFieldName;
@@ -214,7 +214,7 @@ namespace AstF
             sbProject.NewRecordClass = _project;
             FOperationClass.AddRealation(_buyAsset.ProjectCenterId, sbProjectCenter, TextResources.Table.Get(4848));
             FOperationClass.AddRealation(_buyAsset.ProjectCenterDesc, sbProjectCenter, TextResources.Table.Get(4868));
-            sbProjectCenter.MethodGetData = new CustomControls.SearchBox.OnMethodGetData(voucherPanel.CreateDataSetForSearchBoxProjectCenter);
+            sbProjectCenter.MethodGetData = new CustomControls.SearchBox.OnMethodGetData(voucherPanel.ShowProjects);
             sbProjectCenter.SetDataGrid = new CustomControls.SearchBox.OnSetDataGrid(_projectCenter.SetDataGrid1);
             sbProjectCenter.KeyFieldName = _projectCenter.KeyFieldName;
             sbProjectCenter.Desc1FieldName = _projectCenter.ProjectDesc.GridFieldName;
@@ -265,37 +265,37 @@ namespace AstF
                 FOperationClass.AddRealation(_buyAsset.GetCustomFieldInfo(_assetEstate.UsageDesc.GridFieldName), sbEstateUsage, TextResources.Table.Get(5260));
                 // The estate lookups share one _commonInfo instance for their grids. Only the data
                 // method differs per box.
-                sbEstateUsage.MethodGetData = new CustomControls.SearchBox.OnMethodGetData(voucherPanel.CreateDataSetForSearchBoxCommonInfoUsage);
+                sbEstateUsage.MethodGetData = new CustomControls.SearchBox.OnMethodGetData(voucherPanel.ShowList279);
                 sbEstateUsage.SetDataGrid = new CustomControls.SearchBox.OnSetDataGrid(_commonInfo.SetDataGrid1);
                 sbEstateUsage.KeyFieldName = _commonInfo.KeyFieldName;
                 sbEstateUsage.Desc1FieldName = _commonInfo.CommonDesc.GridFieldName;
                 FOperationClass.AddRealation(_buyAsset.GetCustomFieldInfo(_assetEstate.EstateStatusId.GridFieldName), sbEstateStatus, TextResources.Table.Get(5284));
                 FOperationClass.AddRealation(_buyAsset.GetCustomFieldInfo(_assetEstate.EstateStatusDesc.GridFieldName), sbEstateStatus, TextResources.Table.Get(5304));
-                sbEstateStatus.MethodGetData = new CustomControls.SearchBox.OnMethodGetData(voucherPanel.CreateDataSetForSearchBoxCommonInfoAstEstatState);
+                sbEstateStatus.MethodGetData = new CustomControls.SearchBox.OnMethodGetData(voucherPanel.ShowList280);
                 sbEstateStatus.SetDataGrid = new CustomControls.SearchBox.OnSetDataGrid(_commonInfo.SetDataGrid1);
                 sbEstateStatus.KeyFieldName = _commonInfo.KeyFieldName;
                 sbEstateStatus.Desc1FieldName = _commonInfo.CommonDesc.GridFieldName;
                 FOperationClass.AddRealation(_buyAsset.GetCustomFieldInfo(_assetEstate.DocumentStateId.GridFieldName), sbEstateDocumentState, TextResources.Table.Get(5328));
                 FOperationClass.AddRealation(_buyAsset.GetCustomFieldInfo(_assetEstate.DocumentStateDesc.GridFieldName), sbEstateDocumentState, TextResources.Table.Get(5348));
-                sbEstateDocumentState.MethodGetData = new CustomControls.SearchBox.OnMethodGetData(voucherPanel.CreateDataSetForSearchBoxCommonInfoAstEstatDocumentState);
+                sbEstateDocumentState.MethodGetData = new CustomControls.SearchBox.OnMethodGetData(voucherPanel.ShowList281);
                 sbEstateDocumentState.SetDataGrid = new CustomControls.SearchBox.OnSetDataGrid(_commonInfo.SetDataGrid1);
                 sbEstateDocumentState.KeyFieldName = _commonInfo.KeyFieldName;
                 sbEstateDocumentState.Desc1FieldName = _commonInfo.CommonDesc.GridFieldName;
                 FOperationClass.AddRealation(_buyAsset.GetCustomFieldInfo(_assetEstate.DocumentTypeId.GridFieldName), sbEstateDocumentType, TextResources.Table.Get(5372));
                 FOperationClass.AddRealation(_buyAsset.GetCustomFieldInfo(_assetEstate.DocumentTypeDesc.GridFieldName), sbEstateDocumentType, TextResources.Table.Get(5392));
-                sbEstateDocumentType.MethodGetData = new CustomControls.SearchBox.OnMethodGetData(voucherPanel.CreateDataSetForSearchBoxCommonInfoAstEstatDocumentType);
+                sbEstateDocumentType.MethodGetData = new CustomControls.SearchBox.OnMethodGetData(voucherPanel.ShowList282);
                 sbEstateDocumentType.SetDataGrid = new CustomControls.SearchBox.OnSetDataGrid(_commonInfo.SetDataGrid1);
                 sbEstateDocumentType.KeyFieldName = _commonInfo.KeyFieldName;
                 sbEstateDocumentType.Desc1FieldName = _commonInfo.CommonDesc.GridFieldName;
                 FOperationClass.AddRealation(_buyAsset.GetCustomFieldInfo(_assetEstate.DocumentOwnershipTypeId.GridFieldName), sbEstateDocumentOwnershipType, TextResources.Table.Get(5416));
                 FOperationClass.AddRealation(_buyAsset.GetCustomFieldInfo(_assetEstate.DocumentOwnershipTypeDesc.GridFieldName), sbEstateDocumentOwnershipType, TextResources.Table.Get(5436));
-                sbEstateDocumentOwnershipType.MethodGetData = new CustomControls.SearchBox.OnMethodGetData(voucherPanel.CreateDataSetForSearchBoxCommonInfoAstEstatDocumentOwnershipType);
+                sbEstateDocumentOwnershipType.MethodGetData = new CustomControls.SearchBox.OnMethodGetData(voucherPanel.ShowList283);
                 sbEstateDocumentOwnershipType.SetDataGrid = new CustomControls.SearchBox.OnSetDataGrid(_commonInfo.SetDataGrid1);
                 sbEstateDocumentOwnershipType.KeyFieldName = _commonInfo.KeyFieldName;
                 sbEstateDocumentOwnershipType.Desc1FieldName = _commonInfo.CommonDesc.GridFieldName;
                 FOperationClass.AddRealation(_buyAsset.GetCustomFieldInfo(_assetEstate.DocumentOwnerIdentityId.GridFieldName), sbEstateDocumentOwnerIdentity, TextResources.Table.Get(5460));
                 FOperationClass.AddRealation(_buyAsset.GetCustomFieldInfo(_assetEstate.DocumentOwnerIdentityDesc.GridFieldName), sbEstateDocumentOwnerIdentity, TextResources.Table.Get(5480));
-                sbEstateDocumentOwnerIdentity.MethodGetData = new CustomControls.SearchBox.OnMethodGetData(voucherPanel.CreateDataSetForSearchBoxCommonInfoAstEstatDocumentOwnerIdentity);
+                sbEstateDocumentOwnerIdentity.MethodGetData = new CustomControls.SearchBox.OnMethodGetData(voucherPanel.ShowList284);
                 sbEstateDocumentOwnerIdentity.SetDataGrid = new CustomControls.SearchBox.OnSetDataGrid(_commonInfo.SetDataGrid1);
                 sbEstateDocumentOwnerIdentity.KeyFieldName = _commonInfo.KeyFieldName;
                 sbEstateDocumentOwnerIdentity.Desc1FieldName = _commonInfo.CommonDesc.GridFieldName;
@@ -303,19 +303,19 @@ namespace AstF
                 // show its location description.
                 FOperationClass.AddRealation(_buyAsset.GetCustomFieldInfo(_assetEstate.OwnerCityId.GridFieldName), sbEstateOwnerCity, TextResources.Table.Get(5504));
                 FOperationClass.AddRealation(_buyAsset.GetCustomFieldInfo(_assetEstate.OwnerCityName.GridFieldName), sbEstateOwnerCity, TextResources.Table.Get(5524));
-                sbEstateOwnerCity.MethodGetData = new CustomControls.SearchBox.OnMethodGetData(voucherPanel.CreateDataSetForSearchBoxCommonInfoAstEstatOwnerCity);
+                sbEstateOwnerCity.MethodGetData = new CustomControls.SearchBox.OnMethodGetData(voucherPanel.ShowCities);
                 sbEstateOwnerCity.SetDataGrid = new CustomControls.SearchBox.OnSetDataGrid(_location.SetDataGrid1);
                 sbEstateOwnerCity.KeyFieldName = _location.KeyFieldName;
                 sbEstateOwnerCity.Desc1FieldName = _location.LocationDesc.GridFieldName;
                 FOperationClass.AddRealation(_buyAsset.GetCustomFieldInfo(_assetEstate.OwnerCountryId.GridFieldName), sbEstateOwnerCountry, TextResources.Table.Get(5548));
                 FOperationClass.AddRealation(_buyAsset.GetCustomFieldInfo(_assetEstate.OwnerCountryName.GridFieldName), sbEstateOwnerCountry, TextResources.Table.Get(5568));
-                sbEstateOwnerCountry.MethodGetData = new CustomControls.SearchBox.OnMethodGetData(voucherPanel.CreateDataSetForSearchBoxCommonInfoAstEstatOwnerCountry);
+                sbEstateOwnerCountry.MethodGetData = new CustomControls.SearchBox.OnMethodGetData(voucherPanel.ShowCountries);
                 sbEstateOwnerCountry.SetDataGrid = new CustomControls.SearchBox.OnSetDataGrid(_location.SetDataGrid1);
                 sbEstateOwnerCountry.KeyFieldName = _location.KeyFieldName;
                 sbEstateOwnerCountry.Desc1FieldName = _location.LocationDesc.GridFieldName;
                 FOperationClass.AddRealation(_buyAsset.GetCustomFieldInfo(_assetEstate.OwnerStateId.GridFieldName), sbEstateOwnerState, TextResources.Table.Get(5592));
                 FOperationClass.AddRealation(_buyAsset.GetCustomFieldInfo(_assetEstate.OwnerStateName.GridFieldName), sbEstateOwnerState, TextResources.Table.Get(5612));
-                sbEstateOwnerState.MethodGetData = new CustomControls.SearchBox.OnMethodGetData(voucherPanel.CreateDataSetForSearchBoxCommonInfoAstEstatOwnerCountry);
+                sbEstateOwnerState.MethodGetData = new CustomControls.SearchBox.OnMethodGetData(voucherPanel.ShowStates);
                 sbEstateOwnerState.SetDataGrid = new CustomControls.SearchBox.OnSetDataGrid(_location.SetDataGrid1);
                 sbEstateOwnerState.KeyFieldName = _location.KeyFieldName;
                 sbEstateOwnerState.Desc1FieldName = _location.LocationDesc.GridFieldName;
@@ -406,55 +406,55 @@ namespace AstF
                 FOperationClass.AddRealation(_buyAsset.GetCustomFieldInfo(_assetCar.AppointedItems.GridFieldName), txtCarAppointedItems, TextResources.Table.Get(6740));
                 FOperationClass.AddRealation(_buyAsset.GetCustomFieldInfo(_assetCar.CarTypeId.GridFieldName), sbCarType, TextResources.Table.Get(6752));
                 FOperationClass.AddRealation(_buyAsset.GetCustomFieldInfo(_assetCar.CarTypeDesc.GridFieldName), sbCarType, TextResources.Table.Get(6772));
-                sbCarType.MethodGetData = new CustomControls.SearchBox.OnMethodGetData(voucherPanel.CreateDataSetForSearchBoxCommonInfoAstAssetCarType);
+                sbCarType.MethodGetData = new CustomControls.SearchBox.OnMethodGetData(voucherPanel.ShowList289);
                 sbCarType.SetDataGrid = new CustomControls.SearchBox.OnSetDataGrid(_commonInfo.SetDataGrid1);
                 sbCarType.KeyFieldName = _commonInfo.KeyFieldName;
                 sbCarType.Desc1FieldName = _commonInfo.CommonDesc.GridFieldName;
                 FOperationClass.AddRealation(_buyAsset.GetCustomFieldInfo(_assetCar.CarUsageId.GridFieldName), sbCarUsage, TextResources.Table.Get(6796));
                 FOperationClass.AddRealation(_buyAsset.GetCustomFieldInfo(_assetCar.CarUsageDesc.GridFieldName), sbCarUsage, TextResources.Table.Get(6816));
-                sbCarUsage.MethodGetData = new CustomControls.SearchBox.OnMethodGetData(voucherPanel.CreateDataSetForSearchBoxCommonInfoAstAssetCarUsage);
+                sbCarUsage.MethodGetData = new CustomControls.SearchBox.OnMethodGetData(voucherPanel.ShowList279Second);
                 sbCarUsage.SetDataGrid = new CustomControls.SearchBox.OnSetDataGrid(_commonInfo.SetDataGrid1);
                 sbCarUsage.KeyFieldName = _commonInfo.KeyFieldName;
                 sbCarUsage.Desc1FieldName = _commonInfo.CommonDesc.GridFieldName;
                 FOperationClass.AddRealation(_buyAsset.GetCustomFieldInfo(_assetCar.UsageTypeId.GridFieldName), sbCarUsageType, TextResources.Table.Get(6840));
                 FOperationClass.AddRealation(_buyAsset.GetCustomFieldInfo(_assetCar.UsageTypeDesc.GridFieldName), sbCarUsageType, TextResources.Table.Get(6860));
-                sbCarUsageType.MethodGetData = new CustomControls.SearchBox.OnMethodGetData(voucherPanel.CreateDataSetForSearchBoxCommonInfoAstAssetCarUsageType);
+                sbCarUsageType.MethodGetData = new CustomControls.SearchBox.OnMethodGetData(voucherPanel.ShowList290);
                 sbCarUsageType.SetDataGrid = new CustomControls.SearchBox.OnSetDataGrid(_commonInfo.SetDataGrid1);
                 sbCarUsageType.KeyFieldName = _commonInfo.KeyFieldName;
                 sbCarUsageType.Desc1FieldName = _commonInfo.CommonDesc.GridFieldName;
                 FOperationClass.AddRealation(_buyAsset.GetCustomFieldInfo(_assetCar.CarStatusId.GridFieldName), sbCarStatus, TextResources.Table.Get(6884));
                 FOperationClass.AddRealation(_buyAsset.GetCustomFieldInfo(_assetCar.CarStatusDesc.GridFieldName), sbCarStatus, TextResources.Table.Get(6904));
-                sbCarStatus.MethodGetData = new CustomControls.SearchBox.OnMethodGetData(voucherPanel.CreateDataSetForSearchBoxCommonInfoAstAssetCarStatus);
+                sbCarStatus.MethodGetData = new CustomControls.SearchBox.OnMethodGetData(voucherPanel.ShowList280Second);
                 sbCarStatus.SetDataGrid = new CustomControls.SearchBox.OnSetDataGrid(_commonInfo.SetDataGrid1);
                 sbCarStatus.KeyFieldName = _commonInfo.KeyFieldName;
                 sbCarStatus.Desc1FieldName = _commonInfo.CommonDesc.GridFieldName;
                 FOperationClass.AddRealation(_buyAsset.GetCustomFieldInfo(_assetCar.ColorId.GridFieldName), sbCarColor, TextResources.Table.Get(6928));
                 FOperationClass.AddRealation(_buyAsset.GetCustomFieldInfo(_assetCar.ColorName.GridFieldName), sbCarColor, TextResources.Table.Get(6948));
-                sbCarColor.MethodGetData = new CustomControls.SearchBox.OnMethodGetData(voucherPanel.CreateDataSetForSearchBoxCommonInfoAstAssetCarColor);
+                sbCarColor.MethodGetData = new CustomControls.SearchBox.OnMethodGetData(voucherPanel.ShowList291);
                 sbCarColor.SetDataGrid = new CustomControls.SearchBox.OnSetDataGrid(_commonInfo.SetDataGrid1);
                 sbCarColor.KeyFieldName = _commonInfo.KeyFieldName;
                 sbCarColor.Desc1FieldName = _commonInfo.CommonDesc.GridFieldName;
                 FOperationClass.AddRealation(_buyAsset.GetCustomFieldInfo(_assetCar.CarDocumentStateId.GridFieldName), sbCarDocumentState, TextResources.Table.Get(6972));
                 FOperationClass.AddRealation(_buyAsset.GetCustomFieldInfo(_assetCar.CarDocumentStateDesc.GridFieldName), sbCarDocumentState, TextResources.Table.Get(6992));
-                sbCarDocumentState.MethodGetData = new CustomControls.SearchBox.OnMethodGetData(voucherPanel.CreateDataSetForSearchBoxCommonInfoAstAssetCarDocumentState);
+                sbCarDocumentState.MethodGetData = new CustomControls.SearchBox.OnMethodGetData(voucherPanel.ShowList281Second);
                 sbCarDocumentState.SetDataGrid = new CustomControls.SearchBox.OnSetDataGrid(_commonInfo.SetDataGrid1);
                 sbCarDocumentState.KeyFieldName = _commonInfo.KeyFieldName;
                 sbCarDocumentState.Desc1FieldName = _commonInfo.CommonDesc.GridFieldName;
                 FOperationClass.AddRealation(_buyAsset.GetCustomFieldInfo(_assetCar.CarDocumentTypeId.GridFieldName), sbCarDocumentType, TextResources.Table.Get(7016));
                 FOperationClass.AddRealation(_buyAsset.GetCustomFieldInfo(_assetCar.CarDocumentTypeDesc.GridFieldName), sbCarDocumentType, TextResources.Table.Get(7036));
-                sbCarDocumentType.MethodGetData = new CustomControls.SearchBox.OnMethodGetData(voucherPanel.CreateDataSetForSearchBoxCommonInfoAstAssetCarDocumentType);
+                sbCarDocumentType.MethodGetData = new CustomControls.SearchBox.OnMethodGetData(voucherPanel.ShowList282Second);
                 sbCarDocumentType.SetDataGrid = new CustomControls.SearchBox.OnSetDataGrid(_commonInfo.SetDataGrid1);
                 sbCarDocumentType.KeyFieldName = _commonInfo.KeyFieldName;
                 sbCarDocumentType.Desc1FieldName = _commonInfo.CommonDesc.GridFieldName;
                 FOperationClass.AddRealation(_buyAsset.GetCustomFieldInfo(_assetCar.CarDocumentOwnershipTypeId.GridFieldName), sbCarDocumentOwnershipType, TextResources.Table.Get(7060));
                 FOperationClass.AddRealation(_buyAsset.GetCustomFieldInfo(_assetCar.CarDocumentOwnershipTypeDesc.GridFieldName), sbCarDocumentOwnershipType, TextResources.Table.Get(7080));
-                sbCarDocumentOwnershipType.MethodGetData = new CustomControls.SearchBox.OnMethodGetData(voucherPanel.CreateDataSetForSearchBoxCommonInfoAstAssetCarDocumentOwnershipType);
+                sbCarDocumentOwnershipType.MethodGetData = new CustomControls.SearchBox.OnMethodGetData(voucherPanel.ShowList283Second);
                 sbCarDocumentOwnershipType.SetDataGrid = new CustomControls.SearchBox.OnSetDataGrid(_commonInfo.SetDataGrid1);
                 sbCarDocumentOwnershipType.KeyFieldName = _commonInfo.KeyFieldName;
                 sbCarDocumentOwnershipType.Desc1FieldName = _commonInfo.CommonDesc.GridFieldName;
                 FOperationClass.AddRealation(_buyAsset.GetCustomFieldInfo(_assetCar.CarDocumentOwnerIdentity.GridFieldName), sbCarDocumentOwnerIdentity, TextResources.Table.Get(7104));
                 FOperationClass.AddRealation(_buyAsset.GetCustomFieldInfo(_assetCar.CarDocumentOwnerIdentityDesc.GridFieldName), sbCarDocumentOwnerIdentity, TextResources.Table.Get(7124));
-                sbCarDocumentOwnerIdentity.MethodGetData = new CustomControls.SearchBox.OnMethodGetData(voucherPanel.CreateDataSetForSearchBoxCommonInfoAstAssetCarDocumentOwnerIdentity);
+                sbCarDocumentOwnerIdentity.MethodGetData = new CustomControls.SearchBox.OnMethodGetData(voucherPanel.ShowList284Second);
                 sbCarDocumentOwnerIdentity.SetDataGrid = new CustomControls.SearchBox.OnSetDataGrid(_commonInfo.SetDataGrid1);
                 sbCarDocumentOwnerIdentity.KeyFieldName = _commonInfo.KeyFieldName;
                 sbCarDocumentOwnerIdentity.Desc1FieldName = _commonInfo.CommonDesc.GridFieldName;
@@ -462,13 +462,13 @@ namespace AstF
                 FOperationClass.AddRealation(_buyAsset.GetCustomFieldInfo(_assetCar.MadeCountryName.GridFieldName), sbCarMadeCountry, TextResources.Table.Get(7168));
                 // The made-country box loads through the general location method, unlike the
                 // estate country box.
-                sbCarMadeCountry.MethodGetData = new CustomControls.SearchBox.OnMethodGetData(voucherPanel.CreateDataSetForSearchBoxLocation);
+                sbCarMadeCountry.MethodGetData = new CustomControls.SearchBox.OnMethodGetData(voucherPanel.ShowCountriesSecond);
                 sbCarMadeCountry.SetDataGrid = new CustomControls.SearchBox.OnSetDataGrid(_location.SetDataGrid1);
                 sbCarMadeCountry.KeyFieldName = _location.KeyFieldName;
                 sbCarMadeCountry.Desc1FieldName = _location.LocationDesc.GridFieldName;
                 FOperationClass.AddRealation(_buyAsset.GetCustomFieldInfo(_assetCar.FuelTypeId.GridFieldName), sbCarFuelType, TextResources.Table.Get(7192));
                 FOperationClass.AddRealation(_buyAsset.GetCustomFieldInfo(_assetCar.FuelTypeDesc.GridFieldName), sbCarFuelType, TextResources.Table.Get(7212));
-                sbCarFuelType.MethodGetData = new CustomControls.SearchBox.OnMethodGetData(voucherPanel.CreateDataSetForSearchBoxCommonInfoAstAssetCarFuelType);
+                sbCarFuelType.MethodGetData = new CustomControls.SearchBox.OnMethodGetData(voucherPanel.ShowList292);
                 sbCarFuelType.SetDataGrid = new CustomControls.SearchBox.OnSetDataGrid(_commonInfo.SetDataGrid1);
                 sbCarFuelType.KeyFieldName = _commonInfo.KeyFieldName;
                 sbCarFuelType.Desc1FieldName = _commonInfo.CommonDesc.GridFieldName;
@@ -477,7 +477,7 @@ namespace AstF
                 _carDocumentOwnerInfo = new BaseOperationClass.Common.CommonInfo(FData.MiddleLayer, BaseOperationClass.Common.CommonInfo.TCommonType.CommonInfo330);
                 FOperationClass.AddRealation(_buyAsset.GetCustomFieldInfo(_assetCar.CarDocumentOwnerId.GridFieldName), sbCarDocumentOwner, TextResources.Table.Get(7236));
                 FOperationClass.AddRealation(_buyAsset.GetCustomFieldInfo(_assetCar.CarDocumentOwnerName.GridFieldName), sbCarDocumentOwner, TextResources.Table.Get(7256));
-                sbCarDocumentOwner.MethodGetData = new CustomControls.SearchBox.OnMethodGetData(voucherPanel.CreateDataSetForSearchBoxCommonInfoAstAssetCarDocumentOwner);
+                sbCarDocumentOwner.MethodGetData = new CustomControls.SearchBox.OnMethodGetData(voucherPanel.ShowAllList);
                 sbCarDocumentOwner.SetDataGrid = new CustomControls.SearchBox.OnSetDataGrid(_carDocumentOwnerInfo.SetDataGrid1);
                 sbCarDocumentOwner.KeyFieldName = _carDocumentOwnerInfo.KeyFieldName;
                 sbCarDocumentOwner.Desc1FieldName = _carDocumentOwnerInfo.CommonDesc.GridFieldName;
@@ -545,7 +545,7 @@ namespace AstF
             // AddRealation call added later in the method would come after this point.
             FOperationClass.ResumeBinding();
             // The grid change handler is attached only after all bindings are set and resumed.
-            voucherPanel.stringGrid.ChangedAnyValue += StringGrid_ChangedAnyValue;
+            g5wtuagQI8.stringGrid.ChangedAnyValue += PropertyInfoChange;
             // The base form builds its voucher status buttons last, once all fields are bound.
             base.CreateVoucherStatRb();
         }

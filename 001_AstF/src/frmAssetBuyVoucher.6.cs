@@ -4,12 +4,6 @@ namespace AstF
     using BaseOperationClass;
     using BaseOperationClass.Ast;
     using BaseOperationClass.AstVoucher;
-    using BaseOperationClass.Autometion;
-    using BaseOperationClass.NWageWage;
-    using BaseOperationClass.Order;
-    using BaseOperationClass.Taudit;
-    using BaseOperationClass.TBaudit;
-    using BaseOperationClass.TFinancial;
     using CustomControls;
     using Janus.Windows.GridEX;
     using System;
@@ -33,7 +27,7 @@ namespace AstF
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
         private bool IsAssetIdField(TBaseOperation.FieldInfo a) => 
-            (a.GridFieldName == ((AstAssetVoucher) FLejJYDAJr).AssetID.GridFieldName);
+            (a.GridFieldName == ((AstAssetVoucher) _buyAsset).AssetID.GridFieldName);
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void OnFieldTextChanged(object a, EventArgs e)
@@ -60,7 +54,7 @@ namespace AstF
                 // Only rows whose named field equals 182 are returned; the list built for 184
                 // below follows the same pattern with its own field.
                 mi.Filters.AddManualFilters(EEP0rLLShT3b7M2bg4.MQP0BCVQxtSIiVyM1N.jKm2WBRhKy(55072), 182, FilterInfo.eOperationType.Equal);
-                return this.Owner.T2CjLfoEJN.MainShowSelect(this.Owner.FData.SessionId, mi);
+                return this.Owner._usageInfo.MainShowSelect(this.Owner.FData.SessionId, mi);
             }
 
             [MethodImpl(MethodImplOptions.NoInlining)]
@@ -68,12 +62,12 @@ namespace AstF
             {
                 TBaseOperation.TMethodInfo mi = new TBaseOperation.TMethodInfo(this.Owner.FData.MiddleLayer);
                 mi.Filters.AddManualFilters(EEP0rLLShT3b7M2bg4.MQP0BCVQxtSIiVyM1N.jKm2WBRhKy(55100), 184, FilterInfo.eOperationType.Equal);
-                return this.Owner.X8NjESfg74.MainShowSelect(this.Owner.FData.SessionId, mi);
+                return this.Owner._materialInfo.MainShowSelect(this.Owner.FData.SessionId, mi);
             }
 
             [MethodImpl(MethodImplOptions.NoInlining)]
             internal DataTable ShowLimitColumns(string filterStr) => 
-                this.Owner.Nnpje0sgEe.MainShowLimitColumn(this.Owner.FData.SessionId, null, null);
+                this.Owner._personCompany.MainShowLimitColumn(this.Owner.FData.SessionId, null, null);
 
             /// <summary>
             /// Uses the Filter set on this object by its creator; if Filter was never assigned,
@@ -85,51 +79,51 @@ namespace AstF
 
             [MethodImpl(MethodImplOptions.NoInlining)]
             internal DataTable ShowSearchSelect(string filterStr) => 
-                this.Owner.xFvj3qjXKU.MainShowSelect(this.Owner.FData.SessionId, null, this.Owner._SerachBoxPlaceInfo);
+                this.Owner._assetPlace.MainShowSelect(this.Owner.FData.SessionId, null, this.Owner._SerachBoxPlaceInfo);
 
             [MethodImpl(MethodImplOptions.NoInlining)]
             internal DataTable ShowLimitColumnsForSearch(string filterStr) => 
-                this.Owner.Nnpje0sgEe.MainShowLimitColumn(this.Owner.FData.SessionId, null, this.Owner._SerachBoxPlaceInfo);
+                this.Owner._personCompany.MainShowLimitColumn(this.Owner.FData.SessionId, null, this.Owner._SerachBoxPlaceInfo);
 
             [MethodImpl(MethodImplOptions.NoInlining)]
             internal DataTable ShowSelectList(string filterStr) => 
-                this.Owner.KX7jhX50oJ.MainShowSelect(this.Owner.FData.SessionId, null);
+                this.Owner._costCenter.MainShowSelect(this.Owner.FData.SessionId, null);
 
             [MethodImpl(MethodImplOptions.NoInlining)]
             internal DataTable ShowWorkStations(string filterStr) => 
-                this.Owner.pl9jNIdehs.GetWorkStation(this.Owner.FData.SessionId, null, this.Owner._SerachBoxPlaceInfo);
+                this.Owner._workStation.GetWorkStation(this.Owner.FData.SessionId, null, this.Owner._SerachBoxPlaceInfo);
 
             /// <summary>
-            /// The four place lists make the same call with the same search-box placement, so each
-            /// returns the same rows; they differ only in which grid column is wired to them.
+            /// The four tafsili lists make the same call with the same search-box placement, so each
+            /// returns the same rows; they differ only in which box is wired to them.
             /// </summary>
             [MethodImpl(MethodImplOptions.NoInlining)]
             internal DataTable ShowPlaces1(string filterStr) => 
-                this.Owner.Laaj7Rvb5c.MainShowSelect(this.Owner.FData.SessionId, null, this.Owner._SerachBoxPlaceInfo);
+                this.Owner._tafsili.MainShowSelect(this.Owner.FData.SessionId, null, this.Owner._SerachBoxPlaceInfo);
 
             [MethodImpl(MethodImplOptions.NoInlining)]
             internal DataTable ShowPlaces2(string filterStr) => 
-                this.Owner.Laaj7Rvb5c.MainShowSelect(this.Owner.FData.SessionId, null, this.Owner._SerachBoxPlaceInfo);
+                this.Owner._tafsili.MainShowSelect(this.Owner.FData.SessionId, null, this.Owner._SerachBoxPlaceInfo);
 
             [MethodImpl(MethodImplOptions.NoInlining)]
             internal DataTable ShowPlaces3(string filterStr) => 
-                this.Owner.Laaj7Rvb5c.MainShowSelect(this.Owner.FData.SessionId, null, this.Owner._SerachBoxPlaceInfo);
+                this.Owner._tafsili.MainShowSelect(this.Owner.FData.SessionId, null, this.Owner._SerachBoxPlaceInfo);
 
             [MethodImpl(MethodImplOptions.NoInlining)]
             internal DataTable ShowPlaces4(string filterStr) => 
-                this.Owner.Laaj7Rvb5c.MainShowSelect(this.Owner.FData.SessionId, null, this.Owner._SerachBoxPlaceInfo);
+                this.Owner._tafsili.MainShowSelect(this.Owner.FData.SessionId, null, this.Owner._SerachBoxPlaceInfo);
 
             [MethodImpl(MethodImplOptions.NoInlining)]
             internal DataTable ShowSearchList(string filterStr) => 
-                this.Owner.UdKjyl0bOS.MainShow(this.Owner.FData.SessionId, null, this.Owner._SerachBoxPlaceInfo);
+                this.Owner._assetJamdar.MainShow(this.Owner.FData.SessionId, null, this.Owner._SerachBoxPlaceInfo);
 
             [MethodImpl(MethodImplOptions.NoInlining)]
             internal DataTable ShowSelectList2(string filterStr) => 
-                this.Owner.LANjF9Zs5B.MainShowSelect(this.Owner.FData.SessionId, null);
+                this.Owner._project.MainShowSelect(this.Owner.FData.SessionId, null);
 
             [MethodImpl(MethodImplOptions.NoInlining)]
             internal DataTable ShowProjects(string filterStr) => 
-                this.Owner.wZEjxWWL1s.GetProject(this.Owner.FData.SessionId, null, null);
+                this.Owner._projectCenter.GetProject(this.Owner.FData.SessionId, null, null);
 
             /// <summary>
             /// Each list sends a different number to MQJOkIGjt on the same source, so the rows
@@ -138,90 +132,90 @@ namespace AstF
             /// </summary>
             [MethodImpl(MethodImplOptions.NoInlining)]
             internal DataTable ShowList279(string filterStr) => 
-                this.Owner.CPyjnhUlY8.MainShow(this.Owner.FData.SessionId, this.Owner.MQJOkIGjt(0x117));
+                this.Owner._commonInfo.MainShow(this.Owner.FData.SessionId, this.Owner.MQJOkIGjt(0x117));
 
             [MethodImpl(MethodImplOptions.NoInlining)]
             internal DataTable ShowList280(string filterStr) => 
-                this.Owner.CPyjnhUlY8.MainShow(this.Owner.FData.SessionId, this.Owner.MQJOkIGjt(280));
+                this.Owner._commonInfo.MainShow(this.Owner.FData.SessionId, this.Owner.MQJOkIGjt(280));
 
             [MethodImpl(MethodImplOptions.NoInlining)]
             internal DataTable ShowList281(string filterStr) => 
-                this.Owner.CPyjnhUlY8.MainShow(this.Owner.FData.SessionId, this.Owner.MQJOkIGjt(0x119));
+                this.Owner._commonInfo.MainShow(this.Owner.FData.SessionId, this.Owner.MQJOkIGjt(0x119));
 
             [MethodImpl(MethodImplOptions.NoInlining)]
             internal DataTable ShowList282(string filterStr) => 
-                this.Owner.CPyjnhUlY8.MainShow(this.Owner.FData.SessionId, this.Owner.MQJOkIGjt(0x11a));
+                this.Owner._commonInfo.MainShow(this.Owner.FData.SessionId, this.Owner.MQJOkIGjt(0x11a));
 
             [MethodImpl(MethodImplOptions.NoInlining)]
             internal DataTable ShowList283(string filterStr) => 
-                this.Owner.CPyjnhUlY8.MainShow(this.Owner.FData.SessionId, this.Owner.MQJOkIGjt(0x11b));
+                this.Owner._commonInfo.MainShow(this.Owner.FData.SessionId, this.Owner.MQJOkIGjt(0x11b));
 
             [MethodImpl(MethodImplOptions.NoInlining)]
             internal DataTable ShowList284(string filterStr) => 
-                this.Owner.CPyjnhUlY8.MainShow(this.Owner.FData.SessionId, this.Owner.MQJOkIGjt(0x11c));
+                this.Owner._commonInfo.MainShow(this.Owner.FData.SessionId, this.Owner.MQJOkIGjt(0x11c));
 
             [MethodImpl(MethodImplOptions.NoInlining)]
             internal DataTable ShowCities(string filterStr) => 
-                this.Owner.RVSj0fqZXS.ShwOnlyCities(this.Owner.FData.SessionId, null);
+                this.Owner._location.ShwOnlyCities(this.Owner.FData.SessionId, null);
 
             [MethodImpl(MethodImplOptions.NoInlining)]
             internal DataTable ShowCountries(string filterStr) => 
-                this.Owner.RVSj0fqZXS.ShowOnlyCountries(this.Owner.FData.SessionId, null);
+                this.Owner._location.ShowOnlyCountries(this.Owner.FData.SessionId, null);
 
             [MethodImpl(MethodImplOptions.NoInlining)]
             internal DataTable ShowStates(string filterStr) => 
-                this.Owner.RVSj0fqZXS.ShowOnlyStates(this.Owner.FData.SessionId, null);
+                this.Owner._location.ShowOnlyStates(this.Owner.FData.SessionId, null);
 
             [MethodImpl(MethodImplOptions.NoInlining)]
             internal DataTable ShowList289(string filterStr) => 
-                this.Owner.CPyjnhUlY8.MainShow(this.Owner.FData.SessionId, this.Owner.MQJOkIGjt(0x121));
+                this.Owner._commonInfo.MainShow(this.Owner.FData.SessionId, this.Owner.MQJOkIGjt(0x121));
 
             /// <summary>
             /// Repeats the 279 request for a second column, so both columns show the same rows.
             /// </summary>
             [MethodImpl(MethodImplOptions.NoInlining)]
             internal DataTable ShowList279Second(string filterStr) => 
-                this.Owner.CPyjnhUlY8.MainShow(this.Owner.FData.SessionId, this.Owner.MQJOkIGjt(0x117));
+                this.Owner._commonInfo.MainShow(this.Owner.FData.SessionId, this.Owner.MQJOkIGjt(0x117));
 
             [MethodImpl(MethodImplOptions.NoInlining)]
             internal DataTable ShowList290(string filterStr) => 
-                this.Owner.CPyjnhUlY8.MainShow(this.Owner.FData.SessionId, this.Owner.MQJOkIGjt(290));
+                this.Owner._commonInfo.MainShow(this.Owner.FData.SessionId, this.Owner.MQJOkIGjt(290));
 
             [MethodImpl(MethodImplOptions.NoInlining)]
             internal DataTable ShowList280Second(string filterStr) => 
-                this.Owner.CPyjnhUlY8.MainShow(this.Owner.FData.SessionId, this.Owner.MQJOkIGjt(280));
+                this.Owner._commonInfo.MainShow(this.Owner.FData.SessionId, this.Owner.MQJOkIGjt(280));
 
             [MethodImpl(MethodImplOptions.NoInlining)]
             internal DataTable ShowList291(string filterStr) => 
-                this.Owner.CPyjnhUlY8.MainShow(this.Owner.FData.SessionId, this.Owner.MQJOkIGjt(0x123));
+                this.Owner._commonInfo.MainShow(this.Owner.FData.SessionId, this.Owner.MQJOkIGjt(0x123));
 
             [MethodImpl(MethodImplOptions.NoInlining)]
             internal DataTable ShowList281Second(string filterStr) => 
-                this.Owner.CPyjnhUlY8.MainShow(this.Owner.FData.SessionId, this.Owner.MQJOkIGjt(0x119));
+                this.Owner._commonInfo.MainShow(this.Owner.FData.SessionId, this.Owner.MQJOkIGjt(0x119));
 
             [MethodImpl(MethodImplOptions.NoInlining)]
             internal DataTable ShowList282Second(string filterStr) => 
-                this.Owner.CPyjnhUlY8.MainShow(this.Owner.FData.SessionId, this.Owner.MQJOkIGjt(0x11a));
+                this.Owner._commonInfo.MainShow(this.Owner.FData.SessionId, this.Owner.MQJOkIGjt(0x11a));
 
             [MethodImpl(MethodImplOptions.NoInlining)]
             internal DataTable ShowList283Second(string filterStr) => 
-                this.Owner.CPyjnhUlY8.MainShow(this.Owner.FData.SessionId, this.Owner.MQJOkIGjt(0x11b));
+                this.Owner._commonInfo.MainShow(this.Owner.FData.SessionId, this.Owner.MQJOkIGjt(0x11b));
 
             [MethodImpl(MethodImplOptions.NoInlining)]
             internal DataTable ShowList284Second(string filterStr) => 
-                this.Owner.CPyjnhUlY8.MainShow(this.Owner.FData.SessionId, this.Owner.MQJOkIGjt(0x11c));
+                this.Owner._commonInfo.MainShow(this.Owner.FData.SessionId, this.Owner.MQJOkIGjt(0x11c));
 
             [MethodImpl(MethodImplOptions.NoInlining)]
             internal DataTable ShowCountriesSecond(string filterStr) => 
-                this.Owner.RVSj0fqZXS.ShowOnlyCountries(this.Owner.FData.SessionId, null);
+                this.Owner._location.ShowOnlyCountries(this.Owner.FData.SessionId, null);
 
             [MethodImpl(MethodImplOptions.NoInlining)]
             internal DataTable ShowList292(string filterStr) => 
-                this.Owner.CPyjnhUlY8.MainShow(this.Owner.FData.SessionId, this.Owner.MQJOkIGjt(0x124));
+                this.Owner._commonInfo.MainShow(this.Owner.FData.SessionId, this.Owner.MQJOkIGjt(0x124));
 
             [MethodImpl(MethodImplOptions.NoInlining)]
             internal DataTable ShowAllList(string filterStr) => 
-                this.Owner.TJkjUQR0lQ.MainShow(this.Owner.FData.SessionId, null);
+                this.Owner._carDocumentOwnerInfo.MainShow(this.Owner.FData.SessionId, null);
         }
 
         /// <summary>
@@ -249,7 +243,7 @@ namespace AstF
 
             [MethodImpl(MethodImplOptions.NoInlining)]
             internal DataTable GetSelect(string filterStr) => 
-                this.Owner.CPyjnhUlY8.MainShowSelect(this.Owner.FData.SessionId, this.mi);
+                this.Owner._commonInfo.MainShowSelect(this.Owner.FData.SessionId, this.mi);
         }
     }
 }

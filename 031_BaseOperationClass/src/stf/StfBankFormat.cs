@@ -9,6 +9,9 @@ namespace BaseOperationClass.stf
     {
         public FieldInfo BankFormatId, BankId, BankDesc, BankFormatDesc, BranchCode, BranchDesc, OfficeCode, LogoInfor;
 
+        /// <summary>Its columns alone, as a form names them before it has a session.</summary>
+        public StfBankFormat() : this(null) { }
+
         public StfBankFormat(MHMiddle.TMiddleLayer MiddleLayer) : base(MiddleLayer)
         {
             SetMainTable("StfBankFormat", 0, "BankFormatId");
