@@ -197,6 +197,21 @@ namespace CustomControls
             }
             return dates;
         }
+
+        /// <summary>The years chosen on the year line and, in operationType, its operation.</summary>
+        public List<int> GetYear(ref FilterInfo.eOperationType operationType)
+        {
+            List<int> years = new List<int>();
+            VisualFilterItem item = GetAllFilters().FirstOrDefault(a => a.ItemType == Common.VisualFilterItemType.Year);
+            if (item == null)
+                return years;
+            foreach (LocalFilterInfo info in item.GetFilter().Where(a => a != null))
+            {
+                operationType = info.OPType;
+                years.AddRange(info.filterValue.Select(v => Convert.ToInt32(v)));
+            }
+            return years;
+        }
         #endregion
     }
 }

@@ -37,7 +37,7 @@ namespace BaseOperationClass.stf
         }
 
         /// <summary>The commissions that MethodInfo chooses, for the commission form's modes.</summary>
-        public DataTable MainShow(long SessionId, TMethodInfo MethodInfo, int CommissionMode, int StaffMode, string Filter, int? CommissionId, PlaceInfo PlaceInfo)
+        public DataTable MainShow(long SessionId, TMethodInfo MethodInfo, int CommissionMode, int? StaffMode, string Filter, int? CommissionId, PlaceInfo PlaceInfo)
         {
             return SelectRows(SessionId, MethodInfo);
         }

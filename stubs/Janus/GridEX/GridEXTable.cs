@@ -163,6 +163,7 @@ namespace Janus.Windows.GridEX
         public GridEXColumn Add(string key, ColumnType columnType) { var c = new GridEXColumn(key, columnType); Add(c); return c; }
         public GridEXColumn Add(string key, ColumnType columnType, EditType editType) { var c = new GridEXColumn(key, columnType) { EditType = editType }; Add(c); return c; }
         public bool Contains(string key) => this[key] != null;
+        public int IndexOf(string key) => this[key] == null ? -1 : IndexOf(this[key]);
         public void Remove(string key) { GridEXColumn c = this[key]; if (c != null) Remove(c); }
         readonly List<GridEXColumn> order = new List<GridEXColumn>();
 
