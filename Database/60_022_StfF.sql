@@ -176,6 +176,32 @@ CREATE TABLE dbo.StfWor00 (
 )
 GO
 
+-- The staff's day work (a staff's day with its clock in and out), the working calendars, the pay elements
+-- and the working values saved for a staff's pay (the day-work report, frmDayWorkReport_new).
+CREATE TABLE dbo.StfStaffDayWork (
+    StaffDayWorkId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    StaffId int NOT NULL, WorkDate nvarchar(10) NOT NULL, InTime nvarchar(5) NULL, OutTime nvarchar(5) NULL
+)
+GO
+
+CREATE TABLE dbo.StfCalender (
+    CalenderId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    YearId int NULL, CalenderDesc nvarchar(200) NULL, HourCount int NULL, MinCount int NULL
+)
+GO
+
+CREATE TABLE dbo.StfSalaryElement (
+    Salelem_pkid int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    SalaryElementDesc nvarchar(200) NULL, Abbreviation nvarchar(50) NULL
+)
+GO
+
+CREATE TABLE dbo.StfPaymentWorkingValue (
+    PaymentWorkingValueId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    CalenderId int NULL, StaffId int NULL, ComputeYearId int NULL, TypeId int NULL, Value1 int NULL, Value2 int NULL, Value3 int NULL
+)
+GO
+
 -- The staff card's lists: pay places 2201, study branches 2202, study levels 2203, dependant types 2204,
 -- marriage states 2205, relations 2206, religions 2207 (CommonInfo.CommonTypeId).
 INSERT INTO dbo.CommonInfo (CommonCode, CommonDesc, CommonTypeId) VALUES (N'1', N'دفتر مرکزی', 2201)
@@ -213,4 +239,8 @@ GO
 INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategoryId) VALUES (2203, N'StfF.frmDiskettes', N'StfF.dll', N'دیسکت بانک، بیمه و مالیات', 22)
 GO
 INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 2203, 1, 1, 1, 1, 1, 1)
+GO
+INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategoryId) VALUES (2204, N'StfF.frmDayWorkReport_new', N'StfF.dll', N'گزارش کارکرد روزانه پرسنل', 22)
+GO
+INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 2204, 1, 1, 1, 1, 1, 1)
 GO

@@ -195,7 +195,7 @@ namespace StfF
                         // The Substring offsets and the "-เ-" search depend on the exact text
                         // layout built in OnCellDoubleClick. Any change to that concatenation must
                         // be matched here.
-                        SetQueryEmployee(staffWorkSummary, detailGrid, false, selectYear.ToString().Substring(9, 10),
+                        SetDayWorkGrid(staffWorkSummary, detailGrid, false, selectYear.ToString().Substring(9, 10),
                             selectYear.ToString().Substring(20, 10), 0, Convert.ToInt32(selectYear.Substring(31, selectYear.IndexOf("-เ-", 0) - 32)),
                             Convert.ToInt32(selectYear.Substring(31, selectYear.IndexOf("-เ-", 0) - 32)),
                             null, 0, filterSuffix, selectMonth, "", null, strFilter);
@@ -233,7 +233,7 @@ namespace StfF
             // The summary is reloaded on entry only when the refresh box is ticked.
             if (e.Page.Index == 1 && refreshCheckBox.Checked)
             {
-                RefreshSummaryGrid();
+                RefreshDetailGrid();
             }
         }
 
@@ -267,7 +267,7 @@ namespace StfF
             // store id column.
             if (Tabs.SelectedIndex == 0 || ReportGrid.gridMain.RootTable.Columns.Contains("_intStoreIDAll")) return;
             UITabPage selectTabPage = null;
-            DataRow dr = ReportGrid.GetRowWithRowIndex(e.Row);
+            DataRow dr = ReportGrid.GetRowWithRowIndex(e.Row.RowIndex);
             // This assumes _Infolist has an entry for the row's store id. If there is none,
             // arrKeyValue[0] throws.
             KeyValue<int, int[]>[] arrKeyValue = this._Infolist.AsEnumerable().Where(c => c.Key == Convert.ToInt32(dr["_intStoreIDAll"])).ToArray();

@@ -269,7 +269,7 @@ namespace StfF
         {
             // Insert and delete are enabled together and only in abbreviated report mode with the
             // checkbox ticked.
-            this.DeleteCommand.Enabled = this.InsertCommand.Enabled = ((this.AbbreviatedCheckBox.Checked) && this._IsAbbrReport) ? InheritableBoolean.True : InheritableBoolean.False;
+            this.DeleteCommand.Enabled = this.InsertCommand.Enabled = ((this.AbbreviatedCheckBox.Checked) && this._IsAbbrReport) ? Janus.Windows.UI.InheritableBoolean.True : Janus.Windows.UI.InheritableBoolean.False;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -350,7 +350,7 @@ namespace StfF
             }
             else if (e.Command == this.PrintCommand)
             {
-                this.OfficialMission_SummaryReport();
+                this.sbPrintPreview();
             }
         }
     }

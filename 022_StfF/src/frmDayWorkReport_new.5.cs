@@ -247,13 +247,13 @@ namespace StfF {
 				// exactly one person for that row's dates.
 				enW6cTei0y.Report_AllDetail(FData.SessionId, _YearId, drc["xBeginDate"].ToStringDBNULL(), drc["xEndDate"].ToStringDBNULL(), eForStaff._ForOneStaff, 0, drc["staffCode"].ToInt(),
 					drc["staffCode"].ToInt(), null, "", "", "", null, 0,0, false, false, false, false);
-				enW6cTei0y.SetDataGrid1(DP36MS1PoG, _arrInfoColumnValue, ref Message, null);
+				enW6cTei0y.SetDataGrid1(PersonGrd, _arrInfoColumnValue, ref Message, null);
 
-				DP36MS1PoG.btnFit_Click();
-				DP36MS1PoG.Visible = true;
+				PersonGrd.btnFit_Click();
+				PersonGrd.Visible = true;
 
 			} else {
-				DP36MS1PoG.Visible = false;
+				PersonGrd.Visible = false;
 			}
 
 		}
@@ -263,12 +263,12 @@ namespace StfF {
 				if (enW6cTei0y == null) return;
 
 				string Message = "";
-				if (enW6cTei0y.SetDataGrid1(DP36MS1PoG, null, ref Message) == false) {
+				if (enW6cTei0y.SetDataGrid1(PersonGrd, null, ref Message) == false) {
 					FData.MiddleLayer.MessageCenter.ShowMessage(Message);
 					return;
 				}
 			} else if (e.Action == SelectColumnSettingItemEventArgs.eAction._ManagingColumns) {
-				base.FindGridAndSaveColumn(DP36MS1PoG);
+				base.FindGridAndSaveColumn(PersonGrd);
 			}
 		}
 
@@ -293,7 +293,7 @@ namespace StfF {
 		private void CustomGrid_Detail_KeyDown(object sender, KeyEventArgs e) {
 			// F5 reloads the tab from its Tag; the two fixed tabs are skipped because they carry
 			// no such Tag.
-			if (Tabs.SelectedTab != eIc6gSlqkX && Tabs.SelectedTab != DKc6dFyW8a) {
+			if (Tabs.SelectedTab != DayWork_tab && Tabs.SelectedTab != ShiftPairing_tab) {
 				if (e.KeyCode == Keys.F5) {
 					// Tag is read as {description, message, group}; the description holds dates at
 					// offsets 9 and 20 (10 characters each) and a staff code from offset 31 up to
@@ -314,8 +314,8 @@ namespace StfF {
 		}
 
 		protected override void Dispose(bool disposing) {
-			if (disposing && EYB653SClk != null) {
-				EYB653SClk.Dispose();
+			if (disposing && components != null) {
+				components.Dispose();
 			}
 			base.Dispose(disposing);
 		}

@@ -293,7 +293,7 @@ namespace StfF
             this.refreshCheckBox.Text = "انتخاب همه";
             this.refreshCheckBox.Visible = false;
             this.refreshCheckBox.VisualStyle = Janus.Windows.UI.VisualStyle.Office2010;
-            this.refreshCheckBox.CheckedChanged += new System.EventHandler(this.CheckAll_CheckedChanged);
+            this.refreshCheckBox.CheckedChanged += new System.EventHandler(this.chkShowDetail_CheckedChanged);
             // 
             // Tabs
             // 
@@ -368,9 +368,9 @@ namespace StfF
             this.dailyGrid.TabIndex = 36;
             this.dailyGrid.TagSaveColumn = "";
             this.dailyGrid.VisualFilter = null;
-            this.dailyGrid.FormattingRow += new CustomControls.CustomGrid.OnFormattingRow(this.DayWorkGrd_FormattingRow);
-            this.dailyGrid.SelectColumnSettingItem += new CustomControls.CustomGrid.OnSelectColumnSettingItem(this.DayWorkGrd_SelectColumnSettingItem);
-            this.dailyGrid.CrystalButtonClick += new CustomControls.CustomGrid.onCrystalButtonClick(this.DayWorkGrd_CrystalButtonClick);
+            this.dailyGrid.FormattingRow += new CustomControls.CustomGrid.OnFormattingRow(this.Ret_FormatRowEx);
+            this.dailyGrid.SelectColumnSettingItem += new CustomControls.CustomGrid.OnSelectColumnSettingItem(this.CustomGrid_Rpt_SelectColumnSettingItemClick);
+            this.dailyGrid.CrystalButtonClick += new CustomControls.CustomGrid.onCrystalButtonClick(this.btnPrintPreview_btnPrintClick);
             // 
             // ShiftPairing_tab
             // 
@@ -430,9 +430,9 @@ namespace StfF
             this.detailGrid.TagSaveColumn = "";
             this.detailGrid.Visible = false;
             this.detailGrid.VisualFilter = null;
-            this.detailGrid.CurrentRowChanged += new CustomControls.CustomGrid.OnCurrentRowChanged(this.ShiftPairingGrd_CurrentRowChanged);
+            this.detailGrid.CurrentRowChanged += new CustomControls.CustomGrid.OnCurrentRowChanged(this.CurrentGrid_Adj_CurrentRowSelected);
             this.detailGrid.FormattingRow += new CustomControls.CustomGrid.OnFormattingRow(this.OnRowLoad);
-            this.detailGrid.CrystalButtonClick += new CustomControls.CustomGrid.onCrystalButtonClick(this.DayWorkGrd_CrystalButtonClick);
+            this.detailGrid.CrystalButtonClick += new CustomControls.CustomGrid.onCrystalButtonClick(this.btnPrintPreview_btnPrintClick);
             // 
             // ReportGrid
             // 
@@ -480,9 +480,9 @@ namespace StfF
             this.ReportGrid.TagSaveColumn = "";
             this.ReportGrid.VisualFilter = null;
             this.ReportGrid.CellDoubleClick += new CustomControls.CustomGrid.OnCellDoubleClick(this.OnCellDoubleClick);
-            this.ReportGrid.CurrentRowChanged += new CustomControls.CustomGrid.OnCurrentRowChanged(this.DateGridGrd_CurrentRowChanged);
+            this.ReportGrid.CurrentRowChanged += new CustomControls.CustomGrid.OnCurrentRowChanged(this.CurrentGrid_Rpt_CurrentRowSelected);
             this.ReportGrid.FormattingRow += new CustomControls.CustomGrid.OnFormattingRow(this.OnRowLoad);
-            this.ReportGrid.CrystalButtonClick += new CustomControls.CustomGrid.onCrystalButtonClick(this.DayWorkGrd_CrystalButtonClick);
+            this.ReportGrid.CrystalButtonClick += new CustomControls.CustomGrid.onCrystalButtonClick(this.btnPrintPreview_btnPrintClick);
             // 
             // YearFilter
             // 
@@ -509,7 +509,7 @@ namespace StfF
             this.YearFilter.Size = new System.Drawing.Size(1086, 47);
             this.YearFilter.StartDateFieldName = "DATE_FROM";
             this.YearFilter.TabIndex = 34;
-            this.YearFilter.ButtonConfirmClick += new CustomControls.VisualFilter.OnButtonConfirmClick(this.VisualFilter1_ButtonConfirmClick);
+            this.YearFilter.ButtonConfirmClick += new CustomControls.VisualFilter.OnButtonConfirmClick(this.btnRun_Click);
             // 
             // staffCheckBox
             // 
@@ -532,7 +532,7 @@ namespace StfF
             this.AbbreviatedCheckBox.TabIndex = 26;
             this.AbbreviatedCheckBox.Text = "تبدیل سال هجری شمسی";
             this.AbbreviatedCheckBox.VisualStyle = Janus.Windows.UI.VisualStyle.Office2010;
-            this.AbbreviatedCheckBox.CheckedChanged += new System.EventHandler(this.ShemsiDate_CheckedChanged);
+            this.AbbreviatedCheckBox.CheckedChanged += new System.EventHandler(this.chkIsAbbrReport_CheckedChanged);
             // 
             // DateGridPanel
             // 
@@ -600,7 +600,7 @@ namespace StfF
             this.PersonGrd.TagSaveColumn = "";
             this.PersonGrd.Visible = false;
             this.PersonGrd.VisualFilter = null;
-            this.PersonGrd.SelectColumnSettingItem += new CustomControls.CustomGrid.OnSelectColumnSettingItem(this.PersonGrd_SelectColumnSettingItem);
+            this.PersonGrd.SelectColumnSettingItem += new CustomControls.CustomGrid.OnSelectColumnSettingItem(this.CustomGrid_Detail_SelectColumnSettingItemClick);
             // 
             // frmDayWorkReport_new
             // 
@@ -615,7 +615,7 @@ namespace StfF
             this.Text = "مشاهده و ویرایش کارکرد روزانه";
             this.WindowState = System.Windows.Forms.FormWindowState.Maximized;
             this.Load += new System.EventHandler(this.OnFormLoad);
-            this.KeyUp += new System.Windows.Forms.KeyEventHandler(this.frm_KeyUp);
+            this.KeyUp += new System.Windows.Forms.KeyEventHandler(this.CustomGrid_Detail_KeyDown);
             ((System.ComponentModel.ISupportInitialize)(this.PanelManagerMain)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.officeAdornerMain)).EndInit();
             this.cmsMenu.ResumeLayout(false);

@@ -177,5 +177,21 @@ namespace Erp.Tests
             Assert.Equal(new[] { "لطفا به خطای زیر توجه کنید\r\nهیچ ردیفی انتخاب نشده است" }, boxes);
             Assert.Empty(history);
         }
+    
+
+        [Fact]
+        public void TheDayWorkReportOpensOnItsSummaryWithItsFilterLinesAndNoBox()
+        {
+            string[] lines = null;
+            int tab = -1;
+            List<string> boxes = Ui.Run(2204, "StfF.frmDayWorkReport_new", (data, form) =>
+            {
+                lines = Ui.Field<VisualFilter>(form, "YearFilter").GetAllFilters().Select(f => f.ItemType.ToString()).ToArray();
+                tab = Ui.Field<Janus.Windows.UI.Tab.UITab>(form, "Tabs").SelectedIndex;
+            });
+            Assert.Empty(boxes);
+            Assert.Equal(1, tab);
+            Assert.Equal(new[] { "Date", "Year", "OfSearchExt", "OfSearchExt" }, lines);
+        }
     }
 }
