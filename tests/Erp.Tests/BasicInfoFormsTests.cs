@@ -1278,7 +1278,7 @@ namespace Erp.Tests
                     Ui.Type(form, "txtDisplayOrder", "3");
                     Ui.Type(form, "txtGroup", "رستوران");
                     Ui.Click(form, "btnBaseSave");
-                    saved = Ui.Rows(data, "SELECT AccountID, ConsumeCenterCode, ConsumeCenterDesc, DisplayOrder, GroupDesc FROM ComConsumeCenters WHERE ConsumeCenterDesc = N'آشپزخانه'");
+                    saved = Ui.Rows(data, "SELECT AccountID, ConsumeCenterCode, ConsumeCenterDesc, DisplayOrder, GroupDesc FROM ComConsumeCenters WHERE ConsumeCenterDesc = N'آشپزخانه' AND GroupDesc = N'رستوران'");
                 }
                 finally { Ui.Query(data, "DELETE FROM ComConsumeCenters WHERE ConsumeCenterDesc = N'آشپزخانه'; DELETE FROM AccAccount WHERE AccountCode = N'9911'"); }
             }, "INSERT INTO AccAccount (AccountCode, AccountFullCode, AccountDesc, AccountLevel) VALUES (N'9911', N'1019911', N'مصرف', 3)");
