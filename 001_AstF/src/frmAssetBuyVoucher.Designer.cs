@@ -194,6 +194,13 @@ namespace AstF
             Controls.Add(oOtt2b4SAB);
             pnlBaseControl.Controls.Add(tabMain);
             pnlBaseControl.Controls.SetChildIndex(tabMain, 0);
+            tabMain.SelectedTabChanged += tabMain_SelectedTabChanged;
+            g5wtuagQI8.CellButtonClick += gridAssetInfoAssist_ButtonClick;
+            gridParts.CurrentRowChanged += OnPartRowChanged;
+            oOtt2b4SAB.Selected += sbAssetDetail_Selected;
+            oOtt2b4SAB.Showing += txtRecType_MethodGetData;
+            HZsjCWrdZk.TextChanged += DTxtDate_TextChanged;
+            Load += frmAssetBuyVoucher_Load;
         }
 
         /// <summary>The controls in rows of three from the right, beside the page's grid.</summary>

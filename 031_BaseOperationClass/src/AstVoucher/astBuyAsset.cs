@@ -1,3 +1,5 @@
+using System.Linq;
+
 namespace BaseOperationClass.AstVoucher
 {
     /// <summary>
@@ -25,10 +27,18 @@ namespace BaseOperationClass.AstVoucher
             ServiceGoodsCode = AddField("ServiceGoodsCode", typeof(string));
         }
 
-        /// <summary>The estates', cars' and parts' details shown with the voucher (_ShowOtherCols) when any of them is.</summary>
+        /// <summary>
+        /// The asset custodians' setting: the estate's (Estate) and the car's (Car) details of each
+        /// voucher's asset become its custom fields, read with it under their own names; the parts'
+        /// details are shown with it (_ShowOtherCols) when any is.
+        /// </summary>
         public void SetAminAmval(bool Estate, bool Car, bool Parts)
         {
             _ShowOtherCols = Estate || Car || Parts ? 1 : 0;
+            foreach (TBaseOperation details in new TBaseOperation[] { Estate ? new Ast.AstAssetEstate(FMiddleLayer) : null, Car ? new Ast.AstAssetCar(FMiddleLayer) : null })
+                foreach (FieldInfo f in details?.Fields.Where(f => f.FieldName != "AssetId") ?? Enumerable.Empty<FieldInfo>())
+                    AddExpressionField(f.FieldName, "cast((select d." + f.FieldName + " from " + f.TableName + " d where d.AssetId = AstAssetVoucher.AssetID) as "
+                        + (f.DataType == typeof(int) ? "int" : f.DataType == typeof(bool) ? "bit" : "nvarchar(200)") + ")", f.DataType).IsCustom = true;
         }
     }
 }
