@@ -432,3 +432,93 @@ INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategory
 GO
 INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 647, 1, 1, 1, 1, 1, 1)
 GO
+-- The kinds of sale (BuySaleType 0) and purchase (1) that frmComSaleType keeps.
+CREATE TABLE dbo.ComBuySaleType (
+    BuySaleTypeID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    BuySaleType int NOT NULL DEFAULT 0,
+    BuySaleTypeCode nvarchar(20) NULL,
+    BuySaleTypeDesc nvarchar(200) NOT NULL,
+    BuySaleWithPrice bit NULL,
+    IsAccMode bit NULL,
+    CurrencySaleType bit NULL,
+    InActive bit NULL
+)
+GO
+INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategoryId) VALUES (683, N'BelmeTra.frmComSaleType', N'BelmeTra.dll', N'انواع خرید و فروش', 6)
+GO
+INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 683, 1, 1, 1, 1, 1, 1)
+GO
+-- The users' other accounts (frmUserOtherInfo), their codes and passwords encrypted.
+CREATE TABLE dbo.ComUserOtherInfo (
+    UserOtherInfoId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    UserId int NULL,
+    InfoDesc nvarchar(400) NULL,
+    Address nvarchar(400) NULL,
+    UserCode nvarchar(400) NULL,
+    Password nvarchar(400) NULL
+)
+GO
+INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategoryId) VALUES (684, N'BelmeTra.frmUserOtherInfo', N'BelmeTra.dll', N'اطلاعات دیگر کاربران', 6)
+GO
+INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 684, 1, 1, 1, 1, 1, 1)
+GO
+INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategoryId) VALUES (685, N'BelmeTra.frmRalbetoManage', N'BelmeTra.dll', N'مدیریت پیامک', 6)
+GO
+INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 685, 1, 1, 1, 1, 1, 1)
+GO
+-- The records of a custom form with no definition (FrmCustomFormBasic lists them before its definition names its table).
+CREATE TABLE dbo.SysCustomFormBasic (
+    SysCustomFormBasicId int IDENTITY(1,1) NOT NULL PRIMARY KEY
+)
+GO
+INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategoryId) VALUES (686, N'BelmeTra.FrmCustomFormBasic', N'BelmeTra.dll', N'فرم سفارشی', 6)
+GO
+INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 686, 1, 1, 1, 1, 1, 1)
+GO
+INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategoryId) VALUES (687, N'Main.frmUserDefault', N'Main.dll', N'پیش فرض های کاربر', 6)
+GO
+INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 687, 1, 1, 1, 1, 1, 1)
+GO
+INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategoryId) VALUES (688, N'Main.frmAutoVoucher', N'Main.dll', N'صدور خودکار اسناد', 6)
+GO
+INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 688, 1, 1, 1, 1, 1, 1)
+GO
+-- The IT part's key values and the objects' parameters that use them (frmITKeyVelueDelete).
+CREATE TABLE dbo.ITKeyValue (
+    ITKeyValueId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    KeyValue nvarchar(400) NULL
+)
+GO
+CREATE TABLE dbo.objectparameter (
+    ObjectParameterId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    ITKeyValueId int NULL,
+    isdelete bit NOT NULL DEFAULT 0
+)
+GO
+INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategoryId) VALUES (689, N'BelmeTra.frmITKeyVelueDelete', N'BelmeTra.dll', N'حذف مقادیر کلید', 6)
+GO
+INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 689, 1, 1, 1, 1, 1, 1)
+GO
+INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategoryId) VALUES (690, N'BelmeTra.FrmTransferBasicTable', N'BelmeTra.dll', N'انتقال جداول پایه', 6)
+GO
+INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 690, 1, 1, 1, 1, 1, 1)
+GO
+INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategoryId) VALUES (691, N'BelmeTra.frmConsumeCenter', N'BelmeTra.dll', N'مراکز ارائه خدمات', 6)
+GO
+INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 691, 1, 1, 1, 1, 1, 1)
+GO
+-- The accounting elements whose codes the elements' formulas and the voucher descriptions name.
+CREATE TABLE dbo.ComAccElement (
+    AccElementID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    AccElementCode nvarchar(50) NULL,
+    AccElementDesc nvarchar(200) NULL
+)
+GO
+INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategoryId) VALUES (692, N'BelmeTra.frmAddSubElement', N'BelmeTra.dll', N'عناصر افزاینده و کاهنده', 6)
+GO
+INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 692, 1, 1, 1, 1, 1, 1)
+GO
+INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategoryId) VALUES (693, N'BelmeTra.frmBankAccount', N'BelmeTra.dll', N'حساب های بانکی', 6)
+GO
+INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 693, 1, 1, 1, 1, 1, 1)
+GO

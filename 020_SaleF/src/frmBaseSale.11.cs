@@ -6,7 +6,6 @@ using System.Windows.Forms;
 using BaseF2;
 using MHMessage;
 using Janus.Windows.GridEX.EditControls;
-using BaseOperationClass.Stock;
 using Janus.Windows.GridEX;
 using BaseOperationClass;
 using Types;
@@ -128,7 +127,7 @@ namespace SaleF
 
         }
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        private void stringGrid_CellMoveing(object sender, CellMoveingEventArgs e)
+        private void DetailGrid_CellMoveing(object sender, CellMoveingEventArgs e)
         {
             // Only leaving the barcode column triggers a lookup. Moves from other columns keep the
             // grid's default behaviour.

@@ -12,7 +12,6 @@ using DataApp;
 using Janus.Windows.GridEX;
 using Janus.Windows.UI.Tab;
 using Types;
-using Voucher = BaseF2.Voucher;
 
 namespace SaleF
 {
@@ -107,7 +106,7 @@ namespace SaleF
 
         #region Fill Based On Property and Currency
 
-        private void DetailGrid_ChangedAnyValue(object sender, ChangedAnyValueEventArgs e)
+        private void stringGrid_ChangedAnyValue(object sender, ChangedAnyValueEventArgs e)
         {
             try
             {
