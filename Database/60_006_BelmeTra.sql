@@ -522,3 +522,36 @@ INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategory
 GO
 INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 693, 1, 1, 1, 1, 1, 1)
 GO
+-- The element formulas of the sales (SystemId 1) and purchases (8), their rows and their custom field values.
+CREATE TABLE dbo.ComElementFormulaHeader (
+    ElementFormulaHeaderID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    SystemId int NOT NULL,
+    YearId int NULL,
+    VoucherNumber int NULL,
+    VoucherDate nvarchar(10) NULL,
+    StartDate nvarchar(10) NULL,
+    EndDate nvarchar(10) NULL,
+    ElementId int NULL,
+    ElementFormulaDesc nvarchar(max) NULL,
+    IsDetail bit NULL,
+    IsDeleted bit NULL,
+    IsTemp bit NULL
+)
+GO
+CREATE TABLE dbo.ComElementFormulaDetail (
+    ElementFormulaDetailId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    ElementFormulaHeaderID int NOT NULL,
+    ConditionDesc nvarchar(max) NULL,
+    Condition nvarchar(max) NULL,
+    FormulaText nvarchar(max) NULL
+)
+GO
+CREATE TABLE dbo.ComElementFormulaInfo (
+    ElementFormulaInfoId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    ElementFormulaHeaderID int NOT NULL
+)
+GO
+INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategoryId) VALUES (694, N'BelmeTra.FrmElementFormula', N'BelmeTra.dll', N'فرمول عناصر فروش', 6)
+GO
+INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 694, 1, 1, 1, 1, 1, 1)
+GO

@@ -1720,5 +1720,42 @@ namespace Erp.Tests
             Assert.Empty(boxes);
             Assert.Equal(new[] { "بانک ملت|0101-55|12|5000.00|1|9913" }, saved);
         }
+
+        /// <summary>
+        /// A sales' element formula (694) is saved with its period and two rows' formulas; its element box
+        /// lists the elements filtered by the column that hidden string 75011 names, so none is offered.
+        /// </summary>
+        [Fact]
+        public void ElementFormulaIsSavedWithItsRows()
+        {
+            int offered = -1;
+            string[] header = null, rows = null;
+            List<string> boxes = Ui.Run(694, "BelmeTra.FrmElementFormula", (data, form, shown) =>
+            {
+                try
+                {
+                    Assert.Empty(shown);
+                    Ui.Click(form, "btnNew");
+                    offered = Ui.Field<SearchBox>(form, "sbElement").MethodGetData("")?.Rows.Count ?? 0;
+                    Ui.Type(form, "mkStartDate", "1405/01/01");
+                    Ui.Type(form, "dpReferDate", "1405/12/29");
+                    var table = (DataTable)Ui.All(form).OfType<StringGridEX>().First().stringGrid.DataSource;
+                    foreach (string formula in new[] { "A*2", "B+1" })
+                    {
+                        DataRow row = table.NewRow();
+                        row["FormulaText"] = formula;
+                        table.Rows.Add(row);
+                    }
+                    Ui.Click(form, "btnSave");
+                    header = Rows(data, "SELECT SystemId, StartDate, EndDate FROM ComElementFormulaHeader");
+                    rows = Rows(data, "SELECT FormulaText FROM ComElementFormulaDetail ORDER BY ElementFormulaDetailId");
+                }
+                finally { Ui.Query(data, "DELETE FROM ComElementFormulaDetail; DELETE FROM ComElementFormulaHeader"); }
+            });
+            Assert.Equal(new string[0], boxes);
+            Assert.Equal(0, offered);
+            Assert.Equal(new[] { "1|1405/01/01|1405/12/29" }, header);
+            Assert.Equal(new[] { "A*2", "B+1" }, rows);
+        }
     }
 }
