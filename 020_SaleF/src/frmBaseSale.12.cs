@@ -12,14 +12,12 @@ using BaseF2;
 using BaseOperationClass;
 using TMethodInfo = BaseOperationClass.TBaseOperation.TMethodInfo;
 using BaseOperationClass.Common;
-using BaseF2.MiddleLayer;
 using BaseOperationClass.Inv;
 using BaseOperationClass.Sale;
 using Janus.Windows.GridEX;
 using Janus.Windows.GridEX.EditControls;
 using Janus.Windows.UI.Tab;
 using BaseOperationClass.SaleVoucher;
-using BaseOperationClass.FileInfo;
 using System.Linq;
 using Types;
 
@@ -384,7 +382,7 @@ namespace SaleF
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void sbCurrency_Selected(object sender, SearchFormOutputData e)
+        private void sbSaleType_Selected(object sender, SearchFormOutputData e)
         {
             // Nothing changes when the search closes with no selection.
             if (e.SelectRowCount == 0 || e.SelectRow == null)

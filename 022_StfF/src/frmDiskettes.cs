@@ -127,11 +127,11 @@ namespace StfF
             List<int> ListIndFlow = new List<int>();
             // A multi-select search returns an object array and a single select returns one value.
             // Either way the list gets at least one id, and an unreadable id becomes 0.
-            if (infk9qKREV.KeyValue is object[])
-                foreach (var id in (infk9qKREV.KeyValue as object[]))
+            if (SrcBxMarkazeHazineeArsal.KeyValue is object[])
+                foreach (var id in (SrcBxMarkazeHazineeArsal.KeyValue as object[]))
                     ListIndFlow.Add(id.ToInt(0));
             else
-                ListIndFlow.Add(infk9qKREV.KeyValue.ToInt(0));
+                ListIndFlow.Add(SrcBxMarkazeHazineeArsal.KeyValue.ToInt(0));
 
             var oParamElementCode = CompanySearch.KeyValue as object[];
             // Selected codes are joined with commas, so {3, 7} becomes "3,7". If nothing is
@@ -337,15 +337,15 @@ namespace StfF
             try
             {
                 dt.Rows[0]["Value"] = dtTransferParam.Rows.Count;
-                dt.Rows[1]["Value"] = dtTransferParam.Compute("LastTotalPrice", "");
-                dt.Rows[2]["Value"] = dtTransferParam.Compute("LastInsurance30Price", "");
-                dt.Rows[3]["Value"] = dtTransferParam.Compute("LastInsurance7Price", "");
-                dt.Rows[0]["ValueE"] = dtTransferParam.Compute("LastUnEmploymentPrice", "");
-                dt.Rows[1]["ValueE"] = dtTransferParam.Compute("SumLastPrice", "");
-                dt.Rows[2]["ValueE"] = dtTransferParam.Compute("LastInsurance23Price", "");
-                dt.Rows[3]["ValueE"] = dtTransferParam.Compute("LastInsurance1Price", "");
-                dt.Rows[0]["ValueD"] = dtTransferParam.Compute("AutoDeleteError", "");
-                dt.Rows[1]["ValueD"] = dtTransferParam.Compute("AutoCorrectError", "");
+                dt.Rows[1]["Value"] = dtTransferParam.Compute("Sum(LastTotalPrice)", "");
+                dt.Rows[2]["Value"] = dtTransferParam.Compute("Sum(LastInsurance30Price)", "");
+                dt.Rows[3]["Value"] = dtTransferParam.Compute("Sum(LastInsurance7Price)", "");
+                dt.Rows[0]["ValueE"] = dtTransferParam.Compute("Sum(LastUnEmploymentPrice)", "");
+                dt.Rows[1]["ValueE"] = dtTransferParam.Compute("Sum(SumLastPrice)", "");
+                dt.Rows[2]["ValueE"] = dtTransferParam.Compute("Sum(LastInsurance23Price)", "");
+                dt.Rows[3]["ValueE"] = dtTransferParam.Compute("Sum(LastInsurance1Price)", "");
+                dt.Rows[0]["ValueD"] = dtTransferParam.Compute("Sum(AutoDeleteError)", "");
+                dt.Rows[1]["ValueD"] = dtTransferParam.Compute("Sum(AutoCorrectError)", "");
                 dt.Rows[2]["ValueD"] = 23;
                 dt.Rows[3]["ValueD"] = 0;
             }
@@ -398,7 +398,7 @@ namespace StfF
                         RegisterCodeMask.Text,
                         typeCombo.Text,
                         this._BankDisketSalaryElementDesc,
-                        infk9qKREV.Desc1Value,
+                        SrcBxMarkazeHazineeArsal.Desc1Value,
                         salaryElementSearch.Desc1Value,
                         bankDescEdit.Text,
                         branchDescEdit.Text,

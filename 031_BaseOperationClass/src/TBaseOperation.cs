@@ -458,6 +458,15 @@ namespace BaseOperationClass
             return SelectRows(SessionId, MethodInfo);
         }
 
+        /// <summary>A row of the rows that GetData reads, as its callers name their type.</summary>
+        public class TDataRow { }
+
+        /// <summary>The rows that MethodInfo chooses (MainShow), read in the layer's last session, for a lookup.</summary>
+        public DataTable GetData(TMethodInfo MethodInfo)
+        {
+            return MainShow(FMiddleLayer.Sessions.GetAllSessions().Last().SessionId, MethodInfo);
+        }
+
         #endregion
 
         #region Grid
@@ -709,6 +718,13 @@ namespace BaseOperationClass
                     FMainTable.ImportRow(saved.Rows[0]);
             }
             FMainTable.AcceptChanges();
+        }
+
+        /// <summary>Puts record Id into MainTable as it is saved now (takes it out for a delete).</summary>
+        public void UpdateGridRows(int Id, WelreVel.TOperation.TOperationType Type, long SessionId)
+        {
+            SetKeyValue(Id);
+            UpdateGrid(SessionId, Type == WelreVel.TOperation.TOperationType.otDelete);
         }
 
         /// <summary>The inserts queued by MainInsertTemp, saved by Commit; after Commit they stay readable (their LastId) until the next is queued.</summary>

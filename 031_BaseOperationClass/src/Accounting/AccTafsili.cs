@@ -10,9 +10,8 @@ namespace BaseOperationClass.Accounting
     {
         public FieldInfo TafsiliId, TafsiliCode, TafsiliDesc, AccountId, TafsiliLevel, TafsiliTypeId, PersonId, InActive;
 
-        public AccTafsili() : this(null)
-        {
-        }
+        /// <summary>Its columns alone, as a form names them before it has a session.</summary>
+        public AccTafsili() : this(null) { }
 
         public AccTafsili(MHMiddle.TMiddleLayer MiddleLayer) : base(MiddleLayer)
         {
