@@ -1367,8 +1367,8 @@ namespace Erp.Tests
                         table.Rows.Add(row);
                     }
                     Ui.Click(form, "btnSave");
-                    header = Rows(data, "SELECT SystemId, StartDate, EndDate FROM ComElementFormulaHeader");
-                    rows = Rows(data, "SELECT FormulaText FROM ComElementFormulaDetail ORDER BY ElementFormulaDetailId");
+                    header = Ui.Rows(data, "SELECT SystemId, StartDate, EndDate FROM ComElementFormulaHeader");
+                    rows = Ui.Rows(data, "SELECT FormulaText FROM ComElementFormulaDetail ORDER BY ElementFormulaDetailId");
                 }
                 finally { Ui.Query(data, "DELETE FROM ComElementFormulaDetail; DELETE FROM ComElementFormulaHeader"); }
             });
