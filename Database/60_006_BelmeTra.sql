@@ -555,3 +555,14 @@ INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategory
 GO
 INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 694, 1, 1, 1, 1, 1, 1)
 GO
+-- The goods properties of the goods' related headers (FrmGoodsRelatedHeaderProperty), each by its property's common code.
+CREATE TABLE dbo.ComGoodsRelatedHeaderProperty (
+    GoodsRelatedHeaderPropertyId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    GoodsRelatedHeaderId int NOT NULL,
+    PropertyId int NOT NULL
+)
+GO
+INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategoryId) VALUES (695, N'BelmeTra.FrmGoodsRelatedHeaderProperty', N'BelmeTra.dll', N'خواص گروه کالا', 6)
+GO
+INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 695, 1, 1, 1, 1, 1, 1)
+GO

@@ -1377,5 +1377,41 @@ namespace Erp.Tests
             Assert.Equal(new[] { "1|1405/01/01|1405/12/29" }, header);
             Assert.Equal(new[] { "A*2", "B+1" }, rows);
         }
+
+        /// <summary>
+        /// A goods' related header's properties (695, opened with the header and the goods) list the
+        /// property saved under the header; the one chosen is taken off it.
+        /// </summary>
+        [Fact]
+        public void GoodsRelatedHeaderPropertyIsTakenOff()
+        {
+            var boxes = new List<string>();
+            Timer answer = Ui.Boxes(boxes);
+            try
+            {
+                using (var main = Ui.Main(out TData data, boxes))
+                {
+                    Ui.Query(data, "INSERT INTO CommonInfo (CommonCode, CommonDesc, CommonTypeId) VALUES (N'71', N'رنگ', 6); INSERT INTO ComGoodsRelatedHeaderProperty (GoodsRelatedHeaderId, PropertyId) VALUES (3, 71)");
+                    try
+                    {
+                        var form = (Form)main.Do_Show("BelmeTra.dll", "", "", 695, false, null, null, null, true, false, new object[] { data, 3, 1 });
+                        Application.DoEvents();
+                        Assert.True(form != null, string.Join("; ", boxes));
+                        var listed = Ui.Control<CustomGrid>(form, "myGrid2");
+                        Assert.Equal(1, listed.GridMain.RowCount);
+                        Assert.Equal("رنگ", listed.GridMain.GetRow(0).Cells["PropertyDesc"].Value);
+                        listed.GridMain.Row = 0;
+                        Ui.Control<Janus.Windows.EditControls.UIButton>(form, "btnRemove").PerformClick();
+                        Application.DoEvents();
+                        Assert.Empty(Ui.Rows(data, "SELECT * FROM ComGoodsRelatedHeaderProperty"));
+                        Assert.Empty(boxes);
+                        form.Close();
+                    }
+                    finally { Ui.Query(data, "DELETE FROM ComGoodsRelatedHeaderProperty; DELETE FROM CommonInfo WHERE CommonCode = N'71' AND CommonTypeId = 6"); }
+                    main.PrepareForClose();
+                }
+            }
+            finally { answer.Stop(); }
+        }
     }
 }
