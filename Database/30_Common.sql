@@ -213,7 +213,8 @@ CREATE TABLE dbo.ProdProductionChart (
     ProductionChartId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
     ServiceGoodsId int NOT NULL,
     SubServiceGoodsId int NOT NULL,
-    Size decimal(18,4) NULL
+    Size decimal(18,4) NULL,
+    ProductionChartFormulaId int NULL
 )
 GO
 

@@ -8,7 +8,7 @@ namespace BaseOperationClass.Common
     /// </summary>
     public class ProdProductionChart : TBaseOperation
     {
-        public FieldInfo ProductionChartId, ServiceGoodsId, SubServiceGoodsId, Size;
+        public FieldInfo ProductionChartId, ServiceGoodsId, SubServiceGoodsId, Size, ProductionChartFormulaId;
 
         public ProdProductionChart(MHMiddle.TMiddleLayer MiddleLayer) : base(MiddleLayer)
         {
@@ -17,6 +17,13 @@ namespace BaseOperationClass.Common
             ServiceGoodsId = AddField("ServiceGoodsId", typeof(int));
             SubServiceGoodsId = AddField("SubServiceGoodsId", typeof(int));
             Size = AddField("Size", typeof(decimal));
+            ProductionChartFormulaId = AddField("ProductionChartFormulaId", typeof(int));
+        }
+
+        /// <summary>The rows (ranges) of product formula FormulaId that MethodInfo chooses, as MainTable.</summary>
+        public DataTable MainShow(long SessionId, TMethodInfo MethodInfo, int FormulaId)
+        {
+            return SelectRows(SessionId, MethodInfo, "ProdProductionChart.ProductionChartFormulaId = @x0", FormulaId);
         }
 
         /// <summary>The goods (ServiceGoodsId) and quantities (Quantity) that AQuantity units of product AGoodsId take.</summary>
