@@ -566,3 +566,18 @@ INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategory
 GO
 INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 695, 1, 1, 1, 1, 1, 1)
 GO
+-- The product formulas, each a product's formula in a period; its ranges are the production chart's rows under it.
+CREATE TABLE dbo.ProdProductionChartFormula (
+    ProductFormulaId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    ServiceGoodsId int NULL,
+    FormulaDesc nvarchar(400) NULL,
+    EffectDate nvarchar(10) NULL,
+    ExpirDate nvarchar(10) NULL,
+    FPertPercent decimal(18, 4) NULL,
+    IsDefualt bit NULL
+)
+GO
+INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategoryId) VALUES (696, N'BelmeTra.frmCopyProductAnalyze', N'BelmeTra.dll', N'کپی فرمول محصولات', 6)
+GO
+INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 696, 1, 1, 1, 1, 1, 1)
+GO

@@ -1274,16 +1274,16 @@ namespace Erp.Tests
                     DataTable moeen = box.MethodGetData("").AsEnumerable().Where(r => (string)r["AccountCode"] == "9911").CopyToDataTable();
                     account = new[] { moeen.Rows[0]["AccountID"] + "|" + moeen.Rows[0]["AccountFullCode"] };
                     box.RaiseSelected(moeen);
-                    Ui.Type(form, "txtDescription", "آشپزخانه");
+                    Ui.Type(form, "txtDescription", "آشپزخانه مرکزی");
                     Ui.Type(form, "txtDisplayOrder", "3");
                     Ui.Type(form, "txtGroup", "رستوران");
                     Ui.Click(form, "btnBaseSave");
-                    saved = Ui.Rows(data, "SELECT AccountID, ConsumeCenterCode, ConsumeCenterDesc, DisplayOrder, GroupDesc FROM ComConsumeCenters WHERE ConsumeCenterDesc = N'آشپزخانه'");
+                    saved = Ui.Rows(data, "SELECT AccountID, ConsumeCenterCode, ConsumeCenterDesc, DisplayOrder, GroupDesc FROM ComConsumeCenters WHERE ConsumeCenterDesc = N'آشپزخانه مرکزی'");
                 }
-                finally { Ui.Query(data, "DELETE FROM ComConsumeCenters WHERE ConsumeCenterDesc = N'آشپزخانه'; DELETE FROM AccAccount WHERE AccountCode = N'9911'"); }
+                finally { Ui.Query(data, "DELETE FROM ComConsumeCenters WHERE ConsumeCenterDesc = N'آشپزخانه مرکزی'; DELETE FROM AccAccount WHERE AccountCode = N'9911'"); }
             }, "INSERT INTO AccAccount (AccountCode, AccountFullCode, AccountDesc, AccountLevel) VALUES (N'9911', N'1019911', N'مصرف', 3)");
             Assert.Empty(boxes);
-            Assert.Equal(new[] { account[0] + "|آشپزخانه|3|رستوران" }, saved);
+            Assert.Equal(new[] { account[0] + "|آشپزخانه مرکزی|3|رستوران" }, saved);
         }
 
         /// <summary>
@@ -1408,6 +1408,27 @@ namespace Erp.Tests
                         form.Close();
                     }
                     finally { Ui.Query(data, "DELETE FROM ComGoodsRelatedHeaderProperty; DELETE FROM CommonInfo WHERE CommonCode = N'71' AND CommonTypeId = 6"); }
+                    main.PrepareForClose();
+                }
+            }
+            finally { answer.Stop(); }
+        }
+
+        /// <summary>
+        /// The product formulas' copy (696, opened with its mode as frmProductAnalys's commands open it)
+        /// clones the formulas' list before anything fills it, so it stops as it is made.
+        /// </summary>
+        [Fact]
+        public void ProductFormulasCopyStopsAtItsUnfilledList()
+        {
+            var boxes = new List<string>();
+            Timer answer = Ui.Boxes(boxes);
+            try
+            {
+                using (var main = Ui.Main(out TData data, boxes))
+                {
+                    Assert.Null(main.Do_Show("BelmeTra.dll", "", "", 696, false, null, null, null, true, false, new object[] { data, "Boom" }));
+                    Assert.Contains("Object reference", Assert.Single(boxes));
                     main.PrepareForClose();
                 }
             }

@@ -1,0 +1,43 @@
+using System.Data;
+
+namespace BaseOperationClass.Common
+{
+    /// <summary>
+    /// The product formulas (table ProdProductionChartFormula): a product's (ServiceGoodsId) formula,
+    /// the period it holds in (EffectDate to ExpirDate), its waste percent and whether it is the
+    /// product's default; its ranges are the production chart's rows under it (ProdProductionChart).
+    /// </summary>
+    public class ProdProductionChartFormula : TBaseOperation
+    {
+        public FieldInfo ProductFormulaId, ServiceGoodsId, FormulaDesc, EffectDate, ExpirDate, FPertPercent, IsDefualt;
+
+        public ProdProductionChartFormula(MHMiddle.TMiddleLayer MiddleLayer) : base(MiddleLayer)
+        {
+            SetMainTable("ProdProductionChartFormula", 0, "ProductFormulaId");
+            ProductFormulaId = AddField("ProductFormulaId", typeof(int));
+            ServiceGoodsId = AddField("ServiceGoodsId", typeof(int));
+            FormulaDesc = AddField("FormulaDesc", typeof(string), "شرح فرمول");
+            EffectDate = AddField("EffectDate", typeof(string), "از تاریخ");
+            ExpirDate = AddField("ExpirDate", typeof(string), "تا تاریخ");
+            FPertPercent = AddField("FPertPercent", typeof(decimal), "درصد پرت");
+            IsDefualt = AddField("IsDefualt", typeof(bool), "پیش فرض");
+        }
+
+        /// <summary>
+        /// Saves the formula (new when its key is empty); with WithRanges and Mode 0 (a formula added
+        /// from another) the production chart rows of Ranges are copied under it. Id is the formula saved; false when it fails.
+        /// </summary>
+        public bool MainInsertUpdate(long SessionId, DataTable Ranges, int Mode, bool WithRanges, ref int Id)
+        {
+            bool isNew = ProductFormulaId.Value == null || ProductFormulaId.Value == global::System.DBNull.Value;
+            Id = isNew ? MainInsert(SessionId) : (MainUpdate(SessionId) ? GetKeyValue() : 0);
+            if (Id <= 0) return false;
+            if (!WithRanges || Ranges == null || Mode != 0) return true;
+            foreach (DataRow row in Ranges.Rows)
+                if (OpenQuery(SessionId, "insert into ProdProductionChart (ServiceGoodsId, SubServiceGoodsId, Size, ProductionChartFormulaId)"
+                    + " select ServiceGoodsId, SubServiceGoodsId, Size, @p0 from ProdProductionChart where ProductionChartId = @p1", Id, row["ProductionChartId"]) == null)
+                    return false;
+            return true;
+        }
+    }
+}
