@@ -214,7 +214,12 @@ CREATE TABLE dbo.ProdProductionChart (
     ServiceGoodsId int NOT NULL,
     SubServiceGoodsId int NOT NULL,
     Size decimal(18,4) NULL,
-    ProductionChartFormulaId int NULL
+    ProductionChartFormulaId int NULL,
+    UnitId int NULL,
+    SupplyType int NULL,
+    PureSize decimal(18,4) NULL,
+    PertPercent decimal(18,4) NULL,
+    ProductionLeadTime int NULL
 )
 GO
 

@@ -4,7 +4,8 @@ CREATE TABLE dbo.ComSGType (
     TypeID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
     SGTypeDesc nvarchar(200) NOT NULL,
     SGTypeDescL nvarchar(200) NULL,
-    InActive bit NULL
+    InActive bit NULL,
+    ServiceGoodsTypeCode nvarchar(50) NULL
 )
 GO
 

@@ -5,7 +5,7 @@ namespace BaseOperationClass.Common
     /// <summary>The goods and services' types (ServiceGoods.TypeID), over table ComSGType.</summary>
     public class ComSGType : TBaseOperation
     {
-        public FieldInfo TypeID, SGTypeDesc, SGTypeDescL, InActive;
+        public FieldInfo TypeID, SGTypeDesc, SGTypeDescL, InActive, ServiceGoodsTypeCode;
 
         public ComSGType(MHMiddle.TMiddleLayer MiddleLayer) : base(MiddleLayer)
         {
@@ -14,6 +14,7 @@ namespace BaseOperationClass.Common
             SGTypeDesc = AddField("SGTypeDesc", typeof(string));
             SGTypeDescL = AddField("SGTypeDescL", typeof(string));
             InActive = AddField("InActive", typeof(bool));
+            ServiceGoodsTypeCode = AddField("ServiceGoodsTypeCode", typeof(string));
         }
     }
 }

@@ -9,7 +9,7 @@ namespace BaseOperationClass.Common
     /// </summary>
     public class ProdProductionChartFormula : TBaseOperation
     {
-        public FieldInfo ProductFormulaId, ServiceGoodsId, FormulaDesc, EffectDate, ExpirDate, FPertPercent, IsDefualt;
+        public FieldInfo ProductFormulaId, ServiceGoodsId, FormulaDesc, EffectDate, ExpirDate, FPertPercent, IsDefualt, FormulaDescComponents, ServiceGoodsCode, ServiceGoodsDesc;
 
         public ProdProductionChartFormula(MHMiddle.TMiddleLayer MiddleLayer) : base(MiddleLayer)
         {
@@ -21,6 +21,9 @@ namespace BaseOperationClass.Common
             ExpirDate = AddField("ExpirDate", typeof(string), "تا تاریخ");
             FPertPercent = AddField("FPertPercent", typeof(decimal), "درصد پرت");
             IsDefualt = AddField("IsDefualt", typeof(bool), "پیش فرض");
+            FormulaDescComponents = FormulaDesc;
+            ServiceGoodsCode = AddExpressionField("ServiceGoodsCode", "(select ServiceGoodsCode from ServiceGoods where ServiceGoods.ServiceGoodsId = ProdProductionChartFormula.ServiceGoodsId)", typeof(string));
+            ServiceGoodsDesc = AddExpressionField("ServiceGoodsDesc", "(select ServiceGoodsDesc from ServiceGoods where ServiceGoods.ServiceGoodsId = ProdProductionChartFormula.ServiceGoodsId)", typeof(string));
         }
 
         /// <summary>

@@ -12,7 +12,7 @@ namespace BaseOperationClass.Common
     /// </summary>
     public class ServiceGoods : TBaseOperation
     {
-        public FieldInfo ServiceGoodsId, ServiceGoodsCode, ServiceGoodsDesc, SGGroupId, ServiceGoodsDescL, GroupID, GroupDesc, TypeID, TypeDesc, IsService,
+        public FieldInfo ServiceGoodsId, ServiceGoodsCode, ServiceGoodsDesc, SGGroupId, ServiceGoodsDescL, GroupID, GroupDesc, TypeID, TypeDesc, ServiceGoodsTypeCode, IsService,
             UnitID, UnitDesc, SecUnitType, SecUnitTypeDesc, SecUnitDesc, ChangeValue, BarCode, IranCode, TechnicalNumber, TechnicalInfo, FirstWeight, Volume,
             ServiceGoodsPrice, HasDetectionBuy, HasDetectionInv, HasDetectionSale, HaveAnalyze, Inactive,
             OtherInfo1, OtherInfo2, OtherInfo3, OtherInfo4, OtherInfo5, OtherInfo6, OtherInfo7, OtherInfo8, OtherInfo9,
@@ -40,6 +40,7 @@ namespace BaseOperationClass.Common
             RemainGoodsCount = ResultField("RemainGoodsCount", typeof(decimal));
             RelationCondition = ResultField("RelationCondition", typeof(string));
             TypeID = AddField("TypeID", typeof(int));
+            ServiceGoodsTypeCode = AddExpressionField("ServiceGoodsTypeCode", "(select ServiceGoodsTypeCode from ComSGType where ComSGType.TypeID = ServiceGoods.TypeID)", typeof(string));
             TypeDesc = AddExpressionField("TypeDesc", "(select CommonDesc from CommonInfo where CommonInfo.CommonId = ServiceGoods.TypeID)", typeof(string));
             IsService = AddField("IsService", typeof(bool));
             UnitID = AddField("UnitID", typeof(int));

@@ -440,7 +440,7 @@ namespace Janus.Windows.GridEX
         public GridEXRow GetRow() => CurrentRow;
         public GridEXRow GetRow(int position) { EnsureRows(); return position >= 0 && position < rows.Count ? rows[position] : null; }
         /// <summary>The shown row of a record of the data table.</summary>
-        public GridEXRow GetRow(DataRow dataRow) { EnsureRows(); return dataRow == null ? null : rows.FirstOrDefault(r => (r.DataRow as DataRowView)?.Row == dataRow); }
+        public GridEXRow GetRow(object dataRow) { EnsureRows(); return dataRow == null ? null : rows.FirstOrDefault(r => (r.DataRow as DataRowView)?.Row == dataRow || r.DataRow == dataRow); }
         public GridEXRow[] GetRows() { EnsureRows(); return rows.ToArray(); }
         public GridEXRow[] GetCheckedRows() { EnsureRows(); return rows.Where(r => r.IsChecked).ToArray(); }
         public GridEXRow[] GetUncheckedRows() { EnsureRows(); return rows.Where(r => !r.IsChecked).ToArray(); }
