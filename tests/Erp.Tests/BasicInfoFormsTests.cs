@@ -1434,5 +1434,17 @@ namespace Erp.Tests
             }
             finally { answer.Stop(); }
         }
+
+        /// <summary>The product formulas (697) open from the main window on their products, their goods and no box.</summary>
+        [Fact]
+        public void ProductFormulasOpen()
+        {
+            Assert.Empty(Ui.Run(697, "BelmeTra.frmProductAnalys", (data, form, boxes) =>
+            {
+                Assert.Empty(boxes);
+                Assert.NotNull(Ui.Field<BaseOperationClass.Common.ServiceGoods>(form, "_serviceGoods").MainTable);
+                Ui.Query(data, "DELETE FROM ComSGType WHERE ServiceGoodsTypeCode = N'11'");
+            }, "INSERT INTO ComSGType (SGTypeDesc, InActive, ServiceGoodsTypeCode) VALUES (N'محصول', 0, N'11')"));
+        }
     }
 }

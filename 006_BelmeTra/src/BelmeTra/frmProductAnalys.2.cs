@@ -13,6 +13,7 @@ namespace BelmeTra
   using Janus.Windows.UI;
   using Janus.Windows.UI.CommandBars;
   using Janus.Windows.UI.Dock;
+  using InheritableBoolean = Janus.Windows.UI.InheritableBoolean;
   using CustomControls;
   using System.Runtime.CompilerServices;
   using Telerik.WinControls.UI;
@@ -42,23 +43,23 @@ namespace BelmeTra
       if (this.cmbSupplyType.Text == "")
         this.cmbSupplyType.Tag = (object) null;
       this.partsEventsEnabled = false;
-      List<DataRow> list1 = this.gridGoods.GetSelectedDataRow();
+      List<DataRow> list1 = this.JW3TIVreOB.GetSelectedDataRow();
       // With no multi-selection, the current row is used instead. The filter row is excluded
       // because it is not a real goods row.
       if (list1.Count == 0)
       {
-        DataRowView dataRow = (DataRowView) this.gridGoods.gridMain.CurrentRow.DataRow;
-        if (dataRow != null && (object) dataRow != (object) this.gridGoods.gridMain.FilterRow.DataRow)
+        DataRowView dataRow = (DataRowView) this.JW3TIVreOB.gridMain.CurrentRow.DataRow;
+        if (dataRow != null && (object) dataRow != (object) this.JW3TIVreOB.gridMain.FilterRow.DataRow)
           list1.Add(dataRow.Row);
       }
       foreach (DataRow obj2 in list1)
       {
         object obj3 = DBNull.Value;
         DataRow row = this.formulaParts.MainTable.NewRow();
-        DataRow currentRow = this.gridFormulas.GetCurrentRow(false);
+        DataRow currentRow = this.dgFormula.GetCurrentRow(false);
         row[this.formulaParts.ServiceGoodsId.GridFieldName] = obj2[this.formulaParts.ServiceGoodsId.GridFieldName];
         // Parts added while no formula is current get a DBNull formula id.
-        row[this.formulaParts.ProductFormulaId.GridFieldName] = currentRow != null ? currentRow[this.productFormulas.ProductFormulaId.GridFieldName] : DBNull.Value;
+        row[this.formulaParts.ProductFormulaId.GridFieldName] = currentRow != null ? currentRow[this._PFormula.ProductFormulaId.GridFieldName] : DBNull.Value;
         row[this.formulaParts.UnitId.GridFieldName] = obj2[this.formulaParts.UnitId.GridFieldName];
         if (this.txtSize.Text != "")
         {
@@ -66,8 +67,8 @@ namespace BelmeTra
           // Net size is gross size less the waste percent, with blank percent read as 0. For
           // example, size 50 and percent 10 give 50 * 90 / 100 = 45. The text fields are parsed
           // with Convert.ToDecimal, so text that is not a number throws here.
-          this.txtPureSize.Text = (Convert.ToDecimal(this.txtSize.Text) * (100M - Convert.ToDecimal(this.txtPertPercent.Text == "" ? "0" : this.txtPertPercent.Text)) / 100M).ToString();
-          row[this.formulaParts.PureSize.GridFieldName] = (object) this.txtPureSize.Text;
+          this.txtPurSize.Text = (Convert.ToDecimal(this.txtSize.Text) * (100M - Convert.ToDecimal(this.txtPertPercent.Text == "" ? "0" : this.txtPertPercent.Text)) / 100M).ToString();
+          row[this.formulaParts.PureSize.GridFieldName] = (object) this.txtPurSize.Text;
           obj3 = obj4;
         }
         row[this.formulaParts.Size.GridFieldName] = obj3;
@@ -83,15 +84,15 @@ namespace BelmeTra
         row[this.formulaParts.ProductPartCode.GridFieldName] = obj2[this.goods.ServiceGoodsCode.GridFieldName];
         row[this.formulaParts.ProductPartDesc.GridFieldName] = obj2[this.goods.ServiceGoodsDesc.GridFieldName];
         row[this.formulaParts.SupplyTypeDesc.GridFieldName] = (object) (this.cmbSupplyType.SelectedItem == null ? "" : this.cmbSupplyType.SelectedItem.Text);
-        row[this.formulaParts.UnitDesc.GridFieldName] = (object) this.cmbUnit.Desc1Value;
+        row[this.formulaParts.UnitDesc.GridFieldName] = (object) this.txtUnit.Desc1Value;
         this.formulaParts.MainTable.Rows.Add(row);
         // A second row is built for partChanges, which records pending edits separately from the
-        // rows shown in the grid. Unlike the grid row, it takes the unit from cmbUnit rather than
+        // rows shown in the grid. Unlike the grid row, it takes the unit from txtUnit rather than
         // from the goods row.
         row = this.partChanges.NewRow();
         row[this.formulaParts.ServiceGoodsId.GridFieldName] = obj2[this.formulaParts.ServiceGoodsId.GridFieldName];
-        row[this.formulaParts.ProductFormulaId.GridFieldName] = currentRow != null ? currentRow[this.productFormulas.ProductFormulaId.GridFieldName] : DBNull.Value;
-        row[this.formulaParts.UnitId.GridFieldName] = this.cmbUnit.KeyValue == null ? DBNull.Value : this.cmbUnit.KeyValue;
+        row[this.formulaParts.ProductFormulaId.GridFieldName] = currentRow != null ? currentRow[this._PFormula.ProductFormulaId.GridFieldName] : DBNull.Value;
+        row[this.formulaParts.UnitId.GridFieldName] = this.txtUnit.KeyValue == null ? DBNull.Value : this.txtUnit.KeyValue;
         object obj6 = DBNull.Value;
         if (this.txtSize.Text != "")
           obj6 = this.txtSize.Value;
@@ -111,7 +112,7 @@ namespace BelmeTra
         this.partChanges.Rows[this.partChanges.Rows.Count - 1]["ModifyKind"] = (object) 0;
         // The goods row is removed last, after all its values have been copied, because the grid
         // lookup needs the row to be present.
-        this.goods.MainTable.Rows.RemoveAt(this.gridGoods.gridMain.GetRow((object) obj2).RowIndex);
+        this.goods.MainTable.Rows.RemoveAt(this.JW3TIVreOB.gridMain.GetRow((object) obj2).RowIndex);
       }
       this.RefreshParts();
       this.partsEventsEnabled = true;
@@ -130,11 +131,11 @@ namespace BelmeTra
     {
       this.txtSearch.TextChanged -= new EventHandler(this.txtSearch_TextChanged);
       this.movingParts = true;
-      List<DataRow> list = this.gridParts.GetSelectedDataRow();
+      List<DataRow> list = this.Kd1TZBVomK.GetSelectedDataRow();
       if (list.Count == 0)
       {
-        DataRow currentRow = this.gridParts.GetCurrentRow(false);
-        if (currentRow != null && (object) currentRow != (object) this.gridParts.gridMain.FilterRow.DataRow)
+        DataRow currentRow = this.Kd1TZBVomK.GetCurrentRow(false);
+        if (currentRow != null && (object) currentRow != (object) this.Kd1TZBVomK.gridMain.FilterRow.DataRow)
           list.Add(currentRow);
       }
       foreach (DataRow obj1 in list)
@@ -144,7 +145,7 @@ namespace BelmeTra
         row[this.goods.ServiceGoodsCode.GridFieldName] = obj1[this.formulaParts.ProductPartCode.GridFieldName];
         row[this.goods.ServiceGoodsDesc.GridFieldName] = obj1[this.formulaParts.ProductPartDesc.GridFieldName];
         row[this.goods.UnitID.GridFieldName] = obj1[this.formulaParts.UnitId.GridFieldName];
-        row[this.goods.UnitDesc.GridFieldName] = (object) this.cmbUnit.Desc1Value;
+        row[this.goods.UnitDesc.GridFieldName] = (object) this.txtUnit.Desc1Value;
         this.goods.MainTable.Rows.Add(row);
         int num1 = 0;
         int num2 = 0;
@@ -199,18 +200,18 @@ namespace BelmeTra
           int e = 1;
           if (this.productionChart.ShowProductionChart(this.FData.SessionId, (byte) 0) != null)
           {
-            foreach (DataRow obj in (IEnumerable) this.productFormulas.MainTable.Rows)
+            foreach (DataRow obj in (IEnumerable) this._PFormula.MainTable.Rows)
             {
               // The lookup uses ServiceGoodsId.Value on every pass, not the loop row. Only the
               // level number e changes between passes.
-              this.BuildChart(this.productionChart.MainTable, (object) this.productFormulas.ServiceGoodsId.Value, e++);
+              this.BuildChart(this.productionChart.MainTable, (object) this._PFormula.ServiceGoodsId.Value, e++);
             }
             // After more than one pass, the second root node is removed. With a single pass, the
             // root is renamed to the current product's description.
             if (e > 2 && this.treeChart.Nodes.Count > 1)
               this.treeChart.Nodes[1].Remove();
             else if (this.treeChart.Nodes.Count > 0)
-              this.treeChart.Nodes[0].Text = Convert.ToString(this.gridProducts.GetCurrentGridRow().Cells[this.products.ServiceGoodsDesc.GridFieldName].Value);
+              this.treeChart.Nodes[0].Text = Convert.ToString(this.dgTitr.GetCurrentGridRow().Cells[this._serviceGoods.ServiceGoodsDesc.GridFieldName].Value);
           }
         }
         else if (this.productionChart.ShowProductionChart(this.FData.SessionId, (byte) 1) != null)
@@ -232,7 +233,7 @@ namespace BelmeTra
     private void BuildChart(DataTable a, object b, int e)
     {
       this.nodeDepth = 0;
-      DataRow currentRow = this.gridFormulas.GetCurrentRow(false);
+      DataRow currentRow = this.dgFormula.GetCurrentRow(false);
       if (!this.fullChart)
       {
         if (currentRow != null || b != null)
@@ -300,11 +301,11 @@ namespace BelmeTra
           this.NewFormula(true);
           break;
         case "Command8":
-          this.productFormulas.ResumeBinding();
+          this._PFormula.ResumeBinding();
           this.editMode = true;
-          this.ShowFormula(this.gridFormulas.GetCurrentRow(false));
-          this.cmdNew.Enabled = InheritableBoolean.True;
-          this.cmdSave.Enabled = InheritableBoolean.False;
+          this.ShowFormula(this.dgFormula.GetCurrentRow(false));
+          this.CmdFormulaAdd.Enabled = InheritableBoolean.True;
+          this.CmdSaveFormula.Enabled = InheritableBoolean.False;
           this.cmdCancel.Enabled = InheritableBoolean.False;
           break;
         case "Command9":
@@ -319,12 +320,12 @@ namespace BelmeTra
           this.formulaEventsEnabled = false;
           // Formula events stay disabled if the delete fails, because only the success branch
           // turns them back on.
-          if (this.productFormulas.MainDelete(this.FData.SessionId))
+          if (this._PFormula.MainDelete(this.FData.SessionId))
           {
-            if (isDefault && this.gridFormulas.GetCurrentRow(false) != null)
+            if (isDefault && this.dgFormula.GetCurrentRow(false) != null)
             {
               this.chkDefault.Checked = true;
-              this.productFormulas.MainUpdate(this.FData.SessionId);
+              this._PFormula.MainUpdate(this.FData.SessionId);
             }
             this.formulaEventsEnabled = true;
             this.LoadFormulas();
@@ -366,9 +367,9 @@ namespace BelmeTra
           this._TreeMode = false;
           break;
         case "uiCommand3":
-          row = this.gridFormulas.GetCurrentRow(false);
+          row = this.dgFormula.GetCurrentRow(false);
           // Assumes a current formula row. A null row throws here.
-          this.FData.CreateForm("", "", "", 596, false, (Icon) null, new int?(), new int?(), true, false, (object) this.FData, (object) Types.CustomExtensions.ToInt(row[productFormulas.ProductFormulaId.GridFieldName], 0), (object) row[this.productFormulas.ServiceGoodsCode.GridFieldName].ToString(), (object) row[this.productFormulas.ServiceGoodsDesc.GridFieldName].ToString());
+          this.FData.CreateForm("", "", "", 596, false, (Icon) null, new int?(), new int?(), true, false, (object) this.FData, (object) Types.CustomExtensions.ToInt(row[_PFormula.ProductFormulaId.GridFieldName], 0), (object) row[this._PFormula.ServiceGoodsCode.GridFieldName].ToString(), (object) row[this._PFormula.ServiceGoodsDesc.GridFieldName].ToString());
           break;
       }
       // These three commands all open the copy form. They are matched on Key, not Name, so they
@@ -386,9 +387,9 @@ namespace BelmeTra
     private void NewFormula(bool a)
     {
       this.ClearFormulaFields();
-      this.cmdSave.Enabled = InheritableBoolean.True;
+      this.CmdSaveFormula.Enabled = InheritableBoolean.True;
       this.cmdCancel.Enabled = InheritableBoolean.True;
-      this.cmdNew.Enabled = InheritableBoolean.False;
+      this.CmdFormulaAdd.Enabled = InheritableBoolean.False;
       this.lblMode.Text = "افزودن";
       this.lblMode.ForeColor = Color.Blue;
       this.editMode = true;
@@ -435,8 +436,8 @@ namespace BelmeTra
     {
       this.txtFormulaCode.Text = "";
       this.txtFormulaDesc.Text = "";
-      DataRow currentRow = this.gridProducts.GetCurrentRow(false);
-      this.lblProduct.Text = "محصول سرویسی: " + (currentRow != null ? currentRow[this.products.ServiceGoodsDesc.GridFieldName].ToString() : "");
+      DataRow currentRow = this.dgTitr.GetCurrentRow(false);
+      this.lblProduct.Text = "محصول سرویسی: " + (currentRow != null ? currentRow[this._serviceGoods.ServiceGoodsDesc.GridFieldName].ToString() : "");
       this.chkDefault.Checked = false;
     }
 

@@ -15,6 +15,8 @@ namespace BelmeTra
             if (DesignMode) return;
 
             GridShortcutMenu();
+            SetTypeSource();
+            RefreshgridSGoods(_TreeMode);
 
             // These commands are added as sub-items of existing column chooser commands, so those
             // command keys must already exist in the command manager when the form loads.
@@ -32,14 +34,14 @@ namespace BelmeTra
             // The tree is rebuilt from scratch on every keystroke, and the counter is reset to 0
             // before nodes are added again.
             PDFTqhphyY = 0;
-            MZ6lZoelCQ.Nodes.Clear();
+            treeChart.Nodes.Clear();
             
-            if (hADlEbwIYL.Text != "")
+            if (txtSearch.Text != "")
             {
                 // The filter is lowercase and split on spaces with empty parts dropped. A name
                 // matches if it contains any of the words, so "bolt nut" finds names containing
                 // either "bolt" or "nut".
-                string[] FilterArray = hADlEbwIYL.Text.ToLower().Split(new char[] { ' ' }, StringSplitOptions.RemoveEmptyEntries);
+                string[] FilterArray = txtSearch.Text.ToLower().Split(new char[] { ' ' }, StringSplitOptions.RemoveEmptyEntries);
 
                 var query = from r in cGQTm7lFyN.MainTable.AsEnumerable()
                             where FilterArray.Any(a => r["Name"].ToString().ToLower().Contains(a))
@@ -52,19 +54,19 @@ namespace BelmeTra
                     DataTable dt = query.CopyToDataTable();
 
                     OfhTGNv1HD = true;
-                    MZ6lZoelCQ.Nodes.Add("Root", "Ürün Ağacı");
+                    treeChart.Nodes.Add("Root", "Ürün Ağacı");
                     // Only rows with PrimaryRowId 0 are passed in as top-level nodes. A matching
                     // child whose parent did not match is not among them.
-                    NodeInclude(MZ6lZoelCQ.Nodes[0], dt.Select("PrimaryRowId = 0"), 0);
-                    MZ6lZoelCQ.Nodes[0].Expand();
+                    NodeInclude(treeChart.Nodes[0], dt.Select("PrimaryRowId = 0"), 0);
+                    treeChart.Nodes[0].Expand();
                 }
 
             }
             else
             {
-                MZ6lZoelCQ.Nodes.Add("Root", "Ürün Ağacı");
-                NodeInclude(MZ6lZoelCQ.Nodes[0], cGQTm7lFyN.MainTable.Select("PrimaryRowId = 0"), 0);
-                MZ6lZoelCQ.Nodes[0].Expand();
+                treeChart.Nodes.Add("Root", "Ürün Ağacı");
+                NodeInclude(treeChart.Nodes[0], cGQTm7lFyN.MainTable.Select("PrimaryRowId = 0"), 0);
+                treeChart.Nodes[0].Expand();
             }
         }
 
@@ -158,26 +160,26 @@ namespace BelmeTra
             // again after the grids reload.
             int row = Kd1TZBVomK.gridMain.Row;
 
-            TUjTnfsmQ5.ServiceGoodsId.Value = Nl1livK9jn.GetCurrentRow(false)[TUjTnfsmQ5.ServiceGoodsId.GridFieldName];
+            _PFormula.ServiceGoodsId.Value = dgTitr.GetCurrentRow(false)[_PFormula.ServiceGoodsId.GridFieldName];
 
             int primaryRowId = 0;
             // When kfgTzM1lve is disabled the call gets 0 and the grid rows are updated; when it
             // is enabled it gets 1 and they are inserted. primaryRowId comes back through the ref
             // argument and is then used to refresh the grid rows.
-            if (TUjTnfsmQ5.MainInsertUpdate(FData.SessionId, GetFormMode(IsForm), !kfgTzM1lve.IsEnabled ? 0 : 1, false, ref primaryRowId))
+            if (_PFormula.MainInsertUpdate(FData.SessionId, GetPartsTable(IsForm), !kfgTzM1lve.IsEnabled ? 0 : 1, false, ref primaryRowId))
             {
-                TUjTnfsmQ5.UpdateGridRows(primaryRowId, !kfgTzM1lve.IsEnabled ? WelreVel.TOperation.TOperationType.Update : WelreVel.TOperation.TOperationType.Insert, FData.SessionId, null);
+                _PFormula.UpdateGridRows(primaryRowId, !kfgTzM1lve.IsEnabled ? WelreVel.TOperation.TOperationType.otUpdate : WelreVel.TOperation.TOperationType.otInsert, FData.SessionId);
 
                 string mesaj = "";
-                mxQTWadgZx.MainShowSelect(FData.SessionId, null);
-                mxQTWadgZx.SetDataGrid1(JW3TIVreOB, _arrInfoColumnValue, ref mesaj, null);
+                goods.MainShowSelect(FData.SessionId, null);
+                goods.SetDataGrid1(JW3TIVreOB, _arrInfoColumnValue, ref mesaj, null);
                 JW3TIVreOB.btnShowSelector_Click();
 
                 dkrTlwQJUU = true;
 
                 // After a save gDxlLlMRHm is turned off, so leaving the row no longer prompts
                 // until another edit enables it.
-                SubDataRefresh(fsTThRQuKm.GetCurrentRow(false));
+                SubDataRefresh(dgFormula.GetCurrentRow(false));
 
                 gDxlLlMRHm.Enabled = Janus.Windows.UI.InheritableBoolean.False;
                 Vc0lK6cukU.Enabled = Janus.Windows.UI.InheritableBoolean.True;
@@ -190,8 +192,8 @@ namespace BelmeTra
                 kfgTzM1lve.Enabled = Janus.Windows.UI.InheritableBoolean.True;
 
                 JW3TIVreOB.Enabled = true;
-                VIPTdSl7YT.Enabled = true;
-                zdITUhCi8s.Enabled = true;
+                CmdBtnAdd.Enabled = true;
+                CmdBtnDel.Enabled = true;
                 return;
             }
             else
@@ -249,7 +251,7 @@ namespace BelmeTra
                 string msg = string.Empty;
                 // Resetting a layout to default reloads the grid with null column values, and any
                 // failure message is shown to the user.
-                if (!BopTg7ZVSG.SetDataGrid1(Kd1TZBVomK, null, ref msg, null))
+                if (!formulaParts.SetDataGrid1(Kd1TZBVomK, null, ref msg, null))
                 {
                     FData.MiddleLayer.MessageCenter.ShowMessage(msg);
                     return;
@@ -266,7 +268,7 @@ namespace BelmeTra
             if (e.Action == CustomControls.SelectColumnSettingItemEventArgs.eAction.ResetToDefault)
             {
                 string msg = string.Empty;
-                if (!yjBT1YgKkN.SetDataGrid1(Nl1livK9jn, null, ref msg, null))
+                if (!_serviceGoods.SetDataGrid1(dgTitr, null, ref msg, null))
                 {
                     FData.MiddleLayer.MessageCenter.ShowMessage(msg);
                     return;
@@ -274,7 +276,7 @@ namespace BelmeTra
             }
             else if (e.Action == CustomControls.SelectColumnSettingItemEventArgs.eAction.Save)
             {
-                FindGridAndSaveColumn(Nl1livK9jn);
+                FindGridAndSaveColumn(dgTitr);
             }
         }
 
@@ -283,7 +285,7 @@ namespace BelmeTra
             if (e.Action == CustomControls.SelectColumnSettingItemEventArgs.eAction.ResetToDefault)
             {
                 string msg = string.Empty;
-                if (!TUjTnfsmQ5.SetDataGrid1(fsTThRQuKm, null, ref msg, null))
+                if (!_PFormula.SetDataGrid1(dgFormula, null, ref msg, null))
                 {
                     FData.MiddleLayer.MessageCenter.ShowMessage(msg);
                     return;
@@ -291,7 +293,7 @@ namespace BelmeTra
             }
             else if (e.Action == CustomControls.SelectColumnSettingItemEventArgs.eAction.Save)
             {
-                FindGridAndSaveColumn(fsTThRQuKm);
+                FindGridAndSaveColumn(dgFormula);
             }
         }
 
@@ -300,7 +302,7 @@ namespace BelmeTra
             if (e.Action == CustomControls.SelectColumnSettingItemEventArgs.eAction.ResetToDefault)
             {
                 string msg = string.Empty;
-                if (!mxQTWadgZx.SetDataGrid1(JW3TIVreOB, null, ref msg, null))
+                if (!goods.SetDataGrid1(JW3TIVreOB, null, ref msg, null))
                 {
                     FData.MiddleLayer.MessageCenter.ShowMessage(msg);
                     return;
@@ -318,7 +320,7 @@ namespace BelmeTra
 
         private void cbSupplyType_TextChanged(object sender, System.EventArgs e)
         {
-            gnTlpsEaOK.Tag = gnTlpsEaOK.SelectedValue;
+            cmbSupplyType.Tag = cmbSupplyType.SelectedValue;
             // Each field editor writes into the row of the data table at the main grid's current
             // row index, so the grid's row order must match the table's row order. Edits apply
             // only while GTmTxo13nf is true, and familyGrid_RowChanged sets it to false.
@@ -332,7 +334,7 @@ namespace BelmeTra
                 {
                     // A null selection is stored as DBNull, because a DataRow column does not
                     // accept a C# null.
-                    LwATP8YK20.Rows[Kd1TZBVomK.gridMain.Row][BopTg7ZVSG.SupplyType.GridFieldName] = gnTlpsEaOK.SelectedValue ?? DBNull.Value;
+                    LwATP8YK20.Rows[Kd1TZBVomK.gridMain.Row][formulaParts.SupplyType.GridFieldName] = cmbSupplyType.SelectedValue ?? DBNull.Value;
                     LwATP8YK20.Rows[Kd1TZBVomK.gridMain.Row]["Status"] = 1;
 
                     gDxlLlMRHm.Enabled = Janus.Windows.UI.InheritableBoolean.True;
@@ -357,8 +359,8 @@ namespace BelmeTra
                     // The TryParse result is ignored, so empty or unparsable text is stored as 0
                     // and still marks the row changed. For example, "abc" becomes 0 in the size
                     // column.
-                    decimal.TryParse(MkSlxi41MA.Value, out amount);
-                    LwATP8YK20.Rows[Kd1TZBVomK.gridMain.Row][BopTg7ZVSG.Size.GridFieldName] = amount;
+                    decimal.TryParse(txtSize.Value, out amount);
+                    LwATP8YK20.Rows[Kd1TZBVomK.gridMain.Row][formulaParts.Size.GridFieldName] = amount;
                     LwATP8YK20.Rows[Kd1TZBVomK.gridMain.Row]["Status"] = 1;
 
                     gDxlLlMRHm.Enabled = Janus.Windows.UI.InheritableBoolean.True;
@@ -379,7 +381,7 @@ namespace BelmeTra
             {
                 if (Convert.ToString(LwATP8YK20.Rows[Kd1TZBVomK.gridMain.Row]["Status"]) != "4")
                 {
-                    LwATP8YK20.Rows[Kd1TZBVomK.gridMain.Row][BopTg7ZVSG.UnitId.GridFieldName] = e.SelectRow.Rows[0][GrYTssJ07Q.UnitID.GridFieldName];
+                    LwATP8YK20.Rows[Kd1TZBVomK.gridMain.Row][formulaParts.UnitId.GridFieldName] = e.SelectRow.Rows[0][_utUnit1.UnitID.GridFieldName];
                     LwATP8YK20.Rows[Kd1TZBVomK.gridMain.Row]["Status"] = 1;
 
                     gDxlLlMRHm.Enabled = Janus.Windows.UI.InheritableBoolean.True;
@@ -401,8 +403,8 @@ namespace BelmeTra
                     int amount;
                     // An integer parse, so text like "2.5" or a value beyond the int range is
                     // stored as 0.
-                    int.TryParse(tD1l4tlpi3.Value, out amount);
-                    LwATP8YK20.Rows[Kd1TZBVomK.gridMain.Row][BopTg7ZVSG.ProductionLeadTime.GridFieldName] = amount;
+                    int.TryParse(txtLeadTime.Value, out amount);
+                    LwATP8YK20.Rows[Kd1TZBVomK.gridMain.Row][formulaParts.ProductionLeadTime.GridFieldName] = amount;
                     LwATP8YK20.Rows[Kd1TZBVomK.gridMain.Row]["Status"] = 1;
 
                     gDxlLlMRHm.Enabled = Janus.Windows.UI.InheritableBoolean.True;
@@ -423,8 +425,8 @@ namespace BelmeTra
                 if (Convert.ToString(LwATP8YK20.Rows[Kd1TZBVomK.gridMain.Row]["Status"]) != "4")
                 {
                     decimal amount;
-                    decimal.TryParse(ylplG41cJb.Value, out amount);
-                    LwATP8YK20.Rows[Kd1TZBVomK.gridMain.Row][BopTg7ZVSG.PertPercent.GridFieldName] = amount;
+                    decimal.TryParse(txtPertPercent.Value, out amount);
+                    LwATP8YK20.Rows[Kd1TZBVomK.gridMain.Row][formulaParts.PertPercent.GridFieldName] = amount;
                     LwATP8YK20.Rows[Kd1TZBVomK.gridMain.Row]["Status"] = 1;
 
                     gDxlLlMRHm.Enabled = Janus.Windows.UI.InheritableBoolean.True;

@@ -23,7 +23,7 @@ using System.Drawing.Drawing2D;
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private bool IsServiceGoodsDescColumn(Janus.Windows.GridEX.GridEXColumn column)
         {
-            return column.DataMember.ToLower() == TUjTnfsmQ5.ServiceGoodsDesc.GridFieldName.ToLower();
+            return column.DataMember.ToLower() == _PFormula.ServiceGoodsDesc.GridFieldName.ToLower();
         }
 
         /// <summary>
@@ -33,7 +33,7 @@ using System.Drawing.Drawing2D;
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private bool IsProductPartDescColumn(Janus.Windows.GridEX.GridEXColumn column)
         {
-            return column.DataMember.ToLower() == BopTg7ZVSG.ProductPartDesc.GridFieldName.ToLower();
+            return column.DataMember.ToLower() == formulaParts.ProductPartDesc.GridFieldName.ToLower();
         }
     }
 }

@@ -20,10 +20,10 @@ namespace BelmeTra
     public partial class frmProductAnalys : frmBase
     {
         private ServiceGoods _serviceGoods;
-        private ServiceGoods _srvGood;
+        private ServiceGoods goods;
         private ProdProductionChartFormula _PFormula;
-        private ProdProductionChart _Pchart;
-        private ProdProductionChart _pChart;
+        private ProdProductionChart formulaParts;
+        private ProdProductionChart productionChart;
         private ProdSubProduct _pSubProduct;
         private ServiceGoods _newgood;
         private ComUnit _utUnit;
@@ -53,7 +53,7 @@ namespace BelmeTra
         protected bool _FirstTimeChart = true;
 
         #region [Code Design]
-        private System.ComponentModel.IContainer components = null;
+        private System.ComponentModel.IContainer iqnTRgFmZS = null;
         private Janus.Windows.UI.Dock.UIPanelGroup _HidePnlServiceProg;
         private Janus.Windows.UI.Dock.UIPanelGroup _HidePnlProfProduction;
         private Janus.Windows.UI.Dock.UIPanel pnlServiceProg;
@@ -61,10 +61,10 @@ namespace BelmeTra
         private Janus.Windows.UI.Dock.UIPanelGroup _HidePnlProdSubSG;
         private Janus.Windows.UI.Dock.UIPanel pnlProdSubSG;
         private Janus.Windows.UI.Dock.UIPanelInnerContainer UiPanelInnerContainer2;
-        private CustomControls.CustomGrid dgSubItemPercent;
+        private CustomControls.CustomGrid JW3TIVreOB;
         private Janus.Windows.EditControls.UIButton CmdBtnDel;
         private Janus.Windows.EditControls.UIButton CmdBtnAdd;
-        private CustomControls.CustomGrid dgChartItemList;
+        private CustomControls.CustomGrid Kd1TZBVomK;
         private Janus.Windows.UI.Dock.UIPanelGroup _HideFormulaTask;
         private Janus.Windows.UI.Dock.UIPanel pnlProdForm;
         private Janus.Windows.UI.Dock.UIPanelInnerContainer UiPanel6;
@@ -72,19 +72,19 @@ namespace BelmeTra
         private Janus.Windows.UI.Dock.UIPanelInnerContainer UiPanelInnerContainer3;
         private Janus.Windows.UI.Dock.UIPanel pnlProdProcess;
         private Janus.Windows.UI.Dock.UIPanelInnerContainer UiPanelInnerContainer4;
-        private CustomControls.CustomCheckBox chkIsDefualt;
+        private CustomControls.CustomCheckBox chkDefault;
         private CustomControls.CustomEdit txtFormulaDesc;
         private CustomControls.CustomMaskEdit txtEffectDate;
         private CustomControls.CustomMaskEdit txtExpireDate;
         private CustomControls.CustomGrid dgFormula;
-        private Janus.Windows.UI.CommandBars.UICommandManager UiCommandManager1;
+        private Janus.Windows.UI.CommandBars.UICommandManager hZyTuEdpj7;
         private Janus.Windows.UI.CommandBars.UIRebar UiCommandManager1_Toolbar_Formula;
         private Janus.Windows.UI.CommandBars.UICommandBar UiCommandBar4;
         private Janus.Windows.UI.CommandBars.UICommand CmdBtnDef;
         private Janus.Windows.UI.CommandBars.UICommand CmdEditFormula;
         private Janus.Windows.UI.CommandBars.UICommand CmdFormulaAdd;
         private Janus.Windows.UI.CommandBars.UICommand CmdSaveFormula;
-        private Janus.Windows.UI.CommandBars.UICommand CmdCancelFormula;
+        private Janus.Windows.UI.CommandBars.UICommand cmdCancel;
         private Janus.Windows.UI.CommandBars.UIRebar UiCommandManager1_Toolbar_ProductFormula;
         private Janus.Windows.UI.CommandBars.UIRebar UiCommandManager1_Toolbar_SubSGooods;
         private Janus.Windows.UI.CommandBars.UIRebar UiCommandManager1_Toolbar_ServicePrograming;
@@ -103,10 +103,10 @@ namespace BelmeTra
         private CustomControls.SearchBox txtUnit;
         private CustomControls.CustomEdit txtPurSize;
         private CustomControls.InterNalLabel CustomEdit;
-        private CustomControls.CustomEdit txtPercentPruduction;
+        private CustomControls.CustomEdit txtPertPercent;
         private CustomControls.CustomEdit txtSize;
         private CustomControls.CustomComboBox cmbSupplyType;
-        private CustomControls.CustomEdit txtProduceTime;
+        private CustomControls.CustomEdit txtLeadTime;
         private System.Windows.Forms.ContextMenuStrip contextMenuStrip1;
         private System.Windows.Forms.ToolStripMenuItem MnuDelSubSG;
         private System.Windows.Forms.ToolStripMenuItem MnuDelFormula;
@@ -126,7 +126,7 @@ namespace BelmeTra
         private System.Windows.Forms.TableLayoutPanel tableLayoutPanel3;
         private System.Windows.Forms.Panel panel5;
         private System.Windows.Forms.Panel panel6;
-        private System.Windows.Forms.TreeView treeproductlistBOMatResult;
+        private System.Windows.Forms.TreeView treeChart;
         private Janus.Windows.UI.CommandBars.UICommand CmdTreeMode;
         private Janus.Windows.UI.CommandBars.UICommand CmdTableMode;
         private Janus.Windows.UI.CommandBars.UICommand CmdEditFormula1;
@@ -151,15 +151,15 @@ namespace BelmeTra
 
             _serviceGoods = new ServiceGoods(FData.MiddleLayer);
             _PFormula = new ProdProductionChartFormula(FData.MiddleLayer);
-            _Pchart = new ProdProductionChart(FData.MiddleLayer);
-            _srvGood = new ServiceGoods(FData.MiddleLayer);
-            _pChart = new ProdProductionChart(FData.MiddleLayer);
+            formulaParts = new ProdProductionChart(FData.MiddleLayer);
+            goods = new ServiceGoods(FData.MiddleLayer);
+            productionChart = new ProdProductionChart(FData.MiddleLayer);
             _pSubProduct = new ProdSubProduct(FData.MiddleLayer);
             _utUnit = new ComUnit(FData.MiddleLayer);
             _utUnit1 = new ComUnit(FData.MiddleLayer);
             _utType = new ComSGType(FData.MiddleLayer);
             // FOperationClass is switched between objects while binding: the first group of
-            // relations is registered on _PFormula, the second on _Pchart, and ResumeBinding is
+            // relations is registered on _PFormula, the second on formulaParts, and ResumeBinding is
             // only called on the last one assigned.
             FOperationClass = _PFormula;
 
@@ -167,19 +167,19 @@ namespace BelmeTra
             FOperationClass.AddRealation(_PFormula.EffectDate, txtEffectDate, "Effective Date");
             FOperationClass.AddRealation(_PFormula.ExpirDate, txtExpireDate, "Expire Date");
             FOperationClass.AddRealation(_PFormula.FPertPercent, txtPercent, "Percent");
-            FOperationClass.AddRealation(_PFormula.IsDefualt, chkIsDefualt, "Is Default");
+            FOperationClass.AddRealation(_PFormula.IsDefualt, chkDefault, "Is Default");
 
-            FOperationClass = _Pchart;
-            FOperationClass.AddRealation(_Pchart.Size, txtSize, "Size");
-            FOperationClass.AddRealation(_Pchart.PureSize, txtPurSize, "Pure Size");
-            FOperationClass.AddRealation(_Pchart.PertPercent, txtPercentPruduction, "Production Percent");
-            FOperationClass.AddRealation(_Pchart.ProductionLeadTime, txtProduceTime, "Lead Time");
-            FOperationClass.AddRealation(_Pchart.SupplyType, cmbSupplyType, "Supply Type");
+            FOperationClass = formulaParts;
+            FOperationClass.AddRealation(formulaParts.Size, txtSize, "Size");
+            FOperationClass.AddRealation(formulaParts.PureSize, txtPurSize, "Pure Size");
+            FOperationClass.AddRealation(formulaParts.PertPercent, txtPertPercent, "Production Percent");
+            FOperationClass.AddRealation(formulaParts.ProductionLeadTime, txtLeadTime, "Lead Time");
+            FOperationClass.AddRealation(formulaParts.SupplyType, cmbSupplyType, "Supply Type");
 
             // UnitId and UnitDesc are both bound to txtUnit, so the search box carries the key and
             // its shown description for the same chart field.
-            FOperationClass.AddRealation(_Pchart.UnitId, txtUnit, "Unit Id");
-            FOperationClass.AddRealation(_Pchart.UnitDesc, txtUnit, "Unit");
+            FOperationClass.AddRealation(formulaParts.UnitId, txtUnit, "Unit Id");
+            FOperationClass.AddRealation(formulaParts.UnitDesc, txtUnit, "Unit");
             // txtUnit and txtGoodsUnit use separate ComUnit instances so that loading one lookup
             // does not replace the other's main table.
             txtUnit.MethodGetData = GetDataUnit;
@@ -238,10 +238,10 @@ namespace BelmeTra
         private void RefreshgridSGoods(bool BlTreeMode)
         {
             string MSGbox = "";
-            _srvGood.SetFieldInfoVisible(new List<TBaseOperation.FieldInfo>() { _srvGood.ServiceGoodsCode,
-                _srvGood.ServiceGoodsDesc, _srvGood.UnitDesc, _srvGood.SecUnitDesc,_srvGood.TypeDesc, _srvGood.HaveAnalyze,_srvGood.GroupDesc});
-            _srvGood.MainShowSelect(FData.SessionId);
-            _srvGood.SetDataGrid1(this.dgSubItemPercent, _arrInfoColumnValue, ref MSGbox);
+            goods.SetFieldInfoVisible(new List<TBaseOperation.FieldInfo>() { goods.ServiceGoodsCode,
+                goods.ServiceGoodsDesc, goods.UnitDesc, goods.SecUnitDesc,goods.TypeDesc, goods.HaveAnalyze,goods.GroupDesc});
+            goods.MainShowSelect(FData.SessionId);
+            goods.SetDataGrid1(this.JW3TIVreOB, _arrInfoColumnValue, ref MSGbox);
 
             List<object> cmbSGType = new List<object>();
             if ((object[])cmbType.CheckedValues != null)
@@ -264,7 +264,7 @@ namespace BelmeTra
             _serviceGoods.SetDataGrid1(dgTitr, null, ref MSGbox);
 
             // Opens the selector of the sub-item grid after both grids are loaded.
-            dgSubItemPercent.btnShowSelector_Click();
+            JW3TIVreOB.btnShowSelector_Click();
         }
 
         /// <summary>
@@ -309,7 +309,7 @@ namespace BelmeTra
             }
             else
             {
-                dgSubItemPercent.Enabled = true;
+                JW3TIVreOB.Enabled = true;
                 CmdBtnAdd.Enabled = true;
                 CmdBtnDel.Enabled = true;
                 CmdFormulaAdd.Enabled = InheritableBoolean.True;
@@ -327,12 +327,12 @@ namespace BelmeTra
             dgTitr.GetCurrentGridRow();
             string strmsg = "";
             if (
-                _Pchart.MainShow(FData.SessionId, null, value == null ? 1 : Convert.ToInt32(value[_PFormula.ProductFormulaId.GridFieldName])) !=
+                formulaParts.MainShow(FData.SessionId, null, value == null ? 1 : Convert.ToInt32(value[_PFormula.ProductFormulaId.GridFieldName])) !=
                 null)
             {
-                _Pchart.SetDataGrid1(dgChartItemList, _arrInfoColumnValue, ref strmsg);
-                // _dtChart is a copy, so later changes to it do not reach _Pchart.MainTable.
-                _dtChart = _Pchart.MainTable.Copy();
+                formulaParts.SetDataGrid1(Kd1TZBVomK, _arrInfoColumnValue, ref strmsg);
+                // _dtChart is a copy, so later changes to it do not reach formulaParts.MainTable.
+                _dtChart = formulaParts.MainTable.Copy();
             }
             else
             {
@@ -351,8 +351,8 @@ namespace BelmeTra
             // Set before the column setup below.
             _blCurrentRowChanged = true;
             GridEXColumn focll = (from GridEXColumn focol in
-                                      dgChartItemList.gridMain.RootTable.Columns
-                                  where Convert.ToString(focol.Tag) == _Pchart.ProdStagePlanFocus.FieldName
+                                      Kd1TZBVomK.gridMain.RootTable.Columns
+                                  where Convert.ToString(focol.Tag) == formulaParts.ProdStagePlanFocus.FieldName
                                   select focol).FirstOrDefault();
 
             if (focll != null)
@@ -363,7 +363,7 @@ namespace BelmeTra
                 // because the two grids are set up on separate calls.
                 if (_FirstTimeChart)
                 {
-                    dgChartItemList.gridMain.ColumnButtonClick += dgChartItemList_ButtonClick;
+                    Kd1TZBVomK.gridMain.ColumnButtonClick += dgChartItemList_ButtonClick;
                     _FirstTimeChart = false;
                 }
             }
@@ -439,7 +439,7 @@ namespace BelmeTra
                 var filter = new TBaseOperation.TMethodInfo(FData.MiddleLayer);
                 // The id is read by FieldName here, while other lookups in this form read row
                 // values by GridFieldName.
-                filter.Filters.AddManualFilters("ServiceGoodsId", value[_srvGood.ServiceGoodsId.FieldName]);
+                filter.Filters.AddManualFilters("ServiceGoodsId", value[goods.ServiceGoodsId.FieldName]);
                 _utUnit.MainShowSelect(FData.SessionId, filter);
                 if (_utUnit.MainTable != null && _utUnit.MainTable.Rows.Count > 0)
                 {
