@@ -27,8 +27,8 @@ namespace BaseOperationClass.Common
             PertPercent = AddField("PertPercent", typeof(decimal));
             ProductionLeadTime = AddField("ProductionLeadTime", typeof(int));
             UnitDesc = AddExpressionField("UnitDesc", "(select UnitDesc from ComUnit where ComUnit.UnitID = ProdProductionChart.UnitId)", typeof(string));
-            SupplyTypeDesc = AddExpressionField("SupplyTypeDesc", "null", typeof(string));
-            ProdStagePlanFocus = AddExpressionField("ProdStagePlanFocus", "null", typeof(string));
+            SupplyTypeDesc = AddExpressionField("SupplyTypeDesc", "cast(null as nvarchar(100))", typeof(string));
+            ProdStagePlanFocus = AddExpressionField("ProdStagePlanFocus", "cast(null as nvarchar(100))", typeof(string));
             ProductPartCode = AddExpressionField("ProductPartCode", "(select ServiceGoodsCode from ServiceGoods where ServiceGoods.ServiceGoodsId = ProdProductionChart.SubServiceGoodsId)", typeof(string));
             ProductPartDesc = AddExpressionField("ProductPartDesc", "(select ServiceGoodsDesc from ServiceGoods where ServiceGoods.ServiceGoodsId = ProdProductionChart.SubServiceGoodsId)", typeof(string));
             ProductDesc = ProductPartDesc;
