@@ -1446,5 +1446,41 @@ namespace Erp.Tests
                 Ui.Query(data, "DELETE FROM ComSGType WHERE ServiceGoodsTypeCode = N'11'");
             }, "INSERT INTO ComSGType (SGTypeDesc, InActive, ServiceGoodsTypeCode) VALUES (N'محصول', 0, N'11')"));
         }
+
+        /// <summary>
+        /// A product formula saved with two parts: a new formula of the chosen product named, two goods
+        /// moved from the goods' list to its parts with their quantity, and saved.
+        /// </summary>
+        [Fact]
+        public void ProductFormulaSavesWithTwoParts()
+        {
+            Assert.Empty(Ui.Run(697, "BelmeTra.frmProductAnalys", (data, form) =>
+            {
+                try
+                {
+                    var products = Ui.Field<CustomControls.CustomGrid>(form, "dgTitr");
+                    Assert.Equal("محصول نمونه", Assert.Single(products.GetSelectedOrCurrentDataRow())["ServiceGoodsDesc"]);
+                    Ui.Click(form, "Command7");
+                    Ui.Type(form, "txtFormulaDesc", "فرمول اول");
+                    var goods = Ui.Field<CustomControls.CustomGrid>(form, "JW3TIVreOB");
+                    DataTable goodsRows = Ui.Field<BaseOperationClass.Common.ServiceGoods>(form, "goods").MainTable;
+                    foreach (string code in new[] { "1001", "1002" })
+                    {
+                        goods.gridMain.Row = goodsRows.Rows.IndexOf(goodsRows.Select("ServiceGoodsCode = '" + code + "'")[0]);
+                        Ui.Type(form, "txtSize", "2");
+                        Ui.Field<Janus.Windows.EditControls.UIButton>(form, "CmdBtnAdd").PerformClick();
+                    }
+                    Ui.Click(form, "Command9");
+                    Assert.Equal(new[] { "1001|2", "1002|2" }, Ui.Rows(data, "SELECT g.ServiceGoodsCode, CAST(c.Size AS int) FROM ProdProductionChart c JOIN ProdProductionChartFormula f ON f.ProductFormulaId = c.ProductionChartFormulaId"
+                        + " JOIN ServiceGoods g ON g.ServiceGoodsId = c.SubServiceGoodsId WHERE f.FormulaDesc = N'فرمول اول' ORDER BY g.ServiceGoodsCode"));
+                }
+                finally
+                {
+                    Ui.Query(data, "DELETE FROM ProdProductionChart WHERE ProductionChartFormulaId IN (SELECT ProductFormulaId FROM ProdProductionChartFormula WHERE FormulaDesc = N'فرمول اول');"
+                        + " DELETE FROM ProdProductionChartFormula WHERE FormulaDesc = N'فرمول اول'; DELETE FROM ServiceGoods WHERE ServiceGoodsDesc = N'محصول نمونه'; DELETE FROM ComSGType WHERE ServiceGoodsTypeCode = N'11'");
+                }
+            }, "INSERT INTO ComSGType (SGTypeDesc, InActive, ServiceGoodsTypeCode) VALUES (N'محصول', 0, N'11');"
+                + " INSERT INTO ServiceGoods (ServiceGoodsCode, ServiceGoodsDesc, SGGroupId, UnitID, IsService, Inactive, TypeID) SELECT N'2001', N'محصول نمونه', 1, 1, 0, 0, TypeID FROM ComSGType WHERE ServiceGoodsTypeCode = N'11'"));
+        }
     }
 }

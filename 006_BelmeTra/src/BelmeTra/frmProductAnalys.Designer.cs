@@ -193,6 +193,8 @@ namespace BelmeTra
             txtSearch.SetBounds(10, 4, 200, 22);
             panel6.Controls.AddRange(new System.Windows.Forms.Control[] { CmdBtnAdd, CmdBtnDel, txtSearch });
             JW3TIVreOB.Dock = System.Windows.Forms.DockStyle.Fill;
+            JW3TIVreOB.gridMain.FilterMode = Janus.Windows.GridEX.FilterMode.Automatic;
+            Kd1TZBVomK.gridMain.FilterMode = Janus.Windows.GridEX.FilterMode.Automatic;
             panel4.Controls.Add(JW3TIVreOB);
             panel4.Controls.Add(panel6);
 
