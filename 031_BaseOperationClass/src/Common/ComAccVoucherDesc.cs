@@ -3,6 +3,9 @@ namespace BaseOperationClass.Common
     /// <summary>The accounting vouchers' descriptions (table AccVoucherDesc), each of a voucher type, a salary element where it is the payroll's.</summary>
     public class ComAccVoucherDesc : TBaseOperation
     {
+        /// <summary>The system whose vouchers' descriptions are shown: debit, stock output, buy, stuff, payroll, stock request.</summary>
+        public enum TSystemVoucherDesc { _Debit, _StockOutPut, _Buy, _Stuff, _Payroll, _StockRequest }
+
         public FieldInfo AccVoucherDescId, VoucherTypeId, SalaryElementId;
 
         public ComAccVoucherDesc(MHMiddle.TMiddleLayer MiddleLayer) : base(MiddleLayer)
