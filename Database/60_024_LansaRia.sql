@@ -189,7 +189,33 @@ GO
 CREATE TABLE dbo.AccVoucherDesc (
     AccVoucherDescId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
     VoucherTypeId int NULL,
-    SalaryElementId int NULL
+    SalaryElementId int NULL,
+    BedAccountId int NULL,
+    BesAccountId int NULL,
+    BedTafsiliId int NULL,
+    BesTafsiliId int NULL,
+    BedFifthId int NULL,
+    BesFifthId int NULL,
+    BedSixthId int NULL,
+    BesSixthId int NULL,
+    BedSeventhId int NULL,
+    BesSeventhId int NULL,
+    BedTafsiliTypeId int NULL,
+    BesTafsiliTypeId int NULL,
+    BedFifthTypeId int NULL,
+    BesFifthTypeId int NULL,
+    BedSixthTypeId int NULL,
+    BesSixthTypeId int NULL,
+    BedSeventhTypeId int NULL,
+    BesSeventhTypeId int NULL,
+    CommonType int NULL,
+    CostCenterId int NULL,
+    StockId int NULL,
+    IsConsumeCenterBed bit NULL,
+    IsConsumeCenterBes bit NULL,
+    IsSalaryElementBed bit NULL,
+    BedDesc nvarchar(500) NULL,
+    BesDesc nvarchar(500) NULL
 )
 GO
 -- The opening bank documents (frmFirstDocumentBank): receivable cheques (48, identity 9) and the bank's own (53, identity 8).

@@ -58,5 +58,14 @@ namespace Types
             OprTypeIn, OTFilterList, NotIn, NotIN, RightNotIn, Except, IsNull, Custom, Manual, FixedFilter,
             NonConditional, Comparison, Select, Reports, IsCurrentActiveFrom, And, AND, Add, EqualOr, none, eoIn, eoLargerEqual, eoBetween, Numeric
         }
+
+        /// <summary>The conditions Given joined with a method info's own conditions Own (either may be null).</summary>
+        public static List<FilterInfo> GetFilter(List<FilterInfo> Given, List<FilterInfo> Own)
+        {
+            List<FilterInfo> all = new List<FilterInfo>();
+            if (Given != null) all.AddRange(Given);
+            if (Own != null) all.AddRange(Own);
+            return all;
+        }
     }
 }

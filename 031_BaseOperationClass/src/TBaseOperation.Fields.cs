@@ -153,6 +153,9 @@ namespace BaseOperationClass
             public List<object> SelectedFilteds = new List<object>();
             public List<int> ReturnValues = new List<int>();
             public bool IsFromGrid = true;
+            /// <summary>A lookup's header (the info's name) and data (its filters).</summary>
+            public string MethodInfoHeader { get { return Name; } }
+            public MHMiddle.Filters MethodInfoData { get { return Filters; } }
 
             public TMethodInfo(object MiddleLayer)
             {

@@ -51,5 +51,11 @@ namespace BaseOperationClass.Accounting
         {
             return SelectRows(SessionId, MethodInfo, "AccAccount.AccountLevel = 3");
         }
+
+        /// <summary>The accounts that MethodInfo's filters choose, for the accounts' lookups.</summary>
+        public DataTable MainShowforAcc(long SessionId, TMethodInfo MethodInfo)
+        {
+            return MainShow(SessionId, MethodInfo);
+        }
     }
 }

@@ -21,5 +21,11 @@ namespace BaseOperationClass.Sale
             CurrencySaleType = AddField("CurrencySaleType", typeof(bool));
             InActive = AddField("InActive", typeof(bool));
         }
+
+        /// <summary>The kinds that the last select chose (MainTable), for a lookup of Header with the conditions given.</summary>
+        public global::System.Data.DataTable ComboData(string Header, MHMiddle.Filters Data, global::System.Collections.Generic.List<Types.FilterInfo> DateFilters, global::System.Collections.Generic.List<Types.FilterInfo> FieldFilters, global::System.Collections.Generic.List<Types.FilterInfo> ManualFilters)
+        {
+            return MainTable;
+        }
     }
 }
