@@ -581,3 +581,13 @@ INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategory
 GO
 INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 696, 1, 1, 1, 1, 1, 1)
 GO
+-- The voucher descriptions (frmAccVoucherDesc) and their cost centres and stocks (AccId the description's key).
+CREATE TABLE dbo.AccVoucherInfo (
+    AccVoucherInfoId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    AccId int NULL,
+    StockId int NULL,
+    CostCenterID int NULL
+)
+GO
+INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategoryId) VALUES (670, N'BelmeTra.frmAccVoucherDesc', N'BelmeTra.dll', N'شرح اسناد حسابداری', 6)
+GO

@@ -1434,5 +1434,20 @@ namespace Erp.Tests
             }
             finally { answer.Stop(); }
         }
+        /// <summary>
+        /// The voucher descriptions (670) open on the debit system's tab and list its descriptions,
+        /// not the payroll's, each with its voucher type's name.
+        /// </summary>
+        [Fact]
+        public void VoucherDescriptionsListTheDebitSystems()
+        {
+            var boxes = Ui.Run(670, "BelmeTra.frmAccVoucherDesc", (data, form) =>
+            {
+                DataTable shown = Ui.Field<BaseOperationClass.Common.ComAccVoucherDesc>(form, "cYNnKMvkjx").MainTable;
+                Assert.Equal("48|اسناد دریافتنی", string.Join("|", shown.Rows.Cast<DataRow>().Select(r => r["VoucherTypeId"] + "|" + r["VoucherTypeDesc"])));
+                form.Close();
+            }, "DELETE FROM AccVoucherDesc; INSERT INTO AccVoucherDesc (VoucherTypeId, BedDesc) VALUES (48, N'A'); INSERT INTO AccVoucherDesc (VoucherTypeId, SalaryElementId) VALUES (53, 1)");
+            Assert.Empty(boxes);
+        }
     }
 }

@@ -14,20 +14,20 @@ namespace BelmeTra
 {
     public partial class frmAccVoucherDesc : frmBasicSimple
     {
-        private void _ShowForSystem(ComAccVoucherDesc.TSystemVoucherDesc SystemVoucherDesc)
+        private void ErfWlpkNnf(ComAccVoucherDesc.TSystemVoucherDesc SystemVoucherDesc)
         {
             string s = "";
 
             // The debit and credit boxes get their own lookup methods and grid layouts, but both
             // show the full account code as the first description and the account name as the
             // second.
-            this.M0pgPyRT38.MethodGetData = new SearchBox.OnMethodGetData(_GetBedDesc);
+            this.M0pgPyRT38.MethodGetData = new SearchBox.OnMethodGetData(LoadFirstMoeenAccounts);
             this.M0pgPyRT38.SetDataGrid = new SearchBox.OnSetDataGrid(pTKnS8bSnG.SetDataGrid1);
             this.M0pgPyRT38.KeyFieldName = pTKnS8bSnG.KeyFieldName;
             this.M0pgPyRT38.Desc1FieldName = pTKnS8bSnG.AccountFullCode.GridFieldName;
             this.M0pgPyRT38.Desc2FieldName = pTKnS8bSnG.AccountDesc.GridFieldName;
 
-            this.Wxlgag6wSb.MethodGetData = new SearchBox.OnMethodGetData(_GetBesDesc); 
+            this.Wxlgag6wSb.MethodGetData = new SearchBox.OnMethodGetData(LoadSecondMoeenAccounts); 
             this.Wxlgag6wSb.SetDataGrid = new SearchBox.OnSetDataGrid(RvxnNbtlL2.SetDataGrid1);
             this.Wxlgag6wSb.KeyFieldName = RvxnNbtlL2.KeyFieldName; 
             this.Wxlgag6wSb.Desc1FieldName = RvxnNbtlL2.AccountFullCode.GridFieldName;

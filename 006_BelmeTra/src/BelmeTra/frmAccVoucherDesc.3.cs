@@ -63,11 +63,11 @@ namespace BelmeTra
             int hasBesAccount = this.cYNnKMvkjx.BesAccountId.Value != DBNull.Value ? 1 : 0;
             bool bedtafsilisVisible = hasBedAccount != 0;
             bool bestafsilisVisible = hasBesAccount != 0;
-            LeftRightFieldVisible(isLeftReadOnly, isLeftRequired, isLeftStockReadOnly, isLeftStockRequired, isLeftObjectReadOnly, isLeftObjectRequired, isLeftObjectPersonnelReadOnly, isLeftObjectPersonnelRequired, bedtafsilisVisible, bestafsilisVisible);
+            _EnableObjects(isLeftReadOnly, isLeftRequired, isLeftStockReadOnly, isLeftStockRequired, isLeftObjectReadOnly, isLeftObjectRequired, isLeftObjectPersonnelReadOnly, isLeftObjectPersonnelRequired, bedtafsilisVisible, bestafsilisVisible);
             // Every detail search box gets the same second-description display and
             // first-description width on each call, whatever the tab.
             M0pgPyRT38.ShowDesc2 = true;
-            BelmeTra.ShowDesc2 = true;
+            Wxlgag6wSb.ShowDesc2 = true;
             Misg680nk0.ShowDesc2 = true;
             tZ4gkxGQTo.ShowDesc2 = true;
             uIngJ6r2lf.ShowDesc2 = true;
@@ -78,7 +78,7 @@ namespace BelmeTra
             T6igKGY6Lh.ShowDesc2 = true;
 
             M0pgPyRT38.Desc1With = 65;
-            BelmeTra.Desc1With = 65;
+            Wxlgag6wSb.Desc1With = 65;
             Misg680nk0.Desc1With = 65;
 
             tZ4gkxGQTo.Desc1With = 65;
@@ -216,7 +216,7 @@ namespace BelmeTra
             // Both pickers are cleared before the query, so an empty or null result leaves them
             // empty rather than stale.
             dAkgG95XOT.KeyValue = null;
-            nNFgeFpYFs.KeyValue = null;
+            costCenterSearchBox.KeyValue = null;
             if (table == null || table.Rows.Count == 0 || voucherInfo == null)
             {
                 return;
@@ -250,7 +250,7 @@ namespace BelmeTra
                     // non-null in every row.
                     ids.Add(Convert.ToInt32(row[voucherInfo.CostCenterID.GridFieldName]));
                 }
-                nNFgeFpYFs.KeyValue = ids.ToArray();
+                costCenterSearchBox.KeyValue = ids.ToArray();
             }
             #endregion
 
@@ -258,7 +258,7 @@ namespace BelmeTra
 
         private void SetAccElementSearchBox(CustomControls.SearchBox searchBox)
         {
-            searchBox.MethodGetData = new CustomControls.SearchBox.OnMethodGetData(AccElementGetData);
+            searchBox.MethodGetData = new CustomControls.SearchBox.OnMethodGetData(LoadAccElements);
             searchBox.SetDataGrid = new CustomControls.SearchBox.OnSetDataGrid(LspnkAJ12o.SetDataGrid1);
             searchBox.KeyFieldName = LspnkAJ12o.KeyFieldName;
             searchBox.Desc1FieldName = LspnkAJ12o.AccElementDesc.GridFieldName;
@@ -272,7 +272,7 @@ namespace BelmeTra
             }
             // Only the first selected row's code is appended, with no separator. For example, text
             // "A+" and code "12" give "A+12".
-            oD8nBGelyQ.Text = oD8nBGelyQ.Text + "" + e.SelectRow.Rows[0][LspnkAJ12o.AccElementCode.GridFieldName].ToString();
+            debitDescEdit.Text = debitDescEdit.Text + "" + e.SelectRow.Rows[0][LspnkAJ12o.AccElementCode.GridFieldName].ToString();
         }
 
         private void AppendCodeToSecondFormula(object sender, CustomControls.SearchFormOutputData e)
@@ -281,7 +281,7 @@ namespace BelmeTra
             {
                 return;
             }
-            hDjnYcsM0Q.Text = hDjnYcsM0Q.Text + "" + e.SelectRow.Rows[0][LspnkAJ12o.AccElementCode.GridFieldName].ToString();
+            creditDescEdit.Text = creditDescEdit.Text + "" + e.SelectRow.Rows[0][LspnkAJ12o.AccElementCode.GridFieldName].ToString();
         }
 
         /// <summary>
@@ -294,13 +294,11 @@ namespace BelmeTra
         {
             if (filterByLevel)
             {
-                searchBox.MethodGetData = (filter, mds, currentPageNo) =>
-                    inputClass.GetAllData(inputClass.FilterAddedFirst(filter, inputClass.GetTafsiliTypeFieldName(level), inputClass.GetTafsiliFieldName(level), Types.FilterInfo.eOperationType.Equal, moeenId), mds, currentPageNo);
+                searchBox.MethodGetData = new TafsiliPageSource { InputClass = inputClass, Owner = this, MoeenId = moeenId, Level = level }.LoadTafsiliItems;
             }
             else
             {
-                searchBox.MethodGetData = (filter, mds, currentPageNo) =>
-                    inputClass.GetAllData(inputClass.FilterAddedFirst(filter, "AccId", moeenId, Types.FilterInfo.eOperationType.Equal), mds, currentPageNo);
+                searchBox.MethodGetData = new TafsiliPageSource { InputClass = inputClass, Owner = this, MoeenId = moeenId, Level = level }.LoadTafsiliRows;
             }
 
             searchBox.SetDataGrid = new CustomControls.SearchBox.OnSetDataGrid(inputClass.SetDataGrid1);
@@ -313,13 +311,11 @@ namespace BelmeTra
         {
             if (filterByLevel)
             {
-                searchBox.MethodGetData = (filter, mds, currentPageNo) =>
-                    inputClass.GetAllData(inputClass.FilterAddedFirst(filter, inputClass.GetTafsiliTypeFieldName(level), inputClass.GetTafsiliTypeFieldName(level), Types.FilterInfo.eOperationType.Equal, moeenId), mds, currentPageNo);
+                searchBox.MethodGetData = new TafsiliTypePageSource { InputClass = inputClass, Owner = this, MoeenId = moeenId, Level = level }.LoadTafsiliTypes;
             }
             else
             {
-                searchBox.MethodGetData = (filter, mds, currentPageNo) =>
-                    inputClass.GetAllData(inputClass.FilterAddedFirst(filter, "AccId", moeenId, Types.FilterInfo.eOperationType.Equal), mds, currentPageNo);
+                searchBox.MethodGetData = new TafsiliTypePageSource { InputClass = inputClass, Owner = this, MoeenId = moeenId, Level = level }.LoadTafsiliTypeRows;
             }
             searchBox.SetDataGrid = new CustomControls.SearchBox.OnSetDataGrid(inputClass.SetDataGrid1);
             searchBox.KeyFieldName = inputClass.KeyFieldName;
@@ -334,35 +330,35 @@ namespace BelmeTra
                 // Boxes filtered by level take the M0pgPyRT38 account, and the others take
                 // Wxlgag6wSb. Level runs from 0 to 3 for each pair. Convert.ToInt32 of a null
                 // KeyValue gives 0.
-                SetTafsiliSearchBox(sender as CustomControls.SearchBox, this.TsjnjbktKx, 0, true, Convert.ToInt32(M0pgPyRT38.KeyValue));
+                SetTafsiliSearchBox(sender as CustomControls.SearchBox, this.tafsili1, 0, true, Convert.ToInt32(M0pgPyRT38.KeyValue));
             }
             else if ((sender as CustomControls.SearchBox) == tZ4gkxGQTo)
             {
-                SetTafsiliSearchBox(sender as CustomControls.SearchBox, this.DwYn1JgSKR, 0, false, Convert.ToInt32(BelmeTra.KeyValue));
+                SetTafsiliSearchBox(sender as CustomControls.SearchBox, this.tafsili2, 0, false, Convert.ToInt32(Wxlgag6wSb.KeyValue));
             }
             else if ((sender as CustomControls.SearchBox) == uIngJ6r2lf)
             {
-                SetTafsiliSearchBox(sender as CustomControls.SearchBox, this.gFOnWg7riV, 1, true, Convert.ToInt32(M0pgPyRT38.KeyValue));
+                SetTafsiliSearchBox(sender as CustomControls.SearchBox, this.tafsili3, 1, true, Convert.ToInt32(M0pgPyRT38.KeyValue));
             }
             else if ((sender as CustomControls.SearchBox) == TBkgwutFEO)
             {
-                SetTafsiliSearchBox(sender as CustomControls.SearchBox, this.CignnefF1i, 1, false, Convert.ToInt32(BelmeTra.KeyValue));
+                SetTafsiliSearchBox(sender as CustomControls.SearchBox, this.tafsili4, 1, false, Convert.ToInt32(Wxlgag6wSb.KeyValue));
             }
             else if ((sender as CustomControls.SearchBox) == QwigsVNZGe)
             {
-                SetTafsiliSearchBox(sender as CustomControls.SearchBox, this.EWWngMp8AN, 2, true, Convert.ToInt32(M0pgPyRT38.KeyValue));
+                SetTafsiliSearchBox(sender as CustomControls.SearchBox, this.tafsili5, 2, true, Convert.ToInt32(M0pgPyRT38.KeyValue));
             }
             else if ((sender as CustomControls.SearchBox) == PnPg5OHSfd)
             {
-                SetTafsiliSearchBox(sender as CustomControls.SearchBox, this.DugnmZok9t, 2, false, Convert.ToInt32(BelmeTra.KeyValue));
+                SetTafsiliSearchBox(sender as CustomControls.SearchBox, this.tafsili6, 2, false, Convert.ToInt32(Wxlgag6wSb.KeyValue));
             }
             else if ((sender as CustomControls.SearchBox) == xEBgrp92Xk)
             {
-                SetTafsiliSearchBox(sender as CustomControls.SearchBox, this.LvMnVqJshe, 3, true, Convert.ToInt32(M0pgPyRT38.KeyValue));
+                SetTafsiliSearchBox(sender as CustomControls.SearchBox, this.tafsili7, 3, true, Convert.ToInt32(M0pgPyRT38.KeyValue));
             }
             else if ((sender as CustomControls.SearchBox) == T6igKGY6Lh)
             {
-                SetTafsiliSearchBox(sender as CustomControls.SearchBox, this.vPRnrZXCTU, 3, false, Convert.ToInt32(BelmeTra.KeyValue));
+                SetTafsiliSearchBox(sender as CustomControls.SearchBox, this.tafsili8, 3, false, Convert.ToInt32(Wxlgag6wSb.KeyValue));
             }
 
         }
@@ -405,7 +401,7 @@ namespace BelmeTra
             oLrgnZjBXd.ClearAllField();
             // Only the first side's flags come from the selected row, and the last two arguments
             // show only the first side's detail pickers.
-            LeftRightFieldVisible(
+            _EnableObjects(
                 e.SelectRow.Rows[0][""].ToBoolDBNULL(false),
                 e.SelectRow.Rows[0][""].ToBoolDBNULL(false),
                 e.SelectRow.Rows[0][""].ToBoolDBNULL(false),
@@ -429,7 +425,7 @@ namespace BelmeTra
             P4WnMfSfXL.ClearAllField();
             // This mirrors FirstMoeen_Selected for the second side: only that side's flags come
             // from the row, and only its detail pickers are shown.
-            LeftRightFieldVisible(false, false, false, false,
+            _EnableObjects(false, false, false, false,
                 e.SelectRow.Rows[0][""].ToBoolDBNULL(false),
                 e.SelectRow.Rows[0][""].ToBoolDBNULL(false),
                 e.SelectRow.Rows[0][""].ToBoolDBNULL(false),
@@ -443,35 +439,35 @@ namespace BelmeTra
             {
                 // The same account and level pairing as OnSearchBoxLoad, applied to the
                 // detail-type boxes.
-                SetTafsiliTypeSearchBox(sender as CustomControls.SearchBox, this.Ul4nsMLBnp, 0, true, Convert.ToInt32(M0pgPyRT38.KeyValue));
+                SetTafsiliTypeSearchBox(sender as CustomControls.SearchBox, this.tafsiliType1, 0, true, Convert.ToInt32(M0pgPyRT38.KeyValue));
             }
             else if ((sender as CustomControls.SearchBox) == WHQgLo5OIR)
             {
-                SetTafsiliTypeSearchBox(sender as CustomControls.SearchBox, this.xgKnJXdIgj, 0, false, Convert.ToInt32(BelmeTra.KeyValue));
+                SetTafsiliTypeSearchBox(sender as CustomControls.SearchBox, this.tafsiliType2, 0, false, Convert.ToInt32(Wxlgag6wSb.KeyValue));
             }
             else if ((sender as CustomControls.SearchBox) == R7ygm6iLBc)
             {
-                SetTafsiliTypeSearchBox(sender as CustomControls.SearchBox, this.xiRn6FEnIX, 1, true, Convert.ToInt32(M0pgPyRT38.KeyValue));
+                SetTafsiliTypeSearchBox(sender as CustomControls.SearchBox, this.tafsiliType3, 1, true, Convert.ToInt32(M0pgPyRT38.KeyValue));
             }
             else if ((sender as CustomControls.SearchBox) == wGrnzoUeyd)
             {
-                SetTafsiliTypeSearchBox(sender as CustomControls.SearchBox, this.sWZnPHJv05, 1, false, Convert.ToInt32(BelmeTra.KeyValue));
+                SetTafsiliTypeSearchBox(sender as CustomControls.SearchBox, this.tafsiliType4, 1, false, Convert.ToInt32(Wxlgag6wSb.KeyValue));
             }
             else if ((sender as CustomControls.SearchBox) == OXgggeBJQc)
             {
-                SetTafsiliTypeSearchBox(sender as CustomControls.SearchBox, this.phOnevWnRP, 2, true, Convert.ToInt32(M0pgPyRT38.KeyValue));
+                SetTafsiliTypeSearchBox(sender as CustomControls.SearchBox, this.tafsiliType5, 2, true, Convert.ToInt32(M0pgPyRT38.KeyValue));
             }
             else if ((sender as CustomControls.SearchBox) == Bq1ncdENDu)
             {
-                SetTafsiliTypeSearchBox(sender as CustomControls.SearchBox, this.S76nO06ApU, 2, false, Convert.ToInt32(BelmeTra.KeyValue));
+                SetTafsiliTypeSearchBox(sender as CustomControls.SearchBox, this.tafsiliType6, 2, false, Convert.ToInt32(Wxlgag6wSb.KeyValue));
             }
             else if ((sender as CustomControls.SearchBox) == oLrgnZjBXd)
             {
-                SetTafsiliTypeSearchBox(sender as CustomControls.SearchBox, this.Xk0nxBBWZc, 3, true, Convert.ToInt32(M0pgPyRT38.KeyValue));
+                SetTafsiliTypeSearchBox(sender as CustomControls.SearchBox, this.tafsiliType7, 3, true, Convert.ToInt32(M0pgPyRT38.KeyValue));
             }
             else if ((sender as CustomControls.SearchBox) == P4WnMfSfXL)
             {
-                SetTafsiliTypeSearchBox(sender as CustomControls.SearchBox, this.ARKnG96GIy, 3, false, Convert.ToInt32(BelmeTra.KeyValue));
+                SetTafsiliTypeSearchBox(sender as CustomControls.SearchBox, this.tafsiliType8, 3, false, Convert.ToInt32(Wxlgag6wSb.KeyValue));
             }
         }
     }

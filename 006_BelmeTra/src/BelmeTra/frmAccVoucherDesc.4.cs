@@ -113,7 +113,7 @@ namespace BelmeTra
 
             // The delegate captures mi, so filters added after this point still apply to later
             // lookups.
-            unnnQxqHqc.MethodGetData = delegate(
+            unnnQxqHqc.MethodGetData = filterStr => new Func<int, int, bool, int, bool, List<FilterInfo>, List<FilterInfo>, List<FilterInfo>, DataTable>(delegate(
                 int RecordCount
                 , int RecordStart, bool GetTotalRecordCount
                 , int SortCol, bool SortAsc
@@ -127,7 +127,7 @@ namespace BelmeTra
                    , FilterInfo.GetFilter(DateFilters, mi.Filters.GetDatFilterInfos())
                    , FilterInfo.GetFilter(FieldFilters, mi.Filters.GetFieldFilterInfos())
                    , FilterInfo.GetFilter(ManualFilters, mi.Filters.GetManualFilterInfos()));
-            };
+            })(0, 0, true, 0, true, null, null, null);
             unnnQxqHqc.SetDataGrid = JgNnaNusbq.SetDataGrid1;
 
 
@@ -157,7 +157,7 @@ namespace BelmeTra
         /// Both radio buttons raise this event when the selection changes. Acting only on the one
         /// that became checked keeps the swap from running twice.
         /// </summary>
-        private void rDebit_CheckedChanged_1(object sender, EventArgs e)
+        private void CNcndnmFG7_CheckedChanged(object sender, EventArgs e)
         {
             if ((sender as CustomRadioButton).Checked)
                 ProcForRDebit();
@@ -175,10 +175,10 @@ namespace BelmeTra
             // after ClearAllField would copy empty values.
             if (xwRnZQjAqF.Checked)
             {
-                M0pgPyRT38.KeyValue = BelmeTra.KeyValue;
-                M0pgPyRT38.Desc1Value = BelmeTra.Desc1Value;
-                M0pgPyRT38.Desc2Value = BelmeTra.Desc2Value;
-                BelmeTra.ClearAllField();
+                M0pgPyRT38.KeyValue = Wxlgag6wSb.KeyValue;
+                M0pgPyRT38.Desc1Value = Wxlgag6wSb.Desc1Value;
+                M0pgPyRT38.Desc2Value = Wxlgag6wSb.Desc2Value;
+                Wxlgag6wSb.ClearAllField();
 
                 Misg680nk0.KeyValue = tZ4gkxGQTo.KeyValue;
                 Misg680nk0.Desc1Value = tZ4gkxGQTo.Desc1Value;
@@ -232,9 +232,9 @@ namespace BelmeTra
             }
             else if (CNcndnmFG7.Checked)
             {
-                BelmeTra.KeyValue = M0pgPyRT38.KeyValue;
-                BelmeTra.Desc1Value = M0pgPyRT38.Desc1Value;
-                BelmeTra.Desc2Value = M0pgPyRT38.Desc2Value;
+                Wxlgag6wSb.KeyValue = M0pgPyRT38.KeyValue;
+                Wxlgag6wSb.Desc1Value = M0pgPyRT38.Desc1Value;
+                Wxlgag6wSb.Desc2Value = M0pgPyRT38.Desc2Value;
                 M0pgPyRT38.ClearAllField();
 
                 tZ4gkxGQTo.KeyValue = Misg680nk0.KeyValue;
@@ -336,7 +336,7 @@ namespace BelmeTra
             // therefore uses the ids built at that moment, not an earlier list.
             BaseOperationClass.TBaseOperation.TMethodInfo mi = new BaseOperationClass.TBaseOperation.TMethodInfo(FData.MiddleLayer);
             mi.Filters.AddManualFilters("FilterField", ids, Types.FilterInfo.eOperationType.Is);
-            kojnU2KYEH.MethodGetData = delegate(
+            kojnU2KYEH.MethodGetData = filterStr => new Func<int, int, bool, int, bool, List<FilterInfo>, List<FilterInfo>, List<FilterInfo>, DataTable>(delegate(
                 int RecordCount
                 , int RecordStart, bool GetTotalRecordCount
                 , int SortCol, bool SortAsc
@@ -348,7 +348,7 @@ namespace BelmeTra
                     , RecordCount, RecordStart, GetTotalRecordCount
                     , SortCol, SortAsc
                     , DateFilters, FieldFilters, ManualFilters);
-            };
+            })(0, 0, true, 0, true, null, null, null);
         }
         #region DataBase
         /// <summary>
@@ -371,7 +371,7 @@ namespace BelmeTra
             {
                 cYNnKMvkjx.IsSalaryElementBed.Value = DBNull.Value;
             }
-            int rv = cYNnKMvkjx.MainInsert(FData.SessionId, GetSelectedItem(nNFgeFpYFs, 1)
+            int rv = cYNnKMvkjx.MainInsert(FData.SessionId, GetSelectedItem(costCenterSearchBox, 1)
                 , GetSelectedItem(dAkgG95XOT, 3));
 
             // A zero return means the insert failed. The user is shown an error, and zero is still
@@ -439,7 +439,7 @@ namespace BelmeTra
                 cYNnKMvkjx.IsSalaryElementBed.Value = DBNull.Value;
             }
             return cYNnKMvkjx.MainUpdate(FData.SessionId
-                , GetSelectedItem(nNFgeFpYFs, 1)
+                , GetSelectedItem(costCenterSearchBox, 1)
                 , GetSelectedItem(dAkgG95XOT, 3));
         }
 
@@ -491,7 +491,7 @@ namespace BelmeTra
         /// </summary>
         private void cb_EntireTafsilSecond_CheckedChanged(object sender, EventArgs e)
         {
-            BelmeTra.Enabled = !fZrg4B9ZWu.Checked;
+            Wxlgag6wSb.Enabled = !fZrg4B9ZWu.Checked;
             tZ4gkxGQTo.Enabled = !fZrg4B9ZWu.Checked;
             TBkgwutFEO.Enabled = !fZrg4B9ZWu.Checked;
             PnPg5OHSfd.Enabled = !fZrg4B9ZWu.Checked;

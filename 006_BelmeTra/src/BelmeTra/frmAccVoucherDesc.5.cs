@@ -24,17 +24,17 @@ namespace BelmeTra
     {
         System.Data.DataTable LoadCostCenters(string filter)
         {
-            return PSKn4uYRGw.GetCostCenter(FData.SessionId, null, _SerachBoxPlaceInfo);
+            return costCenter.GetCostCenter(FData.SessionId, null, _SerachBoxPlaceInfo);
         }
 
         System.Data.DataTable LoadStocks(string filter)
         {
-            return a3QnTSy1bP.MainShowSelect(FData.SessionId, null, _SerachBoxPlaceInfo);
+            return stock.MainShowSelect(FData.SessionId, null, _SerachBoxPlaceInfo);
         }
 
         System.Data.DataTable LoadVoucherTypes(string filter)
         {
-            return d3Yn52IU3b.MainShow(FData.SessionId, iIFnwhP6i2);
+            return d3Yn52IU3b.MainShow(FData.SessionId, voucherTypeMethodInfo);
         }
 
         DataTable LoadFirstMoeenAccounts(string filter)

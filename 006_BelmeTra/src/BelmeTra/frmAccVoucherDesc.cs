@@ -20,13 +20,13 @@ namespace BelmeTra
 
     public partial class frmAccVoucherDesc : BaseF2.frmBasicSimple
     {
-        private ComAccVoucherDesc accVoucherDesc;
-        private ComVoucherType voucherType;
+        private ComAccVoucherDesc cYNnKMvkjx;
+        private ComVoucherType d3Yn52IU3b;
         private TBaseOperation.TMethodInfo voucherTypeMethodInfo;
-        private ComAccElement accElement;
-        private ComBuySaleType buySaleType;
-        private AccAccount account1;
-        private AccAccount account2;
+        private ComAccElement LspnkAJ12o;
+        private ComBuySaleType JgNnaNusbq;
+        private AccAccount pTKnS8bSnG;
+        private AccAccount RvxnNbtlL2;
         private AccTafsili tafsili1;
         private AccTafsili tafsili2;
         private AccTafsili tafsili3;
@@ -61,13 +61,13 @@ namespace BelmeTra
         {
             this.oT1WtcZtLm();
             // Each lookup gets its own instance on the same middle layer, so separate search boxes
-            // do not share state. For example, account1 and account2 are separate objects.
-            this.accVoucherDesc = new ComAccVoucherDesc(this.FData.MiddleLayer);
-            this.voucherType = new ComVoucherType(this.FData.MiddleLayer);
-            this.accElement = new ComAccElement(this.FData.MiddleLayer);
-            this.buySaleType = new ComBuySaleType(this.FData.MiddleLayer);
-            this.account1 = new AccAccount(this.FData.MiddleLayer);
-            this.account2 = new AccAccount(this.FData.MiddleLayer);
+            // do not share state. For example, pTKnS8bSnG and RvxnNbtlL2 are separate objects.
+            this.cYNnKMvkjx = new ComAccVoucherDesc(this.FData.MiddleLayer);
+            this.d3Yn52IU3b = new ComVoucherType(this.FData.MiddleLayer);
+            this.LspnkAJ12o = new ComAccElement(this.FData.MiddleLayer);
+            this.JgNnaNusbq = new ComBuySaleType(this.FData.MiddleLayer);
+            this.pTKnS8bSnG = new AccAccount(this.FData.MiddleLayer);
+            this.RvxnNbtlL2 = new AccAccount(this.FData.MiddleLayer);
             this.tafsili1 = new AccTafsili(this.FData.MiddleLayer);
             this.tafsili2 = new AccTafsili(this.FData.MiddleLayer);
             this.tafsili3 = new AccTafsili(this.FData.MiddleLayer);
@@ -90,62 +90,62 @@ namespace BelmeTra
             // The fifth, sixth and seventh detail levels and their type boxes show only when the
             // company has more levels than the one before. For example, PlaceCount 5 shows level 5
             // and hides levels 6 and 7.
-            this.secondPlace5SearchBox.Visible = this.FData.PlaceCount > 4;
-            this.firstPlace5SearchBox.Visible = this.FData.PlaceCount > 4;
-            this.secondPlace5TypeSearchBox.Visible = this.FData.PlaceCount > 4;
-            this.firstPlace5TypeSearchBox.Visible = this.FData.PlaceCount > 4;
-            this.secondPlace6SearchBox.Visible = this.FData.PlaceCount > 5;
-            this.firstPlace6SearchBox.Visible = this.FData.PlaceCount > 5;
-            this.secondPlace6TypeSearchBox.Visible = this.FData.PlaceCount > 5;
-            this.firstPlace6TypeSearchBox.Visible = this.FData.PlaceCount > 5;
-            this.secondPlace7SearchBox.Visible = this.FData.PlaceCount > 6;
-            this.firstPlace7SearchBox.Visible = this.FData.PlaceCount > 6;
-            this.secondPlace7TypeSearchBox.Visible = this.FData.PlaceCount > 6;
-            this.firstPlace7TypeSearchBox.Visible = this.FData.PlaceCount > 6;
+            this.TBkgwutFEO.Visible = this.FData.PlaceCount > 4;
+            this.uIngJ6r2lf.Visible = this.FData.PlaceCount > 4;
+            this.wGrnzoUeyd.Visible = this.FData.PlaceCount > 4;
+            this.R7ygm6iLBc.Visible = this.FData.PlaceCount > 4;
+            this.PnPg5OHSfd.Visible = this.FData.PlaceCount > 5;
+            this.QwigsVNZGe.Visible = this.FData.PlaceCount > 5;
+            this.Bq1ncdENDu.Visible = this.FData.PlaceCount > 5;
+            this.OXgggeBJQc.Visible = this.FData.PlaceCount > 5;
+            this.T6igKGY6Lh.Visible = this.FData.PlaceCount > 6;
+            this.xEBgrp92Xk.Visible = this.FData.PlaceCount > 6;
+            this.P4WnMfSfXL.Visible = this.FData.PlaceCount > 6;
+            this.oLrgnZjBXd.Visible = this.FData.PlaceCount > 6;
             // Only four and five levels move the bottom search boxes. With six or seven levels
             // they keep their designer position, and with fewer than four nothing is moved.
             if (this.FData.PlaceCount == 4)
             {
                 // This puts the bottom box two pixels below the fourth level so no gap is left
                 // where the hidden fifth to seventh levels would be.
-                this.secondPlaceBottomSearchBox.Top = this.secondPlace4SearchBox.Top + this.secondPlace4SearchBox.Height + 2;
-                this.firstPlaceBottomSearchBox.Top = this.firstPlace4SearchBox.Top + this.firstPlace4SearchBox.Height + 2;
+                this.secondPlaceBottomSearchBox.Top = this.tZ4gkxGQTo.Top + this.tZ4gkxGQTo.Height + 2;
+                this.firstPlaceBottomSearchBox.Top = this.Misg680nk0.Top + this.Misg680nk0.Height + 2;
             }
             else if (this.FData.PlaceCount == 5)
             {
-                this.secondPlaceBottomSearchBox.Top = this.secondPlace5SearchBox.Top + this.secondPlace5SearchBox.Height + 2;
-                this.firstPlaceBottomSearchBox.Top = this.firstPlace5SearchBox.Top + this.firstPlace5SearchBox.Height + 2;
+                this.secondPlaceBottomSearchBox.Top = this.TBkgwutFEO.Top + this.TBkgwutFEO.Height + 2;
+                this.firstPlaceBottomSearchBox.Top = this.uIngJ6r2lf.Top + this.uIngJ6r2lf.Height + 2;
                 // With exactly five levels the fifth-level type boxes share the bottom boxes' top,
                 // so both sit directly under the fifth-level search boxes.
-                this.secondPlace5TypeSearchBox.Top = this.secondPlace5SearchBox.Top + this.secondPlace5SearchBox.Height + 2;
-                this.firstPlace5TypeSearchBox.Top = this.firstPlace5SearchBox.Top + this.firstPlace5SearchBox.Height + 2;
+                this.wGrnzoUeyd.Top = this.TBkgwutFEO.Top + this.TBkgwutFEO.Height + 2;
+                this.R7ygm6iLBc.Top = this.uIngJ6r2lf.Top + this.uIngJ6r2lf.Height + 2;
             }
             // Cost center and stock searches get their own data methods. The salary element search
             // gets only a grid setup and key and description fields.
-            this.costCenterSearchBox.MethodGetData = new SearchBox.OnMethodGetData(this.q8jWh58QlM);
+            this.costCenterSearchBox.MethodGetData = new SearchBox.OnMethodGetData(this.LoadCostCenters);
             this.costCenterSearchBox.SetDataGrid = new SearchBox.OnSetDataGrid(this.costCenter.SetDataGrid1);
             this.costCenterSearchBox.KeyFieldName = this.costCenter.ID.GridFieldName;
             this.costCenterSearchBox.Desc1FieldName = this.costCenter.CostCenterDesc.GridFieldName;
-            this.stockSearchBox.MethodGetData = new SearchBox.OnMethodGetData(this.avDWud3ODd);
-            this.stockSearchBox.SetDataGrid = new SearchBox.OnSetDataGrid(this.stock.SetDataGrid1);
-            this.stockSearchBox.KeyFieldName = this.stock.StockID.GridFieldName;
-            this.stockSearchBox.Desc1FieldName = this.stock.StockDesc.GridFieldName;
+            this.dAkgG95XOT.MethodGetData = new SearchBox.OnMethodGetData(this.LoadStocks);
+            this.dAkgG95XOT.SetDataGrid = new SearchBox.OnSetDataGrid(this.stock.SetDataGrid1);
+            this.dAkgG95XOT.KeyFieldName = this.stock.StockID.GridFieldName;
+            this.dAkgG95XOT.Desc1FieldName = this.stock.StockDesc.GridFieldName;
             this.salaryElementSearchBox.SetDataGrid = new SearchBox.OnSetDataGrid(this.salaryElement.SetDataGrid1);
-            this.salaryElementSearchBox.KeyFieldName = this.salaryElement.SalaryElementId.GridFieldName;
+            this.salaryElementSearchBox.KeyFieldName = this.salaryElement.Salelem_pkid.GridFieldName;
             this.salaryElementSearchBox.Desc1FieldName = this.salaryElement.SalaryElementDesc.GridFieldName;
-            // FOperationClass must point at accVoucherDesc before any AddRealation call, because
+            // FOperationClass must point at cYNnKMvkjx before any AddRealation call, because
             // those bindings are registered on it.
-            this.FOperationClass = this.accVoucherDesc;
+            this.FOperationClass = this.cYNnKMvkjx;
             // Cost center and stock descriptions are bound once here for every tab. The per-tab
             // bindings are added in LoadSystemVoucherDesc.
-            this.FOperationClass.AddRealation(this.accVoucherDesc.CostCenterDesc, this.costCenterSearchBox, HH4UsvGAGdundYCxuu.vmFR4jgA8Buu9sDIgj.v0b8YKtrBG(50442));
-            this.FOperationClass.AddRealation(this.accVoucherDesc.StockDesc, this.stockSearchBox, HH4UsvGAGdundYCxuu.vmFR4jgA8Buu9sDIgj.v0b8YKtrBG(50466));
+            this.FOperationClass.AddRealation(this.cYNnKMvkjx.CostCenterDesc, this.costCenterSearchBox, HH4UsvGAGdundYCxuu.vmFR4jgA8Buu9sDIgj.v0b8YKtrBG(50442));
+            this.FOperationClass.AddRealation(this.cYNnKMvkjx.StockDesc, this.dAkgG95XOT, HH4UsvGAGdundYCxuu.vmFR4jgA8Buu9sDIgj.v0b8YKtrBG(50466));
             // The main tab's headers are hidden, so its pages are switched only from code. The
             // system tab decides which source system is loaded.
-            this.mainTab.ShowTabs = false;
+            this.WFHnfd3Hdf.ShowTabs = false;
             // Changing the system tab goes through this handler. Loading itself depends on the
             // currently selected system tab.
-            this.systemTab.SelectedTabChanged += new TabEventHandler(this.tipW33hPvh);
+            this.iPQni7GhYa.SelectedTabChanged += new TabEventHandler(this.TabVoucher_SelectedTabChanged);
             this.FOnOpenMainSp += new TOnOpenMainSp(this.LoadSystemVoucherDesc);
             // The options group is always hidden on this form.
             this.optionsGroupBox.Visible = false;
@@ -160,15 +160,15 @@ namespace BelmeTra
             // A fresh method info is built on each call, so filters from a previously selected tab
             // never carry over.
             this.voucherTypeMethodInfo = new TBaseOperation.TMethodInfo(this.FData.MiddleLayer);
-            if (this.systemTab.SelectedTab == this.debitTabPage)
+            if (this.iPQni7GhYa.SelectedTab == this.debitTabPage)
             {
                 this.voucherTypeMethodInfo.Filters.AddManualFilters(HH4UsvGAGdundYCxuu.vmFR4jgA8Buu9sDIgj.v0b8YKtrBG(50490), 3, eOperationType.eoEqual);
             }
-            else if (this.systemTab.SelectedTab == this.buyTabPage)
+            else if (this.iPQni7GhYa.SelectedTab == this.BIwnbymboa)
             {
                 this.voucherTypeMethodInfo.Filters.AddManualFilters(HH4UsvGAGdundYCxuu.vmFR4jgA8Buu9sDIgj.v0b8YKtrBG(50510), new List<object> { 1 }, eOperationType.eoEqual);
             }
-            else if (this.systemTab.SelectedTab == this.stuffTabPage)
+            else if (this.iPQni7GhYa.SelectedTab == this.stuffTabPage)
             {
                 // The stuff tab stacks three filters. Each one further narrows the voucher types
                 // offered.
@@ -177,25 +177,25 @@ namespace BelmeTra
                 this.voucherTypeMethodInfo.Filters.AddManualFilters(HH4UsvGAGdundYCxuu.vmFR4jgA8Buu9sDIgj.v0b8YKtrBG(50550), new List<object> { 0x322, 0x323, 0x1389 }, eOperationType.eoIn);
                 this.voucherTypeMethodInfo.Filters.AddManualFilters(HH4UsvGAGdundYCxuu.vmFR4jgA8Buu9sDIgj.v0b8YKtrBG(50580), 0, eOperationType.eoLargerEqual);
             }
-            else if (this.systemTab.SelectedTab == this.payrollTabPage)
+            else if (this.iPQni7GhYa.SelectedTab == this.FIjnIMQbvv)
             {
                 // eoBetween takes the two list values as the lower and upper bounds of the range.
                 this.voucherTypeMethodInfo.Filters.AddManualFilters(HH4UsvGAGdundYCxuu.vmFR4jgA8Buu9sDIgj.v0b8YKtrBG(50608), new List<object> { 0x81654, 0x81658 }, eOperationType.eoBetween);
             }
-            else if (this.systemTab.SelectedTab == this.stockRequestTabPage)
+            else if (this.iPQni7GhYa.SelectedTab == this.stockRequestTabPage)
             {
                 this.voucherTypeMethodInfo.Filters.AddManualFilters(HH4UsvGAGdundYCxuu.vmFR4jgA8Buu9sDIgj.v0b8YKtrBG(50638), 4, eOperationType.eoEqual); //4 ==> Stock requist
             }
-            else if (this.systemTab.SelectedTab == this.stockOutputTabPage)
+            else if (this.iPQni7GhYa.SelectedTab == this.stockOutputTabPage)
             {
                 this.voucherTypeMethodInfo.Filters.AddManualFilters(HH4UsvGAGdundYCxuu.vmFR4jgA8Buu9sDIgj.v0b8YKtrBG(50658), 6, eOperationType.eoEqual);
             }
             // The delegates are reassigned on each call, after the filters are set, so the search
             // uses the filter built for the current tab.
-            this.voucherTypeSearchBox.MethodGetData = new SearchBox.OnMethodGetData(this.t8SWMS21Ec);
-            this.voucherTypeSearchBox.SetDataGrid = new SearchBox.OnSetDataGrid(this.voucherType.SetDataGrid1);
-            this.voucherTypeSearchBox.KeyFieldName = this.voucherType.KeyFieldName;
-            this.voucherTypeSearchBox.Desc1FieldName = this.voucherType.VoucherTypeDesc.GridFieldName;
+            this.OSOnRJY8Cy.MethodGetData = new SearchBox.OnMethodGetData(this.LoadVoucherTypes);
+            this.OSOnRJY8Cy.SetDataGrid = new SearchBox.OnSetDataGrid(this.d3Yn52IU3b.SetDataGrid1);
+            this.OSOnRJY8Cy.KeyFieldName = this.d3Yn52IU3b.KeyFieldName;
+            this.OSOnRJY8Cy.Desc1FieldName = this.d3Yn52IU3b.VoucherTypeDesc.GridFieldName;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -203,134 +203,134 @@ namespace BelmeTra
         {
             string SQLStringByUser = string.Empty;
 
-            if (this.systemTab.SelectedTab == this.debitTabPage)
+            if (this.iPQni7GhYa.SelectedTab == this.debitTabPage)
             {
                 // Debit and stock output are loaded here rather than through ErfWlpkNnf, and they
                 // also bind the debit and credit description edits.
-                this.accVoucherDesc.ShowForSystem(this.FData.SessionId, null, ComAccVoucherDesc.TSystemVoucherDesc._Debit, this._ShowVoucherPlaceInfo);
+                this.cYNnKMvkjx.ShowForSystem(this.FData.SessionId, null, ComAccVoucherDesc.TSystemVoucherDesc._Debit, this._ShowVoucherPlaceInfo);
                 // The grid is bound only when the load produced a table. Otherwise the grid keeps
                 // whatever it showed before.
-                if (this.accVoucherDesc.MainTable != null)
+                if (this.cYNnKMvkjx.MainTable != null)
                 {
-                    this.accVoucherDesc.SetDataGrid1(this.MainGrid, null, ref SQLStringByUser, null);
+                    this.cYNnKMvkjx.SetDataGrid1(this.MainGrid, null, ref SQLStringByUser, null);
                 }
 
-                this.FOperationClass.AddRealation(this.accVoucherDesc.BedDesc, this.debitDescEdit, HH4UsvGAGdundYCxuu.vmFR4jgA8Buu9sDIgj.v0b8YKtrBG(50678));
-                this.FOperationClass.AddRealation(this.accVoucherDesc.BesDesc, this.creditDescEdit, HH4UsvGAGdundYCxuu.vmFR4jgA8Buu9sDIgj.v0b8YKtrBG(50690));
-                this.FOperationClass.AddRealation(this.accVoucherDesc.CommonType, this.commonTypeComboBox, HH4UsvGAGdundYCxuu.vmFR4jgA8Buu9sDIgj.v0b8YKtrBG(50702));
+                this.FOperationClass.AddRealation(this.cYNnKMvkjx.BedDesc, this.debitDescEdit, HH4UsvGAGdundYCxuu.vmFR4jgA8Buu9sDIgj.v0b8YKtrBG(50678));
+                this.FOperationClass.AddRealation(this.cYNnKMvkjx.BesDesc, this.creditDescEdit, HH4UsvGAGdundYCxuu.vmFR4jgA8Buu9sDIgj.v0b8YKtrBG(50690));
+                this.FOperationClass.AddRealation(this.cYNnKMvkjx.CommonType, this.commonTypeComboBox, HH4UsvGAGdundYCxuu.vmFR4jgA8Buu9sDIgj.v0b8YKtrBG(50702));
                 // The common type combo label is set only on the debit and buy tabs. Other tabs
                 // keep the last label that was set.
                 this.commonTypeComboBox.LabelText = HH4UsvGAGdundYCxuu.vmFR4jgA8Buu9sDIgj.v0b8YKtrBG(50732);
             }
-            else if (this.systemTab.SelectedTab == this.stockOutputTabPage)
+            else if (this.iPQni7GhYa.SelectedTab == this.stockOutputTabPage)
             {
-                this.accVoucherDesc.ShowForSystem(this.FData.SessionId, null, ComAccVoucherDesc.TSystemVoucherDesc._StockOutPut, this._ShowVoucherPlaceInfo);
-                if (this.accVoucherDesc.MainTable != null)
+                this.cYNnKMvkjx.ShowForSystem(this.FData.SessionId, null, ComAccVoucherDesc.TSystemVoucherDesc._StockOutPut, this._ShowVoucherPlaceInfo);
+                if (this.cYNnKMvkjx.MainTable != null)
                 {
-                    this.accVoucherDesc.SetDataGrid1(this.MainGrid, null, ref SQLStringByUser, null);
+                    this.cYNnKMvkjx.SetDataGrid1(this.MainGrid, null, ref SQLStringByUser, null);
                 }
 
-                this.FOperationClass.AddRealation(this.accVoucherDesc.BedDesc, this.debitDescEdit, HH4UsvGAGdundYCxuu.vmFR4jgA8Buu9sDIgj.v0b8YKtrBG(50754));
-                this.FOperationClass.AddRealation(this.accVoucherDesc.BesDesc, this.creditDescEdit, HH4UsvGAGdundYCxuu.vmFR4jgA8Buu9sDIgj.v0b8YKtrBG(50766));
+                this.FOperationClass.AddRealation(this.cYNnKMvkjx.BedDesc, this.debitDescEdit, HH4UsvGAGdundYCxuu.vmFR4jgA8Buu9sDIgj.v0b8YKtrBG(50754));
+                this.FOperationClass.AddRealation(this.cYNnKMvkjx.BesDesc, this.creditDescEdit, HH4UsvGAGdundYCxuu.vmFR4jgA8Buu9sDIgj.v0b8YKtrBG(50766));
             }
-            else if (this.systemTab.SelectedTab == this.buyTabPage)
+            else if (this.iPQni7GhYa.SelectedTab == this.BIwnbymboa)
             {
                 this.commonTypeComboBox.LabelText = HH4UsvGAGdundYCxuu.vmFR4jgA8Buu9sDIgj.v0b8YKtrBG(50778);
                 this.ErfWlpkNnf(ComAccVoucherDesc.TSystemVoucherDesc._Buy);
             }
-            else if (this.systemTab.SelectedTab == this.stuffTabPage)
+            else if (this.iPQni7GhYa.SelectedTab == this.stuffTabPage)
             {
                 this.ErfWlpkNnf(ComAccVoucherDesc.TSystemVoucherDesc._Stuff);
             }
-            else if (this.systemTab.SelectedTab == this.payrollTabPage)
+            else if (this.iPQni7GhYa.SelectedTab == this.FIjnIMQbvv)
             {
                 this.ErfWlpkNnf(ComAccVoucherDesc.TSystemVoucherDesc._Payroll);
             }
-            else if (this.systemTab.SelectedTab == this.stockRequestTabPage)
+            else if (this.iPQni7GhYa.SelectedTab == this.stockRequestTabPage)
             {
                 this.ErfWlpkNnf(ComAccVoucherDesc.TSystemVoucherDesc._StockRequest);
             }
 
             // These bindings run for every tab, after the tab-specific ones and before
             // ResumeBinding.
-            this.FOperationClass.AddRealation(this.accVoucherDesc.VoucherTypeId, this.voucherTypeSearchBox, HH4UsvGAGdundYCxuu.vmFR4jgA8Buu9sDIgj.v0b8YKtrBG(50798));
-            this.FOperationClass.AddRealation(this.accVoucherDesc.VoucherTypeDesc, this.voucherTypeSearchBox, HH4UsvGAGdundYCxuu.vmFR4jgA8Buu9sDIgj.v0b8YKtrBG(50818));
-            this.FOperationClass.AddRealation(this.accVoucherDesc.SalaryElementId, this.salaryElementSearchBox, HH4UsvGAGdundYCxuu.vmFR4jgA8Buu9sDIgj.v0b8YKtrBG(50842));
-            this.FOperationClass.AddRealation(this.accVoucherDesc.SalaryElementDesc, this.salaryElementSearchBox, HH4UsvGAGdundYCxuu.vmFR4jgA8Buu9sDIgj.v0b8YKtrBG(50862));
-            this.voucherTypeSearchBox.LabelText = HH4UsvGAGdundYCxuu.vmFR4jgA8Buu9sDIgj.v0b8YKtrBG(50886);
-            this.voucherTypeSearchBox.LabelVisable = true;
+            this.FOperationClass.AddRealation(this.cYNnKMvkjx.VoucherTypeId, this.OSOnRJY8Cy, HH4UsvGAGdundYCxuu.vmFR4jgA8Buu9sDIgj.v0b8YKtrBG(50798));
+            this.FOperationClass.AddRealation(this.cYNnKMvkjx.VoucherTypeDesc, this.OSOnRJY8Cy, HH4UsvGAGdundYCxuu.vmFR4jgA8Buu9sDIgj.v0b8YKtrBG(50818));
+            this.FOperationClass.AddRealation(this.cYNnKMvkjx.SalaryElementId, this.salaryElementSearchBox, HH4UsvGAGdundYCxuu.vmFR4jgA8Buu9sDIgj.v0b8YKtrBG(50842));
+            this.FOperationClass.AddRealation(this.cYNnKMvkjx.SalaryElementDesc, this.salaryElementSearchBox, HH4UsvGAGdundYCxuu.vmFR4jgA8Buu9sDIgj.v0b8YKtrBG(50862));
+            this.OSOnRJY8Cy.LabelText = HH4UsvGAGdundYCxuu.vmFR4jgA8Buu9sDIgj.v0b8YKtrBG(50886);
+            this.OSOnRJY8Cy.LabelVisable = true;
             this.commonTypeComboBox.LabelVisable = true;
             // Binding resumes only after all relations for the current tab are added.
             this.FOperationClass.ResumeBinding();
             // This may return null when ShowForSystem produced no table. The return value is the
             // table the open-main handler receives.
-            return this.accVoucherDesc.MainTable;
+            return this.cYNnKMvkjx.MainTable;
         }
 
-        private CustomControls.SearchBox voucherTypeSearchBox;
+        private CustomControls.SearchBox OSOnRJY8Cy;
         private CustomControls.CustomComboBox commonTypeComboBox;
         private CustomControls.SearchBox auxiliarySearchBox;
-        private IContainer components = null;
-        private UITab mainTab;
+        private IContainer OlXnliLIhm = null;
+        private UITab WFHnfd3Hdf;
         private UITabPage mainTabPage1;
         private UITabPage mainTabPage2;
         private UITabPage mainTabPage3;
         private UITabPage mainTabPage4;
         private UITabPage mainTabPage5;
-        private UITab systemTab;
+        private UITab iPQni7GhYa;
         private UITabPage debitTabPage;
         private UITabPage stuffTabPage;
-        private UITabPage buyTabPage;
+        private UITabPage BIwnbymboa;
         private UITabPage stockOutputTabPage;
         private UITabPage stockRequestTabPage;
         private SearchBox salaryElementSearchBox;
-        private CustomRadioButton radioButton1;
-        private CustomRadioButton radioButton2;
+        private CustomRadioButton xwRnZQjAqF;
+        private CustomRadioButton CNcndnmFG7;
         private UIGroupBox accountsGroupBox;
         private UIGroupBox creditGroupBox;
-        private SearchBox creditSearchBox;
+        private SearchBox Wxlgag6wSb;
         private CustomEdit creditDescEdit;
         private UIGroupBox debitGroupBox;
-        private SearchBox debitSearchBox;
+        private SearchBox M0pgPyRT38;
         private CustomEdit debitDescEdit;
         private UIGroupBox optionsGroupBox;
         private UIGroupBox firstPlaceGroupBox;
-        private CustomCheckBox firstPlaceCheckBox1;
-        private CustomCheckBox firstPlaceCheckBox2;
-        private CustomCheckBox firstPlaceCheckBox3;
-        private CustomCheckBox firstPlaceCheckBox4;
-        private SearchBox firstPlace7TypeSearchBox;
-        private SearchBox firstPlace6TypeSearchBox;
-        private SearchBox firstPlace5TypeSearchBox;
+        private CustomCheckBox RD5gWce5MW;
+        private CustomCheckBox HKJg1qCxt8;
+        private CustomCheckBox Ot4gjNB0tH;
+        private CustomCheckBox A6pgNWoHlV;
+        private SearchBox oLrgnZjBXd;
+        private SearchBox OXgggeBJQc;
+        private SearchBox R7ygm6iLBc;
         private SearchBox firstPlaceBottomSearchBox;
-        private SearchBox firstPlace7SearchBox;
-        private SearchBox firstPlace6SearchBox;
-        private SearchBox firstPlace5SearchBox;
-        private SearchBox firstPlace4SearchBox;
+        private SearchBox xEBgrp92Xk;
+        private SearchBox QwigsVNZGe;
+        private SearchBox uIngJ6r2lf;
+        private SearchBox Misg680nk0;
         private SearchBox firstPlaceOtherSearchBox;
         private UIGroupBox secondPlaceGroupBox;
-        private CustomCheckBox secondPlaceCheckBox1;
-        private CustomCheckBox secondPlaceCheckBox2;
-        private CustomCheckBox secondPlaceCheckBox3;
-        private CustomCheckBox secondPlaceCheckBox4;
-        private SearchBox secondPlace7TypeSearchBox;
-        private SearchBox secondPlace6TypeSearchBox;
-        private SearchBox secondPlace5TypeSearchBox;
+        private CustomCheckBox wjSnuDA9AM;
+        private CustomCheckBox SyxnhkECaR;
+        private CustomCheckBox c1Wnt9oh2J;
+        private CustomCheckBox mfEnCDxqTL;
+        private SearchBox P4WnMfSfXL;
+        private SearchBox Bq1ncdENDu;
+        private SearchBox wGrnzoUeyd;
         private SearchBox secondPlaceBottomSearchBox;
-        private SearchBox secondPlace7SearchBox;
-        private SearchBox secondPlace6SearchBox;
-        private SearchBox secondPlace5SearchBox;
-        private SearchBox secondPlace4SearchBox;
+        private SearchBox T6igKGY6Lh;
+        private SearchBox PnPg5OHSfd;
+        private SearchBox TBkgwutFEO;
+        private SearchBox tZ4gkxGQTo;
         private SearchBox secondPlaceOtherSearchBox;
         private SearchBox costCenterSearchBox;
         private SearchBox extraSearchBox;
-        private SearchBox stockSearchBox;
+        private SearchBox dAkgG95XOT;
         private UIButton actionButton1;
         private UIButton actionButton2;
         private CustomCheckBox optionCheckBox1;
         private CustomCheckBox optionCheckBox2;
         private SearchBox additionalSearchBox;
         private UITabPage otherTabPage;
-        private UITabPage payrollTabPage;
+        private UITabPage FIjnIMQbvv;
     }
 }

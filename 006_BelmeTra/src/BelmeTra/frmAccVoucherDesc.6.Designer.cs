@@ -1,0 +1,270 @@
+using System.Windows.Forms;
+using CustomControls;
+using Janus.Windows.EditControls;
+using Janus.Windows.UI.Tab;
+using BaseOperationClass.Accounting;
+
+namespace BelmeTra
+{
+    /// <summary>
+    /// The controls of the voucher descriptions that the form's pieces read, in the plainest form:
+    /// the systems' tab above the grid, the tab of their pages below it, and on each page the voucher
+    /// type, the debit and credit accounts with their descriptions, their detail levels and types, and
+    /// the cost centre, stock and salary element. The other designer piece's controls are declared here.
+    /// </summary>
+    public partial class frmAccVoucherDesc
+    {
+        private CustomControls.CustomCheckBox chkAddr1Budget, chkAddr1Organizational, chkAddr1Project, chkAddr1Responsible, chkAddr2Budget, chkAddr2Organizational, chkAddr2Project, chkAddr2Responsible, chkShowApprovedCostBalance, chkShowFixedDesc;
+        private CustomControls.CustomComboBox cmbErrLevelFilter;
+        private CustomControls.CustomEdit txtBackDesc, txtCommonDesc;
+        private CustomControls.CustomRadioButton rbCurrentYear, rbPreviousYear;
+        private CustomControls.SearchBox srchASalaryRefRow, srchAccVoucherHeadRefRow, srchAccYearId, srchAddr1City, srchAddr1Code1, srchAddr1Code2, srchAddr1Code3, srchAddr1Country, srchAddr1County, srchAddr1Phone, srchAddr1Province, srchAddr1Region, srchAddr2City, srchAddr2Code1, srchAddr2Code2, srchAddr2Code3, srchAddr2Country, srchAddr2County, srchAddr2Phone, srchAddr2Province, srchAddr2Region, srchBackDesc, srchBudgetId, srchBudgetRowId, srchCommonDesc, srchPaymentTerm, srchSalaryAccYear;
+        private Janus.Windows.EditControls.UIButton btnAddress1, btnAddress2;
+        private Janus.Windows.EditControls.UIGroupBox gbAddress1, gbAddress2, gbAddresses, gbBackDesc, gbCommonDesc, gbDescriptions;
+        private Janus.Windows.UI.Tab.UITab tabFilters, tabViews;
+        private Janus.Windows.UI.Tab.UITabPage tpAccounting, tpActivityStructure, tpAdvancedSearch, tpCardex, tpComparedToBudget, tpMoreInfo, tpOtherCurrentCosts, tpPersonnelCosts, tpPlanning, tpReference, tpVoucherStatus, tpWeeklyChart;
+
+        private AccAccount QLwnpDArmH;
+        private SearchBox unnnQxqHqc, iV0gVdaybE, WHQgLo5OIR, kojnU2KYEH;
+        private CustomCheckBox TISgTRW9GO, fZrg4B9ZWu;
+        private UIGroupBox SxIn9lPL2p, WOQgpSv39V, aGVgxs4www, Eb1noqLaxU, g02n73L70n, LZlgSo0rVC, FDwnv0Q64Q;
+        private UITabPage UECnFaddg8, hoFg2GbWHV, h4VnDOq0A4, Wwpn8PSmiJ, NvUn2VDlET, AmHn0OG2qR, mW6nAuPF5s, VlJgfqyZYb, qRQnE4NWwh, aRDnqPjbdS;
+
+        private void oT1WtcZtLm()
+        {
+            OlXnliLIhm = new System.ComponentModel.Container();
+            QLwnpDArmH = new AccAccount(FData == null ? null : FData.MiddleLayer);
+            iPQni7GhYa = new UITab { Name = "iPQni7GhYa", Dock = DockStyle.Top, Height = 24 };
+            debitTabPage = Page("debitTabPage", 3);
+            stuffTabPage = Page("stuffTabPage", 2);
+            BIwnbymboa = Page("BIwnbymboa", 1);
+            stockOutputTabPage = Page("stockOutputTabPage", 6);
+            stockRequestTabPage = Page("stockRequestTabPage", 4);
+            otherTabPage = Page("otherTabPage", 0);
+            FIjnIMQbvv = Page("FIjnIMQbvv", 5);
+            UECnFaddg8 = Page("UECnFaddg8", 2);
+            hoFg2GbWHV = Page("hoFg2GbWHV", 7);
+            h4VnDOq0A4 = Page("h4VnDOq0A4", 0);
+            Wwpn8PSmiJ = Page("Wwpn8PSmiJ", 0);
+            iPQni7GhYa.TabPages.AddRange(new UITabPage[] { debitTabPage, stuffTabPage, BIwnbymboa, stockOutputTabPage, stockRequestTabPage, otherTabPage, FIjnIMQbvv, UECnFaddg8, hoFg2GbWHV, h4VnDOq0A4, Wwpn8PSmiJ });
+            WFHnfd3Hdf = new UITab { Name = "WFHnfd3Hdf", Dock = DockStyle.Bottom, Height = 330 };
+            mainTabPage1 = Page("mainTabPage1", 0);
+            mainTabPage2 = Page("mainTabPage2", 0);
+            mainTabPage3 = Page("mainTabPage3", 0);
+            mainTabPage4 = Page("mainTabPage4", 0);
+            mainTabPage5 = Page("mainTabPage5", 0);
+            NvUn2VDlET = Page("NvUn2VDlET", 0);
+            AmHn0OG2qR = Page("AmHn0OG2qR", 0);
+            mW6nAuPF5s = Page("mW6nAuPF5s", 0);
+            VlJgfqyZYb = Page("VlJgfqyZYb", 0);
+            qRQnE4NWwh = Page("qRQnE4NWwh", 0);
+            aRDnqPjbdS = Page("aRDnqPjbdS", 0);
+            WFHnfd3Hdf.TabPages.AddRange(new UITabPage[] { mainTabPage1, mainTabPage2, mainTabPage3, mainTabPage4, mainTabPage5, NvUn2VDlET, AmHn0OG2qR, mW6nAuPF5s, VlJgfqyZYb, qRQnE4NWwh, aRDnqPjbdS });
+            OSOnRJY8Cy = Box("OSOnRJY8Cy");
+            unnnQxqHqc = Box("unnnQxqHqc");
+            commonTypeComboBox = new CustomComboBox { Name = "commonTypeComboBox" };
+            auxiliarySearchBox = Box("auxiliarySearchBox");
+            salaryElementSearchBox = Box("salaryElementSearchBox");
+            costCenterSearchBox = Box("costCenterSearchBox");
+            extraSearchBox = Box("extraSearchBox");
+            dAkgG95XOT = Box("dAkgG95XOT");
+            additionalSearchBox = Box("additionalSearchBox");
+            kojnU2KYEH = Box("kojnU2KYEH");
+            xwRnZQjAqF = new CustomRadioButton { Name = "xwRnZQjAqF" };
+            CNcndnmFG7 = new CustomRadioButton { Name = "CNcndnmFG7", Checked = true };
+            xwRnZQjAqF.CheckedChanged += CNcndnmFG7_CheckedChanged;
+            CNcndnmFG7.CheckedChanged += CNcndnmFG7_CheckedChanged;
+            TISgTRW9GO = Check("TISgTRW9GO");
+            fZrg4B9ZWu = Check("fZrg4B9ZWu");
+            TISgTRW9GO.CheckedChanged += cb_EntireTafsil_CheckedChanged;
+            fZrg4B9ZWu.CheckedChanged += cb_EntireTafsilSecond_CheckedChanged;
+            M0pgPyRT38 = Box("M0pgPyRT38");
+            debitDescEdit = new CustomEdit { Name = "debitDescEdit" };
+            Wxlgag6wSb = Box("Wxlgag6wSb");
+            creditDescEdit = new CustomEdit { Name = "creditDescEdit" };
+            debitGroupBox = Group("debitGroupBox", M0pgPyRT38, debitDescEdit);
+            creditGroupBox = Group("creditGroupBox", Wxlgag6wSb, creditDescEdit);
+            accountsGroupBox = Group("accountsGroupBox", debitGroupBox, creditGroupBox);
+            Misg680nk0 = Box("Misg680nk0");
+            iV0gVdaybE = Box("iV0gVdaybE");
+            uIngJ6r2lf = Box("uIngJ6r2lf");
+            R7ygm6iLBc = Box("R7ygm6iLBc");
+            QwigsVNZGe = Box("QwigsVNZGe");
+            OXgggeBJQc = Box("OXgggeBJQc");
+            xEBgrp92Xk = Box("xEBgrp92Xk");
+            oLrgnZjBXd = Box("oLrgnZjBXd");
+            firstPlaceBottomSearchBox = Box("firstPlaceBottomSearchBox");
+            firstPlaceOtherSearchBox = Box("firstPlaceOtherSearchBox");
+            RD5gWce5MW = Check("RD5gWce5MW");
+            HKJg1qCxt8 = Check("HKJg1qCxt8");
+            Ot4gjNB0tH = Check("Ot4gjNB0tH");
+            A6pgNWoHlV = Check("A6pgNWoHlV");
+            firstPlaceGroupBox = Group("firstPlaceGroupBox", RD5gWce5MW, Misg680nk0, iV0gVdaybE, HKJg1qCxt8, uIngJ6r2lf, R7ygm6iLBc, Ot4gjNB0tH, QwigsVNZGe, OXgggeBJQc, A6pgNWoHlV, xEBgrp92Xk, oLrgnZjBXd, firstPlaceBottomSearchBox, firstPlaceOtherSearchBox);
+            tZ4gkxGQTo = Box("tZ4gkxGQTo");
+            WHQgLo5OIR = Box("WHQgLo5OIR");
+            TBkgwutFEO = Box("TBkgwutFEO");
+            wGrnzoUeyd = Box("wGrnzoUeyd");
+            PnPg5OHSfd = Box("PnPg5OHSfd");
+            Bq1ncdENDu = Box("Bq1ncdENDu");
+            T6igKGY6Lh = Box("T6igKGY6Lh");
+            P4WnMfSfXL = Box("P4WnMfSfXL");
+            secondPlaceBottomSearchBox = Box("secondPlaceBottomSearchBox");
+            secondPlaceOtherSearchBox = Box("secondPlaceOtherSearchBox");
+            wjSnuDA9AM = Check("wjSnuDA9AM");
+            SyxnhkECaR = Check("SyxnhkECaR");
+            c1Wnt9oh2J = Check("c1Wnt9oh2J");
+            mfEnCDxqTL = Check("mfEnCDxqTL");
+            secondPlaceGroupBox = Group("secondPlaceGroupBox", wjSnuDA9AM, tZ4gkxGQTo, WHQgLo5OIR, SyxnhkECaR, TBkgwutFEO, wGrnzoUeyd, c1Wnt9oh2J, PnPg5OHSfd, Bq1ncdENDu, mfEnCDxqTL, T6igKGY6Lh, P4WnMfSfXL, secondPlaceBottomSearchBox, secondPlaceOtherSearchBox);
+            actionButton1 = new UIButton { Name = "actionButton1" };
+            actionButton2 = new UIButton { Name = "actionButton2" };
+            optionCheckBox1 = Check("optionCheckBox1");
+            optionCheckBox2 = Check("optionCheckBox2");
+            optionsGroupBox = Group("optionsGroupBox", optionCheckBox1, optionCheckBox2, actionButton1, actionButton2);
+            SxIn9lPL2p = Group("SxIn9lPL2p", commonTypeComboBox, auxiliarySearchBox);
+            WOQgpSv39V = Group("WOQgpSv39V", TISgTRW9GO);
+            aGVgxs4www = Group("aGVgxs4www", fZrg4B9ZWu);
+            g02n73L70n = Group("g02n73L70n", accountsGroupBox);
+            Eb1noqLaxU = Group("Eb1noqLaxU", firstPlaceGroupBox);
+            LZlgSo0rVC = Group("LZlgSo0rVC", salaryElementSearchBox);
+            FDwnv0Q64Q = Group("FDwnv0Q64Q", secondPlaceGroupBox);
+            mainTabPage1.Controls.AddRange(new Control[] { FDwnv0Q64Q, LZlgSo0rVC, Eb1noqLaxU, g02n73L70n, aGVgxs4www, WOQgpSv39V, SxIn9lPL2p, optionsGroupBox, OSOnRJY8Cy, unnnQxqHqc, costCenterSearchBox, dAkgG95XOT, extraSearchBox, additionalSearchBox, kojnU2KYEH, xwRnZQjAqF, CNcndnmFG7 });
+            Stack(mainTabPage1);
+            pnlBaseMain.Controls.Add(WFHnfd3Hdf);
+            pnlBaseMain.Controls.Add(iPQni7GhYa);
+        }
+
+        /// <summary>The other designer piece's lookups (InitializeComponent, which builds them, is not called): a choice counts as an edit; their lists are not set when they show.</summary>
+        private void srchAccYearId_Selected(object sender, SearchFormOutputData e)
+        {
+            FTextChanged(sender, null);
+        }
+
+        private void srchAccVoucherHeadRefRow_Selected(object sender, SearchFormOutputData e)
+        {
+            FTextChanged(sender, null);
+        }
+
+        private void srchASalaryRefRow_Selected(object sender, SearchFormOutputData e)
+        {
+            FTextChanged(sender, null);
+        }
+
+        private void srchAddr1Region_Selected(object sender, SearchFormOutputData e)
+        {
+            FTextChanged(sender, null);
+        }
+
+        private void srchAddr2Region_Selected(object sender, SearchFormOutputData e)
+        {
+            FTextChanged(sender, null);
+        }
+
+        private void srchCommonDesc_Selected(object sender, SearchFormOutputData e)
+        {
+            FTextChanged(sender, null);
+        }
+
+        private void srchBackDesc_Selected(object sender, SearchFormOutputData e)
+        {
+            FTextChanged(sender, null);
+        }
+
+        private void srchAccYearId_Showing(object sender)
+        {
+        }
+
+        private void srchBudgetRowId_Showing(object sender)
+        {
+        }
+
+        private void srchSalaryAccYear_Showing(object sender)
+        {
+        }
+
+        private void srchAddressCode_Showing(object sender)
+        {
+        }
+
+        private void srchAddressLocation_Showing(object sender)
+        {
+        }
+
+        private void srchCommonDesc_Showing(object sender)
+        {
+        }
+
+        private void srchBackDesc_Showing(object sender)
+        {
+        }
+
+        private void rbYear_CheckedChanged(object sender, System.EventArgs e)
+        {
+            FTextChanged(sender, e);
+        }
+
+        private void chkShowFixedDesc_CheckedChanged(object sender, System.EventArgs e)
+        {
+            FTextChanged(sender, e);
+        }
+
+        private void chkShowApprovedCostBalance_CheckedChanged(object sender, System.EventArgs e)
+        {
+            FTextChanged(sender, e);
+        }
+
+        private void btnAddress_Click(object sender, System.EventArgs e)
+        {
+            FTextChanged(sender, e);
+        }
+
+        /// <summary>The form controls' lookup: the accounting elements that the method info's filters choose.</summary>
+        private System.Data.DataTable GetFormControlData(BaseOperationClass.TBaseOperation.TMethodInfo mi, int RecordCount, int RecordStart, bool GetTotalRecordCount, int SortCol, bool SortAsc, System.Collections.Generic.List<Types.FilterInfo> DateFilters, System.Collections.Generic.List<Types.FilterInfo> FieldFilters, System.Collections.Generic.List<Types.FilterInfo> ManualFilters)
+        {
+            return LspnkAJ12o.MainShow(FData.SessionId, mi);
+        }
+
+        private static UITabPage Page(string name, int tag)
+        {
+            return new UITabPage { Name = name, Text = name, Tag = tag, AutoScroll = true };
+        }
+
+        private static SearchBox Box(string name)
+        {
+            return new SearchBox { Name = name, Width = 300, Height = 22 };
+        }
+
+        private static CustomCheckBox Check(string name)
+        {
+            return new CustomCheckBox { Name = name };
+        }
+
+        private static UIGroupBox Group(string name, params Control[] controls)
+        {
+            UIGroupBox group = new UIGroupBox { Name = name, Width = 320 };
+            group.Controls.AddRange(controls);
+            Stack(group);
+            return group;
+        }
+
+        /// <summary>Puts the container's controls in one column, each below the one before.</summary>
+        private static void Stack(Control container)
+        {
+            int top = 16;
+            foreach (Control control in container.Controls)
+            {
+                control.Location = new System.Drawing.Point(4, top);
+                top += control.Height + 2;
+            }
+            if (container is UIGroupBox)
+            {
+                container.Height = top + 4;
+            }
+        }
+    }
+
+    /// <summary>The field of a kind's lookup that names the form it serves.</summary>
+    internal static class Comfdrowssi
+    {
+        public const string FormFunctionName = "FormFunctionName";
+    }
+}
