@@ -202,6 +202,8 @@ namespace BaseOperationClass
         {
             if (Field == null || Control == null) return;
             if (!string.IsNullOrEmpty(Caption)) Field.Caption = Caption;
+            // A field bound again to its control (a form that binds on each tab or reload) keeps its first relation and place.
+            if (FRelations.Any(r => r.Field == Field && r.Control == Control)) { ResumeBinding(); return; }
             FRelations.Add(new Relation
             {
                 Field = Field,
