@@ -591,3 +591,5 @@ CREATE TABLE dbo.AccVoucherInfo (
 GO
 INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategoryId) VALUES (670, N'BelmeTra.frmAccVoucherDesc', N'BelmeTra.dll', N'شرح اسناد حسابداری', 6)
 GO
+INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 670, 1, 1, 1, 1, 1, 1)
+GO

@@ -1449,5 +1449,22 @@ namespace Erp.Tests
             }, "DELETE FROM AccVoucherDesc; INSERT INTO AccVoucherDesc (VoucherTypeId, BedDesc) VALUES (48, N'A'); INSERT INTO AccVoucherDesc (VoucherTypeId, SalaryElementId) VALUES (53, 1)");
             Assert.Empty(boxes);
         }
+
+        /// <summary>A voucher description saved for a voucher type keeps its debit and credit descriptions.</summary>
+        [Fact]
+        public void VoucherDescriptionIsSavedForAVoucherType()
+        {
+            var boxes = Ui.Run(670, "BelmeTra.frmAccVoucherDesc", (data, form) =>
+            {
+                Ui.Click(form, "btnBaseNew");
+                Ui.Control<SearchBox>(form, "OSOnRJY8Cy").KeyValue = 48;
+                Ui.Type(form, "debitDescEdit", "بابت");
+                Ui.Type(form, "creditDescEdit", "طی");
+                Ui.Click(form, "btnBaseSave");
+                Assert.Equal(new[] { "48|بابت|طی" }, Ui.Rows(data, "SELECT VoucherTypeId, BedDesc, BesDesc FROM AccVoucherDesc"));
+                form.Close();
+            }, "DELETE FROM AccVoucherDesc");
+            Assert.Empty(boxes);
+        }
     }
 }

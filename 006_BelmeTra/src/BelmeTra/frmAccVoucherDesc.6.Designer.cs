@@ -47,7 +47,7 @@ namespace BelmeTra
             h4VnDOq0A4 = Page("h4VnDOq0A4", 0);
             Wwpn8PSmiJ = Page("Wwpn8PSmiJ", 0);
             iPQni7GhYa.TabPages.AddRange(new UITabPage[] { debitTabPage, stuffTabPage, BIwnbymboa, stockOutputTabPage, stockRequestTabPage, otherTabPage, FIjnIMQbvv, UECnFaddg8, hoFg2GbWHV, h4VnDOq0A4, Wwpn8PSmiJ });
-            WFHnfd3Hdf = new UITab { Name = "WFHnfd3Hdf", Dock = DockStyle.Bottom, Height = 330 };
+            WFHnfd3Hdf = new UITab { Name = "WFHnfd3Hdf" };
             mainTabPage1 = Page("mainTabPage1", 0);
             mainTabPage2 = Page("mainTabPage2", 0);
             mainTabPage3 = Page("mainTabPage3", 0);
@@ -129,7 +129,8 @@ namespace BelmeTra
             FDwnv0Q64Q = Group("FDwnv0Q64Q", secondPlaceGroupBox);
             mainTabPage1.Controls.AddRange(new Control[] { FDwnv0Q64Q, LZlgSo0rVC, Eb1noqLaxU, g02n73L70n, aGVgxs4www, WOQgpSv39V, SxIn9lPL2p, optionsGroupBox, OSOnRJY8Cy, unnnQxqHqc, costCenterSearchBox, dAkgG95XOT, extraSearchBox, additionalSearchBox, kojnU2KYEH, xwRnZQjAqF, CNcndnmFG7 });
             Stack(mainTabPage1);
-            pnlBaseMain.Controls.Add(WFHnfd3Hdf);
+            WFHnfd3Hdf.Dock = DockStyle.Fill;
+            pnlBaseControl.Controls.Add(WFHnfd3Hdf);
             pnlBaseMain.Controls.Add(iPQni7GhYa);
         }
 
