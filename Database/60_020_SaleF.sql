@@ -225,7 +225,7 @@ INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategory
 GO
 INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 2017, 1, 1, 1, 1, 1, 1)
 GO
-INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategoryId) VALUES (2018, N'SaleF.frmSaleRetfactor', N'SaleF.dll', N'برگشت از فروش', 20)
+INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategoryId) VALUES (2018, N'SaleF.frmSaleRetFactor', N'SaleF.dll', N'برگشت از فروش', 20)
 GO
 INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 2018, 1, 1, 1, 1, 1, 1)
 GO

@@ -261,21 +261,24 @@ namespace SaleF
             this.mtbBanks.Size = new System.Drawing.Size(300, 21);
             this.mtbBanks.Visible = false;
             this.uiPanel1Container.Controls.Add(this.mtbBanks);
-            this.XpiX6ikhHf = new Janus.Windows.UI.CommandBars.UICommand("XpiX6ikhHf");
-            this.oyLX8bZ0Yr = new Janus.Windows.UI.CommandBars.UICommand("oyLX8bZ0Yr");
-            this.I3FXEeopcj = new Janus.Windows.UI.CommandBars.UICommand("I3FXEeopcj");
-            this.a0hX2aKX6O = new Janus.Windows.UI.CommandBars.UICommand("a0hX2aKX6O");
-            this.aJ7DHa7LB6 = new Janus.Windows.UI.CommandBars.UICommand("aJ7DHa7LB6");
-            this.PqSDywHtiV = new Janus.Windows.UI.CommandBars.UICommand("PqSDywHtiV");
-            this.mKbX4ldJYs = new Janus.Windows.UI.CommandBars.UICommand("mKbX4ldJYs");
-            this.aQuX5M3eGw = new Janus.Windows.UI.CommandBars.UICommand("aQuX5M3eGw");
-            this.IaXXWyq8a0 = new Janus.Windows.UI.CommandBars.UICommand("IaXXWyq8a0");
-            this.NsIXxrgVjS = new Janus.Windows.UI.CommandBars.UICommand("NsIXxrgVjS");
-            this.K4sXrg7CTn = new Janus.Windows.UI.CommandBars.UICommand("K4sXrg7CTn");
+            this.XpiX6ikhHf = new Janus.Windows.UI.CommandBars.UICommand("XpiX6ikhHf", "فروش اقساطی");
+            this.oyLX8bZ0Yr = new Janus.Windows.UI.CommandBars.UICommand("oyLX8bZ0Yr", "سند پرداخت");
+            this.I3FXEeopcj = new Janus.Windows.UI.CommandBars.UICommand("I3FXEeopcj", "نمایش گردش فاکتور");
+            this.a0hX2aKX6O = new Janus.Windows.UI.CommandBars.UICommand("a0hX2aKX6O", "بازمحاسبه جرائم");
+            this.aJ7DHa7LB6 = new Janus.Windows.UI.CommandBars.UICommand("aJ7DHa7LB6", "تحویل به صندوق فروشگاهی");
+            this.PqSDywHtiV = new Janus.Windows.UI.CommandBars.UICommand("PqSDywHtiV", "نمایش تمام خریدهای مشتری");
+            this.mKbX4ldJYs = new Janus.Windows.UI.CommandBars.UICommand("mKbX4ldJYs", "ذخیره پیش فرض");
+            this.aQuX5M3eGw = new Janus.Windows.UI.CommandBars.UICommand("aQuX5M3eGw", "ثبت پرداخت");
+            this.IaXXWyq8a0 = new Janus.Windows.UI.CommandBars.UICommand("IaXXWyq8a0", "ثبت پرداخت گرد شده");
+            this.NsIXxrgVjS = new Janus.Windows.UI.CommandBars.UICommand("NsIXxrgVjS", "حذف پرداخت");
+            this.K4sXrg7CTn = new Janus.Windows.UI.CommandBars.UICommand("K4sXrg7CTn", "ردیابی فروش");
             this.btnAcceptInRoom = new Janus.Windows.UI.CommandBars.UICommand("btnAcceptInRoom");
             this.btnPrintVoucher = new Janus.Windows.UI.CommandBars.UICommand("btnPrintVoucher");
             this.uiCommand2 = new Janus.Windows.UI.CommandBars.UICommand("uiCommand2");
             this.uiCommand7 = new Janus.Windows.UI.CommandBars.UICommand("uiCommand7");
+            // The commands that cbOtherInfo's and cmdVoucher's click handlers answer, on those bars.
+            this.cmdOtherInfo.Commands.AddRange(new Janus.Windows.UI.CommandBars.UICommand[] { this.XpiX6ikhHf, this.oyLX8bZ0Yr, this.I3FXEeopcj, this.a0hX2aKX6O, this.aJ7DHa7LB6, this.PqSDywHtiV });
+            this.cmdVoucher.Commands.AddRange(new Janus.Windows.UI.CommandBars.UICommand[] { this.mKbX4ldJYs, this.aQuX5M3eGw, this.IaXXWyq8a0, this.NsIXxrgVjS, this.K4sXrg7CTn });
         }
     }
 }

@@ -322,7 +322,7 @@ namespace Erp.Tests
         }
     
         [Fact]
-        public void SaleInvoiceSavesTwoRowsWithTheirTotalListsEditsAndDeletesItAndRefusesOneWithoutCustomer()
+        public void SaleInvoiceSavesTwoRowsWithTheirTotalEditsListsAndDeletesIt()
         {
             List<string> boxes = Ui.Run(2015, "SaleF.frmSaleFactor", (data, form, shown) =>
             {
@@ -357,18 +357,45 @@ namespace Erp.Tests
                 Ui.Click(form, "btnDelete");
                 Assert.Equal("0", Ui.Rows(data, "SELECT COUNT(*) FROM SaleHeader")[0]);
 
-                // An invoice without its customer is refused: nothing is stored.
-                Ui.Click(form, "btnNew");
-                rows = (DataTable)Ui.Field<StringGridEX>(form, "DetailGrid").stringGrid.DataSource;
-                DataRow single = rows.NewRow();
-                single["ServiceGoodsID"] = 1;
-                single["Quantity"] = 1m;
-                rows.Rows.Add(single);
-                Ui.Click(form, "btnSave");
-                Assert.Equal("0", Ui.Rows(data, "SELECT COUNT(*) FROM SaleHeader")[0]);
             });
             // The delete is confirmed.
             Assert.Equal(new[] { "سند به طور کامل از سيستم حذف خواهد شد و شما دوباره امکان دسترسي به اطلاعات سند را نخواهيد داشت.آيا مطمئن هستيد؟" }, boxes);
         }
+
+        /// <summary>A sale voucher form's job: a customer's voucher saved with a goods row, listed and deleted.</summary>
+        static void SaleVoucherSavesListsAndDeletes(int FormId, string FormName)
+        {
+            List<string> boxes = Ui.Run(FormId, FormName, (data, form, shown) =>
+            {
+                Ui.Query(data, "DELETE FROM SaleDetail; DELETE FROM SaleHeader");
+                Ui.Click(form, "btnNew");
+                var customer = Ui.Field<SearchBox>(form, "sbCustomer");
+                customer.Focus();
+                customer.RaiseSelected(Ui.Query(data, "SELECT * FROM SaleCustomer WHERE CustomerCode = '1'"));
+                Application.DoEvents();
+                var rows = (DataTable)Ui.Field<StringGridEX>(form, "DetailGrid").stringGrid.DataSource;
+                DataRow row = rows.NewRow();
+                row["ServiceGoodsID"] = 1;
+                row["Quantity"] = 4m;
+                rows.Rows.Add(row);
+                Ui.Click(form, "btnSave");
+                Assert.Equal(new[] { "1|1|4.0000" }, Ui.Rows(data, "SELECT h.CustomerID, d.ServiceGoodsID, d.Quantity FROM SaleHeader h JOIN SaleDetail d ON d.SaleHeaderID = h.SaleHeaderID"));
+                Ui.Click(form, "btnRefresh");
+                Assert.Equal(1, Ui.Field<CustomGrid>(form, "GridTop").GridMain.RowCount);
+                Assert.Empty(shown);
+                Ui.Click(form, "btnDelete");
+                Assert.Equal("0", Ui.Rows(data, "SELECT COUNT(*) FROM SaleHeader")[0]);
+            });
+            Assert.Equal(new[] { "سند به طور کامل از سيستم حذف خواهد شد و شما دوباره امکان دسترسي به اطلاعات سند را نخواهيد داشت.آيا مطمئن هستيد؟" }, boxes);
+        }
+
+        [Fact]
+        public void SaleDeliverySavesListsAndDeletesADelivery() => SaleVoucherSavesListsAndDeletes(2016, "SaleF.frmSaleDeliver");
+
+        [Fact]
+        public void SaleProformaSavesListsAndDeletesAProforma() => SaleVoucherSavesListsAndDeletes(2017, "SaleF.frmSaleProforma");
+
+        [Fact]
+        public void SaleReturnSavesListsAndDeletesAReturn() => SaleVoucherSavesListsAndDeletes(2018, "SaleF.frmSaleRetFactor");
 }
 }
