@@ -437,7 +437,7 @@ namespace SaleF
                 MNew2 = "" + MNew.ToString();
             }
 
-            return (YNew.ToString() + MNew2 + k.Substring(7, 3));
+            return (YNew.ToString() + "/" + MNew2 + k.Substring(7, 3));
         }
 
         /// <summary>

@@ -397,5 +397,28 @@ namespace Erp.Tests
 
         [Fact]
         public void SaleReturnSavesListsAndDeletesAReturn() => SaleVoucherSavesListsAndDeletes(2018, "SaleF.frmSaleRetFactor");
+
+        [Fact]
+        public void SaleLoanSplitsAnInvoicesAmountIntoItsInstalments()
+        {
+            // The invoice opens the loan form with its id and final amount (its final amount is summed from list columns named by hidden strings, so the form is opened with them as the invoice hands them).
+            List<string> boxes = Ui.Run(2015, "SaleF.frmSaleFactor", (data, invoice, shown) =>
+            {
+                Ui.Query(data, "DELETE FROM SaleLoan");
+                var loan = (Form)Application.OpenForms.OfType<TFrmMain>().First().Do_Show("", "", "", 2019, false, null, null, null, true, false, new object[] { data, 77, 300m });
+                Application.DoEvents();
+                Ui.Field<Janus.Windows.UI.Tab.UITab>(loan, "tabMain").SelectedTab = Ui.Field<Janus.Windows.UI.Tab.UITabPage>(loan, "tabPageLoan");
+                Ui.Type(loan, "txtLoanDescription", "300");
+                Ui.Type(loan, "txtSettlementAmount", "3");
+                Ui.Type(loan, "txtRepaymentDeadline", "1405/01/15");
+                Ui.Type(loan, "txtSCode", "1");
+                Ui.Control<Janus.Windows.EditControls.UIButton>(loan, "btnLoanHistory").PerformClick();
+                Application.DoEvents();
+                Assert.Equal(new[] { "77|1|100.00|1405/01/15", "77|2|100.00|1405/02/15", "77|3|100.00|1405/03/15" }, Ui.Rows(data, "SELECT SaleHeaderId, LoanNum, LoanPrice, LoanDate FROM SaleLoan ORDER BY LoanNum"));
+                loan.Close();
+            });
+            Assert.Equal(new[] { "اقساط با موفقیت ثبت شدند." }, boxes);
+        }
+    }
 }
-}
+
