@@ -419,6 +419,25 @@ namespace Erp.Tests
             });
             Assert.Equal(new[] { "اقساط با موفقیت ثبت شدند." }, boxes);
         }
-    }
+    
+        [Fact]
+        public void PosWaitSendsTheInvoicesAmountToTheCardReaderAndRecordsNothingWhenItDoesNotAnswer()
+        {
+            // The invoice hands the wait window its voucher's id, amount, number, date, tafsili and form id.
+            List<string> boxes = Ui.Run(2015, "SaleF.frmSaleFactor", (data, invoice, shown) =>
+            {
+                Ui.Query(data, "DELETE FROM TrhPayment; DELETE FROM TrhVarizi");
+                var pos = (Form)Application.OpenForms.OfType<TFrmMain>().First().Do_Show("", "", "", 2020, false, null, null, null, true, false, new object[] { data, 77, 300.0, "5", "1405/01/15", 9101, 2015 });
+                Application.DoEvents();
+                Assert.Equal("300", Ui.Control<Control>(pos, "txtAmount").Text.Replace(",", ""));
+                Ui.Control<Button>(pos, "btnOK").PerformClick();
+                for (int i = 0; i < 100 && !pos.IsDisposed && pos.Visible; i++) { Application.DoEvents(); System.Threading.Thread.Sleep(50); }
+                Assert.Empty(Ui.Rows(data, "SELECT * FROM TrhPayment"));
+                Assert.Empty(Ui.Rows(data, "SELECT * FROM TrhVarizi"));
+            });
+            // The card reader stand-in has no terminal: the sale fails and the window says so.
+            Assert.Contains(boxes, box => box.StartsWith("106100006"));
+        }
+}
 }
 
