@@ -6,16 +6,12 @@ using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using BaseF2;
-using BaseF2.BaseToolBarClasses;
 using CustomControls;
 using BaseOperationClass;
-using BaseOperationClass.ShopManagement;
 using BaseOperationClass.SaleVoucher;
 using Types;
-using BaseOperationClass.DocumentManager;
 using BaseOperationClass.Trh;
 using BaseOperationClass.System;
-using BaseOperationClass.FiscalStorage;
 
 namespace SaleF
 {

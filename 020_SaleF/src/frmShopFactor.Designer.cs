@@ -1783,18 +1783,8 @@ namespace SaleF
         private CustomControls.MenuStringGrid menuStringGrid2;
         private System.Windows.Forms.GroupBox GBShopFactor_Master;
         private System.Windows.Forms.Label label1;
-        private CustomControls.CustomEdit txtPayWayDays;
-        private CustomControls.CustomMaskEdit txtFactorDate;
-        private CustomControls.SearchBox sbDistributer;
-        private CustomControls.SearchBox sbSaleMan;
-        private CustomControls.SearchBox sbSeller;
         private CustomControls.CustomMaskEdit txtBankRadif;
-        private CustomControls.SearchBox sbDeliverCenter;
-        private CustomControls.SearchBox sbSalePayment;
-        private CustomControls.SearchBox sbSaleCenter;
         private Janus.Windows.EditControls.UIButton searchNewSaleType;
-        private CustomControls.SearchBox sbSaleType;
-        private CustomControls.SearchBox sbStock;
         private CustomControls.SearchBox SBCode;
         private CustomControls.CustomEdit TxtRegNo;
         private Janus.Windows.EditControls.UIButton btnSaveData;
@@ -1824,7 +1814,6 @@ namespace SaleF
         private Janus.Windows.EditControls.UIButton BTNPrint_Search;
         private Janus.Windows.EditControls.UIButton BTNPrint;
         private Janus.Windows.EditControls.UIButton BTNPishNevis;
-        private System.Windows.Forms.Label lblVoucherStatus;
         private System.Windows.Forms.Label label2;
         private CustomControls.CustomRadioButton rdoCashPay;
         private CustomControls.CustomRadioButton rdoBankPay;

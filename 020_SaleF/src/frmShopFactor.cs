@@ -12,6 +12,7 @@ using BaseOperationClass.Sale;
 using BaseOperationClass.SaleVoucher;
 using Types;
 using Relation = BaseOperationClass.TBaseOperation.Relation;
+using eFormStat = BaseF2.frmMasterDetail.eFormStat;
 
 namespace SaleF
 {
