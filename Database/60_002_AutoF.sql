@@ -374,6 +374,10 @@ CREATE TABLE dbo.AutoDabirkhaneUser (
     UserId int NULL
 )
 GO
+INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategoryId) VALUES (225, N'AutoF.FrmDabirkhane', N'AutoF.dll', N'دبیرخانه ها', 2)
+GO
+INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 225, 1, 1, 1, 1, 1, 1)
+GO
 CREATE TABLE dbo.AutoLetterText (
     LetterTextId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
     LetterId int NULL,
@@ -477,8 +481,13 @@ CREATE TABLE dbo.AutoInstructionUser (
     InstructionUserId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
     InstructionId int NULL,
     UserId int NULL,
-    CreateDate nvarchar(50) NULL
+    CreateDate nvarchar(50) NULL,
+    AcceptanceDate nvarchar(20) NULL
 )
+GO
+INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategoryId) VALUES (229, N'AutoF.frmInstructionShow', N'AutoF.dll', N'دستورالعمل های من', 2)
+GO
+INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 229, 1, 1, 1, 1, 1, 1)
 GO
 INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategoryId) VALUES (260, N'AutoF.frmInstruction', N'AutoF.dll', N'دستورالعمل ها', 2)
 GO
@@ -609,4 +618,163 @@ CREATE TABLE dbo.SysMailData (
     Body nvarchar(max) NULL,
     IsSent bit NULL
 )
+GO
+
+CREATE TABLE dbo.AutoFoodOrderHeader (
+    FoodOrderHeaderId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    CreateDate nvarchar(20) NULL,
+    CreatorName nvarchar(100) NULL,
+    StaffId int NULL
+)
+GO
+CREATE TABLE dbo.AutoFoodOrderDetail (
+    FoodOrderDetailId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    FoodOrderHeaderId int NULL,
+    PlaceId int NULL,
+    FoodName nvarchar(200) NULL,
+    PrePayPrice decimal(18, 2) NULL,
+    PayPrice decimal(18, 2) NULL
+)
+GO
+INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategoryId) VALUES (226, N'AutoF.frmFoodOrder', N'AutoF.dll', N'سفارش غذا', 2)
+GO
+INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 226, 1, 1, 1, 1, 1, 1)
+GO
+INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategoryId) VALUES (227, N'AutoF.frmSearchLetter', N'AutoF.dll', N'جستجوی نامه ها', 2)
+GO
+INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 227, 1, 1, 1, 1, 1, 1)
+GO
+
+CREATE TABLE dbo.AutoLetterCategory (
+    LetterCategoryId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    Title nvarchar(200) NULL,
+    FurmulaDesc nvarchar(max) NULL,
+    FurmulaText nvarchar(max) NULL,
+    TypeId int NULL
+)
+GO
+INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategoryId) VALUES (228, N'AutoF.frmCategoryFurmula', N'AutoF.dll', N'فرمول دسته بندی نامه ها', 2)
+GO
+INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 228, 1, 1, 1, 1, 1, 1)
+GO
+INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategoryId) VALUES (230, N'AutoF.frmSearchLettersNew', N'AutoF.dll', N'جستجوی شماره نامه', 2)
+GO
+INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 230, 1, 1, 1, 1, 1, 1)
+GO
+
+CREATE TABLE dbo.TrnRelationFileds (
+    RelationFieldId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    COURSEID int NULL,
+    LADEGREEID int NULL,
+    LESSONID int NULL
+)
+GO
+INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategoryId) VALUES (236, N'AutoF.FrmRelationField', N'AutoF.dll', N'ارتباط رشته ها و دروس', 2)
+GO
+INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 236, 1, 1, 1, 1, 1, 1)
+GO
+
+CREATE TABLE dbo.AutoEmployment (
+    SiteJobID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    FName nvarchar(100) NULL,
+    Lname nvarchar(100) NULL,
+    FatherName nvarchar(100) NULL,
+    IDCart nvarchar(20) NULL,
+    IssusePlace nvarchar(100) NULL,
+    NationalCode nvarchar(20) NULL,
+    BirthDate nvarchar(10) NULL,
+    Six bit NULL,
+    tahol bit NULL,
+    Din nvarchar(50) NULL,
+    Khedmat nvarchar(100) NULL,
+    Adress nvarchar(400) NULL,
+    Tel nvarchar(50) NULL,
+    EmialAdress nvarchar(200) NULL,
+    peyment nvarchar(200) NULL,
+    KindJob nvarchar(200) NULL,
+    JobDecs nvarchar(max) NULL,
+    Ashnaee nvarchar(200) NULL,
+    Date nvarchar(10) NULL,
+    InterviewDate nvarchar(10) NULL,
+    InterviewTime nvarchar(8) NULL,
+    Description nvarchar(max) NULL,
+    StatusId int NULL,
+    HasSee bit NULL
+)
+GO
+CREATE TABLE dbo.AutoEmpCollage (
+    EmpCollageId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    SiteJobId int NULL,
+    PlaceId int NULL,
+    CollageName nvarchar(200) NULL,
+    CollageTypeId int NULL,
+    CollageCountry nvarchar(100) NULL,
+    BranchId int NULL,
+    FieldofStudyId int NULL,
+    TendencyDesc nvarchar(200) NULL,
+    StartDate nvarchar(10) NULL,
+    FinishDate nvarchar(10) NULL,
+    Score decimal(18, 2) NULL
+)
+GO
+CREATE TABLE dbo.AutoEmpEducation (
+    EmpEducationId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    SiteJobId int NULL,
+    PlaceId int NULL,
+    CourseName nvarchar(200) NULL,
+    InstituteName nvarchar(200) NULL,
+    InstituteLocation nvarchar(200) NULL,
+    HaveISO bit NULL,
+    StartDate nvarchar(10) NULL,
+    FinishDate nvarchar(10) NULL
+)
+GO
+CREATE TABLE dbo.AutoEmpExprience (
+    EmpExprienceId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    SiteJobId int NULL,
+    PlaceId int NULL,
+    CompanyName nvarchar(200) NULL,
+    PositionDesc nvarchar(200) NULL,
+    StartDate nvarchar(10) NULL,
+    FinishDate nvarchar(10) NULL,
+    AssistType bit NULL,
+    SalaryValue decimal(18, 2) NULL,
+    Status bit NULL,
+    CauseStopDesc nvarchar(400) NULL,
+    ContactTel nvarchar(50) NULL,
+    IsContactPermission bit NULL
+)
+GO
+CREATE TABLE dbo.AutoEmpProficiency (
+    EmpProficiencyId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    SiteJobId int NULL,
+    PlaceId int NULL,
+    Title nvarchar(200) NULL,
+    LevelId int NULL
+)
+GO
+CREATE TABLE dbo.AutoEmpLanguage (
+    EmpLanguageId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    SiteJobId int NULL,
+    PlaceId int NULL,
+    LanguageId int NULL,
+    DialogeId int NULL,
+    TranslateId int NULL,
+    ReadingId int NULL,
+    WritingId int NULL
+)
+GO
+CREATE TABLE dbo.AutoEmpOtherAssist (
+    EmpOtherAssistId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    SiteJobId int NULL,
+    PlaceId int NULL,
+    FullName nvarchar(200) NULL,
+    OrganizationName nvarchar(200) NULL,
+    RelationDesc nvarchar(200) NULL,
+    Tel nvarchar(50) NULL
+)
+GO
+INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategoryId) VALUES (237, N'AutoF.frmEmployment', N'AutoF.dll', N'درخواست های استخدام', 2)
+GO
+INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 237, 1, 1, 1, 1, 1, 1)
 GO
