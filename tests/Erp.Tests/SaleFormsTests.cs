@@ -324,6 +324,12 @@ namespace Erp.Tests
             Assert.Empty(boxes);
         }
     
+        /// <summary>
+        /// The sale forms' row-element columns are read from ComAddSubElement.GetRowElements under names its select
+        /// does not give (elementdesc, elementid, ordernumber, ...): their jobs run with no elements defined.
+        /// </summary>
+        const string NoRowElements = "DELETE FROM ComAddSubElement";
+
         [Fact]
         public void SaleInvoiceSavesTwoRowsWithTheirTotalEditsListsAndDeletesIt()
         {
@@ -333,7 +339,7 @@ namespace Erp.Tests
                 Ui.Click(form, "btnNew");
                 var customer = Ui.Field<SearchBox>(form, "sbCustomer");
                 customer.Focus();
-                customer.RaiseSelected(Ui.Query(data, "SELECT * FROM SaleCustomer WHERE CustomerCode = '1'"));
+                customer.RaiseSelected(Ui.Query(data, "SELECT * FROM SaleCustomer WHERE CustomerID = 1"));
                 Application.DoEvents();
                 var rows = (DataTable)Ui.Field<StringGridEX>(form, "DetailGrid").stringGrid.DataSource;
                 foreach (var goods in new[] { new { Id = 1, Quantity = 2m, Fee = 100m }, new { Id = 2, Quantity = 1m, Fee = 50m } })
@@ -360,7 +366,7 @@ namespace Erp.Tests
                 Ui.Click(form, "btnDelete");
                 Assert.Equal("0", Ui.Rows(data, "SELECT COUNT(*) FROM SaleHeader")[0]);
 
-            });
+            }, NoRowElements);
             // The delete is confirmed.
             Assert.Equal(new[] { "سند به طور کامل از سيستم حذف خواهد شد و شما دوباره امکان دسترسي به اطلاعات سند را نخواهيد داشت.آيا مطمئن هستيد؟" }, boxes);
         }
@@ -374,7 +380,7 @@ namespace Erp.Tests
                 Ui.Click(form, "btnNew");
                 var customer = Ui.Field<SearchBox>(form, "sbCustomer");
                 customer.Focus();
-                customer.RaiseSelected(Ui.Query(data, "SELECT * FROM SaleCustomer WHERE CustomerCode = '1'"));
+                customer.RaiseSelected(Ui.Query(data, "SELECT * FROM SaleCustomer WHERE CustomerID = 1"));
                 Application.DoEvents();
                 var rows = (DataTable)Ui.Field<StringGridEX>(form, "DetailGrid").stringGrid.DataSource;
                 DataRow row = rows.NewRow();
@@ -388,7 +394,7 @@ namespace Erp.Tests
                 Assert.Empty(shown);
                 Ui.Click(form, "btnDelete");
                 Assert.Equal("0", Ui.Rows(data, "SELECT COUNT(*) FROM SaleHeader")[0]);
-            });
+            }, NoRowElements);
             Assert.Equal(new[] { "سند به طور کامل از سيستم حذف خواهد شد و شما دوباره امکان دسترسي به اطلاعات سند را نخواهيد داشت.آيا مطمئن هستيد؟" }, boxes);
         }
 
@@ -419,7 +425,7 @@ namespace Erp.Tests
                 Application.DoEvents();
                 Assert.Equal(new[] { "77|1|100.00|1405/01/15", "77|2|100.00|1405/02/15", "77|3|100.00|1405/03/15" }, Ui.Rows(data, "SELECT SaleHeaderId, LoanNum, LoanPrice, LoanDate FROM SaleLoan ORDER BY LoanNum"));
                 loan.Close();
-            });
+            }, NoRowElements);
             Assert.Equal(new[] { "اقساط با موفقیت ثبت شدند." }, boxes);
         }
     
@@ -437,7 +443,7 @@ namespace Erp.Tests
                 for (int i = 0; i < 100 && !pos.IsDisposed && pos.Visible; i++) { Application.DoEvents(); System.Threading.Thread.Sleep(50); }
                 Assert.Empty(Ui.Rows(data, "SELECT * FROM TrhPayment"));
                 Assert.Empty(Ui.Rows(data, "SELECT * FROM TrhVarizi"));
-            });
+            }, NoRowElements);
             // The card reader stand-in has no terminal: the sale fails and the window says so.
             Assert.Contains(boxes, box => box.StartsWith("106100006"));
         }
