@@ -178,6 +178,8 @@ namespace BaseOperationClass.SaleVoucher
             MabPayment = AddExpressionField("MabPayment", "isnull((select sum(DD.Price) from TrhDocumentDetail DD inner join TrhDocumentHeader DH on (DH.DocumentHeaderID = DD.DocumentHeaderID) where DH.ReferHeaderId = SaleHeader.SaleHeaderID), 0)", typeof(decimal));
             RemainPayment = AddExpressionField("RemainPayment", "isnull((select sum(D.RowMab) from SaleDetail D where D.SaleHeaderID = SaleHeader.SaleHeaderID), 0) - isnull((select sum(DD.Price) from TrhDocumentDetail DD inner join TrhDocumentHeader DH on (DH.DocumentHeaderID = DD.DocumentHeaderID) where DH.ReferHeaderId = SaleHeader.SaleHeaderID), 0)", typeof(decimal));
             CustomerId = CustomerID;
+            // A sale is made to a customer: a voucher without one is not saved.
+            CustomerID.AllowNullWhenNew = false;
             VoucherNumber.IsAutoNumber = true;
             OrderBy = "SaleHeader.VoucherNumber";
             FDetailOperation = Detail = new SaleVoucherDetail(MiddleLayer);
