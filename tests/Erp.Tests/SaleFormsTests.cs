@@ -331,7 +331,7 @@ namespace Erp.Tests
         const string NoRowElements = "DELETE FROM ComAddSubElement";
 
         [Fact]
-        public void SaleInvoiceSavesTwoRowsWithTheirTotalEditsListsAndDeletesIt()
+        public void SaleInvoiceSavesTwoRowsWithTheirTotalEditsListsAndDeletesItAndRefusesOneWithoutCustomer()
         {
             List<string> boxes = Ui.Run(2015, "SaleF.frmSaleFactor", (data, form, shown) =>
             {
@@ -366,6 +366,15 @@ namespace Erp.Tests
                 Ui.Click(form, "btnDelete");
                 Assert.Equal("0", Ui.Rows(data, "SELECT COUNT(*) FROM SaleHeader")[0]);
 
+                // An invoice without its customer is refused: nothing is stored.
+                Ui.Click(form, "btnNew");
+                rows = (DataTable)Ui.Field<StringGridEX>(form, "DetailGrid").stringGrid.DataSource;
+                DataRow single = rows.NewRow();
+                single["ServiceGoodsID"] = 1;
+                single["Quantity"] = 1m;
+                rows.Rows.Add(single);
+                Ui.Click(form, "btnSave");
+                Assert.Equal("0", Ui.Rows(data, "SELECT COUNT(*) FROM SaleHeader")[0]);
             }, NoRowElements);
             // The delete is confirmed.
             Assert.Equal(new[] { "سند به طور کامل از سيستم حذف خواهد شد و شما دوباره امکان دسترسي به اطلاعات سند را نخواهيد داشت.آيا مطمئن هستيد؟" }, boxes);
