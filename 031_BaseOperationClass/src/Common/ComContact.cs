@@ -15,6 +15,8 @@ namespace BaseOperationClass.Common
         public FieldInfo ContactID, RowID, PersonID, PersonCode, PersonFullName, DependentID, DependentName, Contac_FullName, ContactGroupTitleID,
             Phone, Phone2, PhoneWork, PhoneHome, OtherPhones, Mobile, Mobile2, Fax, WorkFax, HomeFax, Pager, Car, Address, WorkAddress, HomeAddress,
             CodePosti, BoxPosti, Email, Email1, Email2, WebSite, Description;
+        /// <summary>The contact's person's national code, by which the receipt documents' messages find a payer's mobile.</summary>
+        public FieldInfo NationalCode;
 
         public ComContact(MHMiddle.TMiddleLayer MiddleLayer) : base(MiddleLayer)
         {
@@ -24,6 +26,7 @@ namespace BaseOperationClass.Common
             RowID = AddExpressionField("RowID", "ComContact.ContactID", typeof(int));
             PersonID = AddField("PersonID", typeof(int));
             PersonCode = AddExpressionField("PersonCode", "PersonCompnay.PersonCode", typeof(string));
+            NationalCode = AddExpressionField("NationalCode", "PersonCompnay.NationalCode", typeof(string));
             PersonFullName = AddExpressionField("PersonFullName", "coalesce(PersonCompnay.PersonTitle, ltrim(isnull(PersonCompnay.PersonFName, '') + ' ' + isnull(PersonCompnay.PersonLName, '')))", typeof(string));
             DependentID = AddField("DependentID", typeof(int));
             DependentName = AddExpressionField("DependentName", "ComPersonDependent.PersonName", typeof(string));

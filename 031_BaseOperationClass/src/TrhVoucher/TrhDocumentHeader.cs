@@ -19,6 +19,8 @@ namespace BaseOperationClass.TrhVoucher
                 AccountDesc, AccountFullCode, HasTafsili, HasFifth, HasSixth, HasSeventh, TafsiliId, TafsiliCode, TafsiliDesc, FifthId, FifthCode,
                 FifthDesc, SixthId, SixthCode, SixthDesc, SeventhId, SeventhCode, SeventhDesc, BankAccountID, CashierCurrencyID, TankhahDarCurrencyId,
                 RecPayOrderId, RecPayOrderNumber, PaymentNumber, CTDetailID, DetailDesc, VoucherDate, VoucherDesc, VoucherTypeID, VoucherTypeDesc;
+            /// <summary>A row's deposit flags and its bank's foreign code, as the receipt form reads them; no column holds them.</summary>
+            public FieldInfo VariziSelected, VariziFinished, ForeignBankCode;
 
             public TrhDocumentDetail(MHMiddle.TMiddleLayer MiddleLayer) : base(MiddleLayer)
             {
@@ -75,6 +77,9 @@ namespace BaseOperationClass.TrhVoucher
                 VoucherDesc = AddExpressionField("VoucherDesc", "(select H.VoucherDesc from TrhDocumentHeader H where H.DocumentHeaderID = TrhDocumentDetail.DocumentHeaderID)", typeof(string));
                 VoucherTypeID = AddExpressionField("VoucherTypeID", "(select H.VoucherTypeID from TrhDocumentHeader H where H.DocumentHeaderID = TrhDocumentDetail.DocumentHeaderID)", typeof(int));
                 VoucherTypeDesc = AddExpressionField("VoucherTypeDesc", "(select R.VoucherTypeDesc from ComVoucherType R inner join TrhDocumentHeader H on (H.VoucherTypeID = R.VoucherTypeID) where H.DocumentHeaderID = TrhDocumentDetail.DocumentHeaderID)", typeof(string));
+                VariziSelected = ResultField("VariziSelected", typeof(bool));
+                VariziFinished = ResultField("VariziFinished", typeof(int));
+                ForeignBankCode = ResultField("ForeignBankCode", typeof(int));
             }
         }
         public FieldInfo DocumentHeaderID, VoucherNumber, VoucherDate, VoucherTypeID, VoucherTypeDesc, VoucherType_Type2, DocumentTypeID, YearId,
@@ -169,8 +174,41 @@ namespace BaseOperationClass.TrhVoucher
     /// <summary>The receipt documents: treasury documents received, saved with their bank deposits.</summary>
     public class TrhReceiveDoc : TrhDocumentHeader
     {
+        /// <summary>
+        /// The other side's code and name under the names the receipt form reads; its way's account and
+        /// the tafsili levels that account takes; its cashier's currency; its natures' and identity's
+        /// names; the cheques' sum; and the deposits' amount, rate and national code as its grids name them.
+        /// </summary>
+        public FieldInfo TafsiliCode, TafsiliDesc, AccountId, HasTafsili, HasFifth, HasSixth, HasSeventh, CurrencyID, CurrencyDesc,
+            VoucherNatureDesc, VoucherIdentityDesc, SumPrice, Price, CurrencyRate, NationalCode;
+        /// <summary>A guarantee document saved without the cheques' dates.</summary>
+        public bool IsTazminiWithoutDate;
+        /// <summary>A document saved from a payment order that goes on to cheque issuance.</summary>
+        public bool IsRecPayOrderPWInsert;
+
         public TrhReceiveDoc(MHMiddle.TMiddleLayer MiddleLayer) : base(MiddleLayer)
         {
+            TafsiliCode = OtherSideCode;
+            TafsiliDesc = OtherSideDesc;
+            AccountId = AddExpressionField("AccountId", "(select W.AccountId from TrhRPWay W where W.RPWayId = TrhDocumentHeader.RPWayId)", typeof(int));
+            HasTafsili = AddExpressionField("HasTafsili", "(select A.HasTafsili from TrhRPWay W inner join AccAccount A on (A.AccountID = W.AccountId) where W.RPWayId = TrhDocumentHeader.RPWayId)", typeof(bool));
+            HasFifth = AddExpressionField("HasFifth", "(select A.HasFifth from TrhRPWay W inner join AccAccount A on (A.AccountID = W.AccountId) where W.RPWayId = TrhDocumentHeader.RPWayId)", typeof(bool));
+            HasSixth = AddExpressionField("HasSixth", "(select A.HasSixth from TrhRPWay W inner join AccAccount A on (A.AccountID = W.AccountId) where W.RPWayId = TrhDocumentHeader.RPWayId)", typeof(bool));
+            HasSeventh = AddExpressionField("HasSeventh", "(select A.HasSeventh from TrhRPWay W inner join AccAccount A on (A.AccountID = W.AccountId) where W.RPWayId = TrhDocumentHeader.RPWayId)", typeof(bool));
+            CurrencyID = AddExpressionField("CurrencyID", "(select C.CurrencyID from TrhCashierCurrency C where C.CashierCurrencyID = TrhDocumentHeader.CashierCurrencyID)", typeof(int));
+            CurrencyDesc = AddExpressionField("CurrencyDesc", "(select R.CurrencyDesc from TrhCashierCurrency C inner join ComCurrency R on (R.CurrencyID = C.CurrencyID) where C.CashierCurrencyID = TrhDocumentHeader.CashierCurrencyID)", typeof(string));
+            VoucherNatureDesc = AddExpressionField("VoucherNatureDesc", "(select R.CommonDesc from CommonInfo R where R.CommonId = TrhDocumentHeader.VoucherNature)", typeof(string));
+            VoucherIdentityDesc = AddExpressionField("VoucherIdentityDesc", "(select R.VoucherIdentityDesc from ComVoucherIdentity R where R.VoucherIdentityId = TrhDocumentHeader.VoucherIdentityId)", typeof(string));
+            SumPrice = AddExpressionField("SumPrice", "(select sum(D.DocPrice) from TrhDocumentDetail D where D.DocumentHeaderID = TrhDocumentHeader.DocumentHeaderID)", typeof(decimal));
+            Price = ResultField("Price", typeof(decimal));
+            CurrencyRate = ResultField("CurrencyRate", typeof(decimal));
+            NationalCode = ResultField("NationalCode", typeof(string));
+        }
+
+        /// <summary>The way may stay empty but in a document of identity 8, the bank's own.</summary>
+        public void SetRpWayCanBeNull(int VoucherIdentity)
+        {
+            RPWayId.AllowNullWhenNew = VoucherIdentity != 8;
         }
     }
 }

@@ -12,6 +12,8 @@ namespace BaseOperationClass.TrhVoucher
         public FieldInfo BankAccountDesc, RPWayDesc;
         /// <summary>The columns of the sales invoice's deposits grid: its row's key, its bank account's name, and the user and start flag its list is asked with; DocumentHeaderId is DocumentHeaderID under the name it uses.</summary>
         public FieldInfo TrhRPBankId, BankAccountName, SystemStart, DocumentHeaderId;
+        /// <summary>The deposit's account number, as the receipt form's deposits grid heads it.</summary>
+        public FieldInfo BankAccountCode;
 
         public TrhVarizi(MHMiddle.TMiddleLayer MiddleLayer) : base(MiddleLayer)
         {
@@ -29,6 +31,7 @@ namespace BaseOperationClass.TrhVoucher
             BankAccountName = ResultField("BankAccountName", typeof(string));
             SystemStart = ResultField("SystemStart", typeof(bool));
             DocumentHeaderId = DocumentHeaderID;
+            BankAccountCode = ResultField("BankAccountCode", typeof(string));
         }
     }
 }
