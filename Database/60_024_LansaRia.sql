@@ -317,3 +317,8 @@ INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategory
 GO
 INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 2417, 1, 1, 1, 1, 1, 1)
 GO
+-- The receipt and payment documents (frmDocumentHeader).
+INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategoryId) VALUES (2430, N'LansaRia.frmDocumentHeader', N'LansaRia.dll', N'اسناد دریافت و پرداخت', 24)
+GO
+INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 2430, 1, 1, 1, 1, 1, 1)
+GO

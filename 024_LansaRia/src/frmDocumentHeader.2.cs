@@ -19,7 +19,7 @@ namespace LansaRia
         /// Builds the form, binds the receipt header fields to their inputs, and wires every lookup
         /// box. Most steps depend on controls that exist only after InitializeComponent.
         /// </summary>
-        void Initialize()
+        void InitializeForm()
         {
             // The lookups object is created before the controls so that its handlers can be
             // attached as each box is wired below.
@@ -27,6 +27,7 @@ namespace LansaRia
             // Owner lets the lookup handlers reach back into this form.
             lookups.Owner = this;
             InitializeComponent();
+            InitializeExtraControls();
             _ScanWithArchive = true;
             abIUTq4g4h = new TrhReceiveDoc(FData.MiddleLayer);
             I5xUx8OEpV = new TrhVarizi(FData.MiddleLayer);
@@ -191,11 +192,11 @@ namespace LansaRia
             niVUt0QDid = new TrhRpWayDesc(FData.MiddleLayer);
             base.ShowAccForm = true;
             base.ShowRalbetoButton = true;
-            base.ButtonRalbetoClick += new EventHandler(frmDocumentHeader_ButtonRalbetoClick);
+            base.ButtonRalbetoClick += new EventHandler(doSendRALBETO);
             base.ShowAttachButton = true;
             // The varizi table is built once here, after the lookups are wired, and reused for the
             // life of the form.
-            hT3Uf3QSjZ = CreateVariziDT();
+            VariziTable = CreateVariziDT();
 
             _BankAccount = new ComBankAccount(FData.MiddleLayer);
             IDGiZCvZVi.MethodGetData = new SearchBox.OnMethodGetData(lookups.GetBankAccountData);

@@ -9,7 +9,6 @@ using FieldInfo = BaseOperationClass.TBaseOperation.FieldInfo;
 using CustomControls;
 using BaseOperationClass;
 using BaseOperationClass.Common;
-using BaseOperationClass.SalaryGroup;
 using BaseOperationClass.Trh;
 using BaseOperationClass.TrhVoucher;
 using BaseF2;

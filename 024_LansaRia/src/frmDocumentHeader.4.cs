@@ -22,7 +22,7 @@ namespace LansaRia
             VariziTable.Rows.Clear();
             // The rows are filtered by this voucher's key. The extra parameters pass the current
             // session's user id as DetailNotVariziUpdatable and "True" as RaasEfective.
-            DataTable dt = miVarizi.MainShow(FData.SessionId,KeyFieldName + " = " + DocumentHeaderId.ToString(), 
+            DataTable dt = I5xUx8OEpV.MainShow(FData.SessionId,abIUTq4g4h.KeyFieldName + " = " + DocumentHeaderId.ToString(), 
                                                                     new List<string> {"DetailNotVariziUpdatable","RaasEfective" },
                                                                     new List<string> { FData.MiddleLayer.GetSessionInfo(FData.SessionId).UserId.ToString(),true.ToString() });
             if (dt != null)
@@ -58,7 +58,7 @@ namespace LansaRia
             // Reloading with id 0 when the top grid is empty is meant to leave the deposit grid
             // with just the single blank row.
             if (Succ)
-                OpenRP(GridTop.GridMain.RowCount == 0 ? 0 : ((TBaseOperation.FieldInfo)miBank.DocumentHeaderID).Value.ToInt());
+                OpenRP(GridTop.GridMain.RowCount == 0 ? 0 : ((TBaseOperation.FieldInfo)abIUTq4g4h.DocumentHeaderID).Value.ToInt());
             return Succ;
         }
 
@@ -77,21 +77,21 @@ namespace LansaRia
             }
             if (ClearDetail)
             {
-                DetailGrid.stringGrid[miBank.Detail.MaturityDate.GridFieldName].Visable = true;
-                DetailGrid.stringGrid[miBank.Detail.DocPrice.GridFieldName].ColumnType = ColumnInfo.eColumnType.Numeric;
-                DetailGrid.stringGrid[miBank.Detail.DocPrice.GridFieldName].caption = "واحد پولی";
-                DetailGrid.stringGrid[miBank.Detail.DocPriceRial.GridFieldName].Visable = false;
+                DetailGrid.stringGrid[abIUTq4g4h.Detail.MaturityDate.GridFieldName].Visable = true;
+                DetailGrid.stringGrid[abIUTq4g4h.Detail.DocPrice.GridFieldName].ColumnType = ColumnInfo.eColumnType.Numeric;
+                DetailGrid.stringGrid[abIUTq4g4h.Detail.DocPrice.GridFieldName].caption = "واحد پولی";
+                DetailGrid.stringGrid[abIUTq4g4h.Detail.DocPriceRial.GridFieldName].Visable = false;
                 gcCheckSelected.Visible = false;
                 // The payment-order settings are reset only when no receipt or payment way has
                 // been chosen yet.
-                if(RPWayBox.KeyValue.ToInt() == 0)
+                if(GBWU9Z7lZr.KeyValue.ToInt() == 0)
                     SetForRecPayOrder(false, false, false, false, false, false);
                 // A new voucher defaults to nature 53 and voucher identity 1.
-                VoucherNatureBox.KeyValue = 53;
-                VoucherIdentityBox.KeyValue = 1;
+                rWYiJPxK6L.KeyValue = 53;
+                G95iu4Ikyi.KeyValue = 1;
                 VariziTable.Rows.Clear();
-                VariziGrid.stringGrid.DataSource = VariziTable;
-                VariziGrid.stringGrid.ShowColumn(CustomControls.StringGrid.eShowColumnType.Previous);
+                WbHiSBfp2M.stringGrid.DataSource = VariziTable;
+                WbHiSBfp2M.stringGrid.ShowColumn(CustomControls.StringGrid.eShowColumnType.Previous);
                 isChangefFieldValue = false;
                 CalcTotalPrice(null, null, CalcTotalPriceType.ALL);
             }
@@ -103,15 +103,15 @@ namespace LansaRia
         {
             // All four detail-level boxes are cleared before they are enabled or disabled, so no
             // value from a previously chosen account survives when its level is switched off.
-            tafsiliBox.ClearAllField();
-            FifthBox.ClearAllField();
-            SixthBox.ClearAllField();
-            SeventhBox.ClearAllField();
+            sooUnPfYXH.ClearAllField();
+            ccuU8fFIDK.ClearAllField();
+            ER2UOtvAFQ.ClearAllField();
+            eoBUHncsDG.ClearAllField();
 
-            tafsiliBox.Enabled = TafVal;
-            FifthBox.Enabled = FifthVal;
-            SixthBox.Enabled = sixthVal;
-            SeventhBox.Enabled = SeventhVal;
+            sooUnPfYXH.Enabled = TafVal;
+            ccuU8fFIDK.Enabled = FifthVal;
+            ER2UOtvAFQ.Enabled = sixthVal;
+            eoBUHncsDG.Enabled = SeventhVal;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -126,19 +126,19 @@ namespace LansaRia
             // A null cell falls back to false, but a DBNull cell goes on to Convert.ToBoolean. The
             // first detail level is also enabled when HasCashMoeenTafsili(false) is true, even if
             // the account has no HasTafsili flag.
-            EnableDisableLevels(Convert.ToBoolean(e.SelectRow.Rows[0][miAccounts.HasTafsili.GridFieldName] != null ? e.SelectRow.Rows[0][miAccounts.HasTafsili.GridFieldName] : false) || HasCashMoeenTafsili(false)
-                                      , Convert.ToBoolean(e.SelectRow.Rows[0][miAccounts.HasFifth.GridFieldName] != null ? e.SelectRow.Rows[0][miAccounts.HasFifth.GridFieldName] : false)
-                                      , Convert.ToBoolean(e.SelectRow.Rows[0][miAccounts.HasSixth.GridFieldName] != null ? e.SelectRow.Rows[0][miAccounts.HasSixth.GridFieldName] : false)
-                                      , Convert.ToBoolean(e.SelectRow.Rows[0][miAccounts.HasSeventh.GridFieldName] != null ? e.SelectRow.Rows[0][miAccounts.HasSeventh.GridFieldName] : false));
+            EnableDisableLevels(Convert.ToBoolean(e.SelectRow.Rows[0][tl6Uhy0xAC.HasTafsili.GridFieldName] != null ? e.SelectRow.Rows[0][tl6Uhy0xAC.HasTafsili.GridFieldName] : false) || HasCashMoeenTafsili(false)
+                                      , Convert.ToBoolean(e.SelectRow.Rows[0][tl6Uhy0xAC.HasFifth.GridFieldName] != null ? e.SelectRow.Rows[0][tl6Uhy0xAC.HasFifth.GridFieldName] : false)
+                                      , Convert.ToBoolean(e.SelectRow.Rows[0][tl6Uhy0xAC.HasSixth.GridFieldName] != null ? e.SelectRow.Rows[0][tl6Uhy0xAC.HasSixth.GridFieldName] : false)
+                                      , Convert.ToBoolean(e.SelectRow.Rows[0][tl6Uhy0xAC.HasSeventh.GridFieldName] != null ? e.SelectRow.Rows[0][tl6Uhy0xAC.HasSeventh.GridFieldName] : false));
 
-            if(e.SelectRow.Rows[0][miAccounts.AccountId.GridFieldName] != null)
+            if(e.SelectRow.Rows[0][tl6Uhy0xAC.AccountId.GridFieldName] != null)
             {
-                // RPWayBox.Tag holds a column name after RPWayCode_GetData, and here it is
+                // GBWU9Z7lZr.Tag holds a column name after RPWayCode_GetData, and here it is
                 // replaced with the selected account id.
-                RPWayBox.Tag = (int)e.SelectRow.Rows[0][miAccounts.AccountId.GridFieldName];
+                GBWU9Z7lZr.Tag = (int)e.SelectRow.Rows[0][tl6Uhy0xAC.AccountId.GridFieldName];
             }
 
-            if (FormStat == eFormStat.View || FormStat == eFormStat.Edit)
+            if (FormStat == eFormStat.fsBrowse || FormStat == eFormStat.fsEdit)
             {
                 // In View or Edit mode every row already loaded is marked Modified so the save
                 // rewrites it with the newly chosen account. Added rows are skipped because they
@@ -153,12 +153,12 @@ namespace LansaRia
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void RPWayCode_GetData(object sender)
         {
-            RPWayBox.MethodGetData = AccountId_GetData;
-            RPWayBox.SetDataGrid = miAccounts.SetDataGrid1;
-            RPWayBox.KeyFieldName = miAccounts.KeyFieldName;
-            RPWayBox.Desc1FieldName = miAccounts.RPWayCode.GridFieldName;
-            RPWayBox.Desc2FieldName = miAccounts.RPWayDesc.GridFieldName;
-            RPWayBox.Tag = miAccounts.AccountId.GridFieldName;
+            GBWU9Z7lZr.MethodGetData = ShowVoucherPlaceInfo;
+            GBWU9Z7lZr.SetDataGrid = tl6Uhy0xAC.SetDataGrid1;
+            GBWU9Z7lZr.KeyFieldName = tl6Uhy0xAC.KeyFieldName;
+            GBWU9Z7lZr.Desc1FieldName = tl6Uhy0xAC.RPWayCode.GridFieldName;
+            GBWU9Z7lZr.Desc2FieldName = tl6Uhy0xAC.RPWayDesc.GridFieldName;
+            GBWU9Z7lZr.Tag = tl6Uhy0xAC.AccountId.GridFieldName;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -166,8 +166,8 @@ namespace LansaRia
         {
             if (e.SelectRowCount > 0)
             {
-                VoucherIdentityBox.KeyValue = e.SelectRow.Rows[0]["ID"];
-                RPWayBox.ClearAllField();
+                G95iu4Ikyi.KeyValue = e.SelectRow.Rows[0]["ID"];
+                GBWU9Z7lZr.ClearAllField();
                 SetVisibleBankFields();
             }
         }
@@ -175,40 +175,40 @@ namespace LansaRia
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void SetVisibleBankFields()
         {
-            if (VoucherNatureBox.KeyValue != DBNull.Value)
+            if (rWYiJPxK6L.KeyValue != DBNull.Value)
             {
-                int VoucherNature = Convert.ToInt32(VoucherNatureBox.KeyValue);
+                int VoucherNature = Convert.ToInt32(rWYiJPxK6L.KeyValue);
                 // Voucher nature 54 hides the account, branch and bank-description columns, and
                 // every other nature shows them. A DBNull nature leaves the columns unchanged.
-                DetailGrid.stringGrid[miBank.Detail.AccountCode.GridFieldName].Visable = VoucherNature != 54;
-                DetailGrid.stringGrid[miBank.Detail.BranchCode.GridFieldName].Visable = VoucherNature != 54;
-                DetailGrid.stringGrid[miBank.Detail.BankBranch.GridFieldName].Visable = VoucherNature != 54;
-                DetailGrid.stringGrid[miBank.Detail.BankDesc.GridFieldName].Visable = VoucherNature != 54;
+                DetailGrid.stringGrid[abIUTq4g4h.Detail.AccountCode.GridFieldName].Visable = VoucherNature != 54;
+                DetailGrid.stringGrid[abIUTq4g4h.Detail.BranchCode.GridFieldName].Visable = VoucherNature != 54;
+                DetailGrid.stringGrid[abIUTq4g4h.Detail.BankBranch.GridFieldName].Visable = VoucherNature != 54;
+                DetailGrid.stringGrid[abIUTq4g4h.Detail.BankDesc.GridFieldName].Visable = VoucherNature != 54;
             }
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void tafsiliBox_AfterInitialize(object sender)
         {
-            tafsiliBox.MethodGetData = tafsiliBox_GetData;
+            sooUnPfYXH.MethodGetData = ShowlblPerson;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void FifthBox_AfterInitialize(object sender)
         {
-            FifthBox.MethodGetData = FifthBox_GetData;
+            ccuU8fFIDK.MethodGetData = ShowlblJoressAccount;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void SixthBox_AfterInitialize(object sender)
         {
-            SixthBox.MethodGetData = SixthBox_GetData;
+            ER2UOtvAFQ.MethodGetData = ShowlblCreditAccount;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void SeventhBox_AfterInitialize(object sender)
         {
-            SeventhBox.MethodGetData = SeventhBox_GetData;
+            eoBUHncsDG.MethodGetData = ShowCashOrShenavarAccount;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -222,10 +222,10 @@ namespace LansaRia
                     {
                         // A null table clears the bank total. Compute over zero rows returns
                         // DBNull, which makes an empty text.
-                        Banktotprice.Clear();
+                        c3RiedFOnp.Clear();
                     } else
                     {
-                        Banktotprice.Text = dBank.Compute("Sum(" + miBank.Detail.DocPrice.GridFieldName + ")", "").ToString();
+                        c3RiedFOnp.Text = dBank.Compute("Sum(" + abIUTq4g4h.Detail.DocPrice.GridFieldName + ")", "").ToString();
                     }
                 }
 
@@ -233,10 +233,10 @@ namespace LansaRia
                 {
                     if (dStore != null)
                     {
-                        txtStoreTotal.Value = dStore.Compute("Sum(" + miBank.Detail.DocPrice.GridFieldName + ")", "").ToString();
+                        irViYu0gHG.Value = dStore.Compute("Sum(" + abIUTq4g4h.Detail.DocPrice.GridFieldName + ")", "").ToString();
                     } else
                     {
-                        txtStoreTotal.Clear();
+                        irViYu0gHG.Clear();
                     }
                 }
 
@@ -245,16 +245,16 @@ namespace LansaRia
                 if (CalcPriceType == CalcTotalPriceType.PayProgramOnly || CalcPriceType == CalcTotalPriceType.ALL)
                 {
                     if(CalcPriceType == CalcTotalPriceType.PayProgramOnly || dStore != null)
-                        cboExced.Value = txtSumAmountExc.Value;
+                        NNoiUFZoxi.Value = txtSumAmountExc.Value;
                     else
-                        cboExced.Clear();
+                        NNoiUFZoxi.Clear();
                 }
                 // The grand total adds bank, deposit and payment-order totals, and each empty or
                 // DBNull part counts as 0. For example 1500 + empty + 200 gives 1700.
-                txtSumVouchers.Value = ( 
-                                Types.CustomExtensions.ToDecimalDBNULL(Banktotprice.Value, 0) +
-                                Types.CustomExtensions.ToDecimalDBNULL(txtStoreTotal.Value, 0) +
-                                Types.CustomExtensions.ToDecimalDBNULL(cboExced.Value, 0) ).ToString();
+                mi2idgtW2y.Value = ( 
+                                Types.CustomExtensions.ToDecimalDBNULL(c3RiedFOnp.Value, 0) +
+                                Types.CustomExtensions.ToDecimalDBNULL(irViYu0gHG.Value, 0) +
+                                Types.CustomExtensions.ToDecimalDBNULL(NNoiUFZoxi.Value, 0) ).ToString();
             }
             catch (Exception ex)
             {
@@ -288,8 +288,8 @@ namespace LansaRia
             if (e.SelectRowCount == 0)
                 return;
 
-            int VoucherIdentityId = Convert.ToInt32(e.SelectRow.Rows[0][miVoucherIdentity.VoucherIdentityId.GridFieldName]);
-            miBank.SetRpWayCanBeNull(VoucherIdentityId);
+            int VoucherIdentityId = Convert.ToInt32(e.SelectRow.Rows[0][BImUNhvx1U.VoucherIdentityId.GridFieldName]);
+            abIUTq4g4h.SetRpWayCanBeNull(VoucherIdentityId);
         }
 
 
@@ -313,15 +313,15 @@ namespace LansaRia
             if (e.SelectRowCount == 0)
                 return;
 
-            int Id = Convert.ToInt32(e.SelectRow.Rows[0][miCommon.CommonId.GridFieldName]);
+            int Id = Convert.ToInt32(e.SelectRow.Rows[0][K5rUIMcUdK.CommonId.GridFieldName]);
 
             VoucherNatureAct(Id);
             if (Id == 62)
             {
-                chkTazminiWithoutDate.Visible = true;
+                DV5iib9l1t.Visible = true;
             } else
             {
-                chkTazminiWithoutDate.Visible = false;
+                DV5iib9l1t.Visible = false;
             }
 
         }
@@ -329,7 +329,7 @@ namespace LansaRia
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void chkTazminiWithoutDate_CheckedChanged(object sender, EventArgs e)
         {
-            DetailGrid.stringGrid[miBank.Detail.MaturityDate.GridFieldName].Visable = !chkTazminiWithoutDate.Checked;
+            DetailGrid.stringGrid[abIUTq4g4h.Detail.MaturityDate.GridFieldName].Visable = !DV5iib9l1t.Checked;
         }
 
 
@@ -344,8 +344,8 @@ namespace LansaRia
             // Deleted rows are skipped because reading their fields throws. A row qualifies when
             // it is unselected and its VariziFinished value is not 2, or when VariziFinished is
             // exactly 1. Both fields are read as non-nullable, so a DBNull in either one throws.
-            return Table.AsEnumerable().Where(x => x.RowState != DataRowState.Deleted).Any(x => (!x.Field<bool>(miBank.Detail.VariziSelected.Name) && x.Field<int>
-                    (miBank.Detail.VariziFinished.Name) != 2) || x.Field<int>(miBank.Detail.VariziFinished.Name) == 1);
+            return Table.AsEnumerable().Where(x => x.RowState != DataRowState.Deleted).Any(x => (!x.Field<bool>(abIUTq4g4h.Detail.VariziSelected.Name) && x.Field<int>
+                    (abIUTq4g4h.Detail.VariziFinished.Name) != 2) || x.Field<int>(abIUTq4g4h.Detail.VariziFinished.Name) == 1);
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         protected override bool DoCopy()
@@ -370,22 +370,22 @@ namespace LansaRia
             // CashierCurrencyID may be left empty only when every detail row has ForeignBankCode
             // 0; one row with a non-zero code makes the currency required. The cast to int assumes
             // the column never holds DBNull.
-            miBank.CashierCurrencyID.AllowNull = !(DetailGrid.stringGrid.DataSource as DataTable).AsEnumerable().Where(x=>(int)x[miBank.Detail.ForeignBankCode.GridFieldName]!=0).Any();
+            abIUTq4g4h.CashierCurrencyID.AllowNull = !(DetailGrid.stringGrid.DataSource as DataTable).AsEnumerable().Where(x=>(int)x[abIUTq4g4h.Detail.ForeignBankCode.GridFieldName]!=0).Any();
 
-            miBank.VariziDT = VariziTable;
+            abIUTq4g4h.VariziDT = VariziTable;
             // The guarantee-without-date flag is sent only while its checkbox is visible and only
             // for reason 62. Otherwise it is always false.
-            if (chkTazminiWithoutDate.Visible)
-                miBank.IsTazminiWithoutDate = Convert.ToInt32(TROrderReasonActId.KeyValue) == 62 && chkTazminiWithoutDate.Checked;
+            if (DV5iib9l1t.Visible)
+                abIUTq4g4h.IsTazminiWithoutDate = Convert.ToInt32(rWYiJPxK6L.KeyValue) == 62 && DV5iib9l1t.Checked;
             else
-                miBank.IsTazminiWithoutDate = false;
+                abIUTq4g4h.IsTazminiWithoutDate = false;
 
             // The form state is captured before the base save because a successful save can leave
             // Create mode, and the payment-order message below must fire only for a newly created
             // voucher.
             eFormStat PrevFormStat = FormStat;
             bool Succ = base.SaveChange(IsTempSave);
-            if (Succ && PrevFormStat == eFormStat.Create && miBank.IsRecPayOrderPWInsert)
+            if (Succ && PrevFormStat == eFormStat.fsNew && abIUTq4g4h.IsRecPayOrderPWInsert)
             {
                 FData.MiddleLayer.MessageCenter.ShowMessage("این سند براساس دستور پرداخت جدا شده و به صفحه صدور چک برای ثبت در روز بعد انتقال داده می شود.");
             }
@@ -394,7 +394,7 @@ namespace LansaRia
                 // After a successful save the deposit rows are reloaded from storage so that the
                 // in-memory table matches the saved voucher and carries no pending row states into
                 // the next edit.
-                OpenRP(((TBaseOperation.FieldInfo)miBank.DocumentHeaderID).Value.ToInt());
+                OpenRP(((TBaseOperation.FieldInfo)abIUTq4g4h.DocumentHeaderID).Value.ToInt());
             }
             return Succ;
         }
@@ -404,22 +404,22 @@ namespace LansaRia
         private void ucTazminiCheq_CheckedChanged(object sender, EventArgs e)
         {
             // The guarantee-without-date option is offered only for voucher nature 62.
-            chkTazminiWithoutDate.Visible = ((TBaseOperation.FieldInfo)miBank.VoucherNature).Value.ToInt() == 62;
+            DV5iib9l1t.Visible = ((TBaseOperation.FieldInfo)abIUTq4g4h.VoucherNature).Value.ToInt() == 62;
             // The without-date checkbox is ticked exactly when CheckCheckBoxChecked finds no
             // qualifying row.
-            chkTazminiWithoutDate.Checked = !CheckCheckBoxChecked();
+            DV5iib9l1t.Checked = !CheckCheckBoxChecked();
             CalcTotalPrice(DetailGrid.stringGrid.DataSource as DataTable, VariziTable, CalcTotalPriceType.ALL);
-            miBank.SetRpWayCanBeNull(((int?)((TBaseOperation.FieldInfo)miBank.VoucherIdentityId).Value).GetValueOrDefault());
+            abIUTq4g4h.SetRpWayCanBeNull(((int?)((TBaseOperation.FieldInfo)abIUTq4g4h.VoucherIdentityId).Value).GetValueOrDefault());
             SetVisibleBankFields();
-            CalcRaasCheck(DetailGrid.stringGrid.DataSource as DataTable, ((TBaseOperation.FieldInfo)miBank.VoucherDate).Value == DBNull.Value ||
-                ((TBaseOperation.FieldInfo)miBank.VoucherDate).Value == null ?
-                "" : ((TBaseOperation.FieldInfo)miBank.VoucherDate).Value.ToString());
-            SetCurrencyByType(GridTop.GetCurrentRow(false));
-            SetForRecPayOrder(((TBaseOperation.FieldInfo)miBank.RecPayOrderId).Value.ToInt() > 0, !((TBaseOperation.FieldInfo)miBank.IsChequeSelected).Value.ToBoolDBNULL(false)
-                , ((TBaseOperation.FieldInfo)miBank.HasTafsili).Value.ToBoolDBNULL(false) || HasCashMoeenTafsili(true),
-                                            ((TBaseOperation.FieldInfo)miBank.HasFifth).Value.ToBoolDBNULL(false),
-                                            ((TBaseOperation.FieldInfo)miBank.HasSixth).Value.ToBoolDBNULL(false),
-                                            ((TBaseOperation.FieldInfo)miBank.HasSeventh).Value.ToBoolDBNULL(false));
+            CalcRaasCheck(DetailGrid.stringGrid.DataSource as DataTable, ((TBaseOperation.FieldInfo)abIUTq4g4h.VoucherDate).Value == DBNull.Value ||
+                ((TBaseOperation.FieldInfo)abIUTq4g4h.VoucherDate).Value == null ?
+                "" : ((TBaseOperation.FieldInfo)abIUTq4g4h.VoucherDate).Value.ToString());
+            RialExchangeForDoing(GridTop.GetCurrentRow(false));
+            SetForRecPayOrder(((TBaseOperation.FieldInfo)abIUTq4g4h.RecPayOrderId).Value.ToInt() > 0, !((TBaseOperation.FieldInfo)abIUTq4g4h.IsChequeSelected).Value.ToBoolDBNULL(false)
+                , ((TBaseOperation.FieldInfo)abIUTq4g4h.HasTafsili).Value.ToBoolDBNULL(false) || HasCashMoeenTafsili(true),
+                                            ((TBaseOperation.FieldInfo)abIUTq4g4h.HasFifth).Value.ToBoolDBNULL(false),
+                                            ((TBaseOperation.FieldInfo)abIUTq4g4h.HasSixth).Value.ToBoolDBNULL(false),
+                                            ((TBaseOperation.FieldInfo)abIUTq4g4h.HasSeventh).Value.ToBoolDBNULL(false));
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -435,7 +435,7 @@ namespace LansaRia
         {
             // Numbering needs a voucher identity greater than 0. Without one, the user gets a
             // message and the base numbering never runs.
-            if (Convert.ToInt32(VoucherIdentityBox.KeyValue) <= 0)
+            if (Convert.ToInt32(G95iu4Ikyi.KeyValue) <= 0)
             {
                 FData.MiddleLayer.MessageCenter.ShowMessage("Voucher identity is not selected.", false);
                 return;
@@ -446,7 +446,7 @@ namespace LansaRia
         [MethodImpl(MethodImplOptions.NoInlining)]
         protected override Nullable<int> GetVoucherIdentityForNumbering()
         {
-            return Convert.ToInt32(VoucherIdentityBox.KeyValue);
+            return Convert.ToInt32(G95iu4Ikyi.KeyValue);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -455,7 +455,7 @@ namespace LansaRia
             return new List<NameValue>() {  new NameValue("شماره سند",txtVoucherNumber.Text),
                                             new NameValue("به تاریخ",dpVoucherDate.Text), 
                                             new NameValue("حساب تفصيلي 3",SoftTafsiliID.Desc1Value),
-                                            new NameValue("حساب تفصيلي 4",tafsiliBox.Desc2Value)};
+                                            new NameValue("حساب تفصيلي 4",sooUnPfYXH.Desc2Value)};
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -468,7 +468,7 @@ namespace LansaRia
             t.ShortcutKeys = Keys.F12;
             t.Method = ShowChequeGardesh;
 
-            menuStringGrid1.Items.Add(t);
+            sUlimSpmf8.Items.Add(t);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -476,11 +476,11 @@ namespace LansaRia
         {
             DataRow RowDetail = DetailGrid.stringGrid.GetCurrentRow();
             // Cheque history opens only for a current detail row with a positive cheque id.
-            if (RowDetail != null && RowDetail[miBank.Detail.ChequeID.GridFieldName].ToInt() > 0)
+            if (RowDetail != null && RowDetail[abIUTq4g4h.Detail.ChequeID.GridFieldName].ToInt() > 0)
             {
-                FrmCheckGardesh frm = new FrmCheckGardesh(FData, RowDetail[miBank.Detail.ChequeID.GridFieldName].ToInt(),
-                    RowDetail[miBank.Detail.DocNum.GridFieldName].ToStringDBNULL(),
-                    RowDetail[miBank.Detail.MaturityDate.GridFieldName].ToStringDBNULL());
+                FrmCheckGardesh frm = new FrmCheckGardesh(FData, RowDetail[abIUTq4g4h.Detail.ChequeID.GridFieldName].ToInt(),
+                    RowDetail[abIUTq4g4h.Detail.DocNum.GridFieldName].ToStringDBNULL(),
+                    RowDetail[abIUTq4g4h.Detail.MaturityDate.GridFieldName].ToStringDBNULL());
                 FData.SetParentForm(frm.Handle.ToInt32());
                 frm.Show();
             }
@@ -490,9 +490,9 @@ namespace LansaRia
         private void GridMainDetail_AfterInitialize(object sender)
         {
             searchBox2.MethodGetData = Banknik_GetData;
-            searchBox2.SetDataGrid = cmBank.SetDataGrid1;
-            searchBox2.KeyFieldName = cmBank.KeyFieldName;
-            searchBox2.Desc1FieldName = cmBank.Desc1FieldName;
+            searchBox2.SetDataGrid = ixyUjDp7l8.SetDataGrid1;
+            searchBox2.KeyFieldName = ixyUjDp7l8.KeyFieldName;
+            searchBox2.Desc1FieldName = ixyUjDp7l8.BankDesc.GridFieldName;
         }
     }
 }

@@ -6,7 +6,6 @@ using static BaseOperationClass.TBaseOperation;
 using BaseOperationClass;
 using BaseOperationClass.Trh;
 using BaseOperationClass.TrhVoucher;
-using BaseOperationClass.Right;
 using Janus.Windows.UI.CommandBars;
 using Types;
 using System.Windows.Forms;
@@ -57,7 +56,7 @@ namespace LansaRia
         protected void GridList_FilterApplied(object sender, EventArgs e)
         {
             // Recomputes totals from the filtered view's underlying table.
-            prepareSumPrice((GridList.DataSource as DataView).Table, null, eSet.BeforeListSelectedChange);
+            CalcTotalPrice((GridList.DataSource as DataView).Table, null, CalcTotalPriceType.ALL);
         }
 
         /// <summary>
@@ -142,7 +141,7 @@ namespace LansaRia
             {
                 // The payment window works on the saved document, so it is refused while there are
                 // unsaved edits or the form is still loading.
-                if (this._isChangefFieldValue || this.FormStat == eFormStat.FormLoad)
+                if (this._isChangefFieldValue || this.FormStat == eFormStat.fsNone)
                 {
                     FData.MiddleLayer.ShowFormatedMess_SaveBeforeOp();
 
@@ -164,11 +163,11 @@ namespace LansaRia
                         ).ToList();
 
                     // The amount passed to the payment window is detail prices plus the acgiqTOZOB
-                    // value plus the sum of the Price column in hT3Uf3QSjZ. For example 100 + 20 +
+                    // value plus the sum of the Price column in VariziTable. For example 100 + 20 +
                     // 30 gives 150. Any failure while summing sends 0 instead.
                     _sums = _tableDetail.Sum() +
                             acgiqTOZOB.Value.ToDecimalDBNULL(0) +
-                            hT3Uf3QSjZ.Compute("SUM(" + ((FieldInfo)abIUTq4g4h.Price).GridFieldName + ")", "").ToDecimalDBNULL(0);
+                            VariziTable.Compute("SUM(" + ((FieldInfo)abIUTq4g4h.Price).GridFieldName + ")", "").ToDecimalDBNULL(0);
                 }
                 catch
                 {
@@ -185,7 +184,7 @@ namespace LansaRia
             }
             else if (e.Command == hkFi0kFrm0)
             {
-                if (_formStat == eFormStat.FormLoad || this._isChangefFieldValue)
+                if (_formStat == eFormStat.fsNone || this._isChangefFieldValue)
                 {
                     FData.MiddleLayer.MessageCenter.ShowMessage("برای استفاده از این عملیات داده در حالت ویرایش باشد و داده ها ذخیره ویرایشی باشد", false);
                     return;
@@ -193,7 +192,7 @@ namespace LansaRia
                 frmPaymentWay _frmPaymentWay = new frmPaymentWay(FData, frmPaymentWay.eDocStatShow.DocumentHeader,
                     Convert.ToInt32(((FieldInfo)abIUTq4g4h.DocumentHeaderID).Value), DetailGrid.stringGrid.DataSource as DataTable,
                     Convert.ToInt32(((FieldInfo)abIUTq4g4h.VoucherTypeID).Value), 0,
-                    hT3Uf3QSjZ.Compute("SUM(" + ((FieldInfo)abIUTq4g4h.Price).GridFieldName + ")", "").ToDecimalDBNULL(0),
+                    VariziTable.Compute("SUM(" + ((FieldInfo)abIUTq4g4h.Price).GridFieldName + ")", "").ToDecimalDBNULL(0),
                     acgiqTOZOB.Value.ToDecimalDBNULL(0));
                 FData.SetParentForm((int)_frmPaymentWay.Handle);
                 _frmPaymentWay.Show();
@@ -203,7 +202,7 @@ namespace LansaRia
             {
                 DataRow _dataRow = this.GridTop.GetCurrentRow(false);
                 // RALBETO report needs a selected header row and a finished load.
-                if (_dataRow == null || this.FormStat == eFormStat.FormLoad)
+                if (_dataRow == null || this.FormStat == eFormStat.fsNone)
                     return;
                 var _frmPaymentWay = new BaseF2.FrmShowPaymentVoucher(FData, BaseF2.FrmShowPaymentVoucher.VoucherMode.DocumentHeaderRALBETO, _dataRow[((FieldInfo)abIUTq4g4h.DocumentHeaderID).GridFieldName]);
                 FData.SetParentForm(_frmPaymentWay.Handle.ToInt32());
@@ -222,7 +221,7 @@ namespace LansaRia
         protected void CreateDetailFile()
         {
             // Export, like the payment-way window, requires saved data in edit mode.
-            if (_formStat == eFormStat.FormLoad || this._isChangefFieldValue)
+            if (_formStat == eFormStat.fsNone || this._isChangefFieldValue)
             {
                 FData.MiddleLayer.MessageCenter.ShowMessage("برای استفاده از این عملیات داده در حالت ویرایش باشد و داده ها ذخیره ویرایشی باشد", false);
                 return;

@@ -112,7 +112,7 @@ namespace LansaRia
         }
         private void paymentguarattee_OutputClick(object obj)
         {
-            sbRecPay.MethodGetData = OutPut_MethodGetData;
+            sbRecPay.MethodGetData = ShowTrRecPayOrder;
         }
         private void sbRecPay_AfterSelectManyRow(object obj, SearchFormOutputData e)
         {
@@ -193,7 +193,7 @@ namespace LansaRia
                         (DetailGrid.stringGrid.DataSource as DataTable).Rows.Add(drNew);
                     }
                 }
-                else if (_formStat == eFormStat.Start)
+                else if (_formStat == eFormStat.fsNew)
                     (DetailGrid.stringGrid.DataSource as DataTable).Rows[0][abIUTq4g4h.Detail.MaturityDate.GridFieldName]
                         = e.SelectRow.Rows[0][_PayOrder.Price.GridFieldName];
             }
@@ -265,16 +265,16 @@ namespace LansaRia
             if (!e.SelectAnyRow) return;
             // Only in add and edit modes, rows flagged WithoutPayOrder are set to Modified so they
             // count as changed.
-            if (_formStat == eFormStat.AddNew || _formStat == eFormStat.EditNew)
-                foreach (DataRow dr in hT3Uf3QSjZ.AsEnumerable().Where(x => x["WithoutPayOrder"].ToBoolDBNULL()))
+            if (_formStat == eFormStat.fsNew || _formStat == eFormStat.fsEdit)
+                foreach (DataRow dr in VariziTable.AsEnumerable().Where(x => x["WithoutPayOrder"].ToBoolDBNULL()))
                     dr.SetModified();
         }
 
         private void txtDescription_ButtonClick(object sender, System.EventArgs e)
         {
             // Does the same marking as the mop selection handler, for the description button.
-            if (_formStat == eFormStat.AddNew || _formStat == eFormStat.EditNew)
-                foreach (DataRow dr in hT3Uf3QSjZ.AsEnumerable().Where(x => x["WithoutPayOrder"].ToBoolDBNULL()))
+            if (_formStat == eFormStat.fsNew || _formStat == eFormStat.fsEdit)
+                foreach (DataRow dr in VariziTable.AsEnumerable().Where(x => x["WithoutPayOrder"].ToBoolDBNULL()))
                     dr.SetModified();
         }
 
@@ -282,13 +282,13 @@ namespace LansaRia
         {
             VoucherNatureAct(rWYiJPxK6L.KeyValue.ToInt());
             // An empty selection opens pay order 0.
-            OpenRP(dr == null ? 0 : dr[_PayOrder.RecPayOrderID.GridFieldName].ToInt());
+            OpenRP(dr == null ? 0 : dr[_PayOrder.RecPayOrderId.GridFieldName].ToInt());
         }
         private void stringGridDetail_FindingSearching(object sender, System.EventArgs e)
         {
             if (_IsShowOneId)
             {
-                WbHiSBfp2M.stringGrid.DataSource = hT3Uf3QSjZ;
+                WbHiSBfp2M.stringGrid.DataSource = VariziTable;
                 WbHiSBfp2M.stringGrid.ShowColumn(Grid.eShowColumnType.NoFooter);
             }
         }

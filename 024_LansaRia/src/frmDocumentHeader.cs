@@ -3,7 +3,6 @@ using System.Data;
 using System.Windows.Forms;
 using BaseOperationClass;
 using static BaseOperationClass.TBaseOperation;
-using BaseOperationClass.CHEqDocument;
 using BaseOperationClass.Common;
 using BaseOperationClass.Trh;
 using CustomControls;
@@ -22,33 +21,33 @@ namespace LansaRia
     {
         #region Fields
 
-        private ComVoucherType _VoucherType;
-        private ComBank _Bank;
-        private ComLocation _BranchCode;
-        private TrhDocumentCheque _DocumentCheque;
-        private AccTafsili _DocTafsili1;
-        private AccTafsili _DocTafsili2;
-        private AccTafsili _DocTafsili3;
-        private AccTafsili _DocTafsili4;
+        private ComVoucherType kNQUpP2gT4;
+        private ComBank ixyUjDp7l8;
+        private ComLocation yKfUrpweSQ;
+        private TrhDocumentCheque ryNUvMUN1c;
+        private AccTafsili qFWUWlOJhk;
+        private AccTafsili IVnUPM7YZa;
+        private AccTafsili NIFU5e3yLc;
+        private AccTafsili GYDUFYdAw8;
         /// <summary>
         /// These two are protected, unlike the other lookup fields, so derived document windows can
         /// read and replace the pay order and bank account directly.
         /// </summary>
         protected TrhPayOrder _PayOrder;
-        private TrhRPWay _WayCode;
+        private TrhRPWay tl6Uhy0xAC;
         protected ComBankAccount _BankAccount;
         private TrhReceiveDoc abIUTq4g4h;
         private TrhVarizi I5xUx8OEpV;
-        private TrhCashierCurrency _CashierCurrency;
-        private ComVoucherIdentity _DocCodingData;
-        private CommonInfo _info;
+        private TrhCashierCurrency sqGUQRVK36;
+        private ComVoucherIdentity BImUNhvx1U;
+        private CommonInfo K5rUIMcUdK;
         private TMethodInfo _MethodInfo;
-        private TrhRpWayDesc _DocRPWayDesc;
-        private ComContact _DocContactty;
+        private TrhRpWayDesc niVUt0QDid;
+        private ComContact IHvU15vFFU;
 
         private DataTable dataTableAccTafsili;
 
-        private IContainer components;
+        private IContainer EPZU3ZRbnJ;
         private SearchBox sbVoucherType;
         private SearchBox sbBank;
         private SearchBox sbBranch;

@@ -43,7 +43,6 @@ namespace LansaRia
         Janus.Windows.UI.CommandBars.UICommand Q24i6HlgHX;
         public System.Windows.Forms.SaveFileDialog lqeiaoKMRu;
         public System.Windows.Forms.OpenFileDialog jK5il5qb37;
-        public CustomControls.SearchBox sbRecPay;
         public CustomControls.CustomEdit acgiqTOZOB;
         public CustomControls.SearchBox IDGiZCvZVi;
         public Janus.Windows.UI.Tab.UITab KIliGtm0kW;
@@ -62,7 +61,7 @@ namespace LansaRia
         /// into its caller. It runs once per form instance and builds every control declared above.
         /// </summary>
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        private void MuKUXxvsdd()
+        private void InitializeComponent()
         {
             // Images for the image list and the command buttons are read by name from this form
             // type's embedded resources. A renamed or missing entry makes GetObject return null,
@@ -187,8 +186,8 @@ namespace LansaRia
             this.GridTop.Size = new System.Drawing.Size(1031, 93);
             // Row changes in the top list grid go to WOBUlEqBGn, and cell image drawing goes to
             // sKKU6cbHFb. Both handlers are defined in another part of this class.
-            this.GridTop.CurrentRowChanged += new CustomControls.CustomGrid.OnCurrentRowChanged(this.WOBUlEqBGn);
-            this.GridTop.DrawCellImage += new CustomControls.CustomGrid.OnDrawCellImage(this.sKKU6cbHFb);
+            this.GridTop.CurrentRowChanged += new CustomControls.CustomGrid.OnCurrentRowChanged(this.GridTop_CurrentSelectRowChanged);
+            this.GridTop.DrawCellImage += new CustomControls.CustomGrid.OnDrawCellImage(this.DetailInfo1StrGrd1_DrawCellImage);
             // 
             // uiPanel1Container
             // 
@@ -231,7 +230,7 @@ namespace LansaRia
             // location is reset to the page origin, and its size matches that page's 1104 x 336.
             this.DetailGrid.Size = new System.Drawing.Size(1104, 336);
             // Clicks on cell buttons in the detail grid go to VymUbsvXul.
-            this.DetailGrid.CellButtonClick += new CustomControls.StringGrid.OnCellButtonClick(this.VymUbsvXul);
+            this.DetailGrid.CellButtonClick += new CustomControls.StringGrid.OnCellButtonClick(this._ucGridSearchDesc_CellButtonClick);
             // 
             // uiPanel2Container
             // 
@@ -452,7 +451,7 @@ namespace LansaRia
             this.cbOtherInfo.Size = new System.Drawing.Size(25, 28);
             // Every click on a command in cbOtherInfo goes to iaRUkwSMnt, including the five added
             // above. The handler has to tell them apart by the command that was clicked.
-            this.cbOtherInfo.CommandClick += new Janus.Windows.UI.CommandBars.CommandEventHandler(this.iaRUkwSMnt);
+            this.cbOtherInfo.CommandClick += new Janus.Windows.UI.CommandBars.CommandEventHandler(this.ucCommandDevelope_Commands);
             // 
             // sbBaseMain
             // 
@@ -599,7 +598,7 @@ namespace LansaRia
             // Showing runs before this lookup's list appears, which lets S73Ugp3ScT prepare its
             // data source. With MethodGetData null here, the handler is the only data setup in
             // view.
-            this.eoBUHncsDG.Showing += new CustomControls.SearchBox.OnShowing(this.S73Ugp3ScT);
+            this.eoBUHncsDG.Showing += new CustomControls.SearchBox.OnShowing(this.SeventhBox_AfterInitialize);
             // 
             // ER2UOtvAFQ
             // 
@@ -650,7 +649,7 @@ namespace LansaRia
             this.ER2UOtvAFQ.TreeModeOption = TreeModeOption9;
             this.ER2UOtvAFQ.VisualStyleManager = null;
             // Showing goes to sSJUsOfebS.
-            this.ER2UOtvAFQ.Showing += new CustomControls.SearchBox.OnShowing(this.sSJUsOfebS);
+            this.ER2UOtvAFQ.Showing += new CustomControls.SearchBox.OnShowing(this.SixthBox_AfterInitialize);
             // 
             // GBWU9Z7lZr
             // 
@@ -702,8 +701,8 @@ namespace LansaRia
             this.GBWU9Z7lZr.VisualStyleManager = null;
             // This lookup handles both Selected (mNGMH92Xfi) and Showing (LcZM8fHWBM). Showing
             // runs when the list opens, and Selected runs after the user picks a row.
-            this.GBWU9Z7lZr.Selected += new CustomControls.SearchBox.OnSelected(this.mNGMH92Xfi);
-            this.GBWU9Z7lZr.Showing += new CustomControls.SearchBox.OnShowing(this.LcZM8fHWBM);
+            this.GBWU9Z7lZr.Selected += new CustomControls.SearchBox.OnSelected(this.AccountId_SelectedRowEvent);
+            this.GBWU9Z7lZr.Showing += new CustomControls.SearchBox.OnShowing(this.RPWayCode_GetData);
             // 
             // ccuU8fFIDK
             // 
@@ -752,7 +751,7 @@ namespace LansaRia
             this.ccuU8fFIDK.TreeModeOption = TreeModeOption19;
             this.ccuU8fFIDK.VisualStyleManager = null;
             // Showing goes to MucUwQmHuN.
-            this.ccuU8fFIDK.Showing += new CustomControls.SearchBox.OnShowing(this.MucUwQmHuN);
+            this.ccuU8fFIDK.Showing += new CustomControls.SearchBox.OnShowing(this.FifthBox_AfterInitialize);
             // 
             // sooUnPfYXH
             // 
@@ -803,7 +802,7 @@ namespace LansaRia
             // Selected goes to ySvURyKl2S and Showing to D8GMzbhwcM. Both are set up even though
             // the box starts disabled.
             this.sooUnPfYXH.Selected += new CustomControls.SearchBox.OnSelected(this.ySvURyKl2S);
-            this.sooUnPfYXH.Showing += new CustomControls.SearchBox.OnShowing(this.D8GMzbhwcM);
+            this.sooUnPfYXH.Showing += new CustomControls.SearchBox.OnShowing(this.tafsiliBox_AfterInitialize);
             // 
             // OegUz2uyX7
             // 
@@ -1001,7 +1000,7 @@ namespace LansaRia
             this.aqDiKqp3nW.TreeModeOption = TreeModeOption28;
             this.aqDiKqp3nW.VisualStyleManager = null;
             // Selected goes to cWfULc5ggf.
-            this.aqDiKqp3nW.Selected += new CustomControls.SearchBox.OnSelected(this.cWfULc5ggf);
+            this.aqDiKqp3nW.Selected += new CustomControls.SearchBox.OnSelected(this.sbBank_AfterSelectOneRow);
             // 
             // f9ciMXug6d
             // 
@@ -1068,7 +1067,7 @@ namespace LansaRia
             this.DV5iib9l1t.Text = BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(36548);
             this.DV5iib9l1t.Visible = false;
             this.DV5iib9l1t.VisualStyle = Janus.Windows.UI.VisualStyle.Office2007;
-            this.DV5iib9l1t.CheckedChanged += new System.EventHandler(this.kKfUimHDWq);
+            this.DV5iib9l1t.CheckedChanged += new System.EventHandler(this.chkTazminiWithoutDate_CheckedChanged);
             // 
             // G95iu4Ikyi
             // 
@@ -1118,7 +1117,7 @@ namespace LansaRia
             this.G95iu4Ikyi.Visible = false;
             this.G95iu4Ikyi.VisualStyleManager = null;
             // Selected goes to rHbUM1ZeIZ even though the box starts hidden.
-            this.G95iu4Ikyi.Selected += new CustomControls.SearchBox.OnSelected(this.rHbUM1ZeIZ);
+            this.G95iu4Ikyi.Selected += new CustomControls.SearchBox.OnSelected(this.cboBankName_SelectedRowEvent);
             // 
             // rWYiJPxK6L
             // 
@@ -1166,7 +1165,7 @@ namespace LansaRia
             this.rWYiJPxK6L.TreeModeOption = TreeModeOption38;
             this.rWYiJPxK6L.VisualStyleManager = null;
             // Selected goes to WpBUUMDqKA.
-            this.rWYiJPxK6L.Selected += new CustomControls.SearchBox.OnSelected(this.WpBUUMDqKA);
+            this.rWYiJPxK6L.Selected += new CustomControls.SearchBox.OnSelected(this.TROrderReasonActId_SelectedRowEvent);
             // 
             // UGdiyOxWOM
             // 
@@ -1291,7 +1290,7 @@ namespace LansaRia
             this.MDwiD6o77D.TreeModeOption = TreeModeOption39;
             this.MDwiD6o77D.VisualStyleManager = null;
             // Selected goes to gGpUDV2Qd8 and Showing to iU4UcHxxe0.
-            this.MDwiD6o77D.Selected += new CustomControls.SearchBox.OnSelected(this.gGpUDV2Qd8);
+            this.MDwiD6o77D.Selected += new CustomControls.SearchBox.OnSelected(this._ucDetailDescId_onSelectRow);
             this.MDwiD6o77D.Showing += new CustomControls.SearchBox.OnShowing(this.iU4UcHxxe0);
             // 
             // KdsibEJmqQ
@@ -1342,7 +1341,7 @@ namespace LansaRia
             this.KdsibEJmqQ.Visible = false;
             this.KdsibEJmqQ.VisualStyleManager = null;
             // Showing goes to rKmU7srMxW even though the box starts hidden.
-            this.KdsibEJmqQ.Showing += new CustomControls.SearchBox.OnShowing(this.rKmU7srMxW);
+            this.KdsibEJmqQ.Showing += new CustomControls.SearchBox.OnShowing(this.SetProperty_Search_Desc);
             // 
             // w4Ui7hhAS8
             // 
@@ -1413,7 +1412,7 @@ namespace LansaRia
             this.HUGikdQaD4.TabIndex = 49;
             this.HUGikdQaD4.VisualStyle = Janus.Windows.UI.VisualStyle.Office2007;
             // Click goes to YSuU23MV2u.
-            this.HUGikdQaD4.Click += new System.EventHandler(this.YSuU23MV2u);
+            this.HUGikdQaD4.Click += new System.EventHandler(this._ucESDescriptionRPWayDesc_TextChanged);
             // 
             // aHtiLJ1vkc
             // 
@@ -1455,7 +1454,7 @@ namespace LansaRia
             this.EcEiVks1IP.Value = "";
             this.EcEiVks1IP.Visible = false;
             this.EcEiVks1IP.VisualStyle = Janus.Windows.GridEX.VisualStyle.Standard;
-            this.EcEiVks1IP.TextChanged += new System.EventHandler(this.R80UAUMKtc);
+            this.EcEiVks1IP.TextChanged += new System.EventHandler(this.txtExchangeValue_Leave);
             // 
             // hkFi0kFrm0
             // 
@@ -1540,8 +1539,8 @@ namespace LansaRia
             this.sbRecPay.Visible = false;
             this.sbRecPay.VisualStyleManager = null;
             // Selected goes to oSFU0d823K and Showing to yHrUVygSOu.
-            this.sbRecPay.Selected += new CustomControls.SearchBox.OnSelected(this.oSFU0d823K);
-            this.sbRecPay.Showing += new CustomControls.SearchBox.OnShowing(this.yHrUVygSOu);
+            this.sbRecPay.Selected += new CustomControls.SearchBox.OnSelected(this.sbRecPay_AfterSelectManyRow);
+            this.sbRecPay.Showing += new CustomControls.SearchBox.OnShowing(this.paymentguarattee_OutputClick);
             // 
             // acgiqTOZOB
             // 

@@ -696,5 +696,14 @@ namespace Erp.Tests
             Assert.StartsWith("melli|<", saved[0]);
             Assert.Equal("melli", tab);
         }
+
+        [Fact]
+        public void TheReceiptDocumentsStopAtTheirFileDialogsHiddenFilters()
+        {
+            // Its designer sets the cheque file dialogs' filters to hidden 37812 and 37870: with
+            // their placeholders the form is refused as it is made (the main window's box), before any job.
+            var stop = Assert.ThrowsAny<Exception>(() => Ui.Run(2430, "LansaRia.frmDocumentHeader", (data, form) => { }));
+            Assert.Contains("filter string is invalid", stop.Message);
+        }
     }
 }

@@ -1,0 +1,154 @@
+using System;
+using System.Data;
+using BaseOperationClass;
+using CustomControls;
+using Types;
+
+namespace LansaRia
+{
+    /// <summary>
+    /// The receipt document's lookups (each box's rows, from the form's own data methods and
+    /// classes), the handlers its designer wires that no other piece holds, and the kinds of total
+    /// CalcTotalPrice works out.
+    /// </summary>
+    public partial class frmDocumentHeader
+    {
+        private enum CalcTotalPriceType { ALL, BankOnly, StoreOnly, PayProgramOnly }
+
+        private enum eMoveMode { aChildOfDetail }
+
+        /// <summary>The value of the descriptions' filter that asks for row descriptions, not the header's.</summary>
+        private static class TstrESDataMember
+        {
+            public const bool IsHeaderDescFalse = false;
+        }
+
+        /// <summary>The data methods and grid handlers of the document's boxes, each on the form that owns it.</summary>
+        private class DocumentHeaderLookups
+        {
+            public frmDocumentHeader Owner;
+            public TBaseOperation.TMethodInfo VoucherTypeInfo;
+
+            private long SessionId { get { return Owner.FData.SessionId; } }
+
+            public DataTable GetDocumentChequeData(string filterStr) { return Owner.BranchCode(filterStr); }
+            public DataTable GetVoucherTypeData(string filterStr) { return Owner.kNQUpP2gT4.MainShow(SessionId, VoucherTypeInfo); }
+            public DataTable GetBankData(string filterStr) { return Owner.ixyUjDp7l8.MainShow(SessionId); }
+            public DataTable GetLocationData(string filterStr) { return Owner.yKfUrpweSQ.MainShow(SessionId); }
+            public DataTable GetTafsiliData(string filterStr) { return Owner.ShowlblPerson(filterStr); }
+            public DataTable GetFifthData(string filterStr) { return Owner.ShowlblJoressAccount(filterStr); }
+            public DataTable GetSixthData(string filterStr) { return Owner.ShowlblCreditAccount(filterStr); }
+            public DataTable GetSeventhData(string filterStr) { return Owner.ShowCashOrShenavarAccount(filterStr); }
+            public DataTable GetRPWayData(string filterStr) { return Owner.ShowVoucherPlaceInfo(filterStr); }
+            public DataTable GetCashierCurrencyData(string filterStr) { return Owner.sqGUQRVK36.MainShow(SessionId, null, Owner._SerachBoxPlaceInfo); }
+            public DataTable GetVoucherIdentityData(string filterStr) { return Owner.BImUNhvx1U.MainShow(SessionId); }
+            public DataTable GetVoucherNatureData(string filterStr) { return Owner.K5rUIMcUdK.MainShow(SessionId); }
+            public DataTable GetBankAccountData(string filterStr) { return Owner._BankAccount.MainShow(SessionId); }
+
+            /// <summary>A change in the deposits marks the document changed.</summary>
+            public void VariziGridChanged(object sender, ChangedAnyValueEventArgs e) { Owner.isChangefFieldValue = true; }
+
+            /// <summary>A change in the deposits' values works out the totals anew.</summary>
+            public void VariziGridValueChanged(object sender, ChangedAnyValueEventArgs e) { DetailGridChanged(sender, e); }
+
+            /// <summary>A change in the cheques works out the totals anew.</summary>
+            public void DetailGridChanged(object sender, ChangedAnyValueEventArgs e)
+            {
+                Owner.CalcTotalPrice(Owner.DetailGrid.stringGrid.DataSource as DataTable, Owner.VariziTable, CalcTotalPriceType.ALL);
+            }
+
+            public void VariziGridRaisedError(object sender, CustomControls.Common.RaisedErrorEventArg e)
+            {
+                Owner.FData.MiddleLayer.MessageCenter.ShowMessageError(e.Message);
+            }
+        }
+
+        /// <summary>A document opened: its deposits are read into the deposits' grid.</summary>
+        private void frmDocumentHeader_OpenDetail(object sender, EventArgs e)
+        {
+            OpenRP(((TBaseOperation.FieldInfo)abIUTq4g4h.DocumentHeaderID).Value.ToInt());
+            WbHiSBfp2M.stringGrid.DataSource = VariziTable;
+            WbHiSBfp2M.stringGrid.ShowColumn(StringGrid.eShowColumnType.Previous);
+            CalcTotalPrice(DetailGrid.stringGrid.DataSource as DataTable, VariziTable, CalcTotalPriceType.ALL);
+        }
+
+        private void frmMasterDetail_AfterMoveDetail_1(object sender, EventArgs e, eMoveMode MoveMode)
+        {
+            frmDocumentHeader_OpenDetail(sender, e);
+        }
+
+        /// <summary>The cheques' maturity is counted from the document's date.</summary>
+        private void hj9UaoAvAi(object sender, EventArgs e)
+        {
+            CalcRaasCheck(DetailGrid.stringGrid.DataSource as DataTable, dpVoucherDate.Text);
+        }
+
+        /// <summary>Another tafsili chosen: its cheques' branches are listed anew.</summary>
+        private void ySvURyKl2S(object sender, SearchFormOutputData e)
+        {
+            UGdiyOxWOM.ReOpenDataTable = true;
+        }
+
+        /// <summary>Another voucher type chosen: the bank columns follow the nature.</summary>
+        private void k6KMnPplnS(object sender, SearchFormOutputData e)
+        {
+            SetVisibleBankFields();
+        }
+
+        private void mnbUJTs1Dc(object sender)
+        {
+            UGdiyOxWOM.MethodGetData = BranchCode;
+        }
+
+        /// <summary>The header's descriptions of the chosen way.</summary>
+        private void iU4UcHxxe0(object sender)
+        {
+            TBaseOperation.TMethodInfo info = new TBaseOperation.TMethodInfo(FData.MiddleLayer);
+            info.Filters.AddManualFilters("lansaRia1", GBWU9Z7lZr.KeyValue.ToInt(), FilterInfo.eOperationType.EqualSign);
+            info.Filters.AddManualFilters("lansaRia3", !TstrESDataMember.IsHeaderDescFalse, FilterInfo.eOperationType.EqualSign);
+            MDwiD6o77D.MethodGetData = s => niVUt0QDid.MainShow(FData.SessionId, info);
+            MDwiD6o77D.SetDataGrid = niVUt0QDid.SetDataGrid1;
+            MDwiD6o77D.KeyFieldName = niVUt0QDid.KeyFieldName;
+            MDwiD6o77D.Desc1FieldName = ((TBaseOperation.FieldInfo)niVUt0QDid.Description).FieldName;
+        }
+
+        private void H2eUZXGwc8(object sender, EventArgs e)
+        {
+            isChangefFieldValue = true;
+        }
+
+        /// <summary>The cash amount entered: the totals are worked out anew.</summary>
+        private void WgtUGSrxpM(object sender, EventArgs e)
+        {
+            CalcTotalPrice(DetailGrid.stringGrid.DataSource as DataTable, VariziTable, CalcTotalPriceType.ALL);
+        }
+
+        private void qyVUyErMFw(object sender, EventArgs e)
+        {
+            WbHiSBfp2M.stringGrid.DataSource = VariziTable;
+            WbHiSBfp2M.stringGrid.ShowColumn(StringGrid.eShowColumnType.Previous);
+        }
+
+        private void AwpUqKseyr(object sender, EventArgs e)
+        {
+            SetVisibleBankFields();
+        }
+
+        /// <summary>A pay order's kind chosen: the document takes its voucher type.</summary>
+        private void rf_PayOrderType_AfterSelectOneRow(object sender, SearchFormOutputData e)
+        {
+            if (e.SelectRowCount == 0) return;
+            OegUz2uyX7.KeyValue = e.SelectRow.Rows[0]["VoucherTypeId"];
+        }
+
+        private DataTable Banknik_GetData(string filterStr)
+        {
+            return ixyUjDp7l8.MainShow(FData.SessionId);
+        }
+
+        private DataTable PayTaskBox_GetData(string filterStr)
+        {
+            return _PayOrder.MainShow(FData.SessionId, payTaskMethodInfo);
+        }
+    }
+}
