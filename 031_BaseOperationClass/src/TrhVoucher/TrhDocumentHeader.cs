@@ -19,7 +19,7 @@ namespace BaseOperationClass.TrhVoucher
                 AccountDesc, AccountFullCode, HasTafsili, HasFifth, HasSixth, HasSeventh, TafsiliId, TafsiliCode, TafsiliDesc, FifthId, FifthCode,
                 FifthDesc, SixthId, SixthCode, SixthDesc, SeventhId, SeventhCode, SeventhDesc, BankAccountID, CashierCurrencyID, TankhahDarCurrencyId,
                 RecPayOrderId, RecPayOrderNumber, PaymentNumber, CTDetailID, DetailDesc, VoucherDate, VoucherDesc, VoucherTypeID, VoucherTypeDesc;
-            /// <summary>A row's deposit flags and its bank's foreign code, as the receipt form reads them; no column holds them.</summary>
+            /// <summary>A row's deposit flags (no column holds them) and its foreign currency (its cashier's currency but the rial, 10000006), as the receipt form reads them.</summary>
             public FieldInfo VariziSelected, VariziFinished, ForeignBankCode;
 
             public TrhDocumentDetail(MHMiddle.TMiddleLayer MiddleLayer) : base(MiddleLayer)
@@ -79,7 +79,7 @@ namespace BaseOperationClass.TrhVoucher
                 VoucherTypeDesc = AddExpressionField("VoucherTypeDesc", "(select R.VoucherTypeDesc from ComVoucherType R inner join TrhDocumentHeader H on (H.VoucherTypeID = R.VoucherTypeID) where H.DocumentHeaderID = TrhDocumentDetail.DocumentHeaderID)", typeof(string));
                 VariziSelected = ResultField("VariziSelected", typeof(bool));
                 VariziFinished = ResultField("VariziFinished", typeof(int));
-                ForeignBankCode = ResultField("ForeignBankCode", typeof(int));
+                ForeignBankCode = AddExpressionField("ForeignBankCode", "isnull((select C.CurrencyID from TrhCashierCurrency C where C.CashierCurrencyID = TrhDocumentDetail.CashierCurrencyID and C.CurrencyID <> 10000006), 0)", typeof(int));
             }
         }
         public FieldInfo DocumentHeaderID, VoucherNumber, VoucherDate, VoucherTypeID, VoucherTypeDesc, VoucherType_Type2, DocumentTypeID, YearId,
@@ -199,7 +199,7 @@ namespace BaseOperationClass.TrhVoucher
             CurrencyDesc = AddExpressionField("CurrencyDesc", "(select R.CurrencyDesc from TrhCashierCurrency C inner join ComCurrency R on (R.CurrencyID = C.CurrencyID) where C.CashierCurrencyID = TrhDocumentHeader.CashierCurrencyID)", typeof(string));
             VoucherNatureDesc = AddExpressionField("VoucherNatureDesc", "(select R.CommonDesc from CommonInfo R where R.CommonId = TrhDocumentHeader.VoucherNature)", typeof(string));
             VoucherIdentityDesc = AddExpressionField("VoucherIdentityDesc", "(select R.VoucherIdentityDesc from ComVoucherIdentity R where R.VoucherIdentityId = TrhDocumentHeader.VoucherIdentityId)", typeof(string));
-            SumPrice = AddExpressionField("SumPrice", "(select sum(D.DocPrice) from TrhDocumentDetail D where D.DocumentHeaderID = TrhDocumentHeader.DocumentHeaderID)", typeof(decimal));
+            SumPrice = AddExpressionField("DocPrice", "(select sum(D.DocPrice) from TrhDocumentDetail D where D.DocumentHeaderID = TrhDocumentHeader.DocumentHeaderID)", typeof(decimal));
             Price = ResultField("Price", typeof(decimal));
             CurrencyRate = ResultField("CurrencyRate", typeof(decimal));
             NationalCode = ResultField("NationalCode", typeof(string));
