@@ -233,7 +233,7 @@ namespace LansaRia
                 {
                     if (dStore != null)
                     {
-                        irViYu0gHG.Value = dStore.Compute("Sum(" + abIUTq4g4h.Detail.DocPrice.GridFieldName + ")", "").ToString();
+                        irViYu0gHG.Value = dStore.Compute("Sum(" + I5xUx8OEpV.Price.GridFieldName + ")", "").ToString();
                     } else
                     {
                         irViYu0gHG.Clear();
@@ -368,9 +368,8 @@ namespace LansaRia
         protected override bool SaveChange(bool IsTempSave)
         {
             // CashierCurrencyID may be left empty only when every detail row has ForeignBankCode
-            // 0; one row with a non-zero code makes the currency required. The cast to int assumes
-            // the column never holds DBNull.
-            abIUTq4g4h.CashierCurrencyID.AllowNull = !(DetailGrid.stringGrid.DataSource as DataTable).AsEnumerable().Where(x=>(int)x[abIUTq4g4h.Detail.ForeignBankCode.GridFieldName]!=0).Any();
+            // 0; one row with a non-zero code makes the currency required (a new row's is empty, 0).
+            abIUTq4g4h.CashierCurrencyID.AllowNull = !(DetailGrid.stringGrid.DataSource as DataTable).AsEnumerable().Where(x=>x[abIUTq4g4h.Detail.ForeignBankCode.GridFieldName].ToInt()!=0).Any();
 
             abIUTq4g4h.VariziDT = VariziTable;
             // The guarantee-without-date flag is sent only while its checkbox is visible and only
