@@ -522,3 +522,62 @@ INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategory
 GO
 INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 693, 1, 1, 1, 1, 1, 1)
 GO
+-- The element formulas of the sales (SystemId 1) and purchases (8), their rows and their custom field values.
+CREATE TABLE dbo.ComElementFormulaHeader (
+    ElementFormulaHeaderID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    SystemId int NOT NULL,
+    YearId int NULL,
+    VoucherNumber int NULL,
+    VoucherDate nvarchar(10) NULL,
+    StartDate nvarchar(10) NULL,
+    EndDate nvarchar(10) NULL,
+    ElementId int NULL,
+    ElementFormulaDesc nvarchar(max) NULL,
+    IsDetail bit NULL,
+    IsDeleted bit NULL,
+    IsTemp bit NULL
+)
+GO
+CREATE TABLE dbo.ComElementFormulaDetail (
+    ElementFormulaDetailId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    ElementFormulaHeaderID int NOT NULL,
+    ConditionDesc nvarchar(max) NULL,
+    Condition nvarchar(max) NULL,
+    FormulaText nvarchar(max) NULL
+)
+GO
+CREATE TABLE dbo.ComElementFormulaInfo (
+    ElementFormulaInfoId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    ElementFormulaHeaderID int NOT NULL
+)
+GO
+INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategoryId) VALUES (694, N'BelmeTra.FrmElementFormula', N'BelmeTra.dll', N'فرمول عناصر فروش', 6)
+GO
+INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 694, 1, 1, 1, 1, 1, 1)
+GO
+-- The goods properties of the goods' related headers (FrmGoodsRelatedHeaderProperty), each by its property's common code.
+CREATE TABLE dbo.ComGoodsRelatedHeaderProperty (
+    GoodsRelatedHeaderPropertyId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    GoodsRelatedHeaderId int NOT NULL,
+    PropertyId int NOT NULL
+)
+GO
+INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategoryId) VALUES (695, N'BelmeTra.FrmGoodsRelatedHeaderProperty', N'BelmeTra.dll', N'خواص گروه کالا', 6)
+GO
+INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 695, 1, 1, 1, 1, 1, 1)
+GO
+-- The product formulas, each a product's formula in a period; its ranges are the production chart's rows under it.
+CREATE TABLE dbo.ProdProductionChartFormula (
+    ProductFormulaId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    ServiceGoodsId int NULL,
+    FormulaDesc nvarchar(400) NULL,
+    EffectDate nvarchar(10) NULL,
+    ExpirDate nvarchar(10) NULL,
+    FPertPercent decimal(18, 4) NULL,
+    IsDefualt bit NULL
+)
+GO
+INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategoryId) VALUES (696, N'BelmeTra.frmCopyProductAnalyze', N'BelmeTra.dll', N'کپی فرمول محصولات', 6)
+GO
+INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 696, 1, 1, 1, 1, 1, 1)
+GO
