@@ -111,7 +111,7 @@ namespace LansaRia
             this.g1Ri2e6rfu = new CustomControls.CustomEdit();
             this.HUGikdQaD4 = new Janus.Windows.EditControls.UIButton();
             // Each command's key is passed to its constructor and set again through Key below.
-            // Keep the two the same, because cmdOtherInfo dispatches clicks to iaRUkwSMnt by
+            // Keep the two the same, because cmdOtherInfo dispatches clicks to ucCommandDevelope_Commands by
             // command.
             this.aHtiLJ1vkc = new Janus.Windows.UI.CommandBars.UICommand(BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(34246));
             this.eSKiAb96vW = new Janus.Windows.UI.CommandBars.UICommand(BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(34266));
@@ -184,8 +184,8 @@ namespace LansaRia
             // GridTop
             // 
             this.GridTop.Size = new System.Drawing.Size(1031, 93);
-            // Row changes in the top list grid go to WOBUlEqBGn, and cell image drawing goes to
-            // sKKU6cbHFb. Both handlers are defined in another part of this class.
+            // Row changes in the top list grid go to GridTop_CurrentSelectRowChanged, and cell image drawing goes to
+            // DetailInfo1StrGrd1_DrawCellImage. Both handlers are defined in another part of this class.
             this.GridTop.CurrentRowChanged += new CustomControls.CustomGrid.OnCurrentRowChanged(this.GridTop_CurrentSelectRowChanged);
             this.GridTop.DrawCellImage += new CustomControls.CustomGrid.OnDrawCellImage(this.DetailInfo1StrGrd1_DrawCellImage);
             // 
@@ -229,7 +229,7 @@ namespace LansaRia
             // DetailGrid is inherited and is moved onto the first tab page further down. Its
             // location is reset to the page origin, and its size matches that page's 1104 x 336.
             this.DetailGrid.Size = new System.Drawing.Size(1104, 336);
-            // Clicks on cell buttons in the detail grid go to VymUbsvXul.
+            // Clicks on cell buttons in the detail grid go to _ucGridSearchDesc_CellButtonClick.
             this.DetailGrid.CellButtonClick += new CustomControls.StringGrid.OnCellButtonClick(this._ucGridSearchDesc_CellButtonClick);
             // 
             // uiPanel2Container
@@ -449,7 +449,7 @@ namespace LansaRia
             // cbOtherInfo
             // 
             this.cbOtherInfo.Size = new System.Drawing.Size(25, 28);
-            // Every click on a command in cbOtherInfo goes to iaRUkwSMnt, including the five added
+            // Every click on a command in cbOtherInfo goes to ucCommandDevelope_Commands, including the five added
             // above. The handler has to tell them apart by the command that was clicked.
             this.cbOtherInfo.CommandClick += new Janus.Windows.UI.CommandBars.CommandEventHandler(this.ucCommandDevelope_Commands);
             // 
@@ -595,7 +595,7 @@ namespace LansaRia
             TreeModeOption8.ParentDataMember = null;
             this.eoBUHncsDG.TreeModeOption = TreeModeOption8;
             this.eoBUHncsDG.VisualStyleManager = null;
-            // Showing runs before this lookup's list appears, which lets S73Ugp3ScT prepare its
+            // Showing runs before this lookup's list appears, which lets SeventhBox_AfterInitialize prepare its
             // data source. With MethodGetData null here, the handler is the only data setup in
             // view.
             this.eoBUHncsDG.Showing += new CustomControls.SearchBox.OnShowing(this.SeventhBox_AfterInitialize);
@@ -648,7 +648,7 @@ namespace LansaRia
             TreeModeOption9.ParentDataMember = null;
             this.ER2UOtvAFQ.TreeModeOption = TreeModeOption9;
             this.ER2UOtvAFQ.VisualStyleManager = null;
-            // Showing goes to sSJUsOfebS.
+            // Showing goes to SixthBox_AfterInitialize.
             this.ER2UOtvAFQ.Showing += new CustomControls.SearchBox.OnShowing(this.SixthBox_AfterInitialize);
             // 
             // GBWU9Z7lZr
@@ -699,7 +699,7 @@ namespace LansaRia
             TreeModeOption18.ParentDataMember = null;
             this.GBWU9Z7lZr.TreeModeOption = TreeModeOption18;
             this.GBWU9Z7lZr.VisualStyleManager = null;
-            // This lookup handles both Selected (mNGMH92Xfi) and Showing (LcZM8fHWBM). Showing
+            // This lookup handles both Selected (AccountId_SelectedRowEvent) and Showing (RPWayCode_GetData). Showing
             // runs when the list opens, and Selected runs after the user picks a row.
             this.GBWU9Z7lZr.Selected += new CustomControls.SearchBox.OnSelected(this.AccountId_SelectedRowEvent);
             this.GBWU9Z7lZr.Showing += new CustomControls.SearchBox.OnShowing(this.RPWayCode_GetData);
@@ -750,7 +750,7 @@ namespace LansaRia
             TreeModeOption19.ParentDataMember = null;
             this.ccuU8fFIDK.TreeModeOption = TreeModeOption19;
             this.ccuU8fFIDK.VisualStyleManager = null;
-            // Showing goes to MucUwQmHuN.
+            // Showing goes to FifthBox_AfterInitialize.
             this.ccuU8fFIDK.Showing += new CustomControls.SearchBox.OnShowing(this.FifthBox_AfterInitialize);
             // 
             // sooUnPfYXH
@@ -799,7 +799,7 @@ namespace LansaRia
             TreeModeOption20.ParentDataMember = null;
             this.sooUnPfYXH.TreeModeOption = TreeModeOption20;
             this.sooUnPfYXH.VisualStyleManager = null;
-            // Selected goes to ySvURyKl2S and Showing to D8GMzbhwcM. Both are set up even though
+            // Selected goes to ySvURyKl2S and Showing to tafsiliBox_AfterInitialize. Both are set up even though
             // the box starts disabled.
             this.sooUnPfYXH.Selected += new CustomControls.SearchBox.OnSelected(this.ySvURyKl2S);
             this.sooUnPfYXH.Showing += new CustomControls.SearchBox.OnShowing(this.tafsiliBox_AfterInitialize);
@@ -999,7 +999,7 @@ namespace LansaRia
             TreeModeOption28.ParentDataMember = null;
             this.aqDiKqp3nW.TreeModeOption = TreeModeOption28;
             this.aqDiKqp3nW.VisualStyleManager = null;
-            // Selected goes to cWfULc5ggf.
+            // Selected goes to sbBank_AfterSelectOneRow.
             this.aqDiKqp3nW.Selected += new CustomControls.SearchBox.OnSelected(this.sbBank_AfterSelectOneRow);
             // 
             // f9ciMXug6d
@@ -1116,7 +1116,7 @@ namespace LansaRia
             this.G95iu4Ikyi.TreeModeOption = TreeModeOption37;
             this.G95iu4Ikyi.Visible = false;
             this.G95iu4Ikyi.VisualStyleManager = null;
-            // Selected goes to rHbUM1ZeIZ even though the box starts hidden.
+            // Selected goes to cboBankName_SelectedRowEvent even though the box starts hidden.
             this.G95iu4Ikyi.Selected += new CustomControls.SearchBox.OnSelected(this.cboBankName_SelectedRowEvent);
             // 
             // rWYiJPxK6L
@@ -1164,7 +1164,7 @@ namespace LansaRia
             TreeModeOption38.ParentDataMember = null;
             this.rWYiJPxK6L.TreeModeOption = TreeModeOption38;
             this.rWYiJPxK6L.VisualStyleManager = null;
-            // Selected goes to WpBUUMDqKA.
+            // Selected goes to TROrderReasonActId_SelectedRowEvent.
             this.rWYiJPxK6L.Selected += new CustomControls.SearchBox.OnSelected(this.TROrderReasonActId_SelectedRowEvent);
             // 
             // UGdiyOxWOM
@@ -1289,7 +1289,7 @@ namespace LansaRia
             TreeModeOption39.ParentDataMember = null;
             this.MDwiD6o77D.TreeModeOption = TreeModeOption39;
             this.MDwiD6o77D.VisualStyleManager = null;
-            // Selected goes to gGpUDV2Qd8 and Showing to iU4UcHxxe0.
+            // Selected goes to _ucDetailDescId_onSelectRow and Showing to iU4UcHxxe0.
             this.MDwiD6o77D.Selected += new CustomControls.SearchBox.OnSelected(this._ucDetailDescId_onSelectRow);
             this.MDwiD6o77D.Showing += new CustomControls.SearchBox.OnShowing(this.iU4UcHxxe0);
             // 
@@ -1340,7 +1340,7 @@ namespace LansaRia
             this.KdsibEJmqQ.TreeModeOption = TreeModeOption40;
             this.KdsibEJmqQ.Visible = false;
             this.KdsibEJmqQ.VisualStyleManager = null;
-            // Showing goes to rKmU7srMxW even though the box starts hidden.
+            // Showing goes to SetProperty_Search_Desc even though the box starts hidden.
             this.KdsibEJmqQ.Showing += new CustomControls.SearchBox.OnShowing(this.SetProperty_Search_Desc);
             // 
             // w4Ui7hhAS8
@@ -1411,7 +1411,7 @@ namespace LansaRia
             this.HUGikdQaD4.Size = new System.Drawing.Size(23, 23);
             this.HUGikdQaD4.TabIndex = 49;
             this.HUGikdQaD4.VisualStyle = Janus.Windows.UI.VisualStyle.Office2007;
-            // Click goes to YSuU23MV2u.
+            // Click goes to _ucESDescriptionRPWayDesc_TextChanged.
             this.HUGikdQaD4.Click += new System.EventHandler(this._ucESDescriptionRPWayDesc_TextChanged);
             // 
             // aHtiLJ1vkc
@@ -1448,7 +1448,7 @@ namespace LansaRia
             this.EcEiVks1IP.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
             this.EcEiVks1IP.Size = new System.Drawing.Size(32, 21);
             this.EcEiVks1IP.TabIndex = 50;
-            // TextType Integer restricts entry to whole numbers. TextChanged (R80UAUMKtc) still
+            // TextType Integer restricts entry to whole numbers. TextChanged (txtExchangeValue_Leave) still
             // fires while the field is hidden, if its value is set from code.
             this.EcEiVks1IP.TextType = CustomControls.CustomEdit.eTextType.Integer;
             this.EcEiVks1IP.Value = "";
@@ -1538,7 +1538,7 @@ namespace LansaRia
             this.sbRecPay.TreeModeOption = TreeModeOption41;
             this.sbRecPay.Visible = false;
             this.sbRecPay.VisualStyleManager = null;
-            // Selected goes to oSFU0d823K and Showing to yHrUVygSOu.
+            // Selected goes to sbRecPay_AfterSelectManyRow and Showing to paymentguarattee_OutputClick.
             this.sbRecPay.Selected += new CustomControls.SearchBox.OnSelected(this.sbRecPay_AfterSelectManyRow);
             this.sbRecPay.Showing += new CustomControls.SearchBox.OnShowing(this.paymentguarattee_OutputClick);
             // 
