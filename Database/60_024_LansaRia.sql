@@ -317,3 +317,46 @@ INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategory
 GO
 INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 2417, 1, 1, 1, 1, 1, 1)
 GO
+-- Cheque issuance (frmCheckIssuance): a voucher's kind, nature, type, other side, levels, payment order and currency, and its cheques' row, promissory note number and rial price.
+ALTER TABLE dbo.TrhCheckIssuanceHeader ADD VoucherNature int NULL
+GO
+ALTER TABLE dbo.TrhCheckIssuanceHeader ADD VoucherIdentityId int NULL
+GO
+ALTER TABLE dbo.TrhCheckIssuanceHeader ADD RecPayOrderId int NULL
+GO
+ALTER TABLE dbo.TrhCheckIssuanceHeader ADD SeventhId int NULL
+GO
+ALTER TABLE dbo.TrhCheckIssuanceHeader ADD ToBankAccountID int NULL
+GO
+ALTER TABLE dbo.TrhCheckIssuanceHeader ADD CashierCurrencyID int NULL
+GO
+ALTER TABLE dbo.TrhCheckIssuanceHeader ADD TankhahDarCurrencyID int NULL
+GO
+ALTER TABLE dbo.TrhCheckIssuanceHeader ADD CurrencyID int NULL
+GO
+ALTER TABLE dbo.TrhCheckIssuanceHeader ADD IsRial bit NULL
+GO
+ALTER TABLE dbo.TrhCheckIssuanceHeader ADD CurrencyRate decimal(18, 4) NULL
+GO
+ALTER TABLE dbo.TrhCheckIssuanceHeader ADD ReferNumber nvarchar(50) NULL
+GO
+ALTER TABLE dbo.TrhCheckIssuanceHeader ADD ReferDate nvarchar(10) NULL
+GO
+ALTER TABLE dbo.TrhCheckIssuanceHeader ADD AccVoucherNum nvarchar(50) NULL
+GO
+ALTER TABLE dbo.TrhCheckIssuanceDetail ADD RowNum int NULL
+GO
+ALTER TABLE dbo.TrhCheckIssuanceDetail ADD SafteNum nvarchar(50) NULL
+GO
+ALTER TABLE dbo.TrhCheckIssuanceDetail ADD DocPriceRial decimal(18, 2) NULL
+GO
+-- The promissory notes placed (TrhSaftehPlaceMent): their price, which cheque issuance's grid shows.
+CREATE TABLE dbo.TrhSaftehPlaceMent (
+    SaftehPlaceMentId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    TPrice decimal(18, 2) NULL
+)
+GO
+INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategoryId) VALUES (2440, N'LansaRia.frmCheckIssuance', N'LansaRia.dll', N'صدور چک', 24)
+GO
+INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 2440, 1, 1, 1, 1, 1, 1)
+GO

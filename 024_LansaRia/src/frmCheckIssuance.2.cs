@@ -260,7 +260,7 @@ namespace LansaRia
                 , Drow[_RPWay.HasSeventh.GridFieldName].ToBoolDBNULL(false));
 
             SumAmount(DetailGrid.stringGrid.DataSource as DataTable);
-            ApplyCurrentRowSettings(Drow);
+            AfterVoucherChanged(Drow);
         }
 
         public void ChangeColumnTypeByCurrency(bool IsRial)
@@ -287,7 +287,7 @@ namespace LansaRia
                 // 100, null and 250 show 350.
                 decimal? i = dt.Rows.Cast<DataRow>().Where(p => p.RowState != DataRowState.Deleted)
                     .Select(p => p.Field<decimal?>("DocPrice")).ToList().Sum();
-                DCRshvNB53.Text = i.ToString();
+                txtSumAmount.Text = i.ToString();
             }
             catch (Exception err)
             {
@@ -330,7 +330,7 @@ namespace LansaRia
             // save of a new record.
             eFormStat x = FormStat;
             bool b = base.SaveChange(IsTempSave);
-            if (b && x == eFormStat.Adding)
+            if (b && x == eFormStat.fsNew)
             {
                 if (_CheckIssuance.IsRecPayOrderPWInsert)
                     MessageCenter.ShowMessage("دستور پرداخت چک در فرآیند حواله بصورت خودکار ایجاد و مجوز پرداخت آن به عهده مدیر دارایی و حسابداری واگذار گردید.");
@@ -346,11 +346,11 @@ namespace LansaRia
             if (sbCheckPlacement.KeyValue == null)
                 return;
 
-            FLvsICdKpT.MethodGetData += _DocNum.GetKrCheckDT;
+            sbDetailLookup.MethodGetData += _DocNum.GetKrCheckDT;
 
-            FLvsICdKpT.SetDataGrid = _DocNum.SetDataGrid1;
-            FLvsICdKpT.KeyFieldName = _DocNum.CheckNumber.GridFieldName;
-            FLvsICdKpT.Desc1FieldName = _DocNum.CheckNumber.GridFieldName;
+            sbDetailLookup.SetDataGrid = _DocNum.SetDataGrid1;
+            sbDetailLookup.KeyFieldName = _DocNum.CheckNumber.GridFieldName;
+            sbDetailLookup.Desc1FieldName = _DocNum.CheckNumber.GridFieldName;
         }
 
         private void sbFifth_BeforeSearch(object sender)
@@ -385,7 +385,7 @@ namespace LansaRia
 
             sbVoucherIdentity.Tag = e.SelectRow.Rows[0][_VoucherIdentity.VoucherIdentityId.GridFieldName];
             // A number is assigned only to new records, so existing vouchers keep theirs.
-            if (_formStat == eFormStat.Adding)
+            if (_formStat == eFormStat.fsNew)
             {
                 _operationclass.SetAutoNumberField(FData.SessionId);
             }

@@ -164,9 +164,9 @@ namespace LansaRia
                 return;
             // The delegate reads miVoucherNature when the search runs, not when it is assigned, so
             // it uses the filter just rebuilt by CheckVoucherSearch.
-            sbVoucherNature.MethodGetData = delegate()
+            sbVoucherNature.MethodGetData = delegate
             {
-                DataTable dt = _VoucherNature.GetData(FData.SessionId, miVoucherNature);
+                DataTable dt = _VoucherNature.GetData(miVoucherNature);
                 return dt;
             };
             sbVoucherNature.SetDataGrid = _VoucherNature.SetDataGrid1;
@@ -184,11 +184,11 @@ namespace LansaRia
             // nature is chosen.
             if (!CheckVoucherSearch(false))
                 return;
-            sbVoucherType.MethodGetData = delegate()
+            sbVoucherType.MethodGetData = delegate
             {
                 // Like the nature search, this reads miVoucherType at run time, after it has been
                 // rebuilt for the current kind and nature.
-                DataTable dt = _VoucherType.GetData(FData.SessionId, miVoucherType);
+                DataTable dt = _VoucherType.GetData(miVoucherType);
                 return dt;
             };
             sbVoucherType.SetDataGrid = _VoucherType.SetDataGrid1;
@@ -241,11 +241,11 @@ namespace LansaRia
             // header ID and type.
             if (_CheckIssuance == null || _CheckIssuance.MainTable.Rows.Count == 0)
                 return;
-            if (e.Command == PyTsxKR4MO)
+            if (e.Command == cmdCheckAction1)
             {
                 // Status changes need a saved, unchanged voucher. The dialog is built from the
                 // stored header ID and the grid rows, so unsaved edits would not match.
-                if (_formStat == eFormStat.New || _isChangefFieldValue)
+                if (_formStat == eFormStat.fsNew || _isChangefFieldValue)
                 {
                     FData.MiddleLayer.MessageCenter.ShowMessage(resVoucherHeader.Err_ChangeStatusOfPayment, false);
                     return;
@@ -262,11 +262,11 @@ namespace LansaRia
                 FData.SetParentForm(frmChangeCheckStat.Handle.ToInt32());
                 frmChangeCheckStat.Show();
             }
-            else if (e.Command == sR7sQ96eZ2)// ===========پرینت
+            else if (e.Command == cmdCheckAction2)// ===========پرینت
             {
                 // Printing uses the saved header ID, so new or edited vouchers are refused to keep
                 // the print matching stored data.
-                if (_formStat == eFormStat.New || _isChangefFieldValue)
+                if (_formStat == eFormStat.fsNew || _isChangefFieldValue)
                 {
                     FData.MiddleLayer.MessageCenter.ShowMessage(resCheckBook.Err_PrintCheck);
                     return;
@@ -299,7 +299,7 @@ namespace LansaRia
             // A null row means nothing was selected, so the refresh is skipped.
             if (row == null) return;
 
-            lfAfNIyuf();
+            ApplyVoucherTypeSettings();
             SetPaymentStatVisibility();
         }
 
@@ -362,9 +362,9 @@ namespace LansaRia
             // Header description templates are marked by IsForDocumentDesc, and detail ones by
             // IsForDetailDesc or IsForNoteDesc.
             _mi.Filters.AddManualFilters("IsForDocumentDescField", "True", FilterInfo.eOperationType.IDEqual);
-            sbRpWayDesc.MethodGetData = delegate()
+            sbRpWayDesc.MethodGetData = delegate
             {
-                DataTable dt = _RpWayDesc.GetData(FData.SessionId, _mi);
+                DataTable dt = _RpWayDesc.GetData(_mi);
                 return dt;
             };
             sbRpWayDesc.SetDataGrid = _RpWayDesc.SetDataGrid1;
@@ -398,9 +398,9 @@ namespace LansaRia
             TMethodInfo _mi = new TMethodInfo(FData.MiddleLayer);
             _mi.Filters.AddManualFilters("RPWayIDField", ((sbRPWay.KeyValue == null || sbRPWay.KeyValue == DBNull.Value) ? 0 : Convert.ToInt32(sbRPWay.KeyValue)), FilterInfo.eOperationType.IDEqual);
             _mi.Filters.AddManualFilters("IsForDetailDescField", "True", FilterInfo.eOperationType.IDEqual);
-            sbDescription.MethodGetData = delegate()
+            sbDescription.MethodGetData = delegate
             {
-                DataTable dt = _RpWayDesc.GetData(FData.SessionId, _mi);
+                DataTable dt = _RpWayDesc.GetData(_mi);
                 return dt;
             };
             sbDescription.SetDataGrid = _RpWayDesc.SetDataGrid1;
@@ -416,16 +416,16 @@ namespace LansaRia
             TMethodInfo _mi = new TMethodInfo(FData.MiddleLayer);
             _mi.Filters.AddManualFilters("RPWayIDField", ((sbRPWay.KeyValue == null || sbRPWay.KeyValue == DBNull.Value) ? 0 : Convert.ToInt32(sbRPWay.KeyValue)), FilterInfo.eOperationType.IDEqual);
             _mi.Filters.AddManualFilters("IsForNoteDescField", "True", FilterInfo.eOperationType.IDEqual);
-            LSVsNQG7eR.MethodGetData = delegate()
+            sbDetailFilter.MethodGetData = delegate
             {
-                DataTable dt = _RpWayDesc.GetData(FData.SessionId, _mi);
+                DataTable dt = _RpWayDesc.GetData(_mi);
                 return dt;
             };
-            LSVsNQG7eR.SetDataGrid = _RpWayDesc.SetDataGrid1;
-            LSVsNQG7eR.KeyFieldName = _RpWayDesc.KeyFieldName;
+            sbDetailFilter.SetDataGrid = _RpWayDesc.SetDataGrid1;
+            sbDetailFilter.KeyFieldName = _RpWayDesc.KeyFieldName;
             // Unlike the other two template searches, this one shows the Description field instead
             // of Code.
-            LSVsNQG7eR.Desc1FieldName = _RpWayDesc.Description.FieldName;
+            sbDetailFilter.Desc1FieldName = _RpWayDesc.Description.FieldName;
         }
 
         /// <summary>
@@ -436,13 +436,13 @@ namespace LansaRia
         {
             if (e.ColInfo.FieldName == _CheckIssuance.Detail.DetailXDesc.GridFieldName)
             {
-                LSVsNQG7eR.Show();
+                sbDetailFilter.Show();
                 // After the lookup closes, a non-null key means a template was chosen. The
                 // expanded text is appended to the current cell of the detail description.
-                if (LSVsNQG7eR.KeyValue != null)
+                if (sbDetailFilter.KeyValue != null)
                 {
                     GridEXCell cell = DetailGrid.stringGrid.CurrentRow.Cells[_CheckIssuance.Detail.DetailXDesc.GridFieldName];
-                    cell.Value = cell.Value + _RPWay.GetRpWayDescription(FData.SessionId, false, (int)LSVsNQG7eR.KeyValue, GetNameValueForRpWayDesc(), false);
+                    cell.Value = cell.Value + _RPWay.GetRpWayDescription(FData.SessionId, false, (int)sbDetailFilter.KeyValue, GetNameValueForRpWayDesc(), false);
                 }
             }
         }
@@ -450,12 +450,12 @@ namespace LansaRia
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void sbRecPay_BeforeSearch(object sender)
         {
-            sbRecPay.MethodGetData = delegate()
+            sbRecPay.MethodGetData = delegate
             {
                 // The subsidiary filter is removed on each load, so the order list is not narrowed
                 // by a subsidiary filter added elsewhere.
                 _methodinfo.Filters.RemoveFilters("SubsidiaryIDField");
-                DataTable dt = this._method.GetData(FData.SessionId, this._methodinfo);
+                DataTable dt = this._PayOrder.GetData(this._methodinfo);
                 return dt;
             };
         }

@@ -36,7 +36,7 @@ namespace LansaRia
 
                 // Only row 0 is used, even when the search returns several rows.
                 searchData.SelectRow.Rows.Add(new object[] { e.SelectRow.Rows[0]["tafsiliID"], e.SelectRow.Rows[0]["tafsilikind"], e.SelectRow.Rows[0]["moeenid"], e.SelectRow.Rows[0]["koleid"], e.SelectRow.Rows[0]["TafsiliFamilyState"] });
-                sbVoucherNature_AfterCustomSearch(null, searchData);
+                sbVoucherNature_SelectedRowData(null, searchData);
 
                 // This is a fresh one-row table holding only the two columns the voucher-type
                 // handler reads.
@@ -60,7 +60,7 @@ namespace LansaRia
                     sbOtherSide.KeyValue = e.SelectRow.Rows[0]["OtherSideTafsiliID"];
                 // This runs after the other-side key is set above, so its handler sees that key
                 // already in place.
-                sbVoucherType_AfterCustomSearch(null, searchData);
+                sbVoucherType_AfterSearch(null, searchData);
                 // The negation means a cheque book that needs a receive file passes false here.
                 SetForRecPayOrder(true, !e.SelectRow.Rows[0]["ChequeNeedRecFile"].ToBoolDBNULL(false), false, false, false, false);
 
@@ -126,7 +126,7 @@ namespace LansaRia
                 {
                     // Only in insert mode, and only on the first detail row, so the grid is
                     // expected to hold at least one row.
-                    if (_formStat == eFormStat.Insert)
+                    if (_formStat == eFormStat.fsNew)
                         ((DataTable)DetailGrid.stringGrid.DataSource).Rows[0]["DocPrice"] = e.SelectRow.Rows[0][_PayOrder.Price.GridFieldName];
                 }
             }
@@ -173,7 +173,7 @@ namespace LansaRia
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void commandManager1_CommandClick(object sender, CommandEventArgs e)
         {
-            if (e.Command == Jhkstbqnpo)
+            if (e.Command == cmdOtherInfo2)
             {
                 if (GridTop.GetCurrentRow(false) == null)
                 {
@@ -183,7 +183,7 @@ namespace LansaRia
 
                 // Unsaved changes block the bank-file screen, which is opened with the saved
                 // header and cheque book ids.
-                if (_formStat == eFormStat.Insert || isChangefFieldValue)
+                if (_formStat == eFormStat.fsNew || isChangefFieldValue)
                 {
                     FData.MiddleLayer.MessageCenter.ShowMessage("ایتدا ذخیره کنید سپس عملیات تمدید را اجرا کنید", false);
                     return;
@@ -197,21 +197,21 @@ namespace LansaRia
                 frmCheckIssuanceDisket frm = new frmCheckIssuanceDisket(FData, Convert.ToInt32(GridTop.GetCurrentRow(false)[_CheckIssuance.CheckIssuanceHeaderID.GridFieldName]), Convert.ToInt32(GridTop.GetCurrentRow(false)[_CheckIssuance.CheckPlaceMentID.GridFieldName]), sumPrice);
                 frm.ShowDialog();
             }
-            else if (e.Command == AKdsfm2kmH)
+            else if (e.Command == cmdOtherInfo3)
             {
                 // The 8 and the group id passed below are fixed arguments to the payment form.
                 int GroupId=2;
-                frmPayment frm = new frmPayment(FData, 8, Convert.ToInt32(_CheckIssuance.CheckIssuanceHeaderID.Value), Convert.ToInt32(_CheckIssuance.TafsiliID.Value), _CheckIssuance.TafsiliDesc.Value.ToString(), Convert.ToDecimal(DCRshvNB53.Value), GroupId, _CheckIssuance.VoucherDate.Value.ToString());
+                frmPayment frm = new frmPayment(FData, 8, Convert.ToInt32(_CheckIssuance.CheckIssuanceHeaderID.Value), Convert.ToInt32(_CheckIssuance.TafsiliID.Value), _CheckIssuance.TafsiliDesc.Value.ToString(), Convert.ToDecimal(txtSumAmount.Value), GroupId, _CheckIssuance.VoucherDate.Value.ToString());
                 FData.SetParentForm(frm.Handle.ToInt32());
                 frm.Show();
 
             }
-            else if (e.Command == rj9s35yVR0)
+            else if (e.Command == cmdManagerExtra)
             {
                 DataRow dr = GridTop.GetCurrentRow(false);
                 // The voucher view needs a saved header, so it is skipped in insert mode or when
                 // no row is selected.
-                if (dr == null || FormStat == eFormStat.Insert)
+                if (dr == null || FormStat == eFormStat.fsNew)
                     return;
                 FrmShowPaymentVoucher frm = new FrmShowPaymentVoucher(FData, FrmShowPaymentVoucher.VoucherMode.ChequeDocument, dr[_CheckIssuance.CheckIssuanceHeaderID.GridFieldName]);
                 FData.SetParentForm(frm.Handle.ToInt32());
@@ -337,9 +337,9 @@ namespace LansaRia
         {
             // The field is disposed before the base form so that it is released even if the base
             // disposal fails.
-            if (disposing && (VrfsFJW8Nt != null))
+            if (disposing && (components != null))
             {
-                VrfsFJW8Nt.Dispose();
+                components.Dispose();
             }
             base.Dispose(disposing);
         }

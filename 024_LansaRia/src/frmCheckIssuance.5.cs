@@ -41,7 +41,7 @@ namespace LansaRia
 
         private void OnDetailGridChanged(Object sender, EventArgs e)
         {
-            eRL8lkcTe(DetailGrid.stringGrid.DataSource as DataTable);
+            SumAmount(DetailGrid.stringGrid.DataSource as DataTable);
         }
 
         /// <summary>
@@ -50,7 +50,7 @@ namespace LansaRia
         /// </summary>
         private void OnDetailGridValueChanged(Object sender, ChangedAnyValueEventArgs e)
         {
-            eRL8lkcTe(DetailGrid.stringGrid.DataSource as DataTable);
+            SumAmount(DetailGrid.stringGrid.DataSource as DataTable);
 
             // Column is null for edits not tied to a grid column, so the maturity check only runs
             // when the maturity date cell itself changed.

@@ -204,7 +204,7 @@ namespace LansaRia
             this.cmdOtherInfo.Commands.AddRange(new Janus.Windows.UI.CommandBars.UICommand[] { this.cmdOtherInfo1, this.cmdOtherInfo2, this.cmdOtherInfo3 });
             this.cbOtherInfo.Location = new Point(0x17c, 0);
             this.cbOtherInfo.Size = new Size(0x19, 0x1c);
-            this.cbOtherInfo.CommandClick += new Janus.Windows.UI.CommandBars.CommandEventHandler(this.cbOtherInfo_CommandClick);
+            this.cbOtherInfo.CommandClick += new Janus.Windows.UI.CommandBars.CommandEventHandler(this.commandManager1_CommandClick);
             this.sbBaseMain.Location = new Point(0, 640);
             this.sbBaseMain.Size = new Size(956, 23);
             this.PanelManagerMain.PanelPadding.Bottom = 0;
@@ -271,7 +271,7 @@ namespace LansaRia
             treeModeOption.ParentDataMember = null;
             this.sbCheckPlacement.TreeModeOption = treeModeOption;
             this.sbCheckPlacement.VisualStyleManager = null;
-            this.sbCheckPlacement.Selected += new CustomControls.SearchBox.OnSelected(this.sbCheckPlacement_Selected);
+            this.sbCheckPlacement.Selected += new CustomControls.SearchBox.OnSelected(this.sbCheckPlacement_AfterCustomSearch);
             this.sbVoucherNature.AllowChangeHeight = false;
             this.sbVoucherNature.AllowOnlineSearch = true;
             this.sbVoucherNature.Anchor = AnchorStyles.Top | AnchorStyles.Right;
@@ -316,8 +316,8 @@ namespace LansaRia
             treeModeOption.ParentDataMember = null;
             this.sbVoucherNature.TreeModeOption = treeModeOption;
             this.sbVoucherNature.VisualStyleManager = null;
-            this.sbVoucherNature.Selected += new CustomControls.SearchBox.OnSelected(this.sbVoucherNature_Selected);
-            this.sbVoucherNature.Showing += new CustomControls.SearchBox.OnShowing(this.sbVoucherNature_Showing);
+            this.sbVoucherNature.Selected += new CustomControls.SearchBox.OnSelected(this.sbVoucherNature_SelectedRowData);
+            this.sbVoucherNature.Showing += new CustomControls.SearchBox.OnShowing(this.sbVoucherNature_BeforeSearch);
             this.sbVoucherType.AllowChangeHeight = false;
             this.sbVoucherType.AllowOnlineSearch = true;
             this.sbVoucherType.Anchor = AnchorStyles.Top | AnchorStyles.Right;
@@ -362,8 +362,8 @@ namespace LansaRia
             treeModeOption.ParentDataMember = null;
             this.sbVoucherType.TreeModeOption = treeModeOption;
             this.sbVoucherType.VisualStyleManager = null;
-            this.sbVoucherType.Selected += new CustomControls.SearchBox.OnSelected(this.sbVoucherType_Selected);
-            this.sbVoucherType.Showing += new CustomControls.SearchBox.OnShowing(this.sbVoucherType_Showing);
+            this.sbVoucherType.Selected += new CustomControls.SearchBox.OnSelected(this.sbVoucherType_AfterSearch);
+            this.sbVoucherType.Showing += new CustomControls.SearchBox.OnShowing(this.sbVoucherType_BeforeSearch);
             this.cbTazmini.Anchor = AnchorStyles.Top | AnchorStyles.Right;
             this.cbTazmini.BackColor = Color.Transparent;
             this.cbTazmini.Location = new Point(688, 50);
@@ -373,7 +373,7 @@ namespace LansaRia
             this.cbTazmini.Text = BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(10954);
             this.cbTazmini.Visible = false;
             this.cbTazmini.VisualStyle = Janus.Windows.UI.VisualStyle.Tabletop;
-            this.cbTazmini.CheckedChanged += new EventHandler(this.cbTazmini_CheckedChanged);
+            this.cbTazmini.CheckedChanged += new EventHandler(this.DetailGrid_evs_RowAdded);
             this.txtSumAmount.AllowNegative = false;
             this.txtSumAmount.AllowNewline = true;
             this.txtSumAmount.CanShowBigTextEdit = true;
@@ -439,7 +439,7 @@ namespace LansaRia
             this.sbRecPay.TreeModeOption = treeModeOption;
             this.sbRecPay.VisualStyleManager = null;
             this.sbRecPay.Selected += new CustomControls.SearchBox.OnSelected(this.sbRecPay_Selected);
-            this.sbRecPay.Showing += new CustomControls.SearchBox.OnShowing(this.sbRecPay_Showing);
+            this.sbRecPay.Showing += new CustomControls.SearchBox.OnShowing(this.sbRecPay_BeforeSearch);
             this.sbRPWay.AllowChangeHeight = false;
             this.sbRPWay.AllowOnlineSearch = true;
             this.sbRPWay.Anchor = AnchorStyles.Top | AnchorStyles.Right;
@@ -484,8 +484,8 @@ namespace LansaRia
             treeModeOption.ParentDataMember = null;
             this.sbRPWay.TreeModeOption = treeModeOption;
             this.sbRPWay.VisualStyleManager = null;
-            this.sbRPWay.Selected += new CustomControls.SearchBox.OnSelected(this.sbRPWay_Selected);
-            this.sbRPWay.Showing += new CustomControls.SearchBox.OnShowing(this.sbRPWay_Showing);
+            this.sbRPWay.Selected += new CustomControls.SearchBox.OnSelected(this.sbRPWay_AfterSearch);
+            this.sbRPWay.Showing += new CustomControls.SearchBox.OnShowing(this.sbRPWay_BeforeSearch);
             this.sbOtherSide.AllowChangeHeight = false;
             this.sbOtherSide.AllowOnlineSearch = true;
             this.sbOtherSide.Anchor = AnchorStyles.Top | AnchorStyles.Right;
@@ -530,8 +530,8 @@ namespace LansaRia
             treeModeOption.ParentDataMember = null;
             this.sbOtherSide.TreeModeOption = treeModeOption;
             this.sbOtherSide.VisualStyleManager = null;
-            this.sbOtherSide.Selected += new CustomControls.SearchBox.OnSelected(this.sbOtherSide_Selected);
-            this.sbOtherSide.Showing += new CustomControls.SearchBox.OnShowing(this.sbOtherSide_Showing);
+            this.sbOtherSide.Selected += new CustomControls.SearchBox.OnSelected(this.sbOtherSide_AfterSearch);
+            this.sbOtherSide.Showing += new CustomControls.SearchBox.OnShowing(this.sbOtherSide_BeforeSearch);
             this.sbFifth.AllowChangeHeight = false;
             this.sbFifth.AllowOnlineSearch = true;
             this.sbFifth.Anchor = AnchorStyles.Top | AnchorStyles.Right;
@@ -577,7 +577,7 @@ namespace LansaRia
             treeModeOption.ParentDataMember = null;
             this.sbFifth.TreeModeOption = treeModeOption;
             this.sbFifth.VisualStyleManager = null;
-            this.sbFifth.Showing += new CustomControls.SearchBox.OnShowing(this.sbFifth_Showing);
+            this.sbFifth.Showing += new CustomControls.SearchBox.OnShowing(this.sbFifth_BeforeSearch);
             this.sbSixth.AllowChangeHeight = false;
             this.sbSixth.AllowOnlineSearch = true;
             this.sbSixth.Anchor = AnchorStyles.Top | AnchorStyles.Right;
@@ -623,7 +623,7 @@ namespace LansaRia
             treeModeOption.ParentDataMember = null;
             this.sbSixth.TreeModeOption = treeModeOption;
             this.sbSixth.VisualStyleManager = null;
-            this.sbSixth.Showing += new CustomControls.SearchBox.OnShowing(this.sbSixth_Showing);
+            this.sbSixth.Showing += new CustomControls.SearchBox.OnShowing(this.sbSixth_BeforeSearch);
             this.sbSeventh.AllowChangeHeight = false;
             this.sbSeventh.AllowOnlineSearch = true;
             this.sbSeventh.Anchor = AnchorStyles.Top | AnchorStyles.Right;
@@ -669,7 +669,7 @@ namespace LansaRia
             treeModeOption.ParentDataMember = null;
             this.sbSeventh.TreeModeOption = treeModeOption;
             this.sbSeventh.VisualStyleManager = null;
-            this.sbSeventh.Showing += new CustomControls.SearchBox.OnShowing(this.sbSeventh_Showing);
+            this.sbSeventh.Showing += new CustomControls.SearchBox.OnShowing(this.sbSeventh_BeforeSearch);
             this.txtVoucherDesc.AllowNegative = false;
             this.txtVoucherDesc.AllowNewline = true;
             this.txtVoucherDesc.Anchor = AnchorStyles.Top | AnchorStyles.Right;
@@ -755,7 +755,7 @@ namespace LansaRia
             treeModeOption.ParentDataMember = null;
             this.sbVoucherIdentity.TreeModeOption = treeModeOption;
             this.sbVoucherIdentity.VisualStyleManager = null;
-            this.sbVoucherIdentity.Selected += new CustomControls.SearchBox.OnSelected(this.sbVoucherIdentity_Selected);
+            this.sbVoucherIdentity.Selected += new CustomControls.SearchBox.OnSelected(this.sbVoucherIdentity_AfterSearch);
             this.cbCheckCommands.CommandManager = this.uiCommandManager1;
             this.cbCheckCommands.Commands.AddRange(new Janus.Windows.UI.CommandBars.UICommand[] { this.cmdCheckAction1, this.cmdCheckAction2 });
             this.cbCheckCommands.FloatingLocation = new Point(0x182, 0xc5);
@@ -767,7 +767,7 @@ namespace LansaRia
             this.cbCheckCommands.Size = new Size(0x30, 0x1c);
             this.cbCheckCommands.Text = BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(11674);
             this.cbCheckCommands.VisualStyle = Janus.Windows.UI.VisualStyle.Tabletop;
-            this.cbCheckCommands.CommandClick += new Janus.Windows.UI.CommandBars.CommandEventHandler(this.cbCheckCommands_CommandClick);
+            this.cbCheckCommands.CommandClick += new Janus.Windows.UI.CommandBars.CommandEventHandler(this.uiCommandManager_CommandClick);
             this.cmdCheckAction1.Image = (Image)manager.GetObject(BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(11700));
             this.cmdCheckAction1.Key = BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(11750);
             this.cmdCheckAction1.Name = BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(11770);
@@ -840,8 +840,8 @@ namespace LansaRia
             treeModeOption.ParentDataMember = null;
             this.sbRpWayDesc.TreeModeOption = treeModeOption;
             this.sbRpWayDesc.VisualStyleManager = null;
-            this.sbRpWayDesc.Selected += new CustomControls.SearchBox.OnSelected(this.sbRpWayDesc_Selected);
-            this.sbRpWayDesc.Showing += new CustomControls.SearchBox.OnShowing(this.sbRpWayDesc_Showing);
+            this.sbRpWayDesc.Selected += new CustomControls.SearchBox.OnSelected(this.sbRpWayDesc_AfterSelect);
+            this.sbRpWayDesc.Showing += new CustomControls.SearchBox.OnShowing(this.sbRpWayDesc_BeforeSearch);
             this.sbDescription.AllowChangeHeight = false;
             this.sbDescription.AllowOnlineSearch = true;
             this.sbDescription.Anchor = AnchorStyles.Top | AnchorStyles.Right;
@@ -886,8 +886,8 @@ namespace LansaRia
             treeModeOption.ParentDataMember = null;
             this.sbDescription.TreeModeOption = treeModeOption;
             this.sbDescription.VisualStyleManager = null;
-            this.sbDescription.Selected += new CustomControls.SearchBox.OnSelected(this.sbDescription_Selected);
-            this.sbDescription.Showing += new CustomControls.SearchBox.OnShowing(this.sbDescription_Showing);
+            this.sbDescription.Selected += new CustomControls.SearchBox.OnSelected(this.sbDescription_AfterSelect);
+            this.sbDescription.Showing += new CustomControls.SearchBox.OnShowing(this.sbDescription_BeforeSearch);
             this.sbDetailLookup.AllowChangeHeight = false;
             this.sbDetailLookup.AllowOnlineSearch = true;
             this.sbDetailLookup.Anchor = AnchorStyles.Top | AnchorStyles.Right;
@@ -933,7 +933,7 @@ namespace LansaRia
             this.sbDetailLookup.TreeModeOption = treeModeOption;
             this.sbDetailLookup.Visible = false;
             this.sbDetailLookup.VisualStyleManager = null;
-            this.sbDetailLookup.Showing += new CustomControls.SearchBox.OnShowing(this.sbDetailLookup_Showing);
+            this.sbDetailLookup.Showing += new CustomControls.SearchBox.OnShowing(this.sbCheckPlacement_BeforeSearch);
             this.sbDetailFilter.AllowChangeHeight = false;
             this.sbDetailFilter.AllowOnlineSearch = true;
             this.sbDetailFilter.Anchor = AnchorStyles.Top | AnchorStyles.Right;
@@ -978,7 +978,7 @@ namespace LansaRia
             treeModeOption.ParentDataMember = null;
             this.sbDetailFilter.TreeModeOption = treeModeOption;
             this.sbDetailFilter.VisualStyleManager = null;
-            this.sbDetailFilter.Showing += new CustomControls.SearchBox.OnShowing(this.sbDetailFilter_Showing);
+            this.sbDetailFilter.Showing += new CustomControls.SearchBox.OnShowing(this.sbNoteDesc_BeforeSearch);
             this.cmdManagerExtra.Key = BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(12252);
             this.cmdManagerExtra.Name = BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(12272);
             this.cmdOtherInfo1.Image = (Image)manager.GetObject(BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(12292));
@@ -992,7 +992,7 @@ namespace LansaRia
             this.btnSaveAccNumber.Size = new Size(0x17, 0x17);
             this.btnSaveAccNumber.TabIndex = 0x2f;
             this.btnSaveAccNumber.VisualStyle = Janus.Windows.UI.VisualStyle.Tabletop;
-            this.btnSaveAccNumber.Click += new EventHandler(this.btnSaveAccNumber_Click);
+            this.btnSaveAccNumber.Click += new EventHandler(this.btnSetRPWay_Click);
             this.cmdOtherInfo2.Image = (Image)manager.GetObject(BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(12482));
             this.cmdOtherInfo2.Key = BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(12518);
             this.cmdOtherInfo2.Name = BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(12538);

@@ -41,7 +41,6 @@ namespace LansaRia
 
         private System.ComponentModel.IContainer components;
         private CustomControls.CustomEdit txtChequeNumber;
-        private Janus.Windows.UI.CommandBars.UICommandBar uiCommandBar1;
         private Janus.Windows.UI.CommandBars.UICommand cmdGeneral;
         private Janus.Windows.UI.CommandBars.UICommand cmdIssueGeneralVoucher;
         private CustomControls.SearchBox sbLevel;
@@ -60,7 +59,7 @@ namespace LansaRia
         protected CustomControls.SearchBox sbVoucherIdentity;
         protected CustomControls.SearchBox sbRpWayDesc;
         protected CustomControls.SearchBox sbDescription;
-        private CustomControls.SearchBox sbDocNum;
+        private CustomControls.SearchBox sbDetailLookup;
         private Janus.Windows.UI.CommandBars.UICommand command1;
         private Janus.Windows.UI.CommandBars.UICommand cmdGeneral2;
         private Janus.Windows.EditControls.UIButton btnSelect;
@@ -100,7 +99,7 @@ namespace LansaRia
         private void InitialComponent()
         {
             InitializeComponent();
-            this.OpenDetail += new EventHandler(frmCheckIssuance_OpenDetail);
+            this.OpenDetail += new EventHandler(sbVoucherNature_AfterSearch);
             _CheckPlacement = new TrhCheckPlaceMent(this.FData.MiddleLayer);
             _RPWay = new TrhRPWay(this.FData.MiddleLayer);
             _ToBankAccount = new ComBankAccount(this.FData.MiddleLayer);
@@ -132,7 +131,7 @@ namespace LansaRia
             _operationclass.AddRealation(_CheckIssuance.VoucherNature, sbVoucherNature, "Text");
             _operationclass.AddRealation(_CheckIssuance.VoucherNatueDesc, sbVoucherNature, "CurrentDesc1");
 
-            sbVoucherIdentity.MethodGetData = new CustomControls.SearchBox.OnMethodGetData(sbVoucherIdentity_MethodGetData);
+            sbVoucherIdentity.MethodGetData = new CustomControls.SearchBox.OnMethodGetData(ShowVoucherIdentities);
             sbVoucherIdentity.SetDataGrid = new SearchBox.OnSetDataGrid(_VoucherIdentity.SetDataGrid1);
             // Each search box takes its key and description column names from its own lookup
             // object, so the grid column names and the bound field names come from one place.
@@ -143,7 +142,7 @@ namespace LansaRia
             _operationclass.AddRealation(_CheckIssuance.VoucherIdentityDesc, sbVoucherIdentity, "CurrentDesc1");
             _operationclass.AddRealation(_CheckIssuance.VoucherTypeID, sbVoucherType, "CurrentKey");
             _operationclass.AddRealation(_CheckIssuance.VoucherTypeDesc, sbVoucherType, "CurrentDesc1");
-            sbCheckPlacement.MethodGetData = new CustomControls.SearchBox.OnMethodGetData(sbCheckPlacement_MethodGetData);
+            sbCheckPlacement.MethodGetData = new CustomControls.SearchBox.OnMethodGetData(ShowCheckPlacements);
             sbCheckPlacement.NewRecordClass = _CheckPlacement;
             sbCheckPlacement.SetDataGrid = new SearchBox.OnSetDataGrid(_CheckPlacement.SetDataGrid1);
             sbCheckPlacement.KeyFieldName = _CheckPlacement.KeyFieldName;
@@ -153,7 +152,7 @@ namespace LansaRia
             _operationclass.AddRealation(_CheckIssuance.CheckPlaceMentID, sbCheckPlacement, "CurrentKey");
             _operationclass.AddRealation(_CheckIssuance.CheckPlaceMentCode, sbCheckPlacement, "CurrentCode");
             _operationclass.AddRealation(_CheckIssuance.CheckPlaceMentFullDesc, sbCheckPlacement, "CurrentDesc1");
-            sbRPWay.MethodGetData = new CustomControls.SearchBox.OnMethodGetData(sbRPWay_MethodGetData);
+            sbRPWay.MethodGetData = new CustomControls.SearchBox.OnMethodGetData(ShowRPWays);
             sbRPWay.NewRecordClass = _RPWay;
             sbRPWay.SetDataGrid = new SearchBox.OnSetDataGrid(_RPWay.SetDataGrid1);
             sbRPWay.KeyFieldName = _RPWay.KeyFieldName;
@@ -182,7 +181,7 @@ namespace LansaRia
             _operationclass.AddRealation(_CheckIssuance.FifthID, sbFifth, "CurrentKey");
             _operationclass.AddRealation(_CheckIssuance.FifthCode, sbFifth, "CurrentCode");
             _operationclass.AddRealation(_CheckIssuance.FifthDesc, sbFifth, "CurrentDesc1");
-            sbSixth.MethodGetData = new CustomControls.SearchBox.OnMethodGetData(sbSixth_MethodGetData);
+            sbSixth.MethodGetData = new CustomControls.SearchBox.OnMethodGetData(ShowSixthTafsili);
             sbSixth.NewRecordClass = _Sixth;
             sbSixth.SetDataGrid = new SearchBox.OnSetDataGrid(_Sixth.SetDataGrid1);
             sbSixth.KeyFieldName = _Sixth.KeyFieldName;
@@ -191,7 +190,7 @@ namespace LansaRia
             _operationclass.AddRealation(_CheckIssuance.SixthID, sbSixth, "CurrentKey");
             _operationclass.AddRealation(_CheckIssuance.SixthCode, sbSixth, "CurrentCode");
             _operationclass.AddRealation(_CheckIssuance.SixthDesc, sbSixth, "CurrentDesc1");
-            sbSeventh.MethodGetData = new CustomControls.SearchBox.OnMethodGetData(sbSeventh_MethodGetData);
+            sbSeventh.MethodGetData = new CustomControls.SearchBox.OnMethodGetData(ShowSeventhTafsili);
             sbSeventh.NewRecordClass = _Seventh;
             sbSeventh.SetDataGrid = new SearchBox.OnSetDataGrid(_Seventh.SetDataGrid1);
             sbSeventh.KeyFieldName = _Seventh.KeyFieldName;
@@ -210,8 +209,8 @@ namespace LansaRia
             _operationclass.AddRealation(_CheckIssuance.CurrencyRate, this.txtCurrencyRate, "Text");
 
 
-            this.DetailGrid.GridCurrentCellChanged += new EventHandler(DetailGrid_GridCurrentCellChanged);
-            this.DetailGrid.stringGrid.ChangedAnyValue += new StringGrid.OnChangedAnyValue(stringGrid_ChangedAnyValue);
+            this.DetailGrid.GridCurrentCellChanged += new EventHandler(OnDetailGridChanged);
+            this.DetailGrid.stringGrid.ChangedAnyValue += new StringGrid.OnChangedAnyValue(OnDetailGridValueChanged);
             // These base-form switches are set after the bindings and event hooks are in place.
             ShowAccForm = true;
             _ScanWithArchive = true;
@@ -234,12 +233,12 @@ namespace LansaRia
             DetailGrid.stringGrid.ColInfo.Add(new ColumnInfo(_CheckIssuance.Detail.RowNum.FieldName, _CheckIssuance.Detail.RowNum.Caption, _CheckIssuance.Detail.RowNum.Width) { Visable = true, ColumnType = ColumnInfo.eColumnType.TextBox, AutoNumber = true, ReadOnly = true });
 
             DetailGrid.stringGrid.ColInfo.Add(new ColumnInfo(_CheckIssuance.Detail.CheckIssuanceDetailID.GridFieldName) { IsKey = false });
-            // The document number cannot be typed, only picked through sbDocNum; the hidden Safte
+            // The document number cannot be typed, only picked through sbDetailLookup; the hidden Safte
             // column uses the same box.
-            DetailGrid.stringGrid.ColInfo.Add(new ColumnInfo(_CheckIssuance.Detail.DocNum.GridFieldName, _CheckIssuance.Detail.DocNum.Caption, _CheckIssuance.Detail.DocNum.Width) { ReadOnly = true, ColumnType = ColumnInfo.eColumnType.SearchBox, SearchBox = sbDocNum });
+            DetailGrid.stringGrid.ColInfo.Add(new ColumnInfo(_CheckIssuance.Detail.DocNum.GridFieldName, _CheckIssuance.Detail.DocNum.Caption, _CheckIssuance.Detail.DocNum.Width) { ReadOnly = true, ColumnType = ColumnInfo.eColumnType.SearchBox, SearchBox = sbDetailLookup });
             // RelatedColumn ties this hidden column to DocPrice, so a value picked here also
             // refreshes the price cell.
-            DetailGrid.stringGrid.ColInfo.Add(new ColumnInfo(_CheckIssuance.Detail.SafteNum.GridFieldName, _CheckIssuance.Detail.SafteNum.Caption, _CheckIssuance.Detail.SafteNum.Width) { ColumnType = ColumnInfo.eColumnType.SearchBox, SearchBox = sbDocNum, Visable = false, RelatedColumn = new List<string> { _CheckIssuance.Detail.DocPrice.GridFieldName } });
+            DetailGrid.stringGrid.ColInfo.Add(new ColumnInfo(_CheckIssuance.Detail.SafteNum.GridFieldName, _CheckIssuance.Detail.SafteNum.Caption, _CheckIssuance.Detail.SafteNum.Width) { ColumnType = ColumnInfo.eColumnType.SearchBox, SearchBox = sbDetailLookup, Visable = false, RelatedColumn = new List<string> { _CheckIssuance.Detail.DocPrice.GridFieldName } });
 
             DetailGrid.stringGrid.ColInfo.Add(new ColumnInfo(_CheckIssuance.Detail.MaturityDate.GridFieldName, _CheckIssuance.Detail.MaturityDate.Caption, _CheckIssuance.Detail.MaturityDate.Width) { ColumnType = ColumnInfo.eColumnType.MaskEdBox });
             // DocPrice and the hidden read-only rial price both display from the placement TPrice
@@ -269,9 +268,9 @@ namespace LansaRia
             this.sbVoucherType.ClearAllField();
             this.sbVoucherType.KeyValue = -1;
 
-            // Form_Filld runs last, after the tazmini box and the voucher type have been reset, so
+            // initForms runs last, after the tazmini box and the voucher type have been reset, so
             // it fills the form from the new nature with no type selected.
-            Form_Filld();
+            initForms();
         }
 
         /// <summary>

@@ -696,5 +696,17 @@ namespace Erp.Tests
             Assert.StartsWith("melli|<", saved[0]);
             Assert.Equal("melli", tab);
         }
+
+        [Fact]
+        public void AChequeIssuanceOpensFromTheMainWindow()
+        {
+            string caption = null;
+            List<string> boxes = Ui.Run(2440, "LansaRia.frmCheckIssuance", (data, form) =>
+            {
+                caption = form.Text;
+            });
+            Assert.Empty(boxes);
+            Assert.NotNull(caption);
+        }
     }
 }

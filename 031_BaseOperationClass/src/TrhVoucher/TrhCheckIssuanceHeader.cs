@@ -14,7 +14,7 @@ namespace BaseOperationClass.TrhVoucher
         /// <summary>The cheques of a voucher (table TrhCheckIssuanceDetail).</summary>
         public class TrhCheckIssuanceDetail : TBaseOperation
         {
-            public FieldInfo CheckIssuanceDetailID, CheckIssuanceHeaderID, DocNum, MaturityDate, DocPrice, DetailXDesc;
+            public FieldInfo CheckIssuanceDetailID, CheckIssuanceHeaderID, DocNum, MaturityDate, DocPrice, DetailXDesc, RowNum, SafteNum, DocPriceRial, PaymentStatId;
 
             public TrhCheckIssuanceDetail(MHMiddle.TMiddleLayer MiddleLayer) : base(MiddleLayer)
             {
@@ -25,10 +25,23 @@ namespace BaseOperationClass.TrhVoucher
                 MaturityDate = AddField("MaturityDate", typeof(string));
                 DocPrice = AddField("DocPrice", typeof(decimal));
                 DetailXDesc = AddField("DetailXDesc", typeof(string));
+                RowNum = AddField("RowNum", typeof(int));
+                SafteNum = AddField("SafteNum", typeof(string));
+                DocPriceRial = AddField("DocPriceRial", typeof(decimal));
+                PaymentStatId = AddField("PaymentStatId", typeof(int));
             }
         }
 
         public FieldInfo CheckIssuanceHeaderID, VoucherNumber, VoucherDate, TafsiliID, TafsiliDesc, Description, VoucherDesc;
+        public FieldInfo VoucherTypeID, VoucherTypeDesc, VoucherNature, VoucherNatueDesc, VoucherIdentityId, VoucherIdentityDesc, CheckPlaceMentID, CheckPlaceMentCode,
+            CheckPlaceMentFullDesc, RPWayId, RPWayCode, RPWayDesc, AccountId, RecPayOrderId, RecPayOrderNumber, RecPayOrderDate, FifthID, FifthCode, FifthDesc,
+            SixthID, SixthCode, SixthDesc, SeventhId, SeventhCode, SeventhDesd, TafsiliCode, ToBankAccountID, ToBankAccountCode, ToBankAccountDesc,
+            CashierCurrencyID, CashCode, CashierFullDesc, TankhahDarCurrencyID, TankhahCode, TankhahDarFullDesc, CurrencyID, CurrencyDesc, IsRial, CurrencyRate,
+            ReferNumber, ReferDate, AccVoucherNum;
+        /// <summary>Whether the voucher saved is a guarantee without a date (nature 49 with the box checked), as the form sets it before saving.</summary>
+        public bool IsTazminiWithoutDate;
+        /// <summary>Whether saving the voucher also wrote a cheque's or a guarantee's payment order; no save here writes one.</summary>
+        public bool IsRecPayOrderPWInsert, IsRecPayOrderBgInsert;
         public TrhCheckIssuanceDetail Detail;
 
         public TrhCheckIssuanceHeader(MHMiddle.TMiddleLayer MiddleLayer) : base(MiddleLayer)
@@ -41,8 +54,63 @@ namespace BaseOperationClass.TrhVoucher
             TafsiliDesc = AddExpressionField("TafsiliDesc", "(select R.TafsiliDesc from AccTafsili R where R.TafsiliId = TrhCheckIssuanceHeader.TafsiliID)", typeof(string));
             Description = AddField("Description", typeof(string));
             VoucherDesc = AddField("VoucherDesc", typeof(string));
+            VoucherTypeID = AddField("VoucherTypeID", typeof(int));
+            VoucherTypeDesc = AddExpressionField("VoucherTypeDesc", "(select R.VoucherTypeDesc from ComVoucherType R where R.VoucherTypeID = TrhCheckIssuanceHeader.VoucherTypeID)", typeof(string));
+            VoucherNature = AddField("VoucherNature", typeof(int));
+            VoucherNatueDesc = AddExpressionField("VoucherNatueDesc", "(select R.CommonDesc from CommonInfo R where R.CommonId = TrhCheckIssuanceHeader.VoucherNature)", typeof(string));
+            VoucherIdentityId = AddField("VoucherIdentityId", typeof(int));
+            VoucherIdentityDesc = AddExpressionField("VoucherIdentityDesc", "(select R.VoucherIdentityDesc from ComVoucherIdentity R where R.VoucherIdentityId = TrhCheckIssuanceHeader.VoucherIdentityId)", typeof(string));
+            CheckPlaceMentID = AddField("CheckPlaceMentID", typeof(int));
+            CheckPlaceMentCode = AddExpressionField("CheckPlaceMentCode", "(select A.AccountNumber from TrhCheckPlaceMent P inner join ComBankAccount A on (A.BankAccountID = P.BankAccountId) where P.CheckPlaceMentId = TrhCheckIssuanceHeader.CheckPlaceMentID)", typeof(string));
+            CheckPlaceMentFullDesc = AddExpressionField("CheckPlaceMentFullDesc", Trh.TrhCheckPlaceMent.FullDesc("TrhCheckIssuanceHeader.CheckPlaceMentID"), typeof(string));
+            RPWayId = AddField("RPWayId", typeof(int));
+            RPWayCode = AddExpressionField("RPWayCode", "(select R.RPWayCode from TrhRPWay R where R.RPWayId = TrhCheckIssuanceHeader.RPWayId)", typeof(string));
+            RPWayDesc = AddExpressionField("RPWayDesc", "(select R.RPWayDesc from TrhRPWay R where R.RPWayId = TrhCheckIssuanceHeader.RPWayId)", typeof(string));
+            AccountId = AddExpressionField("AccountId", "(select R.AccountId from TrhRPWay R where R.RPWayId = TrhCheckIssuanceHeader.RPWayId)", typeof(int));
+            RecPayOrderId = AddField("RecPayOrderId", typeof(int));
+            RecPayOrderNumber = AddExpressionField("RecPayOrderNumber", "(select R.VoucherNumber from TrhRecPayOrder R where R.RecPayOrderId = TrhCheckIssuanceHeader.RecPayOrderId)", typeof(int));
+            RecPayOrderDate = AddExpressionField("RecPayOrderDate", "(select R.VoucherDate from TrhRecPayOrder R where R.RecPayOrderId = TrhCheckIssuanceHeader.RecPayOrderId)", typeof(string));
+            TafsiliCode = AddExpressionField("TafsiliCode", Tafsili("TafsiliCode", "TafsiliID"), typeof(string));
+            FifthID = AddField("FifthID", typeof(int));
+            FifthCode = AddExpressionField("FifthCode", Tafsili("TafsiliCode", "FifthID"), typeof(string));
+            FifthDesc = AddExpressionField("FifthDesc", Tafsili("TafsiliDesc", "FifthID"), typeof(string));
+            SixthID = AddField("SixthID", typeof(int));
+            SixthCode = AddExpressionField("SixthCode", Tafsili("TafsiliCode", "SixthID"), typeof(string));
+            SixthDesc = AddExpressionField("SixthDesc", Tafsili("TafsiliDesc", "SixthID"), typeof(string));
+            SeventhId = AddField("SeventhId", typeof(int));
+            SeventhCode = AddExpressionField("SeventhCode", Tafsili("TafsiliCode", "SeventhId"), typeof(string));
+            SeventhDesd = AddExpressionField("SeventhDesd", Tafsili("TafsiliDesc", "SeventhId"), typeof(string));
+            ToBankAccountID = AddField("ToBankAccountID", typeof(int));
+            ToBankAccountCode = AddExpressionField("ToBankAccountCode", "(select R.AccountNumber from ComBankAccount R where R.BankAccountID = TrhCheckIssuanceHeader.ToBankAccountID)", typeof(string));
+            ToBankAccountDesc = AddExpressionField("ToBankAccountDesc", "(select R.BranchCode from ComBankAccount R where R.BankAccountID = TrhCheckIssuanceHeader.ToBankAccountID)", typeof(string));
+            CashierCurrencyID = AddField("CashierCurrencyID", typeof(int));
+            CashCode = AddExpressionField("CashCode", "(select T.TafsiliCode from TrhCashierCurrency R inner join AccTafsili T on (T.TafsiliId = R.TafsiliId) where R.CashierCurrencyID = TrhCheckIssuanceHeader.CashierCurrencyID)", typeof(string));
+            CashierFullDesc = AddExpressionField("CashierFullDesc", "(select T.TafsiliDesc from TrhCashierCurrency R inner join AccTafsili T on (T.TafsiliId = R.TafsiliId) where R.CashierCurrencyID = TrhCheckIssuanceHeader.CashierCurrencyID)", typeof(string));
+            TankhahDarCurrencyID = AddField("TankhahDarCurrencyID", typeof(int));
+            TankhahCode = AddExpressionField("TankhahCode", "(select T.TafsiliCode from TrhTankhahDarCurrency R inner join AccTafsili T on (T.TafsiliId = R.TafsiliId) where R.TankhahDarCurrencyID = TrhCheckIssuanceHeader.TankhahDarCurrencyID)", typeof(string));
+            TankhahDarFullDesc = AddExpressionField("TankhahDarFullDesc", "(select T.TafsiliDesc from TrhTankhahDarCurrency R inner join AccTafsili T on (T.TafsiliId = R.TafsiliId) where R.TankhahDarCurrencyID = TrhCheckIssuanceHeader.TankhahDarCurrencyID)", typeof(string));
+            CurrencyID = AddField("CurrencyID", typeof(int));
+            CurrencyDesc = AddExpressionField("CurrencyDesc", "(select R.CurrencyDesc from ComCurrency R where R.CurrencyID = TrhCheckIssuanceHeader.CurrencyID)", typeof(string));
+            IsRial = AddField("IsRial", typeof(bool));
+            CurrencyRate = AddField("CurrencyRate", typeof(decimal));
+            ReferNumber = AddField("ReferNumber", typeof(string));
+            ReferDate = AddField("ReferDate", typeof(string));
+            AccVoucherNum = AddField("AccVoucherNum", typeof(string));
             FDetailOperation = Detail = new TrhCheckIssuanceDetail(MiddleLayer);
             DetailLinkField = Detail.CheckIssuanceHeaderID;
+        }
+
+        /// <summary>The SQL of a tafsili's column (its code or description) by the voucher's column IdColumn.</summary>
+        static string Tafsili(string Column, string IdColumn)
+        {
+            return "(select R." + Column + " from AccTafsili R where R.TafsiliId = TrhCheckIssuanceHeader." + IdColumn + ")";
+        }
+
+        /// <summary>Empties the voucher's other side (a tafsili, a bank account, a cashier or a petty-cash holder) when its voucher type changes.</summary>
+        public void ClearOtherSideFields()
+        {
+            foreach (FieldInfo f in new[] { TafsiliID, ToBankAccountID, CashierCurrencyID, TankhahDarCurrencyID })
+                f.Value = DBNull.Value;
         }
 
         /// <summary>
