@@ -15,12 +15,12 @@ namespace LansaRia
             SetPaymentStatVisibility();
         }
 
-        /// <summary>A payment order chosen: the voucher follows it, so its cheque book, way and levels are its own.</summary>
-        private void sbRecPay_Selected(object sender, SearchFormOutputData e)
+        /// <summary>A cheque book chosen: the cheque number lookup of the rows lists its free numbers (_DocNum's GetKrCheckDT).</summary>
+        private void sbCheckPlacement_Selected(object sender, SearchFormOutputData e)
         {
             if (e.SelectRowCount == 0)
                 return;
-            SetForRecPayOrder(true, true, false, false, false, false);
+            _DocNum.CheckPlaceMentId.Value = e.SelectRow.Rows[0][_CheckPlacement.KeyFieldName];
         }
     }
 }

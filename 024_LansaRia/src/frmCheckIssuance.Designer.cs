@@ -271,7 +271,7 @@ namespace LansaRia
             treeModeOption.ParentDataMember = null;
             this.sbCheckPlacement.TreeModeOption = treeModeOption;
             this.sbCheckPlacement.VisualStyleManager = null;
-            this.sbCheckPlacement.Selected += new CustomControls.SearchBox.OnSelected(this.sbCheckPlacement_AfterCustomSearch);
+            this.sbCheckPlacement.Selected += new CustomControls.SearchBox.OnSelected(this.sbCheckPlacement_Selected);
             this.sbVoucherNature.AllowChangeHeight = false;
             this.sbVoucherNature.AllowOnlineSearch = true;
             this.sbVoucherNature.Anchor = AnchorStyles.Top | AnchorStyles.Right;
@@ -438,7 +438,7 @@ namespace LansaRia
             treeModeOption.ParentDataMember = null;
             this.sbRecPay.TreeModeOption = treeModeOption;
             this.sbRecPay.VisualStyleManager = null;
-            this.sbRecPay.Selected += new CustomControls.SearchBox.OnSelected(this.sbRecPay_Selected);
+            this.sbRecPay.Selected += new CustomControls.SearchBox.OnSelected(this.sbCheckPlacement_AfterCustomSearch);
             this.sbRecPay.Showing += new CustomControls.SearchBox.OnShowing(this.sbRecPay_BeforeSearch);
             this.sbRPWay.AllowChangeHeight = false;
             this.sbRPWay.AllowOnlineSearch = true;

@@ -698,15 +698,47 @@ namespace Erp.Tests
         }
 
         [Fact]
-        public void AChequeIssuanceOpensFromTheMainWindow()
+        public void ChequesAreIssuedFromAChequeBookAndTheirNumbersLeaveIt()
         {
-            string caption = null;
+            DataTable saved = null;
+            int[] free = null;
+            string sum = null;
             List<string> boxes = Ui.Run(2440, "LansaRia.frmCheckIssuance", (data, form) =>
             {
-                caption = form.Text;
-            });
+                try
+                {
+                    int book = Convert.ToInt32(Ui.Query(data, "SELECT max(CheckPlaceMentId) FROM TrhCheckPlaceMent WHERE FromNumber = 9101").Rows[0][0]);
+                    Ui.Click(form, Ui.Field<UICommand>(form, "btnNew").Key);
+                    var placement = Ui.Field<SearchBox>(form, "sbCheckPlacement");
+                    placement.RaiseSelected(new BaseOperationClass.Trh.TrhCheckPlaceMent(data.MiddleLayer).SelectRows(data.SessionId, null, "TrhCheckPlaceMent.CheckPlaceMentId = " + book));
+                    placement.KeyValue = book;
+                    var grid = Ui.Field<StringGridEX>(form, "DetailGrid").stringGrid;
+                    var rows = (DataTable)grid.DataSource;
+                    foreach (var cheque in new[] { new object[] { "9101", 400m }, new object[] { "9102", 600m } })
+                    {
+                        DataRow row = rows.NewRow();
+                        row["DocNum"] = cheque[0];
+                        row["MaturityDate"] = "1405/03/01";
+                        row["DocPrice"] = cheque[1];
+                        rows.Rows.Add(row);
+                        grid.RaiseChangedAnyValue(new ChangedAnyValueEventArgs());
+                    }
+                    sum = Ui.Field<CustomEdit>(form, "txtSumAmount").Value;
+                    Ui.Click(form, Ui.Field<UICommand>(form, "btnSave").Key);
+                    saved = Ui.Query(data, "SELECT H.CheckPlaceMentID, D.DocNum, D.DocPrice FROM TrhCheckIssuanceHeader H JOIN TrhCheckIssuanceDetail D ON D.CheckIssuanceHeaderID = H.CheckIssuanceHeaderID WHERE H.CheckPlaceMentID = " + book + " ORDER BY D.DocNum");
+                    // The rows' cheque number lookup lists the book's leaves that are left.
+                    free = Ui.Field<BaseOperationClass.Trh.TrhCheckPlaceMent>(form, "_DocNum").GetKrCheckDT("").Rows.Cast<DataRow>().Select(r => Convert.ToInt32(r["CheckNumber"])).ToArray();
+                }
+                finally
+                {
+                    Ui.Query(data, "DELETE FROM TrhCheckIssuanceDetail WHERE CheckIssuanceHeaderID IN (SELECT CheckIssuanceHeaderID FROM TrhCheckIssuanceHeader WHERE CheckPlaceMentID IN (SELECT CheckPlaceMentId FROM TrhCheckPlaceMent WHERE FromNumber = 9101)); "
+                        + "DELETE FROM TrhCheckIssuanceHeader WHERE CheckPlaceMentID IN (SELECT CheckPlaceMentId FROM TrhCheckPlaceMent WHERE FromNumber = 9101); DELETE FROM TrhCheckPlaceMent WHERE FromNumber = 9101; DELETE FROM ComBankAccount WHERE AccountNumber = N'91-1'");
+                }
+            }, "INSERT INTO ComBankAccount (AccountNumber) VALUES (N'91-1'); INSERT INTO TrhCheckPlaceMent (BankAccountId, FromNumber, ToNumber, Count) SELECT max(BankAccountID), 9101, 9104, 4 FROM ComBankAccount WHERE AccountNumber = N'91-1'");
             Assert.Empty(boxes);
-            Assert.NotNull(caption);
+            Assert.Equal(new[] { "9101|400", "9102|600" }, saved.Rows.Cast<DataRow>().Select(r => r["DocNum"] + "|" + Convert.ToInt32(r["DocPrice"])).ToArray());
+            Assert.Equal("1000", sum);
+            Assert.Equal(new[] { 9103, 9104 }, free);
         }
     }
 }

@@ -63,10 +63,13 @@ namespace BaseOperationClass.Trh
             return dt;
         }
 
-        /// <summary>The free cheque numbers of every cheque book, for a cheque number's lookup (SearchBox.MethodGetData).</summary>
+        /// <summary>
+        /// The free cheque numbers of the cheque book that CheckPlaceMentId's value names (of every book
+        /// when none is named), for a cheque number's lookup (SearchBox.MethodGetData).
+        /// </summary>
         public DataTable GetKrCheckDT(string filterStr)
         {
-            return GetCheckNumber(FMiddleLayer.Sessions.GetAllSessions().Last().SessionId, 0);
+            return GetCheckNumber(FMiddleLayer.Sessions.GetAllSessions().Last().SessionId, CheckPlaceMentId.IsNull ? 0 : Convert.ToInt32(CheckPlaceMentId.Value));
         }
     }
 }
