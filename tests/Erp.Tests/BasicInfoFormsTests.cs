@@ -1274,16 +1274,16 @@ namespace Erp.Tests
                     DataTable moeen = box.MethodGetData("").AsEnumerable().Where(r => (string)r["AccountCode"] == "9911").CopyToDataTable();
                     account = new[] { moeen.Rows[0]["AccountID"] + "|" + moeen.Rows[0]["AccountFullCode"] };
                     box.RaiseSelected(moeen);
-                    Ui.Type(form, "txtDescription", "آشپزخانه");
+                    Ui.Type(form, "txtDescription", "آشپزخانه مرکزی");
                     Ui.Type(form, "txtDisplayOrder", "3");
                     Ui.Type(form, "txtGroup", "رستوران");
                     Ui.Click(form, "btnBaseSave");
-                    saved = Ui.Rows(data, "SELECT AccountID, ConsumeCenterCode, ConsumeCenterDesc, DisplayOrder, GroupDesc FROM ComConsumeCenters WHERE ConsumeCenterDesc = N'آشپزخانه' AND GroupDesc = N'رستوران'");
+                    saved = Ui.Rows(data, "SELECT AccountID, ConsumeCenterCode, ConsumeCenterDesc, DisplayOrder, GroupDesc FROM ComConsumeCenters WHERE ConsumeCenterDesc = N'آشپزخانه مرکزی'");
                 }
-                finally { Ui.Query(data, "DELETE FROM ComConsumeCenters WHERE ConsumeCenterDesc = N'آشپزخانه'; DELETE FROM AccAccount WHERE AccountCode = N'9911'"); }
+                finally { Ui.Query(data, "DELETE FROM ComConsumeCenters WHERE ConsumeCenterDesc = N'آشپزخانه مرکزی'; DELETE FROM AccAccount WHERE AccountCode = N'9911'"); }
             }, "INSERT INTO AccAccount (AccountCode, AccountFullCode, AccountDesc, AccountLevel) VALUES (N'9911', N'1019911', N'مصرف', 3)");
             Assert.Empty(boxes);
-            Assert.Equal(new[] { account[0] + "|آشپزخانه|3|رستوران" }, saved);
+            Assert.Equal(new[] { account[0] + "|آشپزخانه مرکزی|3|رستوران" }, saved);
         }
 
         /// <summary>
@@ -1339,6 +1339,100 @@ namespace Erp.Tests
             }, "INSERT INTO ComBank (BankCode, BankDesc) VALUES (N'9913', N'بانک ملت'); INSERT INTO AccAccount (AccountCode, AccountFullCode, AccountDesc, AccountLevel) VALUES (N'9913', N'1019913', N'بانک ها', 3)");
             Assert.Empty(boxes);
             Assert.Equal(new[] { "بانک ملت|0101-55|12|5000.00|1|9913" }, saved);
+        }
+
+        /// <summary>
+        /// A sales' element formula (694) is saved with its period and two rows' formulas; its element box
+        /// lists the elements filtered by the column that hidden string 75011 names, so none is offered.
+        /// </summary>
+        [Fact]
+        public void ElementFormulaIsSavedWithItsRows()
+        {
+            int offered = -1;
+            string[] header = null, rows = null;
+            List<string> boxes = Ui.Run(694, "BelmeTra.FrmElementFormula", (data, form, shown) =>
+            {
+                try
+                {
+                    Assert.Empty(shown);
+                    Ui.Click(form, "btnNew");
+                    offered = Ui.Field<SearchBox>(form, "sbElement").MethodGetData("")?.Rows.Count ?? 0;
+                    Ui.Type(form, "mkStartDate", "1405/01/01");
+                    Ui.Type(form, "dpReferDate", "1405/12/29");
+                    var table = (DataTable)Ui.All(form).OfType<StringGridEX>().First().stringGrid.DataSource;
+                    foreach (string formula in new[] { "A*2", "B+1" })
+                    {
+                        DataRow row = table.NewRow();
+                        row["FormulaText"] = formula;
+                        table.Rows.Add(row);
+                    }
+                    Ui.Click(form, "btnSave");
+                    header = Ui.Rows(data, "SELECT SystemId, StartDate, EndDate FROM ComElementFormulaHeader");
+                    rows = Ui.Rows(data, "SELECT FormulaText FROM ComElementFormulaDetail ORDER BY ElementFormulaDetailId");
+                }
+                finally { Ui.Query(data, "DELETE FROM ComElementFormulaDetail; DELETE FROM ComElementFormulaHeader"); }
+            });
+            Assert.Equal(new string[0], boxes);
+            Assert.Equal(0, offered);
+            Assert.Equal(new[] { "1|1405/01/01|1405/12/29" }, header);
+            Assert.Equal(new[] { "A*2", "B+1" }, rows);
+        }
+
+        /// <summary>
+        /// A goods' related header's properties (695, opened with the header and the goods) list the
+        /// property saved under the header; the one chosen is taken off it.
+        /// </summary>
+        [Fact]
+        public void GoodsRelatedHeaderPropertyIsTakenOff()
+        {
+            var boxes = new List<string>();
+            Timer answer = Ui.Boxes(boxes);
+            try
+            {
+                using (var main = Ui.Main(out TData data, boxes))
+                {
+                    Ui.Query(data, "INSERT INTO CommonInfo (CommonCode, CommonDesc, CommonTypeId) VALUES (N'71', N'رنگ', 6); INSERT INTO ComGoodsRelatedHeaderProperty (GoodsRelatedHeaderId, PropertyId) VALUES (3, 71)");
+                    try
+                    {
+                        var form = (Form)main.Do_Show("BelmeTra.dll", "", "", 695, false, null, null, null, true, false, new object[] { data, 3, 1 });
+                        Application.DoEvents();
+                        Assert.True(form != null, string.Join("; ", boxes));
+                        var listed = Ui.Control<CustomGrid>(form, "myGrid2");
+                        Assert.Equal(1, listed.GridMain.RowCount);
+                        Assert.Equal("رنگ", listed.GridMain.GetRow(0).Cells["PropertyDesc"].Value);
+                        listed.GridMain.Row = 0;
+                        Ui.Control<Janus.Windows.EditControls.UIButton>(form, "btnRemove").PerformClick();
+                        Application.DoEvents();
+                        Assert.Empty(Ui.Rows(data, "SELECT * FROM ComGoodsRelatedHeaderProperty"));
+                        Assert.Empty(boxes);
+                        form.Close();
+                    }
+                    finally { Ui.Query(data, "DELETE FROM ComGoodsRelatedHeaderProperty; DELETE FROM CommonInfo WHERE CommonCode = N'71' AND CommonTypeId = 6"); }
+                    main.PrepareForClose();
+                }
+            }
+            finally { answer.Stop(); }
+        }
+
+        /// <summary>
+        /// The product formulas' copy (696, opened with its mode as frmProductAnalys's commands open it)
+        /// clones the formulas' list before anything fills it, so it stops as it is made.
+        /// </summary>
+        [Fact]
+        public void ProductFormulasCopyStopsAtItsUnfilledList()
+        {
+            var boxes = new List<string>();
+            Timer answer = Ui.Boxes(boxes);
+            try
+            {
+                using (var main = Ui.Main(out TData data, boxes))
+                {
+                    Assert.Null(main.Do_Show("BelmeTra.dll", "", "", 696, false, null, null, null, true, false, new object[] { data, "Boom" }));
+                    Assert.Contains("Object reference", Assert.Single(boxes));
+                    main.PrepareForClose();
+                }
+            }
+            finally { answer.Stop(); }
         }
     }
 }
