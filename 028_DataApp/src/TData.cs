@@ -139,7 +139,9 @@ namespace DataApp
                 if (GetData != null)
                     GetData(hex, SerialPortEvalFormat(hex, data), eGetType.ComPort);
             };
-            PortalSetting = new TPortalSetting();
+            // The company's web portal, on this machine unless the setting names another.
+            PortalPath = Setting("ERP_PORTAL_PATH", "http://127.0.0.1:8090/");
+            PortalSetting = new TPortalSetting { PortalPath = PortalPath };
             SysSetting = new BaseOperationClass.System.SysSetting(MiddleLayer);
             CategoryIds = new List<int>();
             lm = new TLanguageMessages();
