@@ -53,17 +53,20 @@ namespace CustomControls
             if (!PostSynFile(queryString, transferResult))
                 return false;
             if (transferResult.RetStringRes)
-                transferResult.ResString = new StreamReader(transferResult.ResStream).ReadToEnd();
+                using (var reader = new StreamReader(transferResult.ResStream))
+                    transferResult.ResString = reader.ReadToEnd();
             return true;
         }
 
         /// <summary>
-        /// The portal's gzip-packed answer unpacked; GetBuffer gives exactly its bytes.
+        /// The portal's gzip-packed answer unpacked; GetBuffer gives exactly its bytes. The answer
+        /// is closed when read (mono gives its connection back only then).
         /// </summary>
         public static MemoryStream UnZip(Stream packed)
         {
             MemoryStream source = new MemoryStream();
-            packed.CopyTo(source);
+            using (packed)
+                packed.CopyTo(source);
             byte[] data = Types.CommonTask.Decompress(source.ToArray(), 4096);
             return new MemoryStream(data, 0, data.Length, false, true);
         }

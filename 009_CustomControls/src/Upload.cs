@@ -115,6 +115,8 @@ namespace CustomControls
                 transferResult.Headers = response.Headers;
                 string error = response.Headers["Error"];
                 transferResult.ServerErrorMes = error == null ? "" : GetUnicodeString(error);
+                // A refusal's answer is read by no one: closed, it gives its connection back to the next request.
+                if (error != null) response.Close();
                 transferResult.ResStream = response.GetResponseStream();
                 RaiseEnd(error == null, transferResult.ResStream, transferResult.ServerErrorMes);
                 return error == null;
