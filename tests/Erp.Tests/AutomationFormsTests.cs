@@ -1426,5 +1426,46 @@ namespace Erp.Tests
             Assert.Equal(new[] { id + "|Tehran" }, degrees);
             Assert.Equal(new[] { id + "|20901" }, languages);
         }
+
+        [Fact]
+        public void AMessageSentThroughThePortalIsReadInItsReceiversInbox()
+        {
+            string[] inbox = null;
+            string content = null;
+            // The portal stand-in at the program's portal address, with a session of each user as its sign-in gives them.
+            using (var portal = new PortalStandIn.Portal(System.Environment.GetEnvironmentVariable("ERP_PORTAL_PATH") ?? "http://127.0.0.1:8090/"))
+            {
+                string sender = portal.OpenSession(1, "Admin"), receiver = portal.OpenSession(2, "clerk");
+                List<string> boxes = Ui.Run(238, "AutoF.FrmPO", (data, form) =>
+                {
+                    T F<T>(string name) => Ui.Field<T>(form, name);
+                    void Wait()
+                    {
+                        var watch = System.Diagnostics.Stopwatch.StartNew();
+                        do { Application.DoEvents(); System.Threading.Thread.Sleep(20); } while (!F<Panel>("UI_pnlCompose").Enabled && watch.ElapsedMilliseconds < 10000);
+                    }
+                    void Press(string command) { F<Janus.Windows.Ribbon.ButtonCommand>(command).PerformClick(); Application.DoEvents(); Wait(); }
+                    // The inbox it opens on is refused: no code gives the program a portal session (its sign-in gate refuses).
+                    Wait();
+                    data.WebUserSessionId = sender;
+                    Press("UI_cmdNewMessage");
+                    F<SearchBox>("UI_usbPerson").RaiseSelected(F<DataTable>("RecipientsTable").Select("PersonID = 2").CopyToDataTable());
+                    Ui.Type(form, "UI_txtSubject", "meeting");
+                    F<TextRuler.AdvancedTextEditorControl.AdvancedTextEditor>("UI_editor").TextEditor.Text = "at ten";
+                    Press("UI_cmdSend");
+                    data.WebUserSessionId = receiver;
+                    Press("UI_cmdInbox");
+                    inbox = F<CustomGrid>("UI_gridMessages").GridMain.GetRows().Select(r => r.Cells["SubjectText"].Value + "|" + r.Cells["MessageSenderFullName"].Value).ToArray();
+                    F<Janus.Windows.UI.Tab.UITab>("UI_tabMessages").SelectedTab = F<Janus.Windows.UI.Tab.UITabPage>("UI_pageContent");
+                    Wait();
+                    content = F<RichTextBox>("UI_rtbContent").Text;
+                });
+                Assert.Equal(2, boxes.Count);
+                Assert.Contains("no portal session", boxes[0]);
+                Assert.Equal("پیام ارسال شد", boxes[1]);
+            }
+            Assert.Equal(new[] { "meeting|Admin" }, inbox);
+            Assert.Equal("at ten", content.Trim());
+        }
     }
 }

@@ -45,7 +45,7 @@ namespace BaseOperationClass.Auto
     /// </summary>
     public class AutoMessageReceiver : TBaseOperation
     {
-        public FieldInfo MessageReceiverId, MessageId, SubjectText, SendDate, SenderName, MesType, ShowDelId;
+        public FieldInfo MessageReceiverId, MessageId, SubjectText, SendDate, SenderName, MesType, ShowDelId, HasAttach, IsVisit;
 
         public AutoMessageReceiver(MHMiddle.TMiddleLayer MiddleLayer) : base(MiddleLayer)
         {
@@ -60,6 +60,9 @@ namespace BaseOperationClass.Auto
             AddField("BodyData", typeof(byte[]), null, "AutoMessageSender").Visible = false;
             MesType = AddExpressionField("MesType", "2", typeof(int));
             ShowDelId = AddExpressionField("ShowDelId", "AutoMessageReceiver.MessageReceiverId", typeof(int));
+            // Columns of the portal's boxes (FrmPO): whether a message has files, whether its receiver has read it.
+            HasAttach = ResultField("HasAttach", typeof(bool));
+            IsVisit = ResultField("IsVisit", typeof(bool));
         }
 
         /// <summary>The messages that the session's user received and kept, kept as MainTable.</summary>
