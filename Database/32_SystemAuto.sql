@@ -134,7 +134,22 @@ GO
 
 CREATE TABLE dbo.SysCustomForms (
     CustomFormId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
-    FormId int NOT NULL
+    FormId int NOT NULL,
+    ColCount int NULL,
+    Height int NULL,
+    Width int NULL,
+    IsMaximize bit NULL
+)
+GO
+
+-- The fields of the custom forms (FrmCustomFormBasic).
+CREATE TABLE dbo.SysCustomFormFields (
+    CustomFormFieldId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    CustomFormId int NOT NULL,
+    FieldName nvarchar(200) NOT NULL,
+    FieldCaption nvarchar(200) NULL,
+    FieldOrder int NULL,
+    InActive bit NULL
 )
 GO
 
@@ -185,7 +200,10 @@ CREATE TABLE dbo.SysAutoVoucherMap (
     AutoVoucherId int NOT NULL,
     IsHeader bit NOT NULL DEFAULT 0,
     SourceField nvarchar(200) NULL,
-    DestField nvarchar(200) NULL
+    DestField nvarchar(200) NULL,
+    ManualValue nvarchar(400) NULL,
+    SelectValue nvarchar(200) NULL,
+    JoinStr nvarchar(max) NULL
 )
 GO
 
@@ -201,7 +219,10 @@ GO
 CREATE TABLE dbo.SysUserDefaultKind (
     Kind int NOT NULL PRIMARY KEY,
     SystemId int NULL,
-    KindDesc nvarchar(200) NULL
+    KindDesc nvarchar(200) NULL,
+    DllName nvarchar(200) NULL,
+    ClassName nvarchar(200) NULL,
+    MethodName nvarchar(200) NULL
 )
 GO
 

@@ -187,3 +187,45 @@ INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategory
 GO
 INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 2014, 1, 1, 1, 1, 1, 1)
 GO
+
+-- The instalments of a sale voucher (SaleLoan), which the instalment sale form saves and the sales invoice lists.
+CREATE TABLE dbo.SaleLoan (
+    LoanId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    SaleHeaderId int NULL,
+    LoanNum int NULL,
+    LoanPrice decimal(18, 2) NULL,
+    LoanDate nvarchar(200) NULL,
+    InActive bit NULL
+)
+GO
+-- Whether a kind of sale is in a foreign currency, which the sales invoice reads from the chosen kind.
+ALTER TABLE dbo.ComSaleType ADD CurrencySaleType bit NULL
+GO
+-- Whether a kind of sale is priced, which the sales invoice reads from the chosen kind to let its fees be edited.
+ALTER TABLE dbo.ComSaleType ADD IsCommercial bit NULL
+GO
+-- A bank deposit made as a voucher of its own (the card reader's payment of a sale): its date, tafsili, voucher type and year.
+ALTER TABLE dbo.TrhVarizi ADD VoucherDate nvarchar(200) NULL
+GO
+ALTER TABLE dbo.TrhVarizi ADD TafsiliId int NULL
+GO
+ALTER TABLE dbo.TrhVarizi ADD VoucherTypeId int NULL
+GO
+ALTER TABLE dbo.TrhVarizi ADD YearId int NULL
+GO
+INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategoryId) VALUES (2015, N'SaleF.frmSaleFactor', N'SaleF.dll', N'فاکتور فروش', 20)
+GO
+INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 2015, 1, 1, 1, 1, 1, 1)
+GO
+INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategoryId) VALUES (2016, N'SaleF.frmSaleDeliver', N'SaleF.dll', N'حواله فروش', 20)
+GO
+INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 2016, 1, 1, 1, 1, 1, 1)
+GO
+INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategoryId) VALUES (2017, N'SaleF.frmSaleProforma', N'SaleF.dll', N'پیش فاکتور فروش', 20)
+GO
+INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 2017, 1, 1, 1, 1, 1, 1)
+GO
+INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategoryId) VALUES (2018, N'SaleF.frmSaleRetfactor', N'SaleF.dll', N'برگشت از فروش', 20)
+GO
+INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 2018, 1, 1, 1, 1, 1, 1)
+GO

@@ -12,8 +12,6 @@ using System.Data;
 using BaseOperationClass.Inv;
 using BaseOperationClass.TrhVoucher;
 using static BaseOperationClass.TBaseOperation;
-using BaseOperationClass.Marketing;
-using BaseOperationClass.Rfp;
 using CustomControls;
 using Janus.Data;
 using Janus.Windows.EditControls;
@@ -23,28 +21,27 @@ namespace SaleF
     public partial class frmBaseSale : BaseF2.frmMasterDetail
     {
         protected SaleVoucher _Main;
-        ComSaleType SaleType;
+        ComSaleType MOlzf6hMS;
         protected SaleCustomer _Customer;
-        SaleSellerVisitor Seller;
-        SaleSellerVisitor SaleMan;
-        SalePaymentWay_Sale SalePayment;
-        ComStock _Stock;
-        ComAddSubElement _ElementF;
-        InvDetection InvDetect;
-        ServiceGoods ServiceGoodsF;
-        ComCurrency _Currency;
-        ComUnitSec _Unit;
+        SaleSellerVisitor GugXXGtyxk;
+        SaleSellerVisitor RsXXPxrFAC;
+        SalePaymentWay_Sale aN1XDHrCPq;
+        ComStock SEvX7mL8fo;
+        ComAddSubElement TFeXtIhkFP;
+        InvDetection yTcXsi9r7h;
+        ServiceGoods w11XZwC67c;
+        ComCurrency z1iXRoayJP;
+        ComUnitSec xN5XmyD6fr;
         protected SaleLoan _SaleLoan;
-        TrhVarizi _TrhVarizi;
-        ComBankAccount BankAccount;
+        TrhVarizi muGXkOQvjX;
+        ComBankAccount T3FX1LwL12;
         protected TrhReceiveDoc _TrhDocumentHeader;
         protected TrhDocumentCheque _BranchCode;
         protected ComBank _ComBank;
         protected ComLocation _ComLocation;
         protected TrhPayment _SaleTrhPayment;
         protected SaleEshantion _Eshantion;
-        TMethodInfo _methodinfo;
-        ComStock _DetStockF;
+        ComStock nDOXIWw4sy;
         protected CommonInfo _PropertySelect;
         protected ComProperty _Property;
         ComDetectionGoods _dbDetectGoods;
@@ -57,7 +54,7 @@ namespace SaleF
         private DataTable m_NotConnectedStock;
 
         private CommonTask _CommonTask;
-        CustomToolStripMenuItem myCustomToolStripMenuItem3;
+        CustomToolStripMenuItem H5TX3C1p9N;
         SearchBox sbCar;
         bool _IsElementChanged;
         protected bool _CashEnter;
@@ -131,15 +128,12 @@ namespace SaleF
         private Janus.Windows.UI.Tab.UITabPage uiTabPage3;
         private Janus.Windows.UI.Tab.UITabPage uiTabPage4;
         private CustomControls.CustomGrid CustomGrid1;
-        private Janus.Windows.UI.CommandBars.UICommandBar uiCommandBar1;
-        private Janus.Windows.UI.CommandBars.UICommandManager uiCommandManager1;
         private Janus.Windows.UI.CommandBars.UIRebar uiRebar1;
         private Janus.Windows.UI.CommandBars.UIRebar uiRebar2;
         private Janus.Windows.UI.CommandBars.UIRebar uiRebar3;
         private Janus.Windows.UI.CommandBars.UICommand uiCommand2;
         private Janus.Windows.UI.CommandBars.UICommand uiCommand4;
         private CustomControls.SearchBox GSelStock;
-        private CustomControls.MenuStringGrid menuStringGrid1;
         private Janus.Windows.UI.CommandBars.UICommand uiCommand5;
         public CustomControls.SearchBox sbDetection;
         private Janus.Windows.UI.Tab.UITabPage tabPage1;
@@ -279,9 +273,7 @@ namespace SaleF
             _CustomerCode = CustomerCode;
             _CustomerDesc = CustomerDesc;
             // Restricts the method info to rows matching this CrmInfoId with a numeric comparison.
-            // It runs after the base constructor and before InitForm, and needs _methodinfo to
-            // already exist at this point; nothing shown in this class assigns it, so a null
-            // _methodinfo would throw here.
+            // It runs after the base constructor, which creates _methodinfo, and before InitForm.
             _methodinfo.Filters.AddManualFilters("CrmInfoId", _CrmInfoId, eOperationType.Numeric);
             InitForm();
         }

@@ -40,12 +40,15 @@ namespace Janus.Windows.GridEX
             FormatConditions = new GridEXFormatConditionCollection { Changed = () => Grid?.Invalidate(true) };
             SelfReferencingSettings = new SelfReferencingSettings();
             RowFormatStyle = new GridEXFormatStyle();
+            Groups = new List<GridEXGroup> { new GridEXGroup(this) };
         }
 
         internal void SortKeysChanged() { Grid?.RequestLayout(); Grid?.Refetch(); }
 
         public GridEX Grid { get => grid; internal set => grid = value; }
         public GridEXColumnCollection Columns { get; }
+        /// <summary>The table's groups of columns: the first holds all of them.</summary>
+        public List<GridEXGroup> Groups { get; }
         public GridEXSortKeyCollection SortKeys { get; }
         public GridEXFormatConditionCollection FormatConditions { get; }
         public SelfReferencingSettings SelfReferencingSettings { get; }
@@ -64,6 +67,13 @@ namespace Janus.Windows.GridEX
     }
 
     public class GridEXTableCollection : GridEXCollection<GridEXTable> { }
+
+    /// <summary>A group of a table's columns: a column added to it is a column of the table.</summary>
+    public class GridEXGroup
+    {
+        public GridEXGroup(GridEXTable Table) { Columns = Table.Columns; }
+        public GridEXColumnCollection Columns { get; }
+    }
 
     public class SelfReferencingSettings
     {
@@ -153,6 +163,7 @@ namespace Janus.Windows.GridEX
         public GridEXColumn Add(string key, ColumnType columnType) { var c = new GridEXColumn(key, columnType); Add(c); return c; }
         public GridEXColumn Add(string key, ColumnType columnType, EditType editType) { var c = new GridEXColumn(key, columnType) { EditType = editType }; Add(c); return c; }
         public bool Contains(string key) => this[key] != null;
+        public int IndexOf(string key) => this[key] == null ? -1 : IndexOf(this[key]);
         public void Remove(string key) { GridEXColumn c = this[key]; if (c != null) Remove(c); }
         readonly List<GridEXColumn> order = new List<GridEXColumn>();
 
