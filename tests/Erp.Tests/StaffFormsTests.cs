@@ -142,13 +142,9 @@ namespace Erp.Tests
                 var grid = Ui.Field<CustomGrid>(form, "DataGrid");
                 Assert.Equal(2, grid.gridMain.RowCount);
                 grid.gridMain.CheckAllRecords();
-                // The disk's folder chosen in the folder dialog (OK); the boxes after it answered and kept again.
+                // The disk's folder chosen in the folder dialog (OK).
                 Ui.Field<FolderBrowserDialog>(form, "DestinationFolderDialog").SelectedPath = folder;
-                Ui.Answer(f => Ui.All(f).OfType<TreeView>().Any(), dialog =>
-                {
-                    Ui.All(dialog).OfType<Button>().First(b => b.Text == "OK").PerformClick();
-                    Ui.Boxes(seen);
-                });
+                Ui.Dialog(f => Ui.All(f).OfType<TreeView>().Any(), dialog => Ui.All(dialog).OfType<Button>().First(b => b.Text == "OK").PerformClick());
                 Ui.Click(form, "CreateFileCommand");
                 history = Ui.Rows(data, "SELECT H.ComputeYearId, D.PersonnelNo, D.Price FROM StfBankDisketHistory D JOIN StfBankDisketHistoryHeader H ON H.HeaderId = D.HeaderId ORDER BY D.PersonnelNo");
             }, PayrollSeed());

@@ -106,18 +106,19 @@ namespace Erp.Tests
         /// Started: each message box of the program (Windows Forms' own, or its question window) has its
         /// text added to Texts and is answered with its first button (OK, Yes), as a user answers it.
         /// </summary>
-        public static Timer Boxes(List<string> Texts) => Answer(f => IsMessageBox(f) || f.GetType() == typeof(Form), box =>
+        public static Timer Boxes(List<string> Texts) => Answer(f => (IsMessageBox(f) || f.GetType() == typeof(Form)) && !Dialogs.Any(d => d.Which(f)), box =>
         {
             Texts.Add(Text(box));
             Button first = All(box).OfType<Button>().FirstOrDefault();
             if (first != null) first.PerformClick(); else box.Close();
         });
 
-        static readonly List<Timer> Dialogs = new List<Timer>();
+        static readonly List<(Timer Timer, Func<Form, bool> Which)> Dialogs = new List<(Timer, Func<Form, bool>)>();
 
         /// <summary>
         /// Inside Run's job: each window that Which chooses (a dialog that the job fills) gets Answer, till Run
-        /// ends; on a timer of its own, so that the boxes that Answer brings up are answered meanwhile.
+        /// ends; on a timer of its own, so that the boxes that Answer brings up are answered meanwhile (and
+        /// not as a box, where it is one of Windows Forms' own, such as the folder dialog).
         /// </summary>
         public static void Dialog(Func<Form, bool> Which, Action<Form> Answer)
         {
@@ -131,7 +132,7 @@ namespace Erp.Tests
                 finally { busy = false; }
             };
             timer.Start();
-            Dialogs.Add(timer);
+            Dialogs.Add((timer, Which));
         }
 
         /// <summary>
@@ -178,7 +179,7 @@ namespace Erp.Tests
             finally
             {
                 answer.Stop();
-                Dialogs.ForEach(d => d.Dispose());
+                Dialogs.ForEach(d => d.Timer.Dispose());
                 Dialogs.Clear();
             }
             return boxes;
