@@ -1000,17 +1000,12 @@ namespace Erp.Tests
         {
             string[] accepted = null;
             object shownDate = null;
-            Timer accept = null;
             List<string> boxes = Ui.Run(229, "AutoF.frmInstructionShow", (data, form, shown) =>
             {
                 var grid = Ui.Field<CustomGrid>(form, "gridInstruction");
                 Assert.Equal(1, grid.GridMain.RowCount);
-                // The recognizance that a double-clicked row opens is accepted as a user accepts it; the boxes are answered as before.
-                accept = Ui.Answer(f => f is AutoF.frmInstRecognizance || Ui.IsMessageBox(f) || f.GetType() == typeof(Form), f =>
-                {
-                    if (f is AutoF.frmInstRecognizance) Ui.Control<Button>(f, "btnAccept").PerformClick();
-                    else { shown.Add(Ui.Text(f)); f.Close(); }
-                });
+                // The recognizance that a double-clicked row opens is accepted as a user accepts it.
+                Ui.Dialog(f => f is AutoF.frmInstRecognizance, f => Ui.Control<Button>(f, "btnAccept").PerformClick());
                 var view = Ui.All(form).OfType<DataGridView>().First();
                 typeof(DataGridView).GetMethod("OnCellDoubleClick", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
                     .Invoke(view, new object[] { new DataGridViewCellEventArgs(0, 0) });
@@ -1019,7 +1014,6 @@ namespace Erp.Tests
             }, "DELETE FROM AutoInstruction; DELETE FROM AutoInstructionUser;"
                 + " INSERT INTO AutoInstruction (InstructionId, InstructionCode, InstructionName, InstructionDesc, IsActive) VALUES (7, N'I7', N'safety', N'wear a helmet', 1);"
                 + " INSERT INTO AutoInstructionUser (InstructionId, UserId) VALUES (7, 1)");
-            accept.Stop();
             Assert.Empty(boxes);
             Assert.Equal(new[] { "7|1" }, accepted);
             Assert.Matches(@"^\d{4}/\d{2}/\d{2}$", shownDate.ToString());
