@@ -567,30 +567,24 @@ namespace Erp.Tests
         [Fact]
         public void AssetBuyVoucherWithTheCustodiansSettingListsItsAssetsCarAndEstate()
         {
-            var boxes = new List<string>();
-            Timer answer = Ui.Boxes(boxes);
-            try
+            Ui.Run(117, "AstF.frmAssetBuyVoucher", (data, form, boxes) =>
             {
-                using (var main = Ui.Main(out TData data, boxes))
-                {
-                    // The asset custodians' setting on: the list shows each asset's car and estate.
-                    data.SysSetting.AstSetting.IsAminAmval = true;
-                    Ui.Query(data, Assets + "; DELETE FROM AstAssetCar");
-                    Form form = Ui.Open(main, "", 117, "");
-                    Assert.Empty(boxes);
-                    Ui.Click(form, "btnBaseNew");
-                    Ui.Type(form, "txtAssetCode", "61");
-                    Ui.Type(form, "grNj4WF0ii", "truck");
-                    Ui.Type(form, "dtVoucherDate", "1402/08/01");
-                    Ui.Click(form, "btnBaseSave");
-                    Ui.Query(data, "INSERT INTO AstAssetCar (AssetId, CarModel) SELECT AssetID, N'1400' FROM AstAsset WHERE AssetCode = N'61'");
-                    Ui.Click(form, "btnBaseRefresh");
-                    Assert.Equal("1400", Ui.Control<CustomGrid>(form, "MainGrid").GetCurrentRow(false)["CarModel"]);
-                    Assert.Empty(boxes);
-                    main.PrepareForClose();
-                }
-            }
-            finally { answer.Stop(); }
+                Assert.Empty(boxes);
+                Ui.Click(form, "btnBaseNew");
+                Ui.Type(form, "txtAssetCode", "61");
+                Ui.Type(form, "grNj4WF0ii", "truck");
+                Ui.Type(form, "dtVoucherDate", "1402/08/01");
+                Ui.Click(form, "btnBaseSave");
+                Ui.Query(data, "INSERT INTO AstAssetCar (AssetId, CarModel) SELECT AssetID, N'1400' FROM AstAsset WHERE AssetCode = N'61'");
+                Ui.Click(form, "btnBaseRefresh");
+                Assert.Equal("1400", Ui.Control<CustomGrid>(form, "MainGrid").GetCurrentRow(false)["CarModel"]);
+                Assert.Empty(boxes);
+            }, Assets + "; DELETE FROM AstAssetCar", (System.Func<TData, object>)(data =>
+            {
+                // The asset custodians' setting on, before the form opens with the session: the list shows each asset's car and estate.
+                data.SysSetting.AstSetting.IsAminAmval = true;
+                return data;
+            }));
         }
     }
 }
