@@ -106,8 +106,8 @@ namespace Erp.Tests
         {
             TData data = Db.Connect();
             var sale = new SaleFactor(data.MiddleLayer);
-            int paid = Insert(data, sale, (sale.VoucherDate, "1402/05/01"), (sale.TafsiliId, 9101), (sale.VoucherTypeID, 1));
-            int open = Insert(data, sale, (sale.VoucherDate, "1402/05/02"), (sale.TafsiliId, 9101), (sale.VoucherTypeID, 1));
+            int paid = Insert(data, sale, (sale.VoucherDate, "1402/05/01"), (sale.TafsiliId, 9101), (sale.VoucherTypeID, 1), (sale.CustomerID, 9101));
+            int open = Insert(data, sale, (sale.VoucherDate, "1402/05/02"), (sale.TafsiliId, 9101), (sale.VoucherTypeID, 1), (sale.CustomerID, 9101));
             var d = sale.Detail;
             Insert(data, d, (d.SaleHeaderID, paid), (d.Quantity, 1m), (d.RowMab, 500m));
             Insert(data, d, (d.SaleHeaderID, open), (d.Quantity, 2m), (d.RowMab, 300m));
