@@ -1385,33 +1385,21 @@ namespace Erp.Tests
         [Fact]
         public void GoodsRelatedHeaderPropertyIsTakenOff()
         {
-            var boxes = new List<string>();
-            Timer answer = Ui.Boxes(boxes);
-            try
+            Ui.Run(695, "BelmeTra.FrmGoodsRelatedHeaderProperty", (data, form, boxes) =>
             {
-                using (var main = Ui.Main(out TData data, boxes))
+                try
                 {
-                    Ui.Query(data, "INSERT INTO CommonInfo (CommonCode, CommonDesc, CommonTypeId) VALUES (N'71', N'رنگ', 6); INSERT INTO ComGoodsRelatedHeaderProperty (GoodsRelatedHeaderId, PropertyId) VALUES (3, 71)");
-                    try
-                    {
-                        var form = (Form)main.Do_Show("BelmeTra.dll", "", "", 695, false, null, null, null, true, false, new object[] { data, 3, 1 });
-                        Application.DoEvents();
-                        Assert.True(form != null, string.Join("; ", boxes));
-                        var listed = Ui.Control<CustomGrid>(form, "myGrid2");
-                        Assert.Equal(1, listed.GridMain.RowCount);
-                        Assert.Equal("رنگ", listed.GridMain.GetRow(0).Cells["PropertyDesc"].Value);
-                        listed.GridMain.Row = 0;
-                        Ui.Control<Janus.Windows.EditControls.UIButton>(form, "btnRemove").PerformClick();
-                        Application.DoEvents();
-                        Assert.Empty(Ui.Rows(data, "SELECT * FROM ComGoodsRelatedHeaderProperty"));
-                        Assert.Empty(boxes);
-                        form.Close();
-                    }
-                    finally { Ui.Query(data, "DELETE FROM ComGoodsRelatedHeaderProperty; DELETE FROM CommonInfo WHERE CommonCode = N'71' AND CommonTypeId = 6"); }
-                    main.PrepareForClose();
+                    var listed = Ui.Control<CustomGrid>(form, "myGrid2");
+                    Assert.Equal(1, listed.GridMain.RowCount);
+                    Assert.Equal("رنگ", listed.GridMain.GetRow(0).Cells["PropertyDesc"].Value);
+                    listed.GridMain.Row = 0;
+                    Ui.Control<Janus.Windows.EditControls.UIButton>(form, "btnRemove").PerformClick();
+                    Application.DoEvents();
+                    Assert.Empty(Ui.Rows(data, "SELECT * FROM ComGoodsRelatedHeaderProperty"));
+                    Assert.Empty(boxes);
                 }
-            }
-            finally { answer.Stop(); }
+                finally { Ui.Query(data, "DELETE FROM ComGoodsRelatedHeaderProperty; DELETE FROM CommonInfo WHERE CommonCode = N'71' AND CommonTypeId = 6"); }
+            }, "INSERT INTO CommonInfo (CommonCode, CommonDesc, CommonTypeId) VALUES (N'71', N'رنگ', 6); INSERT INTO ComGoodsRelatedHeaderProperty (GoodsRelatedHeaderId, PropertyId) VALUES (3, 71)", Ui.Session, 3, 1);
         }
 
         /// <summary>
