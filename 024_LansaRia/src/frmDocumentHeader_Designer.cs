@@ -43,7 +43,6 @@ namespace LansaRia
         Janus.Windows.UI.CommandBars.UICommand Q24i6HlgHX;
         public System.Windows.Forms.SaveFileDialog lqeiaoKMRu;
         public System.Windows.Forms.OpenFileDialog jK5il5qb37;
-        public CustomControls.SearchBox sbRecPay;
         public CustomControls.CustomEdit acgiqTOZOB;
         public CustomControls.SearchBox IDGiZCvZVi;
         public Janus.Windows.UI.Tab.UITab KIliGtm0kW;
@@ -62,7 +61,7 @@ namespace LansaRia
         /// into its caller. It runs once per form instance and builds every control declared above.
         /// </summary>
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        private void MuKUXxvsdd()
+        private void InitializeComponent()
         {
             // Images for the image list and the command buttons are read by name from this form
             // type's embedded resources. A renamed or missing entry makes GetObject return null,
@@ -112,7 +111,7 @@ namespace LansaRia
             this.g1Ri2e6rfu = new CustomControls.CustomEdit();
             this.HUGikdQaD4 = new Janus.Windows.EditControls.UIButton();
             // Each command's key is passed to its constructor and set again through Key below.
-            // Keep the two the same, because cmdOtherInfo dispatches clicks to iaRUkwSMnt by
+            // Keep the two the same, because cmdOtherInfo dispatches clicks to ucCommandDevelope_Commands by
             // command.
             this.aHtiLJ1vkc = new Janus.Windows.UI.CommandBars.UICommand(BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(34246));
             this.eSKiAb96vW = new Janus.Windows.UI.CommandBars.UICommand(BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(34266));
@@ -185,10 +184,10 @@ namespace LansaRia
             // GridTop
             // 
             this.GridTop.Size = new System.Drawing.Size(1031, 93);
-            // Row changes in the top list grid go to WOBUlEqBGn, and cell image drawing goes to
-            // sKKU6cbHFb. Both handlers are defined in another part of this class.
-            this.GridTop.CurrentRowChanged += new CustomControls.CustomGrid.OnCurrentRowChanged(this.WOBUlEqBGn);
-            this.GridTop.DrawCellImage += new CustomControls.CustomGrid.OnDrawCellImage(this.sKKU6cbHFb);
+            // Row changes in the top list grid go to GridTop_CurrentSelectRowChanged, and cell image drawing goes to
+            // DetailInfo1StrGrd1_DrawCellImage. Both handlers are defined in another part of this class.
+            this.GridTop.CurrentRowChanged += new CustomControls.CustomGrid.OnCurrentRowChanged(this.GridTop_CurrentSelectRowChanged);
+            this.GridTop.DrawCellImage += new CustomControls.CustomGrid.OnDrawCellImage(this.DetailInfo1StrGrd1_DrawCellImage);
             // 
             // uiPanel1Container
             // 
@@ -230,8 +229,8 @@ namespace LansaRia
             // DetailGrid is inherited and is moved onto the first tab page further down. Its
             // location is reset to the page origin, and its size matches that page's 1104 x 336.
             this.DetailGrid.Size = new System.Drawing.Size(1104, 336);
-            // Clicks on cell buttons in the detail grid go to VymUbsvXul.
-            this.DetailGrid.CellButtonClick += new CustomControls.StringGrid.OnCellButtonClick(this.VymUbsvXul);
+            // Clicks on cell buttons in the detail grid go to _ucGridSearchDesc_CellButtonClick.
+            this.DetailGrid.CellButtonClick += new CustomControls.StringGrid.OnCellButtonClick(this._ucGridSearchDesc_CellButtonClick);
             // 
             // uiPanel2Container
             // 
@@ -450,9 +449,9 @@ namespace LansaRia
             // cbOtherInfo
             // 
             this.cbOtherInfo.Size = new System.Drawing.Size(25, 28);
-            // Every click on a command in cbOtherInfo goes to iaRUkwSMnt, including the five added
+            // Every click on a command in cbOtherInfo goes to ucCommandDevelope_Commands, including the five added
             // above. The handler has to tell them apart by the command that was clicked.
-            this.cbOtherInfo.CommandClick += new Janus.Windows.UI.CommandBars.CommandEventHandler(this.iaRUkwSMnt);
+            this.cbOtherInfo.CommandClick += new Janus.Windows.UI.CommandBars.CommandEventHandler(this.ucCommandDevelope_Commands);
             // 
             // sbBaseMain
             // 
@@ -596,10 +595,10 @@ namespace LansaRia
             TreeModeOption8.ParentDataMember = null;
             this.eoBUHncsDG.TreeModeOption = TreeModeOption8;
             this.eoBUHncsDG.VisualStyleManager = null;
-            // Showing runs before this lookup's list appears, which lets S73Ugp3ScT prepare its
+            // Showing runs before this lookup's list appears, which lets SeventhBox_AfterInitialize prepare its
             // data source. With MethodGetData null here, the handler is the only data setup in
             // view.
-            this.eoBUHncsDG.Showing += new CustomControls.SearchBox.OnShowing(this.S73Ugp3ScT);
+            this.eoBUHncsDG.Showing += new CustomControls.SearchBox.OnShowing(this.SeventhBox_AfterInitialize);
             // 
             // ER2UOtvAFQ
             // 
@@ -649,8 +648,8 @@ namespace LansaRia
             TreeModeOption9.ParentDataMember = null;
             this.ER2UOtvAFQ.TreeModeOption = TreeModeOption9;
             this.ER2UOtvAFQ.VisualStyleManager = null;
-            // Showing goes to sSJUsOfebS.
-            this.ER2UOtvAFQ.Showing += new CustomControls.SearchBox.OnShowing(this.sSJUsOfebS);
+            // Showing goes to SixthBox_AfterInitialize.
+            this.ER2UOtvAFQ.Showing += new CustomControls.SearchBox.OnShowing(this.SixthBox_AfterInitialize);
             // 
             // GBWU9Z7lZr
             // 
@@ -700,10 +699,10 @@ namespace LansaRia
             TreeModeOption18.ParentDataMember = null;
             this.GBWU9Z7lZr.TreeModeOption = TreeModeOption18;
             this.GBWU9Z7lZr.VisualStyleManager = null;
-            // This lookup handles both Selected (mNGMH92Xfi) and Showing (LcZM8fHWBM). Showing
+            // This lookup handles both Selected (AccountId_SelectedRowEvent) and Showing (RPWayCode_GetData). Showing
             // runs when the list opens, and Selected runs after the user picks a row.
-            this.GBWU9Z7lZr.Selected += new CustomControls.SearchBox.OnSelected(this.mNGMH92Xfi);
-            this.GBWU9Z7lZr.Showing += new CustomControls.SearchBox.OnShowing(this.LcZM8fHWBM);
+            this.GBWU9Z7lZr.Selected += new CustomControls.SearchBox.OnSelected(this.AccountId_SelectedRowEvent);
+            this.GBWU9Z7lZr.Showing += new CustomControls.SearchBox.OnShowing(this.RPWayCode_GetData);
             // 
             // ccuU8fFIDK
             // 
@@ -751,8 +750,8 @@ namespace LansaRia
             TreeModeOption19.ParentDataMember = null;
             this.ccuU8fFIDK.TreeModeOption = TreeModeOption19;
             this.ccuU8fFIDK.VisualStyleManager = null;
-            // Showing goes to MucUwQmHuN.
-            this.ccuU8fFIDK.Showing += new CustomControls.SearchBox.OnShowing(this.MucUwQmHuN);
+            // Showing goes to FifthBox_AfterInitialize.
+            this.ccuU8fFIDK.Showing += new CustomControls.SearchBox.OnShowing(this.FifthBox_AfterInitialize);
             // 
             // sooUnPfYXH
             // 
@@ -800,10 +799,10 @@ namespace LansaRia
             TreeModeOption20.ParentDataMember = null;
             this.sooUnPfYXH.TreeModeOption = TreeModeOption20;
             this.sooUnPfYXH.VisualStyleManager = null;
-            // Selected goes to ySvURyKl2S and Showing to D8GMzbhwcM. Both are set up even though
+            // Selected goes to ySvURyKl2S and Showing to tafsiliBox_AfterInitialize. Both are set up even though
             // the box starts disabled.
             this.sooUnPfYXH.Selected += new CustomControls.SearchBox.OnSelected(this.ySvURyKl2S);
-            this.sooUnPfYXH.Showing += new CustomControls.SearchBox.OnShowing(this.D8GMzbhwcM);
+            this.sooUnPfYXH.Showing += new CustomControls.SearchBox.OnShowing(this.tafsiliBox_AfterInitialize);
             // 
             // OegUz2uyX7
             // 
@@ -1000,8 +999,8 @@ namespace LansaRia
             TreeModeOption28.ParentDataMember = null;
             this.aqDiKqp3nW.TreeModeOption = TreeModeOption28;
             this.aqDiKqp3nW.VisualStyleManager = null;
-            // Selected goes to cWfULc5ggf.
-            this.aqDiKqp3nW.Selected += new CustomControls.SearchBox.OnSelected(this.cWfULc5ggf);
+            // Selected goes to sbBank_AfterSelectOneRow.
+            this.aqDiKqp3nW.Selected += new CustomControls.SearchBox.OnSelected(this.sbBank_AfterSelectOneRow);
             // 
             // f9ciMXug6d
             // 
@@ -1068,7 +1067,7 @@ namespace LansaRia
             this.DV5iib9l1t.Text = BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(36548);
             this.DV5iib9l1t.Visible = false;
             this.DV5iib9l1t.VisualStyle = Janus.Windows.UI.VisualStyle.Office2007;
-            this.DV5iib9l1t.CheckedChanged += new System.EventHandler(this.kKfUimHDWq);
+            this.DV5iib9l1t.CheckedChanged += new System.EventHandler(this.chkTazminiWithoutDate_CheckedChanged);
             // 
             // G95iu4Ikyi
             // 
@@ -1117,8 +1116,8 @@ namespace LansaRia
             this.G95iu4Ikyi.TreeModeOption = TreeModeOption37;
             this.G95iu4Ikyi.Visible = false;
             this.G95iu4Ikyi.VisualStyleManager = null;
-            // Selected goes to rHbUM1ZeIZ even though the box starts hidden.
-            this.G95iu4Ikyi.Selected += new CustomControls.SearchBox.OnSelected(this.rHbUM1ZeIZ);
+            // Selected goes to cboBankName_SelectedRowEvent even though the box starts hidden.
+            this.G95iu4Ikyi.Selected += new CustomControls.SearchBox.OnSelected(this.cboBankName_SelectedRowEvent);
             // 
             // rWYiJPxK6L
             // 
@@ -1165,8 +1164,8 @@ namespace LansaRia
             TreeModeOption38.ParentDataMember = null;
             this.rWYiJPxK6L.TreeModeOption = TreeModeOption38;
             this.rWYiJPxK6L.VisualStyleManager = null;
-            // Selected goes to WpBUUMDqKA.
-            this.rWYiJPxK6L.Selected += new CustomControls.SearchBox.OnSelected(this.WpBUUMDqKA);
+            // Selected goes to TROrderReasonActId_SelectedRowEvent.
+            this.rWYiJPxK6L.Selected += new CustomControls.SearchBox.OnSelected(this.TROrderReasonActId_SelectedRowEvent);
             // 
             // UGdiyOxWOM
             // 
@@ -1290,8 +1289,8 @@ namespace LansaRia
             TreeModeOption39.ParentDataMember = null;
             this.MDwiD6o77D.TreeModeOption = TreeModeOption39;
             this.MDwiD6o77D.VisualStyleManager = null;
-            // Selected goes to gGpUDV2Qd8 and Showing to iU4UcHxxe0.
-            this.MDwiD6o77D.Selected += new CustomControls.SearchBox.OnSelected(this.gGpUDV2Qd8);
+            // Selected goes to _ucDetailDescId_onSelectRow and Showing to iU4UcHxxe0.
+            this.MDwiD6o77D.Selected += new CustomControls.SearchBox.OnSelected(this._ucDetailDescId_onSelectRow);
             this.MDwiD6o77D.Showing += new CustomControls.SearchBox.OnShowing(this.iU4UcHxxe0);
             // 
             // KdsibEJmqQ
@@ -1341,8 +1340,8 @@ namespace LansaRia
             this.KdsibEJmqQ.TreeModeOption = TreeModeOption40;
             this.KdsibEJmqQ.Visible = false;
             this.KdsibEJmqQ.VisualStyleManager = null;
-            // Showing goes to rKmU7srMxW even though the box starts hidden.
-            this.KdsibEJmqQ.Showing += new CustomControls.SearchBox.OnShowing(this.rKmU7srMxW);
+            // Showing goes to SetProperty_Search_Desc even though the box starts hidden.
+            this.KdsibEJmqQ.Showing += new CustomControls.SearchBox.OnShowing(this.SetProperty_Search_Desc);
             // 
             // w4Ui7hhAS8
             // 
@@ -1412,8 +1411,8 @@ namespace LansaRia
             this.HUGikdQaD4.Size = new System.Drawing.Size(23, 23);
             this.HUGikdQaD4.TabIndex = 49;
             this.HUGikdQaD4.VisualStyle = Janus.Windows.UI.VisualStyle.Office2007;
-            // Click goes to YSuU23MV2u.
-            this.HUGikdQaD4.Click += new System.EventHandler(this.YSuU23MV2u);
+            // Click goes to _ucESDescriptionRPWayDesc_TextChanged.
+            this.HUGikdQaD4.Click += new System.EventHandler(this._ucESDescriptionRPWayDesc_TextChanged);
             // 
             // aHtiLJ1vkc
             // 
@@ -1449,13 +1448,13 @@ namespace LansaRia
             this.EcEiVks1IP.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
             this.EcEiVks1IP.Size = new System.Drawing.Size(32, 21);
             this.EcEiVks1IP.TabIndex = 50;
-            // TextType Integer restricts entry to whole numbers. TextChanged (R80UAUMKtc) still
+            // TextType Integer restricts entry to whole numbers. TextChanged (txtExchangeValue_Leave) still
             // fires while the field is hidden, if its value is set from code.
             this.EcEiVks1IP.TextType = CustomControls.CustomEdit.eTextType.Integer;
             this.EcEiVks1IP.Value = "";
             this.EcEiVks1IP.Visible = false;
             this.EcEiVks1IP.VisualStyle = Janus.Windows.GridEX.VisualStyle.Standard;
-            this.EcEiVks1IP.TextChanged += new System.EventHandler(this.R80UAUMKtc);
+            this.EcEiVks1IP.TextChanged += new System.EventHandler(this.txtExchangeValue_Leave);
             // 
             // hkFi0kFrm0
             // 
@@ -1539,9 +1538,9 @@ namespace LansaRia
             this.sbRecPay.TreeModeOption = TreeModeOption41;
             this.sbRecPay.Visible = false;
             this.sbRecPay.VisualStyleManager = null;
-            // Selected goes to oSFU0d823K and Showing to yHrUVygSOu.
-            this.sbRecPay.Selected += new CustomControls.SearchBox.OnSelected(this.oSFU0d823K);
-            this.sbRecPay.Showing += new CustomControls.SearchBox.OnShowing(this.yHrUVygSOu);
+            // Selected goes to sbRecPay_AfterSelectManyRow and Showing to paymentguarattee_OutputClick.
+            this.sbRecPay.Selected += new CustomControls.SearchBox.OnSelected(this.sbRecPay_AfterSelectManyRow);
+            this.sbRecPay.Showing += new CustomControls.SearchBox.OnShowing(this.paymentguarattee_OutputClick);
             // 
             // acgiqTOZOB
             // 

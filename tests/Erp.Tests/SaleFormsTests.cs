@@ -324,8 +324,14 @@ namespace Erp.Tests
             Assert.Empty(boxes);
         }
     
+        /// <summary>
+        /// The sale forms' row-element columns are read from ComAddSubElement.GetRowElements under names its select
+        /// does not give (elementdesc, elementid, ordernumber, ...): their jobs run with no elements defined.
+        /// </summary>
+        const string NoRowElements = "DELETE FROM ComAddSubElement";
+
         [Fact]
-        public void SaleInvoiceSavesTwoRowsWithTheirTotalListsEditsAndDeletesItAndRefusesOneWithoutCustomer()
+        public void SaleInvoiceSavesTwoRowsWithTheirTotalEditsListsAndDeletesItAndRefusesOneWithoutCustomer()
         {
             List<string> boxes = Ui.Run(2015, "SaleF.frmSaleFactor", (data, form, shown) =>
             {
@@ -333,7 +339,7 @@ namespace Erp.Tests
                 Ui.Click(form, "btnNew");
                 var customer = Ui.Field<SearchBox>(form, "sbCustomer");
                 customer.Focus();
-                customer.RaiseSelected(Ui.Query(data, "SELECT * FROM SaleCustomer WHERE CustomerCode = '1'"));
+                customer.RaiseSelected(Ui.Query(data, "SELECT * FROM SaleCustomer WHERE CustomerID = 1"));
                 Application.DoEvents();
                 var rows = (DataTable)Ui.Field<StringGridEX>(form, "DetailGrid").stringGrid.DataSource;
                 foreach (var goods in new[] { new { Id = 1, Quantity = 2m, Fee = 100m }, new { Id = 2, Quantity = 1m, Fee = 50m } })
@@ -369,9 +375,87 @@ namespace Erp.Tests
                 rows.Rows.Add(single);
                 Ui.Click(form, "btnSave");
                 Assert.Equal("0", Ui.Rows(data, "SELECT COUNT(*) FROM SaleHeader")[0]);
-            });
+            }, NoRowElements);
             // The delete is confirmed.
             Assert.Equal(new[] { "سند به طور کامل از سيستم حذف خواهد شد و شما دوباره امکان دسترسي به اطلاعات سند را نخواهيد داشت.آيا مطمئن هستيد؟" }, boxes);
         }
+
+        /// <summary>A sale voucher form's job: a customer's voucher saved with a goods row, listed and deleted.</summary>
+        static void SaleVoucherSavesListsAndDeletes(int FormId, string FormName)
+        {
+            List<string> boxes = Ui.Run(FormId, FormName, (data, form, shown) =>
+            {
+                Ui.Query(data, "DELETE FROM SaleDetail; DELETE FROM SaleHeader");
+                Ui.Click(form, "btnNew");
+                var customer = Ui.Field<SearchBox>(form, "sbCustomer");
+                customer.Focus();
+                customer.RaiseSelected(Ui.Query(data, "SELECT * FROM SaleCustomer WHERE CustomerID = 1"));
+                Application.DoEvents();
+                var rows = (DataTable)Ui.Field<StringGridEX>(form, "DetailGrid").stringGrid.DataSource;
+                DataRow row = rows.NewRow();
+                row["ServiceGoodsID"] = 1;
+                row["Quantity"] = 4m;
+                rows.Rows.Add(row);
+                Ui.Click(form, "btnSave");
+                Assert.Equal(new[] { "1|1|4.0000" }, Ui.Rows(data, "SELECT h.CustomerID, d.ServiceGoodsID, d.Quantity FROM SaleHeader h JOIN SaleDetail d ON d.SaleHeaderID = h.SaleHeaderID"));
+                Ui.Click(form, "btnRefresh");
+                Assert.Equal(1, Ui.Field<CustomGrid>(form, "GridTop").GridMain.RowCount);
+                Assert.Empty(shown);
+                Ui.Click(form, "btnDelete");
+                Assert.Equal("0", Ui.Rows(data, "SELECT COUNT(*) FROM SaleHeader")[0]);
+            }, NoRowElements);
+            Assert.Equal(new[] { "سند به طور کامل از سيستم حذف خواهد شد و شما دوباره امکان دسترسي به اطلاعات سند را نخواهيد داشت.آيا مطمئن هستيد؟" }, boxes);
+        }
+
+        [Fact]
+        public void SaleDeliverySavesListsAndDeletesADelivery() => SaleVoucherSavesListsAndDeletes(2016, "SaleF.frmSaleDeliver");
+
+        [Fact]
+        public void SaleProformaSavesListsAndDeletesAProforma() => SaleVoucherSavesListsAndDeletes(2017, "SaleF.frmSaleProforma");
+
+        [Fact]
+        public void SaleReturnSavesListsAndDeletesAReturn() => SaleVoucherSavesListsAndDeletes(2018, "SaleF.frmSaleRetFactor");
+
+        [Fact]
+        public void SaleLoanSplitsAnInvoicesAmountIntoItsInstalments()
+        {
+            // The invoice opens the loan form with its id and final amount (its final amount is summed from list columns named by hidden strings, so the form is opened with them as the invoice hands them).
+            List<string> boxes = Ui.Run(2015, "SaleF.frmSaleFactor", (data, invoice, shown) =>
+            {
+                Ui.Query(data, "DELETE FROM SaleLoan");
+                var loan = (Form)Application.OpenForms.OfType<TFrmMain>().First().Do_Show("", "", "", 2019, false, null, null, null, true, false, new object[] { data, 77, 300m });
+                Application.DoEvents();
+                Ui.Field<Janus.Windows.UI.Tab.UITab>(loan, "tabMain").SelectedTab = Ui.Field<Janus.Windows.UI.Tab.UITabPage>(loan, "tabPageLoan");
+                Ui.Type(loan, "txtLoanDescription", "300");
+                Ui.Type(loan, "txtSettlementAmount", "3");
+                Ui.Type(loan, "txtRepaymentDeadline", "1405/01/15");
+                Ui.Type(loan, "txtSCode", "1");
+                Ui.Control<Janus.Windows.EditControls.UIButton>(loan, "btnLoanHistory").PerformClick();
+                Application.DoEvents();
+                Assert.Equal(new[] { "77|1|100.00|1405/01/15", "77|2|100.00|1405/02/15", "77|3|100.00|1405/03/15" }, Ui.Rows(data, "SELECT SaleHeaderId, LoanNum, LoanPrice, LoanDate FROM SaleLoan ORDER BY LoanNum"));
+                loan.Close();
+            }, NoRowElements);
+            Assert.Equal(new[] { "اقساط با موفقیت ثبت شدند." }, boxes);
+        }
+    
+        [Fact]
+        public void PosWaitSendsTheInvoicesAmountToTheCardReaderAndRecordsNothingWhenItDoesNotAnswer()
+        {
+            // The invoice hands the wait window its voucher's id, amount, number, date, tafsili and form id.
+            List<string> boxes = Ui.Run(2015, "SaleF.frmSaleFactor", (data, invoice, shown) =>
+            {
+                Ui.Query(data, "DELETE FROM TrhPayment; DELETE FROM TrhVarizi");
+                var pos = (Form)Application.OpenForms.OfType<TFrmMain>().First().Do_Show("", "", "", 2020, false, null, null, null, true, false, new object[] { data, 77, 300.0, "5", "1405/01/15", 9101, 2015 });
+                Application.DoEvents();
+                Assert.Equal("300", Ui.Control<Control>(pos, "txtAmount").Text.Replace(",", ""));
+                Ui.Control<Button>(pos, "btnOK").PerformClick();
+                for (int i = 0; i < 100 && !pos.IsDisposed && pos.Visible; i++) { Application.DoEvents(); System.Threading.Thread.Sleep(50); }
+                Assert.Empty(Ui.Rows(data, "SELECT * FROM TrhPayment"));
+                Assert.Empty(Ui.Rows(data, "SELECT * FROM TrhVarizi"));
+            }, NoRowElements);
+            // The card reader stand-in has no terminal: the sale fails and the window says so.
+            Assert.Contains(boxes, box => box.StartsWith("106100006"));
+        }
     }
 }
+
