@@ -189,7 +189,33 @@ GO
 CREATE TABLE dbo.AccVoucherDesc (
     AccVoucherDescId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
     VoucherTypeId int NULL,
-    SalaryElementId int NULL
+    SalaryElementId int NULL,
+    BedAccountId int NULL,
+    BesAccountId int NULL,
+    BedTafsiliId int NULL,
+    BesTafsiliId int NULL,
+    BedFifthId int NULL,
+    BesFifthId int NULL,
+    BedSixthId int NULL,
+    BesSixthId int NULL,
+    BedSeventhId int NULL,
+    BesSeventhId int NULL,
+    BedTafsiliTypeId int NULL,
+    BesTafsiliTypeId int NULL,
+    BedFifthTypeId int NULL,
+    BesFifthTypeId int NULL,
+    BedSixthTypeId int NULL,
+    BesSixthTypeId int NULL,
+    BedSeventhTypeId int NULL,
+    BesSeventhTypeId int NULL,
+    CommonType int NULL,
+    CostCenterId int NULL,
+    StockId int NULL,
+    IsConsumeCenterBed bit NULL,
+    IsConsumeCenterBes bit NULL,
+    IsSalaryElementBed bit NULL,
+    BedDesc nvarchar(500) NULL,
+    BesDesc nvarchar(500) NULL
 )
 GO
 -- The opening bank documents (frmFirstDocumentBank): receivable cheques (48, identity 9) and the bank's own (53, identity 8).
@@ -316,4 +342,52 @@ GO
 INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategoryId) VALUES (2417, N'LansaRia.frmPrintCheck', N'LansaRia.dll', N'طراحی قالب چک', 24)
 GO
 INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 2417, 1, 1, 1, 1, 1, 1)
+GO
+-- The receipt and payment documents (frmDocumentHeader).
+INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategoryId) VALUES (2430, N'LansaRia.frmDocumentHeader', N'LansaRia.dll', N'اسناد دریافت و پرداخت', 24)
+GO
+INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 2430, 1, 1, 1, 1, 1, 1)
+GO
+-- Cheque issuance (frmCheckIssuance): a voucher's kind, nature, type, other side, levels, payment order and currency, and its cheques' row, promissory note number and rial price.
+ALTER TABLE dbo.TrhCheckIssuanceHeader ADD VoucherNature int NULL
+GO
+ALTER TABLE dbo.TrhCheckIssuanceHeader ADD VoucherIdentityId int NULL
+GO
+ALTER TABLE dbo.TrhCheckIssuanceHeader ADD RecPayOrderId int NULL
+GO
+ALTER TABLE dbo.TrhCheckIssuanceHeader ADD SeventhId int NULL
+GO
+ALTER TABLE dbo.TrhCheckIssuanceHeader ADD ToBankAccountID int NULL
+GO
+ALTER TABLE dbo.TrhCheckIssuanceHeader ADD CashierCurrencyID int NULL
+GO
+ALTER TABLE dbo.TrhCheckIssuanceHeader ADD TankhahDarCurrencyID int NULL
+GO
+ALTER TABLE dbo.TrhCheckIssuanceHeader ADD CurrencyID int NULL
+GO
+ALTER TABLE dbo.TrhCheckIssuanceHeader ADD IsRial bit NULL
+GO
+ALTER TABLE dbo.TrhCheckIssuanceHeader ADD CurrencyRate decimal(18, 4) NULL
+GO
+ALTER TABLE dbo.TrhCheckIssuanceHeader ADD ReferNumber nvarchar(50) NULL
+GO
+ALTER TABLE dbo.TrhCheckIssuanceHeader ADD ReferDate nvarchar(10) NULL
+GO
+ALTER TABLE dbo.TrhCheckIssuanceHeader ADD AccVoucherNum nvarchar(50) NULL
+GO
+ALTER TABLE dbo.TrhCheckIssuanceDetail ADD RowNum int NULL
+GO
+ALTER TABLE dbo.TrhCheckIssuanceDetail ADD SafteNum nvarchar(50) NULL
+GO
+ALTER TABLE dbo.TrhCheckIssuanceDetail ADD DocPriceRial decimal(18, 2) NULL
+GO
+-- The promissory notes placed (TrhSaftehPlaceMent): their price, which cheque issuance's grid shows.
+CREATE TABLE dbo.TrhSaftehPlaceMent (
+    SaftehPlaceMentId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    TPrice decimal(18, 2) NULL
+)
+GO
+INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategoryId) VALUES (2440, N'LansaRia.frmCheckIssuance', N'LansaRia.dll', N'صدور چک', 24)
+GO
+INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 2440, 1, 1, 1, 1, 1, 1)
 GO

@@ -1385,33 +1385,21 @@ namespace Erp.Tests
         [Fact]
         public void GoodsRelatedHeaderPropertyIsTakenOff()
         {
-            var boxes = new List<string>();
-            Timer answer = Ui.Boxes(boxes);
-            try
+            Ui.Run(695, "BelmeTra.FrmGoodsRelatedHeaderProperty", (data, form, boxes) =>
             {
-                using (var main = Ui.Main(out TData data, boxes))
+                try
                 {
-                    Ui.Query(data, "INSERT INTO CommonInfo (CommonCode, CommonDesc, CommonTypeId) VALUES (N'71', N'رنگ', 6); INSERT INTO ComGoodsRelatedHeaderProperty (GoodsRelatedHeaderId, PropertyId) VALUES (3, 71)");
-                    try
-                    {
-                        var form = (Form)main.Do_Show("BelmeTra.dll", "", "", 695, false, null, null, null, true, false, new object[] { data, 3, 1 });
-                        Application.DoEvents();
-                        Assert.True(form != null, string.Join("; ", boxes));
-                        var listed = Ui.Control<CustomGrid>(form, "myGrid2");
-                        Assert.Equal(1, listed.GridMain.RowCount);
-                        Assert.Equal("رنگ", listed.GridMain.GetRow(0).Cells["PropertyDesc"].Value);
-                        listed.GridMain.Row = 0;
-                        Ui.Control<Janus.Windows.EditControls.UIButton>(form, "btnRemove").PerformClick();
-                        Application.DoEvents();
-                        Assert.Empty(Ui.Rows(data, "SELECT * FROM ComGoodsRelatedHeaderProperty"));
-                        Assert.Empty(boxes);
-                        form.Close();
-                    }
-                    finally { Ui.Query(data, "DELETE FROM ComGoodsRelatedHeaderProperty; DELETE FROM CommonInfo WHERE CommonCode = N'71' AND CommonTypeId = 6"); }
-                    main.PrepareForClose();
+                    var listed = Ui.Control<CustomGrid>(form, "myGrid2");
+                    Assert.Equal(1, listed.GridMain.RowCount);
+                    Assert.Equal("رنگ", listed.GridMain.GetRow(0).Cells["PropertyDesc"].Value);
+                    listed.GridMain.Row = 0;
+                    Ui.Control<Janus.Windows.EditControls.UIButton>(form, "btnRemove").PerformClick();
+                    Application.DoEvents();
+                    Assert.Empty(Ui.Rows(data, "SELECT * FROM ComGoodsRelatedHeaderProperty"));
+                    Assert.Empty(boxes);
                 }
-            }
-            finally { answer.Stop(); }
+                finally { Ui.Query(data, "DELETE FROM ComGoodsRelatedHeaderProperty; DELETE FROM CommonInfo WHERE CommonCode = N'71' AND CommonTypeId = 6"); }
+            }, "INSERT INTO CommonInfo (CommonCode, CommonDesc, CommonTypeId) VALUES (N'71', N'رنگ', 6); INSERT INTO ComGoodsRelatedHeaderProperty (GoodsRelatedHeaderId, PropertyId) VALUES (3, 71)", Ui.Session, 3, 1);
         }
 
         /// <summary>
@@ -1481,6 +1469,39 @@ namespace Erp.Tests
                 }
             }, "INSERT INTO ComSGType (SGTypeDesc, InActive, ServiceGoodsTypeCode) VALUES (N'محصول', 0, N'11');"
                 + " INSERT INTO ServiceGoods (ServiceGoodsCode, ServiceGoodsDesc, SGGroupId, UnitID, IsService, Inactive, TypeID) SELECT N'2001', N'محصول نمونه', 1, 1, 0, 0, TypeID FROM ComSGType WHERE ServiceGoodsTypeCode = N'11'"));
+        }
+
+        /// <summary>
+        /// The voucher descriptions (670) open on the debit system's tab and list its descriptions,
+        /// not the payroll's, each with its voucher type's name.
+        /// </summary>
+        [Fact]
+        public void VoucherDescriptionsListTheDebitSystems()
+        {
+            var boxes = Ui.Run(670, "BelmeTra.frmAccVoucherDesc", (data, form) =>
+            {
+                DataTable shown = Ui.Field<BaseOperationClass.Common.ComAccVoucherDesc>(form, "cYNnKMvkjx").MainTable;
+                Assert.Equal("48|اسناد دریافتنی", string.Join("|", shown.Rows.Cast<DataRow>().Select(r => r["VoucherTypeId"] + "|" + r["VoucherTypeDesc"])));
+                form.Close();
+            }, "DELETE FROM AccVoucherDesc; INSERT INTO AccVoucherDesc (VoucherTypeId, BedDesc) VALUES (48, N'A'); INSERT INTO AccVoucherDesc (VoucherTypeId, SalaryElementId) VALUES (53, 1)");
+            Assert.Empty(boxes);
+        }
+
+        /// <summary>A voucher description saved for a voucher type keeps its debit and credit descriptions.</summary>
+        [Fact]
+        public void VoucherDescriptionIsSavedForAVoucherType()
+        {
+            var boxes = Ui.Run(670, "BelmeTra.frmAccVoucherDesc", (data, form) =>
+            {
+                Ui.Click(form, "btnBaseNew");
+                Ui.Control<SearchBox>(form, "OSOnRJY8Cy").KeyValue = 48;
+                Ui.Type(form, "debitDescEdit", "بابت");
+                Ui.Type(form, "creditDescEdit", "طی");
+                Ui.Click(form, "btnBaseSave");
+                Assert.Equal(new[] { "48|بابت|طی" }, Ui.Rows(data, "SELECT VoucherTypeId, BedDesc, BesDesc FROM AccVoucherDesc"));
+                form.Close();
+            }, "DELETE FROM AccVoucherDesc");
+            Assert.Empty(boxes);
         }
     }
 }
