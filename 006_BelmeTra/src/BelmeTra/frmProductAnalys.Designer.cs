@@ -123,7 +123,6 @@ namespace BelmeTra
             UiCommandBar4.Commands.AddRange(new[] { CmdFormulaAdd, CmdEditFormula, CmdSaveFormula, cmdCancel, cmdDelete, cmdCopyFormula, CmdTreeMode });
             UiCommandBar4.CommandManager = hZyTuEdpj7;
             hZyTuEdpj7.CommandBars.Add(UiCommandBar4);
-            hZyTuEdpj7.ContainerControl = this;
             hZyTuEdpj7.CommandClick += uiCommandManager_CommandClick;
 
             contextMenuStrip1.Items.AddRange(new System.Windows.Forms.ToolStripItem[] { MnuDelSubSG, MnuDelFormula });
@@ -205,6 +204,7 @@ namespace BelmeTra
 
             ClientSize = new System.Drawing.Size(900, 600);
             Controls.Add(tableLayoutPanel1);
+            hZyTuEdpj7.ContainerControl = this;
             dgTitr.CurrentRowChanged += RefreshPercentUseTbl;
             JW3TIVreOB.CurrentRowChanged += SetGoodsUnit;
             Load += frmProductAnalys_Load;
