@@ -314,11 +314,13 @@ namespace AstF
             {
                 ShowAccForm = true;
                 base.Width = 1010;
-                // The custodian tabs are wired for change events only when this setting is on.
+                // The custodian, estate and car tabs are wired for change events only when this setting is on.
                 if (FData.SysSetting.AstSetting.IsAminAmval)
                 {
                     AssignEventToControls(tabPageCustodian);
                     AssignEventToControls(tabPageCustodianExtra);
+                    AssignEventToControls(MT3t7n7pCr);
+                    AssignEventToControls(PPIWTgCpn3);
                 }
                 sbAssetType.ShowDesc2 = true;
                 sbAssetType.Desc1With = 60;

@@ -586,5 +586,37 @@ namespace Erp.Tests
                 return data;
             }));
         }
+
+        [Fact]
+        public void AssetBuyVoucherWithTheCustodiansSettingSavesACarOnItsCarTab()
+        {
+            Ui.Run(117, "AstF.frmAssetBuyVoucher", (data, form, boxes) =>
+            {
+                Ui.Click(form, "btnBaseNew");
+                Ui.Type(form, "txtAssetCode", "71");
+                // A group of the car kind shows the car tab.
+                Ui.Control<SearchBox>(form, "sbAssetCategory").KeyValue = int.Parse(Ui.Rows(data, "SELECT AssetCategoryId FROM AstAssetCategory WHERE AssetCategoryCode = N'8'")[0]);
+                Ui.Type(form, "grNj4WF0ii", "cars");
+                Ui.Type(form, "dtVoucherDate", "1402/08/01");
+                Ui.Type(form, "Slsj5mMkO8", "2");
+                Ui.Click(form, "btnBaseSave");
+                Assert.Equal(2, Ui.Rows(data, "SELECT AssetID FROM AstAssetVoucher").Length);
+
+                // The other asset chosen in the list and given a car on the car tab: the car tab's save makes its car row.
+                var grid = Ui.Control<CustomGrid>(form, "MainGrid");
+                grid.GridMain.Row = grid.GridMain.Row == 0 ? 1 : 0;
+                Application.DoEvents();
+                string assetCode = (string)grid.GetCurrentRow(false)["AssetCode"];
+                Ui.Control<Janus.Windows.UI.Tab.UITab>(form, "tabMain").SelectedTab = Ui.Field<Janus.Windows.UI.Tab.UITabPage>(form, "PPIWTgCpn3");
+                Ui.Type(form, "txtCarModel", "1400");
+                Ui.Click(form, "btnBaseSave");
+                Assert.Equal(new[] { assetCode + "|1400" }, Ui.Rows(data, "SELECT AssetCode, CarModel FROM AstAssetCar JOIN AstAsset ON AstAsset.AssetID = AstAssetCar.AssetId"));
+                Assert.Empty(boxes);
+            }, Assets + "; DELETE FROM AstAssetCar; DELETE FROM AstAssetCategory WHERE AssetCategoryCode = N'8'; INSERT INTO AstAssetCategory (AssetCategoryCode, AssetCategoryDesc, CategoryTypeId) VALUES (N'8', N'cars', 141004)", (System.Func<TData, object>)(data =>
+            {
+                data.SysSetting.AstSetting.IsAminAmval = true;
+                return data;
+            }));
+        }
     }
 }
