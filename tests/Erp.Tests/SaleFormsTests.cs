@@ -338,7 +338,10 @@ namespace Erp.Tests
                 Ui.Query(data, "DELETE FROM SaleDetail; DELETE FROM SaleHeader");
                 Ui.Click(form, "btnNew");
                 var customer = Ui.Field<SearchBox>(form, "sbCustomer");
+                // As a user who clicks into the box: its window active first, as Ui.Type does.
+                form.Activate();
                 customer.Focus();
+                Application.DoEvents();
                 customer.RaiseSelected(Ui.Query(data, "SELECT * FROM SaleCustomer WHERE CustomerID = 1"));
                 Application.DoEvents();
                 var rows = (DataTable)Ui.Field<StringGridEX>(form, "DetailGrid").stringGrid.DataSource;
@@ -352,9 +355,9 @@ namespace Erp.Tests
                     rows.Rows.Add(row);
                 }
                 Ui.Click(form, "btnSave");
+                Assert.True(shown.Count == 0, string.Join(" | ", shown));
                 Assert.Equal(new[] { "1|1|2.0000|100.0000|200.0000", "1|2|1.0000|50.0000|50.0000" }, Ui.Rows(data, "SELECT h.CustomerID, d.ServiceGoodsID, d.Quantity, d.Fee, d.RowMab FROM SaleHeader h JOIN SaleDetail d ON d.SaleHeaderID = h.SaleHeaderID ORDER BY d.ServiceGoodsID"));
                 Assert.Equal(250m, Convert.ToDecimal(new BaseOperationClass.SaleVoucher.SaleFactor(data.MiddleLayer).SelectRows(data.SessionId, null).Rows[0]["Mab"]));
-                Assert.Empty(shown);
 
                 rows = (DataTable)Ui.Field<StringGridEX>(form, "DetailGrid").stringGrid.DataSource;
                 rows.Select("ServiceGoodsID = 2")[0]["Quantity"] = 3m;
@@ -388,7 +391,10 @@ namespace Erp.Tests
                 Ui.Query(data, "DELETE FROM SaleDetail; DELETE FROM SaleHeader");
                 Ui.Click(form, "btnNew");
                 var customer = Ui.Field<SearchBox>(form, "sbCustomer");
+                // As a user who clicks into the box: its window active first, as Ui.Type does.
+                form.Activate();
                 customer.Focus();
+                Application.DoEvents();
                 customer.RaiseSelected(Ui.Query(data, "SELECT * FROM SaleCustomer WHERE CustomerID = 1"));
                 Application.DoEvents();
                 var rows = (DataTable)Ui.Field<StringGridEX>(form, "DetailGrid").stringGrid.DataSource;
