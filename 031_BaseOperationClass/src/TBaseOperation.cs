@@ -265,9 +265,10 @@ namespace BaseOperationClass
         private static PropertyInfo ValueProperty(Control c, int Order, string Name = null, FieldInfo Field = null)
         {
             Type t = c.GetType();
+            PropertyInfo named = string.IsNullOrEmpty(Name) ? null : t.GetProperty(Name);
             // A caption that names a layout property (a box's caption "Size") names no value.
-            if (!string.IsNullOrEmpty(Name) && t.GetProperty(Name) != null && t.GetProperty(Name).PropertyType.Namespace != "System.Drawing")
-                return t.GetProperty(Name);
+            if (named != null && named.PropertyType.Namespace != "System.Drawing")
+                return named;
             for (int i = 0; Field != null && i < 3; i++)
                 if (string.Equals(t.GetProperty(new[] { "KeyFieldName", "Desc1FieldName", "Desc2FieldName" }[i])?.GetValue(c, null) as string, Field.GridFieldName, StringComparison.OrdinalIgnoreCase))
                     return t.GetProperty(SearchBoxMembers[i]);
