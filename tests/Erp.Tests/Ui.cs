@@ -204,13 +204,5 @@ namespace Erp.Tests
             Application.DoEvents();
             return form;
         }
-
-        /// <summary>Opens a form from the main window as its ribbon item does, by its DLL and form names and its id.</summary>
-        public static Form Open(TFrmMain Main, string FormName, int FormId, string DllName = "BaseF2.dll")
-        {
-            var form = (Form)Main.Do_Show(DllName, FormName, "", FormId, false, null, null, null, true, false, null);
-            Application.DoEvents();
-            return form;
-        }
     }
 }
