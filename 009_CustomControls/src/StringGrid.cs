@@ -143,6 +143,20 @@ namespace CustomControls
             return row == null ? GetCurrentRow() : row.GetDataRow();
         }
 
+        /// <summary>The DataRow under grid row position row, or null.</summary>
+        public DataRow GetRowData(int row)
+        {
+            GridEXRow gridRow = GetRow(row);
+            return gridRow == null ? null : gridRow.GetDataRow();
+        }
+
+        /// <summary>The text of column col (by its place in ColInfo) in grid row position row; empty for none.</summary>
+        public string GetRowCellValueString(int row, int col)
+        {
+            DataRow data = row < 0 ? null : GetRowData(row);
+            return data == null || col < 0 || col >= ColInfo.Count || !data.Table.Columns.Contains(ColInfo[col].FieldName) ? "" : data[ColInfo[col].FieldName].ToString();
+        }
+
         public DataRow GetCurrentRow()
         {
             GridEXRow row = GetRow();

@@ -121,6 +121,12 @@ namespace CustomControls
         /// Adds an empty row at the end, numbers its AutoNumber columns, moves to it and raises
         /// OnAddNewRow and ChangedAnyValue. Nothing happens unless rows may be added.
         /// </summary>
+        /// <summary>The DataRow under grid row position row, or null.</summary>
+        public DataRow GetRowData(int row) { return stringGrid.GetRowData(row); }
+
+        /// <summary>The text of column col in grid row position row; empty for none.</summary>
+        public string GetRowCellValueString(int row, int col) { return stringGrid.GetRowCellValueString(row, col); }
+
         public void AddNewRow()
         {
             DataTable table = Table;

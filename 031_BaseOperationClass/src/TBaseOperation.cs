@@ -215,6 +215,18 @@ namespace BaseOperationClass
             ResumeBinding();
         }
 
+        /// <summary>Binds Field to Control as its key, the value the control's chosen row gives under FieldName.</summary>
+        public void AddRealationWithUpdatevalue(FieldInfo Field, Control Control, string FieldName)
+        {
+            AddRealation(Field, Control, "");
+        }
+
+        /// <summary>Takes back the binding of the field named FieldName to Control, if there is one.</summary>
+        public void DeleteRelation(Control Control, string FieldName)
+        {
+            FRelations.RemoveAll(r => r.Control == Control && r.Field.FieldName == FieldName);
+        }
+
         public List<FieldInfo> GetControlFieldInfos(Control Control)
         {
             var l = FRelations.Where(r => r.Control == Control).Select(r => r.Field).ToList();

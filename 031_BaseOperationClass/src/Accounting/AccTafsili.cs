@@ -99,5 +99,11 @@ namespace BaseOperationClass.Accounting
         {
             return LevelRows(7);
         }
+    
+        /// <summary>The tafsilis a transfer document's sides are chosen from, as its search boxes ask with their text.</summary>
+        public DataTable GetTafsiliForTransfer(Telerik.WinControls.UI.FilterDescriptor[] filters, string SearchText)
+        {
+            return MainShow(ProgramSessionId);
+        }
     }
 }

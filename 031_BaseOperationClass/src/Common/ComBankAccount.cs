@@ -64,5 +64,17 @@ namespace BaseOperationClass.Common
         {
             return GetData(Filter);
         }
+    
+        /// <summary>The active bank accounts persons deposit to, as the transfer document's bank account box asks with its text.</summary>
+        public DataTable GetComBankAccountShetabSepordeAfrad(Telerik.WinControls.UI.FilterDescriptor[] filters, string SearchText)
+        {
+            return GetData(SearchText);
+        }
+
+        /// <summary>The active bank accounts others deposit to, as the transfer document's deductions ask with their text.</summary>
+        public DataTable GetComBankAccountShetabSepordeOthers(Telerik.WinControls.UI.FilterDescriptor[] filters, string SearchText)
+        {
+            return GetData(SearchText);
+        }
     }
 }

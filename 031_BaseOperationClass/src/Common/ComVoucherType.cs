@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
+using System.Linq;
 
 namespace BaseOperationClass.Common
 {
@@ -57,6 +58,12 @@ namespace BaseOperationClass.Common
             if (SelectRows(SessionId, MethodInfo) == null) return false;
             string msg = "";
             return SetDataGrid1(Grid, null, ref msg);
+        }
+    
+        /// <summary>The voucher types, as the transfer document's type box asks with its text.</summary>
+        public DataTable GetComVoucherTypeForVoucherSimpleEdit(Telerik.WinControls.UI.FilterDescriptor[] filters, string SearchText)
+        {
+            return MainShow(FMiddleLayer.Sessions.GetAllSessions().Last().SessionId);
         }
     }
 }

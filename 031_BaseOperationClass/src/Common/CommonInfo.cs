@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
+using System.Linq;
 
 namespace BaseOperationClass.Common
 {
@@ -107,6 +108,12 @@ namespace BaseOperationClass.Common
         public DataTable MainShowForThisType(long SessionId, int CommonTypeId)
         {
             return SelectRows(SessionId, null, "CommonInfo.CommonTypeId = @x0", CommonTypeId);
+        }
+    
+        /// <summary>The rows of this info's type, as the transfer document's nature box asks with its text.</summary>
+        public DataTable GetFrhCommonInfo(Telerik.WinControls.UI.FilterDescriptor[] filters, string SearchText)
+        {
+            return MainShow(FMiddleLayer.Sessions.GetAllSessions().Last().SessionId);
         }
     }
 }

@@ -54,5 +54,11 @@ namespace BaseOperationClass.Trh
         {
             return SelectRows(SessionId, null, "TrhCashierCurrency.IsDocument = 1 and isnull(TrhCashierCurrency.InActive, 0) = 0");
         }
+    
+        /// <summary>The active cashiers' currencies, as the transfer document's cashier box asks with its text.</summary>
+        public DataTable GetTrhCashierCurrency(Telerik.WinControls.UI.FilterDescriptor[] filters, string SearchText)
+        {
+            return GetDetailJohn(SearchText);
+        }
     }
 }

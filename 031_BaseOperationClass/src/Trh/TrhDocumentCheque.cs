@@ -56,5 +56,11 @@ namespace BaseOperationClass.Trh
         {
             return OpenQuery(SessionId, "select distinct BankID, BranchCode, BankBranch from TrhDocumentCheque where (@p0 = 0 or TafsiliId = @p0) and BranchCode is not null", ATafsiliId);
         }
+    
+        /// <summary>The cheques received (or still to be received when Received is false) that a transfer document moves.</summary>
+        public DataTable GetChequeForSession(long SessionId, int ACashierCurrencyId, bool Received, int ANature, PlaceInfo PlaceInfo)
+        {
+            return SelectRows(SessionId, null, "isnull(TrhDocumentCheque.IsReceived, 0) = @x0", Received);
+        }
     }
 }

@@ -9,6 +9,22 @@ namespace BaseOperationClass.Trh
         public FieldInfo RPWayId, VoucherTypeId, AccountId, AccountFullCode, AccountDesc, RPWayCode, RPWayDesc, ReferVoucherTypeId, InActive,
             HasTafsili, HasFifth, HasSixth, HasSeventh;
 
+        /// <summary>A method info whose filters choose a way's descriptions, which a search box asks for with its text.</summary>
+        public new class TMethodInfo : TBaseOperation.TMethodInfo
+        {
+            private readonly MHMiddle.TMiddleLayer FLayer;
+
+            public TMethodInfo(MHMiddle.TMiddleLayer MiddleLayer) : base(MiddleLayer)
+            {
+                FLayer = MiddleLayer;
+            }
+
+            public global::System.Data.DataTable TrhRPWay_GetData(string filterStr)
+            {
+                return new TrhRpWayDesc(FLayer).MainShow(global::System.Linq.Enumerable.Last(FLayer.Sessions.GetAllSessions()).SessionId, this);
+            }
+        }
+
         public TrhRPWay(MHMiddle.TMiddleLayer MiddleLayer) : base(MiddleLayer)
         {
             SetMainTable("TrhRPWay", 0, "RPWayId");

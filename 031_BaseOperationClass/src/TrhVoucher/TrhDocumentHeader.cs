@@ -21,6 +21,8 @@ namespace BaseOperationClass.TrhVoucher
                 RecPayOrderId, RecPayOrderNumber, PaymentNumber, CTDetailID, DetailDesc, VoucherDate, VoucherDesc, VoucherTypeID, VoucherTypeDesc;
             /// <summary>A row's deposit flags (no column holds them) and its foreign currency (its cashier's currency but the rial, 10000006), as the receipt form reads them.</summary>
             public FieldInfo VariziSelected, VariziFinished, ForeignBankCode;
+            /// <summary>A row's amount and tafsili under the names the transfer form reads them.</summary>
+            public FieldInfo Mablagh, DetailTafsiliId;
 
             public TrhDocumentDetail(MHMiddle.TMiddleLayer MiddleLayer) : base(MiddleLayer)
             {
@@ -79,6 +81,8 @@ namespace BaseOperationClass.TrhVoucher
                 VoucherTypeDesc = AddExpressionField("VoucherTypeDesc", "(select R.VoucherTypeDesc from ComVoucherType R inner join TrhDocumentHeader H on (H.VoucherTypeID = R.VoucherTypeID) where H.DocumentHeaderID = TrhDocumentDetail.DocumentHeaderID)", typeof(string));
                 VariziSelected = ResultField("VariziSelected", typeof(bool));
                 VariziFinished = ResultField("VariziFinished", typeof(int));
+                Mablagh = Price;
+                DetailTafsiliId = TafsiliId;
                 ForeignBankCode = AddExpressionField("ForeignBankCode", "isnull((select C.CurrencyID from TrhCashierCurrency C where C.CashierCurrencyID = TrhDocumentDetail.CashierCurrencyID and C.CurrencyID <> 10000006), 0)", typeof(int));
             }
         }
@@ -90,6 +94,8 @@ namespace BaseOperationClass.TrhVoucher
         public FieldInfo RPWayDesc, RPWayCode;
         /// <summary>The location whose bank branches a document's cheques are drawn on, as the sales invoice's cash panel chooses it; no column holds it.</summary>
         public FieldInfo LocationID;
+        /// <summary>The petty-cash holder's currency a transfer document's other side is, as the transfer form binds it; no column holds it.</summary>
+        public FieldInfo TankhahDarCurrencyID;
         /// <summary>The columns of a document's cash moeen and tafsili, as rows of any document name them.</summary>
         public static readonly FieldInfo CashMoeenID = new FieldInfo(null, "TrhDocumentHeader", "CashMoeenID", typeof(int)),
             CashTafsiliID = new FieldInfo(null, "TrhDocumentHeader", "CashTafsiliID", typeof(int)),
@@ -102,6 +108,7 @@ namespace BaseOperationClass.TrhVoucher
         {
             SetMainTable("TrhDocumentHeader", 0, "DocumentHeaderID");
             LocationID = ResultField("LocationID", typeof(int));
+            TankhahDarCurrencyID = ResultField("TankhahDarCurrencyID", typeof(int));
             DocumentHeaderID = AddField("DocumentHeaderID", typeof(int));
             VoucherNumber = AddField("VoucherNumber", typeof(int));
             VoucherDate = AddField("VoucherDate", typeof(string));
