@@ -7,7 +7,6 @@ using BaseOperationClass.Accounting;
 using BaseOperationClass.Common;
 using BaseOperationClass.Trh;
 using BaseOperationClass.TrhVoucher;
-using BaseOperationClass.Workflow;
 using CustomControls;
 using static BaseOperationClass.TBaseOperation;
 using static BaseOperationClass.Common.CommonInfo;
@@ -21,8 +20,10 @@ namespace LansaRia
         /// controls, and wires each lookup box to its data source. It also hooks the grid events
         /// and shows only as many detail boxes as the session allows.
         /// </summary>
-        private void CustormInitialize()
+        private void InitializeForm()
         {
+            InitializeComponent();
+            InitializeExtraControls();
             SetDirection();
 
             _ScanWithArchive = true;
@@ -86,7 +87,7 @@ namespace LansaRia
             // removing a code here changes which types the user can pick.
             List<Object> FilterVoucherType = new List<object> { 48, 49, 50, 77, 79, 81, 86, 88, 89, 71 };
             mi_VoucherType.Filters.AddManualFilters("Type2", FilterVoucherType, Types.FilterInfo.eOperationType.In);
-            KgqMatc4Dm.MethodGetData = delegate(Telerik.WinControls.UI.FilterDescriptor[] filters, string SearchText)
+            KgqMatc4Dm.MethodGetData = SearchText => GetVoucherTypes(null, SearchText); System.Data.DataTable GetVoucherTypes(Telerik.WinControls.UI.FilterDescriptor[] filters, string SearchText)
             {
                 // Each lookup sets the form's Tag to its own method info just before it fetches
                 // data. Whatever reads Tag during the fetch therefore sees the settings of the box
@@ -110,7 +111,7 @@ namespace LansaRia
             // one box never change another.
             sZBMMbijfr = new AccTafsili(FData.MiddleLayer);
 
-            sa5M6Vf2vi.MethodGetData = delegate(Telerik.WinControls.UI.FilterDescriptor[] filters, string SearchText)
+            sa5M6Vf2vi.MethodGetData = SearchText => GetOtherSides(null, SearchText); System.Data.DataTable GetOtherSides(Telerik.WinControls.UI.FilterDescriptor[] filters, string SearchText)
             {
                 Tag = _OtherSideMethodInfo;
                 return sZBMMbijfr.GetTafsiliForTransfer(filters, SearchText);
@@ -122,7 +123,7 @@ namespace LansaRia
             sa5M6Vf2vi.Desc2FieldName = sZBMMbijfr.TafsiliDesc.GridFieldName;
 
             JBjMUIC2QU = new AccTafsili(FData.MiddleLayer);
-            eiFM0VW7Dj.MethodGetData = delegate(Telerik.WinControls.UI.FilterDescriptor[] filters, string SearchText)
+            eiFM0VW7Dj.MethodGetData = SearchText => GetFifths(null, SearchText); System.Data.DataTable GetFifths(Telerik.WinControls.UI.FilterDescriptor[] filters, string SearchText)
             {
                 Tag = _FifthMethodInfo;
                 return JBjMUIC2QU.GetTafsiliForTransfer(filters, SearchText);
@@ -134,7 +135,7 @@ namespace LansaRia
             eiFM0VW7Dj.Desc2FieldName = JBjMUIC2QU.TafsiliDesc.GridFieldName;
 
             aGnMiLJYF2 = new AccTafsili(FData.MiddleLayer);
-            wSKMANkOtI.MethodGetData = delegate(Telerik.WinControls.UI.FilterDescriptor[] filters, string SearchText)
+            wSKMANkOtI.MethodGetData = SearchText => GetSixths(null, SearchText); System.Data.DataTable GetSixths(Telerik.WinControls.UI.FilterDescriptor[] filters, string SearchText)
             {
                 Tag = _SixthMethodInfo;
                 return aGnMiLJYF2.GetTafsiliForTransfer(filters, SearchText);
@@ -146,7 +147,7 @@ namespace LansaRia
             wSKMANkOtI.Desc2FieldName = aGnMiLJYF2.TafsiliDesc.GridFieldName;
 
             iE2Muc4X6L = new AccTafsili(FData.MiddleLayer);
-            CrVMVYc3QF.MethodGetData = delegate(Telerik.WinControls.UI.FilterDescriptor[] filters, string SearchText)
+            CrVMVYc3QF.MethodGetData = SearchText => GetSevenths(null, SearchText); System.Data.DataTable GetSevenths(Telerik.WinControls.UI.FilterDescriptor[] filters, string SearchText)
             {
                 Tag = _SeventhMethodInfo;
                 return iE2Muc4X6L.GetTafsiliForTransfer(filters, SearchText);
@@ -159,7 +160,7 @@ namespace LansaRia
             #endregion 3تفصیلی
 
             CommonInfo _VoucherNature = new CommonInfo(FData.MiddleLayer, TCommonType.VoucherNature);
-            DUZMXqgHvi.MethodGetData = delegate(Telerik.WinControls.UI.FilterDescriptor[] filters, string SearchText)
+            DUZMXqgHvi.MethodGetData = SearchText => GetVoucherNatures(null, SearchText); System.Data.DataTable GetVoucherNatures(Telerik.WinControls.UI.FilterDescriptor[] filters, string SearchText)
             {
                 Tag = mi_VoucherNature;
                 return _VoucherNature.GetFrhCommonInfo(filters, SearchText);
@@ -170,7 +171,7 @@ namespace LansaRia
 
             WBVMJOg0jX = new TrhRPWay(FData.MiddleLayer);
             TrhCashierCurrency _TrhCashierCurrency = new TrhCashierCurrency(FData.MiddleLayer);
-            V0rMZL1Ovi.MethodGetData = delegate(Telerik.WinControls.UI.FilterDescriptor[] filters, string SearchText)
+            V0rMZL1Ovi.MethodGetData = SearchText => GetCashiers(null, SearchText); System.Data.DataTable GetCashiers(Telerik.WinControls.UI.FilterDescriptor[] filters, string SearchText)
             {
                 Tag = MiCashier;
                 return _TrhCashierCurrency.GetTrhCashierCurrency(filters, SearchText);
@@ -205,7 +206,7 @@ namespace LansaRia
             // the rows it loaded before.
             sa5M6Vf2vi.ReOpenDataTable = true;
             OpenDetail += new EventHandler(frmDocumentTransfer_OpenDetail);
-            KMAMT5VM3Y.stringGrid.ChangedAnyValue += delegate(int col, int row, Control Sender)
+            KMAMT5VM3Y.stringGrid.ChangedAnyValue += (s, e) => OnPlaceChanged(KMAMT5VM3Y.stringGrid.Col, KMAMT5VM3Y.stringGrid.Row, (Control)s); void OnPlaceChanged(int col, int row, Control Sender)
             {
                 try
                 {
@@ -225,7 +226,7 @@ namespace LansaRia
                 }
                 return;
             };
-            DetailGrid.stringGrid.SelectedBox += delegate(int col, int row, Control sender)
+            DetailGrid.stringGrid.SelectedBox += (s, e) => OnChequeBox(DetailGrid.stringGrid.Col, DetailGrid.stringGrid.Row, (Control)s); void OnChequeBox(int col, int row, Control sender)
             {
                 if (col == GridCheques.Col_BtnDesc)
                 {
@@ -258,13 +259,13 @@ namespace LansaRia
             // This is a second handler on the same event. Both run on every value change, in the
             // order they were added, so the place selector is set before the article row is
             // updated.
-            KMAMT5VM3Y.stringGrid.ChangedAnyValue += delegate(int col, int row, Control sender)
+            KMAMT5VM3Y.stringGrid.ChangedAnyValue += (s, e) => OnArticleChanged(KMAMT5VM3Y.stringGrid.Col, KMAMT5VM3Y.stringGrid.Row, (Control)s); void OnArticleChanged(int col, int row, Control sender)
             {
                 Set_stringGridArticle(KMAMT5VM3Y.stringGrid.GetRowCellValueString(row, KMAMT5VM3Y.Col_NatureId), Convert.ToInt32(KMAMT5VM3Y.GetRowData(row)["Producer"]), KMAMT5VM3Y.stringGrid.GetRowCellValueString(row, KMAMT5VM3Y.Col_TraceNumber));
             };
             // The text from the grid is shown to the user. The logged error message, type, source
             // and project are fixed here, whatever error was raised.
-            KMAMT5VM3Y.RaisedError += delegate(string ErrMsg)
+            KMAMT5VM3Y.RaisedError += (s, e) => OnArticleError(e.Message); void OnArticleError(string ErrMsg)
             {
                 KMAMT5VM3Y._TProcessingError.ErrorMessage = "گروه کالا با این رنگ بندی ذخیره نشده است.";
                 KMAMT5VM3Y._TProcessingError.ErrorType = TProcessingError.TErrorType.Missing;
@@ -282,7 +283,7 @@ namespace LansaRia
 
             // Both bank account boxes share the _BankAccount instance and its grid settings. They
             // differ only in the fetch method, which selects which accounts are listed.
-            HcGMQTpXjo.MethodGetData = (Telerik.WinControls.UI.FilterDescriptor[] filters, string SearchText) =>
+            HcGMQTpXjo.MethodGetData = SearchText => GetBankAccounts(null, SearchText); System.Data.DataTable GetBankAccounts(Telerik.WinControls.UI.FilterDescriptor[] filters, string SearchText)
                 {
                     Tag = _BankAccount;
                     return _BankAccount.GetComBankAccountShetabSepordeAfrad(filters, SearchText);
@@ -291,7 +292,7 @@ namespace LansaRia
             HcGMQTpXjo.KeyFieldName = _BankAccount.KeyFieldName;
             HcGMQTpXjo.Desc1FieldName = _BankAccount.FullName.GridFieldName;
 
-            AvJMNL0oDf.MethodGetData = (Telerik.WinControls.UI.FilterDescriptor[] filters, string SearchText) =>
+            AvJMNL0oDf.MethodGetData = SearchText => GetOtherBankAccounts(null, SearchText); System.Data.DataTable GetOtherBankAccounts(Telerik.WinControls.UI.FilterDescriptor[] filters, string SearchText)
             {
                 Tag = _BankAccount;
                 return _BankAccount.GetComBankAccountShetabSepordeOthers(filters, SearchText);

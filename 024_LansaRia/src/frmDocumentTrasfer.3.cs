@@ -1,11 +1,9 @@
 using BaseF2;
 using BaseOperationClass;
 using BaseOperationClass.Common;
-using BaseOperationClass.Curr;
 using System;
 using CustomControls;
 using System.Data;
-using BaseOperationClass.FundControl;
 using System.Windows.Forms;
 using Janus.Windows.GridEX;
 using Janus.Windows.GridEX.EditControls;
@@ -39,7 +37,7 @@ namespace LansaRia
 			columnInfo = new CustomControls.ColumnInfo(((TBaseOperation.FieldInfo)detail.ChequeID).GridFieldName);
 			columnInfo.Visable = false;
 			columnInfo.ReadOnly = true;
-			columnInfo.ShowField = ((TBaseOperation.FieldInfo)p0ZMD5fd3a.ChequeID).GridFieldName;
+			columnInfo.ShowField = ((TBaseOperation.FieldInfo)p0ZMD5fd3a.ChequeId).GridFieldName;
 			DetailGrid.stringGrid.ColInfo.Add(columnInfo);
 			columnInfo = new CustomControls.ColumnInfo(((TBaseOperation.FieldInfo)detail.DocNum).GridFieldName, ((TBaseOperation.FieldInfo)detail.DocNum).Caption, ((TBaseOperation.FieldInfo)detail.DocNum).Width);
 			columnInfo.ShowField = ((TBaseOperation.FieldInfo)p0ZMD5fd3a.DocNum).GridFieldName;

@@ -75,7 +75,7 @@ namespace LansaRia
                         sa5M6Vf2vi.NewRecordClass = AwTMcjgC9f;
                         sa5M6Vf2vi.SetDataGrid = AwTMcjgC9f.SetDataGrid1;
                         sa5M6Vf2vi.KeyFieldName = AwTMcjgC9f.KeyFieldName;
-                        sa5M6Vf2vi.Desc1FieldName = AwTMcjgC9f.CashCode.GridFieldName;
+                        sa5M6Vf2vi.Desc1FieldName = AwTMcjgC9f.TafsiliCode.GridFieldName;
                         sa5M6Vf2vi.Desc2FieldName = AwTMcjgC9f.CashierFullName.GridFieldName;
                         break;
                     case 81:
@@ -86,8 +86,8 @@ namespace LansaRia
                         sa5M6Vf2vi.NewRecordClass = I9tM7vKEn1;
                         sa5M6Vf2vi.SetDataGrid = I9tM7vKEn1.SetDataGrid1;
                         sa5M6Vf2vi.KeyFieldName = I9tM7vKEn1.KeyFieldName;
-                        sa5M6Vf2vi.Desc1FieldName = I9tM7vKEn1.TankhahCode.GridFieldName;
-                        sa5M6Vf2vi.Desc2FieldName = I9tM7vKEn1.TankhahDesc.GridFieldName;
+                        sa5M6Vf2vi.Desc1FieldName = I9tM7vKEn1.TafsiliCode.GridFieldName;
+                        sa5M6Vf2vi.Desc2FieldName = I9tM7vKEn1.FullName.GridFieldName;
                         break;
                     default:
                         gjWMbmFeDx = new ComBankAccount(FData.MiddleLayer);
@@ -95,7 +95,7 @@ namespace LansaRia
                         sa5M6Vf2vi.NewRecordClass = gjWMbmFeDx;
                         sa5M6Vf2vi.SetDataGrid = gjWMbmFeDx.SetDataGrid1;
                         sa5M6Vf2vi.KeyFieldName = gjWMbmFeDx.KeyFieldName;
-                        sa5M6Vf2vi.Desc1FieldName = gjWMbmFeDx.BankAccCode.GridFieldName;
+                        sa5M6Vf2vi.Desc1FieldName = gjWMbmFeDx.AccountNumber.GridFieldName;
                         sa5M6Vf2vi.Desc2FieldName = gjWMbmFeDx.FullName.GridFieldName;
                         break;
                 }
@@ -112,7 +112,7 @@ namespace LansaRia
             }
         }
 
-        private void frmDocumentTrasfer_AfterLoadData(object sender, EventArgs e)
+        private void frmDocumentTransfer_OpenDetail(object sender, EventArgs e)
         {
             // The order here matters. Column visibility depends on the document type, then the
             // deposit descriptions are refreshed, then the average due date is computed from the
@@ -164,7 +164,7 @@ namespace LansaRia
             };
         }
 
-        private void frmDocumentTrasfer_Load(object sender, EventArgs e)
+        private void frmDocumentTrasferLoad(object sender, EventArgs e)
         {
             I7pMGTVgsc.LabelText = "شرح فارسی:";
             CustomControls.CustomToolStripMenuItem menuGardesh = new CustomControls.CustomToolStripMenuItem();
@@ -172,7 +172,7 @@ namespace LansaRia
             menuGardesh.ShortcutKeyDisplayString = "F12";
             menuGardesh.ShortcutKeys = Keys.F12;
             menuGardesh.Method = ShowChequeGardesh;
-            menuStringGrid1.Items.Add(menuGardesh);
+            contextMenuStrip1.Items.Add(menuGardesh);
         }
 
         protected void ShowChequeGardesh(object sender)
@@ -230,7 +230,7 @@ namespace LansaRia
             OjrMo7lIeI.Desc1FieldName = NUNM2B4fHh.Description.FieldName;
         }
 
-        private void DetailGrid_CellButtonClick(object sender, CellButtonClickEventArgs e)
+        private void DetailGridCellButtonClick(object sender, CellButtonClickEventArgs e)
         {
             if (e.ColInfo.FieldName == T7OMyTIMwg.Detail.DetailDesc.GridFieldName)
                 {
@@ -322,7 +322,7 @@ namespace LansaRia
         }
        
 
-        private void CommandManager_CommandClick(object sender, Janus.Windows.UI.CommandBars.CommandEventArgs e)
+        private void CbOtherInfoCommandClick(object sender, Janus.Windows.UI.CommandBars.CommandEventArgs e)
         {
             if (e.Command == DVeMpVIR1S)
             {
@@ -367,11 +367,11 @@ namespace LansaRia
                 FData.SetParentForm((int)_PaymentFrm.Handle);
                 _PaymentFrm.Show();
             }
-            if (e.Command == k1sMj3c3Qw)
+            if (e.Command == SaveAs)
             {
                 CreateDetailFile();
             }
-            if (e.Command == RdQMrNxEyp)
+            if (e.Command == cmdOpen)
             {
                 ReceiveDetailFile();
             }
@@ -379,7 +379,7 @@ namespace LansaRia
             {
                 // Payment ways need a saved document with no pending edits, and they are only
                 // allowed for document type 50.
-                if(_formStat == eFormStat.Show || _isChangefFieldValue)
+                if(_formStat == eFormStat.fsBrowse || _isChangefFieldValue)
                 {
                     FData.MiddleLayer.MessageCenter.ShowMessage("لطفا سند مورد نظر را ابتدا ذخیره و سپس این عملیات را صورت دهید",false);
                     return;

@@ -155,7 +155,7 @@ namespace LansaRia
             return pRes;
         }
 
-        private void TabMain_SelectedTabChanged( object sender, Janus.Windows.UI.Tab.TabEventArgs e )
+        private void TabMainSelectedTabChanged( object sender, Janus.Windows.UI.Tab.TabEventArgs e )
         {
             // Going back to the first tab refills the document template combo for the current key
             // value.
@@ -200,7 +200,7 @@ namespace LansaRia
             LableValue( ( GridList.DataSource as DataView ).Table , null, frmDocumentTrasfer.eControlType.gridEx );
         }
 
-        private void frmDocumentTrasfer_Shown( object sender , EventArgs e )
+        private void frmDocumentTrasferShown( object sender , EventArgs e )
         {
            LableValue( null , null, eControlType.Area );
         }

@@ -18,17 +18,17 @@ namespace LansaRia
         /// <summary>
         /// The filter text is ignored; this list and the transfer-place list run the same query.
         /// </summary>
-        private DataTable SrcDocPlaceSearchBox_ShowingData(string filter)
+        private DataTable TqFKf9Ncd2(string filter)
         {
             return this.WBVMJOg0jX.MainShowSelect(this.FData.SessionId, (TBaseOperation.TMethodInfo)null, this._ShowVoucherPlaceInfo);
         }
 
-        private DataTable TransferPlaceSearchBox_ShowingData(string filter)
+        private DataTable tZOK3qQ2Rt(string filter)
         {
             return this.WBVMJOg0jX.MainShowSelect(this.FData.SessionId, (TBaseOperation.TMethodInfo)null, this._ShowVoucherPlaceInfo);
         }
 
-        private DataTable SearchBoxTransferPayOrderSeries_ShowingData(string filter)
+        private DataTable spbxTafsiliDest_MethodGetData(string filter)
         {
             int Kind;
             // A missing Tag, or a Tag that does not parse, leaves Kind at 0, so the cheque lookup
@@ -47,24 +47,24 @@ namespace LansaRia
         /// The four account lookups differ only in the level argument: 0 here, then 1, 2 and 3
         /// below.
         /// </summary>
-        private DataTable MoeenSearchBox_ShowingData(string filter)
+        private DataTable spbxTafsiliSrc_MethodGetData(string filter)
         {
             // The Tag cast throws if M4cMRaVyYu.Tag is null or not a boxed int; the same Tag feeds
             // all four account lookups.
             return this.sZBMMbijfr.ShowMoeenTafsili(this.FData.SessionId, (int)this.M4cMRaVyYu.Tag, 0, (TBaseOperation.TMethodInfo)null, this._SerachBoxPlaceInfo);
         }
 
-        private DataTable TafsiliSearchBox_ShowingData(string filter)
+        private DataTable spbxPrc_MethodGetData(string filter)
         {
             return this.JBjMUIC2QU.ShowMoeenTafsili(this.FData.SessionId, (int)this.M4cMRaVyYu.Tag, 1, (TBaseOperation.TMethodInfo)null, this._SerachBoxPlaceInfo);
         }
 
-        private DataTable PersonSearchBox_ShowingData(string filter)
+        private DataTable SPbxPlace_MethodGetData(string filter)
         {
             return this.aGnMiLJYF2.ShowMoeenTafsili(this.FData.SessionId, (int)this.M4cMRaVyYu.Tag, 2, (TBaseOperation.TMethodInfo)null, this._SerachBoxPlaceInfo);
         }
 
-        private DataTable ProjectSearchBox_ShowingData(string filter)
+        private DataTable CrossTankhah_MethodGetData(string filter)
         {
             return this.iE2Muc4X6L.ShowMoeenTafsili(this.FData.SessionId, (int)this.M4cMRaVyYu.Tag, 3, (TBaseOperation.TMethodInfo)null, this._SerachBoxPlaceInfo);
         }
@@ -73,7 +73,7 @@ namespace LansaRia
 
         #region TransferCurrency
 
-        private DataTable grdMasterTransferCurrency_ShowingData(string filter)
+        private DataTable spbxCashierSrc_MethodGetData(string filter)
         {
             return this.AwTMcjgC9f.ShowForDocumentVoucher(this.FData.SessionId, this._SerachBoxPlaceInfo);
         }
@@ -85,7 +85,7 @@ namespace LansaRia
 
         #region Grid Detail
 
-        private DataTable grdGridDetailTransferDoc_ShowingData(string filter)
+        private DataTable spbxTankhahSrc_MethodGetData(string filter)
         {
             return this.I9tM7vKEn1.MainShowSelect(this.FData.SessionId, (TBaseOperation.TMethodInfo)null, this._SerachBoxPlaceInfo);
         }
@@ -95,13 +95,13 @@ namespace LansaRia
         #region Grid Master
 
         #region GridBankAccount+BankAccounts
-        private DataTable grdBankAccount_ShowingData(string filterStr)
+        private DataTable spbxBankAccountSrc_MethodGetData(string filterStr)
         {
             return this.gjWMbmFeDx.ShowBankAccount(this.FData.SessionId, (TBaseOperation.TMethodInfo)null, this._SerachBoxPlaceInfo);
         }
         #endregion
 
-        private DataTable grdMasterPayOrderSeries_ShowingData(string filter)
+        private DataTable T2_GetData_sbRecPay(string filter)
         {
             // An unselected voucher type (DBNull) and an unconvertible key both become -1, so the
             // series lookup never gets a null key.

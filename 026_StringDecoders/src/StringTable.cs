@@ -21,3 +21,18 @@ namespace BuyF
         }
     }
 }
+
+namespace LansaRia
+{
+    /// <summary>
+    /// Stand-in for the hidden-string table StringTable.Get, as 024_LansaRia's transfer form's designer
+    /// calls it from its namespace: it decodes nothing and returns a placeholder built from the number alone.
+    /// </summary>
+    internal static class StringTable
+    {
+        public static string Get(int number)
+        {
+            return Placeholder.Of(number);
+        }
+    }
+}

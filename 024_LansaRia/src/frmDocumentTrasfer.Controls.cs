@@ -1,0 +1,240 @@
+using System;
+using System.Data;
+using System.Windows.Forms;
+using BaseOperationClass;
+using BaseOperationClass.Common;
+using CustomControls;
+using Janus.Windows.UI.CommandBars;
+
+namespace LansaRia
+{
+    /// <summary>The parts of the transfer document's totals that CalculateTotals fills.</summary>
+    public enum EAhM3LqBsQLms1pF5T { None, TotalLocked, Locked, Cash }
+
+    /// <summary>
+    /// The transfer document's controls that its pieces read and no designer creates: the document's
+    /// lookup boxes (type, way, other side and the further tafsili levels, cashier, nature, bank
+    /// accounts, cheque, descriptions), its text boxes and totals, its deductions' grid and its commands.
+    /// </summary>
+    public partial class frmDocumentTrasfer
+    {
+        private SearchBox KgqMatc4Dm, M4cMRaVyYu, sa5M6Vf2vi, eiFM0VW7Dj, wSKMANkOtI, CrVMVYc3QF, V0rMZL1Ovi, DUZMXqgHvi,
+            HcGMQTpXjo, AvJMNL0oDf, NT9Mlrqjcx, QVRMmAFWpF, OjrMo7lIeI;
+        private CustomEdit dxHMY9UlK0, I7pMGTVgsc, XRJMSP1H2t, he0MhZ31Av, U4RMB6PMmO, EbdM1Ga1Re, j39MtAvckn, zooMfhtZHe,
+            awdMeKwtKp, reRMd2G1PR;
+        private Control iqlMFNaBSn, oSaM5lgGOs;
+        private DeductionGrid KMAMT5VM3Y;
+        private UICommand DVeMpVIR1S, O7YM4LdSPb;
+
+        private void InitializeExtraControls()
+        {
+            KgqMatc4Dm = new SearchBox { Name = "KgqMatc4Dm" };
+            M4cMRaVyYu = new SearchBox { Name = "M4cMRaVyYu" };
+            sa5M6Vf2vi = new SearchBox { Name = "sa5M6Vf2vi" };
+            eiFM0VW7Dj = new SearchBox { Name = "eiFM0VW7Dj" };
+            wSKMANkOtI = new SearchBox { Name = "wSKMANkOtI" };
+            CrVMVYc3QF = new SearchBox { Name = "CrVMVYc3QF" };
+            V0rMZL1Ovi = new SearchBox { Name = "V0rMZL1Ovi" };
+            DUZMXqgHvi = new SearchBox { Name = "DUZMXqgHvi" };
+            HcGMQTpXjo = new SearchBox { Name = "HcGMQTpXjo" };
+            AvJMNL0oDf = new SearchBox { Name = "AvJMNL0oDf", Visible = false };
+            NT9Mlrqjcx = new SearchBox { Name = "NT9Mlrqjcx", Visible = false };
+            QVRMmAFWpF = new SearchBox { Name = "QVRMmAFWpF" };
+            OjrMo7lIeI = new SearchBox { Name = "OjrMo7lIeI", Visible = false };
+            dxHMY9UlK0 = new CustomEdit { Name = "dxHMY9UlK0" };
+            I7pMGTVgsc = new CustomEdit { Name = "I7pMGTVgsc" };
+            XRJMSP1H2t = new CustomEdit { Name = "XRJMSP1H2t" };
+            he0MhZ31Av = new CustomEdit { Name = "he0MhZ31Av" };
+            awdMeKwtKp = new CustomEdit { Name = "awdMeKwtKp" };
+            reRMd2G1PR = new CustomEdit { Name = "reRMd2G1PR" };
+            iqlMFNaBSn = new Control { Name = "iqlMFNaBSn" };
+            oSaM5lgGOs = new Control { Name = "oSaM5lgGOs" };
+            tpHeader.Controls.AddRange(new Control[] { KgqMatc4Dm, M4cMRaVyYu, sa5M6Vf2vi, eiFM0VW7Dj, wSKMANkOtI, CrVMVYc3QF, V0rMZL1Ovi,
+                DUZMXqgHvi, HcGMQTpXjo, AvJMNL0oDf, NT9Mlrqjcx, QVRMmAFWpF, OjrMo7lIeI, dxHMY9UlK0, I7pMGTVgsc, XRJMSP1H2t, he0MhZ31Av,
+                awdMeKwtKp, reRMd2G1PR, iqlMFNaBSn, oSaM5lgGOs });
+            U4RMB6PMmO = new CustomEdit { Name = "U4RMB6PMmO" };
+            EbdM1Ga1Re = new CustomEdit { Name = "EbdM1Ga1Re" };
+            j39MtAvckn = new CustomEdit { Name = "j39MtAvckn" };
+            zooMfhtZHe = new CustomEdit { Name = "zooMfhtZHe" };
+            uiPanel2Container.Controls.AddRange(new Control[] { U4RMB6PMmO, EbdM1Ga1Re, j39MtAvckn, zooMfhtZHe });
+            KMAMT5VM3Y = new DeductionGrid { Name = "KMAMT5VM3Y", Dock = DockStyle.Bottom };
+            uiTabPage3.Controls.Add(KMAMT5VM3Y);
+            DVeMpVIR1S = new UICommand("DVeMpVIR1S");
+            O7YM4LdSPb = new UICommand("O7YM4LdSPb");
+            cbOtherInfo.Commands.AddRange(new UICommand[] { DVeMpVIR1S, O7YM4LdSPb });
+            KgqMatc4Dm.Selected += TransferTypeSearch_SelectRow;
+            M4cMRaVyYu.Showing += AccountSearch_BeforeSearch;
+            M4cMRaVyYu.Selected += AccountSearch_SelectRow;
+            sa5M6Vf2vi.Showing += SetupTafsiliSrcSearch;
+            sa5M6Vf2vi.Selected += TafsiliSrc_AfterSelect;
+            eiFM0VW7Dj.Showing += SetupJobPostingSearch;
+            wSKMANkOtI.Showing += SetupPlaceSearch;
+            CrVMVYc3QF.Showing += SetupCrossSearch;
+            NT9Mlrqjcx.Showing += SetupTafsiliDestSearch;
+            QVRMmAFWpF.Showing += SetupRpWayPlaceSearch;
+            QVRMmAFWpF.Selected += RpWayPlace_AfterSelect;
+            OjrMo7lIeI.Showing += SetupRpWayCrossSearch;
+        }
+
+        /// <summary>What LableValue refreshes: the totals of a grid's rows, or of the form's area.</summary>
+        public enum eControlType { gridEx, Area }
+
+        private enum eUpdateDataType { TafsiliDescUpdateAllRow }
+
+        private enum eSearchValueType { ntCodeDesc }
+
+        private enum States { Browse }
+
+        /// <summary>The lookups' method infos, handed to the form's Tag as each box fetches its rows.</summary>
+        private TBaseOperation.TMethodInfo mi_VoucherNature, MiCashier, _OtherSideMethodInfo, _FifthMethodInfo, _SixthMethodInfo, _SeventhMethodInfo;
+
+        /// <summary>The form back in browsing.</summary>
+        private States State
+        {
+            set { SetBrowseMode(true); }
+        }
+
+        /// <summary>The totals of the cheques (first) and the deductions (second) shown anew.</summary>
+        private void LableValue(DataTable first, DataTable second, eControlType type)
+        {
+            CalculateTotals(first, second, EAhM3LqBsQLms1pF5T.None);
+        }
+
+        private void SetDirection()
+        {
+            RightToLeft = RightToLeft.Yes;
+        }
+
+        /// <summary>A transfer type chosen: the cheque columns follow its kind.</summary>
+        private void cRbKpArjD9()
+        {
+            FixTafsiliSrc();
+        }
+
+        /// <summary>The accounting document templates of voucher type VoucherTypeId; no piece makes their list.</summary>
+        private void Fill_ComboAccDocumentTemplateId(int VoucherTypeId)
+        {
+        }
+
+        /// <summary>The deductions' descriptions after the rows are loaded; they come with the rows from the view.</summary>
+        private void ReSetVarizDatatableValue(DataTable Detail, DataTable Varizi, eUpdateDataType Type)
+        {
+        }
+
+        /// <summary>The petty-cash command of voucher type VoucherTypeId; no piece makes it.</summary>
+        private void BtnAddToTankhahEnabled(int VoucherTypeId)
+        {
+        }
+
+        /// <summary>A payment order chosen, as another box hands it on: its store row is not kept here.</summary>
+        private void sb2_SelectionChanged(object sender, SearchFormOutputData e)
+        {
+        }
+
+        /// <summary>The payment order box emptied with a new document.</summary>
+        private void sbRecPayOrder_SelectionChanged(object sender, SearchFormOutputData e, eSearchValueType Type)
+        {
+            sbRecPay.ClearAllField();
+        }
+
+        private void SetPlaceSelector(int PlaceId)
+        {
+        }
+
+        private void SetVoucher(string VoucherId, int VoucherTypeOldID)
+        {
+        }
+
+        private void Set_stringGridArticle(string NatureId, int Producer, string TraceNumber)
+        {
+        }
+
+        // The request boxes that the designer makes keep the rows they are given: no piece gives them a source.
+        private void SbYearShowing(object sender) { }
+        private void SbSenderOrgShowing(object sender) { }
+        private void SbSenderCodingShowing(object sender) { }
+        private void SbReqTypeShowing(object sender) { }
+        private void SbReciverOrgShowing(object sender) { }
+        private void SbReciverCodingShowing(object sender) { }
+        private void SbPeriodShowing(object sender) { }
+        private void SbOperationShowing(object sender) { }
+        private void SbYearSelected(object sender, SearchFormOutputData e) { }
+        private void SbSenderOrgSelected(object sender, SearchFormOutputData e) { }
+        private void SbkrSerialRefSelected(object sender, SearchFormOutputData e) { }
+        private void SbOperationSelected(object sender, SearchFormOutputData e) { }
+        private void EdTotalBalanceRefLeave(object sender, EventArgs e) { }
+        private void BtnEditDocFileClick(object sender, EventArgs e) { }
+    }
+}
+
+namespace LansaRia
+{
+    /// <summary>The transfer document's deductions grid, with the columns and error its handlers name.</summary>
+    public class DeductionGrid : StringGridEX
+    {
+        public int Col_NatureId = -1, Col_TraceNumber = -1;
+        public TProcessingError _TProcessingError = new TProcessingError();
+    }
+
+    /// <summary>An error of a form's processing, shown to the user when raised.</summary>
+    public class TProcessingError
+    {
+        public enum TErrorType { Missing }
+        public enum TErrorSource { Logical }
+        public enum TErrorMessageType { Message }
+        public enum TErrorProject { Warehouse }
+
+        public string ErrorMessage, ErrorMessageForUser;
+        public TErrorType ErrorType;
+        public TErrorSource ErrorSource;
+        public TErrorMessageType ErrorMessageType;
+        public TErrorProject ErrorProject;
+
+        public void OnError()
+        {
+            WinFormMessager.Error(ErrorMessageForUser + "\n" + ErrorMessage);
+        }
+    }
+
+    /// <summary>Message boxes of errors.</summary>
+    public static class WinFormMessager
+    {
+        public static void Error(string Message)
+        {
+            MessageBox.Show(Message, "", MessageBoxButtons.OK, MessageBoxIcon.Error);
+        }
+
+        public static void ShowError(Exception Error)
+        {
+            MessageBox.Show(Error.Message, "", MessageBoxButtons.OK, MessageBoxIcon.Error);
+        }
+    }
+
+    /// <summary>The places of the transfer document's cheque columns, in the order CreateGridColumn adds them.</summary>
+    public static class GridCheques
+    {
+        public const int Col_VoucherId = 1, Col_ChequeDate = 5, Col_BtnDesc = 17;
+    }
+
+    /// <summary>A control of a grid's row, which carries that row.</summary>
+    public class CType : Control
+    {
+        public object GrdRow;
+    }
+
+    /// <summary>A treasury document's row, as a voucher is opened for it.</summary>
+    public interface ITrhDocumentHeader
+    {
+    }
+}
+
+namespace LansaRia.CurrentForms
+{
+    /// <summary>Opens the accounting voucher of a document's row; no voucher form is opened from the transfer form here.</summary>
+    public class OpenVoucherControl
+    {
+        public void OpenVoucher(object Tag, ITrhDocumentHeader Row, CommonInfo.TCommonType Type, bool NewWindow, bool ReadOnly)
+        {
+        }
+    }
+}
