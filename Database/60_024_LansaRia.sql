@@ -391,3 +391,8 @@ INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategory
 GO
 INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 2440, 1, 1, 1, 1, 1, 1)
 GO
+-- The transfer documents (frmDocumentTrasfer).
+INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategoryId) VALUES (2450, N'LansaRia.frmDocumentTrasfer', N'LansaRia.dll', N'اسناد انتقال', 24)
+GO
+INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 2450, 1, 1, 1, 1, 1, 1)
+GO

@@ -707,6 +707,15 @@ namespace Erp.Tests
         }
 
         [Fact]
+        public void TheTransferDocumentsStopAtTheirFileDialogsHiddenFilters()
+        {
+            // Its designer sets the cheque file dialogs' filters to hidden 27630 and 27688: with
+            // their placeholders the form is refused as it is made, before a document is transferred.
+            var stop = Assert.ThrowsAny<Exception>(() => Ui.Run(2450, "LansaRia.frmDocumentTrasfer", (data, form) => { }));
+            Assert.Contains("filter string is invalid", stop.Message);
+        }
+
+        [Fact]
         public void ChequesAreIssuedFromAChequeBookAndTheirNumbersLeaveIt()
         {
             DataTable saved = null;
