@@ -210,7 +210,7 @@ namespace LansaRia
         }
     }
 
-    /// <summary>The places of the transfer document's cheque columns, in the order CreateGridColumn adds them.</summary>
+    /// <summary>The places of the transfer document's cheque columns, in the order CreateGridColumn adds them: the row's key (standing for its voucher), its maturity date and its description's button.</summary>
     public static class GridCheques
     {
         public const int Col_VoucherId = 1, Col_ChequeDate = 5, Col_BtnDesc = 17;

@@ -215,7 +215,7 @@ namespace BaseOperationClass
             ResumeBinding();
         }
 
-        /// <summary>Binds Field to Control as its key, the value the control's chosen row gives under FieldName.</summary>
+        /// <summary>Binds Field to Control as AddRealation does; FieldName names the chosen row's column that the control's key holds.</summary>
         public void AddRealationWithUpdatevalue(FieldInfo Field, Control Control, string FieldName)
         {
             AddRealation(Field, Control, "");
