@@ -116,7 +116,7 @@ namespace LansaRia
         {
         }
 
-        /// <summary>The deductions' descriptions after the rows are loaded; they come with the rows from the view.</summary>
+        /// <summary>The deductions' tafsili descriptions after the rows are loaded: the deductions' table holds none to update.</summary>
         private void ReSetVarizDatatableValue(DataTable Detail, DataTable Varizi, eUpdateDataType Type)
         {
         }
@@ -137,14 +137,17 @@ namespace LansaRia
             sbRecPay.ClearAllField();
         }
 
+        /// <summary>The place a deduction's row names: no piece makes a place selector to set.</summary>
         private void SetPlaceSelector(int PlaceId)
         {
         }
 
+        /// <summary>The voucher a cheque row's box opens: the voucher is handed on by the box itself (its Tag).</summary>
         private void SetVoucher(string VoucherId, int VoucherTypeOldID)
         {
         }
 
+        /// <summary>The goods' row of a deduction's nature, producer and trace number: no piece makes a goods' grid.</summary>
         private void Set_stringGridArticle(string NatureId, int Producer, string TraceNumber)
         {
         }
