@@ -404,6 +404,31 @@ CREATE TABLE dbo.ComAddElementValue (
 )
 GO
 
+-- The changed element rows of a voucher (AddSubElement.GetElementOperation): each row's key, element (Mab),
+-- percent (RefMAb) and state (Status: 1 added, 2 changed, 3 deleted).
+CREATE TYPE dbo.AddElementManualDetailTVPType AS TABLE (
+    AddElementValueID int NULL,
+    Mab decimal(18, 4) NULL,
+    RefMAb decimal(18, 4) NULL,
+    Status int NULL
+)
+GO
+-- Stores a voucher's changed element rows under its header, system (Sale, Buy, INV, CMR, Cnt) and tag.
+CREATE PROCEDURE dbo.AddElementManualDetail @parHeaderId int, @parPlaceId int, @parFieldForHeader nvarchar(50), @parT_Tag int,
+    @parReferSystem nvarchar(20) = NULL, @AddElementManualDetailTVPType AddElementManualDetailTVPType READONLY
+AS
+BEGIN
+    DELETE FROM dbo.ComAddElementValue WHERE AddElementValueID IN (SELECT AddElementValueID FROM @AddElementManualDetailTVPType WHERE Status = 3)
+    UPDATE dbo.ComAddElementValue SET
+        AddElementID = (SELECT t.Mab FROM @AddElementManualDetailTVPType t WHERE t.AddElementValueID = ComAddElementValue.AddElementValueID),
+        PercentValue = (SELECT t.RefMAb FROM @AddElementManualDetailTVPType t WHERE t.AddElementValueID = ComAddElementValue.AddElementValueID)
+    WHERE AddElementValueID IN (SELECT AddElementValueID FROM @AddElementManualDetailTVPType WHERE Status = 2)
+    INSERT INTO dbo.ComAddElementValue (AddElementID, AddElementDesc, AddSubCompWay, AddSubType, AddSubTypeDesc, PercentValue, SystemKind, HeaderId, Tag)
+    SELECT t.Mab, e.AddElementDesc, e.AddSubCompWay, e.AddSubType, e.AddSubTypeDesc, t.RefMAb, @parReferSystem, @parHeaderId, @parT_Tag
+    FROM @AddElementManualDetailTVPType t LEFT JOIN dbo.ComAddSubElement e ON e.AddElementID = t.Mab WHERE t.Status = 1
+END
+GO
+
 CREATE TABLE dbo.ComSchadule (
     ScheduleId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
     ScheduleDesc nvarchar(400) NULL,

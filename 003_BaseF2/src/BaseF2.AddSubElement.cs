@@ -715,8 +715,8 @@ namespace BaseF2
                         Mab = r[FComElementValue.AddElementID.GridFieldName],
                         MabRefer = r[FComElementValue.Mab.GridFieldName],
                         PercentValue = r[FComElementValue.PercentValue.GridFieldName],
-                        rowstat = r["Status"],
-                        ReceiptNo = r["ReceiptNo"]
+                        rowstat = r["rowstat"],
+                        ReceiptNo = r["rownum"]
                     });
                 DataTable sTable = new DataTable();
                 DataColumn col = new DataColumn("AddElementValueID", typeof(int));

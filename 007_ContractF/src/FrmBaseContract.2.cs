@@ -176,7 +176,7 @@ namespace ContractF
                 // The column order must match ManualHeaderElementTable: element id, amount,
                 // percent and row state. The row state tells the save whether the row was added,
                 // changed or deleted.
-                this._Main.ManualHeaderElementTable.Rows.Add(new object[] { row["AddElementId"], row["Mab"], row["PercentValue"], row["__RowState__"] });
+                this._Main.ManualHeaderElementTable.Rows.Add(new object[] { row["AddElementId"], row["Mab"], row["PercentValue"], row["rowstat"] });
             }
             this._Main._lstMoshaverIds = null;
             this._Main._lstNazerIds = null;

@@ -388,7 +388,7 @@ namespace ContractF
             _Main.ManualHeaderElementTable.Clear();
             foreach (DataRow drrow in addSubElementSale.GetChangeRows().Rows)
             {
-                _Main.ManualHeaderElementTable.Rows.Add(drrow["AddElementId"], drrow["Mab"], drrow["PercentValue"], drrow["__RowState__"]);
+                _Main.ManualHeaderElementTable.Rows.Add(drrow["AddElementId"], drrow["Mab"], drrow["PercentValue"], drrow["rowstat"]);
             }
             return base.SaveChange(IsTempSave);
         }

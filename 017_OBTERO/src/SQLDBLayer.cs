@@ -261,7 +261,7 @@ namespace OBTERO
                 {
                     foreach (NameValue nv in TVPFN)
                     {
-                        if ((index = command.Parameters.IndexOf(nv.Name)) >= 0)
+                        if ((index = command.Parameters.IndexOf(nv.Name)) >= 0 || (index = command.Parameters.IndexOf("@" + nv.Name)) >= 0)
                         {
                             command.Parameters[index].Value = nv.Value;
                         }

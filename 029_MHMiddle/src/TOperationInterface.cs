@@ -34,7 +34,9 @@ namespace WelreVelInterface
             op.SetStatus(TOperation.TOperationStatus.osProcessing);
             try
             {
-                switch (op.OperationType)
+                // An update that carries a table-valued parameter runs the procedure of its table's name,
+                // its fields and the table as the procedure's parameters.
+                switch (op.OperationType == TOperation.TOperationType.otUpdate && op.TVPFieldName != null && op.TVPFieldName.Count > 0 ? TOperation.TOperationType.otExecute : op.OperationType)
                 {
                     case TOperation.TOperationType.otExecute:
                         if (!dblayer.ExecSp(SessionInfo as SessionInformation, op.SessionId, op.Transaction as DbTransaction, connection, op.Tablename,

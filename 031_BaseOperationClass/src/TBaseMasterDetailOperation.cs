@@ -147,7 +147,11 @@ namespace BaseOperationClass
             }
             if (ExtraOperations != null)
                 foreach (TOperation op in ExtraOperations)
+                {
+                    // The extra operations are the voucher's own (its elements): a new voucher's key is their header id.
+                    op.ChangeInfo("parHeaderId", headerId.ToString(), out string unused);
                     if (!Execute(op)) return false;
+                }
             return true;
         }
 

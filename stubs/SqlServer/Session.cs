@@ -749,11 +749,11 @@ sealed class Session : IDisposable
         var declared = new List<ParamDecl>();
         using (var cmd = _conn.CreateCommand())
         {
-            cmd.CommandText = "SELECT name, type_name, length, precision, scale, is_output, default_value FROM __procedure_params WHERE proc = $n ORDER BY ordinal";
+            cmd.CommandText = "SELECT name, type_name, length, precision, scale, is_output, default_value, column_type FROM __procedure_params WHERE proc = $n ORDER BY ordinal";
             cmd.Parameters.AddWithValue("$n", Translator.TableName(Translator.Tokenize(proc).Where(k => k.Kind != Tok.Space).ToList()));
             using var r = cmd.ExecuteReader();
             while (r.Read())
-                declared.Add(new(r.GetString(0), r.GetString(1), r.GetInt32(2), r.GetInt32(3), r.GetInt32(4), r.GetInt32(5) == 1, r.IsDBNull(6) ? null : r.GetString(6)));
+                declared.Add(new(r.GetString(0), r.GetString(1), r.GetInt32(2), r.GetInt32(3), r.GetInt32(4), r.GetInt32(5) == 1, r.IsDBNull(6) ? null : r.GetString(6), r.GetInt32(7) == 243));
         }
         var vars = new Dictionary<string, object>(StringComparer.OrdinalIgnoreCase);
         for (int i = 0; i < declared.Count; i++)
@@ -768,7 +768,22 @@ sealed class Session : IDisposable
         }
         foreach (var a in args) if (a.Name != "" && !declared.Any(d => d.Name.Equals(a.Name, StringComparison.OrdinalIgnoreCase)))
             throw new StandInException(8145, $"{a.Name} is not a parameter for procedure {proc}.");
-        ok = Execute(body, vars, w, true, out _);
+        // A table-valued parameter's rows go into a temporary table of its type's columns, named as the parameter.
+        var tables = declared.Where(d => d.Table).Select(d => d.Name).ToList();
+        foreach (var name in tables)
+        {
+            var type = declared.First(d => d.Name == name).Type;
+            Sql($"CREATE TEMP TABLE \"{name}\" AS SELECT * FROM \"__type_{type}\" WHERE 0");
+            foreach (var row in vars[name] as List<object[]> ?? [])
+            {
+                using var ins = _conn.CreateCommand();
+                ins.CommandText = $"INSERT INTO temp.\"{name}\" VALUES ({string.Join(", ", row.Select((_, i) => "$" + i))})";
+                for (int i = 0; i < row.Length; i++) ins.Parameters.AddWithValue("$" + i, ToSqlite(row[i]));
+                ins.ExecuteNonQuery();
+            }
+        }
+        try { ok = Execute(body, vars, w, true, out _); }
+        finally { foreach (var name in tables) Sql($"DROP TABLE temp.\"{name}\""); }
         if (!ok) return 0;
         // Output parameters come back as RETURNVALUE tokens, RETURN n as the return status.
         for (int i = 0; i < declared.Count; i++)
@@ -782,7 +797,8 @@ sealed class Session : IDisposable
         return vars.TryGetValue("@@return", out var rv) ? Convert.ToInt32(rv) : 0;
     }
 
-    sealed record ParamDecl(string Name, string Type, int Length, int Precision, int Scale, bool Output, string Default)
+    /// <param name="Table">a table-valued parameter (declared READONLY, of a type that CREATE TYPE ... AS TABLE made)</param>
+    sealed record ParamDecl(string Name, string Type, int Length, int Precision, int Scale, bool Output, string Default, bool Table = false)
     {
         public TdsType TdsType => TdsType.FromDeclared(Type + (Type is "decimal" or "numeric" ? $"({Precision},{Scale})" : Length == -1 ? "(max)" : Length > 0 ? $"({Length})" : "")) ?? TdsType.NVarCharMax;
     }
@@ -802,12 +818,13 @@ sealed class Session : IDisposable
                 if (type is "decimal" or "numeric") { precision = nums[0]; scale = nums.Count > 1 ? nums[1] : 0; } else length = nums[0];
                 j += nums.Count * 2 + 1;
             }
-            string def = null; bool output = false;
+            string def = null; bool output = false, table = false;
             int d = 0;
             for (; j < head.Count && !(d == 0 && head[j].IsOp(",")); j++)
             {
                 if (head[j].IsOp("(")) d++; else if (head[j].IsOp(")")) d--;
                 if (head[j].Is("OUTPUT") || head[j].Is("OUT")) output = true;
+                if (head[j].Is("READONLY")) table = true;
                 else if (head[j].IsOp("=") && def == null)
                 {
                     var e = head.Skip(j + 1).TakeWhile(k => !k.IsOp(",") && !k.Is("OUTPUT") && !k.Is("OUT")).ToList();
@@ -816,7 +833,7 @@ sealed class Session : IDisposable
             }
             var tt = TdsType.FromDeclared(type);
             if (length == 0 && tt != null && tt.Name != "decimal") length = tt.IsMax ? -1 : tt.Name is "nvarchar" or "nchar" ? tt.Size / 2 : tt.Size;
-            list.Add(new ParamDecl(name, type, length, precision, scale, output, def));
+            list.Add(new ParamDecl(name, type, length, precision, scale, output, def, table));
             i = j;
         }
         return list;
@@ -850,6 +867,8 @@ sealed class Session : IDisposable
             ins.Parameters.AddWithValue("$p", name); ins.Parameters.AddWithValue("$o", ++ordinal); ins.Parameters.AddWithValue("$n", p.Name);
             ins.Parameters.AddWithValue("$t", p.Type); ins.Parameters.AddWithValue("$l", p.Length); ins.Parameters.AddWithValue("$pr", p.Precision);
             ins.Parameters.AddWithValue("$s", p.Scale); ins.Parameters.AddWithValue("$out", p.Output ? 1 : 0); ins.Parameters.AddWithValue("$d", (object)p.Default ?? DBNull.Value);
+            // A table-valued parameter's column type is 243, the TDS type of a table, as SqlClient reads it.
+            if (p.Table) ins.CommandText = ins.CommandText.Replace("$out + 1", "243");
             ins.ExecuteNonQuery();
         }
         using var insp = _conn.CreateCommand();

@@ -306,10 +306,16 @@ sealed class TdsReader(byte[] data, int pos = 0)
         return descriptor;
     }
 
-    /// <summary>Reads one RPC parameter value: TYPE_INFO and the value, returned as a .NET value or DBNull.</summary>
+    /// <summary>Where a table-valued parameter's column keeps its TYPE_INFO while a row's value is read (-1: before the value).</summary>
+    int _info = -1;
+    byte Info() => _info >= 0 ? data[_info++] : Byte();
+    void InfoSkip(int n) { if (_info >= 0) _info += n; else Pos += n; }
+
+    /// <summary>Reads one RPC parameter value: TYPE_INFO and the value, returned as a .NET value or DBNull;
+    /// a table-valued parameter as its rows.</summary>
     public object TypedValue()
     {
-        byte type = Byte();
+        byte type = Info();
         switch (type)
         {
             // Fixed-length types.
@@ -330,7 +336,7 @@ sealed class TdsReader(byte[] data, int pos = 0)
         {
             case 0x26: case 0x68: case 0x6D: case 0x6E: case 0x6F: case 0x24:
             {
-                Byte(); int len = Byte();
+                InfoSkip(1); int len = Byte();
                 if (len == 0) return DBNull.Value;
                 switch (type)
                 {
@@ -344,7 +350,7 @@ sealed class TdsReader(byte[] data, int pos = 0)
             }
             case 0x6A: case 0x6C:
             {
-                Byte(); Byte(); byte scale = Byte(); int len = Byte();
+                InfoSkip(2); byte scale = Info(); int len = Byte();
                 if (len == 0) return DBNull.Value;
                 bool positive = Byte() == 1;
                 var mag = new byte[16]; Array.Copy(Bytes(len - 1), mag, len - 1);
@@ -354,7 +360,7 @@ sealed class TdsReader(byte[] data, int pos = 0)
             case 0x28: { int len = Byte(); if (len == 0) return DBNull.Value; return DateTime.MinValue.AddDays(Byte() | Byte() << 8 | Byte() << 16); }
             case 0x29: case 0x2A: case 0x2B:
             {
-                byte scale = Byte(); int len = Byte();
+                byte scale = Info(); int len = Byte();
                 if (len == 0) return DBNull.Value;
                 int timeLen = scale <= 2 ? 3 : scale <= 4 ? 4 : 5;
                 var tb = new byte[8]; Array.Copy(Bytes(timeLen), tb, timeLen);
@@ -366,9 +372,9 @@ sealed class TdsReader(byte[] data, int pos = 0)
             }
             case 0xE7: case 0xEF: case 0xA7: case 0xAF: case 0xA5: case 0xAD:
             {
-                int max = UShort();
+                int max = Info() | Info() << 8;
                 bool text = type is not (0xA5 or 0xAD), unicode = type is 0xE7 or 0xEF;
-                if (text) Bytes(5);
+                if (text) InfoSkip(5);
                 byte[] b;
                 if (max == 0xFFFF) b = Plp();
                 else { int len = UShort(); b = len == 0xFFFF ? null : Bytes(len); }
@@ -377,8 +383,7 @@ sealed class TdsReader(byte[] data, int pos = 0)
             }
             case 0x63: case 0x23: case 0x22:
             {
-                Int();
-                if (type != 0x22) Bytes(5);
+                InfoSkip(type != 0x22 ? 9 : 4);
                 int len = Int();
                 if (len == -1) return DBNull.Value;
                 var b = Bytes(len);
@@ -390,8 +395,38 @@ sealed class TdsReader(byte[] data, int pos = 0)
                 var b = Plp();
                 return b == null ? DBNull.Value : Encoding.Unicode.GetString(b);
             }
+            case 0xF3:
+            {
+                // TVP_TYPENAME, then each column's TYPE_INFO (kept by its place), the optional order tokens, and the rows.
+                BVarChar(); BVarChar(); BVarChar();
+                var columns = new List<int>();
+                int count = UShort();
+                for (int i = 0; count != 0xFFFF && i < count; i++) { Int(); UShort(); columns.Add(Pos); SkipTypeInfo(); BVarChar(); }
+                for (byte token; (token = Byte()) != 0;) Pos += UShort() * (token == 0x10 ? 3 : 2);
+                var rows = new List<object[]>();
+                while (Byte() == 1)
+                    rows.Add(columns.Select(at => { _info = at; try { return TypedValue(); } finally { _info = -1; } }).ToArray());
+                return rows;
+            }
             default: throw new NotSupportedException($"parameter type 0x{type:X2} is not supported by this stand-in");
         }
+    }
+
+    /// <summary>Passes over a TYPE_INFO: the type and the lengths, precision, scale or collation that it carries.</summary>
+    void SkipTypeInfo()
+    {
+        byte type = Byte();
+        Pos += type switch
+        {
+            0x26 or 0x68 or 0x6D or 0x6E or 0x6F or 0x24 or 0x29 or 0x2A or 0x2B => 1,
+            0x6A or 0x6C => 3,
+            0xE7 or 0xEF or 0xA7 or 0xAF => 7,
+            0xA5 or 0xAD => 2,
+            0x63 or 0x23 => 9,
+            0x22 => 4,
+            0xF1 => 1,
+            _ => 0,
+        };
     }
 
     byte[] Plp()

@@ -175,6 +175,9 @@ static class Translator
             case "CREATE": case "ALTER":
                 if (w1 is "PROCEDURE" or "PROC") { st.Kind = "proc"; return st; }
                 if (w1 == "SCHEMA") { if (t.Count > 2) AddSchema(t[2].Text); st.Kind = "noop"; return st; }
+                // CREATE TYPE x AS TABLE (...): SQLite has no table types; the type's columns are kept as an empty table "__type_x".
+                if (w1 == "TYPE" && t.FindIndex(k => k.Is("TABLE")) is var at and > 3)
+                { t = [t[0], new Token(Tok.Word, "TABLE"), new Token(Tok.Quoted, "__type_" + TableName(t.GetRange(2, at - 3))), .. t.Skip(at + 1)]; st.Tokens = t; }
                 break;
             case "DROP" when w1 is "PROCEDURE" or "PROC": st.Kind = "dropproc"; return st;
             case "BACKUP" when w1 == "DATABASE": st.Kind = "backup"; return st;
@@ -416,6 +419,9 @@ static class Translator
         for (int i = 0; i < t.Count; i++)
         {
             if (!t[i].IsName || i > 0 && t[i - 1].IsOp(".")) { o.Add(t[i]); continue; }
+            // A table-valued parameter where a table stands: the temporary table that holds its rows.
+            if (t[i].Kind == Tok.Word && t[i].Text.StartsWith('@') && !t[i].Text.StartsWith("@@") && i > 0 && (t[i - 1].Is("FROM") || t[i - 1].Is("JOIN")))
+            { o.Add(new Token(Tok.Quoted, t[i].Text)); continue; }
             bool tablePos = i == 0 ? tableAtStart : t[i - 1].Is("FROM") || t[i - 1].Is("JOIN") || t[i - 1].Is("INTO") || t[i - 1].Is("UPDATE") || t[i - 1].Is("TABLE") || t[i - 1].Is("REFERENCES") || t[i - 1].Is("EXEC") || t[i - 1].Is("EXECUTE") || t[i - 1].Is("VIEW") || (t[i - 1].Is("ON") && t[0].Is("CREATE") && t.Take(5).Any(x => x.Is("INDEX"))) || t[i - 1].Is("PROCEDURE") || t[i - 1].Is("PROC") || t[i - 1].Is("DELETE");
             // db..X → X
             if (Dot(i + 1) && Dot(i + 2) && Name(i + 3)) { i += 2; continue; }

@@ -63,14 +63,22 @@ namespace Erp.Tests
                 row["Quantity"] = 2m;
                 row["Fee"] = 100m;
                 rows.Rows.Add(row);
+                // An element (a 5 percent discount) is added in the elements' panel.
+                Ui.Query(data, "INSERT INTO ComAddSubElement (AddElementDesc, AddSubCompWay, AddSubType) VALUES (N'تخفیف خرید', 0, 1)");
+                var elements = (DataTable)Ui.Control<BaseF2.AddSubElement>(form, "addSubElementSale").ElementGrid.stringGrid.DataSource;
+                elements.Rows.Add(elements.NewRow());
+                elements.Rows[0]["AddElementID"] = Ui.Query(data, "SELECT max(AddElementID) FROM ComAddSubElement").Rows[0][0];
+                elements.Rows[0]["PercentValue"] = 5m;
                 Ui.Click(form, "btnSave");
                 Assert.Equal("1 1 2 100", Joined(data, "SELECT h.ProviderID, d.ServiceGoodsID, d.Quantity, d.Fee FROM BuyProformaVoucher h JOIN BuyProformaDetail d ON d.ProformaHeaderId = h.ProformaHeaderId"));
+                Assert.Equal("تخفیف خرید 5", Joined(data, "SELECT e.AddElementDesc, e.PercentValue FROM ComAddElementValue e JOIN BuyProformaVoucher h ON h.ProformaHeaderId = e.HeaderId WHERE e.SystemKind = 'CMR'"));
                 Assert.Empty(shown);
 
                 // A contract without its provider is refused: nothing more is stored.
                 Ui.Click(form, "btnNew");
                 Ui.Click(form, "btnSave");
                 Assert.Equal("1", Joined(data, "SELECT COUNT(*) FROM BuyProformaVoucher"));
+                Ui.Query(data, "DELETE FROM ComAddElementValue; DELETE FROM ComAddSubElement WHERE AddElementDesc = N'تخفیف خرید'");
             });
         }
 

@@ -64,13 +64,23 @@ namespace Erp.Tests
                 Ui.Query(data, "INSERT INTO CntContractDetail (VoucherHeaderId, ServiceGoodsId, ServiceGoodsCode, ServiceGoodsDesc, Quantity, Fee, RowMab) VALUES (" + contract + ", 1, N'1001', N'کالای نمونه', 3, 100, 300)");
                 Ui.Control<SearchBox>(form, "sbContract").Search(number.ToString(), true);
                 Ui.Control<SearchBox>(form, "sbStatusType").Search("در حال اجرا", true);
+                // An element (a 5 percent discount) is added in the elements' panel.
+                Ui.Query(data, "INSERT INTO ComAddSubElement (AddElementDesc, AddSubCompWay, AddSubType) VALUES (N'تخفیف " + number + "', 0, 1)");
+                var elements = (DataTable)Ui.Control<AddSubElement>(form, "addSubElementSale").ElementGrid.stringGrid.DataSource;
+                elements.Rows.Add(elements.NewRow());
+                elements.Rows[0]["AddElementID"] = Ui.Query(data, "SELECT AddElementID FROM ComAddSubElement WHERE AddElementDesc = N'تخفیف " + number + "'").Rows[0][0];
+                elements.Rows[0]["PercentValue"] = 5m;
                 Ui.Click(form, "btnSave");
-                status = Ui.Query(data, "SELECT h.StatusTypeId, (SELECT count(*) FROM CntContractDetail d WHERE d.VoucherHeaderId = h.VoucherHeaderId) AS Rows FROM CntContractHeader h WHERE h.BaseContractHeaderId = " + contract);
+                status = Ui.Query(data, "SELECT h.StatusTypeId, (SELECT count(*) FROM CntContractDetail d WHERE d.VoucherHeaderId = h.VoucherHeaderId) AS Rows, e.AddElementDesc, e.PercentValue FROM CntContractHeader h "
+                    + "LEFT JOIN ComAddElementValue e ON e.HeaderId = h.VoucherHeaderId AND e.SystemKind = 'Cnt' WHERE h.BaseContractHeaderId = " + contract);
+                Ui.Query(data, "DELETE FROM ComAddElementValue; DELETE FROM ComAddSubElement WHERE AddElementDesc = N'تخفیف " + number + "'");
             });
             Assert.Empty(boxes);
             Assert.Equal(1, status.Rows.Count);
             Assert.Equal(32001, Convert.ToInt32(status.Rows[0]["StatusTypeId"]));
             Assert.Equal(1, Convert.ToInt32(status.Rows[0]["Rows"]));
+            Assert.Equal("تخفیف " + number, status.Rows[0]["AddElementDesc"]);
+            Assert.Equal(5m, Convert.ToDecimal(status.Rows[0]["PercentValue"]));
         }
     }
 }

@@ -26,6 +26,9 @@ namespace BaseOperationClass.Sale
             SystemKind = AddField("SystemKind", typeof(string));
             HeaderId = AddField("HeaderId", typeof(int));
             Tag = AddField("Tag", typeof(int));
+            // The panel's totals read each row's kind (0 addition, 1 deduction) as Status and its amount as MabRefer.
+            AddExpressionField("Status", "ComAddElementValue.AddSubType", typeof(int));
+            AddExpressionField("MabRefer", "ComAddElementValue.Mab", typeof(decimal));
         }
 
         /// <summary>The elements entered on sale voucher AHeaderId, kept as MainTable.</summary>
