@@ -269,7 +269,36 @@ CREATE TABLE dbo.TrhRecPayOrder (
     VoucherDate nvarchar(10) NULL,
     VoucherTypeId int NULL,
     VoucherDesc nvarchar(400) NULL,
-    Price decimal(18, 2) NULL
+    Price decimal(18, 2) NULL,
+    -- What a document that carries the order out takes from it (frmReceiptReject's pick): its voucher type's
+    -- kind and flags, the way with its tafsili levels, the other side, the cashier, the places and whether its cheques are chosen.
+    KeyValue int NULL,
+    HasCashierCurrency bit NULL,
+    HasTafGrp bit NULL,
+    NeedPayOrder bit NULL,
+    IsChequeSelected bit NULL,
+    RpWayId int NULL,
+    RPWayDesc nvarchar(200) NULL,
+    RPTypeTitle nvarchar(200) NULL,
+    HasFifth bit NULL,
+    HasSixth bit NULL,
+    HasSeventh bit NULL,
+    TafsiliId int NULL,
+    OtherSideCode nvarchar(50) NULL,
+    OtherSideDesc nvarchar(200) NULL,
+    TypeGoroh int NULL,
+    ToCashierCurrencyID int NULL,
+    CashierFullName nvarchar(200) NULL,
+    TafsiliDescP nvarchar(200) NULL,
+    FifthId int NULL,
+    Place5Code nvarchar(50) NULL,
+    Place5Desc nvarchar(200) NULL,
+    SixthId int NULL,
+    Place6Code nvarchar(50) NULL,
+    Place6Desc nvarchar(200) NULL,
+    SeventhId int NULL,
+    Place7Code nvarchar(50) NULL,
+    Place7Desc nvarchar(200) NULL
 )
 GO
 CREATE TABLE dbo.TrhRecPayDetail (

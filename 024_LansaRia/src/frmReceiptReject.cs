@@ -847,9 +847,9 @@ namespace LansaRia
             if (e.SelectRowCount > 0)
             {
 
-                // Builds a one-row selection result holding only the voucher-type and flag columns
-                // and passes it to the receipt-way handler. That handler reads only the first row,
-                // so the column set here must be kept in step with what it reads.
+                // Builds a one-row selection result holding only the voucher-type and flag columns.
+                // The receipt-way handler below is handed the order's own row, which carries the
+                // way's tafsili levels (HasFifth, HasSixth, HasSeventh) that it reads.
                 SearchFormOutputData ee = new SearchFormOutputData();
                 ee.SelectRowCount = 1;
                 ee.SelectRow = new DataTable();
@@ -870,7 +870,7 @@ namespace LansaRia
 
                 // This runs before the receipt way and place boxes below are filled. The handler
                 // clears places 5 to 7, so filling them first would lose the values.
-                sbRpWay_Selected(null, ee);
+                sbRpWay_Selected(null, e);
 
                 // Only voucher types 64, 65, 66, 67 and 94 take the bank or counterparty from the
                 // order. Types 73 and 74 leave the box as the user set it.

@@ -980,6 +980,34 @@ namespace Erp.Tests
         }
 
         /// <summary>
+        /// A weighbridge slip of goods sold (682): the car picked gives its stored weight as the slip's empty weight,
+        /// which the first weighing saves.
+        /// </summary>
+        [Fact]
+        public void SellWeighbridgeSlipTakesTheCarsStoredWeightAsItsEmptyWeight()
+        {
+            Ui.Run(682, "BelmeTra.FrmBaskol_Sell", (data, form, boxes) =>
+            {
+                try
+                {
+                    Ui.Click(form, "btnBaseNew");
+                    foreach (string name in new[] { "sbGoods", "sbCarDriver" })
+                    {
+                        var box = (SearchBox)Ui.All(form).First(c => c.Name == name);
+                        box.Focus();
+                        box.RaiseSelected(box.MethodGetData("").AsEnumerable().Take(1).CopyToDataTable());
+                        Application.DoEvents();
+                    }
+                    Assert.Equal("4300", ((CustomEdit)Ui.All(form).First(c => c.Name == "txtEmptyW")).Value);
+                    Ui.Click(form, "btnBaseSave");
+                    Assert.True(boxes.Count == 0, string.Join("; ", boxes));
+                    Assert.Equal(new[] { "4300.00" }, Ui.Rows(data, "SELECT EmptyW FROM ComBaskol"));
+                }
+                finally { Ui.Rows(data, "DELETE FROM ComBaskol; DELETE FROM SaleCarDriver; UPDATE SaleCar SET EmptyWiegth = NULL WHERE CarId = 1"); }
+            }, "UPDATE SaleCar SET EmptyWiegth = N'4300' WHERE CarId = 1; INSERT INTO SaleCarDriver (CarId, DriverId) VALUES (1, 1)");
+        }
+
+        /// <summary>
         /// A web post's issue (646): the post picked fills its link and keywords, the spatial keys
         /// picked are saved as their ids and shown again as their words and ids; edited and deleted.
         /// </summary>

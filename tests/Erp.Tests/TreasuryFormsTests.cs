@@ -561,6 +561,33 @@ namespace Erp.Tests
             Assert.Equal(0, deleted.Rows.Count);
         }
 
+        /// <summary>
+        /// A returned cheques document takes a payment order's way, places, cashier and description when the
+        /// order is picked, and is locked to them.
+        /// </summary>
+        [Fact]
+        public void AReturnedChequesDocumentTakesAPaymentOrdersWayAndPlaces()
+        {
+            List<string> boxes = Ui.Run(2421, "LansaRia.frmReceiptReject", (data, form) =>
+            {
+                try
+                {
+                    Ui.Click(form, Ui.Field<UICommand>(form, "btnNew").Key);
+                    Ui.Field<SearchBox>(form, "sbVoucherType").RaiseSelected(new BaseOperationClass.Common.ComVoucherType(data.MiddleLayer).SelectRows(data.SessionId, null, "ComVoucherType.VoucherTypeID = 66"));
+                    Ui.Field<SearchBox>(form, "sbRecPay").RaiseSelected(new BaseOperationClass.Trh.TrhRecPayOrder(data.MiddleLayer).SelectForVoucherType(data.SessionId, 66, null));
+                    Assert.Equal("order way", Ui.Field<SearchBox>(form, "sbRpWay").Desc1Value);
+                    Assert.Equal("F5", Ui.Field<SearchBox>(form, "sbPlace5").Desc1Value);
+                    // The document is bound to the order: its way and places are locked to the order's.
+                    Assert.False(Ui.Field<SearchBox>(form, "sbRpWay").Enabled || Ui.Field<SearchBox>(form, "sbPlace5").Enabled);
+                    Assert.Equal("main cashier", Ui.Field<SearchBox>(form, "sbCashierCurrency").Desc1Value);
+                    Assert.Equal("paid back", Ui.Field<Control>(form, "txtVoucherDesc").Text);
+                }
+                finally { Ui.Query(data, "DELETE FROM TrhRecPayOrder"); }
+            }, "INSERT INTO TrhRecPayOrder (VoucherNumber, VoucherTypeId, VoucherDesc, Price, RpWayId, RPWayDesc, HasFifth, HasSixth, FifthId, Place5Code, ToCashierCurrencyID, CashierFullName) "
+                + "VALUES (1, 66, N'paid back', 900, 1, N'order way', 1, 0, 5, N'F5', 1, N'main cashier')");
+            Assert.Empty(boxes);
+        }
+
         [Fact]
         public void ACurrencyRateIsSavedEditedDeletedAndAnEmptyOneRefused()
         {

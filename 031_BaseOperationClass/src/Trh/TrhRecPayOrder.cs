@@ -16,6 +16,13 @@ namespace BaseOperationClass.Trh
             VoucherTypeId = AddField("VoucherTypeId", typeof(int));
             VoucherDesc = AddField("VoucherDesc", typeof(string));
             Price = AddField("Price", typeof(decimal));
+            // What a document that carries the order out takes from it (frmReceiptReject's pick), under the names it reads.
+            foreach (string name in new[] { "KeyValue", "RpWayId", "TafsiliId", "TypeGoroh", "ToCashierCurrencyID", "FifthId", "SixthId", "SeventhId" })
+                AddField(name, typeof(int));
+            foreach (string name in new[] { "HasCashierCurrency", "HasTafGrp", "NeedPayOrder", "IsChequeSelected", "HasFifth", "HasSixth", "HasSeventh" })
+                AddField(name, typeof(bool));
+            foreach (string name in new[] { "RPWayDesc", "RPTypeTitle", "OtherSideCode", "OtherSideDesc", "CashierFullName", "TafsiliDescP", "Place5Code", "Place5Desc", "Place6Code", "Place6Desc", "Place7Code", "Place7Desc" })
+                AddField(name, typeof(string));
         }
 
         /// <summary>The orders of voucher type VoucherTypeId.</summary>
