@@ -269,7 +269,14 @@ CREATE TABLE dbo.TrhRecPayOrder (
     VoucherDate nvarchar(10) NULL,
     VoucherTypeId int NULL,
     VoucherDesc nvarchar(400) NULL,
-    Price decimal(18, 2) NULL
+    Price decimal(18, 2) NULL,
+    TafsiliId int NULL,
+    FifthId int NULL,
+    SixthId int NULL,
+    SeventhId int NULL,
+    ToCashierCurrencyID int NULL,
+    ToTankhahDarCurrencyID int NULL,
+    ToBankAccountID int NULL
 )
 GO
 CREATE TABLE dbo.TrhRecPayDetail (

@@ -46,7 +46,7 @@ namespace BaseF2
         /// <summary>
         /// Editing states of the screen; fsMultiEdit is distinct from fsEdit.
         /// </summary>
-        public enum eFormStat { fsNew, fsEdit, fsBrowse, fsMultiEdit, fsNone, SetDelete, FillType };
+        public enum eFormStat { fsNew, fsEdit, fsBrowse, fsMultiEdit, fsNone, SetDelete, FillType, Lookup };
 
         /// <summary>The CRM person of the voucher shown, which a voucher form gives; none here, as on frmBasicSimple.</summary>
         protected virtual int? GetCrmPersonId()

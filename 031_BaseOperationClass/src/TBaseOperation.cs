@@ -477,6 +477,14 @@ namespace BaseOperationClass
         /// <summary>A row of the rows that GetData reads, as its callers name their type.</summary>
         public class TDataRow { }
 
+        /// <summary>The class's rows (MainShowSelect) for a lookup of the other side of a grid's row RowData, in the layer's last session; Result holds nothing. False when they can't be read.</summary>
+        public bool SetDataTableWithExecuteProcedure(DataRow RowData, out DataTable dtTemp, out object Result)
+        {
+            Result = null;
+            dtTemp = MainShowSelect(FMiddleLayer.Sessions.GetAllSessions().Last().SessionId);
+            return dtTemp != null;
+        }
+
         /// <summary>The rows that MethodInfo chooses (MainShow), read in the layer's last session, for a lookup.</summary>
         public DataTable GetData(TMethodInfo MethodInfo)
         {
