@@ -118,7 +118,7 @@ namespace LansaRia
             {
                 case 47:
                 case 83:
-                    sbCommon.MethodGetData = delegate(Data.DataRow RowData, out Data.DataTable dtTemp)
+                    sbCommon.MethodGetData = filterStr => { CashierCurrencyData(null, out var dtTemp); return dtTemp; }; eResultChangeRow CashierCurrencyData(Data.DataRow RowData, out Data.DataTable dtTemp)
                     {
                         // The third output of the procedure call is not used here. Only success or
                         // failure decides OK or Error.
@@ -137,7 +137,7 @@ namespace LansaRia
                     break;
                 case 52:
                 case 84:
-                    sbCommon.MethodGetData = delegate(Data.DataRow RowData, out Data.DataTable dtTemp)
+                    sbCommon.MethodGetData = filterStr => { BankAccountData(null, out var dtTemp); return dtTemp; }; eResultChangeRow BankAccountData(Data.DataRow RowData, out Data.DataTable dtTemp)
                     {
                         object o = new object();
                         return (_ComBankAccount.SetDataTableWithExecuteProcedure(RowData, out dtTemp, out o)) ? eResultChangeRow.OK : eResultChangeRow.Error;
@@ -151,7 +151,7 @@ namespace LansaRia
                     break;
                 case 55:
                 case 85:
-                    sbCommon.MethodGetData = delegate(Data.DataRow RowData, out Data.DataTable dtTemp)
+                    sbCommon.MethodGetData = filterStr => { TankhahDarCurrencyData(null, out var dtTemp); return dtTemp; }; eResultChangeRow TankhahDarCurrencyData(Data.DataRow RowData, out Data.DataTable dtTemp)
                     {
                         object o = new object();
                         return (_TrhTankhahDarCurrency.SetDataTableWithExecuteProcedure(RowData, out dtTemp, out o)) ? eResultChangeRow.OK : eResultChangeRow.Error;

@@ -93,7 +93,7 @@ namespace LansaRia
         /// </summary>
         /// <param name="sender"></param>
         /// <param name="e"></param>
-        private void BeforeRunGetDetailData(object sender, SearchFormOutputData e)
+        private void sbCommon_Selected(object sender, SearchFormOutputData e)
         {
             // Clears the detail's cashier currency, tankhah-dar currency and bank account only
             // when exactly one row was picked and the key actually changed, so reselecting the
@@ -143,15 +143,15 @@ namespace LansaRia
         {
             if (e.ColInfo.FieldName == _TrhCTHeader.Detail.VoucherDesc.GridFieldName)
             {
-                P54YbOdYB.Show();
+                sbvoucherorgan.Show();
                 // A null KeyValue means the user closed the picker without choosing, and the
                 // description is left untouched.
-                if (P54YbOdYB.KeyValue != null)
+                if (sbvoucherorgan.KeyValue != null)
                 {
                     GridEXCell cCell = DetailGrid.stringGrid.CurrentRow.Cells[_TrhCTHeader.Detail.VoucherDesc.GridFieldName];
                     // The payment-method text is appended to the existing description rather than
                     // replacing it, so pressing the button twice adds the text twice.
-                    cCell.Value = cCell.Value + _TrhRPWay.GetRpWayDescription(FData.SessionId, false, (int)P54YbOdYB.KeyValue,
+                    cCell.Value = cCell.Value + _TrhRPWay.GetRpWayDescription(FData.SessionId, false, (int)sbvoucherorgan.KeyValue,
                               GetNameValueForRpWayDesc(), false);
                 }
             }
@@ -256,7 +256,7 @@ namespace LansaRia
 
             if (e.Command == EV9Cp24xh)
             {
-                BaseF2.frmPayment paymentFaktor = new BaseF2.frmPayment(
+                frmPayment paymentFaktor = new frmPayment(
                     FData, 1, Convert.ToInt32(DetailGrid.stringGrid.CurrentRow.Cells[_TrhCTHeader.Detail.CTDetailID.GridFieldName].Value),
                      DetailGrid.stringGrid.CurrentRow.Cells[_TrhCTHeader.Detail.TafsiliId.GridFieldName].Value.ToInt(0),
                     DetailGrid.stringGrid.CurrentRow.Cells[_TrhCTHeader.Detail.TafsiliDesc.GridFieldName].Value.ToString(),
@@ -290,7 +290,7 @@ namespace LansaRia
                 DetailGrid.stringGrid[_TrhCTHeader.Detail.Price.GridFieldName].ColumnType = ColumnInfo.eColumnType.CurrencyPrice;
         }
 
-        private void DetailGrid_BeforeRunMethodGetData(object sender, BeforeRunMethodGetDataEventArgs e)
+        private void sbRecPay_BeforeRunMethodGetData(object sender, BeforeRunMethodGetDataEventArgs e)
         {
             sbRecPay_Showing(sender);
         }

@@ -36,11 +36,11 @@ namespace LansaRia
         {
             return _Tafsili.MainShowSelect(FData.SessionId);
         }
-        private DataTable fADOSources_GetSouceSelectMethodRp(string a)
+        private DataTable OpenTrhRPWay(string a)
         {
             return _TrhRPWay.MainShowSelect(FData.SessionId, null, _ShowVoucherPlaceInfo);
         }
-        private void fDataController_RowWrite(object sender, EventArgs e)
+        private void _operationclass_AfterMoveToRow(object sender, EventArgs e)
         {
             // The other-side column is set before the receive/pay values, keeping the same order
             // on every row write.
@@ -48,13 +48,13 @@ namespace LansaRia
             SetForRecPay();
 
         }
-        private void fMiddle_CustomActionErrorOccured(object sender, EventArgs e)
+        private void OnGridCurrentCellChanged(object sender, EventArgs e)
         {
-            // Totals are recomputed after a failed custom action so the displayed sum matches the
+            // Totals are recomputed as the current cell moves, so the displayed sum matches the
             // rows that remain.
             GetSum();
         }
-        private DataTable fADOSources_GetSouceSelectMethodSicess()
+        private DataTable ExcelDataTableRecPay()
         {
             return _RecPay.MainShow(FData.SessionId, null);
         }
@@ -128,7 +128,7 @@ namespace LansaRia
             return a.Field<Nullable<decimal>>(_TrhCTHeader.Detail.Price.GridFieldName);
         }
 
-        private DataTable fADOSources_GetSouceSelectMethod_Tafsili1(string a)
+        private DataTable sbTafsili_GetData(string a)
         {
             // Detail accounts are loaded for the account on the grid's current row; the cast
             // throws if that cell is empty or not an int, so an account must be chosen before this
@@ -138,7 +138,7 @@ namespace LansaRia
                , 0, null, _SerachBoxPlaceInfo);
         }
 
-        private DataTable fADOSources_GetSouceSelectMethod_Fifth1(string a)
+        private DataTable sbFifth_GetData(string a)
         {
             // The third argument picks the detail level: 0 for Tafsili, 1 for Fifth, 2 for Sixth
             // and 3 for Seventh, matching the sibling methods.
@@ -148,13 +148,13 @@ namespace LansaRia
                     , 1, null, _SerachBoxPlaceInfo);
         }
 
-        private DataTable fADOSources_GetSouceSelectMethod_Sixth1(string a)
+        private DataTable sbSixth_GetData(string a)
         {
             return _Sixth.ShowMoeenTafsili(FData.SessionId
                     , (int)DetailGrid.stringGrid.CurrentRow.Cells[_TrhCTHeader.Detail.AccountId.GridFieldName].Value
                     , 2, null, _SerachBoxPlaceInfo);
         }
-        private DataTable fADOSources_GetSouceSelectMethod_Seventh1(string a)
+        private DataTable sbSeventh_GetData(string a)
         {
             return
                      _Seventh.ShowMoeenTafsili(FData.SessionId
@@ -162,7 +162,7 @@ namespace LansaRia
                     , 3, null, _SerachBoxPlaceInfo);
         }
 
-        private DataTable fADOSources_GetSouceSelectMethodrecpay(string a)
+        private DataTable sbRecPay_GetData(string a)
         {
             // A missing or non-numeric voucher type reads as -1; a type of 0 is also sent as -1
             // below, so both reach SelectForVoucherType as -1.

@@ -74,7 +74,7 @@ namespace LansaRia
         protected TrhRpWayDesc _RpWayDesc;
         protected TrhRecPayOrder _RecPay;
 
-        private IContainer components;
+        private IContainer xJve4nDey;
         protected SearchBox sbFifth;
         protected SearchBox sbTafsili;
         protected SearchBox sbvouchertype;
@@ -94,12 +94,12 @@ namespace LansaRia
         protected CustomEdit txtSum;
         protected CustomEdit txtRemain;
         protected Label lblSign;
-        private SearchBox searchBox1;
+        private SearchBox sbvoucherorgan;
         public CustomEdit txtAccNumber;
         protected CustomEdit txtDetailDesc;
         protected SearchBox sbRecPay;
-        private UICommand uiCommand1;
-        private UICommand uiCommand2;
+        private UICommand ExportExcelCommand;
+        private UICommand SAPECommand;
         private CustomEdit txtSecondNumber;
 
         #region Method
