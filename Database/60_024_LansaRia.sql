@@ -403,3 +403,8 @@ INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategory
 GO
 INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 2450, 1, 1, 1, 1, 1, 1)
 GO
+-- The cash and petty-cash vouchers (frmBaseCashTankhahVoucher), which no form derives from: opened by its own row.
+INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategoryId) VALUES (2460, N'LansaRia.frmBaseCashTankhahVoucher', N'LansaRia.dll', N'سند صندوق و تنخواه', 24)
+GO
+INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 2460, 1, 1, 1, 1, 1, 1)
+GO

@@ -758,5 +758,39 @@ namespace Erp.Tests
             Assert.Equal("1000", sum);
             Assert.Equal(new[] { 9103, 9104 }, free);
         }
+
+        [Fact]
+        public void APettyCashVoucherIsSavedWithARowAndItsTotal()
+        {
+            DataTable saved = null;
+            string sum = null;
+            List<string> boxes = Ui.Run(2460, "LansaRia.frmBaseCashTankhahVoucher", (data, form) =>
+            {
+                try
+                {
+                    Ui.Click(form, Ui.Field<UICommand>(form, "btnNew").Key);
+                    Ui.Type(form, "txtVoucherDesc", "petty cash");
+                    var grid = Ui.Field<StringGridEX>(form, "DetailGrid").stringGrid;
+                    var rows = (DataTable)grid.DataSource;
+                    DataRow row = rows.NewRow();
+                    row["Price"] = 500m;
+                    // The row's description, in the column that the form edits as its VoucherDesc.
+                    row[Ui.Field<BaseOperationClass.TrhVoucher.TrhCTHeader>(form, "_TrhCTHeader").Detail.VoucherDesc.GridFieldName] = "taxi";
+                    rows.Rows.Add(row);
+                    grid.RaiseChangedAnyValue(new ChangedAnyValueEventArgs { Column = grid["Price"].UsedDataRow, NewValue = 500m });
+                    sum = Ui.Field<CustomEdit>(form, "txtSum").Text;
+                    Ui.Click(form, Ui.Field<UICommand>(form, "btnSave").Key);
+                    saved = Ui.Query(data, "SELECT H.VoucherDate, D.Price, D.DetailDesc FROM TrhCTHeader H JOIN TrhCTDetail D ON D.CTHeaderID = H.CTHeaderID WHERE H.VoucherDesc = N'petty cash'");
+                }
+                finally
+                {
+                    Ui.Query(data, "DELETE FROM TrhCTDetail WHERE CTHeaderID IN (SELECT CTHeaderID FROM TrhCTHeader WHERE VoucherDesc = N'petty cash'); DELETE FROM TrhCTHeader WHERE VoucherDesc = N'petty cash'");
+                }
+            });
+            Assert.Empty(boxes);
+            Assert.Equal("500", sum);
+            Assert.Equal(new[] { "500|taxi" }, saved.Rows.Cast<DataRow>().Select(r => Convert.ToInt32(r["Price"]) + "|" + r["DetailDesc"]).ToArray());
+            Assert.NotEqual("", saved.Rows[0]["VoucherDate"].ToString());
+        }
     }
 }
