@@ -298,7 +298,9 @@ CREATE TABLE dbo.TrhRecPayOrder (
     Place6Desc nvarchar(200) NULL,
     SeventhId int NULL,
     Place7Code nvarchar(50) NULL,
-    Place7Desc nvarchar(200) NULL
+    Place7Desc nvarchar(200) NULL,
+    ToTankhahDarCurrencyID int NULL,
+    ToBankAccountID int NULL
 )
 GO
 CREATE TABLE dbo.TrhRecPayDetail (
@@ -424,4 +426,9 @@ GO
 INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategoryId) VALUES (2450, N'LansaRia.frmDocumentTrasfer', N'LansaRia.dll', N'اسناد انتقال', 24)
 GO
 INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 2450, 1, 1, 1, 1, 1, 1)
+GO
+-- The cash and petty-cash vouchers (frmBaseCashTankhahVoucher), which no form derives from: opened by its own row.
+INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategoryId) VALUES (2460, N'LansaRia.frmBaseCashTankhahVoucher', N'LansaRia.dll', N'سند صندوق و تنخواه', 24)
+GO
+INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 2460, 1, 1, 1, 1, 1, 1)
 GO
