@@ -6,6 +6,29 @@ namespace BaseOperationClass
 {
     public partial class TBaseMasterDetailOperation
     {
+        /// <summary>The current header's id (null while it has none), as the shop invoice's payments read it after their save.</summary>
+        public int? HeaderId
+        {
+            get { int key = GetKeyValue(); return key > 0 ? key : (int?)null; }
+        }
+
+        /// <summary>The value of column ColumnName in the listed row RowId (null when there is no such row or column).</summary>
+        public object GetColumnValue(int RowId, string ColumnName)
+        {
+            if (FMainTable == null || RowId < 0 || RowId >= FMainTable.Rows.Count || !FMainTable.Columns.Contains(ColumnName))
+                return null;
+            return FMainTable.Rows[RowId][ColumnName];
+        }
+
+        /// <summary>The mail of the listed row RowId: to its customer's address when the rows carry one.</summary>
+        public CustomControls.MailInfo GetrowForRALBETO(TMethodInfo MethodInfo, int RowId)
+        {
+            var mail = new CustomControls.MailInfo();
+            if (FMainTable != null && RowId >= 0 && RowId < FMainTable.Rows.Count && FMainTable.Columns.Contains("CustomerEmail"))
+                mail.To = FMainTable.Rows[RowId]["CustomerEmail"].ToString();
+            return mail;
+        }
+
         /// <summary>
         /// The rows (with their headers) of the headers HeaderIds (all when null), chosen by MethodInfo
         /// and ExtraFilter, for a voucher of type DestVoucherTypeId to refer to; each of ParamName

@@ -55,6 +55,12 @@ namespace BaseOperationClass.Sale
             return dt;
         }
 
+        /// <summary>The elements usable in sales, kept as MainTable.</summary>
+        public DataTable GetSelectManualElement_Sale(long SessionId, PlaceInfo PlaceInfo)
+        {
+            return GetSelectManualElement(SessionId, BaseOperationClass.Common.com_Select.MaxSelect(opeAddElement.IsEnabled + "AND IsForSale = 1" + opeAddElement.GroupBy + opeAddElement.OrderBy), PlaceInfo);
+        }
+
         /// <summary>The elements, for the voucher forms' element panel.</summary>
         public DataTable ShowList(long SessionId)
         {

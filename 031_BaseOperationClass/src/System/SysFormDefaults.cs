@@ -12,6 +12,8 @@ namespace BaseOperationClass.System
     public class SysFormDefaults : TBaseOperation
     {
         public FieldInfo FormDefaultId, FormId, FormName, ComponentName, PropertyName, ObjectType, ValueType, DefaultValue, FormDeafult, UserId, DefaultType, State, IsLock;
+        /// <summary>A default's name and value as the shop invoice's payment panel reads them.</summary>
+        public FieldInfo Key, Value;
 
         public SysFormDefaults(MHMiddle.TMiddleLayer MiddleLayer) : base(MiddleLayer)
         {
@@ -29,6 +31,8 @@ namespace BaseOperationClass.System
             DefaultType = AddField("DefaultType", typeof(int));
             State = AddField("State", typeof(string));
             IsLock = AddField("IsLock", typeof(bool));
+            Key = ResultField("Key", typeof(string));
+            Value = ResultField("Value", typeof(string));
         }
 
         /// <summary>The defaults of form AFormId that the session's user stored, of kind AKind.</summary>

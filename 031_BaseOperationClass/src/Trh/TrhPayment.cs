@@ -15,6 +15,8 @@ namespace BaseOperationClass.Trh
             BuyDCID, RetBuyHeaderID;
         /// <summary>The paying deposit and treasury document of a sale's payment, as MainShow_ForSale gives them.</summary>
         public FieldInfo RpBankId, DocumentHeaderId;
+        /// <summary>A shop sale's payment amount and its bank account, as ShowCashRpBankForShopSale gives them.</summary>
+        public FieldInfo Price, BankAccountDesc;
 
         public TrhPayment(MHMiddle.TMiddleLayer MiddleLayer) : base(MiddleLayer)
         {
@@ -34,6 +36,8 @@ namespace BaseOperationClass.Trh
             RetBuyHeaderID = AddField("RetBuyHeaderID", typeof(int));
             RpBankId = ResultField("RpBankId", typeof(int));
             DocumentHeaderId = ResultField("DocumentHeaderId", typeof(int));
+            Price = ResultField("Price", typeof(decimal));
+            BankAccountDesc = ResultField("BankAccountDesc", typeof(string));
         }
 
         /// <summary>
@@ -46,6 +50,20 @@ namespace BaseOperationClass.Trh
                 + " case when DocType = @p2 then DocId end as DocumentHeaderId, case when DocType = @p3 then DocId end as RpBankId, CTDetailId, Mab, PaymentDate"
                 + " from TrhPayment where (@p0 is null or VoucherID = @p0) and (@p1 is null or BankLoanID = @p1)",
                 SaleHeaderId, LoanId, DocumentType.DocumentTypeCode.Sale, DocumentType.DocumentTypeCode.Varizi);
+        }
+
+        /// <summary>
+        /// The cash and bank payments of shop sale SaleHeaderId, kept as MainTable: each with its amount (Price), its
+        /// cash voucher (CTHeaderID, also ForSettleId when it is cash) or its deposit (RPBankID).
+        /// </summary>
+        public DataTable ShowCashRpBankForShopSale(long SessionId, int SaleHeaderId)
+        {
+            DataTable dt = OpenQuery(SessionId, "select p.PaymentId, p.Mab as Price, d.CTHeaderID, d.CTHeaderID as ForSettleId,"
+                + " case when p.DocType = @p1 then p.DocId end as RPBankID, null as CashAccountID, null as CashAccountDesc, null as BankAccountDesc, p.PaymentDate"
+                + " from TrhPayment p left join TrhCTDetail d on d.CTDetailID = p.CTDetailId where p.VoucherID = @p0",
+                SaleHeaderId, DocumentType.DocumentTypeCode.Varizi);
+            if (dt != null) FMainTable = dt;
+            return dt;
         }
 
         /// <summary>

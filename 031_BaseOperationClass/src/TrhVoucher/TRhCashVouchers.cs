@@ -10,6 +10,8 @@ namespace BaseOperationClass.TrhVoucher
         public class TrhCashTransactionDetail : TrhCTDetail
         {
             public FieldInfo RPWayDesc;
+            /// <summary>The treasury document that settles the cash row, when one does (the shop invoice's payment takes it before the voucher).</summary>
+            public int? CloserDocumentHeaderId;
 
             public TrhCashTransactionDetail(MHMiddle.TMiddleLayer MiddleLayer) : base(MiddleLayer)
             {
