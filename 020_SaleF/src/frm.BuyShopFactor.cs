@@ -69,9 +69,9 @@ namespace SaleF
         {
             try
             {
-                // Rows with no cell passing the QfxhT7vuHa filter are skipped and keep their
+                // Rows with no cell passing the IsServiceGoodsCodeCell filter are skipped and keep their
                 // current style.
-                if (e.Row == null || e.Row.DataRow == null || e.Row.Cells.OfType<GridEXCell>().Where(QfxhT7vuHa).Count() <= 0)
+                if (e.Row == null || e.Row.DataRow == null || e.Row.Cells.OfType<GridEXCell>().Where(IsServiceGoodsCodeCell).Count() <= 0)
                     return;
 
                 if (((e.Row.DataRow as DataRowView)[_Main.Detail.IsEshantion.GridFieldName]).ToBoolDBNULL(false))
@@ -108,15 +108,15 @@ namespace SaleF
         {
             // The second tab is loaded only the first time it is opened, while its grid has no
             // data source. If the check fails, the user is sent back to the first tab.
-            if (e.Page.Index == 1 && mBVIFPeaee.DataSource == null)
+            if (e.Page.Index == 1 && GridSearch.DataSource == null)
             {
-                if (!U7G1LCx6iZ(false))
+                if (!frmShopFactor_AfterFormClosing(false))
                 {
-                    eAfIDXGcRu.SelectedTab = uWsI7ht4Qg;
+                    UITabMain.SelectedTab = UITabPageLines;
                     return;
                 }
                 OpenHeader(false);
-                mBVIFPeaee.btnShowSelector_Click(true);
+                GridSearch.btnShowSelector_Click(true);
             }
         }
         #region Avarez va kasor klass banid shakhsi
@@ -227,7 +227,7 @@ namespace SaleF
                     using (var goodsRow = goodsTb.Clone())
                     {
                         goodsRow.ImportRow(goodsTb.Rows[0]);
-                        kxkIIrtTBY.SelectSearchBoxManually(MUQICi2KKN, kxkIIrtTBY.stringGrid[_Main.Detail.ServiceGoodsCode.GridFieldName], goodsRow, kxkIIrtTBY.stringGrid.GetRow());
+                        kxkIIrtTBY.SelectSearchBoxManually(SBCode_1, kxkIIrtTBY.stringGrid[_Main.Detail.ServiceGoodsCode.GridFieldName], goodsRow, kxkIIrtTBY.stringGrid.GetRow());
                         // Copies every column tagged with property info that the goods table also
                         // has, so extra goods attributes reach the line.
                         foreach (var col in kxkIIrtTBY.stringGrid.ColInfo.Where(o => o.InfoTag is Types.PropertyInfp))
@@ -264,7 +264,7 @@ namespace SaleF
                 if (goodsTb.Rows.Count > 0)
                 {
                     GetRowMab("OnFee_G", kxkIIrtTBY.stringGrid.GetCurrentRow(null));
-                    HCl1xDODEq(kxkIIrtTBY.stringGrid.DataSource as DataTable, true);
+                    CalcSummery(kxkIIrtTBY.stringGrid.DataSource as DataTable, true);
                 }
 
                 return rowId;
@@ -313,22 +313,22 @@ namespace SaleF
             // customer.
             if (frm.CustomerId > 0)
             {
-                IR1Im0IZq8.KeyValue = frm.CustomerId;
-                IR1Im0IZq8.Desc1Value = frm.CustomerCode;
-                IR1Im0IZq8.Desc2Value = frm.CustomerName;
+                SBCode.KeyValue = frm.CustomerId;
+                SBCode.Desc1Value = frm.CustomerCode;
+                SBCode.Desc2Value = frm.CustomerName;
                 AfterCustomerSelected(frm.CustomerTafsiliId, frm.CustomerClassId);
             }
         }
 
         /// <summary>
         /// The customer's tafsili id is kept in the Tag of the customer box. The class id is stored
-        /// before CustomerSelected and RefreshFee so that pricing sees the new class.
+        /// before SetCustomerDefaults and RefreshFee so that pricing sees the new class.
         /// </summary>
         protected void AfterCustomerSelected(int CustomerTafsiliId, int CustomerClassID)
         {
-            IR1Im0IZq8.Tag = CustomerTafsiliId;
+            SBCode.Tag = CustomerTafsiliId;
             this.CustomerClassId = CustomerClassID;
-            CustomerSelected(false, Convert.ToInt32(IR1Im0IZq8.KeyValue), true, true, true, true, true, true);
+            SetCustomerDefaults(false, Convert.ToInt32(SBCode.KeyValue), true, true, true, true, true, true);
             RefreshFee();
         }
 

@@ -1,3 +1,4 @@
+using eFormStat = BaseF2.frmMasterDetail.eFormStat;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using System.Data;
@@ -37,34 +38,34 @@ namespace SaleF
             // position and not typed in.
             column.AutoNumber = true;
             column.ReadOnly = true;
-            ao6IvXaVjb.stringGrid.ColInfo.Add(column);
+            gridDetail_Lines.stringGrid.ColInfo.Add(column);
 
             //شناسه سند
             column = new ColumnInfo(_TrhDocumentHeader.Detail.DocumentDetailID.GridFieldName);
             // The detail id column is added without caption or width and is not treated as the key
             // column.
             column.IsKey = false;
-            ao6IvXaVjb.stringGrid.ColInfo.Add(column);
+            gridDetail_Lines.stringGrid.ColInfo.Add(column);
 
             //شماره سریال
             column = new ColumnInfo(_TrhDocumentHeader.Detail.Serial.GridFieldName, _TrhDocumentHeader.Detail.Serial.Caption, _TrhDocumentHeader.Detail.Serial.Width);
             column.Visable = false;
-            ao6IvXaVjb.stringGrid.ColInfo.Add(column);
+            gridDetail_Lines.stringGrid.ColInfo.Add(column);
 
             //شماره سند
             column = new ColumnInfo(_TrhDocumentHeader.Detail.DocNum.GridFieldName, _TrhDocumentHeader.Detail.DocNum.Caption, _TrhDocumentHeader.Detail.DocNum.Width);
-            ao6IvXaVjb.stringGrid.ColInfo.Add(column);
+            gridDetail_Lines.stringGrid.ColInfo.Add(column);
 
             //تاریخ چک / تاریخ وصول
             column = new ColumnInfo(_TrhDocumentHeader.Detail.MaturityDate.GridFieldName, _TrhDocumentHeader.Detail.MaturityDate.Caption, _TrhDocumentHeader.Detail.MaturityDate.Width);
             column.ColumnType = ColumnInfo.eColumnType.DateColumn;
-            ao6IvXaVjb.stringGrid.ColInfo.Add(column);
+            gridDetail_Lines.stringGrid.ColInfo.Add(column);
 
             //کد شعبه - بانک
             column = new ColumnInfo(_TrhDocumentHeader.Detail.BranchCode.GridFieldName, _TrhDocumentHeader.Detail.BranchCode.Caption, _TrhDocumentHeader.Detail.BranchCode.Width);
             column.ReadOnly = false;
             column.ColumnType = ColumnInfo.eColumnType.SearchColumn;
-            column.SearchBox = pIEIV108i6;
+            column.SearchBox = SBDetail;
             column.AlloEditSearchBox = true;
             // Picking a branch code fills these related columns from the chosen search row, so
             // every name here must be a column the branch search returns; LocDesc and LocCode are
@@ -79,32 +80,32 @@ namespace SaleF
                                                             ,"LocCode"
                                                             ,_TrhDocumentHeader.Detail.LocationDesc.GridFieldName});
             column.ShowField = _BranchCode.BranchCode.GridFieldName;
-            ao6IvXaVjb.stringGrid.ColInfo.Add(column);
+            gridDetail_Lines.stringGrid.ColInfo.Add(column);
 
             //شناسه بانک
             column = new ColumnInfo(_TrhDocumentHeader.Detail.BankID.GridFieldName, _TrhDocumentHeader.Detail.BankID.Caption, _TrhDocumentHeader.Detail.BankID.Width);
             column.ReadOnly = true;
             column.ShowField = _ComBank.BankID.GridFieldName;
             column.Visable = false;
-            ao6IvXaVjb.stringGrid.ColInfo.Add(column);
+            gridDetail_Lines.stringGrid.ColInfo.Add(column);
 
             //کد بانک
             column = new ColumnInfo(_TrhDocumentHeader.Detail.BankCode.GridFieldName, _TrhDocumentHeader.Detail.BankCode.Caption, _TrhDocumentHeader.Detail.BankCode.Width);
             column.ReadOnly = true;
             column.ShowField = "BankCode";
             column.Visable = false;
-            ao6IvXaVjb.stringGrid.ColInfo.Add(column);
+            gridDetail_Lines.stringGrid.ColInfo.Add(column);
 
             //عنوان بانک
             column = new ColumnInfo(_TrhDocumentHeader.Detail.BankDesc.GridFieldName, _TrhDocumentHeader.Detail.BankDesc.Caption, _TrhDocumentHeader.Detail.BankDesc.Width);
             column.ReadOnly = true;
             column.ColumnType = ColumnInfo.eColumnType.SearchColumn;
-            column.SearchBox = sm0IwYefGM;
+            column.SearchBox = SBCode_2;
             // Choosing a bank description also writes the bank id and bank code into their hidden
             // columns, which are read-only so they change only through this lookup.
             column.RelatedColumn.AddRange(new string[] { _TrhDocumentHeader.Detail.BankID.GridFieldName, _TrhDocumentHeader.Detail.BankCode.GridFieldName });
             column.ShowField = _ComBank.BankDesc.GridFieldName;
-            ao6IvXaVjb.stringGrid.ColInfo.Add(column);
+            gridDetail_Lines.stringGrid.ColInfo.Add(column);
 
             //دفتر شعبه
             column = new ColumnInfo(_TrhDocumentHeader.Detail.BankBranch.GridFieldName, _TrhDocumentHeader.Detail.BankBranch.Caption, _TrhDocumentHeader.Detail.BankBranch.Width);
@@ -112,51 +113,51 @@ namespace SaleF
             column.ShowField = _BranchCode.BankBranch.GridFieldName;
             // The branch office column reuses the bank search box, so both columns open the same
             // bank lookup.
-            column.SearchBox = sm0IwYefGM;
-            ao6IvXaVjb.stringGrid.ColInfo.Add(column);
+            column.SearchBox = SBCode_2;
+            gridDetail_Lines.stringGrid.ColInfo.Add(column);
 
             //شماره حساب
             column = new ColumnInfo(_TrhDocumentHeader.Detail.AccountCode.GridFieldName, _TrhDocumentHeader.Detail.AccountCode.Caption, _TrhDocumentHeader.Detail.AccountCode.Width);
             column.ColumnType = ColumnInfo.eColumnType.TextColumn;
             column.ShowField = _BranchCode.AccountCode.GridFieldName;
-            ao6IvXaVjb.stringGrid.ColInfo.Add(column);
+            gridDetail_Lines.stringGrid.ColInfo.Add(column);
 
             //شناسه مکان
             column = new ColumnInfo(_TrhDocumentHeader.Detail.LocationID.GridFieldName, _TrhDocumentHeader.Detail.LocationID.Caption, _TrhDocumentHeader.Detail.LocationID.Width);
             column.ReadOnly = true;
             column.ShowField = _ComLocation.LocationID.GridFieldName;
             column.Visable = false;
-            ao6IvXaVjb.stringGrid.ColInfo.Add(column);
+            gridDetail_Lines.stringGrid.ColInfo.Add(column);
 
             //کد مکان
             column = new ColumnInfo(_TrhDocumentHeader.Detail.LocationCode.GridFieldName, _TrhDocumentHeader.Detail.LocationCode.Caption, _TrhDocumentHeader.Detail.LocationCode.Width);
             column.ReadOnly = true;
             column.ShowField = "LocationCode";
             column.Visable = false;
-            ao6IvXaVjb.stringGrid.ColInfo.Add(column);
+            gridDetail_Lines.stringGrid.ColInfo.Add(column);
 
             //عنوان مکان
             column = new ColumnInfo(_TrhDocumentHeader.Detail.LocationDesc.GridFieldName, _TrhDocumentHeader.Detail.LocationDesc.Caption, _TrhDocumentHeader.Detail.LocationDesc.Width);
             column.ReadOnly = true;
             column.ColumnType = ColumnInfo.eColumnType.SearchColumn;
-            column.SearchBox = d5jIuHcoko;
+            column.SearchBox = SBCode_3;
             // Choosing a location description fills the hidden location id and location code
             // columns in the same way as the bank lookup.
             column.RelatedColumn.AddRange(new string[] { _TrhDocumentHeader.Detail.LocationID.GridFieldName, _TrhDocumentHeader.Detail.LocationCode.GridFieldName });
             column.ShowField = _ComLocation.LocationDesc.GridFieldName;
-            ao6IvXaVjb.stringGrid.ColInfo.Add(column);
+            gridDetail_Lines.stringGrid.ColInfo.Add(column);
 
             //مبلغ سند
             column = new ColumnInfo(_TrhDocumentHeader.Detail.DocPrice.GridFieldName, _TrhDocumentHeader.Detail.DocPrice.Caption, _TrhDocumentHeader.Detail.DocPrice.Width);
             column.ColumnType = ColumnInfo.eColumnType.TextColumn;
             // The document amount is a text column shown with currency formatting.
             column.IsCurrency = true;
-            ao6IvXaVjb.stringGrid.ColInfo.Add(column);
+            gridDetail_Lines.stringGrid.ColInfo.Add(column);
 
             //شرح جزئیات سند
             column = new ColumnInfo(_TrhDocumentHeader.Detail.DetailDesc.GridFieldName, _TrhDocumentHeader.Detail.DetailDesc.Caption, _TrhDocumentHeader.Detail.DetailDesc.Width);
             column.ReadOnly = false;
-            ao6IvXaVjb.stringGrid.ColInfo.Add(column);
+            gridDetail_Lines.stringGrid.ColInfo.Add(column);
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -164,7 +165,7 @@ namespace SaleF
         {
             // The control is disabled before the null check so it ends up disabled even when no
             // row is passed; it is set disabled again further down.
-            H5qIUX5fx3.Enabled = false;
+            btnPaymentSave.Enabled = false;
             if (row == null) return;
 
             // Both the cash and bank parts go to browse state, so a shown settlement row opens
@@ -172,29 +173,29 @@ namespace SaleF
             this.CashStat = eFormStat.fsBrowse;
             RPBankStat = eFormStat.fsBrowse;
 
-            UI9ISPNwmB.Value = row[sBih8p4Rwr.Price.GridFieldName].ToStringDBNULL();
+            txtCashPrice.Value = row[sBih8p4Rwr.Price.GridFieldName].ToStringDBNULL();
             // A positive ForSettleId sets the mode to 0, anything else (zero, negative or DBNull
             // through ToInt(0)) sets it to 1; later enable and check states and the double-click
             // target all read this value.
-            pM4hrs4YBo = row["ForSettleId"].ToInt(0) > 0 ? 0 : 1;
+            PaymentTypeIndex = row["ForSettleId"].ToInt(0) > 0 ? 0 : 1;
 
-            YVWIGWv362.KeyValue = row["CashAccountID"];
-            YVWIGWv362.Desc1Value = row["CashAccountDesc"].ToStringDBNULL();
+            Sb_Asas_Master.KeyValue = row["CashAccountID"];
+            Sb_Asas_Master.Desc1Value = row["CashAccountDesc"].ToStringDBNULL();
             // The cash account lookup stays editable only in mode 1; in mode 0 it just shows the
             // account stored on the row.
-            YVWIGWv362.Enabled = pM4hrs4YBo == 1;
+            Sb_Asas_Master.Enabled = PaymentTypeIndex == 1;
 
             // The chained assignment disables all three option controls at once; only Y8BIMyvhgA
             // stays enabled.
-            cUvI2ZkW0I.Enabled = xQvIEZBZTD.Enabled = qiIIWiH28y.Enabled = false;
+            rdoVoucherPay.Enabled = rdoCashPay.Enabled = rdoBankPay.Enabled = false;
             Y8BIMyvhgA.Enabled = true;
 
-            H5qIUX5fx3.Enabled = false;
+            btnPaymentSave.Enabled = false;
 
             // The two option boxes are set as exact opposites from the same mode value, so exactly
             // one of them is checked after a row is shown.
-            qiIIWiH28y.Checked = pM4hrs4YBo == 1;
-            xQvIEZBZTD.Checked = pM4hrs4YBo != 1;
+            rdoBankPay.Checked = PaymentTypeIndex == 1;
+            rdoCashPay.Checked = PaymentTypeIndex != 1;
         }
 
         /// <summary>
@@ -203,13 +204,13 @@ namespace SaleF
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void SettlementGrid_CellDoubleClick(object sender, CellDoubleClickEventArgs e)
         {
-            DataRow row = OYSI5BfxBK.GetCurrentRow(false);
+            DataRow row = dgDashboard.GetCurrentRow(false);
             if (row == null) return;
 
-            // pM4hrs4YBo is 0 when the row carries a positive ForSettleId and 1 otherwise, so 0
+            // PaymentTypeIndex is 0 when the row carries a positive ForSettleId and 1 otherwise, so 0
             // opens form 190 with the cash voucher header id and 1 opens form 184 with the bank
             // deposit id; a missing id reaches CreateForm as 0.
-            if (pM4hrs4YBo == 0)
+            if (PaymentTypeIndex == 0)
                 FData.CreateForm("", "", "", 190, false, null, row[_Cash.CTHeaderID.GridFieldName].ToInt(0));
             else FData.CreateForm("", "", "", 184, false, null, row[_Variz.RPBankID.GridFieldName].ToInt(0));
         }
@@ -224,6 +225,7 @@ namespace SaleF
             // the business objects or lookups are created on this path.
             _IsShowFeeI = true;
             vtdhUWo6Rd();
+            InitializeShopComponent();
         }
 
         /// <summary>
@@ -236,6 +238,7 @@ namespace SaleF
             _IsShowFeeI = true;
 
             vtdhUWo6Rd();
+            InitializeShopComponent();
 
             //فرم اصلی
             _Main = new SaleFactor(FData.MiddleLayer);
@@ -263,28 +266,28 @@ namespace SaleF
             _TrhDocumentHeader.Initialize(FData.SessionId);
             _BranchCode = new TrhDocumentCheque(FData.MiddleLayer);
             //کدینگ شعبه
-            pIEIV108i6.MethodGetData = new SearchBox.OnMethodGetData(DoOhSG7OYu);
-            pIEIV108i6.SetDataGrid = new SearchBox.OnSetDataGrid(_BranchCode.SetDataGrid1);
+            SBDetail.MethodGetData = new SearchBox.OnMethodGetData(GetBranchCodes);
+            SBDetail.SetDataGrid = new SearchBox.OnSetDataGrid(_BranchCode.SetDataGrid1);
             // The branch search keys on the location id field, not on a branch id, so the value
             // returned as the key is a location id.
-            pIEIV108i6.KeyFieldName = _BranchCode.LocationID.GridFieldName;
-            pIEIV108i6.Desc1FieldName = _BranchCode.BranchCode.GridFieldName;
+            SBDetail.KeyFieldName = _BranchCode.LocationID.GridFieldName;
+            SBDetail.Desc1FieldName = _BranchCode.BranchCode.GridFieldName;
 
             //کدینگ بانک
             _ComBank = new ComBank(FData.MiddleLayer);
-            sm0IwYefGM.MethodGetData = new SearchBox.OnMethodGetData(yMDhMuopuL);
-            sm0IwYefGM.NewRecordClass = _ComBank;
-            sm0IwYefGM.SetDataGrid = new SearchBox.OnSetDataGrid(_ComBank.SetDataGrid1);
-            sm0IwYefGM.KeyFieldName = _ComBank.KeyFieldName;
-            sm0IwYefGM.Desc1FieldName = _ComBank.BankDesc.GridFieldName;
+            SBCode_2.MethodGetData = new SearchBox.OnMethodGetData(GetBanks);
+            SBCode_2.NewRecordClass = _ComBank;
+            SBCode_2.SetDataGrid = new SearchBox.OnSetDataGrid(_ComBank.SetDataGrid1);
+            SBCode_2.KeyFieldName = _ComBank.KeyFieldName;
+            SBCode_2.Desc1FieldName = _ComBank.BankDesc.GridFieldName;
 
             //کدینگ مکان
             _ComLocation = new ComLocation(FData.MiddleLayer);
-            d5jIuHcoko.MethodGetData = new SearchBox.OnMethodGetData(XpDhYj1G3V);
-            d5jIuHcoko.NewRecordClass = _ComLocation;
-            d5jIuHcoko.SetDataGrid = new SearchBox.OnSetDataGrid(_ComLocation.SetDataGrid1);
-            d5jIuHcoko.KeyFieldName = _ComLocation.KeyFieldName;
-            d5jIuHcoko.Desc1FieldName = _ComLocation.LocationDesc.GridFieldName;
+            SBCode_3.MethodGetData = new SearchBox.OnMethodGetData(GetCities);
+            SBCode_3.NewRecordClass = _ComLocation;
+            SBCode_3.SetDataGrid = new SearchBox.OnSetDataGrid(_ComLocation.SetDataGrid1);
+            SBCode_3.KeyFieldName = _ComLocation.KeyFieldName;
+            SBCode_3.Desc1FieldName = _ComLocation.LocationDesc.GridFieldName;
 
             // The percent sign is prepended once per form instance, since a new TrhDocumentHeader
             // is created just above; reusing a shared header object would stack the prefix each
@@ -295,38 +298,38 @@ namespace SaleF
             CreateChequeColumn();
             // The change handler is attached after the columns are built, so building the columns
             // does not raise it.
-            ao6IvXaVjb.stringGrid.ChangedAnyValue += new StringGrid.OnChangedAnyValue(a3ih5fOF4l);
+            gridDetail_Lines.stringGrid.ChangedAnyValue += new StringGrid.OnChangedAnyValue(OnAnyValueChanged);
 
 
             //*** آماده سازی متغییرها و شی های مورد نیاز مربوط به شقرهای کالاو خدمات فاکتور
             //کدینگ کالا
             mTqhpanSYv = new ServiceGoods(FData.MiddleLayer);
             mTqhpanSYv.SettingOtherInfoCaption(FData.SysSetting);
-            MUQICi2KKN.SetDataGrid = new SearchBox.OnSetDataGrid(mTqhpanSYv.SetDataGrid1);
-            MUQICi2KKN.NewRecordClass = mTqhpanSYv;
-            MUQICi2KKN.KeyFieldName = mTqhpanSYv.ServiceGoodsId.GridFieldName;
-            MUQICi2KKN.Desc1FieldName = mTqhpanSYv.ServiceGoodsCode.GridFieldName;
-            MUQICi2KKN.Desc2FieldName = mTqhpanSYv.ServiceGoodsDesc.GridFieldName;
+            SBCode_1.SetDataGrid = new SearchBox.OnSetDataGrid(mTqhpanSYv.SetDataGrid1);
+            SBCode_1.NewRecordClass = mTqhpanSYv;
+            SBCode_1.KeyFieldName = mTqhpanSYv.ServiceGoodsId.GridFieldName;
+            SBCode_1.Desc1FieldName = mTqhpanSYv.ServiceGoodsCode.GridFieldName;
+            SBCode_1.Desc2FieldName = mTqhpanSYv.ServiceGoodsDesc.GridFieldName;
 
             //کدینگ مشتری
             _Customer = new SaleCustomer(FData.MiddleLayer);
-            IR1Im0IZq8.MethodGetData = new SearchBox.OnMethodGetData(TMKh4Aa6uP);
-            IR1Im0IZq8.NewRecordClass = _Customer;
-            IR1Im0IZq8.SetDataGrid = new SearchBox.OnSetDataGrid(_Customer.SetDataGrid1);
-            IR1Im0IZq8.KeyFieldName = _Customer.CustomerID.GridFieldName;
-            IR1Im0IZq8.Desc1FieldName = _Customer.CustomerCode.GridFieldName;
-            IR1Im0IZq8.Desc2FieldName = _Customer.PersonFullName.GridFieldName;
+            SBCode.MethodGetData = new SearchBox.OnMethodGetData(GetCustomers);
+            SBCode.NewRecordClass = _Customer;
+            SBCode.SetDataGrid = new SearchBox.OnSetDataGrid(_Customer.SetDataGrid1);
+            SBCode.KeyFieldName = _Customer.CustomerID.GridFieldName;
+            SBCode.Desc1FieldName = _Customer.CustomerCode.GridFieldName;
+            SBCode.Desc2FieldName = _Customer.PersonFullName.GridFieldName;
 
             //*قرار دادن روابط مربوط به فاکتور
-            _Main.AddRealation(_Main.VoucherNumber, rArIseIdTt, "شماره سند");
-            _Main.AddRealation(_Main.VoucherDate, xgCI1DMfnb, "تاریخ سند");
-            _Main.AddRealation(_Main.VoucherDesc, M8HIKm7DTr, "شرح سند");
+            _Main.AddRealation(_Main.VoucherNumber, TxtRegNo, "شماره سند");
+            _Main.AddRealation(_Main.VoucherDate, txtFactorDate, "تاریخ سند");
+            _Main.AddRealation(_Main.VoucherDesc, txtDescription, "شرح سند");
             // The customer search box is bound to four invoice fields at once (tafsili id,
             // customer id, code and full name), so one selection fills all of them.
-            _operationclass.AddRealation(_Main.TafsiliId, IR1Im0IZq8, "تفصیل");
-            _operationclass.AddRealation(_Main.CustomerId, IR1Im0IZq8, "شماره ");
-            _operationclass.AddRealation(_Main.CustomerCode, IR1Im0IZq8, "کد تفصیل");
-            _operationclass.AddRealation(_Main.CustomerFullName, IR1Im0IZq8, "نام تفصیل");
+            _operationclass.AddRealation(_Main.TafsiliId, SBCode, "تفصیل");
+            _operationclass.AddRealation(_Main.CustomerId, SBCode, "شماره ");
+            _operationclass.AddRealation(_Main.CustomerCode, SBCode, "کد تفصیل");
+            _operationclass.AddRealation(_Main.CustomerFullName, SBCode, "نام تفصیل");
 
             //*** آماده سازی روال های جستجو در گرید
 
@@ -337,15 +340,15 @@ namespace SaleF
             _methodinfo.Filters.AddManualFilters("ForGoBackDoc", AData.MiddleLayer.GetSessionInfo(AData.SessionId).YearId, Types.FilterInfo.eOperationType.EqualMoreEqual_String);
 
             //بعد از اضافه شدن ردیف جدید به گرید پس از اینتر کردن کنترل ها در آخرین خانه گرید
-            kxkIIrtTBY.OnAddNewRow += new StringGrid.OnCellMoveing(Fmy1rVQ6JC);
+            kxkIIrtTBY.OnAddNewRow += new StringGrid.OnCellMoveing(DetailGrid_NewRowCellMoving);
 
-            OYSI5BfxBK.CellDoubleClick += new CustomGrid.OnCellDoubleClick(SettlementGrid_CellDoubleClick);
+            dgDashboard.CellDoubleClick += new CustomGrid.OnCellDoubleClick(SettlementGrid_CellDoubleClick);
 
             // The reports object is disposed by the using block, so the default report table is
             // copied before leaving it.
             using (BaseOperationClass.System.Reports TRF = new BaseOperationClass.System.Reports(FData.MiddleLayer, true))
             {
-                DataTable table = TRF.GetDefaultRepId(FData.SessionId, FFormInfo.FormId);
+                DataTable table = TRF.GetDefaultRepId(FData.SessionId, FFormInfo.FormId, "");
                 // When no default report is found, _DefaultPrint keeps whatever value it had
                 // before.
                 if (table != null && table.Rows.Count > 0)

@@ -41,10 +41,10 @@ namespace SaleF
             _operationclass.AddRealation(((BaseOperationClass.SaleVoucher.SaleVoucher)_Main).SaleTypeCode, sbSaleType, "SaleTypeCode");
             _operationclass.AddRealation(((BaseOperationClass.SaleVoucher.SaleVoucher)_Main).SaleTypeDesc, sbSaleType, "SaleTypeDesc");
 
-            _operationclass.AddRealation(((BaseOperationClass.SaleVoucher.SaleVoucher)_Main).TafsiliId, IR1Im0IZq8, "TafsiliId");
-            _operationclass.AddRealation(((BaseOperationClass.SaleVoucher.SaleVoucher)_Main).CustomerId, IR1Im0IZq8, "CustomerId");
-            _operationclass.AddRealation(((BaseOperationClass.SaleVoucher.SaleVoucher)_Main).CustomerCode, IR1Im0IZq8, "CustomerCode");
-            _operationclass.AddRealation(((BaseOperationClass.SaleVoucher.SaleVoucher)_Main).CustomerFullName, IR1Im0IZq8, "CustomerFullName");
+            _operationclass.AddRealation(((BaseOperationClass.SaleVoucher.SaleVoucher)_Main).TafsiliId, SBCode, "TafsiliId");
+            _operationclass.AddRealation(((BaseOperationClass.SaleVoucher.SaleVoucher)_Main).CustomerId, SBCode, "CustomerId");
+            _operationclass.AddRealation(((BaseOperationClass.SaleVoucher.SaleVoucher)_Main).CustomerCode, SBCode, "CustomerCode");
+            _operationclass.AddRealation(((BaseOperationClass.SaleVoucher.SaleVoucher)_Main).CustomerFullName, SBCode, "CustomerFullName");
 
             _operationclass.AddRealation(((BaseOperationClass.SaleVoucher.SaleVoucher)_Main).SaleManID, sbSaleMan, "SaleManID");
             _operationclass.AddRealation(((BaseOperationClass.SaleVoucher.SaleVoucher)_Main).SaleManCode, sbSaleMan, "SaleManCode");
@@ -70,7 +70,7 @@ namespace SaleF
             #region Set SessionId and MiddleLayer Of QueryBox & Related Styles
             // The filtered controls are copied to a list before wiring. SessionId and MiddleLayer
             // are set by reflection because these control types share no common property for them.
-            foreach (Control o in this.o8TIZxmVue.Controls.OfType<Control>().Where(c => c is CustomEdit || c is Janus.Windows.GridEX.EditControls.MaskEdit || c is CustomCheckBox || c is SearchBox || c is CustomMaskEdit)
+            foreach (Control o in this.GBShopFactor_Master.Controls.OfType<Control>().Where(c => c is CustomEdit || c is Janus.Windows.GridEX.EditControls.MaskEdit || c is CustomCheckBox || c is SearchBox || c is CustomMaskEdit)
                 .ToList())
             {
                 if (o.GetType().GetProperty("SessionId") != null)
@@ -117,7 +117,7 @@ namespace SaleF
             #endregion
             CreateGridColumn();
 
-            mBVIFPeaee.CellDoubleClick += OnGridCellDoubleClick;
+            GridSearch.CellDoubleClick += OnGridCellDoubleClick;
 
 
             //# For Sale Grid 
@@ -128,7 +128,7 @@ namespace SaleF
             item.Name = "miShowGoodsExitForDetail";
             item.Text = "نمایش قراردادهای مرتبط";
             item.Method = new Action<object>(ShowGoodsExitForDetail);
-            cGFIAH8Ekm.Items.Add(item);
+            menuStringGrid1.Items.Add(item);
 
             Types.SessionInformation session_info = FData.MiddleLayer.GetSessionInfo(FData.SessionId);
             // The fee menu needs at least one fee setting on and a user role type of 1 or 2.
@@ -139,7 +139,7 @@ namespace SaleF
                     CustomControls.CustomToolStripMenuItem feemenu = new CustomControls.CustomToolStripMenuItem();
                     feemenu.Name = "miLoadFee";
                     feemenu.Text = "لود کرایه";
-                    feemenu.DropDownOpening += new EventHandler(OnLoadFeeMenu);
+                    feemenu.DropDownOpening += new EventHandler(menuItem14_Click);
 
                     if (FData.SysSetting.SaleSetting.ShowBuyFeeMenu)
                     {
@@ -185,7 +185,7 @@ namespace SaleF
                         feemenu.DropDownItems.Add(loadfeesubitem);
                     }
 
-                    cGFIAH8Ekm.Items.Add(feemenu);
+                    menuStringGrid1.Items.Add(feemenu);
                 }
             }
 
@@ -193,19 +193,19 @@ namespace SaleF
             _operationclass.ResumeBinding();
 
             #region QueryBox
-            IR1Im0IZq8.ShowDesc2 = true;
-            IR1Im0IZq8.Desc1With = 80;
+            SBCode.ShowDesc2 = true;
+            SBCode.Desc1With = 80;
             #endregion
             #region BankAccount
             // The bank account box gets its data source, grid layout, key field and description
             // field from a single ComBankAccount instance.
             BaseOperationClass.Common.ComBankAccount _BankAccount = new BaseOperationClass.Common.ComBankAccount(FData.MiddleLayer);
 
-            YVWIGWv362.MethodGetData = _BankAccount.GetData;
-            YVWIGWv362.SetDataGrid = _BankAccount.SetDataGrid1;
-            YVWIGWv362.KeyFieldName = _BankAccount.KeyFieldName;
-            YVWIGWv362.Desc1FieldName = _BankAccount.FullName.GridFieldName;
-            YVWIGWv362.NewRecordClass = _BankAccount;
+            Sb_Asas_Master.MethodGetData = _BankAccount.GetData;
+            Sb_Asas_Master.SetDataGrid = _BankAccount.SetDataGrid1;
+            Sb_Asas_Master.KeyFieldName = _BankAccount.KeyFieldName;
+            Sb_Asas_Master.Desc1FieldName = _BankAccount.FullName.GridFieldName;
+            Sb_Asas_Master.NewRecordClass = _BankAccount;
             #endregion
 
             #endregion
@@ -262,7 +262,7 @@ namespace SaleF
                             Convert.ToDecimal(kxkIIrtTBY.stringGrid.CurrentRow.Cells[((BaseOperationClass.SaleVoucher.SaleVoucher)_Main).Detail.PackValue.GridFieldName].Value);
                     }
 
-                    GetRowMab(((BaseOperationClass.SaleVoucher.SaleVoucher)_Main).Detail, kxkIIrtTBY.stringGrid.GetCurrentRow());
+                    GetRowMab("OnFee_G", kxkIIrtTBY.stringGrid.GetCurrentRow());
                     
                     //# cal relation goods
                     this.FillFeeRelatedRows(
@@ -343,9 +343,9 @@ namespace SaleF
         void OnGridCellDoubleClick(object sender, CustomControls.CellDoubleClickEventArgs e)
         {
             // The detail tab is only selected when the list actually has rows.
-            if (mBVIFPeaee.GridMain.RowCount > 0)
+            if (GridSearch.GridMain.RowCount > 0)
             {
-                eAfIDXGcRu.SelectedTab = uWsI7ht4Qg;
+                UITabMain.SelectedTab = UITabPageLines;
             }
         }
         #endregion

@@ -1,3 +1,4 @@
+using eFormStat = BaseF2.frmMasterDetail.eFormStat;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -9,6 +10,7 @@ using BaseF2;
 using CustomControls;
 using BaseOperationClass;
 using BaseOperationClass.SaleVoucher;
+using BaseOperationClass.DocumentManager;
 using Types;
 using BaseOperationClass.Trh;
 using BaseOperationClass.System;
@@ -24,7 +26,7 @@ namespace SaleF
 			// Detach the row-changed handler while the list reloads, so rebinding does not load
 			// details for each row; it is reattached right after MainShow, before any OpenTry
 			// call.
-			dataGridMain.CurrentRowChanged -= dataGridMain_CurrentRowChanged;
+			GridSearch.CurrentRowChanged -= dataGridMain_CurrentRowChanged;
 			_rowchanging = true;
 			DataTable tbl;
 			// The header filter is used only when its box is visible and holds a positive number;
@@ -33,7 +35,7 @@ namespace SaleF
 				tbl = _operationclass.MainShow(FData.SessionId, _methodinfo, PageIdValue, FData.MiddleLayer.GetSessionInfo(FData.SessionId).UserId, Convert.ToInt32(txtSaleHeaderFilter.Value), _ShowVoucherPlaceInfo);
 			else
 				tbl = _operationclass.MainShow(FData.SessionId, _methodinfo, PageIdValue, FData.MiddleLayer.GetSessionInfo(FData.SessionId).UserId, _ShowVoucherPlaceInfo);
-			dataGridMain.CurrentRowChanged += dataGridMain_CurrentRowChanged;
+			GridSearch.CurrentRowChanged += dataGridMain_CurrentRowChanged;
 			if (tbl == null)
 			{
 				FData.MiddleLayer.MessageCenter.ShowMessageError("خطا در فراخواني اطلاعات", null);
@@ -45,11 +47,11 @@ namespace SaleF
 				OpenTry();
 
 			string errMsg = string.Empty;
-			if (!_operationclass.SetDataGrid1(dataGridMain, _arrInfoColumnValue, ref errMsg))
+			if (!_operationclass.SetDataGrid1(GridSearch, _arrInfoColumnValue, ref errMsg))
 			{
 				FData.MiddleLayer.MessageCenter.ShowMessage(errMsg, false);
 			}
-			dataGridMain.btnShowSelector_Click(true);
+			GridSearch.btnShowSelector_Click(true);
 			// Returns false only when the load itself failed; an empty result still counts as
 			// success.
 			return tbl != null;
@@ -68,7 +70,7 @@ namespace SaleF
 			if (tbl.Rows.Count == 0)
 				tbl.Rows.Add(tbl.NewRow());
 
-			gridSale.stringGrid.DataSource = tbl;
+			kxkIIrtTBY.stringGrid.DataSource = tbl;
 			gridSale_Click(this, null);
 		}
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -78,7 +80,7 @@ namespace SaleF
 			if(_Main == null) return;
 				
 			_Main.SetAutoNumberField(FData.SessionId, false, true);
-			DoGridDetailClick(gridSale.stringGrid.DataSource as DataTable, true);
+			CalcSummery(kxkIIrtTBY.stringGrid.DataSource as DataTable, true);
 		}
 		
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -93,44 +95,44 @@ namespace SaleF
             column.ColumnType = ColumnInfo.eColumnType.Num;
             column.AutoNumber = true;
             column.ReadOnly = true;
-            gridSale.stringGrid.ColInfo.Add(column);
+            kxkIIrtTBY.stringGrid.ColInfo.Add(column);
 
 			column = new ColumnInfo(_Main.Detail.SaleDetailID.GridFieldName);
 			column.IsKey = true;
 			column.Visable = false;
-			gridSale.stringGrid.ColInfo.Add(column);
+			kxkIIrtTBY.stringGrid.ColInfo.Add(column);
 
             column = new ColumnInfo(_Main.Detail.FatherServiceGoodsId.GridFieldName);
             column.Visable = false;
-            gridSale.stringGrid.ColInfo.Add(column);
+            kxkIIrtTBY.stringGrid.ColInfo.Add(column);
 
             column = new ColumnInfo(_Main.Detail.RelationCondition.GridFieldName);
             column.Visable = false;
-            gridSale.stringGrid.ColInfo.Add(column);
+            kxkIIrtTBY.stringGrid.ColInfo.Add(column);
 
             column = new ColumnInfo(_Main.Detail.ServiceGoodsID.GridFieldName);
             column.Visable = false;
-            column.ShowField = _ServiceGoods.ServiceGoodsId.GridFieldName;
+            column.ShowField = mTqhpanSYv.ServiceGoodsId.GridFieldName;
             column.Visable = false;
-            gridSale.stringGrid.ColInfo.Add(column);
+            kxkIIrtTBY.stringGrid.ColInfo.Add(column);
 
 			column = new ColumnInfo(_Main.Detail.ChangeValue.GridFieldName);
 			column.Visable = false;
 			column.ShowField = _Main.Detail.ChangeValue.GridFieldName;
-			gridSale.stringGrid.ColInfo.Add(column);
+			kxkIIrtTBY.stringGrid.ColInfo.Add(column);
 			
 			AddBarCodeColumn();
 
 			column = new ColumnInfo(_Main.Detail.SecUnitType.GridFieldName);
 			column.Visable = false;
-			column.ShowField = _ServiceGoods.SecUnitType.GridFieldName;
-			gridSale.stringGrid.ColInfo.Add(column);
+			column.ShowField = mTqhpanSYv.SecUnitType.GridFieldName;
+			kxkIIrtTBY.stringGrid.ColInfo.Add(column);
 
             column = new ColumnInfo(_Main.Detail.ServiceGoodsCode.GridFieldName, _Main.Detail.ServiceGoodsCode.Caption, _Main.Detail.ServiceGoodsCode.Width);
             column.ReadOnly = true;
 			column.ColumnType = ColumnInfo.eColumnType.NumericTextBox;
-			column.ShowField = _ServiceGoods.ServiceGoodsCode.GridFieldName;
-			column.SearchBox = txtSearch;
+			column.ShowField = mTqhpanSYv.ServiceGoodsCode.GridFieldName;
+			column.SearchBox = SBCode_1;
             // Choosing a goods code also fills these columns from the same lookup row.
             column.RelatedColumn.AddRange(new string[] { 
 						_Main.Detail.ServiceGoodsID.GridFieldName, 
@@ -141,20 +143,20 @@ namespace SaleF
 						_Main.Detail.Fee.GridFieldName,
 						_Main.Volume.GridFieldName
 					});
-            gridSale.stringGrid.ColInfo.Add(column);
+            kxkIIrtTBY.stringGrid.ColInfo.Add(column);
 
             column = new ColumnInfo(_Main.Detail.ServiceGoodsDesc.GridFieldName, _Main.Detail.ServiceGoodsDesc.Caption, _Main.Detail.ServiceGoodsDesc.Width);
             column.ReadOnly = true;
-            column.ShowField = _ServiceGoods.ServiceGoodsDesc.GridFieldName;
+            column.ShowField = mTqhpanSYv.ServiceGoodsDesc.GridFieldName;
             column.Visable = true;
-            gridSale.stringGrid.ColInfo.Add(column);
+            kxkIIrtTBY.stringGrid.ColInfo.Add(column);
 
 			column = new ColumnInfo(_Main.Detail.UnitDesc.GridFieldName, _Main.Detail.UnitDesc.Caption, _Main.Detail.UnitDesc.Width);
-			column.ShowField = _ServiceGoods.UnitDesc.GridFieldName;
+			column.ShowField = mTqhpanSYv.UnitDesc.GridFieldName;
 			column.ReadOnly = true;
 			column.ColumnType = ColumnInfo.eColumnType.Num;
 			column.Visable = true;
-			gridSale.stringGrid.ColInfo.Add(column);
+			kxkIIrtTBY.stringGrid.ColInfo.Add(column);
 			
             // The quantity column uses a fixed width of 40 instead of the field's own width.
             column = new ColumnInfo(_Main.Detail.Quantity.GridFieldName, _Main.Detail.Quantity.Caption, 40);
@@ -162,20 +164,20 @@ namespace SaleF
 			column.IsCurrency = true;
 			column.Visable = true;
 			column.ShowField = "QuantityMask";
-			gridSale.stringGrid.ColInfo.Add(column);
+			kxkIIrtTBY.stringGrid.ColInfo.Add(column);
 
             column = new ColumnInfo(_Main.Detail.Fee.GridFieldName, _Main.Detail.Fee.Caption, _Main.Detail.Fee.Width);
             column.ColumnType = ColumnInfo.eColumnType.Amount;
             column.IsCurrency = true;
             column.Visable = _IsShowFeeI;
-            column.ShowField = _ServiceGoods.ServiceGoodsPrice.GridFieldName;
-            gridSale.stringGrid.ColInfo.Add(column);
+            column.ShowField = mTqhpanSYv.ServiceGoodsPrice.GridFieldName;
+            kxkIIrtTBY.stringGrid.ColInfo.Add(column);
 
             column = new ColumnInfo(_Main.Detail.RowMab.GridFieldName, _Main.Detail.RowMab.Caption, _Main.Detail.RowMab.Width);
             column.ColumnType = ColumnInfo.eColumnType.NormalTextBox;
             column.IsCurrency = true;
             column.Visable = _IsShowFeeI;
-            gridSale.stringGrid.ColInfo.Add(column);
+            kxkIIrtTBY.stringGrid.ColInfo.Add(column);
 		}
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		private bool OpenTry()
@@ -194,15 +196,15 @@ namespace SaleF
 			// The shared empty table is cleared and rebound, so rows typed into the previous new
 			// invoice do not carry over.
 			_operationclass._emptydatatable.Rows.Clear();
-			gridSale.stringGrid.DataSource = _operationclass._emptydatatable;
+			kxkIIrtTBY.stringGrid.DataSource = _operationclass._emptydatatable;
 			_operationclass.ResetBinding();
-			gridSale.stringGrid.ShowColumn(StringGrid.eShowColumnType.Special);
-			if ((gridSale.stringGrid.DataSource as DataTable).Rows.Count > 0)
+			kxkIIrtTBY.stringGrid.ShowColumn(StringGrid.eShowColumnType.Special);
+			if ((kxkIIrtTBY.stringGrid.DataSource as DataTable).Rows.Count > 0)
 			{
 				try
 				{
-					CellMoveingEventArgs args = new CellMoveingEventArgs((gridSale.stringGrid.DataSource as DataTable).Rows[0], null, null, 0);
-					gridSale_CellMoveing(null, args);
+					CellMoveingEventArgs args = new CellMoveingEventArgs((kxkIIrtTBY.stringGrid.DataSource as DataTable).Rows[0], null, null, 0);
+					stringGridEX1_CellMoveing(null, args);
 				}
 				catch (Exception ex)
 				{
@@ -217,12 +219,12 @@ namespace SaleF
 				// The server value must be at least 16 characters: the date is taken from
 				// positions 0 to 9 and the time from positions 11 to 15, skipping the separator at
 				// 10.
-				mskDate.Text = ServerDateTime.Substring(0, 10);
+				txtFactorDate.Text = ServerDateTime.Substring(0, 10);
 				mskTime.Text = ServerDateTime.Substring(11,5);
 			}
 
-			if(this.tabMainPage.SelectedTab.Index != 0)
-                this.tabMainPage.SelectedTab = this.TabMain;
+			if(this.UITabMain.SelectedTab.Index != 0)
+                this.UITabMain.SelectedTab = this.UITabPageLines;
 
 			// Defaults are applied under form id 254 and the id is then set back to 317; swapping
 			// these calls leaves the form with the wrong id.
@@ -230,7 +232,7 @@ namespace SaleF
 			SetFormDefault();
 			SetFormId(317);
 
-			txtnationcode.Text = "";
+			txtFactorCode.Text = "";
 			txtTotalEtemad.Text = "";
 			txtTotalPrice.Text = "";
 			txtCellPhone.Text = "";
@@ -238,7 +240,7 @@ namespace SaleF
 			// Auto numbering for a new header is switched on here, while gridSale_Click calls it
 			// with the opposite flags.
 			_Main.SetAutoNumberField(FData.SessionId, true, false);
-			stringGrid1.Enabled = true;
+			kxkIIrtTBY.Enabled = true;
 			_formStat = eFormStat.fsNew;
 			ChangeFormDesign(_formStat);
 			ShowFormStatus(_formStat, false);
@@ -248,10 +250,10 @@ namespace SaleF
 			LoadTrhDocumentDetailList(0);
 
 			// تنظیم فوکوس
-            gridSale.Focus();
-            gridSale.stringGrid.Row = 0;
+            kxkIIrtTBY.Focus();
+            kxkIIrtTBY.stringGrid.Row = 0;
             // Focus moves to the first row, column 6, so typing can start at once.
-            gridSale.stringGrid.Col = 6;			
+            kxkIIrtTBY.stringGrid.Col = 6;			
 			return true;
 		}
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -280,7 +282,7 @@ namespace SaleF
 				LoadTrhPayment_DocumentHeader(dt.AsEnumerable());
 
 			// Once bank or cash rows exist for the invoice, the wizard is turned off.
-			if (_BankSpouse_RpCash.MainTable.Rows.Count > 0)
+			if (sBih8p4Rwr.MainTable.Rows.Count > 0)
 			{
 				PReWizard.Enabled = false;
 			}																																
@@ -309,7 +311,7 @@ namespace SaleF
 			{
 				TBaseOperation.TMethodInfo MI = new TBaseOperation.TMethodInfo(FData.MiddleLayer);
 				MI.Filters.AddManualFilters("آخرین سند صادره صادر شده مربوط به فاکتور فروش فروشگاهی", q.First().DocumentHeaderId, FilterInfo.eOperationType.Equal);
-				if (_TrhDocumentHeader.MainShow(FData.SessionId, MI, (int)frmBase.eFormStat.fsBrowse, FData.MiddleLayer.GetSessionInfo(FData.SessionId).UserId) == null)
+				if (_TrhDocumentHeader.MainShow(FData.SessionId, MI, (int)eFormStat.fsBrowse, FData.MiddleLayer.GetSessionInfo(FData.SessionId).UserId) == null)
 				{
 					FData.MiddleLayer.MessageCenter.ShowMessageError("خطا در دریافت سند حسابداری مربوط به فاکتور موقت", null);
 					ClearDocumentHeader();
@@ -326,10 +328,10 @@ namespace SaleF
 					// above.
 					_Payment_DocumentHeaderId = Convert.ToInt32(_TrhDocumentHeader.DocumentHeaderID.Value);
 					DataTable tbl = _TrhDocumentHeader.ShowDetail(FData.SessionId, Convert.ToInt32(_TrhDocumentHeader.DocumentHeaderID.Value));
-					gridDetailLink.stringGrid.DataSource = tbl;
+					gridDetail_Lines.stringGrid.DataSource = tbl;
 				}
 
-				gridDetailLink.stringGrid.ShowColumn(StringGrid.eShowColumnType.Special);
+				gridDetail_Lines.stringGrid.ShowColumn(StringGrid.eShowColumnType.Special);
 				return;
 			}
 
@@ -338,14 +340,14 @@ namespace SaleF
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		private void LoadTrhDocumentDetailList(int saleHeaderId)
 		{
-			if (_BankSpouse_RpCash.ShowCashRpBankForShopSale(FData.SessionId, saleHeaderId) == null)
+			if (sBih8p4Rwr.ShowCashRpBankForShopSale(FData.SessionId, saleHeaderId) == null)
 			{ FData.ShowMessageError(); return; }
 
 			string errMsg = "";
-			_BankSpouse_RpCash.SetDataGrid1(dataGridBank, _arrInfoColumnValue, ref errMsg);
+			sBih8p4Rwr.SetDataGrid1(dgDashboard, _arrInfoColumnValue, ref errMsg);
 
 			// With no current bank row the related-voucher search stays disabled.
-			if (dataGridBank.GetCurrentRow(false) == null)
+			if (dgDashboard.GetCurrentRow(false) == null)
 			{
 				btnSearchRelatedDocumentHeader.Enabled = false;
 			}
@@ -353,16 +355,16 @@ namespace SaleF
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		private void GetSaleManualElement(int saleHeaderId)
 		{
-			if (_SaleManualElementChanges.GetSaleManualElementValue(FData.SessionId, saleHeaderId,false) == null)
+			if (i4ChLibwZd.GetSaleManualElementValue(FData.SessionId, saleHeaderId,false) == null)
 			{ FData.ShowMessageError(); return; }
 			txtTotalPrice.Text = txtTotalEtemad.Text = "";
 			try
 			{
 				decimal? lak = 0;
-				if (_SaleManualElementChanges.MainTable.Rows.Count > 0)
+				if (i4ChLibwZd.MainTable.Rows.Count > 0)
 				{
-					txtTotalPrice.Text = _SaleManualElementChanges.MainTable.AsEnumerable().Where(k => k.Field<int>("DebitCreditStat") == (int)DebitCredit.Debit).Sum(j => j.Field<decimal?>("Amount")).ToStringDBNULL();
-					txtTotalEtemad.Text = _SaleManualElementChanges.MainTable.AsEnumerable().Where(k =>  k.Field<int>("DebitCreditStat") == (int)DebitCredit.Credit).Sum(j => j.Field<decimal?>("Amount")).ToStringDBNULL();
+					txtTotalPrice.Text = i4ChLibwZd.MainTable.AsEnumerable().Where(k => k.Field<int>("DebitCreditStat") == (int)DebitCredit.Debit).Sum(j => j.Field<decimal?>("Amount")).ToStringDBNULL();
+					txtTotalEtemad.Text = i4ChLibwZd.MainTable.AsEnumerable().Where(k =>  k.Field<int>("DebitCreditStat") == (int)DebitCredit.Credit).Sum(j => j.Field<decimal?>("Amount")).ToStringDBNULL();
 					// The remainder is debits minus credits, e.g. 1,200 debit and 500 credit give
 					// 700. With no rows it stays 0.
 					lak = (txtTotalPrice.Value.ToDecimalDBNULL(0) - txtTotalEtemad.Value.ToDecimalDBNULL(0));
@@ -375,7 +377,7 @@ namespace SaleF
 		private void linkInsert_Click(object sender, EventArgs e)
 		{
 			OpenTry();
-			gridSale.stringGrid.DataSource = _operationclass._emptydatatable;
+			kxkIIrtTBY.stringGrid.DataSource = _operationclass._emptydatatable;
 		}
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		private void frmShopFactor_KeyDown(object sender, KeyEventArgs e)
@@ -397,7 +399,7 @@ namespace SaleF
 			}
 			// Ctrl+Delete removes the whole invoice and only when delete permission is on; a plain
 			// F7 goes to DoDelete instead.
-			if (PReDelete.Enabled && (e.Control && e.KeyCode == Keys.Delete))
+			if (btnDeleteFactor.Enabled && (e.Control && e.KeyCode == Keys.Delete))
 			{
 				DoDeleteFactor(sender, null);
 				return;
@@ -410,18 +412,18 @@ namespace SaleF
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		protected virtual void DoPrint()
 		{
-			if (!prCmnPrint.Enabled)
+			if (!BTNPrint.Enabled)
 				return;
 
 			string ReportStat = GetReportStat();
 
 			FData.GetFormInfo().FormId = FFormInfo.FormId;
 
-			_PrintSelectedRow = dataGridMain.GetSelectedDataRow();
+			_PrintSelectedRow = GridSearch.GetSelectedDataRow();
 			var _SessionInfo = FData.MiddleLayer.GetSessionInfo(FData.SessionId);
 			// With no selected rows the print count is 1, so the current row is printed.
 			FrmPrintReport FrmPrintReport = new FrmPrintReport(FData, _operationclass.GetType().ToString(), ReportStat
-																				,_PrintSelectedRow.Count == 0 ? 1 : _PrintSelectedRow.Count, dataGridMain.GetSelectedOrCurrentDataRow());
+																				,_PrintSelectedRow.Count == 0 ? 1 : _PrintSelectedRow.Count, GridSearch.GetSelectedOrCurrentDataRow());
 
 			FrmPrintReport.GetRowMail += (s) =>
 			{
@@ -430,119 +432,19 @@ namespace SaleF
 			
 			FrmPrintReport.GetRowFax += (s) =>
 			{
-				return _operationclass._emptydatatable;
+				return _operationclass._emptydatatable.TableName;
 			};
-			FrmPrintReport.GetHeaderId += (s) =>
+			FrmPrintReport.GetHeaderId += (int s, out int TableId, out string FormTitle) =>
 			{
+				TableId = 0; FormTitle = Text;
 				return _operationclass.GetColumnValue(s, ((SaleVoucher)_operationclass).SaleHeaderID.GridFieldName).ToInt();
 			};
-			TBaseOperation.TMethodInfo _mi = null; bool HasHeaderIds = false;
-			FrmPrintReport.GetMethodParamType += delegate()
-			{				
-				// The flag is captured here and read later by GetMethodParamVal, so that handler
-				// depends on this one having run first.
-				HasHeaderIds = _Main.HasHeaderIds.Value;
-				
-				return _Main;
-			};
-
-			FrmPrintReport.GetFormDataTable += delegate(object s, Type t, TBaseOperation.TMethodInfo mi, string d)
-			{
-				DataTable tbl = ((TBaseOperation)s).MainShowPrintSale(FData.SessionId, ref mi, _methodtype
-						, FData.MiddleLayer.GetSessionInfo(FData.SessionId).UserId);
-				_mi = mi;
-				if (tbl == null)
-					FData.MiddleLayer.MessageCenter.ShowMessage(FFormInfo.FormId, Size.ToString());
-				return tbl;
-				
-			};
-			FrmPrintReport.GetCrystalParamVal += delegate(string pa, object si)
-			{
-				return ParameterParser(pa, ECommandParameterType.Report, FData.SessionId);
-			};
-
-			FrmPrintReport.GetMethodParamVal += delegate(object s, TBaseOperation.TMethodInfo mi, Dictionary<string, string> Values)
-			{
-				if (HasHeaderIds)
-				{
-					{
-						TBaseOperation.TMethodInfo Search__mi;
-						Search__mi = ((TBaseOperation)s).MI;
-						Search__mi.PageIndex = 1;
-						// A very large page size so the total count query returns every matching
-						// header in one page.
-						Search__mi.PageSize = 5000000;
-						(Search__mi.Filters as ISearchFilters).AddFilter("Token", "%", BaseOperationClass.TBaseOperation.TMethodInfo.eOperationType.Like, Convert.ToInt32(FrmPrintReport.FormPref.PrintNumber));
-						var k = ((FrmPrintReport.FormHeaderIds == null || FrmPrintReport.FormHeaderIds.Count == 0) ? Search__mi : ((TBaseOperation)s).SetFilterInfoInt32(Search__mi, ((TBaseOperation)s).ID, ((IEnumerable<int>)FrmPrintReport.FormHeaderIds).ToList<int>(), TBaseOperation.TMethodInfo.eOperationType.Equal, BaseF2.Operationclass.OperationType.In));
-						
-						// Headers are fetched in pages of 100. With 250 rows the pages start at 0,
-						// 100 and 200 with sizes 100, 100 and 50, and the loop ends when skipCount
-						// reaches 300.
-						int maxCount = 100;
-						int skipCount = 0;
-						int totalCount = _Main.MainView(FData.SessionId, k, (int)frmBase.eFormStat.fsBrowse
-							, FData.MiddleLayer.GetSessionInfo(FData.SessionId).UserId).Count;
-
-						// مقدار دهی مجدد
-						FrmPrintReport.HeaderIds = new List<int>();
-						FrmPrintReport.FormHeaderIds = new List<int>();
-
-						while (totalCount >= skipCount)
-						{
-							// The approval filter is 1 unless the incoming filters mention
-							// IsVoucher, in which case null is passed.
-							int? onfirm = 1;
-							var txt = mi.Filters?.ToString(); 
-							if (txt != null && txt.Contains("IsVoucher"))
-								onfirm = null;
-
-							TBaseOperation.TMethodInfo Search_mi;
-							Search_mi = ((TBaseOperation)s).MI;
-							Search_mi.PageIndex = 1;
-							Search_mi.PageSize = totalCount-skipCount <= maxCount
-								? (totalCount - skipCount)
-								: maxCount;
-							(Search_mi.Filters as ISearchFilters).AddFilter("ApproveFromMinistry", onfirm.ToString(), TBaseOperation.TMethodInfo.eOperationType.Equal);
-							(Search_mi.Filters as ISearchFilters).AddFilter("TaxAmount", "0", TBaseOperation.TMethodInfo.eOperationType.Greater);
-
-							// Header ids of the form's own method info take precedence over the
-							// ids picked in the print dialog.
-							if(_methodinfo.HeaderIds != null && _methodinfo.HeaderIds.Count > 0)
-								k = ((TBaseOperation)s).SetFilterInfoInt32(Search_mi, ((TBaseOperation)s).ID, ((IEnumerable<int>)_methodinfo.HeaderIds).ToList().GetRange(skipCount, maxCount), TBaseOperation.TMethodInfo.eOperationType.Equal, BaseF2.Operationclass.OperationType.In);
-							else
-								k = ((FrmPrintReport.FormHeaderIds == null || FrmPrintReport.FormHeaderIds.Count == 0) ? Search_mi : ((TBaseOperation)s).SetFilterInfoInt32(Search_mi, ((TBaseOperation)s).ID, ((IEnumerable<int>)FrmPrintReport.FormHeaderIds).ToList().GetRange(skipCount, maxCount), TBaseOperation.TMethodInfo.eOperationType.Equal, BaseF2.Operationclass.OperationType.In));
-
-							var tbl = ((TBaseOperation)s).MainView(FData.SessionId, k, (int)frmBase.eFormStat.fsBrowse
-													, FData.MiddleLayer.GetSessionInfo(FData.SessionId).UserId);
-
-							if (tbl != null)
-							{
-								// Only rows not approved are kept; a null approval counts as not
-								// approved.
-								var q = tbl.AsEnumerable().Where(g => !g.Field<bool?>("ApproveFromMinistry").ToBoolDBNull(false))
-											.Select(j => new
-											{
-												ID = j.Field<int>(_Main.ID.FieldName),
-												Value = j.Field<int>(_Main.ID.FieldName),
-											}).ToList();
-
-								if (q != null && q.Count() > 0)
-								{
-									// Both lists get the same id from each row, so they stay the
-									// same length and order.
-									FrmPrintReport.HeaderIds.AddRange(q.Select(l => l.Value).ToList());
-									FrmPrintReport.FormHeaderIds.AddRange(q.Select(l => l.ID).ToList());
-								}
-							}
-							
-							skipCount += maxCount;
-						}
-						Search__mi = null;
-					}
-				}
-
-				return mi;
-			};
+			// The report's method, its parameters and the form's data come from the form's own
+			// overrides, in the forms that FrmPrintReport's events take.
+			FrmPrintReport.GetMethodParamType += GetMethodParameterType;
+			FrmPrintReport.GetFormDataTable += GetReportDataTable_Form;
+			FrmPrintReport.GetCrystalParamVal += GetCrystalParameterValue;
+			FrmPrintReport.GetMethodParamVal += GetMethodParameterValue;
 
 			try
 			{

@@ -14,6 +14,7 @@ namespace SaleF
     using System.Runtime.CompilerServices;
     using System.Windows.Forms;
     using Types;
+    using eFormStat = BaseF2.frmMasterDetail.eFormStat;
 
     public partial class frmShopFactor : frmBase
     {
@@ -65,7 +66,7 @@ namespace SaleF
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void btnNew_Click(object sender, EventArgs e)
         {
-            this.doO1wJxVOf();
+            this.OpenTry();
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -79,7 +80,7 @@ namespace SaleF
         {
             // When the save control is disabled there is nothing to save, and true is returned so
             // callers carry on as if the save worked.
-            if (!this.xGpI6kaoAX.Enabled)
+            if (!this.btnSaveData.Enabled)
             {
                 return true;
             }
@@ -87,8 +88,8 @@ namespace SaleF
             {
                 // Moving focus away and back makes the control being edited commit its pending
                 // value before the save reads it.
-                this.rArIseIdTt.Focus();
-                this.xgCI1DMfnb.Focus();
+                this.TxtRegNo.Focus();
+                this.txtFactorDate.Focus();
             }
             catch
             {
@@ -163,7 +164,7 @@ namespace SaleF
             }
             // The row-changing handler is detached during the save and reattached on both the
             // failure path and the success path, so it never fires for rows the save rewrites.
-            this.mBVIFPeaee.RowChanging -= new CustomGrid.OnRowChanging(this.GL2hNEWWRx);
+            this.GridSearch.RowChanging -= new CustomGrid.OnRowChanging(this._stringGrid_RowChanging);
             if (!this._operationclass.DoSaveChange(FData.SessionId, this.kxkIIrtTBY.stringGrid.DataSource as DataTable, this._formStat == eFormStat.fsNew, false, null))
             {
                 // A non-null error table means some edited rows failed individually; otherwise a
@@ -182,7 +183,7 @@ namespace SaleF
                 {
                     (this.kxkIIrtTBY.stringGrid.DataSource as DataTable).Rows.Add();
                 }
-                this.mBVIFPeaee.RowChanging += new CustomGrid.OnRowChanging(this.GL2hNEWWRx);
+                this.GridSearch.RowChanging += new CustomGrid.OnRowChanging(this._stringGrid_RowChanging);
                 return false;
             }
             if (((TBaseOperation)this._operationclass).AutoMessage.ToStringDBNULL() != "")
@@ -191,7 +192,7 @@ namespace SaleF
             }
             // After a successful save the detail is reloaded by the saved key, so the grid holds
             // the stored lines instead of the edited ones.
-            this.U7G1LCx6iZ(true);
+            this.frmShopFactor_AfterFormClosing(true);
             this.DoOpenDetail(((TBaseOperation)this._operationclass).GetKeyValue());
             this.m7W1BJj4AV(((TBaseOperation)this._operationclass).GetKeyValue());
             if (this.FData.SysSetting.CommonSystem.IsLastRowAferSave)
@@ -223,7 +224,7 @@ namespace SaleF
                     this.FData.MiddleLayer.MessageCenter.ShowError(exception.Message, DateTime.Now, 0, "", false);
                 }
             }
-            this.mBVIFPeaee.RowChanging += new CustomGrid.OnRowChanging(this.GL2hNEWWRx);
+            this.GridSearch.RowChanging += new CustomGrid.OnRowChanging(this._stringGrid_RowChanging);
             return true;
         }
 
@@ -236,7 +237,7 @@ namespace SaleF
         [MethodImpl(MethodImplOptions.NoInlining)]
         protected bool DeleteRows()
         {
-            if (!this.jN6IeR4AZZ.Enabled)
+            if (!this.btnDeleteFactor.Enabled)
             {
                 return true;
             }
@@ -249,7 +250,7 @@ namespace SaleF
                     return false;
                 }
                 string message = "";
-                List<DataRow> selectedOrCurrentDataRow = this.mBVIFPeaee.GetSelectedOrCurrentDataRow();
+                List<DataRow> selectedOrCurrentDataRow = this.GridSearch.GetSelectedOrCurrentDataRow();
                 bool flag = true;
                 if ((selectedOrCurrentDataRow == null) || (selectedOrCurrentDataRow.Count <= 0))
                 {
@@ -343,31 +344,31 @@ namespace SaleF
             // new one when the grid is empty.
             if (this.isChangefFieldValue && this.FData.MiddleLayer.MessageCenter.ShowMessage_YesNo("در حالت اصلاح هستید آیا مایل به خروج هستید؟"))
             {
-                if (this.mBVIFPeaee.GridMain.RowCount == 0)
+                if (this.GridSearch.GridMain.RowCount == 0)
                 {
                     this.isChangefFieldValue = false;
-                    this.doO1wJxVOf();
+                    this.OpenTry();
                 }
                 else
                 {
                     ((TBaseOperation)this._operationclass).ResumeBinding();
                     // This cast assumes the key column holds an int and that there is a current
                     // row.
-                    int num = (int)this.mBVIFPeaee.GetCurrentRow(false)[((TBaseOperation)this._operationclass).KeyFieldName];
+                    int num = (int)this.GridSearch.GetCurrentRow(false)[((TBaseOperation)this._operationclass).KeyFieldName];
                     this.DoOpenDetail(num);
-                    this.U7G1LCx6iZ(true);
+                    this.frmShopFactor_AfterFormClosing(true);
                 }
                 return true;
             }
             // Without unsaved changes, the current row is redisplayed, and false is returned
             // because nothing was discarded.
-            if (this.mBVIFPeaee.DataSource != null)
+            if (this.GridSearch.DataSource != null)
             {
                 ((TBaseOperation)this._operationclass).ResumeBinding();
-                DataRow r = this.mBVIFPeaee.GetCurrentRow(false);
+                DataRow r = this.GridSearch.GetCurrentRow(false);
                 int num2 = (int)r[((TBaseOperation)this._operationclass).KeyFieldName];
-                this.MwP1uqFh2L(r);
-                this.U7G1LCx6iZ(true);
+                this.dataGridMain_CurrentRowChanged(r);
+                this.frmShopFactor_AfterFormClosing(true);
             }
             return false;
         }

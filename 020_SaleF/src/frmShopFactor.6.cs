@@ -81,10 +81,10 @@ namespace SaleF
 
                 // The customer's latest sale price needs a selected customer; without one the
                 // caption falls back to its bare label and no query is made.
-                if (IR1Im0IZq8.KeyValue != null && IR1Im0IZq8.KeyValue != DBNull.Value)
+                if (SBCode.KeyValue != null && SBCode.KeyValue != DBNull.Value)
                 {
                     
-                    dt = sg.GetLastCustomerSellPrice(FData.SessionId, loginfo.YearId, Convert.ToInt32(IR1Im0IZq8.KeyValue), new List<int>() { goodid });
+                    dt = sg.GetLastCustomerSellPrice(FData.SessionId, loginfo.YearId, Convert.ToInt32(SBCode.KeyValue), new List<int>() { goodid });
 
                     if (dt != null && dt.Rows.Count > 0)
                     {
@@ -180,14 +180,14 @@ namespace SaleF
             {
                 if (!IsRelatedGoods)
                 {
-                    return mTqhpanSYv.SelectForVouchers(FData.SessionId, mi,dt, xgCI1DMfnb.Text, Convert.ToInt32(sbStock.KeyValue), true, FData.SysSetting.InvSetting.MojoodiInSelectGood & IsGoodsCount, 1, null, _SerachBoxPlaceInfo, IsConsume, true, GoodsId, BarCode, ((object)IR1Im0IZq8.KeyValue).ToInt(0));
+                    return mTqhpanSYv.SelectForVouchers(FData.SessionId, mi,dt, txtFactorDate.Text, Convert.ToInt32(sbStock.KeyValue), true, FData.SysSetting.InvSetting.MojoodiInSelectGood & IsGoodsCount, 1, null, _SerachBoxPlaceInfo, IsConsume, true, GoodsId, BarCode, ((object)SBCode.KeyValue).ToInt(0));
                 }
                 else
                 {
                     // Related goods take the stock from the current detail row when
                     // _IsSelectStockFromDetail is set, otherwise from the header stock box; the
                     // detail value must convert to an int.
-                    return mTqhpanSYv.SelectForRelatedGoods(FData.SessionId, mi,dt, xgCI1DMfnb.Text, _IsSelectStockFromDetail ? Convert.ToInt32(kxkIIrtTBY.stringGrid.CurrentRow.Cells[_Main.Detail.StockID.GridFieldName].Value) : Convert.ToInt32(sbStock.KeyValue), true, FData.SysSetting.InvSetting.MojoodiInSelectGood & IsGoodsCount, 1, ServiceGoodsFatherId, null, _SerachBoxPlaceInfo, true);
+                    return mTqhpanSYv.SelectForRelatedGoods(FData.SessionId, mi,dt, txtFactorDate.Text, _IsSelectStockFromDetail ? Convert.ToInt32(kxkIIrtTBY.stringGrid.CurrentRow.Cells[_Main.Detail.StockID.GridFieldName].Value) : Convert.ToInt32(sbStock.KeyValue), true, FData.SysSetting.InvSetting.MojoodiInSelectGood & IsGoodsCount, 1, ServiceGoodsFatherId, null, _SerachBoxPlaceInfo, true);
                 }
             }
         }
@@ -219,7 +219,7 @@ namespace SaleF
                         Control[] c = new Control[0];
 
                         // When the tag is enabled the property is read from the form itself;
-                        // otherwise the named control is searched recursively inside uWsI7ht4Qg,
+                        // otherwise the named control is searched recursively inside UITabPageLines,
                         // and only the first match is used.
                         if (row["CfTagEnabled"].ToString().ToLower() == "true")
                         {
@@ -230,7 +230,7 @@ namespace SaleF
                         }
                         else
                         {
-                            c = this.uWsI7ht4Qg.Controls.Find(row["CfTagControlName"].ToString(), true);
+                            c = this.UITabPageLines.Controls.Find(row["CfTagControlName"].ToString(), true);
                         }
 
                         if (c != null && c.Count() > 0)
@@ -262,18 +262,18 @@ namespace SaleF
             kxkIIrtTBY.stringGrid.CheckAllRecords();
             // Checking all rows then triggers the MtbtnData toolbar item; if no item with that
             // name exists, FirstOrDefault returns null and the call throws.
-            cGFIAH8Ekm.Items.OfType<ToolStripItem>().Where(q => q.Name == "MtbtnData").FirstOrDefault().PerformClick();
+            menuStringGrid1.Items.OfType<ToolStripItem>().Where(q => q.Name == "MtbtnData").FirstOrDefault().PerformClick();
         }
 
 
         private void mtbtnAddStock_Click(object sender, EventArgs e)
         {
-            cGFIAH8Ekm.Items.OfType<ToolStripItem>().Where(q => q.Name == "MtbtnData").FirstOrDefault().PerformClick();
+            menuStringGrid1.Items.OfType<ToolStripItem>().Where(q => q.Name == "MtbtnData").FirstOrDefault().PerformClick();
         }
 
         private void mtMenuItem5_Click(object sender, EventArgs e)
         {
-            cGFIAH8Ekm.Items.OfType<ToolStripItem>().Where(q => q.Name == "MtbtnData").FirstOrDefault().PerformClick();
+            menuStringGrid1.Items.OfType<ToolStripItem>().Where(q => q.Name == "MtbtnData").FirstOrDefault().PerformClick();
         }
 
 
@@ -299,9 +299,9 @@ namespace SaleF
 
         private void txtGoodCode_Layout(object sender)
         {
-            // Points the goods code box's data source at Tempo_GetData each time the control lays
+            // Points the goods code box's data source at GetAllServiceGoods each time the control lays
             // out.
-            MUQICi2KKN.MethodGetData = Tempo_GetData;
+            SBCode_1.MethodGetData = GetAllServiceGoods;
         }
 
     }

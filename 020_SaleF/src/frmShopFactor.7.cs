@@ -1,3 +1,4 @@
+using eFormStat = BaseF2.frmMasterDetail.eFormStat;
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -118,8 +119,8 @@ namespace SaleF
         protected void EnableDisable_Fee(bool IsEnable)
         {
             // Fee and row amount are locked or unlocked together.
-            _stringGrid.stringGrid[_Main.Detail.Fee.GridFieldName].ReadOnly = !IsEnable;
-            _stringGrid.stringGrid[_Main.Detail.RowMab.GridFieldName].ReadOnly = !IsEnable;
+            kxkIIrtTBY.stringGrid[_Main.Detail.Fee.GridFieldName].ReadOnly = !IsEnable;
+            kxkIIrtTBY.stringGrid[_Main.Detail.RowMab.GridFieldName].ReadOnly = !IsEnable;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -135,7 +136,7 @@ namespace SaleF
             // Groups detail rows whose father service goods id matches serviceGoodsid by their own
             // goods id and sums quantity per group, counting a null quantity as 0. Example: two
             // rows of the same goods with quantities 3 and 2 give total 5.
-            var rows = (_stringGrid.stringGrid.DataSource as DataTable).AsEnumerable().Where(row => row.Field<int?>(_Main.Detail.FatherServiceGoodsId.GridFieldName) == serviceGoodsid).GroupBy(row => row.Field<int?>(_Main.Detail.GoodsId.GridFieldName)).Select(col => new
+            var rows = (kxkIIrtTBY.stringGrid.DataSource as DataTable).AsEnumerable().Where(row => row.Field<int?>(_Main.Detail.FatherServiceGoodsId.GridFieldName) == serviceGoodsid).GroupBy(row => row.Field<int?>(_Main.Detail.GoodsId.GridFieldName)).Select(col => new
             {
                 goodsid = col.Key,
                 total = col.Sum(row =>
@@ -149,7 +150,7 @@ namespace SaleF
                 // Each grouped goods id is then treated as a father id; its dependent rows are the
                 // ones updated below. The filter is built by string concatenation, so a null group
                 // key yields an expression ending in "=" and the Select call throws.
-                DataRow[] detailrows = (_stringGrid.stringGrid.DataSource as DataTable).Select(_Main.Detail.FatherServiceGoodsId.GridFieldName + "=" + goodsId.ToString());
+                DataRow[] detailrows = (kxkIIrtTBY.stringGrid.DataSource as DataTable).Select(_Main.Detail.FatherServiceGoodsId.GridFieldName + "=" + goodsId.ToString());
 
                 for (int ii = 0; ii < detailrows.Count(); ii++)
                 {
@@ -161,7 +162,7 @@ namespace SaleF
                         // The relation condition value is used as a column name in a DataTable
                         // filter expression, so it must name an existing column of the detail
                         // table or Select throws.
-                        DataRow[] row = (_stringGrid.stringGrid.DataSource as DataTable).Select(detailrows[ii][_Main.Detail.RelationCondition.GridFieldName].ToString() + "=" + goodsId.ToString());
+                        DataRow[] row = (kxkIIrtTBY.stringGrid.DataSource as DataTable).Select(detailrows[ii][_Main.Detail.RelationCondition.GridFieldName].ToString() + "=" + goodsId.ToString());
 
                         if (row != null && row.Count() != 0)
                         {
@@ -303,7 +304,7 @@ namespace SaleF
             btnPaymentMoveBack.Enabled = PaymentTypeIndex < 2;
 
             sbBankAccount.Enabled = PaymentTypeIndex == 1;
-            ultraTabControl2.SelectedTab = PaymentTypeIndex == 2 ? tabPageDocument : tabPageCashBank;
+            tabUpDown.SelectedTab = PaymentTypeIndex == 2 ? uiTabPage2 : uiTabPage1;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -426,18 +427,18 @@ namespace SaleF
                 ClearDocumentHeader();
             }
 
-            rbPayDocument.Enabled = rbPayCash.Enabled = rbPayBank.Enabled = true;
+            rdoVoucherPay.Enabled = rdoCashPay.Enabled = rdoBankPay.Enabled = true;
 
             // فوكوس برروي فيلد اين وايز
             FocusPaymentField();
 
             if (PaymentTypeIndex == 0)
             {
-                rbPayCash.Checked = true;
+                rdoCashPay.Checked = true;
             }
             else if (PaymentTypeIndex == 1)
             {
-                rbPayBank.Checked = true;
+                rdoBankPay.Checked = true;
             }
         }
 
@@ -456,7 +457,7 @@ namespace SaleF
                 return;
             }
             // انتخاب رديف سمت چپ
-            DataRow CurrentRow = gridPayments.GetCurrentRow(false);
+            DataRow CurrentRow = dgDashboard.GetCurrentRow(false);
             // اگر سطر انتخاب نشده بود خروج
             if (PaymentTypeIndex == 0)
             {
@@ -510,7 +511,7 @@ namespace SaleF
             }
 
             // انتخاب مجدداب اطلاعات از پايگاه اطلاعاتي
-            RefreshPayment(Convert.ToInt32(_Main.SaleHeaderID.Value));
+            LoadTrhDocumentDetailList(Convert.ToInt32(_Main.SaleHeaderID.Value));
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -518,14 +519,14 @@ namespace SaleF
         {
             // Selecting the document tab sets the type to 2; other tabs take their type from the
             // current payment row.
-            if (e.Page == tabPageDocument)
+            if (e.Page == uiTabPage2)
             {
                 PaymentTypeIndex = 2;
             }
             else
             {
-                DataRow CurrentRow = gridPayments.GetCurrentRow(false);
-                ShowPaymentRow(CurrentRow);
+                DataRow CurrentRow = dgDashboard.GetCurrentRow(false);
+                ShowSettlementRow(CurrentRow);
             }
         }
 

@@ -38,7 +38,7 @@ namespace SaleF
 			if (ParamType == typeof(BaseOperationClass.TBaseOperation.TMethodInfo))
 			{
 				BaseOperationClass.TBaseOperation.TMethodInfo _MethodInfo = new BaseOperationClass.TBaseOperation.TMethodInfo(FData.MiddleLayer);
-				List<object> _SelectedRow = mBVIFPeaee.GetSelectedRow(((BaseOperationClass.TBaseOperation)_operationclass).KeyFieldName);
+				List<object> _SelectedRow = GridSearch.GetSelectedRow(((BaseOperationClass.TBaseOperation)_operationclass).KeyFieldName);
 				// With no grid rows selected, the filter falls back to the current record's key
 				// with Equals, so the routine always gets at least one invoice.
 				if (_SelectedRow.Count <= 0)
@@ -76,17 +76,17 @@ namespace SaleF
 		private void PagingPictureBoxprevious_Click(object a, EventArgs b)
 		{
 			// The paging code is 0 for previous, 1 for end and 2 for next, and DoRefresh reads it.
-			pM4hrs4YBo = 0;
+			PaymentTypeIndex = 0;
 			DoRefresh();
 		}
 		private void PagingPictureBoxend_Click(object a, EventArgs b)
 		{
-			pM4hrs4YBo = 1;
+			PaymentTypeIndex = 1;
 			DoRefresh();
 		}
 		private void PagingPictureBoxnext_Click(object a, EventArgs b)
 		{
-			pM4hrs4YBo = 2;
+			PaymentTypeIndex = 2;
 			DoRefresh();
 		}
 		private void Grid_DataPage_ColumnSettingItemClick(object a, SelectColumnSettingItemEventArgs b)
@@ -99,11 +99,11 @@ namespace SaleF
 					if (sBih8p4Rwr == null)
 						return;
 					string ErrorMsg = "";
-					if (!sBih8p4Rwr.SetDataGrid1(OYSI5BfxBK, null, ref ErrorMsg, null))
+					if (!sBih8p4Rwr.SetDataGrid1(dgDashboard, null, ref ErrorMsg, null))
 						FData.MiddleLayer.MessageCenter.ShowMessage(ErrorMsg);
 					break;
 				case SelectColumnSettingItemEventArgs.eAction.Save:
-					FindGridAndSaveColumn(OYSI5BfxBK);
+					FindGridAndSaveColumn(dgDashboard);
 					break;
 			}
 		}
@@ -115,11 +115,11 @@ namespace SaleF
 					if (_Main == null)
 						return;
 					string ErrorMsg = "";
-					if (!_Main.SetDataGrid1(mBVIFPeaee, null, ref ErrorMsg, null))
+					if (!_Main.SetDataGrid1(GridSearch, null, ref ErrorMsg, null))
 						FData.MiddleLayer.MessageCenter.ShowMessage(ErrorMsg);
 					break;
 				case SelectColumnSettingItemEventArgs.eAction.Save:
-					FindGridAndSaveColumn(mBVIFPeaee);
+					FindGridAndSaveColumn(GridSearch);
 					break;
 			}
 		}
@@ -132,9 +132,9 @@ namespace SaleF
 	{
 		protected override void Dispose(bool disposing)
 		{
-			if (disposing && (Nc0hzlEbsl != null))
+			if (disposing && (components != null))
 			{
-				Nc0hzlEbsl.Dispose();
+				components.Dispose();
 			}
 			base.Dispose(disposing);
 		}

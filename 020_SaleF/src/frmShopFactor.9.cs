@@ -1,3 +1,4 @@
+using eFormStat = BaseF2.frmMasterDetail.eFormStat;
 namespace SaleF
 {
     using System;
@@ -18,12 +19,12 @@ namespace SaleF
             try
             {
                 f = "";
-                if (this.CashStat == eFormStat.New)
+                if (this.CashStat == eFormStat.fsNew)
                 {
                     // The new detail row is read back by the first operation's LastId. An empty
                     // result makes Rows[0] throw. That throw is caught below and reported through
                     // f with false, so an empty result fails the step rather than the form.
-                    this._NewCTDetailId = Convert.ToInt32(this._Cash.ShowDetail(this.FData.SessionId, new int?(this._Cash.Operations[0].LastId), a, null, null, null).Rows[0][this._Cash.Detail.CTDetailID.GridFieldName]);
+                    this._NewCTDetailId = Convert.ToInt32(this._Cash.ShowDetail(this.FData.SessionId, this._Cash.Operations[0].LastId).Rows[0][this._Cash.Detail.CTDetailID.GridFieldName]);
                 }
                 return true;
             }
@@ -41,7 +42,7 @@ namespace SaleF
         private bool SetNewRPBankId(object a, WelreVel.TOperation b, WelreVel.TOperation e, out string f)
         {
             f = "";
-            if (this.RPBankStat == eFormStat.New)
+            if (this.RPBankStat == eFormStat.fsNew)
             {
                 // The id is taken from the operation passed in as b, not from a stored operation.
                 // The chain must hand the bank insert operation to this callback.
@@ -71,18 +72,18 @@ namespace SaleF
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void OnAnyValueChanged(object a, CustomControls.ChangedAnyValueEventArgs b)
         {
-            // Any edit marks the document dirty and enables H5qIUX5fx3. No change ever clears the
+            // Any edit marks the document dirty and enables btnPaymentSave. No change ever clears the
             // flag here.
             this.IsDocumentChanged = true;
-            this.H5qIUX5fx3.Enabled = true;
+            this.btnPaymentSave.Enabled = true;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         private DataTable GetCustomers(string a)
         {
-            // The text of xgCI1DMfnb narrows the customer list only when IsEffectSaleManRoad is
+            // The text of txtFactorDate narrows the customer list only when IsEffectSaleManRoad is
             // on. Otherwise an empty string is passed.
-            return this._Customer.MainShowForSaleForms(this.FData.SessionId, null, this._SerachBoxPlaceInfo, this.FData.SysSetting.SaleSetting.IsEffectSaleManRoad ? this.xgCI1DMfnb.Text : "");
+            return this._Customer.MainShowForSaleForms(this.FData.SessionId, null, this._SerachBoxPlaceInfo, this.FData.SysSetting.SaleSetting.IsEffectSaleManRoad ? this.txtFactorDate.Text : "");
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -211,7 +212,7 @@ namespace SaleF
                 // to run before this step in the same operation chain, or a stale id is written.
                 // In other states the id comes from the grid's current row. An unreadable value
                 // there becomes 0.
-                return this.Owner._SaleTrhPayment.InsertPaymentFoSale(Trans, this.Owner.FData.SessionId, new int?(saleHeaderId), null, null, new int?((this.Owner.CashStat == eFormStat.New) ? this.Owner._NewCTDetailId : this.Owner.gridExCashDetail.GetCurrentRow(false)[this.Owner._Cash.Detail.CTDetailID.GridFieldName].ToInt(0)), null, null, new double?(Convert.ToDouble(this.Owner.uiLabelMainTranOwnerValue.Value)), null, "از کدام صندوق پرداخت شده", this.Owner.xgCI1DMfnb.Text, this.IsRound);
+                return this.Owner._SaleTrhPayment.InsertPaymentFoSale(Trans, this.Owner.FData.SessionId, new int?(saleHeaderId), null, null, new int?((this.Owner.CashStat == eFormStat.fsNew) ? this.Owner._NewCTDetailId : this.Owner.dgDashboard.GetCurrentRow(false)[this.Owner._Cash.Detail.CTDetailID.GridFieldName].ToInt(0)), null, null, new double?(Convert.ToDouble(this.Owner.txtCashPrice.Value)), null, "از کدام صندوق پرداخت شده", this.Owner.txtFactorDate.Text, this.IsRound);
             }
 
             [MethodImpl(MethodImplOptions.NoInlining)]
@@ -223,7 +224,7 @@ namespace SaleF
                 // Mirrors the cash case. New state uses _NewRPBankId, which SetNewRPBankId fills
                 // beforehand. Otherwise RPBankID is read from _Variz, with 0 when it cannot be
                 // converted.
-                return this.Owner._SaleTrhPayment.InsertPaymentFoSale(Trans, this.Owner.FData.SessionId, new int?(saleHeaderId), null, new int?((this.Owner.RPBankStat == eFormStat.New) ? this.Owner._NewRPBankId : this.Owner._Variz.RPBankID.Value.ToInt(0)), null, null, new double?(Convert.ToDouble(this.Owner.uiLabelMainTranOwnerValue.Value)), null, null, "از کدام صندوق پرداخت شده", this.Owner.xgCI1DMfnb.Text, this.IsRound);
+                return this.Owner._SaleTrhPayment.InsertPaymentFoSale(Trans, this.Owner.FData.SessionId, new int?(saleHeaderId), null, new int?((this.Owner.RPBankStat == eFormStat.fsNew) ? this.Owner._NewRPBankId : this.Owner._Variz.RPBankID.Value.ToInt(0)), null, null, new double?(Convert.ToDouble(this.Owner.txtCashPrice.Value)), null, null, "از کدام صندوق پرداخت شده", this.Owner.txtFactorDate.Text, this.IsRound);
             }
 
             [MethodImpl(MethodImplOptions.NoInlining)]
@@ -233,11 +234,11 @@ namespace SaleF
                 int saleHeaderId = 0;
                 saleHeaderId = Convert.ToInt32(this.Owner._Main.SaleHeaderID.Value);
                 int headerId = Convert.ToInt32(this.Owner._Payment_DocumentHeaderId_Temp);
-                double price = this.Owner.GetSettlementPrice();
+                double price = this.Owner.GetPrice();
                 // A settlement payment is tied to _Payment_DocumentHeaderId_Temp instead of a cash
-                // or bank id. Its amount comes from GetSettlementPrice(), not from the main amount
+                // or bank id. Its amount comes from GetPrice(), not from the main amount
                 // label used by the cash and bank inserts.
-                return this.Owner._SaleTrhPayment.InsertPaymentFoSale(Trans, this.Owner.FData.SessionId, new int?(saleHeaderId), null, null, null, this.Owner._Payment_DocumentHeaderId_Temp, null, null, new double?(price), "ایجاد سند تسویه", this.Owner.xgCI1DMfnb.Text, this.IsRound);
+                return this.Owner._SaleTrhPayment.InsertPaymentFoSale(Trans, this.Owner.FData.SessionId, new int?(saleHeaderId), null, null, null, this.Owner._Payment_DocumentHeaderId_Temp, null, null, new double?(price), "ایجاد سند تسویه", this.Owner.txtFactorDate.Text, this.IsRound);
             }
         }
 

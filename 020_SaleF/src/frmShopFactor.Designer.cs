@@ -5,7 +5,7 @@ namespace SaleF
         #region Windows Form Designer Generated Code
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        private void InitializeComponent()
+        private void vtdhUWo6Rd()
         {
             this.components = new System.ComponentModel.Container();
             CustomControls.Common.TreeModeOptionClass treeModeOptionClass1 = new CustomControls.Common.TreeModeOptionClass();
@@ -29,7 +29,7 @@ namespace SaleF
             this.UITabPageLines = new Janus.Windows.UI.Tab.UITabPage();
             this.GBShopFactor_Details = new System.Windows.Forms.GroupBox();
             this.SBCode_1 = new CustomControls.SearchBox();
-            this.gridShopFactor_Lines = new CustomControls.StringGridEX();
+            this.kxkIIrtTBY = new CustomControls.StringGridEX();
             this.menuStringGrid1 = new CustomControls.MenuStringGrid();
             this.TxtRemaindPrice = new CustomControls.CustomEdit();
             this.pnlButtonGrid_Lines = new System.Windows.Forms.Panel();
@@ -178,7 +178,7 @@ namespace SaleF
             this.UITabPageLines,
             this.UITpgSearch});
             this.UITabMain.VisualStyle = Janus.Windows.UI.Tab.TabVisualStyle.OneNote2003;
-            this.UITabMain.SelectedTabChanged += new Janus.Windows.UI.Tab.TabEventHandler(this.UITabMain_SelectedTabChanged);
+            this.UITabMain.SelectedTabChanged += new Janus.Windows.UI.Tab.TabEventHandler(this.tabMain_SelectedTabChanged);
             // 
             // UITabPageLines
             // 
@@ -195,7 +195,7 @@ namespace SaleF
             // 
             this.GBShopFactor_Details.BackColor = System.Drawing.Color.Transparent;
             this.GBShopFactor_Details.Controls.Add(this.SBCode_1);
-            this.GBShopFactor_Details.Controls.Add(this.gridShopFactor_Lines);
+            this.GBShopFactor_Details.Controls.Add(this.kxkIIrtTBY);
             this.GBShopFactor_Details.Controls.Add(this.pnlButtonGrid_Lines);
             this.GBShopFactor_Details.Dock = System.Windows.Forms.DockStyle.Fill;
             this.GBShopFactor_Details.Location = new System.Drawing.Point(0, 68);
@@ -248,40 +248,40 @@ namespace SaleF
             this.SBCode_1.TreeModeOption = treeModeOptionClass1;
             this.SBCode_1.Visible = false;
             this.SBCode_1.VisualStyleManager = null;
-            this.SBCode_1.Showing += new CustomControls.SearchBox.OnShowing(this.SBCode_1_Showing);
+            this.SBCode_1.Showing += new CustomControls.SearchBox.OnShowing(this.txtGoodCode_Layout);
             // 
-            // gridShopFactor_Lines
+            // kxkIIrtTBY
             // 
-            this.gridShopFactor_Lines.AllowChangeData = true;
-            this.gridShopFactor_Lines.AllowNewRecord = true;
-            this.gridShopFactor_Lines.ContextMenuStrip = this.menuStringGrid1;
-            this.gridShopFactor_Lines.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.gridShopFactor_Lines.DoNotAddAnyRow = false;
-            this.gridShopFactor_Lines.Font = new System.Drawing.Font("B Mitra", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
-            this.gridShopFactor_Lines.FuncMiladyToShamsi = null;
-            this.gridShopFactor_Lines.FuncShamsiToMiladi = null;
-            this.gridShopFactor_Lines.GetDate = null;
-            this.gridShopFactor_Lines.GetTime = null;
-            this.gridShopFactor_Lines.Location = new System.Drawing.Point(3, 17);
-            this.gridShopFactor_Lines.MenuStringGrid = null;
-            this.gridShopFactor_Lines.Name = "gridShopFactor_Lines";
-            this.gridShopFactor_Lines.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
-            this.gridShopFactor_Lines.ShowOkButton = false;
-            this.gridShopFactor_Lines.ShowToolBar = true;
-            this.gridShopFactor_Lines.ShowViewButton = false;
-            this.gridShopFactor_Lines.Size = new System.Drawing.Size(813, 208);
-            this.gridShopFactor_Lines.TabIndex = 0;
-            this.gridShopFactor_Lines.VisableSelector = false;
-            this.gridShopFactor_Lines.FormattingRow += new Janus.Windows.GridEX.RowLoadEventHandler(this.gridShopFactor_Lines_FormattingRow);
-            this.gridShopFactor_Lines.DarwCustomCellStyle += new CustomControls.StringGridEX.OnDarwCustomCellStyle(this.gridShopFactor_Lines_DarwCustomCellStyle);
-            this.gridShopFactor_Lines.CellMoveing += new CustomControls.StringGrid.OnCellMoveing(this.gridShopFactor_Lines_CellMoveing);
+            this.kxkIIrtTBY.AllowChangeData = true;
+            this.kxkIIrtTBY.AllowNewRecord = true;
+            this.kxkIIrtTBY.ContextMenuStrip = this.menuStringGrid1;
+            this.kxkIIrtTBY.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.kxkIIrtTBY.DoNotAddAnyRow = false;
+            this.kxkIIrtTBY.Font = new System.Drawing.Font("B Mitra", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
+            this.kxkIIrtTBY.FuncMiladyToShamsi = null;
+            this.kxkIIrtTBY.FuncShamsiToMiladi = null;
+            this.kxkIIrtTBY.GetDate = null;
+            this.kxkIIrtTBY.GetTime = null;
+            this.kxkIIrtTBY.Location = new System.Drawing.Point(3, 17);
+            this.kxkIIrtTBY.MenuStringGrid = null;
+            this.kxkIIrtTBY.Name = "kxkIIrtTBY";
+            this.kxkIIrtTBY.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
+            this.kxkIIrtTBY.ShowOkButton = false;
+            this.kxkIIrtTBY.ShowToolBar = true;
+            this.kxkIIrtTBY.ShowViewButton = false;
+            this.kxkIIrtTBY.Size = new System.Drawing.Size(813, 208);
+            this.kxkIIrtTBY.TabIndex = 0;
+            this.kxkIIrtTBY.VisableSelector = false;
+            this.kxkIIrtTBY.FormattingRow += new Janus.Windows.GridEX.RowLoadEventHandler(this.stringGridEX1_RowLoaded);
+            this.kxkIIrtTBY.DarwCustomCellStyle += new CustomControls.StringGridEX.OnDarwCustomCellStyle(this.stringGridEX1_DarwCustomCellStyle);
+            this.kxkIIrtTBY.CellMoveing += new CustomControls.StringGrid.OnCellMoveing(this.stringGridEX1_CellMoveing);
             // 
             // menuStringGrid1
             // 
             this.menuStringGrid1.Name = "menuStringGrid1";
             this.menuStringGrid1.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
             this.menuStringGrid1.Size = new System.Drawing.Size(224, 276);
-            this.menuStringGrid1.StringGrid = this.gridShopFactor_Lines;
+            this.menuStringGrid1.StringGrid = this.kxkIIrtTBY;
             this.menuStringGrid1.ItemClicking += new CustomControls.Common.OnItemClicking(this.menuStringGrid1_ItemClicking);
             // 
             // TxtRemaindPrice
@@ -405,7 +405,7 @@ namespace SaleF
             this.uiTabPage1,
             this.uiTabPage2});
             this.tabUpDown.VisualStyle = Janus.Windows.UI.Tab.TabVisualStyle.OneNote2003;
-            this.tabUpDown.SelectedTabChanged += new Janus.Windows.UI.Tab.TabEventHandler(this.tabUpDown_SelectedTabChanged);
+            this.tabUpDown.SelectedTabChanged += new Janus.Windows.UI.Tab.TabEventHandler(this.ultraTabControl1_SelectedTabChanged);
             // 
             // uiTabPage1
             // 
@@ -463,7 +463,7 @@ namespace SaleF
             this.BTNPrint.Text = "چاپ فاکتور خرید";
             this.BTNPrint.ToolTipText = "";
             this.BTNPrint.VisualStyle = Janus.Windows.UI.VisualStyle.Office2007;
-            this.BTNPrint.Click += new System.EventHandler(this.BTNPrint_Click);
+            this.BTNPrint.Click += new System.EventHandler(this.btnPrint_Click);
             // 
             // BTNPishNevis
             // 
@@ -527,8 +527,8 @@ namespace SaleF
             this.dgDashboard.TabIndex = 26;
             this.dgDashboard.TagSaveColumn = "";
             this.dgDashboard.VisualFilter = null;
-            this.dgDashboard.CurrentRowChanged += new CustomControls.CustomGrid.OnCurrentRowChanged(this.dgDashboard_CurrentRowChanged);
-            this.dgDashboard.SelectColumnSettingItem += new CustomControls.CustomGrid.OnSelectColumnSettingItem(this.dgDashboard_SelectColumnSettingItem);
+            this.dgDashboard.CurrentRowChanged += new CustomControls.CustomGrid.OnCurrentRowChanged(this.ShowSettlementRow);
+            this.dgDashboard.SelectColumnSettingItem += new CustomControls.CustomGrid.OnSelectColumnSettingItem(this.Grid_DataPage_ColumnSettingItemClick);
             // 
             // txtFactorCode
             // 
@@ -553,8 +553,8 @@ namespace SaleF
             this.txtFactorCode.Text = "++++++++";
             this.txtFactorCode.TextType = CustomControls.CustomEdit.eTextType.Float;
             this.txtFactorCode.Value = "++++++++";
-            this.txtFactorCode.TextChanged += new System.EventHandler(this.txtFactorCode_TextChanged);
-            this.txtFactorCode.Enter += new System.EventHandler(this.txtFactorCode_Enter);
+            this.txtFactorCode.TextChanged += new System.EventHandler(this.FTextChanged);
+            this.txtFactorCode.Enter += new System.EventHandler(this.FControlEnter);
             // 
             // Sb_Asas_Master
             // 
@@ -1394,7 +1394,7 @@ namespace SaleF
             treeModeOptionClass14.ParentDataMember = null;
             this.SBCode.TreeModeOption = treeModeOptionClass14;
             this.SBCode.VisualStyleManager = null;
-            this.SBCode.Selected += new CustomControls.SearchBox.OnSelected(this.SBCode_Selected);
+            this.SBCode.Selected += new CustomControls.SearchBox.OnSelected(this.sbCustomer_SelectedButtonClick);
             // 
             // TxtRegNo
             // 
@@ -1472,9 +1472,9 @@ namespace SaleF
             this.GridSearch.TabIndex = 1;
             this.GridSearch.TagSaveColumn = "";
             this.GridSearch.VisualFilter = null;
-            this.GridSearch.CurrentRowChanged += new CustomControls.CustomGrid.OnCurrentRowChanged(this.grd_DataGrid_CurrentRowChanged);
-            this.GridSearch.RowChanging += new CustomControls.CustomGrid.OnRowChanging(this.GridSearch_RowChanging);
-            this.GridSearch.SelectColumnSettingItem += new CustomControls.CustomGrid.OnSelectColumnSettingItem(this.GridSearch_SelectColumnSettingItem);
+            this.GridSearch.CurrentRowChanged += new CustomControls.CustomGrid.OnCurrentRowChanged(this.dataGridMain_CurrentRowChanged);
+            this.GridSearch.RowChanging += new CustomControls.CustomGrid.OnRowChanging(this._stringGrid_RowChanging);
+            this.GridSearch.SelectColumnSettingItem += new CustomControls.CustomGrid.OnSelectColumnSettingItem(this.Grid_Main_ColumnSettingItemClick);
             // 
             // panel1
             // 
@@ -1560,7 +1560,7 @@ namespace SaleF
             this.btnNextFactor.TabIndex = 16;
             this.btnNextFactor.ToolTipText = "فاکتور بعدی";
             this.btnNextFactor.VisualStyle = Janus.Windows.UI.VisualStyle.Office2007;
-            this.btnNextFactor.Click += new System.EventHandler(this.btnNextFactor_Click);
+            this.btnNextFactor.Click += new System.EventHandler(this.btMoveNext_Click);
             // 
             // btnLastFactor
             // 
@@ -1573,7 +1573,7 @@ namespace SaleF
             this.btnLastFactor.TabIndex = 15;
             this.btnLastFactor.ToolTipText = "آخرین فاکتور";
             this.btnLastFactor.VisualStyle = Janus.Windows.UI.VisualStyle.Office2007;
-            this.btnLastFactor.Click += new System.EventHandler(this.btnLastFactor_Click);
+            this.btnLastFactor.Click += new System.EventHandler(this.btMoveLast_Click);
             // 
             // btnPreviousFactor
             // 
@@ -1586,7 +1586,7 @@ namespace SaleF
             this.btnPreviousFactor.TabIndex = 14;
             this.btnPreviousFactor.ToolTipText = "فاکتور قبلی";
             this.btnPreviousFactor.VisualStyle = Janus.Windows.UI.VisualStyle.Office2007;
-            this.btnPreviousFactor.Click += new System.EventHandler(this.btnPreviousFactor_Click);
+            this.btnPreviousFactor.Click += new System.EventHandler(this.btMoveBack_Click);
             // 
             // btnFirstFactor
             // 
@@ -1599,7 +1599,7 @@ namespace SaleF
             this.btnFirstFactor.TabIndex = 13;
             this.btnFirstFactor.ToolTipText = "فاکتور اول";
             this.btnFirstFactor.VisualStyle = Janus.Windows.UI.VisualStyle.Office2007;
-            this.btnFirstFactor.Click += new System.EventHandler(this.btnFirstFactor_Click);
+            this.btnFirstFactor.Click += new System.EventHandler(this.btMoveFirst_Click);
             // 
             // BTNPrint_Search
             // 
@@ -1625,7 +1625,7 @@ namespace SaleF
             this.btnDeleteFactor.TabIndex = 11;
             this.btnDeleteFactor.Text = "حذف فاکتور      ";
             this.btnDeleteFactor.VisualStyle = Janus.Windows.UI.VisualStyle.Office2007;
-            this.btnDeleteFactor.Click += new System.EventHandler(this.btnDeleteFactor_Click);
+            this.btnDeleteFactor.Click += new System.EventHandler(this.btnDelete_Click);
             // 
             // btnSaveData
             // 
@@ -1638,7 +1638,7 @@ namespace SaleF
             this.btnSaveData.TabIndex = 10;
             this.btnSaveData.Text = "ذخیره سازی    ";
             this.btnSaveData.VisualStyle = Janus.Windows.UI.VisualStyle.Office2007;
-            this.btnSaveData.Click += new System.EventHandler(this.btnSaveData_Click);
+            this.btnSaveData.Click += new System.EventHandler(this.btnSave_Click);
             // 
             // UIPanelToolbar
             // 
@@ -1726,7 +1726,7 @@ namespace SaleF
             this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmShopFactor_FormClosing);
             this.Load += new System.EventHandler(this.frmShopFactor_Load);
             this.Shown += new System.EventHandler(this.frmShopFactor_Shown);
-            this.KeyUp += new System.Windows.Forms.KeyEventHandler(this.frmShopFactor_KeyUp);
+            this.KeyUp += new System.Windows.Forms.KeyEventHandler(this.frmShopFactor_KeyDown);
             ((System.ComponentModel.ISupportInitialize)(this.PanelManagerMain)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.UIPanelMain)).EndInit();
             this.UIPanelMain.ResumeLayout(false);
@@ -1764,7 +1764,7 @@ namespace SaleF
         private Janus.Windows.UI.Tab.UITab UITabMain;
         private Janus.Windows.UI.Tab.UITabPage UITabPageLines;
         private System.Windows.Forms.GroupBox GBShopFactor_Details;
-        private CustomControls.StringGridEX gridShopFactor_Lines;
+        private CustomControls.StringGridEX kxkIIrtTBY;
         private CustomControls.MenuStringGrid menuStringGrid1;
         private CustomControls.CustomEdit TxtRemaindPrice;
         private System.Windows.Forms.Panel pnlButtonGrid_Lines;

@@ -70,13 +70,13 @@ namespace SaleF
         }
 
         protected SaleFactor _Main = null;
-        private ServiceGoods _ServiceGoods;
+        private ServiceGoods mTqhpanSYv;
         protected SaleCustomer _Customer;
         protected TBaseMasterDetailOperation _operationclass;
         protected BaseOperationClass.TBaseOperation.TMethodInfo _methodinfo;
 
-        private ComAddSubElement _ComAddSubElement;
-        private ComAddElementValue _ComAddElementValue;
+        private ComAddSubElement zN5hoFWuqS;
+        private ComAddElementValue i4ChLibwZd;
         
         protected BaseOperationClass.TrhVoucher.TRhCashVouchers _Cash;
         protected BaseOperationClass.TrhVoucher.TrhVarizi _Variz;
@@ -86,7 +86,7 @@ namespace SaleF
 
         protected ComBank _ComBank;
         protected ComLocation _ComLocation;
-        private BaseOperationClass.Trh.TrhPayment _OtherTrhPayment;
+        private BaseOperationClass.Trh.TrhPayment sBih8p4Rwr;
 
         #endregion
 
@@ -113,7 +113,7 @@ namespace SaleF
 
         public delegate void OnGetRowFax(DataRow row, ref bool result);
         public OnGetRowFax GetRowFax;
-        private int _PaymentMode;
+        private int PaymentTypeIndex;
         protected int? _Payment_DocumentHeaderId;
         protected int? _Payment_DocumentHeaderId_Temp;
 
@@ -244,12 +244,9 @@ namespace SaleF
         private CustomControls.CustomEdit txtCashDescription;
         private Janus.Windows.EditControls.UIButton btnPaymentPrint;
         private Janus.Windows.EditControls.UIButton btnPaymentDelete;
-        private CustomControls.CustomGrid grdPayments;
         private CustomControls.CustomEdit txtRemainPrice;
         private CustomControls.CustomEdit txtPaidPrice;
         private CustomControls.CustomEdit txtFactorPrice;
-        private Janus.Windows.UI.Tab.UITabPage tabPageDocument;
-        private CustomControls.StringGridEX sgDocuments;
         private CustomControls.SearchBox sbBank;
         private CustomControls.SearchBox sbBankAccount;
         private CustomControls.SearchBox sbLocation;
@@ -345,20 +342,20 @@ namespace SaleF
                 return;
             }
             int rowindex;
-            // The grid row is remembered here and restored after the save, because LoadPaymentData
+            // The grid row is remembered here and restored after the save, because LoadTrhDocumentDetailList
             // rebinds the payments grid.
-            rowindex = grdPayments.gridMain.Row;
+            rowindex = dgDashboard.gridMain.Row;
 
-            // The mode comes from _PaymentMode: 0 for cash, 1 for bank deposit, 2 for cheque or
+            // The mode comes from PaymentTypeIndex: 0 for cash, 1 for bank deposit, 2 for cheque or
             // promissory-note documents.
-            if (!SetSaleTrhPayment(_PaymentMode, IsRound))
+            if (!SetSaleTrhPayment(PaymentTypeIndex, IsRound))
             {
                 FData.MiddleLayer.MessageCenter.ShowMessageError("در ثبت اطلاعات اسناد یا ارزش افزوده مشکل رخ داد، لطفا مجددا تلاش نمائيد", null);
                 return;
             }
             else
             {
-                grdPayments.gridMain.Row = rowindex;
+                dgDashboard.gridMain.Row = rowindex;
                 if (_DefaultPrint != null)
                 {
                     // Only the first row of the default print table is used as the report
@@ -375,8 +372,8 @@ namespace SaleF
                     if (!_Report.ExecReport(
                         Reports.ReportManager.CreateReportParam(FData, FData.SessionId, row, false
                             , Types.CustomExtensions.ToBoolDBNULL(row["ExecuteExe"], false) ? Types.eExecuteReportType.ExeFileSave : Types.eExecuteReportType.RdlPrint, 0, null)
-                        , ref exeFileName
-                        , ref reportFileName))
+                        , out exeFileName
+                        , out reportFileName))
                     {
                         FData.MiddleLayer.MessageCenter.ShowError(reportFileName, DateTime.Now, 0, "");
                         FData.MiddleLayer.MessageCenter.ShowMessage("به علت عدم تنظیم قالب چاپ سیستمی قادر به چاپ فاکتور فروش نمی باشید، با بهره برداری ارتباط بگیرید");
@@ -409,17 +406,18 @@ namespace SaleF
                 // The handler is attached to the last queued operation, which SetCash has just
                 // added. A null from SetCash aborts before this index is taken.
                 _Cash.Operations[_Cash.Operations.Count - 1].OnAfterExec
-                    += delegate(string OperationName, object Param, Relation Relationship)
+                    += delegate(object Param, WelreVel.TOperation Sender, WelreVel.TOperation NextOp, out string ErrMess)
                     {
-                        // Only the owner-level insert sets the header id. A CloserDocumentHeaderId
+                        ErrMess = "";
+                        // Only the insert sets the header id. A CloserDocumentHeaderId
                         // on the cash detail takes precedence over the cash HeaderId.
                         if (_Payment_DocumentHeaderId_Temp == null
-                            && OperationName == TBaseOperation.InsertName
-                            && Relationship == Relation.Owner)
+                            && Sender.OperationType == WelreVel.TOperation.TOperationType.otInsert)
                         {
                             var t = (_Cash.Detail as BaseOperationClass.TrhVoucher.TRhCashVouchers.TrhCashTransactionDetail).CloserDocumentHeaderId;
                             _Payment_DocumentHeaderId = t == null ? _Cash.HeaderId : t;
                         }
+                        return true;
                     };
 
                 // When the commit fails, each row of the error list is shown before the general
@@ -444,15 +442,16 @@ namespace SaleF
                 if (SetVariz() == null) return false;
 
                 _Variz.Operations[_Variz.Operations.Count - 1].OnAfterExec
-                    += delegate(string OperationName, object Param, Relation Relationship)
+                    += delegate(object Param, WelreVel.TOperation Sender, WelreVel.TOperation NextOp, out string ErrMess)
                     {
+                        ErrMess = "";
                         if (_Payment_DocumentHeaderId_Temp == null
-                            && OperationName == TBaseOperation.InsertName
-                            && Relationship == Relation.Owner)
+                            && Sender.OperationType == WelreVel.TOperation.TOperationType.otInsert)
                         {
                             var t = (_Cash.Detail as BaseOperationClass.TrhVoucher.TRhCashVouchers.TrhCashTransactionDetail).CloserDocumentHeaderId;
                             _Payment_DocumentHeaderId = t == null ? _Cash.HeaderId : t;
                         }
+                        return true;
                     };
 
                 if (!(_Variz.Commit()))
@@ -467,7 +466,7 @@ namespace SaleF
             #region Document
             else if (Mode == 2)
             {
-                var dt = sgDocuments.stringGrid.DataSource as DataTable;
+                var dt = gridDetail_Lines.stringGrid.DataSource as DataTable;
 
                 // A document header is built only when the first grid row has a document number,
                 // maturity date or price. An empty or missing table skips SetDocumentHeader.
@@ -481,14 +480,14 @@ namespace SaleF
                     }
                 }
                 _TrhDocumentHeader.Operations[_TrhDocumentHeader.Operations.Count - 1].OnAfterExec
-                    += delegate(string OperationName, object Param, Relation Relationship)
+                    += delegate(object Param, WelreVel.TOperation Sender, WelreVel.TOperation NextOp, out string ErrMess)
                     {
-                        // Documents match on Relation.Same, where the cash branch matches on
-                        // Relation.Owner. The id comes from the document header itself.
+                        ErrMess = "";
+                        // The id comes from the document header itself.
                         if (_Payment_DocumentHeaderId_Temp == null
-                            && OperationName == TBaseOperation.InsertName
-                            && Relationship == Relation.Same)
+                            && Sender.OperationType == WelreVel.TOperation.TOperationType.otInsert)
                             _Payment_DocumentHeaderId = _TrhDocumentHeader.HeaderId;
+                        return true;
                     };
 
                 if (!(_TrhDocumentHeader.Commit()))
@@ -506,7 +505,7 @@ namespace SaleF
             #endregion
             // This reload runs after any mode that returned no failure. A Mode outside 0 to 2
             // commits nothing but still reloads and returns true.
-            LoadPaymentData(Convert.ToInt32(_Main.SaleHeaderID.Value));
+            LoadTrhDocumentDetailList(Convert.ToInt32(_Main.SaleHeaderID.Value));
             return true;
         } 
 
@@ -522,7 +521,7 @@ namespace SaleF
         {
             try
             {
-                return Convert.ToDouble((sgDocuments.stringGrid.DataSource as DataTable).Rows.Cast<DataRow>().Where(p => p["Finished"].ToBool()).Select(
+                return Convert.ToDouble((gridDetail_Lines.stringGrid.DataSource as DataTable).Rows.Cast<DataRow>().Where(p => p["Finished"].ToBoolDBNULL()).Select(
                     p => (p["DocPrice"]).ToDoubleDBNULL()).ToList().Sum(p => p));
             }
             catch (Exception ex)

@@ -1,0 +1,219 @@
+using System;
+using System.Data;
+using System.Linq;
+using BaseOperationClass;
+using CustomControls;
+using Types;
+
+namespace SaleF
+{
+    // frmShopFactor's members that its pieces call, or its designer wires, and no piece holds:
+    // written from their callers, their names and what the form's other members do.
+    public partial class frmShopFactor
+    {
+        /// <summary>The saved form defaults, read by their Key and Value columns.</summary>
+        private BaseOperationClass.System.SysFormDefaults _FormDefaults;
+
+        /// <summary>The form's id, from the form info the main window opened it with.</summary>
+        private int FormId
+        {
+            get { return FFormInfo.FormId; }
+        }
+
+        /// <summary>The invoices' list, loaded again.</summary>
+        private void DoRefresh()
+        {
+            OpenHeader(false);
+        }
+
+        private void Exit()
+        {
+            Close();
+        }
+
+        private void DoSave(object sender, EventArgs e)
+        {
+            SaveChange();
+        }
+
+        /// <summary>The detail grid's checked rows, or its current row, deleted.</summary>
+        private void DoDelete(object sender, EventArgs e)
+        {
+            kxkIIrtTBY.DeleteRows();
+        }
+
+        /// <summary>The chosen invoices deleted.</summary>
+        private void DoDeleteFactor(object sender, EventArgs e)
+        {
+            DeleteRows();
+        }
+
+        /// <summary>The invoice's saved payments and its remaining amount, read again after its save.</summary>
+        private void m7W1BJj4AV(object key)
+        {
+            LoadTrhDocumentDetailList(key.ToInt(0));
+        }
+
+        /// <summary>Whether the current invoice may be left: asked when it holds changes, unless forced.</summary>
+        private bool ValiDationRow(bool IsForce)
+        {
+            return frmShopFactor_AfterFormClosing(IsForce);
+        }
+
+        private void SetFactorRemainder(decimal Remainder)
+        {
+            TxtRemaindPrice.Text = Remainder.ToString();
+        }
+
+        private void OnMailItemLocateMabByRowNumber(DataRow row, ref bool result)
+        {
+            result = row != null;
+        }
+
+        private void OnFaxItemLocateMabByRowNumber(DataRow row, ref bool result)
+        {
+            result = row != null;
+        }
+
+        #region Payments
+
+        private void ClearCashPayment()
+        {
+            txtCashPrice.Text = "";
+            Sb_Asas_Master.KeyValue = null;
+            Sb_Asas_Master.Desc1Value = "";
+        }
+
+        private void ClearRpBankPayment()
+        {
+            txtCashPrice.Text = "";
+            sbBankAccount.KeyValue = null;
+            sbBankAccount.Desc1Value = "";
+        }
+
+        /// <summary>The payment's document panel emptied: no voucher, no rows.</summary>
+        private void ClearDocumentHeader()
+        {
+            _Payment_DocumentHeaderId = null;
+            btnSearchRelatedDocumentHeader.Enabled = false;
+            DataTable rows = gridDetail_Lines.stringGrid.DataSource as DataTable;
+            if (rows != null)
+                rows.Rows.Clear();
+        }
+
+        private void FocusPaymentField()
+        {
+            txtCashPrice.Focus();
+        }
+
+        /// <summary>The cash payment queued on the cash voucher (null when it can't be).</summary>
+        private object SetCash()
+        {
+            _Cash.VoucherDate.Value = txtFactorDate.Text;
+            return _Cash.MainInsertTemp(FData.SessionId) ? _Cash.Operations : null;
+        }
+
+        /// <summary>The bank deposit queued (null when it can't be).</summary>
+        private object SetVariz()
+        {
+            _Variz.Price.Value = txtCashPrice.Value;
+            _Variz.BankAccountId.Value = sbBankAccount.KeyValue;
+            return _Variz.MainInsertTemp(FData.SessionId) ? _Variz.Operations : null;
+        }
+
+        /// <summary>The cheque or note documents of the documents grid queued (null when they can't be).</summary>
+        private object SetDocumentHeader(bool IsNew)
+        {
+            return _TrhDocumentHeader.DoSaveChangeTemp(FData.SessionId, null, gridDetail_Lines.stringGrid.DataSource as DataTable, true, false)
+                ? _TrhDocumentHeader.Operations : null;
+        }
+
+        private void Sb_Asas_Master_Selected(object sender, SearchFormOutputData e)
+        {
+            IsCashChanged = true;
+        }
+
+        private void rdoCashPay_Click(object sender, EventArgs e)
+        {
+            PaymentTypeIndex = 0;
+            RefreshPaymentTypeState();
+        }
+
+        private void rdoBankPay_Click(object sender, EventArgs e)
+        {
+            PaymentTypeIndex = 1;
+            RefreshPaymentTypeState();
+        }
+
+        private void rdoVoucherPay_Click(object sender, EventArgs e)
+        {
+            PaymentTypeIndex = 2;
+            RefreshPaymentTypeState();
+        }
+
+        #endregion
+
+        #region Designer's handlers
+
+        /// <summary>A new invoice is ready when the form shows.</summary>
+        private void frmShopFactor_Shown(object sender, EventArgs e)
+        {
+            OpenTry();
+        }
+
+        private void searchNewSaleType_Click(object sender, EventArgs e)
+        {
+            sbSaleType.Focus();
+        }
+
+        private void btnSearch_Click(object sender, EventArgs e)
+        {
+            OpenHeader(false);
+            UITabMain.SelectedTab = UITpgSearch;
+        }
+
+        /// <summary>The invoice chosen in the list opened on the lines' page.</summary>
+        private void btnSelectFactor_Click(object sender, EventArgs e)
+        {
+            dataGridMain_CurrentRowChanged(GridSearch.GetCurrentRow(false));
+            UITabMain.SelectedTab = UITabPageLines;
+        }
+
+        private void btnDeSelectFactor_Click(object sender, EventArgs e)
+        {
+            UITabMain.SelectedTab = UITabPageLines;
+        }
+
+        private void BTNPrint_Search_Click(object sender, EventArgs e)
+        {
+            DoPrint();
+        }
+
+        private void BTNPishNevis_Click(object sender, EventArgs e)
+        {
+            DoPrint();
+        }
+
+        private void BTNDeleteRow_Click(object sender, EventArgs e)
+        {
+            kxkIIrtTBY.DeleteRows();
+        }
+
+        private void BTNInsertRow_Click(object sender, EventArgs e)
+        {
+            kxkIIrtTBY.AddNewRow();
+        }
+
+        private void BTNAddRow_Click(object sender, EventArgs e)
+        {
+            kxkIIrtTBY.AddNewRow();
+        }
+
+        private void BTNUsePrivateShopFactor_Click(object sender, EventArgs e)
+        {
+            SaveChange();
+        }
+
+        #endregion
+    }
+}
