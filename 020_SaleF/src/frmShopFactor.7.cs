@@ -33,7 +33,7 @@ namespace SaleF
                 return;
             }
 
-            AfterCustomerSelected(e.SelectRow.Rows[0]["CustomerID"] == DBNull.Value ? 0 : Convert.ToInt32(e.SelectRow.Rows[0]["CustomerID"]), e.SelectRow.Rows[0]["TrhCompanyCenterID"] == DBNull.Value ? 0 : Convert.ToInt32(e.SelectRow.Rows[0]["TrhCompanyCenterID"]));
+            AfterCustomerSelected(e.SelectRow.Rows[0]["CustomerID"] == DBNull.Value ? 0 : Convert.ToInt32(e.SelectRow.Rows[0]["CustomerID"]), e.SelectRow.Rows[0]["CustomerClassID"] == DBNull.Value ? 0 : Convert.ToInt32(e.SelectRow.Rows[0]["CustomerClassID"]));
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]

@@ -1507,7 +1507,6 @@ namespace SaleF
             this.txtFRom.TabIndex = 3;
             this.txtFRom.Text = "++++++++++";
             this.txtFRom.TextType = CustomControls.CustomEdit.eTextType.Numeric;
-            this.txtFRom.Value = "++++++++++";
             // 
             // btnSearch
             // 

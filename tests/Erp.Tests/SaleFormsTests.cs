@@ -462,6 +462,35 @@ namespace Erp.Tests
             // The card reader stand-in has no terminal: the sale fails and the window says so.
             Assert.Contains(boxes, box => box.StartsWith("106100006"));
         }
+        
+        [Fact]
+        public void ShopInvoiceSavesACustomersSaleWithTwoRows()
+        {
+            List<string> boxes = Ui.Run(2021, "SaleF.frmShopFactor", (data, form, shown) =>
+            {
+                Ui.Query(data, "DELETE FROM SaleDetail; DELETE FROM SaleHeader");
+                var customer = Ui.Field<SearchBox>(form, "SBCode");
+                form.Activate();
+                customer.Focus();
+                Application.DoEvents();
+                customer.RaiseSelected(Ui.Query(data, "SELECT * FROM SaleCustomer WHERE CustomerID = 1"));
+                Application.DoEvents();
+                var rows = (DataTable)Ui.Field<StringGridEX>(form, "kxkIIrtTBY").stringGrid.DataSource;
+                foreach (var goods in new[] { new { Id = 1, Quantity = 2m, Fee = 100m }, new { Id = 2, Quantity = 1m, Fee = 50m } })
+                {
+                    DataRow row = rows.NewRow();
+                    row["ServiceGoodsID"] = goods.Id;
+                    row["Quantity"] = goods.Quantity;
+                    row["Fee"] = goods.Fee;
+                    row["RowMab"] = goods.Quantity * goods.Fee;
+                    rows.Rows.Add(row);
+                }
+                Ui.Control<Janus.Windows.EditControls.UIButton>(form, "btnSaveData").PerformClick();
+                Application.DoEvents();
+                Assert.True(shown.Count == 0, string.Join(" | ", shown));
+                Assert.Equal(new[] { "1|1|2.0000|100.0000|200.0000", "1|2|1.0000|50.0000|50.0000" }, Ui.Rows(data, "SELECT h.CustomerID, d.ServiceGoodsID, d.Quantity, d.Fee, d.RowMab FROM SaleHeader h JOIN SaleDetail d ON d.SaleHeaderID = h.SaleHeaderID ORDER BY d.ServiceGoodsID"));
+            }, NoRowElements);
+            Assert.Empty(boxes);
+        }
     }
 }
-
