@@ -463,6 +463,7 @@ namespace Erp.Tests
             Assert.Contains(boxes, box => box.StartsWith("106100006"));
         }
         
+        /// <summary>The shop invoice, opened from the main window, saves a customer's sale with two goods rows and its total.</summary>
         [Fact]
         public void ShopInvoiceSavesACustomersSaleWithTwoRows()
         {
@@ -489,6 +490,7 @@ namespace Erp.Tests
                 Application.DoEvents();
                 Assert.True(shown.Count == 0, string.Join(" | ", shown));
                 Assert.Equal(new[] { "1|1|2.0000|100.0000|200.0000", "1|2|1.0000|50.0000|50.0000" }, Ui.Rows(data, "SELECT h.CustomerID, d.ServiceGoodsID, d.Quantity, d.Fee, d.RowMab FROM SaleHeader h JOIN SaleDetail d ON d.SaleHeaderID = h.SaleHeaderID ORDER BY d.ServiceGoodsID"));
+                Assert.Equal(250m, Convert.ToDecimal(new BaseOperationClass.SaleVoucher.SaleFactor(data.MiddleLayer).SelectRows(data.SessionId, null).Rows[0]["Mab"]));
             }, NoRowElements);
             Assert.Empty(boxes);
         }
