@@ -244,9 +244,9 @@ namespace SaleF
 
                 if (!e.IsDelete || !e.IsChangeWithMenu)
                 {
-                    // Row data is read twice. The first read uses only the changed column. The
-                    // second read covers the whole Detail, after PackCount has been recomputed, so
-                    // the new pack count is included.
+                    // The row amount is worked out twice. The first call uses only the changed
+                    // column. The second works it out from the fee, after PackCount has been
+                    // recomputed.
                     GetRowMab(e.Column.DataMember, kxkIIrtTBY.stringGrid.GetCurrentRow());
                     //محاسبه مقدار تعداد بسته 
                     if (e.Column == kxkIIrtTBY.stringGrid.RootTable.Columns[((BaseOperationClass.SaleVoucher.SaleVoucher)_Main).Detail.Quantity.GridFieldName] &&
