@@ -135,6 +135,8 @@ namespace SaleF
             this.txtSaleHeaderFilter.Name = "txtSaleHeaderFilter";
             this.txtSaleHeaderFilter.Location = new System.Drawing.Point(4, 4);
             this.txtSaleHeaderFilter.Size = new System.Drawing.Size(120, 21);
+            // Hidden: nothing shows or fills the header filter, and the list reads it only while it is shown.
+            this.txtSaleHeaderFilter.Visible = false;
             this.panel1.Controls.Add(this.txtSaleHeaderFilter);
             this.pnlCheque = new System.Windows.Forms.Panel();
             this.pnlCheque.Name = "pnlCheque";
