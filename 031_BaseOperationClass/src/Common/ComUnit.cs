@@ -16,5 +16,11 @@ namespace BaseOperationClass.Common
             UnitDesc = AddField("UnitDesc", typeof(string));
             UnitDescL = AddField("UnitDescL", typeof(string));
         }
+
+        /// <summary>The units that Where (a condition of the caller's own; all of them when null) chooses.</summary>
+        public DataTable MainShow(long SessionId, string Where)
+        {
+            return SelectRows(SessionId, null, Where);
+        }
     }
 }

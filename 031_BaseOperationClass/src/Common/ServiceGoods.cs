@@ -98,6 +98,12 @@ namespace BaseOperationClass.Common
             return SelectRows(SessionId, mi);
         }
 
+        /// <summary>The services (IsService) or the goods, narrowed by MethodInfo.</summary>
+        public DataTable MainShow(long SessionId, TMethodInfo MethodInfo, bool IsService)
+        {
+            return SelectRows(SessionId, MethodInfo, "isnull(ServiceGoods.IsService, 0) = @x0", IsService);
+        }
+
         /// <summary>Services (IsService) or goods: the record being edited is of that kind.</summary>
         public void SetMode(bool IsService)
         {
