@@ -42,7 +42,7 @@ namespace Main
         System.Drawing.Image _Image;
         byte[] _BitmapData;
         private Janus.Windows.UI.Tab.UITab tabMain;
-        private Janus.Windows.UI.Tab.UITabPage tabGoods;
+        private dynamic tabGoods;
         private Janus.Windows.UI.Tab.UITabPage tabSecondUnit;
         private Janus.Windows.UI.Tab.UITabPage tabStockLimit;
         private Janus.Windows.UI.Tab.UITabPage tabGoodsMore;
