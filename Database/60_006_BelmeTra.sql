@@ -598,3 +598,21 @@ INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategory
 GO
 INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 697, 1, 1, 1, 1, 1, 1)
 GO
+-- The goods card (frmGoods) and its goods' stock limits.
+CREATE TABLE dbo.ComControlGoodLimit (
+    ControlGoodLimitId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    MinGood decimal(18, 4) NULL,
+    MaxGood decimal(18, 4) NULL,
+    OrderCount decimal(18, 4) NULL,
+    OrderPoint decimal(18, 4) NULL,
+    OrderLimit decimal(18, 4) NULL,
+    StartDate nvarchar(10) NULL,
+    FinishDate nvarchar(10) NULL,
+    COtherInfo1 nvarchar(200) NULL,
+    COtherInfo2 nvarchar(200) NULL
+)
+GO
+INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategoryId) VALUES (698, N'Main.frmGoods', N'Main.dll', N'کالا و خدمات', 6)
+GO
+INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 698, 1, 1, 1, 1, 1, 1)
+GO

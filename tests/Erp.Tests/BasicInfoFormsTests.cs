@@ -1503,5 +1503,75 @@ namespace Erp.Tests
             }, "DELETE FROM AccVoucherDesc");
             Assert.Empty(boxes);
         }
+
+        /// <summary>
+        /// A goods card saved from the main window with its code, name, unit and group, edited and
+        /// deleted; the list holds the goods only, the services when they are chosen.
+        /// </summary>
+        [Fact]
+        public void GoodsSavesWithItsUnitAndGroup()
+        {
+            Ui.Run(698, "Main.frmGoods", (data, form, boxes) =>
+            {
+                Assert.Empty(boxes);
+                var goods = Ui.Field<BaseOperationClass.Common.ServiceGoods>(form, "_Goods");
+                Assert.Equal(new[] { "1001" }, goods.MainTable.Rows.Cast<DataRow>().Select(r => r["ServiceGoodsCode"].ToString()));
+                Ui.Click(form, "btnBaseNew");
+                Ui.Type(form, "txtServiceGoodsCode", "2001");
+                Ui.Type(form, "txtServiceGoodsDesc", "پیچ");
+                Ui.Choose(form, "sbUnit", "عدد");
+                Ui.Choose(form, "sbGroup", "کالاهای عمومی");
+                Ui.Click(form, "btnBaseSave");
+                Assert.True(boxes.Count == 0, string.Join("; ", boxes));
+                Assert.Contains("2001|پیچ|1|1", Ui.Rows(data, "SELECT ServiceGoodsCode, ServiceGoodsDesc, UnitID, SGGroupId FROM ServiceGoods"));
+                Ui.Type(form, "txtServiceGoodsDesc", "پیچ ۲");
+                Ui.Click(form, "btnBaseSave");
+                Assert.Contains("2001|پیچ ۲", Ui.Rows(data, "SELECT ServiceGoodsCode, ServiceGoodsDesc FROM ServiceGoods"));
+                Ui.Click(form, "btnBaseDelete");
+                Assert.DoesNotContain("2001", Ui.Rows(data, "SELECT ServiceGoodsCode FROM ServiceGoods"));
+                Assert.Single(boxes);
+                Ui.Control<Janus.Windows.EditControls.UIRadioButton>(form, "rdoService").Checked = true;
+                Application.DoEvents();
+                Assert.Equal(new[] { "1002" }, goods.MainTable.Rows.Cast<DataRow>().Select(r => r["ServiceGoodsCode"].ToString()));
+                form.Close();
+            });
+        }
+
+        /// <summary>A goods card with no name is refused (its table takes no goods without one).</summary>
+        [Fact]
+        public void GoodsRefusesAnEmptyName()
+        {
+            Ui.Run(698, "Main.frmGoods", (data, form, boxes) =>
+            {
+                Ui.Click(form, "btnBaseNew");
+                Ui.Type(form, "txtServiceGoodsCode", "2002");
+                Ui.Click(form, "btnBaseSave");
+                Assert.Single(boxes);
+                Assert.DoesNotContain("2002", Ui.Rows(data, "SELECT ServiceGoodsCode FROM ServiceGoods"));
+            });
+        }
+
+        /// <summary>
+        /// The goods' second unit is saved on its tab with its ratio; the stock-limit tab stops at its
+        /// select, which filters on a column named 'ارائه خدمت' that no table holds, and then reads the
+        /// limits' table that the failed select left unset.
+        /// </summary>
+        [Fact]
+        public void GoodsSecondUnitSavesAndStockLimitsStopAtTheirFilter()
+        {
+            Ui.Run(698, "Main.frmGoods", (data, form, boxes) =>
+            {
+                var tab = Ui.Control<Janus.Windows.UI.Tab.UITab>(form, "tabMain");
+                tab.SelectedTab = Ui.Control<Janus.Windows.UI.Tab.UITabPage>(form, "tabSecondUnit");
+                Ui.Choose(form, "sbSecUnit", "عدد");
+                Ui.Type(form, "txtChangeValue", "12");
+                Ui.Click(form, "btnBaseSave");
+                Assert.True(boxes.Count == 0, string.Join("; ", boxes));
+                Assert.Contains("1|عدد|12", Ui.Rows(data, "SELECT UnitId, SecUnitDesc, CAST(ChangeValue AS int) FROM ComUnitSec"));
+                Assert.Throws<System.NullReferenceException>(() => tab.SelectedTab = Ui.Control<Janus.Windows.UI.Tab.UITabPage>(form, "tabStockLimit"));
+                Assert.Contains("near \"خدمت\"", Ui.Field<BaseOperationClass.Common.ComControlGoodLimit>(form, "_ComControlGoodLimit").ErrorMessage);
+                form.Close();
+            }, "DELETE FROM ComUnitSec");
+        }
     }
 }

@@ -37,7 +37,7 @@ namespace Main
             rdoService.CheckedChanged += rbFilter_CheckedChanged;
             grpMode = new UIGroupBox { Name = "grpMode", Dock = DockStyle.Top, Height = 38 };
             grpMode.Controls.AddRange(new Control[] { rdoGoods, rdoService });
-            Place(grpMode, 1);
+            Place(grpMode, 30);
             pnlBaseMain.Controls.Add(grpMode);
 
             txtServiceGoodsCode = Edit("txtServiceGoodsCode");
@@ -73,7 +73,6 @@ namespace Main
             txtChangeValue = Edit("txtChangeValue");
             chkShowInFactor = Check("chkShowInFactor");
             txtSecondPeerCaption = Edit("txtSecondPeerCaption");
-            sbUnit.KeyValueChanged += SecondPeerPart1_Changed;
             txtChangeValue.TextChanged += SecondPeerPart2_Changed;
             sbSecUnit.KeyValueChanged += SecondPeerPart3_Changed;
             tabSecondUnit = Page("tabSecondUnit", sbSecUnit, txtChangeValue, chkShowInFactor, txtSecondPeerCaption);
@@ -96,20 +95,29 @@ namespace Main
             pnlBaseControl.Controls.Add(tabMain);
         }
 
-        /// <summary>A page of the tab with Controls in columns of seven, each below the one before.</summary>
+        /// <summary>A page of the tab with Controls in columns, each below the one before.</summary>
         private static UITabPage Page(string Name, params Control[] Controls)
         {
             UITabPage page = new UITabPage { Name = Name, Text = Name, AutoScroll = true };
             page.Controls.AddRange(Controls);
-            Place(page, 7);
+            Place(page, 150);
             return page;
         }
 
-        /// <summary>Puts the container's controls in columns of Rows from the right, each below the one before.</summary>
-        private static void Place(Control Container, int Rows)
+        /// <summary>Puts the container's controls in columns no higher than Height, each below the one before.</summary>
+        private static void Place(Control Container, int Height)
         {
-            for (int i = 0; i < Container.Controls.Count; i++)
-                Container.Controls[i].Location = new System.Drawing.Point(10 + (i / Rows) * 310, 8 + (i % Rows) * 26);
+            int left = 10, top = 8;
+            foreach (Control control in Container.Controls)
+            {
+                if (top > 8 && top + control.Height > Height)
+                {
+                    left += 310;
+                    top = 8;
+                }
+                control.Location = new System.Drawing.Point(left, top);
+                top += control.Height + 4;
+            }
         }
 
         private static CustomEdit Edit(string Name)

@@ -256,7 +256,7 @@ namespace Main
 
                 // With no goods rows the form opens ready for a new entry. Otherwise it opens in
                 // browse mode.
-                if (_Goods.MainTable.Rows.Count == 0)
+                if (_Goods.MainTable == null || _Goods.MainTable.Rows.Count == 0)
                 {
                     SetNewMode(true);
                 }
