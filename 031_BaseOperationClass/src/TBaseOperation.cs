@@ -142,6 +142,19 @@ namespace BaseOperationClass
                 ?? FResultFields.FirstOrDefault(f => string.Equals(f.GridFieldName, Name, StringComparison.OrdinalIgnoreCase));
         }
 
+        /// <summary>The captions that the settings give: each setting "Table.Field" whose name starts with Prefix captions that field.</summary>
+        protected void SettingCaptions(System.SysSetting Setting, string Prefix)
+        {
+            DataTable dt = Setting.MainShow(FMiddleLayer.Sessions.GetAllSessions().Last().SessionId);
+            if (dt == null) return;
+            foreach (DataRow r in dt.Rows)
+            {
+                string name = Convert.ToString(r[Setting.SettingName.GridFieldName]);
+                FieldInfo f = name.StartsWith(Prefix) ? GetFieldInfo(name.Substring(name.IndexOf('.') + 1)) : null;
+                if (f != null && r[Setting.SettingValue.GridFieldName] != DBNull.Value) f.Caption = Convert.ToString(r[Setting.SettingValue.GridFieldName]);
+            }
+        }
+
         public FieldInfo GetFieldInfo(string Name, bool WithCustom)
         {
             return GetFieldInfo(Name);

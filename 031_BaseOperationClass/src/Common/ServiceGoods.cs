@@ -113,14 +113,7 @@ namespace BaseOperationClass.Common
         /// <summary>The captions of the other-info fields: each the setting "ServiceGoods.OtherInfoN" where one is set.</summary>
         public void SettingOtherInfoCaption(System.SysSetting Setting)
         {
-            DataTable dt = Setting.MainShow(FMiddleLayer.Sessions.GetAllSessions().Last().SessionId);
-            if (dt == null) return;
-            foreach (DataRow r in dt.Rows)
-            {
-                string name = Convert.ToString(r[Setting.SettingName.GridFieldName]);
-                FieldInfo f = name.StartsWith("ServiceGoods.OtherInfo") ? GetFieldInfo(name.Substring("ServiceGoods.".Length)) : null;
-                if (f != null && r[Setting.SettingValue.GridFieldName] != DBNull.Value) f.Caption = Convert.ToString(r[Setting.SettingValue.GridFieldName]);
-            }
+            SettingCaptions(Setting, "ServiceGoods.OtherInfo");
         }
 
         /// <summary>
