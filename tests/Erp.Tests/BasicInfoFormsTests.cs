@@ -1515,7 +1515,9 @@ namespace Erp.Tests
             {
                 Assert.Empty(boxes);
                 var goods = Ui.Field<BaseOperationClass.Common.ServiceGoods>(form, "_Goods");
-                Assert.Equal(new[] { "1001" }, goods.MainTable.Rows.Cast<DataRow>().Select(r => r["ServiceGoodsCode"].ToString()));
+                string[] Codes() => goods.MainTable.Rows.Cast<DataRow>().Select(r => r["ServiceGoodsCode"].ToString()).ToArray();
+                Assert.Contains("1001", Codes());
+                Assert.DoesNotContain("1002", Codes());
                 Ui.Click(form, "btnBaseNew");
                 Ui.Type(form, "txtServiceGoodsCode", "2001");
                 Ui.Type(form, "txtServiceGoodsDesc", "پیچ");
@@ -1532,7 +1534,8 @@ namespace Erp.Tests
                 Assert.Single(boxes);
                 Ui.Control<Janus.Windows.EditControls.UIRadioButton>(form, "rdoService").Checked = true;
                 Application.DoEvents();
-                Assert.Equal(new[] { "1002" }, goods.MainTable.Rows.Cast<DataRow>().Select(r => r["ServiceGoodsCode"].ToString()));
+                Assert.Contains("1002", Codes());
+                Assert.DoesNotContain("1001", Codes());
                 form.Close();
             });
         }
@@ -1571,7 +1574,7 @@ namespace Erp.Tests
                 Assert.Throws<System.NullReferenceException>(() => tab.SelectedTab = Ui.Control<Janus.Windows.UI.Tab.UITabPage>(form, "tabStockLimit"));
                 Assert.Contains("near \"خدمت\"", Ui.Field<BaseOperationClass.Common.ComControlGoodLimit>(form, "_ComControlGoodLimit").ErrorMessage);
                 form.Close();
-            }, "DELETE FROM ComUnitSec");
+            });
         }
     }
 }

@@ -1,7 +1,3 @@
-using System;
-using System.Data;
-using System.Linq;
-
 namespace BaseOperationClass.Common
 {
     /// <summary>
@@ -31,14 +27,7 @@ namespace BaseOperationClass.Common
         /// <summary>The captions of the other-info fields: each the setting "ComControlGoodLimit.COtherInfoN" where one is set.</summary>
         public void SettingOtherInfoCaption(System.SysSetting Setting)
         {
-            DataTable dt = Setting.MainShow(FMiddleLayer.Sessions.GetAllSessions().Last().SessionId);
-            if (dt == null) return;
-            foreach (DataRow r in dt.Rows)
-            {
-                string name = Convert.ToString(r[Setting.SettingName.GridFieldName]);
-                FieldInfo f = name.StartsWith("ComControlGoodLimit.COtherInfo") ? GetFieldInfo(name.Substring("ComControlGoodLimit.".Length)) : null;
-                if (f != null && r[Setting.SettingValue.GridFieldName] != DBNull.Value) f.Caption = Convert.ToString(r[Setting.SettingValue.GridFieldName]);
-            }
+            SettingCaptions(Setting, "ComControlGoodLimit.COtherInfo");
         }
     }
 }
