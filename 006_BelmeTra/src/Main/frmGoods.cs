@@ -42,7 +42,7 @@ namespace Main
         System.Drawing.Image _Image;
         byte[] _BitmapData;
         private Janus.Windows.UI.Tab.UITab tabMain;
-        private Janus.Windows.UI.Tab.UITabPage tabGoods;
+        private dynamic tabGoods;
         private Janus.Windows.UI.Tab.UITabPage tabSecondUnit;
         private Janus.Windows.UI.Tab.UITabPage tabStockLimit;
         private Janus.Windows.UI.Tab.UITabPage tabGoodsMore;
@@ -256,7 +256,7 @@ namespace Main
 
                 // With no goods rows the form opens ready for a new entry. Otherwise it opens in
                 // browse mode.
-                if (_Goods.MainTable.Rows.Count == 0)
+                if (_Goods.MainTable == null || _Goods.MainTable.Rows.Count == 0)
                 {
                     SetNewMode(true);
                 }
