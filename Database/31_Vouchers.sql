@@ -259,7 +259,7 @@ CREATE TABLE dbo.InvVoucherHeader (
     ReferNumber nvarchar(200) NULL,
     ReferDate nvarchar(200) NULL,
     ReferVoucherTypeId int NULL,
-    VoucherIdentityId int NULL,
+    VoucherIdentityId int NULL DEFAULT 0,
     AccVoucherNumber int NULL,
     VoucherDesc nvarchar(200) NULL,
     AutoSenderVoucherTypeId int NULL,

@@ -19,7 +19,7 @@ CREATE TABLE dbo.PriceListHeader (
     PriceListStartDate nvarchar(10) NOT NULL,
     PriceListEndDate nvarchar(10) NULL,
     PriceListDesc nvarchar(400) NULL,
-    IsConsumeList bit NULL,
+    IsConsumeList bit NULL DEFAULT 0,
     SystemId int NULL,
     YearId int NULL,
     IsDeleted bit NOT NULL DEFAULT 0,

@@ -9,7 +9,7 @@ CREATE TABLE dbo.StfCommission (
     FlowChartId int NULL,
     StaffID int NULL,
     VoucherStatId int NULL,
-    StaffElementId int NULL,
+    StaffElementId int NULL DEFAULT 0,
     SumPremium decimal(18, 2) NULL,
     Email nvarchar(200) NULL,
     RecruitmentDate nvarchar(10) NULL,

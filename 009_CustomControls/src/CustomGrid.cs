@@ -72,7 +72,7 @@ namespace CustomControls
         readonly FlowLayoutPanel pnlToolBar;
         readonly Dictionary<string, Button> buttons = new Dictionary<string, Button>();
         object _DataSource;
-        int _lastRow = -1;
+        GridEXRow _lastRow;
         GridEXRow _editedRow;
 
         public CustomGrid()
@@ -130,7 +130,6 @@ namespace CustomControls
                 gridMain.DataSource = value;
                 if (value != null && gridMain.RootTable.Columns.Count == 0)
                     gridMain.RetrieveStructure();
-                _lastRow = -1;
             }
         }
 
@@ -424,25 +423,26 @@ namespace CustomControls
 
         /// <summary>
         /// The edit of the row it left ends; RowChanging may cancel the move back to that row;
-        /// CurrentRowChanged follows.
+        /// CurrentRowChanged follows. A row of an earlier binding is gone: its position is -1.
         /// </summary>
         void gridMain_CurrentCellChanged(object sender, EventArgs e)
         {
-            int row = gridMain.Row;
-            if (row == _lastRow)
+            GridEXRow current = gridMain.CurrentRow;
+            if (current == _lastRow)
                 return;
+            int last = _lastRow == null ? -1 : _lastRow.Position;
             EndRowEdit();
             if (RowChanging != null)
             {
-                RowChangingEventArgs args = new RowChangingEventArgs { OldRowIndex = _lastRow, NewRowIndex = row };
+                RowChangingEventArgs args = new RowChangingEventArgs { OldRowIndex = last, NewRowIndex = gridMain.Row };
                 RowChanging(this, args);
-                if (args.Cancel && _lastRow >= 0)
+                if (args.Cancel && last >= 0)
                 {
-                    gridMain.Row = _lastRow;
+                    gridMain.Row = last;
                     return;
                 }
             }
-            _lastRow = row;
+            _lastRow = current;
             if (CurrentRowChanged != null)
                 CurrentRowChanged(GetCurrentRow(true));
         }

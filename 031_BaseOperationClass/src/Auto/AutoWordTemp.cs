@@ -44,7 +44,10 @@ namespace BaseOperationClass.Auto
 
         private bool SetFile(long SessionId, int AId, byte[] AFile)
         {
-            return OpenQuery(SessionId, "update AutoWordTemp set LastFileInfo = @p0 where WordTempId = @p1", (object)AFile ?? DBNull.Value, AId) != null;
+            if (OpenQuery(SessionId, "update AutoWordTemp set LastFileInfo = @p0 where WordTempId = @p1", (object)AFile ?? DBNull.Value, AId) == null) return false;
+            // The saved record's row of the list takes its file too, as the list's row change reads it.
+            UpdateGridRows(AId, WelreVel.TOperation.TOperationType.otUpdate, SessionId);
+            return true;
         }
     }
 }
