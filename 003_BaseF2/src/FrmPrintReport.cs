@@ -15,7 +15,7 @@ using Types;
 
 namespace BaseF2
 {
-    public class FrmPrintReport : frmBase
+    public partial class FrmPrintReport : frmBase
     {
         private BaseOperationClass.System.Reports reports;
         private int intFormId;

@@ -439,12 +439,113 @@ namespace SaleF
 				TableId = 0; FormTitle = Text;
 				return _operationclass.GetColumnValue(s, ((SaleVoucher)_operationclass).SaleHeaderID.GridFieldName).ToInt();
 			};
-			// The report's method, its parameters and the form's data come from the form's own
-			// overrides, in the forms that FrmPrintReport's events take.
-			FrmPrintReport.GetMethodParamType += GetMethodParameterType;
-			FrmPrintReport.GetFormDataTable += GetReportDataTable_Form;
-			FrmPrintReport.GetCrystalParamVal += GetCrystalParameterValue;
-			FrmPrintReport.GetMethodParamVal += GetMethodParameterValue;
+			TBaseOperation.TMethodInfo _mi = null; bool HasHeaderIds = false;
+			FrmPrintReport.GetMethodParamType += (c, m) => { MethodParamType(); return GetMethodParameterType(c, m); }; object MethodParamType()
+			{				
+				// The flag is captured here and read later by GetMethodParamVal, so that handler
+				// depends on this one having run first.
+				HasHeaderIds = _Main.HasHeaderIds.Value;
+				
+				return _Main;
+			};
+
+			FrmPrintReport.GetFormDataTable += rd => FormData(_Main, null, _methodinfo, null); object FormData(object s, Type t, TBaseOperation.TMethodInfo mi, string d)
+			{
+				DataTable tbl = ((TBaseOperation)s).MainShowPrintSale(FData.SessionId, ref mi, _methodtype
+						, FData.MiddleLayer.GetSessionInfo(FData.SessionId).UserId);
+				_mi = mi;
+				if (tbl == null)
+					FData.MiddleLayer.MessageCenter.ShowMessage(FFormInfo.FormId, Size.ToString());
+				return tbl;
+				
+			};
+			FrmPrintReport.GetCrystalParamVal += (c, m, p) => CrystalParamVal(p, null); object CrystalParamVal(string pa, object si)
+			{
+				return ParameterParser(pa, ECommandParameterType.Report, FData.SessionId);
+			};
+
+			FrmPrintReport.GetMethodParamVal += (c, m, p, t, r, i) => MethodParamVal(_Main, GetMethodParameterValue(c, m, p, t, r, i) as TBaseOperation.TMethodInfo, null); object MethodParamVal(object s, TBaseOperation.TMethodInfo mi, Dictionary<string, string> Values)
+			{
+				if (HasHeaderIds)
+				{
+					{
+						TBaseOperation.TMethodInfo Search__mi;
+						Search__mi = ((TBaseOperation)s).MI;
+						Search__mi.PageIndex = 1;
+						// A very large page size so the total count query returns every matching
+						// header in one page.
+						Search__mi.PageSize = 5000000;
+						(Search__mi.Filters as ISearchFilters).AddFilter("Token", "%", BaseOperationClass.TBaseOperation.TMethodInfo.eOperationType.Like, Convert.ToInt32(FrmPrintReport.FormPref.PrintNumber));
+						var k = ((FrmPrintReport.FormHeaderIds == null || FrmPrintReport.FormHeaderIds.Count == 0) ? Search__mi : ((TBaseOperation)s).SetFilterInfoInt32(Search__mi, ((TBaseOperation)s).KeyField, ((IEnumerable<int>)FrmPrintReport.FormHeaderIds).ToList<int>(), TBaseOperation.TMethodInfo.eOperationType.Equal, BaseF2.Operationclass.OperationType.In));
+						
+						// Headers are fetched in pages of 100. With 250 rows the pages start at 0,
+						// 100 and 200 with sizes 100, 100 and 50, and the loop ends when skipCount
+						// reaches 300.
+						int maxCount = 100;
+						int skipCount = 0;
+						int totalCount = _Main.MainView(FData.SessionId, k, (int)eFormStat.fsBrowse
+							, FData.MiddleLayer.GetSessionInfo(FData.SessionId).UserId).Count;
+
+						// مقدار دهی مجدد
+						FrmPrintReport.HeaderIds = new List<int>();
+						FrmPrintReport.FormHeaderIds = new List<int>();
+
+						while (totalCount >= skipCount)
+						{
+							// The approval filter is 1 unless the incoming filters mention
+							// IsVoucher, in which case null is passed.
+							int? onfirm = 1;
+							var txt = mi.Filters?.ToString(); 
+							if (txt != null && txt.Contains("IsVoucher"))
+								onfirm = null;
+
+							TBaseOperation.TMethodInfo Search_mi;
+							Search_mi = ((TBaseOperation)s).MI;
+							Search_mi.PageIndex = 1;
+							Search_mi.PageSize = totalCount-skipCount <= maxCount
+								? (totalCount - skipCount)
+								: maxCount;
+							(Search_mi.Filters as ISearchFilters).AddFilter("ApproveFromMinistry", onfirm.ToString(), TBaseOperation.TMethodInfo.eOperationType.Equal);
+							(Search_mi.Filters as ISearchFilters).AddFilter("TaxAmount", "0", TBaseOperation.TMethodInfo.eOperationType.Greater);
+
+							// Header ids of the form's own method info take precedence over the
+							// ids picked in the print dialog.
+							if(_methodinfo.HeaderIds != null && _methodinfo.HeaderIds.Count > 0)
+								k = ((TBaseOperation)s).SetFilterInfoInt32(Search_mi, ((TBaseOperation)s).KeyField, ((IEnumerable<int>)_methodinfo.HeaderIds).ToList().GetRange(skipCount, maxCount), TBaseOperation.TMethodInfo.eOperationType.Equal, BaseF2.Operationclass.OperationType.In);
+							else
+								k = ((FrmPrintReport.FormHeaderIds == null || FrmPrintReport.FormHeaderIds.Count == 0) ? Search_mi : ((TBaseOperation)s).SetFilterInfoInt32(Search_mi, ((TBaseOperation)s).KeyField, ((IEnumerable<int>)FrmPrintReport.FormHeaderIds).ToList().GetRange(skipCount, maxCount), TBaseOperation.TMethodInfo.eOperationType.Equal, BaseF2.Operationclass.OperationType.In));
+
+							var tbl = ((TBaseOperation)s).MainView(FData.SessionId, k, (int)eFormStat.fsBrowse
+													, FData.MiddleLayer.GetSessionInfo(FData.SessionId).UserId);
+
+							if (tbl != null)
+							{
+								// Only rows not approved are kept; a null approval counts as not
+								// approved.
+								var q = tbl.AsEnumerable().Where(g => !g.Field<bool?>("ApproveFromMinistry").ToBoolDBNull(false))
+											.Select(j => new
+											{
+												ID = j.Field<int>(_Main.KeyField.FieldName),
+												Value = j.Field<int>(_Main.KeyField.FieldName),
+											}).ToList();
+
+								if (q != null && q.Count() > 0)
+								{
+									// Both lists get the same id from each row, so they stay the
+									// same length and order.
+									FrmPrintReport.HeaderIds.AddRange(q.Select(l => l.Value).ToList());
+									FrmPrintReport.FormHeaderIds.AddRange(q.Select(l => l.ID).ToList());
+								}
+							}
+							
+							skipCount += maxCount;
+						}
+						Search__mi = null;
+					}
+				}
+
+				return mi;
+			};
 
 			try
 			{

@@ -37,6 +37,12 @@ namespace MessageCenter
             ShowMessage(GetMessText(MessId), showMessage);
         }
 
+        /// <summary>Shows message MessId of the message table with Text after it.</summary>
+        public void ShowMessage(int MessId, string Text)
+        {
+            ShowMessage(GetMessText(MessId) + " " + Text);
+        }
+
         public void ShowMessage(string Message, Exception Ex)
         {
             ShowMessageError(Message, Ex);

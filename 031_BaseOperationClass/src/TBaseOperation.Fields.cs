@@ -153,6 +153,12 @@ namespace BaseOperationClass
             public List<object> SelectedFilteds = new List<object>();
             public List<int> ReturnValues = new List<int>();
             public bool IsFromGrid = true;
+            /// <summary>The page a paged select (MainView) gives, counted from 1, and its rows; all rows when PageSize is 0.</summary>
+            public int PageIndex, PageSize;
+            /// <summary>The headers that a print of the list is limited to.</summary>
+            public List<int> HeaderIds;
+            /// <summary>The comparisons that a filter added by ISearchFilters.AddFilter makes, as the filters' own.</summary>
+            public enum eOperationType { Equal = Types.FilterInfo.eOperationType.Equal, Like = Types.FilterInfo.eOperationType.Like, Greater = Types.FilterInfo.eOperationType.Greater }
             /// <summary>A lookup's header (the info's name) and data (its filters).</summary>
             public string MethodInfoHeader { get { return Name; } }
             public MHMiddle.Filters MethodInfoData { get { return Filters; } }

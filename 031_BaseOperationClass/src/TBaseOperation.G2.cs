@@ -1,5 +1,7 @@
+using System;
 using System.Collections.Generic;
 using System.Data;
+using System.Linq;
 using Types;
 
 namespace BaseOperationClass
@@ -30,6 +32,35 @@ namespace BaseOperationClass
         public string GetKeyFieldNameForRefer()
         {
             return KeyFieldName;
+        }
+
+        /// <summary>A new method info of this operation, with no filters yet.</summary>
+        public TMethodInfo MI { get { return new TMethodInfo(FMiddleLayer); } }
+
+        /// <summary>
+        /// The rows that MethodInfo chooses, for a print of the sales, read without making them
+        /// MainTable, so the form's current record stays.
+        /// </summary>
+        public DataTable MainShowPrintSale(long SessionId, ref TMethodInfo MethodInfo, int MethodType, int UserId)
+        {
+            using (var cmd = SelectCommand(MethodInfo, null, new object[0]))
+                return OpenQuery(SessionId, cmd);
+        }
+
+        /// <summary>The rows of MethodInfo's page (PageIndex from 1, PageSize rows; all when PageSize is 0) of those it chooses, read as MainShowPrintSale reads them.</summary>
+        public List<DataRow> MainView(long SessionId, TMethodInfo MethodInfo, int VoucherStat, int UserId)
+        {
+            DataTable dt = MainShowPrintSale(SessionId, ref MethodInfo, VoucherStat, UserId);
+            if (dt == null) return null;
+            IEnumerable<DataRow> rows = dt.AsEnumerable();
+            return (MethodInfo.PageSize > 0 ? rows.Skip(Math.Max(MethodInfo.PageIndex - 1, 0) * MethodInfo.PageSize).Take(MethodInfo.PageSize) : rows).ToList();
+        }
+
+        /// <summary>MethodInfo with a filter of Field on Values added: Operation for one value, ListOperation for more.</summary>
+        public TMethodInfo SetFilterInfoInt32(TMethodInfo MethodInfo, FieldInfo Field, List<int> Values, TMethodInfo.eOperationType Operation, BaseF2.Operationclass.OperationType ListOperation)
+        {
+            MethodInfo.Filters.AddManualFilters(Field, Values, Values.Count == 1 ? (FilterInfo.eOperationType)Operation : (FilterInfo.eOperationType)ListOperation);
+            return MethodInfo;
         }
 
         /// <summary>

@@ -20,6 +20,15 @@ namespace SaleF
             get { return FFormInfo.FormId; }
         }
 
+        /// <summary>The kind of rows that a print of the invoices reads (MainShowPrintSale); nothing sets it, so it is 0.</summary>
+        protected int _methodtype;
+
+        /// <summary>The value of a report's parameter ParamName: the current invoice's field of that name, null when it has none.</summary>
+        private object ParameterParser(string ParamName, ECommandParameterType Type, long SessionId)
+        {
+            return _Main.GetFieldInfo(ParamName)?.Value;
+        }
+
         /// <summary>The invoices' list, loaded again.</summary>
         private void DoRefresh()
         {
@@ -216,4 +225,10 @@ namespace SaleF
 
         #endregion
     }
+}
+
+namespace SaleF
+{
+    /// <summary>What a parameter that ParameterParser reads is given to.</summary>
+    public enum ECommandParameterType { Report }
 }

@@ -15,7 +15,7 @@ namespace MHMiddle
     /// or a FieldInfo), an operation and its values. They become the WHERE of the select that a
     /// TBaseOperation runs, with the values as parameters.
     /// </summary>
-    public class Filters
+    public class Filters : ISearchFilters
     {
         private readonly object FMiddleLayer;
         private readonly List<FilterInfo> FManualFilters = new List<FilterInfo>();
@@ -69,6 +69,11 @@ namespace MHMiddle
         public void AddManualFilters(object Field, object Value, FilterInfo.eOperationType OperationType, int Group)
         {
             AddManualFilters(Field, Value, OperationType);
+        }
+
+        public void AddFilter(string FieldName, string Value, TBaseOperation.TMethodInfo.eOperationType OperationType, int Group = 0)
+        {
+            AddManualFilters(FieldName, Value, (FilterInfo.eOperationType)OperationType, Group);
         }
 
         public void AddManualTupleFilters(object Field, FilterInfo.eOperationType OperationType, params object[] Values)
@@ -280,5 +285,14 @@ namespace MHMiddle
                     return Name + " = " + AddValue(v0);
             }
         }
+    }
+}
+
+namespace BaseOperationClass
+{
+    /// <summary>A method info's filters as a search adds them: a field, its value and the comparison (a method info's), in a group.</summary>
+    public interface ISearchFilters
+    {
+        void AddFilter(string FieldName, string Value, TBaseOperation.TMethodInfo.eOperationType OperationType, int Group = 0);
     }
 }

@@ -6,6 +6,9 @@ namespace BaseOperationClass.SaleVoucher
         /// <summary>The kind of sale voucher of an invoice, which the sales invoice form lists its invoices by.</summary>
         public const int InvoiceVoucherTypeId = 123001;
 
+        /// <summary>Whether a print of the invoices gathers the headers to send (those not approved, with tax); nothing sets it, so it is false.</summary>
+        public bool? HasHeaderIds = false;
+
         public SaleFactor(MHMiddle.TMiddleLayer MiddleLayer) : base(MiddleLayer)
         {
         }
