@@ -56,11 +56,6 @@ namespace SaleF
             this.btnCopy.Location = new System.Drawing.Point(424, 40);
             this.btnCopy.Size = new System.Drawing.Size(80, 23);
             this.UIPanelInnerContainer1.Controls.Add(this.btnCopy);
-            this.btnPrint = new Janus.Windows.EditControls.UIButton();
-            this.btnPrint.Name = "btnPrint";
-            this.btnPrint.Location = new System.Drawing.Point(508, 40);
-            this.btnPrint.Size = new System.Drawing.Size(80, 23);
-            this.UIPanelInnerContainer1.Controls.Add(this.btnPrint);
             this.btnPrintPreview = new Janus.Windows.EditControls.UIButton();
             this.btnPrintPreview.Name = "btnPrintPreview";
             this.btnPrintPreview.Location = new System.Drawing.Point(592, 40);

@@ -206,7 +206,6 @@ namespace SaleF
         private GroupBox grpDetail;
         private CustomControls.StringGridEX sgDetail;
         private Panel pnlDetailButtons;
-        private Janus.Windows.EditControls.UIButton btnPrint;
         private Janus.Windows.EditControls.UIButton btnDetailAdd;
         private Janus.Windows.EditControls.UIButton btnDetailDelete;
         private Janus.Windows.EditControls.UIButton btnDetailEdit;
@@ -278,7 +277,7 @@ namespace SaleF
                     // A new invoice has nothing to print, copy, delete or pay yet, so only New
                     // stays usable.
                     this.btnPaymentDelete.Enabled = this.btnPaymentSave.Enabled = this.btnPaymentPrint.Enabled = this.pnlCheque.Enabled = this.btnEdit.Enabled = this.btnPrintPreview.Enabled =
-                        this.btnSendMail.Enabled = this.btnSendFax.Enabled = this.btnCancel.Enabled = this.btnSubmitVoucher.Enabled = this.btnPrint.Enabled = this.btnCopy.Enabled = this.btnDelete.Enabled = false;
+                        this.btnSendMail.Enabled = this.btnSendFax.Enabled = this.btnCancel.Enabled = this.btnSubmitVoucher.Enabled = this.BTNPrint.Enabled = this.btnCopy.Enabled = this.btnDelete.Enabled = false;
                     this.btnNew.Enabled = true;
                     break;
                 #endregion
@@ -287,7 +286,7 @@ namespace SaleF
                     // While editing, everything that acts on the saved invoice is disabled until
                     // the change is submitted or cancelled.
                     this.btnPaymentDelete.Enabled = this.btnPaymentSave.Enabled = this.btnPaymentPrint.Enabled = this.pnlCheque.Enabled = this.btnEdit.Enabled = this.btnPrintPreview.Enabled =
-                        this.btnSendMail.Enabled = this.btnPrint.Enabled = this.btnCopy.Enabled = this.btnDelete.Enabled = false;
+                        this.btnSendMail.Enabled = this.BTNPrint.Enabled = this.btnCopy.Enabled = this.btnDelete.Enabled = false;
                     this.btnSendFax.Enabled = false;
                     this.btnNew.Enabled = this.btnCancel.Enabled = btnSubmitVoucher.Enabled = true;
                     break;
@@ -297,7 +296,7 @@ namespace SaleF
                     // A browsed invoice can be printed, sent, copied, deleted and paid. Submit and
                     // Cancel have nothing to act on.
                     this.btnPaymentDelete.Enabled = this.btnPaymentSave.Enabled = this.btnPaymentPrint.Enabled = this.pnlCheque.Enabled = this.btnEdit.Enabled =
-                          this.btnPrintPreview.Enabled = this.btnSendMail.Enabled = this.btnPrint.Enabled = this.btnCopy.Enabled = this.btnDelete.Enabled = true;
+                          this.btnPrintPreview.Enabled = this.btnSendMail.Enabled = this.BTNPrint.Enabled = this.btnCopy.Enabled = this.btnDelete.Enabled = true;
                     this.btnSendFax.Enabled = true;
                     this.btnNew.Enabled = this.btnCancel.Enabled = btnSubmitVoucher.Enabled = false;
                     break;
