@@ -29,7 +29,7 @@ namespace LansaRia
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frmRecPayOrder));
             this.pnlChecqe = new Janus.Windows.UI.Dock.UIPanel();
             this.uiPanel0Container = new Janus.Windows.UI.Dock.UIPanelInnerContainer();
-            this.soGridLo1 = new CustomControls.StringGridEX();
+            this.stringGrid1 = new CustomControls.StringGridEX();
             this.sgCellMgr = new CustomControls.MenuStringGrid();
             this.sbClearing = new CustomControls.SearchBox();
             this.sbAsrFilter = new CustomControls.SearchBox();
@@ -176,7 +176,7 @@ namespace LansaRia
             // 
             this.MainGrid.Size = new System.Drawing.Size(1176, 422);
             this.MainGrid.CurrentRowChanged += new CustomControls.CustomGrid.OnCurrentRowChanged(this.MainGrid_CurrentRowChanged);
-            this.MainGrid.FormattingRow += new CustomControls.CustomGrid.OnFormattingRow(this.MainGrid_FormattingRow);
+            this.MainGrid.FormattingRow += new CustomControls.CustomGrid.OnFormattingRow(this.stringGrid_RowLoaded);
             // 
             // pnlJanusBaseGrid
             // 
@@ -201,7 +201,7 @@ namespace LansaRia
             // CommandBarBaseSetting
             // 
             this.CommandBarBaseSetting.Size = new System.Drawing.Size(25, 28);
-            this.CommandBarBaseSetting.CommandClick += new Janus.Windows.UI.CommandBars.CommandEventHandler(this.CommandBarBaseSetting_CommandClick);
+            this.CommandBarBaseSetting.CommandClick += new Janus.Windows.UI.CommandBars.CommandEventHandler(this.CommandBar1_CommandClick);
             // 
             // cmdOtherInfo
             // 
@@ -285,7 +285,7 @@ namespace LansaRia
             // 
             // uiPanel0Container
             // 
-            this.uiPanel0Container.Controls.Add(this.soGridLo1);
+            this.uiPanel0Container.Controls.Add(this.stringGrid1);
             this.uiPanel0Container.Controls.Add(this.sbClearing);
             this.uiPanel0Container.Controls.Add(this.sbAsrFilter);
             this.uiPanel0Container.Location = new System.Drawing.Point(1, 24);
@@ -293,35 +293,35 @@ namespace LansaRia
             this.uiPanel0Container.Size = new System.Drawing.Size(1174, 0);
             this.uiPanel0Container.TabIndex = 0;
             // 
-            // soGridLo1
+            // stringGrid1
             // 
-            this.soGridLo1.AllowChangeData = true;
-            this.soGridLo1.AllowNewRecord = true;
-            this.soGridLo1.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.soGridLo1.DoNotAddAnyRow = false;
-            this.soGridLo1.Font = new System.Drawing.Font("B Yekan", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
-            this.soGridLo1.FuncMiladyToShamsi = null;
-            this.soGridLo1.FuncShamsiToMiladi = null;
-            this.soGridLo1.GetDate = null;
-            this.soGridLo1.GetTime = null;
-            this.soGridLo1.Location = new System.Drawing.Point(0, 0);
-            this.soGridLo1.MenuStringGrid = this.sgCellMgr;
-            this.soGridLo1.Name = "soGridLo1";
-            this.soGridLo1.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
-            this.soGridLo1.ShowOkButton = false;
-            this.soGridLo1.ShowToolBar = false;
-            this.soGridLo1.ShowViewButton = false;
-            this.soGridLo1.Size = new System.Drawing.Size(1174, 0);
-            this.soGridLo1.TabIndex = 0;
-            this.soGridLo1.VisableSelector = true;
-            this.soGridLo1.CellButtonClick += new CustomControls.StringGrid.OnCellButtonClick(this.soGridLo1_CellButtonClick);
+            this.stringGrid1.AllowChangeData = true;
+            this.stringGrid1.AllowNewRecord = true;
+            this.stringGrid1.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.stringGrid1.DoNotAddAnyRow = false;
+            this.stringGrid1.Font = new System.Drawing.Font("B Yekan", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
+            this.stringGrid1.FuncMiladyToShamsi = null;
+            this.stringGrid1.FuncShamsiToMiladi = null;
+            this.stringGrid1.GetDate = null;
+            this.stringGrid1.GetTime = null;
+            this.stringGrid1.Location = new System.Drawing.Point(0, 0);
+            this.stringGrid1.MenuStringGrid = this.sgCellMgr;
+            this.stringGrid1.Name = "soGridLo1";
+            this.stringGrid1.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
+            this.stringGrid1.ShowOkButton = false;
+            this.stringGrid1.ShowToolBar = false;
+            this.stringGrid1.ShowViewButton = false;
+            this.stringGrid1.Size = new System.Drawing.Size(1174, 0);
+            this.stringGrid1.TabIndex = 0;
+            this.stringGrid1.VisableSelector = true;
+            this.stringGrid1.CellButtonClick += new CustomControls.StringGrid.OnCellButtonClick(this.grStringGrid_CellButtonClick);
             // 
             // sgCellMgr
             // 
             this.sgCellMgr.Name = "sgCellMgr";
             this.sgCellMgr.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
             this.sgCellMgr.Size = new System.Drawing.Size(224, 276);
-            this.sgCellMgr.StringGrid = this.soGridLo1;
+            this.sgCellMgr.StringGrid = this.stringGrid1;
             // 
             // sbClearing
             // 
@@ -482,7 +482,7 @@ namespace LansaRia
             treeModeOptionClass3.ParentDataMember = null;
             this.sbVoucherType.TreeModeOption = treeModeOptionClass3;
             this.sbVoucherType.VisualStyleManager = null;
-            this.sbVoucherType.Selected += new CustomControls.SearchBox.OnSelected(this.sbVoucherType_Selected);
+            this.sbVoucherType.Selected += new CustomControls.SearchBox.OnSelected(this.VoucherTypeId_OnGetData);
             // 
             // sbRPWay
             // 
@@ -527,8 +527,8 @@ namespace LansaRia
             treeModeOptionClass4.ParentDataMember = null;
             this.sbRPWay.TreeModeOption = treeModeOptionClass4;
             this.sbRPWay.VisualStyleManager = null;
-            this.sbRPWay.Selected += new CustomControls.SearchBox.OnSelected(this.sbRPWay_Selected);
-            this.sbRPWay.Showing += new CustomControls.SearchBox.OnShowing(this.sbRPWay_Showing);
+            this.sbRPWay.Selected += new CustomControls.SearchBox.OnSelected(this.SetSearchBox_GL);
+            this.sbRPWay.Showing += new CustomControls.SearchBox.OnShowing(this.SetSearchBox_CheckPlaceMent);
             // 
             // sbReciever
             // 
@@ -573,8 +573,8 @@ namespace LansaRia
             treeModeOptionClass5.ParentDataMember = null;
             this.sbReciever.TreeModeOption = treeModeOptionClass5;
             this.sbReciever.VisualStyleManager = null;
-            this.sbReciever.Selected += new CustomControls.SearchBox.OnSelected(this.sbReceiver_Selected);
-            this.sbReciever.Showing += new CustomControls.SearchBox.OnShowing(this.sbReceiver_Showing);
+            this.sbReciever.Selected += new CustomControls.SearchBox.OnSelected(this.sbReciever_OnGetData);
+            this.sbReciever.Showing += new CustomControls.SearchBox.OnShowing(this.btnRecieveSearch_Enter);
             // 
             // txtReferNumber
             // 
@@ -865,7 +865,7 @@ namespace LansaRia
             treeModeOptionClass8.ParentDataMember = null;
             this.sbVoucherNature.TreeModeOption = treeModeOptionClass8;
             this.sbVoucherNature.VisualStyleManager = null;
-            this.sbVoucherNature.Selected += new CustomControls.SearchBox.OnSelected(this.sbVoucherNature_Selected);
+            this.sbVoucherNature.Selected += new CustomControls.SearchBox.OnSelected(this.sbReferDet_Selected__);
             // 
             // sbBankAccount
             // 
@@ -910,8 +910,8 @@ namespace LansaRia
             treeModeOptionClass9.ParentDataMember = null;
             this.sbBankAccount.TreeModeOption = treeModeOptionClass9;
             this.sbBankAccount.VisualStyleManager = null;
-            this.sbBankAccount.Selected += new CustomControls.SearchBox.OnSelected(this.sbBankAccount_Selected);
-            this.sbBankAccount.Showing += new CustomControls.SearchBox.OnShowing(this.sbBankAccount_Showing);
+            this.sbBankAccount.Selected += new CustomControls.SearchBox.OnSelected(this.sbTankhahDarCurr_Selected);
+            this.sbBankAccount.Showing += new CustomControls.SearchBox.OnShowing(this.sbvoucherType_Enter);
             // 
             // sbToBankAccount
             // 
@@ -956,8 +956,8 @@ namespace LansaRia
             treeModeOptionClass10.ParentDataMember = null;
             this.sbToBankAccount.TreeModeOption = treeModeOptionClass10;
             this.sbToBankAccount.VisualStyleManager = null;
-            this.sbToBankAccount.Selected += new CustomControls.SearchBox.OnSelected(this.sbToBankAccount_Selected);
-            this.sbToBankAccount.Showing += new CustomControls.SearchBox.OnShowing(this.sbToBankAccount_Showing);
+            this.sbToBankAccount.Selected += new CustomControls.SearchBox.OnSelected(this.sbCashierCurrency_Selected);
+            this.sbToBankAccount.Showing += new CustomControls.SearchBox.OnShowing(this.VoucherTafsili5_OnGetData1);
             // 
             // sbToTankhahDarCurr
             // 
@@ -1090,7 +1090,7 @@ namespace LansaRia
             treeModeOptionClass13.ParentDataMember = null;
             this.sbToCashierCurrency.TreeModeOption = treeModeOptionClass13;
             this.sbToCashierCurrency.VisualStyleManager = null;
-            this.sbToCashierCurrency.Showing += new CustomControls.SearchBox.OnShowing(this.sbToCashier_Showing);
+            this.sbToCashierCurrency.Showing += new CustomControls.SearchBox.OnShowing(this._OnInitializeToCasheirCurrency);
             // 
             // chbIsChequeSelected
             // 
@@ -1102,7 +1102,7 @@ namespace LansaRia
             this.chbIsChequeSelected.Text = "چک است";
             this.chbIsChequeSelected.Visible = false;
             this.chbIsChequeSelected.VisualStyle = Janus.Windows.UI.VisualStyle.Office2007;
-            this.chbIsChequeSelected.CheckedChanged += new System.EventHandler(this.cbIsChecq_CheckedChanged);
+            this.chbIsChequeSelected.CheckedChanged += new System.EventHandler(this.chbIsChequeSelected_CheckedChanged);
             // 
             // sbFifth
             // 
@@ -1147,7 +1147,7 @@ namespace LansaRia
             treeModeOptionClass14.ParentDataMember = null;
             this.sbFifth.TreeModeOption = treeModeOptionClass14;
             this.sbFifth.VisualStyleManager = null;
-            this.sbFifth.Showing += new CustomControls.SearchBox.OnShowing(this.sbFifth_Showing);
+            this.sbFifth.Showing += new CustomControls.SearchBox.OnShowing(this.OninitializeFifth);
             // 
             // sbSixth
             // 
@@ -1192,7 +1192,7 @@ namespace LansaRia
             treeModeOptionClass15.ParentDataMember = null;
             this.sbSixth.TreeModeOption = treeModeOptionClass15;
             this.sbSixth.VisualStyleManager = null;
-            this.sbSixth.Showing += new CustomControls.SearchBox.OnShowing(this.sbSixth_Showing);
+            this.sbSixth.Showing += new CustomControls.SearchBox.OnShowing(this.OninitializeSixth);
             // 
             // sbSeventh
             // 
@@ -1237,7 +1237,7 @@ namespace LansaRia
             treeModeOptionClass16.ParentDataMember = null;
             this.sbSeventh.TreeModeOption = treeModeOptionClass16;
             this.sbSeventh.VisualStyleManager = null;
-            this.sbSeventh.Showing += new CustomControls.SearchBox.OnShowing(this.sbSeventh_Showing);
+            this.sbSeventh.Showing += new CustomControls.SearchBox.OnShowing(this.OninitializeSeventh);
             // 
             // sbDetailDesc
             // 
@@ -1282,7 +1282,7 @@ namespace LansaRia
             this.sbDetailDesc.TreeModeOption = treeModeOptionClass17;
             this.sbDetailDesc.Visible = false;
             this.sbDetailDesc.VisualStyleManager = null;
-            this.sbDetailDesc.Showing += new CustomControls.SearchBox.OnShowing(this.sbDescDetail_Showing);
+            this.sbDetailDesc.Showing += new CustomControls.SearchBox.OnShowing(this.sbDetailDesc_Initialize);
             // 
             // sbVCase
             // 
@@ -1399,7 +1399,7 @@ namespace LansaRia
             this.chkWithoutDate.TabIndex = 38;
             this.chkWithoutDate.Text = "بدون تاریخ";
             this.chkWithoutDate.VisualStyle = Janus.Windows.UI.VisualStyle.Office2007;
-            this.chkWithoutDate.CheckedChanged += new System.EventHandler(this.chkWithoutDate_CheckedChanged);
+            this.chkWithoutDate.CheckedChanged += new System.EventHandler(this.chkWithOutDate_CheckedChanged);
             // 
             // frmRecPayOrder
             // 
@@ -1412,7 +1412,7 @@ namespace LansaRia
             this.MinimumSize = new System.Drawing.Size(944, 500);
             this.Name = "frmRecPayOrder";
             this.Text = "دستور دریافت و پرداخت";
-            this.Load += new System.EventHandler(this.FrmLoad);
+            this.Load += new System.EventHandler(this.frmRecPayOrder_Load);
             this.Controls.SetChildIndex(this.toolBarBaseMain, 0);
             this.Controls.SetChildIndex(this.gbBaseCustomFields, 0);
             this.Controls.SetChildIndex(this.sbBaseMain, 0);

@@ -7,11 +7,7 @@ using DataApp;
 
 using BaseOperationClass;
 using BaseOperationClass.Trh;
-using BaseOperationClass.Salary;
-using BaseOperationClass.Acnt;
-using BaseOperationClass.Basic;
 
-using Middle;
 using Types;
 
 using CustomControls;
@@ -31,7 +27,7 @@ namespace LansaRia
             TBaseOperation.TMethodInfo _MethodInfo = new TBaseOperation.TMethodInfo(FData.MiddleLayer);
             // Every query is limited to this form's nature and the session's current fiscal year.
             // Orders from other years never show on this screen.
-            _MethodInfo.Filters.AddManualFilters(new Guid("8c35b625-8425-e111-b701-00155d2f324b").ToString()/*حوزه*/, this.X94E4Dptqp);//Nature
+            _MethodInfo.Filters.AddManualFilters(new Guid("8c35b625-8425-e111-b701-00155d2f324b").ToString()/*حوزه*/, this._InOutType);//Nature
             _MethodInfo.Filters.AddManualFilters(new Guid("a1fc6a19-3221-e011-9c0a-00155d2f324b").ToString()/*AccYear*/, FData.MiddleLayer.GetSessionInfo(FData.SessionId).YearId/*حساب سال جاری*/);//Year Id      
             
             // A positive _KeyId narrows the list to one order. Zero or a negative value lists
@@ -57,13 +53,13 @@ namespace LansaRia
                         _MethodInfo.Filters.AddManualFilters(new Guid("7C2C081B-2A19-4BAE-875D-DE773490A955").ToString()/*VoucherStatId*/, _VoucherStatId);
             }
 
-            DataTable data = IY3EGkm2Sv.MainShow(FData.SessionId, _MethodInfo, _ShowVoucherPlaceInfo);
+            DataTable data = vTrhTEmp.MainShow(FData.SessionId, _MethodInfo, _ShowVoucherPlaceInfo);
 
             // The grid columns are only configured when MainShow returns a table. A null result
             // leaves the grid as it was and is passed back to the caller.
             if (data != null)
             {
-                IY3EGkm2Sv.SetDataGrid1(MainGrid, _arrInfoColumnValue, ref ShowFieldList, null);
+                vTrhTEmp.SetDataGrid1(MainGrid, _arrInfoColumnValue, ref ShowFieldList, null);
             }
 
             return data;
@@ -74,7 +70,7 @@ namespace LansaRia
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void MainGrid_CellMouseDown(object sender, CellMouseDownEventArgs e)
         {
-            if (e.Cell.Column.DataMember == qZGEXPlZf0.DocNum.GridFieldName)
+            if (e.Cell.Column.DataMember == OpDetailItem.DocNum.GridFieldName)
             {
                 // DocNum becomes editable only for voucher types 53 and 54, the cheque deposit and
                 // payment types. For every other type it keeps the ReadOnly=true set in
@@ -84,7 +80,7 @@ namespace LansaRia
                     // This maps a main grid column index to the cheque grid's ColInfo index by
                     // subtracting 3. It holds only while the two column orders stay three apart.
                     // Reordering either grid shifts which column becomes editable.
-                    cX4E3wvoO4.stringGrid.ColInfo[e.Cell.Column.Index - 3].ReadOnly = false;
+                    stringGrid1.stringGrid.ColInfo[e.Cell.Column.Index - 3].ReadOnly = false;
                 }
             }
         }
@@ -117,108 +113,108 @@ namespace LansaRia
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void InitReferCheckColumns()
         {
-            StringGrid grid = cX4E3wvoO4.stringGrid;
+            StringGrid grid = stringGrid1.stringGrid;
 
-            ColumnInfo col = new ColumnInfo(qZGEXPlZf0.RecPayOrderDetailId.GridFieldName, qZGEXPlZf0.RecPayOrderDetailId.Caption, qZGEXPlZf0.RecPayOrderDetailId.Width);
+            ColumnInfo col = new ColumnInfo(OpDetailItem.RecPayOrderDetailId.GridFieldName, OpDetailItem.RecPayOrderDetailId.Caption, OpDetailItem.RecPayOrderDetailId.Width);
             col.ReadOnly = true;
             col.Visable = false;
             col.ColumnType = ColumnInfo.eColumnType.Number;
             grid.ColInfo.Add(col);
 
-            col = new ColumnInfo(qZGEXPlZf0.ChequeId.GridFieldName);
+            col = new ColumnInfo(OpDetailItem.ChequeId.GridFieldName);
             col.Visable = false;
             col.ReadOnly = true;
-            col.ShowField = qZGEXPlZf0.ChequeId.GridFieldName;
+            col.ShowField = OpDetailItem.ChequeId.GridFieldName;
             grid.ColInfo.Add(col);
 
-            col = new ColumnInfo(qZGEXPlZf0.DocNum.GridFieldName, qZGEXPlZf0.DocNum.Caption, qZGEXPlZf0.DocNum.Width);
-            col.ShowField = qZGEXPlZf0.DocNum.GridFieldName;
+            col = new ColumnInfo(OpDetailItem.DocNum.GridFieldName, OpDetailItem.DocNum.Caption, OpDetailItem.DocNum.Width);
+            col.ShowField = OpDetailItem.DocNum.GridFieldName;
             col.ReadOnly = true;
             col.ColumnType = ColumnInfo.eColumnType.SearchBox;
-            col.SearchBox = VMuEHdStnT;
+            col.SearchBox = VoucherNumberTafsili5;
             // Picking a document fills the cheque id, account, bank, amount, location, maturity
             // and serial columns together. That is why those columns are read-only and get their
             // values only through this search.
             col.RelatedColumn.AddRange(new string[] {
-                qZGEXPlZf0.ChequeId.GridFieldName,
-                qZGEXPlZf0.AccountCode.GridFieldName,
-                qZGEXPlZf0.BankBranch.GridFieldName,
-                qZGEXPlZf0.BankDesc.GridFieldName,
-                qZGEXPlZf0.DocNum.GridFieldName,
-                qZGEXPlZf0.DocPrice.GridFieldName,
-                qZGEXPlZf0.LocationDesc.GridFieldName,
-                qZGEXPlZf0.MaturityDate.GridFieldName,
-                qZGEXPlZf0.Serial.GridFieldName });
+                OpDetailItem.ChequeId.GridFieldName,
+                OpDetailItem.AccountCode.GridFieldName,
+                OpDetailItem.BankBranch.GridFieldName,
+                OpDetailItem.BankDesc.GridFieldName,
+                OpDetailItem.DocNum.GridFieldName,
+                OpDetailItem.DocPrice.GridFieldName,
+                OpDetailItem.LocationDesc.GridFieldName,
+                OpDetailItem.MaturityDate.GridFieldName,
+                OpDetailItem.Serial.GridFieldName });
             grid.ColInfo.Add(col);
 
-            col = new ColumnInfo(qZGEXPlZf0.DocDate.GridFieldName, qZGEXPlZf0.DocDate.Caption, qZGEXPlZf0.DocDate.Width);
+            col = new ColumnInfo(OpDetailItem.DocDate.GridFieldName, OpDetailItem.DocDate.Caption, OpDetailItem.DocDate.Width);
             col.ColumnType = ColumnInfo.eColumnType.Date;
             grid.ColInfo.Add(col);
 
-            col = new ColumnInfo(qZGEXPlZf0.DocPrice.GridFieldName, qZGEXPlZf0.DocPrice.Caption, qZGEXPlZf0.DocPrice.Width);
+            col = new ColumnInfo(OpDetailItem.DocPrice.GridFieldName, OpDetailItem.DocPrice.Caption, OpDetailItem.DocPrice.Width);
             col.ColumnType = ColumnInfo.eColumnType.Number;
             col.IsCurrency = true;
-            col.ShowField = qZGEXPlZf0.DocPrice.GridFieldName;
+            col.ShowField = OpDetailItem.DocPrice.GridFieldName;
             grid.ColInfo.Add(col);
 
-            col = new ColumnInfo(qZGEXPlZf0.Serial.GridFieldName, qZGEXPlZf0.Serial.Caption, qZGEXPlZf0.Serial.Width);
-            col.ShowField = qZGEXPlZf0.Serial.GridFieldName;
+            col = new ColumnInfo(OpDetailItem.Serial.GridFieldName, OpDetailItem.Serial.Caption, OpDetailItem.Serial.Width);
+            col.ShowField = OpDetailItem.Serial.GridFieldName;
             col.ReadOnly = true;
             grid.ColInfo.Add(col);
 
-            col = new ColumnInfo(qZGEXPlZf0.MaturityDate.GridFieldName, qZGEXPlZf0.MaturityDate.Caption, qZGEXPlZf0.MaturityDate.Width);
+            col = new ColumnInfo(OpDetailItem.MaturityDate.GridFieldName, OpDetailItem.MaturityDate.Caption, OpDetailItem.MaturityDate.Width);
             col.ColumnType = ColumnInfo.eColumnType.Date;
-            col.ShowField = qZGEXPlZf0.MaturityDate.GridFieldName;
+            col.ShowField = OpDetailItem.MaturityDate.GridFieldName;
             col.ReadOnly = true;
             grid.ColInfo.Add(col);
 
-            col = new ColumnInfo(qZGEXPlZf0.BankID.GridFieldName);
+            col = new ColumnInfo(OpDetailItem.BankID.GridFieldName);
             col.Visable = false;
             col.ReadOnly = true;
-            col.ShowField = qZGEXPlZf0.BankID.GridFieldName;
+            col.ShowField = OpDetailItem.BankID.GridFieldName;
             grid.ColInfo.Add(col);
 
-            col = new ColumnInfo(qZGEXPlZf0.BankDesc.GridFieldName, qZGEXPlZf0.BankDesc.Caption, qZGEXPlZf0.BankDesc.Width);
+            col = new ColumnInfo(OpDetailItem.BankDesc.GridFieldName, OpDetailItem.BankDesc.Caption, OpDetailItem.BankDesc.Width);
             col.ReadOnly = true;
             col.ColumnType = ColumnInfo.eColumnType.SearchBox;
-            col.SearchBox = joYLwygKBC;
-            col.ShowField = qZGEXPlZf0.BankDesc.GridFieldName;
-            col.RelatedColumn.AddRange(new string[] { qZGEXPlZf0.BankID.GridFieldName });
+            col.SearchBox = sbWarranty;
+            col.ShowField = OpDetailItem.BankDesc.GridFieldName;
+            col.RelatedColumn.AddRange(new string[] { OpDetailItem.BankID.GridFieldName });
             grid.ColInfo.Add(col);
 
-            col = new ColumnInfo(qZGEXPlZf0.BankBranch.GridFieldName, qZGEXPlZf0.BankBranch.Caption, qZGEXPlZf0.BankBranch.Width);
+            col = new ColumnInfo(OpDetailItem.BankBranch.GridFieldName, OpDetailItem.BankBranch.Caption, OpDetailItem.BankBranch.Width);
             col.ReadOnly = true;
-            col.ShowField = qZGEXPlZf0.BankBranch.GridFieldName;
+            col.ShowField = OpDetailItem.BankBranch.GridFieldName;
             grid.ColInfo.Add(col);
 
-            col = new ColumnInfo(qZGEXPlZf0.AccountCode.GridFieldName, qZGEXPlZf0.AccountCode.Caption, qZGEXPlZf0.AccountCode.Width);
-            col.ShowField = qZGEXPlZf0.AccountCode.GridFieldName;
+            col = new ColumnInfo(OpDetailItem.AccountCode.GridFieldName, OpDetailItem.AccountCode.Caption, OpDetailItem.AccountCode.Width);
+            col.ShowField = OpDetailItem.AccountCode.GridFieldName;
             col.ReadOnly = true;
             grid.ColInfo.Add(col);
 
-            col = new ColumnInfo(qZGEXPlZf0.LocationID.GridFieldName);
+            col = new ColumnInfo(OpDetailItem.LocationID.GridFieldName);
             col.Visable = false;
             col.ReadOnly = true;
-            col.ShowField = qZGEXPlZf0.LocationID.GridFieldName;
+            col.ShowField = OpDetailItem.LocationID.GridFieldName;
             grid.ColInfo.Add(col);
 
-            col = new ColumnInfo(qZGEXPlZf0.LocationDesc.GridFieldName, qZGEXPlZf0.LocationDesc.Caption, qZGEXPlZf0.LocationDesc.Width);
+            col = new ColumnInfo(OpDetailItem.LocationDesc.GridFieldName, OpDetailItem.LocationDesc.Caption, OpDetailItem.LocationDesc.Width);
             col.ReadOnly = true;
-            col.ShowField = qZGEXPlZf0.LocationDesc.GridFieldName;
+            col.ShowField = OpDetailItem.LocationDesc.GridFieldName;
             col.ColumnType = ColumnInfo.eColumnType.SearchBox;
-            col.SearchBox = G2eEzVi8Mk;
-            col.RelatedColumn.AddRange(new string[] { qZGEXPlZf0.LocationID.GridFieldName });
+            col.SearchBox = sbSource;
+            col.RelatedColumn.AddRange(new string[] { OpDetailItem.LocationID.GridFieldName });
             grid.ColInfo.Add(col);
 
-            col = new ColumnInfo(qZGEXPlZf0.DetailXDesc.GridFieldName, qZGEXPlZf0.DetailXDesc.Caption, qZGEXPlZf0.DetailXDesc.Width);
+            col = new ColumnInfo(OpDetailItem.DetailXDesc.GridFieldName, OpDetailItem.DetailXDesc.Caption, OpDetailItem.DetailXDesc.Width);
             col.ColumnType = ColumnInfo.eColumnType.Text;
             col.ShowButton = true;
             col.ReadOnly = false;
             grid.ColInfo.Add(col);
 
-            col = new ColumnInfo(qZGEXPlZf0.PaymentStatId.GridFieldName, qZGEXPlZf0.PaymentStatId.Caption, qZGEXPlZf0.PaymentStatId.Width);
+            col = new ColumnInfo(OpDetailItem.PaymentStatId.GridFieldName, OpDetailItem.PaymentStatId.Caption, OpDetailItem.PaymentStatId.Width);
             col.ColumnType = ColumnInfo.eColumnType.ComboBox;
-            col.ShowField = qZGEXPlZf0.PaymentStatId.GridFieldName;
+            col.ShowField = OpDetailItem.PaymentStatId.GridFieldName;
             grid.ColInfo.Add(col);
 
             grid.ShowColumn(StringGrid.eShowColumnType.All);
@@ -246,10 +242,10 @@ namespace LansaRia
             // On first load there may be no current row. Both ids then default to 0 rather than
             // failing.
             DataRow row = MainGrid.GetCurrentRow(false);
-            short VoucherTypeId = Convert.ToInt16(row == null ? 0 : row[IY3EGkm2Sv.VoucherTypeId.GridFieldName]);
-            short VoucherIdentityId = Convert.ToInt16(row == null ? 0 : row[IY3EGkm2Sv.VoucherIdentityId.GridFieldName]);
+            short VoucherTypeId = Convert.ToInt16(row == null ? 0 : row[vTrhTEmp.VoucherTypeId.GridFieldName]);
+            short VoucherIdentityId = Convert.ToInt16(row == null ? 0 : row[vTrhTEmp.VoucherIdentityId.GridFieldName]);
 
-            iOnkxW80th(VoucherIdentityId, null);
+            SetGridVoucherType(VoucherIdentityId, null);
 
             sbCheckPlacement.ShowDesc2 = sbBankAccount.ShowDesc2 = true;
             sbCheckPlacement.Desc1With = sbBankAccount.Desc1With = 60;
@@ -281,7 +277,7 @@ namespace LansaRia
 
             // Cheque rows are sent only while the cheque panel is visible (height above 0).
             // Otherwise null is passed and the order is saved without detail rows.
-            int Result = IY3EGkm2Sv.MainInsert(SessionId, pnlChecqe.Height > 0 && pnlChecqe.Height > 0 ? loRkhjEDUW() : null, referDet);
+            int Result = vTrhTEmp.MainInsert(SessionId, pnlChecqe.Height > 0 && pnlChecqe.Height > 0 ? loRkhjEDUW() : null, referDet);
 
             // A positive result is the new order id. The detail grid is reloaded from the server
             // so it shows the saved rows with their assigned detail ids.
@@ -289,7 +285,7 @@ namespace LansaRia
             {
                 // This uses the grid's current row for the identity id. That row must exist after
                 // insert, or indexing the null row throws.
-                LoadReferCheckDetail(Result, Convert.ToInt16(MainGrid.GetCurrentRow(false)[IY3EGkm2Sv.VoucherIdentityId.GridFieldName]));
+                LoadReferCheckDetail(Result, Convert.ToInt16(MainGrid.GetCurrentRow(false)[vTrhTEmp.VoucherIdentityId.GridFieldName]));
             }
 
             return Result;
@@ -301,10 +297,10 @@ namespace LansaRia
         protected override bool DoUpdate(long SessionId)
         {
             Rr4kFKoncF();
-            bool Result = IY3EGkm2Sv.MainUpdate(SessionId, pnlChecqe.Height > 0 && pnlChecqe.Height > 0 ? loRkhjEDUW() : null);
+            bool Result = vTrhTEmp.MainUpdate(SessionId, pnlChecqe.Height > 0 && pnlChecqe.Height > 0 ? loRkhjEDUW() : null);
 
             if (Result)
-                LoadReferCheckDetail(Convert.ToInt32(MainGrid.GetCurrentGridRow().Cells[IY3EGkm2Sv.RecPayOrderId.GridFieldName].Value), Convert.ToInt16(MainGrid.GetCurrentRow(false)[IY3EGkm2Sv.VoucherIdentityId.GridFieldName]));
+                LoadReferCheckDetail(Convert.ToInt32(MainGrid.GetCurrentGridRow().Cells[vTrhTEmp.RecPayOrderId.GridFieldName].Value), Convert.ToInt16(MainGrid.GetCurrentRow(false)[vTrhTEmp.VoucherIdentityId.GridFieldName]));
 
             return Result;
         }
@@ -390,15 +386,15 @@ namespace LansaRia
                 lblReferCount.Text = TafsiliCount.ToString() + "مستند";
                 lblReferCount.Visible = TafsiliCount > 0;
 
-                int RecPayOrderId = row == null ? 0 : Convert.ToInt32(row[IY3EGkm2Sv.RecPayOrderId.GridFieldName]);
-                int VoucherIdentityId = row == null ? 0 : Convert.ToInt16(row[IY3EGkm2Sv.VoucherIdentityId.GridFieldName]);
+                int RecPayOrderId = row == null ? 0 : Convert.ToInt32(row[vTrhTEmp.RecPayOrderId.GridFieldName]);
+                int VoucherIdentityId = row == null ? 0 : Convert.ToInt16(row[vTrhTEmp.VoucherIdentityId.GridFieldName]);
                 LoadReferCheckDetail(RecPayOrderId, VoucherIdentityId);
 
-                sbVoucherNature.Tag = row == null ? null : row[IY3EGkm2Sv.VoucherIdentityId.GridFieldName];
+                sbVoucherNature.Tag = row == null ? null : row[vTrhTEmp.VoucherIdentityId.GridFieldName];
 
-                L9MkfhdDAa(row == null ? Convert.ToInt16(0) : Convert.ToInt16(row[IY3EGkm2Sv.VoucherTypeId.GridFieldName]),
-                    row == null ? Convert.ToInt16(0) : Convert.ToInt16(row[IY3EGkm2Sv.VoucherIdentityId.GridFieldName]),
-                    row == null ? Convert.ToInt16(0) : (row[IY3EGkm2Sv.Type1.GridFieldName] == DBNull.Value ? Convert.ToInt16(0) : Convert.ToInt16(row[IY3EGkm2Sv.Type1.GridFieldName])));
+                setpaymentType(row == null ? Convert.ToInt16(0) : Convert.ToInt16(row[vTrhTEmp.VoucherTypeId.GridFieldName]),
+                    row == null ? Convert.ToInt16(0) : Convert.ToInt16(row[vTrhTEmp.VoucherIdentityId.GridFieldName]),
+                    row == null ? Convert.ToInt16(0) : (row[vTrhTEmp.Type1.GridFieldName] == DBNull.Value ? Convert.ToInt16(0) : Convert.ToInt16(row[vTrhTEmp.Type1.GridFieldName])));
 
                 JKeEOSawbj.BringToFront();
                 // Last argument false: the stored level values of the row are kept when moving
@@ -410,18 +406,18 @@ namespace LansaRia
 
                 sbRPWay.Tag = row[e2oEShgWJ8.AccountId.GridFieldName].ToInt(0);
 
-                crkk3jd3Au(new Nullable<short>(Convert.ToInt16(row[IY3EGkm2Sv.VoucherTypeId.GridFieldName])), null);
-                ShowHideReceiver(Convert.ToBoolean(row[IY3EGkm2Sv.HasTafsili.GridFieldName]),
-                    Convert.ToInt32(row[IY3EGkm2Sv.VoucherTypeId.GridFieldName]));
+                SetReceiverCaption(new Nullable<short>(Convert.ToInt16(row[vTrhTEmp.VoucherTypeId.GridFieldName])), null);
+                ShowHideReceiver(Convert.ToBoolean(row[vTrhTEmp.HasTafsili.GridFieldName]),
+                    Convert.ToInt32(row[vTrhTEmp.VoucherTypeId.GridFieldName]));
 
                 // The without-date option applies only to voucher type 61 combined with nature 49.
                 // The same condition hides the LocationID column.
                 chkWithoutDate.Enabled = sbVoucherType.KeyValue.ToInt(0) == 61
                         && sbVoucherNature.KeyValue.ToInt(0) == 49;
 
-                if (cX4E3wvoO4.stringGrid.ColInfo.Count > 0)
+                if (stringGrid1.stringGrid.ColInfo.Count > 0)
                 {
-                    ColumnInfo column = cX4E3wvoO4.stringGrid["LocationID"];
+                    ColumnInfo column = stringGrid1.stringGrid["LocationID"];
                     if (column != null)
                         column.Visable = !(sbVoucherType.KeyValue.ToInt(0) == 61
                     && sbVoucherNature.KeyValue.ToInt(0) == 49);
@@ -431,12 +427,12 @@ namespace LansaRia
                         // Type 61 ticks the option when at least one cheque row has a maturity
                         // date. This relies on the detail grid's DataSource being a DataTable.
                         // EOHEbgPpx8 is then called with null arguments.
-                        chkWithoutDate.Checked = (from c in (cX4E3wvoO4.stringGrid.DataSource as DataTable).AsEnumerable()
+                        chkWithoutDate.Checked = (from c in (stringGrid1.stringGrid.DataSource as DataTable).AsEnumerable()
                                                   where c.Field<object>("MaturityDate") != DBNull.Value
                                                   && c.Field<object>("MaturityDate") != null
                                                   select c).Count() > 0;
 
-                        EOHEbgPpx8(null, null);
+                        chkWithOutDate_CheckedChanged(null, null);
 
                     }
                 }
@@ -480,18 +476,18 @@ namespace LansaRia
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void LoadReferCheckDetail(int RecPayOrderId, int VoucherIdentityId)
         {
-            DataTable dtRes = qZGEXPlZf0.ShowDetail(FData.SessionId, RecPayOrderId);
+            DataTable dtRes = OpDetailItem.ShowDetail(FData.SessionId, RecPayOrderId);
             if (dtRes != null)
             {
-                cX4E3wvoO4.stringGrid.DataSource = dtRes;
+                stringGrid1.stringGrid.DataSource = dtRes;
                 // An order with no detail rows still gets one blank row, so the user has a row to
                 // edit. If the detail load fails, the grid keeps its previous rows and an error is
                 // shown.
                 if (dtRes.Rows.Count == 0)
-                    cX4E3wvoO4.AddNewRow();
+                    stringGrid1.AddNewRow();
             }
             else
-                FData.MiddleLayer.MessageCenter.ShowMessageError(qZGEXPlZf0.ErrorMessage, null);
+                FData.MiddleLayer.MessageCenter.ShowMessageError(OpDetailItem.ErrorMessage, null);
         }
         #endregion others_void
         #endregion

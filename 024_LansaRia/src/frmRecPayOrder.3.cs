@@ -24,7 +24,7 @@ namespace LansaRia
         /// Clears nature, cheque placement and receiver when the selected voucher type makes them
         /// meaningless.
         /// </summary>
-        private void CheckLockControl()
+        private void Rr4kFKoncF()
         {
             // Runs only when the nature is not a transfer (Tag 2) and the type is not 53 or 54
             // (received or paid cheques). Transfer and cheque vouchers keep their nature,
@@ -55,7 +55,7 @@ namespace LansaRia
         /// Builds the detail table that is saved. It works on a copy of the grid's main table, so
         /// columns can be dropped without changing what the grid shows.
         /// </summary>
-        private DataTable GetDataTableBeforPost()
+        private DataTable loRkhjEDUW()
         {
             DataTable dt = new DataTable();
             dt = OpDetailItem.MainTable.Copy();
@@ -112,8 +112,8 @@ namespace LansaRia
             DataRow row = MainGrid.GetCurrentRow(false);
             // With no current row, 0 is passed as the voucher type. Reading a column from a null
             // row would throw.
-            SetVoucherType(0, Convert.ToInt16(row == null ? 0 : row[OpMainItem.VoucherTypeId.GridFieldName]));
-            // Closing the cheque panel here also changes the outcome of GetDataTableBeforPost: the
+            SetGridVoucherType(0, Convert.ToInt16(row == null ? 0 : row[vTrhTEmp.VoucherTypeId.GridFieldName]));
+            // Closing the cheque panel here also changes the outcome of loRkhjEDUW: the
             // cheque-panel branch is skipped until the panel is given a height again.
             pnlChecqe.Height = 0;
             // The base call comes after the receiver and voucher-type reset and before the date is
@@ -143,16 +143,16 @@ namespace LansaRia
 
             short value2 = 0;
             short.TryParse(e.SelectRow.Rows[0][OpComVoucherType.Type1.GridFieldName].ToString(), out value2);
-            // Type1 becomes the receiver tag, which CheckLockControl reads. A tag of 0 keeps the
+            // Type1 becomes the receiver tag, which Rr4kFKoncF reads. A tag of 0 keeps the
             // chosen receiver.
             sbReciever.Tag = value2;
 
-            CheckLockControl(nvalue, nNatureValue, value2);
+            setpaymentType(nvalue, nNatureValue, value2);
 
             // The voucher type is reset from the nature only while a new record is being added.
             // Edits keep their existing grid layout.
-            if (FFormStat == frmBasicSimple.TFormStat.AddMode)
-                SetVoucherType(0, nNatureValue);
+            if (FFormStat == frmBasicSimple.TFormStat.Add)
+                SetGridVoucherType(0, nNatureValue);
 
             // The cheque search box is used for transfers (nature 2 or 6) and for received or paid
             // cheques (53, 54). Every other type uses the general detail search box.
@@ -167,7 +167,7 @@ namespace LansaRia
             VocherTafsili5.Visible = VoucherNumberTafsili5.Visible = false;
 
             // The nature search box is cleared after its Tag has already been copied above. The
-            // Tag, not the displayed value, is what CheckLockControl and GetDataTableBeforPost
+            // Tag, not the displayed value, is what Rr4kFKoncF and loRkhjEDUW
             // read.
             sbVoucherNature.ClearAllField();
         }
@@ -346,7 +346,7 @@ namespace LansaRia
                     sbReciever.MethodGetData = sbReciever_BankAcc_OnGetData;
                     sbReciever.SetDataGrid = OpBankItem.SetDataGrid1;
                     sbReciever.KeyFieldName = OpBankItem.KeyFieldName;
-                    sbReciever.Desc1FieldName = OpBankItem.BankAccCode.GridFieldName;
+                    sbReciever.Desc1FieldName = OpBankItem.TafsiliCode.GridFieldName;
                     sbReciever.Desc2FieldName = OpBankItem.FullName.GridFieldName;
                     break;
                 case 70://جاری تفصیلی
@@ -367,7 +367,7 @@ namespace LansaRia
                             // A saved order shows cash boxes in branches that share its currency,
                             // plus its own branch. The {0} placeholder is left for the search form
                             // to fill.
-                            case frmBasicSimple.TFormStat.EditMode://اگر سند ذخیره شده باشد فیلتر صندوقهائی را نشان می‌دهد که در همان شعبه وجود دارند
+                            case frmBasicSimple.TFormStat.Edit://اگر سند ذخیره شده باشد فیلتر صندوقهائی را نشان می‌دهد که در همان شعبه وجود دارند
                                 {
                                     DataRow datarow = ((TrhRecPayOrder)FOperationClass).MainTable.Rows[0];
                                     sqlFilter = " BranchId In (SELECT BranchId FROM MhFundamental..ComCurrencyBranch WHERE BranchId <> {0} AND CurrencyId =" + datarow[((TrhRecPayOrder)FOperationClass).CurrencyId.GridFieldName].ToString() + ")";
@@ -385,7 +385,7 @@ namespace LansaRia
                         opfrmSearch.SetDataGrid = OpCashierCurrency.SetDataGrid1;
                         opfrmSearch.OpMainItem = OpCashierCurrency;
                         opfrmSearch.KeyFieldName = OpCashierCurrency.KeyFieldName;
-                        opfrmSearch.Desc1FieldName = OpCashierCurrency.CashierId.GridFieldName;
+                        opfrmSearch.Desc1FieldName = OpCashierCurrency.CashierID.GridFieldName;
                         opfrmSearch.Desc2FieldName = OpCashierCurrency.CashierFullName.GridFieldName;
                         opfrmSearch.FilterString = sqlFilter;
                         return opfrmSearch.GetData(e);
@@ -404,7 +404,7 @@ namespace LansaRia
                         string sqlFilter = "";
                         switch (FFormStat)
                         {
-                            case frmBasicSimple.TFormStat.EditMode://اگر سند ذخیره شده باشد فیلتر صندوقهائی را نشان می‌دهد که در همان شعبه وجود دارند
+                            case frmBasicSimple.TFormStat.Edit://اگر سند ذخیره شده باشد فیلتر صندوقهائی را نشان می‌دهد که در همان شعبه وجود دارند
                                 {
                                     DataRow datarow = ((TrhRecPayOrder)FOperationClass).MainTable.Rows[0];
                                     sqlFilter = " BranchId In (SELECT BranchId FROM MhFundamental..ComCurrencyBranch WHERE BranchId <> {0} AND CurrencyId =" + datarow[((TrhRecPayOrder)FOperationClass).CurrencyId.GridFieldName].ToString() + ")";
@@ -420,14 +420,14 @@ namespace LansaRia
                         opfrmSearch.SetDataGrid = OpTankhahCurrency.SetDataGrid1;
                         opfrmSearch.OpMainItem = OpTankhahCurrency;
                         opfrmSearch.KeyFieldName = OpTankhahCurrency.KeyFieldName;
-                        opfrmSearch.Desc1FieldName = OpTankhahCurrency.TankhahDesc.GridFieldName;
-                        opfrmSearch.Desc2FieldName = OpTankhahCurrency.TankhahId.GridFieldName;
+                        opfrmSearch.Desc1FieldName = OpTankhahCurrency.FullName.GridFieldName;
+                        opfrmSearch.Desc2FieldName = OpTankhahCurrency.TrhTankhahDarID.GridFieldName;
                         opfrmSearch.FilterString = sqlFilter;
                         return opfrmSearch.GetData(e);
                     };
                     sbReciever.SetDataGrid = OpTankhahCurrency.SetDataGrid1;
                     sbReciever.KeyFieldName = OpTankhahCurrency.KeyFieldName;
-                    sbReciever.Desc1FieldName = OpTankhahCurrency.TankhahDesc.GridFieldName;
+                    sbReciever.Desc1FieldName = OpTankhahCurrency.FullName.GridFieldName;
                     break;
                 default:
                     sbReciever.MethodGetData = sbReciever_AccTafsili_OnGetData;

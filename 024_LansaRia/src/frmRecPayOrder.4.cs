@@ -35,7 +35,7 @@ namespace LansaRia
             // Otherwise its height is 0.
             this.pnlChecqe.Height = ((type2 == 2 || type2 == 6) && !vouchertTypeId.ToInt().ExistIN(48, 49, 50, 51, 53, 54, 56, 57, 58, 59, 60, 61, 63, 64, 65, 66, 67, 69, 86, 87, 90)) || (this.chbIsChequeSelected.Checked && this.chbIsChequeSelected.Visible) ? 110 : 0;
 
-            sbCashierCurrency.Visible = u2DEQigI1T.IndexOf(vouchertTypeId) > -1||vouchertTypeId==53  || vouchertTypeId == 54;
+            sbCashierCurrency.Visible = _FirstNatureList.IndexOf(vouchertTypeId) > -1||vouchertTypeId==53  || vouchertTypeId == 54;
             // Each hidden or disabled field is cleared, so a value chosen under an earlier voucher
             // type is not kept after the type changes.
             if (!sbCashierCurrency.Visible)
@@ -47,7 +47,7 @@ namespace LansaRia
             if (!sbToCashierCurrency.Enabled)
                 sbToCashierCurrency.ClearAllField();
 
-            sbTankhahDarCurr.Visible = aV2ENrLWQC.IndexOf(vouchertTypeId) > -1;
+            sbTankhahDarCurr.Visible = _SecondNatureList.IndexOf(vouchertTypeId) > -1;
             if (!sbTankhahDarCurr.Visible)
                 sbTankhahDarCurr.ClearAllField();
 
@@ -76,7 +76,7 @@ namespace LansaRia
                 sbCheckPlacement.ClearAllField();
 
 
-            sbBankAccount.Visible = mXGEIMLjdY.IndexOf(vouchertTypeId) > -1;
+            sbBankAccount.Visible = _ThirdNatureList.IndexOf(vouchertTypeId) > -1;
             if (!sbBankAccount.Visible)
                 sbBankAccount.ClearAllField();
             // Types 64 and 65 keep the destination bank account disabled even when the first type
@@ -102,19 +102,19 @@ namespace LansaRia
             // holder. Every other type uses the tafsili id and code.
             if (VouchertTypeId.ToInt() == 88)
             {
-                sbReciever.KeyValue = Convert.ToString(IY3EGkm2Sv.CashierCurrencyID.Value);
-                sbReciever.Desc1Value = Convert.ToString(IY3EGkm2Sv.CashierDesc.Value);
+                sbReciever.KeyValue = Convert.ToString(vTrhTEmp.CashierCurrencyID.Value);
+                sbReciever.Desc1Value = Convert.ToString(vTrhTEmp.CashierDesc.Value);
             }
             else if (VouchertTypeId.ToInt() == 89)
             {
-                sbReciever.KeyValue = Convert.ToString(IY3EGkm2Sv.TankhahDarCurrencyID.Value);
-                sbReciever.Desc1Value = Convert.ToString(IY3EGkm2Sv.TankhahDarCurrDesc.Value);
+                sbReciever.KeyValue = Convert.ToString(vTrhTEmp.TankhahDarCurrencyID.Value);
+                sbReciever.Desc1Value = Convert.ToString(vTrhTEmp.TankhahDarCurrDesc.Value);
             }
             else
             {
                 sbReciever.KeyValue = (FOperationClass as TrhRecPayOrder).TafsiliId.Value;
-                sbReciever.Desc1Value = Convert.ToString(IY3EGkm2Sv.TafsiliCode.Value);
-                sbReciever.Desc2Value = Convert.ToString(IY3EGkm2Sv.TafsiliDesc.Value);
+                sbReciever.Desc1Value = Convert.ToString(vTrhTEmp.TafsiliCode.Value);
+                sbReciever.Desc2Value = Convert.ToString(vTrhTEmp.TafsiliDesc.Value);
             }
             _OnrefreshSomeComboOnsbVoucheTypeSelectedEx(VouchertTypeId, Type1);
         }
@@ -123,22 +123,22 @@ namespace LansaRia
         private void BtnDeleteRow_Click(object sender, EventArgs e)
         {
             
-                this.cX4E3wvoO4.stringGrid.SelectDelete();
+                this.stringGrid1.stringGrid.SelectDelete();
             
 
         }
 
         private void btnAddNewRow_Click(object sender, EventArgs e)
         {
-            this.cX4E3wvoO4.AddNewRow();
+            this.stringGrid1.AddNewRow();
         }
 
         private void stringGrid_RowLoaded(object sender, RowLoadEventArgs e)
         {
             try
             {
-                if (Convert.ToBoolean(e.Row.Cells[IY3EGkm2Sv.IsUsed.GridFieldName].Value))
-                    e.Row.RowStyle = jUEEt0p31X;
+                if (Convert.ToBoolean(e.Row.Cells[vTrhTEmp.IsUsed.GridFieldName].Value))
+                    e.Row.RowStyle = JGridexError;
             }
             catch { }
         }
@@ -159,7 +159,7 @@ namespace LansaRia
         }
         private void _OnInitializeToCasheirCurrency(object sender)
         {
-            sbToCashierCurrency.MethodGetData = (i, sId, bo, q, o) => ("exec [dbo].[pTrhRecPayOrder_PRC_getCashierCurrency] " + FData.HesabdariSystemCashierEntityID+ ",1," + (Type)q);
+            sbToCashierCurrency.MethodGetData = filterStr => FData.MiddleLayer.Open_CtrlQuery(null, FData.SessionId, ToCashierCurrencies(null, FData.SessionId, null, null, null), out _); string ToCashierCurrencies(object i, long sId, object bo, object q, object o) => ("exec [dbo].[pTrhRecPayOrder_PRC_getCashierCurrency] " + FData.HesabdariSystemCashierEntityID+ ",1," + (Type)q);
         }
 
 
@@ -167,7 +167,7 @@ namespace LansaRia
         #endregion Grid
 
         #region chbIsChequeSelected
-        protected override string GetReferDetDesc1FieldName(TBaseOperation bo, int SystemId, int EntityId)
+        protected string GetReferDetDesc1FieldName(TBaseOperation bo, int SystemId, int EntityId)
         {
             if (SystemId == 23)
                 return "return dbo.fduHesabdariTafsiliDesc_View(@SessionID, DetailID,1)";
@@ -218,7 +218,7 @@ namespace LansaRia
 
         private void OninitializeFifth(object sender)
         {
-            sbFifth.MethodGetData = (i, sId, bo, q, o) => ("exec [dbo].[pTrhRecPayOrder_RCP_getBuyPersonCustomerInfo] '" + 87 + "', " + FData.HesabdariTafsiliPersonEntityID + ", " + System.Convert.ToInt32(sbRPWay.KeyValue)+", " + Types.CustomExtensions.ToInt(sbRPWay.KeyValue));
+            sbFifth.MethodGetData = filterStr => FData.MiddleLayer.Open_CtrlQuery(null, FData.SessionId, Fifths(null, FData.SessionId, null, null, null), out _); string Fifths(object i, long sId, object bo, object q, object o) => ("exec [dbo].[pTrhRecPayOrder_RCP_getBuyPersonCustomerInfo] '" + 87 + "', " + FData.HesabdariTafsiliPersonEntityID + ", " + System.Convert.ToInt32(sbRPWay.KeyValue)+", " + Types.CustomExtensions.ToInt(sbRPWay.KeyValue));
         }
 
         #endregion sbFifth
@@ -228,7 +228,7 @@ namespace LansaRia
 
         private void OninitializeSixth(object sender)
         {
-            sbSixth.MethodGetData = (i, sId, bo, q, o) => ("exec [dbo].[pTrhRecPayOrder_RCP_getBuyPersonCustomerInfo] '" + 86 + "', " + FData.HesabdariTafsiliAgentEntityID + ", " + System.Convert.ToInt32(sbRPWay.KeyValue)+", "+ Types.CustomExtensions.ToInt(sbRPWay.KeyValue));
+            sbSixth.MethodGetData = filterStr => FData.MiddleLayer.Open_CtrlQuery(null, FData.SessionId, Sixths(null, FData.SessionId, null, null, null), out _); string Sixths(object i, long sId, object bo, object q, object o) => ("exec [dbo].[pTrhRecPayOrder_RCP_getBuyPersonCustomerInfo] '" + 86 + "', " + FData.HesabdariTafsiliAgentEntityID + ", " + System.Convert.ToInt32(sbRPWay.KeyValue)+", "+ Types.CustomExtensions.ToInt(sbRPWay.KeyValue));
         }
         #endregion sbSevnerh
         #region sbSeventh
@@ -236,7 +236,7 @@ namespace LansaRia
 
         private void OninitializeSeventh(object sender)
         {
-            sbSeventh.MethodGetData = (i, sId, bo, q, o) => ("exec [dbo].[pTrhRecPayOrder_RCP_getBuyPersonCustomerInfo] '" + 49 + "', " + FData.HesabdariTafsiliPersonEntityID + ", " + System.Convert.ToInt32(sbRPWay.KeyValue) + ", " + Types.CustomExtensions.ToInt(sbRPWay.KeyValue));
+            sbSeventh.MethodGetData = filterStr => FData.MiddleLayer.Open_CtrlQuery(null, FData.SessionId, Sevenths(null, FData.SessionId, null, null, null), out _); string Sevenths(object i, long sId, object bo, object q, object o) => ("exec [dbo].[pTrhRecPayOrder_RCP_getBuyPersonCustomerInfo] '" + 49 + "', " + FData.HesabdariTafsiliPersonEntityID + ", " + System.Convert.ToInt32(sbRPWay.KeyValue) + ", " + Types.CustomExtensions.ToInt(sbRPWay.KeyValue));
         }
         #endregion sbSeventh
 
@@ -245,14 +245,14 @@ namespace LansaRia
 
         private void grStringGrid_CellButtonClick(object sender, CellButtonClickEventArgs e)
         {
-            if (e.ColInfo.FieldName == qZGEXPlZf0.DetailXDesc.GridFieldName)
+            if (e.ColInfo.FieldName == OpDetailItem.DetailXDesc.GridFieldName)
             {
                 sbDetailDesc.Show();
                 // The chosen description is appended to the existing cell text, not written over
                 // it.
                 if (sbDetailDesc.KeyValue != null)
                 {
-                    GridEXCell gc = this.cX4E3wvoO4.stringGrid.CurrentRow.Cells[qZGEXPlZf0.DetailXDesc.GridFieldName];
+                    GridEXCell gc = this.stringGrid1.stringGrid.CurrentRow.Cells[OpDetailItem.DetailXDesc.GridFieldName];
                     gc.Value = gc.Value?.ToString() + this.e2oEShgWJ8.GetRpWayDescription(this.FData.SessionId, false, (int)sbDetailDesc.KeyValue,
                         GetNameValueForRpWayDesc(), false);
                 }
@@ -265,7 +265,7 @@ namespace LansaRia
             // A null or DBNull payment way filters with id 0.
             mi.Filters.AddManualFilters("RpWayID", (sbRPWay.KeyValue == null|| sbRPWay.KeyValue==System.DBNull.Value)?0:System.Convert.ToInt32(sbRPWay.KeyValue), Types.FilterInfo.eOperationType.Equal);
             mi.Filters.AddManualFilters("IsUsed", "1", Types.FilterInfo.eOperationType.Equal);
-            sbDetailDesc.MethodGetData = new SearchBox.OnMethodGetData((row, sessionId, bo, item, filter) => _RpWayDesc.GetListString1(sessionId, mi.Filters.GetConditionString()));
+            sbDetailDesc.MethodGetData = new SearchBox.OnMethodGetData(filterStr => RpWayDescs(null, FData.SessionId, null, null, filterStr)); DataTable RpWayDescs(object row, long sessionId, object bo, object item, object filter) => _RpWayDesc.GetListString1(sessionId, mi.Filters.GetConditionString());
             sbDetailDesc.SetDataGrid = new SearchBox.OnSetDataGrid(_RpWayDesc.SetDataGrid1);
             sbDetailDesc.KeyFieldName = _RpWayDesc.KeyFieldName;
             sbDetailDesc.Desc1FieldName = _RpWayDesc.Description.FieldName;
@@ -297,15 +297,15 @@ namespace LansaRia
             // changing the column does not lose it.
             string desc1 = JKeEOSawbj.Desc1Value;
             GridEXColumn col = null;
-            foreach (GridEXColumn gc in cX4E3wvoO4.stringGrid.RootTable.Columns)
+            foreach (GridEXColumn gc in stringGrid1.stringGrid.RootTable.Columns)
             {
-                if (gc.DataMember == qZGEXPlZf0.DocNum.GridFieldName)
+                if (gc.DataMember == OpDetailItem.DocNum.GridFieldName)
                     col = gc;
             }
             // The DocNum column becomes current only when no column is current yet. If several
             // columns match, the last one wins.
-            if (cX4E3wvoO4.stringGrid.CurrentColumn == null)
-                cX4E3wvoO4.stringGrid.CurrentColumn = col;
+            if (stringGrid1.stringGrid.CurrentColumn == null)
+                stringGrid1.stringGrid.CurrentColumn = col;
             JKeEOSawbj.Desc1Value = desc1;
         }
 
@@ -313,16 +313,16 @@ namespace LansaRia
         {
             if (e.SelectRowCount == 0)
                 return;
-            string desc1 = VMuEHdStnT.Desc1Value;
+            string desc1 = VoucherNumberTafsili5.Desc1Value;
             GridEXColumn col = null;
-            foreach (GridEXColumn gc in cX4E3wvoO4.stringGrid.RootTable.Columns)
+            foreach (GridEXColumn gc in stringGrid1.stringGrid.RootTable.Columns)
             {
-                if (gc.DataMember == qZGEXPlZf0.DocNum.GridFieldName)
+                if (gc.DataMember == OpDetailItem.DocNum.GridFieldName)
                     col = gc;
             }
-            if (cX4E3wvoO4.stringGrid.CurrentColumn == null)
-                cX4E3wvoO4.stringGrid.CurrentColumn = col;
-            VMuEHdStnT.Desc1Value = desc1;
+            if (stringGrid1.stringGrid.CurrentColumn == null)
+                stringGrid1.stringGrid.CurrentColumn = col;
+            VoucherNumberTafsili5.Desc1Value = desc1;
         }
 
        
@@ -356,16 +356,16 @@ namespace LansaRia
         #region commanBar
         private void CommandBar1_CommandClick(object sender, CommandEventArgs e)
         {
-            if (e.Command == this.MjkLgHPkf0)
+            if (e.Command == this.miBrowseVoucherFile)
             {
                 // The payment-method view reads saved data, so it needs a record that is loaded
                 // and has no unsaved edits.
-                if (this.FormStat == TFormStat.Blank || this.IsChangedFieldValue)
+                if (this.FormStat == TFormStat.New || this.IsChangedFieldValue)
                 {
                     FData.MiddleLayer.MessageCenter.ShowMessage("ุจุฑุง ูุดุงูุฏู ูุญูู ูพุฑุฏุงุฎุช, ูุงุจุฏ ูุจูุง ุชุบุฑ ุฏุงุฏู ุซุจุช ุดููุฏ", false);
                     return;
                 }
-                if (!this.IY3EGkm2Sv.VoucherTypeId.Value.ToInt().ExistIN(53, 54, 69, 70, 61))
+                if (!this.vTrhTEmp.VoucherTypeId.Value.ToInt().ExistIN(53, 54, 69, 70, 61))
                 {
                     FData.MiddleLayer.MessageCenter.ShowMessage("ุจุฑุง ูุดุงูุฏู ูุญูู ูพุฑุฏุงุฎุช, ูุนุงูู ุจุงุฏ ุงุฒ ููุน ูพุฑุฏุฎุช ุง ุฏุฑุงูุช ุชูุงูู ุจุงุดุฏ", false);
                     return;
@@ -378,14 +378,14 @@ namespace LansaRia
                 // single row holds the voucher price, with null read as zero.
                 if (this.chbIsChequeSelected.Visible && this.chbIsChequeSelected.Checked)
                 {
-                    foreach (DataRow dr in (this.cX4E3wvoO4.stringGrid.DataSource as DataTable).Rows)
+                    foreach (DataRow dr in (this.stringGrid1.stringGrid.DataSource as DataTable).Rows)
                         dt.Rows.Add(new object[] { dr["ExtraPartValue"] });
                 }
                 else
-                    dt.Rows.Add(new object[] { this.IY3EGkm2Sv.Price.Value.ToDecimalDBNULL(decimal.Zero) });
+                    dt.Rows.Add(new object[] { this.vTrhTEmp.Price.Value.ToDecimalDBNULL(decimal.Zero) });
 
                 frmPaymentWay frp = new frmPaymentWay(FData, frmPaymentWay.eDocStatShow.RecPayOrder,
-                    Convert.ToInt32(IY3EGkm2Sv.RecPayOrderId.Value), dt, Convert.ToInt32(IY3EGkm2Sv.VoucherTypeId.Value), sbRPWay.KeyValue.ToInt());
+                    Convert.ToInt32(vTrhTEmp.RecPayOrderId.Value), dt, Convert.ToInt32(vTrhTEmp.VoucherTypeId.Value), sbRPWay.KeyValue.ToInt());
                 // The table is cleared and disposed right after the constructor call, so the
                 // payment-method form must take what it needs during construction.
                 dt.Clear(); dt.Dispose(); dt = null;
@@ -419,7 +419,7 @@ namespace LansaRia
                 // checkbox.
                 chkWithOutDate_CheckedChanged(null, null);
 
-                this.cX4E3wvoO4.stringGrid["ReferDate"].Visable =!(sbVoucherType.KeyValue.ToInt() == 61 && sbVoucherNature.KeyValue.ToInt() == 49);
+                this.stringGrid1.stringGrid["ReferDate"].Visable =!(sbVoucherType.KeyValue.ToInt() == 61 && sbVoucherNature.KeyValue.ToInt() == 49);
             }
         }
 
@@ -427,7 +427,7 @@ namespace LansaRia
         {
             // The ReferDateWithOut column is hidden only when the checkbox is both enabled and
             // checked.
-            this.cX4E3wvoO4.stringGrid["ReferDateWithOut"].Visable = !this.chkWithoutDate.Enabled || !this.chkWithoutDate.Checked;
+            this.stringGrid1.stringGrid["ReferDateWithOut"].Visable = !this.chkWithoutDate.Enabled || !this.chkWithoutDate.Checked;
         }
 
         #endregion chkWithOutDate
@@ -440,18 +440,18 @@ namespace LansaRia
             if (!chbIsChequeSelected.Checked)
                 return;
 
-            if (sbVoucherType.KeyValue.ToInt().ExistIN(53, 54) || this.cX4E3wvoO4.stringGrid["BankAccountDocRef"].Visable)
+            if (sbVoucherType.KeyValue.ToInt().ExistIN(53, 54) || this.stringGrid1.stringGrid["BankAccountDocRef"].Visable)
             {
-                this.cX4E3wvoO4.stringGrid.MoveLast();
+                this.stringGrid1.stringGrid.MoveLast();
                 // The document number goes into ExtraPartCode when that column is visible, and
                 // otherwise into BankAccountDocRef.
-                string dnfield = this.cX4E3wvoO4.stringGrid["ExtraPartCode"].Visable ? "ExtraPartCode" : "BankAccountDocRef";
+                string dnfield = this.stringGrid1.stringGrid["ExtraPartCode"].Visable ? "ExtraPartCode" : "BankAccountDocRef";
 
-                DataRow dr = this.cX4E3wvoO4.stringGrid.GetCurrentRow();
+                DataRow dr = this.stringGrid1.stringGrid.GetCurrentRow();
                 // A new row is started when there is no current row or the last row already has a
                 // document number. Only an empty last row is reused.
                 if (dr == null || dr[dnfield].ToStringDBNULL() != "")
-                    dr = (this.cX4E3wvoO4.stringGrid.DataSource as DataTable).NewRow();
+                    dr = (this.stringGrid1.stringGrid.DataSource as DataTable).NewRow();
 
                 for (int i = 0; i < dt.Rows.Count; i++)
                 {
@@ -460,13 +460,13 @@ namespace LansaRia
                     dr[dnfield] = dr1["DocNo"];
                     // Adding the row only when it is not already in the table means a reused last
                     // row is filled in place rather than added a second time.
-                    if ((this.cX4E3wvoO4.stringGrid.DataSource as DataTable).Rows.IndexOf(dr) < 0)
-                        (this.cX4E3wvoO4.stringGrid.DataSource as DataTable).Rows.Add(dr);
+                    if ((this.stringGrid1.stringGrid.DataSource as DataTable).Rows.IndexOf(dr) < 0)
+                        (this.stringGrid1.stringGrid.DataSource as DataTable).Rows.Add(dr);
                     // The next row is created only while more input rows remain. This keeps an
                     // empty trailing row out of the grid, since each row is added in the loop
                     // above.
                     if (i < dt.Rows.Count - 1)
-                        dr = (this.cX4E3wvoO4.stringGrid.DataSource as DataTable).NewRow();
+                        dr = (this.stringGrid1.stringGrid.DataSource as DataTable).NewRow();
                 }
             }
         }
@@ -475,9 +475,9 @@ namespace LansaRia
 
         protected override void Dispose(bool disposing)
         {
-            if (disposing && (HOWE1ayyXW != null))
+            if (disposing && (components != null))
             {
-                HOWE1ayyXW.Dispose();
+                components.Dispose();
             }
             base.Dispose(disposing);
         }

@@ -1,6 +1,5 @@
 using BaseOperationClass;
 using BaseOperationClass.Accounting;
-using BaseOperationClass.Budget;
 using BaseOperationClass.Common;
 using BaseOperationClass.System;
 using BaseOperationClass.Trh;
@@ -33,7 +32,7 @@ namespace LansaRia
             return hsLECoWNmm.GetCheckNumber(FData.SessionId, System.Convert.ToInt32(sbCheckPlacement.KeyValue));
         }
 
-        private DataTable y4ZEEQkaei(string a)
+        private DataTable VoucherNumberTafsili5_OnGetData(string a)
         {
             int _voucherTpe = 0;
             // Prefers a voucher type stored on the lookup's Tag and falls back to the current grid
@@ -45,46 +44,46 @@ namespace LansaRia
             {
                 // A voucher type of 1 is passed as true, so the same lookup serves both
                 // directions.
-                return qYtErQIc7n.GetChequeForSession(FData.SessionId, System.Convert.ToInt32(sbCashierCurrency.KeyValue), _voucherTpe == 1, System.Convert.ToInt32(sbVoucherNature.KeyValue), _ShowVoucherPlaceInfo);
+                return _TrhDocumentCheque.GetChequeForSession(FData.SessionId, System.Convert.ToInt32(sbCashierCurrency.KeyValue), _voucherTpe == 1, System.Convert.ToInt32(sbVoucherNature.KeyValue), _ShowVoucherPlaceInfo);
             }
             else if (System.Convert.ToInt16(sbVoucherNature.Tag) == (int)TrhRPVoucherType.VoucherWCheque)
             {
-                int _VoucherType = System.Convert.ToInt32(sbVoucherType.KeyValue);
+                int OpComVoucherType = System.Convert.ToInt32(sbVoucherType.KeyValue);
                 // For voucher types 73 and 74 the bank account comes from sbBankAccount.Tag rather
                 // than its KeyValue.
-                return qYtErQIc7n.GetChequeForReceipt(FData.SessionId, _VoucherType, (_VoucherType == 73 || _VoucherType == 74) ? System.Convert.ToInt32(sbBankAccount.Tag) : System.Convert.ToInt32(sbBankAccount.KeyValue), _voucherTpe == 1, _ShowVoucherPlaceInfo);
+                return _TrhDocumentCheque.GetChequeForReceipt(FData.SessionId, OpComVoucherType, (OpComVoucherType == 73 || OpComVoucherType == 74) ? System.Convert.ToInt32(sbBankAccount.Tag) : System.Convert.ToInt32(sbBankAccount.KeyValue), _voucherTpe == 1, _ShowVoucherPlaceInfo);
             }
             return null;
         }
 
-        private DataTable qAJELqC6KO(string a)
+        private DataTable sbReciever_AccTafsili_OnGetData(string a)
         {
-            return KSvEmPnput.ShowMoeenTafsili(FData.SessionId, System.Convert.ToInt32(sbRPWay.Tag), 0, null, _SerachBoxPlaceInfo);
+            return OpTafsiliItem.ShowMoeenTafsili(FData.SessionId, System.Convert.ToInt32(sbRPWay.Tag), 0, null, _SerachBoxPlaceInfo);
         }
 
         private DataTable NVwEACF31Q(string a)
         {
-            return V9vE5hOwnE.MainShowSelect(FData.SessionId, null);
+            return _Bank.MainShowSelect(FData.SessionId, null);
         }
 
-        private DataTable UOgEVlON8i(string a)
+        private DataTable sbReciever_Personel_OnGetData(string a)
         {
-            return KSvEmPnput.ShowMoeenTafsili(FData.SessionId, System.Convert.ToInt32(sbRPWay.Tag), 0, null, _SerachBoxPlaceInfo);
+            return OpTafsiliItem.ShowMoeenTafsili(FData.SessionId, System.Convert.ToInt32(sbRPWay.Tag), 0, null, _SerachBoxPlaceInfo);
         }
 
         private DataTable nxoE0EfqMd(string a)
         {
-            return f3DEFfNNVG.ShowForCashVoucher(FData.SessionId, _SerachBoxPlaceInfo);
+            return _TrhCashierCurrencyTo.ShowForCashVoucher(FData.SessionId, _SerachBoxPlaceInfo);
         }
 
         private DataTable sSnE6m2n16(string a)
         {
-            return XhtEhahSor.MainShowSelect(FData.SessionId, null);
+            return _ComLocation.MainShowSelect(FData.SessionId, null);
         }
 
-        private DataTable YpCERJFrcG(string a)
+        private DataTable sbtafsili8_OnGetData(string a)
         {
-            return KSvEmPnput.ShowMoeenTafsili(FData.SessionId, System.Convert.ToInt32(sbRPWay.Tag), 0, null, _SerachBoxPlaceInfo);
+            return OpTafsiliItem.ShowMoeenTafsili(FData.SessionId, System.Convert.ToInt32(sbRPWay.Tag), 0, null, _SerachBoxPlaceInfo);
         }
 
         private DataTable puXEayAy7y(string a)
@@ -93,26 +92,26 @@ namespace LansaRia
             // including an unparsable key read as 0, uses the document-voucher list.
             if (sbVoucherType.KeyValue.ToInt(0).ExistIN(new int[] { 46, 47, 51, 52, 55 }))
             {
-                return wTqEPJijXE.ShowForCashVoucher(FData.SessionId, _SerachBoxPlaceInfo);
+                return OpCashierCurrency.ShowForCashVoucher(FData.SessionId, _SerachBoxPlaceInfo);
             }
-            return wTqEPJijXE.ShowForDocumentVoucher(FData.SessionId, _SerachBoxPlaceInfo);
+            return OpCashierCurrency.ShowForDocumentVoucher(FData.SessionId, _SerachBoxPlaceInfo);
         }
 
         private DataTable uapEleh2b3(string a)
         {
             // The explicit cast throws if sbRPWay.Tag is null or not a boxed int, unlike the
             // Convert.ToInt32 calls above, which give 0 for null.
-            return TwfEoDfmWl.ShowMoeenTafsili(FData.SessionId, (int)sbRPWay.Tag, 1, null, _SerachBoxPlaceInfo);
+            return _TafsiliTemp.ShowMoeenTafsili(FData.SessionId, (int)sbRPWay.Tag, 1, null, _SerachBoxPlaceInfo);
         }
 
         private DataTable dUkEqBh2Ex(string a)
         {
-            return CHcEd8ymns.ShowMoeenTafsili(FData.SessionId, (int)sbRPWay.Tag, 2, null, _SerachBoxPlaceInfo);
+            return _TafsiliTemp2.ShowMoeenTafsili(FData.SessionId, (int)sbRPWay.Tag, 2, null, _SerachBoxPlaceInfo);
         }
 
         private DataTable ijOEZWNqF7(string a)
         {
-            return hljEeymgIZ.ShowMoeenTafsili(FData.SessionId, (int)sbRPWay.Tag, 3, null, _SerachBoxPlaceInfo);
+            return _TafsiliTemp3.ShowMoeenTafsili(FData.SessionId, (int)sbRPWay.Tag, 3, null, _SerachBoxPlaceInfo);
         }
     }
 }

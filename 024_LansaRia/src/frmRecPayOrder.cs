@@ -1,9 +1,9 @@
 using System.Data;
 using System.Windows.Forms;
 using BaseF2;
+using BaseOperationClass;
 using BaseOperationClass.Management;
 using BaseOperationClass.Trh;
-using Connection;
 using BaseOperationClass.Accounting;
 using Janus.Windows.GridEX;
 using Janus.Windows.UI.CommandBars;
@@ -23,9 +23,10 @@ namespace LansaRia
         /// binds each voucher field to its control, and gives every lookup box its data source,
         /// grid setup, key field and display fields.
         /// </summary>
-        private void frmRecPayOrder_Load()
+        private void InitializeForm()
         {
-            InitSecondaryControls();
+            InitializeComponent();
+            InitializeExtraControls();
             sbReferDet.MultiSelect = true;
 
             // The designer loads the form without a live data layer, so setup stops here and only
@@ -35,10 +36,10 @@ namespace LansaRia
                 return;
             }
 
-            // DocType 1 builds a TrhRecOrder and any other value builds a TrhPayOrder; all
+            // _InOutType 1 builds a TrhRecOrder and any other value builds a TrhPayOrder; all
             // bindings below go through vTrhTEmp, so it must be assigned before any AddRealation
             // call.
-            if (DocType == 1)
+            if (_InOutType == 1)
             {
                 vTrhTEmp = new TrhRecOrder(FData.MiddleLayer);
                     vTrhTEmp.TafsiliCode.Caption = "کد";
@@ -51,19 +52,19 @@ namespace LansaRia
                     sbReciever.LabelText = "نام پذیرنده";
             }
 
-            _RecPayDetail = new TrhRecPayDetail(FData.MiddleLayer);
-            _CommonVoucherType = new ComVoucherType(FData.MiddleLayer);
-            _Tefsili = new AccTafsili(FData.MiddleLayer);
-            _TrhRPWay = new TrhRPWay(FData.MiddleLayer);
+            OpDetailItem = new TrhRecPayDetail(FData.MiddleLayer);
+            OpComVoucherType = new ComVoucherType(FData.MiddleLayer);
+            OpTafsiliItem = new AccTafsili(FData.MiddleLayer);
+            e2oEShgWJ8 = new TrhRPWay(FData.MiddleLayer);
             _TrhDocumentCheque = new TrhDocumentCheque(FData.MiddleLayer);
             _TrhCheckPlaceMent = new TrhCheckPlaceMent(FData.MiddleLayer);
-            _TrhCheckPlaceMentSecond = new TrhCheckPlaceMent(FData.MiddleLayer);
+            hsLECoWNmm = new TrhCheckPlaceMent(FData.MiddleLayer);
             _TrhTankhahDarCurrency = new TrhTankhahDarCurrency(FData.MiddleLayer);
             _TrhTankhahDarCurrencyTo = new TrhTankhahDarCurrency(FData.MiddleLayer);
             _RpWayDesc = new TrhRpWayDesc(FData.MiddleLayer);
-            _comBankAccount = new ComBankAccount(FData.MiddleLayer);
-            _trhCashier = new TrhCashierCurrency(FData.MiddleLayer);
-            _TrhCashierFrom = new TrhTankhahDarCurrency(FData.MiddleLayer);
+            OpBankItem = new ComBankAccount(FData.MiddleLayer);
+            OpCashierCurrency = new TrhCashierCurrency(FData.MiddleLayer);
+            OpTankhahCurrency = new TrhTankhahDarCurrency(FData.MiddleLayer);
             // FOperationClass and vTrhTEmp refer to the same object, so a relation added through
             // either one ends up on the voucher being edited.
             FOperationClass = vTrhTEmp;
@@ -81,12 +82,12 @@ namespace LansaRia
             // so one pick fills all of them together.
             FOperationClass.AddRealation(vTrhTEmp.VoucherTypeId, sbVoucherType);
             FOperationClass.AddRealation(vTrhTEmp.VoucherTypeDesc, sbVoucherType);
-            // The lambda reads DocType each time the lookup opens, so the voucher types listed
+            // The lambda reads _InOutType each time the lookup opens, so the voucher types listed
             // follow the form's document kind.
-            sbVoucherType.MethodGetData = () => _CommonVoucherType.GetDataOnType((TBaseOperation.ERefType) DocType);
-            sbVoucherType.SetDataGrid = this._CommonVoucherType.SetDataGrid1;
-            sbVoucherType.KeyFieldName = _CommonVoucherType.KeyFieldName;
-            sbVoucherType.Desc1FieldName = _CommonVoucherType.VoucherTypeDesc.GridFieldName;
+            sbVoucherType.MethodGetData = _ => OpComVoucherType.GetDataOnType((TBaseOperation.ERefType) _InOutType);
+            sbVoucherType.SetDataGrid = this.OpComVoucherType.SetDataGrid1;
+            sbVoucherType.KeyFieldName = OpComVoucherType.KeyFieldName;
+            sbVoucherType.Desc1FieldName = OpComVoucherType.VoucherTypeDesc.GridFieldName;
 
             FOperationClass.AddRealation(vTrhTEmp.ReferVoucherTypeId, sbRefer);
             FOperationClass.AddRealation(vTrhTEmp.ReferVoucherTypeDesc, sbRefer);
@@ -99,18 +100,18 @@ namespace LansaRia
             // The payment method list is filtered by the current AccountId, read when the lookup
             // opens; AccountId is bound to the same box just above, so a new pick changes the next
             // list.
-            sbRPWay.MethodGetData = () => _TrhRPWay.GetData(vTrhTEmp.AccountId.FieldValue);
-            sbRPWay.NewRecordClass = _TrhRPWay;
-            sbRPWay.SetDataGrid = this._TrhRPWay.SetDataGrid1;
-            sbRPWay.KeyFieldName = _TrhRPWay.KeyFieldName;
-            sbRPWay.Desc1FieldName = _TrhRPWay.RPWayCode.GridFieldName;
-            sbRPWay.Desc2FieldName = _TrhRPWay.RPWayDesc.GridFieldName;
+            sbRPWay.MethodGetData = _ => e2oEShgWJ8.GetData(vTrhTEmp.AccountId.Value);
+            sbRPWay.NewRecordClass = e2oEShgWJ8;
+            sbRPWay.SetDataGrid = this.e2oEShgWJ8.SetDataGrid1;
+            sbRPWay.KeyFieldName = e2oEShgWJ8.KeyFieldName;
+            sbRPWay.Desc1FieldName = e2oEShgWJ8.RPWayCode.GridFieldName;
+            sbRPWay.Desc2FieldName = e2oEShgWJ8.RPWayDesc.GridFieldName;
 
             _TafsiliTemp = new AccTafsili(FData.MiddleLayer);
             // The detail account kind comes from FifthType at open time, so the fifth, sixth and
             // seventh boxes each follow their own type field; each has a separate AccTafsili
             // instance so their grids and data do not share state.
-            sbFifth.MethodGetData = () => _TafsiliTemp.GetData((TBaseOperation.ERefType)vTrhTEmp.FifthType.FieldValue,false);
+            sbFifth.MethodGetData = _ => _TafsiliTemp.GetData((TBaseOperation.ERefType)vTrhTEmp.FifthType.Value,false);
             sbFifth.NewRecordClass = _TafsiliTemp;
             sbFifth.SetDataGrid = this._TafsiliTemp.SetDataGrid1; 
             sbFifth.KeyFieldName = _TafsiliTemp.KeyFieldName;
@@ -118,7 +119,7 @@ namespace LansaRia
             sbFifth.Desc2FieldName = _TafsiliTemp.TafsiliDesc.GridFieldName;
 
             _TafsiliTemp2 = new AccTafsili(FData.MiddleLayer);
-            sbSixth.MethodGetData = () => _TafsiliTemp2.GetData((TBaseOperation.ERefType)vTrhTEmp.SixthType.FieldValue, false);
+            sbSixth.MethodGetData = _ => _TafsiliTemp2.GetData((TBaseOperation.ERefType)vTrhTEmp.SixthType.Value, false);
             sbSixth.NewRecordClass = _TafsiliTemp2;
             sbSixth.SetDataGrid = this._TafsiliTemp2.SetDataGrid1;
             sbSixth.KeyFieldName = _TafsiliTemp2.KeyFieldName;
@@ -126,7 +127,7 @@ namespace LansaRia
             sbSixth.Desc2FieldName = _TafsiliTemp2.TafsiliDesc.GridFieldName;
 
             _TafsiliTemp3 = new AccTafsili(FData.MiddleLayer);
-            sbSeventh.MethodGetData = () => _TafsiliTemp3.GetData((TBaseOperation.ERefType)vTrhTEmp.SeventhType.FieldValue, false);
+            sbSeventh.MethodGetData = _ => _TafsiliTemp3.GetData((TBaseOperation.ERefType)vTrhTEmp.SeventhType.Value, false);
             sbSeventh.NewRecordClass = _TafsiliTemp3;
             sbSeventh.SetDataGrid = this._TafsiliTemp3.SetDataGrid1;
             sbSeventh.KeyFieldName = _TafsiliTemp3.KeyFieldName;
@@ -136,27 +137,27 @@ namespace LansaRia
             FOperationClass.AddRealation(vTrhTEmp.CheckPlaceMentId, sbCheckPlacement);
             FOperationClass.AddRealation(vTrhTEmp.CheckPlaceMentCode, sbCheckPlacement);
             FOperationClass.AddRealation(vTrhTEmp.CheckPlaceMentFullDesc, sbCheckPlacement);
-            sbCheckPlacement.MethodGetData =() => _TrhCheckPlaceMent.GetData();
+            sbCheckPlacement.MethodGetData =_ => _TrhCheckPlaceMent.GetData();
             sbCheckPlacement.NewRecordClass = _TrhCheckPlaceMent;
             sbCheckPlacement.SetDataGrid = this._TrhCheckPlaceMent.SetDataGrid1;
             sbCheckPlacement.KeyFieldName = _TrhCheckPlaceMent.KeyFieldName;
             sbCheckPlacement.Desc1FieldName = _TrhCheckPlaceMent.TafsiliCode.GridFieldName;
             sbCheckPlacement.Desc2FieldName = _TrhCheckPlaceMent.TafsiliDesc.GridFieldName;
 
-            // The captions use DocType 2 for the receipt wording and every other value for the
-            // payment wording, while the branch above tests DocType 1.
-            vTrhTEmp.RPWayCode.Caption = DocType == 2 ? "کد وصولي" : "کد پرداختي";
-            vTrhTEmp.RPWayDesc.Caption = DocType == 2 ? "نام وصولي" : "نام پرداختي";
-            sbRPWay.LabelText = DocType == 2 ? "نام وصولی:" : "نام پرداختی:";
+            // The captions use _InOutType 2 for the receipt wording and every other value for the
+            // payment wording, while the branch above tests _InOutType 1.
+            vTrhTEmp.RPWayCode.Caption = _InOutType == 2 ? "کد وصولي" : "کد پرداختي";
+            vTrhTEmp.RPWayDesc.Caption = _InOutType == 2 ? "نام وصولي" : "نام پرداختي";
+            sbRPWay.LabelText = _InOutType == 2 ? "نام وصولی:" : "نام پرداختی:";
             // Row changes and mouse clicks in the detail grid go to the row handlers; this runs
             // once per load, so running the load again would add the handlers a second time.
-            grdPayDetail.stringGrid.ChangedAnyValue += new StringGrid.OnChangedAnyValue(FStringGrid_ChangedAnyValue_radif);
-            grdPayDetail.stringGrid.CellMouseDown += new StringGrid.OnCellMouseDown(stringGrid_CellMouseDown);
+            stringGrid1.stringGrid.ChangedAnyValue += new StringGrid.OnChangedAnyValue(SearchBox_Level5EnterKeyDown);
+            stringGrid1.stringGrid.CellMouseDown += new StringGrid.OnCellMouseDown(MainGrid_CellMouseDown);
 
             FOperationClass.AddRealation(vTrhTEmp.VoucherNature, sbVoucherNature);
             FOperationClass.AddRealation(vTrhTEmp.VoucherNatureDesc, sbVoucherNature);
             CommonInfo _VoucherNature = new CommonInfo(FData.MiddleLayer, CommonInfo.TCommonType.VoucherNature);
-            sbVoucherNature.MethodGetData = () => _VoucherNature.GetData();
+            sbVoucherNature.MethodGetData = _ => _VoucherNature.GetData();
             sbVoucherNature.SetDataGrid = _VoucherNature.SetDataGrid1;
             sbVoucherNature.KeyFieldName = _VoucherNature.KeyFieldName;
             sbVoucherNature.Desc1FieldName = _VoucherNature.CommonDesc.GridFieldName;
@@ -164,7 +165,7 @@ namespace LansaRia
             FOperationClass.AddRealation(vTrhTEmp.CashierCurrencyID, sbCashierCurrency);
             FOperationClass.AddRealation(vTrhTEmp.CashierDesc, sbCashierCurrency);
             TrhCashierCurrency _TrhCashierCurrency = new TrhCashierCurrency(FData.MiddleLayer);
-            sbCashierCurrency.MethodGetData = () =>_TrhCashierCurrency.GetData();
+            sbCashierCurrency.MethodGetData = _ =>_TrhCashierCurrency.GetData();
             sbCashierCurrency.NewRecordClass = _TrhCashierCurrency;
             sbCashierCurrency.SetDataGrid = _TrhCashierCurrency.SetDataGrid1;
             sbCashierCurrency.KeyFieldName = _TrhCashierCurrency.KeyFieldName;
@@ -185,9 +186,9 @@ namespace LansaRia
             _TafsiliTemp4 = new AccTafsili(FData.MiddleLayer);
             // The source and destination bank account boxes both use BankAccTfsType as the detail
             // kind, each through its own AccTafsili instance.
-            sbBankAccount.MethodGetData = () =>
+            sbBankAccount.MethodGetData = _ =>
             {
-                DataSet vResult = _TafsiliTemp4.GetData((TBaseOperation.ERefType)vTrhTEmp.BankAccTfsType.FieldValue, false);
+                var vResult = _TafsiliTemp4.GetData((TBaseOperation.ERefType)vTrhTEmp.BankAccTfsType.Value, false);
                 return vResult;
             };
             sbBankAccount.SetDataGrid = this._TafsiliTemp4.SetDataGrid1;
@@ -209,9 +210,9 @@ namespace LansaRia
             FOperationClass.AddRealation(vTrhTEmp.SeventhDesc, sbSeventh);
 
             _TafsiliTemp5 = new AccTafsili(FData.MiddleLayer);
-            sbToBankAccount.MethodGetData = () =>
+            sbToBankAccount.MethodGetData = _ =>
             {
-                DataSet vResult = _TafsiliTemp5.GetData((TBaseOperation.ERefType)vTrhTEmp.BankAccTfsType.FieldValue, false);
+                var vResult = _TafsiliTemp5.GetData((TBaseOperation.ERefType)vTrhTEmp.BankAccTfsType.Value, false);
                 return vResult;
             };
             sbToBankAccount.SetDataGrid = this._TafsiliTemp5.SetDataGrid1;
@@ -222,23 +223,23 @@ namespace LansaRia
             // A fresh TrhDocumentCheque replaces the one made earlier in this method; the second
             // cheque box gets grid setup but no data method here.
             _TrhDocumentCheque = new TrhDocumentCheque(FData.MiddleLayer);
-            sbSecondCheque.SetDataGrid = this._TrhDocumentCheque.SetDataGrid1;
-            sbSecondCheque.KeyFieldName = _TrhDocumentCheque.KeyFieldName;
-            sbSecondCheque.Desc1FieldName = _TrhDocumentCheque.DocNum.GridFieldName;
+            VoucherNumberTafsili5.SetDataGrid = this._TrhDocumentCheque.SetDataGrid1;
+            VoucherNumberTafsili5.KeyFieldName = _TrhDocumentCheque.KeyFieldName;
+            VoucherNumberTafsili5.Desc1FieldName = _TrhDocumentCheque.DocNum.GridFieldName;
 
             FOperationClass.AddRealation(vTrhTEmp.TankhahDarCurrencyID, sbTankhahDarCurr);
             FOperationClass.AddRealation(vTrhTEmp.TankhahDarCurrDesc, sbTankhahDarCurr);
-            sbTankhahDarCurr.MethodGetData = () =>_TrhTankhahDarCurrency.GetData();
+            sbTankhahDarCurr.MethodGetData = _ =>_TrhTankhahDarCurrency.GetData();
             sbTankhahDarCurr.SetDataGrid = this._TrhTankhahDarCurrency.SetDataGrid1;
             sbTankhahDarCurr.KeyFieldName = _TrhTankhahDarCurrency.KeyFieldName;
-            sbTankhahDarCurr.Desc1FieldName = _TrhTankhahDarCurrency.TankhahDarFullName.GridFieldName;
+            sbTankhahDarCurr.Desc1FieldName = _TrhTankhahDarCurrency.FullName.GridFieldName;
 
             FOperationClass.AddRealation(vTrhTEmp.ToTankhahDarCurrencyID, sbToTankhahDarCurr);
             FOperationClass.AddRealation(vTrhTEmp.ToTankhahDarCurrDesc, sbToTankhahDarCurr);
-            sbToTankhahDarCurr.MethodGetData = () => _TrhTankhahDarCurrencyTo.GetData();
+            sbToTankhahDarCurr.MethodGetData = _ => _TrhTankhahDarCurrencyTo.GetData();
             sbToTankhahDarCurr.SetDataGrid = this._TrhTankhahDarCurrencyTo.SetDataGrid1;
             sbToTankhahDarCurr.KeyFieldName = _TrhTankhahDarCurrencyTo.KeyFieldName;
-            sbToTankhahDarCurr.Desc1FieldName = _TrhTankhahDarCurrencyTo.TankhahDarFullName.GridFieldName;
+            sbToTankhahDarCurr.Desc1FieldName = _TrhTankhahDarCurrencyTo.FullName.GridFieldName;
 
             // Defaults run each time the main data opens, not once at load. Fiscal-year defaults
             // apply only when the working year id is positive, and cash defaults only when
@@ -250,8 +251,8 @@ namespace LansaRia
                     // DocCurrnecyId goes into both the holder's BankAccountID and
                     // TankhahDarCurrencyID, while RPWayId takes DocAccountId.
                     vTrhTEmp.TankhahDarCurrency.BankAccountID = ((BaseOperationClass.Management.AppProperties)AppProperties).DocCurrnecyId.ToString();
-                    vTrhTEmp.RPWayId.FieldValue = ((BaseOperationClass.Management.AppProperties)AppProperties).DocAccountId.ToString();
-                    vTrhTEmp.TankhahDarCurrencyID.FieldValue = ((BaseOperationClass.Management.AppProperties)AppProperties).DocCurrnecyId.ToString();
+                    vTrhTEmp.RPWayId.Value = ((BaseOperationClass.Management.AppProperties)AppProperties).DocAccountId.ToString();
+                    vTrhTEmp.TankhahDarCurrencyID.Value = ((BaseOperationClass.Management.AppProperties)AppProperties).DocCurrnecyId.ToString();
                 }
 
                 if (glBase.CashIdtf != 0)
@@ -259,17 +260,17 @@ namespace LansaRia
                     // Source and destination cashier both default to the first configured cash
                     // box, so a new voucher starts with the same cashier on both sides until the
                     // user changes one.
-                    vTrhTEmp.CashierCurrencyID.FieldValue = ((BaseOperationClass.Management.AppProperties)AppProperties).DocCashId1.ToString();
-                    vTrhTEmp.CashierDesc.FieldValue = ((BaseOperationClass.Management.AppProperties)AppProperties).DocCash1Desc;
-                    vTrhTEmp.ToCashierCurrencyID.FieldValue = ((BaseOperationClass.Management.AppProperties)AppProperties).DocCashId1.ToString();
-                    vTrhTEmp.ToCashierDesc.FieldValue = ((BaseOperationClass.Management.AppProperties)AppProperties).DocCash1Desc;
+                    vTrhTEmp.CashierCurrencyID.Value = ((BaseOperationClass.Management.AppProperties)AppProperties).DocCashId1.ToString();
+                    vTrhTEmp.CashierDesc.Value = ((BaseOperationClass.Management.AppProperties)AppProperties).DocCash1Desc;
+                    vTrhTEmp.ToCashierCurrencyID.Value = ((BaseOperationClass.Management.AppProperties)AppProperties).DocCashId1.ToString();
+                    vTrhTEmp.ToCashierDesc.Value = ((BaseOperationClass.Management.AppProperties)AppProperties).DocCash1Desc;
                     // The chained assignment gives the source and destination petty-cash holder
                     // the same default currency id.
-                    vTrhTEmp.ToTankhahDarCurrencyID.FieldValue =
-                     vTrhTEmp.TankhahDarCurrencyID.FieldValue = ((BaseOperationClass.Management.AppProperties)AppProperties).DocCurrnecyId.ToString();
+                    vTrhTEmp.ToTankhahDarCurrencyID.Value =
+                     vTrhTEmp.TankhahDarCurrencyID.Value = ((BaseOperationClass.Management.AppProperties)AppProperties).DocCurrnecyId.ToString();
                 }
 
-
+                return RefreshData();
             });
 
             // The cheque panel starts collapsed at height zero and stays hidden until something
@@ -286,14 +287,14 @@ namespace LansaRia
             _Bank = new ComBank(FData.MiddleLayer);
 
             // The warranty box lists banks and can add a new bank record through the same object.
-            sbWarranty.MethodGetData = () => _Bank.GetData();
+            sbWarranty.MethodGetData = _ => _Bank.GetData();
             sbWarranty.NewRecordClass = _Bank;
             sbWarranty.SetDataGrid = this._Bank.SetDataGrid1;
             sbWarranty.KeyFieldName = _Bank.KeyFieldName;
             sbWarranty.Desc1FieldName = _Bank.BankDesc.GridFieldName;
 		 _ComLocation = new ComLocation(FData.MiddleLayer);
             //صادر کننده
-            sbSource.MethodGetData = (() => _ComLocation.GetData());
+            sbSource.MethodGetData = (_ => _ComLocation.GetData());
             sbSource.NewRecordClass = _ComLocation;
             sbSource.SetDataGrid = this._ComLocation.SetDataGrid1;
             sbSource.KeyFieldName = _ComLocation.KeyFieldName;

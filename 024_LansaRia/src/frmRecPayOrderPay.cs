@@ -56,7 +56,7 @@ namespace LansaRia
                     return;
                 }
                 // Stops while the form is in browse state or has unsaved field changes.
-                if (FFormStat == TFormStat.eBrowse || IsChangedFieldValue)
+                if (FFormStat == TFormStat.Browse || IsChangedFieldValue)
                 {
                     FData.MiddleLayer.ShowFormatedMess(106007, false, false);
                     return;

@@ -37,6 +37,8 @@ namespace BaseOperationClass
         public event OnCreateForm CreateFormRequest;
 
         protected MHMiddle.TMiddleLayer FMiddleLayer;
+        /// <summary>The middle layer the operation reads through, as a search's settings (frmSearch) ask it.</summary>
+        public MHMiddle.TMiddleLayer MiddleLayer { get { return FMiddleLayer; } }
         protected readonly List<FieldInfo> FFields = new List<FieldInfo>();
         protected readonly List<Relation> FRelations = new List<Relation>();
         /// <summary>Columns of the class's own queries (ResultField), found by GetFieldInfo after the select's.</summary>
@@ -472,6 +474,15 @@ namespace BaseOperationClass
         public DataTable MainShowSelect(long SessionId, TMethodInfo MethodInfo = null, PlaceInfo PlaceInfo = null)
         {
             return SelectRows(SessionId, MethodInfo);
+        }
+
+        /// <summary>The kind a lookup is asked for: a voucher's receipt or payment side (ComVoucherType.InOutType) or a tafsili type (AccTafsili.TafsiliTypeId), given by its number.</summary>
+        public enum ERefType { }
+
+        /// <summary>All the rows (MainShow), read in the layer's last session, for a lookup.</summary>
+        public DataTable GetData()
+        {
+            return GetData((TMethodInfo)null);
         }
 
         /// <summary>A row of the rows that GetData reads, as its callers name their type.</summary>

@@ -34,6 +34,12 @@ namespace BaseOperationClass.Accounting
         }
 
         /// <summary>The rows that user AUserId (group AGroupId when AUserId is not given) may use, by the users' table rights.</summary>
+        /// <summary>The tafsilis of tafsili type TafsiliType, in the layer's last session, for a lookup; no caller gives its second argument other than false.</summary>
+        public DataTable GetData(ERefType TafsiliType, bool Unused)
+        {
+            return SelectRows(FMiddleLayer.Sessions.GetAllSessions().Last().SessionId, null, "AccTafsili.TafsiliTypeId = @x0", (int)TafsiliType);
+        }
+
         public DataTable MainShowForAccess(long SessionId, int? AUserId, int? AGroupId)
         {
             return SelectRows(SessionId, null, "exists (select 1 from SysTablesUser where SysTablesUser.TafsiliID = AccTafsili.TafsiliId and SysTablesUser.UserID = @x0)", AUserId > 0 ? AUserId : AGroupId);

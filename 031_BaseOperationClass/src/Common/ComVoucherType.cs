@@ -37,6 +37,12 @@ namespace BaseOperationClass.Common
         }
 
         /// <summary>The voucher types of entity AEntityId.</summary>
+        /// <summary>The voucher types of receipt or payment side RefType (InOutType), in the layer's last session, for a lookup.</summary>
+        public DataTable GetDataOnType(ERefType RefType)
+        {
+            return SelectRows(FMiddleLayer.Sessions.GetAllSessions().Last().SessionId, null, "ComVoucherType.InOutType = @x0", (int)RefType);
+        }
+
         public DataTable ShowWithEntityId(long SessionId, int AEntityId)
         {
             return SelectRows(SessionId, null, "ComVoucherType.EntityId = @x0", AEntityId);

@@ -49,6 +49,12 @@ namespace BaseOperationClass.Trh
             return SelectRows(ProgramSessionId, null, "isnull(TrhCashierCurrency.InActive, 0) = 0");
         }
 
+        /// <summary>The active cash boxes' currencies, which cash vouchers name.</summary>
+        public DataTable ShowForCashVoucher(long SessionId, PlaceInfo PlaceInfo)
+        {
+            return SelectRows(SessionId, null, "TrhCashierCurrency.IsCash = 1 and isnull(TrhCashierCurrency.InActive, 0) = 0");
+        }
+
         /// <summary>The active cashiers' currencies that treasury documents may name.</summary>
         public DataTable ShowForDocumentVoucher(long SessionId, PlaceInfo PlaceInfo)
         {

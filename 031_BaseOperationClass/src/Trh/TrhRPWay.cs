@@ -1,3 +1,4 @@
+using System.Linq;
 namespace BaseOperationClass.Trh
 {
     /// <summary>
@@ -45,6 +46,13 @@ namespace BaseOperationClass.Trh
         }
 
         /// <summary>Whether way RPWayId refers to a voucher type (ReferVoucherTypeId, given out); says so when it does not.</summary>
+        /// <summary>The ways of account AccountId (all ways while none is chosen), in the layer's last session, for a lookup.</summary>
+        public global::System.Data.DataTable GetData(object AccountId)
+        {
+            long SessionId = FMiddleLayer.Sessions.GetAllSessions().Last().SessionId;
+            return AccountId == null || AccountId == global::System.DBNull.Value ? SelectRows(SessionId, null) : SelectRows(SessionId, null, "TrhRPWay.AccountId = @x0", AccountId);
+        }
+
         public bool CheckHaveReferVoucherHeader(long SessionId, int RPWayId, out int ReferVoucherTypeId)
         {
             var dt = OpenQuery(SessionId, "select ReferVoucherTypeId from TrhRPWay where RPWayId = @p0", RPWayId);

@@ -6,6 +6,8 @@ namespace BaseOperationClass.Trh
     public class TrhRecPayDetail : TBaseOperation
     {
         public FieldInfo RecPayDetailId, RecPayOrderId, ChequeID, DetailDesc;
+        /// <summary>The columns of the cheques' rows that the order form's grid shows (ShowDetail's and the grid's own).</summary>
+        public FieldInfo RecPayOrderDetailId, ChequeId, DocNum, DocDate, DocPrice, Serial, MaturityDate, BankID, BankDesc, BankBranch, AccountCode, LocationID, LocationDesc, DetailXDesc, PaymentStatId, PlaceId, ChequeType;
 
         public TrhRecPayDetail(MHMiddle.TMiddleLayer MiddleLayer) : base(MiddleLayer)
         {
@@ -14,6 +16,23 @@ namespace BaseOperationClass.Trh
             RecPayOrderId = AddField("RecPayOrderId", typeof(int));
             ChequeID = AddField("ChequeID", typeof(int));
             DetailDesc = AddField("DetailDesc", typeof(string));
+            RecPayOrderDetailId = ResultField("RecPayOrderDetailId", typeof(int));
+            ChequeId = ResultField("ChequeId", typeof(int));
+            DocNum = ResultField("DocNum", typeof(string));
+            DocDate = ResultField("DocDate", typeof(string));
+            DocPrice = ResultField("DocPrice", typeof(decimal));
+            Serial = ResultField("Serial", typeof(string));
+            MaturityDate = ResultField("MaturityDate", typeof(string));
+            BankID = ResultField("BankID", typeof(int));
+            BankDesc = ResultField("BankDesc", typeof(string));
+            BankBranch = ResultField("BankBranch", typeof(string));
+            AccountCode = ResultField("AccountCode", typeof(string));
+            LocationID = ResultField("LocationID", typeof(int));
+            LocationDesc = ResultField("LocationDesc", typeof(string));
+            DetailXDesc = ResultField("DetailDesc", typeof(string));
+            PaymentStatId = ResultField("PaymentStatId", typeof(int));
+            PlaceId = ResultField("PlaceId", typeof(int));
+            ChequeType = ResultField("ChequeType", typeof(int));
         }
 
         /// <summary>The cheques of order RecPayOrderId with their number, date, amount, bank and place; null when it has none.</summary>

@@ -6,6 +6,8 @@ namespace BaseOperationClass.Trh
     public class TrhRecPayOrder : TBaseOperation
     {
         public FieldInfo RecPayOrderId, VoucherNumber, VoucherDate, VoucherTypeId, VoucherDesc, Price;
+        /// <summary>The order's voucher identity, payer or payee, cash boxes, petty-cash holders, bank accounts, fifth to seventh tafsilis and reference, as frmRecPayOrder binds them.</summary>
+        public FieldInfo VoucherIdentityId, TafsiliId, TankhahDarCurrencyID, CashierCurrencyID, Type1, CurrencyId, BranchId, ToCashierCurrencyID, ToTankhahDarCurrencyID, RPWayId, AccountId, CheckPlaceMentId, VoucherNature, BankAccountID, ToBankAccountID, FifthId, SixthId, SeventhId, FifthType, SixthType, SeventhType, BankAccTfsType, ReferVoucherTypeId, ReferId, Priority, CashierDesc, TankhahDarCurrDesc, TafsiliCode, TafsiliDesc, RPWayCode, RPWayDesc, ToCashierDesc, CheckPlaceMentCode, CheckPlaceMentFullDesc, VoucherNatureDesc, BankAccCode, BankAccDesc, ToBankAccCode, ToBankAccDesc, FifthCode, FifthDesc, SixthCode, SixthDesc, SeventhCode, SeventhDesc, ToTankhahDarCurrDesc, ReferDate, ReferNumber, VoucherTypeDesc, ReferVoucherTypeDesc, HasTafsili, IsUsed, IsChequeSelected;
 
         public TrhRecPayOrder(MHMiddle.TMiddleLayer MiddleLayer) : base(MiddleLayer)
         {
@@ -16,12 +18,101 @@ namespace BaseOperationClass.Trh
             VoucherTypeId = AddField("VoucherTypeId", typeof(int));
             VoucherDesc = AddField("VoucherDesc", typeof(string));
             Price = AddField("Price", typeof(decimal));
+            VoucherIdentityId = AddField("VoucherIdentityId", typeof(int));
+            TafsiliId = AddField("TafsiliId", typeof(int));
+            TankhahDarCurrencyID = AddField("TankhahDarCurrencyID", typeof(int));
+            CashierCurrencyID = AddField("CashierCurrencyID", typeof(int));
+            Type1 = AddField("Type1", typeof(int));
+            CurrencyId = AddField("CurrencyId", typeof(int));
+            BranchId = AddField("BranchId", typeof(int));
+            ToCashierCurrencyID = AddField("ToCashierCurrencyID", typeof(int));
+            ToTankhahDarCurrencyID = AddField("ToTankhahDarCurrencyID", typeof(int));
+            RPWayId = AddField("RPWayId", typeof(int));
+            AccountId = AddField("AccountId", typeof(int));
+            CheckPlaceMentId = AddField("CheckPlaceMentId", typeof(int));
+            VoucherNature = AddField("VoucherNature", typeof(int));
+            BankAccountID = AddField("BankAccountID", typeof(int));
+            ToBankAccountID = AddField("ToBankAccountID", typeof(int));
+            FifthId = AddField("FifthId", typeof(int));
+            SixthId = AddField("SixthId", typeof(int));
+            SeventhId = AddField("SeventhId", typeof(int));
+            FifthType = AddField("FifthType", typeof(int));
+            SixthType = AddField("SixthType", typeof(int));
+            SeventhType = AddField("SeventhType", typeof(int));
+            BankAccTfsType = AddField("BankAccTfsType", typeof(int));
+            ReferVoucherTypeId = AddField("ReferVoucherTypeId", typeof(int));
+            ReferId = AddField("ReferId", typeof(int));
+            Priority = AddField("Priority", typeof(int));
+            CashierDesc = AddField("CashierDesc", typeof(string));
+            TankhahDarCurrDesc = AddField("TankhahDarCurrDesc", typeof(string));
+            TafsiliCode = AddField("TafsiliCode", typeof(string));
+            TafsiliDesc = AddField("TafsiliDesc", typeof(string));
+            RPWayCode = AddField("RPWayCode", typeof(string));
+            RPWayDesc = AddField("RPWayDesc", typeof(string));
+            ToCashierDesc = AddField("ToCashierDesc", typeof(string));
+            CheckPlaceMentCode = AddField("CheckPlaceMentCode", typeof(string));
+            CheckPlaceMentFullDesc = AddField("CheckPlaceMentFullDesc", typeof(string));
+            VoucherNatureDesc = AddField("VoucherNatureDesc", typeof(string));
+            BankAccCode = AddField("BankAccCode", typeof(string));
+            BankAccDesc = AddField("BankAccDesc", typeof(string));
+            ToBankAccCode = AddField("ToBankAccCode", typeof(string));
+            ToBankAccDesc = AddField("ToBankAccDesc", typeof(string));
+            FifthCode = AddField("FifthCode", typeof(string));
+            FifthDesc = AddField("FifthDesc", typeof(string));
+            SixthCode = AddField("SixthCode", typeof(string));
+            SixthDesc = AddField("SixthDesc", typeof(string));
+            SeventhCode = AddField("SeventhCode", typeof(string));
+            SeventhDesc = AddField("SeventhDesc", typeof(string));
+            ToTankhahDarCurrDesc = AddField("ToTankhahDarCurrDesc", typeof(string));
+            ReferDate = AddField("ReferDate", typeof(string));
+            ReferNumber = AddField("ReferNumber", typeof(string));
+            VoucherTypeDesc = AddField("VoucherTypeDesc", typeof(string));
+            ReferVoucherTypeDesc = AddField("ReferVoucherTypeDesc", typeof(string));
+            HasTafsili = AddField("HasTafsili", typeof(bool));
+            IsUsed = AddField("IsUsed", typeof(bool));
+            IsChequeSelected = AddField("IsChequeSelected", typeof(bool));
+        }
+
+        /// <summary>The petty-cash holder's currency that a new order defaults to: its bank account.</summary>
+        public TTankhahDarCurrency TankhahDarCurrency = new TTankhahDarCurrency();
+        public class TTankhahDarCurrency { public string BankAccountID; }
+
+        /// <summary>Saves the order; its cheques (ChequeId, DetailXDesc), when given, are stored as its rows.</summary>
+        public int MainInsert(long SessionId, DataTable Cheques, global::System.Collections.Generic.List<decimal[]> ReferDet)
+        {
+            int id = MainInsert(SessionId);
+            if (id > 0 && Cheques != null) SaveCheques(SessionId, id, Cheques);
+            return id;
+        }
+
+        /// <summary>Saves the changed order and, when given, puts Cheques in place of its rows.</summary>
+        public bool MainUpdate(long SessionId, DataTable Cheques)
+        {
+            bool ok = MainUpdate(SessionId);
+            if (ok && Cheques != null) SaveCheques(SessionId, global::System.Convert.ToInt32(RecPayOrderId.Value), Cheques);
+            return ok;
+        }
+
+        void SaveCheques(long SessionId, int Id, DataTable Cheques)
+        {
+            OpenQuery(SessionId, "delete from TrhRecPayDetail where RecPayOrderId = @p0", Id);
+            foreach (DataRow r in Cheques.Rows)
+                if (r.RowState != DataRowState.Deleted && r["ChequeId"] != global::System.DBNull.Value)
+                    OpenQuery(SessionId, "insert into TrhRecPayDetail (RecPayOrderId, ChequeID, DetailDesc) values (@p0, @p1, @p2)", Id, r["ChequeId"], r.Table.Columns.Contains("DetailDesc") ? r["DetailDesc"] : null);
         }
 
         /// <summary>The orders of voucher type VoucherTypeId.</summary>
         public DataTable SelectForVoucherType(long SessionId, int VoucherTypeId, PlaceInfo PlaceInfo)
         {
             return SelectRows(SessionId, null, "TrhRecPayOrder.VoucherTypeId = @x0", VoucherTypeId);
+        }
+    }
+
+    /// <summary>The receipt orders.</summary>
+    public class TrhRecOrder : TrhRecPayOrder
+    {
+        public TrhRecOrder(MHMiddle.TMiddleLayer MiddleLayer) : base(MiddleLayer)
+        {
         }
     }
 

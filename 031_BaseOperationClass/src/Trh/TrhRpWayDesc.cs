@@ -5,6 +5,12 @@ namespace BaseOperationClass.Trh
     {
         public FieldInfo RpWayDescId, RpWayId, IsHeaderDesc, Code, Description, Description2, PlaceId;
 
+        /// <summary>The descriptions that Condition (a filter's condition text) chooses.</summary>
+        public global::System.Data.DataTable GetListString1(long SessionId, string Condition)
+        {
+            return SelectRows(SessionId, null, Condition);
+        }
+
         public TrhRpWayDesc(MHMiddle.TMiddleLayer MiddleLayer) : base(MiddleLayer)
         {
             SetMainTable("TrhRpWayDesc", 0, "RpWayDescId");
