@@ -270,11 +270,9 @@ CREATE TABLE dbo.TrhRecPayOrder (
     VoucherTypeId int NULL,
     VoucherDesc nvarchar(400) NULL,
     Price decimal(18, 2) NULL,
-    VoucherIdentityId int NULL,
     TafsiliId int NULL,
     TankhahDarCurrencyID int NULL,
     CashierCurrencyID int NULL,
-    Type1 int NULL,
     CurrencyId int NULL,
     BranchId int NULL,
     ToCashierCurrencyID int NULL,
@@ -448,4 +446,11 @@ GO
 INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategoryId) VALUES (2450, N'LansaRia.frmDocumentTrasfer', N'LansaRia.dll', N'اسناد انتقال', 24)
 GO
 INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 2450, 1, 1, 1, 1, 1, 1)
+GO
+-- The payment orders (frmRecPayOrderPay, an order of payment whose type's InOutType is 2) and a voucher type of theirs.
+INSERT INTO dbo.ComVoucherType (VoucherTypeID, CustomText, SystemId, VoucherTypeDesc, VoucherIdentityId, Type1, Type2, InOutType) VALUES (50, N'پرداخت نقدی', 24, N'پرداخت نقدی', 1, 0, 1, 2)
+GO
+INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategoryId) VALUES (2470, N'LansaRia.frmRecPayOrderPay', N'LansaRia.dll', N'دستور پرداخت', 24)
+GO
+INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 2470, 1, 1, 1, 1, 1, 1)
 GO

@@ -123,6 +123,7 @@ namespace LansaRia
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frmRecPayOrderPay));
             this.cmdBudgetPayment = new Janus.Windows.UI.CommandBars.UICommand("cmdBudgetPayment");
             this.cmdOtherInfo.Commands.AddRange(new Janus.Windows.UI.CommandBars.UICommand[] { this.cmdBudgetPayment });
+            this.CommandBarBaseSetting.CommandClick += new Janus.Windows.UI.CommandBars.CommandEventHandler(this.CommandClick);
             this.cmdBudgetPayment.Image = ((System.Drawing.Image)(resources.GetObject("cmdBudgetPayment.Image")));
             this.cmdBudgetPayment.Key = "cmdBudgetPayment";
             this.cmdBudgetPayment.Name = "cmdBudgetPayment";

@@ -758,5 +758,45 @@ namespace Erp.Tests
             Assert.Equal("1000", sum);
             Assert.Equal(new[] { 9103, 9104 }, free);
         }
+    
+
+        [Fact]
+        public void APaymentOrderIsSavedAndListedAndItsBudgetPaymentRefusedWhileItIsBrowsed()
+        {
+            string[] saved = null;
+            int listed = -1;
+            string refusal = null;
+            bool budgetOpened = true;
+            List<string> boxes = Ui.Run(2470, "LansaRia.frmRecPayOrderPay", (data, form) =>
+            {
+                try
+                {
+                    Ui.Click(form, "btnBaseNew");
+                    Ui.Choose(form, "sbVoucherType", "پرداخت نقدی");
+                    Ui.Type(form, "txtVoucherNumber", "7001");
+                    Ui.Type(form, "txtPrice", "1500");
+                    Ui.Type(form, "txtVoucherDesc", "rent");
+                    Ui.Click(form, "btnBaseSave");
+                    saved = Ui.Rows(data, "SELECT VoucherNumber, VoucherTypeId, VoucherTypeDesc, Price, VoucherDesc FROM TrhRecPayOrder");
+                    listed = Ui.Control<CustomGrid>(form, "MainGrid").GridMain.RowCount;
+                    // Its budget payment sits under the base's other-information command, which no bar shows: raised as its bar raises it.
+                    typeof(UICommand).GetMethod("Raise", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
+                        .Invoke(Ui.Field<UICommand>(form, "cmdBudgetPayment"), new object[] { Ui.Field<UICommandBar>(form, "CommandBarBaseSetting") });
+                    Application.DoEvents();
+                    refusal = data.MiddleLayer.MessageCenter.ErrorMessage;
+                    budgetOpened = Application.OpenForms.Cast<Form>().Any(f => f.GetType().Name == "frmBudgetPayment");
+                }
+                finally
+                {
+                    Ui.Query(data, "DELETE FROM TrhRecPayOrder");
+                }
+            });
+            Assert.Empty(boxes);
+            Assert.Equal(new[] { "7001|50|پرداخت نقدی|1500.00|rent" }, saved);
+            Assert.Equal(1, listed);
+            // A saved order is browsed (the base's Browse, fsEdit), which the budget payment refuses with message 106007 before its budget check.
+            Assert.Equal(MessageCenter.TMessageCenter.GetMessText(106007), refusal);
+            Assert.False(budgetOpened);
+        }
     }
 }

@@ -35,13 +35,13 @@ namespace BaseOperationClass.Trh
             ChequeType = ResultField("ChequeType", typeof(int));
         }
 
-        /// <summary>The cheques of order RecPayOrderId with their number, date, amount, bank and place; null when it has none.</summary>
+        /// <summary>The cheques of order RecPayOrderId with their number, date, amount, bank and place; null when the query fails.</summary>
         public DataTable ShowDetail(long SessionId, int RecPayOrderId)
         {
             DataTable dt = OpenQuery(SessionId, "select C.ChequeId as ChequeID, C.Serial, C.DocNum, C.MaturityDate, C.DocPrice, C.BankID, C.BankBranch, C.BankBranch as BranchNameF, C.AccountCode, C.LocationID, "
                 + "(select R.BankDesc from ComBank R where R.BankID = C.BankID) as BankDesc, (select R.LocationDesc from ComLocation R where R.LocationID = C.LocationID) as LocationDesc, D.DetailDesc "
                 + "from TrhRecPayDetail D inner join TrhDocumentCheque C on (C.ChequeID = D.ChequeID) where D.RecPayOrderId = @p0", RecPayOrderId);
-            return dt == null || dt.Rows.Count == 0 ? null : dt;
+            return dt;
         }
     }
 }

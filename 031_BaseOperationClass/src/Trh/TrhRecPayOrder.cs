@@ -18,11 +18,11 @@ namespace BaseOperationClass.Trh
             VoucherTypeId = AddField("VoucherTypeId", typeof(int));
             VoucherDesc = AddField("VoucherDesc", typeof(string));
             Price = AddField("Price", typeof(decimal));
-            VoucherIdentityId = AddField("VoucherIdentityId", typeof(int));
+            VoucherIdentityId = AddExpressionField("VoucherIdentityId", "(select T.VoucherIdentityId from ComVoucherType T where T.VoucherTypeID = TrhRecPayOrder.VoucherTypeId)", typeof(int));
             TafsiliId = AddField("TafsiliId", typeof(int));
             TankhahDarCurrencyID = AddField("TankhahDarCurrencyID", typeof(int));
             CashierCurrencyID = AddField("CashierCurrencyID", typeof(int));
-            Type1 = AddField("Type1", typeof(int));
+            Type1 = AddExpressionField("Type1", "(select T.Type1 from ComVoucherType T where T.VoucherTypeID = TrhRecPayOrder.VoucherTypeId)", typeof(int));
             CurrencyId = AddField("CurrencyId", typeof(int));
             BranchId = AddField("BranchId", typeof(int));
             ToCashierCurrencyID = AddField("ToCashierCurrencyID", typeof(int));
@@ -99,6 +99,18 @@ namespace BaseOperationClass.Trh
             foreach (DataRow r in Cheques.Rows)
                 if (r.RowState != DataRowState.Deleted && r["ChequeId"] != global::System.DBNull.Value)
                     OpenQuery(SessionId, "insert into TrhRecPayDetail (RecPayOrderId, ChequeID, DetailDesc) values (@p0, @p1, @p2)", Id, r["ChequeId"], r.Table.Columns.Contains("DetailDesc") ? r["DetailDesc"] : null);
+        }
+
+        /// <summary>The order list's filters, which frmRecPayOrder names by their keys: its voucher type's side (InOutType), the fiscal year its date falls in, and the order itself.</summary>
+        protected override string FilterExpression(string Name)
+        {
+            switch (Name?.ToLowerInvariant())
+            {
+                case "8c35b625-8425-e111-b701-00155d2f324b": return "(select T.InOutType from ComVoucherType T where T.VoucherTypeID = TrhRecPayOrder.VoucherTypeId)";
+                case "a1fc6a19-3221-e011-9c0a-00155d2f324b": return "(select Y.YearID from ComYear Y where TrhRecPayOrder.VoucherDate between Y.StartDate and Y.FinishDate)";
+                case "f60023d8-d325-449c-ac9f-b3fa3784849f": return "TrhRecPayOrder.RecPayOrderId";
+            }
+            return base.FilterExpression(Name);
         }
 
         /// <summary>The orders of voucher type VoucherTypeId.</summary>
