@@ -777,7 +777,7 @@ namespace Erp.Tests
                     Ui.Type(form, "txtPrice", "1500");
                     Ui.Type(form, "txtVoucherDesc", "rent");
                     Ui.Click(form, "btnBaseSave");
-                    saved = Ui.Rows(data, "SELECT VoucherNumber, VoucherTypeId, VoucherTypeDesc, Price, VoucherDesc FROM TrhRecPayOrder");
+                    saved = Ui.Rows(data, "SELECT VoucherNumber, VoucherTypeId, VoucherTypeDesc, Price, VoucherDesc FROM TrhRecPayOrder WHERE VoucherNumber = 7001");
                     listed = Ui.Control<CustomGrid>(form, "MainGrid").GridMain.RowCount;
                     // Its budget payment sits under the base's other-information command, which no bar shows: raised as its bar raises it.
                     typeof(UICommand).GetMethod("Raise", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
@@ -790,8 +790,9 @@ namespace Erp.Tests
                 {
                     Ui.Query(data, "DELETE FROM TrhRecPayOrder");
                 }
-            });
+            }, "INSERT INTO TrhRecPayOrder (VoucherNumber, VoucherDate, VoucherTypeId, Price) VALUES (7000, N'1405/01/05', 2401, 10)");
             Assert.Empty(boxes);
+            // The receipt side's order (type 2401) is not among the payment orders listed.
             Assert.Equal(new[] { "7001|50|پرداخت نقدی|1500.00|rent" }, saved);
             Assert.Equal(1, listed);
             // A saved order is browsed (the base's Browse, fsEdit), which the budget payment refuses with message 106007 before its budget check.
