@@ -270,22 +270,46 @@ CREATE TABLE dbo.TrhRecPayOrder (
     VoucherTypeId int NULL,
     VoucherDesc nvarchar(400) NULL,
     Price decimal(18, 2) NULL,
+    -- What a document that carries the order out takes from it (frmReceiptReject's pick): its voucher type's
+    -- kind and flags, the way with its tafsili levels, the other side, the cashier, the places and whether its cheques are chosen.
+    KeyValue int NULL,
+    HasCashierCurrency bit NULL,
+    HasTafGrp bit NULL,
+    NeedPayOrder bit NULL,
+    IsChequeSelected bit NULL,
+    RpWayId int NULL,
+    RPWayDesc nvarchar(200) NULL,
+    RPTypeTitle nvarchar(200) NULL,
+    HasFifth bit NULL,
+    HasSixth bit NULL,
+    HasSeventh bit NULL,
     TafsiliId int NULL,
+    OtherSideCode nvarchar(50) NULL,
+    OtherSideDesc nvarchar(200) NULL,
+    TypeGoroh int NULL,
+    ToCashierCurrencyID int NULL,
+    CashierFullName nvarchar(200) NULL,
+    TafsiliDescP nvarchar(200) NULL,
+    FifthId int NULL,
+    Place5Code nvarchar(50) NULL,
+    Place5Desc nvarchar(200) NULL,
+    SixthId int NULL,
+    Place6Code nvarchar(50) NULL,
+    Place6Desc nvarchar(200) NULL,
+    SeventhId int NULL,
+    Place7Code nvarchar(50) NULL,
+    Place7Desc nvarchar(200) NULL,
+    ToTankhahDarCurrencyID int NULL,
+    ToBankAccountID int NULL,
+    -- What the order form (frmRecPayOrder) binds besides: its cash boxes, petty-cash holders, bank accounts, tafsili kinds, reference, captions and flags.
     TankhahDarCurrencyID int NULL,
     CashierCurrencyID int NULL,
     CurrencyId int NULL,
     BranchId int NULL,
-    ToCashierCurrencyID int NULL,
-    ToTankhahDarCurrencyID int NULL,
-    RPWayId int NULL,
     AccountId int NULL,
     CheckPlaceMentId int NULL,
     VoucherNature int NULL,
     BankAccountID int NULL,
-    ToBankAccountID int NULL,
-    FifthId int NULL,
-    SixthId int NULL,
-    SeventhId int NULL,
     FifthType int NULL,
     SixthType int NULL,
     SeventhType int NULL,
@@ -295,10 +319,8 @@ CREATE TABLE dbo.TrhRecPayOrder (
     Priority int NULL,
     CashierDesc nvarchar(400) NULL,
     TankhahDarCurrDesc nvarchar(400) NULL,
-    TafsiliCode nvarchar(400) NULL,
     TafsiliDesc nvarchar(400) NULL,
     RPWayCode nvarchar(400) NULL,
-    RPWayDesc nvarchar(400) NULL,
     ToCashierDesc nvarchar(400) NULL,
     CheckPlaceMentCode nvarchar(400) NULL,
     CheckPlaceMentFullDesc nvarchar(400) NULL,
@@ -307,20 +329,13 @@ CREATE TABLE dbo.TrhRecPayOrder (
     BankAccDesc nvarchar(400) NULL,
     ToBankAccCode nvarchar(400) NULL,
     ToBankAccDesc nvarchar(400) NULL,
-    FifthCode nvarchar(400) NULL,
-    FifthDesc nvarchar(400) NULL,
-    SixthCode nvarchar(400) NULL,
-    SixthDesc nvarchar(400) NULL,
-    SeventhCode nvarchar(400) NULL,
-    SeventhDesc nvarchar(400) NULL,
     ToTankhahDarCurrDesc nvarchar(400) NULL,
     ReferDate nvarchar(400) NULL,
     ReferNumber nvarchar(400) NULL,
     VoucherTypeDesc nvarchar(400) NULL,
     ReferVoucherTypeDesc nvarchar(400) NULL,
     HasTafsili bit NULL,
-    IsUsed bit NULL,
-    IsChequeSelected bit NULL
+    IsUsed bit NULL
 )
 GO
 CREATE TABLE dbo.TrhRecPayDetail (
@@ -446,6 +461,11 @@ GO
 INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategoryId) VALUES (2450, N'LansaRia.frmDocumentTrasfer', N'LansaRia.dll', N'اسناد انتقال', 24)
 GO
 INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 2450, 1, 1, 1, 1, 1, 1)
+GO
+-- The cash and petty-cash vouchers (frmBaseCashTankhahVoucher), which no form derives from: opened by its own row.
+INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategoryId) VALUES (2460, N'LansaRia.frmBaseCashTankhahVoucher', N'LansaRia.dll', N'سند صندوق و تنخواه', 24)
+GO
+INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 2460, 1, 1, 1, 1, 1, 1)
 GO
 -- The payment orders (frmRecPayOrderPay, an order of payment whose type's InOutType is 2) and a voucher type of theirs.
 INSERT INTO dbo.ComVoucherType (VoucherTypeID, CustomText, SystemId, VoucherTypeDesc, VoucherIdentityId, Type1, Type2, InOutType) VALUES (50, N'پرداخت نقدی', 24, N'پرداخت نقدی', 1, 0, 1, 2)

@@ -144,6 +144,19 @@ namespace BaseOperationClass
                 ?? FResultFields.FirstOrDefault(f => string.Equals(f.GridFieldName, Name, StringComparison.OrdinalIgnoreCase));
         }
 
+        /// <summary>The captions that the settings give: each setting "Table.Field" whose name starts with Prefix captions that field.</summary>
+        protected void SettingCaptions(System.SysSetting Setting, string Prefix)
+        {
+            DataTable dt = Setting.MainShow(FMiddleLayer.Sessions.GetAllSessions().Last().SessionId);
+            if (dt == null) return;
+            foreach (DataRow r in dt.Rows)
+            {
+                string name = Convert.ToString(r[Setting.SettingName.GridFieldName]);
+                FieldInfo f = name.StartsWith(Prefix) ? GetFieldInfo(name.Substring(name.IndexOf('.') + 1)) : null;
+                if (f != null && r[Setting.SettingValue.GridFieldName] != DBNull.Value) f.Caption = Convert.ToString(r[Setting.SettingValue.GridFieldName]);
+            }
+        }
+
         public FieldInfo GetFieldInfo(string Name, bool WithCustom)
         {
             return GetFieldInfo(Name);
@@ -487,6 +500,14 @@ namespace BaseOperationClass
 
         /// <summary>A row of the rows that GetData reads, as its callers name their type.</summary>
         public class TDataRow { }
+
+        /// <summary>The class's rows (MainShowSelect) for a lookup of the other side of a grid's row RowData, in the layer's last session; Result holds nothing. False when they can't be read.</summary>
+        public bool SetDataTableWithExecuteProcedure(DataRow RowData, out DataTable dtTemp, out object Result)
+        {
+            Result = null;
+            dtTemp = MainShowSelect(FMiddleLayer.Sessions.GetAllSessions().Last().SessionId);
+            return dtTemp != null;
+        }
 
         /// <summary>The rows that MethodInfo chooses (MainShow), read in the layer's last session, for a lookup.</summary>
         public DataTable GetData(TMethodInfo MethodInfo)

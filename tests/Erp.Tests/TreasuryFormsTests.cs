@@ -561,6 +561,33 @@ namespace Erp.Tests
             Assert.Equal(0, deleted.Rows.Count);
         }
 
+        /// <summary>
+        /// A returned cheques document takes a payment order's way, places, cashier and description when the
+        /// order is picked, and is locked to them.
+        /// </summary>
+        [Fact]
+        public void AReturnedChequesDocumentTakesAPaymentOrdersWayAndPlaces()
+        {
+            List<string> boxes = Ui.Run(2421, "LansaRia.frmReceiptReject", (data, form) =>
+            {
+                try
+                {
+                    Ui.Click(form, Ui.Field<UICommand>(form, "btnNew").Key);
+                    Ui.Field<SearchBox>(form, "sbVoucherType").RaiseSelected(new BaseOperationClass.Common.ComVoucherType(data.MiddleLayer).SelectRows(data.SessionId, null, "ComVoucherType.VoucherTypeID = 66"));
+                    Ui.Field<SearchBox>(form, "sbRecPay").RaiseSelected(new BaseOperationClass.Trh.TrhRecPayOrder(data.MiddleLayer).SelectForVoucherType(data.SessionId, 66, null));
+                    Assert.Equal("order way", Ui.Field<SearchBox>(form, "sbRpWay").Desc1Value);
+                    Assert.Equal("F5", Ui.Field<SearchBox>(form, "sbPlace5").Desc1Value);
+                    // The document is bound to the order: its way and places are locked to the order's.
+                    Assert.False(Ui.Field<SearchBox>(form, "sbRpWay").Enabled || Ui.Field<SearchBox>(form, "sbPlace5").Enabled);
+                    Assert.Equal("main cashier", Ui.Field<SearchBox>(form, "sbCashierCurrency").Desc1Value);
+                    Assert.Equal("paid back", Ui.Field<Control>(form, "txtVoucherDesc").Text);
+                }
+                finally { Ui.Query(data, "DELETE FROM TrhRecPayOrder"); }
+            }, "INSERT INTO TrhRecPayOrder (VoucherNumber, VoucherTypeId, VoucherDesc, Price, RpWayId, RPWayDesc, HasFifth, HasSixth, FifthId, Place5Code, ToCashierCurrencyID, CashierFullName) "
+                + "VALUES (1, 66, N'paid back', 900, 1, N'order way', 1, 0, 5, N'F5', 1, N'main cashier')");
+            Assert.Empty(boxes);
+        }
+
         [Fact]
         public void ACurrencyRateIsSavedEditedDeletedAndAnEmptyOneRefused()
         {
@@ -758,7 +785,40 @@ namespace Erp.Tests
             Assert.Equal("1000", sum);
             Assert.Equal(new[] { 9103, 9104 }, free);
         }
-    
+
+        [Fact]
+        public void APettyCashVoucherIsSavedWithARowAndItsTotal()
+        {
+            DataTable saved = null;
+            string sum = null;
+            List<string> boxes = Ui.Run(2460, "LansaRia.frmBaseCashTankhahVoucher", (data, form) =>
+            {
+                try
+                {
+                    Ui.Click(form, Ui.Field<UICommand>(form, "btnNew").Key);
+                    Ui.Type(form, "txtVoucherDesc", "petty cash");
+                    var grid = Ui.Field<StringGridEX>(form, "DetailGrid").stringGrid;
+                    var rows = (DataTable)grid.DataSource;
+                    DataRow row = rows.NewRow();
+                    row["Price"] = 500m;
+                    // The row's description, in the column that the form edits as its VoucherDesc.
+                    row[Ui.Field<BaseOperationClass.TrhVoucher.TrhCTHeader>(form, "_TrhCTHeader").Detail.VoucherDesc.GridFieldName] = "taxi";
+                    rows.Rows.Add(row);
+                    grid.RaiseChangedAnyValue(new ChangedAnyValueEventArgs { Column = grid["Price"].UsedDataRow, NewValue = 500m });
+                    sum = Ui.Field<CustomEdit>(form, "txtSum").Text;
+                    Ui.Click(form, Ui.Field<UICommand>(form, "btnSave").Key);
+                    saved = Ui.Query(data, "SELECT H.VoucherDate, D.Price, D.DetailDesc FROM TrhCTHeader H JOIN TrhCTDetail D ON D.CTHeaderID = H.CTHeaderID WHERE H.VoucherDesc = N'petty cash'");
+                }
+                finally
+                {
+                    Ui.Query(data, "DELETE FROM TrhCTDetail WHERE CTHeaderID IN (SELECT CTHeaderID FROM TrhCTHeader WHERE VoucherDesc = N'petty cash'); DELETE FROM TrhCTHeader WHERE VoucherDesc = N'petty cash'");
+                }
+            });
+            Assert.Empty(boxes);
+            Assert.Equal("500", sum);
+            Assert.Equal(new[] { "500|taxi" }, saved.Rows.Cast<DataRow>().Select(r => Convert.ToInt32(r["Price"]) + "|" + r["DetailDesc"]).ToArray());
+            Assert.NotEqual("", saved.Rows[0]["VoucherDate"].ToString());
+        }
 
         [Fact]
         public void APaymentOrderIsSavedAndListedAndItsBudgetPaymentRefusedWhileItIsBrowsed()

@@ -98,6 +98,12 @@ namespace BaseOperationClass.Common
             return SelectRows(SessionId, mi);
         }
 
+        /// <summary>The services (IsService) or the goods, narrowed by MethodInfo.</summary>
+        public DataTable MainShow(long SessionId, TMethodInfo MethodInfo, bool IsService)
+        {
+            return SelectRows(SessionId, MethodInfo, "isnull(ServiceGoods.IsService, 0) = @x0", IsService);
+        }
+
         /// <summary>Services (IsService) or goods: the record being edited is of that kind.</summary>
         public void SetMode(bool IsService)
         {
@@ -107,14 +113,7 @@ namespace BaseOperationClass.Common
         /// <summary>The captions of the other-info fields: each the setting "ServiceGoods.OtherInfoN" where one is set.</summary>
         public void SettingOtherInfoCaption(System.SysSetting Setting)
         {
-            DataTable dt = Setting.MainShow(FMiddleLayer.Sessions.GetAllSessions().Last().SessionId);
-            if (dt == null) return;
-            foreach (DataRow r in dt.Rows)
-            {
-                string name = Convert.ToString(r[Setting.SettingName.GridFieldName]);
-                FieldInfo f = name.StartsWith("ServiceGoods.OtherInfo") ? GetFieldInfo(name.Substring("ServiceGoods.".Length)) : null;
-                if (f != null && r[Setting.SettingValue.GridFieldName] != DBNull.Value) f.Caption = Convert.ToString(r[Setting.SettingValue.GridFieldName]);
-            }
+            SettingCaptions(Setting, "ServiceGoods.OtherInfo");
         }
 
         /// <summary>

@@ -5,9 +5,10 @@ namespace BaseOperationClass.Trh
     /// <summary>The orders of receipt and payment (table TrhRecPayOrder): a voucher type's order of an amount, which a treasury document carries out.</summary>
     public class TrhRecPayOrder : TBaseOperation
     {
-        public FieldInfo RecPayOrderId, VoucherNumber, VoucherDate, VoucherTypeId, VoucherDesc, Price;
-        /// <summary>The order's voucher identity, payer or payee, cash boxes, petty-cash holders, bank accounts, fifth to seventh tafsilis and reference, as frmRecPayOrder binds them.</summary>
-        public FieldInfo VoucherIdentityId, TafsiliId, TankhahDarCurrencyID, CashierCurrencyID, Type1, CurrencyId, BranchId, ToCashierCurrencyID, ToTankhahDarCurrencyID, RPWayId, AccountId, CheckPlaceMentId, VoucherNature, BankAccountID, ToBankAccountID, FifthId, SixthId, SeventhId, FifthType, SixthType, SeventhType, BankAccTfsType, ReferVoucherTypeId, ReferId, Priority, CashierDesc, TankhahDarCurrDesc, TafsiliCode, TafsiliDesc, RPWayCode, RPWayDesc, ToCashierDesc, CheckPlaceMentCode, CheckPlaceMentFullDesc, VoucherNatureDesc, BankAccCode, BankAccDesc, ToBankAccCode, ToBankAccDesc, FifthCode, FifthDesc, SixthCode, SixthDesc, SeventhCode, SeventhDesc, ToTankhahDarCurrDesc, ReferDate, ReferNumber, VoucherTypeDesc, ReferVoucherTypeDesc, HasTafsili, IsUsed, IsChequeSelected;
+        public FieldInfo RecPayOrderId, VoucherNumber, VoucherDate, VoucherTypeId, VoucherDesc, Price, TafsiliCode, FifthId, FifthCode, FifthDesc,
+            SixthId, SixthCode, SixthDesc, SeventhId, SeventhCode, SeventhDesc, ToCashierCurrencyID, ToTankhahDarCurrencyID, ToBankAccountID;
+        /// <summary>The order's voucher identity, payer or payee, cash boxes, petty-cash holders, bank accounts, tafsili kinds and reference, as frmRecPayOrder binds them.</summary>
+        public FieldInfo VoucherIdentityId, TafsiliId, TankhahDarCurrencyID, CashierCurrencyID, Type1, CurrencyId, BranchId, RPWayId, AccountId, CheckPlaceMentId, VoucherNature, BankAccountID, FifthType, SixthType, SeventhType, BankAccTfsType, ReferVoucherTypeId, ReferId, Priority, CashierDesc, TankhahDarCurrDesc, TafsiliDesc, RPWayCode, RPWayDesc, ToCashierDesc, CheckPlaceMentCode, CheckPlaceMentFullDesc, VoucherNatureDesc, BankAccCode, BankAccDesc, ToBankAccCode, ToBankAccDesc, ToTankhahDarCurrDesc, ReferDate, ReferNumber, VoucherTypeDesc, ReferVoucherTypeDesc, HasTafsili, IsUsed, IsChequeSelected;
 
         public TrhRecPayOrder(MHMiddle.TMiddleLayer MiddleLayer) : base(MiddleLayer)
         {
@@ -18,24 +19,33 @@ namespace BaseOperationClass.Trh
             VoucherTypeId = AddField("VoucherTypeId", typeof(int));
             VoucherDesc = AddField("VoucherDesc", typeof(string));
             Price = AddField("Price", typeof(decimal));
-            VoucherIdentityId = AddExpressionField("VoucherIdentityId", "(select T.VoucherIdentityId from ComVoucherType T where T.VoucherTypeID = TrhRecPayOrder.VoucherTypeId)", typeof(int));
-            TafsiliId = AddField("TafsiliId", typeof(int));
-            TankhahDarCurrencyID = AddField("TankhahDarCurrencyID", typeof(int));
-            CashierCurrencyID = AddField("CashierCurrencyID", typeof(int));
-            Type1 = AddExpressionField("Type1", "(select T.Type1 from ComVoucherType T where T.VoucherTypeID = TrhRecPayOrder.VoucherTypeId)", typeof(int));
-            CurrencyId = AddField("CurrencyId", typeof(int));
-            BranchId = AddField("BranchId", typeof(int));
+            TafsiliCode = AddExpressionField("TafsiliCode", "(select R.TafsiliCode from AccTafsili R where R.TafsiliId = TrhRecPayOrder.TafsiliId)", typeof(string));
+            FifthId = AddField("FifthId", typeof(int));
+            FifthCode = AddExpressionField("FifthCode", "(select R.TafsiliCode from AccTafsili R where R.TafsiliId = TrhRecPayOrder.FifthId)", typeof(string));
+            FifthDesc = AddExpressionField("FifthDesc", "(select R.TafsiliDesc from AccTafsili R where R.TafsiliId = TrhRecPayOrder.FifthId)", typeof(string));
+            SixthId = AddField("SixthId", typeof(int));
+            SixthCode = AddExpressionField("SixthCode", "(select R.TafsiliCode from AccTafsili R where R.TafsiliId = TrhRecPayOrder.SixthId)", typeof(string));
+            SixthDesc = AddExpressionField("SixthDesc", "(select R.TafsiliDesc from AccTafsili R where R.TafsiliId = TrhRecPayOrder.SixthId)", typeof(string));
+            SeventhId = AddField("SeventhId", typeof(int));
+            SeventhCode = AddExpressionField("SeventhCode", "(select R.TafsiliCode from AccTafsili R where R.TafsiliId = TrhRecPayOrder.SeventhId)", typeof(string));
+            SeventhDesc = AddExpressionField("SeventhDesc", "(select R.TafsiliDesc from AccTafsili R where R.TafsiliId = TrhRecPayOrder.SeventhId)", typeof(string));
             ToCashierCurrencyID = AddField("ToCashierCurrencyID", typeof(int));
             ToTankhahDarCurrencyID = AddField("ToTankhahDarCurrencyID", typeof(int));
-            RPWayId = AddField("RPWayId", typeof(int));
+            ToBankAccountID = AddField("ToBankAccountID", typeof(int));
+            VoucherIdentityId = AddExpressionField("VoucherIdentityId", "(select T.VoucherIdentityId from ComVoucherType T where T.VoucherTypeID = TrhRecPayOrder.VoucherTypeId)", typeof(int));
+            Type1 = AddExpressionField("Type1", "(select T.Type1 from ComVoucherType T where T.VoucherTypeID = TrhRecPayOrder.VoucherTypeId)", typeof(int));
+            TafsiliId = AddField("TafsiliId", typeof(int));
+            RPWayId = AddField("RpWayId", typeof(int));
+            RPWayDesc = AddField("RPWayDesc", typeof(string));
+            IsChequeSelected = AddField("IsChequeSelected", typeof(bool));
+            TankhahDarCurrencyID = AddField("TankhahDarCurrencyID", typeof(int));
+            CashierCurrencyID = AddField("CashierCurrencyID", typeof(int));
+            CurrencyId = AddField("CurrencyId", typeof(int));
+            BranchId = AddField("BranchId", typeof(int));
             AccountId = AddField("AccountId", typeof(int));
             CheckPlaceMentId = AddField("CheckPlaceMentId", typeof(int));
             VoucherNature = AddField("VoucherNature", typeof(int));
             BankAccountID = AddField("BankAccountID", typeof(int));
-            ToBankAccountID = AddField("ToBankAccountID", typeof(int));
-            FifthId = AddField("FifthId", typeof(int));
-            SixthId = AddField("SixthId", typeof(int));
-            SeventhId = AddField("SeventhId", typeof(int));
             FifthType = AddField("FifthType", typeof(int));
             SixthType = AddField("SixthType", typeof(int));
             SeventhType = AddField("SeventhType", typeof(int));
@@ -45,10 +55,8 @@ namespace BaseOperationClass.Trh
             Priority = AddField("Priority", typeof(int));
             CashierDesc = AddField("CashierDesc", typeof(string));
             TankhahDarCurrDesc = AddField("TankhahDarCurrDesc", typeof(string));
-            TafsiliCode = AddField("TafsiliCode", typeof(string));
             TafsiliDesc = AddField("TafsiliDesc", typeof(string));
             RPWayCode = AddField("RPWayCode", typeof(string));
-            RPWayDesc = AddField("RPWayDesc", typeof(string));
             ToCashierDesc = AddField("ToCashierDesc", typeof(string));
             CheckPlaceMentCode = AddField("CheckPlaceMentCode", typeof(string));
             CheckPlaceMentFullDesc = AddField("CheckPlaceMentFullDesc", typeof(string));
@@ -57,12 +65,6 @@ namespace BaseOperationClass.Trh
             BankAccDesc = AddField("BankAccDesc", typeof(string));
             ToBankAccCode = AddField("ToBankAccCode", typeof(string));
             ToBankAccDesc = AddField("ToBankAccDesc", typeof(string));
-            FifthCode = AddField("FifthCode", typeof(string));
-            FifthDesc = AddField("FifthDesc", typeof(string));
-            SixthCode = AddField("SixthCode", typeof(string));
-            SixthDesc = AddField("SixthDesc", typeof(string));
-            SeventhCode = AddField("SeventhCode", typeof(string));
-            SeventhDesc = AddField("SeventhDesc", typeof(string));
             ToTankhahDarCurrDesc = AddField("ToTankhahDarCurrDesc", typeof(string));
             ReferDate = AddField("ReferDate", typeof(string));
             ReferNumber = AddField("ReferNumber", typeof(string));
@@ -70,7 +72,13 @@ namespace BaseOperationClass.Trh
             ReferVoucherTypeDesc = AddField("ReferVoucherTypeDesc", typeof(string));
             HasTafsili = AddField("HasTafsili", typeof(bool));
             IsUsed = AddField("IsUsed", typeof(bool));
-            IsChequeSelected = AddField("IsChequeSelected", typeof(bool));
+            // What a document that carries the order out takes from it (frmReceiptReject's pick), under the names it reads.
+            foreach (string name in new[] { "KeyValue", "TypeGoroh" })
+                AddField(name, typeof(int));
+            foreach (string name in new[] { "HasCashierCurrency", "HasTafGrp", "NeedPayOrder", "HasFifth", "HasSixth", "HasSeventh" })
+                AddField(name, typeof(bool));
+            foreach (string name in new[] { "RPTypeTitle", "OtherSideCode", "OtherSideDesc", "CashierFullName", "TafsiliDescP", "Place5Code", "Place5Desc", "Place6Code", "Place6Desc", "Place7Code", "Place7Desc" })
+                AddField(name, typeof(string));
         }
 
         /// <summary>The petty-cash holder's currency that a new order defaults to: its bank account.</summary>
@@ -116,7 +124,13 @@ namespace BaseOperationClass.Trh
         /// <summary>The orders of voucher type VoucherTypeId.</summary>
         public DataTable SelectForVoucherType(long SessionId, int VoucherTypeId, PlaceInfo PlaceInfo)
         {
-            return SelectRows(SessionId, null, "TrhRecPayOrder.VoucherTypeId = @x0", VoucherTypeId);
+            return SelectForVoucherType(SessionId, VoucherTypeId, null, PlaceInfo);
+        }
+
+        /// <summary>The orders of voucher type VoucherTypeId that MethodInfo's filters choose.</summary>
+        public DataTable SelectForVoucherType(long SessionId, int VoucherTypeId, TMethodInfo MethodInfo, PlaceInfo PlaceInfo)
+        {
+            return SelectRows(SessionId, MethodInfo, "TrhRecPayOrder.VoucherTypeId = @x0", VoucherTypeId);
         }
     }
 
