@@ -300,7 +300,42 @@ CREATE TABLE dbo.TrhRecPayOrder (
     Place7Code nvarchar(50) NULL,
     Place7Desc nvarchar(200) NULL,
     ToTankhahDarCurrencyID int NULL,
-    ToBankAccountID int NULL
+    ToBankAccountID int NULL,
+    -- What the order form (frmRecPayOrder) binds besides: its cash boxes, petty-cash holders, bank accounts, tafsili kinds, reference, captions and flags.
+    TankhahDarCurrencyID int NULL,
+    CashierCurrencyID int NULL,
+    CurrencyId int NULL,
+    BranchId int NULL,
+    AccountId int NULL,
+    CheckPlaceMentId int NULL,
+    VoucherNature int NULL,
+    BankAccountID int NULL,
+    FifthType int NULL,
+    SixthType int NULL,
+    SeventhType int NULL,
+    BankAccTfsType int NULL,
+    ReferVoucherTypeId int NULL,
+    ReferId int NULL,
+    Priority int NULL,
+    CashierDesc nvarchar(400) NULL,
+    TankhahDarCurrDesc nvarchar(400) NULL,
+    TafsiliDesc nvarchar(400) NULL,
+    RPWayCode nvarchar(400) NULL,
+    ToCashierDesc nvarchar(400) NULL,
+    CheckPlaceMentCode nvarchar(400) NULL,
+    CheckPlaceMentFullDesc nvarchar(400) NULL,
+    VoucherNatureDesc nvarchar(400) NULL,
+    BankAccCode nvarchar(400) NULL,
+    BankAccDesc nvarchar(400) NULL,
+    ToBankAccCode nvarchar(400) NULL,
+    ToBankAccDesc nvarchar(400) NULL,
+    ToTankhahDarCurrDesc nvarchar(400) NULL,
+    ReferDate nvarchar(400) NULL,
+    ReferNumber nvarchar(400) NULL,
+    VoucherTypeDesc nvarchar(400) NULL,
+    ReferVoucherTypeDesc nvarchar(400) NULL,
+    HasTafsili bit NULL,
+    IsUsed bit NULL
 )
 GO
 CREATE TABLE dbo.TrhRecPayDetail (
@@ -431,4 +466,11 @@ GO
 INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategoryId) VALUES (2460, N'LansaRia.frmBaseCashTankhahVoucher', N'LansaRia.dll', N'سند صندوق و تنخواه', 24)
 GO
 INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 2460, 1, 1, 1, 1, 1, 1)
+GO
+-- The payment orders (frmRecPayOrderPay, an order of payment whose type's InOutType is 2) and a voucher type of theirs.
+INSERT INTO dbo.ComVoucherType (VoucherTypeID, CustomText, SystemId, VoucherTypeDesc, VoucherIdentityId, Type1, Type2, InOutType) VALUES (50, N'پرداخت نقدی', 24, N'پرداخت نقدی', 1, 0, 1, 2)
+GO
+INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategoryId) VALUES (2470, N'LansaRia.frmRecPayOrderPay', N'LansaRia.dll', N'دستور پرداخت', 24)
+GO
+INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 2470, 1, 1, 1, 1, 1, 1)
 GO

@@ -56,7 +56,7 @@ namespace LansaRia
                     return;
                 }
                 // Stops while the form is in browse state or has unsaved field changes.
-                if (FFormStat == TFormStat.eBrowse || IsChangedFieldValue)
+                if (FFormStat == TFormStat.Browse || IsChangedFieldValue)
                 {
                     FData.MiddleLayer.ShowFormatedMess(106007, false, false);
                     return;
@@ -123,6 +123,7 @@ namespace LansaRia
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frmRecPayOrderPay));
             this.cmdBudgetPayment = new Janus.Windows.UI.CommandBars.UICommand("cmdBudgetPayment");
             this.cmdOtherInfo.Commands.AddRange(new Janus.Windows.UI.CommandBars.UICommand[] { this.cmdBudgetPayment });
+            this.CommandBarBaseSetting.CommandClick += new Janus.Windows.UI.CommandBars.CommandEventHandler(this.CommandClick);
             this.cmdBudgetPayment.Image = ((System.Drawing.Image)(resources.GetObject("cmdBudgetPayment.Image")));
             this.cmdBudgetPayment.Key = "cmdBudgetPayment";
             this.cmdBudgetPayment.Name = "cmdBudgetPayment";
