@@ -380,7 +380,13 @@ CREATE TABLE dbo.ComAddSubElement (
     SeventhID int NULL,
     IsAvarez bit NULL,
     IsValueAdded bit NULL,
-    EshantionMode int NULL
+    EshantionMode int NULL,
+    -- The vouchers whose element panel lists the element (AddSubElement.sbElementShowing).
+    IsForSale bit NOT NULL DEFAULT 1,
+    IsForBuy bit NOT NULL DEFAULT 1,
+    IsForCMR bit NOT NULL DEFAULT 1,
+    IsForInventory bit NOT NULL DEFAULT 1,
+    IsForContract bit NOT NULL DEFAULT 1
 )
 GO
 

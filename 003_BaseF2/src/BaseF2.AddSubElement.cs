@@ -254,9 +254,9 @@ namespace BaseF2
         private void StringGrid_ChangedAnyValue(object sender, CustomControls.ChangedAnyValueEventArgs e)
         {
             if (_ChangeElementValue != null) _ChangeElementValue(this, new EventArgs());
-            if (e.Column.DataMember == "CurrencyMab")
+            if (e.Column?.DataMember == "CurrencyMab")
                 ChangeMab();
-            else if (e.Column.DataMember == "Mab")
+            else if (e.Column?.DataMember == "Mab")
                 ChangeCurrencyMab();
         }
 

@@ -113,7 +113,8 @@ namespace CustomControls
                 column.Visible = info.Visable && info.ColumnType != ColumnInfo.eColumnType.Hidden;
                 column.Tag = info;
                 column.TextAlignment = info.TextAlignment == ColumnInfo.eTextAlignment.Left ? TextAlignment.Near : TextAlignment.Far;
-                if (info.ReadOnly || info.AutoNumber)
+                // A read-only column with a search box takes no text of its own: what is typed is looked up in its search box.
+                if ((info.ReadOnly && info.SearchBox == null) || info.AutoNumber)
                     column.EditType = EditType.NoEdit;
                 else if (info.ColumnType == ColumnInfo.eColumnType.CheckBox || info.ColumnType == ColumnInfo.eColumnType.Bool || info.ColumnType == ColumnInfo.eColumnType.Boolean)
                 {

@@ -63,12 +63,11 @@ namespace Erp.Tests
                 row["Quantity"] = 2m;
                 row["Fee"] = 100m;
                 rows.Rows.Add(row);
-                // An element (a 5 percent discount) is added in the elements' panel.
-                Ui.Query(data, "INSERT INTO ComAddSubElement (AddElementDesc, AddSubCompWay, AddSubType) VALUES (N'تخفیف خرید', 0, 1)");
-                var elements = (DataTable)Ui.Control<BaseF2.AddSubElement>(form, "addSubElementSale").ElementGrid.stringGrid.DataSource;
-                elements.Rows.Add(elements.NewRow());
-                elements.Rows[0]["AddElementID"] = Ui.Query(data, "SELECT max(AddElementID) FROM ComAddSubElement").Rows[0][0];
-                elements.Rows[0]["PercentValue"] = 5m;
+                // An element (a discount of 5 percent by default) is added in the elements' panel: a new row, the element's name typed and found in the panel's list.
+                Ui.Query(data, "INSERT INTO ComAddSubElement (AddElementDesc, AddSubCompWay, AddSubType, ElValue) VALUES (N'تخفیف خرید', 0, 1, 5)");
+                var elements = Ui.Control<BaseF2.AddSubElement>(form, "addSubElementSale").ElementGrid;
+                elements.MenuStringGrid.MenuItem_Click(elements.MenuStringGrid.GetMenuItemWithShortKey(Keys.Insert), EventArgs.Empty);
+                Ui.Cell(elements, 0, "AddElementDesc", "تخفیف خرید");
                 Ui.Click(form, "btnSave");
                 Assert.Equal("1 1 2 100", Joined(data, "SELECT h.ProviderID, d.ServiceGoodsID, d.Quantity, d.Fee FROM BuyProformaVoucher h JOIN BuyProformaDetail d ON d.ProformaHeaderId = h.ProformaHeaderId"));
                 Assert.Equal("تخفیف خرید 5", Joined(data, "SELECT e.AddElementDesc, e.PercentValue FROM ComAddElementValue e JOIN BuyProformaVoucher h ON h.ProformaHeaderId = e.HeaderId WHERE e.SystemKind = 'CMR'"));

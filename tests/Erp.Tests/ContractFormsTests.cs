@@ -64,12 +64,11 @@ namespace Erp.Tests
                 Ui.Query(data, "INSERT INTO CntContractDetail (VoucherHeaderId, ServiceGoodsId, ServiceGoodsCode, ServiceGoodsDesc, Quantity, Fee, RowMab) VALUES (" + contract + ", 1, N'1001', N'کالای نمونه', 3, 100, 300)");
                 Ui.Control<SearchBox>(form, "sbContract").Search(number.ToString(), true);
                 Ui.Control<SearchBox>(form, "sbStatusType").Search("در حال اجرا", true);
-                // An element (a 5 percent discount) is added in the elements' panel.
-                Ui.Query(data, "INSERT INTO ComAddSubElement (AddElementDesc, AddSubCompWay, AddSubType) VALUES (N'تخفیف " + number + "', 0, 1)");
-                var elements = (DataTable)Ui.Control<AddSubElement>(form, "addSubElementSale").ElementGrid.stringGrid.DataSource;
-                elements.Rows.Add(elements.NewRow());
-                elements.Rows[0]["AddElementID"] = Ui.Query(data, "SELECT AddElementID FROM ComAddSubElement WHERE AddElementDesc = N'تخفیف " + number + "'").Rows[0][0];
-                elements.Rows[0]["PercentValue"] = 5m;
+                // An element (a discount of 5 percent by default) is added in the elements' panel: a new row, the element's name typed and found in the panel's list.
+                Ui.Query(data, "INSERT INTO ComAddSubElement (AddElementDesc, AddSubCompWay, AddSubType, ElValue) VALUES (N'تخفیف " + number + "', 0, 1, 5)");
+                var elements = Ui.Control<AddSubElement>(form, "addSubElementSale").ElementGrid;
+                elements.MenuStringGrid.MenuItem_Click(elements.MenuStringGrid.GetMenuItemWithShortKey(Keys.Insert), EventArgs.Empty);
+                Ui.Cell(elements, 0, "AddElementDesc", "تخفیف " + number);
                 Ui.Click(form, "btnSave");
                 status = Ui.Query(data, "SELECT h.StatusTypeId, (SELECT count(*) FROM CntContractDetail d WHERE d.VoucherHeaderId = h.VoucherHeaderId) AS Rows, e.AddElementDesc, e.PercentValue FROM CntContractHeader h "
                     + "LEFT JOIN ComAddElementValue e ON e.HeaderId = h.VoucherHeaderId AND e.SystemKind = 'Cnt' WHERE h.BaseContractHeaderId = " + contract);

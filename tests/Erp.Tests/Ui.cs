@@ -48,6 +48,17 @@ namespace Erp.Tests
             Application.DoEvents();
         }
 
+        /// <summary>Types Text into column Column of row Row of Grid, in its cell's editor, as a user who ends the edit.</summary>
+        public static void Cell(Control Grid, int Row, string Column, string Text)
+        {
+            DataGridView view = All(Grid).OfType<DataGridView>().First();
+            view.CurrentCell = view[view.Columns.Cast<DataGridViewColumn>().First(c => (c.Tag as Janus.Windows.GridEX.GridEXColumn)?.DataMember == Column).Index, Row];
+            Assert.True(view.BeginEdit(true), Column + " takes no typing");
+            view.EditingControl.Text = Text;
+            view.EndEdit();
+            Application.DoEvents();
+        }
+
         /// <summary>The control named Name inside Form.</summary>
         public static T Control<T>(Form Form, string Name) where T : Control => (T)All(Form).First(c => c.Name == Name);
 
