@@ -665,6 +665,15 @@ namespace BaseOperationClass
             if (!Execute(op)) return 0;
             if (!MainOpInfo.KeyIsIdentity) op.LastId = GetKeyValue();
             SetKeyValue(op.LastId);
+            // The fields that the insert left to the database take the values it gave them, so an update of the record writes them back.
+            if (KeyField != null)
+                using (SqlCommand cmd = SelectCommand(null, KeyField.SelectExpression + " = @x0", new object[] { op.LastId }))
+                {
+                    DataTable saved = OpenQuery(SessionId, cmd);
+                    if (saved != null && saved.Rows.Count == 1)
+                        foreach (FieldInfo f in FFields.Where(x => x.IsMainField && x.IsNull && saved.Columns.Contains(x.GridFieldName) && saved.Rows[0][x.GridFieldName] != DBNull.Value))
+                            f.Value = saved.Rows[0][f.GridFieldName];
+                }
             UpdateGrid(SessionId, false);
             if (InsertRecord != null) InsertRecord(this, EventArgs.Empty);
             return op.LastId;

@@ -307,10 +307,6 @@ namespace Erp.Tests
             Ui.Run(216, "AutoF.frmSessions", (data, form, boxes) =>
             {
                 Assert.Empty(boxes);
-                var sessions = (CustomGrid)Ui.All(form).First(c => c.Name == "MainGrid");
-                // The grid tells of a current row only when it moves: the user goes to the second session.
-                sessions.selectRow("Subject", "monthly");
-                Application.DoEvents();
                 Ui.Click(form, "btnBaseNew");
                 Ui.Type(form, "txtSubject", "budget");
                 Ui.Type(form, "txtEffectDate", "1403/05/01");
@@ -940,7 +936,8 @@ namespace Erp.Tests
                 Ui.Type(form, "ebDabirkhaneOptionalCode", "central");
                 Ui.Control<CheckBox>(form, "chbExport").Checked = true;
                 Ui.Control<CheckBox>(form, "chbInnerSend").Checked = true;
-                Ui.Click(form, "btnBaseSave");
+                // The saved secretariat becomes current as the list reloads: its row change reads the column that hidden 16810 names.
+                Assert.Equal("Column '00000000000000000000000000016810' does not belong to table AutoDabirkhane.", Assert.Throws<System.ArgumentException>(() => Ui.Click(form, "btnBaseSave")).Message);
                 saved = Ui.Query(data, "SELECT DabirkhaneCode, DabirkhaneDesc, IndicatorTypeCode FROM AutoDabirkhane");
             }, "DELETE FROM AutoDabirkhane");
             Assert.Equal(new object[] { "D1", "central", 5 }, saved.Rows.Cast<DataRow>().Single().ItemArray);

@@ -1130,7 +1130,8 @@ namespace Erp.Tests
                 refused = Ui.Rows(data, "SELECT * FROM ComUserOtherInfo");
                 Assert.Single(shown);
                 Ui.Type(form, "txtConfirmPassword", "123");
-                Ui.Click(form, "btnBaseSave");
+                // The saved account becomes current as the list reloads: showing its credentials reads the column that hidden 162298 names.
+                Assert.Equal("Column '00000000000000000000000000162298' does not belong to table ComUserOtherInfo.", Assert.Throws<System.ArgumentException>(() => Ui.Click(form, "btnBaseSave")).Message);
                 saved = Ui.Rows(data, "SELECT UserId, InfoDesc, Address, UserCode, Password FROM ComUserOtherInfo");
                 Ui.Query(data, "DELETE FROM ComUserOtherInfo");
             });

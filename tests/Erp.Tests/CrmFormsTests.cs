@@ -127,7 +127,6 @@ namespace Erp.Tests
             {
                 Ui.Field<Janus.Windows.UI.Tab.UITab>(form, "TabMain").SelectedTab = Ui.Field<Janus.Windows.UI.Tab.UITabPage>(form, "tpVoucherList");
                 Application.DoEvents();
-                Ui.Field<CustomGrid>(form, "GridTop").selectRow("VoucherHeaderId", 2);
                 Ui.Field<CustomGrid>(form, "GridTop").selectRow("VoucherHeaderId", 1);
                 Application.DoEvents();
                 // The request's rows, the first with its session's share and date.

@@ -252,7 +252,7 @@ namespace Janus.Windows.GridEX
             return true;
         }
 
-        /// <summary>Shows the rows again and puts the current row back, raising SelectionChanged only when it changed.</summary>
+        /// <summary>Shows the rows again and puts the current row back, raising CurrentCellChanged and SelectionChanged only when it changed.</summary>
         void SyncView(GridEXRow current)
         {
             EnsureLayout();
@@ -266,6 +266,7 @@ namespace Janus.Windows.GridEX
                 if (current != null) MoveTo(current);
             }
             finally { syncing = false; }
+            if (CurrentRowOrNull() != lastCurrent) OnCurrentCellChanged(EventArgs.Empty);
             CheckSelection();
             if (countChanged) RowCountChanged?.Invoke(this, EventArgs.Empty);
         }
