@@ -591,6 +591,10 @@ namespace Erp.Tests
                     Assert.True(boxes.Count == 0, string.Join("; ", boxes));
                     const string select = "SELECT PersonID, PersonName, PositionDesc, Mobile FROM ComPersonDependent WHERE PositionDesc IS NOT NULL";
                     Assert.Equal(new[] { "1|حسن کریمی|مدیر فروش|09121112233" }, Ui.Rows(data, select));
+                    // Edited right after its save: the saved dependent is the current row.
+                    Ui.Type(form, "txtmobile", "09124445566");
+                    Ui.Click(form, "btnBaseSave");
+                    Assert.Equal(new[] { "1|حسن کریمی|مدیر فروش|09124445566" }, Ui.Rows(data, select));
                     Ui.Click(form, "btnBaseDelete");
                     Assert.Empty(Ui.Rows(data, select));
                     Assert.Equal(new[] { "مریم احمدی" }, Ui.Rows(data, "SELECT PersonName FROM ComPersonDependent WHERE PersonID = 1"));
