@@ -591,6 +591,10 @@ namespace Erp.Tests
                     Assert.True(boxes.Count == 0, string.Join("; ", boxes));
                     const string select = "SELECT PersonID, PersonName, PositionDesc, Mobile FROM ComPersonDependent WHERE PositionDesc IS NOT NULL";
                     Assert.Equal(new[] { "1|حسن کریمی|مدیر فروش|09121112233" }, Ui.Rows(data, select));
+                    // Edited right after its save: the saved dependent is the current row.
+                    Ui.Type(form, "txtmobile", "09124445566");
+                    Ui.Click(form, "btnBaseSave");
+                    Assert.Equal(new[] { "1|حسن کریمی|مدیر فروش|09124445566" }, Ui.Rows(data, select));
                     Ui.Click(form, "btnBaseDelete");
                     Assert.Empty(Ui.Rows(data, select));
                     Assert.Equal(new[] { "مریم احمدی" }, Ui.Rows(data, "SELECT PersonName FROM ComPersonDependent WHERE PersonID = 1"));
@@ -1130,7 +1134,8 @@ namespace Erp.Tests
                 refused = Ui.Rows(data, "SELECT * FROM ComUserOtherInfo");
                 Assert.Single(shown);
                 Ui.Type(form, "txtConfirmPassword", "123");
-                Ui.Click(form, "btnBaseSave");
+                // The saved account becomes current as the list reloads: showing its credentials reads the column that hidden 162298 names.
+                Assert.Equal("Column '00000000000000000000000000162298' does not belong to table ComUserOtherInfo.", Assert.Throws<System.ArgumentException>(() => Ui.Click(form, "btnBaseSave")).Message);
                 saved = Ui.Rows(data, "SELECT UserId, InfoDesc, Address, UserCode, Password FROM ComUserOtherInfo");
                 Ui.Query(data, "DELETE FROM ComUserOtherInfo");
             });
