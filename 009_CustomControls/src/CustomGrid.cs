@@ -145,7 +145,9 @@ namespace CustomControls
         public List<CustomGridSortKey> SortKeyItem { get; private set; }
         public UserAccess UserAccess { get; set; }
         public VisualFilter VisualFilter { get; set; }
-        public ePrintButtonMode PrintButtonMode { get; set; }
+        /// <summary>Crystal shows the report button, which raises CrystalButtonClick.</summary>
+        public ePrintButtonMode PrintButtonMode { get { return printButtonMode; } set { printButtonMode = value; SetButtonVisible("Crystal", value == ePrintButtonMode.Crystal); } }
+        ePrintButtonMode printButtonMode;
         public string TagSaveColumn { get; set; }
         public bool MustSaveSort { get; set; }
         public bool ShowToolTip { get; set; }

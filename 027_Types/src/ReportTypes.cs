@@ -9,7 +9,8 @@ namespace Types
     {
         execute,
         Show,
-        ShowReport,
+        /// <summary>The print window's show: a show (Show).</summary>
+        ShowReport = Show,
         WithCriteria,
         WithoutCriteria,
         PrintWithSetup,
@@ -18,7 +19,8 @@ namespace Types
         print,
         printWithSetup,
         PrintWithSetupForBill,
-        PrintReport,
+        /// <summary>The print window's print: a print with no setup (PrintWithOutSetupOLD, which prints).</summary>
+        PrintReport = PrintWithOutSetupOLD,
         PrintDesignReport,
         outputfile,
         outputfileFoxit,

@@ -69,5 +69,32 @@ namespace Erp.Tests
             Assert.False(asked);
             Assert.NotEqual("", param.Err);
         }
+
+        [Fact]
+        public void PrintWindowOfAFormShowsItsReportOnTheFormsRowsAndLogsIt()
+        {
+            string caption = "Daily " + System.Guid.NewGuid().ToString("N").Substring(0, 8);
+            DataTable log = null;
+            int shown = -1;
+            List<string> boxes = Ui.Run(2407, "LansaRia.frmDailyDocumentPayment", (data, form) =>
+            {
+                data.MiddleLayer.GetSessionInfo(data.SessionId).UserCanReport = true;
+                Directory.CreateDirectory(data.ErpPath_EndedWithSlash + "Reports");
+                File.WriteAllText(data.ErpPath_EndedWithSlash + "Reports/daily.frx", "<Report><Dictionary/></Report>");
+                Ui.Dialog(f => f is BaseF2.FrmPrintReport && f.Visible, f => { if (shown < 0) Ui.Click(f, "cmdShow"); f.Close(); });
+                Ui.Dialog(f => f.GetType() == typeof(Form) && f.Text == "Report", f => { shown = Ui.All(f).OfType<DataGridView>().Single().Rows.Count; f.Close(); });
+                Ui.All(form).OfType<Button>().First(b => b.Text == "گزارش").PerformClick();
+                Application.DoEvents();
+                log = Ui.Query(data, "SELECT CrystalReport, PrintTimes FROM Public_LogPrint WHERE CrystalName = '" + caption + "'");
+            }, "DELETE FROM TrhCheckIssuanceDetail; DELETE FROM TrhCheckIssuanceHeader; INSERT INTO TrhCheckIssuanceHeader (VoucherNumber, VoucherDate, YearId) VALUES (1, N'1405/01/05', 1); "
+                + "INSERT INTO TrhCheckIssuanceDetail (CheckIssuanceHeaderID, DocNum, MaturityDate, DocPrice) SELECT max(CheckIssuanceHeaderID), N'601', N'1405/01/10', 100 FROM TrhCheckIssuanceHeader; "
+                + "INSERT INTO TrhCheckIssuanceDetail (CheckIssuanceHeaderID, DocNum, MaturityDate, DocPrice) SELECT max(CheckIssuanceHeaderID), N'602', N'1499/01/01', 200 FROM TrhCheckIssuanceHeader; "
+                + "INSERT INTO Reports (FormId, ReportCaption, ReportPath, IsUseFormData) VALUES (2407, N'" + caption + "', N'daily.frx', 1)");
+            Assert.Empty(boxes);
+            // The preview shows the form's own rows (the report uses the form's data), and the run is logged.
+            Assert.Equal(2, shown);
+            Assert.Equal("daily.frx", log.Rows.Cast<DataRow>().Single()["CrystalReport"]);
+            Assert.Equal(2, System.Convert.ToInt32(log.Rows[0]["PrintTimes"]));
+        }
     }
 }

@@ -44,6 +44,14 @@ namespace BaseOperationClass.System
             this.IsPublic = AddField("IsPublic", typeof(bool));
             PlaceId = AddField("PlaceId", typeof(int));
             ReportFilterEnable = AddField("ReportFilterEnable", typeof(bool));
+            // The same columns under the names that ReportManager.CreateReportParam reads a report row by (Types.enumTableReportFields);
+            // DLLNAME, ISUSEFORMDATA and ISFORDETAIL find DllName, IsUseFormData and IsForDetail, as a row's column names ignore case.
+            AddExpressionField("CAPTION", "Reports.ReportCaption", typeof(string));
+            AddExpressionField("PATH", "Reports.ReportPath", typeof(string));
+            AddExpressionField("CLASS_NAME", "Reports.ClassName", typeof(string));
+            AddExpressionField("METHOD_NAME", "Reports.MethodName", typeof(string));
+            AddExpressionField("REPORT_STAT", "Reports.State", typeof(string));
+            AddExpressionField("PrintCnt", "Reports.PrintCount", typeof(int));
         }
 
         /// <summary>The condition that keeps new and listed reports to public or to private ones.</summary>
