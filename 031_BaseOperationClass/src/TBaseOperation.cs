@@ -677,15 +677,12 @@ namespace BaseOperationClass
             if (!MainOpInfo.KeyIsIdentity) op.LastId = GetKeyValue();
             SetKeyValue(op.LastId);
             // The fields that the insert left to the database take the values it gave them, so an update of the record writes them back.
-            if (KeyField != null)
-                using (SqlCommand cmd = SelectCommand(null, KeyField.SelectExpression + " = @x0", new object[] { op.LastId }))
-                {
-                    DataTable saved = OpenQuery(SessionId, cmd);
-                    if (saved != null && saved.Rows.Count == 1)
-                        foreach (FieldInfo f in FFields.Where(x => x.IsMainField && x.IsNull && saved.Columns.Contains(x.GridFieldName) && saved.Rows[0][x.GridFieldName] != DBNull.Value))
-                            f.Value = saved.Rows[0][f.GridFieldName];
-                }
-            UpdateGrid(SessionId, false);
+            DataTable saved = KeyField == null ? null : SelectSaved(SessionId, op.LastId, "");
+            if (saved != null && saved.Rows.Count == 1)
+                foreach (FieldInfo f in FFields.Where(x => x.IsMainField && x.IsNull && saved.Columns.Contains(x.GridFieldName) && saved.Rows[0][x.GridFieldName] != DBNull.Value))
+                    f.Value = saved.Rows[0][f.GridFieldName];
+            // The grid takes the same read of the record, where it would read it with no filter of its own.
+            UpdateGrid(SessionId, false, AddFilterOnGetNewRecord == null ? saved : null);
             if (InsertRecord != null) InsertRecord(this, EventArgs.Empty);
             return op.LastId;
         }
@@ -746,12 +743,19 @@ namespace BaseOperationClass
             return true;
         }
 
+        /// <summary>The saved record of key Key as the select reads it, where Filter (SQL, may be empty) also holds; null when it can't be read.</summary>
+        DataTable SelectSaved(long SessionId, int Key, string Filter)
+        {
+            using (SqlCommand cmd = SelectCommand(null, KeyField.SelectExpression + " = @x0" + (string.IsNullOrEmpty(Filter) ? "" : " and (" + Filter + ")"), new object[] { Key }))
+                return OpenQuery(SessionId, cmd);
+        }
+
         /// <summary>
         /// Puts the saved record into MainTable as the select reads it back (its row by key,
-        /// added when missing), within the filter that AddFilterOnGetNewRecord gives; a record
-        /// outside it, or a deleted one, is taken out.
+        /// added when missing; Saved where that read is already made), within the filter that
+        /// AddFilterOnGetNewRecord gives; a record outside it, or a deleted one, is taken out.
         /// </summary>
-        private void UpdateGrid(long SessionId, bool Remove)
+        private void UpdateGrid(long SessionId, bool Remove, DataTable Saved = null)
         {
             if (!IsUpdateGrid || FMainTable == null || KeyField == null || !FMainTable.Columns.Contains(KeyFieldName)) return;
             int key = GetKeyValue();
@@ -759,9 +763,7 @@ namespace BaseOperationClass
             DataTable saved = null;
             if (!Remove)
             {
-                string filter = AddFilterOnGetNewRecord != null ? AddFilterOnGetNewRecord() : "";
-                using (SqlCommand cmd = SelectCommand(null, KeyField.SelectExpression + " = @x0" + (string.IsNullOrEmpty(filter) ? "" : " and (" + filter + ")"), new object[] { key }))
-                    saved = OpenQuery(SessionId, cmd);
+                saved = Saved ?? SelectSaved(SessionId, key, AddFilterOnGetNewRecord != null ? AddFilterOnGetNewRecord() : "");
                 if (saved == null) return;
             }
             // A saved record that the table holds keeps its row, so a grid bound to it keeps its place.
