@@ -1,4 +1,4 @@
-using System;
+﻿using System;
 using System.Data;
 using System.Linq;
 using System.Windows.Forms;
@@ -95,6 +95,27 @@ namespace Erp.Tests
                 Assert.Equal(new[] { "100 1" }, Ui.Rows(data, "SELECT StartTagNumber || ' ' || StockId FROM InvStockNumbering"));
                 Assert.Equal("انبار مرکزی", ((CustomGrid)Ui.All(form).First(c => c.Name == "MainGrid")).GridMain.GetRow(0).Cells["StockDesc"].Value);
             });
+        }
+
+        [Fact]
+        public void StockTagLinksAGoodsToAPlaceAndTakesItOff()
+        {
+            Ui.Run(1520, "frmStockTag", (data, form, boxes) =>
+            {
+                var places = Ui.Field<CustomGrid>(form, "GridTop");
+                Assert.Equal(1, places.GridMain.RowCount);
+                var goods = Ui.Field<CustomGrid>(form, "GridRigth");
+                Assert.True(goods.GridMain.RowCount > 0);
+                Ui.Field<Janus.Windows.EditControls.UIButton>(form, "btnOneToLeft").PerformClick();
+                Application.DoEvents();
+                Assert.Equal(new[] { "1" }, Ui.Rows(data, "SELECT COUNT(*) FROM InvStockTag t JOIN InvStockNumbering n ON n.StockNumeringId = t.FK_StockNumericId WHERE n.StartTagNumber = 700"));
+                Assert.Equal(1, Ui.Field<CustomGrid>(form, "GridLeft").GridMain.RowCount);
+
+                Ui.Field<Janus.Windows.EditControls.UIButton>(form, "btnOneToRigth").PerformClick();
+                Application.DoEvents();
+                Assert.Empty(Ui.Rows(data, "SELECT StockTagId FROM InvStockTag"));
+                Assert.Empty(boxes);
+            }, "DELETE FROM InvStockTag; DELETE FROM InvStockNumbering; INSERT INTO InvStockNumbering (StockId, StartTagNumber, FP_StoreMangeMode) VALUES (1, 700, 1); INSERT INTO InvStockNumbering (StockId, StartTagNumber, FP_StoreMangeMode) VALUES (1, 800, 0)");
         }
 
         [Fact]
