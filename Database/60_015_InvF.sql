@@ -163,6 +163,10 @@ GO
 INSERT INTO dbo.ComVoucherType (VoucherTypeID, CustomText, SystemId, VoucherTypeDesc, InOutType, AccMode, IsConsumeCenter, PricingInVoucher) VALUES (3000, N'مصرف', 15, N'حواله مصرف', 2, 0, 0, 0)
 GO
 
+-- A goods request (frmInvRequest): it asks for goods of a stock and moves none.
+INSERT INTO dbo.ComVoucherType (VoucherTypeID, CustomText, SystemId, VoucherTypeDesc, InOutType, AccMode, IsConsumeCenter, PricingInVoucher) VALUES (6001, N'درخواست', 15, N'درخواست کالا', 0, 0, 0, 0)
+GO
+
 INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategoryId) VALUES (1503, N'InvF.FrmHavale', N'InvF.dll', N'حواله انبار', 15)
 GO
 

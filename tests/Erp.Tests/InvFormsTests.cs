@@ -245,6 +245,28 @@ namespace Erp.Tests
         });
 
         [Fact]
+        public void GoodsRequestIsSavedWithItsRowPastItsVoucherTypesHiddenEntityColumn()
+        {
+            Ui.Run(1514, "frmInvRequest", (data, form, boxes) =>
+            {
+                Ui.Rows(data, "DELETE FROM InvVoucherDetail; DELETE FROM InvVoucherHeader");
+                Ui.Click(form, "btnNew");
+                // The request's own handler of the voucher type reads its entity id by the column that hidden 26376 names.
+                Assert.Contains("00000000000000000000000000026376", Assert.Throws<ArgumentException>(() => Pick(form, "sbVoucherType", new BaseOperationClass.Common.ComVoucherType(data.MiddleLayer).SelectRows(data.SessionId, null, "ComVoucherType.VoucherTypeID = @x0", 6001))).Message);
+                var grid = Ui.Field<StringGridEX>(form, "DetailGrid").stringGrid;
+                DataTable rows = (DataTable)grid.DataSource;
+                DataRow row = rows.NewRow();
+                row["ServiceGoodsID"] = 1;
+                row["Quantity"] = 5m;
+                rows.Rows.Add(row);
+                Pick(form, "sbStock", new BaseOperationClass.Common.ComStock(data.MiddleLayer).MainShowSelect(data.SessionId, null, false, null));
+                Ui.Click(form, "btnSave");
+                Assert.Equal(new string[0], boxes.ToArray());
+                Assert.Equal(new[] { "6001 1 1 5" }, Ui.Rows(data, "SELECT h.VoucherTypeID || ' ' || h.StockID || ' ' || d.ServiceGoodsID || ' ' || CAST(d.Quantity AS int) FROM InvVoucherHeader h JOIN InvVoucherDetail d ON d.VoucherHeaderId = h.VoucherHeaderId"));
+            });
+        }
+
+        [Fact]
         public void ProductionReturnSavesItsRowsEditsAndDeletesAndRefusesOneWithoutItsStock() => VoucherJob("FrmTolid_Barghasht", 1511, 1502);
     }
 }
