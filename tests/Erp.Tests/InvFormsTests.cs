@@ -119,6 +119,25 @@ namespace Erp.Tests
         }
 
         [Fact]
+        public void PriceModificationListsTheVouchersRowsAndStopsItsSaveAtHiddenColumns()
+        {
+            Ui.Run(1515, "frmModifyShow", (data, form, boxes) =>
+            {
+                Assert.Equal(1, Ui.Field<CustomGrid>(form, "gridDetail").GridMain.RowCount);
+                var prices = (DataTable)Ui.Field<StringGridEX>(form, "gridPrice").stringGrid.DataSource;
+                DataRow price = prices.NewRow();
+                price["Price"] = 10m;
+                price["VoucherDate"] = "1403/02/01";
+                prices.Rows.Add(price);
+                // The save copies the changed prices into a table whose columns are hidden strings (31506 ...), read from the prices by 31676 ...
+                Assert.Contains("00000000000000000000000000031676", Assert.Throws<ArgumentException>(() => Ui.Click(form, "cmdSave")).Message);
+                Assert.Empty(Ui.Rows(data, "SELECT VoucherDetailPriceId FROM InvVoucherDetailPrice"));
+                Assert.Empty(boxes);
+            }, "DELETE FROM InvVoucherDetail; DELETE FROM InvVoucherHeader; INSERT INTO InvVoucherHeader (VoucherNumber, VoucherDate, StockID) VALUES (9601, N'1403/01/01', 1);"
+                + " INSERT INTO InvVoucherDetail (VoucherHeaderId, ServiceGoodsID, Quantity) SELECT VoucherHeaderId, 1, 3 FROM InvVoucherHeader", Ui.Session, (Func<TData, object>)(data => int.Parse(Ui.Rows(data, "SELECT VoucherHeaderId FROM InvVoucherHeader")[0])), 1);
+        }
+
+        [Fact]
         public void RialResultShowsTheRowsItIsGiven()
         {
             var result = new DataTable();
