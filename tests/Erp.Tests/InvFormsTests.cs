@@ -138,6 +138,23 @@ namespace Erp.Tests
         }
 
         [Fact]
+        public void StockCountDetailSavesARoundsCountOfATag()
+        {
+            Ui.Run(1518, "frmStockCountDetail", (data, form, boxes) =>
+            {
+                var grid = Ui.Field<CustomGrid>(form, "gridCustomMain");
+                Assert.Equal(1, grid.GridMain.RowCount);
+                Ui.Cell(grid, 0, "QuantityNo1", "4");
+                Assert.Equal(new[] { "5 1 1 4" }, Ui.Rows(data, "SELECT StockTagId || ' ' || ServiceGoodsID || ' ' || NumberingType || ' ' || CAST(Quantity AS int) FROM InvStockCountDetail"));
+                // The row is refreshed from the saved count: its surplus over the remaining quantity (0).
+                Assert.Equal(4, Convert.ToInt32(grid.GetCurrentRow(false)["Ezafat"]));
+                Assert.Empty(boxes);
+            }, "DELETE FROM InvStockCountDetail; DELETE FROM InvStockCountHeader; INSERT INTO InvStockCountHeader (StockId, StockDesc) VALUES (1, N'main');"
+                + " INSERT INTO InvStockCountDetail (StockCountHeaderId, StockTagId, ServiceGoodsID, NumberingType, Quantity) SELECT StockCountHeaderId, 5, 1, 1, 0 FROM InvStockCountHeader",
+                Ui.Session, 1, (Func<TData, object>)(data => int.Parse(Ui.Rows(data, "SELECT StockCountHeaderId FROM InvStockCountHeader")[0])), "main", true, 1, "1403/01/01");
+        }
+
+        [Fact]
         public void RialResultShowsTheRowsItIsGiven()
         {
             var result = new DataTable();

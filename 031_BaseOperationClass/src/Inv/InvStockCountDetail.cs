@@ -66,7 +66,7 @@ namespace BaseOperationClass.Inv
                     + " from (select d." + key + " as " + key + ", d.ServiceGoodsID as ServiceGoodsID, max(d.DDesc) as DDesc,"
                     + Round(1) + "," + Round(2) + "," + Round(3) + ","
                     + " isnull(sum(case when d.NumberingType = 1 then d.Aber end), 0) as AberNo1, isnull(sum(case when d.NumberingType = 1 then d.RemainAber end), 0) as RemainAberNo1,"
-                    + " '' as TagNewCode, '' as StockTagNewCode, '' as FirstTagNewCode, '' as SecondTagNewCode, 0 as ParentServiceGoodsId, 0 as ParentQuantity"
+                    + " '' as TagNewCode, '' as StockTagNewCode, '' as FirstTagNewCode, '' as SecondTagNewCode, '' as SecondDetectionTagCode, 0 as ParentServiceGoodsId, 0 as ParentQuantity"
                     + " from InvStockCountDetail d where d.StockCountHeaderId = @x0 and isnull(d.IsDeleted, 0) = 0"
                     + " group by d." + key + ", d.ServiceGoodsID) t";
                 DataTable dt = OpenQuery(SessionId, cmd);
