@@ -155,13 +155,13 @@ namespace InvF
             }
 
             DataRow dr1 = DTPropertyFilter.NewRow();
-            dr1["IDRef"] = dr[PropertyFilter.PropertyRef.FieldName];
-            dr1["Desc"] = dr[PropertyFilter.PropertyDesc.FieldName];
-            dr1["CommonDesc"] = dr[PropertyFilter.CommonTypeDesc.FieldName];
-            // FilterV holds the chosen option key when the option box is shown, otherwise the
-            // typed value; FilterD holds the text shown for it.
-            dr1["FilterV"] = SearchBox.Visible ? SearchBox.KeyValue : uiEdit.Value;
-            dr1["FilterD"] = SearchBox.Visible ? SearchBox.Desc1Value : uiEdit.Value;
+            dr1[PropertyFilter.PropertyRef.FieldName] = dr[PropertyFilter.PropertyRef.FieldName];
+            dr1[PropertyFilter.PropertyDesc.FieldName] = dr[PropertyFilter.PropertyDesc.FieldName];
+            dr1[PropertyFilter.CommonTypeDesc.FieldName] = dr[PropertyFilter.CommonTypeDesc.FieldName];
+            // The value holds the chosen option key when the option box is shown, otherwise the
+            // typed value; the string column beside it holds the text shown for it.
+            dr1[PropertyFilter.PropetyValue.FieldName] = SearchBox.Visible ? SearchBox.KeyValue : uiEdit.Value;
+            dr1[PropertyFilter.PropetyTypeId.FieldName] = SearchBox.Visible ? SearchBox.Desc1Value : uiEdit.Value;
             DTPropertyFilter.Rows.Add(dr1);
             // AcceptChanges right after each add or delete keeps every row Unchanged, so the
             // shared table never carries pending edits or deleted rows.
@@ -189,7 +189,7 @@ namespace InvF
             {
                 // Each pair is written as |ref,value|, so two pairs give "|12,5||30,abc|". An
                 // empty table yields an empty string.
-                st.Append("|" + Types.CustomExtensions.ToStringDBNULL(dr["IDRef"]) + "," + Types.CustomExtensions.ToStringDBNULL(dr["FilterV"]) + "|");
+                st.Append("|" + Types.CustomExtensions.ToStringDBNULL(dr[PropertyFilter.PropertyRef.FieldName]) + "," + Types.CustomExtensions.ToStringDBNULL(dr[PropertyFilter.PropetyValue.FieldName]) + "|");
             }
             return st.ToString();
         }
@@ -199,7 +199,7 @@ namespace InvF
             // The options are filtered by the property currently selected in the property list.
             DataRow dr = GridAll.GetCurrentRow(false);
             TBaseOperation.TMethodInfo MethodInfo = new TBaseOperation.TMethodInfo(FData.MiddleLayer);
-            MethodInfo.Filters.AddManualFilters("SearchProperty", Types.CustomExtensions.ToInt(dr["IDRef"], 0));
+            MethodInfo.Filters.AddManualFilters("SearchProperty", Types.CustomExtensions.ToInt(dr[AllPropery.PropertyRef.FieldName], 0));
             return PropTypes.MainShow(FData.SessionId, MethodInfo);
         }
         

@@ -155,6 +155,25 @@ namespace Erp.Tests
         }
 
         [Fact]
+        public void PropertyFilterTakesAPropertysValueOnceAndGivesItUp()
+        {
+            Ui.Run(1507, "FrmSelectPropertyFilter", (data, form, boxes) =>
+            {
+                var filter = (InvF.FrmSelectPropertyFilter)form;
+                var add = Ui.Field<Janus.Windows.EditControls.UIButton>(form, "button1");
+                Ui.Type(form, "uiEdit", "12");
+                add.PerformClick();
+                Assert.Equal("|7,12|", filter.GetPropFilter());
+                add.PerformClick();
+                Assert.Equal("|7,12|", filter.GetPropFilter());
+                Assert.Single(boxes);
+                Ui.Field<Janus.Windows.EditControls.UIButton>(form, "button2").PerformClick();
+                Assert.Equal("", filter.GetPropFilter());
+            }, "DELETE FROM ComProperty; INSERT INTO ComProperty (FieldName, PropertyDesc, PropertyRef, PropetyTypeId) VALUES (N'Length', N'length', 7, 1)",
+                Ui.Session, (Func<TData, object>)(data => new BaseOperationClass.Common.ComProperty(data.MiddleLayer).SelectRows(data.SessionId, null)), null);
+        }
+
+        [Fact]
         public void RialResultShowsTheRowsItIsGiven()
         {
             var result = new DataTable();
