@@ -174,6 +174,31 @@ namespace Erp.Tests
         }
 
         [Fact]
+        public void AutoDetectionOfAReceiptsRowOpensOnItsDetectionAndStopsAtTheRowsTitle()
+        {
+            Ui.Run(1505, "FrmResid", (data, form, boxes) =>
+            {
+                Ui.Rows(data, "DELETE FROM InvVoucherDetail; DELETE FROM InvVoucherHeader");
+                Ui.Click(form, "btnNew");
+                Pick(form, "sbVoucherType", new BaseOperationClass.Common.ComVoucherType(data.MiddleLayer).SelectRows(data.SessionId, null, "ComVoucherType.VoucherTypeID = @x0", 1501));
+                var grid = Ui.Field<StringGridEX>(form, "DetailGrid").stringGrid;
+                DataTable rows = (DataTable)grid.DataSource;
+                DataRow row = rows.NewRow();
+                row["ServiceGoodsID"] = 1;
+                row["Quantity"] = 5m;
+                row["DetectionField1"] = "AB0012XY";
+                rows.Rows.Add(row);
+                grid.RaiseChangedAnyValue(new ChangedAnyValueEventArgs());
+                form.GetType().GetMethod("SetDetectionVisible", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(form, null);
+                Application.DoEvents();
+                // The serial numbering dialog opens on the row and reads its title (DetailTitle), which an inventory voucher's row does not hold.
+                var menu = Ui.Field<MenuStringGrid>(form, "menuStringGrid1");
+                Assert.Contains("DetailTitle", Assert.Throws<ArgumentException>(() => menu.MenuItem_Click(menu.Items.Cast<ToolStripItem>().First(i => i.Name == "DetectionBtn"), EventArgs.Empty)).Message);
+                Assert.Empty(boxes);
+            }, "DELETE FROM ComDetectionGoods; INSERT INTO ComDetectionGoods (DetectionSetupId, GoodsId) VALUES (1, 1)");
+        }
+
+        [Fact]
         public void RialResultShowsTheRowsItIsGiven()
         {
             var result = new DataTable();
