@@ -157,6 +157,7 @@ namespace BaseF2
             // 
             // txtFormatCopyFrom
             // 
+            this.txtFormatCopyFrom.Control = new System.Windows.Forms.TextBox { Width = 220 };
             this.txtFormatCopyFrom.ControlValue = "";
             this.txtFormatCopyFrom.ControlWidth = 220;
             this.txtFormatCopyFrom.Key = "txtFormatCopyFrom";

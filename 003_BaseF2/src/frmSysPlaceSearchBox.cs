@@ -26,11 +26,12 @@ namespace BaseF2
             _controlsTable = null;
             hasPlacePriority = false;
             components = null;
+            SearchBoxes = new List<CustomControls.SearchBox>();
             InitForm();
         }
         /// <summary>
-        /// This constructor is the one that sets the form id and search boxes; FillDataTable walks
-        /// SearchBoxes, which the single-argument constructor leaves unset.
+        /// This constructor is the one that sets the form id and search boxes; the single-argument
+        /// constructor lists the form's background only.
         /// </summary>
         public frmSysPlaceSearchBox(DataApp.TData AData, int FormId,
             List<CustomControls.SearchBox> SearchBoxes, short FormState)
@@ -80,15 +81,15 @@ namespace BaseF2
             gridEXColumn.Visible = false;
             gridMain1.AddColumn(gridEXColumn, ref KeyFieldName);
 
-            gridEXColumn = new GridEXColumn("PlaceDesc", ColumnType.Text);
-            gridEXColumn.Caption = "محل استقرار";
+            gridEXColumn = new GridEXColumn("AccessDescription", ColumnType.Text);
+            gridEXColumn.Caption = "فیلد";
             gridMain1.AddColumn(gridEXColumn, ref KeyFieldName);
 
             gridEXColumn = new GridEXColumn("DepartmentID", ColumnType.Text);
             gridEXColumn.Visible = false;
             gridMain1.AddColumn(gridEXColumn, ref KeyFieldName);
 
-            gridEXColumn = new GridEXColumn("CitiesInfo", ColumnType.Text);
+            gridEXColumn = new GridEXColumn("ControlName", ColumnType.Text);
             gridEXColumn.Visible = false;
             gridMain1.AddColumn(gridEXColumn, ref KeyFieldName);
 
@@ -246,6 +247,8 @@ namespace BaseF2
 
         private void gridMain_RowCheckStateChanged(object Sender, RowCheckStateChangeEventArgs e)
         {
+            // A check or uncheck of all rows names no row.
+            if (e.Row == null) return;
             if (e.CheckState == RowCheckState.Checked)
                 e.Row.RowStyle = _formatstyleRed;
             else

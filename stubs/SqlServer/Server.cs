@@ -90,6 +90,8 @@ sealed class Database
             CASE type WHEN 'trigger' THEN (SELECT t.rowid FROM sqlite_master t WHERE t.name = m.tbl_name) ELSE 0 END AS parent_object_id, 0 AS is_ms_shipped
             FROM sqlite_master m WHERE type IN ('table', 'view', 'trigger') AND " + user + @"
             UNION ALL SELECT -rowid, CASE WHEN instr(name, '.') > 0 THEN substr(name, instr(name, '.') + 1) ELSE name END, 'P', 'SQL_STORED_PROCEDURE', 0, 0 FROM __procedures");
+        // The older catalog view sysobjects: name, id and type (xtype, compared without case as on SQL Server).
+        Exec(c, @"CREATE VIEW sysobjects AS SELECT name, object_id AS id, type COLLATE NOCASE AS xtype FROM ""sys.objects""");
         Exec(c, @"CREATE VIEW ""sys.tables"" AS SELECT * FROM ""sys.objects"" WHERE type = 'U'");
         Exec(c, @"CREATE VIEW ""sys.columns"" AS SELECT m.rowid AS object_id, c.name, c.cid + 1 AS column_id, CASE WHEN c.""notnull"" = 1 OR c.pk = 1 THEN 0 ELSE 1 END AS is_nullable
             FROM sqlite_master m JOIN pragma_table_info(m.name) c WHERE m.type IN ('table', 'view') AND " + user.Replace("name", "m.name"));

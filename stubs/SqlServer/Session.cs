@@ -719,6 +719,14 @@ sealed class Session : IDisposable
                     return 0;
                 }
                 case "sp_reset_connection": Reset(false); return 0;
+                case "sp_help":
+                {
+                    // sp_help of a procedure: its name, owner, type and date, then its parameters.
+                    var vars = new Dictionary<string, object>(StringComparer.OrdinalIgnoreCase) { ["@p"] = args.Count > 0 ? Translator.TableName(Translator.Tokenize(args[0].Value as string ?? "").Where(k => k.Kind != Tok.Space).ToList()) : "" };
+                    ok = Execute(@"SELECT name AS Name, 'dbo' AS Owner, 'stored procedure' AS Type, datetime('now') AS Created_datetime FROM __procedures WHERE name = @p;
+                        SELECT name AS Parameter_name, type_name AS Type, length AS Length, precision AS Prec, scale AS Scale, ordinal AS Param_order FROM __procedure_params WHERE proc = @p ORDER BY ordinal", vars, w, true, out _);
+                    return 0;
+                }
                 case "sp_sproc_columns": case "sp_sproc_columns_90":
                 {
                     var vars = new Dictionary<string, object>(StringComparer.OrdinalIgnoreCase) { ["@p"] = args.Count > 0 ? Translator.TableName(Translator.Tokenize(args[0].Value as string ?? "").Where(k => k.Kind != Tok.Space).ToList()) : "" };

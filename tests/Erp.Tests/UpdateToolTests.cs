@@ -1,9 +1,7 @@
 using System;
-using System.Data;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
-using DataApp;
 using Ionic.Zip;
 using UpdateTools;
 using Xunit;
@@ -16,9 +14,6 @@ namespace Erp.Tests
         [Fact]
         public void UpdateToolAppliesTheScriptsOfItsUpdateFile()
         {
-            TData data = Db.Connect();
-            data.MiddleLayer.GetSession(data.SessionId).SetUserInfo(1, 0, 1);
-            data.MainForm = new Form();
             string table = "JobT" + Guid.NewGuid().ToString("N").Substring(0, 8);
             string zip = Path.Combine(Path.GetTempPath(), table + ".zip");
             using (var file = new ZipFile())
@@ -28,23 +23,19 @@ namespace Erp.Tests
                     + "<InsertUpdate Name=\"rows\">INSERT INTO dbo." + table + " (Id, Name) VALUES (7, N'seven')</InsertUpdate></Updates></Root>");
                 file.Save(zip);
             }
-            Timer closer = Ui.Answer(Ui.IsMessageBox, box => box.Close());
-            using (var form = new frmUpdateDB(data) { FilAddress = zip, HowGetUpdateFile = frmUpdateDB.eHowGetUpdateFile.formLocalSystem })
+            Ui.Run(2501, "UpdateTools.frmUpdateDB", (data, form, boxes) =>
             {
-                form.Show();
-                var load = (Button)typeof(frmUpdateDB).GetField("btnLoadFile", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(form);
-                load.PerformClick();
-            }
-            closer.Stop();
-
-            DataTable rows = data.MiddleLayer.Open_CtrlQuery(null, data.SessionId, "SELECT Id, Name FROM " + table, out string err);
-            Assert.True(rows != null, err);
-            Assert.Equal("seven", rows.Rows.Cast<DataRow>().Single()["Name"]);
-            DataTable version = data.MiddleLayer.Open_CtrlQuery(null, data.SessionId, "SELECT Version FROM _DB_VERSION WHERE Program = 'E10'", out err);
-            Assert.Equal(Application.ProductVersion, version.Rows[0]["Version"]);
-            data.MainForm.Dispose();
-            data.Dispose();
-            System.Data.SqlClient.SqlConnection.ClearAllPools();
+                // The update file as a download hands it on.
+                var update = (frmUpdateDB)form;
+                update.FilAddress = zip;
+                update.HowGetUpdateFile = frmUpdateDB.eHowGetUpdateFile.formLocalSystem;
+                Ui.Control<Janus.Windows.EditControls.UIButton>(form, "btnLoadFile").PerformClick();
+                Assert.Equal(new[] { "seven" }, Ui.Rows(data, "SELECT Name FROM " + table));
+                Assert.Equal(new[] { Application.ProductVersion }, Ui.Rows(data, "SELECT Version FROM _DB_VERSION WHERE Program = 'E10'"));
+                // The tool's question whether to see the update's changes first, then its word that the update is done.
+                Assert.Equal("更新成功", boxes.Last());
+                if (!form.IsDisposed) form.Close();
+            });
         }
     }
 }

@@ -1,0 +1,69 @@
+-- 003_BaseF2: the system forms' rows in SysForms, with the seeded user's access.
+INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategoryId) VALUES (321, N'BaseF2.frmControl', N'BaseF2.dll', N'کنترل', 1)
+GO
+INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 321, 1, 1, 1, 1, 1, 1)
+GO
+INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategoryId) VALUES (502, N'BaseF2.frmControl_Acc', N'BaseF2.dll', N'کنترل اسناد حسابداری', 1)
+GO
+INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 502, 1, 1, 1, 1, 1, 1)
+GO
+INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategoryId) VALUES (324, N'BaseF2.frmMaskInfo', N'BaseF2.dll', N'اطلاعات ماسک', 1)
+GO
+INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 324, 1, 1, 1, 1, 1, 1)
+GO
+INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategoryId) VALUES (325, N'BaseF2.frmRestoreDB', N'BaseF2.dll', N'بازیابی اطلاعات', 1)
+GO
+INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 325, 1, 1, 1, 1, 1, 1)
+GO
+INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategoryId) VALUES (326, N'BaseF2.frmSelectRoute', N'BaseF2.dll', N'انتخاب مسیر', 1)
+GO
+INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 326, 1, 1, 1, 1, 1, 1)
+GO
+INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategoryId) VALUES (327, N'BaseF2.frmSpExecute', N'BaseF2.dll', N'اجرای استور پروسیجر', 1)
+GO
+INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 327, 1, 1, 1, 1, 1, 1)
+GO
+INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategoryId) VALUES (328, N'BaseF2.frmSysPlaceSearchBox', N'BaseF2.dll', N'محل استقرار جستجوها', 1)
+GO
+INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 328, 1, 1, 1, 1, 1, 1)
+GO
+
+-- The places (sysPlace) and the places whose rows each search box of a form shows (SysPlaceFormAccess), frmSysPlaceSearchBox's.
+CREATE TABLE dbo.sysPlace (
+    PlaceID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    PlaceCode nvarchar(50) NULL,
+    PlaceDesc nvarchar(200) NULL,
+    InActive bit NULL
+)
+GO
+CREATE TABLE dbo.SysPlaceFormAccess (
+    PlaceFormAccessId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    AccessType int NULL,
+    ControlName nvarchar(200) NULL,
+    FormId int NULL,
+    PlaceIds nvarchar(max) NULL,
+    State1 nvarchar(10) NULL,
+    State2 nvarchar(10) NULL,
+    PlaceId int NULL
+)
+GO
+-- frmSelectRoute's saved route formats.
+CREATE TABLE dbo.SysRefReportFormat (
+    RefReportFormatID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    TitleRef nvarchar(200) NULL,
+    ProcessId int NULL,
+    Buffer varbinary(max) NULL
+)
+GO
+-- frmSpExecute's list: the stored procedures offered as output forms (name, title, type, date added), after the closed period's date (code_ClosePeriods.Code).
+CREATE TABLE dbo.qnr_StoredProctypeReport (
+    Name_ nvarchar(200) NOT NULL PRIMARY KEY,
+    Descr__ nvarchar(400) NULL,
+    Type__ int NULL,
+    InsdateShamsi nvarchar(10) NULL
+)
+GO
+CREATE TABLE dbo.code_ClosePeriods (
+    Code nvarchar(10) NULL
+)
+GO
