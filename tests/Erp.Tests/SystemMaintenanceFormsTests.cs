@@ -73,7 +73,7 @@ namespace Erp.Tests
                 Ui.Control<Janus.Windows.EditControls.UIButton>(form, "uiButtonSave").PerformClick();
                 Assert.Equal(new[] { "فرمان های حذف و ویرایش مجاز نمی باشد" }, boxes);
                 form.Close();
-            }, "INSERT INTO qnr_StoredProctypeReport (Name_, Descr__, Type__, InsdateShamsi) VALUES (N'" + proc + "', N'فهرست فرم ها', 1, N'1405/02/01');"
+            }, "DELETE FROM qnr_StoredProctypeReport; INSERT INTO qnr_StoredProctypeReport (Name_, Descr__, Type__, InsdateShamsi) VALUES (N'" + proc + "', N'فهرست فرم ها', 1, N'1405/02/01');"
              + " DELETE FROM code_ClosePeriods; INSERT INTO code_ClosePeriods (Code) VALUES (N'1405/01/01')");
         }
 
