@@ -616,3 +616,22 @@ INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategory
 GO
 INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 698, 1, 1, 1, 1, 1, 1)
 GO
+-- Issue 42's forms of this part: the system settings (frmSysSetting) and their rows, each "Group.Member" as SysSetting.GetCommonSetting reads it.
+INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategoryId) VALUES (640, N'BelmeTra.frmSysSetting', N'BelmeTra.dll', N'تنظیمات سیستم', 6)
+GO
+INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 640, 1, 1, 1, 1, 1, 1)
+GO
+INSERT INTO dbo.SysSetting (SettingID, SystemID, SettingName, SettingDesc, SettingType) VALUES (60001, 6, N'BaskoolSetting.Is_SaleVoucher', N'صدور صورت حساب فروش از باسکول', 0)
+GO
+INSERT INTO dbo.SysSetting (SettingID, SystemID, SettingName, SettingDesc, SettingType) VALUES (60002, 6, N'BaskoolSetting.UsersCanEdit', N'کاربرانی که وزن را دستی وارد می کنند', 1)
+GO
+-- The log deletion form (FrmDeleteLogs): the count of the logs (ComLogEvents), and their deletion.
+CREATE PROCEDURE BasicInfo.spCom_LoadLogEventCount
+AS
+SELECT N'Log' AS TbName, COUNT(*) AS NumberOfLogs FROM dbo.ComLogEvents
+GO
+CREATE PROCEDURE BasicInfo.spCom_DeleteAllLogs
+AS
+DELETE FROM dbo.ComLogEvents;
+SELECT COUNT(*) AS NumberOfLogs FROM dbo.ComLogEvents
+GO

@@ -66,6 +66,7 @@ namespace SaleF
         private CustomControls.SearchBox sbRelatedSelectedCustomGoodsGroup;
         private Janus.Windows.UI.CommandBars.UICommand cbOtherInfoSalePriceList;
         private Janus.Windows.UI.CommandBars.UICommand cbOtherSearchDefaultInGridFields;
+        private Janus.Windows.UI.CommandBars.UICommand cbOtherCopyPriceList;
         protected CustomControls.CustomCheckBox chkIsConsumePriceList;
 
         public frmPriceListBase()
@@ -510,6 +511,8 @@ namespace SaleF
                 FData.SetParentForm((int)frmSearchDefault.Handle);
                 frmSearchDefault.Show();
             }
+            else if (e.Command == cbOtherCopyPriceList)
+                FData.CreateForm("", "BelmeTra.frmCopyPriceList", "", 0, false, null, null, null, true, false, FData, Convert.ToInt32(FFormInfo.FormId), GetSystemId());
         }
 
         private void frmPriceListBase_OpenDetail(object sender, EventArgs e)
@@ -634,6 +637,8 @@ namespace SaleF
             sbRelatedSelectedCustomGoodsGroup = new CustomControls.SearchBox();
             cbOtherInfoSalePriceList = new Janus.Windows.UI.CommandBars.UICommand("cbOtherInfoSalePriceList");
             cbOtherSearchDefaultInGridFields = new Janus.Windows.UI.CommandBars.UICommand("cbOtherSearchDefaultInGridFields");
+            cbOtherCopyPriceList = new Janus.Windows.UI.CommandBars.UICommand("cbOtherCopyPriceList") { Text = "کپی لیست قیمت" };
+            cmdOtherInfo1.Commands.Add(cbOtherCopyPriceList);
             chkIsConsumePriceList = new CustomControls.CustomCheckBox();
             uiPanel0Container.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.TabMain)).BeginInit();

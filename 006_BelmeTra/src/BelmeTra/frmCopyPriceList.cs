@@ -423,7 +423,7 @@ namespace BelmeTra
                 DataRow ndr = dt.NewRow();
                 ndr[_vhtd.Detail.RowNum.GridFieldName] = dr[_vhtd.Detail.RowNum.GridFieldName];
                 ndr[_vhtd.Detail.ServiceGoodsID.GridFieldName] = dr[_vhtd.Detail.ServiceGoodsID.GridFieldName];
-                ndr[_vhtd.Detail.PriceListFee.GridFieldName] = dr[_vhtd.Detail.PriceListFee.GridFieldName];
+                ndr[_vhtd.Detail.PriceListFee.GridFieldName] = dr["PriceListFeePlus"];
                 ndr["PriceListFeePlus"] = rn;
                 dt.Rows.Add(ndr);
                 rn++;

@@ -50,6 +50,7 @@ namespace BelmeTra
         {
             if (R != null && oSystem != null)
             {
+                oSystem.SetCurrentRecord(R);
                 MethodInfoValue = new TBaseOperation.TMethodInfo(FData.MiddleLayer);
                 MethodInfoValue.Filters.AddManualFilters("System.SystemID", oSystem.SystemID.Value, FilterInfo.eOperationType.Equal);
                 MethodInfoValue.Filters.AddManualFilters("System.SettingType", 0, FilterInfo.eOperationType.Equal);
@@ -86,6 +87,7 @@ namespace BelmeTra
             searchValue.ClearAllField();
             if (R != null && oSettingVal != null)
             {
+                oSettingVal.SetCurrentRecord(R);
                 // int.Parse throws if SettingType is null or not numeric.
                 int SettingType = int.Parse(oSettingVal.SettingType.Value.ToString());
                 if (SettingType == 0)
@@ -131,8 +133,8 @@ namespace BelmeTra
         {
             if (R != null && oSettingVal != null)
             {
-                // Reads from oSetting's current values, not from R, so this relies on oSetting
-                // already being positioned on the grid's row.
+                oSetting.SetCurrentRecord(R);
+                // Reads from oSetting's current values, which follow the grid's row.
                 txtSettingValue.Text = oSetting.SettingValue.Value.ToString();
                 txtValueDesc.Text = oSetting.ValueDesc.Value.ToStringDBNULL();
                 // The value description is shown only for single-lookup settings (type 3).

@@ -93,6 +93,11 @@ namespace Main
             tabMain = new UITab { Name = "tabMain", Dock = DockStyle.Fill };
             tabMain.TabPages.AddRange(new UITabPage[] { tabGoods, tabGoodsMore, tabSecondUnit, tabStockLimit });
             pnlBaseControl.Controls.Add(tabMain);
+
+            // The goods' other information, under the other-info command.
+            cmdGoodsOther = new Janus.Windows.UI.CommandBars.UICommand("cmdGoodsOther") { Text = "سایر اطلاعات کالا" };
+            cbOtherInfo.Commands.Add(cmdGoodsOther);
+            CommandBarBaseSetting.CommandClick += CommandBarBaseSetting_CommandClick;
         }
 
         /// <summary>A page of the tab with Controls in columns, each below the one before.</summary>
@@ -149,6 +154,7 @@ namespace Main
             if (e.Command == cmdGoodsType) new frmsgType(FData).ShowDialog();
             else if (e.Command == cmdGoodsGroup) new Belmetra.frmServiceGoodsGroup(FData).ShowDialog();
             else if (e.Command == cmdGoodsUnit) new FrmUnit(FData).ShowDialog();
+            else if (e.Command == cmdGoodsOther && MainGrid.GetCurrentRow(false) != null) new BelmeTra.FrmShowGoodsOtherInfo(FData, MainGrid.GetCurrentRow(false)).ShowDialog();
         }
 
         private void btnName_Click(object sender, System.EventArgs e)

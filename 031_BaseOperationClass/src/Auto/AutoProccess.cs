@@ -82,7 +82,7 @@ namespace BaseOperationClass.Auto
         {
             if (OpenQuery(SessionId, "update AutoProccess set ProcessStatId = @p0, AnswerDesc = @p1, WorkFollowId = @p2 where ProccessId = @p3",
                 AStatId, AAnswer, AWorkFollowId == 0 ? null : (object)AWorkFollowId, AProccessId) == null) return false;
-            using (var flow = new AutoProccessFlow(FMiddleLayer))
+            using (var flow = new ReportFlow(FMiddleLayer))
                 return flow.DoSaveGroup(SessionId, AProccessId, AStatId, ADate, ADesc, AAnswer, AReceiverUserIds);
         }
 
@@ -101,11 +101,23 @@ namespace BaseOperationClass.Auto
         /// <summary>The moves of the processes AProccessIds, in order.</summary>
         public DataTable RepProccessFlow(long SessionId, List<int> AProccessIds)
         {
-            using (var flow = new AutoProccessFlow(FMiddleLayer))
+            using (var flow = new ReportFlow(FMiddleLayer))
             {
                 DataTable dt = flow.SelectRows(SessionId, null, "AutoProccessFlow.ProccessId in (" + IdList(AProccessIds) + ")");
                 if (dt != null) FMainTable = dt;
                 return dt;
+            }
+        }
+
+        /// <summary>The moves as the process report lists them: each its own row (Id, no FatherId), with its process's company.</summary>
+        private class ReportFlow : AutoProccessFlow
+        {
+            public ReportFlow(MHMiddle.TMiddleLayer MiddleLayer) : base(MiddleLayer)
+            {
+                AddExpressionField("Id", "AutoProccessFlow.ProccessflowId", typeof(int));
+                AddExpressionField("FatherId", "null", typeof(int));
+                AddExpressionField("CompanyName", "(select coalesce(c.PersonTitle, ltrim(isnull(c.PersonFName, '') + ' ' + isnull(c.PersonLName, ''))) from AutoProccess a join PersonCompnay c on (c.PersonId = a.CompanyId)"
+                    + " where a.ProccessId = AutoProccessFlow.ProccessId)", typeof(string));
             }
         }
     }

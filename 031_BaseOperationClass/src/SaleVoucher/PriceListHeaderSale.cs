@@ -13,6 +13,17 @@ namespace BaseOperationClass.SaleVoucher
 
         public PriceListHeaderSale(MHMiddle.TMiddleLayer MiddleLayer) : base(MiddleLayer)
         {
+            FDetailOperation = Detail = new PriceListSaleDetail(MiddleLayer);
+            DetailLinkField = Detail.PriceListHeaderID;
+        }
+
+        /// <summary>The rows as a copy of the list takes them: with the new price (PriceListFeePlus), at first the row's own.</summary>
+        public class PriceListSaleDetail : PriceListDetail
+        {
+            public PriceListSaleDetail(MHMiddle.TMiddleLayer MiddleLayer) : base(MiddleLayer)
+            {
+                AddExpressionField("PriceListFeePlus", "PriceListDetail.PriceListFee", typeof(decimal));
+            }
         }
 
         /// <summary>The price rows last shown.</summary>

@@ -117,6 +117,10 @@ namespace BaseOperationClass.System
         {
             SetMainTable("SysSetting", 3, "SettingID");
             MainOpInfo.KeyIsIdentity = false;
+            // The settings form filters on "System": each setting's system, its state (SettingType 1 with a value, 0 without)
+            // and SettingId 0 where every user may set it (no row here is the supervisor's alone).
+            FromClause = "SysSetting join (select SettingID as SettingKey, SystemID, case when SettingValue is null or (SettingType = 0 and SettingValue <> '1') then 0 else 1 end as SettingType,"
+                + " 0 as SettingId from SysSetting) System on (System.SettingKey = SysSetting.SettingID)";
             SettingID = AddField("SettingID", typeof(int));
             SystemID = AddField("SystemID", typeof(int));
             SettingName = AddField("SettingName", typeof(string));
