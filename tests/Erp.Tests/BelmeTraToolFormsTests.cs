@@ -65,6 +65,7 @@ namespace Erp.Tests
                 Assert.Equal(new[] { "" }, Ui.Rows(data, "SELECT SettingValue FROM SysSetting WHERE SettingID = 60002"));
             });
         }
+
         /// <summary>Clicks the item of the drop-down command Command (a field of Form) on its tool strips.</summary>
         static void ClickMenuItem(Form Form, string Command)
         {
@@ -131,6 +132,7 @@ namespace Erp.Tests
                 Ui.Rows(data, "UPDATE ServiceGoods SET OtherInfo7 = NULL, OtherInfo8 = NULL");
             }, "UPDATE ServiceGoods SET OtherInfo7 = N'رنگ آبی' WHERE ServiceGoodsId = 1");
         }
+
         /// <summary>
         /// The logs' deletion (611): the logs counted as the form opens; an administrator's clear, confirmed,
         /// deletes them and the count shows none.
@@ -190,25 +192,34 @@ namespace Erp.Tests
                 Assert.True(boxes.Count == 0, string.Join("; ", boxes));
                 Assert.Equal(2, Ui.Field<CustomGrid>(form, "ssGrdProccessPeroid").GridMain.RowCount);
                 Assert.Equal(1, Ui.Field<CustomGrid>(form, "ssGrdProccessFlow").GridMain.RowCount);
-                Ui.Rows(data, "DELETE FROM AutoProccessFlow; DELETE FROM AutoProccess");
-            }, "INSERT INTO AutoProccess (ProccessDesc) VALUES (N'درخواست'); INSERT INTO AutoProccess (FatherId, ProccessDesc) SELECT MAX(ProccessId), N'پاسخ' FROM AutoProccess;"
-              + " INSERT INTO AutoProccessFlow (ProccessId, FlowDate) SELECT MIN(ProccessId), '1405/01/01' FROM AutoProccess",
-              Ui.Session, (System.Func<DataApp.TData, object>)(d => new System.Collections.Generic.List<int> { int.Parse(Ui.Rows(d, "SELECT MIN(ProccessId) FROM AutoProccess")[0]) }));
+                Ui.Rows(data, "DELETE FROM AutoProccessFlow WHERE FlowDate = '1405/01/01'; DELETE FROM AutoProccess WHERE ProccessDesc IN (N'درخواست', N'پاسخ')");
+            }, "DELETE FROM AutoProccess WHERE ProccessDesc IN (N'درخواست', N'پاسخ'); INSERT INTO AutoProccess (ProccessDesc) VALUES (N'درخواست'); INSERT INTO AutoProccess (FatherId, ProccessDesc) SELECT ProccessId, N'پاسخ' FROM AutoProccess WHERE ProccessDesc = N'درخواست';"
+              + " INSERT INTO AutoProccessFlow (ProccessId, FlowDate) SELECT ProccessId, '1405/01/01' FROM AutoProccess WHERE ProccessDesc = N'درخواست'",
+              Ui.Session, (System.Func<DataApp.TData, object>)(d => new System.Collections.Generic.List<int> { int.Parse(Ui.Rows(d, "SELECT ProccessId FROM AutoProccess WHERE ProccessDesc = N'درخواست'")[0]) }));
         }
-        /// <summary>A report's chart, opened with the report's rows and columns: a pie of the first row's values, each made positive.</summary>
+
+        /// <summary>
+        /// A report's chart, opened with the report's rows and columns, stops as its chart control is made:
+        /// Mono's chart (System.Windows.Forms.DataVisualization) is not implemented.
+        /// </summary>
         [Fact]
-        public void ReportChartIsAPieOfTheFirstRow()
+        public void ReportChartStopsAtMonosChart()
         {
             var report = new System.Data.DataTable();
             report.Columns.Add("Open", typeof(decimal));
-            report.Columns.Add("Closed", typeof(decimal));
-            report.Rows.Add(-40m, 60m);
-            Ui.Run(0, "BelmeTra.frmITChart", (data, form, boxes) =>
+            report.Rows.Add(-40m);
+            var boxes = new System.Collections.Generic.List<string>();
+            Timer answer = Ui.Boxes(boxes);
+            try
             {
-                Assert.True(boxes.Count == 0, string.Join("; ", boxes));
-                var pie = Ui.Field<CustomChart>(form, "chart").Item[0];
-                Assert.Equal(new[] { "Open|40", "Closed|60" }, pie.DataSource.Rows.Cast<System.Data.DataRow>().Select(r => string.Join("|", r.ItemArray)));
-            }, null, Ui.Session, report, 0, 0, new System.Collections.Generic.List<string> { "Open", "Closed" }, null, null, "گزارش");
+                using (var main = Ui.Main(out DataApp.TData data, boxes))
+                {
+                    Assert.Null(Ui.Open(data, 0, "BelmeTra.frmITChart", data, report, 0, 0, new System.Collections.Generic.List<string> { "Open" }, null, null, "گزارش"));
+                    Assert.Equal(new[] { "The method or operation is not implemented." }, boxes);
+                    main.PrepareForClose();
+                }
+            }
+            finally { answer.Stop(); }
         }
     }
 }
