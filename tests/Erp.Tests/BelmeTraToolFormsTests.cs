@@ -66,6 +66,35 @@ namespace Erp.Tests
             });
         }
 
+        /// <summary>
+        /// A setting whose value is one key of a lookup (type 3): the lookup's class and method come from the setting's
+        /// ClassMethodName; the key chosen by its description is saved with that description.
+        /// </summary>
+        [Fact]
+        public void LookupSettingSavesTheChosenKeyAndItsDescription()
+        {
+            Ui.Run(640, "BelmeTra.frmSysSetting", (data, form, boxes) =>
+            {
+                try
+                {
+                    var systems = Ui.Field<CustomGrid>(form, "GridTop");
+                    systems.GridMain.Row = systems.GetCurrentRow(false).Table.Rows.Cast<System.Data.DataRow>().ToList().FindIndex(r => r["SystemID"].ToString() == "6");
+                    Application.DoEvents();
+                    var off = Ui.Field<CustomGrid>(form, "GridRigth");
+                    off.GridMain.Row = off.GetCurrentRow(false).Table.Rows.Cast<System.Data.DataRow>().ToList().FindIndex(r => r["SettingID"].ToString() == "9301");
+                    Application.DoEvents();
+                    Ui.Choose(form, "searchValue", "تامین کنندگان کالا");
+                    ((Button)Ui.Field<Control>(form, "btnOneToLeft")).PerformClick();
+                    Application.DoEvents();
+                    Assert.True(boxes.Count == 0, string.Join("; ", boxes));
+                    Assert.Equal(Ui.Rows(data, "SELECT CustomerClassID || '|' || CustomerClassDesc FROM SaleCustomerClass WHERE PersonTypeId = 128"),
+                        Ui.Rows(data, "SELECT SettingValue, ValueDesc FROM SysSetting WHERE SettingID = 9301"));
+                }
+                finally { Ui.Rows(data, "DELETE FROM SysSetting WHERE SettingID = 9301"); }
+            }, "INSERT INTO SysSetting (SettingID, SystemID, SettingName, SettingDesc, SettingType, ValueCaption, ClassMethodName, ClassMethodFieldName)"
+              + " VALUES (9301, 6, N'SaleSetting.SaleFeeFormula', N'طبقه تامین کنندگان', 3, N'طبقه', N'BaseOperationClass.Sale.SaleCustomerClass.GetProviderClass', N'CustomerClassDesc')");
+        }
+
         /// <summary>Clicks the item of the drop-down command Command (a field of Form) on its tool strips.</summary>
         static void ClickMenuItem(Form Form, string Command)
         {
