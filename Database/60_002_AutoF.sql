@@ -97,10 +97,6 @@ INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategory
 GO
 INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 206, 1, 1, 1, 1, 1, 1)
 GO
-INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategoryId) VALUES (207, N'AutoF.frmCustomerReport', N'AutoF.dll', N'گزارش کار روزانه مشتری', 2)
-GO
-INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 207, 1, 1, 1, 1, 1, 1)
-GO
 
 CREATE TABLE dbo.AutoSupportCustomer (
     SupportCustomerId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
@@ -781,4 +777,8 @@ GO
 INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategoryId) VALUES (238, N'AutoF.FrmPO', N'AutoF.dll', N'پیام های پرتال', 2)
 GO
 INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 238, 1, 1, 1, 1, 1, 1)
+GO
+INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategoryId) VALUES (249, N'AutoF.FrmDownloadFile', N'AutoF.dll', N'دریافت فایل', 2)
+GO
+INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 249, 1, 1, 1, 1, 1, 1)
 GO

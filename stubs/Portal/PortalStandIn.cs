@@ -1,6 +1,7 @@
 // Stands in for the company's web portal (a server that can't be had here), for the messages that
 // FrmPO sends and reads through its handlers (Auto/MessageReceiver.ashx, MessageSender.ashx,
-// MessageAttachmentReceiver.ashx, MessageAttachmentSender.ashx, MessageShowContentReceiver.ashx):
+// MessageAttachmentReceiver.ashx, MessageAttachmentSender.ashx, MessageShowContentReceiver.ashx)
+// and for the requests and questions that FrmAQ sends and lists (SaveTMainProccess, TMainProccess):
 // an HTTP listener on this machine, at the program's portal address, that keeps each message sent
 // and hands it to the boxes of its receivers. Its sessions are opened by the caller, as the
 // portal's sign-in would; an unknown session is refused. It keeps no files (attachments).
@@ -31,10 +32,19 @@ namespace PortalStandIn
             public HashSet<int> Visited = new HashSet<int>();
         }
 
+        /// <summary>A request or question sent through the portal: what its sender posted.</summary>
+        class Process
+        {
+            public int FormId, UserId, CompanyId, TypeId;
+            public string PersonName;
+            public byte[] Document;
+        }
+
         readonly HttpListener FListener = new HttpListener();
         readonly Dictionary<string, int> FSessions = new Dictionary<string, int>();
         readonly Dictionary<int, string> FPersons = new Dictionary<int, string>();
         readonly List<Message> FMessages = new List<Message>();
+        readonly List<Process> FProcesses = new List<Process>();
 
         /// <summary>Listens at Prefix (the program's portal path, e.g. http://127.0.0.1:8090/).</summary>
         public Portal(string Prefix)
@@ -69,11 +79,11 @@ namespace PortalStandIn
             }
         }
 
-        /// <summary>The request's line is a.upl?Handler.ashx?name=value&amp;...</summary>
+        /// <summary>The request's line is a.upl?Handler.ashx?name=value&amp;... (or a.upl?Handler&amp;name=value&amp;...)</summary>
         void Answer(HttpListenerContext Context)
         {
             string query = Context.Request.Url.Query.TrimStart('?');
-            int mark = query.IndexOf('?');
+            int mark = query.IndexOfAny(new[] { '?', '&' });
             string handler = mark < 0 ? query : query.Substring(0, mark);
             NameValueCollection args = HttpUtility.ParseQueryString(mark < 0 ? "" : query.Substring(mark + 1));
             byte[] body;
@@ -103,11 +113,52 @@ namespace PortalStandIn
                     case "Auto/MessageShowContentReceiver.ashx":
                         Write(Context.Response, Encoding.UTF8.GetBytes(Content(person, args["Box"] == "1", args["Id"])));
                         break;
+                    case "SaveTMainProccess":
+                        Dictionary<string, byte[]> parts = Multipart(Context.Request.ContentType, body);
+                        int Posted(string name) => int.Parse(Encoding.UTF8.GetString(parts[name]));
+                        FProcesses.Add(new Process
+                        {
+                            FormId = Posted("FFormId"), UserId = Posted("UserId"), CompanyId = Posted("CompanyId"), TypeId = Posted("ProcessTypeId"),
+                            PersonName = Encoding.UTF8.GetString(parts["PersonName"]), Document = parts.TryGetValue("file", out byte[] text) ? text : new byte[0]
+                        });
+                        Write(Context.Response, Encoding.UTF8.GetBytes("ok"));
+                        break;
+                    case "TMainProccess":
+                        Write(Context.Response, Packed(Processes(int.Parse(args["ProcType"]), int.Parse(args["FFormId"]), int.Parse(args["CompanyId"]))));
+                        break;
                     default:
                         Refuse(Context.Response, "no handler " + handler);
                         break;
                 }
             }
+        }
+
+        /// <summary>
+        /// The company's processes of type ATypeId (of form AFormId; -1: of any form), under the names that
+        /// the program's processes have; what the portal was not sent (system, names, answer) stays empty.
+        /// </summary>
+        DataTable Processes(int ATypeId, int AFormId, int ACompanyId)
+        {
+            var t = new DataTable("Processes");
+            foreach (string name in new[] { "ProccessId", "SystemId", "FFormId", "ProcessTypeId", "CompanyId", "UserId", "HaveAnswer" })
+                t.Columns.Add(name, typeof(int));
+            foreach (string name in new[] { "SystemDesc", "FormCaption", "ProcessTypeDesc", "CompanyName", "PersonName" })
+                t.Columns.Add(name, typeof(string));
+            t.Columns.Add("Document", typeof(byte[]));
+            foreach (Process p in FProcesses.Where(p => p.TypeId == ATypeId && (AFormId == -1 || p.FormId == AFormId) && p.CompanyId == ACompanyId))
+            {
+                DataRow r = t.NewRow();
+                r["ProccessId"] = FProcesses.IndexOf(p) + 1;
+                r["FFormId"] = p.FormId;
+                r["ProcessTypeId"] = p.TypeId;
+                r["CompanyId"] = p.CompanyId;
+                r["UserId"] = p.UserId;
+                r["HaveAnswer"] = 0;
+                r["PersonName"] = p.PersonName;
+                r["Document"] = p.Document;
+                t.Rows.Add(r);
+            }
+            return t;
         }
 
         /// <summary>The portal's persons, each as the address boxes take it.</summary>

@@ -20,7 +20,8 @@ namespace BaseOperationClass.Auto
             public AutoDailyWorkDetail(MHMiddle.TMiddleLayer MiddleLayer) : base(MiddleLayer)
             {
                 SetMainTable("AutoDailyWorkDetail", 0, "DailyWorkDetailID");
-                FromClause = "AutoDailyWorkDetail inner join AutoDailyWork on (AutoDailyWork.DailyWorkID = AutoDailyWorkDetail.DailyWorkID)"
+                // The rows' customer is also tafsili_id, the column by which frmCustomerReport filters them.
+                FromClause = "(select AutoDailyWorkDetail.*, AutoDailyWorkDetail.TafsiliId as tafsili_id from AutoDailyWorkDetail) AutoDailyWorkDetail inner join AutoDailyWork on (AutoDailyWork.DailyWorkID = AutoDailyWorkDetail.DailyWorkID)"
                     + " left join AccTafsili on (AccTafsili.TafsiliId = AutoDailyWorkDetail.TafsiliId) left join ServiceGoods on (ServiceGoods.ServiceGoodsId = AutoDailyWorkDetail.GoodsID)"
                     + " left join SyUser on (SyUser.SyUserId = AutoDailyWork.PersonID)";
                 OrderBy = "AutoDailyWork.VoucherDate, AutoDailyWorkDetail.RowNum";

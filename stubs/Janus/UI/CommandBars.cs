@@ -76,7 +76,8 @@ namespace Janus.Windows.UI.CommandBars
             var e = new CommandEventArgs(root);
             if (root != this) Click?.Invoke(this, e);
             root.Click?.Invoke(root, e);
-            bar?.OnCommandClick(e);
+            // A bar's own handler is handed the bar's copy that was clicked (its forms compare with that copy).
+            bar?.OnCommandClick(bar.Commands.Contains(this) ? new CommandEventArgs(this) : e);
             (bar?.CommandManager ?? root.Manager)?.OnCommandClick(e);
         }
     }
