@@ -188,7 +188,7 @@ namespace Erp.Tests
                 rows.Rows.Add(row);
                 Command("btnSave");
                 Assert.Equal("129 1405/01/01 1405/06/31 9000.0000", Joined(data, "SELECT MarketerTypeId, StartDate, EndDate, LimitMab FROM SaleMarketerHeader"));
-                Assert.Equal("1 1 Q*2", Joined(data, "SELECT MarketerHeaderId, ServiceGoodsId, QuantityFormul FROM SaleMarketerDetail"));
+                Assert.Equal("129 1 Q*2", Joined(data, "SELECT H.MarketerTypeId, D.ServiceGoodsId, D.QuantityFormul FROM SaleMarketerDetail D JOIN SaleMarketerHeader H ON H.MarketerHeaderId = D.MarketerHeaderId"));
                 Ui.Query(data, "DELETE FROM SaleMarketerDetail; DELETE FROM SaleMarketerHeader");
                 Assert.Empty(boxes);
             });
