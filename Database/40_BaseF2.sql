@@ -71,3 +71,15 @@ CREATE TABLE dbo.SysTables (
     IsCtrl bit NOT NULL DEFAULT 0
 )
 GO
+
+-- The controls of a form that frmUserAccessForm takes from a user (by the control's row id there).
+CREATE TABLE dbo.SysFormRestrictionControl (
+    SysFormRestrictionControlId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    FormId int NOT NULL,
+    UserId int NOT NULL,
+    ControlId int NOT NULL,
+    ControlName nvarchar(200) NULL,
+    HostComputer nvarchar(200) NULL,
+    EventName nvarchar(200) NULL
+)
+GO

@@ -197,7 +197,8 @@ namespace BaseF2
         protected object CreateClass(string DllName, string ClassName, object[] Param)
         {
             string File = FData.ExePath_EndedWithSlash + DllName;
-            Assembly TestAssembly = System.Reflection.Assembly.LoadFrom(File);
+            // A class of the program's own parts is found in its one assembly.
+            Assembly TestAssembly = System.IO.File.Exists(File) ? System.Reflection.Assembly.LoadFrom(File) : Assembly.GetExecutingAssembly();
             Type TestType = TestAssembly.GetType(ClassName, true);
             if (Param == null)
                 Param = new object[] { FData.MiddleLayer };

@@ -70,6 +70,8 @@ namespace BaseF2
                     SetMultiEdit();
                 else if (e.Command == cmdItemAccess1)
                     ShowUserAccessForm();
+                else if (e.Command == btnAccessOther)
+                    new FrmFormAccess(FData, this).Show();
                 else if (e.Command == btnReportFilter)
                     ShowReportFilter();
           

@@ -231,7 +231,7 @@ namespace BaseF2
                 // Both views share one table, so marking a row through one grid is visible through
                 // the other.
                 _rightView = new DataView(_controlsTable);
-                _rightView.RowFilter = @"IIsContainer=false";
+                _rightView.RowFilter = @"IsContainer=false";
 
                 _leftView = new DataView(_controlsTable);
                 _leftView.RowFilter = @"IsContainer=true";
@@ -362,6 +362,7 @@ namespace BaseF2
             _controlsTable.Columns.Add("EventName", typeof(string));
             _controlsTable.Columns.Add("ImageSource", typeof(Image));
             _controlsTable.Columns.Add("IsDefaultValue", typeof(bool));
+            _controlsTable.Columns.Add("IsContainer", typeof(bool), "IsDefaultValue");
         }
 
         /// <summary>

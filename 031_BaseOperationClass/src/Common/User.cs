@@ -12,7 +12,7 @@ namespace BaseOperationClass.Common
     public class User : TBaseOperation
     {
         public FieldInfo UserId, PersonFullName, UserDesc, UserName, UserCode, PassWord, UserType, LevelType, AdminGroupId, FatherGroupId, Id, LevelTypeDesc, PlaceDesc,
-            PersonId, PositionDesc, UserPlaceID, LoginType, InActive, IsCSaleReport, UpdateAccess, UserStatus;
+            PersonId, PositionDesc, UserPlaceID, LoginType, InActive, IsCSaleReport, UpdateAccess, UserStatus, Ignored;
 
         public User(MHMiddle.TMiddleLayer MiddleLayer) : base(MiddleLayer)
         {
@@ -40,6 +40,8 @@ namespace BaseOperationClass.Common
             AdminGroupId = AddExpressionField("AdminGroupId", "null", typeof(int));
             FatherGroupId = AddExpressionField("FatherGroupId", "null", typeof(int));
             LevelTypeDesc = AddExpressionField("LevelTypeDesc", "null", typeof(string));
+            // The list of users of frmUserAccessForm filters "Ignored > 10000000" to take every user.
+            Ignored = AddExpressionField("Ignored", "2147483647", typeof(int));
             PlaceDesc = AddExpressionField("PlaceDesc", "(select LocationDesc from ComLocation where ComLocation.LocationID = SyUser.UserPlaceID)", typeof(string));
         }
 

@@ -1,0 +1,95 @@
+using System.Collections.Generic;
+using System.Data;
+using System.Linq;
+using System.Windows.Forms;
+using CustomControls;
+using Janus.Windows.UI.CommandBars;
+using Xunit;
+
+namespace Erp.Tests
+{
+    /// <summary>
+    /// The system dialogs that a form's commands open: a form's control access per user
+    /// (frmUserAccessForm), the list of a form's controls (FrmFormAccess) and the price lists'
+    /// search by elements (frmElementSearch), each from the form that the main window opened.
+    /// </summary>
+    public class SystemDialogsTests
+    {
+        /// <summary>
+        /// Clicks the form's command held in its field Field, in a bar or in a bar's menu, as a user does; a
+        /// menu Menu that only the command manager holds is first put on bar Bar, as the bar's customize does.
+        /// </summary>
+        static void Press(Form Form, string Field, string Menu = null, string Bar = null)
+        {
+            if (Menu != null) Ui.Field<UICommandBar>(Form, Bar).Commands.Add(Ui.Field<UICommand>(Form, Menu));
+            var command = Ui.Field<UICommand>(Form, Field);
+            IEnumerable<ToolStripItem> Items(ToolStripItemCollection items) => items.Cast<ToolStripItem>()
+                .SelectMany(i => new[] { i }.Concat(i is ToolStripDropDownItem d ? Items(d.DropDownItems) : Enumerable.Empty<ToolStripItem>()));
+            Ui.All(Form).OfType<ToolStrip>().SelectMany(t => Items(t.Items)).First(i => i.Tag == command).PerformClick();
+            Application.DoEvents();
+        }
+
+        static T Opened<T>() where T : Form => Application.OpenForms.OfType<T>().Single();
+
+        [Fact]
+        public void AUsersControlOfAFormIsTakenAndGivenBack()
+        {
+            Ui.Run(603, "Main.FrmUnit", (data, form, boxes) =>
+            {
+                // The login hands the user's type (the seeded admin's) from his row on to the session.
+                data.MiddleLayer.GetSessionInfo(data.SessionId).UserType = (Types.eUserType)int.Parse(Ui.Rows(data, "SELECT SyUserUserType FROM SyUser WHERE SyUserId = 1")[0]);
+                Press(form, "btnItemAccess", "cmdAccess", "CommandBarBaseSetting");
+                var dialog = Opened<BaseF2.frmUserAccessForm>();
+                var controls = Ui.Field<DataTable>(dialog, "_controlsTable");
+                DataRow save = controls.Rows.Cast<DataRow>().First(r => (string)r["CompName"] == "btnBaseSave");
+                var free = Ui.Field<CustomGrid>(dialog, "GridRigth");
+                free.selectRow("ControlId", save["ControlId"]);
+                Ui.Field<Janus.Windows.EditControls.UIButton>(dialog, "btnOneToLeft").PerformClick();
+                Assert.Equal(new[] { "603|1|" + save["ControlId"] }, Ui.Rows(data, "SELECT FormId, UserId, ControlId FROM SysFormRestrictionControl"));
+                Assert.True((bool)save["IsContainer"]);
+
+                Ui.Field<CustomGrid>(dialog, "GridLeft").selectRow("ControlId", save["ControlId"]);
+                Ui.Field<Janus.Windows.EditControls.UIButton>(dialog, "btnOneToRigth").PerformClick();
+                Assert.Empty(Ui.Rows(data, "SELECT FormId FROM SysFormRestrictionControl"));
+                Assert.Empty(boxes);
+                dialog.Close();
+                form.Close();
+            });
+        }
+
+        [Fact]
+        public void AFormsControlsAreListed()
+        {
+            Ui.Run(45, "SaleF.frmPriceListBase", (data, form, boxes) =>
+            {
+                Press(form, "btnAccessOther", "cmdAccess", "uiCommandBar2");
+                var dialog = Opened<BaseF2.FrmFormAccess>();
+                var controls = Ui.Field<DataTable>(dialog, "_Component");
+                Assert.Contains(controls.Rows.Cast<DataRow>(), r => (string)r["Name"] == "edPriceListDesc" && r["Control"] == Ui.All(form).First(c => c.Name == "edPriceListDesc"));
+                Assert.Empty(boxes);
+                dialog.Close();
+                form.Close();
+            });
+        }
+
+        [Fact]
+        public void ThePriceListsOfADateAreSearched()
+        {
+            Ui.Run(45, "SaleF.frmPriceListBase", (data, form, boxes) =>
+            {
+                Press(form, "cbOtherSearchDefaultInGridFields", "cmdOtherInfo", "cbOtherInfo");
+                var dialog = Opened<BaseF2.frmElementSearch>();
+                Ui.Type(dialog, "txtRequestDate", "1405/03/01");
+                Ui.Field<Janus.Windows.EditControls.UIButton>(dialog, "btnShowList").PerformClick();
+                Application.DoEvents();
+                var found = Ui.All(Ui.Field<Control>(dialog, "gridBomForGoods")).OfType<DataGridView>().First();
+                Assert.Equal(1, found.RowCount);
+                Assert.Empty(boxes);
+                dialog.Close();
+                form.Close();
+            }, "DELETE FROM PriceListDetail; DELETE FROM PriceListHeader;"
+                + " INSERT INTO PriceListHeader (VoucherNumber, VoucherDate, PriceListStartDate, PriceListDesc, YearId) VALUES (1, N'1405/01/01', N'1405/01/01', N'old', 1);"
+                + " INSERT INTO PriceListHeader (VoucherNumber, VoucherDate, PriceListStartDate, PriceListDesc, YearId) VALUES (2, N'1405/04/01', N'1405/04/01', N'later', 1)");
+        }
+    }
+}
