@@ -242,6 +242,9 @@ namespace BaseF2
             else if (e.Command == btnAddCombo) _designKind = DragItem.eKind.ComboBox;
             else if (e.Command == btnAddSearchBox) _designKind = DragItem.eKind.SearchBox;
             else _designKind = null;
+            // The design bar's column command adds a column to the detail grid.
+            if (e.Command == btnConfigureColumn)
+                new frmConfigureControl(FData, frmConfigureControl.eFormStat.AddColumn, new frmConfigureControl.InputDataClass(DetailGrid, GetCustomFieldsDetailTableId(), false, GetType().ToString(), FFormInfo.FormId)).ShowDialog();
         }
 
         private void CommandBarDesign_MouseDown(object sender, MouseEventArgs e)

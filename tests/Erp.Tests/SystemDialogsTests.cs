@@ -91,5 +91,31 @@ namespace Erp.Tests
                 + " INSERT INTO PriceListHeader (VoucherNumber, VoucherDate, PriceListStartDate, PriceListDesc, YearId) VALUES (1, N'1405/01/01', N'1405/01/01', N'old', 1);"
                 + " INSERT INTO PriceListHeader (VoucherNumber, VoucherDate, PriceListStartDate, PriceListDesc, YearId) VALUES (2, N'1405/04/01', N'1405/04/01', N'later', 1)");
         }
+
+        [Fact]
+        public void AColumnOfTheDetailGridIsConfigured()
+        {
+            Ui.Run(45, "SaleF.frmPriceListBase", (data, first, boxes) =>
+            {
+                // The design bar shows in design mode, as the form is opened.
+                first.Close();
+                data.IsDesignMode = true;
+                var form = Ui.Open(data, 45, "SaleF.frmPriceListBase");
+                int fields = 0, components = 0, before = -1;
+                Ui.Dialog(f => f is BaseF2.frmConfigureControl, f =>
+                {
+                    fields = Ui.Field<DataTable>(f, "dtFieldInfo").Rows.Count;
+                    components = Ui.Field<DataTable>(f, "dtComponentInfo").Rows.Count;
+                    before = boxes.Count;
+                    // Its save stops at the SQL Server stand-in, which has no table types (cfFieldInfo): one box.
+                    Ui.Field<Janus.Windows.EditControls.UIButton>(f, "cmdOK").PerformClick();
+                    f.Close();
+                });
+                Press(form, "btnConfigureColumn");
+                Assert.True(fields > 0 && components > 0 && before == 0);
+                Assert.Single(boxes);
+                form.Close();
+            });
+        }
     }
 }
