@@ -83,3 +83,12 @@ CREATE TABLE dbo.SysFormRestrictionControl (
     EventName nvarchar(200) NULL
 )
 GO
+
+-- A document form's detail rows kept for later (the detail grid menu's temporary store), listed by FrmTempData.
+CREATE TABLE dbo.SysTempSave (
+    TempSaveId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    FormId int NOT NULL,
+    UserId int NOT NULL,
+    PelvarenTmpData varbinary(max) NULL
+)
+GO

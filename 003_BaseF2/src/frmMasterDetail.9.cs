@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.Linq;
 using System.Data;
+using System.IO;
 using System.Windows.Forms;
 using BaseOperationClass;
 using CustomControls;
@@ -251,6 +252,41 @@ namespace BaseF2
         {
             if (_designKind.HasValue)
                 DoDragDrop(new DragItem(_designKind.Value), DragDropEffects.Move);
+        }
+
+        /// <summary>Keeps the detail grid's rows, each with its state, for this form and user (SysTempSave).</summary>
+        private void SaveTempDetail(object sender)
+        {
+            DataTable source = DetailGrid.stringGrid.DataSource as DataTable;
+            if (source == null) return;
+            DataTable rows = source.Clone();
+            rows.TableName = "TempDetail";
+            rows.Columns.Add(Constant.TempSaveString.TSDetail.RowState, typeof(int));
+            foreach (DataRow r in source.Rows.Cast<DataRow>().Where(r => r.RowState != DataRowState.Deleted))
+                rows.Rows.Add(r.ItemArray.Concat(new object[] { (int)r.RowState }).ToArray());
+            using (MemoryStream ms = new MemoryStream())
+            {
+                rows.WriteXml(ms, XmlWriteMode.WriteSchema);
+                _SysTempSave.TempSaveId.Value = null;
+                _SysTempSave.FormId.Value = FFormInfo.FormId;
+                _SysTempSave.UserId.Value = FData.MiddleLayer.GetSessionInfo(FData.SessionId).UserId;
+                _SysTempSave.PelvarenTmpData.Value = ms.ToArray();
+                if (_SysTempSave.MainInsert(FData.SessionId) == 0)
+                    FData.MiddleLayer.MessageCenter.ShowMessage(_SysTempSave.ErrorMessage, false);
+            }
+        }
+
+        /// <summary>Lists this form's and user's kept rows (FrmTempData); the chosen ones come back into the detail grid.</summary>
+        private void ShowTempData(object sender)
+        {
+            TBaseOperation.TMethodInfo mi = new TBaseOperation.TMethodInfo(FData.MiddleLayer);
+            mi.Filters.AddManualFilters("FormId", FFormInfo.FormId);
+            mi.Filters.AddManualFilters("UserId", FData.MiddleLayer.GetSessionInfo(FData.SessionId).UserId);
+            _SysTempSave.MainShow(FData.SessionId, mi);
+            FrmTempData frm = new FrmTempData(FData, _SysTempSave);
+            frm.SelectTemp += dt => (DetailGrid.stringGrid.DataSource as DataTable)?.Merge(dt);
+            FData.SetParentForm(frm.Handle.ToInt32());
+            frm.Show();
         }
     }
 }

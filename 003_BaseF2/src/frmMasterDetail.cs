@@ -236,6 +236,9 @@ namespace BaseF2
             // Controls must exist before the permission and design-mode settings below touch them.
             InitializeComponent();
             _SysTempSave = new SysTempSave(FData.MiddleLayer);
+            // The detail grid menu's temporary store and restore.
+            ((CustomToolStripMenuItem)menuStringGrid1.Items["tsmTempStore"]).Method = SaveTempDetail;
+            ((CustomToolStripMenuItem)menuStringGrid1.Items["tsmTempReStore"]).Method = ShowTempData;
             _baseCBOtherInfo = cmdOtherInfo1;
             _baseCBOCommandBar = cbOtherInfo;
             BeforeSaveAttachment += new OnBeforeSaveAttachment(frmSaleContract_BeforeSaveAttachment);

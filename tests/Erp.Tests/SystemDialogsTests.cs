@@ -117,5 +117,38 @@ namespace Erp.Tests
                 form.Close();
             });
         }
+
+        [Fact]
+        public void ADocumentsRowsAreKeptAndBroughtBack()
+        {
+            Ui.Run(45, "SaleF.frmPriceListBase", (data, form, boxes) =>
+            {
+                DataTable Rows() => (DataTable)Ui.Field<StringGridEX>(form, "DetailGrid").stringGrid.DataSource;
+                var menu = Ui.Field<MenuStringGrid>(form, "menuStringGrid1");
+                Ui.Click(form, "btnNew");
+                foreach (decimal fee in new[] { 100m, 200m })
+                {
+                    DataRow row = Rows().NewRow();
+                    row["ServiceGoodsID"] = 1;
+                    row["PriceListFee"] = fee;
+                    Rows().Rows.Add(row);
+                }
+                menu.Items["tsmTempStore"].PerformClick();
+                Assert.Equal(new[] { "45|1" }, Ui.Rows(data, "SELECT FormId, UserId FROM SysTempSave"));
+
+                Ui.Click(form, "btnNew");
+                Assert.Equal(0, Rows().Rows.Count);
+                menu.Items["tsmTempReStore"].PerformClick();
+                var dialog = Opened<BaseF2.FrmTempData>();
+                // The kept rows double-clicked, and taken once the user confirms.
+                typeof(DataGridView).GetMethod("OnCellDoubleClick", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
+                    .Invoke(Ui.All(dialog).OfType<DataGridView>().First(), new object[] { new DataGridViewCellEventArgs(0, 0) });
+                Assert.Equal(new[] { "100", "200" }, Rows().Rows.Cast<DataRow>().Select(r => ((decimal)r["PriceListFee"]).ToString("0")));
+                // The new document's question on the unsaved rows, and the confirmation of the kept rows.
+                Assert.Equal(2, boxes.Count);
+                dialog.Close();
+                form.Close();
+            }, "DELETE FROM SysTempSave");
+        }
     }
 }

@@ -6,12 +6,15 @@ namespace BaseOperationClass.System
 {
     public class SysTempSave : TBaseOperation
     {
-        public FieldInfo TempSaveId;
+        public FieldInfo TempSaveId, FormId, UserId, PelvarenTmpData;
 
         public SysTempSave(MHMiddle.TMiddleLayer MiddleLayer) : base(MiddleLayer)
         {
             SetMainTable("SysTempSave", 0, "TempSaveId");
             TempSaveId = AddField("TempSaveId", typeof(int));
+            FormId = AddField("FormId", typeof(int));
+            UserId = AddField("UserId", typeof(int));
+            PelvarenTmpData = AddField("PelvarenTmpData", typeof(byte[]));
         }
     }
 }
