@@ -67,3 +67,15 @@ CREATE TABLE dbo.code_ClosePeriods (
     Code nvarchar(10) NULL
 )
 GO
+-- frmControl's controls of the vouchers (a note and the user who made it, per voucher and state).
+CREATE TABLE dbo.SysVoucherControl (
+    VoucherControlId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    ControlDesc nvarchar(max) NULL,
+    DoDate nvarchar(50) NULL,
+    DoTypeId int NULL,
+    DoUserId int NULL,
+    FI_EntityId int NULL,
+    VoucherHeaderId int NULL,
+    VoucherStatId int NULL
+)
+GO

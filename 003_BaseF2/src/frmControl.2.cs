@@ -431,7 +431,7 @@ namespace BaseF2
             {
                 var filename = FData.ExePath_EndedWithSlash + dr11[src.DllName.GridFieldName].ToString();
 
-                var a1 = Assembly.LoadFrom(filename);
+                var a1 = Assembly.GetExecutingAssembly();
                 var ttt1 = a1.GetType(dr11[src.ClassName.GridFieldName].ToString(), true);
                 object kh = Activator.CreateInstance(ttt1, new object[] { FData.MiddleLayer });
 

@@ -931,10 +931,13 @@ namespace BaseOperationClass
             return ops;
         }
 
-        /// <summary>The rows that MethodInfo's filters and Condition (SQL of the caller's own, starting with "and") choose.</summary>
+        /// <summary>The rows that MethodInfo's filters and Condition (SQL of the caller's own, starting with "and") choose, with their key as VoucherHeaderId.</summary>
         public DataTable ShowWithControlStat(long SessionId, int UserId, int Mode, bool All, TMethodInfo MethodInfo, string Condition, PlaceInfo PlaceInfo)
         {
-            return SelectRows(SessionId, MethodInfo, "1 = 1 " + (Condition ?? ""));
+            DataTable dt = SelectRows(SessionId, MethodInfo, "1 = 1 " + (Condition ?? ""));
+            if (dt != null && !dt.Columns.Contains("VoucherHeaderId"))
+                dt.Columns.Add("VoucherHeaderId", typeof(int), MainOpInfo.KeyName);
+            return dt;
         }
 
         /// <summary>The rows of the record's other information that MethodInfo chooses.</summary>

@@ -147,5 +147,49 @@ namespace Erp.Tests
                 form.Close();
             });
         }
+
+        /// <summary>The entities of the control board: sale vouchers (entity 1, system 1) and buy vouchers (entity 5000, system 5) that the seeded user may see.</summary>
+        private const string ControlBoardEntities = "DELETE FROM SysEntityUser WHERE EntityId IN (1, 5000); DELETE FROM SysFlowsEntity WHERE EntityId IN (1, 5000);"
+            + " INSERT INTO SysFlowsEntity (EntityId, DllName, ClassName, EntityCaption, SystemDesc, SystemId) VALUES (1, N'BaseOperationClass.dll', N'BaseOperationClass.SaleVoucher.SaleVoucher', N'sale', N'sales', 1);"
+            + " INSERT INTO SysFlowsEntity (EntityId, DllName, ClassName, EntityCaption, SystemDesc, SystemId) VALUES (5000, N'BaseOperationClass.dll', N'BaseOperationClass.BuyVoucher.BuyVoucher', N'buy', N'buys', 5);"
+            + " INSERT INTO SysEntityUser (EntityId, UserId, CanSee) VALUES (1, 1, 1); INSERT INTO SysEntityUser (EntityId, UserId, CanSee) VALUES (5000, 1, 1);";
+
+        private static object[] ListedVoucherNumbers(Form Form) =>
+            Ui.Control<CustomControls.CustomGrid>(Form, "MainGrid").gridMain.GetRows().Select(r => r.GetDataRow()["VoucherNumber"]).ToArray();
+
+        [Fact]
+        public void TheControlBoardCountsANewSaleVoucherOfTheYearAndListsItsSystemsVouchers()
+        {
+            int number = new Random().Next(100000, 999999);
+            Ui.Run(321, "BaseF2.frmControl", (data, form, boxes) =>
+            {
+                string count = Ui.Rows(data, "SELECT COUNT(*) FROM SaleHeader WHERE YearId = 1 AND VoucherStatID = 1").Single();
+                var command = Ui.Field<Janus.Windows.Ribbon.ButtonCommand>(form, "cmdNoReplyIncident");
+                Assert.Equal("ارسال جدید" + Environment.NewLine + count, command.Text);
+                Ui.Click(form, "cmdNoReplyIncident");
+                Assert.Contains(number, ListedVoucherNumbers(form));
+                // The year's filter: the voucher of year 2 is neither counted nor listed.
+                Assert.DoesNotContain(number + 1, ListedVoucherNumbers(form));
+                Assert.Empty(boxes);
+                form.Close();
+            }, ControlBoardEntities + " INSERT INTO SaleHeader (VoucherNumber, YearId, VoucherStatID) VALUES (" + number + ", 1, 1);"
+                + " INSERT INTO SaleHeader (VoucherNumber, YearId, VoucherStatID) VALUES (" + (number + 1) + ", 2, 1)");
+        }
+
+        [Fact]
+        public void TheAccountingControlBoardCountsTheBuyVouchersWaitingForTheirAccountingVoucher()
+        {
+            int number = new Random().Next(100000, 999999);
+            Ui.Run(502, "BaseF2.frmControl_Acc", (data, form, boxes) =>
+            {
+                string count = Ui.Rows(data, "SELECT COUNT(*) FROM BuyHeader WHERE YearId = 1 AND VoucherStatID = 5").Single();
+                Assert.Equal("ثبت سند حسابداری" + Environment.NewLine + count, Ui.Field<Janus.Windows.Ribbon.ButtonCommand>(form, "cmdNoReply").Text);
+                Ui.Click(form, "cmdNoReply");
+                Assert.Contains(number, ListedVoucherNumbers(form));
+                Assert.Empty(boxes);
+                form.Close();
+            }, ControlBoardEntities + " INSERT INTO BuyHeader (VoucherNumber, YearId, VoucherStatID) VALUES (" + number + ", 1, 5);"
+                + " INSERT INTO BuyHeader (VoucherNumber, YearId, VoucherStatID) VALUES (" + (number + 1) + ", 1, 4)");
+        }
     }
 }
