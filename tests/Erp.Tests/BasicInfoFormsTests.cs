@@ -1412,27 +1412,41 @@ namespace Erp.Tests
         }
 
         /// <summary>
-        /// A goods' related header's properties (695, opened with the header and the goods) list the
-        /// property saved under the header; the one chosen is taken off it.
+        /// A goods' related header's properties (695, opened with the header and the goods): the add
+        /// offers the values of the goods' property (those of its CommonTagInt), the one chosen is added
+        /// to the header and listed, and taken off it again.
         /// </summary>
         [Fact]
-        public void GoodsRelatedHeaderPropertyIsTakenOff()
+        public void GoodsRelatedHeaderPropertyIsAddedAndTakenOff()
         {
+            string[] offered = null;
             Ui.Run(695, "BelmeTra.FrmGoodsRelatedHeaderProperty", (data, form, boxes) =>
             {
                 try
                 {
+                    Assert.Equal("قرمز", Ui.Control<CustomGrid>(form, "myGrid1").GridMain.GetRow(0).Cells["PropertyDesc"].Value);
+                    Ui.Dialog(f => f is FrmSearchBox, f =>
+                    {
+                        var rows = Ui.All(f).OfType<CustomGrid>().First().GridMain.GetRows();
+                        offered = rows.Select(r => r.GetDataRow()["CommonCode"].ToString()).ToArray();
+                        rows.Single(r => r.GetDataRow()["CommonCode"].Equals("72")).IsChecked = true;
+                        Ui.All(f).OfType<Button>().First(b => b.Text == "تایید").PerformClick();
+                    });
+                    Ui.Control<Janus.Windows.EditControls.UIButton>(form, "btnAdd").PerformClick();
+                    Ui.Choose(form, "searchBox1", "");
+                    Assert.Equal(new[] { "3|72" }, Ui.Rows(data, "SELECT GoodsRelatedHeaderId, PropertyId FROM ComGoodsRelatedHeaderProperty"));
                     var listed = Ui.Control<CustomGrid>(form, "myGrid2");
-                    Assert.Equal(1, listed.GridMain.RowCount);
-                    Assert.Equal("رنگ", listed.GridMain.GetRow(0).Cells["PropertyDesc"].Value);
+                    Assert.Equal("آبی", listed.GridMain.GetRow(0).Cells["PropertyDesc"].Value);
                     listed.GridMain.Row = 0;
                     Ui.Control<Janus.Windows.EditControls.UIButton>(form, "btnRemove").PerformClick();
                     Application.DoEvents();
                     Assert.Empty(Ui.Rows(data, "SELECT * FROM ComGoodsRelatedHeaderProperty"));
                     Assert.Empty(boxes);
                 }
-                finally { Ui.Query(data, "DELETE FROM ComGoodsRelatedHeaderProperty; DELETE FROM CommonInfo WHERE CommonCode = N'71' AND CommonTypeId = 6"); }
-            }, "INSERT INTO CommonInfo (CommonCode, CommonDesc, CommonTypeId) VALUES (N'71', N'رنگ', 6); INSERT INTO ComGoodsRelatedHeaderProperty (GoodsRelatedHeaderId, PropertyId) VALUES (3, 71)", Ui.Session, 3, 1);
+                finally { Ui.Query(data, "DELETE FROM ComGoodsRelatedHeaderProperty; DELETE FROM ComGoodsPropery; DELETE FROM CommonInfo WHERE CommonTagInt IN (5, 9) AND CommonTypeId = 6"); }
+            }, "INSERT INTO CommonInfo (CommonCode, CommonDesc, CommonTypeId, CommonTagInt) VALUES (N'75004', N'قرمز', 6, 5), (N'72', N'آبی', 6, 5), (N'73', N'گرد', 6, 9);"
+                + " INSERT INTO ComGoodsPropery (ServiceGoodsId, PropertyId) SELECT 1, CommonId FROM CommonInfo WHERE CommonCode = N'75004'", Ui.Session, 3, 1);
+            Assert.Equal(new[] { "72", "75004" }, offered);
         }
 
         /// <summary>

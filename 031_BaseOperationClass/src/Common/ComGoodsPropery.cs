@@ -7,7 +7,7 @@ namespace BaseOperationClass.Common
     /// <summary>The properties (CommonInfo rows) that each goods has (table ComGoodsPropery).</summary>
     public class ComGoodsPropery : TBaseOperation
     {
-        public FieldInfo GoodsProperyId, ServiceGoodsId, PropertyId, PropertyDesc;
+        public FieldInfo GoodsProperyId, ServiceGoodsId, PropertyId, PropertyDesc, GoodsRelatedHeaderId;
 
         public ComGoodsPropery(MHMiddle.TMiddleLayer MiddleLayer) : base(MiddleLayer)
         {
@@ -17,6 +17,8 @@ namespace BaseOperationClass.Common
             ServiceGoodsId = AddField("ServiceGoodsId", typeof(int));
             PropertyId = AddField("PropertyId", typeof(int));
             PropertyDesc = AddExpressionField("PropertyDesc", "CommonInfo.CommonDesc", typeof(string));
+            // The header of the property's value: the property that it is a value of (its CommonTagInt).
+            GoodsRelatedHeaderId = AddExpressionField("GoodsRelatedHeaderId", "CommonInfo.CommonTagInt", typeof(int));
         }
 
         /// <summary>The properties of goods GoodsId, narrowed by MethodInfo (which may name CommonInfo's columns).</summary>

@@ -61,11 +61,15 @@ namespace BaseOperationClass.Common
             return SelectRows(SessionId, MethodInfo, "@x0 = 0 or CommonInfo.CommonTypeId = @x0", FCommonTypeId);
         }
 
-        /// <summary>The names that the reserved indicators' kind search filters by: Typeflg the value's type, Codes its code.</summary>
+        /// <summary>
+        /// The names that the reserved indicators' kind search filters by: Typeflg the value's type, Codes its code;
+        /// and the goods' related header's properties search, GoodsRelatedHeaderId: the property that a value is of.
+        /// </summary>
         protected override string FilterExpression(string Name)
         {
             if (Name == "Typeflg") return CommonTypeId.SelectExpression;
             if (Name == "Codes") return CommonCode.SelectExpression;
+            if (Name == "GoodsRelatedHeaderId") return CommonTagInt.SelectExpression;
             return base.FilterExpression(Name);
         }
 
