@@ -1450,24 +1450,41 @@ namespace Erp.Tests
         }
 
         /// <summary>
-        /// The product formulas' copy (696, opened with its mode as frmProductAnalys's commands open it)
-        /// clones the formulas' list before anything fills it, so it stops as it is made.
+        /// A product formula copied through the product formulas' copy command (frmCopyProductAnalyze): in its
+        /// add mode the formula moved to its list is saved again, for the dates typed, with its parts.
         /// </summary>
         [Fact]
-        public void ProductFormulasCopyStopsAtItsUnfilledList()
+        public void ProductFormulaIsCopiedWithItsParts()
         {
-            var boxes = new List<string>();
-            Timer answer = Ui.Boxes(boxes);
-            try
+            string[] copied = null;
+            var boxes = Ui.Run(697, "BelmeTra.frmProductAnalys", (data, form) =>
             {
-                using (var main = Ui.Main(out TData data, boxes))
+                try
                 {
-                    Assert.Null(main.Do_Show("BelmeTra.dll", "", "", 696, false, null, null, null, true, false, new object[] { data, "Boom" }));
-                    Assert.Contains("Object reference", Assert.Single(boxes));
-                    main.PrepareForClose();
+                    Ui.Click(form, "uiCommand2");
+                    var copy = Application.OpenForms.OfType<BelmeTra.frmCopyProductAnalyze>().Single();
+                    Ui.Control<CustomRadioButton>(copy, "pdbBoom").Checked = true;
+                    Ui.Type(copy, "vMaskDate", "1405/01/01");
+                    Ui.Type(copy, "vMaskDate1", "1405/12/29");
+                    Ui.Control<Janus.Windows.EditControls.UIButton>(copy, "btnInsert").PerformClick();
+                    Ui.Control<Janus.Windows.EditControls.UIButton>(copy, "btnSave").PerformClick();
+                    Application.DoEvents();
+                    copy.Close();
+                    copied = Ui.Rows(data, "SELECT f.ExpirDate, g.ServiceGoodsCode, CAST(c.Size AS int) FROM ProdProductionChart c JOIN ProdProductionChartFormula f ON f.ProductFormulaId = c.ProductionChartFormulaId"
+                        + " JOIN ServiceGoods g ON g.ServiceGoodsId = c.SubServiceGoodsId WHERE f.EffectDate = N'1405/01/01' ORDER BY g.ServiceGoodsCode");
                 }
-            }
-            finally { answer.Stop(); }
+                finally
+                {
+                    Ui.Query(data, "DELETE FROM ProdProductionChart; DELETE FROM ProdProductionChartFormula; DELETE FROM ServiceGoods WHERE ServiceGoodsCode = N'2001'; DELETE FROM ComSGType WHERE ServiceGoodsTypeCode = N'11'");
+                }
+            }, "INSERT INTO ComSGType (SGTypeDesc, InActive, ServiceGoodsTypeCode) VALUES (N'محصول', 0, N'11');"
+                + " INSERT INTO ServiceGoods (ServiceGoodsCode, ServiceGoodsDesc, SGGroupId, UnitID, IsService, Inactive, TypeID) SELECT N'2001', N'محصول نمونه', 1, 1, 0, 0, TypeID FROM ComSGType WHERE ServiceGoodsTypeCode = N'11';"
+                + " INSERT INTO ProdProductionChartFormula (ServiceGoodsId, FormulaDesc, EffectDate, ExpirDate) SELECT ServiceGoodsId, N'فرمول اول', N'1404/01/01', N'1404/12/29' FROM ServiceGoods WHERE ServiceGoodsCode = N'2001';"
+                + " INSERT INTO ProdProductionChart (ServiceGoodsId, SubServiceGoodsId, Size, ProductionChartFormulaId) SELECT p.ServiceGoodsId, g.ServiceGoodsId, 2, f.ProductFormulaId"
+                + " FROM ServiceGoods p, ServiceGoods g, ProdProductionChartFormula f WHERE p.ServiceGoodsCode = N'2001' AND g.ServiceGoodsCode IN (N'1001', N'1002')");
+            Assert.Equal(new[] { "1405/12/29|1001|2", "1405/12/29|1002|2" }, copied);
+            Assert.Equal(2, boxes.Count);
+            Assert.Contains("با موفقیت", boxes[1]);
         }
 
         /// <summary>The product formulas (697) open from the main window on their products, their goods and no box.</summary>

@@ -235,7 +235,8 @@ namespace BelmeTra
                "DdateAnsDesc",
                "NoeInc",
                "ProdProductionChartId",
-               "FPertPercent"};
+               "FPertPercent",
+               "IsNew"};
 
             // ToList takes a snapshot of the columns first, because removing a column from Columns
             // while enumerating it would throw.

@@ -374,7 +374,8 @@ namespace Janus.Windows.GridEX
         public int RowCount { get { EnsureRows(); return rows.Count; } }
         public int RecordCount => RowCount;
 
-        public GridEXRow FilterRow => FilterMode == FilterMode.Automatic ? filterRow ?? (filterRow = new GridEXRow(this, null, RowType.FilterRow)) : null;
+        /// <summary>The filter row, also where it is not shown (then its data row is null, as a record's is never).</summary>
+        public GridEXRow FilterRow => filterRow ?? (filterRow = new GridEXRow(this, null, RowType.FilterRow));
 
         /// <summary>The total row: each cell holds the sum of its column over the shown rows when the column sums.</summary>
         public GridEXRow GetTotalRow()
