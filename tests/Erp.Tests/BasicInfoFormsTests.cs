@@ -1536,6 +1536,46 @@ namespace Erp.Tests
         }
 
         /// <summary>
+        /// A product formula changed through its part's field editor and saved with its parts' save command
+        /// (frmProductAnalys.3's OpenSearch); the goods search then shows the product's tree with its parts, and so does
+        /// the chart tree's panel that a double click on the product selects.
+        /// </summary>
+        [Fact]
+        public void ProductFormulaPartIsChangedSavedAndSearched()
+        {
+            string[] saved = null, tree = null, chart = null;
+            var boxes = Ui.Run(697, "BelmeTra.frmProductAnalys", (data, form) =>
+            {
+                try
+                {
+                    Ui.Field<CustomGrid>(form, "Kd1TZBVomK").gridMain.Row = 1;
+                    Ui.Type(form, "txtSize", "5");
+                    Ui.Click(form, "gDxlLlMRHm");
+                    saved = Ui.Rows(data, "SELECT g.ServiceGoodsCode, CAST(c.Size AS int) FROM ProdProductionChart c JOIN ServiceGoods g ON g.ServiceGoodsId = c.SubServiceGoodsId ORDER BY g.ServiceGoodsCode");
+                    string[] Tree(TreeNode product) => new[] { product.Text }.Concat(product.Nodes.Cast<TreeNode>().Select(n => n.Text).OrderBy(t => t, System.StringComparer.Ordinal)).ToArray();
+                    Ui.Type(form, "txtSearch", "محصول");
+                    tree = Tree(Ui.Field<TreeView>(form, "treeChart").Nodes[0].Nodes.Cast<TreeNode>().Single());
+                    // A product's double click shows its formula's chart in the chart tree's panel.
+                    typeof(DataGridView).GetMethod("OnCellDoubleClick", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
+                        .Invoke(Ui.All(Ui.Field<CustomGrid>(form, "dgTitr")).OfType<DataGridView>().First(), new object[] { new DataGridViewCellEventArgs(0, 0) });
+                    chart = Tree(Ui.Field<TreeView>(form, "treeChart").Nodes.Cast<TreeNode>().Single());
+                }
+                finally
+                {
+                    Ui.Query(data, "DELETE FROM ProdProductionChart; DELETE FROM ProdProductionChartFormula; DELETE FROM ServiceGoods WHERE ServiceGoodsCode = N'2001'; DELETE FROM ComSGType WHERE ServiceGoodsTypeCode = N'11'");
+                }
+            }, "INSERT INTO ComSGType (SGTypeDesc, InActive, ServiceGoodsTypeCode) VALUES (N'محصول', 0, N'11');"
+                + " INSERT INTO ServiceGoods (ServiceGoodsCode, ServiceGoodsDesc, SGGroupId, UnitID, IsService, Inactive, TypeID) SELECT N'2001', N'محصول نمونه', 1, 1, 0, 0, TypeID FROM ComSGType WHERE ServiceGoodsTypeCode = N'11';"
+                + " INSERT INTO ProdProductionChartFormula (ServiceGoodsId, FormulaDesc) SELECT ServiceGoodsId, N'فرمول اول' FROM ServiceGoods WHERE ServiceGoodsCode = N'2001';"
+                + " INSERT INTO ProdProductionChart (ServiceGoodsId, SubServiceGoodsId, Size, ProductionChartFormulaId) SELECT p.ServiceGoodsId, g.ServiceGoodsId, 2, f.ProductFormulaId"
+                + " FROM ServiceGoods p, ServiceGoods g, ProdProductionChartFormula f WHERE p.ServiceGoodsCode = N'2001' AND g.ServiceGoodsCode IN (N'1001', N'1002')");
+            Assert.Empty(boxes);
+            Assert.Equal(new[] { "1001|2", "1002|5" }, saved);
+            Assert.Equal(new[] { "محصول نمونه", "خدمت نمونه", "کالای نمونه" }, tree);
+            Assert.Equal(tree, chart);
+        }
+
+        /// <summary>
         /// The voucher descriptions (670) open on the debit system's tab and list its descriptions,
         /// not the payroll's, each with its voucher type's name.
         /// </summary>

@@ -28,8 +28,8 @@ namespace BelmeTra
         ((UIComboBox) this.cmbPartSupplyType).SelectedItem = ((UIComboBox) this.cmbPartSupplyType).Items[a[this.formulaParts.SupplyType.GridFieldName]];
       }
 
-      // The parts are marked changed even when the row is null.
-      this.partsChanged = true;
+      // The part's editors take its changes from here on, even when the row is null.
+      this.GTmTxo13nf = true;
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
@@ -169,7 +169,7 @@ namespace BelmeTra
       }
       this.RefreshParts();
       this.partsEventsEnabled = true;
-      this.partsChanged = true;
+      this.GTmTxo13nf = true;
       this.txtSearch.TextChanged += new EventHandler(this.txtSearch_TextChanged);
       this.movingParts = false;
     }
@@ -416,8 +416,7 @@ namespace BelmeTra
         "Unit",
         "ProductCategory1",
         "ProductCategory2",
-        "ProductCategory3",
-        "ModifyKind"
+        "ProductCategory3"
       };
       // The list is materialised before removal, so the column collection is not changed while it
       // is being enumerated.

@@ -120,7 +120,11 @@ namespace BelmeTra
             hZyTuEdpj7.Commands.AddRange(new[] { new Janus.Windows.UI.CommandBars.UICommand("cmdColumnChooser"), new Janus.Windows.UI.CommandBars.UICommand("cmdWeekColumnChooser"),
                 new Janus.Windows.UI.CommandBars.UICommand("cmdPurchasingColumnChooser") });
             hZyTuEdpj7.Commands.AddRange(new[] { CmdFormulaAdd, CmdEditFormula, CmdSaveFormula, cmdCancel, cmdDelete, cmdCopyFormula, CmdTreeMode });
-            UiCommandBar4.Commands.AddRange(new[] { CmdFormulaAdd, CmdEditFormula, CmdSaveFormula, cmdCancel, cmdDelete, cmdCopyFormula, CmdTreeMode });
+            // The save of the formula with its parts as the parts' editors changed them: on till a part is changed, off after the save.
+            gDxlLlMRHm.Text = "ذخیره اجزا";
+            gDxlLlMRHm.Enabled = Janus.Windows.UI.InheritableBoolean.False;
+            gDxlLlMRHm.Click += btnUpdate_Click;
+            UiCommandBar4.Commands.AddRange(new[] { CmdFormulaAdd, CmdEditFormula, CmdSaveFormula, cmdCancel, cmdDelete, cmdCopyFormula, CmdTreeMode, gDxlLlMRHm });
             UiCommandBar4.CommandManager = hZyTuEdpj7;
             hZyTuEdpj7.CommandBars.Add(UiCommandBar4);
             hZyTuEdpj7.CommandClick += uiCommandManager_CommandClick;
@@ -201,9 +205,37 @@ namespace BelmeTra
             pnlTree.Dock = System.Windows.Forms.DockStyle.Fill;
             pnlTree.Controls.Add(treeChart);
             pnlChart.Controls.Add(pnlTree);
+            // The chart tree's panel, beside the others; a product's double click selects it.
+            pnlChart.Name = "Panel1";
+            pnlChart.Text = "درخت محصول";
+            pnlChart.Dock = System.Windows.Forms.DockStyle.Left;
+            pnlChart.Width = 220;
+            uiPanelManager.Panels.Add(pnlChart);
+            uiPanelManager.SelectedPanelChanged += uiPanelManager_SelectedPanelChanged;
+            dgTitr.CellDoubleClick += gridProducts_CellDoubleClick;
+
+            // The goods search's tree, the parts' field editors and the grids' column settings.
+            txtSearch.TextChanged += txtSearch_TextChanged;
+            txtSize.TextChanged += txtSize_TextChanged;
+            txtSize.KeyDown += txtNumber_KeyDown;
+            txtLeadTime.TextChanged += txtProductionTime_TextChanged;
+            txtPertPercent.TextChanged += txtPertValue_TextChanged;
+            cmbSupplyType.TextChanged += cbSupplyType_TextChanged;
+            cmbSupplyType.SelectedValueChanged += cmbSupplyType_SelectedValueChanged;
+            txtUnit.Selected += unitSearch_OutputDataSelected;
+            Kd1TZBVomK.CurrentRowChanged += ShowSupplyType;
+            Kd1TZBVomK.RowChanging += chartGrid_RowChanging;
+            JW3TIVreOB.RowChanging += familyGrid_RowChanging;
+            JW3TIVreOB.RowChanging += familyGrid_RowChanged;
+            contextMenuStrip1.Opened += gridContextMenu_Opened;
+            Kd1TZBVomK.SelectColumnSettingItem += chartGrid_SelectColumnSettingClicked;
+            dgTitr.SelectColumnSettingItem += productGrid_SelectColumnSettingClicked;
+            dgFormula.SelectColumnSettingItem += formulaGrid_SelectColumnSettingClicked;
+            JW3TIVreOB.SelectColumnSettingItem += familyGrid_SelectColumnSettingClicked;
 
             ClientSize = new System.Drawing.Size(900, 600);
             Controls.Add(tableLayoutPanel1);
+            Controls.Add(pnlChart);
             hZyTuEdpj7.ContainerControl = this;
             dgTitr.CurrentRowChanged += RefreshPercentUseTbl;
             JW3TIVreOB.CurrentRowChanged += SetGoodsUnit;

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Data;
 using System.Windows.Forms;
 using BaseOperationClass;
+using BaseOperationClass.Common;
 
 namespace BelmeTra
 {
@@ -13,12 +14,26 @@ namespace BelmeTra
     public partial class frmProductAnalys
     {
         private DataTable partChanges;
-        private DataTable originalParts;
-        private DataTable LwATP8YK20;
+        /// <summary>The parts as the parts grid shows them, which its field editors change and the save hands on.</summary>
+        private DataTable originalParts => formulaParts.MainTable;
+        private DataTable LwATP8YK20 => formulaParts.MainTable;
         private DataTable gpPTeSfvwl;
-        private TBaseOperation cGQTm7lFyN;
+        private ProdProductionChart productTree;
+        /// <summary>The product tree that the search filters (Name, RowId, PrimaryRowId), made and filled where the search first needs it.</summary>
+        private TBaseOperation cGQTm7lFyN
+        {
+            get
+            {
+                if (productTree == null)
+                {
+                    productTree = new ProdProductionChart(FData.MiddleLayer);
+                    productTree.ShowProductTree(FData.SessionId);
+                }
+                return productTree;
+            }
+        }
         private TBaseOperation settings;
-        private bool movingParts, partsEventsEnabled = true, partsChanged, fullChart = true, formulaEventsEnabled = true, editMode;
+        private bool movingParts, partsEventsEnabled = true, fullChart = true, formulaEventsEnabled = true, editMode;
         private bool OfhTGNv1HD, GTmTxo13nf, dkrTlwQJUU, ahrTT2y7wt, T65Tpevefa, h0NT4DasbU;
         private int nodeDepth, PDFTqhphyY;
 
@@ -35,9 +50,7 @@ namespace BelmeTra
             txtFormulaDesc.Text = row == null ? "" : Convert.ToString(row[_PFormula.FormulaDesc.GridFieldName]);
             chkDefault.Checked = row != null && row[_PFormula.IsDefualt.GridFieldName] is bool isDefault && isDefault;
             formulaParts.MainShow(FData.SessionId, null, row == null ? 0 : Convert.ToInt32(row[_PFormula.ProductFormulaId.GridFieldName]));
-            originalParts = formulaParts.MainTable.Copy();
             partChanges = formulaParts.MainTable.Clone();
-            partChanges.Columns.Add("ModifyKind", typeof(short));
             RefreshParts();
         }
 

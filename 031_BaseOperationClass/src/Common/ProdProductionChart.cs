@@ -33,6 +33,9 @@ namespace BaseOperationClass.Common
             ProductPartDesc = AddExpressionField("ProductPartDesc", "(select ServiceGoodsDesc from ServiceGoods where ServiceGoods.ServiceGoodsId = ProdProductionChart.SubServiceGoodsId)", typeof(string));
             ProductDesc = ProductPartDesc;
             ServiceGoodsFatherId = AddExpressionField("ServiceGoodsFatherId", "ProdProductionChart.ServiceGoodsId", typeof(int));
+            // The product formulas' part editors mark a part changed (Status 1) and hand the parts to the save with their kind (ModifyKind: 0 new, 2 taken off).
+            AddExpressionField("Status", "cast(0 as int)", typeof(int));
+            AddExpressionField("ModifyKind", "cast(null as smallint)", typeof(short));
             FormulaDesc = AddExpressionField("FormulaDesc", "(select FormulaDesc from ProdProductionChartFormula where ProdProductionChartFormula.ProductFormulaId = ProdProductionChart.ProductionChartFormulaId)", typeof(string));
         }
 
@@ -42,10 +45,30 @@ namespace BaseOperationClass.Common
             return SelectRows(SessionId, MethodInfo, "ProdProductionChart.ProductionChartFormulaId = @x0", FormulaId);
         }
 
-        /// <summary>All the chart's rows, as MainTable (the product formulas' tree).</summary>
+        /// <summary>
+        /// The product formulas' tree, as MainTable: a row for each formula (ServiceGoodsFatherId 0, ServiceGoodsId its product,
+        /// LevelNo 0) and one for each part (ServiceGoodsFatherId its product, ServiceGoodsId the part, LevelNo its formula's
+        /// place among the product's formulas), each with its formula, its goods' description and its product's.
+        /// </summary>
         public DataTable ShowProductionChart(long SessionId, byte Mode)
         {
-            return SelectRows(SessionId, null, "@x0 >= 0", Mode);
+            DataTable dt = OpenQuery(SessionId, "select cast(0 as int) as ServiceGoodsFatherId, f.ServiceGoodsId, f.FormulaDesc, g.ServiceGoodsDesc as ProductPartDesc, g.ServiceGoodsDesc, cast(0 as int) as LevelNo"
+                + " from ProdProductionChartFormula f join ServiceGoods g on g.ServiceGoodsId = f.ServiceGoodsId"
+                + " union all select c.ServiceGoodsId, c.SubServiceGoodsId, f.FormulaDesc, s.ServiceGoodsDesc, p.ServiceGoodsDesc,"
+                + " (select count(*) from ProdProductionChartFormula o where o.ServiceGoodsId = f.ServiceGoodsId and o.ProductFormulaId <= f.ProductFormulaId)"
+                + " from ProdProductionChart c join ProdProductionChartFormula f on f.ProductFormulaId = c.ProductionChartFormulaId"
+                + " join ServiceGoods s on s.ServiceGoodsId = c.SubServiceGoodsId join ServiceGoods p on p.ServiceGoodsId = c.ServiceGoodsId");
+            if (dt != null) FMainTable = dt;
+            return dt;
+        }
+
+        /// <summary>The products and their parts as a tree (Name; RowId the goods; PrimaryRowId 0 for a product, else the product whose part it is), as MainTable.</summary>
+        public DataTable ShowProductTree(long SessionId)
+        {
+            DataTable dt = OpenQuery(SessionId, "select distinct g.ServiceGoodsDesc as Name, g.ServiceGoodsId as RowId, 0 as PrimaryRowId from ServiceGoods g join ProdProductionChart c on c.ServiceGoodsId = g.ServiceGoodsId"
+                + " union select g.ServiceGoodsDesc, g.ServiceGoodsId, c.ServiceGoodsId from ProdProductionChart c join ServiceGoods g on g.ServiceGoodsId = c.SubServiceGoodsId");
+            if (dt != null) FMainTable = dt;
+            return dt;
         }
 
         /// <summary>The goods (ServiceGoodsId) and quantities (Quantity) that AQuantity units of product AGoodsId take.</summary>

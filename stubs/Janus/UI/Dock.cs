@@ -64,7 +64,9 @@ namespace Janus.Windows.UI.Dock
         public bool AllowPanelResize { get; set; } = true;
         public bool AllowAutoHideAnimation { get; set; }
         public Color BackColorAutoHideStrip { get; set; }
-        public UIPanelBase SelectedPanel { get; set; }
+        UIPanelBase selectedPanel;
+        public event PanelActionEventHandler SelectedPanelChanged;
+        public UIPanelBase SelectedPanel { get => selectedPanel; set { selectedPanel = value; SelectedPanelChanged?.Invoke(this, new PanelActionEventArgs(value)); } }
         public void BeginInit() => initializing = true;
         public void EndInit() { initializing = false; ApplyPanelInfo(); }
         public void BeginPanelInfo() => dockInfo.Clear();
