@@ -1552,13 +1552,14 @@ namespace Erp.Tests
                     Ui.Type(form, "txtSize", "5");
                     Ui.Click(form, "gDxlLlMRHm");
                     saved = Ui.Rows(data, "SELECT g.ServiceGoodsCode, CAST(c.Size AS int) FROM ProdProductionChart c JOIN ServiceGoods g ON g.ServiceGoodsId = c.SubServiceGoodsId ORDER BY g.ServiceGoodsCode");
-                    string[] Tree(TreeNode product) => new[] { product.Text }.Concat(product.Nodes.Cast<TreeNode>().Select(n => n.Text).OrderBy(t => t, System.StringComparer.Ordinal)).ToArray();
+                    string[] Tree(TreeNodeCollection products) => products.Cast<TreeNode>()
+                        .SelectMany(p => new[] { p.Text }.Concat(p.Nodes.Cast<TreeNode>().Select(n => n.Text).OrderBy(t => t, System.StringComparer.Ordinal))).ToArray();
                     Ui.Type(form, "txtSearch", "محصول");
-                    tree = Tree(Ui.Field<TreeView>(form, "treeChart").Nodes[0].Nodes.Cast<TreeNode>().Single());
+                    tree = Tree(Ui.Field<TreeView>(form, "treeChart").Nodes[0].Nodes);
                     // A product's double click shows its formula's chart in the chart tree's panel.
                     typeof(DataGridView).GetMethod("OnCellDoubleClick", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
                         .Invoke(Ui.All(Ui.Field<CustomGrid>(form, "dgTitr")).OfType<DataGridView>().First(), new object[] { new DataGridViewCellEventArgs(0, 0) });
-                    chart = Tree(Ui.Field<TreeView>(form, "treeChart").Nodes.Cast<TreeNode>().Single());
+                    chart = Tree(Ui.Field<TreeView>(form, "treeChart").Nodes);
                 }
                 finally
                 {
