@@ -205,7 +205,8 @@ namespace BelmeTra
             pnlTree.Dock = System.Windows.Forms.DockStyle.Fill;
             pnlTree.Controls.Add(treeChart);
             pnlChart.Controls.Add(pnlTree);
-            // The chart tree's panel, beside the others; a product's double click selects it.
+            // The chart tree's panel, beside the others, its tree under its caption; a product's double click selects it.
+            pnlTree.BringToFront();
             pnlChart.Name = "Panel1";
             pnlChart.Text = "درخت محصول";
             pnlChart.Dock = System.Windows.Forms.DockStyle.Left;
