@@ -1412,48 +1412,79 @@ namespace Erp.Tests
         }
 
         /// <summary>
-        /// A goods' related header's properties (695, opened with the header and the goods) list the
-        /// property saved under the header; the one chosen is taken off it.
+        /// A goods' related header's properties (695, opened with the header and the goods): the add
+        /// offers the values of the goods' property (those of its CommonTagInt), the one chosen is added
+        /// to the header and listed, and taken off it again.
         /// </summary>
         [Fact]
-        public void GoodsRelatedHeaderPropertyIsTakenOff()
+        public void GoodsRelatedHeaderPropertyIsAddedAndTakenOff()
         {
+            string[] offered = null;
             Ui.Run(695, "BelmeTra.FrmGoodsRelatedHeaderProperty", (data, form, boxes) =>
             {
                 try
                 {
+                    Assert.Equal("قرمز", Ui.Control<CustomGrid>(form, "myGrid1").GridMain.GetRow(0).Cells["PropertyDesc"].Value);
+                    Ui.Dialog(f => f is FrmSearchBox, f =>
+                    {
+                        var rows = Ui.All(f).OfType<CustomGrid>().First().GridMain.GetRows();
+                        offered = rows.Select(r => r.GetDataRow()["CommonCode"].ToString()).ToArray();
+                        rows.Single(r => r.GetDataRow()["CommonCode"].Equals("72")).IsChecked = true;
+                        Ui.All(f).OfType<Button>().First(b => b.Text == "تایید").PerformClick();
+                    });
+                    Ui.Control<Janus.Windows.EditControls.UIButton>(form, "btnAdd").PerformClick();
+                    Ui.Choose(form, "searchBox1", "");
+                    Assert.Equal(new[] { "3|72" }, Ui.Rows(data, "SELECT GoodsRelatedHeaderId, PropertyId FROM ComGoodsRelatedHeaderProperty"));
                     var listed = Ui.Control<CustomGrid>(form, "myGrid2");
-                    Assert.Equal(1, listed.GridMain.RowCount);
-                    Assert.Equal("رنگ", listed.GridMain.GetRow(0).Cells["PropertyDesc"].Value);
+                    Assert.Equal("آبی", listed.GridMain.GetRow(0).Cells["PropertyDesc"].Value);
                     listed.GridMain.Row = 0;
                     Ui.Control<Janus.Windows.EditControls.UIButton>(form, "btnRemove").PerformClick();
                     Application.DoEvents();
                     Assert.Empty(Ui.Rows(data, "SELECT * FROM ComGoodsRelatedHeaderProperty"));
                     Assert.Empty(boxes);
                 }
-                finally { Ui.Query(data, "DELETE FROM ComGoodsRelatedHeaderProperty; DELETE FROM CommonInfo WHERE CommonCode = N'71' AND CommonTypeId = 6"); }
-            }, "INSERT INTO CommonInfo (CommonCode, CommonDesc, CommonTypeId) VALUES (N'71', N'رنگ', 6); INSERT INTO ComGoodsRelatedHeaderProperty (GoodsRelatedHeaderId, PropertyId) VALUES (3, 71)", Ui.Session, 3, 1);
+                finally { Ui.Query(data, "DELETE FROM ComGoodsRelatedHeaderProperty; DELETE FROM ComGoodsPropery; DELETE FROM CommonInfo WHERE CommonTagInt IN (5, 9) AND CommonTypeId = 6"); }
+            }, "INSERT INTO CommonInfo (CommonCode, CommonDesc, CommonTypeId, CommonTagInt) VALUES (N'75004', N'قرمز', 6, 5), (N'72', N'آبی', 6, 5), (N'73', N'گرد', 6, 9);"
+                + " INSERT INTO ComGoodsPropery (ServiceGoodsId, PropertyId) SELECT 1, CommonId FROM CommonInfo WHERE CommonCode = N'75004'", Ui.Session, 3, 1);
+            Assert.Equal(new[] { "72", "75004" }, offered);
         }
 
         /// <summary>
-        /// The product formulas' copy (696, opened with its mode as frmProductAnalys's commands open it)
-        /// clones the formulas' list before anything fills it, so it stops as it is made.
+        /// A product formula copied through the product formulas' copy command (frmCopyProductAnalyze): in its
+        /// add mode the formula moved to its list is saved again, for the dates typed, with its parts.
         /// </summary>
         [Fact]
-        public void ProductFormulasCopyStopsAtItsUnfilledList()
+        public void ProductFormulaIsCopiedWithItsParts()
         {
-            var boxes = new List<string>();
-            Timer answer = Ui.Boxes(boxes);
-            try
+            string[] copied = null;
+            var boxes = Ui.Run(697, "BelmeTra.frmProductAnalys", (data, form) =>
             {
-                using (var main = Ui.Main(out TData data, boxes))
+                try
                 {
-                    Assert.Null(main.Do_Show("BelmeTra.dll", "", "", 696, false, null, null, null, true, false, new object[] { data, "Boom" }));
-                    Assert.Contains("Object reference", Assert.Single(boxes));
-                    main.PrepareForClose();
+                    Ui.Click(form, "uiCommand2");
+                    var copy = Application.OpenForms.OfType<BelmeTra.frmCopyProductAnalyze>().Single();
+                    Ui.Control<CustomRadioButton>(copy, "pdbBoom").Checked = true;
+                    Ui.Type(copy, "vMaskDate", "1405/01/01");
+                    Ui.Type(copy, "vMaskDate1", "1405/12/29");
+                    Ui.Control<Janus.Windows.EditControls.UIButton>(copy, "btnInsert").PerformClick();
+                    Ui.Control<Janus.Windows.EditControls.UIButton>(copy, "btnSave").PerformClick();
+                    Application.DoEvents();
+                    copy.Close();
+                    copied = Ui.Rows(data, "SELECT f.ExpirDate, g.ServiceGoodsCode, CAST(c.Size AS int) FROM ProdProductionChart c JOIN ProdProductionChartFormula f ON f.ProductFormulaId = c.ProductionChartFormulaId"
+                        + " JOIN ServiceGoods g ON g.ServiceGoodsId = c.SubServiceGoodsId WHERE f.EffectDate = N'1405/01/01' ORDER BY g.ServiceGoodsCode");
                 }
-            }
-            finally { answer.Stop(); }
+                finally
+                {
+                    Ui.Query(data, "DELETE FROM ProdProductionChart; DELETE FROM ProdProductionChartFormula; DELETE FROM ServiceGoods WHERE ServiceGoodsCode = N'2001'; DELETE FROM ComSGType WHERE ServiceGoodsTypeCode = N'11'");
+                }
+            }, "INSERT INTO ComSGType (SGTypeDesc, InActive, ServiceGoodsTypeCode) VALUES (N'محصول', 0, N'11');"
+                + " INSERT INTO ServiceGoods (ServiceGoodsCode, ServiceGoodsDesc, SGGroupId, UnitID, IsService, Inactive, TypeID) SELECT N'2001', N'محصول نمونه', 1, 1, 0, 0, TypeID FROM ComSGType WHERE ServiceGoodsTypeCode = N'11';"
+                + " INSERT INTO ProdProductionChartFormula (ServiceGoodsId, FormulaDesc, EffectDate, ExpirDate) SELECT ServiceGoodsId, N'فرمول اول', N'1404/01/01', N'1404/12/29' FROM ServiceGoods WHERE ServiceGoodsCode = N'2001';"
+                + " INSERT INTO ProdProductionChart (ServiceGoodsId, SubServiceGoodsId, Size, ProductionChartFormulaId) SELECT p.ServiceGoodsId, g.ServiceGoodsId, 2, f.ProductFormulaId"
+                + " FROM ServiceGoods p, ServiceGoods g, ProdProductionChartFormula f WHERE p.ServiceGoodsCode = N'2001' AND g.ServiceGoodsCode IN (N'1001', N'1002')");
+            Assert.Equal(new[] { "1405/12/29|1001|2", "1405/12/29|1002|2" }, copied);
+            Assert.Equal(2, boxes.Count);
+            Assert.Contains("با موفقیت", boxes[1]);
         }
 
         /// <summary>The product formulas (697) open from the main window on their products, their goods and no box.</summary>
@@ -1502,6 +1533,47 @@ namespace Erp.Tests
                 }
             }, "INSERT INTO ComSGType (SGTypeDesc, InActive, ServiceGoodsTypeCode) VALUES (N'محصول', 0, N'11');"
                 + " INSERT INTO ServiceGoods (ServiceGoodsCode, ServiceGoodsDesc, SGGroupId, UnitID, IsService, Inactive, TypeID) SELECT N'2001', N'محصول نمونه', 1, 1, 0, 0, TypeID FROM ComSGType WHERE ServiceGoodsTypeCode = N'11'"));
+        }
+
+        /// <summary>
+        /// A product formula changed through its part's field editor and saved with its parts' save command
+        /// (frmProductAnalys.3's OpenSearch); the goods search then shows the product's tree with its parts, and so does
+        /// the chart tree's panel that a double click on the product selects.
+        /// </summary>
+        [Fact]
+        public void ProductFormulaPartIsChangedSavedAndSearched()
+        {
+            string[] saved = null, tree = null, chart = null;
+            var boxes = Ui.Run(697, "BelmeTra.frmProductAnalys", (data, form) =>
+            {
+                try
+                {
+                    Ui.Field<CustomGrid>(form, "Kd1TZBVomK").gridMain.Row = 1;
+                    Ui.Type(form, "txtSize", "5");
+                    Ui.Click(form, "gDxlLlMRHm");
+                    saved = Ui.Rows(data, "SELECT g.ServiceGoodsCode, CAST(c.Size AS int) FROM ProdProductionChart c JOIN ServiceGoods g ON g.ServiceGoodsId = c.SubServiceGoodsId ORDER BY g.ServiceGoodsCode");
+                    string[] Tree(TreeNodeCollection products) => products.Cast<TreeNode>()
+                        .SelectMany(p => new[] { p.Text }.Concat(p.Nodes.Cast<TreeNode>().Select(n => n.Text).OrderBy(t => t, System.StringComparer.Ordinal))).ToArray();
+                    Ui.Type(form, "txtSearch", "محصول");
+                    tree = Tree(Ui.Field<TreeView>(form, "treeChart").Nodes[0].Nodes);
+                    // A product's double click shows its formula's chart in the chart tree's panel.
+                    typeof(DataGridView).GetMethod("OnCellDoubleClick", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
+                        .Invoke(Ui.All(Ui.Field<CustomGrid>(form, "dgTitr")).OfType<DataGridView>().First(), new object[] { new DataGridViewCellEventArgs(0, 0) });
+                    chart = Tree(Ui.Field<TreeView>(form, "treeChart").Nodes);
+                }
+                finally
+                {
+                    Ui.Query(data, "DELETE FROM ProdProductionChart; DELETE FROM ProdProductionChartFormula; DELETE FROM ServiceGoods WHERE ServiceGoodsCode = N'2001'; DELETE FROM ComSGType WHERE ServiceGoodsTypeCode = N'11'");
+                }
+            }, "INSERT INTO ComSGType (SGTypeDesc, InActive, ServiceGoodsTypeCode) VALUES (N'محصول', 0, N'11');"
+                + " INSERT INTO ServiceGoods (ServiceGoodsCode, ServiceGoodsDesc, SGGroupId, UnitID, IsService, Inactive, TypeID) SELECT N'2001', N'محصول نمونه', 1, 1, 0, 0, TypeID FROM ComSGType WHERE ServiceGoodsTypeCode = N'11';"
+                + " INSERT INTO ProdProductionChartFormula (ServiceGoodsId, FormulaDesc) SELECT ServiceGoodsId, N'فرمول اول' FROM ServiceGoods WHERE ServiceGoodsCode = N'2001';"
+                + " INSERT INTO ProdProductionChart (ServiceGoodsId, SubServiceGoodsId, Size, ProductionChartFormulaId) SELECT p.ServiceGoodsId, g.ServiceGoodsId, 2, f.ProductFormulaId"
+                + " FROM ServiceGoods p, ServiceGoods g, ProdProductionChartFormula f WHERE p.ServiceGoodsCode = N'2001' AND g.ServiceGoodsCode IN (N'1001', N'1002')");
+            Assert.Empty(boxes);
+            Assert.Equal(new[] { "1001|2", "1002|5" }, saved);
+            Assert.Equal(new[] { "محصول نمونه", "خدمت نمونه", "کالای نمونه" }, tree);
+            Assert.Equal(tree, chart);
         }
 
         /// <summary>
