@@ -92,3 +92,20 @@ CREATE TABLE dbo.SysTempSave (
     PelvarenTmpData varbinary(max) NULL
 )
 GO
+
+-- A form's customizing (FrmFormCustomize, opened from frmUserAccess's forms): its group, title and
+-- whether its parameters show as it runs, by form id; the procedure of the same name saves them
+-- ("Null" for an empty text).
+CREATE TABLE sys.Forms (
+    Id int NOT NULL PRIMARY KEY,
+    [Group] nvarchar(200) NULL,
+    Title nvarchar(200) NULL,
+    HasParams bit NULL,
+    PlaceId int NULL
+)
+GO
+CREATE PROCEDURE sys.Forms @Id int, @Group nvarchar(200), @Title nvarchar(200), @HasParams bit, @PlaceId int
+AS
+DELETE FROM sys.Forms WHERE Id = @Id;
+INSERT INTO sys.Forms (Id, [Group], Title, HasParams, PlaceId) VALUES (@Id, NULLIF(@Group, 'Null'), NULLIF(@Title, 'Null'), @HasParams, @PlaceId)
+GO

@@ -151,6 +151,12 @@ namespace BaseF2
         //**********
         private void FormGrid_CellDoubleClick(object sender, CustomControls.CellDoubleClickEventArgs e)
         {
+            // A form's row opens its customize: its group, title and parameters in sys.Forms.
+            DataRow dr = FormGrid.GetCurrentRow(false);
+            if (dr == null || dr[sysForm.FormId.GridFieldName] == DBNull.Value) return;
+            FrmFormCustomize form = new FrmFormCustomize(FData, (int)dr[sysForm.FormId.GridFieldName]);
+            FData.SetParentForm((int)form.Handle);
+            form.Show();
         }
 
         //**********

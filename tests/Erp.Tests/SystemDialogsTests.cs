@@ -150,5 +150,37 @@ namespace Erp.Tests
                 form.Close();
             }, "DELETE FROM SysTempSave");
         }
+    
+
+        [Fact]
+        public void AFormsCustomizingIsSavedAndReadBack()
+        {
+            Ui.Run(8, "BaseF2.frmUserAccess", (data, form, boxes) =>
+            {
+                // The form's row in the forms' tree double-clicked, as the mouse gives it.
+                DataGridView view = Ui.All(Ui.Field<CustomGrid>(form, "FormGrid")).OfType<DataGridView>().First();
+                int id = view.Columns.Cast<DataGridViewColumn>().First(c => (c.Tag as Janus.Windows.GridEX.GridEXColumn)?.DataMember == "Id").Index;
+                int row = Enumerable.Range(0, view.RowCount).First(r => System.Convert.ToString(view[id, r].Value) == "8");
+                view.CurrentCell = view[id, row];
+                void Customize() => typeof(DataGridView).GetMethod("OnCellDoubleClick", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
+                    .Invoke(view, new object[] { new DataGridViewCellEventArgs(id, row) });
+                Customize();
+                var dialog = Opened<BaseF2.FrmFormCustomize>();
+                Ui.Type(dialog, "txtTitle", "Access");
+                Ui.Field<CheckBox>(dialog, "chkParams").Checked = true;
+                Ui.Field<Janus.Windows.EditControls.UIButton>(dialog, "btnConfirm").PerformClick();
+                Application.DoEvents();
+                Assert.Equal(new[] { "8||Access|True" }, Ui.Rows(data, "SELECT Id, [Group], Title, HasParams FROM sys.Forms"));
+
+                // Opened again, it reads them back.
+                Customize();
+                dialog = Opened<BaseF2.FrmFormCustomize>();
+                Assert.Equal("Access", Ui.Field<CustomEdit>(dialog, "txtTitle").Value);
+                Assert.True(Ui.Field<CheckBox>(dialog, "chkParams").Checked);
+                Assert.Empty(boxes);
+                dialog.Close();
+                form.Close();
+            }, "DELETE FROM sys.Forms");
+        }
     }
 }
