@@ -178,7 +178,7 @@ namespace Erp.Tests
                 Assert.Equal(3, boxes.Count);
                 Assert.Empty(Ui.Rows(data, "SELECT * FROM ComLogEvents"));
                 Assert.Equal("0 لاگ", Ui.Field<Control>(form, "CustomEdit9").Text);
-            }, "INSERT INTO ComLogEvents (TableName, EventType) VALUES ('A', 1), ('B', 2)");
+            }, "DELETE FROM ComLogEvents; INSERT INTO ComLogEvents (TableName, EventType) VALUES ('A', 1), ('B', 2)");
         }
 
         /// <summary>

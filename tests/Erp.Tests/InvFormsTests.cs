@@ -195,6 +195,7 @@ namespace Erp.Tests
                 var menu = Ui.Field<MenuStringGrid>(form, "menuStringGrid1");
                 Assert.Contains("DetailTitle", Assert.Throws<ArgumentException>(() => menu.MenuItem_Click(menu.Items.Cast<ToolStripItem>().First(i => i.Name == "DetectionBtn"), EventArgs.Empty)).Message);
                 Assert.Empty(boxes);
+                Ui.Rows(data, "DELETE FROM ComDetectionGoods");
             }, "DELETE FROM ComDetectionGoods; INSERT INTO ComDetectionGoods (DetectionSetupId, GoodsId) VALUES (1, 1)");
         }
 
