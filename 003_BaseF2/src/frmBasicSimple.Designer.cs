@@ -500,7 +500,7 @@ namespace BaseF2
             // cbOtherInfo
             // 
             this.cbOtherInfo.Image = ((System.Drawing.Image)(resources.GetObject("cbOtherInfo.Image")));
-            this.cbOtherInfo.Key = "cbOtherInfo";
+            this.cbOtherInfo.Key = "cmdOtherInfo";
             this.cbOtherInfo.Name = "cbOtherInfo";
             this.cbOtherInfo.Text = "سایر اطلاعات";
             this.cbOtherInfo.ToolTipText = "سایر اطلاعات";

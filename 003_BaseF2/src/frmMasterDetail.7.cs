@@ -1280,6 +1280,7 @@ namespace BaseF2
             this.cmdOtherInfo.DropDownButtonStyle = Janus.Windows.UI.CommandBars.DropDownButtonStyle.DropDown;
             this.cmdOtherInfo.Image = ((System.Drawing.Image)(resources.GetObject(StringTable.Get(117914))));
             this.cmdOtherInfo.Key = StringTable.Get(117954);
+            this.cmdOtherInfo1.Key = this.cmdOtherInfo.Key;
             this.cmdOtherInfo.Name = StringTable.Get(117982);
             this.cmdOtherInfo.ToolTipText = StringTable.Get(118010);
             // 

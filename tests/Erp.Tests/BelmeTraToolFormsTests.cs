@@ -96,7 +96,7 @@ namespace Erp.Tests
         }
 
         /// <summary>Clicks the item of the drop-down command Command (a field of Form) on its tool strips.</summary>
-        static void ClickMenuItem(Form Form, string Command)
+        internal static void ClickMenuItem(Form Form, string Command)
         {
             object command = Ui.Field<object>(Form, Command);
             ToolStripItem item = Ui.All(Form).OfType<ToolStrip>().SelectMany(t => t.Items.OfType<ToolStripDropDownItem>())

@@ -182,7 +182,8 @@ namespace Janus.Windows.UI.CommandBars
             if (item is ToolStripDropDownItem dd) { foreach (var sub in SubCommands(c)) dd.DropDownItems.Add(MakeItem(sub, true)); dd.DropDownOpening += (s, e) => CommandPopup?.Invoke(this, new CommandEventArgs(c)); }
             return item;
         }
-        UICommandCollection SubCommands(UICommand c) => c.Commands.Count > 0 ? c.Commands : (c.Root(CommandManager)?.Commands ?? c.Commands);
+        // A bar's command shows its own children and those of the manager's command that it links to by key.
+        List<UICommand> SubCommands(UICommand c) => c.Commands.Concat(c.Root(CommandManager)?.Commands ?? Enumerable.Empty<UICommand>()).Distinct().ToList();
         internal void RefreshItems() { foreach (ToolStripItem i in Items) RefreshItem(i); }
         void RefreshItem(ToolStripItem item)
         {

@@ -81,7 +81,8 @@ namespace Janus.Windows.UI.Dock
 
         static IEnumerable<UIPanelBase> All(IEnumerable<UIPanelBase> panels) => panels.SelectMany(p => new[] { p }.Concat(p is UIPanelGroup g ? All(g.Panels) : Enumerable.Empty<UIPanelBase>()));
 
-        // Docks each panel by its info, found by id, else, among the panels not yet docked, by the panel's designed size, else in order.
+        // Docks each panel by its info, found by id, else, among the panels not yet docked that hold more than their caption, by the panel's designed size, else in order.
+        // A panel that holds nothing but its caption and that no info names is closed.
         void ApplyPanelInfo()
         {
             var all = All(Panels).ToList();
@@ -94,7 +95,8 @@ namespace Janus.Windows.UI.Dock
                 if (p == null)
                 {
                     var siblings = info[1] is Guid gid && found.TryGetValue(gid, out var grp) ? ((UIPanelGroup)grp).Panels : Panels;
-                    p = siblings.FirstOrDefault(x => left.Contains(x) && info[1] is PanelGroupStyle | info[1] == null && x.Size == (Size)info[3]) ?? siblings.FirstOrDefault(x => left.Contains(x));
+                    var free = siblings.Where(x => left.Contains(x) && x.Controls.Count > 1).ToList();
+                    p = free.FirstOrDefault(x => info[1] is PanelGroupStyle | info[1] == null && x.Size == (Size)info[3]) ?? free.FirstOrDefault();
                 }
                 if (p == null) continue;
                 left.Remove(p);
@@ -104,6 +106,7 @@ namespace Janus.Windows.UI.Dock
                 if (info[2] is PanelDockStyle dock) { p.Size = (Size)info[3]; p.DockStyle = dock; }
                 else p.TileSize = (int)info[4];
             }
+            foreach (var p in left.Where(x => x.Controls.Count < 2)) p.Closed = true;
             foreach (var g in All(Panels).OfType<UIPanelGroup>()) g.Arrange();
             foreach (var p in Panels.Where(x => x.DockStyle == PanelDockStyle.Fill)) p.BringToFront();
         }
