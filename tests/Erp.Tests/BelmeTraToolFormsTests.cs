@@ -172,6 +172,8 @@ namespace Erp.Tests
             Ui.Run(611, "BelmeTra.FrmDeleteLogs", (data, form, boxes) =>
             {
                 Assert.Equal("2 لاگ", Ui.Field<Control>(form, "CustomEdit9").Text);
+                // The tab of counts and buttons takes the window (the designer's empty panel UIPanel1 leaves it the room).
+                Assert.Same(Ui.Field<Control>(form, "UITab1"), form.GetChildAtPoint(new System.Drawing.Point(form.ClientSize.Width / 2, form.ClientSize.Height / 2), GetChildAtPointSkip.Invisible));
                 data.MiddleLayer.GetSessionInfo(data.SessionId).UserType = Types.eUserType.Admin;
                 Ui.Field<Button>(form, "btClear").PerformClick();
                 Application.DoEvents();
