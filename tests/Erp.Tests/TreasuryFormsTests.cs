@@ -839,9 +839,8 @@ namespace Erp.Tests
                     Ui.Click(form, "btnBaseSave");
                     saved = Ui.Rows(data, "SELECT VoucherNumber, VoucherTypeId, VoucherTypeDesc, Price, VoucherDesc FROM TrhRecPayOrder WHERE VoucherNumber = 7001");
                     listed = Ui.Control<CustomGrid>(form, "MainGrid").GridMain.RowCount;
-                    // Its budget payment sits under the base's other-information command, which no bar shows: raised as its bar raises it.
-                    typeof(UICommand).GetMethod("Raise", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
-                        .Invoke(Ui.Field<UICommand>(form, "cmdBudgetPayment"), new object[] { Ui.Field<UICommandBar>(form, "CommandBarBaseSetting") });
+                    // Its budget payment, clicked in the base's other-information menu.
+                    BelmeTraToolFormsTests.ClickMenuItem(form, "cmdBudgetPayment");
                     Application.DoEvents();
                     refusal = data.MiddleLayer.MessageCenter.ErrorMessage;
                     budgetOpened = Application.OpenForms.Cast<Form>().Any(f => f.GetType().Name == "frmBudgetPayment");
