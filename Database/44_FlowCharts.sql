@@ -40,6 +40,13 @@ CREATE TABLE dbo.ComVoucherType (
 )
 GO
 
+-- The refer details that every base form's refer search lists (frmBasicSimple, vwReferDetail): the
+-- voucher types with the caption of their entity, else their own description.
+CREATE VIEW dbo.vwReferDetail AS
+SELECT v.VoucherTypeID AS VoucherTypeId, ISNULL(e.EntityCaption, v.VoucherTypeDesc) AS EntityCaption
+FROM dbo.ComVoucherType v LEFT JOIN dbo.SysFlowsEntity e ON e.EntityId = v.EntityId
+GO
+
 CREATE TABLE dbo.SysFlowEntityConstControl (
     ConstControlId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
     Condition nvarchar(max) NULL,

@@ -625,13 +625,19 @@ namespace Erp.Tests
         {
             string[] saved = null;
             int listed = -1;
+            string[] refers = null;
             List<string> boxes = Ui.Run(2415, "LansaRia.frmFirstVoucher", (data, form) =>
             {
                 try
                 {
                     Ui.Click(form, "btnBaseNew");
                     // The account found by its number, as typed in the box: the base form's refer search
-                    // runs first, over the view vwReferDetail that no script holds (its box), then the tab's list.
+                    // runs first, over the view vwReferDetail (a voucher type is confirmed), then the tab's list.
+                    Ui.Dialog(f => f is FrmSearchBox, f =>
+                    {
+                        refers = ((DataView)Ui.Field<CustomGrid>(f, "gridMain").DataSource).Cast<DataRowView>().Select(r => r["VoucherTypeId"] + "|" + r["EntityCaption"]).ToArray();
+                        Ui.All(f).OfType<Button>().First(b => b.Text == "تایید").PerformClick();
+                    });
                     var refer = Ui.Field<SearchBox>(form, "sbRefer");
                     refer.Focus();
                     refer.Search("0101010101", false);
@@ -646,8 +652,8 @@ namespace Erp.Tests
                     Ui.Query(data, "DELETE FROM TrhFirstBankAccount");
                 }
             });
-            Assert.Single(boxes);
-            Assert.Contains("vwReferDetail", boxes[0]);
+            Assert.Empty(boxes);
+            Assert.Contains("2401|دریافت", refers);
             Assert.Equal(new[] { "1|1|2500.0000" }, saved);
             Assert.Equal(0, listed);
         }
