@@ -447,6 +447,11 @@ ALTER TABLE dbo.TrhCheckIssuanceDetail ADD SafteNum nvarchar(50) NULL
 GO
 ALTER TABLE dbo.TrhCheckIssuanceDetail ADD DocPriceRial decimal(18, 2) NULL
 GO
+-- Whether a voucher is saved as a draft, and whether a cheque row differs from its guarantee, which a reopened issuance reads.
+ALTER TABLE dbo.TrhCheckIssuanceHeader ADD IsTemp bit NULL
+GO
+ALTER TABLE dbo.TrhCheckIssuanceDetail ADD ChkDifferentWithChk bit NOT NULL DEFAULT 0
+GO
 -- The promissory notes placed (TrhSaftehPlaceMent): their price, which cheque issuance's grid shows.
 CREATE TABLE dbo.TrhSaftehPlaceMent (
     SaftehPlaceMentId int IDENTITY(1,1) NOT NULL PRIMARY KEY,

@@ -293,8 +293,8 @@ namespace BaseOperationClass
         {
             Type t = c.GetType();
             PropertyInfo named = string.IsNullOrEmpty(Name) ? null : t.GetProperty(Name);
-            // A caption that names a layout property (a box's caption "Size") names no value.
-            if (named != null && named.PropertyType.Namespace != "System.Drawing")
+            // A caption that names a layout property (a box's caption "Size"), or a search box's "Text", names no value.
+            if (named != null && named.PropertyType.Namespace != "System.Drawing" && !(named.Name == "Text" && t.GetProperty("KeyValue") != null))
                 return named;
             for (int i = 0; Field != null && i < 3; i++)
                 if (string.Equals(t.GetProperty(new[] { "KeyFieldName", "Desc1FieldName", "Desc2FieldName" }[i])?.GetValue(c, null) as string, Field.GridFieldName, StringComparison.OrdinalIgnoreCase))

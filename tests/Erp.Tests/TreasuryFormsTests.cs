@@ -793,6 +793,65 @@ namespace Erp.Tests
         }
 
         [Fact]
+        public void APromissoryNoteIssuanceIsListedReopenedEditedAndDeleted()
+        {
+            string[] saved = null, edited = null, deleted = null;
+            int listed = -1;
+            string reopened = null;
+            List<string> boxes = Ui.Run(2440, "LansaRia.frmCheckIssuance", (data, form, boxes) =>
+            {
+                try
+                {
+                    Ui.Click(form, Ui.Field<UICommand>(form, "btnNew").Key);
+                    // Payment nature 50 and voucher type 76, the promissory notes: no cheque book, a note number on each row.
+                    var type = Ui.Field<SearchBox>(form, "sbVoucherType");
+                    Ui.Field<SearchBox>(form, "sbVoucherNature").KeyValue = 50;
+                    type.KeyValue = 76;
+                    type.RaiseSelected(new BaseOperationClass.Common.ComVoucherType(data.MiddleLayer).SelectRows(data.SessionId, null, "ComVoucherType.VoucherTypeID = 76"));
+                    Ui.Type(form, "txtVoucherDesc", "note");
+                    var grid = Ui.Field<StringGridEX>(form, "DetailGrid").stringGrid;
+                    var rows = (DataTable)grid.DataSource;
+                    DataRow row = rows.NewRow();
+                    row["SafteNum"] = "S-1";
+                    row["MaturityDate"] = "1405/03/01";
+                    row["DocPrice"] = 300m;
+                    rows.Rows.Add(row);
+                    grid.RaiseChangedAnyValue(new ChangedAnyValueEventArgs());
+                    Ui.Click(form, Ui.Field<UICommand>(form, "btnSave").Key);
+                    saved = Ui.Rows(data, "SELECT H.VoucherTypeID, H.VoucherDesc, D.SafteNum FROM TrhCheckIssuanceHeader H JOIN TrhCheckIssuanceDetail D ON D.CheckIssuanceHeaderID = H.CheckIssuanceHeaderID");
+                    int id = Convert.ToInt32(Ui.Rows(data, "SELECT CheckIssuanceHeaderID FROM TrhCheckIssuanceHeader")[0]);
+                    // The list (type 76 and those under it) shows it; chosen there after a new voucher is begun, it is the voucher on the header tab.
+                    Ui.Click(form, Ui.Field<UICommand>(form, "btnNew").Key);
+                    var tabs = Ui.Field<Janus.Windows.UI.Tab.UITab>(form, "TabMain");
+                    tabs.SelectedTab = Ui.Field<Janus.Windows.UI.Tab.UITabPage>(form, "tpVoucherList");
+                    Application.DoEvents();
+                    var list = Ui.Field<CustomGrid>(form, "GridTop");
+                    listed = list.GridMain.RowCount;
+                    list.selectRow("CheckIssuanceHeaderID", id);
+                    tabs.SelectedTab = Ui.Field<Janus.Windows.UI.Tab.UITabPage>(form, "tpHeader");
+                    Application.DoEvents();
+                    reopened = Ui.Field<CustomEdit>(form, "txtVoucherDesc").Text;
+                    Ui.Type(form, "txtVoucherDesc", "note 2");
+                    Ui.Click(form, Ui.Field<UICommand>(form, "btnSave").Key);
+                    edited = Ui.Rows(data, "SELECT VoucherDesc FROM TrhCheckIssuanceHeader");
+                    Ui.Click(form, Ui.Field<UICommand>(form, "btnDelete").Key);
+                    deleted = Ui.Rows(data, "SELECT CheckIssuanceHeaderID FROM TrhCheckIssuanceHeader");
+                }
+                finally
+                {
+                    Ui.Query(data, "DELETE FROM TrhCheckIssuanceDetail; DELETE FROM TrhCheckIssuanceHeader; DELETE FROM ComVoucherType WHERE VoucherTypeID = 76");
+                }
+            }, "DELETE FROM TrhCheckIssuanceDetail; DELETE FROM TrhCheckIssuanceHeader; INSERT INTO ComVoucherType (VoucherTypeID, SystemId, VoucherTypeDesc) VALUES (76, 24, N'سفته')");
+            Assert.Equal(new[] { "76|note|S-1" }, saved);
+            Assert.Equal(1, listed);
+            Assert.Equal("note", reopened);
+            Assert.Equal(new[] { "note 2" }, edited);
+            Assert.Empty(deleted);
+            // The delete's confirmation alone.
+            Assert.Single(boxes);
+        }
+
+        [Fact]
         public void APettyCashVoucherIsSavedWithARowAndItsTotal()
         {
             DataTable saved = null;

@@ -14,7 +14,7 @@ namespace BaseOperationClass.TrhVoucher
         /// <summary>The cheques of a voucher (table TrhCheckIssuanceDetail).</summary>
         public class TrhCheckIssuanceDetail : TBaseOperation
         {
-            public FieldInfo CheckIssuanceDetailID, CheckIssuanceHeaderID, DocNum, MaturityDate, DocPrice, DetailXDesc, RowNum, SafteNum, DocPriceRial, PaymentStatId;
+            public FieldInfo CheckIssuanceDetailID, CheckIssuanceHeaderID, DocNum, MaturityDate, DocPrice, DetailXDesc, RowNum, SafteNum, DocPriceRial, PaymentStatId, ChkDifferentWithChk;
 
             public TrhCheckIssuanceDetail(MHMiddle.TMiddleLayer MiddleLayer) : base(MiddleLayer)
             {
@@ -29,6 +29,7 @@ namespace BaseOperationClass.TrhVoucher
                 SafteNum = AddField("SafteNum", typeof(string));
                 DocPriceRial = AddField("DocPriceRial", typeof(decimal));
                 PaymentStatId = AddField("PaymentStatId", typeof(int));
+                ChkDifferentWithChk = AddField("ChkDifferentWithChk", typeof(bool));
             }
         }
 
@@ -37,7 +38,7 @@ namespace BaseOperationClass.TrhVoucher
             CheckPlaceMentFullDesc, RPWayId, RPWayCode, RPWayDesc, AccountId, RecPayOrderId, RecPayOrderNumber, RecPayOrderDate, FifthID, FifthCode, FifthDesc,
             SixthID, SixthCode, SixthDesc, SeventhId, SeventhCode, SeventhDesd, TafsiliCode, ToBankAccountID, ToBankAccountCode, ToBankAccountDesc,
             CashierCurrencyID, CashCode, CashierFullDesc, TankhahDarCurrencyID, TankhahCode, TankhahDarFullDesc, CurrencyID, CurrencyDesc, IsRial, CurrencyRate,
-            ReferNumber, ReferDate, AccVoucherNum;
+            ReferNumber, ReferDate, AccVoucherNum, CommonStructID, YearId, IsTemp, HasTafsili, HasFifth, HasSixth, HasSeventh;
         /// <summary>Whether the voucher saved is a guarantee without a date (nature 49 with the box checked), as the form sets it before saving.</summary>
         public bool IsTazminiWithoutDate;
         /// <summary>Whether saving the voucher also wrote a cheque's or a guarantee's payment order; no save here writes one.</summary>
@@ -96,14 +97,32 @@ namespace BaseOperationClass.TrhVoucher
             ReferNumber = AddField("ReferNumber", typeof(string));
             ReferDate = AddField("ReferDate", typeof(string));
             AccVoucherNum = AddField("AccVoucherNum", typeof(string));
+            YearId = AddField("YearId", typeof(int));
+            IsTemp = AddField("IsTemp", typeof(bool));
+            // The levels that the way's account takes, which a reopened voucher's lookups follow.
+            HasTafsili = AddExpressionField("HasTafsili", WayAccount("HasTafsili"), typeof(bool));
+            HasFifth = AddExpressionField("HasFifth", WayAccount("HasFifth"), typeof(bool));
+            HasSixth = AddExpressionField("HasSixth", WayAccount("HasSixth"), typeof(bool));
+            HasSeventh = AddExpressionField("HasSeventh", WayAccount("HasSeventh"), typeof(bool));
+            // The voucher type's common structure id, whose start the form's list filters on: its id as text (type 76 and the types under it).
+            CommonStructID = AddExpressionField("CommonStructIDField", "cast(TrhCheckIssuanceHeader.VoucherTypeID as nvarchar(20))", typeof(string));
             FDetailOperation = Detail = new TrhCheckIssuanceDetail(MiddleLayer);
             DetailLinkField = Detail.CheckIssuanceHeaderID;
         }
+
+        /// <summary>The year, which the voucher forms set on a new document and list by.</summary>
+        public FieldInfo pYearId { get { return YearId; } }
 
         /// <summary>The SQL of a tafsili's column (its code or description) by the voucher's column IdColumn.</summary>
         static string Tafsili(string Column, string IdColumn)
         {
             return "(select R." + Column + " from AccTafsili R where R.TafsiliId = TrhCheckIssuanceHeader." + IdColumn + ")";
+        }
+
+        /// <summary>The SQL of a column of the account of the voucher's payment way.</summary>
+        static string WayAccount(string Column)
+        {
+            return "(select A." + Column + " from TrhRPWay W inner join AccAccount A on (A.AccountID = W.AccountId) where W.RPWayId = TrhCheckIssuanceHeader.RPWayId)";
         }
 
         /// <summary>Empties the voucher's other side (a tafsili, a bank account, a cashier or a petty-cash holder) when its voucher type changes.</summary>
