@@ -479,3 +479,26 @@ INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategory
 GO
 INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 2470, 1, 1, 1, 1, 1, 1)
 GO
+-- The payment orders' lookups: the cash boxes to send to (active ones when @OnlyActive is 1), and the tafsilis of a kind (the
+-- issuer 87, the receiver 86, the bank 49) for the fifth to seventh levels.
+CREATE PROCEDURE dbo.pTrhRecPayOrder_PRC_getCashierCurrency @EntityId int, @OnlyActive int, @Type int = NULL
+AS
+SELECT C.CashierCurrencyID, T.TafsiliCode, T.TafsiliDesc FROM dbo.TrhCashierCurrency C INNER JOIN dbo.AccTafsili T ON T.TafsiliId = C.TafsiliId
+WHERE @OnlyActive = 0 OR ISNULL(C.InActive, 0) = 0
+GO
+CREATE PROCEDURE dbo.pTrhRecPayOrder_RCP_getBuyPersonCustomerInfo @TafsiliTypeId nvarchar(20), @EntityId int, @RPWayId int, @RPWayId2 int
+AS
+SELECT TafsiliId, TafsiliCode, TafsiliDesc FROM dbo.AccTafsili WHERE TafsiliTypeId = CAST(@TafsiliTypeId AS int) AND ISNULL(InActive, 0) = 0
+GO
+-- A payment order's budget check (frmRecPayOrderPay's budget payment): 'successful' in @Mess for an order that is saved with an amount.
+CREATE PROCEDURE dbo.TDocument_CheckBudget @SessionId bigint = NULL, @DocumentHeaderId int, @DocumentTypeId int = NULL, @Mess nvarchar(200) OUTPUT
+AS
+SET @Mess = (SELECT CASE WHEN COUNT(*) > 0 THEN N'successful' ELSE N'no payment order of an amount' END FROM dbo.TrhRecPayOrder WHERE RecPayOrderId = @DocumentHeaderId AND Price > 0)
+GO
+-- The cost centers that a payment way's type may pay from (frmRecPayOrderPay's budget payment).
+CREATE TABLE dbo.Trh_RPWayCCAccess (
+    RPWayCCAccessId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    TrhRPWayTypeId int NOT NULL,
+    CostCenterId int NOT NULL
+)
+GO

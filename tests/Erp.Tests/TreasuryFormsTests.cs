@@ -886,17 +886,26 @@ namespace Erp.Tests
         }
 
         [Fact]
-        public void APaymentOrderIsSavedAndListedAndItsBudgetPaymentRefusedWhileItIsBrowsed()
+        public void APaymentOrdersLookupsRunAndItIsSavedListedAndItsBudgetPaymentRefusedWhileItIsBrowsed()
         {
             string[] saved = null;
             int listed = -1;
             string refusal = null;
             bool budgetOpened = true;
+            var lookups = new List<string>();
             List<string> boxes = Ui.Run(2470, "LansaRia.frmRecPayOrderPay", (data, form) =>
             {
                 try
                 {
                     Ui.Click(form, "btnBaseNew");
+                    // The receiver's and the destination cash box's lookups list what their procedures give (the list closed unchosen).
+                    Ui.Dialog(f => f is FrmSearchBox, f =>
+                    {
+                        lookups.Add(string.Join(",", ((DataView)Ui.Field<CustomGrid>(f, "gridMain").DataSource).Cast<DataRowView>().Select(r => r["TafsiliDesc"])));
+                        Ui.All(f).OfType<Button>().First(b => b.Text == "انصراف").PerformClick();
+                    });
+                    Ui.Field<SearchBox>(form, "sbSixth").Search("x", false);
+                    Ui.Field<SearchBox>(form, "sbToCashierCurrency").Search("x", false);
                     Ui.Choose(form, "sbVoucherType", "پرداخت نقدی");
                     Ui.Type(form, "txtVoucherNumber", "7001");
                     Ui.Type(form, "txtPrice", "1500");
@@ -909,14 +918,17 @@ namespace Erp.Tests
                         .Invoke(Ui.Field<UICommand>(form, "cmdBudgetPayment"), new object[] { Ui.Field<UICommandBar>(form, "CommandBarBaseSetting") });
                     Application.DoEvents();
                     refusal = data.MiddleLayer.MessageCenter.ErrorMessage;
-                    budgetOpened = Application.OpenForms.Cast<Form>().Any(f => f.GetType().Name == "frmBudgetPayment");
+                    budgetOpened = Application.OpenForms.Cast<Form>().Any(f => f is BaseF2.frmBudgetPayment);
                 }
                 finally
                 {
-                    Ui.Query(data, "DELETE FROM TrhRecPayOrder");
+                    Ui.Query(data, "DELETE FROM TrhRecPayOrder; DELETE FROM TrhCashierCurrency WHERE TafsiliId IN (SELECT TafsiliId FROM AccTafsili WHERE TafsiliCode LIKE N'99%'); DELETE FROM AccTafsili WHERE TafsiliCode LIKE N'99%'");
                 }
-            }, "INSERT INTO TrhRecPayOrder (VoucherNumber, VoucherDate, VoucherTypeId, Price) VALUES (7000, N'1405/01/05', 2401, 10)");
+            }, "INSERT INTO TrhRecPayOrder (VoucherNumber, VoucherDate, VoucherTypeId, Price) VALUES (7000, N'1405/01/05', 2401, 10); "
+                + "INSERT INTO AccTafsili (TafsiliCode, TafsiliDesc, TafsiliTypeId) VALUES (N'9901', N'payee', 86); INSERT INTO AccTafsili (TafsiliCode, TafsiliDesc, TafsiliTypeId) VALUES (N'9902', N'cash box', 1); "
+                + "INSERT INTO TrhCashierCurrency (TafsiliId) SELECT TafsiliId FROM AccTafsili WHERE TafsiliCode = N'9902'");
             Assert.Empty(boxes);
+            Assert.Equal(new[] { "payee", "cash box" }, lookups);
             // The receipt side's order (type 2401) is not among the payment orders listed.
             Assert.Equal(new[] { "7001|50|پرداخت نقدی|1500.00|rent" }, saved);
             Assert.Equal(1, listed);

@@ -72,6 +72,9 @@ namespace BaseOperationClass.Trh
             ReferVoucherTypeDesc = AddField("ReferVoucherTypeDesc", typeof(string));
             HasTafsili = AddField("HasTafsili", typeof(bool));
             IsUsed = AddField("IsUsed", typeof(bool));
+            // The order as its budget payment reads it: the document checked and the source of the payment.
+            AddExpressionField("HI_VoucherHeaderId", "TrhRecPayOrder.RecPayOrderId", typeof(int));
+            AddExpressionField("DoctablesId", "TrhRecPayOrder.RecPayOrderId", typeof(int));
             // What a document that carries the order out takes from it (frmReceiptReject's pick), under the names it reads.
             foreach (string name in new[] { "KeyValue", "TypeGoroh" })
                 AddField(name, typeof(int));
