@@ -23,6 +23,8 @@ namespace LansaRia
         /// <summary>A new voucher kind names another other side: the row's cashier, petty-cash holder and bank account go, as a new pick of the common box clears them.</summary>
         private void sbvoucherkind_Selected(object sender, SearchFormOutputData e)
         {
+            // The rows read their voucher type from the header's: the type chosen is the header's.
+            if (e.SelectRowCount > 0) _TrhCTHeader.VoucherTypeID.Value = e.SelectRow.Rows[0][_ComVoucherType.VoucherTypeID.GridFieldName];
             sbCommon_Selected(sender, e);
         }
 

@@ -111,6 +111,7 @@ namespace LansaRia
         protected void InitForm()
         {
             InitializeComponent();
+            InitializePaymentPanel();
             _ScanWithArchive = true;
             OpenDetail += AfterDetailOpen;
             _AccountTafsili = new AccAccountTafsili(FData.MiddleLayer);

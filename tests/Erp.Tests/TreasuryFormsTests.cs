@@ -886,6 +886,44 @@ namespace Erp.Tests
         }
 
         [Fact]
+        public void APettyCashVouchersRowOpensItsPaymentWindowAndItsPaymentVouchersUnderTheChosenType()
+        {
+            string[] type = null;
+            bool payment = false, vouchers = false;
+            List<string> boxes = Ui.Run(2460, "LansaRia.frmBaseCashTankhahVoucher", (data, form) =>
+            {
+                try
+                {
+                    Ui.Click(form, Ui.Field<UICommand>(form, "btnNew").Key);
+                    Ui.Type(form, "txtVoucherDesc", "petty pay");
+                    var grid = Ui.Field<StringGridEX>(form, "DetailGrid").stringGrid;
+                    var rows = (DataTable)grid.DataSource;
+                    DataRow row = rows.NewRow();
+                    row["Price"] = 700m;
+                    row["RPWayId"] = Convert.ToInt32(Ui.Rows(data, "SELECT max(RPWayId) FROM TrhRPWay WHERE RPWayCode = N'9970'")[0]);
+                    rows.Rows.Add(row);
+                    grid.RaiseChangedAnyValue(new ChangedAnyValueEventArgs { Column = grid["Price"].UsedDataRow, NewValue = 700m });
+                    // The row's voucher type, chosen in its cell's box.
+                    Ui.Field<SearchBox>(form, "sbvouchertype").RaiseSelected(new BaseOperationClass.Common.ComVoucherType(data.MiddleLayer).SelectRows(data.SessionId, null, "ComVoucherType.VoucherTypeID = 2402"));
+                    Ui.Click(form, Ui.Field<UICommand>(form, "btnSave").Key);
+                    type = Ui.Rows(data, "SELECT VoucherTypeID FROM TrhCTHeader WHERE VoucherDesc = N'petty pay'");
+                    Ui.Click(form, "EV9Cp24xh");
+                    payment = Application.OpenForms.Cast<Form>().Any(f => f is LansaRia.frmPayment);
+                    Ui.Click(form, "qDqpIyIkU");
+                    vouchers = Application.OpenForms.Cast<Form>().Any(f => f is BaseF2.FrmShowPaymentVoucher);
+                }
+                finally
+                {
+                    Ui.Query(data, "DELETE FROM TrhCTDetail WHERE CTHeaderID IN (SELECT CTHeaderID FROM TrhCTHeader WHERE VoucherDesc = N'petty pay'); DELETE FROM TrhCTHeader WHERE VoucherDesc = N'petty pay'; DELETE FROM TrhRPWay WHERE RPWayCode = N'9970'");
+                }
+            }, "INSERT INTO TrhRPWay (RPWayCode, RPWayDesc, ReferVoucherTypeId) VALUES (N'9970', N'cash', 2402)");
+            Assert.Empty(boxes);
+            Assert.Equal(new[] { "2402" }, type);
+            Assert.True(payment);
+            Assert.True(vouchers);
+        }
+
+        [Fact]
         public void APaymentOrdersLookupsRunAndItIsSavedListedAndItsBudgetPaymentRefusedWhileItIsBrowsed()
         {
             string[] saved = null;
