@@ -55,6 +55,23 @@ namespace LansaRia
             CheckIssuanceDisket = new TrhCheckIssuanceDisket(AData.MiddleLayer);
             CheckPlaceMent = new TrhCheckPlaceMent(AData.MiddleLayer);
             CheckPlaceMent.SelectRows(AData.SessionId, null, "TrhCheckPlaceMent.CheckPlaceMentId = @x0", CheckPlaceMentId);
+            AccountTafsili = new AccTafsili(AData.MiddleLayer);
+            AccountTafsiliAccount = new AccTafsiliAccount(AData.MiddleLayer);
+            // The lookups: the cheque books (apart from the opener's book above), the payees' tafsilis and their bank accounts.
+            TrhCheckPlaceMent books = new TrhCheckPlaceMent(AData.MiddleLayer);
+            SB_CheckPlaceMent.MethodGetData = filterStr => books.MainShowSelect(AData.SessionId);
+            SB_CheckPlaceMent.SetDataGrid = books.SetDataGrid1;
+            SB_CheckPlaceMent.KeyFieldName = books.KeyFieldName;
+            SB_CheckPlaceMent.Desc1FieldName = books.CheckPlaceMentFullDesc.GridFieldName;
+            SB_TafsiliCode.MethodGetData = filterStr => AccountTafsili.MainShowSelect(AData.SessionId);
+            SB_TafsiliCode.SetDataGrid = AccountTafsili.SetDataGrid1;
+            SB_TafsiliCode.KeyFieldName = AccountTafsili.KeyFieldName;
+            SB_TafsiliCode.Desc1FieldName = AccountTafsili.TafsiliCode.GridFieldName;
+            SB_TafsiliCode.Desc2FieldName = AccountTafsili.TafsiliDesc.GridFieldName;
+            SB_AccountNumber.MethodGetData = filterStr => AccountTafsiliAccount.MainShowSelect(AData.SessionId);
+            SB_AccountNumber.SetDataGrid = AccountTafsiliAccount.SetDataGrid1;
+            SB_AccountNumber.KeyFieldName = AccountTafsiliAccount.KeyFieldName;
+            SB_AccountNumber.Desc1FieldName = AccountTafsiliAccount.AccountCode.GridFieldName;
         }
         private IContainer components;
         private Janus.Windows.UI.Dock.UIPanel PanelTop;
@@ -238,14 +255,14 @@ namespace LansaRia
                     chequeList.Columns.Add(new DataColumn("chequeno_", typeof(string)));
                     chequeList.Columns.Add(new DataColumn("chequedesc_", typeof(string)));
                     chequeList.Columns.Add(new DataColumn("accountno_", typeof(string)));
-                    chequeList.Columns.Add(new DataColumn("price_", typeof(long)));
+                    chequeList.Columns.Add(new DataColumn("ElementValue", typeof(long)));
 
                     // Deleted rows are skipped so that removed payees do not reach the files.
                     foreach (DataRow item in (StringGrid.stringGrid.DataSource as DataTable).Rows.OfType<DataRow>().
                        Where(u => u.RowState != DataRowState.Deleted))
                     {
                         chequeList.Rows.Add(item["CheckNumber"], item[CheckIssuanceDisket.TafsiliDesc.FieldName],
-                           item[AccountTafsiliAccount.AccountCode.FieldName], item[CheckIssuanceDisket.Price.FieldName]);
+                           item[CheckIssuanceDisket.AccountNumber.FieldName], item[CheckIssuanceDisket.Price.FieldName]);
                     }
 
 

@@ -692,6 +692,65 @@ namespace Erp.Tests
         }
 
         [Fact]
+        public void AChequeIssuancesDiskIsWrittenForTheChequeBookAndPayeeChosenInItsLookups()
+        {
+            string folder = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "chequedisk" + Guid.NewGuid().ToString("N"));
+            System.IO.Directory.CreateDirectory(folder);
+            string representative = null;
+            string layout = "<FormatBank><FormatFileName>cheques</FormatFileName><File><Index>0</Index><FileName>cheques.txt</FileName>"
+                + "<Line><Index>0</Index><Kind>1</Kind><Seperator>,</Seperator><Item><GridFieldName>__count</GridFieldName></Item></Line>"
+                + "<Line><Index>1</Index><Kind>2</Kind><Seperator>,</Seperator><Item><GridFieldName>accountno_</GridFieldName><Length>10</Length></Item><Item><GridFieldName>ElementValue</GridFieldName></Item></Line></File></FormatBank>";
+            string hex = BitConverter.ToString(Types.CommonTask.Compress(System.Text.Encoding.UTF8.GetBytes(layout))).Replace("-", "");
+            List<string> boxes = Ui.Run(2416, "LansaRia.frmCheckIssuanceDisket", (data, form) =>
+            {
+                try
+                {
+                    // As frmCheckIssuance opens it for issuance 7 of 1500; the book and the payee's tafsili and account chosen in their lookups.
+                    Ui.Choose(form, "SB_CheckPlaceMent", "92-1 : 9201 - 9202");
+                    representative = Ui.Field<CustomEdit>(form, "CE_representative").Text;
+                    var tafsili = Ui.Field<SearchBox>(form, "SB_TafsiliCode");
+                    var account = Ui.Field<SearchBox>(form, "SB_AccountNumber");
+                    // The tafsili box chooses several: its list, the payee ticked and confirmed.
+                    Ui.Dialog(f => f is FrmSearchBox, f =>
+                    {
+                        Ui.Field<CustomGrid>(f, "gridMain").gridMain.CheckAllRecords();
+                        Ui.All(f).OfType<Button>().First(b => b.Text == "تایید").PerformClick();
+                    });
+                    Ui.Choose(form, "SB_TafsiliCode", "9931");
+                    Ui.Choose(form, "SB_AccountNumber", "0303");
+                    var payees = (DataTable)Ui.Field<StringGridEX>(form, "StringGrid").stringGrid.DataSource;
+                    DataRow row = payees.NewRow();
+                    row["TafsiliId"] = tafsili.GetSelectRows().Rows[0]["TafsiliId"];
+                    row["TafsiliDesc"] = tafsili.GetSelectRows().Rows[0]["TafsiliDesc"];
+                    row["AccountNumber"] = account.Desc1Value;
+                    row["Price"] = 1500m;
+                    row["CheckNumber"] = "9201";
+                    payees.Rows.Add(row);
+                    Ui.Type(form, "MEB_OrderDate", "1405/02/01");
+                    // The disk's folder chosen in the folder dialog (OK).
+                    Ui.Field<FolderBrowserDialog>(form, "FBD").SelectedPath = folder;
+                    Ui.Dialog(f => Ui.All(f).OfType<TreeView>().Any(), dialog => Ui.All(dialog).OfType<Button>().First(b => b.Text == "OK").PerformClick());
+                    Ui.Field<Button>(form, "btnSave").PerformClick();
+                    Application.DoEvents();
+                }
+                finally
+                {
+                    Ui.Query(data, "DELETE FROM TrhCheckIssuanceDisket; DELETE FROM TrhCheckPlaceMent WHERE FromNumber = 9201; DELETE FROM ComBankAccount WHERE AccountNumber = N'92-1'; DELETE FROM StfBankFormat; "
+                        + "DELETE FROM AccTafsiliAccount WHERE AccountCode = N'0303'; DELETE FROM AccTafsili WHERE TafsiliCode = N'9931'");
+                }
+            }, "DELETE FROM StfBankFormat; DELETE FROM TrhCheckPlaceMent WHERE FromNumber = 9201; DELETE FROM ComBankAccount WHERE AccountNumber = N'92-1'; DELETE FROM AccTafsiliAccount WHERE AccountCode = N'0303'; DELETE FROM AccTafsili WHERE TafsiliCode = N'9931'; "
+                + "INSERT INTO ComBankAccount (AccountNumber, BankID) VALUES (N'92-1', (SELECT MIN(BankID) FROM ComBank)); "
+                + "INSERT INTO TrhCheckPlaceMent (BankAccountId, FromNumber, ToNumber, Count) SELECT max(BankAccountID), 9201, 9202, 2 FROM ComBankAccount WHERE AccountNumber = N'92-1'; "
+                + "INSERT INTO StfBankFormat (BankId, BankFormatDesc, OfficeCode, LogoInfor) VALUES ((SELECT MIN(BankID) FROM ComBank), N'cheques', N'7', 0x" + hex + "); "
+                + "INSERT INTO AccTafsili (TafsiliCode, TafsiliDesc) VALUES (N'9931', N'payee'); INSERT INTO AccTafsiliAccount (TafsiliId, AccountCode) SELECT max(TafsiliId), N'0303' FROM AccTafsili WHERE TafsiliCode = N'9931'",
+                Ui.Session, 7, 1, 1500m);
+            Assert.Equal("7", representative);
+            // The question of the rows' count, then the disk's success.
+            Assert.Equal(new[] { CustomControls.Common.LangResource.eLangResource.Remind + "1" + CustomControls.Common.LangResource.eLangResource.question, CustomControls.Common.LangResource.eLangResource.InsertSuccessfull }, boxes);
+            Assert.Equal(new[] { "1", "0000000303,1500" }, System.IO.File.ReadAllLines(System.IO.Path.Combine(folder, "cheques.txt")));
+        }
+
+        [Fact]
         public void AChequesNewLayoutIsSavedAsAFormatUnderItsName()
         {
             string[] saved = null;

@@ -10,7 +10,7 @@ namespace BaseOperationClass.Trh
     /// </summary>
     public class TrhCheckPlaceMent : TBaseOperation
     {
-        public FieldInfo CheckPlaceMentId, BankAccountId, CheckFormatId, FromNumber, ToNumber, Count, CheckPlaceMentFullDesc, BankAccountDesc, CheckFormatDesc, BranchDesc, TafsiliCode, TafsiliDesc;
+        public FieldInfo CheckPlaceMentId, BankAccountId, CheckFormatId, FromNumber, ToNumber, Count, CheckPlaceMentFullDesc, BankAccountDesc, CheckFormatDesc, BranchDesc, TafsiliCode, TafsiliDesc, Pattern, OfficeCode;
         /// <summary>A cheque's number, the column of the rows that GetCheckNumber and GetKrCheckDT give.</summary>
         public FieldInfo CheckNumber = new FieldInfo(null, "TrhCheckPlaceMent", "CheckNumber", typeof(int));
 
@@ -32,6 +32,9 @@ namespace BaseOperationClass.Trh
             BranchDesc = AddExpressionField("BranchDesc", "cast((select A.BranchCode from ComBankAccount A where A.BankAccountID = TrhCheckPlaceMent.BankAccountId) as nvarchar(50))", typeof(string));
             TafsiliCode = AddExpressionField("TafsiliCode", "(select A.TafsiliCode from ComBankAccount A where A.BankAccountID = TrhCheckPlaceMent.BankAccountId)", typeof(string));
             TafsiliDesc = AddExpressionField("TafsiliDesc", "(select T.TafsiliDesc from ComBankAccount A inner join AccTafsili T on (T.TafsiliCode = A.TafsiliCode) where A.BankAccountID = TrhCheckPlaceMent.BankAccountId)", typeof(string));
+            // The disk format of the account's bank (its layout and office), which a cheque issuance's disk writes in.
+            Pattern = AddExpressionField("Pattern", "(select F.LogoInfor from ComBankAccount A inner join StfBankFormat F on (F.BankId = A.BankID) where A.BankAccountID = TrhCheckPlaceMent.BankAccountId)", typeof(byte[]));
+            OfficeCode = AddExpressionField("OfficeCode", "(select F.OfficeCode from ComBankAccount A inner join StfBankFormat F on (F.BankId = A.BankID) where A.BankAccountID = TrhCheckPlaceMent.BankAccountId)", typeof(string));
             CheckFormatDesc = AddExpressionField("CheckFormatDesc", "cast((select F.CheckFormatDesc from TrhCheckFormat F where F.CheckFormatId = TrhCheckPlaceMent.CheckFormatId) as nvarchar(200))", typeof(string));
         }
 
