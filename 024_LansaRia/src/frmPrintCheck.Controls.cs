@@ -51,6 +51,17 @@ namespace LansaRia
         {
             InitializeComponent();
             InitializeLayoutControls();
+            // The fields that a cheque's print fills (frmTrhPrintCheck, PrintItem), each a button of the place holder to drag onto the layout.
+            var items = new cMyControlCollection(this);
+            items.Add(new DesignItemInfo { Name = "CheckDate", Caption = "تاریخ", Kind = BaseItem.eKind.cDate });
+            items.Add(new DesignItemInfo { Name = "CheckAmount", Caption = "مبلغ", Kind = BaseItem.eKind.cNumber });
+            items.Add(new DesignItemInfo { Name = "AmountStr", Caption = "مبلغ به حروف", Kind = BaseItem.eKind.cMosaddadText });
+            items.Add(new DesignItemInfo { Name = "CheckNo", Caption = "شماره چک", Kind = BaseItem.eKind.cPayNo });
+            items.Add(new DesignItemInfo { Name = "InPayMent", Caption = "در وجه", Kind = BaseItem.eKind.cText });
+            items.Add(new DesignItemInfo { Name = "NationalCode", Caption = "کد ملی", Kind = BaseItem.eKind.cRahyar });
+            items.Add(new DesignItemInfo { Name = "CheckDesc", Caption = "شرح سند", Kind = BaseItem.eKind.cTextMehvar });
+            items.Add(new DesignItemInfo { Name = "RowDesc", Caption = "شرح ردیف", Kind = BaseItem.eKind.cReport });
+            items.Add(new DesignItemInfo { Name = "Desc", Caption = "توضیحات", Kind = BaseItem.eKind.cRichTextEditor });
             tblChackFormat = new BaseOperationClass.Trh.TrhCheckFormat(AData.MiddleLayer);
             pXBbKNwaJH = new BaseOperationClass.Trh.TrhCheckFormat(AData.MiddleLayer);
         }

@@ -751,15 +751,22 @@ namespace Erp.Tests
         }
 
         [Fact]
-        public void AChequesNewLayoutIsSavedAsAFormatUnderItsName()
+        public void AChequesNewLayoutWithItsAmountDroppedOnIsSavedAsAFormatUnderItsName()
         {
-            string[] saved = null;
+            string[] saved = null, fields = null;
             string tab = null;
             Form asked = null;
             List<string> boxes = Ui.Run(2417, "LansaRia.frmPrintCheck", (data, form) =>
             {
                 try
                 {
+                    // The fields' buttons on the ribbon; the amount's dropped on the new layout (the drop that its button's drag ends in).
+                    var buttons = Ui.Field<Janus.Windows.Ribbon.RibbonGroup>(form, "commandBarPrintCheckPlaceHolder").Commands.Cast<Janus.Windows.Ribbon.CommandBase>().ToList();
+                    fields = buttons.Select(b => ((CustomControls.PrintCheck.DesignItemInfo)b.Tag).Name).ToArray();
+                    var layout = Ui.All(form).OfType<CustomControls.PrintCheck.DesignPrintCheck>().First();
+                    System.Drawing.Point at = layout.PointToScreen(new System.Drawing.Point(40, 30));
+                    typeof(Control).GetMethod("OnDragDrop", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(layout,
+                        new object[] { new DragEventArgs(new DataObject(buttons[1].Tag), 1, at.X, at.Y, DragDropEffects.Copy, DragDropEffects.Copy) });
                     // The save dialog (modal) answered with the format's name.
                     var name = new Timer { Interval = 300 };
                     name.Tick += (sender, e) =>
@@ -786,7 +793,9 @@ namespace Erp.Tests
             Assert.NotNull(asked);
             Assert.Single(saved);
             Assert.StartsWith("melli|<", saved[0]);
+            Assert.Matches(@"<Item>\s*<Name>CheckAmount</Name>\s*<Kind>" + (int)CustomControls.PrintCheck.BaseItem.eKind.cNumber + "</Kind>", saved[0]);
             Assert.Equal("melli", tab);
+            Assert.Equal(new[] { "CheckDate", "CheckAmount", "AmountStr", "CheckNo", "InPayMent", "NationalCode", "CheckDesc", "RowDesc", "Desc" }, fields);
         }
 
         [Fact]

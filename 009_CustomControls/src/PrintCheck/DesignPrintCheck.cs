@@ -27,6 +27,26 @@ namespace CustomControls.PrintCheck
             BackColor = Color.White;
             BorderStyle = BorderStyle.FixedSingle;
             UseDefaultPrinter = true;
+            AllowDrop = true;
+        }
+
+        /// <summary>A field's button (its DesignItemInfo) dragged over the layout is copied.</summary>
+        protected override void OnDragEnter(DragEventArgs e)
+        {
+            if (e.Data.GetDataPresent(typeof(DesignItemInfo))) e.Effect = DragDropEffects.Copy;
+            base.OnDragEnter(e);
+        }
+
+        /// <summary>A field dropped on the layout becomes an item of its name and kind where it is dropped, selected.</summary>
+        protected override void OnDragDrop(DragEventArgs e)
+        {
+            if (e.Data.GetData(typeof(DesignItemInfo)) is DesignItemInfo info)
+            {
+                BaseItem item = new BaseItem { Name = info.Name, Kind = info.Kind, Text = info.Caption, Location = PointToClient(new Point(e.X, e.Y)) };
+                AddItem(item);
+                SelectedControl = item;
+            }
+            base.OnDragDrop(e);
         }
 
         public string Caption { get; set; }
