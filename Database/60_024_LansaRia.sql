@@ -447,6 +447,11 @@ ALTER TABLE dbo.TrhCheckIssuanceDetail ADD SafteNum nvarchar(50) NULL
 GO
 ALTER TABLE dbo.TrhCheckIssuanceDetail ADD DocPriceRial decimal(18, 2) NULL
 GO
+-- Whether a voucher is saved as a draft, and whether a cheque row differs from its guarantee, which a reopened issuance reads.
+ALTER TABLE dbo.TrhCheckIssuanceHeader ADD IsTemp bit NULL
+GO
+ALTER TABLE dbo.TrhCheckIssuanceDetail ADD ChkDifferentWithChk bit NOT NULL DEFAULT 0
+GO
 -- The promissory notes placed (TrhSaftehPlaceMent): their price, which cheque issuance's grid shows.
 CREATE TABLE dbo.TrhSaftehPlaceMent (
     SaftehPlaceMentId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
@@ -473,4 +478,27 @@ GO
 INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategoryId) VALUES (2470, N'LansaRia.frmRecPayOrderPay', N'LansaRia.dll', N'دستور پرداخت', 24)
 GO
 INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 2470, 1, 1, 1, 1, 1, 1)
+GO
+-- The payment orders' lookups: the cash boxes to send to (active ones when @OnlyActive is 1), and the tafsilis of a kind (the
+-- issuer 87, the receiver 86, the bank 49) for the fifth to seventh levels.
+CREATE PROCEDURE dbo.pTrhRecPayOrder_PRC_getCashierCurrency @EntityId int, @OnlyActive int, @Type int = NULL
+AS
+SELECT C.CashierCurrencyID, T.TafsiliCode, T.TafsiliDesc FROM dbo.TrhCashierCurrency C INNER JOIN dbo.AccTafsili T ON T.TafsiliId = C.TafsiliId
+WHERE @OnlyActive = 0 OR ISNULL(C.InActive, 0) = 0
+GO
+CREATE PROCEDURE dbo.pTrhRecPayOrder_RCP_getBuyPersonCustomerInfo @TafsiliTypeId nvarchar(20), @EntityId int, @RPWayId int, @RPWayId2 int
+AS
+SELECT TafsiliId, TafsiliCode, TafsiliDesc FROM dbo.AccTafsili WHERE TafsiliTypeId = CAST(@TafsiliTypeId AS int) AND ISNULL(InActive, 0) = 0
+GO
+-- A payment order's budget check (frmRecPayOrderPay's budget payment): 'successful' in @Mess for an order that is saved with an amount.
+CREATE PROCEDURE dbo.TDocument_CheckBudget @SessionId bigint = NULL, @DocumentHeaderId int, @DocumentTypeId int = NULL, @Mess nvarchar(200) OUTPUT
+AS
+SET @Mess = (SELECT CASE WHEN COUNT(*) > 0 THEN N'successful' ELSE N'no payment order of an amount' END FROM dbo.TrhRecPayOrder WHERE RecPayOrderId = @DocumentHeaderId AND Price > 0)
+GO
+-- The cost centers that a payment way's type may pay from (frmRecPayOrderPay's budget payment).
+CREATE TABLE dbo.Trh_RPWayCCAccess (
+    RPWayCCAccessId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    TrhRPWayTypeId int NOT NULL,
+    CostCenterId int NOT NULL
+)
 GO

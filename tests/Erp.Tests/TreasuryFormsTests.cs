@@ -625,13 +625,19 @@ namespace Erp.Tests
         {
             string[] saved = null;
             int listed = -1;
+            string[] refers = null;
             List<string> boxes = Ui.Run(2415, "LansaRia.frmFirstVoucher", (data, form) =>
             {
                 try
                 {
                     Ui.Click(form, "btnBaseNew");
                     // The account found by its number, as typed in the box: the base form's refer search
-                    // runs first, over the view vwReferDetail that no script holds (its box), then the tab's list.
+                    // runs first, over the view vwReferDetail (a voucher type is confirmed), then the tab's list.
+                    Ui.Dialog(f => f is FrmSearchBox, f =>
+                    {
+                        refers = ((DataView)Ui.Field<CustomGrid>(f, "gridMain").DataSource).Cast<DataRowView>().Select(r => r["VoucherTypeId"] + "|" + r["EntityCaption"]).ToArray();
+                        Ui.All(f).OfType<Button>().First(b => b.Text == "تایید").PerformClick();
+                    });
                     var refer = Ui.Field<SearchBox>(form, "sbRefer");
                     refer.Focus();
                     refer.Search("0101010101", false);
@@ -646,8 +652,8 @@ namespace Erp.Tests
                     Ui.Query(data, "DELETE FROM TrhFirstBankAccount");
                 }
             });
-            Assert.Single(boxes);
-            Assert.Contains("vwReferDetail", boxes[0]);
+            Assert.Empty(boxes);
+            Assert.Contains("2401|دریافت", refers);
             Assert.Equal(new[] { "1|1|2500.0000" }, saved);
             Assert.Equal(0, listed);
         }
@@ -686,15 +692,81 @@ namespace Erp.Tests
         }
 
         [Fact]
-        public void AChequesNewLayoutIsSavedAsAFormatUnderItsName()
+        public void AChequeIssuancesDiskIsWrittenForTheChequeBookAndPayeeChosenInItsLookups()
         {
-            string[] saved = null;
+            string folder = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "chequedisk" + Guid.NewGuid().ToString("N"));
+            System.IO.Directory.CreateDirectory(folder);
+            string representative = null;
+            string layout = "<FormatBank><FormatFileName>cheques</FormatFileName><File><Index>0</Index><FileName>cheques.txt</FileName>"
+                + "<Line><Index>0</Index><Kind>1</Kind><Seperator>,</Seperator><Item><GridFieldName>__count</GridFieldName></Item></Line>"
+                + "<Line><Index>1</Index><Kind>2</Kind><Seperator>,</Seperator><Item><GridFieldName>accountno_</GridFieldName><Length>10</Length></Item><Item><GridFieldName>ElementValue</GridFieldName></Item></Line></File></FormatBank>";
+            string hex = BitConverter.ToString(Types.CommonTask.Compress(System.Text.Encoding.UTF8.GetBytes(layout))).Replace("-", "");
+            List<string> boxes = Ui.Run(2416, "LansaRia.frmCheckIssuanceDisket", (data, form) =>
+            {
+                try
+                {
+                    // As frmCheckIssuance opens it for issuance 7 of 1500; the book and the payee's tafsili and account chosen in their lookups.
+                    Ui.Choose(form, "SB_CheckPlaceMent", "92-1 : 9201 - 9202");
+                    representative = Ui.Field<CustomEdit>(form, "CE_representative").Text;
+                    var tafsili = Ui.Field<SearchBox>(form, "SB_TafsiliCode");
+                    var account = Ui.Field<SearchBox>(form, "SB_AccountNumber");
+                    // The tafsili box chooses several: its list, the payee ticked and confirmed.
+                    Ui.Dialog(f => f is FrmSearchBox, f =>
+                    {
+                        Ui.Field<CustomGrid>(f, "gridMain").gridMain.CheckAllRecords();
+                        Ui.All(f).OfType<Button>().First(b => b.Text == "تایید").PerformClick();
+                    });
+                    Ui.Choose(form, "SB_TafsiliCode", "9931");
+                    Ui.Choose(form, "SB_AccountNumber", "0303");
+                    var payees = (DataTable)Ui.Field<StringGridEX>(form, "StringGrid").stringGrid.DataSource;
+                    DataRow row = payees.NewRow();
+                    row["TafsiliId"] = tafsili.GetSelectRows().Rows[0]["TafsiliId"];
+                    row["TafsiliDesc"] = tafsili.GetSelectRows().Rows[0]["TafsiliDesc"];
+                    row["AccountNumber"] = account.Desc1Value;
+                    row["Price"] = 1500m;
+                    row["CheckNumber"] = "9201";
+                    payees.Rows.Add(row);
+                    Ui.Type(form, "MEB_OrderDate", "1405/02/01");
+                    // The disk's folder chosen in the folder dialog (OK).
+                    Ui.Field<FolderBrowserDialog>(form, "FBD").SelectedPath = folder;
+                    Ui.Dialog(f => Ui.All(f).OfType<TreeView>().Any(), dialog => Ui.All(dialog).OfType<Button>().First(b => b.Text == "OK").PerformClick());
+                    Ui.Field<Button>(form, "btnSave").PerformClick();
+                    Application.DoEvents();
+                }
+                finally
+                {
+                    Ui.Query(data, "DELETE FROM TrhCheckIssuanceDisket; DELETE FROM TrhCheckPlaceMent WHERE FromNumber = 9201; DELETE FROM ComBankAccount WHERE AccountNumber = N'92-1'; DELETE FROM StfBankFormat; "
+                        + "DELETE FROM AccTafsiliAccount WHERE AccountCode = N'0303'; DELETE FROM AccTafsili WHERE TafsiliCode = N'9931'");
+                }
+            }, "DELETE FROM StfBankFormat; DELETE FROM TrhCheckPlaceMent WHERE FromNumber = 9201; DELETE FROM ComBankAccount WHERE AccountNumber = N'92-1'; DELETE FROM AccTafsiliAccount WHERE AccountCode = N'0303'; DELETE FROM AccTafsili WHERE TafsiliCode = N'9931'; "
+                + "INSERT INTO ComBankAccount (AccountNumber, BankID) VALUES (N'92-1', (SELECT MIN(BankID) FROM ComBank)); "
+                + "INSERT INTO TrhCheckPlaceMent (BankAccountId, FromNumber, ToNumber, Count) SELECT max(BankAccountID), 9201, 9202, 2 FROM ComBankAccount WHERE AccountNumber = N'92-1'; "
+                + "INSERT INTO StfBankFormat (BankId, BankFormatDesc, OfficeCode, LogoInfor) VALUES ((SELECT MIN(BankID) FROM ComBank), N'cheques', N'7', 0x" + hex + "); "
+                + "INSERT INTO AccTafsili (TafsiliCode, TafsiliDesc) VALUES (N'9931', N'payee'); INSERT INTO AccTafsiliAccount (TafsiliId, AccountCode) SELECT max(TafsiliId), N'0303' FROM AccTafsili WHERE TafsiliCode = N'9931'",
+                Ui.Session, 7, 1, 1500m);
+            Assert.Equal("7", representative);
+            // The question of the rows' count, then the disk's success.
+            Assert.Equal(new[] { CustomControls.Common.LangResource.eLangResource.Remind + "1" + CustomControls.Common.LangResource.eLangResource.question, CustomControls.Common.LangResource.eLangResource.InsertSuccessfull }, boxes);
+            Assert.Equal(new[] { "1", "0000000303,1500" }, System.IO.File.ReadAllLines(System.IO.Path.Combine(folder, "cheques.txt")));
+        }
+
+        [Fact]
+        public void AChequesNewLayoutWithItsAmountDroppedOnIsSavedAsAFormatUnderItsName()
+        {
+            string[] saved = null, fields = null;
             string tab = null;
             Form asked = null;
             List<string> boxes = Ui.Run(2417, "LansaRia.frmPrintCheck", (data, form) =>
             {
                 try
                 {
+                    // The fields' buttons on the ribbon; the amount's dropped on the new layout (the drop that its button's drag ends in).
+                    var buttons = Ui.Field<Janus.Windows.Ribbon.RibbonGroup>(form, "commandBarPrintCheckPlaceHolder").Commands.Cast<Janus.Windows.Ribbon.CommandBase>().ToList();
+                    fields = buttons.Select(b => ((CustomControls.PrintCheck.DesignItemInfo)b.Tag).Name).ToArray();
+                    var layout = Ui.All(form).OfType<CustomControls.PrintCheck.DesignPrintCheck>().First();
+                    System.Drawing.Point at = layout.PointToScreen(new System.Drawing.Point(40, 30));
+                    typeof(Control).GetMethod("OnDragDrop", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(layout,
+                        new object[] { new DragEventArgs(new DataObject(buttons[1].Tag), 1, at.X, at.Y, DragDropEffects.Copy, DragDropEffects.Copy) });
                     // The save dialog (modal) answered with the format's name.
                     var name = new Timer { Interval = 300 };
                     name.Tick += (sender, e) =>
@@ -721,7 +793,9 @@ namespace Erp.Tests
             Assert.NotNull(asked);
             Assert.Single(saved);
             Assert.StartsWith("melli|<", saved[0]);
+            Assert.Matches(@"<Item>\s*<Name>CheckAmount</Name>\s*<Kind>" + (int)CustomControls.PrintCheck.BaseItem.eKind.cNumber + "</Kind>", saved[0]);
             Assert.Equal("melli", tab);
+            Assert.Equal(new[] { "CheckDate", "CheckAmount", "AmountStr", "CheckNo", "InPayMent", "NationalCode", "CheckDesc", "RowDesc", "Desc" }, fields);
         }
 
         [Fact]
@@ -787,6 +861,65 @@ namespace Erp.Tests
         }
 
         [Fact]
+        public void APromissoryNoteIssuanceIsListedReopenedEditedAndDeleted()
+        {
+            string[] saved = null, edited = null, deleted = null;
+            int listed = -1;
+            string reopened = null;
+            List<string> boxes = Ui.Run(2440, "LansaRia.frmCheckIssuance", (data, form, boxes) =>
+            {
+                try
+                {
+                    Ui.Click(form, Ui.Field<UICommand>(form, "btnNew").Key);
+                    // Payment nature 50 and voucher type 76, the promissory notes: no cheque book, a note number on each row.
+                    var type = Ui.Field<SearchBox>(form, "sbVoucherType");
+                    Ui.Field<SearchBox>(form, "sbVoucherNature").KeyValue = 50;
+                    type.KeyValue = 76;
+                    type.RaiseSelected(new BaseOperationClass.Common.ComVoucherType(data.MiddleLayer).SelectRows(data.SessionId, null, "ComVoucherType.VoucherTypeID = 76"));
+                    Ui.Type(form, "txtVoucherDesc", "note");
+                    var grid = Ui.Field<StringGridEX>(form, "DetailGrid").stringGrid;
+                    var rows = (DataTable)grid.DataSource;
+                    DataRow row = rows.NewRow();
+                    row["SafteNum"] = "S-1";
+                    row["MaturityDate"] = "1405/03/01";
+                    row["DocPrice"] = 300m;
+                    rows.Rows.Add(row);
+                    grid.RaiseChangedAnyValue(new ChangedAnyValueEventArgs());
+                    Ui.Click(form, Ui.Field<UICommand>(form, "btnSave").Key);
+                    saved = Ui.Rows(data, "SELECT H.VoucherTypeID, H.VoucherDesc, D.SafteNum FROM TrhCheckIssuanceHeader H JOIN TrhCheckIssuanceDetail D ON D.CheckIssuanceHeaderID = H.CheckIssuanceHeaderID");
+                    int id = Convert.ToInt32(Ui.Rows(data, "SELECT CheckIssuanceHeaderID FROM TrhCheckIssuanceHeader")[0]);
+                    // The list (type 76 and those under it) shows it; chosen there after a new voucher is begun, it is the voucher on the header tab.
+                    Ui.Click(form, Ui.Field<UICommand>(form, "btnNew").Key);
+                    var tabs = Ui.Field<Janus.Windows.UI.Tab.UITab>(form, "TabMain");
+                    tabs.SelectedTab = Ui.Field<Janus.Windows.UI.Tab.UITabPage>(form, "tpVoucherList");
+                    Application.DoEvents();
+                    var list = Ui.Field<CustomGrid>(form, "GridTop");
+                    listed = list.GridMain.RowCount;
+                    list.selectRow("CheckIssuanceHeaderID", id);
+                    tabs.SelectedTab = Ui.Field<Janus.Windows.UI.Tab.UITabPage>(form, "tpHeader");
+                    Application.DoEvents();
+                    reopened = Ui.Field<CustomEdit>(form, "txtVoucherDesc").Text;
+                    Ui.Type(form, "txtVoucherDesc", "note 2");
+                    Ui.Click(form, Ui.Field<UICommand>(form, "btnSave").Key);
+                    edited = Ui.Rows(data, "SELECT VoucherDesc FROM TrhCheckIssuanceHeader");
+                    Ui.Click(form, Ui.Field<UICommand>(form, "btnDelete").Key);
+                    deleted = Ui.Rows(data, "SELECT CheckIssuanceHeaderID FROM TrhCheckIssuanceHeader");
+                }
+                finally
+                {
+                    Ui.Query(data, "DELETE FROM TrhCheckIssuanceDetail; DELETE FROM TrhCheckIssuanceHeader; DELETE FROM ComVoucherType WHERE VoucherTypeID = 76");
+                }
+            }, "DELETE FROM TrhCheckIssuanceDetail; DELETE FROM TrhCheckIssuanceHeader; INSERT INTO ComVoucherType (VoucherTypeID, SystemId, VoucherTypeDesc) VALUES (76, 24, N'سفته')");
+            Assert.Equal(new[] { "76|note|S-1" }, saved);
+            Assert.Equal(1, listed);
+            Assert.Equal("note", reopened);
+            Assert.Equal(new[] { "note 2" }, edited);
+            Assert.Empty(deleted);
+            // The delete's confirmation alone.
+            Assert.Single(boxes);
+        }
+
+        [Fact]
         public void APettyCashVoucherIsSavedWithARowAndItsTotal()
         {
             DataTable saved = null;
@@ -821,17 +954,64 @@ namespace Erp.Tests
         }
 
         [Fact]
-        public void APaymentOrderIsSavedAndListedAndItsBudgetPaymentRefusedWhileItIsBrowsed()
+        public void APettyCashVouchersRowOpensItsPaymentWindowAndItsPaymentVouchersUnderTheChosenType()
+        {
+            string[] type = null;
+            bool payment = false, vouchers = false;
+            List<string> boxes = Ui.Run(2460, "LansaRia.frmBaseCashTankhahVoucher", (data, form) =>
+            {
+                try
+                {
+                    Ui.Click(form, Ui.Field<UICommand>(form, "btnNew").Key);
+                    Ui.Type(form, "txtVoucherDesc", "petty pay");
+                    var grid = Ui.Field<StringGridEX>(form, "DetailGrid").stringGrid;
+                    var rows = (DataTable)grid.DataSource;
+                    DataRow row = rows.NewRow();
+                    row["Price"] = 700m;
+                    row["RPWayId"] = Convert.ToInt32(Ui.Rows(data, "SELECT max(RPWayId) FROM TrhRPWay WHERE RPWayCode = N'9970'")[0]);
+                    rows.Rows.Add(row);
+                    grid.RaiseChangedAnyValue(new ChangedAnyValueEventArgs { Column = grid["Price"].UsedDataRow, NewValue = 700m });
+                    // The row's voucher type, chosen in its cell's box.
+                    Ui.Field<SearchBox>(form, "sbvouchertype").RaiseSelected(new BaseOperationClass.Common.ComVoucherType(data.MiddleLayer).SelectRows(data.SessionId, null, "ComVoucherType.VoucherTypeID = 2402"));
+                    Ui.Click(form, Ui.Field<UICommand>(form, "btnSave").Key);
+                    type = Ui.Rows(data, "SELECT VoucherTypeID FROM TrhCTHeader WHERE VoucherDesc = N'petty pay'");
+                    Ui.Click(form, "EV9Cp24xh");
+                    payment = Application.OpenForms.Cast<Form>().Any(f => f is LansaRia.frmPayment);
+                    Ui.Click(form, "qDqpIyIkU");
+                    vouchers = Application.OpenForms.Cast<Form>().Any(f => f is BaseF2.FrmShowPaymentVoucher);
+                }
+                finally
+                {
+                    Ui.Query(data, "DELETE FROM TrhCTDetail WHERE CTHeaderID IN (SELECT CTHeaderID FROM TrhCTHeader WHERE VoucherDesc = N'petty pay'); DELETE FROM TrhCTHeader WHERE VoucherDesc = N'petty pay'; DELETE FROM TrhRPWay WHERE RPWayCode = N'9970'");
+                }
+            }, "INSERT INTO TrhRPWay (RPWayCode, RPWayDesc, ReferVoucherTypeId) VALUES (N'9970', N'cash', 2402)");
+            Assert.Empty(boxes);
+            Assert.Equal(new[] { "2402" }, type);
+            Assert.True(payment);
+            Assert.True(vouchers);
+        }
+
+        [Fact]
+        public void APaymentOrdersLookupsRunAndItIsSavedListedAndItsBudgetPaymentRefusedWhileItIsBrowsed()
         {
             string[] saved = null;
             int listed = -1;
             string refusal = null;
             bool budgetOpened = true;
+            var lookups = new List<string>();
             List<string> boxes = Ui.Run(2470, "LansaRia.frmRecPayOrderPay", (data, form) =>
             {
                 try
                 {
                     Ui.Click(form, "btnBaseNew");
+                    // The receiver's and the destination cash box's lookups list what their procedures give (the list closed unchosen).
+                    Ui.Dialog(f => f is FrmSearchBox, f =>
+                    {
+                        lookups.Add(string.Join(",", ((DataView)Ui.Field<CustomGrid>(f, "gridMain").DataSource).Cast<DataRowView>().Select(r => r["TafsiliDesc"])));
+                        Ui.All(f).OfType<Button>().First(b => b.Text == "انصراف").PerformClick();
+                    });
+                    Ui.Field<SearchBox>(form, "sbSixth").Search("x", false);
+                    Ui.Field<SearchBox>(form, "sbToCashierCurrency").Search("x", false);
                     Ui.Choose(form, "sbVoucherType", "پرداخت نقدی");
                     Ui.Type(form, "txtVoucherNumber", "7001");
                     Ui.Type(form, "txtPrice", "1500");
@@ -843,14 +1023,17 @@ namespace Erp.Tests
                     BelmeTraToolFormsTests.ClickMenuItem(form, "cmdBudgetPayment");
                     Application.DoEvents();
                     refusal = data.MiddleLayer.MessageCenter.ErrorMessage;
-                    budgetOpened = Application.OpenForms.Cast<Form>().Any(f => f.GetType().Name == "frmBudgetPayment");
+                    budgetOpened = Application.OpenForms.Cast<Form>().Any(f => f is BaseF2.frmBudgetPayment);
                 }
                 finally
                 {
-                    Ui.Query(data, "DELETE FROM TrhRecPayOrder");
+                    Ui.Query(data, "DELETE FROM TrhRecPayOrder; DELETE FROM TrhCashierCurrency WHERE TafsiliId IN (SELECT TafsiliId FROM AccTafsili WHERE TafsiliCode LIKE N'99%'); DELETE FROM AccTafsili WHERE TafsiliCode LIKE N'99%'");
                 }
-            }, "INSERT INTO TrhRecPayOrder (VoucherNumber, VoucherDate, VoucherTypeId, Price) VALUES (7000, N'1405/01/05', 2401, 10)");
+            }, "INSERT INTO TrhRecPayOrder (VoucherNumber, VoucherDate, VoucherTypeId, Price) VALUES (7000, N'1405/01/05', 2401, 10); "
+                + "INSERT INTO AccTafsili (TafsiliCode, TafsiliDesc, TafsiliTypeId) VALUES (N'9901', N'payee', 86); INSERT INTO AccTafsili (TafsiliCode, TafsiliDesc, TafsiliTypeId) VALUES (N'9902', N'cash box', 1); "
+                + "INSERT INTO TrhCashierCurrency (TafsiliId) SELECT TafsiliId FROM AccTafsili WHERE TafsiliCode = N'9902'");
             Assert.Empty(boxes);
+            Assert.Equal(new[] { "payee", "cash box" }, lookups);
             // The receipt side's order (type 2401) is not among the payment orders listed.
             Assert.Equal(new[] { "7001|50|پرداخت نقدی|1500.00|rent" }, saved);
             Assert.Equal(1, listed);
