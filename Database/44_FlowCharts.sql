@@ -100,6 +100,35 @@ CREATE TABLE dbo.SysFlowControlUndo (
 )
 GO
 
+-- The steps of the flow charts: a voucher of entity EntityId in state VoucherStatId moves to state
+-- VoucherStatId2 by the step's function FlowFuncId; IsNewStat marks the states a new voucher starts in.
+CREATE TABLE dbo.SysFlowChart (
+    SysFlowChartId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    EntityId int NOT NULL,
+    VoucherStatId int NULL,
+    VoucherStatId2 int NULL,
+    FlowFuncId int NULL,
+    IsNewStat bit NULL
+)
+GO
+
+-- The controls that a flow chart's step (FlowChartId, FlowFuncId) runs before it moves the vouchers:
+-- the class (BLLAssemblyName, BLLClassName) that checks them, and the entity's controls that it refers to.
+CREATE TABLE dbo.SysFlowChartConstControl (
+    ConstControlId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    Condition nvarchar(max) NULL,
+    ConstControlDesc nvarchar(200) NULL,
+    FlowChartId int NULL,
+    FlowFuncId int NULL,
+    Active bit NULL,
+    EntityId int NULL,
+    VoucherTypeId int NULL,
+    ConstControlRef int NULL,
+    BLLAssemblyName nvarchar(200) NULL,
+    BLLClassName nvarchar(200) NULL
+)
+GO
+
 INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategoryId) VALUES (44, N'BaseF2.frmFlowCharts', N'BaseF2.dll', N'نمودار گردش', 1)
 GO
 INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 44, 1, 1, 1, 1, 1, 1)

@@ -1,6 +1,9 @@
+using System;
 using System.Collections.Generic;
 using System.Data;
+using System.Linq;
 using Types;
+using WelreVel;
 
 namespace BaseOperationClass
 {
@@ -50,6 +53,53 @@ namespace BaseOperationClass
                 attachment.Content.Value = File;
                 return attachment.MainInsert(SessionId) != 0;
             }
+        }
+
+        /// <summary>The columns that the control form reads of a voucher's flow step, and their types.</summary>
+        private static readonly (string Name, Type Type)[] FlowStepColumns =
+        {
+            ("EntityId", typeof(int)), ("FI_EntityId", typeof(int)), ("DllName", typeof(string)), ("ClassName", typeof(string)), ("FlowChartId", typeof(int)),
+            ("NewVoucherStatId", typeof(int)), ("CurrStatFlowId", typeof(int)), ("ProcessFlowId", typeof(int)), ("CanEditAcc", typeof(bool)),
+            ("MethodName", typeof(string)), ("ShowForm", typeof(bool)), ("UserId", typeof(int)), ("KeyItem", typeof(string)), ("SumPrice", typeof(decimal)), ("BudgetType", typeof(int))
+        };
+
+        /// <summary>
+        /// Vouchers, this class's rows that the control form lists, with what the form's commands read of each: its entity (this
+        /// class's SysFlowsEntity row) and the step that leaves its state (SysFlowChart), the step's process (SysFlowProcessChart)
+        /// and method (SysFlowControl), UserId the board's user, and its key as Key, HeaderId and KeyId; null when they can't be read.
+        /// </summary>
+        private DataTable AddFlowSteps(long SessionId, int UserId, DataTable Vouchers)
+        {
+            DataTable steps = OpenQuery(SessionId, "select e.EntityId, e.EntityId as FI_EntityId, e.DllName, e.ClassName, c.VoucherStatId, c.SysFlowChartId as FlowChartId,"
+                + " c.VoucherStatId2 as NewVoucherStatId, c.FlowFuncId as CurrStatFlowId, p.FlowProcessId as ProcessFlowId, p.CanEditAcc, f.MethodName, f.ShowForm, @p1 as UserId"
+                + " from SysFlowsEntity e left join SysFlowChart c on c.EntityId = e.EntityId left join SysFlowProcessChart p on p.FlowChartId = c.SysFlowChartId"
+                + " left join SysFlowControl f on f.FlowChartId = c.SysFlowChartId where e.ClassName = @p0", GetType().FullName, UserId);
+            if (steps == null) return null;
+            var added = FlowStepColumns.Where(c => !Vouchers.Columns.Contains(c.Name)).ToList();
+            added.ForEach(c => Vouchers.Columns.Add(c.Name, c.Type));
+            foreach (var key in new[] { "Key", "HeaderId", "KeyId" })
+                if (!Vouchers.Columns.Contains(key))
+                    Vouchers.Columns.Add(key, key == "KeyId" ? typeof(string) : typeof(int), key == "KeyId" ? "Convert(" + MainOpInfo.KeyName + ", 'System.String')" : MainOpInfo.KeyName);
+            foreach (DataRow voucher in Vouchers.Rows)
+            {
+                string stat = Vouchers.Columns.Contains("VoucherStatId") ? voucher["VoucherStatId"].ToString() : "";
+                DataRow step = steps.AsEnumerable().FirstOrDefault(s => s["VoucherStatId"].ToString() == stat);
+                foreach (var column in added.Where(c => steps.Columns.Contains(c.Name)))
+                {
+                    bool ofEntity = column.Name.EndsWith("EntityId") || column.Name == "DllName" || column.Name == "ClassName";
+                    voucher[column.Name] = step != null ? step[column.Name] : ofEntity && steps.Rows.Count > 0 ? steps.Rows[0][column.Name] : DBNull.Value;
+                }
+            }
+            Vouchers.AcceptChanges();
+            return Vouchers;
+        }
+
+        /// <summary>The flow step whose method SysFlowControl names on_create: moves the vouchers HId_Ali of this class's table to state NewStatId.</summary>
+        public bool on_create(long SessionId, object[] HId_Ali, int NewStatId)
+        {
+            TOperations ops = GetUpdateListForInsertAccVoucher(SessionId, HId_Ali, NewStatId);
+            string order = null;
+            return FMiddleLayer.DoOperations(ref ops, null, ref order);
         }
 
         /// <summary>Called after the control result form shows the rows that control set SetNumber flagged, for the classes that follow them up.</summary>

@@ -931,13 +931,13 @@ namespace BaseOperationClass
             return ops;
         }
 
-        /// <summary>The rows that MethodInfo's filters and Condition (SQL of the caller's own, starting with "and") choose, with their key as VoucherHeaderId.</summary>
+        /// <summary>The rows that MethodInfo's filters and Condition (SQL of the caller's own, starting with "and") choose, with their key as VoucherHeaderId and their flow step (AddFlowSteps).</summary>
         public DataTable ShowWithControlStat(long SessionId, int UserId, int Mode, bool All, TMethodInfo MethodInfo, string Condition, PlaceInfo PlaceInfo)
         {
             DataTable dt = SelectRows(SessionId, MethodInfo, "1 = 1 " + (Condition ?? ""));
             if (dt != null && !dt.Columns.Contains("VoucherHeaderId"))
                 dt.Columns.Add("VoucherHeaderId", typeof(int), MainOpInfo.KeyName);
-            return dt;
+            return dt == null ? null : AddFlowSteps(SessionId, UserId, dt);
         }
 
         /// <summary>The rows of the record's other information that MethodInfo chooses.</summary>

@@ -191,5 +191,34 @@ namespace Erp.Tests
             }, ControlBoardEntities + " INSERT INTO BuyHeader (VoucherNumber, YearId, VoucherStatID) VALUES (" + number + ", 1, 5);"
                 + " INSERT INTO BuyHeader (VoucherNumber, YearId, VoucherStatID) VALUES (" + (number + 1) + ", 1, 4)");
         }
+
+        /// <summary>The flow step of the sale vouchers (entity 1) from state 1 to state 2, in a process, run by the vouchers' class's on_create.</summary>
+        private const string SaleFlowStep = " DELETE FROM SysFlowControl WHERE FlowChartId IN (SELECT SysFlowChartId FROM SysFlowChart WHERE EntityId = 1);"
+            + " DELETE FROM SysFlowProcessChart WHERE EntityId = 1; DELETE FROM SysFlowChart WHERE EntityId = 1;"
+            + " INSERT INTO SysFlowChart (EntityId, VoucherStatId, VoucherStatId2, FlowFuncId) VALUES (1, 1, 2, 1);"
+            + " INSERT INTO SysFlowProcessChart (FlowProcessId, FlowChartId, EntityId, OldVoucherStatId, NewVoucherStatId) SELECT 1, MAX(SysFlowChartId), 1, 1, 2 FROM SysFlowChart;"
+            + " INSERT INTO SysFlowControl (FlowChartId, MethodName, ShowForm) SELECT MAX(SysFlowChartId), N'on_create', 0 FROM SysFlowChart;";
+
+        [Fact]
+        public void TheControlBoardsFlowStepMovesAChosenSaleVoucherToItsNextState()
+        {
+            int number = new Random().Next(100000, 999999);
+            Ui.Run(321, "BaseF2.frmControl", (data, form, boxes) =>
+            {
+                string NewCount(Form board) => Ui.Field<Janus.Windows.Ribbon.ButtonCommand>(board, "cmdNoReplyIncident").Text;
+                int before = int.Parse(NewCount(form).Split('\n').Last());
+                Ui.Click(form, "cmdNoReplyIncident");
+                Ui.Control<CustomControls.CustomGrid>(form, "MainGrid").GridMain.Row = Array.IndexOf(ListedVoucherNumbers(form), number);
+                Application.DoEvents();
+                Ui.Click(form, "cmdNewList");
+                Assert.Equal(new[] { "2" }, Ui.Rows(data, "SELECT VoucherStatID FROM SaleHeader WHERE VoucherNumber = " + number));
+                Assert.DoesNotContain(number, ListedVoucherNumbers(form));
+                Assert.Equal(new[] { "تعداد 1 ردیف انتخاب شده است. آیا از انجام عملیات موردنظر اطمینان دارید؟" }, boxes);
+                form.Close();
+                Form again = Ui.Open(data, 321, "BaseF2.frmControl");
+                Assert.Equal("ارسال جدید" + Environment.NewLine + (before - 1), NewCount(again));
+                again.Close();
+            }, ControlBoardEntities + SaleFlowStep + " INSERT INTO SaleHeader (VoucherNumber, YearId, VoucherStatID) VALUES (" + number + ", 1, 1)");
+        }
     }
 }
