@@ -58,7 +58,7 @@ namespace BaseOperationClass
         /// <summary>The columns that the control form reads of a voucher's flow step, and their types.</summary>
         private static readonly (string Name, Type Type)[] FlowStepColumns =
         {
-            ("EntityId", typeof(int)), ("FI_EntityId", typeof(int)), ("DllName", typeof(string)), ("ClassName", typeof(string)), ("FlowChartId", typeof(int)),
+            ("EntityId", typeof(int)), ("FI_EntityId", typeof(int)), ("DllName", typeof(string)), ("AssemblyName", typeof(string)), ("ClassName", typeof(string)), ("FlowChartId", typeof(int)),
             ("NewVoucherStatId", typeof(int)), ("CurrStatFlowId", typeof(int)), ("ProcessFlowId", typeof(int)), ("CanEditAcc", typeof(bool)),
             ("MethodName", typeof(string)), ("ShowForm", typeof(bool)), ("UserId", typeof(int)), ("KeyItem", typeof(string)), ("SumPrice", typeof(decimal)), ("BudgetType", typeof(int))
         };
@@ -66,27 +66,28 @@ namespace BaseOperationClass
         /// <summary>
         /// Vouchers, this class's rows that the control form lists, with what the form's commands read of each: its entity (this
         /// class's SysFlowsEntity row) and the step that leaves its state (SysFlowChart), the step's process (SysFlowProcessChart)
-        /// and method (SysFlowControl), UserId the board's user, and its key as Key, HeaderId and KeyId; null when they can't be read.
+        /// and method (SysFlowControl), UserId the board's user, and its key as Key, HeaderId and KeyId (SelectedId), its table as TableCodingId; null when they can't be read.
         /// </summary>
         private DataTable AddFlowSteps(long SessionId, int UserId, DataTable Vouchers)
         {
-            DataTable steps = OpenQuery(SessionId, "select e.EntityId, e.EntityId as FI_EntityId, e.DllName, e.ClassName, c.VoucherStatId, c.SysFlowChartId as FlowChartId,"
+            DataTable steps = OpenQuery(SessionId, "select e.EntityId, e.EntityId as FI_EntityId, e.DllName, e.DllName as AssemblyName, e.ClassName, c.VoucherStatId, c.SysFlowChartId as FlowChartId,"
                 + " c.VoucherStatId2 as NewVoucherStatId, c.FlowFuncId as CurrStatFlowId, p.FlowProcessId as ProcessFlowId, p.CanEditAcc, f.MethodName, f.ShowForm, @p1 as UserId"
                 + " from SysFlowsEntity e left join SysFlowChart c on c.EntityId = e.EntityId left join SysFlowProcessChart p on p.FlowChartId = c.SysFlowChartId"
                 + " left join SysFlowControl f on f.FlowChartId = c.SysFlowChartId where e.ClassName = @p0", GetType().FullName, UserId);
             if (steps == null) return null;
             var added = FlowStepColumns.Where(c => !Vouchers.Columns.Contains(c.Name)).ToList();
             added.ForEach(c => Vouchers.Columns.Add(c.Name, c.Type));
-            foreach (var key in new[] { "Key", "HeaderId", "KeyId" })
+            foreach (var key in new[] { "Key", "HeaderId", "SelectedId", "KeyId", "TableCodingId" })
                 if (!Vouchers.Columns.Contains(key))
-                    Vouchers.Columns.Add(key, key == "KeyId" ? typeof(string) : typeof(int), key == "KeyId" ? "Convert(" + MainOpInfo.KeyName + ", 'System.String')" : MainOpInfo.KeyName);
+                    Vouchers.Columns.Add(key, key == "KeyId" ? typeof(string) : typeof(int),
+                        key == "KeyId" ? "Convert(" + MainOpInfo.KeyName + ", 'System.String')" : key == "TableCodingId" ? MainOpInfo.TableId.ToString() : MainOpInfo.KeyName);
             foreach (DataRow voucher in Vouchers.Rows)
             {
                 string stat = Vouchers.Columns.Contains("VoucherStatId") ? voucher["VoucherStatId"].ToString() : "";
                 DataRow step = steps.AsEnumerable().FirstOrDefault(s => s["VoucherStatId"].ToString() == stat);
                 foreach (var column in added.Where(c => steps.Columns.Contains(c.Name)))
                 {
-                    bool ofEntity = column.Name.EndsWith("EntityId") || column.Name == "DllName" || column.Name == "ClassName";
+                    bool ofEntity = column.Name.EndsWith("EntityId") || column.Name.EndsWith("Name") && column.Name != "MethodName";
                     voucher[column.Name] = step != null ? step[column.Name] : ofEntity && steps.Rows.Count > 0 ? steps.Rows[0][column.Name] : DBNull.Value;
                 }
             }

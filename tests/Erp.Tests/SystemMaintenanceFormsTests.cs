@@ -220,5 +220,23 @@ namespace Erp.Tests
                 again.Close();
             }, ControlBoardEntities + SaleFlowStep + " INSERT INTO SaleHeader (VoucherNumber, YearId, VoucherStatID) VALUES (" + number + ", 1, 1)");
         }
+
+        [Fact]
+        public void TheControlBoardsInfoPanelShowsTheChosenVoucher()
+        {
+            int number = new Random().Next(100000, 999999);
+            Ui.Run(321, "BaseF2.frmControl", (data, form, boxes) =>
+            {
+                Ui.Click(form, "cmdNoReplyIncident");
+                Ui.Control<CustomControls.CustomGrid>(form, "MainGrid").GridMain.Row = Array.IndexOf(ListedVoucherNumbers(form), number);
+                Application.DoEvents();
+                Ui.Click(form, "cmdBackColor");
+                var panel = Ui.Field<CustomControls.CustomGrid>(form, "gridDetail");
+                Assert.True(panel.Visible);
+                Assert.Equal(new object[] { number }, panel.gridMain.GetRows().Select(r => r.GetDataRow()["VoucherNumber"]).ToArray());
+                Assert.Empty(boxes);
+                form.Close();
+            }, ControlBoardEntities + " INSERT INTO SaleHeader (VoucherNumber, YearId, VoucherStatID) VALUES (" + number + ", 1, 1)");
+        }
     }
 }
