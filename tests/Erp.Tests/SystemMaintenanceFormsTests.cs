@@ -238,5 +238,24 @@ namespace Erp.Tests
                 form.Close();
             }, ControlBoardEntities + " INSERT INTO SaleHeader (VoucherNumber, YearId, VoucherStatID) VALUES (" + number + ", 1, 1)");
         }
+
+        [Fact]
+        public void TheControlBoardsToolsCommandSetsAsideTheChosenVoucherAndRecordsItsControl()
+        {
+            int number = new Random().Next(100000, 999999);
+            Ui.Run(321, "BaseF2.frmControl", (data, form, boxes) =>
+            {
+                Ui.Click(form, "cmdNoReplyIncident");
+                Ui.Field<Janus.Windows.EditControls.UIRadioButton>(form, "rdoAll").Checked = true;
+                Ui.Control<CustomControls.CustomGrid>(form, "MainGrid").GridMain.Row = Array.IndexOf(ListedVoucherNumbers(form), number);
+                Application.DoEvents();
+                Ui.Click(form, "cmdTools");
+                string id = Ui.Rows(data, "SELECT SaleHeaderID FROM SaleHeader WHERE VoucherNumber = " + number + " AND IsDeleted = 1").Single();
+                Assert.Equal(new[] { "78003" }, Ui.Rows(data, "SELECT DoTypeId FROM SysVoucherControl WHERE VoucherHeaderId = " + id));
+                Assert.DoesNotContain(number, ListedVoucherNumbers(form));
+                Assert.Equal(new[] { "تعداد 1 ردیف انتخاب شده است. آیا از انجام عملیات موردنظر اطمینان دارید؟" }, boxes);
+                form.Close();
+            }, ControlBoardEntities + " INSERT INTO SaleHeader (VoucherNumber, YearId, VoucherStatID) VALUES (" + number + ", 1, 1)");
+        }
     }
 }
