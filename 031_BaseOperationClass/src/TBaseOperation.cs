@@ -931,10 +931,13 @@ namespace BaseOperationClass
             return ops;
         }
 
-        /// <summary>The rows that MethodInfo's filters and Condition (SQL of the caller's own, starting with "and") choose, with their key as VoucherHeaderId and their flow step (AddFlowSteps).</summary>
+        /// <summary>The rows that MethodInfo's filters and Condition (SQL of the caller's own, starting with "and") choose, with their key as VoucherHeaderId and their flow step (AddFlowSteps):
+        /// the vouchers set aside (IsDeleted) in the deleted mode (-4), the others in the rest.</summary>
         public DataTable ShowWithControlStat(long SessionId, int UserId, int Mode, bool All, TMethodInfo MethodInfo, string Condition, PlaceInfo PlaceInfo)
         {
-            DataTable dt = SelectRows(SessionId, MethodInfo, "1 = 1 " + (Condition ?? ""));
+            DataTable len = OpenQuery(SessionId, "select COL_LENGTH(@p0, 'IsDeleted')", MainOpInfo.TableName);
+            string deleted = len == null || len.Rows[0][0] == DBNull.Value ? "" : " and isnull(" + MainOpInfo.TableName + ".IsDeleted, 0) = " + (Mode == -4 ? "1" : "0");
+            DataTable dt = SelectRows(SessionId, MethodInfo, "1 = 1 " + deleted + (Condition ?? ""));
             if (dt != null && !dt.Columns.Contains("VoucherHeaderId"))
                 dt.Columns.Add("VoucherHeaderId", typeof(int), MainOpInfo.KeyName);
             return dt == null ? null : AddFlowSteps(SessionId, UserId, dt);

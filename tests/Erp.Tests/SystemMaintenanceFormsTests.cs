@@ -163,7 +163,7 @@ namespace Erp.Tests
             int number = new Random().Next(100000, 999999);
             Ui.Run(321, "BaseF2.frmControl", (data, form, boxes) =>
             {
-                string count = Ui.Rows(data, "SELECT COUNT(*) FROM SaleHeader WHERE YearId = 1 AND VoucherStatID = 1").Single();
+                string count = Ui.Rows(data, "SELECT COUNT(*) FROM SaleHeader WHERE YearId = 1 AND VoucherStatID = 1 AND (IsDeleted IS NULL OR IsDeleted = 0)").Single();
                 var command = Ui.Field<Janus.Windows.Ribbon.ButtonCommand>(form, "cmdNoReplyIncident");
                 Assert.Equal("ارسال جدید" + Environment.NewLine + count, command.Text);
                 Ui.Click(form, "cmdNoReplyIncident");
@@ -182,7 +182,7 @@ namespace Erp.Tests
             int number = new Random().Next(100000, 999999);
             Ui.Run(502, "BaseF2.frmControl_Acc", (data, form, boxes) =>
             {
-                string count = Ui.Rows(data, "SELECT COUNT(*) FROM BuyHeader WHERE YearId = 1 AND VoucherStatID = 5").Single();
+                string count = Ui.Rows(data, "SELECT COUNT(*) FROM BuyHeader WHERE YearId = 1 AND VoucherStatID = 5 AND (IsDeleted IS NULL OR IsDeleted = 0)").Single();
                 Assert.Equal("ثبت سند حسابداری" + Environment.NewLine + count, Ui.Field<Janus.Windows.Ribbon.ButtonCommand>(form, "cmdNoReply").Text);
                 Ui.Click(form, "cmdNoReply");
                 Assert.Contains(number, ListedVoucherNumbers(form));
@@ -256,6 +256,26 @@ namespace Erp.Tests
                 Assert.Equal(new[] { "تعداد 1 ردیف انتخاب شده است. آیا از انجام عملیات موردنظر اطمینان دارید؟" }, boxes);
                 form.Close();
             }, ControlBoardEntities + " INSERT INTO SaleHeader (VoucherNumber, YearId, VoucherStatID) VALUES (" + number + ", 1, 1)");
+        }
+
+        [Fact]
+        public void TheControlBoardsDeletedViewRestoresAVoucherSetAside()
+        {
+            int number = new Random().Next(100000, 999999);
+            Ui.Run(321, "BaseF2.frmControl", (data, form, boxes) =>
+            {
+                Ui.Click(form, "cmdNoReplyIncident");
+                Assert.DoesNotContain(number, ListedVoucherNumbers(form));
+                Ui.Field<Janus.Windows.EditControls.UIRadioButton>(form, "rdoStatistical").Checked = true;
+                Ui.Control<CustomControls.CustomGrid>(form, "MainGrid").GridMain.Row = Array.IndexOf(ListedVoucherNumbers(form), number);
+                Application.DoEvents();
+                Ui.Click(form, "cmdRalbeto");
+                string id = Ui.Rows(data, "SELECT SaleHeaderID FROM SaleHeader WHERE VoucherNumber = " + number + " AND IsDeleted = 0").Single();
+                Assert.Equal(new[] { "78004" }, Ui.Rows(data, "SELECT DoTypeId FROM SysVoucherControl WHERE VoucherHeaderId = " + id));
+                Assert.DoesNotContain(number, ListedVoucherNumbers(form));
+                Assert.Equal(new[] { "تعداد 1 ردیف انتخاب شده است. آیا از انجام عملیات موردنظر اطمینان دارید؟" }, boxes);
+                form.Close();
+            }, ControlBoardEntities + " INSERT INTO SaleHeader (VoucherNumber, YearId, VoucherStatID, IsDeleted) VALUES (" + number + ", 1, 1, 1)");
         }
     }
 }
