@@ -95,9 +95,13 @@ namespace BaseOperationClass
             return Vouchers;
         }
 
-        /// <summary>The flow step whose method SysFlowControl names on_create: moves the vouchers HId_Ali of this class's table to state NewStatId.</summary>
-        public bool on_create(long SessionId, object[] HId_Ali, int NewStatId)
+        /// <summary>
+        /// The flow step whose method SysFlowControl names on_create, run by the control form's step command (IsDirectManager
+        /// 78000): moves the vouchers HId_Ali of this class's table to state NewStatId; false for the form's other commands.
+        /// </summary>
+        public bool on_create(long SessionId, int IsDirectManager, object[] HId_Ali, int NewStatId)
         {
+            if (IsDirectManager != 78000) return false;
             TOperations ops = GetUpdateListForInsertAccVoucher(SessionId, HId_Ali, NewStatId);
             string order = null;
             return FMiddleLayer.DoOperations(ref ops, null, ref order);
