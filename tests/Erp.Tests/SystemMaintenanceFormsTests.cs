@@ -277,5 +277,24 @@ namespace Erp.Tests
                 form.Close();
             }, ControlBoardEntities + " INSERT INTO SaleHeader (VoucherNumber, YearId, VoucherStatID, IsDeleted) VALUES (" + number + ", 1, 1, 1)");
         }
+
+        [Fact]
+        public void TheControlBoardsArchiveCommandStoresANoteOfTheChosenVoucher()
+        {
+            int number = new Random().Next(100000, 999999);
+            Ui.Run(321, "BaseF2.frmControl", (data, form, boxes) =>
+            {
+                Ui.Click(form, "cmdNoReplyIncident");
+                Ui.Control<CustomControls.CustomGrid>(form, "MainGrid").GridMain.Row = Array.IndexOf(ListedVoucherNumbers(form), number);
+                Application.DoEvents();
+                // The first click edits the voucher's last note (none yet), the second stores a new one.
+                Ui.Click(form, "cmdArchive");
+                Ui.Click(form, "cmdArchive");
+                string id = Ui.Rows(data, "SELECT SaleHeaderID FROM SaleHeader WHERE VoucherNumber = " + number).Single();
+                Assert.Equal(new[] { "78005|1|1|1" }, Ui.Rows(data, "SELECT DoTypeId, FI_EntityId, VoucherStatId, DoUserId FROM SysVoucherControl WHERE VoucherHeaderId = " + id));
+                Assert.Equal(new[] { "300092", "300090" }, boxes);
+                form.Close();
+            }, ControlBoardEntities + " INSERT INTO SaleHeader (VoucherNumber, YearId, VoucherStatID) VALUES (" + number + ", 1, 1)");
+        }
     }
 }
