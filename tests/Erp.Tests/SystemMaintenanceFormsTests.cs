@@ -296,5 +296,22 @@ namespace Erp.Tests
                 form.Close();
             }, ControlBoardEntities + " INSERT INTO SaleHeader (VoucherNumber, YearId, VoucherStatID) VALUES (" + number + ", 1, 1)");
         }
+
+        [Fact]
+        public void TheControlBoardRefusesTheStepOfAVoucherWhoseStepIsInNoProcess()
+        {
+            int number = new Random().Next(100000, 999999);
+            Ui.Run(321, "BaseF2.frmControl", (data, form, boxes) =>
+            {
+                Ui.Click(form, "cmdNoReplyIncident");
+                Ui.Control<CustomControls.CustomGrid>(form, "MainGrid").GridMain.Row = Array.IndexOf(ListedVoucherNumbers(form), number);
+                Application.DoEvents();
+                Ui.Click(form, "cmdNewList");
+                Assert.Equal(new[] { "3" }, Ui.Rows(data, "SELECT VoucherStatID FROM SaleHeader WHERE VoucherNumber = " + number));
+                Assert.Equal("تعداد جهت ردیف برای تائید. به مسئول پاسخگو ارجاع داده شود.", boxes.Last());
+                form.Close();
+            }, ControlBoardEntities + SaleFlowStep + " INSERT INTO SysFlowChart (EntityId, VoucherStatId, VoucherStatId2, FlowFuncId) VALUES (1, 3, 4, 1);"
+                + " INSERT INTO SaleHeader (VoucherNumber, YearId, VoucherStatID) VALUES (" + number + ", 1, 3)");
+        }
     }
 }
