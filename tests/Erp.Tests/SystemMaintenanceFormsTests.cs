@@ -192,11 +192,12 @@ namespace Erp.Tests
                 + " INSERT INTO BuyHeader (VoucherNumber, YearId, VoucherStatID) VALUES (" + (number + 1) + ", 1, 4)");
         }
 
-        /// <summary>The flow step of the sale vouchers (entity 1) from state 1 to state 2, in a process, run by the vouchers' class's on_create.</summary>
+        /// <summary>The flow step of the sale vouchers (entity 1) from state 1 to state 2, in a process of its own, run by the vouchers' class's on_create.</summary>
         private const string SaleFlowStep = " DELETE FROM SysFlowControl WHERE FlowChartId IN (SELECT SysFlowChartId FROM SysFlowChart WHERE EntityId = 1);"
             + " DELETE FROM SysFlowProcessChart WHERE EntityId = 1; DELETE FROM SysFlowChart WHERE EntityId = 1;"
             + " INSERT INTO SysFlowChart (EntityId, VoucherStatId, VoucherStatId2, FlowFuncId) VALUES (1, 1, 2, 1);"
-            + " INSERT INTO SysFlowProcessChart (FlowProcessId, FlowChartId, EntityId, OldVoucherStatId, NewVoucherStatId) SELECT 1, MAX(SysFlowChartId), 1, 1, 2 FROM SysFlowChart;"
+            + " DELETE FROM SysFlowProcess WHERE FlowProcessDesc = N'board sale flow'; INSERT INTO SysFlowProcess (FlowProcessDesc) VALUES (N'board sale flow');"
+            + " INSERT INTO SysFlowProcessChart (FlowProcessId, FlowChartId, EntityId, OldVoucherStatId, NewVoucherStatId) SELECT (SELECT MAX(FlowProcessId) FROM SysFlowProcess), MAX(SysFlowChartId), 1, 1, 2 FROM SysFlowChart;"
             + " INSERT INTO SysFlowControl (FlowChartId, MethodName, ShowForm) SELECT MAX(SysFlowChartId), N'on_create', 0 FROM SysFlowChart;";
 
         [Fact]
