@@ -163,7 +163,7 @@ namespace Erp.Tests
             int number = new Random().Next(100000, 999999);
             Ui.Run(321, "BaseF2.frmControl", (data, form, boxes) =>
             {
-                string count = Ui.Rows(data, "SELECT COUNT(*) FROM SaleHeader WHERE YearId = 1 AND VoucherStatID = 1").Single();
+                string count = Ui.Rows(data, "SELECT COUNT(*) FROM SaleHeader WHERE YearId = 1 AND VoucherStatID = 1 AND (IsDeleted IS NULL OR IsDeleted = 0)").Single();
                 var command = Ui.Field<Janus.Windows.Ribbon.ButtonCommand>(form, "cmdNoReplyIncident");
                 Assert.Equal("ارسال جدید" + Environment.NewLine + count, command.Text);
                 Ui.Click(form, "cmdNoReplyIncident");
@@ -182,7 +182,7 @@ namespace Erp.Tests
             int number = new Random().Next(100000, 999999);
             Ui.Run(502, "BaseF2.frmControl_Acc", (data, form, boxes) =>
             {
-                string count = Ui.Rows(data, "SELECT COUNT(*) FROM BuyHeader WHERE YearId = 1 AND VoucherStatID = 5").Single();
+                string count = Ui.Rows(data, "SELECT COUNT(*) FROM BuyHeader WHERE YearId = 1 AND VoucherStatID = 5 AND (IsDeleted IS NULL OR IsDeleted = 0)").Single();
                 Assert.Equal("ثبت سند حسابداری" + Environment.NewLine + count, Ui.Field<Janus.Windows.Ribbon.ButtonCommand>(form, "cmdNoReply").Text);
                 Ui.Click(form, "cmdNoReply");
                 Assert.Contains(number, ListedVoucherNumbers(form));
@@ -190,6 +190,129 @@ namespace Erp.Tests
                 form.Close();
             }, ControlBoardEntities + " INSERT INTO BuyHeader (VoucherNumber, YearId, VoucherStatID) VALUES (" + number + ", 1, 5);"
                 + " INSERT INTO BuyHeader (VoucherNumber, YearId, VoucherStatID) VALUES (" + (number + 1) + ", 1, 4)");
+        }
+
+        /// <summary>The flow step of the sale vouchers (entity 1) from state 1 to state 2, in a process of its own, run by the vouchers' class's on_create.</summary>
+        private const string SaleFlowStep = " DELETE FROM SysFlowControl WHERE FlowChartId IN (SELECT SysFlowChartId FROM SysFlowChart WHERE EntityId = 1);"
+            + " DELETE FROM SysFlowProcessChart WHERE EntityId = 1; DELETE FROM SysFlowChart WHERE EntityId = 1;"
+            + " INSERT INTO SysFlowChart (EntityId, VoucherStatId, VoucherStatId2, FlowFuncId) VALUES (1, 1, 2, 1);"
+            + " DELETE FROM SysFlowProcess WHERE FlowProcessDesc = N'board sale flow'; INSERT INTO SysFlowProcess (FlowProcessDesc) VALUES (N'board sale flow');"
+            + " INSERT INTO SysFlowProcessChart (FlowProcessId, FlowChartId, EntityId, OldVoucherStatId, NewVoucherStatId) SELECT (SELECT MAX(FlowProcessId) FROM SysFlowProcess), MAX(SysFlowChartId), 1, 1, 2 FROM SysFlowChart;"
+            + " INSERT INTO SysFlowControl (FlowChartId, MethodName, ShowForm) SELECT MAX(SysFlowChartId), N'on_create', 0 FROM SysFlowChart;";
+
+        [Fact]
+        public void TheControlBoardsFlowStepMovesAChosenSaleVoucherToItsNextState()
+        {
+            int number = new Random().Next(100000, 999999);
+            Ui.Run(321, "BaseF2.frmControl", (data, form, boxes) =>
+            {
+                string NewCount(Form board) => Ui.Field<Janus.Windows.Ribbon.ButtonCommand>(board, "cmdNoReplyIncident").Text;
+                int before = int.Parse(NewCount(form).Split('\n').Last());
+                Ui.Click(form, "cmdNoReplyIncident");
+                Ui.Control<CustomControls.CustomGrid>(form, "MainGrid").GridMain.Row = Array.IndexOf(ListedVoucherNumbers(form), number);
+                Application.DoEvents();
+                Ui.Click(form, "cmdNewList");
+                Assert.Equal(new[] { "2" }, Ui.Rows(data, "SELECT VoucherStatID FROM SaleHeader WHERE VoucherNumber = " + number));
+                Assert.DoesNotContain(number, ListedVoucherNumbers(form));
+                Assert.Equal(new[] { "تعداد 1 ردیف انتخاب شده است. آیا از انجام عملیات موردنظر اطمینان دارید؟" }, boxes);
+                form.Close();
+                Form again = Ui.Open(data, 321, "BaseF2.frmControl");
+                Assert.Equal("ارسال جدید" + Environment.NewLine + (before - 1), NewCount(again));
+                again.Close();
+            }, ControlBoardEntities + SaleFlowStep + " INSERT INTO SaleHeader (VoucherNumber, YearId, VoucherStatID) VALUES (" + number + ", 1, 1)");
+        }
+
+        [Fact]
+        public void TheControlBoardsInfoPanelShowsTheChosenVoucher()
+        {
+            int number = new Random().Next(100000, 999999);
+            Ui.Run(321, "BaseF2.frmControl", (data, form, boxes) =>
+            {
+                Ui.Click(form, "cmdNoReplyIncident");
+                Ui.Control<CustomControls.CustomGrid>(form, "MainGrid").GridMain.Row = Array.IndexOf(ListedVoucherNumbers(form), number);
+                Application.DoEvents();
+                Ui.Click(form, "cmdBackColor");
+                var panel = Ui.Field<CustomControls.CustomGrid>(form, "gridDetail");
+                Assert.True(panel.Visible);
+                Assert.Equal(new object[] { number }, panel.gridMain.GetRows().Select(r => r.GetDataRow()["VoucherNumber"]).ToArray());
+                Assert.Empty(boxes);
+                form.Close();
+            }, ControlBoardEntities + " INSERT INTO SaleHeader (VoucherNumber, YearId, VoucherStatID) VALUES (" + number + ", 1, 1)");
+        }
+
+        [Fact]
+        public void TheControlBoardsToolsCommandSetsAsideTheChosenVoucherAndRecordsItsControl()
+        {
+            int number = new Random().Next(100000, 999999);
+            Ui.Run(321, "BaseF2.frmControl", (data, form, boxes) =>
+            {
+                Ui.Click(form, "cmdNoReplyIncident");
+                Ui.Field<Janus.Windows.EditControls.UIRadioButton>(form, "rdoAll").Checked = true;
+                Ui.Control<CustomControls.CustomGrid>(form, "MainGrid").GridMain.Row = Array.IndexOf(ListedVoucherNumbers(form), number);
+                Application.DoEvents();
+                Ui.Click(form, "cmdTools");
+                string id = Ui.Rows(data, "SELECT SaleHeaderID FROM SaleHeader WHERE VoucherNumber = " + number + " AND IsDeleted = 1").Single();
+                Assert.Equal(new[] { "78003" }, Ui.Rows(data, "SELECT DoTypeId FROM SysVoucherControl WHERE VoucherHeaderId = " + id));
+                Assert.DoesNotContain(number, ListedVoucherNumbers(form));
+                Assert.Equal(new[] { "تعداد 1 ردیف انتخاب شده است. آیا از انجام عملیات موردنظر اطمینان دارید؟" }, boxes);
+                form.Close();
+            }, ControlBoardEntities + " INSERT INTO SaleHeader (VoucherNumber, YearId, VoucherStatID) VALUES (" + number + ", 1, 1)");
+        }
+
+        [Fact]
+        public void TheControlBoardsDeletedViewRestoresAVoucherSetAside()
+        {
+            int number = new Random().Next(100000, 999999);
+            Ui.Run(321, "BaseF2.frmControl", (data, form, boxes) =>
+            {
+                Ui.Click(form, "cmdNoReplyIncident");
+                Assert.DoesNotContain(number, ListedVoucherNumbers(form));
+                Ui.Field<Janus.Windows.EditControls.UIRadioButton>(form, "rdoStatistical").Checked = true;
+                Ui.Control<CustomControls.CustomGrid>(form, "MainGrid").GridMain.Row = Array.IndexOf(ListedVoucherNumbers(form), number);
+                Application.DoEvents();
+                Ui.Click(form, "cmdRalbeto");
+                string id = Ui.Rows(data, "SELECT SaleHeaderID FROM SaleHeader WHERE VoucherNumber = " + number + " AND IsDeleted = 0").Single();
+                Assert.Equal(new[] { "78004" }, Ui.Rows(data, "SELECT DoTypeId FROM SysVoucherControl WHERE VoucherHeaderId = " + id));
+                Assert.DoesNotContain(number, ListedVoucherNumbers(form));
+                Assert.Equal(new[] { "تعداد 1 ردیف انتخاب شده است. آیا از انجام عملیات موردنظر اطمینان دارید؟" }, boxes);
+                form.Close();
+            }, ControlBoardEntities + " INSERT INTO SaleHeader (VoucherNumber, YearId, VoucherStatID, IsDeleted) VALUES (" + number + ", 1, 1, 1)");
+        }
+
+        [Fact]
+        public void TheControlBoardsArchiveCommandStoresANoteOfTheChosenVoucher()
+        {
+            int number = new Random().Next(100000, 999999);
+            Ui.Run(321, "BaseF2.frmControl", (data, form, boxes) =>
+            {
+                Ui.Click(form, "cmdNoReplyIncident");
+                Ui.Control<CustomControls.CustomGrid>(form, "MainGrid").GridMain.Row = Array.IndexOf(ListedVoucherNumbers(form), number);
+                Application.DoEvents();
+                // The first click edits the voucher's last note (none yet), the second stores a new one.
+                Ui.Click(form, "cmdArchive");
+                Ui.Click(form, "cmdArchive");
+                string id = Ui.Rows(data, "SELECT SaleHeaderID FROM SaleHeader WHERE VoucherNumber = " + number).Single();
+                Assert.Equal(new[] { "78005|1|1|1" }, Ui.Rows(data, "SELECT DoTypeId, FI_EntityId, VoucherStatId, DoUserId FROM SysVoucherControl WHERE VoucherHeaderId = " + id));
+                Assert.Equal(new[] { "300092", "300090" }, boxes);
+                form.Close();
+            }, ControlBoardEntities + " INSERT INTO SaleHeader (VoucherNumber, YearId, VoucherStatID) VALUES (" + number + ", 1, 1)");
+        }
+
+        [Fact]
+        public void TheControlBoardRefusesTheStepOfAVoucherWhoseStepIsInNoProcess()
+        {
+            int number = new Random().Next(100000, 999999);
+            Ui.Run(321, "BaseF2.frmControl", (data, form, boxes) =>
+            {
+                Ui.Click(form, "cmdNoReplyIncident");
+                Ui.Control<CustomControls.CustomGrid>(form, "MainGrid").GridMain.Row = Array.IndexOf(ListedVoucherNumbers(form), number);
+                Application.DoEvents();
+                Ui.Click(form, "cmdNewList");
+                Assert.Equal(new[] { "3" }, Ui.Rows(data, "SELECT VoucherStatID FROM SaleHeader WHERE VoucherNumber = " + number));
+                Assert.Equal("تعداد جهت ردیف برای تائید. به مسئول پاسخگو ارجاع داده شود.", boxes.Last());
+                form.Close();
+            }, ControlBoardEntities + SaleFlowStep + " INSERT INTO SysFlowChart (EntityId, VoucherStatId, VoucherStatId2, FlowFuncId) VALUES (1, 3, 4, 1);"
+                + " INSERT INTO SaleHeader (VoucherNumber, YearId, VoucherStatID) VALUES (" + number + ", 1, 3)");
         }
     }
 }
