@@ -39,7 +39,7 @@ GO
 
 -- Tables that base forms read as they open: the database errors the server logged (SysDBError,
 -- FrmShowDBError), the forms' reference settings (SysFormRefer, frmFillSysRefer), the log that
--- FrmSaveLog saves to files (SysLog) and the program's tables (SysTables, frmLockTable); the places'
+-- FrmSaveLog saves to files (Log) and the program's tables (SysTables, frmLockTable); the places'
 -- automatic vouchers that frmCopyAutoVoucher reads are 32_SystemAuto.sql's SysAutoVoucher.
 CREATE TABLE dbo.SysDBError (
     Id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
@@ -57,7 +57,7 @@ CREATE TABLE dbo.SysFormRefer (
     FieldName nvarchar(200) NULL
 )
 GO
-CREATE TABLE dbo.SysLog (
+CREATE TABLE dbo.Log (
     LogId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
     LogDate nvarchar(20) NULL,
     UserId int NULL,

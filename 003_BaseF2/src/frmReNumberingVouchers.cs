@@ -159,7 +159,7 @@ namespace BaseF2
             if (FData.MiddleLayer.MessageCenter.ShowMessage("لطفا تایید کنید که عملیات اصلاح شماره گذاری مجدد برای " + OrderDetail.Rows.Count.ToString() + " سند درگیر بر روی سیستم اعمال گردد"
                                     , new string[] { "موافقم"
                                     , "انصراف" }
-                                    ) == 1)
+                                    ) != 1)
                 return;
 
             string otherWhereSql;

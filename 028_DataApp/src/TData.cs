@@ -70,8 +70,12 @@ namespace DataApp
         /// <summary>The default filter of a lookup: no filter.</summary>
         public BaseOperationClass.TBaseOperation.TMethodInfo FilterDefult => new BaseOperationClass.TBaseOperation.TMethodInfo(MiddleLayer);
 
-        /// <summary>An empty list of chosen ids, one a row (the id first, two more values beside it), that a form fills and hands on.</summary>
-        public DataTable SelectedIds => new DataTable { Columns = { { "IDs", typeof(object) }, { "Id2", typeof(object) }, { "Id3", typeof(object) } } };
+        /// <summary>
+        /// An empty list of chosen ids, one a row (the id first, two more values beside it), that a form fills and hands on;
+        /// the renumbering reads the id as Id and the third value as Remarks, and the voucher's blocked and confirmed states beside them.
+        /// </summary>
+        public DataTable SelectedIds => new DataTable { Columns = { { "IDs", typeof(object) }, { "Id2", typeof(object) }, { "Id3", typeof(object) },
+            { "Id", typeof(int), "IDs" }, { "Remarks", typeof(int), "Id3" }, { "BlockIdValue", typeof(int) }, { "DocStatus", typeof(int) } } };
         public DataTable DtTrhSaleDetail { get; set; }
         public List<int> CategoryIds { get; set; }
         public int PlaceCount { get; set; }

@@ -187,6 +187,8 @@ namespace BaseOperationClass.InvVoucher
             ReferVoucherTypeDesc = AddExpressionField("ReferVoucherTypeDesc", "(select R.VoucherTypeDesc from ComVoucherType R where R.VoucherTypeID = InvVoucherHeader.ReferVoucherTypeId)", typeof(string));
             VoucherIdentityId = AddField("VoucherIdentityId", typeof(int));
             AccVoucherNumber = AddField("AccVoucherNumber", typeof(int));
+            // The number under the name that the renumbering form reads.
+            AddExpressionField("DocNo", "InvVoucherHeader.VoucherNumber", typeof(int));
             VoucherDesc = AddField("VoucherDesc", typeof(string));
             StockId = StockID;
             // A voucher names its stock.

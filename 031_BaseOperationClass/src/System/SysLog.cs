@@ -10,7 +10,7 @@ namespace BaseOperationClass.System
 
         public SysLog(MHMiddle.TMiddleLayer MiddleLayer) : base(MiddleLayer)
         {
-            SetMainTable("SysLog", 0, "LogId");
+            SetMainTable("Log", 0, "LogId");
             LogId = AddField("LogId", typeof(int));
             LogCount = ResultField("LogCount", typeof(int));
             LogSize = ResultField("LogSize", typeof(decimal));
@@ -22,7 +22,7 @@ namespace BaseOperationClass.System
         /// <summary>Reads how many rows the log holds and how much room they take (MB) into LogCount and LogSize.</summary>
         public bool GetLogInformation(long SessionId)
         {
-            DataTable dt = OpenQuery(SessionId, "select count(*), sum(isnull(datalength(LogText), 0)) from SysLog");
+            DataTable dt = OpenQuery(SessionId, "select count(*), sum(isnull(datalength(LogText), 0)) from Log");
             if (dt == null) return false;
             LogCount.Value = Convert.ToInt32(dt.Rows[0][0]);
             LogSize.Value = dt.Rows[0][1] == DBNull.Value ? 0m : Math.Round(Convert.ToDecimal(dt.Rows[0][1]) / 1048576m, 2);
@@ -32,8 +32,8 @@ namespace BaseOperationClass.System
         /// <summary>Page APage (from 1) of ARowsPerPage log rows, oldest first; all rows for 0 rows a page.</summary>
         public DataTable FetchLogs(long SessionId, int APage, int ARowsPerPage)
         {
-            if (ARowsPerPage <= 0) return OpenQuery(SessionId, "select * from SysLog order by LogId");
-            return OpenQuery(SessionId, "select * from SysLog order by LogId offset @p0 rows fetch next @p1 rows only", (APage - 1) * ARowsPerPage, ARowsPerPage);
+            if (ARowsPerPage <= 0) return OpenQuery(SessionId, "select * from Log order by LogId");
+            return OpenQuery(SessionId, "select * from Log order by LogId offset @p0 rows fetch next @p1 rows only", (APage - 1) * ARowsPerPage, ARowsPerPage);
         }
 
         /// <summary>The name of the file that keeps page ALine of ACount rows: Log_{number}[{first}-{last}].txt.</summary>
@@ -45,7 +45,7 @@ namespace BaseOperationClass.System
         /// <summary>An empty table with the log's columns, to read saved files into.</summary>
         public DataTable RetriveTableCols(long SessionId)
         {
-            return OpenQuery(SessionId, "select * from SysLog where 1 = 0");
+            return OpenQuery(SessionId, "select * from Log where 1 = 0");
         }
 
         /// <summary>Stores the rows of Rows (read back from saved files) in the log again.</summary>

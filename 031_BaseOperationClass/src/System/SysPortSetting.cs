@@ -25,7 +25,7 @@ namespace BaseOperationClass.System
             PosSerialNo = AddField("PosSerialNo", typeof(string));
             PosTermianlId = AddField("PosTermianlId", typeof(int));
             QuantityFormul = AddField("QuantityFormul", typeof(string));
-            StopBits = AddField("StopBits", typeof(int));
+            StopBits = AddField("StopBits", typeof(string));
             ComputerName = AddField("ComputerName", typeof(string));
         }
 

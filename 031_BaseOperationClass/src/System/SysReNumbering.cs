@@ -15,7 +15,8 @@ namespace BaseOperationClass.System
             ClassName = AddField("ClassName", typeof(string));
             DllName = AddField("DllName", typeof(string));
             EntityCaption = AddField("EntityCaption", typeof(string));
-            YearId = AddField("YearId", typeof(int));
+            // Unqualified, as the renumbering form filters the chosen vouchers' list by it.
+            YearId = AddExpressionField("YearId", "YearId", typeof(int));
         }
 
         /// <summary>The kinds of voucher that renumbering rows (narrowed by MethodInfo) cover.</summary>

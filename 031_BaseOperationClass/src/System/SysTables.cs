@@ -18,12 +18,17 @@ namespace BaseOperationClass.System
             IsCtrl = AddField("IsCtrl", typeof(bool));
         }
 
-        /// <summary>Stores which tables are controlled: the IsCtrl column of each changed row of Table.</summary>
+        /// <summary>Shows the tables in Grid (a CustomGrid) through a BindingSource over their view, as frmLockTable reads its changes back.</summary>
+        public new bool SetDataGrid1(object CustomDataGrid, Types.InfoColumnValue[] SGI, ref string Msg, object Table = null)
+        {
+            ((CustomControls.CustomGrid)CustomDataGrid).DataSource = new global::System.Windows.Forms.BindingSource(MainTable.DefaultView, null);
+            return base.SetDataGrid1(CustomDataGrid, SGI, ref Msg, Table);
+        }
+
+        /// <summary>Stores which tables are controlled: the IsCtrl column of each row of Table, the grid's changed rows (CommonTask.GetChengeOfDataTable).</summary>
         public bool SaveForCtrl(long SessionId, DataTable Table)
         {
-            DataTable changes = Table.GetChanges(DataRowState.Modified);
-            if (changes == null) return true;
-            foreach (DataRow r in changes.Rows)
+            foreach (DataRow r in Table.Rows)
             {
                 TableId.Value = r[TableId.GridFieldName];
                 IsCtrl.Value = r[IsCtrl.GridFieldName];
