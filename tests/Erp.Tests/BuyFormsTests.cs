@@ -148,6 +148,36 @@ namespace Erp.Tests
         }
     
 
+        /// <summary>A row element (computed on the row's own amount, way 72002) is an editable column of the invoice's rows; an element of another way is not; the invoice saves its row.</summary>
+        [Fact]
+        public void BuyInvoiceShowsARowElementAsAColumnOfItsRows()
+        {
+            List<string> boxes = Ui.Run(401, "frmBuyFactor", (data, form, shown) =>
+            {
+                Ui.Query(data, "DELETE FROM BuyDetail; DELETE FROM BuyHeader");
+                var grid = Ui.Field<StringGridEX>(form, "DetailGrid").stringGrid;
+                ColumnInfo column = Assert.Single(grid.ColInfo, c => c.FieldName.StartsWith("el-"));
+                Assert.Equal("el-" + Joined(data, "SELECT AddElementID FROM ComAddSubElement WHERE AddSubCompWay = 72002"), column.FieldName);
+                Assert.Equal("تخفیف ردیف" + Environment.NewLine + "کسر", column.caption);
+                Assert.False(column.ReadOnly);
+                Ui.Click(form, "btnNew");
+                var provider = Ui.Control<SearchBox>(form, "sbProvider");
+                provider.Focus();
+                provider.RaiseSelected(new BaseOperationClass.Buy.BuyProvider(data.MiddleLayer).MainShowSelect(data.SessionId, null));
+                Application.DoEvents();
+                Ui.Choose(form, "sbBuyType", "1");
+                var rows = (DataTable)grid.DataSource;
+                DataRow row = rows.NewRow();
+                row["ServiceGoodsID"] = 1;
+                row["Quantity"] = 3m;
+                rows.Rows.Add(row);
+                Ui.Click(form, "btnSave");
+                Assert.Equal("1 1 3", Joined(data, "SELECT h.ProviderId, d.ServiceGoodsID, d.Quantity FROM BuyHeader h JOIN BuyDetail d ON d.BuyHeaderId = h.BuyHeaderId"));
+                Ui.Query(data, "DELETE FROM BuyDetail; DELETE FROM BuyHeader; DELETE FROM ComAddSubElement");
+            }, "DELETE FROM ComAddSubElement; INSERT INTO ComAddSubElement (AddElementDesc, AddSubCompWay, AddSubType, AddSubTypeDesc) VALUES (N'تخفیف ردیف', 72002, 1, N'کسر'), (N'حمل', 1, 0, N'اضافه')");
+            Assert.Empty(boxes);
+        }
+
         [Fact]
         public void BuyReturnSavesAReturnWithItsRowsAndDeletesIt()
         {

@@ -324,11 +324,37 @@ namespace Erp.Tests
             Assert.Empty(boxes);
         }
     
-        /// <summary>
-        /// The sale forms' row-element columns are read from ComAddSubElement.GetRowElements under names its select
-        /// does not give (elementdesc, elementid, ordernumber, ...): their jobs run with no elements defined.
-        /// </summary>
+        /// <summary>The sale forms' jobs run with no elements defined: each element adds a column to their rows.</summary>
         const string NoRowElements = "DELETE FROM ComAddSubElement";
+
+        /// <summary>A row element (computed on the row's own amount, way 72002) is an editable column of the invoice's rows, captioned with its kind; the invoice saves its row.</summary>
+        [Fact]
+        public void SaleInvoiceShowsARowElementAsAColumnOfItsRows()
+        {
+            List<string> boxes = Ui.Run(2015, "SaleF.frmSaleFactor", (data, form, shown) =>
+            {
+                Ui.Query(data, "DELETE FROM SaleDetail; DELETE FROM SaleHeader");
+                ColumnInfo column = Ui.Field<StringGridEX>(form, "DetailGrid").stringGrid.ColInfo.Single(c => c.FieldName == "SalePureElement" + Ui.Rows(data, "SELECT AddElementID FROM ComAddSubElement")[0]);
+                Assert.Equal("تخفیف ردیف" + Environment.NewLine + "کسر", column.caption);
+                Assert.False(column.ReadOnly);
+                Ui.Click(form, "btnNew");
+                var customer = Ui.Field<SearchBox>(form, "sbCustomer");
+                form.Activate();
+                customer.Focus();
+                Application.DoEvents();
+                customer.RaiseSelected(Ui.Query(data, "SELECT * FROM SaleCustomer WHERE CustomerID = 1"));
+                Application.DoEvents();
+                var rows = (DataTable)Ui.Field<StringGridEX>(form, "DetailGrid").stringGrid.DataSource;
+                DataRow row = rows.NewRow();
+                row["ServiceGoodsID"] = 1;
+                row["Quantity"] = 2m;
+                rows.Rows.Add(row);
+                Ui.Click(form, "btnSave");
+                Assert.Equal(new[] { "1|1|2.0000" }, Ui.Rows(data, "SELECT h.CustomerID, d.ServiceGoodsID, d.Quantity FROM SaleHeader h JOIN SaleDetail d ON d.SaleHeaderID = h.SaleHeaderID"));
+                Ui.Query(data, "DELETE FROM SaleDetail; DELETE FROM SaleHeader; DELETE FROM ComAddSubElement");
+            }, "DELETE FROM ComAddSubElement; INSERT INTO ComAddSubElement (AddElementDesc, AddSubCompWay, AddSubType, AddSubTypeDesc) VALUES (N'تخفیف ردیف', 72002, 1, N'کسر')");
+            Assert.Empty(boxes);
+        }
 
         [Fact]
         public void SaleInvoiceSavesTwoRowsWithTheirTotalEditsListsAndDeletesItAndRefusesOneWithoutCustomer()

@@ -38,12 +38,25 @@ namespace BaseOperationClass.Sale
             IsAvarez = AddField("IsAvarez", typeof(bool));
             IsValueAdded = AddField("IsValueAdded", typeof(bool));
             EshantionMode = AddField("EshantionMode", typeof(int));
+            // An element's columns under the names that the invoices' row-element columns read (frmBaseSale.AddRowMabColumn,
+            // frmBaseBuy.AddSubElementColumns): a row element is one computed on the row's own amount (computation way 72002).
+            AddExpressionField("elementid", "ComAddSubElement.AddElementID", typeof(int));
+            AddExpressionField("ElementDesc", "ComAddSubElement.AddElementDesc", typeof(string));
+            AddExpressionField("ordernumber", "cast(null as int)", typeof(int));
+            AddExpressionField("AddSubCompWayDesc", "isnull(ComAddSubElement.AddSubTypeDesc, '')", typeof(string));
+            AddExpressionField("AddSubComponentWay", "ComAddSubElement.AddSubCompWay", typeof(int));
+            AddExpressionField("ElementPlace", "isnull(ComAddSubElement.SystemID, 0)", typeof(int));
+            foreach (string name in new[] { "IsRowElement", "_IsRowElement", "RowOnly" })
+                AddExpressionField(name, "case when ComAddSubElement.AddSubCompWay = 72002 then 1 else 0 end", typeof(int));
         }
 
         /// <summary>The active elements that a voucher's rows compute, narrowed by MethodInfo.</summary>
         public DataTable GetRowElements(long SessionId, TMethodInfo MethodInfo, PlaceInfo PlaceInfo)
         {
-            return SelectRows(SessionId, MethodInfo, "isnull(ComAddSubElement.InActive, 0) = 0");
+            DataTable table = SelectRows(SessionId, MethodInfo, "isnull(ComAddSubElement.InActive, 0) = 0");
+            // The purchase forms read the element's id as text (ElementId) beside the sales forms' number (elementid); a select's names ignore case, so it is the table's own column.
+            table?.Columns.Add("ElementId", typeof(string), "Convert(elementid, 'System.String')");
+            return table;
         }
 
         /// <summary>The elements that Select (com_Select.MaxSelect's text) picks, kept as MainTable.</summary>
