@@ -367,7 +367,8 @@ CREATE TABLE dbo.ComAddSubElement (
     AddElementID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
     AddElementDesc nvarchar(200) NULL,
     AddSubCompWay int NULL,
-    AddSubType int NULL,
+    -- 0 an addition, 1 a deduction (frmShopFactor.IsAddElement, frmAddSubElement.FillControlsByRow); frmAddSubElement saves an addition.
+    AddSubType int NULL DEFAULT 0,
     AddSubTypeDesc nvarchar(200) NULL,
     ElValue decimal(18, 4) NULL,
     InActive bit NULL,

@@ -446,7 +446,14 @@ CREATE TABLE dbo.AccAccount (
     HasTafsili bit NULL,
     HasFifth bit NULL,
     HasSixth bit NULL,
-    HasSeventh bit NULL
+    HasSeventh bit NULL,
+    -- What an element's account allows (frmAddSubElement.visitControlsByState): its fifth to seventh levels, an automatic
+    -- tafsili and its change, the complementary informations and a second person.
+    IsFifthReal bit NOT NULL DEFAULT 0, IsSixthReal bit NOT NULL DEFAULT 0, IsSeventhReal bit NOT NULL DEFAULT 0,
+    IsAuto bit NOT NULL DEFAULT 0, AllowChangeTafsili bit NOT NULL DEFAULT 0,
+    IsInfo1 bit NOT NULL DEFAULT 0, IsInfo2 bit NOT NULL DEFAULT 0, IsInfo3 bit NOT NULL DEFAULT 0, IsInfo4 bit NOT NULL DEFAULT 0, IsInfo5 bit NOT NULL DEFAULT 0,
+    IsInfo6 bit NOT NULL DEFAULT 0, IsInfo7 bit NOT NULL DEFAULT 0, IsInfo8 bit NOT NULL DEFAULT 0, IsInfo9 bit NOT NULL DEFAULT 0,
+    IsSecondPerson bit NOT NULL DEFAULT 0
 )
 GO
 

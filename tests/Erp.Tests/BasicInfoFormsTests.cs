@@ -1320,11 +1320,11 @@ namespace Erp.Tests
         }
 
         /// <summary>
-        /// An element (692) is saved with its name and its module (1), not added to the value and no
-        /// avarez; choosing its account reads the account's settings (IsFifthReal, ...), which no table holds.
+        /// An element (692) is saved with its name, its module (1) and its account, not added to the value and no
+        /// avarez; the chosen account's settings open what it allows (its fifth level) and close the rest.
         /// </summary>
         [Fact]
-        public void AddSubElementIsSavedUnderItsModule()
+        public void AddSubElementIsSavedUnderItsModuleWithItsAccount()
         {
             string[] saved = null;
             List<string> boxes = Ui.Run(692, "BelmeTra.frmAddSubElement", (data, form) =>
@@ -1334,16 +1334,18 @@ namespace Erp.Tests
                     Ui.Click(form, "btnBaseNew");
                     Ui.Field<CustomComboBox>(form, "cmbModulCode").SelectedIndex = 0;
                     Ui.Type(form, "txtElementName", "تخفیف ویژه");
-                    Ui.Click(form, "btnBaseSave");
-                    saved = Ui.Rows(data, "SELECT AddElementDesc, SystemID, IsValueAdded, IsAvarez, EshantionMode FROM ComAddSubElement WHERE AddElementDesc = N'تخفیف ویژه'");
                     var box = Ui.Field<SearchBox>(form, "AdviceVoucherSSEname");
-                    DataTable account = box.MethodGetData("").AsEnumerable().Where(r => (string)r["AccountCode"] == "9912").CopyToDataTable();
-                    Assert.Contains("IsFifthReal", Assert.Throws<System.ArgumentException>(() => box.RaiseSelected(account)).Message);
+                    box.Focus();
+                    box.RaiseSelected(box.MethodGetData("").AsEnumerable().Where(r => (string)r["AccountCode"] == "9912").CopyToDataTable());
+                    Assert.True(Ui.Field<CustomCheckBox>(form, "cbIsAutomatic").Enabled);
+                    Assert.False(Ui.Field<CustomCheckBox>(form, "CbIsCustomer").Enabled);
+                    Ui.Click(form, "btnBaseSave");
+                    saved = Ui.Rows(data, "SELECT e.AddElementDesc, e.SystemID, e.IsValueAdded, e.IsAvarez, e.EshantionMode, a.AccountCode FROM ComAddSubElement e JOIN AccAccount a ON a.AccountID = e.AccountID WHERE e.AddElementDesc = N'تخفیف ویژه'");
                 }
                 finally { Ui.Query(data, "DELETE FROM ComAddSubElement WHERE AddElementDesc = N'تخفیف ویژه'; DELETE FROM AccAccount WHERE AccountCode = N'9912'"); }
-            }, "INSERT INTO AccAccount (AccountCode, AccountFullCode, AccountDesc, AccountLevel) VALUES (N'9912', N'1019912', N'تخفیفات', 3)");
+            }, "INSERT INTO AccAccount (AccountCode, AccountFullCode, AccountDesc, AccountLevel, IsFifthReal) VALUES (N'9912', N'1019912', N'تخفیفات', 3, 1)");
             Assert.Empty(boxes);
-            Assert.Equal(new[] { "تخفیف ویژه|1|False|False|0" }, saved);
+            Assert.Equal(new[] { "تخفیف ویژه|1|False|False|0|9912" }, saved);
         }
 
         /// <summary>A bank account (693) is saved with its bank, number, opening balance, status and main account.</summary>

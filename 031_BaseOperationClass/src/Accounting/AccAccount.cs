@@ -27,6 +27,9 @@ namespace BaseOperationClass.Accounting
             HasSixth = AddField("HasSixth", typeof(bool));
             HasSeventh = AddField("HasSeventh", typeof(bool));
             OrderBy = "AccAccount.AccountFullCode";
+            // What an element's account allows, as frmAddSubElement reads it from the moeen accounts.
+            foreach (string name in "IsFifthReal IsSixthReal IsSeventhReal IsAuto AllowChangeTafsili IsInfo1 IsInfo2 IsInfo3 IsInfo4 IsInfo5 IsInfo6 IsInfo7 IsInfo8 IsInfo9 IsSecondPerson".Split(' '))
+                AddExpressionField(name, "AccAccount." + name, typeof(bool));
             // The same four flags under the names that the purchase debit and credit form reads, for its credit (1 to 4) and debtor (5 to 8) account.
             string[] levels = { "HasTafsili", "HasFifth", "HasSixth", "HasSeventh" };
             for (int i = 0; i < 8; i++)
