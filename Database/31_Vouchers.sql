@@ -90,7 +90,8 @@ CREATE TABLE dbo.SaleHeader (
     CrmInfoId int NULL,
     Volume decimal(18, 4) NULL,
     VoucherDesc nvarchar(200) NULL,
-    CreateDate nvarchar(200) NULL,
+    -- When the voucher was made (the shop invoice's list shows its time).
+    CreateDate nvarchar(200) NULL DEFAULT (CONVERT(nvarchar(19), GETDATE(), 120)),
     BuySaleWithPrice bit NULL,
     PorsantDate nvarchar(10) NULL,
     IsDeleted bit NULL,

@@ -489,6 +489,47 @@ namespace Erp.Tests
             Assert.Contains(boxes, box => box.StartsWith("106100006"));
         }
         
+        /// <summary>A saved shop invoice is listed (this year's invoices) and printed from the list: the print window shows its report on the list's invoices.</summary>
+        [Fact]
+        public void ShopInvoiceIsListedAndPrinted()
+        {
+            string caption = "Shop " + Guid.NewGuid().ToString("N").Substring(0, 8);
+            int printed = -1;
+            List<string> boxes = Ui.Run(2021, "SaleF.frmShopFactor", (data, form, shown) =>
+            {
+                Assert.True(shown.Count == 0, string.Join(" | ", shown));
+                var customer = Ui.Field<SearchBox>(form, "SBCode");
+                form.Activate();
+                customer.Focus();
+                Application.DoEvents();
+                customer.RaiseSelected(Ui.Query(data, "SELECT * FROM SaleCustomer WHERE CustomerID = 1"));
+                Application.DoEvents();
+                var rows = (DataTable)Ui.Field<StringGridEX>(form, "kxkIIrtTBY").stringGrid.DataSource;
+                DataRow row = rows.NewRow();
+                row["ServiceGoodsID"] = 1;
+                row["Quantity"] = 3m;
+                row["Fee"] = 100m;
+                row["RowMab"] = 300m;
+                rows.Rows.Add(row);
+                Ui.Control<Janus.Windows.EditControls.UIButton>(form, "btnSaveData").PerformClick();
+                Application.DoEvents();
+                Ui.Field<Janus.Windows.UI.Tab.UITab>(form, "UITabMain").SelectedTab = Ui.Field<Janus.Windows.UI.Tab.UITabPage>(form, "UITpgSearch");
+                Application.DoEvents();
+                Assert.Equal(1, Ui.Field<CustomGrid>(form, "GridSearch").GridMain.RowCount);
+
+                data.MiddleLayer.GetSessionInfo(data.SessionId).UserCanReport = true;
+                System.IO.Directory.CreateDirectory(data.ErpPath_EndedWithSlash + "Reports");
+                System.IO.File.WriteAllText(data.ErpPath_EndedWithSlash + "Reports/shop.frx", "<Report><Dictionary/></Report>");
+                Ui.Dialog(f => f is BaseF2.FrmPrintReport && f.Visible, f => { if (printed < 0) Ui.Click(f, "cmdShow"); f.Close(); });
+                Ui.Dialog(f => f.GetType() == typeof(Form) && f.Text == "Report", f => { printed = Ui.All(f).OfType<DataGridView>().Single().Rows.Count; f.Close(); });
+                Ui.Control<Janus.Windows.EditControls.UIButton>(form, "BTNPrint_Search").PerformClick();
+                Application.DoEvents();
+                Ui.Query(data, "DELETE FROM SaleDetail; DELETE FROM SaleHeader; DELETE FROM Reports WHERE ReportCaption = N'" + caption + "'");
+            }, NoRowElements + "; DELETE FROM SaleDetail; DELETE FROM SaleHeader; INSERT INTO Reports (FormId, ReportCaption, ReportPath, IsUseFormData) VALUES (317, N'" + caption + "', N'shop.frx', 1)");
+            Assert.Empty(boxes);
+            Assert.Equal(1, printed);
+        }
+
         /// <summary>The shop invoice, opened from the main window, saves a customer's sale with two goods rows and its total.</summary>
         [Fact]
         public void ShopInvoiceSavesACustomersSaleWithTwoRows()

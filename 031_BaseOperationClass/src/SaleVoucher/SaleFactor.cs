@@ -11,6 +11,8 @@ namespace BaseOperationClass.SaleVoucher
 
         public SaleFactor(MHMiddle.TMiddleLayer MiddleLayer) : base(MiddleLayer)
         {
+            // The invoice's year, which the shop invoice's list and print data keep to the session's year and after (frmShopFactor._methodinfo).
+            AddExpressionField("ForGoBackDoc", "SaleHeader.YearId", typeof(int));
         }
 
         /// <summary>A new invoice is of the invoice kind.</summary>

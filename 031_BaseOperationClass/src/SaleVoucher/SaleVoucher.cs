@@ -123,6 +123,8 @@ namespace BaseOperationClass.SaleVoucher
         public FieldInfo DistributerId, DistributerCode, DistributerFullName;
         /// <summary>The voucher's year, under the name the master-detail form gives a new voucher the session's year by.</summary>
         public FieldInfo pYearId { get { return YearId; } }
+        /// <summary>The same, under the name the shop invoice gives a new invoice the session's year by (frmShopFactor.SetDefaultvalue).</summary>
+        public FieldInfo FiscalYearId { get { return YearId; } }
         /// <summary>The business financial period a voucher belongs to, which the sale forms' lists ask for; no column keeps one, so every voucher is of period 0.</summary>
         public FieldInfo BizFinPeriodId;
 
