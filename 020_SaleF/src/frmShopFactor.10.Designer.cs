@@ -21,6 +21,7 @@ namespace SaleF
         private Janus.Windows.EditControls.UIButton btnPaymentMoveBack;
         private Janus.Windows.EditControls.UIButton btnSearchRelatedDocumentHeader;
         private Janus.Windows.EditControls.UIButton Y8BIMyvhgA;
+        private Janus.Windows.EditControls.UIButton bntCashNew;
         private System.Windows.Forms.BindingSource bsFactor;
 
         private void InitializeShopComponent()
@@ -163,16 +164,24 @@ namespace SaleF
             this.radNon.Location = new System.Drawing.Point(4, 325);
             this.radNon.Size = new System.Drawing.Size(120, 21);
             this.panPrint.Controls.Add(this.radNon);
+            this.bntCashNew = new Janus.Windows.EditControls.UIButton();
+            this.bntCashNew.Name = "bntCashNew";
+            this.bntCashNew.Location = new System.Drawing.Point(424, 40);
+            this.bntCashNew.Size = new System.Drawing.Size(80, 23);
+            this.panPrint.Controls.Add(this.bntCashNew);
+            this.bntCashNew.Click += new System.EventHandler(this.bntCashNew_Click);
             this.btnPaymentSave = new Janus.Windows.EditControls.UIButton();
             this.btnPaymentSave.Name = "btnPaymentSave";
             this.btnPaymentSave.Location = new System.Drawing.Point(508, 40);
             this.btnPaymentSave.Size = new System.Drawing.Size(80, 23);
             this.panPrint.Controls.Add(this.btnPaymentSave);
+            this.btnPaymentSave.Click += new System.EventHandler(this.bntCashSave_Click);
             this.btnPaymentDelete = new Janus.Windows.EditControls.UIButton();
             this.btnPaymentDelete.Name = "btnPaymentDelete";
             this.btnPaymentDelete.Location = new System.Drawing.Point(592, 40);
             this.btnPaymentDelete.Size = new System.Drawing.Size(80, 23);
             this.panPrint.Controls.Add(this.btnPaymentDelete);
+            this.btnPaymentDelete.Click += new System.EventHandler(this.bntCashDelete_Click);
             this.btnPaymentPrint = new Janus.Windows.EditControls.UIButton();
             this.btnPaymentPrint.Name = "btnPaymentPrint";
             this.btnPaymentPrint.Location = new System.Drawing.Point(676, 40);

@@ -211,6 +211,8 @@ namespace MHMiddle
                 return false;
             }
             DbTransaction trans = Trans ?? (_UseTranscation ? connection.BeginTransaction() : null);
+            if (Trans == null && trans != null)
+                lock (FRunning) FRunning[sessionId] = trans;
             try
             {
                 using (BaseDBLayer dblayer = CreateDBLayer(null))
@@ -255,10 +257,20 @@ namespace MHMiddle
                 if (Trans == null)
                 {
                     if (trans != null)
+                        lock (FRunning) FRunning.Remove(sessionId);
+                    if (trans != null)
                         trans.Dispose();
                     DisConnectAndDispose(ref connection);
                 }
             }
+        }
+
+        readonly Dictionary<long, DbTransaction> FRunning = new Dictionary<long, DbTransaction>();
+
+        /// <summary>The transaction that DoOperations runs for session SessionId, while it runs (null else): what the session reads and writes meanwhile, as the operations' hooks do, joins it.</summary>
+        public DbTransaction RunningTransaction(long SessionId)
+        {
+            lock (FRunning) return FRunning.TryGetValue(SessionId, out DbTransaction trans) ? trans : null;
         }
 
         /// <summary>

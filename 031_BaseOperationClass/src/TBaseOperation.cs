@@ -381,9 +381,12 @@ namespace BaseOperationClass
         {
             try
             {
-                using (SqlConnection con = OpenConnection(SessionId))
+                // Within the session's running operations (their hooks), the query joins their transaction.
+                var running = FMiddleLayer.RunningTransaction(SessionId) as SqlTransaction;
+                using (SqlConnection con = running == null ? OpenConnection(SessionId) : null)
                 {
-                    Command.Connection = con;
+                    Command.Connection = con ?? running.Connection;
+                    Command.Transaction = running;
                     var dt = new DataTable(MainOpInfo.TableName ?? "Table");
                     using (var da = new SqlDataAdapter(Command))
                         da.Fill(dt);

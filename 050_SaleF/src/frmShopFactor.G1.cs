@@ -115,19 +115,37 @@ namespace SaleF
             txtCashPrice.Focus();
         }
 
-        /// <summary>The cash payment queued on the cash voucher (null when it can't be).</summary>
+        /// <summary>
+        /// The cash payment queued (null when it can't be): the cash voucher, its row of the amount paid under
+        /// the new voucher, then the row's id taken (SetNewCashDetailId) and the invoice's payment by it.
+        /// </summary>
         private object SetCash()
         {
             _Cash.VoucherDate.Value = txtFactorDate.Text;
-            return _Cash.MainInsertTemp(FData.SessionId) ? _Cash.Operations : null;
+            if (!_Cash.MainInsertTemp(FData.SessionId)) return null;
+            _Cash.Detail.Operations.Clear();
+            _Cash.Detail.CTHeaderID.Value = 0;
+            _Cash.Detail.Price.Value = txtCashPrice.Value;
+            _Cash.Detail.MainInsertTemp(FData.SessionId);
+            WelreVel.TOperation row = _Cash.Detail.Operations[0];
+            row.OnBeforExec += (object Trans, WelreVel.TOperation Sender, WelreVel.TOperation Voucher, out string ErrMess) => Sender.ChangeInfo(_Cash.Detail.CTHeaderID.FieldName, Voucher.LastId.ToString(), out ErrMess);
+            row.OnAfterExec += SetNewCashDetailId;
+            row.OnAfterExec += new PaymentInsertContext { Owner = this }.InsertCashPayment;
+            _Cash.AddTempOperations(_Cash.Detail.Operations);
+            return _Cash.Operations;
         }
 
-        /// <summary>The bank deposit queued (null when it can't be).</summary>
+        /// <summary>The bank deposit queued (null when it can't be), with the invoice's payment by it.</summary>
         private object SetVariz()
         {
             _Variz.Price.Value = txtCashPrice.Value;
             _Variz.BankAccountId.Value = sbBankAccount.KeyValue;
-            return _Variz.MainInsertTemp(FData.SessionId) ? _Variz.Operations : null;
+            if (!_Variz.MainInsertTemp(FData.SessionId)) return null;
+            // Then the deposit's id taken (SetNewRPBankId) and the invoice's payment by it.
+            WelreVel.TOperation deposit = _Variz.Operations[_Variz.Operations.Count - 1];
+            deposit.OnAfterExec += SetNewRPBankId;
+            deposit.OnAfterExec += new PaymentInsertContext { Owner = this }.InsertBankPayment;
+            return _Variz.Operations;
         }
 
         /// <summary>The cheque or note documents of the documents grid queued (null when they can't be).</summary>

@@ -530,6 +530,41 @@ namespace Erp.Tests
             Assert.Equal(1, printed);
         }
 
+        /// <summary>A saved shop invoice is paid in cash from its payment panel: a new payment, its amount and account, saved as a cash voucher of the amount that pays the invoice.</summary>
+        [Fact]
+        public void ShopInvoiceIsPaidInCash()
+        {
+            List<string> boxes = Ui.Run(2021, "SaleF.frmShopFactor", (data, form, shown) =>
+            {
+                var customer = Ui.Field<SearchBox>(form, "SBCode");
+                form.Activate();
+                customer.Focus();
+                Application.DoEvents();
+                customer.RaiseSelected(Ui.Query(data, "SELECT * FROM SaleCustomer WHERE CustomerID = 1"));
+                Application.DoEvents();
+                var rows = (DataTable)Ui.Field<StringGridEX>(form, "kxkIIrtTBY").stringGrid.DataSource;
+                DataRow row = rows.NewRow();
+                row["ServiceGoodsID"] = 1;
+                row["Quantity"] = 3m;
+                row["Fee"] = 100m;
+                row["RowMab"] = 300m;
+                rows.Rows.Add(row);
+                Ui.Control<Janus.Windows.EditControls.UIButton>(form, "btnSaveData").PerformClick();
+                Application.DoEvents();
+                string invoice = Ui.Rows(data, "SELECT SaleHeaderID FROM SaleHeader")[0];
+                Ui.Control<Janus.Windows.EditControls.UIButton>(form, "bntCashNew").PerformClick();
+                Ui.Type(form, "txtCashPrice", "100");
+                var account = Ui.Field<SearchBox>(form, "Sb_Asas_Master");
+                account.Focus();
+                account.RaiseSelected(new BaseOperationClass.Common.ComBankAccount(data.MiddleLayer).GetData(""));
+                Ui.Control<Janus.Windows.EditControls.UIButton>(form, "btnPaymentSave").PerformClick();
+                Application.DoEvents();
+                Assert.Equal(new[] { invoice + "|100.00|100.0000" }, Ui.Rows(data, "SELECT p.VoucherID, p.Mab, d.Price FROM TrhPayment p JOIN TrhCTDetail d ON d.CTDetailID = p.CTDetailId"));
+                Ui.Query(data, "DELETE FROM TrhPayment; DELETE FROM TrhCTDetail; DELETE FROM TrhCTHeader; DELETE FROM SaleDetail; DELETE FROM SaleHeader");
+            }, NoRowElements + "; DELETE FROM SaleDetail; DELETE FROM SaleHeader; DELETE FROM TrhPayment; DELETE FROM TrhCTDetail; DELETE FROM TrhCTHeader");
+            Assert.Empty(boxes);
+        }
+
         /// <summary>The shop invoice, opened from the main window, saves a customer's sale with two goods rows and its total.</summary>
         [Fact]
         public void ShopInvoiceSavesACustomersSaleWithTwoRows()
