@@ -24,6 +24,12 @@ namespace SaleF
             _Variz.SetDataGrid1(grdRepaymentExtra, null, ref msg, variz);
         }
 
+        /// <summary>The payments' page keeps its own changes (IsCashChanged, IsRPBankChanged): its boxes mark no change of the instalment.</summary>
+        public override List<Control> ControlsNotAssignEvent()
+        {
+            return new List<Control> { tabPageRepayment };
+        }
+
         /// <summary>The cash panel emptied for a new cash payment.</summary>
         protected void ClearCashPayment()
         {
@@ -33,14 +39,29 @@ namespace SaleF
             SetFormDefault(new List<Control>() { txtFilterAmount, sbFilterUser, sbFilterAccount });
         }
 
-        /// <summary>The payment of the selected payment page: cash, a deposit or a treasury document.</summary>
+        /// <summary>
+        /// The payment of the selected payment page: a cash voucher of the amount with its row, then the row's id
+        /// taken and the instalment's payment by it; a deposit, then its id and the payment; or a treasury document's payment.
+        /// </summary>
         protected bool SetSaleTrhPayment(int Kind)
         {
             string err;
             if (tabRepayment.SelectedTab == tabPageRepaymentFilter)
-                return OperationLimit1_BeforeRunOperation(null, null, null, out err);
+            {
+                _Cash.VoucherDate.Value = txtCurrencyDate.Text;
+                WelreVel.TOperation row = _Cash.MainInsertTempWithRow(FData.SessionId, txtFilterAmount.Value);
+                row.OnAfterExec += OperationLimit1_1_3_0_BeforeRunOperation;
+                row.OnAfterExec += OperationLimit1_BeforeRunOperation;
+                return _Cash.Commit();
+            }
             if (tabRepayment.SelectedTab == tabPageRepaymentExtra)
-                return OperationLimit1_1_BeforeRunOperation(null, null, null, out err);
+            {
+                _Variz.MainInsertTemp(FData.SessionId);
+                WelreVel.TOperation deposit = _Variz.Operations[_Variz.Operations.Count - 1];
+                deposit.OnAfterExec += OperationLimit1_1_0_1_BeforeRunOperation;
+                deposit.OnAfterExec += OperationLimit1_1_BeforeRunOperation;
+                return _Variz.Commit();
+            }
             return OperationLimit1_2_BeforeRunOperation(null, null, null, out err);
         }
 

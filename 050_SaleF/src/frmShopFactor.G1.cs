@@ -122,16 +122,9 @@ namespace SaleF
         private object SetCash()
         {
             _Cash.VoucherDate.Value = txtFactorDate.Text;
-            if (!_Cash.MainInsertTemp(FData.SessionId)) return null;
-            _Cash.Detail.Operations.Clear();
-            _Cash.Detail.CTHeaderID.Value = 0;
-            _Cash.Detail.Price.Value = txtCashPrice.Value;
-            _Cash.Detail.MainInsertTemp(FData.SessionId);
-            WelreVel.TOperation row = _Cash.Detail.Operations[0];
-            row.OnBeforExec += (object Trans, WelreVel.TOperation Sender, WelreVel.TOperation Voucher, out string ErrMess) => Sender.ChangeInfo(_Cash.Detail.CTHeaderID.FieldName, Voucher.LastId.ToString(), out ErrMess);
+            WelreVel.TOperation row = _Cash.MainInsertTempWithRow(FData.SessionId, txtCashPrice.Value);
             row.OnAfterExec += SetNewCashDetailId;
             row.OnAfterExec += new PaymentInsertContext { Owner = this }.InsertCashPayment;
-            _Cash.AddTempOperations(_Cash.Detail.Operations);
             return _Cash.Operations;
         }
 

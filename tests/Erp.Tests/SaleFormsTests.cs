@@ -470,6 +470,37 @@ namespace Erp.Tests
             Assert.Equal(new[] { "اقساط با موفقیت ثبت شدند." }, boxes);
         }
     
+        /// <summary>An instalment of a saved instalment sale is paid in cash from the payments page: a cash voucher of the amount that pays the instalment.</summary>
+        [Fact]
+        public void SaleLoanPaysAnInstalmentInCash()
+        {
+            List<string> boxes = Ui.Run(2015, "SaleF.frmSaleFactor", (data, invoice, shown) =>
+            {
+                var loan = (Form)Application.OpenForms.OfType<TFrmMain>().First().Do_Show("", "", "", 2019, false, null, null, null, true, false, new object[] { data, 77, 300m });
+                Application.DoEvents();
+                Ui.Field<Janus.Windows.UI.Tab.UITab>(loan, "tabMain").SelectedTab = Ui.Field<Janus.Windows.UI.Tab.UITabPage>(loan, "tabPageLoan");
+                Ui.Type(loan, "txtLoanDescription", "300");
+                Ui.Type(loan, "txtSettlementAmount", "2");
+                Ui.Type(loan, "txtRepaymentDeadline", "1405/01/15");
+                Ui.Type(loan, "txtSCode", "1");
+                Ui.Control<Janus.Windows.EditControls.UIButton>(loan, "btnLoanHistory").PerformClick();
+                Application.DoEvents();
+                var instalments = Ui.Control<CustomGrid>(loan, "MainGrid");
+                instalments.GridMain.Row = 0;
+                Application.DoEvents();
+                string first = Convert.ToString(instalments.GetCurrentRow(false)["LoanId"]);
+                Ui.Field<Janus.Windows.UI.Tab.UITab>(loan, "tabMain").SelectedTab = Ui.Field<Janus.Windows.UI.Tab.UITabPage>(loan, "tabPageRepayment");
+                Ui.Field<Janus.Windows.UI.Tab.UITab>(loan, "tabRepayment").SelectedTab = Ui.Field<Janus.Windows.UI.Tab.UITabPage>(loan, "tabPageRepaymentFilter");
+                Application.DoEvents();
+                Ui.Type(loan, "txtFilterAmount", "150");
+                Ui.Click(loan, "Edit");
+                Assert.Equal(new[] { first + "|150.00|150.0000" }, Ui.Rows(data, "SELECT p.BankLoanID, p.Mab, d.Price FROM TrhPayment p JOIN TrhCTDetail d ON d.CTDetailID = p.CTDetailId"));
+                loan.Close();
+                Ui.Query(data, "DELETE FROM TrhPayment; DELETE FROM TrhCTDetail; DELETE FROM TrhCTHeader; DELETE FROM SaleLoan");
+            }, NoRowElements + "; DELETE FROM SaleLoan; DELETE FROM TrhPayment; DELETE FROM TrhCTDetail; DELETE FROM TrhCTHeader");
+            Assert.Equal(new[] { "اقساط با موفقیت ثبت شدند." }, boxes);
+        }
+
         [Fact]
         public void PosWaitSendsTheInvoicesAmountToTheCardReaderAndRecordsNothingWhenItDoesNotAnswer()
         {

@@ -18,6 +18,12 @@ namespace BaseOperationClass.Sale
             InActive = AddField("InActive", typeof(bool));
         }
 
+        /// <summary>The instalments' list filters them under the table's alias in its select, a (frmSaleLoan.Init: a.SaleHeaderId).</summary>
+        protected override string FilterExpression(string Name)
+        {
+            return base.FilterExpression(Name != null && Name.StartsWith("a.") ? Name.Substring(2) : Name);
+        }
+
         /// <summary>Puts instalment AId into MainTable as it is saved now (taken out when deleted).</summary>
         public void UpdateGridRows(int AId, WelreVel.TOperation.TOperationType Type, long SessionId, object Transaction = null)
         {

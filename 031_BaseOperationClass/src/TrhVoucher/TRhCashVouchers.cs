@@ -29,5 +29,19 @@ namespace BaseOperationClass.TrhVoucher
             FDetailOperation = base.Detail = Detail = new TrhCashTransactionDetail(MiddleLayer);
             DetailLinkField = Detail.CTHeaderID;
         }
+
+        /// <summary>Queues the current voucher and its one row of Price under it (its id given when the voucher is saved); the row's insert, for its hooks.</summary>
+        public WelreVel.TOperation MainInsertTempWithRow(long SessionId, object Price)
+        {
+            MainInsertTemp(SessionId);
+            Detail.Operations.Clear();
+            Detail.CTHeaderID.Value = 0;
+            Detail.Price.Value = Price;
+            Detail.MainInsertTemp(SessionId);
+            WelreVel.TOperation row = Detail.Operations[0];
+            row.OnBeforExec += (object Trans, WelreVel.TOperation Sender, WelreVel.TOperation Voucher, out string ErrMess) => Sender.ChangeInfo(Detail.CTHeaderID.FieldName, Voucher.LastId.ToString(), out ErrMess);
+            AddTempOperations(Detail.Operations);
+            return row;
+        }
     }
 }

@@ -401,7 +401,8 @@ namespace Janus.Windows.GridEX
 
         static decimal ToDecimal(object v) { try { return v == null || v == DBNull.Value ? 0m : Convert.ToDecimal(v); } catch { return 0m; } }
 
-        GridEXRow CurrentRowOrNull() => view.CurrentCell == null ? null : RowAt(view.CurrentCell.RowIndex);
+        // The total row is never the current row (an empty grid with its sums has none).
+        GridEXRow CurrentRowOrNull() => view.CurrentCell == null || RowAt(view.CurrentCell.RowIndex)?.RowType == RowType.TotalRow ? null : RowAt(view.CurrentCell.RowIndex);
 
         [Browsable(false), DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
         public GridEXRow CurrentRow
