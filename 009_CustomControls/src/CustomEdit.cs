@@ -728,12 +728,14 @@ namespace CustomControls
             base.OnMouseCaptureChanged(e);
         }
         /// <summary>
-        /// Normalises the text on leaving: it is parsed and reformatted through Value. Unparseable
-        /// numeric text throws at this point.
+        /// Normalises the text on leaving: it is parsed and reformatted through Value. Numeric text
+        /// that does not parse (typing refuses it at KeyUp; a designer's placeholder text, such as the
+        /// shop invoice's "++++++++++") is left as it is.
         /// </summary>
         protected override void OnValidating(CancelEventArgs e)
         {
-            this.Text = this.Value;
+            try { this.Text = this.Value; }
+            catch (CustomException) { }
             base.OnValidating(e);
         }
         /// <summary>

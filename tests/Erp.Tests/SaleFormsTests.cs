@@ -547,6 +547,12 @@ namespace Erp.Tests
                 Ui.Field<Janus.Windows.UI.Tab.UITab>(form, "UITabMain").SelectedTab = Ui.Field<Janus.Windows.UI.Tab.UITabPage>(form, "UITpgSearch");
                 Application.DoEvents();
                 Assert.Equal(1, Ui.Field<CustomGrid>(form, "GridSearch").GridMain.RowCount);
+                // The list's number box holds its designer's text, which is no number: leaving it shows no error.
+                Ui.Field<Control>(form, "txtFRom").Focus();
+                Application.DoEvents();
+                Ui.Field<Control>(form, "GridSearch").Focus();
+                Application.DoEvents();
+                Assert.True(shown.Count == 0, string.Join(" | ", shown));
 
                 data.MiddleLayer.GetSessionInfo(data.SessionId).UserCanReport = true;
                 System.IO.Directory.CreateDirectory(data.ErpPath_EndedWithSlash + "Reports");
