@@ -324,11 +324,37 @@ namespace Erp.Tests
             Assert.Empty(boxes);
         }
     
-        /// <summary>
-        /// The sale forms' row-element columns are read from ComAddSubElement.GetRowElements under names its select
-        /// does not give (elementdesc, elementid, ordernumber, ...): their jobs run with no elements defined.
-        /// </summary>
+        /// <summary>The sale forms' jobs run with no elements defined: each element adds a column to their rows.</summary>
         const string NoRowElements = "DELETE FROM ComAddSubElement";
+
+        /// <summary>A row element (computed on the row's own amount, way 72002) is an editable column of the invoice's rows, captioned with its kind; the invoice saves its row.</summary>
+        [Fact]
+        public void SaleInvoiceShowsARowElementAsAColumnOfItsRows()
+        {
+            List<string> boxes = Ui.Run(2015, "SaleF.frmSaleFactor", (data, form, shown) =>
+            {
+                Ui.Query(data, "DELETE FROM SaleDetail; DELETE FROM SaleHeader");
+                ColumnInfo column = Ui.Field<StringGridEX>(form, "DetailGrid").stringGrid.ColInfo.Single(c => c.FieldName == "SalePureElement" + Ui.Rows(data, "SELECT AddElementID FROM ComAddSubElement")[0]);
+                Assert.Equal("تخفیف ردیف" + Environment.NewLine + "کسر", column.caption);
+                Assert.False(column.ReadOnly);
+                Ui.Click(form, "btnNew");
+                var customer = Ui.Field<SearchBox>(form, "sbCustomer");
+                form.Activate();
+                customer.Focus();
+                Application.DoEvents();
+                customer.RaiseSelected(Ui.Query(data, "SELECT * FROM SaleCustomer WHERE CustomerID = 1"));
+                Application.DoEvents();
+                var rows = (DataTable)Ui.Field<StringGridEX>(form, "DetailGrid").stringGrid.DataSource;
+                DataRow row = rows.NewRow();
+                row["ServiceGoodsID"] = 1;
+                row["Quantity"] = 2m;
+                rows.Rows.Add(row);
+                Ui.Click(form, "btnSave");
+                Assert.Equal(new[] { "1|1|2.0000" }, Ui.Rows(data, "SELECT h.CustomerID, d.ServiceGoodsID, d.Quantity FROM SaleHeader h JOIN SaleDetail d ON d.SaleHeaderID = h.SaleHeaderID"));
+                Ui.Query(data, "DELETE FROM SaleDetail; DELETE FROM SaleHeader; DELETE FROM ComAddSubElement");
+            }, "DELETE FROM ComAddSubElement; INSERT INTO ComAddSubElement (AddElementDesc, AddSubCompWay, AddSubType, AddSubTypeDesc) VALUES (N'تخفیف ردیف', 72002, 1, N'کسر')");
+            Assert.Empty(boxes);
+        }
 
         [Fact]
         public void SaleInvoiceSavesTwoRowsWithTheirTotalEditsListsAndDeletesItAndRefusesOneWithoutCustomer()
@@ -444,6 +470,37 @@ namespace Erp.Tests
             Assert.Equal(new[] { "اقساط با موفقیت ثبت شدند." }, boxes);
         }
     
+        /// <summary>An instalment of a saved instalment sale is paid in cash from the payments page: a cash voucher of the amount that pays the instalment.</summary>
+        [Fact]
+        public void SaleLoanPaysAnInstalmentInCash()
+        {
+            List<string> boxes = Ui.Run(2015, "SaleF.frmSaleFactor", (data, invoice, shown) =>
+            {
+                var loan = (Form)Application.OpenForms.OfType<TFrmMain>().First().Do_Show("", "", "", 2019, false, null, null, null, true, false, new object[] { data, 77, 300m });
+                Application.DoEvents();
+                Ui.Field<Janus.Windows.UI.Tab.UITab>(loan, "tabMain").SelectedTab = Ui.Field<Janus.Windows.UI.Tab.UITabPage>(loan, "tabPageLoan");
+                Ui.Type(loan, "txtLoanDescription", "300");
+                Ui.Type(loan, "txtSettlementAmount", "2");
+                Ui.Type(loan, "txtRepaymentDeadline", "1405/01/15");
+                Ui.Type(loan, "txtSCode", "1");
+                Ui.Control<Janus.Windows.EditControls.UIButton>(loan, "btnLoanHistory").PerformClick();
+                Application.DoEvents();
+                var instalments = Ui.Control<CustomGrid>(loan, "MainGrid");
+                instalments.GridMain.Row = 0;
+                Application.DoEvents();
+                string first = Convert.ToString(instalments.GetCurrentRow(false)["LoanId"]);
+                Ui.Field<Janus.Windows.UI.Tab.UITab>(loan, "tabMain").SelectedTab = Ui.Field<Janus.Windows.UI.Tab.UITabPage>(loan, "tabPageRepayment");
+                Ui.Field<Janus.Windows.UI.Tab.UITab>(loan, "tabRepayment").SelectedTab = Ui.Field<Janus.Windows.UI.Tab.UITabPage>(loan, "tabPageRepaymentFilter");
+                Application.DoEvents();
+                Ui.Type(loan, "txtFilterAmount", "150");
+                Ui.Click(loan, "Edit");
+                Assert.Equal(new[] { first + "|150.00|150.0000" }, Ui.Rows(data, "SELECT p.BankLoanID, p.Mab, d.Price FROM TrhPayment p JOIN TrhCTDetail d ON d.CTDetailID = p.CTDetailId"));
+                loan.Close();
+                Ui.Query(data, "DELETE FROM TrhPayment; DELETE FROM TrhCTDetail; DELETE FROM TrhCTHeader; DELETE FROM SaleLoan");
+            }, NoRowElements + "; DELETE FROM SaleLoan; DELETE FROM TrhPayment; DELETE FROM TrhCTDetail; DELETE FROM TrhCTHeader");
+            Assert.Equal(new[] { "اقساط با موفقیت ثبت شدند." }, boxes);
+        }
+
         [Fact]
         public void PosWaitSendsTheInvoicesAmountToTheCardReaderAndRecordsNothingWhenItDoesNotAnswer()
         {
@@ -463,6 +520,88 @@ namespace Erp.Tests
             Assert.Contains(boxes, box => box.StartsWith("106100006"));
         }
         
+        /// <summary>A saved shop invoice is listed (this year's invoices) and printed from the list: the print window shows its report on the list's invoices.</summary>
+        [Fact]
+        public void ShopInvoiceIsListedAndPrinted()
+        {
+            string caption = "Shop " + Guid.NewGuid().ToString("N").Substring(0, 8);
+            int printed = -1;
+            List<string> boxes = Ui.Run(2021, "SaleF.frmShopFactor", (data, form, shown) =>
+            {
+                Assert.True(shown.Count == 0, string.Join(" | ", shown));
+                var customer = Ui.Field<SearchBox>(form, "SBCode");
+                form.Activate();
+                customer.Focus();
+                Application.DoEvents();
+                customer.RaiseSelected(Ui.Query(data, "SELECT * FROM SaleCustomer WHERE CustomerID = 1"));
+                Application.DoEvents();
+                var rows = (DataTable)Ui.Field<StringGridEX>(form, "kxkIIrtTBY").stringGrid.DataSource;
+                DataRow row = rows.NewRow();
+                row["ServiceGoodsID"] = 1;
+                row["Quantity"] = 3m;
+                row["Fee"] = 100m;
+                row["RowMab"] = 300m;
+                rows.Rows.Add(row);
+                Ui.Control<Janus.Windows.EditControls.UIButton>(form, "btnSaveData").PerformClick();
+                Application.DoEvents();
+                Ui.Field<Janus.Windows.UI.Tab.UITab>(form, "UITabMain").SelectedTab = Ui.Field<Janus.Windows.UI.Tab.UITabPage>(form, "UITpgSearch");
+                Application.DoEvents();
+                Assert.Equal(1, Ui.Field<CustomGrid>(form, "GridSearch").GridMain.RowCount);
+                // The list's number box holds its designer's text, which is no number: leaving it shows no error.
+                Ui.Field<Control>(form, "txtFRom").Focus();
+                Application.DoEvents();
+                Ui.Field<Control>(form, "GridSearch").Focus();
+                Application.DoEvents();
+                Assert.True(shown.Count == 0, string.Join(" | ", shown));
+
+                data.MiddleLayer.GetSessionInfo(data.SessionId).UserCanReport = true;
+                System.IO.Directory.CreateDirectory(data.ErpPath_EndedWithSlash + "Reports");
+                System.IO.File.WriteAllText(data.ErpPath_EndedWithSlash + "Reports/shop.frx", "<Report><Dictionary/></Report>");
+                Ui.Dialog(f => f is BaseF2.FrmPrintReport && f.Visible, f => { if (printed < 0) Ui.Click(f, "cmdShow"); f.Close(); });
+                Ui.Dialog(f => f.GetType() == typeof(Form) && f.Text == "Report", f => { printed = Ui.All(f).OfType<DataGridView>().Single().Rows.Count; f.Close(); });
+                Ui.Control<Janus.Windows.EditControls.UIButton>(form, "BTNPrint_Search").PerformClick();
+                Application.DoEvents();
+                Ui.Query(data, "DELETE FROM SaleDetail; DELETE FROM SaleHeader; DELETE FROM Reports WHERE ReportCaption = N'" + caption + "'");
+            }, NoRowElements + "; DELETE FROM SaleDetail; DELETE FROM SaleHeader; INSERT INTO Reports (FormId, ReportCaption, ReportPath, IsUseFormData) VALUES (317, N'" + caption + "', N'shop.frx', 1)");
+            Assert.Empty(boxes);
+            Assert.Equal(1, printed);
+        }
+
+        /// <summary>A saved shop invoice is paid in cash from its payment panel: a new payment, its amount and account, saved as a cash voucher of the amount that pays the invoice.</summary>
+        [Fact]
+        public void ShopInvoiceIsPaidInCash()
+        {
+            List<string> boxes = Ui.Run(2021, "SaleF.frmShopFactor", (data, form, shown) =>
+            {
+                var customer = Ui.Field<SearchBox>(form, "SBCode");
+                form.Activate();
+                customer.Focus();
+                Application.DoEvents();
+                customer.RaiseSelected(Ui.Query(data, "SELECT * FROM SaleCustomer WHERE CustomerID = 1"));
+                Application.DoEvents();
+                var rows = (DataTable)Ui.Field<StringGridEX>(form, "kxkIIrtTBY").stringGrid.DataSource;
+                DataRow row = rows.NewRow();
+                row["ServiceGoodsID"] = 1;
+                row["Quantity"] = 3m;
+                row["Fee"] = 100m;
+                row["RowMab"] = 300m;
+                rows.Rows.Add(row);
+                Ui.Control<Janus.Windows.EditControls.UIButton>(form, "btnSaveData").PerformClick();
+                Application.DoEvents();
+                string invoice = Ui.Rows(data, "SELECT SaleHeaderID FROM SaleHeader")[0];
+                Ui.Control<Janus.Windows.EditControls.UIButton>(form, "bntCashNew").PerformClick();
+                Ui.Type(form, "txtCashPrice", "100");
+                var account = Ui.Field<SearchBox>(form, "Sb_Asas_Master");
+                account.Focus();
+                account.RaiseSelected(new BaseOperationClass.Common.ComBankAccount(data.MiddleLayer).GetData(""));
+                Ui.Control<Janus.Windows.EditControls.UIButton>(form, "btnPaymentSave").PerformClick();
+                Application.DoEvents();
+                Assert.Equal(new[] { invoice + "|100.00|100.0000" }, Ui.Rows(data, "SELECT p.VoucherID, p.Mab, d.Price FROM TrhPayment p JOIN TrhCTDetail d ON d.CTDetailID = p.CTDetailId"));
+                Ui.Query(data, "DELETE FROM TrhPayment; DELETE FROM TrhCTDetail; DELETE FROM TrhCTHeader; DELETE FROM SaleDetail; DELETE FROM SaleHeader");
+            }, NoRowElements + "; DELETE FROM SaleDetail; DELETE FROM SaleHeader; DELETE FROM TrhPayment; DELETE FROM TrhCTDetail; DELETE FROM TrhCTHeader");
+            Assert.Empty(boxes);
+        }
+
         /// <summary>The shop invoice, opened from the main window, saves a customer's sale with two goods rows and its total.</summary>
         [Fact]
         public void ShopInvoiceSavesACustomersSaleWithTwoRows()
