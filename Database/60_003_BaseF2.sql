@@ -79,3 +79,34 @@ CREATE TABLE dbo.SysVoucherControl (
     VoucherStatId int NULL
 )
 GO
+-- The budget items with what is left of each (AccBudgetItem) and the budget payments of a document (AccBudgetPayment), frmBudgetPayment's.
+CREATE TABLE dbo.AccBudgetItem (
+    ItemId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    FatherDesc nvarchar(200) NULL,
+    FatherId int NULL,
+    ItemCode nvarchar(50) NULL,
+    ItemDesc nvarchar(200) NULL,
+    ItemLevel int NULL,
+    Mandeh decimal(18,2) NULL,
+    RecPlaceId int NULL
+)
+GO
+CREATE TABLE dbo.AccBudgetPayment (
+    BudgetPaymentId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    DetailDesc nvarchar(500) NULL,
+    FatherId int NULL,
+    ItemCode nvarchar(50) NULL,
+    ItemDesc nvarchar(200) NULL,
+    ItemId int NULL,
+    ItemLevel1Desc nvarchar(200) NULL,
+    Mab decimal(18,2) NULL,
+    Mandeh decimal(18,2) NULL,
+    PlaceDesc nvarchar(200) NULL,
+    RecPlaceId int NULL,
+    CheckIssuanceHeaderID int NULL,
+    RecPayOrderId int NULL,
+    AccVoucherId int NULL,
+    BuyHeaderId int NULL,
+    Confirm bit NULL
+)
+GO

@@ -483,7 +483,7 @@ GO
 -- issuer 87, the receiver 86, the bank 49) for the fifth to seventh levels.
 CREATE PROCEDURE dbo.pTrhRecPayOrder_PRC_getCashierCurrency @EntityId int, @OnlyActive int, @Type int = NULL
 AS
-SELECT C.CashierCurrencyID, T.TafsiliCode, T.TafsiliDesc FROM dbo.TrhCashierCurrency C INNER JOIN dbo.AccTafsili T ON T.TafsiliId = C.TafsiliId
+SELECT C.CashierCurrencyID, T.TafsiliCode, T.TafsiliDesc, T.TafsiliDesc AS CashierFullName FROM dbo.TrhCashierCurrency C INNER JOIN dbo.AccTafsili T ON T.TafsiliId = C.TafsiliId
 WHERE @OnlyActive = 0 OR ISNULL(C.InActive, 0) = 0
 GO
 CREATE PROCEDURE dbo.pTrhRecPayOrder_RCP_getBuyPersonCustomerInfo @TafsiliTypeId nvarchar(20), @EntityId int, @RPWayId int, @RPWayId2 int

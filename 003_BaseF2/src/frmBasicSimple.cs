@@ -174,6 +174,7 @@ namespace BaseF2
             _IsShowOneId = false;
             _VoucherMode = false;
             InitializeComponent();
+            InitializeMultiEdit();
             _baseCBOtherInfo = cbOtherInfo;
             _baseCBOCommandBar = CommandBarBaseSetting;
         }
@@ -185,6 +186,7 @@ namespace BaseF2
             _IsShowOneId = false;
             _VoucherMode = false;
             InitializeComponent();
+            InitializeMultiEdit();
             _baseCBOtherInfo = cbOtherInfo;
             _baseCBOCommandBar = CommandBarBaseSetting;
             _iseditbutton = AData.EditVisible;

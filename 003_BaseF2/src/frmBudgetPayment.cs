@@ -260,7 +260,7 @@ where RecPayOrderId=" + _RecPayOrderId.ToString() + @" and ISNULL(VoucherDetailT
                 // The sum is computed over the grid's data source, so rows added but not yet saved
                 // are counted too.
                 this.uiTextBoxSumMab.Text = (this.stringGridEX1.stringGrid.DataSource as DataTable).
-                                Compute(AccBudgetPayment.Mab.GridFieldName, "").ToString();
+                                Compute("Sum(" + AccBudgetPayment.Mab.GridFieldName + ")", "").ToString();
             }
             catch (Exception ex)
             {

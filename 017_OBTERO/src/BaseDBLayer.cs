@@ -127,10 +127,10 @@ namespace OBTERO
                 // flow back to the caller's lists.
                 if (command.Parameters[i].Direction == ParameterDirection.InputOutput | command.Parameters[i].Direction == ParameterDirection.Output)
                 {
-                    // IndexOf is case-sensitive, so an output is copied back only when ParamsName
-                    // holds the exact parameter name. ParamsValue must line up index for index
-                    // with ParamsName.
+                    // IndexOf is case-sensitive; the caller names the parameter with or without its "@",
+                    // as SetSpParam takes it. ParamsValue must line up index for index with ParamsName.
                     int index = ParamsName.IndexOf(command.Parameters[i].ParameterName);
+                    if (index < 0) index = ParamsName.IndexOf(command.Parameters[i].ParameterName.TrimStart('@'));
                     // A DBNull output becomes an empty string through ToString, not null.
                     if (index >= 0) ParamsValue[index] = command.Parameters[i].Value.ToString();
                 }

@@ -992,54 +992,91 @@ namespace Erp.Tests
         }
 
         [Fact]
-        public void APaymentOrdersLookupsRunAndItIsSavedListedAndItsBudgetPaymentRefusedWhileItIsBrowsed()
+        public void APaymentOrderIsSavedWithItsReceiverAndDestinationCashBoxChosenInTheirLookups()
         {
             string[] saved = null;
             int listed = -1;
-            string refusal = null;
-            bool budgetOpened = true;
-            var lookups = new List<string>();
             List<string> boxes = Ui.Run(2470, "LansaRia.frmRecPayOrderPay", (data, form) =>
             {
                 try
                 {
                     Ui.Click(form, "btnBaseNew");
-                    // The receiver's and the destination cash box's lookups list what their procedures give (the list closed unchosen).
-                    Ui.Dialog(f => f is FrmSearchBox, f =>
-                    {
-                        lookups.Add(string.Join(",", ((DataView)Ui.Field<CustomGrid>(f, "gridMain").DataSource).Cast<DataRowView>().Select(r => r["TafsiliDesc"])));
-                        Ui.All(f).OfType<Button>().First(b => b.Text == "انصراف").PerformClick();
-                    });
-                    Ui.Field<SearchBox>(form, "sbSixth").Search("x", false);
-                    Ui.Field<SearchBox>(form, "sbToCashierCurrency").Search("x", false);
-                    Ui.Choose(form, "sbVoucherType", "پرداخت نقدی");
+                    // A type that sends to a cash box (Type1 1), then the receiver and the cash box found by name in their procedures' lists.
+                    Ui.Choose(form, "sbVoucherType", "pay to box");
+                    Ui.Field<SearchBox>(form, "sbSixth").Search("payee", false);
+                    Ui.Field<SearchBox>(form, "sbToCashierCurrency").Search("cash box", false);
                     Ui.Type(form, "txtVoucherNumber", "7001");
                     Ui.Type(form, "txtPrice", "1500");
                     Ui.Type(form, "txtVoucherDesc", "rent");
                     Ui.Click(form, "btnBaseSave");
-                    saved = Ui.Rows(data, "SELECT VoucherNumber, VoucherTypeId, VoucherTypeDesc, Price, VoucherDesc FROM TrhRecPayOrder WHERE VoucherNumber = 7001");
+                    saved = Ui.Rows(data, "SELECT O.VoucherNumber, O.VoucherTypeDesc, O.Price, O.VoucherDesc, T.TafsiliDesc, O.ToCashierDesc, C.TafsiliId = B.TafsiliId FROM TrhRecPayOrder O "
+                        + "JOIN AccTafsili T ON T.TafsiliId = O.SixthId JOIN TrhCashierCurrency C ON C.CashierCurrencyID = O.ToCashierCurrencyID JOIN AccTafsili B ON B.TafsiliCode = N'9902'");
                     listed = Ui.Control<CustomGrid>(form, "MainGrid").GridMain.RowCount;
-                    // Its budget payment, clicked in the base's other-information menu.
-                    BelmeTraToolFormsTests.ClickMenuItem(form, "cmdBudgetPayment");
-                    Application.DoEvents();
-                    refusal = data.MiddleLayer.MessageCenter.ErrorMessage;
-                    budgetOpened = Application.OpenForms.Cast<Form>().Any(f => f is BaseF2.frmBudgetPayment);
                 }
                 finally
                 {
-                    Ui.Query(data, "DELETE FROM TrhRecPayOrder; DELETE FROM TrhCashierCurrency WHERE TafsiliId IN (SELECT TafsiliId FROM AccTafsili WHERE TafsiliCode LIKE N'99%'); DELETE FROM AccTafsili WHERE TafsiliCode LIKE N'99%'");
+                    Ui.Query(data, PaymentOrderCleanup);
                 }
-            }, "INSERT INTO TrhRecPayOrder (VoucherNumber, VoucherDate, VoucherTypeId, Price) VALUES (7000, N'1405/01/05', 2401, 10); "
-                + "INSERT INTO AccTafsili (TafsiliCode, TafsiliDesc, TafsiliTypeId) VALUES (N'9901', N'payee', 86); INSERT INTO AccTafsili (TafsiliCode, TafsiliDesc, TafsiliTypeId) VALUES (N'9902', N'cash box', 1); "
-                + "INSERT INTO TrhCashierCurrency (TafsiliId) SELECT TafsiliId FROM AccTafsili WHERE TafsiliCode = N'9902'");
+            }, PaymentOrderSeed + "INSERT INTO TrhRecPayOrder (VoucherNumber, VoucherDate, VoucherTypeId, Price) VALUES (7000, N'1405/01/05', 2401, 10)");
             Assert.Empty(boxes);
-            Assert.Equal(new[] { "payee", "cash box" }, lookups);
             // The receipt side's order (type 2401) is not among the payment orders listed.
-            Assert.Equal(new[] { "7001|50|پرداخت نقدی|1500.00|rent" }, saved);
+            Assert.Equal(new[] { "7001|pay to box|1500.00|rent|payee|cash box|1" }, saved);
             Assert.Equal(1, listed);
-            // A saved order is browsed (the base's Browse, fsEdit), which the budget payment refuses with message 106007 before its budget check.
+        }
+
+        const string PaymentOrderSeed = "INSERT INTO ComVoucherType (VoucherTypeID, CustomText, SystemId, VoucherTypeDesc, VoucherIdentityId, Type1, Type2, InOutType) VALUES (91, N'pay to box', 24, N'pay to box', 1, 1, 1, 2); "
+            + "INSERT INTO AccTafsili (TafsiliCode, TafsiliDesc, TafsiliTypeId) VALUES (N'9901', N'payee', 86); INSERT INTO AccTafsili (TafsiliCode, TafsiliDesc, TafsiliTypeId) VALUES (N'9902', N'cash box', 1); "
+            + "INSERT INTO TrhCashierCurrency (TafsiliId) SELECT TafsiliId FROM AccTafsili WHERE TafsiliCode = N'9902'; ";
+
+        const string PaymentOrderCleanup = "DELETE FROM AccBudgetPayment; DELETE FROM AccBudgetItem; DELETE FROM TrhRecPayOrder; DELETE FROM ComVoucherType WHERE VoucherTypeID = 91; "
+            + "DELETE FROM TrhCashierCurrency WHERE TafsiliId IN (SELECT TafsiliId FROM AccTafsili WHERE TafsiliCode LIKE N'99%'); DELETE FROM AccTafsili WHERE TafsiliCode LIKE N'99%'";
+
+        [Fact]
+        public void APaymentOrderIsPaidAgainstItsBudgetInGroupEditAndNotBeyondWhatIsLeftNorWhileBrowsed()
+        {
+            string refusal = null;
+            string[] overBudget = null, paid = null;
+            List<string> boxes = Ui.Run(2470, "LansaRia.frmRecPayOrderPay", (data, form) =>
+            {
+                try
+                {
+                    Ui.Click(form, "btnBaseNew");
+                    Ui.Choose(form, "sbVoucherType", "پرداخت نقدی");
+                    Ui.Type(form, "txtVoucherNumber", "7002");
+                    Ui.Type(form, "txtPrice", "1500");
+                    Ui.Click(form, "btnBaseSave");
+                    // The saved order, browsed (the base's Browse, fsEdit), is refused with message 106007 before its budget check.
+                    BelmeTraToolFormsTests.ClickMenuItem(form, "cmdBudgetPayment");
+                    refusal = data.MiddleLayer.MessageCenter.ErrorMessage;
+                    Assert.DoesNotContain(Application.OpenForms.Cast<Form>(), f => f is BaseF2.frmBudgetPayment);
+                    // The order ticked in the list and put in group edit: its budget check (TDocument_CheckBudget) passes and the budget payment opens.
+                    Ui.Control<CustomGrid>(form, "MainGrid").GridMain.GetRows()[0].IsChecked = true;
+                    Ui.Click(form, "btnMultiEdit");
+                    BelmeTraToolFormsTests.ClickMenuItem(form, "cmdBudgetPayment");
+                    var budget = Application.OpenForms.Cast<Form>().OfType<BaseF2.frmBudgetPayment>().Single();
+                    var grid = Ui.All(budget).OfType<StringGridEX>().First();
+                    grid.AddNewRow();
+                    DataRow item = Ui.Field<SearchBox>(budget, "SearchBoxItemCode").MethodGetData("").Select("ItemCode = 'B01'").Single();
+                    DataRow row = ((DataTable)grid.stringGrid.DataSource).Rows[0];
+                    foreach (string column in new[] { "ItemId", "ItemCode", "ItemDesc", "FatherId", "Mandeh" })
+                        row[column] = item[column];
+                    row["Mab"] = 6000;
+                    Ui.Click(budget, "uiButtonSaveChange");
+                    overBudget = Ui.Rows(data, "SELECT * FROM AccBudgetPayment");
+                    row["Mab"] = 1000;
+                    Ui.Click(budget, "uiButtonSaveChange");
+                    paid = Ui.Rows(data, "SELECT P.ItemCode, P.Mab, O.VoucherNumber FROM AccBudgetPayment P JOIN TrhRecPayOrder O ON O.RecPayOrderId = P.RecPayOrderId");
+                    budget.Close();
+                }
+                finally
+                {
+                    Ui.Query(data, PaymentOrderCleanup);
+                }
+            }, "INSERT INTO AccBudgetItem (ItemCode, ItemDesc, ItemLevel, Mandeh) VALUES (N'B01', N'rent budget', 2, 5000)");
             Assert.Equal(MessageCenter.TMessageCenter.GetMessText(106007), refusal);
-            Assert.False(budgetOpened);
+            Assert.Empty(overBudget);
+            Assert.Equal(new[] { "B01|1000.00|7002" }, paid);
+            Assert.Equal(new[] { "در حالت ویرایش گروهی لطفا پس از اعمال تغییرات جهت اعمال تغییرات بر روی سطر های انتخاب شده دکمه ذخیره را فشار دهید", "ارجاع بودجه با خطا مواجه شد", "ارجاع بودجه با موفقیت صورت گرفت" }, boxes);
         }
     }
 }

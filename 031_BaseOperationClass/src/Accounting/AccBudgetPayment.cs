@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
+using Types;
 
 namespace BaseOperationClass.Accounting
 {
@@ -33,28 +34,34 @@ namespace BaseOperationClass.Accounting
         public DataTable dtErrors;
 
         /// <summary>
-        /// Stores the budget payments of Details (columns by the fields' names) for the voucher
-        /// given by the ids (check issuance, payment order, accounting voucher or buy); a row whose
-        /// amount exceeds the item's remaining budget is refused into dtErrors and nothing is stored.
+        /// Stores the budget payments of Details (as frmBudgetPayment hands them: MainId, RecPlaceId, WayId the item, Mab,
+        /// Desc, rowstat 1 new, 2 changed, 3 deleted) for the voucher given by the ids (check issuance, payment order,
+        /// accounting voucher or buy); a row whose amount exceeds its item's remaining budget (AccBudgetItem.Mandeh) is
+        /// refused into dtErrors and nothing is stored.
         /// </summary>
         public bool SaveChange(long SessionId, DataTable Details, int? ACheckIssuanceHeaderID, int? ARecPayOrderId, int? AAccVoucherId, int? ABuyHeaderId,
             bool AConfirm, bool Unused, bool FromControl, List<int> VoucherTypeIds)
         {
             dtErrors = new DataTable();
-            dtErrors.Columns.Add("ItemId", typeof(int));
-            dtErrors.Columns.Add("Error", typeof(string));
+            dtErrors.Columns.Add("ErrorCode", typeof(int));
+            dtErrors.Columns.Add("ErrorDesc", typeof(string));
+            var items = new List<DataRow>();
             foreach (DataRow r in Details.Rows)
             {
-                if (r.RowState == DataRowState.Deleted || r[Mab.GridFieldName] == DBNull.Value || r[Mandeh.GridFieldName] == DBNull.Value) continue;
-                if (Convert.ToDecimal(r[Mab.GridFieldName]) > Convert.ToDecimal(r[Mandeh.GridFieldName]))
-                    dtErrors.Rows.Add(r[ItemId.GridFieldName], "مبلغ بیش از مانده بودجه است");
+                DataTable item = OpenQuery(SessionId, "select ItemId, ItemCode, ItemDesc, FatherId, Mandeh from AccBudgetItem where ItemId = @p0", r["WayId"]);
+                if (Convert.ToInt32(r["rowstat"]) != 3 && (item == null || item.Rows.Count == 0 || Convert.ToDecimal(r["Mab"]) > Convert.ToDecimal(item.Rows[0]["Mandeh"])))
+                    dtErrors.Rows.Add(r["WayId"], "مبلغ بیش از مانده بودجه است");
+                items.Add(item?.Rows.Count > 0 ? item.Rows[0] : null);
             }
             if (dtErrors.Rows.Count > 0) return false;
             foreach (DataRow r in Details.Rows)
             {
-                if (r.RowState == DataRowState.Deleted) continue;
-                foreach (FieldInfo f in Fields)
-                    f.Value = Details.Columns.Contains(f.GridFieldName) ? r[f.GridFieldName] : null;
+                if (Convert.ToInt32(r["rowstat"]) == 3) { BudgetPaymentId.Value = r["MainId"]; if (!MainDelete(SessionId)) return false; continue; }
+                DataRow item = items[Details.Rows.IndexOf(r)];
+                foreach (FieldInfo f in Fields) f.Value = null;
+                if (r["MainId"].ToInt(0) > 0) BudgetPaymentId.Value = r["MainId"];
+                ItemId.Value = r["WayId"]; ItemCode.Value = item["ItemCode"]; ItemDesc.Value = item["ItemDesc"]; FatherId.Value = item["FatherId"]; Mandeh.Value = item["Mandeh"];
+                Mab.Value = r["Mab"]; DetailDesc.Value = r["Desc"]; RecPlaceId.Value = r["RecPlaceId"].ToInt(0) > 0 ? r["RecPlaceId"] : null;
                 CheckIssuanceHeaderID.Value = ACheckIssuanceHeaderID; RecPayOrderId.Value = ARecPayOrderId; AccVoucherId.Value = AAccVoucherId;
                 BuyHeaderId.Value = ABuyHeaderId; Confirm.Value = AConfirm;
                 if (!InsertUpdate(SessionId)) return false;
