@@ -54,7 +54,17 @@ namespace Janus.Windows.GridEX
             // A cell that the code has disabled (GridEXCell.Enabled) takes no edit.
             view.CellBeginEdit += (s, e) => { GridEXRow row = RowAt(e.RowIndex); if (row != null && view.Columns[e.ColumnIndex].Tag is GridEXColumn c && !row.Cells[c].Enabled) e.Cancel = true; };
             view.CellDoubleClick += (s, e) => { GridEXRow row = RowAt(e.RowIndex); if (row != null && row.RowType == RowType.Record) OnRowDoubleClick(new RowActionEventArgs(row)); };
-            view.CurrentCellChanged += (s, e) => { if (!syncing) { OnCurrentCellChanged(EventArgs.Empty); CheckSelection(); } };
+            // A row change that the view raises while it makes its window (its first current cell) and that throws is
+            // thrown again from the message loop, where a window's errors go, not through the native window creation.
+            view.CurrentCellChanged += (s, e) =>
+            {
+                if (syncing) return;
+                try { OnCurrentCellChanged(EventArgs.Empty); CheckSelection(); }
+                catch (Exception x) when (view.IsHandleCreated && !view.Created)
+                {
+                    BeginInvoke((Action)(() => System.Runtime.ExceptionServices.ExceptionDispatchInfo.Capture(x).Throw()));
+                }
+            };
             view.ColumnWidthChanged += (s, e) =>
             {
                 if (syncing || !(e.Column.Tag is GridEXColumn c)) return;
