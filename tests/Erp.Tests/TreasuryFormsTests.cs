@@ -355,6 +355,55 @@ namespace Erp.Tests
             Assert.Equal("payee", kept.Rows[0]["FrontPersonDesc"]);
             Assert.Equal("rent of farvardin", kept.Rows[0]["Descriptions"]);
         }
+
+        [Fact]
+        public void AnIssuedChequeIsPrintedOnItsBooksSavedLayoutWithItsAmountAtTheAmountsPlace()
+        {
+            // The layout as frmPrintCheck saves it (the amount's field dropped at (40, 30)), its issuance's cheque book's format.
+            var layout = new CustomControls.PrintCheck.DesignPrintCheck();
+            layout.AddItem(new CustomControls.PrintCheck.BaseItem { Name = "CheckAmount", Kind = CustomControls.PrintCheck.BaseItem.eKind.cNumber, Location = new System.Drawing.Point(40, 30) });
+            string hex = BitConverter.ToString(System.Text.Encoding.UTF8.GetBytes(layout.GetXml().ToString())).Replace("-", "");
+            System.Drawing.Bitmap page = null;
+            var boxes = Ui.Run(2409, "LansaRia.frmTrhPrintCheck", (data, form, boxes) =>
+            {
+                try
+                {
+                    // Mono makes no page without a printer ("No printers are installed."): the preview's
+                    // document draws its first page on a picture, as the preview asks it to.
+                    Ui.Dialog(f => f is PrintPreviewDialog && page == null, f =>
+                    {
+                        var document = ((PrintPreviewDialog)f).Document;
+                        var draw = (System.Drawing.Printing.PrintPageEventHandler)document.GetType().GetFields(System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).First(x => x.FieldType == typeof(System.Drawing.Printing.PrintPageEventHandler)).GetValue(document);
+                        page = new System.Drawing.Bitmap(400, 200);
+                        using (var g = System.Drawing.Graphics.FromImage(page))
+                            draw(document, new System.Drawing.Printing.PrintPageEventArgs(g, new System.Drawing.Rectangle(0, 0, 400, 200), new System.Drawing.Rectangle(0, 0, 400, 200), null));
+                        f.Close();
+                    });
+                    Ui.All(Ui.Control<CustomGrid>(form, "gheckDetail")).OfType<Button>().First(b => b.Text == "چاپ").PerformClick();
+                    Application.DoEvents();
+                }
+                finally
+                {
+                    // Mono's printing status window, left open by the refusal.
+                    Application.OpenForms.Cast<Form>().Where(f => f.GetType().DeclaringType == typeof(System.Windows.Forms.PrintControllerWithStatusDialog)).ToList().ForEach(f => f.Close());
+                    Ui.Query(data, "DELETE FROM TrhCheckIssuanceDetail; DELETE FROM TrhCheckIssuanceHeader; DELETE FROM TrhCheckPlaceMent; DELETE FROM TrhCheckFormat WHERE CheckFormatDesc = N'melli'");
+                }
+            }, "DELETE FROM TrhCheckIssuanceDetail; DELETE FROM TrhCheckIssuanceHeader; DELETE FROM TrhCheckPlaceMent; "
+                + "INSERT INTO TrhCheckFormat (CheckFormatDesc, ImageFile) VALUES (N'melli', 0x" + hex + "); "
+                + "INSERT INTO TrhCheckPlaceMent (CheckFormatId, FromNumber, ToNumber, Count) SELECT max(CheckFormatId), 701, 710, 10 FROM TrhCheckFormat; "
+                + "INSERT INTO TrhCheckIssuanceHeader (VoucherNumber, VoucherDate, CheckPlaceMentID) SELECT 1, N'1405/01/05', max(CheckPlaceMentId) FROM TrhCheckPlaceMent; "
+                + "INSERT INTO TrhCheckIssuanceDetail (CheckIssuanceHeaderID, DocNum, MaturityDate, DocPrice) SELECT max(CheckIssuanceHeaderID), N'701', N'1405/02/01', 1250000 FROM TrhCheckIssuanceHeader", Ui.Session, (Func<TData, object>)(d => Convert.ToInt32(Ui.Query(d, "SELECT max(CheckIssuanceHeaderID) FROM TrhCheckIssuanceHeader").Rows[0][0])));
+            Assert.All(boxes, b => Assert.Contains(b, new[] { "Page 1 of document", "No printers are installed." }));
+            // The amount, as the layout's item draws it in its box, and nothing else on the page.
+            var expected = new System.Drawing.Bitmap(400, 200);
+            using (var g = System.Drawing.Graphics.FromImage(expected))
+                layout.Items.First().Draw(g, "1,250,000", layout.Items.First().Bounds);
+            Assert.NotNull(page);
+            var ink = Enumerable.Range(0, 400 * 200).Where(p => page.GetPixel(p % 400, p / 400).A != 0).ToList();
+            Assert.NotEmpty(ink);
+            Assert.All(ink, p => Assert.True(new System.Drawing.Rectangle(40, 30, 120, 20).Contains(p % 400, p / 400)));
+            Assert.Equal(ink.Select(p => expected.GetPixel(p % 400, p / 400)), ink.Select(p => page.GetPixel(p % 400, p / 400)));
+        }
             [Fact]
         public void AnOpeningBankDocumentIsSavedWithItsChequeAndItsPaymentWaysButNotAWayRowWithoutItsWay()
         {
