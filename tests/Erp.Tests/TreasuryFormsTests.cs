@@ -361,7 +361,7 @@ namespace Erp.Tests
         {
             // The layout as frmPrintCheck saves it (the amount's field dropped at (40, 30)), its issuance's cheque book's format.
             var layout = new CustomControls.PrintCheck.DesignPrintCheck();
-            layout.AddItem(new CustomControls.PrintCheck.BaseItem { Name = "CheckAmount", Kind = CustomControls.PrintCheck.BaseItem.eKind.cNumber, Location = new System.Drawing.Point(40, 30) });
+            layout.AddItem(new CustomControls.PrintCheck.BaseItem { Name = "CheckAmount", Kind = CustomControls.PrintCheck.BaseItem.eKind.cNumber, Location = new System.Drawing.Point(40, 30), Font = new System.Drawing.Font(System.Drawing.FontFamily.GenericSansSerif, 10) });
             string hex = BitConverter.ToString(System.Text.Encoding.UTF8.GetBytes(layout.GetXml().ToString())).Replace("-", "");
             System.Drawing.Bitmap page = null;
             var boxes = Ui.Run(2409, "LansaRia.frmTrhPrintCheck", (data, form, boxes) =>
