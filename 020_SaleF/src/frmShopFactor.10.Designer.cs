@@ -149,6 +149,7 @@ namespace SaleF
             this.sbBankAccount.Location = new System.Drawing.Point(4, 250);
             this.sbBankAccount.Size = new System.Drawing.Size(120, 21);
             this.panPrint.Controls.Add(this.sbBankAccount);
+            this.sbBankAccount.Selected += new CustomControls.SearchBox.OnSelected(this.sbBankAccount_Selected);
             this.radPlus = new CustomControls.CustomRadioButton();
             this.radPlus.Name = "radPlus";
             this.radPlus.Location = new System.Drawing.Point(4, 275);

@@ -206,6 +206,10 @@ namespace SaleF
             Sb_Asas_Master.KeyFieldName = _BankAccount.KeyFieldName;
             Sb_Asas_Master.Desc1FieldName = _BankAccount.FullName.GridFieldName;
             Sb_Asas_Master.NewRecordClass = _BankAccount;
+            sbBankAccount.MethodGetData = _BankAccount.GetData;
+            sbBankAccount.SetDataGrid = _BankAccount.SetDataGrid1;
+            sbBankAccount.KeyFieldName = _BankAccount.KeyFieldName;
+            sbBankAccount.Desc1FieldName = _BankAccount.FullName.GridFieldName;
             #endregion
 
             #endregion

@@ -1,3 +1,4 @@
+using eFormStat = BaseF2.frmMasterDetail.eFormStat;
 using System;
 using System.Data;
 using System.Linq;
@@ -93,11 +94,13 @@ namespace SaleF
             Sb_Asas_Master.Desc1Value = "";
         }
 
+        /// <summary>A new deposit: its amount and bank account emptied (as frmSaleLoan's, which puts its deposit in its new state).</summary>
         private void ClearRpBankPayment()
         {
             txtCashPrice.Text = "";
             sbBankAccount.KeyValue = null;
             sbBankAccount.Desc1Value = "";
+            RPBankStat = eFormStat.fsNew;
         }
 
         /// <summary>The payment's document panel emptied: no voucher, no rows.</summary>
@@ -151,6 +154,11 @@ namespace SaleF
         private void Sb_Asas_Master_Selected(object sender, SearchFormOutputData e)
         {
             IsCashChanged = true;
+        }
+
+        private void sbBankAccount_Selected(object sender, SearchFormOutputData e)
+        {
+            IsRPBankChanged = true;
         }
 
         private void rdoCashPay_Click(object sender, EventArgs e)

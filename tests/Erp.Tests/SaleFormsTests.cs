@@ -602,6 +602,46 @@ namespace Erp.Tests
             Assert.Empty(boxes);
         }
 
+        /// <summary>A saved shop invoice is paid by a bank deposit from its payment panel: the deposit of the amount into the chosen bank account, and the invoice's payment by it.</summary>
+        [Fact]
+        public void ShopInvoiceIsPaidByADeposit()
+        {
+            List<string> boxes = Ui.Run(2021, "SaleF.frmShopFactor", (data, form, shown) =>
+            {
+                var customer = Ui.Field<SearchBox>(form, "SBCode");
+                form.Activate();
+                customer.Focus();
+                Application.DoEvents();
+                customer.RaiseSelected(Ui.Query(data, "SELECT * FROM SaleCustomer WHERE CustomerID = 1"));
+                Application.DoEvents();
+                var rows = (DataTable)Ui.Field<StringGridEX>(form, "kxkIIrtTBY").stringGrid.DataSource;
+                DataRow row = rows.NewRow();
+                row["ServiceGoodsID"] = 1;
+                row["Quantity"] = 3m;
+                row["Fee"] = 100m;
+                row["RowMab"] = 300m;
+                rows.Rows.Add(row);
+                Ui.Control<Janus.Windows.EditControls.UIButton>(form, "btnSaveData").PerformClick();
+                Application.DoEvents();
+                string invoice = Ui.Rows(data, "SELECT SaleHeaderID FROM SaleHeader")[0];
+                Ui.Control<Janus.Windows.EditControls.UIButton>(form, "bntCashNew").PerformClick();
+                // As a user's click on the deposit's radio, which the form handles on Click.
+                typeof(Control).GetMethod("OnClick", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(Ui.Control<CustomRadioButton>(form, "rdoBankPay"), new object[] { EventArgs.Empty });
+                Ui.Control<Janus.Windows.EditControls.UIButton>(form, "bntCashNew").PerformClick();
+                Application.DoEvents();
+                Ui.Type(form, "txtCashPrice", "120");
+                var account = Ui.Field<SearchBox>(form, "sbBankAccount");
+                account.Focus();
+                account.RaiseSelected(account.MethodGetData(""));
+                Ui.Control<Janus.Windows.EditControls.UIButton>(form, "btnPaymentSave").PerformClick();
+                Application.DoEvents();
+                Assert.True(shown.Count == 0, string.Join(" | ", shown));
+                Assert.Equal(new[] { invoice + "|120.00|120.0000|1" }, Ui.Rows(data, "SELECT p.VoucherID, p.Mab, v.Price, v.BankAccountId FROM TrhPayment p JOIN TrhVarizi v ON v.RPBankID = p.DocId"));
+                Ui.Query(data, "DELETE FROM TrhPayment; DELETE FROM TrhVarizi; DELETE FROM SaleDetail; DELETE FROM SaleHeader");
+            }, NoRowElements + "; DELETE FROM SaleDetail; DELETE FROM SaleHeader; DELETE FROM TrhPayment; DELETE FROM TrhVarizi");
+            Assert.Empty(boxes);
+        }
+
         /// <summary>The shop invoice, opened from the main window, saves a customer's sale with two goods rows and its total.</summary>
         [Fact]
         public void ShopInvoiceSavesACustomersSaleWithTwoRows()
