@@ -501,6 +501,41 @@ namespace Erp.Tests
             Assert.Equal(new[] { "اقساط با موفقیت ثبت شدند." }, boxes);
         }
 
+        /// <summary>An instalment of a saved instalment sale is paid by a bank deposit from the payments page: the deposit of the amount into the chosen bank account, and the instalment's payment by it.</summary>
+        [Fact]
+        public void SaleLoanPaysAnInstalmentByADeposit()
+        {
+            List<string> boxes = Ui.Run(2015, "SaleF.frmSaleFactor", (data, invoice, shown) =>
+            {
+                var loan = (Form)Application.OpenForms.OfType<TFrmMain>().First().Do_Show("", "", "", 2019, false, null, null, null, true, false, new object[] { data, 77, 300m });
+                Application.DoEvents();
+                Ui.Field<Janus.Windows.UI.Tab.UITab>(loan, "tabMain").SelectedTab = Ui.Field<Janus.Windows.UI.Tab.UITabPage>(loan, "tabPageLoan");
+                Ui.Type(loan, "txtLoanDescription", "300");
+                Ui.Type(loan, "txtSettlementAmount", "2");
+                Ui.Type(loan, "txtRepaymentDeadline", "1405/01/15");
+                Ui.Type(loan, "txtSCode", "1");
+                Ui.Control<Janus.Windows.EditControls.UIButton>(loan, "btnLoanHistory").PerformClick();
+                Application.DoEvents();
+                var instalments = Ui.Control<CustomGrid>(loan, "MainGrid");
+                instalments.GridMain.Row = 0;
+                Application.DoEvents();
+                string first = Convert.ToString(instalments.GetCurrentRow(false)["LoanId"]);
+                Ui.Field<Janus.Windows.UI.Tab.UITab>(loan, "tabMain").SelectedTab = Ui.Field<Janus.Windows.UI.Tab.UITabPage>(loan, "tabPageRepayment");
+                Ui.Field<Janus.Windows.UI.Tab.UITab>(loan, "tabRepayment").SelectedTab = Ui.Field<Janus.Windows.UI.Tab.UITabPage>(loan, "tabPageRepaymentExtra");
+                Application.DoEvents();
+                Ui.Type(loan, "txtExtraAmount", "150");
+                var account = Ui.Field<SearchBox>(loan, "sbExtraRepaymentStatus");
+                account.Focus();
+                account.RaiseSelected(account.MethodGetData(""));
+                Ui.Click(loan, "Edit");
+                Assert.True(shown.Count == 1, string.Join(" | ", shown));
+                Assert.Equal(new[] { first + "|150.00|150.0000|1" }, Ui.Rows(data, "SELECT p.BankLoanID, p.Mab, v.Price, v.BankAccountId FROM TrhPayment p JOIN TrhVarizi v ON v.RPBankID = p.DocId"));
+                loan.Close();
+                Ui.Query(data, "DELETE FROM TrhPayment; DELETE FROM TrhVarizi; DELETE FROM SaleLoan");
+            }, NoRowElements + "; DELETE FROM SaleLoan; DELETE FROM TrhPayment; DELETE FROM TrhVarizi");
+            Assert.Equal(new[] { "اقساط با موفقیت ثبت شدند." }, boxes);
+        }
+
         [Fact]
         public void PosWaitSendsTheInvoicesAmountToTheCardReaderAndRecordsNothingWhenItDoesNotAnswer()
         {
