@@ -257,9 +257,10 @@ namespace MHMiddle
                 if (Trans == null)
                 {
                     if (trans != null)
+                    {
                         lock (FRunning) FRunning.Remove(sessionId);
-                    if (trans != null)
                         trans.Dispose();
+                    }
                     DisConnectAndDispose(ref connection);
                 }
             }

@@ -413,7 +413,11 @@ namespace Janus.Windows.GridEX
         static decimal ToDecimal(object v) { try { return v == null || v == DBNull.Value ? 0m : Convert.ToDecimal(v); } catch { return 0m; } }
 
         // The total row is never the current row (an empty grid with its sums has none).
-        GridEXRow CurrentRowOrNull() => view.CurrentCell == null || RowAt(view.CurrentCell.RowIndex)?.RowType == RowType.TotalRow ? null : RowAt(view.CurrentCell.RowIndex);
+        GridEXRow CurrentRowOrNull()
+        {
+            GridEXRow row = view.CurrentCell == null ? null : RowAt(view.CurrentCell.RowIndex);
+            return row?.RowType == RowType.TotalRow ? null : row;
+        }
 
         [Browsable(false), DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
         public GridEXRow CurrentRow
