@@ -635,3 +635,8 @@ AS
 DELETE FROM dbo.ComLogEvents;
 SELECT COUNT(*) AS NumberOfLogs FROM dbo.ComLogEvents
 GO
+-- The company record's form (frmSysPlace), on the places (sysPlace).
+INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategoryId) VALUES (641, N'BelmeTra.frmSysPlace', N'BelmeTra.dll', N'مشخصات کلي شرکت', 6)
+GO
+INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 641, 1, 1, 1, 1, 1, 1)
+GO

@@ -63,6 +63,12 @@ namespace SaleF
             sbCustomerClass.KeyFieldName = _SellerClass.CustomerClassID.GridFieldName;
             sbCustomerClass.Desc1FieldName = _SellerClass.CustomerClassDesc.GridFieldName;
             FOperationClass.AddRealation(_SaleSellerVisitor.PersonTypeID, sbPersonType, "نوع شخص را مشخص نمایید");
+            // The person types are the kinds of the persons' classes, as frmSaleCustomerClass lists them.
+            CommonInfo personTypes = new CommonInfo(FData.MiddleLayer, CommonInfo.TCommonType.CustomerClass);
+            sbPersonType.MethodGetData = s => personTypes.MainShow(FData.SessionId);
+            sbPersonType.SetDataGrid = personTypes.SetDataGrid1;
+            sbPersonType.KeyFieldName = personTypes.KeyFieldName;
+            sbPersonType.Desc1FieldName = personTypes.CommonDesc.GridFieldName;
             FOperationClass.AddRealation(_SaleSellerVisitor.InActive, ChkInActive);
             MainGrid.CurrentRowChanged += sbPersonType_AfterSelected;
         }

@@ -186,5 +186,63 @@ namespace Erp.Tests
                 Assert.Empty(boxes);
             });
         }
+
+        /// <summary>Types Text into search box Name's description and chooses the row it finds, as a user does.</summary>
+        static void TypeAndChoose(Form Form, string Name, string Text)
+        {
+            TextBox description = Ui.All(Ui.Control<SearchBox>(Form, Name)).OfType<TextBox>().First();
+            description.Focus();
+            description.Text = Text;
+            Ui.Choose(Form, Name, Text);
+        }
+
+        [Fact]
+        public void PortalRequestIsSavedAndListedAgain()
+        {
+            string[] listed = null;
+            using (var portal = new PortalStandIn.Portal(Portal))
+            {
+                string session = portal.OpenSession(1, "Admin");
+                List<string> boxes = Ui.Run(0, "AutoF.FrmAQ", (data, form, seen) =>
+                {
+                    Panel main = Ui.Field<Panel>(form, "pnlMain");
+                    Wait(() => main.Enabled);
+                    data.WebUserSessionId = session;
+                    Ui.Click(form, "btnAdd");
+                    Ui.Choose(form, "SBOX_SystemId", "اتوماسیون اداری");
+                    Ui.Choose(form, "SBOX_FormId", "نامه ها");
+                    Ui.Type(form, "txt_Description", "a letter's form");
+                    Ui.Click(form, "btnSave");
+                    Wait(() => main.Enabled);
+                    Ui.Click(form, "btnRefresh");
+                    Wait(() => main.Enabled);
+                    listed = Ui.Field<CustomGrid>(form, "grdProcess").GridMain.GetRows().Select(r => r.Cells["FFormId"].Value + "|" + r.Cells["ProcessTypeId"].Value).ToArray();
+                }, null, Ui.Session, 114001);
+                // The first list, asked with the form box's first key, is refused for want of a portal session.
+                Assert.Equal(new[] { "no portal session", "ذخیره گردید" }, boxes.Select(b => b.Split('\n').Last()));
+            }
+            Assert.Equal(new[] { "241|114001" }, listed);
+        }
+
+        [Fact]
+        public void NewSellerIsMadeOfAPersonOfTheChosenType()
+        {
+            string[] saved = null;
+            List<string> boxes = Ui.Run(2022, "frmSellerVisitor", (data, form, seen) =>
+            {
+                Ui.Click(form, "btnBaseNew");
+                TypeAndChoose(form, "sbPersonType", "بازاریاب");
+                TypeAndChoose(form, "sbPersonCompany", "سارا فروشنده");
+                TypeAndChoose(form, "sbCustomerClass", "بازاریابان شمال");
+                Ui.Click(form, "btnBaseSave");
+                saved = Ui.Rows(data, "SELECT P.PersonCode, S.PersonTypeID, C.CustomerClassDesc, S.IsSellerVisitor FROM SaleSellerVisitor S"
+                    + " JOIN PersonCompnay P ON P.PersonId = S.PersonID JOIN SaleCustomerClass C ON C.CustomerClassID = S.CustomerClassID");
+                Ui.Query(data, "DELETE FROM SaleSellerVisitor; DELETE FROM PersonCompnay WHERE PersonCode = N'2201'; DELETE FROM SaleCustomerClass WHERE CustomerClassCode = N'2201'");
+            }, "DELETE FROM SaleSellerVisitor; DELETE FROM CommonInfo WHERE CommonId = 130; INSERT INTO CommonInfo (CommonId, CommonCode, CommonDesc, CommonTypeId) VALUES (130, N'4', N'بازاریاب', 34);"
+                + " INSERT INTO PersonCompnay (PersonCode, PersonFName, PersonLName, IsPerson, InActive, PersonTypeId) VALUES (N'2201', N'سارا', N'فروشنده', 1, 0, 130);"
+                + " INSERT INTO SaleCustomerClass (CustomerClassCode, CustomerClassDesc, CustomerClassLevel, PersonTypeId, InActive) VALUES (N'2201', N'بازاریابان شمال', 0, 130, 0)");
+            Assert.Empty(boxes);
+            Assert.Equal(new[] { "2201|130|بازاریابان شمال|True" }, saved);
+        }
     }
 }

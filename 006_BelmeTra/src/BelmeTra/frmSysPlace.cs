@@ -52,6 +52,17 @@ namespace BelmeTra
             this.InitializeComponent();
         }
 
+        public frmSysPlace(TData AData)
+            : base(AData)
+        {
+            this.InitializeComponent();
+            this._PlaceInfo = new sysPlace(FData.MiddleLayer);
+            this._ScanInfo = new SysScan(FData.MiddleLayer);
+            this.FOperationClass = this._PlaceInfo;
+            this.FOperationClass.AddRealation(this._PlaceInfo.PlaceCode, this.editBox14, "شماره حسابداری");
+            this._PlaceInfo.ResumeBinding();
+        }
+
         private void InitializeComponent()
         {
             CustomControls.Common.TreeModeOptionClass treeModeOptionClass = new CustomControls.Common.TreeModeOptionClass();
