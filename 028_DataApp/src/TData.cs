@@ -149,6 +149,8 @@ namespace DataApp
             // The company's web portal, on this machine unless the setting names another.
             PortalPath = Setting("ERP_PORTAL_PATH", "http://127.0.0.1:8090/");
             PortalSetting = new TPortalSetting { PortalPath = PortalPath };
+            // The customer service (host:port), on this machine unless the setting names another.
+            WCFServerIp = Setting("ERP_WCF_SERVER", "127.0.0.1:8190");
             SysSetting = new BaseOperationClass.System.SysSetting(MiddleLayer);
             CategoryIds = new List<int>();
             lm = new TLanguageMessages();

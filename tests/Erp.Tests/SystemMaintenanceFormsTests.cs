@@ -125,7 +125,7 @@ namespace Erp.Tests
         }
 
         [Fact]
-        public void CopyingAProcedureStopsAtTheCustomerServiceThatNoAddressNames()
+        public void CopyingAProcedureStopsWhereTheCustomerServiceDoesNotAnswer()
         {
             string proc = "pGetTable" + Guid.NewGuid().ToString("N").Substring(0, 8);
             TData seed = Db.Connect();

@@ -1,0 +1,105 @@
+using System;
+using System.Linq;
+using System.Data;
+using System.Windows.Forms;
+using CustomControls;
+using Xunit;
+
+namespace Erp.Tests
+{
+    /// <summary>
+    /// The jobs that reach the customer service (its stand-in at the program's address, setting
+    /// ERP_WCF_SERVER): a reference table's rows and a procedure's text fetched and copied into the local
+    /// database (FrmGetTableData), the server's version changes shown (FrmShowVerChange).
+    /// </summary>
+    public class CustomerServiceJobsTests
+    {
+        static CustomerServiceStandIn.CustomerService Service() =>
+            new CustomerServiceStandIn.CustomerService(Environment.GetEnvironmentVariable("ERP_WCF_SERVER") ?? "127.0.0.1:8190");
+
+        static void Tab(Form Form, string Tabs, string Page)
+        {
+            var tabs = Ui.Control<Janus.Windows.UI.Tab.UITab>(Form, Tabs);
+            tabs.SelectedTab = tabs.TabPages.Cast<Janus.Windows.UI.Tab.UITabPage>().Single(p => p.Name == Page);
+            Application.DoEvents();
+        }
+
+        [Fact]
+        public void AReferenceTablesRowsAreFetchedAndCopiedOverTheLocalOnes()
+        {
+            string table = "RefCopy" + Guid.NewGuid().ToString("N").Substring(0, 8);
+            var rows = new DataTable(table);
+            rows.Columns.Add("Code", typeof(string));
+            rows.Columns.Add("Title", typeof(string));
+            rows.Rows.Add("A", "new");
+            rows.Rows.Add("B", "second");
+            string Code(string text) => MHEncDec.TEncryption.Encrypt(text, "ENCRYPTION_KEY_PLACEHOLDER");
+            using (var service = Service())
+            {
+                service.PutTable(3580901, rows);
+                service.PutTable(3580902, rows);
+                Ui.Run(501, "ClientService.FrmGetTableData", (data, form, boxes) =>
+                {
+                    Tab(form, "MainTab", "tpSP");
+                    Tab(form, "MainTab", "tpTable");
+                    var list = Ui.Control<CustomGrid>(form, "TopGrid");
+                    // The list's first row is current when it is bound, before a fetch follows the current row: a user moves to another row and back.
+                    foreach (string id in new[] { "3580902", "3580901" })
+                        list.gridMain.MoveTo(list.gridMain.GetRows().Single(r => r.GetDataRow()["CommonId"].ToString() == id));
+                    Application.DoEvents();
+                    var fetched = Ui.Control<CustomGrid>(form, "DataGrid");
+                    Assert.Equal(new[] { "A|new", "B|second" }, fetched.gridMain.GetRows().Select(r => string.Join("|", r.GetDataRow().ItemArray)).ToArray());
+                    foreach (var row in fetched.gridMain.GetRows()) row.IsChecked = true;
+                    Ui.Control<Janus.Windows.EditControls.UIButton>(form, "uiButton2").PerformClick();
+                    Assert.Equal("عملیات درج اطلاعات انجام شد", boxes.Last());
+                    Assert.Equal(2, boxes.Count);
+                    Assert.Equal(new[] { "A|new", "B|second" }, Ui.Rows(data, "SELECT Code, Title FROM " + table + " ORDER BY Code"));
+                    form.Close();
+                }, "CREATE TABLE dbo." + table + " (Code nvarchar(20), Title nvarchar(50)); INSERT INTO dbo." + table + " (Code, Title) VALUES (N'A', N'old');"
+                    + " DELETE FROM CommonInfo WHERE CommonId IN (3580901, 3580902); INSERT INTO CommonInfo (CommonId, CommonTypeId, CommonDesc, CommonCode, CommonTagStr)"
+                    + " VALUES (3580901, 358, N'جدول نمونه', N'" + Code(table) + "', N'" + Code("Code") + "'), (3580902, 358, N'جدول دوم', N'" + Code(table) + "', N'" + Code("Code") + "')");
+            }
+        }
+
+        [Fact]
+        public void AProceduresTextIsFetchedAndReplacesTheLocalProcedure()
+        {
+            string proc = "pFetched" + Guid.NewGuid().ToString("N").Substring(0, 8);
+            using (var service = Service())
+            {
+                service.PutObject(proc, "CREATE PROCEDURE dbo." + proc + " AS SELECT 2 AS Two");
+                Ui.Run(501, "ClientService.FrmGetTableData", (data, form, boxes) =>
+                {
+                    Tab(form, "MainTab", "tpSP");
+                    var list = Ui.Control<CustomGrid>(form, "TopGrid");
+                    list.gridMain.GetRows().Single(r => r.GetDataRow()["name"].ToString() == proc).IsChecked = true;
+                    Ui.Control<Janus.Windows.EditControls.UIButton>(form, "uiButton2").PerformClick();
+                    Assert.Equal(2, boxes.Count);
+                    Assert.Equal("عملیات درج اطلاعات انجام شد", boxes[1]);
+                    Assert.Equal(new[] { "2" }, Ui.Rows(data, "EXEC dbo." + proc));
+                    form.Close();
+                }, "CREATE PROCEDURE dbo." + proc + " AS SELECT 1 AS One");
+            }
+        }
+
+        [Fact]
+        public void TheServersChangesOfTheRunningVersionAreShown()
+        {
+            using (var service = Service())
+            {
+                service.PutVersionChange(Application.ProductVersion, "1405/02/03", "گزارش سرور");
+                service.PutVersionChange("0.0.0.1", "1400/01/01", "نسخه دیگر");
+                Ui.Run(306, "BaseF2.FrmShowVerChange", (data, form, boxes) =>
+                {
+                    Ui.Field<Janus.Windows.UI.Tab.UITab>(form, "tabMain").SelectedIndex = 1;
+                    Application.DoEvents();
+                    var grid = Ui.Field<CustomGrid>(form, "gridServerChanges");
+                    Assert.Equal(1, grid.GridMain.RowCount);
+                    Assert.Equal("گزارش سرور", grid.GridMain.GetRow(0).Cells["Changed"].Value);
+                    Assert.True(boxes.Count == 0, string.Join(" | ", boxes));
+                    form.Close();
+                });
+            }
+        }
+    }
+}
