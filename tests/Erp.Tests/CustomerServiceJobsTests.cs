@@ -101,5 +101,32 @@ namespace Erp.Tests
                 });
             }
         }
+        [Fact]
+        public void AMessageGoesToTheChosenSupporterAndHisAnswerComesBack()
+        {
+            using (var service = Service())
+            {
+                service.PutSupporter(7, "پشتیبان فروش", "Sara");
+                Ui.Run(614, "BelmeTra.FrmChat", (data, form, boxes) =>
+                {
+                    void Until(Func<bool> done) { for (int i = 0; i < 200 && !done(); i++) { Application.DoEvents(); System.Threading.Thread.Sleep(50); } }
+                    var supporters = Ui.Field<CustomGrid>(form, "CustomGridSupporter");
+                    Until(() => supporters.GridMain.RowCount == 1);
+                    Assert.True(supporters.GridMain.RowCount == 1, string.Join(" | ", boxes));
+                    Ui.Field<CustomEdit>(form, "textMessage").Text = "سلام";
+                    Ui.Field<Janus.Windows.EditControls.UIButton>(form, "cusBtnSend").PerformClick();
+                    Until(() => service.Received(7).Length == 1);
+                    Assert.Equal(new[] { "1|0|1|سلام" }, service.Received(7));
+                    service.Answer(7, 0, 1, "بفرمایید");
+                    var chat = Ui.Field<CustomGrid>(form, "CustomGridChat");
+                    // The poll brings the answer, and the supporter's read of the message sent.
+                    Until(() => chat.GridMain.RowCount == 2 && (bool)chat.GridMain.GetRow(0).GetDataRow()["IsRead"]);
+                    Assert.Equal("سلام", chat.GridMain.GetRow(0).GetDataRow()["Caption"]);
+                    Assert.Contains("بفرمایید", chat.GridMain.GetRow(1).GetDataRow().ItemArray);
+                    Assert.True(boxes.Count == 0, string.Join(" | ", boxes));
+                    form.Close();
+                });
+            }
+        }
     }
 }

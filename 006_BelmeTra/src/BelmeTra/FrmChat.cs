@@ -51,8 +51,8 @@ namespace BelmeTra
             dtSuppporter.Columns.Add(new DataColumn("SupporterId", typeof(string)));
             dtSuppporter.Columns.Add(new DataColumn("Caption", typeof(string)));
             dtSuppporter.Columns.Add(new DataColumn("PersFullName", typeof(string)));
-            dtSuppporter.Columns.Add(new DataColumn("TImageIndex", typeof(int)));
-            dtSuppporter.Columns.Add(new DataColumn("Status", typeof(bool)));
+            dtSuppporter.Columns.Add(new DataColumn("Id", typeof(int)));
+            dtSuppporter.Columns.Add(new DataColumn("IsRead", typeof(bool)));
             dtSuppporter.Columns.Add(new DataColumn("HasNew", typeof(bool)));
 
 
@@ -61,7 +61,7 @@ namespace BelmeTra
 
             Janus.Windows.GridEX.GridEXColumn Column = new GridEXColumn();
             Column.Key = "SelectRow";
-            Column.DataMember = "Status";
+            Column.DataMember = "IsRead";
             Column.Width = 130;
             Column.Visible = true;
             Column.Caption = "انتخاب";
@@ -312,7 +312,7 @@ namespace BelmeTra
             BackgroundWorker bk = new BackgroundWorker();
             DataTable dt = null;
             string Ids;
-            List<string> lstid = dtSuppporter.AsEnumerable().Where(r => r.Field<bool>("IsRead") == false && r.Field<bool>("SupporterHasNew") == false).Select(y => y.Field<int>("Id").ToStringDBNULL()).ToList();
+            List<string> lstid = dtSuppporter.AsEnumerable().Where(r => r.Field<bool>("IsRead") == false && r.Field<bool>("HasNew") == false).Select(y => y.Field<int>("Id").ToStringDBNULL()).ToList();
             // For example, ids 12 and 15 give "12,15"; an empty list gives "".
             Ids = string.Join(",", lstid.ToArray());
 
