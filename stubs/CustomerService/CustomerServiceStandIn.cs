@@ -37,6 +37,7 @@ namespace CustomerServiceStandIn
         readonly DataTable FVersionChanges = new DataTable("VersionChanges");
         readonly DataTable FSupporters = new DataTable("Supporters");
         readonly List<Chat> FChats = new List<Chat>();
+        readonly Dictionary<string, byte[]> FFiles = new Dictionary<string, byte[]>(StringComparer.OrdinalIgnoreCase);
 
         /// <summary>Listens at Address, as the program's TData.WCFServerIp names it (host:port, e.g. 127.0.0.1:8190).</summary>
         public CustomerService(string Address)
@@ -70,6 +71,12 @@ namespace CustomerServiceStandIn
         public void PutVersionChange(string AVersion, string AVersionDate, string AChanged)
         {
             lock (FChats) FVersionChanges.Rows.Add(AVersion, AVersionDate, AChanged);
+        }
+
+        /// <summary>A file of the service's folders, by its path there (e.g. Reports\\a.rpt).</summary>
+        public void PutFile(string APath, byte[] AData)
+        {
+            lock (FChats) FFiles[APath] = AData;
         }
 
         public void PutSupporter(int ASupporterId, string AUserDesc, string APersonFullName)
@@ -136,6 +143,13 @@ namespace CustomerServiceStandIn
                     case "GetObject":
                         results = FObjects.TryGetValue(Text("ObjectName"), out string script) ? new object[] { script, "" } : new object[] { null, "no object " + Text("ObjectName") };
                         break;
+                    case "DownloadFile":
+                    case "DownloadOtherFile":
+                    case "DownloadReportFile":
+                        if (!FFiles.TryGetValue(Text("FileName"), out byte[] file))
+                            throw new InvalidOperationException("no file " + Text("FileName"));
+                        results = new object[] { (long)file.Length, Text("FileName"), file };
+                        break;
                     case "GetVersionChange":
                         DataTable changes = FVersionChanges.Clone();
                         foreach (DataRow r in FVersionChanges.Select("Version = '" + Text("Version").Replace("'", "''") + "'"))
@@ -185,7 +199,8 @@ namespace CustomerServiceStandIn
                         throw new InvalidOperationException("no operation " + call.LocalName);
                 }
             }
-            string[] outs = call.LocalName == "SendChat" ? new[] { "ChatId", "MessDateTime", "err" }
+            string[] outs = call.LocalName.StartsWith("Download") ? new[] { "FileName", "FileByteStream" }
+                : call.LocalName == "SendChat" ? new[] { "ChatId", "MessDateTime", "err" }
                 : call.LocalName == "GetCustomerUserMess" ? new[] { "ChatIdsRec", "err" }
                 : call.LocalName == "LoginInfo" ? new string[0]
                 : call.LocalName.StartsWith("GetActiveCode") || call.LocalName == "GetLockPortal" ? new[] { "Err" } : new[] { "err" };
@@ -211,6 +226,10 @@ namespace CustomerServiceStandIn
                 AWriter.WriteString(XmlConvert.ToString(b));
             else if (AValue is int i)
                 AWriter.WriteString(XmlConvert.ToString(i));
+            else if (AValue is long l)
+                AWriter.WriteString(XmlConvert.ToString(l));
+            else if (AValue is byte[] bytes)
+                AWriter.WriteBase64(bytes, 0, bytes.Length);
             else
                 AWriter.WriteString(AValue.ToString());
             AWriter.WriteEndElement();

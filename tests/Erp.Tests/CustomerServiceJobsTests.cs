@@ -62,6 +62,38 @@ namespace Erp.Tests
         }
 
         [Fact]
+        public void AReportFileOfTheReportsTableIsDownloaded()
+        {
+            var reports = new DataTable("Reports");
+            reports.Columns.Add("ReportPath", typeof(string));
+            reports.Rows.Add("Sale.rpt");
+            string Code(string text) => MHEncDec.TEncryption.Encrypt(text, "ENCRYPTION_KEY_PLACEHOLDER");
+            using (var service = Service())
+            {
+                service.PutTable(3580001, reports);
+                service.PutTable(3580002, reports);
+                service.PutFile("Reports\\Sale.rpt", new byte[] { 1, 2, 3 });
+                Ui.Run(501, "ClientService.FrmGetTableData", (data, form, boxes) =>
+                {
+                    string file = data.ErpPath_EndedWithSlash + "Reports\\Sale.rpt";
+                    Tab(form, "MainTab", "tpSP");
+                    Tab(form, "MainTab", "tpTable");
+                    var list = Ui.Control<CustomGrid>(form, "TopGrid");
+                    foreach (string id in new[] { "3580002", "3580001" })
+                        list.gridMain.MoveTo(list.gridMain.GetRows().Single(r => r.GetDataRow()["CommonId"].ToString() == id));
+                    Application.DoEvents();
+                    Ui.Control<CustomGrid>(form, "DataGrid").gridMain.GetRow(0).IsChecked = true;
+                    Ui.Control<Janus.Windows.EditControls.UIButton>(form, "btnGetFile").PerformClick();
+                    Assert.True(boxes.Count == 2 && boxes[1] == "عملیات دریافت فایل انجام شد", string.Join(" | ", boxes));
+                    Assert.Equal(new byte[] { 1, 2, 3 }, System.IO.File.ReadAllBytes(file));
+                    System.IO.File.Delete(file);
+                    form.Close();
+                }, "DELETE FROM CommonInfo WHERE CommonId IN (3580001, 3580002); INSERT INTO CommonInfo (CommonId, CommonTypeId, CommonDesc, CommonCode, CommonTagStr)"
+                    + " VALUES (3580001, 358, N'گزارش ها', N'" + Code("Reports") + "', N'" + Code("ReportPath") + "'), (3580002, 358, N'گزارش ها دو', N'" + Code("Reports") + "', N'" + Code("ReportPath") + "')");
+            }
+        }
+
+        [Fact]
         public void AProceduresTextIsFetchedAndReplacesTheLocalProcedure()
         {
             string proc = "pFetched" + Guid.NewGuid().ToString("N").Substring(0, 8);
