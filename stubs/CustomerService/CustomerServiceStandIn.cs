@@ -2,9 +2,10 @@
 // 005_ClientService's WCF client (ServiceReference1.CustomerServiceClient, WebService.CreateClient:
 // basic HTTP binding, SOAP 1.1, at http://<TData.WCFServerIp>/Service) calls: an HTTP listener on this
 // machine that answers those SOAP calls from what it holds. It serves the reference tables' rows
-// (GetTableData) and the objects' text (GetObject) put into it, the version changes put into it
-// (GetVersionChange), and its supporters' chat (GetSupporters, SendChat, GetCustomerUserMess) with the
-// messages sent to it and its supporters' answers. The licence and activation calls (LoginInfo,
+// (GetTableData), the objects' text (GetObject), the files (DownloadFile, ...) and the version changes
+// (GetVersionChange) put into it, and its supporters' chat (GetSupporters, SendChat, GetCustomerUserMess)
+// with the messages sent to it and its supporters' answers, and the factors and scores put into it
+// (GetSupporterFactors, GetScores) with the factors sent back to it (InsertSupporterFactors). The licence and activation calls (LoginInfo,
 // GetActiveCode, GetActiveCodeS, GetLockPortal) are always refused; a call it does not hold is a fault.
 using System;
 using System.Collections.Generic;
@@ -37,6 +38,8 @@ namespace CustomerServiceStandIn
         readonly DataTable FVersionChanges = new DataTable("VersionChanges");
         readonly DataTable FSupporters = new DataTable("Supporters");
         readonly List<Chat> FChats = new List<Chat>();
+        DataTable FFactors = new DataTable("Factors"), FScores = new DataTable("Scores");
+        readonly List<string> FFactorsSent = new List<string>();
         readonly Dictionary<string, byte[]> FFiles = new Dictionary<string, byte[]>(StringComparer.OrdinalIgnoreCase);
 
         /// <summary>Listens at Address, as the program's TData.WCFServerIp names it (host:port, e.g. 127.0.0.1:8190).</summary>
@@ -50,6 +53,9 @@ namespace CustomerServiceStandIn
             FSupporters.Columns.Add("UserDesc", typeof(string));
             FSupporters.Columns.Add("PersonFullName", typeof(string));
             FSupporters.Columns.Add("UserStatus", typeof(bool));
+            // The supporter's id and title under the names that the chat's factor send reads.
+            FSupporters.Columns.Add("ScoreId", typeof(int), "SupporterId");
+            FSupporters.Columns.Add("Caption", typeof(string), "UserDesc");
             FListener.Prefixes.Add("http://" + Address + "/");
             FListener.Start();
             new Thread(Listen) { IsBackground = true }.Start();
@@ -77,6 +83,22 @@ namespace CustomerServiceStandIn
         public void PutFile(string APath, byte[] AData)
         {
             lock (FChats) FFiles[APath] = AData;
+        }
+
+        /// <summary>The factors (GetSupporterFactors) and the scores that they are given (GetScores) that the service hands out.</summary>
+        public void PutFactors(DataTable AFactors, DataTable AScores)
+        {
+            lock (FChats)
+            {
+                FFactors = AFactors.Copy();
+                FScores = AScores.Copy();
+            }
+        }
+
+        /// <summary>The factor rows sent to the service (InsertSupporterFactors): supporter|company|user|the row's values.</summary>
+        public string[] FactorsSent()
+        {
+            lock (FChats) return FFactorsSent.ToArray();
         }
 
         public void PutSupporter(int ASupporterId, string AUserDesc, string APersonFullName)
@@ -156,6 +178,19 @@ namespace CustomerServiceStandIn
                             changes.ImportRow(r);
                         changes.Columns.Remove("Version");
                         results = new object[] { changes, "" };
+                        break;
+                    case "GetSupporterFactors":
+                        results = new object[] { FFactors.Copy(), "" };
+                        break;
+                    case "GetScores":
+                        results = new object[] { FScores.Copy(), "" };
+                        break;
+                    case "InsertSupporterFactors":
+                        var sent = new DataTable();
+                        ((IXmlSerializable)sent).ReadXml(new XmlNodeReader(args["dt"]));
+                        foreach (DataRow r in sent.Rows)
+                            FFactorsSent.Add(Int("SupporterId") + "|" + Int("CustomerId") + "|" + Int("UserId") + "|" + string.Join("|", r.ItemArray));
+                        results = new object[] { true, "" };
                         break;
                     case "GetSupporters":
                         results = new object[] { FSupporters.Copy(), "" };

@@ -10,7 +10,8 @@ namespace Erp.Tests
     /// <summary>
     /// The jobs that reach the customer service (its stand-in at the program's address, setting
     /// ERP_WCF_SERVER): a reference table's rows and a procedure's text fetched and copied into the local
-    /// database (FrmGetTableData), the server's version changes shown (FrmShowVerChange).
+    /// database and a report's file downloaded (FrmGetTableData), the server's version changes shown
+    /// (FrmShowVerChange), a message to a supporter answered and a factor's score sent (FrmChat).
     /// </summary>
     public class CustomerServiceJobsTests
     {
@@ -156,6 +157,46 @@ namespace Erp.Tests
                     Assert.Equal("سلام", chat.GridMain.GetRow(0).GetDataRow()["Caption"]);
                     Assert.Contains("بفرمایید", chat.GridMain.GetRow(1).GetDataRow().ItemArray);
                     Assert.True(boxes.Count == 0, string.Join(" | ", boxes));
+                    form.Close();
+                });
+            }
+        }
+
+        [Fact]
+        public void AFactorsScoreIsChosenAndSentToTheSupporter()
+        {
+            var factors = new DataTable("Factors");
+            factors.Columns.Add("Id", typeof(int));
+            factors.Columns.Add("Caption", typeof(string));
+            factors.Columns.Add("PersonFullName", typeof(string));
+            factors.Columns.Add("ConcernedSupporter", typeof(int));
+            factors.Columns.Add("ConcernedScore", typeof(string));
+            factors.Columns.Add("ConcernedScoreAccId", typeof(int));
+            factors.Columns.Add("HasNew", typeof(bool));
+            factors.Columns.Add("SupporterHasNew", typeof(bool));
+            factors.Rows.Add(1, "factor 12", "Ali", 7, null, null, true, true);
+            factors.Rows.Add(2, "factor 13", "Reza", 0, null, null, true, true);
+            var scores = new DataTable("Scores");
+            scores.Columns.Add("ScoreId", typeof(int));
+            scores.Columns.Add("Caption", typeof(string));
+            scores.Columns.Add("PersonFullName", typeof(string));
+            scores.Rows.Add(40, "good", "Ali card");
+            using (var service = Service())
+            {
+                service.PutSupporter(7, "پشتیبان فروش", "Sara");
+                service.PutFactors(factors, scores);
+                Ui.Run(614, "BelmeTra.FrmChat", (data, form, boxes) =>
+                {
+                    void Until(Func<bool> done) { for (int i = 0; i < 200 && !done(); i++) { Application.DoEvents(); System.Threading.Thread.Sleep(50); } }
+                    Until(() => Ui.Field<CustomGrid>(form, "CustomGridSupporter").GridMain.RowCount == 1);
+                    Ui.Field<Janus.Windows.UI.Tab.UITab>(form, "tabControl1").SelectedIndex = 1;
+                    var grid = Ui.Field<CustomGrid>(form, "CustomGridFactor");
+                    Until(() => grid.GridMain.RowCount == 2);
+                    Assert.True(grid.GridMain.RowCount == 2, string.Join(" | ", boxes));
+                    Ui.Cell(grid, 0, "ConcernedScore", "Ali card");
+                    Ui.Field<Janus.Windows.EditControls.UIButton>(form, "btnYes").PerformClick();
+                    Assert.True(boxes.Count == 2 && boxes[1] == "ثبت پیام ها با موفقیت انجام گردید", string.Join(" | ", boxes));
+                    Assert.Equal(new[] { "7|0|1|factor 12|Ali|7|Ali card|40|True" }, service.FactorsSent());
                     form.Close();
                 });
             }

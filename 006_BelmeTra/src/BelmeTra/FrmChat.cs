@@ -439,7 +439,7 @@ namespace BelmeTra
                                 lstScore.Add(new NameValue(dr["PersonFullName"].ToStringDBNULL(), dr["ScoreId"].ToInt(0)));
 
                             }
-                            EditableColumnItem eci = new EditableColumnItem("کارت مالی", "ConcernedScore", EditableColumnItem.eColumnType.DropDown);
+                            EditableColumnItem eci = new EditableColumnItem("ConcernedScore", "کارت مالی", EditableColumnItem.eColumnType.DropDown);
                             eci.EditValueList = gcol;
 
                             this.CustomGridFactor.EditableColumn.Add(eci);
