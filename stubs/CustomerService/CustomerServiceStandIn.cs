@@ -5,8 +5,9 @@
 // (GetTableData), the objects' text (GetObject), the files (DownloadFile, ...) and the version changes
 // (GetVersionChange) put into it, and its supporters' chat (GetSupporters, SendChat, GetCustomerUserMess)
 // with the messages sent to it and its supporters' answers, and the factors and scores put into it
-// (GetSupporterFactors, GetScores) with the factors sent back to it (InsertSupporterFactors). The licence and activation calls (LoginInfo,
-// GetActiveCode, GetActiveCodeS, GetLockPortal) are always refused; a call it does not hold is a fault.
+// (GetSupporterFactors, GetScores) with the factors sent back to it (InsertSupporterFactors). The
+// licence and activation calls (LoginInfo, GetActiveCode, GetActiveCodeS, GetLockPortal) are always
+// refused; a call it does not hold is a fault.
 using System;
 using System.Collections.Generic;
 using System.Data;
