@@ -74,7 +74,7 @@ namespace SaleF
             WelreVel.TOperation NextOp, out string ErrMess)
         {
             ErrMess = "";
-            int? DocumentDetailId = _Payment_DocumentHeaderId_Temp;
+            int? DocumentDetailId = _Payment_DocumentHeaderId;
 
             // The document amount is computed by CalcLimit1Value rather than read from an input
             // control like cash and deposit are.

@@ -5,7 +5,8 @@ namespace SaleF
     // bank account boxes, the rounding choices) and those no piece declares (the totals, the time, the customer's
     // name and phone, the list's header filter, the permission items the code reads, the row binding source),
     // each in its plainest form: buttons on the tool bar, header boxes on the header group, totals under the
-    // detail grid, payment controls on the payment panel.
+    // detail grid, payment controls on the payment panel (its new and save commands beside the panel's two tabs, so that
+    // the documents' tab reaches them too).
     partial class frmShopFactor
     {
         private Janus.Windows.EditControls.UIButton PReInsert;
@@ -167,15 +168,15 @@ namespace SaleF
             this.panPrint.Controls.Add(this.radNon);
             this.bntCashNew = new Janus.Windows.EditControls.UIButton();
             this.bntCashNew.Name = "bntCashNew";
-            this.bntCashNew.Location = new System.Drawing.Point(424, 40);
+            this.bntCashNew.Dock = System.Windows.Forms.DockStyle.Right;
             this.bntCashNew.Size = new System.Drawing.Size(80, 23);
-            this.panPrint.Controls.Add(this.bntCashNew);
+            this.GB_UsePrivateFactor.Controls.Add(this.bntCashNew);
             this.bntCashNew.Click += new System.EventHandler(this.bntCashNew_Click);
             this.btnPaymentSave = new Janus.Windows.EditControls.UIButton();
             this.btnPaymentSave.Name = "btnPaymentSave";
-            this.btnPaymentSave.Location = new System.Drawing.Point(508, 40);
+            this.btnPaymentSave.Dock = System.Windows.Forms.DockStyle.Right;
             this.btnPaymentSave.Size = new System.Drawing.Size(80, 23);
-            this.panPrint.Controls.Add(this.btnPaymentSave);
+            this.GB_UsePrivateFactor.Controls.Add(this.btnPaymentSave);
             this.btnPaymentSave.Click += new System.EventHandler(this.bntCashSave_Click);
             this.btnPaymentDelete = new Janus.Windows.EditControls.UIButton();
             this.btnPaymentDelete.Name = "btnPaymentDelete";

@@ -233,12 +233,12 @@ namespace SaleF
                 ErrMess = "";
                 int saleHeaderId = 0;
                 saleHeaderId = Convert.ToInt32(this.Owner._Main.SaleHeaderID.Value);
-                int headerId = Convert.ToInt32(this.Owner._Payment_DocumentHeaderId_Temp);
+                int headerId = Convert.ToInt32(this.Owner._Payment_DocumentHeaderId);
                 double price = this.Owner.GetPrice();
-                // A settlement payment is tied to _Payment_DocumentHeaderId_Temp instead of a cash
+                // A settlement payment is tied to the document saved (_Payment_DocumentHeaderId) instead of a cash
                 // or bank id. Its amount comes from GetPrice(), not from the main amount
                 // label used by the cash and bank inserts.
-                return this.Owner._SaleTrhPayment.InsertPaymentFoSale(Trans, this.Owner.FData.SessionId, new int?(saleHeaderId), null, null, null, this.Owner._Payment_DocumentHeaderId_Temp, null, null, new double?(price), "ایجاد سند تسویه", this.Owner.txtFactorDate.Text, this.IsRound);
+                return this.Owner._SaleTrhPayment.InsertPaymentFoSale(Trans, this.Owner.FData.SessionId, new int?(saleHeaderId), null, null, null, this.Owner._Payment_DocumentHeaderId, null, null, new double?(price), "ایجاد سند تسویه", this.Owner.txtFactorDate.Text, this.IsRound);
             }
         }
 

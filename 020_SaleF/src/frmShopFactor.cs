@@ -488,6 +488,7 @@ namespace SaleF
                             _Payment_DocumentHeaderId = _TrhDocumentHeader.HeaderId;
                         return true;
                     };
+                _TrhDocumentHeader.Operations[_TrhDocumentHeader.Operations.Count - 1].OnAfterExec += new PaymentInsertContext { Owner = this, IsRound = IsRound }.InsertSettlementPayment;
 
                 if (!(_TrhDocumentHeader.Commit()))
                 {

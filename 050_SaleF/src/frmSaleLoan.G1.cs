@@ -22,6 +22,9 @@ namespace SaleF
             _Cash.SetDataGrid1(grdRepaymentFilter, null, ref msg, cash);
             DataTable variz = _Variz.SelectRows(FData.SessionId, null, "TrhVarizi.RPBankID in (select P.DocId from TrhPayment P where P.DocType = @x0 and P.BankLoanID = @x1)", BaseOperationClass.DocumentType.DocumentTypeCode.Varizi, LoanId);
             _Variz.SetDataGrid1(grdRepaymentExtra, null, ref msg, variz);
+            DataTable documents = _SaleTrhPayment.MainShow_ForSale(FData.SessionId, null, LoanId);
+            if (documents != null)
+                LoadTrhPayment_DocumentHeader(documents.AsEnumerable());
         }
 
         /// <summary>The payments' page keeps its own changes (IsCashChanged, IsRPBankChanged): its boxes mark no change of the instalment.</summary>
@@ -45,7 +48,6 @@ namespace SaleF
         /// </summary>
         protected bool SetSaleTrhPayment(int Kind)
         {
-            string err;
             if (tabRepayment.SelectedTab == tabPageRepaymentFilter)
             {
                 _Cash.VoucherDate.Value = txtCurrencyDate.Text;
@@ -62,14 +64,27 @@ namespace SaleF
                 deposit.OnAfterExec += OperationLimit1_1_BeforeRunOperation;
                 return _Variz.Commit();
             }
-            return OperationLimit1_2_BeforeRunOperation(null, null, null, out err);
+            // The treasury document (kind 1) of the documents grid's rows, then its id taken and the instalment's payment by it.
+            _TrhDocumentHeader.DocumentTypeID.Value = 1;
+            _TrhDocumentHeader.VoucherDate.Value = txtCurrencyDate.Text;
+            DataTable rows = gridFloating.stringGrid.DataSource as DataTable;
+            if (rows == null) return false;
+            WelreVel.TOperation last = _TrhDocumentHeader.MainInsertTempWithRows(FData.SessionId, rows);
+            last.OnAfterExec += (object Trans, WelreVel.TOperation Sender, WelreVel.TOperation NextOp, out string ErrMess) =>
+            {
+                ErrMess = "";
+                _Payment_DocumentHeaderId = _TrhDocumentHeader.DocumentHeaderID.Value.ToInt(0);
+                return true;
+            };
+            last.OnAfterExec += OperationLimit1_2_BeforeRunOperation;
+            return _TrhDocumentHeader.Commit();
         }
 
-        /// <summary>The treasury document's amount: the sum of its rows' prices.</summary>
+        /// <summary>The treasury document's amount: the sum of its rows' amounts (DocPrice, the grid's amount column).</summary>
         protected double CalcLimit1Value()
         {
             DataTable dt = gridFloating.stringGrid.DataSource as DataTable;
-            return dt == null || dt.Rows.Count == 0 ? 0 : dt.Compute("sum(Price)", "").ToDouble(0);
+            return dt == null || dt.Rows.Count == 0 ? 0 : dt.Compute("sum(DocPrice)", "").ToDouble(0);
         }
     }
 }

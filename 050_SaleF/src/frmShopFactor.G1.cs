@@ -103,14 +103,13 @@ namespace SaleF
             RPBankStat = eFormStat.fsNew;
         }
 
-        /// <summary>The payment's document panel emptied: no voucher, no rows.</summary>
+        /// <summary>The payment's document panel emptied: no voucher, and an empty table of its rows for a new one (as frmSaleLoan's).</summary>
         private void ClearDocumentHeader()
         {
             _Payment_DocumentHeaderId = null;
             btnSearchRelatedDocumentHeader.Enabled = false;
-            DataTable rows = gridDetail_Lines.stringGrid.DataSource as DataTable;
-            if (rows != null)
-                rows.Rows.Clear();
+            gridDetail_Lines.stringGrid.DataSource = _TrhDocumentHeader._emptydatatable.Clone();
+            gridDetail_Lines.stringGrid.ShowColumn(StringGrid.eShowColumnType.Special);
         }
 
         private void FocusPaymentField()
@@ -144,11 +143,23 @@ namespace SaleF
             return _Variz.Operations;
         }
 
-        /// <summary>The cheque or note documents of the documents grid queued (null when they can't be).</summary>
+        /// <summary>
+        /// The treasury document of the documents grid's cheques or notes queued, dated as the invoice and referring to it,
+        /// with its rows (null when the grid has no table); then the grid shows the saved rows, as for an invoice's saved document.
+        /// </summary>
         private object SetDocumentHeader(bool IsNew)
         {
-            return _TrhDocumentHeader.DoSaveChangeTemp(FData.SessionId, null, gridDetail_Lines.stringGrid.DataSource as DataTable, true, false)
-                ? _TrhDocumentHeader.Operations : null;
+            DataTable rows = gridDetail_Lines.stringGrid.DataSource as DataTable;
+            if (rows == null) return null;
+            _TrhDocumentHeader.VoucherDate.Value = txtFactorDate.Text;
+            _TrhDocumentHeader.ReferHeaderId.Value = _Main.SaleHeaderID.Value;
+            _TrhDocumentHeader.MainInsertTempWithRows(FData.SessionId, rows).OnAfterExec += (object Trans, WelreVel.TOperation Sender, WelreVel.TOperation NextOp, out string ErrMess) =>
+            {
+                ErrMess = "";
+                gridDetail_Lines.stringGrid.DataSource = _TrhDocumentHeader.ShowDetail(FData.SessionId, _TrhDocumentHeader.DocumentHeaderID.Value.ToInt(0));
+                return gridDetail_Lines.stringGrid.DataSource != null;
+            };
+            return _TrhDocumentHeader.Operations;
         }
 
         private void Sb_Asas_Master_Selected(object sender, SearchFormOutputData e)

@@ -536,6 +536,42 @@ namespace Erp.Tests
             Assert.Equal(new[] { "اقساط با موفقیت ثبت شدند." }, boxes);
         }
 
+        /// <summary>An instalment of a saved instalment sale is paid by a treasury document from the payments page: a cheque row typed, saved as a document that pays the instalment.</summary>
+        [Fact]
+        public void SaleLoanPaysAnInstalmentByATreasuryDocument()
+        {
+            List<string> boxes = Ui.Run(2015, "SaleF.frmSaleFactor", (data, invoice, shown) =>
+            {
+                var loan = (Form)Application.OpenForms.OfType<TFrmMain>().First().Do_Show("", "", "", 2019, false, null, null, null, true, false, new object[] { data, 77, 300m });
+                Application.DoEvents();
+                Ui.Field<Janus.Windows.UI.Tab.UITab>(loan, "tabMain").SelectedTab = Ui.Field<Janus.Windows.UI.Tab.UITabPage>(loan, "tabPageLoan");
+                Ui.Type(loan, "txtLoanDescription", "300");
+                Ui.Type(loan, "txtSettlementAmount", "2");
+                Ui.Type(loan, "txtRepaymentDeadline", "1405/01/15");
+                Ui.Type(loan, "txtSCode", "1");
+                Ui.Control<Janus.Windows.EditControls.UIButton>(loan, "btnLoanHistory").PerformClick();
+                Application.DoEvents();
+                var instalments = Ui.Control<CustomGrid>(loan, "MainGrid");
+                instalments.GridMain.Row = 0;
+                Application.DoEvents();
+                string first = Convert.ToString(instalments.GetCurrentRow(false)["LoanId"]);
+                Ui.Field<Janus.Windows.UI.Tab.UITab>(loan, "tabMain").SelectedTab = Ui.Field<Janus.Windows.UI.Tab.UITabPage>(loan, "tabPageRepayment");
+                Ui.Field<Janus.Windows.UI.Tab.UITab>(loan, "tabRepayment").SelectedTab = Ui.Field<Janus.Windows.UI.Tab.UITabPage>(loan, "tabPageFloatingExtra");
+                Application.DoEvents();
+                var cheques = Ui.Field<StringGridEX>(loan, "gridFloating");
+                cheques.AddNewRow();
+                Ui.Cell(cheques, 0, "DocNum", "556677");
+                Ui.Cell(cheques, 0, "MaturityDate", "1405/02/15");
+                Ui.Cell(cheques, 0, "DocPrice", "150");
+                Ui.Click(loan, "Edit");
+                Assert.True(shown.Count == 1, string.Join(" | ", shown));
+                Assert.Equal(new[] { first + "|150.00|556677|150.0000|1" }, Ui.Rows(data, "SELECT p.BankLoanID, p.Mab, d.DocNum, d.DocPrice, h.DocumentTypeID FROM TrhPayment p JOIN TrhDocumentHeader h ON h.DocumentHeaderID = p.DocId JOIN TrhDocumentDetail d ON d.DocumentHeaderID = h.DocumentHeaderID"));
+                loan.Close();
+                Ui.Query(data, "DELETE FROM TrhPayment; DELETE FROM TrhDocumentDetail; DELETE FROM TrhDocumentHeader; DELETE FROM SaleLoan");
+            }, NoRowElements + "; DELETE FROM SaleLoan; DELETE FROM TrhPayment; DELETE FROM TrhDocumentDetail; DELETE FROM TrhDocumentHeader");
+            Assert.Equal(new[] { "اقساط با موفقیت ثبت شدند." }, boxes);
+        }
+
         [Fact]
         public void PosWaitSendsTheInvoicesAmountToTheCardReaderAndRecordsNothingWhenItDoesNotAnswer()
         {
@@ -674,6 +710,47 @@ namespace Erp.Tests
                 Assert.Equal(new[] { invoice + "|120.00|120.0000|1" }, Ui.Rows(data, "SELECT p.VoucherID, p.Mab, v.Price, v.BankAccountId FROM TrhPayment p JOIN TrhVarizi v ON v.RPBankID = p.DocId"));
                 Ui.Query(data, "DELETE FROM TrhPayment; DELETE FROM TrhVarizi; DELETE FROM SaleDetail; DELETE FROM SaleHeader");
             }, NoRowElements + "; DELETE FROM SaleDetail; DELETE FROM SaleHeader; DELETE FROM TrhPayment; DELETE FROM TrhVarizi");
+            Assert.Empty(boxes);
+        }
+
+        /// <summary>A saved shop invoice is paid by a cheque from its payment panel: the documents' radio, a cheque row typed, saved as a treasury document that pays the invoice.</summary>
+        [Fact]
+        public void ShopInvoiceIsPaidByACheque()
+        {
+            List<string> boxes = Ui.Run(2021, "SaleF.frmShopFactor", (data, form, shown) =>
+            {
+                var customer = Ui.Field<SearchBox>(form, "SBCode");
+                form.Activate();
+                customer.Focus();
+                Application.DoEvents();
+                customer.RaiseSelected(Ui.Query(data, "SELECT * FROM SaleCustomer WHERE CustomerID = 1"));
+                Application.DoEvents();
+                var rows = (DataTable)Ui.Field<StringGridEX>(form, "kxkIIrtTBY").stringGrid.DataSource;
+                DataRow row = rows.NewRow();
+                row["ServiceGoodsID"] = 1;
+                row["Quantity"] = 3m;
+                row["Fee"] = 100m;
+                row["RowMab"] = 300m;
+                rows.Rows.Add(row);
+                Ui.Control<Janus.Windows.EditControls.UIButton>(form, "btnSaveData").PerformClick();
+                Application.DoEvents();
+                string invoice = Ui.Rows(data, "SELECT SaleHeaderID FROM SaleHeader")[0];
+                Ui.Control<Janus.Windows.EditControls.UIButton>(form, "bntCashNew").PerformClick();
+                // As a user's click on the documents' radio, which the form handles on Click.
+                typeof(Control).GetMethod("OnClick", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(Ui.Control<CustomRadioButton>(form, "rdoVoucherPay"), new object[] { EventArgs.Empty });
+                Ui.Control<Janus.Windows.EditControls.UIButton>(form, "bntCashNew").PerformClick();
+                Application.DoEvents();
+                var cheques = Ui.Field<StringGridEX>(form, "gridDetail_Lines");
+                cheques.AddNewRow();
+                Ui.Cell(cheques, 0, "DocNum", "778899");
+                Ui.Cell(cheques, 0, "MaturityDate", "1405/02/01");
+                Ui.Cell(cheques, 0, "DocPrice", "250");
+                Ui.Control<Janus.Windows.EditControls.UIButton>(form, "btnPaymentSave").PerformClick();
+                Application.DoEvents();
+                Assert.True(shown.Count == 0, string.Join(" | ", shown));
+                Assert.Equal(new[] { invoice + "|250.00|778899|250.0000|" + invoice }, Ui.Rows(data, "SELECT p.VoucherID, p.Mab, d.DocNum, d.DocPrice, h.ReferHeaderId FROM TrhPayment p JOIN TrhDocumentHeader h ON h.DocumentHeaderID = p.DocId JOIN TrhDocumentDetail d ON d.DocumentHeaderID = h.DocumentHeaderID"));
+                Ui.Query(data, "DELETE FROM TrhPayment; DELETE FROM TrhDocumentDetail; DELETE FROM TrhDocumentHeader; DELETE FROM SaleDetail; DELETE FROM SaleHeader");
+            }, NoRowElements + "; DELETE FROM SaleDetail; DELETE FROM SaleHeader; DELETE FROM TrhPayment; DELETE FROM TrhDocumentDetail; DELETE FROM TrhDocumentHeader");
             Assert.Empty(boxes);
         }
 

@@ -21,6 +21,8 @@ namespace BaseOperationClass.TrhVoucher
                 RecPayOrderId, RecPayOrderNumber, PaymentNumber, CTDetailID, DetailDesc, VoucherDate, VoucherDesc, VoucherTypeID, VoucherTypeDesc;
             /// <summary>A row's deposit flags (no column holds them) and its foreign currency (its cashier's currency but the rial, 10000006), as the receipt form reads them.</summary>
             public FieldInfo VariziSelected, VariziFinished, ForeignBankCode;
+            /// <summary>A row of a saved document (neither a draft nor deleted), as the shop invoice sums its settled cheques.</summary>
+            public FieldInfo Finished;
             /// <summary>A row's amount and tafsili under the names the transfer form reads them.</summary>
             public FieldInfo Mablagh, DetailTafsiliId;
 
@@ -81,6 +83,7 @@ namespace BaseOperationClass.TrhVoucher
                 VoucherTypeDesc = AddExpressionField("VoucherTypeDesc", "(select R.VoucherTypeDesc from ComVoucherType R inner join TrhDocumentHeader H on (H.VoucherTypeID = R.VoucherTypeID) where H.DocumentHeaderID = TrhDocumentDetail.DocumentHeaderID)", typeof(string));
                 VariziSelected = ResultField("VariziSelected", typeof(bool));
                 VariziFinished = ResultField("VariziFinished", typeof(int));
+                Finished = AddExpressionField("Finished", "(select case when isnull(H.IsTemp, 0) = 0 and isnull(H.IsDeleted, 0) = 0 then 1 else 0 end from TrhDocumentHeader H where H.DocumentHeaderID = TrhDocumentDetail.DocumentHeaderID)", typeof(bool));
                 Mablagh = Price;
                 DetailTafsiliId = TafsiliId;
                 ForeignBankCode = AddExpressionField("ForeignBankCode", "isnull((select C.CurrencyID from TrhCashierCurrency C where C.CashierCurrencyID = TrhDocumentDetail.CashierCurrencyID and C.CurrencyID <> 10000006), 0)", typeof(int));
@@ -154,6 +157,35 @@ namespace BaseOperationClass.TrhVoucher
                 AddField(f.FieldName, f.DataType);
             FDetailOperation = Detail = new TrhDocumentDetail(MiddleLayer);
             DetailLinkField = Detail.DocumentHeaderID;
+        }
+
+        /// <summary>
+        /// Queues the current document as a new one (its key taken when it is saved) and each row of Rows under it,
+        /// as TRhCashVouchers.MainInsertTempWithRow does its row; the last insert, for its hooks.
+        /// </summary>
+        public WelreVel.TOperation MainInsertTempWithRows(long SessionId, DataTable Rows)
+        {
+            DocumentHeaderID.Value = null;
+            MainInsertTemp(SessionId);
+            WelreVel.TOperation header = Operations[Operations.Count - 1];
+            header.OnAfterExec += (object Trans, WelreVel.TOperation Sender, WelreVel.TOperation NextOp, out string ErrMess) =>
+            {
+                ErrMess = "";
+                DocumentHeaderID.Value = Sender.LastId;
+                return true;
+            };
+            foreach (DataRow row in Rows.Rows.Cast<DataRow>().Where(r => r.RowState != DataRowState.Deleted))
+            {
+                foreach (FieldInfo f in Detail.Fields)
+                    f.Value = Rows.Columns.Contains(f.GridFieldName) ? row[f.GridFieldName] : null;
+                Detail.DocumentHeaderID.Value = 0;
+                Detail.Operations.Clear();
+                Detail.MainInsertTemp(SessionId);
+                Detail.Operations[0].OnBeforExec += (object Trans, WelreVel.TOperation Sender, WelreVel.TOperation Previous, out string ErrMess) =>
+                    Sender.ChangeInfo(Detail.DocumentHeaderID.FieldName, header.LastId.ToString(), out ErrMess);
+                AddTempOperations(Detail.Operations);
+            }
+            return Operations[Operations.Count - 1];
         }
 
         /// <summary>The documents MethodInfo chooses in state VoucherStat.</summary>
