@@ -42,12 +42,13 @@ namespace BaseOperationClass.Trh
 
         /// <summary>
         /// The payments made for sale voucher SaleHeaderId (or for instalment LoanId): each with the kind
-        /// of what pays it (DocumentTypeCode), its paying treasury document (and that document's kind, DocumentTypeID, 0 for none), deposit or cash row, and amount.
+        /// of what pays it (DocumentTypeCode), its paying treasury document (and that document's kind, DocumentTypeID, 0 for none), deposit or cash row, and amount,
+        /// and the voucher paid under SaleHeaderID as the shop invoice reads it.
         /// </summary>
         public DataTable MainShow_ForSale(long SessionId, int? SaleHeaderId, int? LoanId = null)
         {
             return OpenQuery(SessionId, "select PaymentId, DocType as DocumentTypeCode, case when DocType = @p2 then DocId end as LinkedDocumentHeaderID,"
-                + " case when DocType = @p2 then DocId end as DocumentHeaderId, case when DocType = @p3 then DocId end as RpBankId, CTDetailId, Mab, PaymentDate,"
+                + " case when DocType = @p2 then DocId end as DocumentHeaderId, case when DocType = @p3 then DocId end as RpBankId, CTDetailId, Mab, PaymentDate, VoucherID as SaleHeaderID,"
                 + " cast(isnull((select H.DocumentTypeID from TrhDocumentHeader H where H.DocumentHeaderID = TrhPayment.DocId and TrhPayment.DocType = @p2), 0) as tinyint) as DocumentTypeID"
                 + " from TrhPayment where (@p0 is null or VoucherID = @p0) and (@p1 is null or BankLoanID = @p1)",
                 SaleHeaderId, LoanId, DocumentType.DocumentTypeCode.Sale, DocumentType.DocumentTypeCode.Varizi);
