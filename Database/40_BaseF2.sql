@@ -50,10 +50,10 @@ CREATE TABLE dbo.SysDBError (
 GO
 CREATE TABLE dbo.SysFormRefer (
     FormReferId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
-    FormId int NOT NULL,
+    FormId nvarchar(max) NOT NULL,
     ComponentName nvarchar(200) NULL,
     PropertyName nvarchar(200) NULL,
-    ReferVoucherTypeId int NULL,
+    ReferVoucherTypeId nvarchar(max) NULL,
     FieldName nvarchar(200) NULL
 )
 GO

@@ -115,7 +115,9 @@ CREATE TABLE dbo.SysFlowChart (
     VoucherStatId int NULL,
     VoucherStatId2 int NULL,
     FlowFuncId int NULL,
-    IsNewStat bit NULL
+    IsNewStat bit NULL,
+    -- The control level that a voucher at this step needs to be edited (frmControl: MinConLevelToEdit).
+    MinConLevelToEdit int NULL
 )
 GO
 

@@ -19,7 +19,8 @@ CREATE TABLE dbo.SysPortSetting (
     OpenInStartUp bit NULL,
     PosSerialNo nvarchar(100) NULL,
     PosAcceptorId int NULL,
-    PosTermianlId int NULL
+    PosTermianlId int NULL,
+    PersonId int NULL
 )
 GO
 CREATE TABLE dbo.tempBulkDataInformation (

@@ -60,18 +60,23 @@ namespace BaseOperationClass
         {
             ("EntityId", typeof(int)), ("FI_EntityId", typeof(int)), ("DllName", typeof(string)), ("AssemblyName", typeof(string)), ("ClassName", typeof(string)), ("FlowChartId", typeof(int)),
             ("NewVoucherStatId", typeof(int)), ("CurrStatFlowId", typeof(int)), ("ProcessFlowId", typeof(int)), ("CanEditAcc", typeof(bool)),
-            ("MethodName", typeof(string)), ("ShowForm", typeof(bool)), ("UserId", typeof(int)), ("KeyItem", typeof(string)), ("SumPrice", typeof(decimal)), ("BudgetType", typeof(int))
+            ("MethodName", typeof(string)), ("ShowForm", typeof(bool)), ("UserId", typeof(int)), ("KeyItem", typeof(string)), ("SumPrice", typeof(decimal)), ("BudgetType", typeof(int)),
+            ("DefaultShowMenuId", typeof(int)), ("MinConLevelToEdit", typeof(int)),
+            ("Temp_Id", typeof(int)), ("Temp_DocDate", typeof(string)), ("Temp_DocStatus", typeof(int)), ("DocFormCodingId", typeof(int)), ("DocDefaultShowMenuId", typeof(int))
         };
 
         /// <summary>
         /// Vouchers, this class's rows that the control form lists, with what the form's commands read of each: its entity (this
         /// class's SysFlowsEntity row) and the step that leaves its state (SysFlowChart), the step's process (SysFlowProcessChart)
         /// and method (SysFlowControl), UserId the board's user, and its key as Key, HeaderId and KeyId (SelectedId), its table as TableCodingId; null when they can't be read.
+        /// The menu that shows it (DefaultShowMenuId) is its entity's system, as the form's menus are; the control level that edits it (MinConLevelToEdit) its step's.
+        /// Its accounting document (Temp_Id, Temp_DocDate, Temp_DocStatus, DocFormCodingId, DocDefaultShowMenuId) is empty: no table holds accounting documents.
         /// </summary>
         private DataTable AddFlowSteps(long SessionId, int UserId, DataTable Vouchers)
         {
             DataTable steps = OpenQuery(SessionId, "select e.EntityId, e.EntityId as FI_EntityId, e.DllName, e.DllName as AssemblyName, e.ClassName, c.VoucherStatId, c.SysFlowChartId as FlowChartId,"
-                + " c.VoucherStatId2 as NewVoucherStatId, c.FlowFuncId as CurrStatFlowId, p.FlowProcessId as ProcessFlowId, p.CanEditAcc, f.MethodName, f.ShowForm, @p1 as UserId"
+                + " c.VoucherStatId2 as NewVoucherStatId, c.FlowFuncId as CurrStatFlowId, p.FlowProcessId as ProcessFlowId, p.CanEditAcc, f.MethodName, f.ShowForm, @p1 as UserId,"
+                + " e.SystemId as DefaultShowMenuId, c.MinConLevelToEdit"
                 + " from SysFlowsEntity e left join SysFlowChart c on c.EntityId = e.EntityId left join SysFlowProcessChart p on p.FlowChartId = c.SysFlowChartId"
                 + " left join SysFlowControl f on f.FlowChartId = c.SysFlowChartId where e.ClassName = @p0", GetType().FullName, UserId);
             if (steps == null) return null;

@@ -53,7 +53,21 @@ namespace BaseOperationClass
         protected internal string FromClause;
         /// <summary>The ORDER BY of the select, empty for none.</summary>
         protected string OrderBy = "";
-        public int EntityId;
+        private int? FEntityId;
+        /// <summary>The entity of this class's records: the SysFlowsEntity row that names the class, 0 when none does, unless set.</summary>
+        public int EntityId
+        {
+            get
+            {
+                if (FEntityId == null && FMiddleLayer.Sessions.GetAllSessions().Any())
+                {
+                    DataTable dt = OpenQuery(FMiddleLayer.Sessions.GetAllSessions().Last().SessionId, "select EntityId from SysFlowsEntity where ClassName = @p0", GetType().FullName);
+                    FEntityId = dt == null || dt.Rows.Count == 0 ? 0 : Convert.ToInt32(dt.Rows[0][0]);
+                }
+                return FEntityId ?? 0;
+            }
+            set { FEntityId = value; }
+        }
         public bool FillControlOnChangeRecord = true;
         public string ErrorMessage = "";
         /// <summary>The message that a save leaves for the form to show; empty for none.</summary>
@@ -323,6 +337,8 @@ namespace BaseOperationClass
                 if (p == null || !p.CanRead) continue;
                 object v = p.GetValue(c, null);
                 if (v is string s && s == "" && r.Field.DataType != typeof(string)) v = null;
+                // A multi-choice box's keys go into a text field as the list that its readers split by commas.
+                if (v is Array keys && !(v is byte[]) && r.Field.DataType == typeof(string)) v = string.Join(",", keys.Cast<object>());
                 r.Field.Value = v;
             }
         }

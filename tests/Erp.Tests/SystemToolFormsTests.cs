@@ -156,26 +156,34 @@ namespace Erp.Tests
                     Ui.Type(form, "edtPosTermianlId", "34");
                     Ui.Control<Button>(form, "btnSave").PerformClick();
                     Application.DoEvents();
-                    Assert.True(new[] { Environment.MachineName + "|W||SN-77|12|34" }.SequenceEqual(
-                        Ui.Rows(data, "SELECT ComputerName, FormatData, PosSerialNo, PosAcceptorId, PosTermianlId FROM SysPortSetting")), string.Join(" | ", boxes));
+                    Assert.True(new[] { Environment.MachineName + "|1|W||SN-77|12|34" }.SequenceEqual(
+                        Ui.Rows(data, "SELECT ComputerName, PersonId, FormatData, PosSerialNo, PosAcceptorId, PosTermianlId FROM SysPortSetting")), string.Join(" | ", boxes));
                     Assert.True(boxes.Count == 0, string.Join(" | ", boxes));
                     form.Close();
+                    // Reopened, the form reads back the user's saved settings.
+                    Form again = Ui.Open(data, 308, "BaseF2.frmComPortSetting");
+                    Assert.True(again != null, string.Join(" | ", boxes));
+                    Assert.Equal(new[] { "W|", "SN-77", "12", "34" }, new[] { "edtFormatString", "edtPosSerial", "edtPosAcceptorId", "edtPosTermianlId" }.Select(n => Ui.Control<Control>(again, n).Text));
+                    Assert.True(boxes.Count == 0, string.Join(" | ", boxes));
+                    again.Close();
                 }
                 finally { Ui.Rows(data, "DELETE FROM SysPortSetting"); }
             });
         }
 
         [Fact]
-        public void AFormsReferStopsAtTheListOfChosenForms()
+        public void AFormsReferIsSavedWithItsChosenFormsAndReadBack()
         {
             Ui.Run(309, "BaseF2.frmFillSysRefer", (data, form, boxes) =>
             {
                 try
                 {
                     Ui.Click(form, "btnBaseNew");
-                    // The form box chooses many: its list comes up, the row is ticked and confirmed.
+                    // The form box chooses many: its list comes up (with the keys that the box holds), the row is ticked and confirmed.
+                    object keys = null;
                     Ui.Dialog(f => f.Text == "جستجو", f =>
                     {
+                        keys = Ui.Control<SearchBox>(form, "searchBox2").KeyValue;
                         Ui.All(f).OfType<Janus.Windows.GridEX.GridEX>().First().CheckAllRecords();
                         Ui.All(f).OfType<Button>().First(b => b.Text == "تایید").PerformClick();
                     });
@@ -184,9 +192,13 @@ namespace Erp.Tests
                     Ui.Type(form, "customEdit1", "Text");
                     Ui.Type(form, "customEdit2", "VoucherNumber");
                     Ui.Click(form, "btnBaseSave");
-                    // The chosen keys come as a list, saved as its type's name, where the form's number belongs (README).
-                    Assert.Equal(new[] { "System.Object[]|txtVoucherNo|Text|VoucherNumber" },
-                        Ui.Rows(data, "SELECT CAST(FormId AS nvarchar(100)), ComponentName, PropertyName, FieldName FROM SysFormRefer"));
+                    // The chosen keys are saved as the list that the form reads back.
+                    Assert.Equal(new[] { "8|txtVoucherNo|Text|VoucherNumber" },
+                        Ui.Rows(data, "SELECT FormId, ComponentName, PropertyName, FieldName FROM SysFormRefer"));
+                    // Opened again, the form box's list comes up with the saved row's keys.
+                    Ui.Choose(form, "searchBox2", "8");
+                    Assert.Equal(new[] { 8 }, keys);
+                    Assert.Empty(boxes);
                     form.Close();
                 }
                 finally { Ui.Rows(data, "DELETE FROM SysFormRefer; UPDATE SysForms SET StateID = NULL WHERE FormId = 8"); }

@@ -29,7 +29,8 @@ namespace BaseOperationClass.System
         /// <summary>
         /// The controls of the flow charts of SelectedRow (its FlowChartId column): FlowChartId,
         /// FlowFuncId, then the control's description, condition, and the assembly and class that
-        /// run it; only step FlowFuncId unless 0, only active ones with OnlyActive.
+        /// run it, and the control's id and description as the check form's FormCodingId and SubjectDesc
+        /// (frmControl.DoConstControls); only step FlowFuncId unless 0, only active ones with OnlyActive.
         /// </summary>
         public DataTable MainShow_ForThisIds(long SessionId, List<DataRow> SelectedRow, bool OnlyActive, int FlowFuncId = 0)
         {
@@ -42,7 +43,7 @@ namespace BaseOperationClass.System
             using (var cmd = new SqlCommand())
             {
                 string where = mi.Filters.BuildCondition(v => MHMiddle.Filters.AddParameter(cmd, ParamValue(v)));
-                cmd.CommandText = "select FlowChartId, FlowFuncId, ConstControlDesc, Condition, BLLAssemblyName, BLLClassName from SysFlowChartConstControl"
+                cmd.CommandText = "select FlowChartId, FlowFuncId, ConstControlDesc, Condition, BLLAssemblyName, BLLClassName, ConstControlId as FormCodingId, ConstControlDesc as SubjectDesc from SysFlowChartConstControl"
                     + (where.Length > 0 ? " where " + where : "");
                 return OpenQuery(SessionId, cmd);
             }

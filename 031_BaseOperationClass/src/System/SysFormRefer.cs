@@ -4,6 +4,7 @@ using System.Data;
 
 namespace BaseOperationClass.System
 {
+    /// <summary>A form's refer: FormId and ReferVoucherTypeId hold lists of keys, joined by commas (frmFillSysRefer).</summary>
     public class SysFormRefer : TBaseOperation
     {
         public FieldInfo FormReferId, ComponentName, FormId, PropertyName, ReferVoucherTypeId, FieldName;
@@ -13,9 +14,9 @@ namespace BaseOperationClass.System
             SetMainTable("SysFormRefer", 0, "FormReferId");
             FormReferId = AddField("FormReferId", typeof(int));
             ComponentName = AddField("ComponentName", typeof(string));
-            FormId = AddField("FormId", typeof(int));
+            FormId = AddField("FormId", typeof(string));
             PropertyName = AddField("PropertyName", typeof(string));
-            ReferVoucherTypeId = AddField("ReferVoucherTypeId", typeof(int));
+            ReferVoucherTypeId = AddField("ReferVoucherTypeId", typeof(string));
             FieldName = AddField("FieldName", typeof(string));
         }
     }

@@ -90,9 +90,10 @@ namespace BaseOperationClass.System
                     + " and SysUserAccess.UserId = @x0 and SysUserAccess.CanSee = 1)", UserId);
         }
 
-        /// <summary>The forms' filters also name the table Sys_Forms.</summary>
+        /// <summary>The forms' filters also name the table Sys_Forms, and a form's id FormCodingId (frmControl.ShowForm).</summary>
         protected override string FilterExpression(string Name)
         {
+            if (Name == "FormCodingId") return FormId.SelectExpression;
             return base.FilterExpression(Name != null && Name.StartsWith("Sys_Forms.") ? "SysForms." + Name.Substring(10) : Name);
         }
 

@@ -6,7 +6,7 @@ namespace BaseOperationClass.System
 {
     public class SysPortSetting : TBaseOperation
     {
-        public FieldInfo PortSettingId, BarCodeFormul, BaudRate, ColName, DataBits, FormatData, Handshake, OpenInStartUp, Parity, PortName, PosAcceptorId, PosSerialNo, PosTermianlId, QuantityFormul, StopBits, ComputerName;
+        public FieldInfo PortSettingId, BarCodeFormul, BaudRate, ColName, DataBits, FormatData, Handshake, OpenInStartUp, Parity, PortName, PosAcceptorId, PosSerialNo, PosTermianlId, QuantityFormul, StopBits, ComputerName, PersonId;
 
         public SysPortSetting(MHMiddle.TMiddleLayer MiddleLayer) : base(MiddleLayer)
         {
@@ -27,16 +27,24 @@ namespace BaseOperationClass.System
             QuantityFormul = AddField("QuantityFormul", typeof(string));
             StopBits = AddField("StopBits", typeof(string));
             ComputerName = AddField("ComputerName", typeof(string));
+            PersonId = AddField("PersonId", typeof(int));
         }
 
-        /// <summary>Stores the serial port settings of this computer, replacing the earlier ones.</summary>
+        /// <summary>The settings form filters the user's row as "Where M.PersonId " (frmComPortSetting.ShowPortSetting).</summary>
+        protected override string FilterExpression(string Name)
+        {
+            return base.FilterExpression(Name != null && Name.Trim() == "Where M.PersonId" ? "PersonId" : Name);
+        }
+
+        /// <summary>Stores the serial port settings of the session's user on this computer, replacing the earlier ones.</summary>
         public bool InsertUpdatePortSetting(long SessionId, int ABaudRate, int ADataBits, string APortName, string AHandshake, string AParity, string AStopBits,
             string AFormatData, string ABarCodeFormul, string AColName, string AQuantityFormul, bool AOpenInStartUp, string APosSerialNo, string APosAcceptorId, string APosTermianlId)
         {
-            DataTable dt = SelectRows(SessionId, null, "SysPortSetting.ComputerName = @x0", Environment.MachineName);
+            int userId = FMiddleLayer.GetSessionInfo(SessionId).UserId;
+            DataTable dt = SelectRows(SessionId, null, "SysPortSetting.ComputerName = @x0 and SysPortSetting.PersonId = @x1", Environment.MachineName, userId);
             if (dt == null) return false;
             bool isNew = dt.Rows.Count == 0;
-            ComputerName.Value = Environment.MachineName;
+            ComputerName.Value = Environment.MachineName; PersonId.Value = userId;
             BaudRate.Value = ABaudRate; DataBits.Value = ADataBits; PortName.Value = APortName; Handshake.Value = AHandshake; Parity.Value = AParity; StopBits.Value = AStopBits;
             FormatData.Value = AFormatData; BarCodeFormul.Value = ABarCodeFormul; ColName.Value = AColName; QuantityFormul.Value = AQuantityFormul; OpenInStartUp.Value = AOpenInStartUp;
             PosSerialNo.Value = APosSerialNo; PosAcceptorId.Value = APosAcceptorId; PosTermianlId.Value = APosTermianlId;

@@ -171,6 +171,8 @@ namespace Janus.Windows.EditControls
             get => DataSource != null ? base.SelectedValue : SelectedItem?.Value;
             set
             {
+                // A list bound with no ValueMember (an enum's values) chooses the item that is the value or reads as it.
+                if (DataSource != null && string.IsNullOrEmpty(ValueMember) && value != null) { SelectedIndex = BaseItems.Cast<object>().ToList().FindIndex(i => Equals(i, value) || i.ToString() == value.ToString()); return; }
                 if (DataSource != null) { if (value == null) SelectedIndex = -1; else base.SelectedValue = value; return; }
                 var item = Items.Cast<UIComboBoxItem>().FirstOrDefault(i => Equals(i.Value, value) || i.Value != null && value != null && i.Value.ToString() == value.ToString());
                 SelectedIndex = item == null ? -1 : Items.IndexOf(item);
