@@ -83,9 +83,8 @@ namespace BaseF2
             try
             {
 
-                // The DLL is resolved from the executable's folder, so DllName must be a file name
-                // relative to that folder.
-                var a = Assembly.LoadFrom(frm);
+                // The DLL is resolved from the executable's folder; a form of the program's own parts is found in its one assembly.
+                var a = System.IO.File.Exists(frm) ? Assembly.LoadFrom(frm) : Assembly.GetExecutingAssembly();
                 var ttt = a.GetType(ClassName, true);
                 FData.GetFormInfo().FormId = FormId;
                 Form ff = null;

@@ -62,23 +62,26 @@ namespace BaseOperationClass
             ("NewVoucherStatId", typeof(int)), ("CurrStatFlowId", typeof(int)), ("ProcessFlowId", typeof(int)), ("CanEditAcc", typeof(bool)),
             ("MethodName", typeof(string)), ("ShowForm", typeof(bool)), ("UserId", typeof(int)), ("KeyItem", typeof(string)), ("SumPrice", typeof(decimal)), ("BudgetType", typeof(int)),
             ("DefaultShowMenuId", typeof(int)), ("MinConLevelToEdit", typeof(int)),
-            ("Temp_Id", typeof(int)), ("Temp_DocDate", typeof(string)), ("Temp_DocStatus", typeof(int)), ("DocFormCodingId", typeof(int)), ("DocDefaultShowMenuId", typeof(int))
+            ("Temp_Id", typeof(int)), ("Temp_DocDate", typeof(string)), ("Temp_DocStatus", typeof(int)), ("DocFormCodingId", typeof(int)), ("DocDefaultShowMenuId", typeof(int)),
+            ("FormCodingId", typeof(int)), ("SubjectDesc", typeof(string)), ("ConstControlDesc", typeof(string)), ("BLLAssemblyName", typeof(string)), ("BLLClassName", typeof(string))
         };
 
         /// <summary>
         /// Vouchers, this class's rows that the control form lists, with what the form's commands read of each: its entity (this
         /// class's SysFlowsEntity row) and the step that leaves its state (SysFlowChart), the step's process (SysFlowProcessChart)
         /// and method (SysFlowControl), UserId the board's user, and its key as Key, HeaderId and KeyId (SelectedId), its table as TableCodingId; null when they can't be read.
-        /// The menu that shows it (DefaultShowMenuId) is its entity's system, as the form's menus are; the control level that edits it (MinConLevelToEdit) its step's.
+        /// The menu that shows it (DefaultShowMenuId) is its entity's system, as the form's menus are; the control level that edits it (MinConLevelToEdit) its step's;
+        /// the control that its step runs first (SysFlowChartConstControl), with the check form's FormCodingId and SubjectDesc, as DoConstControls reads it.
         /// Its accounting document (Temp_Id, Temp_DocDate, Temp_DocStatus, DocFormCodingId, DocDefaultShowMenuId) is empty: no table holds accounting documents.
         /// </summary>
         private DataTable AddFlowSteps(long SessionId, int UserId, DataTable Vouchers)
         {
             DataTable steps = OpenQuery(SessionId, "select e.EntityId, e.EntityId as FI_EntityId, e.DllName, e.DllName as AssemblyName, e.ClassName, c.VoucherStatId, c.SysFlowChartId as FlowChartId,"
                 + " c.VoucherStatId2 as NewVoucherStatId, c.FlowFuncId as CurrStatFlowId, p.FlowProcessId as ProcessFlowId, p.CanEditAcc, f.MethodName, f.ShowForm, @p1 as UserId,"
-                + " e.SystemId as DefaultShowMenuId, c.MinConLevelToEdit"
+                + " e.SystemId as DefaultShowMenuId, c.MinConLevelToEdit, k.ConstControlId as FormCodingId, k.ConstControlDesc as SubjectDesc, k.ConstControlDesc, k.BLLAssemblyName, k.BLLClassName"
                 + " from SysFlowsEntity e left join SysFlowChart c on c.EntityId = e.EntityId left join SysFlowProcessChart p on p.FlowChartId = c.SysFlowChartId"
-                + " left join SysFlowControl f on f.FlowChartId = c.SysFlowChartId where e.ClassName = @p0", GetType().FullName, UserId);
+                + " left join SysFlowControl f on f.FlowChartId = c.SysFlowChartId left join SysFlowChartConstControl k on k.FlowChartId = c.SysFlowChartId"
+                + " where e.ClassName = @p0", GetType().FullName, UserId);
             if (steps == null) return null;
             var added = FlowStepColumns.Where(c => !Vouchers.Columns.Contains(c.Name)).ToList();
             added.ForEach(c => Vouchers.Columns.Add(c.Name, c.Type));
@@ -92,7 +95,7 @@ namespace BaseOperationClass
                 DataRow step = steps.AsEnumerable().FirstOrDefault(s => s["VoucherStatId"].ToString() == stat);
                 foreach (var column in added.Where(c => steps.Columns.Contains(c.Name)))
                 {
-                    bool ofEntity = column.Name.EndsWith("EntityId") || column.Name.EndsWith("Name") && column.Name != "MethodName";
+                    bool ofEntity = column.Name.EndsWith("EntityId") || column.Name.EndsWith("Name") && column.Name != "MethodName" && !column.Name.StartsWith("BLL");
                     voucher[column.Name] = step != null ? step[column.Name] : ofEntity && steps.Rows.Count > 0 ? steps.Rows[0][column.Name] : DBNull.Value;
                 }
             }

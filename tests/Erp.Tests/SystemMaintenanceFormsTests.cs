@@ -149,12 +149,12 @@ namespace Erp.Tests
         }
 
         /// <summary>The entities of the control board: sale vouchers (entity 1, system 1) and buy vouchers (entity 5000, system 5) that the seeded user may see.</summary>
-        private const string ControlBoardEntities = "DELETE FROM SysEntityUser WHERE EntityId IN (1, 5000); DELETE FROM SysFlowsEntity WHERE EntityId IN (1, 5000);"
+        internal const string ControlBoardEntities = "DELETE FROM SysEntityUser WHERE EntityId IN (1, 5000); DELETE FROM SysFlowsEntity WHERE EntityId IN (1, 5000);"
             + " INSERT INTO SysFlowsEntity (EntityId, DllName, ClassName, EntityCaption, SystemDesc, SystemId) VALUES (1, N'BaseOperationClass.dll', N'BaseOperationClass.SaleVoucher.SaleVoucher', N'sale', N'sales', 1);"
             + " INSERT INTO SysFlowsEntity (EntityId, DllName, ClassName, EntityCaption, SystemDesc, SystemId) VALUES (5000, N'BaseOperationClass.dll', N'BaseOperationClass.BuyVoucher.BuyVoucher', N'buy', N'buys', 5);"
             + " INSERT INTO SysEntityUser (EntityId, UserId, CanSee) VALUES (1, 1, 1); INSERT INTO SysEntityUser (EntityId, UserId, CanSee) VALUES (5000, 1, 1);";
 
-        private static object[] ListedVoucherNumbers(Form Form) =>
+        internal static object[] ListedVoucherNumbers(Form Form) =>
             Ui.Control<CustomControls.CustomGrid>(Form, "MainGrid").gridMain.GetRows().Select(r => r.GetDataRow()["VoucherNumber"]).ToArray();
 
         [Fact]
@@ -193,7 +193,7 @@ namespace Erp.Tests
         }
 
         /// <summary>The flow step of the sale vouchers (entity 1) from state 1 to state 2, in a process of its own, run by the vouchers' class's on_create.</summary>
-        private const string SaleFlowStep = " DELETE FROM SysFlowControl WHERE FlowChartId IN (SELECT SysFlowChartId FROM SysFlowChart WHERE EntityId = 1);"
+        internal const string SaleFlowStep = " DELETE FROM SysFlowControl WHERE FlowChartId IN (SELECT SysFlowChartId FROM SysFlowChart WHERE EntityId = 1);"
             + " DELETE FROM SysFlowProcessChart WHERE EntityId = 1; DELETE FROM SysFlowChart WHERE EntityId = 1;"
             + " INSERT INTO SysFlowChart (EntityId, VoucherStatId, VoucherStatId2, FlowFuncId) VALUES (1, 1, 2, 1);"
             + " DELETE FROM SysFlowProcess WHERE FlowProcessDesc = N'board sale flow'; INSERT INTO SysFlowProcess (FlowProcessDesc) VALUES (N'board sale flow');"
