@@ -28,9 +28,9 @@ CREATE TABLE dbo.PortalConnectionSetting (
     Domain nvarchar(200) NULL
 )
 GO
-INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategoryId) VALUES (202, N'AutoF.frmPortalSetting', N'AutoF.dll', N'تنظیمات اتصال به پرتال', 2)
+INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategoryId) VALUES (250, N'AutoF.frmPortalSetting', N'AutoF.dll', N'تنظیمات اتصال به پرتال', 2)
 GO
-INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 202, 1, 1, 1, 1, 1, 1)
+INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 250, 1, 1, 1, 1, 1, 1)
 GO
 
 CREATE TABLE dbo.AutoSession (

@@ -1062,7 +1062,7 @@ namespace Erp.Tests
         [Fact]
         public void PortalSettingSavesTheUsersConnection()
         {
-            List<string> boxes = Ui.Run(202, "AutoF.frmPortalSetting", (data, form) =>
+            List<string> boxes = Ui.Run(250, "AutoF.frmPortalSetting", (data, form) =>
             {
                 try
                 {
