@@ -38,7 +38,7 @@ namespace BaseOperationClass
         public DataTable ShowDetail(long SessionId, int HeaderId)
         {
             DataTable dt = FDetailOperation.SelectRows(SessionId, null, DetailLinkField.SelectExpression + " = " + HeaderId);
-            if (dt != null) _emptydatatable = dt.Clone();
+            if (dt != null) FDetailOperation.RowsSelected(_emptydatatable = dt.Clone());
             return dt;
         }
 

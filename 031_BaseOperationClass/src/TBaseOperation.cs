@@ -477,10 +477,14 @@ namespace BaseOperationClass
                 {
                     FMainTable = dt;
                     SetCurrentRecord(dt.Rows.Count > 0 ? dt.Rows[0] : null);
+                    RowsSelected(dt);
                 }
                 return dt;
             }
         }
+
+        /// <summary>Called with the rows that SelectRows selected, for a class that keeps their columns in step.</summary>
+        protected internal virtual void RowsSelected(DataTable Rows) { }
 
         public virtual DataTable MainShow(long SessionId, TMethodInfo MethodInfo = null, PlaceInfo PlaceInfo = null)
         {

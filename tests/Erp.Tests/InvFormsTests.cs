@@ -174,13 +174,14 @@ namespace Erp.Tests
         }
 
         [Fact]
-        public void AutoDetectionOfAReceiptsRowOpensOnItsDetectionAndStopsAtTheRowsTitle()
+        public void AutoDetectionOfAReceiptsRowAddsCopiesNumberedByAPartOfItsTitleAndTheVoucherSavesThem()
         {
             Ui.Run(1505, "FrmResid", (data, form, boxes) =>
             {
                 Ui.Rows(data, "DELETE FROM InvVoucherDetail; DELETE FROM InvVoucherHeader");
                 Ui.Click(form, "btnNew");
                 Pick(form, "sbVoucherType", new BaseOperationClass.Common.ComVoucherType(data.MiddleLayer).SelectRows(data.SessionId, null, "ComVoucherType.VoucherTypeID = @x0", 1501));
+                Pick(form, "sbStock", new BaseOperationClass.Common.ComStock(data.MiddleLayer).MainShowSelect(data.SessionId, null, false, null));
                 var grid = Ui.Field<StringGridEX>(form, "DetailGrid").stringGrid;
                 DataTable rows = (DataTable)grid.DataSource;
                 DataRow row = rows.NewRow();
@@ -191,9 +192,21 @@ namespace Erp.Tests
                 grid.RaiseChangedAnyValue(new ChangedAnyValueEventArgs());
                 form.GetType().GetMethod("SetDetectionVisible", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(form, null);
                 Application.DoEvents();
-                // The serial numbering dialog opens on the row and reads its title (DetailTitle), which an inventory voucher's row does not hold.
+                // Two copies, numbered on from the four characters from the third (0012).
+                Ui.Dialog(f => f is InvF.FrmAutoDetection, dialog =>
+                {
+                    // A refused count or title leaves the dialog open after its box: it is closed, and the rows are not there.
+                    if (boxes.Count > 0) { dialog.Close(); return; }
+                    Ui.Field<Janus.Windows.EditControls.UICheckBox>(dialog, "chkPartial").Checked = true;
+                    Ui.Type(dialog, "txtCount", "2");
+                    Ui.Type(dialog, "txtStartChar", "3");
+                    Ui.Type(dialog, "txtCharCount", "4");
+                    Ui.Field<Janus.Windows.EditControls.UIButton>(dialog, "btnOk").PerformClick();
+                });
                 var menu = Ui.Field<MenuStringGrid>(form, "menuStringGrid1");
-                Assert.Contains("DetailTitle", Assert.Throws<ArgumentException>(() => menu.MenuItem_Click(menu.Items.Cast<ToolStripItem>().First(i => i.Name == "DetectionBtn"), EventArgs.Empty)).Message);
+                menu.MenuItem_Click(menu.Items.Cast<ToolStripItem>().First(i => i.Name == "DetectionBtn"), EventArgs.Empty);
+                Ui.Click(form, "btnSave");
+                Assert.Equal(new[] { "1 5 AB0012XY", "1 5 AB13XY", "1 5 AB14XY" }, Ui.Rows(data, "SELECT ServiceGoodsID || ' ' || CAST(Quantity AS int) || ' ' || DetectionField1 FROM InvVoucherDetail ORDER BY VoucherDetailId"));
                 Assert.Empty(boxes);
                 Ui.Rows(data, "DELETE FROM ComDetectionGoods");
             }, "DELETE FROM ComDetectionGoods; INSERT INTO ComDetectionGoods (DetectionSetupId, GoodsId) VALUES (1, 1)");

@@ -129,6 +129,51 @@ namespace BaseOperationClass.InvVoucher
                     StockEndCount = ResultField("StockEndCount", typeof(decimal));
                     RemainWithStockCount = ResultField("RemainWithStockCount", typeof(decimal));
                     RemainQuantityWithStockCount = ResultField("RemainQuantityWithStockCount", typeof(decimal));
+                // The columns under the names that the serial numbering (FrmAutoDetection) copies a row by; those
+                // that a row has no counterpart for are none (0).
+                AddCopyName(VoucherHeaderId, "Header");
+                AddCopyName(ServiceGoodsID, "Fid");
+                AddCopyName(ChangeValue, "UnitQty");
+                AddCopyName(Quantity, "Qty1");
+                AddCopyName(SecQuantity, "Qty2");
+                AddCopyName(UnitPrice, "ItemPrice");
+                AddCopyName(UnitPriceCur, "CurrentPrice");
+                AddCopyName(DetailDesc, "Remarks");
+                AddCopyName(SecUnitType, "QtyRole");
+                AddCopyName(DetectionField1, "DetailTitle");
+                foreach (string none in new[] { "Qty3", "ItemTax", "TAddedValue", "TDiscountPercentage", "TDiscountValue", "TRequiredValue", "TPercentageRate", "TPercentageValue" })
+                    AddExpressionField(none, "0", typeof(decimal)).Visible = false;
+            }
+
+            /// <summary>Each column and the expression field that selects it under another name.</summary>
+            private readonly Dictionary<FieldInfo, FieldInfo> FCopyNames = new Dictionary<FieldInfo, FieldInfo>();
+            private bool FInStep;
+
+            /// <summary>Selects Field under Name too; the rows keep the two in step.</summary>
+            private void AddCopyName(FieldInfo Field, string Name)
+            {
+                FCopyNames.Add(Field, AddExpressionField(Name, "InvVoucherDetail." + Field.FieldName, Field.DataType));
+                FCopyNames[Field].Visible = false;
+            }
+
+            /// <summary>
+            /// A value set in Rows under a column's name or its other name is set under both: a row entered
+            /// in the grid is copied by its other names, and a copy made under them is shown and saved.
+            /// </summary>
+            protected internal override void RowsSelected(DataTable Rows)
+            {
+                Rows.ColumnChanged += (sender, e) =>
+                {
+                    if (FInStep) return;
+                    FInStep = true;
+                    try
+                    {
+                        foreach (var name in FCopyNames)
+                            if (e.Column.ColumnName == name.Key.GridFieldName || e.Column.ColumnName == name.Value.GridFieldName)
+                                e.Row[e.Column.ColumnName == name.Key.GridFieldName ? name.Value.GridFieldName : name.Key.GridFieldName] = e.ProposedValue;
+                    }
+                    finally { FInStep = false; }
+                };
             }
 
             /// <summary>The rows of the headers in HeaderIds (first column).</summary>
