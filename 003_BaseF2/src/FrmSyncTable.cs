@@ -141,9 +141,9 @@ namespace BaseF2
             FData.MiddleLayer.Open_CtrlQuery(null, FData.SessionId,
             "SELECT  Column_NAME ItemCode ,Column_NAME ItemName,ORDINAL_POSITION OrderNumber " +
             "FROM         INFORMATION_SCHEMA.COLUMNS Where Table_Name='" + CustomExtensions.ToStringDBNULL(CurrentRow["TableName"]).Replace("'", "''") + "' and " +
-            "COLUMNAST(OBJECT_ID(TABLE_SCHEMA+'.'+TABLE_NAME), COLUMN_NAME,'isComputed') = 0 and COLUMN_NAME <> 'VerKey' " +
+            "COLUMNPROPERTY(OBJECT_ID(TABLE_SCHEMA+'.'+TABLE_NAME), COLUMN_NAME,'isComputed') = 0 and COLUMN_NAME <> 'VerKey' " +
             " AND TABLE_NAME  + '.' + COLUMN_NAME NOT IN ( SELECT MODIFYTABLENAME+ '.'+ MODIFYFIELD  FROM sysMVWMODIFY " +
-            "                 WHERE TABLENAME ='" + nudbUser.Text.Replace("'", "''") + "' and COLUMNAST(OBJECT_ID(TABLE_SCHEMA+'.'+TABLE_NAME), COLUMN_NAME,'isIdentity') <> 1) and COLUMN_NAME <> 'VerKey' Order by ORDINAL_POSITION", out Message);
+            "                 WHERE TABLENAME ='" + nudbUser.Text.Replace("'", "''") + "' and COLUMNPROPERTY(OBJECT_ID(TABLE_SCHEMA+'.'+TABLE_NAME), COLUMN_NAME,'isIdentity') <> 1) and COLUMN_NAME <> 'VerKey' Order by ORDINAL_POSITION", out Message);
             if (TableInfo == null)
                 FData.MiddleLayer.MessageCenter.ShowMessage(Message, false);
             else
@@ -167,7 +167,7 @@ namespace BaseF2
             FData.MiddleLayer.Open_CtrlQuery(null, FData.SessionId,
             "SELECT  Column_NAME ItemCode ,Column_NAME ItemName,ORDINAL_POSITION OrderNumber " +
             "FROM         INFORMATION_SCHEMA.COLUMNS Where Table_Name='" + CustomExtensions.ToStringDBNULL(CurrentRow["TableName"]).Replace("'", "''") + "' and " +
-            "COLUMNAST(OBJECT_ID(TABLE_SCHEMA+'.'+TABLE_NAME), COLUMN_NAME,'isComputed') = 0 and COLUMN_NAME <> 'VerKey' Order by ORDINAL_POSITION", out Message);
+            "COLUMNPROPERTY(OBJECT_ID(TABLE_SCHEMA+'.'+TABLE_NAME), COLUMN_NAME,'isComputed') = 0 and COLUMN_NAME <> 'VerKey' Order by ORDINAL_POSITION", out Message);
             if (TableInfo != null)
             {
                 checkedList.DataSource = TableInfo;
@@ -250,7 +250,7 @@ namespace BaseF2
                         string MasterTable = PrimaryKey;
                         //اگر گزینه انتقال انتخاب گردیده باشد
                         if (chSelectUpdate.Checked)
-                            if (FData.MiddleLayer.Open_CtrlQuery(null, FData.SessionId, "INSERT INTO " + TargetTable + " SELECT " + Table + ".* FROM " + Table + " RIGHT OUTER JOIN " + nudbUser.Text +
+                            if (FData.MiddleLayer.Open_CtrlQuery(null, FData.SessionId, "INSERT INTO " + TargetTable + " SELECT " + nudbUser.Text + ".* FROM " + Table + " RIGHT OUTER JOIN " + nudbUser.Text +
                                     " ON " + Table + "." + PrimaryKey + " = " + nudbUser.Text + "." + MasterTable +
                                     " WHERE (" + Table + "." + PrimaryKey + " IS NULL)", out ErrorMsg) == null)
                             {
@@ -260,7 +260,7 @@ namespace BaseF2
                         //اگر اطلاعات جزئیات ساخته شود
                         if (chSelectInsert.Checked)
                         {
-                            if (FData.MiddleLayer.Open_CtrlQuery(null, FData.SessionId, "INSERT INTO " + Table + " SELECT " + TargetTable + ".* FROM " + TargetTable + " RIGHT OUTER JOIN " + nudbUser.Text +
+                            if (FData.MiddleLayer.Open_CtrlQuery(null, FData.SessionId, "INSERT INTO " + Table + " SELECT " + nudbUser.Text + ".* FROM " + TargetTable + " RIGHT OUTER JOIN " + nudbUser.Text +
                                     " ON " + TargetTable + "." + PrimaryKey + " = " + nudbUser.Text + "." + MasterTable +
                                     " WHERE (" + TargetTable + "." + PrimaryKey + " IS NULL)", out ErrorMsg) == null)
                             {

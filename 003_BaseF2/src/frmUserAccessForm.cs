@@ -663,9 +663,8 @@ namespace BaseF2
                 {
                     foreach (DataRow item1 in restrictions.Rows)
                     {
-                        // Rows are matched by CompName, and only the first match is marked. If two
-                        // controls share a name, only the earlier row changes.
-                        DataRow ctrlitemw = _controlsTable.AsEnumerable().Where(t => t.Field<string>("CompName") == item1[_restrictionControl.ControlName.GridFieldName].ToStringDBNULL()).FirstOrDefault();
+                        // Rows are matched by the ControlId that the move buttons saved, and only the first match is marked.
+                        DataRow ctrlitemw = _controlsTable.AsEnumerable().Where(t => t.Field<int?>("ControlId") == item1[_restrictionControl.ControlId.GridFieldName].ToInt(0)).FirstOrDefault();
 
                         if (ctrlitemw != null) ctrlitemw["IsDefaultValue"] = true;
                     }

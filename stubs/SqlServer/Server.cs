@@ -79,10 +79,11 @@ sealed class Database
             c.dflt_value AS COLUMN_DEFAULT, CASE WHEN c.""notnull"" = 1 OR c.pk = 1 THEN 'NO' ELSE 'YES' END AS IS_NULLABLE,
             lower(CASE WHEN instr(c.type, '(') > 0 THEN substr(c.type, 1, instr(c.type, '(') - 1) WHEN c.type = 'INTEGER' THEN 'int' ELSE c.type END) AS DATA_TYPE
             FROM ""INFORMATION_SCHEMA.TABLES"" t JOIN sqlite_master m ON m.name = CASE t.TABLE_SCHEMA WHEN 'dbo' THEN t.TABLE_NAME ELSE t.TABLE_SCHEMA || '.' || t.TABLE_NAME END
-            JOIN pragma_table_info(m.name) c");
+            JOIN pragma_table_xinfo(m.name) c");
         Exec(c, @"CREATE VIEW ""INFORMATION_SCHEMA.PARAMETERS"" AS SELECT proc AS SPECIFIC_NAME, ordinal AS ORDINAL_POSITION,
             CASE is_output WHEN 1 THEN 'INOUT' ELSE 'IN' END AS PARAMETER_MODE, name AS PARAMETER_NAME, type_name AS DATA_TYPE,
             length AS CHARACTER_MAXIMUM_LENGTH, precision AS NUMERIC_PRECISION, scale AS NUMERIC_SCALE FROM __procedure_params");
+        ServerViews(c);
         // sys.* catalog views over SQLite's own catalog; object_id is the rowid that OBJECT_ID gives (a procedure's negated).
         const string user = "name NOT LIKE 'sqlite!_%' ESCAPE '!' AND name NOT LIKE '!_!_%' ESCAPE '!' AND name NOT LIKE 'INFORMATION!_SCHEMA.%' ESCAPE '!' AND name NOT LIKE 'sys.%'";
         Exec(c, @"CREATE VIEW ""sys.objects"" AS SELECT rowid AS object_id, CASE WHEN instr(name, '.') > 0 THEN substr(name, instr(name, '.') + 1) ELSE name END AS name,
@@ -137,6 +138,7 @@ sealed class Database
         c.CreateFunction("object_id", (string name, string type) => ObjectId(name), isDeterministic: false);
         c.CreateFunction("db_name", () => "master", isDeterministic: false);
         c.CreateFunction("database_name", () => Name, isDeterministic: false);
+        ServerFunctions(c);
         // COL_LENGTH('dbo.X', 'Y') → the column's length in bytes, NULL when the table or column is missing.
         c.CreateFunction("col_length", (string table, string column) =>
             Columns(c, Translator.TableName(Translator.Tokenize(table ?? "").Where(k => k.Kind != Tok.Space).ToList())).TryGetValue(column ?? "", out var t)
@@ -249,5 +251,54 @@ sealed class Database
             _textColumns = set;
         }
         return set.Contains(name);
+    }
+
+    /// <summary>The sessions that logged in and are still open, by spid: sys.dm_exec_sessions and the buffer pool read them.</summary>
+    public readonly ConcurrentDictionary<int, Session> Sessions = new();
+
+    /// <summary>Primary keys as constraints PK_table (INFORMATION_SCHEMA), and the server's state (sys.dm_* views) read from the
+    /// functions that ServerFunctions gives: this process's memory, the open sessions' page caches, the open sessions.</summary>
+    static void ServerViews(SqliteConnection c)
+    {
+        Exec(c, @"CREATE VIEW ""INFORMATION_SCHEMA.CONSTRAINT_COLUMN_USAGE"" AS SELECT 'dbo' AS TABLE_CATALOG, t.TABLE_SCHEMA, t.TABLE_NAME, k.name AS COLUMN_NAME,
+            'dbo' AS CONSTRAINT_CATALOG, t.TABLE_SCHEMA AS CONSTRAINT_SCHEMA, 'PK_' || t.TABLE_NAME AS CONSTRAINT_NAME
+            FROM ""INFORMATION_SCHEMA.TABLES"" t JOIN pragma_table_info(CASE t.TABLE_SCHEMA WHEN 'dbo' THEN t.TABLE_NAME ELSE t.TABLE_SCHEMA || '.' || t.TABLE_NAME END) k
+            WHERE t.TABLE_TYPE = 'BASE TABLE' AND k.pk > 0");
+        Exec(c, @"CREATE VIEW ""INFORMATION_SCHEMA.TABLE_CONSTRAINTS"" AS SELECT DISTINCT CONSTRAINT_CATALOG, CONSTRAINT_SCHEMA, CONSTRAINT_NAME, TABLE_CATALOG, TABLE_SCHEMA, TABLE_NAME,
+            'PRIMARY KEY' COLLATE NOCASE AS CONSTRAINT_TYPE FROM ""INFORMATION_SCHEMA.CONSTRAINT_COLUMN_USAGE""");
+        Exec(c, @"CREATE VIEW ""sys.dm_os_memory_clerks"" AS SELECT value ->> '$[0]' AS type, value ->> '$[1]' AS pages_kb FROM json_each(memory_clerks())");
+        // A row for each 8 KB page that the sessions' page caches hold, as SQL Server counts its pages.
+        Exec(c, @"CREATE VIEW ""sys.dm_os_buffer_descriptors"" AS WITH RECURSIVE n(pages) AS MATERIALIZED (SELECT cached_bytes() / 8192),
+            p(page_id) AS (SELECT 1 FROM n WHERE pages > 0 UNION ALL SELECT page_id + 1 FROM p, n WHERE page_id < pages)
+            SELECT (SELECT database_id FROM ""sys.databases"") AS database_id, 1 AS file_id, page_id FROM p");
+        Exec(c, @"CREATE VIEW ""sys.dm_exec_sessions"" AS SELECT value ->> 'session_id' AS session_id, value ->> 'login_time' AS login_time, value ->> 'host_name' AS host_name,
+            value ->> 'program_name' AS program_name, value ->> 'host_process_id' AS host_process_id, value ->> 'login_name' AS login_name, value ->> 'status' AS status,
+            1 AS is_user_process FROM json_each(exec_sessions())");
+    }
+
+    /// <summary>COLUMNPROPERTY, DB_NAME(id) and what the sys.dm_* views read, for connection c.</summary>
+    void ServerFunctions(SqliteConnection c)
+    {
+        // COLUMNPROPERTY(OBJECT_ID(...), column, 'IsComputed' | 'IsIdentity'): from SQLite's catalogue, NULL for a missing column.
+        c.CreateFunction("columnproperty", (long? id, string column, string property) =>
+        {
+            using var cmd = c.CreateCommand();
+            cmd.CommandText = "SELECT k.hidden IN (2, 3), k.pk = 1 AND k.type = 'INTEGER' AND m.sql LIKE '%AUTOINCREMENT%' FROM sqlite_master m JOIN pragma_table_xinfo(m.name) k WHERE m.rowid = $id AND k.name = $c COLLATE NOCASE";
+            cmd.Parameters.AddWithValue("$id", (object)id ?? DBNull.Value);
+            cmd.Parameters.AddWithValue("$c", (object)column ?? DBNull.Value);
+            using var r = cmd.ExecuteReader();
+            if (!r.Read()) return null;
+            return property?.ToLowerInvariant() switch { "iscomputed" => r.GetInt64(0), "isidentity" => r.GetInt64(1), _ => (long?)null };
+        }, isDeterministic: false);
+        c.CreateFunction("db_name", (long id) => id == 5 ? Name : id == 1 ? "master" : null, isDeterministic: false);
+        long CachedBytes() => Sessions.Values.Sum(s => s.CachedBytes());
+        c.CreateFunction("cached_bytes", CachedBytes, isDeterministic: false);
+        // The clerks: SQLite's page caches (the buffer pool), the rest of SQLite's memory and the managed heap.
+        c.CreateFunction("memory_clerks", () =>
+        {
+            long cache = CachedBytes(), sqlite = SQLitePCL.raw.sqlite3_memory_used();
+            return System.Text.Json.JsonSerializer.Serialize(new object[][] { ["MEMORYCLERK_SQLBUFFERPOOL", cache / 1024], ["MEMORYCLERK_SQLGENERAL", Math.Max(sqlite - cache, 0) / 1024], ["MEMORYCLERK_SQLCLR", GC.GetTotalMemory(false) / 1024] });
+        }, isDeterministic: false);
+        c.CreateFunction("exec_sessions", () => System.Text.Json.JsonSerializer.Serialize(Sessions.Values.Select(s => s.Row(c))), isDeterministic: false);
     }
 }

@@ -30,7 +30,7 @@ sealed class Session : IDisposable
         _db = db; _client = client; _conn = db.Open();
         _conn.CreateFunction("db_name", () => _database, isDeterministic: false);
     }
-    public void Dispose() { _conn.Dispose(); }
+    public void Dispose() { _db.Sessions.TryRemove(_spid, out _); _conn.Dispose(); }
 
     public void Run()
     {
@@ -95,6 +95,7 @@ sealed class Session : IDisposable
         string Field(int at) => r.UnicodeAt(BitConverter.ToUInt16(data, at), BitConverter.ToUInt16(data, at + 2));
         _hostName = Field(36); _userName = Field(40); _appName = Field(48);
         if (!database.Equals("master", StringComparison.OrdinalIgnoreCase)) _db.Name = database;
+        _clientPid = BitConverter.ToInt32(data, 16); _loginTime = DateTime.Now; _db.Sessions[_spid] = this;
         // Any user name and password are accepted.
         w.WriteEnvChange(1, database, "master");
         w.WriteInfo(5701, $"Changed database context to '{database}'.");
@@ -886,6 +887,20 @@ sealed class Session : IDisposable
         insp.ExecuteNonQuery();
         _db.SchemaChanged();
     }
+
+    // ---- what the server's state views read of a logged-in session ----
+    int _clientPid;
+    DateTime _loginTime;
+
+    /// <summary>The session as sys.dm_exec_sessions gives it; running for the connection that asks, else sleeping.</summary>
+    public object Row(SqliteConnection asking) => new Dictionary<string, object>
+    {
+        ["session_id"] = _spid, ["login_time"] = _loginTime.ToString("yyyy-MM-dd HH:mm:ss.fff", CultureInfo.InvariantCulture), ["host_name"] = _hostName,
+        ["program_name"] = _appName, ["host_process_id"] = _clientPid, ["login_name"] = _userName, ["status"] = asking == _conn ? "running" : "sleeping",
+    };
+
+    /// <summary>The bytes that this session's SQLite page cache holds.</summary>
+    public long CachedBytes() => SQLitePCL.raw.sqlite3_db_status(_conn.Handle, SQLitePCL.raw.SQLITE_DBSTATUS_CACHE_USED, out int used, out _, 0) == 0 ? used : 0;
 }
 
 /// <summary>An error with a SQL Server error number.</summary>

@@ -47,8 +47,14 @@ namespace Erp.Tests
                 Ui.Field<Janus.Windows.EditControls.UIButton>(dialog, "btnOneToLeft").PerformClick();
                 Assert.Equal(new[] { "603|1|" + save["ControlId"] }, Ui.Rows(data, "SELECT FormId, UserId, ControlId FROM SysFormRestrictionControl"));
                 Assert.True((bool)save["IsContainer"]);
+                // Reopened, the dialog shows the control as taken, and only it.
+                object taken = save["ControlId"];
+                dialog.Close();
+                Press(form, "btnItemAccess");
+                dialog = Opened<BaseF2.frmUserAccessForm>();
+                Assert.Equal(new[] { taken }, Ui.Field<DataTable>(dialog, "_controlsTable").Select("IsContainer = true").Select(r => r["ControlId"]));
 
-                Ui.Field<CustomGrid>(dialog, "GridLeft").selectRow("ControlId", save["ControlId"]);
+                Ui.Field<CustomGrid>(dialog, "GridLeft").selectRow("ControlId", taken);
                 Ui.Field<Janus.Windows.EditControls.UIButton>(dialog, "btnOneToRigth").PerformClick();
                 Assert.Empty(Ui.Rows(data, "SELECT FormId FROM SysFormRestrictionControl"));
                 Assert.Empty(boxes);

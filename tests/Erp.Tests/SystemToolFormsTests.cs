@@ -194,48 +194,70 @@ namespace Erp.Tests
         }
 
         [Fact]
-        public void TheDatabasesFileIsShownWhereTheMemoryTabsFindNoServerViews()
+        public void TheServersMemoryItsCachedPagesItsSessionsAndTheDatabasesFileAreShown()
         {
             Ui.Run(302, "BaseF2.FrmMemoryInfo", (data, form, boxes) =>
             {
                 var grid = Ui.Field<CustomGrid>(form, "grMaster");
                 var tab = Ui.Field<Janus.Windows.UI.Tab.UITab>(form, "uiTab1");
-                // The memory, its details and the sessions: the stand-in holds no sys.dm_* views, so no row.
-                for (int i = 0; i < 3; i++)
-                {
-                    tab.SelectedIndex = i;
-                    Application.DoEvents();
-                    Assert.Equal(0, grid.GridMain.RowCount);
-                }
+                string[] Column(string name) => Enumerable.Range(0, grid.GridMain.RowCount).Select(r => Convert.ToString(grid.GridMain.GetRow(r).Cells[name].Value)).ToArray();
+                // The memory tab, loaded as the form opens: the server's clerks.
+                Assert.NotEmpty(Column("type"));
+                // The details: the pages of this database that the server caches.
+                tab.SelectedIndex = 1;
+                Application.DoEvents();
+                Assert.Equal(Ui.Rows(data, "SELECT DB_NAME()"), Column("DBName"));
+                // The sessions: with both boxes unticked, all of the server's, this one's among them.
+                string session = Ui.Rows(data, "SELECT @@SPID")[0];
+                tab.SelectedIndex = 2;
+                Ui.Field<CustomCheckBox>(form, "cmdCatched").Checked = false;
+                Ui.Field<CustomCheckBox>(form, "cmdIencrypt").Checked = false;
+                Application.DoEvents();
+                Assert.Contains(session, Column("session_id"));
                 tab.SelectedIndex = 3;
                 Application.DoEvents();
-                Assert.Equal(1, grid.GridMain.RowCount);
-                Assert.Equal(Ui.Rows(data, "SELECT physical_name FROM sys.database_files"), new[] { Convert.ToString(grid.GridMain.GetRow(0).Cells["physical_name"].Value) });
+                Assert.Equal(Ui.Rows(data, "SELECT physical_name FROM sys.database_files"), Column("physical_name"));
                 Assert.True(boxes.Count == 0, string.Join(" | ", boxes));
                 form.Close();
             });
         }
 
         [Fact]
-        public void TheServersTablesAreListedAndATablesFieldsStopAtTheirSql()
+        public void ATablesFieldsAreListedAndTheRowsMissingFromItAreCopied()
         {
             Ui.Run(307, "BaseF2.FrmSyncTable", (data, form, boxes) =>
             {
-                Ui.Type(form, "nudDataBase", Environment.GetEnvironmentVariable("ERP_DB_SERVER") ?? "127.0.0.1");
-                Ui.Field<Janus.Windows.EditControls.UIButton>(form, "btnTestConnect").PerformClick();
-                var databases = Ui.Field<Janus.Windows.EditControls.UIComboBox>(form, "cbxServer");
-                Assert.Equal(1, databases.Items.Count);
-                databases.SelectedIndex = 0;
-                Application.DoEvents();
-                var tables = Ui.Field<CustomGrid>(form, "dgAllTable");
-                Assert.Equal(Ui.Rows(data, "SELECT COUNT(*) FROM INFORMATION_SCHEMA.TABLES WHERE TABLE_TYPE = 'BASE TABLE'")[0], tables.GridMain.RowCount.ToString());
-                Assert.True(boxes.Count == 0, string.Join(" | ", boxes));
-                // A table's fields are read with COLUMNAST(...), which no SQL Server holds: the error comes up.
-                tables.GridMain.Row = 1;
-                Application.DoEvents();
-                Assert.Contains(boxes, b => b.Contains("COLUMNAST"));
-                form.Close();
-            });
+                try
+                {
+                    Ui.Type(form, "nudDataBase", Environment.GetEnvironmentVariable("ERP_DB_SERVER") ?? "127.0.0.1");
+                    Ui.Field<Janus.Windows.EditControls.UIButton>(form, "btnTestConnect").PerformClick();
+                    var databases = Ui.Field<Janus.Windows.EditControls.UIComboBox>(form, "cbxServer");
+                    Assert.Equal(1, databases.Items.Count);
+                    databases.SelectedIndex = 0;
+                    Application.DoEvents();
+                    var tables = Ui.Field<CustomGrid>(form, "dgAllTable");
+                    Assert.Equal(Ui.Rows(data, "SELECT COUNT(*) FROM INFORMATION_SCHEMA.TABLES WHERE TABLE_TYPE = 'BASE TABLE'")[0], tables.GridMain.RowCount.ToString());
+                    // The transfer tab lists a table's fields, each ticked, its computed one left out.
+                    Ui.Field<Janus.Windows.UI.Tab.UITab>(form, "uiTab1").SelectedIndex = 1;
+                    Application.DoEvents();
+                    Ui.Field<CustomGrid>(form, "dgAllField").selectRow("TableName", "SyncTarget");
+                    Application.DoEvents();
+                    var fields = Ui.Field<CheckedListBox>(form, "checkedList");
+                    Assert.Equal(new[] { "SyncId", "Title" }, fields.CheckedItems.Cast<DataRowView>().Select(r => (string)r["ItemName"]));
+                    // The source table's rows that the ticked table lacks by its primary key are copied into it.
+                    Ui.Field<Janus.Windows.UI.Tab.UITab>(form, "uiTab1").SelectedIndex = 0;
+                    Ui.Type(form, "nudbUser", "SyncSource");
+                    tables.GridMain.GetRows().First(r => (string)r.GetDataRow()["TableName"] == "SyncTarget").IsChecked = true;
+                    Ui.Field<CustomCheckBox>(form, "chSelectUpdate").Checked = true;
+                    Ui.Field<Janus.Windows.EditControls.UIButton>(form, "btnSelectAll").PerformClick();
+                    Assert.Equal(new[] { "1|old", "2|new" }, Ui.Rows(data, "SELECT SyncId, Title FROM SyncTarget ORDER BY SyncId"));
+                    Assert.True(boxes.Count == 2, string.Join(" | ", boxes));
+                    form.Close();
+                }
+                finally { Ui.Rows(data, "DROP TABLE SyncTarget; DROP TABLE SyncSource"); }
+            }, "CREATE TABLE SyncTarget (SyncId int NOT NULL PRIMARY KEY, Title nvarchar(50) NULL, Twice AS (SyncId * 2));"
+                + " CREATE TABLE SyncSource (SyncId int NOT NULL PRIMARY KEY, Title nvarchar(50) NULL);"
+                + " INSERT INTO SyncTarget (SyncId, Title) VALUES (1, N'old'); INSERT INTO SyncSource VALUES (1, N'old'); INSERT INTO SyncSource VALUES (2, N'new')");
         }
 
         [Fact]
