@@ -65,7 +65,7 @@ namespace BaseF2
             dgAllTable.btnShowSelector_Click();
             col = new GridEXColumn();
             col.Key = "ItemName";
-            col.DataMember = "ItemName";
+            col.DataMember = "TableName";
             col.Width = 200;
             col.Visible = true;
             col.Caption = "نام فیلتر";

@@ -237,11 +237,13 @@ namespace Erp.Tests
                     Application.DoEvents();
                     var tables = Ui.Field<CustomGrid>(form, "dgAllTable");
                     Assert.Equal(Ui.Rows(data, "SELECT COUNT(*) FROM INFORMATION_SCHEMA.TABLES WHERE TABLE_TYPE = 'BASE TABLE'")[0], tables.GridMain.RowCount.ToString());
-                    // The transfer tab lists a table's fields, each ticked, its computed one left out.
+                    // The transfer tab lists the tables by name, and a table's fields, each ticked, its computed one left out.
                     Ui.Field<Janus.Windows.UI.Tab.UITab>(form, "uiTab1").SelectedIndex = 1;
                     Application.DoEvents();
-                    Ui.Field<CustomGrid>(form, "dgAllField").selectRow("TableName", "SyncTarget");
+                    var listed = Ui.Field<CustomGrid>(form, "dgAllField");
+                    listed.selectRow("TableName", "SyncTarget");
                     Application.DoEvents();
+                    Assert.Equal("SyncTarget", listed.GridMain.GetRow().Cells["ItemName"].Value);
                     var fields = Ui.Field<CheckedListBox>(form, "checkedList");
                     Assert.Equal(new[] { "SyncId", "Title" }, fields.CheckedItems.Cast<DataRowView>().Select(r => (string)r["ItemName"]));
                     // The source table's rows that the ticked table lacks by its primary key are copied into it.
