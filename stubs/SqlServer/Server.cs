@@ -260,19 +260,17 @@ sealed class Database
     /// functions that ServerFunctions gives: this process's memory, the open sessions' page caches, the open sessions.</summary>
     static void ServerViews(SqliteConnection c)
     {
-        Exec(c, @"CREATE VIEW ""INFORMATION_SCHEMA.CONSTRAINT_COLUMN_USAGE"" AS SELECT 'dbo' AS TABLE_CATALOG, t.TABLE_SCHEMA, t.TABLE_NAME, k.name AS COLUMN_NAME,
-            'dbo' AS CONSTRAINT_CATALOG, t.TABLE_SCHEMA AS CONSTRAINT_SCHEMA, 'PK_' || t.TABLE_NAME AS CONSTRAINT_NAME
+        Exec(c, @"CREATE VIEW ""INFORMATION_SCHEMA.CONSTRAINT_COLUMN_USAGE"" AS SELECT t.TABLE_SCHEMA, t.TABLE_NAME, k.name AS COLUMN_NAME, 'PK_' || t.TABLE_NAME AS CONSTRAINT_NAME
             FROM ""INFORMATION_SCHEMA.TABLES"" t JOIN pragma_table_info(CASE t.TABLE_SCHEMA WHEN 'dbo' THEN t.TABLE_NAME ELSE t.TABLE_SCHEMA || '.' || t.TABLE_NAME END) k
             WHERE t.TABLE_TYPE = 'BASE TABLE' AND k.pk > 0");
-        Exec(c, @"CREATE VIEW ""INFORMATION_SCHEMA.TABLE_CONSTRAINTS"" AS SELECT DISTINCT CONSTRAINT_CATALOG, CONSTRAINT_SCHEMA, CONSTRAINT_NAME, TABLE_CATALOG, TABLE_SCHEMA, TABLE_NAME,
-            'PRIMARY KEY' COLLATE NOCASE AS CONSTRAINT_TYPE FROM ""INFORMATION_SCHEMA.CONSTRAINT_COLUMN_USAGE""");
+        Exec(c, @"CREATE VIEW ""INFORMATION_SCHEMA.TABLE_CONSTRAINTS"" AS SELECT DISTINCT CONSTRAINT_NAME, TABLE_SCHEMA, TABLE_NAME, 'PRIMARY KEY' COLLATE NOCASE AS CONSTRAINT_TYPE FROM ""INFORMATION_SCHEMA.CONSTRAINT_COLUMN_USAGE""");
         Exec(c, @"CREATE VIEW ""sys.dm_os_memory_clerks"" AS SELECT value ->> '$[0]' AS type, value ->> '$[1]' AS pages_kb FROM json_each(memory_clerks())");
         // A row for each 8 KB page that the sessions' page caches hold, as SQL Server counts its pages.
         Exec(c, @"CREATE VIEW ""sys.dm_os_buffer_descriptors"" AS WITH RECURSIVE n(pages) AS MATERIALIZED (SELECT cached_bytes() / 8192),
             p(page_id) AS (SELECT 1 FROM n WHERE pages > 0 UNION ALL SELECT page_id + 1 FROM p, n WHERE page_id < pages)
-            SELECT (SELECT database_id FROM ""sys.databases"") AS database_id, 1 AS file_id, page_id FROM p");
+            SELECT (SELECT database_id FROM ""sys.databases"") AS database_id, page_id FROM p");
         Exec(c, @"CREATE VIEW ""sys.dm_exec_sessions"" AS SELECT value ->> 'session_id' AS session_id, value ->> 'login_time' AS login_time, value ->> 'host_name' AS host_name,
-            value ->> 'program_name' AS program_name, value ->> 'host_process_id' AS host_process_id, value ->> 'login_name' AS login_name, value ->> 'status' AS status,
+            value ->> 'program_name' AS program_name, value ->> 'host_process_id' AS host_process_id, value ->> 'status' AS status,
             1 AS is_user_process FROM json_each(exec_sessions())");
     }
 
@@ -290,7 +288,7 @@ sealed class Database
             if (!r.Read()) return null;
             return property?.ToLowerInvariant() switch { "iscomputed" => r.GetInt64(0), "isidentity" => r.GetInt64(1), _ => (long?)null };
         }, isDeterministic: false);
-        c.CreateFunction("db_name", (long id) => id == 5 ? Name : id == 1 ? "master" : null, isDeterministic: false);
+        c.CreateFunction("db_name", (long id) => id == 5 ? Name : null, isDeterministic: false);
         long CachedBytes() => Sessions.Values.Sum(s => s.CachedBytes());
         c.CreateFunction("cached_bytes", CachedBytes, isDeterministic: false);
         // The clerks: SQLite's page caches (the buffer pool), the rest of SQLite's memory and the managed heap.

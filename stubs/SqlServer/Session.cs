@@ -896,7 +896,7 @@ sealed class Session : IDisposable
     public object Row(SqliteConnection asking) => new Dictionary<string, object>
     {
         ["session_id"] = _spid, ["login_time"] = _loginTime.ToString("yyyy-MM-dd HH:mm:ss.fff", CultureInfo.InvariantCulture), ["host_name"] = _hostName,
-        ["program_name"] = _appName, ["host_process_id"] = _clientPid, ["login_name"] = _userName, ["status"] = asking == _conn ? "running" : "sleeping",
+        ["program_name"] = _appName, ["host_process_id"] = _clientPid, ["status"] = asking == _conn ? "running" : "sleeping",
     };
 
     /// <summary>The bytes that this session's SQLite page cache holds.</summary>
