@@ -206,3 +206,102 @@ CREATE TABLE dbo.AccBudgetPayment (
     Confirm bit NULL
 )
 GO
+
+-- frmConfigureControl's save (SysCfNewComp.InsertUpdateCustomizeForm): a control's or a grid column's
+-- table fields (cfFieldInfo), its table's columns (cfTableInfo), its component properties (cfFormInfo)
+-- and, for a new control or column, its name (cfFormInfoName); each kept by form in a table of its own.
+CREATE TYPE dbo.cfFieldInfo AS TABLE (
+    TableId int NULL,
+    SqlTable nvarchar(200) NULL,
+    ColumnName nvarchar(200) NULL,
+    ColumnLength int NULL,
+    DecimalDigits int NULL,
+    TypeNetFrm bit NULL
+)
+GO
+CREATE TYPE dbo.cfTableInfo AS TABLE (
+    FormId nvarchar(400) NULL,
+    FieldName nvarchar(200) NULL,
+    PorprtyValue nvarchar(max) NULL,
+    ColumnName nvarchar(200) NULL,
+    DefaultValue nvarchar(max) NULL
+)
+GO
+CREATE TYPE dbo.cfFormInfo AS TABLE (
+    FormId int NULL,
+    DataMember nvarchar(200) NULL,
+    FieldName nvarchar(200) NULL,
+    PropertyInfo nvarchar(max) NULL,
+    TableName nvarchar(200) NULL
+)
+GO
+CREATE TYPE dbo.cfFormInfoName AS TABLE (
+    FormId int NULL,
+    PorprtyValue nvarchar(max) NULL,
+    ColumnName nvarchar(200) NULL,
+    RowId nvarchar(50) NULL,
+    FieldName nvarchar(200) NULL,
+    DefaultValue nvarchar(max) NULL,
+    ColCaption nvarchar(200) NULL,
+    DataMember nvarchar(200) NULL,
+    DataProperty nvarchar(200) NULL,
+    CanContinue bit NULL
+)
+GO
+CREATE TABLE dbo.SysCfFieldInfo (
+    TableId int NULL,
+    SqlTable nvarchar(200) NULL,
+    ColumnName nvarchar(200) NULL,
+    ColumnLength int NULL,
+    DecimalDigits int NULL,
+    TypeNetFrm bit NULL
+)
+GO
+CREATE TABLE dbo.SysCfTableInfo (
+    FormId nvarchar(400) NULL,
+    FieldName nvarchar(200) NULL,
+    PorprtyValue nvarchar(max) NULL,
+    ColumnName nvarchar(200) NULL,
+    DefaultValue nvarchar(max) NULL
+)
+GO
+CREATE TABLE dbo.SysCfFormInfo (
+    FormId int NULL,
+    DataMember nvarchar(200) NULL,
+    FieldName nvarchar(200) NULL,
+    PropertyInfo nvarchar(max) NULL,
+    TableName nvarchar(200) NULL
+)
+GO
+CREATE TABLE dbo.SysCfFormInfoName (
+    FormId int NULL,
+    PorprtyValue nvarchar(max) NULL,
+    ColumnName nvarchar(200) NULL,
+    RowId nvarchar(50) NULL,
+    FieldName nvarchar(200) NULL,
+    DefaultValue nvarchar(max) NULL,
+    ColCaption nvarchar(200) NULL,
+    DataMember nvarchar(200) NULL,
+    DataProperty nvarchar(200) NULL,
+    CanContinue bit NULL
+)
+GO
+-- A property saved again for the same form, table and field takes the place of the one kept before.
+CREATE PROCEDURE dbo.InsertUpdateCustomizeForm @FieldInfo cfFieldInfo READONLY, @TableInfo cfTableInfo READONLY,
+    @FormInfo cfFormInfo READONLY, @FormInfoName cfFormInfoName READONLY
+AS
+BEGIN
+    DELETE FROM dbo.SysCfFieldInfo WHERE EXISTS (SELECT 1 FROM @FieldInfo f WHERE f.TableId = SysCfFieldInfo.TableId AND f.SqlTable = SysCfFieldInfo.SqlTable AND f.ColumnName = SysCfFieldInfo.ColumnName)
+    INSERT INTO dbo.SysCfFieldInfo (TableId, SqlTable, ColumnName, ColumnLength, DecimalDigits, TypeNetFrm)
+    SELECT TableId, SqlTable, ColumnName, ColumnLength, DecimalDigits, TypeNetFrm FROM @FieldInfo
+    DELETE FROM dbo.SysCfTableInfo WHERE EXISTS (SELECT 1 FROM @TableInfo f WHERE f.FormId = SysCfTableInfo.FormId AND f.PorprtyValue = SysCfTableInfo.PorprtyValue AND f.ColumnName = SysCfTableInfo.ColumnName)
+    INSERT INTO dbo.SysCfTableInfo (FormId, FieldName, PorprtyValue, ColumnName, DefaultValue)
+    SELECT FormId, FieldName, PorprtyValue, ColumnName, DefaultValue FROM @TableInfo
+    DELETE FROM dbo.SysCfFormInfo WHERE EXISTS (SELECT 1 FROM @FormInfo f WHERE f.FormId = SysCfFormInfo.FormId AND ISNULL(f.TableName, '') = ISNULL(SysCfFormInfo.TableName, '')
+        AND ISNULL(f.DataMember, '') = ISNULL(SysCfFormInfo.DataMember, '') AND f.FieldName = SysCfFormInfo.FieldName)
+    INSERT INTO dbo.SysCfFormInfo (FormId, DataMember, FieldName, PropertyInfo, TableName)
+    SELECT FormId, DataMember, FieldName, PropertyInfo, TableName FROM @FormInfo
+    INSERT INTO dbo.SysCfFormInfoName (FormId, PorprtyValue, ColumnName, RowId, FieldName, DefaultValue, ColCaption, DataMember, DataProperty, CanContinue)
+    SELECT FormId, PorprtyValue, ColumnName, RowId, FieldName, DefaultValue, ColCaption, DataMember, DataProperty, CanContinue FROM @FormInfoName
+END
+GO

@@ -143,6 +143,9 @@ namespace BaseF2
             dataColumn = new DataColumn("PorprtyValue", typeof(String));
             dt.Columns.Add(dataColumn);
 
+            dataColumn = new DataColumn("TableId", typeof(Byte));
+            dt.Columns.Add(dataColumn);
+
             return dt;
         }
 
@@ -152,7 +155,10 @@ namespace BaseF2
 
             DataColumn dataColumn;
 
-            dataColumn = new DataColumn("SqlTable", typeof(String));
+            dataColumn = new DataColumn("SqlTable", typeof(Byte));
+            dt.Columns.Add(dataColumn);
+
+            dataColumn = new DataColumn("RowId", typeof(String));
             dt.Columns.Add(dataColumn);
 
             dataColumn = new DataColumn("TableId", typeof(Byte));
@@ -225,6 +231,8 @@ namespace BaseF2
                     // Every row gets DisplayOrder 1, so this column does not set the order; rows
                     // stay in reflection order.
                     dr["DisplayOrder"] = 1;
+                    // The fields are those of the first table (SqlTable 1).
+                    dr["TableId"] = 1;
                     dr["FieldName"] = (property.Name);
                     object value = fieldInfo.GetType().GetField(property.Name).GetValue(fieldInfo);
 
@@ -433,7 +441,7 @@ namespace BaseF2
                 ci.ReadOnly = true;
                 (gridFieldInfo.stringGrid).ColInfo.Add(ci);
 
-                ci = new ColumnInfo("Value", "PorprtyValue", 100);
+                ci = new ColumnInfo("PorprtyValue", "Value", 100);
                 ci.Visable = true;
                 ci.ColumnType = ColumnInfo.eColumnType.TextBox;
                 ci.ReadOnly = false;
@@ -444,12 +452,12 @@ namespace BaseF2
                 //=================================
 
 
-                ci = new ColumnInfo("Table", "SqlTable", 75);
+                ci = new ColumnInfo("SqlTable", "Table", 75);
                 ci.Visable = true;
                 ci.ColumnType = ColumnInfo.eColumnType.TextBox;
                 (gridTable.stringGrid).ColInfo.Add(ci);
 
-                ci = new ColumnInfo("Component", "ComponentName", 85);
+                ci = new ColumnInfo("ComponentName", "Component", 85);
                 ci.ColumnType = ColumnInfo.eColumnType.ComboBox;
                 // The combo box loads its list lazily through the delegate, so GetSqlTypes is
                 // called only when the grid needs the items.
@@ -467,7 +475,7 @@ namespace BaseF2
                 ci.Visable = true;
                 (gridTable.stringGrid).ColInfo.Add(ci);
 
-                ci = new ColumnInfo("DataType", "SqlDataType", 65);
+                ci = new ColumnInfo("SqlDataType", "DataType", 65);
                 ci.ColumnType = ColumnInfo.eColumnType.TextBox;
                 (gridTable.stringGrid).ColInfo.Add(ci);
 
@@ -488,7 +496,7 @@ namespace BaseF2
                 ci.ReadOnly = true;
                 (gridComponent.stringGrid).ColInfo.Add(ci);
 
-                ci = new ColumnInfo("Value", "PorprtyValue", 100);
+                ci = new ColumnInfo("PorprtyValue", "Value", 100);
                 ci.Visable = true;
                 ci.ColumnType = ColumnInfo.eColumnType.TextBox;
                 ci.ReadOnly = false;
@@ -596,7 +604,7 @@ namespace BaseF2
                         DataRow dr = dtStruct.NewRow();
                         dr["FormId"] = inputData.ClassName;
                         dr["FieldName"] = true;
-                        dr["PorprtyValue"] = dtTableInfo.AsEnumerable().Where(i => i.Field<Byte>("SqlTable") == item).Select(row => row.Field<String>("SqlTable")).SingleOrDefault();
+                        dr["PorprtyValue"] = dtTableInfo.AsEnumerable().Where(i => i.Field<Byte>("SqlTable") == item).Select(row => row["SqlTable"].ToString()).SingleOrDefault();
                         dr["ColumnName"] = drFormInfo["PorprtyValue"];
                         dr["DefaultValue"] = drFormInfo["PorprtyValue"];
                         dtStruct.Rows.Add(dr);

@@ -627,6 +627,8 @@ sealed class Session : IDisposable
             while (j < t.Count && !(d == 0 && t[j].IsOp(","))) { if (t[j].IsOp("(")) d++; if (t[j].IsOp(")")) d--; j++; }
             int eq = t.FindIndex(i, j - i, k => k.IsOp("="));
             if (t.Skip(i + 1).Take(j - i - 1).Any(k => k.Is("TABLE"))) throw new StandInException(50000, "table variables are not supported by this stand-in");
+            // DECLARE @t TypeName of a type that CREATE TYPE ... AS TABLE made: a table variable, empty.
+            if (eq < 0 && TableOfType(name, Translator.TableName(t.GetRange(i + 1, j - i - 1)))) { i = j; continue; }
             vars[name] = eq < 0 ? DBNull.Value : Scalar(t.GetRange(eq + 1, j - eq - 1), vars);
             i = j;
         }
@@ -781,7 +783,7 @@ sealed class Session : IDisposable
         foreach (var name in tables)
         {
             var type = declared.First(d => d.Name == name).Type;
-            Sql($"CREATE TEMP TABLE \"{name}\" AS SELECT * FROM \"__type_{type}\" WHERE 0");
+            TableOfType(name, type);
             foreach (var row in vars[name] as List<object[]> ?? [])
             {
                 using var ins = _conn.CreateCommand();
@@ -803,6 +805,20 @@ sealed class Session : IDisposable
             if (outputs != null) outputs[at] = value; else w.WriteReturnValue(i, declared[i].Name, declared[i].TdsType, value);
         }
         return vars.TryGetValue("@@return", out var rv) ? Convert.ToInt32(rv) : 0;
+    }
+
+    /// <summary>A temporary table named as the variable or parameter, with the columns of the table type as CREATE TYPE
+    /// declared them (so that a select of it gives their types); false where no such table type was created.</summary>
+    bool TableOfType(string name, string type)
+    {
+        using var cmd = _conn.CreateCommand();
+        cmd.CommandText = "SELECT sql FROM sqlite_master WHERE type = 'table' AND name = $n COLLATE NOCASE";
+        cmd.Parameters.AddWithValue("$n", "__type_" + type);
+        if (cmd.ExecuteScalar() is not string sql) return false;
+        Sql($"DROP TABLE IF EXISTS temp.\"{name}\"");
+        Sql($"CREATE TEMP TABLE \"{name}\" {sql[sql.IndexOf('(')..]}");
+        _db.SchemaChanged();
+        return true;
     }
 
     /// <param name="Table">a table-valued parameter (declared READONLY, of a type that CREATE TYPE ... AS TABLE made)</param>

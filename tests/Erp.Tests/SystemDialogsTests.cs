@@ -101,21 +101,24 @@ namespace Erp.Tests
                 first.Close();
                 data.IsDesignMode = true;
                 var form = Ui.Open(data, 45, "SaleF.frmPriceListBase");
-                int fields = 0, components = 0, before = -1;
                 Ui.Dialog(f => f is BaseF2.frmConfigureControl, f =>
                 {
-                    fields = Ui.Field<DataTable>(f, "dtFieldInfo").Rows.Count;
-                    components = Ui.Field<DataTable>(f, "dtComponentInfo").Rows.Count;
-                    before = boxes.Count;
-                    // Its save stops at the SQL Server stand-in, which has no table types (cfFieldInfo): one box.
+                    // The new column's caption and field typed in the field grid, then saved.
+                    var fields = Ui.Field<DataTable>(f, "dtFieldInfo").Rows.Cast<DataRow>().ToList();
+                    var grid = Ui.Field<Control>(f, "gridFieldInfo");
+                    Ui.Cell(grid, fields.FindIndex(r => (string)r["FieldName"] == "Caption"), "PorprtyValue", "Fee two");
+                    Ui.Cell(grid, fields.FindIndex(r => (string)r["FieldName"] == "FieldName"), "PorprtyValue", "PriceListFee2");
                     Ui.Field<Janus.Windows.EditControls.UIButton>(f, "cmdOK").PerformClick();
                     f.Close();
                 });
                 Press(form, "btnConfigureColumn");
-                Assert.True(fields > 0 && components > 0 && before == 0);
-                Assert.Single(boxes);
+                Assert.Empty(boxes);
+                // The detail grid shows the new column; its typed fields and its name are kept for the form.
+                Assert.Contains(Ui.Field<StringGridEX>(form, "DetailGrid").stringGrid.ColInfo, c => c.caption == "Fee two" && c.FieldName == "PriceListFee2");
+                Assert.Equal(new[] { "SaleF.frmPriceListBase|1|Fee two", "SaleF.frmPriceListBase|1|PriceListFee2" }, Ui.Rows(data, "SELECT FormId, PorprtyValue, ColumnName FROM SysCfTableInfo ORDER BY ColumnName"));
+                Assert.Equal(new[] { "45|Name|True" }, Ui.Rows(data, "SELECT FormId, FieldName, CanContinue FROM SysCfFormInfoName"));
                 form.Close();
-            });
+            }, "DELETE FROM SysCfTableInfo; DELETE FROM SysCfFormInfoName");
         }
 
         [Fact]
