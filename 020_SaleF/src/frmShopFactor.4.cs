@@ -310,8 +310,8 @@ namespace SaleF
 			if (q != null && q.Count() == 1)
 			{
 				TBaseOperation.TMethodInfo MI = new TBaseOperation.TMethodInfo(FData.MiddleLayer);
-				MI.Filters.AddManualFilters("آخرین سند صادره صادر شده مربوط به فاکتور فروش فروشگاهی", q.First().DocumentHeaderId, FilterInfo.eOperationType.Equal);
-				if (_TrhDocumentHeader.MainShow(FData.SessionId, MI, (int)eFormStat.fsBrowse, FData.MiddleLayer.GetSessionInfo(FData.SessionId).UserId) == null)
+				MI.Filters.AddManualFilters("DocumentHeaderId", q.First().DocumentHeaderId, FilterInfo.eOperationType.Equal);
+				if (_TrhDocumentHeader.MainShow(FData.SessionId, MI, -5, FData.MiddleLayer.GetSessionInfo(FData.SessionId).UserId) == null)
 				{
 					FData.MiddleLayer.MessageCenter.ShowMessageError("خطا در دریافت سند حسابداری مربوط به فاکتور موقت", null);
 					ClearDocumentHeader();

@@ -713,7 +713,7 @@ namespace Erp.Tests
             Assert.Empty(boxes);
         }
 
-        /// <summary>A saved shop invoice is paid by a cheque from its payment panel: the documents' radio, a cheque row typed, saved as a treasury document that pays the invoice.</summary>
+        /// <summary>A saved shop invoice is paid by a cheque from its payment panel: the documents' radio, a cheque row typed, saved as a treasury document that pays the invoice; the invoice chosen again from the list shows the cheque.</summary>
         [Fact]
         public void ShopInvoiceIsPaidByACheque()
         {
@@ -749,6 +749,15 @@ namespace Erp.Tests
                 Application.DoEvents();
                 Assert.True(shown.Count == 0, string.Join(" | ", shown));
                 Assert.Equal(new[] { invoice + "|250.00|778899|250.0000|" + invoice }, Ui.Rows(data, "SELECT p.VoucherID, p.Mab, d.DocNum, d.DocPrice, h.ReferHeaderId FROM TrhPayment p JOIN TrhDocumentHeader h ON h.DocumentHeaderID = p.DocId JOIN TrhDocumentDetail d ON d.DocumentHeaderID = h.DocumentHeaderID"));
+                // The invoice chosen again from the list shows its cheque in the documents' grid.
+                cheques.stringGrid.DataSource = null;
+                Ui.Field<Janus.Windows.UI.Tab.UITab>(form, "UITabMain").SelectedTab = Ui.Field<Janus.Windows.UI.Tab.UITabPage>(form, "UITpgSearch");
+                Application.DoEvents();
+                typeof(DataGridView).GetMethod("OnCellDoubleClick", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
+                    .Invoke(Ui.All(Ui.Field<CustomGrid>(form, "GridSearch")).OfType<DataGridView>().First(), new object[] { new DataGridViewCellEventArgs(0, 0) });
+                Application.DoEvents();
+                Assert.True(shown.Count == 0, string.Join(" | ", shown));
+                Assert.Equal("778899", ((DataTable)cheques.stringGrid.DataSource).Rows[0]["DocNum"].ToString());
                 Ui.Query(data, "DELETE FROM TrhPayment; DELETE FROM TrhDocumentDetail; DELETE FROM TrhDocumentHeader; DELETE FROM SaleDetail; DELETE FROM SaleHeader");
             }, NoRowElements + "; DELETE FROM SaleDetail; DELETE FROM SaleHeader; DELETE FROM TrhPayment; DELETE FROM TrhDocumentDetail; DELETE FROM TrhDocumentHeader");
             Assert.Empty(boxes);
