@@ -237,7 +237,7 @@ namespace Erp.Tests
                 Ui.Click(form, "btnBaseSave");
                 saved = Ui.Rows(data, "SELECT P.PersonCode, S.PersonTypeID, C.CustomerClassDesc, S.IsSellerVisitor FROM SaleSellerVisitor S"
                     + " JOIN PersonCompnay P ON P.PersonId = S.PersonID JOIN SaleCustomerClass C ON C.CustomerClassID = S.CustomerClassID");
-                Ui.Query(data, "DELETE FROM SaleSellerVisitor; DELETE FROM PersonCompnay WHERE PersonCode = N'2201'; DELETE FROM SaleCustomerClass WHERE CustomerClassCode = N'2201'");
+                Ui.Query(data, "DELETE FROM SaleSellerVisitor; DELETE FROM PersonCompnay WHERE PersonCode = N'2201'; DELETE FROM SaleCustomerClass WHERE CustomerClassCode = N'2201'; DELETE FROM CommonInfo WHERE CommonId = 130");
             }, "DELETE FROM SaleSellerVisitor; DELETE FROM CommonInfo WHERE CommonId = 130; INSERT INTO CommonInfo (CommonId, CommonCode, CommonDesc, CommonTypeId) VALUES (130, N'4', N'بازاریاب', 34);"
                 + " INSERT INTO PersonCompnay (PersonCode, PersonFName, PersonLName, IsPerson, InActive, PersonTypeId) VALUES (N'2201', N'سارا', N'فروشنده', 1, 0, 130);"
                 + " INSERT INTO SaleCustomerClass (CustomerClassCode, CustomerClassDesc, CustomerClassLevel, PersonTypeId, InActive) VALUES (N'2201', N'بازاریابان شمال', 0, 130, 0)");
