@@ -49,15 +49,15 @@ namespace BaseF2
             Col1.Visible = false;
             customGrid1.gridMain.RootTable.Columns.Add(Col1);
             DataTable DT = new DataTable();
-            DataColumn DC = new DataColumn("Key");
+            DataColumn DC = new DataColumn("Name");
             DT.Columns.Add(DC);
-            DC = new DataColumn("Value");
+            DC = new DataColumn("GridEntityId");
             DT.Columns.Add(DC);
             foreach (var Item in EntityIds)
             {
                 DataRow DR = DT.NewRow();
-                DR["Key"] = Item.Key;
-                DR["Value"] = Item.Value;
+                DR["Name"] = Item.Key;
+                DR["GridEntityId"] = Item.Value;
                 DT.Rows.Add(DR);
             }
             customGrid1.gridMain.DataSource = DT.DefaultView;
