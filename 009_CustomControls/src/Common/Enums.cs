@@ -23,7 +23,11 @@ namespace CustomControls.Common
     /// </summary>
     public enum eChartType { Column = 10, Pie = 17 }
 
-    public enum eActionType { Select, Line, Process, Contorl, CreateFlowForm, CreateOperationProcess }
+    /// <summary>
+    /// A chart item's kind; the flow chart form reads a selected line as CreateFlowForm and an
+    /// operation as CreateOperationProcess.
+    /// </summary>
+    public enum eActionType { Select, Line, Process, Contorl, CreateFlowForm = Line, CreateOperationProcess = Process }
 
     /// <summary>
     /// Masks that a masked edit takes as its Mask text.
