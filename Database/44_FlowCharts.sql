@@ -120,9 +120,11 @@ CREATE TABLE dbo.SysFlowChart (
 GO
 
 -- The controls that a flow chart's step (FlowChartId, FlowFuncId) runs before it moves the vouchers:
--- the class (BLLAssemblyName, BLLClassName) that checks them, and the entity's controls that it refers to.
+-- the class (BLLAssemblyName, BLLClassName) that checks them, and the entity's controls (ConstControlId)
+-- that it refers to; without a step, the controls of an entity's vouchers (of VoucherTypeId, of all its
+-- voucher types when null) with their conditions, as frmOperationConstControl saves them.
 CREATE TABLE dbo.SysFlowChartConstControl (
-    ConstControlId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    ConstControlId int NOT NULL,
     Condition nvarchar(max) NULL,
     ConstControlDesc nvarchar(200) NULL,
     FlowChartId int NULL,
@@ -133,6 +135,19 @@ CREATE TABLE dbo.SysFlowChartConstControl (
     ConstControlRef int NULL,
     BLLAssemblyName nvarchar(200) NULL,
     BLLClassName nvarchar(200) NULL
+)
+GO
+
+-- An entity's controls of one voucher type (frmOperationConstControl's per voucher type list).
+CREATE VIEW dbo.SysConstControlVoucherType AS
+SELECT ConstControlId, Condition, VoucherTypeId, EntityId AS Entity_Id FROM dbo.SysFlowChartConstControl
+WHERE FlowChartId IS NULL AND VoucherTypeId IS NOT NULL
+GO
+
+-- Whether an entity's accounts leave out the cost controls (frmOperationConstControl).
+CREATE TABLE dbo.SysEntityDesc (
+    EntityId int NOT NULL PRIMARY KEY,
+    IsNotConstControl bit NULL
 )
 GO
 

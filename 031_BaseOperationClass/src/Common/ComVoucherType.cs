@@ -21,6 +21,8 @@ namespace BaseOperationClass.Common
             SystemId = AddField("SystemId", typeof(int));
             VoucherTypeDesc = AddField("VoucherTypeDesc", typeof(string));
             EntityId = AddField("EntityId", typeof(int));
+            // frmOperationConstControl filters an entity's voucher types by Entity_id.
+            AddExpressionField("Entity_id", "ComVoucherType.EntityId", typeof(int));
             VoucherIdentityId = VoucherIdentityID = AddField("VoucherIdentityId", typeof(int));
             VoucherIdentityDesc = AddExpressionField("VoucherIdentityDesc", "(select VoucherIdentityDesc from ComVoucherIdentity where ComVoucherIdentity.VoucherIdentityId = ComVoucherType.VoucherIdentityId)", typeof(string));
             SysName = AddField("SysName", typeof(int));

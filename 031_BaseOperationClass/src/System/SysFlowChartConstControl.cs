@@ -24,6 +24,8 @@ namespace BaseOperationClass.System
             ConstControlRef = AddField("ConstControlRef", typeof(int));
             BLLAssemblyName = AddField("BLLAssemblyName", typeof(string));
             BLLClassName = AddField("BLLClassName", typeof(string));
+            // frmOperationConstControl reads an entity's controls for all its voucher types by Entity_Id.
+            AddExpressionField("Entity_Id", "case when SysFlowChartConstControl.FlowChartId is null and SysFlowChartConstControl.VoucherTypeId is null then SysFlowChartConstControl.EntityId end", typeof(int));
         }
 
         /// <summary>
@@ -48,24 +50,13 @@ namespace BaseOperationClass.System
             }
         }
 
-        /// <summary>Stores the controls of Controls (columns VoucherTypeId, ConstControlId, Entity_Id) for entity AEntityId, replacing its earlier ones.</summary>
+        /// <summary>Stores the controls of Controls (columns VoucherTypeId, ConstControlId, Entity_Id, Condition) for entity AEntityId, replacing its earlier ones.</summary>
         public bool InsertUpdate(long SessionId, DataTable Controls, int AEntityId)
         {
-            DataTable old = SelectRows(SessionId, null, "SysFlowChartConstControl.EntityId = @x0", AEntityId);
-            if (old == null) return false;
-            foreach (DataRow r in old.Rows)
-            {
-                SetCurrentRecord(r);
-                if (!MainDelete(SessionId)) return false;
-            }
+            if (OpenQuery(SessionId, "delete from SysFlowChartConstControl where EntityId = @p0 and FlowChartId is null", AEntityId) == null) return false;
             foreach (DataRow r in Controls.Rows)
-            {
-                ConstControlId.Value = null;
-                EntityId.Value = AEntityId;
-                VoucherTypeId.Value = r["VoucherTypeId"];
-                ConstControlRef.Value = r["ConstControlId"];
-                if (MainInsert(SessionId) == 0) return false;
-            }
+                if (OpenQuery(SessionId, "insert into SysFlowChartConstControl (ConstControlId, ConstControlRef, EntityId, VoucherTypeId, Condition) values (@p0, @p0, @p1, @p2, @p3)",
+                    r["ConstControlId"], AEntityId, r["VoucherTypeId"], r["Condition"]) == null) return false;
             return true;
         }
     }

@@ -17,6 +17,8 @@ namespace BaseOperationClass.System
             Condition = AddField("Condition", typeof(string));
             ConstControlDesc = AddField("ConstControlDesc", typeof(string));
             EntityId = AddField("EntityId", typeof(int));
+            // frmOperationConstControl filters an entity's controls by Entity_id.
+            AddExpressionField("Entity_id", "SysFlowEntityConstControl.EntityId", typeof(int));
         }
     }
 }
