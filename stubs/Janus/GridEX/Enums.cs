@@ -13,7 +13,7 @@ namespace Janus.Windows.GridEX
     public enum TextAlignment { Empty, Near, Center, Far }
     public enum RowType { Record, FilterRow, TotalRow, NewRecord, GroupHeader, GroupFooter }
     public enum RowCheckState { Unchecked, Checked, Indeterminate, UnChecked = Unchecked }
-    public enum CheckStateChangeType { SingleRow, AllRows, CheckAllChange, ColumnHeaderCheck, OnAll, RowChange, RowCheck, SelfChanged, SingleRecord = SingleRow, SourceControl, UncheckedAllRecord }
+    public enum CheckStateChangeType { SingleRow, AllRows, CheckAllChange, ColumnHeaderCheck, OnAll, RowChange, RowCheck, SelfChanged, SourceControl, UncheckedAllRecord, SingleRecord = SingleRow }
     public enum SortOrder { None, Ascending, Descending }
     public enum GroupMode { Default, Collapsed, Expanded }
     public enum GroupTotals { Default, Never, Always, AllGroups }
