@@ -19,7 +19,25 @@ if [ -z "${DISPLAY:-}" ]; then run=(xvfb-run -a "${run[@]}"); fi
 status=0
 xml=$(mktemp --suffix=.xml)
 log=$(mktemp)
-"${run[@]}" -xml "$xml" 2>&1 | tee "$log" || status=$?
+# Now and then Mono dies of a native crash (heap corruption in the runtime or libgdiplus) and its crash
+# reporter then hangs: the runner is stopped by its process group and the tests are run once more.
+for attempt in 1 2; do
+  setsid "${run[@]}" -xml "$xml" > "$log" 2>&1 &
+  pid=$!
+  tail -n +1 -f --pid=$pid "$log" &
+  crashed=""
+  while kill -0 $pid 2>/dev/null; do
+    if grep -q 'Native Crash Reporting' "$log"; then crashed=1; sleep 5; kill -9 -- -$pid 2>/dev/null || true; break; fi
+    sleep 2
+  done
+  status=0
+  wait $pid || status=$?
+  sleep 1
+  if grep -q 'Native Crash Reporting' "$log"; then crashed=1; fi
+  if [ -z "$crashed" ] || grep -q '^  Finished: ' "$log"; then break; fi
+  echo "the test runner died of a native crash (attempt $attempt)"
+  rm -f "$xml"
+done
 # Under mono the runner can die while its test domain unloads (a control's double buffer freed by a
 # finalizer after the last test) before it writes the results; then its own console lines tell them.
 if [ ! -s "$xml" ] && grep -q '^  Finished: ' "$log"; then
