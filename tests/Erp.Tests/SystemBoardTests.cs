@@ -70,8 +70,8 @@ namespace Erp.Tests
                 Assert.Equal(new[] { "2" }, Ui.Rows(data, "SELECT VoucherStatID FROM SaleHeader WHERE VoucherNumber = " + number));
                 Assert.Equal(new[] { "تعداد 1 ردیف انتخاب شده است. آیا از انجام عملیات موردنظر اطمینان دارید؟" }, boxes);
                 form.Close();
-            }, ControlBoardEntities + SaleFlowStep + " INSERT INTO SysFlowChartConstControl (ConstControlDesc, FlowChartId, FlowFuncId, Active, EntityId, BLLAssemblyName, BLLClassName)"
-                + " SELECT N'check', MAX(SysFlowChartId), 1, 1, 1, N'BaseOperationClass.dll', N'BaseOperationClass.SaleVoucher.SaleVoucher' FROM SysFlowChart;"
+            }, ControlBoardEntities + SaleFlowStep + " INSERT INTO SysFlowChartConstControl (ConstControlId, ConstControlDesc, FlowChartId, FlowFuncId, Active, EntityId, BLLAssemblyName, BLLClassName)"
+                + " SELECT (SELECT COALESCE(MAX(ConstControlId), 0) + 1 FROM SysFlowChartConstControl), N'check', MAX(SysFlowChartId), 1, 1, 1, N'BaseOperationClass.dll', N'BaseOperationClass.SaleVoucher.SaleVoucher' FROM SysFlowChart;"
                 + " INSERT INTO SaleHeader (VoucherNumber, YearId, VoucherStatID) VALUES (" + number + ", 1, 1)");
         }
     }
