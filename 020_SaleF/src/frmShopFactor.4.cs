@@ -293,9 +293,9 @@ namespace SaleF
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		protected void LoadTrhPayment_DocumentHeader(EnumerableRowCollection<DataRow> dte)
 		{
-			// Only payment rows of the current header are kept; with more than one voucher an
+			// Only payment rows of the current header with a document are kept; with more than one voucher an
 			// error is shown, with one it is loaded, and with none the voucher panel is cleared.
-			var q = dte.Where(k => k.Field<int>("SaleHeaderID") == this._Main.SaleHeaderID.Value.ToInt())
+			var q = dte.Where(k => k.Field<int>("SaleHeaderID") == this._Main.SaleHeaderID.Value.ToInt() && HasDocumentHeader(k))
 							.Select(j => new
 							{
 								DocumentHeaderId = j.Field<int>("DocumentHeaderId")

@@ -668,6 +668,13 @@ namespace Erp.Tests
                 Ui.Control<Janus.Windows.EditControls.UIButton>(form, "btnPaymentSave").PerformClick();
                 Application.DoEvents();
                 Assert.Equal(new[] { invoice + "|100.00|100.0000" }, Ui.Rows(data, "SELECT p.VoucherID, p.Mab, d.Price FROM TrhPayment p JOIN TrhCTDetail d ON d.CTDetailID = p.CTDetailId"));
+                // The invoice chosen again from the list: a cash payment has no document to look up.
+                Ui.Field<Janus.Windows.UI.Tab.UITab>(form, "UITabMain").SelectedTab = Ui.Field<Janus.Windows.UI.Tab.UITabPage>(form, "UITpgSearch");
+                Application.DoEvents();
+                typeof(DataGridView).GetMethod("OnCellDoubleClick", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
+                    .Invoke(Ui.All(Ui.Field<CustomGrid>(form, "GridSearch")).OfType<DataGridView>().First(), new object[] { new DataGridViewCellEventArgs(0, 0) });
+                Application.DoEvents();
+                Assert.True(shown.Count == 0, string.Join(" | ", shown));
                 Ui.Query(data, "DELETE FROM TrhPayment; DELETE FROM TrhCTDetail; DELETE FROM TrhCTHeader; DELETE FROM SaleDetail; DELETE FROM SaleHeader");
             }, NoRowElements + "; DELETE FROM SaleDetail; DELETE FROM SaleHeader; DELETE FROM TrhPayment; DELETE FROM TrhCTDetail; DELETE FROM TrhCTHeader");
             Assert.Empty(boxes);
