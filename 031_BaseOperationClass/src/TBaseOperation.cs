@@ -958,12 +958,18 @@ namespace BaseOperationClass
         /// the vouchers set aside (IsDeleted) in the deleted mode (-4), the others in the rest.</summary>
         public DataTable ShowWithControlStat(long SessionId, int UserId, int Mode, bool All, TMethodInfo MethodInfo, string Condition, PlaceInfo PlaceInfo)
         {
-            DataTable len = OpenQuery(SessionId, "select COL_LENGTH(@p0, 'IsDeleted')", MainOpInfo.TableName);
-            string deleted = len == null || len.Rows[0][0] == DBNull.Value ? "" : " and isnull(" + MainOpInfo.TableName + ".IsDeleted, 0) = " + (Mode == -4 ? "1" : "0");
-            DataTable dt = SelectRows(SessionId, MethodInfo, "1 = 1 " + deleted + (Condition ?? ""));
+            DataTable dt = ControlStatRows(SessionId, Mode, MethodInfo, Condition);
             if (dt != null && !dt.Columns.Contains("VoucherHeaderId"))
                 dt.Columns.Add("VoucherHeaderId", typeof(int), MainOpInfo.KeyName);
             return dt == null ? null : AddFlowSteps(SessionId, UserId, dt);
+        }
+
+        /// <summary>The rows of ShowWithControlStat without their flow steps, as the control board counts them.</summary>
+        internal DataTable ControlStatRows(long SessionId, int Mode, TMethodInfo MethodInfo, string Condition)
+        {
+            DataTable len = OpenQuery(SessionId, "select COL_LENGTH(@p0, 'IsDeleted')", MainOpInfo.TableName);
+            string deleted = len == null || len.Rows[0][0] == DBNull.Value ? "" : " and isnull(" + MainOpInfo.TableName + ".IsDeleted, 0) = " + (Mode == -4 ? "1" : "0");
+            return SelectRows(SessionId, MethodInfo, "1 = 1 " + deleted + (Condition ?? ""));
         }
 
         /// <summary>The rows of the record's other information that MethodInfo chooses.</summary>

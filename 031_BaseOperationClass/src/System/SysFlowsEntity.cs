@@ -44,7 +44,7 @@ namespace BaseOperationClass.System
                 using (var vouchers = (TBaseOperation)Activator.CreateInstance(type, FMiddleLayer))
                 {
                     string condition = entity["ShowCondition"].ToString();
-                    DataTable dt = vouchers.ShowWithControlStat(SessionId, UserId, 0, All, MethodInfo, condition == "" ? "" : " and (" + condition + ") ", PlaceInfo);
+                    DataTable dt = vouchers.ControlStatRows(SessionId, 0, MethodInfo, condition == "" ? "" : " and (" + condition + ") ");
                     if (dt == null) return null;
                     foreach (var stat in dt.AsEnumerable().GroupBy(r => r.Field<int?>("VoucherStatId") ?? 0))
                         if (VoucherStatIds == null || VoucherStatIds.Contains(stat.Key))
