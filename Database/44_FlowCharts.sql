@@ -153,6 +153,17 @@ CREATE TABLE dbo.SysEntityDesc (
 )
 GO
 
+-- The controls of an entity's voucher type at a voucher state, each on or off (frmEntityControl,
+-- from a state shape's menu in frmFlowCharts).
+CREATE TABLE dbo.SysEntityControl (
+    EntityControlId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    Active bit NOT NULL DEFAULT 0,
+    EntityId int NOT NULL,
+    VoucherTypeId int NULL,
+    VoucherStatId int NULL
+)
+GO
+
 INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategoryId) VALUES (44, N'BaseF2.frmFlowCharts', N'BaseF2.dll', N'نمودار گردش', 1)
 GO
 INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 44, 1, 1, 1, 1, 1, 1)

@@ -60,8 +60,8 @@ namespace BaseF2
                 DR["GridEntityId"] = Item.Value;
                 DT.Rows.Add(DR);
             }
-            customGrid1.gridMain.DataSource = DT.DefaultView;
             ComVoucherType = new ComVoucherType(FData.MiddleLayer);
+            customGrid1.gridMain.DataSource = DT.DefaultView;
             this.VoucherStatId = VoucherStatId;
             // With cell update mode the checkbox value is written into the row as it is clicked,
             // so it is present when the row is validated.

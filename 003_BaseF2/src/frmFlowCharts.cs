@@ -340,10 +340,19 @@ namespace BaseF2
         private void ChartFlowPage_MenuItemClick(object sender, MenuItemClickEventArgs e)
         {
 
-            // Setting casts the sender to OpretionProcess, so a ControlProcess sender reaches
+            // ShowPropWindow casts the sender to OpretionProcess, so a ControlProcess sender reaches
             // CommonShape_ItemDBClick as null.
-            if (e.MenuItemKind == MenuItemClickEventArgs.eMenuItemKind.Setting) CommonShape_ItemDBClick(sender as OpretionProcess);
-            else if (e.MenuItemKind == MenuItemClickEventArgs.eMenuItemKind.Delete) (sender as CommonShape).Delete();
+            if (e.MenuItemKind == MenuItemClickEventArgs.eMenuItemKind.ShowPropWindow) CommonShape_ItemDBClick(sender as OpretionProcess);
+            else if (e.MenuItemKind == MenuItemClickEventArgs.eMenuItemKind.Close) (sender as CommonShape).Delete();
+            else if (e.MenuItemKind == MenuItemClickEventArgs.eMenuItemKind.OtherControl)
+            {
+                // A state's controls, for the entities whose operations lead to it.
+                var page = (sender as CommonShape).Parent as ChartFlowPage;
+                var entityIds = FlowChartTools.GetParentsOperationProcess(sender as CommonShape, page, page._lstRelationInfo)
+                    .Select(c => new Types.KeyValue<string, int> { Key = c.TitleText, Value = c.EntityId }).ToList();
+                using (var frm = new frmEntityControl(BaseF2Data, entityIds, (sender as ControlProcess).VoucherStatId))
+                    frm.ShowDialog();
+            }
             else if (e.MenuItemKind == MenuItemClickEventArgs.eMenuItemKind.ControlingProp)
             {
                 if (pnlGroupSide.Closed) pnlGroupSide.Closed = false;

@@ -13,7 +13,7 @@ namespace CustomControls
             OtherControl,
             Close,
             FlowChartControl,
-            ControlingProp, Delete, Run, Setting
+            ControlingProp, Run
         }
 
         public MenuItemClickEventArgs.eMenuItemKind MenuItemKind

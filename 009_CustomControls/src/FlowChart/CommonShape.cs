@@ -31,6 +31,8 @@ namespace CustomControls
             ContextMenuStrip = new ContextMenuStrip { RightToLeft = RightToLeft.Yes };
             AddMenuItem("menuItem_Prop", "مشخصات");
             AddMenuItem("menuItem_Del", "حذف");
+            if (this is ControlProcess)
+                AddMenuItem("menuItem_OtherControl", "کنترل ها");
         }
 
         /// <summary>
