@@ -445,6 +445,24 @@ namespace AutoF
                 FData.SetParentForm((int)frm.Handle);
                 frm.Show();
             }
+            else if (e.Command == cmdCmdReport)
+            {
+                var row = MainGrid.GetCurrentRow(false);
+                if (row == null)
+                    return;
+                // The session's report: the processes brought to it, with their moves.
+                var proccesses = new AutoProccessSession(FData.MiddleLayer);
+                var mi = new TBaseOperation.TMethodInfo(FData.MiddleLayer);
+                mi.Filters.AddManualFilters(proccesses.SessionId.MetaData.DataField, row[opSession.SessionId.GridFieldName], FilterInfo.eOperationType.Equal);
+                DataTable dt = proccesses.MainShow(FData.SessionId, mi);
+                if (dt == null)
+                {
+                    FData.ShowMessageError();
+                    return;
+                }
+                FData.CreateForm("BelmeTra", "frmRepProccess", cmdCmdReport.Text, 0, false, null, null, null, true, false,
+                    FData, dt.AsEnumerable().Select(r => r[proccesses.ProccessId.GridFieldName].ToInt(0)).ToList());
+            }
             else if (e.Command == commandEvents)
             {
                 var row = MainGrid.GetCurrentRow(false);
