@@ -436,7 +436,8 @@ namespace DataApp
         /// <summary>
         /// Finds a form class by its name (with or without its namespace, which is the DLL's name),
         /// or by FormId in SysForms when no name is given, in this program; takes the user's rights
-        /// on it from SysUserAccess into GetFormInfo; creates it with ctorParam, or with this data,
+        /// on it from SysUserAccess into GetFormInfo; creates it with ctorParam, or with this data and
+        /// HeaderId where it takes them (a record's form opened on that record), or with this data,
         /// or with nothing; and shows it as a dialog, or as a window of the main window when
         /// ShowForm is set. Returns the form, or null when it is not found.
         /// </summary>
@@ -481,10 +482,14 @@ namespace DataApp
                     }
                 }
             Form form;
+            ConstructorInfo withHeader = HeaderId == null ? null
+                : type.GetConstructor(new[] { typeof(TData), typeof(int) }) ?? type.GetConstructor(new[] { typeof(TData), typeof(int?) });
             try
             {
                 if (ctorParam != null && ctorParam.Length > 0)
                     form = (Form)Activator.CreateInstance(type, ctorParam);
+                else if (withHeader != null)
+                    form = (Form)withHeader.Invoke(new object[] { this, HeaderId.Value });
                 else if (type.GetConstructor(new[] { typeof(TData) }) != null)
                     form = (Form)Activator.CreateInstance(type, this);
                 else

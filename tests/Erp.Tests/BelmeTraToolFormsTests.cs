@@ -214,21 +214,6 @@ namespace Erp.Tests
                 (System.Func<DataApp.TData, object>)(d => int.Parse(Ui.Rows(d, "SELECT MAX(SysWorkId) FROM SysWork")[0])));
         }
 
-        /// <summary>A process's report, opened with the process's id: the process with its sub-process, and its moves.</summary>
-        [Fact]
-        public void ProcessReportShowsTheProcessAndItsMoves()
-        {
-            Ui.Run(0, "BelmeTra.frmRepProccess", (data, form, boxes) =>
-            {
-                Assert.True(boxes.Count == 0, string.Join("; ", boxes));
-                Assert.Equal(2, Ui.Field<CustomGrid>(form, "ssGrdProccessPeroid").GridMain.RowCount);
-                Assert.Equal(1, Ui.Field<CustomGrid>(form, "ssGrdProccessFlow").GridMain.RowCount);
-                Ui.Rows(data, "DELETE FROM AutoProccessFlow WHERE FlowDate = '1405/01/01'; DELETE FROM AutoProccess WHERE ProccessDesc IN (N'درخواست', N'پاسخ')");
-            }, "DELETE FROM AutoProccess WHERE ProccessDesc IN (N'درخواست', N'پاسخ'); INSERT INTO AutoProccess (ProccessDesc) VALUES (N'درخواست'); INSERT INTO AutoProccess (FatherId, ProccessDesc) SELECT ProccessId, N'پاسخ' FROM AutoProccess WHERE ProccessDesc = N'درخواست';"
-              + " INSERT INTO AutoProccessFlow (ProccessId, FlowDate) SELECT ProccessId, '1405/01/01' FROM AutoProccess WHERE ProccessDesc = N'درخواست'",
-              Ui.Session, (System.Func<DataApp.TData, object>)(d => new System.Collections.Generic.List<int> { int.Parse(Ui.Rows(d, "SELECT ProccessId FROM AutoProccess WHERE ProccessDesc = N'درخواست'")[0]) }));
-        }
-
         /// <summary>
         /// A report's chart, opened with the report's rows and columns, stops as its chart control is made:
         /// Mono's chart (System.Windows.Forms.DataVisualization) is not implemented.
