@@ -153,7 +153,54 @@ namespace BaseF2
 
         private void btnFindRouts_Click(object sender, EventArgs e)
         {
-            GetSelectedChartFlowPage().FindRouts();
+            ChartFlowPage page = GetSelectedChartFlowPage();
+            // Each route of operations gives the routes of voucher types that its operations make,
+            // one for each choice of a voucher type at every step.
+            var voucherRouts = new List<List<int>>();
+            foreach (List<RelationInfo> rout in page.FindRouts())
+            {
+                IEnumerable<List<int>> ids = new[] { new List<int>() };
+                foreach (OpretionProcess process in rout.Select(r => r.Shape1).Concat(new[] { rout.Last().Shape2 }).OfType<OpretionProcess>())
+                    ids = ids.SelectMany(l => process.SaveSetting.VocherTypeTable.AsEnumerable().Select(v => new List<int>(l) { v.Field<int>(_SysFlowChart.VoucherTypeId.FieldName) })).ToList();
+                voucherRouts.AddRange(ids.Where(l => l.Count > 0));
+            }
+            ShowSelectRoute(new frmSelectRoute(BaseF2Data, voucherRouts, page.ProcessInfo.ProcessId));
+        }
+
+        private void ShowSelectRoute(frmSelectRoute frm)
+        {
+            frm.FuncCreateOpenItemMenu = CreateOpenItemMenu;
+            BaseF2Data.SetParentForm(frm.Handle.ToInt32());
+            frm.Show();
+        }
+
+        /// <summary>
+        /// Lists the saved route formats under the open-format command; each opens the route form
+        /// again with its routes and title.
+        /// </summary>
+        private CustomException CreateOpenItemMenu()
+        {
+            CustomException CustomException = null;
+            try
+            {
+                var _SysRefReportFormat = new SysRefReportFormat(BaseF2Data.MiddleLayer);
+                DataTable dt = _SysRefReportFormat.MainShow(BaseF2Data.SessionId);
+                if (dt == null) throw new Exception("بروز مشكل در دریافت فرمت های مسیر");
+
+                cmdOpenRouteFormat.Commands.Clear();
+                foreach (DataRow dr in dt.Rows)
+                {
+                    DropDownCommand c = new DropDownCommand();
+                    c.Text = dr[_SysRefReportFormat.TitleRef.GridFieldName].ToString();
+                    c.Click += (s, a) => ShowSelectRoute(new frmSelectRoute(BaseF2Data, (byte[])dr[_SysRefReportFormat.Buffer.GridFieldName], c.Text, (int)dr[_SysRefReportFormat.RefReportFormatID.GridFieldName]));
+                    cmdOpenRouteFormat.Commands.Add(c);
+                }
+            }
+            catch (Exception ex)
+            {
+                CustomException = new CustomException(ex.Message);
+            }
+            return CustomException;
         }
 
         private void btnChartSave_Click(object sender, CommandEventArgs e)

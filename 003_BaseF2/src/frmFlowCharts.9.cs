@@ -40,6 +40,19 @@ namespace BaseF2
         private Janus.Windows.Ribbon.RibbonTab ribbonTabHome;
         private Janus.Windows.Ribbon.RibbonTab ribbonTabTools;
         private System.Windows.Forms.TabControl tabCharts;
+        private Janus.Windows.Ribbon.ButtonCommand btnFindRouts;
+        private Janus.Windows.Ribbon.DropDownCommand cmdOpenRouteFormat;
         #endregion
+
+        /// <summary>The chart's routes, handed to the route form, and the route formats saved there.</summary>
+        private void InitializeRouteCommands()
+        {
+            this.btnFindRouts = new Janus.Windows.Ribbon.ButtonCommand();
+            this.btnFindRouts.Key = "btnFindRouts";
+            this.btnFindRouts.Text = "مسیرها";
+            this.btnFindRouts.Click += new Janus.Windows.Ribbon.CommandEventHandler(this.btnFindRouts_Click);
+            this.cmdOpenRouteFormat = new Janus.Windows.Ribbon.DropDownCommand("cmdOpenRouteFormat", "فرمت های مسیر");
+            this.ribbonGroupHome.Commands.AddRange(new Janus.Windows.Ribbon.CommandBase[] { this.btnFindRouts, this.cmdOpenRouteFormat });
+        }
     }
 }

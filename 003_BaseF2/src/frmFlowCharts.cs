@@ -83,6 +83,7 @@ namespace BaseF2
         {
 
             InitializeComponent();
+            InitializeRouteCommands();
 
             BaseF2Data = AData;
         }
@@ -250,6 +251,9 @@ namespace BaseF2
             // Ribbon colors follow the panel manager's auto-hide strip color so the ribbon matches
             // the docking panels.
             RefreshData();
+            var openItemMenuError = CreateOpenItemMenu();
+            if (openItemMenuError != null)
+                BaseF2Data.MiddleLayer.MessageCenter.ShowMessageError(openItemMenuError.Message);
             foreach (var objDock in this.Controls.OfType<Janus.Windows.Ribbon.Ribbon>())
             {
                 objDock.OfficeColorScheme = Janus.Windows.Ribbon.OfficeColorScheme.Custom;

@@ -190,7 +190,8 @@ namespace Janus.Windows.UI.CommandBars
         {
             if (!(item.Tag is UICommand c)) return;
             var r = c.Root(CommandManager);
-            item.Text = c.Text != "" ? c.Text : r?.Text ?? "";
+            // A hosted control (a text box command) keeps the text that the code gives it.
+            if (!(item is ToolStripControlHost)) item.Text = c.Text != "" ? c.Text : r?.Text ?? "";
             item.Image = c.Image ?? r?.Image ?? (c.Icon ?? r?.Icon)?.ToBitmap();
             if (item.Image == null && CommandManager?.ImageList != null) { var ix = c.ImageIndex >= 0 ? c.ImageIndex : r?.ImageIndex ?? -1; if (ix >= 0 && ix < CommandManager.ImageList.Images.Count) item.Image = CommandManager.ImageList.Images[ix]; }
             item.ToolTipText = c.ToolTipText ?? r?.ToolTipText ?? item.Text;
