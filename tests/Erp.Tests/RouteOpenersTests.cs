@@ -14,7 +14,7 @@ namespace Erp.Tests
 {
     /// <summary>
     /// The route window as the flow chart designer opens it: a chart's routes handed to it and
-    /// saved as a route format, and the format opened again from the designer's format menu.
+    /// saved as a route format, and the format opened again from the designer's format menu and deleted.
     /// </summary>
     public class RouteOpenersTests
     {
@@ -68,7 +68,13 @@ namespace Erp.Tests
                 Assert.Equal(title, Ui.Field<UICommand>(saved, "txtFormatCopyFrom").Control.Text);
                 Assert.Equal(new[] { new[] { "1:9111", "1:9121" } }, Routes(saved));
                 Assert.Empty(boxes);
-                saved.Close();
+
+                // Deleted, once the user agrees, it leaves the table and the designer's menu, and its window closes.
+                Ui.Click(saved, "btnDeleteFormat");
+                Assert.Equal(new[] { "براى حذف فرمت مسیر جاری اطمینان دارید" }, boxes);
+                Assert.Empty(Ui.Rows(data, "SELECT RefReportFormatID FROM SysRefReportFormat WHERE TitleRef = N'" + title + "'"));
+                Assert.DoesNotContain(title, ((Janus.Windows.Ribbon.DropDownCommand)Command(form, "cmdOpenRouteFormat").Tag).Commands.Select(c => c.Text));
+                Assert.Empty(Application.OpenForms.OfType<frmSelectRoute>());
                 form.Close();
             }, "DELETE FROM SysFlowsEntity WHERE EntityId IN (911, 912); DELETE FROM ComVoucherType WHERE VoucherTypeID IN (9111, 9121);"
                 + " INSERT INTO SysFlowsEntity (EntityId, DllName, ClassName, EntityCaption, SystemDesc, SystemId, DirectVoucherDeclatation) VALUES (911, N'BaseF2.dll', N'FrmBackup', N'order', N'sales', 1, 0), (912, N'BaseF2.dll', N'FrmBackup', N'invoice', N'sales', 1, 0);"
