@@ -440,7 +440,7 @@ namespace BaseOperationClass
         }
 
         /// <summary>
-        /// The SQL text for a filter's field: the pseudo names that forms use, a field of this
+        /// The SQL text for a filter's field: the pseudo names that forms use (OneIDforshow and frmMasterDetail's Id, its one record's key), a field of this
         /// operation by its grid name (@Name, a procedure parameter's name, is field Name), or the
         /// name as it is.
         /// </summary>
@@ -448,7 +448,7 @@ namespace BaseOperationClass
         {
             if (Name != null && Name.StartsWith("@") && GetFieldInfo(Name.Substring(1)) != null)
                 Name = Name.Substring(1);
-            if (string.Equals(Name, "OneIDforshow", StringComparison.OrdinalIgnoreCase) && KeyField != null)
+            if ((string.Equals(Name, "OneIDforshow", StringComparison.OrdinalIgnoreCase) || Name == "Id" && GetFieldInfo(Name) == null) && KeyField != null)
                 return KeyField.SelectExpression;
             if (string.Equals(Name, "No_Load", StringComparison.OrdinalIgnoreCase))
                 return "1";
