@@ -178,9 +178,9 @@ CREATE TABLE dbo.AutoDispatchResultCost (
     PlaceId int NULL
 )
 GO
-INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategoryId) VALUES (222, N'AutoF.frmDispatchResult', N'AutoF.dll', N'نتیجه اعزام کارشناس', 2)
+INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategoryId) VALUES (822, N'AutoF.frmDispatchResult', N'AutoF.dll', N'نتیجه اعزام کارشناس', 2)
 GO
-INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 222, 1, 1, 1, 1, 1, 1)
+INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 822, 1, 1, 1, 1, 1, 1)
 GO
 INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategoryId) VALUES (223, N'AutoF.frmDPResultCostRep', N'AutoF.dll', N'گزارش هزینه', 2)
 GO

@@ -290,9 +290,9 @@ GO
 INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 811, 1, 1, 1, 1, 1, 1)
 GO
 
-INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategoryId) VALUES (812, N'CrmF.frmCrmAppointment', N'CrmF.dll', N'فرم جلسات ملاقات', 8)
+INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategoryId) VALUES (649, N'CrmF.frmCrmAppointment', N'CrmF.dll', N'فرم جلسات ملاقات', 8)
 GO
-INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 812, 1, 1, 1, 1, 1, 1)
+INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 649, 1, 1, 1, 1, 1, 1)
 GO
 
 -- The customer relations information form (CrmF.frmCrmInfo, form 783 as its reminders name it):

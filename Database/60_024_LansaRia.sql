@@ -458,9 +458,9 @@ CREATE TABLE dbo.TrhSaftehPlaceMent (
     TPrice decimal(18, 2) NULL
 )
 GO
-INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategoryId) VALUES (2440, N'LansaRia.frmCheckIssuance', N'LansaRia.dll', N'صدور چک', 24)
+INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategoryId) VALUES (182, N'LansaRia.frmCheckIssuance', N'LansaRia.dll', N'صدور چک', 24)
 GO
-INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 2440, 1, 1, 1, 1, 1, 1)
+INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 182, 1, 1, 1, 1, 1, 1)
 GO
 -- The transfer documents (frmDocumentTrasfer).
 INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategoryId) VALUES (2450, N'LansaRia.frmDocumentTrasfer', N'LansaRia.dll', N'اسناد انتقال', 24)
@@ -468,9 +468,9 @@ GO
 INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 2450, 1, 1, 1, 1, 1, 1)
 GO
 -- The cash and petty-cash vouchers (frmBaseCashTankhahVoucher), which no form derives from: opened by its own row.
-INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategoryId) VALUES (2460, N'LansaRia.frmBaseCashTankhahVoucher', N'LansaRia.dll', N'سند صندوق و تنخواه', 24)
+INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategoryId) VALUES (190, N'LansaRia.frmBaseCashTankhahVoucher', N'LansaRia.dll', N'سند صندوق و تنخواه', 24)
 GO
-INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 2460, 1, 1, 1, 1, 1, 1)
+INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 190, 1, 1, 1, 1, 1, 1)
 GO
 -- The payment orders (frmRecPayOrderPay, an order of payment whose type's InOutType is 2) and a voucher type of theirs.
 INSERT INTO dbo.ComVoucherType (VoucherTypeID, CustomText, SystemId, VoucherTypeDesc, VoucherIdentityId, Type1, Type2, InOutType) VALUES (50, N'پرداخت نقدی', 24, N'پرداخت نقدی', 1, 0, 1, 2)

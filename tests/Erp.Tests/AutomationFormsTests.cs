@@ -640,7 +640,7 @@ namespace Erp.Tests
         [Fact]
         public void DispatchResultRefusedWithoutItsExpertSavedWithItsCostsEditedAndDeleted()
         {
-            Ui.Run(222, "AutoF.frmDispatchResult", (data, opened, boxes) =>
+            Ui.Run(822, "AutoF.frmDispatchResult", (data, opened, boxes) =>
             {
                 var form = (AutoF.frmDispatchResult)opened;
                 string staff = Ui.Rows(data, "SELECT StaffID FROM StfStaff WHERE StaffCode = N'DR1'")[0];
@@ -1042,7 +1042,7 @@ namespace Erp.Tests
         [Fact]
         public void DispatchResultsProcessIsSavedOnItsTab()
         {
-            List<string> boxes = Ui.Run(222, "AutoF.frmDispatchResult", (data, form) =>
+            List<string> boxes = Ui.Run(822, "AutoF.frmDispatchResult", (data, form) =>
             {
                 try
                 {

@@ -114,7 +114,7 @@ namespace Erp.Tests
         static string[] Shown(CustomGrid grid, string Column) => ((grid.gridMain.DataSource as DataTable) ?? ((DataView)grid.gridMain.DataSource).Table).Rows.Cast<DataRow>().Select(r => r[Column].ToString()).ToArray();
 
         /// <summary>A request of two rows (software 7 and 8), an establishment on it with one session of its first row and another establishment.</summary>
-        const string OneEstablishment = "DELETE FROM CrmRequestEstablishmentDetail; DELETE FROM CrmRequestEstablishmentHeader; DELETE FROM CrmEstablishmentDetail; DELETE FROM CrmEstablishmentHeader;"
+        internal const string OneEstablishment = "DELETE FROM CrmRequestEstablishmentDetail; DELETE FROM CrmRequestEstablishmentHeader; DELETE FROM CrmEstablishmentDetail; DELETE FROM CrmEstablishmentHeader;"
             + " INSERT INTO CrmRequestEstablishmentHeader (VoucherHeaderId, VoucherNumber, CustomerId, CustomerName) VALUES (1, 1, 5, N'C5');"
             + " INSERT INTO CrmRequestEstablishmentDetail (VoucherDetailId, VoucherHeaderId, RowNum, ServiceGoodsId, ServiceGoodsDesc, Quantity) VALUES (1, 1, 1, 7, N'S7', 1), (2, 1, 2, 8, N'S8', 1);"
             + " INSERT INTO CrmEstablishmentHeader (VoucherHeaderId, VoucherNumber, ReferVoucherTypeId, ReferHeaderId, CustomerId, CustomerName, VoucherDesc) VALUES (1, 1, 990005, 1, 5, N'C5', N'E-1'), (2, 2, 0, 0, 6, N'C6', N'E-2');"
@@ -194,7 +194,7 @@ namespace Erp.Tests
         [Fact]
         public void AppointmentsFormShowsTheDaysMeetingAndMakesANewOne()
         {
-            Ui.Run(812, "frmCrmAppointment", (data, form, boxes) =>
+            Ui.Run(649, "frmCrmAppointment", (data, form, boxes) =>
             {
                 Assert.Empty(boxes);
                 StringGridEX day = Ui.All(form).OfType<StringGridEX>().First(g => g.Name == "stringgridMain");

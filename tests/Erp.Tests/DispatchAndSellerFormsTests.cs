@@ -75,7 +75,7 @@ namespace Erp.Tests
         {
             string error = null;
             string[] result = null, costs = null;
-            List<string> boxes = Ui.Run(222, "AutoF.frmDispatchResult", (data, opened, seen) =>
+            List<string> boxes = Ui.Run(822, "AutoF.frmDispatchResult", (data, opened, seen) =>
             {
                 var form = (AutoF.frmDispatchResult)opened;
                 string staff = Ui.Rows(data, "SELECT StaffID FROM StfStaff WHERE StaffCode = N'DC1'")[0];

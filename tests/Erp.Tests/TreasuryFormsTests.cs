@@ -872,7 +872,7 @@ namespace Erp.Tests
             DataTable saved = null;
             int[] free = null;
             string sum = null;
-            List<string> boxes = Ui.Run(2440, "LansaRia.frmCheckIssuance", (data, form) =>
+            List<string> boxes = Ui.Run(182, "LansaRia.frmCheckIssuance", (data, form) =>
             {
                 try
                 {
@@ -916,7 +916,7 @@ namespace Erp.Tests
             string[] saved = null, edited = null, deleted = null;
             int listed = -1;
             string reopened = null;
-            List<string> boxes = Ui.Run(2440, "LansaRia.frmCheckIssuance", (data, form, boxes) =>
+            List<string> boxes = Ui.Run(182, "LansaRia.frmCheckIssuance", (data, form, boxes) =>
             {
                 try
                 {
@@ -974,7 +974,7 @@ namespace Erp.Tests
         {
             DataTable saved = null;
             string sum = null;
-            List<string> boxes = Ui.Run(2460, "LansaRia.frmBaseCashTankhahVoucher", (data, form) =>
+            List<string> boxes = Ui.Run(190, "LansaRia.frmBaseCashTankhahVoucher", (data, form) =>
             {
                 try
                 {
@@ -1008,7 +1008,7 @@ namespace Erp.Tests
         {
             string[] type = null;
             bool payment = false, vouchers = false;
-            List<string> boxes = Ui.Run(2460, "LansaRia.frmBaseCashTankhahVoucher", (data, form) =>
+            List<string> boxes = Ui.Run(190, "LansaRia.frmBaseCashTankhahVoucher", (data, form) =>
             {
                 try
                 {
