@@ -167,16 +167,16 @@ GO
 INSERT INTO dbo.ComVoucherType (VoucherTypeID, CustomText, SystemId, VoucherTypeDesc, InOutType, AccMode, IsConsumeCenter, PricingInVoucher) VALUES (6001, N'درخواست', 15, N'درخواست کالا', 0, 0, 0, 0)
 GO
 
-INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategoryId) VALUES (1503, N'InvF.FrmHavale', N'InvF.dll', N'حواله انبار', 15)
+INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategoryId) VALUES (166, N'InvF.FrmHavale', N'InvF.dll', N'حواله انبار', 15)
 GO
 
-INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 1503, 1, 1, 1, 1, 1, 1)
+INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 166, 1, 1, 1, 1, 1, 1)
 GO
 
-INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategoryId) VALUES (1505, N'InvF.FrmResid', N'InvF.dll', N'رسید انبار', 15)
+INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategoryId) VALUES (163, N'InvF.FrmResid', N'InvF.dll', N'رسید انبار', 15)
 GO
 
-INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 1505, 1, 1, 1, 1, 1, 1)
+INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 163, 1, 1, 1, 1, 1, 1)
 GO
 
 INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategoryId) VALUES (1514, N'InvF.frmInvRequest', N'InvF.dll', N'درخواست کالا', 15)

@@ -176,7 +176,7 @@ namespace Erp.Tests
         [Fact]
         public void AutoDetectionOfAReceiptsRowAddsCopiesNumberedByAPartOfItsTitleAndTheVoucherSavesThem()
         {
-            Ui.Run(1505, "FrmResid", (data, form, boxes) =>
+            Ui.Run(163, "FrmResid", (data, form, boxes) =>
             {
                 Ui.Rows(data, "DELETE FROM InvVoucherDetail; DELETE FROM InvVoucherHeader");
                 Ui.Click(form, "btnNew");
@@ -310,10 +310,10 @@ namespace Erp.Tests
         }
 
         [Fact]
-        public void ReceiptSavesItsRowsEditsAndDeletesAndRefusesOneWithoutItsStock() => VoucherJob("FrmResid", 1505, 1501);
+        public void ReceiptSavesItsRowsEditsAndDeletesAndRefusesOneWithoutItsStock() => VoucherJob("FrmResid", 163, 1501);
 
         [Fact]
-        public void IssueSavesItsRowsEditsAndDeletesAndRefusesOneWithoutItsStock() => VoucherJob("FrmHavale", 1503, 1502);
+        public void IssueSavesItsRowsEditsAndDeletesAndRefusesOneWithoutItsStock() => VoucherJob("FrmHavale", 166, 1502);
 
         [Fact]
         public void ReceiptReturnSavesItsRowsEditsAndDeletesAndRefusesOneWithoutItsStock() => VoucherJob("FrmResid_Barghasht", 1506, 1502);

@@ -20,13 +20,13 @@ namespace Erp.Tests
         }
 
         /// <summary>
-        /// The receipt's (1505) rial revaluation, under its master-detail base's other-information menu: with no voucher
+        /// The receipt's (163) rial revaluation, under its master-detail base's other-information menu: with no voucher
         /// listed it asks for one (hidden 8462) before revaluing.
         /// </summary>
         [Fact]
         public void ReceiptRevaluationFromItsOtherInformationMenuAsksForAVoucher()
         {
-            var boxes = Ui.Run(1505, "FrmResid", (data, form) => BelmeTraToolFormsTests.ClickMenuItem(form, "cmdRialyBuyFactor"),
+            var boxes = Ui.Run(163, "FrmResid", (data, form) => BelmeTraToolFormsTests.ClickMenuItem(form, "cmdRialyBuyFactor"),
                 "DELETE FROM InvVoucherDetail; DELETE FROM InvVoucherHeader");
             Assert.Equal(new[] { "00000000000000000000000000008462" }, boxes);
         }

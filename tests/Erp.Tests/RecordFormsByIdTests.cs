@@ -118,5 +118,28 @@ namespace Erp.Tests
             Assert.Equal(2, Ui.Field<int?>(dispatch, "_EstablishmentHeaderId"));
             Assert.Equal(6, Ui.Field<int>(dispatch, "_DummyPersonId"));
         }
+
+        /// <summary>A weighbridge slip of goods bought, double-clicked in its list, opens the receipt (form 163) on the inventory voucher that the slip sent.</summary>
+        [Fact]
+        public void ABuyWeighbridgeSlipOpensItsReceipt()
+        {
+            int opened = -1;
+            string[] sent = null;
+            List<string> boxes = Ui.Run(681, "BelmeTra.FrmBaskol_Buy", (data, form) =>
+            {
+                ((CustomRadioButton)Ui.All(form).First(c => c.Name == "rbShowMode1")).Checked = true;
+                Application.DoEvents();
+                DoubleClick(Ui.All(form).First(c => c.Name == "MainGrid"));
+                Application.DoEvents();
+                opened = Ui.Field<int>(Application.OpenForms.OfType<InvF.FrmResid>().Single(), "_headerId");
+                sent = Ui.Rows(data, "SELECT VoucherHeaderId FROM InvVoucherHeader WHERE AutoSenderVoucherTypeId = 1001");
+                Ui.Rows(data, "DELETE FROM InvVoucherHeader; DELETE FROM ComBaskol; DELETE FROM SaleCarDriver");
+            }, "DELETE FROM InvVoucherDetail; DELETE FROM InvVoucherHeader; DELETE FROM ComBaskol; INSERT INTO SaleCarDriver (CarId, DriverId) VALUES (1, 1);"
+                + " INSERT INTO ComBaskol (BaskolType, YearId, VoucherNumber, VoucherDate, CarDriverId, ServiceGoodsId, EmptyW, FullW, PureW) SELECT 1001, 1, 1, N'1405/01/05', max(CarDriverId), 1, 4300, 12500, 8200 FROM SaleCarDriver;"
+                + " INSERT INTO InvVoucherHeader (VoucherNumber, VoucherTypeID) VALUES (7, 1001);"
+                + " INSERT INTO InvVoucherHeader (VoucherNumber, VoucherTypeID, AutoSenderVoucherTypeId, AutoSenderVoucherId) SELECT 8, 1001, 1001, CAST(max(BaskolId) AS nvarchar(50)) FROM ComBaskol");
+            Assert.Empty(boxes);
+            Assert.Equal(sent, new[] { opened.ToString() });
+        }
     }
 }
