@@ -1004,8 +1004,7 @@ namespace Erp.Tests
                 // The recognizance that a double-clicked row opens is accepted as a user accepts it.
                 Ui.Dialog(f => f is AutoF.frmInstRecognizance, f => Ui.Control<Button>(f, "btnAccept").PerformClick());
                 var view = Ui.All(form).OfType<DataGridView>().First();
-                typeof(DataGridView).GetMethod("OnCellDoubleClick", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
-                    .Invoke(view, new object[] { new DataGridViewCellEventArgs(0, 0) });
+                Ui.DoubleClick(view);
                 accepted = Ui.Rows(data, "SELECT InstructionId, UserId FROM AutoInstructionUser WHERE AcceptanceDate IS NOT NULL");
                 shownDate = grid.GetCurrentRow()["AcceptanceDate"];
             }, "DELETE FROM AutoInstruction; DELETE FROM AutoInstructionUser;"

@@ -1559,8 +1559,7 @@ namespace Erp.Tests
                     Ui.Type(form, "txtSearch", "محصول");
                     tree = Tree(Ui.Field<TreeView>(form, "treeChart").Nodes[0].Nodes);
                     // A product's double click shows its formula's chart in the chart tree's panel.
-                    typeof(DataGridView).GetMethod("OnCellDoubleClick", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
-                        .Invoke(Ui.All(Ui.Field<CustomGrid>(form, "dgTitr")).OfType<DataGridView>().First(), new object[] { new DataGridViewCellEventArgs(0, 0) });
+                    Ui.DoubleClick(Ui.Field<CustomGrid>(form, "dgTitr"));
                     chart = Tree(Ui.Field<TreeView>(form, "treeChart").Nodes);
                 }
                 finally

@@ -121,8 +121,7 @@ namespace Erp.Tests
                 Ui.Control<Button>(form, "btnRefresh").PerformClick();
                 Application.DoEvents();
                 var view = Ui.All(Ui.Control<CustomGrid>(form, "dgShow")).OfType<DataGridView>().First();
-                typeof(DataGridView).GetMethod("OnCellDoubleClick", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
-                    .Invoke(view, new object[] { new DataGridViewCellEventArgs(0, 0) });
+                Ui.DoubleClick(view);
                 Application.DoEvents();
                 var report = Application.OpenForms.OfType<AutoF.frmCustomerReport>().Single();
                 shown = Ui.Control<CustomGrid>(report, "gridAllDailyWorkInfo").GridMain.GetRows().Select(r => r.Cells["DetailDesc"].Value + "|" + report.Text).ToArray();

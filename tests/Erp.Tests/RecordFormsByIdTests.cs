@@ -16,10 +16,6 @@ namespace Erp.Tests
     /// </summary>
     public class RecordFormsByIdTests
     {
-        /// <summary>A user's double-click on the first column of a grid's current row.</summary>
-        static void DoubleClick(Control Grid) => typeof(DataGridView).GetMethod("OnCellDoubleClick", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
-            .Invoke(Ui.All(Grid).OfType<DataGridView>().First(), new object[] { new DataGridViewCellEventArgs(0, 0) });
-
         /// <summary>The keys of the records that a record's form, opened on one, lists on its list tab.</summary>
         static string[] Listed(BaseF2.frmMasterDetail Form, string Key)
         {
@@ -59,7 +55,7 @@ namespace Erp.Tests
                 Ui.Control<Janus.Windows.EditControls.UIButton>(form, "btnPaymentSave").PerformClick();
                 Application.DoEvents();
                 paying = Ui.Rows(data, "SELECT d.CTHeaderID FROM TrhPayment p JOIN TrhCTDetail d ON d.CTDetailID = p.CTDetailId");
-                DoubleClick(Ui.Field<CustomGrid>(form, "dgDashboard"));
+                Ui.DoubleClick(Ui.Field<CustomGrid>(form, "dgDashboard"));
                 Application.DoEvents();
                 var voucher = Application.OpenForms.OfType<LansaRia.frmBaseCashTankhahVoucher>().Single();
                 listed = Listed(voucher, "CTHeaderID");
@@ -81,7 +77,7 @@ namespace Erp.Tests
             {
                 var grid = Ui.Field<CustomGrid>(form, "MainGrid");
                 grid.selectRow("DocNum", "502");
-                DoubleClick(grid);
+                Ui.DoubleClick(grid);
                 Application.DoEvents();
                 var issuance = Application.OpenForms.OfType<LansaRia.frmCheckIssuance>().Single();
                 listed = Listed(issuance, "VoucherDesc");
@@ -129,7 +125,7 @@ namespace Erp.Tests
             {
                 ((CustomRadioButton)Ui.All(form).First(c => c.Name == "rbShowMode1")).Checked = true;
                 Application.DoEvents();
-                DoubleClick(Ui.All(form).First(c => c.Name == "MainGrid"));
+                Ui.DoubleClick(Ui.All(form).First(c => c.Name == "MainGrid"));
                 Application.DoEvents();
                 opened = Ui.Field<int>(Application.OpenForms.OfType<InvF.FrmResid>().Single(), "_headerId");
                 sent = Ui.Rows(data, "SELECT VoucherHeaderId FROM InvVoucherHeader WHERE AutoSenderVoucherTypeId = 1001");

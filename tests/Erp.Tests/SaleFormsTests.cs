@@ -671,8 +671,7 @@ namespace Erp.Tests
                 // The invoice chosen again from the list: a cash payment has no document to look up.
                 Ui.Field<Janus.Windows.UI.Tab.UITab>(form, "UITabMain").SelectedTab = Ui.Field<Janus.Windows.UI.Tab.UITabPage>(form, "UITpgSearch");
                 Application.DoEvents();
-                typeof(DataGridView).GetMethod("OnCellDoubleClick", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
-                    .Invoke(Ui.All(Ui.Field<CustomGrid>(form, "GridSearch")).OfType<DataGridView>().First(), new object[] { new DataGridViewCellEventArgs(0, 0) });
+                Ui.DoubleClick(Ui.Field<CustomGrid>(form, "GridSearch"));
                 Application.DoEvents();
                 Assert.True(shown.Count == 0, string.Join(" | ", shown));
                 Ui.Query(data, "DELETE FROM TrhPayment; DELETE FROM TrhCTDetail; DELETE FROM TrhCTHeader; DELETE FROM SaleDetail; DELETE FROM SaleHeader");
@@ -760,8 +759,7 @@ namespace Erp.Tests
                 cheques.stringGrid.DataSource = null;
                 Ui.Field<Janus.Windows.UI.Tab.UITab>(form, "UITabMain").SelectedTab = Ui.Field<Janus.Windows.UI.Tab.UITabPage>(form, "UITpgSearch");
                 Application.DoEvents();
-                typeof(DataGridView).GetMethod("OnCellDoubleClick", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
-                    .Invoke(Ui.All(Ui.Field<CustomGrid>(form, "GridSearch")).OfType<DataGridView>().First(), new object[] { new DataGridViewCellEventArgs(0, 0) });
+                Ui.DoubleClick(Ui.Field<CustomGrid>(form, "GridSearch"));
                 Application.DoEvents();
                 Assert.True(shown.Count == 0, string.Join(" | ", shown));
                 Assert.Equal("778899", ((DataTable)cheques.stringGrid.DataSource).Rows[0]["DocNum"].ToString());

@@ -150,8 +150,7 @@ namespace Erp.Tests
                 menu.Items["tsmTempReStore"].PerformClick();
                 var dialog = Opened<BaseF2.FrmTempData>();
                 // The kept rows double-clicked, and taken once the user confirms.
-                typeof(DataGridView).GetMethod("OnCellDoubleClick", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
-                    .Invoke(Ui.All(dialog).OfType<DataGridView>().First(), new object[] { new DataGridViewCellEventArgs(0, 0) });
+                Ui.DoubleClick(dialog);
                 Assert.Equal(new[] { "100", "200" }, Rows().Rows.Cast<DataRow>().Select(r => ((decimal)r["PriceListFee"]).ToString("0")));
                 // The new document's question on the unsaved rows, and the confirmation of the kept rows.
                 Assert.Equal(2, boxes.Count);

@@ -28,6 +28,10 @@ namespace Erp.Tests
             Application.DoEvents();
         }
 
+        /// <summary>A user's double-click on the first cell of the current row of the first grid in Grid (or Grid itself).</summary>
+        public static void DoubleClick(Control Grid) => typeof(DataGridView).GetMethod("OnCellDoubleClick", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
+            .Invoke(new[] { Grid }.Concat(All(Grid)).OfType<DataGridView>().First(), new object[] { new DataGridViewCellEventArgs(0, 0) });
+
         /// <summary>Types Text into the control named Name (else held in the form's field Name), as a user who focuses it first.</summary>
         public static void Type(Form Form, string Name, string Text)
         {
