@@ -67,6 +67,22 @@ namespace ClientService.ServiceReference1 {
     public interface ICustomerServiceChannel : ClientService.ServiceReference1.ICustomerService, System.ServiceModel.IClientChannel {
     }
     
+    // Mono's HttpWebRequest ends a call by posting to the calling thread's SynchronizationContext. A call made on the
+    // UI thread blocks that thread, so the post (to WindowsFormsSynchronizationContext) never ran and the call waited
+    // for its send timeout: each call runs with no context, and the thread's own is put back after it.
+    sealed class NoSynchronizationContext : IDisposable {
+        
+        readonly System.Threading.SynchronizationContext FPrevious = System.Threading.SynchronizationContext.Current;
+        
+        public NoSynchronizationContext() {
+            System.Threading.SynchronizationContext.SetSynchronizationContext(null);
+        }
+        
+        public void Dispose() {
+            System.Threading.SynchronizationContext.SetSynchronizationContext(FPrevious);
+        }
+    }
+    
     // The WCF client (Mono's System.ServiceModel): each call goes to the service at the address that WebService.CreateClient gives.
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
@@ -77,75 +93,75 @@ namespace ClientService.ServiceReference1 {
         }
         
         public long DownloadFile(ref string FileName, out System.IO.Stream FileByteStream) {
-            return base.Channel.DownloadFile(ref FileName, out FileByteStream);
+            using (new NoSynchronizationContext()) return base.Channel.DownloadFile(ref FileName, out FileByteStream);
         }
         
         public long DownloadOtherFile(ref string FileName, out System.IO.Stream FileByteStream) {
-            return base.Channel.DownloadOtherFile(ref FileName, out FileByteStream);
+            using (new NoSynchronizationContext()) return base.Channel.DownloadOtherFile(ref FileName, out FileByteStream);
         }
         
         public long DownloadReportFile(ref string FileName, out System.IO.Stream FileByteStream) {
-            return base.Channel.DownloadReportFile(ref FileName, out FileByteStream);
+            using (new NoSynchronizationContext()) return base.Channel.DownloadReportFile(ref FileName, out FileByteStream);
         }
         
         public bool LoginInfo(string Version, int CompanyId, string CompanyName, string ServerName, string DBName, string ServerHostName, string ClientName, string UserName, string WindowsUserName, string Dongle1, string Dongle2, string PlaceDesc, string DateTime) {
-            return base.Channel.LoginInfo(Version, CompanyId, CompanyName, ServerName, DBName, ServerHostName, ClientName, UserName, WindowsUserName, Dongle1, Dongle2, PlaceDesc, DateTime);
+            using (new NoSynchronizationContext()) return base.Channel.LoginInfo(Version, CompanyId, CompanyName, ServerName, DBName, ServerHostName, ClientName, UserName, WindowsUserName, Dongle1, Dongle2, PlaceDesc, DateTime);
         }
         
         public System.Data.DataTable GetVersionChange(out string err, string Version) {
-            return base.Channel.GetVersionChange(out err, Version);
+            using (new NoSynchronizationContext()) return base.Channel.GetVersionChange(out err, Version);
         }
         
         public System.Data.DataTable GetSupporters(out string err) {
-            return base.Channel.GetSupporters(out err);
+            using (new NoSynchronizationContext()) return base.Channel.GetSupporters(out err);
         }
         
         public bool SendChat(out int ChatId, out string MessDateTime, out string err, int CompanyId, int UserId, string UserName, int SupporterId, string Mess, bool IsSendedBySupporter) {
-            return base.Channel.SendChat(out ChatId, out MessDateTime, out err, CompanyId, UserId, UserName, SupporterId, Mess, IsSendedBySupporter);
+            using (new NoSynchronizationContext()) return base.Channel.SendChat(out ChatId, out MessDateTime, out err, CompanyId, UserId, UserName, SupporterId, Mess, IsSendedBySupporter);
         }
         
         public System.Data.DataTable GetCustomerUserMess(out string ChatIdsRec, out string err, int CustomerId, int UserId, string ChatIdsForStatus) {
-            return base.Channel.GetCustomerUserMess(out ChatIdsRec, out err, CustomerId, UserId, ChatIdsForStatus);
+            using (new NoSynchronizationContext()) return base.Channel.GetCustomerUserMess(out ChatIdsRec, out err, CustomerId, UserId, ChatIdsForStatus);
         }
         
         public System.Data.DataTable GetSupporterFactors(out string err) {
-            return base.Channel.GetSupporterFactors(out err);
+            using (new NoSynchronizationContext()) return base.Channel.GetSupporterFactors(out err);
         }
         
         public System.Data.DataTable GetScores(out string err) {
-            return base.Channel.GetScores(out err);
+            using (new NoSynchronizationContext()) return base.Channel.GetScores(out err);
         }
         
         public bool InsertSupporterFactors(out string err, int CustomerId, int UserId, int SupporterId, System.Data.DataTable dt) {
-            return base.Channel.InsertSupporterFactors(out err, CustomerId, UserId, SupporterId, dt);
+            using (new NoSynchronizationContext()) return base.Channel.InsertSupporterFactors(out err, CustomerId, UserId, SupporterId, dt);
         }
         
         public System.Data.DataTable GetReportsPrivate(out string err, string PlaceShortCut, string UserName, string ClientName) {
-            return base.Channel.GetReportsPrivate(out err, PlaceShortCut, UserName, ClientName);
+            using (new NoSynchronizationContext()) return base.Channel.GetReportsPrivate(out err, PlaceShortCut, UserName, ClientName);
         }
         
         public System.Data.DataTable GetReportsPrivatePicture(out string err, string PlaceShortCut, string UserName, string ClientName, int ReportId) {
-            return base.Channel.GetReportsPrivatePicture(out err, PlaceShortCut, UserName, ClientName, ReportId);
+            using (new NoSynchronizationContext()) return base.Channel.GetReportsPrivatePicture(out err, PlaceShortCut, UserName, ClientName, ReportId);
         }
         
         public bool GetActiveCode(out string Err, string ServerName, string DB, string Info, string CompanyName, string PersonName, string Mobile, string WorkType, string Address, string Desc, string Email, string Code1, string Tag) {
-            return base.Channel.GetActiveCode(out Err, ServerName, DB, Info, CompanyName, PersonName, Mobile, WorkType, Address, Desc, Email, Code1, Tag);
+            using (new NoSynchronizationContext()) return base.Channel.GetActiveCode(out Err, ServerName, DB, Info, CompanyName, PersonName, Mobile, WorkType, Address, Desc, Email, Code1, Tag);
         }
         
         public bool GetActiveCodeS(out string Err, string ServerName, string DB, string Info, string CompanyName, string PersonName, string Mobile, string WorkType, string State, string Address, string Desc, string Email, string Code1, string Tag) {
-            return base.Channel.GetActiveCodeS(out Err, ServerName, DB, Info, CompanyName, PersonName, Mobile, WorkType, State, Address, Desc, Email, Code1, Tag);
+            using (new NoSynchronizationContext()) return base.Channel.GetActiveCodeS(out Err, ServerName, DB, Info, CompanyName, PersonName, Mobile, WorkType, State, Address, Desc, Email, Code1, Tag);
         }
         
         public string[] GetLockPortal(out string Err, string Info, string UserName, string Pass, string Code1, string ServerName, string DBName, string Tag) {
-            return base.Channel.GetLockPortal(out Err, Info, UserName, Pass, Code1, ServerName, DBName, Tag);
+            using (new NoSynchronizationContext()) return base.Channel.GetLockPortal(out Err, Info, UserName, Pass, Code1, ServerName, DBName, Tag);
         }
         
         public System.Data.DataTable GetTableData(out string err, string PlaceDesc, string UserName, string ComputerName, int TableId, string Tag) {
-            return base.Channel.GetTableData(out err, PlaceDesc, UserName, ComputerName, TableId, Tag);
+            using (new NoSynchronizationContext()) return base.Channel.GetTableData(out err, PlaceDesc, UserName, ComputerName, TableId, Tag);
         }
         
         public string GetObject(out string err, string PlaceDesc, string UserName, string ComputerName, string ObjectName, string Tag) {
-            return base.Channel.GetObject(out err, PlaceDesc, UserName, ComputerName, ObjectName, Tag);
+            using (new NoSynchronizationContext()) return base.Channel.GetObject(out err, PlaceDesc, UserName, ComputerName, ObjectName, Tag);
         }
     }
 }
