@@ -6,12 +6,15 @@ cd "$(dirname "$0")/.."
 export MONO_IOMAP=all
 dotnet build tests/Erp.Tests/Erp.Tests.csproj -nologo -v q -clp:NoSummary
 server=""
-if [ -f stubs/SqlServer/SqlServer.csproj ] && ! (exec 3<>/dev/tcp/127.0.0.1/1433) 2>/dev/null; then
-  dotnet build stubs/SqlServer/SqlServer.csproj -nologo -v q -clp:NoSummary
+start_server() {
   dotnet stubs/SqlServer/bin/Debug/net10.0/SqlServerStandIn.dll 1433 Database > /tmp/sqlserver-standin.log 2>&1 &
   server=$!
+  for i in $(seq 1 100); do (exec 3<>/dev/tcp/127.0.0.1/1433) 2>/dev/null && break; sleep 0.2; done
+}
+if [ -f stubs/SqlServer/SqlServer.csproj ] && ! (exec 3<>/dev/tcp/127.0.0.1/1433) 2>/dev/null; then
+  dotnet build stubs/SqlServer/SqlServer.csproj -nologo -v q -clp:NoSummary
   trap 'kill $server 2>/dev/null || true' EXIT
-  for i in $(seq 1 50); do (exec 3<>/dev/tcp/127.0.0.1/1433) 2>/dev/null && break; sleep 0.2; done
+  start_server
 fi
 runner=$(ls ~/.nuget/packages/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe)
 run=(mono "$runner" tests/Erp.Tests/bin/Debug/net48/Erp.Tests.dll -parallel none)
@@ -37,6 +40,8 @@ for attempt in 1 2; do
   if [ -z "$crashed" ] || grep -q '^  Finished: ' "$log"; then break; fi
   echo "the test runner died of a native crash (attempt $attempt)"
   rm -f "$xml"
+  # The tests that ran before the crash left their rows: the next attempt starts on a new database.
+  if [ -n "$server" ]; then kill $server; wait $server 2>/dev/null || true; start_server; fi
 done
 # Under mono the runner can die while its test domain unloads (a control's double buffer freed by a
 # finalizer after the last test) before it writes the results; then its own console lines tell them.
