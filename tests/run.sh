@@ -41,7 +41,7 @@ for attempt in 1 2; do
   echo "the test runner died of a native crash (attempt $attempt)"
   rm -f "$xml"
   # The tests that ran before the crash left their rows: the next attempt starts on a new database.
-  if [ -n "$server" ]; then kill $server; wait $server 2>/dev/null || true; start_server; fi
+  if [ -n "$server" ]; then kill $server 2>/dev/null || true; wait $server 2>/dev/null || true; start_server; fi
 done
 # Under mono the runner can die while its test domain unloads (a control's double buffer freed by a
 # finalizer after the last test) before it writes the results; then its own console lines tell them.
