@@ -17,7 +17,7 @@ if [ -f stubs/SqlServer/SqlServer.csproj ] && ! (exec 3<>/dev/tcp/127.0.0.1/1433
   start_server
 fi
 runner=$(ls ~/.nuget/packages/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe)
-run=(mono "$runner" tests/Erp.Tests/bin/Debug/net48/Erp.Tests.dll -parallel none)
+run=(mono "$runner" tests/Erp.Tests/bin/Debug/net48/Erp.Tests.dll -parallel none "$@")
 if [ -z "${DISPLAY:-}" ]; then run=(xvfb-run -a "${run[@]}"); fi
 status=0
 xml=$(mktemp --suffix=.xml)
