@@ -62,6 +62,17 @@ namespace CustomerServiceStandIn
             new Thread(Listen) { IsBackground = true }.Start();
         }
 
+        /// <summary>Serves at the program's customer service address (setting ERP_WCF_SERVER, its default as the program's) until stopped.</summary>
+        public static void Main()
+        {
+            string address = Environment.GetEnvironmentVariable("ERP_WCF_SERVER");
+            if (string.IsNullOrEmpty(address))
+                address = "127.0.0.1:8190";
+            new CustomerService(address);
+            Console.WriteLine("Customer service stand-in listening on " + address);
+            Thread.Sleep(Timeout.Infinite);
+        }
+
         /// <summary>The rows of reference table ATableId that the service hands out.</summary>
         public void PutTable(int ATableId, DataTable ARows)
         {

@@ -54,6 +54,17 @@ namespace PortalStandIn
             new Thread(Listen) { IsBackground = true }.Start();
         }
 
+        /// <summary>Serves at the program's portal path (setting ERP_PORTAL_PATH, its default as the program's) until stopped.</summary>
+        public static void Main()
+        {
+            string prefix = Environment.GetEnvironmentVariable("ERP_PORTAL_PATH");
+            if (string.IsNullOrEmpty(prefix))
+                prefix = "http://127.0.0.1:8090/";
+            new Portal(prefix);
+            Console.WriteLine("Portal stand-in listening on " + prefix);
+            Thread.Sleep(Timeout.Infinite);
+        }
+
         /// <summary>A session of person APersonId (named AFullName), as the portal's sign-in gives it.</summary>
         public string OpenSession(int APersonId, string AFullName)
         {
