@@ -380,9 +380,13 @@ CREATE TABLE dbo.AutoLetterText (
     LetterText nvarchar(max) NULL
 )
 GO
-INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategoryId) VALUES (241, N'AutoF.FrmLetters', N'AutoF.dll', N'نامه ها', 2)
+INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategoryId) VALUES (634, N'AutoF.FrmLetters', N'AutoF.dll', N'نامه وارده', 2)
 GO
-INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 241, 1, 1, 1, 1, 1, 1)
+INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 634, 1, 1, 1, 1, 1, 1)
+GO
+INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategoryId) VALUES (635, N'AutoF.FrmLetters', N'AutoF.dll', N'نامه صادره و داخلی', 2)
+GO
+INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 635, 1, 1, 1, 1, 1, 1)
 GO
 CREATE TABLE dbo.AutoReference (
     ReferenceId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
@@ -403,9 +407,9 @@ CREATE TABLE dbo.AutoReferenceReceiver (
     VisitDate nvarchar(30) NULL
 )
 GO
-INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategoryId) VALUES (243, N'AutoF.FrmRefFlow', N'AutoF.dll', N'گردش ارجاعات نامه', 2)
+INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategoryId) VALUES (638, N'AutoF.FrmRefFlow', N'AutoF.dll', N'گردش ارجاعات نامه', 2)
 GO
-INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 243, 1, 1, 1, 1, 1, 1)
+INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 638, 1, 1, 1, 1, 1, 1)
 GO
 CREATE TABLE dbo.AutoKartableReceiver (
     KartableReceiverId int IDENTITY(1,1) NOT NULL PRIMARY KEY,

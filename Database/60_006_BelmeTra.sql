@@ -247,9 +247,9 @@ INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategory
 GO
 INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 633, 1, 1, 1, 1, 1, 1)
 GO
-INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategoryId) VALUES (634, N'BelmeTra.Ralbeto.FrmNewPerson', N'BelmeTra.dll', N'افراد جدید گروه', 6)
+INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategoryId) VALUES (642, N'BelmeTra.Ralbeto.FrmNewPerson', N'BelmeTra.dll', N'افراد جدید گروه', 6)
 GO
-INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 634, 1, 1, 1, 1, 1, 1)
+INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 642, 1, 1, 1, 1, 1, 1)
 GO
 -- The licence keys of the software the company sells, and the web information headers that list them (frmITKeyShow).
 CREATE TABLE dbo.ComITKeySoftware (
@@ -274,9 +274,9 @@ CREATE TABLE dbo.ComITKeyWebInfoDetail (
     KeySoftwareId int NOT NULL
 )
 GO
-INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategoryId) VALUES (635, N'BelmeTra.frmITKeyShow', N'BelmeTra.dll', N'انتخاب کلید نرم افزار', 6)
+INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategoryId) VALUES (643, N'BelmeTra.frmITKeyShow', N'BelmeTra.dll', N'انتخاب کلید نرم افزار', 6)
 GO
-INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 635, 1, 1, 1, 1, 1, 1)
+INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 643, 1, 1, 1, 1, 1, 1)
 GO
 -- The voucher groups of an accounting voucher's description, debit or credit side, and their goods groups (frmAccVoucherGroup).
 CREATE TABLE dbo.ComAccVoucherGroup (
@@ -318,9 +318,9 @@ ALTER TABLE dbo.ComVoucherType ADD TifSpecialID int NULL
 GO
 UPDATE dbo.ComVoucherType SET TifSpecialID = 8 WHERE VoucherTypeID = 819
 GO
-INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategoryId) VALUES (636, N'BelmeTra.frmVoucherTypeDetection', N'BelmeTra.dll', N'تشخیص انواع سند', 6)
+INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategoryId) VALUES (644, N'BelmeTra.frmVoucherTypeDetection', N'BelmeTra.dll', N'تشخیص انواع سند', 6)
 GO
-INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 636, 1, 1, 1, 1, 1, 1)
+INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 644, 1, 1, 1, 1, 1, 1)
 GO
 -- The detection items that goods can ask for on their vouchers (frmDetectionGoods links them to the goods).
 CREATE TABLE dbo.InvDetectionSetup (
@@ -345,9 +345,9 @@ CREATE TABLE dbo.InvDeliverPlace (
 GO
 INSERT INTO dbo.InvDeliverPlace (DeliverPlaceDesc) VALUES (N'انبار مرکزی')
 GO
-INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategoryId) VALUES (638, N'BelmeTra.frmGoodsExitInfo', N'BelmeTra.dll', N'اطلاعات خروج کالا', 6)
+INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategoryId) VALUES (645, N'BelmeTra.frmGoodsExitInfo', N'BelmeTra.dll', N'اطلاعات خروج کالا', 6)
 GO
-INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 638, 1, 1, 1, 1, 1, 1)
+INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 645, 1, 1, 1, 1, 1, 1)
 GO
 INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategoryId) VALUES (639, N'BelmeTra.frmVoucherTypeProperty', N'BelmeTra.dll', N'ویژگی های انواع سند', 6)
 GO

@@ -437,7 +437,8 @@ namespace DataApp
         /// Finds a form class by its name (with or without its namespace, which is the DLL's name),
         /// or by FormId in SysForms when no name is given, in this program; takes the user's rights
         /// on it from SysUserAccess into GetFormInfo; creates it with ctorParam, or with this data and
-        /// HeaderId where it takes them (a record's form opened on that record), or with this data,
+        /// HeaderId where it takes them (a record's form opened on that record; a (TData, enum) constructor takes it as the
+        /// enum's value), or with this data,
         /// or with nothing; and shows it as a dialog, or as a window of the main window when
         /// ShowForm is set. Returns the form, or null when it is not found.
         /// </summary>
@@ -483,13 +484,14 @@ namespace DataApp
                 }
             Form form;
             ConstructorInfo withHeader = HeaderId == null ? null
-                : type.GetConstructor(new[] { typeof(TData), typeof(int) }) ?? type.GetConstructor(new[] { typeof(TData), typeof(int?) });
+                : type.GetConstructor(new[] { typeof(TData), typeof(int) }) ?? type.GetConstructor(new[] { typeof(TData), typeof(int?) })
+                ?? type.GetConstructors().FirstOrDefault(c => c.GetParameters().Length == 2 && c.GetParameters()[0].ParameterType == typeof(TData) && c.GetParameters()[1].ParameterType.IsEnum);
             try
             {
                 if (ctorParam != null && ctorParam.Length > 0)
                     form = (Form)Activator.CreateInstance(type, ctorParam);
                 else if (withHeader != null)
-                    form = (Form)withHeader.Invoke(new object[] { this, HeaderId.Value });
+                    form = (Form)withHeader.Invoke(new object[] { this, withHeader.GetParameters()[1].ParameterType.IsEnum ? Enum.ToObject(withHeader.GetParameters()[1].ParameterType, HeaderId.Value) : HeaderId.Value });
                 else if (type.GetConstructor(new[] { typeof(TData) }) != null)
                     form = (Form)Activator.CreateInstance(type, this);
                 else

@@ -467,7 +467,7 @@ namespace Erp.Tests
         [Fact]
         public void LetterTakesItsSecretariatsNextIndicator()
         {
-            Ui.Run(241, "AutoF.FrmLetters", (data, form, boxes) =>
+            Ui.Run(635, "AutoF.FrmLetters", (data, form, boxes) =>
             {
                 Assert.Empty(boxes);
                 var secretariat = (SearchBox)Ui.All(form).First(c => c.Name == "grupBox1");
@@ -488,7 +488,7 @@ namespace Erp.Tests
         [Fact]
         public void ReferralFlowShowsTheLettersReferralsAndTheCurrentOnesDetail()
         {
-            Ui.Run(243, "AutoF.FrmRefFlow", (data, form, boxes) =>
+            Ui.Run(638, "AutoF.FrmRefFlow", (data, form, boxes) =>
             {
                 Assert.Empty(boxes);
                 Assert.Equal("ask|7/S|وارده", string.Join("|", new[] { "txtLetterSubject", "txtIndicator", "txtLetterType" }.Select(n => Ui.All(form).First(c => c.Name == n).Text)));

@@ -637,7 +637,7 @@ namespace Erp.Tests
         [Fact]
         public void GroupPeopleSaveAfterAWrongMobileIsRefused()
         {
-            Ui.Run(634, "BelmeTra.Ralbeto.FrmNewPerson", (data, opened, boxes) =>
+            Ui.Run(642, "BelmeTra.Ralbeto.FrmNewPerson", (data, opened, boxes) =>
             {
                 var form = (BelmeTra.Ralbeto.FrmNewPerson)opened;
                 try
@@ -675,12 +675,12 @@ namespace Erp.Tests
                 + "INSERT INTO ComITKeyWebInfoDetail (KeyWebInfoHeaderId, KeySoftwareId) SELECT 1, KeySoftwareId FROM ComITKeySoftware WHERE KeyValue = N'AAA-3'";
             try
             {
-                Ui.Run(635, "BelmeTra.frmITKeyShow", (data, form, boxes) =>
+                Ui.Run(643, "BelmeTra.frmITKeyShow", (data, form, boxes) =>
                 {
                     Assert.Equal(new[] { "AAA-1", "AAA-3" }, Keys(Ui.Field<CustomGrid>(form, "Grid1")));
                     Assert.Equal(0, Ui.Field<CustomGrid>(form, "Grid2").GridMain.RowCount);
                 }, seed, Ui.Session, 1, null, null, new int[0]);
-                Ui.Run(635, "BelmeTra.frmITKeyShow", (data, form, boxes) =>
+                Ui.Run(643, "BelmeTra.frmITKeyShow", (data, form, boxes) =>
                 {
                     Assert.Equal(new[] { "AAA-3" }, Keys(Ui.Field<CustomGrid>(form, "Grid1")));
                     Assert.Equal(1, Ui.Field<CustomGrid>(form, "Grid2").GridMain.RowCount);
@@ -846,7 +846,7 @@ namespace Erp.Tests
         [Fact]
         public void VoucherTypeDetectionRuleChangesAndGoes()
         {
-            Ui.Run(636, "BelmeTra.frmVoucherTypeDetection", (data, form, boxes) =>
+            Ui.Run(644, "BelmeTra.frmVoucherTypeDetection", (data, form, boxes) =>
             {
                 try
                 {
@@ -892,7 +892,7 @@ namespace Erp.Tests
         [Fact]
         public void GoodsExitSavesUnderItsInventoryVoucher()
         {
-            Ui.Run(638, "BelmeTra.frmGoodsExitInfo", (data, form, boxes) =>
+            Ui.Run(645, "BelmeTra.frmGoodsExitInfo", (data, form, boxes) =>
             {
                 // Opened for inventory voucher (system 2) 5 as a voucher form opens it; another voucher's exit is not listed.
                 Assert.Equal(0, ((CustomGrid)Ui.All(form).First(c => c.Name == "MainGrid")).GridMain.RowCount);

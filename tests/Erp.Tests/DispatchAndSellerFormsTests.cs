@@ -40,7 +40,7 @@ namespace Erp.Tests
                     data.WebUserSessionId = session;
                     Ui.Click(form, "btnAdd");
                     Ui.Choose(form, "SBOX_SystemId", "اتوماسیون اداری");
-                    Ui.Choose(form, "SBOX_FormId", "نامه ها");
+                    Ui.Choose(form, "SBOX_FormId", "نامه وارده");
                     Ui.Type(form, "txt_Description", "how is a letter sent?");
                     Ui.Click(form, "btnSave");
                     Wait(() => main.Enabled);
@@ -52,7 +52,7 @@ namespace Erp.Tests
                 }, null, Ui.Session, 114003);
                 Assert.Equal(2, boxes.Count);
             }
-            Assert.Equal(new[] { "241|Admin|how is a letter sent?" }, listed);
+            Assert.Equal(new[] { "634|Admin|how is a letter sent?" }, listed);
         }
 
         [Fact]
@@ -209,7 +209,7 @@ namespace Erp.Tests
                     data.WebUserSessionId = session;
                     Ui.Click(form, "btnAdd");
                     Ui.Choose(form, "SBOX_SystemId", "اتوماسیون اداری");
-                    Ui.Choose(form, "SBOX_FormId", "نامه ها");
+                    Ui.Choose(form, "SBOX_FormId", "نامه وارده");
                     Ui.Type(form, "txt_Description", "a letter's form");
                     Ui.Click(form, "btnSave");
                     Wait(() => main.Enabled);
@@ -220,7 +220,7 @@ namespace Erp.Tests
                 // The first list, asked with the form box's first key, is refused for want of a portal session.
                 Assert.Equal(new[] { "no portal session", "ذخیره گردید" }, boxes.Select(b => b.Split('\n').Last()));
             }
-            Assert.Equal(new[] { "241|114001" }, listed);
+            Assert.Equal(new[] { "634|114001" }, listed);
         }
 
         [Fact]
