@@ -27,7 +27,7 @@ namespace CrmF
         #region Events
         private void OpenFollowForm(object sender, Janus.Windows.GridEX.RowActionEventArgs e)
         {
-            FData.CreateForm("CrmF.frmCrmWorkFollow", "CrmWorkFollow",
+            FData.CreateForm("AutoF", "frmShowWorkFollow",
                  "CrmComplaint", 0, true, null, null, null, true, false, new Object[]
                  {FData,(int)e.Row.Cells[autoWorkFollow.WorkFollowId.GridFieldName].Value,
                      e.Row.Cells[autoWorkFollow.WorkDesc.GridFieldName].Value.ToStringDBNULL(),
