@@ -134,9 +134,18 @@ namespace BaseOperationClass
             get { return KeyField != null ? KeyField.GridFieldName : MainOpInfo.KeyName; }
         }
 
+        /// <summary>The rows that the last select read; until a select fills it, an empty table of the class's fields.</summary>
         public DataTable MainTable
         {
-            get { return FMainTable; }
+            get
+            {
+                if (FMainTable == null)
+                {
+                    FMainTable = new DataTable(MainOpInfo.TableName ?? "Table");
+                    foreach (FieldInfo f in FFields) FMainTable.Columns.Add(f.GridFieldName, f.DataType);
+                }
+                return FMainTable;
+            }
             set { FMainTable = value; }
         }
 

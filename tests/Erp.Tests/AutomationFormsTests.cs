@@ -349,6 +349,24 @@ namespace Erp.Tests
         }
 
         [Fact]
+        public void SessionsOnAnEmptyListSaveTheFirstSessionWithItsParticipant()
+        {
+            string person = Ui.Rows(Db.Connect(), "SELECT PersonId FROM PersonCompnay WHERE PersonCode = N'1002'")[0];
+            Ui.Run(216, "AutoF.frmSessions", (data, form, boxes) =>
+            {
+                // With no session listed the form opens in new mode, its participants' row ready.
+                var participants = (DataTable)Ui.Control<StringGridEX>(form, "gridEX_Participant").stringGrid.DataSource;
+                participants.Rows[0]["PersonId"] = int.Parse(person);
+                Ui.Type(form, "txtSubject", "plan");
+                Ui.Click(form, "btnBaseSave");
+                Assert.Equal(new[] { "plan|" + person }, Ui.Rows(data, "SELECT s.Subject, p.PersonId FROM AutoSession s JOIN AutoSessionParticipant p ON p.SessionId = s.SessionId"));
+                Assert.Empty(boxes);
+                form.Dispose();
+                Ui.Rows(data, "DELETE FROM AutoSession; DELETE FROM AutoSessionParticipant");
+            }, "DELETE FROM AutoSession; DELETE FROM AutoSessionParticipant");
+        }
+
+        [Fact]
         public void DispatchRequestSavesAsTheUsersOfTodayEditsAndDeletes()
         {
             Ui.Run(217, "AutoF.frmDispatchRequest", (data, form, boxes) =>

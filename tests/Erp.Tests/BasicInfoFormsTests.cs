@@ -1661,9 +1661,8 @@ namespace Erp.Tests
         }
 
         /// <summary>
-        /// The goods' second unit is saved on its tab with its ratio; the stock-limit tab stops at its
-        /// select, which filters on a column named 'ارائه خدمت' that no table holds, and then reads the
-        /// limits' table that the failed select left unset.
+        /// The goods' second unit is saved on its tab with its ratio; the stock-limit tab's select
+        /// filters on a column named 'ارائه خدمت' that no table holds, so it lists no limit.
         /// </summary>
         [Fact]
         public void GoodsSecondUnitSavesAndStockLimitsStopAtTheirFilter()
@@ -1677,8 +1676,13 @@ namespace Erp.Tests
                 Ui.Click(form, "btnBaseSave");
                 Assert.True(boxes.Count == 0, string.Join("; ", boxes));
                 Assert.Contains("1|عدد|12", Ui.Rows(data, "SELECT UnitId, SecUnitDesc, CAST(ChangeValue AS int) FROM ComUnitSec"));
-                Assert.Throws<System.NullReferenceException>(() => tab.SelectedTab = Ui.Control<Janus.Windows.UI.Tab.UITabPage>(form, "tabStockLimit"));
+                tab.SelectedTab = Ui.Control<Janus.Windows.UI.Tab.UITabPage>(form, "tabStockLimit");
                 Assert.Contains("near \"خدمت\"", Ui.Field<BaseOperationClass.Common.ComControlGoodLimit>(form, "_ComControlGoodLimit").ErrorMessage);
+                // On no list the tab is a new limit: it is saved, with no goods (no column holds one).
+                Ui.Type(form, "txtMinGood", "5");
+                Ui.Click(form, "btnBaseSave");
+                Assert.Equal(new[] { "5" }, Ui.Rows(data, "SELECT CAST(MinGood AS int) FROM ComControlGoodLimit"));
+                Assert.Empty(boxes);
                 form.Close();
             });
         }

@@ -24,9 +24,6 @@ namespace BaseOperationClass.Common
             FormulaDescComponents = FormulaDesc;
             ServiceGoodsCode = AddExpressionField("ServiceGoodsCode", "(select ServiceGoodsCode from ServiceGoods where ServiceGoods.ServiceGoodsId = ProdProductionChartFormula.ServiceGoodsId)", typeof(string));
             ServiceGoodsDesc = AddExpressionField("ServiceGoodsDesc", "(select ServiceGoodsDesc from ServiceGoods where ServiceGoods.ServiceGoodsId = ProdProductionChartFormula.ServiceGoodsId)", typeof(string));
-            // The formulas' table is there, empty, from the making (the copy form clones it before a select fills it).
-            FMainTable = new DataTable(MainOpInfo.TableName);
-            foreach (FieldInfo f in Fields) FMainTable.Columns.Add(f.GridFieldName, f.DataType);
         }
 
         /// <summary>
