@@ -23,8 +23,9 @@ status=0
 xml=$(mktemp --suffix=.xml)
 log=$(mktemp)
 # Now and then Mono dies of a native crash (heap corruption in the runtime or libgdiplus) and its crash
-# reporter then hangs: the runner is stopped by its process group and the tests are run once more.
-for attempt in 1 2; do
+# reporter then hangs: the runner is stopped by its process group and the tests are run again, up to
+# four attempts in all.
+for attempt in 1 2 3 4; do
   setsid "${run[@]}" -xml "$xml" > "$log" 2>&1 &
   pid=$!
   tail -n +1 -f --pid=$pid "$log" &
