@@ -212,7 +212,7 @@ namespace MHMiddle
             }
             DbTransaction trans = Trans ?? (_UseTranscation ? connection.BeginTransaction() : null);
             if (Trans == null && trans != null)
-                lock (FRunning) FRunning[sessionId] = trans;
+                lock (FRunning) FRunning[(sessionId, Environment.CurrentManagedThreadId)] = trans;
             try
             {
                 using (BaseDBLayer dblayer = CreateDBLayer(null))
@@ -258,7 +258,7 @@ namespace MHMiddle
                 {
                     if (trans != null)
                     {
-                        lock (FRunning) FRunning.Remove(sessionId);
+                        lock (FRunning) FRunning.Remove((sessionId, Environment.CurrentManagedThreadId));
                         trans.Dispose();
                     }
                     DisConnectAndDispose(ref connection);
@@ -266,12 +266,12 @@ namespace MHMiddle
             }
         }
 
-        readonly Dictionary<long, DbTransaction> FRunning = new Dictionary<long, DbTransaction>();
+        readonly Dictionary<(long, int), DbTransaction> FRunning = new Dictionary<(long, int), DbTransaction>();
 
-        /// <summary>The transaction that DoOperations runs for session SessionId, while it runs (null else): what the session reads and writes meanwhile, as the operations' hooks do, joins it.</summary>
+        /// <summary>The transaction that DoOperations runs for session SessionId on this thread, while it runs (null else): what the session reads and writes meanwhile on this thread, as the operations' hooks do, joins it; another thread's reads (a timer's, a worker's) keep their own connection, as a connection serves one command at a time.</summary>
         public DbTransaction RunningTransaction(long SessionId)
         {
-            lock (FRunning) return FRunning.TryGetValue(SessionId, out DbTransaction trans) ? trans : null;
+            lock (FRunning) return FRunning.TryGetValue((SessionId, Environment.CurrentManagedThreadId), out DbTransaction trans) ? trans : null;
         }
 
         /// <summary>

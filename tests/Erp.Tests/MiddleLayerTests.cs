@@ -49,6 +49,25 @@ namespace Erp.Tests
             Assert.False(data.MiddleLayer.DoOperation(noKey));
         }
 
+        /// <summary>An operation's hook joins its running transaction; a read on another thread meanwhile (the alarms' timer) does not, as one connection serves one command at a time.</summary>
+        [Fact]
+        public void OnlyTheOperationsOwnThreadJoinsItsTransaction()
+        {
+            TData data = Db.Connect();
+            TOperation insert = Operation(data, TOperation.TOperationType.otInsert, "UserIDS", "1", "PlaceIP", "host IP:127.0.0.1");
+            object own = null, other = "not read";
+            insert.OnBeforExec = (object trans, TOperation op, TOperation previous, out string err) =>
+            {
+                own = data.MiddleLayer.RunningTransaction(data.SessionId);
+                other = System.Threading.Tasks.Task.Run(() => data.MiddleLayer.RunningTransaction(data.SessionId)).Result;
+                err = "";
+                return true;
+            };
+            Assert.True(data.MiddleLayer.DoOperation(insert), insert.ControlMessages.ToString());
+            Assert.NotNull(own);
+            Assert.Null(other);
+        }
+
         [Fact]
         public void ShamsiAndMiladiDatesConvertBothWays()
         {
