@@ -485,13 +485,16 @@ namespace DataApp
             Form form;
             ConstructorInfo withHeader = HeaderId == null ? null
                 : type.GetConstructor(new[] { typeof(TData), typeof(int) }) ?? type.GetConstructor(new[] { typeof(TData), typeof(int?) })
-                ?? type.GetConstructors().FirstOrDefault(c => c.GetParameters().Length == 2 && c.GetParameters()[0].ParameterType == typeof(TData) && c.GetParameters()[1].ParameterType.IsEnum);
+                ?? type.GetConstructors().FirstOrDefault(c => c.GetParameters() is var p && p.Length == 2 && p[0].ParameterType == typeof(TData) && p[1].ParameterType.IsEnum);
             try
             {
                 if (ctorParam != null && ctorParam.Length > 0)
                     form = (Form)Activator.CreateInstance(type, ctorParam);
                 else if (withHeader != null)
-                    form = (Form)withHeader.Invoke(new object[] { this, withHeader.GetParameters()[1].ParameterType.IsEnum ? Enum.ToObject(withHeader.GetParameters()[1].ParameterType, HeaderId.Value) : HeaderId.Value });
+                {
+                    Type header = withHeader.GetParameters()[1].ParameterType;
+                    form = (Form)withHeader.Invoke(new object[] { this, header.IsEnum ? Enum.ToObject(header, HeaderId.Value) : HeaderId.Value });
+                }
                 else if (type.GetConstructor(new[] { typeof(TData) }) != null)
                     form = (Form)Activator.CreateInstance(type, this);
                 else
