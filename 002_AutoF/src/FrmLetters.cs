@@ -154,12 +154,15 @@ namespace AutoF
         }
 
         /// <summary>
-        /// Always reports 0 without writing anything, so inserting through the base form stores
-        /// nothing from this screen.
+        /// Stores the letter's bound fields with the type the form was opened with and the next
+        /// indicator number of that type from the chosen registry office (none while none is chosen).
         /// </summary>
         protected override int DoInsert(long SessionId)
         {
-            return 0;
+            _MainOP.LetterType.Value = (int)_LetterType;
+            string number = GetMaxIndicator(Convert.ToString(_MainOP.DabirkhaneID.Value))[(int)_LetterType - 1];
+            _MainOP.IndicatorNo.Value = number == "" ? null : number;
+            return base.DoInsert(SessionId);
         }
 
         private string[] GetMaxIndicator(string dabirID)

@@ -504,6 +504,30 @@ namespace Erp.Tests
         }
 
         [Fact]
+        public void IncomingLetterIsSavedWithItsSecretariatsNextIndicatorAndFoundByItsNumber()
+        {
+            Ui.Run(634, "AutoF.FrmLetters", (data, form, boxes) =>
+            {
+                Ui.Choose(form, "grupBox1", "main");
+                Ui.Type(form, "txtLetterSubject", "test letter");
+                Ui.Type(form, "txtLetterNO", "in-77");
+                Ui.Click(form, "btnBaseSave");
+                Assert.Empty(boxes);
+                Assert.Equal(new[] { "1|11|11/S|in-77|test letter" }, Ui.Rows(data, "SELECT LetterType, IndicatorNo, IndicatorDesc, LetterNO, LetterSubject FROM AutoLetters WHERE LetterNO = N'in-77'"));
+                Form search = Ui.Open(data, 230, "AutoF.frmSearchLettersNew");
+                Ui.Type(search, "txtLetterNumber", "77");
+                Ui.Control<CheckBox>(search, "chkIncomingLetters").Checked = true;
+                Ui.Control<Janus.Windows.EditControls.UIButton>(search, "btnSearch").PerformClick();
+                Application.DoEvents();
+                Assert.Equal(new[] { "in-77|test letter" }, Ui.Field<CustomGrid>(search, "grdLetters").GridMain.GetRows().Select(r => r.Cells["LetterNO"].Value + "|" + r.Cells["LetterSubject"].Value));
+                Assert.Empty(boxes);
+            }, "DELETE FROM AutoDabirkhane; DELETE FROM AutoDabirkhaneUser; DELETE FROM AutoLetters; DELETE FROM AutoReference;"
+                + " INSERT INTO AutoDabirkhane (DabirkhaneCode, DabirkhaneShortName, ImportIndicatorBegin, DabirkhaneConst) VALUES (N'1', N'main', 10, N'/S');"
+                + " INSERT INTO AutoDabirkhaneUser (DabirkhaneId, UserId) SELECT DabirkhaneId, 1 FROM AutoDabirkhane;"
+                + " INSERT INTO AutoLetters (LetterType, DabirkhaneId, IndicatorNo, LetterNO) SELECT 1, DabirkhaneId, 10, N'in-7' FROM AutoDabirkhane", Ui.Session, AutoF.FrmLetters.TLetterType.Incomin);
+        }
+
+        [Fact]
         public void ReferralFlowShowsTheLettersReferralsAndTheCurrentOnesDetail()
         {
             Ui.Run(638, "AutoF.FrmRefFlow", (data, form, boxes) =>
