@@ -188,7 +188,9 @@ GO
 
 CREATE TABLE dbo.ComVoucherIdentity (
     VoucherIdentityId int NOT NULL PRIMARY KEY,
-    VoucherIdentityDesc nvarchar(200) NOT NULL
+    VoucherIdentityDesc nvarchar(200) NOT NULL,
+    SystemId int NULL,
+    VoucherTypeId int NULL
 )
 GO
 

@@ -148,6 +148,9 @@ CREATE TABLE dbo.AutoDispatchRequest (
     DispatchResultId int NULL
 )
 GO
+-- A system that a dispatch request asks an expert for: the request's systems list takes systems 100-104, 106 and 11.
+INSERT INTO dbo.SysSystems (SystemId, SystemDesc, ScopeId) VALUES (100, N'پشتیبانی نرم افزار', 1)
+GO
 CREATE TABLE dbo.AutoRequestOutState (
     RequestId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
     StaffId int NULL,

@@ -134,10 +134,10 @@ namespace AutoF
             if (a == null)
                 return;
 
-            // Reads the stored system list back into the multi-select box. Empty pieces are
+            // Reads the stored system list, "{3,7}", back into the multi-select box. Empty pieces are
             // dropped, so an empty cell gives an empty array. Any piece that is not a plain
             // integer makes Convert.ToInt32 throw.
-            this.sbSystems.KeyValue=a[_dispatchRequest.SystemIds.GridFieldName].ToString().Split(',').Where(_ => _ != "").Select(_ => Convert.ToInt32(_)).ToArray();
+            this.sbSystems.KeyValue=a[_dispatchRequest.SystemIds.GridFieldName].ToString().Trim('{', '}').Split(',').Where(_ => _ != "").Select(_ => (object)Convert.ToInt32(_)).ToArray();
         }
 
         protected override void rbAllVoucher_Click(object sender, EventArgs e)

@@ -302,10 +302,10 @@ namespace BaseOperationClass
 
         private static readonly string[] SearchBoxMembers = { "KeyValue", "Desc1Value", "Desc2Value", "Desc3Value" };
 
-        /// <summary>The field of relation R when other fields are bound to its control too (a search box's key and descriptions), else null.</summary>
+        /// <summary>The field of relation R, by whose name a search box's member is found (its key and descriptions, or a description bound alone as frmDispatchRequest binds its systems').</summary>
         private FieldInfo BoxField(Relation R)
         {
-            return FRelations.Count(x => x.Control == R.Control) > 1 ? R.Field : null;
+            return R.Field;
         }
 
         /// <summary>

@@ -367,7 +367,7 @@ namespace Erp.Tests
         }
 
         [Fact]
-        public void DispatchRequestSavesAsTheUsersOfTodayEditsAndDeletes()
+        public void DispatchRequestSavesItsSystemsAsTheUsersOfTodayEditsAndDeletes()
         {
             Ui.Run(217, "AutoF.frmDispatchRequest", (data, form, boxes) =>
             {
@@ -375,11 +375,22 @@ namespace Erp.Tests
                 Assert.Empty(boxes);
                 Ui.Click(form, "btnBaseNew");
                 Ui.Type(form, "edtVoucherDesc", "install");
+                // The system ticked in the list that its typed name finds: only the systems that the request's list names are offered.
+                string[] offered = null;
+                Ui.Dialog(f => f is FrmSearchBox, f =>
+                {
+                    var rows = Ui.All(f).OfType<CustomGrid>().First().GridMain.GetRows();
+                    offered = rows.Select(r => r.GetDataRow()["SystemID"].ToString()).ToArray();
+                    rows[0].IsChecked = true;
+                    Ui.All(f).OfType<Button>().First(b => b.Text == "تایید").PerformClick();
+                });
+                Ui.Choose(form, "sbSystems", "پشتیبانی نرم افزار");
+                Assert.Equal(new[] { "100" }, offered);
                 Ui.Click(form, "btnBaseSave");
-                Assert.Equal(new[] { "install|" + today + "|Admin|990001" }, Ui.Rows(data, "SELECT VoucherDesc, VoucherDate, PersonName, VoucherTypeId FROM AutoDispatchRequest"));
+                Assert.Equal(new[] { "install|" + today + "|Admin|990001|{100}|پشتیبانی نرم افزار" }, Ui.Rows(data, "SELECT VoucherDesc, VoucherDate, PersonName, VoucherTypeId, SystemIds, SystemDesc FROM AutoDispatchRequest"));
                 Ui.Type(form, "edtVoucherDesc", "train");
                 Ui.Click(form, "btnBaseSave");
-                Assert.Equal(new[] { "train" }, Ui.Rows(data, "SELECT VoucherDesc FROM AutoDispatchRequest"));
+                Assert.Equal(new[] { "train|{100}" }, Ui.Rows(data, "SELECT VoucherDesc, SystemIds FROM AutoDispatchRequest"));
                 Ui.Click(form, "btnBaseDelete");
                 Assert.Empty(Ui.Rows(data, "SELECT * FROM AutoDispatchRequest"));
                 Assert.Single(boxes);

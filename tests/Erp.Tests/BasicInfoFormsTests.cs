@@ -275,7 +275,7 @@ namespace Erp.Tests
 
         /// <summary>
         /// A process's moves, opened from the main window with the process: only its own listed; a new move
-        /// saved on that process, edited and deleted.
+        /// saved on that process with its receiver, edited and deleted.
         /// </summary>
         [Fact]
         public void ProcessMoveSavesOnItsProcess()
@@ -288,9 +288,11 @@ namespace Erp.Tests
                     Assert.Equal(1, grid.GridMain.RowCount);
                     Ui.Click(form, "btnBaseNew");
                     Ui.Type(form, "txtTitle", "بررسی");
+                    // The receiver found by name in the users' list.
+                    Ui.Choose(form, "RefPersonID", "Admin");
                     Ui.Click(form, "btnBaseSave");
                     Assert.True(boxes.Count == 0, string.Join("; ", boxes));
-                    Assert.Equal(new[] { "7|ارجاع", "7|بررسی" }, Ui.Rows(data, "SELECT ProccessId, ProccessflowDesc FROM AutoProccessFlow WHERE ProccessId = 7 ORDER BY ProccessflowId"));
+                    Assert.Equal(new[] { "7|ارجاع|", "7|بررسی|1" }, Ui.Rows(data, "SELECT ProccessId, ProccessflowDesc, RefPersonID FROM AutoProccessFlow WHERE ProccessId = 7 ORDER BY ProccessflowId"));
                     Ui.Type(form, "txtTitle", "بررسی نهایی");
                     Ui.Click(form, "btnBaseSave");
                     Assert.Contains("7|بررسی نهایی", Ui.Rows(data, "SELECT ProccessId, ProccessflowDesc FROM AutoProccessFlow"));
@@ -336,6 +338,41 @@ namespace Erp.Tests
                 Assert.Empty(Ui.Rows(data, select));
                 Assert.Single(boxes);
             });
+        }
+
+        /// <summary>
+        /// A control period of the system whose vouchers go by identity: the identity box shown for it, its list
+        /// offering that system's identities of voucher types 1 and 11 only, the period saved with the one ticked.
+        /// </summary>
+        [Fact]
+        public void VoucherControlPeriodSavesWithItsVoucherIdentity()
+        {
+            string[] offered = null;
+            Ui.Run(625, "BelmeTra.FrmContrlVoucherByDate", (data, form, boxes) =>
+            {
+                try
+                {
+                    Ui.Click(form, "btnBaseNew");
+                    Ui.Choose(form, "sbSystem", "حسابداری");
+                    Assert.True(Ui.Control<SearchBox>(form, "sbVoucherIdentity").Visible);
+                    Ui.Dialog(f => f is FrmSearchBox, f =>
+                    {
+                        var grid = Ui.All(f).OfType<CustomGrid>().First().GridMain;
+                        offered = grid.GetRows().Select(r => r.GetDataRow()["VoucherIdentityId"].ToString()).ToArray();
+                        grid.Row = System.Array.IndexOf(offered, "32");
+                        Ui.All(f).OfType<Button>().First(b => b.Text == "تایید").PerformClick();
+                    });
+                    Ui.Choose(form, "sbVoucherIdentity", "");
+                    Ui.Type(form, "txtFromDate", "1403/01/01");
+                    Ui.Type(form, "txtToDate", "1403/12/29");
+                    Ui.Click(form, "btnBaseSave");
+                    Assert.True(boxes.Count == 0, string.Join("; ", boxes));
+                    Assert.Equal(new[] { "3||32" }, Ui.Rows(data, "SELECT SystemId, StockId, VoucherIdentityId FROM SysControlVoucherByDate"));
+                }
+                finally { Ui.Query(data, "DELETE FROM SysControlVoucherByDate; DELETE FROM ComVoucherIdentity; DELETE FROM SysSystems WHERE SystemId = 3"); }
+            }, "INSERT INTO SysSystems (SystemId, SystemDesc, ScopeId) VALUES (3, N'حسابداری', 1); INSERT INTO ComVoucherIdentity (VoucherIdentityId, VoucherIdentityDesc, SystemId, VoucherTypeId) "
+                + "VALUES (31, N'عادی', 3, 1), (32, N'اختتامیه', 3, 11), (33, N'افتتاحیه', 3, 5), (34, N'دریافت', 24, 1)");
+            Assert.Equal(new[] { "31", "32" }, offered);
         }
 
         /// <summary>

@@ -1053,24 +1053,29 @@ namespace Erp.Tests
                     Ui.Click(form, "btnBaseNew");
                     // A type that sends to a cash box (Type1 1), then the receiver and the cash box found by name in their procedures' lists.
                     Ui.Choose(form, "sbVoucherType", "pay to box");
+                    // The way found by its code among the ways of the chosen type only (another type's way has the same code).
+                    Ui.Choose(form, "sbRPWay", "9971");
                     Ui.Field<SearchBox>(form, "sbSixth").Search("payee", false);
                     Ui.Field<SearchBox>(form, "sbToCashierCurrency").Search("cash box", false);
                     Ui.Type(form, "txtVoucherNumber", "7001");
                     Ui.Type(form, "txtPrice", "1500");
                     Ui.Type(form, "txtVoucherDesc", "rent");
                     Ui.Click(form, "btnBaseSave");
-                    saved = Ui.Rows(data, "SELECT O.VoucherNumber, O.VoucherTypeDesc, O.Price, O.VoucherDesc, T.TafsiliDesc, O.ToCashierDesc, C.TafsiliId = B.TafsiliId FROM TrhRecPayOrder O "
-                        + "JOIN AccTafsili T ON T.TafsiliId = O.SixthId JOIN TrhCashierCurrency C ON C.CashierCurrencyID = O.ToCashierCurrencyID JOIN AccTafsili B ON B.TafsiliCode = N'9902'");
+                    saved = Ui.Rows(data, "SELECT O.VoucherNumber, O.VoucherTypeDesc, O.Price, O.VoucherDesc, T.TafsiliDesc, O.ToCashierDesc, C.TafsiliId = B.TafsiliId, W.RPWayDesc FROM TrhRecPayOrder O "
+                        + "JOIN AccTafsili T ON T.TafsiliId = O.SixthId JOIN TrhCashierCurrency C ON C.CashierCurrencyID = O.ToCashierCurrencyID JOIN AccTafsili B ON B.TafsiliCode = N'9902' JOIN TrhRPWay W ON W.RPWayId = O.RpWayId");
                     listed = Ui.Control<CustomGrid>(form, "MainGrid").GridMain.RowCount;
                 }
                 finally
                 {
                     Ui.Query(data, PaymentOrderCleanup);
                 }
-            }, PaymentOrderSeed + "INSERT INTO TrhRecPayOrder (VoucherNumber, VoucherDate, VoucherTypeId, Price) VALUES (7000, N'1405/01/05', 2401, 10)");
+            }, PaymentOrderSeed + "INSERT INTO TrhRecPayOrder (VoucherNumber, VoucherDate, VoucherTypeId, Price) VALUES (7000, N'1405/01/05', 2401, 10); "
+                + "INSERT INTO AccAccount (AccountCode, AccountFullCode, AccountDesc, AccountLevel, HasTafsili, HasSixth) VALUES (N'9903', N'1019903', N'rent paid', 3, 1, 1); "
+                + "INSERT INTO TrhRPWay (VoucherTypeId, AccountId, RPWayCode, RPWayDesc) SELECT 91, AccountID, N'9971', N'rent way' FROM AccAccount WHERE AccountCode = N'9903'; "
+                + "INSERT INTO TrhRPWay (VoucherTypeId, AccountId, RPWayCode, RPWayDesc) SELECT 2401, AccountID, N'9971', N'receipt way' FROM AccAccount WHERE AccountCode = N'9903'");
             Assert.Empty(boxes);
             // The receipt side's order (type 2401) is not among the payment orders listed.
-            Assert.Equal(new[] { "7001|pay to box|1500.00|rent|payee|cash box|1" }, saved);
+            Assert.Equal(new[] { "7001|pay to box|1500.00|rent|payee|cash box|1|rent way" }, saved);
             Assert.Equal(1, listed);
         }
 
@@ -1079,6 +1084,7 @@ namespace Erp.Tests
             + "INSERT INTO TrhCashierCurrency (TafsiliId) SELECT TafsiliId FROM AccTafsili WHERE TafsiliCode = N'9902'; ";
 
         const string PaymentOrderCleanup = "DELETE FROM AccBudgetPayment; DELETE FROM AccBudgetItem; DELETE FROM TrhRecPayOrder; DELETE FROM ComVoucherType WHERE VoucherTypeID = 91; "
+            + "DELETE FROM TrhRPWay WHERE RPWayCode = N'9971'; DELETE FROM AccAccount WHERE AccountCode = N'9903'; "
             + "DELETE FROM TrhCashierCurrency WHERE TafsiliId IN (SELECT TafsiliId FROM AccTafsili WHERE TafsiliCode LIKE N'99%'); DELETE FROM AccTafsili WHERE TafsiliCode LIKE N'99%'";
 
         [Fact]

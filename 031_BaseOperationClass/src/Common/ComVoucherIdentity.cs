@@ -4,7 +4,10 @@ using System.Data;
 
 namespace BaseOperationClass.Common
 {
-    /// <summary>The voucher identities (table ComVoucherIdentity) that voucher types belong to (ComVoucherType.VoucherIdentityID).</summary>
+    /// <summary>
+    /// The voucher identities (table ComVoucherIdentity) that voucher types belong to (ComVoucherType.VoucherIdentityID),
+    /// each of a system and a voucher type, by which the control periods' identity list (FrmContrlVoucherByDate) takes them.
+    /// </summary>
     public class ComVoucherIdentity : TBaseOperation
     {
         public FieldInfo VoucherIdentityId, VoucherIdentityDesc;
@@ -14,6 +17,8 @@ namespace BaseOperationClass.Common
             SetMainTable("ComVoucherIdentity", 0, "VoucherIdentityId");
             VoucherIdentityId = AddField("VoucherIdentityId", typeof(int));
             VoucherIdentityDesc = AddField("VoucherIdentityDesc", typeof(string));
+            AddField("SystemId", typeof(int));
+            AddField("VoucherTypeId", typeof(int));
         }
 
         /// <summary>The identities that have voucher types, to issue cheques under, narrowed by MethodInfo.</summary>

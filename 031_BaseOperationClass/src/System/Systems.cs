@@ -26,6 +26,8 @@ namespace BaseOperationClass.System
             SystemName = AddExpressionField("SystemName", "SysSystems.SystemDesc", typeof(string));
             SystemScopeDesc = AddField("ScopeDesc", typeof(string), null, "SysScope");
             SystemScopeDesc.GridFieldName = "SystemScopeDesc";
+            // The dispatch request's systems list (frmDispatchRequest) takes the systems by their ids under this name.
+            AddExpressionField("پشتیبانی_نیازمندی", "SysSystems.SystemId", typeof(int));
         }
     }
 }
