@@ -42,7 +42,7 @@ namespace BaseOperationClass.Common
             LevelTypeDesc = AddExpressionField("LevelTypeDesc", "null", typeof(string));
             // The list of users of frmUserAccessForm filters "Ignored > 10000000" to take every user.
             Ignored = AddExpressionField("Ignored", "2147483647", typeof(int));
-            // The receivers' list of a process's moves (frmProccessFlow) takes the users of contract 411 that are no group (Flag 0):
+            // The receivers' list of a process's moves (frmProccessFlow) takes the users of contract 411 whose Flag is not 0:
             // the program's users stand under its one contract, and each row of SyUser is a user.
             AddExpressionField("ContractId", "411", typeof(int));
             AddExpressionField("Flag", "1", typeof(int));
