@@ -93,6 +93,9 @@ INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategory
 GO
 INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 205, 1, 1, 1, 1, 1, 1)
 GO
+-- The feedback's types (CommonInfo type 226, as its type lookup asks).
+INSERT INTO dbo.CommonInfo (CommonId, CommonCode, CommonDesc, CommonTypeId) VALUES (22601, N'1', N'پیشنهاد', 226)
+GO
 INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategoryId) VALUES (206, N'AutoF.frmDailyWorkReport', N'AutoF.dll', N'گزارش کار روزانه', 2)
 GO
 INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 206, 1, 1, 1, 1, 1, 1)
@@ -777,6 +780,16 @@ GO
 INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategoryId) VALUES (237, N'AutoF.frmEmployment', N'AutoF.dll', N'درخواست های استخدام', 2)
 GO
 INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 237, 1, 1, 1, 1, 1, 1)
+GO
+-- The employment's lists (CommonInfo types, as each grid's current cell sets them): degree type 207, field of study 86,
+-- the languages 59, and the proficiency levels -21, the value that the proficiency grid sets on entering it.
+INSERT INTO dbo.CommonInfo (CommonId, CommonCode, CommonDesc, CommonTypeId) VALUES (20701, N'1', N'کارشناسی', 207)
+GO
+INSERT INTO dbo.CommonInfo (CommonId, CommonCode, CommonDesc, CommonTypeId) VALUES (8601, N'1', N'مهندسی کامپیوتر', 86)
+GO
+INSERT INTO dbo.CommonInfo (CommonId, CommonCode, CommonDesc, CommonTypeId) VALUES (5901, N'1', N'انگلیسی', 59)
+GO
+INSERT INTO dbo.CommonInfo (CommonCode, CommonDesc, CommonTypeId) VALUES (N'1', N'عالی', -21)
 GO
 INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategoryId) VALUES (238, N'AutoF.FrmPO', N'AutoF.dll', N'پیام های پرتال', 2)
 GO

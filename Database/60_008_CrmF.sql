@@ -352,6 +352,9 @@ INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategory
 GO
 INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 783, 1, 1, 1, 1, 1, 1)
 GO
+-- The acquaintance methods (CommonInfo type 74, CrmAcqMeth).
+INSERT INTO dbo.CommonInfo (CommonId, CommonCode, CommonDesc, CommonTypeId) VALUES (7401, N'1', N'تبلیغات', 74)
+GO
 
 -- The complaints form (CrmF.frmCrmComplaint, 329) and the saved customers' calls on it
 -- (CrmF.frmSaveCustomer, 487), as the forms name themselves in their reminders.
@@ -424,6 +427,17 @@ GO
 INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategoryId) VALUES (329, N'CrmF.frmCrmComplaint', N'CrmF.dll', N'شکایات مشتریان', 8)
 GO
 INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 329, 1, 1, 1, 1, 1, 1)
+GO
+-- The complaint's lists (CommonInfo types): its type 274, state 275, complex 276, effective factor 277 and matter 278.
+INSERT INTO dbo.CommonInfo (CommonId, CommonCode, CommonDesc, CommonTypeId) VALUES (27401, N'1', N'تاخیر در تحویل', 274)
+GO
+INSERT INTO dbo.CommonInfo (CommonId, CommonCode, CommonDesc, CommonTypeId) VALUES (27501, N'1', N'در حال بررسی', 275)
+GO
+INSERT INTO dbo.CommonInfo (CommonId, CommonCode, CommonDesc, CommonTypeId) VALUES (27601, N'1', N'مجتمع مرکزی', 276)
+GO
+INSERT INTO dbo.CommonInfo (CommonId, CommonCode, CommonDesc, CommonTypeId) VALUES (27701, N'1', N'کارکنان', 277)
+GO
+INSERT INTO dbo.CommonInfo (CommonId, CommonCode, CommonDesc, CommonTypeId) VALUES (27801, N'1', N'کالا', 278)
 GO
 INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategoryId) VALUES (487, N'CrmF.frmSaveCustomer', N'CrmF.dll', N'ثبت تماس مشتری', 8)
 GO

@@ -64,10 +64,13 @@ namespace BaseOperationClass.Common
         /// <summary>
         /// The names that the reserved indicators' kind search filters by: Typeflg the value's type, Codes its code;
         /// and the goods' related header's properties search, GoodsRelatedHeaderId: the property that a value is of.
+        /// The lookups that name the value's type otherwise: the feedback's CommonGroupId, the acquaintance methods' CommonChildId,
+        /// the complaint's lists' ComplaintId and the employment's TContract, TCurrency and TFee.
         /// </summary>
         protected override string FilterExpression(string Name)
         {
-            if (Name == "Typeflg") return CommonTypeId.SelectExpression;
+            if (Name == "Typeflg" || Name == "CommonGroupId" || Name == "CommonChildId" || Name == "ComplaintId" || Name == "TContract" || Name == "TCurrency" || Name == "TFee")
+                return CommonTypeId.SelectExpression;
             if (Name == "Codes") return CommonCode.SelectExpression;
             if (Name == "GoodsRelatedHeaderId") return CommonTagInt.SelectExpression;
             return base.FilterExpression(Name);
