@@ -211,7 +211,7 @@ namespace CustomControls
 
         /// <summary>
         /// Fills the row from the selected row of the column's search box: the cell takes
-        /// ShowField, each related column the field of its own name, and SelectedBox is raised.
+        /// ShowField, each related column the field of its own name (else of its ShowField), and SelectedBox is raised.
         /// </summary>
         public void FillFromSearchBox(ColumnInfo column, DataRow selected, DataRow row)
         {
@@ -221,8 +221,12 @@ namespace CustomControls
             if (show != null && selected.Table.Columns.Contains(show))
                 row[column.FieldName] = selected[show];
             foreach (string related in column.RelatedColumn)
-                if (row.Table.Columns.Contains(related) && selected.Table.Columns.Contains(related))
-                    row[related] = selected[related];
+            {
+                // A related column takes the field of its own name, else the one that its own ShowField names.
+                string from = selected.Table.Columns.Contains(related) ? related : this[related]?.ShowField;
+                if (row.Table.Columns.Contains(related) && from != null && selected.Table.Columns.Contains(from))
+                    row[related] = selected[from];
+            }
             if (SelectedBox != null)
                 SelectedBox(this, new SelectedBoxEventArgs(column.SearchBox, SelectedBoxEventArgs.eType.Select, selected, row));
             ChangedAnyValueEventArgs e = new ChangedAnyValueEventArgs();

@@ -85,8 +85,9 @@ namespace Erp.Tests
                 Assert.Empty(boxes);
                 Ui.Click(form, "btnBaseNew");
                 Ui.Type(form, "txtFeedbackDesc", "more light");
+                Ui.Choose(form, "_TypeId", "پیشنهاد");
                 Ui.Click(form, "btnBaseSave");
-                Assert.Equal(new[] { "more light|1" }, Ui.Rows(data, "SELECT FeedbackDesc, CreateUserId FROM AutoFeedback"));
+                Assert.Equal(new[] { "more light|1|22601" }, Ui.Rows(data, "SELECT FeedbackDesc, CreateUserId, TypeId FROM AutoFeedback"));
                 Ui.Type(form, "txtFeedbackDesc", "less noise");
                 Ui.Click(form, "btnBaseSave");
                 Assert.Equal(new[] { "less noise" }, Ui.Rows(data, "SELECT FeedbackDesc FROM AutoFeedback"));
@@ -1125,8 +1126,8 @@ namespace Erp.Tests
                 Ui.Type(form, "txtLeftRow6", "Ahmadi");
                 var degree = (DataTable)Ui.Field<StringGridEX>(form, "grdDetail1").DataSource;
                 degree.Rows[degree.Rows.Count - 1]["CollageName"] = "Tehran";
-                var language = (DataTable)Ui.Field<StringGridEX>(form, "grdDetail3").DataSource;
-                language.Rows[language.Rows.Count - 1]["LanguageId"] = 20901;
+                // The language is typed into its cell and found in the list of its search box.
+                Ui.Cell(Ui.Field<StringGridEX>(form, "grdDetail3"), 0, "LanguageDesc", "انگلیسی");
                 Ui.Click(form, "btnBaseSave");
                 saved = Ui.Rows(data, "SELECT SiteJobID, FName, Lname FROM AutoEmployment");
                 degrees = Ui.Rows(data, "SELECT SiteJobId, CollageName FROM AutoEmpCollage");
@@ -1136,7 +1137,7 @@ namespace Erp.Tests
             string id = Assert.Single(saved).Split('|')[0];
             Assert.Equal(id + "|Sara|Ahmadi", saved[0]);
             Assert.Equal(new[] { id + "|Tehran" }, degrees);
-            Assert.Equal(new[] { id + "|20901" }, languages);
+            Assert.Equal(new[] { id + "|5901" }, languages);
         }
 
         [Fact]

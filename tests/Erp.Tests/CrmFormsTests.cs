@@ -237,11 +237,12 @@ namespace Erp.Tests
                 Ui.Field<SearchBox>(form, "CompanySearch").Desc1Value = "Acme";
                 Ui.Field<Control>(form, "PhoneEdit").Text = "021-5";
                 Ui.Field<Control>(form, "AddressEdit").Text = "Tehran";
+                Ui.Choose(form, "acquaintanceSearch", "تبلیغات");
                 // The saved record is then shown through a column whose name is a hidden string (21830): the form stops there.
                 System.ArgumentException stop = Assert.Throws<System.ArgumentException>(() => Ui.Click(form, "btnBaseSave"));
                 Assert.Contains("21830", stop.Message);
                 Assert.Empty(boxes);
-                Assert.Equal(new[] { "first call|Acme|Tehran|021-5" }, Ui.Rows(data, "SELECT I.VoucherDesc, P.PersonFName, C.Address, C.Phone FROM CrmInfo I JOIN PersonCompnay P ON P.PersonId = I.CompanyId JOIN ComContact C ON C.ContactID = I.ContactID AND C.PersonID = P.PersonId"));
+                Assert.Equal(new[] { "first call|Acme|Tehran|021-5|7401" }, Ui.Rows(data, "SELECT I.VoucherDesc, P.PersonFName, C.Address, C.Phone, I.AcquaintanceMethodId FROM CrmInfo I JOIN PersonCompnay P ON P.PersonId = I.CompanyId JOIN ComContact C ON C.ContactID = I.ContactID AND C.PersonID = P.PersonId"));
                 Ui.Rows(data, Clean);
             }, Clean);
         }
@@ -273,20 +274,23 @@ namespace Erp.Tests
 
                 Control required = Ui.Field<Control>(form, Required);
                 if (required is SearchBox search) { search.Desc1Value = "chosen"; search.KeyValue = Value; } else required.Text = (string)Value;
+                var type = Ui.Field<SearchBox>(form, "customerSearch");
+                type.Focus();
+                type.Search("تاخیر در تحویل", true);
                 // The list then shows the calls of the step that its radio's tag names; the tags are hidden strings (17810, 17858, 17920), so the saved call is not listed.
                 Ui.Click(form, "btnBaseSave");
                 Assert.Empty(boxes);
-                Assert.Equal(new[] { Saved }, Ui.Rows(data, "SELECT P.PersonFName, C.Phone, I.IsSaveCustomer, I.CreateUserId FROM CrmComplaint I JOIN PersonCompnay P ON P.PersonId = I.CompanyId JOIN ComContact C ON C.ContactID = I.ContactID AND C.PersonID = P.PersonId"));
+                Assert.Equal(new[] { Saved }, Ui.Rows(data, "SELECT P.PersonFName, C.Phone, I.IsSaveCustomer, I.CreateUserId, I.ComplaintTypeId FROM CrmComplaint I JOIN PersonCompnay P ON P.PersonId = I.CompanyId JOIN ComContact C ON C.ContactID = I.ContactID AND C.PersonID = P.PersonId"));
                 Ui.Rows(data, Clean);
             }, Clean);
         }
 
         [Fact]
         public void ComplaintIsSavedWithItsCompanyAndRefusedWithoutCallerOrMobile() =>
-            SavesACallWithItsCompany(329, "frmCrmComplaint", "serviceCodeEdit", "مقدار Text وارد نشده است", "0912", "Caller Co|021-7|False|1");
+            SavesACallWithItsCompany(329, "frmCrmComplaint", "serviceCodeEdit", "مقدار Text وارد نشده است", "0912", "Caller Co|021-7|False|1|27401");
 
         [Fact]
         public void SavedCustomersCallIsSavedWithItsCompanyAndRefusedWithoutWorkType() =>
-            SavesACallWithItsCompany(487, "frmSaveCustomer", "productSearch", "مقدار Value وارد نشده است", 5, "Caller Co|021-7|True|1");
+            SavesACallWithItsCompany(487, "frmSaveCustomer", "productSearch", "مقدار Value وارد نشده است", 5, "Caller Co|021-7|True|1|27401");
     }
 }
