@@ -45,7 +45,8 @@ CREATE TABLE dbo.PersonCompnay (
     CustomerClassId int NULL,
     ProviderClassId int NULL,
     PersonNumber nvarchar(50) NULL,
-    AliasName nvarchar(200) NULL
+    AliasName nvarchar(200) NULL,
+    IsGeneral bit NULL
 )
 GO
 

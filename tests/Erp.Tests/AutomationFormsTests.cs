@@ -310,8 +310,13 @@ namespace Erp.Tests
                 Ui.Click(form, "btnBaseNew");
                 Ui.Type(form, "txtSubject", "budget");
                 Ui.Type(form, "txtEffectDate", "1403/05/01");
-                var participants = (DataTable)Ui.All(form).OfType<StringGridEX>().First(g => g.Name == "gridEX_Participant").stringGrid.DataSource;
-                participants.Rows[0]["PersonId"] = int.Parse(person);
+                // The participant's name typed in the participants' grid: its list (many may be chosen) offers the one person of that name, checked and confirmed.
+                Ui.Dialog(f => f is FrmSearchBox, f =>
+                {
+                    Ui.All(f).OfType<CustomGrid>().First().GridMain.GetRows().Single().IsChecked = true;
+                    Ui.All(f).OfType<Button>().First(b => b.Text == "تایید").PerformClick();
+                });
+                Ui.Cell(Ui.Control<StringGridEX>(form, "gridEX_Participant"), 0, "ParticipantFullName", "علی رضایی");
                 Ui.Click(form, "btnBaseSave");
                 Assert.Equal(new[] { "budget|1403/05/01|" + person }, Ui.Rows(data, "SELECT s.Subject, s.EffectDate, p.PersonId FROM AutoSession s JOIN AutoSessionParticipant p ON p.SessionId = s.SessionId WHERE s.Subject = N'budget'"));
                 string session = Ui.Rows(data, "SELECT SessionId FROM AutoSession WHERE Subject = N'budget'")[0];

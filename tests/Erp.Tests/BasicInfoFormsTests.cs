@@ -19,7 +19,7 @@ namespace Erp.Tests
         /// moves to row Row, types Fields into a new record, saves it and hands the boxes to Check;
         /// then, where Column names the first field's column, edits that field and deletes the record.
         /// </summary>
-        static void Job(string FormName, int FormId, string Table, string Column, (string Control, string Text)[] Fields, System.Action<TData, List<string>> Check, int Row = 0) =>
+        static void Job(string FormName, int FormId, string Table, string Column, (string Control, string Text)[] Fields, System.Action<TData, List<string>> Check, int Row = 0, System.Action<Form> Choose = null) =>
             Ui.Run(FormId, FormName, (data, form, boxes) =>
             {
                 Assert.Empty(boxes);
@@ -29,6 +29,7 @@ namespace Erp.Tests
                 grid.GridMain.Row = Row;
                 Ui.Click(form, "btnBaseNew");
                 foreach (var f in Fields) Ui.Type(form, f.Control, f.Text);
+                Choose?.Invoke(form);
                 Ui.Click(form, "btnBaseSave");
                 Check(data, boxes);
                 if (Column != "")
@@ -753,7 +754,8 @@ namespace Erp.Tests
         [Fact]
         public void PersonSaves() => Job("Main.frmPerson", 660, "PersonCompnay", "PersonFName",
             new[] { ("PersonNationalCode", "حسن"), ("PersonFatherName", "کریمی"), ("BarCodeCtr", "1003") },
-            Saved("SELECT PersonCode, PersonFName, PersonLName FROM PersonCompnay", "1003|حسن|کریمی"));
+            Saved("SELECT PersonCode, PersonFName, PersonLName, L.LocationCode FROM PersonCompnay JOIN ComLocation L ON L.LocationID = BirthLocationId", "1003|حسن|کریمی|111"),
+            Choose: form => Ui.Choose(form, "BirthLocationid", "تهران"));
     
         [Fact]
         public void PersonsContactAndDependentSave()

@@ -89,10 +89,11 @@ namespace Erp.Tests
 
                 ((SearchBox)Ui.All(form).First(c => c.Name == "sbStock")).Search("انبار مرکزی", true);
                 ((SearchBox)Ui.All(form).First(c => c.Name == "sbNumberingMethod")).Search("simple", true);
+                Ui.Choose(form, "sbPerson", "علی رضایی");
                 Application.DoEvents();
                 Ui.Click(form, "btnBaseSave");
                 Assert.Single(boxes);
-                Assert.Equal(new[] { "100 1" }, Ui.Rows(data, "SELECT StartTagNumber || ' ' || StockId FROM InvStockNumbering"));
+                Assert.Equal(new[] { "100 1 1002" }, Ui.Rows(data, "SELECT StartTagNumber || ' ' || StockId || ' ' || P.PersonCode FROM InvStockNumbering JOIN PersonCompnay P ON P.PersonId = InvStockNumbering.TafsiliId"));
                 Assert.Equal("انبار مرکزی", ((CustomGrid)Ui.All(form).First(c => c.Name == "MainGrid")).GridMain.GetRow(0).Cells["StockDesc"].Value);
             });
         }

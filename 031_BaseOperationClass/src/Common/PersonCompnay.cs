@@ -7,7 +7,9 @@ namespace BaseOperationClass.Common
     /// <summary>
     /// The persons and companies (table PersonCompnay): a person's name, or a company's title,
     /// its types, its place of birth and registration, and the phone and address of its own
-    /// contact (ComContact without a dependent).
+    /// contact (ComContact without a dependent). Its lookups filter under prs: whether the person
+    /// is a general one (IsGeneral) and whether a staff record (StfStaff) makes the person an
+    /// employee of our organization (frmSessions).
     /// </summary>
     public class PersonCompnay : TBaseOperation
     {
@@ -15,7 +17,7 @@ namespace BaseOperationClass.Common
             NationalIdentity, IdentityNumber, BirthDate, BirthLocationId, BirthDesc, RegisterLocationId, RegDesc, CountryLocationId,
             CountryDesc, PersonTypeId, PersonTypeDesc, PersonTypes, TafsiliKindId, IsPerson, IsExemption5, InActive, NotVisible,
             CustomerClassId, CustomerClassDesc, ProviderClassId, ProviderClassDesc, PersonNumber, ContactId, Phone, Mobile, Address,
-            PostCode, UserName, AliasName;
+            PostCode, UserName, AliasName, Nature;
 
         /// <summary>Whether the last save also wrote a related record.</summary>
         public bool IsRelatedInsertUpdate;
@@ -27,7 +29,8 @@ namespace BaseOperationClass.Common
         public PersonCompnay(MHMiddle.TMiddleLayer MiddleLayer) : base(MiddleLayer)
         {
             SetMainTable("PersonCompnay", 0, "PersonId");
-            FromClause = "PersonCompnay left join ComContact PC on (PC.ContactID = (select min(C.ContactID) from ComContact C where C.PersonID = PersonCompnay.PersonId and C.DependentID is null))";
+            FromClause = "PersonCompnay left join ComContact PC on (PC.ContactID = (select min(C.ContactID) from ComContact C where C.PersonID = PersonCompnay.PersonId and C.DependentID is null))"
+                + " left join (select P.PersonId as GeneralPersonId, P.IsGeneral, case when exists (select 1 from StfStaff S where S.PersonID = P.PersonId) then 1 else 0 end as IsEmployeeOurOrganization from PersonCompnay P) prs on prs.GeneralPersonId = PersonCompnay.PersonId";
             OrderBy = "PersonCompnay.PersonCode";
             PersonId = AddField("PersonId", typeof(int));
             PersonCode = AddField("PersonCode", typeof(string));
@@ -48,6 +51,7 @@ namespace BaseOperationClass.Common
             CountryDesc = AddExpressionField("CountryDesc", "(select LocationDesc from ComLocation where ComLocation.LocationID = PersonCompnay.CountryLocationId)", typeof(string));
             PersonTypeId = AddField("PersonTypeId", typeof(int));
             PersonTypeDesc = AddExpressionField("PersonTypeDesc", "(select CommonDesc from CommonInfo where CommonInfo.CommonId = PersonCompnay.PersonTypeId)", typeof(string));
+            Nature = AddExpressionField("Nature", "PersonCompnay.PersonTypeId", typeof(int));
             PersonTypes = AddField("PersonTypes", typeof(string));
             TafsiliKindId = AddField("TafsiliKindId", typeof(int));
             IsPerson = AddField("IsPerson", typeof(bool));
