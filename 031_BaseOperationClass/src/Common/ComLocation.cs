@@ -13,7 +13,7 @@ namespace BaseOperationClass.Common
         /// <summary>The level of the cities in the tree.</summary>
         public const int CityLevel = 3;
 
-        public FieldInfo LocationID, LocationCode, LocationDesc, FatherLocationID, Level, PreNumber, LocationTypeID, LocationTypeDesc, Parent_Id, ParentId;
+        public FieldInfo LocationID, LocationCode, LocationDesc, FatherLocationID, Level, PreNumber, LocationTypeID, LocationTypeDesc;
 
         public ComLocation(MHMiddle.TMiddleLayer MiddleLayer) : base(MiddleLayer)
         {
@@ -27,9 +27,12 @@ namespace BaseOperationClass.Common
             PreNumber = AddField("PreNumber", typeof(string));
             LocationTypeID = AddField("LocationTypeID", typeof(int));
             LocationTypeDesc = AddExpressionField("LocationTypeDesc", "(select CommonDesc from CommonInfo where CommonInfo.CommonId = ComLocation.LocationTypeID)", typeof(string));
-            // The person card's place lists filter on the location type under these two names.
-            Parent_Id = AddExpressionField("Parent_Id", "ComLocation.LocationTypeID", typeof(int));
-            ParentId = AddExpressionField("ParentId", "ComLocation.LocationTypeID", typeof(int));
+        }
+
+        /// <summary>The person card's place lists filter on the location type under the names Parent_Id and ParentId.</summary>
+        protected override string FilterExpression(string Name)
+        {
+            return Name == "Parent_Id" || Name == "ParentId" ? LocationTypeID.SelectExpression : base.FilterExpression(Name);
         }
 
         /// <summary>The cities, narrowed by MethodInfo.</summary>

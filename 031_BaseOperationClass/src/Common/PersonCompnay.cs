@@ -17,7 +17,7 @@ namespace BaseOperationClass.Common
             NationalIdentity, IdentityNumber, BirthDate, BirthLocationId, BirthDesc, RegisterLocationId, RegDesc, CountryLocationId,
             CountryDesc, PersonTypeId, PersonTypeDesc, PersonTypes, TafsiliKindId, IsPerson, IsExemption5, InActive, NotVisible,
             CustomerClassId, CustomerClassDesc, ProviderClassId, ProviderClassDesc, PersonNumber, ContactId, Phone, Mobile, Address,
-            PostCode, UserName, AliasName, Nature;
+            PostCode, UserName, AliasName;
 
         /// <summary>Whether the last save also wrote a related record.</summary>
         public bool IsRelatedInsertUpdate;
@@ -51,7 +51,6 @@ namespace BaseOperationClass.Common
             CountryDesc = AddExpressionField("CountryDesc", "(select LocationDesc from ComLocation where ComLocation.LocationID = PersonCompnay.CountryLocationId)", typeof(string));
             PersonTypeId = AddField("PersonTypeId", typeof(int));
             PersonTypeDesc = AddExpressionField("PersonTypeDesc", "(select CommonDesc from CommonInfo where CommonInfo.CommonId = PersonCompnay.PersonTypeId)", typeof(string));
-            Nature = AddExpressionField("Nature", "PersonCompnay.PersonTypeId", typeof(int));
             PersonTypes = AddField("PersonTypes", typeof(string));
             TafsiliKindId = AddField("TafsiliKindId", typeof(int));
             IsPerson = AddField("IsPerson", typeof(bool));
@@ -70,6 +69,12 @@ namespace BaseOperationClass.Common
             Address = AddExpressionField("Address", "PC.Address", typeof(string));
             PostCode = AddExpressionField("PostCode", "PC.CodePosti", typeof(string));
             UserName = AddExpressionField("UserName", "(select min(syUserUserName) from SyUser where SyUser.PersonId = PersonCompnay.PersonId)", typeof(string));
+        }
+
+        /// <summary>The stock numbering's person list filters on the person's type under the name Nature.</summary>
+        protected override string FilterExpression(string Name)
+        {
+            return Name == "Nature" ? PersonTypeId.SelectExpression : base.FilterExpression(Name);
         }
 
         /// <summary>The active persons and companies, narrowed by MethodInfo, for a lookup.</summary>

@@ -42,11 +42,16 @@ namespace BaseOperationClass.Common
             LevelTypeDesc = AddExpressionField("LevelTypeDesc", "null", typeof(string));
             // The list of users of frmUserAccessForm filters "Ignored > 10000000" to take every user.
             Ignored = AddExpressionField("Ignored", "2147483647", typeof(int));
-            // The receivers' list of a process's moves (frmProccessFlow) takes the users of contract 411 whose Flag is not 0:
-            // the program's users stand under its one contract, and each row of SyUser is a user.
-            AddExpressionField("ContractId", "411", typeof(int));
-            AddExpressionField("Flag", "1", typeof(int));
             PlaceDesc = AddExpressionField("PlaceDesc", "(select LocationDesc from ComLocation where ComLocation.LocationID = SyUser.UserPlaceID)", typeof(string));
+        }
+
+        /// <summary>
+        /// The receivers' list of a process's moves (frmProccessFlow) takes the users of contract 411 whose Flag is not 0:
+        /// the program's users stand under its one contract, and each row of SyUser is a user.
+        /// </summary>
+        protected override string FilterExpression(string Name)
+        {
+            return Name == "ContractId" ? "411" : Name == "Flag" ? "1" : base.FilterExpression(Name);
         }
 
         /// <summary>The users that are not deleted, narrowed by MethodInfo.</summary>

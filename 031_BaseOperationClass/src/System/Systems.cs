@@ -26,8 +26,12 @@ namespace BaseOperationClass.System
             SystemName = AddExpressionField("SystemName", "SysSystems.SystemDesc", typeof(string));
             SystemScopeDesc = AddField("ScopeDesc", typeof(string), null, "SysScope");
             SystemScopeDesc.GridFieldName = "SystemScopeDesc";
-            // The dispatch request's systems list (frmDispatchRequest) takes the systems by their ids under this name.
-            AddExpressionField("پشتیبانی_نیازمندی", "SysSystems.SystemId", typeof(int));
+        }
+
+        /// <summary>The dispatch request's systems list (frmDispatchRequest) takes the systems by their ids under the name پشتیبانی_نیازمندی.</summary>
+        protected override string FilterExpression(string Name)
+        {
+            return Name == "پشتیبانی_نیازمندی" ? SystemID.SelectExpression : base.FilterExpression(Name);
         }
     }
 }

@@ -42,9 +42,13 @@ namespace BaseOperationClass.Trh
             HasFifth = AddExpressionField("HasFifth", "(select R.HasFifth from AccAccount R where R.AccountID = TrhRPWay.AccountId)", typeof(bool));
             HasSixth = AddExpressionField("HasSixth", "(select R.HasSixth from AccAccount R where R.AccountID = TrhRPWay.AccountId)", typeof(bool));
             HasSeventh = AddExpressionField("HasSeventh", "(select R.HasSeventh from AccAccount R where R.AccountID = TrhRPWay.AccountId)", typeof(bool));
-            // A treasury order's ways list (frmRecPayOrder) takes the ways of the order's voucher type under this name.
-            AddExpressionField("DocumentHeaderId", "TrhRPWay.VoucherTypeId", typeof(int));
             OrderBy = "TrhRPWay.RPWayCode";
+        }
+
+        /// <summary>A treasury order's ways list (frmRecPayOrder) takes the ways of the order's voucher type under the name DocumentHeaderId.</summary>
+        protected override string FilterExpression(string Name)
+        {
+            return Name == "DocumentHeaderId" ? VoucherTypeId.SelectExpression : base.FilterExpression(Name);
         }
 
         /// <summary>Whether way RPWayId refers to a voucher type (ReferVoucherTypeId, given out); says so when it does not.</summary>
