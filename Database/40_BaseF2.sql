@@ -21,6 +21,37 @@ CREATE TABLE dbo.CtrlQuery (
 )
 GO
 
+-- The kinds of source that may fill a voucher (frmMasterDetail's refer box sbRefer, SysRefer): for a
+-- voucher of type DestVoucherTypeId (its form's GetVoucherTypeIdForRefer), the vouchers of type
+-- VoucherTypeId that class BaseTypeCaption (of assembly ClassName) lists; RefVoucherTypeId is the type
+-- that the source's form refers by. HeaderId, ReferHeaderId and ReferVoucherTypeId are the refer
+-- report's (FrmRefReport). Seeded: a sale invoice (1) from a proforma (3), a delivery (6) and a return
+-- (2) from an invoice (123001), an inventory issue (1502) from a sale invoice.
+CREATE TABLE dbo.SysRefer (
+    ReferId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    DestVoucherTypeId int NULL,
+    VoucherTypeId int NULL,
+    RefVoucherTypeId int NULL,
+    SystemId int NOT NULL DEFAULT 0,
+    EntityId int NOT NULL DEFAULT 0,
+    EntityCaption nvarchar(200) NULL,
+    ClassName nvarchar(200) NULL,
+    BaseTypeCaption nvarchar(200) NULL,
+    IsModule bit NOT NULL DEFAULT 0,
+    HeaderId int NULL,
+    ReferHeaderId int NULL,
+    ReferVoucherTypeId int NULL
+)
+GO
+INSERT INTO dbo.SysRefer (DestVoucherTypeId, VoucherTypeId, RefVoucherTypeId, SystemId, EntityCaption, ClassName, BaseTypeCaption) VALUES (1, 3, 3, 20, N'پیش فاکتور فروش', N'BaseOperationClass.dll', N'BaseOperationClass.SaleVoucher.SaleProforma')
+GO
+INSERT INTO dbo.SysRefer (DestVoucherTypeId, VoucherTypeId, RefVoucherTypeId, SystemId, EntityCaption, ClassName, BaseTypeCaption) VALUES (6, 123001, 1, 20, N'فاکتور فروش', N'BaseOperationClass.dll', N'BaseOperationClass.SaleVoucher.SaleFactor')
+GO
+INSERT INTO dbo.SysRefer (DestVoucherTypeId, VoucherTypeId, RefVoucherTypeId, SystemId, EntityCaption, ClassName, BaseTypeCaption) VALUES (2, 123001, 1, 20, N'فاکتور فروش', N'BaseOperationClass.dll', N'BaseOperationClass.SaleVoucher.SaleFactor')
+GO
+INSERT INTO dbo.SysRefer (DestVoucherTypeId, VoucherTypeId, RefVoucherTypeId, SystemId, EntityCaption, ClassName, BaseTypeCaption) VALUES (1502, 123001, 1, 20, N'فاکتور فروش', N'BaseOperationClass.dll', N'BaseOperationClass.SaleVoucher.SaleFactor')
+GO
+
 -- The financial years (ComYear): the session's year is read from its row as the user is set, and
 -- frmUserAccess lists them; the seeded user's year.
 CREATE TABLE dbo.ComYear (

@@ -96,9 +96,24 @@ namespace BaseF2
         {
             _headerId = 0;
         }
-        /// <summary>The source voucher types that can fill a document of this form.</summary>
+        /// <summary>The source operation whose vouchers MainData listed last.</summary>
+        private TBaseOperation _referListed;
+
+        /// <summary>
+        /// The list of both refer boxes. sbSelectReferHeader's Showing (sbSelectReferHeader_MDClick) builds the
+        /// operation of the kind chosen in sbRefer right before the box asks: it gets that kind's vouchers,
+        /// narrowed by GetMethodInfoForReferHeader. sbRefer gets the kinds of source of this form's voucher type.
+        /// </summary>
         private DataTable MainData(string filterStr)
         {
+            if (_referOperation != null && _referOperation != _referListed)
+            {
+                _referListed = _referOperation;
+                DataRow kind = sbRefer.GetSelectRows().Rows[0];
+                int systemId = Convert.ToInt32(kind["SystemId"]), voucherTypeId = Convert.ToInt32(kind["VoucherTypeId"]);
+                return _referOperation.MainShow(FData.SessionId, Convert.ToInt32(kind["EntityId"]), GetVoucherTypeIdForRefer(), voucherTypeId, null,
+                    GetMethodInfoForReferHeader(systemId, voucherTypeId), false, "", _ShowVoucherPlaceInfo);
+            }
             TBaseOperation.TMethodInfo mi = new TBaseOperation.TMethodInfo(FData.MiddleLayer);
             mi.Filters.AddManualFilters("DestVoucherTypeId", GetVoucherTypeIdForRefer(), Types.FilterInfo.eOperationType.Equal);
             return _SysRefer.MainShow(FData.SessionId, mi);

@@ -52,7 +52,8 @@ namespace BaseOperationClass
 
         /// <summary>
         /// The rows (with their headers) that MethodInfo and ExtraFilter (SQL of the caller's own)
-        /// choose, of headers of type VoucherTypeId when given, for a voucher of type DestVoucherTypeId to copy.
+        /// choose, of headers of type VoucherTypeId when given, for a voucher of type DestVoucherTypeId to copy;
+        /// a header with no row has nothing to copy, and null means that none has (frmMasterDetail's refer says so).
         /// </summary>
         public DataTable MainMDShow(long SessionId, int? EntityId, int DestVoucherTypeId, int? VoucherTypeId, TMethodInfo MethodInfo, bool WithTolerance = false, string ExtraFilter = null, PlaceInfo ShowVoucherPlaceInfo = null)
         {
@@ -60,7 +61,9 @@ namespace BaseOperationClass
             if (VoucherTypeId.HasValue && type != null) MethodInfo.Filters.AddManualFilters(type, VoucherTypeId.Value, FilterInfo.eOperationType.Equal);
             DataTable dt = SelectMD(SessionId, MethodInfo, ExtraFilter);
             if (VoucherTypeId.HasValue && type != null) MethodInfo.Filters.DeleteManualFilter(type);
-            return dt;
+            foreach (DataRow row in dt == null ? new DataRow[0] : dt.Select("[" + FDetailOperation.KeyField.GridFieldName + "] is null"))
+                dt.Rows.Remove(row);
+            return dt == null || dt.Rows.Count == 0 ? null : dt;
         }
 
         /// <summary>The header rows with their detail rows, one row a detail, chosen by the filters.</summary>

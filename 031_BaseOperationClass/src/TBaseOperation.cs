@@ -99,7 +99,7 @@ namespace BaseOperationClass
                 : DataType == typeof(bool) ? new BoolFieldInfo(this, Table ?? MainOpInfo.TableName, FieldName)
                 : new FieldInfo(this, Table ?? MainOpInfo.TableName, FieldName, DataType);
             if (Caption != null) fi.Caption = Caption;
-            fi.IsKey = Table == null && string.Equals(FieldName, MainOpInfo.KeyName, StringComparison.OrdinalIgnoreCase);
+            fi.IsTableKey = Table == null && string.Equals(FieldName, MainOpInfo.KeyName, StringComparison.OrdinalIgnoreCase);
             FFields.Add(fi);
             return fi;
         }
@@ -126,7 +126,7 @@ namespace BaseOperationClass
 
         public FieldInfo KeyField
         {
-            get { return FFields.FirstOrDefault(f => f.IsKey); }
+            get { return FFields.FirstOrDefault(f => f.IsTableKey); }
         }
 
         public string KeyFieldName
@@ -250,6 +250,10 @@ namespace BaseOperationClass
                 Caption = Caption,
                 Order = FRelations.Count(r => r.Control == Control)
             });
+            int order = FRelations.Last().Order;
+            Field.IsKey = order == 0;
+            Field.IsDesc1 = order == 1;
+            Field.IsDesc2 = order == 2;
             ResumeBinding();
         }
 
@@ -686,7 +690,7 @@ namespace BaseOperationClass
         protected TOperation InsertOperation(long SessionId)
         {
             TOperation op = NewOperation(SessionId, TOperation.TOperationType.otInsert);
-            foreach (FieldInfo f in FFields.Where(x => x.IsMainField && x.CanInsert && !(x.IsKey && MainOpInfo.KeyIsIdentity) && !x.IsNull))
+            foreach (FieldInfo f in FFields.Where(x => x.IsMainField && x.CanInsert && !(x.IsTableKey && MainOpInfo.KeyIsIdentity) && !x.IsNull))
                 AddValue(op, f);
             return op;
         }
@@ -745,7 +749,7 @@ namespace BaseOperationClass
             string err;
             TOperation op = NewOperation(SessionId, TOperation.TOperationType.otUpdate);
             op.AddInfo(MainOpInfo.KeyName, Text(GetKeyValue()), "", out err);
-            foreach (FieldInfo f in Fields.Where(x => !x.IsKey))
+            foreach (FieldInfo f in Fields.Where(x => !x.IsTableKey))
                 AddValue(op, f);
             op.LastId = GetKeyValue();
             if (!Execute(op)) return false;

@@ -80,7 +80,7 @@ namespace BaseOperationClass.Auto
             {
                 string table = details[i].MainOpInfo.TableName;
                 if (OpenQuery(SessionId, "delete from " + table + " where SiteJobId = @p0", ASiteJobId) == null) return false;
-                List<string> columns = details[i].Fields.Where(f => f.IsMainField && !f.IsKey && f.FieldName != "SiteJobId" && Tables[i].Columns.Contains(f.FieldName)).Select(f => f.FieldName).ToList();
+                List<string> columns = details[i].Fields.Where(f => f.IsMainField && !f.IsTableKey && f.FieldName != "SiteJobId" && Tables[i].Columns.Contains(f.FieldName)).Select(f => f.FieldName).ToList();
                 foreach (DataRow r in Tables[i].Rows)
                 {
                     if (r.RowState == DataRowState.Deleted || columns.All(c => r[c] == DBNull.Value || r[c].ToString().Trim() == "")) continue;

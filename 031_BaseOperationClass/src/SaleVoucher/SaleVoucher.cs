@@ -27,6 +27,8 @@ namespace BaseOperationClass.SaleVoucher
                 PackNum, MergedPropertyId, CustomerID;
 
             public FieldInfo PackCount, PackValue, PrimitiveCost, Freight, ExtraServicesCost, EtiketCost, GoodsDesc;
+            /// <summary>The row's goods' volume: the detail grid's column that the goods lookup fills (frmBaseSale names it by the header's Volume).</summary>
+            public FieldInfo Volume;
             /// <summary>The same column as ServiceGoodsID, under the name some forms use.</summary>
             public FieldInfo GoodsId;
 
@@ -103,6 +105,7 @@ namespace BaseOperationClass.SaleVoucher
                 ExtraServicesCost = AddField("ExtraServicesCost", typeof(decimal));
                 EtiketCost = AddField("EtiketCost", typeof(decimal));
                 GoodsDesc = AddExpressionField("GoodsDesc", "(select R.ServiceGoodsDesc from ServiceGoods R where R.ServiceGoodsId = SaleDetail.ServiceGoodsID)", typeof(string));
+                Volume = AddExpressionField("Volume", "(select R.Volume from ServiceGoods R where R.ServiceGoodsId = SaleDetail.ServiceGoodsID)", typeof(decimal));
             }
         }
         public FieldInfo SaleHeaderID, VoucherNumber, VoucherDate, VoucherTypeID, VoucherTypeDesc, VoucherStatID, YearId, SecondNumber, ReferNumber,

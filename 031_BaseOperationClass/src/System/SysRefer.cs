@@ -9,6 +9,12 @@ namespace BaseOperationClass.System
     public class SysRefer : TBaseOperation
     {
         public FieldInfo ReferId, EntityCaption, VoucherTypeId, HeaderId, ReferHeaderId, ReferVoucherTypeId;
+        /// <summary>
+        /// A kind of source that may fill a voucher of type DestVoucherTypeId (frmMasterDetail's sbRefer): vouchers
+        /// of type VoucherTypeId (RefVoucherTypeId the type that their form refers by), made by class
+        /// BaseTypeCaption of assembly ClassName; ColumnName names the form's CtrlQuery rows for it.
+        /// </summary>
+        public FieldInfo DestVoucherTypeId, RefVoucherTypeId, SystemId, EntityId, ClassName, BaseTypeCaption, IsModule, Caption, ColumnName, RegisterTypeID, VoucherTypeValue;
 
         public SysRefer(MHMiddle.TMiddleLayer MiddleLayer) : base(MiddleLayer)
         {
@@ -19,6 +25,17 @@ namespace BaseOperationClass.System
             HeaderId = AddField("HeaderId", typeof(int));
             ReferHeaderId = AddField("ReferHeaderId", typeof(int));
             ReferVoucherTypeId = AddField("ReferVoucherTypeId", typeof(int));
+            DestVoucherTypeId = AddField("DestVoucherTypeId", typeof(int));
+            RefVoucherTypeId = AddField("RefVoucherTypeId", typeof(int));
+            SystemId = AddField("SystemId", typeof(int));
+            EntityId = AddField("EntityId", typeof(int));
+            ClassName = AddField("ClassName", typeof(string));
+            BaseTypeCaption = AddField("BaseTypeCaption", typeof(string));
+            IsModule = AddField("IsModule", typeof(bool));
+            Caption = AddExpressionField("Caption", "SysRefer.EntityCaption", typeof(string));
+            ColumnName = AddExpressionField("ColumnName", "CAST(SysRefer.VoucherTypeId AS nvarchar(20))", typeof(string));
+            RegisterTypeID = AddExpressionField("RegisterTypeID", "SysRefer.RefVoucherTypeId", typeof(int));
+            VoucherTypeValue = AddExpressionField("VoucherTypeValue", "SysRefer.RefVoucherTypeId", typeof(int));
         }
 
         /// <summary>
