@@ -73,5 +73,11 @@ namespace InvF
             if (_FormMenuToolstrip.GetItemAt(e.Location) == null)
                 _FormMenuToolstrip.Close();
         }
+
+        /// <summary>A row filled from a source voucher keeps the source row's key in ReferId, the column that the rows' refer lookup and checks read.</summary>
+        protected override string GetReferIdColName()
+        {
+            return _Main.Detail.ReferId.GridFieldName;
+        }
     }
 }

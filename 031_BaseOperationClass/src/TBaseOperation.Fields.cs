@@ -26,7 +26,7 @@ namespace BaseOperationClass
             public bool Visible = true;
             /// <summary>The main table's key column.</summary>
             public bool IsTableKey;
-            /// <summary>The field that the control it is bound to keys by (its first relation there); IsDesc1 and IsDesc2 its descriptions.</summary>
+            /// <summary>The field that the control it is bound to keys by, as GetControlFieldInfos last marked it; IsDesc1 and IsDesc2 its descriptions.</summary>
             public bool IsKey;
             public bool IsCustom;
             /// <summary>Written by insert and update only when the column is the main table's own.</summary>

@@ -250,10 +250,6 @@ namespace BaseOperationClass
                 Caption = Caption,
                 Order = FRelations.Count(r => r.Control == Control)
             });
-            int order = FRelations.Last().Order;
-            Field.IsKey = order == 0;
-            Field.IsDesc1 = order == 1;
-            Field.IsDesc2 = order == 2;
             ResumeBinding();
         }
 
@@ -269,10 +265,23 @@ namespace BaseOperationClass
             FRelations.RemoveAll(r => r.Control == Control && r.Field.FieldName == FieldName);
         }
 
+        /// <summary>
+        /// The fields bound to Control, each marked as what the binding writes it to there (IsKey, IsDesc1, IsDesc2:
+        /// a search box's key and descriptions); where two write one member, the last bound has it, as the box shows.
+        /// </summary>
         public List<FieldInfo> GetControlFieldInfos(Control Control)
         {
-            var l = FRelations.Where(r => r.Control == Control).Select(r => r.Field).ToList();
-            return l.Count > 0 ? l : null;
+            var l = FRelations.Where(r => r.Control == Control).ToList();
+            var taken = new HashSet<string>();
+            for (int i = l.Count - 1; i >= 0; i--)
+            {
+                string member = ValueProperty(Control, l[i].Order, l[i].Caption, BoxField(l[i]))?.Name;
+                bool place = member != null && taken.Add(member);
+                l[i].Field.IsKey = place && member == "KeyValue";
+                l[i].Field.IsDesc1 = place && member == "Desc1Value";
+                l[i].Field.IsDesc2 = place && member == "Desc2Value";
+            }
+            return l.Count > 0 ? l.Select(r => r.Field).ToList() : null;
         }
 
         /// <summary>

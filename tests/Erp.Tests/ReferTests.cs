@@ -107,5 +107,30 @@ namespace Erp.Tests
             Assert.Equal(new[] { "ارجاع دنبال نداره به تغییرات ما" }, boxes);
             Assert.Equal(0, rows);
         }
+
+        /// <summary>An inventory issue filled from a sale invoice: the invoice's row comes over, keeping the invoice row in its ReferId, and the issue saves it.</summary>
+        [Fact]
+        public void InventoryIssueIsFilledFromASaleInvoiceAndSaved()
+        {
+            string[] saved = null;
+            List<string> boxes = Ui.Run(166, "InvF.FrmHavale", (data, form, shown) =>
+            {
+                try
+                {
+                    Ui.Click(form, "btnNew");
+                    Ui.Field<SearchBox>(form, "sbVoucherType").RaiseSelected(new BaseOperationClass.Common.ComVoucherType(data.MiddleLayer).SelectRows(data.SessionId, null, "ComVoucherType.VoucherTypeID = @x0", 1502));
+                    Refer(form, "فاکتور", Ui.Rows(data, "SELECT SaleHeaderID FROM SaleHeader"));
+                    Ui.Field<SearchBox>(form, "sbStock").RaiseSelected(new BaseOperationClass.Common.ComStock(data.MiddleLayer).MainShowSelect(data.SessionId, null, false, null));
+                    Ui.Click(form, "btnSave");
+                    saved = Ui.Rows(data, "SELECT h.VoucherTypeID, d.ServiceGoodsID, d.Quantity, d.ReferId = (SELECT SaleDetailID FROM SaleDetail) FROM InvVoucherHeader h JOIN InvVoucherDetail d ON d.VoucherHeaderId = h.VoucherHeaderId");
+                }
+                finally
+                {
+                    Ui.Query(data, "DELETE FROM SaleDetail; DELETE FROM SaleHeader; DELETE FROM InvVoucherDetail; DELETE FROM InvVoucherHeader");
+                }
+            }, "DELETE FROM SaleDetail; DELETE FROM SaleHeader; DELETE FROM InvVoucherDetail; DELETE FROM InvVoucherHeader; INSERT INTO SaleHeader (VoucherTypeID, CustomerID) VALUES (123001, 1); INSERT INTO SaleDetail (SaleHeaderID, ServiceGoodsID, Quantity) SELECT MAX(SaleHeaderID), 1, 2 FROM SaleHeader");
+            Assert.Empty(boxes);
+            Assert.Equal(new[] { "1502|1|2.0000|1" }, saved);
+        }
     }
 }
