@@ -99,7 +99,7 @@ namespace BaseOperationClass
                 : DataType == typeof(bool) ? new BoolFieldInfo(this, Table ?? MainOpInfo.TableName, FieldName)
                 : new FieldInfo(this, Table ?? MainOpInfo.TableName, FieldName, DataType);
             if (Caption != null) fi.Caption = Caption;
-            fi.IsKey = Table == null && string.Equals(FieldName, MainOpInfo.KeyName, StringComparison.OrdinalIgnoreCase);
+            fi.IsTableKey = Table == null && string.Equals(FieldName, MainOpInfo.KeyName, StringComparison.OrdinalIgnoreCase);
             FFields.Add(fi);
             return fi;
         }
@@ -126,7 +126,7 @@ namespace BaseOperationClass
 
         public FieldInfo KeyField
         {
-            get { return FFields.FirstOrDefault(f => f.IsKey); }
+            get { return FFields.FirstOrDefault(f => f.IsTableKey); }
         }
 
         public string KeyFieldName
@@ -265,10 +265,23 @@ namespace BaseOperationClass
             FRelations.RemoveAll(r => r.Control == Control && r.Field.FieldName == FieldName);
         }
 
+        /// <summary>
+        /// The fields bound to Control, each marked as what the binding writes it to there (IsKey, IsDesc1, IsDesc2:
+        /// a search box's key and descriptions); where two write one member, the last bound has it, as the box shows.
+        /// </summary>
         public List<FieldInfo> GetControlFieldInfos(Control Control)
         {
-            var l = FRelations.Where(r => r.Control == Control).Select(r => r.Field).ToList();
-            return l.Count > 0 ? l : null;
+            var l = FRelations.Where(r => r.Control == Control).ToList();
+            var taken = new HashSet<string>();
+            for (int i = l.Count - 1; i >= 0; i--)
+            {
+                string member = ValueProperty(Control, l[i].Order, l[i].Caption, BoxField(l[i]))?.Name;
+                bool place = member != null && taken.Add(member);
+                l[i].Field.IsKey = place && member == "KeyValue";
+                l[i].Field.IsDesc1 = place && member == "Desc1Value";
+                l[i].Field.IsDesc2 = place && member == "Desc2Value";
+            }
+            return l.Count > 0 ? l.Select(r => r.Field).ToList() : null;
         }
 
         /// <summary>
@@ -686,7 +699,7 @@ namespace BaseOperationClass
         protected TOperation InsertOperation(long SessionId)
         {
             TOperation op = NewOperation(SessionId, TOperation.TOperationType.otInsert);
-            foreach (FieldInfo f in FFields.Where(x => x.IsMainField && x.CanInsert && !(x.IsKey && MainOpInfo.KeyIsIdentity) && !x.IsNull))
+            foreach (FieldInfo f in FFields.Where(x => x.IsMainField && x.CanInsert && !(x.IsTableKey && MainOpInfo.KeyIsIdentity) && !x.IsNull))
                 AddValue(op, f);
             return op;
         }
@@ -745,7 +758,7 @@ namespace BaseOperationClass
             string err;
             TOperation op = NewOperation(SessionId, TOperation.TOperationType.otUpdate);
             op.AddInfo(MainOpInfo.KeyName, Text(GetKeyValue()), "", out err);
-            foreach (FieldInfo f in Fields.Where(x => !x.IsKey))
+            foreach (FieldInfo f in Fields.Where(x => !x.IsTableKey))
                 AddValue(op, f);
             op.LastId = GetKeyValue();
             if (!Execute(op)) return false;
