@@ -191,7 +191,7 @@ namespace BaseF2
 
         protected override List<KeyValue<string, string>> GetTargetColumns()
         {
-            return _Operation.GetFieldInfos().Where(f => f.IsMainField && !f.IsKey)
+            return _Operation.GetFieldInfos().Where(f => f.IsMainField && !f.IsTableKey)
                 .Select(f => new KeyValue<string, string>() { Key = f.FieldName, Value = f.Caption }).ToList();
         }
 
