@@ -275,7 +275,7 @@ namespace BaseOperationClass
             var taken = new HashSet<string>();
             for (int i = l.Count - 1; i >= 0; i--)
             {
-                string member = ValueProperty(Control, l[i].Order, l[i].Caption, BoxField(l[i]))?.Name;
+                string member = ValueProperty(Control, l[i].Order, l[i].Caption, l[i].Field)?.Name;
                 bool place = member != null && taken.Add(member);
                 l[i].Field.IsKey = place && member == "KeyValue";
                 l[i].Field.IsDesc1 = place && member == "Desc1Value";
@@ -315,12 +315,6 @@ namespace BaseOperationClass
 
         private static readonly string[] SearchBoxMembers = { "KeyValue", "Desc1Value", "Desc2Value", "Desc3Value" };
 
-        /// <summary>The field of relation R, by whose name a search box's member is found (its key and descriptions, or a description bound alone as frmDispatchRequest binds its systems').</summary>
-        private FieldInfo BoxField(Relation R)
-        {
-            return R.Field;
-        }
-
         /// <summary>
         /// The control's property that Name names (a relation's caption such as "KeyValue", "Desc1Value", "Text"),
         /// a search box's member whose field name (KeyFieldName, Desc1FieldName, Desc2FieldName) is Field's, else the one its kind and Order give.
@@ -355,7 +349,7 @@ namespace BaseOperationClass
                     r.Field.Value = chosen.Rows[0][r.Caption];
                     continue;
                 }
-                PropertyInfo p = ValueProperty(c, r.Order, r.Caption, BoxField(r));
+                PropertyInfo p = ValueProperty(c, r.Order, r.Caption, r.Field);
                 if (p == null || !p.CanRead) continue;
                 object v = p.GetValue(c, null);
                 if (v is string s && s == "" && r.Field.DataType != typeof(string)) v = null;
@@ -374,7 +368,7 @@ namespace BaseOperationClass
                 foreach (Relation r in FRelations)
                 {
                     if (Only != null && r.Field != Only && r.DisplayField != Only) continue;
-                    PropertyInfo p = ValueProperty(r.Control, r.Order, r.Caption, BoxField(r));
+                    PropertyInfo p = ValueProperty(r.Control, r.Order, r.Caption, r.Field);
                     if (p == null || !p.CanWrite) continue;
                     object v = (r.DisplayField ?? r.Field).Value;
                     if (v == DBNull.Value) v = null;
