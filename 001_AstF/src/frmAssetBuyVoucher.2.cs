@@ -532,8 +532,8 @@ namespace AstF
                 _assetCar.AddRealation(_assetCar.CarDocumentOwnershipTypeDesc, sbCarDocumentOwnershipType, TextResources.Table.Get(7980));
                 _assetCar.AddRealation(_assetCar.CarDocumentOwnerIdentity, sbCarDocumentOwnerIdentity, TextResources.Table.Get(8004));
                 _assetCar.AddRealation(_assetCar.CarDocumentOwnerIdentityDesc, sbCarDocumentOwnerIdentity, TextResources.Table.Get(8024));
-                _assetCar.AddRealation(_assetCar.CarMadeCountryId, sbEstateOwnerCountry, TextResources.Table.Get(8048));
-                _assetCar.AddRealation(_assetCar.MadeCountryName, sbEstateOwnerCountry, TextResources.Table.Get(8068));
+                _assetCar.AddRealation(_assetCar.CarMadeCountryId, sbCarMadeCountry, TextResources.Table.Get(8048));
+                _assetCar.AddRealation(_assetCar.MadeCountryName, sbCarMadeCountry, TextResources.Table.Get(8068));
                 _assetCar.AddRealation(_assetCar.CarMadeCountryId, sbCarMadeCountry, TextResources.Table.Get(8092));
                 _assetCar.AddRealation(_assetCar.MadeCountryName, sbCarMadeCountry, TextResources.Table.Get(8112));
                 _assetCar.AddRealation(_assetCar.FuelTypeId, sbCarFuelType, TextResources.Table.Get(8136));
