@@ -215,9 +215,9 @@ namespace AstF
                 
 				iCSjGTsbmV = new List<List<object>>();
                 List<object> tmp = new List<object>();
-                tmp = g5wtuagQI8.stringGrid.GetRows().AsEnumerable().Select(dr => dr.Cells[rk2jDdBCRr.CommonId.GridFieldName].Value)
+                tmp = g5wtuagQI8.stringGrid.GetRows().AsEnumerable().Select(dr => dr.Cells[rk2jDdBCRr.InfoValue.GridFieldName].Value)
                     .ToList();
-                // Two entries always follow the per-row codes: false, then the category type id
+                // Two entries always follow the per-row values: false, then the category type id
                 // held in the description box's Tag.
                 tmp.Add(false);
                 tmp.Add(grNj4WF0ii.Tag);

@@ -185,13 +185,13 @@ namespace BaseOperationClass.AstVoucher
             return base.MainDelete(SessionId) && OpenQuery(SessionId, "delete from AstAsset where AssetID = @p0", asset) != null;
         }
 
-        /// <summary>The values of the first list of Info (its last two items are a flag and the category type) into the asset's properties, in their order.</summary>
+        /// <summary>The values of the first list of Info (each a row's InfoValue or the value itself; its last two items are a flag and the category type) into the asset's properties, in their order.</summary>
         private void WriteInfo(long SessionId, List<List<object>> Info)
         {
             if (Info == null || Info.Count == 0) return;
             DataTable ids = OpenQuery(SessionId, "select AssetInfoId from AstAssetInfo where AssetId = @p0 order by AssetInfoId", AssetID.Value);
             for (int i = 0; ids != null && i < ids.Rows.Count && i < Info[0].Count - 2; i++)
-                OpenQuery(SessionId, "update AstAssetInfo set InfoValue = @p0 where AssetInfoId = @p1", Convert.ToString(Info[0][i].GetType().GetProperty("InfoValue")?.GetValue(Info[0][i])), ids.Rows[i][0]);
+                OpenQuery(SessionId, "update AstAssetInfo set InfoValue = @p0 where AssetInfoId = @p1", Convert.ToString(Info[0][i]?.GetType().GetProperty("InfoValue") is global::System.Reflection.PropertyInfo p ? p.GetValue(Info[0][i]) : Info[0][i]), ids.Rows[i][0]);
         }
     }
 }
