@@ -482,7 +482,7 @@ namespace AstF
                 {
                     // The cast to int assumes IsChild arrives as an int column. Any other boxed
                     // type would throw here.
-                    if (LCurrRow["IsChild"] != DBNull.Value && (int)LCurrRow["IsChild"] != 0)
+                    if (LCurrRow != null && LCurrRow["IsChild"] != DBNull.Value && (int)LCurrRow["IsChild"] != 0)
                     {
                         SetBrowseMode(true);
                         // Stepping the grid row back and forward re-fires the current-row handling
@@ -493,7 +493,7 @@ namespace AstF
                         FData.MiddleLayer.MessageCenter.ShowMessage("گروه های دو سطح جاری را در قسمت گروه بندی جداگانه خود وارد نمائید.");
                         return false;
                     }
-                    if (LCurrRow[FAssetCategory.AssetCategoryFatherId.GridFieldName] == DBNull.Value)
+                    if (LCurrRow == null || LCurrRow[FAssetCategory.AssetCategoryFatherId.GridFieldName] == DBNull.Value)
                     {
                         TextIsChildOrParent(false);
                     }
@@ -505,7 +505,7 @@ namespace AstF
                         FIsChild = true;
                     }
                 }
-                else
+                else if (LCurrRow != null)
                 {
                     // With more than two levels allowed, the depth of the selected group is asked
                     // for. A null result counts as a failure, and a depth at or above
