@@ -43,7 +43,7 @@ namespace AstF
             {
                 // The grid is bound only when a table came back, and the fit is done after binding
                 // so column widths follow the loaded data.
-                this.asset.SetDataGrid1(this.gridDepreciation, null, ref messageResult, null);
+                this.asset.SetDataGrid1(this.gridDepreciation, null, ref messageResult, table);
                 this.gridDepreciation.btnFit_Click();
             }
         }
