@@ -252,7 +252,8 @@ namespace AstF
                 // 10+1-0=11, minutes 50+20-0=70, so the total is 11+70/60 = "12:10". When editing,
                 // the row's old time (h3:m3) is subtracted first so the entry is not counted
                 // twice. Minutes are not padded, so 5 minutes leftover shows as ":5".
-                txtMuchWorkedTotal.Text = (h1 + h2 - h3 + (m1 + m2 - m3) / 60).ToString() + ":" + ((m1 + m2 - m3) % 60).ToString();
+                var totalMinutes = (h1 + h2 - h3) * 60 + (m1 + m2 - m3);
+                txtMuchWorkedTotal.Text = (totalMinutes / 60).ToString() + ":" + (totalMinutes % 60).ToString();
             }
             catch { }
         }
