@@ -356,7 +356,7 @@ namespace AstF
                 // the displayed text.
                 foreach (GridEXRow dr in grdNewAssetInfo.stringGrid.GetRows())
                 {
-                    if (dr.Cells[AssetInfo.CommonId.GridFieldName].Value.ToString() != "null" )
+                    if (Convert.ToString(dr.Cells[AssetInfo.CommonId.GridFieldName].Value) != "" && Convert.ToString(dr.Cells[AssetInfo.CommonId.GridFieldName].Value) != "0")
                     {
                         dr.BeginEdit();
                         dr.Cells[AssetInfo.InfoValue.GridFieldName].Value = dr.Cells[AssetInfo.CommonId.GridFieldName].Value;
@@ -459,6 +459,16 @@ namespace AstF
             // longer than AssetCodeLen is cut to that length.
             return Zero.Substring(0, FData.SysSetting.AstSetting.AssetCodeLen == 0 ? Zero.Length : FData.SysSetting.AstSetting.AssetCodeLen);
         }
+        /// <summary>
+        /// Turns stored total minutes into "hhh:mm". Text that is not a number is returned as is.
+        /// </summary>
+        private static string FormatWorkMinutes(string value)
+        {
+            int minutes;
+            if (!int.TryParse(value, out minutes))
+                return value;
+            return (minutes / 60).ToString("000") + ":" + (minutes % 60).ToString("00");
+        }
         #region زمان پرواز قطار
         /// <summary>
         /// The two boxes exclude each other. Ticking reset unticks change and clears the count.
@@ -517,10 +527,10 @@ namespace AstF
                 // The assignment inside the expression sets the time box's visibility first, and
                 // the count box takes the opposite.
                 txtWorkCount.Visible = !(txtWorkTime.Visible = (IdDepId == RailDepId));
-                // The same stored value goes to the count box only for ElectPartDepId and to the
-                // time box for every other department.
-                txtWorkCount.Text = (IdDepId == ElectPartDepId) ? dr[MainClassR.WorkChangeValue.GridFieldName].ToString() : "";
-                txtWorkTime.Text = (IdDepId != ElectPartDepId) ? dr[MainClassR.WorkChangeValue.GridFieldName].ToString() : "";
+                // The same stored value goes to the time box for RailDepId, shown as hhh:mm, and to
+                // the count box for every other department.
+                txtWorkCount.Text = (IdDepId != RailDepId) ? dr[MainClassR.WorkChangeValue.GridFieldName].ToString() : "";
+                txtWorkTime.Text = (IdDepId == RailDepId) ? FormatWorkMinutes(dr[MainClassR.WorkChangeValue.GridFieldName].ToString()) : "";
                 lblMuchHelpFullOld.Text = lblMuchWorked.Text = lblMuchWorkedTotal.Text = lblNewAssetWorkedTotal.Text = lblWorkUnit.Text = (IdDepId == ElectPartDepId) ? "تعداد:" : (IdDepId == RailDepId) ? "نام:" : "";
                 setDataGridProperty(grdAssetInfo, 0, dr[MainClassR.AssetId.GridFieldName] != DBNull.Value ? Convert.ToInt32(dr[MainClassR.AssetId.GridFieldName]) : 0, Convert.ToInt32(dr[MainClassR.AssetsCategoryId.GridFieldName]));
                 // If the new asset or its category is missing, 0 is used, which loads an empty
