@@ -123,7 +123,7 @@ namespace AutoF
             // The form key goes to the server only when the process type in Tag is 114001. Any
             // other type sends -1. Tag is the constructor's ProcType, not the combo selection, so
             // picking a different combo entry does not change this.
-            int di = (int)cbo_ProcessTypeId.Tag == 114001 ? int.Parse(SBOX_FormId.KeyValue.ToString()) : -1;
+            int di = (int)cbo_ProcessTypeId.Tag == 114001 && SBOX_FormId.KeyValue != null ? int.Parse(SBOX_FormId.KeyValue.ToString()) : -1;
             bool ftResult = _Upload.SilmplePostFile("TMainProccess&ProcType=" + cbo_ProcessTypeId.Tag.ToString()
                 + "&FFormId=" + di.ToString() + "&SessionId=" + FData.WebUserSessionId + "&CompanyId=" + txt_company.Tag.ToString(), FtResult);
             if (!ftResult)
@@ -139,7 +139,18 @@ namespace AutoF
             // LoadData runs on a worker thread, so the result is marshalled back to the UI thread
             // through Invoke. An empty string means success; anything else is an error text to
             // show.
-            this.Invoke(new ResultHandler(this.OnDataLoaded), new object[] { result });
+            try
+            {
+                this.Invoke(new ResultHandler(this.OnDataLoaded), new object[] { result });
+            }
+            catch (InvalidOperationException)
+            {
+                // The form was closed while the load was running; there is nothing left to update.
+                if (!this.IsDisposed && this.IsHandleCreated)
+                {
+                    throw;
+                }
+            }
         }
 
         private void OnSaved(object sender)
@@ -218,7 +229,18 @@ namespace AutoF
                     result = "";
                 }
             }
-            this.Invoke(new ResultHandler(this.OnSaved), new object[] { result });
+            try
+            {
+                this.Invoke(new ResultHandler(this.OnSaved), new object[] { result });
+            }
+            catch (InvalidOperationException)
+            {
+                // The form was closed while the save was running; there is nothing left to update.
+                if (!this.IsDisposed && this.IsHandleCreated)
+                {
+                    throw;
+                }
+            }
         }
 
         private void ClearForm()

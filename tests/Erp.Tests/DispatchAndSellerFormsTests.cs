@@ -215,7 +215,13 @@ namespace Erp.Tests
                     Wait(() => main.Enabled);
                     Ui.Click(form, "btnRefresh");
                     Wait(() => main.Enabled);
-                    listed = Ui.Field<CustomGrid>(form, "grdProcess").GridMain.GetRows().Select(r => r.Cells["FFormId"].Value + "|" + r.Cells["ProcessTypeId"].Value).ToArray();
+                    string[] Listed() => Ui.Field<CustomGrid>(form, "grdProcess").GridMain.GetRows().Select(r => r.Cells["FFormId"].Value + "|" + r.Cells["ProcessTypeId"].Value).ToArray();
+                    listed = Listed();
+                    // With the form box cleared, the list is asked for the requests of every form.
+                    Ui.Click(form, "btnAdd");
+                    Ui.Click(form, "btnRefresh");
+                    Wait(() => main.Enabled);
+                    Assert.Equal(listed, Listed());
                 }, null, Ui.Session, 114001);
                 // The first list, asked with the form box's first key, is refused for want of a portal session.
                 Assert.Equal(new[] { "no portal session", "ذخیره گردید" }, boxes.Select(b => b.Split('\n').Last()));
