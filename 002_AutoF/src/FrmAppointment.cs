@@ -176,6 +176,7 @@ namespace AutoF
                 // Reattach mouse-down first, then open the editor for the selected range. IsEvent
                 // decides between editing a booking and creating one.
                 bool IsEvent = System.Convert.ToBoolean(GetPrimaryGrid().stringGrid[Appointment.IsInEvent.GridFieldName].Value);
+                GetPrimaryGrid().stringGrid.CellMouseDown -= new StringGrid.OnCellMouseDown(CustomGrid_CellMouseDown);
                 GetPrimaryGrid().stringGrid.CellMouseDown += new StringGrid.OnCellMouseDown(CustomGrid_CellMouseDown);
                 AddAppointment(IsEvent, false);
                 UiButton1.Visible = false;
@@ -874,9 +875,11 @@ namespace AutoF
             // unchanged.
             if (_lstWeekDates != null && _lstWeekDates.IndexOf(GetCurrentDateShamsi()) >= 0 && _DistanceWeek == GetDistanceWeek())
             {
+                currentGrid = CurrentGrid.Shanbe;
                 stringGridEXP.Visible = !(panel2.Visible = true);
                 return;
             }
+            GetPrimaryGrid().stringGrid.CellMouseDown -= new StringGrid.OnCellMouseDown(CustomGrid_CellMouseDown);
             GetPrimaryGrid().stringGrid.CellMouseDown += new StringGrid.OnCellMouseDown(CustomGrid_CellMouseDown);
 
             GetWeekAppointment();
@@ -916,6 +919,7 @@ namespace AutoF
 
         private void buttonCommand2_Click(object sender, Janus.Windows.Ribbon.CommandEventArgs e)
         {
+            GetPrimaryGrid().stringGrid.CellMouseDown -= new StringGrid.OnCellMouseDown(CustomGrid_CellMouseDown);
             GetPrimaryGrid().stringGrid.CellMouseDown += new StringGrid.OnCellMouseDown(CustomGrid_CellMouseDown);
 
             // The day view always shows the calendar's own date.
@@ -1160,7 +1164,7 @@ namespace AutoF
         {
             // In the person-sessions list the button acts as a double-click on the selected
             // session.
-            if (buttonCommandAddSession4Person.Text == "قرار در روزنامه")
+            if (panel1.Visible)
             {
                 customGrid1_CellDoubleClick(sender, null);
                 return;
