@@ -471,14 +471,17 @@ namespace AutoF
                         for (int i = PnlFiles.Controls.Count - 1; i >= 0 && (numberTems++) < 3; i--)
                         {
 
-                            if ((int)PnlFiles.Controls[i].Tag == 0)
+                            this.Invoke((MethodInvoker)delegate
                             {
-                                // The row is marked as started before Start is called, so
-                                // StartNextDownload cannot start it a second time.
-                                PnlFiles.Controls[i].Tag = 1;
-                                (((PnlFiles.Controls[i] as TableLayoutPanel).GetControlFromPosition(1, 0)) as CustomControls.UpDownLoadProgress).Start();
+                                if ((int)PnlFiles.Controls[i].Tag == 0)
+                                {
+                                    // The row is marked as started before Start is called, so
+                                    // StartNextDownload cannot start it a second time.
+                                    PnlFiles.Controls[i].Tag = 1;
+                                    (((PnlFiles.Controls[i] as TableLayoutPanel).GetControlFromPosition(1, 0)) as CustomControls.UpDownLoadProgress).Start();
 
-                            }
+                                }
+                            });
                             // There is a 150 ms pause between checked rows, whether or not a row
                             // was started.
                             System.Threading.Thread.Sleep(150);
@@ -535,6 +538,7 @@ namespace AutoF
                 // The section is stored on the progress control, and RemoveRow_Click uses it to
                 // find the panel.
                 p.Tag = IntSelSys;
+                string queuedPath = foldSaveFileTxt.SelectedPath;
 
                 // Every path through this handler marks the row finished and then starts the next
                 // queued row in the same section, so one slot frees up and is filled.
@@ -585,14 +589,14 @@ namespace AutoF
                         }
                         else if (IntSelSys == DownloadSection.Files)
                         {
-                            string SelPath = foldSaveFileTxt.SelectedPath.EndsWith(CJFTKlXLwCPsVFKQnr.kgS1fgdWE9kIZ21vl2.dEKv411xvr(126236)) ? foldSaveFileTxt.SelectedPath : (foldSaveFileTxt.SelectedPath + CJFTKlXLwCPsVFKQnr.kgS1fgdWE9kIZ21vl2.dEKv411xvr(126242));//اگر آخر مسیر ه اسلش بود همان را برگردان
+                            string SelPath = queuedPath.EndsWith(CJFTKlXLwCPsVFKQnr.kgS1fgdWE9kIZ21vl2.dEKv411xvr(126236)) ? queuedPath : (queuedPath + CJFTKlXLwCPsVFKQnr.kgS1fgdWE9kIZ21vl2.dEKv411xvr(126242));//اگر آخر مسیر ه اسلش بود همان را برگردان
                             EnsureInsideFolder(SelPath, result.FileName);
                             File.WriteAllBytes(SelPath + result.FileName, reader.ReadBytes(Convert.ToInt32(result.ResStream.Length)));
                             ((((p.Parent) as TableLayoutPanel).GetControlFromPosition(2, 0)) as Label).Text = CJFTKlXLwCPsVFKQnr.kgS1fgdWE9kIZ21vl2.dEKv411xvr(126248) + SelPath + result.FileName + CJFTKlXLwCPsVFKQnr.kgS1fgdWE9kIZ21vl2.dEKv411xvr(126278);
                         }
                         else if (IntSelSys == DownloadSection.SystemFiles)
                         {
-                            string SelPath = foldSaveFileTxt.SelectedPath.EndsWith(CJFTKlXLwCPsVFKQnr.kgS1fgdWE9kIZ21vl2.dEKv411xvr(126298)) ? foldSaveFileTxt.SelectedPath : (foldSaveFileTxt.SelectedPath + CJFTKlXLwCPsVFKQnr.kgS1fgdWE9kIZ21vl2.dEKv411xvr(126304));//اگر آخر مسیر ه اسلش بود همان را برگردان
+                            string SelPath = queuedPath.EndsWith(CJFTKlXLwCPsVFKQnr.kgS1fgdWE9kIZ21vl2.dEKv411xvr(126298)) ? queuedPath : (queuedPath + CJFTKlXLwCPsVFKQnr.kgS1fgdWE9kIZ21vl2.dEKv411xvr(126304));//اگر آخر مسیر ه اسلش بود همان را برگردان
                             EnsureInsideFolder(SelPath, result.FileName);
                             File.WriteAllBytes(SelPath + result.FileName, reader.ReadBytes(Convert.ToInt32(result.ResStream.Length)));
                             ((((p.Parent) as TableLayoutPanel).GetControlFromPosition(2, 0)) as Label).Text = CJFTKlXLwCPsVFKQnr.kgS1fgdWE9kIZ21vl2.dEKv411xvr(126310) + SelPath + result.FileName + CJFTKlXLwCPsVFKQnr.kgS1fgdWE9kIZ21vl2.dEKv411xvr(126340);
@@ -799,7 +803,7 @@ namespace AutoF
                     // conversion.
                     files[i] = files[i].ToLower();
                 }
-                DataRow[] drow = dtAutomation.AsEnumerable().Where(a => (files.Where(n => n.IndexOf(a[CJFTKlXLwCPsVFKQnr.kgS1fgdWE9kIZ21vl2.dEKv411xvr(126402)].ToString()) > 0)).Count() == 0).Select(b => b).ToArray();
+                DataRow[] drow = dtAutomation.AsEnumerable().Where(a => (files.Where(n => n.IndexOf(a[CJFTKlXLwCPsVFKQnr.kgS1fgdWE9kIZ21vl2.dEKv411xvr(126402)].ToString().ToLower()) > 0)).Count() == 0).Select(b => b).ToArray();
                 // CopyToDataTable throws on an empty array, so an empty result clears the grid
                 // instead.
                 if (drow != null && drow.Length > 0)
@@ -879,7 +883,8 @@ namespace AutoF
         void ddDownloadTo_DropDownOpening(object sender, Janus.Windows.Ribbon.CommandCancelEventArgs cmd)
         {
             foldSaveFileTxt.SelectedPath = FData.ExePath_EndedWithSlash;
-            foldSaveFileTxt.ShowDialog();
+            if (foldSaveFileTxt.ShowDialog() != DialogResult.OK)
+                return;
             Download_Click(null, null);
         }
 
@@ -899,12 +904,15 @@ namespace AutoF
             }
             for (int i = PnlDownloadAutomation.Controls.Count - 1; i >= 0 && (numberTems++) < 3; i--)
             {
-                if ((int)PnlDownloadAutomation.Controls[i].Tag == 0)
+                this.Invoke((MethodInvoker)delegate
                 {
-                    PnlDownloadAutomation.Controls[i].Tag = 1;
-                    ((PnlDownloadAutomation.Controls[i] as TableLayoutPanel).GetControlFromPosition(1, 0) as CustomControls.UpDownLoadProgress).Start();
+                    if ((int)PnlDownloadAutomation.Controls[i].Tag == 0)
+                    {
+                        PnlDownloadAutomation.Controls[i].Tag = 1;
+                        ((PnlDownloadAutomation.Controls[i] as TableLayoutPanel).GetControlFromPosition(1, 0) as CustomControls.UpDownLoadProgress).Start();
 
-                }
+                    }
+                });
                 System.Threading.Thread.Sleep(150);
             }
         }
@@ -925,13 +933,15 @@ namespace AutoF
             }
             for (int i = PnlAuto.Controls.Count - 1; i >= 0 && (numberTems++) < 3; i--)
             {
-
-                if ((int)PnlAuto.Controls[i].Tag == 0)
+                this.Invoke((MethodInvoker)delegate
                 {
-                    PnlAuto.Controls[i].Tag = 1;
-                    ((PnlAuto.Controls[i] as TableLayoutPanel).GetControlFromPosition(1, 0) as CustomControls.UpDownLoadProgress).Start();
+                    if ((int)PnlAuto.Controls[i].Tag == 0)
+                    {
+                        PnlAuto.Controls[i].Tag = 1;
+                        ((PnlAuto.Controls[i] as TableLayoutPanel).GetControlFromPosition(1, 0) as CustomControls.UpDownLoadProgress).Start();
 
-                }
+                    }
+                });
                 System.Threading.Thread.Sleep(150);
             }
         }
