@@ -118,9 +118,9 @@ namespace AutoF
 
             //سطح امنیت
             TBaseOperation.TMethodInfo Met1 = new TBaseOperation.TMethodInfo(FData.MiddleLayer);
-            // Only security levels whose IsEnabled field matches the filter value 0 are loaded
+            // Only security levels whose IsEnabled field matches the filter value 1 are loaded
             // into the combo.
-            Met1.Filters.AddManualFilters(_SecurityLevelInfo.IsEnabled, 0);
+            Met1.Filters.AddManualFilters(_SecurityLevelInfo.IsEnabled, 1);
             _SecurityLevelInfo.MainShow(FData.SessionId, Met1);
             cbFromSecurityLevel.DataSource = _SecurityLevelInfo.MainTable;
             cbFromSecurityLevel.DisplayMember = _SecurityLevelInfo.CommonDesc.FieldName;

@@ -601,6 +601,8 @@ namespace Erp.Tests
             Ui.Run(245, "AutoF.FrmLetterCopy", (data, form, boxes) =>
             {
                 Assert.Empty(boxes);
+                // Only the enabled security levels are offered.
+                Assert.Equal(new object[] { "normal" }, ((DataTable)Ui.Field<CustomComboBox>(form, "cbFromSecurityLevel").DataSource).Rows.Cast<DataRow>().Select(r => r["CommonDesc"]).ToArray());
                 // Its command stands in the menu of the bar's other commands.
                 IEnumerable<ToolStripItem> Items(ToolStripItemCollection items) => items.Cast<ToolStripItem>().SelectMany(i => new[] { i }.Concat(i is ToolStripDropDownItem d ? Items(d.DropDownItems) : new ToolStripItem[0]));
                 ToolStripItem open = Ui.All(form).OfType<ToolStrip>().SelectMany(t => Items(t.Items)).First(i => (i.Tag as UICommand)?.Key == "CopyAndOpenLetters");
@@ -625,8 +627,9 @@ namespace Erp.Tests
                 Ui.Click(form, "btnBaseDelete");
                 Assert.Empty(Ui.Rows(data, "SELECT * FROM AutoLetterCopy"));
                 form.Dispose();
-                Ui.Rows(data, "DELETE FROM AutoLetterCopy; DELETE FROM AutoReference; DELETE FROM AutoReferenceReceiver");
-            }, "DELETE FROM AutoLetterCopy; DELETE FROM AutoReference; DELETE FROM AutoReferenceReceiver", Ui.Session, 5);
+                Ui.Rows(data, "DELETE FROM AutoLetterCopy; DELETE FROM AutoReference; DELETE FROM AutoReferenceReceiver; DELETE FROM CommonInfo WHERE CommonTypeId = 51");
+            }, "DELETE FROM AutoLetterCopy; DELETE FROM AutoReference; DELETE FROM AutoReferenceReceiver; DELETE FROM CommonInfo WHERE CommonTypeId = 51;"
+                + " INSERT INTO CommonInfo (CommonId, CommonCode, CommonDesc, CommonTypeId, IsEnabled) VALUES (5101, N'1', N'normal', 51, 1), (5102, N'2', N'retired', 51, 0)", Ui.Session, 5);
         }
 
         [Fact]
