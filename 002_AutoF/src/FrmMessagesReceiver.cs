@@ -230,15 +230,16 @@ namespace AutoF
                 DataTable dataTable = FMessageAttach.GetAttachesMessage(FData.SessionId, dataView.Table.Rows[0]["MessageId"].ToString());
                 for (int i = 0; i < c.Count; i++)
                 {
+                    int r = dataView.Table.Rows.IndexOf(((DataRowView)c[i].DataRow).Row);
 
                     try
                     {
-                        string path = GetAttachPath(FolderBrowserDialog1.SelectedPath, dataView.Table.Rows[i]["Title"].ToString());
+                        string path = GetAttachPath(FolderBrowserDialog1.SelectedPath, dataView.Table.Rows[r]["Title"].ToString());
                         // An existing file is overwritten only after the user answers yes.
                         // Otherwise it is left untouched.
                         if (!File.Exists(path))
                         {
-                            File.WriteAllBytes(path, (byte[])dataTable.Rows[i]["File"]);
+                            File.WriteAllBytes(path, (byte[])dataTable.Rows[r]["File"]);
 
                         }
                         else
@@ -246,13 +247,13 @@ namespace AutoF
                             bool FlagYesNo = FData.MiddleLayer.MessageCenter.ShowMessage_YesNo("فایل " + path + " تکراری است آیا می خواهید جایگزین شود");
                             if (FlagYesNo)
                             {
-                                File.WriteAllBytes(path, (byte[])dataTable.Rows[i]["File"]);
+                                File.WriteAllBytes(path, (byte[])dataTable.Rows[r]["File"]);
                             }
                         }
                     }
                     catch (Exception ex)
                     {
-                        FData.MiddleLayer.MessageCenter.ShowMessage("خطا در ذخیره پیوست به اسم " + dataView.Table.Rows[i]["Title"].ToString() + " خطا :   /n" + ex.Message);
+                        FData.MiddleLayer.MessageCenter.ShowMessage("خطا در ذخیره پیوست به اسم " + dataView.Table.Rows[r]["Title"].ToString() + " خطا :   /n" + ex.Message);
                     }
 
 
