@@ -96,11 +96,11 @@ namespace AutoF
             _ScheduleAppointments = Ap;
 
             tbReminder.Enabled = Janus.Windows.UI.InheritableBoolean.True;
-            // The date boxes are filled with the HH:mm time text here, the same value as the time
-            // boxes.
-            teDate1.Text = Ap.StartTime.ToString("HH:mm");
+            // The date boxes are filled with the date text here, and the time boxes with the HH:mm
+            // time text.
+            teDate1.Text = Ap.StartTime.ToString("yyyy/MM/dd");
             meTime1.Text = Ap.StartTime.ToString("HH:mm");
-            teDate2.Text = Ap.EndTime.ToString("HH:mm");
+            teDate2.Text = Ap.EndTime.ToString("yyyy/MM/dd");
             meTime2.Text = Ap.EndTime.ToString("HH:mm");
             teSubject.Text = Ap.Text;
             teDescription.Text = Ap.Description;
@@ -112,9 +112,9 @@ namespace AutoF
             InitializeComponent();
             InitControls();
             tbReminder.Enabled = Janus.Windows.UI.InheritableBoolean.False;
-            teDate1.Text = StartTime.ToString("HH:mm");
+            teDate1.Text = StartTime.ToString("yyyy/MM/dd");
             meTime1.Text = StartTime.ToString("HH:mm");
-            teDate2.Text = EndTime.ToString("HH:mm");
+            teDate2.Text = EndTime.ToString("yyyy/MM/dd");
             meTime2.Text = EndTime.ToString("HH:mm");
             // The Tag on cbCommand is set to false here and in the full constructor, but not in
             // the schedule-appointment constructor.
@@ -235,9 +235,9 @@ namespace AutoF
                     if(seUserInfo.KeyValue is object[])
                     {
                         // Adds the "inform" people to the participants from seUser, so the
-                        // reminder goes to both groups. It casts seUser.KeyValue with "as", so the
-                        // list can only be built when seUser holds an object[].
-                        var ids = (seUser.KeyValue as object[]).ToList();
+                        // reminder goes to both groups. It casts seUser.KeyValue with "as", and an
+                        // empty participant list is used when seUser holds no object[].
+                        var ids = ((seUser.KeyValue as object[]) ?? new object[0]).ToList();
                         ids.AddRange(seUserInfo.KeyValue as object[]);
                         data[0] = ids.ToArray();
                         // Appends the inform names after the participant names, separated by a
@@ -286,17 +286,16 @@ namespace AutoF
         }
         private bool Save() 
         {
-            // A loaded appointment has a non-DBNull id, so it counts as an update. A null id, as
-            // left by the two schedule constructors, also passes this check and is then inserted
-            // below.
-            if (_AppointmentId != DBNull.Value && !FFormInfo.CanUpdate)
+            // A loaded appointment has a non-DBNull, non-null id, so it counts as an update. A null
+            // id, as left by the two schedule constructors, is inserted below.
+            if (_AppointmentId != DBNull.Value && _AppointmentId != null && !FFormInfo.CanUpdate)
             {
                 FData.MiddleLayer.MessageCenter.ShowMessageError("بروزرسانی امکان پذیر نیست");
                 return false;
             }
-            // Insert permission is checked only when the id is exactly DBNull.Value. A null id
-            // skips this check and still goes down the insert branch.
-            if (_AppointmentId == DBNull.Value && !FFormInfo.CanInsert)
+            // Insert permission is checked when the id is DBNull.Value or null, the same cases
+            // that go down the insert branch.
+            if ((_AppointmentId == DBNull.Value || _AppointmentId == null) && !FFormInfo.CanInsert)
             {
                 FData.MiddleLayer.MessageCenter.ShowMessageError("ثبت امکان پذیر نیست");
                 return false;
