@@ -890,7 +890,7 @@ namespace AutoF
                 }
                 catch
                 {
-                    this.UI_rtbContent.Text = Encoding.Unicode.GetString(message.Message);
+                    this.UI_rtbContent.Text = (message.Message == null) ? "" : Encoding.Unicode.GetString(message.Message);
                 }
                 if (message.Tbl != null)
                 {
