@@ -184,13 +184,12 @@ namespace AutoF
                 {
                     // Only the selected rows are printed when there are any. CopyToDataTable
                     // throws on an empty sequence, hence the count check. With no selection the
-                    // whole bound table is copied; this assumes the grid wraps it in a
-                    // BindingSource over a DataView.
+                    // whole bound table is copied.
                     List<DataRow> DataRows = gridMain.GetSelectedDataRow();
                     if (DataRows != null && DataRows.Count > 0)
                         return DataRows.CopyToDataTable();
                     else
-                        return ((gridMain.gridMain.DataSource as BindingSource).DataSource as DataView).Table.Copy();
+                        return this.TableReceiver.Copy();
                 };
                 FrmPrint.GetMethodParamVal += delegate (string ClassName, string EntityName, string ParamName, Type ParamType, ReportParamType OperationType, int ParamIndex)
                 {
