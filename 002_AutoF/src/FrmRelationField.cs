@@ -116,10 +116,10 @@ private void btnAddCourse_Click(object sender, EventArgs e)
                     // twice does not create duplicate links.
                     if (
                         ((ZoneGrid.DataSource as BindingSource).DataSource as DataView).Table.AsEnumerable()
-                            .Where(x => x.Field<int>("COURSEID") == (int) r.Cells["LADEGREEID"].Value)
+                            .Where(x => x.Field<int>("COURSEID") == (int) r.Cells["COURSEID"].Value)
                             .Count() == 0)
                     {
-                        dt.Rows.Add(null, r.Cells["LADEGREEID"].Value, drCity["LADEGREEID"], null, 1);
+                        dt.Rows.Add(null, r.Cells["COURSEID"].Value, drCity["LADEGREEID"], null, 1);
                     }
                 }
             }
