@@ -38,7 +38,7 @@ namespace AutoF
             MEStudentManage.AddRealation(MEStudentManage.HomeTel, cgHomeTel, "");
             MEStudentManage.AddRealation(MEStudentManage.IdNumber, cgIdNumber, "");
             MEStudentManage.AddRealation(MEStudentManage.Sex, rbGraph, "");
-            MEStudentManage.AddRealation(MEStudentManage.UniversityName, cgSex, "");
+            MEStudentManage.AddRealation(MEStudentManage.Sex, cgSex, "");
             MEStudentManage.AddRealation(MEStudentManage.UniversityName, cgUniversityName, "");
         }
     }
