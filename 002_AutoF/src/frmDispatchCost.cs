@@ -134,7 +134,8 @@ namespace AutoF
 				// Copy() hands the parent a table detached from the grid, so later grid edits or
 				// cleanup here do not alter what the parent holds. The confirm branch also runs
 				// for any command when _isNewModeHaveFillTable is set, including cancel.
-				_Parent._DTDetail = (gridCosts.stringGrid.DataSource as DataTable).Copy();
+				DataTable gridTable = gridCosts.stringGrid.DataSource as DataTable;
+				_Parent._DTDetail = (gridTable == null) ? null : gridTable.Copy();
 				if (_Parent._DTDetail != null)
 				{
 					// Walks backward so deleting a row never shifts the indexes still to be
