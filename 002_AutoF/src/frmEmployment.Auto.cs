@@ -262,7 +262,7 @@ namespace AutoF
             grdDetail2.stringGrid.ColInfo.Add(c_objColumn);
             //***************************************
             c_objColumn = new CustomControls.ColumnInfo(c_objAutoEmpExprience.SalaryValue.GridFieldName, c_objAutoEmpExprience.SalaryValue.Caption, c_objAutoEmpExprience.SalaryValue.Width);
-            c_objColumn.ColumnType = CustomControls.ColumnInfo.eColumnType.Text_Search;
+            c_objColumn.ColumnType = CustomControls.ColumnInfo.eColumnType.Numeric;
             c_objColumn.IsCurrency = true;
             grdDetail2.stringGrid.ColInfo.Add(c_objColumn);
             //***************************************
