@@ -232,6 +232,7 @@ namespace AutoF
 			// added; the base result is still returned.
 			if (staffRows == null || staffRows.Count() == 0)
 			{
+				ShowFoodOrderDetail();
 				return flag;
 			}
 			DataRow staffRow = staffRows[0];
