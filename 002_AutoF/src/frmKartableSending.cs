@@ -685,7 +685,7 @@ namespace AutoF
 
             // Only rows that are still in the candidate list reach the insert. That list holds the
             // Word letters that have a usable fax number.
-            foreach (DataRow dr in gridLetters.GetSelectedOrCurrentDataRow().Where(a => a[2].ToBoolDBNULL(false) && lstError.Any(b => b[0].ToInt(0) == a[_AutoLetters.LetterID.GridFieldName].ToInt(0))).ToList<DataRow>())
+            foreach (DataRow dr in gridLetters.GetSelectedOrCurrentDataRow().Where(a => lstError.Any(b => b[2].ToBoolDBNULL(false) && b[0].ToInt(0) == a[_AutoLetters.LetterID.GridFieldName].ToInt(0))).ToList<DataRow>())
             {
                 // The last-but-one argument is 3 while no earlier insert in this loop has failed,
                 // and 2 after any failure. It is 0 when fax is not enabled. For example, if the
