@@ -54,6 +54,7 @@ namespace AutoF
             // 
             this.uiPanelGrid.CaptionVisible = Janus.Windows.UI.InheritableBoolean.False;
             this.uiPanelGrid.InnerAreaStyle = Janus.Windows.UI.Dock.PanelInnerAreaStyle.Window;
+            this.uiPanelGrid.InnerContainer = this.uiPanelGridContainer;
             this.uiPanelGrid.Location = new System.Drawing.Point(0, 49);
             this.uiPanelGrid.Name = "uiPanelGrid";
             this.uiPanelGrid.Size = new System.Drawing.Size(646, 417);
@@ -183,7 +184,7 @@ namespace AutoF
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(646, 466);
-            this.Controls.Add(this.gridRelated);
+            this.uiPanelGridContainer.Controls.Add(this.gridRelated);
             this.Controls.Add(this.uiPanelGrid);
             this.Controls.Add(this.uiPanelSearch);
             this.Name = "frmLetterRelatedTree";
