@@ -249,8 +249,8 @@ namespace AutoF
         }
         /// <summary>
         /// The stored file name is used when present. Otherwise the name is the current tick count
-        /// plus a suffix: for types below 3 the image format detected from the bytes, "jpeg" for
-        /// type 3, and nothing for the rest.
+        /// plus a suffix: "jpeg" for type 3, and nothing for the rest, since document bytes are not
+        /// an image.
         /// </summary>
         private string SetFileName(DataRow aAttach)
         {
@@ -259,7 +259,7 @@ namespace AutoF
             if (strFileName.Trim() != "")
                 return strFileName;
             else
-                return DateTime.Now.Ticks.ToString() + (kind < 3 ? Types.CustomExtensions.ToStringDBNULL(Types.CustomExtensions.ByteArrayToImage((byte[])aAttach["AutoReferenceAttachBinary"]).GetImageFormat()) : kind == 3 ? "jpeg" : "");
+                return DateTime.Now.Ticks.ToString() + (kind == 3 ? "jpeg" : "");
         }
         private void BindMailFile()
         {
