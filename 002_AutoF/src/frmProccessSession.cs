@@ -176,7 +176,7 @@ namespace AutoF
             {
                 tbSession.ProccessId.Value = r[_TableInfo_Main.ProccessId.GridFieldName];
                 if (tbSession.MainInsert(FData.SessionId) > 0)
-                    _TableInfo_Main.MainTable.Rows.RemoveAt(GridRigth.gridMain.GetRow(r).RowIndex);
+                    _TableInfo_Main.MainTable.Rows.Remove(r);
                 else
                     FData.MiddleLayer.MessageCenter.ShowMessageError("", null);
             }
@@ -208,6 +208,7 @@ namespace AutoF
                 FData.MiddleLayer.MessageCenter.ShowMessageError("در حذف فرآیند مشکلی پیش آمده است", null);
             // The right grid is reloaded so removed processes can be listed there again.
             Grid2_Show();
+            Show3();
         }
 
         private void thisrButton_CheckedChanged(object sender, EventArgs e)
@@ -260,9 +261,11 @@ namespace AutoF
 
             // Read the current process id before reloading, because Grid2_Show rebuilds the grid
             // and loses the cursor. It is used afterwards to reselect the same process.
-            object o = GridRigth.GetCurrentRow(false)[_TableInfo_Main.ProccessId.GridFieldName];
+            DataRow curRow = GridRigth.GetCurrentRow(false);
+            object o = curRow == null ? null : curRow[_TableInfo_Main.ProccessId.GridFieldName];
             Grid2_Show();
-            GridRigth.selectRow(_TableInfo_Main.ProccessId.GridFieldName, o);
+            if (curRow != null)
+                GridRigth.selectRow(_TableInfo_Main.ProccessId.GridFieldName, o);
         }
 
         private void btnSaveFollow_Click(object sender, EventArgs e)
@@ -296,9 +299,11 @@ namespace AutoF
 
             // Keep the session row id across Show3 so the same row is selected again after the
             // reload.
-            object o = GridLeft.GetCurrentRow(false)[tbSession.ProccessSessionId.GridFieldName];
+            DataRow curRow = GridLeft.GetCurrentRow(false);
+            object o = curRow == null ? null : curRow[tbSession.ProccessSessionId.GridFieldName];
             Show3();
-            GridLeft.selectRow(tbSession.ProccessSessionId.GridFieldName, o);
+            if (curRow != null)
+                GridLeft.selectRow(tbSession.ProccessSessionId.GridFieldName, o);
         }
 
         private void grid2_CurrentRowChanged(DataRow DataRow)
@@ -390,9 +395,11 @@ namespace AutoF
                 FData.MiddleLayer.MessageCenter.ShowMessage("هشدار: ثبت گردش برای یک فرآیند به دلیل خالی بودن مسئول پیگیری آن صورت نگرفت. برای اعمال عملیات مورد نظر به این فرآیندهای ابتدا مسئول گردش آن ها را انتخاب نمائید", true);
             }
 
-            object o = GridLeft.GetCurrentRow(false)[tbSession.ProccessSessionId.GridFieldName];
+            DataRow curRow = GridLeft.GetCurrentRow(false);
+            object o = curRow == null ? null : curRow[tbSession.ProccessSessionId.GridFieldName];
             Show3();
-            GridLeft.selectRow(tbSession.ProccessSessionId.GridFieldName, o);
+            if (curRow != null)
+                GridLeft.selectRow(tbSession.ProccessSessionId.GridFieldName, o);
         }
 
         private void Grid_DrawCellImage(object sender, CustomControls.DrawCellImageEventArgs e)
