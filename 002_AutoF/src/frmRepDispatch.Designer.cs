@@ -40,9 +40,9 @@ namespace AutoF
 
             PanelManagerMain.Panels.Add(pnlMain);
             PanelManagerMain.BeginPanelInfo();
-            PanelManagerMain.AddDockPanelInfo(new Guid("799dc190-9e0b-4ed6-a5dd-b005621e1810"), PanelDockStyle.Fill,
+            PanelManagerMain.AddDockPanelInfo(pnlMain.Id, PanelDockStyle.Fill,
                 new Size(923, 337), true);
-            PanelManagerMain.AddFloatingPanelInfo(new Guid("e7164ae7-d9b3-4a32-8697-7f1cb6d22d6a"),
+            PanelManagerMain.AddFloatingPanelInfo(pnlMain.Id,
                 new Point(-1, -1), new Size(-1, -1), false);
             PanelManagerMain.EndPanelInfo();
 
