@@ -22,6 +22,8 @@ namespace AutoF
         protected int? _CustomerId;
         protected int? _DispatchRequestId;
 
+        private bool _DataLoaded;
+
         public frmRepDispatch(TData AData,
             int? CustomerId, int? DispatchRequestId) : base(AData)
         {
@@ -36,6 +38,9 @@ namespace AutoF
         private void frmDispatch_Load(object sender, EventArgs e)
         {
             GetData();
+
+            if (!_DataLoaded)
+                return;
 
             FillAndSetGridPort();
 
@@ -62,6 +67,8 @@ namespace AutoF
                 FData.MiddleLayer.MessageCenter.ShowMessageError("", null);
                 return;
             }
+
+            _DataLoaded = true;
 
             string Error = "";
 
