@@ -200,9 +200,10 @@ namespace AutoF
                     strFormCode = "636";
                 }
 
-                // int.Parse(typeLetter) throws when the letter-type cell is empty or not numeric.
+                // When the letter-type cell is empty or not numeric, no type is passed to the form.
                 // ToStringDBNULL gives this string for a DB null.
-                FData.CreateForm("", "", "", int.Parse(strFormCode), false, null, int.Parse(typeLetter), null, true, false);
+                int typeId;
+                FData.CreateForm("", "", "", int.Parse(strFormCode), false, null, int.TryParse(typeLetter, out typeId) ? (int?)typeId : null, null, true, false);
 
             }
             else if (dr["IsModifiable"].ToStringDBNULL() == "غیرفعال")
