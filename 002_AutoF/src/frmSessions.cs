@@ -630,8 +630,8 @@ namespace AutoF
         }
 
         /// <summary>
-        /// Uses the same checked-rows-or-all rule as the RALBETO handler. Field&lt;int&gt; throws if a
-        /// row's person id is DBNull.
+        /// Uses the same checked-rows-or-all rule as the RALBETO handler. Deleted rows and rows
+        /// without a person id are skipped.
         /// </summary>
         protected override List<int> GetPersonIdFor_Telegram()
         {
@@ -642,7 +642,7 @@ namespace AutoF
             else
                 lst = arrRow.Select(l => (((DataRowView)l.DataRow).Row)).ToList();
 
-            if (lst != null) return lst.Select(a => a.Field<int>(opSessionParticipant.PersonId.GridFieldName)).ToList();
+            if (lst != null) return lst.Where(a => a.RowState != DataRowState.Deleted && a[opSessionParticipant.PersonId.GridFieldName].ToInt(0) != 0).Select(a => a[opSessionParticipant.PersonId.GridFieldName].ToInt(0)).ToList();
             return null;
         }
 
