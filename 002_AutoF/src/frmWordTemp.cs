@@ -141,7 +141,7 @@ namespace AutoF
 
             // The current row's stored bytes become the pending file. The link to open it is shown
             // only when there are bytes.
-            this.LastFileInfo.Tag = (byte[])Row["LastFileInfo"];
+            this.LastFileInfo.Tag = Row["LastFileInfo"] as byte[];
             LastFileInfoLink.Visible = LastFileInfo.Tag != null;
         }
 
