@@ -102,7 +102,10 @@ namespace AutoF
             // run before this method. Every caller keeps that order.
             receiverIds = gridRefer.gridMain.GetRows().Select(row => row.Cells[_workRefer.RecieverUserId.GridFieldName].Value).ToList();
 
-            methodInfo.Filters.AddManualFilters(CJFTKlXLwCPsVFKQnr.kgS1fgdWE9kIZ21vl2.dEKv411xvr(101510), receiverIds, Types.FilterInfo.eOperationType.In);
+            if (receiverIds.Count > 0)
+            {
+                methodInfo.Filters.AddManualFilters(CJFTKlXLwCPsVFKQnr.kgS1fgdWE9kIZ21vl2.dEKv411xvr(101510), receiverIds, Types.FilterInfo.eOperationType.NotIn);
+            }
             methodInfo.Filters.AddManualFilters(CJFTKlXLwCPsVFKQnr.kgS1fgdWE9kIZ21vl2.dEKv411xvr(101526), 411, Types.FilterInfo.eOperationType.Equal);
 
             if (_user.MainShowSelect(FData.SessionId, methodInfo, _SerachBoxPlaceInfo) == null)
