@@ -181,7 +181,7 @@ namespace BaseF2
             var rowCurrent = ElementGrid.stringGrid.GetCurrentRow();
             if (rowCurrent == null) return;
             if (rowCurrent[FComElementValue.AddElementID.GridFieldName] == DBNull.Value ||
-                rowCurrent[FComElementValue.Mab.GridFieldName] == DBNull.Value ||
+                rowCurrent[FComElementValue.CurrencyMab.GridFieldName] == DBNull.Value ||
                 rowCurrent[FComElementValue.CurrencyMab.GridFieldName] == null ||
                 _IsCurrency == false)
                 return;
