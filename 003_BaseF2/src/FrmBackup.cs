@@ -167,6 +167,7 @@ namespace BaseF2
             }
 
             CustomException _Exceptiom = null;
+            this.btnBackup.Enabled = false;
 
             if (chkBackupDatabase.Checked || chkFileStream.Checked)
             {
@@ -338,12 +339,11 @@ namespace BaseF2
         private CustomException ZipFiles( string _BACK_PW)
         {
             CustomException result = null;         
-            // The files are counted before zipping so the progress bar has a maximum. This call
-            // sits outside the try, so a missing Files folder throws to the caller instead of
-            // being returned as a CustomException.
-            int filecount = Directory.GetFiles(FData.ErpPath_EndedWithSlash + "Files", "*.*", SearchOption.AllDirectories).Count();
+            // The files are counted before zipping so the progress bar has a maximum. A missing
+            // Files folder is returned as a CustomException.
             try
             {
+                int filecount = Directory.GetFiles(FData.ErpPath_EndedWithSlash + "Files", "*.*", SearchOption.AllDirectories).Count();
                 this.progressBar.Visible = true;
                 this.lblCurrentFile.Visible = this.lblStatus.Visible = true;
                 Application.DoEvents();
@@ -506,7 +506,8 @@ namespace BaseF2
         {
             // txtBackupPath holds the full generated file path, so its parent is the folder that
             // is offered in the dialog.
-            this.folderBrowserDialog.SelectedPath = new System.IO.DirectoryInfo(this.txtBackupPath.Text).Parent.FullName;
+            if (this.txtBackupPath.Text.Trim() != "")
+                this.folderBrowserDialog.SelectedPath = new System.IO.DirectoryInfo(this.txtBackupPath.Text).Parent.FullName;
             if (this.folderBrowserDialog.ShowDialog() == DialogResult.OK)
             {
                 this.txtBackupPath.Text = this.folderBrowserDialog.SelectedPath;
