@@ -59,9 +59,8 @@ namespace BaseF2
                         (o[1] as DataTable));
                 else
                     c?.SetDataGrid1(gridResult, null, ref s, (o[1] as DataTable));
-                // Unlike the call above, this line has no null guard, so a missing operation at
-                // index 0 throws here.
-                c.AfterConstControlExec(Convert.ToInt32(a["Constraint_SetNumber"]));
+                // Like the call above, this line is skipped when index 0 holds no operation.
+                c?.AfterConstControlExec(Convert.ToInt32(a["Constraint_SetNumber"]));
             }
         }
 
