@@ -32,6 +32,13 @@ namespace BaseF2
             // Reads the one registered screen whose Id is _FormId.
             using (DataTable dt = FData.MiddleLayer.Open_CtrlQuery(null, FData.SessionId, $"Select * from sys.Forms where Id = {_FormId}", out Err))
                 {
+                    // A failed read shows its error, and OK is disabled so that the blank fields
+                    // are not saved over the stored ones.
+                    if (dt == null)
+                    {
+                        FData.MiddleLayer.MessageCenter.ShowMessage(Err, false);
+                        btnConfirm.Enabled = false;
+                    }
                     // With no result or no matching row, the fields keep their designer defaults:
                     // empty texts and an unchecked box.
                     if (dt != null)
