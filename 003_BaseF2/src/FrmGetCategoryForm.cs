@@ -152,8 +152,8 @@ namespace BaseF2
 
         private void btnChangeCaption_Click(object sender, EventArgs e)
         {
-            // The rename targets rows stored under the name the dialog opened with, not under a
-            // name set by an earlier rename in this session.
+            // The rename targets rows stored under the current category name, which follows any
+            // earlier rename in this session.
             if (!_UserDesktop.UpdateCategoryDesc(FData.SessionId, _UserId, _SystemId, _CategoryDesc, txtCategoryName.Text))
             {
                 FData.MiddleLayer.MessageCenter.ShowMessage("خطا در ویرایش نام دسته بندی");
@@ -164,6 +164,7 @@ namespace BaseF2
             // Filled only after a successful rename, so an empty value tells the caller the
             // category name was not changed.
             NewCategoryDesc = txtCategoryName.Text;
+            _CategoryDesc = txtCategoryName.Text;
         }
 
         private void btnOneToRigth_Click(object sender, EventArgs e)
