@@ -202,7 +202,7 @@ namespace BaseF2
                 // remains.
                 while (Cond.IndexOf("<<<") >= 0)
                 {
-                    string val = Cond.Substring(Cond.IndexOf("<<<") + 4, Cond.IndexOf(">>>") - Cond.IndexOf("<<<") - 4);
+                    string val = Cond.Substring(Cond.IndexOf("<<<") + 3, Cond.IndexOf(">>>") - Cond.IndexOf("<<<") - 3);
                     grdConditions.RowsSetCheckBox("Name", new List<string>() { val });
                     Cond = Cond.Replace("<<<" + val + ">>>", "");
                 }
@@ -342,12 +342,12 @@ namespace BaseF2
                 // marker. Without an identity but with a voucher type, VoucherIdentityIsnull is
                 // added instead.
                 if (SgroupingStructureId.HasValue)
-                    Cond += ((chkVoucherTypeIsNull.Checked) ? "VoucherTypeIsNull" : "");
+                    Cond += ((chkVoucherTypeIsNull.Checked) ? "VoucherTypeIsNull" + " & " : "");
                 if (!SgroupingStructureId.HasValue)
                     if (VoucherTypeId.HasValue)
                         Cond += "VoucherIdentityIsnull" + " & ";
                 if (Cond != "")
-                    Cond = Cond.Substring(0, Cond.Length - 5);
+                    Cond = Cond.Substring(0, Cond.Length - 3);
                 // An empty condition is stored as null.
                 BSAutoNumber.Condition.Value = (Cond == "") ? null : (object)Cond;
                 if (!BSAutoNumber.InsertUpdate(FData.SessionId))
