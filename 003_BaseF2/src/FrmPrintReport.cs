@@ -249,11 +249,11 @@ namespace BaseF2
             string file;
             try
             {
-                // The path must start with the folder prefix for the selected list: seven
-                // characters for manager reports and eight for general ones. A path shorter than
+                // The path must start with the folder prefix for the selected list: eight
+                // characters for manager reports and nine for general ones. A path shorter than
                 // the prefix makes Substring throw, and the catch below reports that as a failed
                 // copy.
-                if (ReportPath.Substring(0,(rbManagerReports.Checked ? 7 : 8)).ToLower()!= (rbManagerReports.Checked ? "gzarshat" : "gzareshat"))
+                if (ReportPath.Substring(0,(rbManagerReports.Checked ? 8 : 9)).ToLower()!= (rbManagerReports.Checked ? "gzarshat" : "gzareshat"))
                 {
                     FData.MiddleLayer.MessageCenter.ShowMessage("فایل گزارش معتبر نمی باشد", false);
                     return;
