@@ -43,7 +43,8 @@ namespace BaseF2
             {
                 (dt as DataTable).Columns.Add(new DataColumn("ROW_NUMBER", typeof(Int32)));
                 dt1 = new DataView(dt as DataTable);
-                dt1.RowFilter = "ROW_ACTIVE=1 order by ROW_NUMBER";
+                dt1.RowFilter = "ROW_ACTIVE=1";
+                dt1.Sort = "ROW_NUMBER";
                 dt2 = new DataView(dt as DataTable);
                 dt2.RowFilter = "ROW_ACTIVE=0";
             }
@@ -51,7 +52,8 @@ namespace BaseF2
             {
                 (dt as DataView).Table.Columns.Add(new DataColumn("ROW_NUMBER", typeof(Int32)));
                 dt1 = new DataView((dt as DataView).Table);
-                dt1.RowFilter = "ROW_ACTIVE=1 order by ROW_NUMBER";
+                dt1.RowFilter = "ROW_ACTIVE=1";
+                dt1.Sort = "ROW_NUMBER";
                 dt2 = new DataView((dt as DataView).Table);
                 dt2.RowFilter = "ROW_ACTIVE=0";
             }
@@ -95,15 +97,15 @@ namespace BaseF2
         }
 
         /// <summary>
-        /// DBNull matches neither filter, so the row leaves both grids rather than going back to
-        /// grdSortFields.
+        /// Setting ROW_ACTIVE to 1 takes the current row out of the ROW_ACTIVE=0 view and shows it
+        /// in grdSortFields again.
         /// </summary>
         private void btnRemove_Click(object sender, EventArgs e)
         {
             DataRow dr = grdFields.GetCurrentRow(false);
             if (dr == null)
                 return;
-            dr["ROW_ACTIVE"] = DBNull.Value;
+            dr["ROW_ACTIVE"] = 1;
         }
 
         /// <summary>
