@@ -86,17 +86,23 @@ namespace BaseF2
             _LeftDT.Columns.Add(new DataColumn("ConditionDetailDesc", typeof(string)));
             _LeftDT.Columns.Add(new DataColumn("ConditionId", typeof(int)));
             _LeftDT.Columns.Add(new DataColumn("ConditionType", typeof(int)));
+            _LeftDT.Columns.Add(new DataColumn("IsCustomControl", typeof(object)));
+            _LeftDT.Columns.Add(new DataColumn("ListMethodParameter", typeof(object)));
+            _LeftDT.Columns.Add(new DataColumn("DescField", typeof(object)));
 
             cgLeftCondition.DataSource = _LeftDT.DefaultView;
 
             #endregion
+
+            if (_RigthDT == null)
+                return;
 
             // The saved condition string is matched by substring, and the row is chosen by its
             // exact MethodParameterInvoke text with "()". Only these two conditions are restored
             // into the chosen list.
             if (CurrentCondition.Contains("AllItemRemainderIntaExistNoSumSection"))
             {
-                // _RigthDT is null when the server call fails, and this Select would then throw.
+                // The constructor returns earlier when the server call fails, so _RigthDT is set here.
                 DataRow[] rows = _RigthDT.Select("MethodParameterInvoke='AllItemRemainderIntaExistNoSumSection()'");
                 if (rows != null && rows.Count() > 0)
                 {
@@ -105,6 +111,9 @@ namespace BaseF2
                     LeftRow["MethodParameterInvoke"] = rows[0]["MethodParameterInvoke"];
                     LeftRow["ReferConditionId"] = rows[0]["ReferConditionId"];
                     LeftRow["ConditionType"] = rows[0]["ConditionType"];
+                    LeftRow["IsCustomControl"] = rows[0]["IsCustomControl"];
+                    LeftRow["ListMethodParameter"] = rows[0]["ListMethodParameter"];
+                    LeftRow["DescField"] = rows[0]["DescField"];
                     _LeftDT.Rows.Add(LeftRow);
 
                     // Deleting the row takes the condition out of the available list so it cannot
@@ -123,6 +132,9 @@ namespace BaseF2
                     LeftRow["MethodParameterInvoke"] = rows[0]["MethodParameterInvoke"];
                     LeftRow["ReferConditionId"] = rows[0]["ReferConditionId"];
                     LeftRow["ConditionType"] = rows[0]["ConditionType"];
+                    LeftRow["IsCustomControl"] = rows[0]["IsCustomControl"];
+                    LeftRow["ListMethodParameter"] = rows[0]["ListMethodParameter"];
+                    LeftRow["DescField"] = rows[0]["DescField"];
                     _LeftDT.Rows.Add(LeftRow);
 
                     rows[0].Delete();
@@ -200,6 +212,9 @@ namespace BaseF2
                 DataRow LeftRow = _LeftDT.NewRow();
                 LeftRow["ReferCondition"] = DR["ReferCondition"];
                 LeftRow["ConditionDetailDesc"] = HasCustomCondition ? cre.Text : "" ;
+                LeftRow["IsCustomControl"] = DR["IsCustomControl"];
+                LeftRow["ListMethodParameter"] = DR["ListMethodParameter"];
+                LeftRow["DescField"] = DR["DescField"];
                 LeftRow["MethodParameterInvoke"] = DR["MethodParameterInvoke"];
                 LeftRow["ReferConditionId"] = DR["ReferConditionId"];
                 LeftRow["ConditionType"] = DR["ConditionType"];
@@ -343,6 +358,9 @@ namespace BaseF2
                     NewDR["MethodParameterInvoke"] = DR["MethodParameterInvoke"];
                     NewDR["ReferConditionId"] = DR["ReferConditionId"];
                     NewDR["ConditionType"] = DR["ConditionType"];
+                    NewDR["IsCustomControl"] = DR["IsCustomControl"];
+                    NewDR["ListMethodParameter"] = DR["ListMethodParameter"];
+                    NewDR["DescField"] = DR["DescField"];
                     _RigthDT.Rows.Add(NewDR);
 
                 }
@@ -382,12 +400,14 @@ namespace BaseF2
                         if (Types.CustomExtensions.ToStringDBNULL(item.Field<object>("ConditionDetailDesc")) == "")
                             ConditionStr.Append(item.Field<string>("MethodParameterInvoke"));
                         else
-                            ConditionStr.Append(item.Field<int>("ConditionId").ToString() + (item == items.Last() ? "" : ","));
+                            ConditionStr.Append((item.IsNull("ConditionId") ? item.Field<string>("ConditionDetailDesc") : item.Field<int>("ConditionId").ToString()) + (item == items.Last() ? "" : ","));
 
                     // The two closing brackets match the " in (" opened above. They are added only
-                    // when the first row of the group has detail text.
+                    // when the first row of the group has detail text; otherwise one bracket closes the group.
                     if (Types.CustomExtensions.ToStringDBNULL(items.First().Field<object>("ConditionDetailDesc")) != "")
                         ConditionStr.Append("))");
+                    else
+                        ConditionStr.Append(")");
 
 
 
