@@ -132,6 +132,7 @@ namespace BaseF2
         private void Create_SaveFile()
         {
             string ZipMessage = null;
+            bool ZipFailed = false;
             using (new SysLog(FData.MiddleLayer))
             {
                 this.Progress_SaveFileLog.Invoke(new MethodInvoker(() =>
@@ -227,7 +228,13 @@ namespace BaseF2
                     Types.Zip Zipfile = new Zip();
                     // The archive goes into SaveFilePath under the same name and with the same
                     // password Restore uses to extract it.
+                    ZipMessage = null;
                     Zipfile.CreateZip(LogFilePath, LogFileName, ReadAllBytes(DownLoadLogFilePath), Password(), ref ZipMessage);
+                    if (!string.IsNullOrEmpty(ZipMessage))
+                    {
+                        ZipFailed = true;
+                        FData.MiddleLayer.MessageCenter.ShowMessageError(ZipMessage);
+                    }
                     DeleteFile(DownLoadLogFilePath);
 
                     // Invoke is synchronous, so i is already incremented when the label texts
@@ -271,11 +278,12 @@ namespace BaseF2
                     this.Progress_Total.Value = this.Progress_Total.Maximum;
                     this.Button_DeleteAllLogs.Enabled = true;
                     this.PictureCancel.Visible = false;
-                    this.FData.MiddleLayer.MessageCenter.ShowMessage("پشتیبان گیری با موفقیت انجام شد.");
+                    if (!ZipFailed)
+                        this.FData.MiddleLayer.MessageCenter.ShowMessage("پشتیبان گیری با موفقیت انجام شد.");
                 }));
 
             }
-            // Re-enabled last, after the success message, so a new export cannot start while the
+            // Re-enabled last, after the final message, so a new export cannot start while the
             // UI is still being reset.
             this.Button_CreateLogFile.Invoke(new MethodInvoker(() =>
             {
