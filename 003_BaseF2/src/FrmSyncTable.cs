@@ -30,8 +30,8 @@ namespace BaseF2
             InitializeComponent();
 
             MainDataTable = new DataTable();
-            MainDataTable.Columns.Add(new DataColumn("ItemCode", typeof(int)));
-            MainDataTable.Columns.Add(new DataColumn("ItemName", typeof(int)));
+            MainDataTable.Columns.Add(new DataColumn("ItemCode", typeof(string)));
+            MainDataTable.Columns.Add(new DataColumn("ItemName", typeof(string)));
 
             this.dgTableFiled.DataSource = MainDataTable.DefaultView;
             SessionInformation Info = FData.MiddleLayer.GetSessionInfo(FData.SessionId);
@@ -91,7 +91,7 @@ namespace BaseF2
                 return;
             }
             UserCn.Close();
-            DataTable TableList = FData.MiddleLayer.Open_CtrlQuery(null, FData.SessionId, "select TABLE_NAME TableName,0 SelectItem from INFORMATION_SCHEMA.TABLES Where TABLE_TYPE='BASE TABLE' "
+            DataTable TableList = FData.MiddleLayer.Open_CtrlQuery(null, SessionId, "select TABLE_NAME TableName,0 SelectItem from INFORMATION_SCHEMA.TABLES Where TABLE_TYPE='BASE TABLE' "
                 +(cbxDBVersion.SelectedIndex <= 0 ? "":" AND SUBSTRING(TABLE_NAME,"+cbxDBVersion.Text.Length.ToString()+",LEN(TABLE_NAME))= '"+cbxDBVersion.Text.Replace("'", "''")+"'")+"  ORDER BY TableName ", out Message);
 
             dgAllTable.CurrentRowChanged -= dgAllTable_CurrentRowChanged;
@@ -149,12 +149,13 @@ namespace BaseF2
             else
             {
                 DataTable MVWMODIFYDataTable = FData.MiddleLayer.Open_CtrlQuery(null, SessionId, "select ShamsiAddOrUpdate," +
-                  "MiladyAddOrUpdate from SysMVWMODIFY Where TableName='" + Types.CustomExtensions.ToStringDBNULL(CurrentRow["TableName"]).Replace("'", "''") + "'" + nudbUser.Text, out Message);
+                  "MiladyAddOrUpdate from SysMVWMODIFY Where TableName='" + Types.CustomExtensions.ToStringDBNULL(CurrentRow["TableName"]).Replace("'", "''") + "'", out Message);
 
                 if (MVWMODIFYDataTable == null)
                     FData.MiddleLayer.MessageCenter.ShowMessage(Message, false);
                 else
-                    MainDataTable.Rows.Add(MVWMODIFYDataTable.Rows[0]["TableName"], TableInfo.Rows[0]["TableName"]);
+                    foreach (DataRow InfoRow in TableInfo.Rows)
+                        MainDataTable.Rows.Add(InfoRow["ItemCode"], InfoRow["ItemName"]);
             }
         }
 

@@ -249,6 +249,10 @@ namespace Erp.Tests
                     Application.DoEvents();
                     var tables = Ui.Field<CustomGrid>(form, "dgAllTable");
                     Assert.Equal(Ui.Rows(data, "SELECT COUNT(*) FROM INFORMATION_SCHEMA.TABLES WHERE TABLE_TYPE = 'BASE TABLE'")[0], tables.GridMain.RowCount.ToString());
+                    // A table chosen lists its fields, its computed one left out.
+                    tables.selectRow("TableName", "SyncTarget");
+                    Application.DoEvents();
+                    Assert.Equal(new[] { "SyncId", "Title" }, Ui.Field<DataTable>(form, "MainDataTable").AsEnumerable().Select(r => r["ItemName"].ToString()));
                     // The transfer tab lists the tables by name, and a table's fields, each ticked, its computed one left out.
                     Ui.Field<Janus.Windows.UI.Tab.UITab>(form, "uiTab1").SelectedIndex = 1;
                     Application.DoEvents();
