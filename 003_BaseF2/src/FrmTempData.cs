@@ -43,7 +43,7 @@ namespace BaseF2
 
                 // ReadXml restores every row as Added; the saved RowState column tells each row
                 // which state to return to before the caller sees the table.
-                foreach (DataRow row in newDS.Tables[0].Rows)
+                foreach (DataRow row in newDS.Tables[0].Select())
                 {
                     // A missing or non-numeric state gives 0, which matches none of the branches,
                     // so the row stays Added.
