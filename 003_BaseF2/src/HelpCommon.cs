@@ -186,7 +186,7 @@ namespace BaseF2
                     // goes into src unescaped.
                     if (xa != null && xa.Value.ToLower() == XmlTagTypeimg)
                     {
-                        HTML.AppendLine("<img src=\"" + node.Value.ToString() +"\" />");
+                        HTML.AppendLine("<img src=\"" + Path.Combine(imageFolderAdressAdr ?? string.Empty, node.Value.ToString()) +"\" />");
                         continue;
                     }
                     // Only the first attribute is read, whatever its name; a tag element with no
