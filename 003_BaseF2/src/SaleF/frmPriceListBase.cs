@@ -369,7 +369,8 @@ namespace SaleF
             Main.AddRealation(Main.PriceListEndDate, dpPriceListEndDate, "PriceListEndDate");
             Main.AddRealation(Main.IsConsumeList, chkIsConsumePriceList, "IsConsumeList");
             ShowAttachButton = true;
-            CreateCol();
+            if (comCustomField == null)
+                CreateCol();
         }
 
         private void sbRelatedSelectedCustomGoodsGroup_Showing(object sender)
@@ -440,16 +441,16 @@ namespace SaleF
                     // throw.
                     if (DtSelectedCustomGoodsGroup.AsEnumerable().Where(r => r.RowState != DataRowState.Deleted &&
                         r.Field<int>("CustomFieldValueID") == ((BaseOperationClass.TBaseOperation.FieldInfo)comCustomField.CustomFieldId).Value.ToInt() &&
-                        r.Field<int>("CustomFieldValueKey") == dr[((BaseOperationClass.TBaseOperation.FieldInfo)comCustomField.FieldName).Value.ToString()].ToInt()
+                        Convert.ToString(r["CustomFieldValueKey"]) == dr[((BaseOperationClass.TBaseOperation.FieldInfo)comCustomField.FieldName).Value.ToString()].ToString()
                         ).Count() > 0)
                         continue;
-                    // The new row fills CustomfieldId and CustomFieldValueId, but
-                    // CustomFieldValueKey is left null. The duplicate check above and
-                    // GetDataForSelectGoods both read that column, so they see null for rows added
-                    // here.
+                    // The new row fills CustomfieldId, CustomFieldValueId and CustomFieldValueKey.
+                    // The duplicate check above and GetDataForSelectGoods both read the key column.
                     DataRow newRow = DtSelectedCustomGoodsGroup.NewRow();
                     newRow["CustomfieldId"] = dr[((BaseOperationClass.TBaseOperation.FieldInfo)comCustomField.FieldName).Value.ToString()];
-                    newRow["CustomFieldDefinition"] = dr[sbRelatedSelectedCustomGoodsGroup.Desc1FieldName];
+                    newRow["CustomFieldValueKey"] = dr[((BaseOperationClass.TBaseOperation.FieldInfo)comCustomField.FieldName).Value.ToString()];
+                    if (DtSelectedCustomGoodsGroup.Columns.Contains("CustomFieldDefinition"))
+                        newRow["CustomFieldDefinition"] = dr[sbRelatedSelectedCustomGoodsGroup.Desc1FieldName];
                     newRow["CustomFieldValueId"] = (int)((BaseOperationClass.TBaseOperation.FieldInfo)comCustomField.CustomFieldId).Value;
                     DtSelectedCustomGoodsGroup.Rows.Add(newRow);
 
