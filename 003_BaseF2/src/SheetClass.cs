@@ -136,7 +136,7 @@ namespace BaseF2
             StringBuilder strTmp = new StringBuilder("");
             foreach (ExcelColumnClass cl in ExcelColumn)
             {
-                strTmp.Append(" [" + cl.Name.Trim() + "],");
+                strTmp.Append(" [" + cl.Name + "],");
             }
 
             // Drops the trailing comma; if the sheet has no columns, Length is zero and Remove
