@@ -340,6 +340,9 @@ namespace BaseF2
                         MainAttachment.MainTable.Columns.Add("ScanId", typeof(Int32));
 
                     DataTable ScanTable = MainScan.MainShow(FData.SessionId, null, _TableId, _VoucherHeaderId, null, null, 0, 0);
+                    if (ScanTable == null)
+                        FData.MiddleLayer.MessageCenter.ShowMessageError("خطا در خواندن اطلاعات");
+                    else
                     foreach (DataRow ScanRow in ScanTable.Rows)
                     {
                         DataRow NewRow = MainAttachment.MainTable.NewRow();
@@ -813,7 +816,10 @@ namespace BaseF2
                                     exp = SaveAttachmentData(ref AttachmentId, data, AttachmentName);
 
                                     if (exp != null)
-                                        throw exp;
+                                    {
+                                        FData.MiddleLayer.MessageCenter.ShowMessage("خطا در ایجاد فایل " + exp.Message);
+                                        return;
+                                    }
 
                                     if (!hasRow)
                                     {
@@ -842,14 +848,17 @@ namespace BaseF2
                             exp = SaveAttachmentData(ref AttachmentId, data, AttachmentName);
 
                             if (exp != null)
-                                throw exp;
+                            {
+                                FData.MiddleLayer.MessageCenter.ShowMessage("خطا در ایجاد فایل " + exp.Message);
+                                return;
+                            }
 
                             if (!hasRow)
                             {
                                 // A new row is added only when the current row already has a name.
                                 // Otherwise the empty current row is reused.
                                 if (grdText.stringGrid.CurrentRow != null
-                                    && grdText.stringGrid.CurrentRow.Cells[MainAttachment.AttachmentName.GridFieldName].ToStringDBNULL() == "")
+                                    && grdText.stringGrid.CurrentRow.Cells[MainAttachment.AttachmentName.GridFieldName].Value.ToStringDBNULL() != "")
                                 {
                                     grdText.AddNewRow();
                                     grdText.stringGrid.MoveLast();
@@ -885,11 +894,15 @@ namespace BaseF2
                         {
                             if (InvokeRequired)
                                 Invoke(readInfo);
+                            else
+                                readInfo();
                             info = CommonTask.Compress(info);
                             // This fallback save passes an empty name. With AttachmentId 0 it
                             // inserts a nameless record, and otherwise only the content is
                             // updated.
-                            SaveAttachmentData(ref AttachmentId, info, "");
+                            exp = SaveAttachmentData(ref AttachmentId, info, "");
+                            if (exp != null)
+                                FData.MiddleLayer.MessageCenter.ShowMessage("خطا در ایجاد فایل " + exp.Message);
                         };
 
                         // The fallback opens the data from a temp file with a random name that
