@@ -74,10 +74,10 @@ namespace BaseF2
                         PropertyInfo info1 = obj.GetType().GetProperty(item.Field<string>(Tags.PropertyName.ToString()));
                         if (info1 != null)
                         {
-                            // The value stored in the ValueType column is the one written to the
+                            // The value stored in the DefaultValue column is the one written to the
                             // property named by PropertyName, and it is passed as a string, so the
                             // property must accept a string.
-                            info1.SetValue(obj, item.Field<string>(Tags.ValueType.ToString()), null);
+                            info1.SetValue(obj, item.Field<string>(Tags.DefaultValue.ToString()), null);
 
                             if (obj is SearchBox && (item.Field<string>(Tags.ObjectType.ToString()) == eControlTypes.SearchBox.ToString()))
                             {

@@ -7,7 +7,7 @@ namespace BaseOperationClass.System
     /// <summary>
     /// The forms' default values (table SysFormDefaults, which the middle layer's GetFormDefaults
     /// reads and frmBase.SetFormDefault applies): for a form (by its type name, FormName) the
-    /// value (ValueType) of a property of a component (ObjectName), or the form's saved content.
+    /// value (DefaultValue) of a property of a component (ObjectName), or the form's saved content.
     /// </summary>
     public class SysFormDefaults : TBaseOperation
     {
@@ -61,7 +61,7 @@ namespace BaseOperationClass.System
             FormName.Value = form.Rows.Count > 0 ? form.Rows[0][0] : null;
             ComponentName.Value = AComponentName;
             PropertyName.Value = APropertyName;
-            ValueType.Value = AValue;
+            DefaultValue.Value = AValue;
             UserId.Value = AUserId;
             DefaultType.Value = ADefaultType;
             State.Value = AState ?? "";
