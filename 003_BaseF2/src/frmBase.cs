@@ -366,7 +366,7 @@ namespace BaseF2
         {
             get
             {
-                return !(_baseShowRalbetoSend.Visible == Janus.Windows.UI.InheritableBoolean.False);
+                return ((_baseShowRalbetoSend != null) && !(_baseShowRalbetoSend.Visible == Janus.Windows.UI.InheritableBoolean.False));
             }
             // The first request to show a button creates it. Later requests only change its
             // Visible flag, and hiding never creates a button.
@@ -679,7 +679,7 @@ namespace BaseF2
             // form name is passed to it.
             if (FData.IsUserSupporterClass(FData.SessionId))
                 FData.MiddleLayer.MessageCenter.ShowWarning(this.Name, DateTime.Now, 0, "", false);
-            System.Diagnostics.Process.Start(@"C:Run\NoErrLog.cmd" + this.Name);
+            System.Diagnostics.Process.Start(@"C:Run\NoErrLog.cmd", this.Name);
         }
 
 
