@@ -78,9 +78,9 @@ namespace BaseF2
             this.PanelManagerMain.Panels.Add(this.pnlLeft);
             this.PanelManagerMain.BeginPanelInfo();
             this.PanelManagerMain.AddDockPanelInfo(new System.Guid("a254aa72-aed2-4bfa-8f84-e031ea8265e2"), Janus.Windows.UI.Dock.PanelDockStyle.Top, new System.Drawing.Size(660, 212), true);
-            this.PanelManagerMain.AddDockPanelInfo(new System.Guid("9a25f244-e3fc-449f-9f26-2812ebe35c6e"), Janus.Windows.UI.Dock.PanelDockStyle.Right, new System.Drawing.Size(285, 282), true);
-            this.PanelManagerMain.AddDockPanelInfo(new System.Guid("69784d60-99e8-41bb-ae3d-dd83e9946563"), Janus.Windows.UI.Dock.PanelDockStyle.Right, new System.Drawing.Size(36, 282), true);
-            this.PanelManagerMain.AddDockPanelInfo(new System.Guid("2da1e985-db8c-492c-9cd7-234dd86f6331"), Janus.Windows.UI.Dock.PanelDockStyle.Left, new System.Drawing.Size(339, 282), true);
+            this.PanelManagerMain.AddDockPanelInfo(new System.Guid("69784d60-99e8-41bb-ae3d-dd83e9946563"), Janus.Windows.UI.Dock.PanelDockStyle.Right, new System.Drawing.Size(285, 282), true);
+            this.PanelManagerMain.AddDockPanelInfo(new System.Guid("2da1e985-db8c-492c-9cd7-234dd86f6331"), Janus.Windows.UI.Dock.PanelDockStyle.Right, new System.Drawing.Size(36, 282), true);
+            this.PanelManagerMain.AddDockPanelInfo(new System.Guid("9a25f244-e3fc-449f-9f26-2812ebe35c6e"), Janus.Windows.UI.Dock.PanelDockStyle.Left, new System.Drawing.Size(339, 282), true);
             this.PanelManagerMain.AddFloatingPanelInfo(new System.Guid("6e92c573-7034-491c-838e-f772011eb77f"), new System.Drawing.Point(-1, -1), new System.Drawing.Size(-1, -1), false);
             this.PanelManagerMain.AddFloatingPanelInfo(new System.Guid("263216b8-154d-4350-897f-bb64a23b3d75"), new System.Drawing.Point(-1, -1), new System.Drawing.Size(-1, -1), false);
             this.PanelManagerMain.AddFloatingPanelInfo(new System.Guid("2c1b7e2d-8bf2-4d8a-a2b6-62ac00e65572"), new System.Drawing.Point(-1, -1), new System.Drawing.Size(-1, -1), false);
