@@ -43,8 +43,8 @@ namespace BaseF2
                 FData.MiddleLayer.MessageCenter.ShowMessage("سطری جهت نمایش وجود ندارد");
                 return false;
             }
-            // A return value of 1 here is the second button ("no"), which stops the copy.
-            if (FData.MiddleLayer.MessageCenter.ShowMessage("آیا مطمئن هستید که سطر فعلی کپی شود ؟", "بلی", "خیر") == 1) return false;
+            // A return value of 1 here is the first button ("yes"); any other answer stops the copy.
+            if (FData.MiddleLayer.MessageCenter.ShowMessage("آیا مطمئن هستید که سطر فعلی کپی شود ؟", "بلی", "خیر") != 1) return false;
             // Copying is new-record mode with false passed, so the current field values stay in
             // place as the new record.
             return this.SetNewMode(false);

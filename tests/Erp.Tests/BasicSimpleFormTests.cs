@@ -58,5 +58,27 @@ namespace Erp.Tests
                 }
             });
         }
+
+        [Fact]
+        public void ACopyConfirmedWithYesIsSavedAsANewRow()
+        {
+            Ui.Run(7, "BaseF2.FrmBackup", (data, parent, boxes) =>
+            {
+                using (var form = new frmRalbetoTemplate(data, data.GetFormInfo().FormId, ""))
+                {
+                    Ui.Query(data, "DELETE FROM SysRalbetoTemplate WHERE FormID = 7; INSERT INTO SysRalbetoTemplate (FormID, TemplateName) VALUES (7, N'seed')");
+                    data.SetParentForm(form.Handle.ToInt32());
+                    form.Show();
+                    Application.DoEvents();
+                    // The copy's confirmation is answered with its first button (yes); the copy, renamed, is saved as a new row.
+                    Ui.Click(form, "btnCopy");
+                    Ui.Type(form, "txtTemplateName", "copy");
+                    Ui.Click(form, "btnBaseSave");
+                    Assert.Equal(new[] { "seed", "copy" }, Ui.Rows(data, "SELECT TemplateName FROM SysRalbetoTemplate WHERE FormID = 7 ORDER BY RalbetoTemplateId"));
+                    Assert.Single(boxes);
+                    form.Close();
+                }
+            });
+        }
     }
 }
