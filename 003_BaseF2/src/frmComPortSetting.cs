@@ -171,7 +171,7 @@ namespace BaseF2
             if (!_sysPortSetting.InsertUpdatePortSetting(FData.SessionId, Convert.ToInt32(ucmbBaudRate.SelectedValue),
                 Convert.ToInt32(ucmbDataBits.SelectedValue), ucmb_PortName.Text, ucmbHandshake.SelectedValue.ToString(), ucmbParity.SelectedValue.ToString(), ucmb_StopBits.SelectedValue.ToString(),
                 edtFormatString.Text, edtBarCodeFormul.Text, edtColumnName.Text, edtFormulQty.Text, chkOpen.Checked,edtPosSerial.Text,edtPosAcceptorId.Text,edtPosTermianlId.Text))
-                FData.MiddleLayer.MessageCenter.ShowMessageError("ثبت انجام شد");
+                FData.MiddleLayer.MessageCenter.ShowMessageError("ثبت انجام نشد");
         }
 
         private void Btn_Send_Click(object sender, EventArgs e)
