@@ -295,6 +295,11 @@ namespace BaseF2
                         Res = Convert.ToBoolean(args.Result);
                     }
                     );
+                    FormControlProgress.FormClosing += (o, args) =>
+                    {
+                        if (bw.IsBusy)
+                            args.Cancel = true;
+                    };
                     FormControlProgress.Shown += new EventHandler(
                     delegate(object o, EventArgs args)
                     {
