@@ -25,7 +25,7 @@ namespace BaseF2
             {
                 DataRow _dr = MainGrid.GetCurrentRow(false);
                 if (_dr != null)
-                    SelectedRow.Add(_dr);
+                    (SelectedRow ?? (SelectedRow = new List<DataRow>())).Add(_dr);
             }
 
             // Still empty means there is neither a selection nor a current row, so there is
@@ -40,7 +40,7 @@ namespace BaseF2
             {
                 // Settlement is refused for the whole batch if any row is at flow step 5. One such
                 // row among twenty blocks all twenty.
-                int countNotWork = SelectedRow.Where(q => (int)q["CurrStatFlowId"] == 5).Count();
+                int countNotWork = SelectedRow.Where(q => q.Field<int?>("CurrStatFlowId") == 5).Count();
                 if(countNotWork > 0)
                 {
                     FData.MiddleLayer.MessageCenter.ShowMessage("تعداد " + countNotWork.ToString() + " ردیف انتخاب شده در مرحله اصلاح قرار دارد و امکان تسویه در این مرحله فراهم نمی باشد.");
@@ -60,7 +60,7 @@ namespace BaseF2
             {
                 // For removal, rows at step 5 are allowed only after three separate confirmations.
                 // Answering No to any of them cancels the whole command.
-                int countNotWork = SelectedRow.Where(s => (int)s["CurrStatFlowId"] == 5).Count();
+                int countNotWork = SelectedRow.Where(s => s.Field<int?>("CurrStatFlowId") == 5).Count();
                 if (countNotWork > 0)
                 {
 
