@@ -61,7 +61,7 @@ namespace BaseF2
             // The operation class is built from the DLL and class names stored in the row, which
             // gives the table id for the change history.
             TBaseOperation _Temp = (TBaseOperation)CreateClass(_Row["ControlDllName"].ToString(), _Row["ControlClassName"].ToString(), null);
-            frmShowChange _TempFrm = new frmShowChange(FData, Convert.ToInt32(_Row["ControlVoucheId"]), Convert.ToInt32(_Row["ControlVoucherStatId"]), _Temp.MainOpInfo.TableId);
+            frmShowChange _TempFrm = new frmShowChange(FData, Convert.ToInt32(_Row["ControlVoucherId"]), Convert.ToInt32(_Row["ControlVoucherStatId"]), _Temp.MainOpInfo.TableId);
             FData.SetParentForm((int)_TempFrm.Handle);
             _TempFrm.Show();
         }
@@ -171,9 +171,9 @@ namespace BaseF2
                     FData.MiddleLayer.MessageCenter.ShowMessageError("عملیات ناموفق بود", null);
                     return;
                 }
-                else if (_Values[_Keys.IndexOf("Acceptor")] != "MEMBERSHIP")
+                else if (_ChangeStatRow["Acceptor"].ToString() != "MEMBERSHIP")
                 {
-                    FData.MiddleLayer.MessageCenter.ShowError(_Values[_Keys.IndexOf("ErrorMessage")]);
+                    FData.MiddleLayer.MessageCenter.ShowError(_ChangeStatRow["ErrorMessage"].ToString());
                     FData.MiddleLayer.MessageCenter.ShowMessageError("عملیات ناموفق بود", null);
                 }
             }
@@ -350,8 +350,8 @@ namespace BaseF2
             else
             {
                 DataTable _MessagesToGrid = new DataTable();
-                _MessagesToGrid.Columns.Add(new DataColumn("ControlDllName", typeof(int)));
-                _MessagesToGrid.Columns.Add(new DataColumn("ControlClassName", typeof(int)));
+                _MessagesToGrid.Columns.Add(new DataColumn("ControlDllName", typeof(string)));
+                _MessagesToGrid.Columns.Add(new DataColumn("ControlClassName", typeof(string)));
                 _MessagesToGrid.Columns.Add(new DataColumn("ControlCaption", typeof(string)));
                 _MessagesToGrid.Columns.Add(new DataColumn("SourceFname", typeof(string)));
                 _MessagesToGrid.Columns.Add(new DataColumn("AcceptorFname", typeof(string)));
