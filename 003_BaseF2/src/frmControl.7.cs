@@ -193,7 +193,10 @@ namespace BaseF2
                                 object methodResult = controlMethod.Invoke(controlObject, new object[] { Owner.FData.SessionId, SelectedRow });
                                 // A result that is not true stops the loop at this row.
                                 if (!methodResult.ToBoolDBNULL(false))
+                                {
+                                    Res = false;
                                     return;
+                                }
                             }
                         }
                         else
