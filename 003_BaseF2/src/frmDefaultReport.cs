@@ -324,7 +324,9 @@ namespace BaseF2
             // The template is filled by plain text substitution, so every occurrence of each
             // placeholder word in the RDLC text is replaced, including occurrences inside longer
             // placeholder names.
-            string SchemaOuput = XmlSchema.Replace("ReportTitle", txtReportTitle.Text);
+            string SchemaOuput = XmlSchema.Replace("ReportTitle", System.Security.SecurityElement.Escape(txtReportTitle.Text));
+            if (_IsForNet)
+                SchemaOuput = SchemaOuput.Replace("ReportDateTopDistance", Convert.ToString(PaperWitth - MargineLeft - MargineRight));
             SchemaOuput = SchemaOuput.Replace("ReportDate", GetLastDateTimeServer());
             SchemaOuput = SchemaOuput.Replace("Branchname", pCustomData.MiddleLayer.GetSession(pCustomData.SessionId).SessionInformation.PlaceShortCut);
             SchemaOuput = SchemaOuput.Replace("PageWidth", Convert.ToString(PaperHeight));
@@ -337,7 +339,6 @@ namespace BaseF2
             if (_IsForNet)
             {
                 SchemaOuput = SchemaOuput.Replace("HospitalPlace", _CustomText);
-                SchemaOuput = SchemaOuput.Replace("ReportDateTopDistance", Convert.ToString(PaperWitth - MargineLeft - MargineRight));
             }
             string ColHederOutPut = string.Empty;
             if (!Complete_Data_For_Header_Row(out ColHederOutPut, out ErrorMsg))
@@ -814,7 +815,7 @@ namespace BaseF2
 
             if (eRowType == eRowType.Header)
             {
-                sb.AppendLine(string.Format(paragraphs, Title, fontStyle, "", "Center"));
+                sb.AppendLine(string.Format(paragraphs, System.Security.SecurityElement.Escape(Title), fontStyle, "", "Center"));
                 sb.AppendLine("<rd:DefaultName>Header_" + FieldName + "</rd:DefaultName>");
                 sb.AppendLine(string.Format(style, "<Style>Solid</Style>"));
             }
@@ -937,7 +938,7 @@ namespace BaseF2
                 foreach (DefualtReportSaveInfo.DefualtRepoertColumnInfo cEX in itemSaveDefualtReport.List.Where(a => a.Selected == false))
                     cEX.pos = "";
                 IOrderedEnumerable<DefualtReportSaveInfo.DefualtRepoertColumnInfo> Result
-                    = itemSaveDefualtReport.List.Where(a => a.Selected == true).OrderBy(a => a.pos);
+                    = itemSaveDefualtReport.List.Where(a => a.Selected == true).OrderBy(a => int.Parse(a.pos));
                 int counter = 1;
                 foreach (DefualtReportSaveInfo.DefualtRepoertColumnInfo item in Result)
                 {
