@@ -56,8 +56,8 @@ namespace BaseF2
 
             _Users = new User(FData.MiddleLayer);
 
-            // The check handler is attached in code, so it fires for both user changes and check
-            // marks set by CheckedSpecificRow.
+            // The check handler is attached in code. It is detached while CheckedSpecificRow sets
+            // check marks, so only user changes reach it.
             customGridUsers.gridMain.RowCheckStateChanged += gridMain_RowCheckStateChanged;
         }
 
@@ -74,6 +74,7 @@ namespace BaseF2
         public void gridMain_RowCheckStateChanged(object sender, Janus.Windows.GridEX.RowCheckStateChangeEventArgs e)
         {
             DataRow _currentFlowProcess = customGridFlowProcess.GetCurrentRow(false);
+            if (_currentFlowProcess == null) return;
             string _ErrorMessage = "";
             SessionInformation sessionInformation = FData.MiddleLayer.GetSessionInfo(FData.SessionId);
             // In flat mode, or for a row whose PersonFatherId is above zero (a person under a
@@ -84,7 +85,7 @@ namespace BaseF2
                 if (e.CheckState == RowCheckState.Checked)
                 {
                     if (FData.MiddleLayer.Open_CtrlQuery(null, FData.SessionId, " Insert Into sys_flows_ACCESS (Authorize_PlaceId,ProcessId, Flow_Entity_PlaceId, PersonId) Values (" + sessionInformation.PlaceId 
-                        + "," + sessionInformation.PlaceId +","+ ((DataRowView)e.Row.DataRow)["PersonId"].ToInt(0) + "," + _currentFlowProcess["FlowId"].ToInt(0) + "," + sessionInformation.PlaceId + ")",
+                        + "," + _currentFlowProcess["FlowId"].ToInt(0) + "," + sessionInformation.PlaceId + "," + ((DataRowView)e.Row.DataRow)["PersonId"].ToInt(0) + ")",
                    "", ref _ErrorMessage) == null)
                          FData.MiddleLayer.MessageCenter.ShowMessage(_ErrorMessage, false);
                 }
@@ -108,7 +109,7 @@ namespace BaseF2
                     if (e.CheckState == RowCheckState.Checked)
                     {
                         if (FData.MiddleLayer.Open_CtrlQuery(null, FData.SessionId, " Insert Into sys_flows_ACCESS (Authorize_PlaceId,ProcessId, Flow_Entity_PlaceId, PersonId) Values (" + sessionInformation.PlaceId
-                            + "," + sessionInformation.PlaceId + "," + _currentFlowProcess["FlowId"].ToInt(0) + "," + row.Field<int>("PersonId").ToString() + "," + row.Field<int>("PersonId").ToString() + "," + _currentFlowProcess["FlowId"].ToInt(0) + "," + sessionInformation.PlaceId + ")",
+                            + "," + _currentFlowProcess["FlowId"].ToInt(0) + "," + sessionInformation.PlaceId + "," + row.Field<int>("PersonId").ToString() + ")",
                        "", ref _ErrorMessage) == null)
                             FData.MiddleLayer.MessageCenter.ShowMessage(_ErrorMessage, false);
                     }
@@ -182,7 +183,9 @@ namespace BaseF2
 
             _Users.ComShowUserWithGroup(FData.SessionId, checkBox1.Checked, _MethodInfo);
             SetParentChild();
+            customGridUsers.gridMain.RowCheckStateChanged -= gridMain_RowCheckStateChanged;
             CheckedSpecificRow(); 
+            customGridUsers.gridMain.RowCheckStateChanged += gridMain_RowCheckStateChanged;
             // The scroll position goes back to the top, because the rows have been rebuilt.
             customGridUsers.VerticalScroll.Value = 0;
         }
