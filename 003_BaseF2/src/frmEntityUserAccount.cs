@@ -140,8 +140,11 @@ namespace BaseF2
                     selectedRows.Add(currentRow);
             }
             foreach (DataRow row in selectedRows)
+            {
+                extraDetain.SetKeyValue(row[extraDetain.UserAccessExtraDetailId.GridFieldName]);
                 if (!extraDetain.MainDelete(FData.SessionId))
                     FData.MiddleLayer.MessageCenter.ShowMessageError("حذف موفقیت آمیز نبود", null);
+            }
         }
         #endregion
 
