@@ -336,8 +336,8 @@ namespace BaseF2
                 // A positive return from MainInsert counts as success. The account is then removed
                 // from the available list, so it cannot be added twice in one view.
                 if (oUserAccount.MainInsert(FData.SessionId) > 0)
-                    oAccount.MainTable.Rows.RemoveAt(
-                        grdAccounts.gridMain.GetRow(row).RowIndex);
+                    oAccount.MainTable.Rows.Remove(
+                        row);
                 else
                     FData.MiddleLayer.MessageCenter.ShowMessageError("خطا در هنگام ذخیره سازی", null);
             }
@@ -405,8 +405,9 @@ namespace BaseF2
 
                 object AccountId = item[oUserAccount.AccountId.GridFieldName];
                 string AccountDesc = item[oUserAccount.AccountDesc.GridFieldName].ToString();
-                // MainDelete acts on whatever oUserAccount currently holds; the row being looped
-                // over only supplies the id and description for the re-added available row.
+                oUserAccount.UserAccessExtraId.Value = item[oUserAccount.UserAccessExtraId.GridFieldName];
+                // MainDelete is keyed by the looped row's UserAccessExtraId; that row also supplies
+                // the id and description for the re-added available row.
                 if (oUserAccount.MainDelete(FData.SessionId))
                 {
                     row[oAccount.AccountID.GridFieldName] = AccountId;
@@ -475,8 +476,8 @@ namespace BaseF2
                 oSysVoucherTypeUser.sysVoucherTypeUser.Value = row[oSysVoucherTypeUser.sysVoucherTypeUser.GridFieldName];
                 if (oSysVoucherTypeUser.MainDelete(FData.SessionId))
                 {
-                    dr = grdVoucherTypesAssigned.GetCurrentRow(false);
-                    // After a successful delete, the current row's CanSee is set to false, which
+                    dr = row;
+                    // After a successful delete, the deleted row's CanSee is set to false, which
                     // moves it back to the available view. There is no full reload here.
                     if (dr != null) dr["CanSee"] = false;
                 }
