@@ -183,9 +183,11 @@ namespace BaseF2
             if (cmbEntity.SelectedValue == null) return;                        
             if (e.ChangeType == CheckStateChangeType.CheckAllChange)
             {
-                // A check-all or uncheck-all clears entries for every entity, not just the one
-                // shown. On check-all, only the visible rows of the current entity are added back.
-                tmpLine.SaveSetting.ListConstControlData.Clear();
+                // A check-all or uncheck-all clears entries for the entity shown only. On
+                // check-all, the visible rows of the current entity are added back.
+                int currentEntityId = Convert.ToInt32(cmbEntity.SelectedValue);
+                foreach (LineEx.ConstControlData objOld in tmpLine.SaveSetting.ListConstControlData.Where<LineEx.ConstControlData>(x => x.EntityId == currentEntityId).ToList())
+                    tmpLine.SaveSetting.ListConstControlData.Remove(objOld);
                 if (e.CheckState == RowCheckState.Checked)
                 {
                     foreach (GridEXRow row in this.ConstControlGrid.gridMain.GetCheckedRows())
@@ -213,9 +215,10 @@ namespace BaseF2
                 }
                 if (e.CheckState == RowCheckState.Unchecked)
                 {
-                    // Removal matches on ConstControlId alone. The first entry with that id is
-                    // removed, whatever entity it was stored under.
-                    LineEx.ConstControlData objItem2 = tmpLine.SaveSetting.ListConstControlData.Where<LineEx.ConstControlData>(x => x.ConstControlId == ConstControlId).FirstOrDefault<LineEx.ConstControlData>();
+                    // Removal matches on ConstControlId and the entity shown. The first entry
+                    // with that id stored under the current entity is removed.
+                    int EntityId = Convert.ToInt32(cmbEntity.SelectedValue);
+                    LineEx.ConstControlData objItem2 = tmpLine.SaveSetting.ListConstControlData.Where<LineEx.ConstControlData>(x => x.ConstControlId == ConstControlId && x.EntityId == EntityId).FirstOrDefault<LineEx.ConstControlData>();
                     if (objItem2 != null)
                         tmpLine.SaveSetting.ListConstControlData.Remove(objItem2);
                 }
@@ -304,7 +307,7 @@ namespace BaseF2
                 if ((int)this.tmpLine.SaveSetting.AccSortOrder == -1)
                     cmbAccSortOrder.SelectedValue = null;
                 else
-                    this.cmbAccSortOrder.SelectedValue = (byte)this.tmpLine.SaveSetting.AccSortOrder;
+                    this.cmbAccSortOrder.SelectedValue = (int)this.tmpLine.SaveSetting.AccSortOrder;
                 // Handlers are attached only after the controls are filled, so filling them does
                 // not write back. They are attached only when dtControl has a row, which
                 // aTextBox_TextChanged relies on.
