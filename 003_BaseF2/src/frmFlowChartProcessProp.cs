@@ -164,7 +164,7 @@ namespace BaseF2
                 // values, or the casts throw.
                 DataRow currentRow = this.gridUp.GetCurrentRow(false);
                 DataRow row3 = this.gridDown.GetCurrentRow(false);
-                if (row3 != null)
+                if ((row3 != null) && (currentRow != null))
                 {
                     int key = (int)row3[this.voucherType.VoucherTypeID.GridFieldName];
                     string caption = (string)row3[this.voucherType.CustomText.GridFieldName];
