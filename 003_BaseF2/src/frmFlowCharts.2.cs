@@ -106,15 +106,15 @@ namespace BaseF2
                             }
                             else
                             {
-                                // One row is built for each row in the link's dtControl, but each
-                                // of them is filled from Rows[0] of dtControl and dtUndoControl.
+                                // One row is built for each row in the link's dtControl, each
+                                // filled from its own control row and Rows[0] of dtUndoControl.
                                 foreach (DataRow controlRow in relation.LineEx.SaveSetting.dtControl.Rows)
                                 {
                                     DataRow dr = dt.NewRow();
                                     if (relation.RealtionType == CustomControls.RelationInfo.eRealtionType.ControlStartToOperationEnd)
-                                        SaveOperationControl(rout, relation, dr, relation.LineEx.SaveSetting.dtControl.Rows[0], relation.LineEx.SaveSetting.dtUndoControl.Rows[0], OperationForSave, processId);
+                                        SaveOperationControl(rout, relation, dr, controlRow, relation.LineEx.SaveSetting.dtUndoControl.Rows[0], OperationForSave, processId);
                                     else if (relation.RealtionType == CustomControls.RelationInfo.eRealtionType.OperationStartToControlEnd)
-                                        SaveControlControl(rout, relation, dr, relation.LineEx.SaveSetting.dtControl.Rows[0], relation.LineEx.SaveSetting.dtUndoControl.Rows[0], OperationForSave, processId);
+                                        SaveControlControl(rout, relation, dr, controlRow, relation.LineEx.SaveSetting.dtUndoControl.Rows[0], OperationForSave, processId);
 
                                     if (!IsDataExists(dt, dr))
                                         dt.Rows.Add(dr);
@@ -127,12 +127,12 @@ namespace BaseF2
 
 
 
-                    // Only control rows whose IsFinalStatus is 5 are kept. When none match, the
-                    // whole table is copied instead, because CopyToDataTable throws on an empty
-                    // sequence.
+                    // Only control rows whose IsFinalStatus is 5 are kept. When none match, an
+                    // empty table with the same columns is used, because CopyToDataTable throws
+                    // on an empty sequence.
                     List<DataRow> DataRows_AllControlData = AllControlData.AsEnumerable().Where(r => r.Field<sbyte>("IsFinalStatus") == 5).ToList();
 
-                    DataTable AdataTable_AllControlData = DataRows_AllControlData == null || DataRows_AllControlData.Count <= 0 ? AllControlData.Copy() : DataRows_AllControlData.CopyToDataTable();
+                    DataTable AdataTable_AllControlData = DataRows_AllControlData == null || DataRows_AllControlData.Count <= 0 ? AllControlData.Clone() : DataRows_AllControlData.CopyToDataTable();
                     AllControlData.Clear();
 
 
