@@ -261,6 +261,7 @@ namespace BaseF2
                 List<DataRow> drs = GridTop.GetSelectedOrCurrentDataRow();
 
                 bool DeleteTemp = true;
+                List<bool> modes = new List<bool>();
 
                 if (drs == null || !(drs.Count > 0))
                 {
@@ -320,11 +321,14 @@ namespace BaseF2
                         FData.MiddleLayer.MessageCenter.ShowMessage("شما مجوز " + (DeleteTemp ? "حذف موقت" : "حذف کامل") + " سند را نداريد.");
                         return false;
                     }
+                    modes.Add(DeleteTemp);
 
                 }
 
-                // A single confirmation covers all selected rows, but its text and DeleteTemp come
-                // from the last row checked. Every row is then deleted in the same mode.
+                // A single confirmation covers all selected rows. Its text warns of permanent
+                // removal when any row will be deleted permanently. Each row keeps its own mode.
+                if (modes.Contains(false))
+                    temp = "سند به طور کامل از سيستم حذف خواهد شد و شما دوباره امکان دسترسي به اطلاعات سند را نخواهيد داشت.آيا مطمئن هستيد؟";
                 if (!FData.MiddleLayer.MessageCenter.ShowMessage_YesNo(temp))
                     return false;
 
@@ -333,6 +337,7 @@ namespace BaseF2
                 //Step3.
                 foreach (DataRow dr in drs)
                 {
+                    DeleteTemp = modes[drs.IndexOf(dr)];
                     _operationclass.SetKeyValue(dr[GetHeaderKeyName()]);
 
                     // Rows are deleted one by one. The first failure stops the loop, so rows
@@ -594,19 +599,18 @@ namespace BaseF2
 
                         // Each match is one character that is not a percent sign followed by a run
                         // of digits, so the leading character is part of m.Value. Slashes and plus
-                        // signs are removed into tt, but the replacement below still uses the raw
-                        // m.Value.
+                        // signs are removed into tt. The replacement below keeps the leading
+                        // character and replaces the rest of m.Value.
                         foreach (Match m in Regex.Matches(Formul, "[^\\%]([0-9]+)"))
                         {
                             string tt = m.Value.Replace("/", "").Replace("+", "");
 
-                            // Both frmDate and ToDate read the first quoted year/month/day literal
-                            // in the formula, so they always hold the same date and the day
-                            // difference comes out as zero. If no such literal exists, indexing
-                            // [0] throws, the catch below runs, and the target column is set to
-                            // DBNull.
+                            // frmDate reads the first quoted year/month/day literal in the
+                            // formula and ToDate the second. If either literal is missing,
+                            // indexing throws, the catch below runs, and the target column is
+                            // set to DBNull.
                             string frmDate = Regex.Matches(Formul, "(\\'((1[2-4]\\d\\d)|(14[0-3]\\d)|([0-1]?\\d?\\d?\\d))\\/((1[0-2])|(0[1-9])|(\\d))\\/((3[0-1])|([1-2][0-9])|(0[1-9])|(\\d))\\')")[0].Value.Replace("'", "").Replace("-", "").Replace("/", "");
-                            string ToDate = Regex.Matches(Formul, "(\\'((1[2-4]\\d\\d)|(14[0-3]\\d)|([0-1]?\\d?\\d?\\d))\\/((1[0-2])|(0[1-9])|(\\d))\\/((3[0-1])|([1-2][0-9])|(0[1-9])|(\\d))\\')")[0].Value.Replace("'", "").Replace("-", "").Replace("/", "");
+                            string ToDate = Regex.Matches(Formul, "(\\'((1[2-4]\\d\\d)|(14[0-3]\\d)|([0-1]?\\d?\\d?\\d))\\/((1[0-2])|(0[1-9])|(\\d))\\/((3[0-1])|([1-2][0-9])|(0[1-9])|(\\d))\\')")[1].Value.Replace("'", "").Replace("-", "").Replace("/", "");
 
                             double _tt = 0;
 
@@ -622,7 +626,7 @@ namespace BaseF2
                                 // before subtracting.
                                 _tt = (MinDate - MaxDate).TotalDays;
                             }
-                            Formul = Formul.Replace(m.Value, _tt.ToString());
+                            Formul = Formul.Replace(m.Value, m.Value.Substring(0, 1) + _tt.ToString());
                             using (DataTable dt = new DataTable())
                             {
                                 // DataTable.Compute evaluates the substituted text as a DataColumn
