@@ -687,8 +687,8 @@ namespace BaseF2
                     FData.MiddleLayer.MessageCenter.ShowMessage("در زمان تغییر وضعیت به موقت گروهی خطائی رخ داده است "
                         + "\n نام خطا : ", e);
                 }
-                // This message is shown when no error flag was set.
-                if (!hasErrror)
+                // This message is shown when an error flag was set.
+                if (hasErrror)
                     FData.MiddleLayer.MessageCenter.ShowMessage("عملیات تغییر وضعیت به موقت برخی از سطور با خطای مواجه شد ", true);
             }
         }
