@@ -190,15 +190,22 @@ namespace BaseF2
 
                 SysFormDefaults o = new SysFormDefaults(FData.MiddleLayer);
 
-                // Deleting sends an empty payload with the same form and user, so it clears the
-                // default saved for this form at the chosen lock level.
-                bool res = o.InsertFromForm(FData.SessionId, FFormInfo.FormId, "", "", "", FData.MiddleLayer.GetSessionInfo(FData.SessionId).UserId, 4, "", new byte[0], isLock);
-                if (!res)
-                    throw new Exception(Business.ConstantMessage.TRANSACTION_FAILED);
+                try
+                {
+                    // Deleting sends an empty payload with the same form and user, so it clears the
+                    // default saved for this form at the chosen lock level.
+                    bool res = o.InsertFromForm(FData.SessionId, FFormInfo.FormId, "", "", "", FData.MiddleLayer.GetSessionInfo(FData.SessionId).UserId, 4, "", new byte[0], isLock);
+                    if (!res)
+                        throw new Exception(Business.ConstantMessage.TRANSACTION_FAILED);
 
-                FData.MiddleLayer.MessageCenter.ShowMessage(BaseF2.FaMessages.SysMessage.wDeleteValueAccordingForm);
-                // Reloaded as after a save, so the removed defaults stop applying at once.
-                FData.MiddleLayer.GetFormDefault(FData.SessionId);
+                    FData.MiddleLayer.MessageCenter.ShowMessage(BaseF2.FaMessages.SysMessage.wDeleteValueAccordingForm);
+                    // Reloaded as after a save, so the removed defaults stop applying at once.
+                    FData.MiddleLayer.GetFormDefault(FData.SessionId);
+                }
+                catch (Exception ex)
+                {
+                    FData.MiddleLayer.MessageCenter.ShowMessage(ex.Message);
+                }
             }
 
         }
@@ -398,9 +405,9 @@ namespace BaseF2
                 FData.MiddleLayer.MessageCenter.ShowMessage(FaMessages.SysMessage.TABLE_GETCURRENTROW_NOSELECT);
                 return false;
             }
-            // A row whose IsBack holds any value, even false, is refused here; only a null or
-            // DBNull IsBack lets the copy go ahead.
-            if (drCurrent.Table.Columns.Contains("IsBack") && drCurrent["IsBack"] != DBNull.Value && drCurrent["IsBack"] != null)
+            // A row whose IsBack is true is refused here; a null, DBNull or false IsBack lets
+            // the copy go ahead.
+            if (drCurrent.Table.Columns.Contains("IsBack") && drCurrent["IsBack"] != DBNull.Value && drCurrent["IsBack"] != null && Convert.ToBoolean(drCurrent["IsBack"]))
             {
                 FData.MiddleLayer.MessageCenter.ShowMessage(FaMessages.SysMessage.TABLE_GETCURRENTROW_NOSELECT);
                 return false;
