@@ -128,12 +128,12 @@ namespace BaseF2
                 sbRefer.Enabled = false;
                 string mmm = "";
                 DataTable dtCtrlQuery = FData.MiddleLayer.Open_CtrlQuery(null, FData.SessionId, "select * from CtrlQuery where FormId=" + FFormInfo.FormId.ToString() + " and ColumnName='" +
-                    sbRefer.GetSelectRows().Rows[0]["ColumnName"].ToString().Replace("'", "''") + "' and (ControlType=1 or ControlType=9)", out mmm);
+                    sbRefer.GetSelectRows().Rows[0]["ColumnName"].ToString().Replace("'", "''") + "' and (ControlType=1 or ControlType=9 or ControlType=7)", out mmm);
 
                 // Rows with a ControlName map source columns onto arbitrary header controls or the
                 // form itself. ControlType 7 rows are passed on to detail insertion as custom
                 // column mappings.
-                DataRow[] drControlQueryHeader = dtCtrlQuery.Select("ControlName is not null");
+                DataRow[] drControlQueryHeader = dtCtrlQuery.Select("ControlName is not null and ControlType<>7");
                 DataRow[] drSome = dtCtrlQuery.Select("ControlType=7");
 
                 FillHeaderFromRefer(
@@ -307,7 +307,7 @@ namespace BaseF2
                                 if (pi.PropertyType == typeof(string))
                                     pi.SetValue(ctr[0], "", null);
                                 else if (pi.PropertyType == typeof(int) || pi.PropertyType == typeof(short))
-                                    pi.SetValue(ctr[0], 0, null);
+                                    pi.SetValue(ctr[0], pi.PropertyType == typeof(short) ? (object)(short)0 : 0, null);
                             }
                             else
                                 pi.SetValue(ctr[0], dr[drCustomRow["ColumnName"].ToStringDBNULL()], null);
