@@ -155,7 +155,8 @@ namespace BaseF2
                     // combo selection, with 0 used when nothing is selected. SingleOrDefault
                     // throws if two entries match.
                     var k = DisplayData.Where(a => a.CostControlID == dr[entityConsrtControl.ConstControlId.GridFieldName].ToInt(0) && ((!radAll.Checked && radVoucherType.Checked && a.VoucherTypeID == cmbVoucherType.SelectedValue.ToInt(0)) || radAll.Checked)).SingleOrDefault();
-                    k.Condition = frmSystem.GetCondition();
+                    if (k != null)
+                        k.Condition = frmSystem.GetCondition();
                 }
             }
         }
