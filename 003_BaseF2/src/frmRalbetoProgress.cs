@@ -237,8 +237,7 @@ namespace BaseF2
                 {
                     this.ralbetoProgress1.RalbetoService = new RalbetoLinko();
                 }
-                // DependentId is read only when the info table has a PersonId column, yet PersonId
-                // itself is read for every row regardless.
+                // PersonId and DependentId are each read only when the info table has that column.
                 flag = this.RalbetoTextInfo.Columns.Contains("PersonId");
                 // Every person row becomes one outgoing message, with its placeholders already
                 // filled in. The message list is built on the service created just above.
@@ -246,7 +245,7 @@ namespace BaseF2
                 {
                     // The template items are fetched again from the server for each row, so a list
                     // of 100 people makes 100 item queries.
-                    this.ralbetoProgress1.RalbetoService.RalbetoOuts.Add(new RalbetoOutInfo(row2[this.MobilefieldName].ToStringDBNULL(), row2[this.MobileNumberFieldName].ToStringDBNULL(), this.ReplaceRalbetoItemWithValue(row2, texttxt), row2["PersonId"].ToInt(0), flag ? row2["DependentId"].ToInt(0) : 0));
+                    this.ralbetoProgress1.RalbetoService.RalbetoOuts.Add(new RalbetoOutInfo(row2[this.MobilefieldName].ToStringDBNULL(), row2[this.MobileNumberFieldName].ToStringDBNULL(), this.ReplaceRalbetoItemWithValue(row2, texttxt), flag ? row2["PersonId"].ToInt(0) : 0, this.RalbetoTextInfo.Columns.Contains("DependentId") ? row2["DependentId"].ToInt(0) : 0));
                 }
                 // This is the same selected row as at the top; the login details, sender number,
                 // timeout and baud rate all come from the chosen setting.
@@ -273,17 +272,17 @@ namespace BaseF2
         }
 
         /// <summary>
-        /// Changing the provider rebuilds the service and its message list; errors are thrown, not
-        /// shown.
+        /// Changing the provider rebuilds the service and its message list; errors are shown, not
+        /// thrown.
         /// </summary>
         private void RalbetoSetting_SelectedIndexChanged(object sender, EventArgs e)
         {
             CustomException exception = this.ConnectRalbeto(this.RalbetoTextOrTemplate);
             if (exception != null)
-                throw exception;
+                base.FData.MiddleLayer.MessageCenter.ShowMessage(exception.Message, false);
             exception = this.ralbetoProgress1.ConfigureGrid();
             if (exception != null)
-                throw exception;
+                base.FData.MiddleLayer.MessageCenter.ShowMessage(exception.Message, false);
         }
 
         private void RalbetoRalbetoProgress(object sender, ComplateOnePartEventArgs e)
