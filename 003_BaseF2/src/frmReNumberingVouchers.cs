@@ -17,8 +17,8 @@ namespace BaseF2
 {
     public class FrmReNumberingVouchers : frmBase
     {
-        protected GridEXFormatStyle _formatstyleRed;
-        protected GridEXFormatStyle _formatstyleMaroon;
+        protected GridEXFormatStyle _formatstyleRed = new GridEXFormatStyle { ForeColor = System.Drawing.Color.Red };
+        protected GridEXFormatStyle _formatstyleMaroon = new GridEXFormatStyle { ForeColor = System.Drawing.Color.Maroon };
         private BaseOperationClass.System.SysReNumbering SysReNumberingClassOpp;
         private object MainOpp = null;
 
@@ -68,6 +68,7 @@ namespace BaseF2
             // Required for Windows Form Designer support
             //
             InitializeComponent();
+            InitForm();
             cmbSearchItems.SelectedIndex = 0;
             this._formatstyleRed = new GridEXFormatStyle();
             this._formatstyleRed.ForeColor = System.Drawing.Color.Red;
@@ -89,6 +90,7 @@ namespace BaseF2
 
         public void InitForm()
         {
+            cmbSearchItems.SelectedIndex = 0;
             System.Data.DataTable dt1 = new System.Data.DataTable();
             DataColumn DC1 = new DataColumn();
             DC1.ColumnName = "Caption";
@@ -334,8 +336,8 @@ namespace BaseF2
 
             if (txtYear.Text != "")
                 spMain.Filters.AddManualFilters(SysReNumberingClassOpp.YearId, txtYear.Text, Types.FilterInfo.eOperationType.Equal);
-
-            spMain.Filters.AddManualFilters(SysReNumberingClassOpp.YearId, FData.MiddleLayer.GetSessionInfo(FData.SessionId).YearId, Types.FilterInfo.eOperationType.Equal);
+            else
+                spMain.Filters.AddManualFilters(SysReNumberingClassOpp.YearId, FData.MiddleLayer.GetSessionInfo(FData.SessionId).YearId, Types.FilterInfo.eOperationType.Equal);
             System.Data.DataTable dt1 = (System.Data.DataTable)MainLoadMethodInfo.Invoke(mainOp, new object[] { FData.SessionId, spMain, -1, 10000000 ,_ShowVoucherPlaceInfo});
 
             if (dt1 == null)
