@@ -147,13 +147,13 @@ namespace BaseF2
 
         /// <summary>
         /// Fills the defaults only when the base class accepts new mode. The form number comes from
-        /// FFormInfo, not from the FormId passed to the constructor.
+        /// the FormId passed to the constructor.
         /// </summary>
         protected override bool SetNewMode()
         {
             if (base.SetNewMode())
             {
-                txtFormId.Text = FFormInfo.FormId.ToString();
+                txtFormId.Text = FormId_Report.ToString();
                 txtDllName.Text = "ReportManager.dll"; 
                 txtState.Text = writeState;
                 txtClassName.Text = ClassName;
