@@ -347,9 +347,9 @@ namespace BaseF2
                     {
                         throw exp;
                     }
-                    // After a restore this always opens a connection using the new-name box,
-                    // whatever mode was selected.
-                    this.cmdOnOpenConnection(this.edtNewDatabaseName.Text);
+                    // After a restore this opens a connection to the restored database named by
+                    // the selected mode.
+                    this.cmdOnOpenConnection(this.ctrlRestoreFromFile.Checked ? this.edtNewDatabaseName.Text : this.edtAllDatabase.Text);
                 }
                 catch (Exception ex)
                 {
@@ -371,7 +371,10 @@ namespace BaseF2
                         // RestoreProtectedBackup had changed.
                         this.btnCancel.Text = pQIMdWDSfdm7lABhqF.e0b4GnTTT0(156782);
                     }
-                    this.btnRestore.Enabled = true;
+                    if (!this._from_SelectPaginate || this.BkWorker == null || !this.BkWorker.IsBusy)
+                    {
+                        this.btnRestore.Enabled = true;
+                    }
                     this.btnCancel.Enabled = true;
                 }
             }
@@ -384,10 +387,10 @@ namespace BaseF2
             {
                 return;
             }
-            FileInfo zipFileInfo = new FileInfo(this.edtZipFilePath.Text);
-            long zipFileLength = zipFileInfo.Length;
             try
             {
+                FileInfo zipFileInfo = new FileInfo(this.edtZipFilePath.Text);
+                long zipFileLength = zipFileInfo.Length;
                 Types.Zip extract = new Types.Zip();
                 this.pBarRestore.Value = 0;
                 // The bar's maximum is the zip size in thousands of bytes, while each extracted
@@ -402,7 +405,7 @@ namespace BaseF2
                 {
                     // Value is set by the extraction callback. DoEvents lets the bar and the label
                     // repaint while extraction keeps the UI thread busy.
-                    this.pBarRestore.Value += Types.CustomExtensions.ToInt((object)(extract._reportFileSize / 3000L), 0);
+                    this.pBarRestore.Value = Math.Min(this.pBarRestore.Maximum, this.pBarRestore.Value + Types.CustomExtensions.ToInt((object)(extract._reportFileSize / 3000L), 0));
                     Application.DoEvents();
                     this.lblExtractFile.Text = extract._reportFileName;
                 });
@@ -612,6 +615,10 @@ namespace BaseF2
             {
                 this.BkWorker.Dispose();
                 this.myTimer.Enabled = false;
+                if (ee.Error != null)
+                {
+                    exp = new Types.CustomException(ee.Error.Message);
+                }
                 if (exp == null)
                 {
                     this.pBarRestore.Value = this.pBarRestore.Maximum;
