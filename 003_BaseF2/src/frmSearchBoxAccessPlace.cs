@@ -179,7 +179,7 @@ namespace BaseF2
         private void ConfigGrid2()
         {
             #region Code
-            GridEXColumn col = this.CreateCol("ControlCaption", 150, false, null
+            GridEXColumn col = this.CreateCol("ControlCaption", 150, true, null
                                              , "عنوان");
             (sgForm2.gridMain).Tables[0].Columns.Add(col);
 
