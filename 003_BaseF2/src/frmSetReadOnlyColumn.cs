@@ -380,7 +380,7 @@ namespace BaseF2
 
         private void EditAccessBtn_Click(object sender, EventArgs e)
         {
-            DoAddRow(0, gridAccessType1);
+            DoAddRow(1, gridAccessType1);
         }
 
         /// <summary>
@@ -406,6 +406,7 @@ namespace BaseF2
             System.Collections.Generic.List<DataRow> drColSelect = gridUsers.GetSelectedDataRow();
             if (drColSelect.Count == 0)
             {
+                if (gridUsers.GetCurrentGridRow() == null) return;
                 DataRow drColename = (gridUsers.GetCurrentGridRow().DataRow as DataRowView).Row;
                 if (drColename != null)
                     drColSelect.Add(drColename);
@@ -422,14 +423,14 @@ namespace BaseF2
                                                                     SysRestrictionValue.MainTable,
                                                                     drColSelect) > 0)
                 {
-                    ShowDataByCurrentUser(CustomControls.CustomExtensions.GetDataRow(gridSearchBoxes.GetCurrentGridRow()));
+                    ShowData(gridUsers.GetCurrentRow(false));
                 }
             }
         }
 
         private void EditAccessBtn1_Click(object sender, EventArgs e)
         {
-            DoAddRow(1, gridAccessType2);
+            DoAddRow(2, gridAccessType2);
         }
 
         private void DeleteAccessBtn_Click(object sender, EventArgs e)
