@@ -410,10 +410,12 @@ namespace BaseF2
                     if (!_IsDatabase && _FormFile != null && _FormFile.Length != 0)
                     {
                         _officeservice = new OfficeService();
-                        // Only compressed content is passed to Word; uncompressed content is shown
-                        // without a connect call.
+                        // Compressed content is decompressed before it is passed to Word;
+                        // uncompressed content is passed as stored.
                         if(_IsCompress)
                             _officeservice.Word.Connect(CommonTask.Decompress(_FormFile, 4096));
+                        else
+                            _officeservice.Word.Connect(_FormFile);
                         _officeservice.Word.Show();
                     }
                 }
