@@ -151,13 +151,15 @@ namespace BaseF2
             if (uiTab1.SelectedIndex == 0)
             {
                 DataTable tmpTable = DetailGrid.stringGrid.DataSource as DataTable;
+                if (MainGrid.GetCurrentRow() == null)
+                    return;
                 TOperation tmpOpr = new TOperation();
                 tmpOpr.SessionId = FData.SessionId;
                 tmpOpr.Tablename = MainGrid.GetCurrentRow()["TfReport_ReportFile"].ToString();
                 // تعیین عملیات اجرایی برای تابع سمت مرکزی 
                 tmpOpr.OperationType = TOperation.TOperationType.otExecute;
 
-                if (tmpTable != null)
+                if (tmpTable != null && tmpTable.Columns.Contains("Parameter") && tmpTable.Columns.Contains("Value"))
                     foreach (DataRow tmpRow in tmpTable.Rows)
                         tmpOpr.AddInfo(tmpRow["Parameter"].ToString(), tmpRow["Value"].ToString(), "", out tmpErr);
                 if (!this.FData.MiddleLayer.DoOperation(tmpOpr))
