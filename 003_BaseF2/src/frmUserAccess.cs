@@ -49,6 +49,7 @@ namespace BaseF2
 
         protected TShowType _ShowType;
         protected int _LastIndexFilter = 0;
+        private int _lastAccessScopeIndex = 0;
 
         System.Data.DataTable dtTree;
 
@@ -841,6 +842,20 @@ namespace BaseF2
 
         private void cmbAccessScope_SelectedIndexChanged(object sender, EventArgs e)
         {
+
+            if (tabAccess.SelectedTab == tabForms)
+            {
+                DataTable dtChanged = (FormGrid.DataSource as DataView).Table;
+                if (dtChanged.AsEnumerable().Any(xv => xv.RowState != DataRowState.Unchanged))
+                    if (!FData.MiddleLayer.MessageCenter.ShowMessage_YesNo("FJ8XGZmGxpKxSnSfAhQFDPRF2zeZtl87"))
+                    {
+                        cmbAccessScope.SelectedIndexChanged -= new System.EventHandler(this.cmbAccessScope_SelectedIndexChanged);
+                        cmbAccessScope.SelectedIndex = _lastAccessScopeIndex;
+                        cmbAccessScope.SelectedIndexChanged += new System.EventHandler(this.cmbAccessScope_SelectedIndexChanged);
+                        return;
+                    }
+            }
+            _lastAccessScopeIndex = cmbAccessScope.SelectedIndex;
 
             if (tabAccess.SelectedTab == tabForms)
             {
