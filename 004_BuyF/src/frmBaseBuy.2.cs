@@ -29,11 +29,10 @@ namespace BuyF
                 {
                     if (b.Column == DetailGrid.stringGrid.RootTable.Columns["SubstituteQuantity"] || b.Column == DetailGrid.stringGrid.RootTable.Columns["CurrencyPrice"])
                     {
-                        // The total is TotalPrice times SubstituteQuantity, rounded to 5 places.
-                        // For example, 12.5 × 4 = 50. The DBNull checks look at CurrencyPrice, not
-                        // TotalPrice, so an empty TotalPrice converts to 0.
+                        // The total is CurrencyPrice times SubstituteQuantity, rounded to 5 places.
+                        // For example, 12.5 × 4 = 50. Both cells are checked for DBNull first.
                         if (DetailGrid.stringGrid.CurrentRow.Cells["CurrencyPrice"].Value != DBNull.Value && DetailGrid.stringGrid.CurrentRow.Cells["SubstituteQuantity"].Value != DBNull.Value)
-                            DetailGrid.stringGrid.CurrentRow.Cells["CurrencyTotalPrice"].Value = Math.Round(Convert.ToDecimal(DetailGrid.stringGrid.CurrentRow.Cells["TotalPrice"].Value) * Convert.ToDecimal(DetailGrid.stringGrid.CurrentRow.Cells["SubstituteQuantity"].Value), 5);
+                            DetailGrid.stringGrid.CurrentRow.Cells["CurrencyTotalPrice"].Value = Math.Round(Convert.ToDecimal(DetailGrid.stringGrid.CurrentRow.Cells["CurrencyPrice"].Value) * Convert.ToDecimal(DetailGrid.stringGrid.CurrentRow.Cells["SubstituteQuantity"].Value), 5);
                     }
                     if (b.Column == DetailGrid.stringGrid.RootTable.Columns["IncludeVat"])
                     {
