@@ -146,8 +146,11 @@ namespace BuyF
                     {
                         // The goods id is put straight into the filter text, so it must be numeric
                         // for DataTable.Select to parse it.
+                        if (grd.Cells[_Main.Detail.ServiceGoodsID.GridFieldName].Value == null ||
+                            grd.Cells[_Main.Detail.ServiceGoodsID.GridFieldName].Value == DBNull.Value) continue;
                         var dr = dt.Select("servicegoodsid = " + grd.Cells[_Main.Detail.ServiceGoodsID.GridFieldName].Value.ToString());
                         if (dr.Count() == 0) continue;
+                        DataRowState _rstate = grd.GetDataRow().RowState;
                         (grd.GetDataRow()[_Main.Detail.GoodsCount.GridFieldName]) = DelZero(dr[0]["goodscount"].ToString());
 
                         if (FData.SysSetting.InvSetting.IsShowRemainMojoodi)
@@ -156,9 +159,9 @@ namespace BuyF
                         }
                         // Writing the count cells marks the row Modified. Accepting changes keeps
                         // display-only counts from making the voucher look edited.
-                        if (_ustate == DataRowState.Unchanged)
+                        if (_rstate == DataRowState.Unchanged)
                         {
-                            DetailGrid.stringGrid.GetCurrentRow().AcceptChanges();
+                            grd.GetDataRow().AcceptChanges();
                         }
 
                     }
@@ -215,9 +218,10 @@ namespace BuyF
         {
             string resualt = "";
             int _numberindex = Data.IndexOf(".");
+            if (_numberindex < 0) return Data;
             bool endsWithZero = false;
             // Only the last character after the point decides endsWithZero. If there is no point,
-            // IndexOf gives -1 and the loop starts at -1.
+            // the text is returned as it is.
             for (int i = _numberindex; i < Data.Length; i++)
             {
                 endsWithZero = Data[i] == '0';
@@ -225,7 +229,7 @@ namespace BuyF
 
             if (!endsWithZero)
             {
-                return resualt;
+                return Data;
             }
 
             // This collects the integer part before the point, so "12.000" becomes "12".

@@ -109,23 +109,23 @@ namespace SaleF
                     foreach (GridEXRow row in wrows)
                     {
                         // The filter is built by string concatenation, so the goods ID is inserted
-                        // as its ToString() text; a checked row with a null ID would throw here,
-                        // because the collection loop above only skipped nulls when building the
-                        // ID list.
+                        // as its ToString() text; a checked row with a null ID is skipped, as the
+                        // collection loop above skipped it when building the ID list.
+                        if (row.Cells[_Main.Detail.ServiceGoodsID.GridFieldName].Value == null ||
+                            row.Cells[_Main.Detail.ServiceGoodsID.GridFieldName].Value == DBNull.Value) continue;
                         var dr = tbl.Select("" + _Main.Detail.ServiceGoodsID.GridFieldName + " = " + (row.Cells[_Main.Detail.ServiceGoodsID.GridFieldName].Value).ToString());
                         if (dr.Count() != 0)
                         {
+                            DataRowState rowState = row.GetDataRow().RowState;
                             row.GetDataRow()[_Main.Detail.GoodsCount.GridFieldName] = "موجودی :" + dr[0]["MojRemain"];
                             if (FData.SysSetting.InvSetting.IsShowRemainMojoodi)
                             {
                                 row.GetDataRow()[_Main.Detail.RemainGoodsCount.GridFieldName] = "باقیمانده :" + dr[0]["RemValCount"];
                             }
-                            // AcceptChanges is called on the current row, not on the checked row
-                            // being filled, so checked rows other than the current one keep their
-                            // modified state.
-                            if (ResetRowAfter == DataRowState.Unchanged)
+                            // Each checked row that was unchanged is marked unchanged again.
+                            if (rowState == DataRowState.Unchanged)
                             {
-                                DetailGrid.stringGrid.GetCurrentRow().AcceptChanges();
+                                row.GetDataRow().AcceptChanges();
                             }
                         }
                     }
