@@ -74,15 +74,13 @@ namespace BuyF
             newColumn.Visable = false;
             DetailGrid.stringGrid.ColInfo.Add(newColumn);
 
-            // The referral search box fills a single related column, and the setting decides which
-            // one. With the service-description layout it writes the goods description, otherwise
-            // it writes the hidden ReferId.
+            // The referral search box fills a single related column, the hidden ReferId.
             newColumn = new ColumnInfo(_Main.Detail.Ref_Number.GridFieldName, _Main.Detail.Ref_Number.Caption, _Main.Detail.Ref_Number.Width);
             newColumn.ReadOnly = true;
             newColumn.ColumnType = ColumnInfo.eColumnType.SearchBox;
             newColumn.SearchBox = sbReferDet;
             newColumn.Visable = false;
-            newColumn.RelatedColumn.AddRange(new string[] { _ShowServiceDescColumn ? _Main.Detail.ServiceGoodsDesc.GridFieldName : _Main.Detail.ReferId.GridFieldName });
+            newColumn.RelatedColumn.AddRange(new string[] { _Main.Detail.ReferId.GridFieldName });
             DetailGrid.stringGrid.ColInfo.Add(newColumn);
 
             AddBarCodeColumn();
