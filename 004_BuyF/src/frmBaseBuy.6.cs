@@ -165,7 +165,7 @@ namespace BuyF
             DataRow dr = DetailGrid.stringGrid.GetCurrentRow(null);
             // The lambdas read dr and the detection type when the search runs, but dr is the row
             // that was current when this method ran.
-            if (_ShowServiceDateColumn)
+            if (_ShowServiceDescColumn)
                 sbDetection.MethodGetData = filter => InvDetection.CreateGetData(DetectGoodsDt);
             else
                 sbDetection.MethodGetData = filter => _DetectionSetup.GetDataFunctionSaleRemarks(DetailGrid, dr, theConst.Detail_SaleId ,GetDetectionTypeId(), DetectGoodsDt);
