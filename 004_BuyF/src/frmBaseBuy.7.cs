@@ -479,7 +479,7 @@ namespace BuyF
                         // The stock comes from the current row when stock is chosen per line, else
                         // from the header stock box, 0 when empty. Provider key is 0 when not set.
                         return _ServiceGood.SelectForVouchers(FData.SessionId, mi, dt, dpVoucherDate.Text,
-                        _IsSelectStockFromDetail ? (Int32)DetailGrid.stringGrid.CurrentRow.Cells[_Main.Detail.StockId.GridFieldName].Value :
+                        _IsSelectStockFromDetail ? DetailGrid.stringGrid.CurrentRow.Cells[_Main.Detail.StockId.GridFieldName].Value.ToInt(0) :
                                  (sbStock.KeyValue == null || sbStock.KeyValue == DBNull.Value) ? 0 : Convert.ToInt32(sbStock.KeyValue),
                         false, false, 8, dt2, _SerachBoxPlaceInfo, false, true, GoodsIds, BarCode, sbProvider.KeyValue.ToInt(0));
                     }
