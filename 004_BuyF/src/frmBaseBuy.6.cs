@@ -391,10 +391,9 @@ namespace BuyF
                 decimal? nullable2 = (from x in list select x.Mab).Sum();
 
                 txtSumQuantity.Text = nullable.ToString();
-                // When a currency rate is entered, the summed amount is multiplied by the rate as
-                // an integer. For example a rate of "3" with a sum of 250.5 shows 751.5. A rate
-                // with decimals makes Convert.ToInt32 throw, and the catch reports it.
-                txtSumMab.Text = ((txtCurrencyRate.Text == "") ? nullable2.ToString() : (Convert.ToInt32(txtCurrencyRate.Text) * nullable2).ToString());
+                // When a currency rate is entered, the summed amount is multiplied by the rate.
+                // For example a rate of "3" with a sum of 250.5 shows 751.5.
+                txtSumMab.Text = ((txtCurrencyRate.Text == "") ? nullable2.ToString() : (Convert.ToDecimal(txtCurrencyRate.Text) * nullable2).ToString());
                 txtSumEzafat.Text = addSubElementSale.AddValue.ToString();
                 txtSumKosorat.Text = addSubElementSale.SubValue.ToString();
                 // Final amount is sum of amounts plus additions minus deductions; thousands

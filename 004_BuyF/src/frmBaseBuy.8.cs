@@ -208,8 +208,8 @@ namespace BuyF
         private void OnCurrencyRateChanged(object sender, EventArgs e)
         {
             // An empty rate box counts as 1 for the add/deduct items, but detail rows are only
-            // recalculated when the box holds text. Text that is not a whole number throws here.
-            addSubElementSale.SetCurrencyRate(txtCurrencyRate.Text == "" ? 1 : Convert.ToInt32(txtCurrencyRate.Text));
+            // recalculated when the box holds text. Text that is not a number throws here.
+            addSubElementSale.SetCurrencyRate(txtCurrencyRate.Text == "" ? 1 : Convert.ToInt32(Convert.ToDecimal(txtCurrencyRate.Text)));
 
             foreach (DataRow ro in (DetailGrid.stringGrid.DataSource as DataTable).Rows)
             {

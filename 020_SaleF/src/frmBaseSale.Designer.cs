@@ -359,7 +359,7 @@ global::SaleF.FrmCustomerRegister frmCustomerRegister = new global::SaleF.FrmCus
     [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
     private void txtCurrencyRate_TextChanged(object a, global::System.EventArgs b)
     {
-this.addSubElementSale.SetCurrencyRate((this.txtCurrencyRate.Text == "") ? 1 : Convert.ToInt32(this.txtCurrencyRate.Text));
+this.addSubElementSale.SetCurrencyRate((this.txtCurrencyRate.Text == "") ? 1 : Convert.ToInt32(Convert.ToDecimal(this.txtCurrencyRate.Text)));
       foreach (global::System.Data.DataRow dataRow in (this.DetailGrid.stringGrid.DataSource as global::System.Data.DataTable).Rows)
       {
         if (dataRow[((global::BaseOperationClass.TBaseOperation.FieldInfo)_Main.Detail.RowMab).GridFieldName] != global::System.DBNull.Value && dataRow[((global::BaseOperationClass.TBaseOperation.FieldInfo)_Main.Detail.RowMab).GridFieldName] != null && !(this.txtCurrencyRate.Text == ""))
