@@ -214,8 +214,9 @@ namespace BuyF
             foreach (DataRow ro in (DetailGrid.stringGrid.DataSource as DataTable).Rows)
             {
                 // Both DBNull and null are checked because a cell value can be either before
-                // Convert.ToDecimal runs.
-                if (ro[_Main.Detail.RowMab.GridFieldName] != DBNull.Value &&
+                // Convert.ToDecimal runs. Deleted rows can't be read and are skipped.
+                if (ro.RowState != DataRowState.Deleted &&
+                    ro[_Main.Detail.RowMab.GridFieldName] != DBNull.Value &&
                     ro[_Main.Detail.RowMab.GridFieldName] != null &&
                                                        txtCurrencyRate.Text != "")
                 {

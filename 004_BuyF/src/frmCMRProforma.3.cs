@@ -81,6 +81,10 @@ namespace BuyF
             {
                 foreach (DataRow row in (DetailGrid.stringGrid.DataSource as DataTable).Rows)
                 {
+                    if (row.RowState == DataRowState.Deleted)
+                    {
+                        continue;
+                    }
                     // Rows without an amount keep their previous currency amount.
                     if (row[_Main.Detail.RowMab.GridFieldName] != DBNull.Value && row[_Main.Detail.RowMab.GridFieldName] != null)
                     {

@@ -362,7 +362,7 @@ global::SaleF.FrmCustomerRegister frmCustomerRegister = new global::SaleF.FrmCus
 this.addSubElementSale.SetCurrencyRate((this.txtCurrencyRate.Text == "") ? 1 : Convert.ToInt32(Convert.ToDecimal(this.txtCurrencyRate.Text)));
       foreach (global::System.Data.DataRow dataRow in (this.DetailGrid.stringGrid.DataSource as global::System.Data.DataTable).Rows)
       {
-        if (dataRow[((global::BaseOperationClass.TBaseOperation.FieldInfo)_Main.Detail.RowMab).GridFieldName] != global::System.DBNull.Value && dataRow[((global::BaseOperationClass.TBaseOperation.FieldInfo)_Main.Detail.RowMab).GridFieldName] != null && !(this.txtCurrencyRate.Text == ""))
+        if (dataRow.RowState != global::System.Data.DataRowState.Deleted && dataRow[((global::BaseOperationClass.TBaseOperation.FieldInfo)_Main.Detail.RowMab).GridFieldName] != global::System.DBNull.Value && dataRow[((global::BaseOperationClass.TBaseOperation.FieldInfo)_Main.Detail.RowMab).GridFieldName] != null && !(this.txtCurrencyRate.Text == ""))
         {
           dataRow[((global::BaseOperationClass.TBaseOperation.FieldInfo)_Main.Detail.CurrencyRowMab).GridFieldName] = Convert.ToDecimal(dataRow[((global::BaseOperationClass.TBaseOperation.FieldInfo)_Main.Detail.RowMab).GridFieldName]) * Convert.ToDecimal(this.txtCurrencyRate.Text);
         }

@@ -148,6 +148,38 @@ namespace Erp.Tests
         }
     
 
+        /// <summary>A currency rate with decimals, typed after a saved row is deleted, gives the other row its currency amount.</summary>
+        [Fact]
+        public void BuyInvoiceTakesARateWithDecimalsPastADeletedRow()
+        {
+            List<string> boxes = Ui.Run(401, "frmBuyFactor", (data, form, shown) =>
+            {
+                Ui.Query(data, "DELETE FROM BuyDetail; DELETE FROM BuyHeader");
+                Ui.Click(form, "btnNew");
+                var provider = Ui.Control<SearchBox>(form, "sbProvider");
+                provider.Focus();
+                provider.RaiseSelected(new BaseOperationClass.Buy.BuyProvider(data.MiddleLayer).MainShowSelect(data.SessionId, null));
+                Application.DoEvents();
+                Ui.Choose(form, "sbBuyType", "1");
+                var rows = (DataTable)Ui.Field<StringGridEX>(form, "DetailGrid").stringGrid.DataSource;
+                foreach (decimal fee in new[] { 50m, 70m })
+                {
+                    DataRow row = rows.NewRow();
+                    row["ServiceGoodsID"] = 1;
+                    row["Quantity"] = 2m;
+                    row["Fee"] = fee;
+                    row["RowMab"] = 2 * fee;
+                    rows.Rows.Add(row);
+                }
+                Ui.Click(form, "btnSave");
+                rows = (DataTable)Ui.Field<StringGridEX>(form, "DetailGrid").stringGrid.DataSource;
+                rows.Rows[0].Delete();
+                Ui.Type(form, "txtCurrencyRate", "2.5");
+                Assert.Equal("140 350", string.Join(" ", new[] { "RowMab", "CurrencyRowMab" }.Select(c => Convert.ToDecimal(rows.Rows[1][c]).ToString("0"))));
+            });
+            Assert.Empty(boxes);
+        }
+
         /// <summary>A row element (computed on the row's own amount, way 72002) is an editable column of the invoice's rows; an element of another way is not; the invoice saves its row.</summary>
         [Fact]
         public void BuyInvoiceShowsARowElementAsAColumnOfItsRows()
