@@ -31,7 +31,7 @@ namespace BuyF
                             // is rounded to a whole number. For example, amount 7.5 at rate 2
                             // gives 15.
                             if (txtCurrencyRate.Visible)
-                                ((Janus.Windows.GridEX.GridEX)DetailGrid.stringGrid).CurrentRow.Cells[_Main.Detail.CurrencyRowMab.FieldName].Value = Math.Round(((Janus.Windows.GridEX.GridEX)DetailGrid.stringGrid).CurrentRow.Cells[_Main.Detail.RowMab.FieldName].Value.ToDecimalDBNULL(0m) * txtCurrencyRate.Value.ToInt(0));
+                                ((Janus.Windows.GridEX.GridEX)DetailGrid.stringGrid).CurrentRow.Cells[_Main.Detail.CurrencyRowMab.FieldName].Value = Math.Round(((Janus.Windows.GridEX.GridEX)DetailGrid.stringGrid).CurrentRow.Cells[_Main.Detail.RowMab.FieldName].Value.ToDecimalDBNULL(0m) * txtCurrencyRate.Value.ToDecimalDBNULL(0m));
                         }
                     }
                     // Editing the secondary quantity derives the unit price back from the existing
@@ -42,7 +42,7 @@ namespace BuyF
                     {
                         ((Janus.Windows.GridEX.GridEX)DetailGrid.stringGrid).CurrentRow.Cells[_Main.Detail.Fee.FieldName].Value = Math.Round(Convert.ToDecimal(((Janus.Windows.GridEX.GridEX)DetailGrid.stringGrid).CurrentRow.Cells[_Main.Detail.RowMab.FieldName].Value) / Convert.ToDecimal(((Janus.Windows.GridEX.GridEX)DetailGrid.stringGrid).CurrentRow.Cells[_Main.Detail.ChangeValue.FieldName].Value), 12);
                         if (txtCurrencyRate.Visible)
-                            ((Janus.Windows.GridEX.GridEX)DetailGrid.stringGrid).CurrentRow.Cells[_Main.Detail.CurrencyRowMab.FieldName].Value = Math.Round(((Janus.Windows.GridEX.GridEX)DetailGrid.stringGrid).CurrentRow.Cells[_Main.Detail.RowMab.FieldName].Value.ToDecimalDBNULL(0m) * txtCurrencyRate.Value.ToInt(0));
+                            ((Janus.Windows.GridEX.GridEX)DetailGrid.stringGrid).CurrentRow.Cells[_Main.Detail.CurrencyRowMab.FieldName].Value = Math.Round(((Janus.Windows.GridEX.GridEX)DetailGrid.stringGrid).CurrentRow.Cells[_Main.Detail.RowMab.FieldName].Value.ToDecimalDBNULL(0m) * txtCurrencyRate.Value.ToDecimalDBNULL(0m));
                     }
                 }
             }
@@ -205,7 +205,7 @@ namespace BuyF
             col.Visable = false;
             DetailGrid.stringGrid.ColInfo.Add(col);
             col = new ColumnInfo(_Main.Detail.DetailXDesc.GridFieldName, _Main.Detail.DetailXDesc.Caption, _Main.Detail.DetailXDesc.Width);
-            col.ColumnType = ColumnInfo.eColumnType.NumericEditBox;
+            col.ColumnType = ColumnInfo.eColumnType.TextBox;
             col.Visable = true;
             DetailGrid.stringGrid.ColInfo.Add(col);
         }
