@@ -12,6 +12,7 @@ using System.ServiceModel.Description;
 using ClientService.ServiceReference1;
 using System.ServiceModel.Configuration;
 using System.IO;
+using System.Globalization;
 using DataApp;
 using MHEncDec;
 using MHMiddle;
@@ -197,10 +198,17 @@ namespace ClientService
                     string ss = "";
                     foreach (DataColumn DC in DRL[0].Table.Columns)
                     {
-                        // Null and DBNull both become SQL NULL. Every other value is sent as a
-                        // quoted string, so the database converts it to the column's type.
+                        // Null and DBNull both become SQL NULL. Binary values are sent as hex
+                        // literals. Every other value is sent as a culture-independent quoted
+                        // string, so the database converts it to the column's type.
                         if (DRCur[DC.ColumnName] == DBNull.Value || DRCur[DC.ColumnName] == null)
                             ss += "NULL,";
+                        else if (DRCur[DC.ColumnName] is byte[])
+                            ss += "0x" + BitConverter.ToString((byte[])DRCur[DC.ColumnName]).Replace("-", "") + ",";
+                        else if (DRCur[DC.ColumnName] is DateTime)
+                            ss += "'" + ((DateTime)DRCur[DC.ColumnName]).ToString("yyyy-MM-ddTHH:mm:ss.fff", CultureInfo.InvariantCulture) + "',";
+                        else if (DRCur[DC.ColumnName] is IFormattable)
+                            ss += "'" + ((IFormattable)DRCur[DC.ColumnName]).ToString(null, CultureInfo.InvariantCulture).Replace("'", "''") + "',";
                         else
                             ss += "'" + DRCur[DC.ColumnName].ToString().Replace("'", "''") + "',";
                     }
@@ -257,6 +265,11 @@ namespace ClientService
         {
             string strErrExec = "";
             DataTable DT = FData.MiddleLayer.Open_CtrlQuery(null, FData.SessionId, "SELECT name FROM sysobjects WHERE xtype = 'p'  order by name", out strErrExec);
+            if (DT == null)
+            {
+                FData.MiddleLayer.MessageCenter.ShowMessage("عملیات دریافت اطلاعات به دلایل زیر متوقف گردید." + strErrExec, false);
+                return;
+            }
             GridEXColumn GC1 = new GridEXColumn("name", ColumnType.Text);
             GC1.Width = 200;
             TopGrid.gridMain.RootTable.Columns.Clear();
