@@ -154,6 +154,7 @@ namespace BelmeTra
         {
             this.txtEmptyW.TextChanged -= new EventHandler(CalcPureW);
             this.txtFullW.TextChanged -= new EventHandler(CalcPureW);
+            this.txtBarnameEmptyW.TextChanged -= new EventHandler(CalcPureW);
         }
 
         /// <summary>
@@ -164,6 +165,7 @@ namespace BelmeTra
         {
             this.txtEmptyW.TextChanged += new EventHandler(CalcPureW);
             this.txtFullW.TextChanged += new EventHandler(CalcPureW);
+            this.txtBarnameEmptyW.TextChanged += new EventHandler(CalcPureW);
         }
 
         #endregion
@@ -227,10 +229,12 @@ namespace BelmeTra
                 }
 
                 Action act = () => edit.Value = FormatedDate;
-                // The value is written only when the reading arrives off the UI thread; a reading
-                // raised on the UI thread leaves the field unchanged.
+                // A reading that arrives off the UI thread is marshalled to it; one raised on the
+                // UI thread is written directly.
                 if (edit.InvokeRequired)
                     edit.Invoke(act);
+                else
+                    act();
 
                 FData.GetData += AGetData;
             }
