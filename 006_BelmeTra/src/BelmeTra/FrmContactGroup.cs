@@ -146,7 +146,7 @@ namespace BelmeTra
             // editor.
             if ((int)modenode == 1 || (tvContactGroups.SelectedNode.Parent != null && (int)tvContactGroups.SelectedNode.Parent.Tag == 1))
             {//--گروه شخصی
-                saveScrollInedx = Types.CustomExtensions.ToInt(currentRow["grdContactGroupTitleID"], 0);
+                saveScrollInedx = Types.CustomExtensions.ToInt(currentRow["grdContactID"], 0);
                 frmEdit = new frmComContact(FData, currentRow["grdContactID"], null, null, currentRow["grdAddContactGroupTitle"].ToString(), true, "");
             }
             else if ((int)modenode == -1)//گروه ارتباط با اشخاص
