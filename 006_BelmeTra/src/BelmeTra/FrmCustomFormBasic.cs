@@ -78,7 +78,7 @@ namespace BelmeTra
                     if (TableFields == null || TableFields.Rows.Count <= 0)
                     {
                         FData.MiddleLayer.MessageCenter.ShowMessage(97118.v0b8YKtrBG(), false);
-                        this.Close();
+                        this.Load += (s, args) => this.Close();
                         return;
                     }
                     _CustomListForm = TableFields.Copy();
