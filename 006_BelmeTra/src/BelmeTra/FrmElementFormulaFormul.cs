@@ -56,12 +56,12 @@ namespace BelmeTra
 
             if ((_dt != null))
             {
-                // Element items get keys "gr1", "gr2"… and property items below start at "Pr100",
-                // so keys from the two lists never collide.
+                // Element items get keys "grCnst1", "grCnst2"… and property items below start at
+                // "PrCnst100", so keys from the two lists never collide.
                 var i = 1;
                 foreach (DataRow _row in _dt.Rows)
                 {
-                    var _itemCmd = new Janus.Windows.UI.CommandBars.UICommand("gr" + i.ToString());
+                    var _itemCmd = new Janus.Windows.UI.CommandBars.UICommand("grCnst" + i.ToString());
                     _itemCmd.Text = _row[_classDesc.Caption.GridFieldName].ToString() + " کد " + _row[_classDesc.Code.GridFieldName].ToString();
                     // TagString holds the code that a click inserts into the formula. Text is only
                     // the menu label.
@@ -79,7 +79,7 @@ namespace BelmeTra
                 var i = 100;
                 foreach (DataRow _row in _dt.Rows)
                 {
-                    var _itemCmd = new Janus.Windows.UI.CommandBars.UICommand("Pr" + i.ToString());
+                    var _itemCmd = new Janus.Windows.UI.CommandBars.UICommand("PrCnst" + i.ToString());
                     _itemCmd.Text = _row[_classProp.PropertyDesc.GridFieldName].ToString() + " کد " + _row[_classProp.FieldName.GridFieldName].ToString();
                     _itemCmd.TagString = _row[_classProp.FieldName.GridFieldName].ToString();
                     i += 1;
