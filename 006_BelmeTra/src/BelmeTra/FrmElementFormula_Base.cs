@@ -351,15 +351,15 @@ namespace BelmeTra
                 List<int> IdsService = new List<int>();
                 List<int> IdsSGGroup = new List<int>();
                 string strcondition = e.CurrentStringGridRow[_MainOp.Detail.Condition.GridFieldName].ToString();
-                int stratindex = strcondition.IndexOf("کالاهای خدماتی : ");
+                int stratindex = strcondition.StartsWith("کالاهای خدماتی : ") ? 0 : -1;
                 if (stratindex >= 0)
                 {
                     // The list is taken between the end of the marker and the first ";" after it,
                     // then the whole marker, list and ";" are removed so that only the free-text
                     // conditions are passed on to the condition dialog.
-                    string tmp = strcondition.Substring(stratindex + 18, (strcondition.IndexOf(";", stratindex)) - (18 + stratindex));
+                    string tmp = strcondition.Substring(stratindex + "کالاهای خدماتی : ".Length, (strcondition.IndexOf(";", stratindex)) - ("کالاهای خدماتی : ".Length + stratindex));
                     strcondition = strcondition.Replace("کالاهای خدماتی : " + tmp + ";", "");
-                    foreach (string s in tmp.Split(','))
+                    foreach (string s in tmp.Split(new char[] { ',' }, StringSplitOptions.RemoveEmptyEntries))
                     {
                         IdsService.Add(Convert.ToInt32(s));
                     }
@@ -367,9 +367,9 @@ namespace BelmeTra
                 stratindex = strcondition.IndexOf("گروه های کالاهای خدماتی : ");
                 if (stratindex >= 0)
                 {
-                    string tmp = strcondition.Substring(stratindex + 11, strcondition.IndexOf(";", stratindex) - (11 + stratindex));
+                    string tmp = strcondition.Substring(stratindex + "گروه های کالاهای خدماتی : ".Length, strcondition.IndexOf(";", stratindex) - ("گروه های کالاهای خدماتی : ".Length + stratindex));
                     strcondition = strcondition.Replace("گروه های کالاهای خدماتی : " + tmp + ";", "");
-                    foreach (string s in tmp.Split(','))
+                    foreach (string s in tmp.Split(new char[] { ',' }, StringSplitOptions.RemoveEmptyEntries))
                     {
                         IdsSGGroup.Add(Convert.ToInt32(s));
                     }
