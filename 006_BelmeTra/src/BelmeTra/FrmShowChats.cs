@@ -183,12 +183,23 @@ namespace BelmeTra
         {
             KeysConverter keyCon = new KeysConverter();
 
-            var item = cmsDefaultMessages.Items.OfType<ToolStripItem>().Where(a => keyCon.ConvertFromString((a.Tag as List<string>)[0]) != null && (Keys)keyCon.ConvertFromString((a.Tag as List<string>)[0]) == keyData);
+            var item = cmsDefaultMessages.Items.OfType<ToolStripItem>().Where(a => ConvertShortKey(keyCon, (a.Tag as List<string>)[0]) == keyData);
             if (item != null && item.Count() > 0)
             {
                 txtReply.Text = (item.SingleOrDefault().Tag as List<string>)[1];
             }
             return base.ProcessCmdKey(ref msg, keyData);
+        }
+        private static Keys? ConvertShortKey(KeysConverter keyCon, string text)
+        {
+            try
+            {
+                return (Keys?)keyCon.ConvertFromString(text);
+            }
+            catch (Exception)
+            {
+                return null;
+            }
         }
         private void Tt_Click(object sender, EventArgs e)
         {
