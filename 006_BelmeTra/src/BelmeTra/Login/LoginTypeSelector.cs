@@ -15,7 +15,7 @@ namespace BelmeTra.Login
                 // Null throws. A value that is too short, or a letter that does not match, leaves
                 // the item unchecked.
                 loginTypeList.SetItemChecked(0, value.Length >= 2 && value.Substring(0, 1) == "C");
-                loginTypeList.SetItemChecked(1, value.Length >= 2 && value.Substring(1, 1) == "I");
+                loginTypeList.SetItemChecked(1, value.Length >= 2 && value.Substring(1, 1) == "M");
                 loginTypeList.SetItemChecked(2, value.Length >= 3 && value.Substring(2, 1) == "M");
             }
         }
