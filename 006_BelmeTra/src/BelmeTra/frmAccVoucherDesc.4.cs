@@ -83,9 +83,13 @@ namespace BelmeTra
             // chosen.
             xwRnZQjAqF.Parent = aRDnqPjbdS;
             CNcndnmFG7.Parent = aRDnqPjbdS;
-            // Reapplies the debit/credit layout after the visibility changes above, because the
-            // branches above can alter controls that ProcForRDebit also sets.
-            ProcForRDebit();
+            // Reapplies the debit/credit visibility after the changes above, leaving the entered
+            // values where they are.
+            if (xwRnZQjAqF.Checked || CNcndnmFG7.Checked)
+            {
+                g02n73L70n.Visible = Eb1noqLaxU.Visible = CNcndnmFG7.Checked;
+                LZlgSo0rVC.Visible = FDwnv0Q64Q.Visible = xwRnZQjAqF.Checked;
+            }
         }
         #region DisplayDetail
         /// <summary>
@@ -191,33 +195,33 @@ namespace BelmeTra
                 TBkgwutFEO.ClearAllField();
 
                 QwigsVNZGe.KeyValue = PnPg5OHSfd.KeyValue;
-                uIngJ6r2lf.Desc1Value = TBkgwutFEO.Desc1Value;
-                uIngJ6r2lf.Desc2Value = TBkgwutFEO.Desc2Value;
+                QwigsVNZGe.Desc1Value = PnPg5OHSfd.Desc1Value;
+                QwigsVNZGe.Desc2Value = PnPg5OHSfd.Desc2Value;
                 PnPg5OHSfd.ClearAllField();
 
                 xEBgrp92Xk.KeyValue = T6igKGY6Lh.KeyValue;
-                uIngJ6r2lf.Desc1Value = TBkgwutFEO.Desc1Value;
-                uIngJ6r2lf.Desc2Value = TBkgwutFEO.Desc2Value;
+                xEBgrp92Xk.Desc1Value = T6igKGY6Lh.Desc1Value;
+                xEBgrp92Xk.Desc2Value = T6igKGY6Lh.Desc2Value;
                 T6igKGY6Lh.ClearAllField();
 
                 iV0gVdaybE.KeyValue = WHQgLo5OIR.KeyValue;
-                uIngJ6r2lf.Desc1Value = TBkgwutFEO.Desc1Value;
-                uIngJ6r2lf.Desc2Value = TBkgwutFEO.Desc2Value;
+                iV0gVdaybE.Desc1Value = WHQgLo5OIR.Desc1Value;
+                iV0gVdaybE.Desc2Value = WHQgLo5OIR.Desc2Value;
                 WHQgLo5OIR.ClearAllField();
 
                 R7ygm6iLBc.KeyValue = wGrnzoUeyd.KeyValue;
-                uIngJ6r2lf.Desc1Value = TBkgwutFEO.Desc1Value;
-                uIngJ6r2lf.Desc2Value = TBkgwutFEO.Desc2Value;
+                R7ygm6iLBc.Desc1Value = wGrnzoUeyd.Desc1Value;
+                R7ygm6iLBc.Desc2Value = wGrnzoUeyd.Desc2Value;
                 wGrnzoUeyd.ClearAllField();
 
                 OXgggeBJQc.KeyValue = Bq1ncdENDu.KeyValue;
-                uIngJ6r2lf.Desc1Value = TBkgwutFEO.Desc1Value;
-                uIngJ6r2lf.Desc2Value = TBkgwutFEO.Desc2Value;
+                OXgggeBJQc.Desc1Value = Bq1ncdENDu.Desc1Value;
+                OXgggeBJQc.Desc2Value = Bq1ncdENDu.Desc2Value;
                 Bq1ncdENDu.ClearAllField();
 
                 oLrgnZjBXd.KeyValue = P4WnMfSfXL.KeyValue;
-                uIngJ6r2lf.Desc1Value = TBkgwutFEO.Desc1Value;
-                uIngJ6r2lf.Desc2Value = TBkgwutFEO.Desc2Value;
+                oLrgnZjBXd.Desc1Value = P4WnMfSfXL.Desc1Value;
+                oLrgnZjBXd.Desc2Value = P4WnMfSfXL.Desc2Value;
                 P4WnMfSfXL.ClearAllField();
 
                 RD5gWce5MW.Checked = wjSnuDA9AM.Checked;
