@@ -1826,7 +1826,7 @@ namespace BelmeTra
             this.txtCommonDesc.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
             this.txtCommonDesc.Size = new System.Drawing.Size(251, 48);
             this.txtCommonDesc.TabIndex = 34;
-            this.txtCommonDesc.TextType = CustomControls.CustomEdit.eTextType.Decimal;
+            this.txtCommonDesc.TextType = CustomControls.CustomEdit.eTextType.String;
             this.txtCommonDesc.Value = "";
             this.txtCommonDesc.VisualStyle = Janus.Windows.GridEX.VisualStyle.Office2007;
             // 
@@ -1911,7 +1911,7 @@ namespace BelmeTra
             this.txtBackDesc.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
             this.txtBackDesc.Size = new System.Drawing.Size(251, 48);
             this.txtBackDesc.TabIndex = 0;
-            this.txtBackDesc.TextType = CustomControls.CustomEdit.eTextType.Decimal;
+            this.txtBackDesc.TextType = CustomControls.CustomEdit.eTextType.String;
             this.txtBackDesc.Value = "";
             this.txtBackDesc.VisualStyle = Janus.Windows.GridEX.VisualStyle.Office2007;
             // 
