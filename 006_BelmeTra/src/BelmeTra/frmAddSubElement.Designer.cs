@@ -625,23 +625,23 @@ namespace BelmeTra
             uiComboBoxItem11.FormatStyle.Alpha = 0;
             uiComboBoxItem11.IsSeparator = false;
             uiComboBoxItem11.Text = "بر اساس فرم طراحی فاکتور خرید اصلاحی جرئیات";
-            uiComboBoxItem11.Value = "BasedVoucherType";
+            uiComboBoxItem11.Value = ((byte)(11));
             uiComboBoxItem12.FormatStyle.Alpha = 0;
             uiComboBoxItem12.IsSeparator = false;
             uiComboBoxItem12.Text = "بر اساس فرم طراحی فاکتور خرید اصلاحی مغایرت";
-            uiComboBoxItem12.Value = "BasedVoucherType";
+            uiComboBoxItem12.Value = ((byte)(12));
             uiComboBoxItem13.FormatStyle.Alpha = 0;
             uiComboBoxItem13.IsSeparator = false;
             uiComboBoxItem13.Text = "بر اساس فرم طراحی فاکتور خرید جرئیات الزام و مغایرت";
-            uiComboBoxItem13.Value = "BasedVoucherType";
+            uiComboBoxItem13.Value = ((byte)(13));
             uiComboBoxItem14.FormatStyle.Alpha = 0;
             uiComboBoxItem14.IsSeparator = false;
             uiComboBoxItem14.Text = "بر اساس فرم طراحی فاکتور خرید اصلاحی جرئیات - گزینشی";
-            uiComboBoxItem14.Value = "BasedVoucherType";
+            uiComboBoxItem14.Value = ((byte)(14));
             uiComboBoxItem15.FormatStyle.Alpha = 0;
             uiComboBoxItem15.IsSeparator = false;
             uiComboBoxItem15.Text = "بر اساس فرم طراحی فاکتور اصلاحی خرید شرح قالب";
-            uiComboBoxItem15.Value = "BasedVoucherType";
+            uiComboBoxItem15.Value = ((byte)(15));
             this.cbCostConversion.Items.AddRange(new Janus.Windows.EditControls.UIComboBoxItem[] {
             uiComboBoxItem1,
             uiComboBoxItem2,
