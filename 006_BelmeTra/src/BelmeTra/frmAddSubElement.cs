@@ -124,10 +124,11 @@ namespace BelmeTra
             // The filter is built by joining the column name to the raw selected ID, e.g.
             // "AccountID = 42". A non-numeric ID would make DataTable.Select throw. This also
             // needs dtAccount to be filled beforehand.
-            visitControlsByState(row, dtAccount.Select(objMainData.AccountID.GridFieldName + " = " + TData.SelectRow.Rows[0][objAccAccountCred.AccountID.GridFieldName]));
+            DataRow[] result = dtAccount.Select(objMainData.AccountID.GridFieldName + " = " + TData.SelectRow.Rows[0][objAccAccountCred.AccountID.GridFieldName]);
+            visitControlsByState(row, result);
             // Unchecking all four fires their handlers, which clear the search pickers and enable
-            // the plain ones. The enabled flags that visitControlsByState just set for the plain
-            // pickers are overwritten as a result.
+            // the plain ones. The enabled flags of the plain pickers are therefore set again from
+            // the account settings afterwards.
             cbIsAutomatic.Checked = false;
             CbIsCustomer.Checked = false;
             cbIsDefferents.Checked = false;
@@ -136,6 +137,10 @@ namespace BelmeTra
             SearchCust.Enabled = false;
             SearchDef.Enabled = false;
             SearchOwe.Enabled = false;
+            SSAccCustomer.Enabled = result.Length > 0 && Convert.ToInt32(result[0]["IsInfo1"]) != 0;
+            SSAccDefements.Enabled = result.Length > 0 && Convert.ToInt32(result[0]["IsInfo3"]) != 0;
+            SSAccCredit.Enabled = result.Length > 0 && Convert.ToInt32(result[0]["IsInfo4"]) != 0;
+            SSAccOwe.Enabled = result.Length > 0 && Convert.ToInt32(result[0]["IsSecondPerson"]) != 0;
         }
 
         /// <summary>
