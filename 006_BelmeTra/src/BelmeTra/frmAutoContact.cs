@@ -162,8 +162,9 @@ namespace BelmeTra
         {
             // The person id from the constructor overwrites whatever the person box holds, so
             // every save is tied to that person; with the parameterless or data-only constructors
-            // it is null.
-            _comContact.PersonID.Value = _personId;
+            // it is null and the person box value is kept.
+            if (_personId != null)
+                _comContact.PersonID.Value = _personId;
             return base.SaveChange();
         }
 
