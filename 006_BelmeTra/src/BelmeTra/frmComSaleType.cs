@@ -217,7 +217,7 @@ namespace BelmeTra
             this.pnlJanusBaseGrid.Id = new Guid(HH4UsvGAGdundYCxuu.vmFR4jgA8Buu9sDIgj.v0b8YKtrBG(81540));
             this.PanelManagerMain.Panels.Add(this.pnlJanusBaseGrid);
             this.PanelManagerMain.BeginPanelInfo();
-            this.PanelManagerMain.AddDockPanelInfo(new Guid(HH4UsvGAGdundYCxuu.vmFR4jgA8Buu9sDIgj.v0b8YKtrBG(81616)), Janus.Windows.UI.Dock.PanelDockStyle.Left, new Size(626, 69), true);
+            this.PanelManagerMain.AddDockPanelInfo(new Guid(HH4UsvGAGdundYCxuu.vmFR4jgA8Buu9sDIgj.v0b8YKtrBG(81616)), Janus.Windows.UI.Dock.PanelDockStyle.Bottom, new Size(626, 69), true);
             this.PanelManagerMain.AddDockPanelInfo(new Guid(HH4UsvGAGdundYCxuu.vmFR4jgA8Buu9sDIgj.v0b8YKtrBG(81692)), Janus.Windows.UI.Dock.PanelDockStyle.Top, new Size(626, 249), true);
             this.PanelManagerMain.AddFloatingPanelInfo(new Guid(HH4UsvGAGdundYCxuu.vmFR4jgA8Buu9sDIgj.v0b8YKtrBG(81768)), new Point(195, 476), new Size(200, 200), false);
             this.PanelManagerMain.AddFloatingPanelInfo(new Guid(HH4UsvGAGdundYCxuu.vmFR4jgA8Buu9sDIgj.v0b8YKtrBG(81844)), new Point(327, 469), new Size(200, 200), false);
