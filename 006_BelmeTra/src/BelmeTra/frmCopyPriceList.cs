@@ -135,6 +135,7 @@ namespace BelmeTra
             {
                 dr2.SetAdded();
             }
+            iGrd.DataSource = _ResultTable.DefaultView;
             Grd_CurrentRowChanged(null);
         }
 
@@ -164,7 +165,7 @@ namespace BelmeTra
                 return;
             if (CustomField.CustomFieldId.Value != null)
             {
-                _ResultTable.DefaultView.RowFilter = "FieldId = " + CustomField.CustomFieldId.Value.ToString();
+                _ResultTable.DefaultView.RowFilter = "RowNum = " + CustomField.CustomFieldId.Value.ToString();
                 iGrd.DataSource = _ResultTable.DefaultView;
             }
         }
