@@ -123,9 +123,8 @@ namespace BelmeTra
                 // user selects it.
                 cg2.gridMain.GetRow(RowSave).CheckState = RowCheckState.Unchecked;
 
-                // The row is removed by its grid row index, which has to match its position in
-                // MainTable.
-                ProductionChartFormula.MainTable.Rows.RemoveAt(cg1.gridMain.GetRow(RowS).RowIndex);
+                // The row itself is removed from MainTable.
+                ProductionChartFormula.MainTable.Rows.Remove(RowS);
             }
         }
 
@@ -300,8 +299,8 @@ namespace BelmeTra
 
                 ProductionChartFormula.MainTable.Rows.Add(RowF);
 
-                // The row is removed by its grid row index, which has to match its position in dt.
-                dt.Rows.RemoveAt(cg2.gridMain.GetRow(RowS).RowIndex);
+                // The row itself is removed from dt.
+                dt.Rows.Remove(RowS);
 
                 // Removing the id allows the same formula to be moved to cg2 again without a
                 // duplicate-key error.
