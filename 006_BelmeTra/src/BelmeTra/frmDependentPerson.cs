@@ -84,13 +84,15 @@ namespace BelmeTra
         }
 
         /// <summary>
-        /// Reads the key and the name from whichever grid row is current, so a row must be selected
-        /// and C_DEPENDENT must be non-null or ToString throws.
+        /// Reads the key and the name from whichever grid row is current; nothing opens when no row
+        /// is current, and an empty C_DEPENDENT is passed as an empty name.
         /// </summary>
         private void MainGrid_CellDoubleClick(object sender, CellDoubleClickEventArgs e)
         {
+            if (this.MainGrid.GetCurrentGridRow() == null)
+                return;
             frmComContact fCont = new frmComContact(FData, null, null,
-                this.MainGrid.GetCurrentGridRow().Cells["C_PERSONDEPENDENT"].Value, this.MainGrid.GetCurrentGridRow().Cells["C_DEPENDENT"].Value.ToString(), true, pnlBaseBottom.Text);
+                this.MainGrid.GetCurrentGridRow().Cells["C_PERSONDEPENDENT"].Value, System.Convert.ToString(this.MainGrid.GetCurrentGridRow().Cells["C_DEPENDENT"].Value), true, pnlBaseBottom.Text);
             fCont.Show();
         }
 
