@@ -56,12 +56,16 @@ using System.ComponentModel;
             table.Columns.Add(new System.Data.DataColumn("ShortName", typeof(string)));
             table.Columns.Add(new System.Data.DataColumn("Value", typeof(double)));
             // Each listed column becomes one pie slice named after the column. This throws if no
-            // column list was given, if the report table has no rows, or if a listed column is
-            // missing from it.
+            // column list was given, or if a listed column is missing from a non-empty report
+            // table; an empty report table charts no slices.
             foreach (string columnName in this.columnNames)
             {
                 // Only the first report row is charted. The value is made positive, so -40 draws
-                // the same slice as 40, and a null or non-numeric cell throws.
+                // the same slice as 40; a null cell adds no slice and a non-numeric cell throws.
+                if (this.dataTable.Rows.Count == 0 || System.Convert.IsDBNull(this.dataTable.Rows[0][columnName]))
+                {
+                    continue;
+                }
                 table.Rows.Add(new object[]
                 {
                     columnName,
