@@ -701,7 +701,7 @@ namespace Erp.Tests
         /// <summary>
         /// The licence key picker, opened from the main window with a software type: only its activated keys
         /// listed, with the current key's web information; with a web information header, only the keys that
-        /// it lists; the key picked handed back with its value.
+        /// it lists, or with ids, only those keys; the key picked handed back with its value.
         /// </summary>
         [Fact]
         public void LicenceKeyPickerListsTheActivatedKeysOfItsType()
@@ -726,6 +726,11 @@ namespace Erp.Tests
                     Assert.Equal("AAA-3", ((BelmeTra.frmITKeyShow)form)._Selected[1]);
                     Assert.Empty(boxes);
                 }, null, Ui.Session, 1, 1, null, new int[0]);
+                Ui.Run(643, "BelmeTra.frmITKeyShow", (data, form, boxes) =>
+                {
+                    Assert.Equal(new[] { "AAA-3" }, Keys(Ui.Field<CustomGrid>(form, "Grid1")));
+                    Assert.Empty(boxes);
+                }, null, Ui.Session, 1, null, (System.Func<TData, object>)(d => Ui.Rows(d, "SELECT KeySoftwareId FROM ComITKeySoftware WHERE KeyValue = N'AAA-3'")[0]), new int[0]);
             }
             finally
             {

@@ -103,7 +103,8 @@ namespace BelmeTra
             }
             else if (_KeyValueIds != null)
             {
-                sbSelect = new StringBuilder("where KeySoftwareId");
+                // Limits the keys to the comma-separated ids passed in.
+                _MethodGridInitialized.Filters.AddManualFilters(_ComITKeySoftware.KeySoftwareId.GridFieldName, _KeyValueIds.Split(','), Types.FilterInfo.eOperationType.In);
             }
 
             // The designer already attaches this handler. Detaching it here keeps the grid binding
