@@ -1294,7 +1294,7 @@ namespace Erp.Tests
 
         /// <summary>
         /// The key values' delete (689) offers the common values of type 263; the one chosen is sent as
-        /// its delete, whose text (the descriptions framed by &amp;&amp;#) is no SQL: refused, the key stays.
+        /// its delete, which removes the key value its description names.
         /// </summary>
         [Fact]
         public void KeyValuesDeleteSendsTheChosenValues()
@@ -1314,8 +1314,8 @@ namespace Erp.Tests
                 finally { Ui.Query(data, "DELETE FROM ITKeyValue; DELETE FROM CommonInfo WHERE CommonTypeId = 263"); }
             }, "INSERT INTO ITKeyValue (KeyValue) VALUES (N'k1'); INSERT INTO CommonInfo (CommonCode, CommonDesc, CommonTypeId) SELECT N'1', CAST(MAX(ITKeyValueId) AS nvarchar(20)), 263 FROM ITKeyValue");
             Assert.Equal(1, offered);
-            Assert.Equal(new[] { "k1" }, left);
-            Assert.Single(boxes);
+            Assert.Empty(left);
+            Assert.Empty(boxes);
         }
 
         /// <summary>

@@ -47,7 +47,7 @@ namespace BelmeTra
 string.Join(",", grdData.GetSelectedOrCurrentDataRow().Select((a) => Convert.ToString(a.Field<int>(comITKeyValue.ITKeyValueId.GridFieldName))).ToArray())),
                 out errorStr))
             {
-                if (dt != null && errorStr == "")
+                if (dt != null && errorStr == "" && dt.Rows.Count == grdData.GetSelectedOrCurrentDataRow().Count())
                 {
                     _delete();
                     return;
@@ -72,10 +72,10 @@ string.Join(",", grdData.GetSelectedOrCurrentDataRow().Select((a) => Convert.ToS
 
         private void _delete()
         {
-            string dSIndexList = string.Join(",", searchBox.Desc1Value.Split(',').Select((a) => "&&#" + a + "&&#").ToArray()).Replace(",", "");
+            string dSIndexList = string.Join(",", searchBox.Desc1Value.Split(',').Select((a) => a.ToInt(0).ToString()).ToArray());
             if (comITKeyValue.MainShow(FData.SessionId, new System.Text.StringBuilder(string.Format(
 
-" Delete ITKeyValue where ITKeyValueId in (" + dSIndexList.Substring(3, dSIndexList.Length - 3) +
+" Delete ITKeyValue where ITKeyValueId in (" + dSIndexList +
 ")")))
                 == null)
             {
