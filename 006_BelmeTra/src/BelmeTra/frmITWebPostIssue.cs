@@ -162,9 +162,9 @@ namespace BelmeTra
 			{
 				sbWebKeySpatial.ClearAllField();
 			}
-			// Looks up the header description by the issue's own id, and an id that cannot be read
+			// Looks up the header description by the issue's header id, and an id that cannot be read
 			// is sent as 0.
-			ShowWebInfoHeader(CustomExtensions.ToInt(FocusedRow[mclsWebPostIssue.WebPostIssueId.GridFieldName], 0));
+			ShowWebInfoHeader(CustomExtensions.ToInt(FocusedRow[mclsWebPostIssue.KeyWebInfoHeaderId.GridFieldName], 0));
 		}
 		#endregion
 		#region Methods
@@ -238,7 +238,7 @@ namespace BelmeTra
 		}
 		private void SetClipVal(object Sender)
 		{
-			_ControlV = true;
+			if (!_ControlV) return;
 			// Only text containing ".ir" is replaced, and the replacement comes from the
 			// clipboard, not from the typed text. The TextChanged handler calls this on every
 			// edit, so the check also keeps ordinary typing from being overwritten.
@@ -251,6 +251,7 @@ namespace BelmeTra
 		private void _customEdit_TextChanged(object sender, EventArgs e)
 		{
 			SetClipVal(sender);
+			_ControlV = false;
 		}
 		private void _customEdit_KeyDown(object sender, KeyEventArgs e)
 		{
