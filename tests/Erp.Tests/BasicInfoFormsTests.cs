@@ -118,7 +118,7 @@ namespace Erp.Tests
 
         [Fact]
         public void PlaceSavesUnderTheCurrentPlace() => Job("BelmeTra.frmLocation", 618, "ComLocation", "LocationCode",
-            new[] { ("txtLocationDesc", "12"), ("rceLocationCode", "شمیرانات") },
+            new[] { ("rceLocationCode", "12"), ("txtLocationDesc", "شمیرانات") },
             Saved("SELECT LocationCode, LocationDesc, FatherLocationID, Level FROM ComLocation", "12|شمیرانات|2|2"), 1);
 
         [Fact]

@@ -38,8 +38,8 @@ namespace BelmeTra
             // mLocation becomes the operation class that the base form uses to load and save
             // records.
             FOperationClass = mLocation;
-            FOperationClass.AddRealation(mLocation.LocationCode, txtLocationDesc, "LocationCode");
-            FOperationClass.AddRealation(mLocation.LocationDesc, rceLocationCode, "txtLocationDesc");
+            FOperationClass.AddRealation(mLocation.LocationCode, rceLocationCode, "LocationCode");
+            FOperationClass.AddRealation(mLocation.LocationDesc, txtLocationDesc, "txtLocationDesc");
             FOperationClass.AddRealation(mLocation.PreNumber, udPreNumber, "udPreNumber");
             FOperationClass.AddRealation(mLocation.LocationTypeID, srcLocationType, "LocationTypeID");
             FOperationClass.AddRealation(mLocation.LocationTypeDesc, srcLocationType, "LocationTypeDesc");
@@ -130,7 +130,7 @@ namespace BelmeTra
                 else
                 {
                     mLocation.FatherLocationID.Value = null;
-                    mLocation.Level.Value = Convert.ToInt32(MainGrid.GetCurrentRow()[mLocation.Level.GridFieldName]) + 1;
+                    mLocation.Level.Value = Convert.ToInt32(MainGrid.GetCurrentRow() != null ? MainGrid.GetCurrentRow()[mLocation.Level.GridFieldName] : null) + 1;
 
                 }
             }
@@ -196,7 +196,7 @@ namespace BelmeTra
             base.SetNewMode();
             // The level cell may be null or DBNull. If it has a value, the type is preset for the
             // next level, so a selected province (level 1) presets the level 2 type.
-            if (MainGrid.GetCurrentRow()[mLocation.Level.GridFieldName] != null && MainGrid.GetCurrentRow()[mLocation.Level.GridFieldName] != DBNull.Value)
+            if (MainGrid.GetCurrentRow() != null && MainGrid.GetCurrentRow()[mLocation.Level.GridFieldName] != null && MainGrid.GetCurrentRow()[mLocation.Level.GridFieldName] != DBNull.Value)
             {
                 SetAgLocationTypeID(System.Convert.ToInt16(MainGrid.GetCurrentRow()[mLocation.Level.GridFieldName]) + 1);
             }
