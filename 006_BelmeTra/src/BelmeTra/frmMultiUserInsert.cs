@@ -139,8 +139,9 @@ namespace BelmeTra
             }
 
             // When every row was skipped no operation is queued, so Commit is not attempted and
-            // the else branch reports the skipped rows.
-            if (aUser.Operations.Count > 0 && aUser.Commit())
+            // the last branch reports the skipped rows.
+            bool aHasOperations = aUser.Operations.Count > 0;
+            if (aHasOperations && aUser.Commit())
             {
                     string aWhere = "";
                     if (aErrorRows > 0)
@@ -157,6 +158,9 @@ namespace BelmeTra
                     // added.
                     if (this.aPersonComp.ShowUserForGetUser(this.FData.SessionId) != null)
                         this.aPersonComp.SetDataGrid1(this.cGP1, null, ref aWhere, null);
+            }else if (aHasOperations)
+            {
+                FData.MiddleLayer.MessageCenter.ShowMessageError("ثبت کاربران با خطا مواجه شد");
             }else
             {
                 if (aErrorRows > 0)
