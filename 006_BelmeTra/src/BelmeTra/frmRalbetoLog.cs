@@ -221,7 +221,7 @@ namespace BelmeTra
              {
                  RalbetoLogID = a.Field<int>(FSysRalbetoLog.RalbetoLogID.GridFieldName),
                  MessageID = a.Field<object>(FSysRalbetoLog.MessageID.GridFieldName).ToStringDBNULL(),
-                 OldRalbetoStatus = a.Field<byte>(FSysRalbetoLog.RalbetoStatus.GridFieldName),
+                 OldRalbetoStatus = (byte)a.Field<object>(FSysRalbetoLog.RalbetoStatus.GridFieldName).ToInt(0),
                  NewRalbetoStatus = -1,
 
              });
