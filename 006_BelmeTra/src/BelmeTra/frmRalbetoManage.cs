@@ -161,9 +161,9 @@ namespace BelmeTra
 			}
 			else if (((sender as ButtonCommand).Name == TguEcJxs_obAS.DT6UjKVFUHiax(180750)))
 			{
-				// The selected node must not be null here; getGroupId returns null when the node
-				// is not a group.
-				FrmNewPerson frmNewPerson = new FrmNewPerson(FData, getGroupId(), frmRalbetoSimple.tvGroup.SelectedNode.Text);
+				// With no node selected, or a node that is not a group, the dialog opens with no
+				// group.
+				FrmNewPerson frmNewPerson = new FrmNewPerson(FData, frmRalbetoSimple.tvGroup.SelectedNode == null ? null : getGroupId(), frmRalbetoSimple.tvGroup.SelectedNode?.Text);
 				frmNewPerson.FormClosing += (ss, ee) =>
 				{
 					if (frmNewPerson.DialogResult == DialogResult.Yes)
