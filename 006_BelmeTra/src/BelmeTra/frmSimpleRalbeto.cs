@@ -762,7 +762,7 @@ namespace BelmeTra
                     Types.CustomExtensions.ToStringDBNULL(row["MobileNumber"]),
                     Types.CustomExtensions.ToInt(_nodeData.NodeType,0),
                     Types.CustomExtensions.ToInt(row[_keyValue],0),
-                    row["MobileNumber"],
+                    _nodeData.KeyValue,
                     Types.CustomExtensions.ToInt(row["ContactRalbetoCostCount"],0),
                     Types.CustomExtensions.ToBoolDBNULL(row["ContactAvalableForRalbeto"],false),
                     Types.CustomExtensions.ToStringDBNULL(row["Contact_Description"])
