@@ -310,11 +310,16 @@ namespace BelmeTra
         /// <summary>
         /// Validates the value editor against the type of the current GridRigth row. As a side
         /// effect, it writes the value to save into oSettingParent even when validation fails.
-        /// GridRigth must have a current row, or MyRow is null and the indexing throws.
+        /// Without a current GridRigth row, a message is shown and false is returned.
         /// </summary>
         private bool CheckFildsInsert()
         {
             DataRow MyRow = GridRigth.GetCurrentRow(false);
+            if (MyRow == null)
+            {
+                FData.MiddleLayer.MessageCenter.ShowMessage("أدخل القيمة المطلوب أدخالها");
+                return false;
+            }
 
             int iSettingType = Convert.ToInt32(MyRow[oSettingParent.SettingType.GridFieldName]);
             int iSettingID = Convert.ToInt32(MyRow[oSettingParent.SettingID.GridFieldName]);
