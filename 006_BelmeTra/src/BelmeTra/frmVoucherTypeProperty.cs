@@ -468,15 +468,15 @@ namespace BelmeTra
             {
                 if (uiTab1.SelectedTab == uitabVoucherType)
                 {
-                    _comComVoucher.PricingInVoucher.Value = false;
+                    _comComVoucher.PricingInVoucher.Value = true;
                 }
                 else if (uiTab1.SelectedTab == uiTabGaranty)
                 {
-                    _comComVoucher.IsGaranty.Value = false;
+                    _comComVoucher.IsGaranty.Value = true;
                 }
                 else if (uiTab1.SelectedTab == UITabConsumeCScenter)
                 {
-                    _comComVoucher.IsConsumeCenter.Value = false;
+                    _comComVoucher.IsConsumeCenter.Value = true;
                 }
 
                 // Checked rows are read by FieldName, whereas the single-row moves read by
@@ -598,6 +598,7 @@ namespace BelmeTra
                 // cell is changed only after the server accepts it. On failure the grid keeps the
                 // old value.
                 bool a = AInfo.Cell.Value.ToBoolDBNULL(false);
+                _comShowVoucher.VoucherTypeID.Value = AInfo.Cell.Row.Cells[_comShowVoucher.VoucherTypeID.GridFieldName].Value;
                 _comShowVoucher.InspectionMode.Value = !a;
                 if (!_comShowVoucher.MainUpdate(FData.SessionId, new List<FieldInfo> { _comShowVoucher.VoucherTypeID, _comShowVoucher.InspectionMode }))
                 {
