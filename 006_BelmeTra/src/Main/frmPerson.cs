@@ -198,10 +198,10 @@ namespace Main
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void fillforform(byte type, int personId)
         {
-            this.BirthDesc.Enabled = type != 1;
-            this.Birthdate.Enabled = type != 1;
-            this.BirthLocationid.Enabled = type != 1;
-            this.PersonFatherName.Enabled = type != 1;
+            this.BirthDesc.Enabled = type != 0;
+            this.Birthdate.Enabled = type != 0;
+            this.BirthLocationid.Enabled = type != 0;
+            this.PersonFatherName.Enabled = type != 0;
             this.IdentityNumber.Visible = type != 0;
             // Person type 10000500 turns this field off here, but the override block below turns
             // it back on. The net effect is that the register field is always enabled for that
