@@ -127,7 +127,7 @@ namespace Main
             DataRow currentRow = MainGrid.GetCurrentRow(false);
             // A row that already has a father is a subproject, and nesting below it is refused.
             // The row whose ProjectId is "1" is exempt even when it has a father.
-            if (currentRow != null && currentRow["ProjectFatherId"] != DBNull.Value && currentRow["ProjectId"].ToString() != "1")
+            if (currentRow != null && currentRow["ProjectFatherId"] != DBNull.Value && Convert.ToInt32(currentRow["ProjectFatherId"]) != 0 && currentRow["ProjectId"].ToString() != "1")
             {
                 // The form state is reset to Browse before returning false, so the base class
                 // never enters new mode for a refused add.
@@ -144,7 +144,7 @@ namespace Main
             // Labels follow the row that will become the parent: no selection or a root row gives
             // project labels. Any other row reaching here is the exempt ProjectId "1" row, so
             // subproject labels are shown.
-            if (currentRow == null || currentRow[comProject.ProjectFatherId.GridFieldName] == DBNull.Value)
+            if (currentRow == null || currentRow[comProject.ProjectFatherId.GridFieldName] == DBNull.Value || Convert.ToInt32(currentRow[comProject.ProjectFatherId.GridFieldName]) == 0)
             {
                 ctvProjectCode.LabelText = "کد پروژه";
                 ctvProjectDesc.LabelText = "پروژه";
