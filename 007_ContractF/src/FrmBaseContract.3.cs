@@ -342,10 +342,9 @@ namespace ContractF
         private void sbUnit_Showing(object sender)
         {
             TBaseOperation.TMethodInfo _MethodInfo = new TBaseOperation.TMethodInfo(FData.MiddleLayer);
-            // The current row's item id is cast straight to int, so the lookup expects a row that
-            // already has an item chosen; the item column's related columns fill this id when an
-            // item is picked.
-            _MethodInfo.Filters.AddManualFilters( "ServiceGoodsID", (int)((GridEX)DetailGrid.stringGrid).CurrentRow.Cells[_Main.Detail.ServiceGoodsId.GridFieldName].Value, Types.FilterInfo.eOperationType.Equal);
+            // The current row's item id narrows the units; a row with no item chosen yet matches no
+            // units. The item column's related columns fill this id when an item is picked.
+            _MethodInfo.Filters.AddManualFilters( "ServiceGoodsID", ((GridEX)DetailGrid.stringGrid).CurrentRow.Cells[_Main.Detail.ServiceGoodsId.GridFieldName].Value.ToInt(0), Types.FilterInfo.eOperationType.Equal);
            
             // The filter is built once per opening and captured by the delegate, so the search
             // text passed in as filterStr is not added to the query here; only the item filter
