@@ -59,6 +59,7 @@ namespace ContractF
                         // cell makes Convert throw and a zero makes the division throw; either way
                         // the catch block shows the message.
                         DetailGrid.stringGrid.CurrentRow.Cells["Quantity"].Value = Math.Round(Convert.ToDecimal(DetailGrid.stringGrid.CurrentRow.Cells["SecQuantity"].Value) / Convert.ToDecimal(DetailGrid.stringGrid.CurrentRow.Cells["ChangeValue"].Value), 5);
+                        GetRowMab("Quantity", DetailGrid.stringGrid.GetCurrentRow(null));
                     }
 
                     // The row amount is recomputed before the RowMab branch below runs. GetRowMab
@@ -74,10 +75,10 @@ namespace ContractF
                         DetailGrid.stringGrid.CurrentRow.Cells["Fee"].Value = Convert.ToDecimal(DetailGrid.stringGrid.CurrentRow.Cells["RowMab"].Value) / Convert.ToDecimal(DetailGrid.stringGrid.CurrentRow.Cells["Quantity"].Value);
                     }
 
-                    if (e.Column == DetailGrid.stringGrid.RootTable.Columns["Quantity"] || e.Column == DetailGrid.stringGrid.RootTable.Columns["RowMab"] || e.Column == DetailGrid.stringGrid.RootTable.Columns["Fee"])
+                    if (e.Column == DetailGrid.stringGrid.RootTable.Columns["Quantity"] || e.Column == DetailGrid.stringGrid.RootTable.Columns["RowMab"] || e.Column == DetailGrid.stringGrid.RootTable.Columns["Fee"] || e.Column == DetailGrid.stringGrid.RootTable.Columns["SecQuantity"] || e.Column == DetailGrid.stringGrid.RootTable.Columns["RemainQuantity"])
                     {
                         // Totals are rebuilt only after edits that can change a line amount:
-                        // Quantity, RowMab or Fee.
+                        // Quantity, SecQuantity, RemainQuantity, RowMab or Fee.
                         GetSum(DetailGrid.stringGrid.DataSource as DataTable, true);
                     }
 
