@@ -122,9 +122,8 @@ namespace CrmF
                 autoWorkFollowOperation = new AutoWorkFollow(FData.MiddleLayer);
             }
             // Loads the activity log filtered by the CRM table id and the selected customer's id.
-            // The id falls back to 0 when the value does not convert; row itself is dereferenced
-            // without a null check.
-            if (autoWorkFollowOperation.MainShow(FData.SessionId, null, 0, null, null, null, new int?(CrmInfo.MainOpInfo.TableId), new int?(row[CrmInfo.CrmInfoId.GridFieldName].ToInt(0))) == null)
+            // The id falls back to 0 when the value does not convert or no customer row is current.
+            if (autoWorkFollowOperation.MainShow(FData.SessionId, null, 0, null, null, null, new int?(CrmInfo.MainOpInfo.TableId), new int?(row == null ? 0 : row[CrmInfo.CrmInfoId.GridFieldName].ToInt(0))) == null)
             {
                 FData.ShowMessageError();
             }
@@ -388,7 +387,7 @@ namespace CrmF
             if (DetailTabs.SelectedTab == summaryTabPage)
             {
                 // Tabs 0 and 1 reload the customer list itself; any other tab only reloads
-                // follow-ups for the current customer.
+                // follow-ups (contacts on the contact tab) for the current customer.
                 if (MainTabs.SelectedIndex.ExistIN(0, 1))
                 {
                     string input = "";
@@ -411,7 +410,7 @@ namespace CrmF
                     }
                     return false;
                 }
-                return LoadOperationRecord(MainGrid.GetCurrentRow());
+                return (MainTabs.SelectedTab == contactTabPage) ? LoadAlternateOperationRecord(MainGrid.GetCurrentRow()) : LoadOperationRecord(MainGrid.GetCurrentRow());
             }
             // When the summary detail tab is not selected, refresh shows the alternate main view
             // and always reports success.
