@@ -65,11 +65,11 @@ namespace CrmF
 
         /// <summary>
         /// Reads the detail date from the grid's current row by the detail's grid field name. With
-        /// no current row, or an empty date cell, the ToString call throws before the form opens.
+        /// no current row, or an empty date cell, the form opens on its own date.
         /// </summary>
         private void btnShowAppointment_Click(object sender, EventArgs e)
         {
-            FData.CreateForm(ResourceStrings.StringTable.U4vtCF2Exn(47624), "CrmF.frmCrmAppointment", ResourceStrings.StringTable.U4vtCF2Exn(47644), 0x289, false, null, null, null, true, false,new object[]{ FData, DetailGrid.stringGrid.CurrentRow.Cells[_Header.Detail.DetailDate.GridFieldName].Value.ToString()});
+            FData.CreateForm(ResourceStrings.StringTable.U4vtCF2Exn(47624), "CrmF.frmCrmAppointment", ResourceStrings.StringTable.U4vtCF2Exn(47644), 0x289, false, null, null, null, true, false,new object[]{ FData, DetailGrid.stringGrid.CurrentRow?.Cells[_Header.Detail.DetailDate.GridFieldName].Value?.ToString() ?? ""});
 
         }
 
