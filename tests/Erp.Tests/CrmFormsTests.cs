@@ -287,7 +287,7 @@ namespace Erp.Tests
 
         [Fact]
         public void ComplaintIsSavedWithItsCompanyAndRefusedWithoutCallerOrMobile() =>
-            SavesACallWithItsCompany(329, "frmCrmComplaint", "serviceCodeEdit", "مقدار Text وارد نشده است", "0912", "Caller Co|021-7|False|1|27401");
+            SavesACallWithItsCompany(329, "frmCrmComplaint", "serviceCodeEdit", "لطفا شماره تماس حضوری درصورتین که گیرنده مشتری می باشد را وارد نمایید ", "0912", "Caller Co|021-7|False|1|27401");
 
         [Fact]
         public void SavedCustomersCallIsSavedWithItsCompanyAndRefusedWithoutWorkType() =>

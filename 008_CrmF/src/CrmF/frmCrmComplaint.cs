@@ -93,7 +93,7 @@ namespace CrmF
                 return false;
             }
             // On the general tab a service number is required unless _IsSaveCustomer is set.
-            if (detailTabs.SelectedTab == generalTabPage
+            if (mainTab.SelectedTab == generalTabPage
                 && _IsSaveCustomer == false && (serviceCodeEdit.Text == ""))
             {
                 FData.MiddleLayer.MessageCenter.ShowMessage("لطفا شماره تماس حضوری درصورتین که گیرنده مشتری می باشد را وارد نمایید ", false);
@@ -350,11 +350,13 @@ namespace CrmF
                 }
                 else
                 {
-                    // The time is appended to the due date here as well; unlike the insert path,
-                    // the update path never trims it back.
+                    // The time is appended to the due date here as well; after the update the
+                    // text is cut back to its first 10 characters.
                     dueDateEdit.Text += " " + durationEdit.Text;
 
                     result = complaintFollows.MainUpdate(SessionId, _ComplaintRow["CrmComplaintNo"].ToInt(0), statusCombo.SelectedValue.ToInt(0));
+                    if (dueDateEdit.Text.Length > 10)
+                        dueDateEdit.Text = dueDateEdit.Text.Substring(0, 10);
                 }
             }
             else if (mainTab.SelectedTab == alarmTabPage)
