@@ -21,6 +21,7 @@ namespace CrmF
         protected Boolean _UpdateGrid;
         private BaseOperationClass.TBaseOperation FBaseTest;
         protected Boolean _Value;
+        private GridEXColumn _ClickedColumn;
         public frmCrmFormState(DataApp.TData AData)
             : base(AData)
         {
@@ -211,7 +212,10 @@ namespace CrmF
             }
             // The station id is read once from the current top row and shared by every insert in
             // the loop. State is fixed at 0 for each new link.
-            FCRMFormStat.CRMStatId.Value = GridTop.GetCurrentRow(false)[FCommonInfo.CommonId.GridFieldName];
+            DataRow stationRow = GridTop.GetCurrentRow(false);
+            if (stationRow == null)
+                return;
+            FCRMFormStat.CRMStatId.Value = stationRow[FCommonInfo.CommonId.GridFieldName];
             FCRMFormStat.State.Value = 0;
             foreach (DataRow row in rows)
             {
@@ -225,9 +229,9 @@ namespace CrmF
                 if (FCRMFormStat.MainInsert(FData.SessionId) > 0)
                 {
                     // The moved form leaves the right grid by deleting its row from
-                    // FSysFormsTop.MainTable, without querying again. The row's grid position is
-                    // used as its index in the table.
-                    FSysFormsTop.MainTable.Rows.RemoveAt(GridRigth.gridMain.GetRow(row).RowIndex);
+                    // FSysFormsTop.MainTable, without querying again. The data row itself is
+                    // removed from the table.
+                    FSysFormsTop.MainTable.Rows.Remove(row);
                 }
                 else
                 {
@@ -288,7 +292,7 @@ namespace CrmF
             {
                 // The edited column decides which flag gets _Value. Any column other than
                 // ByProperty is treated as InActive.
-                if (GridLeft.gridMain.CurrentColumn.DataMember == FCRMFormStat.ByProperty.GridFieldName)
+                if ((_ClickedColumn ?? GridLeft.gridMain.CurrentColumn).DataMember == FCRMFormStat.ByProperty.GridFieldName)
                     FCRMFormStat.ByProperty.Value = _Value;
                 else
                     FCRMFormStat.InActive.Value = _Value;
@@ -313,9 +317,15 @@ namespace CrmF
                 // A null or DBNull cell counts as false, so its first click sets it to true. The
                 // new value is kept in _Value, which the validation handler writes to the record.
                 e.Cell.Value = _Value = !e.Cell.Value.ToBoolDBNULL(false);
+                DataRow clicked = ((DataRowView)e.Cell.Row.DataRow).Row;
+                FCRMFormStat.CRMFormStatId.Value = clicked[FCRMFormStat.CRMFormStatId.GridFieldName];
+                FCRMFormStat.ByProperty.Value = clicked[FCRMFormStat.ByProperty.GridFieldName];
+                FCRMFormStat.InActive.Value = clicked[FCRMFormStat.InActive.GridFieldName];
+                _ClickedColumn = e.Cell.Column;
                 // The save runs at once with _UpdateGrid set. The flag is cleared right after, so
                 // only this click path passes true to MainUpdate.
                 GridLeftRowAndCellValidated(sender, new RowAndCellValidatedEventArgs());
+                _ClickedColumn = null;
                 _UpdateGrid = false;
             }
         }
