@@ -190,6 +190,10 @@ namespace CrmF
                     base.FTextChanged(sender, e);
                 }
             }
+            else if (sender != PositionSearch)
+            {
+                base.FTextChanged(sender, e);
+            }
         }
 
         private void OnCommandClicked(object sender, Janus.Windows.UI.CommandBars.CommandEventArgs e)
