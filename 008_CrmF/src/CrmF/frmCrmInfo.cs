@@ -249,14 +249,18 @@ namespace CrmF
             else if (MainTabs.SelectedTab == gridTabPage)
             {
                 var dataRow = MainGrid.GetCurrentRow(false);
-                // Same date plus separator plus time combination as on insert; here it is not
-                // trimmed back on failure.
+                // Same date plus separator plus time combination as on insert; on failure it is
+                // cut back to the first 10 characters.
                 followDateEdit.Text = followDateEdit.Text + ResourceStrings.StringTable.GetString(21458) + followTimeEdit.Text;
                 isResult = OpFollow.MainUpdate(SessionId, dataRow[ResourceStrings.StringTable.GetString(21464)].ToInt(), statusComboBox.SelectedValue.ToInt());
 
                 if (isResult)
                 {
                     RefreshFollowInfo(InfoRow);
+                }
+                else if (followDateEdit.Text.Length > 10)
+                {
+                    followDateEdit.Text = followDateEdit.Text.Substring(0, 10);
                 }
             }
             else if (MainTabs.SelectedTab == contactTabPage)
@@ -283,9 +287,10 @@ namespace CrmF
                 var oldCompanyId = dataRow[CrmInfo.CompanyId.GridFieldName];
                 var oldCustomerId = dataRow[CrmInfo.CustomerId.GridFieldName];
                 result = CrmInfo.MainDelete(SessionId);
-                // DeleteOthers runs even when MainDelete returns false; only MainDelete's result
+                // DeleteOthers runs only when MainDelete succeeds; only MainDelete's result
                 // is reported.
-                CrmInfo.DeleteOthers(SessionId, oldContactId, oldCompanyId, oldCustomerId);
+                if (result)
+                    CrmInfo.DeleteOthers(SessionId, oldContactId, oldCompanyId, oldCustomerId);
             }
             else if (MainTabs.SelectedTab == gridTabPage || MainTabs.SelectedTab == contactTabPage)
             {
