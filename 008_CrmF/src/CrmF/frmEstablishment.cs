@@ -320,19 +320,20 @@ namespace CrmF
                 row2.Cells[this._Header.Detail.Quantity.GridFieldName].Value = currentRow[this._RefHed.Detail.Quantity.GridFieldName];
                 row2.EndEdit();
             }
-            // Handlers are reattached and the change flag is cleared only when the base save
-            // succeeds. The method still returns true in every case.
-            if (base.SaveChange(IsTempSave))
+            // Handlers are reattached in every case; the change flag is cleared only when the base
+            // save succeeds, and the result of the base save is returned.
+            bool saved = base.SaveChange(IsTempSave);
+            this.txtDetailDesc.TextChanged += new EventHandler(this.control_TextChanged);
+            this.txtDetailDate.TextChanged += new EventHandler(this.control_TextChanged);
+            this.txtEndTime.TextChanged += new EventHandler(this.control_TextChanged);
+            this.txtStartTime.TextChanged += new EventHandler(this.control_TextChanged);
+            this.txtEPercent.TextChanged += new EventHandler(this.control_TextChanged);
+            this.txtCancelDesc.TextChanged += new EventHandler(this.control_TextChanged);
+            if (saved)
             {
-                this.txtDetailDesc.TextChanged += new EventHandler(this.control_TextChanged);
-                this.txtDetailDate.TextChanged += new EventHandler(this.control_TextChanged);
-                this.txtEndTime.TextChanged += new EventHandler(this.control_TextChanged);
-                this.txtStartTime.TextChanged += new EventHandler(this.control_TextChanged);
-                this.txtEPercent.TextChanged += new EventHandler(this.control_TextChanged);
-                this.txtCancelDesc.TextChanged += new EventHandler(this.control_TextChanged);
                 base.isChangefFieldValue = false;
             }
-            return true;
+            return saved;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -651,16 +652,19 @@ namespace CrmF
                 {
                     this.FData.MiddleLayer.MessageCenter.ShowMessageError("پس از ذخیره سازی خطایی رخداده", null);
                 }
-                // An empty result still gets one blank row, so the editor boxes always have a
-                // current row to write into for a service with no sessions yet.
-                if (table.Rows.Count == 0)
+                else
                 {
-                    table.Rows.Add(table.NewRow());
-                }
-                this.DetailGrid.stringGrid.DataSource = table;
-                if (this.OpenDetail != null)
-                {
-                    this.OpenDetail(this, null);
+                    // An empty result still gets one blank row, so the editor boxes always have a
+                    // current row to write into for a service with no sessions yet.
+                    if (table.Rows.Count == 0)
+                    {
+                        table.Rows.Add(table.NewRow());
+                    }
+                    this.DetailGrid.stringGrid.DataSource = table;
+                    if (this.OpenDetail != null)
+                    {
+                        this.OpenDetail(this, null);
+                    }
                 }
             }
             else
