@@ -306,6 +306,8 @@ namespace CrmF
             dependentSearch.MethodGetData = delegate(string filterStr)
             {
                 filterMethodInfo.Filters.Clear();
+                filterMethodInfo.SelectedFilteds.Clear();
+                filterMethodInfo.ReturnValues.Clear();
                 filterMethodInfo.FKeyField = this.dependentOperation.DependentId;
                 filterMethodInfo.Filters[ComPersonDependent.FieldName.PersonId].Left = ComPersonDependent.FieldName.PersonId.ToStringDBNULL();
                 filterMethodInfo.Filters[ComPersonDependent.FieldName.PersonId].Operation = Types.FilterInfo.eOperationType.Equal;
