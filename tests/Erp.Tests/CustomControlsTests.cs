@@ -87,5 +87,33 @@ namespace Erp.Tests
             Assert.Equal(new[] { "002,00001750", "01,001234,00001500", "02,987654,00000250" },
                 written.Split(new[] { "\r\n" }, StringSplitOptions.RemoveEmptyEntries));
         }
+
+        /// <summary>Two files, each with its one line of rows, are both written.</summary>
+        [Fact]
+        public void BankDiskWritesTwoFilesEachWithItsLineOfRows()
+        {
+            var columns = new DataTable();
+            columns.Columns.Add("GridFieldName");
+            columns.Columns.Add("ControlName");
+            columns.Columns.Add("ControlProp");
+            var bank = new FormatBank(columns);
+            foreach (string name in new[] { "a.txt", "b.txt" })
+            {
+                var file = new FormatFile(columns) { FileName = name };
+                bank.FormatFiles.Add(file);
+                var detail = new FormatLine(columns) { Kind = FormatLine.eKind.Detail, Seperator = "," };
+                file.FormatLines.Add(detail);
+                detail.Items.Add(new Item(columns) { Caption = "Amount", GridFieldName = "ElementValue", Length = 4 });
+            }
+            bank.ItemValueRequest += (sender, e) => e.Value = "";
+            var people = new DataTable();
+            people.Columns.Add("ElementValue", typeof(decimal));
+            people.Rows.Add(15m);
+            string dir = Path.Combine(Path.GetTempPath(), "bankdisk" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(dir);
+
+            Assert.Null(bank.CreateFiles(dir, people, null));
+            Assert.Equal(new[] { "0015", "0015" }, Directory.GetFiles(dir).Select(f => File.ReadAllText(f).Trim()));
+        }
     }
 }

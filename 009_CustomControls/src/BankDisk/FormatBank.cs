@@ -268,7 +268,7 @@ namespace CustomControls.BankDisk
             {
                 ex = new CustomException("ماهیت بعضی از سطور مشخص نمی باشد.سطرها یا باید شامل اطلاعات سربرگ باشند یا اطلاعات اقلام.");
             }
-            else if (FormatFiles.OfType<FormatFile>().SelectMany(a => a.FormatLines.OfType<FormatLine>().Where(b => b.Kind == FormatLine.eKind.Detail)).Count() > 1)
+            else if (FormatFiles.OfType<FormatFile>().Any(a => a.FormatLines.OfType<FormatLine>().Count(b => b.Kind == FormatLine.eKind.Detail) > 1))
             {
                 ex = new CustomException("در هر فایل باید حداکثر یک سطر برای اطلاعات اقلام تعریف شود");
             }
@@ -549,8 +549,8 @@ namespace CustomControls.BankDisk
                     int start = 0;
                     foreach (Item item in itemCol)
                     {
-                        var r = itemCol.Where(a => a.Index < colINdex);
-                        start = (itemCol.Count() == 0) ? 0 : (from i in itemCol select i.Length).Sum();
+                        var r = itemCol.Where(a => a.Index < item.Index);
+                        start = (r.Count() == 0) ? 0 : (from i in r select i.Length).Sum();
 
                         ConflictItem _item = new ConflictItem();
                         _item.Caption = item.Caption;
