@@ -202,7 +202,7 @@ namespace CustomControls.BankDisk
 
         internal void SetXml(XElement element)
         {
-            XElement e = element.Element("Index");
+            XElement e = element.Element("index") ?? element.Element("Index");
             Index = e != null ? int.Parse(e.Value) : 0;
 
             e = element.Element("Kind");
