@@ -140,13 +140,16 @@ namespace CustomControls
             {
                 _ballonIsShowing = false;
 
+                // Clearing the timer here ends any fade-in loop still checking it.
+                _ballon._ballontimer.Enabled = false;
+
                 new System.Threading.Thread(new System.Threading.ThreadStart(() =>
                 {
                     int i = 0;
-                    // The fade-out runs only while the timer is enabled, so a new ShowBallon that
+                    // The fade-out runs only while the timer stays disabled, so a new ShowBallon that
                     // restarts the timer keeps the balloon visible. At 0.02 per 70 ms a fade from
                     // 0.7 takes about 35 steps, roughly 2.5 s.
-                    while (_ballon.Opacity > 0 && _ballon._ballontimer.Enabled)
+                    while (_ballon.Opacity > 0 && !_ballon._ballontimer.Enabled)
                     {
                         _ballon.Invoke(new System.Threading.ThreadStart(() => { _ballon.Opacity -= 0.02; }));
                         System.Threading.Thread.Sleep(70);
@@ -154,11 +157,8 @@ namespace CustomControls
                     }
 
                     // Hide is called only if no show re-armed the timer during the fade.
-                    if (_ballon._ballontimer.Enabled)
+                    if (!_ballon._ballontimer.Enabled)
                         _ballon.Invoke(new System.Threading.ThreadStart(() => { _ballon.Hide(); }));
-
-                    // Clearing the timer here ends any fade-in loop still checking it.
-                    _ballon._ballontimer.Enabled = false;
                 })) { IsBackground = true }.Start();
             }
             catch
