@@ -282,7 +282,7 @@ namespace CustomControls
                     }
                     else if (this.TotalRowBehavior == eTotalRowBehavior.UntilCurrentRow)
                     {
-                        for (int i = 0; i <= this.CurrentRow.Position; i++)
+                        for (int i = 0; this.CurrentRow != null && i <= this.CurrentRow.Position; i++)
                         {
 
                             for (int j = 0; j < this.GetRow(i).Cells.Count; j++)
@@ -522,7 +522,7 @@ namespace CustomControls
                 int maxPosition = this.RootTable.Columns.Cast<GridEXColumn>().Where(a => a.Visible && a.AllowSort).Max(a => a.Position);
                 while (!found)
                 {
-                    if (this.Col == maxPosition)
+                    if (this.Col >= maxPosition)
                         this.Col = 0;
                     else
                         this.Col += 1;
