@@ -230,6 +230,17 @@ namespace CustomControls
 
                         }
                         else
+                            if (data.CalcKey == eCalcKey.Decimal)
+                            {
+                                if (MustResetShow)
+                                {
+                                    ShowValue = "0";
+                                    MustResetShow = false;
+                                }
+                                if (!ShowValue.Contains("."))
+                                    ShowValue += data.Text;
+                            }
+                        else
                             if (data.CalcKey == eCalcKey.Clear)
                             {
                                 ShowValue = "0";
@@ -378,7 +389,7 @@ namespace CustomControls
             _d.WindowsKeys.Add(Keys.Decimal);
             _d.CalcKey = eCalcKey.Decimal;
             _d.Text = @".";
-            // With type None, this entry's Text is never appended to ShowValue.
+            // With type None, this entry's Text is appended to ShowValue by the None branch of AddNewText.
             _d.clacKeyType = eclaKeyType.None;
             _lstBtnData.Add(_d);
 

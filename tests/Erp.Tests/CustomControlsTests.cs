@@ -115,5 +115,14 @@ namespace Erp.Tests
             Assert.Null(bank.CreateFiles(dir, people, null));
             Assert.Equal(new[] { "0015", "0015" }, Directory.GetFiles(dir).Select(f => File.ReadAllText(f).Trim()));
         }
+
+        [Fact]
+        public void CalculatorTakesADecimalPoint()
+        {
+            var calc = new Calc();
+            foreach (Keys key in new[] { Keys.D1, Keys.Decimal, Keys.D5 })
+                calc.InvokePressButton(key);
+            Assert.Equal("1.5", calc.ShowValue);
+        }
     }
 }
