@@ -211,7 +211,10 @@ namespace CustomControls
 
                 // Reapplies the current DesignMode to the new control. Handlers on a previously
                 // assigned control are not removed here.
-                Refresh();
+                if (_MainControl != null)
+                {
+                    Refresh();
+                }
 
 
 
@@ -429,7 +432,7 @@ namespace CustomControls
                 // coordinates by adding the child's Location. For example, a child at (40,10)
                 // clicked at (5,3) is probed at (45,13).
                 controlUnderDrag = MainControl.GetChildAtPoint(((System.Windows.Forms.Control)sender).Location + new Size(e.Location.X, e.Location.Y));
-                if (!controlUnderDrag.Visible)
+                if (controlUnderDrag != null && !controlUnderDrag.Visible)
                 {
 
                     return;
