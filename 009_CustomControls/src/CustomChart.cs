@@ -9,6 +9,7 @@ using System.Drawing.Printing;
 using System.IO;
 using System.Drawing.Text;
 using System.Drawing.Drawing2D;
+using System.Globalization;
 
 namespace CustomControls
 {
@@ -44,12 +45,12 @@ namespace CustomControls
             // Controls, the single chart area and the single legend must exist before anything
             // below indexes ChartAreas[0] or Legends[0].
             this.InitializeComponent();
-            if (SetDefault)
-                SetpnlChartControl();
             ConfigureChart();               //General Chart
             ConfigureLegend();              //Main Legend
             ConfigureChartArea();           //Main ChartArea
             configureControl();             //Control
+            if (SetDefault)
+                SetpnlChartControl();
         }
 
         /// <summary>
@@ -252,13 +253,13 @@ namespace CustomControls
                 {
                     // The list values are percentages, and PointWidth takes a fraction: a choice
                     // of 60 writes "PointWidth=0.6".
-                    customproerties[customproerties.IndexOf(exitproeprties)] = "PointWidth=" + (width / 100).ToString();
+                    customproerties[customproerties.IndexOf(exitproeprties)] = "PointWidth=" + (width / 100).ToString(CultureInfo.InvariantCulture);
                 }
                 else
                 {
                     if (customproerties == null)
                         customproerties = new List<string>();
-                    customproerties.Add("PointWidth=" + (width / 100).ToString());
+                    customproerties.Add("PointWidth=" + (width / 100).ToString(CultureInfo.InvariantCulture));
                 }
                 serie.CustomProperties = string.Join(",", customproerties.ToArray());
             }
@@ -337,6 +338,7 @@ namespace CustomControls
                 using (var ms = new MemoryStream())
                 {
                     mainChart.Serializer.Save(ms);
+                    ms.Position = 0;
                     using (var f = new Form())
                     {
                         f.Width = 1100;
