@@ -53,7 +53,7 @@ namespace CustomControls
                 Label = new InterNalLabel();
                 Label.TextChanged += new EventHandler(Label_TextChanged);
                 this.Controls.Add(Label);
-                Label.DataBindings.Add("Visible", this, "Visible");
+                Label.DataBindings.Add("Visible", this, "Visible").Format += (s, e) => e.Value = (bool)e.Value && _LabelVisable;
                 Label.DataBindings.Add("Enabled", this, "Enabled");
             }
             LabelVisable = true;

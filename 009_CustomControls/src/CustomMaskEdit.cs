@@ -112,7 +112,7 @@ namespace CustomControls
                 Label.TextChanged += new EventHandler(Label_TextChanged);
                 this.Controls.Add(Label);
                 // Bindings keep the label and button visible and enabled together with the box.
-                Label.DataBindings.Add("Visible", this, "Visible");
+                Label.DataBindings.Add("Visible", this, "Visible").Format += (s, e) => e.Value = (bool)e.Value && _LabelVisable;
                 Label.DataBindings.Add("Enabled", this, "Enabled");
             }
             if (_btnMonth == null)
