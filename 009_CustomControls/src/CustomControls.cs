@@ -196,7 +196,8 @@ namespace CustomControls
             faxServer = new FaxServer();
             machineName = faxMachineName;
             folderName = tempFolderName;
-            folderName = faxServer.Configuration.ArchiveLocation + @"\Inbox\";
+            if (folderName.ToStringDBNULL() == "")
+                folderName = faxServer.Configuration.ArchiveLocation + @"\Inbox\";
         }
         /// <summary>
         /// An empty faxInboxPath keeps tempFolderName unless that is empty as well, in which case
@@ -236,11 +237,11 @@ namespace CustomControls
                 {
                     FaxIncomingMessage message = (FaxIncomingMessage)faxIncomingMessageIterator.Message;
                     String fileName = folderName + Guid.NewGuid().ToString() + ".tif";
-                    // The entry is added before the copy. A COMException in CopyTiff or Delete
-                    // therefore ends the loop, and the partial list comes back with an entry for
-                    // that message.
-                    messageList.Add(new FaxFile(fileName, message.Id));
+                    // The entry is added after the copy. A COMException in CopyTiff or Delete
+                    // therefore ends the loop, and the partial list comes back with entries only
+                    // for files that were written.
                     message.CopyTiff(fileName);
+                    messageList.Add(new FaxFile(fileName, message.Id));
                     message.Delete();
                     faxIncomingMessageIterator.MoveNext();
                 }
@@ -420,7 +421,7 @@ namespace CustomControls
                             else
                             {
                                 img.Save(tempMs, ImageFormat.Jpeg);
-                                using (System.Drawing.Image tempImg = System.Drawing.Image.FromStream(tempMs))
+                                System.Drawing.Image tempImg = System.Drawing.Image.FromStream(tempMs);
                                 {
                                     lstImg.Add(tempImg);
                                 }
