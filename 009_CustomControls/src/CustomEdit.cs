@@ -436,7 +436,7 @@ namespace CustomControls
                 }
                 else if (key == Keys.OemPeriod || key == Keys.Decimal)
                 {
-                    if (!Value.Contains(DefualtCultureInfo.NumberFormat.NumberDecimalSeparator) && !string.IsNullOrEmpty(Value))
+                    if (!Text.Contains(DefualtCultureInfo.NumberFormat.NumberDecimalSeparator) && !string.IsNullOrEmpty(Value))
                     {
                         bResult = true;
                     }
@@ -770,12 +770,12 @@ namespace CustomControls
                     CalcedFormul = CalcedFormul.Replace("[" + ct.Name.Replace("_cus_", "") + "]", string.IsNullOrEmpty(str_val) ? "null" : str_val);
                 }
                 // Each DateDiff(a,b) match becomes the days between the two Persian dates, a minus
-                // b, or 0 if either is null. The argument regexes always read the first "(" … ","
-                // and "," … ")" in the whole formula, not the ones inside the current match.
+                // b, or 0 if either is null. The argument regexes read the "(" … "," and "," … ")"
+                // inside the current match.
                 foreach (Match item in Regex.Matches(CalcedFormul, @"DateDiff\(.+?,.+?\)"))
                 {
-                    string date_param_1 = Regex.Matches(CalcedFormul, @"\(.+?,")[0].Value.Replace("(", "").Replace(",", "").Replace("\"", "");
-                    string date_param_2 = Regex.Matches(CalcedFormul, @",.+?\)")[0].Value.Replace(")", "").Replace(",", "").Replace("\"", "");
+                    string date_param_1 = Regex.Matches(item.Value, @"\(.+?,")[0].Value.Replace("(", "").Replace(",", "").Replace("\"", "");
+                    string date_param_2 = Regex.Matches(item.Value, @",.+?\)")[0].Value.Replace(")", "").Replace(",", "").Replace("\"", "");
                     double val = 0;
                     if (date_param_1 != "null" && date_param_2 != "null")
                     {
