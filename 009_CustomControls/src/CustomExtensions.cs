@@ -130,17 +130,39 @@ namespace CustomControls
 
                 if (customAttr is XmlSerializeCustome)
                 {
+                    XmlSerializeCustome attribute = customAttr as XmlSerializeCustome;
+                    string name = string.IsNullOrEmpty(attribute.ElementName.Trim()) ? properties[i].Name : attribute.ElementName.Trim();
+                    string text = null;
+
+                    if (attribute.ItemType == XmlSerializeCustome.eSerializeItemType.Element)
+                    {
+                        if (xElement.Element(name) != null)
+                            text = xElement.Element(name).Value;
+                    }
+                    else if (attribute.ItemType == XmlSerializeCustome.eSerializeItemType.Attribute)
+                    {
+                        if (xElement.Attribute(name) != null)
+                            text = xElement.Attribute(name).Value;
+                    }
+                    else if (attribute.ItemType == XmlSerializeCustome.eSerializeItemType.Value)
+                    {
+                        if (xElement.Nodes().OfType<XText>().Any())
+                            text = string.Concat(xElement.Nodes().OfType<XText>().Select(t => t.Value));
+                    }
+
                     // if its our property
-                    if (xElement.Element(properties[i].Name) != null)
+                    if (text != null)
                     {
                         Type myType_Old = properties[i].PropertyType;
 
-                        // Enums are parsed by name; other types go through Convert.ChangeType,
-                        // which throws on text that does not convert.
+                        // Enums are parsed by name; byte arrays are read from Base64; other types
+                        // go through Convert.ChangeType, which throws on text that does not convert.
                         if (myType_Old.IsEnum)
-                            properties[i].SetValue(xmlSerialize, Enum.Parse(myType_Old, xElement.Element(properties[i].Name).Value), null);
+                            properties[i].SetValue(xmlSerialize, Enum.Parse(myType_Old, text), null);
+                        else if (myType_Old == typeof(byte[]))
+                            properties[i].SetValue(xmlSerialize, Convert.FromBase64String(text), null);
                         else
-                            properties[i].SetValue(xmlSerialize, Convert.ChangeType(xElement.Element(properties[i].Name).Value, properties[i].PropertyType), null);
+                            properties[i].SetValue(xmlSerialize, Convert.ChangeType(text, properties[i].PropertyType), null);
                     }
 
                 }
