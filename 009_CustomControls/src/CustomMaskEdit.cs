@@ -346,7 +346,7 @@ namespace CustomControls
                 }
                 // Only text that passes Valid preselects a date. Otherwise the month view keeps
                 // its own default.
-                if (this.Valid())
+                if (this.TextType == eTextType.Date && this.Valid())
                 {
                     FarsiLibrary.Utils.PersianDate x1;
                    
@@ -766,9 +766,9 @@ namespace CustomControls
             if (!this.DisableTextChange)
             {
 
-                // Syncing happens only for valid Date text. The link's own handler is muted so it
+                // Syncing happens only for valid or empty Date text. The link's own handler is muted so it
                 // does not write back.
-                if (this.Valid())
+                if (this.Valid() || this.IsEmpty())
                 {
                     if (this.LinkMaskEdit != null && (this.TextType == eTextType.Date))
                     {
