@@ -64,6 +64,12 @@ namespace CustomControls
                 {
                     using (var streamResponse = wr.GetResponseStream())
                     {
+                        if (startPos > 0 && wr.StatusCode != HttpStatusCode.PartialContent)
+                        {
+                            fs.Close();
+                            fs = new FileStream(sDestinationPath, FileMode.Create, FileAccess.Write, FileShare.ReadWrite);
+                            startPos = 0;
+                        }
                         contentLength = wr.ContentLength;
                         if (OnBeginDownload != null)
                             OnBeginDownload((int)(contentLength + startPos), (int)startPos);
