@@ -24,6 +24,8 @@ namespace CustomControls
         }
 
         private CustomGrid _grid;
+
+        private int _replacingIndex = -1;
         
         /// <summary>
         /// گرفتن ایتم خاصه از کالکشن
@@ -40,7 +42,15 @@ namespace CustomControls
             }
             set
             {
-                List[index] = value;
+                _replacingIndex = index;
+                try
+                {
+                    List[index] = value;
+                }
+                finally
+                {
+                    _replacingIndex = -1;
+                }
             }
         }
 
@@ -228,7 +238,7 @@ namespace CustomControls
 
             // Duplicate names are refused case-insensitively, e.g. "Price" and "price" clash. A
             // null Name throws here.
-            if (List.OfType<EditableColumnItem>().Any(a=>a.Name.ToLower()==(value as EditableColumnItem).Name.ToLower()))
+            if (List.OfType<EditableColumnItem>().Where((a, i) => i != _replacingIndex).Any(a=>a.Name.ToLower()==(value as EditableColumnItem).Name.ToLower()))
                 throw new CustomException("This EditableColumnItem Already Exists");
         }
 
