@@ -66,7 +66,7 @@ namespace CustomControls.FileToDoc
 
         internal void SetXnl(XElement element)
         {
-            this.List.Clear();
+            while (this.List.Count > 0) { this.List.RemoveAt(this.List.Count - 1); }
             Line line = null;
             foreach (var item in element.Elements("Line"))
             {
