@@ -48,6 +48,7 @@ namespace CustomControls.FileToDoc
         protected override void OnRemoveComplete(int index, object value)
         {
             owner.pnlMain.Controls.Remove(value as Item);
+            (value as Item).ItemAction -= new EventHandler<ItemActionEventArgs>(ItemCollection_ItemAction);
             base.OnRemoveComplete(index, value);
         }
 
@@ -64,9 +65,10 @@ namespace CustomControls.FileToDoc
 
         internal void SetXml(XElement element)
         {
-            // Clearing fires the remove handling for each old item, which takes its control out of
+            // Removing each old item fires the remove handling, which takes its control out of
             // the panel before the new items are added.
-            this.List.Clear();
+            while (this.List.Count > 0)
+                this.List.RemoveAt(this.List.Count - 1);
             Item field;
 
             foreach (XElement fieldXml in element.Elements("Item"))
