@@ -152,6 +152,7 @@ namespace CustomControls
                         frmFilterComboBox = new FrmFilterComboBox(this, Column1Width, FormWidth);
                         frmFilterComboBox.OwnerHandle = OwnerHandle;
                         frmFilterComboBox.VisualStyleManager = VisualStyleManager;
+                        frmFilterComboBox.Deactiving += frmFilterComboBox_Deactiving;
 
                         // Parent must be set, since the location is converted to screen
                         // coordinates through it.

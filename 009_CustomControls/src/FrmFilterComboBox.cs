@@ -96,6 +96,11 @@ namespace CustomControls
 
         private void FrmFilterComboBox_Deactivate(object sender, EventArgs e)
         {
+            DeactivingEnentArgs args = new DeactivingEnentArgs();
+            if (Deactiving != null)
+                Deactiving(this, args);
+            if (args.Cancel)
+                return;
             Control c = Control.FromChildHandle(OwnerHandle);
             Close();
             if (c != null && c is Form)
@@ -188,6 +193,8 @@ namespace CustomControls
                 ((Form)c).Activate();
             }
         }
+
+        public event EventHandler<DeactivingEnentArgs> Deactiving;
 
         public class DeactivingEnentArgs
         {
