@@ -161,9 +161,9 @@ namespace CustomControls
                 if (form != null)
                 {
                     form.Form.Close();
-                    // The button is removed right after Close. If the form cancels its closing,
-                    // the window stays open but loses its button.
-                    DeleteFormTitle(FormHandel);
+                    // The button is removed only when the form has closed; a form that cancels its
+                    // closing keeps its button.
+                    if (!Application.OpenForms.OfType<Form>().Contains(form.Form)) DeleteFormTitle(FormHandel);
                 }
             }
             catch (Exception ex)

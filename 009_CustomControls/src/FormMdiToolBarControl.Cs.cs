@@ -138,7 +138,7 @@ namespace CustomControls
                 if (x != null)
                 {
                     x.b.Close();
-                    DeleteFormTitle(FormHandel);
+                    if (!Application.OpenForms.OfType<Form>().Contains(x.b)) DeleteFormTitle(FormHandel);
                 }
             }
             catch (Exception ex)
