@@ -122,7 +122,7 @@ namespace CustomControls
 
         private void calc1_KeyDown(object sender, KeyEventArgs e)
         {
-            MessageBox.Show(e.KeyCode.ToString());
+            System.Diagnostics.Debug.WriteLine(e.KeyCode.ToString());
         }
 
 
