@@ -15,6 +15,18 @@ namespace Erp.Tests
     /// </summary>
     public class BuyFormsTests
     {
+        /// <summary>A new invoice of the open buy form (its New, the provider list's pick, buy type 1); its rows' table.</summary>
+        static DataTable NewInvoice(TData data, Form form)
+        {
+            Ui.Click(form, "btnNew");
+            var provider = Ui.Control<SearchBox>(form, "sbProvider");
+            provider.Focus();
+            provider.RaiseSelected(new BaseOperationClass.Buy.BuyProvider(data.MiddleLayer).MainShowSelect(data.SessionId, null));
+            Application.DoEvents();
+            Ui.Choose(form, "sbBuyType", "1");
+            return (DataTable)Ui.Field<StringGridEX>(form, "DetailGrid").stringGrid.DataSource;
+        }
+
         /// <summary>The rows that Sql returns, their values (an amount without its decimals) joined by spaces and the rows by semicolons.</summary>
         static string Joined(TData data, string sql) => string.Join("; ", Ui.Query(data, sql).Rows.Cast<DataRow>().Select(r => string.Join(" ", r.ItemArray.Select(v => v is decimal d ? d.ToString("0") : v.ToString()))));
 
@@ -118,13 +130,7 @@ namespace Erp.Tests
             List<string> boxes = Ui.Run(401, "frmBuyFactor", (data, form, shown) =>
             {
                 Ui.Query(data, "DELETE FROM BuyDetail; DELETE FROM BuyHeader");
-                Ui.Click(form, "btnNew");
-                var provider = Ui.Control<SearchBox>(form, "sbProvider");
-                provider.Focus();
-                provider.RaiseSelected(new BaseOperationClass.Buy.BuyProvider(data.MiddleLayer).MainShowSelect(data.SessionId, null));
-                Application.DoEvents();
-                Ui.Choose(form, "sbBuyType", "1");
-                var rows = (DataTable)Ui.Field<StringGridEX>(form, "DetailGrid").stringGrid.DataSource;
+                var rows = NewInvoice(data, form);
                 DataRow row = rows.NewRow();
                 row["ServiceGoodsID"] = 1;
                 row["Quantity"] = 3m;
@@ -155,13 +161,7 @@ namespace Erp.Tests
             List<string> boxes = Ui.Run(401, "frmBuyFactor", (data, form, shown) =>
             {
                 Ui.Query(data, "DELETE FROM BuyDetail; DELETE FROM BuyHeader");
-                Ui.Click(form, "btnNew");
-                var provider = Ui.Control<SearchBox>(form, "sbProvider");
-                provider.Focus();
-                provider.RaiseSelected(new BaseOperationClass.Buy.BuyProvider(data.MiddleLayer).MainShowSelect(data.SessionId, null));
-                Application.DoEvents();
-                Ui.Choose(form, "sbBuyType", "1");
-                var rows = (DataTable)Ui.Field<StringGridEX>(form, "DetailGrid").stringGrid.DataSource;
+                var rows = NewInvoice(data, form);
                 foreach (decimal fee in new[] { 50m, 70m })
                 {
                     DataRow row = rows.NewRow();
@@ -192,13 +192,7 @@ namespace Erp.Tests
                 Assert.Equal("el-" + Joined(data, "SELECT AddElementID FROM ComAddSubElement WHERE AddSubCompWay = 72002"), column.FieldName);
                 Assert.Equal("تخفیف ردیف" + Environment.NewLine + "کسر", column.caption);
                 Assert.False(column.ReadOnly);
-                Ui.Click(form, "btnNew");
-                var provider = Ui.Control<SearchBox>(form, "sbProvider");
-                provider.Focus();
-                provider.RaiseSelected(new BaseOperationClass.Buy.BuyProvider(data.MiddleLayer).MainShowSelect(data.SessionId, null));
-                Application.DoEvents();
-                Ui.Choose(form, "sbBuyType", "1");
-                var rows = (DataTable)grid.DataSource;
+                var rows = NewInvoice(data, form);
                 DataRow row = rows.NewRow();
                 row["ServiceGoodsID"] = 1;
                 row["Quantity"] = 3m;
@@ -216,13 +210,7 @@ namespace Erp.Tests
             List<string> boxes = Ui.Run(402, "frmBuyRetFactor", (data, form, shown) =>
             {
                 Ui.Query(data, "DELETE FROM BuyDetail; DELETE FROM BuyHeader");
-                Ui.Click(form, "btnNew");
-                var provider = Ui.Control<SearchBox>(form, "sbProvider");
-                provider.Focus();
-                provider.RaiseSelected(new BaseOperationClass.Buy.BuyProvider(data.MiddleLayer).MainShowSelect(data.SessionId, null));
-                Application.DoEvents();
-                Ui.Choose(form, "sbBuyType", "1");
-                var rows = (DataTable)Ui.Field<StringGridEX>(form, "DetailGrid").stringGrid.DataSource;
+                var rows = NewInvoice(data, form);
                 DataRow row = rows.NewRow();
                 row["ServiceGoodsID"] = 1;
                 row["Quantity"] = 2m;
