@@ -125,7 +125,7 @@ namespace CustomControls
             {
                 if (_inputData.isMultiSelect)
                     if (!gridMain.gridMain.GetRow().IsChecked)
-                        gridMain.gridMain.GetRow().CheckState = RowCheckState.Unchecked;
+                        gridMain.gridMain.GetRow().CheckState = RowCheckState.Checked;
 
                 gridMain_ConfirmBottonClick();
             }
@@ -213,7 +213,7 @@ namespace CustomControls
                         // Rows are matched on the IdKeyFieldName cell.
                         foreach (GridEXRow row in gridMain.gridMain.GetRows().Cast<GridEXRow>().Where(row => keyValues.Contains((row.Cells[_inputData.IdKeyFieldName].Value).ToInt(0))))
                         {
-                            row.CheckState = RowCheckState.Unchecked;
+                            row.CheckState = RowCheckState.Checked;
                         }
                         gridMain.gridMain.Refresh();
                     }
@@ -354,7 +354,7 @@ namespace CustomControls
             {
                 if (_inputData.isMultiSelect)
                     if (!gridMain.gridMain.GetRow().IsChecked)
-                        gridMain.gridMain.GetRow().CheckState = RowCheckState.Unchecked;
+                        gridMain.gridMain.GetRow().CheckState = RowCheckState.Checked;
                 SelectRow();
             }
         }

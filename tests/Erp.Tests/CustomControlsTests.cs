@@ -33,6 +33,24 @@ namespace Erp.Tests
             Assert.Equal(8, Convert.ToInt32(selected.SelectRow.Rows[0]["FormId"]));
         }
 
+        /// <summary>In a multi-select box, the row that the user double-clicks is taken.</summary>
+        [Fact]
+        public void MultiSelectSearchBoxTakesTheDoubleClickedRow()
+        {
+            var table = new DataTable();
+            table.Columns.Add("ID", typeof(int));
+            table.Columns.Add("Name");
+            table.Rows.Add(1, "Alpha");
+            table.Rows.Add(2, "Beta");
+            var box = new SearchBox { KeyFieldName = "ID", Desc1FieldName = "Name", MultiSelect = true, MethodGetData = filter => table };
+            SearchFormOutputData selected = null;
+            box.Selected += (sender, e) => selected = e;
+            var answer = Ui.Answer(f => f is FrmSearchBox, f => Ui.DoubleClick(f));
+            box.Search("", false);
+            answer.Stop();
+            Assert.Equal(new[] { 1 }, selected.SelectRow.Rows.Cast<DataRow>().Select(r => (int)r["ID"]));
+        }
+
         [Fact]
         public void CustomGridShowsItsBoundRows()
         {
