@@ -219,7 +219,8 @@ namespace CustomControls
                 return;
 
             if (!string.IsNullOrEmpty(drow["Attach"].ToString()))
-                System.Diagnostics.Process.Start(drow["Attach"].ToString());
+                foreach (string _path in drow["Attach"].ToString().Split(new[] { ',' }, StringSplitOptions.RemoveEmptyEntries))
+                    System.Diagnostics.Process.Start(_path);
 
             // Only the Discard branch of ChangeStat stores an error, so rows that were sent or
             // cancelled stop here.
