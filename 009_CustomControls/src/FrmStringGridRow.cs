@@ -145,14 +145,14 @@ namespace CustomControls
 
             // Rejects a bare "+" or "-". Empty strings never reach this check because they were
             // filtered out above.
-            ad<string, string, bool, int,string> firsterr = row.Where(a => a.IsFormul && a.ColType == 5 &&
+            ad<string, string, bool, int,string> firsterr = row.Where(a => a.IsFormul && (a.ColType == 5 || a.ColType == 10) &&
             (a.val.Length <= 1)).FirstOrDefault();
             if (firsterr != null)
             {
                 MessageBox.Show("فرمول ستون " + firsterr.Caption + " صحیح نمی باشد. فرمول باید با کاراکترهای + یا - شروع شود و با یک عدد بعد آن ادامه یابد ");
                 return;
             }
-            firsterr = row.Where(a => a.IsFormul && a.ColType == 5 &&
+            firsterr = row.Where(a => a.IsFormul && (a.ColType == 5 || a.ColType == 10) &&
           (!a.val.StartsWith("+") && !a.val.StartsWith("-"))).FirstOrDefault();
             if (firsterr != null)
             {
@@ -161,8 +161,8 @@ namespace CustomControls
             }
 
             // The part after the sign must convert to a positive number, so "+0" is rejected. Only
-            // ColType 5 formulas are validated here.
-            firsterr = row.Where(a => a.IsFormul && a.ColType == 5 &&
+            // ColType 5 and 10 formulas are validated here.
+            firsterr = row.Where(a => a.IsFormul && (a.ColType == 5 || a.ColType == 10) &&
                 (a.val.Substring(1, a.val.Length - 1).ToInt(0) <= 0)).FirstOrDefault();
             if (firsterr != null)
             {
@@ -249,8 +249,8 @@ namespace CustomControls
                                         {
                                             bool isplus = cl.val.StartsWith("+");
                                             int daycount = cl.val.Substring(1, cl.val.Length - 1).ToInt(0);
-                                            // "-3" gives -3 days. The sign was already checked for
-                                            // ColType 5 only.
+                                            // "-3" gives -3 days. The sign was already checked
+                                            // above.
                                             if (!isplus) daycount *= -1;
                                             PersianCalendar pc = new PersianCalendar();
                                             // ColType 5 values are read as Persian-calendar
@@ -288,6 +288,7 @@ namespace CustomControls
                                             // value and f evaluates the user's expression over it.
                                             // For example, val "10" with "n+1" gives 11.
                                             colf.Expression = cl.val;
+                                            dt2.Rows.Clear();
                                             dt2.Rows.Add(val);
                                             ro[col.ColumnName] = dt2.Rows[0]["f"];
                                         }

@@ -51,6 +51,44 @@ namespace Erp.Tests
             Assert.Equal(new[] { 1 }, selected.SelectRow.Rows.Cast<DataRow>().Select(r => (int)r["ID"]));
         }
 
+        /// <summary>A string grid's group insert works each formula over its own column's value.</summary>
+        [Fact]
+        public void GroupInsertWorksEachFormulaOverItsOwnColumn()
+        {
+            var table = new DataTable();
+            table.Columns.Add("ID", typeof(int));
+            table.Columns.Add("A", typeof(decimal));
+            table.Columns.Add("B", typeof(decimal));
+            table.Rows.Add(1, 10m, 100m);
+            using (var form = new Form())
+            {
+                var grid = new StringGridEX { Dock = DockStyle.Fill };
+                form.Controls.Add(grid);
+                grid.stringGrid.ColInfo.Add(new ColumnInfo("ID") { IsKey = true, ReadOnly = true });
+                grid.stringGrid.ColInfo.Add(new ColumnInfo("A", "A") { ColumnType = ColumnInfo.eColumnType.number });
+                grid.stringGrid.ColInfo.Add(new ColumnInfo("B", "B") { ColumnType = ColumnInfo.eColumnType.number });
+                grid.stringGrid.DataSource = table;
+                form.Show();
+                Application.DoEvents();
+                using (var rows = new FrmStringGridRow(grid))
+                {
+                    rows.Show();
+                    var fields = (DataTable)Ui.Field<StringGridEX>(rows, "stringGridEX1").stringGrid.DataSource;
+                    foreach (DataRow field in fields.Rows)
+                    {
+                        field["NewValue"] = field["ColName"].Equals("A") ? "n+1" : "n*2";
+                        field["IsFormul"] = true;
+                    }
+                    Ui.Field<Janus.Windows.EditControls.UIRadioButton>(rows, "rbInsert").Checked = true;
+                    Ui.Field<CustomEdit>(rows, "txtRowCount").Text = "1";
+                    var answer = Ui.Answer(f => Ui.IsMessageBox(f) && f != form, box => Ui.All(box).OfType<Button>().First().PerformClick());
+                    Ui.Field<Janus.Windows.EditControls.UIButton>(rows, "uiButton1").PerformClick();
+                    answer.Stop();
+                }
+                Assert.Equal(new object[] { 11m, 200m }, new[] { table.Rows[1]["A"], table.Rows[1]["B"] });
+            }
+        }
+
         [Fact]
         public void CustomGridShowsItsBoundRows()
         {
