@@ -343,9 +343,9 @@ namespace CustomControls
 
                 // With no recipient at all the server is never contacted. The message is discarded
                 // and still counts as done.
-                if (string.IsNullOrEmpty(MailInfo.To) &&
-                    string.IsNullOrEmpty(MailInfo.BCC) &&
-                    string.IsNullOrEmpty(MailInfo.CC))
+                if (mail.To.Count == 0 &&
+                    mail.Bcc.Count == 0 &&
+                    mail.CC.Count == 0)
                 {
                     _FrmSendMail.ChangeStat(FrmSendMail.eStat.Discard, MailInfo, new CustomException("پست الکترونیکی وارد نشده است"));
                     MailInfo.DoSent = true;
