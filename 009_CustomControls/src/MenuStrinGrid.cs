@@ -124,14 +124,12 @@ namespace CustomControls
             // base menu item property, so the menu does not process these keys itself.
             // GetMenuItemWithShortKey looks items up by this value.
             CustomMenuItem.ShortcutKeys = Keys.S | Keys.Control | Keys.Alt;
-            CustomMenuItem.Click += new EventHandler(MenuItem_Click);
             this.Items.Add(CustomMenuItem);
 
             CustomMenuItem = new CustomToolStripMenuItem();
             CustomMenuItem.Name = "tsmTempReStore";
             CustomMenuItem.Text = "بازیابی موقت";
             CustomMenuItem.Image = Properties.Resources.btnTempRestore_Image;
-            CustomMenuItem.Click += new EventHandler(MenuItem_Click);
             this.Items.Add(CustomMenuItem);
 
             CustomMenuItem = new CustomToolStripMenuItem();
@@ -149,7 +147,6 @@ namespace CustomControls
             CustomMenuItem.Name = "tsmColumnStore";
             CustomMenuItem.Text = "ذخیره تنظیمات ستون ها";
             CustomMenuItem.Image = Properties.Resources.btnStoreColumn_Image;
-            CustomMenuItem.Click += new EventHandler(MenuItem_Click);
             this.Items.Add(CustomMenuItem);
 
             CustomMenuItem = new CustomToolStripMenuItem();
@@ -158,7 +155,6 @@ namespace CustomControls
             CustomMenuItem.Name = "tsmTempReStore";
             CustomMenuItem.Text = "بازیابی تنظیمات ستون ها";
             CustomMenuItem.Image = Properties.Resources.btnRestoreColumn_Image;
-            CustomMenuItem.Click += new EventHandler(MenuItem_Click);
             this.Items.Add(CustomMenuItem);
 
             tssOne = new ToolStripSeparator();
@@ -168,12 +164,11 @@ namespace CustomControls
         #region Event
         /// <summary>
         /// Custom items get their handler invoked from here because no Click handler of theirs
-        /// performs the action. The cast assumes every clicked item is a CustomToolStripMenuItem; a
-        /// clicked separator or plain item would make the cast yield null and throw.
+        /// performs the action. A clicked separator or plain item is not dispatched.
         /// </summary>
         protected override void OnItemClicked(ToolStripItemClickedEventArgs e)
         {
-            if ((e.ClickedItem as CustomToolStripMenuItem).Type == CustomToolStripMenuItem.eType.Custom)
+            if (e.ClickedItem is CustomToolStripMenuItem && (e.ClickedItem as CustomToolStripMenuItem).Type == CustomToolStripMenuItem.eType.Custom)
                 MenuItem_Click((e.ClickedItem as CustomToolStripMenuItem), new EventArgs());
 
             base.OnItemClicked(e);

@@ -142,12 +142,12 @@ namespace Erp.Tests
                     row["PriceListFee"] = fee;
                     Rows().Rows.Add(row);
                 }
-                menu.Items["tsmTempStore"].PerformClick();
+                Ui.MenuClick(menu, "tsmTempStore");
                 Assert.Equal(new[] { "45|1" }, Ui.Rows(data, "SELECT FormId, UserId FROM SysTempSave"));
 
                 Ui.Click(form, "btnNew");
                 Assert.Equal(0, Rows().Rows.Count);
-                menu.Items["tsmTempReStore"].PerformClick();
+                Ui.MenuClick(menu, "tsmTempReStore");
                 var dialog = Opened<BaseF2.FrmTempData>();
                 // The kept rows double-clicked, and taken once the user confirms.
                 Ui.DoubleClick(dialog);

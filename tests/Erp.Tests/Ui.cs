@@ -32,6 +32,20 @@ namespace Erp.Tests
         public static void DoubleClick(Control Grid) => typeof(DataGridView).GetMethod("OnCellDoubleClick", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
             .Invoke(new[] { Grid }.Concat(All(Grid)).OfType<DataGridView>().First(), new object[] { new DataGridViewCellEventArgs(0, 0) });
 
+        /// <summary>
+        /// A user's click on the item named Name of Menu, opened: the mouse moves onto it and is let go there
+        /// (the menu raises ItemClicked, which under Mono PerformClick does not).
+        /// </summary>
+        public static void MenuClick(ContextMenuStrip Menu, string Name)
+        {
+            Menu.Show(System.Drawing.Point.Empty);
+            ToolStripItem item = Menu.Items[Name];
+            foreach (string step in new[] { "OnMouseMove", "OnMouseUp" })
+                typeof(ToolStrip).GetMethod(step, BindingFlags.Instance | BindingFlags.NonPublic)
+                    .Invoke(Menu, new object[] { new MouseEventArgs(MouseButtons.Left, 1, item.Bounds.X + 2, item.Bounds.Y + 1, 0) });
+            Application.DoEvents();
+        }
+
         /// <summary>Types Text into the control named Name (else held in the form's field Name), as a user who focuses it first.</summary>
         public static void Type(Form Form, string Name, string Text)
         {
