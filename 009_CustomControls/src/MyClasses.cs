@@ -39,7 +39,8 @@ namespace CustomControls
         }
         public void Addition(string time)
         {
-            // Input without a colon, such as "5", is ignored and adds nothing.
+            // Input without a colon, such as "5", is added as whole hours when it passes
+            // CheckTimeFormat; other input without a colon adds nothing.
             if (time.Contains(":"))
             {
                 string[] args = time.Split(':');
@@ -49,6 +50,10 @@ namespace CustomControls
                 {
                     Min += Convert.ToInt32(args[1]);
                 }
+            }
+            else if (CheckTimeFormat(time))
+            {
+                Hour += Convert.ToInt32(time);
             }
         }
         public bool CheckTimeFormat(string time)
