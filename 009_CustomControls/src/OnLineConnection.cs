@@ -91,9 +91,13 @@ namespace CustomControls
             var TConnection = (SocketData)ar.AsyncState;
             var data = TConnection.GetRecievedData(ar);
             // A zero-length result means the peer closed or EndReceive threw; no event is raised
-            // but a new receive is still posted.
-            if (data.Length > 0)
-                if (OnGetMes != null) OnGetMes(data);
+            // and the socket is closed without posting a new receive.
+            if (data.Length == 0)
+            {
+                TConnection.Sock.Close();
+                return;
+            }
+            if (OnGetMes != null) OnGetMes(data);
             Thread.Sleep(1000);
             SetupRecieveCallback(TConnection.Sock);
         }
