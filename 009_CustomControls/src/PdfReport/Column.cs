@@ -109,9 +109,9 @@ namespace CustomControls.PdfReport {
 			if (TextAlign != eTextAlign.Right) {
 				elem.Add(new XElement("TextAlign", ((int)TextAlign).ToString()));
 			}
-			// DataMember and FooterCaption must not be null here, because Trim() is called on them
-			// directly.
-			if (!string.IsNullOrEmpty(DataMember.Trim())) {
+			// A null DataMember is treated as empty. FooterCaption must not be null here, because
+			// Trim() is called on it directly.
+			if (!string.IsNullOrEmpty((DataMember ?? string.Empty).Trim())) {
 				elem.Add(new XElement("DataMember", DataMember));
 			}
 			if (!string.IsNullOrEmpty(FooterCaption.Trim())) {
