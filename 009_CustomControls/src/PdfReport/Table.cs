@@ -98,7 +98,7 @@ namespace CustomControls.PdfReport
 
         [DefaultValue(false)]
         public bool ShowTotalRow { get; set; }
-        [DefaultValue(true)]
+        [DefaultValue(false)]
         public bool Visable { get; set; }
 
         [Description("نمایش ستون شماره سطر"), DefaultValue(false)]
