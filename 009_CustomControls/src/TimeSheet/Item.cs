@@ -88,11 +88,11 @@ namespace CustomControls.TimeSheet {
                 StringFormat sf = new StringFormat();
                 sf.Alignment = StringAlignment.Center;
                 sf.LineAlignment = StringAlignment.Center;
-                e.Graphics.DrawString(Text,font,Brushes.Black,e.ClipRectangle,sf);
+                e.Graphics.DrawString(Text,font,Brushes.Black,this.ClientRectangle,sf);
                 using(Pen p = new Pen(Brushes.DarkGray)) {
                     // Width and height are reduced by one so the right and bottom border lines
                     // fall inside the area.
-                    Rectangle rectQ1 = new Rectangle(e.ClipRectangle.X,e.ClipRectangle.Y,e.ClipRectangle.Width - 1,e.ClipRectangle.Height - 1);
+                    Rectangle rectQ1 = new Rectangle(this.ClientRectangle.X,this.ClientRectangle.Y,this.ClientRectangle.Width - 1,this.ClientRectangle.Height - 1);
                     e.Graphics.DrawRectangle(p,rectQ1);
                 }
                 // The cancel icon marks an item whose Error has text.
