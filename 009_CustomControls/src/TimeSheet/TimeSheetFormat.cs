@@ -218,7 +218,7 @@ namespace CustomControls.TimeSheet
                     if (line.Trim() == "")
                     {
                         ErrorRaisedEventArgs args = new ErrorRaisedEventArgs("این خط شامل هیچ اطلاعاتی نمی باشد و یک خط خالیست.", lineNOCount);
-                        ErrorRaised(this, args);
+                        ErrorRaised?.Invoke(this, args);
                         continue;
                     }
                     haserror = false;
@@ -264,7 +264,7 @@ namespace CustomControls.TimeSheet
                             if (args.HasError)
                             {
                                 ErrorRaisedEventArgs Eargs = new ErrorRaisedEventArgs(args.msg.Message, lineNOCount);
-                                ErrorRaised(this, Eargs);
+                                ErrorRaised?.Invoke(this, Eargs);
                             }
                             else
                             {
