@@ -219,6 +219,7 @@ namespace CustomControls
                 t.Abort();
             }
             catch { }
+            base.Dispose();
         }
         
 
@@ -265,6 +266,7 @@ namespace CustomControls
 			}
 			catch(System.Exception e)
 			{
+                if (e is ThreadAbortException) return;
                 // Here OnEndWork is raised on the worker thread, while EndofWork raises it on the
                 // UI thread.
                 result = EResult.Fail;
@@ -472,6 +474,8 @@ namespace CustomControls
             {
                 try
                 {
+                    if ((t.ThreadState & ThreadState.Suspended) != 0)
+                        t.Resume();
                     t.Abort();
                     up.Stop = true;
                     result = EResult.Abourt;
