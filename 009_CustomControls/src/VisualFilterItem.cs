@@ -938,6 +938,8 @@ namespace CustomControls
 
 				errorArg.FMessage = "اشکال در ساخت دستورات فیلتر ";
 				errorArg.MethodName = new System.Diagnostics.StackTrace().GetFrame(0).GetMethod().Name;
+				if (RaiseError != null)
+					RaiseError(this, errorArg);
 
 			}
 			return lstFilter;
@@ -1063,6 +1065,7 @@ namespace CustomControls
 						_Value2MaskEdit.Text = Convert.ToString(value2);
 					}
 				}
+				res = true;
 			}
 			catch (Exception exp)
 			{
@@ -1088,6 +1091,9 @@ namespace CustomControls
 		public void SetValue(FilterInfo.eOperationType OpType, object value1,
 			object value2, string Desc1, string Desc2)
 		{
+			if (OpType != FilterInfo.eOperationType.none)
+				btnFilterType.SelectedValue = (int)OpType;
+
 			SettingClass setting = Setting;
 
 			if ((setting.FilterType == Common.eFilterType.Text) || (setting.FilterType == Common.eFilterType.Number) || (setting.FilterType == Common.eFilterType.Currency))
@@ -1121,9 +1127,6 @@ namespace CustomControls
 					_Value2SearchBox.Desc1Value = Desc2;
 				}
 			}
-
-			if (OpType != FilterInfo.eOperationType.none)
-				btnFilterType.SelectedValue = (int)OpType;
 		}
 		/// <summary>
 		/// آزاد سازی تمام فیلتر های موجود
