@@ -43,7 +43,7 @@ namespace CustomControls
         {
 
             this.BackColor = Color.White;
-            this.DoubleBuffered = true;
+            this.DoubleBuffered = false;
             this.Font = new Font("Tahoma", 8);
             this.DisablePaint = false;
             this.AutoScroll = true;
@@ -69,6 +69,7 @@ namespace CustomControls
             }
             SetZeroVH();
             CreateLines(0, null);
+            this.DisablePaint = false;
             Timer1.Enabled = false;
         }
 
@@ -88,9 +89,9 @@ namespace CustomControls
                     _TopSroll = e.NewValue;
 
                 }
-                this.DisablePaint = false;
-
                 this.CreateLines(0, null);
+
+                this.DisablePaint = false;
             }
         }
         /// <summary>
@@ -157,6 +158,7 @@ namespace CustomControls
         {
             ((HandledMouseEventArgs)e).Handled = true;
             CreateLines(0, null);
+            this.DisablePaint = false;
         }
 
         void _formparrent_SizeChanged(object sender, EventArgs e)
@@ -164,6 +166,7 @@ namespace CustomControls
             _TopSroll = _TopSroll + _formparrent.HorizontalScroll.Value;
             _LeftSroll = _LeftSroll + _formparrent.VerticalScroll.Value;
             CreateLines(0, null);
+            this.DisablePaint = false;
         }
 
         void _formparrent_Resize(object sender, EventArgs e)
@@ -180,6 +183,7 @@ namespace CustomControls
         {
             SetZeroVH();
             CreateLines(0, null);
+            this.DisablePaint = false;
         }
 
         void _formparrent_Shown(object sender, EventArgs e)
@@ -596,7 +600,7 @@ namespace CustomControls
             // This leaves DisablePaint true. Callers that want later paints to redraw must reset
             // it, as OnPaint and SetZeroVH do.
             this.DisablePaint = true;
-            if (_lstVoucherShapes.Any(a => a.FatherId == Id) == false)
+            if (_lstVoucherShapes == null || _lstVoucherShapes.Any(a => a.FatherId == Id) == false)
             {
                 return;
             }
