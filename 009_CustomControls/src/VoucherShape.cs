@@ -71,9 +71,9 @@ namespace CustomControls
 
             if (pictureBox1 != null)
             {
-                // Image is not checked for null here, so this line throws if the picture was
-                // cleared before disposal.
-                pictureBox1.Image.Dispose();
+                // Image may already have been cleared before disposal, so it is checked first.
+                if (pictureBox1.Image != null)
+                    pictureBox1.Image.Dispose();
                 pictureBox1.Image = null;
                 pictureBox1.Dispose();
             }
