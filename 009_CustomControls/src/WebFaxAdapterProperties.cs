@@ -111,6 +111,7 @@ namespace CustomControls
         public ManualResetEvent allDone = new ManualResetEvent(false);
         public Stream RetStream = new MemoryStream();
         IAsyncResult asyncResult;
+        Exception readError;
         public object UploadID;
         #region progress
         /// <summary>
@@ -144,6 +145,8 @@ namespace CustomControls
                 new AsyncCallback(RespCallback), requestState);
                 // Blocks until the read chain ends or a callback fails.
                 allDone.WaitOne();
+                if (readError != null)
+                    throw readError;
                 string retS;
                 if ((retS = requestState.response.Headers["Error"]) != null)//خطا در دریافت اطلاعات از سمت سرور
                     Res.ServerErrorMes = Upload.GetUnicodeString(retS);
@@ -154,7 +157,8 @@ namespace CustomControls
             catch (Exception e)
             {
                 ArgEndUpload EndUpArg = new ArgEndUpload() { ResultStream = this.RetStream, Success = false, Message = e.Message, UploadId = UploadID };
-                OnEndUpload(EndUpArg);
+                if (OnEndUpload != null)
+                    OnEndUpload(EndUpArg);
                 return null;
             }
         }
@@ -181,10 +185,10 @@ namespace CustomControls
             }
             catch (Exception e)
             {
-                allDone.Set();
                 // With Encoding.ASCII each char becomes one byte, so the string length equals the
                 // byte count written.
                 this.RetStream.Write(Encoding.ASCII.GetBytes("###" + e.Message), 0, ("###" + e.Message).Length);
+                allDone.Set();
             }
         }
         #endregion
@@ -254,6 +258,9 @@ namespace CustomControls
             }
             catch (Exception e)
             {
+                readError = e;
+                try { ((RequestState)asyncResult.AsyncState).responseStream.Close(); }
+                catch { }
                 // Any failure still signals, so reqBegin never waits forever on a broken chain.
                 allDone.Set();
             }

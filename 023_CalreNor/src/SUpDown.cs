@@ -248,10 +248,10 @@ namespace CalreNor
             }
             catch (Exception exp)
             {
-                allDone.Set();
                 // The failure text goes into the result stream with a "###" prefix, so the caller
                 // sees it as response content.
                 RetStream.Write(Encoding.ASCII.GetBytes("###" + exp.Message), 0, ("###" + exp.Message).Length);
+                allDone.Set();
             }
         }
 

@@ -180,5 +180,29 @@ namespace Erp.Tests
                 calc.InvokePressButton(key);
             Assert.Equal("1.5", calc.ShowValue);
         }
+
+        /// <summary>A download whose body breaks off (here a chunk the server garbles) is no success.</summary>
+        [Fact]
+        public void DownloadThatBreaksOffIsReportedFailed()
+        {
+            var listener = new System.Net.Sockets.TcpListener(System.Net.IPAddress.Loopback, 0);
+            listener.Start();
+            var server = System.Threading.Tasks.Task.Run(() =>
+            {
+                using (var client = listener.AcceptTcpClient())
+                {
+                    var stream = client.GetStream();
+                    stream.Read(new byte[4096], 0, 4096);
+                    byte[] answer = System.Text.Encoding.ASCII.GetBytes("HTTP/1.1 200 OK\r\nTransfer-Encoding: chunked\r\n\r\n10\r\n0123456789abcdef\r\nzz\r\n");
+                    stream.Write(answer, 0, answer.Length);
+                    System.Threading.Thread.Sleep(300);
+                }
+            });
+            var upload = new Upload(new TPortalSetting { PortalPath = "http://" + listener.LocalEndpoint + "/" });
+            var result = new CTransferResult();
+            Assert.False(upload.SynDownload("fi=1", ref result));
+            server.Wait();
+            listener.Stop();
+        }
     }
 }
