@@ -638,7 +638,7 @@ namespace CustomControls
         private void InsertWatermarkText(Aspose.Words.Document doc, byte[] Img)
         {
             //Create a watermark shape.
-            Aspose.Words.Drawing.Shape watermark = new Aspose.Words.Drawing.Shape(doc, Aspose.Words.Drawing.ShapeType.TextPlainText);
+            Aspose.Words.Drawing.Shape watermark = new Aspose.Words.Drawing.Shape(doc, Aspose.Words.Drawing.ShapeType.Image);
             watermark.ImageData.SetImage(Img);
             // The "watermark" name is what RemoveWaterMark searches for; keep them the same.
             watermark.ImageData.SourceFullName = "watermark";

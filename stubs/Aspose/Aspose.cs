@@ -87,7 +87,7 @@ namespace Aspose.Words.Saving
 
 namespace Aspose.Words.Drawing
 {
-    public enum ShapeType { TextPlainText }
+    public enum ShapeType { TextPlainText, Image }
     public enum RelativeHorizontalPosition { Page }
     public enum RelativeVerticalPosition { Page }
     public enum WrapType { None }
