@@ -102,7 +102,10 @@ namespace CustomControls
                 {
                     // Column 0 becomes the axis label and column 1 the Y value, one point per row;
                     // an empty table adds a series with no points.
-                    Series.Points.Add(new double[] { Convert.ToDouble(MsDr[1]) }).AxisLabel = Convert.ToString(MsDr[0]);
+                    bool isNullValue = MsDr.IsDBNull(1);
+                    DataPoint point = Series.Points.Add(new double[] { isNullValue ? 0d : Convert.ToDouble(MsDr[1]) });
+                    point.AxisLabel = Convert.ToString(MsDr[0]);
+                    point.IsEmpty = isNullValue;
                 }
             }
             _chart.Series.Add(Series);
