@@ -112,9 +112,9 @@ namespace Main
 				SetUserVisual(e._Tag.ToString());
 			else if (e._CommandType == frmCurrentInfo.CommandType.DesktopButtonClick)
 			{
-				// A desktop button is matched to a ribbon drop-down by its text. SingleOrDefault
-				// throws if two commands share the same text, and no match does nothing.
-				var cmd = ribbon.GetAllCommands().OfType<DropDownCommand>().Where(c => c.Text == e._Tag.ToString()).SingleOrDefault();
+				// A desktop button is matched to a ribbon drop-down by its text. The first command
+				// with that text is used, and no match does nothing.
+				var cmd = ribbon.GetAllCommands().OfType<DropDownCommand>().Where(c => c.Text == e._Tag.ToString()).FirstOrDefault();
 				if (cmd != null)
 				{
 					var args = new CommandEventArgs((CommandBase) cmd);
@@ -125,7 +125,7 @@ namespace Main
 			{
 				// Same lookup as above, but the found command (or null) is handed back to the
 				// caller through the event's tag.
-				var cmd = ribbon.GetAllCommands().OfType<DropDownCommand>().Where(c => c.Text == e._Tag.ToString()).SingleOrDefault();
+				var cmd = ribbon.GetAllCommands().OfType<DropDownCommand>().Where(c => c.Text == e._Tag.ToString()).FirstOrDefault();
 				e._Tag = cmd;
 			}
 			else if (e._CommandType == frmCurrentInfo.CommandType.GridFont)
