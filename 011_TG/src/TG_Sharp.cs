@@ -168,9 +168,8 @@ namespace TG
                         _LastError = "User Is Not Authorized.";
                         return false;
                     }
-                    // The cast assumes the upload result is a TLInputFile. Any other result type
-                    // throws and is reported through LastError.
-                    TLInputFile fileResult = (TLInputFile)await client.UploadFile(FileName, new MemoryStream(file));
+                    // The upload result may be a regular or a big input file; both are sent as-is.
+                    TLAbsInputFile fileResult = await client.UploadFile(FileName, new MemoryStream(file));
                     // Matching uses Contains on the lower-cased extension. ".PNG" and ".jpg" go
                     // the photo route, while ".jpeg" or ".gif" go the document route.
                     var ex = Path.GetExtension(FileName).ToLower();
@@ -261,10 +260,11 @@ namespace TG
                     List<UserInfo> users = new List<UserInfo>();
                     var a = await client.GetUserDialogsAsync();
 
-                    // Only a TLDialogsSlice result is read. Any other result type leaves b null,
-                    // the next line throws, and the method returns null with LastError set.
+                    // Both TLDialogsSlice and TLDialogs results are read.
                     var b = a as TLDialogsSlice;
-                    foreach (var item in b.chats.lists)
+                    var chats = b != null ? b.chats : (a as TLDialogs).chats;
+                    var dialogUsers = b != null ? b.users : (a as TLDialogs).users;
+                    foreach (var item in chats.lists)
                     {
                         if (item is TLChannel)
                         {
@@ -278,7 +278,7 @@ namespace TG
                         }
                     }
 
-                    foreach (var item in b.users.lists)
+                    foreach (var item in dialogUsers.lists)
                     {
                         if (item is TLUser)
                         {
@@ -379,12 +379,13 @@ namespace TG
                     long media_access_hash = 0;
                     bool isPhoto = false;
 
-                    // Only a TLMessages result is read. Any other result type returns an empty
-                    // list.
-                    if (history is TLMessages)
+                    // TLMessages and TLMessagesSlice results are read. Any other result type
+                    // returns an empty list.
+                    var msgList = history is TLMessages ? (history as TLMessages).messages : history is TLMessagesSlice ? (history as TLMessagesSlice).messages : null;
+                    if (msgList != null)
                     {
                         var bstr = new DateTime(1970, 1, 1, 0, 0, 0);
-                        foreach (var item in (history as TLMessages).messages.lists.Where(a => a is TLMessage).Select(b => b as TLMessage))
+                        foreach (var item in msgList.lists.Where(a => a is TLMessage).Select(b => b as TLMessage))
                         {
                             // Resets all media fields for every message so values from the
                             // previous message never carry over.
@@ -400,11 +401,10 @@ namespace TG
                                     media_id = photo.id;
                                     media_access_hash = photo.access_hash;
                                     media_version = photo.version;
-                                    // Only the first attribute is read, and it is cast as a
-                                    // filename attribute. If it is some other kind, the cast gives
-                                    // null and the .file_name access throws.
-                                    if (photo.attributes != null && photo.attributes.lists != null && photo.attributes.lists.Count > 0)
-                                        fileName = (photo.attributes.lists[0] as TLDocumentAttributeFilename).file_name;
+                                    // The first filename attribute is read, whatever its position
+                                    // among the attributes.
+                                    if (photo.attributes != null && photo.attributes.lists != null && photo.attributes.lists.OfType<TLDocumentAttributeFilename>().Any())
+                                        fileName = photo.attributes.lists.OfType<TLDocumentAttributeFilename>().First().file_name;
                                     else
                                         fileName = "UnKnownFile";
                                     mediaName = (item.media as TLMessageMediaDocument).caption;
@@ -554,8 +554,8 @@ namespace TG
         }
 
         /// <summary>
-        /// Reads one request of at most 1048576 bytes (1 MiB) from offset 0. Larger files come back
-        /// cut to that first chunk.
+        /// Reads in requests of at most 1048576 bytes (1 MiB). Photos are read in one request;
+        /// documents are read chunk by chunk until a short chunk arrives.
         /// </summary>
         public async Task<FileInfo> GetFile(bool IsPhoto, long hash, long id, int version)
         {
@@ -577,8 +577,17 @@ namespace TG
                         var result = await client.GetFile(new TeleSharp.TL.TLInputFileLocation() { local_id = version, secret = hash, volume_id = id }, 1048576, 0);
                         return new FileInfo() { bytes = result.bytes };
                     }
-                    var results = await client.GetFile(new TeleSharp.TL.TLInputDocumentFileLocation() { access_hash = hash, id = id, version = version }, 1048576, 0);
-                    return new FileInfo() { bytes = results.bytes };
+                    var location = new TeleSharp.TL.TLInputDocumentFileLocation() { access_hash = hash, id = id, version = version };
+                    var ms = new MemoryStream();
+                    int offset = 0;
+                    while (true)
+                    {
+                        var results = await client.GetFile(location, 1048576, offset);
+                        ms.Write(results.bytes, 0, results.bytes.Length);
+                        offset += results.bytes.Length;
+                        if (results.bytes.Length < 1048576) break;
+                    }
+                    return new FileInfo() { bytes = ms.ToArray() };
                 }
                 catch (Exception ex)
                 {

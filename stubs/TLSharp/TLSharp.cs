@@ -169,7 +169,9 @@ namespace TeleSharp.TL.Messages
     public abstract class TLAbsDialogs : TLObject { }
     public abstract class TLAbsMessages : TLObject { }
     public class TLDialogsSlice : TLAbsDialogs { public TLVector<TLObject> chats { get; set; } public TLVector<TLObject> users { get; set; } }
+    public class TLDialogs : TLAbsDialogs { public TLVector<TLObject> chats { get; set; } public TLVector<TLObject> users { get; set; } }
     public class TLMessages : TLAbsMessages { public TLVector<TLObject> messages { get; set; } }
+    public class TLMessagesSlice : TLAbsMessages { public TLVector<TLObject> messages { get; set; } }
     public class TLChannelMessages : TLAbsMessages { public TLVector<TLObject> messages { get; set; } }
 }
 
