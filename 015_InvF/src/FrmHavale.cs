@@ -68,7 +68,7 @@ namespace InvF
         }
 
         public FrmHavale(DataApp.TData AData, byte SettingState, int HeaderId, string Desc)
-            : this(AData, HeaderId)
+            : base(AData, HeaderId)
         {
             // Only a setting state of 0 marks the voucher as a consumption center one. Other
             // values leave the flag unchanged.

@@ -60,7 +60,7 @@ namespace InvF
         }
 
         public FrmHavale_Barghasht(DataApp.TData AData, byte SettingState, int HeaderId, string Desc)
-            : this(AData, HeaderId)
+            : base(AData, HeaderId)
         {
             // A setting state of 0 turns on the consumption center flag. Any other value leaves it
             // as it was.

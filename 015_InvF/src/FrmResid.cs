@@ -65,7 +65,7 @@ namespace InvF
             InitForm();
         }
         
-        public FrmResid(TData AData, byte SettingState, int HeaderId, string Desc) : this(AData, HeaderId)
+        public FrmResid(TData AData, byte SettingState, int HeaderId, string Desc) : base(AData, HeaderId)
         {
             // A SettingState of 0 marks the form as a consume-center voucher; any other value
             // leaves the flag unchanged.

@@ -51,7 +51,7 @@ namespace InvF
 			this.InitForm();
 		}
 
-		public FrmResid_Barghasht(TData AData, byte SettingState, int HeaderId, string Desc) : this(AData, HeaderId)
+		public FrmResid_Barghasht(TData AData, byte SettingState, int HeaderId, string Desc) : base(AData, HeaderId)
 		{
 			if (SettingState == 0)
 			{

@@ -65,7 +65,7 @@ namespace InvF
         /// <summary>
         /// اجرای مراحل آماده سازی فرم پس از فراخوانی شدن فرم
         /// </summary>
-        public FrmTolid(TData AData,byte SettingState , int HeaderId,string Desc) : this(AData, HeaderId)
+        public FrmTolid(TData AData,byte SettingState , int HeaderId,string Desc) : base(AData, HeaderId)
         {
             // Only a SettingState of 0 marks the form as a consume center. Any other value leaves
             // the flag as the base class set it.

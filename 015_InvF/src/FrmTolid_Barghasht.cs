@@ -59,7 +59,7 @@ namespace InvF
         /// <summary>
         /// اجرای مراحل آماده سازی فرم پس از فراخوانی شدن فرم
         /// </summary>
-        public FrmTolid_Barghasht(TData AData,byte SettingState , int HeaderId,string Desc) : this(AData, HeaderId)
+        public FrmTolid_Barghasht(TData AData,byte SettingState , int HeaderId,string Desc) : base(AData, HeaderId)
         {
             // Only a SettingState of 0 marks the form as a consume center. Any other value leaves
             // the flag as the base class set it.
@@ -67,8 +67,6 @@ namespace InvF
             {
                 _IsConsumeCenter = true;
             }
-            // The chained constructor has already called InitForm, so this second call creates a
-            // new header object and replaces the first.
             InitForm();
         }
 

@@ -170,7 +170,7 @@ namespace InvF
         }
 
         public frmBaseInvVoucher(TData AData, byte SettingState, int HeaderId, string Desc)
-            : this(AData, HeaderId)
+            : base(AData, HeaderId)
         {
             if (SettingState == 0) { _IsConsumeCenter = true; }
           
