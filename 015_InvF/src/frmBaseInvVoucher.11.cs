@@ -158,8 +158,9 @@ namespace InvF
 
                 // A tracking code may appear only once in the detail grid. This assumes the
                 // returned table has an int Detection_Id column and the grid table has an int
-                // DetectionId column; a DBNull in either makes Field<int> throw.
-                if ((DetailGrid.stringGrid.DataSource as DataTable).AsEnumerable().Where(row=> dt.AsEnumerable().Select(r=> r.Field<int>("Detection_Id")).Contains(row.Field<int>("DetectionId"))).Count() > 0)
+                // DetectionId column; a DBNull in the returned table makes Field<int> throw, while
+                // grid rows without a DetectionId are skipped.
+                if ((DetailGrid.stringGrid.DataSource as DataTable).AsEnumerable().Where(row=> row.Field<int?>("DetectionId").HasValue && dt.AsEnumerable().Select(r=> r.Field<int>("Detection_Id")).Contains(row.Field<int?>("DetectionId").Value)).Count() > 0)
                 {
                     FData.MiddleLayer.MessageCenter.ShowMessage(//کالا قبلا در لیست وارد شده ناست
                         "کالا قبلا در لیست وارد شده ناست", false);
