@@ -85,7 +85,7 @@ namespace InvF
                                     isErr = true;
                                     // Clearing the local bw does not stop anything, because the
                                     // running worker is reached through o. The break ends the
-                                    // loop, but the success message after it is still shown.
+                                    // loop, and the success message after it is skipped.
                                     bw = null;
                                     break;
                                 }
@@ -113,17 +113,21 @@ namespace InvF
                         }
 
                         DataTable tableVoucher = (DataTable)GridTop.DataSource;
-                        if (!VoucherController.IsDesktop)
-                            BelmeTra.CommontCls.CustomMess("Save successful!");   
-                        else
-                            BelmeTra.CommontCls.CustomizeMessageBox("Save successful!");   
+                        if (!isErr)
+                        {
+                            if (!VoucherController.IsDesktop)
+                                BelmeTra.CommontCls.CustomMess("Save successful!");   
+                            else
+                                BelmeTra.CommontCls.CustomizeMessageBox("Save successful!");   
+                        }
                     }
                     catch (Exception e)
                     {
                         // The failure is kept in ErrExs instead of leaving DoWork, so
-                        // RunWorkerCompleted sees no error. isErr stays false, and the method
-                        // still returns true.
+                        // RunWorkerCompleted sees no error. isErr is set, so the method
+                        // returns false.
                         ErrExs = new Exception("L?i:" + e.Message);
+                        isErr = true;
                     }
                 });
 
@@ -136,9 +140,9 @@ namespace InvF
                             }
                         });
            
-            // RunWorkerAsync is called with no argument, so args.Argument in DoWork is null. drs,
-            // read above, is never passed in.
-            bw.RunWorkerAsync();
+            // RunWorkerAsync is called with the first row of drs, read above, so args.Argument in
+            // DoWork is that row.
+            bw.RunWorkerAsync(drs.Count > 0 ? drs[0] : null);
             // ShowDialog blocks here until the progress form closes. After that the form is
             // disposed and the grid is refreshed, so the grid is only read again after the dialog
             // closes.
