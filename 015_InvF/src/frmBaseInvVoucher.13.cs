@@ -210,7 +210,7 @@ namespace InvF
             // A detail row counts only if it is not deleted and has a goods id; reading a deleted
             // row would throw, so the RowState test must come first.
             return a.RowState != DataRowState.Deleted &&
-                !(a.Field<object>(_Main.Detail.ServiceGoodsID.GridFieldName) == DBNull.Value);
+                !(a.Field<object>(_Main.Detail.ServiceGoodsID.GridFieldName) == null);
         }
         int? GetDetailNullableInt32(DataRow a)
         {
@@ -225,8 +225,8 @@ namespace InvF
             // checked because Field<object> can return either.
             var value1 = (a.Field<object>("IsMain") == DBNull.Value || a.Field<object>("IsMain") == null);
             var value2 = (sbRefer.KeyValue == DBNull.Value || sbRefer.KeyValue == null);
-            var value3 = a.Field<object>("VoucherTypeId") != DBNull.Value;
-            var value4 = a.Field<object>("VoucherTypeId") != null;
+            var value3 = a.Field<object>("IsMain") != DBNull.Value;
+            var value4 = a.Field<object>("IsMain") != null;
             var value5 = sbRefer.KeyValue != DBNull.Value;
             var value6 = sbRefer.KeyValue != null;
 
@@ -234,7 +234,7 @@ namespace InvF
 
             // Operator precedence makes && bind tighter than ||, so the test is: type matches AND
             // ((no refer selected AND row has no IsMain) OR (refer selected AND row has
-            // VoucherTypeId AND IsMain equals the refer key)).
+            // IsMain AND IsMain equals the refer key)).
             return a.Field<int>("VoucherTypeId") == Convert.ToInt32(sbVoucherType.KeyValue) &&
                 (
                     (value2) &&
