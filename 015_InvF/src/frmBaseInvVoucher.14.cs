@@ -76,7 +76,7 @@ namespace InvF
                             {
                                 if (_IsComDebugMode) FData.MiddleLayer.MessageCenter.ShowInfo("در قسمت ستون تعیین شده در تعریف تنظیمات ", DateTime.Now, 0);
                                 dr[FData.ComPort_ColName] = FormatedDate;
-                                if ((DetailGrid.stringGrid as GridEX).CurrentColumn.DataMember == FData.ComPort_ColName)
+                                if ((DetailGrid.stringGrid as GridEX).CurrentColumn != null && (DetailGrid.stringGrid as GridEX).CurrentColumn.DataMember == FData.ComPort_ColName)
                                     DetailGrid.stringGrid.RefreshTextboxValue();
                             }
                         }
@@ -84,13 +84,13 @@ namespace InvF
 
                         // The quantity formula is evaluated as a DataColumn expression over all
                         // rows sharing this row's Code, and the sum goes to Quantity2 and
-                        // Qouantity. Code is concatenated unquoted into the filter, so the filter
-                        // only works for values that parse as numbers.
+                        // Qouantity. Code is quoted as a string literal in the filter, with any
+                        // embedded quotes doubled.
                         if (FData.QuantityFormul != null && FData.QuantityFormul != "")
                             if (dr.Table.Columns.Contains("Quantity2"))
                             {
                                 if (_IsComDebugMode) FData.MiddleLayer.MessageCenter.ShowInfo("FData.QuantityFormul", DateTime.Now, 0);
-                                DataTable tmp = dr.Table.Select("Code=" + dr["Code"].ToString()).CopyToDataTable();
+                                DataTable tmp = dr.Table.Select("Code='" + dr["Code"].ToString().Replace("'", "''") + "'").CopyToDataTable();
                                 DataColumn c1 = tmp.Columns.Add("ttt", typeof(decimal));
                                 c1.Expression = FData.QuantityFormul;
                                 dr["Quantity2"] = tmp.Compute("Sum(ttt)", "");
