@@ -100,10 +100,9 @@ namespace InvF
                                     // its own index; met must have at least as many entries as
                                     // list or the click throws.
                                     int index = i;
-                                    customToolStripMenuItem.Method = a => method2.Invoke(@object, new object[]
+                                    customToolStripMenuItem.Method = a => @object.GetType().GetMethod(met[index], BindingFlags.Instance | BindingFlags.Public).Invoke(@object, new object[]
                                         {
-                                            a,
-                                            met[index]
+                                            a
                                         });
 
                                     menuStringGrid1.Items.Add(customToolStripMenuItem);
