@@ -82,8 +82,8 @@ namespace InvF
                 {
                     // Repeat scan of an item already in the grid: quantity is incremented on the
                     // existing row, treating null as 0, so a row with quantity 3 becomes 4.
-                    // Convert.ToInt32 rounds any fractional quantity first.
-                    SelectedServiceGoodRow[0][_Main.Detail.Quantity.GridFieldName] = ((SelectedServiceGoodRow[0][_Main.Detail.Quantity.GridFieldName] == DBNull.Value) ? 0 : Convert.ToInt32(SelectedServiceGoodRow[0][_Main.Detail.Quantity.GridFieldName])) + 1;
+                    // Convert.ToDecimal keeps any fractional quantity.
+                    SelectedServiceGoodRow[0][_Main.Detail.Quantity.GridFieldName] = ((SelectedServiceGoodRow[0][_Main.Detail.Quantity.GridFieldName] == DBNull.Value) ? 0 : Convert.ToDecimal(SelectedServiceGoodRow[0][_Main.Detail.Quantity.GridFieldName])) + 1;
 
                     // Clears the scanned text so the entry row can take the next scan instead of
                     // staying duplicated.
@@ -150,9 +150,8 @@ namespace InvF
             if (grdView == null)
                 return;
 
-            // Quantity uses Convert.ToDecimal, so a DBNull quantity in the filtered view throws,
-            // whereas SecQuantity tolerates nulls.
-            var totalQty = grdView.OfType<DataRowView>().Sum(row => Convert.ToDecimal(row[_Main.Detail.Quantity.FieldName]));
+            // Quantity and SecQuantity both tolerate nulls in the filtered view.
+            var totalQty = grdView.OfType<DataRowView>().Sum(row => row[_Main.Detail.Quantity.FieldName].ToDecimalN());
             var totalSecQty = grdView.OfType<DataRowView>().Sum(row => row[_Main.Detail.SecQuantity.FieldName].ToDecimalN());
 
             txtSumQuantity.Value = totalQty.ToString();
@@ -168,9 +167,8 @@ namespace InvF
                 // DeletedRowInaccessibleException.
                 var res = (from DataRow dr in dt.Rows where dr.RowState != DataRowState.Deleted select new { Quantity = dr[_Main.Detail.Quantity.FieldName].ToDecimalN(), UnitPriceCur = dr[_Main.Detail.UnitPriceCur.FieldName].ToDecimalN(), SecQuantity = dr[_Main.Detail.SecQuantity.FieldName].ToDecimalN(), Volume = dr[_Main.Detail.Volume.FieldName].ToDecimalN() }).ToList();
                 var sumQuantity = res.Sum(x => x.Quantity);
-                // Sums unit prices rather than line amounts; two rows priced 10 and 20 give 30
-                // regardless of quantity.
-                var sumUnitPriceCur = res.Sum(x => x.UnitPriceCur);
+                // Sums line amounts, each being quantity times unit price.
+                var sumUnitPriceCur = res.Sum(x => x.Quantity * x.UnitPriceCur);
                 var sumSecQantity = res.Sum(x => x.SecQuantity);
                 var sumVolume = res.Sum(x => x.Volume);
                 txtSumQuantity.Text = sumQuantity.ToString();

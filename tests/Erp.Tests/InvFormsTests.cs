@@ -292,7 +292,9 @@ namespace Erp.Tests
                 Assert.Equal(new[] { VoucherTypeId + " 1 1 1 5" }, Ui.Rows(data, "SELECT h.VoucherTypeID || ' ' || h.YearId || ' ' || h.StockID || ' ' || d.ServiceGoodsID || ' ' || CAST(d.Quantity AS int) FROM InvVoucherHeader h JOIN InvVoucherDetail d ON d.VoucherHeaderId = h.VoucherHeaderId"));
 
                 ((DataTable)grid.DataSource).Rows[0]["Quantity"] = 7m;
+                ((DataTable)grid.DataSource).Rows[0]["UnitPriceCur"] = 2m;
                 grid.RaiseChangedAnyValue(new ChangedAnyValueEventArgs());
+                Assert.Equal(14m, decimal.Parse(Ui.Field<CustomEdit>(form, "txtSumMab").Text));
                 Ui.Click(form, "btnSave");
                 Assert.Equal(new[] { "7" }, Ui.Rows(data, "SELECT CAST(Quantity AS int) FROM InvVoucherDetail"));
                 Assert.Empty(boxes);
