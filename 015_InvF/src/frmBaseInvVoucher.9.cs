@@ -165,7 +165,7 @@ namespace InvF
 
                 List<object> lst = new List<object>();
                 // Checked rows take priority. A checked row whose goods id is null or DBNull is
-                // left out of the request but is still visited when the results are written back.
+                // left out of the request and skipped when the results are written back.
                 GridEXRow[] rows = ((PrimaryGrid)DetailGrid.stringGrid).GetCheckedRows();
                 foreach (GridEXRow row in rows)
                 {
@@ -211,6 +211,11 @@ namespace InvF
                     {
                         foreach (GridEXRow row in rows)
                         {
+                            if (row.Cells[_Main.Detail.ServiceGoodsID.GridFieldName].Value == null
+                                || row.Cells[_Main.Detail.ServiceGoodsID.GridFieldName].Value == DBNull.Value)
+                            {
+                                continue;
+                            }
                             // The lookup filters the result by goods id. If it returns nothing,
                             // that row's count cells keep their previous values.
                             DataRow[] rs = dt.Select("ServiceGoodsID=" + row.Cells[_Main.Detail.ServiceGoodsID.GridFieldName].Value.ToString());
