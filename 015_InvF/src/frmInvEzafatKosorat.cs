@@ -76,7 +76,7 @@ namespace InvF
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public frmInvEzafatKosorat(global::DataApp.TData AData, byte
-        SettingState, int HeaderId, string Desc) : this(AData, HeaderId)
+        SettingState, int HeaderId, string Desc) : base(AData, HeaderId)
         {
             if (SettingState == 0)
             {
