@@ -229,10 +229,13 @@ namespace InvF
         /// <param name="e"></param>
         private void btnMultiToRigth_Click(object Sender, EventArgs e)
         {
-            // MainDelete takes only the session id, and this loop calls it once for each checked
-            // row in the left grid.
-            foreach (Janus.Windows.GridEX.GridEXRow row in GridLeft.gridMain.GetCheckedRows())
+            // MainDelete takes only the session id and deletes the record of the key field, so
+            // this loop sets the key of each checked row in the left grid before calling it.
+            foreach (object key in GridLeft.gridMain.GetCheckedRows().Select(cr => cr.Cells[_InvStockTag.StockTagId.FieldName].Value).ToList())
+            {
+                _InvStockTag.SetKeyValue(key);
                 _InvStockTag.MainDelete(FData.SessionId);
+            }
 
             DataRow r = GridTop.GetCurrentRow(false);
             //此两代码要注意

@@ -115,6 +115,15 @@ namespace Erp.Tests
                 Ui.Field<Janus.Windows.EditControls.UIButton>(form, "btnOneToRigth").PerformClick();
                 Application.DoEvents();
                 Assert.Empty(Ui.Rows(data, "SELECT StockTagId FROM InvStockTag"));
+
+                goods.GridMain.CheckAllRecords();
+                Ui.Field<Janus.Windows.EditControls.UIButton>(form, "btnMultiToLeft").PerformClick();
+                Application.DoEvents();
+                Assert.True(Ui.Field<CustomGrid>(form, "GridLeft").GridMain.RowCount > 1);
+                Ui.Field<CustomGrid>(form, "GridLeft").GridMain.CheckAllRecords();
+                Ui.Field<Janus.Windows.EditControls.UIButton>(form, "btnMultiToRigth").PerformClick();
+                Application.DoEvents();
+                Assert.Empty(Ui.Rows(data, "SELECT StockTagId FROM InvStockTag"));
                 Assert.Empty(boxes);
             }, "DELETE FROM InvStockTag; DELETE FROM InvStockNumbering; INSERT INTO InvStockNumbering (StockId, StartTagNumber, FP_StoreMangeMode) VALUES (1, 700, 1); INSERT INTO InvStockNumbering (StockId, StartTagNumber, FP_StoreMangeMode) VALUES (1, 800, 0)");
         }
