@@ -389,6 +389,11 @@ namespace OBTERO
                     String SpErrorMessage;
                     if (!SetSpParam(si,Query, ParamsName, ParamsValue, TVPFieldName, out SpErrorMessage))
                     {
+                        if (InfoMessage != null)
+                        {
+                            sqlconnection.InfoMessage -= Connection_InfoMessage;
+                            sqlconnection.FireInfoMessageEventOnUserErrors = false;
+                        }
                         DoError(null, "خطا در ارسال پارامتر " + SpErrorMessage, SPName, false);
                         return false;
                     }
@@ -506,9 +511,9 @@ namespace OBTERO
 
             SqlConnection Connection = new SqlConnection();
 
-            // The connection string is built by string concatenation. Under Windows mode pooling
+            // The connection string is built with a connection string builder. Under Windows mode pooling
             // is turned off, so each call opens a new physical connection.
-            Connection.ConnectionString = @"Password=" + Password + @";User ID=" + UserName + @";Integrated Security=" + (WindowsMode ? "SSPI" : "False") + @";Data Source=" + ServerName + (WindowsMode ? @";Pooling=False" : "");
+            Connection.ConnectionString = new SqlConnectionStringBuilder { Password = Password ?? "", UserID = UserName ?? "", IntegratedSecurity = WindowsMode, DataSource = ServerName ?? "", Pooling = !WindowsMode }.ConnectionString;
             err = "";
             try
             {
@@ -561,7 +566,7 @@ namespace OBTERO
             // no transaction.
             using(SqlConnection connection = new SqlConnection())
             { 
-                connection.ConnectionString = @"Password=" + Password + @";User ID=" + UserName + @";connection Timeout=" + TimeOut.ToString() + @";Initial Catalog=" + DBName + @";Integrated Security=" + (WindowsMode ? "SSPI" : "False") + @";Data Source=" + ServerName + (WindowsMode? @";Pooling=False":"") ;
+                connection.ConnectionString = new SqlConnectionStringBuilder { Password = Password ?? "", UserID = UserName ?? "", ConnectTimeout = TimeOut, InitialCatalog = DBName ?? "", IntegratedSecurity = WindowsMode, DataSource = ServerName ?? "", Pooling = !WindowsMode }.ConnectionString;
 
                 try
                 {
@@ -611,6 +616,8 @@ namespace OBTERO
                     string SpErrorMessage;
                     if (!SetSpParam(si,Query, ParamsName, ParamsValue,TVPFieldName, out SpErrorMessage))
                     {
+                        if (InfoMessage != null)
+                            connection.InfoMessage -= Connection_InfoMessage;
                         DoError(null, SpErrorMessage, SPName, false);
                         return null;
                     }

@@ -33,6 +33,9 @@ namespace Erp.Tests
             Assert.True(layer.ExecQuery(id, null, connection, "UPDATE dbo.LogLogin SET Logout = 0 WHERE Id < 0"), layer.ErrorMessage.ToString());
             Assert.Equal(0, layer.RowNumberEffect);
 
+            // A password with a semicolon lists the databases.
+            Assert.True(layer.GetDataBase("127.0.0.1", false, "sa", "a;b", out string err) != null, err);
+
             using (var command = new SqlCommand("SELECT COUNT(*) FROM dbo.SyUser WHERE syUserName = @name", (SqlConnection)connection))
             {
                 command.Parameters.AddWithValue("@name", "ADMIN");
