@@ -125,7 +125,7 @@ namespace OBTERO
             {
                 // Input and ReturnValue parameters are skipped. Only Output and InputOutput values
                 // flow back to the caller's lists.
-                if (command.Parameters[i].Direction == ParameterDirection.InputOutput | command.Parameters[i].Direction == ParameterDirection.Output)
+                if (ParamsName != null && (command.Parameters[i].Direction == ParameterDirection.InputOutput | command.Parameters[i].Direction == ParameterDirection.Output))
                 {
                     // IndexOf is case-sensitive; the caller names the parameter with or without its "@",
                     // as SetSpParam takes it. ParamsValue must line up index for index with ParamsName.

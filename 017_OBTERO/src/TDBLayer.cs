@@ -1242,7 +1242,7 @@ namespace OBTERO
                     // goes into the same index of ParamsValue, replacing the string that was sent
                     // in. A DBNull result comes back as an empty string, because that is what
                     // DBNull.ToString returns.
-                    n = ParamsName.IndexOf(command.Parameters[i].ParameterName);
+                    n = ParamsName == null ? -1 : ParamsName.IndexOf(command.Parameters[i].ParameterName);
                     if (n >= 0)
                     {
                         ParamsValue[n] = command.Parameters[i].Value.ToString();
@@ -1267,11 +1267,17 @@ namespace OBTERO
             SqlConnection conn = new SqlConnection();
             // With WindowsMode set, Integrated Security takes precedence, and the user ID and
             // password in the string are ignored.
-            conn.ConnectionString =
-                "Password=" + Password +
-                ";Persist Security Info=True;User ID=" + UserName +
-                ";Initial Catalog=master;Data Source=" + ServerName +
-                (WindowsMode ? ";Integrated Security=SSPI;" : "");
+            SqlConnectionStringBuilder csb = new SqlConnectionStringBuilder();
+            csb.Password = Password ?? "";
+            csb.PersistSecurityInfo = true;
+            csb.UserID = UserName ?? "";
+            csb.InitialCatalog = "master";
+            csb.DataSource = ServerName ?? "";
+            if (WindowsMode)
+            {
+                csb.IntegratedSecurity = true;
+            }
+            conn.ConnectionString = csb.ConnectionString;
 
             err = "";
             try
@@ -1341,14 +1347,8 @@ namespace OBTERO
             ResetState();
             DateTime BaseTime = DateTime.Now;
             SqlConnection conn = new SqlConnection();
-            conn.ConnectionString =
-                "Password=" + Password +
-                ";Persist Security Info=True" +
-                ";User ID=" + UserName +
-                ";Connect Timeout=" + TimeOut.ToString() +
-                ";Initial Catalog=" + DBName +
-                ";Data Source=" + ServerName +
-                (WindowsMode ? ";Integrated Security=SSPI;" : "");
+            conn.ConnectionString = new SqlConnectionStringBuilder { Password = Password ?? "", PersistSecurityInfo = true, UserID = UserName ?? "",
+                ConnectTimeout = TimeOut, InitialCatalog = DBName ?? "", DataSource = ServerName ?? "", IntegratedSecurity = WindowsMode }.ConnectionString;
 
             try
             {

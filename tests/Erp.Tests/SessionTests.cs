@@ -33,6 +33,8 @@ namespace Erp.Tests
             Assert.True(layer.ExecQuery(id, null, connection, "UPDATE dbo.LogLogin SET Logout = 0 WHERE Id < 0"), layer.ErrorMessage.ToString());
             Assert.Equal(0, layer.RowNumberEffect);
 
+            // A procedure with an OUTPUT parameter runs when called with no names.
+            Assert.True(layer.ExecSp(null, id, null, connection, "dbo.TDocument_CheckBudget", null, null, null, null), layer.ErrorMessage.ToString());
             // A password with a semicolon lists the databases.
             Assert.True(layer.GetDataBase("127.0.0.1", false, "sa", "a;b", out string err) != null, err);
 
