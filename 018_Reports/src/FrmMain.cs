@@ -148,12 +148,13 @@ namespace Reports
 			{
 				(_reportViewer as CrystalReportViewer).Dispose();
 			}
-			// Only the Stimulsoft report is tested here; in web mode _stiViewerControl1 is never
-			// created, so the viewer disposal that follows depends on it being set.
+			// The Stimulsoft report is tested here; in web mode _stiViewerControl1 is never
+			// created, so the viewer is disposed only when it was set.
 			if (_stiReport1 != null)
 			{
 				(_stiReport1 as StiReport).Dispose();
-				(_stiViewerControl1 as Stimulsoft.Report.Viewer.StiViewerControl).Dispose();
+				if (_stiViewerControl1 != null)
+					(_stiViewerControl1 as Stimulsoft.Report.Viewer.StiViewerControl).Dispose();
 			}
 			if (rptExcel != null)
 			{
