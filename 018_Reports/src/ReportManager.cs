@@ -391,11 +391,11 @@ namespace Reports
 
                         // The reflection above appends an empty sort field through the engine's
                         // non-public "New" and "CloneInternalTree" members, then assigns the field
-                        // at index Count - 2 rather than the last slot. With 3 sort fields after
-                        // the append, i is 2 and slot 1 receives dbField. The offset is tied to
+                        // at the last slot, index Count - 1. With 3 sort fields after
+                        // the append, i is 2 and slot 2 receives dbField. The index is tied to
                         // how that internal call grows the collection, so recheck it if the
                         // Crystal runtime changes.
-                        sortFields[i - 1].Field = dbField;
+                        sortFields[i].Field = dbField;
                     }
                 }
 
@@ -603,9 +603,8 @@ namespace Reports
                 }
             }
             
-            // Data is bound only for execute and printWithSetup. The data source name "DataSet1"
-            // has to match the dataset name in the layout. The print branch does not bind
-            // repInfo.dw, and outputfile does nothing on this path.
+            // Data is bound for execute, printWithSetup and print. The data source name "DataSet1"
+            // has to match the dataset name in the layout. Outputfile does nothing on this path.
             if (et == Types.eExecuteReportType.execute || et == Types.eExecuteReportType.printWithSetup)
             {
                 Microsoft.Reporting.WinForms.ReportDataSource s = new Microsoft.Reporting.WinForms.ReportDataSource("DataSet1", repInfo.dw);
@@ -620,6 +619,10 @@ namespace Reports
                 System.Drawing.Printing.PrinterSettings printerSettings = new System.Drawing.Printing.PrinterSettings();
 
                 printerSettings.Copies = repInfo.PrintCount;
+
+                Microsoft.Reporting.WinForms.ReportDataSource s = new Microsoft.Reporting.WinForms.ReportDataSource("DataSet1", repInfo.dw);
+                ((Microsoft.Reporting.WinForms.Report)((Microsoft.Reporting.WinForms.ReportViewer)MainF._ReportBuilderViewer).LocalReport).DataSources.Clear();
+                ((Microsoft.Reporting.WinForms.Report)((Microsoft.Reporting.WinForms.ReportViewer)MainF._ReportBuilderViewer).LocalReport).DataSources.Add(s);
 
                 ((Microsoft.Reporting.WinForms.ReportViewer)MainF._ReportBuilderViewer).PrintDialog(printerSettings);
             }
