@@ -134,9 +134,8 @@ namespace Reports
                     else
                         fileName = cr32;
 
-                    // The file name is lower-cased before comparing, so a match needs the constant
-                    // to be all lower case as well.
-                    if (!directory.GetFiles().Any<FileInfo>(a => a.Name.ToLower() == fileName))
+                    // Both names are lower-cased before comparing, so the match ignores case.
+                    if (!directory.GetFiles().Any<FileInfo>(a => a.Name.ToLower() == fileName.ToLower()))
                         fExists = false;
                     else
                     {
@@ -285,7 +284,7 @@ namespace Reports
 
             try
             {
-                FileInfo fi = new FileInfo(TData.ErpPath_EndedWithSlash + "Reportes\\" + "vcredist_x86_2015.exe");
+                FileInfo fi = new FileInfo(TData.ErpPath_EndedWithSlash + "Reportes\\" + vc_redist);
                 // Only a file of exactly this byte length counts as present; a missing file throws
                 // on Length and returns false.
                 return fi.Length == 14157672;
