@@ -254,6 +254,7 @@ namespace SaleF
         /// </summary>
         private void btnClosePos_Click(object sender, EventArgs e)
         {
+            Bg.RunWorkerCompleted -= Bg_RunWorkerCompleted;
             Bg.CancelAsync();
             Bg.Dispose();
 
@@ -409,8 +410,8 @@ namespace SaleF
                         Varizi.VoucherDate.Value = FVoucherDate;
                         Varizi.TafsiliId.Value = FTafsiliId;
                         Varizi.SetVoucherTypeIdValue((int)CenterEnum.enumTrhVoucherType.Varizi);
-                        Varizi.BankAccountId.Value = RPWayAccess.First().Field<object>("IntValue").ToInt(0);
-                        Varizi.RPWayId.Value = BankAccess.First().Field<object>("IntValue").ToInt(0);
+                        Varizi.BankAccountId.Value = BankAccess.First().Field<object>("IntValue").ToInt(0);
+                        Varizi.RPWayId.Value = RPWayAccess.First().Field<object>("IntValue").ToInt(0);
                         Varizi.Price.Value = txtAmount.Value;
                         Varizi.VoucherDesc.Value = MessageF1up48.GetMessage(49110003).MessageText + ": " + FVoucherNumber;
                         Varizi.YearId.Value = FData.MiddleLayer.GetSessionInfo(FData.SessionId).YearId;

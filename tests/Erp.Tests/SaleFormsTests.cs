@@ -586,6 +586,13 @@ namespace Erp.Tests
                 for (int i = 0; i < 100 && !pos.IsDisposed && pos.Visible; i++) { Application.DoEvents(); System.Threading.Thread.Sleep(50); }
                 Assert.Empty(Ui.Rows(data, "SELECT * FROM TrhPayment"));
                 Assert.Empty(Ui.Rows(data, "SELECT * FROM TrhVarizi"));
+                // Sent again and cancelled at once: the cancelled sale's end shows nothing.
+                int before = shown.Count;
+                pos = (Form)Application.OpenForms.OfType<TFrmMain>().First().Do_Show("", "", "", 2020, false, null, null, null, true, false, new object[] { data, 77, 300.0, "5", "1405/01/15", 9101, 2015 });
+                Ui.Control<Button>(pos, "btnOK").PerformClick();
+                Ui.Control<Button>(pos, "btnClosePos").PerformClick();
+                for (int i = 0; i < 40; i++) { Application.DoEvents(); System.Threading.Thread.Sleep(50); }
+                Assert.Equal(before, shown.Count);
             }, NoRowElements);
             // The card reader stand-in has no terminal: the sale fails and the window says so.
             Assert.Contains(boxes, box => box.StartsWith("106100006"));
