@@ -215,6 +215,7 @@ namespace SaleF
                         MainGrid.GetCurrentRow()[
                             _SaleCustomerClass.CustomerClassLevel.GridFieldName]);
                 _SaleCustomerClass.FatherId.Value =
+                    MainGrid.GetCurrentRow()[_SaleCustomerClass.FatherId.GridFieldName] == DBNull.Value ||
                     (int)MainGrid.GetCurrentRow()[_SaleCustomerClass.FatherId.GridFieldName] == 0
                         ? null
                         : MainGrid.GetCurrentRow()[_SaleCustomerClass.FatherId.GridFieldName];

@@ -319,6 +319,11 @@ namespace Erp.Tests
                 Ui.Type(form, "txtPersonTypeDesc", "north west");
                 Ui.Click(form, "btnBaseSave");
                 Assert.Equal(new[] { "north west|1" }, Ui.Rows(data, "SELECT CustomerClassDesc, CustomerClassLevel FROM SaleCustomerClass WHERE CustomerClassCode = N'51'"));
+                // The root channel, whose father is empty, is edited as well.
+                Assert.True(grid.selectRow("CustomerClassCode", "5"));
+                Ui.Type(form, "txtPersonTypeDesc", "south");
+                Ui.Click(form, "btnBaseSave");
+                Assert.Equal(new[] { "south|0" }, Ui.Rows(data, "SELECT CustomerClassDesc, CustomerClassLevel FROM SaleCustomerClass WHERE CustomerClassCode = N'5'"));
                 Ui.Query(data, "DELETE FROM SaleCustomerClass WHERE PersonTypeId = 129; DELETE FROM SaleSellerVisitor");
             });
             Assert.Empty(boxes);
