@@ -241,9 +241,9 @@ namespace SaleF
                 }
                 else
                 {
-                    // The quantity is incremented as an integer, so a fractional quantity on the
-                    // matched line is truncated before the 1 is added.
-                    sameRows[0][_Main.Detail.Quantity.GridFieldName] = (sameRows[0][_Main.Detail.Quantity.GridFieldName] == DBNull.Value ? 0 : Convert.ToInt32(sameRows[0][_Main.Detail.Quantity.GridFieldName])) + 1;
+                    // The quantity is incremented as a decimal, so a fractional quantity on the
+                    // matched line is kept before the 1 is added.
+                    sameRows[0][_Main.Detail.Quantity.GridFieldName] = (sameRows[0][_Main.Detail.Quantity.GridFieldName] == DBNull.Value ? 0 : Convert.ToDecimal(sameRows[0][_Main.Detail.Quantity.GridFieldName])) + 1;
                     // Clears the barcode cell so the next scan starts empty; the scan has already
                     // been merged into the existing line.
                     kxkIIrtTBY.stringGrid[_Main.Detail.BarCode.GridFieldName].Value = "";
@@ -449,15 +449,14 @@ namespace SaleF
                 {
                     if (dr["Fee"] != DBNull.Value)
                     {
-                        // SecUnitType is converted without a DBNull check, so a line with quantity
-                        // and fee but no SecUnitType throws at this point.
-                        if (Convert.ToInt32(dr["SecUnitType"]) != (int)BaseOperationClass.CommonValues.enmServiceGoodsUnitType.L58003)
+                        // A line with no SecUnitType is treated like any type other than L58003.
+                        if (dr["SecUnitType"] == DBNull.Value || Convert.ToInt32(dr["SecUnitType"]) != (int)BaseOperationClass.CommonValues.enmServiceGoodsUnitType.L58003)
                         {
-                            f_ = (Convert.ToDecimal(dr["Fee"]) * Convert.ToDecimal(dr["Quantity"]));
+                            f_ = (Convert.ToDecimal(dr["Fee"]) * dr["Quantity"].ToDecimalDBNULL(0));
                         }
                         else if (dr["SecDivideValue"] == DBNull.Value)
                         {
-                            f_ = (Convert.ToDecimal(dr["Fee"]) * Convert.ToDecimal(dr["SecQuantity"]));
+                            f_ = (Convert.ToDecimal(dr["Fee"]) * dr["SecQuantity"].ToDecimalDBNULL(0));
                         }
                         else
                         {
@@ -467,7 +466,7 @@ namespace SaleF
                             // and Quantity 4 give 200 + 30 / 3 * 4 = 240. SecOneValue must be
                             // non-zero here, or the division throws.
                             f_ = ((dr["SecQuantity"] == null || dr["SecQuantity"] == DBNull.Value ? 0 : Convert.ToDecimal(dr["SecQuantity"]) * Convert.ToDecimal(dr["Fee"])) +
-                                (Convert.ToDecimal(dr["SecDivideValue"]) / Convert.ToDecimal(dr["SecOneValue"]) * Convert.ToDecimal(dr["Quantity"])));
+                                (Convert.ToDecimal(dr["SecDivideValue"]) / Convert.ToDecimal(dr["SecOneValue"]) * dr["Quantity"].ToDecimalDBNULL(0)));
                         }
 
                         // Only totalamount is rounded, to whole units; the unrounded value is what

@@ -90,9 +90,8 @@ namespace SaleF
                 {
                     // Scanning a barcode already present on a non-custom line adds one to that
                     // line's quantity instead of adding a new line. A null quantity counts as
-                    // zero, so null becomes 1 and 3 becomes 4. Convert.ToInt32 drops any
-                    // fractional part before the increment.
-                    existingRows[0][this._Main.Detail.Quantity.GridFieldName] = (existingRows[0][this._Main.Detail.Quantity.GridFieldName] == DBNull.Value ? 0 : Convert.ToInt32(existingRows[0][this._Main.Detail.Quantity.GridFieldName])) + 1;
+                    // zero, so null becomes 1 and 3 becomes 4; a fractional part is kept.
+                    existingRows[0][this._Main.Detail.Quantity.GridFieldName] = (existingRows[0][this._Main.Detail.Quantity.GridFieldName] == DBNull.Value ? 0 : Convert.ToDecimal(existingRows[0][this._Main.Detail.Quantity.GridFieldName])) + 1;
                     // The barcode cell is cleared so the row being edited does not keep the
                     // scanned code after the existing line has been updated.
                     this.DetailGrid.stringGrid[this._Main.Detail.BarCode.GridFieldName].Value = "";
