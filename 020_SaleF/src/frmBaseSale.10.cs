@@ -237,7 +237,7 @@ namespace SaleF
             {
                 // When more than one row under this father already comes from a reference and a
                 // reference is selected, the related goods are not added a second time.
-                if (Convert.ToInt32((DetailGrid.stringGrid.DataSource as DataTable).AsEnumerable().Where(a => (int)a[this._Main.Detail.FatherServiceGoodsId.GridFieldName] == ServiceGoodsFatherId && a[this._Main.Detail.ReferId.GridFieldName] != DBNull.Value).Distinct().Count()) > 1 && sbRefer.KeyValue != System.DBNull.Value && sbRefer.KeyValue != null)
+                if (Convert.ToInt32((DetailGrid.stringGrid.DataSource as DataTable).AsEnumerable().Where(a => a.Field<int?>(this._Main.Detail.FatherServiceGoodsId.GridFieldName) == ServiceGoodsFatherId && a[this._Main.Detail.ReferId.GridFieldName] != DBNull.Value).Distinct().Count()) > 1 && sbRefer.KeyValue != System.DBNull.Value && sbRefer.KeyValue != null)
                 {
                     return;
                 }
@@ -361,13 +361,13 @@ namespace SaleF
                 foreach (var q in query)
                 {
                     Filter = Filter.Replace("[SaleTypeId]", sbSaleType.KeyValue.ToInt(0).ToString());
-                    DataRow[] rr = (DetailGrid.stringGrid.DataSource as DataTable).Select(Filter + " and " + this._Main.Detail.ServiceGoodsID.GridFieldName + "=" + q.goodsid.ToString());
+                    DataRow[] rr = (DetailGrid.stringGrid.DataSource as DataTable).Select((Filter == "" ? "" : Filter + " and ") + this._Main.Detail.ServiceGoodsID.GridFieldName + "=" + q.goodsid.ToString());
                     if (rr == null || rr.Count() == 0)
                     {
                         // A related row is removed when its father line no longer matches the
                         // filter, and only if it matches on both relation condition and father
                         // guid.
-                        DataRow[] drs2 = (DetailGrid.stringGrid.DataSource as DataTable).Select(this._Main.Detail.RelationCondition.GridFieldName + "=" + q.relationcondition + " and " + this._Main.Detail.Guid.GridFieldName + "=" + q.fatherguid);
+                        DataRow[] drs2 = (DetailGrid.stringGrid.DataSource as DataTable).Select(this._Main.Detail.RelationCondition.GridFieldName + "='" + (q.relationcondition ?? "").Replace("'", "''") + "' and " + this._Main.Detail.Guid.GridFieldName + "='" + Convert.ToString(q.fatherguid).Replace("'", "''") + "'");
                         if (drs2 != null && drs2.Count() > 0)
                         {
                             foreach (DataRow dr in drs2)
