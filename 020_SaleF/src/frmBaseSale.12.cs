@@ -333,11 +333,11 @@ namespace SaleF
         private void sb_MethodGetData(object sender)
         {
             jByXhZEHWh = new TMethodInfo(FData.MiddleLayer);
-            // Limits the unit lookup to the goods on the current row. The cast throws if that cell
-            // is empty, so goods must be chosen before a unit.
+            // Limits the unit lookup to the goods on the current row. An empty cell is filtered
+            // as 0.
             jByXhZEHWh.Filters.AddManualFilters(
                     _Main.Detail.ServiceGoodsID.FieldName,
-                    (int)DetailGrid.stringGrid.CurrentRow.Cells[_Main.Detail.ServiceGoodsID.GridFieldName].Value,
+                    DetailGrid.stringGrid.CurrentRow.Cells[_Main.Detail.ServiceGoodsID.GridFieldName].Value.ToInt(0),
                     Types.FilterInfo.eOperationType.AutoKey);
             Dj7X9Td7St.MethodGetData = new SearchBox.OnMethodGetData(GetUnitSecData);
         }
