@@ -73,7 +73,7 @@ namespace SaleF
         public bool HaveGoodExpression(int ServiceGoodsFatherId)
         {
             // Rows marked Deleted are skipped, since reading their fields would throw.
-            DataRow[] drr = FData.DtTrhSaleDetail.AsEnumerable().Where(a => Types.CustomExtensions.ToInt(a.Field<object>(_Main.Detail.ServiceGoodsID.GridFieldName), 0) == ServiceGoodsFatherId && a.RowState != DataRowState.Deleted).ToArray();
+            DataRow[] drr = FData.DtTrhSaleDetail.AsEnumerable().Where(a => a.RowState != DataRowState.Deleted && Types.CustomExtensions.ToInt(a.Field<object>(_Main.Detail.ServiceGoodsID.GridFieldName), 0) == ServiceGoodsFatherId).ToArray();
             if (drr.Length > 0)
                 return true;
 
