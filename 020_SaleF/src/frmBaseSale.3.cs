@@ -202,6 +202,7 @@ namespace SaleF
                                 dt.Columns["Quantity"].Expression = this.FData.SysSetting.SaleSetting.QuantityFormulaInGrid;
                                 var calcQuan = dt.Rows[0]["Quantity"];
                                 (DetailGrid.stringGrid.CurrentRow.DataRow as DataRowView).Row["Quantity"] = calcQuan;
+                                this.GetRowMab("Quantity", (DetailGrid.stringGrid.CurrentRow.DataRow as DataRowView).Row);
                             }
                         }
                     }
@@ -236,7 +237,8 @@ namespace SaleF
                         // empty, plus LaborFee / PackNum × StateFee.
                         if ((dr[_Main.Detail.GoodsTypeId.GridFieldName]).ToInt(0) != 108004)
                         {
-                            result = Convert.ToDecimal(dr[_Main.Detail.RowMab.GridFieldName]) * Convert.ToDecimal(dr[_Main.Detail.Quantity.GridFieldName]);
+                            if (dr[_Main.Detail.RowMab.GridFieldName] != DBNull.Value)
+                                result = Convert.ToDecimal(dr[_Main.Detail.RowMab.GridFieldName]) * Convert.ToDecimal(dr[_Main.Detail.Quantity.GridFieldName]);
                         }
                         else if (dr[_Main.Detail.LaborFee.GridFieldName] == DBNull.Value)
                         {
@@ -294,7 +296,7 @@ namespace SaleF
             addSubElementSale.ShowHideMabColumn();
             if (TabBaseInfoHeader.SelectedTab != QFgXpuKTf9)
             {
-                addSubElementSale.ShowElementForVoucher(Convert.ToInt32(_Main.SaleHeaderID.Value), 1);
+                addSubElementSale.ShowElementForVoucher(_Main.SaleHeaderID.Value.ToInt(0), 1);
             }
 
             DetailGrid.stringGrid[_Main.Detail.GoodsCount.GridFieldName].Visable = false;
