@@ -216,7 +216,7 @@ namespace SaleF
                     return;
                 }
 
-                selectedRow.Add(currRow);
+                selectedRow = new List<DataRow> { currRow };
             }
 
             // The column names double as placeholders in the message template. The values of each
