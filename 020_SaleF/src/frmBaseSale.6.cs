@@ -47,12 +47,12 @@ namespace SaleF
                             Array.Resize(ref ctrl, 1);
                             ctrl[0] = this;
                         }
-                        else
+                        else if (dr["FieldControlName"].ToString() != "")
                             ctrl = this.tpHeader.Controls.Find(dr["FieldControlName"].ToString(), true);
                         if (ctrl != null && ctrl.Count() > 0)
                         {
                             System.Reflection.PropertyInfo propertyInfo = ctrl[0].GetType().GetProperty(dr["PropertyName"].ToString());
-                            if (propertyInfo != null && dr[comCustomField.CustomFieldId.GridFieldName] != null)
+                            if (propertyInfo != null && dr[comCustomField.CustomFieldId.GridFieldName].ToString() != "")
                             {
                                 object Value = propertyInfo.GetValue(ctrl[0], null);
                                 if (Value != null)
