@@ -82,7 +82,7 @@ return (object)Data;
     [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
     private void SaveElements()
     {
-if (this._Main.SaleHeaderID.Value == (object)null)
+if (this._Main.SaleHeaderID.Value == (object)null || (object)this._Main.SaleHeaderID.Value == global::System.DBNull.Value)
       {
         return;
       }
