@@ -311,7 +311,13 @@ namespace SaleF
         private void sbAccount_Selected(object sender, SearchFormOutputData ReturnData)
         {
             if (ReturnData.SelectAnyRow)
-                ShowHideCenters(ReturnData.SelectRow.Rows[0]);
+            {
+                DataRow dr = ReturnData.SelectRow.Rows[0];
+                sbTafsili.Enabled = Convert.ToBoolean(dr["tafsiliidReadOnly"]);
+                sbFifth.Enabled = Convert.ToBoolean(dr["fifthidReadOnly"]);
+                sbSixth.Enabled = Convert.ToBoolean(dr["sixthidReadOnly"]);
+                sbSeventh.Enabled = Convert.ToBoolean(dr["seventhidReadOnly"]);
+            }
         }
         #endregion
         #region SetDefaultNewValue
@@ -356,12 +362,12 @@ namespace SaleF
         {
             if (e.Command == cmdPayment)//-Payment
             {
-                // Payment does nothing without a voucher type, for type 9, or without a person
-                // tafsili.
-                if (mySaleDC.VoucherTypeId.Value == DBNull.Value || Convert.ToInt32(mySaleDC.VoucherTypeId.Value) == 9 || mySaleDC.PersonTafsili.Value == DBNull.Value)
+                // Payment does nothing without a voucher type, for type 9, without a person
+                // tafsili, or for an unsaved sale.
+                if (mySaleDC.VoucherTypeId.Value == DBNull.Value || Convert.ToInt32(mySaleDC.VoucherTypeId.Value) == 9 || mySaleDC.PersonTafsili.Value == DBNull.Value
+                    || mySaleDC.SaleDCId.Value.ToInt() == 0)
                     return;
-                // The amount and sale id are converted without a DBNull check, so an unsaved or
-                // empty amount throws here.
+                // The amount is converted without a DBNull check, so an empty amount throws here.
                 var lansaRia = new LansaRia.frmPayment(FData, 5, Convert.ToInt32(mySaleDC.SaleDCId.Value), Convert.ToInt32(mySaleDC.PersonTafsili.Value), mySaleDC.CustomerFullName.Value.ToString(),
                     Convert.ToDecimal(mySaleDC.Mab.Value), 1, mySaleDC.VoucherDate.Value.ToString());
                 FData.SetParentForm((int)lansaRia.Handle);

@@ -225,6 +225,10 @@ namespace Erp.Tests
                 Ui.Choose(form, "sbVoucherType", "بدهکار و بستانکار فروش");
                 Ui.Choose(form, "sbCustomer", "1");
                 Ui.Type(form, "txtMab", "1200");
+                // Before it is saved, the voucher takes no payment.
+                object payment = Ui.Field<object>(form, "cmdPayment");
+                Ui.All(form).OfType<ToolStrip>().SelectMany(t => t.Items.OfType<ToolStripDropDownItem>()).SelectMany(d => d.DropDownItems.Cast<ToolStripItem>()).First(i => i.Tag == payment).PerformClick();
+                Assert.Empty(boxes);
                 Ui.Click(form, "btnBaseSave");
                 Assert.Equal("10 1 1200.000000", Joined(data, "SELECT VoucherTypeId, CustomerId, Mab FROM SaleDC"));
                 Ui.Type(form, "txtVoucherDesc", "تخفیف");
