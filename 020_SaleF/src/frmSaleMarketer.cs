@@ -98,6 +98,8 @@ namespace SaleF
             RelateHeaders.Columns.Add(dc);
             dc = new DataColumn("VoucherNo", typeof(System.String));
             RelateHeaders.Columns.Add(dc);
+            dc = new DataColumn("RelatedVoucherTitle", typeof(System.String));
+            RelateHeaders.Columns.Add(dc);
             _ServiceGoods = new ServiceGoods(FData.MiddleLayer);
             _ComCustomField = new ComCustomField(FData.MiddleLayer);
             // Setting 24 selects which custom-field definition drives the invoice picker and
@@ -273,7 +275,8 @@ namespace SaleF
         }
         private void frmSaleMarketer_Load(object sender, EventArgs e)
         {
-            _DetailGrid();
+            if (RelateHeaders == null)
+                _DetailGrid();
         }
         /// <summary>
         /// Fills the invoice lookup just before it opens. Nothing is set up when the picker grid
@@ -342,7 +345,7 @@ namespace SaleF
                     if (RelateHeaders.AsEnumerable().Where(a =>
                         a.RowState != DataRowState.Deleted &&
                         a.Field<int>("VoucherHeaderId") == _ComCustomField.CustomFieldId.Value.ToInt(0) &&
-                        a.Field<int>("VoucherNo") == dr[_ComCustomField.FieldName.Value.ToString()].ToInt(0)).Count() <= 0)
+                        a["VoucherNo"].ToInt(0) == dr[_ComCustomField.FieldName.Value.ToString()].ToInt(0)).Count() <= 0)
                     {
                         DataRow row = RelateHeaders.NewRow();
                         row["VoucherNo"] = dr[_ComCustomField.FieldName.Value.ToString()];

@@ -177,6 +177,9 @@ namespace Erp.Tests
                     Ui.All(form).OfType<ToolStrip>().SelectMany(t => t.Items.Cast<ToolStripItem>()).First(i => i.Tag == command).PerformClick();
                     Application.DoEvents();
                 }
+                // The linked invoices' grid holds each of its columns once.
+                string[] columns = Ui.Control<CustomGrid>(form, "grdRelateHeaders").GridMain.Tables[0].Columns.Cast<Janus.Windows.GridEX.GridEXColumn>().Select(c => c.Key).ToArray();
+                Assert.Equal(columns.Distinct(), columns);
                 Command("btnNew");
                 Ui.Type(form, "dpStartDate", "1405/01/01");
                 Ui.Type(form, "dpEndDate", "1405/06/31");
