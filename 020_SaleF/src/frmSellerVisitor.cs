@@ -79,8 +79,8 @@ namespace SaleF
             sbPersonCompany.MethodGetData = delegate(string filterStr) {
                 // The delegate reads the person type when the list is fetched, not when it is
                 // attached, so the list always matches the current type. The filter string is not
-                // used. A null KeyValue throws here, and a non-numeric one fails in Int32.Parse.
-                return _PersonCompany.ShowPersonForSellerVisitor(FData.SessionId, Int32.Parse(sbPersonType.KeyValue.ToString()));
+                // used. A null KeyValue is read as type 0, and a non-numeric one fails in Convert.ToInt32.
+                return _PersonCompany.ShowPersonForSellerVisitor(FData.SessionId, Convert.ToInt32(sbPersonType.KeyValue));
             };
         }
 

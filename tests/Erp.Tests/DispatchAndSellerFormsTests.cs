@@ -233,9 +233,13 @@ namespace Erp.Tests
         public void NewSellerIsMadeOfAPersonOfTheChosenType()
         {
             string[] saved = null;
+            int offered = -1;
             List<string> boxes = Ui.Run(2022, "frmSellerVisitor", (data, form, seen) =>
             {
                 Ui.Click(form, "btnBaseNew");
+                // Before a type is chosen, the persons' list opens and offers no one.
+                Ui.Dialog(f => f is FrmSearchBox, f => { offered = Ui.All(f).OfType<CustomGrid>().First().GridMain.RowCount; f.Close(); });
+                TypeAndChoose(form, "sbPersonCompany", "سارا فروشنده");
                 TypeAndChoose(form, "sbPersonType", "بازاریاب");
                 TypeAndChoose(form, "sbPersonCompany", "سارا فروشنده");
                 TypeAndChoose(form, "sbCustomerClass", "بازاریابان شمال");
@@ -247,6 +251,7 @@ namespace Erp.Tests
                 + " INSERT INTO PersonCompnay (PersonCode, PersonFName, PersonLName, IsPerson, InActive, PersonTypeId) VALUES (N'2201', N'سارا', N'فروشنده', 1, 0, 130);"
                 + " INSERT INTO SaleCustomerClass (CustomerClassCode, CustomerClassDesc, CustomerClassLevel, PersonTypeId, InActive) VALUES (N'2201', N'بازاریابان شمال', 0, 130, 0)");
             Assert.Empty(boxes);
+            Assert.Equal(0, offered);
             Assert.Equal(new[] { "2201|130|بازاریابان شمال|True" }, saved);
         }
     }
