@@ -255,7 +255,8 @@ namespace SaleF
                     //محاسبه مقدار تعداد بسته 
                     if (e.Column == kxkIIrtTBY.stringGrid.RootTable.Columns[((BaseOperationClass.SaleVoucher.SaleVoucher)_Main).Detail.Quantity.GridFieldName] &&
                         kxkIIrtTBY.stringGrid.CurrentRow.Cells[((BaseOperationClass.SaleVoucher.SaleVoucher)_Main).Detail.PackValue.GridFieldName].Value != DBNull.Value &&
-                        kxkIIrtTBY.stringGrid.CurrentRow.Cells[((BaseOperationClass.SaleVoucher.SaleVoucher)_Main).Detail.Quantity.GridFieldName].Value != DBNull.Value
+                        kxkIIrtTBY.stringGrid.CurrentRow.Cells[((BaseOperationClass.SaleVoucher.SaleVoucher)_Main).Detail.Quantity.GridFieldName].Value != DBNull.Value &&
+                        Convert.ToDecimal(kxkIIrtTBY.stringGrid.CurrentRow.Cells[((BaseOperationClass.SaleVoucher.SaleVoucher)_Main).Detail.PackValue.GridFieldName].Value) != 0
                         )
                     {
                         // The pack count is quantity divided by pack size. For example, 120 / 12 =
