@@ -152,7 +152,7 @@ namespace SaleF
             }
             // When an existing invoice has a zero cash ID field, every unchanged line is marked
             // Modified so the whole detail set is written again, not only the edited lines.
-            if (((info != null) && (this._formStat != eFormStat.fsNew)) && ((info.GetValue(this._operationclass, null) as TBaseOperation.FieldInfo).Value.ToInt(0) == 0))
+            if (((info != null) && (this._formStat != eFormStat.fsNew)) && ((info.GetValue(info.DeclaringType.IsInstanceOfType(this._operationclass) ? (object)this._operationclass : this, null) as TBaseOperation.FieldInfo).Value.ToInt(0) == 0))
             {
                 foreach (DataRow dr in (this.kxkIIrtTBY.stringGrid.DataSource as DataTable).Rows)
                 {
@@ -295,14 +295,15 @@ namespace SaleF
                         return false;
                     }
                 }
-                // Only one confirmation is shown, worded for the last checked row, and that row's
-                // mode is then applied to every selected row.
+                // Only one confirmation is shown, worded for the last checked row, and each row is
+                // then deleted in its own mode.
                 if (!this.FData.MiddleLayer.MessageCenter.ShowMessage_YesNo(message))
                 {
                     return false;
                 }
                 foreach (DataRow row in selectedOrCurrentDataRow)
                 {
+                    flag = row.Table.Columns.Contains("IsVAT") && !((row["IsVAT"] != DBNull.Value) && ((bool)row["IsVAT"])) && (modifierKeys != Keys.Shift);
                     ((TBaseOperation)this._operationclass).SetKeyValue(row[((TBaseOperation)this._operationclass).KeyFieldName]);
                     // The loop stops at the first failed delete, so rows already processed stay
                     // deleted.
@@ -359,6 +360,10 @@ namespace SaleF
                     this.frmShopFactor_AfterFormClosing(true);
                 }
                 return true;
+            }
+            if (this.isChangefFieldValue)
+            {
+                return false;
             }
             // Without unsaved changes, the current row is redisplayed, and false is returned
             // because nothing was discarded.
