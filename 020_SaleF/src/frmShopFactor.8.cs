@@ -46,9 +46,8 @@ namespace SaleF
 				else
 				{
 					List<object> _SelectedRowIds = new List<object>();
-					// Each selected key is cast to int, so a key column holding any other type
-					// throws here.
-					foreach (int Value in _SelectedRow)
+					// Each selected key is passed on with its own type.
+					foreach (object Value in _SelectedRow)
 						_SelectedRowIds.Add(Value);
 					// Several selected rows become one In filter, so the routine handles them in a
 					// single call.
@@ -71,6 +70,10 @@ namespace SaleF
 			if (SaveChange())
 			{
 				Exit();
+			}
+			else if (b is FormClosingEventArgs)
+			{
+				((FormClosingEventArgs)b).Cancel = true;
 			}
 		}
 		private void PagingPictureBoxprevious_Click(object a, EventArgs b)
