@@ -20,10 +20,12 @@ namespace StfF
         {
             // When the grid shows only one row, two temporary rows are added so the current row
             // has a neighbour to move to.
+            bool tempRowsAdded = false;
             if (this.commissionGrid.stringGrid.RowCount == 1)
             {
                 this.commissionGrid.AddNewRow();
                 this.commissionGrid.AddNewRow();
+                tempRowsAdded = true;
             }
 
             if (((DataTable)this.commissionGrid.stringGrid.DataSource).Rows.Count > 0)
@@ -37,9 +39,9 @@ namespace StfF
                         this.commissionGrid.stringGrid.Row--;
             }
 
-            // Three grid rows at this point means the two temporary rows were added above, so they
-            // are deleted again. The grid keeps the row count it had on entry.
-            if (this.commissionGrid.stringGrid.RowCount == 3)
+            // When the two temporary rows were added above, they are deleted again. The grid keeps
+            // the row count it had on entry.
+            if (tempRowsAdded && this.commissionGrid.stringGrid.RowCount == 3)
             {
                 this.commissionGrid.DeleteRows();
                 this.commissionGrid.DeleteRows();
