@@ -546,13 +546,11 @@ namespace StfF
                 foreach (DataRow Row in this.commissionProperty.MainTable.Rows)
                 {
                     // This applies the same 10001005 and 10001006 rules as OnGridValueChanged when
-                    // a record is loaded. Here any non-DBNull Value counts as set, not only "1",
-                    // so the two paths can disagree on a stored "0".
+                    // a record is loaded. Only a stored Value of "1" counts as set.
                     if (Convert.ToInt32(Row[this.commissionProperty.SalaryElementPropertyId.GridFieldName]) == 10001005)
                     {
-                        // The ternary is evaluated before Convert.ToInt32, so the result is 1
-                        // whenever the cell is not DBNull and 0 when it is.
-                        if (Convert.ToInt32(Row[this.commissionProperty.Value.GridFieldName] == DBNull.Value ? 0 : 1) == 1)
+                        // DBNull gives an empty string, so it never counts as set.
+                        if (Row[this.commissionProperty.Value.GridFieldName].ToString() == "1")
                         {
                             IsBon = true;
                         }
@@ -560,7 +558,7 @@ namespace StfF
 
                     if (Convert.ToInt32(Row[this.commissionProperty.SalaryElementPropertyId.GridFieldName]) == 10001006)
                     {
-                        if (Convert.ToInt32(Row[this.commissionProperty.Value.GridFieldName] == DBNull.Value ? 0 : 1) == 1)
+                        if (Row[this.commissionProperty.Value.GridFieldName].ToString() == "1")
                         {
                             IsFee = true;
                         }
