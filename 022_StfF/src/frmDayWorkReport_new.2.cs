@@ -192,12 +192,12 @@ namespace StfF
                     if (e.Page.Index != 0 && e.Page.Index != 1)
                     {
                         YearFilter.Visible = false;
-                        // The Substring offsets and the "-เ-" search depend on the exact text
+                        // The Substring offsets and the marker search depend on the exact text
                         // layout built in OnCellDoubleClick. Any change to that concatenation must
                         // be matched here.
                         SetDayWorkGrid(staffWorkSummary, detailGrid, false, selectYear.ToString().Substring(9, 10),
-                            selectYear.ToString().Substring(20, 10), 0, Convert.ToInt32(selectYear.Substring(31, selectYear.IndexOf("-เ-", 0) - 32)),
-                            Convert.ToInt32(selectYear.Substring(31, selectYear.IndexOf("-เ-", 0) - 32)),
+                            selectYear.ToString().Substring(22, 10), 0, Convert.ToInt32(selectYear.Substring(34, selectYear.IndexOf(" شվ סᬰވ ", 34) - 34)),
+                            Convert.ToInt32(selectYear.Substring(34, selectYear.IndexOf(" شվ סᬰވ ", 34) - 34)),
                             null, 0, filterSuffix, selectMonth, "", null, strFilter);
                         detailGrid.ShowToolBarPanel = true;
                     }
