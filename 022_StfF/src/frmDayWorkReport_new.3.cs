@@ -140,13 +140,11 @@ namespace StfF
 
 
             // Month count from the "MM" part (positions 5–6) of endMonth and startMonth,
-            // inclusive: months 03 to 05 give 5 - 3 + 1 = 3. If endMonth's month is one less than
-            // startMonth's, this is zero and the division below throws.
+            // inclusive: months 03 to 05 give 5 - 3 + 1 = 3.
             MonthCountZero = (endMonth.Substring(5, 2)).ToInt() - (startMonth.Substring(5, 2)).ToInt() + 1;
-            // Grid rows are divided by the month count to get one expected save per staff member:
-            // 12 rows over 3 months expects 4 saves, and fewer than that shows the failure
-            // message.
-            if (SaveCount < ReportGrid.gridMain.RowCount / MonthCountZero)
+            // The expected saves are staff members in active-month mode and selected rows
+            // otherwise; fewer saves than that shows the failure message.
+            if (SaveCount < (_SaveForActiveMonth ? lstStaffCode.Count : ReportGrid.GetSelectedOrCurrentDataRow().Count))
             {
                 FData.MiddleLayer.MessageCenter.ShowMessageError(StringResources.StringLookup.zJS2jRU80G(44124) + ((_SaveForActiveMonth ? lstStaffCode.Count : ReportGrid.GetSelectedOrCurrentDataRow().Count) - SaveCount) + StringResources.StringLookup.zJS2jRU80G(44164), null);
             }
