@@ -98,7 +98,7 @@ namespace StfF
                                             // integer division by the day length; for example 16
                                             // hours against an 8 hour day gives 2.
                                             int hours = (row["Hozor"].ToString().Length > 4) ? Convert.ToInt16(row["Hozor"].ToString().Substring(0, 2)) : 0;
-                                            workDays = hours / num;
+                                            workDays = (hours * 60) / num;
                                         }
                                     }
                                     else
@@ -144,7 +144,7 @@ namespace StfF
                                     int baseValue = (context[5] == null) ? 0 : Convert.ToInt16((row.Table.Columns.IndexOf(salColumn) >= 0) ? row[salColumn] : null);
                                     if (context[4] == "Hour")
                                     {
-                                        string checkColumn = (context[2] == "5") ? context[0] : timeColumn;
+                                        string checkColumn = timeColumn;
                                         int hours = Convert.ToInt16((row.Table.Columns.IndexOf(checkColumn) >= 0) ? ((row[timeColumn].ToString().Length >= 5) ? row[timeColumn].ToString().Substring(0, 2) : null) : null);
                                         string exitColumn = "Out" + context[0].Substring(0, 5);
                                         int minutes = Convert.ToInt16((row.Table.Columns.IndexOf(exitColumn) >= 0) ? ((row[exitColumn].ToString().Length >= 5) ? row[exitColumn].ToString().Substring(3, 2) : null) : null);
@@ -174,7 +174,7 @@ namespace StfF
                                     int baseValue = (context[5] == null) ? 0 : Convert.ToInt16((row.Table.Columns.IndexOf(salColumn) >= 0) ? row[salColumn] : null);
                                     if (context[4] == "Hour")
                                     {
-                                        string checkColumn = (context[2] == "5") ? context[0] : timeColumn;
+                                        string checkColumn = timeColumn;
                                         int hours = Convert.ToInt16((row.Table.Columns.IndexOf(checkColumn) >= 0) ? ((row[timeColumn].ToString().Length >= 5) ? row[timeColumn].ToString().Substring(0, 2) : null) : null);
                                         string exitColumn = "Out" + context[0].Substring(0, 5);
                                         int minutes = Convert.ToInt16((row.Table.Columns.IndexOf(exitColumn) >= 0) ? ((row[exitColumn].ToString().Length >= 5) ? row[exitColumn].ToString().Substring(3, 2) : null) : null);
@@ -224,9 +224,9 @@ namespace StfF
                     // salary element matches.
                     row2["TypeId"] = (int) this.salaryElement.MainTable.Select("Abbreviation='" + ((context[2] == "11") ? ((context[0].Length > 5) ? context[0].Substring(0, context[0].Length - 1) : context[0]) : ((context[2] == "11") ? context[0].Substring(10, context[0].Length - 10) : ((context[2] == "9") ? context[0].Substring(0, 5) : (context[0].Contains("ValueExc") ? context[0].Substring(6, 5) : context[0])))) + "' And WorkPlaceId=4")[0]["TypeId"];
                     // Without CalculatTime the values are written as zero whatever was totalled.
-                    row2["Value1"] = (!CalculatTime || (obj2 == null)) ? 0 : num4;
-                    row2["Value2"] = (!CalculatTime || (obj3 == null)) ? 0 : num5;
-                    row2["Value3"] = (!CalculatTime || (value == null)) ? 0 : num6;
+                    row2["Value1"] = !CalculatTime ? 0 : num4;
+                    row2["Value2"] = !CalculatTime ? 0 : num5;
+                    row2["Value3"] = !CalculatTime ? 0 : num6;
                     this._TypeTable.Rows.Add(row2);
                     // The accumulators are reset only when a row is written. A skipped column
                     // already has all totals at zero, so nothing leaks into the next column.
