@@ -296,8 +296,8 @@ namespace StfF {
 			if (Tabs.SelectedTab != DayWork_tab && Tabs.SelectedTab != ShiftPairing_tab) {
 				if (e.KeyCode == Keys.F5) {
 					// Tag is read as {description, message, group}; the description holds dates at
-					// offsets 9 and 20 (10 characters each) and a staff code from offset 31 up to
-					// "  >>>>".
+					// offsets 9 and 22 (10 characters each) and a staff code from offset 34 up to
+					// the marker that OnCellDoubleClick puts after it, as OnTabChanged reads it.
 					var yy = Tabs.SelectedTab.Tag as string[];
 					var dt = yy[0];
 					var msg = yy[1];
@@ -306,7 +306,7 @@ namespace StfF {
 					// The parsed code is passed as both ends of the range, so the reload covers a
 					// single staff member.
 					SetDayWorkGrid(staffWorkSummary, detailGrid, false, dt.Substring(9, 10),
-						dt.Substring(20, 10), 0, Convert.ToInt32( dt.Substring(31,dt.IndexOf("  >>>>")- 32)), Convert.ToInt32(dt.Substring(31, dt.IndexOf("  >>>>") - 32)), null,
+						dt.Substring(22, 10), 0, Convert.ToInt32( dt.Substring(34,dt.IndexOf(" شվ סᬰވ ", 34)- 34)), Convert.ToInt32(dt.Substring(34, dt.IndexOf(" شվ סᬰވ ", 34) - 34)), null,
 						0,
 						filterSuffix, msg, "", null,gr);
 				}
