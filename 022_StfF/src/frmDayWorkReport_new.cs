@@ -92,7 +92,7 @@ namespace StfF
                             foreach (string[] holiday in pendingRows)
                             {
                                 if (
-                                    (holiday[0] == resDate && holiday[1] == dr[GetWord.Get(1900)].ToString() && holiday[2] == holidayType) ||
+                                    (holiday[0] == resDate && holiday[1] == (dr == null ? "" : dr[GetWord.Get(1900)].ToString()) && holiday[2] == holidayType) ||
                                     (
                                     (holiday[0] == GetWord.Get(1669) && resDate == GetWord.Get(1671)) ||
                                     ((holiday[0].Contains(GetWord.Get(1745)) && resDate.Contains(GetWord.Get(1849))) ||
@@ -280,7 +280,7 @@ namespace StfF
                         {
                             foreach (UICommand item in deleteCommand.Commands)
                             {
-                                if (item.Control is CustomCheckBox && ((string[])(item.Control as CustomCheckBox).Tag)[0].Contains(GetWord.Get(1879)) &&
+                                if (item.Control is CustomCheckBox && (item.Control as CustomCheckBox).Tag != null && ((string[])(item.Control as CustomCheckBox).Tag)[0].Contains(GetWord.Get(1879)) &&
                                     ((string[])(item.Control as CustomCheckBox).Tag)[2] != GetWord.Get(1836))
                                 {
                                     (item.Control as CustomCheckBox).Checked = false;
