@@ -170,8 +170,8 @@ namespace StfF
             // The short-circuit stops at the first failing writer, so later files are not written
             // and Error holds only that writer's message. The history row is already committed by
             // this point, so a failure here does not roll it back.
-            if (!InsertHKFile_New('K', fileH, out Error) ||
-                !InsertHKFile_New('H', fileK, out Error) ||
+            if (!InsertHKFile_New('K', fileK, out Error) ||
+                !InsertHKFile_New('H', fileH, out Error) ||
                 !InsertPFile(fileP, out Error)
                 )
             {

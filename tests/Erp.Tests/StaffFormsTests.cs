@@ -155,6 +155,27 @@ namespace Erp.Tests
     
 
         [Fact]
+        public void TheTaxDiskWritesItsSummaryToTheKFileAndAStaffLineToTheHFile()
+        {
+            string[] kLines = null, hLines = null;
+            Ui.Run(2203, "StfF.frmDiskettes", (data, form) =>
+            {
+                Ui.Field<Janus.Windows.UI.Tab.UITab>(form, "MainTabs").SelectedTab = Ui.Field<Janus.Windows.UI.Tab.UITabPage>(form, "tabTax");
+                Application.DoEvents();
+                Ui.Field<SearchBox>(form, "ContractSearchBox").Search("1399", true);
+                Ui.Field<SearchBox>(form, "TaxCenterSearch").Search("شرکت نمونه", true);
+                Ui.Type(form, "DisketteNumberEdit", "7");
+                Ui.Click(form, "CreateFileCommand");
+                string folder = data.ErpPath_EndedWithSlash + "Disket/1399/5/7/";
+                kLines = System.IO.File.ReadAllLines(System.IO.Directory.GetFiles(folder, "SABK*").Single());
+                hLines = System.IO.File.ReadAllLines(System.IO.Directory.GetFiles(folder, "SABH*").Single());
+                System.IO.Directory.Delete(data.ErpPath_EndedWithSlash + "Disket", true);
+            }, PayrollSeed() + "; UPDATE StfSalary SET TaxableIncome = Price, TaxPrice = Price / 10");
+            Assert.StartsWith("7SABK", Assert.Single(kLines));
+            Assert.Equal(new[] { "P1", "P2" }, hLines.Select(l => l.Split(',')[0]));
+        }
+
+        [Fact]
         public void ABankDiskWithNoMonthChosenIsRefused()
         {
             string[] history = null;
