@@ -134,6 +134,7 @@ namespace StfF
                     try
                     {
                         System.IO.File.Copy(FData.ErpPath_EndedWithSlash + StringLookup.Lookup.zJS2jRU80G(80886), Environment.SystemDirectory + StringLookup.Lookup.zJS2jRU80G(80922), true);
+                        fileInfo.Refresh();
                     }
                     catch (System.Exception ex)
                     {
@@ -145,9 +146,8 @@ namespace StfF
                         return;
                     }
                 }
-                // The size check uses the FileInfo captured before the copy, so right after a
-                // successful copy it can still see the old missing or short file and stop this
-                // run; a second run then passes.
+                // The size check uses the FileInfo refreshed after any successful copy, so a
+                // freshly copied file is judged by its new state in this same run.
                 if (!fileInfo.Exists || fileInfo.Length < 977000L)
                 {
                     FData.MiddleLayer.MessageCenter.ShowMessageError(StringLookup.Lookup.zJS2jRU80G(81148), null);
