@@ -178,6 +178,7 @@ namespace CalreNor
         /// </summary>
         public ManualResetEvent allDone = new ManualResetEvent(false);
         public System.IO.MemoryStream RetStream = new System.IO.MemoryStream();
+        private Exception readError = null;
 
         /// <summary>
         /// Blocks until the callbacks finish. It copies any Error response header into
@@ -191,6 +192,7 @@ namespace CalreNor
             {
                 // Replaced on every call, so each response starts with an empty buffer.
                 RetStream = new MemoryStream();
+                readError = null;
                 RequestState myRequestState = new RequestState();
                 myRequestState.request = myWebRequest;
 
@@ -200,6 +202,12 @@ namespace CalreNor
 
                 // Wait for the WebRequest to complete.
                 allDone.WaitOne();
+
+                if (readError != null)
+                {
+                    myRequestState.response.Close();
+                    throw readError;
+                }
 
                 String header;
                 // A server error arrives as an "Error" header rather than as an HTTP status. A
@@ -315,8 +323,9 @@ namespace CalreNor
 
                 return;
             }
-            catch (Exception)
+            catch (Exception exp)
             {
+                readError = exp;
                 // Any read failure still releases the waiting thread, so reqBegin never hangs on
                 // an exception.
                 allDone.Set();
@@ -473,6 +482,7 @@ namespace CalreNor
 
         //used when writing
         public ManualResetEvent PostDown;
+        private Exception postError = null;
 
         //identitfy it with id
         public System.Object UploadId;
@@ -520,11 +530,17 @@ namespace CalreNor
                     // Created before the first BeginWrite, because WriteCallBack sets it and could
                     // run before WaitOne.
                     PostDown = new ManualResetEvent(false);
+                    postError = null;
                     
                     PostStream.BeginWrite(recvBuff, 0, FSize, new AsyncCallback(WriteCallBack), curPostState);
                     // The footer must follow the last file byte. Waiting here until WriteCallBack
                     // reaches the end of the source keeps the body in order.
                     PostDown.WaitOne();
+                    if (postError != null)
+                    {
+                        webrequest.Abort();
+                        throw postError;
+                    }
 
                 }
 
@@ -550,6 +566,7 @@ namespace CalreNor
                 if ((header = anHttpWebResponse.Headers["Error"]) != null)
                 {
                     TransferResult.ServerErrorMes = header;//string error no 510
+                    anHttpWebResponse.Close();
                     return false;
                 }
                 else
@@ -611,9 +628,10 @@ namespace CalreNor
                     PostDown.Set();
                 }
             }
-            // ReSharper disable once EmptyGeneralCatchClause
-            catch
+            catch (Exception exp)
             {
+                postError = exp;
+                PostDown.Set();
             }
         }
 
@@ -949,7 +967,7 @@ namespace CalreNor
                 // Clears any earlier signal so reqBegin waits for this response.
                 cls.allDone.Reset();
                 //the response
-                cls.reqBegin(Mrequest, ref TransferResult);
+                if (cls.reqBegin(Mrequest, ref TransferResult) == null) return false;
 
                 //if error, return
                 if (TransferResult.ServerErrorMes != "") return false; else TransferResult.ResStream = cls.RetStream;
@@ -959,10 +977,9 @@ namespace CalreNor
                 {
                     byte[] bytes; //the byte array
 
-                    using (BinaryReader SR = new BinaryReader(cls.RetStream))
-                    {
-                        bytes = SR.ReadBytes(Convert.ToInt32(cls.RetStream.Length));
-                    }
+                    BinaryReader SR = new BinaryReader(cls.RetStream);
+                    cls.RetStream.Position = 0;
+                    bytes = SR.ReadBytes(Convert.ToInt32(cls.RetStream.Length));
 
                     // Rewind so the caller reads ResStream from the start.
                     cls.RetStream.Position = 0;
@@ -1032,6 +1049,7 @@ namespace CalreNor
                 if ((header = anHttpWebResponse.Headers["Error"]) != null)
                 {
                     TransferResult.ServerErrorMes = header;//string error no 510
+                    anHttpWebResponse.Close();
                     return false;
                 }
                 else
