@@ -304,7 +304,7 @@ namespace LansaRia
             this.txtInstallmentPeriod.Formul = "";
             this.txtInstallmentPeriod.IsCurency = false;
             this.txtInstallmentPeriod.LabelPosition = CustomControls.Common.eLabelPosition.Left;
-            this.txtInstallmentPeriod.LabelText = "تعداد تقسیط";
+            this.txtInstallmentPeriod.LabelText = "فاصله تقسیط";
             this.txtInstallmentPeriod.LabelVisable = true;
             this.txtInstallmentPeriod.Location = new System.Drawing.Point(335, 450);
             this.txtInstallmentPeriod.Name = "txtInstallmentPeriod";
@@ -326,7 +326,7 @@ namespace LansaRia
             this.txtInstallmentCount.Formul = "";
             this.txtInstallmentCount.IsCurency = false;
             this.txtInstallmentCount.LabelPosition = CustomControls.Common.eLabelPosition.Left;
-            this.txtInstallmentCount.LabelText = "فاصله تقسیط";
+            this.txtInstallmentCount.LabelText = "تعداد تقسیط";
             this.txtInstallmentCount.LabelVisable = true;
             this.txtInstallmentCount.Location = new System.Drawing.Point(494, 450);
             this.txtInstallmentCount.Name = "txtInstallmentCount";
