@@ -354,7 +354,13 @@ namespace LansaRia
             // is saved without its owner.
             if (this.tabMain.SelectedIndex == 1)
             {
-                this.cashier.CashId.Value = this.MainGrid.GetCurrentRow(false)[this.cash.CashId.GridFieldName];
+                DataRow cashRow = this.MainGrid.GetCurrentRow(false);
+                if (cashRow == null)
+                {
+                    this.FData.MiddleLayer.MessageCenter.ShowMessageError("صندوق انتخاب نشده است", null);
+                    return false;
+                }
+                this.cashier.CashId.Value = cashRow[this.cash.CashId.GridFieldName];
             }
             bool flag = base.SaveChange();
             if (flag)

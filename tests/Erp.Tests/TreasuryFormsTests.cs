@@ -503,11 +503,19 @@ namespace Erp.Tests
         public void ACashBoxIsSavedOnItsAccountAndItsCashierWithTheCurrencyTickedButNotWithoutAnAccount()
         {
             DataTable cash = null, cashier = null, currencies = null, edited = null;
-            int refused = -1, left = -1;
+            int refused = -1, left = -1, orphan = -1;
             List<string> boxes = Ui.Run(2414, "LansaRia.frmCash", (data, form) =>
             {
                 try
                 {
+                    // A cashier is refused while there is no cash box to own it.
+                    Ui.Control<Janus.Windows.UI.Tab.UITab>(form, "tabMain").SelectedIndex = 1;
+                    Application.DoEvents();
+                    Ui.Type(form, "meEndDate", "1405/12/29");
+                    Ui.Click(form, "btnBaseSave");
+                    orphan = Ui.Query(data, "SELECT CashierID FROM TrhCashier").Rows.Count;
+                    Ui.Control<Janus.Windows.UI.Tab.UITab>(form, "tabMain").SelectedIndex = 0;
+                    Application.DoEvents();
                     Ui.Type(form, "edtPersianTitle", "Main cash");
                     Ui.Click(form, "btnBaseSave");
                     refused = Ui.Query(data, "SELECT CashId FROM TrhCash").Rows.Count;
@@ -552,8 +560,9 @@ namespace Erp.Tests
             Assert.Equal(new[] { "دلار", "ریال" }, edited.Rows.Cast<DataRow>().Select(r => r[0].ToString()));
             Assert.Equal(currencies.Rows[0][1].ToString(), edited.Rows[0][1].ToString());
             Assert.Equal(0, left);
-            // The refusal and the question before the delete.
-            Assert.Equal(2, boxes.Count);
+            Assert.Equal(0, orphan);
+            // The two refusals and the question before the delete.
+            Assert.Equal(3, boxes.Count);
         }
 
         [Fact]
