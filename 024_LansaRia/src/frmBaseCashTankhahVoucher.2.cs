@@ -156,8 +156,8 @@ namespace LansaRia
 
 
             DetailGrid.stringGrid.ColInfo.Add(Col);
-            // The detail ledger code has its own search box, which fills only the description. The
-            // id column above is filled only by the order's related list.
+            // The detail ledger code has its own search box, which fills the id and description. The
+            // id column above is also filled by the order's related list.
             Col = new CustomControls.ColumnInfo(_TrhCTHeader.Detail.TafsiliCode.GridFieldName, _TrhCTHeader.Detail.TafsiliCode.Caption, _TrhCTHeader.Detail.TafsiliCode.Width);
 
 
@@ -165,7 +165,9 @@ namespace LansaRia
             Col.ColumnType = CustomControls.ColumnInfo.eColumnType.SearchBox;
             Col.SearchBox = sbTafsili;
             Col.ShowField = _RecPay.TafsiliCode.GridFieldName;
-            Col.RelatedColumn.Add(_TrhCTHeader.Detail.TafsiliDesc.GridFieldName);
+            Col.RelatedColumn.AddRange(new string[] { 
+            _TrhCTHeader.Detail.TafsiliId.GridFieldName,
+            _TrhCTHeader.Detail.TafsiliDesc.GridFieldName});
 
 
             DetailGrid.stringGrid.ColInfo.Add(Col);
