@@ -251,7 +251,7 @@ namespace LansaRia
             int stateRpway;
             // The payment window or the voucher list opens only when this check on the line's
             // payment method passes; the state it returns is passed to the payment window.
-            if (!_TrhRPWay.CheckHaveReferVoucherHeader(FData.SessionId, Convert.ToInt32(DetailGrid.stringGrid.CurrentRow.Cells[_TrhCTHeader.Detail.RPWayId.GridFieldName].Value), out stateRpway))
+            if (!_TrhRPWay.CheckHaveReferVoucherHeader(FData.SessionId, DetailGrid.stringGrid.CurrentRow.Cells[_TrhCTHeader.Detail.RPWayId.GridFieldName].Value.ToInt(0), out stateRpway))
                 return;
 
             if (e.Command == EV9Cp24xh)

@@ -983,6 +983,7 @@ namespace Erp.Tests
         {
             DataTable saved = null;
             string sum = null;
+            bool payment = true;
             List<string> boxes = Ui.Run(190, "LansaRia.frmBaseCashTankhahVoucher", (data, form) =>
             {
                 try
@@ -1000,13 +1001,18 @@ namespace Erp.Tests
                     sum = Ui.Field<CustomEdit>(form, "txtSum").Text;
                     Ui.Click(form, Ui.Field<UICommand>(form, "btnSave").Key);
                     saved = Ui.Query(data, "SELECT H.VoucherDate, D.Price, D.DetailDesc FROM TrhCTHeader H JOIN TrhCTDetail D ON D.CTHeaderID = H.CTHeaderID WHERE H.VoucherDesc = N'petty cash'");
+                    // The row has no way, so its payment window stays shut.
+                    Ui.Click(form, "EV9Cp24xh");
+                    payment = Application.OpenForms.Cast<Form>().Any(f => f is LansaRia.frmPayment);
                 }
                 finally
                 {
                     Ui.Query(data, "DELETE FROM TrhCTDetail WHERE CTHeaderID IN (SELECT CTHeaderID FROM TrhCTHeader WHERE VoucherDesc = N'petty cash'); DELETE FROM TrhCTHeader WHERE VoucherDesc = N'petty cash'");
                 }
             });
-            Assert.Empty(boxes);
+            // The way's refusal alone.
+            Assert.Single(boxes);
+            Assert.False(payment);
             Assert.Equal("500", sum);
             Assert.Equal(new[] { "500|taxi" }, saved.Rows.Cast<DataRow>().Select(r => Convert.ToInt32(r["Price"]) + "|" + r["DetailDesc"]).ToArray());
             Assert.NotEqual("", saved.Rows[0]["VoucherDate"].ToString());
