@@ -30,10 +30,11 @@ namespace LansaRia
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void SetVoucherFilters(bool forVoucherNature)
         {
-            // Runs only when a voucher kind is chosen (Tag above 1) and no nature is picked yet
-            // (key below 1). It rebuilds the nature filter so the nature search lists only natures
-            // allowed for that kind, then returns without touching the type filter.
-            if (Convert.ToInt32(((Control)sbVoucherIdentity).Tag) > 1 && Convert.ToInt32(sbVoucherNature.KeyValue) < 1)
+            // Runs only when a voucher kind is chosen (Tag above 1) and either the nature search is
+            // asked for or no nature is picked yet (key below 1). It rebuilds the nature filter so the
+            // nature search lists only natures allowed for that kind, then returns without touching
+            // the type filter.
+            if (Convert.ToInt32(((Control)sbVoucherIdentity).Tag) > 1 && (forVoucherNature || sbVoucherNature.KeyValue.ToInt(0) < 1))
             {
                 // A fresh method info on each call stops filters from an earlier kind from piling
                 // up on the nature search.
@@ -142,7 +143,7 @@ namespace LansaRia
             // When searching types: a nature key below 1 blocks the search. A key of exactly 1
             // reaches the final return true, so the search runs with whatever type filter was set
             // last.
-            if (!forVoucherNature && Convert.ToInt32(sbVoucherNature.KeyValue) < 1)
+            if (!forVoucherNature && sbVoucherNature.KeyValue.ToInt(0) < 1)
                 return false;
             if (!forVoucherNature && Convert.ToInt32(sbVoucherNature.KeyValue) > 1)
             {
