@@ -230,7 +230,11 @@ namespace LansaRia
 
             // The list is saved first and the transfer files are written after it, so the files
             // reflect the list as it was saved.
-            CheckIssuanceDisket.Insert(FData.SessionId, _HeaderId, StringGrid.stringGrid.DataSource as DataTable);
+            if (CheckIssuanceDisket.Insert(FData.SessionId, _HeaderId, StringGrid.stringGrid.DataSource as DataTable) == false)
+            {
+                FData.MiddleLayer.MessageCenter.ShowMessageError(CustomControls.Common.LangResource.eLangResource.ErrorInSaving, null);
+                return;
+            }
 
             Excell_Click();
 
@@ -376,7 +380,7 @@ namespace LansaRia
             long LongSum = GetSumGrid();
 
             CE_Amount.Value = LongSum.ToString();
-            CE_AmountDiffrent.Value = (Convert.ToInt64(CE_AmountPrices.Value) - LongSum).ToString();
+            CE_AmountDiffrent.Value = (CE_AmountPrices.Value.ToGeneral<long>(0) - LongSum).ToString();
         }
 
         private void Print_Click()
