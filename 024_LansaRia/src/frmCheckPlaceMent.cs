@@ -67,28 +67,29 @@ namespace LansaRia
             // The last-number box is disabled on every selection change and only re-enabled for
             // "Other".
             txtToDuration.Enabled = false;
-            // With no first number there is nothing to add to, so the last number keeps its
+            // With no numeric first number there is nothing to add to, so the last number keeps its
             // previous text.
-            if (!string.IsNullOrEmpty(txtCheckDuration.Text))
+            int first;
+            if (int.TryParse(txtCheckDuration.Text, out first))
             {
                 switch (cmbFormatDuration.SelectedIndex)
                 {
                     case 0:
                         // A book of N leaves ends at first + N - 1, so 10 leaves from 1 end at 10;
                         // the offsets 9, 24, 49 and 99 follow the item order 10, 25, 50, 100.
-                        txtToDuration.Text = (int.Parse(txtCheckDuration.Text) + 9).ToString();
+                        txtToDuration.Text = (first + 9).ToString();
                         _CheckPlaceMent.Count.Value = cmbFormatDuration.SelectedValue;
                         break;
                     case 1:
-                        txtToDuration.Text = (int.Parse(txtCheckDuration.Text) + 24).ToString();
+                        txtToDuration.Text = (first + 24).ToString();
                         _CheckPlaceMent.Count.Value = cmbFormatDuration.SelectedValue;
                         break;
                     case 2:
-                        txtToDuration.Text = (int.Parse(txtCheckDuration.Text) + 49).ToString();
+                        txtToDuration.Text = (first + 49).ToString();
                         _CheckPlaceMent.Count.Value = cmbFormatDuration.SelectedValue;
                         break;
                     case 3:
-                        txtToDuration.Text = (int.Parse(txtCheckDuration.Text) + 99).ToString();
+                        txtToDuration.Text = (first + 99).ToString();
                         _CheckPlaceMent.Count.Value = cmbFormatDuration.SelectedValue;
                         break;
                     // The "Other" item carries Value 0, so the last number is left to the user and
@@ -109,8 +110,9 @@ namespace LansaRia
             try
             {
                 // Uses the combo's Value rather than its index, so first 1 with 25 leaves gives
-                // 25; with "Other" (Value 0) the result is first - 1.
-                txtToDuration.Text = Convert.ToString(Convert.ToInt32(txtCheckDuration.Text) + Convert.ToInt32(cmbFormatDuration.SelectedValue.ToString()) - 1);
+                // 25; with "Other" (Value 0) the last number is left to the user.
+                if (cmbFormatDuration.SelectedIndex != (int)Durations.None)
+                    txtToDuration.Text = Convert.ToString(Convert.ToInt32(txtCheckDuration.Text) + Convert.ToInt32(cmbFormatDuration.SelectedValue.ToString()) - 1);
             }
             catch
             {

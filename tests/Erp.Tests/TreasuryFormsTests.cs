@@ -220,6 +220,7 @@ namespace Erp.Tests
         {
             DataTable saved = null;
             int refused = -1;
+            string[] other = null;
             List<string> boxes = Ui.Run(2410, "LansaRia.frmCheckPlaceMent", (data, form) =>
             {
                 try
@@ -231,6 +232,14 @@ namespace Erp.Tests
                     Ui.Type(form, "txtCheckDuration", "101");
                     Ui.Click(form, "btnBaseSave");
                     saved = Ui.Query(data, "SELECT BankAccountId, FromNumber, ToNumber, Count FROM TrhCheckPlaceMent");
+                    // A book of another count keeps the last number typed when its first number is edited.
+                    Ui.Click(form, "btnBaseNew");
+                    Ui.Control<SearchBox>(form, "sbBankAccount").KeyValue = account;
+                    Ui.Control<CustomComboBox>(form, "cmbFormatDuration").SelectedIndex = 4;
+                    Ui.Type(form, "txtToDuration", "130");
+                    Ui.Type(form, "txtCheckDuration", "121");
+                    Ui.Click(form, "btnBaseSave");
+                    other = Ui.Rows(data, "SELECT FromNumber, ToNumber FROM TrhCheckPlaceMent WHERE FromNumber = 121");
                 }
                 finally
                 {
@@ -242,6 +251,7 @@ namespace Erp.Tests
             Assert.Equal(101, Convert.ToInt32(saved.Rows[0]["FromNumber"]));
             Assert.Equal(110, Convert.ToInt32(saved.Rows[0]["ToNumber"]));
             Assert.Equal(10, Convert.ToInt32(saved.Rows[0]["Count"]));
+            Assert.Equal(new[] { "121|130" }, other);
             Assert.Single(boxes);
         }
     
