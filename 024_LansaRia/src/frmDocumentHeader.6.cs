@@ -194,7 +194,7 @@ namespace LansaRia
                     }
                 }
                 else if (_formStat == eFormStat.fsNew)
-                    (DetailGrid.stringGrid.DataSource as DataTable).Rows[0][abIUTq4g4h.Detail.MaturityDate.GridFieldName]
+                    (DetailGrid.stringGrid.DataSource as DataTable).Rows[0][abIUTq4g4h.Detail.DocPrice.GridFieldName]
                         = e.SelectRow.Rows[0][_PayOrder.Price.GridFieldName];
             }
         }
