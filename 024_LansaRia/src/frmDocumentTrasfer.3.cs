@@ -224,9 +224,8 @@ namespace LansaRia
 				((Control)M4cMRaVyYu).Tag = (int)e.SelectRow.Rows[0][((TBaseOperation.FieldInfo)WBVMJOg0jX.AccountId).GridFieldName];
 			}
 			int wayType = 0;
-			// A key that is not a number disables sa5M6Vf2vi. A null KeyValue throws before
-			// TryParse.
-			if (int.TryParse(((object)KgqMatc4Dm.KeyValue).ToString(), out wayType))
+			// A key that is not a number, or a null KeyValue, disables sa5M6Vf2vi.
+			if (int.TryParse(Convert.ToString((object)KgqMatc4Dm.KeyValue), out wayType))
 			{
 				// For 50 and 56, sa5M6Vf2vi is enabled only when the account has HasTafsili. If
 				// that value is DBNull the bool cast throws, and the Enabled state set earlier
