@@ -237,10 +237,10 @@ namespace LansaRia
                 OjrMo7lIeI.Show();
                 // The text from the chosen RP way is appended to the current line's description. A
                 // null cell is treated as empty text.
-                if (OjrMo7lIeI.KeyValue != null)
+                if (OjrMo7lIeI.KeyValue != null && OjrMo7lIeI.KeyValue != DBNull.Value)
                     DetailGrid.stringGrid.CurrentRow.Cells[T7OMyTIMwg.Detail.DetailDesc.GridFieldName].Value = DetailGrid.stringGrid.CurrentRow.Cells[T7OMyTIMwg.Detail.DetailDesc.GridFieldName].Value?.ToString() + WBVMJOg0jX.GetRpWayDescription( FData.SessionId
                                                                     , false
-                                                                    , (int)OjrMo7lIeI.KeyValue
+                                                                    , Convert.ToInt32(OjrMo7lIeI.KeyValue)
                                                                     , GetNameValueForRpWayDesc()
                                                                     , false
                                                                         ); 
