@@ -104,7 +104,7 @@ namespace LansaRia
             // so the query is built with that literal rather than the selected document's id.
             string Where = CustomExtensions.ExistIN( KgqMatc4Dm.KeyValue.ToInt(), new int[] { 71, 88 } ) ? "-1" : DocumentHeaderId.ToString();
             DataTable dt = hwVMExa5D0.MainShow( FData.SessionId,
-                "Select * from Trh.VewRPBank where DocumentHeaderId in (" + Where,
+                "Select * from Trh.VewRPBank where DocumentHeaderId in (" + Where + ")",
                     new List<string> { "@UserId", "@AddCompanyField" }, new List<string> { FData.MiddleLayer.GetSessionInfo( FData.SessionId ).UserId.ToString(), true.ToString() } );
             if( dt != null )
             {
