@@ -390,7 +390,8 @@ namespace LansaRia
             }
             else
             {
-                rows = MainGrid.gridMain.GetRows().Select(gridRow => (gridRow.DataRow as DataRowView).Row).ToList();
+                rows = MainGrid.gridMain.GetRows().Select(gridRow => (gridRow.DataRow as DataRowView).Row)
+                    .Where(r => e.CheckState != Janus.Windows.GridEX.RowCheckState.Checked || !HasPaymentMab(r)).ToList();
             }
 
             foreach (DataRow row in rows)
