@@ -608,14 +608,14 @@ namespace LansaRia
             foreach (var query1 in query)
             {
                 DataRow newrow = dtOutput.NewRow();
-                newrow["mb_iName"] = (query1.mb_iName == null) ? -1 : query1.mb_iName;
-                newrow["md"] = (query1.md == null) ? -1 : query1.md;
-                newrow["mi_iOneId"] = (query1.mi_iOneId == null) ? -1 : query1.mi_iOneId;
-                newrow["mb_iRow"] = (query1.mb_iRow == null) ? -1 : query1.mb_iRow;
-                newrow["mn"] = (query1.mn == null) ? -1 : query1.mn;
-                newrow["mr_dWord"] = (query1.mr_dWord == null) ? -1 : query1.mr_dWord;
-                newrow["mt_checkPrice"] = (query1.mt_checkPrice == null) ? 0 : query1.mt_checkPrice;
-                newrow["mt_iCheckNo"] = (query1.mt_iCheckNo == null) ? "" : query1.mt_iCheckNo;
+                newrow["mb_iName"] = (query1.mb_iName == null || query1.mb_iName == DBNull.Value) ? -1 : query1.mb_iName;
+                newrow["md"] = (query1.md == null || query1.md == DBNull.Value) ? -1 : query1.md;
+                newrow["mi_iOneId"] = (query1.mi_iOneId == null || query1.mi_iOneId == DBNull.Value) ? -1 : query1.mi_iOneId;
+                newrow["mb_iRow"] = (query1.mb_iRow == null || query1.mb_iRow == DBNull.Value) ? -1 : query1.mb_iRow;
+                newrow["mn"] = (query1.mn == null || query1.mn == DBNull.Value) ? -1 : query1.mn;
+                newrow["mr_dWord"] = (query1.mr_dWord == null || query1.mr_dWord == DBNull.Value) ? -1 : query1.mr_dWord;
+                newrow["mt_checkPrice"] = (query1.mt_checkPrice == null || query1.mt_checkPrice == DBNull.Value) ? 0 : query1.mt_checkPrice;
+                newrow["mt_iCheckNo"] = (query1.mt_iCheckNo == null || query1.mt_iCheckNo == DBNull.Value) ? "" : query1.mt_iCheckNo;
                 newrow["rowstat"] = query1.rowstat;
                 newrow["rownum"] = query1.rownum;
                 dtOutput.Rows.Add(newrow);
