@@ -191,7 +191,7 @@ namespace LansaRia
 					cmbSizeFonts.ComboBox.SelectedIndex = cmbSizeFonts.ComboBox.SelectedIndex - 1;
 			}
 			else
-				cmbSizeFonts.ComboBox.Text = "00";
+				cmbSizeFonts.ComboBox.Text = "8";
 		}
 
 		private void cmdFontStyle_Click(object sender, Janus.Windows.Ribbon.CommandEventArgs e)
@@ -311,7 +311,9 @@ namespace LansaRia
 				// and a row is inserted. Otherwise the existing row is updated in place.
 				if (ctrl.Tag == null)
 				{
-					savechk(ctrl);
+					var exp = savechk(ctrl);
+					if (exp != null)
+						throw exp;
 				}
 				else
 				{
