@@ -230,7 +230,7 @@ namespace LansaRia
                         // layout.
                         stringGrid1.stringGrid[OpDetailItem.DocNum.GridFieldName].RelatedColumn = new List<string>();
                     }
-                    stringGrid1.stringGrid[OpDetailItem.DocNum.GridFieldName].ColumnType = blnVisible ? ColumnInfo.eColumnType.TextBox : ColumnInfo.eColumnType.ColSearch;
+                    stringGrid1.stringGrid[OpDetailItem.DocNum.GridFieldName].ColumnType = blnVisible ? ColumnInfo.eColumnType.ColSearch : ColumnInfo.eColumnType.TextBox;
                 }
                 else
                 {
@@ -276,7 +276,7 @@ namespace LansaRia
             // Types 73 and 74 look up bank accounts among detail accounts (AccTafsili). All other
             // types use the bank account list. A KeyValue that is not a number takes the bank
             // account list.
-            if (int.TryParse(sbVoucherType.KeyValue.ToString(), out ReceiverNo)
+            if (int.TryParse(Convert.ToString(sbVoucherType.KeyValue), out ReceiverNo)
                && (ReceiverNo == 73 || ReceiverNo == 74))
             {
                 AccTafsili OpTafsiliItem = new AccTafsili(FData.MiddleLayer);
@@ -301,7 +301,7 @@ namespace LansaRia
             int ReceiverNo = 0;
             // Same rule as for sbBankAccount: 73 and 74 search detail accounts. Both branches use
             // the same result handler.
-            if (int.TryParse(sbVoucherType.KeyValue.ToString(), out ReceiverNo)
+            if (int.TryParse(Convert.ToString(sbVoucherType.KeyValue), out ReceiverNo)
                && (ReceiverNo == 73 || ReceiverNo == 74))
             {
                 AccTafsili OpTafsiliItem = new AccTafsili(FData.MiddleLayer);

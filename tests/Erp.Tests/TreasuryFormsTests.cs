@@ -1076,6 +1076,10 @@ namespace Erp.Tests
                 try
                 {
                     Ui.Click(form, "btnBaseNew");
+                    // The bank account's lookup, opened before a type is chosen, lists the bank accounts.
+                    var bank = Ui.Field<SearchBox>(form, "sbBankAccount");
+                    bank.Search("0101010101", false);
+                    Assert.NotNull(bank.KeyValue);
                     // A type that sends to a cash box (Type1 1), then the receiver and the cash box found by name in their procedures' lists.
                     Ui.Choose(form, "sbVoucherType", "pay to box");
                     // The way found by its code among the ways of the chosen type only (another type's way has the same code).
