@@ -365,7 +365,7 @@ namespace LansaRia
         {
             // Ticking the "no end date" box allows the end date to be null. Otherwise it is
             // required.
-            this.TrhTankhahDar.EndDateG.AllowNull = !this.NoDate.Checked;
+            this.TrhTankhahDar.EndDateG.AllowNull = this.NoDate.Checked;
         }
 
         protected override Control GetDefaultParentControl()

@@ -258,7 +258,7 @@ namespace Erp.Tests
         [Fact]
         public void AFundIsSavedOnItsAccountAndItsHolderWithTheCurrencyTickedButNotWithoutAnAccount()
         {
-            DataTable fund = null, holder = null, currencies = null;
+            DataTable fund = null, holder = null, currencies = null, undated = null;
             int refused = -1;
             List<string> boxes = Ui.Run(2411, "LansaRia.frmTankhah", (data, form) =>
             {
@@ -273,6 +273,12 @@ namespace Erp.Tests
                     Ui.Control<Janus.Windows.UI.Tab.UITab>(form, "TebTatPage").SelectedIndex = 1;
                     Application.DoEvents();
                     Ui.Control<SearchBox>(form, "CmbUser").KeyValue = Convert.ToInt32(Ui.Query(data, "SELECT max(PersonId) FROM PersonCompnay WHERE PersonCode = N'T-1'").Rows[0][0]);
+                    // Saved first with "no end date" ticked and no date, then given its end date.
+                    var noDate = Ui.Control<CustomCheckBox>(form, "NoDate");
+                    noDate.Focus();
+                    noDate.Checked = true;
+                    Ui.Click(form, "btnBaseSave");
+                    undated = Ui.Query(data, "SELECT EndDateG FROM TrhTankhahDar");
                     Ui.Type(form, "LastDate", "1405/12/29");
                     var table = (DataTable)Ui.Control<StringGridEX>(form, "StringGridEX").stringGrid.DataSource;
                     table.Rows.Cast<DataRow>().First(r => r["CurrencyDesc"].ToString() == "دلار")["HasCurrency"] = true;
@@ -295,6 +301,7 @@ namespace Erp.Tests
             Assert.Equal(0, refused);
             Assert.Equal(1, fund.Rows.Count);
             Assert.Equal(5000m, Convert.ToDecimal(fund.Rows[0]["MaxMojodi"]));
+            Assert.Equal(DBNull.Value, undated.Rows[0]["EndDateG"]);
             Assert.Equal(1, holder.Rows.Count);
             Assert.Equal(fund.Rows[0]["TankhahId"].ToString(), holder.Rows[0]["TrhTankhahID"].ToString());
             Assert.Equal("1405/12/29", holder.Rows[0]["EndDateG"]);
