@@ -108,21 +108,20 @@ namespace LansaRia
                 column.AllowDBNull = true;
                 dtChanged.Columns.Add(column);
                 // Only rows in the Modified state are sent, so the RowState flags must survive
-                // until save. Rows the user never touched are skipped. Field<int> and Field<bool>
-                // throw on a DBNull cell, so a modified row with an empty number or tick box stops
-                // the whole save.
+                // until save. Rows the user never touched are skipped. Field<int> throws on a
+                // DBNull cell, so a modified row with an empty number stops the whole save.
                 foreach(var item in _checkFalse.MainTable.AsEnumerable().Where(a => a.RowState == DataRowState.Modified).Select(a => new {
                     DocNum = a.Field<int>(_checkFalse.DocNum.GridFieldName),
                     FalseDate = a.Field<string>(_checkFalse.FalseDate.GridFieldName),
                     VoucherDesc = a.Field<string>(_checkFalse.VoucherDesc.GridFieldName),
-                    DocExists = a.Field<bool>(_checkFalse.DocExist.GridFieldName)
+                    DocExists = a.Field<bool?>(_checkFalse.DocExist.GridFieldName)
                 }))
                 {
                     var row = dtChanged.NewRow();
                     row[_checkFalse.DocNum.GridFieldName] = item.DocNum;
                     row[_checkFalse.FalseDate.GridFieldName] = item.FalseDate;
                     row[_checkFalse.VoucherDesc.GridFieldName] = item.VoucherDesc;
-                    row[_checkFalse.DocExist.GridFieldName] = item.DocExists;
+                    row[_checkFalse.DocExist.GridFieldName] = (object)item.DocExists ?? DBNull.Value;
                     dtChanged.Rows.Add(row);
                 }
 
