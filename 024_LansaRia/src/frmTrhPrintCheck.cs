@@ -373,7 +373,7 @@ namespace LansaRia
             this.rbFrontCheck.Size = new System.Drawing.Size(83, 18);
             this.rbFrontCheck.TabIndex = 7;
             this.rbFrontCheck.TabStop = true;
-            this.rbFrontCheck.Text = "چاپ پشت چک";
+            this.rbFrontCheck.Text = "چاپ وجه رو چک";
             this.rbFrontCheck.VisualStyle = Janus.Windows.UI.VisualStyle.Office2003;
             this.rbFrontCheck.CheckedChanged += new System.EventHandler(this.rbFrontCheck_CheckedChanged);
             // 
@@ -386,7 +386,7 @@ namespace LansaRia
             this.rbBackCheck.Name = "rbBackCheck";
             this.rbBackCheck.Size = new System.Drawing.Size(89, 18);
             this.rbBackCheck.TabIndex = 8;
-            this.rbBackCheck.Text = "چاپ وجه رو چک";
+            this.rbBackCheck.Text = "چاپ پشت چک";
             this.rbBackCheck.VisualStyle = Janus.Windows.UI.VisualStyle.Office2003;
             // 
             // uiGroupBox4
