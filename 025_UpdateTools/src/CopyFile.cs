@@ -88,7 +88,7 @@ namespace UpdateTools
                 // full, uncancelled, error-free copy.
                 _TemporaryFile = Path.GetTempFileName();
 
-                using (FileStream sourceStream = new FileStream(_SourceFile, FileMode.Open))
+                using (FileStream sourceStream = new FileStream(_SourceFile, FileMode.Open, FileAccess.Read))
                 {
                     using (FileStream destinationStream = new FileStream(_TemporaryFile, FileMode.OpenOrCreate))
                     {
@@ -185,6 +185,7 @@ namespace UpdateTools
         public void Copy()
         {
             ProgressBar.Maximum = 1000;
+            ErrMess = "";
             _Worker.RunWorkerAsync();
         }
 
