@@ -74,6 +74,7 @@ namespace UpdateTools {
 						System.Diagnostics.Trace.WriteLine("Zip File length - "+zipFileSize);
 						#endregion
 						Show();
+						bool extractOk = false;
 						try {
 							System.Diagnostics.Trace.WriteLine("Extract 123");
 							Extractor.Extract(DesFileName, Path.GetDirectoryName(DesFileName),
@@ -82,6 +83,7 @@ namespace UpdateTools {
 								}
 								);
                             System.Diagnostics.Trace.WriteLine("Extract 125");
+                            extractOk = true;
 						}
                         catch(Exception ex)
                         {
@@ -152,7 +154,7 @@ namespace UpdateTools {
 							    // Only after a target folder was found does it move the extracted
 							    // Hydrad content, record the package name in the config file and
 							    // queue deletion of the zip.
-							    if(IsAlreadyDecompressed){
+							    if(IsAlreadyDecompressed && extractOk){
                                 DriTry(Path.GetDirectoryName(DesFileName), "Hydrad");
 								AddFileNameToConfigFile(FileNameToDownLoad);
 								FileInfo fi = new FileInfo(DesFileName);
@@ -376,6 +378,8 @@ COMMIT TRANSACTION T1
 END TRY
 BEGIN CATCH
   ROLLBACK TRANSACTION T1
+  DECLARE @ErrMsg nvarchar(4000)=ERROR_MESSAGE()
+  RAISERROR(@ErrMsg,16,1)
 END CATCH", sqlCn as SqlConnection);
 				cmdDb.CommandTimeout = 480;
 				cmdDb.ExecuteNonQuery();
