@@ -78,11 +78,11 @@ namespace SaleF
                     lstGoodIds.Add(row.Cells[_Main.Detail.ServiceGoodsID.GridFieldName].Value);
                 }
             }
-            // When no rows are checked, only the current row is queried; its ID goes through
-            // Convert.ToInt32, so a DBNull ID becomes 0 rather than being skipped.
+            // When no rows are checked, only the current row is queried; an empty ID becomes 0
+            // rather than being skipped.
             if (wrows.Count() == 0)
             {
-                lstGoodIds.Add(Convert.ToInt32(DetailGrid.stringGrid.CurrentRow.Cells[_Main.Detail.ServiceGoodsID.GridFieldName].Value));
+                lstGoodIds.Add(DetailGrid.stringGrid.CurrentRow.Cells[_Main.Detail.ServiceGoodsID.GridFieldName].Value.ToInt(0));
             }
 
             DetailGrid.stringGrid[_Main.Detail.GoodsCount.GridFieldName].Visable = true;
@@ -279,7 +279,7 @@ namespace SaleF
             // showing a single record.
             if (PqSDywHtiV.Checked == InheritableBoolean.False)
             {
-                _methodinfo.Filters.DeleteManualFilter("CustomerState");
+                _methodinfo.Filters.DeleteManualFilter(_Main.CustomerID.FieldName);
 
                 if (_IsShowOneId == false)
                 {

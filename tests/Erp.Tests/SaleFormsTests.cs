@@ -421,6 +421,44 @@ namespace Erp.Tests
             Assert.Equal(new[] { "سند به طور کامل از سيستم حذف خواهد شد و شما دوباره امکان دسترسي به اطلاعات سند را نخواهيد داشت.آيا مطمئن هستيد؟" }, boxes);
         }
 
+        /// <summary>The invoice list's command shows the current invoice's customer's purchases alone, and pressed again all invoices.</summary>
+        [Fact]
+        public void SaleInvoiceListShowsACustomersPurchasesAndThenAllAgain()
+        {
+            List<string> boxes = Ui.Run(2015, "SaleF.frmSaleFactor", (data, form, shown) =>
+            {
+                Ui.Query(data, "DELETE FROM SaleDetail; DELETE FROM SaleHeader");
+                foreach (int customerId in new[] { 1, 2 })
+                {
+                    Ui.Click(form, "btnNew");
+                    var customer = Ui.Field<SearchBox>(form, "sbCustomer");
+                    form.Activate();
+                    customer.Focus();
+                    Application.DoEvents();
+                    customer.RaiseSelected(Ui.Query(data, "SELECT * FROM SaleCustomer WHERE CustomerID = " + customerId));
+                    Application.DoEvents();
+                    var rows = (DataTable)Ui.Field<StringGridEX>(form, "DetailGrid").stringGrid.DataSource;
+                    DataRow row = rows.NewRow();
+                    row["ServiceGoodsID"] = 1;
+                    row["Quantity"] = 1m;
+                    rows.Rows.Add(row);
+                    Ui.Click(form, "btnSave");
+                }
+                var list = Ui.Field<CustomGrid>(form, "GridTop");
+                var command = Ui.Field<Janus.Windows.UI.CommandBars.UICommand>(form, "PqSDywHtiV");
+                IEnumerable<ToolStripItem> Items(ToolStripItemCollection items) => items.Cast<ToolStripItem>()
+                    .SelectMany(i => new[] { i }.Concat(i is ToolStripDropDownItem d ? Items(d.DropDownItems) : Enumerable.Empty<ToolStripItem>()));
+                void Press() { Ui.All(form).OfType<ToolStrip>().SelectMany(t => Items(t.Items)).First(i => i.Tag == command).PerformClick(); Application.DoEvents(); }
+                Press();
+                Assert.Equal(1, list.GridMain.RowCount);
+                Press();
+                Assert.Equal(2, list.GridMain.RowCount);
+                Assert.True(shown.Count == 0, string.Join(" | ", shown));
+                Ui.Query(data, "DELETE FROM SaleDetail; DELETE FROM SaleHeader");
+            }, NoRowElements);
+            Assert.Empty(boxes);
+        }
+
         /// <summary>A sale voucher form's job: a customer's voucher saved with a goods row, listed and deleted.</summary>
         static void SaleVoucherSavesListsAndDeletes(int FormId, string FormName)
         {
