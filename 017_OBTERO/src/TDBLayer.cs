@@ -1267,17 +1267,8 @@ namespace OBTERO
             SqlConnection conn = new SqlConnection();
             // With WindowsMode set, Integrated Security takes precedence, and the user ID and
             // password in the string are ignored.
-            SqlConnectionStringBuilder csb = new SqlConnectionStringBuilder();
-            csb.Password = Password ?? "";
-            csb.PersistSecurityInfo = true;
-            csb.UserID = UserName ?? "";
-            csb.InitialCatalog = "master";
-            csb.DataSource = ServerName ?? "";
-            if (WindowsMode)
-            {
-                csb.IntegratedSecurity = true;
-            }
-            conn.ConnectionString = csb.ConnectionString;
+            conn.ConnectionString = new SqlConnectionStringBuilder { Password = Password ?? "", PersistSecurityInfo = true, UserID = UserName ?? "",
+                InitialCatalog = "master", DataSource = ServerName ?? "", IntegratedSecurity = WindowsMode }.ConnectionString;
 
             err = "";
             try
