@@ -229,8 +229,7 @@ namespace Erp.Tests
                 Ui.Choose(form, "sbCustomer", "1");
                 Ui.Type(form, "txtMab", "1200");
                 // Before it is saved, the voucher takes no payment.
-                object payment = Ui.Field<object>(form, "cmdPayment");
-                Ui.All(form).OfType<ToolStrip>().SelectMany(t => t.Items.OfType<ToolStripDropDownItem>()).SelectMany(d => d.DropDownItems.Cast<ToolStripItem>()).First(i => i.Tag == payment).PerformClick();
+                Ui.Click(form, "cmdPayment");
                 Assert.Empty(boxes);
                 Ui.Click(form, "btnBaseSave");
                 Assert.Equal("10 1 1200.000000", Joined(data, "SELECT VoucherTypeId, CustomerId, Mab FROM SaleDC"));
@@ -445,13 +444,9 @@ namespace Erp.Tests
                     Ui.Click(form, "btnSave");
                 }
                 var list = Ui.Field<CustomGrid>(form, "GridTop");
-                var command = Ui.Field<Janus.Windows.UI.CommandBars.UICommand>(form, "PqSDywHtiV");
-                IEnumerable<ToolStripItem> Items(ToolStripItemCollection items) => items.Cast<ToolStripItem>()
-                    .SelectMany(i => new[] { i }.Concat(i is ToolStripDropDownItem d ? Items(d.DropDownItems) : Enumerable.Empty<ToolStripItem>()));
-                void Press() { Ui.All(form).OfType<ToolStrip>().SelectMany(t => Items(t.Items)).First(i => i.Tag == command).PerformClick(); Application.DoEvents(); }
-                Press();
+                Ui.Click(form, "PqSDywHtiV");
                 Assert.Equal(1, list.GridMain.RowCount);
-                Press();
+                Ui.Click(form, "PqSDywHtiV");
                 Assert.Equal(2, list.GridMain.RowCount);
                 Assert.True(shown.Count == 0, string.Join(" | ", shown));
                 Ui.Query(data, "DELETE FROM SaleDetail; DELETE FROM SaleHeader");

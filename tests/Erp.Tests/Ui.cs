@@ -17,13 +17,15 @@ namespace Erp.Tests
         public static IEnumerable<Control> All(Control Parent) => Parent.Controls.Cast<Control>().SelectMany(x => new[] { x }.Concat(All(x)));
 
         /// <summary>
-        /// Clicks the command whose key is Key on the form's tool strips, or the command that the form
-        /// holds in its field Key (where the command's key is a hidden string).
+        /// Clicks the command whose key is Key on the form's tool strips or their drop-downs, or the command
+        /// that the form holds in its field Key (where the command's key is a hidden string).
         /// </summary>
         public static void Click(Form Form, string Key)
         {
             object command = FindField(Form, Key);
-            All(Form).OfType<ToolStrip>().SelectMany(t => t.Items.Cast<ToolStripItem>())
+            IEnumerable<ToolStripItem> Items(ToolStripItemCollection items) => items.Cast<ToolStripItem>()
+                .SelectMany(i => new[] { i }.Concat(i is ToolStripDropDownItem d ? Items(d.DropDownItems) : Enumerable.Empty<ToolStripItem>()));
+            All(Form).OfType<ToolStrip>().SelectMany(t => Items(t.Items))
                 .First(i => (i.Tag as Janus.Windows.UI.CommandBars.UICommand)?.Key == Key || (command != null && i.Tag == command)).PerformClick();
             Application.DoEvents();
         }
