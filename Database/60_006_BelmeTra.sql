@@ -616,7 +616,7 @@ INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategory
 GO
 INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 698, 1, 1, 1, 1, 1, 1)
 GO
--- Issue 42's forms of this part: the system settings (frmSysSetting) and their rows, each "Group.Member" as SysSetting.GetCommonSetting reads it.
+-- The system settings (frmSysSetting) and their rows, each "Group.Member" as SysSetting.GetCommonSetting reads it.
 INSERT INTO dbo.SysForms (FormId, FormName, DllName, FormCaption, SystemCategoryId) VALUES (640, N'BelmeTra.frmSysSetting', N'BelmeTra.dll', N'تنظیمات سیستم', 6)
 GO
 INSERT INTO dbo.SysUserAccess (UserId, FormId, CanSee, CanInsert, CanUpdate, CanDelete, CanDeleteTemp, CanDelRow) VALUES (1, 640, 1, 1, 1, 1, 1, 1)
