@@ -354,8 +354,7 @@ sealed class TdsReader(byte[] data, int pos = 0)
                 if (len == 0) return DBNull.Value;
                 bool positive = Byte() == 1;
                 var mag = new byte[16]; Array.Copy(Bytes(len - 1), mag, len - 1);
-                var v = new decimal(BitConverter.ToInt32(mag, 0), BitConverter.ToInt32(mag, 4), BitConverter.ToInt32(mag, 8), !positive, scale);
-                return v;
+                return new decimal(BitConverter.ToInt32(mag, 0), BitConverter.ToInt32(mag, 4), BitConverter.ToInt32(mag, 8), !positive, scale);
             }
             case 0x28: { int len = Byte(); if (len == 0) return DBNull.Value; return DateTime.MinValue.AddDays(Byte() | Byte() << 8 | Byte() << 16); }
             case 0x29: case 0x2A: case 0x2B:
