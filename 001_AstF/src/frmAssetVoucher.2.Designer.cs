@@ -30,11 +30,11 @@ using System; using System.Collections.Generic; using BaseF2; using BaseOperatio
         {
             int AssetCategoryId = 0;
             int.TryParse(Convert.ToString(sbAssetCat.KeyValue), out AssetCategoryId);
-            System.Data.DataTable tempTable = LEnSZYG8OI.ShowAssetInfo(FData.SessionId, ShowMode, AssetId, AssetCategoryId, 0);
+            System.Data.DataTable tempTable = _assetInfo.ShowAssetInfo(FData.SessionId, ShowMode, AssetId, AssetCategoryId, 0);
             if (!(tempTable is null))
             {
                 GridPropertyInfo.stringGrid.DataSource = tempTable;
-                _AssetInfoId = tempTable.Rows.Count > 0 ? tempTable.Rows[0][LEnSZYG8OI.AssetInfoId.GridFieldName] : null;
+                _AssetInfoId = tempTable.Rows.Count > 0 ? tempTable.Rows[0][_assetInfo.AssetInfoId.GridFieldName] : null;
             }
             else
             {
@@ -44,22 +44,22 @@ using System; using System.Collections.Generic; using BaseF2; using BaseOperatio
         private void OnSetColumnGridProperty()
         {
             ColumnInfo tempCol;
-            tempCol = new ColumnInfo(LEnSZYG8OI.PropertyDesc.FieldName, LEnSZYG8OI.PropertyDesc.Caption, 50);
+            tempCol = new ColumnInfo(_assetInfo.PropertyDesc.FieldName, _assetInfo.PropertyDesc.Caption, 50);
             tempCol.ReadOnly = true;
             tempCol.ColumnType = ColumnInfo.eColumnType.Text;
             this.GridPropertyInfo.stringGrid.ColInfo.Add(tempCol);
 
-            tempCol = new ColumnInfo(LEnSZYG8OI.InfoValue.GridFieldName, LEnSZYG8OI.InfoValue.Caption, this.GridPropertyInfo.Width - 145);
+            tempCol = new ColumnInfo(_assetInfo.InfoValue.GridFieldName, _assetInfo.InfoValue.Caption, this.GridPropertyInfo.Width - 145);
             tempCol.ColumnType = ColumnInfo.eColumnType.Text;
             tempCol.ShowButton = true;
             this.GridPropertyInfo.stringGrid.ColInfo.Add(tempCol);
 
-            tempCol = new ColumnInfo(LEnSZYG8OI.CommonTypeId.GridFieldName, LEnSZYG8OI.CommonTypeId.Caption, 40);
+            tempCol = new ColumnInfo(_assetInfo.CommonTypeId.GridFieldName, _assetInfo.CommonTypeId.Caption, 40);
             tempCol.ColumnType = ColumnInfo.eColumnType.Decimal;
             tempCol.Visable = false;
             this.GridPropertyInfo.stringGrid.ColInfo.Add(tempCol);
 
-            tempCol = new ColumnInfo(LEnSZYG8OI.CommonId.GridFieldName, LEnSZYG8OI.CommonId.Caption, 40);
+            tempCol = new ColumnInfo(_assetInfo.CommonId.GridFieldName, _assetInfo.CommonId.Caption, 40);
             tempCol.ColumnType = ColumnInfo.eColumnType.Decimal;
             tempCol.Visable = false;
             this.GridPropertyInfo.stringGrid.ColInfo.Add(tempCol);
@@ -77,10 +77,10 @@ using System; using System.Collections.Generic; using BaseF2; using BaseOperatio
         {
             if (e.ColInfo.FieldName == "ButtonClicked")
             {
-                if (GridPropertyInfo.stringGrid[LEnSZYG8OI.CommonId.GridFieldName].Value.ToString() != "0")
+                if (GridPropertyInfo.stringGrid[_assetInfo.CommonId.GridFieldName].Value.ToString() != "0")
                 {
                     FoiSTSbwHs.Filters.ClearManualFilter();
-                    FoiSTSbwHs.Filters.AddManualFilters("CommonTypeId", GridPropertyInfo.stringGrid[LEnSZYG8OI.CommonTypeId.GridFieldName].Value, Types.FilterInfo.eOperationType.fEqual);
+                    FoiSTSbwHs.Filters.AddManualFilters("CommonTypeId", GridPropertyInfo.stringGrid[_assetInfo.CommonTypeId.GridFieldName].Value, Types.FilterInfo.eOperationType.fEqual);
                     eRrXVawY5V.MethodGetData = SelectCommonInfo;
                     eRrXVawY5V.SetDataGrid = wHrS1woIXr.SetDataGrid1;
                     eRrXVawY5V.KeyFieldName = wHrS1woIXr.CommonId.GridFieldName;
@@ -95,8 +95,8 @@ using System; using System.Collections.Generic; using BaseF2; using BaseOperatio
         {
             if (e.SelectRowCount != 0)
             {
-                GridPropertyInfo.stringGrid[LEnSZYG8OI.CommonId.GridFieldName].Value = e.SelectRow.Rows[0]["CommonId"];
-                GridPropertyInfo.stringGrid[LEnSZYG8OI.InfoValue.GridFieldName].Value = e.SelectRow.Rows[0]["CommonDecs"];
+                GridPropertyInfo.stringGrid[_assetInfo.CommonId.GridFieldName].Value = e.SelectRow.Rows[0]["CommonId"];
+                GridPropertyInfo.stringGrid[_assetInfo.InfoValue.GridFieldName].Value = e.SelectRow.Rows[0]["CommonDecs"];
                 _isChangedPropertyInfo = true;
                 base.IsChangedFieldValue = true;
             }
@@ -104,7 +104,7 @@ using System; using System.Collections.Generic; using BaseF2; using BaseOperatio
         private void SetAutoComplatePropertyEvents(object sender)
         {
             QlZSvGvDGA.Filters.ClearManualFilter();
-            QlZSvGvDGA.Filters.AddManualFilters("AstPropertyId", GridPropertyInfo.stringGrid[LEnSZYG8OI.CommonId.GridFieldName].Value, Types.FilterInfo.eOperationType.fEqual);
+            QlZSvGvDGA.Filters.AddManualFilters("AstPropertyId", GridPropertyInfo.stringGrid[_assetInfo.CommonId.GridFieldName].Value, Types.FilterInfo.eOperationType.fEqual);
             wHrS1woIXr.MainShowSelect(FData.SessionId, QlZSvGvDGA);
             if (!(wHrS1woIXr.MainTable is null) && wHrS1woIXr.MainTable.Rows.Count > 0)
             {
@@ -116,7 +116,7 @@ using System; using System.Collections.Generic; using BaseF2; using BaseOperatio
         {
             if (GridPropertyInfo.stringGrid.Col > 0)
             {
-                GridPropertyInfo.stringGrid[LEnSZYG8OI.InfoValue.GridFieldName].ShowButton = Convert.ToString(GridPropertyInfo.stringGrid[LEnSZYG8OI.CommonTypeId.GridFieldName].Value) == "0" ? false : true;
+                GridPropertyInfo.stringGrid[_assetInfo.InfoValue.GridFieldName].ShowButton = Convert.ToString(GridPropertyInfo.stringGrid[_assetInfo.CommonTypeId.GridFieldName].Value) == "0" ? false : true;
             }
             GridPropertyInfo.Validate();
             GridPropertyInfo.stringGrid.SelectCurrentCellText();

@@ -44,7 +44,7 @@ namespace AstF
             // separate from the cost center box.
             _workStation = new Common.ComCostCenter(FData.MiddleLayer);
             L18SOhrhRY = new AstVoucher.AstAssetVoucher(FData.MiddleLayer);
-            LEnSZYG8OI = new Ast.AstAssetInfo(FData.MiddleLayer);
+            _assetInfo = new Ast.AstAssetInfo(FData.MiddleLayer);
             wHrS1woIXr = new Common.CommonInfo(FData.MiddleLayer);
             _assetJamdar = new Ast.AstAssetJamdar(FData.MiddleLayer);
             FoiSTSbwHs = new TBaseOperation.TMethodInfo(FData.MiddleLayer);

@@ -115,12 +115,12 @@ namespace AstF
                     // A row with an empty value loses its CommonId, unless the CommonId is "000"
                     // or "335". This step has to run before the next loop, which copies CommonId
                     // into InfoValue, so cleared rows end up with a null InfoValue.
-                    if (Convert.ToString(row.Cells[LEnSZYG8OI.InfoValue.GridFieldName].Value) == ""
-                        && row.Cells[LEnSZYG8OI.CommonId.GridFieldName].Value.ToString() != "000"
-                        && row.Cells[LEnSZYG8OI.CommonId.GridFieldName].Value.ToString() != "335")
+                    if (Convert.ToString(row.Cells[_assetInfo.InfoValue.GridFieldName].Value) == ""
+                        && row.Cells[_assetInfo.CommonId.GridFieldName].Value.ToString() != "000"
+                        && row.Cells[_assetInfo.CommonId.GridFieldName].Value.ToString() != "335")
                     {
                         row.BeginEdit();
-                        row.Cells[LEnSZYG8OI.CommonId.GridFieldName].Value = DBNull.Value;
+                        row.Cells[_assetInfo.CommonId.GridFieldName].Value = DBNull.Value;
                     }
                 }
 
@@ -130,11 +130,11 @@ namespace AstF
                     // For every row except "000" and "335", the stored InfoValue becomes the
                     // selected CommonId rather than the typed text. The lookup id is what gets
                     // saved.
-                    if (row.Cells[LEnSZYG8OI.CommonId.GridFieldName].Value.ToString() != "000"
-                        && row.Cells[LEnSZYG8OI.CommonId.GridFieldName].Value.ToString() != "335")
+                    if (row.Cells[_assetInfo.CommonId.GridFieldName].Value.ToString() != "000"
+                        && row.Cells[_assetInfo.CommonId.GridFieldName].Value.ToString() != "335")
                     {
                         row.BeginEdit();
-                        row.Cells[LEnSZYG8OI.InfoValue.GridFieldName].Value = row.Cells[LEnSZYG8OI.CommonId.GridFieldName].Value;
+                        row.Cells[_assetInfo.InfoValue.GridFieldName].Value = row.Cells[_assetInfo.CommonId.GridFieldName].Value;
                     }
                 }
 
@@ -143,11 +143,11 @@ namespace AstF
                 info = (from p in GridPropertyInfo.stringGrid.GetRows().AsEnumerable()
                         select (object)new
                         {
-                            Unit = p.Cells[LEnSZYG8OI.Unit.GridFieldName].Value,
-                            CommonId = p.Cells[LEnSZYG8OI.CommonId.GridFieldName].Value,
-                            CommonTypeId = p.Cells[LEnSZYG8OI.CommonTypeId.GridFieldName].Value,
-                            PropertyTypeId = p.Cells[LEnSZYG8OI.PropertyTypeId.GridFieldName].Value,
-                            InfoValue = p.Cells[LEnSZYG8OI.InfoValue.GridFieldName].Value,
+                            Unit = p.Cells[_assetInfo.Unit.GridFieldName].Value,
+                            CommonId = p.Cells[_assetInfo.CommonId.GridFieldName].Value,
+                            CommonTypeId = p.Cells[_assetInfo.CommonTypeId.GridFieldName].Value,
+                            PropertyTypeId = p.Cells[_assetInfo.PropertyTypeId.GridFieldName].Value,
+                            InfoValue = p.Cells[_assetInfo.InfoValue.GridFieldName].Value,
                         }
                       ).ToList<object>();
                 // Each property list ends with two extra items after the row objects: a false
@@ -180,15 +180,15 @@ namespace AstF
             bool res = true;
             foreach (GridEXRow _dr in rows)
             {
-                if (Convert.ToString(_dr.Cells[LEnSZYG8OI.CommonTypeId.GridFieldName].Value) != "000" &&
-                    Convert.ToString(_dr.Cells[LEnSZYG8OI.CommonId.GridFieldName].Value) != "335" &&
-                    Convert.ToString(_dr.Cells[LEnSZYG8OI.InfoValue.GridFieldName].Value) != "")
+                if (Convert.ToString(_dr.Cells[_assetInfo.CommonTypeId.GridFieldName].Value) != "000" &&
+                    Convert.ToString(_dr.Cells[_assetInfo.CommonId.GridFieldName].Value) != "335" &&
+                    Convert.ToString(_dr.Cells[_assetInfo.InfoValue.GridFieldName].Value) != "")
                 {
 
                     CheckFieldNull = _dr.Cells["PropertyTypeId"].Value.ToString();
                     int.TryParse(CheckFieldNull, out CommonInfoId);
                     TBaseOperation.TMethodInfo tb = new TBaseOperation.TMethodInfo(FData.MiddleLayer);
-                    tb.Filters.AddManualFilters("CommonTypeId", _dr.Cells[LEnSZYG8OI.CommonTypeId.GridFieldName].Value);
+                    tb.Filters.AddManualFilters("CommonTypeId", _dr.Cells[_assetInfo.CommonTypeId.GridFieldName].Value);
                     wHrS1woIXr.MainShowSelect(FData.SessionId, tb);
                     // The lookup keeps the CommonInfo rows whose id equals the row's
                     // PropertyTypeId. If none match, the value counts as not allowed, and
@@ -196,18 +196,18 @@ namespace AstF
                     var TableComressResult = wHrS1woIXr.MainTable.AsEnumerable().Where(CommonInfoId_ => CommonInfoId_.Field<long>("CommonInfoId") == CommonInfoId).AsDataView();
                     if (TableComressResult != null && TableComressResult.Count == 0)
                     {
-                        msgErr.Add("خصوصیت " + _dr.Cells[LEnSZYG8OI.PropertyDesc.GridFieldName].Value.ToString() + " قبلا در سیستم ثبت شده است. لطفا نسبت به مشخص نمودن مقدار جدید اقدام بفرمائید.");
+                        msgErr.Add("خصوصیت " + _dr.Cells[_assetInfo.PropertyDesc.GridFieldName].Value.ToString() + " قبلا در سیستم ثبت شده است. لطفا نسبت به مشخص نمودن مقدار جدید اقدام بفرمائید.");
                         res = false;
                         break;
                     }
                 }
-                else if (Convert.ToString(_dr.Cells[LEnSZYG8OI.CommonTypeId.GridFieldName].Value) == "100")
+                else if (Convert.ToString(_dr.Cells[_assetInfo.CommonTypeId.GridFieldName].Value) == "100")
                 {
-                    CheckFieldNull = Convert.ToString(_dr.Cells[LEnSZYG8OI.InfoValue.GridFieldName].Value);
+                    CheckFieldNull = Convert.ToString(_dr.Cells[_assetInfo.InfoValue.GridFieldName].Value);
                     int.TryParse(CheckFieldNull, out CommonInfoId);
                     if (CheckFieldNull != "" && CheckFieldNull != "معمولی" && CommonInfoId == 0)
                     {
-                        msgErr.Add("برای خصوصیت " + Convert.ToString(_dr.Cells[LEnSZYG8OI.PropertyDesc.GridFieldName].Value) + " نوع اتصال انتخاب نشده است.");
+                        msgErr.Add("برای خصوصیت " + Convert.ToString(_dr.Cells[_assetInfo.PropertyDesc.GridFieldName].Value) + " نوع اتصال انتخاب نشده است.");
                         res = false;
                     }
                 }

@@ -22,7 +22,7 @@ namespace AstF
         {
             // The cell is found by its grid column name. If InfoValue is not a FieldInfo, the "as"
             // yields null and this throws.
-            return row.Cells[(LEnSZYG8OI.InfoValue as FieldInfo).GridFieldName].Value;
+            return row.Cells[(_assetInfo.InfoValue as FieldInfo).GridFieldName].Value;
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]

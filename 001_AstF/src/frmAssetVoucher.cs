@@ -45,7 +45,7 @@ public partial class frmAssetVoucher : frmBasicSimple
 
 	private AstAssetVoucher L18SOhrhRY;
 
-	private AstAssetInfo LEnSZYG8OI;
+	private AstAssetInfo _assetInfo;
 
 	private CommonInfo _voucherStatus;
 
