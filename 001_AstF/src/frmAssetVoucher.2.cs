@@ -43,7 +43,7 @@ namespace AstF
             // The work station lookup uses its own ComCostCenter instance, so its data stays
             // separate from the cost center box.
             _workStation = new Common.ComCostCenter(FData.MiddleLayer);
-            L18SOhrhRY = new AstVoucher.AstAssetVoucher(FData.MiddleLayer);
+            _assetVoucher = new AstVoucher.AstAssetVoucher(FData.MiddleLayer);
             _assetInfo = new Ast.AstAssetInfo(FData.MiddleLayer);
             wHrS1woIXr = new Common.CommonInfo(FData.MiddleLayer);
             _assetJamdar = new Ast.AstAssetJamdar(FData.MiddleLayer);

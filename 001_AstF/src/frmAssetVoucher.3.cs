@@ -297,19 +297,19 @@ namespace AstF
             if (!FData.SysSetting.AstSetting.IsAssetAutoCode)
             {
                 if (FData.SysSetting.AstSetting.BaseOnCategoryCode)
-                    L18SOhrhRY.GetMaxAssetCode(FData.SessionId, 0, pCategoryId, "", "", _placeId, ref _assetCode);
+                    _assetVoucher.GetMaxAssetCode(FData.SessionId, 0, pCategoryId, "", "", _placeId, ref _assetCode);
                 else if (FData.SysSetting.AstSetting.BaseOnGroupCode)
-                    L18SOhrhRY.GetMaxAssetCode(FData.SessionId, 1, pCategoryId, "", "", _placeId, ref _assetCode);
+                    _assetVoucher.GetMaxAssetCode(FData.SessionId, 1, pCategoryId, "", "", _placeId, ref _assetCode);
                 else if (FData.SysSetting.AstSetting.WithCategoryCode && !FData.SysSetting.AstSetting.WithGroupCode)
-                    L18SOhrhRY.GetMaxAssetCode(FData.SessionId, 2, null, "", pCategoryCode, _placeId, ref _assetCode);
+                    _assetVoucher.GetMaxAssetCode(FData.SessionId, 2, null, "", pCategoryCode, _placeId, ref _assetCode);
                 else if (FData.SysSetting.AstSetting.WithGroupCode && !FData.SysSetting.AstSetting.WithCategoryCode)
-                    L18SOhrhRY.GetMaxAssetCode(FData.SessionId, 3, null, pGroupCode, "", _placeId, ref _assetCode);
+                    _assetVoucher.GetMaxAssetCode(FData.SessionId, 3, null, pGroupCode, "", _placeId, ref _assetCode);
                 else if (FData.SysSetting.AstSetting.WithGroupCode && FData.SysSetting.AstSetting.WithCategoryCode)
-                    L18SOhrhRY.GetMaxAssetCode(FData.SessionId, 4, null, pGroupCode, pCategoryCode, _placeId, ref _assetCode);
+                    _assetVoucher.GetMaxAssetCode(FData.SessionId, 4, null, pGroupCode, pCategoryCode, _placeId, ref _assetCode);
             }
             else
             {
-                Boolean res = L18SOhrhRY.GetMaxAssetCode(FData.SessionId, 5, null, "", "", _placeId, ref _assetCode);
+                Boolean res = _assetVoucher.GetMaxAssetCode(FData.SessionId, 5, null, "", "", _placeId, ref _assetCode);
                 // With auto-code on, a failed lookup shows a message and returns an empty code.
                 if (!res)
                 {

@@ -43,7 +43,7 @@ public partial class frmAssetVoucher : frmBasicSimple
 
 	private AstAssetJamdar _assetJamdar;
 
-	private AstAssetVoucher L18SOhrhRY;
+	private AstAssetVoucher _assetVoucher;
 
 	private AstAssetInfo _assetInfo;
 
