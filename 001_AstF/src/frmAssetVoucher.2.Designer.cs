@@ -103,9 +103,9 @@ using System; using System.Collections.Generic; using BaseF2; using BaseOperatio
         }
         private void SetAutoComplatePropertyEvents(object sender)
         {
-            QlZSvGvDGA.Filters.ClearManualFilter();
-            QlZSvGvDGA.Filters.AddManualFilters("AstPropertyId", GridPropertyInfo.stringGrid[_assetInfo.CommonId.GridFieldName].Value, Types.FilterInfo.eOperationType.fEqual);
-            wHrS1woIXr.MainShowSelect(FData.SessionId, QlZSvGvDGA);
+            _propertyValueFilter.Filters.ClearManualFilter();
+            _propertyValueFilter.Filters.AddManualFilters("AstPropertyId", GridPropertyInfo.stringGrid[_assetInfo.CommonId.GridFieldName].Value, Types.FilterInfo.eOperationType.fEqual);
+            wHrS1woIXr.MainShowSelect(FData.SessionId, _propertyValueFilter);
             if (!(wHrS1woIXr.MainTable is null) && wHrS1woIXr.MainTable.Rows.Count > 0)
             {
                 eRrXVawY5V.SetSelectRows(wHrS1woIXr.MainTable);

@@ -48,7 +48,7 @@ namespace AstF
             wHrS1woIXr = new Common.CommonInfo(FData.MiddleLayer);
             _assetJamdar = new Ast.AstAssetJamdar(FData.MiddleLayer);
             FoiSTSbwHs = new TBaseOperation.TMethodInfo(FData.MiddleLayer);
-            QlZSvGvDGA = new TBaseOperation.TMethodInfo(FData.MiddleLayer);
+            _propertyValueFilter = new TBaseOperation.TMethodInfo(FData.MiddleLayer);
             _tafsili = new Accounting.AccTafsili(FData.MiddleLayer);
             _project = new Common.ComProject(FData.MiddleLayer);
             _projectCenter = new Common.ComProject(FData.MiddleLayer);

@@ -51,7 +51,7 @@ public partial class frmAssetVoucher : frmBasicSimple
 
 	private TMethodInfo FoiSTSbwHs;
 
-	private TMethodInfo QlZSvGvDGA;
+	private TMethodInfo _propertyValueFilter;
 
 	private AccTafsili _tafsili;
 
