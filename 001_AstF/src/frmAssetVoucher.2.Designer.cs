@@ -244,9 +244,9 @@ using System; using System.Collections.Generic; using BaseF2; using BaseOperatio
         }
         protected override void Dispose(bool disposing)
         {
-            if (disposing && yGySBCSeH2 is object)
+            if (disposing && components is object)
             {
-                yGySBCSeH2.Dispose();
+                components.Dispose();
             }
             base.Dispose(disposing);
         }

@@ -77,7 +77,7 @@ public partial class frmAssetVoucher : frmBasicSimple
 	/// </summary>
 	protected int? _VoucherStatId;
 
-	private IContainer yGySBCSeH2;
+	private IContainer components;
 
 	private SearchBox sbWorkPercent;
 
