@@ -82,10 +82,10 @@ using System; using System.Collections.Generic; using BaseF2; using BaseOperatio
                     FoiSTSbwHs.Filters.ClearManualFilter();
                     FoiSTSbwHs.Filters.AddManualFilters("CommonTypeId", GridPropertyInfo.stringGrid[_assetInfo.CommonTypeId.GridFieldName].Value, Types.FilterInfo.eOperationType.fEqual);
                     eRrXVawY5V.MethodGetData = SelectCommonInfo;
-                    eRrXVawY5V.SetDataGrid = wHrS1woIXr.SetDataGrid1;
-                    eRrXVawY5V.KeyFieldName = wHrS1woIXr.CommonId.GridFieldName;
-                    eRrXVawY5V.Desc1FieldName = wHrS1woIXr.CommonCode.GridFieldName;
-                    eRrXVawY5V.Desc2FieldName = wHrS1woIXr.CommonDesc.GridFieldName;
+                    eRrXVawY5V.SetDataGrid = _propertyValues.SetDataGrid1;
+                    eRrXVawY5V.KeyFieldName = _propertyValues.CommonId.GridFieldName;
+                    eRrXVawY5V.Desc1FieldName = _propertyValues.CommonCode.GridFieldName;
+                    eRrXVawY5V.Desc2FieldName = _propertyValues.CommonDesc.GridFieldName;
                     eRrXVawY5V.SetBounds(100, pnlBaseBottom.Top - 100, eRrXVawY5V.Width, 300);
                     eRrXVawY5V.Show();
                 }
@@ -105,11 +105,11 @@ using System; using System.Collections.Generic; using BaseF2; using BaseOperatio
         {
             _propertyValueFilter.Filters.ClearManualFilter();
             _propertyValueFilter.Filters.AddManualFilters("AstPropertyId", GridPropertyInfo.stringGrid[_assetInfo.CommonId.GridFieldName].Value, Types.FilterInfo.eOperationType.fEqual);
-            wHrS1woIXr.MainShowSelect(FData.SessionId, _propertyValueFilter);
-            if (!(wHrS1woIXr.MainTable is null) && wHrS1woIXr.MainTable.Rows.Count > 0)
+            _propertyValues.MainShowSelect(FData.SessionId, _propertyValueFilter);
+            if (!(_propertyValues.MainTable is null) && _propertyValues.MainTable.Rows.Count > 0)
             {
-                eRrXVawY5V.SetSelectRows(wHrS1woIXr.MainTable);
-                eRrXVawY5V.KeyValue = wHrS1woIXr.MainTable.Rows[0]["CommonDecId"];
+                eRrXVawY5V.SetSelectRows(_propertyValues.MainTable);
+                eRrXVawY5V.KeyValue = _propertyValues.MainTable.Rows[0]["CommonDecId"];
             }
         }
         private void SetSelectedCellGeridProperty(object sender, EventArgs e)

@@ -45,7 +45,7 @@ namespace AstF
             _workStation = new Common.ComCostCenter(FData.MiddleLayer);
             _assetVoucher = new AstVoucher.AstAssetVoucher(FData.MiddleLayer);
             _assetInfo = new Ast.AstAssetInfo(FData.MiddleLayer);
-            wHrS1woIXr = new Common.CommonInfo(FData.MiddleLayer);
+            _propertyValues = new Common.CommonInfo(FData.MiddleLayer);
             _assetJamdar = new Ast.AstAssetJamdar(FData.MiddleLayer);
             FoiSTSbwHs = new TBaseOperation.TMethodInfo(FData.MiddleLayer);
             _propertyValueFilter = new TBaseOperation.TMethodInfo(FData.MiddleLayer);

@@ -189,11 +189,11 @@ namespace AstF
                     int.TryParse(CheckFieldNull, out CommonInfoId);
                     TBaseOperation.TMethodInfo tb = new TBaseOperation.TMethodInfo(FData.MiddleLayer);
                     tb.Filters.AddManualFilters("CommonTypeId", _dr.Cells[_assetInfo.CommonTypeId.GridFieldName].Value);
-                    wHrS1woIXr.MainShowSelect(FData.SessionId, tb);
+                    _propertyValues.MainShowSelect(FData.SessionId, tb);
                     // The lookup keeps the CommonInfo rows whose id equals the row's
                     // PropertyTypeId. If none match, the value counts as not allowed, and
                     // validation stops at the first such row.
-                    var TableComressResult = wHrS1woIXr.MainTable.AsEnumerable().Where(CommonInfoId_ => CommonInfoId_.Field<long>("CommonInfoId") == CommonInfoId).AsDataView();
+                    var TableComressResult = _propertyValues.MainTable.AsEnumerable().Where(CommonInfoId_ => CommonInfoId_.Field<long>("CommonInfoId") == CommonInfoId).AsDataView();
                     if (TableComressResult != null && TableComressResult.Count == 0)
                     {
                         msgErr.Add("خصوصیت " + _dr.Cells[_assetInfo.PropertyDesc.GridFieldName].Value.ToString() + " قبلا در سیستم ثبت شده است. لطفا نسبت به مشخص نمودن مقدار جدید اقدام بفرمائید.");

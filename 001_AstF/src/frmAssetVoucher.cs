@@ -31,7 +31,7 @@ public partial class frmAssetVoucher : frmBasicSimple
 
 	private AstAssetPlace _assetPlace;
 
-	private CommonInfo wHrS1woIXr;
+	private CommonInfo _propertyValues;
 
 	private AstAssetCategory _assetCategory;
 
