@@ -81,13 +81,13 @@ using System; using System.Collections.Generic; using BaseF2; using BaseOperatio
                 {
                     FoiSTSbwHs.Filters.ClearManualFilter();
                     FoiSTSbwHs.Filters.AddManualFilters("CommonTypeId", GridPropertyInfo.stringGrid[_assetInfo.CommonTypeId.GridFieldName].Value, Types.FilterInfo.eOperationType.fEqual);
-                    eRrXVawY5V.MethodGetData = SelectCommonInfo;
-                    eRrXVawY5V.SetDataGrid = _propertyValues.SetDataGrid1;
-                    eRrXVawY5V.KeyFieldName = _propertyValues.CommonId.GridFieldName;
-                    eRrXVawY5V.Desc1FieldName = _propertyValues.CommonCode.GridFieldName;
-                    eRrXVawY5V.Desc2FieldName = _propertyValues.CommonDesc.GridFieldName;
-                    eRrXVawY5V.SetBounds(100, pnlBaseBottom.Top - 100, eRrXVawY5V.Width, 300);
-                    eRrXVawY5V.Show();
+                    sbPropertyValue.MethodGetData = SelectCommonInfo;
+                    sbPropertyValue.SetDataGrid = _propertyValues.SetDataGrid1;
+                    sbPropertyValue.KeyFieldName = _propertyValues.CommonId.GridFieldName;
+                    sbPropertyValue.Desc1FieldName = _propertyValues.CommonCode.GridFieldName;
+                    sbPropertyValue.Desc2FieldName = _propertyValues.CommonDesc.GridFieldName;
+                    sbPropertyValue.SetBounds(100, pnlBaseBottom.Top - 100, sbPropertyValue.Width, 300);
+                    sbPropertyValue.Show();
                 }
             }
         }
@@ -108,8 +108,8 @@ using System; using System.Collections.Generic; using BaseF2; using BaseOperatio
             _propertyValues.MainShowSelect(FData.SessionId, _propertyValueFilter);
             if (!(_propertyValues.MainTable is null) && _propertyValues.MainTable.Rows.Count > 0)
             {
-                eRrXVawY5V.SetSelectRows(_propertyValues.MainTable);
-                eRrXVawY5V.KeyValue = _propertyValues.MainTable.Rows[0]["CommonDecId"];
+                sbPropertyValue.SetSelectRows(_propertyValues.MainTable);
+                sbPropertyValue.KeyValue = _propertyValues.MainTable.Rows[0]["CommonDecId"];
             }
         }
         private void SetSelectedCellGeridProperty(object sender, EventArgs e)

@@ -10,7 +10,7 @@ namespace AstF
     /// </summary>
     public partial class frmAssetVoucher
     {
-        private SearchBox sbSeller, sbStatus, sbAssetPlace, sbConsumer, sbCostCenter, sbWorkStation, sbJamdar, sbTafsili, sbFifth, sbSixth, sbSeventh, sbProject, sbProjectCenter, eRrXVawY5V;
+        private SearchBox sbSeller, sbStatus, sbAssetPlace, sbConsumer, sbCostCenter, sbWorkStation, sbJamdar, sbTafsili, sbFifth, sbSixth, sbSeventh, sbProject, sbProjectCenter, sbPropertyValue;
         private CustomEdit J6xXdTdKIQ, txtTechnicalNo, txtBuyPrice, txtDepreciationPrice, txtReferNumber, txtVoucherDesc;
         private CustomMaskEdit txtReleaseDate, txtBuyDate;
 
@@ -30,15 +30,15 @@ namespace AstF
                 tabExtraInfo.Controls.Add(c);
             }
             tabExtraInfo.AutoScroll = true;
-            eRrXVawY5V = Box("eRrXVawY5V", "");
-            eRrXVawY5V.Visible = false;
-            Controls.Add(eRrXVawY5V);
+            sbPropertyValue = Box("sbPropertyValue", "");
+            sbPropertyValue.Visible = false;
+            Controls.Add(sbPropertyValue);
             sbSeller.Selected += sbSeller_Selected;
             sbStatus.Selected += sbStatus_Selected;
             sbCostCenter.Selected += sbCostCenter_Selected;
             sbProject.Selected += SearchProject;
-            eRrXVawY5V.Selected += SearchCorrectProperty;
-            eRrXVawY5V.Showing += SetAutoComplatePropertyEvents;
+            sbPropertyValue.Selected += SearchCorrectProperty;
+            sbPropertyValue.Showing += SetAutoComplatePropertyEvents;
         }
 
         private static CustomEdit Edit(string Name, string Label, CustomEdit.eTextType Type = CustomEdit.eTextType.String)
