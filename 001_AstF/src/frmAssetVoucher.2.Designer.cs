@@ -24,7 +24,7 @@ using System; using System.Collections.Generic; using BaseF2; using BaseOperatio
             setDataGridProperty(0,  tempInt2);
             this._isChangedPropertyInfo = false;
             this.sbAssetCat.Tag = tempInt;
-            this.J6xXdTdKIQ.Tag = pCurrentRowValue[_astFirst.CategoryTypeId.GridFieldName];
+            this.txtAssetDesc.Tag = pCurrentRowValue[_astFirst.CategoryTypeId.GridFieldName];
         }
         public void setDataGridProperty(int ShowMode, int AssetId)
         {

@@ -63,7 +63,7 @@ namespace AstF
             FOperationClass.AddRealation(((AstVoucher.AstAssetVoucher)_astFirst).Quantity, txtQuantity, str2base.Base(41904));
             FOperationClass.AddRealation(((AstVoucher.AstAssetVoucher)_astFirst).AssetCode, txtAssetCode, str2base.Base(41916));
             FOperationClass.AddRealation(((AstVoucher.AstAssetVoucher)_astFirst).LastAssetCode, txtLastAssetCode, str2base.Base(41928));
-            FOperationClass.AddRealation(((AstVoucher.AstAssetVoucher)_astFirst).AssetDesc, J6xXdTdKIQ, str2base.Base(41940));
+            FOperationClass.AddRealation(((AstVoucher.AstAssetVoucher)_astFirst).AssetDesc, txtAssetDesc, str2base.Base(41940));
             FOperationClass.AddRealation(((AstVoucher.AstAssetVoucher)_astFirst).AssetDescL, txtNameLatin, str2base.Base(41952));
             FOperationClass.AddRealation(((AstVoucher.AstAssetVoucher)_astFirst).ReleaseDate, txtReleaseDate, str2base.Base(41964));
             FOperationClass.AddRealation(((AstVoucher.AstAssetVoucher)_astFirst).TechnicalNo, txtTechnicalNo, str2base.Base(41976));

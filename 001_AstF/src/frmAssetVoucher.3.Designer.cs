@@ -11,14 +11,14 @@ namespace AstF
     public partial class frmAssetVoucher
     {
         private SearchBox sbSeller, sbStatus, sbAssetPlace, sbConsumer, sbCostCenter, sbWorkStation, sbJamdar, sbTafsili, sbFifth, sbSixth, sbSeventh, sbProject, sbProjectCenter, sbPropertyValue;
-        private CustomEdit J6xXdTdKIQ, txtTechnicalNo, txtBuyPrice, txtDepreciationPrice, txtReferNumber, txtVoucherDesc;
+        private CustomEdit txtAssetDesc, txtTechnicalNo, txtBuyPrice, txtDepreciationPrice, txtReferNumber, txtVoucherDesc;
         private CustomMaskEdit txtReleaseDate, txtBuyDate;
 
         private void InitializeReadControls()
         {
             int i = 0;
             foreach (Control c in new Control[] {
-                J6xXdTdKIQ = Edit("J6xXdTdKIQ", "شرح دارایی"), txtBuyDate = Date("txtBuyDate", "تاریخ خرید"), txtBuyPrice = Edit("txtBuyPrice", "قیمت خرید", CustomEdit.eTextType.Decimal),
+                txtAssetDesc = Edit("txtAssetDesc", "شرح دارایی"), txtBuyDate = Date("txtBuyDate", "تاریخ خرید"), txtBuyPrice = Edit("txtBuyPrice", "قیمت خرید", CustomEdit.eTextType.Decimal),
                 txtReleaseDate = Date("txtReleaseDate", "تاریخ بهره برداری"), txtDepreciationPrice = Edit("txtDepreciationPrice", "استهلاک انباشته", CustomEdit.eTextType.Decimal),
                 txtTechnicalNo = Edit("txtTechnicalNo", "شماره فنی", CustomEdit.eTextType.Integer), txtReferNumber = Edit("txtReferNumber", "شماره مرجع"), txtVoucherDesc = Edit("txtVoucherDesc", "شرح سند"),
                 sbSeller = Box("sbSeller", "فروشنده"), sbStatus = Box("sbStatus", "وضعیت"), sbAssetPlace = Box("sbAssetPlace", "محل استقرار"), sbConsumer = Box("sbConsumer", "مصرف کننده"),

@@ -71,7 +71,7 @@ namespace AstF
             lblToHour1.Text = _lbl;
             lblToHour2.Text = _lbl;
             sbAssetCat.Tag = depType;
-            J6xXdTdKIQ.Tag = row.Cells[_astFirst.CategoryTypeId.GridFieldName].Value;
+            txtAssetDesc.Tag = row.Cells[_astFirst.CategoryTypeId.GridFieldName].Value;
             setDataGridProperty(0, (int)row.Cells[_astFirst.AssetID.GridFieldName].Value);
             return true;
         }
@@ -80,7 +80,7 @@ namespace AstF
         {
             _astFirst.AssetCode.Value = txtAssetCode.Text;
             _astFirst.AssetCodeLen = FData.SysSetting.AstSetting.AssetCodeLen;
-            _astFirst.AssetDesc.Value = J6xXdTdKIQ.Text;
+            _astFirst.AssetDesc.Value = txtAssetDesc.Text;
             _astFirst.AssetDescL.Value = txtNameLatin.Value;
             _astFirst.BuyDate.Value = txtBuyDate.Text;
             string qty = (txtQuantity.Text == "" ? "1" : txtQuantity.Text);
@@ -151,10 +151,10 @@ namespace AstF
                         }
                       ).ToList<object>();
                 // Each property list ends with two extra items after the row objects: a false
-                // flag, then the category type id from J6xXdTdKIQ.Tag. Anything reading _lstInfo
+                // flag, then the category type id from txtAssetDesc.Tag. Anything reading _lstInfo
                 // depends on this order.
                 info.Add((object)false);
-                info.Add((object)J6xXdTdKIQ.Tag);
+                info.Add((object)txtAssetDesc.Tag);
                 if (_lstInfo == null)
                 {
                     _lstInfo = new List<List<object>>();
@@ -243,7 +243,7 @@ namespace AstF
 
             sbAssetCat.Tag = depType;
             //Load Default property
-            J6xXdTdKIQ.Tag = e.SelectRow.Rows[0][_assetCategory.CategoryTypeId.GridFieldName];
+            txtAssetDesc.Tag = e.SelectRow.Rows[0][_assetCategory.CategoryTypeId.GridFieldName];
 
             try
             {

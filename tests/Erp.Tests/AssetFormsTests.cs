@@ -497,7 +497,7 @@ namespace Erp.Tests
                 Assert.Empty(shown);
                 Ui.Click(form, "btnBaseNew");
                 Ui.Type(form, "txtAssetCode", "31");
-                Ui.Type(form, "J6xXdTdKIQ", "truck");
+                Ui.Type(form, "txtAssetDesc", "truck");
                 Ui.Type(form, "txtVoucherDate", "1402/08/01");
                 Ui.Control<SearchBox>(form, "sbJamdar").KeyValue = 1;
                 Ui.Control<SearchBox>(form, "sbCostCenter").KeyValue = 1;
@@ -517,7 +517,7 @@ namespace Erp.Tests
                 Assert.Empty(shown);
                 Ui.Click(form, "btnBaseNew");
                 Ui.Type(form, "txtAssetCode", "41");
-                Ui.Type(form, "J6xXdTdKIQ", "engine");
+                Ui.Type(form, "txtAssetDesc", "engine");
                 Ui.Type(form, "txtVoucherDate", "1402/08/01");
                 Ui.Control<SearchBox>(form, "sbAssetCat").KeyValue = int.Parse(Ui.Rows(data, "SELECT AssetCategoryId FROM AstAssetCategory WHERE AssetCategoryCode = N'9'")[0]);
                 Ui.Click(form, "btnBaseSave");
