@@ -24,7 +24,7 @@ namespace AstF
 		private AstAssetPartsDetails assetParts;
 		private PersonCompnay _personCompany;
 		private AstAssetPlace _assetPlace;
-		private AstAssetCategory a0rjkonIuK;
+		private AstAssetCategory _assetCategory;
 		private ComCostCenter _costCenter;
 		private ComVoucherType _voucherType;
 		private ComCostCenter _workStation;

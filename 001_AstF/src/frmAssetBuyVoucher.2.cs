@@ -25,7 +25,7 @@ namespace AstF
 
             _personCompany = new BaseOperationClass.Common.PersonCompnay(FData.MiddleLayer);
             _assetPlace = new BaseOperationClass.Ast.AstAssetPlace(FData.MiddleLayer);
-            a0rjkonIuK = new BaseOperationClass.Ast.AstAssetCategory(FData.MiddleLayer);
+            _assetCategory = new BaseOperationClass.Ast.AstAssetCategory(FData.MiddleLayer);
             _costCenter = new BaseOperationClass.Common.ComCostCenter(FData.MiddleLayer);
             _voucherType = new BaseOperationClass.Common.ComVoucherType(FData.MiddleLayer);
             // The work station lookup uses a cost-centre operation class. Its description column
@@ -113,14 +113,14 @@ namespace AstF
             FOperationClass.AddRealation(_buyAsset.CategoryDesc, sbAssetCategory, TextResources.Table.Get(4250));
             voucherPanel.Filter = Filter = new BaseOperationClass.TBaseOperation.TMethodInfo(FData.MiddleLayer);
             // This filter keeps only category rows whose father id is greater than zero.
-            Filter.Filters.AddManualFilters(a0rjkonIuK.AssetCategoryFatherId.GridFieldName, 0, Types.FilterInfo.eOperationType.Greater);
-            a0rjkonIuK.AssetCategoryCode.Caption = TextResources.Table.Get(4274);
-            a0rjkonIuK.AssetCategoryDesc.Caption = TextResources.Table.Get(4292);
+            Filter.Filters.AddManualFilters(_assetCategory.AssetCategoryFatherId.GridFieldName, 0, Types.FilterInfo.eOperationType.Greater);
+            _assetCategory.AssetCategoryCode.Caption = TextResources.Table.Get(4274);
+            _assetCategory.AssetCategoryDesc.Caption = TextResources.Table.Get(4292);
             sbAssetCategory.MethodGetData = new CustomControls.SearchBox.OnMethodGetData(voucherPanel.ShowFiltered);
-            sbAssetCategory.SetDataGrid = new CustomControls.SearchBox.OnSetDataGrid(a0rjkonIuK.SetDataGrid1);
-            sbAssetCategory.KeyFieldName = a0rjkonIuK.KeyFieldName;
-            sbAssetCategory.Desc1FieldName = a0rjkonIuK.AssetCategoryCode.GridFieldName;
-            sbAssetCategory.Desc2FieldName = a0rjkonIuK.AssetCategoryDesc.GridFieldName;
+            sbAssetCategory.SetDataGrid = new CustomControls.SearchBox.OnSetDataGrid(_assetCategory.SetDataGrid1);
+            sbAssetCategory.KeyFieldName = _assetCategory.KeyFieldName;
+            sbAssetCategory.Desc1FieldName = _assetCategory.AssetCategoryCode.GridFieldName;
+            sbAssetCategory.Desc2FieldName = _assetCategory.AssetCategoryDesc.GridFieldName;
             FOperationClass.AddRealation(_buyAsset.AssetPlaceID, sbAssetPlace, TextResources.Table.Get(4312));
             FOperationClass.AddRealation(_buyAsset.AssetPlaceDesc, sbAssetPlace, TextResources.Table.Get(4332));
             sbAssetPlace.MethodGetData = new CustomControls.SearchBox.OnMethodGetData(voucherPanel.ShowSearchSelect);

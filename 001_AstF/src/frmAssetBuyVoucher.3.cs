@@ -290,11 +290,11 @@ namespace AstF
             if (e.SelectRowCount == 0)
                 return ;
 
-            _AccountId = e.SelectRow.Rows[0][a0rjkonIuK.AssetAccountID.GridFieldName].ToInt();
+            _AccountId = e.SelectRow.Rows[0][_assetCategory.AssetAccountID.GridFieldName].ToInt();
             SetTafsilis(e.SelectRow.Rows[0]["HasAsstTaf"].ToBoolDBNULL(), e.SelectRow.Rows[0]["HasAsstFif"].ToBoolDBNULL(), e.SelectRow.Rows[0]["HasAsstSix"].ToBoolDBNULL(), e.SelectRow.Rows[0]["HasAsstSev"].ToBoolDBNULL());
            
             int DepId;
-            int.TryParse(e.SelectRow.Rows[0][a0rjkonIuK.DepId.GridFieldName].ToString(), out DepId);
+            int.TryParse(e.SelectRow.Rows[0][_assetCategory.DepId.GridFieldName].ToString(), out DepId);
                 CustomEdit Worked = txtMotorLandingerWorked;
                 CustomEdit HelpFull = txtMotorLandingerHelpFull;
                 nlMtSI4fUm.Visible = ALJtXE2JJ9.Visible = DepId == 510;
@@ -319,16 +319,16 @@ namespace AstF
             int Id = (FFormStat == TFormStat.fsEdit) ? Convert.ToInt32(MainGrid.GetCurrentGridRow().Cells[_buyAsset.AssetID.GridFieldName].Value) : 0;
             // This Tag is read later to decide which pair of department boxes to save from.
             sbAssetCategory.Tag = DepId;
-            grNj4WF0ii.Tag = e.SelectRow.Rows[0][a0rjkonIuK.CategoryTypeId.GridFieldName];
+            grNj4WF0ii.Tag = e.SelectRow.Rows[0][_assetCategory.CategoryTypeId.GridFieldName];
 
             // If no grid row is positioned and the current row already has this category, nothing
             // is reapplied and no new code is generated.
-            if (MainGrid.gridMain.Row < 0 && MainGrid.GetCurrentGridRow() != null && MainGrid.GetCurrentGridRow().Cells[_buyAsset.AssetsCategoryID.GridFieldName].Value.ToString() == e.SelectRow.Rows[0][a0rjkonIuK.AssetCategoryId.GridFieldName].ToString())
+            if (MainGrid.gridMain.Row < 0 && MainGrid.GetCurrentGridRow() != null && MainGrid.GetCurrentGridRow().Cells[_buyAsset.AssetsCategoryID.GridFieldName].Value.ToString() == e.SelectRow.Rows[0][_assetCategory.AssetCategoryId.GridFieldName].ToString())
                 return;
 
-            _buyAsset.AssetsCategoryID.Value = e.SelectRow.Rows[0][a0rjkonIuK.AssetCategoryId.GridFieldName];
-            _buyAsset.CategoryCode.Value = e.SelectRow.Rows[0][a0rjkonIuK.AssetCategoryCode.GridFieldName];
-            _buyAsset.CategoryDesc.Value = e.SelectRow.Rows[0][a0rjkonIuK.AssetCategoryDesc.GridFieldName];
+            _buyAsset.AssetsCategoryID.Value = e.SelectRow.Rows[0][_assetCategory.AssetCategoryId.GridFieldName];
+            _buyAsset.CategoryCode.Value = e.SelectRow.Rows[0][_assetCategory.AssetCategoryCode.GridFieldName];
+            _buyAsset.CategoryDesc.Value = e.SelectRow.Rows[0][_assetCategory.AssetCategoryDesc.GridFieldName];
             LoadAssetInfo(Id);
 
             // An existing asset keeps its code when its category changes.
@@ -336,8 +336,8 @@ namespace AstF
                 return;
 
             int CategoryId;
-            int.TryParse(Convert.ToString(e.SelectRow.Rows[0][a0rjkonIuK.AssetCategoryId.GridFieldName]), out CategoryId);
-            txtAssetCode.Text = FindAssetCode(Convert.ToInt32(CategoryId), Convert.ToString(e.SelectRow.Rows[0][a0rjkonIuK.AstGroupCode.GridFieldName]), Convert.ToString(e.SelectRow.Rows[0][a0rjkonIuK.AssetCategoryCode.GridFieldName]), false);
+            int.TryParse(Convert.ToString(e.SelectRow.Rows[0][_assetCategory.AssetCategoryId.GridFieldName]), out CategoryId);
+            txtAssetCode.Text = FindAssetCode(Convert.ToInt32(CategoryId), Convert.ToString(e.SelectRow.Rows[0][_assetCategory.AstGroupCode.GridFieldName]), Convert.ToString(e.SelectRow.Rows[0][_assetCategory.AssetCategoryCode.GridFieldName]), false);
             _buyAsset.AssetCode.Value = txtAssetCode.Text;
             GetTechinalNo();
         }

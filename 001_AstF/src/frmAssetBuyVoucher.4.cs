@@ -26,7 +26,7 @@ namespace AstF
             if (MainGrid.GetCurrentRow(false) != null)
             {
                 txtEditState.Text = "1";
-                _AccountId = row[a0rjkonIuK.AssetAccountID.GridFieldName].ToInt();
+                _AccountId = row[_assetCategory.AssetAccountID.GridFieldName].ToInt();
                 SetTafsilis(row["CostCenter"].ToBoolDBNULL(), row["Person"].ToBoolDBNULL(), row["Activity"].ToBoolDBNULL(), row["DepCost"].ToBoolDBNULL());
                 if (tabMain.SelectedIndex == 1)
                 {

@@ -75,7 +75,7 @@ namespace AstF
             /// </summary>
             [MethodImpl(MethodImplOptions.NoInlining)]
             internal DataTable ShowFiltered(string filterStr) => 
-                this.Owner.a0rjkonIuK.MainShow(this.Owner.FData.SessionId, this.Filter);
+                this.Owner._assetCategory.MainShow(this.Owner.FData.SessionId, this.Filter);
 
             [MethodImpl(MethodImplOptions.NoInlining)]
             internal DataTable ShowSearchSelect(string filterStr) => 
