@@ -38,7 +38,7 @@ namespace AstF
 		/// constructor shown leaves it null.
 		/// </summary>
 		protected int? _VoucherStatId;
-		private AstAssetVoucher jcbjQipHor;
+		private AstAssetVoucher _assetVoucher;
 		private AstAssetInfo rk2jDdBCRr;
 		private CommonInfo _BuyAsset;
 		private CommonInfo _BuyAccessory;

@@ -31,7 +31,7 @@ namespace AstF
             // The work station lookup uses a cost-centre operation class. Its description column
             // is the cost-centre description, at line 130.
             _workStation = new BaseOperationClass.Common.ComCostCenter(FData.MiddleLayer);
-            jcbjQipHor = new BaseOperationClass.AstVoucher.AstAssetVoucher(FData.MiddleLayer);
+            _assetVoucher = new BaseOperationClass.AstVoucher.AstAssetVoucher(FData.MiddleLayer);
             rk2jDdBCRr = new BaseOperationClass.Ast.AstAssetInfo(FData.MiddleLayer);
             // Whether the asset code is numbered automatically comes from the system setting. It
             // is set before the asset code field is bound at line 62.

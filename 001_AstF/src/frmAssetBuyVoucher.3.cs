@@ -376,21 +376,21 @@ namespace AstF
             if (!FData.SysSetting.AstSetting.IsAssetAutoCode)
             {
                 if (FData.SysSetting.AstSetting.BaseOnCategoryCode)
-                    jcbjQipHor.GetMaxAssetCode(FData.SessionId, 0, CategroyId, "", "", depId, ref AssetCode);
+                    _assetVoucher.GetMaxAssetCode(FData.SessionId, 0, CategroyId, "", "", depId, ref AssetCode);
                 else if (FData.SysSetting.AstSetting.BaseOnGroupCode)
-                    jcbjQipHor.GetMaxAssetCode(FData.SessionId, 1, CategroyId, "", "", depId, ref AssetCode);
+                    _assetVoucher.GetMaxAssetCode(FData.SessionId, 1, CategroyId, "", "", depId, ref AssetCode);
                 else if (FData.SysSetting.AstSetting.WithCategoryCode && !FData.SysSetting.AstSetting.WithGroupCode)
-                    jcbjQipHor.GetMaxAssetCode(FData.SessionId, 2, null, "", CategroyCode, depId, ref AssetCode);
+                    _assetVoucher.GetMaxAssetCode(FData.SessionId, 2, null, "", CategroyCode, depId, ref AssetCode);
                 else if (FData.SysSetting.AstSetting.WithGroupCode && !FData.SysSetting.AstSetting.WithCategoryCode)
-                    jcbjQipHor.GetMaxAssetCode(FData.SessionId, 3, null, GroupCode, "", depId, ref AssetCode);
+                    _assetVoucher.GetMaxAssetCode(FData.SessionId, 3, null, GroupCode, "", depId, ref AssetCode);
                 else if (FData.SysSetting.AstSetting.WithGroupCode && FData.SysSetting.AstSetting.WithCategoryCode)
-                    jcbjQipHor.GetMaxAssetCode(FData.SessionId, 4, null, GroupCode, CategroyCode, depId, ref AssetCode);
+                    _assetVoucher.GetMaxAssetCode(FData.SessionId, 4, null, GroupCode, CategroyCode, depId, ref AssetCode);
             }
             else
             {
                 // Automatic coding uses mode 5. When that fails an error is shown and an empty
                 // code is returned.
-                if (!jcbjQipHor.GetMaxAssetCode(FData.SessionId, 5, null, "", "", depId, ref AssetCode))
+                if (!_assetVoucher.GetMaxAssetCode(FData.SessionId, 5, null, "", "", depId, ref AssetCode))
                 {
                     FData.MiddleLayer.MessageCenter.ShowMessageError("کد چند بعدی شناسائی مقدار گذاری نشده است", null);
                     return "";
