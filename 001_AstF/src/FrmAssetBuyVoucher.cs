@@ -39,7 +39,7 @@ namespace AstF
 		/// </summary>
 		protected int? _VoucherStatId;
 		private AstAssetVoucher _assetVoucher;
-		private AstAssetInfo rk2jDdBCRr;
+		private AstAssetInfo _assetInfo;
 		private CommonInfo _BuyAsset;
 		private CommonInfo _BuyAccessory;
 		private CommonInfo _DisPosable;

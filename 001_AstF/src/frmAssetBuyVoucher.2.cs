@@ -32,7 +32,7 @@ namespace AstF
             // is the cost-centre description, at line 130.
             _workStation = new BaseOperationClass.Common.ComCostCenter(FData.MiddleLayer);
             _assetVoucher = new BaseOperationClass.AstVoucher.AstAssetVoucher(FData.MiddleLayer);
-            rk2jDdBCRr = new BaseOperationClass.Ast.AstAssetInfo(FData.MiddleLayer);
+            _assetInfo = new BaseOperationClass.Ast.AstAssetInfo(FData.MiddleLayer);
             // Whether the asset code is numbered automatically comes from the system setting. It
             // is set before the asset code field is bound at line 62.
             _buyAsset.AssetCode.AutoNumber = FData.SysSetting.AstSetting.IsAssetAutoCode;

@@ -206,16 +206,16 @@ namespace AstF
                 {
                     // A CommonId of "0" marks a row with no code list entry. Rows that have one
                     // get the code copied into their value cell before the list is built.
-                    if (propRows[r].Cells[rk2jDdBCRr.CommonId.GridFieldName].Value.ToString() != "0")
+                    if (propRows[r].Cells[_assetInfo.CommonId.GridFieldName].Value.ToString() != "0")
                     {
                         propRows[r].BeginEdit();
-                        propRows[r].Cells[rk2jDdBCRr.InfoValue.GridFieldName].Value = propRows[r].Cells[rk2jDdBCRr.CommonId.GridFieldName].Value;
+                        propRows[r].Cells[_assetInfo.InfoValue.GridFieldName].Value = propRows[r].Cells[_assetInfo.CommonId.GridFieldName].Value;
                     }                    
                 }
                 
 				iCSjGTsbmV = new List<List<object>>();
                 List<object> tmp = new List<object>();
-                tmp = g5wtuagQI8.stringGrid.GetRows().AsEnumerable().Select(dr => dr.Cells[rk2jDdBCRr.InfoValue.GridFieldName].Value)
+                tmp = g5wtuagQI8.stringGrid.GetRows().AsEnumerable().Select(dr => dr.Cells[_assetInfo.InfoValue.GridFieldName].Value)
                     .ToList();
                 // Two entries always follow the per-row values: false, then the category type id
                 // held in the description box's Tag.
@@ -240,7 +240,7 @@ namespace AstF
                 // Only rows with a code type, a code other than -1 and a non-empty value are
                 // checked against the organisation's code list. The check makes one lookup per
                 // such row.
-                if (Convert.ToString(dr.Cells[rk2jDdBCRr.CommonTypeId.GridFieldName].Value) != "null" && Convert.ToString(dr.Cells[rk2jDdBCRr.CommonId.GridFieldName].Value) != "-1" && Convert.ToString(dr.Cells[rk2jDdBCRr.InfoValue.GridFieldName].Value) != "")
+                if (Convert.ToString(dr.Cells[_assetInfo.CommonTypeId.GridFieldName].Value) != "null" && Convert.ToString(dr.Cells[_assetInfo.CommonId.GridFieldName].Value) != "-1" && Convert.ToString(dr.Cells[_assetInfo.InfoValue.GridFieldName].Value) != "")
                 {
                     int CommonId = 0;
                     string CommonSelectedId = "";
@@ -248,7 +248,7 @@ namespace AstF
                     int.TryParse(CommonSelectedId,out CommonId);
 
                     TMethodInfo MethodCom = new TMethodInfo(FData.MiddleLayer);
-                    MethodCom.Filters.AddManualFilters("CommonTypeID", dr.Cells[rk2jDdBCRr.CommonTypeId.GridFieldName].Value,
+                    MethodCom.Filters.AddManualFilters("CommonTypeID", dr.Cells[_assetInfo.CommonTypeId.GridFieldName].Value,
                         Types.FilterInfo.eOperationType.Eq);
                     _commonInfo.MainShowSelect(FData.SessionId, MethodCom);
                     var dvselect = (from DataRow dr2 in _commonInfo.MainTable.AsEnumerable()
@@ -259,18 +259,18 @@ namespace AstF
                     // carries on so that every bad row is reported.
                     if (dvselect != null && dvselect.Count == 0)
                     {
-                        messageList.Add("مقدار ثبت شده " + dr.Cells[rk2jDdBCRr.PropertyDesc.GridFieldName].Value.ToString() + " در بین کدهای سازمانی ثبت نشده است.");
+                        messageList.Add("مقدار ثبت شده " + dr.Cells[_assetInfo.PropertyDesc.GridFieldName].Value.ToString() + " در بین کدهای سازمانی ثبت نشده است.");
                         isValid = false;
                     }
                 }
-                else if (Convert.ToString(dr.Cells[rk2jDdBCRr.CommonTypeId.GridFieldName].Value) == "705015")
+                else if (Convert.ToString(dr.Cells[_assetInfo.CommonTypeId.GridFieldName].Value) == "705015")
                 {
-                    string CommonSelectedId = Convert.ToString(dr.Cells[rk2jDdBCRr.InfoValue.GridFieldName].Value);
+                    string CommonSelectedId = Convert.ToString(dr.Cells[_assetInfo.InfoValue.GridFieldName].Value);
                     int CommonId = 0;
                     int.TryParse(CommonSelectedId,out CommonId);
                     if (CommonSelectedId != "" && CommonSelectedId != "-1" && CommonId == 0)
                     {
-                        messageList.Add("در سطر " + Convert.ToString(dr.Cells[rk2jDdBCRr.PropertyDesc.GridFieldName].Value) + " اطلاعات ورودی نادرست می باشد.");
+                        messageList.Add("در سطر " + Convert.ToString(dr.Cells[_assetInfo.PropertyDesc.GridFieldName].Value) + " اطلاعات ورودی نادرست می باشد.");
                         isValid = false;
                     }
                 }

@@ -332,19 +332,19 @@ namespace AstF
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void SetupAssetInfoColumns()
         {
-            ColumnInfo colInfo = new ColumnInfo(rk2jDdBCRr.PropertyDesc.FieldName, rk2jDdBCRr.PropertyDesc.Caption, rk2jDdBCRr.PropertyDesc.Width - 100);
+            ColumnInfo colInfo = new ColumnInfo(_assetInfo.PropertyDesc.FieldName, _assetInfo.PropertyDesc.Caption, _assetInfo.PropertyDesc.Width - 100);
             colInfo.ReadOnly = true;
             colInfo.ColumnType = ColumnInfo.eColumnType.TextBox;
             g5wtuagQI8.stringGrid.ColInfo.Add(colInfo);
-            colInfo = new ColumnInfo(rk2jDdBCRr.InfoValue.GridFieldName, rk2jDdBCRr.InfoValue.Caption, rk2jDdBCRr.InfoValue.Width);
+            colInfo = new ColumnInfo(_assetInfo.InfoValue.GridFieldName, _assetInfo.InfoValue.Caption, _assetInfo.InfoValue.Width);
             colInfo.ColumnType = ColumnInfo.eColumnType.TextBox;
             colInfo.ShowButton = true;
             g5wtuagQI8.stringGrid.ColInfo.Add(colInfo);
-            colInfo = new ColumnInfo(rk2jDdBCRr.CommonTypeId.GridFieldName, rk2jDdBCRr.CommonTypeId.Caption, 40);
+            colInfo = new ColumnInfo(_assetInfo.CommonTypeId.GridFieldName, _assetInfo.CommonTypeId.Caption, 40);
             colInfo.ColumnType = ColumnInfo.eColumnType.NoEdit;
             colInfo.Visable = false;
             g5wtuagQI8.stringGrid.ColInfo.Add(colInfo);
-            colInfo = new ColumnInfo(rk2jDdBCRr.CommonId.GridFieldName, rk2jDdBCRr.CommonId.Caption, 40);
+            colInfo = new ColumnInfo(_assetInfo.CommonId.GridFieldName, _assetInfo.CommonId.Caption, 40);
             colInfo.ColumnType = ColumnInfo.eColumnType.NoEdit;
             colInfo.Visable = false;
             g5wtuagQI8.stringGrid.ColInfo.Add(colInfo);
@@ -425,7 +425,7 @@ namespace AstF
             // The property list depends on the asset type chosen in sbAssetType. Convert.ToInt32
             // turns a null KeyValue into 0, but it throws if the key holds text that is not a
             // number.
-            DataTable dataTable = rk2jDdBCRr.ShowAssetInfo(FData.SessionId, 0, assetId, Convert.ToInt32(sbAssetType.KeyValue), 0);
+            DataTable dataTable = _assetInfo.ShowAssetInfo(FData.SessionId, 0, assetId, Convert.ToInt32(sbAssetType.KeyValue), 0);
             if (dataTable != null)
             {
                 // -1 is the new-record sentinel. The table is still fetched so the grid keeps the
@@ -437,7 +437,7 @@ namespace AstF
                 g5wtuagQI8.stringGrid.DataSource = dataTable;
                 // The first row's id is kept as the asset's info id. On an empty table it becomes
                 // null, not zero.
-                _AssetInfoId = ((dataTable.Rows.Count > 0) ? dataTable.Rows[0][rk2jDdBCRr.AssetInfoId.GridFieldName] : null);
+                _AssetInfoId = ((dataTable.Rows.Count > 0) ? dataTable.Rows[0][_assetInfo.AssetInfoId.GridFieldName] : null);
             }
             else
             {

@@ -46,7 +46,7 @@ namespace AstF
         {
           
             // The type lookup opens only after a common id has been set on the current row.
-            if (e.ColInfo.FieldName == "RecType" && g5wtuagQI8.stringGrid[rk2jDdBCRr.CommonId.GridFieldName].Value.ToString() != "")
+            if (e.ColInfo.FieldName == "RecType" && g5wtuagQI8.stringGrid[_assetInfo.CommonId.GridFieldName].Value.ToString() != "")
             {  oOtt2b4SAB.SetBounds(100, pnlBaseBottom.Top - 100, oOtt2b4SAB.Width, 300);
                 oOtt2b4SAB.Show();
             }
@@ -59,15 +59,15 @@ namespace AstF
             {
                 return;
             }
-            g5wtuagQI8.stringGrid[rk2jDdBCRr.CommonId.GridFieldName].Value = e.SelectRow.Rows[0]["CommonId"];
-            g5wtuagQI8.stringGrid[rk2jDdBCRr.InfoValue.GridFieldName].Value = e.SelectRow.Rows[0]["CommonTitle"];
+            g5wtuagQI8.stringGrid[_assetInfo.CommonId.GridFieldName].Value = e.SelectRow.Rows[0]["CommonId"];
+            g5wtuagQI8.stringGrid[_assetInfo.InfoValue.GridFieldName].Value = e.SelectRow.Rows[0]["CommonTitle"];
             // Marks the property info as changed so that it is saved.
             _isChangedPropertyInfo = true;
         }
         private void txtRecType_MethodGetData(object sender)
         {
             TBaseOperation.TMethodInfo mi = new TBaseOperation.TMethodInfo(FData.MiddleLayer);
-            mi.Filters.AddManualFilters("CommonTypeId", g5wtuagQI8.stringGrid[rk2jDdBCRr.CommonTypeId.GridFieldName].Value, Types.FilterInfo.eOperationType.Comparison);
+            mi.Filters.AddManualFilters("CommonTypeId", g5wtuagQI8.stringGrid[_assetInfo.CommonTypeId.GridFieldName].Value, Types.FilterInfo.eOperationType.Comparison);
             // The caller's filter is appended to the type filter with "and" only when it is
             // non-empty.
             oOtt2b4SAB.MethodGetData = delegate(string FilterPhrase)

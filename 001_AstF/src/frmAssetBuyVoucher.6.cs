@@ -19,7 +19,7 @@ namespace AstF
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
         private object GetInfoValueCellValue(GridEXRow a) => 
-            a.Cells[rk2jDdBCRr.InfoValue.GridFieldName].Value;
+            a.Cells[_assetInfo.InfoValue.GridFieldName].Value;
 
         /// <summary>
         /// Compares by grid field name rather than by reference, so two field infos that share the
