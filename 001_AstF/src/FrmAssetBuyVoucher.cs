@@ -49,7 +49,7 @@ namespace AstF
 		/// Each entry is an inner list of loosely typed values. The type gives no fixed width or
 		/// column order, so code reading an entry must check its length and the type of each item.
 		/// </summary>
-		private List<List<object>> iCSjGTsbmV;
+		private List<List<object>> _propertyInfoValues;
 		/// <summary>
 		/// Typed as object, so a reader must cast it and must allow for null, which is how every
 		/// constructor shown leaves it.
@@ -494,7 +494,7 @@ namespace AstF
 		{
 			// Created before InitializeComponent, so anything that runs during control setup
 			// already finds an empty list rather than null.
-			iCSjGTsbmV = new List<List<object>>();
+			_propertyInfoValues = new List<List<object>>();
 			VyajqTyFXH = new decimal[6];
 			InitializeComponent();
 		}
@@ -509,7 +509,7 @@ namespace AstF
 			// Both collections are created before Initalize runs, so Initalize and anything it
 			// calls can use them without a null check. Moving these lines below the call would
 			// break that.
-			iCSjGTsbmV = new List<List<object>>();
+			_propertyInfoValues = new List<List<object>>();
 			VyajqTyFXH = new decimal[6];
 			Initalize(AData);
 		}
@@ -524,7 +524,7 @@ namespace AstF
 		{
 			// Created before Initalize for the same reason as above. The list and the six-slot
 			// array must exist before any loading code runs.
-			iCSjGTsbmV = new List<List<object>>();
+			_propertyInfoValues = new List<List<object>>();
 			VyajqTyFXH = new decimal[6];
 			Initalize(AData);
 		}

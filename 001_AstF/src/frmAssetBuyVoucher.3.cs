@@ -61,7 +61,7 @@ namespace AstF
                 if (SaveParametersAssetBuyVoucher())
                 {
                     IsInserted =
-                        _buyAsset.MainInsert(SessionId, _AssetInfoId, iCSjGTsbmV, FData.SysSetting.AstSetting.WithAlphabetic);
+                        _buyAsset.MainInsert(SessionId, _AssetInfoId, _propertyInfoValues, FData.SysSetting.AstSetting.WithAlphabetic);
                 }
             }
             else
@@ -77,7 +77,7 @@ namespace AstF
                 if (IsInserted > 0)
                 {
                     LoadAssetInfo(IsInserted);
-                    iCSjGTsbmV = null;
+                    _propertyInfoValues = null;
                     sbRefer.Enabled = sbReferDet.Enabled = false;
                 }
             }
@@ -93,9 +93,9 @@ namespace AstF
                 // Property data is cleared only when both gathering and the update succeed. After
                 // a failure it stays for a retry.
                 if (SaveParametersAssetBuyVoucher() &&
-                    _buyAsset.MainUpdate(SessionId, _AssetInfoId, iCSjGTsbmV))
+                    _buyAsset.MainUpdate(SessionId, _AssetInfoId, _propertyInfoValues))
                 {
-                    iCSjGTsbmV = null;
+                    _propertyInfoValues = null;
                     return true;
                 }
             }
@@ -213,7 +213,7 @@ namespace AstF
                     }                    
                 }
                 
-				iCSjGTsbmV = new List<List<object>>();
+				_propertyInfoValues = new List<List<object>>();
                 List<object> tmp = new List<object>();
                 tmp = g5wtuagQI8.stringGrid.GetRows().AsEnumerable().Select(dr => dr.Cells[_assetInfo.InfoValue.GridFieldName].Value)
                     .ToList();
@@ -221,11 +221,11 @@ namespace AstF
                 // held in the description box's Tag.
                 tmp.Add(false);
                 tmp.Add(grNj4WF0ii.Tag);
-                iCSjGTsbmV.Add(tmp);
+                _propertyInfoValues.Add(tmp);
             }
             else
             {
-                iCSjGTsbmV = null;
+                _propertyInfoValues = null;
             }
             return true;
         }
