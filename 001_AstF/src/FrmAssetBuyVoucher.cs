@@ -68,7 +68,7 @@ namespace AstF
 		/// Every constructor allocates this with exactly six slots, all starting at zero. An index
 		/// outside 0 to 5 throws IndexOutOfRangeException.
 		/// </summary>
-		private decimal[] VyajqTyFXH;
+		private decimal[] _costs;
 		/// <summary>
 		/// Left at its default of false by every constructor shown.
 		/// </summary>
@@ -495,7 +495,7 @@ namespace AstF
 			// Created before InitializeComponent, so anything that runs during control setup
 			// already finds an empty list rather than null.
 			_propertyInfoValues = new List<List<object>>();
-			VyajqTyFXH = new decimal[6];
+			_costs = new decimal[6];
 			InitializeComponent();
 		}
 
@@ -510,7 +510,7 @@ namespace AstF
 			// calls can use them without a null check. Moving these lines below the call would
 			// break that.
 			_propertyInfoValues = new List<List<object>>();
-			VyajqTyFXH = new decimal[6];
+			_costs = new decimal[6];
 			Initalize(AData);
 		}
 
@@ -525,7 +525,7 @@ namespace AstF
 			// Created before Initalize for the same reason as above. The list and the six-slot
 			// array must exist before any loading code runs.
 			_propertyInfoValues = new List<List<object>>();
-			VyajqTyFXH = new decimal[6];
+			_costs = new decimal[6];
 			Initalize(AData);
 		}
 	}

@@ -127,33 +127,33 @@ namespace AstF
             {
                 // The per-unit share of slot 5 is written back to the control here, and the update
                 // branch and DisposeCost below read their values from that control.
-                CLPjfbUkkT.Text = Convert.ToString(VyajqTyFXH[5] / quantity);
-                _buyAsset.BuyPrice.Value = VyajqTyFXH[0] / quantity;
-                _buyAsset.TransferCost.Value = VyajqTyFXH[1] / quantity;
-                _buyAsset.InsuranceCost.Value = VyajqTyFXH[2] / quantity;
-                _buyAsset.InstallCost.Value = VyajqTyFXH[3] / quantity;
-                _buyAsset.OtherCost.Value = VyajqTyFXH[4] / quantity;
+                CLPjfbUkkT.Text = Convert.ToString(_costs[5] / quantity);
+                _buyAsset.BuyPrice.Value = _costs[0] / quantity;
+                _buyAsset.TransferCost.Value = _costs[1] / quantity;
+                _buyAsset.InsuranceCost.Value = _costs[2] / quantity;
+                _buyAsset.InstallCost.Value = _costs[3] / quantity;
+                _buyAsset.OtherCost.Value = _costs[4] / quantity;
                 // This overwrites the price set two lines above. The unit price becomes the unit
                 // share of slot 5 less the unit shares of slots 1 to 4, because the two slot 0
                 // terms cancel. For example, with quantity 4, slot 5 at 1200 and slots 1 to 4 at
                 // 40, 20, 20 and 20, the price is 300 - (10 + 5 + 5 + 5) = 275.
                 _buyAsset.BuyPrice.Value =
-                    (VyajqTyFXH[0] / quantity + VyajqTyFXH[5] / quantity) -
-                    (VyajqTyFXH[0] / quantity + VyajqTyFXH[1] / quantity + VyajqTyFXH[2] / quantity +
-                     VyajqTyFXH[3] / quantity + VyajqTyFXH[4] / quantity);
+                    (_costs[0] / quantity + _costs[5] / quantity) -
+                    (_costs[0] / quantity + _costs[1] / quantity + _costs[2] / quantity +
+                     _costs[3] / quantity + _costs[4] / quantity);
             }
             else if (FFormStat == TFormStat.Insert)
             {
                 // On insert, with one unit or with a reference detail row, the price is the
                 // undivided slot 5 total.
-                _buyAsset.BuyPrice.Value = VyajqTyFXH[5];
+                _buyAsset.BuyPrice.Value = _costs[5];
             }
             else
             {
-                _buyAsset.TransferCost.Value = VyajqTyFXH[1] / quantity;
-                _buyAsset.InsuranceCost.Value = VyajqTyFXH[2] / quantity;
-                _buyAsset.InstallCost.Value = VyajqTyFXH[3] / quantity;
-                _buyAsset.OtherCost.Value = VyajqTyFXH[4] / quantity;
+                _buyAsset.TransferCost.Value = _costs[1] / quantity;
+                _buyAsset.InsuranceCost.Value = _costs[2] / quantity;
+                _buyAsset.InstallCost.Value = _costs[3] / quantity;
+                _buyAsset.OtherCost.Value = _costs[4] / quantity;
                 // On update the price comes from this control's text, not from the cost slots. It
                 // therefore holds whatever the split or the user last left there.
                 _buyAsset.BuyPrice.Value = Convert.ToDecimal(CLPjfbUkkT.Text);

@@ -60,15 +60,15 @@ namespace AstF
                 // install, insurance, other.
                 int cost;
                 int.TryParse(Convert.ToString(row[_buyAsset.BuyPrice.GridFieldName]), out cost);
-                VyajqTyFXH[0] = cost;
+                _costs[0] = cost;
                 int.TryParse(Convert.ToString(row[_buyAsset.TransferCost.GridFieldName]), out cost);
-                VyajqTyFXH[1] = cost;
+                _costs[1] = cost;
                 int.TryParse(Convert.ToString(row[_buyAsset.InstallCost.GridFieldName]), out cost);
-                VyajqTyFXH[2] = cost;
+                _costs[2] = cost;
                 int.TryParse(Convert.ToString(row[_buyAsset.InsuranceCost.GridFieldName]), out cost);
-                VyajqTyFXH[3] = cost;
+                _costs[3] = cost;
                 int.TryParse(Convert.ToString(row[_buyAsset.OtherCost.GridFieldName]), out cost);
-                VyajqTyFXH[4] = cost;
+                _costs[4] = cost;
                 CalculateTotalCost();
             }
         }
@@ -174,7 +174,7 @@ namespace AstF
                 tabPageCustodian.TabVisible = false;
                 tabPageCustodianExtra.TabVisible = false;
                 // Six slots are allocated, but ShowRowDetails fills only indexes 0 to 4.
-                VyajqTyFXH = new decimal[6];
+                _costs = new decimal[6];
             }
             // The base call runs after FOperationClass is chosen, so it acts on the entity that
             // matches the tab.

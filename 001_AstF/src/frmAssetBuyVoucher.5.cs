@@ -128,7 +128,7 @@ namespace AstF
             // values.
             decimal.TryParse(CLPjfbUkkT.Text, out parval);
 
-            VyajqTyFXH[5] = VyajqTyFXH[0] = parval;
+            _costs[5] = _costs[0] = parval;
         }
 
         protected override bool DoCopy()
@@ -155,15 +155,15 @@ namespace AstF
             // In edit mode each cost is read from the saved grid row. Otherwise it comes from the
             // working array filled by earlier selections on this form. A value that fails to parse
             // becomes 0.
-            decimal.TryParse(Convert.ToString(FFormStat != TFormStat.Edit ? (object)VyajqTyFXH[0] :  dr[_buyAsset.BuyPrice.GridFieldName]), out val);
+            decimal.TryParse(Convert.ToString(FFormStat != TFormStat.Edit ? (object)_costs[0] :  dr[_buyAsset.BuyPrice.GridFieldName]), out val);
             costFrm.BuyPrice =  val;
-            decimal.TryParse(Convert.ToString(FFormStat != TFormStat.Edit ? (object)VyajqTyFXH[1] :  dr[_buyAsset.TransferCost.GridFieldName]), out val);
+            decimal.TryParse(Convert.ToString(FFormStat != TFormStat.Edit ? (object)_costs[1] :  dr[_buyAsset.TransferCost.GridFieldName]), out val);
             costFrm.TranserCost =  val;
-            decimal.TryParse(Convert.ToString(FFormStat != TFormStat.Edit ? (object)VyajqTyFXH[2] :  dr[_buyAsset.InsuranceCost.GridFieldName]), out val);
+            decimal.TryParse(Convert.ToString(FFormStat != TFormStat.Edit ? (object)_costs[2] :  dr[_buyAsset.InsuranceCost.GridFieldName]), out val);
             costFrm.InsuranceCost = val;
-            decimal.TryParse(Convert.ToString(FFormStat != TFormStat.Edit ? (object)VyajqTyFXH[3] :  dr[_buyAsset.InstallCost.GridFieldName]), out val);
+            decimal.TryParse(Convert.ToString(FFormStat != TFormStat.Edit ? (object)_costs[3] :  dr[_buyAsset.InstallCost.GridFieldName]), out val);
             costFrm.InstallCost = val;
-            decimal.TryParse(Convert.ToString(FFormStat != TFormStat.Edit ? (object)VyajqTyFXH[4] :  dr[_buyAsset.OtherCost.GridFieldName]), out val);
+            decimal.TryParse(Convert.ToString(FFormStat != TFormStat.Edit ? (object)_costs[4] :  dr[_buyAsset.OtherCost.GridFieldName]), out val);
             costFrm.OtherCost = val;
 
             costFrm.ShowDialog();
@@ -177,12 +177,12 @@ namespace AstF
             // Slots 0-4 hold the individual costs and slot 5 holds their total. The dialog's
             // values are stored back here even if it was closed without changes, so the next open
             // starts from them.
-            VyajqTyFXH[0] = costFrm.BuyPrice;
-            VyajqTyFXH[1] = costFrm.TranserCost;
-            VyajqTyFXH[2] = costFrm.InsuranceCost;
-            VyajqTyFXH[3] = costFrm.InstallCost;
-            VyajqTyFXH[4] = costFrm.OtherCost;
-            VyajqTyFXH[5] = allAmounts;
+            _costs[0] = costFrm.BuyPrice;
+            _costs[1] = costFrm.TranserCost;
+            _costs[2] = costFrm.InsuranceCost;
+            _costs[3] = costFrm.InstallCost;
+            _costs[4] = costFrm.OtherCost;
+            _costs[5] = allAmounts;
         }
 
         private void DTxtDate_TextChanged(object sender, EventArgs e)

@@ -21,8 +21,8 @@ namespace AstF
         /// <summary>The capital price: the sum of the five costs (buy, transfer, insurance, install, other) into the last slot, shown.</summary>
         private void CalculateTotalCost()
         {
-            VyajqTyFXH[5] = VyajqTyFXH.Take(5).Sum();
-            CLPjfbUkkT.Text = System.Convert.ToString(VyajqTyFXH[5]);
+            _costs[5] = _costs.Take(5).Sum();
+            CLPjfbUkkT.Text = System.Convert.ToString(_costs[5]);
         }
     }
 }

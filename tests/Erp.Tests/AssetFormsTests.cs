@@ -541,7 +541,7 @@ namespace Erp.Tests
                 Ui.Type(form, "txtAssetCode", "51");
                 Ui.Type(form, "dtVoucherDate", "1402/08/01");
                 Ui.Type(form, "Slsj5mMkO8", "2");
-                Ui.Field<decimal[]>(form, "VyajqTyFXH")[5] = 1000;
+                Ui.Field<decimal[]>(form, "_costs")[5] = 1000;
                 Ui.Click(form, "btnBaseSave");
                 Assert.Single(shown);
                 Assert.Empty(Ui.Rows(data, select));
