@@ -82,7 +82,7 @@ namespace AstF
 		/// Stays null until something assigns it. Code that disposes of it must check for null
 		/// first.
 		/// </summary>
-		private IContainer FpYjOa1cYj = null;
+		private IContainer components = null;
 
 		private UITab uiTab1;
 

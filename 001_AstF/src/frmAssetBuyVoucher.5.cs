@@ -22,9 +22,9 @@ namespace AstF
     {
         protected override void Dispose(bool disposing)
         {
-            if (disposing && (FpYjOa1cYj != null))
+            if (disposing && (components != null))
             {
-                FpYjOa1cYj.Dispose();
+                components.Dispose();
             }
             base.Dispose(disposing);
         }
