@@ -111,7 +111,7 @@ namespace AstF
             txtAssetCode.Text = Convert.ToString(e.SelectRow.Rows[0]["AssetCode"]);
             Slsj5mMkO8.Text = Convert.ToString(e.SelectRow.Rows[0]["AssetName"]);
             Bl3tM69Adm.Text = Convert.ToString(e.SelectRow.Rows[0]["StartDate"]);
-            NiSjsiAgvp.Text = Convert.ToString(e.SelectRow.Rows[0]["NoiKhareDetailDesc"]);
+            txtNoiKhareDetailDesc.Text = Convert.ToString(e.SelectRow.Rows[0]["NoiKhareDetailDesc"]);
             // Some refer searches return the capital price column and others only the detail
             // price. This falls back to the detail column when the capital column is absent.
             string strTag = "NoiKhareDetailBuyPriceCapital";
