@@ -84,7 +84,7 @@ namespace AstF
             FOperationClass.AddRealation(_buyAsset.AccVoucherNum, txtAccVoucherNum, TextResources.Table.Get(3888));
             FOperationClass.AddRealation(_buyAsset.AssetCode, txtAssetCode, TextResources.Table.Get(3900));
             FOperationClass.AddRealation(_buyAsset.LastAssetCode, txtLastAssetCode, TextResources.Table.Get(3912));
-            FOperationClass.AddRealation(_buyAsset.AssetDesc, grNj4WF0ii, TextResources.Table.Get(3924));
+            FOperationClass.AddRealation(_buyAsset.AssetDesc, txtAssetDesc, TextResources.Table.Get(3924));
             FOperationClass.AddRealation(_buyAsset.AssetDescL, txtAssetDescL, TextResources.Table.Get(3936));
             FOperationClass.AddRealation(_buyAsset.ReleaseDate, HZsjCWrdZk, TextResources.Table.Get(3948));
             FOperationClass.AddRealation(_buyAsset.TechnicalNo, txtTechnicalNo, TextResources.Table.Get(3960));

@@ -110,7 +110,7 @@ namespace AstF
             //تهیه پارامترهای فاکتور خرید
             _buyAsset.AssetCode.Value = txtAssetCode.Text;
             _buyAsset.AssetCodeLen = FData.SysSetting.AstSetting.AssetCodeLen;
-            _buyAsset.AssetDesc.Value = grNj4WF0ii.Text;
+            _buyAsset.AssetDesc.Value = txtAssetDesc.Text;
             _buyAsset.AssetDescL.Value = txtAssetDescL.Value;
             _buyAsset.ReceiveDate.Value = dtReceiveDate.Text;
             _buyAsset.VoucherNumber.Value = txtVoucherNumber.Text;
@@ -220,7 +220,7 @@ namespace AstF
                 // Two entries always follow the per-row values: false, then the category type id
                 // held in the description box's Tag.
                 tmp.Add(false);
-                tmp.Add(grNj4WF0ii.Tag);
+                tmp.Add(txtAssetDesc.Tag);
                 _propertyInfoValues.Add(tmp);
             }
             else
@@ -319,7 +319,7 @@ namespace AstF
             int Id = (FFormStat == TFormStat.fsEdit) ? Convert.ToInt32(MainGrid.GetCurrentGridRow().Cells[_buyAsset.AssetID.GridFieldName].Value) : 0;
             // This Tag is read later to decide which pair of department boxes to save from.
             sbAssetCategory.Tag = DepId;
-            grNj4WF0ii.Tag = e.SelectRow.Rows[0][_assetCategory.CategoryTypeId.GridFieldName];
+            txtAssetDesc.Tag = e.SelectRow.Rows[0][_assetCategory.CategoryTypeId.GridFieldName];
 
             // If no grid row is positioned and the current row already has this category, nothing
             // is reapplied and no new code is generated.
@@ -346,12 +346,12 @@ namespace AstF
         {
             if (FData.SysSetting.AstSetting.IsAminAmval)
             {
-                if (grNj4WF0ii.Tag.ToInt(0) == 140006)
+                if (txtAssetDesc.Tag.ToInt(0) == 140006)
                 {
                     MT3t7n7pCr.TabVisible = true;
                     PPIWTgCpn3.TabVisible = false;
                 }
-                else if (grNj4WF0ii.Tag.ToInt(0) == 141004)
+                else if (txtAssetDesc.Tag.ToInt(0) == 141004)
                 {
                     PPIWTgCpn3.TabVisible = true;
                     MT3t7n7pCr.TabVisible = false;

@@ -107,7 +107,7 @@ namespace AstF
                 return;
             }
 
-            grNj4WF0ii.Text = Convert.ToString(e.SelectRow.Rows[0]["DetailNo"]);
+            txtAssetDesc.Text = Convert.ToString(e.SelectRow.Rows[0]["DetailNo"]);
             txtAssetCode.Text = Convert.ToString(e.SelectRow.Rows[0]["AssetCode"]);
             Slsj5mMkO8.Text = Convert.ToString(e.SelectRow.Rows[0]["AssetName"]);
             Bl3tM69Adm.Text = Convert.ToString(e.SelectRow.Rows[0]["StartDate"]);

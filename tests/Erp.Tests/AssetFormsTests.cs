@@ -547,12 +547,12 @@ namespace Erp.Tests
                 Assert.Empty(Ui.Rows(data, select));
 
                 // Two assets, the second under the next free code, each at half the price; both listed.
-                Ui.Type(form, "grNj4WF0ii", "cars");
+                Ui.Type(form, "txtAssetDesc", "cars");
                 Ui.Click(form, "btnBaseSave");
                 Assert.Equal(new[] { "16002|1402/08/01|51|cars|500", "16002|1402/08/01|52|cars|500" }, Ui.Rows(data, select));
                 Assert.Equal(2, grid.GridMain.RowCount);
 
-                Ui.Type(form, "grNj4WF0ii", "vans");
+                Ui.Type(form, "txtAssetDesc", "vans");
                 Ui.Click(form, "btnBaseSave");
                 Assert.Contains("16002|1402/08/01|51|vans|500", Ui.Rows(data, select));
 
@@ -572,7 +572,7 @@ namespace Erp.Tests
                 Assert.Empty(boxes);
                 Ui.Click(form, "btnBaseNew");
                 Ui.Type(form, "txtAssetCode", "61");
-                Ui.Type(form, "grNj4WF0ii", "truck");
+                Ui.Type(form, "txtAssetDesc", "truck");
                 Ui.Type(form, "dtVoucherDate", "1402/08/01");
                 Ui.Click(form, "btnBaseSave");
                 Ui.Query(data, "INSERT INTO AstAssetCar (AssetId, CarModel) SELECT AssetID, N'1400' FROM AstAsset WHERE AssetCode = N'61'");
@@ -596,7 +596,7 @@ namespace Erp.Tests
                 Ui.Type(form, "txtAssetCode", "71");
                 // A group of the car kind shows the car tab.
                 Ui.Control<SearchBox>(form, "sbAssetCategory").KeyValue = int.Parse(Ui.Rows(data, "SELECT AssetCategoryId FROM AstAssetCategory WHERE AssetCategoryCode = N'8'")[0]);
-                Ui.Type(form, "grNj4WF0ii", "cars");
+                Ui.Type(form, "txtAssetDesc", "cars");
                 Ui.Type(form, "dtVoucherDate", "1402/08/01");
                 Ui.Type(form, "Slsj5mMkO8", "2");
                 Ui.Click(form, "btnBaseSave");
