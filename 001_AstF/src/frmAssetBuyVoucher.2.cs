@@ -94,7 +94,7 @@ namespace AstF
             FOperationClass.AddRealation(_buyAsset.VoucherDate, dtVoucherDate, TextResources.Table.Get(4010));
             FOperationClass.AddRealation(_buyAsset.ReferNumber, txtReferNumber, TextResources.Table.Get(4022));
             FOperationClass.AddRealation(_buyAsset.ReferDate, dtReferDate, TextResources.Table.Get(4034));
-            FOperationClass.AddRealation(_buyAsset.Quantity, Slsj5mMkO8, TextResources.Table.Get(4046));
+            FOperationClass.AddRealation(_buyAsset.Quantity, txtQuantity, TextResources.Table.Get(4046));
             FOperationClass.AddRealation(_buyAsset.VoucherDesc, txtVoucherDesc, TextResources.Table.Get(4058));
             FOperationClass.AddRealation(_buyAsset.MuchHelpFullOld, nlMtSI4fUm, TextResources.Table.Get(4070));
             FOperationClass.AddRealation(_buyAsset.MuchWorked, ALJtXE2JJ9, TextResources.Table.Get(4082));

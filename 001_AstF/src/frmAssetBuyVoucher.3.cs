@@ -118,7 +118,7 @@ namespace AstF
 
             int quantity;
             // An empty quantity box counts as one unit.
-            int.TryParse(Slsj5mMkO8.Text == "" ? "1" : Slsj5mMkO8.Text, out quantity);
+            int.TryParse(txtQuantity.Text == "" ? "1" : txtQuantity.Text, out quantity);
 
             // Costs are split per unit only when more than one unit is bought and no reference
             // detail row is chosen. In that case each stored cost is one unit's share of the
@@ -166,7 +166,7 @@ namespace AstF
             _buyAsset.TechnicalNo.Value = txtTechnicalNo.Text;
             // This applies the same empty-means-one rule as the parse above, so the stored
             // quantity matches the divisor.
-            _buyAsset.Quantity.Value = (Slsj5mMkO8.Text == "") ? 1 : Convert.ToInt32(Slsj5mMkO8.Text);
+            _buyAsset.Quantity.Value = (txtQuantity.Text == "") ? 1 : Convert.ToInt32(txtQuantity.Text);
             // The Tag holds the DepId stored when the category was chosen. Tag 510 reads the pair
             // of boxes shown only for that department, and every other value reads the other pair.
             _buyAsset.MuchHelpFullOld.Value = Convert.ToInt32(sbAssetCategory.Tag) == 510
@@ -191,7 +191,7 @@ namespace AstF
 
             // The quantity is locked once parameters are gathered, so it cannot change after the
             // costs have been split by it.
-            Slsj5mMkO8.ReadOnly = true;
+            txtQuantity.ReadOnly = true;
             // Property rows are validated and sent only when a property value was edited.
             // Otherwise the list stays null and the save does not pass property data.
             if (_isChangedPropertyInfo)

@@ -540,7 +540,7 @@ namespace Erp.Tests
                 Ui.Click(form, "btnBaseNew");
                 Ui.Type(form, "txtAssetCode", "51");
                 Ui.Type(form, "dtVoucherDate", "1402/08/01");
-                Ui.Type(form, "Slsj5mMkO8", "2");
+                Ui.Type(form, "txtQuantity", "2");
                 Ui.Field<decimal[]>(form, "_costs")[5] = 1000;
                 Ui.Click(form, "btnBaseSave");
                 Assert.Single(shown);
@@ -598,7 +598,7 @@ namespace Erp.Tests
                 Ui.Control<SearchBox>(form, "sbAssetCategory").KeyValue = int.Parse(Ui.Rows(data, "SELECT AssetCategoryId FROM AstAssetCategory WHERE AssetCategoryCode = N'8'")[0]);
                 Ui.Type(form, "txtAssetDesc", "cars");
                 Ui.Type(form, "dtVoucherDate", "1402/08/01");
-                Ui.Type(form, "Slsj5mMkO8", "2");
+                Ui.Type(form, "txtQuantity", "2");
                 Ui.Click(form, "btnBaseSave");
                 Assert.Equal(2, Ui.Rows(data, "SELECT AssetID FROM AstAssetVoucher").Length);
 
