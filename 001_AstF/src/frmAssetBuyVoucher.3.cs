@@ -170,7 +170,7 @@ namespace AstF
             // The Tag holds the DepId stored when the category was chosen. Tag 510 reads the pair
             // of boxes shown only for that department, and every other value reads the other pair.
             _buyAsset.MuchHelpFullOld.Value = Convert.ToInt32(sbAssetCategory.Tag) == 510
-                ? nlMtSI4fUm.Text
+                ? txtMuchHelpFullOld.Text
                 : txtMotorLandingerHelpFull.Text;
             _buyAsset.MuchWorked.Value = Convert.ToInt32(sbAssetCategory.Tag) == 510
                 ? ALJtXE2JJ9.Text
@@ -297,7 +297,7 @@ namespace AstF
             int.TryParse(e.SelectRow.Rows[0][_assetCategory.DepId.GridFieldName].ToString(), out DepId);
                 CustomEdit Worked = txtMotorLandingerWorked;
                 CustomEdit HelpFull = txtMotorLandingerHelpFull;
-                nlMtSI4fUm.Visible = ALJtXE2JJ9.Visible = DepId == 510;
+                txtMuchHelpFullOld.Visible = ALJtXE2JJ9.Visible = DepId == 510;
                 txtMotorLandingerHelpFull.Visible = txtMotorLandingerWorked.Visible = DepId != 510;
                 string reasonTitle;
                 switch (DepId)
