@@ -173,7 +173,7 @@ namespace AstF
                 ? txtMuchHelpFullOld.Text
                 : txtMotorLandingerHelpFull.Text;
             _buyAsset.MuchWorked.Value = Convert.ToInt32(sbAssetCategory.Tag) == 510
-                ? ALJtXE2JJ9.Text
+                ? txtMuchWorked.Text
                 : txtMotorLandingerWorked.Text;
 
 
@@ -297,7 +297,7 @@ namespace AstF
             int.TryParse(e.SelectRow.Rows[0][_assetCategory.DepId.GridFieldName].ToString(), out DepId);
                 CustomEdit Worked = txtMotorLandingerWorked;
                 CustomEdit HelpFull = txtMotorLandingerHelpFull;
-                txtMuchHelpFullOld.Visible = ALJtXE2JJ9.Visible = DepId == 510;
+                txtMuchHelpFullOld.Visible = txtMuchWorked.Visible = DepId == 510;
                 txtMotorLandingerHelpFull.Visible = txtMotorLandingerWorked.Visible = DepId != 510;
                 string reasonTitle;
                 switch (DepId)

@@ -223,7 +223,7 @@ namespace AstF
         {
             if (e.Command.Text == "بازنشانی سریال و شماره ریالی")
             {
-                txtMotorLandingerHelpFull.Text = txtMotorLandingerWorked.Text = ALJtXE2JJ9.Text = txtMuchHelpFullOld.Text = "";
+                txtMotorLandingerHelpFull.Text = txtMotorLandingerWorked.Text = txtMuchWorked.Text = txtMuchHelpFullOld.Text = "";
             }
         }
      
