@@ -110,7 +110,7 @@ namespace AstF
             txtAssetDesc.Text = Convert.ToString(e.SelectRow.Rows[0]["DetailNo"]);
             txtAssetCode.Text = Convert.ToString(e.SelectRow.Rows[0]["AssetCode"]);
             txtQuantity.Text = Convert.ToString(e.SelectRow.Rows[0]["AssetName"]);
-            Bl3tM69Adm.Text = Convert.ToString(e.SelectRow.Rows[0]["StartDate"]);
+            txtStartDate.Text = Convert.ToString(e.SelectRow.Rows[0]["StartDate"]);
             txtNoiKhareDetailDesc.Text = Convert.ToString(e.SelectRow.Rows[0]["NoiKhareDetailDesc"]);
             // Some refer searches return the capital price column and others only the detail
             // price. This falls back to the detail column when the capital column is absent.
