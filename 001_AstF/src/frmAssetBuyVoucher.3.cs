@@ -127,7 +127,7 @@ namespace AstF
             {
                 // The per-unit share of slot 5 is written back to the control here, and the update
                 // branch and DisposeCost below read their values from that control.
-                CLPjfbUkkT.Text = Convert.ToString(_costs[5] / quantity);
+                txtTotalCost.Text = Convert.ToString(_costs[5] / quantity);
                 _buyAsset.BuyPrice.Value = _costs[0] / quantity;
                 _buyAsset.TransferCost.Value = _costs[1] / quantity;
                 _buyAsset.InsuranceCost.Value = _costs[2] / quantity;
@@ -156,10 +156,10 @@ namespace AstF
                 _buyAsset.OtherCost.Value = _costs[4] / quantity;
                 // On update the price comes from this control's text, not from the cost slots. It
                 // therefore holds whatever the split or the user last left there.
-                _buyAsset.BuyPrice.Value = Convert.ToDecimal(CLPjfbUkkT.Text);
+                _buyAsset.BuyPrice.Value = Convert.ToDecimal(txtTotalCost.Text);
             }
 
-            _buyAsset.DisposeCost.Value = CLPjfbUkkT.Value;
+            _buyAsset.DisposeCost.Value = txtTotalCost.Value;
             _buyAsset.LastAssetCode.Value = txtLastAssetCode.Text;
             _buyAsset.ReleaseDate.Value = HZsjCWrdZk.Text;
             _buyAsset.DepComputeDate.Value = TEmt3O97bc.Text;

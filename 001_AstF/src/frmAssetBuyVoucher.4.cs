@@ -54,7 +54,7 @@ namespace AstF
                 // as a user edit.
                 _isChangedPropertyInfo = false;
                 IsChangedFieldValue = false;
-                ((EditBase)CLPjfbUkkT).ReadOnly = true;
+                ((EditBase)txtTotalCost).ReadOnly = true;
                 // Each cost column that is empty or not a whole number parses to 0, so
                 // CalculateTotalCost adds nothing for it. The slot order is buy, transfer,
                 // install, insurance, other.
@@ -179,7 +179,7 @@ namespace AstF
             // The base call runs after FOperationClass is chosen, so it acts on the entity that
             // matches the tab.
             base.SetNewMode();
-            ((EditBase)CLPjfbUkkT).ReadOnly = true;
+            ((EditBase)txtTotalCost).ReadOnly = true;
             txtEditState.Text = "0";
             btnBaseCancel.Enabled = Janus.Windows.UI.InheritableBoolean.True;
             return true;

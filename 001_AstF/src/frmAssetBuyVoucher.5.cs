@@ -119,14 +119,14 @@ namespace AstF
             {
                 strTag = "NoiKhareDetailBuyPriceDetail";
             }
-            CLPjfbUkkT.Text = Convert.ToString(e.SelectRow.Rows[0][strTag]);
+            txtTotalCost.Text = Convert.ToString(e.SelectRow.Rows[0][strTag]);
 
 
             decimal parval;
             // If parsing fails, parval stays 0. Both the buy price (slot 0) and the total (slot 5)
             // start from the referenced price, and the other cost slots keep their previous
             // values.
-            decimal.TryParse(CLPjfbUkkT.Text, out parval);
+            decimal.TryParse(txtTotalCost.Text, out parval);
 
             _costs[5] = _costs[0] = parval;
         }
@@ -172,7 +172,7 @@ namespace AstF
             // + 50 + 20 + 30 + 0 gives 1100.
             decimal allAmounts = costFrm.BuyPrice + costFrm.TranserCost + costFrm.InsuranceCost + costFrm.InstallCost + costFrm.OtherCost;
 
-            CLPjfbUkkT.Text = Convert.ToString(allAmounts);
+            txtTotalCost.Text = Convert.ToString(allAmounts);
 
             // Slots 0-4 hold the individual costs and slot 5 holds their total. The dialog's
             // values are stored back here even if it was closed without changes, so the next open

@@ -22,7 +22,7 @@ namespace AstF
         private void CalculateTotalCost()
         {
             _costs[5] = _costs.Take(5).Sum();
-            CLPjfbUkkT.Text = System.Convert.ToString(_costs[5]);
+            txtTotalCost.Text = System.Convert.ToString(_costs[5]);
         }
     }
 }
