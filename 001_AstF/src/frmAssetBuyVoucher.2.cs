@@ -86,7 +86,7 @@ namespace AstF
             FOperationClass.AddRealation(_buyAsset.LastAssetCode, txtLastAssetCode, TextResources.Table.Get(3912));
             FOperationClass.AddRealation(_buyAsset.AssetDesc, txtAssetDesc, TextResources.Table.Get(3924));
             FOperationClass.AddRealation(_buyAsset.AssetDescL, txtAssetDescL, TextResources.Table.Get(3936));
-            FOperationClass.AddRealation(_buyAsset.ReleaseDate, HZsjCWrdZk, TextResources.Table.Get(3948));
+            FOperationClass.AddRealation(_buyAsset.ReleaseDate, dtReleaseDate, TextResources.Table.Get(3948));
             FOperationClass.AddRealation(_buyAsset.TechnicalNo, txtTechnicalNo, TextResources.Table.Get(3960));
             FOperationClass.AddRealation(_buyAsset.BuyCost, txtBuyCost, TextResources.Table.Get(3972));
             FOperationClass.AddRealation(_buyAsset.ReceiveDate, dtReceiveDate, TextResources.Table.Get(3986));

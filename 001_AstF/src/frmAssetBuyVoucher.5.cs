@@ -192,12 +192,12 @@ namespace AstF
                 // Only runs while appending a new voucher and only once the masked date is
                 // complete. A full value is at least 10 characters with no '_' placeholders,
                 // because the substrings below read fixed positions 0-3, 5-6 and 8-9.
-                if (FFormStat != TFormStat.fsNew || HZsjCWrdZk.Text.Length < 10 || HZsjCWrdZk.Text.Contains("_"))
+                if (FFormStat != TFormStat.fsNew || dtReleaseDate.Text.Length < 10 || dtReleaseDate.Text.Contains("_"))
                 {
                     return;
                 }
 
-                string str = HZsjCWrdZk.Text;
+                string str = dtReleaseDate.Text;
                 // A part that does not parse becomes 0 rather than throwing. Any other exception
                 // is swallowed by the empty catch, so the due date is simply left unchanged.
                 int year = CustomExtensions.ToInt(str.Substring(0, 4), 0);
