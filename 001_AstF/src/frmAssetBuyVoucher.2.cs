@@ -98,7 +98,7 @@ namespace AstF
             FOperationClass.AddRealation(_buyAsset.VoucherDesc, txtVoucherDesc, TextResources.Table.Get(4058));
             FOperationClass.AddRealation(_buyAsset.MuchHelpFullOld, txtMuchHelpFullOld, TextResources.Table.Get(4070));
             FOperationClass.AddRealation(_buyAsset.MuchWorked, txtMuchWorked, TextResources.Table.Get(4082));
-            FOperationClass.AddRealation(_buyAsset.DepComputeDate, TEmt3O97bc, TextResources.Table.Get(4094));
+            FOperationClass.AddRealation(_buyAsset.DepComputeDate, dtDepComputeDate, TextResources.Table.Get(4094));
             FOperationClass.AddRealation(_buyAsset.ReferVoucherTypeId, sbRefer, TextResources.Table.Get(4106));
             FOperationClass.AddRealation(_buyAsset.ReferVoucherTypeDesc, sbRefer, TextResources.Table.Get(4126));
             FOperationClass.AddRealation(_buyAsset.ServiceGoodsCode, txtServiceGoodsCode, TextResources.Table.Get(4150));

@@ -162,7 +162,7 @@ namespace AstF
             _buyAsset.DisposeCost.Value = txtTotalCost.Value;
             _buyAsset.LastAssetCode.Value = txtLastAssetCode.Text;
             _buyAsset.ReleaseDate.Value = dtReleaseDate.Text;
-            _buyAsset.DepComputeDate.Value = TEmt3O97bc.Text;
+            _buyAsset.DepComputeDate.Value = dtDepComputeDate.Text;
             _buyAsset.TechnicalNo.Value = txtTechnicalNo.Text;
             // This applies the same empty-means-one rule as the parse above, so the stored
             // quantity matches the divisor.

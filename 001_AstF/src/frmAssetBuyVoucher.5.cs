@@ -211,7 +211,7 @@ namespace AstF
                 months = months == 13 ? 1 : months;
                 days = 1;
 
-                TEmt3O97bc.Text = year.ToString() + "/" + (months < 10 ? "0" : "")
+                dtDepComputeDate.Text = year.ToString() + "/" + (months < 10 ? "0" : "")
                     + months.ToString() + "/"
                     + (days < 10 ? "0" : "") + days.ToString();
             }

@@ -14,7 +14,7 @@ namespace AstF
     public partial class frmAssetBuyVoucher
     {
         private CustomEdit txtVoucherNumber, txtAccVoucherNum, txtReferNumber, txtVoucherDesc, txtEditState, txtNoiKhareDetailDesc, txtAssetCode, txtAssetDesc, txtAssetDescL, txtLastAssetCode, txtTechnicalNo, txtQuantity, txtServiceGoodsCode, txtMuchHelpFullOld, txtMuchWorked, txtStartDate, txtStartField, txtTotalCost, txtBuyCost, txtPartCode, txtPartDesc, txtPartDescription, txtPartHelpFullOld, txtEstateAlphabet, txtEstateArea, txtEstateDocumentDescr, txtEstateDocumentPageNumber, txtEstateDocumentQty, txtEstateDocumentStorageNumber, txtEstateDocumentStorageStatus, txtEstateFollowNumber, txtEstateLetterNo, txtEstateLetterSubject, txtEstateMainPlaque, txtEstateNotaryCode, txtEstateNotaryPage, txtEstateNotaryRegCode, txtEstateOwnerAddress, txtEstateOwnerArea, txtEstateOwnerBlock, txtEstateOwnerFloor, txtEstateOwnerPostCode, txtEstateOwnerRegPart, txtEstateOwnerSide, txtEstateOwnerUnit, txtEstateSecPlaque, txtEstateSegment, txtEstateSellerAddress, txtEstateSellerName, txtEstateSellerPhone, txtCarAppointedItems, txtCarAxisQty, txtCarCapacity, txtCarChassisNumber, txtCarCylinderQty, txtCarDocumentDescr, txtCarDocumentPageNumber, txtCarDocumentQty, txtCarDocumentStorageNumber, txtCarDocumentStorageStatus, txtCarFollowNumber, txtCarFuelCard, txtCarLetterNo, txtCarLetterSubject, txtCarModel, txtCarMotorNumber, txtCarNotaryCode, txtCarNotaryPage, txtCarNotaryRegCode, txtCarPoliceNumber, txtCarSecretPlaque, txtCarSellerAddress, txtCarSellerName, txtCarSellerPhone, txtCarSpecificationCard, txtCarSpecifications, txtCarVINCode, txtCarWheelQty;
-        private CustomMaskEdit dtVoucherDate, dtReferDate, dtReleaseDate, dtReceiveDate, TEmt3O97bc, mskDepInfo1, mskDepInfo2, mskPartReleaseDate, dtEstateLetterDate, dtEstateNotaryRegDate, dtCarLetterDate, dtCarMadeDate, dtCarNotaryRegDate;
+        private CustomMaskEdit dtVoucherDate, dtReferDate, dtReleaseDate, dtReceiveDate, dtDepComputeDate, mskDepInfo1, mskDepInfo2, mskPartReleaseDate, dtEstateLetterDate, dtEstateNotaryRegDate, dtCarLetterDate, dtCarMadeDate, dtCarNotaryRegDate;
         private SearchBox sbAssetCategory, sbAssetType, sbSeller, sbPartWorkUnit, sbMaterial, sbJamdar, sbConsumer, sbCostCenter, sbWorkStation, sbAssetPlace, sbProject, sbProjectCenter, sbTafsili, sbFifth, sbSixth, sbSeventh, sbEstateDocumentOwnerIdentity, sbEstateDocumentOwnershipType, sbEstateDocumentState, sbEstateDocumentType, sbEstateOwnerCity, sbEstateOwnerCountry, sbEstateOwnerState, sbEstateStatus, sbEstateUsage, sbCarColor, sbCarDocumentOwner, sbCarDocumentOwnerIdentity, sbCarDocumentOwnershipType, sbCarDocumentState, sbCarDocumentType, sbCarFuelType, sbCarMadeCountry, sbCarStatus, sbCarType, sbCarUsage, sbCarUsageType;
         private Label lblDepreciationNote, lblDepreciationNoteDetail, pYJtgh5ZCF, vMYtVhTUuR;
         private CustomCheckBox chkPartsIsCalibratable;
@@ -63,7 +63,7 @@ namespace AstF
                 txtStartField = Edit("txtStartField"),
                 dtReleaseDate = Date("dtReleaseDate"),
                 dtReceiveDate = Date("dtReceiveDate"),
-                TEmt3O97bc = Date("TEmt3O97bc"),
+                dtDepComputeDate = Date("dtDepComputeDate"),
                 mskDepInfo1 = Date("mskDepInfo1"),
                 mskDepInfo2 = Date("mskDepInfo2"),
                 sbAssetCategory = Box("sbAssetCategory"),
