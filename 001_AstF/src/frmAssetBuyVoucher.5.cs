@@ -47,8 +47,8 @@ namespace AstF
           
             // The type lookup opens only after a common id has been set on the current row.
             if (e.ColInfo.FieldName == "RecType" && g5wtuagQI8.stringGrid[_assetInfo.CommonId.GridFieldName].Value.ToString() != "")
-            {  oOtt2b4SAB.SetBounds(100, pnlBaseBottom.Top - 100, oOtt2b4SAB.Width, 300);
-                oOtt2b4SAB.Show();
+            {  sbAssetDetail.SetBounds(100, pnlBaseBottom.Top - 100, sbAssetDetail.Width, 300);
+                sbAssetDetail.Show();
             }
         }
 
@@ -70,15 +70,15 @@ namespace AstF
             mi.Filters.AddManualFilters("CommonTypeId", g5wtuagQI8.stringGrid[_assetInfo.CommonTypeId.GridFieldName].Value, Types.FilterInfo.eOperationType.Comparison);
             // The caller's filter is appended to the type filter with "and" only when it is
             // non-empty.
-            oOtt2b4SAB.MethodGetData = delegate(string FilterPhrase)
+            sbAssetDetail.MethodGetData = delegate(string FilterPhrase)
             {
                 return _commonInfo.MainShow(FData.SessionId, "where " + mi.Filters.Phrase.ToString() + (FilterPhrase.Length > 0 ? " and " + FilterPhrase : "")
                         , null, null);
             };
-            oOtt2b4SAB.SetDataGrid = new SearchBox.OnSetDataGrid(_commonInfo.SetDataGrid1);
-            oOtt2b4SAB.KeyFieldName = _commonInfo.CommonId.GridFieldName;
-            oOtt2b4SAB.Desc1FieldName = _commonInfo.CommonCode.GridFieldName;
-            oOtt2b4SAB.Desc2FieldName = _commonInfo.CommonDesc.GridFieldName;
+            sbAssetDetail.SetDataGrid = new SearchBox.OnSetDataGrid(_commonInfo.SetDataGrid1);
+            sbAssetDetail.KeyFieldName = _commonInfo.CommonId.GridFieldName;
+            sbAssetDetail.Desc1FieldName = _commonInfo.CommonCode.GridFieldName;
+            sbAssetDetail.Desc2FieldName = _commonInfo.CommonDesc.GridFieldName;
         }
 
         private void gridAssetInfoAssist_SelectionChanged(object sender, EventArgs e)

@@ -18,7 +18,7 @@ namespace AstF
         private SearchBox sbAssetCategory, sbAssetType, sbSeller, sbPartWorkUnit, sbMaterial, sbJamdar, sbConsumer, sbCostCenter, sbWorkStation, sbAssetPlace, sbProject, sbProjectCenter, sbTafsili, sbFifth, sbSixth, sbSeventh, sbEstateDocumentOwnerIdentity, sbEstateDocumentOwnershipType, sbEstateDocumentState, sbEstateDocumentType, sbEstateOwnerCity, sbEstateOwnerCountry, sbEstateOwnerState, sbEstateStatus, sbEstateUsage, sbCarColor, sbCarDocumentOwner, sbCarDocumentOwnerIdentity, sbCarDocumentOwnershipType, sbCarDocumentState, sbCarDocumentType, sbCarFuelType, sbCarMadeCountry, sbCarStatus, sbCarType, sbCarUsage, sbCarUsageType;
         private Label lblDepreciationNote, lblDepreciationNoteDetail, pYJtgh5ZCF, vMYtVhTUuR;
         private CustomCheckBox chkPartsIsCalibratable;
-        private SearchBox oOtt2b4SAB;
+        private SearchBox sbAssetDetail;
         private StringGridEX g5wtuagQI8;
         private CustomGrid gridParts;
         private GroupBox grpCategory;
@@ -189,16 +189,16 @@ namespace AstF
             gridParts = new CustomGrid { Name = "gridParts", Location = new System.Drawing.Point(6, 90), Size = new System.Drawing.Size(360, 170) };
             tabPageParts.Controls.Add(pnlPartInfo);
             tabPageParts.Controls.Add(gridParts);
-            oOtt2b4SAB = Box("oOtt2b4SAB");
-            oOtt2b4SAB.Visible = false;
-            Controls.Add(oOtt2b4SAB);
+            sbAssetDetail = Box("sbAssetDetail");
+            sbAssetDetail.Visible = false;
+            Controls.Add(sbAssetDetail);
             pnlBaseControl.Controls.Add(tabMain);
             pnlBaseControl.Controls.SetChildIndex(tabMain, 0);
             tabMain.SelectedTabChanged += tabMain_SelectedTabChanged;
             g5wtuagQI8.CellButtonClick += gridAssetInfoAssist_ButtonClick;
             gridParts.CurrentRowChanged += OnPartRowChanged;
-            oOtt2b4SAB.Selected += sbAssetDetail_Selected;
-            oOtt2b4SAB.Showing += txtRecType_MethodGetData;
+            sbAssetDetail.Selected += sbAssetDetail_Selected;
+            sbAssetDetail.Showing += txtRecType_MethodGetData;
             dtReleaseDate.TextChanged += DTxtDate_TextChanged;
             Load += frmAssetBuyVoucher_Load;
         }
