@@ -545,7 +545,7 @@ namespace AstF
             // AddRealation call added later in the method would come after this point.
             FOperationClass.ResumeBinding();
             // The grid change handler is attached only after all bindings are set and resumed.
-            g5wtuagQI8.stringGrid.ChangedAnyValue += PropertyInfoChange;
+            gridAssetInfoAssist.stringGrid.ChangedAnyValue += PropertyInfoChange;
             // The base form builds its voucher status buttons last, once all fields are bound.
             base.CreateVoucherStatRb();
         }

@@ -196,12 +196,12 @@ namespace AstF
             // Otherwise the list stays null and the save does not pass property data.
             if (_isChangedPropertyInfo)
             {
-                if (!IfValidateMyControls(g5wtuagQI8.stringGrid.GetRows()))
+                if (!IfValidateMyControls(gridAssetInfoAssist.stringGrid.GetRows()))
                 {
                     return false;
                 }
 
-				Janus.Windows.GridEX.GridEXRow[] propRows = g5wtuagQI8.stringGrid.GetRows();
+				Janus.Windows.GridEX.GridEXRow[] propRows = gridAssetInfoAssist.stringGrid.GetRows();
                 for (int r = 0; r < propRows.Length; ++r)
                 {
                     // A CommonId of "0" marks a row with no code list entry. Rows that have one
@@ -215,7 +215,7 @@ namespace AstF
                 
 				_propertyInfoValues = new List<List<object>>();
                 List<object> tmp = new List<object>();
-                tmp = g5wtuagQI8.stringGrid.GetRows().AsEnumerable().Select(dr => dr.Cells[_assetInfo.InfoValue.GridFieldName].Value)
+                tmp = gridAssetInfoAssist.stringGrid.GetRows().AsEnumerable().Select(dr => dr.Cells[_assetInfo.InfoValue.GridFieldName].Value)
                     .ToList();
                 // Two entries always follow the per-row values: false, then the category type id
                 // held in the description box's Tag.

@@ -335,20 +335,20 @@ namespace AstF
             ColumnInfo colInfo = new ColumnInfo(_assetInfo.PropertyDesc.FieldName, _assetInfo.PropertyDesc.Caption, _assetInfo.PropertyDesc.Width - 100);
             colInfo.ReadOnly = true;
             colInfo.ColumnType = ColumnInfo.eColumnType.TextBox;
-            g5wtuagQI8.stringGrid.ColInfo.Add(colInfo);
+            gridAssetInfoAssist.stringGrid.ColInfo.Add(colInfo);
             colInfo = new ColumnInfo(_assetInfo.InfoValue.GridFieldName, _assetInfo.InfoValue.Caption, _assetInfo.InfoValue.Width);
             colInfo.ColumnType = ColumnInfo.eColumnType.TextBox;
             colInfo.ShowButton = true;
-            g5wtuagQI8.stringGrid.ColInfo.Add(colInfo);
+            gridAssetInfoAssist.stringGrid.ColInfo.Add(colInfo);
             colInfo = new ColumnInfo(_assetInfo.CommonTypeId.GridFieldName, _assetInfo.CommonTypeId.Caption, 40);
             colInfo.ColumnType = ColumnInfo.eColumnType.NoEdit;
             colInfo.Visable = false;
-            g5wtuagQI8.stringGrid.ColInfo.Add(colInfo);
+            gridAssetInfoAssist.stringGrid.ColInfo.Add(colInfo);
             colInfo = new ColumnInfo(_assetInfo.CommonId.GridFieldName, _assetInfo.CommonId.Caption, 40);
             colInfo.ColumnType = ColumnInfo.eColumnType.NoEdit;
             colInfo.Visable = false;
-            g5wtuagQI8.stringGrid.ColInfo.Add(colInfo);
-            g5wtuagQI8.stringGrid.ShowColumn(StringGrid.eShowColumnType.IncludeDataSouce);
+            gridAssetInfoAssist.stringGrid.ColInfo.Add(colInfo);
+            gridAssetInfoAssist.stringGrid.ShowColumn(StringGrid.eShowColumnType.IncludeDataSouce);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -434,7 +434,7 @@ namespace AstF
                 {
                     dataTable.Clear();
                 }
-                g5wtuagQI8.stringGrid.DataSource = dataTable;
+                gridAssetInfoAssist.stringGrid.DataSource = dataTable;
                 // The first row's id is kept as the asset's info id. On an empty table it becomes
                 // null, not zero.
                 _AssetInfoId = ((dataTable.Rows.Count > 0) ? dataTable.Rows[0][_assetInfo.AssetInfoId.GridFieldName] : null);

@@ -46,7 +46,7 @@ namespace AstF
         {
           
             // The type lookup opens only after a common id has been set on the current row.
-            if (e.ColInfo.FieldName == "RecType" && g5wtuagQI8.stringGrid[_assetInfo.CommonId.GridFieldName].Value.ToString() != "")
+            if (e.ColInfo.FieldName == "RecType" && gridAssetInfoAssist.stringGrid[_assetInfo.CommonId.GridFieldName].Value.ToString() != "")
             {  sbAssetDetail.SetBounds(100, pnlBaseBottom.Top - 100, sbAssetDetail.Width, 300);
                 sbAssetDetail.Show();
             }
@@ -59,15 +59,15 @@ namespace AstF
             {
                 return;
             }
-            g5wtuagQI8.stringGrid[_assetInfo.CommonId.GridFieldName].Value = e.SelectRow.Rows[0]["CommonId"];
-            g5wtuagQI8.stringGrid[_assetInfo.InfoValue.GridFieldName].Value = e.SelectRow.Rows[0]["CommonTitle"];
+            gridAssetInfoAssist.stringGrid[_assetInfo.CommonId.GridFieldName].Value = e.SelectRow.Rows[0]["CommonId"];
+            gridAssetInfoAssist.stringGrid[_assetInfo.InfoValue.GridFieldName].Value = e.SelectRow.Rows[0]["CommonTitle"];
             // Marks the property info as changed so that it is saved.
             _isChangedPropertyInfo = true;
         }
         private void txtRecType_MethodGetData(object sender)
         {
             TBaseOperation.TMethodInfo mi = new TBaseOperation.TMethodInfo(FData.MiddleLayer);
-            mi.Filters.AddManualFilters("CommonTypeId", g5wtuagQI8.stringGrid[_assetInfo.CommonTypeId.GridFieldName].Value, Types.FilterInfo.eOperationType.Comparison);
+            mi.Filters.AddManualFilters("CommonTypeId", gridAssetInfoAssist.stringGrid[_assetInfo.CommonTypeId.GridFieldName].Value, Types.FilterInfo.eOperationType.Comparison);
             // The caller's filter is appended to the type filter with "and" only when it is
             // non-empty.
             sbAssetDetail.MethodGetData = delegate(string FilterPhrase)
@@ -83,14 +83,14 @@ namespace AstF
 
         private void gridAssetInfoAssist_SelectionChanged(object sender, EventArgs e)
         {
-            if (g5wtuagQI8.stringGrid.Col > 0)
+            if (gridAssetInfoAssist.stringGrid.Col > 0)
             {
                 // The lookup button is hidden on the attached-files row, whose value is not picked
                 // from the search list.
-                g5wtuagQI8.stringGrid["InfoValue"].ShowButton = g5wtuagQI8.stringGrid["RecType"].Value as string == "فایل های ضمیمه شده" ? false : true;
+                gridAssetInfoAssist.stringGrid["InfoValue"].ShowButton = gridAssetInfoAssist.stringGrid["RecType"].Value as string == "فایل های ضمیمه شده" ? false : true;
             }
-            g5wtuagQI8.Validate();
-            g5wtuagQI8.stringGrid.SelectCurrentCellText();
+            gridAssetInfoAssist.Validate();
+            gridAssetInfoAssist.stringGrid.SelectCurrentCellText();
         }
         #endregion
 

@@ -19,7 +19,7 @@ namespace AstF
         private Label lblDepreciationNote, lblDepreciationNoteDetail, pYJtgh5ZCF, vMYtVhTUuR;
         private CustomCheckBox chkPartsIsCalibratable;
         private SearchBox sbAssetDetail;
-        private StringGridEX g5wtuagQI8;
+        private StringGridEX gridAssetInfoAssist;
         private CustomGrid gridParts;
         private GroupBox grpCategory;
         private Panel pnlPartInfo;
@@ -183,8 +183,8 @@ namespace AstF
                 dtCarNotaryRegDate = Date("dtCarNotaryRegDate") });
             grpCategory = new GroupBox { Name = "grpCategory", Visible = false };
             DqHj145GwB.Controls.Add(grpCategory);
-            g5wtuagQI8 = new StringGridEX { Name = "g5wtuagQI8", Location = new System.Drawing.Point(6, 330), Size = new System.Drawing.Size(360, 170) };
-            DqHj145GwB.Controls.Add(g5wtuagQI8);
+            gridAssetInfoAssist = new StringGridEX { Name = "gridAssetInfoAssist", Location = new System.Drawing.Point(6, 330), Size = new System.Drawing.Size(360, 170) };
+            DqHj145GwB.Controls.Add(gridAssetInfoAssist);
             pnlPartInfo = new Panel { Name = "pnlPartInfo", Dock = DockStyle.Bottom, Height = 4 };
             gridParts = new CustomGrid { Name = "gridParts", Location = new System.Drawing.Point(6, 90), Size = new System.Drawing.Size(360, 170) };
             tabPageParts.Controls.Add(pnlPartInfo);
@@ -195,7 +195,7 @@ namespace AstF
             pnlBaseControl.Controls.Add(tabMain);
             pnlBaseControl.Controls.SetChildIndex(tabMain, 0);
             tabMain.SelectedTabChanged += tabMain_SelectedTabChanged;
-            g5wtuagQI8.CellButtonClick += gridAssetInfoAssist_ButtonClick;
+            gridAssetInfoAssist.CellButtonClick += gridAssetInfoAssist_ButtonClick;
             gridParts.CurrentRowChanged += OnPartRowChanged;
             sbAssetDetail.Selected += sbAssetDetail_Selected;
             sbAssetDetail.Showing += txtRecType_MethodGetData;
