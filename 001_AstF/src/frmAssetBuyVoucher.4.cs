@@ -46,7 +46,7 @@ namespace AstF
                 ((Control)txtMotorLandingerWorked).Visible = (((Control)txtMotorLandingerHelpFull).Visible = (depId != 510));
                 ((Control)sbAssetType).Tag = depId;
                 ((Control)grpCategory).Tag = row[_buyAsset.CategoryTypeId.GridFieldName];
-                if (tabMain.SelectedTab == DqHj145GwB)
+                if (tabMain.SelectedTab == tabPageAssetInfo)
                 {
                     LoadAssetInfo(Convert.ToInt32(row[_buyAsset.AssetID.GridFieldName]));
                 }
@@ -275,7 +275,7 @@ namespace AstF
         private void tabMain_SelectedTabChanged(object sender, TabEventArgs e)
         {
             ((Janus.Windows.UI.Dock.UIPanelBase)pnlBaseBottom).Height = e.Page == tabPageCustodian || e.Page == tabPageCustodianExtra ? 336 : 245;
-            if (e.Page == DqHj145GwB || e.Page == tabPageBuyInfo)
+            if (e.Page == tabPageAssetInfo || e.Page == tabPageBuyInfo)
             {
                 sbTafsili.ShowDesc2 = true;
                 sbFifth.ShowDesc2 = true;
@@ -288,7 +288,7 @@ namespace AstF
                 // The asset info and buy info tabs both edit the voucher, so the save target is
                 // switched back to it here.
                 FOperationClass = _buyAsset;
-                if (tabMain.SelectedTab == DqHj145GwB)
+                if (tabMain.SelectedTab == tabPageAssetInfo)
                 {
                     DataRow currentRow = MainGrid.GetCurrentRow(false);
                     if (currentRow != null)

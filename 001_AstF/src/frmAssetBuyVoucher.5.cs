@@ -432,21 +432,21 @@ namespace AstF
                 {
                     
                     FTextLeave(sender, e);
-                    if (tabMain.SelectedTab == DqHj145GwB)
+                    if (tabMain.SelectedTab == tabPageAssetInfo)
                     {
                         PPIWTgCpn3.Enabled = MT3t7n7pCr.Enabled = false;
-                        DqHj145GwB.Enabled= true;
+                        tabPageAssetInfo.Enabled= true;
                     }
                     else
                     {
                         PPIWTgCpn3.Enabled = MT3t7n7pCr.Enabled = true;
-                        DqHj145GwB.Enabled = false;
+                        tabPageAssetInfo.Enabled = false;
                     }
                 }
                 else
                 {
                     PPIWTgCpn3.Enabled = MT3t7n7pCr.Enabled = true;
-                    DqHj145GwB.Enabled = true;
+                    tabPageAssetInfo.Enabled = true;
                 }
             }
         }

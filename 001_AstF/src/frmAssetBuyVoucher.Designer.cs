@@ -25,21 +25,21 @@ namespace AstF
         private Panel pnlPartInfo;
         private UITab tabMain;
         private SearchDataSources voucherPanel;
-        private UITabPage DqHj145GwB, tabPageBuyInfo, tabPageParts, tabPageCustodian, tabPageCustodianExtra, MT3t7n7pCr, PPIWTgCpn3;
+        private UITabPage tabPageAssetInfo, tabPageBuyInfo, tabPageParts, tabPageCustodian, tabPageCustodianExtra, MT3t7n7pCr, PPIWTgCpn3;
 
         private void InitializeComponent()
         {
             voucherPanel = new SearchDataSources { Owner = this };
             tabMain = new UITab { Name = "tabMain", Dock = DockStyle.Fill };
-            DqHj145GwB = new UITabPage { Name = "DqHj145GwB", Text = "اطلاعات دارایی", AutoScroll = true };
+            tabPageAssetInfo = new UITabPage { Name = "tabPageAssetInfo", Text = "اطلاعات دارایی", AutoScroll = true };
             tabPageBuyInfo = new UITabPage { Name = "tabPageBuyInfo", Text = "اطلاعات خرید", AutoScroll = true };
             tabPageParts = new UITabPage { Name = "tabPageParts", Text = "قطعات", AutoScroll = true };
             tabPageCustodian = new UITabPage { Name = "tabPageCustodian", Text = "تحویل گیرنده", AutoScroll = true };
             tabPageCustodianExtra = new UITabPage { Name = "tabPageCustodianExtra", Text = "تفصیلی ها", AutoScroll = true };
             MT3t7n7pCr = new UITabPage { Name = "MT3t7n7pCr", Text = "املاک", AutoScroll = true };
             PPIWTgCpn3 = new UITabPage { Name = "PPIWTgCpn3", Text = "خودرو", AutoScroll = true };
-            tabMain.TabPages.AddRange(new UITabPage[] { DqHj145GwB, tabPageParts, tabPageBuyInfo, tabPageCustodian, tabPageCustodianExtra, MT3t7n7pCr, PPIWTgCpn3 });
-            Place(DqHj145GwB, new Control[] {
+            tabMain.TabPages.AddRange(new UITabPage[] { tabPageAssetInfo, tabPageParts, tabPageBuyInfo, tabPageCustodian, tabPageCustodianExtra, MT3t7n7pCr, PPIWTgCpn3 });
+            Place(tabPageAssetInfo, new Control[] {
                 txtVoucherNumber = Edit("txtVoucherNumber"),
                 txtAccVoucherNum = Edit("txtAccVoucherNum"),
                 txtReferNumber = Edit("txtReferNumber"),
@@ -182,9 +182,9 @@ namespace AstF
                 dtCarMadeDate = Date("dtCarMadeDate"),
                 dtCarNotaryRegDate = Date("dtCarNotaryRegDate") });
             grpCategory = new GroupBox { Name = "grpCategory", Visible = false };
-            DqHj145GwB.Controls.Add(grpCategory);
+            tabPageAssetInfo.Controls.Add(grpCategory);
             gridAssetInfoAssist = new StringGridEX { Name = "gridAssetInfoAssist", Location = new System.Drawing.Point(6, 330), Size = new System.Drawing.Size(360, 170) };
-            DqHj145GwB.Controls.Add(gridAssetInfoAssist);
+            tabPageAssetInfo.Controls.Add(gridAssetInfoAssist);
             pnlPartInfo = new Panel { Name = "pnlPartInfo", Dock = DockStyle.Bottom, Height = 4 };
             gridParts = new CustomGrid { Name = "gridParts", Location = new System.Drawing.Point(6, 90), Size = new System.Drawing.Size(360, 170) };
             tabPageParts.Controls.Add(pnlPartInfo);
