@@ -348,17 +348,17 @@ namespace AstF
             {
                 if (txtAssetDesc.Tag.ToInt(0) == 140006)
                 {
-                    MT3t7n7pCr.TabVisible = true;
+                    tabPageEstate.TabVisible = true;
                     PPIWTgCpn3.TabVisible = false;
                 }
                 else if (txtAssetDesc.Tag.ToInt(0) == 141004)
                 {
                     PPIWTgCpn3.TabVisible = true;
-                    MT3t7n7pCr.TabVisible = false;
+                    tabPageEstate.TabVisible = false;
                 }
                 else
                 {
-                    MT3t7n7pCr.TabVisible = PPIWTgCpn3.TabVisible = false;
+                    tabPageEstate.TabVisible = PPIWTgCpn3.TabVisible = false;
                 }
             }
         }

@@ -319,7 +319,7 @@ namespace AstF
                 {
                     AssignEventToControls(tabPageCustodian);
                     AssignEventToControls(tabPageCustodianExtra);
-                    AssignEventToControls(MT3t7n7pCr);
+                    AssignEventToControls(tabPageEstate);
                     AssignEventToControls(PPIWTgCpn3);
                 }
                 sbAssetType.ShowDesc2 = true;

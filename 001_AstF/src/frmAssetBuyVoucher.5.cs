@@ -344,9 +344,9 @@ namespace AstF
             bool res = false;
                 // The estate and vehicle tabs save only their own detail record and then refresh
                 // the voucher row. Every other tab goes through the normal voucher save.
-                if (tabMain.SelectedTab == MT3t7n7pCr ||tabMain.SelectedTab == PPIWTgCpn3 )
+                if (tabMain.SelectedTab == tabPageEstate ||tabMain.SelectedTab == PPIWTgCpn3 )
                 {
-                    if (tabMain.SelectedTab == MT3t7n7pCr)
+                    if (tabMain.SelectedTab == tabPageEstate)
                     {
                         res = SaveDesigningAsset();
                     }
@@ -434,18 +434,18 @@ namespace AstF
                     FTextLeave(sender, e);
                     if (tabMain.SelectedTab == tabPageAssetInfo)
                     {
-                        PPIWTgCpn3.Enabled = MT3t7n7pCr.Enabled = false;
+                        PPIWTgCpn3.Enabled = tabPageEstate.Enabled = false;
                         tabPageAssetInfo.Enabled= true;
                     }
                     else
                     {
-                        PPIWTgCpn3.Enabled = MT3t7n7pCr.Enabled = true;
+                        PPIWTgCpn3.Enabled = tabPageEstate.Enabled = true;
                         tabPageAssetInfo.Enabled = false;
                     }
                 }
                 else
                 {
-                    PPIWTgCpn3.Enabled = MT3t7n7pCr.Enabled = true;
+                    PPIWTgCpn3.Enabled = tabPageEstate.Enabled = true;
                     tabPageAssetInfo.Enabled = true;
                 }
             }

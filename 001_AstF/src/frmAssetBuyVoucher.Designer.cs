@@ -25,7 +25,7 @@ namespace AstF
         private Panel pnlPartInfo;
         private UITab tabMain;
         private SearchDataSources voucherPanel;
-        private UITabPage tabPageAssetInfo, tabPageBuyInfo, tabPageParts, tabPageCustodian, tabPageCustodianExtra, MT3t7n7pCr, PPIWTgCpn3;
+        private UITabPage tabPageAssetInfo, tabPageBuyInfo, tabPageParts, tabPageCustodian, tabPageCustodianExtra, tabPageEstate, PPIWTgCpn3;
 
         private void InitializeComponent()
         {
@@ -36,9 +36,9 @@ namespace AstF
             tabPageParts = new UITabPage { Name = "tabPageParts", Text = "قطعات", AutoScroll = true };
             tabPageCustodian = new UITabPage { Name = "tabPageCustodian", Text = "تحویل گیرنده", AutoScroll = true };
             tabPageCustodianExtra = new UITabPage { Name = "tabPageCustodianExtra", Text = "تفصیلی ها", AutoScroll = true };
-            MT3t7n7pCr = new UITabPage { Name = "MT3t7n7pCr", Text = "املاک", AutoScroll = true };
+            tabPageEstate = new UITabPage { Name = "tabPageEstate", Text = "املاک", AutoScroll = true };
             PPIWTgCpn3 = new UITabPage { Name = "PPIWTgCpn3", Text = "خودرو", AutoScroll = true };
-            tabMain.TabPages.AddRange(new UITabPage[] { tabPageAssetInfo, tabPageParts, tabPageBuyInfo, tabPageCustodian, tabPageCustodianExtra, MT3t7n7pCr, PPIWTgCpn3 });
+            tabMain.TabPages.AddRange(new UITabPage[] { tabPageAssetInfo, tabPageParts, tabPageBuyInfo, tabPageCustodian, tabPageCustodianExtra, tabPageEstate, PPIWTgCpn3 });
             Place(tabPageAssetInfo, new Control[] {
                 txtVoucherNumber = Edit("txtVoucherNumber"),
                 txtAccVoucherNum = Edit("txtAccVoucherNum"),
@@ -98,7 +98,7 @@ namespace AstF
                 sbFifth = Box("sbFifth"),
                 sbSixth = Box("sbSixth"),
                 sbSeventh = Box("sbSeventh") });
-            Place(MT3t7n7pCr, new Control[] {
+            Place(tabPageEstate, new Control[] {
                 sbEstateDocumentOwnerIdentity = Box("sbEstateDocumentOwnerIdentity"),
                 sbEstateDocumentOwnershipType = Box("sbEstateDocumentOwnershipType"),
                 sbEstateDocumentState = Box("sbEstateDocumentState"),
