@@ -349,16 +349,16 @@ namespace AstF
                 if (txtAssetDesc.Tag.ToInt(0) == 140006)
                 {
                     tabPageEstate.TabVisible = true;
-                    PPIWTgCpn3.TabVisible = false;
+                    tabPageCar.TabVisible = false;
                 }
                 else if (txtAssetDesc.Tag.ToInt(0) == 141004)
                 {
-                    PPIWTgCpn3.TabVisible = true;
+                    tabPageCar.TabVisible = true;
                     tabPageEstate.TabVisible = false;
                 }
                 else
                 {
-                    tabPageEstate.TabVisible = PPIWTgCpn3.TabVisible = false;
+                    tabPageEstate.TabVisible = tabPageCar.TabVisible = false;
                 }
             }
         }

@@ -320,7 +320,7 @@ namespace AstF
                     AssignEventToControls(tabPageCustodian);
                     AssignEventToControls(tabPageCustodianExtra);
                     AssignEventToControls(tabPageEstate);
-                    AssignEventToControls(PPIWTgCpn3);
+                    AssignEventToControls(tabPageCar);
                 }
                 sbAssetType.ShowDesc2 = true;
                 sbAssetType.Desc1With = 60;

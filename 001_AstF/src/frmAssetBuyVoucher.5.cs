@@ -344,13 +344,13 @@ namespace AstF
             bool res = false;
                 // The estate and vehicle tabs save only their own detail record and then refresh
                 // the voucher row. Every other tab goes through the normal voucher save.
-                if (tabMain.SelectedTab == tabPageEstate ||tabMain.SelectedTab == PPIWTgCpn3 )
+                if (tabMain.SelectedTab == tabPageEstate ||tabMain.SelectedTab == tabPageCar )
                 {
                     if (tabMain.SelectedTab == tabPageEstate)
                     {
                         res = SaveDesigningAsset();
                     }
-                    else if (tabMain.SelectedTab == PPIWTgCpn3)
+                    else if (tabMain.SelectedTab == tabPageCar)
                     {
                         res = SaveAssetCar();
                     }
@@ -434,18 +434,18 @@ namespace AstF
                     FTextLeave(sender, e);
                     if (tabMain.SelectedTab == tabPageAssetInfo)
                     {
-                        PPIWTgCpn3.Enabled = tabPageEstate.Enabled = false;
+                        tabPageCar.Enabled = tabPageEstate.Enabled = false;
                         tabPageAssetInfo.Enabled= true;
                     }
                     else
                     {
-                        PPIWTgCpn3.Enabled = tabPageEstate.Enabled = true;
+                        tabPageCar.Enabled = tabPageEstate.Enabled = true;
                         tabPageAssetInfo.Enabled = false;
                     }
                 }
                 else
                 {
-                    PPIWTgCpn3.Enabled = tabPageEstate.Enabled = true;
+                    tabPageCar.Enabled = tabPageEstate.Enabled = true;
                     tabPageAssetInfo.Enabled = true;
                 }
             }

@@ -25,7 +25,7 @@ namespace AstF
         private Panel pnlPartInfo;
         private UITab tabMain;
         private SearchDataSources voucherPanel;
-        private UITabPage tabPageAssetInfo, tabPageBuyInfo, tabPageParts, tabPageCustodian, tabPageCustodianExtra, tabPageEstate, PPIWTgCpn3;
+        private UITabPage tabPageAssetInfo, tabPageBuyInfo, tabPageParts, tabPageCustodian, tabPageCustodianExtra, tabPageEstate, tabPageCar;
 
         private void InitializeComponent()
         {
@@ -37,8 +37,8 @@ namespace AstF
             tabPageCustodian = new UITabPage { Name = "tabPageCustodian", Text = "تحویل گیرنده", AutoScroll = true };
             tabPageCustodianExtra = new UITabPage { Name = "tabPageCustodianExtra", Text = "تفصیلی ها", AutoScroll = true };
             tabPageEstate = new UITabPage { Name = "tabPageEstate", Text = "املاک", AutoScroll = true };
-            PPIWTgCpn3 = new UITabPage { Name = "PPIWTgCpn3", Text = "خودرو", AutoScroll = true };
-            tabMain.TabPages.AddRange(new UITabPage[] { tabPageAssetInfo, tabPageParts, tabPageBuyInfo, tabPageCustodian, tabPageCustodianExtra, tabPageEstate, PPIWTgCpn3 });
+            tabPageCar = new UITabPage { Name = "tabPageCar", Text = "خودرو", AutoScroll = true };
+            tabMain.TabPages.AddRange(new UITabPage[] { tabPageAssetInfo, tabPageParts, tabPageBuyInfo, tabPageCustodian, tabPageCustodianExtra, tabPageEstate, tabPageCar });
             Place(tabPageAssetInfo, new Control[] {
                 txtVoucherNumber = Edit("txtVoucherNumber"),
                 txtAccVoucherNum = Edit("txtAccVoucherNum"),
@@ -137,7 +137,7 @@ namespace AstF
                 txtEstateSellerPhone = Edit("txtEstateSellerPhone"),
                 dtEstateLetterDate = Date("dtEstateLetterDate"),
                 dtEstateNotaryRegDate = Date("dtEstateNotaryRegDate") });
-            Place(PPIWTgCpn3, new Control[] {
+            Place(tabPageCar, new Control[] {
                 sbCarColor = Box("sbCarColor"),
                 sbCarDocumentOwner = Box("sbCarDocumentOwner"),
                 sbCarDocumentOwnerIdentity = Box("sbCarDocumentOwnerIdentity"),

@@ -607,7 +607,7 @@ namespace Erp.Tests
                 grid.GridMain.Row = grid.GridMain.Row == 0 ? 1 : 0;
                 Application.DoEvents();
                 string assetCode = (string)grid.GetCurrentRow(false)["AssetCode"];
-                Ui.Control<Janus.Windows.UI.Tab.UITab>(form, "tabMain").SelectedTab = Ui.Field<Janus.Windows.UI.Tab.UITabPage>(form, "PPIWTgCpn3");
+                Ui.Control<Janus.Windows.UI.Tab.UITab>(form, "tabMain").SelectedTab = Ui.Field<Janus.Windows.UI.Tab.UITabPage>(form, "tabPageCar");
                 Ui.Type(form, "txtCarModel", "1400");
                 Ui.Click(form, "btnBaseSave");
                 Assert.Equal(new[] { assetCode + "|1400" }, Ui.Rows(data, "SELECT AssetCode, CarModel FROM AstAssetCar JOIN AstAsset ON AstAsset.AssetID = AstAssetCar.AssetId"));
