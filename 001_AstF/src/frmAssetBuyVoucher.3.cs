@@ -25,16 +25,16 @@ namespace AstF
         {
             // One filter instance is reused, so its old manual filters are cleared to leave only
             // the current id filter.
-            if (veCjpsBN2b == null)
+            if (_assetInfoMethod == null)
             {
-                veCjpsBN2b = new TMethodInfo(FData.MiddleLayer);
+                _assetInfoMethod = new TMethodInfo(FData.MiddleLayer);
             }
             else
             {
-                veCjpsBN2b.Filters.ClearManualFilter();
+                _assetInfoMethod.Filters.ClearManualFilter();
             }
-            veCjpsBN2b.Filters.AddManualFilters("AssetInfoId", id, Types.FilterInfo.eOperationType.Eq);
-            return veCjpsBN2b;
+            _assetInfoMethod.Filters.AddManualFilters("AssetInfoId", id, Types.FilterInfo.eOperationType.Eq);
+            return _assetInfoMethod;
         }
         protected void SetTafsilis(bool HasTaf, bool HasFif, bool HasSix, bool HasSev)
         {

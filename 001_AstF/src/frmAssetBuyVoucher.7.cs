@@ -8,7 +8,7 @@ namespace AstF
     public partial class frmAssetBuyVoucher
     {
         private CommonInfo _commonInfo, _usageInfo, _materialInfo, _otherInfo, _carDocumentOwnerInfo;
-        private TBaseOperation.TMethodInfo veCjpsBN2b;
+        private TBaseOperation.TMethodInfo _assetInfoMethod;
 
         /// <summary>The filter of the common values of type CommonTypeId, for the estate's and the car's lists.</summary>
         private TBaseOperation.TMethodInfo MQJOkIGjt(int CommonTypeId)
