@@ -126,33 +126,33 @@ namespace AstF
                 this.Owner._projectCenter.GetProject(this.Owner.FData.SessionId, null, null);
 
             /// <summary>
-            /// Each list sends a different number to MQJOkIGjt on the same source, so the rows
+            /// Each list sends a different number to CommonTypeFilter on the same source, so the rows
             /// depend only on that number. 0x117 is 279, the same value the Second variant below
             /// sends.
             /// </summary>
             [MethodImpl(MethodImplOptions.NoInlining)]
             internal DataTable ShowList279(string filterStr) => 
-                this.Owner._commonInfo.MainShow(this.Owner.FData.SessionId, this.Owner.MQJOkIGjt(0x117));
+                this.Owner._commonInfo.MainShow(this.Owner.FData.SessionId, this.Owner.CommonTypeFilter(0x117));
 
             [MethodImpl(MethodImplOptions.NoInlining)]
             internal DataTable ShowList280(string filterStr) => 
-                this.Owner._commonInfo.MainShow(this.Owner.FData.SessionId, this.Owner.MQJOkIGjt(280));
+                this.Owner._commonInfo.MainShow(this.Owner.FData.SessionId, this.Owner.CommonTypeFilter(280));
 
             [MethodImpl(MethodImplOptions.NoInlining)]
             internal DataTable ShowList281(string filterStr) => 
-                this.Owner._commonInfo.MainShow(this.Owner.FData.SessionId, this.Owner.MQJOkIGjt(0x119));
+                this.Owner._commonInfo.MainShow(this.Owner.FData.SessionId, this.Owner.CommonTypeFilter(0x119));
 
             [MethodImpl(MethodImplOptions.NoInlining)]
             internal DataTable ShowList282(string filterStr) => 
-                this.Owner._commonInfo.MainShow(this.Owner.FData.SessionId, this.Owner.MQJOkIGjt(0x11a));
+                this.Owner._commonInfo.MainShow(this.Owner.FData.SessionId, this.Owner.CommonTypeFilter(0x11a));
 
             [MethodImpl(MethodImplOptions.NoInlining)]
             internal DataTable ShowList283(string filterStr) => 
-                this.Owner._commonInfo.MainShow(this.Owner.FData.SessionId, this.Owner.MQJOkIGjt(0x11b));
+                this.Owner._commonInfo.MainShow(this.Owner.FData.SessionId, this.Owner.CommonTypeFilter(0x11b));
 
             [MethodImpl(MethodImplOptions.NoInlining)]
             internal DataTable ShowList284(string filterStr) => 
-                this.Owner._commonInfo.MainShow(this.Owner.FData.SessionId, this.Owner.MQJOkIGjt(0x11c));
+                this.Owner._commonInfo.MainShow(this.Owner.FData.SessionId, this.Owner.CommonTypeFilter(0x11c));
 
             [MethodImpl(MethodImplOptions.NoInlining)]
             internal DataTable ShowCities(string filterStr) => 
@@ -168,42 +168,42 @@ namespace AstF
 
             [MethodImpl(MethodImplOptions.NoInlining)]
             internal DataTable ShowList289(string filterStr) => 
-                this.Owner._commonInfo.MainShow(this.Owner.FData.SessionId, this.Owner.MQJOkIGjt(0x121));
+                this.Owner._commonInfo.MainShow(this.Owner.FData.SessionId, this.Owner.CommonTypeFilter(0x121));
 
             /// <summary>
             /// Repeats the 279 request for a second column, so both columns show the same rows.
             /// </summary>
             [MethodImpl(MethodImplOptions.NoInlining)]
             internal DataTable ShowList279Second(string filterStr) => 
-                this.Owner._commonInfo.MainShow(this.Owner.FData.SessionId, this.Owner.MQJOkIGjt(0x117));
+                this.Owner._commonInfo.MainShow(this.Owner.FData.SessionId, this.Owner.CommonTypeFilter(0x117));
 
             [MethodImpl(MethodImplOptions.NoInlining)]
             internal DataTable ShowList290(string filterStr) => 
-                this.Owner._commonInfo.MainShow(this.Owner.FData.SessionId, this.Owner.MQJOkIGjt(290));
+                this.Owner._commonInfo.MainShow(this.Owner.FData.SessionId, this.Owner.CommonTypeFilter(290));
 
             [MethodImpl(MethodImplOptions.NoInlining)]
             internal DataTable ShowList280Second(string filterStr) => 
-                this.Owner._commonInfo.MainShow(this.Owner.FData.SessionId, this.Owner.MQJOkIGjt(280));
+                this.Owner._commonInfo.MainShow(this.Owner.FData.SessionId, this.Owner.CommonTypeFilter(280));
 
             [MethodImpl(MethodImplOptions.NoInlining)]
             internal DataTable ShowList291(string filterStr) => 
-                this.Owner._commonInfo.MainShow(this.Owner.FData.SessionId, this.Owner.MQJOkIGjt(0x123));
+                this.Owner._commonInfo.MainShow(this.Owner.FData.SessionId, this.Owner.CommonTypeFilter(0x123));
 
             [MethodImpl(MethodImplOptions.NoInlining)]
             internal DataTable ShowList281Second(string filterStr) => 
-                this.Owner._commonInfo.MainShow(this.Owner.FData.SessionId, this.Owner.MQJOkIGjt(0x119));
+                this.Owner._commonInfo.MainShow(this.Owner.FData.SessionId, this.Owner.CommonTypeFilter(0x119));
 
             [MethodImpl(MethodImplOptions.NoInlining)]
             internal DataTable ShowList282Second(string filterStr) => 
-                this.Owner._commonInfo.MainShow(this.Owner.FData.SessionId, this.Owner.MQJOkIGjt(0x11a));
+                this.Owner._commonInfo.MainShow(this.Owner.FData.SessionId, this.Owner.CommonTypeFilter(0x11a));
 
             [MethodImpl(MethodImplOptions.NoInlining)]
             internal DataTable ShowList283Second(string filterStr) => 
-                this.Owner._commonInfo.MainShow(this.Owner.FData.SessionId, this.Owner.MQJOkIGjt(0x11b));
+                this.Owner._commonInfo.MainShow(this.Owner.FData.SessionId, this.Owner.CommonTypeFilter(0x11b));
 
             [MethodImpl(MethodImplOptions.NoInlining)]
             internal DataTable ShowList284Second(string filterStr) => 
-                this.Owner._commonInfo.MainShow(this.Owner.FData.SessionId, this.Owner.MQJOkIGjt(0x11c));
+                this.Owner._commonInfo.MainShow(this.Owner.FData.SessionId, this.Owner.CommonTypeFilter(0x11c));
 
             [MethodImpl(MethodImplOptions.NoInlining)]
             internal DataTable ShowCountriesSecond(string filterStr) => 
@@ -211,7 +211,7 @@ namespace AstF
 
             [MethodImpl(MethodImplOptions.NoInlining)]
             internal DataTable ShowList292(string filterStr) => 
-                this.Owner._commonInfo.MainShow(this.Owner.FData.SessionId, this.Owner.MQJOkIGjt(0x124));
+                this.Owner._commonInfo.MainShow(this.Owner.FData.SessionId, this.Owner.CommonTypeFilter(0x124));
 
             [MethodImpl(MethodImplOptions.NoInlining)]
             internal DataTable ShowAllList(string filterStr) => 

@@ -11,7 +11,7 @@ namespace AstF
         private TBaseOperation.TMethodInfo _assetInfoMethod;
 
         /// <summary>The filter of the common values of type CommonTypeId, for the estate's and the car's lists.</summary>
-        private TBaseOperation.TMethodInfo MQJOkIGjt(int CommonTypeId)
+        private TBaseOperation.TMethodInfo CommonTypeFilter(int CommonTypeId)
         {
             var mi = new TBaseOperation.TMethodInfo(FData.MiddleLayer);
             mi.Filters.AddManualFilters("CommonTypeId", CommonTypeId, Types.FilterInfo.eOperationType.Equal);
