@@ -62,7 +62,7 @@ namespace AstF
             // grid comes from _usageInfo.
             FOperationClass.AddRealation(assetParts.PartWorkUnitId, sbPartWorkUnit, TextResources.Table.Get(3800));
             FOperationClass.AddRealation(assetParts.PartWorkUnitDesc, sbPartWorkUnit, TextResources.Table.Get(3820));
-            sbPartWorkUnit.MethodGetData = new CustomControls.SearchBox.OnMethodGetData(voucherPanel.ShowFilteredList182);
+            sbPartWorkUnit.MethodGetData = new CustomControls.SearchBox.OnMethodGetData(voucherPanel.ShowPartWorkUnits);
             sbPartWorkUnit.SetDataGrid = new CustomControls.SearchBox.OnSetDataGrid(_usageInfo.SetDataGrid1);
             sbPartWorkUnit.KeyFieldName = _usageInfo.KeyFieldName;
             sbPartWorkUnit.Desc1FieldName = _usageInfo.CommonDesc.GridFieldName;

@@ -46,7 +46,7 @@ namespace AstF
             public TBaseOperation.TMethodInfo Filter;
 
             [MethodImpl(MethodImplOptions.NoInlining)]
-            internal DataTable ShowFilteredList182(string filterStr)
+            internal DataTable ShowPartWorkUnits(string filterStr)
             {
                 // A fresh method info per call keeps the 182 filter from piling up on a shared
                 // instance when the list is opened more than once.
