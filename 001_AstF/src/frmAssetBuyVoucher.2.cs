@@ -68,7 +68,7 @@ namespace AstF
             sbPartWorkUnit.Desc1FieldName = _usageInfo.CommonDesc.GridFieldName;
             FOperationClass.AddRealation(assetParts.MaterialId, sbMaterial, TextResources.Table.Get(3844));
             FOperationClass.AddRealation(assetParts.MaterialDesc, sbMaterial, TextResources.Table.Get(3864));
-            sbMaterial.MethodGetData = new CustomControls.SearchBox.OnMethodGetData(voucherPanel.ShowFilteredList184);
+            sbMaterial.MethodGetData = new CustomControls.SearchBox.OnMethodGetData(voucherPanel.ShowMaterials);
             sbMaterial.SetDataGrid = new CustomControls.SearchBox.OnSetDataGrid(_materialInfo.SetDataGrid1);
             sbMaterial.KeyFieldName = _materialInfo.KeyFieldName;
             sbMaterial.Desc1FieldName = _materialInfo.CommonDesc.GridFieldName;

@@ -58,7 +58,7 @@ namespace AstF
             }
 
             [MethodImpl(MethodImplOptions.NoInlining)]
-            internal DataTable ShowFilteredList184(string filterStr)
+            internal DataTable ShowMaterials(string filterStr)
             {
                 TBaseOperation.TMethodInfo mi = new TBaseOperation.TMethodInfo(this.Owner.FData.MiddleLayer);
                 mi.Filters.AddManualFilters(EEP0rLLShT3b7M2bg4.MQP0BCVQxtSIiVyM1N.jKm2WBRhKy(55100), 184, FilterInfo.eOperationType.Equal);
