@@ -412,7 +412,7 @@ namespace AstF
                 sbCarType.Desc1FieldName = _commonInfo.CommonDesc.GridFieldName;
                 FOperationClass.AddRealation(_buyAsset.GetCustomFieldInfo(_assetCar.CarUsageId.GridFieldName), sbCarUsage, TextResources.Table.Get(6796));
                 FOperationClass.AddRealation(_buyAsset.GetCustomFieldInfo(_assetCar.CarUsageDesc.GridFieldName), sbCarUsage, TextResources.Table.Get(6816));
-                sbCarUsage.MethodGetData = new CustomControls.SearchBox.OnMethodGetData(voucherPanel.ShowList279Second);
+                sbCarUsage.MethodGetData = new CustomControls.SearchBox.OnMethodGetData(voucherPanel.ShowCarUsages);
                 sbCarUsage.SetDataGrid = new CustomControls.SearchBox.OnSetDataGrid(_commonInfo.SetDataGrid1);
                 sbCarUsage.KeyFieldName = _commonInfo.KeyFieldName;
                 sbCarUsage.Desc1FieldName = _commonInfo.CommonDesc.GridFieldName;

@@ -174,7 +174,7 @@ namespace AstF
             /// Repeats the 279 request for a second column, so both columns show the same rows.
             /// </summary>
             [MethodImpl(MethodImplOptions.NoInlining)]
-            internal DataTable ShowList279Second(string filterStr) => 
+            internal DataTable ShowCarUsages(string filterStr) => 
                 this.Owner._commonInfo.MainShow(this.Owner.FData.SessionId, this.Owner.CommonTypeFilter(0x117));
 
             [MethodImpl(MethodImplOptions.NoInlining)]
