@@ -424,7 +424,7 @@ namespace AstF
                 sbCarUsageType.Desc1FieldName = _commonInfo.CommonDesc.GridFieldName;
                 FOperationClass.AddRealation(_buyAsset.GetCustomFieldInfo(_assetCar.CarStatusId.GridFieldName), sbCarStatus, TextResources.Table.Get(6884));
                 FOperationClass.AddRealation(_buyAsset.GetCustomFieldInfo(_assetCar.CarStatusDesc.GridFieldName), sbCarStatus, TextResources.Table.Get(6904));
-                sbCarStatus.MethodGetData = new CustomControls.SearchBox.OnMethodGetData(voucherPanel.ShowList280Second);
+                sbCarStatus.MethodGetData = new CustomControls.SearchBox.OnMethodGetData(voucherPanel.ShowCarStatuses);
                 sbCarStatus.SetDataGrid = new CustomControls.SearchBox.OnSetDataGrid(_commonInfo.SetDataGrid1);
                 sbCarStatus.KeyFieldName = _commonInfo.KeyFieldName;
                 sbCarStatus.Desc1FieldName = _commonInfo.CommonDesc.GridFieldName;

@@ -182,7 +182,7 @@ namespace AstF
                 this.Owner._commonInfo.MainShow(this.Owner.FData.SessionId, this.Owner.CommonTypeFilter(290));
 
             [MethodImpl(MethodImplOptions.NoInlining)]
-            internal DataTable ShowList280Second(string filterStr) => 
+            internal DataTable ShowCarStatuses(string filterStr) => 
                 this.Owner._commonInfo.MainShow(this.Owner.FData.SessionId, this.Owner.CommonTypeFilter(280));
 
             [MethodImpl(MethodImplOptions.NoInlining)]
