@@ -436,7 +436,7 @@ namespace AstF
                 sbCarColor.Desc1FieldName = _commonInfo.CommonDesc.GridFieldName;
                 FOperationClass.AddRealation(_buyAsset.GetCustomFieldInfo(_assetCar.CarDocumentStateId.GridFieldName), sbCarDocumentState, TextResources.Table.Get(6972));
                 FOperationClass.AddRealation(_buyAsset.GetCustomFieldInfo(_assetCar.CarDocumentStateDesc.GridFieldName), sbCarDocumentState, TextResources.Table.Get(6992));
-                sbCarDocumentState.MethodGetData = new CustomControls.SearchBox.OnMethodGetData(voucherPanel.ShowList281Second);
+                sbCarDocumentState.MethodGetData = new CustomControls.SearchBox.OnMethodGetData(voucherPanel.ShowCarDocumentStates);
                 sbCarDocumentState.SetDataGrid = new CustomControls.SearchBox.OnSetDataGrid(_commonInfo.SetDataGrid1);
                 sbCarDocumentState.KeyFieldName = _commonInfo.KeyFieldName;
                 sbCarDocumentState.Desc1FieldName = _commonInfo.CommonDesc.GridFieldName;

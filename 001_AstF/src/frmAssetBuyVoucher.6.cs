@@ -190,7 +190,7 @@ namespace AstF
                 this.Owner._commonInfo.MainShow(this.Owner.FData.SessionId, this.Owner.CommonTypeFilter(0x123));
 
             [MethodImpl(MethodImplOptions.NoInlining)]
-            internal DataTable ShowList281Second(string filterStr) => 
+            internal DataTable ShowCarDocumentStates(string filterStr) => 
                 this.Owner._commonInfo.MainShow(this.Owner.FData.SessionId, this.Owner.CommonTypeFilter(0x119));
 
             [MethodImpl(MethodImplOptions.NoInlining)]
