@@ -442,7 +442,7 @@ namespace AstF
                 sbCarDocumentState.Desc1FieldName = _commonInfo.CommonDesc.GridFieldName;
                 FOperationClass.AddRealation(_buyAsset.GetCustomFieldInfo(_assetCar.CarDocumentTypeId.GridFieldName), sbCarDocumentType, TextResources.Table.Get(7016));
                 FOperationClass.AddRealation(_buyAsset.GetCustomFieldInfo(_assetCar.CarDocumentTypeDesc.GridFieldName), sbCarDocumentType, TextResources.Table.Get(7036));
-                sbCarDocumentType.MethodGetData = new CustomControls.SearchBox.OnMethodGetData(voucherPanel.ShowList282Second);
+                sbCarDocumentType.MethodGetData = new CustomControls.SearchBox.OnMethodGetData(voucherPanel.ShowCarDocumentTypes);
                 sbCarDocumentType.SetDataGrid = new CustomControls.SearchBox.OnSetDataGrid(_commonInfo.SetDataGrid1);
                 sbCarDocumentType.KeyFieldName = _commonInfo.KeyFieldName;
                 sbCarDocumentType.Desc1FieldName = _commonInfo.CommonDesc.GridFieldName;

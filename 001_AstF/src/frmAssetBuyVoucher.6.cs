@@ -194,7 +194,7 @@ namespace AstF
                 this.Owner._commonInfo.MainShow(this.Owner.FData.SessionId, this.Owner.CommonTypeFilter(0x119));
 
             [MethodImpl(MethodImplOptions.NoInlining)]
-            internal DataTable ShowList282Second(string filterStr) => 
+            internal DataTable ShowCarDocumentTypes(string filterStr) => 
                 this.Owner._commonInfo.MainShow(this.Owner.FData.SessionId, this.Owner.CommonTypeFilter(0x11a));
 
             [MethodImpl(MethodImplOptions.NoInlining)]
