@@ -448,7 +448,7 @@ namespace AstF
                 sbCarDocumentType.Desc1FieldName = _commonInfo.CommonDesc.GridFieldName;
                 FOperationClass.AddRealation(_buyAsset.GetCustomFieldInfo(_assetCar.CarDocumentOwnershipTypeId.GridFieldName), sbCarDocumentOwnershipType, TextResources.Table.Get(7060));
                 FOperationClass.AddRealation(_buyAsset.GetCustomFieldInfo(_assetCar.CarDocumentOwnershipTypeDesc.GridFieldName), sbCarDocumentOwnershipType, TextResources.Table.Get(7080));
-                sbCarDocumentOwnershipType.MethodGetData = new CustomControls.SearchBox.OnMethodGetData(voucherPanel.ShowList283Second);
+                sbCarDocumentOwnershipType.MethodGetData = new CustomControls.SearchBox.OnMethodGetData(voucherPanel.ShowCarDocumentOwnershipTypes);
                 sbCarDocumentOwnershipType.SetDataGrid = new CustomControls.SearchBox.OnSetDataGrid(_commonInfo.SetDataGrid1);
                 sbCarDocumentOwnershipType.KeyFieldName = _commonInfo.KeyFieldName;
                 sbCarDocumentOwnershipType.Desc1FieldName = _commonInfo.CommonDesc.GridFieldName;
