@@ -454,7 +454,7 @@ namespace AstF
                 sbCarDocumentOwnershipType.Desc1FieldName = _commonInfo.CommonDesc.GridFieldName;
                 FOperationClass.AddRealation(_buyAsset.GetCustomFieldInfo(_assetCar.CarDocumentOwnerIdentity.GridFieldName), sbCarDocumentOwnerIdentity, TextResources.Table.Get(7104));
                 FOperationClass.AddRealation(_buyAsset.GetCustomFieldInfo(_assetCar.CarDocumentOwnerIdentityDesc.GridFieldName), sbCarDocumentOwnerIdentity, TextResources.Table.Get(7124));
-                sbCarDocumentOwnerIdentity.MethodGetData = new CustomControls.SearchBox.OnMethodGetData(voucherPanel.ShowList284Second);
+                sbCarDocumentOwnerIdentity.MethodGetData = new CustomControls.SearchBox.OnMethodGetData(voucherPanel.ShowCarDocumentOwnerIdentities);
                 sbCarDocumentOwnerIdentity.SetDataGrid = new CustomControls.SearchBox.OnSetDataGrid(_commonInfo.SetDataGrid1);
                 sbCarDocumentOwnerIdentity.KeyFieldName = _commonInfo.KeyFieldName;
                 sbCarDocumentOwnerIdentity.Desc1FieldName = _commonInfo.CommonDesc.GridFieldName;

@@ -202,7 +202,7 @@ namespace AstF
                 this.Owner._commonInfo.MainShow(this.Owner.FData.SessionId, this.Owner.CommonTypeFilter(0x11b));
 
             [MethodImpl(MethodImplOptions.NoInlining)]
-            internal DataTable ShowList284Second(string filterStr) => 
+            internal DataTable ShowCarDocumentOwnerIdentities(string filterStr) => 
                 this.Owner._commonInfo.MainShow(this.Owner.FData.SessionId, this.Owner.CommonTypeFilter(0x11c));
 
             [MethodImpl(MethodImplOptions.NoInlining)]
