@@ -265,7 +265,7 @@ namespace AstF
                 FOperationClass.AddRealation(_buyAsset.GetCustomFieldInfo(_assetEstate.UsageDesc.GridFieldName), sbEstateUsage, TextResources.Table.Get(5260));
                 // The estate lookups share one _commonInfo instance for their grids. Only the data
                 // method differs per box.
-                sbEstateUsage.MethodGetData = new CustomControls.SearchBox.OnMethodGetData(voucherPanel.ShowList279);
+                sbEstateUsage.MethodGetData = new CustomControls.SearchBox.OnMethodGetData(voucherPanel.ShowEstateUsages);
                 sbEstateUsage.SetDataGrid = new CustomControls.SearchBox.OnSetDataGrid(_commonInfo.SetDataGrid1);
                 sbEstateUsage.KeyFieldName = _commonInfo.KeyFieldName;
                 sbEstateUsage.Desc1FieldName = _commonInfo.CommonDesc.GridFieldName;

@@ -131,7 +131,7 @@ namespace AstF
             /// sends.
             /// </summary>
             [MethodImpl(MethodImplOptions.NoInlining)]
-            internal DataTable ShowList279(string filterStr) => 
+            internal DataTable ShowEstateUsages(string filterStr) => 
                 this.Owner._commonInfo.MainShow(this.Owner.FData.SessionId, this.Owner.CommonTypeFilter(0x117));
 
             [MethodImpl(MethodImplOptions.NoInlining)]
