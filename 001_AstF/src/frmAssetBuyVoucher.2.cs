@@ -271,7 +271,7 @@ namespace AstF
                 sbEstateUsage.Desc1FieldName = _commonInfo.CommonDesc.GridFieldName;
                 FOperationClass.AddRealation(_buyAsset.GetCustomFieldInfo(_assetEstate.EstateStatusId.GridFieldName), sbEstateStatus, TextResources.Table.Get(5284));
                 FOperationClass.AddRealation(_buyAsset.GetCustomFieldInfo(_assetEstate.EstateStatusDesc.GridFieldName), sbEstateStatus, TextResources.Table.Get(5304));
-                sbEstateStatus.MethodGetData = new CustomControls.SearchBox.OnMethodGetData(voucherPanel.ShowList280);
+                sbEstateStatus.MethodGetData = new CustomControls.SearchBox.OnMethodGetData(voucherPanel.ShowEstateStatuses);
                 sbEstateStatus.SetDataGrid = new CustomControls.SearchBox.OnSetDataGrid(_commonInfo.SetDataGrid1);
                 sbEstateStatus.KeyFieldName = _commonInfo.KeyFieldName;
                 sbEstateStatus.Desc1FieldName = _commonInfo.CommonDesc.GridFieldName;

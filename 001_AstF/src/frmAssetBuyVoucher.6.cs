@@ -135,7 +135,7 @@ namespace AstF
                 this.Owner._commonInfo.MainShow(this.Owner.FData.SessionId, this.Owner.CommonTypeFilter(0x117));
 
             [MethodImpl(MethodImplOptions.NoInlining)]
-            internal DataTable ShowList280(string filterStr) => 
+            internal DataTable ShowEstateStatuses(string filterStr) => 
                 this.Owner._commonInfo.MainShow(this.Owner.FData.SessionId, this.Owner.CommonTypeFilter(280));
 
             [MethodImpl(MethodImplOptions.NoInlining)]
