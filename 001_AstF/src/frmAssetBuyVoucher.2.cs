@@ -277,7 +277,7 @@ namespace AstF
                 sbEstateStatus.Desc1FieldName = _commonInfo.CommonDesc.GridFieldName;
                 FOperationClass.AddRealation(_buyAsset.GetCustomFieldInfo(_assetEstate.DocumentStateId.GridFieldName), sbEstateDocumentState, TextResources.Table.Get(5328));
                 FOperationClass.AddRealation(_buyAsset.GetCustomFieldInfo(_assetEstate.DocumentStateDesc.GridFieldName), sbEstateDocumentState, TextResources.Table.Get(5348));
-                sbEstateDocumentState.MethodGetData = new CustomControls.SearchBox.OnMethodGetData(voucherPanel.ShowList281);
+                sbEstateDocumentState.MethodGetData = new CustomControls.SearchBox.OnMethodGetData(voucherPanel.ShowEstateDocumentStates);
                 sbEstateDocumentState.SetDataGrid = new CustomControls.SearchBox.OnSetDataGrid(_commonInfo.SetDataGrid1);
                 sbEstateDocumentState.KeyFieldName = _commonInfo.KeyFieldName;
                 sbEstateDocumentState.Desc1FieldName = _commonInfo.CommonDesc.GridFieldName;

@@ -139,7 +139,7 @@ namespace AstF
                 this.Owner._commonInfo.MainShow(this.Owner.FData.SessionId, this.Owner.CommonTypeFilter(280));
 
             [MethodImpl(MethodImplOptions.NoInlining)]
-            internal DataTable ShowList281(string filterStr) => 
+            internal DataTable ShowEstateDocumentStates(string filterStr) => 
                 this.Owner._commonInfo.MainShow(this.Owner.FData.SessionId, this.Owner.CommonTypeFilter(0x119));
 
             [MethodImpl(MethodImplOptions.NoInlining)]
