@@ -283,7 +283,7 @@ namespace AstF
                 sbEstateDocumentState.Desc1FieldName = _commonInfo.CommonDesc.GridFieldName;
                 FOperationClass.AddRealation(_buyAsset.GetCustomFieldInfo(_assetEstate.DocumentTypeId.GridFieldName), sbEstateDocumentType, TextResources.Table.Get(5372));
                 FOperationClass.AddRealation(_buyAsset.GetCustomFieldInfo(_assetEstate.DocumentTypeDesc.GridFieldName), sbEstateDocumentType, TextResources.Table.Get(5392));
-                sbEstateDocumentType.MethodGetData = new CustomControls.SearchBox.OnMethodGetData(voucherPanel.ShowList282);
+                sbEstateDocumentType.MethodGetData = new CustomControls.SearchBox.OnMethodGetData(voucherPanel.ShowEstateDocumentTypes);
                 sbEstateDocumentType.SetDataGrid = new CustomControls.SearchBox.OnSetDataGrid(_commonInfo.SetDataGrid1);
                 sbEstateDocumentType.KeyFieldName = _commonInfo.KeyFieldName;
                 sbEstateDocumentType.Desc1FieldName = _commonInfo.CommonDesc.GridFieldName;

@@ -143,7 +143,7 @@ namespace AstF
                 this.Owner._commonInfo.MainShow(this.Owner.FData.SessionId, this.Owner.CommonTypeFilter(0x119));
 
             [MethodImpl(MethodImplOptions.NoInlining)]
-            internal DataTable ShowList282(string filterStr) => 
+            internal DataTable ShowEstateDocumentTypes(string filterStr) => 
                 this.Owner._commonInfo.MainShow(this.Owner.FData.SessionId, this.Owner.CommonTypeFilter(0x11a));
 
             [MethodImpl(MethodImplOptions.NoInlining)]
