@@ -289,7 +289,7 @@ namespace AstF
                 sbEstateDocumentType.Desc1FieldName = _commonInfo.CommonDesc.GridFieldName;
                 FOperationClass.AddRealation(_buyAsset.GetCustomFieldInfo(_assetEstate.DocumentOwnershipTypeId.GridFieldName), sbEstateDocumentOwnershipType, TextResources.Table.Get(5416));
                 FOperationClass.AddRealation(_buyAsset.GetCustomFieldInfo(_assetEstate.DocumentOwnershipTypeDesc.GridFieldName), sbEstateDocumentOwnershipType, TextResources.Table.Get(5436));
-                sbEstateDocumentOwnershipType.MethodGetData = new CustomControls.SearchBox.OnMethodGetData(voucherPanel.ShowList283);
+                sbEstateDocumentOwnershipType.MethodGetData = new CustomControls.SearchBox.OnMethodGetData(voucherPanel.ShowEstateOwnershipTypes);
                 sbEstateDocumentOwnershipType.SetDataGrid = new CustomControls.SearchBox.OnSetDataGrid(_commonInfo.SetDataGrid1);
                 sbEstateDocumentOwnershipType.KeyFieldName = _commonInfo.KeyFieldName;
                 sbEstateDocumentOwnershipType.Desc1FieldName = _commonInfo.CommonDesc.GridFieldName;

@@ -147,7 +147,7 @@ namespace AstF
                 this.Owner._commonInfo.MainShow(this.Owner.FData.SessionId, this.Owner.CommonTypeFilter(0x11a));
 
             [MethodImpl(MethodImplOptions.NoInlining)]
-            internal DataTable ShowList283(string filterStr) => 
+            internal DataTable ShowEstateOwnershipTypes(string filterStr) => 
                 this.Owner._commonInfo.MainShow(this.Owner.FData.SessionId, this.Owner.CommonTypeFilter(0x11b));
 
             [MethodImpl(MethodImplOptions.NoInlining)]
