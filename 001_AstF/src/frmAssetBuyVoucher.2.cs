@@ -295,7 +295,7 @@ namespace AstF
                 sbEstateDocumentOwnershipType.Desc1FieldName = _commonInfo.CommonDesc.GridFieldName;
                 FOperationClass.AddRealation(_buyAsset.GetCustomFieldInfo(_assetEstate.DocumentOwnerIdentityId.GridFieldName), sbEstateDocumentOwnerIdentity, TextResources.Table.Get(5460));
                 FOperationClass.AddRealation(_buyAsset.GetCustomFieldInfo(_assetEstate.DocumentOwnerIdentityDesc.GridFieldName), sbEstateDocumentOwnerIdentity, TextResources.Table.Get(5480));
-                sbEstateDocumentOwnerIdentity.MethodGetData = new CustomControls.SearchBox.OnMethodGetData(voucherPanel.ShowList284);
+                sbEstateDocumentOwnerIdentity.MethodGetData = new CustomControls.SearchBox.OnMethodGetData(voucherPanel.ShowEstateOwnerIdentities);
                 sbEstateDocumentOwnerIdentity.SetDataGrid = new CustomControls.SearchBox.OnSetDataGrid(_commonInfo.SetDataGrid1);
                 sbEstateDocumentOwnerIdentity.KeyFieldName = _commonInfo.KeyFieldName;
                 sbEstateDocumentOwnerIdentity.Desc1FieldName = _commonInfo.CommonDesc.GridFieldName;

@@ -151,7 +151,7 @@ namespace AstF
                 this.Owner._commonInfo.MainShow(this.Owner.FData.SessionId, this.Owner.CommonTypeFilter(0x11b));
 
             [MethodImpl(MethodImplOptions.NoInlining)]
-            internal DataTable ShowList284(string filterStr) => 
+            internal DataTable ShowEstateOwnerIdentities(string filterStr) => 
                 this.Owner._commonInfo.MainShow(this.Owner.FData.SessionId, this.Owner.CommonTypeFilter(0x11c));
 
             [MethodImpl(MethodImplOptions.NoInlining)]
