@@ -406,7 +406,7 @@ namespace AstF
                 FOperationClass.AddRealation(_buyAsset.GetCustomFieldInfo(_assetCar.AppointedItems.GridFieldName), txtCarAppointedItems, TextResources.Table.Get(6740));
                 FOperationClass.AddRealation(_buyAsset.GetCustomFieldInfo(_assetCar.CarTypeId.GridFieldName), sbCarType, TextResources.Table.Get(6752));
                 FOperationClass.AddRealation(_buyAsset.GetCustomFieldInfo(_assetCar.CarTypeDesc.GridFieldName), sbCarType, TextResources.Table.Get(6772));
-                sbCarType.MethodGetData = new CustomControls.SearchBox.OnMethodGetData(voucherPanel.ShowList289);
+                sbCarType.MethodGetData = new CustomControls.SearchBox.OnMethodGetData(voucherPanel.ShowCarTypes);
                 sbCarType.SetDataGrid = new CustomControls.SearchBox.OnSetDataGrid(_commonInfo.SetDataGrid1);
                 sbCarType.KeyFieldName = _commonInfo.KeyFieldName;
                 sbCarType.Desc1FieldName = _commonInfo.CommonDesc.GridFieldName;

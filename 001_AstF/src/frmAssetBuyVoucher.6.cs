@@ -167,7 +167,7 @@ namespace AstF
                 this.Owner._location.ShowOnlyStates(this.Owner.FData.SessionId, null);
 
             [MethodImpl(MethodImplOptions.NoInlining)]
-            internal DataTable ShowList289(string filterStr) => 
+            internal DataTable ShowCarTypes(string filterStr) => 
                 this.Owner._commonInfo.MainShow(this.Owner.FData.SessionId, this.Owner.CommonTypeFilter(0x121));
 
             /// <summary>
