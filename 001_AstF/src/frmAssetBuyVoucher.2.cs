@@ -418,7 +418,7 @@ namespace AstF
                 sbCarUsage.Desc1FieldName = _commonInfo.CommonDesc.GridFieldName;
                 FOperationClass.AddRealation(_buyAsset.GetCustomFieldInfo(_assetCar.UsageTypeId.GridFieldName), sbCarUsageType, TextResources.Table.Get(6840));
                 FOperationClass.AddRealation(_buyAsset.GetCustomFieldInfo(_assetCar.UsageTypeDesc.GridFieldName), sbCarUsageType, TextResources.Table.Get(6860));
-                sbCarUsageType.MethodGetData = new CustomControls.SearchBox.OnMethodGetData(voucherPanel.ShowList290);
+                sbCarUsageType.MethodGetData = new CustomControls.SearchBox.OnMethodGetData(voucherPanel.ShowCarUsageTypes);
                 sbCarUsageType.SetDataGrid = new CustomControls.SearchBox.OnSetDataGrid(_commonInfo.SetDataGrid1);
                 sbCarUsageType.KeyFieldName = _commonInfo.KeyFieldName;
                 sbCarUsageType.Desc1FieldName = _commonInfo.CommonDesc.GridFieldName;

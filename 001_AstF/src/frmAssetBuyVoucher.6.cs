@@ -178,7 +178,7 @@ namespace AstF
                 this.Owner._commonInfo.MainShow(this.Owner.FData.SessionId, this.Owner.CommonTypeFilter(0x117));
 
             [MethodImpl(MethodImplOptions.NoInlining)]
-            internal DataTable ShowList290(string filterStr) => 
+            internal DataTable ShowCarUsageTypes(string filterStr) => 
                 this.Owner._commonInfo.MainShow(this.Owner.FData.SessionId, this.Owner.CommonTypeFilter(290));
 
             [MethodImpl(MethodImplOptions.NoInlining)]
