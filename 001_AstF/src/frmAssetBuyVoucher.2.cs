@@ -430,7 +430,7 @@ namespace AstF
                 sbCarStatus.Desc1FieldName = _commonInfo.CommonDesc.GridFieldName;
                 FOperationClass.AddRealation(_buyAsset.GetCustomFieldInfo(_assetCar.ColorId.GridFieldName), sbCarColor, TextResources.Table.Get(6928));
                 FOperationClass.AddRealation(_buyAsset.GetCustomFieldInfo(_assetCar.ColorName.GridFieldName), sbCarColor, TextResources.Table.Get(6948));
-                sbCarColor.MethodGetData = new CustomControls.SearchBox.OnMethodGetData(voucherPanel.ShowList291);
+                sbCarColor.MethodGetData = new CustomControls.SearchBox.OnMethodGetData(voucherPanel.ShowCarColors);
                 sbCarColor.SetDataGrid = new CustomControls.SearchBox.OnSetDataGrid(_commonInfo.SetDataGrid1);
                 sbCarColor.KeyFieldName = _commonInfo.KeyFieldName;
                 sbCarColor.Desc1FieldName = _commonInfo.CommonDesc.GridFieldName;

@@ -186,7 +186,7 @@ namespace AstF
                 this.Owner._commonInfo.MainShow(this.Owner.FData.SessionId, this.Owner.CommonTypeFilter(280));
 
             [MethodImpl(MethodImplOptions.NoInlining)]
-            internal DataTable ShowList291(string filterStr) => 
+            internal DataTable ShowCarColors(string filterStr) => 
                 this.Owner._commonInfo.MainShow(this.Owner.FData.SessionId, this.Owner.CommonTypeFilter(0x123));
 
             [MethodImpl(MethodImplOptions.NoInlining)]
