@@ -468,7 +468,7 @@ namespace AstF
                 sbCarMadeCountry.Desc1FieldName = _location.LocationDesc.GridFieldName;
                 FOperationClass.AddRealation(_buyAsset.GetCustomFieldInfo(_assetCar.FuelTypeId.GridFieldName), sbCarFuelType, TextResources.Table.Get(7192));
                 FOperationClass.AddRealation(_buyAsset.GetCustomFieldInfo(_assetCar.FuelTypeDesc.GridFieldName), sbCarFuelType, TextResources.Table.Get(7212));
-                sbCarFuelType.MethodGetData = new CustomControls.SearchBox.OnMethodGetData(voucherPanel.ShowList292);
+                sbCarFuelType.MethodGetData = new CustomControls.SearchBox.OnMethodGetData(voucherPanel.ShowCarFuelTypes);
                 sbCarFuelType.SetDataGrid = new CustomControls.SearchBox.OnSetDataGrid(_commonInfo.SetDataGrid1);
                 sbCarFuelType.KeyFieldName = _commonInfo.KeyFieldName;
                 sbCarFuelType.Desc1FieldName = _commonInfo.CommonDesc.GridFieldName;

@@ -210,7 +210,7 @@ namespace AstF
                 this.Owner._location.ShowOnlyCountries(this.Owner.FData.SessionId, null);
 
             [MethodImpl(MethodImplOptions.NoInlining)]
-            internal DataTable ShowList292(string filterStr) => 
+            internal DataTable ShowCarFuelTypes(string filterStr) => 
                 this.Owner._commonInfo.MainShow(this.Owner.FData.SessionId, this.Owner.CommonTypeFilter(0x124));
 
             [MethodImpl(MethodImplOptions.NoInlining)]
