@@ -462,7 +462,7 @@ namespace AstF
                 FOperationClass.AddRealation(_buyAsset.GetCustomFieldInfo(_assetCar.MadeCountryName.GridFieldName), sbCarMadeCountry, TextResources.Table.Get(7168));
                 // The made-country box loads through the general location method, unlike the
                 // estate country box.
-                sbCarMadeCountry.MethodGetData = new CustomControls.SearchBox.OnMethodGetData(voucherPanel.ShowCountriesSecond);
+                sbCarMadeCountry.MethodGetData = new CustomControls.SearchBox.OnMethodGetData(voucherPanel.ShowCarMadeCountries);
                 sbCarMadeCountry.SetDataGrid = new CustomControls.SearchBox.OnSetDataGrid(_location.SetDataGrid1);
                 sbCarMadeCountry.KeyFieldName = _location.KeyFieldName;
                 sbCarMadeCountry.Desc1FieldName = _location.LocationDesc.GridFieldName;

@@ -206,7 +206,7 @@ namespace AstF
                 this.Owner._commonInfo.MainShow(this.Owner.FData.SessionId, this.Owner.CommonTypeFilter(0x11c));
 
             [MethodImpl(MethodImplOptions.NoInlining)]
-            internal DataTable ShowCountriesSecond(string filterStr) => 
+            internal DataTable ShowCarMadeCountries(string filterStr) => 
                 this.Owner._location.ShowOnlyCountries(this.Owner.FData.SessionId, null);
 
             [MethodImpl(MethodImplOptions.NoInlining)]
