@@ -477,7 +477,7 @@ namespace AstF
                 _carDocumentOwnerInfo = new BaseOperationClass.Common.CommonInfo(FData.MiddleLayer, BaseOperationClass.Common.CommonInfo.TCommonType.CommonInfo330);
                 FOperationClass.AddRealation(_buyAsset.GetCustomFieldInfo(_assetCar.CarDocumentOwnerId.GridFieldName), sbCarDocumentOwner, TextResources.Table.Get(7236));
                 FOperationClass.AddRealation(_buyAsset.GetCustomFieldInfo(_assetCar.CarDocumentOwnerName.GridFieldName), sbCarDocumentOwner, TextResources.Table.Get(7256));
-                sbCarDocumentOwner.MethodGetData = new CustomControls.SearchBox.OnMethodGetData(voucherPanel.ShowAllList);
+                sbCarDocumentOwner.MethodGetData = new CustomControls.SearchBox.OnMethodGetData(voucherPanel.ShowCarDocumentOwners);
                 sbCarDocumentOwner.SetDataGrid = new CustomControls.SearchBox.OnSetDataGrid(_carDocumentOwnerInfo.SetDataGrid1);
                 sbCarDocumentOwner.KeyFieldName = _carDocumentOwnerInfo.KeyFieldName;
                 sbCarDocumentOwner.Desc1FieldName = _carDocumentOwnerInfo.CommonDesc.GridFieldName;

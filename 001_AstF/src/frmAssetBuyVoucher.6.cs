@@ -214,7 +214,7 @@ namespace AstF
                 this.Owner._commonInfo.MainShow(this.Owner.FData.SessionId, this.Owner.CommonTypeFilter(0x124));
 
             [MethodImpl(MethodImplOptions.NoInlining)]
-            internal DataTable ShowAllList(string filterStr) => 
+            internal DataTable ShowCarDocumentOwners(string filterStr) => 
                 this.Owner._carDocumentOwnerInfo.MainShow(this.Owner.FData.SessionId, null);
         }
 
