@@ -24,12 +24,12 @@ namespace AstF
         private GroupBox grpCategory;
         private Panel pnlPartInfo;
         private UITab tabMain;
-        private SearchDataSources voucherPanel;
+        private SearchDataSources searchSources;
         private UITabPage tabPageAssetInfo, tabPageBuyInfo, tabPageParts, tabPageCustodian, tabPageCustodianExtra, tabPageEstate, tabPageCar;
 
         private void InitializeComponent()
         {
-            voucherPanel = new SearchDataSources { Owner = this };
+            searchSources = new SearchDataSources { Owner = this };
             tabMain = new UITab { Name = "tabMain", Dock = DockStyle.Fill };
             tabPageAssetInfo = new UITabPage { Name = "tabPageAssetInfo", Text = "اطلاعات دارایی", AutoScroll = true };
             tabPageBuyInfo = new UITabPage { Name = "tabPageBuyInfo", Text = "اطلاعات خرید", AutoScroll = true };
