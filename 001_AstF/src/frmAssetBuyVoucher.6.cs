@@ -127,7 +127,7 @@ namespace AstF
 
             /// <summary>
             /// Each list sends a different number to CommonTypeFilter on the same source, so the rows
-            /// depend only on that number. 0x117 is 279, the same value the Second variant below
+            /// depend only on that number. 0x117 is 279, the same value that ShowCarUsages below
             /// sends.
             /// </summary>
             [MethodImpl(MethodImplOptions.NoInlining)]
@@ -171,7 +171,7 @@ namespace AstF
                 this.Owner._commonInfo.MainShow(this.Owner.FData.SessionId, this.Owner.CommonTypeFilter(0x121));
 
             /// <summary>
-            /// Repeats the 279 request for a second column, so both columns show the same rows.
+            /// Repeats the 279 request of ShowEstateUsages for the car usage box, so both boxes list the same rows.
             /// </summary>
             [MethodImpl(MethodImplOptions.NoInlining)]
             internal DataTable ShowCarUsages(string filterStr) => 
