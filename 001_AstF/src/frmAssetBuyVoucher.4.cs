@@ -42,10 +42,10 @@ namespace AstF
                 // are blanked here rather than filled from the row.
                 txtMotorLandingerHelpFull.Text = (depId != 510) ? row[_buyAsset.MuchHelpFullOld.GridFieldName].ToString() : "";
                 txtMotorLandingerWorked.Text = (depId != 510) ? row[_buyAsset.MuchWorked.GridFieldName].ToString() : "";
-                ((Control)mskDepInfo1).Visible = (((Control)mskDepInfo2).Visible = (depId == 510));
-                ((Control)txtMotorLandingerWorked).Visible = (((Control)txtMotorLandingerHelpFull).Visible = (depId != 510));
-                ((Control)sbAssetType).Tag = depId;
-                ((Control)grpCategory).Tag = row[_buyAsset.CategoryTypeId.GridFieldName];
+                mskDepInfo1.Visible = (mskDepInfo2.Visible = (depId == 510));
+                txtMotorLandingerWorked.Visible = (txtMotorLandingerHelpFull.Visible = (depId != 510));
+                sbAssetType.Tag = depId;
+                grpCategory.Tag = row[_buyAsset.CategoryTypeId.GridFieldName];
                 if (tabMain.SelectedTab == tabPageAssetInfo)
                 {
                     LoadAssetInfo(Convert.ToInt32(row[_buyAsset.AssetID.GridFieldName]));
@@ -54,7 +54,7 @@ namespace AstF
                 // as a user edit.
                 _isChangedPropertyInfo = false;
                 IsChangedFieldValue = false;
-                ((EditBase)txtTotalCost).ReadOnly = true;
+                txtTotalCost.ReadOnly = true;
                 // Each cost column that is empty or not a whole number parses to 0, so
                 // CalculateTotalCost adds nothing for it. The slot order is buy, transfer,
                 // install, insurance, other.
@@ -93,11 +93,11 @@ namespace AstF
         {
             if (FFormStat == TFormStat.Insert)
             {
-                ((EditBase)txtEditState).ReadOnly = false;
+                txtEditState.ReadOnly = false;
             }
             else
             {
-                ((EditBase)txtEditState).ReadOnly = true;
+                txtEditState.ReadOnly = true;
             }
         }
 
@@ -144,8 +144,8 @@ namespace AstF
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void SetPartFieldsEnabled(bool enabled)
         {
-            txtPartDesc.Enabled = (((Control)pnlPartInfo).Enabled = enabled);
-            txtPartCode.Enabled = (txtPartDescription.Enabled = (sbPartWorkUnit.Enabled = (txtPartHelpFullOld.Enabled = (mskPartReleaseDate.Enabled = (((Control)sbMaterial).Enabled = enabled)))));
+            txtPartDesc.Enabled = (pnlPartInfo.Enabled = enabled);
+            txtPartCode.Enabled = (txtPartDescription.Enabled = (sbPartWorkUnit.Enabled = (txtPartHelpFullOld.Enabled = (mskPartReleaseDate.Enabled = (sbMaterial.Enabled = enabled)))));
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -165,9 +165,9 @@ namespace AstF
             {
                 txtAssetCode.Text = (FData.SysSetting.AstSetting.IsAssetAutoCode ? "0" : "");
                 FOperationClass = _buyAsset;
-                ((Control)sbRefer).Enabled = (((Control)sbReferDet).Enabled = true);
-                ((Control)mskDepInfo1).Text = (((Control)mskDepInfo2).Text = (txtMotorLandingerWorked.Text = (txtMotorLandingerHelpFull.Text = "")));
-                ((Control)txtStartField).Focus();
+                sbRefer.Enabled = (sbReferDet.Enabled = true);
+                mskDepInfo1.Text = (mskDepInfo2.Text = (txtMotorLandingerWorked.Text = (txtMotorLandingerHelpFull.Text = "")));
+                txtStartField.Focus();
                 // This clears the property grid for a new asset; see the -1 handling in
                 // LoadAssetInfo.
                 LoadAssetInfo(-1);
@@ -179,7 +179,7 @@ namespace AstF
             // The base call runs after FOperationClass is chosen, so it acts on the entity that
             // matches the tab.
             base.SetNewMode();
-            ((EditBase)txtTotalCost).ReadOnly = true;
+            txtTotalCost.ReadOnly = true;
             txtEditState.Text = "0";
             btnBaseCancel.Enabled = Janus.Windows.UI.InheritableBoolean.True;
             return true;
@@ -194,7 +194,7 @@ namespace AstF
             assetParts.PartWorkUnitId.Value = sbPartWorkUnit.KeyValue;
             assetParts.HelpFullOld.Value = txtPartHelpFullOld.Text;
             assetParts.MaterialId.Value = sbMaterial.KeyValue;
-            assetParts.ReleaseDate.Value = ((Control)mskPartReleaseDate).Text;
+            assetParts.ReleaseDate.Value = mskPartReleaseDate.Text;
             if (FFormStat == TFormStat.Insert)
             {
                 assetParts.AssetId.Value = _buyAsset.AssetID.Value;
@@ -296,7 +296,7 @@ namespace AstF
                         LoadAssetInfo(Convert.ToInt32(currentRow[_buyAsset.AssetID.GridFieldName]));
                     }
                 }
-                ((Control)txtAssetCode).Focus();
+                txtAssetCode.Focus();
             }
             else if (e.Page == tabPageParts)
             {
@@ -324,7 +324,7 @@ namespace AstF
                 }
                 sbAssetType.ShowDesc2 = true;
                 sbAssetType.Desc1With = 60;
-                ((EditBase)txtAssetCode).MaxLength = FData.SysSetting.AstSetting.AssetCodeLen;
+                txtAssetCode.MaxLength = FData.SysSetting.AstSetting.AssetCodeLen;
                 SetupAssetInfoColumns();
             }
         }
@@ -366,25 +366,25 @@ namespace AstF
                 {
                     int.TryParse(currentGridRow.Cells[_buyAsset.DepId.GridFieldName].Value.ToString(), out depId);
                 }
-                ((Control)txtMotorLandingerHelpFull).Visible = (((Control)txtMotorLandingerWorked).Visible = (depId == 370001));
-                ((Control)mskDepInfo1).Visible = (((Control)mskDepInfo2).Visible = (depId != 370001));
+                txtMotorLandingerHelpFull.Visible = (txtMotorLandingerWorked.Visible = (depId == 370001));
+                mskDepInfo1.Visible = (mskDepInfo2.Visible = (depId != 370001));
                 lblDepreciationNote.Text = lblDepreciationNoteDetail.Text = ((depId == 370001) ? TMainUtility.ConstParttoCarr : ((depId == 510) ? "در نيمه دوم سال مشمول مستهلک يک نوبت در نظر گرفته می شود." : "دارایی جدیدالخدمه مشمول استهلاک یک نوبت می باشد."));
                 if (currentGridRow != null)
                 {
                     txtMotorLandingerHelpFull.Text = ((depId != 510) ? currentGridRow.Cells[_buyAsset.MuchHelpFullOld.GridFieldName].Value.ToString() : "");
                     txtMotorLandingerWorked.Text = ((depId != 510) ? currentGridRow.Cells[_buyAsset.MuchWorked.GridFieldName].Value.ToString() : "");
-                    ((Control)grpCategory).Tag = currentGridRow.Cells[_buyAsset.CategoryTypeId.GridFieldName].Value;
+                    grpCategory.Tag = currentGridRow.Cells[_buyAsset.CategoryTypeId.GridFieldName].Value;
                 }
                 else
                 {
                     txtMotorLandingerHelpFull.Text = (txtMotorLandingerWorked.Text = "");
                 }
-                ((Control)sbAssetType).Tag = depId;
+                sbAssetType.Tag = depId;
                 // With no current row this passes 0, not the -1 that SetNewMode uses. The -1
                 // sentinel is the only value that clears the returned table, so here the table
                 // keeps whatever ShowAssetInfo returns for asset 0.
                 LoadAssetInfo((currentGridRow == null) ? 0 : ((int)currentGridRow.Cells[_buyAsset.AssetID.GridFieldName].Value));
-                ((Control)sbRefer).Enabled = (((Control)sbReferDet).Enabled = false);
+                sbRefer.Enabled = (sbReferDet.Enabled = false);
             }
             return true;
         }
@@ -392,7 +392,7 @@ namespace AstF
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void FocusStartField(object sender, EventArgs e)
         {
-            ((Control)txtStartField).Focus();
+            txtStartField.Focus();
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
