@@ -31,7 +31,7 @@ namespace CustomControls
         #endregion
         protected override void OnShown(EventArgs e)
         {
-            Point p = ((Control)parentCustomEdit).Parent.PointToScreen(((Control)parentCustomEdit).Location);
+            Point p = parentCustomEdit.Parent.PointToScreen(parentCustomEdit.Location);
             // Opens above the field when opening below would pass the bottom of the primary
             // screen. Example: field at screen Y 1000, popup 145 high, screen 1080 high: 1145
             // exceeds 1080, so Y becomes 855.
@@ -43,9 +43,9 @@ namespace CustomControls
             else
             {
                 //پایین برو
-                p.Y += ((Control)parentCustomEdit).Height;
+                p.Y += parentCustomEdit.Height;
             }
-            if ((p.X + ((Control)parentCustomEdit).Width) < this.Width)
+            if ((p.X + parentCustomEdit.Width) < this.Width)
             {
                 p.X = p.X;
             }
@@ -53,7 +53,7 @@ namespace CustomControls
             {
                 // Shifts left so the popup's right edge lines up with the field's. Example: popup
                 // 213 wide, field 100 wide: moves 113 left.
-                p.X -= this.Width - ((Control)parentCustomEdit).Width;
+                p.X -= this.Width - parentCustomEdit.Width;
             }
 
             Location = p;
