@@ -18,7 +18,7 @@ namespace AstF
         /// NoInlining stops the JIT from inlining this method into its caller.
         /// </summary>
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        private void ModDecTafsili(TData Data)
+        private void Initialize(TData Data)
         {
             // Controls must exist before any of the AddRealation calls below reference them.
             InitializeComponent();

@@ -178,7 +178,7 @@ public partial class frmAssetVoucher : frmBasicSimple
 	{
 		_lstInfo = new List<List<object>>();
 		// Runs after the base class has received the data context and after the list exists.
-		ModDecTafsili(AData);
+		Initialize(AData);
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
@@ -186,10 +186,10 @@ public partial class frmAssetVoucher : frmBasicSimple
 		: base(AData, HeaderId)
 	{
 		_lstInfo = new List<List<object>>();
-		// Stored before ModDecTafsili runs, so the header id is already set if that call reads it;
+		// Stored before Initialize runs, so the header id is already set if that call reads it;
 		// it stays zero when the form is built without a header.
 		_HeaderId = HeaderId;
-		ModDecTafsili(AData);
+		Initialize(AData);
 	}
 
 	/// <summary>
