@@ -122,8 +122,7 @@ namespace AutoF
             if (msg != "")
                 FData.MiddleLayer.MessageCenter.ShowMessage(msg);
 
-            bool erroExist = (msg == "");
-            return erroExist;
+            return msg == "";
         }
 
         private void btnSave_Click(object sender, EventArgs e)

@@ -50,14 +50,13 @@ namespace CustomControls.BankDisk
 
         public XElement GetXml()
         {
-            XElement xItem = new XElement("Item",
+            return new XElement("Item",
                 new XElement("Index", Index),
                 new XElement("Caption", Caption),
                 new XElement("GridFieldName", GridFieldName),
                 new XElement("Length", Length),
                 new XElement("EndChars", EndChars),
                 new XElement("CustomizeText", CustomizeText));
-            return xItem;
         }
 
         /// <summary>

@@ -181,8 +181,7 @@ namespace CustomControls.TimeSheet
         public byte[] GetBuffer()
         {
             string timeProperty = this.GetXml().ToString();
-            byte[] compressedByte = CommonTask.Compress(Encoding.UTF8.GetBytes(timeProperty));
-            return compressedByte;
+            return CommonTask.Compress(Encoding.UTF8.GetBytes(timeProperty));
         }
 
 
