@@ -358,7 +358,7 @@ namespace AstF
             {
                 return false;
             }
-            if (((Control)tabMain.SelectedTab).Name == "tabDetailBuy")
+            if (tabMain.SelectedTab.Name == "tabDetailBuy")
             {
                 GridEXRow currentGridRow = MainGrid.GetCurrentGridRow();
                 int depId = 0;

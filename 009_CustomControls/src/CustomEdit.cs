@@ -255,7 +255,7 @@ namespace CustomControls
             set
             {
                 base.Enabled = value;
-                ((EditBase)this).BackColor = System.Drawing.Color.White;
+                BackColor = System.Drawing.Color.White;
                 base.ForeColor = System.Drawing.Color.Black;
             }
         }
