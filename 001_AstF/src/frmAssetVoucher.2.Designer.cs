@@ -79,8 +79,8 @@ using System; using System.Collections.Generic; using BaseF2; using BaseOperatio
             {
                 if (GridPropertyInfo.stringGrid[_assetInfo.CommonId.GridFieldName].Value.ToString() != "0")
                 {
-                    FoiSTSbwHs.Filters.ClearManualFilter();
-                    FoiSTSbwHs.Filters.AddManualFilters("CommonTypeId", GridPropertyInfo.stringGrid[_assetInfo.CommonTypeId.GridFieldName].Value, Types.FilterInfo.eOperationType.fEqual);
+                    _commonTypeFilter.Filters.ClearManualFilter();
+                    _commonTypeFilter.Filters.AddManualFilters("CommonTypeId", GridPropertyInfo.stringGrid[_assetInfo.CommonTypeId.GridFieldName].Value, Types.FilterInfo.eOperationType.fEqual);
                     sbPropertyValue.MethodGetData = SelectCommonInfo;
                     sbPropertyValue.SetDataGrid = _propertyValues.SetDataGrid1;
                     sbPropertyValue.KeyFieldName = _propertyValues.CommonId.GridFieldName;

@@ -47,7 +47,7 @@ namespace AstF
             _assetInfo = new Ast.AstAssetInfo(FData.MiddleLayer);
             _propertyValues = new Common.CommonInfo(FData.MiddleLayer);
             _assetJamdar = new Ast.AstAssetJamdar(FData.MiddleLayer);
-            FoiSTSbwHs = new TBaseOperation.TMethodInfo(FData.MiddleLayer);
+            _commonTypeFilter = new TBaseOperation.TMethodInfo(FData.MiddleLayer);
             _propertyValueFilter = new TBaseOperation.TMethodInfo(FData.MiddleLayer);
             _tafsili = new Accounting.AccTafsili(FData.MiddleLayer);
             _project = new Common.ComProject(FData.MiddleLayer);

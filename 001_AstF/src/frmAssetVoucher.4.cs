@@ -29,7 +29,7 @@ namespace AstF
         private DataTable SelectCommonInfo(string pFilter)
         {
             // The session id limits the lookup to the current session's data.
-            return _propertyValues.MainShowSelect(FData.SessionId, FoiSTSbwHs);
+            return _propertyValues.MainShowSelect(FData.SessionId, _commonTypeFilter);
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]

@@ -49,7 +49,7 @@ public partial class frmAssetVoucher : frmBasicSimple
 
 	private CommonInfo _voucherStatus;
 
-	private TMethodInfo FoiSTSbwHs;
+	private TMethodInfo _commonTypeFilter;
 
 	private TMethodInfo _propertyValueFilter;
 
