@@ -55,11 +55,11 @@ namespace AutoF
             sbProDesc.KeyFieldName = tbCommon.KeyFieldName;
             sbProDesc.Desc1FieldName = tbCommon.CommonDesc.GridFieldName;
 
-            _TableInfo_Main.AddRealation(_TableInfo_Main.ReceiverNames, sbFiaflAPS, "Desc1Value");
-            sbFiaflAPS.MethodGetData = filterStr => tbUser.ComShowUserForWorkRefer(FData.SessionId, false);
-            sbFiaflAPS.SetDataGrid = tbUser.SetDataGrid1;
-            sbFiaflAPS.KeyFieldName = tbUser.KeyFieldName;
-            sbFiaflAPS.Desc1FieldName = tbUser.PersonFullName.GridFieldName;
+            _TableInfo_Main.AddRealation(_TableInfo_Main.ReceiverNames, sbReceivers, "Desc1Value");
+            sbReceivers.MethodGetData = filterStr => tbUser.ComShowUserForWorkRefer(FData.SessionId, false);
+            sbReceivers.SetDataGrid = tbUser.SetDataGrid1;
+            sbReceivers.KeyFieldName = tbUser.KeyFieldName;
+            sbReceivers.Desc1FieldName = tbUser.PersonFullName.GridFieldName;
 
             tbSession.AddRealation(tbSession.VoucherDesc, edYourMove, "Value");
             tbSession.AddRealation(tbSession.ProccessSessionStatId, sbPros, "KeyValue");
@@ -224,8 +224,8 @@ namespace AutoF
             bool haveWorkFollowIdNull = false;
             // Stays null when no user is picked, and is passed as null to the save call.
             List<int> ReceiverUserIds = null;
-            if (sbFiaflAPS.KeyValue != null)
-                ReceiverUserIds = (sbFiaflAPS.KeyValue as object[]).Select(a => Types.CustomExtensions.ToInt(a)).ToList<int>();
+            if (sbReceivers.KeyValue != null)
+                ReceiverUserIds = (sbReceivers.KeyValue as object[]).Select(a => Types.CustomExtensions.ToInt(a)).ToList<int>();
 
             using (SysValue v = new SysValue(FData.MiddleLayer))
             {
@@ -313,7 +313,7 @@ namespace AutoF
             // The comma list becomes string items, so "3,7" gives {"3","7"}. The save handlers
             // convert them with ToInt, so they need not be ints here. DBNull clears the selection
             // so the previous row's receivers are not kept.
-            sbFiaflAPS.KeyValue =
+            sbReceivers.KeyValue =
                      DataRow[_TableInfo_Main.ReceiverUserIds.GridFieldName] == DBNull.Value ?
                         null : DataRow[_TableInfo_Main.ReceiverUserIds.GridFieldName].ToString().Split(new char[]{','}).Select(a=>(object)a).ToArray();
         }

@@ -22,7 +22,7 @@ namespace AutoF
         private CustomControls.CustomRadioButton rdbNoMove;
         private CustomControls.CustomEdit edYourMove;
         private CustomControls.SearchBox sbPros;
-        private CustomControls.SearchBox sbFiaflAPS;
+        private CustomControls.SearchBox sbReceivers;
         private CustomControls.CustomEdit edProBaseRef;
         private CustomControls.SearchBox sbProDesc;
         private CustomControls.SearchBox sbReceiver;
@@ -50,7 +50,7 @@ namespace AutoF
         this.panel1 = new System.Windows.Forms.Panel();
         this.edProBaseRef = new CustomControls.CustomEdit();
         this.sbProDesc = new CustomControls.SearchBox();
-        this.sbFiaflAPS = new CustomControls.SearchBox();
+        this.sbReceivers = new CustomControls.SearchBox();
         this.btnSave = new Janus.Windows.EditControls.UIButton();
         this.panel2 = new System.Windows.Forms.Panel();
         this.sbFollowReceiver = new CustomControls.SearchBox();
@@ -199,7 +199,7 @@ namespace AutoF
         this.panel1.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
         this.panel1.Controls.Add(this.edProBaseRef);
         this.panel1.Controls.Add(this.sbProDesc);
-        this.panel1.Controls.Add(this.sbFiaflAPS);
+        this.panel1.Controls.Add(this.sbReceivers);
         this.panel1.Controls.Add(this.btnSave);
         this.panel1.Dock = System.Windows.Forms.DockStyle.Bottom;
         this.panel1.Location = new System.Drawing.Point(0, 526);
@@ -276,50 +276,50 @@ namespace AutoF
         this.sbProDesc.TreeModeOption = treeModeOptionClass1;
         this.sbProDesc.VisualStyleManager = null;
         // 
-        // sbFiaflAPS
+        // sbReceivers
         // 
-        this.sbFiaflAPS.AllowChangeHeight = false;
-        this.sbFiaflAPS.AllowOnlineSearch = true;
-        this.sbFiaflAPS.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) 
+        this.sbReceivers.AllowChangeHeight = false;
+        this.sbReceivers.AllowOnlineSearch = true;
+        this.sbReceivers.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) 
             | System.Windows.Forms.AnchorStyles.Right)));
-        this.sbFiaflAPS.BackColor = System.Drawing.Color.Transparent;
-        this.sbFiaflAPS.ColorScheme = null;
-        this.sbFiaflAPS.Desc1FieldName = null;
-        this.sbFiaflAPS.Desc1Value = "";
-        this.sbFiaflAPS.Desc1With = 315;
-        this.sbFiaflAPS.Desc2FieldName = null;
-        this.sbFiaflAPS.Desc2Value = "";
-        this.sbFiaflAPS.Font = new System.Drawing.Font("B Nazanin", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
-        this.sbFiaflAPS.GridFont = new System.Drawing.Font("B Nazanin", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
-        this.sbFiaflAPS.GridShowMode = CustomControls.SearchBox.eGridShowMode.ShowGrid;
-        this.sbFiaflAPS.InfoColumnValue = null;
-        this.sbFiaflAPS.KeyFieldName = null;
-        this.sbFiaflAPS.KeyValue = null;
-        this.sbFiaflAPS.LabelPosition = CustomControls.Common.eLabelPosition.Left;
-        this.sbFiaflAPS.LabelText = "مسئول پیگیری";
-        this.sbFiaflAPS.LabelVisable = true;
-        this.sbFiaflAPS.Location = new System.Drawing.Point(2, 26);
-        this.sbFiaflAPS.MethodGetData = null;
-        this.sbFiaflAPS.MultiSelect = true;
-        this.sbFiaflAPS.MultiSelectShowMode = CustomControls.SearchBox.eMultiSelectShowMode.Smart;
-        this.sbFiaflAPS.Name = "sbFiaflAPS";
-        this.sbFiaflAPS.NewRecordClass = null;
-        this.sbFiaflAPS.ReadOnly = false;
-        this.sbFiaflAPS.ReOpenDataTable = false;
-        this.sbFiaflAPS.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
-        this.sbFiaflAPS.SaveGridInfo = null;
-        this.sbFiaflAPS.ShowDesc2 = false;
-        this.sbFiaflAPS.ShowOpenFormButton = false;
-        this.sbFiaflAPS.Size = new System.Drawing.Size(335, 21);
-        this.sbFiaflAPS.SpecifySelectedRow = true;
-        this.sbFiaflAPS.TabIndex = 5;
-        this.sbFiaflAPS.Tag1 = null;
-        this.sbFiaflAPS.TagSaveColumn = null;
+        this.sbReceivers.BackColor = System.Drawing.Color.Transparent;
+        this.sbReceivers.ColorScheme = null;
+        this.sbReceivers.Desc1FieldName = null;
+        this.sbReceivers.Desc1Value = "";
+        this.sbReceivers.Desc1With = 315;
+        this.sbReceivers.Desc2FieldName = null;
+        this.sbReceivers.Desc2Value = "";
+        this.sbReceivers.Font = new System.Drawing.Font("B Nazanin", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
+        this.sbReceivers.GridFont = new System.Drawing.Font("B Nazanin", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
+        this.sbReceivers.GridShowMode = CustomControls.SearchBox.eGridShowMode.ShowGrid;
+        this.sbReceivers.InfoColumnValue = null;
+        this.sbReceivers.KeyFieldName = null;
+        this.sbReceivers.KeyValue = null;
+        this.sbReceivers.LabelPosition = CustomControls.Common.eLabelPosition.Left;
+        this.sbReceivers.LabelText = "مسئول پیگیری";
+        this.sbReceivers.LabelVisable = true;
+        this.sbReceivers.Location = new System.Drawing.Point(2, 26);
+        this.sbReceivers.MethodGetData = null;
+        this.sbReceivers.MultiSelect = true;
+        this.sbReceivers.MultiSelectShowMode = CustomControls.SearchBox.eMultiSelectShowMode.Smart;
+        this.sbReceivers.Name = "sbFiaflAPS";
+        this.sbReceivers.NewRecordClass = null;
+        this.sbReceivers.ReadOnly = false;
+        this.sbReceivers.ReOpenDataTable = false;
+        this.sbReceivers.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
+        this.sbReceivers.SaveGridInfo = null;
+        this.sbReceivers.ShowDesc2 = false;
+        this.sbReceivers.ShowOpenFormButton = false;
+        this.sbReceivers.Size = new System.Drawing.Size(335, 21);
+        this.sbReceivers.SpecifySelectedRow = true;
+        this.sbReceivers.TabIndex = 5;
+        this.sbReceivers.Tag1 = null;
+        this.sbReceivers.TagSaveColumn = null;
         treeModeOptionClass2.ChildDataMember = null;
         treeModeOptionClass2.ExpandColumnDataMember = null;
         treeModeOptionClass2.ParentDataMember = null;
-        this.sbFiaflAPS.TreeModeOption = treeModeOptionClass2;
-        this.sbFiaflAPS.VisualStyleManager = null;
+        this.sbReceivers.TreeModeOption = treeModeOptionClass2;
+        this.sbReceivers.VisualStyleManager = null;
         // 
         // btnSave
         // 
