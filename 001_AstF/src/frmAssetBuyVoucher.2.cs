@@ -214,7 +214,7 @@ namespace AstF
             sbProject.NewRecordClass = _project;
             FOperationClass.AddRealation(_buyAsset.ProjectCenterId, sbProjectCenter, TextResources.Table.Get(4848));
             FOperationClass.AddRealation(_buyAsset.ProjectCenterDesc, sbProjectCenter, TextResources.Table.Get(4868));
-            sbProjectCenter.MethodGetData = new CustomControls.SearchBox.OnMethodGetData(searchSources.ShowProjects);
+            sbProjectCenter.MethodGetData = new CustomControls.SearchBox.OnMethodGetData(searchSources.ShowProjectCenters);
             sbProjectCenter.SetDataGrid = new CustomControls.SearchBox.OnSetDataGrid(_projectCenter.SetDataGrid1);
             sbProjectCenter.KeyFieldName = _projectCenter.KeyFieldName;
             sbProjectCenter.Desc1FieldName = _projectCenter.ProjectDesc.GridFieldName;

@@ -122,7 +122,7 @@ namespace AstF
                 this.Owner._project.MainShowSelect(this.Owner.FData.SessionId, null);
 
             [MethodImpl(MethodImplOptions.NoInlining)]
-            internal DataTable ShowProjects(string filterStr) => 
+            internal DataTable ShowProjectCenters(string filterStr) => 
                 this.Owner._projectCenter.GetProject(this.Owner.FData.SessionId, null, null);
 
             /// <summary>
