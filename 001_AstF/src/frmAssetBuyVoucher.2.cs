@@ -202,7 +202,7 @@ namespace AstF
             sbJamdar.Desc1FieldName = _assetJamdar.FullName.GridFieldName;
             FOperationClass.AddRealation(_buyAsset.ProjectId, sbProject, TextResources.Table.Get(4804));
             FOperationClass.AddRealation(_buyAsset.ProjectDesc, sbProject, TextResources.Table.Get(4824));
-            sbProject.MethodGetData = new CustomControls.SearchBox.OnMethodGetData(searchSources.ShowSelectList2);
+            sbProject.MethodGetData = new CustomControls.SearchBox.OnMethodGetData(searchSources.ShowProjects);
             sbProject.SetDataGrid = new CustomControls.SearchBox.OnSetDataGrid(_project.SetDataGrid1);
             sbProject.KeyFieldName = _project.KeyFieldName;
             sbProject.Desc1FieldName = _project.FatherDesc.GridFieldName;

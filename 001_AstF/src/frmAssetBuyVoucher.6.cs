@@ -118,7 +118,7 @@ namespace AstF
                 this.Owner._assetJamdar.MainShow(this.Owner.FData.SessionId, null, this.Owner._SerachBoxPlaceInfo);
 
             [MethodImpl(MethodImplOptions.NoInlining)]
-            internal DataTable ShowSelectList2(string filterStr) => 
+            internal DataTable ShowProjects(string filterStr) => 
                 this.Owner._project.MainShowSelect(this.Owner.FData.SessionId, null);
 
             [MethodImpl(MethodImplOptions.NoInlining)]
