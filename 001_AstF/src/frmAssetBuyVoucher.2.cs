@@ -134,7 +134,7 @@ namespace AstF
             sbAssetPlace.TreeModeOption.ExpandColumnDataMember = _assetPlace.AssetPlaceCode.GridFieldName;
             FOperationClass.AddRealation(_buyAsset.ConsumerID, sbConsumer, TextResources.Table.Get(4356));
             FOperationClass.AddRealation(_buyAsset.ConsumerDesc, sbConsumer, TextResources.Table.Get(4376));
-            sbConsumer.MethodGetData = new CustomControls.SearchBox.OnMethodGetData(searchSources.ShowLimitColumnsForSearch);
+            sbConsumer.MethodGetData = new CustomControls.SearchBox.OnMethodGetData(searchSources.ShowConsumers);
             sbConsumer.SetDataGrid = new CustomControls.SearchBox.OnSetDataGrid(_personCompany.SetDataGrid1);
             sbConsumer.KeyFieldName = _personCompany.KeyFieldName;
             sbConsumer.Desc1FieldName = _personCompany.PersonFullName.GridFieldName;

@@ -82,7 +82,7 @@ namespace AstF
                 this.Owner._assetPlace.MainShowSelect(this.Owner.FData.SessionId, null, this.Owner._SerachBoxPlaceInfo);
 
             [MethodImpl(MethodImplOptions.NoInlining)]
-            internal DataTable ShowLimitColumnsForSearch(string filterStr) => 
+            internal DataTable ShowConsumers(string filterStr) => 
                 this.Owner._personCompany.MainShowLimitColumn(this.Owner.FData.SessionId, null, this.Owner._SerachBoxPlaceInfo);
 
             [MethodImpl(MethodImplOptions.NoInlining)]
