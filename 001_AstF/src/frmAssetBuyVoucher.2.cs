@@ -104,7 +104,7 @@ namespace AstF
             FOperationClass.AddRealation(_buyAsset.ServiceGoodsCode, txtServiceGoodsCode, TextResources.Table.Get(4150));
             FOperationClass.AddRealation(_buyAsset.SellerID, sbSeller, TextResources.Table.Get(4162));
             FOperationClass.AddRealation(_buyAsset.Seller, sbSeller, TextResources.Table.Get(4182));
-            sbSeller.MethodGetData = new CustomControls.SearchBox.OnMethodGetData(searchSources.ShowLimitColumns);
+            sbSeller.MethodGetData = new CustomControls.SearchBox.OnMethodGetData(searchSources.ShowSellers);
             sbSeller.SetDataGrid = new CustomControls.SearchBox.OnSetDataGrid(_personCompany.SetDataGrid1);
             sbSeller.KeyFieldName = _personCompany.KeyFieldName;
             sbSeller.Desc1FieldName = _personCompany.PersonFullName.GridFieldName;

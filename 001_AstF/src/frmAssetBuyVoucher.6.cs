@@ -66,7 +66,7 @@ namespace AstF
             }
 
             [MethodImpl(MethodImplOptions.NoInlining)]
-            internal DataTable ShowLimitColumns(string filterStr) => 
+            internal DataTable ShowSellers(string filterStr) => 
                 this.Owner._personCompany.MainShowLimitColumn(this.Owner.FData.SessionId, null, null);
 
             /// <summary>
