@@ -116,7 +116,7 @@ namespace AstF
             Filter.Filters.AddManualFilters(_assetCategory.AssetCategoryFatherId.GridFieldName, 0, Types.FilterInfo.eOperationType.Greater);
             _assetCategory.AssetCategoryCode.Caption = TextResources.Table.Get(4274);
             _assetCategory.AssetCategoryDesc.Caption = TextResources.Table.Get(4292);
-            sbAssetCategory.MethodGetData = new CustomControls.SearchBox.OnMethodGetData(searchSources.ShowFiltered);
+            sbAssetCategory.MethodGetData = new CustomControls.SearchBox.OnMethodGetData(searchSources.ShowAssetCategories);
             sbAssetCategory.SetDataGrid = new CustomControls.SearchBox.OnSetDataGrid(_assetCategory.SetDataGrid1);
             sbAssetCategory.KeyFieldName = _assetCategory.KeyFieldName;
             sbAssetCategory.Desc1FieldName = _assetCategory.AssetCategoryCode.GridFieldName;

@@ -74,7 +74,7 @@ namespace AstF
             /// null is passed to MainShow.
             /// </summary>
             [MethodImpl(MethodImplOptions.NoInlining)]
-            internal DataTable ShowFiltered(string filterStr) => 
+            internal DataTable ShowAssetCategories(string filterStr) => 
                 this.Owner._assetCategory.MainShow(this.Owner.FData.SessionId, this.Filter);
 
             [MethodImpl(MethodImplOptions.NoInlining)]
