@@ -123,7 +123,7 @@ namespace AstF
             sbAssetCategory.Desc2FieldName = _assetCategory.AssetCategoryDesc.GridFieldName;
             FOperationClass.AddRealation(_buyAsset.AssetPlaceID, sbAssetPlace, TextResources.Table.Get(4312));
             FOperationClass.AddRealation(_buyAsset.AssetPlaceDesc, sbAssetPlace, TextResources.Table.Get(4332));
-            sbAssetPlace.MethodGetData = new CustomControls.SearchBox.OnMethodGetData(searchSources.ShowSearchSelect);
+            sbAssetPlace.MethodGetData = new CustomControls.SearchBox.OnMethodGetData(searchSources.ShowAssetPlaces);
             sbAssetPlace.SetDataGrid = new CustomControls.SearchBox.OnSetDataGrid(_assetPlace.SetDataGrid1);
             sbAssetPlace.KeyFieldName = _assetPlace.KeyFieldName;
             sbAssetPlace.Desc1FieldName = _assetPlace.AssetPlaceDesc.GridFieldName;

@@ -78,7 +78,7 @@ namespace AstF
                 this.Owner._assetCategory.MainShow(this.Owner.FData.SessionId, this.Filter);
 
             [MethodImpl(MethodImplOptions.NoInlining)]
-            internal DataTable ShowSearchSelect(string filterStr) => 
+            internal DataTable ShowAssetPlaces(string filterStr) => 
                 this.Owner._assetPlace.MainShowSelect(this.Owner.FData.SessionId, null, this.Owner._SerachBoxPlaceInfo);
 
             [MethodImpl(MethodImplOptions.NoInlining)]
