@@ -140,7 +140,7 @@ namespace AstF
             sbConsumer.Desc1FieldName = _personCompany.PersonFullName.GridFieldName;
             FOperationClass.AddRealation(_buyAsset.CostCenterID, sbCostCenter, TextResources.Table.Get(4400));
             FOperationClass.AddRealation(_buyAsset.CostCenterDesc, sbCostCenter, TextResources.Table.Get(4420));
-            sbCostCenter.MethodGetData = new CustomControls.SearchBox.OnMethodGetData(searchSources.ShowSelectList);
+            sbCostCenter.MethodGetData = new CustomControls.SearchBox.OnMethodGetData(searchSources.ShowCostCenters);
             sbCostCenter.SetDataGrid = new CustomControls.SearchBox.OnSetDataGrid(_costCenter.SetDataGrid1);
             // The key and description come from the father id and father description fields rather
             // than KeyFieldName, unlike the other lookups. The tree settings below build the

@@ -86,7 +86,7 @@ namespace AstF
                 this.Owner._personCompany.MainShowLimitColumn(this.Owner.FData.SessionId, null, this.Owner._SerachBoxPlaceInfo);
 
             [MethodImpl(MethodImplOptions.NoInlining)]
-            internal DataTable ShowSelectList(string filterStr) => 
+            internal DataTable ShowCostCenters(string filterStr) => 
                 this.Owner._costCenter.MainShowSelect(this.Owner.FData.SessionId, null);
 
             [MethodImpl(MethodImplOptions.NoInlining)]
