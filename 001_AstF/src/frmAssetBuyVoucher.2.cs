@@ -196,7 +196,7 @@ namespace AstF
             sbSeventh.Desc2FieldName = _tafsili.TafsiliDesc.GridFieldName;
             FOperationClass.AddRealation(_buyAsset.AssetJamdarId, sbJamdar, TextResources.Table.Get(4760));
             FOperationClass.AddRealation(_buyAsset.JamdarName, sbJamdar, TextResources.Table.Get(4780));
-            sbJamdar.MethodGetData = new CustomControls.SearchBox.OnMethodGetData(searchSources.ShowSearchList);
+            sbJamdar.MethodGetData = new CustomControls.SearchBox.OnMethodGetData(searchSources.ShowJamdars);
             sbJamdar.SetDataGrid = new CustomControls.SearchBox.OnSetDataGrid(_assetJamdar.SetDataGrid1);
             sbJamdar.KeyFieldName = _assetJamdar.KeyFieldName;
             sbJamdar.Desc1FieldName = _assetJamdar.FullName.GridFieldName;

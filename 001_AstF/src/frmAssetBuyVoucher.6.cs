@@ -114,7 +114,7 @@ namespace AstF
                 this.Owner._tafsili.MainShowSelect(this.Owner.FData.SessionId, null, this.Owner._SerachBoxPlaceInfo);
 
             [MethodImpl(MethodImplOptions.NoInlining)]
-            internal DataTable ShowSearchList(string filterStr) => 
+            internal DataTable ShowJamdars(string filterStr) => 
                 this.Owner._assetJamdar.MainShow(this.Owner.FData.SessionId, null, this.Owner._SerachBoxPlaceInfo);
 
             [MethodImpl(MethodImplOptions.NoInlining)]
