@@ -174,7 +174,7 @@ namespace AstF
             // The fifth, sixth and seventh boxes share this data method and the single _tafsili
             // instance with sbTafsili. Each shows the code as the first description and the text
             // as the second.
-            sbTafsili.MethodGetData = new CustomControls.SearchBox.OnMethodGetData(searchSources.ShowPlaces1);
+            sbTafsili.MethodGetData = new CustomControls.SearchBox.OnMethodGetData(searchSources.ShowTafsilis);
             sbTafsili.SetDataGrid = new CustomControls.SearchBox.OnSetDataGrid(_tafsili.SetDataGrid1);
             sbTafsili.KeyFieldName = _tafsili.KeyFieldName;
             sbTafsili.Desc1FieldName = _tafsili.TafsiliCode.GridFieldName;

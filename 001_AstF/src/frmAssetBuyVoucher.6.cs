@@ -98,7 +98,7 @@ namespace AstF
             /// returns the same rows; they differ only in which box is wired to them.
             /// </summary>
             [MethodImpl(MethodImplOptions.NoInlining)]
-            internal DataTable ShowPlaces1(string filterStr) => 
+            internal DataTable ShowTafsilis(string filterStr) => 
                 this.Owner._tafsili.MainShowSelect(this.Owner.FData.SessionId, null, this.Owner._SerachBoxPlaceInfo);
 
             [MethodImpl(MethodImplOptions.NoInlining)]
