@@ -179,7 +179,7 @@ namespace AstF
             sbTafsili.KeyFieldName = _tafsili.KeyFieldName;
             sbTafsili.Desc1FieldName = _tafsili.TafsiliCode.GridFieldName;
             sbTafsili.Desc2FieldName = _tafsili.TafsiliDesc.GridFieldName;
-            sbFifth.MethodGetData = new CustomControls.SearchBox.OnMethodGetData(searchSources.ShowPlaces2);
+            sbFifth.MethodGetData = new CustomControls.SearchBox.OnMethodGetData(searchSources.ShowFifthTafsilis);
             sbFifth.SetDataGrid = new CustomControls.SearchBox.OnSetDataGrid(_tafsili.SetDataGrid1);
             sbFifth.KeyFieldName = _tafsili.KeyFieldName;
             sbFifth.Desc1FieldName = _tafsili.TafsiliCode.GridFieldName;

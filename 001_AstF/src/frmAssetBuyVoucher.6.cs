@@ -102,7 +102,7 @@ namespace AstF
                 this.Owner._tafsili.MainShowSelect(this.Owner.FData.SessionId, null, this.Owner._SerachBoxPlaceInfo);
 
             [MethodImpl(MethodImplOptions.NoInlining)]
-            internal DataTable ShowPlaces2(string filterStr) => 
+            internal DataTable ShowFifthTafsilis(string filterStr) => 
                 this.Owner._tafsili.MainShowSelect(this.Owner.FData.SessionId, null, this.Owner._SerachBoxPlaceInfo);
 
             [MethodImpl(MethodImplOptions.NoInlining)]
