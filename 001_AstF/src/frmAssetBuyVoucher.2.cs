@@ -184,7 +184,7 @@ namespace AstF
             sbFifth.KeyFieldName = _tafsili.KeyFieldName;
             sbFifth.Desc1FieldName = _tafsili.TafsiliCode.GridFieldName;
             sbFifth.Desc2FieldName = _tafsili.TafsiliDesc.GridFieldName;
-            sbSixth.MethodGetData = new CustomControls.SearchBox.OnMethodGetData(searchSources.ShowPlaces3);
+            sbSixth.MethodGetData = new CustomControls.SearchBox.OnMethodGetData(searchSources.ShowSixthTafsilis);
             sbSixth.SetDataGrid = new CustomControls.SearchBox.OnSetDataGrid(_tafsili.SetDataGrid1);
             sbSixth.KeyFieldName = _tafsili.KeyFieldName;
             sbSixth.Desc1FieldName = _tafsili.TafsiliCode.GridFieldName;
