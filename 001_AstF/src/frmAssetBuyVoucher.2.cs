@@ -189,7 +189,7 @@ namespace AstF
             sbSixth.KeyFieldName = _tafsili.KeyFieldName;
             sbSixth.Desc1FieldName = _tafsili.TafsiliCode.GridFieldName;
             sbSixth.Desc2FieldName = _tafsili.TafsiliDesc.GridFieldName;
-            sbSeventh.MethodGetData = new CustomControls.SearchBox.OnMethodGetData(searchSources.ShowPlaces4);
+            sbSeventh.MethodGetData = new CustomControls.SearchBox.OnMethodGetData(searchSources.ShowSeventhTafsilis);
             sbSeventh.SetDataGrid = new CustomControls.SearchBox.OnSetDataGrid(_tafsili.SetDataGrid1);
             sbSeventh.KeyFieldName = _tafsili.KeyFieldName;
             sbSeventh.Desc1FieldName = _tafsili.TafsiliCode.GridFieldName;
