@@ -96,14 +96,14 @@ namespace AutoF
         private void frmProccessSession_Load(object sender, EventArgs e)
         {
             // Checking rdbYoumove fires its CheckedChanged handler, which loads the right grid.
-            // Show3 then loads the left grid.
+            // ShowSessionProcesses then loads the left grid.
             rdbYoumove.Checked = true;
-            Show3();
+            ShowSessionProcesses();
         }
 
         private void Grid2_Show()
         {
-            // Clears the filters left by Show3, since both loads share _Filter.
+            // Clears the filters left by ShowSessionProcesses, since both loads share _Filter.
             _Filter.Filters.ClearManualFilter();
             string erro = "";
             if (_TableInfo_Main.ShowForProcessSession(FData.SessionId, EntFilterType()) != null)
@@ -135,7 +135,7 @@ namespace AutoF
         /// Loads the processes already in this session into the left grid. Returns the table, or
         /// null when loading failed.
         /// </summary>
-        private object Show3()
+        private object ShowSessionProcesses()
         {
             string erro = "";
             _Filter.Filters.ClearManualFilter();
@@ -208,7 +208,7 @@ namespace AutoF
                 FData.MiddleLayer.MessageCenter.ShowMessageError("در حذف فرآیند مشکلی پیش آمده است", null);
             // The right grid is reloaded so removed processes can be listed there again.
             Grid2_Show();
-            Show3();
+            ShowSessionProcesses();
         }
 
         private void thisrButton_CheckedChanged(object sender, EventArgs e)
@@ -297,11 +297,11 @@ namespace AutoF
                 FData.MiddleLayer.MessageCenter.ShowMessage("هشدار: ثبت گردش برای یک فرآیند به دلیل خالی بودن مسئول پیگیری آن صورت نگرفت. برای اعمال عملیات مورد نظر به این فرآیندهای ابتدا مسئول گردش آن ها را انتخاب نمائید", true);
             }
 
-            // Keep the session row id across Show3 so the same row is selected again after the
+            // Keep the session row id across ShowSessionProcesses so the same row is selected again after the
             // reload.
             DataRow curRow = GridLeft.GetCurrentRow(false);
             object o = curRow == null ? null : curRow[tbSession.ProccessSessionId.GridFieldName];
-            Show3();
+            ShowSessionProcesses();
             if (curRow != null)
                 GridLeft.selectRow(tbSession.ProccessSessionId.GridFieldName, o);
         }
@@ -397,7 +397,7 @@ namespace AutoF
 
             DataRow curRow = GridLeft.GetCurrentRow(false);
             object o = curRow == null ? null : curRow[tbSession.ProccessSessionId.GridFieldName];
-            Show3();
+            ShowSessionProcesses();
             if (curRow != null)
                 GridLeft.selectRow(tbSession.ProccessSessionId.GridFieldName, o);
         }
