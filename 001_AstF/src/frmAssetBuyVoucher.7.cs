@@ -4,7 +4,7 @@ using BaseOperationClass.Common;
 
 namespace AstF
 {
-    /// <summary>The asset buy voucher's lists and helpers that its pieces use and no piece holds.</summary>
+    /// <summary>The asset buy voucher's common-info lists, its filter of one common type and the total of its costs.</summary>
     public partial class frmAssetBuyVoucher
     {
         private CommonInfo _commonInfo, _usageInfo, _materialInfo, _otherInfo, _carDocumentOwnerInfo;

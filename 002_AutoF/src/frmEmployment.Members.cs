@@ -2,7 +2,7 @@ using System;
 
 namespace AutoF
 {
-    // What frmEmployment's pieces read and no piece declares.
+    // frmEmployment's column of the application's lines and its Telegram button's handler.
     public partial class frmEmployment
     {
         /// <summary>The column of the application's lines that holds their application, by which LoadMainTable reads them.</summary>
