@@ -313,7 +313,7 @@ namespace AstF
                         reasonTitle = "پشتیبانی فنی";
                         break;
                 }
-                lblMuchHelpFullOld.Text = vMYtVhTUuR.Text = reasonTitle;
+                lblMuchHelpFullOld.Text = lblMuchWorked.Text = reasonTitle;
 
             // On insert the id is 0, so the key change below refers to no saved asset.
             int Id = (FFormStat == TFormStat.fsEdit) ? Convert.ToInt32(MainGrid.GetCurrentGridRow().Cells[_buyAsset.AssetID.GridFieldName].Value) : 0;

@@ -16,7 +16,7 @@ namespace AstF
         private CustomEdit txtVoucherNumber, txtAccVoucherNum, txtReferNumber, txtVoucherDesc, txtEditState, txtNoiKhareDetailDesc, txtAssetCode, txtAssetDesc, txtAssetDescL, txtLastAssetCode, txtTechnicalNo, txtQuantity, txtServiceGoodsCode, txtMuchHelpFullOld, txtMuchWorked, txtStartDate, txtStartField, txtTotalCost, txtBuyCost, txtPartCode, txtPartDesc, txtPartDescription, txtPartHelpFullOld, txtEstateAlphabet, txtEstateArea, txtEstateDocumentDescr, txtEstateDocumentPageNumber, txtEstateDocumentQty, txtEstateDocumentStorageNumber, txtEstateDocumentStorageStatus, txtEstateFollowNumber, txtEstateLetterNo, txtEstateLetterSubject, txtEstateMainPlaque, txtEstateNotaryCode, txtEstateNotaryPage, txtEstateNotaryRegCode, txtEstateOwnerAddress, txtEstateOwnerArea, txtEstateOwnerBlock, txtEstateOwnerFloor, txtEstateOwnerPostCode, txtEstateOwnerRegPart, txtEstateOwnerSide, txtEstateOwnerUnit, txtEstateSecPlaque, txtEstateSegment, txtEstateSellerAddress, txtEstateSellerName, txtEstateSellerPhone, txtCarAppointedItems, txtCarAxisQty, txtCarCapacity, txtCarChassisNumber, txtCarCylinderQty, txtCarDocumentDescr, txtCarDocumentPageNumber, txtCarDocumentQty, txtCarDocumentStorageNumber, txtCarDocumentStorageStatus, txtCarFollowNumber, txtCarFuelCard, txtCarLetterNo, txtCarLetterSubject, txtCarModel, txtCarMotorNumber, txtCarNotaryCode, txtCarNotaryPage, txtCarNotaryRegCode, txtCarPoliceNumber, txtCarSecretPlaque, txtCarSellerAddress, txtCarSellerName, txtCarSellerPhone, txtCarSpecificationCard, txtCarSpecifications, txtCarVINCode, txtCarWheelQty;
         private CustomMaskEdit dtVoucherDate, dtReferDate, dtReleaseDate, dtReceiveDate, dtDepComputeDate, mskDepInfo1, mskDepInfo2, mskPartReleaseDate, dtEstateLetterDate, dtEstateNotaryRegDate, dtCarLetterDate, dtCarMadeDate, dtCarNotaryRegDate;
         private SearchBox sbAssetCategory, sbAssetType, sbSeller, sbPartWorkUnit, sbMaterial, sbJamdar, sbConsumer, sbCostCenter, sbWorkStation, sbAssetPlace, sbProject, sbProjectCenter, sbTafsili, sbFifth, sbSixth, sbSeventh, sbEstateDocumentOwnerIdentity, sbEstateDocumentOwnershipType, sbEstateDocumentState, sbEstateDocumentType, sbEstateOwnerCity, sbEstateOwnerCountry, sbEstateOwnerState, sbEstateStatus, sbEstateUsage, sbCarColor, sbCarDocumentOwner, sbCarDocumentOwnerIdentity, sbCarDocumentOwnershipType, sbCarDocumentState, sbCarDocumentType, sbCarFuelType, sbCarMadeCountry, sbCarStatus, sbCarType, sbCarUsage, sbCarUsageType;
-        private Label lblDepreciationNote, lblDepreciationNoteDetail, lblMuchHelpFullOld, vMYtVhTUuR;
+        private Label lblDepreciationNote, lblDepreciationNoteDetail, lblMuchHelpFullOld, lblMuchWorked;
         private CustomCheckBox chkPartsIsCalibratable;
         private SearchBox sbAssetDetail;
         private StringGridEX gridAssetInfoAssist;
@@ -71,7 +71,7 @@ namespace AstF
                 lblDepreciationNote = new Label { Name = "lblDepreciationNote", AutoSize = true },
                 lblDepreciationNoteDetail = new Label { Name = "lblDepreciationNoteDetail", AutoSize = true },
                 lblMuchHelpFullOld = new Label { Name = "lblMuchHelpFullOld", AutoSize = true },
-                vMYtVhTUuR = new Label { Name = "vMYtVhTUuR", AutoSize = true } });
+                lblMuchWorked = new Label { Name = "lblMuchWorked", AutoSize = true } });
             Place(tabPageBuyInfo, new Control[] {
                 sbSeller = Box("sbSeller"),
                 txtTotalCost = Edit("txtTotalCost"),
