@@ -339,7 +339,7 @@ namespace BaseF2
                 _btnbaseShowOtherInfo.Text = "مشاهده سابقه اطلاعات";
                 _btnbaseShowOtherInfo.Name = "btnbaseShowOtherInfo";
                 _btnbaseShowOtherInfo.Image = Properties.Resources.View;
-                _baseCBOCommandBar.CommandClick += OnCommand17;
+                _baseCBOCommandBar.CommandClick += OnShowOtherInfoClick;
                 _baseCBOtherInfo.Commands.Insert(0, _btnbaseShowOtherInfo);
             }
         }

@@ -24,7 +24,7 @@ public partial class frmBase : RadForm
 		return "";
 	}
 
-	private void OnCommand17(object sender, CommandEventArgs e)
+	private void OnShowOtherInfoClick(object sender, CommandEventArgs e)
 	{
 		if (e.Command != _btnbaseShowOtherInfo)
 		{
