@@ -311,7 +311,7 @@ namespace BaseF2
                 _btnbaseShowPDF.Text = "نمایش فایلهای پی.دی.اف";
                 _btnbaseShowPDF.Name = "btnbaseShowPDF";
                 _btnbaseShowPDF.Image = Properties.Resources.file_extension_pdf;
-                _baseCBOCommandBar.CommandClick += OnCommand18;
+                _baseCBOCommandBar.CommandClick += OnShowPDFClick;
                 _baseCBOtherInfo.Commands.Insert(0, _btnbaseShowPDF);
             }
         }

@@ -55,7 +55,7 @@ public partial class frmBase : RadForm
 		}
 	}
 
-	private void OnCommand18(object sender, CommandEventArgs e)
+	private void OnShowPDFClick(object sender, CommandEventArgs e)
 	{
 		if (e.Command != _btnbaseShowPDF)
 		{
