@@ -382,7 +382,7 @@ namespace BaseF2
                 _btnbaseShowAccForm.Text = " حسابداری";
                 _btnbaseShowAccForm.Name = "btnbaseShowCmdihaString_Form";
                 _btnbaseShowAccForm.Image = Properties.Resources.Calendar_32x32;
-                _baseCBOCommandBar.CommandClick += OnCommand19;
+                _baseCBOCommandBar.CommandClick += OnShowAccFormClick;
                 _baseCBOtherInfo.Commands.Insert(0, _btnbaseShowAccForm);
             }
         }

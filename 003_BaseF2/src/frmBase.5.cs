@@ -146,7 +146,7 @@ public partial class frmBase : RadForm
 		}
 	}
 
-	private void OnCommand19(object sender, CommandEventArgs e)
+	private void OnShowAccFormClick(object sender, CommandEventArgs e)
 	{
 		if (e.Command != _btnbaseShowAccForm)
 		{
