@@ -368,7 +368,7 @@ namespace BaseF2
                 _btnbaseShowAlarm.Text = "هشدار پرونده";
                 _btnbaseShowAlarm.Name = "btnbaseShowAlarm";
                 _btnbaseShowAlarm.Image = Properties.Resources._1355808082_alert;
-                _baseCBOCommandBar.CommandClick += OnCommand20;
+                _baseCBOCommandBar.CommandClick += OnShowAlarmClick;
                 _baseCBOtherInfo.Commands.Insert(0, _btnbaseShowAlarm);
             }
         }

@@ -179,7 +179,7 @@ public partial class frmBase : RadForm
 		}
 	}
 
-	private void OnCommand20(object sender, CommandEventArgs e)
+	private void OnShowAlarmClick(object sender, CommandEventArgs e)
 	{
 		if (e.Command != _btnbaseShowAlarm)
 		{
