@@ -271,7 +271,7 @@ namespace BaseF2
                 _baseShowRalbetoTemplate.Text = "ساخت پیامک بر اساس قالب";
                 _baseShowRalbetoTemplate.Name = "dcShowRalbetoTemplateEmail";
                 _baseShowRalbetoTemplate.Image = Properties.Resources.email;
-                _baseCBOCommandBar.CommandClick += OnCommand21;
+                _baseCBOCommandBar.CommandClick += OnShowRalbetoTemplateClick;
                 _baseCBOtherInfo.Commands.Insert(0, _baseShowRalbetoTemplate);
             }
 

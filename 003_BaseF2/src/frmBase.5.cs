@@ -256,7 +256,7 @@ public partial class frmBase : RadForm
 		return result;
 	}
 
-	private void OnCommand21(object sender, CommandEventArgs e)
+	private void OnShowRalbetoTemplateClick(object sender, CommandEventArgs e)
 	{
 		if (e.Command == _baseShowRalbetoTemplate)
 		{
