@@ -257,7 +257,7 @@ namespace BaseF2
                 _baseShowEmailLog.Image = Properties.Resources.database_refresh;
                 // The click handler is attached to the command bar, not the command, so every
                 // handler gets all clicks and must check which command was clicked.
-                _baseCBOCommandBar.CommandClick += OnCommand22;
+                _baseCBOCommandBar.CommandClick += OnShowEmailLogClick;
                 _baseCBOtherInfo.Commands.Insert(0, _baseShowEmailLog);
             }
         }

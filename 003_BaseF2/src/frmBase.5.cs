@@ -266,7 +266,7 @@ public partial class frmBase : RadForm
 		}
 	}
 
-	private void OnCommand22(object sender, CommandEventArgs e)
+	private void OnShowEmailLogClick(object sender, CommandEventArgs e)
 	{
 		if (e.Command == _baseShowEmailLog)
 		{
