@@ -283,7 +283,7 @@ namespace BaseF2
                 _baseShowRalbetoSend.Text = "ارسال پیامک بین فروشنده و خریدار";
                 _baseShowRalbetoSend.Name = "baseShowRalbetoSend";
                 _baseShowRalbetoSend.Image = Properties.Resources.email_go;
-                _baseCBOCommandBar.CommandClick += OnCommand24;
+                _baseCBOCommandBar.CommandClick += OnShowRalbetoSendClick;
                 _baseCBOtherInfo.Commands.Insert(1, _baseShowRalbetoSend);
             }
         }

@@ -304,7 +304,7 @@ public partial class frmBase : RadForm
 		}
 	}
 
-	private void OnCommand24(object sender, CommandEventArgs e)
+	private void OnShowRalbetoSendClick(object sender, CommandEventArgs e)
 	{
 		if (e.Command == _baseShowRalbetoSend)
 		{
