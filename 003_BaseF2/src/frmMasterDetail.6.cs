@@ -446,7 +446,7 @@ namespace BaseF2
             // The operation object is rebuilt only when the selected reference's NodeType differs
             // from the cached one, so picking another reference of the same NodeType reuses the
             // existing instance; the old instance is disposed before being replaced.
-            if (Ggm57yjWRW != dtRefer.Rows[0]["NodeType"].ToString())
+            if (_referNodeType != dtRefer.Rows[0]["NodeType"].ToString())
             {
                 if (_referOperation != null)
                 {
@@ -454,7 +454,7 @@ namespace BaseF2
                     _referOperation = null;
                 }
                 _referOperation = (TBaseOperation)CreateClass(dtRefer.Rows[0]["ClassName1"].ToString(), dtRefer.Rows[0]["ClassName2"].ToString(), null);
-                Ggm57yjWRW = dtRefer.Rows[0]["NodeType"].ToString();
+                _referNodeType = dtRefer.Rows[0]["NodeType"].ToString();
             }
 
             if (TsU50WqFIT != null)

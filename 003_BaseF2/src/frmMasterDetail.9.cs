@@ -32,7 +32,7 @@ namespace BaseF2
         /// <summary>The operation of the voucher type chosen in sbRefer, rebuilt when its node type changes.</summary>
         protected BaseOperationClass.TBaseOperation _referOperation;
         /// <summary>The node type that _referOperation was built for.</summary>
-        private string Ggm57yjWRW;
+        private string _referNodeType;
         /// <summary>The control-query rows of the chosen reference.</summary>
         private System.Data.DataTable TsU50WqFIT;
         /// <summary>The caption of the voucher type chosen in sbRefer.</summary>
@@ -140,7 +140,7 @@ namespace BaseF2
                 _referOperation.Dispose();
                 _referOperation = null;
             }
-            Ggm57yjWRW = null;
+            _referNodeType = null;
             _referCaption = null;
         }
 
