@@ -321,7 +321,7 @@ namespace BaseF2
         protected virtual void InsertReferDet(DataTable dt, DataRow dr1, bool ClearRow, DataRow[] CustomRow, DataRow StringGridRow)
         {
             if (CustomRow == null)
-                CustomRow = TsU50WqFIT.Select("SearchBoxName='FForm'");
+                CustomRow = _referCtrlQuery.Select("SearchBoxName='FForm'");
             List<string> colNames = GetColumnNameForNotReferFill();
             List<string> colNames1 = new List<string>();
             //ستون هایی که نام یکسان دارند
@@ -457,18 +457,18 @@ namespace BaseF2
                 _referNodeType = dtRefer.Rows[0]["NodeType"].ToString();
             }
 
-            if (TsU50WqFIT != null)
+            if (_referCtrlQuery != null)
             {
-                TsU50WqFIT.Clear();
-                TsU50WqFIT.Dispose();
-                TsU50WqFIT = null;
+                _referCtrlQuery.Clear();
+                _referCtrlQuery.Dispose();
+                _referCtrlQuery = null;
             }
 
 
             // The control-query rows for the chosen reference are reloaded on every call,
             // including ControlType 7 rows, so InsertReferDet can fall back to the 'FForm' mapping
             // rows when no custom rows are passed in.
-            TsU50WqFIT = FData.MiddleLayer.Open_CtrlQuery(null, FData.SessionId,
+            _referCtrlQuery = FData.MiddleLayer.Open_CtrlQuery(null, FData.SessionId,
                 "select * from CtrlQuery where FormId=" + FFormInfo.FormId.ToString() + " and ColumnName='" +
                 sbRefer.KeyValue.ToString().Replace("'", "''") + "' and (ControlType=1 or ControlType=9 or ControlType=7)", out string mmm);
 

@@ -34,7 +34,7 @@ namespace BaseF2
         /// <summary>The node type that _referOperation was built for.</summary>
         private string _referNodeType;
         /// <summary>The control-query rows of the chosen reference.</summary>
-        private System.Data.DataTable TsU50WqFIT;
+        private System.Data.DataTable _referCtrlQuery;
         /// <summary>The caption of the voucher type chosen in sbRefer.</summary>
         private string _referCaption;
         /// <summary>Reset before each print so the report callbacks start without earlier state.</summary>
