@@ -15,7 +15,7 @@ namespace BaseF2
     public partial class frmControl : frmBase
     {
 
-        private sealed partial class hx
+        private sealed partial class ConstControlRun
         {
             internal void DoWork(object Asender, DoWorkEventArgs Ae)
             {

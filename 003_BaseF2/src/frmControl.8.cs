@@ -53,7 +53,7 @@ namespace BaseF2
         }
 
         /// <summary>The state of one run of the constant controls: the form, the controls and rows, the progress form and the result.</summary>
-        private sealed partial class hx
+        private sealed partial class ConstControlRun
         {
             internal frmControl Owner;
             internal DataTable ConstControl, ConDT, ResConDT;
