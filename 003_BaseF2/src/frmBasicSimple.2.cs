@@ -608,7 +608,7 @@ namespace BaseF2
                 if (_typeForm == EntityForm.VoucherType)
                 {
                     sbRefer.SearchTable = "vwVoucherType";
-                     fc = (SearchFormOutputData)ShowSearchForm(sbRefer, FData, new vwVoucherTypeFilterfrmBasicSimple3(_VouchTypes, true));
+                     fc = (SearchFormOutputData)ShowSearchForm(sbRefer, FData, new vwVoucherTypeFilter(_VouchTypes, true));
                 }
                 else if (_typeForm == EntityForm.EntityType)
                 {

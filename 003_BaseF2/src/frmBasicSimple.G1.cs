@@ -28,12 +28,12 @@ namespace BaseF2
         }
 
         /// <summary>The voucher types: with keepTypes those of voucherTypes, otherwise all but those.</summary>
-        class vwVoucherTypeFilterfrmBasicSimple3 : SearchTableFilter
+        class vwVoucherTypeFilter : SearchTableFilter
         {
             readonly string _voucherTypes;
             readonly bool _keepTypes;
 
-            public vwVoucherTypeFilterfrmBasicSimple3(string voucherTypes, bool keepTypes)
+            public vwVoucherTypeFilter(string voucherTypes, bool keepTypes)
             {
                 _voucherTypes = voucherTypes;
                 _keepTypes = keepTypes;
