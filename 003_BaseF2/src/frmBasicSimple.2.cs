@@ -613,7 +613,7 @@ namespace BaseF2
                 else if (_typeForm == EntityForm.EntityType)
                 {
                     sbRefer.SearchTable = "vwEntityType";
-                    fc = (SearchFormOutputData)ShowSearchForm(sbRefer, FData, new vwEntityTypeFilterfrmBasicSimple9());
+                    fc = (SearchFormOutputData)ShowSearchForm(sbRefer, FData, new vwEntityTypeFilter());
                 }
                 else
                 {

@@ -51,7 +51,7 @@ namespace BaseF2
         }
 
         /// <summary>Every entity type.</summary>
-        class vwEntityTypeFilterfrmBasicSimple9 : SearchTableFilter
+        class vwEntityTypeFilter : SearchTableFilter
         {
             public override string RowFilter { get { return ""; } }
         }
