@@ -618,7 +618,7 @@ namespace BaseF2
                 else
                 {
                     sbRefer.SearchTable = "vwReferDetail";
-                    fc = (SearchFormOutputData)ShowSearchForm(sbRefer, FData, new vwReferDetailFilterfrmBasicSimple11());
+                    fc = (SearchFormOutputData)ShowSearchForm(sbRefer, FData, new vwReferDetailFilter());
                 }
                 sbRefer.@Visible = true;
                 return fc;

@@ -57,7 +57,7 @@ namespace BaseF2
         }
 
         /// <summary>Every refer detail.</summary>
-        class vwReferDetailFilterfrmBasicSimple11 : SearchTableFilter
+        class vwReferDetailFilter : SearchTableFilter
         {
             public override string RowFilter { get { return ""; } }
         }
