@@ -50,8 +50,8 @@ public partial class frmBase : RadForm
 			FrmOtherVoucherInfo frmOtherVoucherInfo = new FrmOtherVoucherInfo(fData, fFormInfo.FormId, (!(operationClass is BaseOperationClass.SaleVoucher.SaleVoucher)) ? null : new int?(keyValue), (!(operationClass is BaseOperationClass.InvVoucher.InvVoucherHeader)) ? null : new int?(keyValue), (!(operationClass is BaseOperationClass.BuyVoucher.BuyVoucher)) ? null : new int?(keyValue));
 			// The new window's handle is registered as the parent form before it is shown; the RALBETO
 			// template and sent-history windows follow the same order.
-			FData.SetParentForm(((Control)frmOtherVoucherInfo).Handle.ToInt32());
-			((Control)frmOtherVoucherInfo).Show();
+			FData.SetParentForm(frmOtherVoucherInfo.Handle.ToInt32());
+			frmOtherVoucherInfo.Show();
 		}
 	}
 
@@ -261,8 +261,8 @@ public partial class frmBase : RadForm
 		if (e.Command == _baseShowRalbetoTemplate)
 		{
 			frmRalbetoTemplate obj = new frmRalbetoTemplate(FData, FFormInfo.FormId, "");
-			FData.SetParentForm(((Control)obj).Handle.ToInt32());
-			((Control)obj).Show();
+			FData.SetParentForm(obj.Handle.ToInt32());
+			obj.Show();
 		}
 	}
 
@@ -299,8 +299,8 @@ public partial class frmBase : RadForm
 				headerId = (this as frmBasicSimple).FOperationClass.GetKeyValue();
 			}
 			frmHistorySentOP obj = new frmHistorySentOP(FData, tableId, headerId, false);
-			FData.SetParentForm(((Control)obj).Handle.ToInt32());
-			((Control)obj).Show();
+			FData.SetParentForm(obj.Handle.ToInt32());
+			obj.Show();
 		}
 	}
 
