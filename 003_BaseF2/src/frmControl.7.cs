@@ -216,7 +216,7 @@ namespace BaseF2
             {
                 // -1 is a close signal. Any other value is a row index for the progress form.
                 if (Ae.ProgressPercentage == -1)
-                    ((Form)cp).Close();
+                    cp.Close();
                 else
                     cp.SetRowIndex(Ae.ProgressPercentage, Convert.ToInt32(Ae.UserState));
             }
@@ -226,7 +226,7 @@ namespace BaseF2
                 // On success the progress form closes. On failure it stays open in error mode so
                 // the user can see which row stopped.
                 if (Res)
-                    ((Form)cp).Close();
+                    cp.Close();
                 else
                     cp.ShowErrorMode();
                 bw.Dispose();
