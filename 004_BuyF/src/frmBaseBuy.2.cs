@@ -17,7 +17,7 @@ namespace BuyF
         #region Events
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        private void OnDetailGridValueChanged(object a, ChangedAnyValueEventArgs b)
+        private void OnDetailGridValueChanged(object sender, ChangedAnyValueEventArgs e)
         {
             // Any exception stops the remaining row updates without a message. The totals below
             // are still recalculated.
@@ -25,16 +25,16 @@ namespace BuyF
             {
                 // This block is skipped only when the change is a delete that came from a menu.
                 // Other deletes and all edits still recalculate.
-                if (!b.IsDelete || !(b.IsChangeWithMenu))
+                if (!e.IsDelete || !(e.IsChangeWithMenu))
                 {
-                    if (b.Column == DetailGrid.stringGrid.RootTable.Columns["SubstituteQuantity"] || b.Column == DetailGrid.stringGrid.RootTable.Columns["CurrencyPrice"])
+                    if (e.Column == DetailGrid.stringGrid.RootTable.Columns["SubstituteQuantity"] || e.Column == DetailGrid.stringGrid.RootTable.Columns["CurrencyPrice"])
                     {
                         // The total is CurrencyPrice times SubstituteQuantity, rounded to 5 places.
                         // For example, 12.5 × 4 = 50. Both cells are checked for DBNull first.
                         if (DetailGrid.stringGrid.CurrentRow.Cells["CurrencyPrice"].Value != DBNull.Value && DetailGrid.stringGrid.CurrentRow.Cells["SubstituteQuantity"].Value != DBNull.Value)
                             DetailGrid.stringGrid.CurrentRow.Cells["CurrencyTotalPrice"].Value = Math.Round(Convert.ToDecimal(DetailGrid.stringGrid.CurrentRow.Cells["CurrencyPrice"].Value) * Convert.ToDecimal(DetailGrid.stringGrid.CurrentRow.Cells["SubstituteQuantity"].Value), 5);
                     }
-                    if (b.Column == DetailGrid.stringGrid.RootTable.Columns["IncludeVat"])
+                    if (e.Column == DetailGrid.stringGrid.RootTable.Columns["IncludeVat"])
                     {
                         if (DetailGrid.stringGrid.CurrentRow.Cells["TotalPrice"].Value != DBNull.Value || DetailGrid.stringGrid.CurrentRow.Cells["TaxIDPer"].Value != DBNull.Value)
                         {
@@ -52,7 +52,7 @@ namespace BuyF
                             }
                         }
                     }
-                    if (b.Column == DetailGrid.stringGrid.RootTable.Columns["GoodCount"] && DetailGrid.stringGrid.CurrentRow.Cells["GoodID"].Value != DBNull.Value && Convert.ToInt32(DetailGrid.stringGrid.CurrentRow.Cells["GoodID"].Value) !=108001 && FData.SysSetting.InvSetting.PrimarySeconaryUnit_Related)
+                    if (e.Column == DetailGrid.stringGrid.RootTable.Columns["GoodCount"] && DetailGrid.stringGrid.CurrentRow.Cells["GoodID"].Value != DBNull.Value && Convert.ToInt32(DetailGrid.stringGrid.CurrentRow.Cells["GoodID"].Value) !=108001 && FData.SysSetting.InvSetting.PrimarySeconaryUnit_Related)
                     {
                         // When primary and secondary units are linked, DGoodCount is GoodCount
                         // divided by SubstituteQuantity. For example, 24 / 12 = 2. A zero or empty
@@ -68,13 +68,13 @@ namespace BuyF
                     }
                     // Changing a property column or the count recalculates quantities from the
                     // item properties.
-                    if (DetailGrid.stringGrid[b.Column.DataMember].InfoTag as Types.PropertyInfp != null || b.Column == DetailGrid.stringGrid.RootTable.Columns["GoodCount"])
+                    if (DetailGrid.stringGrid[e.Column.DataMember].InfoTag as Types.PropertyInfp != null || e.Column == DetailGrid.stringGrid.RootTable.Columns["GoodCount"])
                     {
                         CalculateQuanByProperty();
                     }
                     // Editing CurrencyTotalPrice directly is overwritten with GoodCount ×
                     // CurrencyPrice. For example, 3 × 2.5 = 7.5.
-                    if (b.Column == DetailGrid.stringGrid.RootTable.Columns["CurrencyTotalPrice"] && DetailGrid.stringGrid.CurrentRow.Cells["GoodCount"].Value != DBNull.Value && DetailGrid.stringGrid.CurrentRow.Cells["CurrencyPrice"].Value != DBNull.Value)
+                    if (e.Column == DetailGrid.stringGrid.RootTable.Columns["CurrencyTotalPrice"] && DetailGrid.stringGrid.CurrentRow.Cells["GoodCount"].Value != DBNull.Value && DetailGrid.stringGrid.CurrentRow.Cells["CurrencyPrice"].Value != DBNull.Value)
                     {
                         DetailGrid.stringGrid.CurrentRow.Cells["CurrencyTotalPrice"].Value = Math.Round(Convert.ToDecimal(DetailGrid.stringGrid.CurrentRow.Cells["GoodCount"].Value) * Convert.ToDecimal(DetailGrid.stringGrid.CurrentRow.Cells["CurrencyPrice"].Value), 5);
                     }
@@ -92,7 +92,7 @@ namespace BuyF
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        private void OnFormLoad(object a, EventArgs b)
+        private void OnFormLoad(object sender, EventArgs e)
         {
             // In the designer the bindings and menus are not built, because no data context exists
             // there.

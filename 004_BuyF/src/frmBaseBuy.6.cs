@@ -160,7 +160,7 @@ namespace BuyF
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void ConfigureDetectionSearch(object a)
+        private void ConfigureDetectionSearch(object sender)
         {
             DataRow dr = DetailGrid.stringGrid.GetCurrentRow(null);
             // The lambdas read dr and the detection type when the search runs, but dr is the row
@@ -359,7 +359,7 @@ namespace BuyF
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void RecalculateTotals(DataTable a)
+        private void RecalculateTotals(DataTable detailTable)
         {
             // Vouchers of this identity keep the total boxes untouched and skip all summing.
             if (_VoucherIdentityId == 160001)
@@ -379,7 +379,7 @@ namespace BuyF
             {
                 // Deleted rows are skipped because reading fields of a deleted DataRow throws.
                 // Null quantities or amounts are ignored by Sum, and an empty table gives 0.
-                var list = (from x in a.Rows.Cast<DataRow>()
+                var list = (from x in detailTable.Rows.Cast<DataRow>()
                             where x.RowState != DataRowState.Deleted
                             select new
                             {

@@ -113,9 +113,9 @@ namespace BuyF
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void OnCellMoving(Object a, CellMoveingEventArgs b)
+        private void OnCellMoving(Object sender, CellMoveingEventArgs e)
         {
-            if (b.CurrentColInfo.FieldName == _Main.Detail.BarCode.GridFieldName)
+            if (e.CurrentColInfo.FieldName == _Main.Detail.BarCode.GridFieldName)
             {
                 // Leaving the barcode cell runs the lookup. On failure the cursor goes to the next
                 // row, same column; on success it goes to the returned row, same column, so
@@ -123,14 +123,14 @@ namespace BuyF
                 Int32? rid = GetBarCodeInfo();
                 if (!rid.HasValue)
                 {
-                    b.NewRowID = Convert.ToInt32(DetailGrid.stringGrid.Row + 1);
-                    b.NewColInfo = b.CurrentColInfo;
-                    b.ManualMove = true;
+                    e.NewRowID = Convert.ToInt32(DetailGrid.stringGrid.Row + 1);
+                    e.NewColInfo = e.CurrentColInfo;
+                    e.ManualMove = true;
                     return;
                 }
-                b.NewRowID = Convert.ToInt32(rid.Value);
-                b.NewColInfo = b.CurrentColInfo;
-                b.ManualMove = true;
+                e.NewRowID = Convert.ToInt32(rid.Value);
+                e.NewColInfo = e.CurrentColInfo;
+                e.ManualMove = true;
             }
 
 
@@ -158,28 +158,28 @@ namespace BuyF
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void OnSelectedBoxChanged(Object a, SelectedBoxEventArgs b)
+        private void OnSelectedBoxChanged(Object sender, SelectedBoxEventArgs e)
         {
 
 
             // The selection branch runs for the goods box when service descriptions are hidden,
             // the service box when they are shown, or for any event of the reference box.
-            if (b.Type == SelectedBoxEventArgs.eType.Selected &&
-                ((b.SearchBox == sbServiceGood && !_ShowServiceDescColumn) ||
-                (b.SearchBox == sbService && _ShowServiceDescColumn)) ||
-                b.SearchBox == sbReferDet)
+            if (e.Type == SelectedBoxEventArgs.eType.Selected &&
+                ((e.SearchBox == sbServiceGood && !_ShowServiceDescColumn) ||
+                (e.SearchBox == sbService && _ShowServiceDescColumn)) ||
+                e.SearchBox == sbReferDet)
             {
                     UpdateQuantityColumns();
                     SetDetectionVisible();
                     // When stock is chosen per line, the stock saved in OnServiceGoodSearchLoading
                     // is written back into the row after a goods is picked.
-                    if (b.Type == SelectedBoxEventArgs.eType.Selected && b.SearchBox == sbServiceGood && _IsSelectStockFromDetail)
+                    if (e.Type == SelectedBoxEventArgs.eType.Selected && e.SearchBox == sbServiceGood && _IsSelectStockFromDetail)
                     {
-                        b.GridCurrentDataRow[_Main.Detail.StockId.GridFieldName] = _DetStockId.ToString();
-                        b.GridCurrentDataRow[_Main.Detail.DetStockDesc.GridFieldName] = _DetStockDesc == null ? "" : _DetStockDesc.ToString();
+                        e.GridCurrentDataRow[_Main.Detail.StockId.GridFieldName] = _DetStockId.ToString();
+                        e.GridCurrentDataRow[_Main.Detail.DetStockDesc.GridFieldName] = _DetStockDesc == null ? "" : _DetStockDesc.ToString();
                     }
                 }
-            else if (b.SearchBox == this.sbConsumeCenter)
+            else if (e.SearchBox == this.sbConsumeCenter)
             {
                     // Changing the consume center can change which detail columns apply, so
                     // visibility is recomputed for the current row and the whole grid.
@@ -191,19 +191,19 @@ namespace BuyF
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void OnCommandClick(Object a, CommandEventArgs b)
+        private void OnCommandClick(Object sender, CommandEventArgs e)
         {
-            if (b.Command == fourthCommand)
+            if (e.Command == fourthCommand)
             {
                 DoTashim(0);
                 return;
             }
-            if (b.Command == fifthCommand)
+            if (e.Command == fifthCommand)
             {
                 DoTashim(1);
                 return;
             }
-            if (b.Command == eighthCommand)
+            if (e.Command == eighthCommand)
             {
                 // The order-update window is created by name. Its first type argument is 9 for a
                 // buy invoice, 6 for a buy return and -1 otherwise; the later code argument is 1,
@@ -222,7 +222,7 @@ namespace BuyF
                 return;
             }
 
-            if (b.Command == ninthCommand)
+            if (e.Command == ninthCommand)
             {
                 // Payments are only shown for a saved invoice; in add-new mode there is no header
                 // id yet.
@@ -274,7 +274,7 @@ namespace BuyF
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void InitServiceGoodsFilter(Object a)
+        private void InitServiceGoodsFilter(Object sender)
         {
             methodInfo = new BaseOperationClass.TBaseOperation.TMethodInfo(FData.MiddleLayer);
             methodInfo.Filters.AddManualFilters(
@@ -285,26 +285,26 @@ namespace BuyF
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void InitVoucherTypeSearch(Object a)
+        private void InitVoucherTypeSearch(Object sender)
         {
             sbVoucherType.MethodGetData = LoadVoucherIdentityRows;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void InitBuyRequestPersonSearch(Object a)
+        private void InitBuyRequestPersonSearch(Object sender)
         {
             sbBuyRequestPerson.MethodGetData = LoadTafsiliForInvRows;
         }
 
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void InitPlaceRequestSearch(Object a)
+        private void InitPlaceRequestSearch(Object sender)
         {
             sbPlaceRequest.MethodGetData = LoadTafsiliTypeFilteredRows;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void OnServiceGoodSearchLoading(Object a)
+        private void OnServiceGoodSearchLoading(Object sender)
         {
             DataRow row = this.DetailGrid.stringGrid.GetCurrentRow();
             // The stock of the current row is remembered only when stock is chosen per line and
@@ -320,64 +320,64 @@ namespace BuyF
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void OnCustomCellStyle(Object a, DarwCustomCellStyleEventArgs b)
+        private void OnCustomCellStyle(Object sender, DarwCustomCellStyleEventArgs e)
         {
-            if (b.ColumnGridFieldName == _Main.Detail.SecUnitDesc.GridFieldName)
+            if (e.ColumnGridFieldName == _Main.Detail.SecUnitDesc.GridFieldName)
             {
-                b.SetBackColorToGray = true;
+                e.SetBackColorToGray = true;
             }
-            else if (b.ColumnGridFieldName == _Main.Detail.SecQuantity.GridFieldName)
+            else if (e.ColumnGridFieldName == _Main.Detail.SecQuantity.GridFieldName)
             {
                 // The second quantity cell is greyed when the second unit type is empty or is
                 // 108001 or 108004.
-                b.SetBackColorToGray = b.Row[_Main.Detail.SecUnitType.GridFieldName] == DBNull.Value ||
-                  b.Row[_Main.Detail.SecUnitType.GridFieldName] == null ||
-                    (Convert.ToInt32(b.Row[_Main.Detail.SecUnitType.GridFieldName]) == 108001 ||
-                     Convert.ToInt32(b.Row[_Main.Detail.SecUnitType.GridFieldName]) == 108004);
+                e.SetBackColorToGray = e.Row[_Main.Detail.SecUnitType.GridFieldName] == DBNull.Value ||
+                  e.Row[_Main.Detail.SecUnitType.GridFieldName] == null ||
+                    (Convert.ToInt32(e.Row[_Main.Detail.SecUnitType.GridFieldName]) == 108001 ||
+                     Convert.ToInt32(e.Row[_Main.Detail.SecUnitType.GridFieldName]) == 108004);
             }
-            else if (b.ColumnGridFieldName == _Main.Detail.RemainQuantity.GridFieldName)
+            else if (e.ColumnGridFieldName == _Main.Detail.RemainQuantity.GridFieldName)
             {
                 // Remain quantity is editable only for second unit type 108004; any other type, or
                 // none, is greyed.
-                b.SetBackColorToGray = b.Row[_Main.Detail.SecUnitType.GridFieldName] == DBNull.Value ||
-                   b.Row[_Main.Detail.SecUnitType.GridFieldName] == null ||
-                     !(Convert.ToInt32(b.Row[_Main.Detail.SecUnitType.GridFieldName]) == 108004);
+                e.SetBackColorToGray = e.Row[_Main.Detail.SecUnitType.GridFieldName] == DBNull.Value ||
+                   e.Row[_Main.Detail.SecUnitType.GridFieldName] == null ||
+                     !(Convert.ToInt32(e.Row[_Main.Detail.SecUnitType.GridFieldName]) == 108004);
             }
-            else if (b.ColumnGridFieldName.Contains("Detection_"))
+            else if (e.ColumnGridFieldName.Contains("Detection_"))
             {
-                b.SetBackColorToGray = _DetectionSetup.SetDetectionEnable(this.DetailGrid,
-                    b.Row, GetDetectionTypeId(), "ServiceGoodsId", DetectGoodsDt,
-                    b.ColumnGridFieldName, FData.SysSetting);
+                e.SetBackColorToGray = _DetectionSetup.SetDetectionEnable(this.DetailGrid,
+                    e.Row, GetDetectionTypeId(), "ServiceGoodsId", DetectGoodsDt,
+                    e.ColumnGridFieldName, FData.SysSetting);
             }
-            else if (b.ColumnGridFieldName.Contains("NetPriceNo"))
+            else if (e.ColumnGridFieldName.Contains("NetPriceNo"))
             {
-                b.SetBackColorToGray = true;
+                e.SetBackColorToGray = true;
             }
             // In account mode each detail-account cell is greyed unless its matching Has flag in
             // the row is true; an empty flag counts as false.
             if (Convert.ToBoolean(_Main.IsAccMode.Value))
             {
-                if (b.ColumnGridFieldName == _Main.Detail.DetTafsiliDesc.GridFieldName)
+                if (e.ColumnGridFieldName == _Main.Detail.DetTafsiliDesc.GridFieldName)
                 {
-                    b.SetBackColorToGray = !(b.Row[_Main.Detail.HasTafsili.GridFieldName].ToBoolDBNULL(false));
+                    e.SetBackColorToGray = !(e.Row[_Main.Detail.HasTafsili.GridFieldName].ToBoolDBNULL(false));
                 }
-                else if (b.ColumnGridFieldName == _Main.Detail.FifthDesc.GridFieldName)
+                else if (e.ColumnGridFieldName == _Main.Detail.FifthDesc.GridFieldName)
                 {
-                    b.SetBackColorToGray = !(b.Row[_Main.Detail.HasFifth.GridFieldName].ToBoolDBNULL(false));
+                    e.SetBackColorToGray = !(e.Row[_Main.Detail.HasFifth.GridFieldName].ToBoolDBNULL(false));
                 }
-                else if (b.ColumnGridFieldName == _Main.Detail.SixthDesc.GridFieldName)
+                else if (e.ColumnGridFieldName == _Main.Detail.SixthDesc.GridFieldName)
                 {
-                    b.SetBackColorToGray = !(b.Row[_Main.Detail.HasSixth.GridFieldName].ToBoolDBNULL(false));
+                    e.SetBackColorToGray = !(e.Row[_Main.Detail.HasSixth.GridFieldName].ToBoolDBNULL(false));
                 }
-                else if (b.ColumnGridFieldName == _Main.Detail.SeventhDesc.GridFieldName)
+                else if (e.ColumnGridFieldName == _Main.Detail.SeventhDesc.GridFieldName)
                 {
-                    b.SetBackColorToGray = !(b.Row[_Main.Detail.HasSeventh.GridFieldName].ToBoolDBNULL(false));
+                    e.SetBackColorToGray = !(e.Row[_Main.Detail.HasSeventh.GridFieldName].ToBoolDBNULL(false));
                 }
             }
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void OnDataChanged(Object a, EventArgs b)
+        private void OnDataChanged(Object sender, EventArgs e)
         {
             // An edit on a new record keeps add-new mode so it is still inserted, not updated.
             // Totals are recalculated on every change.
@@ -495,11 +495,11 @@ namespace BuyF
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void OnProviderSelected(Object a, SearchFormOutputData b)
+        private void OnProviderSelected(Object sender, SearchFormOutputData e)
         {
             // The provider code is kept only when a row was actually selected.
-            if (b.SelectRowCount > 0)
-                sbProvider.Tag = b.SelectRow.Rows[0]["PersonCode"];
+            if (e.SelectRowCount > 0)
+                sbProvider.Tag = e.SelectRow.Rows[0]["PersonCode"];
         }
     }
 }
