@@ -10,19 +10,19 @@ namespace BuyF
 {
     public partial class frmCMRProforma : BaseF2.frmMasterDetail
     {
-        private void OnDetailCellChanged(object a, ChangedAnyValueEventArgs b)
+        private void OnDetailCellChanged(object sender, ChangedAnyValueEventArgs e)
         {
             try
             {
                 // Recalculation is skipped only when the change is both a delete and made through
                 // the menu.
-                if (!b.IsDelete || !b.IsChangeWithMenu)
+                if (!e.IsDelete || !e.IsChangeWithMenu)
                 {
                     // The line amount is quantity × fee, rounded to 12 decimals. For example, 3 ×
                     // 2.5 gives 7.5.
-                    if (b.Column == DetailGrid.stringGrid.RootTable.Columns[_Main.Detail.Fee.FieldName] && ((Janus.Windows.GridEX.GridEX)DetailGrid.stringGrid).CurrentRow.Cells[_Main.Detail.Quantity.FieldName].Value != DBNull.Value)
+                    if (e.Column == DetailGrid.stringGrid.RootTable.Columns[_Main.Detail.Fee.FieldName] && ((Janus.Windows.GridEX.GridEX)DetailGrid.stringGrid).CurrentRow.Cells[_Main.Detail.Quantity.FieldName].Value != DBNull.Value)
                         ((Janus.Windows.GridEX.GridEX)DetailGrid.stringGrid).CurrentRow.Cells[_Main.Detail.RowMab.FieldName].Value = Math.Round(Convert.ToDecimal(((Janus.Windows.GridEX.GridEX)DetailGrid.stringGrid).CurrentRow.Cells[_Main.Detail.Quantity.FieldName].Value) * Convert.ToDecimal(((Janus.Windows.GridEX.GridEX)DetailGrid.stringGrid).CurrentRow.Cells[_Main.Detail.Fee.FieldName].Value), 12);
-                    if (b.Column == DetailGrid.stringGrid.RootTable.Columns[_Main.Detail.Quantity.FieldName] || b.Column == DetailGrid.stringGrid.RootTable.Columns[_Main.Detail.Fee.FieldName])
+                    if (e.Column == DetailGrid.stringGrid.RootTable.Columns[_Main.Detail.Quantity.FieldName] || e.Column == DetailGrid.stringGrid.RootTable.Columns[_Main.Detail.Fee.FieldName])
                     {
                         if (((Janus.Windows.GridEX.GridEX)DetailGrid.stringGrid).CurrentRow.Cells[_Main.Detail.Quantity.FieldName].Value != DBNull.Value && ((Janus.Windows.GridEX.GridEX)DetailGrid.stringGrid).CurrentRow.Cells[_Main.Detail.Fee.FieldName].Value != DBNull.Value)
                         {
@@ -38,7 +38,7 @@ namespace BuyF
                     // line amount divided by the conversion value; both must be set. For example,
                     // amount 1200 with change value 4 gives fee 300. A zero change value throws,
                     // the catch leaves the fee unchanged, and totals still refresh.
-                    if (b.Column == DetailGrid.stringGrid.RootTable.Columns[_Main.Detail.SecQuantity.FieldName] && ((Janus.Windows.GridEX.GridEX)DetailGrid.stringGrid).CurrentRow.Cells[_Main.Detail.RowMab.FieldName].Value != DBNull.Value && ((Janus.Windows.GridEX.GridEX)DetailGrid.stringGrid).CurrentRow.Cells[_Main.Detail.ChangeValue.FieldName].Value != DBNull.Value)
+                    if (e.Column == DetailGrid.stringGrid.RootTable.Columns[_Main.Detail.SecQuantity.FieldName] && ((Janus.Windows.GridEX.GridEX)DetailGrid.stringGrid).CurrentRow.Cells[_Main.Detail.RowMab.FieldName].Value != DBNull.Value && ((Janus.Windows.GridEX.GridEX)DetailGrid.stringGrid).CurrentRow.Cells[_Main.Detail.ChangeValue.FieldName].Value != DBNull.Value)
                     {
                         ((Janus.Windows.GridEX.GridEX)DetailGrid.stringGrid).CurrentRow.Cells[_Main.Detail.Fee.FieldName].Value = Math.Round(Convert.ToDecimal(((Janus.Windows.GridEX.GridEX)DetailGrid.stringGrid).CurrentRow.Cells[_Main.Detail.RowMab.FieldName].Value) / Convert.ToDecimal(((Janus.Windows.GridEX.GridEX)DetailGrid.stringGrid).CurrentRow.Cells[_Main.Detail.ChangeValue.FieldName].Value), 12);
                         if (txtCurrencyRate.Visible)
