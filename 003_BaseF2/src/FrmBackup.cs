@@ -62,7 +62,7 @@ namespace BaseF2
         /// </summary>
         /// <param name="a"></param>
         /// <param name="b"></param>
-        private void FrmBackup_Load(object a, EventArgs b)
+        private void FrmBackup_Load(object sender, EventArgs e)
         {
             SysValue _SysValue = new SysValue(this.FData.MiddleLayer);
             SessionInformation _SInfo = this.FData.MiddleLayer.GetSessionInfo(this.FData.SessionId);
@@ -139,7 +139,7 @@ namespace BaseF2
         /// </summary>
         /// <param name="a"></param>
         /// <param name="b"></param>
-        private void btnClose_Click(object a, EventArgs b)
+        private void btnClose_Click(object sender, EventArgs e)
         {
             // Closing asks for confirmation only when zipping is enabled. The form closes either
             // way; the answer only sets the cancel flag.
@@ -155,7 +155,7 @@ namespace BaseF2
         /// </summary>
         /// <param name="a"></param>
         /// <param name="b"></param>
-        private void btnBackup_Click(object a, EventArgs b)
+        private void btnBackup_Click(object sender, EventArgs e)
         {
 
             // A backup is never started with an empty path.
@@ -445,7 +445,7 @@ namespace BaseF2
         #endregion
         #region Events
 
-        private void Backup_Progress(object a, EventArgs b)
+        private void Backup_Progress(object sender, EventArgs e)
         {
             this._counter++;
             this.progressBar.Value = this._counter;
@@ -502,7 +502,7 @@ namespace BaseF2
             return result;
         }
 
-        private void btnSelectBackupFolder_Click(object a, EventArgs b)
+        private void btnSelectBackupFolder_Click(object sender, EventArgs e)
         {
             // txtBackupPath holds the full generated file path, so its parent is the folder that
             // is offered in the dialog.
@@ -517,11 +517,11 @@ namespace BaseF2
             }
         }
 
-        private void ZipOption_Changed(object a, EventArgs b)
+        private void ZipOption_Changed(object sender, EventArgs e)
         {
         }
 
-        private void chkZipFiles_CheckedChanged(object a, EventArgs b)
+        private void chkZipFiles_CheckedChanged(object sender, EventArgs e)
         {
             // The custom-name option and zip folder selection are available only while zipping is
             // checked.
@@ -529,7 +529,7 @@ namespace BaseF2
         }
 
 
-        private void btnSelectZipFolder_Click(object a, EventArgs b)
+        private void btnSelectZipFolder_Click(object sender, EventArgs e)
         {
             // The parent of the current zip file name text is used as the starting folder. The
             // chosen folder then replaces the file name text.
@@ -539,7 +539,7 @@ namespace BaseF2
                 this.txtZipFileName.Text = this.folderBrowserDialog.SelectedPath  ;
             }
         }
-        private void chkCustomZipName_CheckedChanged(object a, EventArgs b)
+        private void chkCustomZipName_CheckedChanged(object sender, EventArgs e)
         {
             // The zip file name can be edited only while a custom name is chosen, which also stops
             // ZipFiles from regenerating it.
@@ -550,14 +550,14 @@ namespace BaseF2
         /// </summary>
         /// <param name="a"></param>
         /// <param name="b"></param>
-        private void btnToggleNotZippedFiles_Click(object a, EventArgs b)
+        private void btnToggleNotZippedFiles_Click(object sender, EventArgs e)
         {
 
             // The list group is switched between the top of the panel and 179 pixels down.
             grpNotZippedFiles.Top = grpNotZippedFiles.Top == 0 ? 179 : 0;                     
         }
 
-        private void Backup_SetupDllComplete(object a, EventArgs b)
+        private void Backup_SetupDllComplete(object sender, EventArgs e)
         {
             this.FData.MiddleLayer.MessageCenter.ShowMessage("تهیه نسخه پشتیبان به صورت موفقیت آمیز ایجاد شد");
         }
@@ -565,7 +565,7 @@ namespace BaseF2
         /// <summary>
         /// به روز رسانی نام مسیر بک آپ گیری
         /// </summary>
-        private void Backup_BackupComplete(object a, EventArgs b)
+        private void Backup_BackupComplete(object sender, EventArgs e)
         {
             SysValueTable _SysValueTable = new SysValueTable(FData.MiddleLayer);
             // The folder part of the backup path is stored as the new default backup location. A
