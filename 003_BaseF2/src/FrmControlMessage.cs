@@ -110,7 +110,7 @@ namespace BaseF2
             customGrid1.gridMain.RootTable.Columns.Add(col1);
         }
 
-        void btnOk_Click(object a, EventArgs b)
+        void btnOk_Click(object sender, EventArgs e)
         {
             if (txtMessage.Text.Trim() == "")
                 FData.MiddleLayer.MessageCenter.ShowMessage("متن پیام نمی تواند خالی باشد"
@@ -244,17 +244,17 @@ namespace BaseF2
         /// Only the option that has just become checked updates the search box. This ignores the
         /// unchecking event that fires for the previously checked option.
         /// </summary>
-        void ConfigureControl(object a, EventArgs b)
+        void ConfigureControl(object sender, EventArgs e)
         {
-            if ((a as CustomRadioButton).Checked)
-                ConfigureUsers(a);
+            if ((sender as CustomRadioButton).Checked)
+                ConfigureUsers(sender);
         }
 
         /// <summary>
         /// The table passed in by the caller is cleared and disposed here, so the caller must not
         /// reuse it after the dialog closes.
         /// </summary>
-        void FrmControlMessage_FormClosed(object a, System.Windows.Forms.FormClosedEventArgs b)
+        void FrmControlMessage_FormClosed(object sender, System.Windows.Forms.FormClosedEventArgs e)
         {
             _TableList.Clear();
             _TableList.Dispose();
