@@ -64,7 +64,7 @@ namespace BaseF2
             }
         }
 
-        private void OnResultCellDoubleClick(object b, CellDoubleClickEventArgs a)
+        private void OnResultCellDoubleClick(object sender, CellDoubleClickEventArgs e)
         {
             DataRow dr = gridResult.GetCurrentRow(false);
             if (dr == null)
