@@ -138,13 +138,13 @@ namespace BaseF2
         }
 
         #region Run_ExceReport_report
-        private void ReportType_CheckedChanged(object a, EventArgs b)
+        private void ReportType_CheckedChanged(object sender, EventArgs e)
         {
-            if (!(a as Janus.Windows.EditControls.UIRadioButton).Checked) return;
+            if (!(sender as Janus.Windows.EditControls.UIRadioButton).Checked) return;
             string DBCommand = "";
             // 0 stands for the manager radio button and 1 for the general one. The switch below
             // uses the same numbers.
-            int SelectToolTimRtype = a == rbManagerReports ? 0 : 1;
+            int SelectToolTimRtype = sender == rbManagerReports ? 0 : 1;
             // Properties stay enabled for general reports. For manager reports they are enabled
             // only for users of the Manager or Manager_Expert type.
             cmdProperties.Enabled = (SelectToolTimRtype == 1 || FData.MiddleLayer.GetSessionInfo(FData.SessionId).UserType == eUserType.Manager_Expert || FData.MiddleLayer.GetSessionInfo(FData.SessionId).UserType == eUserType.Manager)
