@@ -601,9 +601,9 @@ namespace SaleF
         }
 
 
-        private void chkIsConsumePriceList_CheckedChanged(object a, EventArgs b)
+        private void chkIsConsumePriceList_CheckedChanged(object sender, EventArgs e)
         {
-            ShowHidePriceFee((a as CustomCheckBox).Checked);
+            ShowHidePriceFee((sender as CustomCheckBox).Checked);
         }
 
         #region Dispose
@@ -1145,7 +1145,7 @@ namespace SaleF
         }
         #endregion
 
-        private void LoadSelectedCustomGoodsGroup(object a, EventArgs b)
+        private void LoadSelectedCustomGoodsGroup(object sender, EventArgs e)
         {
             // Clearing the table first means a failed load leaves no groups from the previously
             // opened voucher.
