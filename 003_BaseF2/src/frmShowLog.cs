@@ -137,31 +137,31 @@ namespace BaseF2
         /// <summary>
         /// Reloads the whole log so the older superseded changes are added or removed.
         /// </summary>
-        void chkOldCancelBackUpCount_CheckedChanged(object a, EventArgs b)
+        void chkOldCancelBackUpCount_CheckedChanged(object sender, EventArgs e)
         {
             ShowLog(FIsShowMasterDetail);
         }
 
-        private void frmShowLog_Shown(object a, EventArgs b)
+        private void frmShowLog_Shown(object sender, EventArgs e)
         {
             ShowLog(FIsShowMasterDetail);
         }
 
-        private void MainGrid_SelectColumnSettingItem(object a, SelectColumnSettingItemEventArgs b)
+        private void MainGrid_SelectColumnSettingItem(object sender, SelectColumnSettingItemEventArgs e)
         {
-            if (b.Action == SelectColumnSettingItemEventArgs.eAction.Display)
+            if (e.Action == SelectColumnSettingItemEventArgs.eAction.Display)
             {
                 string s = string.Empty;
                 if (!FLogEvent.SetDataGrid1(MainGrid, null, ref s, null))
                     FData.MiddleLayer.MessageCenter.ShowMessage(s, false);
             }
-            else if (b.Action == SelectColumnSettingItemEventArgs.eAction.Save)
+            else if (e.Action == SelectColumnSettingItemEventArgs.eAction.Save)
             {
                 FindGridAndSaveColumn(MainGrid);
             }
         }
 
-        private void frmShowLog_FormClosed(object a, FormClosedEventArgs b)
+        private void frmShowLog_FormClosed(object sender, FormClosedEventArgs e)
         {
             // FLogEvent is created in ShowLog, which first runs on Shown.
             FLogEvent.Dispose();
