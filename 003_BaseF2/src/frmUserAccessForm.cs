@@ -198,7 +198,7 @@ namespace BaseF2
 
 
         #region Events
-        private void frmUserAccessForm_Load(object a, EventArgs b)
+        private void frmUserAccessForm_Load(object sender, EventArgs e)
         {
 
             _user = new BaseOperationClass.Common.User(FData.MiddleLayer);
@@ -265,7 +265,7 @@ namespace BaseF2
         /// <summary>
         /// Does nothing when the right grid has no rows.
         /// </summary>
-        private void btnOneToLeft_Click(object a, EventArgs b)
+        private void btnOneToLeft_Click(object sender, EventArgs e)
         {
             if (GridRigth.gridMain.RowCount <= 0) return;
 
@@ -677,11 +677,11 @@ namespace BaseF2
             return Error;
         }
 
-        private void btnMultiToLeft_Click(object a, EventArgs b)
+        private void btnMultiToLeft_Click(object sender, EventArgs e)
         {
         }
 
-        private void btnOneToRigth_Click(object a, EventArgs b)
+        private void btnOneToRigth_Click(object sender, EventArgs e)
         {
             string ids; string HostComputer; string EventName;
             CollectSelection(out ids, out HostComputer, out EventName, false);
