@@ -37,14 +37,14 @@ namespace BaseF2
             _FlowChartConstControl.SetDataGrid1(gridConstraints, _arrInfoColumnValue, ref str, dt);
         }
 
-        private void OnConstraintRowChanged(DataRow a)
+        private void OnConstraintRowChanged(DataRow row)
         {
-            if (a == null)
+            if (row == null)
                 return;
             // Each result entry is matched to the selected constraint by Name equal to the row's
             // Atom_Name; only the first match is used, so duplicate names after the first are
             // ignored.
-            IEnumerable<NameValue> datatable = _ResDt.Where(t => t.Name == a["Atom_Name"].ToString());
+            IEnumerable<NameValue> datatable = _ResDt.Where(t => t.Name == row["Atom_Name"].ToString());
             if (datatable != null && datatable.Count() > 0)
             {
                 // The entry's Value must be an object array holding the operation at index 0 and
@@ -60,7 +60,7 @@ namespace BaseF2
                 else
                     c?.SetDataGrid1(gridResult, null, ref s, (o[1] as DataTable));
                 // Like the call above, this line is skipped when index 0 holds no operation.
-                c?.AfterConstControlExec(Convert.ToInt32(a["Constraint_SetNumber"]));
+                c?.AfterConstControlExec(Convert.ToInt32(row["Constraint_SetNumber"]));
             }
         }
 
