@@ -284,7 +284,7 @@ namespace SaleF
 
 
 
-        private void sbSelectServiceGood_Showing(object a)
+        private void sbSelectServiceGood_Showing(object sender)
         {
             sbSelectServiceGood.MethodGetData = new SearchBox.OnMethodGetData(GetServiceGoodsForPriceList);
 
