@@ -88,7 +88,7 @@ namespace BaseF2
         /// Runs each time the document-type list opens. It preselects the current row's stored
         /// types, so the user edits the existing choice instead of starting over.
         /// </summary>
-        void searchBox1_Showing(object a)
+        void searchBox1_Showing(object sender)
         {
             // Cleared first so a selection from an earlier opening does not carry over when
             // nothing is remembered.
@@ -108,15 +108,15 @@ namespace BaseF2
         /// Keeps the row's IDs as text so the Showing handlers can rebuild the key arrays later. A
         /// null row leaves the last remembered values in place.
         /// </summary>
-        void MainGrid_CurrentRowChanged(DataRow a)
+        void MainGrid_CurrentRowChanged(DataRow row)
         {
-            if (a == null)
+            if (row == null)
                 return;
-            this.LastComVoucherTypeIDAssied = a[((FieldInfo)ResysFormRefer.ReferVoucherTypeId).GridFieldName].ToString();
-            this.LastFormIDAssied = a[((FieldInfo)ResysFormRefer.FormId).GridFieldName].ToString();
+            this.LastComVoucherTypeIDAssied = row[((FieldInfo)ResysFormRefer.ReferVoucherTypeId).GridFieldName].ToString();
+            this.LastFormIDAssied = row[((FieldInfo)ResysFormRefer.FormId).GridFieldName].ToString();
         }
 
-        void searchBox2_Showing(object a)
+        void searchBox2_Showing(object sender)
         {
             searchBox2.KeyValue = null;
             if (this.LastFormIDAssied != "")
