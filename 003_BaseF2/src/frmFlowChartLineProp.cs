@@ -425,9 +425,9 @@ namespace BaseF2
         /// A null entity list disables both the entity combo and the control grid, so no per-entity
         /// controls can be set.
         /// </summary>
-        private void LoadComboBox(object a)
+        private void LoadComboBox(object entities)
         {
-            if (a == null)
+            if (entities == null)
             {
                 cmbEntity.Enabled = false;
                 ConstControlGrid.Enabled = false;
@@ -436,7 +436,7 @@ namespace BaseF2
             {
                 cmbEntity.Enabled = true;
                 ConstControlGrid.Enabled = true;
-                cmbEntity.DataSource = a;
+                cmbEntity.DataSource = entities;
                 cmbEntity.DisplayMember = "Value";
                 cmbEntity.ValueMember = "Key";
             }
