@@ -249,14 +249,14 @@ namespace BuyF
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        void MainGrid_CurrentRowChanged(System.Data.DataRow a)
+        void MainGrid_CurrentRowChanged(System.Data.DataRow row)
         {
-            if (a == null) return;
-            ShowHideCenters(a);
-            ShowHideCenterB(a, true);
-            txtCurrency.Visible = txtMabMain.Visible = a[_Buy.CurrencyID.GridFieldName] != DBNull.Value && a[_Buy.CurrencyID.GridFieldName] != null && Convert.ToInt32(a[_Buy.CurrencyID.GridFieldName]) != 10000006;
+            if (row == null) return;
+            ShowHideCenters(row);
+            ShowHideCenterB(row, true);
+            txtCurrency.Visible = txtMabMain.Visible = row[_Buy.CurrencyID.GridFieldName] != DBNull.Value && row[_Buy.CurrencyID.GridFieldName] != null && Convert.ToInt32(row[_Buy.CurrencyID.GridFieldName]) != 10000006;
 
-            ShowHideOtherTafsili(Convert.ToInt32(a[_Buy.VoucherTypeId.GridFieldName]));
+            ShowHideOtherTafsili(Convert.ToInt32(row[_Buy.VoucherTypeId.GridFieldName]));
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
