@@ -250,8 +250,7 @@ namespace BaseF2
 
         public TBaseOperation.TMethodInfo GetFilter()
         {
-            TBaseOperation.TMethodInfo _TMethodInfo = new TBaseOperation.TMethodInfo(FData.MiddleLayer);
-            return _TMethodInfo;
+            return new TBaseOperation.TMethodInfo(FData.MiddleLayer);
         }
 
         /// <summary>

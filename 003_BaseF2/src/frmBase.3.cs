@@ -16,8 +16,7 @@ namespace BaseF2
         {
             // Searches nested containers too. Returns null when no control has the name, and
             // throws when more than one control anywhere in the tree shares it.
-            Control control = Controls.Find(objname, true).SingleOrDefault();
-            return control;
+            return Controls.Find(objname, true).SingleOrDefault();
         }
 
         protected void Raise<TEventArgs>(object source, string eventName, TEventArgs eventArgs) where TEventArgs: EventArgs

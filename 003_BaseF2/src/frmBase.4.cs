@@ -202,8 +202,7 @@ namespace BaseF2
             Type TestType = TestAssembly.GetType(ClassName, true);
             if (Param == null)
                 Param = new object[] { FData.MiddleLayer };
-            object o = Activator.CreateInstance(TestType, Param);
-            return o;
+            return Activator.CreateInstance(TestType, Param);
         }
 
         /// <summary>

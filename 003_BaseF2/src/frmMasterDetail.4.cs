@@ -562,8 +562,7 @@ namespace BaseF2
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         protected virtual DataTable GetHeaderDetailDt()
         {
-            DataTable dtReviewData = _operationclass.MainMDShow(FData.SessionId, _methodinfo, this._ShowVoucherPlaceInfo);
-            return dtReviewData;
+            return _operationclass.MainMDShow(FData.SessionId, _methodinfo, this._ShowVoucherPlaceInfo);
         }
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         protected virtual bool IsSetDataMdGrid()

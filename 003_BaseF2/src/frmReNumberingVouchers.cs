@@ -236,8 +236,7 @@ namespace BaseF2
 
         private string getOrderByField()
         {
-            string str = "";
-            return str;
+            return "";
         }
 
 
