@@ -312,7 +312,7 @@ public partial class frmBase : RadForm
 		}
 	}
 
-	private void OnLoad(object sender, EventArgs e)
+	private void frmBase_Shown(object sender, EventArgs e)
 	{
 		if (!DesignMode)
 		{

@@ -451,7 +451,7 @@ namespace BaseF2
             this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmBase_FormClosing);
             this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.frmBase_FormClosed);
             this.Load += new System.EventHandler(this.frmBase_Load);
-            this.Shown += new System.EventHandler(this.OnLoad);
+            this.Shown += new System.EventHandler(this.frmBase_Shown);
             this.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.OnKeyPress);
             this.Resize += new System.EventHandler(this.OnResize);
 
