@@ -142,11 +142,11 @@ namespace LansaRia
 		/// three boxes, so a part left untouched still counts.
 		/// </summary>
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		private void CalculateTotals(DataTable firstTable, DataTable secondTable, EAhM3LqBsQLms1pF5T mode)
+		private void CalculateTotals(DataTable firstTable, DataTable secondTable, CalculateTotalsMode mode)
 		{
 			try
 			{
-				if (mode == EAhM3LqBsQLms1pF5T.TotalLocked || mode == EAhM3LqBsQLms1pF5T.None)
+				if (mode == CalculateTotalsMode.TotalLocked || mode == CalculateTotalsMode.None)
 				{
 					if (firstTable == null)
 					{
@@ -159,7 +159,7 @@ namespace LansaRia
 						U4RMB6PMmO.Text = firstTable.Compute("Sum(Price)", "").ToString();
 					}
 				}
-				if (mode == EAhM3LqBsQLms1pF5T.Locked || mode == EAhM3LqBsQLms1pF5T.None)
+				if (mode == CalculateTotalsMode.Locked || mode == CalculateTotalsMode.None)
 				{
 					if (secondTable != null)
 					{
@@ -170,11 +170,11 @@ namespace LansaRia
 						((EditBase)EbdM1Ga1Re).Clear();
 					}
 				}
-				if (mode == EAhM3LqBsQLms1pF5T.Cash || mode == EAhM3LqBsQLms1pF5T.None)
+				if (mode == CalculateTotalsMode.Cash || mode == CalculateTotalsMode.None)
 				{
 					// In Cash mode the cash part is copied even when secondTable is null; in None
 					// mode it is cleared when secondTable is null.
-					if (mode == EAhM3LqBsQLms1pF5T.Cash || secondTable != null)
+					if (mode == CalculateTotalsMode.Cash || secondTable != null)
 					{
 						j39MtAvckn.Value = he0MhZ31Av.Value;
 					}

@@ -9,7 +9,7 @@ using Janus.Windows.UI.CommandBars;
 namespace LansaRia
 {
     /// <summary>The parts of the transfer document's totals that CalculateTotals fills.</summary>
-    public enum EAhM3LqBsQLms1pF5T { None, TotalLocked, Locked, Cash }
+    public enum CalculateTotalsMode { None, TotalLocked, Locked, Cash }
 
     /// <summary>
     /// The transfer document's controls that its pieces read and no designer creates: the document's
@@ -97,7 +97,7 @@ namespace LansaRia
         /// <summary>The totals of the cheques (first) and the deductions (second) shown anew.</summary>
         private void LableValue(DataTable first, DataTable second, eControlType type)
         {
-            CalculateTotals(first, second, EAhM3LqBsQLms1pF5T.None);
+            CalculateTotals(first, second, CalculateTotalsMode.None);
         }
 
         private void SetDirection()
