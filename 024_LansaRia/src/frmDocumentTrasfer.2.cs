@@ -29,8 +29,8 @@ namespace LansaRia
             _ScanWithArchive = true;
             // The document class must exist and be stored in _operationclass before any
             // AddRealation call below, because every binding goes through it.
-            T7OMyTIMwg = new TrhTransferDoc(FData.MiddleLayer);
-            _operationclass = T7OMyTIMwg;
+            _TransferDoc = new TrhTransferDoc(FData.MiddleLayer);
+            _operationclass = _TransferDoc;
 
             ((Janus.Windows.GridEX.GridEX)GridList.gridMain).FilterApplied += new EventHandler(GridList_FilterApplied);
 

@@ -24,7 +24,7 @@ namespace LansaRia
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		protected override void CreateGridColumn()
 		{
-			var detail = ((TrhDocumentHeader)T7OMyTIMwg).Detail;
+			var detail = ((TrhDocumentHeader)_TransferDoc).Detail;
 			CustomControls.ColumnInfo columnInfo = new CustomControls.ColumnInfo(((TBaseOperation.FieldInfo)detail.RowNum).FieldName, ((TBaseOperation.FieldInfo)detail.RowNum).Caption, ((TBaseOperation.FieldInfo)detail.RowNum).Width);
 			columnInfo.Visable = true;
 			columnInfo.ColumnType = CustomControls.ColumnInfo.eColumnType.Label;
@@ -317,7 +317,7 @@ namespace LansaRia
 		private void ApplyTransferType(int transferType)
 		{
 			((Control)sa5M6Vf2vi).Enabled = !Types.CustomExtensions.ExistIN(transferType, new int[2] { 86, 87 });
-			((TBaseOperation)T7OMyTIMwg).DeleteRelation((Control)sa5M6Vf2vi, "DetailAccountID");
+			((TBaseOperation)_TransferDoc).DeleteRelation((Control)sa5M6Vf2vi, "DetailAccountID");
 			dxHMY9UlK0.Enabled = transferType == 48 || transferType == 63;
 			((Control)HcGMQTpXjo).Visible = Types.CustomExtensions.ExistIN(transferType, new int[2] { 88, 71 });
 			((Control)V0rMZL1Ovi).Visible = !((Control)HcGMQTpXjo).Visible;
@@ -335,7 +335,7 @@ namespace LansaRia
 			case 71:
 			case 77:
 			case 78:
-				((TBaseOperation)T7OMyTIMwg).AddRealationWithUpdatevalue((TBaseOperation.FieldInfo)((TrhDocumentHeader)T7OMyTIMwg).BankAccountID, (Control)sa5M6Vf2vi, "Bankaccount_cod");
+				((TBaseOperation)_TransferDoc).AddRealationWithUpdatevalue((TBaseOperation.FieldInfo)((TrhDocumentHeader)_TransferDoc).BankAccountID, (Control)sa5M6Vf2vi, "Bankaccount_cod");
 				// Both branches give the same text, so type 71 gets no label of its own here.
 				sa5M6Vf2vi.LabelText = ((transferType == 71) ? "بانک و حساب " : "بانک و حساب ");
 				break;
@@ -343,7 +343,7 @@ namespace LansaRia
 			case 56:
 			case 86:
 			case 87:
-				((TBaseOperation)T7OMyTIMwg).AddRealationWithUpdatevalue((TBaseOperation.FieldInfo)((TrhDocumentHeader)T7OMyTIMwg).TafsiliId, (Control)sa5M6Vf2vi, "TafsiliCode");
+				((TBaseOperation)_TransferDoc).AddRealationWithUpdatevalue((TBaseOperation.FieldInfo)((TrhDocumentHeader)_TransferDoc).TafsiliId, (Control)sa5M6Vf2vi, "TafsiliCode");
 				sa5M6Vf2vi.LabelText = "تفصیلی";
 				break;
 			case 49:
@@ -351,13 +351,13 @@ namespace LansaRia
 			case 79:
 			case 80:
 			case 88:
-				((TBaseOperation)T7OMyTIMwg).AddRealationWithUpdatevalue((TBaseOperation.FieldInfo)((TrhDocumentHeader)T7OMyTIMwg).ToCashierCurrencyID, (Control)sa5M6Vf2vi, "CashierToCurrencyID");
+				((TBaseOperation)_TransferDoc).AddRealationWithUpdatevalue((TBaseOperation.FieldInfo)((TrhDocumentHeader)_TransferDoc).ToCashierCurrencyID, (Control)sa5M6Vf2vi, "CashierToCurrencyID");
 				sa5M6Vf2vi.LabelText = "شعبه";
 				break;
 			case 81:
 			case 82:
 			case 89:
-				((TBaseOperation)T7OMyTIMwg).AddRealationWithUpdatevalue((TBaseOperation.FieldInfo)((TrhDocumentHeader)T7OMyTIMwg).TankhahDarCurrencyID, (Control)sa5M6Vf2vi, "CashierCurrencyID");
+				((TBaseOperation)_TransferDoc).AddRealationWithUpdatevalue((TBaseOperation.FieldInfo)((TrhDocumentHeader)_TransferDoc).TankhahDarCurrencyID, (Control)sa5M6Vf2vi, "CashierCurrencyID");
 				sa5M6Vf2vi.LabelText = "شعبه";
 				break;
 			}

@@ -22,11 +22,11 @@ namespace LansaRia
         {
             // The deposit table is attached to the header before the base save so that it is saved
             // with the document.
-            T7OMyTIMwg.VariziDT = nh3MkruvUY;
+            _TransferDoc.VariziDT = nh3MkruvUY;
             var res = base.SaveChange(IsTempSave);
             if (res)
             {
-                OpenRP(T7OMyTIMwg.DocumentHeaderID.Value.ToInt());
+                OpenRP(_TransferDoc.DocumentHeaderID.Value.ToInt());
             }
             return res;
         }
@@ -43,7 +43,7 @@ namespace LansaRia
         {
             // The saved column tag includes the document type, so each type keeps its own last
             // choice for the source search.
-            sa5M6Vf2vi.TagSaveColumn = T7OMyTIMwg.Detail.DetailTafsiliId.FieldName + KgqMatc4Dm.KeyValue.ToString();
+            sa5M6Vf2vi.TagSaveColumn = _TransferDoc.Detail.DetailTafsiliId.FieldName + KgqMatc4Dm.KeyValue.ToString();
             int _cmbDocTyp = 0;
             // The document type decides where the source account comes from: tafsili accounts for
             // 50, 56, 86 and 87, cashiers for 49, 57, 79, 80 and 88, tankhah holders for 81, 82
@@ -119,9 +119,9 @@ namespace LansaRia
             // loaded lines.
             FixTafsiliSrc();
             ReSetVarizDatatableValue(DetailGrid.stringGrid.DataSource as DataTable, nh3MkruvUY, eUpdateDataType.TafsiliDescUpdateAllRow);
-            CalcRaasCheck(DetailGrid.stringGrid.DataSource as DataTable, T7OMyTIMwg.VoucherDate.Value==DBNull.Value|| T7OMyTIMwg.VoucherDate.Value == null ? "": T7OMyTIMwg.VoucherDate.Value.ToString());
-            SetForRecPayOrder(T7OMyTIMwg.RecPayOrderId.Value.ToInt() > 0, !T7OMyTIMwg.IsChequeSelected.Value.ToBoolDBNULL(false));
-            BtnAddToTankhahEnabled(T7OMyTIMwg.VoucherTypeID.Value.ToInt());
+            CalcRaasCheck(DetailGrid.stringGrid.DataSource as DataTable, _TransferDoc.VoucherDate.Value==DBNull.Value|| _TransferDoc.VoucherDate.Value == null ? "": _TransferDoc.VoucherDate.Value.ToString());
+            SetForRecPayOrder(_TransferDoc.RecPayOrderId.Value.ToInt() > 0, !_TransferDoc.IsChequeSelected.Value.ToBoolDBNULL(false));
+            BtnAddToTankhahEnabled(_TransferDoc.VoucherTypeID.Value.ToInt());
         }
         protected override int? GetVoucherIdentityForNumbering()
         {
@@ -135,9 +135,9 @@ namespace LansaRia
                 // A Tag of 2 hides the account code, bank branch and bank description columns,
                 // which do not apply to that kind of document.
                 int _vs = Convert.ToInt32(KgqMatc4Dm.Tag);
-                DetailGrid.stringGrid[T7OMyTIMwg.Detail.AccountCode.GridFieldName].Visable = (_vs != 2);
-                DetailGrid.stringGrid[T7OMyTIMwg.Detail.BankBranch.GridFieldName].Visable = (_vs != 2);
-                DetailGrid.stringGrid[T7OMyTIMwg.Detail.BankDesc.GridFieldName].Visable = (_vs != 2);
+                DetailGrid.stringGrid[_TransferDoc.Detail.AccountCode.GridFieldName].Visable = (_vs != 2);
+                DetailGrid.stringGrid[_TransferDoc.Detail.BankBranch.GridFieldName].Visable = (_vs != 2);
+                DetailGrid.stringGrid[_TransferDoc.Detail.BankDesc.GridFieldName].Visable = (_vs != 2);
             }
         }
 
@@ -184,9 +184,9 @@ namespace LansaRia
             }
             // History is shown only for lines that carry a cheque, meaning ChequeID is greater
             // than 0.
-            if (_dr[T7OMyTIMwg.Detail.ChequeID.GridFieldName].ToInt() > 0)
+            if (_dr[_TransferDoc.Detail.ChequeID.GridFieldName].ToInt() > 0)
             {
-                FrmCheckGardesh _frmCheckGardesh = new FrmCheckGardesh(FData, _dr[T7OMyTIMwg.Detail.ChequeID.GridFieldName].ToInt(), _dr[T7OMyTIMwg.Detail.DocNum.GridFieldName].ToStringDBNULL(), _dr[T7OMyTIMwg.Detail.MaturityDate.GridFieldName].ToStringDBNULL());
+                FrmCheckGardesh _frmCheckGardesh = new FrmCheckGardesh(FData, _dr[_TransferDoc.Detail.ChequeID.GridFieldName].ToInt(), _dr[_TransferDoc.Detail.DocNum.GridFieldName].ToStringDBNULL(), _dr[_TransferDoc.Detail.MaturityDate.GridFieldName].ToStringDBNULL());
                 FData.SetParentForm((int)_frmCheckGardesh.Handle);
                 _frmCheckGardesh.Show();
             }
@@ -232,13 +232,13 @@ namespace LansaRia
 
         private void DetailGridCellButtonClick(object sender, CellButtonClickEventArgs e)
         {
-            if (e.ColInfo.FieldName == T7OMyTIMwg.Detail.DetailDesc.GridFieldName)
+            if (e.ColInfo.FieldName == _TransferDoc.Detail.DetailDesc.GridFieldName)
                 {
                 OjrMo7lIeI.Show();
                 // The text from the chosen RP way is appended to the current line's description. A
                 // null cell is treated as empty text.
                 if (OjrMo7lIeI.KeyValue != null && OjrMo7lIeI.KeyValue != DBNull.Value)
-                    DetailGrid.stringGrid.CurrentRow.Cells[T7OMyTIMwg.Detail.DetailDesc.GridFieldName].Value = DetailGrid.stringGrid.CurrentRow.Cells[T7OMyTIMwg.Detail.DetailDesc.GridFieldName].Value?.ToString() + WBVMJOg0jX.GetRpWayDescription( FData.SessionId
+                    DetailGrid.stringGrid.CurrentRow.Cells[_TransferDoc.Detail.DetailDesc.GridFieldName].Value = DetailGrid.stringGrid.CurrentRow.Cells[_TransferDoc.Detail.DetailDesc.GridFieldName].Value?.ToString() + WBVMJOg0jX.GetRpWayDescription( FData.SessionId
                                                                     , false
                                                                     , Convert.ToInt32(OjrMo7lIeI.KeyValue)
                                                                     , GetNameValueForRpWayDesc()
@@ -295,20 +295,20 @@ namespace LansaRia
         {
             // Nothing is saved without an RP way or when the description is empty. The user must
             // confirm before the earlier address is replaced.
-            if (T7OMyTIMwg.RPWayId.Value == DBNull.Value
-                            || T7OMyTIMwg.RPWayId.Value == null
+            if (_TransferDoc.RPWayId.Value == DBNull.Value
+                            || _TransferDoc.RPWayId.Value == null
                             || I7pMGTVgsc.Text == "")
             {
                 return;
             }
-            if (!FData.MiddleLayer.MessageCenter.ShowMessage_YesNo("آیا می خواهید آدرس قبلی ثبت شده \n\n  " + T7OMyTIMwg.RPWayDesc.Value + "  \n\n با آدرس جدید جایگزین شود؟"))
+            if (!FData.MiddleLayer.MessageCenter.ShowMessage_YesNo("آیا می خواهید آدرس قبلی ثبت شده \n\n  " + _TransferDoc.RPWayDesc.Value + "  \n\n با آدرس جدید جایگزین شود؟"))
             {
                 return;
             }
             // Operations are cleared first so that nothing queued earlier is sent along with this
             // insert. A return value of 0 from MainInsert means no row was written.
             this.NUNM2B4fHh.Operations.Clear(); 
-            this.NUNM2B4fHh.RpWayId.Value = this.T7OMyTIMwg.RPWayId.Value;
+            this.NUNM2B4fHh.RpWayId.Value = this._TransferDoc.RPWayId.Value;
             this.NUNM2B4fHh.IsHeaderDesc.Value = true;
             this.NUNM2B4fHh.Description.Value = I7pMGTVgsc.Text;
             this.NUNM2B4fHh.Description2.Value = I7pMGTVgsc.Text;
@@ -329,8 +329,8 @@ namespace LansaRia
                 // This functionality code is passed to frmPayment unchanged and picks the payment
                 // mode there.
                 int _PayFuctionality = 2;
-                if (T7OMyTIMwg.RPWayId.Value == DBNull.Value
-                    || T7OMyTIMwg.RPWayId.Value == null)
+                if (_TransferDoc.RPWayId.Value == DBNull.Value
+                    || _TransferDoc.RPWayId.Value == null)
                 {
                     return;
                 }
@@ -344,7 +344,7 @@ namespace LansaRia
                     // 0.
                     _mablagh = (from n in _testx.Rows.Cast<DataRow>()
                                 where n["DetailAccountAccHesabTafsilType"].ToInt() != 1
-                                select n[T7OMyTIMwg.Detail.Mablagh.FieldName].ToDecimalDBNULL(0)).ToList().Sum();
+                                select n[_TransferDoc.Detail.Mablagh.FieldName].ToDecimalDBNULL(0)).ToList().Sum();
                     // The payment amount is the filtered line total plus the header amount plus
                     // the AMOUNT total of the deposit table. For example, lines 1,000 and 500, a
                     // header value of 200 and deposits of 300 give 2,000.
@@ -358,12 +358,12 @@ namespace LansaRia
                     _mablagh = 0;
                 }
                 frmPayment _PaymentFrm = new frmPayment(FData, 0
-                                                            , T7OMyTIMwg.DocumentHeaderID.Value.ToInt()
-                                                            , T7OMyTIMwg.TafsiliId.Value.ToInt()
-                                                            , (T7OMyTIMwg.TafsiliDesc.Value).ToString()
+                                                            , _TransferDoc.DocumentHeaderID.Value.ToInt()
+                                                            , _TransferDoc.TafsiliId.Value.ToInt()
+                                                            , (_TransferDoc.TafsiliDesc.Value).ToString()
                                                             , _mablagh
                                                             , _PayFuctionality
-                                                            , (T7OMyTIMwg.VoucherDate.Value).ToString());
+                                                            , (_TransferDoc.VoucherDate.Value).ToString());
                 FData.SetParentForm((int)_PaymentFrm.Handle);
                 _PaymentFrm.Show();
             }
@@ -391,9 +391,9 @@ namespace LansaRia
                 }
 
                 frmPaymentWay _frmPaymentWay = new frmPaymentWay(FData, frmPaymentWay.eDocStatShow.DocumentHeader,
-                                                    Convert.ToInt32(T7OMyTIMwg.DocumentHeaderID.Value),
+                                                    Convert.ToInt32(_TransferDoc.DocumentHeaderID.Value),
                                                     (DetailGrid.stringGrid.DataSource as DataTable),
-                                                    Convert.ToInt32(T7OMyTIMwg.VoucherTypeID.Value),
+                                                    Convert.ToInt32(_TransferDoc.VoucherTypeID.Value),
                                                     0,
                                                     nh3MkruvUY.Compute("SUM(AMOUNT)", "").ToDecimalDBNULL(0),
                                                     he0MhZ31Av.Value.ToDecimalDBNULL(0));

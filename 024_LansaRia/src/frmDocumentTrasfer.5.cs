@@ -45,7 +45,7 @@ namespace LansaRia
         protected void CreateRPGridColumn()
         {
             ColumnInfo pColinfo;
-            pColinfo = new ColumnInfo( ( ( FieldInfo ) T7OMyTIMwg.Detail.RowNum ).FieldName, ( ( FieldInfo ) T7OMyTIMwg.Detail.RowNum ).Caption, ( ( FieldInfo ) T7OMyTIMwg.Detail.RowNum ).Width ) {
+            pColinfo = new ColumnInfo( ( ( FieldInfo ) _TransferDoc.Detail.RowNum ).FieldName, ( ( FieldInfo ) _TransferDoc.Detail.RowNum ).Caption, ( ( FieldInfo ) _TransferDoc.Detail.RowNum ).Width ) {
                 Visable = true,
                 ColumnType = ColumnInfo.eColumnType.NonEntryColumn,
                 AutoNumber = true,
@@ -149,7 +149,7 @@ namespace LansaRia
                 // The rows are reloaded only when the base cancel succeeded, so the discarded
                 // edits are replaced by the stored rows of the current document; an empty header
                 // grid falls back to id 0.
-                OpenRP( GridTop.GridMain.RowCount == 0 ? 0 : ( ( FieldInfo ) T7OMyTIMwg.DocumentHeaderID ).Value.ToInt() );
+                OpenRP( GridTop.GridMain.RowCount == 0 ? 0 : ( ( FieldInfo ) _TransferDoc.DocumentHeaderID ).Value.ToInt() );
             }
 
             return pRes;

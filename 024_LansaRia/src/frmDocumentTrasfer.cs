@@ -26,7 +26,7 @@ namespace LansaRia
         private ComVoucherType BtSMKFxEYS;
         private AccTafsili sZBMMbijfr, JBjMUIC2QU, aGnMiLJYF2, iE2Muc4X6L;
         private TrhRPWay WBVMJOg0jX;
-        private TrhTransferDoc T7OMyTIMwg;
+        private TrhTransferDoc _TransferDoc;
         private TrhCashierCurrency AwTMcjgC9f;
         private TrhDocumentCheque p0ZMD5fd3a;
         private ComBankAccount gjWMbmFeDx;
