@@ -84,7 +84,7 @@ namespace LansaRia
             _operationclass.AddRealation(abIUTq4g4h.CurrencyRate, EcEiVks1IP, "");
             _operationclass.AddRealation(abIUTq4g4h.CashMab, acgiqTOZOB, "");
 
-            kNQUpP2gT4 = new ComVoucherType(FData.MiddleLayer);
+            _ComVoucherType = new ComVoucherType(FData.MiddleLayer);
             lookups.VoucherTypeInfo = new TBaseOperation.TMethodInfo(FData.MiddleLayer);
             // Only voucher type rows whose value equals 53 or 54 are offered. Changing this list
             // changes which types can be picked.
@@ -93,9 +93,9 @@ namespace LansaRia
             // to read. It is not applied through the ComVoucherType instance.
             lookups.VoucherTypeInfo.Filters.AddManualFilters("", voucherTypes, FilterInfo.eOperationType.Equal);
             OegUz2uyX7.MethodGetData = new SearchBox.OnMethodGetData(lookups.GetVoucherTypeData);
-            OegUz2uyX7.SetDataGrid = new SearchBox.OnSetDataGrid(kNQUpP2gT4.SetDataGrid1);
-            OegUz2uyX7.KeyFieldName = kNQUpP2gT4.KeyFieldName;
-            OegUz2uyX7.Desc1FieldName = kNQUpP2gT4.VoucherTypeDesc.GridFieldName;
+            OegUz2uyX7.SetDataGrid = new SearchBox.OnSetDataGrid(_ComVoucherType.SetDataGrid1);
+            OegUz2uyX7.KeyFieldName = _ComVoucherType.KeyFieldName;
+            OegUz2uyX7.Desc1FieldName = _ComVoucherType.VoucherTypeDesc.GridFieldName;
 
             ixyUjDp7l8 = new ComBank(FData.MiddleLayer);
             TvmiwURSag.MethodGetData = new SearchBox.OnMethodGetData(lookups.GetBankData);

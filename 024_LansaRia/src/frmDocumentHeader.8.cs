@@ -32,7 +32,7 @@ namespace LansaRia
             private long SessionId { get { return Owner.FData.SessionId; } }
 
             public DataTable GetDocumentChequeData(string filterStr) { return Owner.BranchCode(filterStr); }
-            public DataTable GetVoucherTypeData(string filterStr) { return Owner.kNQUpP2gT4.MainShow(SessionId, VoucherTypeInfo); }
+            public DataTable GetVoucherTypeData(string filterStr) { return Owner._ComVoucherType.MainShow(SessionId, VoucherTypeInfo); }
             public DataTable GetBankData(string filterStr) { return Owner.ixyUjDp7l8.MainShow(SessionId); }
             public DataTable GetLocationData(string filterStr) { return Owner.yKfUrpweSQ.MainShow(SessionId); }
             public DataTable GetTafsiliData(string filterStr) { return Owner.ShowlblPerson(filterStr); }

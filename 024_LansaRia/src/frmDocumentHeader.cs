@@ -21,7 +21,7 @@ namespace LansaRia
     {
         #region Fields
 
-        private ComVoucherType kNQUpP2gT4;
+        private ComVoucherType _ComVoucherType;
         private ComBank ixyUjDp7l8;
         private ComLocation yKfUrpweSQ;
         private TrhDocumentCheque ryNUvMUN1c;
