@@ -97,12 +97,12 @@ namespace LansaRia
             OegUz2uyX7.KeyFieldName = _ComVoucherType.KeyFieldName;
             OegUz2uyX7.Desc1FieldName = _ComVoucherType.VoucherTypeDesc.GridFieldName;
 
-            ixyUjDp7l8 = new ComBank(FData.MiddleLayer);
+            _ComBank = new ComBank(FData.MiddleLayer);
             TvmiwURSag.MethodGetData = new SearchBox.OnMethodGetData(lookups.GetBankData);
-            TvmiwURSag.NewRecordClass = ixyUjDp7l8;
-            TvmiwURSag.SetDataGrid = new SearchBox.OnSetDataGrid(ixyUjDp7l8.SetDataGrid1);
-            TvmiwURSag.KeyFieldName = ixyUjDp7l8.KeyFieldName;
-            TvmiwURSag.Desc1FieldName = ixyUjDp7l8.BankDesc.GridFieldName;
+            TvmiwURSag.NewRecordClass = _ComBank;
+            TvmiwURSag.SetDataGrid = new SearchBox.OnSetDataGrid(_ComBank.SetDataGrid1);
+            TvmiwURSag.KeyFieldName = _ComBank.KeyFieldName;
+            TvmiwURSag.Desc1FieldName = _ComBank.BankDesc.GridFieldName;
 
             yKfUrpweSQ = new ComLocation(FData.MiddleLayer);
             gO1igZytZx.MethodGetData = new SearchBox.OnMethodGetData(lookups.GetLocationData);

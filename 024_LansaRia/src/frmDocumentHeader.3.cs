@@ -166,7 +166,7 @@ namespace LansaRia
             ciDetail = new ColumnInfo(((FieldInfo)abIUTq4g4h.Detail.BankID).GridFieldName,
                                     ((FieldInfo)abIUTq4g4h.Detail.BankID).Caption,
                                     ((FieldInfo)abIUTq4g4h.Detail.BankID).Width)
-                                    {ReadOnly=true,ShowField = ((FieldInfo)ixyUjDp7l8.BankID).GridFieldName,
+                                    {ReadOnly=true,ShowField = ((FieldInfo)_ComBank.BankID).GridFieldName,
                                         Visable = false };
             DetailGrid.stringGrid.ColInfo.Add(ciDetail);
 

@@ -489,9 +489,9 @@ namespace LansaRia
         private void GridMainDetail_AfterInitialize(object sender)
         {
             searchBox2.MethodGetData = Banknik_GetData;
-            searchBox2.SetDataGrid = ixyUjDp7l8.SetDataGrid1;
-            searchBox2.KeyFieldName = ixyUjDp7l8.KeyFieldName;
-            searchBox2.Desc1FieldName = ixyUjDp7l8.BankDesc.GridFieldName;
+            searchBox2.SetDataGrid = _ComBank.SetDataGrid1;
+            searchBox2.KeyFieldName = _ComBank.KeyFieldName;
+            searchBox2.Desc1FieldName = _ComBank.BankDesc.GridFieldName;
         }
     }
 }

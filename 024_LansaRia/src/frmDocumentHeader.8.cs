@@ -33,7 +33,7 @@ namespace LansaRia
 
             public DataTable GetDocumentChequeData(string filterStr) { return Owner.BranchCode(filterStr); }
             public DataTable GetVoucherTypeData(string filterStr) { return Owner._ComVoucherType.MainShow(SessionId, VoucherTypeInfo); }
-            public DataTable GetBankData(string filterStr) { return Owner.ixyUjDp7l8.MainShow(SessionId); }
+            public DataTable GetBankData(string filterStr) { return Owner._ComBank.MainShow(SessionId); }
             public DataTable GetLocationData(string filterStr) { return Owner.yKfUrpweSQ.MainShow(SessionId); }
             public DataTable GetTafsiliData(string filterStr) { return Owner.ShowlblPerson(filterStr); }
             public DataTable GetFifthData(string filterStr) { return Owner.ShowlblJoressAccount(filterStr); }
@@ -143,7 +143,7 @@ namespace LansaRia
 
         private DataTable Banknik_GetData(string filterStr)
         {
-            return ixyUjDp7l8.MainShow(FData.SessionId);
+            return _ComBank.MainShow(FData.SessionId);
         }
 
         private DataTable PayTaskBox_GetData(string filterStr)

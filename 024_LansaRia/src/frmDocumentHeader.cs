@@ -22,7 +22,7 @@ namespace LansaRia
         #region Fields
 
         private ComVoucherType _ComVoucherType;
-        private ComBank ixyUjDp7l8;
+        private ComBank _ComBank;
         private ComLocation yKfUrpweSQ;
         private TrhDocumentCheque ryNUvMUN1c;
         private AccTafsili qFWUWlOJhk;
