@@ -104,12 +104,12 @@ namespace LansaRia
             TvmiwURSag.KeyFieldName = _ComBank.KeyFieldName;
             TvmiwURSag.Desc1FieldName = _ComBank.BankDesc.GridFieldName;
 
-            yKfUrpweSQ = new ComLocation(FData.MiddleLayer);
+            _ComLocation = new ComLocation(FData.MiddleLayer);
             gO1igZytZx.MethodGetData = new SearchBox.OnMethodGetData(lookups.GetLocationData);
-            gO1igZytZx.NewRecordClass = yKfUrpweSQ;
-            gO1igZytZx.SetDataGrid = new SearchBox.OnSetDataGrid(yKfUrpweSQ.SetDataGrid1);
-            gO1igZytZx.KeyFieldName = yKfUrpweSQ.KeyFieldName;
-            gO1igZytZx.Desc1FieldName = yKfUrpweSQ.LocationDesc.GridFieldName;
+            gO1igZytZx.NewRecordClass = _ComLocation;
+            gO1igZytZx.SetDataGrid = new SearchBox.OnSetDataGrid(_ComLocation.SetDataGrid1);
+            gO1igZytZx.KeyFieldName = _ComLocation.KeyFieldName;
+            gO1igZytZx.Desc1FieldName = _ComLocation.LocationDesc.GridFieldName;
 
             // Each detail-account box gets its own AccTafsili instance, so the four boxes keep
             // separate grid settings and new-record targets.

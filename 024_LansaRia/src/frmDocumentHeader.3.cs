@@ -203,7 +203,7 @@ namespace LansaRia
             ciDetail = new ColumnInfo(((FieldInfo)abIUTq4g4h.Detail.LocationID).GridFieldName,
                                       ((FieldInfo)abIUTq4g4h.Detail.LocationID).Caption,
                                       ((FieldInfo)abIUTq4g4h.Detail.LocationID).Width)
-                                      { ReadOnly = true, ShowField = ((FieldInfo)yKfUrpweSQ.LocationID).GridFieldName,
+                                      { ReadOnly = true, ShowField = ((FieldInfo)_ComLocation.LocationID).GridFieldName,
                                       Visable = false };
             DetailGrid.stringGrid.ColInfo.Add(ciDetail);
 

@@ -34,7 +34,7 @@ namespace LansaRia
             public DataTable GetDocumentChequeData(string filterStr) { return Owner.BranchCode(filterStr); }
             public DataTable GetVoucherTypeData(string filterStr) { return Owner._ComVoucherType.MainShow(SessionId, VoucherTypeInfo); }
             public DataTable GetBankData(string filterStr) { return Owner._ComBank.MainShow(SessionId); }
-            public DataTable GetLocationData(string filterStr) { return Owner.yKfUrpweSQ.MainShow(SessionId); }
+            public DataTable GetLocationData(string filterStr) { return Owner._ComLocation.MainShow(SessionId); }
             public DataTable GetTafsiliData(string filterStr) { return Owner.ShowlblPerson(filterStr); }
             public DataTable GetFifthData(string filterStr) { return Owner.ShowlblJoressAccount(filterStr); }
             public DataTable GetSixthData(string filterStr) { return Owner.ShowlblCreditAccount(filterStr); }

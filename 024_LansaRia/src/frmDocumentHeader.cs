@@ -23,7 +23,7 @@ namespace LansaRia
 
         private ComVoucherType _ComVoucherType;
         private ComBank _ComBank;
-        private ComLocation yKfUrpweSQ;
+        private ComLocation _ComLocation;
         private TrhDocumentCheque ryNUvMUN1c;
         private AccTafsili qFWUWlOJhk;
         private AccTafsili IVnUPM7YZa;
