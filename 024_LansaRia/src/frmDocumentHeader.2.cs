@@ -34,13 +34,13 @@ namespace LansaRia
             OpenDetail += new EventHandler(frmDocumentHeader_OpenDetail);
             GridList.gridMain.FilterApplied += new EventHandler(GridList_FilterApplied);
             UGdiyOxWOM.ShowDesc2 = false;
-            ryNUvMUN1c = new TrhDocumentCheque(FData.MiddleLayer);
+            _DocumentCheque = new TrhDocumentCheque(FData.MiddleLayer);
             // This box is keyed by LocationID and shows BranchCode, with the second description
             // turned off above.
             UGdiyOxWOM.MethodGetData = new SearchBox.OnMethodGetData(lookups.GetDocumentChequeData);
-            UGdiyOxWOM.SetDataGrid = new SearchBox.OnSetDataGrid(ryNUvMUN1c.SetDataGrid1);
-            UGdiyOxWOM.KeyFieldName = ryNUvMUN1c.LocationID.GridFieldName;
-            UGdiyOxWOM.Desc1FieldName = ryNUvMUN1c.BranchCode.GridFieldName;
+            UGdiyOxWOM.SetDataGrid = new SearchBox.OnSetDataGrid(_DocumentCheque.SetDataGrid1);
+            UGdiyOxWOM.KeyFieldName = _DocumentCheque.LocationID.GridFieldName;
+            UGdiyOxWOM.Desc1FieldName = _DocumentCheque.BranchCode.GridFieldName;
 
             // _operationclass must point at the receipt document before any AddRealation call,
             // because every binding below is registered on it.

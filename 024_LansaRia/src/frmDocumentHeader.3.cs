@@ -158,7 +158,7 @@ namespace LansaRia
                                                         ((FieldInfo)abIUTq4g4h.Detail.LocationDesc).GridFieldName});
             // ShowField names the column read from the branch search source, which can differ from
             // this grid's own column name.
-            ciDetail.ShowField = ((FieldInfo)ryNUvMUN1c.BranchCode).GridFieldName;
+            ciDetail.ShowField = ((FieldInfo)_DocumentCheque.BranchCode).GridFieldName;
             DetailGrid.stringGrid.ColInfo.Add(ciDetail);
 
             // Bank ID, bank code, location ID and location code are hidden and read-only; they are
@@ -191,13 +191,13 @@ namespace LansaRia
             ciDetail = new ColumnInfo(((FieldInfo)abIUTq4g4h.Detail.BankBranch).GridFieldName,
                                       ((FieldInfo)abIUTq4g4h.Detail.BankBranch).Caption,
                                       ((FieldInfo)abIUTq4g4h.Detail.BankBranch).Width){ReadOnly=false,
-                                      ShowField=((FieldInfo)ryNUvMUN1c.BankBranch).GridFieldName};
+                                      ShowField=((FieldInfo)_DocumentCheque.BankBranch).GridFieldName};
             DetailGrid.stringGrid.ColInfo.Add(ciDetail);
 
             ciDetail = new ColumnInfo(((FieldInfo)abIUTq4g4h.Detail.AccountCode).GridFieldName,
                                       ((FieldInfo)abIUTq4g4h.Detail.AccountCode).Caption,
                                       ((FieldInfo) abIUTq4g4h.Detail.AccountCode).Width){ ColumnType = ColumnInfo.eColumnType.Normal,
-                                       ShowField=((FieldInfo)ryNUvMUN1c.AccountCode).GridFieldName};
+                                       ShowField=((FieldInfo)_DocumentCheque.AccountCode).GridFieldName};
             DetailGrid.stringGrid.ColInfo.Add(ciDetail);
 
             ciDetail = new ColumnInfo(((FieldInfo)abIUTq4g4h.Detail.LocationID).GridFieldName,

@@ -24,7 +24,7 @@ namespace LansaRia
         private ComVoucherType _ComVoucherType;
         private ComBank _ComBank;
         private ComLocation _ComLocation;
-        private TrhDocumentCheque ryNUvMUN1c;
+        private TrhDocumentCheque _DocumentCheque;
         private AccTafsili qFWUWlOJhk;
         private AccTafsili IVnUPM7YZa;
         private AccTafsili NIFU5e3yLc;
