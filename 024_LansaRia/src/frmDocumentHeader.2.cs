@@ -113,13 +113,13 @@ namespace LansaRia
 
             // Each detail-account box gets its own AccTafsili instance, so the four boxes keep
             // separate grid settings and new-record targets.
-            qFWUWlOJhk = new AccTafsili(FData.MiddleLayer);
+            _Tafsili = new AccTafsili(FData.MiddleLayer);
             sooUnPfYXH.MethodGetData = new SearchBox.OnMethodGetData(lookups.GetTafsiliData);
-            sooUnPfYXH.NewRecordClass = qFWUWlOJhk;
-            sooUnPfYXH.SetDataGrid = new SearchBox.OnSetDataGrid(qFWUWlOJhk.SetDataGrid1);
-            sooUnPfYXH.KeyFieldName = qFWUWlOJhk.KeyFieldName;
-            sooUnPfYXH.Desc1FieldName = qFWUWlOJhk.TafsiliCode.GridFieldName;
-            sooUnPfYXH.Desc2FieldName = qFWUWlOJhk.TafsiliDesc.GridFieldName;
+            sooUnPfYXH.NewRecordClass = _Tafsili;
+            sooUnPfYXH.SetDataGrid = new SearchBox.OnSetDataGrid(_Tafsili.SetDataGrid1);
+            sooUnPfYXH.KeyFieldName = _Tafsili.KeyFieldName;
+            sooUnPfYXH.Desc1FieldName = _Tafsili.TafsiliCode.GridFieldName;
+            sooUnPfYXH.Desc2FieldName = _Tafsili.TafsiliDesc.GridFieldName;
 
             IVnUPM7YZa = new AccTafsili(FData.MiddleLayer);
             ccuU8fFIDK.MethodGetData = new SearchBox.OnMethodGetData(lookups.GetFifthData);

@@ -30,7 +30,7 @@ namespace LansaRia
         {
             // When HasCashMoeenTafsili(false) is true the list is filtered by
             // GetTazminiAccountId() instead of the account held in GBWU9Z7lZr.Tag.
-            return qFWUWlOJhk.ShowMoeenTafsili(FData.SessionId, (HasCashMoeenTafsili(false) ? GetTazminiAccountId() : (int)GBWU9Z7lZr.Tag), 0, null, _SerachBoxPlaceInfo);
+            return _Tafsili.ShowMoeenTafsili(FData.SessionId, (HasCashMoeenTafsili(false) ? GetTazminiAccountId() : (int)GBWU9Z7lZr.Tag), 0, null, _SerachBoxPlaceInfo);
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]

@@ -25,7 +25,7 @@ namespace LansaRia
         private ComBank _ComBank;
         private ComLocation _ComLocation;
         private TrhDocumentCheque _DocumentCheque;
-        private AccTafsili qFWUWlOJhk;
+        private AccTafsili _Tafsili;
         private AccTafsili IVnUPM7YZa;
         private AccTafsili NIFU5e3yLc;
         private AccTafsili GYDUFYdAw8;
