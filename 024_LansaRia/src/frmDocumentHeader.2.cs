@@ -121,13 +121,13 @@ namespace LansaRia
             sooUnPfYXH.Desc1FieldName = _Tafsili.TafsiliCode.GridFieldName;
             sooUnPfYXH.Desc2FieldName = _Tafsili.TafsiliDesc.GridFieldName;
 
-            IVnUPM7YZa = new AccTafsili(FData.MiddleLayer);
+            _Fifth = new AccTafsili(FData.MiddleLayer);
             ccuU8fFIDK.MethodGetData = new SearchBox.OnMethodGetData(lookups.GetFifthData);
-            ccuU8fFIDK.NewRecordClass = IVnUPM7YZa;
-            ccuU8fFIDK.SetDataGrid = new SearchBox.OnSetDataGrid(IVnUPM7YZa.SetDataGrid1);
-            ccuU8fFIDK.KeyFieldName = IVnUPM7YZa.KeyFieldName;
-            ccuU8fFIDK.Desc1FieldName = IVnUPM7YZa.TafsiliCode.GridFieldName;
-            ccuU8fFIDK.Desc2FieldName = IVnUPM7YZa.TafsiliDesc.GridFieldName;
+            ccuU8fFIDK.NewRecordClass = _Fifth;
+            ccuU8fFIDK.SetDataGrid = new SearchBox.OnSetDataGrid(_Fifth.SetDataGrid1);
+            ccuU8fFIDK.KeyFieldName = _Fifth.KeyFieldName;
+            ccuU8fFIDK.Desc1FieldName = _Fifth.TafsiliCode.GridFieldName;
+            ccuU8fFIDK.Desc2FieldName = _Fifth.TafsiliDesc.GridFieldName;
 
             NIFU5e3yLc = new AccTafsili(FData.MiddleLayer);
             ER2UOtvAFQ.MethodGetData = new SearchBox.OnMethodGetData(lookups.GetSixthData);

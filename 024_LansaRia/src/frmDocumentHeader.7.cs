@@ -38,7 +38,7 @@ namespace LansaRia
         {
             // GBWU9Z7lZr.Tag must hold a boxed int here, or the cast throws; this list uses role
             // 1, against 0, 2 and 3 in the lists beside it.
-            return IVnUPM7YZa.ShowMoeenTafsili(FData.SessionId, (int)GBWU9Z7lZr.Tag, 1, null, _SerachBoxPlaceInfo);
+            return _Fifth.ShowMoeenTafsili(FData.SessionId, (int)GBWU9Z7lZr.Tag, 1, null, _SerachBoxPlaceInfo);
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]

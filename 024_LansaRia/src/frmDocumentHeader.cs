@@ -26,7 +26,7 @@ namespace LansaRia
         private ComLocation _ComLocation;
         private TrhDocumentCheque _DocumentCheque;
         private AccTafsili _Tafsili;
-        private AccTafsili IVnUPM7YZa;
+        private AccTafsili _Fifth;
         private AccTafsili NIFU5e3yLc;
         private AccTafsili GYDUFYdAw8;
         /// <summary>
