@@ -129,13 +129,13 @@ namespace LansaRia
             ccuU8fFIDK.Desc1FieldName = _Fifth.TafsiliCode.GridFieldName;
             ccuU8fFIDK.Desc2FieldName = _Fifth.TafsiliDesc.GridFieldName;
 
-            NIFU5e3yLc = new AccTafsili(FData.MiddleLayer);
+            _Sixth = new AccTafsili(FData.MiddleLayer);
             ER2UOtvAFQ.MethodGetData = new SearchBox.OnMethodGetData(lookups.GetSixthData);
-            ER2UOtvAFQ.NewRecordClass = NIFU5e3yLc;
-            ER2UOtvAFQ.SetDataGrid = new SearchBox.OnSetDataGrid(NIFU5e3yLc.SetDataGrid1);
-            ER2UOtvAFQ.KeyFieldName = NIFU5e3yLc.KeyFieldName;
-            ER2UOtvAFQ.Desc1FieldName = NIFU5e3yLc.TafsiliCode.GridFieldName;
-            ER2UOtvAFQ.Desc2FieldName = NIFU5e3yLc.TafsiliDesc.GridFieldName;
+            ER2UOtvAFQ.NewRecordClass = _Sixth;
+            ER2UOtvAFQ.SetDataGrid = new SearchBox.OnSetDataGrid(_Sixth.SetDataGrid1);
+            ER2UOtvAFQ.KeyFieldName = _Sixth.KeyFieldName;
+            ER2UOtvAFQ.Desc1FieldName = _Sixth.TafsiliCode.GridFieldName;
+            ER2UOtvAFQ.Desc2FieldName = _Sixth.TafsiliDesc.GridFieldName;
 
             GYDUFYdAw8 = new AccTafsili(FData.MiddleLayer);
             eoBUHncsDG.MethodGetData = new SearchBox.OnMethodGetData(lookups.GetSeventhData);

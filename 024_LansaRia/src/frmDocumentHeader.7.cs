@@ -44,7 +44,7 @@ namespace LansaRia
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private DataTable ShowlblCreditAccount(string filterStr)
         {
-            return NIFU5e3yLc.ShowMoeenTafsili(FData.SessionId, (int)GBWU9Z7lZr.Tag, 2, null, _SerachBoxPlaceInfo);
+            return _Sixth.ShowMoeenTafsili(FData.SessionId, (int)GBWU9Z7lZr.Tag, 2, null, _SerachBoxPlaceInfo);
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]

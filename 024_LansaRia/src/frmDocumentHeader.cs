@@ -27,7 +27,7 @@ namespace LansaRia
         private TrhDocumentCheque _DocumentCheque;
         private AccTafsili _Tafsili;
         private AccTafsili _Fifth;
-        private AccTafsili NIFU5e3yLc;
+        private AccTafsili _Sixth;
         private AccTafsili GYDUFYdAw8;
         /// <summary>
         /// These two are protected, unlike the other lookup fields, so derived document windows can
