@@ -137,13 +137,13 @@ namespace LansaRia
             ER2UOtvAFQ.Desc1FieldName = _Sixth.TafsiliCode.GridFieldName;
             ER2UOtvAFQ.Desc2FieldName = _Sixth.TafsiliDesc.GridFieldName;
 
-            GYDUFYdAw8 = new AccTafsili(FData.MiddleLayer);
+            _Seventh = new AccTafsili(FData.MiddleLayer);
             eoBUHncsDG.MethodGetData = new SearchBox.OnMethodGetData(lookups.GetSeventhData);
-            eoBUHncsDG.NewRecordClass = GYDUFYdAw8;
-            eoBUHncsDG.SetDataGrid = new SearchBox.OnSetDataGrid(GYDUFYdAw8.SetDataGrid1);
-            eoBUHncsDG.KeyFieldName = GYDUFYdAw8.KeyFieldName;
-            eoBUHncsDG.Desc1FieldName = GYDUFYdAw8.TafsiliCode.GridFieldName;
-            eoBUHncsDG.Desc2FieldName = GYDUFYdAw8.TafsiliDesc.GridFieldName;
+            eoBUHncsDG.NewRecordClass = _Seventh;
+            eoBUHncsDG.SetDataGrid = new SearchBox.OnSetDataGrid(_Seventh.SetDataGrid1);
+            eoBUHncsDG.KeyFieldName = _Seventh.KeyFieldName;
+            eoBUHncsDG.Desc1FieldName = _Seventh.TafsiliCode.GridFieldName;
+            eoBUHncsDG.Desc2FieldName = _Seventh.TafsiliDesc.GridFieldName;
 
             tl6Uhy0xAC = new TrhRPWay(FData.MiddleLayer);
             // GBWU9Z7lZr sets no KeyFieldName or Desc1FieldName here, unlike the other boxes. Its

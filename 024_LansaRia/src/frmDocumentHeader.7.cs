@@ -50,7 +50,7 @@ namespace LansaRia
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private DataTable ShowCashOrShenavarAccount(string filterStr)
         {
-            return GYDUFYdAw8.ShowMoeenTafsili(FData.SessionId, (int)GBWU9Z7lZr.Tag, 3, null, _SerachBoxPlaceInfo);
+            return _Seventh.ShowMoeenTafsili(FData.SessionId, (int)GBWU9Z7lZr.Tag, 3, null, _SerachBoxPlaceInfo);
         }
         #endregion
 

@@ -28,7 +28,7 @@ namespace LansaRia
         private AccTafsili _Tafsili;
         private AccTafsili _Fifth;
         private AccTafsili _Sixth;
-        private AccTafsili GYDUFYdAw8;
+        private AccTafsili _Seventh;
         /// <summary>
         /// These two are protected, unlike the other lookup fields, so derived document windows can
         /// read and replace the pay order and bank account directly.
