@@ -145,12 +145,12 @@ namespace LansaRia
             eoBUHncsDG.Desc1FieldName = _Seventh.TafsiliCode.GridFieldName;
             eoBUHncsDG.Desc2FieldName = _Seventh.TafsiliDesc.GridFieldName;
 
-            tl6Uhy0xAC = new TrhRPWay(FData.MiddleLayer);
+            _TrhRPWay = new TrhRPWay(FData.MiddleLayer);
             // GBWU9Z7lZr sets no KeyFieldName or Desc1FieldName here, unlike the other boxes. Its
             // columns come from whatever SetDataGrid1 on TrhRPWay provides.
             GBWU9Z7lZr.MethodGetData = new SearchBox.OnMethodGetData(lookups.GetRPWayData);
-            GBWU9Z7lZr.NewRecordClass = tl6Uhy0xAC;
-            GBWU9Z7lZr.SetDataGrid = new SearchBox.OnSetDataGrid(tl6Uhy0xAC.SetDataGrid1);
+            GBWU9Z7lZr.NewRecordClass = _TrhRPWay;
+            GBWU9Z7lZr.SetDataGrid = new SearchBox.OnSetDataGrid(_TrhRPWay.SetDataGrid1);
 
             sqGUQRVK36 = new TrhCashierCurrency(FData.MiddleLayer);
             aqDiKqp3nW.NewRecordClass = sqGUQRVK36;

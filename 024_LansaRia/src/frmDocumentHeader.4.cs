@@ -126,16 +126,16 @@ namespace LansaRia
             // A null cell falls back to false, but a DBNull cell goes on to Convert.ToBoolean. The
             // first detail level is also enabled when HasCashMoeenTafsili(false) is true, even if
             // the account has no HasTafsili flag.
-            EnableDisableLevels(Convert.ToBoolean(e.SelectRow.Rows[0][tl6Uhy0xAC.HasTafsili.GridFieldName] != null ? e.SelectRow.Rows[0][tl6Uhy0xAC.HasTafsili.GridFieldName] : false) || HasCashMoeenTafsili(false)
-                                      , Convert.ToBoolean(e.SelectRow.Rows[0][tl6Uhy0xAC.HasFifth.GridFieldName] != null ? e.SelectRow.Rows[0][tl6Uhy0xAC.HasFifth.GridFieldName] : false)
-                                      , Convert.ToBoolean(e.SelectRow.Rows[0][tl6Uhy0xAC.HasSixth.GridFieldName] != null ? e.SelectRow.Rows[0][tl6Uhy0xAC.HasSixth.GridFieldName] : false)
-                                      , Convert.ToBoolean(e.SelectRow.Rows[0][tl6Uhy0xAC.HasSeventh.GridFieldName] != null ? e.SelectRow.Rows[0][tl6Uhy0xAC.HasSeventh.GridFieldName] : false));
+            EnableDisableLevels(Convert.ToBoolean(e.SelectRow.Rows[0][_TrhRPWay.HasTafsili.GridFieldName] != null ? e.SelectRow.Rows[0][_TrhRPWay.HasTafsili.GridFieldName] : false) || HasCashMoeenTafsili(false)
+                                      , Convert.ToBoolean(e.SelectRow.Rows[0][_TrhRPWay.HasFifth.GridFieldName] != null ? e.SelectRow.Rows[0][_TrhRPWay.HasFifth.GridFieldName] : false)
+                                      , Convert.ToBoolean(e.SelectRow.Rows[0][_TrhRPWay.HasSixth.GridFieldName] != null ? e.SelectRow.Rows[0][_TrhRPWay.HasSixth.GridFieldName] : false)
+                                      , Convert.ToBoolean(e.SelectRow.Rows[0][_TrhRPWay.HasSeventh.GridFieldName] != null ? e.SelectRow.Rows[0][_TrhRPWay.HasSeventh.GridFieldName] : false));
 
-            if(e.SelectRow.Rows[0][tl6Uhy0xAC.AccountId.GridFieldName] != null)
+            if(e.SelectRow.Rows[0][_TrhRPWay.AccountId.GridFieldName] != null)
             {
                 // GBWU9Z7lZr.Tag holds a column name after RPWayCode_GetData, and here it is
                 // replaced with the selected account id.
-                GBWU9Z7lZr.Tag = (int)e.SelectRow.Rows[0][tl6Uhy0xAC.AccountId.GridFieldName];
+                GBWU9Z7lZr.Tag = (int)e.SelectRow.Rows[0][_TrhRPWay.AccountId.GridFieldName];
             }
 
             if (FormStat == eFormStat.fsBrowse || FormStat == eFormStat.fsEdit)
@@ -154,11 +154,11 @@ namespace LansaRia
         private void RPWayCode_GetData(object sender)
         {
             GBWU9Z7lZr.MethodGetData = ShowVoucherPlaceInfo;
-            GBWU9Z7lZr.SetDataGrid = tl6Uhy0xAC.SetDataGrid1;
-            GBWU9Z7lZr.KeyFieldName = tl6Uhy0xAC.KeyFieldName;
-            GBWU9Z7lZr.Desc1FieldName = tl6Uhy0xAC.RPWayCode.GridFieldName;
-            GBWU9Z7lZr.Desc2FieldName = tl6Uhy0xAC.RPWayDesc.GridFieldName;
-            GBWU9Z7lZr.Tag = tl6Uhy0xAC.AccountId.GridFieldName;
+            GBWU9Z7lZr.SetDataGrid = _TrhRPWay.SetDataGrid1;
+            GBWU9Z7lZr.KeyFieldName = _TrhRPWay.KeyFieldName;
+            GBWU9Z7lZr.Desc1FieldName = _TrhRPWay.RPWayCode.GridFieldName;
+            GBWU9Z7lZr.Desc2FieldName = _TrhRPWay.RPWayDesc.GridFieldName;
+            GBWU9Z7lZr.Tag = _TrhRPWay.AccountId.GridFieldName;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]

@@ -20,7 +20,7 @@ namespace LansaRia
             // appended to the header text, never replacing it.
             if (e.SelectRowCount == 0)
                 return;
-            f9ciMXug6d.Text += tl6Uhy0xAC.GetRpWayDescription(this.FData.SessionId, true, Convert.ToInt32(e.SelectRow.Rows[0][((FieldInfo)niVUt0QDid.RpWayDescId).GridFieldName]), GetNameValueForRpWayDesc(), false);
+            f9ciMXug6d.Text += _TrhRPWay.GetRpWayDescription(this.FData.SessionId, true, Convert.ToInt32(e.SelectRow.Rows[0][((FieldInfo)niVUt0QDid.RpWayDescId).GridFieldName]), GetNameValueForRpWayDesc(), false);
         }
 
         private void _ucGridSearchDesc_CellButtonClick(object sender, CustomControls.CellButtonClickEventArgs e)
@@ -34,7 +34,7 @@ namespace LansaRia
                     // Appends to the existing cell text; a null cell counts as empty, so the
                     // description becomes the whole value.
                     gexCell.Value =
-                    gexCell.Value?.ToString() + tl6Uhy0xAC.
+                    gexCell.Value?.ToString() + _TrhRPWay.
                         GetRpWayDescription(this.FData.SessionId, false, (int)KdsibEJmqQ.KeyValue, GetNameValueForRpWayDesc(), false);
                 }
             }

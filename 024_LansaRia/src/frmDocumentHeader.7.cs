@@ -22,7 +22,7 @@ namespace LansaRia
         private DataTable ShowVoucherPlaceInfo(string a)
         {
             // The filter text is not used.
-            return tl6Uhy0xAC.MainShowSelect(FData.SessionId, null, _ShowVoucherPlaceInfo);
+            return _TrhRPWay.MainShowSelect(FData.SessionId, null, _ShowVoucherPlaceInfo);
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]

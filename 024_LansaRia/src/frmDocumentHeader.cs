@@ -34,7 +34,7 @@ namespace LansaRia
         /// read and replace the pay order and bank account directly.
         /// </summary>
         protected TrhPayOrder _PayOrder;
-        private TrhRPWay tl6Uhy0xAC;
+        private TrhRPWay _TrhRPWay;
         protected ComBankAccount _BankAccount;
         private TrhReceiveDoc abIUTq4g4h;
         private TrhVarizi I5xUx8OEpV;
