@@ -29,7 +29,7 @@ namespace LansaRia
             InitializeComponent();
             InitializeExtraControls();
             _ScanWithArchive = true;
-            abIUTq4g4h = new TrhReceiveDoc(FData.MiddleLayer);
+            _ReceiveDoc = new TrhReceiveDoc(FData.MiddleLayer);
             I5xUx8OEpV = new TrhVarizi(FData.MiddleLayer);
             OpenDetail += new EventHandler(frmDocumentHeader_OpenDetail);
             GridList.gridMain.FilterApplied += new EventHandler(GridList_FilterApplied);
@@ -44,45 +44,45 @@ namespace LansaRia
 
             // _operationclass must point at the receipt document before any AddRealation call,
             // because every binding below is registered on it.
-            _operationclass = abIUTq4g4h;
-            _operationclass.AddRealation(abIUTq4g4h.VoucherDate, dpVoucherDate, "");
-            _operationclass.AddRealation(abIUTq4g4h.VoucherNumber, txtVoucherNumber, "");
-            _operationclass.AddRealation(abIUTq4g4h.ReferDate, dpReferDate, "");
-            _operationclass.AddRealation(abIUTq4g4h.ReferNumber, txtReferNumber, "");
+            _operationclass = _ReceiveDoc;
+            _operationclass.AddRealation(_ReceiveDoc.VoucherDate, dpVoucherDate, "");
+            _operationclass.AddRealation(_ReceiveDoc.VoucherNumber, txtVoucherNumber, "");
+            _operationclass.AddRealation(_ReceiveDoc.ReferDate, dpReferDate, "");
+            _operationclass.AddRealation(_ReceiveDoc.ReferNumber, txtReferNumber, "");
             // AccountId and the three RPWay fields all bind to the same box, so one selection
             // there fills all four header fields.
-            _operationclass.AddRealation(abIUTq4g4h.AccountId, GBWU9Z7lZr, "");
-            _operationclass.AddRealation(abIUTq4g4h.RPWayId, GBWU9Z7lZr, "");
-            _operationclass.AddRealation(abIUTq4g4h.RPWayCode, GBWU9Z7lZr, "");
-            _operationclass.AddRealation(abIUTq4g4h.RPWayDesc, GBWU9Z7lZr, "");
+            _operationclass.AddRealation(_ReceiveDoc.AccountId, GBWU9Z7lZr, "");
+            _operationclass.AddRealation(_ReceiveDoc.RPWayId, GBWU9Z7lZr, "");
+            _operationclass.AddRealation(_ReceiveDoc.RPWayCode, GBWU9Z7lZr, "");
+            _operationclass.AddRealation(_ReceiveDoc.RPWayDesc, GBWU9Z7lZr, "");
             // Id and description pairs bind to a single box. The box holds the key, and the
             // description follows the selected row.
-            _operationclass.AddRealation(abIUTq4g4h.VoucherTypeID, OegUz2uyX7, "");
-            _operationclass.AddRealation(abIUTq4g4h.VoucherTypeDesc, OegUz2uyX7, "");
-            _operationclass.AddRealation(abIUTq4g4h.TafsiliId, sooUnPfYXH, "");
-            _operationclass.AddRealation(abIUTq4g4h.TafsiliCode, sooUnPfYXH, "");
-            _operationclass.AddRealation(abIUTq4g4h.TafsiliDesc, sooUnPfYXH, "");
-            _operationclass.AddRealation(abIUTq4g4h.FifthId, ccuU8fFIDK, "");
-            _operationclass.AddRealation(abIUTq4g4h.FifthCode, ccuU8fFIDK, "");
-            _operationclass.AddRealation(abIUTq4g4h.FifthDesc, ccuU8fFIDK, "");
-            _operationclass.AddRealation(abIUTq4g4h.SixthId, ER2UOtvAFQ, "");
-            _operationclass.AddRealation(abIUTq4g4h.SixthCode, ER2UOtvAFQ, "");
-            _operationclass.AddRealation(abIUTq4g4h.SixthDesc, ER2UOtvAFQ, "");
-            _operationclass.AddRealation(abIUTq4g4h.SeventhId, eoBUHncsDG, "");
-            _operationclass.AddRealation(abIUTq4g4h.SeventhCode, eoBUHncsDG, "");
-            _operationclass.AddRealation(abIUTq4g4h.SeventhDesc, eoBUHncsDG, "");
-            _operationclass.AddRealation(abIUTq4g4h.CashierCurrencyID, aqDiKqp3nW, "");
-            _operationclass.AddRealation(abIUTq4g4h.CashierFullName, aqDiKqp3nW, "");
-            _operationclass.AddRealation(abIUTq4g4h.VoucherDate, dpVoucherDate, "");
-            _operationclass.AddRealation(abIUTq4g4h.VoucherDesc, f9ciMXug6d, "");
-            _operationclass.AddRealation(abIUTq4g4h.VoucherNumber, txtVoucherNumber, "");
-            _operationclass.AddRealation(abIUTq4g4h.AccVoucherNum, l5Ricr5Pd6, "");
-            _operationclass.AddRealation(abIUTq4g4h.VoucherIdentityId, G95iu4Ikyi, "");
-            _operationclass.AddRealation(abIUTq4g4h.VoucherIdentityDesc, G95iu4Ikyi, "");
-            _operationclass.AddRealation(abIUTq4g4h.VoucherNature, rWYiJPxK6L, "");
-            _operationclass.AddRealation(abIUTq4g4h.VoucherNatureDesc, rWYiJPxK6L, "");
-            _operationclass.AddRealation(abIUTq4g4h.CurrencyRate, EcEiVks1IP, "");
-            _operationclass.AddRealation(abIUTq4g4h.CashMab, acgiqTOZOB, "");
+            _operationclass.AddRealation(_ReceiveDoc.VoucherTypeID, OegUz2uyX7, "");
+            _operationclass.AddRealation(_ReceiveDoc.VoucherTypeDesc, OegUz2uyX7, "");
+            _operationclass.AddRealation(_ReceiveDoc.TafsiliId, sooUnPfYXH, "");
+            _operationclass.AddRealation(_ReceiveDoc.TafsiliCode, sooUnPfYXH, "");
+            _operationclass.AddRealation(_ReceiveDoc.TafsiliDesc, sooUnPfYXH, "");
+            _operationclass.AddRealation(_ReceiveDoc.FifthId, ccuU8fFIDK, "");
+            _operationclass.AddRealation(_ReceiveDoc.FifthCode, ccuU8fFIDK, "");
+            _operationclass.AddRealation(_ReceiveDoc.FifthDesc, ccuU8fFIDK, "");
+            _operationclass.AddRealation(_ReceiveDoc.SixthId, ER2UOtvAFQ, "");
+            _operationclass.AddRealation(_ReceiveDoc.SixthCode, ER2UOtvAFQ, "");
+            _operationclass.AddRealation(_ReceiveDoc.SixthDesc, ER2UOtvAFQ, "");
+            _operationclass.AddRealation(_ReceiveDoc.SeventhId, eoBUHncsDG, "");
+            _operationclass.AddRealation(_ReceiveDoc.SeventhCode, eoBUHncsDG, "");
+            _operationclass.AddRealation(_ReceiveDoc.SeventhDesc, eoBUHncsDG, "");
+            _operationclass.AddRealation(_ReceiveDoc.CashierCurrencyID, aqDiKqp3nW, "");
+            _operationclass.AddRealation(_ReceiveDoc.CashierFullName, aqDiKqp3nW, "");
+            _operationclass.AddRealation(_ReceiveDoc.VoucherDate, dpVoucherDate, "");
+            _operationclass.AddRealation(_ReceiveDoc.VoucherDesc, f9ciMXug6d, "");
+            _operationclass.AddRealation(_ReceiveDoc.VoucherNumber, txtVoucherNumber, "");
+            _operationclass.AddRealation(_ReceiveDoc.AccVoucherNum, l5Ricr5Pd6, "");
+            _operationclass.AddRealation(_ReceiveDoc.VoucherIdentityId, G95iu4Ikyi, "");
+            _operationclass.AddRealation(_ReceiveDoc.VoucherIdentityDesc, G95iu4Ikyi, "");
+            _operationclass.AddRealation(_ReceiveDoc.VoucherNature, rWYiJPxK6L, "");
+            _operationclass.AddRealation(_ReceiveDoc.VoucherNatureDesc, rWYiJPxK6L, "");
+            _operationclass.AddRealation(_ReceiveDoc.CurrencyRate, EcEiVks1IP, "");
+            _operationclass.AddRealation(_ReceiveDoc.CashMab, acgiqTOZOB, "");
 
             _ComVoucherType = new ComVoucherType(FData.MiddleLayer);
             lookups.VoucherTypeInfo = new TBaseOperation.TMethodInfo(FData.MiddleLayer);
@@ -174,9 +174,9 @@ namespace LansaRia
             // The pay-order box gets a grid layout and key fields but no MethodGetData in this
             // method. Its rows must be supplied elsewhere before it can list anything.
             _PayOrder = new TrhPayOrder(FData.MiddleLayer);
-            _operationclass.AddRealation(abIUTq4g4h.RecPayOrderId, sbRecPay, "");
-            _operationclass.AddRealation(abIUTq4g4h.RecPayOrderNumber, sbRecPay, "");
-            _operationclass.AddRealation(abIUTq4g4h.RecPayOrderDate, sbRecPay, "");
+            _operationclass.AddRealation(_ReceiveDoc.RecPayOrderId, sbRecPay, "");
+            _operationclass.AddRealation(_ReceiveDoc.RecPayOrderNumber, sbRecPay, "");
+            _operationclass.AddRealation(_ReceiveDoc.RecPayOrderDate, sbRecPay, "");
             sbRecPay.SetDataGrid = new SearchBox.OnSetDataGrid(_PayOrder.SetDataGrid1);
             sbRecPay.KeyFieldName = _PayOrder.KeyFieldName;
             sbRecPay.Desc1FieldName = _PayOrder.VoucherNumber.GridFieldName;

@@ -81,24 +81,24 @@ namespace LansaRia
                 // a string with the same text finds no match and gets a null mobile.
                 DataRow mobile = IHvU15vFFU.MainTable.AsEnumerable().FirstOrDefault(p =>
                     Types.CustomExtensions.ToString(p[((FieldInfo)IHvU15vFFU.NationalCode).GridFieldName])
-                        .Equals(dr[((FieldInfo)abIUTq4g4h.NationalCode).GridFieldName]));
+                        .Equals(dr[((FieldInfo)_ReceiveDoc.NationalCode).GridFieldName]));
                 // Each header row is selected in the top grid before its row is built, so the
                 // detail grid reflects that header while the loop runs.
-                GridTop.selectRow(((FieldInfo)abIUTq4g4h.DocumentHeaderID).GridFieldName,
-                    dr[((BaseOperationClass.TBaseOperation.FieldInfo)abIUTq4g4h.DocumentHeaderID).GridFieldName]);
+                GridTop.selectRow(((FieldInfo)_ReceiveDoc.DocumentHeaderID).GridFieldName,
+                    dr[((BaseOperationClass.TBaseOperation.FieldInfo)_ReceiveDoc.DocumentHeaderID).GridFieldName]);
                 // Column order must match the dtRalbeto columns defined above: Family, Mobile,
                 // RowNumber, DocTypeDesc, DocNumber, DocPrice, MaturityDate, MaturityDateCount,
                 // SumPrice.
                 dtRalbeto.Rows.Add(
-                    dr[((BaseOperationClass.TBaseOperation.FieldInfo)abIUTq4g4h.TafsiliDesc).GridFieldName],
+                    dr[((BaseOperationClass.TBaseOperation.FieldInfo)_ReceiveDoc.TafsiliDesc).GridFieldName],
                     mobile != null ? mobile[((FieldInfo) IHvU15vFFU.Mobile).GridFieldName] : null,
                     CustomExtensions.ToInt(dr["RowNumber"],0),
-                    dr[((BaseOperationClass.TBaseOperation.FieldInfo)abIUTq4g4h.TafsiliDesc).GridFieldName],
-                    rl[((BaseOperationClass.TBaseOperation.FieldInfo)abIUTq4g4h.Detail.DocNum).GridFieldName],
-                    rl[((BaseOperationClass.TBaseOperation.FieldInfo)abIUTq4g4h.Detail.DocPrice).GridFieldName],
-                    rl[((BaseOperationClass.TBaseOperation.FieldInfo)abIUTq4g4h.Detail.MaturityDate).GridFieldName],
+                    dr[((BaseOperationClass.TBaseOperation.FieldInfo)_ReceiveDoc.TafsiliDesc).GridFieldName],
+                    rl[((BaseOperationClass.TBaseOperation.FieldInfo)_ReceiveDoc.Detail.DocNum).GridFieldName],
+                    rl[((BaseOperationClass.TBaseOperation.FieldInfo)_ReceiveDoc.Detail.DocPrice).GridFieldName],
+                    rl[((BaseOperationClass.TBaseOperation.FieldInfo)_ReceiveDoc.Detail.MaturityDate).GridFieldName],
                     rowCount,
-                    dr[((BaseOperationClass.TBaseOperation.FieldInfo)abIUTq4g4h.SumPrice).GridFieldName]);
+                    dr[((BaseOperationClass.TBaseOperation.FieldInfo)_ReceiveDoc.SumPrice).GridFieldName]);
             }
             frmRalbetoProgress frmRalbeto = new frmRalbetoProgress(FData, FFormInfo.FormId, dtRalbeto, "VarizCheq", "Varizcheque");
             frmRalbeto.ShowDialog();
@@ -114,48 +114,48 @@ namespace LansaRia
             #region Details
             // The row number column uses FieldName rather than GridFieldName and is auto-numbered
             // and read-only, so it is computed by the grid and not taken from the data.
-            ColumnInfo ciDetail = new ColumnInfo(((FieldInfo)abIUTq4g4h.Detail.RowNum).FieldName,
-                                                 ((FieldInfo)abIUTq4g4h.Detail.RowNum).Caption,
-                                                 ((FieldInfo)abIUTq4g4h.Detail.RowNum).Width) { Visable = true, ColumnType = ColumnInfo.eColumnType.Normal ,AutoNumber = true,ReadOnly = true};
+            ColumnInfo ciDetail = new ColumnInfo(((FieldInfo)_ReceiveDoc.Detail.RowNum).FieldName,
+                                                 ((FieldInfo)_ReceiveDoc.Detail.RowNum).Caption,
+                                                 ((FieldInfo)_ReceiveDoc.Detail.RowNum).Width) { Visable = true, ColumnType = ColumnInfo.eColumnType.Normal ,AutoNumber = true,ReadOnly = true};
 
             DetailGrid.stringGrid.ColInfo.Add(ciDetail);
 
             // The detail ID column carries only the key flag, with no caption or width, so it
             // identifies rows without being laid out for display.
-            ciDetail = new ColumnInfo(((FieldInfo)abIUTq4g4h.Detail.DocumentDetailID).GridFieldName) { IsKey = true };
+            ciDetail = new ColumnInfo(((FieldInfo)_ReceiveDoc.Detail.DocumentDetailID).GridFieldName) { IsKey = true };
             DetailGrid.stringGrid.ColInfo.Add(ciDetail);
 
-            ciDetail = new ColumnInfo(((FieldInfo)abIUTq4g4h.Detail.Serial).GridFieldName,
-                                      ((FieldInfo)abIUTq4g4h.Detail.Serial).Caption,
-                                      ((FieldInfo)abIUTq4g4h.Detail.Serial).Width);
+            ciDetail = new ColumnInfo(((FieldInfo)_ReceiveDoc.Detail.Serial).GridFieldName,
+                                      ((FieldInfo)_ReceiveDoc.Detail.Serial).Caption,
+                                      ((FieldInfo)_ReceiveDoc.Detail.Serial).Width);
             DetailGrid.stringGrid.ColInfo.Add(ciDetail);
-            ciDetail = new ColumnInfo(((FieldInfo)abIUTq4g4h.Detail.DocNum).GridFieldName,
-                                      ((FieldInfo)abIUTq4g4h.Detail.DocNum).Caption,
-                                      ((FieldInfo)abIUTq4g4h.Detail.DocNum).Width);
+            ciDetail = new ColumnInfo(((FieldInfo)_ReceiveDoc.Detail.DocNum).GridFieldName,
+                                      ((FieldInfo)_ReceiveDoc.Detail.DocNum).Caption,
+                                      ((FieldInfo)_ReceiveDoc.Detail.DocNum).Width);
                DetailGrid.stringGrid.ColInfo.Add(ciDetail);
             
-            ciDetail = new ColumnInfo(((FieldInfo)abIUTq4g4h.Detail.MaturityDate).GridFieldName,
-                                      ((FieldInfo)abIUTq4g4h.Detail.MaturityDate).Caption,
-                                      ((FieldInfo)abIUTq4g4h.Detail.MaturityDate).Width)
+            ciDetail = new ColumnInfo(((FieldInfo)_ReceiveDoc.Detail.MaturityDate).GridFieldName,
+                                      ((FieldInfo)_ReceiveDoc.Detail.MaturityDate).Caption,
+                                      ((FieldInfo)_ReceiveDoc.Detail.MaturityDate).Width)
                                       {ColumnType= ColumnInfo.eColumnType.Date}
                                       ;
             DetailGrid.stringGrid.ColInfo.Add(ciDetail);
 
             // Picking a branch through its search box also fills every related column listed next,
             // so bank and location follow from the chosen branch.
-            ciDetail = new ColumnInfo(((FieldInfo)abIUTq4g4h.Detail.BranchCode).GridFieldName,
-                                      ((FieldInfo)abIUTq4g4h.Detail.BranchCode).Caption,
-                                      ((FieldInfo)abIUTq4g4h.Detail.BranchCode).Width) { ReadOnly=false,
+            ciDetail = new ColumnInfo(((FieldInfo)_ReceiveDoc.Detail.BranchCode).GridFieldName,
+                                      ((FieldInfo)_ReceiveDoc.Detail.BranchCode).Caption,
+                                      ((FieldInfo)_ReceiveDoc.Detail.BranchCode).Width) { ReadOnly=false,
                                       ColumnType = ColumnInfo.eColumnType.SearchableTextBox,
                                       SearchBox = UGdiyOxWOM,AlloEditSearchBox=true  };
-            ciDetail.RelatedColumn.AddRange(new string[] { ((FieldInfo)abIUTq4g4h.Detail.BankBranch).GridFieldName,
-                                                        ((FieldInfo)abIUTq4g4h.Detail.AccountCode).GridFieldName,
-                                                        ((FieldInfo)abIUTq4g4h.Detail.BankID).GridFieldName,
-                                                        ((FieldInfo)abIUTq4g4h.Detail.BankCode).GridFieldName,
-                                                        ((FieldInfo)abIUTq4g4h.Detail.BankDesc).GridFieldName,
-                                                        ((FieldInfo)abIUTq4g4h.Detail.LocationID).GridFieldName,
-                                                        ((FieldInfo)abIUTq4g4h.Detail.LocationCode).GridFieldName,
-                                                        ((FieldInfo)abIUTq4g4h.Detail.LocationDesc).GridFieldName});
+            ciDetail.RelatedColumn.AddRange(new string[] { ((FieldInfo)_ReceiveDoc.Detail.BankBranch).GridFieldName,
+                                                        ((FieldInfo)_ReceiveDoc.Detail.AccountCode).GridFieldName,
+                                                        ((FieldInfo)_ReceiveDoc.Detail.BankID).GridFieldName,
+                                                        ((FieldInfo)_ReceiveDoc.Detail.BankCode).GridFieldName,
+                                                        ((FieldInfo)_ReceiveDoc.Detail.BankDesc).GridFieldName,
+                                                        ((FieldInfo)_ReceiveDoc.Detail.LocationID).GridFieldName,
+                                                        ((FieldInfo)_ReceiveDoc.Detail.LocationCode).GridFieldName,
+                                                        ((FieldInfo)_ReceiveDoc.Detail.LocationDesc).GridFieldName});
             // ShowField names the column read from the branch search source, which can differ from
             // this grid's own column name.
             ciDetail.ShowField = ((FieldInfo)_DocumentCheque.BranchCode).GridFieldName;
@@ -163,78 +163,78 @@ namespace LansaRia
 
             // Bank ID, bank code, location ID and location code are hidden and read-only; they are
             // filled only through related-column lookups.
-            ciDetail = new ColumnInfo(((FieldInfo)abIUTq4g4h.Detail.BankID).GridFieldName,
-                                    ((FieldInfo)abIUTq4g4h.Detail.BankID).Caption,
-                                    ((FieldInfo)abIUTq4g4h.Detail.BankID).Width)
+            ciDetail = new ColumnInfo(((FieldInfo)_ReceiveDoc.Detail.BankID).GridFieldName,
+                                    ((FieldInfo)_ReceiveDoc.Detail.BankID).Caption,
+                                    ((FieldInfo)_ReceiveDoc.Detail.BankID).Width)
                                     {ReadOnly=true,ShowField = ((FieldInfo)_ComBank.BankID).GridFieldName,
                                         Visable = false };
             DetailGrid.stringGrid.ColInfo.Add(ciDetail);
 
-            ciDetail = new ColumnInfo(((FieldInfo)abIUTq4g4h.Detail.BankCode).GridFieldName,
-                                      ((FieldInfo)abIUTq4g4h.Detail.BankCode).Caption,
-                                      ((FieldInfo)abIUTq4g4h.Detail.BankCode).Width)
+            ciDetail = new ColumnInfo(((FieldInfo)_ReceiveDoc.Detail.BankCode).GridFieldName,
+                                      ((FieldInfo)_ReceiveDoc.Detail.BankCode).Caption,
+                                      ((FieldInfo)_ReceiveDoc.Detail.BankCode).Width)
                                       {ReadOnly=true,ShowField="BankCode",
                                           Visable = false };
             DetailGrid.stringGrid.ColInfo.Add(ciDetail);
             // Bank description is read-only yet has its own search box, which fills the hidden
             // bank ID and code when used.
-            ciDetail = new ColumnInfo(((FieldInfo)abIUTq4g4h.Detail.BankDesc).GridFieldName,
-                                      ((FieldInfo)abIUTq4g4h.Detail.BankDesc).Caption,
-                                      ((FieldInfo)abIUTq4g4h.Detail.BankDesc).Width){ReadOnly=true,
+            ciDetail = new ColumnInfo(((FieldInfo)_ReceiveDoc.Detail.BankDesc).GridFieldName,
+                                      ((FieldInfo)_ReceiveDoc.Detail.BankDesc).Caption,
+                                      ((FieldInfo)_ReceiveDoc.Detail.BankDesc).Width){ReadOnly=true,
                                                                                ColumnType = ColumnInfo.eColumnType.SearchableTextBox,
                                                                                SearchBox =  TvmiwURSag};
-            ciDetail.RelatedColumn.AddRange(new string[] { ((FieldInfo)abIUTq4g4h.Detail.BankID).GridFieldName,
-                                                        ((FieldInfo)abIUTq4g4h.Detail.BankCode).GridFieldName});
+            ciDetail.RelatedColumn.AddRange(new string[] { ((FieldInfo)_ReceiveDoc.Detail.BankID).GridFieldName,
+                                                        ((FieldInfo)_ReceiveDoc.Detail.BankCode).GridFieldName});
             ciDetail.ShowField = "BankDesc";
             DetailGrid.stringGrid.ColInfo.Add(ciDetail);
 
-            ciDetail = new ColumnInfo(((FieldInfo)abIUTq4g4h.Detail.BankBranch).GridFieldName,
-                                      ((FieldInfo)abIUTq4g4h.Detail.BankBranch).Caption,
-                                      ((FieldInfo)abIUTq4g4h.Detail.BankBranch).Width){ReadOnly=false,
+            ciDetail = new ColumnInfo(((FieldInfo)_ReceiveDoc.Detail.BankBranch).GridFieldName,
+                                      ((FieldInfo)_ReceiveDoc.Detail.BankBranch).Caption,
+                                      ((FieldInfo)_ReceiveDoc.Detail.BankBranch).Width){ReadOnly=false,
                                       ShowField=((FieldInfo)_DocumentCheque.BankBranch).GridFieldName};
             DetailGrid.stringGrid.ColInfo.Add(ciDetail);
 
-            ciDetail = new ColumnInfo(((FieldInfo)abIUTq4g4h.Detail.AccountCode).GridFieldName,
-                                      ((FieldInfo)abIUTq4g4h.Detail.AccountCode).Caption,
-                                      ((FieldInfo) abIUTq4g4h.Detail.AccountCode).Width){ ColumnType = ColumnInfo.eColumnType.Normal,
+            ciDetail = new ColumnInfo(((FieldInfo)_ReceiveDoc.Detail.AccountCode).GridFieldName,
+                                      ((FieldInfo)_ReceiveDoc.Detail.AccountCode).Caption,
+                                      ((FieldInfo) _ReceiveDoc.Detail.AccountCode).Width){ ColumnType = ColumnInfo.eColumnType.Normal,
                                        ShowField=((FieldInfo)_DocumentCheque.AccountCode).GridFieldName};
             DetailGrid.stringGrid.ColInfo.Add(ciDetail);
 
-            ciDetail = new ColumnInfo(((FieldInfo)abIUTq4g4h.Detail.LocationID).GridFieldName,
-                                      ((FieldInfo)abIUTq4g4h.Detail.LocationID).Caption,
-                                      ((FieldInfo)abIUTq4g4h.Detail.LocationID).Width)
+            ciDetail = new ColumnInfo(((FieldInfo)_ReceiveDoc.Detail.LocationID).GridFieldName,
+                                      ((FieldInfo)_ReceiveDoc.Detail.LocationID).Caption,
+                                      ((FieldInfo)_ReceiveDoc.Detail.LocationID).Width)
                                       { ReadOnly = true, ShowField = ((FieldInfo)_ComLocation.LocationID).GridFieldName,
                                       Visable = false };
             DetailGrid.stringGrid.ColInfo.Add(ciDetail);
 
-            ciDetail = new ColumnInfo(((FieldInfo)abIUTq4g4h.Detail.LocationCode).GridFieldName,
-                                      ((FieldInfo)abIUTq4g4h.Detail.LocationCode).Caption,
-                                      ((FieldInfo)abIUTq4g4h.Detail.LocationCode).Width)
+            ciDetail = new ColumnInfo(((FieldInfo)_ReceiveDoc.Detail.LocationCode).GridFieldName,
+                                      ((FieldInfo)_ReceiveDoc.Detail.LocationCode).Caption,
+                                      ((FieldInfo)_ReceiveDoc.Detail.LocationCode).Width)
                                       { ReadOnly = true, ShowField = "Code",
                                           Visable = false };
             DetailGrid.stringGrid.ColInfo.Add(ciDetail);
             // Location description works the same way as bank description, filling the hidden
             // location ID and code from its search box.
-            ciDetail = new ColumnInfo(((FieldInfo)abIUTq4g4h.Detail.LocationDesc).GridFieldName,
-                                      ((FieldInfo)abIUTq4g4h.Detail.LocationDesc).Caption,
-                                      ((FieldInfo)abIUTq4g4h.Detail.LocationDesc).Width)
+            ciDetail = new ColumnInfo(((FieldInfo)_ReceiveDoc.Detail.LocationDesc).GridFieldName,
+                                      ((FieldInfo)_ReceiveDoc.Detail.LocationDesc).Caption,
+                                      ((FieldInfo)_ReceiveDoc.Detail.LocationDesc).Width)
                                       {ReadOnly=true, ColumnType = ColumnInfo.eColumnType.SearchableTextBox,
                                                       SearchBox = gO1igZytZx };
-            ciDetail.RelatedColumn.AddRange(new string[] { ((FieldInfo)abIUTq4g4h.Detail.LocationID).GridFieldName,
-                                                        ((FieldInfo)abIUTq4g4h.Detail.LocationCode).GridFieldName});
+            ciDetail.RelatedColumn.AddRange(new string[] { ((FieldInfo)_ReceiveDoc.Detail.LocationID).GridFieldName,
+                                                        ((FieldInfo)_ReceiveDoc.Detail.LocationCode).GridFieldName});
             ciDetail.ShowField = "Name";
             DetailGrid.stringGrid.ColInfo.Add(ciDetail);
 
-            ciDetail = new ColumnInfo(((FieldInfo)abIUTq4g4h.Detail.DocPrice).GridFieldName,
-                                      ((FieldInfo)abIUTq4g4h.Detail.DocPrice).Caption,
-                                      ((FieldInfo)abIUTq4g4h.Detail.DocPrice).Width){ColumnType=ColumnInfo.eColumnType.NullableNumericBox,
+            ciDetail = new ColumnInfo(((FieldInfo)_ReceiveDoc.Detail.DocPrice).GridFieldName,
+                                      ((FieldInfo)_ReceiveDoc.Detail.DocPrice).Caption,
+                                      ((FieldInfo)_ReceiveDoc.Detail.DocPrice).Width){ColumnType=ColumnInfo.eColumnType.NullableNumericBox,
                                                     IsCurrency=true};
             DetailGrid.stringGrid.ColInfo.Add(ciDetail);
 
             // The rial amount is hidden and read-only, so users enter only the document price.
-            ciDetail = new ColumnInfo(((FieldInfo)abIUTq4g4h.Detail.DocPriceRial).GridFieldName,
-                                      ((FieldInfo)abIUTq4g4h.Detail.DocPriceRial).Caption,
-                                      ((FieldInfo)abIUTq4g4h.Detail.DocPriceRial).Width)
+            ciDetail = new ColumnInfo(((FieldInfo)_ReceiveDoc.Detail.DocPriceRial).GridFieldName,
+                                      ((FieldInfo)_ReceiveDoc.Detail.DocPriceRial).Caption,
+                                      ((FieldInfo)_ReceiveDoc.Detail.DocPriceRial).Width)
             {
                 ColumnType = ColumnInfo.eColumnType.NullableNumericBox,
                 IsCurrency = true,
@@ -243,16 +243,16 @@ namespace LansaRia
             };
             DetailGrid.stringGrid.ColInfo.Add(ciDetail);
 
-            ciDetail = new ColumnInfo(((FieldInfo)abIUTq4g4h.Detail.DetailDesc).GridFieldName,
-                                      ((FieldInfo)abIUTq4g4h.Detail.DetailDesc).Caption,
-                                      ((FieldInfo)abIUTq4g4h.Detail.DetailDesc).Width){ColumnType=ColumnInfo.eColumnType.Normal,
+            ciDetail = new ColumnInfo(((FieldInfo)_ReceiveDoc.Detail.DetailDesc).GridFieldName,
+                                      ((FieldInfo)_ReceiveDoc.Detail.DetailDesc).Caption,
+                                      ((FieldInfo)_ReceiveDoc.Detail.DetailDesc).Width){ColumnType=ColumnInfo.eColumnType.Normal,
                                                    ShowButton=true
                                                    ,ReadOnly=false};
             DetailGrid.stringGrid.ColInfo.Add(ciDetail);
             // Cheque status is read-only and is not entered on this grid.
-            ciDetail = new ColumnInfo(((FieldInfo)abIUTq4g4h.Detail.ChequeStat).GridFieldName,
-                                      ((FieldInfo)abIUTq4g4h.Detail.ChequeStat).Caption,
-                                      ((FieldInfo)abIUTq4g4h.Detail.ChequeStat).Width){ColumnType=ColumnInfo.eColumnType.Normal,ReadOnly=true};
+            ciDetail = new ColumnInfo(((FieldInfo)_ReceiveDoc.Detail.ChequeStat).GridFieldName,
+                                      ((FieldInfo)_ReceiveDoc.Detail.ChequeStat).Caption,
+                                      ((FieldInfo)_ReceiveDoc.Detail.ChequeStat).Width){ColumnType=ColumnInfo.eColumnType.Normal,ReadOnly=true};
             DetailGrid.stringGrid.ColInfo.Add(ciDetail);
 
             #endregion
@@ -286,7 +286,7 @@ namespace LansaRia
 
             ColumnInfo ci;
 
-            ci = new ColumnInfo(((FieldInfo)abIUTq4g4h.Detail.RowNum).FieldName, ((FieldInfo)abIUTq4g4h.Detail.RowNum).Caption, ((FieldInfo)abIUTq4g4h.Detail.RowNum).Width) { Visable = true, ColumnType = ColumnInfo.eColumnType.Normal, AutoNumber = true,ReadOnly = true };
+            ci = new ColumnInfo(((FieldInfo)_ReceiveDoc.Detail.RowNum).FieldName, ((FieldInfo)_ReceiveDoc.Detail.RowNum).Caption, ((FieldInfo)_ReceiveDoc.Detail.RowNum).Width) { Visable = true, ColumnType = ColumnInfo.eColumnType.Normal, AutoNumber = true,ReadOnly = true };
             WbHiSBfp2M.stringGrid.ColInfo.Add(ci);
 
             ci = new ColumnInfo(((FieldInfo)I5xUx8OEpV.RPBankID).GridFieldName) { IsKey = true,Visable = false};

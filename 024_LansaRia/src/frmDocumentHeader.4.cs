@@ -22,7 +22,7 @@ namespace LansaRia
             VariziTable.Rows.Clear();
             // The rows are filtered by this voucher's key. The extra parameters pass the current
             // session's user id as DetailNotVariziUpdatable and "True" as RaasEfective.
-            DataTable dt = I5xUx8OEpV.MainShow(FData.SessionId,abIUTq4g4h.KeyFieldName + " = " + DocumentHeaderId.ToString(), 
+            DataTable dt = I5xUx8OEpV.MainShow(FData.SessionId,_ReceiveDoc.KeyFieldName + " = " + DocumentHeaderId.ToString(), 
                                                                     new List<string> {"DetailNotVariziUpdatable","RaasEfective" },
                                                                     new List<string> { FData.MiddleLayer.GetSessionInfo(FData.SessionId).UserId.ToString(),true.ToString() });
             if (dt != null)
@@ -58,7 +58,7 @@ namespace LansaRia
             // Reloading with id 0 when the top grid is empty is meant to leave the deposit grid
             // with just the single blank row.
             if (Succ)
-                OpenRP(GridTop.GridMain.RowCount == 0 ? 0 : ((TBaseOperation.FieldInfo)abIUTq4g4h.DocumentHeaderID).Value.ToInt());
+                OpenRP(GridTop.GridMain.RowCount == 0 ? 0 : ((TBaseOperation.FieldInfo)_ReceiveDoc.DocumentHeaderID).Value.ToInt());
             return Succ;
         }
 
@@ -77,10 +77,10 @@ namespace LansaRia
             }
             if (ClearDetail)
             {
-                DetailGrid.stringGrid[abIUTq4g4h.Detail.MaturityDate.GridFieldName].Visable = true;
-                DetailGrid.stringGrid[abIUTq4g4h.Detail.DocPrice.GridFieldName].ColumnType = ColumnInfo.eColumnType.Numeric;
-                DetailGrid.stringGrid[abIUTq4g4h.Detail.DocPrice.GridFieldName].caption = "واحد پولی";
-                DetailGrid.stringGrid[abIUTq4g4h.Detail.DocPriceRial.GridFieldName].Visable = false;
+                DetailGrid.stringGrid[_ReceiveDoc.Detail.MaturityDate.GridFieldName].Visable = true;
+                DetailGrid.stringGrid[_ReceiveDoc.Detail.DocPrice.GridFieldName].ColumnType = ColumnInfo.eColumnType.Numeric;
+                DetailGrid.stringGrid[_ReceiveDoc.Detail.DocPrice.GridFieldName].caption = "واحد پولی";
+                DetailGrid.stringGrid[_ReceiveDoc.Detail.DocPriceRial.GridFieldName].Visable = false;
                 gcCheckSelected.Visible = false;
                 // The payment-order settings are reset only when no receipt or payment way has
                 // been chosen yet.
@@ -180,10 +180,10 @@ namespace LansaRia
                 int VoucherNature = Convert.ToInt32(rWYiJPxK6L.KeyValue);
                 // Voucher nature 54 hides the account, branch and bank-description columns, and
                 // every other nature shows them. A DBNull nature leaves the columns unchanged.
-                DetailGrid.stringGrid[abIUTq4g4h.Detail.AccountCode.GridFieldName].Visable = VoucherNature != 54;
-                DetailGrid.stringGrid[abIUTq4g4h.Detail.BranchCode.GridFieldName].Visable = VoucherNature != 54;
-                DetailGrid.stringGrid[abIUTq4g4h.Detail.BankBranch.GridFieldName].Visable = VoucherNature != 54;
-                DetailGrid.stringGrid[abIUTq4g4h.Detail.BankDesc.GridFieldName].Visable = VoucherNature != 54;
+                DetailGrid.stringGrid[_ReceiveDoc.Detail.AccountCode.GridFieldName].Visable = VoucherNature != 54;
+                DetailGrid.stringGrid[_ReceiveDoc.Detail.BranchCode.GridFieldName].Visable = VoucherNature != 54;
+                DetailGrid.stringGrid[_ReceiveDoc.Detail.BankBranch.GridFieldName].Visable = VoucherNature != 54;
+                DetailGrid.stringGrid[_ReceiveDoc.Detail.BankDesc.GridFieldName].Visable = VoucherNature != 54;
             }
         }
 
@@ -225,7 +225,7 @@ namespace LansaRia
                         c3RiedFOnp.Clear();
                     } else
                     {
-                        c3RiedFOnp.Text = dBank.Compute("Sum(" + abIUTq4g4h.Detail.DocPrice.GridFieldName + ")", "").ToString();
+                        c3RiedFOnp.Text = dBank.Compute("Sum(" + _ReceiveDoc.Detail.DocPrice.GridFieldName + ")", "").ToString();
                     }
                 }
 
@@ -289,7 +289,7 @@ namespace LansaRia
                 return;
 
             int VoucherIdentityId = Convert.ToInt32(e.SelectRow.Rows[0][BImUNhvx1U.VoucherIdentityId.GridFieldName]);
-            abIUTq4g4h.SetRpWayCanBeNull(VoucherIdentityId);
+            _ReceiveDoc.SetRpWayCanBeNull(VoucherIdentityId);
         }
 
 
@@ -329,7 +329,7 @@ namespace LansaRia
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void chkTazminiWithoutDate_CheckedChanged(object sender, EventArgs e)
         {
-            DetailGrid.stringGrid[abIUTq4g4h.Detail.MaturityDate.GridFieldName].Visable = !DV5iib9l1t.Checked;
+            DetailGrid.stringGrid[_ReceiveDoc.Detail.MaturityDate.GridFieldName].Visable = !DV5iib9l1t.Checked;
         }
 
 
@@ -344,8 +344,8 @@ namespace LansaRia
             // Deleted rows are skipped because reading their fields throws. A row qualifies when
             // it is unselected and its VariziFinished value is not 2, or when VariziFinished is
             // exactly 1. Both fields are read as non-nullable, so a DBNull in either one throws.
-            return Table.AsEnumerable().Where(x => x.RowState != DataRowState.Deleted).Any(x => (!x.Field<bool>(abIUTq4g4h.Detail.VariziSelected.Name) && x.Field<int>
-                    (abIUTq4g4h.Detail.VariziFinished.Name) != 2) || x.Field<int>(abIUTq4g4h.Detail.VariziFinished.Name) == 1);
+            return Table.AsEnumerable().Where(x => x.RowState != DataRowState.Deleted).Any(x => (!x.Field<bool>(_ReceiveDoc.Detail.VariziSelected.Name) && x.Field<int>
+                    (_ReceiveDoc.Detail.VariziFinished.Name) != 2) || x.Field<int>(_ReceiveDoc.Detail.VariziFinished.Name) == 1);
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         protected override bool DoCopy()
@@ -369,22 +369,22 @@ namespace LansaRia
         {
             // CashierCurrencyID may be left empty only when every detail row has ForeignBankCode
             // 0; one row with a non-zero code makes the currency required (a new row's is empty, 0).
-            abIUTq4g4h.CashierCurrencyID.AllowNull = !(DetailGrid.stringGrid.DataSource as DataTable).AsEnumerable().Where(x=>x[abIUTq4g4h.Detail.ForeignBankCode.GridFieldName].ToInt()!=0).Any();
+            _ReceiveDoc.CashierCurrencyID.AllowNull = !(DetailGrid.stringGrid.DataSource as DataTable).AsEnumerable().Where(x=>x[_ReceiveDoc.Detail.ForeignBankCode.GridFieldName].ToInt()!=0).Any();
 
-            abIUTq4g4h.VariziDT = VariziTable;
+            _ReceiveDoc.VariziDT = VariziTable;
             // The guarantee-without-date flag is sent only while its checkbox is visible and only
             // for reason 62. Otherwise it is always false.
             if (DV5iib9l1t.Visible)
-                abIUTq4g4h.IsTazminiWithoutDate = Convert.ToInt32(rWYiJPxK6L.KeyValue) == 62 && DV5iib9l1t.Checked;
+                _ReceiveDoc.IsTazminiWithoutDate = Convert.ToInt32(rWYiJPxK6L.KeyValue) == 62 && DV5iib9l1t.Checked;
             else
-                abIUTq4g4h.IsTazminiWithoutDate = false;
+                _ReceiveDoc.IsTazminiWithoutDate = false;
 
             // The form state is captured before the base save because a successful save can leave
             // Create mode, and the payment-order message below must fire only for a newly created
             // voucher.
             eFormStat PrevFormStat = FormStat;
             bool Succ = base.SaveChange(IsTempSave);
-            if (Succ && PrevFormStat == eFormStat.fsNew && abIUTq4g4h.IsRecPayOrderPWInsert)
+            if (Succ && PrevFormStat == eFormStat.fsNew && _ReceiveDoc.IsRecPayOrderPWInsert)
             {
                 FData.MiddleLayer.MessageCenter.ShowMessage("این سند براساس دستور پرداخت جدا شده و به صفحه صدور چک برای ثبت در روز بعد انتقال داده می شود.");
             }
@@ -393,7 +393,7 @@ namespace LansaRia
                 // After a successful save the deposit rows are reloaded from storage so that the
                 // in-memory table matches the saved voucher and carries no pending row states into
                 // the next edit.
-                OpenRP(((TBaseOperation.FieldInfo)abIUTq4g4h.DocumentHeaderID).Value.ToInt());
+                OpenRP(((TBaseOperation.FieldInfo)_ReceiveDoc.DocumentHeaderID).Value.ToInt());
             }
             return Succ;
         }
@@ -403,22 +403,22 @@ namespace LansaRia
         private void ucTazminiCheq_CheckedChanged(object sender, EventArgs e)
         {
             // The guarantee-without-date option is offered only for voucher nature 62.
-            DV5iib9l1t.Visible = ((TBaseOperation.FieldInfo)abIUTq4g4h.VoucherNature).Value.ToInt() == 62;
+            DV5iib9l1t.Visible = ((TBaseOperation.FieldInfo)_ReceiveDoc.VoucherNature).Value.ToInt() == 62;
             // The without-date checkbox is ticked exactly when CheckCheckBoxChecked finds no
             // qualifying row.
             DV5iib9l1t.Checked = !CheckCheckBoxChecked();
             CalcTotalPrice(DetailGrid.stringGrid.DataSource as DataTable, VariziTable, CalcTotalPriceType.ALL);
-            abIUTq4g4h.SetRpWayCanBeNull(((int?)((TBaseOperation.FieldInfo)abIUTq4g4h.VoucherIdentityId).Value).GetValueOrDefault());
+            _ReceiveDoc.SetRpWayCanBeNull(((int?)((TBaseOperation.FieldInfo)_ReceiveDoc.VoucherIdentityId).Value).GetValueOrDefault());
             SetVisibleBankFields();
-            CalcRaasCheck(DetailGrid.stringGrid.DataSource as DataTable, ((TBaseOperation.FieldInfo)abIUTq4g4h.VoucherDate).Value == DBNull.Value ||
-                ((TBaseOperation.FieldInfo)abIUTq4g4h.VoucherDate).Value == null ?
-                "" : ((TBaseOperation.FieldInfo)abIUTq4g4h.VoucherDate).Value.ToString());
+            CalcRaasCheck(DetailGrid.stringGrid.DataSource as DataTable, ((TBaseOperation.FieldInfo)_ReceiveDoc.VoucherDate).Value == DBNull.Value ||
+                ((TBaseOperation.FieldInfo)_ReceiveDoc.VoucherDate).Value == null ?
+                "" : ((TBaseOperation.FieldInfo)_ReceiveDoc.VoucherDate).Value.ToString());
             RialExchangeForDoing(GridTop.GetCurrentRow(false));
-            SetForRecPayOrder(((TBaseOperation.FieldInfo)abIUTq4g4h.RecPayOrderId).Value.ToInt() > 0, !((TBaseOperation.FieldInfo)abIUTq4g4h.IsChequeSelected).Value.ToBoolDBNULL(false)
-                , ((TBaseOperation.FieldInfo)abIUTq4g4h.HasTafsili).Value.ToBoolDBNULL(false) || HasCashMoeenTafsili(true),
-                                            ((TBaseOperation.FieldInfo)abIUTq4g4h.HasFifth).Value.ToBoolDBNULL(false),
-                                            ((TBaseOperation.FieldInfo)abIUTq4g4h.HasSixth).Value.ToBoolDBNULL(false),
-                                            ((TBaseOperation.FieldInfo)abIUTq4g4h.HasSeventh).Value.ToBoolDBNULL(false));
+            SetForRecPayOrder(((TBaseOperation.FieldInfo)_ReceiveDoc.RecPayOrderId).Value.ToInt() > 0, !((TBaseOperation.FieldInfo)_ReceiveDoc.IsChequeSelected).Value.ToBoolDBNULL(false)
+                , ((TBaseOperation.FieldInfo)_ReceiveDoc.HasTafsili).Value.ToBoolDBNULL(false) || HasCashMoeenTafsili(true),
+                                            ((TBaseOperation.FieldInfo)_ReceiveDoc.HasFifth).Value.ToBoolDBNULL(false),
+                                            ((TBaseOperation.FieldInfo)_ReceiveDoc.HasSixth).Value.ToBoolDBNULL(false),
+                                            ((TBaseOperation.FieldInfo)_ReceiveDoc.HasSeventh).Value.ToBoolDBNULL(false));
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -475,11 +475,11 @@ namespace LansaRia
         {
             DataRow RowDetail = DetailGrid.stringGrid.GetCurrentRow();
             // Cheque history opens only for a current detail row with a positive cheque id.
-            if (RowDetail != null && RowDetail[abIUTq4g4h.Detail.ChequeID.GridFieldName].ToInt() > 0)
+            if (RowDetail != null && RowDetail[_ReceiveDoc.Detail.ChequeID.GridFieldName].ToInt() > 0)
             {
-                FrmCheckGardesh frm = new FrmCheckGardesh(FData, RowDetail[abIUTq4g4h.Detail.ChequeID.GridFieldName].ToInt(),
-                    RowDetail[abIUTq4g4h.Detail.DocNum.GridFieldName].ToStringDBNULL(),
-                    RowDetail[abIUTq4g4h.Detail.MaturityDate.GridFieldName].ToStringDBNULL());
+                FrmCheckGardesh frm = new FrmCheckGardesh(FData, RowDetail[_ReceiveDoc.Detail.ChequeID.GridFieldName].ToInt(),
+                    RowDetail[_ReceiveDoc.Detail.DocNum.GridFieldName].ToStringDBNULL(),
+                    RowDetail[_ReceiveDoc.Detail.MaturityDate.GridFieldName].ToStringDBNULL());
                 FData.SetParentForm(frm.Handle.ToInt32());
                 frm.Show();
             }

@@ -22,25 +22,25 @@ namespace LansaRia
         {
             if (dr == null) return;
             ColumnInfo cifDocPrice =
-                DetailGrid.stringGrid[abIUTq4g4h.Detail.DocPrice.GridFieldName];
+                DetailGrid.stringGrid[_ReceiveDoc.Detail.DocPrice.GridFieldName];
             cifDocPrice.ColumnType =
                 CustomControls.ColumnInfo.eColumnType.Float;
             cifDocPrice.caption =
                 BaseTools.GetBaseResource(32540);
             ColumnInfo cifDocPriceRial =
-                DetailGrid.stringGrid[abIUTq4g4h.Detail.DocPriceRial.GridFieldName];
+                DetailGrid.stringGrid[_ReceiveDoc.Detail.DocPriceRial.GridFieldName];
             cifDocPriceRial.Visable = false;
             EcEiVks1IP.Visible = false;
             // Both DBNull and null are checked before Convert.ToInt32, which would throw on
             // DBNull.
-            if (dr[abIUTq4g4h.CurrencyID.GridFieldName] != System.DBNull.Value && dr[abIUTq4g4h.CurrencyID.GridFieldName] != null &&
-                Convert.ToInt32(dr[abIUTq4g4h.CurrencyID.GridFieldName]) != 10000006)
+            if (dr[_ReceiveDoc.CurrencyID.GridFieldName] != System.DBNull.Value && dr[_ReceiveDoc.CurrencyID.GridFieldName] != null &&
+                Convert.ToInt32(dr[_ReceiveDoc.CurrencyID.GridFieldName]) != 10000006)
             {
                 cifDocPrice.ColumnType =
                         CustomControls.ColumnInfo.eColumnType.ForeignCurrency;
                 EcEiVks1IP.Visible = true;
                 cifDocPrice.caption =
-                    BaseTools.GetBaseResource(32552) + dr[abIUTq4g4h.CurrencyDesc.GridFieldName].ToString();
+                    BaseTools.GetBaseResource(32552) + dr[_ReceiveDoc.CurrencyDesc.GridFieldName].ToString();
                 cifDocPriceRial.Visable = true;
             }
             else
@@ -104,9 +104,9 @@ namespace LansaRia
                 // Rows with no document price are left alone, and so is every row while the
                 // exchange box is empty. For example, a price of 150 at a rate of 2 gives a local
                 // value of 300. Non-numeric rate text makes Convert.ToDecimal throw.
-                if (drDetail[abIUTq4g4h.Detail.DocPrice.GridFieldName] != System.DBNull.Value && drDetail[abIUTq4g4h.Detail.DocPrice.GridFieldName] != null && EcEiVks1IP.Text != "")
-                    drDetail[abIUTq4g4h.Detail.DocPriceRial.GridFieldName] =
-                        Convert.ToDecimal(drDetail[abIUTq4g4h.Detail.DocPrice.GridFieldName]) *
+                if (drDetail[_ReceiveDoc.Detail.DocPrice.GridFieldName] != System.DBNull.Value && drDetail[_ReceiveDoc.Detail.DocPrice.GridFieldName] != null && EcEiVks1IP.Text != "")
+                    drDetail[_ReceiveDoc.Detail.DocPriceRial.GridFieldName] =
+                        Convert.ToDecimal(drDetail[_ReceiveDoc.Detail.DocPrice.GridFieldName]) *
                         Convert.ToDecimal(EcEiVks1IP.Text);
             }
         }
@@ -179,22 +179,22 @@ namespace LansaRia
                     foreach (DataRow dr in dt.Rows)
                     {
                         DataRow drNew = (DetailGrid.stringGrid.DataSource as DataTable).NewRow();
-                        drNew[abIUTq4g4h.Detail.Serial.GridFieldName] = dr["Serial"];
-                        drNew[abIUTq4g4h.Detail.DocNum.GridFieldName] = dr["DocNum"];
-                        drNew[abIUTq4g4h.Detail.MaturityDate.GridFieldName] = dr["MaturityDate"];
-                        drNew[abIUTq4g4h.Detail.DocPrice.GridFieldName] = dr["DocPrice"];
-                        drNew[abIUTq4g4h.Detail.BankBranch.GridFieldName] = dr["BankBranch"];
-                        drNew[abIUTq4g4h.Detail.BankDesc.GridFieldName] = dr["BankDesc"];
-                        drNew[abIUTq4g4h.Detail.AccountCode.GridFieldName] = dr["AccountCode"];
-                        drNew[abIUTq4g4h.Detail.LocationDesc.GridFieldName] = dr["LocationDesc"];
-                        drNew[abIUTq4g4h.Detail.DetailDesc.GridFieldName] = dr["DetailDesc"];
-                        drNew[abIUTq4g4h.Detail.BankID.GridFieldName] = dr["BankID"];
-                        drNew[abIUTq4g4h.Detail.LocationID.GridFieldName] = dr["LocationID"];
+                        drNew[_ReceiveDoc.Detail.Serial.GridFieldName] = dr["Serial"];
+                        drNew[_ReceiveDoc.Detail.DocNum.GridFieldName] = dr["DocNum"];
+                        drNew[_ReceiveDoc.Detail.MaturityDate.GridFieldName] = dr["MaturityDate"];
+                        drNew[_ReceiveDoc.Detail.DocPrice.GridFieldName] = dr["DocPrice"];
+                        drNew[_ReceiveDoc.Detail.BankBranch.GridFieldName] = dr["BankBranch"];
+                        drNew[_ReceiveDoc.Detail.BankDesc.GridFieldName] = dr["BankDesc"];
+                        drNew[_ReceiveDoc.Detail.AccountCode.GridFieldName] = dr["AccountCode"];
+                        drNew[_ReceiveDoc.Detail.LocationDesc.GridFieldName] = dr["LocationDesc"];
+                        drNew[_ReceiveDoc.Detail.DetailDesc.GridFieldName] = dr["DetailDesc"];
+                        drNew[_ReceiveDoc.Detail.BankID.GridFieldName] = dr["BankID"];
+                        drNew[_ReceiveDoc.Detail.LocationID.GridFieldName] = dr["LocationID"];
                         (DetailGrid.stringGrid.DataSource as DataTable).Rows.Add(drNew);
                     }
                 }
                 else if (_formStat == eFormStat.fsNew)
-                    (DetailGrid.stringGrid.DataSource as DataTable).Rows[0][abIUTq4g4h.Detail.DocPrice.GridFieldName]
+                    (DetailGrid.stringGrid.DataSource as DataTable).Rows[0][_ReceiveDoc.Detail.DocPrice.GridFieldName]
                         = e.SelectRow.Rows[0][_PayOrder.Price.GridFieldName];
             }
         }

@@ -66,7 +66,7 @@ namespace LansaRia
         /// <summary>A document opened: its deposits are read into the deposits' grid.</summary>
         private void frmDocumentHeader_OpenDetail(object sender, EventArgs e)
         {
-            OpenRP(((TBaseOperation.FieldInfo)abIUTq4g4h.DocumentHeaderID).Value.ToInt());
+            OpenRP(((TBaseOperation.FieldInfo)_ReceiveDoc.DocumentHeaderID).Value.ToInt());
             WbHiSBfp2M.stringGrid.DataSource = VariziTable;
             WbHiSBfp2M.stringGrid.ShowColumn(StringGrid.eShowColumnType.Previous);
             CalcTotalPrice(DetailGrid.stringGrid.DataSource as DataTable, VariziTable, CalcTotalPriceType.ALL);

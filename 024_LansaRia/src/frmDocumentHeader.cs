@@ -36,7 +36,7 @@ namespace LansaRia
         protected TrhPayOrder _PayOrder;
         private TrhRPWay _TrhRPWay;
         protected ComBankAccount _BankAccount;
-        private TrhReceiveDoc abIUTq4g4h;
+        private TrhReceiveDoc _ReceiveDoc;
         private TrhVarizi I5xUx8OEpV;
         private TrhCashierCurrency sqGUQRVK36;
         private ComVoucherIdentity BImUNhvx1U;
