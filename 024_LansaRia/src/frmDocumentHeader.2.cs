@@ -30,7 +30,7 @@ namespace LansaRia
             InitializeExtraControls();
             _ScanWithArchive = true;
             _ReceiveDoc = new TrhReceiveDoc(FData.MiddleLayer);
-            I5xUx8OEpV = new TrhVarizi(FData.MiddleLayer);
+            _Varizi = new TrhVarizi(FData.MiddleLayer);
             OpenDetail += new EventHandler(frmDocumentHeader_OpenDetail);
             GridList.gridMain.FilterApplied += new EventHandler(GridList_FilterApplied);
             UGdiyOxWOM.ShowDesc2 = false;

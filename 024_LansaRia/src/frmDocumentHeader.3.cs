@@ -267,12 +267,12 @@ namespace LansaRia
         protected DataTable CreateVariziDT()
         {
             return new DataTable { Columns = { { "ID", typeof(int) },
-                                                { ((FieldInfo)I5xUx8OEpV.RPBankID).GridFieldName,typeof(int) },
-                                                { ((FieldInfo)I5xUx8OEpV.BankAccountId).GridFieldName,typeof(int) },
+                                                { ((FieldInfo)_Varizi.RPBankID).GridFieldName,typeof(int) },
+                                                { ((FieldInfo)_Varizi.BankAccountId).GridFieldName,typeof(int) },
                                                 { "No" , typeof(string) },
-                                                { ((FieldInfo)I5xUx8OEpV.BankAccountDesc).GridFieldName,typeof(string) },
-                                                { ((FieldInfo)I5xUx8OEpV.Price).GridFieldName,typeof(decimal) },
-                                                { ((FieldInfo)I5xUx8OEpV.FishNumber).GridFieldName  , typeof(string) }, 
+                                                { ((FieldInfo)_Varizi.BankAccountDesc).GridFieldName,typeof(string) },
+                                                { ((FieldInfo)_Varizi.Price).GridFieldName,typeof(decimal) },
+                                                { ((FieldInfo)_Varizi.FishNumber).GridFieldName  , typeof(string) }, 
                                                 } };
         }
 
@@ -289,35 +289,35 @@ namespace LansaRia
             ci = new ColumnInfo(((FieldInfo)_ReceiveDoc.Detail.RowNum).FieldName, ((FieldInfo)_ReceiveDoc.Detail.RowNum).Caption, ((FieldInfo)_ReceiveDoc.Detail.RowNum).Width) { Visable = true, ColumnType = ColumnInfo.eColumnType.Normal, AutoNumber = true,ReadOnly = true };
             WbHiSBfp2M.stringGrid.ColInfo.Add(ci);
 
-            ci = new ColumnInfo(((FieldInfo)I5xUx8OEpV.RPBankID).GridFieldName) { IsKey = true,Visable = false};
+            ci = new ColumnInfo(((FieldInfo)_Varizi.RPBankID).GridFieldName) { IsKey = true,Visable = false};
             WbHiSBfp2M.stringGrid.ColInfo.Add(ci);
 
-            ci = new ColumnInfo(((FieldInfo)I5xUx8OEpV.BankAccountId).GridFieldName) { ShowField = ((FieldInfo)_BankAccount.BankAccountID).GridFieldName,Visable = false };
+            ci = new ColumnInfo(((FieldInfo)_Varizi.BankAccountId).GridFieldName) { ShowField = ((FieldInfo)_BankAccount.BankAccountID).GridFieldName,Visable = false };
             WbHiSBfp2M.stringGrid.ColInfo.Add(ci);
             // The account number column is named "AccountNo", which is not a column in the table
             // built by CreateVariziDT; choosing an account fills the description and the hidden
             // account ID.
-            ci = new ColumnInfo("AccountNo", ((FieldInfo)I5xUx8OEpV.BankAccountCode).Caption,
-                ((FieldInfo)I5xUx8OEpV.BankAccountCode).Width)
+            ci = new ColumnInfo("AccountNo", ((FieldInfo)_Varizi.BankAccountCode).Caption,
+                ((FieldInfo)_Varizi.BankAccountCode).Width)
             {
                 Visable = true,
                 SearchBox = IDGiZCvZVi,
-                ColumnType = ColumnInfo.eColumnType.SearchableTextBox, RelatedColumn  = { ((FieldInfo)I5xUx8OEpV.BankAccountDesc).GridFieldName, ((FieldInfo)I5xUx8OEpV.BankAccountId).GridFieldName } 
+                ColumnType = ColumnInfo.eColumnType.SearchableTextBox, RelatedColumn  = { ((FieldInfo)_Varizi.BankAccountDesc).GridFieldName, ((FieldInfo)_Varizi.BankAccountId).GridFieldName } 
             };
             WbHiSBfp2M.stringGrid.ColInfo.Add(ci);
             // The account description is read-only and filled by the account search.
-            ci = new ColumnInfo(((FieldInfo)I5xUx8OEpV.BankAccountDesc).GridFieldName, ((FieldInfo)I5xUx8OEpV.BankAccountDesc).Caption,
-                                  ((FieldInfo)I5xUx8OEpV.BankAccountDesc).Width) { ColumnType = ColumnInfo.eColumnType.Normal,
+            ci = new ColumnInfo(((FieldInfo)_Varizi.BankAccountDesc).GridFieldName, ((FieldInfo)_Varizi.BankAccountDesc).Caption,
+                                  ((FieldInfo)_Varizi.BankAccountDesc).Width) { ColumnType = ColumnInfo.eColumnType.Normal,
                                       ReadOnly = true,ShowField = ((FieldInfo)_BankAccount.FullName).GridFieldName
                                   };
             WbHiSBfp2M.stringGrid.ColInfo.Add(ci);
 
-            ci = new ColumnInfo(((FieldInfo)I5xUx8OEpV.Price).GridFieldName, ((FieldInfo)I5xUx8OEpV.Price).Caption,
-                                  ((FieldInfo)I5xUx8OEpV.Price).Width) { ColumnType = ColumnInfo.eColumnType.NullableNumericBox, IsCurrency = true };
+            ci = new ColumnInfo(((FieldInfo)_Varizi.Price).GridFieldName, ((FieldInfo)_Varizi.Price).Caption,
+                                  ((FieldInfo)_Varizi.Price).Width) { ColumnType = ColumnInfo.eColumnType.NullableNumericBox, IsCurrency = true };
             WbHiSBfp2M.stringGrid.ColInfo.Add(ci);
 
-            ci = new ColumnInfo(((FieldInfo)I5xUx8OEpV.FishNumber).GridFieldName, ((FieldInfo)I5xUx8OEpV.FishNumber).Caption,
-                                  ((FieldInfo)I5xUx8OEpV.FishNumber).Width) { ColumnType = ColumnInfo.eColumnType.Normal };
+            ci = new ColumnInfo(((FieldInfo)_Varizi.FishNumber).GridFieldName, ((FieldInfo)_Varizi.FishNumber).Caption,
+                                  ((FieldInfo)_Varizi.FishNumber).Width) { ColumnType = ColumnInfo.eColumnType.Normal };
             WbHiSBfp2M.stringGrid.ColInfo.Add(ci);
 
             #endregion

@@ -22,7 +22,7 @@ namespace LansaRia
             VariziTable.Rows.Clear();
             // The rows are filtered by this voucher's key. The extra parameters pass the current
             // session's user id as DetailNotVariziUpdatable and "True" as RaasEfective.
-            DataTable dt = I5xUx8OEpV.MainShow(FData.SessionId,_ReceiveDoc.KeyFieldName + " = " + DocumentHeaderId.ToString(), 
+            DataTable dt = _Varizi.MainShow(FData.SessionId,_ReceiveDoc.KeyFieldName + " = " + DocumentHeaderId.ToString(), 
                                                                     new List<string> {"DetailNotVariziUpdatable","RaasEfective" },
                                                                     new List<string> { FData.MiddleLayer.GetSessionInfo(FData.SessionId).UserId.ToString(),true.ToString() });
             if (dt != null)
@@ -233,7 +233,7 @@ namespace LansaRia
                 {
                     if (dStore != null)
                     {
-                        irViYu0gHG.Value = dStore.Compute("Sum(" + I5xUx8OEpV.Price.GridFieldName + ")", "").ToString();
+                        irViYu0gHG.Value = dStore.Compute("Sum(" + _Varizi.Price.GridFieldName + ")", "").ToString();
                     } else
                     {
                         irViYu0gHG.Clear();

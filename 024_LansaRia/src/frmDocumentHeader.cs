@@ -37,7 +37,7 @@ namespace LansaRia
         private TrhRPWay _TrhRPWay;
         protected ComBankAccount _BankAccount;
         private TrhReceiveDoc _ReceiveDoc;
-        private TrhVarizi I5xUx8OEpV;
+        private TrhVarizi _Varizi;
         private TrhCashierCurrency sqGUQRVK36;
         private ComVoucherIdentity BImUNhvx1U;
         private CommonInfo K5rUIMcUdK;
