@@ -152,12 +152,12 @@ namespace LansaRia
             GBWU9Z7lZr.NewRecordClass = _TrhRPWay;
             GBWU9Z7lZr.SetDataGrid = new SearchBox.OnSetDataGrid(_TrhRPWay.SetDataGrid1);
 
-            sqGUQRVK36 = new TrhCashierCurrency(FData.MiddleLayer);
-            aqDiKqp3nW.NewRecordClass = sqGUQRVK36;
+            _CashierCurrency = new TrhCashierCurrency(FData.MiddleLayer);
+            aqDiKqp3nW.NewRecordClass = _CashierCurrency;
             aqDiKqp3nW.MethodGetData = new SearchBox.OnMethodGetData(lookups.GetCashierCurrencyData);
-            aqDiKqp3nW.SetDataGrid = new SearchBox.OnSetDataGrid(sqGUQRVK36.SetDataGrid1);
-            aqDiKqp3nW.KeyFieldName = sqGUQRVK36.KeyFieldName;
-            aqDiKqp3nW.Desc1FieldName = sqGUQRVK36.CashierFullName.GridFieldName;
+            aqDiKqp3nW.SetDataGrid = new SearchBox.OnSetDataGrid(_CashierCurrency.SetDataGrid1);
+            aqDiKqp3nW.KeyFieldName = _CashierCurrency.KeyFieldName;
+            aqDiKqp3nW.Desc1FieldName = _CashierCurrency.CashierFullName.GridFieldName;
 
             BImUNhvx1U = new ComVoucherIdentity(FData.MiddleLayer);
             G95iu4Ikyi.MethodGetData = new SearchBox.OnMethodGetData(lookups.GetVoucherIdentityData);

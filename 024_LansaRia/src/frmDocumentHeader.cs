@@ -38,7 +38,7 @@ namespace LansaRia
         protected ComBankAccount _BankAccount;
         private TrhReceiveDoc _ReceiveDoc;
         private TrhVarizi _Varizi;
-        private TrhCashierCurrency sqGUQRVK36;
+        private TrhCashierCurrency _CashierCurrency;
         private ComVoucherIdentity BImUNhvx1U;
         private CommonInfo K5rUIMcUdK;
         private TMethodInfo _MethodInfo;
