@@ -159,11 +159,11 @@ namespace LansaRia
             aqDiKqp3nW.KeyFieldName = _CashierCurrency.KeyFieldName;
             aqDiKqp3nW.Desc1FieldName = _CashierCurrency.CashierFullName.GridFieldName;
 
-            BImUNhvx1U = new ComVoucherIdentity(FData.MiddleLayer);
+            _VoucherIdentity = new ComVoucherIdentity(FData.MiddleLayer);
             G95iu4Ikyi.MethodGetData = new SearchBox.OnMethodGetData(lookups.GetVoucherIdentityData);
-            G95iu4Ikyi.SetDataGrid = new SearchBox.OnSetDataGrid(BImUNhvx1U.SetDataGrid1);
-            G95iu4Ikyi.KeyFieldName = BImUNhvx1U.KeyFieldName;
-            G95iu4Ikyi.Desc1FieldName = BImUNhvx1U.VoucherIdentityDesc.GridFieldName;
+            G95iu4Ikyi.SetDataGrid = new SearchBox.OnSetDataGrid(_VoucherIdentity.SetDataGrid1);
+            G95iu4Ikyi.KeyFieldName = _VoucherIdentity.KeyFieldName;
+            G95iu4Ikyi.Desc1FieldName = _VoucherIdentity.VoucherIdentityDesc.GridFieldName;
 
             K5rUIMcUdK = new CommonInfo(FData.MiddleLayer, CommonInfo.TCommonType.VoucherNature);
             rWYiJPxK6L.MethodGetData = new SearchBox.OnMethodGetData(lookups.GetVoucherNatureData);

@@ -288,7 +288,7 @@ namespace LansaRia
             if (e.SelectRowCount == 0)
                 return;
 
-            int VoucherIdentityId = Convert.ToInt32(e.SelectRow.Rows[0][BImUNhvx1U.VoucherIdentityId.GridFieldName]);
+            int VoucherIdentityId = Convert.ToInt32(e.SelectRow.Rows[0][_VoucherIdentity.VoucherIdentityId.GridFieldName]);
             _ReceiveDoc.SetRpWayCanBeNull(VoucherIdentityId);
         }
 

@@ -41,7 +41,7 @@ namespace LansaRia
             public DataTable GetSeventhData(string filterStr) { return Owner.ShowCashOrShenavarAccount(filterStr); }
             public DataTable GetRPWayData(string filterStr) { return Owner.ShowVoucherPlaceInfo(filterStr); }
             public DataTable GetCashierCurrencyData(string filterStr) { return Owner._CashierCurrency.MainShow(SessionId, null, Owner._SerachBoxPlaceInfo); }
-            public DataTable GetVoucherIdentityData(string filterStr) { return Owner.BImUNhvx1U.MainShow(SessionId); }
+            public DataTable GetVoucherIdentityData(string filterStr) { return Owner._VoucherIdentity.MainShow(SessionId); }
             public DataTable GetVoucherNatureData(string filterStr) { return Owner.K5rUIMcUdK.MainShow(SessionId); }
             public DataTable GetBankAccountData(string filterStr) { return Owner._BankAccount.MainShow(SessionId); }
 

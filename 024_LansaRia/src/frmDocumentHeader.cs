@@ -39,7 +39,7 @@ namespace LansaRia
         private TrhReceiveDoc _ReceiveDoc;
         private TrhVarizi _Varizi;
         private TrhCashierCurrency _CashierCurrency;
-        private ComVoucherIdentity BImUNhvx1U;
+        private ComVoucherIdentity _VoucherIdentity;
         private CommonInfo K5rUIMcUdK;
         private TMethodInfo _MethodInfo;
         private TrhRpWayDesc niVUt0QDid;
