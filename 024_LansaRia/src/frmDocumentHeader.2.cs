@@ -165,11 +165,11 @@ namespace LansaRia
             G95iu4Ikyi.KeyFieldName = _VoucherIdentity.KeyFieldName;
             G95iu4Ikyi.Desc1FieldName = _VoucherIdentity.VoucherIdentityDesc.GridFieldName;
 
-            K5rUIMcUdK = new CommonInfo(FData.MiddleLayer, CommonInfo.TCommonType.VoucherNature);
+            _VoucherNature = new CommonInfo(FData.MiddleLayer, CommonInfo.TCommonType.VoucherNature);
             rWYiJPxK6L.MethodGetData = new SearchBox.OnMethodGetData(lookups.GetVoucherNatureData);
-            rWYiJPxK6L.SetDataGrid = new SearchBox.OnSetDataGrid(K5rUIMcUdK.SetDataGrid1);
-            rWYiJPxK6L.KeyFieldName = K5rUIMcUdK.KeyFieldName;
-            rWYiJPxK6L.Desc1FieldName = K5rUIMcUdK.CommonDesc.GridFieldName;
+            rWYiJPxK6L.SetDataGrid = new SearchBox.OnSetDataGrid(_VoucherNature.SetDataGrid1);
+            rWYiJPxK6L.KeyFieldName = _VoucherNature.KeyFieldName;
+            rWYiJPxK6L.Desc1FieldName = _VoucherNature.CommonDesc.GridFieldName;
 
             // The pay-order box gets a grid layout and key fields but no MethodGetData in this
             // method. Its rows must be supplied elsewhere before it can list anything.

@@ -313,7 +313,7 @@ namespace LansaRia
             if (e.SelectRowCount == 0)
                 return;
 
-            int Id = Convert.ToInt32(e.SelectRow.Rows[0][K5rUIMcUdK.CommonId.GridFieldName]);
+            int Id = Convert.ToInt32(e.SelectRow.Rows[0][_VoucherNature.CommonId.GridFieldName]);
 
             VoucherNatureAct(Id);
             if (Id == 62)

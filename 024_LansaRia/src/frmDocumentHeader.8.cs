@@ -42,7 +42,7 @@ namespace LansaRia
             public DataTable GetRPWayData(string filterStr) { return Owner.ShowVoucherPlaceInfo(filterStr); }
             public DataTable GetCashierCurrencyData(string filterStr) { return Owner._CashierCurrency.MainShow(SessionId, null, Owner._SerachBoxPlaceInfo); }
             public DataTable GetVoucherIdentityData(string filterStr) { return Owner._VoucherIdentity.MainShow(SessionId); }
-            public DataTable GetVoucherNatureData(string filterStr) { return Owner.K5rUIMcUdK.MainShow(SessionId); }
+            public DataTable GetVoucherNatureData(string filterStr) { return Owner._VoucherNature.MainShow(SessionId); }
             public DataTable GetBankAccountData(string filterStr) { return Owner._BankAccount.MainShow(SessionId); }
 
             /// <summary>A change in the deposits marks the document changed.</summary>

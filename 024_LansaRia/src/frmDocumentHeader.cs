@@ -40,7 +40,7 @@ namespace LansaRia
         private TrhVarizi _Varizi;
         private TrhCashierCurrency _CashierCurrency;
         private ComVoucherIdentity _VoucherIdentity;
-        private CommonInfo K5rUIMcUdK;
+        private CommonInfo _VoucherNature;
         private TMethodInfo _MethodInfo;
         private TrhRpWayDesc niVUt0QDid;
         private ComContact IHvU15vFFU;
