@@ -189,7 +189,7 @@ namespace LansaRia
             // every change, in the order they were attached.
             WbHiSBfp2M.stringGrid.ChangedAnyValue += new StringGrid.OnChangedAnyValue(lookups.VariziGridChanged);
             DetailGrid.stringGrid.ChangedAnyValue += new StringGrid.OnChangedAnyValue(lookups.DetailGridChanged);
-            niVUt0QDid = new TrhRpWayDesc(FData.MiddleLayer);
+            _RpWayDesc = new TrhRpWayDesc(FData.MiddleLayer);
             base.ShowAccForm = true;
             base.ShowRalbetoButton = true;
             base.ButtonRalbetoClick += new EventHandler(doSendRALBETO);

@@ -20,7 +20,7 @@ namespace LansaRia
             // appended to the header text, never replacing it.
             if (e.SelectRowCount == 0)
                 return;
-            f9ciMXug6d.Text += _TrhRPWay.GetRpWayDescription(this.FData.SessionId, true, Convert.ToInt32(e.SelectRow.Rows[0][((FieldInfo)niVUt0QDid.RpWayDescId).GridFieldName]), GetNameValueForRpWayDesc(), false);
+            f9ciMXug6d.Text += _TrhRPWay.GetRpWayDescription(this.FData.SessionId, true, Convert.ToInt32(e.SelectRow.Rows[0][((FieldInfo)_RpWayDesc.RpWayDescId).GridFieldName]), GetNameValueForRpWayDesc(), false);
         }
 
         private void _ucGridSearchDesc_CellButtonClick(object sender, CustomControls.CellButtonClickEventArgs e)
@@ -47,10 +47,10 @@ namespace LansaRia
             // 0 when nothing is chosen, and to detail-level entries only.
             KdsibEJmqQ._MethodInfo.Filters.AddManualFilters("lansaRia1", (GBWU9Z7lZr.KeyValue == null || GBWU9Z7lZr.KeyValue == DBNull.Value) ? 0 : Convert.ToInt32(GBWU9Z7lZr.KeyValue), Types.FilterInfo.eOperationType.EqualSign);
             KdsibEJmqQ._MethodInfo.Filters.AddManualFilters("lansaRia3", TstrESDataMember.IsHeaderDescFalse, Types.FilterInfo.eOperationType.EqualSign);
-            KdsibEJmqQ.MethodGetData = s => niVUt0QDid.MainShow(FData.SessionId, KdsibEJmqQ._MethodInfo);
-            KdsibEJmqQ.SetDataGrid = niVUt0QDid.SetDataGrid1;
-            KdsibEJmqQ.KeyFieldName = niVUt0QDid.KeyFieldName;
-            KdsibEJmqQ.Desc1FieldName = ((FieldInfo)niVUt0QDid.Description).FieldName;
+            KdsibEJmqQ.MethodGetData = s => _RpWayDesc.MainShow(FData.SessionId, KdsibEJmqQ._MethodInfo);
+            KdsibEJmqQ.SetDataGrid = _RpWayDesc.SetDataGrid1;
+            KdsibEJmqQ.KeyFieldName = _RpWayDesc.KeyFieldName;
+            KdsibEJmqQ.Desc1FieldName = ((FieldInfo)_RpWayDesc.Description).FieldName;
         }
 
         protected void GridList_FilterApplied(object sender, EventArgs e)
@@ -106,16 +106,16 @@ namespace LansaRia
                 return;
             }
             // Clears pending operations so MainInsert runs only the insert built below.
-            niVUt0QDid.Operations.Clear();
+            _RpWayDesc.Operations.Clear();
 
-            ((FieldInfo)niVUt0QDid.RpWayId).Value = ((FieldInfo)_ReceiveDoc.RPWayId).Value;
-            ((FieldInfo)niVUt0QDid.IsHeaderDesc).Value = true;
-            ((FieldInfo)niVUt0QDid.Description).Value = f9ciMXug6d.Text;
-            ((FieldInfo)niVUt0QDid.Description2).Value = f9ciMXug6d.Text;
-            ((FieldInfo)niVUt0QDid.PlaceId).Value = FData.MiddleLayer.GetSessionInfo(FData.SessionId).PlaceId;
+            ((FieldInfo)_RpWayDesc.RpWayId).Value = ((FieldInfo)_ReceiveDoc.RPWayId).Value;
+            ((FieldInfo)_RpWayDesc.IsHeaderDesc).Value = true;
+            ((FieldInfo)_RpWayDesc.Description).Value = f9ciMXug6d.Text;
+            ((FieldInfo)_RpWayDesc.Description2).Value = f9ciMXug6d.Text;
+            ((FieldInfo)_RpWayDesc.PlaceId).Value = FData.MiddleLayer.GetSessionInfo(FData.SessionId).PlaceId;
             // A result of 0 means the insert failed; the user is told the document will not be
             // saved.
-            if (niVUt0QDid.MainInsert(FData.SessionId) == 0)
+            if (_RpWayDesc.MainInsert(FData.SessionId) == 0)
             {
                 FData.MiddleLayer.MessageCenter.ShowMessageError("در ثبت شرحها، فایل شما ذخیره نخواهد شد، عملیات متوقف می گردد. لطفا با سرپرست سیستم تماس حاصل فرمایید", null);
 

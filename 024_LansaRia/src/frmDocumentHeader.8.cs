@@ -106,10 +106,10 @@ namespace LansaRia
             TBaseOperation.TMethodInfo info = new TBaseOperation.TMethodInfo(FData.MiddleLayer);
             info.Filters.AddManualFilters("lansaRia1", GBWU9Z7lZr.KeyValue.ToInt(), FilterInfo.eOperationType.EqualSign);
             info.Filters.AddManualFilters("lansaRia3", !TstrESDataMember.IsHeaderDescFalse, FilterInfo.eOperationType.EqualSign);
-            MDwiD6o77D.MethodGetData = s => niVUt0QDid.MainShow(FData.SessionId, info);
-            MDwiD6o77D.SetDataGrid = niVUt0QDid.SetDataGrid1;
-            MDwiD6o77D.KeyFieldName = niVUt0QDid.KeyFieldName;
-            MDwiD6o77D.Desc1FieldName = ((TBaseOperation.FieldInfo)niVUt0QDid.Description).FieldName;
+            MDwiD6o77D.MethodGetData = s => _RpWayDesc.MainShow(FData.SessionId, info);
+            MDwiD6o77D.SetDataGrid = _RpWayDesc.SetDataGrid1;
+            MDwiD6o77D.KeyFieldName = _RpWayDesc.KeyFieldName;
+            MDwiD6o77D.Desc1FieldName = ((TBaseOperation.FieldInfo)_RpWayDesc.Description).FieldName;
         }
 
         private void H2eUZXGwc8(object sender, EventArgs e)

@@ -42,7 +42,7 @@ namespace LansaRia
         private ComVoucherIdentity _VoucherIdentity;
         private CommonInfo _VoucherNature;
         private TMethodInfo _MethodInfo;
-        private TrhRpWayDesc niVUt0QDid;
+        private TrhRpWayDesc _RpWayDesc;
         private ComContact IHvU15vFFU;
 
         private DataTable dataTableAccTafsili;
