@@ -51,10 +51,10 @@ namespace LansaRia
             }
             // The contact list is built once and kept in the field, so later sends reuse the
             // loaded contacts instead of querying again.
-            if(IHvU15vFFU == null)
+            if(_Contact == null)
             {
-                IHvU15vFFU = new ComContact(this.FData.MiddleLayer);
-                IHvU15vFFU.ShowContactAll(this.FData.SessionId, null);
+                _Contact = new ComContact(this.FData.MiddleLayer);
+                _Contact.ShowContactAll(this.FData.SessionId, null);
             }
             DataTable dtRalbeto = new DataTable();
             dtRalbeto.Columns.Add("Family");
@@ -79,8 +79,8 @@ namespace LansaRia
                 // The national code in the contact table is converted to string before comparing,
                 // while the grid value is compared as the raw object; a header whose value is not
                 // a string with the same text finds no match and gets a null mobile.
-                DataRow mobile = IHvU15vFFU.MainTable.AsEnumerable().FirstOrDefault(p =>
-                    Types.CustomExtensions.ToString(p[((FieldInfo)IHvU15vFFU.NationalCode).GridFieldName])
+                DataRow mobile = _Contact.MainTable.AsEnumerable().FirstOrDefault(p =>
+                    Types.CustomExtensions.ToString(p[((FieldInfo)_Contact.NationalCode).GridFieldName])
                         .Equals(dr[((FieldInfo)_ReceiveDoc.NationalCode).GridFieldName]));
                 // Each header row is selected in the top grid before its row is built, so the
                 // detail grid reflects that header while the loop runs.
@@ -91,7 +91,7 @@ namespace LansaRia
                 // SumPrice.
                 dtRalbeto.Rows.Add(
                     dr[((BaseOperationClass.TBaseOperation.FieldInfo)_ReceiveDoc.TafsiliDesc).GridFieldName],
-                    mobile != null ? mobile[((FieldInfo) IHvU15vFFU.Mobile).GridFieldName] : null,
+                    mobile != null ? mobile[((FieldInfo) _Contact.Mobile).GridFieldName] : null,
                     CustomExtensions.ToInt(dr["RowNumber"],0),
                     dr[((BaseOperationClass.TBaseOperation.FieldInfo)_ReceiveDoc.TafsiliDesc).GridFieldName],
                     rl[((BaseOperationClass.TBaseOperation.FieldInfo)_ReceiveDoc.Detail.DocNum).GridFieldName],

@@ -43,7 +43,7 @@ namespace LansaRia
         private CommonInfo _VoucherNature;
         private TMethodInfo _MethodInfo;
         private TrhRpWayDesc _RpWayDesc;
-        private ComContact IHvU15vFFU;
+        private ComContact _Contact;
 
         private DataTable dataTableAccTafsili;
 
