@@ -81,7 +81,7 @@ namespace LansaRia
             _operationclass.AddRealation(((TrhTransferDoc)_operationclass).BankAccountDesc_RP, HcGMQTpXjo, "شماره حساب بانكی");
 
             #region VoucherType
-            BtSMKFxEYS = new ComVoucherType(FData.MiddleLayer);
+            _ComVoucherType = new ComVoucherType(FData.MiddleLayer);
             TBaseOperation.TMethodInfo mi_VoucherType = new TBaseOperation.TMethodInfo(FData.MiddleLayer);
             // Only voucher types whose Type2 value is in this list can be offered. Adding or
             // removing a code here changes which types the user can pick.
@@ -93,12 +93,12 @@ namespace LansaRia
                 // data. Whatever reads Tag during the fetch therefore sees the settings of the box
                 // being searched.
                 Tag = mi_VoucherType;
-                return BtSMKFxEYS.GetComVoucherTypeForVoucherSimpleEdit(filters, SearchText);
+                return _ComVoucherType.GetComVoucherTypeForVoucherSimpleEdit(filters, SearchText);
             };
 
-            KgqMatc4Dm.SetDataGrid = BtSMKFxEYS.SetDataGrid1;
-            KgqMatc4Dm.KeyFieldName = BtSMKFxEYS.KeyFieldName;
-            KgqMatc4Dm.Desc1FieldName = BtSMKFxEYS.VoucherTypeDesc.GridFieldName;
+            KgqMatc4Dm.SetDataGrid = _ComVoucherType.SetDataGrid1;
+            KgqMatc4Dm.KeyFieldName = _ComVoucherType.KeyFieldName;
+            KgqMatc4Dm.Desc1FieldName = _ComVoucherType.VoucherTypeDesc.GridFieldName;
 
             #endregion VoucherType
             p0ZMD5fd3a = new TrhDocumentCheque(FData.MiddleLayer);

@@ -383,7 +383,7 @@ namespace LansaRia
 			// is not a number skips all later steps.
 			if (int.TryParse(((object)KgqMatc4Dm.KeyValue).ToString(), out transferType))
 			{
-				object type2 = e.SelectRow.Rows[0][((TBaseOperation.FieldInfo)BtSMKFxEYS.Type2).GridFieldName];
+				object type2 = e.SelectRow.Rows[0][((TBaseOperation.FieldInfo)_ComVoucherType.Type2).GridFieldName];
 				((Control)KgqMatc4Dm).Tag = (type2 == DBNull.Value) ? (object)0 : type2;
 				ApplyTransferType(transferType);
 				// Called after ApplyTransferType, so it sees the controls in their new state.

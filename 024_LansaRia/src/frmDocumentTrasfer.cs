@@ -23,7 +23,7 @@ namespace LansaRia
         /// can reach them directly.
         /// </summary>
         protected ComBankAccount _BankAccount;
-        private ComVoucherType BtSMKFxEYS;
+        private ComVoucherType _ComVoucherType;
         private AccTafsili sZBMMbijfr, JBjMUIC2QU, aGnMiLJYF2, iE2Muc4X6L;
         private TrhRPWay WBVMJOg0jX;
         private TrhTransferDoc _TransferDoc;
