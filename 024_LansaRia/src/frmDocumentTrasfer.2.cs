@@ -169,7 +169,7 @@ namespace LansaRia
             DUZMXqgHvi.KeyFieldName = _VoucherNature.KeyFieldName;
             DUZMXqgHvi.Desc1FieldName = _VoucherNature.CommonDesc.GridFieldName;
 
-            WBVMJOg0jX = new TrhRPWay(FData.MiddleLayer);
+            _TrhRPWay = new TrhRPWay(FData.MiddleLayer);
             TrhCashierCurrency _TrhCashierCurrency = new TrhCashierCurrency(FData.MiddleLayer);
             V0rMZL1Ovi.MethodGetData = SearchText => GetCashiers(null, SearchText); System.Data.DataTable GetCashiers(Telerik.WinControls.UI.FilterDescriptor[] filters, string SearchText)
             {
@@ -182,12 +182,12 @@ namespace LansaRia
             V0rMZL1Ovi.Desc1FieldName = _TrhCashierCurrency.CashierFullName.GridFieldName;
 
             // M4cMRaVyYu gets no MethodGetData here, only its grid, key and description columns
-            // from WBVMJOg0jX.
-            M4cMRaVyYu.SetDataGrid = WBVMJOg0jX.SetDataGrid1;
-            M4cMRaVyYu.NewRecordClass = WBVMJOg0jX;
-            M4cMRaVyYu.KeyFieldName = WBVMJOg0jX.KeyFieldName;
-            M4cMRaVyYu.Desc1FieldName = WBVMJOg0jX.RPWayCode.GridFieldName;
-            M4cMRaVyYu.Desc2FieldName = WBVMJOg0jX.RPWayDesc.GridFieldName;
+            // from _TrhRPWay.
+            M4cMRaVyYu.SetDataGrid = _TrhRPWay.SetDataGrid1;
+            M4cMRaVyYu.NewRecordClass = _TrhRPWay;
+            M4cMRaVyYu.KeyFieldName = _TrhRPWay.KeyFieldName;
+            M4cMRaVyYu.Desc1FieldName = _TrhRPWay.RPWayCode.GridFieldName;
+            M4cMRaVyYu.Desc2FieldName = _TrhRPWay.RPWayDesc.GridFieldName;
 
             _PayOrder = new TrhPayOrder(FData.MiddleLayer);
             // The third argument selects which part of sbRecPay feeds each field. An empty string

@@ -219,9 +219,9 @@ namespace LansaRia
 			CrVMVYc3QF.ClearAllField();
 			// The indexer never gives null for a present column; a DBNull AccountId gets past this
 			// check, and the int cast then throws.
-			if (e.SelectRow.Rows[0][((TBaseOperation.FieldInfo)WBVMJOg0jX.AccountId).GridFieldName] != null)
+			if (e.SelectRow.Rows[0][((TBaseOperation.FieldInfo)_TrhRPWay.AccountId).GridFieldName] != null)
 			{
-				((Control)M4cMRaVyYu).Tag = (int)e.SelectRow.Rows[0][((TBaseOperation.FieldInfo)WBVMJOg0jX.AccountId).GridFieldName];
+				((Control)M4cMRaVyYu).Tag = (int)e.SelectRow.Rows[0][((TBaseOperation.FieldInfo)_TrhRPWay.AccountId).GridFieldName];
 			}
 			int wayType = 0;
 			// A key that is not a number, or a null KeyValue, disables sa5M6Vf2vi.
@@ -232,9 +232,9 @@ namespace LansaRia
 				// stays.
 				if (wayType == 50 || wayType == 56)
 				{
-					if (e.SelectRow.Rows[0][((TBaseOperation.FieldInfo)WBVMJOg0jX.HasTafsili).GridFieldName] != null)
+					if (e.SelectRow.Rows[0][((TBaseOperation.FieldInfo)_TrhRPWay.HasTafsili).GridFieldName] != null)
 					{
-						if ((bool)e.SelectRow.Rows[0][((TBaseOperation.FieldInfo)WBVMJOg0jX.HasTafsili).GridFieldName])
+						if ((bool)e.SelectRow.Rows[0][((TBaseOperation.FieldInfo)_TrhRPWay.HasTafsili).GridFieldName])
 						{
 							((Control)sa5M6Vf2vi).Enabled = !Types.CustomExtensions.ExistIN(wayType, new int[2] { 86, 87 });
 						}
@@ -255,9 +255,9 @@ namespace LansaRia
 			}
 			// The HasFifth, HasSixth and HasSeventh flags each enable one lookup. A DBNull value
 			// throws at the bool cast.
-			if (e.SelectRow.Rows[0][((TBaseOperation.FieldInfo)WBVMJOg0jX.HasFifth).GridFieldName] != null)
+			if (e.SelectRow.Rows[0][((TBaseOperation.FieldInfo)_TrhRPWay.HasFifth).GridFieldName] != null)
 			{
-				if ((bool)e.SelectRow.Rows[0][((TBaseOperation.FieldInfo)WBVMJOg0jX.HasFifth).GridFieldName])
+				if ((bool)e.SelectRow.Rows[0][((TBaseOperation.FieldInfo)_TrhRPWay.HasFifth).GridFieldName])
 				{
 					((Control)eiFM0VW7Dj).Enabled = true;
 				}
@@ -266,9 +266,9 @@ namespace LansaRia
 					((Control)eiFM0VW7Dj).Enabled = false;
 				}
 			}
-			if (e.SelectRow.Rows[0][((TBaseOperation.FieldInfo)WBVMJOg0jX.HasSixth).GridFieldName] != null)
+			if (e.SelectRow.Rows[0][((TBaseOperation.FieldInfo)_TrhRPWay.HasSixth).GridFieldName] != null)
 			{
-				if ((bool)e.SelectRow.Rows[0][((TBaseOperation.FieldInfo)WBVMJOg0jX.HasSixth).GridFieldName])
+				if ((bool)e.SelectRow.Rows[0][((TBaseOperation.FieldInfo)_TrhRPWay.HasSixth).GridFieldName])
 				{
 					((Control)wSKMANkOtI).Enabled = true;
 				}
@@ -277,9 +277,9 @@ namespace LansaRia
 					((Control)wSKMANkOtI).Enabled = false;
 				}
 			}
-			if (e.SelectRow.Rows[0][((TBaseOperation.FieldInfo)WBVMJOg0jX.HasSeventh).GridFieldName] != null)
+			if (e.SelectRow.Rows[0][((TBaseOperation.FieldInfo)_TrhRPWay.HasSeventh).GridFieldName] != null)
 			{
-				if ((bool)e.SelectRow.Rows[0][((TBaseOperation.FieldInfo)WBVMJOg0jX.HasSeventh).GridFieldName])
+				if ((bool)e.SelectRow.Rows[0][((TBaseOperation.FieldInfo)_TrhRPWay.HasSeventh).GridFieldName])
 				{
 					((Control)CrVMVYc3QF).Enabled = true;
 				}

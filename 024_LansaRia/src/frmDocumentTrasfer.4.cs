@@ -210,7 +210,7 @@ namespace LansaRia
             if (e.SelectRowCount == 0)
                 return;
             // The text chosen here is appended to the Persian description and does not replace it.
-            I7pMGTVgsc.Text += WBVMJOg0jX.GetRpWayDescription(FData.SessionId
+            I7pMGTVgsc.Text += _TrhRPWay.GetRpWayDescription(FData.SessionId
                                                                     ,true
                                                                     ,Convert.ToInt32(e.SelectRow.Rows[0][NUNM2B4fHh.RpWayDescId.GridFieldName])
                                                                     ,GetNameValueForRpWayDesc()
@@ -238,7 +238,7 @@ namespace LansaRia
                 // The text from the chosen RP way is appended to the current line's description. A
                 // null cell is treated as empty text.
                 if (OjrMo7lIeI.KeyValue != null && OjrMo7lIeI.KeyValue != DBNull.Value)
-                    DetailGrid.stringGrid.CurrentRow.Cells[_TransferDoc.Detail.DetailDesc.GridFieldName].Value = DetailGrid.stringGrid.CurrentRow.Cells[_TransferDoc.Detail.DetailDesc.GridFieldName].Value?.ToString() + WBVMJOg0jX.GetRpWayDescription( FData.SessionId
+                    DetailGrid.stringGrid.CurrentRow.Cells[_TransferDoc.Detail.DetailDesc.GridFieldName].Value = DetailGrid.stringGrid.CurrentRow.Cells[_TransferDoc.Detail.DetailDesc.GridFieldName].Value?.ToString() + _TrhRPWay.GetRpWayDescription( FData.SessionId
                                                                     , false
                                                                     , Convert.ToInt32(OjrMo7lIeI.KeyValue)
                                                                     , GetNameValueForRpWayDesc()

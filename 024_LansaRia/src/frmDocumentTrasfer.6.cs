@@ -20,12 +20,12 @@ namespace LansaRia
         /// </summary>
         private DataTable TqFKf9Ncd2(string filter)
         {
-            return this.WBVMJOg0jX.MainShowSelect(this.FData.SessionId, (TBaseOperation.TMethodInfo)null, this._ShowVoucherPlaceInfo);
+            return this._TrhRPWay.MainShowSelect(this.FData.SessionId, (TBaseOperation.TMethodInfo)null, this._ShowVoucherPlaceInfo);
         }
 
         private DataTable tZOK3qQ2Rt(string filter)
         {
-            return this.WBVMJOg0jX.MainShowSelect(this.FData.SessionId, (TBaseOperation.TMethodInfo)null, this._ShowVoucherPlaceInfo);
+            return this._TrhRPWay.MainShowSelect(this.FData.SessionId, (TBaseOperation.TMethodInfo)null, this._ShowVoucherPlaceInfo);
         }
 
         private DataTable spbxTafsiliDest_MethodGetData(string filter)

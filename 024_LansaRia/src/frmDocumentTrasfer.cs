@@ -25,7 +25,7 @@ namespace LansaRia
         protected ComBankAccount _BankAccount;
         private ComVoucherType _ComVoucherType;
         private AccTafsili sZBMMbijfr, JBjMUIC2QU, aGnMiLJYF2, iE2Muc4X6L;
-        private TrhRPWay WBVMJOg0jX;
+        private TrhRPWay _TrhRPWay;
         private TrhTransferDoc _TransferDoc;
         private TrhCashierCurrency AwTMcjgC9f;
         private TrhDocumentCheque p0ZMD5fd3a;
