@@ -70,13 +70,13 @@ namespace LansaRia
                     case 79:
                     case 80:
                     case 88:
-                        AwTMcjgC9f = new TrhCashierCurrency(FData.MiddleLayer);
+                        _CashierCurrency = new TrhCashierCurrency(FData.MiddleLayer);
                         sa5M6Vf2vi.MethodGetData = spbxCashierSrc_MethodGetData;
-                        sa5M6Vf2vi.NewRecordClass = AwTMcjgC9f;
-                        sa5M6Vf2vi.SetDataGrid = AwTMcjgC9f.SetDataGrid1;
-                        sa5M6Vf2vi.KeyFieldName = AwTMcjgC9f.KeyFieldName;
-                        sa5M6Vf2vi.Desc1FieldName = AwTMcjgC9f.TafsiliCode.GridFieldName;
-                        sa5M6Vf2vi.Desc2FieldName = AwTMcjgC9f.CashierFullName.GridFieldName;
+                        sa5M6Vf2vi.NewRecordClass = _CashierCurrency;
+                        sa5M6Vf2vi.SetDataGrid = _CashierCurrency.SetDataGrid1;
+                        sa5M6Vf2vi.KeyFieldName = _CashierCurrency.KeyFieldName;
+                        sa5M6Vf2vi.Desc1FieldName = _CashierCurrency.TafsiliCode.GridFieldName;
+                        sa5M6Vf2vi.Desc2FieldName = _CashierCurrency.CashierFullName.GridFieldName;
                         break;
                     case 81:
                     case 82:

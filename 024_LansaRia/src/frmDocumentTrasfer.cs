@@ -27,7 +27,7 @@ namespace LansaRia
         private AccTafsili sZBMMbijfr, JBjMUIC2QU, aGnMiLJYF2, iE2Muc4X6L;
         private TrhRPWay _TrhRPWay;
         private TrhTransferDoc _TransferDoc;
-        private TrhCashierCurrency AwTMcjgC9f;
+        private TrhCashierCurrency _CashierCurrency;
         private TrhDocumentCheque p0ZMD5fd3a;
         private ComBankAccount gjWMbmFeDx;
         private TrhTankhahDarCurrency I9tM7vKEn1;
