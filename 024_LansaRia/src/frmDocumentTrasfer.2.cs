@@ -101,10 +101,10 @@ namespace LansaRia
             KgqMatc4Dm.Desc1FieldName = _ComVoucherType.VoucherTypeDesc.GridFieldName;
 
             #endregion VoucherType
-            p0ZMD5fd3a = new TrhDocumentCheque(FData.MiddleLayer);
-            NT9Mlrqjcx.SetDataGrid = p0ZMD5fd3a.SetDataGrid1;
-            NT9Mlrqjcx.KeyFieldName = p0ZMD5fd3a.KeyFieldName;
-            NT9Mlrqjcx.Desc1FieldName = p0ZMD5fd3a.DocNum.GridFieldName;
+            _DocumentCheque = new TrhDocumentCheque(FData.MiddleLayer);
+            NT9Mlrqjcx.SetDataGrid = _DocumentCheque.SetDataGrid1;
+            NT9Mlrqjcx.KeyFieldName = _DocumentCheque.KeyFieldName;
+            NT9Mlrqjcx.Desc1FieldName = _DocumentCheque.DocNum.GridFieldName;
 
             #region 3تفصیلی
             // Each detail level gets its own AccTafsili instance, so the data and grid settings of

@@ -28,7 +28,7 @@ namespace LansaRia
         private TrhRPWay _TrhRPWay;
         private TrhTransferDoc _TransferDoc;
         private TrhCashierCurrency _CashierCurrency;
-        private TrhDocumentCheque p0ZMD5fd3a;
+        private TrhDocumentCheque _DocumentCheque;
         private ComBankAccount gjWMbmFeDx;
         private TrhTankhahDarCurrency I9tM7vKEn1;
         private TrhRpWayDesc NUNM2B4fHh;
