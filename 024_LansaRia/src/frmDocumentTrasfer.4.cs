@@ -90,13 +90,13 @@ namespace LansaRia
                         sa5M6Vf2vi.Desc2FieldName = I9tM7vKEn1.FullName.GridFieldName;
                         break;
                     default:
-                        gjWMbmFeDx = new ComBankAccount(FData.MiddleLayer);
+                        _BankAccountSrc = new ComBankAccount(FData.MiddleLayer);
                         sa5M6Vf2vi.MethodGetData = spbxBankAccountSrc_MethodGetData;
-                        sa5M6Vf2vi.NewRecordClass = gjWMbmFeDx;
-                        sa5M6Vf2vi.SetDataGrid = gjWMbmFeDx.SetDataGrid1;
-                        sa5M6Vf2vi.KeyFieldName = gjWMbmFeDx.KeyFieldName;
-                        sa5M6Vf2vi.Desc1FieldName = gjWMbmFeDx.AccountNumber.GridFieldName;
-                        sa5M6Vf2vi.Desc2FieldName = gjWMbmFeDx.FullName.GridFieldName;
+                        sa5M6Vf2vi.NewRecordClass = _BankAccountSrc;
+                        sa5M6Vf2vi.SetDataGrid = _BankAccountSrc.SetDataGrid1;
+                        sa5M6Vf2vi.KeyFieldName = _BankAccountSrc.KeyFieldName;
+                        sa5M6Vf2vi.Desc1FieldName = _BankAccountSrc.AccountNumber.GridFieldName;
+                        sa5M6Vf2vi.Desc2FieldName = _BankAccountSrc.FullName.GridFieldName;
                         break;
                 }
             }

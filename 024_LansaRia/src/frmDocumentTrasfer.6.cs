@@ -97,7 +97,7 @@ namespace LansaRia
         #region GridBankAccount+BankAccounts
         private DataTable spbxBankAccountSrc_MethodGetData(string filterStr)
         {
-            return this.gjWMbmFeDx.ShowBankAccount(this.FData.SessionId, (TBaseOperation.TMethodInfo)null, this._SerachBoxPlaceInfo);
+            return this._BankAccountSrc.ShowBankAccount(this.FData.SessionId, (TBaseOperation.TMethodInfo)null, this._SerachBoxPlaceInfo);
         }
         #endregion
 

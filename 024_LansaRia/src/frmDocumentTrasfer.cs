@@ -29,7 +29,7 @@ namespace LansaRia
         private TrhTransferDoc _TransferDoc;
         private TrhCashierCurrency _CashierCurrency;
         private TrhDocumentCheque _DocumentCheque;
-        private ComBankAccount gjWMbmFeDx;
+        private ComBankAccount _BankAccountSrc;
         private TrhTankhahDarCurrency I9tM7vKEn1;
         private TrhRpWayDesc NUNM2B4fHh;
         protected TrhPayOrder _PayOrder;
