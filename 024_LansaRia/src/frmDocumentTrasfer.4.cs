@@ -81,13 +81,13 @@ namespace LansaRia
                     case 81:
                     case 82:
                     case 89:
-                        I9tM7vKEn1 = new TrhTankhahDarCurrency(FData.MiddleLayer);
+                        _TankhahDarCurrency = new TrhTankhahDarCurrency(FData.MiddleLayer);
                         sa5M6Vf2vi.MethodGetData = spbxTankhahSrc_MethodGetData;
-                        sa5M6Vf2vi.NewRecordClass = I9tM7vKEn1;
-                        sa5M6Vf2vi.SetDataGrid = I9tM7vKEn1.SetDataGrid1;
-                        sa5M6Vf2vi.KeyFieldName = I9tM7vKEn1.KeyFieldName;
-                        sa5M6Vf2vi.Desc1FieldName = I9tM7vKEn1.TafsiliCode.GridFieldName;
-                        sa5M6Vf2vi.Desc2FieldName = I9tM7vKEn1.FullName.GridFieldName;
+                        sa5M6Vf2vi.NewRecordClass = _TankhahDarCurrency;
+                        sa5M6Vf2vi.SetDataGrid = _TankhahDarCurrency.SetDataGrid1;
+                        sa5M6Vf2vi.KeyFieldName = _TankhahDarCurrency.KeyFieldName;
+                        sa5M6Vf2vi.Desc1FieldName = _TankhahDarCurrency.TafsiliCode.GridFieldName;
+                        sa5M6Vf2vi.Desc2FieldName = _TankhahDarCurrency.FullName.GridFieldName;
                         break;
                     default:
                         _BankAccountSrc = new ComBankAccount(FData.MiddleLayer);

@@ -87,7 +87,7 @@ namespace LansaRia
 
         private DataTable spbxTankhahSrc_MethodGetData(string filter)
         {
-            return this.I9tM7vKEn1.MainShowSelect(this.FData.SessionId, (TBaseOperation.TMethodInfo)null, this._SerachBoxPlaceInfo);
+            return this._TankhahDarCurrency.MainShowSelect(this.FData.SessionId, (TBaseOperation.TMethodInfo)null, this._SerachBoxPlaceInfo);
         }
 
         #endregion

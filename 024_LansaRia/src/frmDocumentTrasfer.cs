@@ -30,7 +30,7 @@ namespace LansaRia
         private TrhCashierCurrency _CashierCurrency;
         private TrhDocumentCheque _DocumentCheque;
         private ComBankAccount _BankAccountSrc;
-        private TrhTankhahDarCurrency I9tM7vKEn1;
+        private TrhTankhahDarCurrency _TankhahDarCurrency;
         private TrhRpWayDesc NUNM2B4fHh;
         protected TrhPayOrder _PayOrder;
         private DataTable nh3MkruvUY;
