@@ -246,7 +246,7 @@ namespace LansaRia
                     OpVoc.OpenVoucher(item.Tag, (ITrhDocumentHeader)item.GrdRow, CommonInfo.TCommonType.DocumentType, Control.ModifierKeys == Keys.Shift, false);
                 }
             };
-            NUNM2B4fHh = new TrhRpWayDesc(FData.MiddleLayer);
+            _RpWayDesc = new TrhRpWayDesc(FData.MiddleLayer);
             // These base-form flags turn on the accounting form and the attachment button for this
             // document type.
             base.ShowAccForm = true;

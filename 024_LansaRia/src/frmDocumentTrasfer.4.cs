@@ -200,9 +200,9 @@ namespace LansaRia
             TMi.Filters.AddManualFilters("RPLocationID = 9 And RPWayId", (M4cMRaVyYu.KeyValue == null || M4cMRaVyYu.KeyValue == DBNull.Value) ? 0 : Convert.ToInt32(M4cMRaVyYu.KeyValue));
             TMi.Filters.AddManualFilters("IsEnabled", true, FilterInfo.eOperationType.Equal);
             QVRMmAFWpF.MethodGetData = TMi.TrhRPWay_GetData;
-            QVRMmAFWpF.SetDataGrid = NUNM2B4fHh.SetDataGrid1;
-            QVRMmAFWpF.KeyFieldName = NUNM2B4fHh.KeyFieldName;
-            QVRMmAFWpF.Desc1FieldName = NUNM2B4fHh.Code.GridFieldName;
+            QVRMmAFWpF.SetDataGrid = _RpWayDesc.SetDataGrid1;
+            QVRMmAFWpF.KeyFieldName = _RpWayDesc.KeyFieldName;
+            QVRMmAFWpF.Desc1FieldName = _RpWayDesc.Code.GridFieldName;
         }
 
         private void RpWayPlace_AfterSelect(object sender, SearchFormOutputData e)
@@ -212,7 +212,7 @@ namespace LansaRia
             // The text chosen here is appended to the Persian description and does not replace it.
             I7pMGTVgsc.Text += _TrhRPWay.GetRpWayDescription(FData.SessionId
                                                                     ,true
-                                                                    ,Convert.ToInt32(e.SelectRow.Rows[0][NUNM2B4fHh.RpWayDescId.GridFieldName])
+                                                                    ,Convert.ToInt32(e.SelectRow.Rows[0][_RpWayDesc.RpWayDescId.GridFieldName])
                                                                     ,GetNameValueForRpWayDesc()
                                                                     ,false
                                                                     );
@@ -225,9 +225,9 @@ namespace LansaRia
             TMi.Filters.AddManualFilters("RPLocationID = 8 And RPWayId", (M4cMRaVyYu.KeyValue == null || M4cMRaVyYu.KeyValue == DBNull.Value) ? 0 : Convert.ToInt32(M4cMRaVyYu.KeyValue));
             TMi.Filters.AddManualFilters("IsEnabled", true, FilterInfo.eOperationType.Equal);
             OjrMo7lIeI.MethodGetData = TMi.TrhRPWay_GetData;
-            OjrMo7lIeI.SetDataGrid = NUNM2B4fHh.SetDataGrid1;
-            OjrMo7lIeI.KeyFieldName = NUNM2B4fHh.KeyFieldName;
-            OjrMo7lIeI.Desc1FieldName = NUNM2B4fHh.Description.FieldName;
+            OjrMo7lIeI.SetDataGrid = _RpWayDesc.SetDataGrid1;
+            OjrMo7lIeI.KeyFieldName = _RpWayDesc.KeyFieldName;
+            OjrMo7lIeI.Desc1FieldName = _RpWayDesc.Description.FieldName;
         }
 
         private void DetailGridCellButtonClick(object sender, CellButtonClickEventArgs e)
@@ -307,13 +307,13 @@ namespace LansaRia
             }
             // Operations are cleared first so that nothing queued earlier is sent along with this
             // insert. A return value of 0 from MainInsert means no row was written.
-            this.NUNM2B4fHh.Operations.Clear(); 
-            this.NUNM2B4fHh.RpWayId.Value = this._TransferDoc.RPWayId.Value;
-            this.NUNM2B4fHh.IsHeaderDesc.Value = true;
-            this.NUNM2B4fHh.Description.Value = I7pMGTVgsc.Text;
-            this.NUNM2B4fHh.Description2.Value = I7pMGTVgsc.Text;
-            this.NUNM2B4fHh.PlaceId.Value = FData.MiddleLayer.GetSessionInfo(FData.SessionId).PlaceId;
-            if (NUNM2B4fHh.MainInsert(FData.SessionId) == 0)
+            this._RpWayDesc.Operations.Clear(); 
+            this._RpWayDesc.RpWayId.Value = this._TransferDoc.RPWayId.Value;
+            this._RpWayDesc.IsHeaderDesc.Value = true;
+            this._RpWayDesc.Description.Value = I7pMGTVgsc.Text;
+            this._RpWayDesc.Description2.Value = I7pMGTVgsc.Text;
+            this._RpWayDesc.PlaceId.Value = FData.MiddleLayer.GetSessionInfo(FData.SessionId).PlaceId;
+            if (_RpWayDesc.MainInsert(FData.SessionId) == 0)
             {
                 FData.MiddleLayer.MessageCenter.ShowMessageError("عملیات ثبت انجام نگردید",null);
                 return;

@@ -31,7 +31,7 @@ namespace LansaRia
         private TrhDocumentCheque _DocumentCheque;
         private ComBankAccount _BankAccountSrc;
         private TrhTankhahDarCurrency _TankhahDarCurrency;
-        private TrhRpWayDesc NUNM2B4fHh;
+        private TrhRpWayDesc _RpWayDesc;
         protected TrhPayOrder _PayOrder;
         private DataTable nh3MkruvUY;
         private TrhBardasht hwVMExa5D0;
