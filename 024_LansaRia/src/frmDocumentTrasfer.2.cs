@@ -254,7 +254,7 @@ namespace LansaRia
             hwVMExa5D0 = new TrhBardasht(FData.MiddleLayer);
 
             // The table returned by CreateVariziDT is built once, when the form is set up.
-            nh3MkruvUY = CreateVariziDT();
+            VariziTable = CreateVariziDT();
 
             // This is a second handler on the same event. Both run on every value change, in the
             // order they were added, so the place selector is set before the article row is

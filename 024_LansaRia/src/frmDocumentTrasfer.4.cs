@@ -22,7 +22,7 @@ namespace LansaRia
         {
             // The deposit table is attached to the header before the base save so that it is saved
             // with the document.
-            _TransferDoc.VariziDT = nh3MkruvUY;
+            _TransferDoc.VariziDT = VariziTable;
             var res = base.SaveChange(IsTempSave);
             if (res)
             {
@@ -118,7 +118,7 @@ namespace LansaRia
             // deposit descriptions are refreshed, then the average due date is computed from the
             // loaded lines.
             FixTafsiliSrc();
-            ReSetVarizDatatableValue(DetailGrid.stringGrid.DataSource as DataTable, nh3MkruvUY, eUpdateDataType.TafsiliDescUpdateAllRow);
+            ReSetVarizDatatableValue(DetailGrid.stringGrid.DataSource as DataTable, VariziTable, eUpdateDataType.TafsiliDescUpdateAllRow);
             CalcRaasCheck(DetailGrid.stringGrid.DataSource as DataTable, _TransferDoc.VoucherDate.Value==DBNull.Value|| _TransferDoc.VoucherDate.Value == null ? "": _TransferDoc.VoucherDate.Value.ToString());
             SetForRecPayOrder(_TransferDoc.RecPayOrderId.Value.ToInt() > 0, !_TransferDoc.IsChequeSelected.Value.ToBoolDBNULL(false));
             BtnAddToTankhahEnabled(_TransferDoc.VoucherTypeID.Value.ToInt());
@@ -337,7 +337,7 @@ namespace LansaRia
                 decimal? _mablagh;
                 try
                 {
-                    decimal _mablagh1 = nh3MkruvUY.Compute("SUM(AMOUNT)", "").ToDecimalDBNULL(0);
+                    decimal _mablagh1 = VariziTable.Compute("SUM(AMOUNT)", "").ToDecimalDBNULL(0);
                     var _testx = DetailGrid.stringGrid.DataSource as DataTable;
                     // Lines whose DetailAccountAccHesabTafsilType is 1 are left out of the sum;
                     // only the other lines count toward the payable amount. Null amounts count as
@@ -395,7 +395,7 @@ namespace LansaRia
                                                     (DetailGrid.stringGrid.DataSource as DataTable),
                                                     Convert.ToInt32(_TransferDoc.VoucherTypeID.Value),
                                                     0,
-                                                    nh3MkruvUY.Compute("SUM(AMOUNT)", "").ToDecimalDBNULL(0),
+                                                    VariziTable.Compute("SUM(AMOUNT)", "").ToDecimalDBNULL(0),
                                                     he0MhZ31Av.Value.ToDecimalDBNULL(0));
                 FData.SetParentForm((int)_frmPaymentWay.Handle);
                 _frmPaymentWay.Show();

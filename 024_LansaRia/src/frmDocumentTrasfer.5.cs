@@ -99,7 +99,7 @@ namespace LansaRia
         {
             // The old rows are cleared first so that rows from the previously selected document
             // are not mixed with the new ones.
-            nh3MkruvUY.Rows.Clear();
+            VariziTable.Rows.Clear();
             // When the key value is 71 or 88, the filter becomes "-1" instead of the document id,
             // so the query is built with that literal rather than the selected document's id.
             string Where = CustomExtensions.ExistIN( KgqMatc4Dm.KeyValue.ToInt(), new int[] { 71, 88 } ) ? "-1" : DocumentHeaderId.ToString();
@@ -111,24 +111,24 @@ namespace LansaRia
                 // Only the columns present in both tables are copied, so any extra columns in the
                 // view are ignored, and grid columns missing from the view stay DBNull in each new
                 // row.
-                var dtc = nh3MkruvUY.Columns.OfType<DataColumn>().Where( c => dt.Columns.Contains( c.ColumnName ) ).ToList();
+                var dtc = VariziTable.Columns.OfType<DataColumn>().Where( c => dt.Columns.Contains( c.ColumnName ) ).ToList();
                 foreach( DataRow item in dt.Rows )
                 {
-                    DataRow newRow = nh3MkruvUY.NewRow();
+                    DataRow newRow = VariziTable.NewRow();
                     foreach( DataColumn column in dtc )
                     {
                         newRow[column.ColumnName] = item[column.ColumnName];
                     }
-                    nh3MkruvUY.Rows.Add( newRow );
+                    VariziTable.Rows.Add( newRow );
                 }
                 // AcceptChanges marks the loaded rows as unchanged, so a later save sees only the
                 // user's edits and not the freshly loaded rows as additions.
-                nh3MkruvUY.AcceptChanges();
+                VariziTable.AcceptChanges();
             }
 
             // The table is never left empty: when the query returns no rows or null, one blank row
             // is added, so the grid always has a row to show and edit.
-            if( nh3MkruvUY.Rows.Count == 0 ) nh3MkruvUY.Rows.Add();
+            if( VariziTable.Rows.Count == 0 ) VariziTable.Rows.Add();
         }
 
         [MethodImpl( MethodImplOptions.NoInlining )]
@@ -173,7 +173,7 @@ namespace LansaRia
                 // The detail labels are refreshed only when the detail grid has a data source; a
                 // null source would give the labels nothing to read.
                 if( DetailGrid.stringGrid.DataSource != null )
-                LableValue( DetailGrid.stringGrid.DataSource as DataTable , nh3MkruvUY, frmDocumentTrasfer.eControlType.gridEx );
+                LableValue( DetailGrid.stringGrid.DataSource as DataTable , VariziTable, frmDocumentTrasfer.eControlType.gridEx );
             }
         }
 
@@ -183,7 +183,7 @@ namespace LansaRia
             {
                 // In single-id mode, the table is bound to the grid again after each edit so the
                 // ShowInOneID column layout is reapplied.
-                KMAMT5VM3Y.stringGrid.DataSource = nh3MkruvUY;
+                KMAMT5VM3Y.stringGrid.DataSource = VariziTable;
                 KMAMT5VM3Y.stringGrid.ShowColumn( CustomControls.StringGrid.eShowColumnType.ShowInOneID );
             }
         }

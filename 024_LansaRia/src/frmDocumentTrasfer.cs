@@ -33,7 +33,7 @@ namespace LansaRia
         private TrhTankhahDarCurrency _TankhahDarCurrency;
         private TrhRpWayDesc _RpWayDesc;
         protected TrhPayOrder _PayOrder;
-        private DataTable nh3MkruvUY;
+        private DataTable VariziTable;
         private TrhBardasht hwVMExa5D0;
 
         private System.ComponentModel.IContainer wdlMLxpDWB;
