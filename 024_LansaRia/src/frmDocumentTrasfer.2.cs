@@ -251,7 +251,7 @@ namespace LansaRia
             // document type.
             base.ShowAccForm = true;
             base.ShowAttachButton = true;
-            hwVMExa5D0 = new TrhBardasht(FData.MiddleLayer);
+            _Bardasht = new TrhBardasht(FData.MiddleLayer);
 
             // The table returned by CreateVariziDT is built once, when the form is set up.
             VariziTable = CreateVariziDT();

@@ -29,12 +29,12 @@ namespace LansaRia
             DataTable pDT = new DataTable() {
                 Columns = {
                     {"RowNum", typeof(int)},
-                    { ((FieldInfo) hwVMExa5D0.RPBankID).GridFieldName, typeof(int)},
-                    { ((FieldInfo) hwVMExa5D0.BankAccountId).GridFieldName, typeof(int)},
+                    { ((FieldInfo) _Bardasht.RPBankID).GridFieldName, typeof(int)},
+                    { ((FieldInfo) _Bardasht.BankAccountId).GridFieldName, typeof(int)},
                     { "AccountCode", typeof(string)},
-                    { ((FieldInfo) hwVMExa5D0.BankAccountDesc).GridFieldName, typeof(string)},
-                    { ((FieldInfo) hwVMExa5D0.Price).GridFieldName, typeof(decimal)},
-                    { ((FieldInfo) hwVMExa5D0.FishNumber).GridFieldName, typeof(string)},
+                    { ((FieldInfo) _Bardasht.BankAccountDesc).GridFieldName, typeof(string)},
+                    { ((FieldInfo) _Bardasht.Price).GridFieldName, typeof(decimal)},
+                    { ((FieldInfo) _Bardasht.FishNumber).GridFieldName, typeof(string)},
                 }
             };
 
@@ -53,13 +53,13 @@ namespace LansaRia
             };
             KMAMT5VM3Y.stringGrid.ColInfo.Add( pColinfo );
             // The hidden key column identifies each receipt or payment row.
-            pColinfo = new ColumnInfo( ( ( FieldInfo ) hwVMExa5D0.RPBankID ).GridFieldName ) {
+            pColinfo = new ColumnInfo( ( ( FieldInfo ) _Bardasht.RPBankID ).GridFieldName ) {
                 IsKey = true,
                 Visable = false,
             };
             KMAMT5VM3Y.stringGrid.ColInfo.Add( pColinfo );
 
-            pColinfo = new ColumnInfo( ( ( FieldInfo ) hwVMExa5D0.BankAccountId ).GridFieldName ) {
+            pColinfo = new ColumnInfo( ( ( FieldInfo ) _Bardasht.BankAccountId ).GridFieldName ) {
                 ShowField = ( ( FieldInfo ) _BankAccount.BankAccountID ).GridFieldName,
                 Visable = false
             };
@@ -67,28 +67,28 @@ namespace LansaRia
 
             // AccountCode is the editable lookup column. Picking an account fills the related
             // description and id columns.
-            pColinfo = new ColumnInfo( "AccountCode", ( ( FieldInfo ) hwVMExa5D0.BankAccountCode ).Caption, ( ( FieldInfo ) hwVMExa5D0.BankAccountCode ).Width ) {
+            pColinfo = new ColumnInfo( "AccountCode", ( ( FieldInfo ) _Bardasht.BankAccountCode ).Caption, ( ( FieldInfo ) _Bardasht.BankAccountCode ).Width ) {
                 Visable = true,
                 SearchBox = AvJMNL0oDf,
                 ColumnType = ColumnInfo.eColumnType.ConttolColumn,
-                RelatedColumn = { ( ( FieldInfo ) hwVMExa5D0.BankAccountDesc ).GridFieldName, ( ( FieldInfo ) hwVMExa5D0.BankAccountId ).GridFieldName }
+                RelatedColumn = { ( ( FieldInfo ) _Bardasht.BankAccountDesc ).GridFieldName, ( ( FieldInfo ) _Bardasht.BankAccountId ).GridFieldName }
             };
             KMAMT5VM3Y.stringGrid.ColInfo.Add( pColinfo );
 
-            pColinfo = new ColumnInfo( ( ( FieldInfo ) hwVMExa5D0.BankAccountDesc ).GridFieldName, ( ( FieldInfo ) hwVMExa5D0.BankAccountDesc ).Caption, ( ( FieldInfo ) hwVMExa5D0.BankAccountDesc ).Width ) {
+            pColinfo = new ColumnInfo( ( ( FieldInfo ) _Bardasht.BankAccountDesc ).GridFieldName, ( ( FieldInfo ) _Bardasht.BankAccountDesc ).Caption, ( ( FieldInfo ) _Bardasht.BankAccountDesc ).Width ) {
                 ColumnType = ColumnInfo.eColumnType.NonEntryColumn,
                 ReadOnly = true,
                 ShowField = ( ( FieldInfo ) _BankAccount.FullName ).GridFieldName
             };
             KMAMT5VM3Y.stringGrid.ColInfo.Add( pColinfo );
 
-            pColinfo = new ColumnInfo( ( ( FieldInfo ) hwVMExa5D0.Price ).GridFieldName, ( ( FieldInfo ) hwVMExa5D0.Price ).Caption, ( ( FieldInfo ) hwVMExa5D0.Price ).Width ) {
+            pColinfo = new ColumnInfo( ( ( FieldInfo ) _Bardasht.Price ).GridFieldName, ( ( FieldInfo ) _Bardasht.Price ).Caption, ( ( FieldInfo ) _Bardasht.Price ).Width ) {
                 ColumnType = ColumnInfo.eColumnType.NumericColumn,
                 IsCurrency = true,
             };
             KMAMT5VM3Y.stringGrid.ColInfo.Add( pColinfo );
 
-            pColinfo = new ColumnInfo( ( ( FieldInfo ) hwVMExa5D0.FishNumber ).GridFieldName, ( ( FieldInfo ) hwVMExa5D0.FishNumber ).Caption, ( ( FieldInfo ) hwVMExa5D0.FishNumber ).Width ) {
+            pColinfo = new ColumnInfo( ( ( FieldInfo ) _Bardasht.FishNumber ).GridFieldName, ( ( FieldInfo ) _Bardasht.FishNumber ).Caption, ( ( FieldInfo ) _Bardasht.FishNumber ).Width ) {
                 ColumnType = ColumnInfo.eColumnType.NonEntryColumn,
             };
             KMAMT5VM3Y.stringGrid.ColInfo.Add( pColinfo );
@@ -103,7 +103,7 @@ namespace LansaRia
             // When the key value is 71 or 88, the filter becomes "-1" instead of the document id,
             // so the query is built with that literal rather than the selected document's id.
             string Where = CustomExtensions.ExistIN( KgqMatc4Dm.KeyValue.ToInt(), new int[] { 71, 88 } ) ? "-1" : DocumentHeaderId.ToString();
-            DataTable dt = hwVMExa5D0.MainShow( FData.SessionId,
+            DataTable dt = _Bardasht.MainShow( FData.SessionId,
                 "Select * from Trh.VewRPBank where DocumentHeaderId in (" + Where + ")",
                     new List<string> { "@UserId", "@AddCompanyField" }, new List<string> { FData.MiddleLayer.GetSessionInfo( FData.SessionId ).UserId.ToString(), true.ToString() } );
             if( dt != null )

@@ -34,7 +34,7 @@ namespace LansaRia
         private TrhRpWayDesc _RpWayDesc;
         protected TrhPayOrder _PayOrder;
         private DataTable VariziTable;
-        private TrhBardasht hwVMExa5D0;
+        private TrhBardasht _Bardasht;
 
         private System.ComponentModel.IContainer wdlMLxpDWB;
         private SearchBox sbSelectionReferType;
