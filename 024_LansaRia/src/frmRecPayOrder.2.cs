@@ -259,7 +259,7 @@ namespace LansaRia
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         protected override int DoInsert(long SessionId)
         {
-            Rr4kFKoncF();
+            ClearFieldsNotForVoucherType();
             List<decimal[]> referDet = new List<decimal[]>();
             // A multi-select lookup returns an object array. Each selected row contributes its key
             // and its "Remains" value. A single selection is sent with a remains of 0. If nothing
@@ -296,7 +296,7 @@ namespace LansaRia
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         protected override bool DoUpdate(long SessionId)
         {
-            Rr4kFKoncF();
+            ClearFieldsNotForVoucherType();
             bool Result = vTrhTEmp.MainUpdate(SessionId, pnlChecqe.Height > 0 && pnlChecqe.Height > 0 ? loRkhjEDUW() : null);
 
             if (Result)

@@ -24,7 +24,7 @@ namespace LansaRia
         /// Clears nature, cheque placement and receiver when the selected voucher type makes them
         /// meaningless.
         /// </summary>
-        private void Rr4kFKoncF()
+        private void ClearFieldsNotForVoucherType()
         {
             // Runs only when the nature is not a transfer (Tag 2) and the type is not 53 or 54
             // (received or paid cheques). Transfer and cheque vouchers keep their nature,
@@ -143,7 +143,7 @@ namespace LansaRia
 
             short value2 = 0;
             short.TryParse(e.SelectRow.Rows[0][OpComVoucherType.Type1.GridFieldName].ToString(), out value2);
-            // Type1 becomes the receiver tag, which Rr4kFKoncF reads. A tag of 0 keeps the
+            // Type1 becomes the receiver tag, which ClearFieldsNotForVoucherType reads. A tag of 0 keeps the
             // chosen receiver.
             sbReciever.Tag = value2;
 
@@ -167,7 +167,7 @@ namespace LansaRia
             VocherTafsili5.Visible = VoucherNumberTafsili5.Visible = false;
 
             // The nature search box is cleared after its Tag has already been copied above. The
-            // Tag, not the displayed value, is what Rr4kFKoncF and loRkhjEDUW
+            // Tag, not the displayed value, is what ClearFieldsNotForVoucherType and loRkhjEDUW
             // read.
             sbVoucherNature.ClearAllField();
         }
