@@ -277,7 +277,7 @@ namespace LansaRia
 
             // Cheque rows are sent only while the cheque panel is visible (height above 0).
             // Otherwise null is passed and the order is saved without detail rows.
-            int Result = vTrhTEmp.MainInsert(SessionId, pnlChecqe.Height > 0 && pnlChecqe.Height > 0 ? loRkhjEDUW() : null, referDet);
+            int Result = vTrhTEmp.MainInsert(SessionId, pnlChecqe.Height > 0 && pnlChecqe.Height > 0 ? GetDetailTableToSave() : null, referDet);
 
             // A positive result is the new order id. The detail grid is reloaded from the server
             // so it shows the saved rows with their assigned detail ids.
@@ -297,7 +297,7 @@ namespace LansaRia
         protected override bool DoUpdate(long SessionId)
         {
             ClearFieldsNotForVoucherType();
-            bool Result = vTrhTEmp.MainUpdate(SessionId, pnlChecqe.Height > 0 && pnlChecqe.Height > 0 ? loRkhjEDUW() : null);
+            bool Result = vTrhTEmp.MainUpdate(SessionId, pnlChecqe.Height > 0 && pnlChecqe.Height > 0 ? GetDetailTableToSave() : null);
 
             if (Result)
                 LoadReferCheckDetail(Convert.ToInt32(MainGrid.GetCurrentGridRow().Cells[vTrhTEmp.RecPayOrderId.GridFieldName].Value), Convert.ToInt16(MainGrid.GetCurrentRow(false)[vTrhTEmp.VoucherIdentityId.GridFieldName]));

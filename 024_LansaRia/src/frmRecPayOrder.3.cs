@@ -55,7 +55,7 @@ namespace LansaRia
         /// Builds the detail table that is saved. It works on a copy of the grid's main table, so
         /// columns can be dropped without changing what the grid shows.
         /// </summary>
-        private DataTable loRkhjEDUW()
+        private DataTable GetDetailTableToSave()
         {
             DataTable dt = new DataTable();
             dt = OpDetailItem.MainTable.Copy();
@@ -113,7 +113,7 @@ namespace LansaRia
             // With no current row, 0 is passed as the voucher type. Reading a column from a null
             // row would throw.
             SetGridVoucherType(0, Convert.ToInt16(row == null ? 0 : row[vTrhTEmp.VoucherTypeId.GridFieldName]));
-            // Closing the cheque panel here also changes the outcome of loRkhjEDUW: the
+            // Closing the cheque panel here also changes the outcome of GetDetailTableToSave: the
             // cheque-panel branch is skipped until the panel is given a height again.
             pnlChecqe.Height = 0;
             // The base call comes after the receiver and voucher-type reset and before the date is
@@ -167,7 +167,7 @@ namespace LansaRia
             VocherTafsili5.Visible = VoucherNumberTafsili5.Visible = false;
 
             // The nature search box is cleared after its Tag has already been copied above. The
-            // Tag, not the displayed value, is what ClearFieldsNotForVoucherType and loRkhjEDUW
+            // Tag, not the displayed value, is what ClearFieldsNotForVoucherType and GetDetailTableToSave
             // read.
             sbVoucherNature.ClearAllField();
         }
