@@ -346,7 +346,7 @@ namespace LansaRia
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void SetSearchBox_CheckPlaceMent(object sender)
         {
-            sbRPWay.MethodGetData = new SearchBox.OnMethodGetData(JUKE20qmKf);
+            sbRPWay.MethodGetData = new SearchBox.OnMethodGetData(sbRPWay_OnGetData);
             sbRPWay.SetDataGrid = new SearchBox.OnSetDataGrid(e2oEShgWJ8.SetDataGrid1);
             sbRPWay.KeyFieldName = e2oEShgWJ8.KeyFieldName;
             sbRPWay.Desc1FieldName = e2oEShgWJ8.RPWayCode.GridFieldName;

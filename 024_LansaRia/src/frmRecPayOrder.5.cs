@@ -18,7 +18,7 @@ namespace LansaRia
 {
     public partial class frmRecPayOrder : frmBasicSimple
     {
-        private DataTable JUKE20qmKf(string a)
+        private DataTable sbRPWay_OnGetData(string a)
         {
             TMethodInfo mi = new TMethodInfo(FData.MiddleLayer);
             // Filters the voucher places by the selected voucher type's key.
