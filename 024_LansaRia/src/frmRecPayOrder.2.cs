@@ -361,8 +361,8 @@ namespace LansaRia
             if (sbCheckPlacement.KeyValue == null)
                 return;
             // The handler is added with +=, not assigned. Each call with a placement set adds
-            // egMEkLGIkI again, so the lookup can fetch data more than once.
-            JKeEOSawbj.MethodGetData += new SearchBox.OnMethodGetData(egMEkLGIkI);
+            // CheckNumber_OnGetData again, so the lookup can fetch data more than once.
+            JKeEOSawbj.MethodGetData += new SearchBox.OnMethodGetData(CheckNumber_OnGetData);
             JKeEOSawbj.SetDataGrid = new SearchBox.OnSetDataGrid(hsLECoWNmm.SetDataGrid1);
             JKeEOSawbj.KeyFieldName = hsLECoWNmm.CheckNumber.GridFieldName;
             JKeEOSawbj.Desc1FieldName = hsLECoWNmm.CheckNumber.GridFieldName;

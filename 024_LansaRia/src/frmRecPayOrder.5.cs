@@ -26,7 +26,7 @@ namespace LansaRia
             return e2oEShgWJ8.MainShowSelect(FData.SessionId, mi, _ShowVoucherPlaceInfo);
         }
 
-        private DataTable egMEkLGIkI(string a)
+        private DataTable CheckNumber_OnGetData(string a)
         {
             // Cheque numbers are limited to the cheque placement chosen in sbCheckPlacement.
             return hsLECoWNmm.GetCheckNumber(FData.SessionId, System.Convert.ToInt32(sbCheckPlacement.KeyValue));
