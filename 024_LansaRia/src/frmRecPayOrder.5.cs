@@ -61,7 +61,7 @@ namespace LansaRia
             return OpTafsiliItem.ShowMoeenTafsili(FData.SessionId, System.Convert.ToInt32(sbRPWay.Tag), 0, null, _SerachBoxPlaceInfo);
         }
 
-        private DataTable NVwEACF31Q(string a)
+        private DataTable Bank_OnGetData(string a)
         {
             return _Bank.MainShowSelect(FData.SessionId, null);
         }
