@@ -71,7 +71,7 @@ namespace LansaRia
             return OpTafsiliItem.ShowMoeenTafsili(FData.SessionId, System.Convert.ToInt32(sbRPWay.Tag), 0, null, _SerachBoxPlaceInfo);
         }
 
-        private DataTable nxoE0EfqMd(string a)
+        private DataTable CashierCurrencyTo_OnGetData(string a)
         {
             return _TrhCashierCurrencyTo.ShowForCashVoucher(FData.SessionId, _SerachBoxPlaceInfo);
         }
