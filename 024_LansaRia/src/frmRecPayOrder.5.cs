@@ -76,7 +76,7 @@ namespace LansaRia
             return _TrhCashierCurrencyTo.ShowForCashVoucher(FData.SessionId, _SerachBoxPlaceInfo);
         }
 
-        private DataTable sSnE6m2n16(string a)
+        private DataTable Location_OnGetData(string a)
         {
             return _ComLocation.MainShowSelect(FData.SessionId, null);
         }
