@@ -86,7 +86,7 @@ namespace LansaRia
             return OpTafsiliItem.ShowMoeenTafsili(FData.SessionId, System.Convert.ToInt32(sbRPWay.Tag), 0, null, _SerachBoxPlaceInfo);
         }
 
-        private DataTable puXEayAy7y(string a)
+        private DataTable CashierCurrency_OnGetData(string a)
         {
             // Voucher types 46, 47, 51, 52 and 55 use the cash-voucher list; every other type,
             // including an unparsable key read as 0, uses the document-voucher list.
