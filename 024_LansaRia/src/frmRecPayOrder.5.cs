@@ -97,7 +97,7 @@ namespace LansaRia
             return OpCashierCurrency.ShowForDocumentVoucher(FData.SessionId, _SerachBoxPlaceInfo);
         }
 
-        private DataTable uapEleh2b3(string a)
+        private DataTable Fifth_OnGetData(string a)
         {
             // The explicit cast throws if sbRPWay.Tag is null or not a boxed int, unlike the
             // Convert.ToInt32 calls above, which give 0 for null.
