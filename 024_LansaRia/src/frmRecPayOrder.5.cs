@@ -104,7 +104,7 @@ namespace LansaRia
             return _TafsiliTemp.ShowMoeenTafsili(FData.SessionId, (int)sbRPWay.Tag, 1, null, _SerachBoxPlaceInfo);
         }
 
-        private DataTable dUkEqBh2Ex(string a)
+        private DataTable Sixth_OnGetData(string a)
         {
             return _TafsiliTemp2.ShowMoeenTafsili(FData.SessionId, (int)sbRPWay.Tag, 2, null, _SerachBoxPlaceInfo);
         }
