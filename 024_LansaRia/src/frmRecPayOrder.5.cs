@@ -109,7 +109,7 @@ namespace LansaRia
             return _TafsiliTemp2.ShowMoeenTafsili(FData.SessionId, (int)sbRPWay.Tag, 2, null, _SerachBoxPlaceInfo);
         }
 
-        private DataTable ijOEZWNqF7(string a)
+        private DataTable Seventh_OnGetData(string a)
         {
             return _TafsiliTemp3.ShowMoeenTafsili(FData.SessionId, (int)sbRPWay.Tag, 3, null, _SerachBoxPlaceInfo);
         }
