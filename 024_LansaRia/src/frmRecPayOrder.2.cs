@@ -314,14 +314,14 @@ namespace LansaRia
             // untouched.
             if (e.SelectRowCount == 0)
                 return;
-            sbRPWay.Tag = e.SelectRow.Rows[0][e2oEShgWJ8.AccountId.GridFieldName];
-            ShowHideReceiver(Convert.ToBoolean(e.SelectRow.Rows[0][e2oEShgWJ8.HasTafsili.GridFieldName]),
-                Convert.ToInt32(e.SelectRow.Rows[0][e2oEShgWJ8.VoucherTypeId.GridFieldName]));
+            sbRPWay.Tag = e.SelectRow.Rows[0][_TrhRPWay.AccountId.GridFieldName];
+            ShowHideReceiver(Convert.ToBoolean(e.SelectRow.Rows[0][_TrhRPWay.HasTafsili.GridFieldName]),
+                Convert.ToInt32(e.SelectRow.Rows[0][_TrhRPWay.VoucherTypeId.GridFieldName]));
 
             if (e.SelectRow != null && e.SelectRow.Rows.Count > 0)
-                EnableDisableLevels(e.SelectRow.Rows[0][e2oEShgWJ8.HasFifth.GridFieldName].ToBoolDBNULL(false),
-                                    e.SelectRow.Rows[0][e2oEShgWJ8.HasSixth.GridFieldName].ToBoolDBNULL(false),
-                                    e.SelectRow.Rows[0][e2oEShgWJ8.HasSeventh.GridFieldName].ToBoolDBNULL(false), true);
+                EnableDisableLevels(e.SelectRow.Rows[0][_TrhRPWay.HasFifth.GridFieldName].ToBoolDBNULL(false),
+                                    e.SelectRow.Rows[0][_TrhRPWay.HasSixth.GridFieldName].ToBoolDBNULL(false),
+                                    e.SelectRow.Rows[0][_TrhRPWay.HasSeventh.GridFieldName].ToBoolDBNULL(false), true);
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -347,10 +347,10 @@ namespace LansaRia
         private void SetSearchBox_CheckPlaceMent(object sender)
         {
             sbRPWay.MethodGetData = new SearchBox.OnMethodGetData(sbRPWay_OnGetData);
-            sbRPWay.SetDataGrid = new SearchBox.OnSetDataGrid(e2oEShgWJ8.SetDataGrid1);
-            sbRPWay.KeyFieldName = e2oEShgWJ8.KeyFieldName;
-            sbRPWay.Desc1FieldName = e2oEShgWJ8.RPWayCode.GridFieldName;
-            sbRPWay.Desc2FieldName = e2oEShgWJ8.RPWayDesc.GridFieldName;
+            sbRPWay.SetDataGrid = new SearchBox.OnSetDataGrid(_TrhRPWay.SetDataGrid1);
+            sbRPWay.KeyFieldName = _TrhRPWay.KeyFieldName;
+            sbRPWay.Desc1FieldName = _TrhRPWay.RPWayCode.GridFieldName;
+            sbRPWay.Desc2FieldName = _TrhRPWay.RPWayDesc.GridFieldName;
         }
         #endregion SetSearchBox_CheckPlaceMent
         #region SetSearchBox_ChkPlcmnt
@@ -399,12 +399,12 @@ namespace LansaRia
                 JKeEOSawbj.BringToFront();
                 // Last argument false: the stored level values of the row are kept when moving
                 // between rows. Only the enabled state changes.
-                EnableDisableLevels(row[e2oEShgWJ8.HasFifth.GridFieldName].ToBoolDBNULL(false),//HasFifth
-                    row[e2oEShgWJ8.HasSixth.GridFieldName].ToBoolDBNULL(false),
-                    row[e2oEShgWJ8.HasSeventh.GridFieldName].ToBoolDBNULL(false), false);
+                EnableDisableLevels(row[_TrhRPWay.HasFifth.GridFieldName].ToBoolDBNULL(false),//HasFifth
+                    row[_TrhRPWay.HasSixth.GridFieldName].ToBoolDBNULL(false),
+                    row[_TrhRPWay.HasSeventh.GridFieldName].ToBoolDBNULL(false), false);
 
 
-                sbRPWay.Tag = row[e2oEShgWJ8.AccountId.GridFieldName].ToInt(0);
+                sbRPWay.Tag = row[_TrhRPWay.AccountId.GridFieldName].ToInt(0);
 
                 SetReceiverCaption(new Nullable<short>(Convert.ToInt16(row[vTrhTEmp.VoucherTypeId.GridFieldName])), null);
                 ShowHideReceiver(Convert.ToBoolean(row[vTrhTEmp.HasTafsili.GridFieldName]),

@@ -253,7 +253,7 @@ namespace LansaRia
                 if (sbDetailDesc.KeyValue != null)
                 {
                     GridEXCell gc = this.stringGrid1.stringGrid.CurrentRow.Cells[OpDetailItem.DetailXDesc.GridFieldName];
-                    gc.Value = gc.Value?.ToString() + this.e2oEShgWJ8.GetRpWayDescription(this.FData.SessionId, false, (int)sbDetailDesc.KeyValue,
+                    gc.Value = gc.Value?.ToString() + this._TrhRPWay.GetRpWayDescription(this.FData.SessionId, false, (int)sbDetailDesc.KeyValue,
                         GetNameValueForRpWayDesc(), false);
                 }
             }

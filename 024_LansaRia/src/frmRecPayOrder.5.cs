@@ -23,7 +23,7 @@ namespace LansaRia
             TMethodInfo mi = new TMethodInfo(FData.MiddleLayer);
             // Filters the voucher places by the selected voucher type's key.
             mi.Filters.AddManualFilters("DocumentHeaderId", System.Convert.ToInt32(sbVoucherType.KeyValue));
-            return e2oEShgWJ8.MainShowSelect(FData.SessionId, mi, _ShowVoucherPlaceInfo);
+            return _TrhRPWay.MainShowSelect(FData.SessionId, mi, _ShowVoucherPlaceInfo);
         }
 
         private DataTable CheckNumber_OnGetData(string a)

@@ -17,7 +17,7 @@ namespace LansaRia
         private TrhRecPayOrder vTrhTEmp;
         private TrhRecPayDetail OpDetailItem;
         private ComVoucherType OpComVoucherType;
-        private TrhRPWay e2oEShgWJ8;
+        private TrhRPWay _TrhRPWay;
         private AccTafsili _TafsiliTemp;
         private AccTafsili _TafsiliTemp2;
         private AccTafsili _TafsiliTemp3;

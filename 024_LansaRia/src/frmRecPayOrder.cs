@@ -55,7 +55,7 @@ namespace LansaRia
             OpDetailItem = new TrhRecPayDetail(FData.MiddleLayer);
             OpComVoucherType = new ComVoucherType(FData.MiddleLayer);
             OpTafsiliItem = new AccTafsili(FData.MiddleLayer);
-            e2oEShgWJ8 = new TrhRPWay(FData.MiddleLayer);
+            _TrhRPWay = new TrhRPWay(FData.MiddleLayer);
             _TrhDocumentCheque = new TrhDocumentCheque(FData.MiddleLayer);
             _TrhCheckPlaceMent = new TrhCheckPlaceMent(FData.MiddleLayer);
             hsLECoWNmm = new TrhCheckPlaceMent(FData.MiddleLayer);
@@ -100,12 +100,12 @@ namespace LansaRia
             // The payment method list is filtered by the current AccountId, read when the lookup
             // opens; AccountId is bound to the same box just above, so a new pick changes the next
             // list.
-            sbRPWay.MethodGetData = _ => e2oEShgWJ8.GetData(vTrhTEmp.AccountId.Value);
-            sbRPWay.NewRecordClass = e2oEShgWJ8;
-            sbRPWay.SetDataGrid = this.e2oEShgWJ8.SetDataGrid1;
-            sbRPWay.KeyFieldName = e2oEShgWJ8.KeyFieldName;
-            sbRPWay.Desc1FieldName = e2oEShgWJ8.RPWayCode.GridFieldName;
-            sbRPWay.Desc2FieldName = e2oEShgWJ8.RPWayDesc.GridFieldName;
+            sbRPWay.MethodGetData = _ => _TrhRPWay.GetData(vTrhTEmp.AccountId.Value);
+            sbRPWay.NewRecordClass = _TrhRPWay;
+            sbRPWay.SetDataGrid = this._TrhRPWay.SetDataGrid1;
+            sbRPWay.KeyFieldName = _TrhRPWay.KeyFieldName;
+            sbRPWay.Desc1FieldName = _TrhRPWay.RPWayCode.GridFieldName;
+            sbRPWay.Desc2FieldName = _TrhRPWay.RPWayDesc.GridFieldName;
 
             _TafsiliTemp = new AccTafsili(FData.MiddleLayer);
             // The detail account kind comes from FifthType at open time, so the fifth, sixth and
