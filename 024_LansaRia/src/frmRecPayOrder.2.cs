@@ -363,9 +363,9 @@ namespace LansaRia
             // The handler is added with +=, not assigned. Each call with a placement set adds
             // CheckNumber_OnGetData again, so the lookup can fetch data more than once.
             JKeEOSawbj.MethodGetData += new SearchBox.OnMethodGetData(CheckNumber_OnGetData);
-            JKeEOSawbj.SetDataGrid = new SearchBox.OnSetDataGrid(hsLECoWNmm.SetDataGrid1);
-            JKeEOSawbj.KeyFieldName = hsLECoWNmm.CheckNumber.GridFieldName;
-            JKeEOSawbj.Desc1FieldName = hsLECoWNmm.CheckNumber.GridFieldName;
+            JKeEOSawbj.SetDataGrid = new SearchBox.OnSetDataGrid(_CheckPlaceMent.SetDataGrid1);
+            JKeEOSawbj.KeyFieldName = _CheckPlaceMent.CheckNumber.GridFieldName;
+            JKeEOSawbj.Desc1FieldName = _CheckPlaceMent.CheckNumber.GridFieldName;
         }
         #endregion SetSearchBox_ChkPlcmnt
 

@@ -29,7 +29,7 @@ namespace LansaRia
         private DataTable CheckNumber_OnGetData(string a)
         {
             // Cheque numbers are limited to the cheque placement chosen in sbCheckPlacement.
-            return hsLECoWNmm.GetCheckNumber(FData.SessionId, System.Convert.ToInt32(sbCheckPlacement.KeyValue));
+            return _CheckPlaceMent.GetCheckNumber(FData.SessionId, System.Convert.ToInt32(sbCheckPlacement.KeyValue));
         }
 
         private DataTable VoucherNumberTafsili5_OnGetData(string a)

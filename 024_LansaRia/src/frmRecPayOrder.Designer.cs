@@ -23,7 +23,7 @@ namespace LansaRia
         private AccTafsili _TafsiliTemp3;
         private AccTafsili _TafsiliTemp4;
         private TrhCheckPlaceMent _TrhCheckPlaceMent;
-        private TrhCheckPlaceMent hsLECoWNmm;
+        private TrhCheckPlaceMent _CheckPlaceMent;
         private AccTafsili _TafsiliTemp5;
         private AccTafsili OpTafsiliItem;
         private TrhDocumentCheque _TrhDocumentCheque;

@@ -58,7 +58,7 @@ namespace LansaRia
             _TrhRPWay = new TrhRPWay(FData.MiddleLayer);
             _TrhDocumentCheque = new TrhDocumentCheque(FData.MiddleLayer);
             _TrhCheckPlaceMent = new TrhCheckPlaceMent(FData.MiddleLayer);
-            hsLECoWNmm = new TrhCheckPlaceMent(FData.MiddleLayer);
+            _CheckPlaceMent = new TrhCheckPlaceMent(FData.MiddleLayer);
             _TrhTankhahDarCurrency = new TrhTankhahDarCurrency(FData.MiddleLayer);
             _TrhTankhahDarCurrencyTo = new TrhTankhahDarCurrency(FData.MiddleLayer);
             _RpWayDesc = new TrhRpWayDesc(FData.MiddleLayer);
