@@ -78,7 +78,7 @@ namespace LansaRia
         }
 
         /// <summary>The cheques' maturity is counted from the document's date.</summary>
-        private void hj9UaoAvAi(object sender, EventArgs e)
+        private void dpVoucherDate_TextChanged(object sender, EventArgs e)
         {
             CalcRaasCheck(DetailGrid.stringGrid.DataSource as DataTable, dpVoucherDate.Text);
         }

@@ -333,9 +333,9 @@ namespace LansaRia
             this.dpVoucherDate.LabelVisable = true;
             this.dpVoucherDate.Location = new System.Drawing.Point(24, 30);
             this.dpVoucherDate.TabIndex = 12;
-            // Every change to the voucher date text goes to hj9UaoAvAi. That includes changes made
+            // Every change to the voucher date text goes to dpVoucherDate_TextChanged. That includes changes made
             // from code, not only typing.
-            this.dpVoucherDate.TextChanged += new System.EventHandler(this.hj9UaoAvAi);
+            this.dpVoucherDate.TextChanged += new System.EventHandler(this.dpVoucherDate_TextChanged);
             // 
             // rbDeleted
             // 
