@@ -84,7 +84,7 @@ namespace LansaRia
         }
 
         /// <summary>Another tafsili chosen: its cheques' branches are listed anew.</summary>
-        private void ySvURyKl2S(object sender, SearchFormOutputData e)
+        private void tafsiliBox_Selected(object sender, SearchFormOutputData e)
         {
             UGdiyOxWOM.ReOpenDataTable = true;
         }

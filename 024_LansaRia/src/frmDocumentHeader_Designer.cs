@@ -799,9 +799,9 @@ namespace LansaRia
             TreeModeOption20.ParentDataMember = null;
             this.sooUnPfYXH.TreeModeOption = TreeModeOption20;
             this.sooUnPfYXH.VisualStyleManager = null;
-            // Selected goes to ySvURyKl2S and Showing to tafsiliBox_AfterInitialize. Both are set up even though
+            // Selected goes to tafsiliBox_Selected and Showing to tafsiliBox_AfterInitialize. Both are set up even though
             // the box starts disabled.
-            this.sooUnPfYXH.Selected += new CustomControls.SearchBox.OnSelected(this.ySvURyKl2S);
+            this.sooUnPfYXH.Selected += new CustomControls.SearchBox.OnSelected(this.tafsiliBox_Selected);
             this.sooUnPfYXH.Showing += new CustomControls.SearchBox.OnShowing(this.tafsiliBox_AfterInitialize);
             // 
             // OegUz2uyX7
