@@ -90,7 +90,7 @@ namespace LansaRia
         }
 
         /// <summary>Another voucher type chosen: the bank columns follow the nature.</summary>
-        private void k6KMnPplnS(object sender, SearchFormOutputData e)
+        private void voucherTypeBox_Selected(object sender, SearchFormOutputData e)
         {
             SetVisibleBankFields();
         }

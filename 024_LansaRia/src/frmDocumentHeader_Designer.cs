@@ -849,11 +849,11 @@ namespace LansaRia
             TreeModeOption21.ExpandColumnDataMember = null;
             TreeModeOption21.ParentDataMember = null;
             this.OegUz2uyX7.TreeModeOption = TreeModeOption21;
-            // OegUz2uyX7 starts hidden, but its Selected handler k6KMnPplnS is still wired. It
+            // OegUz2uyX7 starts hidden, but its Selected handler voucherTypeBox_Selected is still wired. It
             // fires once the box is shown and used.
             this.OegUz2uyX7.Visible = false;
             this.OegUz2uyX7.VisualStyleManager = null;
-            this.OegUz2uyX7.Selected += new CustomControls.SearchBox.OnSelected(this.k6KMnPplnS);
+            this.OegUz2uyX7.Selected += new CustomControls.SearchBox.OnSelected(this.voucherTypeBox_Selected);
             // 
             // TvmiwURSag
             // 
