@@ -95,7 +95,7 @@ namespace LansaRia
             SetVisibleBankFields();
         }
 
-        private void mnbUJTs1Dc(object sender)
+        private void branchCodeBox_Showing(object sender)
         {
             UGdiyOxWOM.MethodGetData = BranchCode;
         }

@@ -1213,8 +1213,8 @@ namespace LansaRia
             this.UGdiyOxWOM.TreeModeOption = TreeModeOption17;
             this.UGdiyOxWOM.Visible = false;
             this.UGdiyOxWOM.VisualStyleManager = null;
-            // Showing goes to mnbUJTs1Dc.
-            this.UGdiyOxWOM.Showing += new CustomControls.SearchBox.OnShowing(this.mnbUJTs1Dc);
+            // Showing goes to branchCodeBox_Showing.
+            this.UGdiyOxWOM.Showing += new CustomControls.SearchBox.OnShowing(this.branchCodeBox_Showing);
             // 
             // l5Ricr5Pd6
             // 
