@@ -101,7 +101,7 @@ namespace LansaRia
         }
 
         /// <summary>The header's descriptions of the chosen way.</summary>
-        private void iU4UcHxxe0(object sender)
+        private void _ucDetailDescId_Showing(object sender)
         {
             TBaseOperation.TMethodInfo info = new TBaseOperation.TMethodInfo(FData.MiddleLayer);
             info.Filters.AddManualFilters("lansaRia1", GBWU9Z7lZr.KeyValue.ToInt(), FilterInfo.eOperationType.EqualSign);

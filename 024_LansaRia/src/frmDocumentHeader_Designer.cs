@@ -1289,9 +1289,9 @@ namespace LansaRia
             TreeModeOption39.ParentDataMember = null;
             this.MDwiD6o77D.TreeModeOption = TreeModeOption39;
             this.MDwiD6o77D.VisualStyleManager = null;
-            // Selected goes to _ucDetailDescId_onSelectRow and Showing to iU4UcHxxe0.
+            // Selected goes to _ucDetailDescId_onSelectRow and Showing to _ucDetailDescId_Showing.
             this.MDwiD6o77D.Selected += new CustomControls.SearchBox.OnSelected(this._ucDetailDescId_onSelectRow);
-            this.MDwiD6o77D.Showing += new CustomControls.SearchBox.OnShowing(this.iU4UcHxxe0);
+            this.MDwiD6o77D.Showing += new CustomControls.SearchBox.OnShowing(this._ucDetailDescId_Showing);
             // 
             // KdsibEJmqQ
             // 
