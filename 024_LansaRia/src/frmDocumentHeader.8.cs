@@ -112,7 +112,7 @@ namespace LansaRia
             MDwiD6o77D.Desc1FieldName = ((TBaseOperation.FieldInfo)_RpWayDesc.Description).FieldName;
         }
 
-        private void H2eUZXGwc8(object sender, EventArgs e)
+        private void cashAmount_TextChanged(object sender, EventArgs e)
         {
             isChangefFieldValue = true;
         }
