@@ -118,7 +118,7 @@ namespace LansaRia
         }
 
         /// <summary>The cash amount entered: the totals are worked out anew.</summary>
-        private void WgtUGSrxpM(object sender, EventArgs e)
+        private void cashAmount_Leave(object sender, EventArgs e)
         {
             CalcTotalPrice(DetailGrid.stringGrid.DataSource as DataTable, VariziTable, CalcTotalPriceType.ALL);
         }

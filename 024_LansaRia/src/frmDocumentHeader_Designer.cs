@@ -1567,11 +1567,11 @@ namespace LansaRia
             this.acgiqTOZOB.TextType = CustomControls.CustomEdit.eTextType.Long;
             this.acgiqTOZOB.Value = "";
             this.acgiqTOZOB.VisualStyle = Janus.Windows.GridEX.VisualStyle.Standard;
-            // TextChanged (cashAmount_TextChanged) fires on every keystroke, and Leave (WgtUGSrxpM) fires once
+            // TextChanged (cashAmount_TextChanged) fires on every keystroke, and Leave (cashAmount_Leave) fires once
             // when focus moves away. Work that must see the final value belongs in the Leave
             // handler.
             this.acgiqTOZOB.TextChanged += new System.EventHandler(this.cashAmount_TextChanged);
-            this.acgiqTOZOB.Leave += new System.EventHandler(this.WgtUGSrxpM);
+            this.acgiqTOZOB.Leave += new System.EventHandler(this.cashAmount_Leave);
             // 
             // IDGiZCvZVi
             // 
