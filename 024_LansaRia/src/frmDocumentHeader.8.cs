@@ -123,7 +123,7 @@ namespace LansaRia
             CalcTotalPrice(DetailGrid.stringGrid.DataSource as DataTable, VariziTable, CalcTotalPriceType.ALL);
         }
 
-        private void qyVUyErMFw(object sender, EventArgs e)
+        private void frmDocumentHeader_Load(object sender, EventArgs e)
         {
             WbHiSBfp2M.stringGrid.DataSource = VariziTable;
             WbHiSBfp2M.stringGrid.ShowColumn(StringGrid.eShowColumnType.Previous);
