@@ -129,7 +129,7 @@ namespace LansaRia
             WbHiSBfp2M.stringGrid.ShowColumn(StringGrid.eShowColumnType.Previous);
         }
 
-        private void AwpUqKseyr(object sender, EventArgs e)
+        private void frmDocumentHeader_Shown(object sender, EventArgs e)
         {
             SetVisibleBankFields();
         }

@@ -1794,10 +1794,10 @@ namespace LansaRia
             // Change one panel height and this, or the others, must change with it.
             this.ClientSize = new System.Drawing.Size(1129, 754);
             this.Name = BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(38392);
-            // Load (frmDocumentHeader_Load) runs before the form is first displayed, and Shown (AwpUqKseyr)
+            // Load (frmDocumentHeader_Load) runs before the form is first displayed, and Shown (frmDocumentHeader_Shown)
             // runs after. Work that needs visible, laid-out controls belongs in Shown.
             this.Load += new System.EventHandler(this.frmDocumentHeader_Load);
-            this.Shown += new System.EventHandler(this.AwpUqKseyr);
+            this.Shown += new System.EventHandler(this.frmDocumentHeader_Shown);
             // Same front-to-back rule as above: pnlDetail, moved last, is index 0, so it is docked
             // last and fills what the rebar, status bar, sum panel and header panel leave.
             this.Controls.SetChildIndex(this.sbBaseMain, 0);
