@@ -292,7 +292,7 @@ namespace LansaRia
 
 		/// <summary>
 		/// Runs before the account search opens. Without a chosen type it shows an error and loads
-		/// data with TqFKf9Ncd2; the search still opens.
+		/// data with AccountSearch_NoTypeGetData; the search still opens.
 		/// </summary>
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void AccountSearch_BeforeSearch(object sender)
@@ -300,7 +300,7 @@ namespace LansaRia
 			if (KgqMatc4Dm.KeyValue == null)
 			{
 				MessageCenter.ShowError("قبل از انتخاب حساب عمومی، روش تنخواه را انتخاب نمائید", DateTime.Now, DateTime.Now.Millisecond, "ValidatingMasterData", false);
-				M4cMRaVyYu.MethodGetData = TqFKf9Ncd2;
+				M4cMRaVyYu.MethodGetData = AccountSearch_NoTypeGetData;
 			}
 			else
 			{

@@ -18,7 +18,7 @@ namespace LansaRia
         /// <summary>
         /// The filter text is ignored; this list and the transfer-place list run the same query.
         /// </summary>
-        private DataTable TqFKf9Ncd2(string filter)
+        private DataTable AccountSearch_NoTypeGetData(string filter)
         {
             return this._TrhRPWay.MainShowSelect(this.FData.SessionId, (TBaseOperation.TMethodInfo)null, this._ShowVoucherPlaceInfo);
         }
