@@ -304,7 +304,7 @@ namespace LansaRia
 			}
 			else
 			{
-				M4cMRaVyYu.MethodGetData = tZOK3qQ2Rt;
+				M4cMRaVyYu.MethodGetData = AccountSearch_GetData;
 			}
 		}
 

@@ -23,7 +23,7 @@ namespace LansaRia
             return this._TrhRPWay.MainShowSelect(this.FData.SessionId, (TBaseOperation.TMethodInfo)null, this._ShowVoucherPlaceInfo);
         }
 
-        private DataTable tZOK3qQ2Rt(string filter)
+        private DataTable AccountSearch_GetData(string filter)
         {
             return this._TrhRPWay.MainShowSelect(this.FData.SessionId, (TBaseOperation.TMethodInfo)null, this._ShowVoucherPlaceInfo);
         }
