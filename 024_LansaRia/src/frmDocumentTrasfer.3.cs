@@ -25,109 +25,109 @@ namespace LansaRia
 		protected override void CreateGridColumn()
 		{
 			var detail = ((TrhDocumentHeader)_TransferDoc).Detail;
-			CustomControls.ColumnInfo columnInfo = new CustomControls.ColumnInfo(((TBaseOperation.FieldInfo)detail.RowNum).FieldName, ((TBaseOperation.FieldInfo)detail.RowNum).Caption, ((TBaseOperation.FieldInfo)detail.RowNum).Width);
+			CustomControls.ColumnInfo columnInfo = new CustomControls.ColumnInfo(detail.RowNum.FieldName, detail.RowNum.Caption, detail.RowNum.Width);
 			columnInfo.Visable = true;
 			columnInfo.ColumnType = CustomControls.ColumnInfo.eColumnType.Label;
 			columnInfo.AutoNumber = true;
 			columnInfo.ReadOnly = true;
 			DetailGrid.stringGrid.ColInfo.Add(columnInfo);
-			columnInfo = new CustomControls.ColumnInfo(((TBaseOperation.FieldInfo)detail.DocumentDetailID).GridFieldName);
+			columnInfo = new CustomControls.ColumnInfo(detail.DocumentDetailID.GridFieldName);
 			columnInfo.IsKey = true;
 			DetailGrid.stringGrid.ColInfo.Add(columnInfo);
-			columnInfo = new CustomControls.ColumnInfo(((TBaseOperation.FieldInfo)detail.ChequeID).GridFieldName);
+			columnInfo = new CustomControls.ColumnInfo(detail.ChequeID.GridFieldName);
 			columnInfo.Visable = false;
 			columnInfo.ReadOnly = true;
-			columnInfo.ShowField = ((TBaseOperation.FieldInfo)_DocumentCheque.ChequeId).GridFieldName;
+			columnInfo.ShowField = _DocumentCheque.ChequeId.GridFieldName;
 			DetailGrid.stringGrid.ColInfo.Add(columnInfo);
-			columnInfo = new CustomControls.ColumnInfo(((TBaseOperation.FieldInfo)detail.DocNum).GridFieldName, ((TBaseOperation.FieldInfo)detail.DocNum).Caption, ((TBaseOperation.FieldInfo)detail.DocNum).Width);
-			columnInfo.ShowField = ((TBaseOperation.FieldInfo)_DocumentCheque.DocNum).GridFieldName;
+			columnInfo = new CustomControls.ColumnInfo(detail.DocNum.GridFieldName, detail.DocNum.Caption, detail.DocNum.Width);
+			columnInfo.ShowField = _DocumentCheque.DocNum.GridFieldName;
 			columnInfo.ReadOnly = true;
 			columnInfo.ColumnType = CustomControls.ColumnInfo.eColumnType.AutoText;
 			columnInfo.SearchBox = NT9Mlrqjcx;
 			// Picking a DocNum from the search fills all nine columns in this list at once.
 			columnInfo.RelatedColumn.AddRange(new string[9]
 			{
-				((TBaseOperation.FieldInfo)detail.ChequeID).GridFieldName,
-				((TBaseOperation.FieldInfo)detail.AccountCode).GridFieldName,
-				((TBaseOperation.FieldInfo)detail.BankBranch).GridFieldName,
-				((TBaseOperation.FieldInfo)detail.BankDesc).GridFieldName,
-				((TBaseOperation.FieldInfo)detail.DocNum).GridFieldName,
-				((TBaseOperation.FieldInfo)detail.DocPrice).GridFieldName,
-				((TBaseOperation.FieldInfo)detail.LocationDesc).GridFieldName,
-				((TBaseOperation.FieldInfo)detail.MaturityDate).GridFieldName,
-				((TBaseOperation.FieldInfo)detail.Serial).GridFieldName
+				detail.ChequeID.GridFieldName,
+				detail.AccountCode.GridFieldName,
+				detail.BankBranch.GridFieldName,
+				detail.BankDesc.GridFieldName,
+				detail.DocNum.GridFieldName,
+				detail.DocPrice.GridFieldName,
+				detail.LocationDesc.GridFieldName,
+				detail.MaturityDate.GridFieldName,
+				detail.Serial.GridFieldName
 			});
 			DetailGrid.stringGrid.ColInfo.Add(columnInfo);
-			columnInfo = new CustomControls.ColumnInfo(((TBaseOperation.FieldInfo)detail.Serial).GridFieldName, ((TBaseOperation.FieldInfo)detail.Serial).Caption, ((TBaseOperation.FieldInfo)detail.Serial).Width);
-			columnInfo.ShowField = ((TBaseOperation.FieldInfo)_DocumentCheque.Serial).GridFieldName;
+			columnInfo = new CustomControls.ColumnInfo(detail.Serial.GridFieldName, detail.Serial.Caption, detail.Serial.Width);
+			columnInfo.ShowField = _DocumentCheque.Serial.GridFieldName;
 			columnInfo.ReadOnly = true;
 			DetailGrid.stringGrid.ColInfo.Add(columnInfo);
-			columnInfo = new CustomControls.ColumnInfo(((TBaseOperation.FieldInfo)detail.MaturityDate).GridFieldName, ((TBaseOperation.FieldInfo)detail.MaturityDate).Caption, ((TBaseOperation.FieldInfo)detail.MaturityDate).Width);
+			columnInfo = new CustomControls.ColumnInfo(detail.MaturityDate.GridFieldName, detail.MaturityDate.Caption, detail.MaturityDate.Width);
 			columnInfo.ColumnType = CustomControls.ColumnInfo.eColumnType.Date;
-			columnInfo.ShowField = ((TBaseOperation.FieldInfo)_DocumentCheque.MaturityDate).GridFieldName;
+			columnInfo.ShowField = _DocumentCheque.MaturityDate.GridFieldName;
 			columnInfo.ReadOnly = true;
 			DetailGrid.stringGrid.ColInfo.Add(columnInfo);
-			columnInfo = new CustomControls.ColumnInfo(((TBaseOperation.FieldInfo)detail.BankID).GridFieldName, ((TBaseOperation.FieldInfo)detail.BankID).Caption, ((TBaseOperation.FieldInfo)detail.BankID).Width);
+			columnInfo = new CustomControls.ColumnInfo(detail.BankID.GridFieldName, detail.BankID.Caption, detail.BankID.Width);
 			columnInfo.ReadOnly = true;
-			columnInfo.ShowField = ((TBaseOperation.FieldInfo)_DocumentCheque.BankID).GridFieldName;
+			columnInfo.ShowField = _DocumentCheque.BankID.GridFieldName;
 			columnInfo.Visable = false;
 			DetailGrid.stringGrid.ColInfo.Add(columnInfo);
-			columnInfo = new CustomControls.ColumnInfo(((TBaseOperation.FieldInfo)detail.BankCode).GridFieldName, ((TBaseOperation.FieldInfo)detail.BankCode).Caption, ((TBaseOperation.FieldInfo)detail.BankCode).Width);
+			columnInfo = new CustomControls.ColumnInfo(detail.BankCode.GridFieldName, detail.BankCode.Caption, detail.BankCode.Width);
 			columnInfo.ReadOnly = true;
-			columnInfo.ShowField = ((TBaseOperation.FieldInfo)_DocumentCheque.BankCode).GridFieldName;
+			columnInfo.ShowField = _DocumentCheque.BankCode.GridFieldName;
 			columnInfo.Visable = false;
 			DetailGrid.stringGrid.ColInfo.Add(columnInfo);
-			columnInfo = new CustomControls.ColumnInfo(((TBaseOperation.FieldInfo)detail.BankDesc).GridFieldName, ((TBaseOperation.FieldInfo)detail.BankDesc).Caption, ((TBaseOperation.FieldInfo)detail.BankDesc).Width);
+			columnInfo = new CustomControls.ColumnInfo(detail.BankDesc.GridFieldName, detail.BankDesc.Caption, detail.BankDesc.Width);
 			columnInfo.ReadOnly = true;
-			columnInfo.ShowField = ((TBaseOperation.FieldInfo)_DocumentCheque.BankDesc).GridFieldName;
+			columnInfo.ShowField = _DocumentCheque.BankDesc.GridFieldName;
 			DetailGrid.stringGrid.ColInfo.Add(columnInfo);
 			// This column reuses the RowNum name, caption and width but shows BranchCode; it is
 			// hidden.
-			columnInfo = new CustomControls.ColumnInfo(((TBaseOperation.FieldInfo)detail.RowNum).GridFieldName, ((TBaseOperation.FieldInfo)detail.RowNum).Caption, ((TBaseOperation.FieldInfo)detail.RowNum).Width);
+			columnInfo = new CustomControls.ColumnInfo(detail.RowNum.GridFieldName, detail.RowNum.Caption, detail.RowNum.Width);
 			columnInfo.ReadOnly = true;
-			columnInfo.ShowField = ((TBaseOperation.FieldInfo)_DocumentCheque.BranchCode).GridFieldName;
+			columnInfo.ShowField = _DocumentCheque.BranchCode.GridFieldName;
 			columnInfo.Visable = false;
 			DetailGrid.stringGrid.ColInfo.Add(columnInfo);
-			columnInfo = new CustomControls.ColumnInfo(((TBaseOperation.FieldInfo)detail.BankBranch).GridFieldName, ((TBaseOperation.FieldInfo)detail.BankBranch).Caption, ((TBaseOperation.FieldInfo)detail.BankBranch).Width);
+			columnInfo = new CustomControls.ColumnInfo(detail.BankBranch.GridFieldName, detail.BankBranch.Caption, detail.BankBranch.Width);
 			columnInfo.ReadOnly = true;
-			columnInfo.ShowField = ((TBaseOperation.FieldInfo)_DocumentCheque.BankBranch).GridFieldName;
+			columnInfo.ShowField = _DocumentCheque.BankBranch.GridFieldName;
 			DetailGrid.stringGrid.ColInfo.Add(columnInfo);
-			columnInfo = new CustomControls.ColumnInfo(((TBaseOperation.FieldInfo)detail.AccountCode).GridFieldName, ((TBaseOperation.FieldInfo)detail.AccountCode).Caption, ((TBaseOperation.FieldInfo)detail.AccountCode).Width);
-			columnInfo.ShowField = ((TBaseOperation.FieldInfo)_DocumentCheque.AccountCode).GridFieldName;
+			columnInfo = new CustomControls.ColumnInfo(detail.AccountCode.GridFieldName, detail.AccountCode.Caption, detail.AccountCode.Width);
+			columnInfo.ShowField = _DocumentCheque.AccountCode.GridFieldName;
 			columnInfo.ReadOnly = true;
 			DetailGrid.stringGrid.ColInfo.Add(columnInfo);
-			columnInfo = new CustomControls.ColumnInfo(((TBaseOperation.FieldInfo)detail.LocationID).GridFieldName, ((TBaseOperation.FieldInfo)detail.LocationID).Caption, ((TBaseOperation.FieldInfo)detail.LocationID).Width);
+			columnInfo = new CustomControls.ColumnInfo(detail.LocationID.GridFieldName, detail.LocationID.Caption, detail.LocationID.Width);
 			columnInfo.ReadOnly = true;
-			columnInfo.ShowField = ((TBaseOperation.FieldInfo)_DocumentCheque.LocationID).GridFieldName;
+			columnInfo.ShowField = _DocumentCheque.LocationID.GridFieldName;
 			columnInfo.Visable = false;
 			DetailGrid.stringGrid.ColInfo.Add(columnInfo);
-			columnInfo = new CustomControls.ColumnInfo(((TBaseOperation.FieldInfo)detail.LocationCode).GridFieldName, ((TBaseOperation.FieldInfo)detail.LocationCode).Caption, ((TBaseOperation.FieldInfo)detail.LocationCode).Width);
-			columnInfo.ShowField = ((TBaseOperation.FieldInfo)_DocumentCheque.LocationCode).GridFieldName;
+			columnInfo = new CustomControls.ColumnInfo(detail.LocationCode.GridFieldName, detail.LocationCode.Caption, detail.LocationCode.Width);
+			columnInfo.ShowField = _DocumentCheque.LocationCode.GridFieldName;
 			columnInfo.ReadOnly = true;
 			columnInfo.Visable = false;
 			DetailGrid.stringGrid.ColInfo.Add(columnInfo);
-			columnInfo = new CustomControls.ColumnInfo(((TBaseOperation.FieldInfo)detail.LocationDesc).GridFieldName, ((TBaseOperation.FieldInfo)detail.LocationDesc).Caption, ((TBaseOperation.FieldInfo)detail.LocationDesc).Width);
+			columnInfo = new CustomControls.ColumnInfo(detail.LocationDesc.GridFieldName, detail.LocationDesc.Caption, detail.LocationDesc.Width);
 			columnInfo.ReadOnly = true;
-			columnInfo.ShowField = ((TBaseOperation.FieldInfo)_DocumentCheque.LocationDesc).GridFieldName;
+			columnInfo.ShowField = _DocumentCheque.LocationDesc.GridFieldName;
 			DetailGrid.stringGrid.ColInfo.Add(columnInfo);
-			columnInfo = new CustomControls.ColumnInfo(((TBaseOperation.FieldInfo)detail.DocPrice).GridFieldName, ((TBaseOperation.FieldInfo)detail.DocPrice).Caption, ((TBaseOperation.FieldInfo)detail.DocPrice).Width);
-			columnInfo.ShowField = ((TBaseOperation.FieldInfo)_DocumentCheque.DocPrice).GridFieldName;
+			columnInfo = new CustomControls.ColumnInfo(detail.DocPrice.GridFieldName, detail.DocPrice.Caption, detail.DocPrice.Width);
+			columnInfo.ShowField = _DocumentCheque.DocPrice.GridFieldName;
 			columnInfo.ReadOnly = true;
 			columnInfo.IsCurrency = true;
 			columnInfo.ColumnType = CustomControls.ColumnInfo.eColumnType.Number;
 			DetailGrid.stringGrid.ColInfo.Add(columnInfo);
-			columnInfo = new CustomControls.ColumnInfo(((TBaseOperation.FieldInfo)detail.DocPriceRial).GridFieldName, ((TBaseOperation.FieldInfo)detail.DocPriceRial).Caption, ((TBaseOperation.FieldInfo)detail.DocPriceRial).Width);
+			columnInfo = new CustomControls.ColumnInfo(detail.DocPriceRial.GridFieldName, detail.DocPriceRial.Caption, detail.DocPriceRial.Width);
 			columnInfo.ColumnType = CustomControls.ColumnInfo.eColumnType.Number;
 			columnInfo.IsCurrency = true;
 			columnInfo.ReadOnly = true;
 			columnInfo.Visable = false;
 			DetailGrid.stringGrid.ColInfo.Add(columnInfo);
-			columnInfo = new CustomControls.ColumnInfo(((TBaseOperation.FieldInfo)detail.DetailDesc).GridFieldName, ((TBaseOperation.FieldInfo)detail.DetailDesc).Caption, ((TBaseOperation.FieldInfo)detail.DetailDesc).Width);
+			columnInfo = new CustomControls.ColumnInfo(detail.DetailDesc.GridFieldName, detail.DetailDesc.Caption, detail.DetailDesc.Width);
 			columnInfo.ColumnType = CustomControls.ColumnInfo.eColumnType.Label;
 			columnInfo.ShowButton = true;
 			columnInfo.ReadOnly = false;
 			DetailGrid.stringGrid.ColInfo.Add(columnInfo);
-			columnInfo = new CustomControls.ColumnInfo(((TBaseOperation.FieldInfo)detail.ChequeStat).GridFieldName, ((TBaseOperation.FieldInfo)detail.ChequeStat).Caption, ((TBaseOperation.FieldInfo)detail.ChequeStat).Width);
+			columnInfo = new CustomControls.ColumnInfo(detail.ChequeStat.GridFieldName, detail.ChequeStat.Caption, detail.ChequeStat.Width);
 			columnInfo.ColumnType = CustomControls.ColumnInfo.eColumnType.Label;
 			columnInfo.ReadOnly = true;
 			DetailGrid.stringGrid.ColInfo.Add(columnInfo);
@@ -219,9 +219,9 @@ namespace LansaRia
 			CrVMVYc3QF.ClearAllField();
 			// The indexer never gives null for a present column; a DBNull AccountId gets past this
 			// check, and the int cast then throws.
-			if (e.SelectRow.Rows[0][((TBaseOperation.FieldInfo)_TrhRPWay.AccountId).GridFieldName] != null)
+			if (e.SelectRow.Rows[0][_TrhRPWay.AccountId.GridFieldName] != null)
 			{
-				((Control)M4cMRaVyYu).Tag = (int)e.SelectRow.Rows[0][((TBaseOperation.FieldInfo)_TrhRPWay.AccountId).GridFieldName];
+				((Control)M4cMRaVyYu).Tag = (int)e.SelectRow.Rows[0][_TrhRPWay.AccountId.GridFieldName];
 			}
 			int wayType = 0;
 			// A key that is not a number, or a null KeyValue, disables sa5M6Vf2vi.
@@ -232,9 +232,9 @@ namespace LansaRia
 				// stays.
 				if (wayType == 50 || wayType == 56)
 				{
-					if (e.SelectRow.Rows[0][((TBaseOperation.FieldInfo)_TrhRPWay.HasTafsili).GridFieldName] != null)
+					if (e.SelectRow.Rows[0][_TrhRPWay.HasTafsili.GridFieldName] != null)
 					{
-						if ((bool)e.SelectRow.Rows[0][((TBaseOperation.FieldInfo)_TrhRPWay.HasTafsili).GridFieldName])
+						if ((bool)e.SelectRow.Rows[0][_TrhRPWay.HasTafsili.GridFieldName])
 						{
 							((Control)sa5M6Vf2vi).Enabled = !Types.CustomExtensions.ExistIN(wayType, new int[2] { 86, 87 });
 						}
@@ -255,9 +255,9 @@ namespace LansaRia
 			}
 			// The HasFifth, HasSixth and HasSeventh flags each enable one lookup. A DBNull value
 			// throws at the bool cast.
-			if (e.SelectRow.Rows[0][((TBaseOperation.FieldInfo)_TrhRPWay.HasFifth).GridFieldName] != null)
+			if (e.SelectRow.Rows[0][_TrhRPWay.HasFifth.GridFieldName] != null)
 			{
-				if ((bool)e.SelectRow.Rows[0][((TBaseOperation.FieldInfo)_TrhRPWay.HasFifth).GridFieldName])
+				if ((bool)e.SelectRow.Rows[0][_TrhRPWay.HasFifth.GridFieldName])
 				{
 					((Control)eiFM0VW7Dj).Enabled = true;
 				}
@@ -266,9 +266,9 @@ namespace LansaRia
 					((Control)eiFM0VW7Dj).Enabled = false;
 				}
 			}
-			if (e.SelectRow.Rows[0][((TBaseOperation.FieldInfo)_TrhRPWay.HasSixth).GridFieldName] != null)
+			if (e.SelectRow.Rows[0][_TrhRPWay.HasSixth.GridFieldName] != null)
 			{
-				if ((bool)e.SelectRow.Rows[0][((TBaseOperation.FieldInfo)_TrhRPWay.HasSixth).GridFieldName])
+				if ((bool)e.SelectRow.Rows[0][_TrhRPWay.HasSixth.GridFieldName])
 				{
 					((Control)wSKMANkOtI).Enabled = true;
 				}
@@ -277,9 +277,9 @@ namespace LansaRia
 					((Control)wSKMANkOtI).Enabled = false;
 				}
 			}
-			if (e.SelectRow.Rows[0][((TBaseOperation.FieldInfo)_TrhRPWay.HasSeventh).GridFieldName] != null)
+			if (e.SelectRow.Rows[0][_TrhRPWay.HasSeventh.GridFieldName] != null)
 			{
-				if ((bool)e.SelectRow.Rows[0][((TBaseOperation.FieldInfo)_TrhRPWay.HasSeventh).GridFieldName])
+				if ((bool)e.SelectRow.Rows[0][_TrhRPWay.HasSeventh.GridFieldName])
 				{
 					((Control)CrVMVYc3QF).Enabled = true;
 				}
@@ -383,7 +383,7 @@ namespace LansaRia
 			// is not a number skips all later steps.
 			if (int.TryParse(((object)KgqMatc4Dm.KeyValue).ToString(), out transferType))
 			{
-				object type2 = e.SelectRow.Rows[0][((TBaseOperation.FieldInfo)_ComVoucherType.Type2).GridFieldName];
+				object type2 = e.SelectRow.Rows[0][_ComVoucherType.Type2.GridFieldName];
 				((Control)KgqMatc4Dm).Tag = (type2 == DBNull.Value) ? (object)0 : type2;
 				ApplyTransferType(transferType);
 				// Called after ApplyTransferType, so it sees the controls in their new state.
