@@ -24,7 +24,7 @@ namespace LansaRia
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		protected override void CreateGridColumn()
 		{
-			var detail = ((TrhDocumentHeader)_TransferDoc).Detail;
+			var detail = _TransferDoc.Detail;
 			CustomControls.ColumnInfo columnInfo = new CustomControls.ColumnInfo(detail.RowNum.FieldName, detail.RowNum.Caption, detail.RowNum.Width);
 			columnInfo.Visable = true;
 			columnInfo.ColumnType = CustomControls.ColumnInfo.eColumnType.Label;
@@ -317,7 +317,7 @@ namespace LansaRia
 		private void ApplyTransferType(int transferType)
 		{
 			((Control)sa5M6Vf2vi).Enabled = !Types.CustomExtensions.ExistIN(transferType, new int[2] { 86, 87 });
-			((TBaseOperation)_TransferDoc).DeleteRelation((Control)sa5M6Vf2vi, "DetailAccountID");
+			_TransferDoc.DeleteRelation((Control)sa5M6Vf2vi, "DetailAccountID");
 			dxHMY9UlK0.Enabled = transferType == 48 || transferType == 63;
 			((Control)HcGMQTpXjo).Visible = Types.CustomExtensions.ExistIN(transferType, new int[2] { 88, 71 });
 			((Control)V0rMZL1Ovi).Visible = !((Control)HcGMQTpXjo).Visible;
@@ -335,7 +335,7 @@ namespace LansaRia
 			case 71:
 			case 77:
 			case 78:
-				((TBaseOperation)_TransferDoc).AddRealationWithUpdatevalue((TBaseOperation.FieldInfo)((TrhDocumentHeader)_TransferDoc).BankAccountID, (Control)sa5M6Vf2vi, "Bankaccount_cod");
+				_TransferDoc.AddRealationWithUpdatevalue(_TransferDoc.BankAccountID, (Control)sa5M6Vf2vi, "Bankaccount_cod");
 				// Both branches give the same text, so type 71 gets no label of its own here.
 				sa5M6Vf2vi.LabelText = ((transferType == 71) ? "بانک و حساب " : "بانک و حساب ");
 				break;
@@ -343,7 +343,7 @@ namespace LansaRia
 			case 56:
 			case 86:
 			case 87:
-				((TBaseOperation)_TransferDoc).AddRealationWithUpdatevalue((TBaseOperation.FieldInfo)((TrhDocumentHeader)_TransferDoc).TafsiliId, (Control)sa5M6Vf2vi, "TafsiliCode");
+				_TransferDoc.AddRealationWithUpdatevalue(_TransferDoc.TafsiliId, (Control)sa5M6Vf2vi, "TafsiliCode");
 				sa5M6Vf2vi.LabelText = "تفصیلی";
 				break;
 			case 49:
@@ -351,13 +351,13 @@ namespace LansaRia
 			case 79:
 			case 80:
 			case 88:
-				((TBaseOperation)_TransferDoc).AddRealationWithUpdatevalue((TBaseOperation.FieldInfo)((TrhDocumentHeader)_TransferDoc).ToCashierCurrencyID, (Control)sa5M6Vf2vi, "CashierToCurrencyID");
+				_TransferDoc.AddRealationWithUpdatevalue(_TransferDoc.ToCashierCurrencyID, (Control)sa5M6Vf2vi, "CashierToCurrencyID");
 				sa5M6Vf2vi.LabelText = "شعبه";
 				break;
 			case 81:
 			case 82:
 			case 89:
-				((TBaseOperation)_TransferDoc).AddRealationWithUpdatevalue((TBaseOperation.FieldInfo)((TrhDocumentHeader)_TransferDoc).TankhahDarCurrencyID, (Control)sa5M6Vf2vi, "CashierCurrencyID");
+				_TransferDoc.AddRealationWithUpdatevalue(_TransferDoc.TankhahDarCurrencyID, (Control)sa5M6Vf2vi, "CashierCurrencyID");
 				sa5M6Vf2vi.LabelText = "شعبه";
 				break;
 			}
