@@ -150,7 +150,7 @@ namespace LansaRia
 				{
 					if (firstTable == null)
 					{
-						((EditBase)U4RMB6PMmO).Clear();
+						U4RMB6PMmO.Clear();
 					}
 					else
 					{
@@ -167,7 +167,7 @@ namespace LansaRia
 					}
 					else
 					{
-						((EditBase)EbdM1Ga1Re).Clear();
+						EbdM1Ga1Re.Clear();
 					}
 				}
 				if (mode == CalculateTotalsMode.Cash || mode == CalculateTotalsMode.None)
@@ -180,7 +180,7 @@ namespace LansaRia
 					}
 					else
 					{
-						((EditBase)j39MtAvckn).Clear();
+						j39MtAvckn.Clear();
 					}
 				}
 				// Empty boxes count as 0, so the grand total is always a number. Example: 1,200 +
@@ -213,7 +213,7 @@ namespace LansaRia
 				return;
 			}
 			sa5M6Vf2vi.ClearAllField();
-			((Control)sa5M6Vf2vi).Tag = null;
+			sa5M6Vf2vi.Tag = null;
 			eiFM0VW7Dj.ClearAllField();
 			wSKMANkOtI.ClearAllField();
 			CrVMVYc3QF.ClearAllField();
@@ -221,11 +221,11 @@ namespace LansaRia
 			// check, and the int cast then throws.
 			if (e.SelectRow.Rows[0][_TrhRPWay.AccountId.GridFieldName] != null)
 			{
-				((Control)M4cMRaVyYu).Tag = (int)e.SelectRow.Rows[0][_TrhRPWay.AccountId.GridFieldName];
+				M4cMRaVyYu.Tag = (int)e.SelectRow.Rows[0][_TrhRPWay.AccountId.GridFieldName];
 			}
 			int wayType = 0;
 			// A key that is not a number, or a null KeyValue, disables sa5M6Vf2vi.
-			if (int.TryParse(Convert.ToString((object)KgqMatc4Dm.KeyValue), out wayType))
+			if (int.TryParse(Convert.ToString(KgqMatc4Dm.KeyValue), out wayType))
 			{
 				// For 50 and 56, sa5M6Vf2vi is enabled only when the account has HasTafsili. If
 				// that value is DBNull the bool cast throws, and the Enabled state set earlier
@@ -236,22 +236,22 @@ namespace LansaRia
 					{
 						if ((bool)e.SelectRow.Rows[0][_TrhRPWay.HasTafsili.GridFieldName])
 						{
-							((Control)sa5M6Vf2vi).Enabled = !Types.CustomExtensions.ExistIN(wayType, new int[2] { 86, 87 });
+							sa5M6Vf2vi.Enabled = !Types.CustomExtensions.ExistIN(wayType, new int[2] { 86, 87 });
 						}
 						else
 						{
-							((Control)sa5M6Vf2vi).Enabled = false;
+							sa5M6Vf2vi.Enabled = false;
 						}
 					}
 				}
 				else
 				{
-					((Control)sa5M6Vf2vi).Enabled = !Types.CustomExtensions.ExistIN(wayType, new int[2] { 86, 87 });
+					sa5M6Vf2vi.Enabled = !Types.CustomExtensions.ExistIN(wayType, new int[2] { 86, 87 });
 				}
 			}
 			else
 			{
-				((Control)sa5M6Vf2vi).Enabled = false;
+				sa5M6Vf2vi.Enabled = false;
 			}
 			// The HasFifth, HasSixth and HasSeventh flags each enable one lookup. A DBNull value
 			// throws at the bool cast.
@@ -259,33 +259,33 @@ namespace LansaRia
 			{
 				if ((bool)e.SelectRow.Rows[0][_TrhRPWay.HasFifth.GridFieldName])
 				{
-					((Control)eiFM0VW7Dj).Enabled = true;
+					eiFM0VW7Dj.Enabled = true;
 				}
 				else
 				{
-					((Control)eiFM0VW7Dj).Enabled = false;
+					eiFM0VW7Dj.Enabled = false;
 				}
 			}
 			if (e.SelectRow.Rows[0][_TrhRPWay.HasSixth.GridFieldName] != null)
 			{
 				if ((bool)e.SelectRow.Rows[0][_TrhRPWay.HasSixth.GridFieldName])
 				{
-					((Control)wSKMANkOtI).Enabled = true;
+					wSKMANkOtI.Enabled = true;
 				}
 				else
 				{
-					((Control)wSKMANkOtI).Enabled = false;
+					wSKMANkOtI.Enabled = false;
 				}
 			}
 			if (e.SelectRow.Rows[0][_TrhRPWay.HasSeventh.GridFieldName] != null)
 			{
 				if ((bool)e.SelectRow.Rows[0][_TrhRPWay.HasSeventh.GridFieldName])
 				{
-					((Control)CrVMVYc3QF).Enabled = true;
+					CrVMVYc3QF.Enabled = true;
 				}
 				else
 				{
-					((Control)CrVMVYc3QF).Enabled = false;
+					CrVMVYc3QF.Enabled = false;
 				}
 			}
 		}
@@ -316,14 +316,14 @@ namespace LansaRia
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void ApplyTransferType(int transferType)
 		{
-			((Control)sa5M6Vf2vi).Enabled = !Types.CustomExtensions.ExistIN(transferType, new int[2] { 86, 87 });
-			_TransferDoc.DeleteRelation((Control)sa5M6Vf2vi, "DetailAccountID");
+			sa5M6Vf2vi.Enabled = !Types.CustomExtensions.ExistIN(transferType, new int[2] { 86, 87 });
+			_TransferDoc.DeleteRelation(sa5M6Vf2vi, "DetailAccountID");
 			dxHMY9UlK0.Enabled = transferType == 48 || transferType == 63;
-			((Control)HcGMQTpXjo).Visible = Types.CustomExtensions.ExistIN(transferType, new int[2] { 88, 71 });
-			((Control)V0rMZL1Ovi).Visible = !((Control)HcGMQTpXjo).Visible;
-			((Control)iqlMFNaBSn).Enabled = Types.CustomExtensions.ExistIN(transferType, new int[2] { 50, 89 });
-			((Control)oSaM5lgGOs).Enabled = !Types.CustomExtensions.ExistIN(transferType, new int[3] { 71, 88, 89 });
-			((Control)DUZMXqgHvi).Enabled = ((Control)oSaM5lgGOs).Enabled;
+			HcGMQTpXjo.Visible = Types.CustomExtensions.ExistIN(transferType, new int[2] { 88, 71 });
+			V0rMZL1Ovi.Visible = !HcGMQTpXjo.Visible;
+			iqlMFNaBSn.Enabled = Types.CustomExtensions.ExistIN(transferType, new int[2] { 50, 89 });
+			oSaM5lgGOs.Enabled = !Types.CustomExtensions.ExistIN(transferType, new int[3] { 71, 88, 89 });
+			DUZMXqgHvi.Enabled = oSaM5lgGOs.Enabled;
 			// he0MhZ31Av can be edited only for these types; CalculateTotals copies its value into
 			// the cash part.
 			he0MhZ31Av.Enabled = Types.CustomExtensions.ExistIN(transferType, new int[6] { 48, 49, 50, 71, 88, 89 });
@@ -335,7 +335,7 @@ namespace LansaRia
 			case 71:
 			case 77:
 			case 78:
-				_TransferDoc.AddRealationWithUpdatevalue(_TransferDoc.BankAccountID, (Control)sa5M6Vf2vi, "Bankaccount_cod");
+				_TransferDoc.AddRealationWithUpdatevalue(_TransferDoc.BankAccountID, sa5M6Vf2vi, "Bankaccount_cod");
 				// Both branches give the same text, so type 71 gets no label of its own here.
 				sa5M6Vf2vi.LabelText = ((transferType == 71) ? "بانک و حساب " : "بانک و حساب ");
 				break;
@@ -343,7 +343,7 @@ namespace LansaRia
 			case 56:
 			case 86:
 			case 87:
-				_TransferDoc.AddRealationWithUpdatevalue(_TransferDoc.TafsiliId, (Control)sa5M6Vf2vi, "TafsiliCode");
+				_TransferDoc.AddRealationWithUpdatevalue(_TransferDoc.TafsiliId, sa5M6Vf2vi, "TafsiliCode");
 				sa5M6Vf2vi.LabelText = "تفصیلی";
 				break;
 			case 49:
@@ -351,13 +351,13 @@ namespace LansaRia
 			case 79:
 			case 80:
 			case 88:
-				_TransferDoc.AddRealationWithUpdatevalue(_TransferDoc.ToCashierCurrencyID, (Control)sa5M6Vf2vi, "CashierToCurrencyID");
+				_TransferDoc.AddRealationWithUpdatevalue(_TransferDoc.ToCashierCurrencyID, sa5M6Vf2vi, "CashierToCurrencyID");
 				sa5M6Vf2vi.LabelText = "شعبه";
 				break;
 			case 81:
 			case 82:
 			case 89:
-				_TransferDoc.AddRealationWithUpdatevalue(_TransferDoc.TankhahDarCurrencyID, (Control)sa5M6Vf2vi, "CashierCurrencyID");
+				_TransferDoc.AddRealationWithUpdatevalue(_TransferDoc.TankhahDarCurrencyID, sa5M6Vf2vi, "CashierCurrencyID");
 				sa5M6Vf2vi.LabelText = "شعبه";
 				break;
 			}
@@ -374,17 +374,17 @@ namespace LansaRia
 			{
 				return;
 			}
-			((EditBase)dxHMY9UlK0).Clear();
+			dxHMY9UlK0.Clear();
 			M4cMRaVyYu.KeyValue = null;
 			M4cMRaVyYu.Desc1Value = null;
 			M4cMRaVyYu.Desc2Value = null;
 			int transferType = 0;
 			// The type is read from KgqMatc4Dm.KeyValue, not from the selected row. A value that
 			// is not a number skips all later steps.
-			if (int.TryParse(((object)KgqMatc4Dm.KeyValue).ToString(), out transferType))
+			if (int.TryParse((KgqMatc4Dm.KeyValue).ToString(), out transferType))
 			{
 				object type2 = e.SelectRow.Rows[0][_ComVoucherType.Type2.GridFieldName];
-				((Control)KgqMatc4Dm).Tag = (type2 == DBNull.Value) ? (object)0 : type2;
+				KgqMatc4Dm.Tag = (type2 == DBNull.Value) ? (object)0 : type2;
 				ApplyTransferType(transferType);
 				// Called after ApplyTransferType, so it sees the controls in their new state.
 				cRbKpArjD9();
