@@ -34,12 +34,12 @@ namespace LansaRia
             // asked for or no nature is picked yet (key below 1). It rebuilds the nature filter so the
             // nature search lists only natures allowed for that kind, then returns without touching
             // the type filter.
-            if (Convert.ToInt32(((Control)sbVoucherIdentity).Tag) > 1 && (forVoucherNature || sbVoucherNature.KeyValue.ToInt(0) < 1))
+            if (Convert.ToInt32(sbVoucherIdentity.Tag) > 1 && (forVoucherNature || sbVoucherNature.KeyValue.ToInt(0) < 1))
             {
                 // A fresh method info on each call stops filters from an earlier kind from piling
                 // up on the nature search.
                 miVoucherNature = new TMethodInfo(FData.MiddleLayer);
-                switch (Convert.ToInt32(((Control)sbVoucherIdentity).Tag))
+                switch (Convert.ToInt32(sbVoucherIdentity.Tag))
                 {
                     // Kind 7 allows natures 48, 49 and 50. Kind 16 allows only 49 and kind 21
                     // allows 48 and 50. For any other kind no filter is added, so every nature is
@@ -63,12 +63,12 @@ namespace LansaRia
             // Runs once a nature is chosen (key above 1). It limits the voucher type search to
             // types valid for the kind and nature pair. A nature key of exactly 1, or a Tag of
             // exactly 1, adds no filter in either branch.
-            if (Convert.ToInt32(((Control)sbVoucherIdentity).Tag) > 1 && Convert.ToInt32(sbVoucherNature.KeyValue) > 1)
+            if (Convert.ToInt32(sbVoucherIdentity.Tag) > 1 && Convert.ToInt32(sbVoucherNature.KeyValue) > 1)
             {
                 // This is rebuilt on every call for the same reason as the nature filter: old type
                 // filters must not carry over.
                 miVoucherType = new TMethodInfo(FData.MiddleLayer);
-                switch (Convert.ToInt32(((Control)sbVoucherIdentity).Tag))
+                switch (Convert.ToInt32(sbVoucherIdentity.Tag))
                 {
                     case 7: //سند پرداخت
 
@@ -132,9 +132,9 @@ namespace LansaRia
             // When searching natures: a kind Tag below 1 blocks the search, and a Tag above 1 sets
             // the nature filter. A Tag of exactly 1 falls through to the type checks below, and
             // those are then judged by the nature key instead.
-            if (forVoucherNature && Convert.ToInt32(((Control)sbVoucherIdentity).Tag) < 1)
+            if (forVoucherNature && Convert.ToInt32(sbVoucherIdentity.Tag) < 1)
                 return false;
-            if (forVoucherNature && Convert.ToInt32(((Control)sbVoucherIdentity).Tag) > 1)
+            if (forVoucherNature && Convert.ToInt32(sbVoucherIdentity.Tag) > 1)
             {
                 SetVoucherFilters(true);
                 return true;

@@ -80,25 +80,25 @@ namespace LansaRia
                 // while the grid value is compared as the raw object; a header whose value is not
                 // a string with the same text finds no match and gets a null mobile.
                 DataRow mobile = _Contact.MainTable.AsEnumerable().FirstOrDefault(p =>
-                    Types.CustomExtensions.ToString(p[((FieldInfo)_Contact.NationalCode).GridFieldName])
-                        .Equals(dr[((FieldInfo)_ReceiveDoc.NationalCode).GridFieldName]));
+                    Types.CustomExtensions.ToString(p[_Contact.NationalCode.GridFieldName])
+                        .Equals(dr[_ReceiveDoc.NationalCode.GridFieldName]));
                 // Each header row is selected in the top grid before its row is built, so the
                 // detail grid reflects that header while the loop runs.
-                GridTop.selectRow(((FieldInfo)_ReceiveDoc.DocumentHeaderID).GridFieldName,
-                    dr[((BaseOperationClass.TBaseOperation.FieldInfo)_ReceiveDoc.DocumentHeaderID).GridFieldName]);
+                GridTop.selectRow(_ReceiveDoc.DocumentHeaderID.GridFieldName,
+                    dr[_ReceiveDoc.DocumentHeaderID.GridFieldName]);
                 // Column order must match the dtRalbeto columns defined above: Family, Mobile,
                 // RowNumber, DocTypeDesc, DocNumber, DocPrice, MaturityDate, MaturityDateCount,
                 // SumPrice.
                 dtRalbeto.Rows.Add(
-                    dr[((BaseOperationClass.TBaseOperation.FieldInfo)_ReceiveDoc.TafsiliDesc).GridFieldName],
+                    dr[_ReceiveDoc.TafsiliDesc.GridFieldName],
                     mobile != null ? mobile[((FieldInfo) _Contact.Mobile).GridFieldName] : null,
                     CustomExtensions.ToInt(dr["RowNumber"],0),
-                    dr[((BaseOperationClass.TBaseOperation.FieldInfo)_ReceiveDoc.TafsiliDesc).GridFieldName],
-                    rl[((BaseOperationClass.TBaseOperation.FieldInfo)_ReceiveDoc.Detail.DocNum).GridFieldName],
-                    rl[((BaseOperationClass.TBaseOperation.FieldInfo)_ReceiveDoc.Detail.DocPrice).GridFieldName],
-                    rl[((BaseOperationClass.TBaseOperation.FieldInfo)_ReceiveDoc.Detail.MaturityDate).GridFieldName],
+                    dr[_ReceiveDoc.TafsiliDesc.GridFieldName],
+                    rl[_ReceiveDoc.Detail.DocNum.GridFieldName],
+                    rl[_ReceiveDoc.Detail.DocPrice.GridFieldName],
+                    rl[_ReceiveDoc.Detail.MaturityDate.GridFieldName],
                     rowCount,
-                    dr[((BaseOperationClass.TBaseOperation.FieldInfo)_ReceiveDoc.SumPrice).GridFieldName]);
+                    dr[_ReceiveDoc.SumPrice.GridFieldName]);
             }
             frmRalbetoProgress frmRalbeto = new frmRalbetoProgress(FData, FFormInfo.FormId, dtRalbeto, "VarizCheq", "Varizcheque");
             frmRalbeto.ShowDialog();
@@ -114,127 +114,127 @@ namespace LansaRia
             #region Details
             // The row number column uses FieldName rather than GridFieldName and is auto-numbered
             // and read-only, so it is computed by the grid and not taken from the data.
-            ColumnInfo ciDetail = new ColumnInfo(((FieldInfo)_ReceiveDoc.Detail.RowNum).FieldName,
-                                                 ((FieldInfo)_ReceiveDoc.Detail.RowNum).Caption,
-                                                 ((FieldInfo)_ReceiveDoc.Detail.RowNum).Width) { Visable = true, ColumnType = ColumnInfo.eColumnType.Normal ,AutoNumber = true,ReadOnly = true};
+            ColumnInfo ciDetail = new ColumnInfo(_ReceiveDoc.Detail.RowNum.FieldName,
+                                                 _ReceiveDoc.Detail.RowNum.Caption,
+                                                 _ReceiveDoc.Detail.RowNum.Width) { Visable = true, ColumnType = ColumnInfo.eColumnType.Normal ,AutoNumber = true,ReadOnly = true};
 
             DetailGrid.stringGrid.ColInfo.Add(ciDetail);
 
             // The detail ID column carries only the key flag, with no caption or width, so it
             // identifies rows without being laid out for display.
-            ciDetail = new ColumnInfo(((FieldInfo)_ReceiveDoc.Detail.DocumentDetailID).GridFieldName) { IsKey = true };
+            ciDetail = new ColumnInfo(_ReceiveDoc.Detail.DocumentDetailID.GridFieldName) { IsKey = true };
             DetailGrid.stringGrid.ColInfo.Add(ciDetail);
 
-            ciDetail = new ColumnInfo(((FieldInfo)_ReceiveDoc.Detail.Serial).GridFieldName,
-                                      ((FieldInfo)_ReceiveDoc.Detail.Serial).Caption,
-                                      ((FieldInfo)_ReceiveDoc.Detail.Serial).Width);
+            ciDetail = new ColumnInfo(_ReceiveDoc.Detail.Serial.GridFieldName,
+                                      _ReceiveDoc.Detail.Serial.Caption,
+                                      _ReceiveDoc.Detail.Serial.Width);
             DetailGrid.stringGrid.ColInfo.Add(ciDetail);
-            ciDetail = new ColumnInfo(((FieldInfo)_ReceiveDoc.Detail.DocNum).GridFieldName,
-                                      ((FieldInfo)_ReceiveDoc.Detail.DocNum).Caption,
-                                      ((FieldInfo)_ReceiveDoc.Detail.DocNum).Width);
+            ciDetail = new ColumnInfo(_ReceiveDoc.Detail.DocNum.GridFieldName,
+                                      _ReceiveDoc.Detail.DocNum.Caption,
+                                      _ReceiveDoc.Detail.DocNum.Width);
                DetailGrid.stringGrid.ColInfo.Add(ciDetail);
             
-            ciDetail = new ColumnInfo(((FieldInfo)_ReceiveDoc.Detail.MaturityDate).GridFieldName,
-                                      ((FieldInfo)_ReceiveDoc.Detail.MaturityDate).Caption,
-                                      ((FieldInfo)_ReceiveDoc.Detail.MaturityDate).Width)
+            ciDetail = new ColumnInfo(_ReceiveDoc.Detail.MaturityDate.GridFieldName,
+                                      _ReceiveDoc.Detail.MaturityDate.Caption,
+                                      _ReceiveDoc.Detail.MaturityDate.Width)
                                       {ColumnType= ColumnInfo.eColumnType.Date}
                                       ;
             DetailGrid.stringGrid.ColInfo.Add(ciDetail);
 
             // Picking a branch through its search box also fills every related column listed next,
             // so bank and location follow from the chosen branch.
-            ciDetail = new ColumnInfo(((FieldInfo)_ReceiveDoc.Detail.BranchCode).GridFieldName,
-                                      ((FieldInfo)_ReceiveDoc.Detail.BranchCode).Caption,
-                                      ((FieldInfo)_ReceiveDoc.Detail.BranchCode).Width) { ReadOnly=false,
+            ciDetail = new ColumnInfo(_ReceiveDoc.Detail.BranchCode.GridFieldName,
+                                      _ReceiveDoc.Detail.BranchCode.Caption,
+                                      _ReceiveDoc.Detail.BranchCode.Width) { ReadOnly=false,
                                       ColumnType = ColumnInfo.eColumnType.SearchableTextBox,
                                       SearchBox = UGdiyOxWOM,AlloEditSearchBox=true  };
-            ciDetail.RelatedColumn.AddRange(new string[] { ((FieldInfo)_ReceiveDoc.Detail.BankBranch).GridFieldName,
-                                                        ((FieldInfo)_ReceiveDoc.Detail.AccountCode).GridFieldName,
-                                                        ((FieldInfo)_ReceiveDoc.Detail.BankID).GridFieldName,
-                                                        ((FieldInfo)_ReceiveDoc.Detail.BankCode).GridFieldName,
-                                                        ((FieldInfo)_ReceiveDoc.Detail.BankDesc).GridFieldName,
-                                                        ((FieldInfo)_ReceiveDoc.Detail.LocationID).GridFieldName,
-                                                        ((FieldInfo)_ReceiveDoc.Detail.LocationCode).GridFieldName,
-                                                        ((FieldInfo)_ReceiveDoc.Detail.LocationDesc).GridFieldName});
+            ciDetail.RelatedColumn.AddRange(new string[] { _ReceiveDoc.Detail.BankBranch.GridFieldName,
+                                                        _ReceiveDoc.Detail.AccountCode.GridFieldName,
+                                                        _ReceiveDoc.Detail.BankID.GridFieldName,
+                                                        _ReceiveDoc.Detail.BankCode.GridFieldName,
+                                                        _ReceiveDoc.Detail.BankDesc.GridFieldName,
+                                                        _ReceiveDoc.Detail.LocationID.GridFieldName,
+                                                        _ReceiveDoc.Detail.LocationCode.GridFieldName,
+                                                        _ReceiveDoc.Detail.LocationDesc.GridFieldName});
             // ShowField names the column read from the branch search source, which can differ from
             // this grid's own column name.
-            ciDetail.ShowField = ((FieldInfo)_DocumentCheque.BranchCode).GridFieldName;
+            ciDetail.ShowField = _DocumentCheque.BranchCode.GridFieldName;
             DetailGrid.stringGrid.ColInfo.Add(ciDetail);
 
             // Bank ID, bank code, location ID and location code are hidden and read-only; they are
             // filled only through related-column lookups.
-            ciDetail = new ColumnInfo(((FieldInfo)_ReceiveDoc.Detail.BankID).GridFieldName,
-                                    ((FieldInfo)_ReceiveDoc.Detail.BankID).Caption,
-                                    ((FieldInfo)_ReceiveDoc.Detail.BankID).Width)
-                                    {ReadOnly=true,ShowField = ((FieldInfo)_ComBank.BankID).GridFieldName,
+            ciDetail = new ColumnInfo(_ReceiveDoc.Detail.BankID.GridFieldName,
+                                    _ReceiveDoc.Detail.BankID.Caption,
+                                    _ReceiveDoc.Detail.BankID.Width)
+                                    {ReadOnly=true,ShowField = _ComBank.BankID.GridFieldName,
                                         Visable = false };
             DetailGrid.stringGrid.ColInfo.Add(ciDetail);
 
-            ciDetail = new ColumnInfo(((FieldInfo)_ReceiveDoc.Detail.BankCode).GridFieldName,
-                                      ((FieldInfo)_ReceiveDoc.Detail.BankCode).Caption,
-                                      ((FieldInfo)_ReceiveDoc.Detail.BankCode).Width)
+            ciDetail = new ColumnInfo(_ReceiveDoc.Detail.BankCode.GridFieldName,
+                                      _ReceiveDoc.Detail.BankCode.Caption,
+                                      _ReceiveDoc.Detail.BankCode.Width)
                                       {ReadOnly=true,ShowField="BankCode",
                                           Visable = false };
             DetailGrid.stringGrid.ColInfo.Add(ciDetail);
             // Bank description is read-only yet has its own search box, which fills the hidden
             // bank ID and code when used.
-            ciDetail = new ColumnInfo(((FieldInfo)_ReceiveDoc.Detail.BankDesc).GridFieldName,
-                                      ((FieldInfo)_ReceiveDoc.Detail.BankDesc).Caption,
-                                      ((FieldInfo)_ReceiveDoc.Detail.BankDesc).Width){ReadOnly=true,
+            ciDetail = new ColumnInfo(_ReceiveDoc.Detail.BankDesc.GridFieldName,
+                                      _ReceiveDoc.Detail.BankDesc.Caption,
+                                      _ReceiveDoc.Detail.BankDesc.Width){ReadOnly=true,
                                                                                ColumnType = ColumnInfo.eColumnType.SearchableTextBox,
                                                                                SearchBox =  TvmiwURSag};
-            ciDetail.RelatedColumn.AddRange(new string[] { ((FieldInfo)_ReceiveDoc.Detail.BankID).GridFieldName,
-                                                        ((FieldInfo)_ReceiveDoc.Detail.BankCode).GridFieldName});
+            ciDetail.RelatedColumn.AddRange(new string[] { _ReceiveDoc.Detail.BankID.GridFieldName,
+                                                        _ReceiveDoc.Detail.BankCode.GridFieldName});
             ciDetail.ShowField = "BankDesc";
             DetailGrid.stringGrid.ColInfo.Add(ciDetail);
 
-            ciDetail = new ColumnInfo(((FieldInfo)_ReceiveDoc.Detail.BankBranch).GridFieldName,
-                                      ((FieldInfo)_ReceiveDoc.Detail.BankBranch).Caption,
-                                      ((FieldInfo)_ReceiveDoc.Detail.BankBranch).Width){ReadOnly=false,
-                                      ShowField=((FieldInfo)_DocumentCheque.BankBranch).GridFieldName};
+            ciDetail = new ColumnInfo(_ReceiveDoc.Detail.BankBranch.GridFieldName,
+                                      _ReceiveDoc.Detail.BankBranch.Caption,
+                                      _ReceiveDoc.Detail.BankBranch.Width){ReadOnly=false,
+                                      ShowField=_DocumentCheque.BankBranch.GridFieldName};
             DetailGrid.stringGrid.ColInfo.Add(ciDetail);
 
-            ciDetail = new ColumnInfo(((FieldInfo)_ReceiveDoc.Detail.AccountCode).GridFieldName,
-                                      ((FieldInfo)_ReceiveDoc.Detail.AccountCode).Caption,
+            ciDetail = new ColumnInfo(_ReceiveDoc.Detail.AccountCode.GridFieldName,
+                                      _ReceiveDoc.Detail.AccountCode.Caption,
                                       ((FieldInfo) _ReceiveDoc.Detail.AccountCode).Width){ ColumnType = ColumnInfo.eColumnType.Normal,
-                                       ShowField=((FieldInfo)_DocumentCheque.AccountCode).GridFieldName};
+                                       ShowField=_DocumentCheque.AccountCode.GridFieldName};
             DetailGrid.stringGrid.ColInfo.Add(ciDetail);
 
-            ciDetail = new ColumnInfo(((FieldInfo)_ReceiveDoc.Detail.LocationID).GridFieldName,
-                                      ((FieldInfo)_ReceiveDoc.Detail.LocationID).Caption,
-                                      ((FieldInfo)_ReceiveDoc.Detail.LocationID).Width)
-                                      { ReadOnly = true, ShowField = ((FieldInfo)_ComLocation.LocationID).GridFieldName,
+            ciDetail = new ColumnInfo(_ReceiveDoc.Detail.LocationID.GridFieldName,
+                                      _ReceiveDoc.Detail.LocationID.Caption,
+                                      _ReceiveDoc.Detail.LocationID.Width)
+                                      { ReadOnly = true, ShowField = _ComLocation.LocationID.GridFieldName,
                                       Visable = false };
             DetailGrid.stringGrid.ColInfo.Add(ciDetail);
 
-            ciDetail = new ColumnInfo(((FieldInfo)_ReceiveDoc.Detail.LocationCode).GridFieldName,
-                                      ((FieldInfo)_ReceiveDoc.Detail.LocationCode).Caption,
-                                      ((FieldInfo)_ReceiveDoc.Detail.LocationCode).Width)
+            ciDetail = new ColumnInfo(_ReceiveDoc.Detail.LocationCode.GridFieldName,
+                                      _ReceiveDoc.Detail.LocationCode.Caption,
+                                      _ReceiveDoc.Detail.LocationCode.Width)
                                       { ReadOnly = true, ShowField = "Code",
                                           Visable = false };
             DetailGrid.stringGrid.ColInfo.Add(ciDetail);
             // Location description works the same way as bank description, filling the hidden
             // location ID and code from its search box.
-            ciDetail = new ColumnInfo(((FieldInfo)_ReceiveDoc.Detail.LocationDesc).GridFieldName,
-                                      ((FieldInfo)_ReceiveDoc.Detail.LocationDesc).Caption,
-                                      ((FieldInfo)_ReceiveDoc.Detail.LocationDesc).Width)
+            ciDetail = new ColumnInfo(_ReceiveDoc.Detail.LocationDesc.GridFieldName,
+                                      _ReceiveDoc.Detail.LocationDesc.Caption,
+                                      _ReceiveDoc.Detail.LocationDesc.Width)
                                       {ReadOnly=true, ColumnType = ColumnInfo.eColumnType.SearchableTextBox,
                                                       SearchBox = gO1igZytZx };
-            ciDetail.RelatedColumn.AddRange(new string[] { ((FieldInfo)_ReceiveDoc.Detail.LocationID).GridFieldName,
-                                                        ((FieldInfo)_ReceiveDoc.Detail.LocationCode).GridFieldName});
+            ciDetail.RelatedColumn.AddRange(new string[] { _ReceiveDoc.Detail.LocationID.GridFieldName,
+                                                        _ReceiveDoc.Detail.LocationCode.GridFieldName});
             ciDetail.ShowField = "Name";
             DetailGrid.stringGrid.ColInfo.Add(ciDetail);
 
-            ciDetail = new ColumnInfo(((FieldInfo)_ReceiveDoc.Detail.DocPrice).GridFieldName,
-                                      ((FieldInfo)_ReceiveDoc.Detail.DocPrice).Caption,
-                                      ((FieldInfo)_ReceiveDoc.Detail.DocPrice).Width){ColumnType=ColumnInfo.eColumnType.NullableNumericBox,
+            ciDetail = new ColumnInfo(_ReceiveDoc.Detail.DocPrice.GridFieldName,
+                                      _ReceiveDoc.Detail.DocPrice.Caption,
+                                      _ReceiveDoc.Detail.DocPrice.Width){ColumnType=ColumnInfo.eColumnType.NullableNumericBox,
                                                     IsCurrency=true};
             DetailGrid.stringGrid.ColInfo.Add(ciDetail);
 
             // The rial amount is hidden and read-only, so users enter only the document price.
-            ciDetail = new ColumnInfo(((FieldInfo)_ReceiveDoc.Detail.DocPriceRial).GridFieldName,
-                                      ((FieldInfo)_ReceiveDoc.Detail.DocPriceRial).Caption,
-                                      ((FieldInfo)_ReceiveDoc.Detail.DocPriceRial).Width)
+            ciDetail = new ColumnInfo(_ReceiveDoc.Detail.DocPriceRial.GridFieldName,
+                                      _ReceiveDoc.Detail.DocPriceRial.Caption,
+                                      _ReceiveDoc.Detail.DocPriceRial.Width)
             {
                 ColumnType = ColumnInfo.eColumnType.NullableNumericBox,
                 IsCurrency = true,
@@ -243,16 +243,16 @@ namespace LansaRia
             };
             DetailGrid.stringGrid.ColInfo.Add(ciDetail);
 
-            ciDetail = new ColumnInfo(((FieldInfo)_ReceiveDoc.Detail.DetailDesc).GridFieldName,
-                                      ((FieldInfo)_ReceiveDoc.Detail.DetailDesc).Caption,
-                                      ((FieldInfo)_ReceiveDoc.Detail.DetailDesc).Width){ColumnType=ColumnInfo.eColumnType.Normal,
+            ciDetail = new ColumnInfo(_ReceiveDoc.Detail.DetailDesc.GridFieldName,
+                                      _ReceiveDoc.Detail.DetailDesc.Caption,
+                                      _ReceiveDoc.Detail.DetailDesc.Width){ColumnType=ColumnInfo.eColumnType.Normal,
                                                    ShowButton=true
                                                    ,ReadOnly=false};
             DetailGrid.stringGrid.ColInfo.Add(ciDetail);
             // Cheque status is read-only and is not entered on this grid.
-            ciDetail = new ColumnInfo(((FieldInfo)_ReceiveDoc.Detail.ChequeStat).GridFieldName,
-                                      ((FieldInfo)_ReceiveDoc.Detail.ChequeStat).Caption,
-                                      ((FieldInfo)_ReceiveDoc.Detail.ChequeStat).Width){ColumnType=ColumnInfo.eColumnType.Normal,ReadOnly=true};
+            ciDetail = new ColumnInfo(_ReceiveDoc.Detail.ChequeStat.GridFieldName,
+                                      _ReceiveDoc.Detail.ChequeStat.Caption,
+                                      _ReceiveDoc.Detail.ChequeStat.Width){ColumnType=ColumnInfo.eColumnType.Normal,ReadOnly=true};
             DetailGrid.stringGrid.ColInfo.Add(ciDetail);
 
             #endregion
@@ -267,12 +267,12 @@ namespace LansaRia
         protected DataTable CreateVariziDT()
         {
             return new DataTable { Columns = { { "ID", typeof(int) },
-                                                { ((FieldInfo)_Varizi.RPBankID).GridFieldName,typeof(int) },
-                                                { ((FieldInfo)_Varizi.BankAccountId).GridFieldName,typeof(int) },
+                                                { _Varizi.RPBankID.GridFieldName,typeof(int) },
+                                                { _Varizi.BankAccountId.GridFieldName,typeof(int) },
                                                 { "No" , typeof(string) },
-                                                { ((FieldInfo)_Varizi.BankAccountDesc).GridFieldName,typeof(string) },
-                                                { ((FieldInfo)_Varizi.Price).GridFieldName,typeof(decimal) },
-                                                { ((FieldInfo)_Varizi.FishNumber).GridFieldName  , typeof(string) }, 
+                                                { _Varizi.BankAccountDesc.GridFieldName,typeof(string) },
+                                                { _Varizi.Price.GridFieldName,typeof(decimal) },
+                                                { _Varizi.FishNumber.GridFieldName  , typeof(string) }, 
                                                 } };
         }
 
@@ -286,38 +286,38 @@ namespace LansaRia
 
             ColumnInfo ci;
 
-            ci = new ColumnInfo(((FieldInfo)_ReceiveDoc.Detail.RowNum).FieldName, ((FieldInfo)_ReceiveDoc.Detail.RowNum).Caption, ((FieldInfo)_ReceiveDoc.Detail.RowNum).Width) { Visable = true, ColumnType = ColumnInfo.eColumnType.Normal, AutoNumber = true,ReadOnly = true };
+            ci = new ColumnInfo(_ReceiveDoc.Detail.RowNum.FieldName, _ReceiveDoc.Detail.RowNum.Caption, _ReceiveDoc.Detail.RowNum.Width) { Visable = true, ColumnType = ColumnInfo.eColumnType.Normal, AutoNumber = true,ReadOnly = true };
             WbHiSBfp2M.stringGrid.ColInfo.Add(ci);
 
-            ci = new ColumnInfo(((FieldInfo)_Varizi.RPBankID).GridFieldName) { IsKey = true,Visable = false};
+            ci = new ColumnInfo(_Varizi.RPBankID.GridFieldName) { IsKey = true,Visable = false};
             WbHiSBfp2M.stringGrid.ColInfo.Add(ci);
 
-            ci = new ColumnInfo(((FieldInfo)_Varizi.BankAccountId).GridFieldName) { ShowField = ((FieldInfo)_BankAccount.BankAccountID).GridFieldName,Visable = false };
+            ci = new ColumnInfo(_Varizi.BankAccountId.GridFieldName) { ShowField = _BankAccount.BankAccountID.GridFieldName,Visable = false };
             WbHiSBfp2M.stringGrid.ColInfo.Add(ci);
             // The account number column is named "AccountNo", which is not a column in the table
             // built by CreateVariziDT; choosing an account fills the description and the hidden
             // account ID.
-            ci = new ColumnInfo("AccountNo", ((FieldInfo)_Varizi.BankAccountCode).Caption,
-                ((FieldInfo)_Varizi.BankAccountCode).Width)
+            ci = new ColumnInfo("AccountNo", _Varizi.BankAccountCode.Caption,
+                _Varizi.BankAccountCode.Width)
             {
                 Visable = true,
                 SearchBox = IDGiZCvZVi,
-                ColumnType = ColumnInfo.eColumnType.SearchableTextBox, RelatedColumn  = { ((FieldInfo)_Varizi.BankAccountDesc).GridFieldName, ((FieldInfo)_Varizi.BankAccountId).GridFieldName } 
+                ColumnType = ColumnInfo.eColumnType.SearchableTextBox, RelatedColumn  = { _Varizi.BankAccountDesc.GridFieldName, _Varizi.BankAccountId.GridFieldName } 
             };
             WbHiSBfp2M.stringGrid.ColInfo.Add(ci);
             // The account description is read-only and filled by the account search.
-            ci = new ColumnInfo(((FieldInfo)_Varizi.BankAccountDesc).GridFieldName, ((FieldInfo)_Varizi.BankAccountDesc).Caption,
-                                  ((FieldInfo)_Varizi.BankAccountDesc).Width) { ColumnType = ColumnInfo.eColumnType.Normal,
-                                      ReadOnly = true,ShowField = ((FieldInfo)_BankAccount.FullName).GridFieldName
+            ci = new ColumnInfo(_Varizi.BankAccountDesc.GridFieldName, _Varizi.BankAccountDesc.Caption,
+                                  _Varizi.BankAccountDesc.Width) { ColumnType = ColumnInfo.eColumnType.Normal,
+                                      ReadOnly = true,ShowField = _BankAccount.FullName.GridFieldName
                                   };
             WbHiSBfp2M.stringGrid.ColInfo.Add(ci);
 
-            ci = new ColumnInfo(((FieldInfo)_Varizi.Price).GridFieldName, ((FieldInfo)_Varizi.Price).Caption,
-                                  ((FieldInfo)_Varizi.Price).Width) { ColumnType = ColumnInfo.eColumnType.NullableNumericBox, IsCurrency = true };
+            ci = new ColumnInfo(_Varizi.Price.GridFieldName, _Varizi.Price.Caption,
+                                  _Varizi.Price.Width) { ColumnType = ColumnInfo.eColumnType.NullableNumericBox, IsCurrency = true };
             WbHiSBfp2M.stringGrid.ColInfo.Add(ci);
 
-            ci = new ColumnInfo(((FieldInfo)_Varizi.FishNumber).GridFieldName, ((FieldInfo)_Varizi.FishNumber).Caption,
-                                  ((FieldInfo)_Varizi.FishNumber).Width) { ColumnType = ColumnInfo.eColumnType.Normal };
+            ci = new ColumnInfo(_Varizi.FishNumber.GridFieldName, _Varizi.FishNumber.Caption,
+                                  _Varizi.FishNumber.Width) { ColumnType = ColumnInfo.eColumnType.Normal };
             WbHiSBfp2M.stringGrid.ColInfo.Add(ci);
 
             #endregion

@@ -58,7 +58,7 @@ namespace LansaRia
             // Reloading with id 0 when the top grid is empty is meant to leave the deposit grid
             // with just the single blank row.
             if (Succ)
-                OpenRP(GridTop.GridMain.RowCount == 0 ? 0 : ((TBaseOperation.FieldInfo)_ReceiveDoc.DocumentHeaderID).Value.ToInt());
+                OpenRP(GridTop.GridMain.RowCount == 0 ? 0 : _ReceiveDoc.DocumentHeaderID.Value.ToInt());
             return Succ;
         }
 
@@ -393,7 +393,7 @@ namespace LansaRia
                 // After a successful save the deposit rows are reloaded from storage so that the
                 // in-memory table matches the saved voucher and carries no pending row states into
                 // the next edit.
-                OpenRP(((TBaseOperation.FieldInfo)_ReceiveDoc.DocumentHeaderID).Value.ToInt());
+                OpenRP(_ReceiveDoc.DocumentHeaderID.Value.ToInt());
             }
             return Succ;
         }
@@ -403,22 +403,22 @@ namespace LansaRia
         private void ucTazminiCheq_CheckedChanged(object sender, EventArgs e)
         {
             // The guarantee-without-date option is offered only for voucher nature 62.
-            DV5iib9l1t.Visible = ((TBaseOperation.FieldInfo)_ReceiveDoc.VoucherNature).Value.ToInt() == 62;
+            DV5iib9l1t.Visible = _ReceiveDoc.VoucherNature.Value.ToInt() == 62;
             // The without-date checkbox is ticked exactly when CheckCheckBoxChecked finds no
             // qualifying row.
             DV5iib9l1t.Checked = !CheckCheckBoxChecked();
             CalcTotalPrice(DetailGrid.stringGrid.DataSource as DataTable, VariziTable, CalcTotalPriceType.ALL);
-            _ReceiveDoc.SetRpWayCanBeNull(((int?)((TBaseOperation.FieldInfo)_ReceiveDoc.VoucherIdentityId).Value).GetValueOrDefault());
+            _ReceiveDoc.SetRpWayCanBeNull(((int?)_ReceiveDoc.VoucherIdentityId.Value).GetValueOrDefault());
             SetVisibleBankFields();
-            CalcRaasCheck(DetailGrid.stringGrid.DataSource as DataTable, ((TBaseOperation.FieldInfo)_ReceiveDoc.VoucherDate).Value == DBNull.Value ||
-                ((TBaseOperation.FieldInfo)_ReceiveDoc.VoucherDate).Value == null ?
-                "" : ((TBaseOperation.FieldInfo)_ReceiveDoc.VoucherDate).Value.ToString());
+            CalcRaasCheck(DetailGrid.stringGrid.DataSource as DataTable, _ReceiveDoc.VoucherDate.Value == DBNull.Value ||
+                _ReceiveDoc.VoucherDate.Value == null ?
+                "" : _ReceiveDoc.VoucherDate.Value.ToString());
             RialExchangeForDoing(GridTop.GetCurrentRow(false));
-            SetForRecPayOrder(((TBaseOperation.FieldInfo)_ReceiveDoc.RecPayOrderId).Value.ToInt() > 0, !((TBaseOperation.FieldInfo)_ReceiveDoc.IsChequeSelected).Value.ToBoolDBNULL(false)
-                , ((TBaseOperation.FieldInfo)_ReceiveDoc.HasTafsili).Value.ToBoolDBNULL(false) || HasCashMoeenTafsili(true),
-                                            ((TBaseOperation.FieldInfo)_ReceiveDoc.HasFifth).Value.ToBoolDBNULL(false),
-                                            ((TBaseOperation.FieldInfo)_ReceiveDoc.HasSixth).Value.ToBoolDBNULL(false),
-                                            ((TBaseOperation.FieldInfo)_ReceiveDoc.HasSeventh).Value.ToBoolDBNULL(false));
+            SetForRecPayOrder(_ReceiveDoc.RecPayOrderId.Value.ToInt() > 0, !_ReceiveDoc.IsChequeSelected.Value.ToBoolDBNULL(false)
+                , _ReceiveDoc.HasTafsili.Value.ToBoolDBNULL(false) || HasCashMoeenTafsili(true),
+                                            _ReceiveDoc.HasFifth.Value.ToBoolDBNULL(false),
+                                            _ReceiveDoc.HasSixth.Value.ToBoolDBNULL(false),
+                                            _ReceiveDoc.HasSeventh.Value.ToBoolDBNULL(false));
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]

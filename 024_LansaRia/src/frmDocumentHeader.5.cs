@@ -20,17 +20,17 @@ namespace LansaRia
             // appended to the header text, never replacing it.
             if (e.SelectRowCount == 0)
                 return;
-            f9ciMXug6d.Text += _TrhRPWay.GetRpWayDescription(this.FData.SessionId, true, Convert.ToInt32(e.SelectRow.Rows[0][((FieldInfo)_RpWayDesc.RpWayDescId).GridFieldName]), GetNameValueForRpWayDesc(), false);
+            f9ciMXug6d.Text += _TrhRPWay.GetRpWayDescription(this.FData.SessionId, true, Convert.ToInt32(e.SelectRow.Rows[0][_RpWayDesc.RpWayDescId.GridFieldName]), GetNameValueForRpWayDesc(), false);
         }
 
         private void _ucGridSearchDesc_CellButtonClick(object sender, CustomControls.CellButtonClickEventArgs e)
         {
-            if (e.ColInfo.FieldName == ((FieldInfo)_ReceiveDoc.Detail.DetailDesc).GridFieldName)
+            if (e.ColInfo.FieldName == _ReceiveDoc.Detail.DetailDesc.GridFieldName)
             {
                 KdsibEJmqQ.Show();
                 if (KdsibEJmqQ.KeyValue != null)
                 {
-                    Janus.Windows.GridEX.GridEXCell gexCell = DetailGrid.stringGrid.CurrentRow.Cells[((FieldInfo)_ReceiveDoc.Detail.DetailDesc).GridFieldName];
+                    Janus.Windows.GridEX.GridEXCell gexCell = DetailGrid.stringGrid.CurrentRow.Cells[_ReceiveDoc.Detail.DetailDesc.GridFieldName];
                     // Appends to the existing cell text; a null cell counts as empty, so the
                     // description becomes the whole value.
                     gexCell.Value =
@@ -50,7 +50,7 @@ namespace LansaRia
             KdsibEJmqQ.MethodGetData = s => _RpWayDesc.MainShow(FData.SessionId, KdsibEJmqQ._MethodInfo);
             KdsibEJmqQ.SetDataGrid = _RpWayDesc.SetDataGrid1;
             KdsibEJmqQ.KeyFieldName = _RpWayDesc.KeyFieldName;
-            KdsibEJmqQ.Desc1FieldName = ((FieldInfo)_RpWayDesc.Description).FieldName;
+            KdsibEJmqQ.Desc1FieldName = _RpWayDesc.Description.FieldName;
         }
 
         protected void GridList_FilterApplied(object sender, EventArgs e)
@@ -96,11 +96,11 @@ namespace LansaRia
             // Saves the typed header description as a stored description for the chosen payment
             // way, only when a payment way is set and text exists, and only after the user
             // confirms.
-            if (((FieldInfo)_ReceiveDoc.RPWayId).Value == DBNull.Value
-                || ((FieldInfo)_ReceiveDoc.RPWayId).Value == null
+            if (_ReceiveDoc.RPWayId.Value == DBNull.Value
+                || _ReceiveDoc.RPWayId.Value == null
                  || f9ciMXug6d.Text == "")
                 return;
-            if (!FData.MiddleLayer.MessageCenter.ShowMessage_YesNo(global::BaseOperationClass.Trh.renameTrh10001.RightInfo + ((FieldInfo)_ReceiveDoc.RPWayDesc).Value.ToString()
+            if (!FData.MiddleLayer.MessageCenter.ShowMessage_YesNo(global::BaseOperationClass.Trh.renameTrh10001.RightInfo + _ReceiveDoc.RPWayDesc.Value.ToString()
                     + global::BaseOperationClass.Trh.renameTrh10002.RightInfo))
             {
                 return;
@@ -108,11 +108,11 @@ namespace LansaRia
             // Clears pending operations so MainInsert runs only the insert built below.
             _RpWayDesc.Operations.Clear();
 
-            ((FieldInfo)_RpWayDesc.RpWayId).Value = ((FieldInfo)_ReceiveDoc.RPWayId).Value;
-            ((FieldInfo)_RpWayDesc.IsHeaderDesc).Value = true;
-            ((FieldInfo)_RpWayDesc.Description).Value = f9ciMXug6d.Text;
-            ((FieldInfo)_RpWayDesc.Description2).Value = f9ciMXug6d.Text;
-            ((FieldInfo)_RpWayDesc.PlaceId).Value = FData.MiddleLayer.GetSessionInfo(FData.SessionId).PlaceId;
+            _RpWayDesc.RpWayId.Value = _ReceiveDoc.RPWayId.Value;
+            _RpWayDesc.IsHeaderDesc.Value = true;
+            _RpWayDesc.Description.Value = f9ciMXug6d.Text;
+            _RpWayDesc.Description2.Value = f9ciMXug6d.Text;
+            _RpWayDesc.PlaceId.Value = FData.MiddleLayer.GetSessionInfo(FData.SessionId).PlaceId;
             // A result of 0 means the insert failed; the user is told the document will not be
             // saved.
             if (_RpWayDesc.MainInsert(FData.SessionId) == 0)
@@ -148,8 +148,8 @@ namespace LansaRia
                     return;
                 }
                 int _type = 1;
-                if (((FieldInfo)_ReceiveDoc.RPWayId).Value == DBNull.Value
-                || ((FieldInfo)_ReceiveDoc.RPWayId).Value == null)
+                if (_ReceiveDoc.RPWayId.Value == DBNull.Value
+                || _ReceiveDoc.RPWayId.Value == null)
                 {
                     return;
                 }
@@ -158,8 +158,8 @@ namespace LansaRia
                 {
                     // Only detail rows with a positive tafsili id count toward the total; rows
                     // without one are ignored.
-                    var _tableDetail = (DetailGrid.stringGrid.DataSource as DataTable).Rows.Cast<DataRow>().Where(x => x[((FieldInfo)_ReceiveDoc.Detail.TafsiliId).GridFieldName].ToInt(0) > 0).Select(
-                        (x => x[((FieldInfo)_ReceiveDoc.Detail.Price).GridFieldName].ToDecimalDBNULL(0))
+                    var _tableDetail = (DetailGrid.stringGrid.DataSource as DataTable).Rows.Cast<DataRow>().Where(x => x[_ReceiveDoc.Detail.TafsiliId.GridFieldName].ToInt(0) > 0).Select(
+                        (x => x[_ReceiveDoc.Detail.Price.GridFieldName].ToDecimalDBNULL(0))
                         ).ToList();
 
                     // The amount passed to the payment window is detail prices plus the acgiqTOZOB
@@ -167,15 +167,15 @@ namespace LansaRia
                     // 30 gives 150. Any failure while summing sends 0 instead.
                     _sums = _tableDetail.Sum() +
                             acgiqTOZOB.Value.ToDecimalDBNULL(0) +
-                            VariziTable.Compute("SUM(" + ((FieldInfo)_ReceiveDoc.Price).GridFieldName + ")", "").ToDecimalDBNULL(0);
+                            VariziTable.Compute("SUM(" + _ReceiveDoc.Price.GridFieldName + ")", "").ToDecimalDBNULL(0);
                 }
                 catch
                 {
                     _sums = 0;
                 }
-                var _frmPayment = new frmPayment(FData, 0, Convert.ToInt32(((FieldInfo)_ReceiveDoc.DocumentHeaderID).Value),
-                                            ((FieldInfo)_ReceiveDoc.TafsiliId).Value.ToInt(0),
-                                             ((FieldInfo)_ReceiveDoc.TafsiliDesc).Value.ToString(), _sums, _type, ((FieldInfo)_ReceiveDoc.VoucherDate).Value.ToString());
+                var _frmPayment = new frmPayment(FData, 0, Convert.ToInt32(_ReceiveDoc.DocumentHeaderID.Value),
+                                            _ReceiveDoc.TafsiliId.Value.ToInt(0),
+                                             _ReceiveDoc.TafsiliDesc.Value.ToString(), _sums, _type, _ReceiveDoc.VoucherDate.Value.ToString());
                 // Passes the computed cheque due date shown on this form so the payment window
                 // starts with the same value.
                 _frmPayment.CheckRasDate = w4Ui7hhAS8.Text;
@@ -190,9 +190,9 @@ namespace LansaRia
                     return;
                 }
                 frmPaymentWay _frmPaymentWay = new frmPaymentWay(FData, frmPaymentWay.eDocStatShow.DocumentHeader,
-                    Convert.ToInt32(((FieldInfo)_ReceiveDoc.DocumentHeaderID).Value), DetailGrid.stringGrid.DataSource as DataTable,
-                    Convert.ToInt32(((FieldInfo)_ReceiveDoc.VoucherTypeID).Value), 0,
-                    VariziTable.Compute("SUM(" + ((FieldInfo)_ReceiveDoc.Price).GridFieldName + ")", "").ToDecimalDBNULL(0),
+                    Convert.ToInt32(_ReceiveDoc.DocumentHeaderID.Value), DetailGrid.stringGrid.DataSource as DataTable,
+                    Convert.ToInt32(_ReceiveDoc.VoucherTypeID.Value), 0,
+                    VariziTable.Compute("SUM(" + _ReceiveDoc.Price.GridFieldName + ")", "").ToDecimalDBNULL(0),
                     acgiqTOZOB.Value.ToDecimalDBNULL(0));
                 FData.SetParentForm((int)_frmPaymentWay.Handle);
                 _frmPaymentWay.Show();
@@ -204,7 +204,7 @@ namespace LansaRia
                 // RALBETO report needs a selected header row and a finished load.
                 if (_dataRow == null || this.FormStat == eFormStat.fsNone)
                     return;
-                var _frmPaymentWay = new BaseF2.FrmShowPaymentVoucher(FData, BaseF2.FrmShowPaymentVoucher.VoucherMode.DocumentHeaderRALBETO, _dataRow[((FieldInfo)_ReceiveDoc.DocumentHeaderID).GridFieldName]);
+                var _frmPaymentWay = new BaseF2.FrmShowPaymentVoucher(FData, BaseF2.FrmShowPaymentVoucher.VoucherMode.DocumentHeaderRALBETO, _dataRow[_ReceiveDoc.DocumentHeaderID.GridFieldName]);
                 FData.SetParentForm(_frmPaymentWay.Handle.ToInt32());
                 _frmPaymentWay.Show();
             }
@@ -254,18 +254,18 @@ namespace LansaRia
             foreach (DataRow Drow in DetailTable.Rows)
             {
                 var ele_Rec = new System.Xml.Linq.XElement("RECORD",
-                                                        new System.Xml.Linq.XElement("ChequeID", Drow[((FieldInfo)_ReceiveDoc.Detail.ChequeID).GridFieldName].ToStringDBNULL()),
-                                                        new System.Xml.Linq.XElement("Serial", Drow[((FieldInfo)_ReceiveDoc.Detail.Serial).GridFieldName].ToStringDBNULL()),
-                                                        new System.Xml.Linq.XElement("DocNum", Drow[((FieldInfo)_ReceiveDoc.Detail.DocNum).GridFieldName].ToStringDBNULL()),
-                                                        new System.Xml.Linq.XElement("MaturityDate", Drow[((FieldInfo)_ReceiveDoc.Detail.MaturityDate).GridFieldName].ToStringDBNULL()),
-                                                        new System.Xml.Linq.XElement("BranchCode", Drow[((FieldInfo)_ReceiveDoc.Detail.BranchCode).GridFieldName].ToStringDBNULL()),
-                                                        new System.Xml.Linq.XElement("BankID", Drow[((FieldInfo)_ReceiveDoc.Detail.BankID).GridFieldName].ToStringDBNULL()),
-                                                        new System.Xml.Linq.XElement("BankDesc", Drow[((FieldInfo)_ReceiveDoc.Detail.BankDesc).GridFieldName].ToStringDBNULL()),
-                                                        new System.Xml.Linq.XElement("BankBranch", Drow[((FieldInfo)_ReceiveDoc.Detail.BankBranch).GridFieldName].ToStringDBNULL()),
-                                                        new System.Xml.Linq.XElement("AccountCode", Drow[((FieldInfo)_ReceiveDoc.Detail.AccountCode).GridFieldName].ToStringDBNULL()),
-                                                        new System.Xml.Linq.XElement("LocationID", Drow[((FieldInfo)_ReceiveDoc.Detail.LocationID).GridFieldName].ToStringDBNULL()),
-                                                        new System.Xml.Linq.XElement("LocationDesc", Drow[((FieldInfo)_ReceiveDoc.Detail.LocationDesc).GridFieldName].ToStringDBNULL()),
-                                                        new System.Xml.Linq.XElement("DocPrice", Drow[((FieldInfo)_ReceiveDoc.Detail.DocPrice).GridFieldName].ToStringDBNULL())
+                                                        new System.Xml.Linq.XElement("ChequeID", Drow[_ReceiveDoc.Detail.ChequeID.GridFieldName].ToStringDBNULL()),
+                                                        new System.Xml.Linq.XElement("Serial", Drow[_ReceiveDoc.Detail.Serial.GridFieldName].ToStringDBNULL()),
+                                                        new System.Xml.Linq.XElement("DocNum", Drow[_ReceiveDoc.Detail.DocNum.GridFieldName].ToStringDBNULL()),
+                                                        new System.Xml.Linq.XElement("MaturityDate", Drow[_ReceiveDoc.Detail.MaturityDate.GridFieldName].ToStringDBNULL()),
+                                                        new System.Xml.Linq.XElement("BranchCode", Drow[_ReceiveDoc.Detail.BranchCode.GridFieldName].ToStringDBNULL()),
+                                                        new System.Xml.Linq.XElement("BankID", Drow[_ReceiveDoc.Detail.BankID.GridFieldName].ToStringDBNULL()),
+                                                        new System.Xml.Linq.XElement("BankDesc", Drow[_ReceiveDoc.Detail.BankDesc.GridFieldName].ToStringDBNULL()),
+                                                        new System.Xml.Linq.XElement("BankBranch", Drow[_ReceiveDoc.Detail.BankBranch.GridFieldName].ToStringDBNULL()),
+                                                        new System.Xml.Linq.XElement("AccountCode", Drow[_ReceiveDoc.Detail.AccountCode.GridFieldName].ToStringDBNULL()),
+                                                        new System.Xml.Linq.XElement("LocationID", Drow[_ReceiveDoc.Detail.LocationID.GridFieldName].ToStringDBNULL()),
+                                                        new System.Xml.Linq.XElement("LocationDesc", Drow[_ReceiveDoc.Detail.LocationDesc.GridFieldName].ToStringDBNULL()),
+                                                        new System.Xml.Linq.XElement("DocPrice", Drow[_ReceiveDoc.Detail.DocPrice.GridFieldName].ToStringDBNULL())
 
                     );
                 _xml.Add(ele_Rec);

@@ -66,7 +66,7 @@ namespace LansaRia
         /// <summary>A document opened: its deposits are read into the deposits' grid.</summary>
         private void frmDocumentHeader_OpenDetail(object sender, EventArgs e)
         {
-            OpenRP(((TBaseOperation.FieldInfo)_ReceiveDoc.DocumentHeaderID).Value.ToInt());
+            OpenRP(_ReceiveDoc.DocumentHeaderID.Value.ToInt());
             WbHiSBfp2M.stringGrid.DataSource = VariziTable;
             WbHiSBfp2M.stringGrid.ShowColumn(StringGrid.eShowColumnType.Previous);
             CalcTotalPrice(DetailGrid.stringGrid.DataSource as DataTable, VariziTable, CalcTotalPriceType.ALL);
@@ -109,7 +109,7 @@ namespace LansaRia
             MDwiD6o77D.MethodGetData = s => _RpWayDesc.MainShow(FData.SessionId, info);
             MDwiD6o77D.SetDataGrid = _RpWayDesc.SetDataGrid1;
             MDwiD6o77D.KeyFieldName = _RpWayDesc.KeyFieldName;
-            MDwiD6o77D.Desc1FieldName = ((TBaseOperation.FieldInfo)_RpWayDesc.Description).FieldName;
+            MDwiD6o77D.Desc1FieldName = _RpWayDesc.Description.FieldName;
         }
 
         private void cashAmount_TextChanged(object sender, EventArgs e)
