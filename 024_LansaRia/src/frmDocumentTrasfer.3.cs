@@ -381,7 +381,7 @@ namespace LansaRia
 			int transferType = 0;
 			// The type is read from KgqMatc4Dm.KeyValue, not from the selected row. A value that
 			// is not a number skips all later steps.
-			if (int.TryParse((KgqMatc4Dm.KeyValue).ToString(), out transferType))
+			if (int.TryParse(KgqMatc4Dm.KeyValue.ToString(), out transferType))
 			{
 				object type2 = e.SelectRow.Rows[0][_ComVoucherType.Type2.GridFieldName];
 				KgqMatc4Dm.Tag = (type2 == DBNull.Value) ? (object)0 : type2;
