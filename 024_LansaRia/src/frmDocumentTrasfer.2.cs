@@ -46,9 +46,9 @@ namespace LansaRia
             _operationclass.AddRealation(((TrhTransferDoc)_operationclass).RPWayCode, M4cMRaVyYu, "شماره ترازنامه");
             _operationclass.AddRealation(((TrhTransferDoc)_operationclass).RPWayDesc, M4cMRaVyYu, "نحوه واریز");
 
-            _operationclass.AddRealation(((TrhTransferDoc)_operationclass).VoucherType_Type2, KgqMatc4Dm, "نوع سند");
-            _operationclass.AddRealation(((TrhTransferDoc)_operationclass).VoucherTypeID, KgqMatc4Dm, "کد سند");
-            _operationclass.AddRealation(((TrhTransferDoc)_operationclass).VoucherTypeDesc, KgqMatc4Dm, "شرح سند");
+            _operationclass.AddRealation(((TrhTransferDoc)_operationclass).VoucherType_Type2, sbVoucherType, "نوع سند");
+            _operationclass.AddRealation(((TrhTransferDoc)_operationclass).VoucherTypeID, sbVoucherType, "کد سند");
+            _operationclass.AddRealation(((TrhTransferDoc)_operationclass).VoucherTypeDesc, sbVoucherType, "شرح سند");
 
             _operationclass.AddRealation(((TrhTransferDoc)_operationclass).BranchDesc, dxHMY9UlK0, "شرح شعبه");
             _operationclass.AddRealation(((TrhTransferDoc)_operationclass).OtherSideId, sa5M6Vf2vi, "ID طرف حساب");
@@ -87,7 +87,7 @@ namespace LansaRia
             // removing a code here changes which types the user can pick.
             List<Object> FilterVoucherType = new List<object> { 48, 49, 50, 77, 79, 81, 86, 88, 89, 71 };
             mi_VoucherType.Filters.AddManualFilters("Type2", FilterVoucherType, Types.FilterInfo.eOperationType.In);
-            KgqMatc4Dm.MethodGetData = SearchText => GetVoucherTypes(null, SearchText); System.Data.DataTable GetVoucherTypes(Telerik.WinControls.UI.FilterDescriptor[] filters, string SearchText)
+            sbVoucherType.MethodGetData = SearchText => GetVoucherTypes(null, SearchText); System.Data.DataTable GetVoucherTypes(Telerik.WinControls.UI.FilterDescriptor[] filters, string SearchText)
             {
                 // Each lookup sets the form's Tag to its own method info just before it fetches
                 // data. Whatever reads Tag during the fetch therefore sees the settings of the box
@@ -96,9 +96,9 @@ namespace LansaRia
                 return _ComVoucherType.GetComVoucherTypeForVoucherSimpleEdit(filters, SearchText);
             };
 
-            KgqMatc4Dm.SetDataGrid = _ComVoucherType.SetDataGrid1;
-            KgqMatc4Dm.KeyFieldName = _ComVoucherType.KeyFieldName;
-            KgqMatc4Dm.Desc1FieldName = _ComVoucherType.VoucherTypeDesc.GridFieldName;
+            sbVoucherType.SetDataGrid = _ComVoucherType.SetDataGrid1;
+            sbVoucherType.KeyFieldName = _ComVoucherType.KeyFieldName;
+            sbVoucherType.Desc1FieldName = _ComVoucherType.VoucherTypeDesc.GridFieldName;
 
             #endregion VoucherType
             _DocumentCheque = new TrhDocumentCheque(FData.MiddleLayer);

@@ -225,7 +225,7 @@ namespace LansaRia
 			}
 			int wayType = 0;
 			// A key that is not a number, or a null KeyValue, disables sa5M6Vf2vi.
-			if (int.TryParse(Convert.ToString(KgqMatc4Dm.KeyValue), out wayType))
+			if (int.TryParse(Convert.ToString(sbVoucherType.KeyValue), out wayType))
 			{
 				// For 50 and 56, sa5M6Vf2vi is enabled only when the account has HasTafsili. If
 				// that value is DBNull the bool cast throws, and the Enabled state set earlier
@@ -297,7 +297,7 @@ namespace LansaRia
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void AccountSearch_BeforeSearch(object sender)
 		{
-			if (KgqMatc4Dm.KeyValue == null)
+			if (sbVoucherType.KeyValue == null)
 			{
 				MessageCenter.ShowError("قبل از انتخاب حساب عمومی، روش تنخواه را انتخاب نمائید", DateTime.Now, DateTime.Now.Millisecond, "ValidatingMasterData", false);
 				M4cMRaVyYu.MethodGetData = AccountSearch_NoTypeGetData;
@@ -379,12 +379,12 @@ namespace LansaRia
 			M4cMRaVyYu.Desc1Value = null;
 			M4cMRaVyYu.Desc2Value = null;
 			int transferType = 0;
-			// The type is read from KgqMatc4Dm.KeyValue, not from the selected row. A value that
+			// The type is read from sbVoucherType.KeyValue, not from the selected row. A value that
 			// is not a number skips all later steps.
-			if (int.TryParse(KgqMatc4Dm.KeyValue.ToString(), out transferType))
+			if (int.TryParse(sbVoucherType.KeyValue.ToString(), out transferType))
 			{
 				object type2 = e.SelectRow.Rows[0][_ComVoucherType.Type2.GridFieldName];
-				KgqMatc4Dm.Tag = (type2 == DBNull.Value) ? (object)0 : type2;
+				sbVoucherType.Tag = (type2 == DBNull.Value) ? (object)0 : type2;
 				ApplyTransferType(transferType);
 				// Called after ApplyTransferType, so it sees the controls in their new state.
 				cRbKpArjD9();

@@ -34,7 +34,7 @@ namespace LansaRia
         private void SetupTafsiliDestSearch(object sender)
         {
             // The Ras panel of the destination search is shown only for document type 50.
-            NT9Mlrqjcx.ShowRasPanel = KgqMatc4Dm.KeyValue.ToInt() == 50;
+            NT9Mlrqjcx.ShowRasPanel = sbVoucherType.KeyValue.ToInt() == 50;
             NT9Mlrqjcx.RasSourceDate = dpVoucherDate.Text;
             NT9Mlrqjcx.MethodGetData = spbxTafsiliDest_MethodGetData;
         }
@@ -43,13 +43,13 @@ namespace LansaRia
         {
             // The saved column tag includes the document type, so each type keeps its own last
             // choice for the source search.
-            sa5M6Vf2vi.TagSaveColumn = _TransferDoc.Detail.DetailTafsiliId.FieldName + KgqMatc4Dm.KeyValue.ToString();
+            sa5M6Vf2vi.TagSaveColumn = _TransferDoc.Detail.DetailTafsiliId.FieldName + sbVoucherType.KeyValue.ToString();
             int _cmbDocTyp = 0;
             // The document type decides where the source account comes from: tafsili accounts for
             // 50, 56, 86 and 87, cashiers for 49, 57, 79, 80 and 88, tankhah holders for 81, 82
             // and 89, and bank accounts for every other type. If the key does not parse as an
             // integer, the previous setup is kept.
-            if (int.TryParse(KgqMatc4Dm.KeyValue.ToString(), out _cmbDocTyp) == true)
+            if (int.TryParse(sbVoucherType.KeyValue.ToString(), out _cmbDocTyp) == true)
             {
                 switch (_cmbDocTyp)
                 {
@@ -130,11 +130,11 @@ namespace LansaRia
 
         private void FixTafsiliSrc()
         {
-            if (KgqMatc4Dm.KeyValue != DBNull.Value)
+            if (sbVoucherType.KeyValue != DBNull.Value)
             {
                 // A Tag of 2 hides the account code, bank branch and bank description columns,
                 // which do not apply to that kind of document.
-                int _vs = Convert.ToInt32(KgqMatc4Dm.Tag);
+                int _vs = Convert.ToInt32(sbVoucherType.Tag);
                 DetailGrid.stringGrid[_TransferDoc.Detail.AccountCode.GridFieldName].Visable = (_vs != 2);
                 DetailGrid.stringGrid[_TransferDoc.Detail.BankBranch.GridFieldName].Visable = (_vs != 2);
                 DetailGrid.stringGrid[_TransferDoc.Detail.BankDesc.GridFieldName].Visable = (_vs != 2);
@@ -384,7 +384,7 @@ namespace LansaRia
                     FData.MiddleLayer.MessageCenter.ShowMessage("لطفا سند مورد نظر را ابتدا ذخیره و سپس این عملیات را صورت دهید",false);
                     return;
                 }
-                if(KgqMatc4Dm.KeyValue.ToInt() != 50)
+                if(sbVoucherType.KeyValue.ToInt() != 50)
                 {
                     FData.MiddleLayer.MessageCenter.ShowMessage("نوع سند باید هزینه هزینه نقطه پرداخت و دریافت باشد", false);
                     return;

@@ -102,7 +102,7 @@ namespace LansaRia
             VariziTable.Rows.Clear();
             // When the key value is 71 or 88, the filter becomes "-1" instead of the document id,
             // so the query is built with that literal rather than the selected document's id.
-            string Where = CustomExtensions.ExistIN( KgqMatc4Dm.KeyValue.ToInt(), new int[] { 71, 88 } ) ? "-1" : DocumentHeaderId.ToString();
+            string Where = CustomExtensions.ExistIN( sbVoucherType.KeyValue.ToInt(), new int[] { 71, 88 } ) ? "-1" : DocumentHeaderId.ToString();
             DataTable dt = _Bardasht.MainShow( FData.SessionId,
                 "Select * from Trh.VewRPBank where DocumentHeaderId in (" + Where + ")",
                     new List<string> { "@UserId", "@AddCompanyField" }, new List<string> { FData.MiddleLayer.GetSessionInfo( FData.SessionId ).UserId.ToString(), true.ToString() } );
@@ -161,7 +161,7 @@ namespace LansaRia
             // value.
             if( e.Page.Index == 0 )
             {
-                Fill_ComboAccDocumentTemplateId( KgqMatc4Dm.KeyValue.ToInt() );
+                Fill_ComboAccDocumentTemplateId( sbVoucherType.KeyValue.ToInt() );
             }
 
             if( TabMain.SelectedTab == tpHeaderDetail )

@@ -33,7 +33,7 @@ namespace LansaRia
             int Kind;
             // A missing Tag, or a Tag that does not parse, leaves Kind at 0, so the cheque lookup
             // runs as if the voucher type were not 1.
-            Int32.TryParse(this.KgqMatc4Dm.Tag == null ? "0" : this.KgqMatc4Dm.Tag.ToString(), out Kind);
+            Int32.TryParse(this.sbVoucherType.Tag == null ? "0" : this.sbVoucherType.Tag.ToString(), out Kind);
 
             // Convert.ToInt32 throws on a key value that cannot be converted, so both key boxes
             // must hold a selection before this list opens.
@@ -105,7 +105,7 @@ namespace LansaRia
         {
             // An unselected voucher type (DBNull) and an unconvertible key both become -1, so the
             // series lookup never gets a null key.
-            return this._PayOrder.SelectForVoucherType(this.FData.SessionId, this.KgqMatc4Dm.KeyValue == DBNull.Value ? -1 : CustomExtensions.ToInt((object)this.KgqMatc4Dm.KeyValue, -1), this._ShowVoucherPlaceInfo);
+            return this._PayOrder.SelectForVoucherType(this.FData.SessionId, this.sbVoucherType.KeyValue == DBNull.Value ? -1 : CustomExtensions.ToInt((object)this.sbVoucherType.KeyValue, -1), this._ShowVoucherPlaceInfo);
         }
         #endregion
 

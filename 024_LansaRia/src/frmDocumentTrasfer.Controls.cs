@@ -18,7 +18,7 @@ namespace LansaRia
     /// </summary>
     public partial class frmDocumentTrasfer
     {
-        private SearchBox KgqMatc4Dm, M4cMRaVyYu, sa5M6Vf2vi, eiFM0VW7Dj, wSKMANkOtI, CrVMVYc3QF, V0rMZL1Ovi, DUZMXqgHvi,
+        private SearchBox sbVoucherType, M4cMRaVyYu, sa5M6Vf2vi, eiFM0VW7Dj, wSKMANkOtI, CrVMVYc3QF, V0rMZL1Ovi, DUZMXqgHvi,
             HcGMQTpXjo, AvJMNL0oDf, NT9Mlrqjcx, QVRMmAFWpF, OjrMo7lIeI;
         private CustomEdit dxHMY9UlK0, I7pMGTVgsc, XRJMSP1H2t, he0MhZ31Av, U4RMB6PMmO, EbdM1Ga1Re, j39MtAvckn, zooMfhtZHe,
             awdMeKwtKp, reRMd2G1PR;
@@ -28,7 +28,7 @@ namespace LansaRia
 
         private void InitializeExtraControls()
         {
-            KgqMatc4Dm = new SearchBox { Name = "KgqMatc4Dm" };
+            sbVoucherType = new SearchBox { Name = "sbVoucherType" };
             M4cMRaVyYu = new SearchBox { Name = "M4cMRaVyYu" };
             sa5M6Vf2vi = new SearchBox { Name = "sa5M6Vf2vi" };
             eiFM0VW7Dj = new SearchBox { Name = "eiFM0VW7Dj" };
@@ -49,7 +49,7 @@ namespace LansaRia
             reRMd2G1PR = new CustomEdit { Name = "reRMd2G1PR" };
             iqlMFNaBSn = new Control { Name = "iqlMFNaBSn" };
             oSaM5lgGOs = new Control { Name = "oSaM5lgGOs" };
-            tpHeader.Controls.AddRange(new Control[] { KgqMatc4Dm, M4cMRaVyYu, sa5M6Vf2vi, eiFM0VW7Dj, wSKMANkOtI, CrVMVYc3QF, V0rMZL1Ovi,
+            tpHeader.Controls.AddRange(new Control[] { sbVoucherType, M4cMRaVyYu, sa5M6Vf2vi, eiFM0VW7Dj, wSKMANkOtI, CrVMVYc3QF, V0rMZL1Ovi,
                 DUZMXqgHvi, HcGMQTpXjo, AvJMNL0oDf, NT9Mlrqjcx, QVRMmAFWpF, OjrMo7lIeI, dxHMY9UlK0, I7pMGTVgsc, XRJMSP1H2t, he0MhZ31Av,
                 awdMeKwtKp, reRMd2G1PR, iqlMFNaBSn, oSaM5lgGOs });
             U4RMB6PMmO = new CustomEdit { Name = "U4RMB6PMmO" };
@@ -62,7 +62,7 @@ namespace LansaRia
             DVeMpVIR1S = new UICommand("DVeMpVIR1S");
             O7YM4LdSPb = new UICommand("O7YM4LdSPb");
             cbOtherInfo.Commands.AddRange(new UICommand[] { DVeMpVIR1S, O7YM4LdSPb });
-            KgqMatc4Dm.Selected += TransferTypeSearch_SelectRow;
+            sbVoucherType.Selected += TransferTypeSearch_SelectRow;
             M4cMRaVyYu.Showing += AccountSearch_BeforeSearch;
             M4cMRaVyYu.Selected += AccountSearch_SelectRow;
             sa5M6Vf2vi.Showing += SetupTafsiliSrcSearch;
