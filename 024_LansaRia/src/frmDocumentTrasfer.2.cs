@@ -40,11 +40,11 @@ namespace LansaRia
             _operationclass.AddRealation(((TrhTransferDoc)_operationclass).ReferNumber, txtReferNumber, "شماره مرجع");
 
             // Several fields can bind to one lookup box. The selected row fills all of them, so
-            // each of these four fields is set from a single choice in M4cMRaVyYu.
-            _operationclass.AddRealation(((TrhTransferDoc)_operationclass).AccountId, M4cMRaVyYu, "کد حساب");
-            _operationclass.AddRealation(((TrhTransferDoc)_operationclass).RPWayId, M4cMRaVyYu, "شماره شبا");
-            _operationclass.AddRealation(((TrhTransferDoc)_operationclass).RPWayCode, M4cMRaVyYu, "شماره ترازنامه");
-            _operationclass.AddRealation(((TrhTransferDoc)_operationclass).RPWayDesc, M4cMRaVyYu, "نحوه واریز");
+            // each of these four fields is set from a single choice in sbRPWay.
+            _operationclass.AddRealation(((TrhTransferDoc)_operationclass).AccountId, sbRPWay, "کد حساب");
+            _operationclass.AddRealation(((TrhTransferDoc)_operationclass).RPWayId, sbRPWay, "شماره شبا");
+            _operationclass.AddRealation(((TrhTransferDoc)_operationclass).RPWayCode, sbRPWay, "شماره ترازنامه");
+            _operationclass.AddRealation(((TrhTransferDoc)_operationclass).RPWayDesc, sbRPWay, "نحوه واریز");
 
             _operationclass.AddRealation(((TrhTransferDoc)_operationclass).VoucherType_Type2, sbVoucherType, "نوع سند");
             _operationclass.AddRealation(((TrhTransferDoc)_operationclass).VoucherTypeID, sbVoucherType, "کد سند");
@@ -181,13 +181,13 @@ namespace LansaRia
             V0rMZL1Ovi.KeyFieldName = _TrhCashierCurrency.KeyFieldName;
             V0rMZL1Ovi.Desc1FieldName = _TrhCashierCurrency.CashierFullName.GridFieldName;
 
-            // M4cMRaVyYu gets no MethodGetData here, only its grid, key and description columns
+            // sbRPWay gets no MethodGetData here, only its grid, key and description columns
             // from _TrhRPWay.
-            M4cMRaVyYu.SetDataGrid = _TrhRPWay.SetDataGrid1;
-            M4cMRaVyYu.NewRecordClass = _TrhRPWay;
-            M4cMRaVyYu.KeyFieldName = _TrhRPWay.KeyFieldName;
-            M4cMRaVyYu.Desc1FieldName = _TrhRPWay.RPWayCode.GridFieldName;
-            M4cMRaVyYu.Desc2FieldName = _TrhRPWay.RPWayDesc.GridFieldName;
+            sbRPWay.SetDataGrid = _TrhRPWay.SetDataGrid1;
+            sbRPWay.NewRecordClass = _TrhRPWay;
+            sbRPWay.KeyFieldName = _TrhRPWay.KeyFieldName;
+            sbRPWay.Desc1FieldName = _TrhRPWay.RPWayCode.GridFieldName;
+            sbRPWay.Desc2FieldName = _TrhRPWay.RPWayDesc.GridFieldName;
 
             _PayOrder = new TrhPayOrder(FData.MiddleLayer);
             // The third argument selects which part of sbRecPay feeds each field. An empty string

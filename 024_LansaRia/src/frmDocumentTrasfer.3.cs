@@ -221,7 +221,7 @@ namespace LansaRia
 			// check, and the int cast then throws.
 			if (e.SelectRow.Rows[0][_TrhRPWay.AccountId.GridFieldName] != null)
 			{
-				M4cMRaVyYu.Tag = (int)e.SelectRow.Rows[0][_TrhRPWay.AccountId.GridFieldName];
+				sbRPWay.Tag = (int)e.SelectRow.Rows[0][_TrhRPWay.AccountId.GridFieldName];
 			}
 			int wayType = 0;
 			// A key that is not a number, or a null KeyValue, disables sa5M6Vf2vi.
@@ -300,11 +300,11 @@ namespace LansaRia
 			if (sbVoucherType.KeyValue == null)
 			{
 				MessageCenter.ShowError("قبل از انتخاب حساب عمومی، روش تنخواه را انتخاب نمائید", DateTime.Now, DateTime.Now.Millisecond, "ValidatingMasterData", false);
-				M4cMRaVyYu.MethodGetData = AccountSearch_NoTypeGetData;
+				sbRPWay.MethodGetData = AccountSearch_NoTypeGetData;
 			}
 			else
 			{
-				M4cMRaVyYu.MethodGetData = AccountSearch_GetData;
+				sbRPWay.MethodGetData = AccountSearch_GetData;
 			}
 		}
 
@@ -375,9 +375,9 @@ namespace LansaRia
 				return;
 			}
 			dxHMY9UlK0.Clear();
-			M4cMRaVyYu.KeyValue = null;
-			M4cMRaVyYu.Desc1Value = null;
-			M4cMRaVyYu.Desc2Value = null;
+			sbRPWay.KeyValue = null;
+			sbRPWay.Desc1Value = null;
+			sbRPWay.Desc2Value = null;
 			int transferType = 0;
 			// The type is read from sbVoucherType.KeyValue, not from the selected row. A value that
 			// is not a number skips all later steps.

@@ -197,7 +197,7 @@ namespace LansaRia
             TrhRPWay.TMethodInfo TMi = new TrhRPWay.TMethodInfo(FData.MiddleLayer);
             // Only RP ways at location 9 that are enabled are offered for the header address. A
             // missing way id filters on 0.
-            TMi.Filters.AddManualFilters("RPLocationID = 9 And RPWayId", (M4cMRaVyYu.KeyValue == null || M4cMRaVyYu.KeyValue == DBNull.Value) ? 0 : Convert.ToInt32(M4cMRaVyYu.KeyValue));
+            TMi.Filters.AddManualFilters("RPLocationID = 9 And RPWayId", (sbRPWay.KeyValue == null || sbRPWay.KeyValue == DBNull.Value) ? 0 : Convert.ToInt32(sbRPWay.KeyValue));
             TMi.Filters.AddManualFilters("IsEnabled", true, FilterInfo.eOperationType.Equal);
             QVRMmAFWpF.MethodGetData = TMi.TrhRPWay_GetData;
             QVRMmAFWpF.SetDataGrid = _RpWayDesc.SetDataGrid1;
@@ -222,7 +222,7 @@ namespace LansaRia
         {
             TrhRPWay.TMethodInfo TMi = new TrhRPWay.TMethodInfo(FData.MiddleLayer);
             // For the line description the same lookup uses location 8.
-            TMi.Filters.AddManualFilters("RPLocationID = 8 And RPWayId", (M4cMRaVyYu.KeyValue == null || M4cMRaVyYu.KeyValue == DBNull.Value) ? 0 : Convert.ToInt32(M4cMRaVyYu.KeyValue));
+            TMi.Filters.AddManualFilters("RPLocationID = 8 And RPWayId", (sbRPWay.KeyValue == null || sbRPWay.KeyValue == DBNull.Value) ? 0 : Convert.ToInt32(sbRPWay.KeyValue));
             TMi.Filters.AddManualFilters("IsEnabled", true, FilterInfo.eOperationType.Equal);
             OjrMo7lIeI.MethodGetData = TMi.TrhRPWay_GetData;
             OjrMo7lIeI.SetDataGrid = _RpWayDesc.SetDataGrid1;

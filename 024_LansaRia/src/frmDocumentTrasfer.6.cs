@@ -49,24 +49,24 @@ namespace LansaRia
         /// </summary>
         private DataTable spbxTafsiliSrc_MethodGetData(string filter)
         {
-            // The Tag cast throws if M4cMRaVyYu.Tag is null or not a boxed int; the same Tag feeds
+            // The Tag cast throws if sbRPWay.Tag is null or not a boxed int; the same Tag feeds
             // all four account lookups.
-            return this.sZBMMbijfr.ShowMoeenTafsili(this.FData.SessionId, (int)this.M4cMRaVyYu.Tag, 0, (TBaseOperation.TMethodInfo)null, this._SerachBoxPlaceInfo);
+            return this.sZBMMbijfr.ShowMoeenTafsili(this.FData.SessionId, (int)this.sbRPWay.Tag, 0, (TBaseOperation.TMethodInfo)null, this._SerachBoxPlaceInfo);
         }
 
         private DataTable spbxPrc_MethodGetData(string filter)
         {
-            return this.JBjMUIC2QU.ShowMoeenTafsili(this.FData.SessionId, (int)this.M4cMRaVyYu.Tag, 1, (TBaseOperation.TMethodInfo)null, this._SerachBoxPlaceInfo);
+            return this.JBjMUIC2QU.ShowMoeenTafsili(this.FData.SessionId, (int)this.sbRPWay.Tag, 1, (TBaseOperation.TMethodInfo)null, this._SerachBoxPlaceInfo);
         }
 
         private DataTable SPbxPlace_MethodGetData(string filter)
         {
-            return this.aGnMiLJYF2.ShowMoeenTafsili(this.FData.SessionId, (int)this.M4cMRaVyYu.Tag, 2, (TBaseOperation.TMethodInfo)null, this._SerachBoxPlaceInfo);
+            return this.aGnMiLJYF2.ShowMoeenTafsili(this.FData.SessionId, (int)this.sbRPWay.Tag, 2, (TBaseOperation.TMethodInfo)null, this._SerachBoxPlaceInfo);
         }
 
         private DataTable CrossTankhah_MethodGetData(string filter)
         {
-            return this.iE2Muc4X6L.ShowMoeenTafsili(this.FData.SessionId, (int)this.M4cMRaVyYu.Tag, 3, (TBaseOperation.TMethodInfo)null, this._SerachBoxPlaceInfo);
+            return this.iE2Muc4X6L.ShowMoeenTafsili(this.FData.SessionId, (int)this.sbRPWay.Tag, 3, (TBaseOperation.TMethodInfo)null, this._SerachBoxPlaceInfo);
         }
 
         #endregion

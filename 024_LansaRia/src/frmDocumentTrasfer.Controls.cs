@@ -18,7 +18,7 @@ namespace LansaRia
     /// </summary>
     public partial class frmDocumentTrasfer
     {
-        private SearchBox sbVoucherType, M4cMRaVyYu, sa5M6Vf2vi, eiFM0VW7Dj, wSKMANkOtI, CrVMVYc3QF, V0rMZL1Ovi, DUZMXqgHvi,
+        private SearchBox sbVoucherType, sbRPWay, sa5M6Vf2vi, eiFM0VW7Dj, wSKMANkOtI, CrVMVYc3QF, V0rMZL1Ovi, DUZMXqgHvi,
             HcGMQTpXjo, AvJMNL0oDf, NT9Mlrqjcx, QVRMmAFWpF, OjrMo7lIeI;
         private CustomEdit dxHMY9UlK0, I7pMGTVgsc, XRJMSP1H2t, he0MhZ31Av, U4RMB6PMmO, EbdM1Ga1Re, j39MtAvckn, zooMfhtZHe,
             awdMeKwtKp, reRMd2G1PR;
@@ -29,7 +29,7 @@ namespace LansaRia
         private void InitializeExtraControls()
         {
             sbVoucherType = new SearchBox { Name = "sbVoucherType" };
-            M4cMRaVyYu = new SearchBox { Name = "M4cMRaVyYu" };
+            sbRPWay = new SearchBox { Name = "sbRPWay" };
             sa5M6Vf2vi = new SearchBox { Name = "sa5M6Vf2vi" };
             eiFM0VW7Dj = new SearchBox { Name = "eiFM0VW7Dj" };
             wSKMANkOtI = new SearchBox { Name = "wSKMANkOtI" };
@@ -49,7 +49,7 @@ namespace LansaRia
             reRMd2G1PR = new CustomEdit { Name = "reRMd2G1PR" };
             iqlMFNaBSn = new Control { Name = "iqlMFNaBSn" };
             oSaM5lgGOs = new Control { Name = "oSaM5lgGOs" };
-            tpHeader.Controls.AddRange(new Control[] { sbVoucherType, M4cMRaVyYu, sa5M6Vf2vi, eiFM0VW7Dj, wSKMANkOtI, CrVMVYc3QF, V0rMZL1Ovi,
+            tpHeader.Controls.AddRange(new Control[] { sbVoucherType, sbRPWay, sa5M6Vf2vi, eiFM0VW7Dj, wSKMANkOtI, CrVMVYc3QF, V0rMZL1Ovi,
                 DUZMXqgHvi, HcGMQTpXjo, AvJMNL0oDf, NT9Mlrqjcx, QVRMmAFWpF, OjrMo7lIeI, dxHMY9UlK0, I7pMGTVgsc, XRJMSP1H2t, he0MhZ31Av,
                 awdMeKwtKp, reRMd2G1PR, iqlMFNaBSn, oSaM5lgGOs });
             U4RMB6PMmO = new CustomEdit { Name = "U4RMB6PMmO" };
@@ -63,8 +63,8 @@ namespace LansaRia
             O7YM4LdSPb = new UICommand("O7YM4LdSPb");
             cbOtherInfo.Commands.AddRange(new UICommand[] { DVeMpVIR1S, O7YM4LdSPb });
             sbVoucherType.Selected += TransferTypeSearch_SelectRow;
-            M4cMRaVyYu.Showing += AccountSearch_BeforeSearch;
-            M4cMRaVyYu.Selected += AccountSearch_SelectRow;
+            sbRPWay.Showing += AccountSearch_BeforeSearch;
+            sbRPWay.Selected += AccountSearch_SelectRow;
             sa5M6Vf2vi.Showing += SetupTafsiliSrcSearch;
             sa5M6Vf2vi.Selected += TafsiliSrc_AfterSelect;
             eiFM0VW7Dj.Showing += SetupJobPostingSearch;
