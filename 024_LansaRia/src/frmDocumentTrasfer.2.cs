@@ -65,8 +65,8 @@ namespace LansaRia
             _operationclass.AddRealation(((TrhTransferDoc)_operationclass).SeventhCode, CrVMVYc3QF, "کد حسابداری");
             _operationclass.AddRealation(((TrhTransferDoc)_operationclass).SeventhDesc, CrVMVYc3QF, "شرح حساب");
 
-            _operationclass.AddRealation(((TrhTransferDoc)_operationclass).CashierCurrencyID, V0rMZL1Ovi, "کد صندوقدار");
-            _operationclass.AddRealation(((TrhTransferDoc)_operationclass).CashierFullName, V0rMZL1Ovi, "نام صندوقدار");
+            _operationclass.AddRealation(((TrhTransferDoc)_operationclass).CashierCurrencyID, sbCashier, "کد صندوقدار");
+            _operationclass.AddRealation(((TrhTransferDoc)_operationclass).CashierFullName, sbCashier, "نام صندوقدار");
 
             _operationclass.AddRealation(((TrhTransferDoc)_operationclass).VoucherDesc, I7pMGTVgsc, "شرح سند");
             _operationclass.AddRealation(((TrhTransferDoc)_operationclass).VoucherNumber, txtVoucherNumber, "شماره سند");
@@ -171,15 +171,15 @@ namespace LansaRia
 
             _TrhRPWay = new TrhRPWay(FData.MiddleLayer);
             TrhCashierCurrency _TrhCashierCurrency = new TrhCashierCurrency(FData.MiddleLayer);
-            V0rMZL1Ovi.MethodGetData = SearchText => GetCashiers(null, SearchText); System.Data.DataTable GetCashiers(Telerik.WinControls.UI.FilterDescriptor[] filters, string SearchText)
+            sbCashier.MethodGetData = SearchText => GetCashiers(null, SearchText); System.Data.DataTable GetCashiers(Telerik.WinControls.UI.FilterDescriptor[] filters, string SearchText)
             {
                 Tag = MiCashier;
                 return _TrhCashierCurrency.GetTrhCashierCurrency(filters, SearchText);
             };
-            V0rMZL1Ovi.NewRecordClass = _TrhCashierCurrency;
-            V0rMZL1Ovi.SetDataGrid = _TrhCashierCurrency.SetDataGrid1;
-            V0rMZL1Ovi.KeyFieldName = _TrhCashierCurrency.KeyFieldName;
-            V0rMZL1Ovi.Desc1FieldName = _TrhCashierCurrency.CashierFullName.GridFieldName;
+            sbCashier.NewRecordClass = _TrhCashierCurrency;
+            sbCashier.SetDataGrid = _TrhCashierCurrency.SetDataGrid1;
+            sbCashier.KeyFieldName = _TrhCashierCurrency.KeyFieldName;
+            sbCashier.Desc1FieldName = _TrhCashierCurrency.CashierFullName.GridFieldName;
 
             // sbRPWay gets no MethodGetData here, only its grid, key and description columns
             // from _TrhRPWay.

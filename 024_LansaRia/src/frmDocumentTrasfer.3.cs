@@ -320,7 +320,7 @@ namespace LansaRia
 			_TransferDoc.DeleteRelation(sa5M6Vf2vi, "DetailAccountID");
 			dxHMY9UlK0.Enabled = transferType == 48 || transferType == 63;
 			HcGMQTpXjo.Visible = Types.CustomExtensions.ExistIN(transferType, new int[2] { 88, 71 });
-			V0rMZL1Ovi.Visible = !HcGMQTpXjo.Visible;
+			sbCashier.Visible = !HcGMQTpXjo.Visible;
 			iqlMFNaBSn.Enabled = Types.CustomExtensions.ExistIN(transferType, new int[2] { 50, 89 });
 			oSaM5lgGOs.Enabled = !Types.CustomExtensions.ExistIN(transferType, new int[3] { 71, 88, 89 });
 			DUZMXqgHvi.Enabled = oSaM5lgGOs.Enabled;

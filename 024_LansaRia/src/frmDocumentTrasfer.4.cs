@@ -159,7 +159,7 @@ namespace LansaRia
         {
             return new List<NameValue>() { new NameValue("NumVoucher", txtVoucherNumber.Text)
                             , new NameValue("DateVoucher", dpVoucherDate.Text)
-                            , new NameValue("DescJobPosting", V0rMZL1Ovi.Desc1Value)
+                            , new NameValue("DescJobPosting", sbCashier.Desc1Value)
                             , new NameValue("DescCrossTnkh", sa5M6Vf2vi.Desc2Value)
             };
         }

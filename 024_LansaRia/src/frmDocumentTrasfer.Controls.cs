@@ -18,7 +18,7 @@ namespace LansaRia
     /// </summary>
     public partial class frmDocumentTrasfer
     {
-        private SearchBox sbVoucherType, sbRPWay, sa5M6Vf2vi, eiFM0VW7Dj, wSKMANkOtI, CrVMVYc3QF, V0rMZL1Ovi, DUZMXqgHvi,
+        private SearchBox sbVoucherType, sbRPWay, sa5M6Vf2vi, eiFM0VW7Dj, wSKMANkOtI, CrVMVYc3QF, sbCashier, DUZMXqgHvi,
             HcGMQTpXjo, AvJMNL0oDf, NT9Mlrqjcx, QVRMmAFWpF, OjrMo7lIeI;
         private CustomEdit dxHMY9UlK0, I7pMGTVgsc, XRJMSP1H2t, he0MhZ31Av, U4RMB6PMmO, EbdM1Ga1Re, j39MtAvckn, zooMfhtZHe,
             awdMeKwtKp, reRMd2G1PR;
@@ -34,7 +34,7 @@ namespace LansaRia
             eiFM0VW7Dj = new SearchBox { Name = "eiFM0VW7Dj" };
             wSKMANkOtI = new SearchBox { Name = "wSKMANkOtI" };
             CrVMVYc3QF = new SearchBox { Name = "CrVMVYc3QF" };
-            V0rMZL1Ovi = new SearchBox { Name = "V0rMZL1Ovi" };
+            sbCashier = new SearchBox { Name = "sbCashier" };
             DUZMXqgHvi = new SearchBox { Name = "DUZMXqgHvi" };
             HcGMQTpXjo = new SearchBox { Name = "HcGMQTpXjo" };
             AvJMNL0oDf = new SearchBox { Name = "AvJMNL0oDf", Visible = false };
@@ -49,7 +49,7 @@ namespace LansaRia
             reRMd2G1PR = new CustomEdit { Name = "reRMd2G1PR" };
             iqlMFNaBSn = new Control { Name = "iqlMFNaBSn" };
             oSaM5lgGOs = new Control { Name = "oSaM5lgGOs" };
-            tpHeader.Controls.AddRange(new Control[] { sbVoucherType, sbRPWay, sa5M6Vf2vi, eiFM0VW7Dj, wSKMANkOtI, CrVMVYc3QF, V0rMZL1Ovi,
+            tpHeader.Controls.AddRange(new Control[] { sbVoucherType, sbRPWay, sa5M6Vf2vi, eiFM0VW7Dj, wSKMANkOtI, CrVMVYc3QF, sbCashier,
                 DUZMXqgHvi, HcGMQTpXjo, AvJMNL0oDf, NT9Mlrqjcx, QVRMmAFWpF, OjrMo7lIeI, dxHMY9UlK0, I7pMGTVgsc, XRJMSP1H2t, he0MhZ31Av,
                 awdMeKwtKp, reRMd2G1PR, iqlMFNaBSn, oSaM5lgGOs });
             U4RMB6PMmO = new CustomEdit { Name = "U4RMB6PMmO" };
