@@ -70,13 +70,13 @@ namespace LansaRia
                     case 79:
                     case 80:
                     case 88:
-                        _CashierCurrency = new TrhCashierCurrency(FData.MiddleLayer);
+                        _ToCashierCurrency = new TrhCashierCurrency(FData.MiddleLayer);
                         sa5M6Vf2vi.MethodGetData = spbxCashierSrc_MethodGetData;
-                        sa5M6Vf2vi.NewRecordClass = _CashierCurrency;
-                        sa5M6Vf2vi.SetDataGrid = _CashierCurrency.SetDataGrid1;
-                        sa5M6Vf2vi.KeyFieldName = _CashierCurrency.KeyFieldName;
-                        sa5M6Vf2vi.Desc1FieldName = _CashierCurrency.TafsiliCode.GridFieldName;
-                        sa5M6Vf2vi.Desc2FieldName = _CashierCurrency.CashierFullName.GridFieldName;
+                        sa5M6Vf2vi.NewRecordClass = _ToCashierCurrency;
+                        sa5M6Vf2vi.SetDataGrid = _ToCashierCurrency.SetDataGrid1;
+                        sa5M6Vf2vi.KeyFieldName = _ToCashierCurrency.KeyFieldName;
+                        sa5M6Vf2vi.Desc1FieldName = _ToCashierCurrency.TafsiliCode.GridFieldName;
+                        sa5M6Vf2vi.Desc2FieldName = _ToCashierCurrency.CashierFullName.GridFieldName;
                         break;
                     case 81:
                     case 82:

@@ -75,7 +75,7 @@ namespace LansaRia
 
         private DataTable spbxCashierSrc_MethodGetData(string filter)
         {
-            return this._CashierCurrency.ShowForDocumentVoucher(this.FData.SessionId, this._SerachBoxPlaceInfo);
+            return this._ToCashierCurrency.ShowForDocumentVoucher(this.FData.SessionId, this._SerachBoxPlaceInfo);
         }
 
         #endregion

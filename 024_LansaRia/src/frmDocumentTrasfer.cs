@@ -27,7 +27,7 @@ namespace LansaRia
         private AccTafsili sZBMMbijfr, JBjMUIC2QU, aGnMiLJYF2, iE2Muc4X6L;
         private TrhRPWay _TrhRPWay;
         private TrhTransferDoc _TransferDoc;
-        private TrhCashierCurrency _CashierCurrency;
+        private TrhCashierCurrency _ToCashierCurrency;
         private TrhDocumentCheque _DocumentCheque;
         private ComBankAccount _BankAccountSrc;
         private TrhTankhahDarCurrency _TankhahDarCurrency;
