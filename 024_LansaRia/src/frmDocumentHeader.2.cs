@@ -59,9 +59,9 @@ namespace LansaRia
             // description follows the selected row.
             _operationclass.AddRealation(_ReceiveDoc.VoucherTypeID, OegUz2uyX7, "");
             _operationclass.AddRealation(_ReceiveDoc.VoucherTypeDesc, OegUz2uyX7, "");
-            _operationclass.AddRealation(_ReceiveDoc.TafsiliId, sooUnPfYXH, "");
-            _operationclass.AddRealation(_ReceiveDoc.TafsiliCode, sooUnPfYXH, "");
-            _operationclass.AddRealation(_ReceiveDoc.TafsiliDesc, sooUnPfYXH, "");
+            _operationclass.AddRealation(_ReceiveDoc.TafsiliId, tafsiliBox, "");
+            _operationclass.AddRealation(_ReceiveDoc.TafsiliCode, tafsiliBox, "");
+            _operationclass.AddRealation(_ReceiveDoc.TafsiliDesc, tafsiliBox, "");
             _operationclass.AddRealation(_ReceiveDoc.FifthId, ccuU8fFIDK, "");
             _operationclass.AddRealation(_ReceiveDoc.FifthCode, ccuU8fFIDK, "");
             _operationclass.AddRealation(_ReceiveDoc.FifthDesc, ccuU8fFIDK, "");
@@ -114,12 +114,12 @@ namespace LansaRia
             // Each detail-account box gets its own AccTafsili instance, so the four boxes keep
             // separate grid settings and new-record targets.
             _Tafsili = new AccTafsili(FData.MiddleLayer);
-            sooUnPfYXH.MethodGetData = new SearchBox.OnMethodGetData(lookups.GetTafsiliData);
-            sooUnPfYXH.NewRecordClass = _Tafsili;
-            sooUnPfYXH.SetDataGrid = new SearchBox.OnSetDataGrid(_Tafsili.SetDataGrid1);
-            sooUnPfYXH.KeyFieldName = _Tafsili.KeyFieldName;
-            sooUnPfYXH.Desc1FieldName = _Tafsili.TafsiliCode.GridFieldName;
-            sooUnPfYXH.Desc2FieldName = _Tafsili.TafsiliDesc.GridFieldName;
+            tafsiliBox.MethodGetData = new SearchBox.OnMethodGetData(lookups.GetTafsiliData);
+            tafsiliBox.NewRecordClass = _Tafsili;
+            tafsiliBox.SetDataGrid = new SearchBox.OnSetDataGrid(_Tafsili.SetDataGrid1);
+            tafsiliBox.KeyFieldName = _Tafsili.KeyFieldName;
+            tafsiliBox.Desc1FieldName = _Tafsili.TafsiliCode.GridFieldName;
+            tafsiliBox.Desc2FieldName = _Tafsili.TafsiliDesc.GridFieldName;
 
             _Fifth = new AccTafsili(FData.MiddleLayer);
             ccuU8fFIDK.MethodGetData = new SearchBox.OnMethodGetData(lookups.GetFifthData);

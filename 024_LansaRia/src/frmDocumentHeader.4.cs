@@ -103,12 +103,12 @@ namespace LansaRia
         {
             // All four detail-level boxes are cleared before they are enabled or disabled, so no
             // value from a previously chosen account survives when its level is switched off.
-            sooUnPfYXH.ClearAllField();
+            tafsiliBox.ClearAllField();
             ccuU8fFIDK.ClearAllField();
             ER2UOtvAFQ.ClearAllField();
             eoBUHncsDG.ClearAllField();
 
-            sooUnPfYXH.Enabled = TafVal;
+            tafsiliBox.Enabled = TafVal;
             ccuU8fFIDK.Enabled = FifthVal;
             ER2UOtvAFQ.Enabled = sixthVal;
             eoBUHncsDG.Enabled = SeventhVal;
@@ -190,7 +190,7 @@ namespace LansaRia
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void tafsiliBox_AfterInitialize(object sender)
         {
-            sooUnPfYXH.MethodGetData = ShowlblPerson;
+            tafsiliBox.MethodGetData = ShowlblPerson;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -454,7 +454,7 @@ namespace LansaRia
             return new List<NameValue>() {  new NameValue("شماره سند",txtVoucherNumber.Text),
                                             new NameValue("به تاریخ",dpVoucherDate.Text), 
                                             new NameValue("حساب تفصيلي 3",SoftTafsiliID.Desc1Value),
-                                            new NameValue("حساب تفصيلي 4",sooUnPfYXH.Desc2Value)};
+                                            new NameValue("حساب تفصيلي 4",tafsiliBox.Desc2Value)};
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]

@@ -141,7 +141,7 @@ namespace LansaRia
                 // pay order override whatever the handler set.
                 rf_PayOrderType_AfterSelectOneRow(null, sfomData);
 
-                sooUnPfYXH.KeyValue = e.SelectRow.Rows[0]["DoingId"];
+                tafsiliBox.KeyValue = e.SelectRow.Rows[0]["DoingId"];
                 // Locks the header lookups, but a manual pay order still allows editing and adding
                 // detail rows.
                 SetForRecPayOrder(true, !e.SelectRow.Rows[0]["PayOrderManual"].ToBoolDBNULL(), false, false, false, false);
@@ -152,8 +152,8 @@ namespace LansaRia
                 GBWU9Z7lZr.Desc1Value = e.SelectRow.Rows[0]["LocalDesc"].ToStringDBNULL();
                 GBWU9Z7lZr.Desc2Value = e.SelectRow.Rows[0]["colKolCode"].ToStringDBNULL();
                 GBWU9Z7lZr.KeyValue = e.SelectRow.Rows[0]["LocalID"];
-                sooUnPfYXH.Desc1Value = e.SelectRow.Rows[0]["DescriptionCode1"].ToStringDBNULL();
-                sooUnPfYXH.Desc2Value = e.SelectRow.Rows[0]["DescriptionDesc1"].ToStringDBNULL();
+                tafsiliBox.Desc1Value = e.SelectRow.Rows[0]["DescriptionCode1"].ToStringDBNULL();
+                tafsiliBox.Desc2Value = e.SelectRow.Rows[0]["DescriptionDesc1"].ToStringDBNULL();
                 ccuU8fFIDK.KeyValue = e.SelectRow.Rows[0]["TafsiliCode2"].ToStringDBNULL();
                 ccuU8fFIDK.Desc1Value = e.SelectRow.Rows[0]["TafsiliDesc2"].ToStringDBNULL();
                 ccuU8fFIDK.Desc2Value = e.SelectRow.Rows[0]["TafsiliDesc3"].ToStringDBNULL();
@@ -211,7 +211,7 @@ namespace LansaRia
             aqDiKqp3nW.Enabled = !IsRecPayOrder;
             rWYiJPxK6L.Enabled = !IsRecPayOrder;
             GBWU9Z7lZr.Enabled = !IsRecPayOrder;
-            sooUnPfYXH.Enabled = !IsRecPayOrder && EnableTafsili;
+            tafsiliBox.Enabled = !IsRecPayOrder && EnableTafsili;
             ccuU8fFIDK.Enabled = !IsRecPayOrder && EnableFifth;
             ER2UOtvAFQ.Enabled = !IsRecPayOrder && EnableSix;
             eoBUHncsDG.Enabled = !IsRecPayOrder && EnableSeventh;

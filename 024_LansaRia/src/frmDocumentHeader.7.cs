@@ -67,7 +67,7 @@ namespace LansaRia
         {
            // An empty key, null or DBNull, asks for branch codes with 0 instead of failing on
            // Convert.ToInt32.
-           return _DocumentCheque.ShowBranchCode(FData.SessionId, (sooUnPfYXH.KeyValue == null || sooUnPfYXH.KeyValue == DBNull.Value) ? 0 : Convert.ToInt32(sooUnPfYXH.KeyValue));
+           return _DocumentCheque.ShowBranchCode(FData.SessionId, (tafsiliBox.KeyValue == null || tafsiliBox.KeyValue == DBNull.Value) ? 0 : Convert.ToInt32(tafsiliBox.KeyValue));
         }
 
 

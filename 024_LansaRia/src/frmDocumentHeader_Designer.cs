@@ -18,7 +18,7 @@ namespace LansaRia
         public CustomControls.SearchBox ER2UOtvAFQ;
         public CustomControls.SearchBox GBWU9Z7lZr;
         public CustomControls.SearchBox ccuU8fFIDK;
-        public CustomControls.SearchBox sooUnPfYXH;
+        public CustomControls.SearchBox tafsiliBox;
         public CustomControls.SearchBox OegUz2uyX7;
         public CustomControls.SearchBox TvmiwURSag;
         public CustomControls.SearchBox gO1igZytZx;
@@ -93,7 +93,7 @@ namespace LansaRia
             this.ER2UOtvAFQ = new CustomControls.SearchBox();
             this.GBWU9Z7lZr = new CustomControls.SearchBox();
             this.ccuU8fFIDK = new CustomControls.SearchBox();
-            this.sooUnPfYXH = new CustomControls.SearchBox();
+            this.tafsiliBox = new CustomControls.SearchBox();
             this.OegUz2uyX7 = new CustomControls.SearchBox();
             this.TvmiwURSag = new CustomControls.SearchBox();
             this.gO1igZytZx = new CustomControls.SearchBox();
@@ -368,7 +368,7 @@ namespace LansaRia
             this.tpHeader.Controls.Add(this.eoBUHncsDG);
             this.tpHeader.Controls.Add(this.f9ciMXug6d);
             this.tpHeader.Controls.Add(this.ER2UOtvAFQ);
-            this.tpHeader.Controls.Add(this.sooUnPfYXH);
+            this.tpHeader.Controls.Add(this.tafsiliBox);
             this.tpHeader.Controls.Add(this.ccuU8fFIDK);
             this.tpHeader.Size = new System.Drawing.Size(1127, 125);
             // Inherited header controls are moved first and the new ones after, so P4DioHWlPs,
@@ -378,7 +378,7 @@ namespace LansaRia
             this.tpHeader.Controls.SetChildIndex(this.sbRefer, 0);
             this.tpHeader.Controls.SetChildIndex(this.sbSelectReferHeader, 0);
             this.tpHeader.Controls.SetChildIndex(this.ccuU8fFIDK, 0);
-            this.tpHeader.Controls.SetChildIndex(this.sooUnPfYXH, 0);
+            this.tpHeader.Controls.SetChildIndex(this.tafsiliBox, 0);
             this.tpHeader.Controls.SetChildIndex(this.ER2UOtvAFQ, 0);
             this.tpHeader.Controls.SetChildIndex(this.f9ciMXug6d, 0);
             this.tpHeader.Controls.SetChildIndex(this.eoBUHncsDG, 0);
@@ -612,7 +612,7 @@ namespace LansaRia
             this.ER2UOtvAFQ.Desc1With = 60;
             this.ER2UOtvAFQ.Desc2FieldName = null;
             this.ER2UOtvAFQ.Desc2Value = "";
-            // This lookup starts disabled, like eoBUHncsDG, ccuU8fFIDK and sooUnPfYXH, which share
+            // This lookup starts disabled, like eoBUHncsDG, ccuU8fFIDK and tafsiliBox, which share
             // its x = 474 column.
             this.ER2UOtvAFQ.Enabled = false;
             this.ER2UOtvAFQ.Font = new System.Drawing.Font(BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(35894), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
@@ -753,56 +753,56 @@ namespace LansaRia
             // Showing goes to FifthBox_AfterInitialize.
             this.ccuU8fFIDK.Showing += new CustomControls.SearchBox.OnShowing(this.FifthBox_AfterInitialize);
             // 
-            // sooUnPfYXH
+            // tafsiliBox
             // 
-            this.sooUnPfYXH.AllowChangeHeight = false;
-            this.sooUnPfYXH.AllowOnlineSearch = true;
-            this.sooUnPfYXH.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.sooUnPfYXH.BackColor = System.Drawing.Color.Transparent;
-            this.sooUnPfYXH.ColorScheme = null;
-            this.sooUnPfYXH.Desc1FieldName = null;
-            this.sooUnPfYXH.Desc1Value = "";
-            this.sooUnPfYXH.Desc1With = 60;
-            this.sooUnPfYXH.Desc2FieldName = null;
-            this.sooUnPfYXH.Desc2Value = "";
-            this.sooUnPfYXH.Enabled = false;
-            this.sooUnPfYXH.Font = new System.Drawing.Font(BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(36080), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
-            this.sooUnPfYXH.GridFont = new System.Drawing.Font(BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(36096), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
-            this.sooUnPfYXH.GridShowMode = ((CustomControls.SearchBox.eGridShowMode)(0));
-            this.sooUnPfYXH.InfoColumnValue = null;
-            this.sooUnPfYXH.KeyFieldName = null;
-            this.sooUnPfYXH.KeyValue = null;
-            this.sooUnPfYXH.LabelPosition = CustomControls.Common.eLabelPosition.Top;
-            this.sooUnPfYXH.LabelText = BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(36112);
-            this.sooUnPfYXH.LabelVisable = true;
-            this.sooUnPfYXH.Location = new System.Drawing.Point(474, 7);
-            this.sooUnPfYXH.MethodGetData = null;
-            this.sooUnPfYXH.MultiSelect = false;
-            this.sooUnPfYXH.MultiSelectShowMode = ((CustomControls.SearchBox.eMultiSelectShowMode)(2));
-            this.sooUnPfYXH.Name = BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(36122);
-            this.sooUnPfYXH.NewRecordClass = null;
-            this.sooUnPfYXH.RasSourceDate = null;
-            this.sooUnPfYXH.ReadOnly = false;
-            this.sooUnPfYXH.ReOpenDataTable = true;
-            this.sooUnPfYXH.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
-            this.sooUnPfYXH.SaveGridInfo = null;
-            this.sooUnPfYXH.ShowDesc2 = true;
-            this.sooUnPfYXH.ShowOpenFormButton = false;
-            this.sooUnPfYXH.ShowRasPanel = false;
-            this.sooUnPfYXH.Size = new System.Drawing.Size(250, 21);
-            this.sooUnPfYXH.SpecifySelectedRow = true;
-            this.sooUnPfYXH.TabIndex = 6;
-            this.sooUnPfYXH.Tag1 = null;
-            this.sooUnPfYXH.TagSaveColumn = null;
+            this.tafsiliBox.AllowChangeHeight = false;
+            this.tafsiliBox.AllowOnlineSearch = true;
+            this.tafsiliBox.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.tafsiliBox.BackColor = System.Drawing.Color.Transparent;
+            this.tafsiliBox.ColorScheme = null;
+            this.tafsiliBox.Desc1FieldName = null;
+            this.tafsiliBox.Desc1Value = "";
+            this.tafsiliBox.Desc1With = 60;
+            this.tafsiliBox.Desc2FieldName = null;
+            this.tafsiliBox.Desc2Value = "";
+            this.tafsiliBox.Enabled = false;
+            this.tafsiliBox.Font = new System.Drawing.Font(BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(36080), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
+            this.tafsiliBox.GridFont = new System.Drawing.Font(BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(36096), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
+            this.tafsiliBox.GridShowMode = ((CustomControls.SearchBox.eGridShowMode)(0));
+            this.tafsiliBox.InfoColumnValue = null;
+            this.tafsiliBox.KeyFieldName = null;
+            this.tafsiliBox.KeyValue = null;
+            this.tafsiliBox.LabelPosition = CustomControls.Common.eLabelPosition.Top;
+            this.tafsiliBox.LabelText = BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(36112);
+            this.tafsiliBox.LabelVisable = true;
+            this.tafsiliBox.Location = new System.Drawing.Point(474, 7);
+            this.tafsiliBox.MethodGetData = null;
+            this.tafsiliBox.MultiSelect = false;
+            this.tafsiliBox.MultiSelectShowMode = ((CustomControls.SearchBox.eMultiSelectShowMode)(2));
+            this.tafsiliBox.Name = BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(36122);
+            this.tafsiliBox.NewRecordClass = null;
+            this.tafsiliBox.RasSourceDate = null;
+            this.tafsiliBox.ReadOnly = false;
+            this.tafsiliBox.ReOpenDataTable = true;
+            this.tafsiliBox.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
+            this.tafsiliBox.SaveGridInfo = null;
+            this.tafsiliBox.ShowDesc2 = true;
+            this.tafsiliBox.ShowOpenFormButton = false;
+            this.tafsiliBox.ShowRasPanel = false;
+            this.tafsiliBox.Size = new System.Drawing.Size(250, 21);
+            this.tafsiliBox.SpecifySelectedRow = true;
+            this.tafsiliBox.TabIndex = 6;
+            this.tafsiliBox.Tag1 = null;
+            this.tafsiliBox.TagSaveColumn = null;
             TreeModeOption20.ChildDataMember = null;
             TreeModeOption20.ExpandColumnDataMember = null;
             TreeModeOption20.ParentDataMember = null;
-            this.sooUnPfYXH.TreeModeOption = TreeModeOption20;
-            this.sooUnPfYXH.VisualStyleManager = null;
+            this.tafsiliBox.TreeModeOption = TreeModeOption20;
+            this.tafsiliBox.VisualStyleManager = null;
             // Selected goes to tafsiliBox_Selected and Showing to tafsiliBox_AfterInitialize. Both are set up even though
             // the box starts disabled.
-            this.sooUnPfYXH.Selected += new CustomControls.SearchBox.OnSelected(this.tafsiliBox_Selected);
-            this.sooUnPfYXH.Showing += new CustomControls.SearchBox.OnShowing(this.tafsiliBox_AfterInitialize);
+            this.tafsiliBox.Selected += new CustomControls.SearchBox.OnSelected(this.tafsiliBox_Selected);
+            this.tafsiliBox.Showing += new CustomControls.SearchBox.OnShowing(this.tafsiliBox_AfterInitialize);
             // 
             // OegUz2uyX7
             // 
