@@ -62,9 +62,9 @@ namespace LansaRia
             _operationclass.AddRealation(_ReceiveDoc.TafsiliId, tafsiliBox, "");
             _operationclass.AddRealation(_ReceiveDoc.TafsiliCode, tafsiliBox, "");
             _operationclass.AddRealation(_ReceiveDoc.TafsiliDesc, tafsiliBox, "");
-            _operationclass.AddRealation(_ReceiveDoc.FifthId, ccuU8fFIDK, "");
-            _operationclass.AddRealation(_ReceiveDoc.FifthCode, ccuU8fFIDK, "");
-            _operationclass.AddRealation(_ReceiveDoc.FifthDesc, ccuU8fFIDK, "");
+            _operationclass.AddRealation(_ReceiveDoc.FifthId, FifthBox, "");
+            _operationclass.AddRealation(_ReceiveDoc.FifthCode, FifthBox, "");
+            _operationclass.AddRealation(_ReceiveDoc.FifthDesc, FifthBox, "");
             _operationclass.AddRealation(_ReceiveDoc.SixthId, ER2UOtvAFQ, "");
             _operationclass.AddRealation(_ReceiveDoc.SixthCode, ER2UOtvAFQ, "");
             _operationclass.AddRealation(_ReceiveDoc.SixthDesc, ER2UOtvAFQ, "");
@@ -122,12 +122,12 @@ namespace LansaRia
             tafsiliBox.Desc2FieldName = _Tafsili.TafsiliDesc.GridFieldName;
 
             _Fifth = new AccTafsili(FData.MiddleLayer);
-            ccuU8fFIDK.MethodGetData = new SearchBox.OnMethodGetData(lookups.GetFifthData);
-            ccuU8fFIDK.NewRecordClass = _Fifth;
-            ccuU8fFIDK.SetDataGrid = new SearchBox.OnSetDataGrid(_Fifth.SetDataGrid1);
-            ccuU8fFIDK.KeyFieldName = _Fifth.KeyFieldName;
-            ccuU8fFIDK.Desc1FieldName = _Fifth.TafsiliCode.GridFieldName;
-            ccuU8fFIDK.Desc2FieldName = _Fifth.TafsiliDesc.GridFieldName;
+            FifthBox.MethodGetData = new SearchBox.OnMethodGetData(lookups.GetFifthData);
+            FifthBox.NewRecordClass = _Fifth;
+            FifthBox.SetDataGrid = new SearchBox.OnSetDataGrid(_Fifth.SetDataGrid1);
+            FifthBox.KeyFieldName = _Fifth.KeyFieldName;
+            FifthBox.Desc1FieldName = _Fifth.TafsiliCode.GridFieldName;
+            FifthBox.Desc2FieldName = _Fifth.TafsiliDesc.GridFieldName;
 
             _Sixth = new AccTafsili(FData.MiddleLayer);
             ER2UOtvAFQ.MethodGetData = new SearchBox.OnMethodGetData(lookups.GetSixthData);
@@ -210,9 +210,9 @@ namespace LansaRia
             WbHiSBfp2M.stringGrid.ChangedAnyValue += new StringGrid.OnChangedAnyValue(lookups.VariziGridValueChanged);
             WbHiSBfp2M.RaisedError += new StringGridEX.OnRaisedError(lookups.VariziGridRaisedError);
             // Extra detail-account levels appear only when PlaceCount allows them. For example,
-            // PlaceCount 5 shows ccuU8fFIDK and hides ER2UOtvAFQ and eoBUHncsDG, and PlaceCount 7
+            // PlaceCount 5 shows FifthBox and hides ER2UOtvAFQ and eoBUHncsDG, and PlaceCount 7
             // or more shows all three.
-            ccuU8fFIDK.Visible = FData.PlaceCount > 4;
+            FifthBox.Visible = FData.PlaceCount > 4;
             ER2UOtvAFQ.Visible = FData.PlaceCount > 5;
             eoBUHncsDG.Visible = FData.PlaceCount > 6;
         }

@@ -104,12 +104,12 @@ namespace LansaRia
             // All four detail-level boxes are cleared before they are enabled or disabled, so no
             // value from a previously chosen account survives when its level is switched off.
             tafsiliBox.ClearAllField();
-            ccuU8fFIDK.ClearAllField();
+            FifthBox.ClearAllField();
             ER2UOtvAFQ.ClearAllField();
             eoBUHncsDG.ClearAllField();
 
             tafsiliBox.Enabled = TafVal;
-            ccuU8fFIDK.Enabled = FifthVal;
+            FifthBox.Enabled = FifthVal;
             ER2UOtvAFQ.Enabled = sixthVal;
             eoBUHncsDG.Enabled = SeventhVal;
         }
@@ -196,7 +196,7 @@ namespace LansaRia
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void FifthBox_AfterInitialize(object sender)
         {
-            ccuU8fFIDK.MethodGetData = ShowlblJoressAccount;
+            FifthBox.MethodGetData = ShowlblJoressAccount;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]

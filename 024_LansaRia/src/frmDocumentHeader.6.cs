@@ -154,9 +154,9 @@ namespace LansaRia
                 GBWU9Z7lZr.KeyValue = e.SelectRow.Rows[0]["LocalID"];
                 tafsiliBox.Desc1Value = e.SelectRow.Rows[0]["DescriptionCode1"].ToStringDBNULL();
                 tafsiliBox.Desc2Value = e.SelectRow.Rows[0]["DescriptionDesc1"].ToStringDBNULL();
-                ccuU8fFIDK.KeyValue = e.SelectRow.Rows[0]["TafsiliCode2"].ToStringDBNULL();
-                ccuU8fFIDK.Desc1Value = e.SelectRow.Rows[0]["TafsiliDesc2"].ToStringDBNULL();
-                ccuU8fFIDK.Desc2Value = e.SelectRow.Rows[0]["TafsiliDesc3"].ToStringDBNULL();
+                FifthBox.KeyValue = e.SelectRow.Rows[0]["TafsiliCode2"].ToStringDBNULL();
+                FifthBox.Desc1Value = e.SelectRow.Rows[0]["TafsiliDesc2"].ToStringDBNULL();
+                FifthBox.Desc2Value = e.SelectRow.Rows[0]["TafsiliDesc3"].ToStringDBNULL();
                 ER2UOtvAFQ.KeyValue = e.SelectRow.Rows[0]["ChequeBookId"].ToStringDBNULL();
                 ER2UOtvAFQ.Desc1Value = e.SelectRow.Rows[0]["ChequeBookDesc"].ToStringDBNULL();
                 ER2UOtvAFQ.Desc2Value = e.SelectRow.Rows[0]["ChequeBookComment"].ToStringDBNULL();
@@ -212,7 +212,7 @@ namespace LansaRia
             rWYiJPxK6L.Enabled = !IsRecPayOrder;
             GBWU9Z7lZr.Enabled = !IsRecPayOrder;
             tafsiliBox.Enabled = !IsRecPayOrder && EnableTafsili;
-            ccuU8fFIDK.Enabled = !IsRecPayOrder && EnableFifth;
+            FifthBox.Enabled = !IsRecPayOrder && EnableFifth;
             ER2UOtvAFQ.Enabled = !IsRecPayOrder && EnableSix;
             eoBUHncsDG.Enabled = !IsRecPayOrder && EnableSeventh;
         }

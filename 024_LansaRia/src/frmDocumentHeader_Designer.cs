@@ -17,7 +17,7 @@ namespace LansaRia
         public CustomControls.SearchBox eoBUHncsDG;
         public CustomControls.SearchBox ER2UOtvAFQ;
         public CustomControls.SearchBox GBWU9Z7lZr;
-        public CustomControls.SearchBox ccuU8fFIDK;
+        public CustomControls.SearchBox FifthBox;
         public CustomControls.SearchBox tafsiliBox;
         public CustomControls.SearchBox OegUz2uyX7;
         public CustomControls.SearchBox TvmiwURSag;
@@ -92,7 +92,7 @@ namespace LansaRia
             this.eoBUHncsDG = new CustomControls.SearchBox();
             this.ER2UOtvAFQ = new CustomControls.SearchBox();
             this.GBWU9Z7lZr = new CustomControls.SearchBox();
-            this.ccuU8fFIDK = new CustomControls.SearchBox();
+            this.FifthBox = new CustomControls.SearchBox();
             this.tafsiliBox = new CustomControls.SearchBox();
             this.OegUz2uyX7 = new CustomControls.SearchBox();
             this.TvmiwURSag = new CustomControls.SearchBox();
@@ -369,7 +369,7 @@ namespace LansaRia
             this.tpHeader.Controls.Add(this.f9ciMXug6d);
             this.tpHeader.Controls.Add(this.ER2UOtvAFQ);
             this.tpHeader.Controls.Add(this.tafsiliBox);
-            this.tpHeader.Controls.Add(this.ccuU8fFIDK);
+            this.tpHeader.Controls.Add(this.FifthBox);
             this.tpHeader.Size = new System.Drawing.Size(1127, 125);
             // Inherited header controls are moved first and the new ones after, so P4DioHWlPs,
             // moved last, is topmost. It overlaps nothing at (811, 79), but keep it last if
@@ -377,7 +377,7 @@ namespace LansaRia
             this.tpHeader.Controls.SetChildIndex(this.lblExportMess, 0);
             this.tpHeader.Controls.SetChildIndex(this.sbRefer, 0);
             this.tpHeader.Controls.SetChildIndex(this.sbSelectReferHeader, 0);
-            this.tpHeader.Controls.SetChildIndex(this.ccuU8fFIDK, 0);
+            this.tpHeader.Controls.SetChildIndex(this.FifthBox, 0);
             this.tpHeader.Controls.SetChildIndex(this.tafsiliBox, 0);
             this.tpHeader.Controls.SetChildIndex(this.ER2UOtvAFQ, 0);
             this.tpHeader.Controls.SetChildIndex(this.f9ciMXug6d, 0);
@@ -612,7 +612,7 @@ namespace LansaRia
             this.ER2UOtvAFQ.Desc1With = 60;
             this.ER2UOtvAFQ.Desc2FieldName = null;
             this.ER2UOtvAFQ.Desc2Value = "";
-            // This lookup starts disabled, like eoBUHncsDG, ccuU8fFIDK and tafsiliBox, which share
+            // This lookup starts disabled, like eoBUHncsDG, FifthBox and tafsiliBox, which share
             // its x = 474 column.
             this.ER2UOtvAFQ.Enabled = false;
             this.ER2UOtvAFQ.Font = new System.Drawing.Font(BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(35894), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
@@ -704,54 +704,54 @@ namespace LansaRia
             this.GBWU9Z7lZr.Selected += new CustomControls.SearchBox.OnSelected(this.AccountId_SelectedRowEvent);
             this.GBWU9Z7lZr.Showing += new CustomControls.SearchBox.OnShowing(this.RPWayCode_GetData);
             // 
-            // ccuU8fFIDK
+            // FifthBox
             // 
-            this.ccuU8fFIDK.AllowChangeHeight = false;
-            this.ccuU8fFIDK.AllowOnlineSearch = true;
-            this.ccuU8fFIDK.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.ccuU8fFIDK.BackColor = System.Drawing.Color.Transparent;
-            this.ccuU8fFIDK.ColorScheme = null;
-            this.ccuU8fFIDK.Desc1FieldName = null;
-            this.ccuU8fFIDK.Desc1Value = "";
-            this.ccuU8fFIDK.Desc1With = 60;
-            this.ccuU8fFIDK.Desc2FieldName = null;
-            this.ccuU8fFIDK.Desc2Value = "";
-            this.ccuU8fFIDK.Enabled = false;
-            this.ccuU8fFIDK.Font = new System.Drawing.Font(BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(36020), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
-            this.ccuU8fFIDK.GridFont = new System.Drawing.Font(BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(36036), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
-            this.ccuU8fFIDK.GridShowMode = ((CustomControls.SearchBox.eGridShowMode)(0));
-            this.ccuU8fFIDK.InfoColumnValue = null;
-            this.ccuU8fFIDK.KeyFieldName = null;
-            this.ccuU8fFIDK.KeyValue = null;
-            this.ccuU8fFIDK.LabelPosition = CustomControls.Common.eLabelPosition.Top;
-            this.ccuU8fFIDK.LabelText = BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(36052);
-            this.ccuU8fFIDK.LabelVisable = true;
-            this.ccuU8fFIDK.Location = new System.Drawing.Point(474, 30);
-            this.ccuU8fFIDK.MethodGetData = null;
-            this.ccuU8fFIDK.MultiSelect = false;
-            this.ccuU8fFIDK.MultiSelectShowMode = ((CustomControls.SearchBox.eMultiSelectShowMode)(2));
-            this.ccuU8fFIDK.Name = BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(36062);
-            this.ccuU8fFIDK.NewRecordClass = null;
-            this.ccuU8fFIDK.RasSourceDate = null;
-            this.ccuU8fFIDK.ReadOnly = false;
-            this.ccuU8fFIDK.ReOpenDataTable = true;
-            this.ccuU8fFIDK.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
-            this.ccuU8fFIDK.SaveGridInfo = null;
-            this.ccuU8fFIDK.ShowDesc2 = true;
-            this.ccuU8fFIDK.ShowOpenFormButton = false;
-            this.ccuU8fFIDK.ShowRasPanel = false;
-            this.ccuU8fFIDK.Size = new System.Drawing.Size(250, 21);
-            this.ccuU8fFIDK.SpecifySelectedRow = true;
-            this.ccuU8fFIDK.TabIndex = 7;
-            this.ccuU8fFIDK.Tag1 = null;
-            this.ccuU8fFIDK.TagSaveColumn = null;
+            this.FifthBox.AllowChangeHeight = false;
+            this.FifthBox.AllowOnlineSearch = true;
+            this.FifthBox.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.FifthBox.BackColor = System.Drawing.Color.Transparent;
+            this.FifthBox.ColorScheme = null;
+            this.FifthBox.Desc1FieldName = null;
+            this.FifthBox.Desc1Value = "";
+            this.FifthBox.Desc1With = 60;
+            this.FifthBox.Desc2FieldName = null;
+            this.FifthBox.Desc2Value = "";
+            this.FifthBox.Enabled = false;
+            this.FifthBox.Font = new System.Drawing.Font(BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(36020), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
+            this.FifthBox.GridFont = new System.Drawing.Font(BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(36036), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
+            this.FifthBox.GridShowMode = ((CustomControls.SearchBox.eGridShowMode)(0));
+            this.FifthBox.InfoColumnValue = null;
+            this.FifthBox.KeyFieldName = null;
+            this.FifthBox.KeyValue = null;
+            this.FifthBox.LabelPosition = CustomControls.Common.eLabelPosition.Top;
+            this.FifthBox.LabelText = BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(36052);
+            this.FifthBox.LabelVisable = true;
+            this.FifthBox.Location = new System.Drawing.Point(474, 30);
+            this.FifthBox.MethodGetData = null;
+            this.FifthBox.MultiSelect = false;
+            this.FifthBox.MultiSelectShowMode = ((CustomControls.SearchBox.eMultiSelectShowMode)(2));
+            this.FifthBox.Name = BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(36062);
+            this.FifthBox.NewRecordClass = null;
+            this.FifthBox.RasSourceDate = null;
+            this.FifthBox.ReadOnly = false;
+            this.FifthBox.ReOpenDataTable = true;
+            this.FifthBox.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
+            this.FifthBox.SaveGridInfo = null;
+            this.FifthBox.ShowDesc2 = true;
+            this.FifthBox.ShowOpenFormButton = false;
+            this.FifthBox.ShowRasPanel = false;
+            this.FifthBox.Size = new System.Drawing.Size(250, 21);
+            this.FifthBox.SpecifySelectedRow = true;
+            this.FifthBox.TabIndex = 7;
+            this.FifthBox.Tag1 = null;
+            this.FifthBox.TagSaveColumn = null;
             TreeModeOption19.ChildDataMember = null;
             TreeModeOption19.ExpandColumnDataMember = null;
             TreeModeOption19.ParentDataMember = null;
-            this.ccuU8fFIDK.TreeModeOption = TreeModeOption19;
-            this.ccuU8fFIDK.VisualStyleManager = null;
+            this.FifthBox.TreeModeOption = TreeModeOption19;
+            this.FifthBox.VisualStyleManager = null;
             // Showing goes to FifthBox_AfterInitialize.
-            this.ccuU8fFIDK.Showing += new CustomControls.SearchBox.OnShowing(this.FifthBox_AfterInitialize);
+            this.FifthBox.Showing += new CustomControls.SearchBox.OnShowing(this.FifthBox_AfterInitialize);
             // 
             // tafsiliBox
             // 
