@@ -65,9 +65,9 @@ namespace LansaRia
             _operationclass.AddRealation(_ReceiveDoc.FifthId, FifthBox, "");
             _operationclass.AddRealation(_ReceiveDoc.FifthCode, FifthBox, "");
             _operationclass.AddRealation(_ReceiveDoc.FifthDesc, FifthBox, "");
-            _operationclass.AddRealation(_ReceiveDoc.SixthId, ER2UOtvAFQ, "");
-            _operationclass.AddRealation(_ReceiveDoc.SixthCode, ER2UOtvAFQ, "");
-            _operationclass.AddRealation(_ReceiveDoc.SixthDesc, ER2UOtvAFQ, "");
+            _operationclass.AddRealation(_ReceiveDoc.SixthId, SixthBox, "");
+            _operationclass.AddRealation(_ReceiveDoc.SixthCode, SixthBox, "");
+            _operationclass.AddRealation(_ReceiveDoc.SixthDesc, SixthBox, "");
             _operationclass.AddRealation(_ReceiveDoc.SeventhId, eoBUHncsDG, "");
             _operationclass.AddRealation(_ReceiveDoc.SeventhCode, eoBUHncsDG, "");
             _operationclass.AddRealation(_ReceiveDoc.SeventhDesc, eoBUHncsDG, "");
@@ -130,12 +130,12 @@ namespace LansaRia
             FifthBox.Desc2FieldName = _Fifth.TafsiliDesc.GridFieldName;
 
             _Sixth = new AccTafsili(FData.MiddleLayer);
-            ER2UOtvAFQ.MethodGetData = new SearchBox.OnMethodGetData(lookups.GetSixthData);
-            ER2UOtvAFQ.NewRecordClass = _Sixth;
-            ER2UOtvAFQ.SetDataGrid = new SearchBox.OnSetDataGrid(_Sixth.SetDataGrid1);
-            ER2UOtvAFQ.KeyFieldName = _Sixth.KeyFieldName;
-            ER2UOtvAFQ.Desc1FieldName = _Sixth.TafsiliCode.GridFieldName;
-            ER2UOtvAFQ.Desc2FieldName = _Sixth.TafsiliDesc.GridFieldName;
+            SixthBox.MethodGetData = new SearchBox.OnMethodGetData(lookups.GetSixthData);
+            SixthBox.NewRecordClass = _Sixth;
+            SixthBox.SetDataGrid = new SearchBox.OnSetDataGrid(_Sixth.SetDataGrid1);
+            SixthBox.KeyFieldName = _Sixth.KeyFieldName;
+            SixthBox.Desc1FieldName = _Sixth.TafsiliCode.GridFieldName;
+            SixthBox.Desc2FieldName = _Sixth.TafsiliDesc.GridFieldName;
 
             _Seventh = new AccTafsili(FData.MiddleLayer);
             eoBUHncsDG.MethodGetData = new SearchBox.OnMethodGetData(lookups.GetSeventhData);
@@ -210,10 +210,10 @@ namespace LansaRia
             WbHiSBfp2M.stringGrid.ChangedAnyValue += new StringGrid.OnChangedAnyValue(lookups.VariziGridValueChanged);
             WbHiSBfp2M.RaisedError += new StringGridEX.OnRaisedError(lookups.VariziGridRaisedError);
             // Extra detail-account levels appear only when PlaceCount allows them. For example,
-            // PlaceCount 5 shows FifthBox and hides ER2UOtvAFQ and eoBUHncsDG, and PlaceCount 7
+            // PlaceCount 5 shows FifthBox and hides SixthBox and eoBUHncsDG, and PlaceCount 7
             // or more shows all three.
             FifthBox.Visible = FData.PlaceCount > 4;
-            ER2UOtvAFQ.Visible = FData.PlaceCount > 5;
+            SixthBox.Visible = FData.PlaceCount > 5;
             eoBUHncsDG.Visible = FData.PlaceCount > 6;
         }
     }

@@ -105,12 +105,12 @@ namespace LansaRia
             // value from a previously chosen account survives when its level is switched off.
             tafsiliBox.ClearAllField();
             FifthBox.ClearAllField();
-            ER2UOtvAFQ.ClearAllField();
+            SixthBox.ClearAllField();
             eoBUHncsDG.ClearAllField();
 
             tafsiliBox.Enabled = TafVal;
             FifthBox.Enabled = FifthVal;
-            ER2UOtvAFQ.Enabled = sixthVal;
+            SixthBox.Enabled = sixthVal;
             eoBUHncsDG.Enabled = SeventhVal;
         }
 
@@ -202,7 +202,7 @@ namespace LansaRia
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void SixthBox_AfterInitialize(object sender)
         {
-            ER2UOtvAFQ.MethodGetData = ShowlblCreditAccount;
+            SixthBox.MethodGetData = ShowlblCreditAccount;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]

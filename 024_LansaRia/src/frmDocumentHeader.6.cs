@@ -157,9 +157,9 @@ namespace LansaRia
                 FifthBox.KeyValue = e.SelectRow.Rows[0]["TafsiliCode2"].ToStringDBNULL();
                 FifthBox.Desc1Value = e.SelectRow.Rows[0]["TafsiliDesc2"].ToStringDBNULL();
                 FifthBox.Desc2Value = e.SelectRow.Rows[0]["TafsiliDesc3"].ToStringDBNULL();
-                ER2UOtvAFQ.KeyValue = e.SelectRow.Rows[0]["ChequeBookId"].ToStringDBNULL();
-                ER2UOtvAFQ.Desc1Value = e.SelectRow.Rows[0]["ChequeBookDesc"].ToStringDBNULL();
-                ER2UOtvAFQ.Desc2Value = e.SelectRow.Rows[0]["ChequeBookComment"].ToStringDBNULL();
+                SixthBox.KeyValue = e.SelectRow.Rows[0]["ChequeBookId"].ToStringDBNULL();
+                SixthBox.Desc1Value = e.SelectRow.Rows[0]["ChequeBookDesc"].ToStringDBNULL();
+                SixthBox.Desc2Value = e.SelectRow.Rows[0]["ChequeBookComment"].ToStringDBNULL();
                 eoBUHncsDG.KeyValue = e.SelectRow.Rows[0]["BankAccountId"].ToStringDBNULL();
                 eoBUHncsDG.Desc1Value = e.SelectRow.Rows[0]["BankAccountDesc"].ToStringDBNULL();
                 eoBUHncsDG.Desc2Value = e.SelectRow.Rows[0]["BankAccountComment"].ToStringDBNULL();
@@ -213,7 +213,7 @@ namespace LansaRia
             GBWU9Z7lZr.Enabled = !IsRecPayOrder;
             tafsiliBox.Enabled = !IsRecPayOrder && EnableTafsili;
             FifthBox.Enabled = !IsRecPayOrder && EnableFifth;
-            ER2UOtvAFQ.Enabled = !IsRecPayOrder && EnableSix;
+            SixthBox.Enabled = !IsRecPayOrder && EnableSix;
             eoBUHncsDG.Enabled = !IsRecPayOrder && EnableSeventh;
         }
         public override object GetCrystalParameterValue(string ClassName,

@@ -15,7 +15,7 @@ namespace LansaRia
     {
         public CustomControls.SearchBox MBhishCL4b;
         public CustomControls.SearchBox eoBUHncsDG;
-        public CustomControls.SearchBox ER2UOtvAFQ;
+        public CustomControls.SearchBox SixthBox;
         public CustomControls.SearchBox GBWU9Z7lZr;
         public CustomControls.SearchBox FifthBox;
         public CustomControls.SearchBox tafsiliBox;
@@ -90,7 +90,7 @@ namespace LansaRia
             // own blocks below, after layout has been suspended.
             this.MBhishCL4b = new CustomControls.SearchBox();
             this.eoBUHncsDG = new CustomControls.SearchBox();
-            this.ER2UOtvAFQ = new CustomControls.SearchBox();
+            this.SixthBox = new CustomControls.SearchBox();
             this.GBWU9Z7lZr = new CustomControls.SearchBox();
             this.FifthBox = new CustomControls.SearchBox();
             this.tafsiliBox = new CustomControls.SearchBox();
@@ -367,7 +367,7 @@ namespace LansaRia
             this.tpHeader.Controls.Add(this.OegUz2uyX7);
             this.tpHeader.Controls.Add(this.eoBUHncsDG);
             this.tpHeader.Controls.Add(this.f9ciMXug6d);
-            this.tpHeader.Controls.Add(this.ER2UOtvAFQ);
+            this.tpHeader.Controls.Add(this.SixthBox);
             this.tpHeader.Controls.Add(this.tafsiliBox);
             this.tpHeader.Controls.Add(this.FifthBox);
             this.tpHeader.Size = new System.Drawing.Size(1127, 125);
@@ -379,7 +379,7 @@ namespace LansaRia
             this.tpHeader.Controls.SetChildIndex(this.sbSelectReferHeader, 0);
             this.tpHeader.Controls.SetChildIndex(this.FifthBox, 0);
             this.tpHeader.Controls.SetChildIndex(this.tafsiliBox, 0);
-            this.tpHeader.Controls.SetChildIndex(this.ER2UOtvAFQ, 0);
+            this.tpHeader.Controls.SetChildIndex(this.SixthBox, 0);
             this.tpHeader.Controls.SetChildIndex(this.f9ciMXug6d, 0);
             this.tpHeader.Controls.SetChildIndex(this.eoBUHncsDG, 0);
             this.tpHeader.Controls.SetChildIndex(this.OegUz2uyX7, 0);
@@ -600,56 +600,56 @@ namespace LansaRia
             // view.
             this.eoBUHncsDG.Showing += new CustomControls.SearchBox.OnShowing(this.SeventhBox_AfterInitialize);
             // 
-            // ER2UOtvAFQ
+            // SixthBox
             // 
-            this.ER2UOtvAFQ.AllowChangeHeight = false;
-            this.ER2UOtvAFQ.AllowOnlineSearch = true;
-            this.ER2UOtvAFQ.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.ER2UOtvAFQ.BackColor = System.Drawing.Color.Transparent;
-            this.ER2UOtvAFQ.ColorScheme = null;
-            this.ER2UOtvAFQ.Desc1FieldName = null;
-            this.ER2UOtvAFQ.Desc1Value = "";
-            this.ER2UOtvAFQ.Desc1With = 60;
-            this.ER2UOtvAFQ.Desc2FieldName = null;
-            this.ER2UOtvAFQ.Desc2Value = "";
+            this.SixthBox.AllowChangeHeight = false;
+            this.SixthBox.AllowOnlineSearch = true;
+            this.SixthBox.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.SixthBox.BackColor = System.Drawing.Color.Transparent;
+            this.SixthBox.ColorScheme = null;
+            this.SixthBox.Desc1FieldName = null;
+            this.SixthBox.Desc1Value = "";
+            this.SixthBox.Desc1With = 60;
+            this.SixthBox.Desc2FieldName = null;
+            this.SixthBox.Desc2Value = "";
             // This lookup starts disabled, like eoBUHncsDG, FifthBox and tafsiliBox, which share
             // its x = 474 column.
-            this.ER2UOtvAFQ.Enabled = false;
-            this.ER2UOtvAFQ.Font = new System.Drawing.Font(BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(35894), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
-            this.ER2UOtvAFQ.GridFont = new System.Drawing.Font(BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(35910), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
-            this.ER2UOtvAFQ.GridShowMode = ((CustomControls.SearchBox.eGridShowMode)(0));
-            this.ER2UOtvAFQ.InfoColumnValue = null;
-            this.ER2UOtvAFQ.KeyFieldName = null;
-            this.ER2UOtvAFQ.KeyValue = null;
-            this.ER2UOtvAFQ.LabelPosition = CustomControls.Common.eLabelPosition.Top;
-            this.ER2UOtvAFQ.LabelText = BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(35926);
-            this.ER2UOtvAFQ.LabelVisable = true;
-            this.ER2UOtvAFQ.Location = new System.Drawing.Point(474, 53);
-            this.ER2UOtvAFQ.MethodGetData = null;
-            this.ER2UOtvAFQ.MultiSelect = false;
-            this.ER2UOtvAFQ.MultiSelectShowMode = ((CustomControls.SearchBox.eMultiSelectShowMode)(2));
-            this.ER2UOtvAFQ.Name = BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(35936);
-            this.ER2UOtvAFQ.NewRecordClass = null;
-            this.ER2UOtvAFQ.RasSourceDate = null;
-            this.ER2UOtvAFQ.ReadOnly = false;
-            this.ER2UOtvAFQ.ReOpenDataTable = true;
-            this.ER2UOtvAFQ.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
-            this.ER2UOtvAFQ.SaveGridInfo = null;
-            this.ER2UOtvAFQ.ShowDesc2 = true;
-            this.ER2UOtvAFQ.ShowOpenFormButton = false;
-            this.ER2UOtvAFQ.ShowRasPanel = false;
-            this.ER2UOtvAFQ.Size = new System.Drawing.Size(250, 21);
-            this.ER2UOtvAFQ.SpecifySelectedRow = true;
-            this.ER2UOtvAFQ.TabIndex = 8;
-            this.ER2UOtvAFQ.Tag1 = null;
-            this.ER2UOtvAFQ.TagSaveColumn = null;
+            this.SixthBox.Enabled = false;
+            this.SixthBox.Font = new System.Drawing.Font(BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(35894), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
+            this.SixthBox.GridFont = new System.Drawing.Font(BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(35910), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
+            this.SixthBox.GridShowMode = ((CustomControls.SearchBox.eGridShowMode)(0));
+            this.SixthBox.InfoColumnValue = null;
+            this.SixthBox.KeyFieldName = null;
+            this.SixthBox.KeyValue = null;
+            this.SixthBox.LabelPosition = CustomControls.Common.eLabelPosition.Top;
+            this.SixthBox.LabelText = BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(35926);
+            this.SixthBox.LabelVisable = true;
+            this.SixthBox.Location = new System.Drawing.Point(474, 53);
+            this.SixthBox.MethodGetData = null;
+            this.SixthBox.MultiSelect = false;
+            this.SixthBox.MultiSelectShowMode = ((CustomControls.SearchBox.eMultiSelectShowMode)(2));
+            this.SixthBox.Name = BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(35936);
+            this.SixthBox.NewRecordClass = null;
+            this.SixthBox.RasSourceDate = null;
+            this.SixthBox.ReadOnly = false;
+            this.SixthBox.ReOpenDataTable = true;
+            this.SixthBox.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
+            this.SixthBox.SaveGridInfo = null;
+            this.SixthBox.ShowDesc2 = true;
+            this.SixthBox.ShowOpenFormButton = false;
+            this.SixthBox.ShowRasPanel = false;
+            this.SixthBox.Size = new System.Drawing.Size(250, 21);
+            this.SixthBox.SpecifySelectedRow = true;
+            this.SixthBox.TabIndex = 8;
+            this.SixthBox.Tag1 = null;
+            this.SixthBox.TagSaveColumn = null;
             TreeModeOption9.ChildDataMember = null;
             TreeModeOption9.ExpandColumnDataMember = null;
             TreeModeOption9.ParentDataMember = null;
-            this.ER2UOtvAFQ.TreeModeOption = TreeModeOption9;
-            this.ER2UOtvAFQ.VisualStyleManager = null;
+            this.SixthBox.TreeModeOption = TreeModeOption9;
+            this.SixthBox.VisualStyleManager = null;
             // Showing goes to SixthBox_AfterInitialize.
-            this.ER2UOtvAFQ.Showing += new CustomControls.SearchBox.OnShowing(this.SixthBox_AfterInitialize);
+            this.SixthBox.Showing += new CustomControls.SearchBox.OnShowing(this.SixthBox_AfterInitialize);
             // 
             // GBWU9Z7lZr
             // 
