@@ -68,9 +68,9 @@ namespace LansaRia
             _operationclass.AddRealation(_ReceiveDoc.SixthId, SixthBox, "");
             _operationclass.AddRealation(_ReceiveDoc.SixthCode, SixthBox, "");
             _operationclass.AddRealation(_ReceiveDoc.SixthDesc, SixthBox, "");
-            _operationclass.AddRealation(_ReceiveDoc.SeventhId, eoBUHncsDG, "");
-            _operationclass.AddRealation(_ReceiveDoc.SeventhCode, eoBUHncsDG, "");
-            _operationclass.AddRealation(_ReceiveDoc.SeventhDesc, eoBUHncsDG, "");
+            _operationclass.AddRealation(_ReceiveDoc.SeventhId, SeventhBox, "");
+            _operationclass.AddRealation(_ReceiveDoc.SeventhCode, SeventhBox, "");
+            _operationclass.AddRealation(_ReceiveDoc.SeventhDesc, SeventhBox, "");
             _operationclass.AddRealation(_ReceiveDoc.CashierCurrencyID, aqDiKqp3nW, "");
             _operationclass.AddRealation(_ReceiveDoc.CashierFullName, aqDiKqp3nW, "");
             _operationclass.AddRealation(_ReceiveDoc.VoucherDate, dpVoucherDate, "");
@@ -138,12 +138,12 @@ namespace LansaRia
             SixthBox.Desc2FieldName = _Sixth.TafsiliDesc.GridFieldName;
 
             _Seventh = new AccTafsili(FData.MiddleLayer);
-            eoBUHncsDG.MethodGetData = new SearchBox.OnMethodGetData(lookups.GetSeventhData);
-            eoBUHncsDG.NewRecordClass = _Seventh;
-            eoBUHncsDG.SetDataGrid = new SearchBox.OnSetDataGrid(_Seventh.SetDataGrid1);
-            eoBUHncsDG.KeyFieldName = _Seventh.KeyFieldName;
-            eoBUHncsDG.Desc1FieldName = _Seventh.TafsiliCode.GridFieldName;
-            eoBUHncsDG.Desc2FieldName = _Seventh.TafsiliDesc.GridFieldName;
+            SeventhBox.MethodGetData = new SearchBox.OnMethodGetData(lookups.GetSeventhData);
+            SeventhBox.NewRecordClass = _Seventh;
+            SeventhBox.SetDataGrid = new SearchBox.OnSetDataGrid(_Seventh.SetDataGrid1);
+            SeventhBox.KeyFieldName = _Seventh.KeyFieldName;
+            SeventhBox.Desc1FieldName = _Seventh.TafsiliCode.GridFieldName;
+            SeventhBox.Desc2FieldName = _Seventh.TafsiliDesc.GridFieldName;
 
             _TrhRPWay = new TrhRPWay(FData.MiddleLayer);
             // GBWU9Z7lZr sets no KeyFieldName or Desc1FieldName here, unlike the other boxes. Its
@@ -210,11 +210,11 @@ namespace LansaRia
             WbHiSBfp2M.stringGrid.ChangedAnyValue += new StringGrid.OnChangedAnyValue(lookups.VariziGridValueChanged);
             WbHiSBfp2M.RaisedError += new StringGridEX.OnRaisedError(lookups.VariziGridRaisedError);
             // Extra detail-account levels appear only when PlaceCount allows them. For example,
-            // PlaceCount 5 shows FifthBox and hides SixthBox and eoBUHncsDG, and PlaceCount 7
+            // PlaceCount 5 shows FifthBox and hides SixthBox and SeventhBox, and PlaceCount 7
             // or more shows all three.
             FifthBox.Visible = FData.PlaceCount > 4;
             SixthBox.Visible = FData.PlaceCount > 5;
-            eoBUHncsDG.Visible = FData.PlaceCount > 6;
+            SeventhBox.Visible = FData.PlaceCount > 6;
         }
     }
 }

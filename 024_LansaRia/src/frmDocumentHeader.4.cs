@@ -106,12 +106,12 @@ namespace LansaRia
             tafsiliBox.ClearAllField();
             FifthBox.ClearAllField();
             SixthBox.ClearAllField();
-            eoBUHncsDG.ClearAllField();
+            SeventhBox.ClearAllField();
 
             tafsiliBox.Enabled = TafVal;
             FifthBox.Enabled = FifthVal;
             SixthBox.Enabled = sixthVal;
-            eoBUHncsDG.Enabled = SeventhVal;
+            SeventhBox.Enabled = SeventhVal;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -208,7 +208,7 @@ namespace LansaRia
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void SeventhBox_AfterInitialize(object sender)
         {
-            eoBUHncsDG.MethodGetData = ShowCashOrShenavarAccount;
+            SeventhBox.MethodGetData = ShowCashOrShenavarAccount;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]

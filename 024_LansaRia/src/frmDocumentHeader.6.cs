@@ -160,9 +160,9 @@ namespace LansaRia
                 SixthBox.KeyValue = e.SelectRow.Rows[0]["ChequeBookId"].ToStringDBNULL();
                 SixthBox.Desc1Value = e.SelectRow.Rows[0]["ChequeBookDesc"].ToStringDBNULL();
                 SixthBox.Desc2Value = e.SelectRow.Rows[0]["ChequeBookComment"].ToStringDBNULL();
-                eoBUHncsDG.KeyValue = e.SelectRow.Rows[0]["BankAccountId"].ToStringDBNULL();
-                eoBUHncsDG.Desc1Value = e.SelectRow.Rows[0]["BankAccountDesc"].ToStringDBNULL();
-                eoBUHncsDG.Desc2Value = e.SelectRow.Rows[0]["BankAccountComment"].ToStringDBNULL();
+                SeventhBox.KeyValue = e.SelectRow.Rows[0]["BankAccountId"].ToStringDBNULL();
+                SeventhBox.Desc1Value = e.SelectRow.Rows[0]["BankAccountDesc"].ToStringDBNULL();
+                SeventhBox.Desc2Value = e.SelectRow.Rows[0]["BankAccountComment"].ToStringDBNULL();
                 f9ciMXug6d.Text = e.SelectRow.Rows[0][_PayOrder.VoucherDesc.GridFieldName].ToStringDBNULL();
                 if (e.SelectRow.Rows[0]["MopPaymentMethod"].ToBoolDBNULL())
                 {
@@ -214,7 +214,7 @@ namespace LansaRia
             tafsiliBox.Enabled = !IsRecPayOrder && EnableTafsili;
             FifthBox.Enabled = !IsRecPayOrder && EnableFifth;
             SixthBox.Enabled = !IsRecPayOrder && EnableSix;
-            eoBUHncsDG.Enabled = !IsRecPayOrder && EnableSeventh;
+            SeventhBox.Enabled = !IsRecPayOrder && EnableSeventh;
         }
         public override object GetCrystalParameterValue(string ClassName,
        string MethodName, string ParamName)

@@ -14,7 +14,7 @@ namespace LansaRia
     public partial class frmDocumentHeader : frmMasterDetail
     {
         public CustomControls.SearchBox MBhishCL4b;
-        public CustomControls.SearchBox eoBUHncsDG;
+        public CustomControls.SearchBox SeventhBox;
         public CustomControls.SearchBox SixthBox;
         public CustomControls.SearchBox GBWU9Z7lZr;
         public CustomControls.SearchBox FifthBox;
@@ -89,7 +89,7 @@ namespace LansaRia
             // The controls are only created here. They are not parented or configured until their
             // own blocks below, after layout has been suspended.
             this.MBhishCL4b = new CustomControls.SearchBox();
-            this.eoBUHncsDG = new CustomControls.SearchBox();
+            this.SeventhBox = new CustomControls.SearchBox();
             this.SixthBox = new CustomControls.SearchBox();
             this.GBWU9Z7lZr = new CustomControls.SearchBox();
             this.FifthBox = new CustomControls.SearchBox();
@@ -365,7 +365,7 @@ namespace LansaRia
             this.tpHeader.Controls.Add(this.aqDiKqp3nW);
             this.tpHeader.Controls.Add(this.GBWU9Z7lZr);
             this.tpHeader.Controls.Add(this.OegUz2uyX7);
-            this.tpHeader.Controls.Add(this.eoBUHncsDG);
+            this.tpHeader.Controls.Add(this.SeventhBox);
             this.tpHeader.Controls.Add(this.f9ciMXug6d);
             this.tpHeader.Controls.Add(this.SixthBox);
             this.tpHeader.Controls.Add(this.tafsiliBox);
@@ -381,7 +381,7 @@ namespace LansaRia
             this.tpHeader.Controls.SetChildIndex(this.tafsiliBox, 0);
             this.tpHeader.Controls.SetChildIndex(this.SixthBox, 0);
             this.tpHeader.Controls.SetChildIndex(this.f9ciMXug6d, 0);
-            this.tpHeader.Controls.SetChildIndex(this.eoBUHncsDG, 0);
+            this.tpHeader.Controls.SetChildIndex(this.SeventhBox, 0);
             this.tpHeader.Controls.SetChildIndex(this.OegUz2uyX7, 0);
             this.tpHeader.Controls.SetChildIndex(this.GBWU9Z7lZr, 0);
             this.tpHeader.Controls.SetChildIndex(this.aqDiKqp3nW, 0);
@@ -546,59 +546,59 @@ namespace LansaRia
             this.MBhishCL4b.Visible = false;
             this.MBhishCL4b.VisualStyleManager = null;
             // 
-            // eoBUHncsDG
+            // SeventhBox
             // 
-            this.eoBUHncsDG.AllowChangeHeight = false;
-            this.eoBUHncsDG.AllowOnlineSearch = true;
-            this.eoBUHncsDG.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.eoBUHncsDG.BackColor = System.Drawing.Color.Transparent;
-            this.eoBUHncsDG.ColorScheme = null;
-            this.eoBUHncsDG.Desc1FieldName = null;
-            this.eoBUHncsDG.Desc1Value = "";
-            this.eoBUHncsDG.Desc1With = 60;
-            this.eoBUHncsDG.Desc2FieldName = null;
-            this.eoBUHncsDG.Desc2Value = "";
-            this.eoBUHncsDG.Enabled = false;
-            this.eoBUHncsDG.Font = new System.Drawing.Font(BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(35830), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
-            this.eoBUHncsDG.GridFont = new System.Drawing.Font(BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(35846), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
-            this.eoBUHncsDG.GridShowMode = ((CustomControls.SearchBox.eGridShowMode)(0));
-            this.eoBUHncsDG.InfoColumnValue = null;
-            this.eoBUHncsDG.KeyFieldName = null;
-            this.eoBUHncsDG.KeyValue = null;
-            this.eoBUHncsDG.LabelPosition = CustomControls.Common.eLabelPosition.Top;
-            this.eoBUHncsDG.LabelText = BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(35862);
-            this.eoBUHncsDG.LabelVisable = true;
-            this.eoBUHncsDG.Location = new System.Drawing.Point(474, 76);
-            this.eoBUHncsDG.MethodGetData = null;
-            this.eoBUHncsDG.MultiSelect = false;
-            this.eoBUHncsDG.MultiSelectShowMode = ((CustomControls.SearchBox.eMultiSelectShowMode)(2));
-            this.eoBUHncsDG.Name = BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(35872);
-            this.eoBUHncsDG.NewRecordClass = null;
-            this.eoBUHncsDG.RasSourceDate = null;
-            this.eoBUHncsDG.ReadOnly = false;
+            this.SeventhBox.AllowChangeHeight = false;
+            this.SeventhBox.AllowOnlineSearch = true;
+            this.SeventhBox.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.SeventhBox.BackColor = System.Drawing.Color.Transparent;
+            this.SeventhBox.ColorScheme = null;
+            this.SeventhBox.Desc1FieldName = null;
+            this.SeventhBox.Desc1Value = "";
+            this.SeventhBox.Desc1With = 60;
+            this.SeventhBox.Desc2FieldName = null;
+            this.SeventhBox.Desc2Value = "";
+            this.SeventhBox.Enabled = false;
+            this.SeventhBox.Font = new System.Drawing.Font(BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(35830), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
+            this.SeventhBox.GridFont = new System.Drawing.Font(BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(35846), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
+            this.SeventhBox.GridShowMode = ((CustomControls.SearchBox.eGridShowMode)(0));
+            this.SeventhBox.InfoColumnValue = null;
+            this.SeventhBox.KeyFieldName = null;
+            this.SeventhBox.KeyValue = null;
+            this.SeventhBox.LabelPosition = CustomControls.Common.eLabelPosition.Top;
+            this.SeventhBox.LabelText = BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(35862);
+            this.SeventhBox.LabelVisable = true;
+            this.SeventhBox.Location = new System.Drawing.Point(474, 76);
+            this.SeventhBox.MethodGetData = null;
+            this.SeventhBox.MultiSelect = false;
+            this.SeventhBox.MultiSelectShowMode = ((CustomControls.SearchBox.eMultiSelectShowMode)(2));
+            this.SeventhBox.Name = BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(35872);
+            this.SeventhBox.NewRecordClass = null;
+            this.SeventhBox.RasSourceDate = null;
+            this.SeventhBox.ReadOnly = false;
             // ReOpenDataTable = true is set on this and the other related lookups. Per its name,
             // that reloads the lookup's data each time it is opened instead of reusing the table
             // loaded the first time.
-            this.eoBUHncsDG.ReOpenDataTable = true;
-            this.eoBUHncsDG.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
-            this.eoBUHncsDG.SaveGridInfo = null;
-            this.eoBUHncsDG.ShowDesc2 = true;
-            this.eoBUHncsDG.ShowOpenFormButton = false;
-            this.eoBUHncsDG.ShowRasPanel = false;
-            this.eoBUHncsDG.Size = new System.Drawing.Size(250, 21);
-            this.eoBUHncsDG.SpecifySelectedRow = true;
-            this.eoBUHncsDG.TabIndex = 9;
-            this.eoBUHncsDG.Tag1 = null;
-            this.eoBUHncsDG.TagSaveColumn = null;
+            this.SeventhBox.ReOpenDataTable = true;
+            this.SeventhBox.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
+            this.SeventhBox.SaveGridInfo = null;
+            this.SeventhBox.ShowDesc2 = true;
+            this.SeventhBox.ShowOpenFormButton = false;
+            this.SeventhBox.ShowRasPanel = false;
+            this.SeventhBox.Size = new System.Drawing.Size(250, 21);
+            this.SeventhBox.SpecifySelectedRow = true;
+            this.SeventhBox.TabIndex = 9;
+            this.SeventhBox.Tag1 = null;
+            this.SeventhBox.TagSaveColumn = null;
             TreeModeOption8.ChildDataMember = null;
             TreeModeOption8.ExpandColumnDataMember = null;
             TreeModeOption8.ParentDataMember = null;
-            this.eoBUHncsDG.TreeModeOption = TreeModeOption8;
-            this.eoBUHncsDG.VisualStyleManager = null;
+            this.SeventhBox.TreeModeOption = TreeModeOption8;
+            this.SeventhBox.VisualStyleManager = null;
             // Showing runs before this lookup's list appears, which lets SeventhBox_AfterInitialize prepare its
             // data source. With MethodGetData null here, the handler is the only data setup in
             // view.
-            this.eoBUHncsDG.Showing += new CustomControls.SearchBox.OnShowing(this.SeventhBox_AfterInitialize);
+            this.SeventhBox.Showing += new CustomControls.SearchBox.OnShowing(this.SeventhBox_AfterInitialize);
             // 
             // SixthBox
             // 
@@ -612,7 +612,7 @@ namespace LansaRia
             this.SixthBox.Desc1With = 60;
             this.SixthBox.Desc2FieldName = null;
             this.SixthBox.Desc2Value = "";
-            // This lookup starts disabled, like eoBUHncsDG, FifthBox and tafsiliBox, which share
+            // This lookup starts disabled, like SeventhBox, FifthBox and tafsiliBox, which share
             // its x = 474 column.
             this.SixthBox.Enabled = false;
             this.SixthBox.Font = new System.Drawing.Font(BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(35894), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
