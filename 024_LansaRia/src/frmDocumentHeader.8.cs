@@ -106,10 +106,10 @@ namespace LansaRia
             TBaseOperation.TMethodInfo info = new TBaseOperation.TMethodInfo(FData.MiddleLayer);
             info.Filters.AddManualFilters("lansaRia1", GBWU9Z7lZr.KeyValue.ToInt(), FilterInfo.eOperationType.EqualSign);
             info.Filters.AddManualFilters("lansaRia3", !TstrESDataMember.IsHeaderDescFalse, FilterInfo.eOperationType.EqualSign);
-            MDwiD6o77D.MethodGetData = s => _RpWayDesc.MainShow(FData.SessionId, info);
-            MDwiD6o77D.SetDataGrid = _RpWayDesc.SetDataGrid1;
-            MDwiD6o77D.KeyFieldName = _RpWayDesc.KeyFieldName;
-            MDwiD6o77D.Desc1FieldName = _RpWayDesc.Description.FieldName;
+            _ucDetailDescId.MethodGetData = s => _RpWayDesc.MainShow(FData.SessionId, info);
+            _ucDetailDescId.SetDataGrid = _RpWayDesc.SetDataGrid1;
+            _ucDetailDescId.KeyFieldName = _RpWayDesc.KeyFieldName;
+            _ucDetailDescId.Desc1FieldName = _RpWayDesc.Description.FieldName;
         }
 
         private void cashAmount_TextChanged(object sender, EventArgs e)

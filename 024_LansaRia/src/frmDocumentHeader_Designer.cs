@@ -30,7 +30,7 @@ namespace LansaRia
         public CustomControls.SearchBox rWYiJPxK6L;
         public CustomControls.SearchBox UGdiyOxWOM;
         public CustomControls.CustomEdit l5Ricr5Pd6;
-        public CustomControls.SearchBox MDwiD6o77D;
+        public CustomControls.SearchBox _ucDetailDescId;
         public CustomControls.SearchBox KdsibEJmqQ;
         public CustomControls.CustomMaskEdit w4Ui7hhAS8;
         public CustomControls.CustomEdit g1Ri2e6rfu;
@@ -105,7 +105,7 @@ namespace LansaRia
             this.rWYiJPxK6L = new CustomControls.SearchBox();
             this.UGdiyOxWOM = new CustomControls.SearchBox();
             this.l5Ricr5Pd6 = new CustomControls.CustomEdit();
-            this.MDwiD6o77D = new CustomControls.SearchBox();
+            this._ucDetailDescId = new CustomControls.SearchBox();
             this.KdsibEJmqQ = new CustomControls.SearchBox();
             this.w4Ui7hhAS8 = new CustomControls.CustomMaskEdit();
             this.g1Ri2e6rfu = new CustomControls.CustomEdit();
@@ -357,7 +357,7 @@ namespace LansaRia
             this.tpHeader.Controls.Add(this.HUGikdQaD4);
             this.tpHeader.Controls.Add(this.g1Ri2e6rfu);
             this.tpHeader.Controls.Add(this.w4Ui7hhAS8);
-            this.tpHeader.Controls.Add(this.MDwiD6o77D);
+            this.tpHeader.Controls.Add(this._ucDetailDescId);
             this.tpHeader.Controls.Add(this.l5Ricr5Pd6);
             this.tpHeader.Controls.Add(this.rWYiJPxK6L);
             this.tpHeader.Controls.Add(this.G95iu4Ikyi);
@@ -393,7 +393,7 @@ namespace LansaRia
             this.tpHeader.Controls.SetChildIndex(this.G95iu4Ikyi, 0);
             this.tpHeader.Controls.SetChildIndex(this.rWYiJPxK6L, 0);
             this.tpHeader.Controls.SetChildIndex(this.l5Ricr5Pd6, 0);
-            this.tpHeader.Controls.SetChildIndex(this.MDwiD6o77D, 0);
+            this.tpHeader.Controls.SetChildIndex(this._ucDetailDescId, 0);
             this.tpHeader.Controls.SetChildIndex(this.w4Ui7hhAS8, 0);
             this.tpHeader.Controls.SetChildIndex(this.g1Ri2e6rfu, 0);
             this.tpHeader.Controls.SetChildIndex(this.HUGikdQaD4, 0);
@@ -1242,56 +1242,56 @@ namespace LansaRia
             this.l5Ricr5Pd6.Visible = false;
             this.l5Ricr5Pd6.VisualStyle = Janus.Windows.GridEX.VisualStyle.Standard;
             // 
-            // MDwiD6o77D
+            // _ucDetailDescId
             // 
-            this.MDwiD6o77D.AllowChangeHeight = false;
-            this.MDwiD6o77D.AllowOnlineSearch = true;
-            this.MDwiD6o77D.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.MDwiD6o77D.BackColor = System.Drawing.Color.Transparent;
-            this.MDwiD6o77D.ColorScheme = null;
-            this.MDwiD6o77D.Desc1FieldName = null;
-            this.MDwiD6o77D.Desc1Value = "";
+            this._ucDetailDescId.AllowChangeHeight = false;
+            this._ucDetailDescId.AllowOnlineSearch = true;
+            this._ucDetailDescId.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this._ucDetailDescId.BackColor = System.Drawing.Color.Transparent;
+            this._ucDetailDescId.ColorScheme = null;
+            this._ucDetailDescId.Desc1FieldName = null;
+            this._ucDetailDescId.Desc1Value = "";
             // Desc1With = 0 on a 20-pixel box with no label leaves just the key and button. It
             // acts as a compact picker beside the description field at x = 1041.
-            this.MDwiD6o77D.Desc1With = 0;
-            this.MDwiD6o77D.Desc2FieldName = null;
-            this.MDwiD6o77D.Desc2Value = "";
-            this.MDwiD6o77D.Font = new System.Drawing.Font(BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(36852), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
-            this.MDwiD6o77D.GridFont = new System.Drawing.Font(BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(36868), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
-            this.MDwiD6o77D.GridShowMode = ((CustomControls.SearchBox.eGridShowMode)(0));
-            this.MDwiD6o77D.InfoColumnValue = null;
-            this.MDwiD6o77D.KeyFieldName = null;
-            this.MDwiD6o77D.KeyValue = null;
-            this.MDwiD6o77D.LabelPosition = CustomControls.Common.eLabelPosition.Top;
-            this.MDwiD6o77D.LabelText = "";
-            this.MDwiD6o77D.LabelVisable = false;
-            this.MDwiD6o77D.Location = new System.Drawing.Point(1041, 99);
-            this.MDwiD6o77D.MethodGetData = null;
-            this.MDwiD6o77D.MultiSelect = false;
-            this.MDwiD6o77D.MultiSelectShowMode = ((CustomControls.SearchBox.eMultiSelectShowMode)(2));
-            this.MDwiD6o77D.Name = BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(36884);
-            this.MDwiD6o77D.NewRecordClass = null;
-            this.MDwiD6o77D.RasSourceDate = null;
-            this.MDwiD6o77D.ReadOnly = false;
-            this.MDwiD6o77D.ReOpenDataTable = true;
-            this.MDwiD6o77D.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
-            this.MDwiD6o77D.SaveGridInfo = null;
-            this.MDwiD6o77D.ShowDesc2 = false;
-            this.MDwiD6o77D.ShowOpenFormButton = false;
-            this.MDwiD6o77D.ShowRasPanel = false;
-            this.MDwiD6o77D.Size = new System.Drawing.Size(20, 21);
-            this.MDwiD6o77D.SpecifySelectedRow = true;
-            this.MDwiD6o77D.TabIndex = 46;
-            this.MDwiD6o77D.Tag1 = null;
-            this.MDwiD6o77D.TagSaveColumn = null;
+            this._ucDetailDescId.Desc1With = 0;
+            this._ucDetailDescId.Desc2FieldName = null;
+            this._ucDetailDescId.Desc2Value = "";
+            this._ucDetailDescId.Font = new System.Drawing.Font(BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(36852), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
+            this._ucDetailDescId.GridFont = new System.Drawing.Font(BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(36868), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
+            this._ucDetailDescId.GridShowMode = ((CustomControls.SearchBox.eGridShowMode)(0));
+            this._ucDetailDescId.InfoColumnValue = null;
+            this._ucDetailDescId.KeyFieldName = null;
+            this._ucDetailDescId.KeyValue = null;
+            this._ucDetailDescId.LabelPosition = CustomControls.Common.eLabelPosition.Top;
+            this._ucDetailDescId.LabelText = "";
+            this._ucDetailDescId.LabelVisable = false;
+            this._ucDetailDescId.Location = new System.Drawing.Point(1041, 99);
+            this._ucDetailDescId.MethodGetData = null;
+            this._ucDetailDescId.MultiSelect = false;
+            this._ucDetailDescId.MultiSelectShowMode = ((CustomControls.SearchBox.eMultiSelectShowMode)(2));
+            this._ucDetailDescId.Name = BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(36884);
+            this._ucDetailDescId.NewRecordClass = null;
+            this._ucDetailDescId.RasSourceDate = null;
+            this._ucDetailDescId.ReadOnly = false;
+            this._ucDetailDescId.ReOpenDataTable = true;
+            this._ucDetailDescId.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
+            this._ucDetailDescId.SaveGridInfo = null;
+            this._ucDetailDescId.ShowDesc2 = false;
+            this._ucDetailDescId.ShowOpenFormButton = false;
+            this._ucDetailDescId.ShowRasPanel = false;
+            this._ucDetailDescId.Size = new System.Drawing.Size(20, 21);
+            this._ucDetailDescId.SpecifySelectedRow = true;
+            this._ucDetailDescId.TabIndex = 46;
+            this._ucDetailDescId.Tag1 = null;
+            this._ucDetailDescId.TagSaveColumn = null;
             TreeModeOption39.ChildDataMember = null;
             TreeModeOption39.ExpandColumnDataMember = null;
             TreeModeOption39.ParentDataMember = null;
-            this.MDwiD6o77D.TreeModeOption = TreeModeOption39;
-            this.MDwiD6o77D.VisualStyleManager = null;
+            this._ucDetailDescId.TreeModeOption = TreeModeOption39;
+            this._ucDetailDescId.VisualStyleManager = null;
             // Selected goes to _ucDetailDescId_onSelectRow and Showing to _ucDetailDescId_Showing.
-            this.MDwiD6o77D.Selected += new CustomControls.SearchBox.OnSelected(this._ucDetailDescId_onSelectRow);
-            this.MDwiD6o77D.Showing += new CustomControls.SearchBox.OnShowing(this._ucDetailDescId_Showing);
+            this._ucDetailDescId.Selected += new CustomControls.SearchBox.OnSelected(this._ucDetailDescId_onSelectRow);
+            this._ucDetailDescId.Showing += new CustomControls.SearchBox.OnShowing(this._ucDetailDescId_Showing);
             // 
             // KdsibEJmqQ
             // 
