@@ -51,10 +51,10 @@ namespace LansaRia
             _operationclass.AddRealation(_ReceiveDoc.ReferNumber, txtReferNumber, "");
             // AccountId and the three RPWay fields all bind to the same box, so one selection
             // there fills all four header fields.
-            _operationclass.AddRealation(_ReceiveDoc.AccountId, GBWU9Z7lZr, "");
-            _operationclass.AddRealation(_ReceiveDoc.RPWayId, GBWU9Z7lZr, "");
-            _operationclass.AddRealation(_ReceiveDoc.RPWayCode, GBWU9Z7lZr, "");
-            _operationclass.AddRealation(_ReceiveDoc.RPWayDesc, GBWU9Z7lZr, "");
+            _operationclass.AddRealation(_ReceiveDoc.AccountId, RPWayBox, "");
+            _operationclass.AddRealation(_ReceiveDoc.RPWayId, RPWayBox, "");
+            _operationclass.AddRealation(_ReceiveDoc.RPWayCode, RPWayBox, "");
+            _operationclass.AddRealation(_ReceiveDoc.RPWayDesc, RPWayBox, "");
             // Id and description pairs bind to a single box. The box holds the key, and the
             // description follows the selected row.
             _operationclass.AddRealation(_ReceiveDoc.VoucherTypeID, OegUz2uyX7, "");
@@ -146,11 +146,11 @@ namespace LansaRia
             SeventhBox.Desc2FieldName = _Seventh.TafsiliDesc.GridFieldName;
 
             _TrhRPWay = new TrhRPWay(FData.MiddleLayer);
-            // GBWU9Z7lZr sets no KeyFieldName or Desc1FieldName here, unlike the other boxes. Its
+            // RPWayBox sets no KeyFieldName or Desc1FieldName here, unlike the other boxes. Its
             // columns come from whatever SetDataGrid1 on TrhRPWay provides.
-            GBWU9Z7lZr.MethodGetData = new SearchBox.OnMethodGetData(lookups.GetRPWayData);
-            GBWU9Z7lZr.NewRecordClass = _TrhRPWay;
-            GBWU9Z7lZr.SetDataGrid = new SearchBox.OnSetDataGrid(_TrhRPWay.SetDataGrid1);
+            RPWayBox.MethodGetData = new SearchBox.OnMethodGetData(lookups.GetRPWayData);
+            RPWayBox.NewRecordClass = _TrhRPWay;
+            RPWayBox.SetDataGrid = new SearchBox.OnSetDataGrid(_TrhRPWay.SetDataGrid1);
 
             _CashierCurrency = new TrhCashierCurrency(FData.MiddleLayer);
             aqDiKqp3nW.NewRecordClass = _CashierCurrency;
@@ -184,7 +184,7 @@ namespace LansaRia
 
             // With ReOpenDataTable set, the payment-way box reloads its table on each open rather
             // than reusing the last result.
-            GBWU9Z7lZr.ReOpenDataTable = true;
+            RPWayBox.ReOpenDataTable = true;
             // The WbHiSBfp2M grid gets a second ChangedAnyValue handler further down. Both run on
             // every change, in the order they were attached.
             WbHiSBfp2M.stringGrid.ChangedAnyValue += new StringGrid.OnChangedAnyValue(lookups.VariziGridChanged);

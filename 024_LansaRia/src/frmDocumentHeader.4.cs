@@ -84,7 +84,7 @@ namespace LansaRia
                 gcCheckSelected.Visible = false;
                 // The payment-order settings are reset only when no receipt or payment way has
                 // been chosen yet.
-                if(GBWU9Z7lZr.KeyValue.ToInt() == 0)
+                if(RPWayBox.KeyValue.ToInt() == 0)
                     SetForRecPayOrder(false, false, false, false, false, false);
                 // A new voucher defaults to nature 53 and voucher identity 1.
                 rWYiJPxK6L.KeyValue = 53;
@@ -133,9 +133,9 @@ namespace LansaRia
 
             if(e.SelectRow.Rows[0][_TrhRPWay.AccountId.GridFieldName] != null)
             {
-                // GBWU9Z7lZr.Tag holds a column name after RPWayCode_GetData, and here it is
+                // RPWayBox.Tag holds a column name after RPWayCode_GetData, and here it is
                 // replaced with the selected account id.
-                GBWU9Z7lZr.Tag = (int)e.SelectRow.Rows[0][_TrhRPWay.AccountId.GridFieldName];
+                RPWayBox.Tag = (int)e.SelectRow.Rows[0][_TrhRPWay.AccountId.GridFieldName];
             }
 
             if (FormStat == eFormStat.fsBrowse || FormStat == eFormStat.fsEdit)
@@ -153,12 +153,12 @@ namespace LansaRia
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void RPWayCode_GetData(object sender)
         {
-            GBWU9Z7lZr.MethodGetData = ShowVoucherPlaceInfo;
-            GBWU9Z7lZr.SetDataGrid = _TrhRPWay.SetDataGrid1;
-            GBWU9Z7lZr.KeyFieldName = _TrhRPWay.KeyFieldName;
-            GBWU9Z7lZr.Desc1FieldName = _TrhRPWay.RPWayCode.GridFieldName;
-            GBWU9Z7lZr.Desc2FieldName = _TrhRPWay.RPWayDesc.GridFieldName;
-            GBWU9Z7lZr.Tag = _TrhRPWay.AccountId.GridFieldName;
+            RPWayBox.MethodGetData = ShowVoucherPlaceInfo;
+            RPWayBox.SetDataGrid = _TrhRPWay.SetDataGrid1;
+            RPWayBox.KeyFieldName = _TrhRPWay.KeyFieldName;
+            RPWayBox.Desc1FieldName = _TrhRPWay.RPWayCode.GridFieldName;
+            RPWayBox.Desc2FieldName = _TrhRPWay.RPWayDesc.GridFieldName;
+            RPWayBox.Tag = _TrhRPWay.AccountId.GridFieldName;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -167,7 +167,7 @@ namespace LansaRia
             if (e.SelectRowCount > 0)
             {
                 G95iu4Ikyi.KeyValue = e.SelectRow.Rows[0]["ID"];
-                GBWU9Z7lZr.ClearAllField();
+                RPWayBox.ClearAllField();
                 SetVisibleBankFields();
             }
         }

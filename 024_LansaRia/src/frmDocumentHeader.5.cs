@@ -43,9 +43,9 @@ namespace LansaRia
         private void SetProperty_Search_Desc(object sender)
         {
             KdsibEJmqQ._MethodInfo = new TMethodInfo(FData.MiddleLayer);
-            // Limits the search to descriptions of the currently selected GBWU9Z7lZr value, using
+            // Limits the search to descriptions of the currently selected RPWayBox value, using
             // 0 when nothing is chosen, and to detail-level entries only.
-            KdsibEJmqQ._MethodInfo.Filters.AddManualFilters("lansaRia1", (GBWU9Z7lZr.KeyValue == null || GBWU9Z7lZr.KeyValue == DBNull.Value) ? 0 : Convert.ToInt32(GBWU9Z7lZr.KeyValue), Types.FilterInfo.eOperationType.EqualSign);
+            KdsibEJmqQ._MethodInfo.Filters.AddManualFilters("lansaRia1", (RPWayBox.KeyValue == null || RPWayBox.KeyValue == DBNull.Value) ? 0 : Convert.ToInt32(RPWayBox.KeyValue), Types.FilterInfo.eOperationType.EqualSign);
             KdsibEJmqQ._MethodInfo.Filters.AddManualFilters("lansaRia3", TstrESDataMember.IsHeaderDescFalse, Types.FilterInfo.eOperationType.EqualSign);
             KdsibEJmqQ.MethodGetData = s => _RpWayDesc.MainShow(FData.SessionId, KdsibEJmqQ._MethodInfo);
             KdsibEJmqQ.SetDataGrid = _RpWayDesc.SetDataGrid1;

@@ -149,9 +149,9 @@ namespace LansaRia
                 aqDiKqp3nW.Desc1Value = e.SelectRow.Rows[0]["ManualDesc"].ToStringDBNULL();
                 rWYiJPxK6L.KeyValue = e.SelectRow.Rows[0]["DocTypeID"];
                 rWYiJPxK6L.Desc1Value = e.SelectRow.Rows[0]["VocDesc"].ToStringDBNULL();
-                GBWU9Z7lZr.Desc1Value = e.SelectRow.Rows[0]["LocalDesc"].ToStringDBNULL();
-                GBWU9Z7lZr.Desc2Value = e.SelectRow.Rows[0]["colKolCode"].ToStringDBNULL();
-                GBWU9Z7lZr.KeyValue = e.SelectRow.Rows[0]["LocalID"];
+                RPWayBox.Desc1Value = e.SelectRow.Rows[0]["LocalDesc"].ToStringDBNULL();
+                RPWayBox.Desc2Value = e.SelectRow.Rows[0]["colKolCode"].ToStringDBNULL();
+                RPWayBox.KeyValue = e.SelectRow.Rows[0]["LocalID"];
                 tafsiliBox.Desc1Value = e.SelectRow.Rows[0]["DescriptionCode1"].ToStringDBNULL();
                 tafsiliBox.Desc2Value = e.SelectRow.Rows[0]["DescriptionDesc1"].ToStringDBNULL();
                 FifthBox.KeyValue = e.SelectRow.Rows[0]["TafsiliCode2"].ToStringDBNULL();
@@ -210,7 +210,7 @@ namespace LansaRia
             OegUz2uyX7.Enabled = !IsRecPayOrder;
             aqDiKqp3nW.Enabled = !IsRecPayOrder;
             rWYiJPxK6L.Enabled = !IsRecPayOrder;
-            GBWU9Z7lZr.Enabled = !IsRecPayOrder;
+            RPWayBox.Enabled = !IsRecPayOrder;
             tafsiliBox.Enabled = !IsRecPayOrder && EnableTafsili;
             FifthBox.Enabled = !IsRecPayOrder && EnableFifth;
             SixthBox.Enabled = !IsRecPayOrder && EnableSix;

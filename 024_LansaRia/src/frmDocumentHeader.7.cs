@@ -29,28 +29,28 @@ namespace LansaRia
         private DataTable ShowlblPerson(string  filterStr)
         {
             // When HasCashMoeenTafsili(false) is true the list is filtered by
-            // GetTazminiAccountId() instead of the account held in GBWU9Z7lZr.Tag.
-            return _Tafsili.ShowMoeenTafsili(FData.SessionId, (HasCashMoeenTafsili(false) ? GetTazminiAccountId() : (int)GBWU9Z7lZr.Tag), 0, null, _SerachBoxPlaceInfo);
+            // GetTazminiAccountId() instead of the account held in RPWayBox.Tag.
+            return _Tafsili.ShowMoeenTafsili(FData.SessionId, (HasCashMoeenTafsili(false) ? GetTazminiAccountId() : (int)RPWayBox.Tag), 0, null, _SerachBoxPlaceInfo);
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private DataTable ShowlblJoressAccount(string filterStr)
         {
-            // GBWU9Z7lZr.Tag must hold a boxed int here, or the cast throws; this list uses role
+            // RPWayBox.Tag must hold a boxed int here, or the cast throws; this list uses role
             // 1, against 0, 2 and 3 in the lists beside it.
-            return _Fifth.ShowMoeenTafsili(FData.SessionId, (int)GBWU9Z7lZr.Tag, 1, null, _SerachBoxPlaceInfo);
+            return _Fifth.ShowMoeenTafsili(FData.SessionId, (int)RPWayBox.Tag, 1, null, _SerachBoxPlaceInfo);
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private DataTable ShowlblCreditAccount(string filterStr)
         {
-            return _Sixth.ShowMoeenTafsili(FData.SessionId, (int)GBWU9Z7lZr.Tag, 2, null, _SerachBoxPlaceInfo);
+            return _Sixth.ShowMoeenTafsili(FData.SessionId, (int)RPWayBox.Tag, 2, null, _SerachBoxPlaceInfo);
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private DataTable ShowCashOrShenavarAccount(string filterStr)
         {
-            return _Seventh.ShowMoeenTafsili(FData.SessionId, (int)GBWU9Z7lZr.Tag, 3, null, _SerachBoxPlaceInfo);
+            return _Seventh.ShowMoeenTafsili(FData.SessionId, (int)RPWayBox.Tag, 3, null, _SerachBoxPlaceInfo);
         }
         #endregion
 

@@ -104,7 +104,7 @@ namespace LansaRia
         private void _ucDetailDescId_Showing(object sender)
         {
             TBaseOperation.TMethodInfo info = new TBaseOperation.TMethodInfo(FData.MiddleLayer);
-            info.Filters.AddManualFilters("lansaRia1", GBWU9Z7lZr.KeyValue.ToInt(), FilterInfo.eOperationType.EqualSign);
+            info.Filters.AddManualFilters("lansaRia1", RPWayBox.KeyValue.ToInt(), FilterInfo.eOperationType.EqualSign);
             info.Filters.AddManualFilters("lansaRia3", !TstrESDataMember.IsHeaderDescFalse, FilterInfo.eOperationType.EqualSign);
             _ucDetailDescId.MethodGetData = s => _RpWayDesc.MainShow(FData.SessionId, info);
             _ucDetailDescId.SetDataGrid = _RpWayDesc.SetDataGrid1;

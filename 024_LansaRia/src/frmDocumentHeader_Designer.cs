@@ -16,7 +16,7 @@ namespace LansaRia
         public CustomControls.SearchBox MBhishCL4b;
         public CustomControls.SearchBox SeventhBox;
         public CustomControls.SearchBox SixthBox;
-        public CustomControls.SearchBox GBWU9Z7lZr;
+        public CustomControls.SearchBox RPWayBox;
         public CustomControls.SearchBox FifthBox;
         public CustomControls.SearchBox tafsiliBox;
         public CustomControls.SearchBox OegUz2uyX7;
@@ -91,7 +91,7 @@ namespace LansaRia
             this.MBhishCL4b = new CustomControls.SearchBox();
             this.SeventhBox = new CustomControls.SearchBox();
             this.SixthBox = new CustomControls.SearchBox();
-            this.GBWU9Z7lZr = new CustomControls.SearchBox();
+            this.RPWayBox = new CustomControls.SearchBox();
             this.FifthBox = new CustomControls.SearchBox();
             this.tafsiliBox = new CustomControls.SearchBox();
             this.OegUz2uyX7 = new CustomControls.SearchBox();
@@ -363,7 +363,7 @@ namespace LansaRia
             this.tpHeader.Controls.Add(this.G95iu4Ikyi);
             this.tpHeader.Controls.Add(this.DV5iib9l1t);
             this.tpHeader.Controls.Add(this.aqDiKqp3nW);
-            this.tpHeader.Controls.Add(this.GBWU9Z7lZr);
+            this.tpHeader.Controls.Add(this.RPWayBox);
             this.tpHeader.Controls.Add(this.OegUz2uyX7);
             this.tpHeader.Controls.Add(this.SeventhBox);
             this.tpHeader.Controls.Add(this.f9ciMXug6d);
@@ -383,7 +383,7 @@ namespace LansaRia
             this.tpHeader.Controls.SetChildIndex(this.f9ciMXug6d, 0);
             this.tpHeader.Controls.SetChildIndex(this.SeventhBox, 0);
             this.tpHeader.Controls.SetChildIndex(this.OegUz2uyX7, 0);
-            this.tpHeader.Controls.SetChildIndex(this.GBWU9Z7lZr, 0);
+            this.tpHeader.Controls.SetChildIndex(this.RPWayBox, 0);
             this.tpHeader.Controls.SetChildIndex(this.aqDiKqp3nW, 0);
             this.tpHeader.Controls.SetChildIndex(this.DV5iib9l1t, 0);
             this.tpHeader.Controls.SetChildIndex(this.dpVoucherDate, 0);
@@ -651,58 +651,58 @@ namespace LansaRia
             // Showing goes to SixthBox_AfterInitialize.
             this.SixthBox.Showing += new CustomControls.SearchBox.OnShowing(this.SixthBox_AfterInitialize);
             // 
-            // GBWU9Z7lZr
+            // RPWayBox
             // 
-            this.GBWU9Z7lZr.AllowChangeHeight = false;
-            this.GBWU9Z7lZr.AllowOnlineSearch = true;
-            this.GBWU9Z7lZr.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.GBWU9Z7lZr.BackColor = System.Drawing.Color.Transparent;
-            this.GBWU9Z7lZr.ColorScheme = null;
-            this.GBWU9Z7lZr.Desc1FieldName = null;
-            this.GBWU9Z7lZr.Desc1Value = "";
-            this.GBWU9Z7lZr.Desc1With = 60;
-            this.GBWU9Z7lZr.Desc2FieldName = null;
-            this.GBWU9Z7lZr.Desc2Value = "";
-            this.GBWU9Z7lZr.Font = new System.Drawing.Font(BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(35954), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
-            this.GBWU9Z7lZr.GridFont = new System.Drawing.Font(BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(35970), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
-            this.GBWU9Z7lZr.GridShowMode = ((CustomControls.SearchBox.eGridShowMode)(0));
-            this.GBWU9Z7lZr.InfoColumnValue = null;
-            this.GBWU9Z7lZr.KeyFieldName = null;
-            this.GBWU9Z7lZr.KeyValue = null;
-            this.GBWU9Z7lZr.LabelPosition = CustomControls.Common.eLabelPosition.Top;
-            this.GBWU9Z7lZr.LabelText = BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(35986);
-            this.GBWU9Z7lZr.LabelVisable = true;
-            this.GBWU9Z7lZr.Location = new System.Drawing.Point(809, 53);
-            this.GBWU9Z7lZr.MethodGetData = null;
-            this.GBWU9Z7lZr.MultiSelect = false;
-            this.GBWU9Z7lZr.MultiSelectShowMode = ((CustomControls.SearchBox.eMultiSelectShowMode)(2));
-            this.GBWU9Z7lZr.Name = BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(35996);
-            this.GBWU9Z7lZr.NewRecordClass = null;
-            this.GBWU9Z7lZr.RasSourceDate = null;
-            this.GBWU9Z7lZr.ReadOnly = false;
-            this.GBWU9Z7lZr.ReOpenDataTable = true;
-            this.GBWU9Z7lZr.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
-            this.GBWU9Z7lZr.SaveGridInfo = null;
-            this.GBWU9Z7lZr.ShowDesc2 = true;
-            this.GBWU9Z7lZr.ShowOpenFormButton = false;
-            this.GBWU9Z7lZr.ShowRasPanel = false;
-            this.GBWU9Z7lZr.Size = new System.Drawing.Size(251, 21);
-            this.GBWU9Z7lZr.SpecifySelectedRow = true;
+            this.RPWayBox.AllowChangeHeight = false;
+            this.RPWayBox.AllowOnlineSearch = true;
+            this.RPWayBox.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.RPWayBox.BackColor = System.Drawing.Color.Transparent;
+            this.RPWayBox.ColorScheme = null;
+            this.RPWayBox.Desc1FieldName = null;
+            this.RPWayBox.Desc1Value = "";
+            this.RPWayBox.Desc1With = 60;
+            this.RPWayBox.Desc2FieldName = null;
+            this.RPWayBox.Desc2Value = "";
+            this.RPWayBox.Font = new System.Drawing.Font(BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(35954), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
+            this.RPWayBox.GridFont = new System.Drawing.Font(BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(35970), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
+            this.RPWayBox.GridShowMode = ((CustomControls.SearchBox.eGridShowMode)(0));
+            this.RPWayBox.InfoColumnValue = null;
+            this.RPWayBox.KeyFieldName = null;
+            this.RPWayBox.KeyValue = null;
+            this.RPWayBox.LabelPosition = CustomControls.Common.eLabelPosition.Top;
+            this.RPWayBox.LabelText = BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(35986);
+            this.RPWayBox.LabelVisable = true;
+            this.RPWayBox.Location = new System.Drawing.Point(809, 53);
+            this.RPWayBox.MethodGetData = null;
+            this.RPWayBox.MultiSelect = false;
+            this.RPWayBox.MultiSelectShowMode = ((CustomControls.SearchBox.eMultiSelectShowMode)(2));
+            this.RPWayBox.Name = BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(35996);
+            this.RPWayBox.NewRecordClass = null;
+            this.RPWayBox.RasSourceDate = null;
+            this.RPWayBox.ReadOnly = false;
+            this.RPWayBox.ReOpenDataTable = true;
+            this.RPWayBox.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
+            this.RPWayBox.SaveGridInfo = null;
+            this.RPWayBox.ShowDesc2 = true;
+            this.RPWayBox.ShowOpenFormButton = false;
+            this.RPWayBox.ShowRasPanel = false;
+            this.RPWayBox.Size = new System.Drawing.Size(251, 21);
+            this.RPWayBox.SpecifySelectedRow = true;
             // TabIndex 5 is also used by TvmiwURSag and gO1igZytZx, but those two are in
             // uiPanel1Container, not tpHeader. Tab order is counted per container, so there is no
             // clash.
-            this.GBWU9Z7lZr.TabIndex = 5;
-            this.GBWU9Z7lZr.Tag1 = null;
-            this.GBWU9Z7lZr.TagSaveColumn = null;
+            this.RPWayBox.TabIndex = 5;
+            this.RPWayBox.Tag1 = null;
+            this.RPWayBox.TagSaveColumn = null;
             TreeModeOption18.ChildDataMember = null;
             TreeModeOption18.ExpandColumnDataMember = null;
             TreeModeOption18.ParentDataMember = null;
-            this.GBWU9Z7lZr.TreeModeOption = TreeModeOption18;
-            this.GBWU9Z7lZr.VisualStyleManager = null;
+            this.RPWayBox.TreeModeOption = TreeModeOption18;
+            this.RPWayBox.VisualStyleManager = null;
             // This lookup handles both Selected (AccountId_SelectedRowEvent) and Showing (RPWayCode_GetData). Showing
             // runs when the list opens, and Selected runs after the user picks a row.
-            this.GBWU9Z7lZr.Selected += new CustomControls.SearchBox.OnSelected(this.AccountId_SelectedRowEvent);
-            this.GBWU9Z7lZr.Showing += new CustomControls.SearchBox.OnShowing(this.RPWayCode_GetData);
+            this.RPWayBox.Selected += new CustomControls.SearchBox.OnSelected(this.AccountId_SelectedRowEvent);
+            this.RPWayBox.Showing += new CustomControls.SearchBox.OnShowing(this.RPWayCode_GetData);
             // 
             // FifthBox
             // 
