@@ -57,8 +57,8 @@ namespace LansaRia
             _operationclass.AddRealation(_ReceiveDoc.RPWayDesc, RPWayBox, "");
             // Id and description pairs bind to a single box. The box holds the key, and the
             // description follows the selected row.
-            _operationclass.AddRealation(_ReceiveDoc.VoucherTypeID, OegUz2uyX7, "");
-            _operationclass.AddRealation(_ReceiveDoc.VoucherTypeDesc, OegUz2uyX7, "");
+            _operationclass.AddRealation(_ReceiveDoc.VoucherTypeID, voucherTypeBox, "");
+            _operationclass.AddRealation(_ReceiveDoc.VoucherTypeDesc, voucherTypeBox, "");
             _operationclass.AddRealation(_ReceiveDoc.TafsiliId, tafsiliBox, "");
             _operationclass.AddRealation(_ReceiveDoc.TafsiliCode, tafsiliBox, "");
             _operationclass.AddRealation(_ReceiveDoc.TafsiliDesc, tafsiliBox, "");
@@ -92,10 +92,10 @@ namespace LansaRia
             // The filter is applied through VoucherTypeInfo, which GetVoucherTypeData is expected
             // to read. It is not applied through the ComVoucherType instance.
             lookups.VoucherTypeInfo.Filters.AddManualFilters("", voucherTypes, FilterInfo.eOperationType.Equal);
-            OegUz2uyX7.MethodGetData = new SearchBox.OnMethodGetData(lookups.GetVoucherTypeData);
-            OegUz2uyX7.SetDataGrid = new SearchBox.OnSetDataGrid(_ComVoucherType.SetDataGrid1);
-            OegUz2uyX7.KeyFieldName = _ComVoucherType.KeyFieldName;
-            OegUz2uyX7.Desc1FieldName = _ComVoucherType.VoucherTypeDesc.GridFieldName;
+            voucherTypeBox.MethodGetData = new SearchBox.OnMethodGetData(lookups.GetVoucherTypeData);
+            voucherTypeBox.SetDataGrid = new SearchBox.OnSetDataGrid(_ComVoucherType.SetDataGrid1);
+            voucherTypeBox.KeyFieldName = _ComVoucherType.KeyFieldName;
+            voucherTypeBox.Desc1FieldName = _ComVoucherType.VoucherTypeDesc.GridFieldName;
 
             _ComBank = new ComBank(FData.MiddleLayer);
             TvmiwURSag.MethodGetData = new SearchBox.OnMethodGetData(lookups.GetBankData);

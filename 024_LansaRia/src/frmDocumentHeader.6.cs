@@ -53,14 +53,14 @@ namespace LansaRia
         /// </summary>
         protected int GetTazminiAccountId()
         {
-            if (OegUz2uyX7.KeyValue.ToInt().ExistIN(53, 54) && rWYiJPxK6L.KeyValue.ToInt() == 62)
+            if (voucherTypeBox.KeyValue.ToInt().ExistIN(53, 54) && rWYiJPxK6L.KeyValue.ToInt() == 62)
             {
                 DataTable dt = aqDiKqp3nW.GetSelectRows();
                 if (dt != null && dt.Rows.Count > 0)
-                    return dt.Rows[0][OegUz2uyX7.KeyValue.ToInt() == 53 ? BaseOperationClass.Trh.TrhBook.CashMoeenID : BaseOperationClass.Trh.TrhBook.CashTafsiliID].ToInt();
+                    return dt.Rows[0][voucherTypeBox.KeyValue.ToInt() == 53 ? BaseOperationClass.Trh.TrhBook.CashMoeenID : BaseOperationClass.Trh.TrhBook.CashTafsiliID].ToInt();
                 DataRow dr = GridTop.GetCurrentRow();
                 if (dr != null)
-                    return dr[OegUz2uyX7.KeyValue.ToInt() == 53 ? BaseOperationClass.TrhVoucher.TrhReceiveDoc.CashMoeenID.GridFieldName : BaseOperationClass.TrhVoucher.TrhReceiveDoc.CashTafsiliID.GridFieldName].ToInt();
+                    return dr[voucherTypeBox.KeyValue.ToInt() == 53 ? BaseOperationClass.TrhVoucher.TrhReceiveDoc.CashMoeenID.GridFieldName : BaseOperationClass.TrhVoucher.TrhReceiveDoc.CashTafsiliID.GridFieldName].ToInt();
             }
             return 0;
         }
@@ -70,7 +70,7 @@ namespace LansaRia
         /// </summary>
         protected bool HasCashMoeenTafsili(bool AfterRefresh)
         {
-            if (OegUz2uyX7.KeyValue.ToInt().ExistIN(53, 54) && rWYiJPxK6L.KeyValue.ToInt() == 62)
+            if (voucherTypeBox.KeyValue.ToInt().ExistIN(53, 54) && rWYiJPxK6L.KeyValue.ToInt() == 62)
             {
                 // Before a refresh the flag comes from the selected lookup row, where 53 and 54
                 // read different columns. After a refresh it comes from the top grid row, which
@@ -79,7 +79,7 @@ namespace LansaRia
                 {
                     DataTable dt = aqDiKqp3nW.GetSelectRows();
                     if (dt != null && dt.Rows.Count > 0)
-                        return dt.Rows[0][OegUz2uyX7.KeyValue.ToInt() == 53 ? nameof(BaseOperationClass.Trh.TrhBook.HasCashMoeenTafsili) : nameof(BaseOperationClass.Trh.TrhBook.HasCashTafsili)].ToBoolDBNULL();
+                        return dt.Rows[0][voucherTypeBox.KeyValue.ToInt() == 53 ? nameof(BaseOperationClass.Trh.TrhBook.HasCashMoeenTafsili) : nameof(BaseOperationClass.Trh.TrhBook.HasCashTafsili)].ToBoolDBNULL();
                 }
                 else
                 {
@@ -207,7 +207,7 @@ namespace LansaRia
         {
             DetailGrid.AllowChangeData = (!IsRecPayOrder) || ManualCheck;
             DetailGrid.AllowNewRecord = (!IsRecPayOrder) || ManualCheck;
-            OegUz2uyX7.Enabled = !IsRecPayOrder;
+            voucherTypeBox.Enabled = !IsRecPayOrder;
             aqDiKqp3nW.Enabled = !IsRecPayOrder;
             rWYiJPxK6L.Enabled = !IsRecPayOrder;
             RPWayBox.Enabled = !IsRecPayOrder;

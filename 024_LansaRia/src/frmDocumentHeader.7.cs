@@ -75,7 +75,7 @@ namespace LansaRia
         private System.Data.DataTable ShowTrRecPayOrder(string a)
         {
             // A DBNull key, or one ToInt cannot convert, is passed as -1.
-            return _PayOrder.SelectForVoucherType(FData.SessionId, OegUz2uyX7.KeyValue == DBNull.Value ? -1 : CustomExtensions.ToInt(OegUz2uyX7.KeyValue, -1) , _ShowVoucherPlaceInfo);
+            return _PayOrder.SelectForVoucherType(FData.SessionId, voucherTypeBox.KeyValue == DBNull.Value ? -1 : CustomExtensions.ToInt(voucherTypeBox.KeyValue, -1) , _ShowVoucherPlaceInfo);
         }
 
         

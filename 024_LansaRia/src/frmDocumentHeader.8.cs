@@ -138,7 +138,7 @@ namespace LansaRia
         private void rf_PayOrderType_AfterSelectOneRow(object sender, SearchFormOutputData e)
         {
             if (e.SelectRowCount == 0) return;
-            OegUz2uyX7.KeyValue = e.SelectRow.Rows[0]["VoucherTypeId"];
+            voucherTypeBox.KeyValue = e.SelectRow.Rows[0]["VoucherTypeId"];
         }
 
         private DataTable Banknik_GetData(string filterStr)

@@ -19,7 +19,7 @@ namespace LansaRia
         public CustomControls.SearchBox RPWayBox;
         public CustomControls.SearchBox FifthBox;
         public CustomControls.SearchBox tafsiliBox;
-        public CustomControls.SearchBox OegUz2uyX7;
+        public CustomControls.SearchBox voucherTypeBox;
         public CustomControls.SearchBox TvmiwURSag;
         public CustomControls.SearchBox gO1igZytZx;
         public CustomControls.SearchBox aqDiKqp3nW;
@@ -94,7 +94,7 @@ namespace LansaRia
             this.RPWayBox = new CustomControls.SearchBox();
             this.FifthBox = new CustomControls.SearchBox();
             this.tafsiliBox = new CustomControls.SearchBox();
-            this.OegUz2uyX7 = new CustomControls.SearchBox();
+            this.voucherTypeBox = new CustomControls.SearchBox();
             this.TvmiwURSag = new CustomControls.SearchBox();
             this.gO1igZytZx = new CustomControls.SearchBox();
             this.aqDiKqp3nW = new CustomControls.SearchBox();
@@ -364,7 +364,7 @@ namespace LansaRia
             this.tpHeader.Controls.Add(this.DV5iib9l1t);
             this.tpHeader.Controls.Add(this.aqDiKqp3nW);
             this.tpHeader.Controls.Add(this.RPWayBox);
-            this.tpHeader.Controls.Add(this.OegUz2uyX7);
+            this.tpHeader.Controls.Add(this.voucherTypeBox);
             this.tpHeader.Controls.Add(this.SeventhBox);
             this.tpHeader.Controls.Add(this.f9ciMXug6d);
             this.tpHeader.Controls.Add(this.SixthBox);
@@ -382,7 +382,7 @@ namespace LansaRia
             this.tpHeader.Controls.SetChildIndex(this.SixthBox, 0);
             this.tpHeader.Controls.SetChildIndex(this.f9ciMXug6d, 0);
             this.tpHeader.Controls.SetChildIndex(this.SeventhBox, 0);
-            this.tpHeader.Controls.SetChildIndex(this.OegUz2uyX7, 0);
+            this.tpHeader.Controls.SetChildIndex(this.voucherTypeBox, 0);
             this.tpHeader.Controls.SetChildIndex(this.RPWayBox, 0);
             this.tpHeader.Controls.SetChildIndex(this.aqDiKqp3nW, 0);
             this.tpHeader.Controls.SetChildIndex(this.DV5iib9l1t, 0);
@@ -804,56 +804,56 @@ namespace LansaRia
             this.tafsiliBox.Selected += new CustomControls.SearchBox.OnSelected(this.tafsiliBox_Selected);
             this.tafsiliBox.Showing += new CustomControls.SearchBox.OnShowing(this.tafsiliBox_AfterInitialize);
             // 
-            // OegUz2uyX7
+            // voucherTypeBox
             // 
-            this.OegUz2uyX7.AllowChangeHeight = false;
-            this.OegUz2uyX7.AllowOnlineSearch = true;
-            this.OegUz2uyX7.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.OegUz2uyX7.BackColor = System.Drawing.Color.Transparent;
-            this.OegUz2uyX7.ColorScheme = null;
-            this.OegUz2uyX7.Desc1FieldName = null;
-            this.OegUz2uyX7.Desc1Value = "";
+            this.voucherTypeBox.AllowChangeHeight = false;
+            this.voucherTypeBox.AllowOnlineSearch = true;
+            this.voucherTypeBox.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.voucherTypeBox.BackColor = System.Drawing.Color.Transparent;
+            this.voucherTypeBox.ColorScheme = null;
+            this.voucherTypeBox.Desc1FieldName = null;
+            this.voucherTypeBox.Desc1Value = "";
             // A Desc1With of 52 on a 72-pixel box leaves about 20 pixels for the key text.
-            this.OegUz2uyX7.Desc1With = 52;
-            this.OegUz2uyX7.Desc2FieldName = null;
-            this.OegUz2uyX7.Desc2Value = "";
-            this.OegUz2uyX7.Font = new System.Drawing.Font(BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(36144), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
-            this.OegUz2uyX7.GridFont = new System.Drawing.Font(BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(36160), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
-            this.OegUz2uyX7.GridShowMode = ((CustomControls.SearchBox.eGridShowMode)(0));
-            this.OegUz2uyX7.InfoColumnValue = null;
-            this.OegUz2uyX7.KeyFieldName = null;
-            this.OegUz2uyX7.KeyValue = null;
-            this.OegUz2uyX7.LabelPosition = CustomControls.Common.eLabelPosition.Top;
-            this.OegUz2uyX7.LabelText = BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(36176);
-            this.OegUz2uyX7.LabelVisable = true;
-            this.OegUz2uyX7.Location = new System.Drawing.Point(296, 38);
-            this.OegUz2uyX7.MethodGetData = null;
-            this.OegUz2uyX7.MultiSelect = false;
-            this.OegUz2uyX7.MultiSelectShowMode = ((CustomControls.SearchBox.eMultiSelectShowMode)(2));
-            this.OegUz2uyX7.Name = BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(36186);
-            this.OegUz2uyX7.NewRecordClass = null;
-            this.OegUz2uyX7.RasSourceDate = null;
-            this.OegUz2uyX7.ReadOnly = false;
-            this.OegUz2uyX7.ReOpenDataTable = false;
-            this.OegUz2uyX7.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
-            this.OegUz2uyX7.SaveGridInfo = null;
-            this.OegUz2uyX7.ShowDesc2 = false;
-            this.OegUz2uyX7.ShowOpenFormButton = false;
-            this.OegUz2uyX7.ShowRasPanel = false;
-            this.OegUz2uyX7.Size = new System.Drawing.Size(72, 21);
-            this.OegUz2uyX7.SpecifySelectedRow = true;
-            this.OegUz2uyX7.TabIndex = 2;
-            this.OegUz2uyX7.Tag1 = null;
-            this.OegUz2uyX7.TagSaveColumn = null;
+            this.voucherTypeBox.Desc1With = 52;
+            this.voucherTypeBox.Desc2FieldName = null;
+            this.voucherTypeBox.Desc2Value = "";
+            this.voucherTypeBox.Font = new System.Drawing.Font(BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(36144), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
+            this.voucherTypeBox.GridFont = new System.Drawing.Font(BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(36160), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
+            this.voucherTypeBox.GridShowMode = ((CustomControls.SearchBox.eGridShowMode)(0));
+            this.voucherTypeBox.InfoColumnValue = null;
+            this.voucherTypeBox.KeyFieldName = null;
+            this.voucherTypeBox.KeyValue = null;
+            this.voucherTypeBox.LabelPosition = CustomControls.Common.eLabelPosition.Top;
+            this.voucherTypeBox.LabelText = BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(36176);
+            this.voucherTypeBox.LabelVisable = true;
+            this.voucherTypeBox.Location = new System.Drawing.Point(296, 38);
+            this.voucherTypeBox.MethodGetData = null;
+            this.voucherTypeBox.MultiSelect = false;
+            this.voucherTypeBox.MultiSelectShowMode = ((CustomControls.SearchBox.eMultiSelectShowMode)(2));
+            this.voucherTypeBox.Name = BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(36186);
+            this.voucherTypeBox.NewRecordClass = null;
+            this.voucherTypeBox.RasSourceDate = null;
+            this.voucherTypeBox.ReadOnly = false;
+            this.voucherTypeBox.ReOpenDataTable = false;
+            this.voucherTypeBox.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
+            this.voucherTypeBox.SaveGridInfo = null;
+            this.voucherTypeBox.ShowDesc2 = false;
+            this.voucherTypeBox.ShowOpenFormButton = false;
+            this.voucherTypeBox.ShowRasPanel = false;
+            this.voucherTypeBox.Size = new System.Drawing.Size(72, 21);
+            this.voucherTypeBox.SpecifySelectedRow = true;
+            this.voucherTypeBox.TabIndex = 2;
+            this.voucherTypeBox.Tag1 = null;
+            this.voucherTypeBox.TagSaveColumn = null;
             TreeModeOption21.ChildDataMember = null;
             TreeModeOption21.ExpandColumnDataMember = null;
             TreeModeOption21.ParentDataMember = null;
-            this.OegUz2uyX7.TreeModeOption = TreeModeOption21;
-            // OegUz2uyX7 starts hidden, but its Selected handler voucherTypeBox_Selected is still wired. It
+            this.voucherTypeBox.TreeModeOption = TreeModeOption21;
+            // voucherTypeBox starts hidden, but its Selected handler voucherTypeBox_Selected is still wired. It
             // fires once the box is shown and used.
-            this.OegUz2uyX7.Visible = false;
-            this.OegUz2uyX7.VisualStyleManager = null;
-            this.OegUz2uyX7.Selected += new CustomControls.SearchBox.OnSelected(this.voucherTypeBox_Selected);
+            this.voucherTypeBox.Visible = false;
+            this.voucherTypeBox.VisualStyleManager = null;
+            this.voucherTypeBox.Selected += new CustomControls.SearchBox.OnSelected(this.voucherTypeBox_Selected);
             // 
             // TvmiwURSag
             // 
