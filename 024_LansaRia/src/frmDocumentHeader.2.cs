@@ -33,14 +33,14 @@ namespace LansaRia
             _Varizi = new TrhVarizi(FData.MiddleLayer);
             OpenDetail += new EventHandler(frmDocumentHeader_OpenDetail);
             GridList.gridMain.FilterApplied += new EventHandler(GridList_FilterApplied);
-            UGdiyOxWOM.ShowDesc2 = false;
+            branchCodeBox.ShowDesc2 = false;
             _DocumentCheque = new TrhDocumentCheque(FData.MiddleLayer);
             // This box is keyed by LocationID and shows BranchCode, with the second description
             // turned off above.
-            UGdiyOxWOM.MethodGetData = new SearchBox.OnMethodGetData(lookups.GetDocumentChequeData);
-            UGdiyOxWOM.SetDataGrid = new SearchBox.OnSetDataGrid(_DocumentCheque.SetDataGrid1);
-            UGdiyOxWOM.KeyFieldName = _DocumentCheque.LocationID.GridFieldName;
-            UGdiyOxWOM.Desc1FieldName = _DocumentCheque.BranchCode.GridFieldName;
+            branchCodeBox.MethodGetData = new SearchBox.OnMethodGetData(lookups.GetDocumentChequeData);
+            branchCodeBox.SetDataGrid = new SearchBox.OnSetDataGrid(_DocumentCheque.SetDataGrid1);
+            branchCodeBox.KeyFieldName = _DocumentCheque.LocationID.GridFieldName;
+            branchCodeBox.Desc1FieldName = _DocumentCheque.BranchCode.GridFieldName;
 
             // _operationclass must point at the receipt document before any AddRealation call,
             // because every binding below is registered on it.

@@ -147,7 +147,7 @@ namespace LansaRia
                                       _ReceiveDoc.Detail.BranchCode.Caption,
                                       _ReceiveDoc.Detail.BranchCode.Width) { ReadOnly=false,
                                       ColumnType = ColumnInfo.eColumnType.SearchableTextBox,
-                                      SearchBox = UGdiyOxWOM,AlloEditSearchBox=true  };
+                                      SearchBox = branchCodeBox,AlloEditSearchBox=true  };
             ciDetail.RelatedColumn.AddRange(new string[] { _ReceiveDoc.Detail.BankBranch.GridFieldName,
                                                         _ReceiveDoc.Detail.AccountCode.GridFieldName,
                                                         _ReceiveDoc.Detail.BankID.GridFieldName,

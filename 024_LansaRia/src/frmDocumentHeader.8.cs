@@ -86,7 +86,7 @@ namespace LansaRia
         /// <summary>Another tafsili chosen: its cheques' branches are listed anew.</summary>
         private void tafsiliBox_Selected(object sender, SearchFormOutputData e)
         {
-            UGdiyOxWOM.ReOpenDataTable = true;
+            branchCodeBox.ReOpenDataTable = true;
         }
 
         /// <summary>Another voucher type chosen: the bank columns follow the nature.</summary>
@@ -97,7 +97,7 @@ namespace LansaRia
 
         private void branchCodeBox_Showing(object sender)
         {
-            UGdiyOxWOM.MethodGetData = BranchCode;
+            branchCodeBox.MethodGetData = BranchCode;
         }
 
         /// <summary>The header's descriptions of the chosen way.</summary>

@@ -28,7 +28,7 @@ namespace LansaRia
         public CustomControls.CustomCheckBox DV5iib9l1t;
         public CustomControls.SearchBox G95iu4Ikyi;
         public CustomControls.SearchBox rWYiJPxK6L;
-        public CustomControls.SearchBox UGdiyOxWOM;
+        public CustomControls.SearchBox branchCodeBox;
         public CustomControls.CustomEdit l5Ricr5Pd6;
         public CustomControls.SearchBox _ucDetailDescId;
         public CustomControls.SearchBox KdsibEJmqQ;
@@ -103,7 +103,7 @@ namespace LansaRia
             this.DV5iib9l1t = new CustomControls.CustomCheckBox();
             this.G95iu4Ikyi = new CustomControls.SearchBox();
             this.rWYiJPxK6L = new CustomControls.SearchBox();
-            this.UGdiyOxWOM = new CustomControls.SearchBox();
+            this.branchCodeBox = new CustomControls.SearchBox();
             this.l5Ricr5Pd6 = new CustomControls.CustomEdit();
             this._ucDetailDescId = new CustomControls.SearchBox();
             this.KdsibEJmqQ = new CustomControls.SearchBox();
@@ -196,7 +196,7 @@ namespace LansaRia
             // there, such as ErrorGrid, splitterError and sbReferDet.
             this.uiPanel1Container.Controls.Add(this.IDGiZCvZVi);
             this.uiPanel1Container.Controls.Add(this.KdsibEJmqQ);
-            this.uiPanel1Container.Controls.Add(this.UGdiyOxWOM);
+            this.uiPanel1Container.Controls.Add(this.branchCodeBox);
             this.uiPanel1Container.Controls.Add(this.gO1igZytZx);
             this.uiPanel1Container.Controls.Add(this.TvmiwURSag);
             this.uiPanel1Container.Controls.Add(this.MBhishCL4b);
@@ -212,7 +212,7 @@ namespace LansaRia
             this.uiPanel1Container.Controls.SetChildIndex(this.splitterError, 0);
             this.uiPanel1Container.Controls.SetChildIndex(this.TvmiwURSag, 0);
             this.uiPanel1Container.Controls.SetChildIndex(this.gO1igZytZx, 0);
-            this.uiPanel1Container.Controls.SetChildIndex(this.UGdiyOxWOM, 0);
+            this.uiPanel1Container.Controls.SetChildIndex(this.branchCodeBox, 0);
             this.uiPanel1Container.Controls.SetChildIndex(this.KdsibEJmqQ, 0);
             this.uiPanel1Container.Controls.SetChildIndex(this.IDGiZCvZVi, 0);
             // The tab must stay the last child moved to index 0. As the fill-docked control, it
@@ -1167,54 +1167,54 @@ namespace LansaRia
             // Selected goes to TROrderReasonActId_SelectedRowEvent.
             this.rWYiJPxK6L.Selected += new CustomControls.SearchBox.OnSelected(this.TROrderReasonActId_SelectedRowEvent);
             // 
-            // UGdiyOxWOM
+            // branchCodeBox
             // 
-            this.UGdiyOxWOM.AllowChangeHeight = false;
-            this.UGdiyOxWOM.AllowOnlineSearch = true;
-            this.UGdiyOxWOM.BackColor = System.Drawing.Color.Transparent;
-            this.UGdiyOxWOM.ColorScheme = null;
-            this.UGdiyOxWOM.Desc1FieldName = null;
-            this.UGdiyOxWOM.Desc1Value = "";
-            this.UGdiyOxWOM.Desc1With = 100;
-            this.UGdiyOxWOM.Desc2FieldName = null;
-            this.UGdiyOxWOM.Desc2Value = "";
-            this.UGdiyOxWOM.Font = new System.Drawing.Font(BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(36744), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
-            this.UGdiyOxWOM.GridFont = new System.Drawing.Font(BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(36760), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
-            this.UGdiyOxWOM.GridShowMode = ((CustomControls.SearchBox.eGridShowMode)(0));
-            this.UGdiyOxWOM.InfoColumnValue = null;
-            this.UGdiyOxWOM.KeyFieldName = null;
-            this.UGdiyOxWOM.KeyValue = null;
-            this.UGdiyOxWOM.LabelPosition = CustomControls.Common.eLabelPosition.Top;
-            this.UGdiyOxWOM.LabelText = BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(36776);
-            this.UGdiyOxWOM.LabelVisable = false;
-            this.UGdiyOxWOM.Location = new System.Drawing.Point(331, 63);
-            this.UGdiyOxWOM.MethodGetData = null;
-            this.UGdiyOxWOM.MultiSelect = false;
-            this.UGdiyOxWOM.MultiSelectShowMode = ((CustomControls.SearchBox.eMultiSelectShowMode)(2));
-            this.UGdiyOxWOM.Name = BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(36786);
-            this.UGdiyOxWOM.NewRecordClass = null;
-            this.UGdiyOxWOM.RasSourceDate = null;
-            this.UGdiyOxWOM.ReadOnly = false;
-            this.UGdiyOxWOM.ReOpenDataTable = true;
-            this.UGdiyOxWOM.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
-            this.UGdiyOxWOM.SaveGridInfo = null;
-            this.UGdiyOxWOM.ShowDesc2 = true;
-            this.UGdiyOxWOM.ShowOpenFormButton = false;
-            this.UGdiyOxWOM.ShowRasPanel = false;
-            this.UGdiyOxWOM.Size = new System.Drawing.Size(238, 21);
-            this.UGdiyOxWOM.SpecifySelectedRow = true;
+            this.branchCodeBox.AllowChangeHeight = false;
+            this.branchCodeBox.AllowOnlineSearch = true;
+            this.branchCodeBox.BackColor = System.Drawing.Color.Transparent;
+            this.branchCodeBox.ColorScheme = null;
+            this.branchCodeBox.Desc1FieldName = null;
+            this.branchCodeBox.Desc1Value = "";
+            this.branchCodeBox.Desc1With = 100;
+            this.branchCodeBox.Desc2FieldName = null;
+            this.branchCodeBox.Desc2Value = "";
+            this.branchCodeBox.Font = new System.Drawing.Font(BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(36744), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
+            this.branchCodeBox.GridFont = new System.Drawing.Font(BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(36760), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
+            this.branchCodeBox.GridShowMode = ((CustomControls.SearchBox.eGridShowMode)(0));
+            this.branchCodeBox.InfoColumnValue = null;
+            this.branchCodeBox.KeyFieldName = null;
+            this.branchCodeBox.KeyValue = null;
+            this.branchCodeBox.LabelPosition = CustomControls.Common.eLabelPosition.Top;
+            this.branchCodeBox.LabelText = BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(36776);
+            this.branchCodeBox.LabelVisable = false;
+            this.branchCodeBox.Location = new System.Drawing.Point(331, 63);
+            this.branchCodeBox.MethodGetData = null;
+            this.branchCodeBox.MultiSelect = false;
+            this.branchCodeBox.MultiSelectShowMode = ((CustomControls.SearchBox.eMultiSelectShowMode)(2));
+            this.branchCodeBox.Name = BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(36786);
+            this.branchCodeBox.NewRecordClass = null;
+            this.branchCodeBox.RasSourceDate = null;
+            this.branchCodeBox.ReadOnly = false;
+            this.branchCodeBox.ReOpenDataTable = true;
+            this.branchCodeBox.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
+            this.branchCodeBox.SaveGridInfo = null;
+            this.branchCodeBox.ShowDesc2 = true;
+            this.branchCodeBox.ShowOpenFormButton = false;
+            this.branchCodeBox.ShowRasPanel = false;
+            this.branchCodeBox.Size = new System.Drawing.Size(238, 21);
+            this.branchCodeBox.SpecifySelectedRow = true;
             // TabIndex 28 puts this after the other lookups in uiPanel1Container.
-            this.UGdiyOxWOM.TabIndex = 28;
-            this.UGdiyOxWOM.Tag1 = null;
-            this.UGdiyOxWOM.TagSaveColumn = null;
+            this.branchCodeBox.TabIndex = 28;
+            this.branchCodeBox.Tag1 = null;
+            this.branchCodeBox.TagSaveColumn = null;
             TreeModeOption17.ChildDataMember = null;
             TreeModeOption17.ExpandColumnDataMember = null;
             TreeModeOption17.ParentDataMember = null;
-            this.UGdiyOxWOM.TreeModeOption = TreeModeOption17;
-            this.UGdiyOxWOM.Visible = false;
-            this.UGdiyOxWOM.VisualStyleManager = null;
+            this.branchCodeBox.TreeModeOption = TreeModeOption17;
+            this.branchCodeBox.Visible = false;
+            this.branchCodeBox.VisualStyleManager = null;
             // Showing goes to branchCodeBox_Showing.
-            this.UGdiyOxWOM.Showing += new CustomControls.SearchBox.OnShowing(this.branchCodeBox_Showing);
+            this.branchCodeBox.Showing += new CustomControls.SearchBox.OnShowing(this.branchCodeBox_Showing);
             // 
             // l5Ricr5Pd6
             // 
