@@ -309,8 +309,8 @@ namespace LansaRia
         {
             // Disposes this component before the base disposal runs, and only on an explicit
             // dispose, not during finalization.
-            if (disposing && xJve4nDey != null)
-                xJve4nDey.Dispose();
+            if (disposing && components != null)
+                components.Dispose();
             base.Dispose(disposing);
         }
     }

@@ -74,7 +74,7 @@ namespace LansaRia
         protected TrhRpWayDesc _RpWayDesc;
         protected TrhRecPayOrder _RecPay;
 
-        private IContainer xJve4nDey;
+        private IContainer components;
         protected SearchBox sbFifth;
         protected SearchBox sbTafsili;
         protected SearchBox sbvouchertype;
