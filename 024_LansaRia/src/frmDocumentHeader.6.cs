@@ -309,11 +309,11 @@ namespace LansaRia
 
         protected override void Dispose(bool disposing)
         {
-            // EPZU3ZRbnJ is disposed only on an explicit dispose, before the base form releases
+            // components is disposed only on an explicit dispose, before the base form releases
             // its own resources.
-            if (disposing && (EPZU3ZRbnJ != null))
+            if (disposing && (components != null))
             {
-                EPZU3ZRbnJ.Dispose();
+                components.Dispose();
             }
             base.Dispose(disposing);
         }

@@ -47,7 +47,7 @@ namespace LansaRia
 
         private DataTable dataTableAccTafsili;
 
-        private IContainer EPZU3ZRbnJ;
+        private IContainer components;
         private SearchBox sbVoucherType;
         private SearchBox sbBank;
         private SearchBox sbBranch;
