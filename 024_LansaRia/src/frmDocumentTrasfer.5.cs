@@ -208,9 +208,9 @@ namespace LansaRia
 
         protected override void Dispose( bool disposing )
         {
-            if( disposing && ( wdlMLxpDWB != null ) )
+            if( disposing && ( components != null ) )
             {
-                wdlMLxpDWB.Dispose();
+                components.Dispose();
             }
             base.Dispose( disposing );
         }

@@ -36,7 +36,7 @@ namespace LansaRia
         private DataTable VariziTable;
         private TrhBardasht _Bardasht;
 
-        private System.ComponentModel.IContainer wdlMLxpDWB;
+        private System.ComponentModel.IContainer components;
         private SearchBox sbSelectionReferType;
         private SearchBox sbReciverCoding;
         private SearchBox sbSenderCoding;
