@@ -215,7 +215,7 @@ declare @modName nvarchar(max)='" + (modName ?? "").Replace("'", "''") + @"'
 declare @newDelSinedName varchar(max)='" + (newDelSinedName ?? "").Replace("'", "''") + @"'
 
 ";
-			CustomException fi2_ = null;
+			CustomException backupError = null;
 			try {
 				string sMsg = string.Empty;
 				if (!ExecuteSqlCommand(comm, trn, out sMsg, null)) throw new CustomException("خطا در پشتیبان گیری از SignDoc :" + sMsg);
@@ -224,11 +224,11 @@ declare @newDelSinedName varchar(max)='" + (newDelSinedName ?? "").Replace("'", 
 				}
 			}
 			catch (Exception exp) {
-				if (exp is CustomException) fi2_ = (CustomException)exp;
-				else fi2_ = new CustomException(exp.Message, exp);
+				if (exp is CustomException) backupError = (CustomException)exp;
+				else backupError = new CustomException(exp.Message, exp);
 			}
 
-			return fi2_;
+			return backupError;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
