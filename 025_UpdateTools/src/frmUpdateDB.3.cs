@@ -197,7 +197,7 @@ namespace UpdateTools
                     return false;
                 }
             }
-            bool flag3 = true;
+            bool allCreated = true;
             msg = string.Empty;
             this.FreshProcessList();
             if ((this.progressBar1.Value + 1) <= this.progressBar1.Maximum)
@@ -245,10 +245,10 @@ namespace UpdateTools
                 catch (Exception exception2)
                 {
                     this.AddErrorLog("create", row3["indName"].ToString(), exception2.Message, cmdTXT, true);
-                    flag3 = false;
+                    allCreated = false;
                 }
             }
-            return flag3;
+            return allCreated;
         }
 
         /// <summary>
