@@ -369,8 +369,8 @@ namespace UpdateTools
                 FData.MiddleLayer.SetConnectionInfo(tran, FData.SessionId, openCon, "Commit Tran", ref msg);
 
                 // 更新_DB_VERSION
-                string text2 = "/* XXXaVSPc */ UPDATE _DB_VERSION SET Version='" + label14.Text.Trim().Replace("'", "''") + "',_cUpdateDate=convert(nvarchar, GETDATE(), 111)+' '+cast(LEFT(CONVERT(nvarchar, GETDATE(), 108),5) as nvarchar) WHERE Program='E10'";
-                bool UpdateVarsionResult = ExecuteVersionSql(text2, tran, out SetupResult, openCon);
+                string versionSql = "/* XXXaVSPc */ UPDATE _DB_VERSION SET Version='" + label14.Text.Trim().Replace("'", "''") + "',_cUpdateDate=convert(nvarchar, GETDATE(), 111)+' '+cast(LEFT(CONVERT(nvarchar, GETDATE(), 108),5) as nvarchar) WHERE Program='E10'";
+                bool UpdateVarsionResult = ExecuteVersionSql(versionSql, tran, out SetupResult, openCon);
                 if (!UpdateVarsionResult)
                 {
                     tran.Rollback();
