@@ -167,8 +167,7 @@ namespace LansaRia
             // it uses the filter just rebuilt by CheckVoucherSearch.
             sbVoucherNature.MethodGetData = delegate
             {
-                DataTable dt = _VoucherNature.GetData(miVoucherNature);
-                return dt;
+                return _VoucherNature.GetData(miVoucherNature);
             };
             sbVoucherNature.SetDataGrid = _VoucherNature.SetDataGrid1;
             sbVoucherNature.KeyFieldName = _VoucherNature.KeyFieldName;
@@ -189,8 +188,7 @@ namespace LansaRia
             {
                 // Like the nature search, this reads miVoucherType at run time, after it has been
                 // rebuilt for the current kind and nature.
-                DataTable dt = _VoucherType.GetData(miVoucherType);
-                return dt;
+                return _VoucherType.GetData(miVoucherType);
             };
             sbVoucherType.SetDataGrid = _VoucherType.SetDataGrid1;
             sbVoucherType.KeyFieldName = _VoucherType.KeyFieldName;
@@ -365,8 +363,7 @@ namespace LansaRia
             _mi.Filters.AddManualFilters("IsForDocumentDescField", "True", FilterInfo.eOperationType.IDEqual);
             sbRpWayDesc.MethodGetData = delegate
             {
-                DataTable dt = _RpWayDesc.GetData(_mi);
-                return dt;
+                return _RpWayDesc.GetData(_mi);
             };
             sbRpWayDesc.SetDataGrid = _RpWayDesc.SetDataGrid1;
             sbRpWayDesc.KeyFieldName = _RpWayDesc.KeyFieldName;
@@ -401,8 +398,7 @@ namespace LansaRia
             _mi.Filters.AddManualFilters("IsForDetailDescField", "True", FilterInfo.eOperationType.IDEqual);
             sbDescription.MethodGetData = delegate
             {
-                DataTable dt = _RpWayDesc.GetData(_mi);
-                return dt;
+                return _RpWayDesc.GetData(_mi);
             };
             sbDescription.SetDataGrid = _RpWayDesc.SetDataGrid1;
             sbDescription.KeyFieldName = _RpWayDesc.KeyFieldName;
@@ -419,8 +415,7 @@ namespace LansaRia
             _mi.Filters.AddManualFilters("IsForNoteDescField", "True", FilterInfo.eOperationType.IDEqual);
             sbDetailFilter.MethodGetData = delegate
             {
-                DataTable dt = _RpWayDesc.GetData(_mi);
-                return dt;
+                return _RpWayDesc.GetData(_mi);
             };
             sbDetailFilter.SetDataGrid = _RpWayDesc.SetDataGrid1;
             sbDetailFilter.KeyFieldName = _RpWayDesc.KeyFieldName;
@@ -456,8 +451,7 @@ namespace LansaRia
                 // The subsidiary filter is removed on each load, so the order list is not narrowed
                 // by a subsidiary filter added elsewhere.
                 _methodinfo.Filters.RemoveFilters("SubsidiaryIDField");
-                DataTable dt = this._PayOrder.GetData(this._methodinfo);
-                return dt;
+                return this._PayOrder.GetData(this._methodinfo);
             };
         }
 

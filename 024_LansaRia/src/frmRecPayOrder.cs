@@ -188,8 +188,7 @@ namespace LansaRia
             // kind, each through its own AccTafsili instance.
             sbBankAccount.MethodGetData = _ =>
             {
-                var vResult = _TafsiliTemp4.GetData((TBaseOperation.ERefType)vTrhTEmp.BankAccTfsType.Value, false);
-                return vResult;
+                return _TafsiliTemp4.GetData((TBaseOperation.ERefType)vTrhTEmp.BankAccTfsType.Value, false);
             };
             sbBankAccount.SetDataGrid = this._TafsiliTemp4.SetDataGrid1;
             sbBankAccount.KeyFieldName = _TafsiliTemp4.KeyFieldName;
@@ -212,8 +211,7 @@ namespace LansaRia
             _TafsiliTemp5 = new AccTafsili(FData.MiddleLayer);
             sbToBankAccount.MethodGetData = _ =>
             {
-                var vResult = _TafsiliTemp5.GetData((TBaseOperation.ERefType)vTrhTEmp.BankAccTfsType.Value, false);
-                return vResult;
+                return _TafsiliTemp5.GetData((TBaseOperation.ERefType)vTrhTEmp.BankAccTfsType.Value, false);
             };
             sbToBankAccount.SetDataGrid = this._TafsiliTemp5.SetDataGrid1;
             sbToBankAccount.KeyFieldName = _TafsiliTemp5.KeyFieldName;
