@@ -77,8 +77,8 @@ namespace LansaRia
             _operationclass.AddRealation(_ReceiveDoc.VoucherDesc, f9ciMXug6d, "");
             _operationclass.AddRealation(_ReceiveDoc.VoucherNumber, txtVoucherNumber, "");
             _operationclass.AddRealation(_ReceiveDoc.AccVoucherNum, l5Ricr5Pd6, "");
-            _operationclass.AddRealation(_ReceiveDoc.VoucherIdentityId, G95iu4Ikyi, "");
-            _operationclass.AddRealation(_ReceiveDoc.VoucherIdentityDesc, G95iu4Ikyi, "");
+            _operationclass.AddRealation(_ReceiveDoc.VoucherIdentityId, voucherIdentityBox, "");
+            _operationclass.AddRealation(_ReceiveDoc.VoucherIdentityDesc, voucherIdentityBox, "");
             _operationclass.AddRealation(_ReceiveDoc.VoucherNature, rWYiJPxK6L, "");
             _operationclass.AddRealation(_ReceiveDoc.VoucherNatureDesc, rWYiJPxK6L, "");
             _operationclass.AddRealation(_ReceiveDoc.CurrencyRate, EcEiVks1IP, "");
@@ -160,10 +160,10 @@ namespace LansaRia
             aqDiKqp3nW.Desc1FieldName = _CashierCurrency.CashierFullName.GridFieldName;
 
             _VoucherIdentity = new ComVoucherIdentity(FData.MiddleLayer);
-            G95iu4Ikyi.MethodGetData = new SearchBox.OnMethodGetData(lookups.GetVoucherIdentityData);
-            G95iu4Ikyi.SetDataGrid = new SearchBox.OnSetDataGrid(_VoucherIdentity.SetDataGrid1);
-            G95iu4Ikyi.KeyFieldName = _VoucherIdentity.KeyFieldName;
-            G95iu4Ikyi.Desc1FieldName = _VoucherIdentity.VoucherIdentityDesc.GridFieldName;
+            voucherIdentityBox.MethodGetData = new SearchBox.OnMethodGetData(lookups.GetVoucherIdentityData);
+            voucherIdentityBox.SetDataGrid = new SearchBox.OnSetDataGrid(_VoucherIdentity.SetDataGrid1);
+            voucherIdentityBox.KeyFieldName = _VoucherIdentity.KeyFieldName;
+            voucherIdentityBox.Desc1FieldName = _VoucherIdentity.VoucherIdentityDesc.GridFieldName;
 
             _VoucherNature = new CommonInfo(FData.MiddleLayer, CommonInfo.TCommonType.VoucherNature);
             rWYiJPxK6L.MethodGetData = new SearchBox.OnMethodGetData(lookups.GetVoucherNatureData);

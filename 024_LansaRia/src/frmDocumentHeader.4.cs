@@ -88,7 +88,7 @@ namespace LansaRia
                     SetForRecPayOrder(false, false, false, false, false, false);
                 // A new voucher defaults to nature 53 and voucher identity 1.
                 rWYiJPxK6L.KeyValue = 53;
-                G95iu4Ikyi.KeyValue = 1;
+                voucherIdentityBox.KeyValue = 1;
                 VariziTable.Rows.Clear();
                 WbHiSBfp2M.stringGrid.DataSource = VariziTable;
                 WbHiSBfp2M.stringGrid.ShowColumn(CustomControls.StringGrid.eShowColumnType.Previous);
@@ -166,7 +166,7 @@ namespace LansaRia
         {
             if (e.SelectRowCount > 0)
             {
-                G95iu4Ikyi.KeyValue = e.SelectRow.Rows[0]["ID"];
+                voucherIdentityBox.KeyValue = e.SelectRow.Rows[0]["ID"];
                 RPWayBox.ClearAllField();
                 SetVisibleBankFields();
             }
@@ -434,7 +434,7 @@ namespace LansaRia
         {
             // Numbering needs a voucher identity greater than 0. Without one, the user gets a
             // message and the base numbering never runs.
-            if (Convert.ToInt32(G95iu4Ikyi.KeyValue) <= 0)
+            if (Convert.ToInt32(voucherIdentityBox.KeyValue) <= 0)
             {
                 FData.MiddleLayer.MessageCenter.ShowMessage("Voucher identity is not selected.", false);
                 return;
@@ -445,7 +445,7 @@ namespace LansaRia
         [MethodImpl(MethodImplOptions.NoInlining)]
         protected override Nullable<int> GetVoucherIdentityForNumbering()
         {
-            return Convert.ToInt32(G95iu4Ikyi.KeyValue);
+            return Convert.ToInt32(voucherIdentityBox.KeyValue);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]

@@ -26,7 +26,7 @@ namespace LansaRia
         public CustomControls.CustomEdit f9ciMXug6d;
         public CustomControls.CustomEdit NNoiUFZoxi;
         public CustomControls.CustomCheckBox DV5iib9l1t;
-        public CustomControls.SearchBox G95iu4Ikyi;
+        public CustomControls.SearchBox voucherIdentityBox;
         public CustomControls.SearchBox rWYiJPxK6L;
         public CustomControls.SearchBox branchCodeBox;
         public CustomControls.CustomEdit l5Ricr5Pd6;
@@ -101,7 +101,7 @@ namespace LansaRia
             this.f9ciMXug6d = new CustomControls.CustomEdit();
             this.NNoiUFZoxi = new CustomControls.CustomEdit();
             this.DV5iib9l1t = new CustomControls.CustomCheckBox();
-            this.G95iu4Ikyi = new CustomControls.SearchBox();
+            this.voucherIdentityBox = new CustomControls.SearchBox();
             this.rWYiJPxK6L = new CustomControls.SearchBox();
             this.branchCodeBox = new CustomControls.SearchBox();
             this.l5Ricr5Pd6 = new CustomControls.CustomEdit();
@@ -360,7 +360,7 @@ namespace LansaRia
             this.tpHeader.Controls.Add(this._ucDetailDescId);
             this.tpHeader.Controls.Add(this.l5Ricr5Pd6);
             this.tpHeader.Controls.Add(this.rWYiJPxK6L);
-            this.tpHeader.Controls.Add(this.G95iu4Ikyi);
+            this.tpHeader.Controls.Add(this.voucherIdentityBox);
             this.tpHeader.Controls.Add(this.DV5iib9l1t);
             this.tpHeader.Controls.Add(this.aqDiKqp3nW);
             this.tpHeader.Controls.Add(this.RPWayBox);
@@ -390,7 +390,7 @@ namespace LansaRia
             this.tpHeader.Controls.SetChildIndex(this.txtReferNumber, 0);
             this.tpHeader.Controls.SetChildIndex(this.txtVoucherNumber, 0);
             this.tpHeader.Controls.SetChildIndex(this.dpReferDate, 0);
-            this.tpHeader.Controls.SetChildIndex(this.G95iu4Ikyi, 0);
+            this.tpHeader.Controls.SetChildIndex(this.voucherIdentityBox, 0);
             this.tpHeader.Controls.SetChildIndex(this.rWYiJPxK6L, 0);
             this.tpHeader.Controls.SetChildIndex(this.l5Ricr5Pd6, 0);
             this.tpHeader.Controls.SetChildIndex(this._ucDetailDescId, 0);
@@ -1069,55 +1069,55 @@ namespace LansaRia
             this.DV5iib9l1t.VisualStyle = Janus.Windows.UI.VisualStyle.Office2007;
             this.DV5iib9l1t.CheckedChanged += new System.EventHandler(this.chkTazminiWithoutDate_CheckedChanged);
             // 
-            // G95iu4Ikyi
+            // voucherIdentityBox
             // 
-            this.G95iu4Ikyi.AllowChangeHeight = false;
-            this.G95iu4Ikyi.AllowOnlineSearch = true;
-            this.G95iu4Ikyi.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.G95iu4Ikyi.BackColor = System.Drawing.Color.Transparent;
-            this.G95iu4Ikyi.ColorScheme = null;
-            this.G95iu4Ikyi.Desc1FieldName = null;
-            this.G95iu4Ikyi.Desc1Value = "";
-            this.G95iu4Ikyi.Desc1With = 12;
-            this.G95iu4Ikyi.Desc2FieldName = null;
-            this.G95iu4Ikyi.Desc2Value = "";
-            this.G95iu4Ikyi.Font = new System.Drawing.Font(BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(36588), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
-            this.G95iu4Ikyi.GridFont = new System.Drawing.Font(BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(36604), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
-            this.G95iu4Ikyi.GridShowMode = ((CustomControls.SearchBox.eGridShowMode)(0));
-            this.G95iu4Ikyi.InfoColumnValue = null;
-            this.G95iu4Ikyi.KeyFieldName = null;
-            this.G95iu4Ikyi.KeyValue = null;
-            this.G95iu4Ikyi.LabelPosition = CustomControls.Common.eLabelPosition.Top;
-            this.G95iu4Ikyi.LabelText = BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(36620);
-            this.G95iu4Ikyi.LabelVisable = true;
-            this.G95iu4Ikyi.Location = new System.Drawing.Point(417, 55);
-            this.G95iu4Ikyi.MethodGetData = null;
-            this.G95iu4Ikyi.MultiSelect = false;
-            this.G95iu4Ikyi.MultiSelectShowMode = ((CustomControls.SearchBox.eMultiSelectShowMode)(2));
-            this.G95iu4Ikyi.Name = BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(36630);
-            this.G95iu4Ikyi.NewRecordClass = null;
-            this.G95iu4Ikyi.RasSourceDate = null;
-            this.G95iu4Ikyi.ReadOnly = false;
-            this.G95iu4Ikyi.ReOpenDataTable = false;
-            this.G95iu4Ikyi.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
-            this.G95iu4Ikyi.SaveGridInfo = null;
-            this.G95iu4Ikyi.ShowDesc2 = false;
-            this.G95iu4Ikyi.ShowOpenFormButton = false;
-            this.G95iu4Ikyi.ShowRasPanel = false;
+            this.voucherIdentityBox.AllowChangeHeight = false;
+            this.voucherIdentityBox.AllowOnlineSearch = true;
+            this.voucherIdentityBox.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.voucherIdentityBox.BackColor = System.Drawing.Color.Transparent;
+            this.voucherIdentityBox.ColorScheme = null;
+            this.voucherIdentityBox.Desc1FieldName = null;
+            this.voucherIdentityBox.Desc1Value = "";
+            this.voucherIdentityBox.Desc1With = 12;
+            this.voucherIdentityBox.Desc2FieldName = null;
+            this.voucherIdentityBox.Desc2Value = "";
+            this.voucherIdentityBox.Font = new System.Drawing.Font(BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(36588), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
+            this.voucherIdentityBox.GridFont = new System.Drawing.Font(BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(36604), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
+            this.voucherIdentityBox.GridShowMode = ((CustomControls.SearchBox.eGridShowMode)(0));
+            this.voucherIdentityBox.InfoColumnValue = null;
+            this.voucherIdentityBox.KeyFieldName = null;
+            this.voucherIdentityBox.KeyValue = null;
+            this.voucherIdentityBox.LabelPosition = CustomControls.Common.eLabelPosition.Top;
+            this.voucherIdentityBox.LabelText = BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(36620);
+            this.voucherIdentityBox.LabelVisable = true;
+            this.voucherIdentityBox.Location = new System.Drawing.Point(417, 55);
+            this.voucherIdentityBox.MethodGetData = null;
+            this.voucherIdentityBox.MultiSelect = false;
+            this.voucherIdentityBox.MultiSelectShowMode = ((CustomControls.SearchBox.eMultiSelectShowMode)(2));
+            this.voucherIdentityBox.Name = BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(36630);
+            this.voucherIdentityBox.NewRecordClass = null;
+            this.voucherIdentityBox.RasSourceDate = null;
+            this.voucherIdentityBox.ReadOnly = false;
+            this.voucherIdentityBox.ReOpenDataTable = false;
+            this.voucherIdentityBox.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
+            this.voucherIdentityBox.SaveGridInfo = null;
+            this.voucherIdentityBox.ShowDesc2 = false;
+            this.voucherIdentityBox.ShowOpenFormButton = false;
+            this.voucherIdentityBox.ShowRasPanel = false;
             // A 32-pixel lookup with Desc1With 12 leaves about 20 pixels for the key.
-            this.G95iu4Ikyi.Size = new System.Drawing.Size(32, 21);
-            this.G95iu4Ikyi.SpecifySelectedRow = true;
-            this.G95iu4Ikyi.TabIndex = 24;
-            this.G95iu4Ikyi.Tag1 = null;
-            this.G95iu4Ikyi.TagSaveColumn = null;
+            this.voucherIdentityBox.Size = new System.Drawing.Size(32, 21);
+            this.voucherIdentityBox.SpecifySelectedRow = true;
+            this.voucherIdentityBox.TabIndex = 24;
+            this.voucherIdentityBox.Tag1 = null;
+            this.voucherIdentityBox.TagSaveColumn = null;
             TreeModeOption37.ChildDataMember = null;
             TreeModeOption37.ExpandColumnDataMember = null;
             TreeModeOption37.ParentDataMember = null;
-            this.G95iu4Ikyi.TreeModeOption = TreeModeOption37;
-            this.G95iu4Ikyi.Visible = false;
-            this.G95iu4Ikyi.VisualStyleManager = null;
+            this.voucherIdentityBox.TreeModeOption = TreeModeOption37;
+            this.voucherIdentityBox.Visible = false;
+            this.voucherIdentityBox.VisualStyleManager = null;
             // Selected goes to cboBankName_SelectedRowEvent even though the box starts hidden.
-            this.G95iu4Ikyi.Selected += new CustomControls.SearchBox.OnSelected(this.cboBankName_SelectedRowEvent);
+            this.voucherIdentityBox.Selected += new CustomControls.SearchBox.OnSelected(this.cboBankName_SelectedRowEvent);
             // 
             // rWYiJPxK6L
             // 
