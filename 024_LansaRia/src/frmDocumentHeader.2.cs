@@ -79,8 +79,8 @@ namespace LansaRia
             _operationclass.AddRealation(_ReceiveDoc.AccVoucherNum, l5Ricr5Pd6, "");
             _operationclass.AddRealation(_ReceiveDoc.VoucherIdentityId, voucherIdentityBox, "");
             _operationclass.AddRealation(_ReceiveDoc.VoucherIdentityDesc, voucherIdentityBox, "");
-            _operationclass.AddRealation(_ReceiveDoc.VoucherNature, rWYiJPxK6L, "");
-            _operationclass.AddRealation(_ReceiveDoc.VoucherNatureDesc, rWYiJPxK6L, "");
+            _operationclass.AddRealation(_ReceiveDoc.VoucherNature, voucherNatureBox, "");
+            _operationclass.AddRealation(_ReceiveDoc.VoucherNatureDesc, voucherNatureBox, "");
             _operationclass.AddRealation(_ReceiveDoc.CurrencyRate, EcEiVks1IP, "");
             _operationclass.AddRealation(_ReceiveDoc.CashMab, acgiqTOZOB, "");
 
@@ -166,10 +166,10 @@ namespace LansaRia
             voucherIdentityBox.Desc1FieldName = _VoucherIdentity.VoucherIdentityDesc.GridFieldName;
 
             _VoucherNature = new CommonInfo(FData.MiddleLayer, CommonInfo.TCommonType.VoucherNature);
-            rWYiJPxK6L.MethodGetData = new SearchBox.OnMethodGetData(lookups.GetVoucherNatureData);
-            rWYiJPxK6L.SetDataGrid = new SearchBox.OnSetDataGrid(_VoucherNature.SetDataGrid1);
-            rWYiJPxK6L.KeyFieldName = _VoucherNature.KeyFieldName;
-            rWYiJPxK6L.Desc1FieldName = _VoucherNature.CommonDesc.GridFieldName;
+            voucherNatureBox.MethodGetData = new SearchBox.OnMethodGetData(lookups.GetVoucherNatureData);
+            voucherNatureBox.SetDataGrid = new SearchBox.OnSetDataGrid(_VoucherNature.SetDataGrid1);
+            voucherNatureBox.KeyFieldName = _VoucherNature.KeyFieldName;
+            voucherNatureBox.Desc1FieldName = _VoucherNature.CommonDesc.GridFieldName;
 
             // The pay-order box gets a grid layout and key fields but no MethodGetData in this
             // method. Its rows must be supplied elsewhere before it can list anything.

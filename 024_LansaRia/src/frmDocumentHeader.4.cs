@@ -87,7 +87,7 @@ namespace LansaRia
                 if(RPWayBox.KeyValue.ToInt() == 0)
                     SetForRecPayOrder(false, false, false, false, false, false);
                 // A new voucher defaults to nature 53 and voucher identity 1.
-                rWYiJPxK6L.KeyValue = 53;
+                voucherNatureBox.KeyValue = 53;
                 voucherIdentityBox.KeyValue = 1;
                 VariziTable.Rows.Clear();
                 WbHiSBfp2M.stringGrid.DataSource = VariziTable;
@@ -175,9 +175,9 @@ namespace LansaRia
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void SetVisibleBankFields()
         {
-            if (rWYiJPxK6L.KeyValue != DBNull.Value)
+            if (voucherNatureBox.KeyValue != DBNull.Value)
             {
-                int VoucherNature = Convert.ToInt32(rWYiJPxK6L.KeyValue);
+                int VoucherNature = Convert.ToInt32(voucherNatureBox.KeyValue);
                 // Voucher nature 54 hides the account, branch and bank-description columns, and
                 // every other nature shows them. A DBNull nature leaves the columns unchanged.
                 DetailGrid.stringGrid[_ReceiveDoc.Detail.AccountCode.GridFieldName].Visable = VoucherNature != 54;
@@ -375,7 +375,7 @@ namespace LansaRia
             // The guarantee-without-date flag is sent only while its checkbox is visible and only
             // for reason 62. Otherwise it is always false.
             if (DV5iib9l1t.Visible)
-                _ReceiveDoc.IsTazminiWithoutDate = Convert.ToInt32(rWYiJPxK6L.KeyValue) == 62 && DV5iib9l1t.Checked;
+                _ReceiveDoc.IsTazminiWithoutDate = Convert.ToInt32(voucherNatureBox.KeyValue) == 62 && DV5iib9l1t.Checked;
             else
                 _ReceiveDoc.IsTazminiWithoutDate = false;
 

@@ -53,7 +53,7 @@ namespace LansaRia
         /// </summary>
         protected int GetTazminiAccountId()
         {
-            if (voucherTypeBox.KeyValue.ToInt().ExistIN(53, 54) && rWYiJPxK6L.KeyValue.ToInt() == 62)
+            if (voucherTypeBox.KeyValue.ToInt().ExistIN(53, 54) && voucherNatureBox.KeyValue.ToInt() == 62)
             {
                 DataTable dt = aqDiKqp3nW.GetSelectRows();
                 if (dt != null && dt.Rows.Count > 0)
@@ -70,7 +70,7 @@ namespace LansaRia
         /// </summary>
         protected bool HasCashMoeenTafsili(bool AfterRefresh)
         {
-            if (voucherTypeBox.KeyValue.ToInt().ExistIN(53, 54) && rWYiJPxK6L.KeyValue.ToInt() == 62)
+            if (voucherTypeBox.KeyValue.ToInt().ExistIN(53, 54) && voucherNatureBox.KeyValue.ToInt() == 62)
             {
                 // Before a refresh the flag comes from the selected lookup row, where 53 and 54
                 // read different columns. After a refresh it comes from the top grid row, which
@@ -147,8 +147,8 @@ namespace LansaRia
                 SetForRecPayOrder(true, !e.SelectRow.Rows[0]["PayOrderManual"].ToBoolDBNULL(), false, false, false, false);
                 aqDiKqp3nW.KeyValue = e.SelectRow.Rows[0]["ManualId"];
                 aqDiKqp3nW.Desc1Value = e.SelectRow.Rows[0]["ManualDesc"].ToStringDBNULL();
-                rWYiJPxK6L.KeyValue = e.SelectRow.Rows[0]["DocTypeID"];
-                rWYiJPxK6L.Desc1Value = e.SelectRow.Rows[0]["VocDesc"].ToStringDBNULL();
+                voucherNatureBox.KeyValue = e.SelectRow.Rows[0]["DocTypeID"];
+                voucherNatureBox.Desc1Value = e.SelectRow.Rows[0]["VocDesc"].ToStringDBNULL();
                 RPWayBox.Desc1Value = e.SelectRow.Rows[0]["LocalDesc"].ToStringDBNULL();
                 RPWayBox.Desc2Value = e.SelectRow.Rows[0]["colKolCode"].ToStringDBNULL();
                 RPWayBox.KeyValue = e.SelectRow.Rows[0]["LocalID"];
@@ -209,7 +209,7 @@ namespace LansaRia
             DetailGrid.AllowNewRecord = (!IsRecPayOrder) || ManualCheck;
             voucherTypeBox.Enabled = !IsRecPayOrder;
             aqDiKqp3nW.Enabled = !IsRecPayOrder;
-            rWYiJPxK6L.Enabled = !IsRecPayOrder;
+            voucherNatureBox.Enabled = !IsRecPayOrder;
             RPWayBox.Enabled = !IsRecPayOrder;
             tafsiliBox.Enabled = !IsRecPayOrder && EnableTafsili;
             FifthBox.Enabled = !IsRecPayOrder && EnableFifth;
@@ -280,7 +280,7 @@ namespace LansaRia
 
         private void GridTop_CurrentSelectRowChanged(DataRow dr)
         {
-            VoucherNatureAct(rWYiJPxK6L.KeyValue.ToInt());
+            VoucherNatureAct(voucherNatureBox.KeyValue.ToInt());
             // An empty selection opens pay order 0.
             OpenRP(dr == null ? 0 : dr[_PayOrder.RecPayOrderId.GridFieldName].ToInt());
         }

@@ -27,7 +27,7 @@ namespace LansaRia
         public CustomControls.CustomEdit NNoiUFZoxi;
         public CustomControls.CustomCheckBox DV5iib9l1t;
         public CustomControls.SearchBox voucherIdentityBox;
-        public CustomControls.SearchBox rWYiJPxK6L;
+        public CustomControls.SearchBox voucherNatureBox;
         public CustomControls.SearchBox branchCodeBox;
         public CustomControls.CustomEdit l5Ricr5Pd6;
         public CustomControls.SearchBox _ucDetailDescId;
@@ -102,7 +102,7 @@ namespace LansaRia
             this.NNoiUFZoxi = new CustomControls.CustomEdit();
             this.DV5iib9l1t = new CustomControls.CustomCheckBox();
             this.voucherIdentityBox = new CustomControls.SearchBox();
-            this.rWYiJPxK6L = new CustomControls.SearchBox();
+            this.voucherNatureBox = new CustomControls.SearchBox();
             this.branchCodeBox = new CustomControls.SearchBox();
             this.l5Ricr5Pd6 = new CustomControls.CustomEdit();
             this._ucDetailDescId = new CustomControls.SearchBox();
@@ -359,7 +359,7 @@ namespace LansaRia
             this.tpHeader.Controls.Add(this.w4Ui7hhAS8);
             this.tpHeader.Controls.Add(this._ucDetailDescId);
             this.tpHeader.Controls.Add(this.l5Ricr5Pd6);
-            this.tpHeader.Controls.Add(this.rWYiJPxK6L);
+            this.tpHeader.Controls.Add(this.voucherNatureBox);
             this.tpHeader.Controls.Add(this.voucherIdentityBox);
             this.tpHeader.Controls.Add(this.DV5iib9l1t);
             this.tpHeader.Controls.Add(this.aqDiKqp3nW);
@@ -391,7 +391,7 @@ namespace LansaRia
             this.tpHeader.Controls.SetChildIndex(this.txtVoucherNumber, 0);
             this.tpHeader.Controls.SetChildIndex(this.dpReferDate, 0);
             this.tpHeader.Controls.SetChildIndex(this.voucherIdentityBox, 0);
-            this.tpHeader.Controls.SetChildIndex(this.rWYiJPxK6L, 0);
+            this.tpHeader.Controls.SetChildIndex(this.voucherNatureBox, 0);
             this.tpHeader.Controls.SetChildIndex(this.l5Ricr5Pd6, 0);
             this.tpHeader.Controls.SetChildIndex(this._ucDetailDescId, 0);
             this.tpHeader.Controls.SetChildIndex(this.w4Ui7hhAS8, 0);
@@ -1119,53 +1119,53 @@ namespace LansaRia
             // Selected goes to cboBankName_SelectedRowEvent even though the box starts hidden.
             this.voucherIdentityBox.Selected += new CustomControls.SearchBox.OnSelected(this.cboBankName_SelectedRowEvent);
             // 
-            // rWYiJPxK6L
+            // voucherNatureBox
             // 
-            this.rWYiJPxK6L.AllowChangeHeight = false;
-            this.rWYiJPxK6L.AllowOnlineSearch = true;
-            this.rWYiJPxK6L.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.rWYiJPxK6L.BackColor = System.Drawing.Color.Transparent;
-            this.rWYiJPxK6L.ColorScheme = null;
-            this.rWYiJPxK6L.Desc1FieldName = null;
-            this.rWYiJPxK6L.Desc1Value = "";
-            this.rWYiJPxK6L.Desc1With = 60;
-            this.rWYiJPxK6L.Desc2FieldName = null;
-            this.rWYiJPxK6L.Desc2Value = "";
-            this.rWYiJPxK6L.Font = new System.Drawing.Font(BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(36668), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
-            this.rWYiJPxK6L.GridFont = new System.Drawing.Font(BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(36684), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
-            this.rWYiJPxK6L.GridShowMode = ((CustomControls.SearchBox.eGridShowMode)(0));
-            this.rWYiJPxK6L.InfoColumnValue = null;
-            this.rWYiJPxK6L.KeyFieldName = null;
-            this.rWYiJPxK6L.KeyValue = null;
-            this.rWYiJPxK6L.LabelPosition = CustomControls.Common.eLabelPosition.Top;
-            this.rWYiJPxK6L.LabelText = BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(36700);
-            this.rWYiJPxK6L.LabelVisable = true;
-            this.rWYiJPxK6L.Location = new System.Drawing.Point(979, 30);
-            this.rWYiJPxK6L.MethodGetData = null;
-            this.rWYiJPxK6L.MultiSelect = false;
-            this.rWYiJPxK6L.MultiSelectShowMode = ((CustomControls.SearchBox.eMultiSelectShowMode)(2));
-            this.rWYiJPxK6L.Name = BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(36710);
-            this.rWYiJPxK6L.NewRecordClass = null;
-            this.rWYiJPxK6L.RasSourceDate = null;
-            this.rWYiJPxK6L.ReadOnly = false;
-            this.rWYiJPxK6L.ReOpenDataTable = false;
-            this.rWYiJPxK6L.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
-            this.rWYiJPxK6L.SaveGridInfo = null;
-            this.rWYiJPxK6L.ShowDesc2 = false;
-            this.rWYiJPxK6L.ShowOpenFormButton = false;
-            this.rWYiJPxK6L.ShowRasPanel = false;
-            this.rWYiJPxK6L.Size = new System.Drawing.Size(80, 21);
-            this.rWYiJPxK6L.SpecifySelectedRow = true;
-            this.rWYiJPxK6L.TabIndex = 4;
-            this.rWYiJPxK6L.Tag1 = null;
-            this.rWYiJPxK6L.TagSaveColumn = null;
+            this.voucherNatureBox.AllowChangeHeight = false;
+            this.voucherNatureBox.AllowOnlineSearch = true;
+            this.voucherNatureBox.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.voucherNatureBox.BackColor = System.Drawing.Color.Transparent;
+            this.voucherNatureBox.ColorScheme = null;
+            this.voucherNatureBox.Desc1FieldName = null;
+            this.voucherNatureBox.Desc1Value = "";
+            this.voucherNatureBox.Desc1With = 60;
+            this.voucherNatureBox.Desc2FieldName = null;
+            this.voucherNatureBox.Desc2Value = "";
+            this.voucherNatureBox.Font = new System.Drawing.Font(BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(36668), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
+            this.voucherNatureBox.GridFont = new System.Drawing.Font(BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(36684), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
+            this.voucherNatureBox.GridShowMode = ((CustomControls.SearchBox.eGridShowMode)(0));
+            this.voucherNatureBox.InfoColumnValue = null;
+            this.voucherNatureBox.KeyFieldName = null;
+            this.voucherNatureBox.KeyValue = null;
+            this.voucherNatureBox.LabelPosition = CustomControls.Common.eLabelPosition.Top;
+            this.voucherNatureBox.LabelText = BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(36700);
+            this.voucherNatureBox.LabelVisable = true;
+            this.voucherNatureBox.Location = new System.Drawing.Point(979, 30);
+            this.voucherNatureBox.MethodGetData = null;
+            this.voucherNatureBox.MultiSelect = false;
+            this.voucherNatureBox.MultiSelectShowMode = ((CustomControls.SearchBox.eMultiSelectShowMode)(2));
+            this.voucherNatureBox.Name = BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(36710);
+            this.voucherNatureBox.NewRecordClass = null;
+            this.voucherNatureBox.RasSourceDate = null;
+            this.voucherNatureBox.ReadOnly = false;
+            this.voucherNatureBox.ReOpenDataTable = false;
+            this.voucherNatureBox.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
+            this.voucherNatureBox.SaveGridInfo = null;
+            this.voucherNatureBox.ShowDesc2 = false;
+            this.voucherNatureBox.ShowOpenFormButton = false;
+            this.voucherNatureBox.ShowRasPanel = false;
+            this.voucherNatureBox.Size = new System.Drawing.Size(80, 21);
+            this.voucherNatureBox.SpecifySelectedRow = true;
+            this.voucherNatureBox.TabIndex = 4;
+            this.voucherNatureBox.Tag1 = null;
+            this.voucherNatureBox.TagSaveColumn = null;
             TreeModeOption38.ChildDataMember = null;
             TreeModeOption38.ExpandColumnDataMember = null;
             TreeModeOption38.ParentDataMember = null;
-            this.rWYiJPxK6L.TreeModeOption = TreeModeOption38;
-            this.rWYiJPxK6L.VisualStyleManager = null;
+            this.voucherNatureBox.TreeModeOption = TreeModeOption38;
+            this.voucherNatureBox.VisualStyleManager = null;
             // Selected goes to TROrderReasonActId_SelectedRowEvent.
-            this.rWYiJPxK6L.Selected += new CustomControls.SearchBox.OnSelected(this.TROrderReasonActId_SelectedRowEvent);
+            this.voucherNatureBox.Selected += new CustomControls.SearchBox.OnSelected(this.TROrderReasonActId_SelectedRowEvent);
             // 
             // branchCodeBox
             // 
