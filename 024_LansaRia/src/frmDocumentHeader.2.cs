@@ -71,8 +71,8 @@ namespace LansaRia
             _operationclass.AddRealation(_ReceiveDoc.SeventhId, SeventhBox, "");
             _operationclass.AddRealation(_ReceiveDoc.SeventhCode, SeventhBox, "");
             _operationclass.AddRealation(_ReceiveDoc.SeventhDesc, SeventhBox, "");
-            _operationclass.AddRealation(_ReceiveDoc.CashierCurrencyID, aqDiKqp3nW, "");
-            _operationclass.AddRealation(_ReceiveDoc.CashierFullName, aqDiKqp3nW, "");
+            _operationclass.AddRealation(_ReceiveDoc.CashierCurrencyID, cashierCurrencyBox, "");
+            _operationclass.AddRealation(_ReceiveDoc.CashierFullName, cashierCurrencyBox, "");
             _operationclass.AddRealation(_ReceiveDoc.VoucherDate, dpVoucherDate, "");
             _operationclass.AddRealation(_ReceiveDoc.VoucherDesc, f9ciMXug6d, "");
             _operationclass.AddRealation(_ReceiveDoc.VoucherNumber, txtVoucherNumber, "");
@@ -153,11 +153,11 @@ namespace LansaRia
             RPWayBox.SetDataGrid = new SearchBox.OnSetDataGrid(_TrhRPWay.SetDataGrid1);
 
             _CashierCurrency = new TrhCashierCurrency(FData.MiddleLayer);
-            aqDiKqp3nW.NewRecordClass = _CashierCurrency;
-            aqDiKqp3nW.MethodGetData = new SearchBox.OnMethodGetData(lookups.GetCashierCurrencyData);
-            aqDiKqp3nW.SetDataGrid = new SearchBox.OnSetDataGrid(_CashierCurrency.SetDataGrid1);
-            aqDiKqp3nW.KeyFieldName = _CashierCurrency.KeyFieldName;
-            aqDiKqp3nW.Desc1FieldName = _CashierCurrency.CashierFullName.GridFieldName;
+            cashierCurrencyBox.NewRecordClass = _CashierCurrency;
+            cashierCurrencyBox.MethodGetData = new SearchBox.OnMethodGetData(lookups.GetCashierCurrencyData);
+            cashierCurrencyBox.SetDataGrid = new SearchBox.OnSetDataGrid(_CashierCurrency.SetDataGrid1);
+            cashierCurrencyBox.KeyFieldName = _CashierCurrency.KeyFieldName;
+            cashierCurrencyBox.Desc1FieldName = _CashierCurrency.CashierFullName.GridFieldName;
 
             _VoucherIdentity = new ComVoucherIdentity(FData.MiddleLayer);
             voucherIdentityBox.MethodGetData = new SearchBox.OnMethodGetData(lookups.GetVoucherIdentityData);

@@ -48,14 +48,14 @@ namespace LansaRia
         }
         /// <summary>
         /// Returns 0 unless the first lookup is 53 or 54 and the document type is 62. A selected
-        /// row in aqDiKqp3nW wins over the top grid's current row; 53 reads the Moeen column and 54
+        /// row in cashierCurrencyBox wins over the top grid's current row; 53 reads the Moeen column and 54
         /// the Tafsili one.
         /// </summary>
         protected int GetTazminiAccountId()
         {
             if (voucherTypeBox.KeyValue.ToInt().ExistIN(53, 54) && voucherNatureBox.KeyValue.ToInt() == 62)
             {
-                DataTable dt = aqDiKqp3nW.GetSelectRows();
+                DataTable dt = cashierCurrencyBox.GetSelectRows();
                 if (dt != null && dt.Rows.Count > 0)
                     return dt.Rows[0][voucherTypeBox.KeyValue.ToInt() == 53 ? BaseOperationClass.Trh.TrhBook.CashMoeenID : BaseOperationClass.Trh.TrhBook.CashTafsiliID].ToInt();
                 DataRow dr = GridTop.GetCurrentRow();
@@ -77,7 +77,7 @@ namespace LansaRia
                 // always reads HasCashTafsili.
                 if (!AfterRefresh)
                 {
-                    DataTable dt = aqDiKqp3nW.GetSelectRows();
+                    DataTable dt = cashierCurrencyBox.GetSelectRows();
                     if (dt != null && dt.Rows.Count > 0)
                         return dt.Rows[0][voucherTypeBox.KeyValue.ToInt() == 53 ? nameof(BaseOperationClass.Trh.TrhBook.HasCashMoeenTafsili) : nameof(BaseOperationClass.Trh.TrhBook.HasCashTafsili)].ToBoolDBNULL();
                 }
@@ -145,8 +145,8 @@ namespace LansaRia
                 // Locks the header lookups, but a manual pay order still allows editing and adding
                 // detail rows.
                 SetForRecPayOrder(true, !e.SelectRow.Rows[0]["PayOrderManual"].ToBoolDBNULL(), false, false, false, false);
-                aqDiKqp3nW.KeyValue = e.SelectRow.Rows[0]["ManualId"];
-                aqDiKqp3nW.Desc1Value = e.SelectRow.Rows[0]["ManualDesc"].ToStringDBNULL();
+                cashierCurrencyBox.KeyValue = e.SelectRow.Rows[0]["ManualId"];
+                cashierCurrencyBox.Desc1Value = e.SelectRow.Rows[0]["ManualDesc"].ToStringDBNULL();
                 voucherNatureBox.KeyValue = e.SelectRow.Rows[0]["DocTypeID"];
                 voucherNatureBox.Desc1Value = e.SelectRow.Rows[0]["VocDesc"].ToStringDBNULL();
                 RPWayBox.Desc1Value = e.SelectRow.Rows[0]["LocalDesc"].ToStringDBNULL();
@@ -208,7 +208,7 @@ namespace LansaRia
             DetailGrid.AllowChangeData = (!IsRecPayOrder) || ManualCheck;
             DetailGrid.AllowNewRecord = (!IsRecPayOrder) || ManualCheck;
             voucherTypeBox.Enabled = !IsRecPayOrder;
-            aqDiKqp3nW.Enabled = !IsRecPayOrder;
+            cashierCurrencyBox.Enabled = !IsRecPayOrder;
             voucherNatureBox.Enabled = !IsRecPayOrder;
             RPWayBox.Enabled = !IsRecPayOrder;
             tafsiliBox.Enabled = !IsRecPayOrder && EnableTafsili;

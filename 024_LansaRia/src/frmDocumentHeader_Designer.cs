@@ -22,7 +22,7 @@ namespace LansaRia
         public CustomControls.SearchBox voucherTypeBox;
         public CustomControls.SearchBox TvmiwURSag;
         public CustomControls.SearchBox gO1igZytZx;
-        public CustomControls.SearchBox aqDiKqp3nW;
+        public CustomControls.SearchBox cashierCurrencyBox;
         public CustomControls.CustomEdit f9ciMXug6d;
         public CustomControls.CustomEdit NNoiUFZoxi;
         public CustomControls.CustomCheckBox DV5iib9l1t;
@@ -97,7 +97,7 @@ namespace LansaRia
             this.voucherTypeBox = new CustomControls.SearchBox();
             this.TvmiwURSag = new CustomControls.SearchBox();
             this.gO1igZytZx = new CustomControls.SearchBox();
-            this.aqDiKqp3nW = new CustomControls.SearchBox();
+            this.cashierCurrencyBox = new CustomControls.SearchBox();
             this.f9ciMXug6d = new CustomControls.CustomEdit();
             this.NNoiUFZoxi = new CustomControls.CustomEdit();
             this.DV5iib9l1t = new CustomControls.CustomCheckBox();
@@ -362,7 +362,7 @@ namespace LansaRia
             this.tpHeader.Controls.Add(this.voucherNatureBox);
             this.tpHeader.Controls.Add(this.voucherIdentityBox);
             this.tpHeader.Controls.Add(this.DV5iib9l1t);
-            this.tpHeader.Controls.Add(this.aqDiKqp3nW);
+            this.tpHeader.Controls.Add(this.cashierCurrencyBox);
             this.tpHeader.Controls.Add(this.RPWayBox);
             this.tpHeader.Controls.Add(this.voucherTypeBox);
             this.tpHeader.Controls.Add(this.SeventhBox);
@@ -384,7 +384,7 @@ namespace LansaRia
             this.tpHeader.Controls.SetChildIndex(this.SeventhBox, 0);
             this.tpHeader.Controls.SetChildIndex(this.voucherTypeBox, 0);
             this.tpHeader.Controls.SetChildIndex(this.RPWayBox, 0);
-            this.tpHeader.Controls.SetChildIndex(this.aqDiKqp3nW, 0);
+            this.tpHeader.Controls.SetChildIndex(this.cashierCurrencyBox, 0);
             this.tpHeader.Controls.SetChildIndex(this.DV5iib9l1t, 0);
             this.tpHeader.Controls.SetChildIndex(this.dpVoucherDate, 0);
             this.tpHeader.Controls.SetChildIndex(this.txtReferNumber, 0);
@@ -951,56 +951,56 @@ namespace LansaRia
             this.gO1igZytZx.Visible = false;
             this.gO1igZytZx.VisualStyleManager = null;
             // 
-            // aqDiKqp3nW
+            // cashierCurrencyBox
             // 
-            this.aqDiKqp3nW.AllowChangeHeight = false;
-            this.aqDiKqp3nW.AllowOnlineSearch = true;
-            this.aqDiKqp3nW.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.aqDiKqp3nW.BackColor = System.Drawing.Color.Transparent;
-            this.aqDiKqp3nW.ColorScheme = null;
-            this.aqDiKqp3nW.Desc1FieldName = null;
-            this.aqDiKqp3nW.Desc1Value = "";
+            this.cashierCurrencyBox.AllowChangeHeight = false;
+            this.cashierCurrencyBox.AllowOnlineSearch = true;
+            this.cashierCurrencyBox.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.cashierCurrencyBox.BackColor = System.Drawing.Color.Transparent;
+            this.cashierCurrencyBox.ColorScheme = null;
+            this.cashierCurrencyBox.Desc1FieldName = null;
+            this.cashierCurrencyBox.Desc1Value = "";
             // Desc1With = 231 on a 251-pixel box leaves about 20 pixels for the key, so the box
             // shows mostly the description.
-            this.aqDiKqp3nW.Desc1With = 231;
-            this.aqDiKqp3nW.Desc2FieldName = null;
-            this.aqDiKqp3nW.Desc2Value = "";
-            this.aqDiKqp3nW.Font = new System.Drawing.Font(BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(36340), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
-            this.aqDiKqp3nW.GridFont = new System.Drawing.Font(BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(36356), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
-            this.aqDiKqp3nW.GridShowMode = ((CustomControls.SearchBox.eGridShowMode)(0));
-            this.aqDiKqp3nW.InfoColumnValue = null;
-            this.aqDiKqp3nW.KeyFieldName = null;
-            this.aqDiKqp3nW.KeyValue = null;
-            this.aqDiKqp3nW.LabelPosition = CustomControls.Common.eLabelPosition.Top;
-            this.aqDiKqp3nW.LabelText = BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(36372);
-            this.aqDiKqp3nW.LabelVisable = true;
-            this.aqDiKqp3nW.Location = new System.Drawing.Point(809, 7);
-            this.aqDiKqp3nW.MethodGetData = null;
-            this.aqDiKqp3nW.MultiSelect = false;
-            this.aqDiKqp3nW.MultiSelectShowMode = ((CustomControls.SearchBox.eMultiSelectShowMode)(2));
-            this.aqDiKqp3nW.Name = BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(36382);
-            this.aqDiKqp3nW.NewRecordClass = null;
-            this.aqDiKqp3nW.RasSourceDate = null;
-            this.aqDiKqp3nW.ReadOnly = false;
-            this.aqDiKqp3nW.ReOpenDataTable = false;
-            this.aqDiKqp3nW.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
-            this.aqDiKqp3nW.SaveGridInfo = null;
-            this.aqDiKqp3nW.ShowDesc2 = false;
-            this.aqDiKqp3nW.ShowOpenFormButton = false;
-            this.aqDiKqp3nW.ShowRasPanel = false;
-            this.aqDiKqp3nW.Size = new System.Drawing.Size(251, 21);
-            this.aqDiKqp3nW.SpecifySelectedRow = true;
+            this.cashierCurrencyBox.Desc1With = 231;
+            this.cashierCurrencyBox.Desc2FieldName = null;
+            this.cashierCurrencyBox.Desc2Value = "";
+            this.cashierCurrencyBox.Font = new System.Drawing.Font(BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(36340), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
+            this.cashierCurrencyBox.GridFont = new System.Drawing.Font(BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(36356), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
+            this.cashierCurrencyBox.GridShowMode = ((CustomControls.SearchBox.eGridShowMode)(0));
+            this.cashierCurrencyBox.InfoColumnValue = null;
+            this.cashierCurrencyBox.KeyFieldName = null;
+            this.cashierCurrencyBox.KeyValue = null;
+            this.cashierCurrencyBox.LabelPosition = CustomControls.Common.eLabelPosition.Top;
+            this.cashierCurrencyBox.LabelText = BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(36372);
+            this.cashierCurrencyBox.LabelVisable = true;
+            this.cashierCurrencyBox.Location = new System.Drawing.Point(809, 7);
+            this.cashierCurrencyBox.MethodGetData = null;
+            this.cashierCurrencyBox.MultiSelect = false;
+            this.cashierCurrencyBox.MultiSelectShowMode = ((CustomControls.SearchBox.eMultiSelectShowMode)(2));
+            this.cashierCurrencyBox.Name = BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(36382);
+            this.cashierCurrencyBox.NewRecordClass = null;
+            this.cashierCurrencyBox.RasSourceDate = null;
+            this.cashierCurrencyBox.ReadOnly = false;
+            this.cashierCurrencyBox.ReOpenDataTable = false;
+            this.cashierCurrencyBox.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
+            this.cashierCurrencyBox.SaveGridInfo = null;
+            this.cashierCurrencyBox.ShowDesc2 = false;
+            this.cashierCurrencyBox.ShowOpenFormButton = false;
+            this.cashierCurrencyBox.ShowRasPanel = false;
+            this.cashierCurrencyBox.Size = new System.Drawing.Size(251, 21);
+            this.cashierCurrencyBox.SpecifySelectedRow = true;
             // TabIndex 1 makes this the first stop when tabbing through tpHeader.
-            this.aqDiKqp3nW.TabIndex = 1;
-            this.aqDiKqp3nW.Tag1 = null;
-            this.aqDiKqp3nW.TagSaveColumn = null;
+            this.cashierCurrencyBox.TabIndex = 1;
+            this.cashierCurrencyBox.Tag1 = null;
+            this.cashierCurrencyBox.TagSaveColumn = null;
             TreeModeOption28.ChildDataMember = null;
             TreeModeOption28.ExpandColumnDataMember = null;
             TreeModeOption28.ParentDataMember = null;
-            this.aqDiKqp3nW.TreeModeOption = TreeModeOption28;
-            this.aqDiKqp3nW.VisualStyleManager = null;
+            this.cashierCurrencyBox.TreeModeOption = TreeModeOption28;
+            this.cashierCurrencyBox.VisualStyleManager = null;
             // Selected goes to sbBank_AfterSelectOneRow.
-            this.aqDiKqp3nW.Selected += new CustomControls.SearchBox.OnSelected(this.sbBank_AfterSelectOneRow);
+            this.cashierCurrencyBox.Selected += new CustomControls.SearchBox.OnSelected(this.sbBank_AfterSelectOneRow);
             // 
             // f9ciMXug6d
             // 
