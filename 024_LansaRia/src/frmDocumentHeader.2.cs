@@ -105,11 +105,11 @@ namespace LansaRia
             TvmiwURSag.Desc1FieldName = _ComBank.BankDesc.GridFieldName;
 
             _ComLocation = new ComLocation(FData.MiddleLayer);
-            gO1igZytZx.MethodGetData = new SearchBox.OnMethodGetData(lookups.GetLocationData);
-            gO1igZytZx.NewRecordClass = _ComLocation;
-            gO1igZytZx.SetDataGrid = new SearchBox.OnSetDataGrid(_ComLocation.SetDataGrid1);
-            gO1igZytZx.KeyFieldName = _ComLocation.KeyFieldName;
-            gO1igZytZx.Desc1FieldName = _ComLocation.LocationDesc.GridFieldName;
+            locationBox.MethodGetData = new SearchBox.OnMethodGetData(lookups.GetLocationData);
+            locationBox.NewRecordClass = _ComLocation;
+            locationBox.SetDataGrid = new SearchBox.OnSetDataGrid(_ComLocation.SetDataGrid1);
+            locationBox.KeyFieldName = _ComLocation.KeyFieldName;
+            locationBox.Desc1FieldName = _ComLocation.LocationDesc.GridFieldName;
 
             // Each detail-account box gets its own AccTafsili instance, so the four boxes keep
             // separate grid settings and new-record targets.

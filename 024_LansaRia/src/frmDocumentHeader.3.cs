@@ -219,7 +219,7 @@ namespace LansaRia
                                       _ReceiveDoc.Detail.LocationDesc.Caption,
                                       _ReceiveDoc.Detail.LocationDesc.Width)
                                       {ReadOnly=true, ColumnType = ColumnInfo.eColumnType.SearchableTextBox,
-                                                      SearchBox = gO1igZytZx };
+                                                      SearchBox = locationBox };
             ciDetail.RelatedColumn.AddRange(new string[] { _ReceiveDoc.Detail.LocationID.GridFieldName,
                                                         _ReceiveDoc.Detail.LocationCode.GridFieldName});
             ciDetail.ShowField = "Name";

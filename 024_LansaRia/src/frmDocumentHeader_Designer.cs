@@ -21,7 +21,7 @@ namespace LansaRia
         public CustomControls.SearchBox tafsiliBox;
         public CustomControls.SearchBox voucherTypeBox;
         public CustomControls.SearchBox TvmiwURSag;
-        public CustomControls.SearchBox gO1igZytZx;
+        public CustomControls.SearchBox locationBox;
         public CustomControls.SearchBox cashierCurrencyBox;
         public CustomControls.CustomEdit f9ciMXug6d;
         public CustomControls.CustomEdit NNoiUFZoxi;
@@ -96,7 +96,7 @@ namespace LansaRia
             this.tafsiliBox = new CustomControls.SearchBox();
             this.voucherTypeBox = new CustomControls.SearchBox();
             this.TvmiwURSag = new CustomControls.SearchBox();
-            this.gO1igZytZx = new CustomControls.SearchBox();
+            this.locationBox = new CustomControls.SearchBox();
             this.cashierCurrencyBox = new CustomControls.SearchBox();
             this.f9ciMXug6d = new CustomControls.CustomEdit();
             this.NNoiUFZoxi = new CustomControls.CustomEdit();
@@ -197,7 +197,7 @@ namespace LansaRia
             this.uiPanel1Container.Controls.Add(this.IDGiZCvZVi);
             this.uiPanel1Container.Controls.Add(this.KdsibEJmqQ);
             this.uiPanel1Container.Controls.Add(this.branchCodeBox);
-            this.uiPanel1Container.Controls.Add(this.gO1igZytZx);
+            this.uiPanel1Container.Controls.Add(this.locationBox);
             this.uiPanel1Container.Controls.Add(this.TvmiwURSag);
             this.uiPanel1Container.Controls.Add(this.MBhishCL4b);
             this.uiPanel1Container.Size = new System.Drawing.Size(1127, 465);
@@ -211,7 +211,7 @@ namespace LansaRia
             this.uiPanel1Container.Controls.SetChildIndex(this.ErrorGrid, 0);
             this.uiPanel1Container.Controls.SetChildIndex(this.splitterError, 0);
             this.uiPanel1Container.Controls.SetChildIndex(this.TvmiwURSag, 0);
-            this.uiPanel1Container.Controls.SetChildIndex(this.gO1igZytZx, 0);
+            this.uiPanel1Container.Controls.SetChildIndex(this.locationBox, 0);
             this.uiPanel1Container.Controls.SetChildIndex(this.branchCodeBox, 0);
             this.uiPanel1Container.Controls.SetChildIndex(this.KdsibEJmqQ, 0);
             this.uiPanel1Container.Controls.SetChildIndex(this.IDGiZCvZVi, 0);
@@ -688,7 +688,7 @@ namespace LansaRia
             this.RPWayBox.ShowRasPanel = false;
             this.RPWayBox.Size = new System.Drawing.Size(251, 21);
             this.RPWayBox.SpecifySelectedRow = true;
-            // TabIndex 5 is also used by TvmiwURSag and gO1igZytZx, but those two are in
+            // TabIndex 5 is also used by TvmiwURSag and locationBox, but those two are in
             // uiPanel1Container, not tpHeader. Tab order is counted per container, so there is no
             // clash.
             this.RPWayBox.TabIndex = 5;
@@ -891,7 +891,7 @@ namespace LansaRia
             this.TvmiwURSag.ShowRasPanel = false;
             this.TvmiwURSag.Size = new System.Drawing.Size(238, 21);
             this.TvmiwURSag.SpecifySelectedRow = true;
-            // TvmiwURSag and gO1igZytZx share TabIndex 5 inside uiPanel1Container. When two
+            // TvmiwURSag and locationBox share TabIndex 5 inside uiPanel1Container. When two
             // indexes tie, the tab order falls back to z-order.
             this.TvmiwURSag.TabIndex = 5;
             this.TvmiwURSag.Tag1 = null;
@@ -904,52 +904,52 @@ namespace LansaRia
             this.TvmiwURSag.Visible = false;
             this.TvmiwURSag.VisualStyleManager = null;
             // 
-            // gO1igZytZx
+            // locationBox
             // 
-            this.gO1igZytZx.AllowChangeHeight = false;
-            this.gO1igZytZx.AllowOnlineSearch = true;
-            this.gO1igZytZx.BackColor = System.Drawing.Color.Transparent;
-            this.gO1igZytZx.ColorScheme = null;
-            this.gO1igZytZx.Desc1FieldName = null;
-            this.gO1igZytZx.Desc1Value = "";
-            this.gO1igZytZx.Desc1With = 100;
-            this.gO1igZytZx.Desc2FieldName = null;
-            this.gO1igZytZx.Desc2Value = "";
-            this.gO1igZytZx.Font = new System.Drawing.Font(BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(36274), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
-            this.gO1igZytZx.GridFont = new System.Drawing.Font(BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(36290), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
-            this.gO1igZytZx.GridShowMode = ((CustomControls.SearchBox.eGridShowMode)(0));
-            this.gO1igZytZx.InfoColumnValue = null;
-            this.gO1igZytZx.KeyFieldName = null;
-            this.gO1igZytZx.KeyValue = null;
-            this.gO1igZytZx.LabelPosition = CustomControls.Common.eLabelPosition.Top;
-            this.gO1igZytZx.LabelText = BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(36306);
-            this.gO1igZytZx.LabelVisable = false;
-            this.gO1igZytZx.Location = new System.Drawing.Point(331, 34);
-            this.gO1igZytZx.MethodGetData = null;
-            this.gO1igZytZx.MultiSelect = false;
-            this.gO1igZytZx.MultiSelectShowMode = ((CustomControls.SearchBox.eMultiSelectShowMode)(2));
-            this.gO1igZytZx.Name = BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(36316);
-            this.gO1igZytZx.NewRecordClass = null;
-            this.gO1igZytZx.RasSourceDate = null;
-            this.gO1igZytZx.ReadOnly = false;
-            this.gO1igZytZx.ReOpenDataTable = false;
-            this.gO1igZytZx.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
-            this.gO1igZytZx.SaveGridInfo = null;
-            this.gO1igZytZx.ShowDesc2 = true;
-            this.gO1igZytZx.ShowOpenFormButton = false;
-            this.gO1igZytZx.ShowRasPanel = false;
-            this.gO1igZytZx.Size = new System.Drawing.Size(238, 21);
-            this.gO1igZytZx.SpecifySelectedRow = true;
-            this.gO1igZytZx.TabIndex = 5;
-            this.gO1igZytZx.Tag1 = null;
-            this.gO1igZytZx.TagSaveColumn = null;
+            this.locationBox.AllowChangeHeight = false;
+            this.locationBox.AllowOnlineSearch = true;
+            this.locationBox.BackColor = System.Drawing.Color.Transparent;
+            this.locationBox.ColorScheme = null;
+            this.locationBox.Desc1FieldName = null;
+            this.locationBox.Desc1Value = "";
+            this.locationBox.Desc1With = 100;
+            this.locationBox.Desc2FieldName = null;
+            this.locationBox.Desc2Value = "";
+            this.locationBox.Font = new System.Drawing.Font(BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(36274), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
+            this.locationBox.GridFont = new System.Drawing.Font(BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(36290), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
+            this.locationBox.GridShowMode = ((CustomControls.SearchBox.eGridShowMode)(0));
+            this.locationBox.InfoColumnValue = null;
+            this.locationBox.KeyFieldName = null;
+            this.locationBox.KeyValue = null;
+            this.locationBox.LabelPosition = CustomControls.Common.eLabelPosition.Top;
+            this.locationBox.LabelText = BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(36306);
+            this.locationBox.LabelVisable = false;
+            this.locationBox.Location = new System.Drawing.Point(331, 34);
+            this.locationBox.MethodGetData = null;
+            this.locationBox.MultiSelect = false;
+            this.locationBox.MultiSelectShowMode = ((CustomControls.SearchBox.eMultiSelectShowMode)(2));
+            this.locationBox.Name = BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(36316);
+            this.locationBox.NewRecordClass = null;
+            this.locationBox.RasSourceDate = null;
+            this.locationBox.ReadOnly = false;
+            this.locationBox.ReOpenDataTable = false;
+            this.locationBox.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
+            this.locationBox.SaveGridInfo = null;
+            this.locationBox.ShowDesc2 = true;
+            this.locationBox.ShowOpenFormButton = false;
+            this.locationBox.ShowRasPanel = false;
+            this.locationBox.Size = new System.Drawing.Size(238, 21);
+            this.locationBox.SpecifySelectedRow = true;
+            this.locationBox.TabIndex = 5;
+            this.locationBox.Tag1 = null;
+            this.locationBox.TagSaveColumn = null;
             TreeModeOption27.ChildDataMember = null;
             TreeModeOption27.ExpandColumnDataMember = null;
             TreeModeOption27.ParentDataMember = null;
-            this.gO1igZytZx.TreeModeOption = TreeModeOption27;
+            this.locationBox.TreeModeOption = TreeModeOption27;
             // Hidden at start, with no event handler wired here.
-            this.gO1igZytZx.Visible = false;
-            this.gO1igZytZx.VisualStyleManager = null;
+            this.locationBox.Visible = false;
+            this.locationBox.VisualStyleManager = null;
             // 
             // cashierCurrencyBox
             // 
