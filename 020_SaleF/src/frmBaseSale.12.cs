@@ -393,12 +393,12 @@ namespace SaleF
             // Shows the currency box, the rate box and the currency amount column only when the
             // chosen sale type has CurrencySaleType set; a DBNull value counts as false, so they
             // stay hidden.
-            sbCurrency.Visible = txtCurrencyRate.Visible = DetailGrid.stringGrid[_Main.Detail.CurrencyRowMab.GridFieldName].Visable = e.SelectRow.Rows[0][MOlzf6hMS.CurrencySaleType.GridFieldName].ToBoolDBNULL(false);
+            sbCurrency.Visible = txtCurrencyRate.Visible = DetailGrid.stringGrid[_Main.Detail.CurrencyRowMab.GridFieldName].Visable = e.SelectRow.Rows[0][_ComSaleType.CurrencySaleType.GridFieldName].ToBoolDBNULL(false);
             // The force-currency flag and the element control's IsCurrency follow the box's
             // visibility, so all three change together.
             _Main.SetIsForceCurrency(sbCurrency.Visible);
             addSubElementSale.IsCurrency = sbCurrency.Visible;
-            DetailGrid.stringGrid[_Main.Detail.CurrencyRowMab.GridFieldName].Visable = e.SelectRow.Rows[0][MOlzf6hMS.CurrencySaleType.GridFieldName].ToBoolDBNULL(false);
+            DetailGrid.stringGrid[_Main.Detail.CurrencyRowMab.GridFieldName].Visable = e.SelectRow.Rows[0][_ComSaleType.CurrencySaleType.GridFieldName].ToBoolDBNULL(false);
             addSubElementSale.ShowHideMabColumn();
             // Whether the fee can be edited follows the IsCommercial flag of the chosen sale type;
             // DBNull counts as false.

@@ -160,17 +160,17 @@ namespace SaleF
 
             // The seller lookup below and the salesperson lookup use separate SaleSellerVisitor
             // instances, so one lookup's state does not leak into the other.
-            MOlzf6hMS = new ComSaleType(FData.MiddleLayer);
+            _ComSaleType = new ComSaleType(FData.MiddleLayer);
             sbSaleType.MethodGetData = delegate(string Retstr)
             {
                 Retstr = "";
-                return MOlzf6hMS.SelectRows(FData.SessionId, null, Retstr);
+                return _ComSaleType.SelectRows(FData.SessionId, null, Retstr);
             };
-            sbSaleType.SetDataGrid = MOlzf6hMS.SetDataGrid1;
-            sbSaleType.NewRecordClass = MOlzf6hMS;
-            sbSaleType.KeyFieldName = MOlzf6hMS.BuySaleTypeID.GridFieldName;
-            sbSaleType.Desc1FieldName = MOlzf6hMS.BuySaleTypeCode.GridFieldName;
-            sbSaleType.Desc2FieldName = MOlzf6hMS.BuySaleTypeDesc.GridFieldName;
+            sbSaleType.SetDataGrid = _ComSaleType.SetDataGrid1;
+            sbSaleType.NewRecordClass = _ComSaleType;
+            sbSaleType.KeyFieldName = _ComSaleType.BuySaleTypeID.GridFieldName;
+            sbSaleType.Desc1FieldName = _ComSaleType.BuySaleTypeCode.GridFieldName;
+            sbSaleType.Desc2FieldName = _ComSaleType.BuySaleTypeDesc.GridFieldName;
             RsXXPxrFAC = new SaleSellerVisitor(FData.MiddleLayer);
             sbSaleMan.MethodGetData = delegate(string Retstr)
             {

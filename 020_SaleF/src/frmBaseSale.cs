@@ -21,7 +21,7 @@ namespace SaleF
     public partial class frmBaseSale : BaseF2.frmMasterDetail
     {
         protected SaleVoucher _Main;
-        ComSaleType MOlzf6hMS;
+        ComSaleType _ComSaleType;
         protected SaleCustomer _Customer;
         SaleSellerVisitor GugXXGtyxk;
         SaleSellerVisitor RsXXPxrFAC;
