@@ -193,18 +193,18 @@ namespace SaleF
             sbSalePayment.KeyFieldName = aN1XDHrCPq.KeyFieldName;
             sbSalePayment.Desc1FieldName = aN1XDHrCPq.PaymentWayDesc.GridFieldName;
 
-            GugXXGtyxk = new SaleSellerVisitor(FData.MiddleLayer);
+            _SellerVisitor = new SaleSellerVisitor(FData.MiddleLayer);
 
             sbSeller.MethodGetData = delegate(string Retstr)
             {
                 Retstr = "";
-                return GugXXGtyxk.SelectRows(FData.SessionId, null, Retstr);
+                return _SellerVisitor.SelectRows(FData.SessionId, null, Retstr);
             };
-            sbSeller.SetDataGrid = GugXXGtyxk.SetDataGrid1;
-            sbSeller.KeyFieldName = GugXXGtyxk.SellerVisitorID.GridFieldName;
-            sbSeller.NewRecordClass = GugXXGtyxk;
-            sbSeller.Desc1FieldName = GugXXGtyxk.PersonCode.GridFieldName;
-            sbSeller.Desc2FieldName = GugXXGtyxk.PersonFullName.GridFieldName;
+            sbSeller.SetDataGrid = _SellerVisitor.SetDataGrid1;
+            sbSeller.KeyFieldName = _SellerVisitor.SellerVisitorID.GridFieldName;
+            sbSeller.NewRecordClass = _SellerVisitor;
+            sbSeller.Desc1FieldName = _SellerVisitor.PersonCode.GridFieldName;
+            sbSeller.Desc2FieldName = _SellerVisitor.PersonFullName.GridFieldName;
             z1iXRoayJP = new ComCurrency(FData.MiddleLayer);
             sbCurrency.MethodGetData = delegate(string Retstr)
             {

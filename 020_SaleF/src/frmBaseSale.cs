@@ -23,7 +23,7 @@ namespace SaleF
         protected SaleVoucher _Main;
         ComSaleType _ComSaleType;
         protected SaleCustomer _Customer;
-        SaleSellerVisitor GugXXGtyxk;
+        SaleSellerVisitor _SellerVisitor;
         SaleSellerVisitor RsXXPxrFAC;
         SalePaymentWay_Sale aN1XDHrCPq;
         ComStock SEvX7mL8fo;
