@@ -171,17 +171,17 @@ namespace SaleF
             sbSaleType.KeyFieldName = _ComSaleType.BuySaleTypeID.GridFieldName;
             sbSaleType.Desc1FieldName = _ComSaleType.BuySaleTypeCode.GridFieldName;
             sbSaleType.Desc2FieldName = _ComSaleType.BuySaleTypeDesc.GridFieldName;
-            RsXXPxrFAC = new SaleSellerVisitor(FData.MiddleLayer);
+            _SaleMan = new SaleSellerVisitor(FData.MiddleLayer);
             sbSaleMan.MethodGetData = delegate(string Retstr)
             {
                 Retstr = "";
-                return RsXXPxrFAC.SelectRows(FData.SessionId, null, Retstr);
+                return _SaleMan.SelectRows(FData.SessionId, null, Retstr);
             };
-            sbSaleMan.SetDataGrid = RsXXPxrFAC.SetDataGrid1;
-            sbSaleMan.NewRecordClass = RsXXPxrFAC;
-            sbSaleMan.KeyFieldName = RsXXPxrFAC.SellerVisitorID.GridFieldName;
-            sbSaleMan.Desc1FieldName = RsXXPxrFAC.PersonCode.GridFieldName;
-            sbSaleMan.Desc2FieldName = RsXXPxrFAC.PersonFullName.GridFieldName;
+            sbSaleMan.SetDataGrid = _SaleMan.SetDataGrid1;
+            sbSaleMan.NewRecordClass = _SaleMan;
+            sbSaleMan.KeyFieldName = _SaleMan.SellerVisitorID.GridFieldName;
+            sbSaleMan.Desc1FieldName = _SaleMan.PersonCode.GridFieldName;
+            sbSaleMan.Desc2FieldName = _SaleMan.PersonFullName.GridFieldName;
             aN1XDHrCPq = new SalePaymentWay_Sale(FData.MiddleLayer);
             sbSalePayment.MethodGetData = delegate(string Retstr)
             {

@@ -24,7 +24,7 @@ namespace SaleF
         ComSaleType _ComSaleType;
         protected SaleCustomer _Customer;
         SaleSellerVisitor _SellerVisitor;
-        SaleSellerVisitor RsXXPxrFAC;
+        SaleSellerVisitor _SaleMan;
         SalePaymentWay_Sale aN1XDHrCPq;
         ComStock SEvX7mL8fo;
         ComAddSubElement TFeXtIhkFP;
