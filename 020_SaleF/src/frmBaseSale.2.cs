@@ -182,16 +182,16 @@ namespace SaleF
             sbSaleMan.KeyFieldName = _SaleMan.SellerVisitorID.GridFieldName;
             sbSaleMan.Desc1FieldName = _SaleMan.PersonCode.GridFieldName;
             sbSaleMan.Desc2FieldName = _SaleMan.PersonFullName.GridFieldName;
-            aN1XDHrCPq = new SalePaymentWay_Sale(FData.MiddleLayer);
+            _SalePaymentWay = new SalePaymentWay_Sale(FData.MiddleLayer);
             sbSalePayment.MethodGetData = delegate(string Retstr)
             {
                 Retstr = "";
-                return aN1XDHrCPq.SelectRows(FData.SessionId, null, Retstr);
+                return _SalePaymentWay.SelectRows(FData.SessionId, null, Retstr);
             };
-            sbSalePayment.SetDataGrid = aN1XDHrCPq.SetDataGrid1;
-            sbSalePayment.NewRecordClass = aN1XDHrCPq;
-            sbSalePayment.KeyFieldName = aN1XDHrCPq.KeyFieldName;
-            sbSalePayment.Desc1FieldName = aN1XDHrCPq.PaymentWayDesc.GridFieldName;
+            sbSalePayment.SetDataGrid = _SalePaymentWay.SetDataGrid1;
+            sbSalePayment.NewRecordClass = _SalePaymentWay;
+            sbSalePayment.KeyFieldName = _SalePaymentWay.KeyFieldName;
+            sbSalePayment.Desc1FieldName = _SalePaymentWay.PaymentWayDesc.GridFieldName;
 
             _SellerVisitor = new SaleSellerVisitor(FData.MiddleLayer);
 

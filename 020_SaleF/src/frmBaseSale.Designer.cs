@@ -10,11 +10,11 @@ namespace SaleF
     [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
     private void sbSalePayment_Selected(object a, global::CustomControls.SearchFormOutputData b)
     {
-if (b.SelectRowCount == 0 || b.SelectRow.Rows[0][((global::BaseOperationClass.TBaseOperation.FieldInfo)((global::BaseOperationClass.Sale.SalePaymentWay)aN1XDHrCPq).DurationPayDays).GridFieldName] == global::System.DBNull.Value || b.SelectRow.Rows[0][((global::BaseOperationClass.TBaseOperation.FieldInfo)((global::BaseOperationClass.Sale.SalePaymentWay)aN1XDHrCPq).DurationPayDays).GridFieldName] == (object)null)
+if (b.SelectRowCount == 0 || b.SelectRow.Rows[0][((global::BaseOperationClass.TBaseOperation.FieldInfo)((global::BaseOperationClass.Sale.SalePaymentWay)_SalePaymentWay).DurationPayDays).GridFieldName] == global::System.DBNull.Value || b.SelectRow.Rows[0][((global::BaseOperationClass.TBaseOperation.FieldInfo)((global::BaseOperationClass.Sale.SalePaymentWay)_SalePaymentWay).DurationPayDays).GridFieldName] == (object)null)
       {
         return;
       }
-      txtPayWayDays.Value = b.SelectRow.Rows[0][((global::BaseOperationClass.TBaseOperation.FieldInfo)((global::BaseOperationClass.Sale.SalePaymentWay)aN1XDHrCPq).DurationPayDays).GridFieldName].ToString();
+      txtPayWayDays.Value = b.SelectRow.Rows[0][((global::BaseOperationClass.TBaseOperation.FieldInfo)((global::BaseOperationClass.Sale.SalePaymentWay)_SalePaymentWay).DurationPayDays).GridFieldName].ToString();
       this.RefreshFee();
     }
 

@@ -25,7 +25,7 @@ namespace SaleF
         protected SaleCustomer _Customer;
         SaleSellerVisitor _SellerVisitor;
         SaleSellerVisitor _SaleMan;
-        SalePaymentWay_Sale aN1XDHrCPq;
+        SalePaymentWay_Sale _SalePaymentWay;
         ComStock SEvX7mL8fo;
         ComAddSubElement TFeXtIhkFP;
         InvDetection yTcXsi9r7h;
