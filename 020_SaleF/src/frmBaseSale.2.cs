@@ -215,17 +215,17 @@ namespace SaleF
             sbCurrency.NewRecordClass = z1iXRoayJP;
             sbCurrency.KeyFieldName = z1iXRoayJP.CurrencyID.GridFieldName;
             sbCurrency.Desc1FieldName = z1iXRoayJP.CurrencyDesc.GridFieldName;
-            SEvX7mL8fo = new ComStock(FData.MiddleLayer);
+            _ComStock = new ComStock(FData.MiddleLayer);
             sbStock.MethodGetData = delegate(string Retstr)
             {
                 Retstr = "";
-                return SEvX7mL8fo.SelectRows(FData.SessionId, null, Retstr);
+                return _ComStock.SelectRows(FData.SessionId, null, Retstr);
             };
-            sbStock.SetDataGrid = SEvX7mL8fo.SetDataGrid1;
-            sbStock.NewRecordClass = SEvX7mL8fo;
-            sbStock.KeyFieldName = SEvX7mL8fo.StockID.GridFieldName;
-            sbStock.Desc1FieldName = SEvX7mL8fo.StockCode.GridFieldName;
-            sbStock.Desc2FieldName = SEvX7mL8fo.StockDesc.GridFieldName;
+            sbStock.SetDataGrid = _ComStock.SetDataGrid1;
+            sbStock.NewRecordClass = _ComStock;
+            sbStock.KeyFieldName = _ComStock.StockID.GridFieldName;
+            sbStock.Desc1FieldName = _ComStock.StockCode.GridFieldName;
+            sbStock.Desc2FieldName = _ComStock.StockDesc.GridFieldName;
             // This first unit setup is done again in full further down, with MethodGetData and
             // ReOpenDataTable added. The later assignment is the one that takes effect.
             xN5XmyD6fr = new ComUnitSec(FData.MiddleLayer);

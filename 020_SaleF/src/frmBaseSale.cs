@@ -26,7 +26,7 @@ namespace SaleF
         SaleSellerVisitor _SellerVisitor;
         SaleSellerVisitor _SaleMan;
         SalePaymentWay_Sale _SalePaymentWay;
-        ComStock SEvX7mL8fo;
+        ComStock _ComStock;
         ComAddSubElement TFeXtIhkFP;
         InvDetection yTcXsi9r7h;
         ServiceGoods w11XZwC67c;
