@@ -44,7 +44,7 @@ namespace SaleF
             Col = new ColumnInfo(_Main.Detail.SaleDetailID.GridFieldName) { IsKey = true, Visable = false };
             DetailGrid.stringGrid.ColInfo.Add(Col);
 
-            Col = new ColumnInfo(_Main.Detail.StockID.GridFieldName) { Visable = false, ShowField = nDOXIWw4sy.StockID.GridFieldName };
+            Col = new ColumnInfo(_Main.Detail.StockID.GridFieldName) { Visable = false, ShowField = _DetStock.StockID.GridFieldName };
             DetailGrid.stringGrid.ColInfo.Add(Col);
 
             // The stock picker column is shown only when the stock is chosen per line; choosing it

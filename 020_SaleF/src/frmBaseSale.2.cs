@@ -262,17 +262,17 @@ namespace SaleF
             Dj7X9Td7St.ReOpenDataTable = true;
 
 
-            nDOXIWw4sy = new ComStock(FData.MiddleLayer);
+            _DetStock = new ComStock(FData.MiddleLayer);
 
             sbDetStock.MethodGetData = delegate(string Retstr)
             {
                 Retstr = "";
-                return nDOXIWw4sy.SelectRows(FData.SessionId, null, Retstr);
+                return _DetStock.SelectRows(FData.SessionId, null, Retstr);
             };
-            sbDetStock.SetDataGrid = nDOXIWw4sy.SetDataGrid1;
-            sbDetStock.NewRecordClass = nDOXIWw4sy;
-            sbDetStock.KeyFieldName = nDOXIWw4sy.StockID.GridFieldName;
-            sbDetStock.Desc1FieldName = nDOXIWw4sy.StockDesc.GridFieldName;
+            sbDetStock.SetDataGrid = _DetStock.SetDataGrid1;
+            sbDetStock.NewRecordClass = _DetStock;
+            sbDetStock.KeyFieldName = _DetStock.StockID.GridFieldName;
+            sbDetStock.Desc1FieldName = _DetStock.StockDesc.GridFieldName;
 
             yTcXsi9r7h = new InvDetection(FData.MiddleLayer);
             sbDetection.SetDataGrid = yTcXsi9r7h.SetDataGrid1;

@@ -41,7 +41,7 @@ namespace SaleF
         protected ComLocation _ComLocation;
         protected TrhPayment _SaleTrhPayment;
         protected SaleEshantion _Eshantion;
-        ComStock nDOXIWw4sy;
+        ComStock _DetStock;
         protected CommonInfo _PropertySelect;
         protected ComProperty _Property;
         ComDetectionGoods _dbDetectGoods;
