@@ -245,7 +245,7 @@ namespace SaleF
             var rowElementMethodInfo = new TMethodInfo(FData.MiddleLayer);
             // Only active elements are requested.
             rowElementMethodInfo.Filters.AddManualFilters("IsActive", true, Types.FilterInfo.eOperationType.AutoKey);
-            DataTable table = TFeXtIhkFP.GetRowElements(FData.SessionId, rowElementMethodInfo, _ShowBaseInfoPlaceInfo);
+            DataTable table = _AddSubElement.GetRowElements(FData.SessionId, rowElementMethodInfo, _ShowBaseInfoPlaceInfo);
 
             // A null table adds no columns.
             if (table == null)

@@ -50,7 +50,7 @@ namespace SaleF
 
             OpenDetail += frmBaseSale_OpenDetail;
             #region Class Instance
-            TFeXtIhkFP = new ComAddSubElement(FData.MiddleLayer);
+            _AddSubElement = new ComAddSubElement(FData.MiddleLayer);
             _PropertySelect = new CommonInfo(FData.MiddleLayer, CommonInfo.TCommonType.ctProperty);
             // The property selector is loaded here, during setup, and not on first use.
             _PropertySelect.MainShow(FData.SessionId, null);
@@ -294,7 +294,7 @@ namespace SaleF
             TabBaseInfoHeader.SelectedTabChanged += TabBaseInfoHeader_SelectedTabChanged;
             #endregion
             #region AddSubElement
-            addSubElementSale.MethodRefreshAddSub += new BaseF2.AddSubElement.OnMethodRefreshAddSub(TFeXtIhkFP.ShowList);
+            addSubElementSale.MethodRefreshAddSub += new BaseF2.AddSubElement.OnMethodRefreshAddSub(_AddSubElement.ShowList);
             addSubElementSale._oldgrid = DetailGrid;
             addSubElementSale.MethodShowAddSub += new BaseF2.AddSubElement.OnMethodShowAddSub(this.ShowAddSubNewRecordForm);
             addSubElementSale.MethodShowList += new BaseF2.AddSubElement.OnMethodShowList(this.ShowAddSubList);
@@ -306,7 +306,7 @@ namespace SaleF
             addSubElementSale._placeinfo = _SerachBoxPlaceInfo;
             // SaleCountKey sets which counter the sub-element numbering uses for sales.
             addSubElementSale._AddSubElementCountKey = ComAddSubElement.AddSubCountpKey.SaleCountKey;
-            addSubElementSale._ISubElementUse = TFeXtIhkFP;
+            addSubElementSale._ISubElementUse = _AddSubElement;
             #endregion
             DetailGrid.stringGrid.ChangedAnyValue += BaseChangedSG;
             DetailGrid.stringGrid.SelectedBox += BaseSelectedBoxSG;

@@ -27,7 +27,7 @@ namespace SaleF
         SaleSellerVisitor _SaleMan;
         SalePaymentWay_Sale _SalePaymentWay;
         ComStock _ComStock;
-        ComAddSubElement TFeXtIhkFP;
+        ComAddSubElement _AddSubElement;
         InvDetection yTcXsi9r7h;
         ServiceGoods w11XZwC67c;
         ComCurrency z1iXRoayJP;
