@@ -192,7 +192,7 @@ namespace SaleF
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         protected void SetDetectionVisible()
         {
-            this.yTcXsi9r7h.ShowHideInStringGrid(this.DetailGrid, this.GetDetectionTypeId(), 1, StringClass.zekmdst(228329, 228341), this.DetectGoodsDt);
+            this._InvDetection.ShowHideInStringGrid(this.DetailGrid, this.GetDetectionTypeId(), 1, StringClass.zekmdst(228329, 228341), this.DetectGoodsDt);
             DataRow currentRow = this.DetailGrid.stringGrid.GetCurrentRow(null);
             // Enabling depends on the current row, so this step is skipped when the grid has no
             // current row.
@@ -204,7 +204,7 @@ namespace SaleF
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         protected void SetDetectionEnable(DataRow dr, int DetectionTypeId)
         {
-            this.yTcXsi9r7h.SetDetectionEnable(this.DetailGrid, dr, DetectionTypeId, StringClass.zekmdst(228361, 228373), this.DetectGoodsDt, null, SysSetting2);
+            this._InvDetection.SetDetectionEnable(this.DetailGrid, dr, DetectionTypeId, StringClass.zekmdst(228361, 228373), this.DetectGoodsDt, null, SysSetting2);
         }
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void SetIsEshantion(object state)

@@ -183,7 +183,7 @@ namespace SaleF
             DetailGrid.stringGrid.ColInfo.Add(Col);
             // Adds the tracking-code columns at this point, between the remaining quantities and
             // the fee.
-            yTcXsi9r7h.AddColumnToStringGrid(FData.SessionId, DetailGrid, 0, sbDetection, 1, true);
+            _InvDetection.AddColumnToStringGrid(FData.SessionId, DetailGrid, 0, sbDetection, 1, true);
 
             Col = new ColumnInfo(_Main.Detail.Fee.GridFieldName, _Main.Detail.Fee.Caption, _Main.Detail.Fee.Width) { ColumnType = ColumnInfo.eColumnType.NumericColumn, IsCurrency = true, Visable = _IsShowFeeI, ShowField = w11XZwC67c.ServiceGoodsPrice.GridFieldName };
             DetailGrid.stringGrid.ColInfo.Add(Col);

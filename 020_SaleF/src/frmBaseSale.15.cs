@@ -111,7 +111,7 @@ namespace SaleF
         public DataTable getPropertyKhalty(DataRow dr)
         {
             // A missing item or stock is sent as 0 rather than null.
-            return yTcXsi9r7h.InvSelectDetection(FData.SessionId, (dr[_Main.Detail.ServiceGoodsID.GridFieldName] == DBNull.Value ? 0 : System.Convert.ToInt32(dr[_Main.Detail.ServiceGoodsID.GridFieldName])), ((sbStock.KeyValue == null || sbStock.KeyValue == DBNull.Value) ? 0 : Convert.ToInt32(sbStock.KeyValue)), null, dpVoucherDate.Text, null, "", false, false);
+            return _InvDetection.InvSelectDetection(FData.SessionId, (dr[_Main.Detail.ServiceGoodsID.GridFieldName] == DBNull.Value ? 0 : System.Convert.ToInt32(dr[_Main.Detail.ServiceGoodsID.GridFieldName])), ((sbStock.KeyValue == null || sbStock.KeyValue == DBNull.Value) ? 0 : Convert.ToInt32(sbStock.KeyValue)), null, dpVoucherDate.Text, null, "", false, false);
 
         }
 

@@ -274,15 +274,15 @@ namespace SaleF
             sbDetStock.KeyFieldName = _DetStock.StockID.GridFieldName;
             sbDetStock.Desc1FieldName = _DetStock.StockDesc.GridFieldName;
 
-            yTcXsi9r7h = new InvDetection(FData.MiddleLayer);
-            sbDetection.SetDataGrid = yTcXsi9r7h.SetDataGrid1;
+            _InvDetection = new InvDetection(FData.MiddleLayer);
+            sbDetection.SetDataGrid = _InvDetection.SetDataGrid1;
             sbDetection.MethodGetData = delegate(string Retstr)
             {
                 Retstr = "";
-                return yTcXsi9r7h.SelectRows(FData.SessionId, null, Retstr);
+                return _InvDetection.SelectRows(FData.SessionId, null, Retstr);
             };
-            sbDetection.KeyFieldName = yTcXsi9r7h.DetectionId.GridFieldName;
-            sbDetection.Desc1FieldName = yTcXsi9r7h.Field1.GridFieldName;
+            sbDetection.KeyFieldName = _InvDetection.DetectionId.GridFieldName;
+            sbDetection.Desc1FieldName = _InvDetection.Field1.GridFieldName;
             // Detections are reloaded on every open for the same reason as the units.
             sbDetection.ReOpenDataTable = true;
             #endregion

@@ -288,7 +288,7 @@ namespace SaleF
             // selector together. An empty id reads as 0 and shows them.
             this.txtCurrencyRate.Visible = (DetailGrid.stringGrid[_Main.Detail.CurrencyRowMab.GridFieldName].Visable = this.sbCurrency.Visible = _Main.CurrencyID.Value.ToInt(0) != 10000006);
             this._Main.SetIsForceCurrency(_Main.CurrencyID.Value != DBNull.Value && _Main.CurrencyID.Value != null && !(Convert.ToInt32(_Main.CurrencyID.Value) == 10000006));
-            yTcXsi9r7h.HideDetectionColumn(DetailGrid);
+            _InvDetection.HideDetectionColumn(DetailGrid);
             SetDetectionVisible();
 
             // Here both 0 and 10000006 count as no currency.

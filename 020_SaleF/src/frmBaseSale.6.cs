@@ -286,7 +286,7 @@ namespace SaleF
             DetailGrid.stringGrid[_Main.Detail.SecQuantity.GridFieldName].Visable = false;
 
             ClearTrhPayment();
-            yTcXsi9r7h.HideDetectionColumn(DetailGrid);
+            _InvDetection.HideDetectionColumn(DetailGrid);
             // In online detection mode for detection types 138002 and 138006, every Fake column
             // except FakePrice is shown read-only.
             if (FData.SysSetting.InvSetting.IsDetectionOnlineMode && GetDetectionTypeId().ExistIN(138002, 138006))

@@ -419,7 +419,7 @@ namespace SaleF
             {
                 if (e.ColumnGridFieldName.Contains("ID"))
                 {
-                    e.SetBackColorToGray = yTcXsi9r7h.SetDetectionEnable(DetailGrid, e.Row, this.GetDetectionTypeId(), "فروش", this.DetectGoodsDt, e.ColumnGridFieldName, this.FData.SysSetting);
+                    e.SetBackColorToGray = _InvDetection.SetDetectionEnable(DetailGrid, e.Row, this.GetDetectionTypeId(), "فروش", this.DetectGoodsDt, e.ColumnGridFieldName, this.FData.SysSetting);
                 }
             }
             else if (e.ColumnGridFieldName == _Main.Detail.ServiceGoodsDesc.GridFieldName || e.ColumnGridFieldName == _Main.Detail.UnitDesc.GridFieldName || e.ColumnGridFieldName == this._Main.Detail.GoodsCount.GridFieldName || e.ColumnGridFieldName == this._Main.Detail.RemainGoodsCount.GridFieldName)

@@ -299,7 +299,7 @@ global::SaleF.FrmCustomerRegister frmCustomerRegister = new global::SaleF.FrmCus
     {
       if (b.KeyCode == global::System.Windows.Forms.Keys.Return)
       {
-        global::System.Data.DataTable dataTable = yTcXsi9r7h.InvSelectDetection(FData.SessionId, 0, new int?((this.sbStock.KeyValue == null || this.sbStock.KeyValue == global::System.DBNull.Value) ? 0 : Convert.ToInt32(this.sbStock.KeyValue)), new int?(0), ((global::System.Windows.Forms.Control)(object)this.dpVoucherDate).Text, (global::System.Data.DataTable)null, this.txtDetectionOnLine.Text, false, false);
+        global::System.Data.DataTable dataTable = _InvDetection.InvSelectDetection(FData.SessionId, 0, new int?((this.sbStock.KeyValue == null || this.sbStock.KeyValue == global::System.DBNull.Value) ? 0 : Convert.ToInt32(this.sbStock.KeyValue)), new int?(0), ((global::System.Windows.Forms.Control)(object)this.dpVoucherDate).Text, (global::System.Data.DataTable)null, this.txtDetectionOnLine.Text, false, false);
         if (dataTable == null)
         {
           FData.MiddleLayer.MessageCenter.ShowMessageError("مشخصه موجود نمی باشد.", null);

@@ -28,7 +28,7 @@ namespace SaleF
         SalePaymentWay_Sale _SalePaymentWay;
         ComStock _ComStock;
         ComAddSubElement _AddSubElement;
-        InvDetection yTcXsi9r7h;
+        InvDetection _InvDetection;
         ServiceGoods w11XZwC67c;
         ComCurrency z1iXRoayJP;
         ComUnitSec xN5XmyD6fr;

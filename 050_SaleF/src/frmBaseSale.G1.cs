@@ -280,7 +280,7 @@ namespace SaleF
 
         private void sbDetection_Showing(object sender)
         {
-            sbDetection.MethodGetData = filterStr => yTcXsi9r7h.SelectRows(FData.SessionId, null, filterStr);
+            sbDetection.MethodGetData = filterStr => _InvDetection.SelectRows(FData.SessionId, null, filterStr);
         }
 
         private void sbSetup_Showing(object sender)
