@@ -260,9 +260,9 @@ namespace SaleF
                         r[temp] = dr[temp];
                     }
 
-                    r[this._Main.Detail.Fee.GridFieldName] = dr[this.w11XZwC67c.ServiceGoodsPrice.GridFieldName];
+                    r[this._Main.Detail.Fee.GridFieldName] = dr[this._ServiceGoods.ServiceGoodsPrice.GridFieldName];
                     r[this._Main.Detail.FatherServiceGoodsId.GridFieldName] = ServiceGoodsFatherId;
-                    r[this._Main.Detail.RelationCondition.GridFieldName] = dr[this.w11XZwC67c.RelationCondition.GridFieldName];
+                    r[this._Main.Detail.RelationCondition.GridFieldName] = dr[this._ServiceGoods.RelationCondition.GridFieldName];
                     // Related rows carry the father id and no reference, which the later
                     // recalculation and delete steps use to find them.
                     r[this._Main.Detail.ReferId.GridFieldName] = System.DBNull.Value;
@@ -335,11 +335,11 @@ namespace SaleF
             }
             DataTable r = GetServiceGoods(null, false, 0, true, DR, false, false, null, "");
             // With no price found, the current fee is kept and not cleared.
-            if (r == null || r.Rows.Count == 0 || r.Rows[0][w11XZwC67c.ServiceGoodsPrice.GridFieldName] == DBNull.Value || r.Rows[0][w11XZwC67c.ServiceGoodsPrice.GridFieldName] == null)
+            if (r == null || r.Rows.Count == 0 || r.Rows[0][_ServiceGoods.ServiceGoodsPrice.GridFieldName] == DBNull.Value || r.Rows[0][_ServiceGoods.ServiceGoodsPrice.GridFieldName] == null)
             {
                 return;
             }
-            DR[this._Main.Detail.Fee.GridFieldName] = r.Rows[0][w11XZwC67c.ServiceGoodsPrice.GridFieldName];
+            DR[this._Main.Detail.Fee.GridFieldName] = r.Rows[0][_ServiceGoods.ServiceGoodsPrice.GridFieldName];
         }
 
         protected void DeleteNotRelationRow()
@@ -405,10 +405,10 @@ namespace SaleF
                 if (r != null && r.Rows.Count > 0)
                 {
                     decimal oldfee = dr[this._Main.Detail.Fee.GridFieldName].ToDecimalDBNULL(0);
-                    dr[this._Main.Detail.Fee.GridFieldName] = r.Rows[0][this.w11XZwC67c.ServiceGoodsPrice.GridFieldName];
+                    dr[this._Main.Detail.Fee.GridFieldName] = r.Rows[0][this._ServiceGoods.ServiceGoodsPrice.GridFieldName];
                     // The changed flag is set only when the price really differs, with nulls read
                     // as 0 on both sides.
-                    if (oldfee != r.Rows[0][this.w11XZwC67c.ServiceGoodsPrice.GridFieldName].ToDecimalDBNULL(0))
+                    if (oldfee != r.Rows[0][this._ServiceGoods.ServiceGoodsPrice.GridFieldName].ToDecimalDBNULL(0))
                     {
                         this.isChangefFieldValue = true;
                     }

@@ -58,7 +58,7 @@ namespace SaleF
             Col = new ColumnInfo(_Main.Detail.RelationCondition.GridFieldName) { Visable = false };
             DetailGrid.stringGrid.ColInfo.Add(Col);
 
-            Col = new ColumnInfo(_Main.Detail.ServiceGoodsID.GridFieldName) { Visable = false, ShowField = w11XZwC67c.ServiceGoodsId.GridFieldName, };
+            Col = new ColumnInfo(_Main.Detail.ServiceGoodsID.GridFieldName) { Visable = false, ShowField = _ServiceGoods.ServiceGoodsId.GridFieldName, };
             DetailGrid.stringGrid.ColInfo.Add(Col);
 
             Col = new ColumnInfo(_Main.Detail.UnitSecID.GridFieldName) { Visable = false, ShowField = xN5XmyD6fr.UnitSecID.GridFieldName };
@@ -70,10 +70,10 @@ namespace SaleF
             Col = new ColumnInfo(_Main.Detail.ChangeValue.GridFieldName) { Visable = false, ShowField = _Main.Detail.ChangeValue.GridFieldName };
             DetailGrid.stringGrid.ColInfo.Add(Col);
 
-            Col = new ColumnInfo(_Main.Detail.SecUnitType.GridFieldName) { Visable = false, ShowField = w11XZwC67c.SecUnitType.GridFieldName };
+            Col = new ColumnInfo(_Main.Detail.SecUnitType.GridFieldName) { Visable = false, ShowField = _ServiceGoods.SecUnitType.GridFieldName };
             DetailGrid.stringGrid.ColInfo.Add(Col);
 
-            Col = new ColumnInfo(_Main.Detail.HasDetectionSale.GridFieldName) { Visable = false, ShowField = w11XZwC67c.HasDetectionSale.GridFieldName };
+            Col = new ColumnInfo(_Main.Detail.HasDetectionSale.GridFieldName) { Visable = false, ShowField = _ServiceGoods.HasDetectionSale.GridFieldName };
             DetailGrid.stringGrid.ColInfo.Add(Col);
 
             //---جدول های ستون های مورد نیاز در فاکتور های برگشت
@@ -112,7 +112,7 @@ namespace SaleF
             {
                 ReadOnly = true,
                 ColumnType = ColumnInfo.eColumnType.Search,
-                ShowField = w11XZwC67c.ServiceGoodsCode.GridFieldName,
+                ShowField = _ServiceGoods.ServiceGoodsCode.GridFieldName,
                 SearchBox = MyLX0qcA6j,
                 RelatedColumn = { 
                     _Main.Detail.ServiceGoodsID.GridFieldName
@@ -134,7 +134,7 @@ namespace SaleF
             Col = new ColumnInfo(_Main.Detail.ServiceGoodsDesc.GridFieldName, _Main.Detail.ServiceGoodsDesc.Caption, _Main.Detail.ServiceGoodsDesc.Width)
             {
                 ReadOnly = true,
-                ShowField = w11XZwC67c.ServiceGoodsDesc.GridFieldName,
+                ShowField = _ServiceGoods.ServiceGoodsDesc.GridFieldName,
                 Visable = true
             };
             DetailGrid.stringGrid.ColInfo.Add(Col);
@@ -145,7 +145,7 @@ namespace SaleF
 
             Col = new ColumnInfo(_Main.Detail.UnitDesc.GridFieldName, _Main.Detail.UnitDesc.Caption, _Main.Detail.UnitDesc.Width)
             {
-                ShowField = w11XZwC67c.UnitDesc.GridFieldName,
+                ShowField = _ServiceGoods.UnitDesc.GridFieldName,
                 ReadOnly = true,
                 ColumnType = ColumnInfo.eColumnType.UnLimitedColumn,
                 Visable = true
@@ -185,7 +185,7 @@ namespace SaleF
             // the fee.
             _InvDetection.AddColumnToStringGrid(FData.SessionId, DetailGrid, 0, sbDetection, 1, true);
 
-            Col = new ColumnInfo(_Main.Detail.Fee.GridFieldName, _Main.Detail.Fee.Caption, _Main.Detail.Fee.Width) { ColumnType = ColumnInfo.eColumnType.NumericColumn, IsCurrency = true, Visable = _IsShowFeeI, ShowField = w11XZwC67c.ServiceGoodsPrice.GridFieldName };
+            Col = new ColumnInfo(_Main.Detail.Fee.GridFieldName, _Main.Detail.Fee.Caption, _Main.Detail.Fee.Width) { ColumnType = ColumnInfo.eColumnType.NumericColumn, IsCurrency = true, Visable = _IsShowFeeI, ShowField = _ServiceGoods.ServiceGoodsPrice.GridFieldName };
             DetailGrid.stringGrid.ColInfo.Add(Col);
 
             Col = new ColumnInfo(_Main.Detail.RowMab.GridFieldName, _Main.Detail.RowMab.Caption, _Main.Detail.RowMab.Width) { Visable = _IsShowFeeI, ColumnType = ColumnInfo.eColumnType.UnLimitedColumnNumerTo99999999999, IsCurrency = true };
@@ -202,7 +202,7 @@ namespace SaleF
             Col = new ColumnInfo(_Main.Detail.DetailDesc.GridFieldName, _Main.Detail.DetailDesc.Caption, _Main.Detail.DetailDesc.Width) { ColumnType = ColumnInfo.eColumnType.UnLimitedColumn, Visable = true };
             DetailGrid.stringGrid.ColInfo.Add(Col);
 
-            Col = new ColumnInfo(_Main.Volume.GridFieldName) { ColumnType = ColumnInfo.eColumnType.NumericColumn, ReadOnly = true, Visable = false, ShowField = w11XZwC67c.Volume.GridFieldName };
+            Col = new ColumnInfo(_Main.Volume.GridFieldName) { ColumnType = ColumnInfo.eColumnType.NumericColumn, ReadOnly = true, Visable = false, ShowField = _ServiceGoods.Volume.GridFieldName };
             DetailGrid.stringGrid.ColInfo.Add(Col);
 
             Col = new ColumnInfo(_Main.Detail.IsEshantion.GridFieldName) { Visable = false };

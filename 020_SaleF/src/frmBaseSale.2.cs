@@ -234,19 +234,19 @@ namespace SaleF
             Dj7X9Td7St.Desc1FieldName = xN5XmyD6fr.SecUnitDesc.GridFieldName;
             // SettingOtherInfoCaption applies captions from the system settings before the goods
             // grids are bound, so both goods lookups show those captions.
-            w11XZwC67c = new BaseOperationClass.Common.ServiceGoods(FData.MiddleLayer);
-            w11XZwC67c.SettingOtherInfoCaption(FData.SysSetting);
-            MyLX0qcA6j.SetDataGrid = w11XZwC67c.SetDataGrid1;
-            MyLX0qcA6j.NewRecordClass = w11XZwC67c;
-            MyLX0qcA6j.KeyFieldName = w11XZwC67c.ServiceGoodsId.GridFieldName;
-            MyLX0qcA6j.Desc1FieldName = w11XZwC67c.ServiceGoodsCode.GridFieldName;
-            MyLX0qcA6j.Desc2FieldName = w11XZwC67c.ServiceGoodsDesc.GridFieldName;
+            _ServiceGoods = new BaseOperationClass.Common.ServiceGoods(FData.MiddleLayer);
+            _ServiceGoods.SettingOtherInfoCaption(FData.SysSetting);
+            MyLX0qcA6j.SetDataGrid = _ServiceGoods.SetDataGrid1;
+            MyLX0qcA6j.NewRecordClass = _ServiceGoods;
+            MyLX0qcA6j.KeyFieldName = _ServiceGoods.ServiceGoodsId.GridFieldName;
+            MyLX0qcA6j.Desc1FieldName = _ServiceGoods.ServiceGoodsCode.GridFieldName;
+            MyLX0qcA6j.Desc2FieldName = _ServiceGoods.ServiceGoodsDesc.GridFieldName;
             // This second goods lookup shares the same ServiceGoods instance but gets no
             // NewRecordClass, so it cannot add a new good.
-            aAhXqjO6Cv.SetDataGrid = w11XZwC67c.SetDataGrid1;
-            aAhXqjO6Cv.KeyFieldName = w11XZwC67c.ServiceGoodsId.GridFieldName;
-            aAhXqjO6Cv.Desc1FieldName = w11XZwC67c.ServiceGoodsCode.GridFieldName;
-            aAhXqjO6Cv.Desc2FieldName = w11XZwC67c.ServiceGoodsDesc.GridFieldName;
+            aAhXqjO6Cv.SetDataGrid = _ServiceGoods.SetDataGrid1;
+            aAhXqjO6Cv.KeyFieldName = _ServiceGoods.ServiceGoodsId.GridFieldName;
+            aAhXqjO6Cv.Desc1FieldName = _ServiceGoods.ServiceGoodsCode.GridFieldName;
+            aAhXqjO6Cv.Desc2FieldName = _ServiceGoods.ServiceGoodsDesc.GridFieldName;
 
             xN5XmyD6fr = new ComUnitSec(FData.MiddleLayer);
             Dj7X9Td7St.MethodGetData = delegate(string Retstr)

@@ -88,14 +88,14 @@ namespace SaleF
                     // detail, otherwise the header stock box; the detail cell is cast directly, so
                     // it must hold an int.
                     if (!IsRelatedGoods)
-                        return w11XZwC67c.SelectForVouchers(FData.SessionId, mi,
+                        return _ServiceGoods.SelectForVouchers(FData.SessionId, mi,
                                         tComCustomFiledId_Qnt, dpVoucherDate.Text,
                                         _IsSelectStockFromDetail ? (int)DetailGrid.stringGrid.CurrentRow.Cells[_Main.Detail.StockID.GridFieldName].Value : Convert.ToInt32(sbStock.KeyValue),
                                         FData.SysSetting.InvSetting.MojoodiInSelectGood & IsGoodsCount, false, 1,
                                         IsActiveProperySelected ? PropertySelected : null,
                                         _SerachBoxPlaceInfo, IsConsume, true, GoodsId, BarCode,sbCustomer.KeyValue.ToInt());
                     else
-                        return w11XZwC67c.SelectForRelatedGoods(FData.SessionId, mi,
+                        return _ServiceGoods.SelectForRelatedGoods(FData.SessionId, mi,
                                         tComCustomFiledId_Qnt, dpVoucherDate.Text,
                                         _IsSelectStockFromDetail ? (int)DetailGrid.stringGrid.CurrentRow.Cells[_Main.Detail.StockID.GridFieldName].Value : Convert.ToInt32(sbStock.KeyValue),
                                         FData.SysSetting.InvSetting.MojoodiInSelectGood & IsGoodsCount, false, 1,

@@ -66,13 +66,13 @@ namespace SaleF
                     if (((b.SearchBox == MyLX0qcA6j)))
                     {
                         base.DetailGrid.stringGrid[_Main.Detail.GoodsCount.GridFieldName].Visable=true;
-                        b.GridCurrentDataRow[_Main.Detail.GoodsCount.GridFieldName] = b.SelectDataRow[w11XZwC67c.GoodsCount.GridFieldName].ToString();
+                        b.GridCurrentDataRow[_Main.Detail.GoodsCount.GridFieldName] = b.SelectDataRow[_ServiceGoods.GoodsCount.GridFieldName].ToString();
                         if (FData.SysSetting.InvSetting.IsShowRemainMojoodi)
                         {
                             base.DetailGrid.stringGrid[_Main.Detail.RemainGoodsCount.GridFieldName].Visable=true;
                            
 
-                            b.GridCurrentDataRow[_Main.Detail.RemainGoodsCount.GridFieldName] = b.SelectDataRow[w11XZwC67c.RemainGoodsCount.GridFieldName].ToString();
+                            b.GridCurrentDataRow[_Main.Detail.RemainGoodsCount.GridFieldName] = b.SelectDataRow[_ServiceGoods.RemainGoodsCount.GridFieldName].ToString();
                         }
 
 
@@ -91,7 +91,7 @@ namespace SaleF
                     else if (b.SearchBox.Name.Contains("GoodsDet") && FData.SysSetting.InvSetting.MojoodiInSelectGood)
                     {
 
-                        // Lookups in GoodsDet boxes return fixed column names, not the w11XZwC67c
+                        // Lookups in GoodsDet boxes return fixed column names, not the _ServiceGoods
                         // field names used above.
                         base.DetailGrid.stringGrid.CurrentRow.Cells[_Main.Detail.GoodsCount.GridFieldName].Value
                             = b.SelectDataRow["GoodsCount"];

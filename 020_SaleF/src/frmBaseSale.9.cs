@@ -304,14 +304,14 @@ namespace SaleF
                 // With no goods row or no price, Fee is cleared to DBNull rather than keeping a
                 // price from an earlier pick.
                 if (_Table == null || _Table.Rows.Count == 0 ||
-                    _Table.Rows[0][w11XZwC67c.ServiceGoodsPrice.GridFieldName] == DBNull.Value ||
-                    _Table.Rows[0][w11XZwC67c.ServiceGoodsPrice.GridFieldName] == null)
+                    _Table.Rows[0][_ServiceGoods.ServiceGoodsPrice.GridFieldName] == DBNull.Value ||
+                    _Table.Rows[0][_ServiceGoods.ServiceGoodsPrice.GridFieldName] == null)
                 {
                     ((Janus.Windows.GridEX.GridEX)grid.stringGrid).CurrentRow.Cells[_Main.Detail.Fee.GridFieldName].Value = DBNull.Value; 
                     return;
                 }
                 ((Janus.Windows.GridEX.GridEX)grid.stringGrid).CurrentRow.Cells[_Main.Detail.Fee.GridFieldName].Value
-                    = _Table.Rows[0][w11XZwC67c.ServiceGoodsPrice.GridFieldName];
+                    = _Table.Rows[0][_ServiceGoods.ServiceGoodsPrice.GridFieldName];
             }
         }
 
@@ -371,11 +371,11 @@ namespace SaleF
             // Without a DataTable source there are no columns to show or hide.
             if (_Temp == null)
                 return;
-            if(w11XZwC67c!=null)
+            if(_ServiceGoods!=null)
             {
                 // Quantity column visibility follows _IsVisibleRetQuantity and is applied before
                 // the current-row check, so it happens even on an empty grid.
-                w11XZwC67c.ShowHideQuantityColumns(grid, _IsVisibleRetQuantity);
+                _ServiceGoods.ShowHideQuantityColumns(grid, _IsVisibleRetQuantity);
                 DataRow _Current=grid.stringGrid.GetCurrentRow();
                 // SetQuantityEnable needs a row; with none, only the visibility step above runs.
                 if (_Current == null)

@@ -29,7 +29,7 @@ namespace SaleF
         ComStock _ComStock;
         ComAddSubElement _AddSubElement;
         InvDetection _InvDetection;
-        ServiceGoods w11XZwC67c;
+        ServiceGoods _ServiceGoods;
         ComCurrency z1iXRoayJP;
         ComUnitSec xN5XmyD6fr;
         protected SaleLoan _SaleLoan;

@@ -161,12 +161,12 @@ namespace SaleF
 
         private DataTable GetGoodsData(string filterStr)
         {
-            return w11XZwC67c.SelectRows(FData.SessionId, null, filterStr);
+            return _ServiceGoods.SelectRows(FData.SessionId, null, filterStr);
         }
 
         private DataTable GetDetectionData(string filterStr)
         {
-            return w11XZwC67c.SelectRows(FData.SessionId, null, filterStr);
+            return _ServiceGoods.SelectRows(FData.SessionId, null, filterStr);
         }
 
         private DataTable GetUnitSecData(string filterStr)
