@@ -205,16 +205,16 @@ namespace SaleF
             sbSeller.NewRecordClass = _SellerVisitor;
             sbSeller.Desc1FieldName = _SellerVisitor.PersonCode.GridFieldName;
             sbSeller.Desc2FieldName = _SellerVisitor.PersonFullName.GridFieldName;
-            z1iXRoayJP = new ComCurrency(FData.MiddleLayer);
+            _ComCurrency = new ComCurrency(FData.MiddleLayer);
             sbCurrency.MethodGetData = delegate(string Retstr)
             {
                 Retstr = "";
-                return z1iXRoayJP.SelectRows(FData.SessionId, null, Retstr);
+                return _ComCurrency.SelectRows(FData.SessionId, null, Retstr);
             };
-            sbCurrency.SetDataGrid = z1iXRoayJP.SetDataGrid1;
-            sbCurrency.NewRecordClass = z1iXRoayJP;
-            sbCurrency.KeyFieldName = z1iXRoayJP.CurrencyID.GridFieldName;
-            sbCurrency.Desc1FieldName = z1iXRoayJP.CurrencyDesc.GridFieldName;
+            sbCurrency.SetDataGrid = _ComCurrency.SetDataGrid1;
+            sbCurrency.NewRecordClass = _ComCurrency;
+            sbCurrency.KeyFieldName = _ComCurrency.CurrencyID.GridFieldName;
+            sbCurrency.Desc1FieldName = _ComCurrency.CurrencyDesc.GridFieldName;
             _ComStock = new ComStock(FData.MiddleLayer);
             sbStock.MethodGetData = delegate(string Retstr)
             {

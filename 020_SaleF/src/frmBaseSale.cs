@@ -30,7 +30,7 @@ namespace SaleF
         ComAddSubElement _AddSubElement;
         InvDetection _InvDetection;
         ServiceGoods _ServiceGoods;
-        ComCurrency z1iXRoayJP;
+        ComCurrency _ComCurrency;
         ComUnitSec xN5XmyD6fr;
         protected SaleLoan _SaleLoan;
         TrhVarizi muGXkOQvjX;
