@@ -61,10 +61,10 @@ namespace SaleF
             Col = new ColumnInfo(_Main.Detail.ServiceGoodsID.GridFieldName) { Visable = false, ShowField = _ServiceGoods.ServiceGoodsId.GridFieldName, };
             DetailGrid.stringGrid.ColInfo.Add(Col);
 
-            Col = new ColumnInfo(_Main.Detail.UnitSecID.GridFieldName) { Visable = false, ShowField = xN5XmyD6fr.UnitSecID.GridFieldName };
+            Col = new ColumnInfo(_Main.Detail.UnitSecID.GridFieldName) { Visable = false, ShowField = _ComUnitSec.UnitSecID.GridFieldName };
             DetailGrid.stringGrid.ColInfo.Add(Col);
 
-            Col = new ColumnInfo(_Main.Detail.RetUnitSecID.GridFieldName) { Visable = false, ShowField = xN5XmyD6fr.UnitSecID.GridFieldName };
+            Col = new ColumnInfo(_Main.Detail.RetUnitSecID.GridFieldName) { Visable = false, ShowField = _ComUnitSec.UnitSecID.GridFieldName };
             DetailGrid.stringGrid.ColInfo.Add(Col);
 
             Col = new ColumnInfo(_Main.Detail.ChangeValue.GridFieldName) { Visable = false, ShowField = _Main.Detail.ChangeValue.GridFieldName };
@@ -163,7 +163,7 @@ namespace SaleF
 
             Col = new ColumnInfo(_Main.Detail.SecUnitDesc.GridFieldName, _Main.Detail.SecUnitDesc.Caption, _Main.Detail.SecUnitDesc.Width)
             {
-                ShowField = xN5XmyD6fr.SecUnitDesc.GridFieldName,
+                ShowField = _ComUnitSec.SecUnitDesc.GridFieldName,
                 ReadOnly = true,
                 ColumnType = ColumnInfo.eColumnType.Search,
                 SearchBox = Dj7X9Td7St,

@@ -228,10 +228,10 @@ namespace SaleF
             sbStock.Desc2FieldName = _ComStock.StockDesc.GridFieldName;
             // This first unit setup is done again in full further down, with MethodGetData and
             // ReOpenDataTable added. The later assignment is the one that takes effect.
-            xN5XmyD6fr = new ComUnitSec(FData.MiddleLayer);
-            Dj7X9Td7St.SetDataGrid = xN5XmyD6fr.SetDataGrid1;
-            Dj7X9Td7St.KeyFieldName = xN5XmyD6fr.UnitSecID.GridFieldName;
-            Dj7X9Td7St.Desc1FieldName = xN5XmyD6fr.SecUnitDesc.GridFieldName;
+            _ComUnitSec = new ComUnitSec(FData.MiddleLayer);
+            Dj7X9Td7St.SetDataGrid = _ComUnitSec.SetDataGrid1;
+            Dj7X9Td7St.KeyFieldName = _ComUnitSec.UnitSecID.GridFieldName;
+            Dj7X9Td7St.Desc1FieldName = _ComUnitSec.SecUnitDesc.GridFieldName;
             // SettingOtherInfoCaption applies captions from the system settings before the goods
             // grids are bound, so both goods lookups show those captions.
             _ServiceGoods = new BaseOperationClass.Common.ServiceGoods(FData.MiddleLayer);
@@ -248,15 +248,15 @@ namespace SaleF
             aAhXqjO6Cv.Desc1FieldName = _ServiceGoods.ServiceGoodsCode.GridFieldName;
             aAhXqjO6Cv.Desc2FieldName = _ServiceGoods.ServiceGoodsDesc.GridFieldName;
 
-            xN5XmyD6fr = new ComUnitSec(FData.MiddleLayer);
+            _ComUnitSec = new ComUnitSec(FData.MiddleLayer);
             Dj7X9Td7St.MethodGetData = delegate(string Retstr)
             {
                 Retstr = "";
-                return xN5XmyD6fr.SelectRows(FData.SessionId, null, Retstr);
+                return _ComUnitSec.SelectRows(FData.SessionId, null, Retstr);
             };
-            Dj7X9Td7St.SetDataGrid = xN5XmyD6fr.SetDataGrid1;
-            Dj7X9Td7St.KeyFieldName = xN5XmyD6fr.UnitSecID.GridFieldName;
-            Dj7X9Td7St.Desc1FieldName = xN5XmyD6fr.SecUnitDesc.GridFieldName;
+            Dj7X9Td7St.SetDataGrid = _ComUnitSec.SetDataGrid1;
+            Dj7X9Td7St.KeyFieldName = _ComUnitSec.UnitSecID.GridFieldName;
+            Dj7X9Td7St.Desc1FieldName = _ComUnitSec.SecUnitDesc.GridFieldName;
             // ReOpenDataTable reloads the unit list each time it opens, because the units can
             // depend on the good in the current row.
             Dj7X9Td7St.ReOpenDataTable = true;

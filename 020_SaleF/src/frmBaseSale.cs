@@ -31,7 +31,7 @@ namespace SaleF
         InvDetection _InvDetection;
         ServiceGoods _ServiceGoods;
         ComCurrency _ComCurrency;
-        ComUnitSec xN5XmyD6fr;
+        ComUnitSec _ComUnitSec;
         protected SaleLoan _SaleLoan;
         TrhVarizi muGXkOQvjX;
         ComBankAccount T3FX1LwL12;

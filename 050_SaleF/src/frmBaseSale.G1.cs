@@ -171,7 +171,7 @@ namespace SaleF
 
         private DataTable GetUnitSecData(string filterStr)
         {
-            return xN5XmyD6fr.SelectRows(FData.SessionId, jByXhZEHWh, filterStr);
+            return _ComUnitSec.SelectRows(FData.SessionId, jByXhZEHWh, filterStr);
         }
 
         /// <summary>The property values of the current property column.</summary>
