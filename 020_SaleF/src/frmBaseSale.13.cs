@@ -16,9 +16,9 @@ namespace SaleF
         {
             // Clears first so reopening does not append to the previous document's rows.
             FaRXJYkGAo.Rows.Clear();
-            DataTable dt = muGXkOQvjX.MainShow(base.FData.SessionId,
+            DataTable dt = _TrhVarizi.MainShow(base.FData.SessionId,
                                 DBTableName.Trh_Rp_Bank + DocumentHeaderId.ToString(),
-                                new System.Collections.Generic.List<string>() { muGXkOQvjX.DocumentHeaderId.GridFieldName, muGXkOQvjX.SystemStart.GridFieldName },
+                                new System.Collections.Generic.List<string>() { _TrhVarizi.DocumentHeaderId.GridFieldName, _TrhVarizi.SystemStart.GridFieldName },
                                 new System.Collections.Generic.List<string>() { FData.MiddleLayer.GetSessionInfo(FData.SessionId).UserId.ToString(), true.ToString() }
                                 );
             if (dt != null)
@@ -50,13 +50,13 @@ namespace SaleF
             {
                 Columns =
 {
-{ muGXkOQvjX.TrhRPBankId.GridFieldName,typeof(int)},
-{muGXkOQvjX.RPBankID.GridFieldName,typeof(int)},
-{ muGXkOQvjX.BankAccountId.GridFieldName,typeof(int)},
-{ muGXkOQvjX.BankAccountName.GridFieldName,typeof(string)},
-{ muGXkOQvjX.BankAccountDesc.GridFieldName,typeof(string)},
-{ muGXkOQvjX.Price.GridFieldName,typeof(decimal)},
-{ muGXkOQvjX.FishNumber.GridFieldName,typeof(string)}
+{ _TrhVarizi.TrhRPBankId.GridFieldName,typeof(int)},
+{_TrhVarizi.RPBankID.GridFieldName,typeof(int)},
+{ _TrhVarizi.BankAccountId.GridFieldName,typeof(int)},
+{ _TrhVarizi.BankAccountName.GridFieldName,typeof(string)},
+{ _TrhVarizi.BankAccountDesc.GridFieldName,typeof(string)},
+{ _TrhVarizi.Price.GridFieldName,typeof(decimal)},
+{ _TrhVarizi.FishNumber.GridFieldName,typeof(string)}
 }
             };
         }

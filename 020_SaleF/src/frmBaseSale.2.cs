@@ -61,7 +61,7 @@ namespace SaleF
 
             this.ShowOtherInfoButton = true;
             _SaleTrhPayment = new TrhPayment(FData.MiddleLayer);
-            muGXkOQvjX = new TrhVarizi(FData.MiddleLayer);
+            _TrhVarizi = new TrhVarizi(FData.MiddleLayer);
             _TrhDocumentHeader = new TrhReceiveDoc(FData.MiddleLayer);
             _TrhRPBank = new TrhRPBank(FData.MiddleLayer);
             _BranchCode = new TrhDocumentCheque(FData.MiddleLayer);

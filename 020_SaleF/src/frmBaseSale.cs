@@ -33,7 +33,7 @@ namespace SaleF
         ComCurrency _ComCurrency;
         ComUnitSec _ComUnitSec;
         protected SaleLoan _SaleLoan;
-        TrhVarizi muGXkOQvjX;
+        TrhVarizi _TrhVarizi;
         ComBankAccount T3FX1LwL12;
         protected TrhReceiveDoc _TrhDocumentHeader;
         protected TrhDocumentCheque _BranchCode;
