@@ -125,16 +125,16 @@ namespace SaleF
             KSID7nfnM8.SetDataGrid = _TrhCashierCurrency.SetDataGrid1;
             KSID7nfnM8.KeyFieldName = _TrhCashierCurrency.KeyFieldName;
             KSID7nfnM8.Desc1FieldName = _TrhCashierCurrency.CashierFullName.GridFieldName;
-            T3FX1LwL12 = new ComBankAccount(FData.MiddleLayer);
+            _ComBankAccount = new ComBankAccount(FData.MiddleLayer);
             X9dDgvUOho.MethodGetData = delegate(string Retstr)
             {
                 Retstr = "";
-                return T3FX1LwL12.SelectRows(FData.SessionId, null, Retstr);
+                return _ComBankAccount.SelectRows(FData.SessionId, null, Retstr);
             };
-            X9dDgvUOho.SetDataGrid = T3FX1LwL12.SetDataGrid1;
-            X9dDgvUOho.KeyFieldName = T3FX1LwL12.KeyFieldName;
-            X9dDgvUOho.Desc1FieldName = T3FX1LwL12.FullName.GridFieldName;
-            X9dDgvUOho.NewRecordClass = T3FX1LwL12;
+            X9dDgvUOho.SetDataGrid = _ComBankAccount.SetDataGrid1;
+            X9dDgvUOho.KeyFieldName = _ComBankAccount.KeyFieldName;
+            X9dDgvUOho.Desc1FieldName = _ComBankAccount.FullName.GridFieldName;
+            X9dDgvUOho.NewRecordClass = _ComBankAccount;
 
             TrhRPWay _WayPay = new TrhRPWay(FData.MiddleLayer);
             v0xDsuSKiU.MethodGetData = delegate(string Retstr)

@@ -383,7 +383,7 @@ global::CustomControls.ColumnInfo columnInfo = new global::CustomControls.Column
       columnInfo.Visable = false;
       this.stringGridRP.stringGrid.ColInfo.Add(columnInfo);
       columnInfo = new global::CustomControls.ColumnInfo(((global::BaseOperationClass.TBaseOperation.FieldInfo)(object)this._TrhRPBank.BankAccountId).GridFieldName);
-      columnInfo.ShowField = ((global::BaseOperationClass.TBaseOperation.FieldInfo)(object)T3FX1LwL12.BankAccountID).GridFieldName;
+      columnInfo.ShowField = ((global::BaseOperationClass.TBaseOperation.FieldInfo)(object)_ComBankAccount.BankAccountID).GridFieldName;
       columnInfo.Visable = false;
       this.stringGridRP.stringGrid.ColInfo.Add(columnInfo);
       columnInfo = new global::CustomControls.ColumnInfo("wFVyabJ", ((global::BaseOperationClass.TBaseOperation.FieldInfo)(object)this._TrhRPBank.BankAccountCode).Caption, ((global::BaseOperationClass.TBaseOperation.FieldInfo)(object)this._TrhRPBank.BankAccountCode).Width);
@@ -399,7 +399,7 @@ global::CustomControls.ColumnInfo columnInfo = new global::CustomControls.Column
       columnInfo = new global::CustomControls.ColumnInfo(((global::BaseOperationClass.TBaseOperation.FieldInfo)(object)this._TrhRPBank.BankAccountDesc).GridFieldName, ((global::BaseOperationClass.TBaseOperation.FieldInfo)(object)this._TrhRPBank.BankAccountDesc).Caption, ((global::BaseOperationClass.TBaseOperation.FieldInfo)(object)this._TrhRPBank.BankAccountDesc).Width);
       columnInfo.ColumnType = global::CustomControls.ColumnInfo.eColumnType.Text;
       columnInfo.ReadOnly = true;
-      columnInfo.ShowField = ((global::BaseOperationClass.TBaseOperation.FieldInfo)(object)this.T3FX1LwL12.FullName).GridFieldName;
+      columnInfo.ShowField = ((global::BaseOperationClass.TBaseOperation.FieldInfo)(object)this._ComBankAccount.FullName).GridFieldName;
       this.stringGridRP.stringGrid.ColInfo.Add(columnInfo);
       columnInfo = new global::CustomControls.ColumnInfo(((global::BaseOperationClass.TBaseOperation.FieldInfo)(object)this._TrhRPBank.Price).GridFieldName, ((global::BaseOperationClass.TBaseOperation.FieldInfo)(object)this._TrhRPBank.Price).Caption, ((global::BaseOperationClass.TBaseOperation.FieldInfo)(object)this._TrhRPBank.Price).Width);
       columnInfo.ColumnType = global::CustomControls.ColumnInfo.eColumnType.NumericBox;

@@ -34,7 +34,7 @@ namespace SaleF
         ComUnitSec _ComUnitSec;
         protected SaleLoan _SaleLoan;
         TrhVarizi _TrhVarizi;
-        ComBankAccount T3FX1LwL12;
+        ComBankAccount _ComBankAccount;
         protected TrhReceiveDoc _TrhDocumentHeader;
         protected TrhDocumentCheque _BranchCode;
         protected ComBank _ComBank;
