@@ -15,7 +15,7 @@ namespace SaleF
         protected void OpenRP(int DocumentHeaderId)
         {
             // Clears first so reopening does not append to the previous document's rows.
-            FaRXJYkGAo.Rows.Clear();
+            _VariziDt.Rows.Clear();
             DataTable dt = _TrhVarizi.MainShow(base.FData.SessionId,
                                 DBTableName.Trh_Rp_Bank + DocumentHeaderId.ToString(),
                                 new System.Collections.Generic.List<string>() { _TrhVarizi.DocumentHeaderId.GridFieldName, _TrhVarizi.SystemStart.GridFieldName },
@@ -25,23 +25,23 @@ namespace SaleF
             {
                 // Auto-increment columns are skipped so this table assigns its own values. Every
                 // other column must exist in the loaded table, or the indexer below throws.
-                List<DataColumn> list = FaRXJYkGAo.Columns.OfType<DataColumn>().Where(v => !v.AutoIncrement).ToList();
+                List<DataColumn> list = _VariziDt.Columns.OfType<DataColumn>().Where(v => !v.AutoIncrement).ToList();
                 foreach (DataRow row in dt.Rows)
                 {
-                    DataRow rows = FaRXJYkGAo.NewRow();
+                    DataRow rows = _VariziDt.NewRow();
                     foreach (DataColumn column in list)
                     {
                         rows[column.ColumnName] = row[column.ColumnName];
                     }
-                    FaRXJYkGAo.Rows.Add(rows);
+                    _VariziDt.Rows.Add(rows);
                 }
                 // Marks the loaded rows as Unchanged, so only later edits count as changes.
-                FaRXJYkGAo.AcceptChanges();
+                _VariziDt.AcceptChanges();
             }
             // When nothing was loaded, or the query returned null, one blank row is left for
             // entry. It is added after AcceptChanges, so it stays Added.
-            if (FaRXJYkGAo.Rows.Count == 0)
-                FaRXJYkGAo.Rows.Add();
+            if (_VariziDt.Rows.Count == 0)
+                _VariziDt.Rows.Add();
 
         }
         protected DataTable CreateVariziDT()

@@ -361,7 +361,7 @@ namespace SaleF
             ShowAlarm = true;
             // The payment table is created once per form here. The RP grid columns below are built
             // after its change handler is attached.
-            FaRXJYkGAo = CreateVariziDT();
+            _VariziDt = CreateVariziDT();
 
             HoUD3aefEk.stringGrid.ChangedAnyValue += HoUD3aefEk_ChangedAnyValue;
             CreateRPGridColumn();

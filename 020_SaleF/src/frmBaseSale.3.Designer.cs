@@ -107,7 +107,7 @@ namespace SaleF
         private Janus.Windows.UI.CommandBars.UICommand btnAcceptInRoom;
         private Janus.Windows.UI.CommandBars.UICommand btnPrintVoucher;
         private CustomControls.SearchBox TKEXgbgAkD;
-        private System.Data.DataTable FaRXJYkGAo;
+        private System.Data.DataTable _VariziDt;
         private BaseOperationClass.TBaseOperation.TMethodInfo jByXhZEHWh;
         private BaseOperationClass.TrhVoucher.TrhRPBank _TrhRPBank;
 

@@ -198,7 +198,7 @@ namespace SaleF
             // ToInt(0) treats a null or non-numeric id as 0, so such a header counts as new and is
             // inserted instead of updated.
             bool IsNew = _TrhDocumentHeader.DocumentHeaderID.Value.ToInt(0) == 0;
-            _TrhDocumentHeader.VariziDT = FaRXJYkGAo;
+            _TrhDocumentHeader.VariziDT = _VariziDt;
 
             _TrhDocumentHeader.Operations.Clear();
 
@@ -286,9 +286,9 @@ namespace SaleF
             z3SDmTqtUx.stringGrid.DataSource = DetTmp;
             z3SDmTqtUx.stringGrid.ShowColumn();
 
-            FaRXJYkGAo.Rows.Clear();
+            _VariziDt.Rows.Clear();
 
-            HoUD3aefEk.stringGrid.DataSource = FaRXJYkGAo;
+            HoUD3aefEk.stringGrid.DataSource = _VariziDt;
             HoUD3aefEk.stringGrid.ShowColumn();
 
             KSID7nfnM8.ClearAllField();
@@ -385,10 +385,10 @@ namespace SaleF
             IsCashChanged = _CashEnter;
             if (_formStat != eFormStat.fsNone)
             {
-                // Every live row of FaRXJYkGAo is flagged Modified so the next save sends it again
+                // Every live row of _VariziDt is flagged Modified so the next save sends it again
                 // with the new cash value. Deleted rows are skipped because they cannot be set to
                 // Modified.
-                foreach (DataRow dr in FaRXJYkGAo.AsEnumerable().Where(row => (row.RowState != DataRowState.Deleted)))
+                foreach (DataRow dr in _VariziDt.AsEnumerable().Where(row => (row.RowState != DataRowState.Deleted)))
                     dr.SetModified();
             }
         }
