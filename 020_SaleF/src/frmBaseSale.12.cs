@@ -332,10 +332,10 @@ namespace SaleF
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void sb_MethodGetData(object sender)
         {
-            jByXhZEHWh = new TMethodInfo(FData.MiddleLayer);
+            _UnitSecMethodInfo = new TMethodInfo(FData.MiddleLayer);
             // Limits the unit lookup to the goods on the current row. An empty cell is filtered
             // as 0.
-            jByXhZEHWh.Filters.AddManualFilters(
+            _UnitSecMethodInfo.Filters.AddManualFilters(
                     _Main.Detail.ServiceGoodsID.FieldName,
                     DetailGrid.stringGrid.CurrentRow.Cells[_Main.Detail.ServiceGoodsID.GridFieldName].Value.ToInt(0),
                     Types.FilterInfo.eOperationType.AutoKey);

@@ -108,7 +108,7 @@ namespace SaleF
         private Janus.Windows.UI.CommandBars.UICommand btnPrintVoucher;
         private CustomControls.SearchBox TKEXgbgAkD;
         private System.Data.DataTable _VariziDt;
-        private BaseOperationClass.TBaseOperation.TMethodInfo jByXhZEHWh;
+        private BaseOperationClass.TBaseOperation.TMethodInfo _UnitSecMethodInfo;
         private BaseOperationClass.TrhVoucher.TrhRPBank _TrhRPBank;
 
         /// <summary>The detail grid's rows.</summary>

@@ -171,7 +171,7 @@ namespace SaleF
 
         private DataTable GetUnitSecData(string filterStr)
         {
-            return _ComUnitSec.SelectRows(FData.SessionId, jByXhZEHWh, filterStr);
+            return _ComUnitSec.SelectRows(FData.SessionId, _UnitSecMethodInfo, filterStr);
         }
 
         /// <summary>The property values of the current property column.</summary>
