@@ -179,9 +179,9 @@ namespace SaleF
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         protected int GetDetectionTypeId()
         {
-            // Matches detection rows with the Dd6rq8Je1 predicate. SingleOrDefault throws if more
+            // Matches detection rows with the IsFormDetectionRow predicate. SingleOrDefault throws if more
             // than one row matches.
-            EnumerableRowCollection<DataRow> detectionRows = MiddleLayer._VoucherTypeDetection.AsEnumerable().Where(new Func<DataRow, bool>(this.Dd6rq8Je1));
+            EnumerableRowCollection<DataRow> detectionRows = MiddleLayer._VoucherTypeDetection.AsEnumerable().Where(new Func<DataRow, bool>(this.IsFormDetectionRow));
             if (detectionRows != null && detectionRows.Count() > 0)
             {
                 return Convert.ToInt32(detectionRows.SingleOrDefault().Field<object>(StringClass.zekmdst(228295, 228307)));

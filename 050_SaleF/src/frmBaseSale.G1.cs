@@ -61,7 +61,7 @@ namespace SaleF
         }
 
         /// <summary>The voucher type detection row of this form.</summary>
-        private bool Dd6rq8Je1(DataRow row)
+        private bool IsFormDetectionRow(DataRow row)
         {
             return Convert.ToInt32(row.Field<object>("voucherid")) == FFormInfo.FormId;
         }
