@@ -341,10 +341,10 @@ namespace SaleF
 
             // This item is kept in a field so that the Opening handler can refill its submenu with
             // the current row's attachments.
-            H5TX3C1p9N = new CustomToolStripMenuItem();
-            H5TX3C1p9N.Name = "";
-            H5TX3C1p9N.Text = "";
-            menuStringGrid1.Items.Add(H5TX3C1p9N);
+            _GoodsAttachmentsMenu = new CustomToolStripMenuItem();
+            _GoodsAttachmentsMenu.Name = "";
+            _GoodsAttachmentsMenu.Text = "";
+            menuStringGrid1.Items.Add(_GoodsAttachmentsMenu);
 
             menuStringGrid1.Opening += menuStringGrid1_Opening;
 
@@ -375,7 +375,7 @@ namespace SaleF
         {
             // The submenu is cleared first, so an empty row or a row with no good shows no stale
             // entries.
-            H5TX3C1p9N.DropDownItems.Clear();
+            _GoodsAttachmentsMenu.DropDownItems.Clear();
 
             DataRow row = DetailGrid.stringGrid.GetCurrentRow(null);
             // A row without a good (ServiceGoodsID of zero) has no attachments to list.
@@ -406,7 +406,7 @@ namespace SaleF
                             tp.Tag = new List<string> { r[_Attach.AttachmentId.GridFieldName].ToString(), r[_Attach.AttachmentName.GridFieldName].ToStringDBNULL() };
                             mnu.Add(tp);
                         }
-                        H5TX3C1p9N.DropDownItems.AddRange(mnu.ToArray());
+                        _GoodsAttachmentsMenu.DropDownItems.AddRange(mnu.ToArray());
                     }
                 }
             }

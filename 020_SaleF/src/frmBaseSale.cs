@@ -54,7 +54,7 @@ namespace SaleF
         private DataTable m_NotConnectedStock;
 
         private CommonTask _CommonTask;
-        CustomToolStripMenuItem H5TX3C1p9N;
+        CustomToolStripMenuItem _GoodsAttachmentsMenu;
         SearchBox sbCar;
         bool _IsElementChanged;
         protected bool _CashEnter;
