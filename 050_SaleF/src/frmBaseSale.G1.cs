@@ -252,7 +252,7 @@ namespace SaleF
             IsCashChanged = true;
         }
 
-        private void HoUD3aefEk_ChangedAnyValue(object sender, ChangedAnyValueEventArgs e)
+        private void VariziGrid_ChangedAnyValue(object sender, ChangedAnyValueEventArgs e)
         {
             IsCashChanged = true;
         }
