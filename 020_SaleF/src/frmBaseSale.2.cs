@@ -363,7 +363,7 @@ namespace SaleF
             // after its change handler is attached.
             _VariziDt = CreateVariziDT();
 
-            HoUD3aefEk.stringGrid.ChangedAnyValue += VariziGrid_ChangedAnyValue;
+            VariziGrid.stringGrid.ChangedAnyValue += VariziGrid_ChangedAnyValue;
             CreateRPGridColumn();
         }
 

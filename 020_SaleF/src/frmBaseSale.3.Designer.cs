@@ -78,7 +78,7 @@ namespace SaleF
         private CustomControls.CustomEdit BYeXohr8KR;
         private CustomControls.CustomEdit vNPsrTax;
         private CustomControls.StringGridEX z3SDmTqtUx;
-        private CustomControls.StringGridEX HoUD3aefEk;
+        private CustomControls.StringGridEX VariziGrid;
         private CustomControls.StringGridEX stringGridRP;
         private CustomControls.CustomGrid OPaXVbV4Ma;
         private CustomControls.CustomGrid C0HXUPO5rb;
@@ -202,11 +202,11 @@ namespace SaleF
             this.z3SDmTqtUx.Location = new System.Drawing.Point(4, 229);
             this.z3SDmTqtUx.Size = new System.Drawing.Size(500, 120);
             this.w7lXcVBPZm.Controls.Add(this.z3SDmTqtUx);
-            this.HoUD3aefEk = new CustomControls.StringGridEX();
-            this.HoUD3aefEk.Name = "HoUD3aefEk";
-            this.HoUD3aefEk.Location = new System.Drawing.Point(4, 353);
-            this.HoUD3aefEk.Size = new System.Drawing.Size(500, 120);
-            this.w7lXcVBPZm.Controls.Add(this.HoUD3aefEk);
+            this.VariziGrid = new CustomControls.StringGridEX();
+            this.VariziGrid.Name = "VariziGrid";
+            this.VariziGrid.Location = new System.Drawing.Point(4, 353);
+            this.VariziGrid.Size = new System.Drawing.Size(500, 120);
+            this.w7lXcVBPZm.Controls.Add(this.VariziGrid);
             this.stringGridRP = new CustomControls.StringGridEX();
             this.stringGridRP.Name = "stringGridRP";
             this.stringGridRP.Location = new System.Drawing.Point(4, 477);

@@ -288,8 +288,8 @@ namespace SaleF
 
             _VariziDt.Rows.Clear();
 
-            HoUD3aefEk.stringGrid.DataSource = _VariziDt;
-            HoUD3aefEk.stringGrid.ShowColumn();
+            VariziGrid.stringGrid.DataSource = _VariziDt;
+            VariziGrid.stringGrid.ShowColumn();
 
             KSID7nfnM8.ClearAllField();
 
