@@ -113,7 +113,7 @@ namespace SaleF
 
             // Any value change in this grid runs ObjectRealation, which keeps related fields in
             // step.
-            z3SDmTqtUx.stringGrid.ChangedAnyValue += ObjectRealation;
+            CashGrid.stringGrid.ChangedAnyValue += ObjectRealation;
 
             TrhCashierCurrency _TrhCashierCurrency = new TrhCashierCurrency(FData.MiddleLayer);
             KSID7nfnM8.NewRecordClass = _TrhCashierCurrency;

@@ -77,7 +77,7 @@ namespace SaleF
         private CustomControls.CustomEdit aWQXLKclrB;
         private CustomControls.CustomEdit BYeXohr8KR;
         private CustomControls.CustomEdit vNPsrTax;
-        private CustomControls.StringGridEX z3SDmTqtUx;
+        private CustomControls.StringGridEX CashGrid;
         private CustomControls.StringGridEX VariziGrid;
         private CustomControls.StringGridEX stringGridRP;
         private CustomControls.CustomGrid OPaXVbV4Ma;
@@ -197,11 +197,11 @@ namespace SaleF
             this.CTmDDSXvRE.Location = new System.Drawing.Point(4, 204);
             this.CTmDDSXvRE.Size = new System.Drawing.Size(200, 21);
             this.w7lXcVBPZm.Controls.Add(this.CTmDDSXvRE);
-            this.z3SDmTqtUx = new CustomControls.StringGridEX();
-            this.z3SDmTqtUx.Name = "z3SDmTqtUx";
-            this.z3SDmTqtUx.Location = new System.Drawing.Point(4, 229);
-            this.z3SDmTqtUx.Size = new System.Drawing.Size(500, 120);
-            this.w7lXcVBPZm.Controls.Add(this.z3SDmTqtUx);
+            this.CashGrid = new CustomControls.StringGridEX();
+            this.CashGrid.Name = "CashGrid";
+            this.CashGrid.Location = new System.Drawing.Point(4, 229);
+            this.CashGrid.Size = new System.Drawing.Size(500, 120);
+            this.w7lXcVBPZm.Controls.Add(this.CashGrid);
             this.VariziGrid = new CustomControls.StringGridEX();
             this.VariziGrid.Name = "VariziGrid";
             this.VariziGrid.Location = new System.Drawing.Point(4, 353);

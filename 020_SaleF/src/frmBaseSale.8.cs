@@ -157,7 +157,7 @@ namespace SaleF
             // Operations are cleared here and again while building, so a retry after a failed
             // commit never carries leftover operations.
             _TrhDocumentHeader.Operations.Clear();
-            DataTable DetDT = z3SDmTqtUx.stringGrid.DataSource as DataTable;
+            DataTable DetDT = CashGrid.stringGrid.DataSource as DataTable;
             TOperations opers = GetTrh_OperationForInsert_CashPayment(false);
             if (opers == null)
                 return false;
@@ -218,9 +218,9 @@ namespace SaleF
             _TrhDocumentHeader.VoucherIdentityId.Value = 1;
             // The trailing empty grid row is removed first so it is not saved as a zero detail
             // line.
-            z3SDmTqtUx.DeleteEmptyRow();
+            CashGrid.DeleteEmptyRow();
 
-            if (!_TrhDocumentHeader.DoSaveChangeTemp(FData.SessionId, null, z3SDmTqtUx.stringGrid.DataSource as DataTable, IsNew, false))
+            if (!_TrhDocumentHeader.DoSaveChangeTemp(FData.SessionId, null, CashGrid.stringGrid.DataSource as DataTable, IsNew, false))
             {
                 return null;
             }
@@ -283,8 +283,8 @@ namespace SaleF
             // Clone copies the schema without rows, giving the grid an empty table with the right
             // columns.
             DataTable DetTmp = _TrhDocumentHeader._emptydatatable.Clone();
-            z3SDmTqtUx.stringGrid.DataSource = DetTmp;
-            z3SDmTqtUx.stringGrid.ShowColumn();
+            CashGrid.stringGrid.DataSource = DetTmp;
+            CashGrid.stringGrid.ShowColumn();
 
             _VariziDt.Rows.Clear();
 
@@ -345,11 +345,11 @@ namespace SaleF
                         NsIXxrgVjS.Enabled = InheritableBoolean.True;
                         _TrhDocumentHeader.DocumentHeaderID.Value = Convert.ToInt32(_TrhDocumentHeader.DocumentHeaderID.Value);
                         DataTable dt = _TrhDocumentHeader.ShowDetail(FData.SessionId, Convert.ToInt32(_TrhDocumentHeader.DocumentHeaderID.Value));
-                        z3SDmTqtUx.stringGrid.DataSource = dt;
+                        CashGrid.stringGrid.DataSource = dt;
 
                         OpenRP(_TrhDocumentHeader.DocumentHeaderID.Value.ToInt(0));
                     }
-                    z3SDmTqtUx.stringGrid.ShowColumn();
+                    CashGrid.stringGrid.ShowColumn();
                 }
             }
             else
@@ -366,7 +366,7 @@ namespace SaleF
         {
             try
             {
-                return Convert.ToDouble((z3SDmTqtUx.stringGrid.DataSource as DataTable).Rows.Cast<DataRow>().Where(row =>
+                return Convert.ToDouble((CashGrid.stringGrid.DataSource as DataTable).Rows.Cast<DataRow>().Where(row =>
                 row.RowState != DataRowState.Deleted).ToList().Select(row => (double?)row[_Main.Detail.SaleGoodsCount.FieldName].ToInt()
                 * row[_Main.Detail.SaleGoodsPrice.FieldName].ToDouble(0)).ToList().Sum());
             }

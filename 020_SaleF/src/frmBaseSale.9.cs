@@ -37,26 +37,26 @@ namespace SaleF
             // The row number is filled by the grid and cannot be typed.
             column.AutoNumber = true;
             column.ReadOnly = true;
-            z3SDmTqtUx.stringGrid.ColInfo.Add(column);
+            CashGrid.stringGrid.ColInfo.Add(column);
 
             // DocumentDetailID is the key column used to identify each cheque row.
             column = new CustomControls.ColumnInfo(_TrhDocumentHeader.Detail.DocumentDetailID.GridFieldName);
             column.IsKey = true;
-            z3SDmTqtUx.stringGrid.ColInfo.Add(column);
+            CashGrid.stringGrid.ColInfo.Add(column);
 
             column = new CustomControls.ColumnInfo(_TrhDocumentHeader.Detail.Serial.GridFieldName,
                 _TrhDocumentHeader.Detail.Serial.Caption, _TrhDocumentHeader.Detail.Serial.Width);
             column.Visable = false;
-            z3SDmTqtUx.stringGrid.ColInfo.Add(column);
+            CashGrid.stringGrid.ColInfo.Add(column);
 
             column = new CustomControls.ColumnInfo(_TrhDocumentHeader.Detail.DocNum.GridFieldName,
                 _TrhDocumentHeader.Detail.DocNum.Caption, _TrhDocumentHeader.Detail.DocNum.Width);
-            z3SDmTqtUx.stringGrid.ColInfo.Add(column);
+            CashGrid.stringGrid.ColInfo.Add(column);
 
             column = new CustomControls.ColumnInfo(_TrhDocumentHeader.Detail.MaturityDate.GridFieldName,
                 _TrhDocumentHeader.Detail.MaturityDate.Caption, _TrhDocumentHeader.Detail.MaturityDate.Width);
             column.ColumnType = CustomControls.ColumnInfo.eColumnType._DateTimePicker;
-            z3SDmTqtUx.stringGrid.ColInfo.Add(column);
+            CashGrid.stringGrid.ColInfo.Add(column);
 
             column = new CustomControls.ColumnInfo(_TrhDocumentHeader.Detail.BranchCode.GridFieldName,
                 _TrhDocumentHeader.Detail.BranchCode.Caption, _TrhDocumentHeader.Detail.BranchCode.Width);
@@ -80,14 +80,14 @@ namespace SaleF
 
             // ShowField names the field of the search result that is written into this cell.
             column.ShowField = _BranchCode.BranchCode.GridFieldName;
-            z3SDmTqtUx.stringGrid.ColInfo.Add(column);
+            CashGrid.stringGrid.ColInfo.Add(column);
 
             column = new CustomControls.ColumnInfo(_TrhDocumentHeader.Detail.BankID.GridFieldName,
                 _TrhDocumentHeader.Detail.BankID.Caption, _TrhDocumentHeader.Detail.BankID.Width);
             column.ReadOnly = true;
             column.ShowField = _ComBank.BankID.GridFieldName;
             column.Visable = false;
-            z3SDmTqtUx.stringGrid.ColInfo.Add(column);
+            CashGrid.stringGrid.ColInfo.Add(column);
 
 
             column = new CustomControls.ColumnInfo(_TrhDocumentHeader.Detail.BankCode.GridFieldName,
@@ -95,7 +95,7 @@ namespace SaleF
             column.ReadOnly = true;
             column.ShowField = _ComBank.BankCode.GridFieldName;
             column.Visable = false;
-            z3SDmTqtUx.stringGrid.ColInfo.Add(column);
+            CashGrid.stringGrid.ColInfo.Add(column);
 
             column = new CustomControls.ColumnInfo(_TrhDocumentHeader.Detail.BankDesc.GridFieldName,
                 _TrhDocumentHeader.Detail.BankDesc.Caption, _TrhDocumentHeader.Detail.BankDesc.Width);
@@ -110,20 +110,20 @@ namespace SaleF
             });
             
             column.ShowField = _ComBank.BankDesc1.GridFieldName;
-            z3SDmTqtUx.stringGrid.ColInfo.Add(column);
+            CashGrid.stringGrid.ColInfo.Add(column);
 
             column = new CustomControls.ColumnInfo(_TrhDocumentHeader.Detail.BankBranch.GridFieldName,
                _TrhDocumentHeader.Detail.BankBranch.Caption, _TrhDocumentHeader.Detail.BankBranch.Width);
             column.ReadOnly = false;
             column.ShowField = _BranchCode.BankBranch.GridFieldName;
             column.SearchBox = Qx5D1dxp2Z ;
-            z3SDmTqtUx.stringGrid.ColInfo.Add(column);
+            CashGrid.stringGrid.ColInfo.Add(column);
 
             column = new CustomControls.ColumnInfo(_TrhDocumentHeader.Detail.AccountCode.GridFieldName,
                _TrhDocumentHeader.Detail.AccountCode.Caption, _TrhDocumentHeader.Detail.AccountCode.Width);
             column.ColumnType = CustomControls.ColumnInfo.eColumnType._Numeric;
             column.ShowField = _BranchCode.AccountCode.GridFieldName;
-            z3SDmTqtUx.stringGrid.ColInfo.Add(column);
+            CashGrid.stringGrid.ColInfo.Add(column);
 
 
             column = new CustomControls.ColumnInfo(_TrhDocumentHeader.Detail.LocationID.GridFieldName,
@@ -131,14 +131,14 @@ namespace SaleF
             column.ReadOnly = true;
             column.ShowField = _ComLocation.LocationID.GridFieldName;
             column.Visable = false;
-            z3SDmTqtUx.stringGrid.ColInfo.Add(column);
+            CashGrid.stringGrid.ColInfo.Add(column);
 
             column = new CustomControls.ColumnInfo(_TrhDocumentHeader.Detail.LocationCode.GridFieldName,
                _TrhDocumentHeader.Detail.LocationCode.Caption, _TrhDocumentHeader.Detail.LocationCode.Width);
             column.ReadOnly = true;
             column.ShowField = _ComLocation.LocationCode.GridFieldName;
             column.Visable = false;
-            z3SDmTqtUx.stringGrid.ColInfo.Add(column);
+            CashGrid.stringGrid.ColInfo.Add(column);
 
             column = new CustomControls.ColumnInfo(_TrhDocumentHeader.Detail.LocationDesc.GridFieldName,
                _TrhDocumentHeader.Detail.LocationDesc.Caption, _TrhDocumentHeader.Detail.LocationDesc.Width);
@@ -153,7 +153,7 @@ namespace SaleF
             });
 
             column.ShowField = _ComLocation.LocationDesc.GridFieldName;
-            z3SDmTqtUx.stringGrid.ColInfo.Add(column);
+            CashGrid.stringGrid.ColInfo.Add(column);
 
 
             column = new CustomControls.ColumnInfo(_TrhDocumentHeader.Detail.DocPrice.GridFieldName,
@@ -161,12 +161,12 @@ namespace SaleF
             column.ColumnType = CustomControls.ColumnInfo.eColumnType._Numeric;
             // The cheque amount is numeric and formatted as currency.
             column.IsCurrency = true;
-            z3SDmTqtUx.stringGrid.ColInfo.Add(column);
+            CashGrid.stringGrid.ColInfo.Add(column);
 
             column = new CustomControls.ColumnInfo(_TrhDocumentHeader.Detail.DetailDesc.GridFieldName,
                _TrhDocumentHeader.Detail.DetailDesc.Caption, _TrhDocumentHeader.Detail.DetailDesc.Width);
             column.ReadOnly = false;
-            z3SDmTqtUx.stringGrid.ColInfo.Add(column);
+            CashGrid.stringGrid.ColInfo.Add(column);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
