@@ -105,7 +105,7 @@ namespace SaleF
 
             // These relations bind header fields to their controls. The string lists the fields
             // copied back from the chosen row, here the ID and the cashier name.
-            _TrhDocumentHeader.AddRealation(_TrhDocumentHeader.CashierCurrencyID, KSID7nfnM8, "CashierCurrencyID,CashierFullName");
+            _TrhDocumentHeader.AddRealation(_TrhDocumentHeader.CashierCurrencyID, sbCashier, "CashierCurrencyID,CashierFullName");
             _TrhDocumentHeader.AddRealation(_TrhDocumentHeader.RPWayId, v0xDsuSKiU, "RPWayId,RPWayDesc");
             _TrhDocumentHeader.AddRealation(_TrhDocumentHeader.VoucherDate, EvMDItHjHU);
             _TrhDocumentHeader.AddRealation(_TrhDocumentHeader.CashMab, v6aDtYqZpv);
@@ -116,15 +116,15 @@ namespace SaleF
             CashGrid.stringGrid.ChangedAnyValue += ObjectRealation;
 
             TrhCashierCurrency _TrhCashierCurrency = new TrhCashierCurrency(FData.MiddleLayer);
-            KSID7nfnM8.NewRecordClass = _TrhCashierCurrency;
-            KSID7nfnM8.MethodGetData = delegate(string Retstr)
+            sbCashier.NewRecordClass = _TrhCashierCurrency;
+            sbCashier.MethodGetData = delegate(string Retstr)
             {
                 Retstr = "";
                 return _TrhCashierCurrency.SelectRows(FData.SessionId, null, Retstr);
             };
-            KSID7nfnM8.SetDataGrid = _TrhCashierCurrency.SetDataGrid1;
-            KSID7nfnM8.KeyFieldName = _TrhCashierCurrency.KeyFieldName;
-            KSID7nfnM8.Desc1FieldName = _TrhCashierCurrency.CashierFullName.GridFieldName;
+            sbCashier.SetDataGrid = _TrhCashierCurrency.SetDataGrid1;
+            sbCashier.KeyFieldName = _TrhCashierCurrency.KeyFieldName;
+            sbCashier.Desc1FieldName = _TrhCashierCurrency.CashierFullName.GridFieldName;
             _ComBankAccount = new ComBankAccount(FData.MiddleLayer);
             X9dDgvUOho.MethodGetData = delegate(string Retstr)
             {

@@ -64,7 +64,7 @@ namespace SaleF
         private CustomControls.SearchBox GoGDkWuTuR;
         private CustomControls.SearchBox Qx5D1dxp2Z;
         private CustomControls.SearchBox tbqDRELXXN;
-        private CustomControls.SearchBox KSID7nfnM8;
+        private CustomControls.SearchBox sbCashier;
         private CustomControls.SearchBox X9dDgvUOho;
         private CustomControls.SearchBox v0xDsuSKiU;
         private CustomControls.SearchBox MyLX0qcA6j;
@@ -167,11 +167,11 @@ namespace SaleF
             this.tbqDRELXXN.Location = new System.Drawing.Point(4, 54);
             this.tbqDRELXXN.Size = new System.Drawing.Size(300, 21);
             this.w7lXcVBPZm.Controls.Add(this.tbqDRELXXN);
-            this.KSID7nfnM8 = new CustomControls.SearchBox();
-            this.KSID7nfnM8.Name = "KSID7nfnM8";
-            this.KSID7nfnM8.Location = new System.Drawing.Point(4, 79);
-            this.KSID7nfnM8.Size = new System.Drawing.Size(300, 21);
-            this.w7lXcVBPZm.Controls.Add(this.KSID7nfnM8);
+            this.sbCashier = new CustomControls.SearchBox();
+            this.sbCashier.Name = "sbCashier";
+            this.sbCashier.Location = new System.Drawing.Point(4, 79);
+            this.sbCashier.Size = new System.Drawing.Size(300, 21);
+            this.w7lXcVBPZm.Controls.Add(this.sbCashier);
             this.X9dDgvUOho = new CustomControls.SearchBox();
             this.X9dDgvUOho.Name = "X9dDgvUOho";
             this.X9dDgvUOho.Location = new System.Drawing.Point(4, 104);

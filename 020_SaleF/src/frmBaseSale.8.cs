@@ -291,13 +291,13 @@ namespace SaleF
             VariziGrid.stringGrid.DataSource = _VariziDt;
             VariziGrid.stringGrid.ShowColumn();
 
-            KSID7nfnM8.ClearAllField();
+            sbCashier.ClearAllField();
 
             // Binding is reset a second time, after the grids and fields are cleared, so bound
             // controls show the empty state.
             _TrhDocumentHeader.ResetBinding();
 
-            this.SetFormDefault(new List<Control> { v6aDtYqZpv, v0xDsuSKiU, KSID7nfnM8, CTmDDSXvRE });
+            this.SetFormDefault(new List<Control> { v6aDtYqZpv, v0xDsuSKiU, sbCashier, CTmDDSXvRE });
             // A default description is filled in only for an invoice that already has a header id,
             // and only if the user has not typed one.
             if (_Main != null && _Main.SaleHeaderID.Value != DBNull.Value && _Main.SaleHeaderID.Value != null)
