@@ -126,15 +126,15 @@ namespace SaleF
             sbCashier.KeyFieldName = _TrhCashierCurrency.KeyFieldName;
             sbCashier.Desc1FieldName = _TrhCashierCurrency.CashierFullName.GridFieldName;
             _ComBankAccount = new ComBankAccount(FData.MiddleLayer);
-            X9dDgvUOho.MethodGetData = delegate(string Retstr)
+            sbBankAccount.MethodGetData = delegate(string Retstr)
             {
                 Retstr = "";
                 return _ComBankAccount.SelectRows(FData.SessionId, null, Retstr);
             };
-            X9dDgvUOho.SetDataGrid = _ComBankAccount.SetDataGrid1;
-            X9dDgvUOho.KeyFieldName = _ComBankAccount.KeyFieldName;
-            X9dDgvUOho.Desc1FieldName = _ComBankAccount.FullName.GridFieldName;
-            X9dDgvUOho.NewRecordClass = _ComBankAccount;
+            sbBankAccount.SetDataGrid = _ComBankAccount.SetDataGrid1;
+            sbBankAccount.KeyFieldName = _ComBankAccount.KeyFieldName;
+            sbBankAccount.Desc1FieldName = _ComBankAccount.FullName.GridFieldName;
+            sbBankAccount.NewRecordClass = _ComBankAccount;
 
             TrhRPWay _WayPay = new TrhRPWay(FData.MiddleLayer);
             v0xDsuSKiU.MethodGetData = delegate(string Retstr)

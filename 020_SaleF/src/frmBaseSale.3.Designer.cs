@@ -65,7 +65,7 @@ namespace SaleF
         private CustomControls.SearchBox Qx5D1dxp2Z;
         private CustomControls.SearchBox tbqDRELXXN;
         private CustomControls.SearchBox sbCashier;
-        private CustomControls.SearchBox X9dDgvUOho;
+        private CustomControls.SearchBox sbBankAccount;
         private CustomControls.SearchBox v0xDsuSKiU;
         private CustomControls.SearchBox MyLX0qcA6j;
         private CustomControls.SearchBox aAhXqjO6Cv;
@@ -172,11 +172,11 @@ namespace SaleF
             this.sbCashier.Location = new System.Drawing.Point(4, 79);
             this.sbCashier.Size = new System.Drawing.Size(300, 21);
             this.w7lXcVBPZm.Controls.Add(this.sbCashier);
-            this.X9dDgvUOho = new CustomControls.SearchBox();
-            this.X9dDgvUOho.Name = "X9dDgvUOho";
-            this.X9dDgvUOho.Location = new System.Drawing.Point(4, 104);
-            this.X9dDgvUOho.Size = new System.Drawing.Size(300, 21);
-            this.w7lXcVBPZm.Controls.Add(this.X9dDgvUOho);
+            this.sbBankAccount = new CustomControls.SearchBox();
+            this.sbBankAccount.Name = "sbBankAccount";
+            this.sbBankAccount.Location = new System.Drawing.Point(4, 104);
+            this.sbBankAccount.Size = new System.Drawing.Size(300, 21);
+            this.w7lXcVBPZm.Controls.Add(this.sbBankAccount);
             this.v0xDsuSKiU = new CustomControls.SearchBox();
             this.v0xDsuSKiU.Name = "v0xDsuSKiU";
             this.v0xDsuSKiU.Location = new System.Drawing.Point(4, 129);
