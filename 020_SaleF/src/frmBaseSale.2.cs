@@ -106,7 +106,7 @@ namespace SaleF
             // These relations bind header fields to their controls. The string lists the fields
             // copied back from the chosen row, here the ID and the cashier name.
             _TrhDocumentHeader.AddRealation(_TrhDocumentHeader.CashierCurrencyID, sbCashier, "CashierCurrencyID,CashierFullName");
-            _TrhDocumentHeader.AddRealation(_TrhDocumentHeader.RPWayId, v0xDsuSKiU, "RPWayId,RPWayDesc");
+            _TrhDocumentHeader.AddRealation(_TrhDocumentHeader.RPWayId, sbRPWay, "RPWayId,RPWayDesc");
             _TrhDocumentHeader.AddRealation(_TrhDocumentHeader.VoucherDate, EvMDItHjHU);
             _TrhDocumentHeader.AddRealation(_TrhDocumentHeader.CashMab, v6aDtYqZpv);
 
@@ -137,14 +137,14 @@ namespace SaleF
             sbBankAccount.NewRecordClass = _ComBankAccount;
 
             TrhRPWay _WayPay = new TrhRPWay(FData.MiddleLayer);
-            v0xDsuSKiU.MethodGetData = delegate(string Retstr)
+            sbRPWay.MethodGetData = delegate(string Retstr)
             {
                 Retstr = "";
                 return _WayPay.SelectRows(FData.SessionId, null, Retstr);
             };
-            v0xDsuSKiU.SetDataGrid = _WayPay.SetDataGrid1;
-            v0xDsuSKiU.KeyFieldName = _WayPay.KeyFieldName;
-            v0xDsuSKiU.Desc1FieldName = _WayPay.RPWayDesc.GridFieldName;
+            sbRPWay.SetDataGrid = _WayPay.SetDataGrid1;
+            sbRPWay.KeyFieldName = _WayPay.KeyFieldName;
+            sbRPWay.Desc1FieldName = _WayPay.RPWayDesc.GridFieldName;
 
             _Customer = new SaleCustomer(FData.MiddleLayer);
             sbCustomer.MethodGetData = delegate(string Retstr)

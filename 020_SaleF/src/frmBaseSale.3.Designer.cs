@@ -66,7 +66,7 @@ namespace SaleF
         private CustomControls.SearchBox tbqDRELXXN;
         private CustomControls.SearchBox sbCashier;
         private CustomControls.SearchBox sbBankAccount;
-        private CustomControls.SearchBox v0xDsuSKiU;
+        private CustomControls.SearchBox sbRPWay;
         private CustomControls.SearchBox MyLX0qcA6j;
         private CustomControls.SearchBox aAhXqjO6Cv;
         private CustomControls.SearchBox Dj7X9Td7St;
@@ -177,11 +177,11 @@ namespace SaleF
             this.sbBankAccount.Location = new System.Drawing.Point(4, 104);
             this.sbBankAccount.Size = new System.Drawing.Size(300, 21);
             this.w7lXcVBPZm.Controls.Add(this.sbBankAccount);
-            this.v0xDsuSKiU = new CustomControls.SearchBox();
-            this.v0xDsuSKiU.Name = "v0xDsuSKiU";
-            this.v0xDsuSKiU.Location = new System.Drawing.Point(4, 129);
-            this.v0xDsuSKiU.Size = new System.Drawing.Size(300, 21);
-            this.w7lXcVBPZm.Controls.Add(this.v0xDsuSKiU);
+            this.sbRPWay = new CustomControls.SearchBox();
+            this.sbRPWay.Name = "sbRPWay";
+            this.sbRPWay.Location = new System.Drawing.Point(4, 129);
+            this.sbRPWay.Size = new System.Drawing.Size(300, 21);
+            this.w7lXcVBPZm.Controls.Add(this.sbRPWay);
             this.EvMDItHjHU = new CustomControls.CustomMaskEdit();
             this.EvMDItHjHU.Name = "EvMDItHjHU";
             this.EvMDItHjHU.Location = new System.Drawing.Point(4, 154);

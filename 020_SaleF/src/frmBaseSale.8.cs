@@ -273,8 +273,8 @@ namespace SaleF
         {
             v6aDtYqZpv.Clear();
             CashStat = eFormStat.fsNone;
-            v0xDsuSKiU.KeyValue = null;
-            v0xDsuSKiU.Desc1Value = "";
+            sbRPWay.KeyValue = null;
+            sbRPWay.Desc1Value = "";
             CTmDDSXvRE.Clear();
 
             _TrhDocumentHeader.ResetBinding();
@@ -297,7 +297,7 @@ namespace SaleF
             // controls show the empty state.
             _TrhDocumentHeader.ResetBinding();
 
-            this.SetFormDefault(new List<Control> { v6aDtYqZpv, v0xDsuSKiU, sbCashier, CTmDDSXvRE });
+            this.SetFormDefault(new List<Control> { v6aDtYqZpv, sbRPWay, sbCashier, CTmDDSXvRE });
             // A default description is filled in only for an invoice that already has a header id,
             // and only if the user has not typed one.
             if (_Main != null && _Main.SaleHeaderID.Value != DBNull.Value && _Main.SaleHeaderID.Value != null)
