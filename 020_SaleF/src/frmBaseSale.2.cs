@@ -108,7 +108,7 @@ namespace SaleF
             _TrhDocumentHeader.AddRealation(_TrhDocumentHeader.CashierCurrencyID, sbCashier, "CashierCurrencyID,CashierFullName");
             _TrhDocumentHeader.AddRealation(_TrhDocumentHeader.RPWayId, sbRPWay, "RPWayId,RPWayDesc");
             _TrhDocumentHeader.AddRealation(_TrhDocumentHeader.VoucherDate, EvMDItHjHU);
-            _TrhDocumentHeader.AddRealation(_TrhDocumentHeader.CashMab, v6aDtYqZpv);
+            _TrhDocumentHeader.AddRealation(_TrhDocumentHeader.CashMab, txtCashMab);
 
 
             // Any value change in this grid runs ObjectRealation, which keeps related fields in

@@ -72,7 +72,7 @@ namespace SaleF
         private CustomControls.SearchBox Dj7X9Td7St;
         private CustomControls.SearchBox mtbBanks;
         private CustomControls.CustomMaskEdit EvMDItHjHU;
-        private CustomControls.CustomEdit v6aDtYqZpv;
+        private CustomControls.CustomEdit txtCashMab;
         private CustomControls.CustomEdit CTmDDSXvRE;
         private CustomControls.CustomEdit aWQXLKclrB;
         private CustomControls.CustomEdit BYeXohr8KR;
@@ -187,11 +187,11 @@ namespace SaleF
             this.EvMDItHjHU.Location = new System.Drawing.Point(4, 154);
             this.EvMDItHjHU.Size = new System.Drawing.Size(120, 21);
             this.w7lXcVBPZm.Controls.Add(this.EvMDItHjHU);
-            this.v6aDtYqZpv = new CustomControls.CustomEdit();
-            this.v6aDtYqZpv.Name = "v6aDtYqZpv";
-            this.v6aDtYqZpv.Location = new System.Drawing.Point(4, 179);
-            this.v6aDtYqZpv.Size = new System.Drawing.Size(200, 21);
-            this.w7lXcVBPZm.Controls.Add(this.v6aDtYqZpv);
+            this.txtCashMab = new CustomControls.CustomEdit();
+            this.txtCashMab.Name = "txtCashMab";
+            this.txtCashMab.Location = new System.Drawing.Point(4, 179);
+            this.txtCashMab.Size = new System.Drawing.Size(200, 21);
+            this.w7lXcVBPZm.Controls.Add(this.txtCashMab);
             this.CTmDDSXvRE = new CustomControls.CustomEdit();
             this.CTmDDSXvRE.Name = "CTmDDSXvRE";
             this.CTmDDSXvRE.Location = new System.Drawing.Point(4, 204);

@@ -271,7 +271,7 @@ namespace SaleF
 
         protected void ClearCashPayment()
         {
-            v6aDtYqZpv.Clear();
+            txtCashMab.Clear();
             CashStat = eFormStat.fsNone;
             sbRPWay.KeyValue = null;
             sbRPWay.Desc1Value = "";
@@ -297,7 +297,7 @@ namespace SaleF
             // controls show the empty state.
             _TrhDocumentHeader.ResetBinding();
 
-            this.SetFormDefault(new List<Control> { v6aDtYqZpv, sbRPWay, sbCashier, CTmDDSXvRE });
+            this.SetFormDefault(new List<Control> { txtCashMab, sbRPWay, sbCashier, CTmDDSXvRE });
             // A default description is filled in only for an invoice that already has a header id,
             // and only if the user has not typed one.
             if (_Main != null && _Main.SaleHeaderID.Value != DBNull.Value && _Main.SaleHeaderID.Value != null)
