@@ -73,7 +73,7 @@ namespace SaleF
         private CustomControls.SearchBox mtbBanks;
         private CustomControls.CustomMaskEdit EvMDItHjHU;
         private CustomControls.CustomEdit txtCashMab;
-        private CustomControls.CustomEdit CTmDDSXvRE;
+        private CustomControls.CustomEdit txtCashDesc;
         private CustomControls.CustomEdit aWQXLKclrB;
         private CustomControls.CustomEdit BYeXohr8KR;
         private CustomControls.CustomEdit vNPsrTax;
@@ -192,11 +192,11 @@ namespace SaleF
             this.txtCashMab.Location = new System.Drawing.Point(4, 179);
             this.txtCashMab.Size = new System.Drawing.Size(200, 21);
             this.w7lXcVBPZm.Controls.Add(this.txtCashMab);
-            this.CTmDDSXvRE = new CustomControls.CustomEdit();
-            this.CTmDDSXvRE.Name = "CTmDDSXvRE";
-            this.CTmDDSXvRE.Location = new System.Drawing.Point(4, 204);
-            this.CTmDDSXvRE.Size = new System.Drawing.Size(200, 21);
-            this.w7lXcVBPZm.Controls.Add(this.CTmDDSXvRE);
+            this.txtCashDesc = new CustomControls.CustomEdit();
+            this.txtCashDesc.Name = "txtCashDesc";
+            this.txtCashDesc.Location = new System.Drawing.Point(4, 204);
+            this.txtCashDesc.Size = new System.Drawing.Size(200, 21);
+            this.w7lXcVBPZm.Controls.Add(this.txtCashDesc);
             this.CashGrid = new CustomControls.StringGridEX();
             this.CashGrid.Name = "CashGrid";
             this.CashGrid.Location = new System.Drawing.Point(4, 229);

@@ -275,7 +275,7 @@ namespace SaleF
             CashStat = eFormStat.fsNone;
             sbRPWay.KeyValue = null;
             sbRPWay.Desc1Value = "";
-            CTmDDSXvRE.Clear();
+            txtCashDesc.Clear();
 
             _TrhDocumentHeader.ResetBinding();
             if (_TrhDocumentHeader._emptydatatable == null)
@@ -297,13 +297,13 @@ namespace SaleF
             // controls show the empty state.
             _TrhDocumentHeader.ResetBinding();
 
-            this.SetFormDefault(new List<Control> { txtCashMab, sbRPWay, sbCashier, CTmDDSXvRE });
+            this.SetFormDefault(new List<Control> { txtCashMab, sbRPWay, sbCashier, txtCashDesc });
             // A default description is filled in only for an invoice that already has a header id,
             // and only if the user has not typed one.
             if (_Main != null && _Main.SaleHeaderID.Value != DBNull.Value && _Main.SaleHeaderID.Value != null)
             {
-                if (CTmDDSXvRE.Text == "")
-                    CTmDDSXvRE.Text = "بابت حواله فروش شماره " + _Main.VoucherNumber.Value.ToString();
+                if (txtCashDesc.Text == "")
+                    txtCashDesc.Text = "بابت حواله فروش شماره " + _Main.VoucherNumber.Value.ToString();
                 EvMDItHjHU.Text = _Main.VoucherDate.Value.ToStringDBNULL();
             }
         }
