@@ -107,7 +107,7 @@ namespace SaleF
             // copied back from the chosen row, here the ID and the cashier name.
             _TrhDocumentHeader.AddRealation(_TrhDocumentHeader.CashierCurrencyID, sbCashier, "CashierCurrencyID,CashierFullName");
             _TrhDocumentHeader.AddRealation(_TrhDocumentHeader.RPWayId, sbRPWay, "RPWayId,RPWayDesc");
-            _TrhDocumentHeader.AddRealation(_TrhDocumentHeader.VoucherDate, EvMDItHjHU);
+            _TrhDocumentHeader.AddRealation(_TrhDocumentHeader.VoucherDate, txtCashVoucherDate);
             _TrhDocumentHeader.AddRealation(_TrhDocumentHeader.CashMab, txtCashMab);
 
 

@@ -71,7 +71,7 @@ namespace SaleF
         private CustomControls.SearchBox aAhXqjO6Cv;
         private CustomControls.SearchBox Dj7X9Td7St;
         private CustomControls.SearchBox mtbBanks;
-        private CustomControls.CustomMaskEdit EvMDItHjHU;
+        private CustomControls.CustomMaskEdit txtCashVoucherDate;
         private CustomControls.CustomEdit txtCashMab;
         private CustomControls.CustomEdit txtCashDesc;
         private CustomControls.CustomEdit aWQXLKclrB;
@@ -182,11 +182,11 @@ namespace SaleF
             this.sbRPWay.Location = new System.Drawing.Point(4, 129);
             this.sbRPWay.Size = new System.Drawing.Size(300, 21);
             this.w7lXcVBPZm.Controls.Add(this.sbRPWay);
-            this.EvMDItHjHU = new CustomControls.CustomMaskEdit();
-            this.EvMDItHjHU.Name = "EvMDItHjHU";
-            this.EvMDItHjHU.Location = new System.Drawing.Point(4, 154);
-            this.EvMDItHjHU.Size = new System.Drawing.Size(120, 21);
-            this.w7lXcVBPZm.Controls.Add(this.EvMDItHjHU);
+            this.txtCashVoucherDate = new CustomControls.CustomMaskEdit();
+            this.txtCashVoucherDate.Name = "txtCashVoucherDate";
+            this.txtCashVoucherDate.Location = new System.Drawing.Point(4, 154);
+            this.txtCashVoucherDate.Size = new System.Drawing.Size(120, 21);
+            this.w7lXcVBPZm.Controls.Add(this.txtCashVoucherDate);
             this.txtCashMab = new CustomControls.CustomEdit();
             this.txtCashMab.Name = "txtCashMab";
             this.txtCashMab.Location = new System.Drawing.Point(4, 179);

@@ -304,7 +304,7 @@ namespace SaleF
             {
                 if (txtCashDesc.Text == "")
                     txtCashDesc.Text = "بابت حواله فروش شماره " + _Main.VoucherNumber.Value.ToString();
-                EvMDItHjHU.Text = _Main.VoucherDate.Value.ToStringDBNULL();
+                txtCashVoucherDate.Text = _Main.VoucherDate.Value.ToStringDBNULL();
             }
         }
 
