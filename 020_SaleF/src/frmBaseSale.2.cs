@@ -68,16 +68,16 @@ namespace SaleF
             // This branch lookup filters by the document header's LocationID, so the lookup must
             // not be opened before a location is chosen. Reading .Value on an empty location
             // throws.
-            GoGDkWuTuR.MethodGetData = delegate(string Retstr)
+            sbBranchCode.MethodGetData = delegate(string Retstr)
             {
                 Retstr = _BranchCode.MySearchBoxWhere(1, _TrhDocumentHeader.LocationID.Value.ToString());
                 // A null filter from the search-where call returns false, which tells the search
                 // box that no data is available.
                 return Retstr != null ? _BranchCode.SelectRows(FData.SessionId, null, Retstr) : null;
             };
-            GoGDkWuTuR.SetDataGrid = _BranchCode.SetDataGrid1;
-            GoGDkWuTuR.KeyFieldName = _BranchCode.LocationID.GridFieldName;
-            GoGDkWuTuR.Desc1FieldName = _BranchCode.BranchCode.GridFieldName;
+            sbBranchCode.SetDataGrid = _BranchCode.SetDataGrid1;
+            sbBranchCode.KeyFieldName = _BranchCode.LocationID.GridFieldName;
+            sbBranchCode.Desc1FieldName = _BranchCode.BranchCode.GridFieldName;
 
             _ComBank = new ComBank(FData.MiddleLayer);            
             // An empty filter string with true means the lookup shows every row, unfiltered. The

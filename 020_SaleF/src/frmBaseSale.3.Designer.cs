@@ -61,7 +61,7 @@ namespace SaleF
         private CustomControls.CustomEdit txtRemainMB;
         private Janus.Windows.UI.CommandBars.UICommandManager uiCommandManager;
         private Janus.Windows.UI.Tab.UITabPage utabSaleTrans;
-        private CustomControls.SearchBox GoGDkWuTuR;
+        private CustomControls.SearchBox sbBranchCode;
         private CustomControls.SearchBox Qx5D1dxp2Z;
         private CustomControls.SearchBox tbqDRELXXN;
         private CustomControls.SearchBox sbCashier;
@@ -152,11 +152,11 @@ namespace SaleF
             this.tabPageCustomerCredit = new Janus.Windows.UI.Tab.UITabPage();
             this.tabPageCustomerCredit.Name = "tabPageCustomerCredit";
             this.TabBaseInfoHeader.TabPages.Add(this.tabPageCustomerCredit);
-            this.GoGDkWuTuR = new CustomControls.SearchBox();
-            this.GoGDkWuTuR.Name = "GoGDkWuTuR";
-            this.GoGDkWuTuR.Location = new System.Drawing.Point(4, 4);
-            this.GoGDkWuTuR.Size = new System.Drawing.Size(300, 21);
-            this.w7lXcVBPZm.Controls.Add(this.GoGDkWuTuR);
+            this.sbBranchCode = new CustomControls.SearchBox();
+            this.sbBranchCode.Name = "sbBranchCode";
+            this.sbBranchCode.Location = new System.Drawing.Point(4, 4);
+            this.sbBranchCode.Size = new System.Drawing.Size(300, 21);
+            this.w7lXcVBPZm.Controls.Add(this.sbBranchCode);
             this.Qx5D1dxp2Z = new CustomControls.SearchBox();
             this.Qx5D1dxp2Z.Name = "Qx5D1dxp2Z";
             this.Qx5D1dxp2Z.Location = new System.Drawing.Point(4, 29);

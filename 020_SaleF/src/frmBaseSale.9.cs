@@ -65,7 +65,7 @@ namespace SaleF
             column.ColumnType = CustomControls.ColumnInfo.eColumnType._SearchBox;
             // Picking a branch code also fills the bank, account and location columns listed
             // below, so those columns must exist in the grid.
-            column.SearchBox = GoGDkWuTuR;
+            column.SearchBox = sbBranchCode;
             column.AlloEditSearchBox = true;
             column.RelatedColumn.AddRange(new string[]{ 
                 _TrhDocumentHeader.Detail.BankBranch.GridFieldName,
