@@ -82,14 +82,14 @@ namespace SaleF
             _ComBank = new ComBank(FData.MiddleLayer);            
             // An empty filter string with true means the lookup shows every row, unfiltered. The
             // same pattern is used by most lookups below.
-            Qx5D1dxp2Z.MethodGetData = delegate(string Retstr) {
+            sbBank.MethodGetData = delegate(string Retstr) {
                 Retstr = "";
                 return _ComBank.SelectRows(FData.SessionId, null, Retstr);
             };
-            Qx5D1dxp2Z.NewRecordClass = _ComBank;
-            Qx5D1dxp2Z.SetDataGrid = _ComBank.SetDataGrid1;
-            Qx5D1dxp2Z.KeyFieldName = _ComBank.KeyFieldName;
-            Qx5D1dxp2Z.Desc1FieldName = _ComBank.BankDesc.GridFieldName;
+            sbBank.NewRecordClass = _ComBank;
+            sbBank.SetDataGrid = _ComBank.SetDataGrid1;
+            sbBank.KeyFieldName = _ComBank.KeyFieldName;
+            sbBank.Desc1FieldName = _ComBank.BankDesc.GridFieldName;
 
             _ComLocation = new ComLocation(FData.MiddleLayer);
 

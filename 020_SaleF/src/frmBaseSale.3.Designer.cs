@@ -62,7 +62,7 @@ namespace SaleF
         private Janus.Windows.UI.CommandBars.UICommandManager uiCommandManager;
         private Janus.Windows.UI.Tab.UITabPage utabSaleTrans;
         private CustomControls.SearchBox sbBranchCode;
-        private CustomControls.SearchBox Qx5D1dxp2Z;
+        private CustomControls.SearchBox sbBank;
         private CustomControls.SearchBox tbqDRELXXN;
         private CustomControls.SearchBox sbCashier;
         private CustomControls.SearchBox sbBankAccount;
@@ -157,11 +157,11 @@ namespace SaleF
             this.sbBranchCode.Location = new System.Drawing.Point(4, 4);
             this.sbBranchCode.Size = new System.Drawing.Size(300, 21);
             this.w7lXcVBPZm.Controls.Add(this.sbBranchCode);
-            this.Qx5D1dxp2Z = new CustomControls.SearchBox();
-            this.Qx5D1dxp2Z.Name = "Qx5D1dxp2Z";
-            this.Qx5D1dxp2Z.Location = new System.Drawing.Point(4, 29);
-            this.Qx5D1dxp2Z.Size = new System.Drawing.Size(300, 21);
-            this.w7lXcVBPZm.Controls.Add(this.Qx5D1dxp2Z);
+            this.sbBank = new CustomControls.SearchBox();
+            this.sbBank.Name = "sbBank";
+            this.sbBank.Location = new System.Drawing.Point(4, 29);
+            this.sbBank.Size = new System.Drawing.Size(300, 21);
+            this.w7lXcVBPZm.Controls.Add(this.sbBank);
             this.tbqDRELXXN = new CustomControls.SearchBox();
             this.tbqDRELXXN.Name = "tbqDRELXXN";
             this.tbqDRELXXN.Location = new System.Drawing.Point(4, 54);

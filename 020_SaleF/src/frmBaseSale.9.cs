@@ -101,7 +101,7 @@ namespace SaleF
                 _TrhDocumentHeader.Detail.BankDesc.Caption, _TrhDocumentHeader.Detail.BankDesc.Width);
             column.ReadOnly = true;
             column.ColumnType = CustomControls.ColumnInfo.eColumnType._SearchBox;
-            column.SearchBox = Qx5D1dxp2Z;
+            column.SearchBox = sbBank;
             // Picking a bank description also writes the bank id and code into their hidden
             // columns.
             column.RelatedColumn.AddRange(new string[] { 
@@ -116,7 +116,7 @@ namespace SaleF
                _TrhDocumentHeader.Detail.BankBranch.Caption, _TrhDocumentHeader.Detail.BankBranch.Width);
             column.ReadOnly = false;
             column.ShowField = _BranchCode.BankBranch.GridFieldName;
-            column.SearchBox = Qx5D1dxp2Z ;
+            column.SearchBox = sbBank ;
             CashGrid.stringGrid.ColInfo.Add(column);
 
             column = new CustomControls.ColumnInfo(_TrhDocumentHeader.Detail.AccountCode.GridFieldName,
