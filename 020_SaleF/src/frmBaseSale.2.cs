@@ -93,15 +93,15 @@ namespace SaleF
 
             _ComLocation = new ComLocation(FData.MiddleLayer);
 
-            tbqDRELXXN.MethodGetData = delegate(string Retstr)
+            sbLocation.MethodGetData = delegate(string Retstr)
             {
                 Retstr = "";
                 return _ComLocation.SelectRows(FData.SessionId, null, Retstr);
             };
-            tbqDRELXXN.NewRecordClass = _ComLocation;
-            tbqDRELXXN.SetDataGrid = _ComLocation.SetDataGrid1;
-            tbqDRELXXN.KeyFieldName = _ComLocation.KeyFieldName;
-            tbqDRELXXN.Desc1FieldName = _ComLocation.LocationDesc.GridFieldName;
+            sbLocation.NewRecordClass = _ComLocation;
+            sbLocation.SetDataGrid = _ComLocation.SetDataGrid1;
+            sbLocation.KeyFieldName = _ComLocation.KeyFieldName;
+            sbLocation.Desc1FieldName = _ComLocation.LocationDesc.GridFieldName;
 
             // These relations bind header fields to their controls. The string lists the fields
             // copied back from the chosen row, here the ID and the cashier name.

@@ -63,7 +63,7 @@ namespace SaleF
         private Janus.Windows.UI.Tab.UITabPage utabSaleTrans;
         private CustomControls.SearchBox sbBranchCode;
         private CustomControls.SearchBox sbBank;
-        private CustomControls.SearchBox tbqDRELXXN;
+        private CustomControls.SearchBox sbLocation;
         private CustomControls.SearchBox sbCashier;
         private CustomControls.SearchBox sbBankAccount;
         private CustomControls.SearchBox sbRPWay;
@@ -162,11 +162,11 @@ namespace SaleF
             this.sbBank.Location = new System.Drawing.Point(4, 29);
             this.sbBank.Size = new System.Drawing.Size(300, 21);
             this.w7lXcVBPZm.Controls.Add(this.sbBank);
-            this.tbqDRELXXN = new CustomControls.SearchBox();
-            this.tbqDRELXXN.Name = "tbqDRELXXN";
-            this.tbqDRELXXN.Location = new System.Drawing.Point(4, 54);
-            this.tbqDRELXXN.Size = new System.Drawing.Size(300, 21);
-            this.w7lXcVBPZm.Controls.Add(this.tbqDRELXXN);
+            this.sbLocation = new CustomControls.SearchBox();
+            this.sbLocation.Name = "sbLocation";
+            this.sbLocation.Location = new System.Drawing.Point(4, 54);
+            this.sbLocation.Size = new System.Drawing.Size(300, 21);
+            this.w7lXcVBPZm.Controls.Add(this.sbLocation);
             this.sbCashier = new CustomControls.SearchBox();
             this.sbCashier.Name = "sbCashier";
             this.sbCashier.Location = new System.Drawing.Point(4, 79);

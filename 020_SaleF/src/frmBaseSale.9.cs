@@ -144,7 +144,7 @@ namespace SaleF
                _TrhDocumentHeader.Detail.LocationDesc.Caption, _TrhDocumentHeader.Detail.LocationDesc.Width);
             column.ReadOnly = true;
             column.ColumnType = CustomControls.ColumnInfo.eColumnType._SearchBox;
-            column.SearchBox = tbqDRELXXN;
+            column.SearchBox = sbLocation;
             // Picking a location description also writes the location id and code into their
             // hidden columns.
             column.RelatedColumn.AddRange(new string[] { 
