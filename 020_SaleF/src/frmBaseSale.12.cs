@@ -166,7 +166,7 @@ namespace SaleF
                 ShowField = _ComUnitSec.SecUnitDesc.GridFieldName,
                 ReadOnly = true,
                 ColumnType = ColumnInfo.eColumnType.Search,
-                SearchBox = Dj7X9Td7St,
+                SearchBox = sbUnitSec,
                 RelatedColumn = { _Main.Detail.UnitSecID.GridFieldName, _Main.Detail.ChangeValue.GridFieldName },
                 Visable = true
             };
@@ -339,7 +339,7 @@ namespace SaleF
                     _Main.Detail.ServiceGoodsID.FieldName,
                     DetailGrid.stringGrid.CurrentRow.Cells[_Main.Detail.ServiceGoodsID.GridFieldName].Value.ToInt(0),
                     Types.FilterInfo.eOperationType.AutoKey);
-            Dj7X9Td7St.MethodGetData = new SearchBox.OnMethodGetData(GetUnitSecData);
+            sbUnitSec.MethodGetData = new SearchBox.OnMethodGetData(GetUnitSecData);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]

@@ -229,9 +229,9 @@ namespace SaleF
             // This first unit setup is done again in full further down, with MethodGetData and
             // ReOpenDataTable added. The later assignment is the one that takes effect.
             _ComUnitSec = new ComUnitSec(FData.MiddleLayer);
-            Dj7X9Td7St.SetDataGrid = _ComUnitSec.SetDataGrid1;
-            Dj7X9Td7St.KeyFieldName = _ComUnitSec.UnitSecID.GridFieldName;
-            Dj7X9Td7St.Desc1FieldName = _ComUnitSec.SecUnitDesc.GridFieldName;
+            sbUnitSec.SetDataGrid = _ComUnitSec.SetDataGrid1;
+            sbUnitSec.KeyFieldName = _ComUnitSec.UnitSecID.GridFieldName;
+            sbUnitSec.Desc1FieldName = _ComUnitSec.SecUnitDesc.GridFieldName;
             // SettingOtherInfoCaption applies captions from the system settings before the goods
             // grids are bound, so both goods lookups show those captions.
             _ServiceGoods = new BaseOperationClass.Common.ServiceGoods(FData.MiddleLayer);
@@ -249,17 +249,17 @@ namespace SaleF
             aAhXqjO6Cv.Desc2FieldName = _ServiceGoods.ServiceGoodsDesc.GridFieldName;
 
             _ComUnitSec = new ComUnitSec(FData.MiddleLayer);
-            Dj7X9Td7St.MethodGetData = delegate(string Retstr)
+            sbUnitSec.MethodGetData = delegate(string Retstr)
             {
                 Retstr = "";
                 return _ComUnitSec.SelectRows(FData.SessionId, null, Retstr);
             };
-            Dj7X9Td7St.SetDataGrid = _ComUnitSec.SetDataGrid1;
-            Dj7X9Td7St.KeyFieldName = _ComUnitSec.UnitSecID.GridFieldName;
-            Dj7X9Td7St.Desc1FieldName = _ComUnitSec.SecUnitDesc.GridFieldName;
+            sbUnitSec.SetDataGrid = _ComUnitSec.SetDataGrid1;
+            sbUnitSec.KeyFieldName = _ComUnitSec.UnitSecID.GridFieldName;
+            sbUnitSec.Desc1FieldName = _ComUnitSec.SecUnitDesc.GridFieldName;
             // ReOpenDataTable reloads the unit list each time it opens, because the units can
             // depend on the good in the current row.
-            Dj7X9Td7St.ReOpenDataTable = true;
+            sbUnitSec.ReOpenDataTable = true;
 
 
             _DetStock = new ComStock(FData.MiddleLayer);

@@ -69,7 +69,7 @@ namespace SaleF
         private CustomControls.SearchBox sbRPWay;
         private CustomControls.SearchBox MyLX0qcA6j;
         private CustomControls.SearchBox aAhXqjO6Cv;
-        private CustomControls.SearchBox Dj7X9Td7St;
+        private CustomControls.SearchBox sbUnitSec;
         private CustomControls.SearchBox mtbBanks;
         private CustomControls.CustomMaskEdit txtCashVoucherDate;
         private CustomControls.CustomEdit txtCashMab;
@@ -249,12 +249,12 @@ namespace SaleF
             this.aAhXqjO6Cv.Size = new System.Drawing.Size(300, 21);
             this.aAhXqjO6Cv.Visible = false;
             this.uiPanel1Container.Controls.Add(this.aAhXqjO6Cv);
-            this.Dj7X9Td7St = new CustomControls.SearchBox();
-            this.Dj7X9Td7St.Name = "Dj7X9Td7St";
-            this.Dj7X9Td7St.Location = new System.Drawing.Point(4, 54);
-            this.Dj7X9Td7St.Size = new System.Drawing.Size(300, 21);
-            this.Dj7X9Td7St.Visible = false;
-            this.uiPanel1Container.Controls.Add(this.Dj7X9Td7St);
+            this.sbUnitSec = new CustomControls.SearchBox();
+            this.sbUnitSec.Name = "sbUnitSec";
+            this.sbUnitSec.Location = new System.Drawing.Point(4, 54);
+            this.sbUnitSec.Size = new System.Drawing.Size(300, 21);
+            this.sbUnitSec.Visible = false;
+            this.uiPanel1Container.Controls.Add(this.sbUnitSec);
             this.mtbBanks = new CustomControls.SearchBox();
             this.mtbBanks.Name = "mtbBanks";
             this.mtbBanks.Location = new System.Drawing.Point(4, 79);
