@@ -106,7 +106,7 @@ namespace SaleF
         private Janus.Windows.UI.CommandBars.UICommand K4sXrg7CTn;
         private Janus.Windows.UI.CommandBars.UICommand btnAcceptInRoom;
         private Janus.Windows.UI.CommandBars.UICommand btnPrintVoucher;
-        private CustomControls.SearchBox TKEXgbgAkD;
+        private CustomControls.SearchBox sbProperySelect;
         private System.Data.DataTable _VariziDt;
         private BaseOperationClass.TBaseOperation.TMethodInfo _UnitSecMethodInfo;
         private BaseOperationClass.TrhVoucher.TrhRPBank _TrhRPBank;

@@ -330,37 +330,37 @@ namespace SaleF
         {
             // Each call builds a new search box, adds it to the panel and overwrites the field, so
             // the field always points at the latest one.
-            TKEXgbgAkD = new CustomControls.SearchBox();
-            TKEXgbgAkD.VisualStyleManager = FData.StyleManager;
-            TKEXgbgAkD.ShowDesc2 = false;
-            TKEXgbgAkD.ReOpenDataTable = true;
-            this.uiPanel1Container.Controls.Add(TKEXgbgAkD);
-            TKEXgbgAkD.SetDataGrid = _PropertySelect.SetDataGrid1;
+            sbProperySelect = new CustomControls.SearchBox();
+            sbProperySelect.VisualStyleManager = FData.StyleManager;
+            sbProperySelect.ShowDesc2 = false;
+            sbProperySelect.ReOpenDataTable = true;
+            this.uiPanel1Container.Controls.Add(sbProperySelect);
+            sbProperySelect.SetDataGrid = _PropertySelect.SetDataGrid1;
 
             // Value boxes key and show the property's description, while select boxes key by
             // PropertyId and show PropertyName.
-            TKEXgbgAkD.KeyFieldName = !IsSelectProperty ? _Property.PropertyLDesc.GridFieldName : "PropertyId";
-            TKEXgbgAkD.Desc1FieldName = !IsSelectProperty ? _Property.PropertyLDesc.GridFieldName : "PropertyName";
+            sbProperySelect.KeyFieldName = !IsSelectProperty ? _Property.PropertyLDesc.GridFieldName : "PropertyId";
+            sbProperySelect.Desc1FieldName = !IsSelectProperty ? _Property.PropertyLDesc.GridFieldName : "PropertyName";
 
             if (!IsSelectProperty)
             {
-                TKEXgbgAkD.Showing += new SearchBox.OnShowing(ShowPrpValue);
+                sbProperySelect.Showing += new SearchBox.OnShowing(ShowPrpValue);
             }
             else
             {
-                TKEXgbgAkD.Showing += new SearchBox.OnShowing(sbProperySelect_Showing);
+                sbProperySelect.Showing += new SearchBox.OnShowing(sbProperySelect_Showing);
                 // This name marks the property-select box; the Showing handler above is attached
                 // only to it.
-                TKEXgbgAkD.Name = "sbProperySelect";
+                sbProperySelect.Name = "sbProperySelect";
             }
             string _Result = string.Empty;
             // A configuration failure shows the error message but the box is still returned and
             // stays on the panel.
-            if (!ConfigureSearchBox(TKEXgbgAkD, null, out _Result))
+            if (!ConfigureSearchBox(sbProperySelect, null, out _Result))
             {
                 FData.MiddleLayer.MessageCenter.ShowMessageError(_Result, null);
             }
-            return TKEXgbgAkD;
+            return sbProperySelect;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
