@@ -348,7 +348,7 @@ namespace SaleF
 
             menuStringGrid1.Opening += menuStringGrid1_Opening;
 
-            OPaXVbV4Ma.ShowSearchPanel = false;
+            grdCustomerCredit.ShowSearchPanel = false;
 
             // These extra columns and the stock visibility are set after the lookups, since they
             // rely on the detail grid being configured.

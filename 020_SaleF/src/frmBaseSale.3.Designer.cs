@@ -80,7 +80,7 @@ namespace SaleF
         private CustomControls.StringGridEX CashGrid;
         private CustomControls.StringGridEX VariziGrid;
         private CustomControls.StringGridEX stringGridRP;
-        private CustomControls.CustomGrid OPaXVbV4Ma;
+        private CustomControls.CustomGrid grdCustomerCredit;
         private CustomControls.CustomGrid C0HXUPO5rb;
         private Janus.Windows.UI.Tab.UITabPage w7lXcVBPZm;
         private Janus.Windows.UI.Tab.UITabPage sv5XAF3tqF;
@@ -227,11 +227,11 @@ namespace SaleF
             this.vNPsrTax.Location = new System.Drawing.Point(4, 54);
             this.vNPsrTax.Size = new System.Drawing.Size(200, 21);
             this.sv5XAF3tqF.Controls.Add(this.vNPsrTax);
-            this.OPaXVbV4Ma = new CustomControls.CustomGrid();
-            this.OPaXVbV4Ma.Name = "OPaXVbV4Ma";
-            this.OPaXVbV4Ma.Location = new System.Drawing.Point(4, 4);
-            this.OPaXVbV4Ma.Size = new System.Drawing.Size(800, 130);
-            this.tabPageCustomerCreditDetail.Controls.Add(this.OPaXVbV4Ma);
+            this.grdCustomerCredit = new CustomControls.CustomGrid();
+            this.grdCustomerCredit.Name = "grdCustomerCredit";
+            this.grdCustomerCredit.Location = new System.Drawing.Point(4, 4);
+            this.grdCustomerCredit.Size = new System.Drawing.Size(800, 130);
+            this.tabPageCustomerCreditDetail.Controls.Add(this.grdCustomerCredit);
             this.C0HXUPO5rb = new CustomControls.CustomGrid();
             this.C0HXUPO5rb.Name = "C0HXUPO5rb";
             this.C0HXUPO5rb.Location = new System.Drawing.Point(4, 4);

@@ -191,7 +191,7 @@ namespace SaleF
             {
                 // The grid is filled only when the debt/credit query returns a table; on null the
                 // previous content stays as it is.
-                _TmpMain.SetDataGrid1(OPaXVbV4Ma, _arrInfoColumnValue, ref _Result, _Table);
+                _TmpMain.SetDataGrid1(grdCustomerCredit, _arrInfoColumnValue, ref _Result, _Table);
             }
         }
 
