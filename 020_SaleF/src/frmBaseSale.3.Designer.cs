@@ -81,7 +81,7 @@ namespace SaleF
         private CustomControls.StringGridEX VariziGrid;
         private CustomControls.StringGridEX stringGridRP;
         private CustomControls.CustomGrid grdCustomerCredit;
-        private CustomControls.CustomGrid C0HXUPO5rb;
+        private CustomControls.CustomGrid grdLoan;
         private Janus.Windows.UI.Tab.UITabPage w7lXcVBPZm;
         private Janus.Windows.UI.Tab.UITabPage sv5XAF3tqF;
         private Janus.Windows.UI.Tab.UITabPage uc2_tpRowAddLens;
@@ -232,11 +232,11 @@ namespace SaleF
             this.grdCustomerCredit.Location = new System.Drawing.Point(4, 4);
             this.grdCustomerCredit.Size = new System.Drawing.Size(800, 130);
             this.tabPageCustomerCreditDetail.Controls.Add(this.grdCustomerCredit);
-            this.C0HXUPO5rb = new CustomControls.CustomGrid();
-            this.C0HXUPO5rb.Name = "C0HXUPO5rb";
-            this.C0HXUPO5rb.Location = new System.Drawing.Point(4, 4);
-            this.C0HXUPO5rb.Size = new System.Drawing.Size(800, 130);
-            this.tabPageLoanDetail.Controls.Add(this.C0HXUPO5rb);
+            this.grdLoan = new CustomControls.CustomGrid();
+            this.grdLoan.Name = "grdLoan";
+            this.grdLoan.Location = new System.Drawing.Point(4, 4);
+            this.grdLoan.Size = new System.Drawing.Size(800, 130);
+            this.tabPageLoanDetail.Controls.Add(this.grdLoan);
             this.MyLX0qcA6j = new CustomControls.SearchBox();
             this.MyLX0qcA6j.Name = "MyLX0qcA6j";
             this.MyLX0qcA6j.Location = new System.Drawing.Point(4, 4);

@@ -326,7 +326,7 @@ namespace SaleF
             _SaleLoan.MainShow(FData.SessionId, aMethodInfo);
 
             string errMsg = "";
-            _SaleLoan.SetDataGrid1(C0HXUPO5rb, _arrInfoColumnValue, ref errMsg, null);
+            _SaleLoan.SetDataGrid1(grdLoan, _arrInfoColumnValue, ref errMsg, null);
 
         }
 
