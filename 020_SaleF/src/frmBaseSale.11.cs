@@ -168,7 +168,7 @@ namespace SaleF
 
 
             this.txtSumQuantity.Value = sumQuantity.ToString();
-            this.aWQXLKclrB.Value = extraSum1.ToString();
+            this.txtSumExtra1.Value = extraSum1.ToString();
             this.BYeXohr8KR.Value = extraSum2.ToString();
             this.txtSumMab.Value = sumMab.ToString();
             this.txtSumEzafat.Value = sumEzafat.ToString();

@@ -74,7 +74,7 @@ namespace SaleF
         private CustomControls.CustomMaskEdit txtCashVoucherDate;
         private CustomControls.CustomEdit txtCashMab;
         private CustomControls.CustomEdit txtCashDesc;
-        private CustomControls.CustomEdit aWQXLKclrB;
+        private CustomControls.CustomEdit txtSumExtra1;
         private CustomControls.CustomEdit BYeXohr8KR;
         private CustomControls.CustomEdit vNPsrTax;
         private CustomControls.StringGridEX CashGrid;
@@ -212,11 +212,11 @@ namespace SaleF
             this.stringGridRP.Location = new System.Drawing.Point(4, 477);
             this.stringGridRP.Size = new System.Drawing.Size(500, 120);
             this.w7lXcVBPZm.Controls.Add(this.stringGridRP);
-            this.aWQXLKclrB = new CustomControls.CustomEdit();
-            this.aWQXLKclrB.Name = "aWQXLKclrB";
-            this.aWQXLKclrB.Location = new System.Drawing.Point(4, 4);
-            this.aWQXLKclrB.Size = new System.Drawing.Size(200, 21);
-            this.sv5XAF3tqF.Controls.Add(this.aWQXLKclrB);
+            this.txtSumExtra1 = new CustomControls.CustomEdit();
+            this.txtSumExtra1.Name = "txtSumExtra1";
+            this.txtSumExtra1.Location = new System.Drawing.Point(4, 4);
+            this.txtSumExtra1.Size = new System.Drawing.Size(200, 21);
+            this.sv5XAF3tqF.Controls.Add(this.txtSumExtra1);
             this.BYeXohr8KR = new CustomControls.CustomEdit();
             this.BYeXohr8KR.Name = "BYeXohr8KR";
             this.BYeXohr8KR.Location = new System.Drawing.Point(4, 29);

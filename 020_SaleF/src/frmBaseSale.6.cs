@@ -273,7 +273,7 @@ namespace SaleF
             txtSumMab.Text = "";
             txtSumEzafat.Text = "";
             txtSumKosorat.Text = "";
-            aWQXLKclrB.Text = "";
+            txtSumExtra1.Text = "";
             BYeXohr8KR.Text = "";
 
             txtCurrencyRate.Text = "";
