@@ -169,7 +169,7 @@ namespace SaleF
 
             this.txtSumQuantity.Value = sumQuantity.ToString();
             this.txtSumExtra1.Value = extraSum1.ToString();
-            this.BYeXohr8KR.Value = extraSum2.ToString();
+            this.txtSumExtra2.Value = extraSum2.ToString();
             this.txtSumMab.Value = sumMab.ToString();
             this.txtSumEzafat.Value = sumEzafat.ToString();
             this.txtSumKosorat.Value = sumKosorat.ToString();

@@ -75,7 +75,7 @@ namespace SaleF
         private CustomControls.CustomEdit txtCashMab;
         private CustomControls.CustomEdit txtCashDesc;
         private CustomControls.CustomEdit txtSumExtra1;
-        private CustomControls.CustomEdit BYeXohr8KR;
+        private CustomControls.CustomEdit txtSumExtra2;
         private CustomControls.CustomEdit vNPsrTax;
         private CustomControls.StringGridEX CashGrid;
         private CustomControls.StringGridEX VariziGrid;
@@ -217,11 +217,11 @@ namespace SaleF
             this.txtSumExtra1.Location = new System.Drawing.Point(4, 4);
             this.txtSumExtra1.Size = new System.Drawing.Size(200, 21);
             this.sv5XAF3tqF.Controls.Add(this.txtSumExtra1);
-            this.BYeXohr8KR = new CustomControls.CustomEdit();
-            this.BYeXohr8KR.Name = "BYeXohr8KR";
-            this.BYeXohr8KR.Location = new System.Drawing.Point(4, 29);
-            this.BYeXohr8KR.Size = new System.Drawing.Size(200, 21);
-            this.sv5XAF3tqF.Controls.Add(this.BYeXohr8KR);
+            this.txtSumExtra2 = new CustomControls.CustomEdit();
+            this.txtSumExtra2.Name = "txtSumExtra2";
+            this.txtSumExtra2.Location = new System.Drawing.Point(4, 29);
+            this.txtSumExtra2.Size = new System.Drawing.Size(200, 21);
+            this.sv5XAF3tqF.Controls.Add(this.txtSumExtra2);
             this.vNPsrTax = new CustomControls.CustomEdit();
             this.vNPsrTax.Name = "vNPsrTax";
             this.vNPsrTax.Location = new System.Drawing.Point(4, 54);

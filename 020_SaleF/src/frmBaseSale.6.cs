@@ -274,7 +274,7 @@ namespace SaleF
             txtSumEzafat.Text = "";
             txtSumKosorat.Text = "";
             txtSumExtra1.Text = "";
-            BYeXohr8KR.Text = "";
+            txtSumExtra2.Text = "";
 
             txtCurrencyRate.Text = "";
             txtCurrencyRate.Visible = false;
