@@ -333,13 +333,13 @@ namespace SaleF
                     return;
                 }
                 // The default saved for this tab is kept per form ID.
-                SaveFormDefault(w7lXcVBPZm, "توضیحات صندوق", FFormInfo.FormId);
+                SaveFormDefault(tpCash, "توضیحات صندوق", FFormInfo.FormId);
                 FData.MiddleLayer.MessageCenter.ShowMessage("ذخیره شد");
             }
             else if (e.Command == aQuX5M3eGw)
             {
 
-                if (TabBaseInfo.SelectedTab == w7lXcVBPZm)
+                if (TabBaseInfo.SelectedTab == tpCash)
                 {
                     DoInsertUpdatePayment(false);
                 }
@@ -351,7 +351,7 @@ namespace SaleF
             }
             else if (e.Command == IaXXWyq8a0)
             {
-                if (TabBaseInfo.SelectedTab == w7lXcVBPZm)
+                if (TabBaseInfo.SelectedTab == tpCash)
                 {
                     DoInsertUpdatePayment(true);
                     return;
@@ -363,7 +363,7 @@ namespace SaleF
                 {
                     return;
                 }
-                if (TabBaseInfo.SelectedTab == w7lXcVBPZm)
+                if (TabBaseInfo.SelectedTab == tpCash)
                 {
                     if (!FData.MiddleLayer.MessageCenter.ShowMessage_YesNo(128491))
                     {

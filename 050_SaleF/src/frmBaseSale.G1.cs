@@ -119,7 +119,7 @@ namespace SaleF
         /// <summary>The cash payment panel shows for a saved voucher.</summary>
         protected void SetTrhPaymentVisible(DataTable table, bool Visible)
         {
-            w7lXcVBPZm.TabVisible = Visible && _Main != null && _Main.SaleHeaderID.Value.ToInt(0) != 0;
+            tpCash.TabVisible = Visible && _Main != null && _Main.SaleHeaderID.Value.ToInt(0) != 0;
         }
 
         /// <summary>The cash payment of the voucher, its deposits and its instalments, when the voucher has been saved.</summary>
