@@ -326,7 +326,7 @@ namespace SaleF
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void sbDet_MethodGetData(object sender)
         {
-            aAhXqjO6Cv.MethodGetData = new SearchBox.OnMethodGetData(GetDetectionData);
+            sbDet.MethodGetData = new SearchBox.OnMethodGetData(GetDetectionData);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]

@@ -243,10 +243,10 @@ namespace SaleF
             MyLX0qcA6j.Desc2FieldName = _ServiceGoods.ServiceGoodsDesc.GridFieldName;
             // This second goods lookup shares the same ServiceGoods instance but gets no
             // NewRecordClass, so it cannot add a new good.
-            aAhXqjO6Cv.SetDataGrid = _ServiceGoods.SetDataGrid1;
-            aAhXqjO6Cv.KeyFieldName = _ServiceGoods.ServiceGoodsId.GridFieldName;
-            aAhXqjO6Cv.Desc1FieldName = _ServiceGoods.ServiceGoodsCode.GridFieldName;
-            aAhXqjO6Cv.Desc2FieldName = _ServiceGoods.ServiceGoodsDesc.GridFieldName;
+            sbDet.SetDataGrid = _ServiceGoods.SetDataGrid1;
+            sbDet.KeyFieldName = _ServiceGoods.ServiceGoodsId.GridFieldName;
+            sbDet.Desc1FieldName = _ServiceGoods.ServiceGoodsCode.GridFieldName;
+            sbDet.Desc2FieldName = _ServiceGoods.ServiceGoodsDesc.GridFieldName;
 
             _ComUnitSec = new ComUnitSec(FData.MiddleLayer);
             sbUnitSec.MethodGetData = delegate(string Retstr)

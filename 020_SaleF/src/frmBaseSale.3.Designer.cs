@@ -68,7 +68,7 @@ namespace SaleF
         private CustomControls.SearchBox sbBankAccount;
         private CustomControls.SearchBox sbRPWay;
         private CustomControls.SearchBox MyLX0qcA6j;
-        private CustomControls.SearchBox aAhXqjO6Cv;
+        private CustomControls.SearchBox sbDet;
         private CustomControls.SearchBox sbUnitSec;
         private CustomControls.SearchBox mtbBanks;
         private CustomControls.CustomMaskEdit txtCashVoucherDate;
@@ -243,12 +243,12 @@ namespace SaleF
             this.MyLX0qcA6j.Size = new System.Drawing.Size(300, 21);
             this.MyLX0qcA6j.Visible = false;
             this.uiPanel1Container.Controls.Add(this.MyLX0qcA6j);
-            this.aAhXqjO6Cv = new CustomControls.SearchBox();
-            this.aAhXqjO6Cv.Name = "aAhXqjO6Cv";
-            this.aAhXqjO6Cv.Location = new System.Drawing.Point(4, 29);
-            this.aAhXqjO6Cv.Size = new System.Drawing.Size(300, 21);
-            this.aAhXqjO6Cv.Visible = false;
-            this.uiPanel1Container.Controls.Add(this.aAhXqjO6Cv);
+            this.sbDet = new CustomControls.SearchBox();
+            this.sbDet.Name = "sbDet";
+            this.sbDet.Location = new System.Drawing.Point(4, 29);
+            this.sbDet.Size = new System.Drawing.Size(300, 21);
+            this.sbDet.Visible = false;
+            this.uiPanel1Container.Controls.Add(this.sbDet);
             this.sbUnitSec = new CustomControls.SearchBox();
             this.sbUnitSec.Name = "sbUnitSec";
             this.sbUnitSec.Location = new System.Drawing.Point(4, 54);
