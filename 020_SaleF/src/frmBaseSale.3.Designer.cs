@@ -99,7 +99,7 @@ namespace SaleF
         private Janus.Windows.UI.CommandBars.UICommand a0hX2aKX6O;
         private Janus.Windows.UI.CommandBars.UICommand aJ7DHa7LB6;
         private Janus.Windows.UI.CommandBars.UICommand PqSDywHtiV;
-        private Janus.Windows.UI.CommandBars.UICommand mKbX4ldJYs;
+        private Janus.Windows.UI.CommandBars.UICommand cmdSaveDefault;
         private Janus.Windows.UI.CommandBars.UICommand aQuX5M3eGw;
         private Janus.Windows.UI.CommandBars.UICommand IaXXWyq8a0;
         private Janus.Windows.UI.CommandBars.UICommand NsIXxrgVjS;
@@ -267,7 +267,7 @@ namespace SaleF
             this.a0hX2aKX6O = new Janus.Windows.UI.CommandBars.UICommand("a0hX2aKX6O", "بازمحاسبه جرائم");
             this.aJ7DHa7LB6 = new Janus.Windows.UI.CommandBars.UICommand("aJ7DHa7LB6", "تحویل به صندوق فروشگاهی");
             this.PqSDywHtiV = new Janus.Windows.UI.CommandBars.UICommand("PqSDywHtiV", "نمایش تمام خریدهای مشتری");
-            this.mKbX4ldJYs = new Janus.Windows.UI.CommandBars.UICommand("mKbX4ldJYs", "ذخیره پیش فرض");
+            this.cmdSaveDefault = new Janus.Windows.UI.CommandBars.UICommand("cmdSaveDefault", "ذخیره پیش فرض");
             this.aQuX5M3eGw = new Janus.Windows.UI.CommandBars.UICommand("aQuX5M3eGw", "ثبت پرداخت");
             this.IaXXWyq8a0 = new Janus.Windows.UI.CommandBars.UICommand("IaXXWyq8a0", "ثبت پرداخت گرد شده");
             this.NsIXxrgVjS = new Janus.Windows.UI.CommandBars.UICommand("NsIXxrgVjS", "حذف پرداخت");
@@ -278,7 +278,7 @@ namespace SaleF
             this.uiCommand7 = new Janus.Windows.UI.CommandBars.UICommand("uiCommand7");
             // The commands that cbOtherInfo's and cmdVoucher's click handlers answer, on those bars.
             this.cmdOtherInfo.Commands.AddRange(new Janus.Windows.UI.CommandBars.UICommand[] { this.XpiX6ikhHf, this.oyLX8bZ0Yr, this.I3FXEeopcj, this.a0hX2aKX6O, this.aJ7DHa7LB6, this.PqSDywHtiV });
-            this.cmdVoucher.Commands.AddRange(new Janus.Windows.UI.CommandBars.UICommand[] { this.mKbX4ldJYs, this.aQuX5M3eGw, this.IaXXWyq8a0, this.NsIXxrgVjS, this.K4sXrg7CTn });
+            this.cmdVoucher.Commands.AddRange(new Janus.Windows.UI.CommandBars.UICommand[] { this.cmdSaveDefault, this.aQuX5M3eGw, this.IaXXWyq8a0, this.NsIXxrgVjS, this.K4sXrg7CTn });
         }
     }
 }

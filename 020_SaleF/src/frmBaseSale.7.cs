@@ -326,7 +326,7 @@ namespace SaleF
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void cmdVoucher_CommandClick(object sender, CommandEventArgs e)
         {
-            if (e.Command == mKbX4ldJYs)
+            if (e.Command == cmdSaveDefault)
             {
                 if (!FData.MiddleLayer.MessageCenter.ShowMessage_YesNo(128756))
                 {
