@@ -336,7 +336,7 @@ namespace SaleF
                 SaveFormDefault(tpCash, "توضیحات صندوق", FFormInfo.FormId);
                 FData.MiddleLayer.MessageCenter.ShowMessage("ذخیره شد");
             }
-            else if (e.Command == aQuX5M3eGw)
+            else if (e.Command == cmdSavePayment)
             {
 
                 if (TabBaseInfo.SelectedTab == tpCash)

@@ -178,7 +178,7 @@ namespace SaleF
 
             // After a successful commit the document is reloaded from the server by sale header
             // id. This picks up the saved id and detail rows.
-            aQuX5M3eGw.Enabled = InheritableBoolean.False;
+            cmdSavePayment.Enabled = InheritableBoolean.False;
             ReloadSaleTrhPayment(Convert.ToInt32(_Main.SaleHeaderID.Value));
             return true;
         }
