@@ -349,7 +349,7 @@ namespace SaleF
                 }
 
             }
-            else if (e.Command == IaXXWyq8a0)
+            else if (e.Command == cmdSaveRoundPayment)
             {
                 if (TabBaseInfo.SelectedTab == tpCash)
                 {
