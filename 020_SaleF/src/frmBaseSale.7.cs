@@ -357,7 +357,7 @@ namespace SaleF
                     return;
                 }
             }
-            else if (e.Command == NsIXxrgVjS)
+            else if (e.Command == cmdDeletePayment)
             {
                 if (FormStat == eFormStat.fsBrowse)
                 {

@@ -19,10 +19,10 @@ namespace SaleF
             get => _CashStat;
             set
             {
-                // Disables NsIXxrgVjS while there is no cash document to show and enables it in
+                // Disables cmdDeletePayment while there is no cash document to show and enables it in
                 // every other state. RPBankStat drives the same control, so whichever property was
                 // set last decides its state.
-                NsIXxrgVjS.Enabled = value == eFormStat.fsNone ? InheritableBoolean.False : InheritableBoolean.True;
+                cmdDeletePayment.Enabled = value == eFormStat.fsNone ? InheritableBoolean.False : InheritableBoolean.True;
                 _CashStat = value;
             }
         }
@@ -35,7 +35,7 @@ namespace SaleF
                 _RPBankStat = value;
                 // Same rule as CashStat, applied to the same control. Here the field is stored
                 // before the control is updated.
-                NsIXxrgVjS.Enabled = value == eFormStat.fsNone ? InheritableBoolean.False : InheritableBoolean.True;
+                cmdDeletePayment.Enabled = value == eFormStat.fsNone ? InheritableBoolean.False : InheritableBoolean.True;
             }
         }
 
@@ -310,7 +310,7 @@ namespace SaleF
 
         protected void LoadTrhPayment_DocumentHeader(EnumerableRowCollection<DataRow> dte)
         {
-            NsIXxrgVjS.Enabled = InheritableBoolean.False;
+            cmdDeletePayment.Enabled = InheritableBoolean.False;
 
             var saleTrh = dte.Where(row => (Convert.ToInt32(row["DocumentTypeCode"]) == BaseOperationClass.DocumentType.DocumentTypeCode.Sale)).Select(row => new
             {
@@ -342,7 +342,7 @@ namespace SaleF
                         ClearCashPayment();
                     else
                     {
-                        NsIXxrgVjS.Enabled = InheritableBoolean.True;
+                        cmdDeletePayment.Enabled = InheritableBoolean.True;
                         _TrhDocumentHeader.DocumentHeaderID.Value = Convert.ToInt32(_TrhDocumentHeader.DocumentHeaderID.Value);
                         DataTable dt = _TrhDocumentHeader.ShowDetail(FData.SessionId, Convert.ToInt32(_TrhDocumentHeader.DocumentHeaderID.Value));
                         CashGrid.stringGrid.DataSource = dt;
