@@ -103,7 +103,7 @@ namespace SaleF
         private Janus.Windows.UI.CommandBars.UICommand cmdSavePayment;
         private Janus.Windows.UI.CommandBars.UICommand cmdSaveRoundPayment;
         private Janus.Windows.UI.CommandBars.UICommand cmdDeletePayment;
-        private Janus.Windows.UI.CommandBars.UICommand K4sXrg7CTn;
+        private Janus.Windows.UI.CommandBars.UICommand cmdSaleTrace;
         private Janus.Windows.UI.CommandBars.UICommand btnAcceptInRoom;
         private Janus.Windows.UI.CommandBars.UICommand btnPrintVoucher;
         private CustomControls.SearchBox sbProperySelect;
@@ -271,14 +271,14 @@ namespace SaleF
             this.cmdSavePayment = new Janus.Windows.UI.CommandBars.UICommand("cmdSavePayment", "ثبت پرداخت");
             this.cmdSaveRoundPayment = new Janus.Windows.UI.CommandBars.UICommand("cmdSaveRoundPayment", "ثبت پرداخت گرد شده");
             this.cmdDeletePayment = new Janus.Windows.UI.CommandBars.UICommand("cmdDeletePayment", "حذف پرداخت");
-            this.K4sXrg7CTn = new Janus.Windows.UI.CommandBars.UICommand("K4sXrg7CTn", "ردیابی فروش");
+            this.cmdSaleTrace = new Janus.Windows.UI.CommandBars.UICommand("cmdSaleTrace", "ردیابی فروش");
             this.btnAcceptInRoom = new Janus.Windows.UI.CommandBars.UICommand("btnAcceptInRoom");
             this.btnPrintVoucher = new Janus.Windows.UI.CommandBars.UICommand("btnPrintVoucher");
             this.uiCommand2 = new Janus.Windows.UI.CommandBars.UICommand("uiCommand2");
             this.uiCommand7 = new Janus.Windows.UI.CommandBars.UICommand("uiCommand7");
             // The commands that cbOtherInfo's and cmdVoucher's click handlers answer, on those bars.
             this.cmdOtherInfo.Commands.AddRange(new Janus.Windows.UI.CommandBars.UICommand[] { this.XpiX6ikhHf, this.oyLX8bZ0Yr, this.I3FXEeopcj, this.a0hX2aKX6O, this.aJ7DHa7LB6, this.PqSDywHtiV });
-            this.cmdVoucher.Commands.AddRange(new Janus.Windows.UI.CommandBars.UICommand[] { this.cmdSaveDefault, this.cmdSavePayment, this.cmdSaveRoundPayment, this.cmdDeletePayment, this.K4sXrg7CTn });
+            this.cmdVoucher.Commands.AddRange(new Janus.Windows.UI.CommandBars.UICommand[] { this.cmdSaveDefault, this.cmdSavePayment, this.cmdSaveRoundPayment, this.cmdDeletePayment, this.cmdSaleTrace });
         }
     }
 }

@@ -381,7 +381,7 @@ namespace SaleF
                     return;
                 }
             }
-            else if (e.Command == K4sXrg7CTn)
+            else if (e.Command == cmdSaleTrace)
             {
                 if (TabBaseInfo.SelectedTab == sv5XAF3tqF)
                 {
