@@ -153,7 +153,7 @@ namespace SaleF
         [MethodImpl(MethodImplOptions.NoInlining)]
         public virtual void cbOtherInfo_CommandClick(object sender, CommandEventArgs e)
         {
-            if (e.Command == XpiX6ikhHf)
+            if (e.Command == cmdLoanSale)
             {
                 // The loan window needs the current header ID and the final amount, so it is not
                 // opened without a header.
