@@ -168,7 +168,7 @@ namespace SaleF
                 frmloan.Show();
 
             }
-            else if (e.Command == oyLX8bZ0Yr)
+            else if (e.Command == cmdPaymentVoucher)
             {
                 var lstRows = GridTop.GetSelectedOrCurrentDataRow();
                 // No payment window is opened when nothing is selected or the form is in view
