@@ -195,7 +195,7 @@ namespace SaleF
                 FData.SetParentForm(frm.Handle.ToInt32());
                 frm.Show();
             }
-            else if (e.Command == I3FXEeopcj)
+            else if (e.Command == cmdVoucherAnalyze)
             {
                 //نمایش گردش فاکتور
                 if (_formStat == eFormStat.fsBrowse)
