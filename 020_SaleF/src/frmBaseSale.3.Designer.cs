@@ -96,7 +96,7 @@ namespace SaleF
         private Janus.Windows.UI.CommandBars.UICommand cmdLoanSale;
         private Janus.Windows.UI.CommandBars.UICommand cmdPaymentVoucher;
         private Janus.Windows.UI.CommandBars.UICommand cmdVoucherAnalyze;
-        private Janus.Windows.UI.CommandBars.UICommand a0hX2aKX6O;
+        private Janus.Windows.UI.CommandBars.UICommand cmdReCalcFee;
         private Janus.Windows.UI.CommandBars.UICommand aJ7DHa7LB6;
         private Janus.Windows.UI.CommandBars.UICommand PqSDywHtiV;
         private Janus.Windows.UI.CommandBars.UICommand cmdSaveDefault;
@@ -264,7 +264,7 @@ namespace SaleF
             this.cmdLoanSale = new Janus.Windows.UI.CommandBars.UICommand("cmdLoanSale", "فروش اقساطی");
             this.cmdPaymentVoucher = new Janus.Windows.UI.CommandBars.UICommand("cmdPaymentVoucher", "سند پرداخت");
             this.cmdVoucherAnalyze = new Janus.Windows.UI.CommandBars.UICommand("cmdVoucherAnalyze", "نمایش گردش فاکتور");
-            this.a0hX2aKX6O = new Janus.Windows.UI.CommandBars.UICommand("a0hX2aKX6O", "بازمحاسبه جرائم");
+            this.cmdReCalcFee = new Janus.Windows.UI.CommandBars.UICommand("cmdReCalcFee", "بازمحاسبه جرائم");
             this.aJ7DHa7LB6 = new Janus.Windows.UI.CommandBars.UICommand("aJ7DHa7LB6", "تحویل به صندوق فروشگاهی");
             this.PqSDywHtiV = new Janus.Windows.UI.CommandBars.UICommand("PqSDywHtiV", "نمایش تمام خریدهای مشتری");
             this.cmdSaveDefault = new Janus.Windows.UI.CommandBars.UICommand("cmdSaveDefault", "ذخیره پیش فرض");
@@ -277,7 +277,7 @@ namespace SaleF
             this.uiCommand2 = new Janus.Windows.UI.CommandBars.UICommand("uiCommand2");
             this.uiCommand7 = new Janus.Windows.UI.CommandBars.UICommand("uiCommand7");
             // The commands that cbOtherInfo's and cmdVoucher's click handlers answer, on those bars.
-            this.cmdOtherInfo.Commands.AddRange(new Janus.Windows.UI.CommandBars.UICommand[] { this.cmdLoanSale, this.cmdPaymentVoucher, this.cmdVoucherAnalyze, this.a0hX2aKX6O, this.aJ7DHa7LB6, this.PqSDywHtiV });
+            this.cmdOtherInfo.Commands.AddRange(new Janus.Windows.UI.CommandBars.UICommand[] { this.cmdLoanSale, this.cmdPaymentVoucher, this.cmdVoucherAnalyze, this.cmdReCalcFee, this.aJ7DHa7LB6, this.PqSDywHtiV });
             this.cmdVoucher.Commands.AddRange(new Janus.Windows.UI.CommandBars.UICommand[] { this.cmdSaveDefault, this.cmdSavePayment, this.cmdSaveRoundPayment, this.cmdDeletePayment, this.cmdSaleTrace });
         }
     }

@@ -216,7 +216,7 @@ namespace SaleF
                 FData.SetParentForm(frm.Handle.ToInt32());
                 frm.Show();
             }
-            else if (e.Command == a0hX2aKX6O)
+            else if (e.Command == cmdReCalcFee)
             {
                 //بازمحاسبه جرائم
                 ReCalcFee();
