@@ -221,7 +221,7 @@ namespace SaleF
                 //بازمحاسبه جرائم
                 ReCalcFee();
             }
-            else if (e.Command == aJ7DHa7LB6)
+            else if (e.Command == cmdSendToPos)
             {
                 //تحویل به صندوق فروشگاهی
                 SendToPos();
