@@ -98,7 +98,7 @@ namespace SaleF
         private Janus.Windows.UI.CommandBars.UICommand cmdVoucherAnalyze;
         private Janus.Windows.UI.CommandBars.UICommand cmdReCalcFee;
         private Janus.Windows.UI.CommandBars.UICommand cmdSendToPos;
-        private Janus.Windows.UI.CommandBars.UICommand PqSDywHtiV;
+        private Janus.Windows.UI.CommandBars.UICommand cmdShowCustomAllVoucher;
         private Janus.Windows.UI.CommandBars.UICommand cmdSaveDefault;
         private Janus.Windows.UI.CommandBars.UICommand cmdSavePayment;
         private Janus.Windows.UI.CommandBars.UICommand cmdSaveRoundPayment;
@@ -266,7 +266,7 @@ namespace SaleF
             this.cmdVoucherAnalyze = new Janus.Windows.UI.CommandBars.UICommand("cmdVoucherAnalyze", "نمایش گردش فاکتور");
             this.cmdReCalcFee = new Janus.Windows.UI.CommandBars.UICommand("cmdReCalcFee", "بازمحاسبه جرائم");
             this.cmdSendToPos = new Janus.Windows.UI.CommandBars.UICommand("cmdSendToPos", "تحویل به صندوق فروشگاهی");
-            this.PqSDywHtiV = new Janus.Windows.UI.CommandBars.UICommand("PqSDywHtiV", "نمایش تمام خریدهای مشتری");
+            this.cmdShowCustomAllVoucher = new Janus.Windows.UI.CommandBars.UICommand("cmdShowCustomAllVoucher", "نمایش تمام خریدهای مشتری");
             this.cmdSaveDefault = new Janus.Windows.UI.CommandBars.UICommand("cmdSaveDefault", "ذخیره پیش فرض");
             this.cmdSavePayment = new Janus.Windows.UI.CommandBars.UICommand("cmdSavePayment", "ثبت پرداخت");
             this.cmdSaveRoundPayment = new Janus.Windows.UI.CommandBars.UICommand("cmdSaveRoundPayment", "ثبت پرداخت گرد شده");
@@ -277,7 +277,7 @@ namespace SaleF
             this.uiCommand2 = new Janus.Windows.UI.CommandBars.UICommand("uiCommand2");
             this.uiCommand7 = new Janus.Windows.UI.CommandBars.UICommand("uiCommand7");
             // The commands that cbOtherInfo's and cmdVoucher's click handlers answer, on those bars.
-            this.cmdOtherInfo.Commands.AddRange(new Janus.Windows.UI.CommandBars.UICommand[] { this.cmdLoanSale, this.cmdPaymentVoucher, this.cmdVoucherAnalyze, this.cmdReCalcFee, this.cmdSendToPos, this.PqSDywHtiV });
+            this.cmdOtherInfo.Commands.AddRange(new Janus.Windows.UI.CommandBars.UICommand[] { this.cmdLoanSale, this.cmdPaymentVoucher, this.cmdVoucherAnalyze, this.cmdReCalcFee, this.cmdSendToPos, this.cmdShowCustomAllVoucher });
             this.cmdVoucher.Commands.AddRange(new Janus.Windows.UI.CommandBars.UICommand[] { this.cmdSaveDefault, this.cmdSavePayment, this.cmdSaveRoundPayment, this.cmdDeletePayment, this.cmdSaleTrace });
         }
     }

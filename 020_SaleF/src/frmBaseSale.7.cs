@@ -226,7 +226,7 @@ namespace SaleF
                 //تحویل به صندوق فروشگاهی
                 SendToPos();
             }
-            else if (e.Command == PqSDywHtiV)
+            else if (e.Command == cmdShowCustomAllVoucher)
             {
                 //نمایش تمام خریدهای مشتری
                 ShowCustomAllVoucher();
@@ -265,19 +265,19 @@ namespace SaleF
 
             // Each call toggles the customer-filter command: the first call applies the customer
             // filter and the next one removes it again.
-            if (PqSDywHtiV.Checked != InheritableBoolean.True)
+            if (cmdShowCustomAllVoucher.Checked != InheritableBoolean.True)
             {
-                PqSDywHtiV.Checked = InheritableBoolean.True;
+                cmdShowCustomAllVoucher.Checked = InheritableBoolean.True;
             }
             else
             {
-                PqSDywHtiV.Checked = InheritableBoolean.False;
+                cmdShowCustomAllVoucher.Checked = InheritableBoolean.False;
             }
 
 
             // When the filter is turned off, the year filter is restored unless the form is
             // showing a single record.
-            if (PqSDywHtiV.Checked == InheritableBoolean.False)
+            if (cmdShowCustomAllVoucher.Checked == InheritableBoolean.False)
             {
                 _methodinfo.Filters.DeleteManualFilter(_Main.CustomerID.FieldName);
 

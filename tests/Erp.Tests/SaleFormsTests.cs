@@ -444,9 +444,9 @@ namespace Erp.Tests
                     Ui.Click(form, "btnSave");
                 }
                 var list = Ui.Field<CustomGrid>(form, "GridTop");
-                Ui.Click(form, "PqSDywHtiV");
+                Ui.Click(form, "cmdShowCustomAllVoucher");
                 Assert.Equal(1, list.GridMain.RowCount);
-                Ui.Click(form, "PqSDywHtiV");
+                Ui.Click(form, "cmdShowCustomAllVoucher");
                 Assert.Equal(2, list.GridMain.RowCount);
                 Assert.True(shown.Count == 0, string.Join(" | ", shown));
                 Ui.Query(data, "DELETE FROM SaleDetail; DELETE FROM SaleHeader");
