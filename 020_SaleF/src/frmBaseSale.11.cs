@@ -72,7 +72,7 @@ namespace SaleF
                     using (DataTable selectedGoods = goodsTable.Clone())
                     {
                         selectedGoods.ImportRow(goodsTable.Rows[0]);
-                        this.DetailGrid.SelectSearchBoxManually(this.MyLX0qcA6j, this.DetailGrid.stringGrid[this._Main.Detail.ServiceGoodsCode.GridFieldName], selectedGoods, ((GridEX)this.DetailGrid.stringGrid).GetRow());
+                        this.DetailGrid.SelectSearchBoxManually(this.sbGoods, this.DetailGrid.stringGrid[this._Main.Detail.ServiceGoodsCode.GridFieldName], selectedGoods, ((GridEX)this.DetailGrid.stringGrid).GetRow());
                         // Only columns tagged with PropertyInfp are copied from the goods row, and
                         // only when the goods table has a column with the same field name.
                         foreach (ColumnInfo columnInfo in from column in v.ColInfo

@@ -113,7 +113,7 @@ namespace SaleF
                 ReadOnly = true,
                 ColumnType = ColumnInfo.eColumnType.Search,
                 ShowField = _ServiceGoods.ServiceGoodsCode.GridFieldName,
-                SearchBox = MyLX0qcA6j,
+                SearchBox = sbGoods,
                 RelatedColumn = { 
                     _Main.Detail.ServiceGoodsID.GridFieldName
                     , _Main.Detail.ServiceGoodsDesc.GridFieldName
@@ -320,7 +320,7 @@ namespace SaleF
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void sbGoods_MethodGetData(object sender)
         {
-            MyLX0qcA6j.MethodGetData = new SearchBox.OnMethodGetData(GetGoodsData);
+            sbGoods.MethodGetData = new SearchBox.OnMethodGetData(GetGoodsData);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]

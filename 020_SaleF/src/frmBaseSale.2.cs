@@ -236,11 +236,11 @@ namespace SaleF
             // grids are bound, so both goods lookups show those captions.
             _ServiceGoods = new BaseOperationClass.Common.ServiceGoods(FData.MiddleLayer);
             _ServiceGoods.SettingOtherInfoCaption(FData.SysSetting);
-            MyLX0qcA6j.SetDataGrid = _ServiceGoods.SetDataGrid1;
-            MyLX0qcA6j.NewRecordClass = _ServiceGoods;
-            MyLX0qcA6j.KeyFieldName = _ServiceGoods.ServiceGoodsId.GridFieldName;
-            MyLX0qcA6j.Desc1FieldName = _ServiceGoods.ServiceGoodsCode.GridFieldName;
-            MyLX0qcA6j.Desc2FieldName = _ServiceGoods.ServiceGoodsDesc.GridFieldName;
+            sbGoods.SetDataGrid = _ServiceGoods.SetDataGrid1;
+            sbGoods.NewRecordClass = _ServiceGoods;
+            sbGoods.KeyFieldName = _ServiceGoods.ServiceGoodsId.GridFieldName;
+            sbGoods.Desc1FieldName = _ServiceGoods.ServiceGoodsCode.GridFieldName;
+            sbGoods.Desc2FieldName = _ServiceGoods.ServiceGoodsDesc.GridFieldName;
             // This second goods lookup shares the same ServiceGoods instance but gets no
             // NewRecordClass, so it cannot add a new good.
             sbDet.SetDataGrid = _ServiceGoods.SetDataGrid1;

@@ -67,7 +67,7 @@ namespace SaleF
         private CustomControls.SearchBox sbCashier;
         private CustomControls.SearchBox sbBankAccount;
         private CustomControls.SearchBox sbRPWay;
-        private CustomControls.SearchBox MyLX0qcA6j;
+        private CustomControls.SearchBox sbGoods;
         private CustomControls.SearchBox sbDet;
         private CustomControls.SearchBox sbUnitSec;
         private CustomControls.SearchBox mtbBanks;
@@ -237,12 +237,12 @@ namespace SaleF
             this.grdLoan.Location = new System.Drawing.Point(4, 4);
             this.grdLoan.Size = new System.Drawing.Size(800, 130);
             this.tabPageLoanDetail.Controls.Add(this.grdLoan);
-            this.MyLX0qcA6j = new CustomControls.SearchBox();
-            this.MyLX0qcA6j.Name = "MyLX0qcA6j";
-            this.MyLX0qcA6j.Location = new System.Drawing.Point(4, 4);
-            this.MyLX0qcA6j.Size = new System.Drawing.Size(300, 21);
-            this.MyLX0qcA6j.Visible = false;
-            this.uiPanel1Container.Controls.Add(this.MyLX0qcA6j);
+            this.sbGoods = new CustomControls.SearchBox();
+            this.sbGoods.Name = "sbGoods";
+            this.sbGoods.Location = new System.Drawing.Point(4, 4);
+            this.sbGoods.Size = new System.Drawing.Size(300, 21);
+            this.sbGoods.Visible = false;
+            this.uiPanel1Container.Controls.Add(this.sbGoods);
             this.sbDet = new CustomControls.SearchBox();
             this.sbDet.Name = "sbDet";
             this.sbDet.Location = new System.Drawing.Point(4, 29);

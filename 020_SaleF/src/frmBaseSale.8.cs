@@ -48,13 +48,13 @@ namespace SaleF
             {
                 GetPropertyPrice(base.DetailGrid);
             }
-            if (((b.Type == SelectedBoxEventArgs.eType.SaveWeb) && ((b.SearchBox == MyLX0qcA6j) || (b.SearchBox == sbReferDet) || 
+            if (((b.Type == SelectedBoxEventArgs.eType.SaveWeb) && ((b.SearchBox == sbGoods) || (b.SearchBox == sbReferDet) || 
             ((System.Windows.Forms.Control)b.SearchBox).Name.Contains("Goods"))))
             {
 
                 cfiInternaSaleGoodSelect(base.DetailGrid);
                 SetDetectionVisible();
-                if (((b.SearchBox == MyLX0qcA6j)))
+                if (((b.SearchBox == sbGoods)))
                 {
                     GetRowMab("Goods", base.DetailGrid.stringGrid.GetCurrentRow(null));
                 }
@@ -63,7 +63,7 @@ namespace SaleF
                 // for stock at goods selection. Remaining quantity also needs IsShowRemainMojoodi.
                 if ((FData.SysSetting.InvSetting.MojoodiInSelectGood))
                 {
-                    if (((b.SearchBox == MyLX0qcA6j)))
+                    if (((b.SearchBox == sbGoods)))
                     {
                         base.DetailGrid.stringGrid[_Main.Detail.GoodsCount.GridFieldName].Visable=true;
                         b.GridCurrentDataRow[_Main.Detail.GoodsCount.GridFieldName] = b.SelectDataRow[_ServiceGoods.GoodsCount.GridFieldName].ToString();
@@ -80,7 +80,7 @@ namespace SaleF
                         // When a stock was picked at detail level (_DetStockId is nonzero), that
                         // stock replaces the one returned by the lookup. A null description is
                         // stored as an empty string.
-                        if (b.Type == SelectedBoxEventArgs.eType.SaveWeb && b.SearchBox == MyLX0qcA6j && _IsSelectStockFromDetail &&
+                        if (b.Type == SelectedBoxEventArgs.eType.SaveWeb && b.SearchBox == sbGoods && _IsSelectStockFromDetail &&
                            _DetStockId != 0)
                         {
                             b.GridCurrentDataRow[_Main.Detail.StockID.GridFieldName] = _DetStockId.ToString();
@@ -108,7 +108,7 @@ namespace SaleF
 
                 // Related service goods are added for the main goods box. Related boxes refill the
                 // related rows of the current row.
-                if (b.SearchBox == MyLX0qcA6j)
+                if (b.SearchBox == sbGoods)
                 {
                     AddRelatedServiceGoods(Convert.ToInt32(b.GridCurrentDataRow[_Main.Detail.ServiceGoodsID.GridFieldName]), null);
                 }
