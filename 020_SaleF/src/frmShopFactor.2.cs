@@ -221,10 +221,10 @@ namespace SaleF
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public frmShopFactor()
         {
-            // The parameterless constructor only sets the fee flag and calls vtdhUWo6Rd; none of
+            // The parameterless constructor only sets the fee flag and calls InitializeComponent; none of
             // the business objects or lookups are created on this path.
             _IsShowFeeI = true;
-            vtdhUWo6Rd();
+            InitializeComponent();
             InitializeShopComponent();
         }
 
@@ -237,7 +237,7 @@ namespace SaleF
         {
             _IsShowFeeI = true;
 
-            vtdhUWo6Rd();
+            InitializeComponent();
             InitializeShopComponent();
 
             //فرم اصلی

@@ -5,7 +5,7 @@ namespace SaleF
         #region Windows Form Designer Generated Code
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        private void vtdhUWo6Rd()
+        private void InitializeComponent()
         {
             this.components = new System.ComponentModel.Container();
             CustomControls.Common.TreeModeOptionClass treeModeOptionClass1 = new CustomControls.Common.TreeModeOptionClass();
