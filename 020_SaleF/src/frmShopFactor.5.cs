@@ -194,7 +194,7 @@ namespace SaleF
             // the stored lines instead of the edited ones.
             this.frmShopFactor_AfterFormClosing(true);
             this.DoOpenDetail(((TBaseOperation)this._operationclass).GetKeyValue());
-            this.m7W1BJj4AV(((TBaseOperation)this._operationclass).GetKeyValue());
+            this.ReloadTrhDocumentDetailList(((TBaseOperation)this._operationclass).GetKeyValue());
             if (this.FData.SysSetting.CommonSystem.IsLastRowAferSave)
             {
                 try

@@ -59,7 +59,7 @@ namespace SaleF
         }
 
         /// <summary>The invoice's saved payments and its remaining amount, read again after its save.</summary>
-        private void m7W1BJj4AV(object key)
+        private void ReloadTrhDocumentDetailList(object key)
         {
             LoadTrhDocumentDetailList(key.ToInt(0));
         }
