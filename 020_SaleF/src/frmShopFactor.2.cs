@@ -247,7 +247,7 @@ namespace SaleF
             // The manual sale elements are loaded once here with the session id and the place-info
             // flag.
             zN5hoFWuqS.GetSelectManualElement_Sale(FData.SessionId, _ShowBaseInfoPlaceInfo);
-            i4ChLibwZd = new ComAddElementValue(FData.MiddleLayer);
+            _ComAddElementValue = new ComAddElementValue(FData.MiddleLayer);
             //*آماده سازی مربوط به تسویه از روش پیش پرداخت
             _SaleTrhPayment = new TrhPayment(FData.MiddleLayer);
 

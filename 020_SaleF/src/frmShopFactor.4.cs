@@ -355,16 +355,16 @@ namespace SaleF
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		private void GetSaleManualElement(int saleHeaderId)
 		{
-			if (i4ChLibwZd.GetSaleManualElementValue(FData.SessionId, saleHeaderId,false) == null)
+			if (_ComAddElementValue.GetSaleManualElementValue(FData.SessionId, saleHeaderId,false) == null)
 			{ FData.ShowMessageError(); return; }
 			txtTotalPrice.Text = txtTotalEtemad.Text = "";
 			try
 			{
 				decimal? lak = 0;
-				if (i4ChLibwZd.MainTable.Rows.Count > 0)
+				if (_ComAddElementValue.MainTable.Rows.Count > 0)
 				{
-					txtTotalPrice.Text = i4ChLibwZd.MainTable.AsEnumerable().Where(k => k.Field<int>("DebitCreditStat") == (int)DebitCredit.Debit).Sum(j => j.Field<decimal?>("Amount")).ToStringDBNULL();
-					txtTotalEtemad.Text = i4ChLibwZd.MainTable.AsEnumerable().Where(k =>  k.Field<int>("DebitCreditStat") == (int)DebitCredit.Credit).Sum(j => j.Field<decimal?>("Amount")).ToStringDBNULL();
+					txtTotalPrice.Text = _ComAddElementValue.MainTable.AsEnumerable().Where(k => k.Field<int>("DebitCreditStat") == (int)DebitCredit.Debit).Sum(j => j.Field<decimal?>("Amount")).ToStringDBNULL();
+					txtTotalEtemad.Text = _ComAddElementValue.MainTable.AsEnumerable().Where(k =>  k.Field<int>("DebitCreditStat") == (int)DebitCredit.Credit).Sum(j => j.Field<decimal?>("Amount")).ToStringDBNULL();
 					// The remainder is debits minus credits, e.g. 1,200 debit and 500 credit give
 					// 700. With no rows it stays 0.
 					lak = (txtTotalPrice.Value.ToDecimalDBNULL(0) - txtTotalEtemad.Value.ToDecimalDBNULL(0));

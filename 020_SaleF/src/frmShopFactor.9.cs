@@ -111,27 +111,27 @@ namespace SaleF
         {
             // AddSubType 0 marks an addition. Any value other than 0 or 1 is neither addition nor
             // subtraction. A null AddSubType makes Field<int> throw.
-            return (a.Field<int>(this.i4ChLibwZd.AddSubType.GridFieldName) == 0);
+            return (a.Field<int>(this._ComAddElementValue.AddSubType.GridFieldName) == 0);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         private decimal? GetAddElementMab(DataRow a)
         {
             // A null MAB stays null, so sums over these rows skip it rather than count zero.
-            return a.Field<decimal?>(this.i4ChLibwZd.Mab.GridFieldName);
+            return a.Field<decimal?>(this._ComAddElementValue.Mab.GridFieldName);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         private bool IsSubElement(DataRow a)
         {
             // AddSubType 1 marks a subtraction. See IsAddElement for other values.
-            return (a.Field<int>(this.i4ChLibwZd.AddSubType.GridFieldName) == 1);
+            return (a.Field<int>(this._ComAddElementValue.AddSubType.GridFieldName) == 1);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         private decimal? GetSubElementMab(DataRow a)
         {
-            return a.Field<decimal?>(this.i4ChLibwZd.Mab.GridFieldName);
+            return a.Field<decimal?>(this._ComAddElementValue.Mab.GridFieldName);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]

@@ -76,7 +76,7 @@ namespace SaleF
         protected BaseOperationClass.TBaseOperation.TMethodInfo _methodinfo;
 
         private ComAddSubElement zN5hoFWuqS;
-        private ComAddElementValue i4ChLibwZd;
+        private ComAddElementValue _ComAddElementValue;
         
         protected BaseOperationClass.TrhVoucher.TRhCashVouchers _Cash;
         protected BaseOperationClass.TrhVoucher.TrhVarizi _Variz;
