@@ -415,8 +415,8 @@ namespace SaleF
                 if (ServicegoodsTb != null && ServicegoodsTb.Rows.Count > 0)
                 {
                     decimal fee = dr[_Main.Detail.Fee.GridFieldName].ToDecimalDBNULL(0);
-                    dr[_Main.Detail.Fee.GridFieldName] = ServicegoodsTb.Rows[0][mTqhpanSYv.ServiceGoodsPrice.GridFieldName];
-                    if (fee != ServicegoodsTb.Rows[0][mTqhpanSYv.ServiceGoodsPrice.GridFieldName].ToDecimalDBNULL(0))
+                    dr[_Main.Detail.Fee.GridFieldName] = ServicegoodsTb.Rows[0][_ServiceGoods.ServiceGoodsPrice.GridFieldName];
+                    if (fee != ServicegoodsTb.Rows[0][_ServiceGoods.ServiceGoodsPrice.GridFieldName].ToDecimalDBNULL(0))
                     {
                         isChangefFieldValue = true;
                     }

@@ -303,13 +303,13 @@ namespace SaleF
 
             //*** آماده سازی متغییرها و شی های مورد نیاز مربوط به شقرهای کالاو خدمات فاکتور
             //کدینگ کالا
-            mTqhpanSYv = new ServiceGoods(FData.MiddleLayer);
-            mTqhpanSYv.SettingOtherInfoCaption(FData.SysSetting);
-            SBCode_1.SetDataGrid = new SearchBox.OnSetDataGrid(mTqhpanSYv.SetDataGrid1);
-            SBCode_1.NewRecordClass = mTqhpanSYv;
-            SBCode_1.KeyFieldName = mTqhpanSYv.ServiceGoodsId.GridFieldName;
-            SBCode_1.Desc1FieldName = mTqhpanSYv.ServiceGoodsCode.GridFieldName;
-            SBCode_1.Desc2FieldName = mTqhpanSYv.ServiceGoodsDesc.GridFieldName;
+            _ServiceGoods = new ServiceGoods(FData.MiddleLayer);
+            _ServiceGoods.SettingOtherInfoCaption(FData.SysSetting);
+            SBCode_1.SetDataGrid = new SearchBox.OnSetDataGrid(_ServiceGoods.SetDataGrid1);
+            SBCode_1.NewRecordClass = _ServiceGoods;
+            SBCode_1.KeyFieldName = _ServiceGoods.ServiceGoodsId.GridFieldName;
+            SBCode_1.Desc1FieldName = _ServiceGoods.ServiceGoodsCode.GridFieldName;
+            SBCode_1.Desc2FieldName = _ServiceGoods.ServiceGoodsDesc.GridFieldName;
 
             //کدینگ مشتری
             _Customer = new SaleCustomer(FData.MiddleLayer);

@@ -112,7 +112,7 @@ namespace SaleF
 
             column = new ColumnInfo(_Main.Detail.ServiceGoodsID.GridFieldName);
             column.Visable = false;
-            column.ShowField = mTqhpanSYv.ServiceGoodsId.GridFieldName;
+            column.ShowField = _ServiceGoods.ServiceGoodsId.GridFieldName;
             column.Visable = false;
             kxkIIrtTBY.stringGrid.ColInfo.Add(column);
 
@@ -125,13 +125,13 @@ namespace SaleF
 
 			column = new ColumnInfo(_Main.Detail.SecUnitType.GridFieldName);
 			column.Visable = false;
-			column.ShowField = mTqhpanSYv.SecUnitType.GridFieldName;
+			column.ShowField = _ServiceGoods.SecUnitType.GridFieldName;
 			kxkIIrtTBY.stringGrid.ColInfo.Add(column);
 
             column = new ColumnInfo(_Main.Detail.ServiceGoodsCode.GridFieldName, _Main.Detail.ServiceGoodsCode.Caption, _Main.Detail.ServiceGoodsCode.Width);
             column.ReadOnly = true;
 			column.ColumnType = ColumnInfo.eColumnType.NumericTextBox;
-			column.ShowField = mTqhpanSYv.ServiceGoodsCode.GridFieldName;
+			column.ShowField = _ServiceGoods.ServiceGoodsCode.GridFieldName;
 			column.SearchBox = SBCode_1;
             // Choosing a goods code also fills these columns from the same lookup row.
             column.RelatedColumn.AddRange(new string[] { 
@@ -147,12 +147,12 @@ namespace SaleF
 
             column = new ColumnInfo(_Main.Detail.ServiceGoodsDesc.GridFieldName, _Main.Detail.ServiceGoodsDesc.Caption, _Main.Detail.ServiceGoodsDesc.Width);
             column.ReadOnly = true;
-            column.ShowField = mTqhpanSYv.ServiceGoodsDesc.GridFieldName;
+            column.ShowField = _ServiceGoods.ServiceGoodsDesc.GridFieldName;
             column.Visable = true;
             kxkIIrtTBY.stringGrid.ColInfo.Add(column);
 
 			column = new ColumnInfo(_Main.Detail.UnitDesc.GridFieldName, _Main.Detail.UnitDesc.Caption, _Main.Detail.UnitDesc.Width);
-			column.ShowField = mTqhpanSYv.UnitDesc.GridFieldName;
+			column.ShowField = _ServiceGoods.UnitDesc.GridFieldName;
 			column.ReadOnly = true;
 			column.ColumnType = ColumnInfo.eColumnType.Num;
 			column.Visable = true;
@@ -170,7 +170,7 @@ namespace SaleF
             column.ColumnType = ColumnInfo.eColumnType.Amount;
             column.IsCurrency = true;
             column.Visable = _IsShowFeeI;
-            column.ShowField = mTqhpanSYv.ServiceGoodsPrice.GridFieldName;
+            column.ShowField = _ServiceGoods.ServiceGoodsPrice.GridFieldName;
             kxkIIrtTBY.stringGrid.ColInfo.Add(column);
 
             column = new ColumnInfo(_Main.Detail.RowMab.GridFieldName, _Main.Detail.RowMab.Caption, _Main.Detail.RowMab.Width);

@@ -180,14 +180,14 @@ namespace SaleF
             {
                 if (!IsRelatedGoods)
                 {
-                    return mTqhpanSYv.SelectForVouchers(FData.SessionId, mi,dt, txtFactorDate.Text, Convert.ToInt32(sbStock.KeyValue), true, FData.SysSetting.InvSetting.MojoodiInSelectGood & IsGoodsCount, 1, null, _SerachBoxPlaceInfo, IsConsume, true, GoodsId, BarCode, ((object)SBCode.KeyValue).ToInt(0));
+                    return _ServiceGoods.SelectForVouchers(FData.SessionId, mi,dt, txtFactorDate.Text, Convert.ToInt32(sbStock.KeyValue), true, FData.SysSetting.InvSetting.MojoodiInSelectGood & IsGoodsCount, 1, null, _SerachBoxPlaceInfo, IsConsume, true, GoodsId, BarCode, ((object)SBCode.KeyValue).ToInt(0));
                 }
                 else
                 {
                     // Related goods take the stock from the current detail row when
                     // _IsSelectStockFromDetail is set, otherwise from the header stock box; the
                     // detail value must convert to an int.
-                    return mTqhpanSYv.SelectForRelatedGoods(FData.SessionId, mi,dt, txtFactorDate.Text, _IsSelectStockFromDetail ? Convert.ToInt32(kxkIIrtTBY.stringGrid.CurrentRow.Cells[_Main.Detail.StockID.GridFieldName].Value) : Convert.ToInt32(sbStock.KeyValue), true, FData.SysSetting.InvSetting.MojoodiInSelectGood & IsGoodsCount, 1, ServiceGoodsFatherId, null, _SerachBoxPlaceInfo, true);
+                    return _ServiceGoods.SelectForRelatedGoods(FData.SessionId, mi,dt, txtFactorDate.Text, _IsSelectStockFromDetail ? Convert.ToInt32(kxkIIrtTBY.stringGrid.CurrentRow.Cells[_Main.Detail.StockID.GridFieldName].Value) : Convert.ToInt32(sbStock.KeyValue), true, FData.SysSetting.InvSetting.MojoodiInSelectGood & IsGoodsCount, 1, ServiceGoodsFatherId, null, _SerachBoxPlaceInfo, true);
                 }
             }
         }

@@ -70,7 +70,7 @@ namespace SaleF
         }
 
         protected SaleFactor _Main = null;
-        private ServiceGoods mTqhpanSYv;
+        private ServiceGoods _ServiceGoods;
         protected SaleCustomer _Customer;
         protected TBaseMasterDetailOperation _operationclass;
         protected BaseOperationClass.TBaseOperation.TMethodInfo _methodinfo;
