@@ -173,7 +173,7 @@ namespace SaleF
             this.CashStat = eFormStat.fsBrowse;
             RPBankStat = eFormStat.fsBrowse;
 
-            txtCashPrice.Value = row[sBih8p4Rwr.Price.GridFieldName].ToStringDBNULL();
+            txtCashPrice.Value = row[_TrhPayment.Price.GridFieldName].ToStringDBNULL();
             // A positive ForSettleId sets the mode to 0, anything else (zero, negative or DBNull
             // through ToInt(0)) sets it to 1; later enable and check states and the double-click
             // target all read this value.
@@ -256,10 +256,10 @@ namespace SaleF
 
             _Variz = new TrhVarizi(FData.MiddleLayer);
 
-            sBih8p4Rwr = new TrhPayment(FData.MiddleLayer);
+            _TrhPayment = new TrhPayment(FData.MiddleLayer);
             // This second payment object is the one the settlement row reads its price from; only
             // its bank account description width is widened to 220.
-            sBih8p4Rwr.BankAccountDesc.Width = 220;
+            _TrhPayment.BankAccountDesc.Width = 220;
 
             //مربوط به دکمه چک
             _TrhDocumentHeader = new TrhDocumentHeader(FData.MiddleLayer);

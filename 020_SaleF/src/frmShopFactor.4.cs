@@ -282,7 +282,7 @@ namespace SaleF
 				LoadTrhPayment_DocumentHeader(dt.AsEnumerable());
 
 			// Once bank or cash rows exist for the invoice, the wizard is turned off.
-			if (sBih8p4Rwr.MainTable.Rows.Count > 0)
+			if (_TrhPayment.MainTable.Rows.Count > 0)
 			{
 				PReWizard.Enabled = false;
 			}																																
@@ -340,11 +340,11 @@ namespace SaleF
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		private void LoadTrhDocumentDetailList(int saleHeaderId)
 		{
-			if (sBih8p4Rwr.ShowCashRpBankForShopSale(FData.SessionId, saleHeaderId) == null)
+			if (_TrhPayment.ShowCashRpBankForShopSale(FData.SessionId, saleHeaderId) == null)
 			{ FData.ShowMessageError(); return; }
 
 			string errMsg = "";
-			sBih8p4Rwr.SetDataGrid1(dgDashboard, _arrInfoColumnValue, ref errMsg);
+			_TrhPayment.SetDataGrid1(dgDashboard, _arrInfoColumnValue, ref errMsg);
 
 			// With no current bank row the related-voucher search stays disabled.
 			if (dgDashboard.GetCurrentRow(false) == null)

@@ -99,10 +99,10 @@ namespace SaleF
 				case SelectColumnSettingItemEventArgs.eAction.Apply:
 					// Apply does nothing until the settings object exists, and a failed apply
 					// shows its error message instead of throwing.
-					if (sBih8p4Rwr == null)
+					if (_TrhPayment == null)
 						return;
 					string ErrorMsg = "";
-					if (!sBih8p4Rwr.SetDataGrid1(dgDashboard, null, ref ErrorMsg, null))
+					if (!_TrhPayment.SetDataGrid1(dgDashboard, null, ref ErrorMsg, null))
 						FData.MiddleLayer.MessageCenter.ShowMessage(ErrorMsg);
 					break;
 				case SelectColumnSettingItemEventArgs.eAction.Save:

@@ -86,7 +86,7 @@ namespace SaleF
 
         protected ComBank _ComBank;
         protected ComLocation _ComLocation;
-        private BaseOperationClass.Trh.TrhPayment sBih8p4Rwr;
+        private BaseOperationClass.Trh.TrhPayment _TrhPayment;
 
         #endregion
 
