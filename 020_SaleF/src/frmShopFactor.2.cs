@@ -243,10 +243,10 @@ namespace SaleF
             //فرم اصلی
             _Main = new SaleFactor(FData.MiddleLayer);
             _operationclass = _Main;
-            zN5hoFWuqS = new ComAddSubElement(FData.MiddleLayer);
+            _ComAddSubElement = new ComAddSubElement(FData.MiddleLayer);
             // The manual sale elements are loaded once here with the session id and the place-info
             // flag.
-            zN5hoFWuqS.GetSelectManualElement_Sale(FData.SessionId, _ShowBaseInfoPlaceInfo);
+            _ComAddSubElement.GetSelectManualElement_Sale(FData.SessionId, _ShowBaseInfoPlaceInfo);
             _ComAddElementValue = new ComAddElementValue(FData.MiddleLayer);
             //*آماده سازی مربوط به تسویه از روش پیش پرداخت
             _SaleTrhPayment = new TrhPayment(FData.MiddleLayer);

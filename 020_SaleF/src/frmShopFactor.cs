@@ -75,7 +75,7 @@ namespace SaleF
         protected TBaseMasterDetailOperation _operationclass;
         protected BaseOperationClass.TBaseOperation.TMethodInfo _methodinfo;
 
-        private ComAddSubElement zN5hoFWuqS;
+        private ComAddSubElement _ComAddSubElement;
         private ComAddElementValue _ComAddElementValue;
         
         protected BaseOperationClass.TrhVoucher.TRhCashVouchers _Cash;
