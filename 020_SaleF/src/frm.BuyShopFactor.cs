@@ -176,7 +176,7 @@ namespace SaleF
 
         protected int? GetBarCodeInfo()
         {
-            var row = kxkIIrtTBY.stringGrid.GetCurrentRow(null);
+            var row = DetailsGrid.stringGrid.GetCurrentRow(null);
             if (row == null)
                 return null;
 
@@ -195,7 +195,7 @@ namespace SaleF
                 if (goodsTb.Rows.Count <= 0)
                 {
                     FData.MiddleLayer.MessageCenter.ShowMessage("کالایی با این بارکد یافت نشد", false);
-                    kxkIIrtTBY.Focus();
+                    DetailsGrid.Focus();
                     return null;
                 }
 
@@ -204,33 +204,33 @@ namespace SaleF
                 if (goodsTb.Rows.Count > 1)
                 {
                     FData.MiddleLayer.MessageCenter.ShowMessage("بیش از یک کالا با این بارکد وجود دارد");
-                    kxkIIrtTBY.Focus();
+                    DetailsGrid.Focus();
                 }
 
                 // Looks for an existing line with the same goods ID and the same barcode text.
                 // Quotes are doubled so a barcode containing ' stays valid inside the filter
                 // expression.
-                var sameRows = (kxkIIrtTBY.stringGrid.DataSource as DataTable).Select(
+                var sameRows = (DetailsGrid.stringGrid.DataSource as DataTable).Select(
                     _Main.Detail.ServiceGoodsID.GridFieldName + " = " + goodsTb.Rows[0][_Main.Detail.ServiceGoodsID.GridFieldName].ToString() +
                     " AND BarCode = '" + (barCode ?? "").Replace("'", "''") + "'");
-                int rowId = Convert.ToInt32(kxkIIrtTBY.stringGrid.GetCurrentRowId().Value);
+                int rowId = Convert.ToInt32(DetailsGrid.stringGrid.GetCurrentRowId().Value);
 
                 // A plug-in parsed barcode always gets a new line, because its extra column values
                 // belong to that one line. Otherwise a repeat scan only raises the quantity of the
                 // first matching line.
                 if (isCustomBarCode || sameRows == null || sameRows.Count() <= 0)
                 {
-                    kxkIIrtTBY.AddNewRow(ref rowId);
+                    DetailsGrid.AddNewRow(ref rowId);
                     // Quantity is set on the row read before AddNewRow, which is the row whose
                     // barcode was scanned.
                     row[_Main.Detail.Quantity.GridFieldName] = 1;
                     using (var goodsRow = goodsTb.Clone())
                     {
                         goodsRow.ImportRow(goodsTb.Rows[0]);
-                        kxkIIrtTBY.SelectSearchBoxManually(SBCode_1, kxkIIrtTBY.stringGrid[_Main.Detail.ServiceGoodsCode.GridFieldName], goodsRow, kxkIIrtTBY.stringGrid.GetRow());
+                        DetailsGrid.SelectSearchBoxManually(SBCode_1, DetailsGrid.stringGrid[_Main.Detail.ServiceGoodsCode.GridFieldName], goodsRow, DetailsGrid.stringGrid.GetRow());
                         // Copies every column tagged with property info that the goods table also
                         // has, so extra goods attributes reach the line.
-                        foreach (var col in kxkIIrtTBY.stringGrid.ColInfo.Where(o => o.InfoTag is Types.PropertyInfp))
+                        foreach (var col in DetailsGrid.stringGrid.ColInfo.Where(o => o.InfoTag is Types.PropertyInfp))
                         {
                             if (goodsTb.Columns.Contains(col.FieldName))
                             {
@@ -246,7 +246,7 @@ namespace SaleF
                     sameRows[0][_Main.Detail.Quantity.GridFieldName] = (sameRows[0][_Main.Detail.Quantity.GridFieldName] == DBNull.Value ? 0 : Convert.ToDecimal(sameRows[0][_Main.Detail.Quantity.GridFieldName])) + 1;
                     // Clears the barcode cell so the next scan starts empty; the scan has already
                     // been merged into the existing line.
-                    kxkIIrtTBY.stringGrid[_Main.Detail.BarCode.GridFieldName].Value = "";
+                    DetailsGrid.stringGrid[_Main.Detail.BarCode.GridFieldName].Value = "";
                     GetRowMab("OnFee_G", sameRows[0]);
                 }
 
@@ -257,14 +257,14 @@ namespace SaleF
                 {
                     foreach (var col in otherCols)
                     {
-                        kxkIIrtTBY.stringGrid[col[0]].Value = col[1];
+                        DetailsGrid.stringGrid[col[0]].Value = col[1];
                     }
                 }
 
                 if (goodsTb.Rows.Count > 0)
                 {
-                    GetRowMab("OnFee_G", kxkIIrtTBY.stringGrid.GetCurrentRow(null));
-                    CalcSummery(kxkIIrtTBY.stringGrid.DataSource as DataTable, true);
+                    GetRowMab("OnFee_G", DetailsGrid.stringGrid.GetCurrentRow(null));
+                    CalcSummery(DetailsGrid.stringGrid.DataSource as DataTable, true);
                 }
 
                 return rowId;
@@ -278,7 +278,7 @@ namespace SaleF
                 var cc = new CustomControls.ColumnInfo(_Main.Detail.BarCode.GridFieldName, _Main.Detail.BarCode.Caption, _Main.Detail.BarCode.Width);
                 cc.ColumnType = CustomControls.ColumnInfo.eColumnType.IndividualColumn;
                 cc.Visable = true;
-                kxkIIrtTBY.stringGrid.ColInfo.Add(cc);
+                DetailsGrid.stringGrid.ColInfo.Add(cc);
             }
         }
         /// <summary>
@@ -292,7 +292,7 @@ namespace SaleF
                 var c = GetBarCodeInfo();
                 if (c == null)
                 {
-                    e.NewRowID = Convert.ToInt32(kxkIIrtTBY.stringGrid.Row + 1);
+                    e.NewRowID = Convert.ToInt32(DetailsGrid.stringGrid.Row + 1);
                     e.NewColInfo = e.CurrentColInfo;
                     e.ManualMove = true;
                 }
@@ -341,7 +341,7 @@ namespace SaleF
                 return;
             }
 
-            var tb = kxkIIrtTBY.stringGrid.DataSource as DataTable;
+            var tb = DetailsGrid.stringGrid.DataSource as DataTable;
             // Nothing is asked when no line has a positive goods ID.
             if (tb == null || tb.Rows.Count == 0 || tb.AsEnumerable().Where(o => o[_Main.Detail.ServiceGoodsID.GridFieldName].ToInt(0) > 0).Count() <= 0)
             {
@@ -363,7 +363,7 @@ namespace SaleF
             }
 
             var Ids = new List<int>();
-            foreach (DataRow dr in (kxkIIrtTBY.stringGrid.DataSource as DataTable).Rows)
+            foreach (DataRow dr in (DetailsGrid.stringGrid.DataSource as DataTable).Rows)
             {
                 Ids.Add(dr[_Main.Detail.ServiceGoodsID.GridFieldName].ToInt(0));
             }
@@ -376,7 +376,7 @@ namespace SaleF
                     return;
                 }
 
-                foreach (DataRow dr in (kxkIIrtTBY.stringGrid.DataSource as DataTable).Rows)
+                foreach (DataRow dr in (DetailsGrid.stringGrid.DataSource as DataTable).Rows)
                 {
                     if (dr["ServiceGoodsCode"].ToStringDBNULL() != "")
                     {
@@ -400,10 +400,10 @@ namespace SaleF
 
         public void ReCalcFee()
         {
-            if (!(kxkIIrtTBY.stringGrid.DataSource is DataTable))
+            if (!(DetailsGrid.stringGrid.DataSource is DataTable))
                 return;
 
-            foreach (DataRow dr in (kxkIIrtTBY.stringGrid.DataSource as DataTable).Rows)
+            foreach (DataRow dr in (DetailsGrid.stringGrid.DataSource as DataTable).Rows)
             {
                 var Ids = new List<int>();
                 Ids.Add(dr[_Main.Detail.ServiceGoodsID.GridFieldName].ToInt(0));

@@ -340,7 +340,7 @@ namespace SaleF
             _methodinfo.Filters.AddManualFilters("ForGoBackDoc", AData.MiddleLayer.GetSessionInfo(AData.SessionId).YearId, Types.FilterInfo.eOperationType.EqualMoreEqual_String);
 
             //بعد از اضافه شدن ردیف جدید به گرید پس از اینتر کردن کنترل ها در آخرین خانه گرید
-            kxkIIrtTBY.OnAddNewRow += new StringGrid.OnCellMoveing(DetailGrid_NewRowCellMoving);
+            DetailsGrid.OnAddNewRow += new StringGrid.OnCellMoveing(DetailGrid_NewRowCellMoving);
 
             dgDashboard.CellDoubleClick += new CustomGrid.OnCellDoubleClick(SettlementGrid_CellDoubleClick);
 

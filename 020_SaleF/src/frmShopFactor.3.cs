@@ -121,7 +121,7 @@ namespace SaleF
 
 
             //# For Sale Grid 
-            kxkIIrtTBY.stringGrid.ChangedAnyValue += new CustomControls.StringGrid.OnChangedAnyValue(OnGridCellChanged);
+            DetailsGrid.stringGrid.ChangedAnyValue += new CustomControls.StringGrid.OnChangedAnyValue(OnGridCellChanged);
 
             //add show goods exit records menu item
             CustomControls.CustomToolStripMenuItem item = new CustomControls.CustomToolStripMenuItem();
@@ -226,24 +226,24 @@ namespace SaleF
                 #region cal goods num of pack when packvalue changed
                 // This runs only when the PackValue column itself was edited and the row already
                 // has a pack count.
-                if (e.Column == kxkIIrtTBY.stringGrid.RootTable.Columns[((BaseOperationClass.SaleVoucher.SaleVoucher)_Main).Detail.PackValue.GridFieldName]
-                && kxkIIrtTBY.stringGrid.CurrentRow.Cells[((BaseOperationClass.SaleVoucher.SaleVoucher)_Main).Detail.PackCount.GridFieldName].Value != DBNull.Value)
+                if (e.Column == DetailsGrid.stringGrid.RootTable.Columns[((BaseOperationClass.SaleVoucher.SaleVoucher)_Main).Detail.PackValue.GridFieldName]
+                && DetailsGrid.stringGrid.CurrentRow.Cells[((BaseOperationClass.SaleVoucher.SaleVoucher)_Main).Detail.PackCount.GridFieldName].Value != DBNull.Value)
                 {
                     // An empty quantity is passed as 0. Convert.ToInt32 rounds decimal quantities
                     // to the nearest even integer, so 2.5 becomes 2.
-                    ReCalcRelatedGoodsQuantity((kxkIIrtTBY.stringGrid.CurrentRow.Cells[((BaseOperationClass.SaleVoucher.SaleVoucher)_Main).Detail.Quantity.GridFieldName].Value == null ||
-                        kxkIIrtTBY.stringGrid.CurrentRow.Cells[((BaseOperationClass.SaleVoucher.SaleVoucher)_Main).Detail.Quantity.GridFieldName].Value == DBNull.Value ) ? 0 : Convert.ToInt32(kxkIIrtTBY.stringGrid.CurrentRow.Cells[((BaseOperationClass.SaleVoucher.SaleVoucher)_Main).Detail.Quantity.GridFieldName].Value));
+                    ReCalcRelatedGoodsQuantity((DetailsGrid.stringGrid.CurrentRow.Cells[((BaseOperationClass.SaleVoucher.SaleVoucher)_Main).Detail.Quantity.GridFieldName].Value == null ||
+                        DetailsGrid.stringGrid.CurrentRow.Cells[((BaseOperationClass.SaleVoucher.SaleVoucher)_Main).Detail.Quantity.GridFieldName].Value == DBNull.Value ) ? 0 : Convert.ToInt32(DetailsGrid.stringGrid.CurrentRow.Cells[((BaseOperationClass.SaleVoucher.SaleVoucher)_Main).Detail.Quantity.GridFieldName].Value));
                 }
                 #endregion
 
                 // A change event with no column is treated as a GoodsDesc change, so
                 // e.Column.DataMember below is never read from null.
                 if (e.Column == null)
-                    e.Column = kxkIIrtTBY.stringGrid.RootTable.Columns[((BaseOperationClass.SaleVoucher.SaleVoucher)_Main).Detail.GoodsDesc.GridFieldName];
+                    e.Column = DetailsGrid.stringGrid.RootTable.Columns[((BaseOperationClass.SaleVoucher.SaleVoucher)_Main).Detail.GoodsDesc.GridFieldName];
 
                 // Rows without a goods description are left alone, and the summary is not
                 // recalculated for them.
-                if (kxkIIrtTBY.stringGrid.CurrentRow.Cells[((BaseOperationClass.SaleVoucher.SaleVoucher)_Main).Detail.GoodsDesc.GridFieldName].Value == DBNull.Value)
+                if (DetailsGrid.stringGrid.CurrentRow.Cells[((BaseOperationClass.SaleVoucher.SaleVoucher)_Main).Detail.GoodsDesc.GridFieldName].Value == DBNull.Value)
                     return;
 
                 if (!e.IsDelete || !e.IsChangeWithMenu)
@@ -251,34 +251,34 @@ namespace SaleF
                     // The row amount is worked out twice. The first call uses only the changed
                     // column. The second works it out from the fee, after PackCount has been
                     // recomputed.
-                    GetRowMab(e.Column.DataMember, kxkIIrtTBY.stringGrid.GetCurrentRow());
+                    GetRowMab(e.Column.DataMember, DetailsGrid.stringGrid.GetCurrentRow());
                     //محاسبه مقدار تعداد بسته 
-                    if (e.Column == kxkIIrtTBY.stringGrid.RootTable.Columns[((BaseOperationClass.SaleVoucher.SaleVoucher)_Main).Detail.Quantity.GridFieldName] &&
-                        kxkIIrtTBY.stringGrid.CurrentRow.Cells[((BaseOperationClass.SaleVoucher.SaleVoucher)_Main).Detail.PackValue.GridFieldName].Value != DBNull.Value &&
-                        kxkIIrtTBY.stringGrid.CurrentRow.Cells[((BaseOperationClass.SaleVoucher.SaleVoucher)_Main).Detail.Quantity.GridFieldName].Value != DBNull.Value &&
-                        Convert.ToDecimal(kxkIIrtTBY.stringGrid.CurrentRow.Cells[((BaseOperationClass.SaleVoucher.SaleVoucher)_Main).Detail.PackValue.GridFieldName].Value) != 0
+                    if (e.Column == DetailsGrid.stringGrid.RootTable.Columns[((BaseOperationClass.SaleVoucher.SaleVoucher)_Main).Detail.Quantity.GridFieldName] &&
+                        DetailsGrid.stringGrid.CurrentRow.Cells[((BaseOperationClass.SaleVoucher.SaleVoucher)_Main).Detail.PackValue.GridFieldName].Value != DBNull.Value &&
+                        DetailsGrid.stringGrid.CurrentRow.Cells[((BaseOperationClass.SaleVoucher.SaleVoucher)_Main).Detail.Quantity.GridFieldName].Value != DBNull.Value &&
+                        Convert.ToDecimal(DetailsGrid.stringGrid.CurrentRow.Cells[((BaseOperationClass.SaleVoucher.SaleVoucher)_Main).Detail.PackValue.GridFieldName].Value) != 0
                         )
                     {
                         // The pack count is quantity divided by pack size. For example, 120 / 12 =
                         // 10. The result is decimal, so 125 / 12 gives a fractional pack count
                         // rather than a rounded one.
-                        kxkIIrtTBY.stringGrid.CurrentRow.Cells[((BaseOperationClass.SaleVoucher.SaleVoucher)_Main).Detail.PackCount.GridFieldName].Value =
-                            Convert.ToDecimal(kxkIIrtTBY.stringGrid.CurrentRow.Cells[((BaseOperationClass.SaleVoucher.SaleVoucher)_Main).Detail.Quantity.GridFieldName].Value) /
-                            Convert.ToDecimal(kxkIIrtTBY.stringGrid.CurrentRow.Cells[((BaseOperationClass.SaleVoucher.SaleVoucher)_Main).Detail.PackValue.GridFieldName].Value);
+                        DetailsGrid.stringGrid.CurrentRow.Cells[((BaseOperationClass.SaleVoucher.SaleVoucher)_Main).Detail.PackCount.GridFieldName].Value =
+                            Convert.ToDecimal(DetailsGrid.stringGrid.CurrentRow.Cells[((BaseOperationClass.SaleVoucher.SaleVoucher)_Main).Detail.Quantity.GridFieldName].Value) /
+                            Convert.ToDecimal(DetailsGrid.stringGrid.CurrentRow.Cells[((BaseOperationClass.SaleVoucher.SaleVoucher)_Main).Detail.PackValue.GridFieldName].Value);
                     }
 
-                    GetRowMab("OnFee_G", kxkIIrtTBY.stringGrid.GetCurrentRow());
+                    GetRowMab("OnFee_G", DetailsGrid.stringGrid.GetCurrentRow());
                     
                     //# cal relation goods
                     this.FillFeeRelatedRows(
-                        kxkIIrtTBY.stringGrid.CurrentRow.Cells[((BaseOperationClass.SaleVoucher.SaleVoucher)_Main).Detail.ServiceGoodsID.GridFieldName].Value,
-                        kxkIIrtTBY.stringGrid.CurrentRow.Cells[((BaseOperationClass.SaleVoucher.SaleVoucher)_Main).Detail.Quantity.GridFieldName].Value,
-                        Convert.ToInt32(kxkIIrtTBY.stringGrid.GetCurrentRow()[((BaseOperationClass.SaleVoucher.SaleVoucher)_Main).Detail.RowNum.GridFieldName])
+                        DetailsGrid.stringGrid.CurrentRow.Cells[((BaseOperationClass.SaleVoucher.SaleVoucher)_Main).Detail.ServiceGoodsID.GridFieldName].Value,
+                        DetailsGrid.stringGrid.CurrentRow.Cells[((BaseOperationClass.SaleVoucher.SaleVoucher)_Main).Detail.Quantity.GridFieldName].Value,
+                        Convert.ToInt32(DetailsGrid.stringGrid.GetCurrentRow()[((BaseOperationClass.SaleVoucher.SaleVoucher)_Main).Detail.RowNum.GridFieldName])
                         );
                 }
                 
 				// The totals are recomputed after every handled edit.
-				CalcSummery(kxkIIrtTBY.stringGrid.DataSource as DataTable, true);
+				CalcSummery(DetailsGrid.stringGrid.DataSource as DataTable, true);
             }
             catch (Exception ex)
             {
@@ -300,7 +300,7 @@ namespace SaleF
             // Every row with the same ServiceGoodsId gets the same quantity, including the edited
             // row. For an id of 42 the filter is "ServiceGoodsId=42", so the id's string form must
             // be valid in a DataTable filter expression.
-            foreach (DataRow dr in (kxkIIrtTBY.stringGrid.DataSource as DataTable).Select("ServiceGoodsId=" + Convert.ToString(ServiceGoodsId)))
+            foreach (DataRow dr in (DetailsGrid.stringGrid.DataSource as DataTable).Select("ServiceGoodsId=" + Convert.ToString(ServiceGoodsId)))
             {
                 dr[((BaseOperationClass.SaleVoucher.SaleVoucher)_Main).Detail.Quantity.GridFieldName] = Value;
             }

@@ -70,7 +70,7 @@ namespace SaleF
 			if (tbl.Rows.Count == 0)
 				tbl.Rows.Add(tbl.NewRow());
 
-			kxkIIrtTBY.stringGrid.DataSource = tbl;
+			DetailsGrid.stringGrid.DataSource = tbl;
 			gridSale_Click(this, null);
 		}
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -80,7 +80,7 @@ namespace SaleF
 			if(_Main == null) return;
 				
 			_Main.SetAutoNumberField(FData.SessionId, false, true);
-			CalcSummery(kxkIIrtTBY.stringGrid.DataSource as DataTable, true);
+			CalcSummery(DetailsGrid.stringGrid.DataSource as DataTable, true);
 		}
 		
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -95,38 +95,38 @@ namespace SaleF
             column.ColumnType = ColumnInfo.eColumnType.Num;
             column.AutoNumber = true;
             column.ReadOnly = true;
-            kxkIIrtTBY.stringGrid.ColInfo.Add(column);
+            DetailsGrid.stringGrid.ColInfo.Add(column);
 
 			column = new ColumnInfo(_Main.Detail.SaleDetailID.GridFieldName);
 			column.IsKey = true;
 			column.Visable = false;
-			kxkIIrtTBY.stringGrid.ColInfo.Add(column);
+			DetailsGrid.stringGrid.ColInfo.Add(column);
 
             column = new ColumnInfo(_Main.Detail.FatherServiceGoodsId.GridFieldName);
             column.Visable = false;
-            kxkIIrtTBY.stringGrid.ColInfo.Add(column);
+            DetailsGrid.stringGrid.ColInfo.Add(column);
 
             column = new ColumnInfo(_Main.Detail.RelationCondition.GridFieldName);
             column.Visable = false;
-            kxkIIrtTBY.stringGrid.ColInfo.Add(column);
+            DetailsGrid.stringGrid.ColInfo.Add(column);
 
             column = new ColumnInfo(_Main.Detail.ServiceGoodsID.GridFieldName);
             column.Visable = false;
             column.ShowField = _ServiceGoods.ServiceGoodsId.GridFieldName;
             column.Visable = false;
-            kxkIIrtTBY.stringGrid.ColInfo.Add(column);
+            DetailsGrid.stringGrid.ColInfo.Add(column);
 
 			column = new ColumnInfo(_Main.Detail.ChangeValue.GridFieldName);
 			column.Visable = false;
 			column.ShowField = _Main.Detail.ChangeValue.GridFieldName;
-			kxkIIrtTBY.stringGrid.ColInfo.Add(column);
+			DetailsGrid.stringGrid.ColInfo.Add(column);
 			
 			AddBarCodeColumn();
 
 			column = new ColumnInfo(_Main.Detail.SecUnitType.GridFieldName);
 			column.Visable = false;
 			column.ShowField = _ServiceGoods.SecUnitType.GridFieldName;
-			kxkIIrtTBY.stringGrid.ColInfo.Add(column);
+			DetailsGrid.stringGrid.ColInfo.Add(column);
 
             column = new ColumnInfo(_Main.Detail.ServiceGoodsCode.GridFieldName, _Main.Detail.ServiceGoodsCode.Caption, _Main.Detail.ServiceGoodsCode.Width);
             column.ReadOnly = true;
@@ -143,20 +143,20 @@ namespace SaleF
 						_Main.Detail.Fee.GridFieldName,
 						_Main.Volume.GridFieldName
 					});
-            kxkIIrtTBY.stringGrid.ColInfo.Add(column);
+            DetailsGrid.stringGrid.ColInfo.Add(column);
 
             column = new ColumnInfo(_Main.Detail.ServiceGoodsDesc.GridFieldName, _Main.Detail.ServiceGoodsDesc.Caption, _Main.Detail.ServiceGoodsDesc.Width);
             column.ReadOnly = true;
             column.ShowField = _ServiceGoods.ServiceGoodsDesc.GridFieldName;
             column.Visable = true;
-            kxkIIrtTBY.stringGrid.ColInfo.Add(column);
+            DetailsGrid.stringGrid.ColInfo.Add(column);
 
 			column = new ColumnInfo(_Main.Detail.UnitDesc.GridFieldName, _Main.Detail.UnitDesc.Caption, _Main.Detail.UnitDesc.Width);
 			column.ShowField = _ServiceGoods.UnitDesc.GridFieldName;
 			column.ReadOnly = true;
 			column.ColumnType = ColumnInfo.eColumnType.Num;
 			column.Visable = true;
-			kxkIIrtTBY.stringGrid.ColInfo.Add(column);
+			DetailsGrid.stringGrid.ColInfo.Add(column);
 			
             // The quantity column uses a fixed width of 40 instead of the field's own width.
             column = new ColumnInfo(_Main.Detail.Quantity.GridFieldName, _Main.Detail.Quantity.Caption, 40);
@@ -164,20 +164,20 @@ namespace SaleF
 			column.IsCurrency = true;
 			column.Visable = true;
 			column.ShowField = "QuantityMask";
-			kxkIIrtTBY.stringGrid.ColInfo.Add(column);
+			DetailsGrid.stringGrid.ColInfo.Add(column);
 
             column = new ColumnInfo(_Main.Detail.Fee.GridFieldName, _Main.Detail.Fee.Caption, _Main.Detail.Fee.Width);
             column.ColumnType = ColumnInfo.eColumnType.Amount;
             column.IsCurrency = true;
             column.Visable = _IsShowFeeI;
             column.ShowField = _ServiceGoods.ServiceGoodsPrice.GridFieldName;
-            kxkIIrtTBY.stringGrid.ColInfo.Add(column);
+            DetailsGrid.stringGrid.ColInfo.Add(column);
 
             column = new ColumnInfo(_Main.Detail.RowMab.GridFieldName, _Main.Detail.RowMab.Caption, _Main.Detail.RowMab.Width);
             column.ColumnType = ColumnInfo.eColumnType.NormalTextBox;
             column.IsCurrency = true;
             column.Visable = _IsShowFeeI;
-            kxkIIrtTBY.stringGrid.ColInfo.Add(column);
+            DetailsGrid.stringGrid.ColInfo.Add(column);
 		}
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		private bool OpenTry()
@@ -196,14 +196,14 @@ namespace SaleF
 			// The shared empty table is cleared and rebound, so rows typed into the previous new
 			// invoice do not carry over.
 			_operationclass._emptydatatable.Rows.Clear();
-			kxkIIrtTBY.stringGrid.DataSource = _operationclass._emptydatatable;
+			DetailsGrid.stringGrid.DataSource = _operationclass._emptydatatable;
 			_operationclass.ResetBinding();
-			kxkIIrtTBY.stringGrid.ShowColumn(StringGrid.eShowColumnType.Special);
-			if ((kxkIIrtTBY.stringGrid.DataSource as DataTable).Rows.Count > 0)
+			DetailsGrid.stringGrid.ShowColumn(StringGrid.eShowColumnType.Special);
+			if ((DetailsGrid.stringGrid.DataSource as DataTable).Rows.Count > 0)
 			{
 				try
 				{
-					CellMoveingEventArgs args = new CellMoveingEventArgs((kxkIIrtTBY.stringGrid.DataSource as DataTable).Rows[0], null, null, 0);
+					CellMoveingEventArgs args = new CellMoveingEventArgs((DetailsGrid.stringGrid.DataSource as DataTable).Rows[0], null, null, 0);
 					stringGridEX1_CellMoveing(null, args);
 				}
 				catch (Exception ex)
@@ -240,7 +240,7 @@ namespace SaleF
 			// Auto numbering for a new header is switched on here, while gridSale_Click calls it
 			// with the opposite flags.
 			_Main.SetAutoNumberField(FData.SessionId, true, false);
-			kxkIIrtTBY.Enabled = true;
+			DetailsGrid.Enabled = true;
 			_formStat = eFormStat.fsNew;
 			ChangeFormDesign(_formStat);
 			ShowFormStatus(_formStat, false);
@@ -250,10 +250,10 @@ namespace SaleF
 			LoadTrhDocumentDetailList(0);
 
 			// تنظیم فوکوس
-            kxkIIrtTBY.Focus();
-            kxkIIrtTBY.stringGrid.Row = 0;
+            DetailsGrid.Focus();
+            DetailsGrid.stringGrid.Row = 0;
             // Focus moves to the first row, column 6, so typing can start at once.
-            kxkIIrtTBY.stringGrid.Col = 6;			
+            DetailsGrid.stringGrid.Col = 6;			
 			return true;
 		}
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -377,7 +377,7 @@ namespace SaleF
 		private void linkInsert_Click(object sender, EventArgs e)
 		{
 			OpenTry();
-			kxkIIrtTBY.stringGrid.DataSource = _operationclass._emptydatatable;
+			DetailsGrid.stringGrid.DataSource = _operationclass._emptydatatable;
 		}
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		private void frmShopFactor_KeyDown(object sender, KeyEventArgs e)

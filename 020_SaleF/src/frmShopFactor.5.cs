@@ -116,7 +116,7 @@ namespace SaleF
                 {
                     // Deleted rows stay in the table with RowState Deleted until accepted, so this
                     // finds detail lines removed since the last save.
-                    EnumerableRowCollection<DataRow> source = (this.kxkIIrtTBY.stringGrid.DataSource as DataTable).AsEnumerable().Where<DataRow>(x => x.RowState == DataRowState.Deleted);
+                    EnumerableRowCollection<DataRow> source = (this.DetailsGrid.stringGrid.DataSource as DataTable).AsEnumerable().Where<DataRow>(x => x.RowState == DataRowState.Deleted);
                     if ((source != null) && (source.Count<DataRow>() > 0))
                     {
                         this.FData.MiddleLayer.MessageCenter.ShowMessage("شما مجوز لازم برای حذف سطر را ندارید");
@@ -126,13 +126,13 @@ namespace SaleF
             }
             // Empty rows are dropped before the row states are rewritten so they are not sent to
             // the save call.
-            this.kxkIIrtTBY.DeleteEmptyRow();
+            this.DetailsGrid.DeleteEmptyRow();
             if (this.FormStat == eFormStat.fsNew)
             {
                 // For a new invoice every remaining line must be inserted, so Modified and
                 // Unchanged rows are reset and marked Added; Deleted and Added rows are left as
                 // they are.
-                foreach (DataRow dr in (this.kxkIIrtTBY.stringGrid.DataSource as DataTable).Rows)
+                foreach (DataRow dr in (this.DetailsGrid.stringGrid.DataSource as DataTable).Rows)
                 {
                     if ((dr.RowState == DataRowState.Modified) || (dr.RowState == DataRowState.Unchanged))
                     {
@@ -154,7 +154,7 @@ namespace SaleF
             // Modified so the whole detail set is written again, not only the edited lines.
             if (((info != null) && (this._formStat != eFormStat.fsNew)) && ((info.GetValue(info.DeclaringType.IsInstanceOfType(this._operationclass) ? (object)this._operationclass : this, null) as TBaseOperation.FieldInfo).Value.ToInt(0) == 0))
             {
-                foreach (DataRow dr in (this.kxkIIrtTBY.stringGrid.DataSource as DataTable).Rows)
+                foreach (DataRow dr in (this.DetailsGrid.stringGrid.DataSource as DataTable).Rows)
                 {
                     if (dr.RowState == DataRowState.Unchanged)
                     {
@@ -165,7 +165,7 @@ namespace SaleF
             // The row-changing handler is detached during the save and reattached on both the
             // failure path and the success path, so it never fires for rows the save rewrites.
             this.GridSearch.RowChanging -= new CustomGrid.OnRowChanging(this._stringGrid_RowChanging);
-            if (!this._operationclass.DoSaveChange(FData.SessionId, this.kxkIIrtTBY.stringGrid.DataSource as DataTable, this._formStat == eFormStat.fsNew, false, null))
+            if (!this._operationclass.DoSaveChange(FData.SessionId, this.DetailsGrid.stringGrid.DataSource as DataTable, this._formStat == eFormStat.fsNew, false, null))
             {
                 // A non-null error table means some edited rows failed individually; otherwise a
                 // general save-failure message is shown.
@@ -179,9 +179,9 @@ namespace SaleF
                 }
                 // If the grid ends up with no rows, one blank row is added so the user can keep
                 // entering lines.
-                if ((this.kxkIIrtTBY.stringGrid.DataSource as DataTable).Rows.Count == 0)
+                if ((this.DetailsGrid.stringGrid.DataSource as DataTable).Rows.Count == 0)
                 {
-                    (this.kxkIIrtTBY.stringGrid.DataSource as DataTable).Rows.Add();
+                    (this.DetailsGrid.stringGrid.DataSource as DataTable).Rows.Add();
                 }
                 this.GridSearch.RowChanging += new CustomGrid.OnRowChanging(this._stringGrid_RowChanging);
                 return false;
@@ -199,24 +199,24 @@ namespace SaleF
             {
                 try
                 {
-                    DataTable table = this.kxkIIrtTBY.stringGrid.DataSource as DataTable;
+                    DataTable table = this.DetailsGrid.stringGrid.DataSource as DataTable;
                     if ((table != null) && (table.Rows.Count > 0))
                     {
                         // A null or non-numeric key in the last row becomes 0 through ToInt(0).
                         int num = table.Rows[table.Rows.Count - 1][this._operationclass.FDetailOperation.MainOpInfo.KeyName].ToInt(0);
-                        this.kxkIIrtTBY.selectRow<int>(this._operationclass.FDetailOperation.KeyFieldName, num);
+                        this.DetailsGrid.selectRow<int>(this._operationclass.FDetailOperation.KeyFieldName, num);
                         // The cursor moves to the last visible column of the last row so entry can
                         // go on from the end of the invoice.
-                        ColumnInfo item = this.kxkIIrtTBY.stringGrid.ColInfo.Where<ColumnInfo>(x => x.Visable).LastOrDefault<ColumnInfo>();
+                        ColumnInfo item = this.DetailsGrid.stringGrid.ColInfo.Where<ColumnInfo>(x => x.Visable).LastOrDefault<ColumnInfo>();
                         if (item != null)
                         {
-                            GridEXColumn column = this.kxkIIrtTBY.stringGrid.RootTable.Columns.OfType<GridEXColumn>().Where<GridEXColumn>(x => x.DataMember == item.BindingMember).FirstOrDefault<GridEXColumn>();
+                            GridEXColumn column = this.DetailsGrid.stringGrid.RootTable.Columns.OfType<GridEXColumn>().Where<GridEXColumn>(x => x.DataMember == item.BindingMember).FirstOrDefault<GridEXColumn>();
                             if (column != null)
                             {
-                                this.kxkIIrtTBY.stringGrid.Col = column.Index;
+                                this.DetailsGrid.stringGrid.Col = column.Index;
                             }
                         }
-                        this.kxkIIrtTBY.Focus();
+                        this.DetailsGrid.Focus();
                     }
                 }
                 catch (Exception exception)
@@ -409,7 +409,7 @@ namespace SaleF
         [MethodImpl(MethodImplOptions.NoInlining)]
         protected void ShowGoodsExitForDetail(object sender)
         {
-            DataRow currentRow = this.kxkIIrtTBY.stringGrid.GetCurrentRow(null);
+            DataRow currentRow = this.DetailsGrid.stringGrid.GetCurrentRow(null);
             // The goods-exit form opens only when the current line has a detail ID, meaning the
             // line has been saved.
             if ((currentRow != null) && (currentRow[this._Main.Detail.SaleDetailID.GridFieldName] != DBNull.Value))

@@ -20,7 +20,7 @@ namespace SaleF
     {
         private void menuItem14_Click(object sender, EventArgs e)
         {
-            DataRow row = kxkIIrtTBY.stringGrid.GetCurrentRow();
+            DataRow row = DetailsGrid.stringGrid.GetCurrentRow();
 
             CustomToolStripMenuItem menu = sender as CustomToolStripMenuItem;
 
@@ -172,7 +172,7 @@ namespace SaleF
         /// </summary>
         protected System.Data.DataTable GetServiceGoods(TBaseOperation.TMethodInfo mi, bool IsRelatedGoods, int ServiceGoodsFatherId, bool IsActiveProperySelected, DataRow DR, bool IsConsume, bool IsGoodsCount , List<int> GoodsId , string BarCode)
         {
-            DataRow dr = kxkIIrtTBY.stringGrid.GetCurrentRow();
+            DataRow dr = DetailsGrid.stringGrid.GetCurrentRow();
 
             // The custom-field filter table is built fresh on each call and disposed once the
             // selection call returns.
@@ -187,7 +187,7 @@ namespace SaleF
                     // Related goods take the stock from the current detail row when
                     // _IsSelectStockFromDetail is set, otherwise from the header stock box; the
                     // detail value must convert to an int.
-                    return _ServiceGoods.SelectForRelatedGoods(FData.SessionId, mi,dt, txtFactorDate.Text, _IsSelectStockFromDetail ? Convert.ToInt32(kxkIIrtTBY.stringGrid.CurrentRow.Cells[_Main.Detail.StockID.GridFieldName].Value) : Convert.ToInt32(sbStock.KeyValue), true, FData.SysSetting.InvSetting.MojoodiInSelectGood & IsGoodsCount, 1, ServiceGoodsFatherId, null, _SerachBoxPlaceInfo, true);
+                    return _ServiceGoods.SelectForRelatedGoods(FData.SessionId, mi,dt, txtFactorDate.Text, _IsSelectStockFromDetail ? Convert.ToInt32(DetailsGrid.stringGrid.CurrentRow.Cells[_Main.Detail.StockID.GridFieldName].Value) : Convert.ToInt32(sbStock.KeyValue), true, FData.SysSetting.InvSetting.MojoodiInSelectGood & IsGoodsCount, 1, ServiceGoodsFatherId, null, _SerachBoxPlaceInfo, true);
                 }
             }
         }
@@ -259,7 +259,7 @@ namespace SaleF
 
         private void mtChkAll_Click(object sender, EventArgs e)
         {
-            kxkIIrtTBY.stringGrid.CheckAllRecords();
+            DetailsGrid.stringGrid.CheckAllRecords();
             // Checking all rows then triggers the MtbtnData toolbar item; if no item with that
             // name exists, FirstOrDefault returns null and the call throws.
             menuStringGrid1.Items.OfType<ToolStripItem>().Where(q => q.Name == "MtbtnData").FirstOrDefault().PerformClick();

@@ -119,8 +119,8 @@ namespace SaleF
         protected void EnableDisable_Fee(bool IsEnable)
         {
             // Fee and row amount are locked or unlocked together.
-            kxkIIrtTBY.stringGrid[_Main.Detail.Fee.GridFieldName].ReadOnly = !IsEnable;
-            kxkIIrtTBY.stringGrid[_Main.Detail.RowMab.GridFieldName].ReadOnly = !IsEnable;
+            DetailsGrid.stringGrid[_Main.Detail.Fee.GridFieldName].ReadOnly = !IsEnable;
+            DetailsGrid.stringGrid[_Main.Detail.RowMab.GridFieldName].ReadOnly = !IsEnable;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -136,7 +136,7 @@ namespace SaleF
             // Groups detail rows whose father service goods id matches serviceGoodsid by their own
             // goods id and sums quantity per group, counting a null quantity as 0. Example: two
             // rows of the same goods with quantities 3 and 2 give total 5.
-            var rows = (kxkIIrtTBY.stringGrid.DataSource as DataTable).AsEnumerable().Where(row => row.Field<int?>(_Main.Detail.FatherServiceGoodsId.GridFieldName) == serviceGoodsid).GroupBy(row => row.Field<int?>(_Main.Detail.GoodsId.GridFieldName)).Select(col => new
+            var rows = (DetailsGrid.stringGrid.DataSource as DataTable).AsEnumerable().Where(row => row.Field<int?>(_Main.Detail.FatherServiceGoodsId.GridFieldName) == serviceGoodsid).GroupBy(row => row.Field<int?>(_Main.Detail.GoodsId.GridFieldName)).Select(col => new
             {
                 goodsid = col.Key,
                 total = col.Sum(row =>
@@ -150,7 +150,7 @@ namespace SaleF
                 // Each grouped goods id is then treated as a father id; its dependent rows are the
                 // ones updated below. The filter is built by string concatenation, so a null group
                 // key yields an expression ending in "=" and the Select call throws.
-                DataRow[] detailrows = (kxkIIrtTBY.stringGrid.DataSource as DataTable).Select(_Main.Detail.FatherServiceGoodsId.GridFieldName + "=" + goodsId.ToString());
+                DataRow[] detailrows = (DetailsGrid.stringGrid.DataSource as DataTable).Select(_Main.Detail.FatherServiceGoodsId.GridFieldName + "=" + goodsId.ToString());
 
                 for (int ii = 0; ii < detailrows.Count(); ii++)
                 {
@@ -162,7 +162,7 @@ namespace SaleF
                         // The relation condition value is used as a column name in a DataTable
                         // filter expression, so it must name an existing column of the detail
                         // table or Select throws.
-                        DataRow[] row = (kxkIIrtTBY.stringGrid.DataSource as DataTable).Select(detailrows[ii][_Main.Detail.RelationCondition.GridFieldName].ToString() + "=" + goodsId.ToString());
+                        DataRow[] row = (DetailsGrid.stringGrid.DataSource as DataTable).Select(detailrows[ii][_Main.Detail.RelationCondition.GridFieldName].ToString() + "=" + goodsId.ToString());
 
                         if (row != null && row.Count() != 0)
                         {

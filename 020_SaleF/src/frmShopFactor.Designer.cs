@@ -29,7 +29,7 @@ namespace SaleF
             this.UITabPageLines = new Janus.Windows.UI.Tab.UITabPage();
             this.GBShopFactor_Details = new System.Windows.Forms.GroupBox();
             this.SBCode_1 = new CustomControls.SearchBox();
-            this.kxkIIrtTBY = new CustomControls.StringGridEX();
+            this.DetailsGrid = new CustomControls.StringGridEX();
             this.menuStringGrid1 = new CustomControls.MenuStringGrid();
             this.TxtRemaindPrice = new CustomControls.CustomEdit();
             this.pnlButtonGrid_Lines = new System.Windows.Forms.Panel();
@@ -195,7 +195,7 @@ namespace SaleF
             // 
             this.GBShopFactor_Details.BackColor = System.Drawing.Color.Transparent;
             this.GBShopFactor_Details.Controls.Add(this.SBCode_1);
-            this.GBShopFactor_Details.Controls.Add(this.kxkIIrtTBY);
+            this.GBShopFactor_Details.Controls.Add(this.DetailsGrid);
             this.GBShopFactor_Details.Controls.Add(this.pnlButtonGrid_Lines);
             this.GBShopFactor_Details.Dock = System.Windows.Forms.DockStyle.Fill;
             this.GBShopFactor_Details.Location = new System.Drawing.Point(0, 68);
@@ -250,38 +250,38 @@ namespace SaleF
             this.SBCode_1.VisualStyleManager = null;
             this.SBCode_1.Showing += new CustomControls.SearchBox.OnShowing(this.txtGoodCode_Layout);
             // 
-            // kxkIIrtTBY
+            // DetailsGrid
             // 
-            this.kxkIIrtTBY.AllowChangeData = true;
-            this.kxkIIrtTBY.AllowNewRecord = true;
-            this.kxkIIrtTBY.ContextMenuStrip = this.menuStringGrid1;
-            this.kxkIIrtTBY.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.kxkIIrtTBY.DoNotAddAnyRow = false;
-            this.kxkIIrtTBY.Font = new System.Drawing.Font("B Mitra", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
-            this.kxkIIrtTBY.FuncMiladyToShamsi = null;
-            this.kxkIIrtTBY.FuncShamsiToMiladi = null;
-            this.kxkIIrtTBY.GetDate = null;
-            this.kxkIIrtTBY.GetTime = null;
-            this.kxkIIrtTBY.Location = new System.Drawing.Point(3, 17);
-            this.kxkIIrtTBY.MenuStringGrid = null;
-            this.kxkIIrtTBY.Name = "kxkIIrtTBY";
-            this.kxkIIrtTBY.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
-            this.kxkIIrtTBY.ShowOkButton = false;
-            this.kxkIIrtTBY.ShowToolBar = true;
-            this.kxkIIrtTBY.ShowViewButton = false;
-            this.kxkIIrtTBY.Size = new System.Drawing.Size(813, 208);
-            this.kxkIIrtTBY.TabIndex = 0;
-            this.kxkIIrtTBY.VisableSelector = false;
-            this.kxkIIrtTBY.FormattingRow += new Janus.Windows.GridEX.RowLoadEventHandler(this.stringGridEX1_RowLoaded);
-            this.kxkIIrtTBY.DarwCustomCellStyle += new CustomControls.StringGridEX.OnDarwCustomCellStyle(this.stringGridEX1_DarwCustomCellStyle);
-            this.kxkIIrtTBY.CellMoveing += new CustomControls.StringGrid.OnCellMoveing(this.stringGridEX1_CellMoveing);
+            this.DetailsGrid.AllowChangeData = true;
+            this.DetailsGrid.AllowNewRecord = true;
+            this.DetailsGrid.ContextMenuStrip = this.menuStringGrid1;
+            this.DetailsGrid.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.DetailsGrid.DoNotAddAnyRow = false;
+            this.DetailsGrid.Font = new System.Drawing.Font("B Mitra", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
+            this.DetailsGrid.FuncMiladyToShamsi = null;
+            this.DetailsGrid.FuncShamsiToMiladi = null;
+            this.DetailsGrid.GetDate = null;
+            this.DetailsGrid.GetTime = null;
+            this.DetailsGrid.Location = new System.Drawing.Point(3, 17);
+            this.DetailsGrid.MenuStringGrid = null;
+            this.DetailsGrid.Name = "kxkIIrtTBY";
+            this.DetailsGrid.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
+            this.DetailsGrid.ShowOkButton = false;
+            this.DetailsGrid.ShowToolBar = true;
+            this.DetailsGrid.ShowViewButton = false;
+            this.DetailsGrid.Size = new System.Drawing.Size(813, 208);
+            this.DetailsGrid.TabIndex = 0;
+            this.DetailsGrid.VisableSelector = false;
+            this.DetailsGrid.FormattingRow += new Janus.Windows.GridEX.RowLoadEventHandler(this.stringGridEX1_RowLoaded);
+            this.DetailsGrid.DarwCustomCellStyle += new CustomControls.StringGridEX.OnDarwCustomCellStyle(this.stringGridEX1_DarwCustomCellStyle);
+            this.DetailsGrid.CellMoveing += new CustomControls.StringGrid.OnCellMoveing(this.stringGridEX1_CellMoveing);
             // 
             // menuStringGrid1
             // 
             this.menuStringGrid1.Name = "menuStringGrid1";
             this.menuStringGrid1.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
             this.menuStringGrid1.Size = new System.Drawing.Size(224, 276);
-            this.menuStringGrid1.StringGrid = this.kxkIIrtTBY;
+            this.menuStringGrid1.StringGrid = this.DetailsGrid;
             this.menuStringGrid1.ItemClicking += new CustomControls.Common.OnItemClicking(this.menuStringGrid1_ItemClicking);
             // 
             // TxtRemaindPrice
@@ -1763,7 +1763,7 @@ namespace SaleF
         private Janus.Windows.UI.Tab.UITab UITabMain;
         private Janus.Windows.UI.Tab.UITabPage UITabPageLines;
         private System.Windows.Forms.GroupBox GBShopFactor_Details;
-        private CustomControls.StringGridEX kxkIIrtTBY;
+        private CustomControls.StringGridEX DetailsGrid;
         private CustomControls.MenuStringGrid menuStringGrid1;
         private CustomControls.CustomEdit TxtRemaindPrice;
         private System.Windows.Forms.Panel pnlButtonGrid_Lines;

@@ -49,7 +49,7 @@ namespace SaleF
         /// <summary>The detail grid's checked rows, or its current row, deleted.</summary>
         private void DoDelete(object sender, EventArgs e)
         {
-            kxkIIrtTBY.DeleteRows();
+            DetailsGrid.DeleteRows();
         }
 
         /// <summary>The chosen invoices deleted.</summary>
@@ -235,17 +235,17 @@ namespace SaleF
 
         private void BTNDeleteRow_Click(object sender, EventArgs e)
         {
-            kxkIIrtTBY.DeleteRows();
+            DetailsGrid.DeleteRows();
         }
 
         private void BTNInsertRow_Click(object sender, EventArgs e)
         {
-            kxkIIrtTBY.AddNewRow();
+            DetailsGrid.AddNewRow();
         }
 
         private void BTNAddRow_Click(object sender, EventArgs e)
         {
-            kxkIIrtTBY.AddNewRow();
+            DetailsGrid.AddNewRow();
         }
 
         private void BTNUsePrivateShopFactor_Click(object sender, EventArgs e)

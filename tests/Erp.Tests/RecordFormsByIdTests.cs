@@ -38,7 +38,7 @@ namespace Erp.Tests
                 Application.DoEvents();
                 customer.RaiseSelected(Ui.Query(data, "SELECT * FROM SaleCustomer WHERE CustomerID = 1"));
                 Application.DoEvents();
-                var rows = (DataTable)Ui.Field<StringGridEX>(form, "kxkIIrtTBY").stringGrid.DataSource;
+                var rows = (DataTable)Ui.Field<StringGridEX>(form, "DetailsGrid").stringGrid.DataSource;
                 DataRow row = rows.NewRow();
                 row["ServiceGoodsID"] = 1;
                 row["Quantity"] = 3m;

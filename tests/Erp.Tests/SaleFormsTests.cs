@@ -658,7 +658,7 @@ namespace Erp.Tests
                 Application.DoEvents();
                 customer.RaiseSelected(Ui.Query(data, "SELECT * FROM SaleCustomer WHERE CustomerID = 1"));
                 Application.DoEvents();
-                var rows = (DataTable)Ui.Field<StringGridEX>(form, "kxkIIrtTBY").stringGrid.DataSource;
+                var rows = (DataTable)Ui.Field<StringGridEX>(form, "DetailsGrid").stringGrid.DataSource;
                 DataRow row = rows.NewRow();
                 row["ServiceGoodsID"] = 1;
                 row["Quantity"] = 3m;
@@ -702,7 +702,7 @@ namespace Erp.Tests
                 Application.DoEvents();
                 customer.RaiseSelected(Ui.Query(data, "SELECT * FROM SaleCustomer WHERE CustomerID = 1"));
                 Application.DoEvents();
-                var rows = (DataTable)Ui.Field<StringGridEX>(form, "kxkIIrtTBY").stringGrid.DataSource;
+                var rows = (DataTable)Ui.Field<StringGridEX>(form, "DetailsGrid").stringGrid.DataSource;
                 DataRow row = rows.NewRow();
                 row["ServiceGoodsID"] = 1;
                 row["Quantity"] = 3m;
@@ -743,7 +743,7 @@ namespace Erp.Tests
                 Application.DoEvents();
                 customer.RaiseSelected(Ui.Query(data, "SELECT * FROM SaleCustomer WHERE CustomerID = 1"));
                 Application.DoEvents();
-                var rows = (DataTable)Ui.Field<StringGridEX>(form, "kxkIIrtTBY").stringGrid.DataSource;
+                var rows = (DataTable)Ui.Field<StringGridEX>(form, "DetailsGrid").stringGrid.DataSource;
                 DataRow row = rows.NewRow();
                 row["ServiceGoodsID"] = 1;
                 row["Quantity"] = 3m;
@@ -783,7 +783,7 @@ namespace Erp.Tests
                 Application.DoEvents();
                 customer.RaiseSelected(Ui.Query(data, "SELECT * FROM SaleCustomer WHERE CustomerID = 1"));
                 Application.DoEvents();
-                var rows = (DataTable)Ui.Field<StringGridEX>(form, "kxkIIrtTBY").stringGrid.DataSource;
+                var rows = (DataTable)Ui.Field<StringGridEX>(form, "DetailsGrid").stringGrid.DataSource;
                 DataRow row = rows.NewRow();
                 row["ServiceGoodsID"] = 1;
                 row["Quantity"] = 3m;
@@ -833,7 +833,7 @@ namespace Erp.Tests
                 Application.DoEvents();
                 customer.RaiseSelected(Ui.Query(data, "SELECT * FROM SaleCustomer WHERE CustomerID = 1"));
                 Application.DoEvents();
-                var rows = (DataTable)Ui.Field<StringGridEX>(form, "kxkIIrtTBY").stringGrid.DataSource;
+                var rows = (DataTable)Ui.Field<StringGridEX>(form, "DetailsGrid").stringGrid.DataSource;
                 foreach (var goods in new[] { new { Id = 1, Quantity = 2m, Fee = 100m }, new { Id = 2, Quantity = 1m, Fee = 50m } })
                 {
                     DataRow row = rows.NewRow();
