@@ -358,7 +358,7 @@ namespace SaleF
             // Sets the flag only when a row was actually picked. Cancelling the search leaves it
             // unchanged.
             if (e.SelectAnyRow)
-                UscRyrqyeE = true;
+                _IsFilterSelected = true;
         }
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         protected override Control GetPanelForAssignEventToControls() => pnlBaseControl;

@@ -10,7 +10,7 @@ namespace SaleF
     public partial class frmSaleLoan
     {
         /// <summary>Set when a lookup of the cash panel has chosen a row.</summary>
-        private bool UscRyrqyeE;
+        private bool _IsFilterSelected;
 
         /// <summary>The cash vouchers and deposits that paid instalment LoanId (none for 0), in their grids.</summary>
         protected void LoadLoanPayments(int LoanId)
