@@ -1,6 +1,6 @@
 namespace SaleF
 {
-    // The controls that frmBaseSale's code reads and no designer of the first commit creates: the cash
+    // The controls that frmBaseSale's code reads and no other designer piece creates: the cash
     // payment panel's lookups, edits and grids, the detail grid's goods, goods-code and unit boxes, the
     // loan, customer credit and other information pages and the commands that its command handlers
     // compare, each in its plainest form on the container where the code uses it; and the declarations

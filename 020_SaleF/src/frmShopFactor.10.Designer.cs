@@ -1,6 +1,6 @@
 namespace SaleF
 {
-    // The controls that frmShopFactor's code reads and no designer of the first commit creates: those that
+    // The controls that frmShopFactor's code reads and no other designer piece creates: those that
     // frmShopFactor.cs declares (the invoice's and the payment's buttons, the description, total, cash price and
     // bank account boxes, the rounding choices) and those no piece declares (the totals, the time, the customer's
     // name and phone, the list's header filter, the permission items the code reads, the row binding source),
