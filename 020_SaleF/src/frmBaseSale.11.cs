@@ -46,7 +46,7 @@ namespace SaleF
                 if (goodsTable.Rows.Count <= 0)
                 {
                     MessageCenter.ShowMessage(StringClass.zekmdst(226504, 226760), false);
-                    ((Control)this.DetailGrid).Focus();
+                    this.DetailGrid.Focus();
                     return null;
                 }
                 // When several goods match, the user is told, but processing goes on with the
@@ -54,7 +54,7 @@ namespace SaleF
                 if (goodsTable.Rows.Count > 1)
                 {
                     MessageCenter.ShowMessage(StringClass.zekmdst(226926, 227028));
-                    ((Control)this.DetailGrid).Focus();
+                    this.DetailGrid.Focus();
                 }
 
                 // Duplicate lines are searched for by both the goods id of the first match and the
