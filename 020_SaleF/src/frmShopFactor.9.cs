@@ -14,23 +14,23 @@ namespace SaleF
         /// of throwing, so the chain can stop and show the error.
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private bool SetNewCashDetailId(object a, WelreVel.TOperation b, WelreVel.TOperation e, out string f)
+        private bool SetNewCashDetailId(object Trans, WelreVel.TOperation Sender, WelreVel.TOperation NextOp, out string ErrMess)
         {
             try
             {
-                f = "";
+                ErrMess = "";
                 if (this.CashStat == eFormStat.fsNew)
                 {
                     // The new detail row is read back by the first operation's LastId. An empty
                     // result makes Rows[0] throw. That throw is caught below and reported through
-                    // f with false, so an empty result fails the step rather than the form.
+                    // ErrMess with false, so an empty result fails the step rather than the form.
                     this._NewCTDetailId = Convert.ToInt32(this._Cash.ShowDetail(this.FData.SessionId, this._Cash.Operations[0].LastId).Rows[0][this._Cash.Detail.CTDetailID.GridFieldName]);
                 }
                 return true;
             }
             catch (Exception exception)
             {
-                f = exception.Message;
+                ErrMess = exception.Message;
                 return false;
             }
         }
@@ -39,38 +39,38 @@ namespace SaleF
         /// Never fails. It only records the bank id when the bank form is in New state.
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private bool SetNewRPBankId(object a, WelreVel.TOperation b, WelreVel.TOperation e, out string f)
+        private bool SetNewRPBankId(object Trans, WelreVel.TOperation Sender, WelreVel.TOperation NextOp, out string ErrMess)
         {
-            f = "";
+            ErrMess = "";
             if (this.RPBankStat == eFormStat.fsNew)
             {
-                // The id is taken from the operation passed in as b, not from a stored operation.
+                // The id is taken from the operation passed in as Sender, not from a stored operation.
                 // The chain must hand the bank insert operation to this callback.
-                this._NewRPBankId = b.LastId;
+                this._NewRPBankId = Sender.LastId;
             }
             return true;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private DataTable GetBranchCodes(string a)
+        private DataTable GetBranchCodes(string filterStr)
         {
             return this._BranchCode.ShowBranchCode(this.FData.SessionId, 0);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private DataTable GetBanks(string a)
+        private DataTable GetBanks(string filterStr)
         {
             return this._ComBank.MainShowSelect(this.FData.SessionId, null, this._SerachBoxPlaceInfo);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private DataTable GetCities(string a)
+        private DataTable GetCities(string filterStr)
         {
             return this._ComLocation.ShwOnlyCities(this.FData.SessionId, null);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void OnAnyValueChanged(object a, CustomControls.ChangedAnyValueEventArgs b)
+        private void OnAnyValueChanged(object sender, CustomControls.ChangedAnyValueEventArgs e)
         {
             // Any edit marks the document dirty and enables btnPaymentSave. No change ever clears the
             // flag here.
@@ -79,7 +79,7 @@ namespace SaleF
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private DataTable GetCustomers(string a)
+        private DataTable GetCustomers(string filterStr)
         {
             // The text of txtFactorDate narrows the customer list only when IsEffectSaleManRoad is
             // on. Otherwise an empty string is passed.
@@ -87,11 +87,11 @@ namespace SaleF
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private bool HasDocumentHeader(DataRow a)
+        private bool HasDocumentHeader(DataRow row)
         {
             // Treats both DBNull and null as "no header". Field<object> can yield either,
             // depending on how the row was filled.
-            if ((a.Field<object>(this._SaleTrhPayment.DocumentHeaderId.GridFieldName) != DBNull.Value) && (a.Field<object>(this._SaleTrhPayment.DocumentHeaderId.GridFieldName) != null))
+            if ((row.Field<object>(this._SaleTrhPayment.DocumentHeaderId.GridFieldName) != DBNull.Value) && (row.Field<object>(this._SaleTrhPayment.DocumentHeaderId.GridFieldName) != null))
             {
                 return true;
             }
@@ -99,54 +99,54 @@ namespace SaleF
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private DocumentHeaderItem SelectDocumentHeader(DataRow a)
+        private DocumentHeaderItem SelectDocumentHeader(DataRow row)
         {
             // Field<int> throws on a null header id, so call this only on rows that pass
             // HasDocumentHeader.
-            return new DocumentHeaderItem(a.Field<int>(this._SaleTrhPayment.DocumentHeaderId.GridFieldName));
+            return new DocumentHeaderItem(row.Field<int>(this._SaleTrhPayment.DocumentHeaderId.GridFieldName));
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private bool IsAddElement(DataRow a)
+        private bool IsAddElement(DataRow row)
         {
             // AddSubType 0 marks an addition. Any value other than 0 or 1 is neither addition nor
             // subtraction. A null AddSubType makes Field<int> throw.
-            return (a.Field<int>(this._ComAddElementValue.AddSubType.GridFieldName) == 0);
+            return (row.Field<int>(this._ComAddElementValue.AddSubType.GridFieldName) == 0);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private decimal? GetAddElementMab(DataRow a)
+        private decimal? GetAddElementMab(DataRow row)
         {
             // A null MAB stays null, so sums over these rows skip it rather than count zero.
-            return a.Field<decimal?>(this._ComAddElementValue.Mab.GridFieldName);
+            return row.Field<decimal?>(this._ComAddElementValue.Mab.GridFieldName);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private bool IsSubElement(DataRow a)
+        private bool IsSubElement(DataRow row)
         {
             // AddSubType 1 marks a subtraction. See IsAddElement for other values.
-            return (a.Field<int>(this._ComAddElementValue.AddSubType.GridFieldName) == 1);
+            return (row.Field<int>(this._ComAddElementValue.AddSubType.GridFieldName) == 1);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private decimal? GetSubElementMab(DataRow a)
+        private decimal? GetSubElementMab(DataRow row)
         {
-            return a.Field<decimal?>(this._ComAddElementValue.Mab.GridFieldName);
+            return row.Field<decimal?>(this._ComAddElementValue.Mab.GridFieldName);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private DataTable GetAllServiceGoods(string a)
+        private DataTable GetAllServiceGoods(string filterStr)
         {
             // Loads every service good with fixed arguments, whatever search text is passed.
             return this.GetServiceGoods(null, false, 0, false, null, false, false, null, "");
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private bool IsServiceGoodsCodeCell(Janus.Windows.GridEX.GridEXCell a)
+        private bool IsServiceGoodsCodeCell(Janus.Windows.GridEX.GridEXCell cell)
         {
             // Compared by DataMember, so it still matches if the column is renamed or reordered in
             // the grid.
-            return (a.Column.DataMember == this._Main.Detail.ServiceGoodsCode.GridFieldName);
+            return (cell.Column.DataMember == this._Main.Detail.ServiceGoodsCode.GridFieldName);
         }
 
         private sealed class DocumentHeaderItem
@@ -306,8 +306,8 @@ namespace SaleF
                 new DocumentPriceItem(r.Field<double?>("DocumentPrice"));
 
             [MethodImpl(MethodImplOptions.NoInlining)]
-            internal double? GetDocumentPrice(DocumentPriceItem a) => 
-                a.DocPrice;
+            internal double? GetDocumentPrice(DocumentPriceItem price) => 
+                price.DocPrice;
 
             [MethodImpl(MethodImplOptions.NoInlining)]
             internal bool IsDetailRowNotDeleted(DataRow r) => 
@@ -318,152 +318,152 @@ namespace SaleF
                 new DetailAmounts(r.Field<decimal?>("GoodQuantity"), r.Field<decimal?>("MAB"), r.Field<decimal?>("Height") * r.Field<decimal?>("Width"), r.Field<decimal?>("SecQuantity"));
 
             [MethodImpl(MethodImplOptions.NoInlining)]
-            internal decimal? GetQuantity(DetailAmounts a) => 
-                a.quantity;
+            internal decimal? GetQuantity(DetailAmounts amounts) => 
+                amounts.quantity;
 
             [MethodImpl(MethodImplOptions.NoInlining)]
-            internal decimal? GetMab(DetailAmounts a) => 
-                a.mab;
+            internal decimal? GetMab(DetailAmounts amounts) => 
+                amounts.mab;
 
             [MethodImpl(MethodImplOptions.NoInlining)]
-            internal decimal? GetVolume(DetailAmounts a) => 
-                a.volume;
+            internal decimal? GetVolume(DetailAmounts amounts) => 
+                amounts.volume;
 
             [MethodImpl(MethodImplOptions.NoInlining)]
-            internal decimal? GetSecQuantity(DetailAmounts a) => 
-                a.secquantity;
+            internal decimal? GetSecQuantity(DetailAmounts amounts) => 
+                amounts.secquantity;
 
             [MethodImpl(MethodImplOptions.NoInlining)]
-            internal bool IsRowDeleted(DataRow a) => 
-                (a.RowState == DataRowState.Deleted);
+            internal bool IsRowDeleted(DataRow row) => 
+                (row.RowState == DataRowState.Deleted);
 
             [MethodImpl(MethodImplOptions.NoInlining)]
-            internal bool IsColumnVisible(CustomControls.ColumnInfo a) => 
-                a.Visable;
+            internal bool IsColumnVisible(CustomControls.ColumnInfo column) => 
+                column.Visable;
 
             [MethodImpl(MethodImplOptions.NoInlining)]
-            internal bool IsMenuTag1(ToolStripItem a) => 
-                (a.Tag.ToInt(0) == 1);
+            internal bool IsMenuTag1(ToolStripItem item) => 
+                (item.Tag.ToInt(0) == 1);
 
             [MethodImpl(MethodImplOptions.NoInlining)]
-            internal bool IsMenuTag2(ToolStripItem a) => 
-                (a.Tag.ToInt(0) == 2);
+            internal bool IsMenuTag2(ToolStripItem item) => 
+                (item.Tag.ToInt(0) == 2);
 
             [MethodImpl(MethodImplOptions.NoInlining)]
-            internal bool IsMenuTag3(ToolStripItem a) => 
-                (a.Tag.ToInt(0) == 3);
+            internal bool IsMenuTag3(ToolStripItem item) => 
+                (item.Tag.ToInt(0) == 3);
 
             [MethodImpl(MethodImplOptions.NoInlining)]
-            internal bool IsMenuTag4(ToolStripItem a) => 
-                (a.Tag.ToInt(0) == 4);
+            internal bool IsMenuTag4(ToolStripItem item) => 
+                (item.Tag.ToInt(0) == 4);
 
             [MethodImpl(MethodImplOptions.NoInlining)]
-            internal bool IsMenuTag10(ToolStripItem a) => 
-                (a.Tag.ToInt(0) == 10);
+            internal bool IsMenuTag10(ToolStripItem item) => 
+                (item.Tag.ToInt(0) == 10);
 
             [MethodImpl(MethodImplOptions.NoInlining)]
-            internal bool IsMenuTag11(ToolStripItem a) => 
-                (a.Tag.ToInt(0) == 11);
+            internal bool IsMenuTag11(ToolStripItem item) => 
+                (item.Tag.ToInt(0) == 11);
 
             [MethodImpl(MethodImplOptions.NoInlining)]
-            internal bool IsMenuTag12(ToolStripItem a) => 
-                (a.Tag.ToInt(0) == 12);
+            internal bool IsMenuTag12(ToolStripItem item) => 
+                (item.Tag.ToInt(0) == 12);
 
             [MethodImpl(MethodImplOptions.NoInlining)]
-            internal bool IsMenuTag1B(ToolStripItem a) => 
-                (a.Tag.ToInt(0) == 1);
+            internal bool IsMenuTag1B(ToolStripItem item) => 
+                (item.Tag.ToInt(0) == 1);
 
             [MethodImpl(MethodImplOptions.NoInlining)]
-            internal bool IsMenuTag2B(ToolStripItem a) => 
-                (a.Tag.ToInt(0) == 2);
+            internal bool IsMenuTag2B(ToolStripItem item) => 
+                (item.Tag.ToInt(0) == 2);
 
             [MethodImpl(MethodImplOptions.NoInlining)]
-            internal bool IsMenuTag1C(ToolStripItem a) => 
-                (a.Tag.ToInt(0) == 1);
+            internal bool IsMenuTag1C(ToolStripItem item) => 
+                (item.Tag.ToInt(0) == 1);
 
             [MethodImpl(MethodImplOptions.NoInlining)]
-            internal bool IsMenuTag2C(ToolStripItem a) => 
-                (a.Tag.ToInt(0) == 2);
+            internal bool IsMenuTag2C(ToolStripItem item) => 
+                (item.Tag.ToInt(0) == 2);
 
             [MethodImpl(MethodImplOptions.NoInlining)]
-            internal bool IsMenuTag10B(ToolStripItem a) => 
-                (a.Tag.ToInt(0) == 10);
+            internal bool IsMenuTag10B(ToolStripItem item) => 
+                (item.Tag.ToInt(0) == 10);
 
             [MethodImpl(MethodImplOptions.NoInlining)]
-            internal bool IsMenuTag10C(ToolStripItem a) => 
-                (a.Tag.ToInt(0) == 10);
+            internal bool IsMenuTag10C(ToolStripItem item) => 
+                (item.Tag.ToInt(0) == 10);
 
             [MethodImpl(MethodImplOptions.NoInlining)]
-            internal bool IsMenuTag10D(ToolStripItem a) => 
-                (a.Tag.ToInt(0) == 10);
+            internal bool IsMenuTag10D(ToolStripItem item) => 
+                (item.Tag.ToInt(0) == 10);
 
             [MethodImpl(MethodImplOptions.NoInlining)]
-            internal bool IsMenuTag11B(ToolStripItem a) => 
-                (a.Tag.ToInt(0) == 11);
+            internal bool IsMenuTag11B(ToolStripItem item) => 
+                (item.Tag.ToInt(0) == 11);
 
             [MethodImpl(MethodImplOptions.NoInlining)]
-            internal bool IsMenuTag11C(ToolStripItem a) => 
-                (a.Tag.ToInt(0) == 11);
+            internal bool IsMenuTag11C(ToolStripItem item) => 
+                (item.Tag.ToInt(0) == 11);
 
             [MethodImpl(MethodImplOptions.NoInlining)]
-            internal bool IsMenuTag12B(ToolStripItem a) => 
-                (a.Tag.ToInt(0) == 12);
+            internal bool IsMenuTag12B(ToolStripItem item) => 
+                (item.Tag.ToInt(0) == 12);
 
             [MethodImpl(MethodImplOptions.NoInlining)]
-            internal bool IsMenuTag12C(ToolStripItem a) => 
-                (a.Tag.ToInt(0) == 12);
+            internal bool IsMenuTag12C(ToolStripItem item) => 
+                (item.Tag.ToInt(0) == 12);
 
             [MethodImpl(MethodImplOptions.NoInlining)]
-            internal bool IsMenuTag3B(ToolStripItem a) => 
-                (a.Tag.ToInt(0) == 3);
+            internal bool IsMenuTag3B(ToolStripItem item) => 
+                (item.Tag.ToInt(0) == 3);
 
             [MethodImpl(MethodImplOptions.NoInlining)]
-            internal bool IsMenuTag4B(ToolStripItem a) => 
-                (a.Tag.ToInt(0) == 4);
+            internal bool IsMenuTag4B(ToolStripItem item) => 
+                (item.Tag.ToInt(0) == 4);
 
             [MethodImpl(MethodImplOptions.NoInlining)]
-            internal bool IsMenuTag3C(ToolStripItem a) => 
-                (a.Tag.ToInt(0) == 3);
+            internal bool IsMenuTag3C(ToolStripItem item) => 
+                (item.Tag.ToInt(0) == 3);
 
             [MethodImpl(MethodImplOptions.NoInlining)]
-            internal bool IsMenuTag4C(ToolStripItem a) => 
-                (a.Tag.ToInt(0) == 4);
+            internal bool IsMenuTag4C(ToolStripItem item) => 
+                (item.Tag.ToInt(0) == 4);
 
             [MethodImpl(MethodImplOptions.NoInlining)]
-            internal bool IsNewFactorPrintListItem(ToolStripItem a) => 
-                (a.Name == "فاکتور جدید+لیست چاپ");
+            internal bool IsNewFactorPrintListItem(ToolStripItem item) => 
+                (item.Name == "فاکتور جدید+لیست چاپ");
 
             [MethodImpl(MethodImplOptions.NoInlining)]
-            internal bool IsNewFactorPrintItem(ToolStripItem a) => 
-                (a.Name == "فاکتور جدید+چاپ");
+            internal bool IsNewFactorPrintItem(ToolStripItem item) => 
+                (item.Name == "فاکتور جدید+چاپ");
 
             [MethodImpl(MethodImplOptions.NoInlining)]
-            internal bool IsNewReturnPrintItem(ToolStripItem a) => 
-                (a.Name == "برگشت از فروش جدید+چاپ");
+            internal bool IsNewReturnPrintItem(ToolStripItem item) => 
+                (item.Name == "برگشت از فروش جدید+چاپ");
 
             [MethodImpl(MethodImplOptions.NoInlining)]
-            internal bool IsPropertyColumn(CustomControls.ColumnInfo a) => 
-                (a.InfoTag is Types.PropertyInfp);
+            internal bool IsPropertyColumn(CustomControls.ColumnInfo column) => 
+                (column.InfoTag is Types.PropertyInfp);
 
             [MethodImpl(MethodImplOptions.NoInlining)]
-            internal bool IsCommonRow(DataRow a) => 
-                (a.Field<object>("IsCommon").ToInt(0) > 0);
+            internal bool IsCommonRow(DataRow row) => 
+                (row.Field<object>("IsCommon").ToInt(0) > 0);
 
             [MethodImpl(MethodImplOptions.NoInlining)]
-            internal bool IsSavingRecord(DataRow a) => 
-                (a.Field<string>("name") == "رکورد پس انداز");
+            internal bool IsSavingRecord(DataRow row) => 
+                (row.Field<string>("name") == "رکورد پس انداز");
 
             [MethodImpl(MethodImplOptions.NoInlining)]
-            internal bool IsOpeningBalance(DataRow a) => 
-                (a.Field<string>("name") == "مانده اول دوره");
+            internal bool IsOpeningBalance(DataRow row) => 
+                (row.Field<string>("name") == "مانده اول دوره");
 
             [MethodImpl(MethodImplOptions.NoInlining)]
-            internal bool IsPurchasePrize(DataRow a) => 
-                (a.Field<string>("name") == "جایزه خرید");
+            internal bool IsPurchasePrize(DataRow row) => 
+                (row.Field<string>("name") == "جایزه خرید");
 
             [MethodImpl(MethodImplOptions.NoInlining)]
-            internal bool IsExtraCommission(DataRow a) => 
-                (a.Field<string>("name") == "پرداخت کارمزد بالاتر از جدول پورسانت");
+            internal bool IsExtraCommission(DataRow row) => 
+                (row.Field<string>("name") == "پرداخت کارمزد بالاتر از جدول پورسانت");
         }
     }
 }
