@@ -102,9 +102,9 @@ namespace SaleF
             return kvp.Field<int?>(_Main.Detail.ServiceGoodsID.GridFieldName);
         }
 
-        private decimal? PGreedpk(DataRow a)
+        private decimal? PGreedpk(DataRow row)
         {
-            return a.Field<decimal?>(_Main.Detail.Quantity.GridFieldName);
+            return row.Field<decimal?>(_Main.Detail.Quantity.GridFieldName);
         }
         #endregion
 

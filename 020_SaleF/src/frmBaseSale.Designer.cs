@@ -8,20 +8,20 @@ namespace SaleF
   partial class frmBaseSale
   {
     [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-    private void sbSalePayment_Selected(object a, global::CustomControls.SearchFormOutputData b)
+    private void sbSalePayment_Selected(object sender, global::CustomControls.SearchFormOutputData e)
     {
-if (b.SelectRowCount == 0 || b.SelectRow.Rows[0][((global::BaseOperationClass.TBaseOperation.FieldInfo)((global::BaseOperationClass.Sale.SalePaymentWay)_SalePaymentWay).DurationPayDays).GridFieldName] == global::System.DBNull.Value || b.SelectRow.Rows[0][((global::BaseOperationClass.TBaseOperation.FieldInfo)((global::BaseOperationClass.Sale.SalePaymentWay)_SalePaymentWay).DurationPayDays).GridFieldName] == (object)null)
+if (e.SelectRowCount == 0 || e.SelectRow.Rows[0][((global::BaseOperationClass.TBaseOperation.FieldInfo)((global::BaseOperationClass.Sale.SalePaymentWay)_SalePaymentWay).DurationPayDays).GridFieldName] == global::System.DBNull.Value || e.SelectRow.Rows[0][((global::BaseOperationClass.TBaseOperation.FieldInfo)((global::BaseOperationClass.Sale.SalePaymentWay)_SalePaymentWay).DurationPayDays).GridFieldName] == (object)null)
       {
         return;
       }
-      txtPayWayDays.Value = b.SelectRow.Rows[0][((global::BaseOperationClass.TBaseOperation.FieldInfo)((global::BaseOperationClass.Sale.SalePaymentWay)_SalePaymentWay).DurationPayDays).GridFieldName].ToString();
+      txtPayWayDays.Value = e.SelectRow.Rows[0][((global::BaseOperationClass.TBaseOperation.FieldInfo)((global::BaseOperationClass.Sale.SalePaymentWay)_SalePaymentWay).DurationPayDays).GridFieldName].ToString();
       this.RefreshFee();
     }
 
     [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-    private void Cash_SelectedItem(object a, global::CustomControls.SearchFormOutputData b)
+    private void Cash_SelectedItem(object sender, global::CustomControls.SearchFormOutputData e)
     {
-if (b.SelectAnyRow == true)
+if (e.SelectAnyRow == true)
       {
         this.IsCashChanged = true;
         if (_formStat != global::BaseF2.frmMasterDetail.eFormStat.fsBrowse)
@@ -35,7 +35,7 @@ if (b.SelectAnyRow == true)
     }
 
     [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-    private void SetRowMabCaption(System.Data.DataRow a)
+    private void SetRowMabCaption(System.Data.DataRow row)
     {
 DetailGrid.stringGrid[((global::BaseOperationClass.TBaseOperation.FieldInfo)_Main.Detail.RowMab).GridFieldName].caption = "مبلغ بعد از تعدیل تخفیف";
     }
@@ -126,10 +126,10 @@ if (this._Main.SaleHeaderID.Value == (object)null || (object)this._Main.SaleHead
     }
 
     [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-    private void TabBaseInfoHeader_SelectedTabChanged(object a, global::Janus.Windows.UI.Tab.TabEventArgs b)
+    private void TabBaseInfoHeader_SelectedTabChanged(object sender, global::Janus.Windows.UI.Tab.TabEventArgs e)
     {
-btnAcceptInRoom.Enabled = ((object)b.Page == (object)tabPageAddRoom) ? global::Janus.Windows.UI.InheritableBoolean.True : global::Janus.Windows.UI.InheritableBoolean.False;
-      if ((object)b.Page == (object)uc6_tpPayments)
+btnAcceptInRoom.Enabled = ((object)e.Page == (object)tabPageAddRoom) ? global::Janus.Windows.UI.InheritableBoolean.True : global::Janus.Windows.UI.InheritableBoolean.False;
+      if ((object)e.Page == (object)uc6_tpPayments)
       {
         if ((object)_Main == null || _Main.MainTable == null || (object)_Main.SaleHeaderID.Value == null || (object)_Main.SaleHeaderID.Value == global::System.DBNull.Value)
         {
@@ -139,7 +139,7 @@ btnAcceptInRoom.Enabled = ((object)b.Page == (object)tabPageAddRoom) ? global::J
         this.addSubElementSale.ShowElementForVoucher(Convert.ToInt32(this._Main.SaleHeaderID.Value), 1);
         return;
       }
-      if ((object)b.Page == (object)tabPageLoan)
+      if ((object)e.Page == (object)tabPageLoan)
       {
         if ((object)_Main == null || _Main.MainTable == null || (object)_Main.SaleHeaderID.Value == null || (object)_Main.SaleHeaderID.Value == global::System.DBNull.Value)
         {
@@ -149,7 +149,7 @@ btnAcceptInRoom.Enabled = ((object)b.Page == (object)tabPageAddRoom) ? global::J
         this.LoadLoan();
         return;
       }
-      if ((object)b.Page == (object)tabPageAddRoom)
+      if ((object)e.Page == (object)tabPageAddRoom)
       {
         if ((object)_Main == null || _Main.MainTable == null || (object)_Main.SaleHeaderID.Value == null || (object)_Main.SaleHeaderID.Value == global::System.DBNull.Value)
         {
@@ -159,7 +159,7 @@ btnAcceptInRoom.Enabled = ((object)b.Page == (object)tabPageAddRoom) ? global::J
         this.filter_Depreciation_this_month(Convert.ToInt32(this._Main.SaleHeaderID.Value));
         return;
       }
-      if ((object)b.Page == (object)tabPageCustomerCredit)
+      if ((object)e.Page == (object)tabPageCustomerCredit)
       {
         this.TabBaseInfo.SelectedTab = tabPageCustomerCreditDetail;
         this.ShowGridCustomerCredit(false);
@@ -167,42 +167,42 @@ btnAcceptInRoom.Enabled = ((object)b.Page == (object)tabPageAddRoom) ? global::J
     }
 
     [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-    private void sbCustomer_Cleared(object a, global::CustomControls.ClearedEventArgs b)
+    private void sbCustomer_Cleared(object sender, global::CustomControls.ClearedEventArgs e)
     {
 ((global::System.Windows.Forms.Control)(object)this.sbCustomer).Tag = null;
     }
 
     [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-    private void customTabBottomInfo_SelectedTabChanged(object a, global::Janus.Windows.UI.Tab.TabEventArgs b)
+    private void customTabBottomInfo_SelectedTabChanged(object sender, global::Janus.Windows.UI.Tab.TabEventArgs e)
     {
     }
 
     [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-    private void TabPrint_SelectedTabChanged(object a, global::Janus.Windows.UI.Tab.TabEventArgs b)
+    private void TabPrint_SelectedTabChanged(object sender, global::Janus.Windows.UI.Tab.TabEventArgs e)
     {
 btnPrintVoucher.Enabled = global::Janus.Windows.UI.InheritableBoolean.False;
     }
 
     [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-    private void sbSeller_Selected(object a, global::CustomControls.SearchFormOutputData b)
+    private void sbSeller_Selected(object sender, global::CustomControls.SearchFormOutputData e)
     {
-if (b.SelectAnyRow == true)
+if (e.SelectAnyRow == true)
       {
         this.RefreshFee();
       }
     }
 
     [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-    private void sbSaleMan_Selected(object a, global::CustomControls.SearchFormOutputData b)
+    private void sbSaleMan_Selected(object sender, global::CustomControls.SearchFormOutputData e)
     {
-if (b.SelectAnyRow == true)
+if (e.SelectAnyRow == true)
       {
         this.RefreshFee();
       }
     }
 
     [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-    private void OnDetailRowChanged(System.Data.DataRow a)
+    private void OnDetailRowChanged(System.Data.DataRow row)
     {
     }
 
@@ -224,13 +224,13 @@ return "دریافت اطلاعات اقدام کننده در رویداد " + 
     }
 
     [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-    private void GridTop_DrawCellImage(object a, global::CustomControls.DrawCellImageEventArgs b)
+    private void GridTop_DrawCellImage(object sender, global::CustomControls.DrawCellImageEventArgs e)
     {
       try
       {
-        if (b.Column.DataMember.ToLower() == "NewLine" && ((object)b.Value).ToString() == "True")
+        if (e.Column.DataMember.ToLower() == "NewLine" && ((object)e.Value).ToString() == "True")
         {
-          b.ImageIndex = 15;
+          e.ImageIndex = 15;
         }
       }
       catch
@@ -281,7 +281,7 @@ if (System.IO.File.Exists(FData.ErpPath_EndedWithSlash + "Files\\Plugin\\TarhQey
     }
 
     [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-    private void btnNewCustomer_Click(object a, global::System.EventArgs b)
+    private void btnNewCustomer_Click(object sender, global::System.EventArgs e)
     {
 global::SaleF.FrmCustomerRegister frmCustomerRegister = new global::SaleF.FrmCustomerRegister(FData);
       ((global::System.Windows.Forms.Form)(object)frmCustomerRegister).ShowDialog();
@@ -295,9 +295,9 @@ global::SaleF.FrmCustomerRegister frmCustomerRegister = new global::SaleF.FrmCus
     }
 
     [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-    private void txtDetectionOnLine_KeyDown(object a, global::System.Windows.Forms.KeyEventArgs b)
+    private void txtDetectionOnLine_KeyDown(object sender, global::System.Windows.Forms.KeyEventArgs e)
     {
-      if (b.KeyCode == global::System.Windows.Forms.Keys.Return)
+      if (e.KeyCode == global::System.Windows.Forms.Keys.Return)
       {
         global::System.Data.DataTable dataTable = _InvDetection.InvSelectDetection(FData.SessionId, 0, new int?((this.sbStock.KeyValue == null || this.sbStock.KeyValue == global::System.DBNull.Value) ? 0 : Convert.ToInt32(this.sbStock.KeyValue)), new int?(0), ((global::System.Windows.Forms.Control)(object)this.dpVoucherDate).Text, (global::System.Data.DataTable)null, this.txtDetectionOnLine.Text, false, false);
         if (dataTable == null)
@@ -357,7 +357,7 @@ global::SaleF.FrmCustomerRegister frmCustomerRegister = new global::SaleF.FrmCus
     }
 
     [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-    private void txtCurrencyRate_TextChanged(object a, global::System.EventArgs b)
+    private void txtCurrencyRate_TextChanged(object sender, global::System.EventArgs e)
     {
 this.addSubElementSale.SetCurrencyRate((this.txtCurrencyRate.Text == "") ? 1 : Convert.ToInt32(Convert.ToDecimal(this.txtCurrencyRate.Text)));
       foreach (global::System.Data.DataRow dataRow in (this.DetailGrid.stringGrid.DataSource as global::System.Data.DataTable).Rows)

@@ -64,37 +64,37 @@ namespace SaleF
 	public partial class frmShopFactor
 	{
 		#region Control Events
-		private void  frmShop_FormClosing(object a, EventArgs b)
+		private void  frmShop_FormClosing(object sender, EventArgs e)
 		{
 			// The form exits only when SaveChange returns true.
 			if (SaveChange())
 			{
 				Exit();
 			}
-			else if (b is FormClosingEventArgs)
+			else if (e is FormClosingEventArgs)
 			{
-				((FormClosingEventArgs)b).Cancel = true;
+				((FormClosingEventArgs)e).Cancel = true;
 			}
 		}
-		private void PagingPictureBoxprevious_Click(object a, EventArgs b)
+		private void PagingPictureBoxprevious_Click(object sender, EventArgs e)
 		{
 			// The paging code is 0 for previous, 1 for end and 2 for next, and DoRefresh reads it.
 			PaymentTypeIndex = 0;
 			DoRefresh();
 		}
-		private void PagingPictureBoxend_Click(object a, EventArgs b)
+		private void PagingPictureBoxend_Click(object sender, EventArgs e)
 		{
 			PaymentTypeIndex = 1;
 			DoRefresh();
 		}
-		private void PagingPictureBoxnext_Click(object a, EventArgs b)
+		private void PagingPictureBoxnext_Click(object sender, EventArgs e)
 		{
 			PaymentTypeIndex = 2;
 			DoRefresh();
 		}
-		private void Grid_DataPage_ColumnSettingItemClick(object a, SelectColumnSettingItemEventArgs b)
+		private void Grid_DataPage_ColumnSettingItemClick(object sender, SelectColumnSettingItemEventArgs e)
 		{
-			switch(b.Action)
+			switch(e.Action)
 			{
 				case SelectColumnSettingItemEventArgs.eAction.Apply:
 					// Apply does nothing until the settings object exists, and a failed apply
@@ -110,9 +110,9 @@ namespace SaleF
 					break;
 			}
 		}
-		private void Grid_Main_ColumnSettingItemClick(object a, SelectColumnSettingItemEventArgs b)
+		private void Grid_Main_ColumnSettingItemClick(object sender, SelectColumnSettingItemEventArgs e)
 		{
-			switch(b.Action)
+			switch(e.Action)
 			{
 				case SelectColumnSettingItemEventArgs.eAction.Apply:
 					if (_Main == null)
