@@ -17,7 +17,7 @@ namespace ContractF
 	{
 		#region Comboboxes
 
-		private DataTable _VouchersList(string a)
+		private DataTable _VouchersList(string filterStr)
 		{
 			var filter = new TBaseOperation.TMethodInfo(FData.MiddleLayer);
 			// The voucher identity depends on the concrete form: 53001 for FrmContractBuy and
@@ -30,18 +30,18 @@ namespace ContractF
 		}
 
 
-		private DataTable _pertxt(string a) { return _Person.MainShowLimitColumn(FData.SessionId, null, _SerachBoxPlaceInfo); }
+		private DataTable _pertxt(string filterStr) { return _Person.MainShowLimitColumn(FData.SessionId, null, _SerachBoxPlaceInfo); }
 
-		private DataTable _currencyTxt(string a)
+		private DataTable _currencyTxt(string filterStr)
 		{
 			return _Currency.MainShowSelect(FData.SessionId, null, _SerachBoxPlaceInfo);
 		}
 
-		private DataTable _moshTxt(string a) { return _Moshaver.MainShowLimitColumn(FData.SessionId, null, _SerachBoxPlaceInfo); }
-		private DataTable _nazerTxt(string a) { return _Nazer.MainShowLimitColumn(FData.SessionId, null, _SerachBoxPlaceInfo); }
-		private DataTable _productTxt(string a) { return _Nazer.MainShowLimitColumn(FData.SessionId, null, _SerachBoxPlaceInfo); }
-		private DataTable _projectTxt(string a) { return _Peimankar.MainShowLimitColumn(FData.SessionId, null, _SerachBoxPlaceInfo); }
-		private DataTable _karFarmaTxt(string a) { return _Karfarma.MainShowLimitColumn(FData.SessionId, null, _SerachBoxPlaceInfo); }
+		private DataTable _moshTxt(string filterStr) { return _Moshaver.MainShowLimitColumn(FData.SessionId, null, _SerachBoxPlaceInfo); }
+		private DataTable _nazerTxt(string filterStr) { return _Nazer.MainShowLimitColumn(FData.SessionId, null, _SerachBoxPlaceInfo); }
+		private DataTable _productTxt(string filterStr) { return _Nazer.MainShowLimitColumn(FData.SessionId, null, _SerachBoxPlaceInfo); }
+		private DataTable _projectTxt(string filterStr) { return _Peimankar.MainShowLimitColumn(FData.SessionId, null, _SerachBoxPlaceInfo); }
+		private DataTable _karFarmaTxt(string filterStr) { return _Karfarma.MainShowLimitColumn(FData.SessionId, null, _SerachBoxPlaceInfo); }
 
 		private DataTable _SecoundUnitTxt(string filterStr)
 		{ return _SecUnit.MainShow(FData.SessionId, null); }

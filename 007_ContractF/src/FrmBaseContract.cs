@@ -179,7 +179,7 @@ namespace ContractF
             sbVoucherType.KeyFieldName = _VoucherType.KeyFieldName;
             sbVoucherType.Desc1FieldName = _VoucherType.CustomText.GridFieldName;
             _Person = new PersonCompnay(FData.MiddleLayer);
-            sbPerson.MethodGetData = delegate(string a)
+            sbPerson.MethodGetData = delegate(string filterStr)
             {
                 return _Person.MainShowLimitColumn(FData.SessionId, null, _SerachBoxPlaceInfo);
             };
@@ -187,7 +187,7 @@ namespace ContractF
             sbPerson.KeyFieldName = _Person.KeyFieldName;
             sbPerson.Desc1FieldName = _Person.PersonFullName.GridFieldName;
             _Currency = new ComCurrency(FData.MiddleLayer);
-            sbCurrency.MethodGetData = delegate(string a)
+            sbCurrency.MethodGetData = delegate(string filterStr)
             {
                 return _Currency.MainShowSelect(FData.SessionId, null, _SerachBoxPlaceInfo);
             };
@@ -195,7 +195,7 @@ namespace ContractF
             sbCurrency.KeyFieldName = _Currency.KeyFieldName;
             sbCurrency.Desc1FieldName = _Currency.CurrencyDesc.GridFieldName;
             _Moshaver = new PersonCompnay(FData.MiddleLayer);
-            sbMoshaver.MethodGetData = delegate(string a)
+            sbMoshaver.MethodGetData = delegate(string filterStr)
             {
                 return _Moshaver.MainShowLimitColumn(FData.SessionId, null, _SerachBoxPlaceInfo);
             };
@@ -203,7 +203,7 @@ namespace ContractF
             sbMoshaver.KeyFieldName = _Moshaver.KeyFieldName;
             sbMoshaver.Desc1FieldName = _Moshaver.PersonFullName.GridFieldName;
             _Nazer = new PersonCompnay(FData.MiddleLayer);
-            sbNazer.MethodGetData = delegate(string a)
+            sbNazer.MethodGetData = delegate(string filterStr)
             {
                 return _Nazer.MainShowLimitColumn(FData.SessionId, null, _SerachBoxPlaceInfo);
             };
@@ -212,7 +212,7 @@ namespace ContractF
             sbNazer.Desc1FieldName = _Nazer.PersonFullName.GridFieldName;
             // sbANazer shares the _Nazer instance and its grid setup with sbNazer. Any setting
             // changed on _Nazer affects both boxes.
-            sbANazer.MethodGetData = delegate(string a)
+            sbANazer.MethodGetData = delegate(string filterStr)
             {
                 return _Nazer.MainShowLimitColumn(FData.SessionId, null, _SerachBoxPlaceInfo);
             };
@@ -220,7 +220,7 @@ namespace ContractF
             sbANazer.KeyFieldName = _Nazer.KeyFieldName;
             sbANazer.Desc1FieldName = _Nazer.PersonFullName.GridFieldName;
             _Peimankar = new PersonCompnay(FData.MiddleLayer);
-            sbPeimankar.MethodGetData = delegate(string a)
+            sbPeimankar.MethodGetData = delegate(string filterStr)
             {
                 return _Peimankar.MainShowLimitColumn(FData.SessionId, null, _SerachBoxPlaceInfo);
             };
@@ -228,7 +228,7 @@ namespace ContractF
             sbPeimankar.KeyFieldName = _Peimankar.KeyFieldName;
             sbPeimankar.Desc1FieldName = _Peimankar.PersonFullName.GridFieldName;
             _Karfarma = new PersonCompnay(FData.MiddleLayer);
-            sbKarfarmaMain.MethodGetData = delegate(string a)
+            sbKarfarmaMain.MethodGetData = delegate(string filterStr)
             {
                 return _Karfarma.MainShowLimitColumn(FData.SessionId, null, _SerachBoxPlaceInfo);
             };
