@@ -16,7 +16,7 @@ namespace SaleF
         private CustomControls.CustomEdit txtCustomerName;
         private CustomControls.CustomEdit txtCellPhone;
         private CustomControls.CustomEdit txtTotalEtemad;
-        private CustomControls.CustomEdit kJiIqr6iCd;
+        private CustomControls.CustomEdit txtSumEtiket;
         private CustomControls.CustomEdit acWI4RWpgH;
         private CustomControls.CustomEdit txtSaleHeaderFilter;
         private Janus.Windows.EditControls.UIButton btnPaymentMoveBack;
@@ -118,11 +118,11 @@ namespace SaleF
             this.txtTotalEtemad.Location = new System.Drawing.Point(128, 4);
             this.txtTotalEtemad.Size = new System.Drawing.Size(120, 21);
             this.pnlButtonGrid_Lines.Controls.Add(this.txtTotalEtemad);
-            this.kJiIqr6iCd = new CustomControls.CustomEdit();
-            this.kJiIqr6iCd.Name = "kJiIqr6iCd";
-            this.kJiIqr6iCd.Location = new System.Drawing.Point(252, 4);
-            this.kJiIqr6iCd.Size = new System.Drawing.Size(120, 21);
-            this.pnlButtonGrid_Lines.Controls.Add(this.kJiIqr6iCd);
+            this.txtSumEtiket = new CustomControls.CustomEdit();
+            this.txtSumEtiket.Name = "txtSumEtiket";
+            this.txtSumEtiket.Location = new System.Drawing.Point(252, 4);
+            this.txtSumEtiket.Size = new System.Drawing.Size(120, 21);
+            this.pnlButtonGrid_Lines.Controls.Add(this.txtSumEtiket);
             this.acWI4RWpgH = new CustomControls.CustomEdit();
             this.acWI4RWpgH.Name = "acWI4RWpgH";
             this.acWI4RWpgH.Location = new System.Drawing.Point(376, 4);

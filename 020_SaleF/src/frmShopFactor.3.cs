@@ -334,7 +334,7 @@ namespace SaleF
                     Nullable<Decimal> Sum04 = iQuery.Sum(k => k.ExtraServicesCost);
 
                     // Of the four sums, only the Etiket total is displayed.
-                    kJiIqr6iCd.Text = Sum02.ToString();
+                    txtSumEtiket.Text = Sum02.ToString();
                 }
             }
             catch (Exception ex)
