@@ -100,7 +100,7 @@ namespace SaleF
             // Adds the amount to the decimal value of the source box, treating blank or invalid
             // text as 0.
             var txtbx = Types.CustomExtensions.ToDecimalDBNULL(txtSumEtiket.Text, 0);
-            acWI4RWpgH.Text = (txtbx + _amount).ToString();
+            txtSumBarkasht.Text = (txtbx + _amount).ToString();
 
         }
         #endregion

@@ -17,7 +17,7 @@ namespace SaleF
         private CustomControls.CustomEdit txtCellPhone;
         private CustomControls.CustomEdit txtTotalEtemad;
         private CustomControls.CustomEdit txtSumEtiket;
-        private CustomControls.CustomEdit acWI4RWpgH;
+        private CustomControls.CustomEdit txtSumBarkasht;
         private CustomControls.CustomEdit txtSaleHeaderFilter;
         private Janus.Windows.EditControls.UIButton btnPaymentMoveBack;
         private Janus.Windows.EditControls.UIButton btnSearchRelatedDocumentHeader;
@@ -123,11 +123,11 @@ namespace SaleF
             this.txtSumEtiket.Location = new System.Drawing.Point(252, 4);
             this.txtSumEtiket.Size = new System.Drawing.Size(120, 21);
             this.pnlButtonGrid_Lines.Controls.Add(this.txtSumEtiket);
-            this.acWI4RWpgH = new CustomControls.CustomEdit();
-            this.acWI4RWpgH.Name = "acWI4RWpgH";
-            this.acWI4RWpgH.Location = new System.Drawing.Point(376, 4);
-            this.acWI4RWpgH.Size = new System.Drawing.Size(120, 21);
-            this.pnlButtonGrid_Lines.Controls.Add(this.acWI4RWpgH);
+            this.txtSumBarkasht = new CustomControls.CustomEdit();
+            this.txtSumBarkasht.Name = "txtSumBarkasht";
+            this.txtSumBarkasht.Location = new System.Drawing.Point(376, 4);
+            this.txtSumBarkasht.Size = new System.Drawing.Size(120, 21);
+            this.pnlButtonGrid_Lines.Controls.Add(this.txtSumBarkasht);
             this.txtSaleHeaderFilter = new CustomControls.CustomEdit();
             this.txtSaleHeaderFilter.Name = "txtSaleHeaderFilter";
             this.txtSaleHeaderFilter.Location = new System.Drawing.Point(4, 4);

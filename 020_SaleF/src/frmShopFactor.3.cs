@@ -310,7 +310,7 @@ namespace SaleF
         {
             // The field is cleared before calculating, so a failure below leaves it empty rather
             // than stale.
-            acWI4RWpgH.Text = "";
+            txtSumBarkasht.Text = "";
             try
             {
                 if (FmIsChange)
