@@ -395,7 +395,7 @@ namespace SaleF
             return base.DoUpdate(SessionId);
         }
 
-        string DoUpdateDate(int a)
+        string DoUpdateDate(int InstalmentIndex)
         {
 
 
@@ -404,16 +404,16 @@ namespace SaleF
 
             int DateN = Convert.ToInt32(txtSCode.Text);
 
-            // a is the zero-based instalment index, so instalment 0 falls on the start month and
-            // each later one moves step * a months further.
-            DateN *= a;
+            // InstalmentIndex is the zero-based instalment index, so instalment 0 falls on the start month and
+            // each later one moves step * InstalmentIndex months further.
+            DateN *= InstalmentIndex;
 
             // The start date is read as fixed positions: year in chars 0-3, month in chars 5-6,
             // and chars 7-9 are copied unchanged. So every instalment keeps the start date's day,
             // and the text must have this layout or Substring throws.
             int MNew = Convert.ToInt32(k.Substring(5, 2)) + (DateN);
 
-            // Months past 12 carry into the year. Example: start month 11, step 1, a = 3 gives
+            // Months past 12 carry into the year. Example: start month 11, step 1, InstalmentIndex = 3 gives
             // MNew 14, which is year + 1 and month 2.
             int YNew = ((MNew - 1) / 12) + Convert.ToInt32(k.Substring(0, 4));
 
