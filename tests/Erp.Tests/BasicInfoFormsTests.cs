@@ -1630,7 +1630,7 @@ namespace Erp.Tests
         {
             var boxes = Ui.Run(670, "BelmeTra.frmAccVoucherDesc", (data, form) =>
             {
-                DataTable shown = Ui.Field<BaseOperationClass.Common.ComAccVoucherDesc>(form, "cYNnKMvkjx").MainTable;
+                DataTable shown = Ui.Field<BaseOperationClass.Common.ComAccVoucherDesc>(form, "accVoucherDescClass").MainTable;
                 Assert.Equal("48|اسناد دریافتنی", string.Join("|", shown.Rows.Cast<DataRow>().Select(r => r["VoucherTypeId"] + "|" + r["VoucherTypeDesc"])));
                 form.Close();
             }, "DELETE FROM AccVoucherDesc; INSERT INTO AccVoucherDesc (VoucherTypeId, BedDesc) VALUES (48, N'A'); INSERT INTO AccVoucherDesc (VoucherTypeId, SalaryElementId) VALUES (53, 1)");

@@ -39,91 +39,91 @@ namespace BelmeTra
 
             // Each detail level ties its id, code and description fields to one search box, with
             // "0" as the value for the empty case; debit and credit always use separate boxes.
-            FOperationClass.AddRealation(cYNnKMvkjx.BedAccountId, M0pgPyRT38, "0"); 
-            FOperationClass.AddRealation(cYNnKMvkjx.AccBedCode, M0pgPyRT38, "0"); 
-            FOperationClass.AddRealation(cYNnKMvkjx.AccBedDesc, M0pgPyRT38, "0");
+            FOperationClass.AddRealation(accVoucherDescClass.BedAccountId, M0pgPyRT38, "0"); 
+            FOperationClass.AddRealation(accVoucherDescClass.AccBedCode, M0pgPyRT38, "0"); 
+            FOperationClass.AddRealation(accVoucherDescClass.AccBedDesc, M0pgPyRT38, "0");
 
-            FOperationClass.AddRealation(cYNnKMvkjx.BesAccountId, Wxlgag6wSb, "0"); 
-            FOperationClass.AddRealation(cYNnKMvkjx.AccBesCode, Wxlgag6wSb, "0");
-            FOperationClass.AddRealation(cYNnKMvkjx.AccBesDesc, Wxlgag6wSb, "0");
+            FOperationClass.AddRealation(accVoucherDescClass.BesAccountId, Wxlgag6wSb, "0"); 
+            FOperationClass.AddRealation(accVoucherDescClass.AccBesCode, Wxlgag6wSb, "0");
+            FOperationClass.AddRealation(accVoucherDescClass.AccBesDesc, Wxlgag6wSb, "0");
 
             this.Misg680nk0.ShowDesc2 = true;
             this.tZ4gkxGQTo.ShowDesc2 = true;
 
-            FOperationClass.AddRealation(cYNnKMvkjx.BedTafsiliId, Misg680nk0, "0"); 
-            FOperationClass.AddRealation(cYNnKMvkjx.TafBedCode, Misg680nk0, "0");
-            FOperationClass.AddRealation(cYNnKMvkjx.TafBedDesc, Misg680nk0, "0");
+            FOperationClass.AddRealation(accVoucherDescClass.BedTafsiliId, Misg680nk0, "0"); 
+            FOperationClass.AddRealation(accVoucherDescClass.TafBedCode, Misg680nk0, "0");
+            FOperationClass.AddRealation(accVoucherDescClass.TafBedDesc, Misg680nk0, "0");
 
-            FOperationClass.AddRealation(cYNnKMvkjx.BesTafsiliId, tZ4gkxGQTo, "0"); 
-            FOperationClass.AddRealation(cYNnKMvkjx.TafBesCode, tZ4gkxGQTo, "0");
-            FOperationClass.AddRealation(cYNnKMvkjx.TafBesDesc, tZ4gkxGQTo, "0");
+            FOperationClass.AddRealation(accVoucherDescClass.BesTafsiliId, tZ4gkxGQTo, "0"); 
+            FOperationClass.AddRealation(accVoucherDescClass.TafBesCode, tZ4gkxGQTo, "0");
+            FOperationClass.AddRealation(accVoucherDescClass.TafBesDesc, tZ4gkxGQTo, "0");
 
             this.uIngJ6r2lf.ShowDesc2 = true;
             this.TBkgwutFEO.ShowDesc2 = true;
 
-            FOperationClass.AddRealation(cYNnKMvkjx.BedFifthId, uIngJ6r2lf, "0");
-            FOperationClass.AddRealation(cYNnKMvkjx.FifthBedCode, uIngJ6r2lf, "0");
-            FOperationClass.AddRealation(cYNnKMvkjx.FifthBedDesc, uIngJ6r2lf, "0");
+            FOperationClass.AddRealation(accVoucherDescClass.BedFifthId, uIngJ6r2lf, "0");
+            FOperationClass.AddRealation(accVoucherDescClass.FifthBedCode, uIngJ6r2lf, "0");
+            FOperationClass.AddRealation(accVoucherDescClass.FifthBedDesc, uIngJ6r2lf, "0");
 
-            FOperationClass.AddRealation(cYNnKMvkjx.BesFifthId, TBkgwutFEO, "0"); 
-            FOperationClass.AddRealation(cYNnKMvkjx.FifthBesCode, TBkgwutFEO, "0");
-            FOperationClass.AddRealation(cYNnKMvkjx.FifthBesDesc, TBkgwutFEO, "0");
+            FOperationClass.AddRealation(accVoucherDescClass.BesFifthId, TBkgwutFEO, "0"); 
+            FOperationClass.AddRealation(accVoucherDescClass.FifthBesCode, TBkgwutFEO, "0");
+            FOperationClass.AddRealation(accVoucherDescClass.FifthBesDesc, TBkgwutFEO, "0");
 
             this.QwigsVNZGe.ShowDesc2 = true;
             this.PnPg5OHSfd.ShowDesc2 = true;
 
-            FOperationClass.AddRealation(cYNnKMvkjx.BedSixthId, QwigsVNZGe, "0" );
-            FOperationClass.AddRealation(cYNnKMvkjx.SixthBedCode, QwigsVNZGe, "0");
-            FOperationClass.AddRealation(cYNnKMvkjx.SixthBedDesc, QwigsVNZGe, "0");
-            FOperationClass.AddRealation(cYNnKMvkjx.BesSixthId, PnPg5OHSfd , "0"); 
-            FOperationClass.AddRealation(cYNnKMvkjx.SixthBesCode, PnPg5OHSfd, "0");
-            FOperationClass.AddRealation(cYNnKMvkjx.SixthBesDesc, PnPg5OHSfd, "0" );
+            FOperationClass.AddRealation(accVoucherDescClass.BedSixthId, QwigsVNZGe, "0" );
+            FOperationClass.AddRealation(accVoucherDescClass.SixthBedCode, QwigsVNZGe, "0");
+            FOperationClass.AddRealation(accVoucherDescClass.SixthBedDesc, QwigsVNZGe, "0");
+            FOperationClass.AddRealation(accVoucherDescClass.BesSixthId, PnPg5OHSfd , "0"); 
+            FOperationClass.AddRealation(accVoucherDescClass.SixthBesCode, PnPg5OHSfd, "0");
+            FOperationClass.AddRealation(accVoucherDescClass.SixthBesDesc, PnPg5OHSfd, "0" );
 
             this.xEBgrp92Xk.ShowDesc2 = true;
             this.T6igKGY6Lh.ShowDesc2 = true;
 
-            FOperationClass.AddRealation(cYNnKMvkjx.BedSeventhId, xEBgrp92Xk , "0" );
-            FOperationClass.AddRealation(cYNnKMvkjx.SeventhBedCode, xEBgrp92Xk , "0");
-            FOperationClass.AddRealation(cYNnKMvkjx.SeventhBedDesc, xEBgrp92Xk, "0");
+            FOperationClass.AddRealation(accVoucherDescClass.BedSeventhId, xEBgrp92Xk , "0" );
+            FOperationClass.AddRealation(accVoucherDescClass.SeventhBedCode, xEBgrp92Xk , "0");
+            FOperationClass.AddRealation(accVoucherDescClass.SeventhBedDesc, xEBgrp92Xk, "0");
 
-            FOperationClass.AddRealation(cYNnKMvkjx.BesSeventhId, T6igKGY6Lh, "0" );
-            FOperationClass.AddRealation(cYNnKMvkjx.SeventhBesCode, T6igKGY6Lh, "0");
-            FOperationClass.AddRealation(cYNnKMvkjx.SeventhBesDesc, T6igKGY6Lh, "0");
+            FOperationClass.AddRealation(accVoucherDescClass.BesSeventhId, T6igKGY6Lh, "0" );
+            FOperationClass.AddRealation(accVoucherDescClass.SeventhBesCode, T6igKGY6Lh, "0");
+            FOperationClass.AddRealation(accVoucherDescClass.SeventhBesDesc, T6igKGY6Lh, "0");
 
-            FOperationClass.AddRealation(cYNnKMvkjx.BedTafsiliTypeId, iV0gVdaybE, "0" );
-            FOperationClass.AddRealation(cYNnKMvkjx.BedTafTypeDesc, iV0gVdaybE, "0");
-            FOperationClass.AddRealation(cYNnKMvkjx.BesTafsiliTypeId, WHQgLo5OIR, "0");
-            FOperationClass.AddRealation(cYNnKMvkjx.BesTafTypeDesc, WHQgLo5OIR, "0" );
+            FOperationClass.AddRealation(accVoucherDescClass.BedTafsiliTypeId, iV0gVdaybE, "0" );
+            FOperationClass.AddRealation(accVoucherDescClass.BedTafTypeDesc, iV0gVdaybE, "0");
+            FOperationClass.AddRealation(accVoucherDescClass.BesTafsiliTypeId, WHQgLo5OIR, "0");
+            FOperationClass.AddRealation(accVoucherDescClass.BesTafTypeDesc, WHQgLo5OIR, "0" );
 
-            FOperationClass.AddRealation(cYNnKMvkjx.BedFifthTypeId, R7ygm6iLBc, "0" );
-            FOperationClass.AddRealation(cYNnKMvkjx.BedFifthTypeDesc, R7ygm6iLBc, "0");
-            FOperationClass.AddRealation(cYNnKMvkjx.BesFifthTypeId, wGrnzoUeyd, "0");
-            FOperationClass.AddRealation(cYNnKMvkjx.BesFifthTypeDesc, wGrnzoUeyd, "0");
+            FOperationClass.AddRealation(accVoucherDescClass.BedFifthTypeId, R7ygm6iLBc, "0" );
+            FOperationClass.AddRealation(accVoucherDescClass.BedFifthTypeDesc, R7ygm6iLBc, "0");
+            FOperationClass.AddRealation(accVoucherDescClass.BesFifthTypeId, wGrnzoUeyd, "0");
+            FOperationClass.AddRealation(accVoucherDescClass.BesFifthTypeDesc, wGrnzoUeyd, "0");
 
-            FOperationClass.AddRealation(cYNnKMvkjx.BedSixthTypeId, OXgggeBJQc, "0" );
-            FOperationClass.AddRealation(cYNnKMvkjx.BedSixthTypeDesc, OXgggeBJQc, "0");
-            FOperationClass.AddRealation(cYNnKMvkjx.BesSixthTypeId, Bq1ncdENDu, "0");
-            FOperationClass.AddRealation(cYNnKMvkjx.BesSixthTypeDesc, Bq1ncdENDu, "0");
+            FOperationClass.AddRealation(accVoucherDescClass.BedSixthTypeId, OXgggeBJQc, "0" );
+            FOperationClass.AddRealation(accVoucherDescClass.BedSixthTypeDesc, OXgggeBJQc, "0");
+            FOperationClass.AddRealation(accVoucherDescClass.BesSixthTypeId, Bq1ncdENDu, "0");
+            FOperationClass.AddRealation(accVoucherDescClass.BesSixthTypeDesc, Bq1ncdENDu, "0");
 
-            FOperationClass.AddRealation(cYNnKMvkjx.BedSeventhTypeId, oLrgnZjBXd, "0" );
-            FOperationClass.AddRealation(cYNnKMvkjx.BedSeventhTypeDesc, oLrgnZjBXd, "0");
-            FOperationClass.AddRealation(cYNnKMvkjx.BesSeventhTypeId, P4WnMfSfXL, "0");
-            FOperationClass.AddRealation(cYNnKMvkjx.BesSeventhTypeDesc, P4WnMfSfXL, "0" );
+            FOperationClass.AddRealation(accVoucherDescClass.BedSeventhTypeId, oLrgnZjBXd, "0" );
+            FOperationClass.AddRealation(accVoucherDescClass.BedSeventhTypeDesc, oLrgnZjBXd, "0");
+            FOperationClass.AddRealation(accVoucherDescClass.BesSeventhTypeId, P4WnMfSfXL, "0");
+            FOperationClass.AddRealation(accVoucherDescClass.BesSeventhTypeDesc, P4WnMfSfXL, "0" );
 
-            FOperationClass.AddRealation(cYNnKMvkjx.CommonType, unnnQxqHqc, "0");
-            FOperationClass.AddRealation(cYNnKMvkjx.SaleTypeDesc, unnnQxqHqc, "0" );
+            FOperationClass.AddRealation(accVoucherDescClass.CommonType, unnnQxqHqc, "0");
+            FOperationClass.AddRealation(accVoucherDescClass.SaleTypeDesc, unnnQxqHqc, "0" );
 
-            FOperationClass.AddRealation(cYNnKMvkjx.IsConsumeCenterBed, TISgTRW9GO, "0");
-            FOperationClass.AddRealation(cYNnKMvkjx.IsConsumeCenterBes, fZrg4B9ZWu, "0");
+            FOperationClass.AddRealation(accVoucherDescClass.IsConsumeCenterBed, TISgTRW9GO, "0");
+            FOperationClass.AddRealation(accVoucherDescClass.IsConsumeCenterBes, fZrg4B9ZWu, "0");
 
             // The relations above must be registered before this call, since the data it loads is
             // written into the controls through them; _ShowVoucherPlaceInfo is passed as the
             // callback for the chosen place.
-            cYNnKMvkjx.ShowForSystem(FData.SessionId, null, SystemVoucherDesc, this._ShowVoucherPlaceInfo);
+            accVoucherDescClass.ShowForSystem(FData.SessionId, null, SystemVoucherDesc, this._ShowVoucherPlaceInfo);
 
             // The grid is filled after ShowForSystem so that it shows the rows that call just
             // loaded; s is passed by reference and is not read again here.
-            cYNnKMvkjx.SetDataGrid1(this.MainGrid, null, ref s);
+            accVoucherDescClass.SetDataGrid1(this.MainGrid, null, ref s);
 
             // The label text depends on which tab is open when the data is shown; with any other
             // tab selected the label keeps whatever text it already had.

@@ -30,22 +30,22 @@ namespace BelmeTra
                 = FDwnv0Q64Q.Visible
                 = true;
             if (iPQni7GhYa.SelectedTab == FIjnIMQbvv 
-                && dr[cYNnKMvkjx.IsSalaryElementBed.GridFieldName] != DBNull.Value)
+                && dr[accVoucherDescClass.IsSalaryElementBed.GridFieldName] != DBNull.Value)
             {
                 // On the FIjnIMQbvv tab the flag makes the two pairs exclusive: true shows only
                 // LZlgSo0rVC/FDwnv0Q64Q, and false shows only Eb1noqLaxU/g02n73L70n.
                 Eb1noqLaxU.Visible
                     = g02n73L70n.Visible
-                    = !Convert.ToBoolean(dr[cYNnKMvkjx.IsSalaryElementBed.GridFieldName]);
+                    = !Convert.ToBoolean(dr[accVoucherDescClass.IsSalaryElementBed.GridFieldName]);
                 LZlgSo0rVC.Visible
                 =FDwnv0Q64Q.Visible
-                =Convert.ToBoolean(dr[cYNnKMvkjx.IsSalaryElementBed.GridFieldName]);
+                =Convert.ToBoolean(dr[accVoucherDescClass.IsSalaryElementBed.GridFieldName]);
             }
             // FVoucherTypeId is overwritten only when the control holds a value. Otherwise it
             // keeps whatever it held before.
-            if (this.cYNnKMvkjx.VoucherTypeId.Value != System.DBNull.Value && this.cYNnKMvkjx.VoucherTypeId.Value != null)
+            if (this.accVoucherDescClass.VoucherTypeId.Value != System.DBNull.Value && this.accVoucherDescClass.VoucherTypeId.Value != null)
             {
-                this.FVoucherTypeId = Convert.ToInt32(this.cYNnKMvkjx.VoucherTypeId.Value);
+                this.FVoucherTypeId = Convert.ToInt32(this.accVoucherDescClass.VoucherTypeId.Value);
             }
             // Missing or DBNull flags count as false, so a row without these columns gives the
             // least restrictive setup.
@@ -59,8 +59,8 @@ namespace BelmeTra
             bool isLeftObjectPersonnelRequired = dr["IsLeftObjectPersonnelRequired"].ToBoolDBNULL(false);
             // A detail level is offered only for a side whose account is chosen. An empty account
             // on either side hides that side's detail pickers.
-            int hasBedAccount = this.cYNnKMvkjx.BedAccountId.Value != DBNull.Value ? 1 : 0;
-            int hasBesAccount = this.cYNnKMvkjx.BesAccountId.Value != DBNull.Value ? 1 : 0;
+            int hasBedAccount = this.accVoucherDescClass.BedAccountId.Value != DBNull.Value ? 1 : 0;
+            int hasBesAccount = this.accVoucherDescClass.BesAccountId.Value != DBNull.Value ? 1 : 0;
             bool bedtafsilisVisible = hasBedAccount != 0;
             bool bestafsilisVisible = hasBesAccount != 0;
             _EnableObjects(isLeftReadOnly, isLeftRequired, isLeftStockReadOnly, isLeftStockRequired, isLeftObjectReadOnly, isLeftObjectRequired, isLeftObjectPersonnelReadOnly, isLeftObjectPersonnelRequired, bedtafsilisVisible, bestafsilisVisible);
@@ -91,8 +91,8 @@ namespace BelmeTra
 
             if (iPQni7GhYa.SelectedTab == FIjnIMQbvv)
             {
-                if (dr[cYNnKMvkjx.IsSalaryElementBed.GridFieldName] != DBNull.Value
-                && Convert.ToBoolean(dr[cYNnKMvkjx.IsSalaryElementBed.GridFieldName]))
+                if (dr[accVoucherDescClass.IsSalaryElementBed.GridFieldName] != DBNull.Value
+                && Convert.ToBoolean(dr[accVoucherDescClass.IsSalaryElementBed.GridFieldName]))
                 {
                     // The handler is detached from both radio buttons before Checked is set in
                     // code. Otherwise CNcndnmFG7_CheckedChanged would fire and act as if the user
@@ -111,8 +111,8 @@ namespace BelmeTra
                 }
                 // This test is separate from the one above rather than an else, so a null flag
                 // checks neither button.
-                if (dr[cYNnKMvkjx.IsSalaryElementBed.GridFieldName] != DBNull.Value
-                    && !Convert.ToBoolean(dr[cYNnKMvkjx.IsSalaryElementBed.GridFieldName]))
+                if (dr[accVoucherDescClass.IsSalaryElementBed.GridFieldName] != DBNull.Value
+                    && !Convert.ToBoolean(dr[accVoucherDescClass.IsSalaryElementBed.GridFieldName]))
                 {
                     CNcndnmFG7.CheckedChanged -= new System.EventHandler(CNcndnmFG7_CheckedChanged);
                     xwRnZQjAqF.CheckedChanged -= new System.EventHandler(CNcndnmFG7_CheckedChanged);
@@ -128,7 +128,7 @@ namespace BelmeTra
                 // On the UECnFaddg8 tab exactly one of the two stock pickers is shown. unnnQxqHqc
                 // is shown only for voucher types 800 and 801, and dAkgG95XOT for any other type,
                 // including an empty type, which ToInt(0) turns into 0.
-                unnnQxqHqc.Visible = this.cYNnKMvkjx.VoucherTypeId.Value.ToInt(0).ExistIN(800, 801);
+                unnnQxqHqc.Visible = this.accVoucherDescClass.VoucherTypeId.Value.ToInt(0).ExistIN(800, 801);
                 dAkgG95XOT.Visible = !unnnQxqHqc.Visible;
                 TISgTRW9GO.Enabled = dr["SendStockEnabled"].ToBoolDBNULL(false);
                 fZrg4B9ZWu.Enabled = dr["StockIsDefaultEnabled"].ToBoolDBNULL(false);
@@ -210,7 +210,7 @@ namespace BelmeTra
 
             ComAccVoucherInfo voucherInfo = new BaseOperationClass.Common.ComAccVoucherInfo(FData.MiddleLayer);
             BaseOperationClass.TBaseOperation.TMethodInfo methodInfo = new BaseOperationClass.TBaseOperation.TMethodInfo(FData.MiddleLayer);
-            methodInfo.Filters.AddManualFilters("AccId", this.cYNnKMvkjx.AccVoucherDescId.Value, Types.FilterInfo.eOperationType.Equal);
+            methodInfo.Filters.AddManualFilters("AccId", this.accVoucherDescClass.AccVoucherDescId.Value, Types.FilterInfo.eOperationType.Equal);
             DataTable table = voucherInfo.MainShow(FData.SessionId, methodInfo);
             List<int> ids = new List<int>();
             // Both pickers are cleared before the query, so an empty or null result leaves them

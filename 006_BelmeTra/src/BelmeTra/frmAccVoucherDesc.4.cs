@@ -145,12 +145,12 @@ namespace BelmeTra
         /// </summary>
         private void DisplayDetail_Click(object sender, EventArgs e)
         {
-            if (cYNnKMvkjx == null || cYNnKMvkjx.MainTable == null)
+            if (accVoucherDescClass == null || accVoucherDescClass.MainTable == null)
                 return;
             // The button's Tag decides the flag: a Tag of 0 gives false, and any other number
             // gives true. A Tag that is not numeric throws in Convert.ToInt32.
             bool showInAccVoucherDescForm = Convert.ToInt32(((Control)sender as UIButton).Tag) == 0 ? false : true;
-            Belmetra.frmAccVoucherGroup FrmAccVoucherGroup = new Belmetra.frmAccVoucherGroup(FData, Convert.ToInt32(cYNnKMvkjx.AccVoucherDescId.Value), showInAccVoucherDescForm);
+            Belmetra.frmAccVoucherGroup FrmAccVoucherGroup = new Belmetra.frmAccVoucherGroup(FData, Convert.ToInt32(accVoucherDescClass.AccVoucherDescId.Value), showInAccVoucherDescForm);
             // Registers the new window's handle with FData as the parent form before the window is
             // shown.
             FData.SetParentForm((int)FrmAccVoucherGroup.Handle);
@@ -364,18 +364,18 @@ namespace BelmeTra
             if ((iPQni7GhYa.SelectedTab == FIjnIMQbvv)
                 && (xwRnZQjAqF.Checked == true))
             {
-                cYNnKMvkjx.IsSalaryElementBed.Value = true;
+                accVoucherDescClass.IsSalaryElementBed.Value = true;
             }
             else if ((iPQni7GhYa.SelectedTab == FIjnIMQbvv)
                 && (xwRnZQjAqF.Checked == false))
             {
-                cYNnKMvkjx.IsSalaryElementBed.Value = false;
+                accVoucherDescClass.IsSalaryElementBed.Value = false;
             }
             else
             {
-                cYNnKMvkjx.IsSalaryElementBed.Value = DBNull.Value;
+                accVoucherDescClass.IsSalaryElementBed.Value = DBNull.Value;
             }
-            int rv = cYNnKMvkjx.MainInsert(FData.SessionId, GetSelectedItem(costCenterSearchBox, 1)
+            int rv = accVoucherDescClass.MainInsert(FData.SessionId, GetSelectedItem(costCenterSearchBox, 1)
                 , GetSelectedItem(dAkgG95XOT, 3));
 
             // A zero return means the insert failed. The user is shown an error, and zero is still
@@ -431,18 +431,18 @@ namespace BelmeTra
             if ((iPQni7GhYa.SelectedTab == FIjnIMQbvv)
                 && (xwRnZQjAqF.Checked == true))
             {
-                cYNnKMvkjx.IsSalaryElementBed.Value = true;
+                accVoucherDescClass.IsSalaryElementBed.Value = true;
             }
             else if ((iPQni7GhYa.SelectedTab == FIjnIMQbvv)
                 && (xwRnZQjAqF.Checked == false))
             {
-                cYNnKMvkjx.IsSalaryElementBed.Value = false;
+                accVoucherDescClass.IsSalaryElementBed.Value = false;
             }
             else
             {
-                cYNnKMvkjx.IsSalaryElementBed.Value = DBNull.Value;
+                accVoucherDescClass.IsSalaryElementBed.Value = DBNull.Value;
             }
-            return cYNnKMvkjx.MainUpdate(FData.SessionId
+            return accVoucherDescClass.MainUpdate(FData.SessionId
                 , GetSelectedItem(costCenterSearchBox, 1)
                 , GetSelectedItem(dAkgG95XOT, 3));
         }

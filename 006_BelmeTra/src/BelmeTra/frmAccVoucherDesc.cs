@@ -20,7 +20,7 @@ namespace BelmeTra
 
     public partial class frmAccVoucherDesc : BaseF2.frmBasicSimple
     {
-        private ComAccVoucherDesc cYNnKMvkjx;
+        private ComAccVoucherDesc accVoucherDescClass;
         private ComVoucherType d3Yn52IU3b;
         private TBaseOperation.TMethodInfo voucherTypeMethodInfo;
         private ComAccElement LspnkAJ12o;
@@ -62,7 +62,7 @@ namespace BelmeTra
             this.oT1WtcZtLm();
             // Each lookup gets its own instance on the same middle layer, so separate search boxes
             // do not share state. For example, pTKnS8bSnG and RvxnNbtlL2 are separate objects.
-            this.cYNnKMvkjx = new ComAccVoucherDesc(this.FData.MiddleLayer);
+            this.accVoucherDescClass = new ComAccVoucherDesc(this.FData.MiddleLayer);
             this.d3Yn52IU3b = new ComVoucherType(this.FData.MiddleLayer);
             this.LspnkAJ12o = new ComAccElement(this.FData.MiddleLayer);
             this.JgNnaNusbq = new ComBuySaleType(this.FData.MiddleLayer);
@@ -133,13 +133,13 @@ namespace BelmeTra
             this.salaryElementSearchBox.SetDataGrid = new SearchBox.OnSetDataGrid(this.salaryElement.SetDataGrid1);
             this.salaryElementSearchBox.KeyFieldName = this.salaryElement.Salelem_pkid.GridFieldName;
             this.salaryElementSearchBox.Desc1FieldName = this.salaryElement.SalaryElementDesc.GridFieldName;
-            // FOperationClass must point at cYNnKMvkjx before any AddRealation call, because
+            // FOperationClass must point at accVoucherDescClass before any AddRealation call, because
             // those bindings are registered on it.
-            this.FOperationClass = this.cYNnKMvkjx;
+            this.FOperationClass = this.accVoucherDescClass;
             // Cost center and stock descriptions are bound once here for every tab. The per-tab
             // bindings are added in LoadSystemVoucherDesc.
-            this.FOperationClass.AddRealation(this.cYNnKMvkjx.CostCenterDesc, this.costCenterSearchBox, HH4UsvGAGdundYCxuu.vmFR4jgA8Buu9sDIgj.v0b8YKtrBG(50442));
-            this.FOperationClass.AddRealation(this.cYNnKMvkjx.StockDesc, this.dAkgG95XOT, HH4UsvGAGdundYCxuu.vmFR4jgA8Buu9sDIgj.v0b8YKtrBG(50466));
+            this.FOperationClass.AddRealation(this.accVoucherDescClass.CostCenterDesc, this.costCenterSearchBox, HH4UsvGAGdundYCxuu.vmFR4jgA8Buu9sDIgj.v0b8YKtrBG(50442));
+            this.FOperationClass.AddRealation(this.accVoucherDescClass.StockDesc, this.dAkgG95XOT, HH4UsvGAGdundYCxuu.vmFR4jgA8Buu9sDIgj.v0b8YKtrBG(50466));
             // The main tab's headers are hidden, so its pages are switched only from code. The
             // system tab decides which source system is loaded.
             this.WFHnfd3Hdf.ShowTabs = false;
@@ -207,31 +207,31 @@ namespace BelmeTra
             {
                 // Debit and stock output are loaded here rather than through ErfWlpkNnf, and they
                 // also bind the debit and credit description edits.
-                this.cYNnKMvkjx.ShowForSystem(this.FData.SessionId, null, ComAccVoucherDesc.TSystemVoucherDesc._Debit, this._ShowVoucherPlaceInfo);
+                this.accVoucherDescClass.ShowForSystem(this.FData.SessionId, null, ComAccVoucherDesc.TSystemVoucherDesc._Debit, this._ShowVoucherPlaceInfo);
                 // The grid is bound only when the load produced a table. Otherwise the grid keeps
                 // whatever it showed before.
-                if (this.cYNnKMvkjx.MainTable != null)
+                if (this.accVoucherDescClass.MainTable != null)
                 {
-                    this.cYNnKMvkjx.SetDataGrid1(this.MainGrid, null, ref SQLStringByUser, null);
+                    this.accVoucherDescClass.SetDataGrid1(this.MainGrid, null, ref SQLStringByUser, null);
                 }
 
-                this.FOperationClass.AddRealation(this.cYNnKMvkjx.BedDesc, this.debitDescEdit, HH4UsvGAGdundYCxuu.vmFR4jgA8Buu9sDIgj.v0b8YKtrBG(50678));
-                this.FOperationClass.AddRealation(this.cYNnKMvkjx.BesDesc, this.creditDescEdit, HH4UsvGAGdundYCxuu.vmFR4jgA8Buu9sDIgj.v0b8YKtrBG(50690));
-                this.FOperationClass.AddRealation(this.cYNnKMvkjx.CommonType, this.commonTypeComboBox, HH4UsvGAGdundYCxuu.vmFR4jgA8Buu9sDIgj.v0b8YKtrBG(50702));
+                this.FOperationClass.AddRealation(this.accVoucherDescClass.BedDesc, this.debitDescEdit, HH4UsvGAGdundYCxuu.vmFR4jgA8Buu9sDIgj.v0b8YKtrBG(50678));
+                this.FOperationClass.AddRealation(this.accVoucherDescClass.BesDesc, this.creditDescEdit, HH4UsvGAGdundYCxuu.vmFR4jgA8Buu9sDIgj.v0b8YKtrBG(50690));
+                this.FOperationClass.AddRealation(this.accVoucherDescClass.CommonType, this.commonTypeComboBox, HH4UsvGAGdundYCxuu.vmFR4jgA8Buu9sDIgj.v0b8YKtrBG(50702));
                 // The common type combo label is set only on the debit and buy tabs. Other tabs
                 // keep the last label that was set.
                 this.commonTypeComboBox.LabelText = HH4UsvGAGdundYCxuu.vmFR4jgA8Buu9sDIgj.v0b8YKtrBG(50732);
             }
             else if (this.iPQni7GhYa.SelectedTab == this.stockOutputTabPage)
             {
-                this.cYNnKMvkjx.ShowForSystem(this.FData.SessionId, null, ComAccVoucherDesc.TSystemVoucherDesc._StockOutPut, this._ShowVoucherPlaceInfo);
-                if (this.cYNnKMvkjx.MainTable != null)
+                this.accVoucherDescClass.ShowForSystem(this.FData.SessionId, null, ComAccVoucherDesc.TSystemVoucherDesc._StockOutPut, this._ShowVoucherPlaceInfo);
+                if (this.accVoucherDescClass.MainTable != null)
                 {
-                    this.cYNnKMvkjx.SetDataGrid1(this.MainGrid, null, ref SQLStringByUser, null);
+                    this.accVoucherDescClass.SetDataGrid1(this.MainGrid, null, ref SQLStringByUser, null);
                 }
 
-                this.FOperationClass.AddRealation(this.cYNnKMvkjx.BedDesc, this.debitDescEdit, HH4UsvGAGdundYCxuu.vmFR4jgA8Buu9sDIgj.v0b8YKtrBG(50754));
-                this.FOperationClass.AddRealation(this.cYNnKMvkjx.BesDesc, this.creditDescEdit, HH4UsvGAGdundYCxuu.vmFR4jgA8Buu9sDIgj.v0b8YKtrBG(50766));
+                this.FOperationClass.AddRealation(this.accVoucherDescClass.BedDesc, this.debitDescEdit, HH4UsvGAGdundYCxuu.vmFR4jgA8Buu9sDIgj.v0b8YKtrBG(50754));
+                this.FOperationClass.AddRealation(this.accVoucherDescClass.BesDesc, this.creditDescEdit, HH4UsvGAGdundYCxuu.vmFR4jgA8Buu9sDIgj.v0b8YKtrBG(50766));
             }
             else if (this.iPQni7GhYa.SelectedTab == this.BIwnbymboa)
             {
@@ -253,10 +253,10 @@ namespace BelmeTra
 
             // These bindings run for every tab, after the tab-specific ones and before
             // ResumeBinding.
-            this.FOperationClass.AddRealation(this.cYNnKMvkjx.VoucherTypeId, this.OSOnRJY8Cy, HH4UsvGAGdundYCxuu.vmFR4jgA8Buu9sDIgj.v0b8YKtrBG(50798));
-            this.FOperationClass.AddRealation(this.cYNnKMvkjx.VoucherTypeDesc, this.OSOnRJY8Cy, HH4UsvGAGdundYCxuu.vmFR4jgA8Buu9sDIgj.v0b8YKtrBG(50818));
-            this.FOperationClass.AddRealation(this.cYNnKMvkjx.SalaryElementId, this.salaryElementSearchBox, HH4UsvGAGdundYCxuu.vmFR4jgA8Buu9sDIgj.v0b8YKtrBG(50842));
-            this.FOperationClass.AddRealation(this.cYNnKMvkjx.SalaryElementDesc, this.salaryElementSearchBox, HH4UsvGAGdundYCxuu.vmFR4jgA8Buu9sDIgj.v0b8YKtrBG(50862));
+            this.FOperationClass.AddRealation(this.accVoucherDescClass.VoucherTypeId, this.OSOnRJY8Cy, HH4UsvGAGdundYCxuu.vmFR4jgA8Buu9sDIgj.v0b8YKtrBG(50798));
+            this.FOperationClass.AddRealation(this.accVoucherDescClass.VoucherTypeDesc, this.OSOnRJY8Cy, HH4UsvGAGdundYCxuu.vmFR4jgA8Buu9sDIgj.v0b8YKtrBG(50818));
+            this.FOperationClass.AddRealation(this.accVoucherDescClass.SalaryElementId, this.salaryElementSearchBox, HH4UsvGAGdundYCxuu.vmFR4jgA8Buu9sDIgj.v0b8YKtrBG(50842));
+            this.FOperationClass.AddRealation(this.accVoucherDescClass.SalaryElementDesc, this.salaryElementSearchBox, HH4UsvGAGdundYCxuu.vmFR4jgA8Buu9sDIgj.v0b8YKtrBG(50862));
             this.OSOnRJY8Cy.LabelText = HH4UsvGAGdundYCxuu.vmFR4jgA8Buu9sDIgj.v0b8YKtrBG(50886);
             this.OSOnRJY8Cy.LabelVisable = true;
             this.commonTypeComboBox.LabelVisable = true;
@@ -264,7 +264,7 @@ namespace BelmeTra
             this.FOperationClass.ResumeBinding();
             // This may return null when ShowForSystem produced no table. The return value is the
             // table the open-main handler receives.
-            return this.cYNnKMvkjx.MainTable;
+            return this.accVoucherDescClass.MainTable;
         }
 
         private CustomControls.SearchBox OSOnRJY8Cy;
