@@ -1644,7 +1644,7 @@ namespace Erp.Tests
             var boxes = Ui.Run(670, "BelmeTra.frmAccVoucherDesc", (data, form) =>
             {
                 Ui.Click(form, "btnBaseNew");
-                Ui.Control<SearchBox>(form, "OSOnRJY8Cy").KeyValue = 48;
+                Ui.Control<SearchBox>(form, "voucherTypeSearchBox").KeyValue = 48;
                 Ui.Type(form, "debitDescEdit", "بابت");
                 Ui.Type(form, "creditDescEdit", "طی");
                 Ui.Click(form, "btnBaseSave");

@@ -152,7 +152,7 @@ namespace BelmeTra
                 // The common-type box replaces dAkgG95XOT only for keys 800 and 801; an empty key
                 // becomes 0 and shows dAkgG95XOT instead, so the two controls are never visible
                 // together on this tab.
-                unnnQxqHqc.Visible = OSOnRJY8Cy.KeyValue.ToInt(0).ExistIN(800, 801);
+                unnnQxqHqc.Visible = voucherTypeSearchBox.KeyValue.ToInt(0).ExistIN(800, 801);
                 dAkgG95XOT.Visible = !unnnQxqHqc.Visible;
                 // Both cost-centre flags follow the same column of the selected row; a DBNull
                 // value counts as false and disables them.

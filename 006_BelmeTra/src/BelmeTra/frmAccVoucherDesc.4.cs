@@ -26,7 +26,7 @@ namespace BelmeTra
     {
         /// <summary>
         /// Keeps the WFHnfd3Hdf tab strip on the same index as the voucher tab strip, so both must
-        /// have the same number of tabs. OSOnRJY8Cy and unnnQxqHqc are then moved onto the selected
+        /// have the same number of tabs. voucherTypeSearchBox and unnnQxqHqc are then moved onto the selected
         /// tab's page, so one instance serves every tab.
         /// </summary>
         private void TabVoucher_SelectedTabChanged(object sender, TabEventArgs e)
@@ -43,40 +43,40 @@ namespace BelmeTra
                 || (iPQni7GhYa.SelectedTab == UECnFaddg8);
             if (iPQni7GhYa.SelectedTab == h4VnDOq0A4)
             {
-                OSOnRJY8Cy.Parent = NvUn2VDlET;
+                voucherTypeSearchBox.Parent = NvUn2VDlET;
                 SxIn9lPL2p.Visible = false;
                 WOQgpSv39V.Visible = aGVgxs4www.Visible = false;
             }
             else if (iPQni7GhYa.SelectedTab == BIwnbymboa)
             {
-                OSOnRJY8Cy.Parent = AmHn0OG2qR;
+                voucherTypeSearchBox.Parent = AmHn0OG2qR;
                 unnnQxqHqc.Parent = AmHn0OG2qR;
                 unnnQxqHqc.LabelText = "BuySaleType";
                 WOQgpSv39V.Visible = aGVgxs4www.Visible = true;
             }
             else if (iPQni7GhYa.SelectedTab == UECnFaddg8)
             {
-                OSOnRJY8Cy.Parent = mW6nAuPF5s;
+                voucherTypeSearchBox.Parent = mW6nAuPF5s;
                 WOQgpSv39V.Visible = aGVgxs4www.Visible = true;
                 unnnQxqHqc.Parent = mW6nAuPF5s;
                 unnnQxqHqc.LabelText = "SupplierType";
             }
             else if (iPQni7GhYa.SelectedTab == hoFg2GbWHV)
             {
-                OSOnRJY8Cy.Parent = VlJgfqyZYb;
+                voucherTypeSearchBox.Parent = VlJgfqyZYb;
                 WOQgpSv39V.Visible = aGVgxs4www.Visible = true;
                 unnnQxqHqc.Parent = VlJgfqyZYb;
                 unnnQxqHqc.LabelText = "CustomerType";
             }
             else if (iPQni7GhYa.SelectedTab == Wwpn8PSmiJ)
             {
-                OSOnRJY8Cy.Parent = qRQnE4NWwh;
+                voucherTypeSearchBox.Parent = qRQnE4NWwh;
                 SxIn9lPL2p.Visible = false;
                 WOQgpSv39V.Visible = aGVgxs4www.Visible = false;
             }
             else if (iPQni7GhYa.SelectedTab == FIjnIMQbvv)
             {
-                OSOnRJY8Cy.Parent = aRDnqPjbdS;
+                voucherTypeSearchBox.Parent = aRDnqPjbdS;
                 WOQgpSv39V.Visible = aGVgxs4www.Visible = false;
             }
             // These two radio buttons always end up on the aRDnqPjbdS page, whichever tab is
@@ -293,14 +293,14 @@ namespace BelmeTra
             }
         }
         /// <summary>
-        /// Builds the filter list for the form-control search from the value chosen in OSOnRJY8Cy.
+        /// Builds the filter list for the form-control search from the value chosen in voucherTypeSearchBox.
         /// For example, 40000 gives ids 1 to 5, and 40005 gives ids 3, 5 and 10.
         /// </summary>
         private void FormControl_BeforeSearch(object sender)
         {
             List<object> ids = new List<object>();
             // With nothing chosen, the filter is given -1. The list is never left empty.
-            if (OSOnRJY8Cy.KeyValue == DBNull.Value || OSOnRJY8Cy.KeyValue == null)
+            if (voucherTypeSearchBox.KeyValue == DBNull.Value || voucherTypeSearchBox.KeyValue == null)
             {
                 ids.Add(-1);
             }
@@ -308,7 +308,7 @@ namespace BelmeTra
             {
                 // A key not listed here leaves the list empty, and the empty list is still passed
                 // on as the filter.
-                switch (Convert.ToInt32(OSOnRJY8Cy.KeyValue))
+                switch (Convert.ToInt32(voucherTypeSearchBox.KeyValue))
                 {
                     case 40000:
                         ids.Add(1);

@@ -60,7 +60,7 @@ namespace BelmeTra
             qRQnE4NWwh = Page("qRQnE4NWwh", 0);
             aRDnqPjbdS = Page("aRDnqPjbdS", 0);
             WFHnfd3Hdf.TabPages.AddRange(new UITabPage[] { mainTabPage1, mainTabPage2, mainTabPage3, mainTabPage4, mainTabPage5, NvUn2VDlET, AmHn0OG2qR, mW6nAuPF5s, VlJgfqyZYb, qRQnE4NWwh, aRDnqPjbdS });
-            OSOnRJY8Cy = Box("OSOnRJY8Cy");
+            voucherTypeSearchBox = Box("voucherTypeSearchBox");
             unnnQxqHqc = Box("unnnQxqHqc");
             commonTypeComboBox = new CustomComboBox { Name = "commonTypeComboBox" };
             auxiliarySearchBox = Box("auxiliarySearchBox");
@@ -127,7 +127,7 @@ namespace BelmeTra
             Eb1noqLaxU = Group("Eb1noqLaxU", firstPlaceGroupBox);
             LZlgSo0rVC = Group("LZlgSo0rVC", salaryElementSearchBox);
             FDwnv0Q64Q = Group("FDwnv0Q64Q", secondPlaceGroupBox);
-            mainTabPage1.Controls.AddRange(new Control[] { FDwnv0Q64Q, LZlgSo0rVC, Eb1noqLaxU, g02n73L70n, aGVgxs4www, WOQgpSv39V, SxIn9lPL2p, optionsGroupBox, OSOnRJY8Cy, unnnQxqHqc, costCenterSearchBox, dAkgG95XOT, extraSearchBox, additionalSearchBox, kojnU2KYEH, xwRnZQjAqF, CNcndnmFG7 });
+            mainTabPage1.Controls.AddRange(new Control[] { FDwnv0Q64Q, LZlgSo0rVC, Eb1noqLaxU, g02n73L70n, aGVgxs4www, WOQgpSv39V, SxIn9lPL2p, optionsGroupBox, voucherTypeSearchBox, unnnQxqHqc, costCenterSearchBox, dAkgG95XOT, extraSearchBox, additionalSearchBox, kojnU2KYEH, xwRnZQjAqF, CNcndnmFG7 });
             Stack(mainTabPage1);
             WFHnfd3Hdf.Dock = DockStyle.Fill;
             pnlBaseControl.Controls.Add(WFHnfd3Hdf);

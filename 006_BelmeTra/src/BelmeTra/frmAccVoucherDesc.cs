@@ -192,10 +192,10 @@ namespace BelmeTra
             }
             // The delegates are reassigned on each call, after the filters are set, so the search
             // uses the filter built for the current tab.
-            this.OSOnRJY8Cy.MethodGetData = new SearchBox.OnMethodGetData(this.LoadVoucherTypes);
-            this.OSOnRJY8Cy.SetDataGrid = new SearchBox.OnSetDataGrid(this.d3Yn52IU3b.SetDataGrid1);
-            this.OSOnRJY8Cy.KeyFieldName = this.d3Yn52IU3b.KeyFieldName;
-            this.OSOnRJY8Cy.Desc1FieldName = this.d3Yn52IU3b.VoucherTypeDesc.GridFieldName;
+            this.voucherTypeSearchBox.MethodGetData = new SearchBox.OnMethodGetData(this.LoadVoucherTypes);
+            this.voucherTypeSearchBox.SetDataGrid = new SearchBox.OnSetDataGrid(this.d3Yn52IU3b.SetDataGrid1);
+            this.voucherTypeSearchBox.KeyFieldName = this.d3Yn52IU3b.KeyFieldName;
+            this.voucherTypeSearchBox.Desc1FieldName = this.d3Yn52IU3b.VoucherTypeDesc.GridFieldName;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -253,12 +253,12 @@ namespace BelmeTra
 
             // These bindings run for every tab, after the tab-specific ones and before
             // ResumeBinding.
-            this.FOperationClass.AddRealation(this.accVoucherDescClass.VoucherTypeId, this.OSOnRJY8Cy, HH4UsvGAGdundYCxuu.vmFR4jgA8Buu9sDIgj.v0b8YKtrBG(50798));
-            this.FOperationClass.AddRealation(this.accVoucherDescClass.VoucherTypeDesc, this.OSOnRJY8Cy, HH4UsvGAGdundYCxuu.vmFR4jgA8Buu9sDIgj.v0b8YKtrBG(50818));
+            this.FOperationClass.AddRealation(this.accVoucherDescClass.VoucherTypeId, this.voucherTypeSearchBox, HH4UsvGAGdundYCxuu.vmFR4jgA8Buu9sDIgj.v0b8YKtrBG(50798));
+            this.FOperationClass.AddRealation(this.accVoucherDescClass.VoucherTypeDesc, this.voucherTypeSearchBox, HH4UsvGAGdundYCxuu.vmFR4jgA8Buu9sDIgj.v0b8YKtrBG(50818));
             this.FOperationClass.AddRealation(this.accVoucherDescClass.SalaryElementId, this.salaryElementSearchBox, HH4UsvGAGdundYCxuu.vmFR4jgA8Buu9sDIgj.v0b8YKtrBG(50842));
             this.FOperationClass.AddRealation(this.accVoucherDescClass.SalaryElementDesc, this.salaryElementSearchBox, HH4UsvGAGdundYCxuu.vmFR4jgA8Buu9sDIgj.v0b8YKtrBG(50862));
-            this.OSOnRJY8Cy.LabelText = HH4UsvGAGdundYCxuu.vmFR4jgA8Buu9sDIgj.v0b8YKtrBG(50886);
-            this.OSOnRJY8Cy.LabelVisable = true;
+            this.voucherTypeSearchBox.LabelText = HH4UsvGAGdundYCxuu.vmFR4jgA8Buu9sDIgj.v0b8YKtrBG(50886);
+            this.voucherTypeSearchBox.LabelVisable = true;
             this.commonTypeComboBox.LabelVisable = true;
             // Binding resumes only after all relations for the current tab are added.
             this.FOperationClass.ResumeBinding();
@@ -267,7 +267,7 @@ namespace BelmeTra
             return this.accVoucherDescClass.MainTable;
         }
 
-        private CustomControls.SearchBox OSOnRJY8Cy;
+        private CustomControls.SearchBox voucherTypeSearchBox;
         private CustomControls.CustomComboBox commonTypeComboBox;
         private CustomControls.SearchBox auxiliarySearchBox;
         private IContainer OlXnliLIhm = null;
