@@ -145,7 +145,7 @@ namespace BelmeTra
             // Only the first selected row is read, even when more rows are selected; a null or
             // DBNull voucher type id here makes Convert.ToInt32 return 0 or throw, so the lookup
             // grid must always supply this column.
-            FVoucherTypeId = Convert.ToInt32(e.SelectRow.Rows[0][d3Yn52IU3b.VoucherTypeID.GridFieldName]);
+            FVoucherTypeId = Convert.ToInt32(e.SelectRow.Rows[0][voucherTypeClass.VoucherTypeID.GridFieldName]);
 
             if (iPQni7GhYa.SelectedTab == UECnFaddg8)
             {
@@ -156,8 +156,8 @@ namespace BelmeTra
                 dAkgG95XOT.Visible = !unnnQxqHqc.Visible;
                 // Both cost-centre flags follow the same column of the selected row; a DBNull
                 // value counts as false and disables them.
-                TISgTRW9GO.Enabled = e.SelectRow.Rows[0][d3Yn52IU3b.IsConsumeCenter.GridFieldName].ToBoolDBNULL(false);
-                fZrg4B9ZWu.Enabled = e.SelectRow.Rows[0][d3Yn52IU3b.IsConsumeCenter.GridFieldName].ToBoolDBNULL(false); 
+                TISgTRW9GO.Enabled = e.SelectRow.Rows[0][voucherTypeClass.IsConsumeCenter.GridFieldName].ToBoolDBNULL(false);
+                fZrg4B9ZWu.Enabled = e.SelectRow.Rows[0][voucherTypeClass.IsConsumeCenter.GridFieldName].ToBoolDBNULL(false); 
             }
 
             // On this tab both the common-type box and dAkgG95XOT stay hidden whatever the key,
@@ -166,8 +166,8 @@ namespace BelmeTra
             {
                 unnnQxqHqc.Visible = false;
                 dAkgG95XOT.Visible = false;
-                TISgTRW9GO.Enabled = e.SelectRow.Rows[0][d3Yn52IU3b.IsConsumeCenter.GridFieldName].ToBoolDBNULL(false);
-                fZrg4B9ZWu.Enabled = e.SelectRow.Rows[0][d3Yn52IU3b.IsConsumeCenter.GridFieldName].ToBoolDBNULL(false); 
+                TISgTRW9GO.Enabled = e.SelectRow.Rows[0][voucherTypeClass.IsConsumeCenter.GridFieldName].ToBoolDBNULL(false);
+                fZrg4B9ZWu.Enabled = e.SelectRow.Rows[0][voucherTypeClass.IsConsumeCenter.GridFieldName].ToBoolDBNULL(false); 
             }
         }
 

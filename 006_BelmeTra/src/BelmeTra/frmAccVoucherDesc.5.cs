@@ -34,7 +34,7 @@ namespace BelmeTra
 
         System.Data.DataTable LoadVoucherTypes(string filter)
         {
-            return d3Yn52IU3b.MainShow(FData.SessionId, voucherTypeMethodInfo);
+            return voucherTypeClass.MainShow(FData.SessionId, voucherTypeMethodInfo);
         }
 
         DataTable LoadFirstMoeenAccounts(string filter)

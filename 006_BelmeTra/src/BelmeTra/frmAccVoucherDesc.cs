@@ -21,7 +21,7 @@ namespace BelmeTra
     public partial class frmAccVoucherDesc : BaseF2.frmBasicSimple
     {
         private ComAccVoucherDesc accVoucherDescClass;
-        private ComVoucherType d3Yn52IU3b;
+        private ComVoucherType voucherTypeClass;
         private TBaseOperation.TMethodInfo voucherTypeMethodInfo;
         private ComAccElement LspnkAJ12o;
         private ComBuySaleType JgNnaNusbq;
@@ -63,7 +63,7 @@ namespace BelmeTra
             // Each lookup gets its own instance on the same middle layer, so separate search boxes
             // do not share state. For example, pTKnS8bSnG and RvxnNbtlL2 are separate objects.
             this.accVoucherDescClass = new ComAccVoucherDesc(this.FData.MiddleLayer);
-            this.d3Yn52IU3b = new ComVoucherType(this.FData.MiddleLayer);
+            this.voucherTypeClass = new ComVoucherType(this.FData.MiddleLayer);
             this.LspnkAJ12o = new ComAccElement(this.FData.MiddleLayer);
             this.JgNnaNusbq = new ComBuySaleType(this.FData.MiddleLayer);
             this.pTKnS8bSnG = new AccAccount(this.FData.MiddleLayer);
@@ -193,9 +193,9 @@ namespace BelmeTra
             // The delegates are reassigned on each call, after the filters are set, so the search
             // uses the filter built for the current tab.
             this.voucherTypeSearchBox.MethodGetData = new SearchBox.OnMethodGetData(this.LoadVoucherTypes);
-            this.voucherTypeSearchBox.SetDataGrid = new SearchBox.OnSetDataGrid(this.d3Yn52IU3b.SetDataGrid1);
-            this.voucherTypeSearchBox.KeyFieldName = this.d3Yn52IU3b.KeyFieldName;
-            this.voucherTypeSearchBox.Desc1FieldName = this.d3Yn52IU3b.VoucherTypeDesc.GridFieldName;
+            this.voucherTypeSearchBox.SetDataGrid = new SearchBox.OnSetDataGrid(this.voucherTypeClass.SetDataGrid1);
+            this.voucherTypeSearchBox.KeyFieldName = this.voucherTypeClass.KeyFieldName;
+            this.voucherTypeSearchBox.Desc1FieldName = this.voucherTypeClass.VoucherTypeDesc.GridFieldName;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
