@@ -259,9 +259,9 @@ namespace BelmeTra
         private void SetAccElementSearchBox(CustomControls.SearchBox searchBox)
         {
             searchBox.MethodGetData = new CustomControls.SearchBox.OnMethodGetData(LoadAccElements);
-            searchBox.SetDataGrid = new CustomControls.SearchBox.OnSetDataGrid(LspnkAJ12o.SetDataGrid1);
-            searchBox.KeyFieldName = LspnkAJ12o.KeyFieldName;
-            searchBox.Desc1FieldName = LspnkAJ12o.AccElementDesc.GridFieldName;
+            searchBox.SetDataGrid = new CustomControls.SearchBox.OnSetDataGrid(accElementClass.SetDataGrid1);
+            searchBox.KeyFieldName = accElementClass.KeyFieldName;
+            searchBox.Desc1FieldName = accElementClass.AccElementDesc.GridFieldName;
         }
 
         private void AppendCodeToFirstFormula(object sender, CustomControls.SearchFormOutputData e)
@@ -272,7 +272,7 @@ namespace BelmeTra
             }
             // Only the first selected row's code is appended, with no separator. For example, text
             // "A+" and code "12" give "A+12".
-            debitDescEdit.Text = debitDescEdit.Text + "" + e.SelectRow.Rows[0][LspnkAJ12o.AccElementCode.GridFieldName].ToString();
+            debitDescEdit.Text = debitDescEdit.Text + "" + e.SelectRow.Rows[0][accElementClass.AccElementCode.GridFieldName].ToString();
         }
 
         private void AppendCodeToSecondFormula(object sender, CustomControls.SearchFormOutputData e)
@@ -281,7 +281,7 @@ namespace BelmeTra
             {
                 return;
             }
-            creditDescEdit.Text = creditDescEdit.Text + "" + e.SelectRow.Rows[0][LspnkAJ12o.AccElementCode.GridFieldName].ToString();
+            creditDescEdit.Text = creditDescEdit.Text + "" + e.SelectRow.Rows[0][accElementClass.AccElementCode.GridFieldName].ToString();
         }
 
         /// <summary>

@@ -221,7 +221,7 @@ namespace BelmeTra
         /// <summary>The form controls' lookup: the accounting elements that the method info's filters choose.</summary>
         private System.Data.DataTable GetFormControlData(BaseOperationClass.TBaseOperation.TMethodInfo mi, int RecordCount, int RecordStart, bool GetTotalRecordCount, int SortCol, bool SortAsc, System.Collections.Generic.List<Types.FilterInfo> DateFilters, System.Collections.Generic.List<Types.FilterInfo> FieldFilters, System.Collections.Generic.List<Types.FilterInfo> ManualFilters)
         {
-            return LspnkAJ12o.MainShow(FData.SessionId, mi);
+            return accElementClass.MainShow(FData.SessionId, mi);
         }
 
         private static UITabPage Page(string name, int tag)

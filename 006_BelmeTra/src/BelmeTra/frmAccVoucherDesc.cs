@@ -23,7 +23,7 @@ namespace BelmeTra
         private ComAccVoucherDesc accVoucherDescClass;
         private ComVoucherType voucherTypeClass;
         private TBaseOperation.TMethodInfo voucherTypeMethodInfo;
-        private ComAccElement LspnkAJ12o;
+        private ComAccElement accElementClass;
         private ComBuySaleType JgNnaNusbq;
         private AccAccount pTKnS8bSnG;
         private AccAccount RvxnNbtlL2;
@@ -64,7 +64,7 @@ namespace BelmeTra
             // do not share state. For example, pTKnS8bSnG and RvxnNbtlL2 are separate objects.
             this.accVoucherDescClass = new ComAccVoucherDesc(this.FData.MiddleLayer);
             this.voucherTypeClass = new ComVoucherType(this.FData.MiddleLayer);
-            this.LspnkAJ12o = new ComAccElement(this.FData.MiddleLayer);
+            this.accElementClass = new ComAccElement(this.FData.MiddleLayer);
             this.JgNnaNusbq = new ComBuySaleType(this.FData.MiddleLayer);
             this.pTKnS8bSnG = new AccAccount(this.FData.MiddleLayer);
             this.RvxnNbtlL2 = new AccAccount(this.FData.MiddleLayer);
