@@ -93,7 +93,7 @@ namespace BelmeTra
         }
         #region DisplayDetail
         /// <summary>
-        /// Points unnnQxqHqc's lookup at the JgNnaNusbq combo data. On the BIwnbymboa and
+        /// Points unnnQxqHqc's lookup at the buySaleTypeClass combo data. On the BIwnbymboa and
         /// UECnFaddg8 tabs it also adds a manual filter for this form's function name.
         /// </summary>
         private void btnGuarantor_Click(object sender)
@@ -125,18 +125,18 @@ namespace BelmeTra
                 , List<FilterInfo> FieldFilters
                 , List<FilterInfo> ManualFilters)
             {
-                return JgNnaNusbq.ComboData(
+                return buySaleTypeClass.ComboData(
                    mi.MethodInfoHeader
                    , mi.MethodInfoData
                    , FilterInfo.GetFilter(DateFilters, mi.Filters.GetDatFilterInfos())
                    , FilterInfo.GetFilter(FieldFilters, mi.Filters.GetFieldFilterInfos())
                    , FilterInfo.GetFilter(ManualFilters, mi.Filters.GetManualFilterInfos()));
             })(0, 0, true, 0, true, null, null, null);
-            unnnQxqHqc.SetDataGrid = JgNnaNusbq.SetDataGrid1;
+            unnnQxqHqc.SetDataGrid = buySaleTypeClass.SetDataGrid1;
 
 
-            unnnQxqHqc.KeyFieldName = JgNnaNusbq.KeyFieldName;
-            unnnQxqHqc.Desc1FieldName = JgNnaNusbq.BuySaleTypeDesc.GridFieldName;
+            unnnQxqHqc.KeyFieldName = buySaleTypeClass.KeyFieldName;
+            unnnQxqHqc.Desc1FieldName = buySaleTypeClass.BuySaleTypeDesc.GridFieldName;
         }
 
         /// <summary>

@@ -119,7 +119,7 @@ namespace BelmeTra
 
             internal DataTable LoadSelectedAccounts(string filter)
             {
-                return Owner.JgNnaNusbq.MainShowSelect(Owner.FData.SessionId, Method);
+                return Owner.buySaleTypeClass.MainShowSelect(Owner.FData.SessionId, Method);
             }
         }
 

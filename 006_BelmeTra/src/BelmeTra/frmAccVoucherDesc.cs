@@ -24,7 +24,7 @@ namespace BelmeTra
         private ComVoucherType voucherTypeClass;
         private TBaseOperation.TMethodInfo voucherTypeMethodInfo;
         private ComAccElement accElementClass;
-        private ComBuySaleType JgNnaNusbq;
+        private ComBuySaleType buySaleTypeClass;
         private AccAccount pTKnS8bSnG;
         private AccAccount RvxnNbtlL2;
         private AccTafsili tafsili1;
@@ -65,7 +65,7 @@ namespace BelmeTra
             this.accVoucherDescClass = new ComAccVoucherDesc(this.FData.MiddleLayer);
             this.voucherTypeClass = new ComVoucherType(this.FData.MiddleLayer);
             this.accElementClass = new ComAccElement(this.FData.MiddleLayer);
-            this.JgNnaNusbq = new ComBuySaleType(this.FData.MiddleLayer);
+            this.buySaleTypeClass = new ComBuySaleType(this.FData.MiddleLayer);
             this.pTKnS8bSnG = new AccAccount(this.FData.MiddleLayer);
             this.RvxnNbtlL2 = new AccAccount(this.FData.MiddleLayer);
             this.tafsili1 = new AccTafsili(this.FData.MiddleLayer);
