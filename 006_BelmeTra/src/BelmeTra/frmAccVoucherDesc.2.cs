@@ -110,8 +110,8 @@ namespace BelmeTra
             FOperationClass.AddRealation(accVoucherDescClass.BesSeventhTypeId, P4WnMfSfXL, "0");
             FOperationClass.AddRealation(accVoucherDescClass.BesSeventhTypeDesc, P4WnMfSfXL, "0" );
 
-            FOperationClass.AddRealation(accVoucherDescClass.CommonType, unnnQxqHqc, "0");
-            FOperationClass.AddRealation(accVoucherDescClass.SaleTypeDesc, unnnQxqHqc, "0" );
+            FOperationClass.AddRealation(accVoucherDescClass.CommonType, buySaleTypeSearchBox, "0");
+            FOperationClass.AddRealation(accVoucherDescClass.SaleTypeDesc, buySaleTypeSearchBox, "0" );
 
             FOperationClass.AddRealation(accVoucherDescClass.IsConsumeCenterBed, TISgTRW9GO, "0");
             FOperationClass.AddRealation(accVoucherDescClass.IsConsumeCenterBes, fZrg4B9ZWu, "0");
@@ -128,9 +128,9 @@ namespace BelmeTra
             // The label text depends on which tab is open when the data is shown; with any other
             // tab selected the label keeps whatever text it already had.
             if (iPQni7GhYa.SelectedTab == BIwnbymboa)
-                unnnQxqHqc.LabelText = ""; 
+                buySaleTypeSearchBox.LabelText = ""; 
             else if (iPQni7GhYa.SelectedTab == UECnFaddg8)
-                unnnQxqHqc.LabelText = "";
+                buySaleTypeSearchBox.LabelText = "";
         }
 
         private void _ShowVoucherPlaceInfo(object Sender, CustomControls.SearchFormOutputData e)
@@ -152,8 +152,8 @@ namespace BelmeTra
                 // The common-type box replaces dAkgG95XOT only for keys 800 and 801; an empty key
                 // becomes 0 and shows dAkgG95XOT instead, so the two controls are never visible
                 // together on this tab.
-                unnnQxqHqc.Visible = voucherTypeSearchBox.KeyValue.ToInt(0).ExistIN(800, 801);
-                dAkgG95XOT.Visible = !unnnQxqHqc.Visible;
+                buySaleTypeSearchBox.Visible = voucherTypeSearchBox.KeyValue.ToInt(0).ExistIN(800, 801);
+                dAkgG95XOT.Visible = !buySaleTypeSearchBox.Visible;
                 // Both cost-centre flags follow the same column of the selected row; a DBNull
                 // value counts as false and disables them.
                 TISgTRW9GO.Enabled = e.SelectRow.Rows[0][voucherTypeClass.IsConsumeCenter.GridFieldName].ToBoolDBNULL(false);
@@ -164,7 +164,7 @@ namespace BelmeTra
             // and only the cost-centre flags are updated.
             if (iPQni7GhYa.SelectedTab == hoFg2GbWHV)
             {
-                unnnQxqHqc.Visible = false;
+                buySaleTypeSearchBox.Visible = false;
                 dAkgG95XOT.Visible = false;
                 TISgTRW9GO.Enabled = e.SelectRow.Rows[0][voucherTypeClass.IsConsumeCenter.GridFieldName].ToBoolDBNULL(false);
                 fZrg4B9ZWu.Enabled = e.SelectRow.Rows[0][voucherTypeClass.IsConsumeCenter.GridFieldName].ToBoolDBNULL(false); 

@@ -125,11 +125,11 @@ namespace BelmeTra
             }
             else if (iPQni7GhYa.SelectedTab == UECnFaddg8)
             {
-                // On the UECnFaddg8 tab exactly one of the two stock pickers is shown. unnnQxqHqc
+                // On the UECnFaddg8 tab exactly one of the two stock pickers is shown. buySaleTypeSearchBox
                 // is shown only for voucher types 800 and 801, and dAkgG95XOT for any other type,
                 // including an empty type, which ToInt(0) turns into 0.
-                unnnQxqHqc.Visible = this.accVoucherDescClass.VoucherTypeId.Value.ToInt(0).ExistIN(800, 801);
-                dAkgG95XOT.Visible = !unnnQxqHqc.Visible;
+                buySaleTypeSearchBox.Visible = this.accVoucherDescClass.VoucherTypeId.Value.ToInt(0).ExistIN(800, 801);
+                dAkgG95XOT.Visible = !buySaleTypeSearchBox.Visible;
                 TISgTRW9GO.Enabled = dr["SendStockEnabled"].ToBoolDBNULL(false);
                 fZrg4B9ZWu.Enabled = dr["StockIsDefaultEnabled"].ToBoolDBNULL(false);
             }
@@ -137,7 +137,7 @@ namespace BelmeTra
             {
                 // On the hoFg2GbWHV tab both pickers are hidden, and enabling comes from the Dec*
                 // columns instead of the Send/Stock columns.
-                unnnQxqHqc.Visible = false;
+                buySaleTypeSearchBox.Visible = false;
                 dAkgG95XOT.Visible = false;
                 TISgTRW9GO.Enabled = dr["DecStockEnabled"].ToBoolDBNULL(false);
                 fZrg4B9ZWu.Enabled = dr["DecStockIsDefaultEnabled"].ToBoolDBNULL(false);

@@ -26,7 +26,7 @@ namespace BelmeTra
     {
         /// <summary>
         /// Keeps the WFHnfd3Hdf tab strip on the same index as the voucher tab strip, so both must
-        /// have the same number of tabs. voucherTypeSearchBox and unnnQxqHqc are then moved onto the selected
+        /// have the same number of tabs. voucherTypeSearchBox and buySaleTypeSearchBox are then moved onto the selected
         /// tab's page, so one instance serves every tab.
         /// </summary>
         private void TabVoucher_SelectedTabChanged(object sender, TabEventArgs e)
@@ -39,7 +39,7 @@ namespace BelmeTra
             // other tabs they are hidden. Their checked state stays as it is.
             TISgTRW9GO.Visible = fZrg4B9ZWu.Visible = (iPQni7GhYa.SelectedTab == UECnFaddg8)
                 || (iPQni7GhYa.SelectedTab == hoFg2GbWHV);
-            unnnQxqHqc.Visible = (iPQni7GhYa.SelectedTab == BIwnbymboa)
+            buySaleTypeSearchBox.Visible = (iPQni7GhYa.SelectedTab == BIwnbymboa)
                 || (iPQni7GhYa.SelectedTab == UECnFaddg8);
             if (iPQni7GhYa.SelectedTab == h4VnDOq0A4)
             {
@@ -50,23 +50,23 @@ namespace BelmeTra
             else if (iPQni7GhYa.SelectedTab == BIwnbymboa)
             {
                 voucherTypeSearchBox.Parent = AmHn0OG2qR;
-                unnnQxqHqc.Parent = AmHn0OG2qR;
-                unnnQxqHqc.LabelText = "BuySaleType";
+                buySaleTypeSearchBox.Parent = AmHn0OG2qR;
+                buySaleTypeSearchBox.LabelText = "BuySaleType";
                 WOQgpSv39V.Visible = aGVgxs4www.Visible = true;
             }
             else if (iPQni7GhYa.SelectedTab == UECnFaddg8)
             {
                 voucherTypeSearchBox.Parent = mW6nAuPF5s;
                 WOQgpSv39V.Visible = aGVgxs4www.Visible = true;
-                unnnQxqHqc.Parent = mW6nAuPF5s;
-                unnnQxqHqc.LabelText = "SupplierType";
+                buySaleTypeSearchBox.Parent = mW6nAuPF5s;
+                buySaleTypeSearchBox.LabelText = "SupplierType";
             }
             else if (iPQni7GhYa.SelectedTab == hoFg2GbWHV)
             {
                 voucherTypeSearchBox.Parent = VlJgfqyZYb;
                 WOQgpSv39V.Visible = aGVgxs4www.Visible = true;
-                unnnQxqHqc.Parent = VlJgfqyZYb;
-                unnnQxqHqc.LabelText = "CustomerType";
+                buySaleTypeSearchBox.Parent = VlJgfqyZYb;
+                buySaleTypeSearchBox.LabelText = "CustomerType";
             }
             else if (iPQni7GhYa.SelectedTab == Wwpn8PSmiJ)
             {
@@ -93,7 +93,7 @@ namespace BelmeTra
         }
         #region DisplayDetail
         /// <summary>
-        /// Points unnnQxqHqc's lookup at the buySaleTypeClass combo data. On the BIwnbymboa and
+        /// Points buySaleTypeSearchBox's lookup at the buySaleTypeClass combo data. On the BIwnbymboa and
         /// UECnFaddg8 tabs it also adds a manual filter for this form's function name.
         /// </summary>
         private void btnGuarantor_Click(object sender)
@@ -117,7 +117,7 @@ namespace BelmeTra
 
             // The delegate captures mi, so filters added after this point still apply to later
             // lookups.
-            unnnQxqHqc.MethodGetData = filterStr => new Func<int, int, bool, int, bool, List<FilterInfo>, List<FilterInfo>, List<FilterInfo>, DataTable>(delegate(
+            buySaleTypeSearchBox.MethodGetData = filterStr => new Func<int, int, bool, int, bool, List<FilterInfo>, List<FilterInfo>, List<FilterInfo>, DataTable>(delegate(
                 int RecordCount
                 , int RecordStart, bool GetTotalRecordCount
                 , int SortCol, bool SortAsc
@@ -132,11 +132,11 @@ namespace BelmeTra
                    , FilterInfo.GetFilter(FieldFilters, mi.Filters.GetFieldFilterInfos())
                    , FilterInfo.GetFilter(ManualFilters, mi.Filters.GetManualFilterInfos()));
             })(0, 0, true, 0, true, null, null, null);
-            unnnQxqHqc.SetDataGrid = buySaleTypeClass.SetDataGrid1;
+            buySaleTypeSearchBox.SetDataGrid = buySaleTypeClass.SetDataGrid1;
 
 
-            unnnQxqHqc.KeyFieldName = buySaleTypeClass.KeyFieldName;
-            unnnQxqHqc.Desc1FieldName = buySaleTypeClass.BuySaleTypeDesc.GridFieldName;
+            buySaleTypeSearchBox.KeyFieldName = buySaleTypeClass.KeyFieldName;
+            buySaleTypeSearchBox.Desc1FieldName = buySaleTypeClass.BuySaleTypeDesc.GridFieldName;
         }
 
         /// <summary>

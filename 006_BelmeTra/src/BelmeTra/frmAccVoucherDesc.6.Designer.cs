@@ -25,7 +25,7 @@ namespace BelmeTra
         private Janus.Windows.UI.Tab.UITabPage tpAccounting, tpActivityStructure, tpAdvancedSearch, tpCardex, tpComparedToBudget, tpMoreInfo, tpOtherCurrentCosts, tpPersonnelCosts, tpPlanning, tpReference, tpVoucherStatus, tpWeeklyChart;
 
         private AccAccount QLwnpDArmH;
-        private SearchBox unnnQxqHqc, iV0gVdaybE, WHQgLo5OIR, kojnU2KYEH;
+        private SearchBox buySaleTypeSearchBox, iV0gVdaybE, WHQgLo5OIR, kojnU2KYEH;
         private CustomCheckBox TISgTRW9GO, fZrg4B9ZWu;
         private UIGroupBox SxIn9lPL2p, WOQgpSv39V, aGVgxs4www, Eb1noqLaxU, g02n73L70n, LZlgSo0rVC, FDwnv0Q64Q;
         private UITabPage UECnFaddg8, hoFg2GbWHV, h4VnDOq0A4, Wwpn8PSmiJ, NvUn2VDlET, AmHn0OG2qR, mW6nAuPF5s, VlJgfqyZYb, qRQnE4NWwh, aRDnqPjbdS;
@@ -61,7 +61,7 @@ namespace BelmeTra
             aRDnqPjbdS = Page("aRDnqPjbdS", 0);
             WFHnfd3Hdf.TabPages.AddRange(new UITabPage[] { mainTabPage1, mainTabPage2, mainTabPage3, mainTabPage4, mainTabPage5, NvUn2VDlET, AmHn0OG2qR, mW6nAuPF5s, VlJgfqyZYb, qRQnE4NWwh, aRDnqPjbdS });
             voucherTypeSearchBox = Box("voucherTypeSearchBox");
-            unnnQxqHqc = Box("unnnQxqHqc");
+            buySaleTypeSearchBox = Box("buySaleTypeSearchBox");
             commonTypeComboBox = new CustomComboBox { Name = "commonTypeComboBox" };
             auxiliarySearchBox = Box("auxiliarySearchBox");
             salaryElementSearchBox = Box("salaryElementSearchBox");
@@ -127,7 +127,7 @@ namespace BelmeTra
             Eb1noqLaxU = Group("Eb1noqLaxU", firstPlaceGroupBox);
             LZlgSo0rVC = Group("LZlgSo0rVC", salaryElementSearchBox);
             FDwnv0Q64Q = Group("FDwnv0Q64Q", secondPlaceGroupBox);
-            mainTabPage1.Controls.AddRange(new Control[] { FDwnv0Q64Q, LZlgSo0rVC, Eb1noqLaxU, g02n73L70n, aGVgxs4www, WOQgpSv39V, SxIn9lPL2p, optionsGroupBox, voucherTypeSearchBox, unnnQxqHqc, costCenterSearchBox, dAkgG95XOT, extraSearchBox, additionalSearchBox, kojnU2KYEH, xwRnZQjAqF, CNcndnmFG7 });
+            mainTabPage1.Controls.AddRange(new Control[] { FDwnv0Q64Q, LZlgSo0rVC, Eb1noqLaxU, g02n73L70n, aGVgxs4www, WOQgpSv39V, SxIn9lPL2p, optionsGroupBox, voucherTypeSearchBox, buySaleTypeSearchBox, costCenterSearchBox, dAkgG95XOT, extraSearchBox, additionalSearchBox, kojnU2KYEH, xwRnZQjAqF, CNcndnmFG7 });
             Stack(mainTabPage1);
             WFHnfd3Hdf.Dock = DockStyle.Fill;
             pnlBaseControl.Controls.Add(WFHnfd3Hdf);
