@@ -22,10 +22,10 @@ namespace BelmeTra
             // show the full account code as the first description and the account name as the
             // second.
             this.M0pgPyRT38.MethodGetData = new SearchBox.OnMethodGetData(LoadFirstMoeenAccounts);
-            this.M0pgPyRT38.SetDataGrid = new SearchBox.OnSetDataGrid(pTKnS8bSnG.SetDataGrid1);
-            this.M0pgPyRT38.KeyFieldName = pTKnS8bSnG.KeyFieldName;
-            this.M0pgPyRT38.Desc1FieldName = pTKnS8bSnG.AccountFullCode.GridFieldName;
-            this.M0pgPyRT38.Desc2FieldName = pTKnS8bSnG.AccountDesc.GridFieldName;
+            this.M0pgPyRT38.SetDataGrid = new SearchBox.OnSetDataGrid(firstMoeenAccount.SetDataGrid1);
+            this.M0pgPyRT38.KeyFieldName = firstMoeenAccount.KeyFieldName;
+            this.M0pgPyRT38.Desc1FieldName = firstMoeenAccount.AccountFullCode.GridFieldName;
+            this.M0pgPyRT38.Desc2FieldName = firstMoeenAccount.AccountDesc.GridFieldName;
 
             this.Wxlgag6wSb.MethodGetData = new SearchBox.OnMethodGetData(LoadSecondMoeenAccounts); 
             this.Wxlgag6wSb.SetDataGrid = new SearchBox.OnSetDataGrid(RvxnNbtlL2.SetDataGrid1);

@@ -39,7 +39,7 @@ namespace BelmeTra
 
         DataTable LoadFirstMoeenAccounts(string filter)
         {
-            return pTKnS8bSnG.MoeenShow(FData.SessionId, (TMethodInfo)null, _SerachBoxPlaceInfo);
+            return firstMoeenAccount.MoeenShow(FData.SessionId, (TMethodInfo)null, _SerachBoxPlaceInfo);
         }
 
         DataTable LoadSecondMoeenAccounts(string filter)

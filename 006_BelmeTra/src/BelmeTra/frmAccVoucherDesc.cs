@@ -25,7 +25,7 @@ namespace BelmeTra
         private TBaseOperation.TMethodInfo voucherTypeMethodInfo;
         private ComAccElement accElementClass;
         private ComBuySaleType buySaleTypeClass;
-        private AccAccount pTKnS8bSnG;
+        private AccAccount firstMoeenAccount;
         private AccAccount RvxnNbtlL2;
         private AccTafsili tafsili1;
         private AccTafsili tafsili2;
@@ -61,12 +61,12 @@ namespace BelmeTra
         {
             this.oT1WtcZtLm();
             // Each lookup gets its own instance on the same middle layer, so separate search boxes
-            // do not share state. For example, pTKnS8bSnG and RvxnNbtlL2 are separate objects.
+            // do not share state. For example, firstMoeenAccount and RvxnNbtlL2 are separate objects.
             this.accVoucherDescClass = new ComAccVoucherDesc(this.FData.MiddleLayer);
             this.voucherTypeClass = new ComVoucherType(this.FData.MiddleLayer);
             this.accElementClass = new ComAccElement(this.FData.MiddleLayer);
             this.buySaleTypeClass = new ComBuySaleType(this.FData.MiddleLayer);
-            this.pTKnS8bSnG = new AccAccount(this.FData.MiddleLayer);
+            this.firstMoeenAccount = new AccAccount(this.FData.MiddleLayer);
             this.RvxnNbtlL2 = new AccAccount(this.FData.MiddleLayer);
             this.tafsili1 = new AccTafsili(this.FData.MiddleLayer);
             this.tafsili2 = new AccTafsili(this.FData.MiddleLayer);
