@@ -28,10 +28,10 @@ namespace BelmeTra
             this.M0pgPyRT38.Desc2FieldName = firstMoeenAccount.AccountDesc.GridFieldName;
 
             this.Wxlgag6wSb.MethodGetData = new SearchBox.OnMethodGetData(LoadSecondMoeenAccounts); 
-            this.Wxlgag6wSb.SetDataGrid = new SearchBox.OnSetDataGrid(RvxnNbtlL2.SetDataGrid1);
-            this.Wxlgag6wSb.KeyFieldName = RvxnNbtlL2.KeyFieldName; 
-            this.Wxlgag6wSb.Desc1FieldName = RvxnNbtlL2.AccountFullCode.GridFieldName;
-            this.Wxlgag6wSb.Desc2FieldName =RvxnNbtlL2.AccountDesc.GridFieldName;
+            this.Wxlgag6wSb.SetDataGrid = new SearchBox.OnSetDataGrid(secondMoeenAccount.SetDataGrid1);
+            this.Wxlgag6wSb.KeyFieldName = secondMoeenAccount.KeyFieldName; 
+            this.Wxlgag6wSb.Desc1FieldName = secondMoeenAccount.AccountFullCode.GridFieldName;
+            this.Wxlgag6wSb.Desc2FieldName =secondMoeenAccount.AccountDesc.GridFieldName;
 
             this.M0pgPyRT38.ShowDesc2 = true;
             this.Wxlgag6wSb.ShowDesc2 = true;

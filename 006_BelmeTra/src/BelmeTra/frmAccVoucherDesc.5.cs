@@ -44,7 +44,7 @@ namespace BelmeTra
 
         DataTable LoadSecondMoeenAccounts(string filter)
         {
-            return RvxnNbtlL2.MoeenShow(FData.SessionId, (TMethodInfo)null, _SerachBoxPlaceInfo);
+            return secondMoeenAccount.MoeenShow(FData.SessionId, (TMethodInfo)null, _SerachBoxPlaceInfo);
         }
 
 

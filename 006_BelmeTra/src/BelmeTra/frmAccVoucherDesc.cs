@@ -26,7 +26,7 @@ namespace BelmeTra
         private ComAccElement accElementClass;
         private ComBuySaleType buySaleTypeClass;
         private AccAccount firstMoeenAccount;
-        private AccAccount RvxnNbtlL2;
+        private AccAccount secondMoeenAccount;
         private AccTafsili tafsili1;
         private AccTafsili tafsili2;
         private AccTafsili tafsili3;
@@ -61,13 +61,13 @@ namespace BelmeTra
         {
             this.oT1WtcZtLm();
             // Each lookup gets its own instance on the same middle layer, so separate search boxes
-            // do not share state. For example, firstMoeenAccount and RvxnNbtlL2 are separate objects.
+            // do not share state. For example, firstMoeenAccount and secondMoeenAccount are separate objects.
             this.accVoucherDescClass = new ComAccVoucherDesc(this.FData.MiddleLayer);
             this.voucherTypeClass = new ComVoucherType(this.FData.MiddleLayer);
             this.accElementClass = new ComAccElement(this.FData.MiddleLayer);
             this.buySaleTypeClass = new ComBuySaleType(this.FData.MiddleLayer);
             this.firstMoeenAccount = new AccAccount(this.FData.MiddleLayer);
-            this.RvxnNbtlL2 = new AccAccount(this.FData.MiddleLayer);
+            this.secondMoeenAccount = new AccAccount(this.FData.MiddleLayer);
             this.tafsili1 = new AccTafsili(this.FData.MiddleLayer);
             this.tafsili2 = new AccTafsili(this.FData.MiddleLayer);
             this.tafsili3 = new AccTafsili(this.FData.MiddleLayer);
