@@ -21,11 +21,11 @@ namespace BelmeTra
             // The debit and credit boxes get their own lookup methods and grid layouts, but both
             // show the full account code as the first description and the account name as the
             // second.
-            this.M0pgPyRT38.MethodGetData = new SearchBox.OnMethodGetData(LoadFirstMoeenAccounts);
-            this.M0pgPyRT38.SetDataGrid = new SearchBox.OnSetDataGrid(firstMoeenAccount.SetDataGrid1);
-            this.M0pgPyRT38.KeyFieldName = firstMoeenAccount.KeyFieldName;
-            this.M0pgPyRT38.Desc1FieldName = firstMoeenAccount.AccountFullCode.GridFieldName;
-            this.M0pgPyRT38.Desc2FieldName = firstMoeenAccount.AccountDesc.GridFieldName;
+            this.firstMoeenSearchBox.MethodGetData = new SearchBox.OnMethodGetData(LoadFirstMoeenAccounts);
+            this.firstMoeenSearchBox.SetDataGrid = new SearchBox.OnSetDataGrid(firstMoeenAccount.SetDataGrid1);
+            this.firstMoeenSearchBox.KeyFieldName = firstMoeenAccount.KeyFieldName;
+            this.firstMoeenSearchBox.Desc1FieldName = firstMoeenAccount.AccountFullCode.GridFieldName;
+            this.firstMoeenSearchBox.Desc2FieldName = firstMoeenAccount.AccountDesc.GridFieldName;
 
             this.Wxlgag6wSb.MethodGetData = new SearchBox.OnMethodGetData(LoadSecondMoeenAccounts); 
             this.Wxlgag6wSb.SetDataGrid = new SearchBox.OnSetDataGrid(secondMoeenAccount.SetDataGrid1);
@@ -33,15 +33,15 @@ namespace BelmeTra
             this.Wxlgag6wSb.Desc1FieldName = secondMoeenAccount.AccountFullCode.GridFieldName;
             this.Wxlgag6wSb.Desc2FieldName =secondMoeenAccount.AccountDesc.GridFieldName;
 
-            this.M0pgPyRT38.ShowDesc2 = true;
+            this.firstMoeenSearchBox.ShowDesc2 = true;
             this.Wxlgag6wSb.ShowDesc2 = true;
             
 
             // Each detail level ties its id, code and description fields to one search box, with
             // "0" as the value for the empty case; debit and credit always use separate boxes.
-            FOperationClass.AddRealation(accVoucherDescClass.BedAccountId, M0pgPyRT38, "0"); 
-            FOperationClass.AddRealation(accVoucherDescClass.AccBedCode, M0pgPyRT38, "0"); 
-            FOperationClass.AddRealation(accVoucherDescClass.AccBedDesc, M0pgPyRT38, "0");
+            FOperationClass.AddRealation(accVoucherDescClass.BedAccountId, firstMoeenSearchBox, "0"); 
+            FOperationClass.AddRealation(accVoucherDescClass.AccBedCode, firstMoeenSearchBox, "0"); 
+            FOperationClass.AddRealation(accVoucherDescClass.AccBedDesc, firstMoeenSearchBox, "0");
 
             FOperationClass.AddRealation(accVoucherDescClass.BesAccountId, Wxlgag6wSb, "0"); 
             FOperationClass.AddRealation(accVoucherDescClass.AccBesCode, Wxlgag6wSb, "0");

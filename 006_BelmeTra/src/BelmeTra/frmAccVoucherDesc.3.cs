@@ -66,7 +66,7 @@ namespace BelmeTra
             _EnableObjects(isLeftReadOnly, isLeftRequired, isLeftStockReadOnly, isLeftStockRequired, isLeftObjectReadOnly, isLeftObjectRequired, isLeftObjectPersonnelReadOnly, isLeftObjectPersonnelRequired, bedtafsilisVisible, bestafsilisVisible);
             // Every detail search box gets the same second-description display and
             // first-description width on each call, whatever the tab.
-            M0pgPyRT38.ShowDesc2 = true;
+            firstMoeenSearchBox.ShowDesc2 = true;
             Wxlgag6wSb.ShowDesc2 = true;
             Misg680nk0.ShowDesc2 = true;
             tZ4gkxGQTo.ShowDesc2 = true;
@@ -77,7 +77,7 @@ namespace BelmeTra
             xEBgrp92Xk.ShowDesc2 = true;
             T6igKGY6Lh.ShowDesc2 = true;
 
-            M0pgPyRT38.Desc1With = 65;
+            firstMoeenSearchBox.Desc1With = 65;
             Wxlgag6wSb.Desc1With = 65;
             Misg680nk0.Desc1With = 65;
 
@@ -327,10 +327,10 @@ namespace BelmeTra
         {
             if ((sender as CustomControls.SearchBox) == Misg680nk0)
             {
-                // Boxes filtered by level take the M0pgPyRT38 account, and the others take
+                // Boxes filtered by level take the firstMoeenSearchBox account, and the others take
                 // Wxlgag6wSb. Level runs from 0 to 3 for each pair. Convert.ToInt32 of a null
                 // KeyValue gives 0.
-                SetTafsiliSearchBox(sender as CustomControls.SearchBox, this.tafsili1, 0, true, Convert.ToInt32(M0pgPyRT38.KeyValue));
+                SetTafsiliSearchBox(sender as CustomControls.SearchBox, this.tafsili1, 0, true, Convert.ToInt32(firstMoeenSearchBox.KeyValue));
             }
             else if ((sender as CustomControls.SearchBox) == tZ4gkxGQTo)
             {
@@ -338,7 +338,7 @@ namespace BelmeTra
             }
             else if ((sender as CustomControls.SearchBox) == uIngJ6r2lf)
             {
-                SetTafsiliSearchBox(sender as CustomControls.SearchBox, this.tafsili3, 1, true, Convert.ToInt32(M0pgPyRT38.KeyValue));
+                SetTafsiliSearchBox(sender as CustomControls.SearchBox, this.tafsili3, 1, true, Convert.ToInt32(firstMoeenSearchBox.KeyValue));
             }
             else if ((sender as CustomControls.SearchBox) == TBkgwutFEO)
             {
@@ -346,7 +346,7 @@ namespace BelmeTra
             }
             else if ((sender as CustomControls.SearchBox) == QwigsVNZGe)
             {
-                SetTafsiliSearchBox(sender as CustomControls.SearchBox, this.tafsili5, 2, true, Convert.ToInt32(M0pgPyRT38.KeyValue));
+                SetTafsiliSearchBox(sender as CustomControls.SearchBox, this.tafsili5, 2, true, Convert.ToInt32(firstMoeenSearchBox.KeyValue));
             }
             else if ((sender as CustomControls.SearchBox) == PnPg5OHSfd)
             {
@@ -354,7 +354,7 @@ namespace BelmeTra
             }
             else if ((sender as CustomControls.SearchBox) == xEBgrp92Xk)
             {
-                SetTafsiliSearchBox(sender as CustomControls.SearchBox, this.tafsili7, 3, true, Convert.ToInt32(M0pgPyRT38.KeyValue));
+                SetTafsiliSearchBox(sender as CustomControls.SearchBox, this.tafsili7, 3, true, Convert.ToInt32(firstMoeenSearchBox.KeyValue));
             }
             else if ((sender as CustomControls.SearchBox) == T6igKGY6Lh)
             {
@@ -439,7 +439,7 @@ namespace BelmeTra
             {
                 // The same account and level pairing as OnSearchBoxLoad, applied to the
                 // detail-type boxes.
-                SetTafsiliTypeSearchBox(sender as CustomControls.SearchBox, this.tafsiliType1, 0, true, Convert.ToInt32(M0pgPyRT38.KeyValue));
+                SetTafsiliTypeSearchBox(sender as CustomControls.SearchBox, this.tafsiliType1, 0, true, Convert.ToInt32(firstMoeenSearchBox.KeyValue));
             }
             else if ((sender as CustomControls.SearchBox) == WHQgLo5OIR)
             {
@@ -447,7 +447,7 @@ namespace BelmeTra
             }
             else if ((sender as CustomControls.SearchBox) == R7ygm6iLBc)
             {
-                SetTafsiliTypeSearchBox(sender as CustomControls.SearchBox, this.tafsiliType3, 1, true, Convert.ToInt32(M0pgPyRT38.KeyValue));
+                SetTafsiliTypeSearchBox(sender as CustomControls.SearchBox, this.tafsiliType3, 1, true, Convert.ToInt32(firstMoeenSearchBox.KeyValue));
             }
             else if ((sender as CustomControls.SearchBox) == wGrnzoUeyd)
             {
@@ -455,7 +455,7 @@ namespace BelmeTra
             }
             else if ((sender as CustomControls.SearchBox) == OXgggeBJQc)
             {
-                SetTafsiliTypeSearchBox(sender as CustomControls.SearchBox, this.tafsiliType5, 2, true, Convert.ToInt32(M0pgPyRT38.KeyValue));
+                SetTafsiliTypeSearchBox(sender as CustomControls.SearchBox, this.tafsiliType5, 2, true, Convert.ToInt32(firstMoeenSearchBox.KeyValue));
             }
             else if ((sender as CustomControls.SearchBox) == Bq1ncdENDu)
             {
@@ -463,7 +463,7 @@ namespace BelmeTra
             }
             else if ((sender as CustomControls.SearchBox) == oLrgnZjBXd)
             {
-                SetTafsiliTypeSearchBox(sender as CustomControls.SearchBox, this.tafsiliType7, 3, true, Convert.ToInt32(M0pgPyRT38.KeyValue));
+                SetTafsiliTypeSearchBox(sender as CustomControls.SearchBox, this.tafsiliType7, 3, true, Convert.ToInt32(firstMoeenSearchBox.KeyValue));
             }
             else if ((sender as CustomControls.SearchBox) == P4WnMfSfXL)
             {

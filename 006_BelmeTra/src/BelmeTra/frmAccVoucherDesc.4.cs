@@ -175,13 +175,13 @@ namespace BelmeTra
         private void ProcForRDebit()
         {
             // When xwRnZQjAqF is checked, every value on the Wxlgag6wSb side is copied into the
-            // matching M0pgPyRT38 side field before the source is cleared. Reading the source
+            // matching firstMoeenSearchBox side field before the source is cleared. Reading the source
             // after ClearAllField would copy empty values.
             if (xwRnZQjAqF.Checked)
             {
-                M0pgPyRT38.KeyValue = Wxlgag6wSb.KeyValue;
-                M0pgPyRT38.Desc1Value = Wxlgag6wSb.Desc1Value;
-                M0pgPyRT38.Desc2Value = Wxlgag6wSb.Desc2Value;
+                firstMoeenSearchBox.KeyValue = Wxlgag6wSb.KeyValue;
+                firstMoeenSearchBox.Desc1Value = Wxlgag6wSb.Desc1Value;
+                firstMoeenSearchBox.Desc2Value = Wxlgag6wSb.Desc2Value;
                 Wxlgag6wSb.ClearAllField();
 
                 Misg680nk0.KeyValue = tZ4gkxGQTo.KeyValue;
@@ -236,10 +236,10 @@ namespace BelmeTra
             }
             else if (CNcndnmFG7.Checked)
             {
-                Wxlgag6wSb.KeyValue = M0pgPyRT38.KeyValue;
-                Wxlgag6wSb.Desc1Value = M0pgPyRT38.Desc1Value;
-                Wxlgag6wSb.Desc2Value = M0pgPyRT38.Desc2Value;
-                M0pgPyRT38.ClearAllField();
+                Wxlgag6wSb.KeyValue = firstMoeenSearchBox.KeyValue;
+                Wxlgag6wSb.Desc1Value = firstMoeenSearchBox.Desc1Value;
+                Wxlgag6wSb.Desc2Value = firstMoeenSearchBox.Desc2Value;
+                firstMoeenSearchBox.ClearAllField();
 
                 tZ4gkxGQTo.KeyValue = Misg680nk0.KeyValue;
                 tZ4gkxGQTo.Desc1Value = Misg680nk0.Desc1Value;
@@ -480,7 +480,7 @@ namespace BelmeTra
         /// </summary>
         private void cb_EntireTafsil_CheckedChanged(object sender, EventArgs e)
         {
-            M0pgPyRT38.Enabled = !TISgTRW9GO.Checked;
+            firstMoeenSearchBox.Enabled = !TISgTRW9GO.Checked;
             Misg680nk0.Enabled = !TISgTRW9GO.Checked;
             uIngJ6r2lf.Enabled = !TISgTRW9GO.Checked;
             QwigsVNZGe.Enabled = !TISgTRW9GO.Checked;

@@ -78,11 +78,11 @@ namespace BelmeTra
             fZrg4B9ZWu = Check("fZrg4B9ZWu");
             TISgTRW9GO.CheckedChanged += cb_EntireTafsil_CheckedChanged;
             fZrg4B9ZWu.CheckedChanged += cb_EntireTafsilSecond_CheckedChanged;
-            M0pgPyRT38 = Box("M0pgPyRT38");
+            firstMoeenSearchBox = Box("firstMoeenSearchBox");
             debitDescEdit = new CustomEdit { Name = "debitDescEdit" };
             Wxlgag6wSb = Box("Wxlgag6wSb");
             creditDescEdit = new CustomEdit { Name = "creditDescEdit" };
-            debitGroupBox = Group("debitGroupBox", M0pgPyRT38, debitDescEdit);
+            debitGroupBox = Group("debitGroupBox", firstMoeenSearchBox, debitDescEdit);
             creditGroupBox = Group("creditGroupBox", Wxlgag6wSb, creditDescEdit);
             accountsGroupBox = Group("accountsGroupBox", debitGroupBox, creditGroupBox);
             Misg680nk0 = Box("Misg680nk0");

@@ -291,7 +291,7 @@ namespace BelmeTra
         private SearchBox Wxlgag6wSb;
         private CustomEdit creditDescEdit;
         private UIGroupBox debitGroupBox;
-        private SearchBox M0pgPyRT38;
+        private SearchBox firstMoeenSearchBox;
         private CustomEdit debitDescEdit;
         private UIGroupBox optionsGroupBox;
         private UIGroupBox firstPlaceGroupBox;
