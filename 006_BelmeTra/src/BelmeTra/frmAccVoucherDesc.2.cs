@@ -27,14 +27,14 @@ namespace BelmeTra
             this.firstMoeenSearchBox.Desc1FieldName = firstMoeenAccount.AccountFullCode.GridFieldName;
             this.firstMoeenSearchBox.Desc2FieldName = firstMoeenAccount.AccountDesc.GridFieldName;
 
-            this.Wxlgag6wSb.MethodGetData = new SearchBox.OnMethodGetData(LoadSecondMoeenAccounts); 
-            this.Wxlgag6wSb.SetDataGrid = new SearchBox.OnSetDataGrid(secondMoeenAccount.SetDataGrid1);
-            this.Wxlgag6wSb.KeyFieldName = secondMoeenAccount.KeyFieldName; 
-            this.Wxlgag6wSb.Desc1FieldName = secondMoeenAccount.AccountFullCode.GridFieldName;
-            this.Wxlgag6wSb.Desc2FieldName =secondMoeenAccount.AccountDesc.GridFieldName;
+            this.secondMoeenSearchBox.MethodGetData = new SearchBox.OnMethodGetData(LoadSecondMoeenAccounts); 
+            this.secondMoeenSearchBox.SetDataGrid = new SearchBox.OnSetDataGrid(secondMoeenAccount.SetDataGrid1);
+            this.secondMoeenSearchBox.KeyFieldName = secondMoeenAccount.KeyFieldName; 
+            this.secondMoeenSearchBox.Desc1FieldName = secondMoeenAccount.AccountFullCode.GridFieldName;
+            this.secondMoeenSearchBox.Desc2FieldName =secondMoeenAccount.AccountDesc.GridFieldName;
 
             this.firstMoeenSearchBox.ShowDesc2 = true;
-            this.Wxlgag6wSb.ShowDesc2 = true;
+            this.secondMoeenSearchBox.ShowDesc2 = true;
             
 
             // Each detail level ties its id, code and description fields to one search box, with
@@ -43,9 +43,9 @@ namespace BelmeTra
             FOperationClass.AddRealation(accVoucherDescClass.AccBedCode, firstMoeenSearchBox, "0"); 
             FOperationClass.AddRealation(accVoucherDescClass.AccBedDesc, firstMoeenSearchBox, "0");
 
-            FOperationClass.AddRealation(accVoucherDescClass.BesAccountId, Wxlgag6wSb, "0"); 
-            FOperationClass.AddRealation(accVoucherDescClass.AccBesCode, Wxlgag6wSb, "0");
-            FOperationClass.AddRealation(accVoucherDescClass.AccBesDesc, Wxlgag6wSb, "0");
+            FOperationClass.AddRealation(accVoucherDescClass.BesAccountId, secondMoeenSearchBox, "0"); 
+            FOperationClass.AddRealation(accVoucherDescClass.AccBesCode, secondMoeenSearchBox, "0");
+            FOperationClass.AddRealation(accVoucherDescClass.AccBesDesc, secondMoeenSearchBox, "0");
 
             this.Misg680nk0.ShowDesc2 = true;
             this.tZ4gkxGQTo.ShowDesc2 = true;

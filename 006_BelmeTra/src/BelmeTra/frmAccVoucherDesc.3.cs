@@ -67,7 +67,7 @@ namespace BelmeTra
             // Every detail search box gets the same second-description display and
             // first-description width on each call, whatever the tab.
             firstMoeenSearchBox.ShowDesc2 = true;
-            Wxlgag6wSb.ShowDesc2 = true;
+            secondMoeenSearchBox.ShowDesc2 = true;
             Misg680nk0.ShowDesc2 = true;
             tZ4gkxGQTo.ShowDesc2 = true;
             uIngJ6r2lf.ShowDesc2 = true;
@@ -78,7 +78,7 @@ namespace BelmeTra
             T6igKGY6Lh.ShowDesc2 = true;
 
             firstMoeenSearchBox.Desc1With = 65;
-            Wxlgag6wSb.Desc1With = 65;
+            secondMoeenSearchBox.Desc1With = 65;
             Misg680nk0.Desc1With = 65;
 
             tZ4gkxGQTo.Desc1With = 65;
@@ -328,13 +328,13 @@ namespace BelmeTra
             if ((sender as CustomControls.SearchBox) == Misg680nk0)
             {
                 // Boxes filtered by level take the firstMoeenSearchBox account, and the others take
-                // Wxlgag6wSb. Level runs from 0 to 3 for each pair. Convert.ToInt32 of a null
+                // secondMoeenSearchBox. Level runs from 0 to 3 for each pair. Convert.ToInt32 of a null
                 // KeyValue gives 0.
                 SetTafsiliSearchBox(sender as CustomControls.SearchBox, this.tafsili1, 0, true, Convert.ToInt32(firstMoeenSearchBox.KeyValue));
             }
             else if ((sender as CustomControls.SearchBox) == tZ4gkxGQTo)
             {
-                SetTafsiliSearchBox(sender as CustomControls.SearchBox, this.tafsili2, 0, false, Convert.ToInt32(Wxlgag6wSb.KeyValue));
+                SetTafsiliSearchBox(sender as CustomControls.SearchBox, this.tafsili2, 0, false, Convert.ToInt32(secondMoeenSearchBox.KeyValue));
             }
             else if ((sender as CustomControls.SearchBox) == uIngJ6r2lf)
             {
@@ -342,7 +342,7 @@ namespace BelmeTra
             }
             else if ((sender as CustomControls.SearchBox) == TBkgwutFEO)
             {
-                SetTafsiliSearchBox(sender as CustomControls.SearchBox, this.tafsili4, 1, false, Convert.ToInt32(Wxlgag6wSb.KeyValue));
+                SetTafsiliSearchBox(sender as CustomControls.SearchBox, this.tafsili4, 1, false, Convert.ToInt32(secondMoeenSearchBox.KeyValue));
             }
             else if ((sender as CustomControls.SearchBox) == QwigsVNZGe)
             {
@@ -350,7 +350,7 @@ namespace BelmeTra
             }
             else if ((sender as CustomControls.SearchBox) == PnPg5OHSfd)
             {
-                SetTafsiliSearchBox(sender as CustomControls.SearchBox, this.tafsili6, 2, false, Convert.ToInt32(Wxlgag6wSb.KeyValue));
+                SetTafsiliSearchBox(sender as CustomControls.SearchBox, this.tafsili6, 2, false, Convert.ToInt32(secondMoeenSearchBox.KeyValue));
             }
             else if ((sender as CustomControls.SearchBox) == xEBgrp92Xk)
             {
@@ -358,7 +358,7 @@ namespace BelmeTra
             }
             else if ((sender as CustomControls.SearchBox) == T6igKGY6Lh)
             {
-                SetTafsiliSearchBox(sender as CustomControls.SearchBox, this.tafsili8, 3, false, Convert.ToInt32(Wxlgag6wSb.KeyValue));
+                SetTafsiliSearchBox(sender as CustomControls.SearchBox, this.tafsili8, 3, false, Convert.ToInt32(secondMoeenSearchBox.KeyValue));
             }
 
         }
@@ -443,7 +443,7 @@ namespace BelmeTra
             }
             else if ((sender as CustomControls.SearchBox) == WHQgLo5OIR)
             {
-                SetTafsiliTypeSearchBox(sender as CustomControls.SearchBox, this.tafsiliType2, 0, false, Convert.ToInt32(Wxlgag6wSb.KeyValue));
+                SetTafsiliTypeSearchBox(sender as CustomControls.SearchBox, this.tafsiliType2, 0, false, Convert.ToInt32(secondMoeenSearchBox.KeyValue));
             }
             else if ((sender as CustomControls.SearchBox) == R7ygm6iLBc)
             {
@@ -451,7 +451,7 @@ namespace BelmeTra
             }
             else if ((sender as CustomControls.SearchBox) == wGrnzoUeyd)
             {
-                SetTafsiliTypeSearchBox(sender as CustomControls.SearchBox, this.tafsiliType4, 1, false, Convert.ToInt32(Wxlgag6wSb.KeyValue));
+                SetTafsiliTypeSearchBox(sender as CustomControls.SearchBox, this.tafsiliType4, 1, false, Convert.ToInt32(secondMoeenSearchBox.KeyValue));
             }
             else if ((sender as CustomControls.SearchBox) == OXgggeBJQc)
             {
@@ -459,7 +459,7 @@ namespace BelmeTra
             }
             else if ((sender as CustomControls.SearchBox) == Bq1ncdENDu)
             {
-                SetTafsiliTypeSearchBox(sender as CustomControls.SearchBox, this.tafsiliType6, 2, false, Convert.ToInt32(Wxlgag6wSb.KeyValue));
+                SetTafsiliTypeSearchBox(sender as CustomControls.SearchBox, this.tafsiliType6, 2, false, Convert.ToInt32(secondMoeenSearchBox.KeyValue));
             }
             else if ((sender as CustomControls.SearchBox) == oLrgnZjBXd)
             {
@@ -467,7 +467,7 @@ namespace BelmeTra
             }
             else if ((sender as CustomControls.SearchBox) == P4WnMfSfXL)
             {
-                SetTafsiliTypeSearchBox(sender as CustomControls.SearchBox, this.tafsiliType8, 3, false, Convert.ToInt32(Wxlgag6wSb.KeyValue));
+                SetTafsiliTypeSearchBox(sender as CustomControls.SearchBox, this.tafsiliType8, 3, false, Convert.ToInt32(secondMoeenSearchBox.KeyValue));
             }
         }
     }

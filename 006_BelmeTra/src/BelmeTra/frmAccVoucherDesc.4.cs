@@ -174,15 +174,15 @@ namespace BelmeTra
         /// </summary>
         private void ProcForRDebit()
         {
-            // When xwRnZQjAqF is checked, every value on the Wxlgag6wSb side is copied into the
+            // When xwRnZQjAqF is checked, every value on the secondMoeenSearchBox side is copied into the
             // matching firstMoeenSearchBox side field before the source is cleared. Reading the source
             // after ClearAllField would copy empty values.
             if (xwRnZQjAqF.Checked)
             {
-                firstMoeenSearchBox.KeyValue = Wxlgag6wSb.KeyValue;
-                firstMoeenSearchBox.Desc1Value = Wxlgag6wSb.Desc1Value;
-                firstMoeenSearchBox.Desc2Value = Wxlgag6wSb.Desc2Value;
-                Wxlgag6wSb.ClearAllField();
+                firstMoeenSearchBox.KeyValue = secondMoeenSearchBox.KeyValue;
+                firstMoeenSearchBox.Desc1Value = secondMoeenSearchBox.Desc1Value;
+                firstMoeenSearchBox.Desc2Value = secondMoeenSearchBox.Desc2Value;
+                secondMoeenSearchBox.ClearAllField();
 
                 Misg680nk0.KeyValue = tZ4gkxGQTo.KeyValue;
                 Misg680nk0.Desc1Value = tZ4gkxGQTo.Desc1Value;
@@ -236,9 +236,9 @@ namespace BelmeTra
             }
             else if (CNcndnmFG7.Checked)
             {
-                Wxlgag6wSb.KeyValue = firstMoeenSearchBox.KeyValue;
-                Wxlgag6wSb.Desc1Value = firstMoeenSearchBox.Desc1Value;
-                Wxlgag6wSb.Desc2Value = firstMoeenSearchBox.Desc2Value;
+                secondMoeenSearchBox.KeyValue = firstMoeenSearchBox.KeyValue;
+                secondMoeenSearchBox.Desc1Value = firstMoeenSearchBox.Desc1Value;
+                secondMoeenSearchBox.Desc2Value = firstMoeenSearchBox.Desc2Value;
                 firstMoeenSearchBox.ClearAllField();
 
                 tZ4gkxGQTo.KeyValue = Misg680nk0.KeyValue;
@@ -495,7 +495,7 @@ namespace BelmeTra
         /// </summary>
         private void cb_EntireTafsilSecond_CheckedChanged(object sender, EventArgs e)
         {
-            Wxlgag6wSb.Enabled = !fZrg4B9ZWu.Checked;
+            secondMoeenSearchBox.Enabled = !fZrg4B9ZWu.Checked;
             tZ4gkxGQTo.Enabled = !fZrg4B9ZWu.Checked;
             TBkgwutFEO.Enabled = !fZrg4B9ZWu.Checked;
             PnPg5OHSfd.Enabled = !fZrg4B9ZWu.Checked;

@@ -80,10 +80,10 @@ namespace BelmeTra
             fZrg4B9ZWu.CheckedChanged += cb_EntireTafsilSecond_CheckedChanged;
             firstMoeenSearchBox = Box("firstMoeenSearchBox");
             debitDescEdit = new CustomEdit { Name = "debitDescEdit" };
-            Wxlgag6wSb = Box("Wxlgag6wSb");
+            secondMoeenSearchBox = Box("secondMoeenSearchBox");
             creditDescEdit = new CustomEdit { Name = "creditDescEdit" };
             debitGroupBox = Group("debitGroupBox", firstMoeenSearchBox, debitDescEdit);
-            creditGroupBox = Group("creditGroupBox", Wxlgag6wSb, creditDescEdit);
+            creditGroupBox = Group("creditGroupBox", secondMoeenSearchBox, creditDescEdit);
             accountsGroupBox = Group("accountsGroupBox", debitGroupBox, creditGroupBox);
             Misg680nk0 = Box("Misg680nk0");
             iV0gVdaybE = Box("iV0gVdaybE");

@@ -288,7 +288,7 @@ namespace BelmeTra
         private CustomRadioButton CNcndnmFG7;
         private UIGroupBox accountsGroupBox;
         private UIGroupBox creditGroupBox;
-        private SearchBox Wxlgag6wSb;
+        private SearchBox secondMoeenSearchBox;
         private CustomEdit creditDescEdit;
         private UIGroupBox debitGroupBox;
         private SearchBox firstMoeenSearchBox;
