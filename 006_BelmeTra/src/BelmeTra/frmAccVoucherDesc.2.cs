@@ -127,9 +127,9 @@ namespace BelmeTra
 
             // The label text depends on which tab is open when the data is shown; with any other
             // tab selected the label keeps whatever text it already had.
-            if (iPQni7GhYa.SelectedTab == BIwnbymboa)
+            if (systemTab.SelectedTab == BIwnbymboa)
                 buySaleTypeSearchBox.LabelText = ""; 
-            else if (iPQni7GhYa.SelectedTab == UECnFaddg8)
+            else if (systemTab.SelectedTab == UECnFaddg8)
                 buySaleTypeSearchBox.LabelText = "";
         }
 
@@ -147,7 +147,7 @@ namespace BelmeTra
             // grid must always supply this column.
             FVoucherTypeId = Convert.ToInt32(e.SelectRow.Rows[0][voucherTypeClass.VoucherTypeID.GridFieldName]);
 
-            if (iPQni7GhYa.SelectedTab == UECnFaddg8)
+            if (systemTab.SelectedTab == UECnFaddg8)
             {
                 // The common-type box replaces dAkgG95XOT only for keys 800 and 801; an empty key
                 // becomes 0 and shows dAkgG95XOT instead, so the two controls are never visible
@@ -162,7 +162,7 @@ namespace BelmeTra
 
             // On this tab both the common-type box and dAkgG95XOT stay hidden whatever the key,
             // and only the cost-centre flags are updated.
-            if (iPQni7GhYa.SelectedTab == hoFg2GbWHV)
+            if (systemTab.SelectedTab == hoFg2GbWHV)
             {
                 buySaleTypeSearchBox.Visible = false;
                 dAkgG95XOT.Visible = false;

@@ -29,7 +29,7 @@ namespace BelmeTra
             LZlgSo0rVC.Visible
                 = FDwnv0Q64Q.Visible
                 = true;
-            if (iPQni7GhYa.SelectedTab == FIjnIMQbvv 
+            if (systemTab.SelectedTab == FIjnIMQbvv 
                 && dr[accVoucherDescClass.IsSalaryElementBed.GridFieldName] != DBNull.Value)
             {
                 // On the FIjnIMQbvv tab the flag makes the two pairs exclusive: true shows only
@@ -89,7 +89,7 @@ namespace BelmeTra
             xEBgrp92Xk.Desc1With = 65;
             T6igKGY6Lh.Desc1With = 65;
 
-            if (iPQni7GhYa.SelectedTab == FIjnIMQbvv)
+            if (systemTab.SelectedTab == FIjnIMQbvv)
             {
                 if (dr[accVoucherDescClass.IsSalaryElementBed.GridFieldName] != DBNull.Value
                 && Convert.ToBoolean(dr[accVoucherDescClass.IsSalaryElementBed.GridFieldName]))
@@ -123,7 +123,7 @@ namespace BelmeTra
                     xwRnZQjAqF.CheckedChanged += new System.EventHandler(CNcndnmFG7_CheckedChanged);
                 }
             }
-            else if (iPQni7GhYa.SelectedTab == UECnFaddg8)
+            else if (systemTab.SelectedTab == UECnFaddg8)
             {
                 // On the UECnFaddg8 tab exactly one of the two stock pickers is shown. buySaleTypeSearchBox
                 // is shown only for voucher types 800 and 801, and dAkgG95XOT for any other type,
@@ -133,7 +133,7 @@ namespace BelmeTra
                 TISgTRW9GO.Enabled = dr["SendStockEnabled"].ToBoolDBNULL(false);
                 fZrg4B9ZWu.Enabled = dr["StockIsDefaultEnabled"].ToBoolDBNULL(false);
             }
-            else if (iPQni7GhYa.SelectedTab == hoFg2GbWHV)
+            else if (systemTab.SelectedTab == hoFg2GbWHV)
             {
                 // On the hoFg2GbWHV tab both pickers are hidden, and enabling comes from the Dec*
                 // columns instead of the Send/Stock columns.
@@ -223,7 +223,7 @@ namespace BelmeTra
             }
             // This is a plain if rather than part of the chain below. When hoFg2GbWHV is active,
             // this block is skipped and the next one fills the ids.
-            if (iPQni7GhYa.SelectedTab == UECnFaddg8)
+            if (systemTab.SelectedTab == UECnFaddg8)
             {
 
                 foreach (System.Data.DataRow row in table.Rows)
@@ -233,7 +233,7 @@ namespace BelmeTra
                 }
                 dAkgG95XOT.KeyValue = ids.ToArray();
             }
-            if (iPQni7GhYa.SelectedTab == hoFg2GbWHV)
+            if (systemTab.SelectedTab == hoFg2GbWHV)
             {
 
                 foreach (System.Data.DataRow row in table.Rows)
@@ -242,7 +242,7 @@ namespace BelmeTra
                 }
                 dAkgG95XOT.KeyValue = ids.ToArray();
             }
-            else if (iPQni7GhYa.SelectedTab == FIjnIMQbvv)
+            else if (systemTab.SelectedTab == FIjnIMQbvv)
             {
                 foreach (System.Data.DataRow row in table.Rows)
                 {

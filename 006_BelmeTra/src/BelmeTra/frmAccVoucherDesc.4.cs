@@ -32,49 +32,49 @@ namespace BelmeTra
         private void TabVoucher_SelectedTabChanged(object sender, TabEventArgs e)
         {
             UITab myTab = WFHnfd3Hdf;
-            myTab.SelectedIndex = iPQni7GhYa.SelectedIndex;
+            myTab.SelectedIndex = systemTab.SelectedIndex;
             SxIn9lPL2p.Visible = true;
             WOQgpSv39V.Visible = aGVgxs4www.Visible = false;
             // The whole-account options apply only to the UECnFaddg8 and hoFg2GbWHV tabs, so on
             // other tabs they are hidden. Their checked state stays as it is.
-            TISgTRW9GO.Visible = fZrg4B9ZWu.Visible = (iPQni7GhYa.SelectedTab == UECnFaddg8)
-                || (iPQni7GhYa.SelectedTab == hoFg2GbWHV);
-            buySaleTypeSearchBox.Visible = (iPQni7GhYa.SelectedTab == BIwnbymboa)
-                || (iPQni7GhYa.SelectedTab == UECnFaddg8);
-            if (iPQni7GhYa.SelectedTab == h4VnDOq0A4)
+            TISgTRW9GO.Visible = fZrg4B9ZWu.Visible = (systemTab.SelectedTab == UECnFaddg8)
+                || (systemTab.SelectedTab == hoFg2GbWHV);
+            buySaleTypeSearchBox.Visible = (systemTab.SelectedTab == BIwnbymboa)
+                || (systemTab.SelectedTab == UECnFaddg8);
+            if (systemTab.SelectedTab == h4VnDOq0A4)
             {
                 voucherTypeSearchBox.Parent = NvUn2VDlET;
                 SxIn9lPL2p.Visible = false;
                 WOQgpSv39V.Visible = aGVgxs4www.Visible = false;
             }
-            else if (iPQni7GhYa.SelectedTab == BIwnbymboa)
+            else if (systemTab.SelectedTab == BIwnbymboa)
             {
                 voucherTypeSearchBox.Parent = AmHn0OG2qR;
                 buySaleTypeSearchBox.Parent = AmHn0OG2qR;
                 buySaleTypeSearchBox.LabelText = "BuySaleType";
                 WOQgpSv39V.Visible = aGVgxs4www.Visible = true;
             }
-            else if (iPQni7GhYa.SelectedTab == UECnFaddg8)
+            else if (systemTab.SelectedTab == UECnFaddg8)
             {
                 voucherTypeSearchBox.Parent = mW6nAuPF5s;
                 WOQgpSv39V.Visible = aGVgxs4www.Visible = true;
                 buySaleTypeSearchBox.Parent = mW6nAuPF5s;
                 buySaleTypeSearchBox.LabelText = "SupplierType";
             }
-            else if (iPQni7GhYa.SelectedTab == hoFg2GbWHV)
+            else if (systemTab.SelectedTab == hoFg2GbWHV)
             {
                 voucherTypeSearchBox.Parent = VlJgfqyZYb;
                 WOQgpSv39V.Visible = aGVgxs4www.Visible = true;
                 buySaleTypeSearchBox.Parent = VlJgfqyZYb;
                 buySaleTypeSearchBox.LabelText = "CustomerType";
             }
-            else if (iPQni7GhYa.SelectedTab == Wwpn8PSmiJ)
+            else if (systemTab.SelectedTab == Wwpn8PSmiJ)
             {
                 voucherTypeSearchBox.Parent = qRQnE4NWwh;
                 SxIn9lPL2p.Visible = false;
                 WOQgpSv39V.Visible = aGVgxs4www.Visible = false;
             }
-            else if (iPQni7GhYa.SelectedTab == FIjnIMQbvv)
+            else if (systemTab.SelectedTab == FIjnIMQbvv)
             {
                 voucherTypeSearchBox.Parent = aRDnqPjbdS;
                 WOQgpSv39V.Visible = aGVgxs4www.Visible = false;
@@ -100,14 +100,14 @@ namespace BelmeTra
         {
 
             BaseOperationClass.TBaseOperation.TMethodInfo mi = new BaseOperationClass.TBaseOperation.TMethodInfo(FData.MiddleLayer);
-            if (iPQni7GhYa.SelectedTab == BIwnbymboa)
+            if (systemTab.SelectedTab == BIwnbymboa)
             {
                 mi.Filters.AddManualFilters(
                 Comfdrowssi.FormFunctionName,
                 BaseOperationClass.TBaseOperation.PredefinedOperationType.BasicSimple,
                 Types.FilterInfo.eOperationType.Is);
             }
-            else if (iPQni7GhYa.SelectedTab == UECnFaddg8)
+            else if (systemTab.SelectedTab == UECnFaddg8)
             {
                 mi.Filters.AddManualFilters(
                     Comfdrowssi.FormFunctionName,
@@ -361,12 +361,12 @@ namespace BelmeTra
         /// </summary>
         protected override int DoInsert(long SessionId)
         {
-            if ((iPQni7GhYa.SelectedTab == FIjnIMQbvv)
+            if ((systemTab.SelectedTab == FIjnIMQbvv)
                 && (xwRnZQjAqF.Checked == true))
             {
                 accVoucherDescClass.IsSalaryElementBed.Value = true;
             }
-            else if ((iPQni7GhYa.SelectedTab == FIjnIMQbvv)
+            else if ((systemTab.SelectedTab == FIjnIMQbvv)
                 && (xwRnZQjAqF.Checked == false))
             {
                 accVoucherDescClass.IsSalaryElementBed.Value = false;
@@ -428,12 +428,12 @@ namespace BelmeTra
         /// </summary>
         protected override bool DoUpdate(long SessionId)
         {
-            if ((iPQni7GhYa.SelectedTab == FIjnIMQbvv)
+            if ((systemTab.SelectedTab == FIjnIMQbvv)
                 && (xwRnZQjAqF.Checked == true))
             {
                 accVoucherDescClass.IsSalaryElementBed.Value = true;
             }
-            else if ((iPQni7GhYa.SelectedTab == FIjnIMQbvv)
+            else if ((systemTab.SelectedTab == FIjnIMQbvv)
                 && (xwRnZQjAqF.Checked == false))
             {
                 accVoucherDescClass.IsSalaryElementBed.Value = false;

@@ -58,11 +58,11 @@ namespace BelmeTra
         {
             // A non-numeric KeyValue is read as 0, which matches no exception, so the Tag is used.
             // A Tag that is not an integer makes Convert.ToInt32 throw.
-            return accElementClass.ShowForVoucherType(FData.SessionId, ((iPQni7GhYa.SelectedTab == FIjnIMQbvv) ? -1 : FVoucherTypeId), ((iPQni7GhYa.SelectedTab == UECnFaddg8 && CustomExtensions.ExistIN(CustomExtensions.ToInt(voucherTypeSearchBox.KeyValue, 0), 800, 801))
+            return accElementClass.ShowForVoucherType(FData.SessionId, ((systemTab.SelectedTab == FIjnIMQbvv) ? -1 : FVoucherTypeId), ((systemTab.SelectedTab == UECnFaddg8 && CustomExtensions.ExistIN(CustomExtensions.ToInt(voucherTypeSearchBox.KeyValue, 0), 800, 801))
                         ? (int)ComAccElementPropType.DETAIL
-                        : ((iPQni7GhYa.SelectedTab == hoFg2GbWHV && CustomExtensions.ExistIN(CustomExtensions.ToInt(voucherTypeSearchBox.KeyValue, 0), 530008, 530004))
+                        : ((systemTab.SelectedTab == hoFg2GbWHV && CustomExtensions.ExistIN(CustomExtensions.ToInt(voucherTypeSearchBox.KeyValue, 0), 530008, 530004))
                             ? (int)ComAccElementPropType.QUESTION
-                            : Convert.ToInt32(iPQni7GhYa.SelectedTab.Tag))), _SerachBoxPlaceInfo);
+                            : Convert.ToInt32(systemTab.SelectedTab.Tag))), _SerachBoxPlaceInfo);
         }
 
         /// <summary>

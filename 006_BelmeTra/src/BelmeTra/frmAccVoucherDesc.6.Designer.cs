@@ -34,7 +34,7 @@ namespace BelmeTra
         {
             OlXnliLIhm = new System.ComponentModel.Container();
             QLwnpDArmH = new AccAccount(FData == null ? null : FData.MiddleLayer);
-            iPQni7GhYa = new UITab { Name = "iPQni7GhYa", Dock = DockStyle.Top, Height = 24 };
+            systemTab = new UITab { Name = "systemTab", Dock = DockStyle.Top, Height = 24 };
             debitTabPage = Page("debitTabPage", 3);
             stuffTabPage = Page("stuffTabPage", 2);
             BIwnbymboa = Page("BIwnbymboa", 1);
@@ -46,7 +46,7 @@ namespace BelmeTra
             hoFg2GbWHV = Page("hoFg2GbWHV", 7);
             h4VnDOq0A4 = Page("h4VnDOq0A4", 0);
             Wwpn8PSmiJ = Page("Wwpn8PSmiJ", 0);
-            iPQni7GhYa.TabPages.AddRange(new UITabPage[] { debitTabPage, stuffTabPage, BIwnbymboa, stockOutputTabPage, stockRequestTabPage, otherTabPage, FIjnIMQbvv, UECnFaddg8, hoFg2GbWHV, h4VnDOq0A4, Wwpn8PSmiJ });
+            systemTab.TabPages.AddRange(new UITabPage[] { debitTabPage, stuffTabPage, BIwnbymboa, stockOutputTabPage, stockRequestTabPage, otherTabPage, FIjnIMQbvv, UECnFaddg8, hoFg2GbWHV, h4VnDOq0A4, Wwpn8PSmiJ });
             WFHnfd3Hdf = new UITab { Name = "WFHnfd3Hdf" };
             mainTabPage1 = Page("mainTabPage1", 0);
             mainTabPage2 = Page("mainTabPage2", 0);
@@ -131,7 +131,7 @@ namespace BelmeTra
             Stack(mainTabPage1);
             WFHnfd3Hdf.Dock = DockStyle.Fill;
             pnlBaseControl.Controls.Add(WFHnfd3Hdf);
-            pnlBaseMain.Controls.Add(iPQni7GhYa);
+            pnlBaseMain.Controls.Add(systemTab);
         }
 
         /// <summary>The other designer piece's lookups (InitializeComponent, which builds them, is not called): a choice counts as an edit; their lists are not set when they show.</summary>

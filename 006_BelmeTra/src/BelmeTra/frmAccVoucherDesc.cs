@@ -145,7 +145,7 @@ namespace BelmeTra
             this.WFHnfd3Hdf.ShowTabs = false;
             // Changing the system tab goes through this handler. Loading itself depends on the
             // currently selected system tab.
-            this.iPQni7GhYa.SelectedTabChanged += new TabEventHandler(this.TabVoucher_SelectedTabChanged);
+            this.systemTab.SelectedTabChanged += new TabEventHandler(this.TabVoucher_SelectedTabChanged);
             this.FOnOpenMainSp += new TOnOpenMainSp(this.LoadSystemVoucherDesc);
             // The options group is always hidden on this form.
             this.optionsGroupBox.Visible = false;
@@ -160,15 +160,15 @@ namespace BelmeTra
             // A fresh method info is built on each call, so filters from a previously selected tab
             // never carry over.
             this.voucherTypeMethodInfo = new TBaseOperation.TMethodInfo(this.FData.MiddleLayer);
-            if (this.iPQni7GhYa.SelectedTab == this.debitTabPage)
+            if (this.systemTab.SelectedTab == this.debitTabPage)
             {
                 this.voucherTypeMethodInfo.Filters.AddManualFilters(HH4UsvGAGdundYCxuu.vmFR4jgA8Buu9sDIgj.v0b8YKtrBG(50490), 3, eOperationType.eoEqual);
             }
-            else if (this.iPQni7GhYa.SelectedTab == this.BIwnbymboa)
+            else if (this.systemTab.SelectedTab == this.BIwnbymboa)
             {
                 this.voucherTypeMethodInfo.Filters.AddManualFilters(HH4UsvGAGdundYCxuu.vmFR4jgA8Buu9sDIgj.v0b8YKtrBG(50510), new List<object> { 1 }, eOperationType.eoEqual);
             }
-            else if (this.iPQni7GhYa.SelectedTab == this.stuffTabPage)
+            else if (this.systemTab.SelectedTab == this.stuffTabPage)
             {
                 // The stuff tab stacks three filters. Each one further narrows the voucher types
                 // offered.
@@ -177,16 +177,16 @@ namespace BelmeTra
                 this.voucherTypeMethodInfo.Filters.AddManualFilters(HH4UsvGAGdundYCxuu.vmFR4jgA8Buu9sDIgj.v0b8YKtrBG(50550), new List<object> { 0x322, 0x323, 0x1389 }, eOperationType.eoIn);
                 this.voucherTypeMethodInfo.Filters.AddManualFilters(HH4UsvGAGdundYCxuu.vmFR4jgA8Buu9sDIgj.v0b8YKtrBG(50580), 0, eOperationType.eoLargerEqual);
             }
-            else if (this.iPQni7GhYa.SelectedTab == this.FIjnIMQbvv)
+            else if (this.systemTab.SelectedTab == this.FIjnIMQbvv)
             {
                 // eoBetween takes the two list values as the lower and upper bounds of the range.
                 this.voucherTypeMethodInfo.Filters.AddManualFilters(HH4UsvGAGdundYCxuu.vmFR4jgA8Buu9sDIgj.v0b8YKtrBG(50608), new List<object> { 0x81654, 0x81658 }, eOperationType.eoBetween);
             }
-            else if (this.iPQni7GhYa.SelectedTab == this.stockRequestTabPage)
+            else if (this.systemTab.SelectedTab == this.stockRequestTabPage)
             {
                 this.voucherTypeMethodInfo.Filters.AddManualFilters(HH4UsvGAGdundYCxuu.vmFR4jgA8Buu9sDIgj.v0b8YKtrBG(50638), 4, eOperationType.eoEqual); //4 ==> Stock requist
             }
-            else if (this.iPQni7GhYa.SelectedTab == this.stockOutputTabPage)
+            else if (this.systemTab.SelectedTab == this.stockOutputTabPage)
             {
                 this.voucherTypeMethodInfo.Filters.AddManualFilters(HH4UsvGAGdundYCxuu.vmFR4jgA8Buu9sDIgj.v0b8YKtrBG(50658), 6, eOperationType.eoEqual);
             }
@@ -203,7 +203,7 @@ namespace BelmeTra
         {
             string SQLStringByUser = string.Empty;
 
-            if (this.iPQni7GhYa.SelectedTab == this.debitTabPage)
+            if (this.systemTab.SelectedTab == this.debitTabPage)
             {
                 // Debit and stock output are loaded here rather than through ErfWlpkNnf, and they
                 // also bind the debit and credit description edits.
@@ -222,7 +222,7 @@ namespace BelmeTra
                 // keep the last label that was set.
                 this.commonTypeComboBox.LabelText = HH4UsvGAGdundYCxuu.vmFR4jgA8Buu9sDIgj.v0b8YKtrBG(50732);
             }
-            else if (this.iPQni7GhYa.SelectedTab == this.stockOutputTabPage)
+            else if (this.systemTab.SelectedTab == this.stockOutputTabPage)
             {
                 this.accVoucherDescClass.ShowForSystem(this.FData.SessionId, null, ComAccVoucherDesc.TSystemVoucherDesc._StockOutPut, this._ShowVoucherPlaceInfo);
                 if (this.accVoucherDescClass.MainTable != null)
@@ -233,20 +233,20 @@ namespace BelmeTra
                 this.FOperationClass.AddRealation(this.accVoucherDescClass.BedDesc, this.debitDescEdit, HH4UsvGAGdundYCxuu.vmFR4jgA8Buu9sDIgj.v0b8YKtrBG(50754));
                 this.FOperationClass.AddRealation(this.accVoucherDescClass.BesDesc, this.creditDescEdit, HH4UsvGAGdundYCxuu.vmFR4jgA8Buu9sDIgj.v0b8YKtrBG(50766));
             }
-            else if (this.iPQni7GhYa.SelectedTab == this.BIwnbymboa)
+            else if (this.systemTab.SelectedTab == this.BIwnbymboa)
             {
                 this.commonTypeComboBox.LabelText = HH4UsvGAGdundYCxuu.vmFR4jgA8Buu9sDIgj.v0b8YKtrBG(50778);
                 this.ErfWlpkNnf(ComAccVoucherDesc.TSystemVoucherDesc._Buy);
             }
-            else if (this.iPQni7GhYa.SelectedTab == this.stuffTabPage)
+            else if (this.systemTab.SelectedTab == this.stuffTabPage)
             {
                 this.ErfWlpkNnf(ComAccVoucherDesc.TSystemVoucherDesc._Stuff);
             }
-            else if (this.iPQni7GhYa.SelectedTab == this.FIjnIMQbvv)
+            else if (this.systemTab.SelectedTab == this.FIjnIMQbvv)
             {
                 this.ErfWlpkNnf(ComAccVoucherDesc.TSystemVoucherDesc._Payroll);
             }
-            else if (this.iPQni7GhYa.SelectedTab == this.stockRequestTabPage)
+            else if (this.systemTab.SelectedTab == this.stockRequestTabPage)
             {
                 this.ErfWlpkNnf(ComAccVoucherDesc.TSystemVoucherDesc._StockRequest);
             }
@@ -277,7 +277,7 @@ namespace BelmeTra
         private UITabPage mainTabPage3;
         private UITabPage mainTabPage4;
         private UITabPage mainTabPage5;
-        private UITab iPQni7GhYa;
+        private UITab systemTab;
         private UITabPage debitTabPage;
         private UITabPage stuffTabPage;
         private UITabPage BIwnbymboa;
