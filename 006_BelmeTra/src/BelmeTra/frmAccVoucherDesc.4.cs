@@ -25,13 +25,13 @@ namespace BelmeTra
     public partial class frmAccVoucherDesc : frmBasicSimple
     {
         /// <summary>
-        /// Keeps the WFHnfd3Hdf tab strip on the same index as the voucher tab strip, so both must
+        /// Keeps the mainTab tab strip on the same index as the voucher tab strip, so both must
         /// have the same number of tabs. voucherTypeSearchBox and buySaleTypeSearchBox are then moved onto the selected
         /// tab's page, so one instance serves every tab.
         /// </summary>
         private void TabVoucher_SelectedTabChanged(object sender, TabEventArgs e)
         {
-            UITab myTab = WFHnfd3Hdf;
+            UITab myTab = mainTab;
             myTab.SelectedIndex = systemTab.SelectedIndex;
             SxIn9lPL2p.Visible = true;
             WOQgpSv39V.Visible = aGVgxs4www.Visible = false;

@@ -47,7 +47,7 @@ namespace BelmeTra
             h4VnDOq0A4 = Page("h4VnDOq0A4", 0);
             Wwpn8PSmiJ = Page("Wwpn8PSmiJ", 0);
             systemTab.TabPages.AddRange(new UITabPage[] { debitTabPage, stuffTabPage, BIwnbymboa, stockOutputTabPage, stockRequestTabPage, otherTabPage, FIjnIMQbvv, UECnFaddg8, hoFg2GbWHV, h4VnDOq0A4, Wwpn8PSmiJ });
-            WFHnfd3Hdf = new UITab { Name = "WFHnfd3Hdf" };
+            mainTab = new UITab { Name = "mainTab" };
             mainTabPage1 = Page("mainTabPage1", 0);
             mainTabPage2 = Page("mainTabPage2", 0);
             mainTabPage3 = Page("mainTabPage3", 0);
@@ -59,7 +59,7 @@ namespace BelmeTra
             VlJgfqyZYb = Page("VlJgfqyZYb", 0);
             qRQnE4NWwh = Page("qRQnE4NWwh", 0);
             aRDnqPjbdS = Page("aRDnqPjbdS", 0);
-            WFHnfd3Hdf.TabPages.AddRange(new UITabPage[] { mainTabPage1, mainTabPage2, mainTabPage3, mainTabPage4, mainTabPage5, NvUn2VDlET, AmHn0OG2qR, mW6nAuPF5s, VlJgfqyZYb, qRQnE4NWwh, aRDnqPjbdS });
+            mainTab.TabPages.AddRange(new UITabPage[] { mainTabPage1, mainTabPage2, mainTabPage3, mainTabPage4, mainTabPage5, NvUn2VDlET, AmHn0OG2qR, mW6nAuPF5s, VlJgfqyZYb, qRQnE4NWwh, aRDnqPjbdS });
             voucherTypeSearchBox = Box("voucherTypeSearchBox");
             buySaleTypeSearchBox = Box("buySaleTypeSearchBox");
             commonTypeComboBox = new CustomComboBox { Name = "commonTypeComboBox" };
@@ -129,8 +129,8 @@ namespace BelmeTra
             FDwnv0Q64Q = Group("FDwnv0Q64Q", secondPlaceGroupBox);
             mainTabPage1.Controls.AddRange(new Control[] { FDwnv0Q64Q, LZlgSo0rVC, Eb1noqLaxU, g02n73L70n, aGVgxs4www, WOQgpSv39V, SxIn9lPL2p, optionsGroupBox, voucherTypeSearchBox, buySaleTypeSearchBox, costCenterSearchBox, dAkgG95XOT, extraSearchBox, additionalSearchBox, kojnU2KYEH, xwRnZQjAqF, CNcndnmFG7 });
             Stack(mainTabPage1);
-            WFHnfd3Hdf.Dock = DockStyle.Fill;
-            pnlBaseControl.Controls.Add(WFHnfd3Hdf);
+            mainTab.Dock = DockStyle.Fill;
+            pnlBaseControl.Controls.Add(mainTab);
             pnlBaseMain.Controls.Add(systemTab);
         }
 

@@ -142,7 +142,7 @@ namespace BelmeTra
             this.FOperationClass.AddRealation(this.accVoucherDescClass.StockDesc, this.dAkgG95XOT, HH4UsvGAGdundYCxuu.vmFR4jgA8Buu9sDIgj.v0b8YKtrBG(50466));
             // The main tab's headers are hidden, so its pages are switched only from code. The
             // system tab decides which source system is loaded.
-            this.WFHnfd3Hdf.ShowTabs = false;
+            this.mainTab.ShowTabs = false;
             // Changing the system tab goes through this handler. Loading itself depends on the
             // currently selected system tab.
             this.systemTab.SelectedTabChanged += new TabEventHandler(this.TabVoucher_SelectedTabChanged);
@@ -271,7 +271,7 @@ namespace BelmeTra
         private CustomControls.CustomComboBox commonTypeComboBox;
         private CustomControls.SearchBox auxiliarySearchBox;
         private IContainer OlXnliLIhm = null;
-        private UITab WFHnfd3Hdf;
+        private UITab mainTab;
         private UITabPage mainTabPage1;
         private UITabPage mainTabPage2;
         private UITabPage mainTabPage3;
