@@ -149,23 +149,23 @@ namespace BelmeTra
 
             if (systemTab.SelectedTab == UECnFaddg8)
             {
-                // The common-type box replaces dAkgG95XOT only for keys 800 and 801; an empty key
-                // becomes 0 and shows dAkgG95XOT instead, so the two controls are never visible
+                // The common-type box replaces stockSearchBox only for keys 800 and 801; an empty key
+                // becomes 0 and shows stockSearchBox instead, so the two controls are never visible
                 // together on this tab.
                 buySaleTypeSearchBox.Visible = voucherTypeSearchBox.KeyValue.ToInt(0).ExistIN(800, 801);
-                dAkgG95XOT.Visible = !buySaleTypeSearchBox.Visible;
+                stockSearchBox.Visible = !buySaleTypeSearchBox.Visible;
                 // Both cost-centre flags follow the same column of the selected row; a DBNull
                 // value counts as false and disables them.
                 TISgTRW9GO.Enabled = e.SelectRow.Rows[0][voucherTypeClass.IsConsumeCenter.GridFieldName].ToBoolDBNULL(false);
                 fZrg4B9ZWu.Enabled = e.SelectRow.Rows[0][voucherTypeClass.IsConsumeCenter.GridFieldName].ToBoolDBNULL(false); 
             }
 
-            // On this tab both the common-type box and dAkgG95XOT stay hidden whatever the key,
+            // On this tab both the common-type box and stockSearchBox stay hidden whatever the key,
             // and only the cost-centre flags are updated.
             if (systemTab.SelectedTab == hoFg2GbWHV)
             {
                 buySaleTypeSearchBox.Visible = false;
-                dAkgG95XOT.Visible = false;
+                stockSearchBox.Visible = false;
                 TISgTRW9GO.Enabled = e.SelectRow.Rows[0][voucherTypeClass.IsConsumeCenter.GridFieldName].ToBoolDBNULL(false);
                 fZrg4B9ZWu.Enabled = e.SelectRow.Rows[0][voucherTypeClass.IsConsumeCenter.GridFieldName].ToBoolDBNULL(false); 
             }

@@ -126,10 +126,10 @@ namespace BelmeTra
             else if (systemTab.SelectedTab == UECnFaddg8)
             {
                 // On the UECnFaddg8 tab exactly one of the two stock pickers is shown. buySaleTypeSearchBox
-                // is shown only for voucher types 800 and 801, and dAkgG95XOT for any other type,
+                // is shown only for voucher types 800 and 801, and stockSearchBox for any other type,
                 // including an empty type, which ToInt(0) turns into 0.
                 buySaleTypeSearchBox.Visible = this.accVoucherDescClass.VoucherTypeId.Value.ToInt(0).ExistIN(800, 801);
-                dAkgG95XOT.Visible = !buySaleTypeSearchBox.Visible;
+                stockSearchBox.Visible = !buySaleTypeSearchBox.Visible;
                 TISgTRW9GO.Enabled = dr["SendStockEnabled"].ToBoolDBNULL(false);
                 fZrg4B9ZWu.Enabled = dr["StockIsDefaultEnabled"].ToBoolDBNULL(false);
             }
@@ -138,7 +138,7 @@ namespace BelmeTra
                 // On the hoFg2GbWHV tab both pickers are hidden, and enabling comes from the Dec*
                 // columns instead of the Send/Stock columns.
                 buySaleTypeSearchBox.Visible = false;
-                dAkgG95XOT.Visible = false;
+                stockSearchBox.Visible = false;
                 TISgTRW9GO.Enabled = dr["DecStockEnabled"].ToBoolDBNULL(false);
                 fZrg4B9ZWu.Enabled = dr["DecStockIsDefaultEnabled"].ToBoolDBNULL(false);
             }
@@ -215,7 +215,7 @@ namespace BelmeTra
             List<int> ids = new List<int>();
             // Both pickers are cleared before the query, so an empty or null result leaves them
             // empty rather than stale.
-            dAkgG95XOT.KeyValue = null;
+            stockSearchBox.KeyValue = null;
             costCenterSearchBox.KeyValue = null;
             if (table == null || table.Rows.Count == 0 || voucherInfo == null)
             {
@@ -231,7 +231,7 @@ namespace BelmeTra
                     // Convert.ToInt32 throws on a DBNull StockId, so every row must carry a stock.
                     ids.Add(Convert.ToInt32(row[voucherInfo.StockId.GridFieldName]));
                 }
-                dAkgG95XOT.KeyValue = ids.ToArray();
+                stockSearchBox.KeyValue = ids.ToArray();
             }
             if (systemTab.SelectedTab == hoFg2GbWHV)
             {
@@ -240,7 +240,7 @@ namespace BelmeTra
                 {
                     ids.Add(Convert.ToInt32(row[voucherInfo.StockId.GridFieldName]));
                 }
-                dAkgG95XOT.KeyValue = ids.ToArray();
+                stockSearchBox.KeyValue = ids.ToArray();
             }
             else if (systemTab.SelectedTab == FIjnIMQbvv)
             {

@@ -376,7 +376,7 @@ namespace BelmeTra
                 accVoucherDescClass.IsSalaryElementBed.Value = DBNull.Value;
             }
             int rv = accVoucherDescClass.MainInsert(FData.SessionId, GetSelectedItem(costCenterSearchBox, 1)
-                , GetSelectedItem(dAkgG95XOT, 3));
+                , GetSelectedItem(stockSearchBox, 3));
 
             // A zero return means the insert failed. The user is shown an error, and zero is still
             // returned to the base class.
@@ -444,7 +444,7 @@ namespace BelmeTra
             }
             return accVoucherDescClass.MainUpdate(FData.SessionId
                 , GetSelectedItem(costCenterSearchBox, 1)
-                , GetSelectedItem(dAkgG95XOT, 3));
+                , GetSelectedItem(stockSearchBox, 3));
         }
 
 

@@ -67,7 +67,7 @@ namespace BelmeTra
             salaryElementSearchBox = Box("salaryElementSearchBox");
             costCenterSearchBox = Box("costCenterSearchBox");
             extraSearchBox = Box("extraSearchBox");
-            dAkgG95XOT = Box("dAkgG95XOT");
+            stockSearchBox = Box("stockSearchBox");
             additionalSearchBox = Box("additionalSearchBox");
             kojnU2KYEH = Box("kojnU2KYEH");
             xwRnZQjAqF = new CustomRadioButton { Name = "xwRnZQjAqF" };
@@ -127,7 +127,7 @@ namespace BelmeTra
             Eb1noqLaxU = Group("Eb1noqLaxU", firstPlaceGroupBox);
             LZlgSo0rVC = Group("LZlgSo0rVC", salaryElementSearchBox);
             FDwnv0Q64Q = Group("FDwnv0Q64Q", secondPlaceGroupBox);
-            mainTabPage1.Controls.AddRange(new Control[] { FDwnv0Q64Q, LZlgSo0rVC, Eb1noqLaxU, g02n73L70n, aGVgxs4www, WOQgpSv39V, SxIn9lPL2p, optionsGroupBox, voucherTypeSearchBox, buySaleTypeSearchBox, costCenterSearchBox, dAkgG95XOT, extraSearchBox, additionalSearchBox, kojnU2KYEH, xwRnZQjAqF, CNcndnmFG7 });
+            mainTabPage1.Controls.AddRange(new Control[] { FDwnv0Q64Q, LZlgSo0rVC, Eb1noqLaxU, g02n73L70n, aGVgxs4www, WOQgpSv39V, SxIn9lPL2p, optionsGroupBox, voucherTypeSearchBox, buySaleTypeSearchBox, costCenterSearchBox, stockSearchBox, extraSearchBox, additionalSearchBox, kojnU2KYEH, xwRnZQjAqF, CNcndnmFG7 });
             Stack(mainTabPage1);
             mainTab.Dock = DockStyle.Fill;
             pnlBaseControl.Controls.Add(mainTab);

@@ -126,10 +126,10 @@ namespace BelmeTra
             this.costCenterSearchBox.SetDataGrid = new SearchBox.OnSetDataGrid(this.costCenter.SetDataGrid1);
             this.costCenterSearchBox.KeyFieldName = this.costCenter.ID.GridFieldName;
             this.costCenterSearchBox.Desc1FieldName = this.costCenter.CostCenterDesc.GridFieldName;
-            this.dAkgG95XOT.MethodGetData = new SearchBox.OnMethodGetData(this.LoadStocks);
-            this.dAkgG95XOT.SetDataGrid = new SearchBox.OnSetDataGrid(this.stock.SetDataGrid1);
-            this.dAkgG95XOT.KeyFieldName = this.stock.StockID.GridFieldName;
-            this.dAkgG95XOT.Desc1FieldName = this.stock.StockDesc.GridFieldName;
+            this.stockSearchBox.MethodGetData = new SearchBox.OnMethodGetData(this.LoadStocks);
+            this.stockSearchBox.SetDataGrid = new SearchBox.OnSetDataGrid(this.stock.SetDataGrid1);
+            this.stockSearchBox.KeyFieldName = this.stock.StockID.GridFieldName;
+            this.stockSearchBox.Desc1FieldName = this.stock.StockDesc.GridFieldName;
             this.salaryElementSearchBox.SetDataGrid = new SearchBox.OnSetDataGrid(this.salaryElement.SetDataGrid1);
             this.salaryElementSearchBox.KeyFieldName = this.salaryElement.Salelem_pkid.GridFieldName;
             this.salaryElementSearchBox.Desc1FieldName = this.salaryElement.SalaryElementDesc.GridFieldName;
@@ -139,7 +139,7 @@ namespace BelmeTra
             // Cost center and stock descriptions are bound once here for every tab. The per-tab
             // bindings are added in LoadSystemVoucherDesc.
             this.FOperationClass.AddRealation(this.accVoucherDescClass.CostCenterDesc, this.costCenterSearchBox, HH4UsvGAGdundYCxuu.vmFR4jgA8Buu9sDIgj.v0b8YKtrBG(50442));
-            this.FOperationClass.AddRealation(this.accVoucherDescClass.StockDesc, this.dAkgG95XOT, HH4UsvGAGdundYCxuu.vmFR4jgA8Buu9sDIgj.v0b8YKtrBG(50466));
+            this.FOperationClass.AddRealation(this.accVoucherDescClass.StockDesc, this.stockSearchBox, HH4UsvGAGdundYCxuu.vmFR4jgA8Buu9sDIgj.v0b8YKtrBG(50466));
             // The main tab's headers are hidden, so its pages are switched only from code. The
             // system tab decides which source system is loaded.
             this.mainTab.ShowTabs = false;
@@ -324,7 +324,7 @@ namespace BelmeTra
         private SearchBox secondPlaceOtherSearchBox;
         private SearchBox costCenterSearchBox;
         private SearchBox extraSearchBox;
-        private SearchBox dAkgG95XOT;
+        private SearchBox stockSearchBox;
         private UIButton actionButton1;
         private UIButton actionButton2;
         private CustomCheckBox optionCheckBox1;
