@@ -47,12 +47,12 @@ namespace BelmeTra
             FOperationClass.AddRealation(accVoucherDescClass.AccBesCode, secondMoeenSearchBox, "0");
             FOperationClass.AddRealation(accVoucherDescClass.AccBesDesc, secondMoeenSearchBox, "0");
 
-            this.Misg680nk0.ShowDesc2 = true;
+            this.debitTafsiliSearchBox.ShowDesc2 = true;
             this.tZ4gkxGQTo.ShowDesc2 = true;
 
-            FOperationClass.AddRealation(accVoucherDescClass.BedTafsiliId, Misg680nk0, "0"); 
-            FOperationClass.AddRealation(accVoucherDescClass.TafBedCode, Misg680nk0, "0");
-            FOperationClass.AddRealation(accVoucherDescClass.TafBedDesc, Misg680nk0, "0");
+            FOperationClass.AddRealation(accVoucherDescClass.BedTafsiliId, debitTafsiliSearchBox, "0"); 
+            FOperationClass.AddRealation(accVoucherDescClass.TafBedCode, debitTafsiliSearchBox, "0");
+            FOperationClass.AddRealation(accVoucherDescClass.TafBedDesc, debitTafsiliSearchBox, "0");
 
             FOperationClass.AddRealation(accVoucherDescClass.BesTafsiliId, tZ4gkxGQTo, "0"); 
             FOperationClass.AddRealation(accVoucherDescClass.TafBesCode, tZ4gkxGQTo, "0");
@@ -189,7 +189,7 @@ namespace BelmeTra
                 // Each flag enables a whole row: a label, the detail box for that level and its
                 // type box, so the row's controls can't be edited apart from each other.
                 RD5gWce5MW.Enabled = cmBedCode;
-                Misg680nk0.Enabled = cmBedCode;
+                debitTafsiliSearchBox.Enabled = cmBedCode;
                 iV0gVdaybE.Enabled = cmBedCode;
 
                 HKJg1qCxt8.Enabled = cmBedCode_OtherRow;

@@ -68,7 +68,7 @@ namespace BelmeTra
             // first-description width on each call, whatever the tab.
             firstMoeenSearchBox.ShowDesc2 = true;
             secondMoeenSearchBox.ShowDesc2 = true;
-            Misg680nk0.ShowDesc2 = true;
+            debitTafsiliSearchBox.ShowDesc2 = true;
             tZ4gkxGQTo.ShowDesc2 = true;
             uIngJ6r2lf.ShowDesc2 = true;
             TBkgwutFEO.ShowDesc2 = true;
@@ -79,7 +79,7 @@ namespace BelmeTra
 
             firstMoeenSearchBox.Desc1With = 65;
             secondMoeenSearchBox.Desc1With = 65;
-            Misg680nk0.Desc1With = 65;
+            debitTafsiliSearchBox.Desc1With = 65;
 
             tZ4gkxGQTo.Desc1With = 65;
             uIngJ6r2lf.Desc1With = 65;
@@ -325,7 +325,7 @@ namespace BelmeTra
 
         private void OnSearchBoxLoad(object sender)
         {
-            if ((sender as CustomControls.SearchBox) == Misg680nk0)
+            if ((sender as CustomControls.SearchBox) == debitTafsiliSearchBox)
             {
                 // Boxes filtered by level take the firstMoeenSearchBox account, and the others take
                 // secondMoeenSearchBox. Level runs from 0 to 3 for each pair. Convert.ToInt32 of a null
@@ -391,7 +391,7 @@ namespace BelmeTra
             }
             // Changing the first account clears every dependent detail and detail-type box on that
             // side, so no selection is left that belongs to the previous account.
-            Misg680nk0.ClearAllField();
+            debitTafsiliSearchBox.ClearAllField();
             iV0gVdaybE.ClearAllField();
             uIngJ6r2lf.ClearAllField();
             R7ygm6iLBc.ClearAllField();

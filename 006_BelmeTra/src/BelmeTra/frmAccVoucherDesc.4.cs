@@ -184,9 +184,9 @@ namespace BelmeTra
                 firstMoeenSearchBox.Desc2Value = secondMoeenSearchBox.Desc2Value;
                 secondMoeenSearchBox.ClearAllField();
 
-                Misg680nk0.KeyValue = tZ4gkxGQTo.KeyValue;
-                Misg680nk0.Desc1Value = tZ4gkxGQTo.Desc1Value;
-                Misg680nk0.Desc2Value = tZ4gkxGQTo.Desc2Value;
+                debitTafsiliSearchBox.KeyValue = tZ4gkxGQTo.KeyValue;
+                debitTafsiliSearchBox.Desc1Value = tZ4gkxGQTo.Desc1Value;
+                debitTafsiliSearchBox.Desc2Value = tZ4gkxGQTo.Desc2Value;
                 tZ4gkxGQTo.ClearAllField();
 
                 uIngJ6r2lf.KeyValue = TBkgwutFEO.KeyValue;
@@ -241,10 +241,10 @@ namespace BelmeTra
                 secondMoeenSearchBox.Desc2Value = firstMoeenSearchBox.Desc2Value;
                 firstMoeenSearchBox.ClearAllField();
 
-                tZ4gkxGQTo.KeyValue = Misg680nk0.KeyValue;
-                tZ4gkxGQTo.Desc1Value = Misg680nk0.Desc1Value;
-                tZ4gkxGQTo.Desc2Value = Misg680nk0.Desc2Value;
-                Misg680nk0.ClearAllField();
+                tZ4gkxGQTo.KeyValue = debitTafsiliSearchBox.KeyValue;
+                tZ4gkxGQTo.Desc1Value = debitTafsiliSearchBox.Desc1Value;
+                tZ4gkxGQTo.Desc2Value = debitTafsiliSearchBox.Desc2Value;
+                debitTafsiliSearchBox.ClearAllField();
 
                 TBkgwutFEO.KeyValue = uIngJ6r2lf.KeyValue;
                 TBkgwutFEO.Desc1Value = uIngJ6r2lf.Desc1Value;
@@ -481,7 +481,7 @@ namespace BelmeTra
         private void cb_EntireTafsil_CheckedChanged(object sender, EventArgs e)
         {
             firstMoeenSearchBox.Enabled = !TISgTRW9GO.Checked;
-            Misg680nk0.Enabled = !TISgTRW9GO.Checked;
+            debitTafsiliSearchBox.Enabled = !TISgTRW9GO.Checked;
             uIngJ6r2lf.Enabled = !TISgTRW9GO.Checked;
             QwigsVNZGe.Enabled = !TISgTRW9GO.Checked;
             xEBgrp92Xk.Enabled = !TISgTRW9GO.Checked;

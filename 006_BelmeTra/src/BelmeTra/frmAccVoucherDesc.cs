@@ -109,7 +109,7 @@ namespace BelmeTra
                 // This puts the bottom box two pixels below the fourth level so no gap is left
                 // where the hidden fifth to seventh levels would be.
                 this.secondPlaceBottomSearchBox.Top = this.tZ4gkxGQTo.Top + this.tZ4gkxGQTo.Height + 2;
-                this.firstPlaceBottomSearchBox.Top = this.Misg680nk0.Top + this.Misg680nk0.Height + 2;
+                this.firstPlaceBottomSearchBox.Top = this.debitTafsiliSearchBox.Top + this.debitTafsiliSearchBox.Height + 2;
             }
             else if (this.FData.PlaceCount == 5)
             {
@@ -306,7 +306,7 @@ namespace BelmeTra
         private SearchBox xEBgrp92Xk;
         private SearchBox QwigsVNZGe;
         private SearchBox uIngJ6r2lf;
-        private SearchBox Misg680nk0;
+        private SearchBox debitTafsiliSearchBox;
         private SearchBox firstPlaceOtherSearchBox;
         private UIGroupBox secondPlaceGroupBox;
         private CustomCheckBox wjSnuDA9AM;
