@@ -48,15 +48,15 @@ namespace BelmeTra
             FOperationClass.AddRealation(accVoucherDescClass.AccBesDesc, secondMoeenSearchBox, "0");
 
             this.debitTafsiliSearchBox.ShowDesc2 = true;
-            this.tZ4gkxGQTo.ShowDesc2 = true;
+            this.creditTafsiliSearchBox.ShowDesc2 = true;
 
             FOperationClass.AddRealation(accVoucherDescClass.BedTafsiliId, debitTafsiliSearchBox, "0"); 
             FOperationClass.AddRealation(accVoucherDescClass.TafBedCode, debitTafsiliSearchBox, "0");
             FOperationClass.AddRealation(accVoucherDescClass.TafBedDesc, debitTafsiliSearchBox, "0");
 
-            FOperationClass.AddRealation(accVoucherDescClass.BesTafsiliId, tZ4gkxGQTo, "0"); 
-            FOperationClass.AddRealation(accVoucherDescClass.TafBesCode, tZ4gkxGQTo, "0");
-            FOperationClass.AddRealation(accVoucherDescClass.TafBesDesc, tZ4gkxGQTo, "0");
+            FOperationClass.AddRealation(accVoucherDescClass.BesTafsiliId, creditTafsiliSearchBox, "0"); 
+            FOperationClass.AddRealation(accVoucherDescClass.TafBesCode, creditTafsiliSearchBox, "0");
+            FOperationClass.AddRealation(accVoucherDescClass.TafBesDesc, creditTafsiliSearchBox, "0");
 
             this.uIngJ6r2lf.ShowDesc2 = true;
             this.TBkgwutFEO.ShowDesc2 = true;
@@ -209,7 +209,7 @@ namespace BelmeTra
             {
 
                 wjSnuDA9AM.Enabled = cmBesCode;
-                tZ4gkxGQTo.Enabled = cmBesCode;
+                creditTafsiliSearchBox.Enabled = cmBesCode;
                 WHQgLo5OIR.Enabled =cmBesCode;
 
                 SyxnhkECaR.Enabled = cmBesTafCode;

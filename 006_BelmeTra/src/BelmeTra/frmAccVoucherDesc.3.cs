@@ -69,7 +69,7 @@ namespace BelmeTra
             firstMoeenSearchBox.ShowDesc2 = true;
             secondMoeenSearchBox.ShowDesc2 = true;
             debitTafsiliSearchBox.ShowDesc2 = true;
-            tZ4gkxGQTo.ShowDesc2 = true;
+            creditTafsiliSearchBox.ShowDesc2 = true;
             uIngJ6r2lf.ShowDesc2 = true;
             TBkgwutFEO.ShowDesc2 = true;
             QwigsVNZGe.ShowDesc2 = true;
@@ -81,7 +81,7 @@ namespace BelmeTra
             secondMoeenSearchBox.Desc1With = 65;
             debitTafsiliSearchBox.Desc1With = 65;
 
-            tZ4gkxGQTo.Desc1With = 65;
+            creditTafsiliSearchBox.Desc1With = 65;
             uIngJ6r2lf.Desc1With = 65;
             TBkgwutFEO.Desc1With = 65;
             QwigsVNZGe.Desc1With = 65;
@@ -332,7 +332,7 @@ namespace BelmeTra
                 // KeyValue gives 0.
                 SetTafsiliSearchBox(sender as CustomControls.SearchBox, this.tafsili1, 0, true, Convert.ToInt32(firstMoeenSearchBox.KeyValue));
             }
-            else if ((sender as CustomControls.SearchBox) == tZ4gkxGQTo)
+            else if ((sender as CustomControls.SearchBox) == creditTafsiliSearchBox)
             {
                 SetTafsiliSearchBox(sender as CustomControls.SearchBox, this.tafsili2, 0, false, Convert.ToInt32(secondMoeenSearchBox.KeyValue));
             }
@@ -415,7 +415,7 @@ namespace BelmeTra
             {
                 return;
             }
-            tZ4gkxGQTo.ClearAllField();
+            creditTafsiliSearchBox.ClearAllField();
             WHQgLo5OIR.ClearAllField();
             TBkgwutFEO.ClearAllField();
             wGrnzoUeyd.ClearAllField();

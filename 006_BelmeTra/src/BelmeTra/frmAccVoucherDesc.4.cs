@@ -184,10 +184,10 @@ namespace BelmeTra
                 firstMoeenSearchBox.Desc2Value = secondMoeenSearchBox.Desc2Value;
                 secondMoeenSearchBox.ClearAllField();
 
-                debitTafsiliSearchBox.KeyValue = tZ4gkxGQTo.KeyValue;
-                debitTafsiliSearchBox.Desc1Value = tZ4gkxGQTo.Desc1Value;
-                debitTafsiliSearchBox.Desc2Value = tZ4gkxGQTo.Desc2Value;
-                tZ4gkxGQTo.ClearAllField();
+                debitTafsiliSearchBox.KeyValue = creditTafsiliSearchBox.KeyValue;
+                debitTafsiliSearchBox.Desc1Value = creditTafsiliSearchBox.Desc1Value;
+                debitTafsiliSearchBox.Desc2Value = creditTafsiliSearchBox.Desc2Value;
+                creditTafsiliSearchBox.ClearAllField();
 
                 uIngJ6r2lf.KeyValue = TBkgwutFEO.KeyValue;
                 uIngJ6r2lf.Desc1Value = TBkgwutFEO.Desc1Value;
@@ -241,9 +241,9 @@ namespace BelmeTra
                 secondMoeenSearchBox.Desc2Value = firstMoeenSearchBox.Desc2Value;
                 firstMoeenSearchBox.ClearAllField();
 
-                tZ4gkxGQTo.KeyValue = debitTafsiliSearchBox.KeyValue;
-                tZ4gkxGQTo.Desc1Value = debitTafsiliSearchBox.Desc1Value;
-                tZ4gkxGQTo.Desc2Value = debitTafsiliSearchBox.Desc2Value;
+                creditTafsiliSearchBox.KeyValue = debitTafsiliSearchBox.KeyValue;
+                creditTafsiliSearchBox.Desc1Value = debitTafsiliSearchBox.Desc1Value;
+                creditTafsiliSearchBox.Desc2Value = debitTafsiliSearchBox.Desc2Value;
                 debitTafsiliSearchBox.ClearAllField();
 
                 TBkgwutFEO.KeyValue = uIngJ6r2lf.KeyValue;
@@ -496,7 +496,7 @@ namespace BelmeTra
         private void cb_EntireTafsilSecond_CheckedChanged(object sender, EventArgs e)
         {
             secondMoeenSearchBox.Enabled = !fZrg4B9ZWu.Checked;
-            tZ4gkxGQTo.Enabled = !fZrg4B9ZWu.Checked;
+            creditTafsiliSearchBox.Enabled = !fZrg4B9ZWu.Checked;
             TBkgwutFEO.Enabled = !fZrg4B9ZWu.Checked;
             PnPg5OHSfd.Enabled = !fZrg4B9ZWu.Checked;
             T6igKGY6Lh.Enabled = !fZrg4B9ZWu.Checked;

@@ -108,7 +108,7 @@ namespace BelmeTra
             {
                 // This puts the bottom box two pixels below the fourth level so no gap is left
                 // where the hidden fifth to seventh levels would be.
-                this.secondPlaceBottomSearchBox.Top = this.tZ4gkxGQTo.Top + this.tZ4gkxGQTo.Height + 2;
+                this.secondPlaceBottomSearchBox.Top = this.creditTafsiliSearchBox.Top + this.creditTafsiliSearchBox.Height + 2;
                 this.firstPlaceBottomSearchBox.Top = this.debitTafsiliSearchBox.Top + this.debitTafsiliSearchBox.Height + 2;
             }
             else if (this.FData.PlaceCount == 5)
@@ -320,7 +320,7 @@ namespace BelmeTra
         private SearchBox T6igKGY6Lh;
         private SearchBox PnPg5OHSfd;
         private SearchBox TBkgwutFEO;
-        private SearchBox tZ4gkxGQTo;
+        private SearchBox creditTafsiliSearchBox;
         private SearchBox secondPlaceOtherSearchBox;
         private SearchBox costCenterSearchBox;
         private SearchBox extraSearchBox;
