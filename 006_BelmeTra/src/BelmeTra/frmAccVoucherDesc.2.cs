@@ -58,12 +58,12 @@ namespace BelmeTra
             FOperationClass.AddRealation(accVoucherDescClass.TafBesCode, creditTafsiliSearchBox, "0");
             FOperationClass.AddRealation(accVoucherDescClass.TafBesDesc, creditTafsiliSearchBox, "0");
 
-            this.uIngJ6r2lf.ShowDesc2 = true;
+            this.debitFifthSearchBox.ShowDesc2 = true;
             this.TBkgwutFEO.ShowDesc2 = true;
 
-            FOperationClass.AddRealation(accVoucherDescClass.BedFifthId, uIngJ6r2lf, "0");
-            FOperationClass.AddRealation(accVoucherDescClass.FifthBedCode, uIngJ6r2lf, "0");
-            FOperationClass.AddRealation(accVoucherDescClass.FifthBedDesc, uIngJ6r2lf, "0");
+            FOperationClass.AddRealation(accVoucherDescClass.BedFifthId, debitFifthSearchBox, "0");
+            FOperationClass.AddRealation(accVoucherDescClass.FifthBedCode, debitFifthSearchBox, "0");
+            FOperationClass.AddRealation(accVoucherDescClass.FifthBedDesc, debitFifthSearchBox, "0");
 
             FOperationClass.AddRealation(accVoucherDescClass.BesFifthId, TBkgwutFEO, "0"); 
             FOperationClass.AddRealation(accVoucherDescClass.FifthBesCode, TBkgwutFEO, "0");
@@ -193,7 +193,7 @@ namespace BelmeTra
                 iV0gVdaybE.Enabled = cmBedCode;
 
                 HKJg1qCxt8.Enabled = cmBedCode_OtherRow;
-                uIngJ6r2lf.Enabled = cmBedCode_OtherRow;
+                debitFifthSearchBox.Enabled = cmBedCode_OtherRow;
                 R7ygm6iLBc.Enabled = cmBedCode_OtherRow;
 
                 Ot4gjNB0tH.Enabled = cmBedTafCode;

@@ -70,7 +70,7 @@ namespace BelmeTra
             secondMoeenSearchBox.ShowDesc2 = true;
             debitTafsiliSearchBox.ShowDesc2 = true;
             creditTafsiliSearchBox.ShowDesc2 = true;
-            uIngJ6r2lf.ShowDesc2 = true;
+            debitFifthSearchBox.ShowDesc2 = true;
             TBkgwutFEO.ShowDesc2 = true;
             QwigsVNZGe.ShowDesc2 = true;
             PnPg5OHSfd.ShowDesc2 = true;
@@ -82,7 +82,7 @@ namespace BelmeTra
             debitTafsiliSearchBox.Desc1With = 65;
 
             creditTafsiliSearchBox.Desc1With = 65;
-            uIngJ6r2lf.Desc1With = 65;
+            debitFifthSearchBox.Desc1With = 65;
             TBkgwutFEO.Desc1With = 65;
             QwigsVNZGe.Desc1With = 65;
             PnPg5OHSfd.Desc1With = 65;
@@ -336,7 +336,7 @@ namespace BelmeTra
             {
                 SetTafsiliSearchBox(sender as CustomControls.SearchBox, this.tafsili2, 0, false, Convert.ToInt32(secondMoeenSearchBox.KeyValue));
             }
-            else if ((sender as CustomControls.SearchBox) == uIngJ6r2lf)
+            else if ((sender as CustomControls.SearchBox) == debitFifthSearchBox)
             {
                 SetTafsiliSearchBox(sender as CustomControls.SearchBox, this.tafsili3, 1, true, Convert.ToInt32(firstMoeenSearchBox.KeyValue));
             }
@@ -393,7 +393,7 @@ namespace BelmeTra
             // side, so no selection is left that belongs to the previous account.
             debitTafsiliSearchBox.ClearAllField();
             iV0gVdaybE.ClearAllField();
-            uIngJ6r2lf.ClearAllField();
+            debitFifthSearchBox.ClearAllField();
             R7ygm6iLBc.ClearAllField();
             QwigsVNZGe.ClearAllField();
             OXgggeBJQc.ClearAllField();

@@ -189,9 +189,9 @@ namespace BelmeTra
                 debitTafsiliSearchBox.Desc2Value = creditTafsiliSearchBox.Desc2Value;
                 creditTafsiliSearchBox.ClearAllField();
 
-                uIngJ6r2lf.KeyValue = TBkgwutFEO.KeyValue;
-                uIngJ6r2lf.Desc1Value = TBkgwutFEO.Desc1Value;
-                uIngJ6r2lf.Desc2Value = TBkgwutFEO.Desc2Value;
+                debitFifthSearchBox.KeyValue = TBkgwutFEO.KeyValue;
+                debitFifthSearchBox.Desc1Value = TBkgwutFEO.Desc1Value;
+                debitFifthSearchBox.Desc2Value = TBkgwutFEO.Desc2Value;
                 TBkgwutFEO.ClearAllField();
 
                 QwigsVNZGe.KeyValue = PnPg5OHSfd.KeyValue;
@@ -246,10 +246,10 @@ namespace BelmeTra
                 creditTafsiliSearchBox.Desc2Value = debitTafsiliSearchBox.Desc2Value;
                 debitTafsiliSearchBox.ClearAllField();
 
-                TBkgwutFEO.KeyValue = uIngJ6r2lf.KeyValue;
-                TBkgwutFEO.Desc1Value = uIngJ6r2lf.Desc1Value;
-                TBkgwutFEO.Desc2Value = uIngJ6r2lf.Desc2Value;
-                uIngJ6r2lf.ClearAllField();
+                TBkgwutFEO.KeyValue = debitFifthSearchBox.KeyValue;
+                TBkgwutFEO.Desc1Value = debitFifthSearchBox.Desc1Value;
+                TBkgwutFEO.Desc2Value = debitFifthSearchBox.Desc2Value;
+                debitFifthSearchBox.ClearAllField();
 
                 PnPg5OHSfd.KeyValue = QwigsVNZGe.KeyValue;
                 PnPg5OHSfd.Desc1Value = QwigsVNZGe.Desc1Value;
@@ -482,7 +482,7 @@ namespace BelmeTra
         {
             firstMoeenSearchBox.Enabled = !TISgTRW9GO.Checked;
             debitTafsiliSearchBox.Enabled = !TISgTRW9GO.Checked;
-            uIngJ6r2lf.Enabled = !TISgTRW9GO.Checked;
+            debitFifthSearchBox.Enabled = !TISgTRW9GO.Checked;
             QwigsVNZGe.Enabled = !TISgTRW9GO.Checked;
             xEBgrp92Xk.Enabled = !TISgTRW9GO.Checked;
             iV0gVdaybE.Enabled = !TISgTRW9GO.Checked;

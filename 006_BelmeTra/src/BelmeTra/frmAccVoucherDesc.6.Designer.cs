@@ -87,7 +87,7 @@ namespace BelmeTra
             accountsGroupBox = Group("accountsGroupBox", debitGroupBox, creditGroupBox);
             debitTafsiliSearchBox = Box("debitTafsiliSearchBox");
             iV0gVdaybE = Box("iV0gVdaybE");
-            uIngJ6r2lf = Box("uIngJ6r2lf");
+            debitFifthSearchBox = Box("debitFifthSearchBox");
             R7ygm6iLBc = Box("R7ygm6iLBc");
             QwigsVNZGe = Box("QwigsVNZGe");
             OXgggeBJQc = Box("OXgggeBJQc");
@@ -99,7 +99,7 @@ namespace BelmeTra
             HKJg1qCxt8 = Check("HKJg1qCxt8");
             Ot4gjNB0tH = Check("Ot4gjNB0tH");
             A6pgNWoHlV = Check("A6pgNWoHlV");
-            firstPlaceGroupBox = Group("firstPlaceGroupBox", RD5gWce5MW, debitTafsiliSearchBox, iV0gVdaybE, HKJg1qCxt8, uIngJ6r2lf, R7ygm6iLBc, Ot4gjNB0tH, QwigsVNZGe, OXgggeBJQc, A6pgNWoHlV, xEBgrp92Xk, oLrgnZjBXd, firstPlaceBottomSearchBox, firstPlaceOtherSearchBox);
+            firstPlaceGroupBox = Group("firstPlaceGroupBox", RD5gWce5MW, debitTafsiliSearchBox, iV0gVdaybE, HKJg1qCxt8, debitFifthSearchBox, R7ygm6iLBc, Ot4gjNB0tH, QwigsVNZGe, OXgggeBJQc, A6pgNWoHlV, xEBgrp92Xk, oLrgnZjBXd, firstPlaceBottomSearchBox, firstPlaceOtherSearchBox);
             creditTafsiliSearchBox = Box("creditTafsiliSearchBox");
             WHQgLo5OIR = Box("WHQgLo5OIR");
             TBkgwutFEO = Box("TBkgwutFEO");

@@ -91,7 +91,7 @@ namespace BelmeTra
             // company has more levels than the one before. For example, PlaceCount 5 shows level 5
             // and hides levels 6 and 7.
             this.TBkgwutFEO.Visible = this.FData.PlaceCount > 4;
-            this.uIngJ6r2lf.Visible = this.FData.PlaceCount > 4;
+            this.debitFifthSearchBox.Visible = this.FData.PlaceCount > 4;
             this.wGrnzoUeyd.Visible = this.FData.PlaceCount > 4;
             this.R7ygm6iLBc.Visible = this.FData.PlaceCount > 4;
             this.PnPg5OHSfd.Visible = this.FData.PlaceCount > 5;
@@ -114,11 +114,11 @@ namespace BelmeTra
             else if (this.FData.PlaceCount == 5)
             {
                 this.secondPlaceBottomSearchBox.Top = this.TBkgwutFEO.Top + this.TBkgwutFEO.Height + 2;
-                this.firstPlaceBottomSearchBox.Top = this.uIngJ6r2lf.Top + this.uIngJ6r2lf.Height + 2;
+                this.firstPlaceBottomSearchBox.Top = this.debitFifthSearchBox.Top + this.debitFifthSearchBox.Height + 2;
                 // With exactly five levels the fifth-level type boxes share the bottom boxes' top,
                 // so both sit directly under the fifth-level search boxes.
                 this.wGrnzoUeyd.Top = this.TBkgwutFEO.Top + this.TBkgwutFEO.Height + 2;
-                this.R7ygm6iLBc.Top = this.uIngJ6r2lf.Top + this.uIngJ6r2lf.Height + 2;
+                this.R7ygm6iLBc.Top = this.debitFifthSearchBox.Top + this.debitFifthSearchBox.Height + 2;
             }
             // Cost center and stock searches get their own data methods. The salary element search
             // gets only a grid setup and key and description fields.
@@ -305,7 +305,7 @@ namespace BelmeTra
         private SearchBox firstPlaceBottomSearchBox;
         private SearchBox xEBgrp92Xk;
         private SearchBox QwigsVNZGe;
-        private SearchBox uIngJ6r2lf;
+        private SearchBox debitFifthSearchBox;
         private SearchBox debitTafsiliSearchBox;
         private SearchBox firstPlaceOtherSearchBox;
         private UIGroupBox secondPlaceGroupBox;
