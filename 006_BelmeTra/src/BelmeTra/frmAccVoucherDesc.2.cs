@@ -59,15 +59,15 @@ namespace BelmeTra
             FOperationClass.AddRealation(accVoucherDescClass.TafBesDesc, creditTafsiliSearchBox, "0");
 
             this.debitFifthSearchBox.ShowDesc2 = true;
-            this.TBkgwutFEO.ShowDesc2 = true;
+            this.creditFifthSearchBox.ShowDesc2 = true;
 
             FOperationClass.AddRealation(accVoucherDescClass.BedFifthId, debitFifthSearchBox, "0");
             FOperationClass.AddRealation(accVoucherDescClass.FifthBedCode, debitFifthSearchBox, "0");
             FOperationClass.AddRealation(accVoucherDescClass.FifthBedDesc, debitFifthSearchBox, "0");
 
-            FOperationClass.AddRealation(accVoucherDescClass.BesFifthId, TBkgwutFEO, "0"); 
-            FOperationClass.AddRealation(accVoucherDescClass.FifthBesCode, TBkgwutFEO, "0");
-            FOperationClass.AddRealation(accVoucherDescClass.FifthBesDesc, TBkgwutFEO, "0");
+            FOperationClass.AddRealation(accVoucherDescClass.BesFifthId, creditFifthSearchBox, "0"); 
+            FOperationClass.AddRealation(accVoucherDescClass.FifthBesCode, creditFifthSearchBox, "0");
+            FOperationClass.AddRealation(accVoucherDescClass.FifthBesDesc, creditFifthSearchBox, "0");
 
             this.QwigsVNZGe.ShowDesc2 = true;
             this.PnPg5OHSfd.ShowDesc2 = true;
@@ -213,7 +213,7 @@ namespace BelmeTra
                 WHQgLo5OIR.Enabled =cmBesCode;
 
                 SyxnhkECaR.Enabled = cmBesTafCode;
-                TBkgwutFEO.Enabled = cmBesTafCode;
+                creditFifthSearchBox.Enabled = cmBesTafCode;
                 wGrnzoUeyd.Enabled = cmBesTafCode;
 
                 c1Wnt9oh2J.Enabled = cmBesTaf5Code;

@@ -71,7 +71,7 @@ namespace BelmeTra
             debitTafsiliSearchBox.ShowDesc2 = true;
             creditTafsiliSearchBox.ShowDesc2 = true;
             debitFifthSearchBox.ShowDesc2 = true;
-            TBkgwutFEO.ShowDesc2 = true;
+            creditFifthSearchBox.ShowDesc2 = true;
             QwigsVNZGe.ShowDesc2 = true;
             PnPg5OHSfd.ShowDesc2 = true;
             xEBgrp92Xk.ShowDesc2 = true;
@@ -83,7 +83,7 @@ namespace BelmeTra
 
             creditTafsiliSearchBox.Desc1With = 65;
             debitFifthSearchBox.Desc1With = 65;
-            TBkgwutFEO.Desc1With = 65;
+            creditFifthSearchBox.Desc1With = 65;
             QwigsVNZGe.Desc1With = 65;
             PnPg5OHSfd.Desc1With = 65;
             xEBgrp92Xk.Desc1With = 65;
@@ -340,7 +340,7 @@ namespace BelmeTra
             {
                 SetTafsiliSearchBox(sender as CustomControls.SearchBox, this.tafsili3, 1, true, Convert.ToInt32(firstMoeenSearchBox.KeyValue));
             }
-            else if ((sender as CustomControls.SearchBox) == TBkgwutFEO)
+            else if ((sender as CustomControls.SearchBox) == creditFifthSearchBox)
             {
                 SetTafsiliSearchBox(sender as CustomControls.SearchBox, this.tafsili4, 1, false, Convert.ToInt32(secondMoeenSearchBox.KeyValue));
             }
@@ -417,7 +417,7 @@ namespace BelmeTra
             }
             creditTafsiliSearchBox.ClearAllField();
             WHQgLo5OIR.ClearAllField();
-            TBkgwutFEO.ClearAllField();
+            creditFifthSearchBox.ClearAllField();
             wGrnzoUeyd.ClearAllField();
             PnPg5OHSfd.ClearAllField();
             Bq1ncdENDu.ClearAllField();

@@ -189,10 +189,10 @@ namespace BelmeTra
                 debitTafsiliSearchBox.Desc2Value = creditTafsiliSearchBox.Desc2Value;
                 creditTafsiliSearchBox.ClearAllField();
 
-                debitFifthSearchBox.KeyValue = TBkgwutFEO.KeyValue;
-                debitFifthSearchBox.Desc1Value = TBkgwutFEO.Desc1Value;
-                debitFifthSearchBox.Desc2Value = TBkgwutFEO.Desc2Value;
-                TBkgwutFEO.ClearAllField();
+                debitFifthSearchBox.KeyValue = creditFifthSearchBox.KeyValue;
+                debitFifthSearchBox.Desc1Value = creditFifthSearchBox.Desc1Value;
+                debitFifthSearchBox.Desc2Value = creditFifthSearchBox.Desc2Value;
+                creditFifthSearchBox.ClearAllField();
 
                 QwigsVNZGe.KeyValue = PnPg5OHSfd.KeyValue;
                 QwigsVNZGe.Desc1Value = PnPg5OHSfd.Desc1Value;
@@ -246,9 +246,9 @@ namespace BelmeTra
                 creditTafsiliSearchBox.Desc2Value = debitTafsiliSearchBox.Desc2Value;
                 debitTafsiliSearchBox.ClearAllField();
 
-                TBkgwutFEO.KeyValue = debitFifthSearchBox.KeyValue;
-                TBkgwutFEO.Desc1Value = debitFifthSearchBox.Desc1Value;
-                TBkgwutFEO.Desc2Value = debitFifthSearchBox.Desc2Value;
+                creditFifthSearchBox.KeyValue = debitFifthSearchBox.KeyValue;
+                creditFifthSearchBox.Desc1Value = debitFifthSearchBox.Desc1Value;
+                creditFifthSearchBox.Desc2Value = debitFifthSearchBox.Desc2Value;
                 debitFifthSearchBox.ClearAllField();
 
                 PnPg5OHSfd.KeyValue = QwigsVNZGe.KeyValue;
@@ -497,7 +497,7 @@ namespace BelmeTra
         {
             secondMoeenSearchBox.Enabled = !fZrg4B9ZWu.Checked;
             creditTafsiliSearchBox.Enabled = !fZrg4B9ZWu.Checked;
-            TBkgwutFEO.Enabled = !fZrg4B9ZWu.Checked;
+            creditFifthSearchBox.Enabled = !fZrg4B9ZWu.Checked;
             PnPg5OHSfd.Enabled = !fZrg4B9ZWu.Checked;
             T6igKGY6Lh.Enabled = !fZrg4B9ZWu.Checked;
             WHQgLo5OIR.Enabled = !fZrg4B9ZWu.Checked;

@@ -102,7 +102,7 @@ namespace BelmeTra
             firstPlaceGroupBox = Group("firstPlaceGroupBox", RD5gWce5MW, debitTafsiliSearchBox, iV0gVdaybE, HKJg1qCxt8, debitFifthSearchBox, R7ygm6iLBc, Ot4gjNB0tH, QwigsVNZGe, OXgggeBJQc, A6pgNWoHlV, xEBgrp92Xk, oLrgnZjBXd, firstPlaceBottomSearchBox, firstPlaceOtherSearchBox);
             creditTafsiliSearchBox = Box("creditTafsiliSearchBox");
             WHQgLo5OIR = Box("WHQgLo5OIR");
-            TBkgwutFEO = Box("TBkgwutFEO");
+            creditFifthSearchBox = Box("creditFifthSearchBox");
             wGrnzoUeyd = Box("wGrnzoUeyd");
             PnPg5OHSfd = Box("PnPg5OHSfd");
             Bq1ncdENDu = Box("Bq1ncdENDu");
@@ -114,7 +114,7 @@ namespace BelmeTra
             SyxnhkECaR = Check("SyxnhkECaR");
             c1Wnt9oh2J = Check("c1Wnt9oh2J");
             mfEnCDxqTL = Check("mfEnCDxqTL");
-            secondPlaceGroupBox = Group("secondPlaceGroupBox", wjSnuDA9AM, creditTafsiliSearchBox, WHQgLo5OIR, SyxnhkECaR, TBkgwutFEO, wGrnzoUeyd, c1Wnt9oh2J, PnPg5OHSfd, Bq1ncdENDu, mfEnCDxqTL, T6igKGY6Lh, P4WnMfSfXL, secondPlaceBottomSearchBox, secondPlaceOtherSearchBox);
+            secondPlaceGroupBox = Group("secondPlaceGroupBox", wjSnuDA9AM, creditTafsiliSearchBox, WHQgLo5OIR, SyxnhkECaR, creditFifthSearchBox, wGrnzoUeyd, c1Wnt9oh2J, PnPg5OHSfd, Bq1ncdENDu, mfEnCDxqTL, T6igKGY6Lh, P4WnMfSfXL, secondPlaceBottomSearchBox, secondPlaceOtherSearchBox);
             actionButton1 = new UIButton { Name = "actionButton1" };
             actionButton2 = new UIButton { Name = "actionButton2" };
             optionCheckBox1 = Check("optionCheckBox1");

@@ -90,7 +90,7 @@ namespace BelmeTra
             // The fifth, sixth and seventh detail levels and their type boxes show only when the
             // company has more levels than the one before. For example, PlaceCount 5 shows level 5
             // and hides levels 6 and 7.
-            this.TBkgwutFEO.Visible = this.FData.PlaceCount > 4;
+            this.creditFifthSearchBox.Visible = this.FData.PlaceCount > 4;
             this.debitFifthSearchBox.Visible = this.FData.PlaceCount > 4;
             this.wGrnzoUeyd.Visible = this.FData.PlaceCount > 4;
             this.R7ygm6iLBc.Visible = this.FData.PlaceCount > 4;
@@ -113,11 +113,11 @@ namespace BelmeTra
             }
             else if (this.FData.PlaceCount == 5)
             {
-                this.secondPlaceBottomSearchBox.Top = this.TBkgwutFEO.Top + this.TBkgwutFEO.Height + 2;
+                this.secondPlaceBottomSearchBox.Top = this.creditFifthSearchBox.Top + this.creditFifthSearchBox.Height + 2;
                 this.firstPlaceBottomSearchBox.Top = this.debitFifthSearchBox.Top + this.debitFifthSearchBox.Height + 2;
                 // With exactly five levels the fifth-level type boxes share the bottom boxes' top,
                 // so both sit directly under the fifth-level search boxes.
-                this.wGrnzoUeyd.Top = this.TBkgwutFEO.Top + this.TBkgwutFEO.Height + 2;
+                this.wGrnzoUeyd.Top = this.creditFifthSearchBox.Top + this.creditFifthSearchBox.Height + 2;
                 this.R7ygm6iLBc.Top = this.debitFifthSearchBox.Top + this.debitFifthSearchBox.Height + 2;
             }
             // Cost center and stock searches get their own data methods. The salary element search
@@ -319,7 +319,7 @@ namespace BelmeTra
         private SearchBox secondPlaceBottomSearchBox;
         private SearchBox T6igKGY6Lh;
         private SearchBox PnPg5OHSfd;
-        private SearchBox TBkgwutFEO;
+        private SearchBox creditFifthSearchBox;
         private SearchBox creditTafsiliSearchBox;
         private SearchBox secondPlaceOtherSearchBox;
         private SearchBox costCenterSearchBox;
