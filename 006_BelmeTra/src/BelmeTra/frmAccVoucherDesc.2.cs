@@ -69,12 +69,12 @@ namespace BelmeTra
             FOperationClass.AddRealation(accVoucherDescClass.FifthBesCode, creditFifthSearchBox, "0");
             FOperationClass.AddRealation(accVoucherDescClass.FifthBesDesc, creditFifthSearchBox, "0");
 
-            this.QwigsVNZGe.ShowDesc2 = true;
+            this.debitSixthSearchBox.ShowDesc2 = true;
             this.PnPg5OHSfd.ShowDesc2 = true;
 
-            FOperationClass.AddRealation(accVoucherDescClass.BedSixthId, QwigsVNZGe, "0" );
-            FOperationClass.AddRealation(accVoucherDescClass.SixthBedCode, QwigsVNZGe, "0");
-            FOperationClass.AddRealation(accVoucherDescClass.SixthBedDesc, QwigsVNZGe, "0");
+            FOperationClass.AddRealation(accVoucherDescClass.BedSixthId, debitSixthSearchBox, "0" );
+            FOperationClass.AddRealation(accVoucherDescClass.SixthBedCode, debitSixthSearchBox, "0");
+            FOperationClass.AddRealation(accVoucherDescClass.SixthBedDesc, debitSixthSearchBox, "0");
             FOperationClass.AddRealation(accVoucherDescClass.BesSixthId, PnPg5OHSfd , "0"); 
             FOperationClass.AddRealation(accVoucherDescClass.SixthBesCode, PnPg5OHSfd, "0");
             FOperationClass.AddRealation(accVoucherDescClass.SixthBesDesc, PnPg5OHSfd, "0" );
@@ -197,7 +197,7 @@ namespace BelmeTra
                 R7ygm6iLBc.Enabled = cmBedCode_OtherRow;
 
                 Ot4gjNB0tH.Enabled = cmBedTafCode;
-                QwigsVNZGe.Enabled = cmBedTafCode;
+                debitSixthSearchBox.Enabled = cmBedTafCode;
                 OXgggeBJQc.Enabled = cmBedTafCode;
 
                 A6pgNWoHlV.Enabled = cmBedTafCode_OtherRow;

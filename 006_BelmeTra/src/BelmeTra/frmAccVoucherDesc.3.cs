@@ -72,7 +72,7 @@ namespace BelmeTra
             creditTafsiliSearchBox.ShowDesc2 = true;
             debitFifthSearchBox.ShowDesc2 = true;
             creditFifthSearchBox.ShowDesc2 = true;
-            QwigsVNZGe.ShowDesc2 = true;
+            debitSixthSearchBox.ShowDesc2 = true;
             PnPg5OHSfd.ShowDesc2 = true;
             xEBgrp92Xk.ShowDesc2 = true;
             T6igKGY6Lh.ShowDesc2 = true;
@@ -84,7 +84,7 @@ namespace BelmeTra
             creditTafsiliSearchBox.Desc1With = 65;
             debitFifthSearchBox.Desc1With = 65;
             creditFifthSearchBox.Desc1With = 65;
-            QwigsVNZGe.Desc1With = 65;
+            debitSixthSearchBox.Desc1With = 65;
             PnPg5OHSfd.Desc1With = 65;
             xEBgrp92Xk.Desc1With = 65;
             T6igKGY6Lh.Desc1With = 65;
@@ -344,7 +344,7 @@ namespace BelmeTra
             {
                 SetTafsiliSearchBox(sender as CustomControls.SearchBox, this.tafsili4, 1, false, Convert.ToInt32(secondMoeenSearchBox.KeyValue));
             }
-            else if ((sender as CustomControls.SearchBox) == QwigsVNZGe)
+            else if ((sender as CustomControls.SearchBox) == debitSixthSearchBox)
             {
                 SetTafsiliSearchBox(sender as CustomControls.SearchBox, this.tafsili5, 2, true, Convert.ToInt32(firstMoeenSearchBox.KeyValue));
             }
@@ -395,7 +395,7 @@ namespace BelmeTra
             iV0gVdaybE.ClearAllField();
             debitFifthSearchBox.ClearAllField();
             R7ygm6iLBc.ClearAllField();
-            QwigsVNZGe.ClearAllField();
+            debitSixthSearchBox.ClearAllField();
             OXgggeBJQc.ClearAllField();
             xEBgrp92Xk.ClearAllField();
             oLrgnZjBXd.ClearAllField();

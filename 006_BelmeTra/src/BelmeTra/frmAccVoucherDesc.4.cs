@@ -194,9 +194,9 @@ namespace BelmeTra
                 debitFifthSearchBox.Desc2Value = creditFifthSearchBox.Desc2Value;
                 creditFifthSearchBox.ClearAllField();
 
-                QwigsVNZGe.KeyValue = PnPg5OHSfd.KeyValue;
-                QwigsVNZGe.Desc1Value = PnPg5OHSfd.Desc1Value;
-                QwigsVNZGe.Desc2Value = PnPg5OHSfd.Desc2Value;
+                debitSixthSearchBox.KeyValue = PnPg5OHSfd.KeyValue;
+                debitSixthSearchBox.Desc1Value = PnPg5OHSfd.Desc1Value;
+                debitSixthSearchBox.Desc2Value = PnPg5OHSfd.Desc2Value;
                 PnPg5OHSfd.ClearAllField();
 
                 xEBgrp92Xk.KeyValue = T6igKGY6Lh.KeyValue;
@@ -251,10 +251,10 @@ namespace BelmeTra
                 creditFifthSearchBox.Desc2Value = debitFifthSearchBox.Desc2Value;
                 debitFifthSearchBox.ClearAllField();
 
-                PnPg5OHSfd.KeyValue = QwigsVNZGe.KeyValue;
-                PnPg5OHSfd.Desc1Value = QwigsVNZGe.Desc1Value;
-                PnPg5OHSfd.Desc2Value = QwigsVNZGe.Desc2Value;
-                QwigsVNZGe.ClearAllField();
+                PnPg5OHSfd.KeyValue = debitSixthSearchBox.KeyValue;
+                PnPg5OHSfd.Desc1Value = debitSixthSearchBox.Desc1Value;
+                PnPg5OHSfd.Desc2Value = debitSixthSearchBox.Desc2Value;
+                debitSixthSearchBox.ClearAllField();
 
                 T6igKGY6Lh.KeyValue = xEBgrp92Xk.KeyValue;
                 T6igKGY6Lh.Desc1Value = xEBgrp92Xk.Desc1Value;
@@ -483,7 +483,7 @@ namespace BelmeTra
             firstMoeenSearchBox.Enabled = !TISgTRW9GO.Checked;
             debitTafsiliSearchBox.Enabled = !TISgTRW9GO.Checked;
             debitFifthSearchBox.Enabled = !TISgTRW9GO.Checked;
-            QwigsVNZGe.Enabled = !TISgTRW9GO.Checked;
+            debitSixthSearchBox.Enabled = !TISgTRW9GO.Checked;
             xEBgrp92Xk.Enabled = !TISgTRW9GO.Checked;
             iV0gVdaybE.Enabled = !TISgTRW9GO.Checked;
             R7ygm6iLBc.Enabled = !TISgTRW9GO.Checked;

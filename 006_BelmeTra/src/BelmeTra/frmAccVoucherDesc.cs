@@ -95,7 +95,7 @@ namespace BelmeTra
             this.wGrnzoUeyd.Visible = this.FData.PlaceCount > 4;
             this.R7ygm6iLBc.Visible = this.FData.PlaceCount > 4;
             this.PnPg5OHSfd.Visible = this.FData.PlaceCount > 5;
-            this.QwigsVNZGe.Visible = this.FData.PlaceCount > 5;
+            this.debitSixthSearchBox.Visible = this.FData.PlaceCount > 5;
             this.Bq1ncdENDu.Visible = this.FData.PlaceCount > 5;
             this.OXgggeBJQc.Visible = this.FData.PlaceCount > 5;
             this.T6igKGY6Lh.Visible = this.FData.PlaceCount > 6;
@@ -304,7 +304,7 @@ namespace BelmeTra
         private SearchBox R7ygm6iLBc;
         private SearchBox firstPlaceBottomSearchBox;
         private SearchBox xEBgrp92Xk;
-        private SearchBox QwigsVNZGe;
+        private SearchBox debitSixthSearchBox;
         private SearchBox debitFifthSearchBox;
         private SearchBox debitTafsiliSearchBox;
         private SearchBox firstPlaceOtherSearchBox;
