@@ -70,14 +70,14 @@ namespace BelmeTra
             FOperationClass.AddRealation(accVoucherDescClass.FifthBesDesc, creditFifthSearchBox, "0");
 
             this.debitSixthSearchBox.ShowDesc2 = true;
-            this.PnPg5OHSfd.ShowDesc2 = true;
+            this.creditSixthSearchBox.ShowDesc2 = true;
 
             FOperationClass.AddRealation(accVoucherDescClass.BedSixthId, debitSixthSearchBox, "0" );
             FOperationClass.AddRealation(accVoucherDescClass.SixthBedCode, debitSixthSearchBox, "0");
             FOperationClass.AddRealation(accVoucherDescClass.SixthBedDesc, debitSixthSearchBox, "0");
-            FOperationClass.AddRealation(accVoucherDescClass.BesSixthId, PnPg5OHSfd , "0"); 
-            FOperationClass.AddRealation(accVoucherDescClass.SixthBesCode, PnPg5OHSfd, "0");
-            FOperationClass.AddRealation(accVoucherDescClass.SixthBesDesc, PnPg5OHSfd, "0" );
+            FOperationClass.AddRealation(accVoucherDescClass.BesSixthId, creditSixthSearchBox , "0"); 
+            FOperationClass.AddRealation(accVoucherDescClass.SixthBesCode, creditSixthSearchBox, "0");
+            FOperationClass.AddRealation(accVoucherDescClass.SixthBesDesc, creditSixthSearchBox, "0" );
 
             this.xEBgrp92Xk.ShowDesc2 = true;
             this.T6igKGY6Lh.ShowDesc2 = true;
@@ -217,7 +217,7 @@ namespace BelmeTra
                 wGrnzoUeyd.Enabled = cmBesTafCode;
 
                 c1Wnt9oh2J.Enabled = cmBesTaf5Code;
-                PnPg5OHSfd.Enabled = cmBesTaf5Code;
+                creditSixthSearchBox.Enabled = cmBesTaf5Code;
                 Bq1ncdENDu.Enabled = cmBesTaf5Code;
 
                 mfEnCDxqTL.Enabled = cmBesTaf5Code_OtherRow;

@@ -73,7 +73,7 @@ namespace BelmeTra
             debitFifthSearchBox.ShowDesc2 = true;
             creditFifthSearchBox.ShowDesc2 = true;
             debitSixthSearchBox.ShowDesc2 = true;
-            PnPg5OHSfd.ShowDesc2 = true;
+            creditSixthSearchBox.ShowDesc2 = true;
             xEBgrp92Xk.ShowDesc2 = true;
             T6igKGY6Lh.ShowDesc2 = true;
 
@@ -85,7 +85,7 @@ namespace BelmeTra
             debitFifthSearchBox.Desc1With = 65;
             creditFifthSearchBox.Desc1With = 65;
             debitSixthSearchBox.Desc1With = 65;
-            PnPg5OHSfd.Desc1With = 65;
+            creditSixthSearchBox.Desc1With = 65;
             xEBgrp92Xk.Desc1With = 65;
             T6igKGY6Lh.Desc1With = 65;
 
@@ -348,7 +348,7 @@ namespace BelmeTra
             {
                 SetTafsiliSearchBox(sender as CustomControls.SearchBox, this.tafsili5, 2, true, Convert.ToInt32(firstMoeenSearchBox.KeyValue));
             }
-            else if ((sender as CustomControls.SearchBox) == PnPg5OHSfd)
+            else if ((sender as CustomControls.SearchBox) == creditSixthSearchBox)
             {
                 SetTafsiliSearchBox(sender as CustomControls.SearchBox, this.tafsili6, 2, false, Convert.ToInt32(secondMoeenSearchBox.KeyValue));
             }
@@ -419,7 +419,7 @@ namespace BelmeTra
             WHQgLo5OIR.ClearAllField();
             creditFifthSearchBox.ClearAllField();
             wGrnzoUeyd.ClearAllField();
-            PnPg5OHSfd.ClearAllField();
+            creditSixthSearchBox.ClearAllField();
             Bq1ncdENDu.ClearAllField();
             T6igKGY6Lh.ClearAllField();
             P4WnMfSfXL.ClearAllField();

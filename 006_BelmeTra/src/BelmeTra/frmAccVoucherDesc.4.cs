@@ -194,10 +194,10 @@ namespace BelmeTra
                 debitFifthSearchBox.Desc2Value = creditFifthSearchBox.Desc2Value;
                 creditFifthSearchBox.ClearAllField();
 
-                debitSixthSearchBox.KeyValue = PnPg5OHSfd.KeyValue;
-                debitSixthSearchBox.Desc1Value = PnPg5OHSfd.Desc1Value;
-                debitSixthSearchBox.Desc2Value = PnPg5OHSfd.Desc2Value;
-                PnPg5OHSfd.ClearAllField();
+                debitSixthSearchBox.KeyValue = creditSixthSearchBox.KeyValue;
+                debitSixthSearchBox.Desc1Value = creditSixthSearchBox.Desc1Value;
+                debitSixthSearchBox.Desc2Value = creditSixthSearchBox.Desc2Value;
+                creditSixthSearchBox.ClearAllField();
 
                 xEBgrp92Xk.KeyValue = T6igKGY6Lh.KeyValue;
                 xEBgrp92Xk.Desc1Value = T6igKGY6Lh.Desc1Value;
@@ -251,9 +251,9 @@ namespace BelmeTra
                 creditFifthSearchBox.Desc2Value = debitFifthSearchBox.Desc2Value;
                 debitFifthSearchBox.ClearAllField();
 
-                PnPg5OHSfd.KeyValue = debitSixthSearchBox.KeyValue;
-                PnPg5OHSfd.Desc1Value = debitSixthSearchBox.Desc1Value;
-                PnPg5OHSfd.Desc2Value = debitSixthSearchBox.Desc2Value;
+                creditSixthSearchBox.KeyValue = debitSixthSearchBox.KeyValue;
+                creditSixthSearchBox.Desc1Value = debitSixthSearchBox.Desc1Value;
+                creditSixthSearchBox.Desc2Value = debitSixthSearchBox.Desc2Value;
                 debitSixthSearchBox.ClearAllField();
 
                 T6igKGY6Lh.KeyValue = xEBgrp92Xk.KeyValue;
@@ -498,7 +498,7 @@ namespace BelmeTra
             secondMoeenSearchBox.Enabled = !fZrg4B9ZWu.Checked;
             creditTafsiliSearchBox.Enabled = !fZrg4B9ZWu.Checked;
             creditFifthSearchBox.Enabled = !fZrg4B9ZWu.Checked;
-            PnPg5OHSfd.Enabled = !fZrg4B9ZWu.Checked;
+            creditSixthSearchBox.Enabled = !fZrg4B9ZWu.Checked;
             T6igKGY6Lh.Enabled = !fZrg4B9ZWu.Checked;
             WHQgLo5OIR.Enabled = !fZrg4B9ZWu.Checked;
             wGrnzoUeyd.Enabled = !fZrg4B9ZWu.Checked;

@@ -104,7 +104,7 @@ namespace BelmeTra
             WHQgLo5OIR = Box("WHQgLo5OIR");
             creditFifthSearchBox = Box("creditFifthSearchBox");
             wGrnzoUeyd = Box("wGrnzoUeyd");
-            PnPg5OHSfd = Box("PnPg5OHSfd");
+            creditSixthSearchBox = Box("creditSixthSearchBox");
             Bq1ncdENDu = Box("Bq1ncdENDu");
             T6igKGY6Lh = Box("T6igKGY6Lh");
             P4WnMfSfXL = Box("P4WnMfSfXL");
@@ -114,7 +114,7 @@ namespace BelmeTra
             SyxnhkECaR = Check("SyxnhkECaR");
             c1Wnt9oh2J = Check("c1Wnt9oh2J");
             mfEnCDxqTL = Check("mfEnCDxqTL");
-            secondPlaceGroupBox = Group("secondPlaceGroupBox", wjSnuDA9AM, creditTafsiliSearchBox, WHQgLo5OIR, SyxnhkECaR, creditFifthSearchBox, wGrnzoUeyd, c1Wnt9oh2J, PnPg5OHSfd, Bq1ncdENDu, mfEnCDxqTL, T6igKGY6Lh, P4WnMfSfXL, secondPlaceBottomSearchBox, secondPlaceOtherSearchBox);
+            secondPlaceGroupBox = Group("secondPlaceGroupBox", wjSnuDA9AM, creditTafsiliSearchBox, WHQgLo5OIR, SyxnhkECaR, creditFifthSearchBox, wGrnzoUeyd, c1Wnt9oh2J, creditSixthSearchBox, Bq1ncdENDu, mfEnCDxqTL, T6igKGY6Lh, P4WnMfSfXL, secondPlaceBottomSearchBox, secondPlaceOtherSearchBox);
             actionButton1 = new UIButton { Name = "actionButton1" };
             actionButton2 = new UIButton { Name = "actionButton2" };
             optionCheckBox1 = Check("optionCheckBox1");

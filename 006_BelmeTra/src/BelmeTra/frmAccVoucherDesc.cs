@@ -94,7 +94,7 @@ namespace BelmeTra
             this.debitFifthSearchBox.Visible = this.FData.PlaceCount > 4;
             this.wGrnzoUeyd.Visible = this.FData.PlaceCount > 4;
             this.R7ygm6iLBc.Visible = this.FData.PlaceCount > 4;
-            this.PnPg5OHSfd.Visible = this.FData.PlaceCount > 5;
+            this.creditSixthSearchBox.Visible = this.FData.PlaceCount > 5;
             this.debitSixthSearchBox.Visible = this.FData.PlaceCount > 5;
             this.Bq1ncdENDu.Visible = this.FData.PlaceCount > 5;
             this.OXgggeBJQc.Visible = this.FData.PlaceCount > 5;
@@ -318,7 +318,7 @@ namespace BelmeTra
         private SearchBox wGrnzoUeyd;
         private SearchBox secondPlaceBottomSearchBox;
         private SearchBox T6igKGY6Lh;
-        private SearchBox PnPg5OHSfd;
+        private SearchBox creditSixthSearchBox;
         private SearchBox creditFifthSearchBox;
         private SearchBox creditTafsiliSearchBox;
         private SearchBox secondPlaceOtherSearchBox;
