@@ -79,12 +79,12 @@ namespace BelmeTra
             FOperationClass.AddRealation(accVoucherDescClass.SixthBesCode, creditSixthSearchBox, "0");
             FOperationClass.AddRealation(accVoucherDescClass.SixthBesDesc, creditSixthSearchBox, "0" );
 
-            this.xEBgrp92Xk.ShowDesc2 = true;
+            this.debitSeventhSearchBox.ShowDesc2 = true;
             this.T6igKGY6Lh.ShowDesc2 = true;
 
-            FOperationClass.AddRealation(accVoucherDescClass.BedSeventhId, xEBgrp92Xk , "0" );
-            FOperationClass.AddRealation(accVoucherDescClass.SeventhBedCode, xEBgrp92Xk , "0");
-            FOperationClass.AddRealation(accVoucherDescClass.SeventhBedDesc, xEBgrp92Xk, "0");
+            FOperationClass.AddRealation(accVoucherDescClass.BedSeventhId, debitSeventhSearchBox , "0" );
+            FOperationClass.AddRealation(accVoucherDescClass.SeventhBedCode, debitSeventhSearchBox , "0");
+            FOperationClass.AddRealation(accVoucherDescClass.SeventhBedDesc, debitSeventhSearchBox, "0");
 
             FOperationClass.AddRealation(accVoucherDescClass.BesSeventhId, T6igKGY6Lh, "0" );
             FOperationClass.AddRealation(accVoucherDescClass.SeventhBesCode, T6igKGY6Lh, "0");
@@ -201,7 +201,7 @@ namespace BelmeTra
                 OXgggeBJQc.Enabled = cmBedTafCode;
 
                 A6pgNWoHlV.Enabled = cmBedTafCode_OtherRow;
-                xEBgrp92Xk.Enabled = cmBedTafCode_OtherRow;
+                debitSeventhSearchBox.Enabled = cmBedTafCode_OtherRow;
                 oLrgnZjBXd.Enabled = cmBedTafCode_OtherRow;
 
             } 

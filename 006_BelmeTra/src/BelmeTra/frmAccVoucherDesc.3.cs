@@ -74,7 +74,7 @@ namespace BelmeTra
             creditFifthSearchBox.ShowDesc2 = true;
             debitSixthSearchBox.ShowDesc2 = true;
             creditSixthSearchBox.ShowDesc2 = true;
-            xEBgrp92Xk.ShowDesc2 = true;
+            debitSeventhSearchBox.ShowDesc2 = true;
             T6igKGY6Lh.ShowDesc2 = true;
 
             firstMoeenSearchBox.Desc1With = 65;
@@ -86,7 +86,7 @@ namespace BelmeTra
             creditFifthSearchBox.Desc1With = 65;
             debitSixthSearchBox.Desc1With = 65;
             creditSixthSearchBox.Desc1With = 65;
-            xEBgrp92Xk.Desc1With = 65;
+            debitSeventhSearchBox.Desc1With = 65;
             T6igKGY6Lh.Desc1With = 65;
 
             if (systemTab.SelectedTab == FIjnIMQbvv)
@@ -352,7 +352,7 @@ namespace BelmeTra
             {
                 SetTafsiliSearchBox(sender as CustomControls.SearchBox, this.tafsili6, 2, false, Convert.ToInt32(secondMoeenSearchBox.KeyValue));
             }
-            else if ((sender as CustomControls.SearchBox) == xEBgrp92Xk)
+            else if ((sender as CustomControls.SearchBox) == debitSeventhSearchBox)
             {
                 SetTafsiliSearchBox(sender as CustomControls.SearchBox, this.tafsili7, 3, true, Convert.ToInt32(firstMoeenSearchBox.KeyValue));
             }
@@ -397,7 +397,7 @@ namespace BelmeTra
             R7ygm6iLBc.ClearAllField();
             debitSixthSearchBox.ClearAllField();
             OXgggeBJQc.ClearAllField();
-            xEBgrp92Xk.ClearAllField();
+            debitSeventhSearchBox.ClearAllField();
             oLrgnZjBXd.ClearAllField();
             // Only the first side's flags come from the selected row, and the last two arguments
             // show only the first side's detail pickers.

@@ -199,9 +199,9 @@ namespace BelmeTra
                 debitSixthSearchBox.Desc2Value = creditSixthSearchBox.Desc2Value;
                 creditSixthSearchBox.ClearAllField();
 
-                xEBgrp92Xk.KeyValue = T6igKGY6Lh.KeyValue;
-                xEBgrp92Xk.Desc1Value = T6igKGY6Lh.Desc1Value;
-                xEBgrp92Xk.Desc2Value = T6igKGY6Lh.Desc2Value;
+                debitSeventhSearchBox.KeyValue = T6igKGY6Lh.KeyValue;
+                debitSeventhSearchBox.Desc1Value = T6igKGY6Lh.Desc1Value;
+                debitSeventhSearchBox.Desc2Value = T6igKGY6Lh.Desc2Value;
                 T6igKGY6Lh.ClearAllField();
 
                 iV0gVdaybE.KeyValue = WHQgLo5OIR.KeyValue;
@@ -256,10 +256,10 @@ namespace BelmeTra
                 creditSixthSearchBox.Desc2Value = debitSixthSearchBox.Desc2Value;
                 debitSixthSearchBox.ClearAllField();
 
-                T6igKGY6Lh.KeyValue = xEBgrp92Xk.KeyValue;
-                T6igKGY6Lh.Desc1Value = xEBgrp92Xk.Desc1Value;
-                T6igKGY6Lh.Desc2Value = xEBgrp92Xk.Desc2Value;
-                xEBgrp92Xk.ClearAllField();
+                T6igKGY6Lh.KeyValue = debitSeventhSearchBox.KeyValue;
+                T6igKGY6Lh.Desc1Value = debitSeventhSearchBox.Desc1Value;
+                T6igKGY6Lh.Desc2Value = debitSeventhSearchBox.Desc2Value;
+                debitSeventhSearchBox.ClearAllField();
 
                 WHQgLo5OIR.KeyValue = iV0gVdaybE.KeyValue;
                 WHQgLo5OIR.Desc1Value = iV0gVdaybE.Desc1Value;
@@ -484,7 +484,7 @@ namespace BelmeTra
             debitTafsiliSearchBox.Enabled = !TISgTRW9GO.Checked;
             debitFifthSearchBox.Enabled = !TISgTRW9GO.Checked;
             debitSixthSearchBox.Enabled = !TISgTRW9GO.Checked;
-            xEBgrp92Xk.Enabled = !TISgTRW9GO.Checked;
+            debitSeventhSearchBox.Enabled = !TISgTRW9GO.Checked;
             iV0gVdaybE.Enabled = !TISgTRW9GO.Checked;
             R7ygm6iLBc.Enabled = !TISgTRW9GO.Checked;
             OXgggeBJQc.Enabled = !TISgTRW9GO.Checked;

@@ -91,7 +91,7 @@ namespace BelmeTra
             R7ygm6iLBc = Box("R7ygm6iLBc");
             debitSixthSearchBox = Box("debitSixthSearchBox");
             OXgggeBJQc = Box("OXgggeBJQc");
-            xEBgrp92Xk = Box("xEBgrp92Xk");
+            debitSeventhSearchBox = Box("debitSeventhSearchBox");
             oLrgnZjBXd = Box("oLrgnZjBXd");
             firstPlaceBottomSearchBox = Box("firstPlaceBottomSearchBox");
             firstPlaceOtherSearchBox = Box("firstPlaceOtherSearchBox");
@@ -99,7 +99,7 @@ namespace BelmeTra
             HKJg1qCxt8 = Check("HKJg1qCxt8");
             Ot4gjNB0tH = Check("Ot4gjNB0tH");
             A6pgNWoHlV = Check("A6pgNWoHlV");
-            firstPlaceGroupBox = Group("firstPlaceGroupBox", RD5gWce5MW, debitTafsiliSearchBox, iV0gVdaybE, HKJg1qCxt8, debitFifthSearchBox, R7ygm6iLBc, Ot4gjNB0tH, debitSixthSearchBox, OXgggeBJQc, A6pgNWoHlV, xEBgrp92Xk, oLrgnZjBXd, firstPlaceBottomSearchBox, firstPlaceOtherSearchBox);
+            firstPlaceGroupBox = Group("firstPlaceGroupBox", RD5gWce5MW, debitTafsiliSearchBox, iV0gVdaybE, HKJg1qCxt8, debitFifthSearchBox, R7ygm6iLBc, Ot4gjNB0tH, debitSixthSearchBox, OXgggeBJQc, A6pgNWoHlV, debitSeventhSearchBox, oLrgnZjBXd, firstPlaceBottomSearchBox, firstPlaceOtherSearchBox);
             creditTafsiliSearchBox = Box("creditTafsiliSearchBox");
             WHQgLo5OIR = Box("WHQgLo5OIR");
             creditFifthSearchBox = Box("creditFifthSearchBox");

@@ -99,7 +99,7 @@ namespace BelmeTra
             this.Bq1ncdENDu.Visible = this.FData.PlaceCount > 5;
             this.OXgggeBJQc.Visible = this.FData.PlaceCount > 5;
             this.T6igKGY6Lh.Visible = this.FData.PlaceCount > 6;
-            this.xEBgrp92Xk.Visible = this.FData.PlaceCount > 6;
+            this.debitSeventhSearchBox.Visible = this.FData.PlaceCount > 6;
             this.P4WnMfSfXL.Visible = this.FData.PlaceCount > 6;
             this.oLrgnZjBXd.Visible = this.FData.PlaceCount > 6;
             // Only four and five levels move the bottom search boxes. With six or seven levels
@@ -303,7 +303,7 @@ namespace BelmeTra
         private SearchBox OXgggeBJQc;
         private SearchBox R7ygm6iLBc;
         private SearchBox firstPlaceBottomSearchBox;
-        private SearchBox xEBgrp92Xk;
+        private SearchBox debitSeventhSearchBox;
         private SearchBox debitSixthSearchBox;
         private SearchBox debitFifthSearchBox;
         private SearchBox debitTafsiliSearchBox;
