@@ -80,15 +80,15 @@ namespace BelmeTra
             FOperationClass.AddRealation(accVoucherDescClass.SixthBesDesc, creditSixthSearchBox, "0" );
 
             this.debitSeventhSearchBox.ShowDesc2 = true;
-            this.T6igKGY6Lh.ShowDesc2 = true;
+            this.creditSeventhSearchBox.ShowDesc2 = true;
 
             FOperationClass.AddRealation(accVoucherDescClass.BedSeventhId, debitSeventhSearchBox , "0" );
             FOperationClass.AddRealation(accVoucherDescClass.SeventhBedCode, debitSeventhSearchBox , "0");
             FOperationClass.AddRealation(accVoucherDescClass.SeventhBedDesc, debitSeventhSearchBox, "0");
 
-            FOperationClass.AddRealation(accVoucherDescClass.BesSeventhId, T6igKGY6Lh, "0" );
-            FOperationClass.AddRealation(accVoucherDescClass.SeventhBesCode, T6igKGY6Lh, "0");
-            FOperationClass.AddRealation(accVoucherDescClass.SeventhBesDesc, T6igKGY6Lh, "0");
+            FOperationClass.AddRealation(accVoucherDescClass.BesSeventhId, creditSeventhSearchBox, "0" );
+            FOperationClass.AddRealation(accVoucherDescClass.SeventhBesCode, creditSeventhSearchBox, "0");
+            FOperationClass.AddRealation(accVoucherDescClass.SeventhBesDesc, creditSeventhSearchBox, "0");
 
             FOperationClass.AddRealation(accVoucherDescClass.BedTafsiliTypeId, iV0gVdaybE, "0" );
             FOperationClass.AddRealation(accVoucherDescClass.BedTafTypeDesc, iV0gVdaybE, "0");
@@ -221,7 +221,7 @@ namespace BelmeTra
                 Bq1ncdENDu.Enabled = cmBesTaf5Code;
 
                 mfEnCDxqTL.Enabled = cmBesTaf5Code_OtherRow;
-                T6igKGY6Lh.Enabled = cmBesTaf5Code_OtherRow;
+                creditSeventhSearchBox.Enabled = cmBesTaf5Code_OtherRow;
                 P4WnMfSfXL.Enabled = cmBesTaf5Code_OtherRow;
 
             }

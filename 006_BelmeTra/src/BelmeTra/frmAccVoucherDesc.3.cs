@@ -75,7 +75,7 @@ namespace BelmeTra
             debitSixthSearchBox.ShowDesc2 = true;
             creditSixthSearchBox.ShowDesc2 = true;
             debitSeventhSearchBox.ShowDesc2 = true;
-            T6igKGY6Lh.ShowDesc2 = true;
+            creditSeventhSearchBox.ShowDesc2 = true;
 
             firstMoeenSearchBox.Desc1With = 65;
             secondMoeenSearchBox.Desc1With = 65;
@@ -87,7 +87,7 @@ namespace BelmeTra
             debitSixthSearchBox.Desc1With = 65;
             creditSixthSearchBox.Desc1With = 65;
             debitSeventhSearchBox.Desc1With = 65;
-            T6igKGY6Lh.Desc1With = 65;
+            creditSeventhSearchBox.Desc1With = 65;
 
             if (systemTab.SelectedTab == FIjnIMQbvv)
             {
@@ -356,7 +356,7 @@ namespace BelmeTra
             {
                 SetTafsiliSearchBox(sender as CustomControls.SearchBox, this.tafsili7, 3, true, Convert.ToInt32(firstMoeenSearchBox.KeyValue));
             }
-            else if ((sender as CustomControls.SearchBox) == T6igKGY6Lh)
+            else if ((sender as CustomControls.SearchBox) == creditSeventhSearchBox)
             {
                 SetTafsiliSearchBox(sender as CustomControls.SearchBox, this.tafsili8, 3, false, Convert.ToInt32(secondMoeenSearchBox.KeyValue));
             }
@@ -421,7 +421,7 @@ namespace BelmeTra
             wGrnzoUeyd.ClearAllField();
             creditSixthSearchBox.ClearAllField();
             Bq1ncdENDu.ClearAllField();
-            T6igKGY6Lh.ClearAllField();
+            creditSeventhSearchBox.ClearAllField();
             P4WnMfSfXL.ClearAllField();
             // This mirrors FirstMoeen_Selected for the second side: only that side's flags come
             // from the row, and only its detail pickers are shown.

@@ -199,10 +199,10 @@ namespace BelmeTra
                 debitSixthSearchBox.Desc2Value = creditSixthSearchBox.Desc2Value;
                 creditSixthSearchBox.ClearAllField();
 
-                debitSeventhSearchBox.KeyValue = T6igKGY6Lh.KeyValue;
-                debitSeventhSearchBox.Desc1Value = T6igKGY6Lh.Desc1Value;
-                debitSeventhSearchBox.Desc2Value = T6igKGY6Lh.Desc2Value;
-                T6igKGY6Lh.ClearAllField();
+                debitSeventhSearchBox.KeyValue = creditSeventhSearchBox.KeyValue;
+                debitSeventhSearchBox.Desc1Value = creditSeventhSearchBox.Desc1Value;
+                debitSeventhSearchBox.Desc2Value = creditSeventhSearchBox.Desc2Value;
+                creditSeventhSearchBox.ClearAllField();
 
                 iV0gVdaybE.KeyValue = WHQgLo5OIR.KeyValue;
                 iV0gVdaybE.Desc1Value = WHQgLo5OIR.Desc1Value;
@@ -256,9 +256,9 @@ namespace BelmeTra
                 creditSixthSearchBox.Desc2Value = debitSixthSearchBox.Desc2Value;
                 debitSixthSearchBox.ClearAllField();
 
-                T6igKGY6Lh.KeyValue = debitSeventhSearchBox.KeyValue;
-                T6igKGY6Lh.Desc1Value = debitSeventhSearchBox.Desc1Value;
-                T6igKGY6Lh.Desc2Value = debitSeventhSearchBox.Desc2Value;
+                creditSeventhSearchBox.KeyValue = debitSeventhSearchBox.KeyValue;
+                creditSeventhSearchBox.Desc1Value = debitSeventhSearchBox.Desc1Value;
+                creditSeventhSearchBox.Desc2Value = debitSeventhSearchBox.Desc2Value;
                 debitSeventhSearchBox.ClearAllField();
 
                 WHQgLo5OIR.KeyValue = iV0gVdaybE.KeyValue;
@@ -499,7 +499,7 @@ namespace BelmeTra
             creditTafsiliSearchBox.Enabled = !fZrg4B9ZWu.Checked;
             creditFifthSearchBox.Enabled = !fZrg4B9ZWu.Checked;
             creditSixthSearchBox.Enabled = !fZrg4B9ZWu.Checked;
-            T6igKGY6Lh.Enabled = !fZrg4B9ZWu.Checked;
+            creditSeventhSearchBox.Enabled = !fZrg4B9ZWu.Checked;
             WHQgLo5OIR.Enabled = !fZrg4B9ZWu.Checked;
             wGrnzoUeyd.Enabled = !fZrg4B9ZWu.Checked;
             Bq1ncdENDu.Enabled = !fZrg4B9ZWu.Checked;

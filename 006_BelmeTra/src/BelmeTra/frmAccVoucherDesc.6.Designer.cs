@@ -106,7 +106,7 @@ namespace BelmeTra
             wGrnzoUeyd = Box("wGrnzoUeyd");
             creditSixthSearchBox = Box("creditSixthSearchBox");
             Bq1ncdENDu = Box("Bq1ncdENDu");
-            T6igKGY6Lh = Box("T6igKGY6Lh");
+            creditSeventhSearchBox = Box("creditSeventhSearchBox");
             P4WnMfSfXL = Box("P4WnMfSfXL");
             secondPlaceBottomSearchBox = Box("secondPlaceBottomSearchBox");
             secondPlaceOtherSearchBox = Box("secondPlaceOtherSearchBox");
@@ -114,7 +114,7 @@ namespace BelmeTra
             SyxnhkECaR = Check("SyxnhkECaR");
             c1Wnt9oh2J = Check("c1Wnt9oh2J");
             mfEnCDxqTL = Check("mfEnCDxqTL");
-            secondPlaceGroupBox = Group("secondPlaceGroupBox", wjSnuDA9AM, creditTafsiliSearchBox, WHQgLo5OIR, SyxnhkECaR, creditFifthSearchBox, wGrnzoUeyd, c1Wnt9oh2J, creditSixthSearchBox, Bq1ncdENDu, mfEnCDxqTL, T6igKGY6Lh, P4WnMfSfXL, secondPlaceBottomSearchBox, secondPlaceOtherSearchBox);
+            secondPlaceGroupBox = Group("secondPlaceGroupBox", wjSnuDA9AM, creditTafsiliSearchBox, WHQgLo5OIR, SyxnhkECaR, creditFifthSearchBox, wGrnzoUeyd, c1Wnt9oh2J, creditSixthSearchBox, Bq1ncdENDu, mfEnCDxqTL, creditSeventhSearchBox, P4WnMfSfXL, secondPlaceBottomSearchBox, secondPlaceOtherSearchBox);
             actionButton1 = new UIButton { Name = "actionButton1" };
             actionButton2 = new UIButton { Name = "actionButton2" };
             optionCheckBox1 = Check("optionCheckBox1");

@@ -98,7 +98,7 @@ namespace BelmeTra
             this.debitSixthSearchBox.Visible = this.FData.PlaceCount > 5;
             this.Bq1ncdENDu.Visible = this.FData.PlaceCount > 5;
             this.OXgggeBJQc.Visible = this.FData.PlaceCount > 5;
-            this.T6igKGY6Lh.Visible = this.FData.PlaceCount > 6;
+            this.creditSeventhSearchBox.Visible = this.FData.PlaceCount > 6;
             this.debitSeventhSearchBox.Visible = this.FData.PlaceCount > 6;
             this.P4WnMfSfXL.Visible = this.FData.PlaceCount > 6;
             this.oLrgnZjBXd.Visible = this.FData.PlaceCount > 6;
@@ -317,7 +317,7 @@ namespace BelmeTra
         private SearchBox Bq1ncdENDu;
         private SearchBox wGrnzoUeyd;
         private SearchBox secondPlaceBottomSearchBox;
-        private SearchBox T6igKGY6Lh;
+        private SearchBox creditSeventhSearchBox;
         private SearchBox creditSixthSearchBox;
         private SearchBox creditFifthSearchBox;
         private SearchBox creditTafsiliSearchBox;
