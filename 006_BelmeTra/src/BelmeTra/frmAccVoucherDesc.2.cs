@@ -90,8 +90,8 @@ namespace BelmeTra
             FOperationClass.AddRealation(accVoucherDescClass.SeventhBesCode, creditSeventhSearchBox, "0");
             FOperationClass.AddRealation(accVoucherDescClass.SeventhBesDesc, creditSeventhSearchBox, "0");
 
-            FOperationClass.AddRealation(accVoucherDescClass.BedTafsiliTypeId, iV0gVdaybE, "0" );
-            FOperationClass.AddRealation(accVoucherDescClass.BedTafTypeDesc, iV0gVdaybE, "0");
+            FOperationClass.AddRealation(accVoucherDescClass.BedTafsiliTypeId, debitTafsiliTypeSearchBox, "0" );
+            FOperationClass.AddRealation(accVoucherDescClass.BedTafTypeDesc, debitTafsiliTypeSearchBox, "0");
             FOperationClass.AddRealation(accVoucherDescClass.BesTafsiliTypeId, WHQgLo5OIR, "0");
             FOperationClass.AddRealation(accVoucherDescClass.BesTafTypeDesc, WHQgLo5OIR, "0" );
 
@@ -190,7 +190,7 @@ namespace BelmeTra
                 // type box, so the row's controls can't be edited apart from each other.
                 RD5gWce5MW.Enabled = cmBedCode;
                 debitTafsiliSearchBox.Enabled = cmBedCode;
-                iV0gVdaybE.Enabled = cmBedCode;
+                debitTafsiliTypeSearchBox.Enabled = cmBedCode;
 
                 HKJg1qCxt8.Enabled = cmBedCode_OtherRow;
                 debitFifthSearchBox.Enabled = cmBedCode_OtherRow;

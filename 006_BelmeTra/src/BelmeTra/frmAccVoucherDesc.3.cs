@@ -392,7 +392,7 @@ namespace BelmeTra
             // Changing the first account clears every dependent detail and detail-type box on that
             // side, so no selection is left that belongs to the previous account.
             debitTafsiliSearchBox.ClearAllField();
-            iV0gVdaybE.ClearAllField();
+            debitTafsiliTypeSearchBox.ClearAllField();
             debitFifthSearchBox.ClearAllField();
             R7ygm6iLBc.ClearAllField();
             debitSixthSearchBox.ClearAllField();
@@ -435,7 +435,7 @@ namespace BelmeTra
 
         private void OnTafsiliTypeSearchBoxLoad(object sender)
         {
-            if ((sender as CustomControls.SearchBox) == iV0gVdaybE)
+            if ((sender as CustomControls.SearchBox) == debitTafsiliTypeSearchBox)
             {
                 // The same account and level pairing as OnSearchBoxLoad, applied to the
                 // detail-type boxes.

@@ -204,9 +204,9 @@ namespace BelmeTra
                 debitSeventhSearchBox.Desc2Value = creditSeventhSearchBox.Desc2Value;
                 creditSeventhSearchBox.ClearAllField();
 
-                iV0gVdaybE.KeyValue = WHQgLo5OIR.KeyValue;
-                iV0gVdaybE.Desc1Value = WHQgLo5OIR.Desc1Value;
-                iV0gVdaybE.Desc2Value = WHQgLo5OIR.Desc2Value;
+                debitTafsiliTypeSearchBox.KeyValue = WHQgLo5OIR.KeyValue;
+                debitTafsiliTypeSearchBox.Desc1Value = WHQgLo5OIR.Desc1Value;
+                debitTafsiliTypeSearchBox.Desc2Value = WHQgLo5OIR.Desc2Value;
                 WHQgLo5OIR.ClearAllField();
 
                 R7ygm6iLBc.KeyValue = wGrnzoUeyd.KeyValue;
@@ -261,10 +261,10 @@ namespace BelmeTra
                 creditSeventhSearchBox.Desc2Value = debitSeventhSearchBox.Desc2Value;
                 debitSeventhSearchBox.ClearAllField();
 
-                WHQgLo5OIR.KeyValue = iV0gVdaybE.KeyValue;
-                WHQgLo5OIR.Desc1Value = iV0gVdaybE.Desc1Value;
-                WHQgLo5OIR.Desc2Value = iV0gVdaybE.Desc2Value;
-                iV0gVdaybE.ClearAllField();
+                WHQgLo5OIR.KeyValue = debitTafsiliTypeSearchBox.KeyValue;
+                WHQgLo5OIR.Desc1Value = debitTafsiliTypeSearchBox.Desc1Value;
+                WHQgLo5OIR.Desc2Value = debitTafsiliTypeSearchBox.Desc2Value;
+                debitTafsiliTypeSearchBox.ClearAllField();
 
                 wGrnzoUeyd.KeyValue = R7ygm6iLBc.KeyValue;
                 wGrnzoUeyd.Desc1Value = R7ygm6iLBc.Desc1Value;
@@ -485,7 +485,7 @@ namespace BelmeTra
             debitFifthSearchBox.Enabled = !TISgTRW9GO.Checked;
             debitSixthSearchBox.Enabled = !TISgTRW9GO.Checked;
             debitSeventhSearchBox.Enabled = !TISgTRW9GO.Checked;
-            iV0gVdaybE.Enabled = !TISgTRW9GO.Checked;
+            debitTafsiliTypeSearchBox.Enabled = !TISgTRW9GO.Checked;
             R7ygm6iLBc.Enabled = !TISgTRW9GO.Checked;
             OXgggeBJQc.Enabled = !TISgTRW9GO.Checked;
             oLrgnZjBXd.Enabled = !TISgTRW9GO.Checked;

@@ -25,7 +25,7 @@ namespace BelmeTra
         private Janus.Windows.UI.Tab.UITabPage tpAccounting, tpActivityStructure, tpAdvancedSearch, tpCardex, tpComparedToBudget, tpMoreInfo, tpOtherCurrentCosts, tpPersonnelCosts, tpPlanning, tpReference, tpVoucherStatus, tpWeeklyChart;
 
         private AccAccount QLwnpDArmH;
-        private SearchBox buySaleTypeSearchBox, iV0gVdaybE, WHQgLo5OIR, kojnU2KYEH;
+        private SearchBox buySaleTypeSearchBox, debitTafsiliTypeSearchBox, WHQgLo5OIR, kojnU2KYEH;
         private CustomCheckBox TISgTRW9GO, fZrg4B9ZWu;
         private UIGroupBox SxIn9lPL2p, WOQgpSv39V, aGVgxs4www, Eb1noqLaxU, g02n73L70n, LZlgSo0rVC, FDwnv0Q64Q;
         private UITabPage UECnFaddg8, hoFg2GbWHV, h4VnDOq0A4, Wwpn8PSmiJ, NvUn2VDlET, AmHn0OG2qR, mW6nAuPF5s, VlJgfqyZYb, qRQnE4NWwh, aRDnqPjbdS;
@@ -86,7 +86,7 @@ namespace BelmeTra
             creditGroupBox = Group("creditGroupBox", secondMoeenSearchBox, creditDescEdit);
             accountsGroupBox = Group("accountsGroupBox", debitGroupBox, creditGroupBox);
             debitTafsiliSearchBox = Box("debitTafsiliSearchBox");
-            iV0gVdaybE = Box("iV0gVdaybE");
+            debitTafsiliTypeSearchBox = Box("debitTafsiliTypeSearchBox");
             debitFifthSearchBox = Box("debitFifthSearchBox");
             R7ygm6iLBc = Box("R7ygm6iLBc");
             debitSixthSearchBox = Box("debitSixthSearchBox");
@@ -99,7 +99,7 @@ namespace BelmeTra
             HKJg1qCxt8 = Check("HKJg1qCxt8");
             Ot4gjNB0tH = Check("Ot4gjNB0tH");
             A6pgNWoHlV = Check("A6pgNWoHlV");
-            firstPlaceGroupBox = Group("firstPlaceGroupBox", RD5gWce5MW, debitTafsiliSearchBox, iV0gVdaybE, HKJg1qCxt8, debitFifthSearchBox, R7ygm6iLBc, Ot4gjNB0tH, debitSixthSearchBox, OXgggeBJQc, A6pgNWoHlV, debitSeventhSearchBox, oLrgnZjBXd, firstPlaceBottomSearchBox, firstPlaceOtherSearchBox);
+            firstPlaceGroupBox = Group("firstPlaceGroupBox", RD5gWce5MW, debitTafsiliSearchBox, debitTafsiliTypeSearchBox, HKJg1qCxt8, debitFifthSearchBox, R7ygm6iLBc, Ot4gjNB0tH, debitSixthSearchBox, OXgggeBJQc, A6pgNWoHlV, debitSeventhSearchBox, oLrgnZjBXd, firstPlaceBottomSearchBox, firstPlaceOtherSearchBox);
             creditTafsiliSearchBox = Box("creditTafsiliSearchBox");
             WHQgLo5OIR = Box("WHQgLo5OIR");
             creditFifthSearchBox = Box("creditFifthSearchBox");
