@@ -92,8 +92,8 @@ namespace BelmeTra
 
             FOperationClass.AddRealation(accVoucherDescClass.BedTafsiliTypeId, debitTafsiliTypeSearchBox, "0" );
             FOperationClass.AddRealation(accVoucherDescClass.BedTafTypeDesc, debitTafsiliTypeSearchBox, "0");
-            FOperationClass.AddRealation(accVoucherDescClass.BesTafsiliTypeId, WHQgLo5OIR, "0");
-            FOperationClass.AddRealation(accVoucherDescClass.BesTafTypeDesc, WHQgLo5OIR, "0" );
+            FOperationClass.AddRealation(accVoucherDescClass.BesTafsiliTypeId, creditTafsiliTypeSearchBox, "0");
+            FOperationClass.AddRealation(accVoucherDescClass.BesTafTypeDesc, creditTafsiliTypeSearchBox, "0" );
 
             FOperationClass.AddRealation(accVoucherDescClass.BedFifthTypeId, R7ygm6iLBc, "0" );
             FOperationClass.AddRealation(accVoucherDescClass.BedFifthTypeDesc, R7ygm6iLBc, "0");
@@ -210,7 +210,7 @@ namespace BelmeTra
 
                 wjSnuDA9AM.Enabled = cmBesCode;
                 creditTafsiliSearchBox.Enabled = cmBesCode;
-                WHQgLo5OIR.Enabled =cmBesCode;
+                creditTafsiliTypeSearchBox.Enabled =cmBesCode;
 
                 SyxnhkECaR.Enabled = cmBesTafCode;
                 creditFifthSearchBox.Enabled = cmBesTafCode;

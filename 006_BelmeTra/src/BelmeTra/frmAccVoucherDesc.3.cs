@@ -416,7 +416,7 @@ namespace BelmeTra
                 return;
             }
             creditTafsiliSearchBox.ClearAllField();
-            WHQgLo5OIR.ClearAllField();
+            creditTafsiliTypeSearchBox.ClearAllField();
             creditFifthSearchBox.ClearAllField();
             wGrnzoUeyd.ClearAllField();
             creditSixthSearchBox.ClearAllField();
@@ -441,7 +441,7 @@ namespace BelmeTra
                 // detail-type boxes.
                 SetTafsiliTypeSearchBox(sender as CustomControls.SearchBox, this.tafsiliType1, 0, true, Convert.ToInt32(firstMoeenSearchBox.KeyValue));
             }
-            else if ((sender as CustomControls.SearchBox) == WHQgLo5OIR)
+            else if ((sender as CustomControls.SearchBox) == creditTafsiliTypeSearchBox)
             {
                 SetTafsiliTypeSearchBox(sender as CustomControls.SearchBox, this.tafsiliType2, 0, false, Convert.ToInt32(secondMoeenSearchBox.KeyValue));
             }

@@ -204,10 +204,10 @@ namespace BelmeTra
                 debitSeventhSearchBox.Desc2Value = creditSeventhSearchBox.Desc2Value;
                 creditSeventhSearchBox.ClearAllField();
 
-                debitTafsiliTypeSearchBox.KeyValue = WHQgLo5OIR.KeyValue;
-                debitTafsiliTypeSearchBox.Desc1Value = WHQgLo5OIR.Desc1Value;
-                debitTafsiliTypeSearchBox.Desc2Value = WHQgLo5OIR.Desc2Value;
-                WHQgLo5OIR.ClearAllField();
+                debitTafsiliTypeSearchBox.KeyValue = creditTafsiliTypeSearchBox.KeyValue;
+                debitTafsiliTypeSearchBox.Desc1Value = creditTafsiliTypeSearchBox.Desc1Value;
+                debitTafsiliTypeSearchBox.Desc2Value = creditTafsiliTypeSearchBox.Desc2Value;
+                creditTafsiliTypeSearchBox.ClearAllField();
 
                 R7ygm6iLBc.KeyValue = wGrnzoUeyd.KeyValue;
                 R7ygm6iLBc.Desc1Value = wGrnzoUeyd.Desc1Value;
@@ -261,9 +261,9 @@ namespace BelmeTra
                 creditSeventhSearchBox.Desc2Value = debitSeventhSearchBox.Desc2Value;
                 debitSeventhSearchBox.ClearAllField();
 
-                WHQgLo5OIR.KeyValue = debitTafsiliTypeSearchBox.KeyValue;
-                WHQgLo5OIR.Desc1Value = debitTafsiliTypeSearchBox.Desc1Value;
-                WHQgLo5OIR.Desc2Value = debitTafsiliTypeSearchBox.Desc2Value;
+                creditTafsiliTypeSearchBox.KeyValue = debitTafsiliTypeSearchBox.KeyValue;
+                creditTafsiliTypeSearchBox.Desc1Value = debitTafsiliTypeSearchBox.Desc1Value;
+                creditTafsiliTypeSearchBox.Desc2Value = debitTafsiliTypeSearchBox.Desc2Value;
                 debitTafsiliTypeSearchBox.ClearAllField();
 
                 wGrnzoUeyd.KeyValue = R7ygm6iLBc.KeyValue;
@@ -500,7 +500,7 @@ namespace BelmeTra
             creditFifthSearchBox.Enabled = !fZrg4B9ZWu.Checked;
             creditSixthSearchBox.Enabled = !fZrg4B9ZWu.Checked;
             creditSeventhSearchBox.Enabled = !fZrg4B9ZWu.Checked;
-            WHQgLo5OIR.Enabled = !fZrg4B9ZWu.Checked;
+            creditTafsiliTypeSearchBox.Enabled = !fZrg4B9ZWu.Checked;
             wGrnzoUeyd.Enabled = !fZrg4B9ZWu.Checked;
             Bq1ncdENDu.Enabled = !fZrg4B9ZWu.Checked;
             P4WnMfSfXL.Enabled = !fZrg4B9ZWu.Checked;

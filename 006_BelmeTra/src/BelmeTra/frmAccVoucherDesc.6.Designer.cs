@@ -25,7 +25,7 @@ namespace BelmeTra
         private Janus.Windows.UI.Tab.UITabPage tpAccounting, tpActivityStructure, tpAdvancedSearch, tpCardex, tpComparedToBudget, tpMoreInfo, tpOtherCurrentCosts, tpPersonnelCosts, tpPlanning, tpReference, tpVoucherStatus, tpWeeklyChart;
 
         private AccAccount QLwnpDArmH;
-        private SearchBox buySaleTypeSearchBox, debitTafsiliTypeSearchBox, WHQgLo5OIR, kojnU2KYEH;
+        private SearchBox buySaleTypeSearchBox, debitTafsiliTypeSearchBox, creditTafsiliTypeSearchBox, kojnU2KYEH;
         private CustomCheckBox TISgTRW9GO, fZrg4B9ZWu;
         private UIGroupBox SxIn9lPL2p, WOQgpSv39V, aGVgxs4www, Eb1noqLaxU, g02n73L70n, LZlgSo0rVC, FDwnv0Q64Q;
         private UITabPage UECnFaddg8, hoFg2GbWHV, h4VnDOq0A4, Wwpn8PSmiJ, NvUn2VDlET, AmHn0OG2qR, mW6nAuPF5s, VlJgfqyZYb, qRQnE4NWwh, aRDnqPjbdS;
@@ -101,7 +101,7 @@ namespace BelmeTra
             A6pgNWoHlV = Check("A6pgNWoHlV");
             firstPlaceGroupBox = Group("firstPlaceGroupBox", RD5gWce5MW, debitTafsiliSearchBox, debitTafsiliTypeSearchBox, HKJg1qCxt8, debitFifthSearchBox, R7ygm6iLBc, Ot4gjNB0tH, debitSixthSearchBox, OXgggeBJQc, A6pgNWoHlV, debitSeventhSearchBox, oLrgnZjBXd, firstPlaceBottomSearchBox, firstPlaceOtherSearchBox);
             creditTafsiliSearchBox = Box("creditTafsiliSearchBox");
-            WHQgLo5OIR = Box("WHQgLo5OIR");
+            creditTafsiliTypeSearchBox = Box("creditTafsiliTypeSearchBox");
             creditFifthSearchBox = Box("creditFifthSearchBox");
             wGrnzoUeyd = Box("wGrnzoUeyd");
             creditSixthSearchBox = Box("creditSixthSearchBox");
@@ -114,7 +114,7 @@ namespace BelmeTra
             SyxnhkECaR = Check("SyxnhkECaR");
             c1Wnt9oh2J = Check("c1Wnt9oh2J");
             mfEnCDxqTL = Check("mfEnCDxqTL");
-            secondPlaceGroupBox = Group("secondPlaceGroupBox", wjSnuDA9AM, creditTafsiliSearchBox, WHQgLo5OIR, SyxnhkECaR, creditFifthSearchBox, wGrnzoUeyd, c1Wnt9oh2J, creditSixthSearchBox, Bq1ncdENDu, mfEnCDxqTL, creditSeventhSearchBox, P4WnMfSfXL, secondPlaceBottomSearchBox, secondPlaceOtherSearchBox);
+            secondPlaceGroupBox = Group("secondPlaceGroupBox", wjSnuDA9AM, creditTafsiliSearchBox, creditTafsiliTypeSearchBox, SyxnhkECaR, creditFifthSearchBox, wGrnzoUeyd, c1Wnt9oh2J, creditSixthSearchBox, Bq1ncdENDu, mfEnCDxqTL, creditSeventhSearchBox, P4WnMfSfXL, secondPlaceBottomSearchBox, secondPlaceOtherSearchBox);
             actionButton1 = new UIButton { Name = "actionButton1" };
             actionButton2 = new UIButton { Name = "actionButton2" };
             optionCheckBox1 = Check("optionCheckBox1");
