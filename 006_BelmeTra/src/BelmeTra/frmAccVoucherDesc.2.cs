@@ -95,8 +95,8 @@ namespace BelmeTra
             FOperationClass.AddRealation(accVoucherDescClass.BesTafsiliTypeId, creditTafsiliTypeSearchBox, "0");
             FOperationClass.AddRealation(accVoucherDescClass.BesTafTypeDesc, creditTafsiliTypeSearchBox, "0" );
 
-            FOperationClass.AddRealation(accVoucherDescClass.BedFifthTypeId, R7ygm6iLBc, "0" );
-            FOperationClass.AddRealation(accVoucherDescClass.BedFifthTypeDesc, R7ygm6iLBc, "0");
+            FOperationClass.AddRealation(accVoucherDescClass.BedFifthTypeId, debitFifthTypeSearchBox, "0" );
+            FOperationClass.AddRealation(accVoucherDescClass.BedFifthTypeDesc, debitFifthTypeSearchBox, "0");
             FOperationClass.AddRealation(accVoucherDescClass.BesFifthTypeId, wGrnzoUeyd, "0");
             FOperationClass.AddRealation(accVoucherDescClass.BesFifthTypeDesc, wGrnzoUeyd, "0");
 
@@ -194,7 +194,7 @@ namespace BelmeTra
 
                 HKJg1qCxt8.Enabled = cmBedCode_OtherRow;
                 debitFifthSearchBox.Enabled = cmBedCode_OtherRow;
-                R7ygm6iLBc.Enabled = cmBedCode_OtherRow;
+                debitFifthTypeSearchBox.Enabled = cmBedCode_OtherRow;
 
                 Ot4gjNB0tH.Enabled = cmBedTafCode;
                 debitSixthSearchBox.Enabled = cmBedTafCode;

@@ -394,7 +394,7 @@ namespace BelmeTra
             debitTafsiliSearchBox.ClearAllField();
             debitTafsiliTypeSearchBox.ClearAllField();
             debitFifthSearchBox.ClearAllField();
-            R7ygm6iLBc.ClearAllField();
+            debitFifthTypeSearchBox.ClearAllField();
             debitSixthSearchBox.ClearAllField();
             OXgggeBJQc.ClearAllField();
             debitSeventhSearchBox.ClearAllField();
@@ -445,7 +445,7 @@ namespace BelmeTra
             {
                 SetTafsiliTypeSearchBox(sender as CustomControls.SearchBox, this.tafsiliType2, 0, false, Convert.ToInt32(secondMoeenSearchBox.KeyValue));
             }
-            else if ((sender as CustomControls.SearchBox) == R7ygm6iLBc)
+            else if ((sender as CustomControls.SearchBox) == debitFifthTypeSearchBox)
             {
                 SetTafsiliTypeSearchBox(sender as CustomControls.SearchBox, this.tafsiliType3, 1, true, Convert.ToInt32(firstMoeenSearchBox.KeyValue));
             }

@@ -209,9 +209,9 @@ namespace BelmeTra
                 debitTafsiliTypeSearchBox.Desc2Value = creditTafsiliTypeSearchBox.Desc2Value;
                 creditTafsiliTypeSearchBox.ClearAllField();
 
-                R7ygm6iLBc.KeyValue = wGrnzoUeyd.KeyValue;
-                R7ygm6iLBc.Desc1Value = wGrnzoUeyd.Desc1Value;
-                R7ygm6iLBc.Desc2Value = wGrnzoUeyd.Desc2Value;
+                debitFifthTypeSearchBox.KeyValue = wGrnzoUeyd.KeyValue;
+                debitFifthTypeSearchBox.Desc1Value = wGrnzoUeyd.Desc1Value;
+                debitFifthTypeSearchBox.Desc2Value = wGrnzoUeyd.Desc2Value;
                 wGrnzoUeyd.ClearAllField();
 
                 OXgggeBJQc.KeyValue = Bq1ncdENDu.KeyValue;
@@ -266,10 +266,10 @@ namespace BelmeTra
                 creditTafsiliTypeSearchBox.Desc2Value = debitTafsiliTypeSearchBox.Desc2Value;
                 debitTafsiliTypeSearchBox.ClearAllField();
 
-                wGrnzoUeyd.KeyValue = R7ygm6iLBc.KeyValue;
-                wGrnzoUeyd.Desc1Value = R7ygm6iLBc.Desc1Value;
-                wGrnzoUeyd.Desc2Value = R7ygm6iLBc.Desc2Value;
-                R7ygm6iLBc.ClearAllField();
+                wGrnzoUeyd.KeyValue = debitFifthTypeSearchBox.KeyValue;
+                wGrnzoUeyd.Desc1Value = debitFifthTypeSearchBox.Desc1Value;
+                wGrnzoUeyd.Desc2Value = debitFifthTypeSearchBox.Desc2Value;
+                debitFifthTypeSearchBox.ClearAllField();
 
                 Bq1ncdENDu.KeyValue = OXgggeBJQc.KeyValue;
                 Bq1ncdENDu.Desc1Value = OXgggeBJQc.Desc1Value;
@@ -486,7 +486,7 @@ namespace BelmeTra
             debitSixthSearchBox.Enabled = !TISgTRW9GO.Checked;
             debitSeventhSearchBox.Enabled = !TISgTRW9GO.Checked;
             debitTafsiliTypeSearchBox.Enabled = !TISgTRW9GO.Checked;
-            R7ygm6iLBc.Enabled = !TISgTRW9GO.Checked;
+            debitFifthTypeSearchBox.Enabled = !TISgTRW9GO.Checked;
             OXgggeBJQc.Enabled = !TISgTRW9GO.Checked;
             oLrgnZjBXd.Enabled = !TISgTRW9GO.Checked;
         }

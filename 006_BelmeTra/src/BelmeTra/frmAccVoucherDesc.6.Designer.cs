@@ -88,7 +88,7 @@ namespace BelmeTra
             debitTafsiliSearchBox = Box("debitTafsiliSearchBox");
             debitTafsiliTypeSearchBox = Box("debitTafsiliTypeSearchBox");
             debitFifthSearchBox = Box("debitFifthSearchBox");
-            R7ygm6iLBc = Box("R7ygm6iLBc");
+            debitFifthTypeSearchBox = Box("debitFifthTypeSearchBox");
             debitSixthSearchBox = Box("debitSixthSearchBox");
             OXgggeBJQc = Box("OXgggeBJQc");
             debitSeventhSearchBox = Box("debitSeventhSearchBox");
@@ -99,7 +99,7 @@ namespace BelmeTra
             HKJg1qCxt8 = Check("HKJg1qCxt8");
             Ot4gjNB0tH = Check("Ot4gjNB0tH");
             A6pgNWoHlV = Check("A6pgNWoHlV");
-            firstPlaceGroupBox = Group("firstPlaceGroupBox", RD5gWce5MW, debitTafsiliSearchBox, debitTafsiliTypeSearchBox, HKJg1qCxt8, debitFifthSearchBox, R7ygm6iLBc, Ot4gjNB0tH, debitSixthSearchBox, OXgggeBJQc, A6pgNWoHlV, debitSeventhSearchBox, oLrgnZjBXd, firstPlaceBottomSearchBox, firstPlaceOtherSearchBox);
+            firstPlaceGroupBox = Group("firstPlaceGroupBox", RD5gWce5MW, debitTafsiliSearchBox, debitTafsiliTypeSearchBox, HKJg1qCxt8, debitFifthSearchBox, debitFifthTypeSearchBox, Ot4gjNB0tH, debitSixthSearchBox, OXgggeBJQc, A6pgNWoHlV, debitSeventhSearchBox, oLrgnZjBXd, firstPlaceBottomSearchBox, firstPlaceOtherSearchBox);
             creditTafsiliSearchBox = Box("creditTafsiliSearchBox");
             creditTafsiliTypeSearchBox = Box("creditTafsiliTypeSearchBox");
             creditFifthSearchBox = Box("creditFifthSearchBox");

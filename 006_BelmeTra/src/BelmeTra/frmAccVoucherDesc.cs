@@ -93,7 +93,7 @@ namespace BelmeTra
             this.creditFifthSearchBox.Visible = this.FData.PlaceCount > 4;
             this.debitFifthSearchBox.Visible = this.FData.PlaceCount > 4;
             this.wGrnzoUeyd.Visible = this.FData.PlaceCount > 4;
-            this.R7ygm6iLBc.Visible = this.FData.PlaceCount > 4;
+            this.debitFifthTypeSearchBox.Visible = this.FData.PlaceCount > 4;
             this.creditSixthSearchBox.Visible = this.FData.PlaceCount > 5;
             this.debitSixthSearchBox.Visible = this.FData.PlaceCount > 5;
             this.Bq1ncdENDu.Visible = this.FData.PlaceCount > 5;
@@ -118,7 +118,7 @@ namespace BelmeTra
                 // With exactly five levels the fifth-level type boxes share the bottom boxes' top,
                 // so both sit directly under the fifth-level search boxes.
                 this.wGrnzoUeyd.Top = this.creditFifthSearchBox.Top + this.creditFifthSearchBox.Height + 2;
-                this.R7ygm6iLBc.Top = this.debitFifthSearchBox.Top + this.debitFifthSearchBox.Height + 2;
+                this.debitFifthTypeSearchBox.Top = this.debitFifthSearchBox.Top + this.debitFifthSearchBox.Height + 2;
             }
             // Cost center and stock searches get their own data methods. The salary element search
             // gets only a grid setup and key and description fields.
@@ -301,7 +301,7 @@ namespace BelmeTra
         private CustomCheckBox A6pgNWoHlV;
         private SearchBox oLrgnZjBXd;
         private SearchBox OXgggeBJQc;
-        private SearchBox R7ygm6iLBc;
+        private SearchBox debitFifthTypeSearchBox;
         private SearchBox firstPlaceBottomSearchBox;
         private SearchBox debitSeventhSearchBox;
         private SearchBox debitSixthSearchBox;
