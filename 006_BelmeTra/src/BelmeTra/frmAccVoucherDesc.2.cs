@@ -97,8 +97,8 @@ namespace BelmeTra
 
             FOperationClass.AddRealation(accVoucherDescClass.BedFifthTypeId, debitFifthTypeSearchBox, "0" );
             FOperationClass.AddRealation(accVoucherDescClass.BedFifthTypeDesc, debitFifthTypeSearchBox, "0");
-            FOperationClass.AddRealation(accVoucherDescClass.BesFifthTypeId, wGrnzoUeyd, "0");
-            FOperationClass.AddRealation(accVoucherDescClass.BesFifthTypeDesc, wGrnzoUeyd, "0");
+            FOperationClass.AddRealation(accVoucherDescClass.BesFifthTypeId, creditFifthTypeSearchBox, "0");
+            FOperationClass.AddRealation(accVoucherDescClass.BesFifthTypeDesc, creditFifthTypeSearchBox, "0");
 
             FOperationClass.AddRealation(accVoucherDescClass.BedSixthTypeId, OXgggeBJQc, "0" );
             FOperationClass.AddRealation(accVoucherDescClass.BedSixthTypeDesc, OXgggeBJQc, "0");
@@ -214,7 +214,7 @@ namespace BelmeTra
 
                 SyxnhkECaR.Enabled = cmBesTafCode;
                 creditFifthSearchBox.Enabled = cmBesTafCode;
-                wGrnzoUeyd.Enabled = cmBesTafCode;
+                creditFifthTypeSearchBox.Enabled = cmBesTafCode;
 
                 c1Wnt9oh2J.Enabled = cmBesTaf5Code;
                 creditSixthSearchBox.Enabled = cmBesTaf5Code;

@@ -418,7 +418,7 @@ namespace BelmeTra
             creditTafsiliSearchBox.ClearAllField();
             creditTafsiliTypeSearchBox.ClearAllField();
             creditFifthSearchBox.ClearAllField();
-            wGrnzoUeyd.ClearAllField();
+            creditFifthTypeSearchBox.ClearAllField();
             creditSixthSearchBox.ClearAllField();
             Bq1ncdENDu.ClearAllField();
             creditSeventhSearchBox.ClearAllField();
@@ -449,7 +449,7 @@ namespace BelmeTra
             {
                 SetTafsiliTypeSearchBox(sender as CustomControls.SearchBox, this.tafsiliType3, 1, true, Convert.ToInt32(firstMoeenSearchBox.KeyValue));
             }
-            else if ((sender as CustomControls.SearchBox) == wGrnzoUeyd)
+            else if ((sender as CustomControls.SearchBox) == creditFifthTypeSearchBox)
             {
                 SetTafsiliTypeSearchBox(sender as CustomControls.SearchBox, this.tafsiliType4, 1, false, Convert.ToInt32(secondMoeenSearchBox.KeyValue));
             }

@@ -209,10 +209,10 @@ namespace BelmeTra
                 debitTafsiliTypeSearchBox.Desc2Value = creditTafsiliTypeSearchBox.Desc2Value;
                 creditTafsiliTypeSearchBox.ClearAllField();
 
-                debitFifthTypeSearchBox.KeyValue = wGrnzoUeyd.KeyValue;
-                debitFifthTypeSearchBox.Desc1Value = wGrnzoUeyd.Desc1Value;
-                debitFifthTypeSearchBox.Desc2Value = wGrnzoUeyd.Desc2Value;
-                wGrnzoUeyd.ClearAllField();
+                debitFifthTypeSearchBox.KeyValue = creditFifthTypeSearchBox.KeyValue;
+                debitFifthTypeSearchBox.Desc1Value = creditFifthTypeSearchBox.Desc1Value;
+                debitFifthTypeSearchBox.Desc2Value = creditFifthTypeSearchBox.Desc2Value;
+                creditFifthTypeSearchBox.ClearAllField();
 
                 OXgggeBJQc.KeyValue = Bq1ncdENDu.KeyValue;
                 OXgggeBJQc.Desc1Value = Bq1ncdENDu.Desc1Value;
@@ -266,9 +266,9 @@ namespace BelmeTra
                 creditTafsiliTypeSearchBox.Desc2Value = debitTafsiliTypeSearchBox.Desc2Value;
                 debitTafsiliTypeSearchBox.ClearAllField();
 
-                wGrnzoUeyd.KeyValue = debitFifthTypeSearchBox.KeyValue;
-                wGrnzoUeyd.Desc1Value = debitFifthTypeSearchBox.Desc1Value;
-                wGrnzoUeyd.Desc2Value = debitFifthTypeSearchBox.Desc2Value;
+                creditFifthTypeSearchBox.KeyValue = debitFifthTypeSearchBox.KeyValue;
+                creditFifthTypeSearchBox.Desc1Value = debitFifthTypeSearchBox.Desc1Value;
+                creditFifthTypeSearchBox.Desc2Value = debitFifthTypeSearchBox.Desc2Value;
                 debitFifthTypeSearchBox.ClearAllField();
 
                 Bq1ncdENDu.KeyValue = OXgggeBJQc.KeyValue;
@@ -501,7 +501,7 @@ namespace BelmeTra
             creditSixthSearchBox.Enabled = !fZrg4B9ZWu.Checked;
             creditSeventhSearchBox.Enabled = !fZrg4B9ZWu.Checked;
             creditTafsiliTypeSearchBox.Enabled = !fZrg4B9ZWu.Checked;
-            wGrnzoUeyd.Enabled = !fZrg4B9ZWu.Checked;
+            creditFifthTypeSearchBox.Enabled = !fZrg4B9ZWu.Checked;
             Bq1ncdENDu.Enabled = !fZrg4B9ZWu.Checked;
             P4WnMfSfXL.Enabled = !fZrg4B9ZWu.Checked;
         }

@@ -103,7 +103,7 @@ namespace BelmeTra
             creditTafsiliSearchBox = Box("creditTafsiliSearchBox");
             creditTafsiliTypeSearchBox = Box("creditTafsiliTypeSearchBox");
             creditFifthSearchBox = Box("creditFifthSearchBox");
-            wGrnzoUeyd = Box("wGrnzoUeyd");
+            creditFifthTypeSearchBox = Box("creditFifthTypeSearchBox");
             creditSixthSearchBox = Box("creditSixthSearchBox");
             Bq1ncdENDu = Box("Bq1ncdENDu");
             creditSeventhSearchBox = Box("creditSeventhSearchBox");
@@ -114,7 +114,7 @@ namespace BelmeTra
             SyxnhkECaR = Check("SyxnhkECaR");
             c1Wnt9oh2J = Check("c1Wnt9oh2J");
             mfEnCDxqTL = Check("mfEnCDxqTL");
-            secondPlaceGroupBox = Group("secondPlaceGroupBox", wjSnuDA9AM, creditTafsiliSearchBox, creditTafsiliTypeSearchBox, SyxnhkECaR, creditFifthSearchBox, wGrnzoUeyd, c1Wnt9oh2J, creditSixthSearchBox, Bq1ncdENDu, mfEnCDxqTL, creditSeventhSearchBox, P4WnMfSfXL, secondPlaceBottomSearchBox, secondPlaceOtherSearchBox);
+            secondPlaceGroupBox = Group("secondPlaceGroupBox", wjSnuDA9AM, creditTafsiliSearchBox, creditTafsiliTypeSearchBox, SyxnhkECaR, creditFifthSearchBox, creditFifthTypeSearchBox, c1Wnt9oh2J, creditSixthSearchBox, Bq1ncdENDu, mfEnCDxqTL, creditSeventhSearchBox, P4WnMfSfXL, secondPlaceBottomSearchBox, secondPlaceOtherSearchBox);
             actionButton1 = new UIButton { Name = "actionButton1" };
             actionButton2 = new UIButton { Name = "actionButton2" };
             optionCheckBox1 = Check("optionCheckBox1");

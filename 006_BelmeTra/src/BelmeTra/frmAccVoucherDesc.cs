@@ -92,7 +92,7 @@ namespace BelmeTra
             // and hides levels 6 and 7.
             this.creditFifthSearchBox.Visible = this.FData.PlaceCount > 4;
             this.debitFifthSearchBox.Visible = this.FData.PlaceCount > 4;
-            this.wGrnzoUeyd.Visible = this.FData.PlaceCount > 4;
+            this.creditFifthTypeSearchBox.Visible = this.FData.PlaceCount > 4;
             this.debitFifthTypeSearchBox.Visible = this.FData.PlaceCount > 4;
             this.creditSixthSearchBox.Visible = this.FData.PlaceCount > 5;
             this.debitSixthSearchBox.Visible = this.FData.PlaceCount > 5;
@@ -117,7 +117,7 @@ namespace BelmeTra
                 this.firstPlaceBottomSearchBox.Top = this.debitFifthSearchBox.Top + this.debitFifthSearchBox.Height + 2;
                 // With exactly five levels the fifth-level type boxes share the bottom boxes' top,
                 // so both sit directly under the fifth-level search boxes.
-                this.wGrnzoUeyd.Top = this.creditFifthSearchBox.Top + this.creditFifthSearchBox.Height + 2;
+                this.creditFifthTypeSearchBox.Top = this.creditFifthSearchBox.Top + this.creditFifthSearchBox.Height + 2;
                 this.debitFifthTypeSearchBox.Top = this.debitFifthSearchBox.Top + this.debitFifthSearchBox.Height + 2;
             }
             // Cost center and stock searches get their own data methods. The salary element search
@@ -315,7 +315,7 @@ namespace BelmeTra
         private CustomCheckBox mfEnCDxqTL;
         private SearchBox P4WnMfSfXL;
         private SearchBox Bq1ncdENDu;
-        private SearchBox wGrnzoUeyd;
+        private SearchBox creditFifthTypeSearchBox;
         private SearchBox secondPlaceBottomSearchBox;
         private SearchBox creditSeventhSearchBox;
         private SearchBox creditSixthSearchBox;
