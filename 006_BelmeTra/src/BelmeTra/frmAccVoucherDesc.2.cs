@@ -100,8 +100,8 @@ namespace BelmeTra
             FOperationClass.AddRealation(accVoucherDescClass.BesFifthTypeId, creditFifthTypeSearchBox, "0");
             FOperationClass.AddRealation(accVoucherDescClass.BesFifthTypeDesc, creditFifthTypeSearchBox, "0");
 
-            FOperationClass.AddRealation(accVoucherDescClass.BedSixthTypeId, OXgggeBJQc, "0" );
-            FOperationClass.AddRealation(accVoucherDescClass.BedSixthTypeDesc, OXgggeBJQc, "0");
+            FOperationClass.AddRealation(accVoucherDescClass.BedSixthTypeId, debitSixthTypeSearchBox, "0" );
+            FOperationClass.AddRealation(accVoucherDescClass.BedSixthTypeDesc, debitSixthTypeSearchBox, "0");
             FOperationClass.AddRealation(accVoucherDescClass.BesSixthTypeId, Bq1ncdENDu, "0");
             FOperationClass.AddRealation(accVoucherDescClass.BesSixthTypeDesc, Bq1ncdENDu, "0");
 
@@ -198,7 +198,7 @@ namespace BelmeTra
 
                 Ot4gjNB0tH.Enabled = cmBedTafCode;
                 debitSixthSearchBox.Enabled = cmBedTafCode;
-                OXgggeBJQc.Enabled = cmBedTafCode;
+                debitSixthTypeSearchBox.Enabled = cmBedTafCode;
 
                 A6pgNWoHlV.Enabled = cmBedTafCode_OtherRow;
                 debitSeventhSearchBox.Enabled = cmBedTafCode_OtherRow;

@@ -396,7 +396,7 @@ namespace BelmeTra
             debitFifthSearchBox.ClearAllField();
             debitFifthTypeSearchBox.ClearAllField();
             debitSixthSearchBox.ClearAllField();
-            OXgggeBJQc.ClearAllField();
+            debitSixthTypeSearchBox.ClearAllField();
             debitSeventhSearchBox.ClearAllField();
             oLrgnZjBXd.ClearAllField();
             // Only the first side's flags come from the selected row, and the last two arguments
@@ -453,7 +453,7 @@ namespace BelmeTra
             {
                 SetTafsiliTypeSearchBox(sender as CustomControls.SearchBox, this.tafsiliType4, 1, false, Convert.ToInt32(secondMoeenSearchBox.KeyValue));
             }
-            else if ((sender as CustomControls.SearchBox) == OXgggeBJQc)
+            else if ((sender as CustomControls.SearchBox) == debitSixthTypeSearchBox)
             {
                 SetTafsiliTypeSearchBox(sender as CustomControls.SearchBox, this.tafsiliType5, 2, true, Convert.ToInt32(firstMoeenSearchBox.KeyValue));
             }

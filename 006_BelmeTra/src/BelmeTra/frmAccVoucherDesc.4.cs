@@ -214,9 +214,9 @@ namespace BelmeTra
                 debitFifthTypeSearchBox.Desc2Value = creditFifthTypeSearchBox.Desc2Value;
                 creditFifthTypeSearchBox.ClearAllField();
 
-                OXgggeBJQc.KeyValue = Bq1ncdENDu.KeyValue;
-                OXgggeBJQc.Desc1Value = Bq1ncdENDu.Desc1Value;
-                OXgggeBJQc.Desc2Value = Bq1ncdENDu.Desc2Value;
+                debitSixthTypeSearchBox.KeyValue = Bq1ncdENDu.KeyValue;
+                debitSixthTypeSearchBox.Desc1Value = Bq1ncdENDu.Desc1Value;
+                debitSixthTypeSearchBox.Desc2Value = Bq1ncdENDu.Desc2Value;
                 Bq1ncdENDu.ClearAllField();
 
                 oLrgnZjBXd.KeyValue = P4WnMfSfXL.KeyValue;
@@ -271,10 +271,10 @@ namespace BelmeTra
                 creditFifthTypeSearchBox.Desc2Value = debitFifthTypeSearchBox.Desc2Value;
                 debitFifthTypeSearchBox.ClearAllField();
 
-                Bq1ncdENDu.KeyValue = OXgggeBJQc.KeyValue;
-                Bq1ncdENDu.Desc1Value = OXgggeBJQc.Desc1Value;
-                Bq1ncdENDu.Desc2Value = OXgggeBJQc.Desc2Value;
-                OXgggeBJQc.ClearAllField();
+                Bq1ncdENDu.KeyValue = debitSixthTypeSearchBox.KeyValue;
+                Bq1ncdENDu.Desc1Value = debitSixthTypeSearchBox.Desc1Value;
+                Bq1ncdENDu.Desc2Value = debitSixthTypeSearchBox.Desc2Value;
+                debitSixthTypeSearchBox.ClearAllField();
 
                 P4WnMfSfXL.KeyValue = oLrgnZjBXd.KeyValue;
                 P4WnMfSfXL.Desc1Value = oLrgnZjBXd.Desc1Value;
@@ -487,7 +487,7 @@ namespace BelmeTra
             debitSeventhSearchBox.Enabled = !TISgTRW9GO.Checked;
             debitTafsiliTypeSearchBox.Enabled = !TISgTRW9GO.Checked;
             debitFifthTypeSearchBox.Enabled = !TISgTRW9GO.Checked;
-            OXgggeBJQc.Enabled = !TISgTRW9GO.Checked;
+            debitSixthTypeSearchBox.Enabled = !TISgTRW9GO.Checked;
             oLrgnZjBXd.Enabled = !TISgTRW9GO.Checked;
         }
         /// <summary>

@@ -90,7 +90,7 @@ namespace BelmeTra
             debitFifthSearchBox = Box("debitFifthSearchBox");
             debitFifthTypeSearchBox = Box("debitFifthTypeSearchBox");
             debitSixthSearchBox = Box("debitSixthSearchBox");
-            OXgggeBJQc = Box("OXgggeBJQc");
+            debitSixthTypeSearchBox = Box("debitSixthTypeSearchBox");
             debitSeventhSearchBox = Box("debitSeventhSearchBox");
             oLrgnZjBXd = Box("oLrgnZjBXd");
             firstPlaceBottomSearchBox = Box("firstPlaceBottomSearchBox");
@@ -99,7 +99,7 @@ namespace BelmeTra
             HKJg1qCxt8 = Check("HKJg1qCxt8");
             Ot4gjNB0tH = Check("Ot4gjNB0tH");
             A6pgNWoHlV = Check("A6pgNWoHlV");
-            firstPlaceGroupBox = Group("firstPlaceGroupBox", RD5gWce5MW, debitTafsiliSearchBox, debitTafsiliTypeSearchBox, HKJg1qCxt8, debitFifthSearchBox, debitFifthTypeSearchBox, Ot4gjNB0tH, debitSixthSearchBox, OXgggeBJQc, A6pgNWoHlV, debitSeventhSearchBox, oLrgnZjBXd, firstPlaceBottomSearchBox, firstPlaceOtherSearchBox);
+            firstPlaceGroupBox = Group("firstPlaceGroupBox", RD5gWce5MW, debitTafsiliSearchBox, debitTafsiliTypeSearchBox, HKJg1qCxt8, debitFifthSearchBox, debitFifthTypeSearchBox, Ot4gjNB0tH, debitSixthSearchBox, debitSixthTypeSearchBox, A6pgNWoHlV, debitSeventhSearchBox, oLrgnZjBXd, firstPlaceBottomSearchBox, firstPlaceOtherSearchBox);
             creditTafsiliSearchBox = Box("creditTafsiliSearchBox");
             creditTafsiliTypeSearchBox = Box("creditTafsiliTypeSearchBox");
             creditFifthSearchBox = Box("creditFifthSearchBox");

@@ -97,7 +97,7 @@ namespace BelmeTra
             this.creditSixthSearchBox.Visible = this.FData.PlaceCount > 5;
             this.debitSixthSearchBox.Visible = this.FData.PlaceCount > 5;
             this.Bq1ncdENDu.Visible = this.FData.PlaceCount > 5;
-            this.OXgggeBJQc.Visible = this.FData.PlaceCount > 5;
+            this.debitSixthTypeSearchBox.Visible = this.FData.PlaceCount > 5;
             this.creditSeventhSearchBox.Visible = this.FData.PlaceCount > 6;
             this.debitSeventhSearchBox.Visible = this.FData.PlaceCount > 6;
             this.P4WnMfSfXL.Visible = this.FData.PlaceCount > 6;
@@ -300,7 +300,7 @@ namespace BelmeTra
         private CustomCheckBox Ot4gjNB0tH;
         private CustomCheckBox A6pgNWoHlV;
         private SearchBox oLrgnZjBXd;
-        private SearchBox OXgggeBJQc;
+        private SearchBox debitSixthTypeSearchBox;
         private SearchBox debitFifthTypeSearchBox;
         private SearchBox firstPlaceBottomSearchBox;
         private SearchBox debitSeventhSearchBox;
