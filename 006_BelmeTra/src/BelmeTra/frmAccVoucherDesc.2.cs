@@ -102,8 +102,8 @@ namespace BelmeTra
 
             FOperationClass.AddRealation(accVoucherDescClass.BedSixthTypeId, debitSixthTypeSearchBox, "0" );
             FOperationClass.AddRealation(accVoucherDescClass.BedSixthTypeDesc, debitSixthTypeSearchBox, "0");
-            FOperationClass.AddRealation(accVoucherDescClass.BesSixthTypeId, Bq1ncdENDu, "0");
-            FOperationClass.AddRealation(accVoucherDescClass.BesSixthTypeDesc, Bq1ncdENDu, "0");
+            FOperationClass.AddRealation(accVoucherDescClass.BesSixthTypeId, creditSixthTypeSearchBox, "0");
+            FOperationClass.AddRealation(accVoucherDescClass.BesSixthTypeDesc, creditSixthTypeSearchBox, "0");
 
             FOperationClass.AddRealation(accVoucherDescClass.BedSeventhTypeId, oLrgnZjBXd, "0" );
             FOperationClass.AddRealation(accVoucherDescClass.BedSeventhTypeDesc, oLrgnZjBXd, "0");
@@ -218,7 +218,7 @@ namespace BelmeTra
 
                 c1Wnt9oh2J.Enabled = cmBesTaf5Code;
                 creditSixthSearchBox.Enabled = cmBesTaf5Code;
-                Bq1ncdENDu.Enabled = cmBesTaf5Code;
+                creditSixthTypeSearchBox.Enabled = cmBesTaf5Code;
 
                 mfEnCDxqTL.Enabled = cmBesTaf5Code_OtherRow;
                 creditSeventhSearchBox.Enabled = cmBesTaf5Code_OtherRow;

@@ -420,7 +420,7 @@ namespace BelmeTra
             creditFifthSearchBox.ClearAllField();
             creditFifthTypeSearchBox.ClearAllField();
             creditSixthSearchBox.ClearAllField();
-            Bq1ncdENDu.ClearAllField();
+            creditSixthTypeSearchBox.ClearAllField();
             creditSeventhSearchBox.ClearAllField();
             P4WnMfSfXL.ClearAllField();
             // This mirrors FirstMoeen_Selected for the second side: only that side's flags come
@@ -457,7 +457,7 @@ namespace BelmeTra
             {
                 SetTafsiliTypeSearchBox(sender as CustomControls.SearchBox, this.tafsiliType5, 2, true, Convert.ToInt32(firstMoeenSearchBox.KeyValue));
             }
-            else if ((sender as CustomControls.SearchBox) == Bq1ncdENDu)
+            else if ((sender as CustomControls.SearchBox) == creditSixthTypeSearchBox)
             {
                 SetTafsiliTypeSearchBox(sender as CustomControls.SearchBox, this.tafsiliType6, 2, false, Convert.ToInt32(secondMoeenSearchBox.KeyValue));
             }

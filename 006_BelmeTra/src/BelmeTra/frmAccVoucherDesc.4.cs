@@ -214,10 +214,10 @@ namespace BelmeTra
                 debitFifthTypeSearchBox.Desc2Value = creditFifthTypeSearchBox.Desc2Value;
                 creditFifthTypeSearchBox.ClearAllField();
 
-                debitSixthTypeSearchBox.KeyValue = Bq1ncdENDu.KeyValue;
-                debitSixthTypeSearchBox.Desc1Value = Bq1ncdENDu.Desc1Value;
-                debitSixthTypeSearchBox.Desc2Value = Bq1ncdENDu.Desc2Value;
-                Bq1ncdENDu.ClearAllField();
+                debitSixthTypeSearchBox.KeyValue = creditSixthTypeSearchBox.KeyValue;
+                debitSixthTypeSearchBox.Desc1Value = creditSixthTypeSearchBox.Desc1Value;
+                debitSixthTypeSearchBox.Desc2Value = creditSixthTypeSearchBox.Desc2Value;
+                creditSixthTypeSearchBox.ClearAllField();
 
                 oLrgnZjBXd.KeyValue = P4WnMfSfXL.KeyValue;
                 oLrgnZjBXd.Desc1Value = P4WnMfSfXL.Desc1Value;
@@ -271,9 +271,9 @@ namespace BelmeTra
                 creditFifthTypeSearchBox.Desc2Value = debitFifthTypeSearchBox.Desc2Value;
                 debitFifthTypeSearchBox.ClearAllField();
 
-                Bq1ncdENDu.KeyValue = debitSixthTypeSearchBox.KeyValue;
-                Bq1ncdENDu.Desc1Value = debitSixthTypeSearchBox.Desc1Value;
-                Bq1ncdENDu.Desc2Value = debitSixthTypeSearchBox.Desc2Value;
+                creditSixthTypeSearchBox.KeyValue = debitSixthTypeSearchBox.KeyValue;
+                creditSixthTypeSearchBox.Desc1Value = debitSixthTypeSearchBox.Desc1Value;
+                creditSixthTypeSearchBox.Desc2Value = debitSixthTypeSearchBox.Desc2Value;
                 debitSixthTypeSearchBox.ClearAllField();
 
                 P4WnMfSfXL.KeyValue = oLrgnZjBXd.KeyValue;
@@ -502,7 +502,7 @@ namespace BelmeTra
             creditSeventhSearchBox.Enabled = !fZrg4B9ZWu.Checked;
             creditTafsiliTypeSearchBox.Enabled = !fZrg4B9ZWu.Checked;
             creditFifthTypeSearchBox.Enabled = !fZrg4B9ZWu.Checked;
-            Bq1ncdENDu.Enabled = !fZrg4B9ZWu.Checked;
+            creditSixthTypeSearchBox.Enabled = !fZrg4B9ZWu.Checked;
             P4WnMfSfXL.Enabled = !fZrg4B9ZWu.Checked;
         }
         protected override void Dispose(bool disposing)

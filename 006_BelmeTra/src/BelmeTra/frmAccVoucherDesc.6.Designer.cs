@@ -105,7 +105,7 @@ namespace BelmeTra
             creditFifthSearchBox = Box("creditFifthSearchBox");
             creditFifthTypeSearchBox = Box("creditFifthTypeSearchBox");
             creditSixthSearchBox = Box("creditSixthSearchBox");
-            Bq1ncdENDu = Box("Bq1ncdENDu");
+            creditSixthTypeSearchBox = Box("creditSixthTypeSearchBox");
             creditSeventhSearchBox = Box("creditSeventhSearchBox");
             P4WnMfSfXL = Box("P4WnMfSfXL");
             secondPlaceBottomSearchBox = Box("secondPlaceBottomSearchBox");
@@ -114,7 +114,7 @@ namespace BelmeTra
             SyxnhkECaR = Check("SyxnhkECaR");
             c1Wnt9oh2J = Check("c1Wnt9oh2J");
             mfEnCDxqTL = Check("mfEnCDxqTL");
-            secondPlaceGroupBox = Group("secondPlaceGroupBox", wjSnuDA9AM, creditTafsiliSearchBox, creditTafsiliTypeSearchBox, SyxnhkECaR, creditFifthSearchBox, creditFifthTypeSearchBox, c1Wnt9oh2J, creditSixthSearchBox, Bq1ncdENDu, mfEnCDxqTL, creditSeventhSearchBox, P4WnMfSfXL, secondPlaceBottomSearchBox, secondPlaceOtherSearchBox);
+            secondPlaceGroupBox = Group("secondPlaceGroupBox", wjSnuDA9AM, creditTafsiliSearchBox, creditTafsiliTypeSearchBox, SyxnhkECaR, creditFifthSearchBox, creditFifthTypeSearchBox, c1Wnt9oh2J, creditSixthSearchBox, creditSixthTypeSearchBox, mfEnCDxqTL, creditSeventhSearchBox, P4WnMfSfXL, secondPlaceBottomSearchBox, secondPlaceOtherSearchBox);
             actionButton1 = new UIButton { Name = "actionButton1" };
             actionButton2 = new UIButton { Name = "actionButton2" };
             optionCheckBox1 = Check("optionCheckBox1");

@@ -96,7 +96,7 @@ namespace BelmeTra
             this.debitFifthTypeSearchBox.Visible = this.FData.PlaceCount > 4;
             this.creditSixthSearchBox.Visible = this.FData.PlaceCount > 5;
             this.debitSixthSearchBox.Visible = this.FData.PlaceCount > 5;
-            this.Bq1ncdENDu.Visible = this.FData.PlaceCount > 5;
+            this.creditSixthTypeSearchBox.Visible = this.FData.PlaceCount > 5;
             this.debitSixthTypeSearchBox.Visible = this.FData.PlaceCount > 5;
             this.creditSeventhSearchBox.Visible = this.FData.PlaceCount > 6;
             this.debitSeventhSearchBox.Visible = this.FData.PlaceCount > 6;
@@ -314,7 +314,7 @@ namespace BelmeTra
         private CustomCheckBox c1Wnt9oh2J;
         private CustomCheckBox mfEnCDxqTL;
         private SearchBox P4WnMfSfXL;
-        private SearchBox Bq1ncdENDu;
+        private SearchBox creditSixthTypeSearchBox;
         private SearchBox creditFifthTypeSearchBox;
         private SearchBox secondPlaceBottomSearchBox;
         private SearchBox creditSeventhSearchBox;
