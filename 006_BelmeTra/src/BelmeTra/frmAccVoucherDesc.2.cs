@@ -105,8 +105,8 @@ namespace BelmeTra
             FOperationClass.AddRealation(accVoucherDescClass.BesSixthTypeId, creditSixthTypeSearchBox, "0");
             FOperationClass.AddRealation(accVoucherDescClass.BesSixthTypeDesc, creditSixthTypeSearchBox, "0");
 
-            FOperationClass.AddRealation(accVoucherDescClass.BedSeventhTypeId, oLrgnZjBXd, "0" );
-            FOperationClass.AddRealation(accVoucherDescClass.BedSeventhTypeDesc, oLrgnZjBXd, "0");
+            FOperationClass.AddRealation(accVoucherDescClass.BedSeventhTypeId, debitSeventhTypeSearchBox, "0" );
+            FOperationClass.AddRealation(accVoucherDescClass.BedSeventhTypeDesc, debitSeventhTypeSearchBox, "0");
             FOperationClass.AddRealation(accVoucherDescClass.BesSeventhTypeId, P4WnMfSfXL, "0");
             FOperationClass.AddRealation(accVoucherDescClass.BesSeventhTypeDesc, P4WnMfSfXL, "0" );
 
@@ -202,7 +202,7 @@ namespace BelmeTra
 
                 A6pgNWoHlV.Enabled = cmBedTafCode_OtherRow;
                 debitSeventhSearchBox.Enabled = cmBedTafCode_OtherRow;
-                oLrgnZjBXd.Enabled = cmBedTafCode_OtherRow;
+                debitSeventhTypeSearchBox.Enabled = cmBedTafCode_OtherRow;
 
             } 
             if (IsMinimumEditModeBes )

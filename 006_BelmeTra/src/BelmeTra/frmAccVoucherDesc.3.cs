@@ -398,7 +398,7 @@ namespace BelmeTra
             debitSixthSearchBox.ClearAllField();
             debitSixthTypeSearchBox.ClearAllField();
             debitSeventhSearchBox.ClearAllField();
-            oLrgnZjBXd.ClearAllField();
+            debitSeventhTypeSearchBox.ClearAllField();
             // Only the first side's flags come from the selected row, and the last two arguments
             // show only the first side's detail pickers.
             _EnableObjects(
@@ -461,7 +461,7 @@ namespace BelmeTra
             {
                 SetTafsiliTypeSearchBox(sender as CustomControls.SearchBox, this.tafsiliType6, 2, false, Convert.ToInt32(secondMoeenSearchBox.KeyValue));
             }
-            else if ((sender as CustomControls.SearchBox) == oLrgnZjBXd)
+            else if ((sender as CustomControls.SearchBox) == debitSeventhTypeSearchBox)
             {
                 SetTafsiliTypeSearchBox(sender as CustomControls.SearchBox, this.tafsiliType7, 3, true, Convert.ToInt32(firstMoeenSearchBox.KeyValue));
             }

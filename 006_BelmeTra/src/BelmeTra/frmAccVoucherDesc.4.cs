@@ -219,9 +219,9 @@ namespace BelmeTra
                 debitSixthTypeSearchBox.Desc2Value = creditSixthTypeSearchBox.Desc2Value;
                 creditSixthTypeSearchBox.ClearAllField();
 
-                oLrgnZjBXd.KeyValue = P4WnMfSfXL.KeyValue;
-                oLrgnZjBXd.Desc1Value = P4WnMfSfXL.Desc1Value;
-                oLrgnZjBXd.Desc2Value = P4WnMfSfXL.Desc2Value;
+                debitSeventhTypeSearchBox.KeyValue = P4WnMfSfXL.KeyValue;
+                debitSeventhTypeSearchBox.Desc1Value = P4WnMfSfXL.Desc1Value;
+                debitSeventhTypeSearchBox.Desc2Value = P4WnMfSfXL.Desc2Value;
                 P4WnMfSfXL.ClearAllField();
 
                 RD5gWce5MW.Checked = wjSnuDA9AM.Checked;
@@ -276,10 +276,10 @@ namespace BelmeTra
                 creditSixthTypeSearchBox.Desc2Value = debitSixthTypeSearchBox.Desc2Value;
                 debitSixthTypeSearchBox.ClearAllField();
 
-                P4WnMfSfXL.KeyValue = oLrgnZjBXd.KeyValue;
-                P4WnMfSfXL.Desc1Value = oLrgnZjBXd.Desc1Value;
-                P4WnMfSfXL.Desc2Value = oLrgnZjBXd.Desc2Value;
-                oLrgnZjBXd.ClearAllField();
+                P4WnMfSfXL.KeyValue = debitSeventhTypeSearchBox.KeyValue;
+                P4WnMfSfXL.Desc1Value = debitSeventhTypeSearchBox.Desc1Value;
+                P4WnMfSfXL.Desc2Value = debitSeventhTypeSearchBox.Desc2Value;
+                debitSeventhTypeSearchBox.ClearAllField();
 
                 wjSnuDA9AM.Checked = RD5gWce5MW.Checked;
                 SyxnhkECaR.Checked = HKJg1qCxt8.Checked;
@@ -488,7 +488,7 @@ namespace BelmeTra
             debitTafsiliTypeSearchBox.Enabled = !TISgTRW9GO.Checked;
             debitFifthTypeSearchBox.Enabled = !TISgTRW9GO.Checked;
             debitSixthTypeSearchBox.Enabled = !TISgTRW9GO.Checked;
-            oLrgnZjBXd.Enabled = !TISgTRW9GO.Checked;
+            debitSeventhTypeSearchBox.Enabled = !TISgTRW9GO.Checked;
         }
         /// <summary>
         /// این متد به منظور اختیاری شدن تمامی حسابها وقتی که سند گردش مالی به عنوان مبنا انتخاب میشود .

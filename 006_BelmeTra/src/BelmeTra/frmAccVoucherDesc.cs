@@ -101,7 +101,7 @@ namespace BelmeTra
             this.creditSeventhSearchBox.Visible = this.FData.PlaceCount > 6;
             this.debitSeventhSearchBox.Visible = this.FData.PlaceCount > 6;
             this.P4WnMfSfXL.Visible = this.FData.PlaceCount > 6;
-            this.oLrgnZjBXd.Visible = this.FData.PlaceCount > 6;
+            this.debitSeventhTypeSearchBox.Visible = this.FData.PlaceCount > 6;
             // Only four and five levels move the bottom search boxes. With six or seven levels
             // they keep their designer position, and with fewer than four nothing is moved.
             if (this.FData.PlaceCount == 4)
@@ -299,7 +299,7 @@ namespace BelmeTra
         private CustomCheckBox HKJg1qCxt8;
         private CustomCheckBox Ot4gjNB0tH;
         private CustomCheckBox A6pgNWoHlV;
-        private SearchBox oLrgnZjBXd;
+        private SearchBox debitSeventhTypeSearchBox;
         private SearchBox debitSixthTypeSearchBox;
         private SearchBox debitFifthTypeSearchBox;
         private SearchBox firstPlaceBottomSearchBox;
