@@ -107,8 +107,8 @@ namespace BelmeTra
 
             FOperationClass.AddRealation(accVoucherDescClass.BedSeventhTypeId, debitSeventhTypeSearchBox, "0" );
             FOperationClass.AddRealation(accVoucherDescClass.BedSeventhTypeDesc, debitSeventhTypeSearchBox, "0");
-            FOperationClass.AddRealation(accVoucherDescClass.BesSeventhTypeId, P4WnMfSfXL, "0");
-            FOperationClass.AddRealation(accVoucherDescClass.BesSeventhTypeDesc, P4WnMfSfXL, "0" );
+            FOperationClass.AddRealation(accVoucherDescClass.BesSeventhTypeId, creditSeventhTypeSearchBox, "0");
+            FOperationClass.AddRealation(accVoucherDescClass.BesSeventhTypeDesc, creditSeventhTypeSearchBox, "0" );
 
             FOperationClass.AddRealation(accVoucherDescClass.CommonType, buySaleTypeSearchBox, "0");
             FOperationClass.AddRealation(accVoucherDescClass.SaleTypeDesc, buySaleTypeSearchBox, "0" );
@@ -222,7 +222,7 @@ namespace BelmeTra
 
                 mfEnCDxqTL.Enabled = cmBesTaf5Code_OtherRow;
                 creditSeventhSearchBox.Enabled = cmBesTaf5Code_OtherRow;
-                P4WnMfSfXL.Enabled = cmBesTaf5Code_OtherRow;
+                creditSeventhTypeSearchBox.Enabled = cmBesTaf5Code_OtherRow;
 
             }
         }

@@ -422,7 +422,7 @@ namespace BelmeTra
             creditSixthSearchBox.ClearAllField();
             creditSixthTypeSearchBox.ClearAllField();
             creditSeventhSearchBox.ClearAllField();
-            P4WnMfSfXL.ClearAllField();
+            creditSeventhTypeSearchBox.ClearAllField();
             // This mirrors FirstMoeen_Selected for the second side: only that side's flags come
             // from the row, and only its detail pickers are shown.
             _EnableObjects(false, false, false, false,
@@ -465,7 +465,7 @@ namespace BelmeTra
             {
                 SetTafsiliTypeSearchBox(sender as CustomControls.SearchBox, this.tafsiliType7, 3, true, Convert.ToInt32(firstMoeenSearchBox.KeyValue));
             }
-            else if ((sender as CustomControls.SearchBox) == P4WnMfSfXL)
+            else if ((sender as CustomControls.SearchBox) == creditSeventhTypeSearchBox)
             {
                 SetTafsiliTypeSearchBox(sender as CustomControls.SearchBox, this.tafsiliType8, 3, false, Convert.ToInt32(secondMoeenSearchBox.KeyValue));
             }

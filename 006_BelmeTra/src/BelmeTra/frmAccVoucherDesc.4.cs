@@ -219,10 +219,10 @@ namespace BelmeTra
                 debitSixthTypeSearchBox.Desc2Value = creditSixthTypeSearchBox.Desc2Value;
                 creditSixthTypeSearchBox.ClearAllField();
 
-                debitSeventhTypeSearchBox.KeyValue = P4WnMfSfXL.KeyValue;
-                debitSeventhTypeSearchBox.Desc1Value = P4WnMfSfXL.Desc1Value;
-                debitSeventhTypeSearchBox.Desc2Value = P4WnMfSfXL.Desc2Value;
-                P4WnMfSfXL.ClearAllField();
+                debitSeventhTypeSearchBox.KeyValue = creditSeventhTypeSearchBox.KeyValue;
+                debitSeventhTypeSearchBox.Desc1Value = creditSeventhTypeSearchBox.Desc1Value;
+                debitSeventhTypeSearchBox.Desc2Value = creditSeventhTypeSearchBox.Desc2Value;
+                creditSeventhTypeSearchBox.ClearAllField();
 
                 RD5gWce5MW.Checked = wjSnuDA9AM.Checked;
                 HKJg1qCxt8.Checked = SyxnhkECaR.Checked;
@@ -276,9 +276,9 @@ namespace BelmeTra
                 creditSixthTypeSearchBox.Desc2Value = debitSixthTypeSearchBox.Desc2Value;
                 debitSixthTypeSearchBox.ClearAllField();
 
-                P4WnMfSfXL.KeyValue = debitSeventhTypeSearchBox.KeyValue;
-                P4WnMfSfXL.Desc1Value = debitSeventhTypeSearchBox.Desc1Value;
-                P4WnMfSfXL.Desc2Value = debitSeventhTypeSearchBox.Desc2Value;
+                creditSeventhTypeSearchBox.KeyValue = debitSeventhTypeSearchBox.KeyValue;
+                creditSeventhTypeSearchBox.Desc1Value = debitSeventhTypeSearchBox.Desc1Value;
+                creditSeventhTypeSearchBox.Desc2Value = debitSeventhTypeSearchBox.Desc2Value;
                 debitSeventhTypeSearchBox.ClearAllField();
 
                 wjSnuDA9AM.Checked = RD5gWce5MW.Checked;
@@ -503,7 +503,7 @@ namespace BelmeTra
             creditTafsiliTypeSearchBox.Enabled = !fZrg4B9ZWu.Checked;
             creditFifthTypeSearchBox.Enabled = !fZrg4B9ZWu.Checked;
             creditSixthTypeSearchBox.Enabled = !fZrg4B9ZWu.Checked;
-            P4WnMfSfXL.Enabled = !fZrg4B9ZWu.Checked;
+            creditSeventhTypeSearchBox.Enabled = !fZrg4B9ZWu.Checked;
         }
         protected override void Dispose(bool disposing)
         {

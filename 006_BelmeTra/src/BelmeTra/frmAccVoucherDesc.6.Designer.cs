@@ -107,14 +107,14 @@ namespace BelmeTra
             creditSixthSearchBox = Box("creditSixthSearchBox");
             creditSixthTypeSearchBox = Box("creditSixthTypeSearchBox");
             creditSeventhSearchBox = Box("creditSeventhSearchBox");
-            P4WnMfSfXL = Box("P4WnMfSfXL");
+            creditSeventhTypeSearchBox = Box("creditSeventhTypeSearchBox");
             secondPlaceBottomSearchBox = Box("secondPlaceBottomSearchBox");
             secondPlaceOtherSearchBox = Box("secondPlaceOtherSearchBox");
             wjSnuDA9AM = Check("wjSnuDA9AM");
             SyxnhkECaR = Check("SyxnhkECaR");
             c1Wnt9oh2J = Check("c1Wnt9oh2J");
             mfEnCDxqTL = Check("mfEnCDxqTL");
-            secondPlaceGroupBox = Group("secondPlaceGroupBox", wjSnuDA9AM, creditTafsiliSearchBox, creditTafsiliTypeSearchBox, SyxnhkECaR, creditFifthSearchBox, creditFifthTypeSearchBox, c1Wnt9oh2J, creditSixthSearchBox, creditSixthTypeSearchBox, mfEnCDxqTL, creditSeventhSearchBox, P4WnMfSfXL, secondPlaceBottomSearchBox, secondPlaceOtherSearchBox);
+            secondPlaceGroupBox = Group("secondPlaceGroupBox", wjSnuDA9AM, creditTafsiliSearchBox, creditTafsiliTypeSearchBox, SyxnhkECaR, creditFifthSearchBox, creditFifthTypeSearchBox, c1Wnt9oh2J, creditSixthSearchBox, creditSixthTypeSearchBox, mfEnCDxqTL, creditSeventhSearchBox, creditSeventhTypeSearchBox, secondPlaceBottomSearchBox, secondPlaceOtherSearchBox);
             actionButton1 = new UIButton { Name = "actionButton1" };
             actionButton2 = new UIButton { Name = "actionButton2" };
             optionCheckBox1 = Check("optionCheckBox1");

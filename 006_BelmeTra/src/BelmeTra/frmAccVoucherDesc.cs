@@ -100,7 +100,7 @@ namespace BelmeTra
             this.debitSixthTypeSearchBox.Visible = this.FData.PlaceCount > 5;
             this.creditSeventhSearchBox.Visible = this.FData.PlaceCount > 6;
             this.debitSeventhSearchBox.Visible = this.FData.PlaceCount > 6;
-            this.P4WnMfSfXL.Visible = this.FData.PlaceCount > 6;
+            this.creditSeventhTypeSearchBox.Visible = this.FData.PlaceCount > 6;
             this.debitSeventhTypeSearchBox.Visible = this.FData.PlaceCount > 6;
             // Only four and five levels move the bottom search boxes. With six or seven levels
             // they keep their designer position, and with fewer than four nothing is moved.
@@ -313,7 +313,7 @@ namespace BelmeTra
         private CustomCheckBox SyxnhkECaR;
         private CustomCheckBox c1Wnt9oh2J;
         private CustomCheckBox mfEnCDxqTL;
-        private SearchBox P4WnMfSfXL;
+        private SearchBox creditSeventhTypeSearchBox;
         private SearchBox creditSixthTypeSearchBox;
         private SearchBox creditFifthTypeSearchBox;
         private SearchBox secondPlaceBottomSearchBox;
