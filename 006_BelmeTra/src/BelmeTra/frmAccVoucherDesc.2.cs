@@ -113,7 +113,7 @@ namespace BelmeTra
             FOperationClass.AddRealation(accVoucherDescClass.CommonType, buySaleTypeSearchBox, "0");
             FOperationClass.AddRealation(accVoucherDescClass.SaleTypeDesc, buySaleTypeSearchBox, "0" );
 
-            FOperationClass.AddRealation(accVoucherDescClass.IsConsumeCenterBed, TISgTRW9GO, "0");
+            FOperationClass.AddRealation(accVoucherDescClass.IsConsumeCenterBed, debitConsumeCenterCheckBox, "0");
             FOperationClass.AddRealation(accVoucherDescClass.IsConsumeCenterBes, fZrg4B9ZWu, "0");
 
             // The relations above must be registered before this call, since the data it loads is
@@ -156,7 +156,7 @@ namespace BelmeTra
                 stockSearchBox.Visible = !buySaleTypeSearchBox.Visible;
                 // Both cost-centre flags follow the same column of the selected row; a DBNull
                 // value counts as false and disables them.
-                TISgTRW9GO.Enabled = e.SelectRow.Rows[0][voucherTypeClass.IsConsumeCenter.GridFieldName].ToBoolDBNULL(false);
+                debitConsumeCenterCheckBox.Enabled = e.SelectRow.Rows[0][voucherTypeClass.IsConsumeCenter.GridFieldName].ToBoolDBNULL(false);
                 fZrg4B9ZWu.Enabled = e.SelectRow.Rows[0][voucherTypeClass.IsConsumeCenter.GridFieldName].ToBoolDBNULL(false); 
             }
 
@@ -166,7 +166,7 @@ namespace BelmeTra
             {
                 buySaleTypeSearchBox.Visible = false;
                 stockSearchBox.Visible = false;
-                TISgTRW9GO.Enabled = e.SelectRow.Rows[0][voucherTypeClass.IsConsumeCenter.GridFieldName].ToBoolDBNULL(false);
+                debitConsumeCenterCheckBox.Enabled = e.SelectRow.Rows[0][voucherTypeClass.IsConsumeCenter.GridFieldName].ToBoolDBNULL(false);
                 fZrg4B9ZWu.Enabled = e.SelectRow.Rows[0][voucherTypeClass.IsConsumeCenter.GridFieldName].ToBoolDBNULL(false); 
             }
         }

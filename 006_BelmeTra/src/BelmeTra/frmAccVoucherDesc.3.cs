@@ -130,7 +130,7 @@ namespace BelmeTra
                 // including an empty type, which ToInt(0) turns into 0.
                 buySaleTypeSearchBox.Visible = this.accVoucherDescClass.VoucherTypeId.Value.ToInt(0).ExistIN(800, 801);
                 stockSearchBox.Visible = !buySaleTypeSearchBox.Visible;
-                TISgTRW9GO.Enabled = dr["SendStockEnabled"].ToBoolDBNULL(false);
+                debitConsumeCenterCheckBox.Enabled = dr["SendStockEnabled"].ToBoolDBNULL(false);
                 fZrg4B9ZWu.Enabled = dr["StockIsDefaultEnabled"].ToBoolDBNULL(false);
             }
             else if (systemTab.SelectedTab == hoFg2GbWHV)
@@ -139,7 +139,7 @@ namespace BelmeTra
                 // columns instead of the Send/Stock columns.
                 buySaleTypeSearchBox.Visible = false;
                 stockSearchBox.Visible = false;
-                TISgTRW9GO.Enabled = dr["DecStockEnabled"].ToBoolDBNULL(false);
+                debitConsumeCenterCheckBox.Enabled = dr["DecStockEnabled"].ToBoolDBNULL(false);
                 fZrg4B9ZWu.Enabled = dr["DecStockIsDefaultEnabled"].ToBoolDBNULL(false);
             }
             // ShowDetail is called last so the linked stock or cost-center values load after
@@ -169,12 +169,12 @@ namespace BelmeTra
             }
             if (vtId == 2)
             {
-                TISgTRW9GO.Enabled = enabled;
+                debitConsumeCenterCheckBox.Enabled = enabled;
                 fZrg4B9ZWu.Enabled = enabled;
             }
             if (vtId == 70)
             {
-                TISgTRW9GO.Enabled = enabled;
+                debitConsumeCenterCheckBox.Enabled = enabled;
                 fZrg4B9ZWu.Enabled = enabled;
             }
             if (!vtId.ExistIN(1, 8))

@@ -37,7 +37,7 @@ namespace BelmeTra
             WOQgpSv39V.Visible = aGVgxs4www.Visible = false;
             // The whole-account options apply only to the UECnFaddg8 and hoFg2GbWHV tabs, so on
             // other tabs they are hidden. Their checked state stays as it is.
-            TISgTRW9GO.Visible = fZrg4B9ZWu.Visible = (systemTab.SelectedTab == UECnFaddg8)
+            debitConsumeCenterCheckBox.Visible = fZrg4B9ZWu.Visible = (systemTab.SelectedTab == UECnFaddg8)
                 || (systemTab.SelectedTab == hoFg2GbWHV);
             buySaleTypeSearchBox.Visible = (systemTab.SelectedTab == BIwnbymboa)
                 || (systemTab.SelectedTab == UECnFaddg8);
@@ -466,7 +466,7 @@ namespace BelmeTra
             bool rv = base.SetNewMode(IsResetBinding);
             if (rv)
             {
-                TISgTRW9GO.Checked = false;
+                debitConsumeCenterCheckBox.Checked = false;
                 fZrg4B9ZWu.Checked = false;
             }
             return rv;
@@ -480,15 +480,15 @@ namespace BelmeTra
         /// </summary>
         private void cb_EntireTafsil_CheckedChanged(object sender, EventArgs e)
         {
-            firstMoeenSearchBox.Enabled = !TISgTRW9GO.Checked;
-            debitTafsiliSearchBox.Enabled = !TISgTRW9GO.Checked;
-            debitFifthSearchBox.Enabled = !TISgTRW9GO.Checked;
-            debitSixthSearchBox.Enabled = !TISgTRW9GO.Checked;
-            debitSeventhSearchBox.Enabled = !TISgTRW9GO.Checked;
-            debitTafsiliTypeSearchBox.Enabled = !TISgTRW9GO.Checked;
-            debitFifthTypeSearchBox.Enabled = !TISgTRW9GO.Checked;
-            debitSixthTypeSearchBox.Enabled = !TISgTRW9GO.Checked;
-            debitSeventhTypeSearchBox.Enabled = !TISgTRW9GO.Checked;
+            firstMoeenSearchBox.Enabled = !debitConsumeCenterCheckBox.Checked;
+            debitTafsiliSearchBox.Enabled = !debitConsumeCenterCheckBox.Checked;
+            debitFifthSearchBox.Enabled = !debitConsumeCenterCheckBox.Checked;
+            debitSixthSearchBox.Enabled = !debitConsumeCenterCheckBox.Checked;
+            debitSeventhSearchBox.Enabled = !debitConsumeCenterCheckBox.Checked;
+            debitTafsiliTypeSearchBox.Enabled = !debitConsumeCenterCheckBox.Checked;
+            debitFifthTypeSearchBox.Enabled = !debitConsumeCenterCheckBox.Checked;
+            debitSixthTypeSearchBox.Enabled = !debitConsumeCenterCheckBox.Checked;
+            debitSeventhTypeSearchBox.Enabled = !debitConsumeCenterCheckBox.Checked;
         }
         /// <summary>
         /// این متد به منظور اختیاری شدن تمامی حسابها وقتی که سند گردش مالی به عنوان مبنا انتخاب میشود .

@@ -26,7 +26,7 @@ namespace BelmeTra
 
         private AccAccount QLwnpDArmH;
         private SearchBox buySaleTypeSearchBox, debitTafsiliTypeSearchBox, creditTafsiliTypeSearchBox, kojnU2KYEH;
-        private CustomCheckBox TISgTRW9GO, fZrg4B9ZWu;
+        private CustomCheckBox debitConsumeCenterCheckBox, fZrg4B9ZWu;
         private UIGroupBox SxIn9lPL2p, WOQgpSv39V, aGVgxs4www, Eb1noqLaxU, g02n73L70n, LZlgSo0rVC, FDwnv0Q64Q;
         private UITabPage UECnFaddg8, hoFg2GbWHV, h4VnDOq0A4, Wwpn8PSmiJ, NvUn2VDlET, AmHn0OG2qR, mW6nAuPF5s, VlJgfqyZYb, qRQnE4NWwh, aRDnqPjbdS;
 
@@ -74,9 +74,9 @@ namespace BelmeTra
             CNcndnmFG7 = new CustomRadioButton { Name = "CNcndnmFG7", Checked = true };
             xwRnZQjAqF.CheckedChanged += CNcndnmFG7_CheckedChanged;
             CNcndnmFG7.CheckedChanged += CNcndnmFG7_CheckedChanged;
-            TISgTRW9GO = Check("TISgTRW9GO");
+            debitConsumeCenterCheckBox = Check("debitConsumeCenterCheckBox");
             fZrg4B9ZWu = Check("fZrg4B9ZWu");
-            TISgTRW9GO.CheckedChanged += cb_EntireTafsil_CheckedChanged;
+            debitConsumeCenterCheckBox.CheckedChanged += cb_EntireTafsil_CheckedChanged;
             fZrg4B9ZWu.CheckedChanged += cb_EntireTafsilSecond_CheckedChanged;
             firstMoeenSearchBox = Box("firstMoeenSearchBox");
             debitDescEdit = new CustomEdit { Name = "debitDescEdit" };
@@ -121,7 +121,7 @@ namespace BelmeTra
             optionCheckBox2 = Check("optionCheckBox2");
             optionsGroupBox = Group("optionsGroupBox", optionCheckBox1, optionCheckBox2, actionButton1, actionButton2);
             SxIn9lPL2p = Group("SxIn9lPL2p", commonTypeComboBox, auxiliarySearchBox);
-            WOQgpSv39V = Group("WOQgpSv39V", TISgTRW9GO);
+            WOQgpSv39V = Group("WOQgpSv39V", debitConsumeCenterCheckBox);
             aGVgxs4www = Group("aGVgxs4www", fZrg4B9ZWu);
             g02n73L70n = Group("g02n73L70n", accountsGroupBox);
             Eb1noqLaxU = Group("Eb1noqLaxU", firstPlaceGroupBox);
