@@ -114,7 +114,7 @@ namespace BelmeTra
             FOperationClass.AddRealation(accVoucherDescClass.SaleTypeDesc, buySaleTypeSearchBox, "0" );
 
             FOperationClass.AddRealation(accVoucherDescClass.IsConsumeCenterBed, debitConsumeCenterCheckBox, "0");
-            FOperationClass.AddRealation(accVoucherDescClass.IsConsumeCenterBes, fZrg4B9ZWu, "0");
+            FOperationClass.AddRealation(accVoucherDescClass.IsConsumeCenterBes, creditConsumeCenterCheckBox, "0");
 
             // The relations above must be registered before this call, since the data it loads is
             // written into the controls through them; _ShowVoucherPlaceInfo is passed as the
@@ -157,7 +157,7 @@ namespace BelmeTra
                 // Both cost-centre flags follow the same column of the selected row; a DBNull
                 // value counts as false and disables them.
                 debitConsumeCenterCheckBox.Enabled = e.SelectRow.Rows[0][voucherTypeClass.IsConsumeCenter.GridFieldName].ToBoolDBNULL(false);
-                fZrg4B9ZWu.Enabled = e.SelectRow.Rows[0][voucherTypeClass.IsConsumeCenter.GridFieldName].ToBoolDBNULL(false); 
+                creditConsumeCenterCheckBox.Enabled = e.SelectRow.Rows[0][voucherTypeClass.IsConsumeCenter.GridFieldName].ToBoolDBNULL(false); 
             }
 
             // On this tab both the common-type box and stockSearchBox stay hidden whatever the key,
@@ -167,7 +167,7 @@ namespace BelmeTra
                 buySaleTypeSearchBox.Visible = false;
                 stockSearchBox.Visible = false;
                 debitConsumeCenterCheckBox.Enabled = e.SelectRow.Rows[0][voucherTypeClass.IsConsumeCenter.GridFieldName].ToBoolDBNULL(false);
-                fZrg4B9ZWu.Enabled = e.SelectRow.Rows[0][voucherTypeClass.IsConsumeCenter.GridFieldName].ToBoolDBNULL(false); 
+                creditConsumeCenterCheckBox.Enabled = e.SelectRow.Rows[0][voucherTypeClass.IsConsumeCenter.GridFieldName].ToBoolDBNULL(false); 
             }
         }
 

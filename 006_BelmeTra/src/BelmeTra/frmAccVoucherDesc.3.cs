@@ -131,7 +131,7 @@ namespace BelmeTra
                 buySaleTypeSearchBox.Visible = this.accVoucherDescClass.VoucherTypeId.Value.ToInt(0).ExistIN(800, 801);
                 stockSearchBox.Visible = !buySaleTypeSearchBox.Visible;
                 debitConsumeCenterCheckBox.Enabled = dr["SendStockEnabled"].ToBoolDBNULL(false);
-                fZrg4B9ZWu.Enabled = dr["StockIsDefaultEnabled"].ToBoolDBNULL(false);
+                creditConsumeCenterCheckBox.Enabled = dr["StockIsDefaultEnabled"].ToBoolDBNULL(false);
             }
             else if (systemTab.SelectedTab == hoFg2GbWHV)
             {
@@ -140,7 +140,7 @@ namespace BelmeTra
                 buySaleTypeSearchBox.Visible = false;
                 stockSearchBox.Visible = false;
                 debitConsumeCenterCheckBox.Enabled = dr["DecStockEnabled"].ToBoolDBNULL(false);
-                fZrg4B9ZWu.Enabled = dr["DecStockIsDefaultEnabled"].ToBoolDBNULL(false);
+                creditConsumeCenterCheckBox.Enabled = dr["DecStockIsDefaultEnabled"].ToBoolDBNULL(false);
             }
             // ShowDetail is called last so the linked stock or cost-center values load after
             // visibility is final.
@@ -170,12 +170,12 @@ namespace BelmeTra
             if (vtId == 2)
             {
                 debitConsumeCenterCheckBox.Enabled = enabled;
-                fZrg4B9ZWu.Enabled = enabled;
+                creditConsumeCenterCheckBox.Enabled = enabled;
             }
             if (vtId == 70)
             {
                 debitConsumeCenterCheckBox.Enabled = enabled;
-                fZrg4B9ZWu.Enabled = enabled;
+                creditConsumeCenterCheckBox.Enabled = enabled;
             }
             if (!vtId.ExistIN(1, 8))
             {

@@ -37,7 +37,7 @@ namespace BelmeTra
             WOQgpSv39V.Visible = aGVgxs4www.Visible = false;
             // The whole-account options apply only to the UECnFaddg8 and hoFg2GbWHV tabs, so on
             // other tabs they are hidden. Their checked state stays as it is.
-            debitConsumeCenterCheckBox.Visible = fZrg4B9ZWu.Visible = (systemTab.SelectedTab == UECnFaddg8)
+            debitConsumeCenterCheckBox.Visible = creditConsumeCenterCheckBox.Visible = (systemTab.SelectedTab == UECnFaddg8)
                 || (systemTab.SelectedTab == hoFg2GbWHV);
             buySaleTypeSearchBox.Visible = (systemTab.SelectedTab == BIwnbymboa)
                 || (systemTab.SelectedTab == UECnFaddg8);
@@ -467,7 +467,7 @@ namespace BelmeTra
             if (rv)
             {
                 debitConsumeCenterCheckBox.Checked = false;
-                fZrg4B9ZWu.Checked = false;
+                creditConsumeCenterCheckBox.Checked = false;
             }
             return rv;
         }
@@ -495,15 +495,15 @@ namespace BelmeTra
         /// </summary>
         private void cb_EntireTafsilSecond_CheckedChanged(object sender, EventArgs e)
         {
-            secondMoeenSearchBox.Enabled = !fZrg4B9ZWu.Checked;
-            creditTafsiliSearchBox.Enabled = !fZrg4B9ZWu.Checked;
-            creditFifthSearchBox.Enabled = !fZrg4B9ZWu.Checked;
-            creditSixthSearchBox.Enabled = !fZrg4B9ZWu.Checked;
-            creditSeventhSearchBox.Enabled = !fZrg4B9ZWu.Checked;
-            creditTafsiliTypeSearchBox.Enabled = !fZrg4B9ZWu.Checked;
-            creditFifthTypeSearchBox.Enabled = !fZrg4B9ZWu.Checked;
-            creditSixthTypeSearchBox.Enabled = !fZrg4B9ZWu.Checked;
-            creditSeventhTypeSearchBox.Enabled = !fZrg4B9ZWu.Checked;
+            secondMoeenSearchBox.Enabled = !creditConsumeCenterCheckBox.Checked;
+            creditTafsiliSearchBox.Enabled = !creditConsumeCenterCheckBox.Checked;
+            creditFifthSearchBox.Enabled = !creditConsumeCenterCheckBox.Checked;
+            creditSixthSearchBox.Enabled = !creditConsumeCenterCheckBox.Checked;
+            creditSeventhSearchBox.Enabled = !creditConsumeCenterCheckBox.Checked;
+            creditTafsiliTypeSearchBox.Enabled = !creditConsumeCenterCheckBox.Checked;
+            creditFifthTypeSearchBox.Enabled = !creditConsumeCenterCheckBox.Checked;
+            creditSixthTypeSearchBox.Enabled = !creditConsumeCenterCheckBox.Checked;
+            creditSeventhTypeSearchBox.Enabled = !creditConsumeCenterCheckBox.Checked;
         }
         protected override void Dispose(bool disposing)
         {

@@ -26,7 +26,7 @@ namespace BelmeTra
 
         private AccAccount QLwnpDArmH;
         private SearchBox buySaleTypeSearchBox, debitTafsiliTypeSearchBox, creditTafsiliTypeSearchBox, kojnU2KYEH;
-        private CustomCheckBox debitConsumeCenterCheckBox, fZrg4B9ZWu;
+        private CustomCheckBox debitConsumeCenterCheckBox, creditConsumeCenterCheckBox;
         private UIGroupBox SxIn9lPL2p, WOQgpSv39V, aGVgxs4www, Eb1noqLaxU, g02n73L70n, LZlgSo0rVC, FDwnv0Q64Q;
         private UITabPage UECnFaddg8, hoFg2GbWHV, h4VnDOq0A4, Wwpn8PSmiJ, NvUn2VDlET, AmHn0OG2qR, mW6nAuPF5s, VlJgfqyZYb, qRQnE4NWwh, aRDnqPjbdS;
 
@@ -75,9 +75,9 @@ namespace BelmeTra
             xwRnZQjAqF.CheckedChanged += CNcndnmFG7_CheckedChanged;
             CNcndnmFG7.CheckedChanged += CNcndnmFG7_CheckedChanged;
             debitConsumeCenterCheckBox = Check("debitConsumeCenterCheckBox");
-            fZrg4B9ZWu = Check("fZrg4B9ZWu");
+            creditConsumeCenterCheckBox = Check("creditConsumeCenterCheckBox");
             debitConsumeCenterCheckBox.CheckedChanged += cb_EntireTafsil_CheckedChanged;
-            fZrg4B9ZWu.CheckedChanged += cb_EntireTafsilSecond_CheckedChanged;
+            creditConsumeCenterCheckBox.CheckedChanged += cb_EntireTafsilSecond_CheckedChanged;
             firstMoeenSearchBox = Box("firstMoeenSearchBox");
             debitDescEdit = new CustomEdit { Name = "debitDescEdit" };
             secondMoeenSearchBox = Box("secondMoeenSearchBox");
@@ -122,7 +122,7 @@ namespace BelmeTra
             optionsGroupBox = Group("optionsGroupBox", optionCheckBox1, optionCheckBox2, actionButton1, actionButton2);
             SxIn9lPL2p = Group("SxIn9lPL2p", commonTypeComboBox, auxiliarySearchBox);
             WOQgpSv39V = Group("WOQgpSv39V", debitConsumeCenterCheckBox);
-            aGVgxs4www = Group("aGVgxs4www", fZrg4B9ZWu);
+            aGVgxs4www = Group("aGVgxs4www", creditConsumeCenterCheckBox);
             g02n73L70n = Group("g02n73L70n", accountsGroupBox);
             Eb1noqLaxU = Group("Eb1noqLaxU", firstPlaceGroupBox);
             LZlgSo0rVC = Group("LZlgSo0rVC", salaryElementSearchBox);
