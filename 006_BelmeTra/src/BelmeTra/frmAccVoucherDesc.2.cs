@@ -14,7 +14,7 @@ namespace BelmeTra
 {
     public partial class frmAccVoucherDesc : frmBasicSimple
     {
-        private void ErfWlpkNnf(ComAccVoucherDesc.TSystemVoucherDesc SystemVoucherDesc)
+        private void ShowSystemVoucherDesc(ComAccVoucherDesc.TSystemVoucherDesc SystemVoucherDesc)
         {
             string s = "";
 

@@ -205,7 +205,7 @@ namespace BelmeTra
 
             if (this.systemTab.SelectedTab == this.debitTabPage)
             {
-                // Debit and stock output are loaded here rather than through ErfWlpkNnf, and they
+                // Debit and stock output are loaded here rather than through ShowSystemVoucherDesc, and they
                 // also bind the debit and credit description edits.
                 this.accVoucherDescClass.ShowForSystem(this.FData.SessionId, null, ComAccVoucherDesc.TSystemVoucherDesc._Debit, this._ShowVoucherPlaceInfo);
                 // The grid is bound only when the load produced a table. Otherwise the grid keeps
@@ -236,19 +236,19 @@ namespace BelmeTra
             else if (this.systemTab.SelectedTab == this.BIwnbymboa)
             {
                 this.commonTypeComboBox.LabelText = HH4UsvGAGdundYCxuu.vmFR4jgA8Buu9sDIgj.v0b8YKtrBG(50778);
-                this.ErfWlpkNnf(ComAccVoucherDesc.TSystemVoucherDesc._Buy);
+                this.ShowSystemVoucherDesc(ComAccVoucherDesc.TSystemVoucherDesc._Buy);
             }
             else if (this.systemTab.SelectedTab == this.stuffTabPage)
             {
-                this.ErfWlpkNnf(ComAccVoucherDesc.TSystemVoucherDesc._Stuff);
+                this.ShowSystemVoucherDesc(ComAccVoucherDesc.TSystemVoucherDesc._Stuff);
             }
             else if (this.systemTab.SelectedTab == this.FIjnIMQbvv)
             {
-                this.ErfWlpkNnf(ComAccVoucherDesc.TSystemVoucherDesc._Payroll);
+                this.ShowSystemVoucherDesc(ComAccVoucherDesc.TSystemVoucherDesc._Payroll);
             }
             else if (this.systemTab.SelectedTab == this.stockRequestTabPage)
             {
-                this.ErfWlpkNnf(ComAccVoucherDesc.TSystemVoucherDesc._StockRequest);
+                this.ShowSystemVoucherDesc(ComAccVoucherDesc.TSystemVoucherDesc._StockRequest);
             }
 
             // These bindings run for every tab, after the tab-specific ones and before
