@@ -30,7 +30,7 @@ namespace BelmeTra
         private UIGroupBox SxIn9lPL2p, WOQgpSv39V, aGVgxs4www, Eb1noqLaxU, g02n73L70n, LZlgSo0rVC, FDwnv0Q64Q;
         private UITabPage UECnFaddg8, hoFg2GbWHV, h4VnDOq0A4, Wwpn8PSmiJ, NvUn2VDlET, AmHn0OG2qR, mW6nAuPF5s, VlJgfqyZYb, qRQnE4NWwh, aRDnqPjbdS;
 
-        private void oT1WtcZtLm()
+        private void CreateControls()
         {
             OlXnliLIhm = new System.ComponentModel.Container();
             QLwnpDArmH = new AccAccount(FData == null ? null : FData.MiddleLayer);

@@ -53,13 +53,13 @@ namespace BelmeTra
         {
             // The parameterless constructor only builds the controls and creates no data objects,
             // so the fields stay null. It suits the designer, not runtime use.
-            this.oT1WtcZtLm();
+            this.CreateControls();
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public frmAccVoucherDesc(DataApp.TData AData) : base(AData)
         {
-            this.oT1WtcZtLm();
+            this.CreateControls();
             // Each lookup gets its own instance on the same middle layer, so separate search boxes
             // do not share state. For example, firstMoeenAccount and secondMoeenAccount are separate objects.
             this.accVoucherDescClass = new ComAccVoucherDesc(this.FData.MiddleLayer);
