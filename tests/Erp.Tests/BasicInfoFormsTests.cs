@@ -1594,7 +1594,7 @@ namespace Erp.Tests
             {
                 try
                 {
-                    Ui.Field<CustomGrid>(form, "Kd1TZBVomK").gridMain.Row = 1;
+                    Ui.Field<CustomGrid>(form, "partsGrid").gridMain.Row = 1;
                     Ui.Type(form, "txtSize", "5");
                     Ui.Click(form, "gDxlLlMRHm");
                     saved = Ui.Rows(data, "SELECT g.ServiceGoodsCode, CAST(c.Size AS int) FROM ProdProductionChart c JOIN ServiceGoods g ON g.ServiceGoodsId = c.SubServiceGoodsId ORDER BY g.ServiceGoodsCode");

@@ -131,11 +131,11 @@ namespace BelmeTra
     {
       this.txtSearch.TextChanged -= new EventHandler(this.txtSearch_TextChanged);
       this.movingParts = true;
-      List<DataRow> list = this.Kd1TZBVomK.GetSelectedDataRow();
+      List<DataRow> list = this.partsGrid.GetSelectedDataRow();
       if (list.Count == 0)
       {
-        DataRow currentRow = this.Kd1TZBVomK.GetCurrentRow(false);
-        if (currentRow != null && (object) currentRow != (object) this.Kd1TZBVomK.gridMain.FilterRow.DataRow)
+        DataRow currentRow = this.partsGrid.GetCurrentRow(false);
+        if (currentRow != null && (object) currentRow != (object) this.partsGrid.gridMain.FilterRow.DataRow)
           list.Add(currentRow);
       }
       foreach (DataRow obj1 in list)

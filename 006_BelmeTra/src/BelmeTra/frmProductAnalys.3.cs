@@ -158,7 +158,7 @@ namespace BelmeTra
 
             // The main grid row is remembered before saving so the same position can be selected
             // again after the grids reload.
-            int row = Kd1TZBVomK.gridMain.Row;
+            int row = partsGrid.gridMain.Row;
 
             _PFormula.ServiceGoodsId.Value = dgTitr.GetCurrentRow(false)[_PFormula.ServiceGoodsId.GridFieldName];
 
@@ -187,7 +187,7 @@ namespace BelmeTra
                 // A row of -1 means nothing was selected before the save, so no selection is
                 // restored.
                 if (row >= 0)
-                    Kd1TZBVomK.gridMain.Row = row;
+                    partsGrid.gridMain.Row = row;
 
                 kfgTzM1lve.Enabled = Janus.Windows.UI.InheritableBoolean.True;
 
@@ -251,7 +251,7 @@ namespace BelmeTra
                 string msg = string.Empty;
                 // Resetting a layout to default reloads the grid with null column values, and any
                 // failure message is shown to the user.
-                if (!formulaParts.SetDataGrid1(Kd1TZBVomK, null, ref msg, null))
+                if (!formulaParts.SetDataGrid1(partsGrid, null, ref msg, null))
                 {
                     FData.MiddleLayer.MessageCenter.ShowMessage(msg);
                     return;
@@ -259,7 +259,7 @@ namespace BelmeTra
             }
             else if (e.Action == CustomControls.SelectColumnSettingItemEventArgs.eAction.Save)
             {
-                FindGridAndSaveColumn(Kd1TZBVomK);
+                FindGridAndSaveColumn(partsGrid);
             }
         }
 
@@ -324,18 +324,18 @@ namespace BelmeTra
             // Each field editor writes into the row of the data table at the main grid's current
             // row index, so the grid's row order must match the table's row order. Edits apply
             // only while GTmTxo13nf is true, and familyGrid_RowChanged sets it to false.
-            if (LwATP8YK20 != null && LwATP8YK20.Rows.Count > 0 && Kd1TZBVomK.gridMain.Row >= 0
+            if (LwATP8YK20 != null && LwATP8YK20.Rows.Count > 0 && partsGrid.gridMain.Row >= 0
                  && GTmTxo13nf)
             {
                 // A row whose Status is "4" is never edited here. Any other row gets Status 1 and
                 // turns on gDxlLlMRHm, which RowChangingAskSaveMessage checks before asking
                 // whether to discard changes.
-                if (Convert.ToString(LwATP8YK20.Rows[Kd1TZBVomK.gridMain.Row]["Status"]) != "4")
+                if (Convert.ToString(LwATP8YK20.Rows[partsGrid.gridMain.Row]["Status"]) != "4")
                 {
                     // A null selection is stored as DBNull, because a DataRow column does not
                     // accept a C# null.
-                    LwATP8YK20.Rows[Kd1TZBVomK.gridMain.Row][formulaParts.SupplyType.GridFieldName] = cmbSupplyType.SelectedValue ?? DBNull.Value;
-                    LwATP8YK20.Rows[Kd1TZBVomK.gridMain.Row]["Status"] = 1;
+                    LwATP8YK20.Rows[partsGrid.gridMain.Row][formulaParts.SupplyType.GridFieldName] = cmbSupplyType.SelectedValue ?? DBNull.Value;
+                    LwATP8YK20.Rows[partsGrid.gridMain.Row]["Status"] = 1;
 
                     gDxlLlMRHm.Enabled = Janus.Windows.UI.InheritableBoolean.True;
                 }
@@ -350,18 +350,18 @@ namespace BelmeTra
         {
             // While h0NT4DasbU is set, text changes in the size box leave the row untouched.
             if (h0NT4DasbU) return;
-            if (LwATP8YK20 != null && LwATP8YK20.Rows.Count > 0 && Kd1TZBVomK.gridMain.Row >= 0
+            if (LwATP8YK20 != null && LwATP8YK20.Rows.Count > 0 && partsGrid.gridMain.Row >= 0
                  && GTmTxo13nf)
             {            
-                if (Convert.ToString(LwATP8YK20.Rows[Kd1TZBVomK.gridMain.Row]["Status"]) != "4")
+                if (Convert.ToString(LwATP8YK20.Rows[partsGrid.gridMain.Row]["Status"]) != "4")
                 {
                     decimal amount;
                     // The TryParse result is ignored, so empty or unparsable text is stored as 0
                     // and still marks the row changed. For example, "abc" becomes 0 in the size
                     // column.
                     decimal.TryParse(txtSize.Value, out amount);
-                    LwATP8YK20.Rows[Kd1TZBVomK.gridMain.Row][formulaParts.Size.GridFieldName] = amount;
-                    LwATP8YK20.Rows[Kd1TZBVomK.gridMain.Row]["Status"] = 1;
+                    LwATP8YK20.Rows[partsGrid.gridMain.Row][formulaParts.Size.GridFieldName] = amount;
+                    LwATP8YK20.Rows[partsGrid.gridMain.Row]["Status"] = 1;
 
                     gDxlLlMRHm.Enabled = Janus.Windows.UI.InheritableBoolean.True;
                 }
@@ -376,13 +376,13 @@ namespace BelmeTra
         {
             // Only the first selected row of the search result is used, and an empty selection
             // changes nothing.
-            if (e.SelectRowCount > 0 && LwATP8YK20 != null && LwATP8YK20.Rows.Count > 0 && Kd1TZBVomK.gridMain.Row >= 0
+            if (e.SelectRowCount > 0 && LwATP8YK20 != null && LwATP8YK20.Rows.Count > 0 && partsGrid.gridMain.Row >= 0
                  && GTmTxo13nf)
             {
-                if (Convert.ToString(LwATP8YK20.Rows[Kd1TZBVomK.gridMain.Row]["Status"]) != "4")
+                if (Convert.ToString(LwATP8YK20.Rows[partsGrid.gridMain.Row]["Status"]) != "4")
                 {
-                    LwATP8YK20.Rows[Kd1TZBVomK.gridMain.Row][formulaParts.UnitId.GridFieldName] = e.SelectRow.Rows[0][_utUnit1.UnitID.GridFieldName];
-                    LwATP8YK20.Rows[Kd1TZBVomK.gridMain.Row]["Status"] = 1;
+                    LwATP8YK20.Rows[partsGrid.gridMain.Row][formulaParts.UnitId.GridFieldName] = e.SelectRow.Rows[0][_utUnit1.UnitID.GridFieldName];
+                    LwATP8YK20.Rows[partsGrid.gridMain.Row]["Status"] = 1;
 
                     gDxlLlMRHm.Enabled = Janus.Windows.UI.InheritableBoolean.True;
                 }
@@ -395,17 +395,17 @@ namespace BelmeTra
 
         private void txtProductionTime_TextChanged(object sender, System.EventArgs e)
         {
-            if (LwATP8YK20 != null && LwATP8YK20.Rows.Count > 0 && Kd1TZBVomK.gridMain.Row >= 0
+            if (LwATP8YK20 != null && LwATP8YK20.Rows.Count > 0 && partsGrid.gridMain.Row >= 0
                  && GTmTxo13nf)
             {
-                if (Convert.ToString(LwATP8YK20.Rows[Kd1TZBVomK.gridMain.Row]["Status"]) != "4")
+                if (Convert.ToString(LwATP8YK20.Rows[partsGrid.gridMain.Row]["Status"]) != "4")
                 {
                     int amount;
                     // An integer parse, so text like "2.5" or a value beyond the int range is
                     // stored as 0.
                     int.TryParse(txtLeadTime.Value, out amount);
-                    LwATP8YK20.Rows[Kd1TZBVomK.gridMain.Row][formulaParts.ProductionLeadTime.GridFieldName] = amount;
-                    LwATP8YK20.Rows[Kd1TZBVomK.gridMain.Row]["Status"] = 1;
+                    LwATP8YK20.Rows[partsGrid.gridMain.Row][formulaParts.ProductionLeadTime.GridFieldName] = amount;
+                    LwATP8YK20.Rows[partsGrid.gridMain.Row]["Status"] = 1;
 
                     gDxlLlMRHm.Enabled = Janus.Windows.UI.InheritableBoolean.True;
                 }
@@ -419,15 +419,15 @@ namespace BelmeTra
 
         private void txtPertValue_TextChanged(object sender, EventArgs e)
         {
-            if (LwATP8YK20 != null && LwATP8YK20.Rows.Count > 0 && Kd1TZBVomK.gridMain.Row >= 0
+            if (LwATP8YK20 != null && LwATP8YK20.Rows.Count > 0 && partsGrid.gridMain.Row >= 0
                  && GTmTxo13nf)
             {
-                if (Convert.ToString(LwATP8YK20.Rows[Kd1TZBVomK.gridMain.Row]["Status"]) != "4")
+                if (Convert.ToString(LwATP8YK20.Rows[partsGrid.gridMain.Row]["Status"]) != "4")
                 {
                     decimal amount;
                     decimal.TryParse(txtPertPercent.Value, out amount);
-                    LwATP8YK20.Rows[Kd1TZBVomK.gridMain.Row][formulaParts.PertPercent.GridFieldName] = amount;
-                    LwATP8YK20.Rows[Kd1TZBVomK.gridMain.Row]["Status"] = 1;
+                    LwATP8YK20.Rows[partsGrid.gridMain.Row][formulaParts.PertPercent.GridFieldName] = amount;
+                    LwATP8YK20.Rows[partsGrid.gridMain.Row]["Status"] = 1;
 
                     gDxlLlMRHm.Enabled = Janus.Windows.UI.InheritableBoolean.True;
                 }

@@ -39,7 +39,7 @@ namespace BelmeTra
             uiPanelManager = new Janus.Windows.UI.Dock.UIPanelManager();
             dgTitr = new CustomControls.CustomGrid();
             dgFormula = new CustomControls.CustomGrid();
-            Kd1TZBVomK = new CustomControls.CustomGrid();
+            partsGrid = new CustomControls.CustomGrid();
             JW3TIVreOB = new CustomControls.CustomGrid();
             CmdBtnAdd = new Janus.Windows.EditControls.UIButton();
             CmdBtnDel = new Janus.Windows.EditControls.UIButton();
@@ -181,8 +181,8 @@ namespace BelmeTra
             txtUnit.SetBounds(230, 30, 160, 22);
             cmbSupplyType.SetBounds(100, 30, 120, 22);
             panel5.Controls.AddRange(new System.Windows.Forms.Control[] { txtSize, txtPertPercent, txtPurSize, txtLeadTime, txtUnit, cmbSupplyType });
-            Kd1TZBVomK.Dock = System.Windows.Forms.DockStyle.Fill;
-            panel3.Controls.Add(Kd1TZBVomK);
+            partsGrid.Dock = System.Windows.Forms.DockStyle.Fill;
+            panel3.Controls.Add(partsGrid);
             panel3.Controls.Add(panel5);
 
             panel6.Dock = System.Windows.Forms.DockStyle.Top;
@@ -197,7 +197,7 @@ namespace BelmeTra
             panel6.Controls.AddRange(new System.Windows.Forms.Control[] { CmdBtnAdd, CmdBtnDel, txtSearch });
             JW3TIVreOB.Dock = System.Windows.Forms.DockStyle.Fill;
             JW3TIVreOB.gridMain.FilterMode = Janus.Windows.GridEX.FilterMode.Automatic;
-            Kd1TZBVomK.gridMain.FilterMode = Janus.Windows.GridEX.FilterMode.Automatic;
+            partsGrid.gridMain.FilterMode = Janus.Windows.GridEX.FilterMode.Automatic;
             panel4.Controls.Add(JW3TIVreOB);
             panel4.Controls.Add(panel6);
 
@@ -224,12 +224,12 @@ namespace BelmeTra
             cmbSupplyType.TextChanged += cbSupplyType_TextChanged;
             cmbSupplyType.SelectedValueChanged += cmbSupplyType_SelectedValueChanged;
             txtUnit.Selected += unitSearch_OutputDataSelected;
-            Kd1TZBVomK.CurrentRowChanged += ShowSupplyType;
-            Kd1TZBVomK.RowChanging += chartGrid_RowChanging;
+            partsGrid.CurrentRowChanged += ShowSupplyType;
+            partsGrid.RowChanging += chartGrid_RowChanging;
             JW3TIVreOB.RowChanging += familyGrid_RowChanging;
             JW3TIVreOB.RowChanging += familyGrid_RowChanged;
             contextMenuStrip1.Opened += gridContextMenu_Opened;
-            Kd1TZBVomK.SelectColumnSettingItem += chartGrid_SelectColumnSettingClicked;
+            partsGrid.SelectColumnSettingItem += chartGrid_SelectColumnSettingClicked;
             dgTitr.SelectColumnSettingItem += productGrid_SelectColumnSettingClicked;
             dgFormula.SelectColumnSettingItem += formulaGrid_SelectColumnSettingClicked;
             JW3TIVreOB.SelectColumnSettingItem += familyGrid_SelectColumnSettingClicked;

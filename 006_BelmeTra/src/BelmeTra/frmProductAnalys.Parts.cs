@@ -58,7 +58,7 @@ namespace BelmeTra
         private void RefreshParts()
         {
             string msg = "";
-            formulaParts.SetDataGrid1(Kd1TZBVomK, _arrInfoColumnValue, ref msg);
+            formulaParts.SetDataGrid1(partsGrid, _arrInfoColumnValue, ref msg);
         }
 
         /// <summary>Reloads the current product's formulas.</summary>
@@ -125,7 +125,7 @@ namespace BelmeTra
 
         private void GridShortcutMenu()
         {
-            Kd1TZBVomK.ContextMenuStrip = contextMenuStrip1;
+            partsGrid.ContextMenuStrip = contextMenuStrip1;
         }
 
         /// <summary>Adds the rows under node, each with its children (PrimaryRowId its row's RowId).</summary>

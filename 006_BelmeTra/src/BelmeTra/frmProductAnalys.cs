@@ -64,7 +64,7 @@ namespace BelmeTra
         private CustomControls.CustomGrid JW3TIVreOB;
         private Janus.Windows.EditControls.UIButton CmdBtnDel;
         private Janus.Windows.EditControls.UIButton CmdBtnAdd;
-        private CustomControls.CustomGrid Kd1TZBVomK;
+        private CustomControls.CustomGrid partsGrid;
         private Janus.Windows.UI.Dock.UIPanelGroup _HideFormulaTask;
         private Janus.Windows.UI.Dock.UIPanel pnlProdForm;
         private Janus.Windows.UI.Dock.UIPanelInnerContainer UiPanel6;
@@ -330,7 +330,7 @@ namespace BelmeTra
                 formulaParts.MainShow(FData.SessionId, null, value == null ? 1 : Convert.ToInt32(value[_PFormula.ProductFormulaId.GridFieldName])) !=
                 null)
             {
-                formulaParts.SetDataGrid1(Kd1TZBVomK, _arrInfoColumnValue, ref strmsg);
+                formulaParts.SetDataGrid1(partsGrid, _arrInfoColumnValue, ref strmsg);
                 // _dtChart is a copy, so later changes to it do not reach formulaParts.MainTable.
                 _dtChart = formulaParts.MainTable.Copy();
             }
@@ -351,7 +351,7 @@ namespace BelmeTra
             // Set before the column setup below.
             _blCurrentRowChanged = true;
             GridEXColumn focll = (from GridEXColumn focol in
-                                      Kd1TZBVomK.gridMain.RootTable.Columns
+                                      partsGrid.gridMain.RootTable.Columns
                                   where Convert.ToString(focol.Tag) == formulaParts.ProdStagePlanFocus.FieldName
                                   select focol).FirstOrDefault();
 
@@ -363,7 +363,7 @@ namespace BelmeTra
                 // because the two grids are set up on separate calls.
                 if (_FirstTimeChart)
                 {
-                    Kd1TZBVomK.gridMain.ColumnButtonClick += dgChartItemList_ButtonClick;
+                    partsGrid.gridMain.ColumnButtonClick += dgChartItemList_ButtonClick;
                     _FirstTimeChart = false;
                 }
             }
