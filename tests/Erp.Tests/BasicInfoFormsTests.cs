@@ -1560,7 +1560,7 @@ namespace Erp.Tests
                     Assert.Equal("محصول نمونه", Assert.Single(products.GetSelectedOrCurrentDataRow())["ServiceGoodsDesc"]);
                     Ui.Click(form, "Command7");
                     Ui.Type(form, "txtFormulaDesc", "فرمول اول");
-                    var goods = Ui.Field<CustomControls.CustomGrid>(form, "JW3TIVreOB");
+                    var goods = Ui.Field<CustomControls.CustomGrid>(form, "goodsGrid");
                     DataTable goodsRows = Ui.Field<BaseOperationClass.Common.ServiceGoods>(form, "goods").MainTable;
                     foreach (string code in new[] { "1001", "1002" })
                     {

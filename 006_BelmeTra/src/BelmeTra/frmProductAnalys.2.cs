@@ -43,13 +43,13 @@ namespace BelmeTra
       if (this.cmbSupplyType.Text == "")
         this.cmbSupplyType.Tag = (object) null;
       this.partsEventsEnabled = false;
-      List<DataRow> list1 = this.JW3TIVreOB.GetSelectedDataRow();
+      List<DataRow> list1 = this.goodsGrid.GetSelectedDataRow();
       // With no multi-selection, the current row is used instead. The filter row is excluded
       // because it is not a real goods row.
       if (list1.Count == 0)
       {
-        DataRowView dataRow = (DataRowView) this.JW3TIVreOB.gridMain.CurrentRow.DataRow;
-        if (dataRow != null && (object) dataRow != (object) this.JW3TIVreOB.gridMain.FilterRow.DataRow)
+        DataRowView dataRow = (DataRowView) this.goodsGrid.gridMain.CurrentRow.DataRow;
+        if (dataRow != null && (object) dataRow != (object) this.goodsGrid.gridMain.FilterRow.DataRow)
           list1.Add(dataRow.Row);
       }
       foreach (DataRow obj2 in list1)
@@ -112,7 +112,7 @@ namespace BelmeTra
         this.partChanges.Rows[this.partChanges.Rows.Count - 1]["ModifyKind"] = (object) 0;
         // The goods row is removed last, after all its values have been copied, because the grid
         // lookup needs the row to be present.
-        this.goods.MainTable.Rows.RemoveAt(this.JW3TIVreOB.gridMain.GetRow((object) obj2).RowIndex);
+        this.goods.MainTable.Rows.RemoveAt(this.goodsGrid.gridMain.GetRow((object) obj2).RowIndex);
       }
       this.RefreshParts();
       this.partsEventsEnabled = true;

@@ -172,8 +172,8 @@ namespace BelmeTra
 
                 string mesaj = "";
                 goods.MainShowSelect(FData.SessionId, null);
-                goods.SetDataGrid1(JW3TIVreOB, _arrInfoColumnValue, ref mesaj, null);
-                JW3TIVreOB.btnShowSelector_Click();
+                goods.SetDataGrid1(goodsGrid, _arrInfoColumnValue, ref mesaj, null);
+                goodsGrid.btnShowSelector_Click();
 
                 dkrTlwQJUU = true;
 
@@ -191,7 +191,7 @@ namespace BelmeTra
 
                 kfgTzM1lve.Enabled = Janus.Windows.UI.InheritableBoolean.True;
 
-                JW3TIVreOB.Enabled = true;
+                goodsGrid.Enabled = true;
                 CmdBtnAdd.Enabled = true;
                 CmdBtnDel.Enabled = true;
                 return;
@@ -302,7 +302,7 @@ namespace BelmeTra
             if (e.Action == CustomControls.SelectColumnSettingItemEventArgs.eAction.ResetToDefault)
             {
                 string msg = string.Empty;
-                if (!goods.SetDataGrid1(JW3TIVreOB, null, ref msg, null))
+                if (!goods.SetDataGrid1(goodsGrid, null, ref msg, null))
                 {
                     FData.MiddleLayer.MessageCenter.ShowMessage(msg);
                     return;
@@ -310,7 +310,7 @@ namespace BelmeTra
             }
             else if (e.Action == CustomControls.SelectColumnSettingItemEventArgs.eAction.Save)
             {
-                FindGridAndSaveColumn(JW3TIVreOB);
+                FindGridAndSaveColumn(goodsGrid);
             }
         }
 

@@ -40,7 +40,7 @@ namespace BelmeTra
             dgTitr = new CustomControls.CustomGrid();
             dgFormula = new CustomControls.CustomGrid();
             partsGrid = new CustomControls.CustomGrid();
-            JW3TIVreOB = new CustomControls.CustomGrid();
+            goodsGrid = new CustomControls.CustomGrid();
             CmdBtnAdd = new Janus.Windows.EditControls.UIButton();
             CmdBtnDel = new Janus.Windows.EditControls.UIButton();
             btnSearch = new Janus.Windows.EditControls.UIButton();
@@ -195,10 +195,10 @@ namespace BelmeTra
             CmdBtnDel.Click += btnRemovePart_Click;
             txtSearch.SetBounds(10, 4, 200, 22);
             panel6.Controls.AddRange(new System.Windows.Forms.Control[] { CmdBtnAdd, CmdBtnDel, txtSearch });
-            JW3TIVreOB.Dock = System.Windows.Forms.DockStyle.Fill;
-            JW3TIVreOB.gridMain.FilterMode = Janus.Windows.GridEX.FilterMode.Automatic;
+            goodsGrid.Dock = System.Windows.Forms.DockStyle.Fill;
+            goodsGrid.gridMain.FilterMode = Janus.Windows.GridEX.FilterMode.Automatic;
             partsGrid.gridMain.FilterMode = Janus.Windows.GridEX.FilterMode.Automatic;
-            panel4.Controls.Add(JW3TIVreOB);
+            panel4.Controls.Add(goodsGrid);
             panel4.Controls.Add(panel6);
 
             treeChart.Dock = System.Windows.Forms.DockStyle.Fill;
@@ -226,20 +226,20 @@ namespace BelmeTra
             txtUnit.Selected += unitSearch_OutputDataSelected;
             partsGrid.CurrentRowChanged += ShowSupplyType;
             partsGrid.RowChanging += chartGrid_RowChanging;
-            JW3TIVreOB.RowChanging += familyGrid_RowChanging;
-            JW3TIVreOB.RowChanging += familyGrid_RowChanged;
+            goodsGrid.RowChanging += familyGrid_RowChanging;
+            goodsGrid.RowChanging += familyGrid_RowChanged;
             contextMenuStrip1.Opened += gridContextMenu_Opened;
             partsGrid.SelectColumnSettingItem += chartGrid_SelectColumnSettingClicked;
             dgTitr.SelectColumnSettingItem += productGrid_SelectColumnSettingClicked;
             dgFormula.SelectColumnSettingItem += formulaGrid_SelectColumnSettingClicked;
-            JW3TIVreOB.SelectColumnSettingItem += familyGrid_SelectColumnSettingClicked;
+            goodsGrid.SelectColumnSettingItem += familyGrid_SelectColumnSettingClicked;
 
             ClientSize = new System.Drawing.Size(900, 600);
             Controls.Add(tableLayoutPanel1);
             Controls.Add(pnlChart);
             hZyTuEdpj7.ContainerControl = this;
             dgTitr.CurrentRowChanged += RefreshPercentUseTbl;
-            JW3TIVreOB.CurrentRowChanged += SetGoodsUnit;
+            goodsGrid.CurrentRowChanged += SetGoodsUnit;
             Load += frmProductAnalys_Load;
             Name = "frmProductAnalys";
             Text = "فرمول محصولات";

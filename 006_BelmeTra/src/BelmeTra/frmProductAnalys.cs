@@ -61,7 +61,7 @@ namespace BelmeTra
         private Janus.Windows.UI.Dock.UIPanelGroup _HidePnlProdSubSG;
         private Janus.Windows.UI.Dock.UIPanel pnlProdSubSG;
         private Janus.Windows.UI.Dock.UIPanelInnerContainer UiPanelInnerContainer2;
-        private CustomControls.CustomGrid JW3TIVreOB;
+        private CustomControls.CustomGrid goodsGrid;
         private Janus.Windows.EditControls.UIButton CmdBtnDel;
         private Janus.Windows.EditControls.UIButton CmdBtnAdd;
         private CustomControls.CustomGrid partsGrid;
@@ -241,7 +241,7 @@ namespace BelmeTra
             goods.SetFieldInfoVisible(new List<TBaseOperation.FieldInfo>() { goods.ServiceGoodsCode,
                 goods.ServiceGoodsDesc, goods.UnitDesc, goods.SecUnitDesc,goods.TypeDesc, goods.HaveAnalyze,goods.GroupDesc});
             goods.MainShowSelect(FData.SessionId);
-            goods.SetDataGrid1(this.JW3TIVreOB, _arrInfoColumnValue, ref MSGbox);
+            goods.SetDataGrid1(this.goodsGrid, _arrInfoColumnValue, ref MSGbox);
 
             List<object> cmbSGType = new List<object>();
             if ((object[])cmbType.CheckedValues != null)
@@ -264,7 +264,7 @@ namespace BelmeTra
             _serviceGoods.SetDataGrid1(dgTitr, null, ref MSGbox);
 
             // Opens the selector of the sub-item grid after both grids are loaded.
-            JW3TIVreOB.btnShowSelector_Click();
+            goodsGrid.btnShowSelector_Click();
         }
 
         /// <summary>
@@ -309,7 +309,7 @@ namespace BelmeTra
             }
             else
             {
-                JW3TIVreOB.Enabled = true;
+                goodsGrid.Enabled = true;
                 CmdBtnAdd.Enabled = true;
                 CmdBtnDel.Enabled = true;
                 CmdFormulaAdd.Enabled = InheritableBoolean.True;
