@@ -210,7 +210,7 @@ namespace BelmeTra
         {
             I0VlfVZXOj.Enabled = true;
             // Opening the menu points gpPTeSfvwl at the same table the field editors write into.
-            gpPTeSfvwl = LwATP8YK20;
+            gpPTeSfvwl = partsTable;
         }
 
         #endregion
@@ -324,18 +324,18 @@ namespace BelmeTra
             // Each field editor writes into the row of the data table at the main grid's current
             // row index, so the grid's row order must match the table's row order. Edits apply
             // only while GTmTxo13nf is true, and familyGrid_RowChanged sets it to false.
-            if (LwATP8YK20 != null && LwATP8YK20.Rows.Count > 0 && partsGrid.gridMain.Row >= 0
+            if (partsTable != null && partsTable.Rows.Count > 0 && partsGrid.gridMain.Row >= 0
                  && GTmTxo13nf)
             {
                 // A row whose Status is "4" is never edited here. Any other row gets Status 1 and
                 // turns on gDxlLlMRHm, which RowChangingAskSaveMessage checks before asking
                 // whether to discard changes.
-                if (Convert.ToString(LwATP8YK20.Rows[partsGrid.gridMain.Row]["Status"]) != "4")
+                if (Convert.ToString(partsTable.Rows[partsGrid.gridMain.Row]["Status"]) != "4")
                 {
                     // A null selection is stored as DBNull, because a DataRow column does not
                     // accept a C# null.
-                    LwATP8YK20.Rows[partsGrid.gridMain.Row][formulaParts.SupplyType.GridFieldName] = cmbSupplyType.SelectedValue ?? DBNull.Value;
-                    LwATP8YK20.Rows[partsGrid.gridMain.Row]["Status"] = 1;
+                    partsTable.Rows[partsGrid.gridMain.Row][formulaParts.SupplyType.GridFieldName] = cmbSupplyType.SelectedValue ?? DBNull.Value;
+                    partsTable.Rows[partsGrid.gridMain.Row]["Status"] = 1;
 
                     gDxlLlMRHm.Enabled = Janus.Windows.UI.InheritableBoolean.True;
                 }
@@ -350,18 +350,18 @@ namespace BelmeTra
         {
             // While h0NT4DasbU is set, text changes in the size box leave the row untouched.
             if (h0NT4DasbU) return;
-            if (LwATP8YK20 != null && LwATP8YK20.Rows.Count > 0 && partsGrid.gridMain.Row >= 0
+            if (partsTable != null && partsTable.Rows.Count > 0 && partsGrid.gridMain.Row >= 0
                  && GTmTxo13nf)
             {            
-                if (Convert.ToString(LwATP8YK20.Rows[partsGrid.gridMain.Row]["Status"]) != "4")
+                if (Convert.ToString(partsTable.Rows[partsGrid.gridMain.Row]["Status"]) != "4")
                 {
                     decimal amount;
                     // The TryParse result is ignored, so empty or unparsable text is stored as 0
                     // and still marks the row changed. For example, "abc" becomes 0 in the size
                     // column.
                     decimal.TryParse(txtSize.Value, out amount);
-                    LwATP8YK20.Rows[partsGrid.gridMain.Row][formulaParts.Size.GridFieldName] = amount;
-                    LwATP8YK20.Rows[partsGrid.gridMain.Row]["Status"] = 1;
+                    partsTable.Rows[partsGrid.gridMain.Row][formulaParts.Size.GridFieldName] = amount;
+                    partsTable.Rows[partsGrid.gridMain.Row]["Status"] = 1;
 
                     gDxlLlMRHm.Enabled = Janus.Windows.UI.InheritableBoolean.True;
                 }
@@ -376,13 +376,13 @@ namespace BelmeTra
         {
             // Only the first selected row of the search result is used, and an empty selection
             // changes nothing.
-            if (e.SelectRowCount > 0 && LwATP8YK20 != null && LwATP8YK20.Rows.Count > 0 && partsGrid.gridMain.Row >= 0
+            if (e.SelectRowCount > 0 && partsTable != null && partsTable.Rows.Count > 0 && partsGrid.gridMain.Row >= 0
                  && GTmTxo13nf)
             {
-                if (Convert.ToString(LwATP8YK20.Rows[partsGrid.gridMain.Row]["Status"]) != "4")
+                if (Convert.ToString(partsTable.Rows[partsGrid.gridMain.Row]["Status"]) != "4")
                 {
-                    LwATP8YK20.Rows[partsGrid.gridMain.Row][formulaParts.UnitId.GridFieldName] = e.SelectRow.Rows[0][_utUnit1.UnitID.GridFieldName];
-                    LwATP8YK20.Rows[partsGrid.gridMain.Row]["Status"] = 1;
+                    partsTable.Rows[partsGrid.gridMain.Row][formulaParts.UnitId.GridFieldName] = e.SelectRow.Rows[0][_utUnit1.UnitID.GridFieldName];
+                    partsTable.Rows[partsGrid.gridMain.Row]["Status"] = 1;
 
                     gDxlLlMRHm.Enabled = Janus.Windows.UI.InheritableBoolean.True;
                 }
@@ -395,17 +395,17 @@ namespace BelmeTra
 
         private void txtProductionTime_TextChanged(object sender, System.EventArgs e)
         {
-            if (LwATP8YK20 != null && LwATP8YK20.Rows.Count > 0 && partsGrid.gridMain.Row >= 0
+            if (partsTable != null && partsTable.Rows.Count > 0 && partsGrid.gridMain.Row >= 0
                  && GTmTxo13nf)
             {
-                if (Convert.ToString(LwATP8YK20.Rows[partsGrid.gridMain.Row]["Status"]) != "4")
+                if (Convert.ToString(partsTable.Rows[partsGrid.gridMain.Row]["Status"]) != "4")
                 {
                     int amount;
                     // An integer parse, so text like "2.5" or a value beyond the int range is
                     // stored as 0.
                     int.TryParse(txtLeadTime.Value, out amount);
-                    LwATP8YK20.Rows[partsGrid.gridMain.Row][formulaParts.ProductionLeadTime.GridFieldName] = amount;
-                    LwATP8YK20.Rows[partsGrid.gridMain.Row]["Status"] = 1;
+                    partsTable.Rows[partsGrid.gridMain.Row][formulaParts.ProductionLeadTime.GridFieldName] = amount;
+                    partsTable.Rows[partsGrid.gridMain.Row]["Status"] = 1;
 
                     gDxlLlMRHm.Enabled = Janus.Windows.UI.InheritableBoolean.True;
                 }
@@ -419,15 +419,15 @@ namespace BelmeTra
 
         private void txtPertValue_TextChanged(object sender, EventArgs e)
         {
-            if (LwATP8YK20 != null && LwATP8YK20.Rows.Count > 0 && partsGrid.gridMain.Row >= 0
+            if (partsTable != null && partsTable.Rows.Count > 0 && partsGrid.gridMain.Row >= 0
                  && GTmTxo13nf)
             {
-                if (Convert.ToString(LwATP8YK20.Rows[partsGrid.gridMain.Row]["Status"]) != "4")
+                if (Convert.ToString(partsTable.Rows[partsGrid.gridMain.Row]["Status"]) != "4")
                 {
                     decimal amount;
                     decimal.TryParse(txtPertPercent.Value, out amount);
-                    LwATP8YK20.Rows[partsGrid.gridMain.Row][formulaParts.PertPercent.GridFieldName] = amount;
-                    LwATP8YK20.Rows[partsGrid.gridMain.Row]["Status"] = 1;
+                    partsTable.Rows[partsGrid.gridMain.Row][formulaParts.PertPercent.GridFieldName] = amount;
+                    partsTable.Rows[partsGrid.gridMain.Row]["Status"] = 1;
 
                     gDxlLlMRHm.Enabled = Janus.Windows.UI.InheritableBoolean.True;
                 }

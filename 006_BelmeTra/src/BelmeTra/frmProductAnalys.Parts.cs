@@ -16,7 +16,7 @@ namespace BelmeTra
         private DataTable partChanges;
         /// <summary>The parts as the parts grid shows them, which its field editors change and the save hands on.</summary>
         private DataTable originalParts => formulaParts.MainTable;
-        private DataTable LwATP8YK20 => formulaParts.MainTable;
+        private DataTable partsTable => formulaParts.MainTable;
         private DataTable gpPTeSfvwl;
         private ProdProductionChart productTree;
         /// <summary>The product tree that the search filters (Name, RowId, PrimaryRowId), made and filled where the search first needs it.</summary>
