@@ -20,9 +20,9 @@ namespace BelmeTra
 
             // These commands are added as sub-items of existing column chooser commands, so those
             // command keys must already exist in the command manager when the form loads.
-            hZyTuEdpj7.Commands["cmdColumnChooser"].Commands.Add(new Janus.Windows.UI.CommandBars.UICommand("cmLoadSession", "Tüm Ekranı Hafızaya Kaydet"));
-            hZyTuEdpj7.Commands["cmdWeekColumnChooser"].Commands.Add(new Janus.Windows.UI.CommandBars.UICommand("cmLoadSessionTable", "DbStorageWithExcel"));
-            hZyTuEdpj7.Commands["cmdPurchasingColumnChooser"].Commands.Add(new Janus.Windows.UI.CommandBars.UICommand("cmLoadSessionTable1", "DbStorageWithExcel"));
+            uiCommandManager.Commands["cmdColumnChooser"].Commands.Add(new Janus.Windows.UI.CommandBars.UICommand("cmLoadSession", "Tüm Ekranı Hafızaya Kaydet"));
+            uiCommandManager.Commands["cmdWeekColumnChooser"].Commands.Add(new Janus.Windows.UI.CommandBars.UICommand("cmLoadSessionTable", "DbStorageWithExcel"));
+            uiCommandManager.Commands["cmdPurchasingColumnChooser"].Commands.Add(new Janus.Windows.UI.CommandBars.UICommand("cmLoadSessionTable1", "DbStorageWithExcel"));
         }
 
         #endregion

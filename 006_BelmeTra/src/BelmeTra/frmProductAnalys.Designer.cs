@@ -88,7 +88,7 @@ namespace BelmeTra
             tableLayoutPanel2 = new System.Windows.Forms.TableLayoutPanel();
             tableLayoutPanel3 = new System.Windows.Forms.TableLayoutPanel();
             treeChart = new System.Windows.Forms.TreeView();
-            hZyTuEdpj7 = new Janus.Windows.UI.CommandBars.UICommandManager(iqnTRgFmZS);
+            uiCommandManager = new Janus.Windows.UI.CommandBars.UICommandManager(iqnTRgFmZS);
             UiCommandBar4 = new Janus.Windows.UI.CommandBars.UICommandBar();
             UiCommandManager1_Toolbar_Formula = new Janus.Windows.UI.CommandBars.UIRebar();
             UiCommandManager1_Toolbar_ProductFormula = new Janus.Windows.UI.CommandBars.UIRebar();
@@ -117,17 +117,17 @@ namespace BelmeTra
 
             foreach (var command in new[] { CmdFormulaAdd, cmdCancel, CmdSaveFormula, CmdEditFormula, cmdDelete, cmdCopyFormula, CmdTreeMode })
                 command.Name = command.Key;
-            hZyTuEdpj7.Commands.AddRange(new[] { new Janus.Windows.UI.CommandBars.UICommand("cmdColumnChooser"), new Janus.Windows.UI.CommandBars.UICommand("cmdWeekColumnChooser"),
+            uiCommandManager.Commands.AddRange(new[] { new Janus.Windows.UI.CommandBars.UICommand("cmdColumnChooser"), new Janus.Windows.UI.CommandBars.UICommand("cmdWeekColumnChooser"),
                 new Janus.Windows.UI.CommandBars.UICommand("cmdPurchasingColumnChooser") });
-            hZyTuEdpj7.Commands.AddRange(new[] { CmdFormulaAdd, CmdEditFormula, CmdSaveFormula, cmdCancel, cmdDelete, cmdCopyFormula, CmdTreeMode });
+            uiCommandManager.Commands.AddRange(new[] { CmdFormulaAdd, CmdEditFormula, CmdSaveFormula, cmdCancel, cmdDelete, cmdCopyFormula, CmdTreeMode });
             // The save of the formula with its parts as the parts' editors changed them: on till a part is changed, off after the save.
             gDxlLlMRHm.Text = "ذخیره اجزا";
             gDxlLlMRHm.Enabled = Janus.Windows.UI.InheritableBoolean.False;
             gDxlLlMRHm.Click += btnUpdate_Click;
             UiCommandBar4.Commands.AddRange(new[] { CmdFormulaAdd, CmdEditFormula, CmdSaveFormula, cmdCancel, cmdDelete, cmdCopyFormula, CmdTreeMode, gDxlLlMRHm });
-            UiCommandBar4.CommandManager = hZyTuEdpj7;
-            hZyTuEdpj7.CommandBars.Add(UiCommandBar4);
-            hZyTuEdpj7.CommandClick += uiCommandManager_CommandClick;
+            UiCommandBar4.CommandManager = uiCommandManager;
+            uiCommandManager.CommandBars.Add(UiCommandBar4);
+            uiCommandManager.CommandClick += uiCommandManager_CommandClick;
 
             contextMenuStrip1.Items.AddRange(new System.Windows.Forms.ToolStripItem[] { MnuDelSubSG, MnuDelFormula });
 
@@ -237,7 +237,7 @@ namespace BelmeTra
             ClientSize = new System.Drawing.Size(900, 600);
             Controls.Add(tableLayoutPanel1);
             Controls.Add(pnlChart);
-            hZyTuEdpj7.ContainerControl = this;
+            uiCommandManager.ContainerControl = this;
             dgTitr.CurrentRowChanged += RefreshPercentUseTbl;
             goodsGrid.CurrentRowChanged += SetGoodsUnit;
             Load += frmProductAnalys_Load;

@@ -77,7 +77,7 @@ namespace BelmeTra
         private CustomControls.CustomMaskEdit txtEffectDate;
         private CustomControls.CustomMaskEdit txtExpireDate;
         private CustomControls.CustomGrid dgFormula;
-        private Janus.Windows.UI.CommandBars.UICommandManager hZyTuEdpj7;
+        private Janus.Windows.UI.CommandBars.UICommandManager uiCommandManager;
         private Janus.Windows.UI.CommandBars.UIRebar UiCommandManager1_Toolbar_Formula;
         private Janus.Windows.UI.CommandBars.UICommandBar UiCommandBar4;
         private Janus.Windows.UI.CommandBars.UICommand CmdBtnDef;
