@@ -6,7 +6,7 @@ namespace Main
 {
     public partial class frmGoods : frmBasicSimple
     {
-        private System.Data.DataTable OCvKRrE7Dy(string filter)
+        private System.Data.DataTable LoadUnitList(string filter)
         {
             return this._ComUnitArea.MainShow(this.FData.SessionId, (string)null);
         }

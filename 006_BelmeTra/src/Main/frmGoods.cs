@@ -225,7 +225,7 @@ namespace Main
                 FOperationClass.AddRealation(_Goods.UnitID, sbUnit, "ارائه خدمت");
                 FOperationClass.AddRealation(_Goods.UnitDesc, sbUnit, "ارائه خدمت");
 
-                sbUnit.MethodGetData = new CustomControls.SearchBox.OnMethodGetData(OCvKRrE7Dy);
+                sbUnit.MethodGetData = new CustomControls.SearchBox.OnMethodGetData(LoadUnitList);
                 sbUnit.SetDataGrid = new CustomControls.SearchBox.OnSetDataGrid(_ComUnitArea.SetDataGrid1);
                 // KeyFieldName and Desc1FieldName must name columns of the grid that SetDataGrid
                 // builds. Otherwise a picked row cannot fill the box.
