@@ -11,7 +11,7 @@ namespace Main
             return this._ComUnitArea.MainShow(this.FData.SessionId, (string)null);
         }
 
-        private System.Data.DataTable jEwKH4LeN4(string filter)
+        private System.Data.DataTable LoadGroupList(string filter)
         {
             return this._ComGroupArea.MainShowSelect(this.FData.SessionId, (BaseOperationClass.TBaseOperation.TMethodInfo)null);
         }

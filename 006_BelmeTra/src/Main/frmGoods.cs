@@ -234,7 +234,7 @@ namespace Main
                 FOperationClass.AddRealation(_Goods.GroupID, sbGroup, "ارائه خدمت");
                 FOperationClass.AddRealation(_Goods.GroupDesc, sbGroup, "ارائه خدمت");
 
-                sbGroup.MethodGetData = new CustomControls.SearchBox.OnMethodGetData(jEwKH4LeN4);
+                sbGroup.MethodGetData = new CustomControls.SearchBox.OnMethodGetData(LoadGroupList);
                 sbGroup.SetDataGrid = new CustomControls.SearchBox.OnSetDataGrid(_ComGroupArea.SetDataGrid1);
                 sbGroup.KeyFieldName = _ComGroupArea.KeyFieldName;
                 sbGroup.Desc1FieldName = _ComGroupArea.SGGroupDesc.GridFieldName;
