@@ -16,7 +16,7 @@ namespace Main
             return this._ComGroupArea.MainShowSelect(this.FData.SessionId, (BaseOperationClass.TBaseOperation.TMethodInfo)null);
         }
 
-        private System.Data.DataTable synKQekZ22(string filter)
+        private System.Data.DataTable LoadTypeList(string filter)
         {
             return this._ComTypeArea.MainShowSelect(this.FData.SessionId, (BaseOperationClass.TBaseOperation.TMethodInfo)null);
         }

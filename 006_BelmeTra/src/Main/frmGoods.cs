@@ -241,7 +241,7 @@ namespace Main
 
                 FOperationClass.AddRealation(_Goods.TypeID, sbType, "ارائه خدمت");
                 FOperationClass.AddRealation(_Goods.TypeDesc, sbType, "ارائه خدمت");
-                sbType.MethodGetData = new CustomControls.SearchBox.OnMethodGetData(synKQekZ22);
+                sbType.MethodGetData = new CustomControls.SearchBox.OnMethodGetData(LoadTypeList);
                 sbType.SetDataGrid = new CustomControls.SearchBox.OnSetDataGrid(_ComTypeArea.SetDataGrid1);
                 sbType.KeyFieldName = _ComTypeArea.KeyFieldName;
                 sbType.Desc1FieldName = _ComTypeArea.SGTypeDesc.GridFieldName;
