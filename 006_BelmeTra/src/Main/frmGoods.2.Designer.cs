@@ -21,7 +21,7 @@ namespace Main
             return this._ComTypeArea.MainShowSelect(this.FData.SessionId, (BaseOperationClass.TBaseOperation.TMethodInfo)null);
         }
 
-        private System.Data.DataTable lL2KisjLI4(string filter)
+        private System.Data.DataTable LoadSecUnitTypeList(string filter)
         {
             return this._NationArea.MainShow(this.FData.SessionId, (BaseOperationClass.TBaseOperation.TMethodInfo)null);
         }

@@ -248,7 +248,7 @@ namespace Main
 
                 FOperationClass.AddRealation(_Goods.SecUnitType, sbSecUnitType, "ارائه خدمت");
                 FOperationClass.AddRealation(_Goods.SecUnitTypeDesc, sbSecUnitType, "ارائه خدمت");
-                sbSecUnitType.MethodGetData = new CustomControls.SearchBox.OnMethodGetData(lL2KisjLI4);
+                sbSecUnitType.MethodGetData = new CustomControls.SearchBox.OnMethodGetData(LoadSecUnitTypeList);
                 // The secondary unit type is chosen from the Area common-info list.
                 sbSecUnitType.SetDataGrid = new CustomControls.SearchBox.OnSetDataGrid(_NationArea.SetDataGrid1);
                 sbSecUnitType.KeyFieldName = _NationArea.KeyFieldName;
