@@ -26,7 +26,7 @@ namespace Main
             return this._NationArea.MainShow(this.FData.SessionId, (BaseOperationClass.TBaseOperation.TMethodInfo)null);
         }
 
-        private System.Data.DataTable nnMKD22gx0(string filter)
+        private System.Data.DataTable LoadSecUnitList(string filter)
         {
             return this._ComUnit.MainShow(this.FData.SessionId, (string)null);
         }

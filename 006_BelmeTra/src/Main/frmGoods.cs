@@ -281,7 +281,7 @@ namespace Main
                 FOperationClass.AddRealation(_ComUnitSec.UnitId, sbSecUnit, "ارائه خدمت");
                 FOperationClass.AddRealation(_ComUnitSec.SecUnitDesc, sbSecUnit, "ارائه خدمت");
 
-                sbSecUnit.MethodGetData = new CustomControls.SearchBox.OnMethodGetData(nnMKD22gx0);
+                sbSecUnit.MethodGetData = new CustomControls.SearchBox.OnMethodGetData(LoadSecUnitList);
                 // Secondary units are looked up through _ComUnit, a separate ComUnit instance from
                 // the one that backs the main unit box.
                 sbSecUnit.SetDataGrid = new CustomControls.SearchBox.OnSetDataGrid(_ComUnit.SetDataGrid1);
