@@ -226,7 +226,7 @@ namespace Main
         }
 
         /// <summary>The second unit of the goods Row (its SecUnitType, a ComUnitSec row) in the detail grid and its boxes; with none, a new one is typed.</summary>
-        private void sTUKJlNPyo(DataRow Row)
+        private void ShowSecondUnit(DataRow Row)
         {
             TBaseOperation.TMethodInfo mi = new TBaseOperation.TMethodInfo(FData.MiddleLayer);
             mi.Filters.AddManualFilters(_ComUnitSec.UnitSecID, Row == null ? 0 : Row[_Goods.SecUnitType.GridFieldName], Types.FilterInfo.eOperationType.Equal);

@@ -289,7 +289,7 @@ namespace Main
                 sbSecUnit.Desc1FieldName = _ComUnit.UnitDesc.GridFieldName;
                 // The secondary-unit fields are filled from the goods row currently selected in
                 // the main grid.
-                sTUKJlNPyo(MainGrid.GetCurrentRow(false));
+                ShowSecondUnit(MainGrid.GetCurrentRow(false));
 
             }
             else if (this.tabMain.SelectedTab == tabStockLimit)
