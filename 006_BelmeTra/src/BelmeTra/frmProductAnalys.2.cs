@@ -41,7 +41,7 @@ namespace BelmeTra
       this.txtSearch.TextChanged -= new EventHandler(this.txtSearch_TextChanged);
       this.movingParts = true;
       if (this.cmbSupplyType.Text == "")
-        this.cmbSupplyType.Tag = (object) null;
+        this.cmbSupplyType.Tag = null;
       this.partsEventsEnabled = false;
       List<DataRow> list1 = this.goodsGrid.GetSelectedDataRow();
       // With no multi-selection, the current row is used instead. The filter row is excluded
@@ -68,7 +68,7 @@ namespace BelmeTra
           // example, size 50 and percent 10 give 50 * 90 / 100 = 45. The text fields are parsed
           // with Convert.ToDecimal, so text that is not a number throws here.
           this.txtPurSize.Text = (Convert.ToDecimal(this.txtSize.Text) * (100M - Convert.ToDecimal(this.txtPertPercent.Text == "" ? "0" : this.txtPertPercent.Text)) / 100M).ToString();
-          row[this.formulaParts.PureSize.GridFieldName] = (object) this.txtPurSize.Text;
+          row[this.formulaParts.PureSize.GridFieldName] = this.txtPurSize.Text;
           obj3 = obj4;
         }
         row[this.formulaParts.Size.GridFieldName] = obj3;
@@ -83,8 +83,8 @@ namespace BelmeTra
         row[this.formulaParts.PertPercent.GridFieldName] = obj5;
         row[this.formulaParts.ProductPartCode.GridFieldName] = obj2[this.goods.ServiceGoodsCode.GridFieldName];
         row[this.formulaParts.ProductPartDesc.GridFieldName] = obj2[this.goods.ServiceGoodsDesc.GridFieldName];
-        row[this.formulaParts.SupplyTypeDesc.GridFieldName] = (object) (this.cmbSupplyType.SelectedItem == null ? "" : this.cmbSupplyType.SelectedItem.Text);
-        row[this.formulaParts.UnitDesc.GridFieldName] = (object) this.txtUnit.Desc1Value;
+        row[this.formulaParts.SupplyTypeDesc.GridFieldName] = this.cmbSupplyType.SelectedItem == null ? "" : this.cmbSupplyType.SelectedItem.Text;
+        row[this.formulaParts.UnitDesc.GridFieldName] = this.txtUnit.Desc1Value;
         this.formulaParts.MainTable.Rows.Add(row);
         // A second row is built for partChanges, which records pending edits separately from the
         // rows shown in the grid. Unlike the grid row, it takes the unit from txtUnit rather than
@@ -145,7 +145,7 @@ namespace BelmeTra
         row[this.goods.ServiceGoodsCode.GridFieldName] = obj1[this.formulaParts.ProductPartCode.GridFieldName];
         row[this.goods.ServiceGoodsDesc.GridFieldName] = obj1[this.formulaParts.ProductPartDesc.GridFieldName];
         row[this.goods.UnitID.GridFieldName] = obj1[this.formulaParts.UnitId.GridFieldName];
-        row[this.goods.UnitDesc.GridFieldName] = (object) this.txtUnit.Desc1Value;
+        row[this.goods.UnitDesc.GridFieldName] = this.txtUnit.Desc1Value;
         this.goods.MainTable.Rows.Add(row);
         int num1 = 0;
         int num2 = 0;
@@ -425,7 +425,7 @@ namespace BelmeTra
       if (a)
       {
         foreach (object obj1 in (InternalDataCollectionBase) dataTable.Rows)
-          ((DataRow) obj1)["ModifyKind"] = (object) 0;
+          ((DataRow) obj1)["ModifyKind"] = 0;
       }
       return dataTable;
     }
