@@ -90,8 +90,7 @@ namespace TG
                 try
                 {
                     await client.ConnectAsync();
-                    string Hash = await client.SendCodeRequestAsync(tg_Info.Number);
-                    return Hash;
+                    return await client.SendCodeRequestAsync(tg_Info.Number);
                 }
                 catch (Exception ex)
                 {

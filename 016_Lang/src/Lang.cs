@@ -51,8 +51,7 @@ namespace Lang
 
         public static String GetMess(int MessId)
         {
-            var res = Mess.ResourceManager.GetString("M" + MessId.ToString());
-            return res;
+            return Mess.ResourceManager.GetString("M" + MessId.ToString());
         }
 
         public static List<FormFieldsInfo> GetAllFieldsCondition(String FormName, int FormId, string FormState)
