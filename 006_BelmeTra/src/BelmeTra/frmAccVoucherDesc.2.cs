@@ -127,7 +127,7 @@ namespace BelmeTra
 
             // The label text depends on which tab is open when the data is shown; with any other
             // tab selected the label keeps whatever text it already had.
-            if (systemTab.SelectedTab == BIwnbymboa)
+            if (systemTab.SelectedTab == buyTabPage)
                 buySaleTypeSearchBox.LabelText = ""; 
             else if (systemTab.SelectedTab == UECnFaddg8)
                 buySaleTypeSearchBox.LabelText = "";

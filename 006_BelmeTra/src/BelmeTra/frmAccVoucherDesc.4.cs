@@ -39,7 +39,7 @@ namespace BelmeTra
             // other tabs they are hidden. Their checked state stays as it is.
             debitConsumeCenterCheckBox.Visible = creditConsumeCenterCheckBox.Visible = (systemTab.SelectedTab == UECnFaddg8)
                 || (systemTab.SelectedTab == hoFg2GbWHV);
-            buySaleTypeSearchBox.Visible = (systemTab.SelectedTab == BIwnbymboa)
+            buySaleTypeSearchBox.Visible = (systemTab.SelectedTab == buyTabPage)
                 || (systemTab.SelectedTab == UECnFaddg8);
             if (systemTab.SelectedTab == h4VnDOq0A4)
             {
@@ -47,7 +47,7 @@ namespace BelmeTra
                 SxIn9lPL2p.Visible = false;
                 WOQgpSv39V.Visible = aGVgxs4www.Visible = false;
             }
-            else if (systemTab.SelectedTab == BIwnbymboa)
+            else if (systemTab.SelectedTab == buyTabPage)
             {
                 voucherTypeSearchBox.Parent = AmHn0OG2qR;
                 buySaleTypeSearchBox.Parent = AmHn0OG2qR;
@@ -93,14 +93,14 @@ namespace BelmeTra
         }
         #region DisplayDetail
         /// <summary>
-        /// Points buySaleTypeSearchBox's lookup at the buySaleTypeClass combo data. On the BIwnbymboa and
+        /// Points buySaleTypeSearchBox's lookup at the buySaleTypeClass combo data. On the buyTabPage and
         /// UECnFaddg8 tabs it also adds a manual filter for this form's function name.
         /// </summary>
         private void btnGuarantor_Click(object sender)
         {
 
             BaseOperationClass.TBaseOperation.TMethodInfo mi = new BaseOperationClass.TBaseOperation.TMethodInfo(FData.MiddleLayer);
-            if (systemTab.SelectedTab == BIwnbymboa)
+            if (systemTab.SelectedTab == buyTabPage)
             {
                 mi.Filters.AddManualFilters(
                 Comfdrowssi.FormFunctionName,

@@ -37,7 +37,7 @@ namespace BelmeTra
             systemTab = new UITab { Name = "systemTab", Dock = DockStyle.Top, Height = 24 };
             debitTabPage = Page("debitTabPage", 3);
             stuffTabPage = Page("stuffTabPage", 2);
-            BIwnbymboa = Page("BIwnbymboa", 1);
+            buyTabPage = Page("BIwnbymboa", 1);
             stockOutputTabPage = Page("stockOutputTabPage", 6);
             stockRequestTabPage = Page("stockRequestTabPage", 4);
             otherTabPage = Page("otherTabPage", 0);
@@ -46,7 +46,7 @@ namespace BelmeTra
             hoFg2GbWHV = Page("hoFg2GbWHV", 7);
             h4VnDOq0A4 = Page("h4VnDOq0A4", 0);
             Wwpn8PSmiJ = Page("Wwpn8PSmiJ", 0);
-            systemTab.TabPages.AddRange(new UITabPage[] { debitTabPage, stuffTabPage, BIwnbymboa, stockOutputTabPage, stockRequestTabPage, otherTabPage, FIjnIMQbvv, UECnFaddg8, hoFg2GbWHV, h4VnDOq0A4, Wwpn8PSmiJ });
+            systemTab.TabPages.AddRange(new UITabPage[] { debitTabPage, stuffTabPage, buyTabPage, stockOutputTabPage, stockRequestTabPage, otherTabPage, FIjnIMQbvv, UECnFaddg8, hoFg2GbWHV, h4VnDOq0A4, Wwpn8PSmiJ });
             mainTab = new UITab { Name = "mainTab" };
             mainTabPage1 = Page("mainTabPage1", 0);
             mainTabPage2 = Page("mainTabPage2", 0);

@@ -164,7 +164,7 @@ namespace BelmeTra
             {
                 this.voucherTypeMethodInfo.Filters.AddManualFilters(HH4UsvGAGdundYCxuu.vmFR4jgA8Buu9sDIgj.v0b8YKtrBG(50490), 3, eOperationType.eoEqual);
             }
-            else if (this.systemTab.SelectedTab == this.BIwnbymboa)
+            else if (this.systemTab.SelectedTab == this.buyTabPage)
             {
                 this.voucherTypeMethodInfo.Filters.AddManualFilters(HH4UsvGAGdundYCxuu.vmFR4jgA8Buu9sDIgj.v0b8YKtrBG(50510), new List<object> { 1 }, eOperationType.eoEqual);
             }
@@ -233,7 +233,7 @@ namespace BelmeTra
                 this.FOperationClass.AddRealation(this.accVoucherDescClass.BedDesc, this.debitDescEdit, HH4UsvGAGdundYCxuu.vmFR4jgA8Buu9sDIgj.v0b8YKtrBG(50754));
                 this.FOperationClass.AddRealation(this.accVoucherDescClass.BesDesc, this.creditDescEdit, HH4UsvGAGdundYCxuu.vmFR4jgA8Buu9sDIgj.v0b8YKtrBG(50766));
             }
-            else if (this.systemTab.SelectedTab == this.BIwnbymboa)
+            else if (this.systemTab.SelectedTab == this.buyTabPage)
             {
                 this.commonTypeComboBox.LabelText = HH4UsvGAGdundYCxuu.vmFR4jgA8Buu9sDIgj.v0b8YKtrBG(50778);
                 this.ShowSystemVoucherDesc(ComAccVoucherDesc.TSystemVoucherDesc._Buy);
@@ -280,7 +280,7 @@ namespace BelmeTra
         private UITab systemTab;
         private UITabPage debitTabPage;
         private UITabPage stuffTabPage;
-        private UITabPage BIwnbymboa;
+        private UITabPage buyTabPage;
         private UITabPage stockOutputTabPage;
         private UITabPage stockRequestTabPage;
         private SearchBox salaryElementSearchBox;
