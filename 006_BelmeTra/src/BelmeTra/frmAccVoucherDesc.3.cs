@@ -21,7 +21,7 @@ namespace BelmeTra
             {
                 return;
             }
-            // Both pairs are shown first, so tabs other than FIjnIMQbvv, and rows with a null
+            // Both pairs are shown first, so tabs other than payrollTabPage, and rows with a null
             // IsSalaryElementBed, always end up with both panels visible.
             Eb1noqLaxU.Visible
                 = g02n73L70n.Visible
@@ -29,10 +29,10 @@ namespace BelmeTra
             LZlgSo0rVC.Visible
                 = FDwnv0Q64Q.Visible
                 = true;
-            if (systemTab.SelectedTab == FIjnIMQbvv 
+            if (systemTab.SelectedTab == payrollTabPage 
                 && dr[accVoucherDescClass.IsSalaryElementBed.GridFieldName] != DBNull.Value)
             {
-                // On the FIjnIMQbvv tab the flag makes the two pairs exclusive: true shows only
+                // On the payrollTabPage tab the flag makes the two pairs exclusive: true shows only
                 // LZlgSo0rVC/FDwnv0Q64Q, and false shows only Eb1noqLaxU/g02n73L70n.
                 Eb1noqLaxU.Visible
                     = g02n73L70n.Visible
@@ -89,7 +89,7 @@ namespace BelmeTra
             debitSeventhSearchBox.Desc1With = 65;
             creditSeventhSearchBox.Desc1With = 65;
 
-            if (systemTab.SelectedTab == FIjnIMQbvv)
+            if (systemTab.SelectedTab == payrollTabPage)
             {
                 if (dr[accVoucherDescClass.IsSalaryElementBed.GridFieldName] != DBNull.Value
                 && Convert.ToBoolean(dr[accVoucherDescClass.IsSalaryElementBed.GridFieldName]))
@@ -242,7 +242,7 @@ namespace BelmeTra
                 }
                 stockSearchBox.KeyValue = ids.ToArray();
             }
-            else if (systemTab.SelectedTab == FIjnIMQbvv)
+            else if (systemTab.SelectedTab == payrollTabPage)
             {
                 foreach (System.Data.DataRow row in table.Rows)
                 {

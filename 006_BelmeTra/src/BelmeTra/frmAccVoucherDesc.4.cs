@@ -74,7 +74,7 @@ namespace BelmeTra
                 SxIn9lPL2p.Visible = false;
                 WOQgpSv39V.Visible = aGVgxs4www.Visible = false;
             }
-            else if (systemTab.SelectedTab == FIjnIMQbvv)
+            else if (systemTab.SelectedTab == payrollTabPage)
             {
                 voucherTypeSearchBox.Parent = aRDnqPjbdS;
                 WOQgpSv39V.Visible = aGVgxs4www.Visible = false;
@@ -356,17 +356,17 @@ namespace BelmeTra
         }
         #region DataBase
         /// <summary>
-        /// IsSalaryElementBed is true or false only on the FIjnIMQbvv tab, following xwRnZQjAqF. On
+        /// IsSalaryElementBed is true or false only on the payrollTabPage tab, following xwRnZQjAqF. On
         /// every other tab it is stored as DBNull.
         /// </summary>
         protected override int DoInsert(long SessionId)
         {
-            if ((systemTab.SelectedTab == FIjnIMQbvv)
+            if ((systemTab.SelectedTab == payrollTabPage)
                 && (xwRnZQjAqF.Checked == true))
             {
                 accVoucherDescClass.IsSalaryElementBed.Value = true;
             }
-            else if ((systemTab.SelectedTab == FIjnIMQbvv)
+            else if ((systemTab.SelectedTab == payrollTabPage)
                 && (xwRnZQjAqF.Checked == false))
             {
                 accVoucherDescClass.IsSalaryElementBed.Value = false;
@@ -428,12 +428,12 @@ namespace BelmeTra
         /// </summary>
         protected override bool DoUpdate(long SessionId)
         {
-            if ((systemTab.SelectedTab == FIjnIMQbvv)
+            if ((systemTab.SelectedTab == payrollTabPage)
                 && (xwRnZQjAqF.Checked == true))
             {
                 accVoucherDescClass.IsSalaryElementBed.Value = true;
             }
-            else if ((systemTab.SelectedTab == FIjnIMQbvv)
+            else if ((systemTab.SelectedTab == payrollTabPage)
                 && (xwRnZQjAqF.Checked == false))
             {
                 accVoucherDescClass.IsSalaryElementBed.Value = false;

@@ -41,12 +41,12 @@ namespace BelmeTra
             stockOutputTabPage = Page("stockOutputTabPage", 6);
             stockRequestTabPage = Page("stockRequestTabPage", 4);
             otherTabPage = Page("otherTabPage", 0);
-            FIjnIMQbvv = Page("FIjnIMQbvv", 5);
+            payrollTabPage = Page("FIjnIMQbvv", 5);
             UECnFaddg8 = Page("UECnFaddg8", 2);
             hoFg2GbWHV = Page("hoFg2GbWHV", 7);
             h4VnDOq0A4 = Page("h4VnDOq0A4", 0);
             Wwpn8PSmiJ = Page("Wwpn8PSmiJ", 0);
-            systemTab.TabPages.AddRange(new UITabPage[] { debitTabPage, stuffTabPage, buyTabPage, stockOutputTabPage, stockRequestTabPage, otherTabPage, FIjnIMQbvv, UECnFaddg8, hoFg2GbWHV, h4VnDOq0A4, Wwpn8PSmiJ });
+            systemTab.TabPages.AddRange(new UITabPage[] { debitTabPage, stuffTabPage, buyTabPage, stockOutputTabPage, stockRequestTabPage, otherTabPage, payrollTabPage, UECnFaddg8, hoFg2GbWHV, h4VnDOq0A4, Wwpn8PSmiJ });
             mainTab = new UITab { Name = "mainTab" };
             mainTabPage1 = Page("mainTabPage1", 0);
             mainTabPage2 = Page("mainTabPage2", 0);

@@ -177,7 +177,7 @@ namespace BelmeTra
                 this.voucherTypeMethodInfo.Filters.AddManualFilters(HH4UsvGAGdundYCxuu.vmFR4jgA8Buu9sDIgj.v0b8YKtrBG(50550), new List<object> { 0x322, 0x323, 0x1389 }, eOperationType.eoIn);
                 this.voucherTypeMethodInfo.Filters.AddManualFilters(HH4UsvGAGdundYCxuu.vmFR4jgA8Buu9sDIgj.v0b8YKtrBG(50580), 0, eOperationType.eoLargerEqual);
             }
-            else if (this.systemTab.SelectedTab == this.FIjnIMQbvv)
+            else if (this.systemTab.SelectedTab == this.payrollTabPage)
             {
                 // eoBetween takes the two list values as the lower and upper bounds of the range.
                 this.voucherTypeMethodInfo.Filters.AddManualFilters(HH4UsvGAGdundYCxuu.vmFR4jgA8Buu9sDIgj.v0b8YKtrBG(50608), new List<object> { 0x81654, 0x81658 }, eOperationType.eoBetween);
@@ -242,7 +242,7 @@ namespace BelmeTra
             {
                 this.ShowSystemVoucherDesc(ComAccVoucherDesc.TSystemVoucherDesc._Stuff);
             }
-            else if (this.systemTab.SelectedTab == this.FIjnIMQbvv)
+            else if (this.systemTab.SelectedTab == this.payrollTabPage)
             {
                 this.ShowSystemVoucherDesc(ComAccVoucherDesc.TSystemVoucherDesc._Payroll);
             }
@@ -331,6 +331,6 @@ namespace BelmeTra
         private CustomCheckBox optionCheckBox2;
         private SearchBox additionalSearchBox;
         private UITabPage otherTabPage;
-        private UITabPage FIjnIMQbvv;
+        private UITabPage payrollTabPage;
     }
 }
