@@ -26,18 +26,18 @@ namespace BelmeTra
             Eb1noqLaxU.Visible
                 = g02n73L70n.Visible
                 = true;
-            LZlgSo0rVC.Visible
+            salaryElementGroupBox.Visible
                 = FDwnv0Q64Q.Visible
                 = true;
             if (systemTab.SelectedTab == payrollTabPage 
                 && dr[accVoucherDescClass.IsSalaryElementBed.GridFieldName] != DBNull.Value)
             {
                 // On the payrollTabPage tab the flag makes the two pairs exclusive: true shows only
-                // LZlgSo0rVC/FDwnv0Q64Q, and false shows only Eb1noqLaxU/g02n73L70n.
+                // salaryElementGroupBox/FDwnv0Q64Q, and false shows only Eb1noqLaxU/g02n73L70n.
                 Eb1noqLaxU.Visible
                     = g02n73L70n.Visible
                     = !Convert.ToBoolean(dr[accVoucherDescClass.IsSalaryElementBed.GridFieldName]);
-                LZlgSo0rVC.Visible
+                salaryElementGroupBox.Visible
                 =FDwnv0Q64Q.Visible
                 =Convert.ToBoolean(dr[accVoucherDescClass.IsSalaryElementBed.GridFieldName]);
             }
@@ -156,16 +156,16 @@ namespace BelmeTra
         {
             if (sId == 100006)
             {
-                // The assignment inside the expression makes LZlgSo0rVC follow the radio button
-                // and g02n73L70n the opposite. For example, Checked true shows LZlgSo0rVC and
+                // The assignment inside the expression makes salaryElementGroupBox follow the radio button
+                // and g02n73L70n the opposite. For example, Checked true shows salaryElementGroupBox and
                 // hides g02n73L70n.
-                g02n73L70n.Visible = !(LZlgSo0rVC.Visible = xwRnZQjAqF.Checked);
+                g02n73L70n.Visible = !(salaryElementGroupBox.Visible = xwRnZQjAqF.Checked);
                 xwRnZQjAqF.Visible = CNcndnmFG7.Visible = true;
             }
             else if (sId.ExistIN(100004, 100007))
             {
                 xwRnZQjAqF.Visible = CNcndnmFG7.Visible = false;
-                g02n73L70n.Visible = LZlgSo0rVC.Visible = true;
+                g02n73L70n.Visible = salaryElementGroupBox.Visible = true;
             }
             if (vtId == 2)
             {
@@ -183,19 +183,19 @@ namespace BelmeTra
             }
             // Both sides are shown first. An sId that matches none of the branches below keeps
             // both visible.
-            g02n73L70n.Visible = LZlgSo0rVC.Visible = true;
+            g02n73L70n.Visible = salaryElementGroupBox.Visible = true;
             if (sId.ExistIN(13, 821))
             {
-                g02n73L70n.Visible = LZlgSo0rVC.Visible = false;
+                g02n73L70n.Visible = salaryElementGroupBox.Visible = false;
             }
             else if (sId.ExistIN(10, 820))
             {
                 g02n73L70n.Visible = true;
-                LZlgSo0rVC.Visible = false;
+                salaryElementGroupBox.Visible = false;
             }
             else if (sId.ExistIN(9, 819))
             {
-                LZlgSo0rVC.Visible = true;
+                salaryElementGroupBox.Visible = true;
                 g02n73L70n.Visible = false;
             }
         }

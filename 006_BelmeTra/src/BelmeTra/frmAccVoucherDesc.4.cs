@@ -88,7 +88,7 @@ namespace BelmeTra
             if (xwRnZQjAqF.Checked || CNcndnmFG7.Checked)
             {
                 g02n73L70n.Visible = Eb1noqLaxU.Visible = CNcndnmFG7.Checked;
-                LZlgSo0rVC.Visible = FDwnv0Q64Q.Visible = xwRnZQjAqF.Checked;
+                salaryElementGroupBox.Visible = FDwnv0Q64Q.Visible = xwRnZQjAqF.Checked;
             }
         }
         #region DisplayDetail
@@ -231,7 +231,7 @@ namespace BelmeTra
                 g02n73L70n.Visible = false;
                 Eb1noqLaxU.Visible = false;
 
-                LZlgSo0rVC.Visible = true;
+                salaryElementGroupBox.Visible = true;
                 FDwnv0Q64Q.Visible = true;
             }
             else if (CNcndnmFG7.Checked)
@@ -288,7 +288,7 @@ namespace BelmeTra
                 g02n73L70n.Visible = true;
                 Eb1noqLaxU.Visible = true;
 
-                LZlgSo0rVC.Visible = false;
+                salaryElementGroupBox.Visible = false;
                 FDwnv0Q64Q.Visible = false;
             }
         }
