@@ -24,7 +24,7 @@ namespace BelmeTra
             // Both pairs are shown first, so tabs other than payrollTabPage, and rows with a null
             // IsSalaryElementBed, always end up with both panels visible.
             Eb1noqLaxU.Visible
-                = g02n73L70n.Visible
+                = accountsOuterGroupBox.Visible
                 = true;
             salaryElementGroupBox.Visible
                 = FDwnv0Q64Q.Visible
@@ -33,9 +33,9 @@ namespace BelmeTra
                 && dr[accVoucherDescClass.IsSalaryElementBed.GridFieldName] != DBNull.Value)
             {
                 // On the payrollTabPage tab the flag makes the two pairs exclusive: true shows only
-                // salaryElementGroupBox/FDwnv0Q64Q, and false shows only Eb1noqLaxU/g02n73L70n.
+                // salaryElementGroupBox/FDwnv0Q64Q, and false shows only Eb1noqLaxU/accountsOuterGroupBox.
                 Eb1noqLaxU.Visible
-                    = g02n73L70n.Visible
+                    = accountsOuterGroupBox.Visible
                     = !Convert.ToBoolean(dr[accVoucherDescClass.IsSalaryElementBed.GridFieldName]);
                 salaryElementGroupBox.Visible
                 =FDwnv0Q64Q.Visible
@@ -157,15 +157,15 @@ namespace BelmeTra
             if (sId == 100006)
             {
                 // The assignment inside the expression makes salaryElementGroupBox follow the radio button
-                // and g02n73L70n the opposite. For example, Checked true shows salaryElementGroupBox and
-                // hides g02n73L70n.
-                g02n73L70n.Visible = !(salaryElementGroupBox.Visible = xwRnZQjAqF.Checked);
+                // and accountsOuterGroupBox the opposite. For example, Checked true shows salaryElementGroupBox and
+                // hides accountsOuterGroupBox.
+                accountsOuterGroupBox.Visible = !(salaryElementGroupBox.Visible = xwRnZQjAqF.Checked);
                 xwRnZQjAqF.Visible = CNcndnmFG7.Visible = true;
             }
             else if (sId.ExistIN(100004, 100007))
             {
                 xwRnZQjAqF.Visible = CNcndnmFG7.Visible = false;
-                g02n73L70n.Visible = salaryElementGroupBox.Visible = true;
+                accountsOuterGroupBox.Visible = salaryElementGroupBox.Visible = true;
             }
             if (vtId == 2)
             {
@@ -183,20 +183,20 @@ namespace BelmeTra
             }
             // Both sides are shown first. An sId that matches none of the branches below keeps
             // both visible.
-            g02n73L70n.Visible = salaryElementGroupBox.Visible = true;
+            accountsOuterGroupBox.Visible = salaryElementGroupBox.Visible = true;
             if (sId.ExistIN(13, 821))
             {
-                g02n73L70n.Visible = salaryElementGroupBox.Visible = false;
+                accountsOuterGroupBox.Visible = salaryElementGroupBox.Visible = false;
             }
             else if (sId.ExistIN(10, 820))
             {
-                g02n73L70n.Visible = true;
+                accountsOuterGroupBox.Visible = true;
                 salaryElementGroupBox.Visible = false;
             }
             else if (sId.ExistIN(9, 819))
             {
                 salaryElementGroupBox.Visible = true;
-                g02n73L70n.Visible = false;
+                accountsOuterGroupBox.Visible = false;
             }
         }
 

@@ -87,7 +87,7 @@ namespace BelmeTra
             // values where they are.
             if (xwRnZQjAqF.Checked || CNcndnmFG7.Checked)
             {
-                g02n73L70n.Visible = Eb1noqLaxU.Visible = CNcndnmFG7.Checked;
+                accountsOuterGroupBox.Visible = Eb1noqLaxU.Visible = CNcndnmFG7.Checked;
                 salaryElementGroupBox.Visible = FDwnv0Q64Q.Visible = xwRnZQjAqF.Checked;
             }
         }
@@ -228,7 +228,7 @@ namespace BelmeTra
                 HKJg1qCxt8.Checked = SyxnhkECaR.Checked;
                 Ot4gjNB0tH.Checked = c1Wnt9oh2J.Checked;
                 A6pgNWoHlV.Checked = mfEnCDxqTL.Checked;
-                g02n73L70n.Visible = false;
+                accountsOuterGroupBox.Visible = false;
                 Eb1noqLaxU.Visible = false;
 
                 salaryElementGroupBox.Visible = true;
@@ -285,7 +285,7 @@ namespace BelmeTra
                 SyxnhkECaR.Checked = HKJg1qCxt8.Checked;
                 c1Wnt9oh2J.Checked = Ot4gjNB0tH.Checked;
                 mfEnCDxqTL.Checked = A6pgNWoHlV.Checked;
-                g02n73L70n.Visible = true;
+                accountsOuterGroupBox.Visible = true;
                 Eb1noqLaxU.Visible = true;
 
                 salaryElementGroupBox.Visible = false;
