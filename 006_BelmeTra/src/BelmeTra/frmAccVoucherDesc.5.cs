@@ -130,7 +130,7 @@ namespace BelmeTra
 
             internal DataTable LoadAccountList(string filterStr)
             {
-                return Owner.QLwnpDArmH.MainShowforAcc(Owner.FData.SessionId, Method);
+                return Owner.accountListClass.MainShowforAcc(Owner.FData.SessionId, Method);
             }
         }
     }

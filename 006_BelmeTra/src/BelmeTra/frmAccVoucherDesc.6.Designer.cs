@@ -24,7 +24,7 @@ namespace BelmeTra
         private Janus.Windows.UI.Tab.UITab tabFilters, tabViews;
         private Janus.Windows.UI.Tab.UITabPage tpAccounting, tpActivityStructure, tpAdvancedSearch, tpCardex, tpComparedToBudget, tpMoreInfo, tpOtherCurrentCosts, tpPersonnelCosts, tpPlanning, tpReference, tpVoucherStatus, tpWeeklyChart;
 
-        private AccAccount QLwnpDArmH;
+        private AccAccount accountListClass;
         private SearchBox buySaleTypeSearchBox, debitTafsiliTypeSearchBox, creditTafsiliTypeSearchBox, kojnU2KYEH;
         private CustomCheckBox debitConsumeCenterCheckBox, creditConsumeCenterCheckBox;
         private UIGroupBox SxIn9lPL2p, WOQgpSv39V, aGVgxs4www, Eb1noqLaxU, accountsOuterGroupBox, salaryElementGroupBox, FDwnv0Q64Q;
@@ -33,7 +33,7 @@ namespace BelmeTra
         private void CreateControls()
         {
             OlXnliLIhm = new System.ComponentModel.Container();
-            QLwnpDArmH = new AccAccount(FData == null ? null : FData.MiddleLayer);
+            accountListClass = new AccAccount(FData == null ? null : FData.MiddleLayer);
             systemTab = new UITab { Name = "systemTab", Dock = DockStyle.Top, Height = 24 };
             debitTabPage = Page("debitTabPage", 3);
             stuffTabPage = Page("stuffTabPage", 2);
