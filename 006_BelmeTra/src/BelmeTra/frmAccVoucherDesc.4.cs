@@ -340,7 +340,7 @@ namespace BelmeTra
             // therefore uses the ids built at that moment, not an earlier list.
             BaseOperationClass.TBaseOperation.TMethodInfo mi = new BaseOperationClass.TBaseOperation.TMethodInfo(FData.MiddleLayer);
             mi.Filters.AddManualFilters("FilterField", ids, Types.FilterInfo.eOperationType.Is);
-            kojnU2KYEH.MethodGetData = filterStr => new Func<int, int, bool, int, bool, List<FilterInfo>, List<FilterInfo>, List<FilterInfo>, DataTable>(delegate(
+            formControlSearchBox.MethodGetData = filterStr => new Func<int, int, bool, int, bool, List<FilterInfo>, List<FilterInfo>, List<FilterInfo>, DataTable>(delegate(
                 int RecordCount
                 , int RecordStart, bool GetTotalRecordCount
                 , int SortCol, bool SortAsc

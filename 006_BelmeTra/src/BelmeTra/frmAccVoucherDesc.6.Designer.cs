@@ -25,7 +25,7 @@ namespace BelmeTra
         private Janus.Windows.UI.Tab.UITabPage tpAccounting, tpActivityStructure, tpAdvancedSearch, tpCardex, tpComparedToBudget, tpMoreInfo, tpOtherCurrentCosts, tpPersonnelCosts, tpPlanning, tpReference, tpVoucherStatus, tpWeeklyChart;
 
         private AccAccount accountListClass;
-        private SearchBox buySaleTypeSearchBox, debitTafsiliTypeSearchBox, creditTafsiliTypeSearchBox, kojnU2KYEH;
+        private SearchBox buySaleTypeSearchBox, debitTafsiliTypeSearchBox, creditTafsiliTypeSearchBox, formControlSearchBox;
         private CustomCheckBox debitConsumeCenterCheckBox, creditConsumeCenterCheckBox;
         private UIGroupBox SxIn9lPL2p, WOQgpSv39V, aGVgxs4www, Eb1noqLaxU, accountsOuterGroupBox, salaryElementGroupBox, FDwnv0Q64Q;
         private UITabPage UECnFaddg8, hoFg2GbWHV, h4VnDOq0A4, Wwpn8PSmiJ, NvUn2VDlET, AmHn0OG2qR, mW6nAuPF5s, VlJgfqyZYb, qRQnE4NWwh, aRDnqPjbdS;
@@ -69,7 +69,7 @@ namespace BelmeTra
             extraSearchBox = Box("extraSearchBox");
             stockSearchBox = Box("stockSearchBox");
             additionalSearchBox = Box("additionalSearchBox");
-            kojnU2KYEH = Box("kojnU2KYEH");
+            formControlSearchBox = Box("kojnU2KYEH");
             xwRnZQjAqF = new CustomRadioButton { Name = "xwRnZQjAqF" };
             CNcndnmFG7 = new CustomRadioButton { Name = "CNcndnmFG7", Checked = true };
             xwRnZQjAqF.CheckedChanged += CNcndnmFG7_CheckedChanged;
@@ -127,7 +127,7 @@ namespace BelmeTra
             Eb1noqLaxU = Group("Eb1noqLaxU", firstPlaceGroupBox);
             salaryElementGroupBox = Group("LZlgSo0rVC", salaryElementSearchBox);
             FDwnv0Q64Q = Group("FDwnv0Q64Q", secondPlaceGroupBox);
-            mainTabPage1.Controls.AddRange(new Control[] { FDwnv0Q64Q, salaryElementGroupBox, Eb1noqLaxU, accountsOuterGroupBox, aGVgxs4www, WOQgpSv39V, SxIn9lPL2p, optionsGroupBox, voucherTypeSearchBox, buySaleTypeSearchBox, costCenterSearchBox, stockSearchBox, extraSearchBox, additionalSearchBox, kojnU2KYEH, xwRnZQjAqF, CNcndnmFG7 });
+            mainTabPage1.Controls.AddRange(new Control[] { FDwnv0Q64Q, salaryElementGroupBox, Eb1noqLaxU, accountsOuterGroupBox, aGVgxs4www, WOQgpSv39V, SxIn9lPL2p, optionsGroupBox, voucherTypeSearchBox, buySaleTypeSearchBox, costCenterSearchBox, stockSearchBox, extraSearchBox, additionalSearchBox, formControlSearchBox, xwRnZQjAqF, CNcndnmFG7 });
             Stack(mainTabPage1);
             mainTab.Dock = DockStyle.Fill;
             pnlBaseControl.Controls.Add(mainTab);
