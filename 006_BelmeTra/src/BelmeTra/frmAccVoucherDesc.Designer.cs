@@ -284,7 +284,7 @@ namespace BelmeTra
             this.tabFilters.Dock = System.Windows.Forms.DockStyle.Top;
             this.tabFilters.FirstTabOffset = 3;
             this.tabFilters.Location = new System.Drawing.Point(0, 0);
-            this.tabFilters.Name = "mainTab";
+            this.tabFilters.Name = "WFHnfd3Hdf";
             this.tabFilters.Size = new System.Drawing.Size(975, 64);
             this.tabFilters.TabIndex = 0;
             this.tabFilters.TabPages.AddRange(new Janus.Windows.UI.Tab.UITabPage[] {
