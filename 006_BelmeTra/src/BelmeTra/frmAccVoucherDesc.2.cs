@@ -188,7 +188,7 @@ namespace BelmeTra
 
                 // Each flag enables a whole row: a label, the detail box for that level and its
                 // type box, so the row's controls can't be edited apart from each other.
-                RD5gWce5MW.Enabled = cmBedCode;
+                debitTafsiliCheckBox.Enabled = cmBedCode;
                 debitTafsiliSearchBox.Enabled = cmBedCode;
                 debitTafsiliTypeSearchBox.Enabled = cmBedCode;
 

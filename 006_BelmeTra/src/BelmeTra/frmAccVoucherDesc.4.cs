@@ -224,7 +224,7 @@ namespace BelmeTra
                 debitSeventhTypeSearchBox.Desc2Value = creditSeventhTypeSearchBox.Desc2Value;
                 creditSeventhTypeSearchBox.ClearAllField();
 
-                RD5gWce5MW.Checked = wjSnuDA9AM.Checked;
+                debitTafsiliCheckBox.Checked = wjSnuDA9AM.Checked;
                 HKJg1qCxt8.Checked = SyxnhkECaR.Checked;
                 Ot4gjNB0tH.Checked = c1Wnt9oh2J.Checked;
                 A6pgNWoHlV.Checked = mfEnCDxqTL.Checked;
@@ -281,7 +281,7 @@ namespace BelmeTra
                 creditSeventhTypeSearchBox.Desc2Value = debitSeventhTypeSearchBox.Desc2Value;
                 debitSeventhTypeSearchBox.ClearAllField();
 
-                wjSnuDA9AM.Checked = RD5gWce5MW.Checked;
+                wjSnuDA9AM.Checked = debitTafsiliCheckBox.Checked;
                 SyxnhkECaR.Checked = HKJg1qCxt8.Checked;
                 c1Wnt9oh2J.Checked = Ot4gjNB0tH.Checked;
                 mfEnCDxqTL.Checked = A6pgNWoHlV.Checked;

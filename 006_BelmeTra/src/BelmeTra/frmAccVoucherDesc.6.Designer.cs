@@ -95,11 +95,11 @@ namespace BelmeTra
             debitSeventhTypeSearchBox = Box("debitSeventhTypeSearchBox");
             firstPlaceBottomSearchBox = Box("firstPlaceBottomSearchBox");
             firstPlaceOtherSearchBox = Box("firstPlaceOtherSearchBox");
-            RD5gWce5MW = Check("RD5gWce5MW");
+            debitTafsiliCheckBox = Check("RD5gWce5MW");
             HKJg1qCxt8 = Check("HKJg1qCxt8");
             Ot4gjNB0tH = Check("Ot4gjNB0tH");
             A6pgNWoHlV = Check("A6pgNWoHlV");
-            firstPlaceGroupBox = Group("firstPlaceGroupBox", RD5gWce5MW, debitTafsiliSearchBox, debitTafsiliTypeSearchBox, HKJg1qCxt8, debitFifthSearchBox, debitFifthTypeSearchBox, Ot4gjNB0tH, debitSixthSearchBox, debitSixthTypeSearchBox, A6pgNWoHlV, debitSeventhSearchBox, debitSeventhTypeSearchBox, firstPlaceBottomSearchBox, firstPlaceOtherSearchBox);
+            firstPlaceGroupBox = Group("firstPlaceGroupBox", debitTafsiliCheckBox, debitTafsiliSearchBox, debitTafsiliTypeSearchBox, HKJg1qCxt8, debitFifthSearchBox, debitFifthTypeSearchBox, Ot4gjNB0tH, debitSixthSearchBox, debitSixthTypeSearchBox, A6pgNWoHlV, debitSeventhSearchBox, debitSeventhTypeSearchBox, firstPlaceBottomSearchBox, firstPlaceOtherSearchBox);
             creditTafsiliSearchBox = Box("creditTafsiliSearchBox");
             creditTafsiliTypeSearchBox = Box("creditTafsiliTypeSearchBox");
             creditFifthSearchBox = Box("creditFifthSearchBox");

@@ -295,7 +295,7 @@ namespace BelmeTra
         private CustomEdit debitDescEdit;
         private UIGroupBox optionsGroupBox;
         private UIGroupBox firstPlaceGroupBox;
-        private CustomCheckBox RD5gWce5MW;
+        private CustomCheckBox debitTafsiliCheckBox;
         private CustomCheckBox HKJg1qCxt8;
         private CustomCheckBox Ot4gjNB0tH;
         private CustomCheckBox A6pgNWoHlV;
