@@ -192,7 +192,7 @@ namespace BelmeTra
                 debitTafsiliSearchBox.Enabled = cmBedCode;
                 debitTafsiliTypeSearchBox.Enabled = cmBedCode;
 
-                HKJg1qCxt8.Enabled = cmBedCode_OtherRow;
+                debitFifthCheckBox.Enabled = cmBedCode_OtherRow;
                 debitFifthSearchBox.Enabled = cmBedCode_OtherRow;
                 debitFifthTypeSearchBox.Enabled = cmBedCode_OtherRow;
 

@@ -225,7 +225,7 @@ namespace BelmeTra
                 creditSeventhTypeSearchBox.ClearAllField();
 
                 debitTafsiliCheckBox.Checked = wjSnuDA9AM.Checked;
-                HKJg1qCxt8.Checked = SyxnhkECaR.Checked;
+                debitFifthCheckBox.Checked = SyxnhkECaR.Checked;
                 Ot4gjNB0tH.Checked = c1Wnt9oh2J.Checked;
                 A6pgNWoHlV.Checked = mfEnCDxqTL.Checked;
                 accountsOuterGroupBox.Visible = false;
@@ -282,7 +282,7 @@ namespace BelmeTra
                 debitSeventhTypeSearchBox.ClearAllField();
 
                 wjSnuDA9AM.Checked = debitTafsiliCheckBox.Checked;
-                SyxnhkECaR.Checked = HKJg1qCxt8.Checked;
+                SyxnhkECaR.Checked = debitFifthCheckBox.Checked;
                 c1Wnt9oh2J.Checked = Ot4gjNB0tH.Checked;
                 mfEnCDxqTL.Checked = A6pgNWoHlV.Checked;
                 accountsOuterGroupBox.Visible = true;

@@ -96,10 +96,10 @@ namespace BelmeTra
             firstPlaceBottomSearchBox = Box("firstPlaceBottomSearchBox");
             firstPlaceOtherSearchBox = Box("firstPlaceOtherSearchBox");
             debitTafsiliCheckBox = Check("RD5gWce5MW");
-            HKJg1qCxt8 = Check("HKJg1qCxt8");
+            debitFifthCheckBox = Check("HKJg1qCxt8");
             Ot4gjNB0tH = Check("Ot4gjNB0tH");
             A6pgNWoHlV = Check("A6pgNWoHlV");
-            firstPlaceGroupBox = Group("firstPlaceGroupBox", debitTafsiliCheckBox, debitTafsiliSearchBox, debitTafsiliTypeSearchBox, HKJg1qCxt8, debitFifthSearchBox, debitFifthTypeSearchBox, Ot4gjNB0tH, debitSixthSearchBox, debitSixthTypeSearchBox, A6pgNWoHlV, debitSeventhSearchBox, debitSeventhTypeSearchBox, firstPlaceBottomSearchBox, firstPlaceOtherSearchBox);
+            firstPlaceGroupBox = Group("firstPlaceGroupBox", debitTafsiliCheckBox, debitTafsiliSearchBox, debitTafsiliTypeSearchBox, debitFifthCheckBox, debitFifthSearchBox, debitFifthTypeSearchBox, Ot4gjNB0tH, debitSixthSearchBox, debitSixthTypeSearchBox, A6pgNWoHlV, debitSeventhSearchBox, debitSeventhTypeSearchBox, firstPlaceBottomSearchBox, firstPlaceOtherSearchBox);
             creditTafsiliSearchBox = Box("creditTafsiliSearchBox");
             creditTafsiliTypeSearchBox = Box("creditTafsiliTypeSearchBox");
             creditFifthSearchBox = Box("creditFifthSearchBox");

@@ -296,7 +296,7 @@ namespace BelmeTra
         private UIGroupBox optionsGroupBox;
         private UIGroupBox firstPlaceGroupBox;
         private CustomCheckBox debitTafsiliCheckBox;
-        private CustomCheckBox HKJg1qCxt8;
+        private CustomCheckBox debitFifthCheckBox;
         private CustomCheckBox Ot4gjNB0tH;
         private CustomCheckBox A6pgNWoHlV;
         private SearchBox debitSeventhTypeSearchBox;
