@@ -196,7 +196,7 @@ namespace BelmeTra
                 debitFifthSearchBox.Enabled = cmBedCode_OtherRow;
                 debitFifthTypeSearchBox.Enabled = cmBedCode_OtherRow;
 
-                Ot4gjNB0tH.Enabled = cmBedTafCode;
+                debitSixthCheckBox.Enabled = cmBedTafCode;
                 debitSixthSearchBox.Enabled = cmBedTafCode;
                 debitSixthTypeSearchBox.Enabled = cmBedTafCode;
 

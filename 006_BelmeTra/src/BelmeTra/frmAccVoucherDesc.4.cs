@@ -226,7 +226,7 @@ namespace BelmeTra
 
                 debitTafsiliCheckBox.Checked = wjSnuDA9AM.Checked;
                 debitFifthCheckBox.Checked = SyxnhkECaR.Checked;
-                Ot4gjNB0tH.Checked = c1Wnt9oh2J.Checked;
+                debitSixthCheckBox.Checked = c1Wnt9oh2J.Checked;
                 A6pgNWoHlV.Checked = mfEnCDxqTL.Checked;
                 accountsOuterGroupBox.Visible = false;
                 Eb1noqLaxU.Visible = false;
@@ -283,7 +283,7 @@ namespace BelmeTra
 
                 wjSnuDA9AM.Checked = debitTafsiliCheckBox.Checked;
                 SyxnhkECaR.Checked = debitFifthCheckBox.Checked;
-                c1Wnt9oh2J.Checked = Ot4gjNB0tH.Checked;
+                c1Wnt9oh2J.Checked = debitSixthCheckBox.Checked;
                 mfEnCDxqTL.Checked = A6pgNWoHlV.Checked;
                 accountsOuterGroupBox.Visible = true;
                 Eb1noqLaxU.Visible = true;

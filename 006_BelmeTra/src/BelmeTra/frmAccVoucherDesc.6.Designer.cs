@@ -97,9 +97,9 @@ namespace BelmeTra
             firstPlaceOtherSearchBox = Box("firstPlaceOtherSearchBox");
             debitTafsiliCheckBox = Check("RD5gWce5MW");
             debitFifthCheckBox = Check("HKJg1qCxt8");
-            Ot4gjNB0tH = Check("Ot4gjNB0tH");
+            debitSixthCheckBox = Check("Ot4gjNB0tH");
             A6pgNWoHlV = Check("A6pgNWoHlV");
-            firstPlaceGroupBox = Group("firstPlaceGroupBox", debitTafsiliCheckBox, debitTafsiliSearchBox, debitTafsiliTypeSearchBox, debitFifthCheckBox, debitFifthSearchBox, debitFifthTypeSearchBox, Ot4gjNB0tH, debitSixthSearchBox, debitSixthTypeSearchBox, A6pgNWoHlV, debitSeventhSearchBox, debitSeventhTypeSearchBox, firstPlaceBottomSearchBox, firstPlaceOtherSearchBox);
+            firstPlaceGroupBox = Group("firstPlaceGroupBox", debitTafsiliCheckBox, debitTafsiliSearchBox, debitTafsiliTypeSearchBox, debitFifthCheckBox, debitFifthSearchBox, debitFifthTypeSearchBox, debitSixthCheckBox, debitSixthSearchBox, debitSixthTypeSearchBox, A6pgNWoHlV, debitSeventhSearchBox, debitSeventhTypeSearchBox, firstPlaceBottomSearchBox, firstPlaceOtherSearchBox);
             creditTafsiliSearchBox = Box("creditTafsiliSearchBox");
             creditTafsiliTypeSearchBox = Box("creditTafsiliTypeSearchBox");
             creditFifthSearchBox = Box("creditFifthSearchBox");

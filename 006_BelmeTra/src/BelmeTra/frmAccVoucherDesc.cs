@@ -297,7 +297,7 @@ namespace BelmeTra
         private UIGroupBox firstPlaceGroupBox;
         private CustomCheckBox debitTafsiliCheckBox;
         private CustomCheckBox debitFifthCheckBox;
-        private CustomCheckBox Ot4gjNB0tH;
+        private CustomCheckBox debitSixthCheckBox;
         private CustomCheckBox A6pgNWoHlV;
         private SearchBox debitSeventhTypeSearchBox;
         private SearchBox debitSixthTypeSearchBox;
