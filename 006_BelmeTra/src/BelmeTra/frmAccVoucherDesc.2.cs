@@ -200,7 +200,7 @@ namespace BelmeTra
                 debitSixthSearchBox.Enabled = cmBedTafCode;
                 debitSixthTypeSearchBox.Enabled = cmBedTafCode;
 
-                A6pgNWoHlV.Enabled = cmBedTafCode_OtherRow;
+                debitSeventhCheckBox.Enabled = cmBedTafCode_OtherRow;
                 debitSeventhSearchBox.Enabled = cmBedTafCode_OtherRow;
                 debitSeventhTypeSearchBox.Enabled = cmBedTafCode_OtherRow;
 

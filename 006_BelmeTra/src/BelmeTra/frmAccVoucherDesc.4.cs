@@ -227,7 +227,7 @@ namespace BelmeTra
                 debitTafsiliCheckBox.Checked = wjSnuDA9AM.Checked;
                 debitFifthCheckBox.Checked = SyxnhkECaR.Checked;
                 debitSixthCheckBox.Checked = c1Wnt9oh2J.Checked;
-                A6pgNWoHlV.Checked = mfEnCDxqTL.Checked;
+                debitSeventhCheckBox.Checked = mfEnCDxqTL.Checked;
                 accountsOuterGroupBox.Visible = false;
                 Eb1noqLaxU.Visible = false;
 
@@ -284,7 +284,7 @@ namespace BelmeTra
                 wjSnuDA9AM.Checked = debitTafsiliCheckBox.Checked;
                 SyxnhkECaR.Checked = debitFifthCheckBox.Checked;
                 c1Wnt9oh2J.Checked = debitSixthCheckBox.Checked;
-                mfEnCDxqTL.Checked = A6pgNWoHlV.Checked;
+                mfEnCDxqTL.Checked = debitSeventhCheckBox.Checked;
                 accountsOuterGroupBox.Visible = true;
                 Eb1noqLaxU.Visible = true;
 

@@ -98,8 +98,8 @@ namespace BelmeTra
             debitTafsiliCheckBox = Check("RD5gWce5MW");
             debitFifthCheckBox = Check("HKJg1qCxt8");
             debitSixthCheckBox = Check("Ot4gjNB0tH");
-            A6pgNWoHlV = Check("A6pgNWoHlV");
-            firstPlaceGroupBox = Group("firstPlaceGroupBox", debitTafsiliCheckBox, debitTafsiliSearchBox, debitTafsiliTypeSearchBox, debitFifthCheckBox, debitFifthSearchBox, debitFifthTypeSearchBox, debitSixthCheckBox, debitSixthSearchBox, debitSixthTypeSearchBox, A6pgNWoHlV, debitSeventhSearchBox, debitSeventhTypeSearchBox, firstPlaceBottomSearchBox, firstPlaceOtherSearchBox);
+            debitSeventhCheckBox = Check("A6pgNWoHlV");
+            firstPlaceGroupBox = Group("firstPlaceGroupBox", debitTafsiliCheckBox, debitTafsiliSearchBox, debitTafsiliTypeSearchBox, debitFifthCheckBox, debitFifthSearchBox, debitFifthTypeSearchBox, debitSixthCheckBox, debitSixthSearchBox, debitSixthTypeSearchBox, debitSeventhCheckBox, debitSeventhSearchBox, debitSeventhTypeSearchBox, firstPlaceBottomSearchBox, firstPlaceOtherSearchBox);
             creditTafsiliSearchBox = Box("creditTafsiliSearchBox");
             creditTafsiliTypeSearchBox = Box("creditTafsiliTypeSearchBox");
             creditFifthSearchBox = Box("creditFifthSearchBox");

@@ -298,7 +298,7 @@ namespace BelmeTra
         private CustomCheckBox debitTafsiliCheckBox;
         private CustomCheckBox debitFifthCheckBox;
         private CustomCheckBox debitSixthCheckBox;
-        private CustomCheckBox A6pgNWoHlV;
+        private CustomCheckBox debitSeventhCheckBox;
         private SearchBox debitSeventhTypeSearchBox;
         private SearchBox debitSixthTypeSearchBox;
         private SearchBox debitFifthTypeSearchBox;
