@@ -208,7 +208,7 @@ namespace BelmeTra
             if (IsMinimumEditModeBes )
             {
 
-                wjSnuDA9AM.Enabled = cmBesCode;
+                creditTafsiliCheckBox.Enabled = cmBesCode;
                 creditTafsiliSearchBox.Enabled = cmBesCode;
                 creditTafsiliTypeSearchBox.Enabled =cmBesCode;
 

@@ -224,7 +224,7 @@ namespace BelmeTra
                 debitSeventhTypeSearchBox.Desc2Value = creditSeventhTypeSearchBox.Desc2Value;
                 creditSeventhTypeSearchBox.ClearAllField();
 
-                debitTafsiliCheckBox.Checked = wjSnuDA9AM.Checked;
+                debitTafsiliCheckBox.Checked = creditTafsiliCheckBox.Checked;
                 debitFifthCheckBox.Checked = SyxnhkECaR.Checked;
                 debitSixthCheckBox.Checked = c1Wnt9oh2J.Checked;
                 debitSeventhCheckBox.Checked = mfEnCDxqTL.Checked;
@@ -281,7 +281,7 @@ namespace BelmeTra
                 creditSeventhTypeSearchBox.Desc2Value = debitSeventhTypeSearchBox.Desc2Value;
                 debitSeventhTypeSearchBox.ClearAllField();
 
-                wjSnuDA9AM.Checked = debitTafsiliCheckBox.Checked;
+                creditTafsiliCheckBox.Checked = debitTafsiliCheckBox.Checked;
                 SyxnhkECaR.Checked = debitFifthCheckBox.Checked;
                 c1Wnt9oh2J.Checked = debitSixthCheckBox.Checked;
                 mfEnCDxqTL.Checked = debitSeventhCheckBox.Checked;

@@ -309,7 +309,7 @@ namespace BelmeTra
         private SearchBox debitTafsiliSearchBox;
         private SearchBox firstPlaceOtherSearchBox;
         private UIGroupBox secondPlaceGroupBox;
-        private CustomCheckBox wjSnuDA9AM;
+        private CustomCheckBox creditTafsiliCheckBox;
         private CustomCheckBox SyxnhkECaR;
         private CustomCheckBox c1Wnt9oh2J;
         private CustomCheckBox mfEnCDxqTL;
