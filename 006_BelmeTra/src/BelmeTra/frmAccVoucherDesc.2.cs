@@ -212,7 +212,7 @@ namespace BelmeTra
                 creditTafsiliSearchBox.Enabled = cmBesCode;
                 creditTafsiliTypeSearchBox.Enabled =cmBesCode;
 
-                SyxnhkECaR.Enabled = cmBesTafCode;
+                creditFifthCheckBox.Enabled = cmBesTafCode;
                 creditFifthSearchBox.Enabled = cmBesTafCode;
                 creditFifthTypeSearchBox.Enabled = cmBesTafCode;
 

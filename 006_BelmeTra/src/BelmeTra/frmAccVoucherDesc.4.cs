@@ -225,7 +225,7 @@ namespace BelmeTra
                 creditSeventhTypeSearchBox.ClearAllField();
 
                 debitTafsiliCheckBox.Checked = creditTafsiliCheckBox.Checked;
-                debitFifthCheckBox.Checked = SyxnhkECaR.Checked;
+                debitFifthCheckBox.Checked = creditFifthCheckBox.Checked;
                 debitSixthCheckBox.Checked = c1Wnt9oh2J.Checked;
                 debitSeventhCheckBox.Checked = mfEnCDxqTL.Checked;
                 accountsOuterGroupBox.Visible = false;
@@ -282,7 +282,7 @@ namespace BelmeTra
                 debitSeventhTypeSearchBox.ClearAllField();
 
                 creditTafsiliCheckBox.Checked = debitTafsiliCheckBox.Checked;
-                SyxnhkECaR.Checked = debitFifthCheckBox.Checked;
+                creditFifthCheckBox.Checked = debitFifthCheckBox.Checked;
                 c1Wnt9oh2J.Checked = debitSixthCheckBox.Checked;
                 mfEnCDxqTL.Checked = debitSeventhCheckBox.Checked;
                 accountsOuterGroupBox.Visible = true;

@@ -111,10 +111,10 @@ namespace BelmeTra
             secondPlaceBottomSearchBox = Box("secondPlaceBottomSearchBox");
             secondPlaceOtherSearchBox = Box("secondPlaceOtherSearchBox");
             creditTafsiliCheckBox = Check("wjSnuDA9AM");
-            SyxnhkECaR = Check("SyxnhkECaR");
+            creditFifthCheckBox = Check("SyxnhkECaR");
             c1Wnt9oh2J = Check("c1Wnt9oh2J");
             mfEnCDxqTL = Check("mfEnCDxqTL");
-            secondPlaceGroupBox = Group("secondPlaceGroupBox", creditTafsiliCheckBox, creditTafsiliSearchBox, creditTafsiliTypeSearchBox, SyxnhkECaR, creditFifthSearchBox, creditFifthTypeSearchBox, c1Wnt9oh2J, creditSixthSearchBox, creditSixthTypeSearchBox, mfEnCDxqTL, creditSeventhSearchBox, creditSeventhTypeSearchBox, secondPlaceBottomSearchBox, secondPlaceOtherSearchBox);
+            secondPlaceGroupBox = Group("secondPlaceGroupBox", creditTafsiliCheckBox, creditTafsiliSearchBox, creditTafsiliTypeSearchBox, creditFifthCheckBox, creditFifthSearchBox, creditFifthTypeSearchBox, c1Wnt9oh2J, creditSixthSearchBox, creditSixthTypeSearchBox, mfEnCDxqTL, creditSeventhSearchBox, creditSeventhTypeSearchBox, secondPlaceBottomSearchBox, secondPlaceOtherSearchBox);
             actionButton1 = new UIButton { Name = "actionButton1" };
             actionButton2 = new UIButton { Name = "actionButton2" };
             optionCheckBox1 = Check("optionCheckBox1");

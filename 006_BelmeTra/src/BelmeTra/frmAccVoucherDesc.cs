@@ -310,7 +310,7 @@ namespace BelmeTra
         private SearchBox firstPlaceOtherSearchBox;
         private UIGroupBox secondPlaceGroupBox;
         private CustomCheckBox creditTafsiliCheckBox;
-        private CustomCheckBox SyxnhkECaR;
+        private CustomCheckBox creditFifthCheckBox;
         private CustomCheckBox c1Wnt9oh2J;
         private CustomCheckBox mfEnCDxqTL;
         private SearchBox creditSeventhTypeSearchBox;
