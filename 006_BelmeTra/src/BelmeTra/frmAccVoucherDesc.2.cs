@@ -216,7 +216,7 @@ namespace BelmeTra
                 creditFifthSearchBox.Enabled = cmBesTafCode;
                 creditFifthTypeSearchBox.Enabled = cmBesTafCode;
 
-                c1Wnt9oh2J.Enabled = cmBesTaf5Code;
+                creditSixthCheckBox.Enabled = cmBesTaf5Code;
                 creditSixthSearchBox.Enabled = cmBesTaf5Code;
                 creditSixthTypeSearchBox.Enabled = cmBesTaf5Code;
 

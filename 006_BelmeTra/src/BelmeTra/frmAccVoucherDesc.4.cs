@@ -226,7 +226,7 @@ namespace BelmeTra
 
                 debitTafsiliCheckBox.Checked = creditTafsiliCheckBox.Checked;
                 debitFifthCheckBox.Checked = creditFifthCheckBox.Checked;
-                debitSixthCheckBox.Checked = c1Wnt9oh2J.Checked;
+                debitSixthCheckBox.Checked = creditSixthCheckBox.Checked;
                 debitSeventhCheckBox.Checked = mfEnCDxqTL.Checked;
                 accountsOuterGroupBox.Visible = false;
                 Eb1noqLaxU.Visible = false;
@@ -283,7 +283,7 @@ namespace BelmeTra
 
                 creditTafsiliCheckBox.Checked = debitTafsiliCheckBox.Checked;
                 creditFifthCheckBox.Checked = debitFifthCheckBox.Checked;
-                c1Wnt9oh2J.Checked = debitSixthCheckBox.Checked;
+                creditSixthCheckBox.Checked = debitSixthCheckBox.Checked;
                 mfEnCDxqTL.Checked = debitSeventhCheckBox.Checked;
                 accountsOuterGroupBox.Visible = true;
                 Eb1noqLaxU.Visible = true;

@@ -112,9 +112,9 @@ namespace BelmeTra
             secondPlaceOtherSearchBox = Box("secondPlaceOtherSearchBox");
             creditTafsiliCheckBox = Check("wjSnuDA9AM");
             creditFifthCheckBox = Check("SyxnhkECaR");
-            c1Wnt9oh2J = Check("c1Wnt9oh2J");
+            creditSixthCheckBox = Check("c1Wnt9oh2J");
             mfEnCDxqTL = Check("mfEnCDxqTL");
-            secondPlaceGroupBox = Group("secondPlaceGroupBox", creditTafsiliCheckBox, creditTafsiliSearchBox, creditTafsiliTypeSearchBox, creditFifthCheckBox, creditFifthSearchBox, creditFifthTypeSearchBox, c1Wnt9oh2J, creditSixthSearchBox, creditSixthTypeSearchBox, mfEnCDxqTL, creditSeventhSearchBox, creditSeventhTypeSearchBox, secondPlaceBottomSearchBox, secondPlaceOtherSearchBox);
+            secondPlaceGroupBox = Group("secondPlaceGroupBox", creditTafsiliCheckBox, creditTafsiliSearchBox, creditTafsiliTypeSearchBox, creditFifthCheckBox, creditFifthSearchBox, creditFifthTypeSearchBox, creditSixthCheckBox, creditSixthSearchBox, creditSixthTypeSearchBox, mfEnCDxqTL, creditSeventhSearchBox, creditSeventhTypeSearchBox, secondPlaceBottomSearchBox, secondPlaceOtherSearchBox);
             actionButton1 = new UIButton { Name = "actionButton1" };
             actionButton2 = new UIButton { Name = "actionButton2" };
             optionCheckBox1 = Check("optionCheckBox1");

@@ -311,7 +311,7 @@ namespace BelmeTra
         private UIGroupBox secondPlaceGroupBox;
         private CustomCheckBox creditTafsiliCheckBox;
         private CustomCheckBox creditFifthCheckBox;
-        private CustomCheckBox c1Wnt9oh2J;
+        private CustomCheckBox creditSixthCheckBox;
         private CustomCheckBox mfEnCDxqTL;
         private SearchBox creditSeventhTypeSearchBox;
         private SearchBox creditSixthTypeSearchBox;
