@@ -220,7 +220,7 @@ namespace BelmeTra
                 creditSixthSearchBox.Enabled = cmBesTaf5Code;
                 creditSixthTypeSearchBox.Enabled = cmBesTaf5Code;
 
-                mfEnCDxqTL.Enabled = cmBesTaf5Code_OtherRow;
+                creditSeventhCheckBox.Enabled = cmBesTaf5Code_OtherRow;
                 creditSeventhSearchBox.Enabled = cmBesTaf5Code_OtherRow;
                 creditSeventhTypeSearchBox.Enabled = cmBesTaf5Code_OtherRow;
 

@@ -227,7 +227,7 @@ namespace BelmeTra
                 debitTafsiliCheckBox.Checked = creditTafsiliCheckBox.Checked;
                 debitFifthCheckBox.Checked = creditFifthCheckBox.Checked;
                 debitSixthCheckBox.Checked = creditSixthCheckBox.Checked;
-                debitSeventhCheckBox.Checked = mfEnCDxqTL.Checked;
+                debitSeventhCheckBox.Checked = creditSeventhCheckBox.Checked;
                 accountsOuterGroupBox.Visible = false;
                 Eb1noqLaxU.Visible = false;
 
@@ -284,7 +284,7 @@ namespace BelmeTra
                 creditTafsiliCheckBox.Checked = debitTafsiliCheckBox.Checked;
                 creditFifthCheckBox.Checked = debitFifthCheckBox.Checked;
                 creditSixthCheckBox.Checked = debitSixthCheckBox.Checked;
-                mfEnCDxqTL.Checked = debitSeventhCheckBox.Checked;
+                creditSeventhCheckBox.Checked = debitSeventhCheckBox.Checked;
                 accountsOuterGroupBox.Visible = true;
                 Eb1noqLaxU.Visible = true;
 

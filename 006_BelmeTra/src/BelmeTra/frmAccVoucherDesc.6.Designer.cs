@@ -113,8 +113,8 @@ namespace BelmeTra
             creditTafsiliCheckBox = Check("wjSnuDA9AM");
             creditFifthCheckBox = Check("SyxnhkECaR");
             creditSixthCheckBox = Check("c1Wnt9oh2J");
-            mfEnCDxqTL = Check("mfEnCDxqTL");
-            secondPlaceGroupBox = Group("secondPlaceGroupBox", creditTafsiliCheckBox, creditTafsiliSearchBox, creditTafsiliTypeSearchBox, creditFifthCheckBox, creditFifthSearchBox, creditFifthTypeSearchBox, creditSixthCheckBox, creditSixthSearchBox, creditSixthTypeSearchBox, mfEnCDxqTL, creditSeventhSearchBox, creditSeventhTypeSearchBox, secondPlaceBottomSearchBox, secondPlaceOtherSearchBox);
+            creditSeventhCheckBox = Check("mfEnCDxqTL");
+            secondPlaceGroupBox = Group("secondPlaceGroupBox", creditTafsiliCheckBox, creditTafsiliSearchBox, creditTafsiliTypeSearchBox, creditFifthCheckBox, creditFifthSearchBox, creditFifthTypeSearchBox, creditSixthCheckBox, creditSixthSearchBox, creditSixthTypeSearchBox, creditSeventhCheckBox, creditSeventhSearchBox, creditSeventhTypeSearchBox, secondPlaceBottomSearchBox, secondPlaceOtherSearchBox);
             actionButton1 = new UIButton { Name = "actionButton1" };
             actionButton2 = new UIButton { Name = "actionButton2" };
             optionCheckBox1 = Check("optionCheckBox1");

@@ -312,7 +312,7 @@ namespace BelmeTra
         private CustomCheckBox creditTafsiliCheckBox;
         private CustomCheckBox creditFifthCheckBox;
         private CustomCheckBox creditSixthCheckBox;
-        private CustomCheckBox mfEnCDxqTL;
+        private CustomCheckBox creditSeventhCheckBox;
         private SearchBox creditSeventhTypeSearchBox;
         private SearchBox creditSixthTypeSearchBox;
         private SearchBox creditFifthTypeSearchBox;
