@@ -23,7 +23,7 @@ namespace BelmeTra
             }
             // Both pairs are shown first, so tabs other than payrollTabPage, and rows with a null
             // IsSalaryElementBed, always end up with both panels visible.
-            Eb1noqLaxU.Visible
+            firstPlaceOuterGroupBox.Visible
                 = accountsOuterGroupBox.Visible
                 = true;
             salaryElementGroupBox.Visible
@@ -33,8 +33,8 @@ namespace BelmeTra
                 && dr[accVoucherDescClass.IsSalaryElementBed.GridFieldName] != DBNull.Value)
             {
                 // On the payrollTabPage tab the flag makes the two pairs exclusive: true shows only
-                // salaryElementGroupBox/FDwnv0Q64Q, and false shows only Eb1noqLaxU/accountsOuterGroupBox.
-                Eb1noqLaxU.Visible
+                // salaryElementGroupBox/FDwnv0Q64Q, and false shows only firstPlaceOuterGroupBox/accountsOuterGroupBox.
+                firstPlaceOuterGroupBox.Visible
                     = accountsOuterGroupBox.Visible
                     = !Convert.ToBoolean(dr[accVoucherDescClass.IsSalaryElementBed.GridFieldName]);
                 salaryElementGroupBox.Visible

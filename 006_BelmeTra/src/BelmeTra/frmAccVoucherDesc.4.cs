@@ -87,7 +87,7 @@ namespace BelmeTra
             // values where they are.
             if (xwRnZQjAqF.Checked || CNcndnmFG7.Checked)
             {
-                accountsOuterGroupBox.Visible = Eb1noqLaxU.Visible = CNcndnmFG7.Checked;
+                accountsOuterGroupBox.Visible = firstPlaceOuterGroupBox.Visible = CNcndnmFG7.Checked;
                 salaryElementGroupBox.Visible = FDwnv0Q64Q.Visible = xwRnZQjAqF.Checked;
             }
         }
@@ -229,7 +229,7 @@ namespace BelmeTra
                 debitSixthCheckBox.Checked = creditSixthCheckBox.Checked;
                 debitSeventhCheckBox.Checked = creditSeventhCheckBox.Checked;
                 accountsOuterGroupBox.Visible = false;
-                Eb1noqLaxU.Visible = false;
+                firstPlaceOuterGroupBox.Visible = false;
 
                 salaryElementGroupBox.Visible = true;
                 FDwnv0Q64Q.Visible = true;
@@ -286,7 +286,7 @@ namespace BelmeTra
                 creditSixthCheckBox.Checked = debitSixthCheckBox.Checked;
                 creditSeventhCheckBox.Checked = debitSeventhCheckBox.Checked;
                 accountsOuterGroupBox.Visible = true;
-                Eb1noqLaxU.Visible = true;
+                firstPlaceOuterGroupBox.Visible = true;
 
                 salaryElementGroupBox.Visible = false;
                 FDwnv0Q64Q.Visible = false;

@@ -27,7 +27,7 @@ namespace BelmeTra
         private AccAccount accountListClass;
         private SearchBox buySaleTypeSearchBox, debitTafsiliTypeSearchBox, creditTafsiliTypeSearchBox, formControlSearchBox;
         private CustomCheckBox debitConsumeCenterCheckBox, creditConsumeCenterCheckBox;
-        private UIGroupBox SxIn9lPL2p, WOQgpSv39V, aGVgxs4www, Eb1noqLaxU, accountsOuterGroupBox, salaryElementGroupBox, FDwnv0Q64Q;
+        private UIGroupBox SxIn9lPL2p, WOQgpSv39V, aGVgxs4www, firstPlaceOuterGroupBox, accountsOuterGroupBox, salaryElementGroupBox, FDwnv0Q64Q;
         private UITabPage UECnFaddg8, hoFg2GbWHV, h4VnDOq0A4, Wwpn8PSmiJ, NvUn2VDlET, AmHn0OG2qR, mW6nAuPF5s, VlJgfqyZYb, qRQnE4NWwh, aRDnqPjbdS;
 
         private void CreateControls()
@@ -124,10 +124,10 @@ namespace BelmeTra
             WOQgpSv39V = Group("WOQgpSv39V", debitConsumeCenterCheckBox);
             aGVgxs4www = Group("aGVgxs4www", creditConsumeCenterCheckBox);
             accountsOuterGroupBox = Group("g02n73L70n", accountsGroupBox);
-            Eb1noqLaxU = Group("Eb1noqLaxU", firstPlaceGroupBox);
+            firstPlaceOuterGroupBox = Group("Eb1noqLaxU", firstPlaceGroupBox);
             salaryElementGroupBox = Group("LZlgSo0rVC", salaryElementSearchBox);
             FDwnv0Q64Q = Group("FDwnv0Q64Q", secondPlaceGroupBox);
-            mainTabPage1.Controls.AddRange(new Control[] { FDwnv0Q64Q, salaryElementGroupBox, Eb1noqLaxU, accountsOuterGroupBox, aGVgxs4www, WOQgpSv39V, SxIn9lPL2p, optionsGroupBox, voucherTypeSearchBox, buySaleTypeSearchBox, costCenterSearchBox, stockSearchBox, extraSearchBox, additionalSearchBox, formControlSearchBox, xwRnZQjAqF, CNcndnmFG7 });
+            mainTabPage1.Controls.AddRange(new Control[] { FDwnv0Q64Q, salaryElementGroupBox, firstPlaceOuterGroupBox, accountsOuterGroupBox, aGVgxs4www, WOQgpSv39V, SxIn9lPL2p, optionsGroupBox, voucherTypeSearchBox, buySaleTypeSearchBox, costCenterSearchBox, stockSearchBox, extraSearchBox, additionalSearchBox, formControlSearchBox, xwRnZQjAqF, CNcndnmFG7 });
             Stack(mainTabPage1);
             mainTab.Dock = DockStyle.Fill;
             pnlBaseControl.Controls.Add(mainTab);
