@@ -27,18 +27,18 @@ namespace BelmeTra
                 = accountsOuterGroupBox.Visible
                 = true;
             salaryElementGroupBox.Visible
-                = FDwnv0Q64Q.Visible
+                = secondPlaceOuterGroupBox.Visible
                 = true;
             if (systemTab.SelectedTab == payrollTabPage 
                 && dr[accVoucherDescClass.IsSalaryElementBed.GridFieldName] != DBNull.Value)
             {
                 // On the payrollTabPage tab the flag makes the two pairs exclusive: true shows only
-                // salaryElementGroupBox/FDwnv0Q64Q, and false shows only firstPlaceOuterGroupBox/accountsOuterGroupBox.
+                // salaryElementGroupBox/secondPlaceOuterGroupBox, and false shows only firstPlaceOuterGroupBox/accountsOuterGroupBox.
                 firstPlaceOuterGroupBox.Visible
                     = accountsOuterGroupBox.Visible
                     = !Convert.ToBoolean(dr[accVoucherDescClass.IsSalaryElementBed.GridFieldName]);
                 salaryElementGroupBox.Visible
-                =FDwnv0Q64Q.Visible
+                =secondPlaceOuterGroupBox.Visible
                 =Convert.ToBoolean(dr[accVoucherDescClass.IsSalaryElementBed.GridFieldName]);
             }
             // FVoucherTypeId is overwritten only when the control holds a value. Otherwise it

@@ -88,7 +88,7 @@ namespace BelmeTra
             if (xwRnZQjAqF.Checked || CNcndnmFG7.Checked)
             {
                 accountsOuterGroupBox.Visible = firstPlaceOuterGroupBox.Visible = CNcndnmFG7.Checked;
-                salaryElementGroupBox.Visible = FDwnv0Q64Q.Visible = xwRnZQjAqF.Checked;
+                salaryElementGroupBox.Visible = secondPlaceOuterGroupBox.Visible = xwRnZQjAqF.Checked;
             }
         }
         #region DisplayDetail
@@ -232,7 +232,7 @@ namespace BelmeTra
                 firstPlaceOuterGroupBox.Visible = false;
 
                 salaryElementGroupBox.Visible = true;
-                FDwnv0Q64Q.Visible = true;
+                secondPlaceOuterGroupBox.Visible = true;
             }
             else if (CNcndnmFG7.Checked)
             {
@@ -289,7 +289,7 @@ namespace BelmeTra
                 firstPlaceOuterGroupBox.Visible = true;
 
                 salaryElementGroupBox.Visible = false;
-                FDwnv0Q64Q.Visible = false;
+                secondPlaceOuterGroupBox.Visible = false;
             }
         }
         /// <summary>
