@@ -34,7 +34,7 @@ namespace BelmeTra
             UITab myTab = mainTab;
             myTab.SelectedIndex = systemTab.SelectedIndex;
             SxIn9lPL2p.Visible = true;
-            debitConsumeCenterGroupBox.Visible = aGVgxs4www.Visible = false;
+            debitConsumeCenterGroupBox.Visible = creditConsumeCenterGroupBox.Visible = false;
             // The whole-account options apply only to the UECnFaddg8 and hoFg2GbWHV tabs, so on
             // other tabs they are hidden. Their checked state stays as it is.
             debitConsumeCenterCheckBox.Visible = creditConsumeCenterCheckBox.Visible = (systemTab.SelectedTab == UECnFaddg8)
@@ -45,26 +45,26 @@ namespace BelmeTra
             {
                 voucherTypeSearchBox.Parent = NvUn2VDlET;
                 SxIn9lPL2p.Visible = false;
-                debitConsumeCenterGroupBox.Visible = aGVgxs4www.Visible = false;
+                debitConsumeCenterGroupBox.Visible = creditConsumeCenterGroupBox.Visible = false;
             }
             else if (systemTab.SelectedTab == buyTabPage)
             {
                 voucherTypeSearchBox.Parent = AmHn0OG2qR;
                 buySaleTypeSearchBox.Parent = AmHn0OG2qR;
                 buySaleTypeSearchBox.LabelText = "BuySaleType";
-                debitConsumeCenterGroupBox.Visible = aGVgxs4www.Visible = true;
+                debitConsumeCenterGroupBox.Visible = creditConsumeCenterGroupBox.Visible = true;
             }
             else if (systemTab.SelectedTab == UECnFaddg8)
             {
                 voucherTypeSearchBox.Parent = mW6nAuPF5s;
-                debitConsumeCenterGroupBox.Visible = aGVgxs4www.Visible = true;
+                debitConsumeCenterGroupBox.Visible = creditConsumeCenterGroupBox.Visible = true;
                 buySaleTypeSearchBox.Parent = mW6nAuPF5s;
                 buySaleTypeSearchBox.LabelText = "SupplierType";
             }
             else if (systemTab.SelectedTab == hoFg2GbWHV)
             {
                 voucherTypeSearchBox.Parent = VlJgfqyZYb;
-                debitConsumeCenterGroupBox.Visible = aGVgxs4www.Visible = true;
+                debitConsumeCenterGroupBox.Visible = creditConsumeCenterGroupBox.Visible = true;
                 buySaleTypeSearchBox.Parent = VlJgfqyZYb;
                 buySaleTypeSearchBox.LabelText = "CustomerType";
             }
@@ -72,12 +72,12 @@ namespace BelmeTra
             {
                 voucherTypeSearchBox.Parent = qRQnE4NWwh;
                 SxIn9lPL2p.Visible = false;
-                debitConsumeCenterGroupBox.Visible = aGVgxs4www.Visible = false;
+                debitConsumeCenterGroupBox.Visible = creditConsumeCenterGroupBox.Visible = false;
             }
             else if (systemTab.SelectedTab == payrollTabPage)
             {
                 voucherTypeSearchBox.Parent = aRDnqPjbdS;
-                debitConsumeCenterGroupBox.Visible = aGVgxs4www.Visible = false;
+                debitConsumeCenterGroupBox.Visible = creditConsumeCenterGroupBox.Visible = false;
             }
             // These two radio buttons always end up on the aRDnqPjbdS page, whichever tab is
             // chosen.
