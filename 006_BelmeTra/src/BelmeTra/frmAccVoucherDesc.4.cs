@@ -33,7 +33,7 @@ namespace BelmeTra
         {
             UITab myTab = mainTab;
             myTab.SelectedIndex = systemTab.SelectedIndex;
-            SxIn9lPL2p.Visible = true;
+            commonTypeGroupBox.Visible = true;
             debitConsumeCenterGroupBox.Visible = creditConsumeCenterGroupBox.Visible = false;
             // The whole-account options apply only to the UECnFaddg8 and hoFg2GbWHV tabs, so on
             // other tabs they are hidden. Their checked state stays as it is.
@@ -44,7 +44,7 @@ namespace BelmeTra
             if (systemTab.SelectedTab == h4VnDOq0A4)
             {
                 voucherTypeSearchBox.Parent = NvUn2VDlET;
-                SxIn9lPL2p.Visible = false;
+                commonTypeGroupBox.Visible = false;
                 debitConsumeCenterGroupBox.Visible = creditConsumeCenterGroupBox.Visible = false;
             }
             else if (systemTab.SelectedTab == buyTabPage)
@@ -71,7 +71,7 @@ namespace BelmeTra
             else if (systemTab.SelectedTab == Wwpn8PSmiJ)
             {
                 voucherTypeSearchBox.Parent = qRQnE4NWwh;
-                SxIn9lPL2p.Visible = false;
+                commonTypeGroupBox.Visible = false;
                 debitConsumeCenterGroupBox.Visible = creditConsumeCenterGroupBox.Visible = false;
             }
             else if (systemTab.SelectedTab == payrollTabPage)

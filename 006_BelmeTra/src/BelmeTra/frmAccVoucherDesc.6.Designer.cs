@@ -27,7 +27,7 @@ namespace BelmeTra
         private AccAccount accountListClass;
         private SearchBox buySaleTypeSearchBox, debitTafsiliTypeSearchBox, creditTafsiliTypeSearchBox, formControlSearchBox;
         private CustomCheckBox debitConsumeCenterCheckBox, creditConsumeCenterCheckBox;
-        private UIGroupBox SxIn9lPL2p, debitConsumeCenterGroupBox, creditConsumeCenterGroupBox, firstPlaceOuterGroupBox, accountsOuterGroupBox, salaryElementGroupBox, secondPlaceOuterGroupBox;
+        private UIGroupBox commonTypeGroupBox, debitConsumeCenterGroupBox, creditConsumeCenterGroupBox, firstPlaceOuterGroupBox, accountsOuterGroupBox, salaryElementGroupBox, secondPlaceOuterGroupBox;
         private UITabPage UECnFaddg8, hoFg2GbWHV, h4VnDOq0A4, Wwpn8PSmiJ, NvUn2VDlET, AmHn0OG2qR, mW6nAuPF5s, VlJgfqyZYb, qRQnE4NWwh, aRDnqPjbdS;
 
         private void CreateControls()
@@ -120,14 +120,14 @@ namespace BelmeTra
             optionCheckBox1 = Check("optionCheckBox1");
             optionCheckBox2 = Check("optionCheckBox2");
             optionsGroupBox = Group("optionsGroupBox", optionCheckBox1, optionCheckBox2, actionButton1, actionButton2);
-            SxIn9lPL2p = Group("SxIn9lPL2p", commonTypeComboBox, auxiliarySearchBox);
+            commonTypeGroupBox = Group("SxIn9lPL2p", commonTypeComboBox, auxiliarySearchBox);
             debitConsumeCenterGroupBox = Group("WOQgpSv39V", debitConsumeCenterCheckBox);
             creditConsumeCenterGroupBox = Group("aGVgxs4www", creditConsumeCenterCheckBox);
             accountsOuterGroupBox = Group("g02n73L70n", accountsGroupBox);
             firstPlaceOuterGroupBox = Group("Eb1noqLaxU", firstPlaceGroupBox);
             salaryElementGroupBox = Group("LZlgSo0rVC", salaryElementSearchBox);
             secondPlaceOuterGroupBox = Group("FDwnv0Q64Q", secondPlaceGroupBox);
-            mainTabPage1.Controls.AddRange(new Control[] { secondPlaceOuterGroupBox, salaryElementGroupBox, firstPlaceOuterGroupBox, accountsOuterGroupBox, creditConsumeCenterGroupBox, debitConsumeCenterGroupBox, SxIn9lPL2p, optionsGroupBox, voucherTypeSearchBox, buySaleTypeSearchBox, costCenterSearchBox, stockSearchBox, extraSearchBox, additionalSearchBox, formControlSearchBox, xwRnZQjAqF, CNcndnmFG7 });
+            mainTabPage1.Controls.AddRange(new Control[] { secondPlaceOuterGroupBox, salaryElementGroupBox, firstPlaceOuterGroupBox, accountsOuterGroupBox, creditConsumeCenterGroupBox, debitConsumeCenterGroupBox, commonTypeGroupBox, optionsGroupBox, voucherTypeSearchBox, buySaleTypeSearchBox, costCenterSearchBox, stockSearchBox, extraSearchBox, additionalSearchBox, formControlSearchBox, xwRnZQjAqF, CNcndnmFG7 });
             Stack(mainTabPage1);
             mainTab.Dock = DockStyle.Fill;
             pnlBaseControl.Controls.Add(mainTab);
