@@ -33,7 +33,7 @@ namespace BelmeTra
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
-    private void btnAddPart_Click(object a, EventArgs b)
+    private void btnAddPart_Click(object sender, EventArgs e)
     {
       // Search text events and parts events are switched off while rows move between the tables.
       // They are turned back on at the end of the method, so an exception in between leaves them
@@ -127,7 +127,7 @@ namespace BelmeTra
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
-    private void btnRemovePart_Click(object a, EventArgs b)
+    private void btnRemovePart_Click(object sender, EventArgs e)
     {
       this.txtSearch.TextChanged -= new EventHandler(this.txtSearch_TextChanged);
       this.movingParts = true;
@@ -175,16 +175,16 @@ namespace BelmeTra
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
-    private void cmbSupplyType_SelectedValueChanged(object a, EventArgs b)
+    private void cmbSupplyType_SelectedValueChanged(object sender, EventArgs e)
     {
       this.cmbSupplyType.Tag = this.cmbSupplyType.SelectedValue;
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
-    private void EmptyEventHandler(object a, EventArgs b) { }
+    private void EmptyEventHandler(object sender, EventArgs e) { }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
-    private void btnSaveSettings_Click(object a, EventArgs b)
+    private void btnSaveSettings_Click(object sender, EventArgs e)
     {
       ((BaseOperationClass.TBaseOperation) this.settings).MainUpdate(this.FData.SessionId);
     }
@@ -289,13 +289,13 @@ namespace BelmeTra
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
-    private void EmptyCommandHandler(object a, CommandEventArgs b) { }
+    private void EmptyCommandHandler(object sender, CommandEventArgs e) { }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
-    private void uiCommandManager_CommandClick(object a, CommandEventArgs b)
+    private void uiCommandManager_CommandClick(object sender, CommandEventArgs e)
     {
       DataRow row;
-      switch (b.Command.Name)
+      switch (e.Command.Name)
       {
         case "Command7":
           this.NewFormula(true);
@@ -374,11 +374,11 @@ namespace BelmeTra
       }
       // These three commands all open the copy form. They are matched on Key, not Name, so they
       // fall outside the switch above.
-      if (b.Command.Key == "uiCommand2" || b.Command.Key == "uiCommand5" || b.Command.Key == "uiCommand6")
+      if (e.Command.Key == "uiCommand2" || e.Command.Key == "uiCommand5" || e.Command.Key == "uiCommand6")
       {
-        frmCopyProductAnalyze copyProductAnalyze = new frmCopyProductAnalyze(this.FData, b.Command.Key);
+        frmCopyProductAnalyze copyProductAnalyze = new frmCopyProductAnalyze(this.FData, e.Command.Key);
         this.FData.SetParentForm((int) copyProductAnalyze.Handle);
-        copyProductAnalyze.Text = b.Command.Text;
+        copyProductAnalyze.Text = e.Command.Text;
         copyProductAnalyze.Show();
       }
     }
@@ -441,7 +441,7 @@ namespace BelmeTra
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
-    private void gridProducts_CellDoubleClick(object a, CustomControls.CellDoubleClickEventArgs b)
+    private void gridProducts_CellDoubleClick(object sender, CustomControls.CellDoubleClickEventArgs e)
     {
       this.fullChart = false;
       this.uiPanelManager.SelectedPanel = (UIPanelBase) this.pnlChart;
