@@ -98,14 +98,14 @@ namespace BelmeTra
                     // code. Otherwise CNcndnmFG7_CheckedChanged would fire and act as if the user
                     // had clicked.
                     CNcndnmFG7.CheckedChanged -= new System.EventHandler(CNcndnmFG7_CheckedChanged);
-                    xwRnZQjAqF.CheckedChanged -= new System.EventHandler(CNcndnmFG7_CheckedChanged);
+                    salaryElementDebitRadioButton.CheckedChanged -= new System.EventHandler(CNcndnmFG7_CheckedChanged);
 
-                    xwRnZQjAqF.Checked = true;
+                    salaryElementDebitRadioButton.Checked = true;
 
                     // It is reattached to both buttons. Removing one here without the other would
                     // leave that button with a duplicate or missing subscription.
                     CNcndnmFG7.CheckedChanged += new System.EventHandler(CNcndnmFG7_CheckedChanged);
-                    xwRnZQjAqF.CheckedChanged += new System.EventHandler(CNcndnmFG7_CheckedChanged);
+                    salaryElementDebitRadioButton.CheckedChanged += new System.EventHandler(CNcndnmFG7_CheckedChanged);
 
 
                 }
@@ -115,12 +115,12 @@ namespace BelmeTra
                     && !Convert.ToBoolean(dr[accVoucherDescClass.IsSalaryElementBed.GridFieldName]))
                 {
                     CNcndnmFG7.CheckedChanged -= new System.EventHandler(CNcndnmFG7_CheckedChanged);
-                    xwRnZQjAqF.CheckedChanged -= new System.EventHandler(CNcndnmFG7_CheckedChanged);
+                    salaryElementDebitRadioButton.CheckedChanged -= new System.EventHandler(CNcndnmFG7_CheckedChanged);
 
                     CNcndnmFG7.Checked = true;
 
                     CNcndnmFG7.CheckedChanged += new System.EventHandler(CNcndnmFG7_CheckedChanged);
-                    xwRnZQjAqF.CheckedChanged += new System.EventHandler(CNcndnmFG7_CheckedChanged);
+                    salaryElementDebitRadioButton.CheckedChanged += new System.EventHandler(CNcndnmFG7_CheckedChanged);
                 }
             }
             else if (systemTab.SelectedTab == UECnFaddg8)
@@ -159,12 +159,12 @@ namespace BelmeTra
                 // The assignment inside the expression makes salaryElementGroupBox follow the radio button
                 // and accountsOuterGroupBox the opposite. For example, Checked true shows salaryElementGroupBox and
                 // hides accountsOuterGroupBox.
-                accountsOuterGroupBox.Visible = !(salaryElementGroupBox.Visible = xwRnZQjAqF.Checked);
-                xwRnZQjAqF.Visible = CNcndnmFG7.Visible = true;
+                accountsOuterGroupBox.Visible = !(salaryElementGroupBox.Visible = salaryElementDebitRadioButton.Checked);
+                salaryElementDebitRadioButton.Visible = CNcndnmFG7.Visible = true;
             }
             else if (sId.ExistIN(100004, 100007))
             {
-                xwRnZQjAqF.Visible = CNcndnmFG7.Visible = false;
+                salaryElementDebitRadioButton.Visible = CNcndnmFG7.Visible = false;
                 accountsOuterGroupBox.Visible = salaryElementGroupBox.Visible = true;
             }
             if (vtId == 2)

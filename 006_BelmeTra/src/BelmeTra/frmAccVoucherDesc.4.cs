@@ -81,14 +81,14 @@ namespace BelmeTra
             }
             // These two radio buttons always end up on the aRDnqPjbdS page, whichever tab is
             // chosen.
-            xwRnZQjAqF.Parent = aRDnqPjbdS;
+            salaryElementDebitRadioButton.Parent = aRDnqPjbdS;
             CNcndnmFG7.Parent = aRDnqPjbdS;
             // Reapplies the debit/credit visibility after the changes above, leaving the entered
             // values where they are.
-            if (xwRnZQjAqF.Checked || CNcndnmFG7.Checked)
+            if (salaryElementDebitRadioButton.Checked || CNcndnmFG7.Checked)
             {
                 accountsOuterGroupBox.Visible = firstPlaceOuterGroupBox.Visible = CNcndnmFG7.Checked;
-                salaryElementGroupBox.Visible = secondPlaceOuterGroupBox.Visible = xwRnZQjAqF.Checked;
+                salaryElementGroupBox.Visible = secondPlaceOuterGroupBox.Visible = salaryElementDebitRadioButton.Checked;
             }
         }
         #region DisplayDetail
@@ -174,10 +174,10 @@ namespace BelmeTra
         /// </summary>
         private void ProcForRDebit()
         {
-            // When xwRnZQjAqF is checked, every value on the secondMoeenSearchBox side is copied into the
+            // When salaryElementDebitRadioButton is checked, every value on the secondMoeenSearchBox side is copied into the
             // matching firstMoeenSearchBox side field before the source is cleared. Reading the source
             // after ClearAllField would copy empty values.
-            if (xwRnZQjAqF.Checked)
+            if (salaryElementDebitRadioButton.Checked)
             {
                 firstMoeenSearchBox.KeyValue = secondMoeenSearchBox.KeyValue;
                 firstMoeenSearchBox.Desc1Value = secondMoeenSearchBox.Desc1Value;
@@ -356,18 +356,18 @@ namespace BelmeTra
         }
         #region DataBase
         /// <summary>
-        /// IsSalaryElementBed is true or false only on the payrollTabPage tab, following xwRnZQjAqF. On
+        /// IsSalaryElementBed is true or false only on the payrollTabPage tab, following salaryElementDebitRadioButton. On
         /// every other tab it is stored as DBNull.
         /// </summary>
         protected override int DoInsert(long SessionId)
         {
             if ((systemTab.SelectedTab == payrollTabPage)
-                && (xwRnZQjAqF.Checked == true))
+                && (salaryElementDebitRadioButton.Checked == true))
             {
                 accVoucherDescClass.IsSalaryElementBed.Value = true;
             }
             else if ((systemTab.SelectedTab == payrollTabPage)
-                && (xwRnZQjAqF.Checked == false))
+                && (salaryElementDebitRadioButton.Checked == false))
             {
                 accVoucherDescClass.IsSalaryElementBed.Value = false;
             }
@@ -429,12 +429,12 @@ namespace BelmeTra
         protected override bool DoUpdate(long SessionId)
         {
             if ((systemTab.SelectedTab == payrollTabPage)
-                && (xwRnZQjAqF.Checked == true))
+                && (salaryElementDebitRadioButton.Checked == true))
             {
                 accVoucherDescClass.IsSalaryElementBed.Value = true;
             }
             else if ((systemTab.SelectedTab == payrollTabPage)
-                && (xwRnZQjAqF.Checked == false))
+                && (salaryElementDebitRadioButton.Checked == false))
             {
                 accVoucherDescClass.IsSalaryElementBed.Value = false;
             }

@@ -70,9 +70,9 @@ namespace BelmeTra
             stockSearchBox = Box("stockSearchBox");
             additionalSearchBox = Box("additionalSearchBox");
             formControlSearchBox = Box("kojnU2KYEH");
-            xwRnZQjAqF = new CustomRadioButton { Name = "xwRnZQjAqF" };
+            salaryElementDebitRadioButton = new CustomRadioButton { Name = "xwRnZQjAqF" };
             CNcndnmFG7 = new CustomRadioButton { Name = "CNcndnmFG7", Checked = true };
-            xwRnZQjAqF.CheckedChanged += CNcndnmFG7_CheckedChanged;
+            salaryElementDebitRadioButton.CheckedChanged += CNcndnmFG7_CheckedChanged;
             CNcndnmFG7.CheckedChanged += CNcndnmFG7_CheckedChanged;
             debitConsumeCenterCheckBox = Check("debitConsumeCenterCheckBox");
             creditConsumeCenterCheckBox = Check("creditConsumeCenterCheckBox");
@@ -127,7 +127,7 @@ namespace BelmeTra
             firstPlaceOuterGroupBox = Group("Eb1noqLaxU", firstPlaceGroupBox);
             salaryElementGroupBox = Group("LZlgSo0rVC", salaryElementSearchBox);
             secondPlaceOuterGroupBox = Group("FDwnv0Q64Q", secondPlaceGroupBox);
-            mainTabPage1.Controls.AddRange(new Control[] { secondPlaceOuterGroupBox, salaryElementGroupBox, firstPlaceOuterGroupBox, accountsOuterGroupBox, creditConsumeCenterGroupBox, debitConsumeCenterGroupBox, commonTypeGroupBox, optionsGroupBox, voucherTypeSearchBox, buySaleTypeSearchBox, costCenterSearchBox, stockSearchBox, extraSearchBox, additionalSearchBox, formControlSearchBox, xwRnZQjAqF, CNcndnmFG7 });
+            mainTabPage1.Controls.AddRange(new Control[] { secondPlaceOuterGroupBox, salaryElementGroupBox, firstPlaceOuterGroupBox, accountsOuterGroupBox, creditConsumeCenterGroupBox, debitConsumeCenterGroupBox, commonTypeGroupBox, optionsGroupBox, voucherTypeSearchBox, buySaleTypeSearchBox, costCenterSearchBox, stockSearchBox, extraSearchBox, additionalSearchBox, formControlSearchBox, salaryElementDebitRadioButton, CNcndnmFG7 });
             Stack(mainTabPage1);
             mainTab.Dock = DockStyle.Fill;
             pnlBaseControl.Controls.Add(mainTab);

@@ -284,7 +284,7 @@ namespace BelmeTra
         private UITabPage stockOutputTabPage;
         private UITabPage stockRequestTabPage;
         private SearchBox salaryElementSearchBox;
-        private CustomRadioButton xwRnZQjAqF;
+        private CustomRadioButton salaryElementDebitRadioButton;
         private CustomRadioButton CNcndnmFG7;
         private UIGroupBox accountsGroupBox;
         private UIGroupBox creditGroupBox;
