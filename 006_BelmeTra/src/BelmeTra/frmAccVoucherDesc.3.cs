@@ -95,17 +95,17 @@ namespace BelmeTra
                 && Convert.ToBoolean(dr[accVoucherDescClass.IsSalaryElementBed.GridFieldName]))
                 {
                     // The handler is detached from both radio buttons before Checked is set in
-                    // code. Otherwise CNcndnmFG7_CheckedChanged would fire and act as if the user
+                    // code. Otherwise SalaryElementSide_CheckedChanged would fire and act as if the user
                     // had clicked.
-                    CNcndnmFG7.CheckedChanged -= new System.EventHandler(CNcndnmFG7_CheckedChanged);
-                    salaryElementDebitRadioButton.CheckedChanged -= new System.EventHandler(CNcndnmFG7_CheckedChanged);
+                    CNcndnmFG7.CheckedChanged -= new System.EventHandler(SalaryElementSide_CheckedChanged);
+                    salaryElementDebitRadioButton.CheckedChanged -= new System.EventHandler(SalaryElementSide_CheckedChanged);
 
                     salaryElementDebitRadioButton.Checked = true;
 
                     // It is reattached to both buttons. Removing one here without the other would
                     // leave that button with a duplicate or missing subscription.
-                    CNcndnmFG7.CheckedChanged += new System.EventHandler(CNcndnmFG7_CheckedChanged);
-                    salaryElementDebitRadioButton.CheckedChanged += new System.EventHandler(CNcndnmFG7_CheckedChanged);
+                    CNcndnmFG7.CheckedChanged += new System.EventHandler(SalaryElementSide_CheckedChanged);
+                    salaryElementDebitRadioButton.CheckedChanged += new System.EventHandler(SalaryElementSide_CheckedChanged);
 
 
                 }
@@ -114,13 +114,13 @@ namespace BelmeTra
                 if (dr[accVoucherDescClass.IsSalaryElementBed.GridFieldName] != DBNull.Value
                     && !Convert.ToBoolean(dr[accVoucherDescClass.IsSalaryElementBed.GridFieldName]))
                 {
-                    CNcndnmFG7.CheckedChanged -= new System.EventHandler(CNcndnmFG7_CheckedChanged);
-                    salaryElementDebitRadioButton.CheckedChanged -= new System.EventHandler(CNcndnmFG7_CheckedChanged);
+                    CNcndnmFG7.CheckedChanged -= new System.EventHandler(SalaryElementSide_CheckedChanged);
+                    salaryElementDebitRadioButton.CheckedChanged -= new System.EventHandler(SalaryElementSide_CheckedChanged);
 
                     CNcndnmFG7.Checked = true;
 
-                    CNcndnmFG7.CheckedChanged += new System.EventHandler(CNcndnmFG7_CheckedChanged);
-                    salaryElementDebitRadioButton.CheckedChanged += new System.EventHandler(CNcndnmFG7_CheckedChanged);
+                    CNcndnmFG7.CheckedChanged += new System.EventHandler(SalaryElementSide_CheckedChanged);
+                    salaryElementDebitRadioButton.CheckedChanged += new System.EventHandler(SalaryElementSide_CheckedChanged);
                 }
             }
             else if (systemTab.SelectedTab == UECnFaddg8)

@@ -161,7 +161,7 @@ namespace BelmeTra
         /// Both radio buttons raise this event when the selection changes. Acting only on the one
         /// that became checked keeps the swap from running twice.
         /// </summary>
-        private void CNcndnmFG7_CheckedChanged(object sender, EventArgs e)
+        private void SalaryElementSide_CheckedChanged(object sender, EventArgs e)
         {
             if ((sender as CustomRadioButton).Checked)
                 ProcForRDebit();

@@ -72,8 +72,8 @@ namespace BelmeTra
             formControlSearchBox = Box("kojnU2KYEH");
             salaryElementDebitRadioButton = new CustomRadioButton { Name = "xwRnZQjAqF" };
             CNcndnmFG7 = new CustomRadioButton { Name = "CNcndnmFG7", Checked = true };
-            salaryElementDebitRadioButton.CheckedChanged += CNcndnmFG7_CheckedChanged;
-            CNcndnmFG7.CheckedChanged += CNcndnmFG7_CheckedChanged;
+            salaryElementDebitRadioButton.CheckedChanged += SalaryElementSide_CheckedChanged;
+            CNcndnmFG7.CheckedChanged += SalaryElementSide_CheckedChanged;
             debitConsumeCenterCheckBox = Check("debitConsumeCenterCheckBox");
             creditConsumeCenterCheckBox = Check("creditConsumeCenterCheckBox");
             debitConsumeCenterCheckBox.CheckedChanged += cb_EntireTafsil_CheckedChanged;
