@@ -97,14 +97,14 @@ namespace BelmeTra
                     // The handler is detached from both radio buttons before Checked is set in
                     // code. Otherwise SalaryElementSide_CheckedChanged would fire and act as if the user
                     // had clicked.
-                    CNcndnmFG7.CheckedChanged -= new System.EventHandler(SalaryElementSide_CheckedChanged);
+                    salaryElementCreditRadioButton.CheckedChanged -= new System.EventHandler(SalaryElementSide_CheckedChanged);
                     salaryElementDebitRadioButton.CheckedChanged -= new System.EventHandler(SalaryElementSide_CheckedChanged);
 
                     salaryElementDebitRadioButton.Checked = true;
 
                     // It is reattached to both buttons. Removing one here without the other would
                     // leave that button with a duplicate or missing subscription.
-                    CNcndnmFG7.CheckedChanged += new System.EventHandler(SalaryElementSide_CheckedChanged);
+                    salaryElementCreditRadioButton.CheckedChanged += new System.EventHandler(SalaryElementSide_CheckedChanged);
                     salaryElementDebitRadioButton.CheckedChanged += new System.EventHandler(SalaryElementSide_CheckedChanged);
 
 
@@ -114,12 +114,12 @@ namespace BelmeTra
                 if (dr[accVoucherDescClass.IsSalaryElementBed.GridFieldName] != DBNull.Value
                     && !Convert.ToBoolean(dr[accVoucherDescClass.IsSalaryElementBed.GridFieldName]))
                 {
-                    CNcndnmFG7.CheckedChanged -= new System.EventHandler(SalaryElementSide_CheckedChanged);
+                    salaryElementCreditRadioButton.CheckedChanged -= new System.EventHandler(SalaryElementSide_CheckedChanged);
                     salaryElementDebitRadioButton.CheckedChanged -= new System.EventHandler(SalaryElementSide_CheckedChanged);
 
-                    CNcndnmFG7.Checked = true;
+                    salaryElementCreditRadioButton.Checked = true;
 
-                    CNcndnmFG7.CheckedChanged += new System.EventHandler(SalaryElementSide_CheckedChanged);
+                    salaryElementCreditRadioButton.CheckedChanged += new System.EventHandler(SalaryElementSide_CheckedChanged);
                     salaryElementDebitRadioButton.CheckedChanged += new System.EventHandler(SalaryElementSide_CheckedChanged);
                 }
             }
@@ -160,11 +160,11 @@ namespace BelmeTra
                 // and accountsOuterGroupBox the opposite. For example, Checked true shows salaryElementGroupBox and
                 // hides accountsOuterGroupBox.
                 accountsOuterGroupBox.Visible = !(salaryElementGroupBox.Visible = salaryElementDebitRadioButton.Checked);
-                salaryElementDebitRadioButton.Visible = CNcndnmFG7.Visible = true;
+                salaryElementDebitRadioButton.Visible = salaryElementCreditRadioButton.Visible = true;
             }
             else if (sId.ExistIN(100004, 100007))
             {
-                salaryElementDebitRadioButton.Visible = CNcndnmFG7.Visible = false;
+                salaryElementDebitRadioButton.Visible = salaryElementCreditRadioButton.Visible = false;
                 accountsOuterGroupBox.Visible = salaryElementGroupBox.Visible = true;
             }
             if (vtId == 2)

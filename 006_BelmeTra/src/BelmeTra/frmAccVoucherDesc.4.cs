@@ -82,12 +82,12 @@ namespace BelmeTra
             // These two radio buttons always end up on the aRDnqPjbdS page, whichever tab is
             // chosen.
             salaryElementDebitRadioButton.Parent = aRDnqPjbdS;
-            CNcndnmFG7.Parent = aRDnqPjbdS;
+            salaryElementCreditRadioButton.Parent = aRDnqPjbdS;
             // Reapplies the debit/credit visibility after the changes above, leaving the entered
             // values where they are.
-            if (salaryElementDebitRadioButton.Checked || CNcndnmFG7.Checked)
+            if (salaryElementDebitRadioButton.Checked || salaryElementCreditRadioButton.Checked)
             {
-                accountsOuterGroupBox.Visible = firstPlaceOuterGroupBox.Visible = CNcndnmFG7.Checked;
+                accountsOuterGroupBox.Visible = firstPlaceOuterGroupBox.Visible = salaryElementCreditRadioButton.Checked;
                 salaryElementGroupBox.Visible = secondPlaceOuterGroupBox.Visible = salaryElementDebitRadioButton.Checked;
             }
         }
@@ -234,7 +234,7 @@ namespace BelmeTra
                 salaryElementGroupBox.Visible = true;
                 secondPlaceOuterGroupBox.Visible = true;
             }
-            else if (CNcndnmFG7.Checked)
+            else if (salaryElementCreditRadioButton.Checked)
             {
                 secondMoeenSearchBox.KeyValue = firstMoeenSearchBox.KeyValue;
                 secondMoeenSearchBox.Desc1Value = firstMoeenSearchBox.Desc1Value;

@@ -71,9 +71,9 @@ namespace BelmeTra
             additionalSearchBox = Box("additionalSearchBox");
             formControlSearchBox = Box("kojnU2KYEH");
             salaryElementDebitRadioButton = new CustomRadioButton { Name = "xwRnZQjAqF" };
-            CNcndnmFG7 = new CustomRadioButton { Name = "CNcndnmFG7", Checked = true };
+            salaryElementCreditRadioButton = new CustomRadioButton { Name = "CNcndnmFG7", Checked = true };
             salaryElementDebitRadioButton.CheckedChanged += SalaryElementSide_CheckedChanged;
-            CNcndnmFG7.CheckedChanged += SalaryElementSide_CheckedChanged;
+            salaryElementCreditRadioButton.CheckedChanged += SalaryElementSide_CheckedChanged;
             debitConsumeCenterCheckBox = Check("debitConsumeCenterCheckBox");
             creditConsumeCenterCheckBox = Check("creditConsumeCenterCheckBox");
             debitConsumeCenterCheckBox.CheckedChanged += cb_EntireTafsil_CheckedChanged;
@@ -127,7 +127,7 @@ namespace BelmeTra
             firstPlaceOuterGroupBox = Group("Eb1noqLaxU", firstPlaceGroupBox);
             salaryElementGroupBox = Group("LZlgSo0rVC", salaryElementSearchBox);
             secondPlaceOuterGroupBox = Group("FDwnv0Q64Q", secondPlaceGroupBox);
-            mainTabPage1.Controls.AddRange(new Control[] { secondPlaceOuterGroupBox, salaryElementGroupBox, firstPlaceOuterGroupBox, accountsOuterGroupBox, creditConsumeCenterGroupBox, debitConsumeCenterGroupBox, commonTypeGroupBox, optionsGroupBox, voucherTypeSearchBox, buySaleTypeSearchBox, costCenterSearchBox, stockSearchBox, extraSearchBox, additionalSearchBox, formControlSearchBox, salaryElementDebitRadioButton, CNcndnmFG7 });
+            mainTabPage1.Controls.AddRange(new Control[] { secondPlaceOuterGroupBox, salaryElementGroupBox, firstPlaceOuterGroupBox, accountsOuterGroupBox, creditConsumeCenterGroupBox, debitConsumeCenterGroupBox, commonTypeGroupBox, optionsGroupBox, voucherTypeSearchBox, buySaleTypeSearchBox, costCenterSearchBox, stockSearchBox, extraSearchBox, additionalSearchBox, formControlSearchBox, salaryElementDebitRadioButton, salaryElementCreditRadioButton });
             Stack(mainTabPage1);
             mainTab.Dock = DockStyle.Fill;
             pnlBaseControl.Controls.Add(mainTab);

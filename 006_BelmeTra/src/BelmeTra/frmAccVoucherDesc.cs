@@ -285,7 +285,7 @@ namespace BelmeTra
         private UITabPage stockRequestTabPage;
         private SearchBox salaryElementSearchBox;
         private CustomRadioButton salaryElementDebitRadioButton;
-        private CustomRadioButton CNcndnmFG7;
+        private CustomRadioButton salaryElementCreditRadioButton;
         private UIGroupBox accountsGroupBox;
         private UIGroupBox creditGroupBox;
         private SearchBox secondMoeenSearchBox;
