@@ -448,11 +448,11 @@ namespace BelmeTra
 
         protected override void Dispose(bool disposing)
         {
-            // iqnTRgFmZS is disposed only on an explicit dispose, not when called from a
+            // components is disposed only on an explicit dispose, not when called from a
             // finalizer.
-            if (disposing && (iqnTRgFmZS != null))
+            if (disposing && (components != null))
             {
-                iqnTRgFmZS.Dispose();
+                components.Dispose();
             }
             base.Dispose(disposing);
         }

@@ -20,7 +20,7 @@ namespace BelmeTra
 
         private void InitializeComponent()
         {
-            iqnTRgFmZS = new System.ComponentModel.Container();
+            components = new System.ComponentModel.Container();
             _HidePnlServiceProg = new Janus.Windows.UI.Dock.UIPanelGroup();
             _HidePnlProfProduction = new Janus.Windows.UI.Dock.UIPanelGroup();
             _HidePnlProdSubSG = new Janus.Windows.UI.Dock.UIPanelGroup();
@@ -69,7 +69,7 @@ namespace BelmeTra
             txtDescription = new CustomControls.CustomEdit();
             txtSearch = new CustomControls.CustomEdit();
             cmbType = new CustomControls.CustomCheckedComboBox();
-            contextMenuStrip1 = new System.Windows.Forms.ContextMenuStrip(iqnTRgFmZS);
+            contextMenuStrip1 = new System.Windows.Forms.ContextMenuStrip(components);
             MnuDelSubSG = new System.Windows.Forms.ToolStripMenuItem();
             MnuDelFormula = new System.Windows.Forms.ToolStripMenuItem();
             I0VlfVZXOj = new System.Windows.Forms.ToolStripMenuItem();
@@ -88,7 +88,7 @@ namespace BelmeTra
             tableLayoutPanel2 = new System.Windows.Forms.TableLayoutPanel();
             tableLayoutPanel3 = new System.Windows.Forms.TableLayoutPanel();
             treeChart = new System.Windows.Forms.TreeView();
-            uiCommandManager = new Janus.Windows.UI.CommandBars.UICommandManager(iqnTRgFmZS);
+            uiCommandManager = new Janus.Windows.UI.CommandBars.UICommandManager(components);
             UiCommandBar4 = new Janus.Windows.UI.CommandBars.UICommandBar();
             UiCommandManager1_Toolbar_Formula = new Janus.Windows.UI.CommandBars.UIRebar();
             UiCommandManager1_Toolbar_ProductFormula = new Janus.Windows.UI.CommandBars.UIRebar();

@@ -53,7 +53,7 @@ namespace BelmeTra
         protected bool _FirstTimeChart = true;
 
         #region [Code Design]
-        private System.ComponentModel.IContainer iqnTRgFmZS = null;
+        private System.ComponentModel.IContainer components = null;
         private Janus.Windows.UI.Dock.UIPanelGroup _HidePnlServiceProg;
         private Janus.Windows.UI.Dock.UIPanelGroup _HidePnlProfProduction;
         private Janus.Windows.UI.Dock.UIPanel pnlServiceProg;
