@@ -209,8 +209,8 @@ namespace BelmeTra
         private void gridContextMenu_Opened(object sender, EventArgs e)
         {
             I0VlfVZXOj.Enabled = true;
-            // Opening the menu points gpPTeSfvwl at the same table the field editors write into.
-            gpPTeSfvwl = partsTable;
+            // Opening the menu points menuPartsTable at the same table the field editors write into.
+            menuPartsTable = partsTable;
         }
 
         #endregion

@@ -17,7 +17,7 @@ namespace BelmeTra
         /// <summary>The parts as the parts grid shows them, which its field editors change and the save hands on.</summary>
         private DataTable originalParts => formulaParts.MainTable;
         private DataTable partsTable => formulaParts.MainTable;
-        private DataTable gpPTeSfvwl;
+        private DataTable menuPartsTable;
         private ProdProductionChart productTree;
         /// <summary>The product tree that the search filters (Name, RowId, PrimaryRowId), made and filled where the search first needs it.</summary>
         private TBaseOperation cGQTm7lFyN
