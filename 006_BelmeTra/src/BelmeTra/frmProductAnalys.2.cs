@@ -29,7 +29,7 @@ namespace BelmeTra
       }
 
       // The part's editors take its changes from here on, even when the row is null.
-      this.GTmTxo13nf = true;
+      this.partEditsEnabled = true;
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
@@ -169,7 +169,7 @@ namespace BelmeTra
       }
       this.RefreshParts();
       this.partsEventsEnabled = true;
-      this.GTmTxo13nf = true;
+      this.partEditsEnabled = true;
       this.txtSearch.TextChanged += new EventHandler(this.txtSearch_TextChanged);
       this.movingParts = false;
     }

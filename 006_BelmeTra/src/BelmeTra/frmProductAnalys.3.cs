@@ -110,7 +110,7 @@ namespace BelmeTra
 
         private void familyGrid_RowChanged(object sender, CustomControls.RowChangingEventArgs e)
         {
-            GTmTxo13nf = false;
+            partEditsEnabled = false;
         }
 
         #endregion
@@ -323,9 +323,9 @@ namespace BelmeTra
             cmbSupplyType.Tag = cmbSupplyType.SelectedValue;
             // Each field editor writes into the row of the data table at the main grid's current
             // row index, so the grid's row order must match the table's row order. Edits apply
-            // only while GTmTxo13nf is true, and familyGrid_RowChanged sets it to false.
+            // only while partEditsEnabled is true, and familyGrid_RowChanged sets it to false.
             if (partsTable != null && partsTable.Rows.Count > 0 && partsGrid.gridMain.Row >= 0
-                 && GTmTxo13nf)
+                 && partEditsEnabled)
             {
                 // A row whose Status is "4" is never edited here. Any other row gets Status 1 and
                 // turns on gDxlLlMRHm, which RowChangingAskSaveMessage checks before asking
@@ -351,7 +351,7 @@ namespace BelmeTra
             // While h0NT4DasbU is set, text changes in the size box leave the row untouched.
             if (h0NT4DasbU) return;
             if (partsTable != null && partsTable.Rows.Count > 0 && partsGrid.gridMain.Row >= 0
-                 && GTmTxo13nf)
+                 && partEditsEnabled)
             {            
                 if (Convert.ToString(partsTable.Rows[partsGrid.gridMain.Row]["Status"]) != "4")
                 {
@@ -377,7 +377,7 @@ namespace BelmeTra
             // Only the first selected row of the search result is used, and an empty selection
             // changes nothing.
             if (e.SelectRowCount > 0 && partsTable != null && partsTable.Rows.Count > 0 && partsGrid.gridMain.Row >= 0
-                 && GTmTxo13nf)
+                 && partEditsEnabled)
             {
                 if (Convert.ToString(partsTable.Rows[partsGrid.gridMain.Row]["Status"]) != "4")
                 {
@@ -396,7 +396,7 @@ namespace BelmeTra
         private void txtProductionTime_TextChanged(object sender, System.EventArgs e)
         {
             if (partsTable != null && partsTable.Rows.Count > 0 && partsGrid.gridMain.Row >= 0
-                 && GTmTxo13nf)
+                 && partEditsEnabled)
             {
                 if (Convert.ToString(partsTable.Rows[partsGrid.gridMain.Row]["Status"]) != "4")
                 {
@@ -420,7 +420,7 @@ namespace BelmeTra
         private void txtPertValue_TextChanged(object sender, EventArgs e)
         {
             if (partsTable != null && partsTable.Rows.Count > 0 && partsGrid.gridMain.Row >= 0
-                 && GTmTxo13nf)
+                 && partEditsEnabled)
             {
                 if (Convert.ToString(partsTable.Rows[partsGrid.gridMain.Row]["Status"]) != "4")
                 {

@@ -34,7 +34,7 @@ namespace BelmeTra
         }
         private TBaseOperation settings;
         private bool movingParts, partsEventsEnabled = true, fullChart = true, formulaEventsEnabled = true, editMode;
-        private bool OfhTGNv1HD, GTmTxo13nf, dkrTlwQJUU, ahrTT2y7wt, T65Tpevefa, h0NT4DasbU;
+        private bool OfhTGNv1HD, partEditsEnabled, dkrTlwQJUU, ahrTT2y7wt, T65Tpevefa, h0NT4DasbU;
         private int nodeDepth, PDFTqhphyY;
 
         /// <summary>The columns GetPartsTable leaves out of the parts it hands to the save.</summary>
