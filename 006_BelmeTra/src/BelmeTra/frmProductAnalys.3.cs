@@ -43,7 +43,7 @@ namespace BelmeTra
                 // either "bolt" or "nut".
                 string[] FilterArray = txtSearch.Text.ToLower().Split(new char[] { ' ' }, StringSplitOptions.RemoveEmptyEntries);
 
-                var query = from r in cGQTm7lFyN.MainTable.AsEnumerable()
+                var query = from r in productTreeForSearch.MainTable.AsEnumerable()
                             where FilterArray.Any(a => r["Name"].ToString().ToLower().Contains(a))
                             select r;
 
@@ -65,7 +65,7 @@ namespace BelmeTra
             else
             {
                 treeChart.Nodes.Add("Root", "Ürün Ağacı");
-                NodeInclude(treeChart.Nodes[0], cGQTm7lFyN.MainTable.Select("PrimaryRowId = 0"), 0);
+                NodeInclude(treeChart.Nodes[0], productTreeForSearch.MainTable.Select("PrimaryRowId = 0"), 0);
                 treeChart.Nodes[0].Expand();
             }
         }

@@ -20,7 +20,7 @@ namespace BelmeTra
         private DataTable menuPartsTable;
         private ProdProductionChart productTree;
         /// <summary>The product tree that the search filters (Name, RowId, PrimaryRowId), made and filled where the search first needs it.</summary>
-        private TBaseOperation cGQTm7lFyN
+        private TBaseOperation productTreeForSearch
         {
             get
             {
@@ -134,7 +134,7 @@ namespace BelmeTra
             foreach (DataRow row in rows)
             {
                 TreeNode child = node.Nodes.Add(Convert.ToString(row["Name"]));
-                NodeInclude(child, cGQTm7lFyN.MainTable.Select("PrimaryRowId = " + Convert.ToString(row["RowId"])), depth + 1);
+                NodeInclude(child, productTreeForSearch.MainTable.Select("PrimaryRowId = " + Convert.ToString(row["RowId"])), depth + 1);
             }
         }
 
