@@ -15,7 +15,7 @@ namespace CrmF
         /// The argument is ignored; every loader here takes a string only to fit a common delegate
         /// shape.
         /// </summary>
-        private DataTable GetMainTable(string A_0)
+        private DataTable GetMainTable(string filter)
         {
             return gridOperation.MainTable;
         }
@@ -23,69 +23,69 @@ namespace CrmF
         /// <summary>
         /// Same call as LoadMainList, both using method info 274.
         /// </summary>
-        private DataTable ShowMainList(string A_0)
+        private DataTable ShowMainList(string filter)
         {
             return fieldCommonInfo.MainShow(this.FData.SessionId, GetFilteredMethodInfo(274));
         }
 
-        private DataTable LoadSelectedItems(string A_0)
+        private DataTable LoadSelectedItems(string filter)
         {
             return currentUser.MainShowSelect(this.FData.SessionId, null, this._SerachBoxPlaceInfo);
         }
 
-        private DataTable LoadMainList(string A_0)
+        private DataTable LoadMainList(string filter)
         {
             return fieldCommonInfo.MainShow(this.FData.SessionId, GetFilteredMethodInfo(274));
         }
 
-        private DataTable LoadDetailList(string A_0)
+        private DataTable LoadDetailList(string filter)
         {
             return fieldCommonInfo.MainShow(this.FData.SessionId, GetFilteredMethodInfo(275));
         }
 
-        private DataTable LoadStatusList(string A_0)
+        private DataTable LoadStatusList(string filter)
         {
             return fieldCommonInfo.MainShow(this.FData.SessionId, GetFilteredMethodInfo(276));
         }
 
-        private DataTable LoadCategoryList(string A_0)
+        private DataTable LoadCategoryList(string filter)
         {
             return fieldCommonInfo.MainShow(this.FData.SessionId, GetFilteredMethodInfo(277));
         }
 
-        private DataTable LoadSourceList(string A_0)
+        private DataTable LoadSourceList(string filter)
         {
             return fieldCommonInfo.MainShow(this.FData.SessionId, GetFilteredMethodInfo(278));
         }
 
-        private DataTable LoadPersonCompanies(string A_0)
+        private DataTable LoadPersonCompanies(string filter)
         {
             return personCompany.ShowAllPersonCompany(this.FData.SessionId, null);
         }
 
-        private DataTable LoadShowData(string A_0)
+        private DataTable LoadShowData(string filter)
         {
             return notesInfo.MainShow(this.FData.SessionId, null);
         }
 
-        private void ShowErrorMessage(string A_0)
+        private void ShowErrorMessage(string message)
         {
             // The raw error goes to the message log with the current time, then a separate generic
             // message is shown to the user.
-            base.FData.MiddleLayer.MessageCenter.ShowError(A_0, DateTime.Now, 0, "", false);
+            base.FData.MiddleLayer.MessageCenter.ShowError(message, DateTime.Now, 0, "", false);
             base.FData.MiddleLayer.MessageCenter.ShowMessageError(ResourceStrings.StringTable.U4vtCF2Exn(18508), null);
         }
 
-        private object GetCommonIdValue(DataRow A_0)
+        private object GetCommonIdValue(DataRow row)
         {
             // The column name comes from the grid operation's field mapping, so a renamed grid
             // field must stay in step with CommonId.GridFieldName.
-            return A_0[this.gridOperation.CommonId.GridFieldName];
+            return row[this.gridOperation.CommonId.GridFieldName];
         }
 
-        private object GetWorkTypeIdValue(DataRow A_0)
+        private object GetWorkTypeIdValue(DataRow row)
         {
-            return A_0[this.workTypeUser.WorkTypeId.GridFieldName];
+            return row[this.workTypeUser.WorkTypeId.GridFieldName];
         }
 
         private sealed class FilterContext
@@ -96,7 +96,7 @@ namespace CrmF
 
             public frmCrmComplaint Owner;
 
-            internal DataTable ShowCompanyFiltered(string A_0)
+            internal DataTable ShowCompanyFiltered(string filter)
             {
                 // Manual filters live on the shared FilterMethod, so clearing here also drops any
                 // manual filter set elsewhere on that method.
@@ -133,9 +133,9 @@ namespace CrmF
             /// <summary>
             /// Returns the first array element; an empty array throws IndexOutOfRangeException.
             /// </summary>
-            internal object Identity(object[] A_0)
+            internal object Identity(object[] args)
             {
-                return A_0[0];
+                return args[0];
             }
         }
     }
