@@ -15,7 +15,7 @@ namespace CrmF
         #region   <    E V E N T S   >
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        private void OnFormLoad(object a, EventArgs b)
+        private void OnFormLoad(object sender, EventArgs e)
         {
             positionTextBox.Visible = true;
             dependentSearch.ShowDesc2 = true;
@@ -69,7 +69,7 @@ namespace CrmF
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        private void OnControlEnterFocus(object a, EventArgs b)
+        private void OnControlEnterFocus(object sender, EventArgs e)
         {
             // _CurrentIndex is set by a Return key press in the key handlers below. The next focus
             // event then moves the caret to the end of the description box and clears the flag, so
@@ -83,21 +83,21 @@ namespace CrmF
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        private void OnReturnKeyPressed(object a, KeyEventArgs b)
+        private void OnReturnKeyPressed(object sender, KeyEventArgs e)
         {
-            if (b.KeyCode == Keys.Return)
+            if (e.KeyCode == Keys.Return)
                 _CurrentIndex = true;
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        private void OnEnterKeyAllowFocus(object a, KeyEventArgs b)
+        private void OnEnterKeyAllowFocus(object sender, KeyEventArgs e)
         {
-            if (b.KeyCode == Keys.Return)
+            if (e.KeyCode == Keys.Return)
                 _CurrentIndex = true;
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        private void OnSecondaryControlFocus(object a, EventArgs b)
+        private void OnSecondaryControlFocus(object sender, EventArgs e)
         {
             if (_CurrentIndex)
             {
@@ -108,9 +108,9 @@ namespace CrmF
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        private void OnSelectColumnSettingAction(object a, CustomControls.SelectColumnSettingItemEventArgs b)
+        private void OnSelectColumnSettingAction(object sender, CustomControls.SelectColumnSettingItemEventArgs e)
         {
-            if (b.Action == CustomControls.SelectColumnSettingItemEventArgs.eAction.SetColumn)
+            if (e.Action == CustomControls.SelectColumnSettingItemEventArgs.eAction.SetColumn)
             {
                 string Msg = string.Empty;
                 if (!PersonDependent.SetDataGrid1(PersonGrid, null, ref Msg, null))
@@ -118,16 +118,16 @@ namespace CrmF
                     FData.MiddleLayer.MessageCenter.ShowMessage(Msg, false); return;
                 }
             }
-            else if (b.Action == CustomControls.SelectColumnSettingItemEventArgs.eAction.SaveColumn)
+            else if (e.Action == CustomControls.SelectColumnSettingItemEventArgs.eAction.SaveColumn)
             {
                 FindGridAndSaveColumn(PersonGrid);
             }
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        private void OnVoucherColumnSettingAction(object a, CustomControls.SelectColumnSettingItemEventArgs b)
+        private void OnVoucherColumnSettingAction(object sender, CustomControls.SelectColumnSettingItemEventArgs e)
         {
-            if (b.Action == CustomControls.SelectColumnSettingItemEventArgs.eAction.SetColumn)
+            if (e.Action == CustomControls.SelectColumnSettingItemEventArgs.eAction.SetColumn)
             {
                 string Msg = string.Empty;
                 if (!GetSelectedVoucher().SetDataGrid1(GetActiveDetailGrid(), null, ref Msg, null))
@@ -135,7 +135,7 @@ namespace CrmF
                     FData.MiddleLayer.MessageCenter.ShowMessage(Msg, false); return;
                 }
             }
-            else if (b.Action == CustomControls.SelectColumnSettingItemEventArgs.eAction.SaveColumn)
+            else if (e.Action == CustomControls.SelectColumnSettingItemEventArgs.eAction.SaveColumn)
             {
                 FindGridAndSaveColumn(GetActiveDetailGrid());
             }
@@ -157,46 +157,46 @@ namespace CrmF
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        private void LoadGuildNameTable(object a)
+        private void LoadGuildNameTable(object sender)
         {
             commonOperationFour.GetOneFieldNameTable(FData.SessionId, CrmInfo.MainOpInfo.TableName, CrmInfo.KeyFieldName, CrmInfo.Guild.GridFieldName, "Gld_Id", ref guildSearch, "");
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        private void OnNoAction(object a)
+        private void OnNoAction(object sender)
         {
 
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        private void LoadCallerNameTable(object a)
+        private void LoadCallerNameTable(object sender)
         {
             callerOperation.GetOneFieldNameTable(FData.SessionId, CrmInfo.MainOpInfo.TableName, CrmInfo.KeyFieldName, CrmInfo.CallerName.GridFieldName, "Bsk_Id", ref callerSearch, "");
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        private void LoadSoftwareNameTable(object a)
+        private void LoadSoftwareNameTable(object sender)
         {
             commonOperationFive.GetOneFieldNameTable(FData.SessionId, CrmInfo.MainOpInfo.TableName, CrmInfo.KeyFieldName, CrmInfo.CurrentSoftware.GridFieldName, "CrmCurrSofts_Id", ref softwareSearch, "");
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        private void OnSearchFormResult(object a, CustomControls.SearchFormOutputData b)
+        private void OnSearchFormResult(object sender, CustomControls.SearchFormOutputData e)
         {
             // When nothing is selected, the change flag is left as it was.
-            if (b.SelectRowCount == 0)
+            if (e.SelectRowCount == 0)
                 return;
-            IsChangedFieldValue = b.ChangeKeyValue;
+            IsChangedFieldValue = e.ChangeKeyValue;
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        private void OnSelectingNoOp(object a, CustomControls.SelectingEventArgs b)
+        private void OnSelectingNoOp(object sender, CustomControls.SelectingEventArgs e)
         {
 
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        private void OnMainControlFocus(object a, EventArgs b)
+        private void OnMainControlFocus(object sender, EventArgs e)
         {
             if (_CurrentIndex)
             {
@@ -211,7 +211,7 @@ namespace CrmF
         /// stay null and are passed on as null.
         /// </summary>
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        private void OnGridRowChanged(object a, EventArgs b)
+        private void OnGridRowChanged(object sender, EventArgs e)
         {
             int? RecieverId = null, PersonId = null;
             try
@@ -317,29 +317,29 @@ namespace CrmF
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        private void OnDrawStatusCellImage(object a, CustomControls.DrawCellImageEventArgs b)
+        private void OnDrawStatusCellImage(object sender, CustomControls.DrawCellImageEventArgs e)
         {
-            if (b.Value == null)
+            if (e.Value == null)
                 return;
 
-            if (b.Column.DataMember == OpFollow.IsEnable.GridFieldName)
+            if (e.Column.DataMember == OpFollow.IsEnable.GridFieldName)
             {
-                if (b.Value.ToBoolDBNULL(false) == true)
-                    b.ImageIndex = 0;
+                if (e.Value.ToBoolDBNULL(false) == true)
+                    e.ImageIndex = 0;
             }
-            else if (b.Column.DataMember.ToLower() == "followdate")
+            else if (e.Column.DataMember.ToLower() == "followdate")
             {
                 // Marks a follow-up date cell whose text equals today's server date. The match is
                 // on exact strings, so the formats must agree.
-                if (("" + b.Value) == Types.History.MilaTools.ServerDateNow)
+                if (("" + e.Value) == Types.History.MilaTools.ServerDateNow)
                 {
-                    b.ImageIndex = 4;
+                    e.ImageIndex = 4;
                 }
             }
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        private void UpdateMultiSelectMode(object a)
+        private void UpdateMultiSelectMode(object sender)
         {
             if (FFormStat == TFormStat.fsNew)
                 userSearch.MultiSelect = true;
@@ -348,12 +348,12 @@ namespace CrmF
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        private void OnTabPageChanged(object a, Janus.Windows.UI.Tab.TabEventArgs b)
+        private void OnTabPageChanged(object sender, Janus.Windows.UI.Tab.TabEventArgs e)
         {
             // The customer tab fills the side panel and hides the base grid. Each tab group
             // remembers its own radio selection, saving the current one before restoring the
             // other's.
-            if (b.Page == CustomerTabPage)
+            if (e.Page == CustomerTabPage)
             {
                 pnlBaseBottom.Visible = pnlJanusBaseGrid.Visible = false;
                 sidePanel.DockStyle = Janus.Windows.UI.Dock.PanelDockStyle.Fill;
@@ -430,9 +430,9 @@ namespace CrmF
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        private void OnCrmColumnSettingAction(object a, CustomControls.SelectColumnSettingItemEventArgs b)
+        private void OnCrmColumnSettingAction(object sender, CustomControls.SelectColumnSettingItemEventArgs e)
         {
-            if (b.Action == CustomControls.SelectColumnSettingItemEventArgs.eAction.SetColumn)
+            if (e.Action == CustomControls.SelectColumnSettingItemEventArgs.eAction.SetColumn)
             {
                 string Msg = string.Empty;
                 if (!CompanyCrmInfo.SetDataGrid1(CustomerGrid, null, ref Msg, null))
@@ -440,14 +440,14 @@ namespace CrmF
                     FData.MiddleLayer.MessageCenter.ShowMessage(Msg, false); return;
                 }
             }
-            else if (b.Action == CustomControls.SelectColumnSettingItemEventArgs.eAction.SaveColumn)
+            else if (e.Action == CustomControls.SelectColumnSettingItemEventArgs.eAction.SaveColumn)
             {
                 FindGridAndSaveColumn(CustomerGrid);
             }
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        private void OpenCrmFormDialog(object a, EventArgs b)
+        private void OpenCrmFormDialog(object sender, EventArgs e)
         {
             // Passes the CRM id, the detail id for the active tab, and date and time joined by
             // "#". Convert.ToInt32 throws if either id cell is DBNull.
@@ -473,11 +473,11 @@ namespace CrmF
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        private void OnPhoneKeyReplaceComma(object a, KeyEventArgs b)
+        private void OnPhoneKeyReplaceComma(object sender, KeyEventArgs e)
         {
             // Key value 188 is the comma key. The handler replaces every 'و' in the text with ','
             // and moves the caret to the end.
-            if (b.KeyValue == 188)
+            if (e.KeyValue == 188)
             {
                 PhoneEdit.Text = PhoneEdit.Text.Replace('و', ',');
                 PhoneEdit.SelectionStart = PhoneEdit.Text.Length;
@@ -485,31 +485,31 @@ namespace CrmF
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        private void OnDrawFollowCellImage(object a, CustomControls.DrawCellImageEventArgs b)
+        private void OnDrawFollowCellImage(object sender, CustomControls.DrawCellImageEventArgs e)
         {
-            if (b.Column.DataMember == CrmInfo.HasWorkFollow.GridFieldName)
+            if (e.Column.DataMember == CrmInfo.HasWorkFollow.GridFieldName)
             {
-                if (b.Value.ToBoolDBNULL(false) == true)
-                    b.ImageIndex = 2;
+                if (e.Value.ToBoolDBNULL(false) == true)
+                    e.ImageIndex = 2;
             }
-            else if (b.Column.DataMember == CrmInfo.AppointmentId.GridFieldName)
+            else if (e.Column.DataMember == CrmInfo.AppointmentId.GridFieldName)
             {
-                if (b.Value.ToInt() > 0)
-                    b.ImageIndex = 3;
+                if (e.Value.ToInt() > 0)
+                    e.ImageIndex = 3;
             }
-            else if (b.Column.DataMember.ToLower() == "followdate")
+            else if (e.Column.DataMember.ToLower() == "followdate")
             {
-                if (b.Value.ToStringDBNULL() == Types.History.MilaTools.ServerDateNow)
+                if (e.Value.ToStringDBNULL() == Types.History.MilaTools.ServerDateNow)
                 {
-                    b.ImageIndex = 4;
+                    e.ImageIndex = 4;
                 }
             }
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        private void OnDetailColumnSettingAction(object a, CustomControls.SelectColumnSettingItemEventArgs b)
+        private void OnDetailColumnSettingAction(object sender, CustomControls.SelectColumnSettingItemEventArgs e)
         {
-            if (b.Action == CustomControls.SelectColumnSettingItemEventArgs.eAction.SetColumn)
+            if (e.Action == CustomControls.SelectColumnSettingItemEventArgs.eAction.SetColumn)
             {
                 string Msg = string.Empty;
                 if (!autoWorkFollowOperation.SetDataGrid1(logGrid, null, ref Msg, null))
@@ -517,20 +517,20 @@ namespace CrmF
                     FData.MiddleLayer.MessageCenter.ShowMessage(Msg, false); return;
                 }
             }
-            else if (b.Action == CustomControls.SelectColumnSettingItemEventArgs.eAction.SaveColumn)
+            else if (e.Action == CustomControls.SelectColumnSettingItemEventArgs.eAction.SaveColumn)
             {
                 FindGridAndSaveColumn(logGrid);
             }
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        private void OnDrawLogStateCellImage(object a, CustomControls.DrawCellImageEventArgs b)
+        private void OnDrawLogStateCellImage(object sender, CustomControls.DrawCellImageEventArgs e)
         {
-            if (b.Column.DataMember == autoWorkFollowOperation.State.GridFieldName)
+            if (e.Column.DataMember == autoWorkFollowOperation.State.GridFieldName)
             {
                 // Casts the cell value straight to int. The state column must hold integers that
                 // are valid image indexes.
-                b.ImageIndex = (int)b.Value;
+                e.ImageIndex = (int)e.Value;
             }
         }
 
