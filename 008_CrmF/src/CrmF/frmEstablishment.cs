@@ -125,7 +125,7 @@ namespace CrmF
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void grdBaseLeft_RowDoubleClick(object a, Janus.Windows.GridEX.RowActionEventArgs b)
+        private void grdBaseLeft_RowDoubleClick(object sender, Janus.Windows.GridEX.RowActionEventArgs e)
         {
             // The registration report opens for the current customer and the service goods of the
             // double-clicked row.
@@ -133,19 +133,19 @@ namespace CrmF
             {
                 this.FData,
                 this.sbCustomer.KeyValue,
-                (b.Row.DataRow as DataRowView)[this._RefHed.Detail.ServiceGoodsId.GridFieldName]
+                (e.Row.DataRow as DataRowView)[this._RefHed.Detail.ServiceGoodsId.GridFieldName]
             });
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void DetailGrid_OnAddNewRow(object a, CellMoveingEventArgs b)
+        private void DetailGrid_OnAddNewRow(object sender, CellMoveingEventArgs e)
         {
             // A new session row inherits refer, service goods and quantity from the selected
             // registration row, the same values SaveChange writes again before saving.
             DataRow currentDataRow = this.AllRegistration.GetCurrentRow(false);
-            b.CurrentDataRow[this._Header.Detail.ReferId.GridFieldName] = currentDataRow[this._RefHed.Detail.ReferId.GridFieldName];
-            b.CurrentDataRow[this._Header.Detail.ServiceGoodsId.GridFieldName] = currentDataRow[this._RefHed.Detail.ServiceGoodsId.GridFieldName];
-            b.CurrentDataRow[this._Header.Detail.Quantity.GridFieldName] = currentDataRow[this._RefHed.Detail.Quantity.GridFieldName];
+            e.CurrentDataRow[this._Header.Detail.ReferId.GridFieldName] = currentDataRow[this._RefHed.Detail.ReferId.GridFieldName];
+            e.CurrentDataRow[this._Header.Detail.ServiceGoodsId.GridFieldName] = currentDataRow[this._RefHed.Detail.ServiceGoodsId.GridFieldName];
+            e.CurrentDataRow[this._Header.Detail.Quantity.GridFieldName] = currentDataRow[this._RefHed.Detail.Quantity.GridFieldName];
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -162,7 +162,7 @@ namespace CrmF
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void stringGrid1_ChangedAnyValue(object a, ChangedAnyValueEventArgs b)
+        private void stringGrid1_ChangedAnyValue(object sender, ChangedAnyValueEventArgs e)
         {
             // Any cell edit in the grid marks the session data as changed. Only a registration row
             // change clears this flag, and it drives the confirmation in mainList_RowChanging1.
@@ -171,7 +171,7 @@ namespace CrmF
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void DetailGrid_RowChanged(object a, EventArgs b)
+        private void DetailGrid_RowChanged(object sender, EventArgs e)
         {
             if ((this.DetailGrid.stringGrid.DataSource != null) && (this.DetailGrid.stringGrid.Row >= 0))
             {
@@ -247,7 +247,7 @@ namespace CrmF
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void frmEstablishment_OpenDetail(object a, EventArgs b)
+        private void frmEstablishment_OpenDetail(object sender, EventArgs e)
         {
             foreach (GridEXRow row in this.DetailGrid.stringGrid.GetRows())
             {
@@ -278,7 +278,7 @@ namespace CrmF
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void ftxt_KeyPress(object a, KeyPressEventArgs b)
+        private void ftxt_KeyPress(object sender, KeyPressEventArgs e)
         {
         }
 
@@ -337,9 +337,9 @@ namespace CrmF
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void sbReferedGoods_Selected(object a, SearchFormOutputData b)
+        private void sbReferedGoods_Selected(object sender, SearchFormOutputData e)
         {
-            if (b.SelectRowCount != 0)
+            if (e.SelectRowCount != 0)
             {
                 object dataSource = this.DetailGrid.stringGrid.DataSource;
                 this.DetailGrid.stringGrid.CurrentRow.BeginEdit();
@@ -363,14 +363,14 @@ namespace CrmF
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void groupBoxBase_MouseDoubleClick(object a, MouseEventArgs b)
+        private void groupBoxBase_MouseDoubleClick(object sender, MouseEventArgs e)
         {
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void sbCustomerSupporter_Selected(object a, SearchFormOutputData b)
+        private void sbCustomerSupporter_Selected(object sender, SearchFormOutputData e)
         {
-            if (b.SelectRowCount != 0)
+            if (e.SelectRowCount != 0)
             {
                 this.DetailGrid.stringGrid.CurrentRow.BeginEdit();
                 this.DetailGrid.stringGrid.CurrentRow.Cells[this._Header.Detail.SupporterId.GridFieldName].Value = this.sbCustomerSupporter.KeyValue;
@@ -423,14 +423,14 @@ namespace CrmF
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void control_TextChanged(object a, EventArgs b)
+        private void control_TextChanged(object sender, EventArgs e)
         {
             try
             {
                 // One handler serves all six boxes and tells them apart by control name. Percent
                 // is stored as an integer with 0 for empty or invalid input. Date and the two
                 // times are exclusive branches; the text fields are checked on their own.
-                Control control = a as Control;
+                Control control = sender as Control;
                 if (control.Name == this.txtDetailDesc.Name)
                 {
                     this.DetailGrid.stringGrid.CurrentRow.Cells[this._Header.Detail.DetailDesc.GridFieldName].Value = control.Text;
@@ -488,7 +488,7 @@ namespace CrmF
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void mainList_RowChanging(object a, RowChangingEventArgs b)
+        private void mainList_RowChanging(object sender, RowChangingEventArgs e)
         {
             this.txtDetailDesc.TextChanged -= new EventHandler(this.control_TextChanged);
             this.txtDetailDate.TextChanged -= new EventHandler(this.control_TextChanged);
@@ -511,17 +511,17 @@ namespace CrmF
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void sbReferDet_Selected(object a, SearchFormOutputData b)
+        private void sbReferDet_Selected(object sender, SearchFormOutputData e)
         {
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void sbSelectReferHeader_Selected(object a, SearchFormOutputData b)
+        private void sbSelectReferHeader_Selected(object sender, SearchFormOutputData e)
         {
             this.DetailGrid.stringGrid[this._Header.Detail.Ref_Number.GridFieldName].Visable = false;
             // Handlers detached in Selecting are put back only when something was chosen. A
             // cancelled search leaves them detached until the next registration row change.
-            if (b.SelectRowCount != 0)
+            if (e.SelectRowCount != 0)
             {
                 this.txtDetailDesc.TextChanged += new EventHandler(this.control_TextChanged);
                 this.txtDetailDate.TextChanged += new EventHandler(this.control_TextChanged);
@@ -533,7 +533,7 @@ namespace CrmF
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void sbSelectReferHeader_Selecting(object a, SelectingEventArgs b)
+        private void sbSelectReferHeader_Selecting(object sender, SelectingEventArgs e)
         {
             this.txtDetailDesc.TextChanged -= new EventHandler(this.control_TextChanged);
             this.txtDetailDate.TextChanged -= new EventHandler(this.control_TextChanged);
@@ -766,23 +766,23 @@ namespace CrmF
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void mainList_RowChanging1(object a, RowChangingEventArgs b)
+        private void mainList_RowChanging1(object sender, RowChangingEventArgs e)
         {
             // The registration row change is cancelled only when session edits are pending, the
             // form is not deleting, both indexes are valid and the user answers No.
-            if (this.isChangeDetail && ((this.FormStat != eFormStat.SetDelete) && ((b.NewRowIndex >= 0) && ((b.OldRowIndex >= 0) && !this.FData.MiddleLayer.MessageCenter.ShowMessage_YesNo("اطلاعات جزئیات تغییر یافته است"+"\r\n"+"اطلاعات ذخیره نشده و بازگردانی خواهد شد"+"\r\n"+"آیا به بازگردانی اطلاعات تغییر یافته جاری اطمینان دارید؟")))))
+            if (this.isChangeDetail && ((this.FormStat != eFormStat.SetDelete) && ((e.NewRowIndex >= 0) && ((e.OldRowIndex >= 0) && !this.FData.MiddleLayer.MessageCenter.ShowMessage_YesNo("اطلاعات جزئیات تغییر یافته است"+"\r\n"+"اطلاعات ذخیره نشده و بازگردانی خواهد شد"+"\r\n"+"آیا به بازگردانی اطلاعات تغییر یافته جاری اطمینان دارید؟")))))
             {
-                b.Cancel = true;
+                e.Cancel = true;
             }
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void mainList_DrawCellImage(object a, DrawCellImageEventArgs b)
+        private void mainList_DrawCellImage(object sender, DrawCellImageEventArgs e)
         {
             // The attachment image appears only when HasAttach holds a value that reads as true.
-            if ((b.Column.DataMember == this._Header.HasAttach.GridFieldName) && ((b.Value != null) && b.Value.ToBoolDBNULL(false)))
+            if ((e.Column.DataMember == this._Header.HasAttach.GridFieldName) && ((e.Value != null) && e.Value.ToBoolDBNULL(false)))
             {
-                b.ImageIndex = 0;
+                e.ImageIndex = 0;
             }
         }
 
