@@ -150,7 +150,7 @@ namespace BelmeTra
         /// Detaching CalcPureW while the binding fills the controls stops a loaded record from
         /// having its stored empty and full times overwritten with the current clock time.
         /// </summary>
-        void _Baskol_FillControl(object a, EventArgs b)
+        void _Baskol_FillControl(object sender, EventArgs e)
         {
             this.txtEmptyW.TextChanged -= new EventHandler(CalcPureW);
             this.txtFullW.TextChanged -= new EventHandler(CalcPureW);
@@ -161,7 +161,7 @@ namespace BelmeTra
         /// Must run after every FillControl; a fill that ends without this leaves the net weight no
         /// longer recalculated on edits.
         /// </summary>
-        void _Baskol_AfterFillControl(object a, EventArgs b)
+        void _Baskol_AfterFillControl(object sender, EventArgs e)
         {
             this.txtEmptyW.TextChanged += new EventHandler(CalcPureW);
             this.txtFullW.TextChanged += new EventHandler(CalcPureW);
@@ -355,11 +355,11 @@ namespace BelmeTra
             return false;
         }
 
-        private void rbShowMode_CheckedChanged(object a, EventArgs b)
+        private void rbShowMode_CheckedChanged(object sender, EventArgs e)
         {
             // CheckedChanged also fires on the button being unchecked. Acting only on the checked
             // one keeps each switch to a single refresh.
-            if (!(a as CustomRadioButton).Checked)
+            if (!(sender as CustomRadioButton).Checked)
                 return;
 
             RefreshData();

@@ -369,16 +369,16 @@ namespace BelmeTra
         #endregion
 
         #region OnFormattinRow
-        private void OnFormattinRow(object a, RowLoadEventArgs b)
+        private void OnFormattinRow(object sender, RowLoadEventArgs e)
         {
             // Rows marked read are drawn red; all other rows are drawn blue.
-            if ((b.Row.DataRow as System.Data.DataRowView).Row["IsRead"].ToBoolDBNULL())                
+            if ((e.Row.DataRow as System.Data.DataRowView).Row["IsRead"].ToBoolDBNULL())                
             {
-                b.Row.RowStyle = _formatstyleRed;
+                e.Row.RowStyle = _formatstyleRed;
             }
             else
             {
-                b.Row.RowStyle = _formatstyleBlue;
+                e.Row.RowStyle = _formatstyleBlue;
             }
 
         }

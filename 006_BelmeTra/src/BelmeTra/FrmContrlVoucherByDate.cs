@@ -94,10 +94,10 @@ namespace BelmeTra
         }
         private BaseOperationClass.Common.ComStock comStock;
 
-        private void sbSystem_Selected(object a, SearchFormOutputData b)
+        private void sbSystem_Selected(object sender, SearchFormOutputData e)
         {
             // A cancelled or empty search leaves visibility as it was.
-            if (b.SelectAnyRow)
+            if (e.SelectAnyRow)
             {
                 // Mirrors the grid rule using the chosen system id instead of HasSubReferTo, so
                 // the visible field follows a new pick before the row is saved.

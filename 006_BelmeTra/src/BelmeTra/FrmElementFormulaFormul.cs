@@ -29,11 +29,11 @@ namespace BelmeTra
             // one never subscribes to grid changes.
             _stringGridEX1.stringGrid.ChangedAnyValue += stringGrid_ChangedAnyValue;
         }
-        void stringGrid_ChangedAnyValue(object a, CustomControls.ChangedAnyValueEventArgs b)
+        void stringGrid_ChangedAnyValue(object sender, CustomControls.ChangedAnyValueEventArgs e)
         {
             SetFormula_AutomaticPayment();
         }
-        private void ComElementFormulaItem_Load(object a, EventArgs b)
+        private void ComElementFormulaItem_Load(object sender, EventArgs e)
         {
             // Switches the input language for formula typing. FormClosing switches it back to
             // Persian, so the two calls stay paired.
@@ -119,17 +119,17 @@ namespace BelmeTra
         {
             return _Formula;
         }
-        private void uiCommandManager1_CommandClick(object a, Janus.Windows.UI.CommandBars.CommandEventArgs b)
+        private void uiCommandManager1_CommandClick(object sender, Janus.Windows.UI.CommandBars.CommandEventArgs e)
         {
             // Any command whose key contains "Cnst" inserts its TagString. Where it goes depends
             // on which editor is visible.
-            if ((b.Command.Key.IndexOf("Cnst") >= 0))
+            if ((e.Command.Key.IndexOf("Cnst") >= 0))
             {
                 if (txtFormula.Visible)
                 {
                     // Inserts at the caret with a trailing space as separator, then moves the
                     // caret to the end rather than after the inserted text.
-                    txtFormula.Text = txtFormula.Text.Insert(txtFormula.SelectionStart, b.Command.TagString + " ");
+                    txtFormula.Text = txtFormula.Text.Insert(txtFormula.SelectionStart, e.Command.TagString + " ");
                     txtFormula.Select(txtFormula.Text.Length, 0);
                 }
 
@@ -137,20 +137,20 @@ namespace BelmeTra
                 {
                     // Appends to the Formula cell of the current grid row. A null cell is treated
                     // as empty through ?. and string concatenation.
-                    _stringGridEX1.stringGrid["Formula"].Value = _stringGridEX1.stringGrid["Formula"].Value?.ToString() + " " + b.Command.TagString + " ";
+                    _stringGridEX1.stringGrid["Formula"].Value = _stringGridEX1.stringGrid["Formula"].Value?.ToString() + " " + e.Command.TagString + " ";
                 }
 
             }
-            else if (b.Command == cmdOk)
+            else if (e.Command == cmdOk)
             {
                 _Formula = txtFormula.Text;
                 DialogResult = DialogResult.OK;
             }
-            else if (b.Command == cmdClear)
+            else if (e.Command == cmdClear)
             {
                 txtFormula.Clear();
             }
-            else if ((b.Command == cmdCopy))
+            else if ((e.Command == cmdCopy))
             {
                 // Blank or whitespace-only text is not copied, so the clipboard keeps its previous
                 // content.
@@ -159,26 +159,26 @@ namespace BelmeTra
                     Clipboard.SetText(txtFormula.Text);
                 }
             }
-            else if ((b.Command == cmdPaste))
+            else if ((e.Command == cmdPaste))
             {
                 // Paste replaces the whole formula instead of inserting at the caret.
                 txtFormula.Text = Clipboard.GetText();
             }
-            else if ((b.Command == cmdExcell))
+            else if ((e.Command == cmdExcell))
             {
                 // Table mode and text mode only toggle visibility. Neither mode clears the other's
                 // content.
                 txtFormula.Visible = false;
                 _stringGridEX1.Visible = true;
             }
-            else if ((b.Command == cmdHand))
+            else if ((e.Command == cmdHand))
             {
                 txtFormula.Visible = true;
                 _stringGridEX1.Visible = false;
             }
 
         }
-        private void ComElementFormulaItem_FormClosing(object a, FormClosingEventArgs b)
+        private void ComElementFormulaItem_FormClosing(object sender, FormClosingEventArgs e)
         {
             Types.CommonTask.SetLanguageToPersian();
         }

@@ -251,7 +251,7 @@ namespace BelmeTra
 			};
 			#endregion
 		}
-		private void frmPersonCompany_Load(object a, System.EventArgs b)
+		private void frmPersonCompany_Load(object sender, System.EventArgs e)
 		{
 			if (_ShowRow)
 			{

@@ -40,7 +40,7 @@ namespace Main
           #region Button Events
           #region Save Data
 
-          private void btnYes_Click(object a, EventArgs b)
+          private void btnYes_Click(object sender, EventArgs e)
           {
                // Callers treat Yes as permission to continue despite the listed matches.
                this.DialogResult = System.Windows.Forms.DialogResult.Yes;
@@ -49,7 +49,7 @@ namespace Main
           #endregion
           #region Close Form
 
-          private void btnNo_Click(object a, EventArgs b)
+          private void btnNo_Click(object sender, EventArgs e)
           {
                // When the form is shown modally, setting DialogResult closes it, so callers read
                // Cancel as "stop".

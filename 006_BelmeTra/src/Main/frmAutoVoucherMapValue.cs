@@ -56,14 +56,14 @@ namespace Main
         /// Only rdoManual is wired, which is enough because unchecking it fires this handler when
         /// rdoQuery becomes checked.
         /// </summary>
-        private void rdoManual_CheckedChanged(object a, EventArgs b)
+        private void rdoManual_CheckedChanged(object sender, EventArgs e)
         {
             txtManualValue.Enabled = rdoManual.Checked;
             txtSelectField.Enabled = !rdoManual.Checked;
             txtQuery.Enabled = !rdoManual.Checked;
         }
 
-        private void btnOk_Click(object a, EventArgs b)
+        private void btnOk_Click(object sender, EventArgs e)
         {
             // Neither radio button is checked at first, so OK is refused until a choice is made.
             if (!rdoManual.Checked && !rdoQuery.Checked)

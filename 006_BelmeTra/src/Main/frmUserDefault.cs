@@ -79,7 +79,7 @@ namespace Main
             }
         }
 
-        private void btnOneToLeft_Click(object a, EventArgs b)
+        private void btnOneToLeft_Click(object sender, EventArgs e)
         {
             SearchDataSource source = new SearchDataSource();
             // The search source is chosen by the current default kind's row: its DllName is loaded
@@ -124,10 +124,10 @@ namespace Main
             }
         }
 
-        private void searchBox_Selected(object a, SearchFormOutputData b)
+        private void searchBox_Selected(object sender, SearchFormOutputData e)
         {
             // A closed search with nothing selected saves nothing.
-            if (b.SelectRowCount != 0)
+            if (e.SelectRowCount != 0)
             {
                 string obj2 = Convert.ToString(this.searchBox.KeyValue);
                 // The saved value is the selected key converted to a string, stored against the
@@ -140,7 +140,7 @@ namespace Main
             }
         }
 
-        private void btnOneToRigth_Click(object a, EventArgs b)
+        private void btnOneToRigth_Click(object sender, EventArgs e)
         {
             // With no saved defaults there is nothing to delete, and the grids are left as they
             // are.
