@@ -7,7 +7,7 @@ using CustomControls;
 namespace InvF
 {
     /// <summary>
-    /// What the dynamic context menu and the grid field list (frmBaseInvVoucher.2.2.cs) use: the
+    /// What the dynamic context menu and the grid field list (FillContextMenu, GetGridDocumentColumn) use: the
     /// ribbon of the menu's commands, the items built, the filter the search boxes get, the detail
     /// table and the voucher's docket types.
     /// </summary>
