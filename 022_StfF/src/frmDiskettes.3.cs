@@ -35,16 +35,16 @@ namespace StfF
             // Every check below runs even after one fails, so the user sees all missing fields at
             // once instead of one per attempt.
             bool isValid = true;
-            if ((object)CompanySearchBox.KeyValue == null || (object)CompanySearchBox.KeyValue == DBNull.Value)
+            if (CompanySearchBox.KeyValue == null || CompanySearchBox.KeyValue == DBNull.Value)
             {
                 isValid = false;
                 FData.MiddleLayer.MessageCenter.ShowError(StringLookup.Lookup.zJS2jRU80G(79892), System.DateTime.Now, 0, "", false);
             }
-            if ((object)CompanySearchBox.KeyValue != null)
+            if (CompanySearchBox.KeyValue != null)
             {
                 // Desc2Value is only checked once a company is chosen; a chosen company with a
                 // blank Desc2Value still blocks the export.
-                if ((object)CompanySearchBox.Desc2Value == null || CompanySearchBox.Desc2Value.Trim() == "")
+                if (CompanySearchBox.Desc2Value == null || CompanySearchBox.Desc2Value.Trim() == "")
                 {
                     isValid = false;
                     FData.MiddleLayer.MessageCenter.ShowError(StringLookup.Lookup.zJS2jRU80G(79972), System.DateTime.Now, 0, "", false);
@@ -52,7 +52,7 @@ namespace StfF
             }
             // Desc2Value is later passed to CreateFile, so it must be non-blank and numeric; the
             // blank case is already reported above and is not reported twice.
-            if ((object)CompanySearchBox.KeyValue != null && (object)CompanySearchBox.Desc2Value != null && Types.CustomExtensions.ToStringDBNULL((object)CompanySearchBox.Desc2Value.Trim()) != "" && !Types.CustomExtensions.IsNumber(CompanySearchBox.Desc2Value.Trim()))
+            if (CompanySearchBox.KeyValue != null && CompanySearchBox.Desc2Value != null && Types.CustomExtensions.ToStringDBNULL((object)CompanySearchBox.Desc2Value.Trim()) != "" && !Types.CustomExtensions.IsNumber(CompanySearchBox.Desc2Value.Trim()))
             {
                 isValid = false;
                 FData.MiddleLayer.MessageCenter.ShowError(StringLookup.Lookup.zJS2jRU80G(80152), System.DateTime.Now, 0, "", false);
@@ -92,7 +92,7 @@ namespace StfF
                 isValid = false;
                 FData.MiddleLayer.MessageCenter.ShowError(StringLookup.Lookup.zJS2jRU80G(80546), System.DateTime.Now, 0, "", false);
             }
-            if ((object)DataGrid.DataSource == null)
+            if (DataGrid.DataSource == null)
             {
                 isValid = false;
                 FData.MiddleLayer.MessageCenter.ShowError(StringLookup.Lookup.zJS2jRU80G(80602), System.DateTime.Now, 0, "", false);
@@ -113,7 +113,7 @@ namespace StfF
             // The contract box's Tag must hold exactly three items: item 0 supplies the period
             // code and item 2 the second period value used in both tables and in the saved call;
             // item 1 is not read here.
-            List<object> list = ((Control)ContractSearchBox).Tag as List<object>;
+            List<object> list = ContractSearchBox.Tag as List<object>;
             if (list.Count != 3)
             {
                 FData.MiddleLayer.MessageCenter.ShowMessage(StringLookup.Lookup.zJS2jRU80G(80748), false);
@@ -184,7 +184,7 @@ namespace StfF
             dataRow[StringLookup.Lookup.zJS2jRU80G(82030)] = dataTable.Rows[3][StringLookup.Lookup.zJS2jRU80G(82050)];
             // The special-mode checkbox stores 27 when checked and 0 otherwise, and the same flag
             // is passed to CreateFile.
-            dataRow[StringLookup.Lookup.zJS2jRU80G(82078)] = (((UICheckBox)SpecialModeCheckBox).Checked ? 27 : 0);
+            dataRow[StringLookup.Lookup.zJS2jRU80G(82078)] = (SpecialModeCheckBox.Checked ? 27 : 0);
             dataRow[StringLookup.Lookup.zJS2jRU80G(82100)] = FatherNameEdit.Text;
             kar00Table.Rows.Add(dataRow);
             DataTable wor00Table = report.GetWor00Table();
@@ -206,15 +206,15 @@ namespace StfF
                 // Dates are cut to eight characters from index 2, so a stored value must be at
                 // least ten characters; for example "1403/05/12" gives "03/05/12". A null date
                 // becomes an empty string.
-                dataRow3[StringLookup.Lookup.zJS2jRU80G(82324)] = (((object)dataRow2[report.StaffIdentityEmissionDate.GridFieldName] == (object)DBNull.Value) ? "" : ((object)dataRow2[report.StaffIdentityEmissionDate.GridFieldName]).ToString().Substring(2, 8));
-                dataRow3[StringLookup.Lookup.zJS2jRU80G(82346)] = (((object)dataRow2[report.BirthDate.GridFieldName] == (object)DBNull.Value) ? "" : ((object)dataRow2[report.BirthDate.GridFieldName]).ToString().Substring(2, 8));
+                dataRow3[StringLookup.Lookup.zJS2jRU80G(82324)] = ((dataRow2[report.StaffIdentityEmissionDate.GridFieldName] == DBNull.Value) ? "" : dataRow2[report.StaffIdentityEmissionDate.GridFieldName].ToString().Substring(2, 8));
+                dataRow3[StringLookup.Lookup.zJS2jRU80G(82346)] = ((dataRow2[report.BirthDate.GridFieldName] == DBNull.Value) ? "" : dataRow2[report.BirthDate.GridFieldName].ToString().Substring(2, 8));
                 dataRow3[StringLookup.Lookup.zJS2jRU80G(82368)] = dataRow2[report.StaffSexDesc.GridFieldName];
                 dataRow3[StringLookup.Lookup.zJS2jRU80G(82386)] = dataRow2[report.Nationality.GridFieldName];
                 dataRow3[StringLookup.Lookup.zJS2jRU80G(82404)] = dataRow2[report.JobInsDesc.GridFieldName];
                 // Start and finish dates are tested by their text being empty rather than against
                 // DBNull, which also catches DBNull because its ToString is empty.
-                dataRow3[StringLookup.Lookup.zJS2jRU80G(82422)] = ((dataRow2[report.StartDate.GridFieldName].ToString() == "") ? "" : ((object)dataRow2[report.StartDate.GridFieldName]).ToString().Substring(2, 8));
-                dataRow3[StringLookup.Lookup.zJS2jRU80G(82444)] = ((((object)dataRow2[report.FinishDate.GridFieldName]).ToString() == "") ? "" : ((object)dataRow2[report.FinishDate.GridFieldName]).ToString().Substring(2, 8));
+                dataRow3[StringLookup.Lookup.zJS2jRU80G(82422)] = ((dataRow2[report.StartDate.GridFieldName].ToString() == "") ? "" : dataRow2[report.StartDate.GridFieldName].ToString().Substring(2, 8));
+                dataRow3[StringLookup.Lookup.zJS2jRU80G(82444)] = ((dataRow2[report.FinishDate.GridFieldName].ToString() == "") ? "" : dataRow2[report.FinishDate.GridFieldName].ToString().Substring(2, 8));
                 // Null amounts are written as 0 so the saved table never holds DBNull for these
                 // money columns.
                 dataRow3[StringLookup.Lookup.zJS2jRU80G(82466)] = ((dataRow2[report.W0001.GridFieldName] == DBNull.Value) ? (object)0 : dataRow2[report.W0001.GridFieldName]);
@@ -228,7 +228,7 @@ namespace StfF
                 // The job code goes out only when the job-code box is checked. The two branches
                 // write to columns named by different lookup keys, so a change to one key must be
                 // matched in the other.
-                if (((UICheckBox)JobCodeCheckBox).Checked)
+                if (JobCodeCheckBox.Checked)
                 {
                     dataRow3[StringLookup.Lookup.zJS2jRU80G(82620)] = dataRow2[report.JobInsCode.GridFieldName];
                 }
@@ -252,10 +252,10 @@ namespace StfF
             SessionInformation sessionInfo = FData.MiddleLayer.GetSessionInfo(FData.SessionId);
             // The connection string handed to CreateFile has the database password appended, so
             // the file writer opens its own connection rather than using this session.
-            Types.CustomException ex2 = bimeh.CreateFile(FData.MiddleLayer.GetSession(FData.SessionId).CreateConnectionSting(FData.WindowsAuthenticationMode) + StringLookup.Lookup.zJS2jRU80G(82798) + FData.DBPassWord(sessionInfo.ServerName, sessionInfo.DBName), FatherNameEdit.Text, DiskNumberEdit.Text, System.Convert.ToInt32(list[0].ToString().Substring(2, 2)), System.Convert.ToInt32(list[2]), ((UICheckBox)SpecialModeCheckBox).Checked, CompanySearchBox.Desc2Value.Trim());
-            if ((object)ex2 != null)
+            Types.CustomException ex2 = bimeh.CreateFile(FData.MiddleLayer.GetSession(FData.SessionId).CreateConnectionSting(FData.WindowsAuthenticationMode) + StringLookup.Lookup.zJS2jRU80G(82798) + FData.DBPassWord(sessionInfo.ServerName, sessionInfo.DBName), FatherNameEdit.Text, DiskNumberEdit.Text, System.Convert.ToInt32(list[0].ToString().Substring(2, 2)), System.Convert.ToInt32(list[2]), SpecialModeCheckBox.Checked, CompanySearchBox.Desc2Value.Trim());
+            if (ex2 != null)
             {
-                FData.MiddleLayer.MessageCenter.ShowMessage(((System.Exception)ex2).Message, false);
+                FData.MiddleLayer.MessageCenter.ShowMessage(ex2.Message, false);
             }
             else
             {
