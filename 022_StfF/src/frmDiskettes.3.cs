@@ -192,53 +192,53 @@ namespace StfF
             // table empty but still saves the employer row.
             foreach (DataRow staffRow in selectedRows)
             {
-                DataRow dataRow3 = wor00Table.NewRow();
-                dataRow3[StringLookup.Lookup.zJS2jRU80G(82118)] = DiskNumberEdit.Text.Trim();
-                dataRow3[StringLookup.Lookup.zJS2jRU80G(82134)] = list[0].ToString().Substring(2, 2);
-                dataRow3[StringLookup.Lookup.zJS2jRU80G(82150)] = list[2];
-                dataRow3[StringLookup.Lookup.zJS2jRU80G(82166)] = StringLookup.Lookup.zJS2jRU80G(82190);
-                dataRow3[StringLookup.Lookup.zJS2jRU80G(82198)] = staffRow[report.StaffInssuranceNumber.GridFieldName].ToString().Trim();
-                dataRow3[StringLookup.Lookup.zJS2jRU80G(82216)] = staffRow[report.PersonFName.GridFieldName].ToString().Trim();
-                dataRow3[StringLookup.Lookup.zJS2jRU80G(82238)] = staffRow[report.PersonLName.GridFieldName].ToString().Trim();
-                dataRow3[StringLookup.Lookup.zJS2jRU80G(82260)] = staffRow[report.FatherName.GridFieldName].ToString().Trim();
-                dataRow3[StringLookup.Lookup.zJS2jRU80G(82282)] = staffRow[report.IdentityNumber.GridFieldName];
-                dataRow3[StringLookup.Lookup.zJS2jRU80G(82302)] = staffRow[report.LocationPlaceIssueN.GridFieldName];
+                DataRow workerRow = wor00Table.NewRow();
+                workerRow[StringLookup.Lookup.zJS2jRU80G(82118)] = DiskNumberEdit.Text.Trim();
+                workerRow[StringLookup.Lookup.zJS2jRU80G(82134)] = list[0].ToString().Substring(2, 2);
+                workerRow[StringLookup.Lookup.zJS2jRU80G(82150)] = list[2];
+                workerRow[StringLookup.Lookup.zJS2jRU80G(82166)] = StringLookup.Lookup.zJS2jRU80G(82190);
+                workerRow[StringLookup.Lookup.zJS2jRU80G(82198)] = staffRow[report.StaffInssuranceNumber.GridFieldName].ToString().Trim();
+                workerRow[StringLookup.Lookup.zJS2jRU80G(82216)] = staffRow[report.PersonFName.GridFieldName].ToString().Trim();
+                workerRow[StringLookup.Lookup.zJS2jRU80G(82238)] = staffRow[report.PersonLName.GridFieldName].ToString().Trim();
+                workerRow[StringLookup.Lookup.zJS2jRU80G(82260)] = staffRow[report.FatherName.GridFieldName].ToString().Trim();
+                workerRow[StringLookup.Lookup.zJS2jRU80G(82282)] = staffRow[report.IdentityNumber.GridFieldName];
+                workerRow[StringLookup.Lookup.zJS2jRU80G(82302)] = staffRow[report.LocationPlaceIssueN.GridFieldName];
                 // Dates are cut to eight characters from index 2, so a stored value must be at
                 // least ten characters; for example "1403/05/12" gives "03/05/12". A null date
                 // becomes an empty string.
-                dataRow3[StringLookup.Lookup.zJS2jRU80G(82324)] = ((staffRow[report.StaffIdentityEmissionDate.GridFieldName] == DBNull.Value) ? "" : staffRow[report.StaffIdentityEmissionDate.GridFieldName].ToString().Substring(2, 8));
-                dataRow3[StringLookup.Lookup.zJS2jRU80G(82346)] = ((staffRow[report.BirthDate.GridFieldName] == DBNull.Value) ? "" : staffRow[report.BirthDate.GridFieldName].ToString().Substring(2, 8));
-                dataRow3[StringLookup.Lookup.zJS2jRU80G(82368)] = staffRow[report.StaffSexDesc.GridFieldName];
-                dataRow3[StringLookup.Lookup.zJS2jRU80G(82386)] = staffRow[report.Nationality.GridFieldName];
-                dataRow3[StringLookup.Lookup.zJS2jRU80G(82404)] = staffRow[report.JobInsDesc.GridFieldName];
+                workerRow[StringLookup.Lookup.zJS2jRU80G(82324)] = ((staffRow[report.StaffIdentityEmissionDate.GridFieldName] == DBNull.Value) ? "" : staffRow[report.StaffIdentityEmissionDate.GridFieldName].ToString().Substring(2, 8));
+                workerRow[StringLookup.Lookup.zJS2jRU80G(82346)] = ((staffRow[report.BirthDate.GridFieldName] == DBNull.Value) ? "" : staffRow[report.BirthDate.GridFieldName].ToString().Substring(2, 8));
+                workerRow[StringLookup.Lookup.zJS2jRU80G(82368)] = staffRow[report.StaffSexDesc.GridFieldName];
+                workerRow[StringLookup.Lookup.zJS2jRU80G(82386)] = staffRow[report.Nationality.GridFieldName];
+                workerRow[StringLookup.Lookup.zJS2jRU80G(82404)] = staffRow[report.JobInsDesc.GridFieldName];
                 // Start and finish dates are tested by their text being empty rather than against
                 // DBNull, which also catches DBNull because its ToString is empty.
-                dataRow3[StringLookup.Lookup.zJS2jRU80G(82422)] = ((staffRow[report.StartDate.GridFieldName].ToString() == "") ? "" : staffRow[report.StartDate.GridFieldName].ToString().Substring(2, 8));
-                dataRow3[StringLookup.Lookup.zJS2jRU80G(82444)] = ((staffRow[report.FinishDate.GridFieldName].ToString() == "") ? "" : staffRow[report.FinishDate.GridFieldName].ToString().Substring(2, 8));
+                workerRow[StringLookup.Lookup.zJS2jRU80G(82422)] = ((staffRow[report.StartDate.GridFieldName].ToString() == "") ? "" : staffRow[report.StartDate.GridFieldName].ToString().Substring(2, 8));
+                workerRow[StringLookup.Lookup.zJS2jRU80G(82444)] = ((staffRow[report.FinishDate.GridFieldName].ToString() == "") ? "" : staffRow[report.FinishDate.GridFieldName].ToString().Substring(2, 8));
                 // Null amounts are written as 0 so the saved table never holds DBNull for these
                 // money columns.
-                dataRow3[StringLookup.Lookup.zJS2jRU80G(82466)] = ((staffRow[report.W0001.GridFieldName] == DBNull.Value) ? (object)0 : staffRow[report.W0001.GridFieldName]);
-                dataRow3[StringLookup.Lookup.zJS2jRU80G(82482)] = ((staffRow[report.E0022.GridFieldName] == DBNull.Value) ? (object)0 : staffRow[report.E0022.GridFieldName]);
-                dataRow3[StringLookup.Lookup.zJS2jRU80G(82502)] = ((staffRow[report.E0029.GridFieldName] == DBNull.Value) ? (object)0 : staffRow[report.E0029.GridFieldName]);
-                dataRow3[StringLookup.Lookup.zJS2jRU80G(82520)] = ((staffRow[report.E0028.GridFieldName] == DBNull.Value) ? (object)0 : staffRow[report.E0028.GridFieldName]);
-                dataRow3[StringLookup.Lookup.zJS2jRU80G(82538)] = ((staffRow[report.E0010.GridFieldName] == DBNull.Value) ? (object)0 : staffRow[report.E0010.GridFieldName]);
-                dataRow3[StringLookup.Lookup.zJS2jRU80G(82558)] = ((staffRow[report.E0027.GridFieldName] == DBNull.Value) ? (object)0 : staffRow[report.E0027.GridFieldName]);
-                dataRow3[StringLookup.Lookup.zJS2jRU80G(82578)] = ((staffRow[report.E0009.GridFieldName] == DBNull.Value) ? (object)0 : staffRow[report.E0009.GridFieldName]);
-                dataRow3[StringLookup.Lookup.zJS2jRU80G(82598)] = 0;
+                workerRow[StringLookup.Lookup.zJS2jRU80G(82466)] = ((staffRow[report.W0001.GridFieldName] == DBNull.Value) ? (object)0 : staffRow[report.W0001.GridFieldName]);
+                workerRow[StringLookup.Lookup.zJS2jRU80G(82482)] = ((staffRow[report.E0022.GridFieldName] == DBNull.Value) ? (object)0 : staffRow[report.E0022.GridFieldName]);
+                workerRow[StringLookup.Lookup.zJS2jRU80G(82502)] = ((staffRow[report.E0029.GridFieldName] == DBNull.Value) ? (object)0 : staffRow[report.E0029.GridFieldName]);
+                workerRow[StringLookup.Lookup.zJS2jRU80G(82520)] = ((staffRow[report.E0028.GridFieldName] == DBNull.Value) ? (object)0 : staffRow[report.E0028.GridFieldName]);
+                workerRow[StringLookup.Lookup.zJS2jRU80G(82538)] = ((staffRow[report.E0010.GridFieldName] == DBNull.Value) ? (object)0 : staffRow[report.E0010.GridFieldName]);
+                workerRow[StringLookup.Lookup.zJS2jRU80G(82558)] = ((staffRow[report.E0027.GridFieldName] == DBNull.Value) ? (object)0 : staffRow[report.E0027.GridFieldName]);
+                workerRow[StringLookup.Lookup.zJS2jRU80G(82578)] = ((staffRow[report.E0009.GridFieldName] == DBNull.Value) ? (object)0 : staffRow[report.E0009.GridFieldName]);
+                workerRow[StringLookup.Lookup.zJS2jRU80G(82598)] = 0;
                 // The job code goes out only when the job-code box is checked. The two branches
                 // write to columns named by different lookup keys, so a change to one key must be
                 // matched in the other.
                 if (JobCodeCheckBox.Checked)
                 {
-                    dataRow3[StringLookup.Lookup.zJS2jRU80G(82620)] = staffRow[report.JobInsCode.GridFieldName];
+                    workerRow[StringLookup.Lookup.zJS2jRU80G(82620)] = staffRow[report.JobInsCode.GridFieldName];
                 }
                 else
                 {
-                    dataRow3[StringLookup.Lookup.zJS2jRU80G(82638)] = "";
+                    workerRow[StringLookup.Lookup.zJS2jRU80G(82638)] = "";
                 }
-                dataRow3[StringLookup.Lookup.zJS2jRU80G(82656)] = staffRow[report.NationalCode.GridFieldName];
-                dataRow3[StringLookup.Lookup.zJS2jRU80G(82680)] = staffRow[report.StaffId.GridFieldName];
-                wor00Table.Rows.Add(dataRow3);
+                workerRow[StringLookup.Lookup.zJS2jRU80G(82656)] = staffRow[report.NationalCode.GridFieldName];
+                workerRow[StringLookup.Lookup.zJS2jRU80G(82680)] = staffRow[report.StaffId.GridFieldName];
+                wor00Table.Rows.Add(workerRow);
             }
             // The tables are saved before the file is created, so CreateFile reads the rows stored
             // under this session, disk number and period; a failed save stops the run with no file
