@@ -155,38 +155,38 @@ namespace StfF
                 }
             }
             DataTable kar00Table = report.GetKar00Table();
-            DataRow dataRow = kar00Table.NewRow();
-            dataRow[StringLookup.Lookup.zJS2jRU80G(81326)] = DiskNumberEdit.Text.Trim();
-            dataRow[StringLookup.Lookup.zJS2jRU80G(81342)] = ContractNumberEdit.Text.Trim();
-            dataRow[StringLookup.Lookup.zJS2jRU80G(81362)] = OrganizationEdit.Text.Trim();
-            dataRow[StringLookup.Lookup.zJS2jRU80G(81382)] = AddressEdit.Text.Trim();
-            dataRow[StringLookup.Lookup.zJS2jRU80G(81402)] = 0;
+            DataRow employerRow = kar00Table.NewRow();
+            employerRow[StringLookup.Lookup.zJS2jRU80G(81326)] = DiskNumberEdit.Text.Trim();
+            employerRow[StringLookup.Lookup.zJS2jRU80G(81342)] = ContractNumberEdit.Text.Trim();
+            employerRow[StringLookup.Lookup.zJS2jRU80G(81362)] = OrganizationEdit.Text.Trim();
+            employerRow[StringLookup.Lookup.zJS2jRU80G(81382)] = AddressEdit.Text.Trim();
+            employerRow[StringLookup.Lookup.zJS2jRU80G(81402)] = 0;
             // Characters 2 and 3 of item 0 are taken, so item 0's text must be at least four
             // characters; for example "1403" gives "03". The same slice is used in the worker rows
             // and converted to an int for InsertInsurance and CreateFile.
-            dataRow[StringLookup.Lookup.zJS2jRU80G(81422)] = list[0].ToString().Substring(2, 2);
-            dataRow[StringLookup.Lookup.zJS2jRU80G(81438)] = list[2];
-            dataRow[StringLookup.Lookup.zJS2jRU80G(81454)] = EmployerCodeEdit.Text.Trim();
-            dataRow[StringLookup.Lookup.zJS2jRU80G(81478)] = DescriptionEdit.Text.Trim();
+            employerRow[StringLookup.Lookup.zJS2jRU80G(81422)] = list[0].ToString().Substring(2, 2);
+            employerRow[StringLookup.Lookup.zJS2jRU80G(81438)] = list[2];
+            employerRow[StringLookup.Lookup.zJS2jRU80G(81454)] = EmployerCodeEdit.Text.Trim();
+            employerRow[StringLookup.Lookup.zJS2jRU80G(81478)] = DescriptionEdit.Text.Trim();
             // The settings grid must have at least four rows; rows 0 to 3 each feed three employer
             // columns, read from three different settings columns.
-            dataRow[StringLookup.Lookup.zJS2jRU80G(81498)] = dataTable.Rows[0][StringLookup.Lookup.zJS2jRU80G(81516)];
-            dataRow[StringLookup.Lookup.zJS2jRU80G(81544)] = dataTable.Rows[1][StringLookup.Lookup.zJS2jRU80G(81562)];
-            dataRow[StringLookup.Lookup.zJS2jRU80G(81590)] = dataTable.Rows[2][StringLookup.Lookup.zJS2jRU80G(81612)];
-            dataRow[StringLookup.Lookup.zJS2jRU80G(81640)] = dataTable.Rows[3][StringLookup.Lookup.zJS2jRU80G(81660)];
-            dataRow[StringLookup.Lookup.zJS2jRU80G(81688)] = dataTable.Rows[0][StringLookup.Lookup.zJS2jRU80G(81708)];
-            dataRow[StringLookup.Lookup.zJS2jRU80G(81736)] = dataTable.Rows[1][StringLookup.Lookup.zJS2jRU80G(81758)];
-            dataRow[StringLookup.Lookup.zJS2jRU80G(81786)] = dataTable.Rows[2][StringLookup.Lookup.zJS2jRU80G(81808)];
-            dataRow[StringLookup.Lookup.zJS2jRU80G(81836)] = dataTable.Rows[3][StringLookup.Lookup.zJS2jRU80G(81858)];
-            dataRow[StringLookup.Lookup.zJS2jRU80G(81886)] = dataTable.Rows[0][StringLookup.Lookup.zJS2jRU80G(81908)];
-            dataRow[StringLookup.Lookup.zJS2jRU80G(81936)] = dataTable.Rows[1][StringLookup.Lookup.zJS2jRU80G(81954)];
-            dataRow[StringLookup.Lookup.zJS2jRU80G(81982)] = dataTable.Rows[2][StringLookup.Lookup.zJS2jRU80G(82002)];
-            dataRow[StringLookup.Lookup.zJS2jRU80G(82030)] = dataTable.Rows[3][StringLookup.Lookup.zJS2jRU80G(82050)];
+            employerRow[StringLookup.Lookup.zJS2jRU80G(81498)] = dataTable.Rows[0][StringLookup.Lookup.zJS2jRU80G(81516)];
+            employerRow[StringLookup.Lookup.zJS2jRU80G(81544)] = dataTable.Rows[1][StringLookup.Lookup.zJS2jRU80G(81562)];
+            employerRow[StringLookup.Lookup.zJS2jRU80G(81590)] = dataTable.Rows[2][StringLookup.Lookup.zJS2jRU80G(81612)];
+            employerRow[StringLookup.Lookup.zJS2jRU80G(81640)] = dataTable.Rows[3][StringLookup.Lookup.zJS2jRU80G(81660)];
+            employerRow[StringLookup.Lookup.zJS2jRU80G(81688)] = dataTable.Rows[0][StringLookup.Lookup.zJS2jRU80G(81708)];
+            employerRow[StringLookup.Lookup.zJS2jRU80G(81736)] = dataTable.Rows[1][StringLookup.Lookup.zJS2jRU80G(81758)];
+            employerRow[StringLookup.Lookup.zJS2jRU80G(81786)] = dataTable.Rows[2][StringLookup.Lookup.zJS2jRU80G(81808)];
+            employerRow[StringLookup.Lookup.zJS2jRU80G(81836)] = dataTable.Rows[3][StringLookup.Lookup.zJS2jRU80G(81858)];
+            employerRow[StringLookup.Lookup.zJS2jRU80G(81886)] = dataTable.Rows[0][StringLookup.Lookup.zJS2jRU80G(81908)];
+            employerRow[StringLookup.Lookup.zJS2jRU80G(81936)] = dataTable.Rows[1][StringLookup.Lookup.zJS2jRU80G(81954)];
+            employerRow[StringLookup.Lookup.zJS2jRU80G(81982)] = dataTable.Rows[2][StringLookup.Lookup.zJS2jRU80G(82002)];
+            employerRow[StringLookup.Lookup.zJS2jRU80G(82030)] = dataTable.Rows[3][StringLookup.Lookup.zJS2jRU80G(82050)];
             // The special-mode checkbox stores 27 when checked and 0 otherwise, and the same flag
             // is passed to CreateFile.
-            dataRow[StringLookup.Lookup.zJS2jRU80G(82078)] = (SpecialModeCheckBox.Checked ? 27 : 0);
-            dataRow[StringLookup.Lookup.zJS2jRU80G(82100)] = FatherNameEdit.Text;
-            kar00Table.Rows.Add(dataRow);
+            employerRow[StringLookup.Lookup.zJS2jRU80G(82078)] = (SpecialModeCheckBox.Checked ? 27 : 0);
+            employerRow[StringLookup.Lookup.zJS2jRU80G(82100)] = FatherNameEdit.Text;
+            kar00Table.Rows.Add(employerRow);
             DataTable wor00Table = report.GetWor00Table();
             // One worker row is built per selected grid row; an empty selection leaves the worker
             // table empty but still saves the employer row.
