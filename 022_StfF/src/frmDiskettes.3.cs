@@ -119,7 +119,7 @@ namespace StfF
                 FData.MiddleLayer.MessageCenter.ShowMessage(StringLookup.Lookup.zJS2jRU80G(80748), false);
                 return;
             }
-            DataTable dataTable = SettingsGrid.stringGrid.DataSource as DataTable;
+            DataTable settingsTable = SettingsGrid.stringGrid.DataSource as DataTable;
             // The driver check can be switched off through NoCheckBimehDriver; otherwise the
             // export cannot proceed without the driver file in the system directory.
             if (!FData.NoCheckBimehDriver)
@@ -170,18 +170,18 @@ namespace StfF
             employerRow[StringLookup.Lookup.zJS2jRU80G(81478)] = DescriptionEdit.Text.Trim();
             // The settings grid must have at least four rows; rows 0 to 3 each feed three employer
             // columns, read from three different settings columns.
-            employerRow[StringLookup.Lookup.zJS2jRU80G(81498)] = dataTable.Rows[0][StringLookup.Lookup.zJS2jRU80G(81516)];
-            employerRow[StringLookup.Lookup.zJS2jRU80G(81544)] = dataTable.Rows[1][StringLookup.Lookup.zJS2jRU80G(81562)];
-            employerRow[StringLookup.Lookup.zJS2jRU80G(81590)] = dataTable.Rows[2][StringLookup.Lookup.zJS2jRU80G(81612)];
-            employerRow[StringLookup.Lookup.zJS2jRU80G(81640)] = dataTable.Rows[3][StringLookup.Lookup.zJS2jRU80G(81660)];
-            employerRow[StringLookup.Lookup.zJS2jRU80G(81688)] = dataTable.Rows[0][StringLookup.Lookup.zJS2jRU80G(81708)];
-            employerRow[StringLookup.Lookup.zJS2jRU80G(81736)] = dataTable.Rows[1][StringLookup.Lookup.zJS2jRU80G(81758)];
-            employerRow[StringLookup.Lookup.zJS2jRU80G(81786)] = dataTable.Rows[2][StringLookup.Lookup.zJS2jRU80G(81808)];
-            employerRow[StringLookup.Lookup.zJS2jRU80G(81836)] = dataTable.Rows[3][StringLookup.Lookup.zJS2jRU80G(81858)];
-            employerRow[StringLookup.Lookup.zJS2jRU80G(81886)] = dataTable.Rows[0][StringLookup.Lookup.zJS2jRU80G(81908)];
-            employerRow[StringLookup.Lookup.zJS2jRU80G(81936)] = dataTable.Rows[1][StringLookup.Lookup.zJS2jRU80G(81954)];
-            employerRow[StringLookup.Lookup.zJS2jRU80G(81982)] = dataTable.Rows[2][StringLookup.Lookup.zJS2jRU80G(82002)];
-            employerRow[StringLookup.Lookup.zJS2jRU80G(82030)] = dataTable.Rows[3][StringLookup.Lookup.zJS2jRU80G(82050)];
+            employerRow[StringLookup.Lookup.zJS2jRU80G(81498)] = settingsTable.Rows[0][StringLookup.Lookup.zJS2jRU80G(81516)];
+            employerRow[StringLookup.Lookup.zJS2jRU80G(81544)] = settingsTable.Rows[1][StringLookup.Lookup.zJS2jRU80G(81562)];
+            employerRow[StringLookup.Lookup.zJS2jRU80G(81590)] = settingsTable.Rows[2][StringLookup.Lookup.zJS2jRU80G(81612)];
+            employerRow[StringLookup.Lookup.zJS2jRU80G(81640)] = settingsTable.Rows[3][StringLookup.Lookup.zJS2jRU80G(81660)];
+            employerRow[StringLookup.Lookup.zJS2jRU80G(81688)] = settingsTable.Rows[0][StringLookup.Lookup.zJS2jRU80G(81708)];
+            employerRow[StringLookup.Lookup.zJS2jRU80G(81736)] = settingsTable.Rows[1][StringLookup.Lookup.zJS2jRU80G(81758)];
+            employerRow[StringLookup.Lookup.zJS2jRU80G(81786)] = settingsTable.Rows[2][StringLookup.Lookup.zJS2jRU80G(81808)];
+            employerRow[StringLookup.Lookup.zJS2jRU80G(81836)] = settingsTable.Rows[3][StringLookup.Lookup.zJS2jRU80G(81858)];
+            employerRow[StringLookup.Lookup.zJS2jRU80G(81886)] = settingsTable.Rows[0][StringLookup.Lookup.zJS2jRU80G(81908)];
+            employerRow[StringLookup.Lookup.zJS2jRU80G(81936)] = settingsTable.Rows[1][StringLookup.Lookup.zJS2jRU80G(81954)];
+            employerRow[StringLookup.Lookup.zJS2jRU80G(81982)] = settingsTable.Rows[2][StringLookup.Lookup.zJS2jRU80G(82002)];
+            employerRow[StringLookup.Lookup.zJS2jRU80G(82030)] = settingsTable.Rows[3][StringLookup.Lookup.zJS2jRU80G(82050)];
             // The special-mode checkbox stores 27 when checked and 0 otherwise, and the same flag
             // is passed to CreateFile.
             employerRow[StringLookup.Lookup.zJS2jRU80G(82078)] = (SpecialModeCheckBox.Checked ? 27 : 0);
