@@ -113,8 +113,8 @@ namespace StfF
             // The contract box's Tag must hold exactly three items: item 0 supplies the period
             // code and item 2 the second period value used in both tables and in the saved call;
             // item 1 is not read here.
-            List<object> list = ContractSearchBox.Tag as List<object>;
-            if (list.Count != 3)
+            List<object> contractInfo = ContractSearchBox.Tag as List<object>;
+            if (contractInfo.Count != 3)
             {
                 FData.MiddleLayer.MessageCenter.ShowMessage(StringLookup.Lookup.zJS2jRU80G(80748), false);
                 return;
@@ -164,8 +164,8 @@ namespace StfF
             // Characters 2 and 3 of item 0 are taken, so item 0's text must be at least four
             // characters; for example "1403" gives "03". The same slice is used in the worker rows
             // and converted to an int for InsertInsurance and CreateFile.
-            employerRow[StringLookup.Lookup.zJS2jRU80G(81422)] = list[0].ToString().Substring(2, 2);
-            employerRow[StringLookup.Lookup.zJS2jRU80G(81438)] = list[2];
+            employerRow[StringLookup.Lookup.zJS2jRU80G(81422)] = contractInfo[0].ToString().Substring(2, 2);
+            employerRow[StringLookup.Lookup.zJS2jRU80G(81438)] = contractInfo[2];
             employerRow[StringLookup.Lookup.zJS2jRU80G(81454)] = EmployerCodeEdit.Text.Trim();
             employerRow[StringLookup.Lookup.zJS2jRU80G(81478)] = DescriptionEdit.Text.Trim();
             // The settings grid must have at least four rows; rows 0 to 3 each feed three employer
@@ -194,8 +194,8 @@ namespace StfF
             {
                 DataRow workerRow = wor00Table.NewRow();
                 workerRow[StringLookup.Lookup.zJS2jRU80G(82118)] = DiskNumberEdit.Text.Trim();
-                workerRow[StringLookup.Lookup.zJS2jRU80G(82134)] = list[0].ToString().Substring(2, 2);
-                workerRow[StringLookup.Lookup.zJS2jRU80G(82150)] = list[2];
+                workerRow[StringLookup.Lookup.zJS2jRU80G(82134)] = contractInfo[0].ToString().Substring(2, 2);
+                workerRow[StringLookup.Lookup.zJS2jRU80G(82150)] = contractInfo[2];
                 workerRow[StringLookup.Lookup.zJS2jRU80G(82166)] = StringLookup.Lookup.zJS2jRU80G(82190);
                 workerRow[StringLookup.Lookup.zJS2jRU80G(82198)] = staffRow[report.StaffInssuranceNumber.GridFieldName].ToString().Trim();
                 workerRow[StringLookup.Lookup.zJS2jRU80G(82216)] = staffRow[report.PersonFName.GridFieldName].ToString().Trim();
@@ -243,7 +243,7 @@ namespace StfF
             // The tables are saved before the file is created, so CreateFile reads the rows stored
             // under this session, disk number and period; a failed save stops the run with no file
             // written.
-            if (!report.InsertInsurance(FData.SessionId, DiskNumberEdit.Text, System.Convert.ToInt32(list[0].ToString().Substring(2, 2)), System.Convert.ToInt32(list[2]), kar00Table, wor00Table))
+            if (!report.InsertInsurance(FData.SessionId, DiskNumberEdit.Text, System.Convert.ToInt32(contractInfo[0].ToString().Substring(2, 2)), System.Convert.ToInt32(contractInfo[2]), kar00Table, wor00Table))
             {
                 FData.MiddleLayer.MessageCenter.ShowMessageError(StringLookup.Lookup.zJS2jRU80G(82698), null);
                 return;
@@ -252,7 +252,7 @@ namespace StfF
             SessionInformation sessionInfo = FData.MiddleLayer.GetSessionInfo(FData.SessionId);
             // The connection string handed to CreateFile has the database password appended, so
             // the file writer opens its own connection rather than using this session.
-            Types.CustomException ex2 = bimeh.CreateFile(FData.MiddleLayer.GetSession(FData.SessionId).CreateConnectionSting(FData.WindowsAuthenticationMode) + StringLookup.Lookup.zJS2jRU80G(82798) + FData.DBPassWord(sessionInfo.ServerName, sessionInfo.DBName), FatherNameEdit.Text, DiskNumberEdit.Text, System.Convert.ToInt32(list[0].ToString().Substring(2, 2)), System.Convert.ToInt32(list[2]), SpecialModeCheckBox.Checked, CompanySearchBox.Desc2Value.Trim());
+            Types.CustomException ex2 = bimeh.CreateFile(FData.MiddleLayer.GetSession(FData.SessionId).CreateConnectionSting(FData.WindowsAuthenticationMode) + StringLookup.Lookup.zJS2jRU80G(82798) + FData.DBPassWord(sessionInfo.ServerName, sessionInfo.DBName), FatherNameEdit.Text, DiskNumberEdit.Text, System.Convert.ToInt32(contractInfo[0].ToString().Substring(2, 2)), System.Convert.ToInt32(contractInfo[2]), SpecialModeCheckBox.Checked, CompanySearchBox.Desc2Value.Trim());
             if (ex2 != null)
             {
                 FData.MiddleLayer.MessageCenter.ShowMessage(ex2.Message, false);
