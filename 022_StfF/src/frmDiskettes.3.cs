@@ -252,10 +252,10 @@ namespace StfF
             SessionInformation sessionInfo = FData.MiddleLayer.GetSessionInfo(FData.SessionId);
             // The connection string handed to CreateFile has the database password appended, so
             // the file writer opens its own connection rather than using this session.
-            Types.CustomException ex2 = bimeh.CreateFile(FData.MiddleLayer.GetSession(FData.SessionId).CreateConnectionSting(FData.WindowsAuthenticationMode) + StringLookup.Lookup.zJS2jRU80G(82798) + FData.DBPassWord(sessionInfo.ServerName, sessionInfo.DBName), FatherNameEdit.Text, DiskNumberEdit.Text, System.Convert.ToInt32(contractInfo[0].ToString().Substring(2, 2)), System.Convert.ToInt32(contractInfo[2]), SpecialModeCheckBox.Checked, CompanySearchBox.Desc2Value.Trim());
-            if (ex2 != null)
+            Types.CustomException createError = bimeh.CreateFile(FData.MiddleLayer.GetSession(FData.SessionId).CreateConnectionSting(FData.WindowsAuthenticationMode) + StringLookup.Lookup.zJS2jRU80G(82798) + FData.DBPassWord(sessionInfo.ServerName, sessionInfo.DBName), FatherNameEdit.Text, DiskNumberEdit.Text, System.Convert.ToInt32(contractInfo[0].ToString().Substring(2, 2)), System.Convert.ToInt32(contractInfo[2]), SpecialModeCheckBox.Checked, CompanySearchBox.Desc2Value.Trim());
+            if (createError != null)
             {
-                FData.MiddleLayer.MessageCenter.ShowMessage(ex2.Message, false);
+                FData.MiddleLayer.MessageCenter.ShowMessage(createError.Message, false);
             }
             else
             {
