@@ -32,7 +32,7 @@ namespace StfF
             // The shared table is cleared and refilled, so a table returned by an earlier call
             // changes too.
             this._TypeTable.Clear();
-            object obj2 = DBNull.Value;
+            object dayPart = DBNull.Value;
             object obj3 = DBNull.Value;
             object value = DBNull.Value;
             // One summary row is built per report column, totalled over all given staff rows.
@@ -44,25 +44,25 @@ namespace StfF
                 {
                     if (CalculatTime)
                     {
-                        obj2 = DBNull.Value;
+                        dayPart = DBNull.Value;
                         obj3 = DBNull.Value;
                         value = DBNull.Value;
                         if (context[2] == "2")
                         {
-                            obj2 = row[context[0]];
+                            dayPart = row[context[0]];
                         }
                         else if (context[2] == "3")
                         {
                             switch (context[1])
                             {
                                 case "1":
-                                    obj2 = row[context[0]];
+                                    dayPart = row[context[0]];
                                     obj3 = DBNull.Value;
                                     value = DBNull.Value;
                                     break;
 
                                 case "2":
-                                    obj2 = DBNull.Value;
+                                    dayPart = DBNull.Value;
                                     // A time text such as "07:45" is split at the colon into hours
                                     // and minutes. Texts shorter than five characters give null
                                     // and add nothing. IndexOf returning -1 on a five-character
@@ -72,7 +72,7 @@ namespace StfF
                                     break;
 
                                 case "3":
-                                    obj2 = row[context[0]];
+                                    dayPart = row[context[0]];
                                     obj3 = (row[context[0]].ToString().Length >= 5) ? row[context[0]].ToString().Substring(0, row[context[0]].ToString().IndexOf(':')) : null;
                                     value = (row[context[0]].ToString().Length >= 5) ? row[context[0]].ToString().Substring(row[context[0]].ToString().IndexOf(':') + 1, 2) : null;
                                     break;
@@ -105,7 +105,7 @@ namespace StfF
                                     {
                                         workDays = Convert.ToInt16(row["WorkDay"]);
                                     }
-                                    obj2 = workDays;
+                                    dayPart = workDays;
                                     obj3 = DBNull.Value;
                                     value = DBNull.Value;
                                     break;
@@ -114,14 +114,14 @@ namespace StfF
                                 case "1":
                                     if (context[4] == "Hour")
                                     {
-                                        obj2 = DBNull.Value;
+                                        dayPart = DBNull.Value;
                                         obj3 = (row["Hozor"].ToString().Length > 4) ? row["Hozor"].ToString().Substring(0, 2) : null;
                                         value = (row["Hozor"].ToString().Length > 4) ? row["Hozor"].ToString().Substring(3, 2) : null;
                                     }
                                     break;
 
                                 case "3":
-                                    obj2 = (context[5] == null) ? 0 : Convert.ToInt16(row["WorkDay"]);
+                                    dayPart = (context[5] == null) ? 0 : Convert.ToInt16(row["WorkDay"]);
                                     obj3 = (context[4] == "Hour") ? ((row["Hozor"].ToString().Length > 4) ? row["Hozor"].ToString().Substring(0, 2) : null) : null;
                                     value = (context[4] == "Hour") ? ((row["Hozor"].ToString().Length > 4) ? row["Hozor"].ToString().Substring(3, 2) : null) : null;
                                     break;
@@ -151,11 +151,11 @@ namespace StfF
                                         // Hours and minutes are turned into whole working days and
                                         // added to the base count; the remainder is dropped in
                                         // this case.
-                                        obj2 = baseValue + (((hours * 60) + minutes) / num);
+                                        dayPart = baseValue + (((hours * 60) + minutes) / num);
                                     }
                                     else
                                     {
-                                        obj2 = baseValue;
+                                        dayPart = baseValue;
                                     }
                                     obj3 = DBNull.Value;
                                     value = DBNull.Value;
@@ -163,7 +163,7 @@ namespace StfF
                                 }
 
                                 case "1":
-                                    obj2 = DBNull.Value;
+                                    dayPart = DBNull.Value;
                                     obj3 = Convert.ToInt16((row.Table.Columns.IndexOf(timeColumn) >= 0) ? ((row[timeColumn].ToString().Length >= 5) ? row[timeColumn].ToString().Substring(0, 2) : null) : null);
                                     value = Convert.ToInt16((row.Table.Columns.IndexOf(timeColumn) >= 0) ? ((row[timeColumn].ToString().Length >= 5) ? row[timeColumn].ToString().Substring(3, 2) : null) : null);
                                     break;
@@ -178,7 +178,7 @@ namespace StfF
                                         int hours = Convert.ToInt16((row.Table.Columns.IndexOf(checkColumn) >= 0) ? ((row[timeColumn].ToString().Length >= 5) ? row[timeColumn].ToString().Substring(0, 2) : null) : null);
                                         string exitColumn = "Out" + context[0].Substring(0, 5);
                                         int minutes = Convert.ToInt16((row.Table.Columns.IndexOf(exitColumn) >= 0) ? ((row[exitColumn].ToString().Length >= 5) ? row[exitColumn].ToString().Substring(3, 2) : null) : null);
-                                        obj2 = baseValue + (((hours * 60) + minutes) / num);
+                                        dayPart = baseValue + (((hours * 60) + minutes) / num);
                                         // The same time converted to total minutes; the part not
                                         // filling a whole day is split into hours and minutes. For
                                         // example 600 minutes with a 480 minute day gives 1 day, 2
@@ -189,7 +189,7 @@ namespace StfF
                                     }
                                     else
                                     {
-                                        obj2 = baseValue;
+                                        dayPart = baseValue;
                                         obj3 = 0;
                                         value = 0;
                                     }
@@ -200,7 +200,7 @@ namespace StfF
                     }
                     // TryParse sets num3 to zero when parsing fails, so DBNull, null or
                     // non-numeric parts add nothing to the totals.
-                    int.TryParse(obj2.ToStringDBNULL(), out num3);
+                    int.TryParse(dayPart.ToStringDBNULL(), out num3);
                     num4 += num3;
                     int.TryParse(obj3.ToStringDBNULL(), out num3);
                     num5 += num3;
