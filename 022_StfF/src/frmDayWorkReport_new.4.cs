@@ -33,7 +33,7 @@ namespace StfF
             // changes too.
             this._TypeTable.Clear();
             object dayPart = DBNull.Value;
-            object obj3 = DBNull.Value;
+            object hourPart = DBNull.Value;
             object value = DBNull.Value;
             // One summary row is built per report column, totalled over all given staff rows.
             // Entry 0 is the column name, 1 the output mode (1 time only, 2 days only, 3 both), 2
@@ -45,7 +45,7 @@ namespace StfF
                     if (CalculatTime)
                     {
                         dayPart = DBNull.Value;
-                        obj3 = DBNull.Value;
+                        hourPart = DBNull.Value;
                         value = DBNull.Value;
                         if (context[2] == "2")
                         {
@@ -57,7 +57,7 @@ namespace StfF
                             {
                                 case "1":
                                     dayPart = row[context[0]];
-                                    obj3 = DBNull.Value;
+                                    hourPart = DBNull.Value;
                                     value = DBNull.Value;
                                     break;
 
@@ -67,13 +67,13 @@ namespace StfF
                                     // and minutes. Texts shorter than five characters give null
                                     // and add nothing. IndexOf returning -1 on a five-character
                                     // text with no colon makes Substring throw.
-                                    obj3 = (row[context[0]].ToString().Length >= 5) ? row[context[0]].ToString().Substring(0, row[context[0]].ToString().IndexOf(':')) : null;
+                                    hourPart = (row[context[0]].ToString().Length >= 5) ? row[context[0]].ToString().Substring(0, row[context[0]].ToString().IndexOf(':')) : null;
                                     value = (row[context[0]].ToString().Length >= 5) ? row[context[0]].ToString().Substring(row[context[0]].ToString().IndexOf(':') + 1, 2) : null;
                                     break;
 
                                 case "3":
                                     dayPart = row[context[0]];
-                                    obj3 = (row[context[0]].ToString().Length >= 5) ? row[context[0]].ToString().Substring(0, row[context[0]].ToString().IndexOf(':')) : null;
+                                    hourPart = (row[context[0]].ToString().Length >= 5) ? row[context[0]].ToString().Substring(0, row[context[0]].ToString().IndexOf(':')) : null;
                                     value = (row[context[0]].ToString().Length >= 5) ? row[context[0]].ToString().Substring(row[context[0]].ToString().IndexOf(':') + 1, 2) : null;
                                     break;
                             }
@@ -106,7 +106,7 @@ namespace StfF
                                         workDays = Convert.ToInt16(row["WorkDay"]);
                                     }
                                     dayPart = workDays;
-                                    obj3 = DBNull.Value;
+                                    hourPart = DBNull.Value;
                                     value = DBNull.Value;
                                     break;
                                 }
@@ -115,14 +115,14 @@ namespace StfF
                                     if (context[4] == "Hour")
                                     {
                                         dayPart = DBNull.Value;
-                                        obj3 = (row["Hozor"].ToString().Length > 4) ? row["Hozor"].ToString().Substring(0, 2) : null;
+                                        hourPart = (row["Hozor"].ToString().Length > 4) ? row["Hozor"].ToString().Substring(0, 2) : null;
                                         value = (row["Hozor"].ToString().Length > 4) ? row["Hozor"].ToString().Substring(3, 2) : null;
                                     }
                                     break;
 
                                 case "3":
                                     dayPart = (context[5] == null) ? 0 : Convert.ToInt16(row["WorkDay"]);
-                                    obj3 = (context[4] == "Hour") ? ((row["Hozor"].ToString().Length > 4) ? row["Hozor"].ToString().Substring(0, 2) : null) : null;
+                                    hourPart = (context[4] == "Hour") ? ((row["Hozor"].ToString().Length > 4) ? row["Hozor"].ToString().Substring(0, 2) : null) : null;
                                     value = (context[4] == "Hour") ? ((row["Hozor"].ToString().Length > 4) ? row["Hozor"].ToString().Substring(3, 2) : null) : null;
                                     break;
                             }
@@ -157,14 +157,14 @@ namespace StfF
                                     {
                                         dayPart = baseValue;
                                     }
-                                    obj3 = DBNull.Value;
+                                    hourPart = DBNull.Value;
                                     value = DBNull.Value;
                                     break;
                                 }
 
                                 case "1":
                                     dayPart = DBNull.Value;
-                                    obj3 = Convert.ToInt16((row.Table.Columns.IndexOf(timeColumn) >= 0) ? ((row[timeColumn].ToString().Length >= 5) ? row[timeColumn].ToString().Substring(0, 2) : null) : null);
+                                    hourPart = Convert.ToInt16((row.Table.Columns.IndexOf(timeColumn) >= 0) ? ((row[timeColumn].ToString().Length >= 5) ? row[timeColumn].ToString().Substring(0, 2) : null) : null);
                                     value = Convert.ToInt16((row.Table.Columns.IndexOf(timeColumn) >= 0) ? ((row[timeColumn].ToString().Length >= 5) ? row[timeColumn].ToString().Substring(3, 2) : null) : null);
                                     break;
 
@@ -184,13 +184,13 @@ namespace StfF
                                         // example 600 minutes with a 480 minute day gives 1 day, 2
                                         // hours, 0 minutes.
                                         int total = (Convert.ToInt16((row.Table.Columns.IndexOf(timeColumn) >= 0) ? ((row[timeColumn].ToString().Length >= 5) ? row[timeColumn].ToString().Substring(0, 2) : null) : null) * 60) + Convert.ToInt16((row.Table.Columns.IndexOf(timeColumn) >= 0) ? ((row[timeColumn].ToString().Length >= 5) ? row[timeColumn].ToString().Substring(3, 2) : null) : null);
-                                        obj3 = (total % num) / 60;
+                                        hourPart = (total % num) / 60;
                                         value = (total % num) % 60;
                                     }
                                     else
                                     {
                                         dayPart = baseValue;
-                                        obj3 = 0;
+                                        hourPart = 0;
                                         value = 0;
                                     }
                                     break;
@@ -202,7 +202,7 @@ namespace StfF
                     // non-numeric parts add nothing to the totals.
                     int.TryParse(dayPart.ToStringDBNULL(), out num3);
                     num4 += num3;
-                    int.TryParse(obj3.ToStringDBNULL(), out num3);
+                    int.TryParse(hourPart.ToStringDBNULL(), out num3);
                     num5 += num3;
                     int.TryParse(value.ToStringDBNULL(), out num3);
                     num6 += num3;
