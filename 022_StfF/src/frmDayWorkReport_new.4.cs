@@ -22,7 +22,7 @@ namespace StfF
         private DataTable BuildTypeTable(DataRow[] RowList, bool CalculatTime)
         {
             int num3 = 0;
-            int num4 = 0;
+            int dayTotal = 0;
             int num5 = 0;
             int num6 = 0;
             // Minutes in one working day, taken from the first calendar row. It divides minute
@@ -201,7 +201,7 @@ namespace StfF
                     // TryParse sets num3 to zero when parsing fails, so DBNull, null or
                     // non-numeric parts add nothing to the totals.
                     int.TryParse(dayPart.ToStringDBNULL(), out num3);
-                    num4 += num3;
+                    dayTotal += num3;
                     int.TryParse(hourPart.ToStringDBNULL(), out num3);
                     num5 += num3;
                     int.TryParse(value.ToStringDBNULL(), out num3);
@@ -209,7 +209,7 @@ namespace StfF
                 }
                 // A type row is skipped only when time is being calculated and all three totals
                 // are zero; with CalculatTime false every report column gets a row with zeros.
-                if (((CalculatTime && ((num4 == 0) && (num5 == 0))) && (num6 == 0)) == false)
+                if (((CalculatTime && ((dayTotal == 0) && (num5 == 0))) && (num6 == 0)) == false)
                 {
                     // Minutes over 60 are carried into hours before storing; for example 2 hours
                     // 130 minutes becomes 4 hours 10 minutes. Hours are never carried into days
@@ -224,13 +224,13 @@ namespace StfF
                     // salary element matches.
                     row2["TypeId"] = (int) this.salaryElement.MainTable.Select("Abbreviation='" + ((context[2] == "11") ? ((context[0].Length > 5) ? context[0].Substring(0, context[0].Length - 1) : context[0]) : ((context[2] == "11") ? context[0].Substring(10, context[0].Length - 10) : ((context[2] == "9") ? context[0].Substring(0, 5) : (context[0].Contains("ValueExc") ? context[0].Substring(6, 5) : context[0])))) + "' And WorkPlaceId=4")[0]["TypeId"];
                     // Without CalculatTime the values are written as zero whatever was totalled.
-                    row2["Value1"] = !CalculatTime ? 0 : num4;
+                    row2["Value1"] = !CalculatTime ? 0 : dayTotal;
                     row2["Value2"] = !CalculatTime ? 0 : num5;
                     row2["Value3"] = !CalculatTime ? 0 : num6;
                     this._TypeTable.Rows.Add(row2);
                     // The accumulators are reset only when a row is written. A skipped column
                     // already has all totals at zero, so nothing leaks into the next column.
-                    num6 = num5 = num4 = 0;
+                    num6 = num5 = dayTotal = 0;
                 }
             }
             return this._TypeTable;
