@@ -23,7 +23,7 @@ namespace StfF
         {
             int num3 = 0;
             int dayTotal = 0;
-            int num5 = 0;
+            int hourTotal = 0;
             int num6 = 0;
             // Minutes in one working day, taken from the first calendar row. It divides minute
             // totals into whole days below, so a zero hour and minute count makes those divisions
@@ -203,18 +203,18 @@ namespace StfF
                     int.TryParse(dayPart.ToStringDBNULL(), out num3);
                     dayTotal += num3;
                     int.TryParse(hourPart.ToStringDBNULL(), out num3);
-                    num5 += num3;
+                    hourTotal += num3;
                     int.TryParse(value.ToStringDBNULL(), out num3);
                     num6 += num3;
                 }
                 // A type row is skipped only when time is being calculated and all three totals
                 // are zero; with CalculatTime false every report column gets a row with zeros.
-                if (((CalculatTime && ((dayTotal == 0) && (num5 == 0))) && (num6 == 0)) == false)
+                if (((CalculatTime && ((dayTotal == 0) && (hourTotal == 0))) && (num6 == 0)) == false)
                 {
                     // Minutes over 60 are carried into hours before storing; for example 2 hours
                     // 130 minutes becomes 4 hours 10 minutes. Hours are never carried into days
                     // here.
-                    num5 += num6 / 60;
+                    hourTotal += num6 / 60;
                     num6 %= 60;
                     DataRow row2 = this._TypeTable.NewRow();
                     // TypeId is looked up by abbreviation, within WorkPlaceId 4. The abbreviation
@@ -225,12 +225,12 @@ namespace StfF
                     row2["TypeId"] = (int) this.salaryElement.MainTable.Select("Abbreviation='" + ((context[2] == "11") ? ((context[0].Length > 5) ? context[0].Substring(0, context[0].Length - 1) : context[0]) : ((context[2] == "11") ? context[0].Substring(10, context[0].Length - 10) : ((context[2] == "9") ? context[0].Substring(0, 5) : (context[0].Contains("ValueExc") ? context[0].Substring(6, 5) : context[0])))) + "' And WorkPlaceId=4")[0]["TypeId"];
                     // Without CalculatTime the values are written as zero whatever was totalled.
                     row2["Value1"] = !CalculatTime ? 0 : dayTotal;
-                    row2["Value2"] = !CalculatTime ? 0 : num5;
+                    row2["Value2"] = !CalculatTime ? 0 : hourTotal;
                     row2["Value3"] = !CalculatTime ? 0 : num6;
                     this._TypeTable.Rows.Add(row2);
                     // The accumulators are reset only when a row is written. A skipped column
                     // already has all totals at zero, so nothing leaks into the next column.
-                    num6 = num5 = dayTotal = 0;
+                    num6 = hourTotal = dayTotal = 0;
                 }
             }
             return this._TypeTable;
