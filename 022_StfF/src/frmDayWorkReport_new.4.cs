@@ -24,7 +24,7 @@ namespace StfF
             int num3 = 0;
             int dayTotal = 0;
             int hourTotal = 0;
-            int num6 = 0;
+            int minuteTotal = 0;
             // Minutes in one working day, taken from the first calendar row. It divides minute
             // totals into whole days below, so a zero hour and minute count makes those divisions
             // throw.
@@ -205,17 +205,17 @@ namespace StfF
                     int.TryParse(hourPart.ToStringDBNULL(), out num3);
                     hourTotal += num3;
                     int.TryParse(value.ToStringDBNULL(), out num3);
-                    num6 += num3;
+                    minuteTotal += num3;
                 }
                 // A type row is skipped only when time is being calculated and all three totals
                 // are zero; with CalculatTime false every report column gets a row with zeros.
-                if (((CalculatTime && ((dayTotal == 0) && (hourTotal == 0))) && (num6 == 0)) == false)
+                if (((CalculatTime && ((dayTotal == 0) && (hourTotal == 0))) && (minuteTotal == 0)) == false)
                 {
                     // Minutes over 60 are carried into hours before storing; for example 2 hours
                     // 130 minutes becomes 4 hours 10 minutes. Hours are never carried into days
                     // here.
-                    hourTotal += num6 / 60;
-                    num6 %= 60;
+                    hourTotal += minuteTotal / 60;
+                    minuteTotal %= 60;
                     DataRow row2 = this._TypeTable.NewRow();
                     // TypeId is looked up by abbreviation, within WorkPlaceId 4. The abbreviation
                     // comes from the column name: type 11 drops the last character when the name
@@ -226,11 +226,11 @@ namespace StfF
                     // Without CalculatTime the values are written as zero whatever was totalled.
                     row2["Value1"] = !CalculatTime ? 0 : dayTotal;
                     row2["Value2"] = !CalculatTime ? 0 : hourTotal;
-                    row2["Value3"] = !CalculatTime ? 0 : num6;
+                    row2["Value3"] = !CalculatTime ? 0 : minuteTotal;
                     this._TypeTable.Rows.Add(row2);
                     // The accumulators are reset only when a row is written. A skipped column
                     // already has all totals at zero, so nothing leaks into the next column.
-                    num6 = hourTotal = dayTotal = 0;
+                    minuteTotal = hourTotal = dayTotal = 0;
                 }
             }
             return this._TypeTable;
