@@ -21,7 +21,7 @@ namespace StfF
         [MethodImpl(MethodImplOptions.NoInlining)]
         private DataTable BuildTypeTable(DataRow[] RowList, bool CalculatTime)
         {
-            int num3 = 0;
+            int parsed = 0;
             int dayTotal = 0;
             int hourTotal = 0;
             int minuteTotal = 0;
@@ -198,14 +198,14 @@ namespace StfF
                             }
                         }
                     }
-                    // TryParse sets num3 to zero when parsing fails, so DBNull, null or
+                    // TryParse sets parsed to zero when parsing fails, so DBNull, null or
                     // non-numeric parts add nothing to the totals.
-                    int.TryParse(dayPart.ToStringDBNULL(), out num3);
-                    dayTotal += num3;
-                    int.TryParse(hourPart.ToStringDBNULL(), out num3);
-                    hourTotal += num3;
-                    int.TryParse(value.ToStringDBNULL(), out num3);
-                    minuteTotal += num3;
+                    int.TryParse(dayPart.ToStringDBNULL(), out parsed);
+                    dayTotal += parsed;
+                    int.TryParse(hourPart.ToStringDBNULL(), out parsed);
+                    hourTotal += parsed;
+                    int.TryParse(value.ToStringDBNULL(), out parsed);
+                    minuteTotal += parsed;
                 }
                 // A type row is skipped only when time is being calculated and all three totals
                 // are zero; with CalculatTime false every report column gets a row with zeros.
