@@ -28,7 +28,7 @@ namespace StfF
             // Minutes in one working day, taken from the first calendar row. It divides minute
             // totals into whole days below, so a zero hour and minute count makes those divisions
             // throw.
-            int num = (Convert.ToInt16(this.Calendar.MainTable.Rows[0][this.Calendar.HourCount.GridFieldName]) * 60) + Convert.ToInt16(this.Calendar.MainTable.Rows[0][this.Calendar.MinCount.GridFieldName]);
+            int dayMinutes = (Convert.ToInt16(this.Calendar.MainTable.Rows[0][this.Calendar.HourCount.GridFieldName]) * 60) + Convert.ToInt16(this.Calendar.MainTable.Rows[0][this.Calendar.MinCount.GridFieldName]);
             // The shared table is cleared and refilled, so a table returned by an earlier call
             // changes too.
             this._TypeTable.Clear();
@@ -98,7 +98,7 @@ namespace StfF
                                             // integer division by the day length; for example 16
                                             // hours against an 8 hour day gives 2.
                                             int hours = (row["Hozor"].ToString().Length > 4) ? Convert.ToInt16(row["Hozor"].ToString().Substring(0, 2)) : 0;
-                                            workDays = (hours * 60) / num;
+                                            workDays = (hours * 60) / dayMinutes;
                                         }
                                     }
                                     else
@@ -151,7 +151,7 @@ namespace StfF
                                         // Hours and minutes are turned into whole working days and
                                         // added to the base count; the remainder is dropped in
                                         // this case.
-                                        dayPart = baseValue + (((hours * 60) + minutes) / num);
+                                        dayPart = baseValue + (((hours * 60) + minutes) / dayMinutes);
                                     }
                                     else
                                     {
@@ -178,14 +178,14 @@ namespace StfF
                                         int hours = Convert.ToInt16((row.Table.Columns.IndexOf(checkColumn) >= 0) ? ((row[timeColumn].ToString().Length >= 5) ? row[timeColumn].ToString().Substring(0, 2) : null) : null);
                                         string exitColumn = "Out" + context[0].Substring(0, 5);
                                         int minutes = Convert.ToInt16((row.Table.Columns.IndexOf(exitColumn) >= 0) ? ((row[exitColumn].ToString().Length >= 5) ? row[exitColumn].ToString().Substring(3, 2) : null) : null);
-                                        dayPart = baseValue + (((hours * 60) + minutes) / num);
+                                        dayPart = baseValue + (((hours * 60) + minutes) / dayMinutes);
                                         // The same time converted to total minutes; the part not
                                         // filling a whole day is split into hours and minutes. For
                                         // example 600 minutes with a 480 minute day gives 1 day, 2
                                         // hours, 0 minutes.
                                         int total = (Convert.ToInt16((row.Table.Columns.IndexOf(timeColumn) >= 0) ? ((row[timeColumn].ToString().Length >= 5) ? row[timeColumn].ToString().Substring(0, 2) : null) : null) * 60) + Convert.ToInt16((row.Table.Columns.IndexOf(timeColumn) >= 0) ? ((row[timeColumn].ToString().Length >= 5) ? row[timeColumn].ToString().Substring(3, 2) : null) : null);
-                                        hourPart = (total % num) / 60;
-                                        value = (total % num) % 60;
+                                        hourPart = (total % dayMinutes) / 60;
+                                        value = (total % dayMinutes) % 60;
                                     }
                                     else
                                     {
