@@ -216,18 +216,18 @@ namespace StfF
                     // here.
                     hourTotal += minuteTotal / 60;
                     minuteTotal %= 60;
-                    DataRow row2 = this._TypeTable.NewRow();
+                    DataRow typeRow = this._TypeTable.NewRow();
                     // TypeId is looked up by abbreviation, within WorkPlaceId 4. The abbreviation
                     // comes from the column name: type 11 drops the last character when the name
                     // is longer than five characters, type 9 keeps the first five, and ValueExc
                     // columns take five characters from position 6. Indexing [0] throws when no
                     // salary element matches.
-                    row2["TypeId"] = (int) this.salaryElement.MainTable.Select("Abbreviation='" + ((context[2] == "11") ? ((context[0].Length > 5) ? context[0].Substring(0, context[0].Length - 1) : context[0]) : ((context[2] == "11") ? context[0].Substring(10, context[0].Length - 10) : ((context[2] == "9") ? context[0].Substring(0, 5) : (context[0].Contains("ValueExc") ? context[0].Substring(6, 5) : context[0])))) + "' And WorkPlaceId=4")[0]["TypeId"];
+                    typeRow["TypeId"] = (int) this.salaryElement.MainTable.Select("Abbreviation='" + ((context[2] == "11") ? ((context[0].Length > 5) ? context[0].Substring(0, context[0].Length - 1) : context[0]) : ((context[2] == "11") ? context[0].Substring(10, context[0].Length - 10) : ((context[2] == "9") ? context[0].Substring(0, 5) : (context[0].Contains("ValueExc") ? context[0].Substring(6, 5) : context[0])))) + "' And WorkPlaceId=4")[0]["TypeId"];
                     // Without CalculatTime the values are written as zero whatever was totalled.
-                    row2["Value1"] = !CalculatTime ? 0 : dayTotal;
-                    row2["Value2"] = !CalculatTime ? 0 : hourTotal;
-                    row2["Value3"] = !CalculatTime ? 0 : minuteTotal;
-                    this._TypeTable.Rows.Add(row2);
+                    typeRow["Value1"] = !CalculatTime ? 0 : dayTotal;
+                    typeRow["Value2"] = !CalculatTime ? 0 : hourTotal;
+                    typeRow["Value3"] = !CalculatTime ? 0 : minuteTotal;
+                    this._TypeTable.Rows.Add(typeRow);
                     // The accumulators are reset only when a row is written. A skipped column
                     // already has all totals at zero, so nothing leaks into the next column.
                     minuteTotal = hourTotal = dayTotal = 0;
