@@ -426,11 +426,11 @@ namespace InvF
         public object DelZero(string Data)
         {
             string text = "";
-            int num = Data.IndexOf(V4QsTRZi5MktxENTxj.xV81tgy5ej629n4OxK.xhanSwcQjM(8456));
-            bool flag = num >= 0;
+            int separatorIndex = Data.IndexOf(V4QsTRZi5MktxENTxj.xV81tgy5ej629n4OxK.xhanSwcQjM(8456));
+            bool flag = separatorIndex >= 0;
 
-            // The num >= 0 test stops the scan when no separator was found.
-            for (int i = num + 1; num >= 0 && i < Data.Length; i++)
+            // The separatorIndex >= 0 test stops the scan when no separator was found.
+            for (int i = separatorIndex + 1; separatorIndex >= 0 && i < Data.Length; i++)
             {
                 if (Data[i] != '0')
                 {
@@ -443,7 +443,7 @@ namespace InvF
                 return Data;
             }
 
-            for (int j = 0; j < num; j++)
+            for (int j = 0; j < separatorIndex; j++)
             {
                 text += Data[j].ToString();
             }
