@@ -427,18 +427,18 @@ namespace InvF
         {
             string text = "";
             int separatorIndex = Data.IndexOf(V4QsTRZi5MktxENTxj.xV81tgy5ej629n4OxK.xhanSwcQjM(8456));
-            bool flag = separatorIndex >= 0;
+            bool allZeros = separatorIndex >= 0;
 
             // The separatorIndex >= 0 test stops the scan when no separator was found.
             for (int i = separatorIndex + 1; separatorIndex >= 0 && i < Data.Length; i++)
             {
                 if (Data[i] != '0')
                 {
-                    flag = false;
+                    allZeros = false;
                 }
             }
 
-            if (!flag)
+            if (!allZeros)
             {
                 return Data;
             }
