@@ -425,7 +425,7 @@ namespace InvF
         [MethodImpl(MethodImplOptions.NoInlining)]
         public object DelZero(string Data)
         {
-            string text = "";
+            string integerPart = "";
             int separatorIndex = Data.IndexOf(V4QsTRZi5MktxENTxj.xV81tgy5ej629n4OxK.xhanSwcQjM(8456));
             bool allZeros = separatorIndex >= 0;
 
@@ -445,10 +445,10 @@ namespace InvF
 
             for (int j = 0; j < separatorIndex; j++)
             {
-                text += Data[j].ToString();
+                integerPart += Data[j].ToString();
             }
 
-            return text;
+            return integerPart;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
