@@ -282,10 +282,10 @@ namespace InvF
                 return;
             }
 
-            List<GridEXRow> list = DetailGrid.stringGrid.GetCheckedRows().ToList();
+            List<GridEXRow> checkedRows = DetailGrid.stringGrid.GetCheckedRows().ToList();
 
             // With no checked rows, the current row alone is used.
-            if (list == null || (list.Count<GridEXRow>() <= 0))
+            if (checkedRows == null || (checkedRows.Count<GridEXRow>() <= 0))
             {
                 GridEXRow currentRow = (DetailGrid.stringGrid).CurrentRow;
 
@@ -295,17 +295,17 @@ namespace InvF
                     return;
                 }
 
-                list.Add(currentRow);
+                checkedRows.Add(currentRow);
             }
 
-            if (!FData.MiddleLayer.MessageCenter.ShowMessage_YesNo(V4QsTRZi5MktxENTxj.xV81tgy5ej629n4OxK.xhanSwcQjM(7834) + list.Count<GridEXRow>().ToString() + V4QsTRZi5MktxENTxj.xV81tgy5ej629n4OxK.xhanSwcQjM(7850)))
+            if (!FData.MiddleLayer.MessageCenter.ShowMessage_YesNo(V4QsTRZi5MktxENTxj.xV81tgy5ej629n4OxK.xhanSwcQjM(7834) + checkedRows.Count<GridEXRow>().ToString() + V4QsTRZi5MktxENTxj.xV81tgy5ej629n4OxK.xhanSwcQjM(7850)))
             {
                 return;
             }
 
             int num = 0;
 
-            foreach (GridEXRow gridEXRow in list)
+            foreach (GridEXRow gridEXRow in checkedRows)
             {
                 DataRow dataRow = (gridEXRow.DataRow as DataRowView).Row;
 
@@ -330,7 +330,7 @@ namespace InvF
                 return;
             }
 
-            FData.MiddleLayer.MessageCenter.ShowMessage(V4QsTRZi5MktxENTxj.xV81tgy5ej629n4OxK.xhanSwcQjM(8184) + list.Count<GridEXRow>().ToString() + V4QsTRZi5MktxENTxj.xV81tgy5ej629n4OxK.xhanSwcQjM(8202) + num.ToString() + V4QsTRZi5MktxENTxj.xV81tgy5ej629n4OxK.xhanSwcQjM(8252));
+            FData.MiddleLayer.MessageCenter.ShowMessage(V4QsTRZi5MktxENTxj.xV81tgy5ej629n4OxK.xhanSwcQjM(8184) + checkedRows.Count<GridEXRow>().ToString() + V4QsTRZi5MktxENTxj.xV81tgy5ej629n4OxK.xhanSwcQjM(8202) + num.ToString() + V4QsTRZi5MktxENTxj.xV81tgy5ej629n4OxK.xhanSwcQjM(8252));
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
