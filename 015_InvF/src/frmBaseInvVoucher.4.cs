@@ -303,7 +303,7 @@ namespace InvF
                 return;
             }
 
-            int num = 0;
+            int skippedCount = 0;
 
             foreach (GridEXRow gridEXRow in checkedRows)
             {
@@ -317,20 +317,20 @@ namespace InvF
                 }
                 else
                 {
-                    // num counts rows that were skipped, not rows that got a barcode.
-                    num++;
+                    // skippedCount counts rows that were skipped, not rows that got a barcode.
+                    skippedCount++;
                 }
             }
 
             // When no row was skipped a short success message is shown; otherwise the summary
             // reports the total and the number skipped.
-            if (num == 0)
+            if (skippedCount == 0)
             {
                 FData.MiddleLayer.MessageCenter.ShowMessage(V4QsTRZi5MktxENTxj.xV81tgy5ej629n4OxK.xhanSwcQjM(8112));
                 return;
             }
 
-            FData.MiddleLayer.MessageCenter.ShowMessage(V4QsTRZi5MktxENTxj.xV81tgy5ej629n4OxK.xhanSwcQjM(8184) + checkedRows.Count<GridEXRow>().ToString() + V4QsTRZi5MktxENTxj.xV81tgy5ej629n4OxK.xhanSwcQjM(8202) + num.ToString() + V4QsTRZi5MktxENTxj.xV81tgy5ej629n4OxK.xhanSwcQjM(8252));
+            FData.MiddleLayer.MessageCenter.ShowMessage(V4QsTRZi5MktxENTxj.xV81tgy5ej629n4OxK.xhanSwcQjM(8184) + checkedRows.Count<GridEXRow>().ToString() + V4QsTRZi5MktxENTxj.xV81tgy5ej629n4OxK.xhanSwcQjM(8202) + skippedCount.ToString() + V4QsTRZi5MktxENTxj.xV81tgy5ej629n4OxK.xhanSwcQjM(8252));
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
