@@ -307,13 +307,13 @@ namespace InvF
 
             foreach (GridEXRow gridEXRow in checkedRows)
             {
-                DataRow dataRow = (gridEXRow.DataRow as DataRowView).Row;
+                DataRow detailRow = (gridEXRow.DataRow as DataRowView).Row;
 
                 // Only tracked rows whose barcode field is still empty get a value; rows that
                 // already have one are never overwritten.
-                if ((dataRow[_Main.Detail.HasDetectionInv.GridFieldName]).ToBoolDBNULL(false) && (dataRow[V4QsTRZi5MktxENTxj.xV81tgy5ej629n4OxK.xhanSwcQjM(7988)]).ToStringDBNULL() == "")
+                if ((detailRow[_Main.Detail.HasDetectionInv.GridFieldName]).ToBoolDBNULL(false) && (detailRow[V4QsTRZi5MktxENTxj.xV81tgy5ej629n4OxK.xhanSwcQjM(7988)]).ToStringDBNULL() == "")
                 {
-                    dataRow[V4QsTRZi5MktxENTxj.xV81tgy5ej629n4OxK.xhanSwcQjM(8022)] = FData.BarCodeFormulEval((dataRow[_Main.Detail.ServiceGoodsCode.GridFieldName]).ToStringDBNULL(), (dataRow[V4QsTRZi5MktxENTxj.xV81tgy5ej629n4OxK.xhanSwcQjM(8056)]).ToStringDBNULL(), (dataRow[V4QsTRZi5MktxENTxj.xV81tgy5ej629n4OxK.xhanSwcQjM(8076)]).ToStringDBNULL(), (dataRow[V4QsTRZi5MktxENTxj.xV81tgy5ej629n4OxK.xhanSwcQjM(8096)]).ToStringDBNULL(), "");
+                    detailRow[V4QsTRZi5MktxENTxj.xV81tgy5ej629n4OxK.xhanSwcQjM(8022)] = FData.BarCodeFormulEval((detailRow[_Main.Detail.ServiceGoodsCode.GridFieldName]).ToStringDBNULL(), (detailRow[V4QsTRZi5MktxENTxj.xV81tgy5ej629n4OxK.xhanSwcQjM(8056)]).ToStringDBNULL(), (detailRow[V4QsTRZi5MktxENTxj.xV81tgy5ej629n4OxK.xhanSwcQjM(8076)]).ToStringDBNULL(), (detailRow[V4QsTRZi5MktxENTxj.xV81tgy5ej629n4OxK.xhanSwcQjM(8096)]).ToStringDBNULL(), "");
                 }
                 else
                 {
