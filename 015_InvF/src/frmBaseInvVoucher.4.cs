@@ -219,9 +219,9 @@ namespace InvF
                 // always comes from the detail row or sbStock.
                 int num = 0;
                 string text = ((num != 0) ? sbTafsili.Desc2Value : ((IsSelectStockFromDetail() ? ((DetailGrid.stringGrid).CurrentRow.Cells[_Main.Detail.DetStockDesc.GridFieldName].Value).ToString() : sbStock.Desc2Value)));
-                string text2 = "";
+                string goodsExtendedCaption = "";
                 InvCardex cardex = new InvCardex(FData);
-                cardex._Propertyfilter = GetPropertyFilter(out text2, false);
+                cardex._Propertyfilter = GetPropertyFilter(out goodsExtendedCaption, false);
 
                 if (num != 0)
                 {
@@ -260,7 +260,7 @@ namespace InvF
                 }
 
                 frmCardex frmCardex = new frmCardex(FData, cardex, null, ((DetailGrid.stringGrid).CurrentRow.Cells[_Main.Detail.ServiceGoodsCode.GridFieldName].Value).ToString(),
-                                                    (DetailGrid.stringGrid.CurrentRow.Cells[_Main.Detail.ServiceGoodsDesc.GridFieldName].Value).ToString() + text2, text,
+                                                    (DetailGrid.stringGrid.CurrentRow.Cells[_Main.Detail.ServiceGoodsDesc.GridFieldName].Value).ToString() + goodsExtendedCaption, text,
                                                     ((DetailGrid.stringGrid.CurrentRow.Cells[_Main.Detail.UnitDesc.GridFieldName]).Value).ToString(), "");
                 // Ties the card window to this form before showing it non-modally.
                 FData.SetParentForm((int)frmCardex.Handle);
