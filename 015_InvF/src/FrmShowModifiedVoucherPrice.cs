@@ -35,7 +35,7 @@ namespace InvF
       string Err = "";
       // Data must be loaded before SetDataGrid1 binds it to the grid.
       this.invVoucherHeader1.ShowModifiedVouchers(this.FData.SessionId, VoucherDetailId, ModifiedMode);
-      this.invVoucherHeader1.SetDataGrid1((object) this.customGrid1, this._arrInfoColumnValue, ref Err, (object) null);
+      this.invVoucherHeader1.SetDataGrid1(this.customGrid1, this._arrInfoColumnValue, ref Err, (object) null);
     }
 
     protected override void Dispose(bool disposing)
@@ -47,7 +47,7 @@ namespace InvF
 
     private void InitializeComponent()
     {
-      this.components = (IContainer) new System.ComponentModel.Container();
+      this.components = new System.ComponentModel.Container();
       this.customGrid1 = new CustomControls.CustomGrid();
       ((ISupportInitialize) this._dtAllReportsInfo).BeginInit();
       ((ISupportInitialize) this.PanelManagerMain).BeginInit();
@@ -56,19 +56,19 @@ namespace InvF
       this.PanelManagerMain.PanelPadding.Left = 0;
       this.PanelManagerMain.PanelPadding.Right = 0;
       this.PanelManagerMain.PanelPadding.Top = 0;
-      this.customGrid1.CustomCultureInfo = (System.Globalization.CultureInfo) null;
-      this.customGrid1.DataSource = (object) null;
+      this.customGrid1.CustomCultureInfo = null;
+      this.customGrid1.DataSource = null;
       this.customGrid1.Dock = DockStyle.Fill;
       this.customGrid1.DoFilterWithCurrentRowChange = false;
       this.customGrid1.Font = new Font("Microsoft Sans Serif", 8.25f, FontStyle.Regular, GraphicsUnit.Point, (byte) 178);
-      this.customGrid1.FuncMiladyToShamsi = (Func<string, string>) null;
-      this.customGrid1.FuncShamsiToMiladi = (Func<string, string>) null;
-      this.customGrid1.GetDate = (Func<string>) null;
-      this.customGrid1.GetTime = (Func<string>) null;
+      this.customGrid1.FuncMiladyToShamsi = null;
+      this.customGrid1.FuncShamsiToMiladi = null;
+      this.customGrid1.GetDate = null;
+      this.customGrid1.GetTime = null;
       this.customGrid1.GridBackColor = SystemColors.Window;
-      this.customGrid1.ImageList = (ImageList) null;
-      this.customGrid1.janusSuperTip = (Janus.Windows.Common.JanusSuperTip) null;
-      this.customGrid1.KeyFieldName = (string) null;
+      this.customGrid1.ImageList = null;
+      this.customGrid1.janusSuperTip = null;
+      this.customGrid1.KeyFieldName = null;
       this.customGrid1.Location = new Point(0, 0);
       this.customGrid1.MustSaveColumn = false;
       this.customGrid1.MustSaveSort = true;
@@ -97,10 +97,10 @@ namespace InvF
       this.customGrid1.Size = new Size(768, 440);
       this.customGrid1.TabIndex = 4;
       this.customGrid1.TagSaveColumn = "";
-      this.customGrid1.VisualFilter = (CustomControls.VisualFilter) null;
+      this.customGrid1.VisualFilter = null;
       this.AutoScaleDimensions = new SizeF(6f, 13f);
       this.ClientSize = new Size(768, 440);
-      this.Controls.Add((Control) this.customGrid1);
+      this.Controls.Add(this.customGrid1);
       this.Name = nameof (FrmShowModifiedVoucherPrice);
       this.Text = "مشاهده سندهای تغییر یافته قیمت";
       ((ISupportInitialize) this._dtAllReportsInfo).EndInit();
