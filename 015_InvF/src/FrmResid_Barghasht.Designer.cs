@@ -71,7 +71,7 @@ namespace InvF
 		protected override int GetOperationEntityId()
 		{
 			EnumerableRowCollection<DataRow> source = from DataRows in this._Main.GetVoucherTypeDt().AsEnumerable()
-			where DataRows["VOUCHER_TYPE_ID"].ToInt(0) == ((object)this.sbVoucherType.KeyValue).ToInt(0)
+			where DataRows["VOUCHER_TYPE_ID"].ToInt(0) == this.sbVoucherType.KeyValue.ToInt(0)
 			select DataRows;
 			if (source == null || !source.Any<DataRow>())
 			{

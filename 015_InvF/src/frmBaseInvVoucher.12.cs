@@ -148,7 +148,7 @@ namespace InvF
             // closes.
             if (!frmprogress.IsDisposed && frmprogress != null)
             {
-                ((Form) frmprogress).ShowDialog();
+                frmprogress.ShowDialog();
                 frmprogress.Dispose();
                 DoRefresh();
             }
