@@ -247,12 +247,12 @@ namespace InvF
             else if (this.FData.MiddleLayer.MessageCenter.ShowMessage_NoYes(V4QsTRZi5MktxENTxj.xV81tgy5ej629n4OxK.xhanSwcQjM(31196)))
             {
                 Types.SessionInformation information = this.FData.MiddleLayer.GetSessionInfo(this.FData.SessionId);
-                bool flag;
+                bool succeeded;
                 string str;
                 // The stock given to the constructor and the adjustment's own date and id bound
                 // the run, together with the session's fiscal year range.
-                DataTable table = new InvVoucherHeader(this.FData.MiddleLayer).DoAveragePrice(this.FData.SessionId, new int?(this.stockId), null, a[V4QsTRZi5MktxENTxj.xV81tgy5ej629n4OxK.xhanSwcQjM(31272)].ToInt(0), this.chkShowResult.Checked, a[this.voucherDetailPrice.VoucherDate.GridFieldName].ToStringDBNULL(), null, information.YearStartDate, information.YearEndDate, true, currentRow[V4QsTRZi5MktxENTxj.xV81tgy5ej629n4OxK.xhanSwcQjM(31304)].ToInt(0), null, null, false, this._ShowVoucherPlaceInfo, out flag, out str);
-                // A null table means the call itself failed. Otherwise, flag tells success from a
+                DataTable table = new InvVoucherHeader(this.FData.MiddleLayer).DoAveragePrice(this.FData.SessionId, new int?(this.stockId), null, a[V4QsTRZi5MktxENTxj.xV81tgy5ej629n4OxK.xhanSwcQjM(31272)].ToInt(0), this.chkShowResult.Checked, a[this.voucherDetailPrice.VoucherDate.GridFieldName].ToStringDBNULL(), null, information.YearStartDate, information.YearEndDate, true, currentRow[V4QsTRZi5MktxENTxj.xV81tgy5ej629n4OxK.xhanSwcQjM(31304)].ToInt(0), null, null, false, this._ShowVoucherPlaceInfo, out succeeded, out str);
+                // A null table means the call itself failed. Otherwise, succeeded tells success from a
                 // failure whose text comes back in str.
                 if (table == null)
                 {
@@ -260,7 +260,7 @@ namespace InvF
                 }
                 else
                 {
-                    if (!flag)
+                    if (!succeeded)
                     {
                         this.FData.MiddleLayer.MessageCenter.ShowMessage(str, false);
                     }
