@@ -248,12 +248,12 @@ namespace InvF
             {
                 Types.SessionInformation information = this.FData.MiddleLayer.GetSessionInfo(this.FData.SessionId);
                 bool succeeded;
-                string str;
+                string errorText;
                 // The stock given to the constructor and the adjustment's own date and id bound
                 // the run, together with the session's fiscal year range.
-                DataTable table = new InvVoucherHeader(this.FData.MiddleLayer).DoAveragePrice(this.FData.SessionId, new int?(this.stockId), null, a[V4QsTRZi5MktxENTxj.xV81tgy5ej629n4OxK.xhanSwcQjM(31272)].ToInt(0), this.chkShowResult.Checked, a[this.voucherDetailPrice.VoucherDate.GridFieldName].ToStringDBNULL(), null, information.YearStartDate, information.YearEndDate, true, currentRow[V4QsTRZi5MktxENTxj.xV81tgy5ej629n4OxK.xhanSwcQjM(31304)].ToInt(0), null, null, false, this._ShowVoucherPlaceInfo, out succeeded, out str);
+                DataTable table = new InvVoucherHeader(this.FData.MiddleLayer).DoAveragePrice(this.FData.SessionId, new int?(this.stockId), null, a[V4QsTRZi5MktxENTxj.xV81tgy5ej629n4OxK.xhanSwcQjM(31272)].ToInt(0), this.chkShowResult.Checked, a[this.voucherDetailPrice.VoucherDate.GridFieldName].ToStringDBNULL(), null, information.YearStartDate, information.YearEndDate, true, currentRow[V4QsTRZi5MktxENTxj.xV81tgy5ej629n4OxK.xhanSwcQjM(31304)].ToInt(0), null, null, false, this._ShowVoucherPlaceInfo, out succeeded, out errorText);
                 // A null table means the call itself failed. Otherwise, succeeded tells success from a
-                // failure whose text comes back in str.
+                // failure whose text comes back in errorText.
                 if (table == null)
                 {
                     this.FData.MiddleLayer.MessageCenter.ShowMessageError(V4QsTRZi5MktxENTxj.xV81tgy5ej629n4OxK.xhanSwcQjM(31338), null);
@@ -262,7 +262,7 @@ namespace InvF
                 {
                     if (!succeeded)
                     {
-                        this.FData.MiddleLayer.MessageCenter.ShowMessage(str, false);
+                        this.FData.MiddleLayer.MessageCenter.ShowMessage(errorText, false);
                     }
                     else
                     {
