@@ -302,14 +302,14 @@ namespace InvF
                 changedTabel.Columns.Add(V4QsTRZi5MktxENTxj.xV81tgy5ej629n4OxK.xhanSwcQjM(31632), typeof(int));
                 foreach (DataRow resultRow in table.Rows)
                 {
-                    DataRow row3 = changedTabel.NewRow();
-                    row3[V4QsTRZi5MktxENTxj.xV81tgy5ej629n4OxK.xhanSwcQjM(31660)] = resultRow[V4QsTRZi5MktxENTxj.xV81tgy5ej629n4OxK.xhanSwcQjM(31676)];
-                    row3[V4QsTRZi5MktxENTxj.xV81tgy5ej629n4OxK.xhanSwcQjM(31698)] = resultRow[V4QsTRZi5MktxENTxj.xV81tgy5ej629n4OxK.xhanSwcQjM(31742)];
-                    row3[V4QsTRZi5MktxENTxj.xV81tgy5ej629n4OxK.xhanSwcQjM(31786)] = resultRow[V4QsTRZi5MktxENTxj.xV81tgy5ej629n4OxK.xhanSwcQjM(31800)];
-                    row3[V4QsTRZi5MktxENTxj.xV81tgy5ej629n4OxK.xhanSwcQjM(31814)] = resultRow[V4QsTRZi5MktxENTxj.xV81tgy5ej629n4OxK.xhanSwcQjM(31840)];
-                    row3[V4QsTRZi5MktxENTxj.xV81tgy5ej629n4OxK.xhanSwcQjM(31866)] = resultRow[V4QsTRZi5MktxENTxj.xV81tgy5ej629n4OxK.xhanSwcQjM(31892)];
-                    row3[V4QsTRZi5MktxENTxj.xV81tgy5ej629n4OxK.xhanSwcQjM(31918)] = resultRow[V4QsTRZi5MktxENTxj.xV81tgy5ej629n4OxK.xhanSwcQjM(31946)];
-                    changedTabel.Rows.Add(row3);
+                    DataRow changedRow = changedTabel.NewRow();
+                    changedRow[V4QsTRZi5MktxENTxj.xV81tgy5ej629n4OxK.xhanSwcQjM(31660)] = resultRow[V4QsTRZi5MktxENTxj.xV81tgy5ej629n4OxK.xhanSwcQjM(31676)];
+                    changedRow[V4QsTRZi5MktxENTxj.xV81tgy5ej629n4OxK.xhanSwcQjM(31698)] = resultRow[V4QsTRZi5MktxENTxj.xV81tgy5ej629n4OxK.xhanSwcQjM(31742)];
+                    changedRow[V4QsTRZi5MktxENTxj.xV81tgy5ej629n4OxK.xhanSwcQjM(31786)] = resultRow[V4QsTRZi5MktxENTxj.xV81tgy5ej629n4OxK.xhanSwcQjM(31800)];
+                    changedRow[V4QsTRZi5MktxENTxj.xV81tgy5ej629n4OxK.xhanSwcQjM(31814)] = resultRow[V4QsTRZi5MktxENTxj.xV81tgy5ej629n4OxK.xhanSwcQjM(31840)];
+                    changedRow[V4QsTRZi5MktxENTxj.xV81tgy5ej629n4OxK.xhanSwcQjM(31866)] = resultRow[V4QsTRZi5MktxENTxj.xV81tgy5ej629n4OxK.xhanSwcQjM(31892)];
+                    changedRow[V4QsTRZi5MktxENTxj.xV81tgy5ej629n4OxK.xhanSwcQjM(31918)] = resultRow[V4QsTRZi5MktxENTxj.xV81tgy5ej629n4OxK.xhanSwcQjM(31946)];
+                    changedTabel.Rows.Add(changedRow);
                 }
                 if (!this.voucherDetailPrice.SaveChange(this.FData.SessionId, Convert.ToInt32(currentRow[this.voucherHeader.Detail.VoucherDetailId.GridFieldName]), changedTabel))
                 {
