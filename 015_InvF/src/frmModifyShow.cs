@@ -344,19 +344,19 @@ namespace InvF
             string filt = string.Empty;
             DataTable table = null;
             Types.CommonTask.GetChengeOfDataTable(dataSource, ref table, ref filt);
-            bool flag = false;
+            bool hasChanges = false;
             // GetChengeOfDataTable is expected to return a table here. The extra RowState check
             // means only a real pending change triggers the prompt.
             foreach (DataRow row in table.Rows)
             {
                 if (row.RowState != DataRowState.Unchanged)
                 {
-                    flag = true;
+                    hasChanges = true;
                     break;
                 }
             }
             bool flag2 = false;
-            if (flag)
+            if (hasChanges)
             {
                 flag2 = this.FData.MiddleLayer.MessageCenter.ShowMessage_YesNo(V4QsTRZi5MktxENTxj.xV81tgy5ej629n4OxK.xhanSwcQjM(32044));
             }
