@@ -355,12 +355,12 @@ namespace InvF
                     break;
                 }
             }
-            bool flag2 = false;
+            bool saveConfirmed = false;
             if (hasChanges)
             {
-                flag2 = this.FData.MiddleLayer.MessageCenter.ShowMessage_YesNo(V4QsTRZi5MktxENTxj.xV81tgy5ej629n4OxK.xhanSwcQjM(32044));
+                saveConfirmed = this.FData.MiddleLayer.MessageCenter.ShowMessage_YesNo(V4QsTRZi5MktxENTxj.xV81tgy5ej629n4OxK.xhanSwcQjM(32044));
             }
-            if (flag2)
+            if (saveConfirmed)
             {
                 this.SavePrices();
             }
