@@ -655,12 +655,12 @@ namespace InvF
                     {
                         return;
                     }
-                    List<DataRow> list = new List<DataRow>();
+                    List<DataRow> checkedRows = new List<DataRow>();
                     foreach (GridEXRow row in this.gridCustomMain.gridMain.GetCheckedRows())
                     {
-                        list.Add((row.DataRow as DataRowView).Row);
+                        checkedRows.Add((row.DataRow as DataRowView).Row);
                     }
-                    foreach (DataRow row2 in list)
+                    foreach (DataRow row2 in checkedRows)
                     {
                         objectValue.Operations.Clear();
                         switch (this._NumberingType)
