@@ -660,15 +660,15 @@ namespace InvF
                     {
                         checkedRows.Add((row.DataRow as DataRowView).Row);
                     }
-                    foreach (DataRow row2 in checkedRows)
+                    foreach (DataRow checkedRow in checkedRows)
                     {
                         objectValue.Operations.Clear();
                         switch (this._NumberingType)
                         {
                             case 1:
-                                if ((row2[this._objStockCountDetail.DetID1.GridFieldName] != DBNull.Value) && (row2[this._objStockCountDetail.DetID1.GridFieldName] != null))
+                                if ((checkedRow[this._objStockCountDetail.DetID1.GridFieldName] != DBNull.Value) && (checkedRow[this._objStockCountDetail.DetID1.GridFieldName] != null))
                                 {
-                                    objectValue.StockCountDetailId.Value = row2[this._objStockCountDetail.DetID1.GridFieldName];
+                                    objectValue.StockCountDetailId.Value = checkedRow[this._objStockCountDetail.DetID1.GridFieldName];
                                     objectValue.StockCountHeaderId.Value = this._StockCountHeaderId;
                                     objectValue.MainDeleteTemp(base.FData.SessionId);
                                     // Only round 1 also removes the detection record, and only on
@@ -682,22 +682,22 @@ namespace InvF
                                 break;
 
                             case 2:
-                                if ((row2[this._objStockCountDetail.DetID2.GridFieldName] == DBNull.Value) || (row2[this._objStockCountDetail.DetID2.GridFieldName] == null))
+                                if ((checkedRow[this._objStockCountDetail.DetID2.GridFieldName] == DBNull.Value) || (checkedRow[this._objStockCountDetail.DetID2.GridFieldName] == null))
                                 {
                                     break;
                                 }
-                                objectValue.StockCountDetailId.Value = row2[this._objStockCountDetail.DetID2.GridFieldName];
+                                objectValue.StockCountDetailId.Value = checkedRow[this._objStockCountDetail.DetID2.GridFieldName];
                                 objectValue.StockCountHeaderId.Value = this._StockCountHeaderId;
                                 objectValue.MainDeleteTemp(base.FData.SessionId);
                                 this._objStockCountDetail.AddTempOperations(objectValue.Operations);
                                 break;
 
                             case 3:
-                                if ((row2[this._objStockCountDetail.DetID3.GridFieldName] == DBNull.Value) || (row2[this._objStockCountDetail.DetID3.GridFieldName] == null))
+                                if ((checkedRow[this._objStockCountDetail.DetID3.GridFieldName] == DBNull.Value) || (checkedRow[this._objStockCountDetail.DetID3.GridFieldName] == null))
                                 {
                                     break;
                                 }
-                                objectValue.StockCountDetailId.Value = row2[this._objStockCountDetail.DetID3.GridFieldName];
+                                objectValue.StockCountDetailId.Value = checkedRow[this._objStockCountDetail.DetID3.GridFieldName];
                                 objectValue.StockCountHeaderId.Value = this._StockCountHeaderId;
                                 objectValue.MainDeleteTemp(base.FData.SessionId);
                                 this._objStockCountDetail.AddTempOperations(objectValue.Operations);
