@@ -134,12 +134,12 @@ namespace InvF
                         return;
                     }
 
-                    object obj = Activator.CreateInstance(type);
+                    object plugin = Activator.CreateInstance(type);
 
-                    if (obj != null)
+                    if (plugin != null)
                     {
-                        MethodInfo method = obj.GetType().GetMethod(V4QsTRZi5MktxENTxj.xV81tgy5ej629n4OxK.xhanSwcQjM(7420), BindingFlags.Instance | BindingFlags.Public);
-                        MethodInfo method2 = obj.GetType().GetMethod(V4QsTRZi5MktxENTxj.xV81tgy5ej629n4OxK.xhanSwcQjM(7468), BindingFlags.Instance | BindingFlags.Public);
+                        MethodInfo method = plugin.GetType().GetMethod(V4QsTRZi5MktxENTxj.xV81tgy5ej629n4OxK.xhanSwcQjM(7420), BindingFlags.Instance | BindingFlags.Public);
+                        MethodInfo method2 = plugin.GetType().GetMethod(V4QsTRZi5MktxENTxj.xV81tgy5ej629n4OxK.xhanSwcQjM(7468), BindingFlags.Instance | BindingFlags.Public);
 
                         if (method != null)
                         {
@@ -150,7 +150,7 @@ namespace InvF
                             // empty string, the plug-in receives a null table.
                             if (method2 != null)
                             {
-                                text = (method2.Invoke(obj, new object[]
+                                text = (method2.Invoke(plugin, new object[]
                                 {
                                     (sbVoucherType.KeyValue).ToInt(0)
                                 }) as string);
@@ -171,7 +171,7 @@ namespace InvF
 
                             // Argument order must match the plug-in method: detail data source,
                             // voucher type id, query result, current detail row.
-                            method.Invoke(obj, new object[]
+                            method.Invoke(plugin, new object[]
                             {
                             DetailGrid.stringGrid.DataSource,
                             (sbVoucherType.KeyValue).ToInt(0),
