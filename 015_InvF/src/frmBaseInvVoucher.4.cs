@@ -139,7 +139,7 @@ namespace InvF
                     if (plugin != null)
                     {
                         MethodInfo method = plugin.GetType().GetMethod(V4QsTRZi5MktxENTxj.xV81tgy5ej629n4OxK.xhanSwcQjM(7420), BindingFlags.Instance | BindingFlags.Public);
-                        MethodInfo method2 = plugin.GetType().GetMethod(V4QsTRZi5MktxENTxj.xV81tgy5ej629n4OxK.xhanSwcQjM(7468), BindingFlags.Instance | BindingFlags.Public);
+                        MethodInfo queryMethod = plugin.GetType().GetMethod(V4QsTRZi5MktxENTxj.xV81tgy5ej629n4OxK.xhanSwcQjM(7468), BindingFlags.Instance | BindingFlags.Public);
 
                         if (method != null)
                         {
@@ -148,9 +148,9 @@ namespace InvF
 
                             // The query method is optional; when absent or when it returns an
                             // empty string, the plug-in receives a null table.
-                            if (method2 != null)
+                            if (queryMethod != null)
                             {
-                                text = (method2.Invoke(plugin, new object[]
+                                text = (queryMethod.Invoke(plugin, new object[]
                                 {
                                     (sbVoucherType.KeyValue).ToInt(0)
                                 }) as string);
