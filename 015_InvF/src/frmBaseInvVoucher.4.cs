@@ -143,22 +143,22 @@ namespace InvF
 
                         if (method != null)
                         {
-                            string text = "";
+                            string queryText = "";
                             DataTable dataTable = null;
 
                             // The query method is optional; when absent or when it returns an
                             // empty string, the plug-in receives a null table.
                             if (queryMethod != null)
                             {
-                                text = (queryMethod.Invoke(plugin, new object[]
+                                queryText = (queryMethod.Invoke(plugin, new object[]
                                 {
                                     (sbVoucherType.KeyValue).ToInt(0)
                                 }) as string);
 
-                                if (text != "")
+                                if (queryText != "")
                                 {
                                     string a;
-                                    dataTable = FData.MiddleLayer.Open_CtrlQuery(null, FData.SessionId, text, out a);
+                                    dataTable = FData.MiddleLayer.Open_CtrlQuery(null, FData.SessionId, queryText, out a);
 
                                     // A query that fails to open stops the hook entirely rather
                                     // than passing a null table.
