@@ -144,7 +144,7 @@ namespace InvF
                         if (method != null)
                         {
                             string queryText = "";
-                            DataTable dataTable = null;
+                            DataTable queryResult = null;
 
                             // The query method is optional; when absent or when it returns an
                             // empty string, the plug-in receives a null table.
@@ -158,11 +158,11 @@ namespace InvF
                                 if (queryText != "")
                                 {
                                     string a;
-                                    dataTable = FData.MiddleLayer.Open_CtrlQuery(null, FData.SessionId, queryText, out a);
+                                    queryResult = FData.MiddleLayer.Open_CtrlQuery(null, FData.SessionId, queryText, out a);
 
                                     // A query that fails to open stops the hook entirely rather
                                     // than passing a null table.
-                                    if (dataTable == null)
+                                    if (queryResult == null)
                                     {
                                         return;
                                     }
@@ -175,7 +175,7 @@ namespace InvF
                             {
                             DetailGrid.stringGrid.DataSource,
                             (sbVoucherType.KeyValue).ToInt(0),
-                            dataTable,
+                            queryResult,
                             DetailGrid.stringGrid.GetCurrentRow(null)
                             });
                         }
