@@ -40,27 +40,27 @@ namespace InvF
                         return;
                     }
 
-                    object @object = Activator.CreateInstance(type);
+                    object plugin = Activator.CreateInstance(type);
 
-                    if (@object != null)
+                    if (plugin != null)
                     {
-                        MethodInfo method = @object.GetType().GetMethod(V4QsTRZi5MktxENTxj.xV81tgy5ej629n4OxK.xhanSwcQjM(7084), BindingFlags.Instance | BindingFlags.Public);
-                        MethodInfo method2 = @object.GetType().GetMethod(V4QsTRZi5MktxENTxj.xV81tgy5ej629n4OxK.xhanSwcQjM(7124), BindingFlags.Instance | BindingFlags.Public);
-                        MethodInfo method3 = @object.GetType().GetMethod(V4QsTRZi5MktxENTxj.xV81tgy5ej629n4OxK.xhanSwcQjM(7162), BindingFlags.Instance | BindingFlags.Public);
+                        MethodInfo method = plugin.GetType().GetMethod(V4QsTRZi5MktxENTxj.xV81tgy5ej629n4OxK.xhanSwcQjM(7084), BindingFlags.Instance | BindingFlags.Public);
+                        MethodInfo method2 = plugin.GetType().GetMethod(V4QsTRZi5MktxENTxj.xV81tgy5ej629n4OxK.xhanSwcQjM(7124), BindingFlags.Instance | BindingFlags.Public);
+                        MethodInfo method3 = plugin.GetType().GetMethod(V4QsTRZi5MktxENTxj.xV81tgy5ej629n4OxK.xhanSwcQjM(7162), BindingFlags.Instance | BindingFlags.Public);
 
                         // The shortcut method is optional; the names and handler lists are
                         // required, and without both no menu item is added.
                         if (method != null && method2 != null)
                         {
-                            List<string> list = method.Invoke(@object, new object[]
+                            List<string> list = method.Invoke(plugin, new object[]
                             {
                                     _Main._VoucherIdentityId
                             }) as List<string>;
-                            List<string> met = method2.Invoke(@object, new object[]
+                            List<string> met = method2.Invoke(plugin, new object[]
                             {
                                     _Main._VoucherIdentityId
                             }) as List<string>;
-                            EventInfo @event = @object.GetType().GetEvent(V4QsTRZi5MktxENTxj.xV81tgy5ej629n4OxK.xhanSwcQjM(7202), BindingFlags.Instance | BindingFlags.Public);
+                            EventInfo @event = plugin.GetType().GetEvent(V4QsTRZi5MktxENTxj.xV81tgy5ej629n4OxK.xhanSwcQjM(7202), BindingFlags.Instance | BindingFlags.Public);
 
                             if (@event != null)
                             {
@@ -70,7 +70,7 @@ namespace InvF
                                 // not match the plug-in's event type.
                                 MethodInfo method4 = base.GetType().GetMethod(V4QsTRZi5MktxENTxj.xV81tgy5ej629n4OxK.xhanSwcQjM(7228), BindingFlags.Instance | BindingFlags.NonPublic);
                                 Delegate @delegate = global::System.Delegate.CreateDelegate(handlerType, this, method4);
-                                @event.AddEventHandler(@object, @delegate);
+                                @event.AddEventHandler(plugin, @delegate);
                             }
 
                             if (list != null)
@@ -88,7 +88,7 @@ namespace InvF
                                         // Enum.Parse throws on an unknown name, and the catch
                                         // below then aborts the whole menu build, so items already
                                         // added stay but later ones are skipped.
-                                        Keys keys = (Keys)Enum.Parse(typeof(Keys), method3.Invoke(@object, new object[]
+                                        Keys keys = (Keys)Enum.Parse(typeof(Keys), method3.Invoke(plugin, new object[]
                                         {
                                             i
                                         }).ToString());
@@ -100,7 +100,7 @@ namespace InvF
                                     // its own index; met must have at least as many entries as
                                     // list or the click throws.
                                     int index = i;
-                                    customToolStripMenuItem.Method = a => @object.GetType().GetMethod(met[index], BindingFlags.Instance | BindingFlags.Public).Invoke(@object, new object[]
+                                    customToolStripMenuItem.Method = a => plugin.GetType().GetMethod(met[index], BindingFlags.Instance | BindingFlags.Public).Invoke(plugin, new object[]
                                         {
                                             a
                                         });
