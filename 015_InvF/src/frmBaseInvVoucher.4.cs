@@ -45,18 +45,18 @@ namespace InvF
                     if (plugin != null)
                     {
                         MethodInfo method = plugin.GetType().GetMethod(V4QsTRZi5MktxENTxj.xV81tgy5ej629n4OxK.xhanSwcQjM(7084), BindingFlags.Instance | BindingFlags.Public);
-                        MethodInfo method2 = plugin.GetType().GetMethod(V4QsTRZi5MktxENTxj.xV81tgy5ej629n4OxK.xhanSwcQjM(7124), BindingFlags.Instance | BindingFlags.Public);
+                        MethodInfo handlersMethod = plugin.GetType().GetMethod(V4QsTRZi5MktxENTxj.xV81tgy5ej629n4OxK.xhanSwcQjM(7124), BindingFlags.Instance | BindingFlags.Public);
                         MethodInfo method3 = plugin.GetType().GetMethod(V4QsTRZi5MktxENTxj.xV81tgy5ej629n4OxK.xhanSwcQjM(7162), BindingFlags.Instance | BindingFlags.Public);
 
                         // The shortcut method is optional; the names and handler lists are
                         // required, and without both no menu item is added.
-                        if (method != null && method2 != null)
+                        if (method != null && handlersMethod != null)
                         {
                             List<string> list = method.Invoke(plugin, new object[]
                             {
                                     _Main._VoucherIdentityId
                             }) as List<string>;
-                            List<string> met = method2.Invoke(plugin, new object[]
+                            List<string> met = handlersMethod.Invoke(plugin, new object[]
                             {
                                     _Main._VoucherIdentityId
                             }) as List<string>;
