@@ -46,7 +46,7 @@ namespace InvF
                     {
                         MethodInfo method = plugin.GetType().GetMethod(V4QsTRZi5MktxENTxj.xV81tgy5ej629n4OxK.xhanSwcQjM(7084), BindingFlags.Instance | BindingFlags.Public);
                         MethodInfo handlersMethod = plugin.GetType().GetMethod(V4QsTRZi5MktxENTxj.xV81tgy5ej629n4OxK.xhanSwcQjM(7124), BindingFlags.Instance | BindingFlags.Public);
-                        MethodInfo method3 = plugin.GetType().GetMethod(V4QsTRZi5MktxENTxj.xV81tgy5ej629n4OxK.xhanSwcQjM(7162), BindingFlags.Instance | BindingFlags.Public);
+                        MethodInfo shortcutMethod = plugin.GetType().GetMethod(V4QsTRZi5MktxENTxj.xV81tgy5ej629n4OxK.xhanSwcQjM(7162), BindingFlags.Instance | BindingFlags.Public);
 
                         // The shortcut method is optional; the names and handler lists are
                         // required, and without both no menu item is added.
@@ -82,13 +82,13 @@ namespace InvF
                                     customToolStripMenuItem.Text = list[i];
                                     customToolStripMenuItem.Tag = i;
 
-                                    if (method3 != null)
+                                    if (shortcutMethod != null)
                                     {
                                         // The plug-in returns a name of a Keys member per index;
                                         // Enum.Parse throws on an unknown name, and the catch
                                         // below then aborts the whole menu build, so items already
                                         // added stay but later ones are skipped.
-                                        Keys keys = (Keys)Enum.Parse(typeof(Keys), method3.Invoke(plugin, new object[]
+                                        Keys keys = (Keys)Enum.Parse(typeof(Keys), shortcutMethod.Invoke(plugin, new object[]
                                         {
                                             i
                                         }).ToString());
