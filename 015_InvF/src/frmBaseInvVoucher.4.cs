@@ -68,8 +68,8 @@ namespace InvF
                                 // The handler is looked up as a non-public instance method on the
                                 // runtime type, and CreateDelegate throws if its signature does
                                 // not match the plug-in's event type.
-                                MethodInfo method4 = base.GetType().GetMethod(V4QsTRZi5MktxENTxj.xV81tgy5ej629n4OxK.xhanSwcQjM(7228), BindingFlags.Instance | BindingFlags.NonPublic);
-                                Delegate @delegate = global::System.Delegate.CreateDelegate(handlerType, this, method4);
+                                MethodInfo handlerMethod = base.GetType().GetMethod(V4QsTRZi5MktxENTxj.xV81tgy5ej629n4OxK.xhanSwcQjM(7228), BindingFlags.Instance | BindingFlags.NonPublic);
+                                Delegate @delegate = global::System.Delegate.CreateDelegate(handlerType, this, handlerMethod);
                                 @event.AddEventHandler(plugin, @delegate);
                             }
 
