@@ -52,7 +52,7 @@ namespace InvF
                         // required, and without both no menu item is added.
                         if (method != null && handlersMethod != null)
                         {
-                            List<string> list = method.Invoke(plugin, new object[]
+                            List<string> menuNames = method.Invoke(plugin, new object[]
                             {
                                     _Main._VoucherIdentityId
                             }) as List<string>;
@@ -73,13 +73,13 @@ namespace InvF
                                 @event.AddEventHandler(plugin, @delegate);
                             }
 
-                            if (list != null)
+                            if (menuNames != null)
                             {
-                                for (int i = 0; i < list.Count; i++)
+                                for (int i = 0; i < menuNames.Count; i++)
                                 {
                                     CustomToolStripMenuItem customToolStripMenuItem = new CustomToolStripMenuItem();
                                     customToolStripMenuItem.Name = V4QsTRZi5MktxENTxj.xV81tgy5ej629n4OxK.xhanSwcQjM(7250) + i.ToString();
-                                    customToolStripMenuItem.Text = list[i];
+                                    customToolStripMenuItem.Text = menuNames[i];
                                     customToolStripMenuItem.Tag = i;
 
                                     if (shortcutMethod != null)
@@ -98,7 +98,7 @@ namespace InvF
 
                                     // Copies the loop variable so each menu item's lambda keeps
                                     // its own index; met must have at least as many entries as
-                                    // list or the click throws.
+                                    // menuNames or the click throws.
                                     int index = i;
                                     customToolStripMenuItem.Method = a => plugin.GetType().GetMethod(met[index], BindingFlags.Instance | BindingFlags.Public).Invoke(plugin, new object[]
                                         {
