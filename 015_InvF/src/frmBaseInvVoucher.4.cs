@@ -56,7 +56,7 @@ namespace InvF
                             {
                                     _Main._VoucherIdentityId
                             }) as List<string>;
-                            List<string> met = handlersMethod.Invoke(plugin, new object[]
+                            List<string> handlerNames = handlersMethod.Invoke(plugin, new object[]
                             {
                                     _Main._VoucherIdentityId
                             }) as List<string>;
@@ -97,10 +97,10 @@ namespace InvF
                                     }
 
                                     // Copies the loop variable so each menu item's lambda keeps
-                                    // its own index; met must have at least as many entries as
+                                    // its own index; handlerNames must have at least as many entries as
                                     // menuNames or the click throws.
                                     int index = i;
-                                    customToolStripMenuItem.Method = a => plugin.GetType().GetMethod(met[index], BindingFlags.Instance | BindingFlags.Public).Invoke(plugin, new object[]
+                                    customToolStripMenuItem.Method = a => plugin.GetType().GetMethod(handlerNames[index], BindingFlags.Instance | BindingFlags.Public).Invoke(plugin, new object[]
                                         {
                                             a
                                         });
