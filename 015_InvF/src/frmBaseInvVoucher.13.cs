@@ -223,7 +223,7 @@ namespace InvF
         {
             // IsMain is treated as "unset" when it is either DBNull or a CLR null; both forms are
             // checked because Field<object> can return either.
-            var value1 = (a.Field<object>("IsMain") == DBNull.Value || a.Field<object>("IsMain") == null);
+            var isMainUnset = (a.Field<object>("IsMain") == DBNull.Value || a.Field<object>("IsMain") == null);
             var value2 = (sbRefer.KeyValue == DBNull.Value || sbRefer.KeyValue == null);
             var value3 = a.Field<object>("IsMain") != DBNull.Value;
             var value4 = a.Field<object>("IsMain") != null;
@@ -238,7 +238,7 @@ namespace InvF
             return a.Field<int>("VoucherTypeId") == Convert.ToInt32(sbVoucherType.KeyValue) &&
                 (
                     (value2) &&
-                    (value1) || value5
+                    (isMainUnset) || value5
                            && value6
                            && value3
                            && value4
