@@ -224,7 +224,7 @@ namespace InvF
             // IsMain is treated as "unset" when it is either DBNull or a CLR null; both forms are
             // checked because Field<object> can return either.
             var isMainUnset = (a.Field<object>("IsMain") == DBNull.Value || a.Field<object>("IsMain") == null);
-            var value2 = (sbRefer.KeyValue == DBNull.Value || sbRefer.KeyValue == null);
+            var referUnset = (sbRefer.KeyValue == DBNull.Value || sbRefer.KeyValue == null);
             var value3 = a.Field<object>("IsMain") != DBNull.Value;
             var value4 = a.Field<object>("IsMain") != null;
             var value5 = sbRefer.KeyValue != DBNull.Value;
@@ -237,7 +237,7 @@ namespace InvF
             // IsMain AND IsMain equals the refer key)).
             return a.Field<int>("VoucherTypeId") == Convert.ToInt32(sbVoucherType.KeyValue) &&
                 (
-                    (value2) &&
+                    (referUnset) &&
                     (isMainUnset) || value5
                            && value6
                            && value3
