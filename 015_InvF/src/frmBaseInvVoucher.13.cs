@@ -225,7 +225,7 @@ namespace InvF
             // checked because Field<object> can return either.
             var isMainUnset = (a.Field<object>("IsMain") == DBNull.Value || a.Field<object>("IsMain") == null);
             var referUnset = (sbRefer.KeyValue == DBNull.Value || sbRefer.KeyValue == null);
-            var value3 = a.Field<object>("IsMain") != DBNull.Value;
+            var isMainNotDBNull = a.Field<object>("IsMain") != DBNull.Value;
             var value4 = a.Field<object>("IsMain") != null;
             var value5 = sbRefer.KeyValue != DBNull.Value;
             var value6 = sbRefer.KeyValue != null;
@@ -240,7 +240,7 @@ namespace InvF
                     (referUnset) &&
                     (isMainUnset) || value5
                            && value6
-                           && value3
+                           && isMainNotDBNull
                            && value4
                            && a.Field<int>("IsMain") == Convert.ToInt32(sbRefer.KeyValue));
         }
