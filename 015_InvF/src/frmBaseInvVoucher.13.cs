@@ -226,7 +226,7 @@ namespace InvF
             var isMainUnset = (a.Field<object>("IsMain") == DBNull.Value || a.Field<object>("IsMain") == null);
             var referUnset = (sbRefer.KeyValue == DBNull.Value || sbRefer.KeyValue == null);
             var isMainNotDBNull = a.Field<object>("IsMain") != DBNull.Value;
-            var value4 = a.Field<object>("IsMain") != null;
+            var isMainNotNull = a.Field<object>("IsMain") != null;
             var value5 = sbRefer.KeyValue != DBNull.Value;
             var value6 = sbRefer.KeyValue != null;
 
@@ -241,7 +241,7 @@ namespace InvF
                     (isMainUnset) || value5
                            && value6
                            && isMainNotDBNull
-                           && value4
+                           && isMainNotNull
                            && a.Field<int>("IsMain") == Convert.ToInt32(sbRefer.KeyValue));
         }
 
