@@ -227,7 +227,7 @@ namespace InvF
             var referUnset = (sbRefer.KeyValue == DBNull.Value || sbRefer.KeyValue == null);
             var isMainNotDBNull = a.Field<object>("IsMain") != DBNull.Value;
             var isMainNotNull = a.Field<object>("IsMain") != null;
-            var value5 = sbRefer.KeyValue != DBNull.Value;
+            var referNotDBNull = sbRefer.KeyValue != DBNull.Value;
             var value6 = sbRefer.KeyValue != null;
 
 
@@ -238,7 +238,7 @@ namespace InvF
             return a.Field<int>("VoucherTypeId") == Convert.ToInt32(sbVoucherType.KeyValue) &&
                 (
                     (referUnset) &&
-                    (isMainUnset) || value5
+                    (isMainUnset) || referNotDBNull
                            && value6
                            && isMainNotDBNull
                            && isMainNotNull
