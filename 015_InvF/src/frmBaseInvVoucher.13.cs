@@ -228,7 +228,7 @@ namespace InvF
             var isMainNotDBNull = a.Field<object>("IsMain") != DBNull.Value;
             var isMainNotNull = a.Field<object>("IsMain") != null;
             var referNotDBNull = sbRefer.KeyValue != DBNull.Value;
-            var value6 = sbRefer.KeyValue != null;
+            var referNotNull = sbRefer.KeyValue != null;
 
 
 
@@ -239,7 +239,7 @@ namespace InvF
                 (
                     (referUnset) &&
                     (isMainUnset) || referNotDBNull
-                           && value6
+                           && referNotNull
                            && isMainNotDBNull
                            && isMainNotNull
                            && a.Field<int>("IsMain") == Convert.ToInt32(sbRefer.KeyValue));
