@@ -135,25 +135,25 @@ namespace StfF
             // Output folder is per YearId, month and diskette number, so a repeated run with the
             // same three values writes into the same folder and the writers replace existing
             // files.
-            string str = FData.ErpPath_EndedWithSlash + "Disket\\" + YearId.ToString() + "\\" + Year.ToString() + "\\" + DisketteNumberEdit.Text + "\\";
+            string disketteFolder = FData.ErpPath_EndedWithSlash + "Disket\\" + YearId.ToString() + "\\" + Year.ToString() + "\\" + DisketteNumberEdit.Text + "\\";
 
             // CreateDirectory throws rather than returning null on failure, so an unwritable path
             // surfaces as an exception from this method, not as the message below.
-            if (!Directory.Exists(str))
+            if (!Directory.Exists(disketteFolder))
             {
-                if (Directory.CreateDirectory(str) == null)
+                if (Directory.CreateDirectory(disketteFolder) == null)
                 {
-                    FData.MiddleLayer.MessageCenter.ShowMessage("عدم ایجاد شاخه" + Environment.NewLine + str, false);
+                    FData.MiddleLayer.MessageCenter.ShowMessage("عدم ایجاد شاخه" + Environment.NewLine + disketteFolder, false);
                     return;
                 }
             }
 
 
-            string fileK = str + "SABK";
+            string fileK = disketteFolder + "SABK";
             // Year is the month value from the tag; values up to 9 get a leading zero so the name
             // always carries two digits, e.g. 7 becomes "07".
-            string fileH = str + "SABH" + YearId.ToString() + (Year <= 9 ? "0" : "") + Year.ToString() + StringResources.StringLookup.zJS2jRU80G(77532);
-            string fileP = str + "SABP" + YearId.ToString() + (Year <= 9 ? "0" : "") + Year.ToString() + StringResources.StringLookup.zJS2jRU80G(77558);
+            string fileH = disketteFolder + "SABH" + YearId.ToString() + (Year <= 9 ? "0" : "") + Year.ToString() + StringResources.StringLookup.zJS2jRU80G(77532);
+            string fileP = disketteFolder + "SABP" + YearId.ToString() + (Year <= 9 ? "0" : "") + Year.ToString() + StringResources.StringLookup.zJS2jRU80G(77558);
 
             FirstFilePathEdit.Text = fileH;
             SecondFilePathEdit.Text = fileK;
