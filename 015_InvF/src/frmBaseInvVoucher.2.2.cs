@@ -149,7 +149,7 @@ namespace InvF
         {
 
             object obj = this;
-            System.Reflection.MethodInfo mInfo = obj.GetType().GetMethod(((System.Windows.Forms.Control)(sender as SearchBox)).AccessibleName,
+            System.Reflection.MethodInfo mInfo = obj.GetType().GetMethod((sender as SearchBox).AccessibleName,
                                                                          new Type[] 
                                                                    { 
                                                                         typeof(Int32), typeof(Int32), typeof(Int32) 
@@ -181,7 +181,7 @@ namespace InvF
                 // The public-method fallback passes the RowNum field as the row key, while the
                 // first branch passes column 0. The voucher type comes from sbVoucherType rather
                 // than the box Tag.
-                mInfo = obj.GetType().GetMethod(((System.Windows.Forms.Control)(sender as SearchBox)).AccessibleName,
+                mInfo = obj.GetType().GetMethod((sender as SearchBox).AccessibleName,
                                                    BindingFlags.Instance | BindingFlags.Public);
                 object[] param = new object[] 
                             { 
