@@ -76,14 +76,13 @@ namespace InvF
 
                     #region -- eventHandler for Clik Tool Strip-
 
-                    object obj = this;
 
                     // The method is found by name at click time. The (int, int, int) overload gets
                     // the header id, user and place. Otherwise the public method gets a
                     // five-element array whose last slot can carry a message back.
                     mn.Click += delegate(object sender, EventArgs e)
                     {
-                        MethodInfo mInfo = obj.GetType().GetMethod(pp.MethodName,
+                        MethodInfo mInfo = this.GetType().GetMethod(pp.MethodName,
                                                                    new Type[] 
                                                                    { 
                                                                         typeof(Int32), typeof(Int32), typeof(Int32) 
@@ -91,7 +90,7 @@ namespace InvF
                         object[] param;
                         if (mInfo == null)
                         {
-                            mInfo = obj.GetType().GetMethod(pp.MethodName,
+                            mInfo = this.GetType().GetMethod(pp.MethodName,
                                                    BindingFlags.Public | BindingFlags.Instance);
                         param = new object[] 
                             { 
@@ -117,7 +116,7 @@ namespace InvF
                             };
                         }
 
-                        mInfo.Invoke(obj, param);
+                        mInfo.Invoke(this, param);
 
 
 
@@ -148,8 +147,7 @@ namespace InvF
         private void sbBtnMethod_Click(object sender, EventArgs e)
         {
 
-            object obj = this;
-            System.Reflection.MethodInfo mInfo = obj.GetType().GetMethod((sender as SearchBox).AccessibleName,
+            System.Reflection.MethodInfo mInfo = this.GetType().GetMethod((sender as SearchBox).AccessibleName,
                                                                          new Type[] 
                                                                    { 
                                                                         typeof(Int32), typeof(Int32), typeof(Int32) 
@@ -167,7 +165,7 @@ namespace InvF
                                 DetailGrid.stringGrid.GetCurrentRow() ,
                                 ""
                             };
-                mInfo.Invoke(obj, param);
+                mInfo.Invoke(this, param);
                 if (param.Length > 3)
                     if (param[4].ToString() != "")
                         FData.MiddleLayer.MessageCenter.ShowMessage(param[4].ToString());
@@ -181,7 +179,7 @@ namespace InvF
                 // The public-method fallback passes the RowNum field as the row key, while the
                 // first branch passes column 0. The voucher type comes from sbVoucherType rather
                 // than the box Tag.
-                mInfo = obj.GetType().GetMethod((sender as SearchBox).AccessibleName,
+                mInfo = this.GetType().GetMethod((sender as SearchBox).AccessibleName,
                                                    BindingFlags.Instance | BindingFlags.Public);
                 object[] param = new object[] 
                             { 
@@ -191,7 +189,7 @@ namespace InvF
                                 DetailGrid.stringGrid.GetCurrentRow() ,
                                 ""
                             };
-                mInfo.Invoke(obj, param);
+                mInfo.Invoke(this, param);
                 if (param.Length > 3)
                     if (param[4].ToString() != "")
                         FData.MiddleLayer.MessageCenter.ShowMessage(param[4].ToString());
