@@ -81,7 +81,7 @@ namespace InvF
         protected void InitForm()
         {
             _Main = new InvVoucherHeader(this.FData.MiddleLayer);
-            ((InvVoucherHeader)_Main).SetForFormType(FData.SessionId, eFormType.BargashtAfterSend);
+            _Main.SetForFormType(FData.SessionId, eFormType.BargashtAfterSend);
             _operationclass = _Main;            
             InitializeComponent();
         }
