@@ -126,7 +126,7 @@ namespace InvF
         {
             // The moeen id comes from the account cell of the grid's current row; ToInt(0) turns
             // an empty or unparsable cell into 0, and a missing current row would throw.
-            int _MoeenId = ((Janus.Windows.GridEX.GridEX)DetailGrid.stringGrid).CurrentRow.Cells[_Main.Detail.AccountID.GridFieldName].Value.ToInt(0);
+            int _MoeenId = DetailGrid.stringGrid.CurrentRow.Cells[_Main.Detail.AccountID.GridFieldName].Value.ToInt(0);
             // The third argument selects the tafsili level: 0 here, then 1, 2 and 3 in the
             // following lookups.
             return this._DetAccTafsili5.ShowMoeenTafsili(this.FData.SessionId, _MoeenId, 0, null, this._SerachBoxPlaceInfo);
@@ -140,7 +140,7 @@ namespace InvF
         /// <returns></returns>
         DataTable FillMoeenTafsiliDocDetail(string str)
         {
-            int _MoeenId = ((Janus.Windows.GridEX.GridEX)DetailGrid.stringGrid).CurrentRow.Cells[_Main.Detail.AccountID.GridFieldName].Value.ToInt(0);
+            int _MoeenId = DetailGrid.stringGrid.CurrentRow.Cells[_Main.Detail.AccountID.GridFieldName].Value.ToInt(0);
             return this._DetAccTafsili6.ShowMoeenTafsili(this.FData.SessionId, _MoeenId, 1, null, this._SerachBoxPlaceInfo);
 
         }
@@ -152,7 +152,7 @@ namespace InvF
         /// <returns></returns>
         DataTable FillMoeenTafsiliDet(string str)
         {
-            int _MoeenId = ((Janus.Windows.GridEX.GridEX)DetailGrid.stringGrid).CurrentRow.Cells[_Main.Detail.AccountID.GridFieldName].Value.ToInt(0);
+            int _MoeenId = DetailGrid.stringGrid.CurrentRow.Cells[_Main.Detail.AccountID.GridFieldName].Value.ToInt(0);
 
             return this._DetAccTafsili7.ShowMoeenTafsili(this.FData.SessionId, _MoeenId, 2, null, this._SerachBoxPlaceInfo);
 
@@ -165,7 +165,7 @@ namespace InvF
         /// <returns></returns>
         DataTable FillMoeenTafsiliDetail(string str)
         {
-            int _MoeenId = ((Janus.Windows.GridEX.GridEX)DetailGrid.stringGrid).CurrentRow.Cells[_Main.Detail.AccountID.GridFieldName].Value.ToInt(0);
+            int _MoeenId = DetailGrid.stringGrid.CurrentRow.Cells[_Main.Detail.AccountID.GridFieldName].Value.ToInt(0);
             return this._DetAccTafsili8.ShowMoeenTafsili(this.FData.SessionId, _MoeenId, 3, null, this._SerachBoxPlaceInfo);
 
         }
@@ -329,7 +329,7 @@ namespace InvF
 
         bool SelectedVirtualCombo(DataTable _dt)
         {
-            Types.CustomException _ex = DetailGrid.stringGrid.VirtualSelectBox_Selected(sbServiceGood, DetailGrid.stringGrid["ServiceGoodsCode"], ((Janus.Windows.GridEX.GridEX)DetailGrid.stringGrid).CurrentRow, _dt);
+            Types.CustomException _ex = DetailGrid.stringGrid.VirtualSelectBox_Selected(sbServiceGood, DetailGrid.stringGrid["ServiceGoodsCode"], DetailGrid.stringGrid.CurrentRow, _dt);
             // On a selection error the message is shown and false is returned before any blank row
             // is added, so the grid is left unchanged.
             if (_ex != null)
@@ -342,7 +342,7 @@ namespace InvF
             DataRow _dr = ((System.Data.DataTable)DetailGrid.stringGrid.DataSource).NewRow();
 
             ((System.Data.DataTable)DetailGrid.stringGrid.DataSource).Rows.Add(_dr);
-            ((Janus.Windows.GridEX.GridEX)DetailGrid.stringGrid).Row += _dt.Rows.Count;
+            DetailGrid.stringGrid.Row += _dt.Rows.Count;
 
             return true;
 
