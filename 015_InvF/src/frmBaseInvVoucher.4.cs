@@ -215,15 +215,15 @@ namespace InvF
         {
             try
             {
-                // num is fixed at 0, so the detail-account branches below never run and the stock
+                // tafsiliMode is fixed at 0, so the detail-account branches below never run and the stock
                 // always comes from the detail row or sbStock.
-                int num = 0;
-                string text = ((num != 0) ? sbTafsili.Desc2Value : ((IsSelectStockFromDetail() ? ((DetailGrid.stringGrid).CurrentRow.Cells[_Main.Detail.DetStockDesc.GridFieldName].Value).ToString() : sbStock.Desc2Value)));
+                int tafsiliMode = 0;
+                string text = ((tafsiliMode != 0) ? sbTafsili.Desc2Value : ((IsSelectStockFromDetail() ? ((DetailGrid.stringGrid).CurrentRow.Cells[_Main.Detail.DetStockDesc.GridFieldName].Value).ToString() : sbStock.Desc2Value)));
                 string goodsExtendedCaption = "";
                 InvCardex cardex = new InvCardex(FData);
                 cardex._Propertyfilter = GetPropertyFilter(out goodsExtendedCaption, false);
 
-                if (num != 0)
+                if (tafsiliMode != 0)
                 {
                     cardex._tafsiliid = new int?((sbTafsili.KeyValue).ToInt(0));
                     cardex._stockid = null;
