@@ -252,10 +252,10 @@ namespace InvF
                     && (DetailGrid.stringGrid).CurrentRow.Cells[_Main.Detail.DetectionId.GridFieldName].Value != DBNull.Value
                     && Convert.ToBoolean((DetailGrid.stringGrid).CurrentRow.Cells[_Main.Detail.HasDetectionInv.GridFieldName].Value))
                 {
-                    string text3 = ((DetailGrid.stringGrid).CurrentRow.Cells[_Main.Detail.DetectionField1.GridFieldName].Value == DBNull.Value) ? Convert.ToString((DetailGrid.stringGrid).CurrentRow.Cells[_Main.Detail.DetectionField_1.GridFieldName].Value)
+                    string detectionValue = ((DetailGrid.stringGrid).CurrentRow.Cells[_Main.Detail.DetectionField1.GridFieldName].Value == DBNull.Value) ? Convert.ToString((DetailGrid.stringGrid).CurrentRow.Cells[_Main.Detail.DetectionField_1.GridFieldName].Value)
                         : Convert.ToString((DetailGrid.stringGrid).CurrentRow.Cells[_Main.Detail.DetectionField1.GridFieldName].Value);
                     cardex._detectionid = new int?(Convert.ToInt32((DetailGrid.stringGrid).CurrentRow.Cells[_Main.Detail.DetectionId.GridFieldName].Value));
-                    text = V4QsTRZi5MktxENTxj.xV81tgy5ej629n4OxK.xhanSwcQjM(7544) + text + V4QsTRZi5MktxENTxj.xV81tgy5ej629n4OxK.xhanSwcQjM(7560) + text3;
+                    text = V4QsTRZi5MktxENTxj.xV81tgy5ej629n4OxK.xhanSwcQjM(7544) + text + V4QsTRZi5MktxENTxj.xV81tgy5ej629n4OxK.xhanSwcQjM(7560) + detectionValue;
                     cardex._stockid = null;
                 }
 
