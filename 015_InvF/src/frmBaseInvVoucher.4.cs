@@ -218,7 +218,7 @@ namespace InvF
                 // tafsiliMode is fixed at 0, so the detail-account branches below never run and the stock
                 // always comes from the detail row or sbStock.
                 int tafsiliMode = 0;
-                string text = ((tafsiliMode != 0) ? sbTafsili.Desc2Value : ((IsSelectStockFromDetail() ? ((DetailGrid.stringGrid).CurrentRow.Cells[_Main.Detail.DetStockDesc.GridFieldName].Value).ToString() : sbStock.Desc2Value)));
+                string stockTitle = ((tafsiliMode != 0) ? sbTafsili.Desc2Value : ((IsSelectStockFromDetail() ? ((DetailGrid.stringGrid).CurrentRow.Cells[_Main.Detail.DetStockDesc.GridFieldName].Value).ToString() : sbStock.Desc2Value)));
                 string goodsExtendedCaption = "";
                 InvCardex cardex = new InvCardex(FData);
                 cardex._Propertyfilter = GetPropertyFilter(out goodsExtendedCaption, false);
@@ -255,12 +255,12 @@ namespace InvF
                     string detectionValue = ((DetailGrid.stringGrid).CurrentRow.Cells[_Main.Detail.DetectionField1.GridFieldName].Value == DBNull.Value) ? Convert.ToString((DetailGrid.stringGrid).CurrentRow.Cells[_Main.Detail.DetectionField_1.GridFieldName].Value)
                         : Convert.ToString((DetailGrid.stringGrid).CurrentRow.Cells[_Main.Detail.DetectionField1.GridFieldName].Value);
                     cardex._detectionid = new int?(Convert.ToInt32((DetailGrid.stringGrid).CurrentRow.Cells[_Main.Detail.DetectionId.GridFieldName].Value));
-                    text = V4QsTRZi5MktxENTxj.xV81tgy5ej629n4OxK.xhanSwcQjM(7544) + text + V4QsTRZi5MktxENTxj.xV81tgy5ej629n4OxK.xhanSwcQjM(7560) + detectionValue;
+                    stockTitle = V4QsTRZi5MktxENTxj.xV81tgy5ej629n4OxK.xhanSwcQjM(7544) + stockTitle + V4QsTRZi5MktxENTxj.xV81tgy5ej629n4OxK.xhanSwcQjM(7560) + detectionValue;
                     cardex._stockid = null;
                 }
 
                 frmCardex frmCardex = new frmCardex(FData, cardex, null, ((DetailGrid.stringGrid).CurrentRow.Cells[_Main.Detail.ServiceGoodsCode.GridFieldName].Value).ToString(),
-                                                    (DetailGrid.stringGrid.CurrentRow.Cells[_Main.Detail.ServiceGoodsDesc.GridFieldName].Value).ToString() + goodsExtendedCaption, text,
+                                                    (DetailGrid.stringGrid.CurrentRow.Cells[_Main.Detail.ServiceGoodsDesc.GridFieldName].Value).ToString() + goodsExtendedCaption, stockTitle,
                                                     ((DetailGrid.stringGrid.CurrentRow.Cells[_Main.Detail.UnitDesc.GridFieldName]).Value).ToString(), "");
                 // Ties the card window to this form before showing it non-modally.
                 FData.SetParentForm((int)frmCardex.Handle);
