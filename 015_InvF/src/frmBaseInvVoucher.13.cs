@@ -26,9 +26,7 @@ namespace InvF
         /// <returns></returns>
         DataTable FillConsumeCenters(string str)
         {
-            System.Data.DataTable _dt = this._ComConsumeCentersInfo.GetForInv(this.FData.SessionId, this._SerachBoxPlaceInfo);
-
-            return _dt;
+            return this._ComConsumeCentersInfo.GetForInv(this.FData.SessionId, this._SerachBoxPlaceInfo);
         }
         /// <summary>
         /// تابع مربوط به سرچ باکس در فرم آیتم انبار
@@ -38,8 +36,7 @@ namespace InvF
         /// <returns></returns>
         DataTable FillStocks(string str)
         {
-            System.Data.DataTable _dt = this._ReferStockInfo.MainShowSelect(this.FData.SessionId, null, false, this._SerachBoxPlaceInfo);
-            return _dt;
+            return this._ReferStockInfo.MainShowSelect(this.FData.SessionId, null, false, this._SerachBoxPlaceInfo);
         }
         /// <summary>
         /// تابع مربوط به سرچ باکس در فرم آیتم انبار درخواست
@@ -49,13 +46,11 @@ namespace InvF
         /// <returns></returns>
         DataTable FillStocksReq(string str)
         {
-            System.Data.DataTable _dt = this._DetReferStockInfo.MainShowSelect(this.FData.SessionId, null, false, this._SerachBoxPlaceInfo, true);
-            return _dt;
+            return this._DetReferStockInfo.MainShowSelect(this.FData.SessionId, null, false, this._SerachBoxPlaceInfo, true);
         }
         DataTable FillPersonCompanyTafsili(string str)
         {
-            System.Data.DataTable _dt = this._DetAccTafsili.ShowPersonCompanyTafsili(this.FData.SessionId, null);
-            return _dt;
+            return this._DetAccTafsili.ShowPersonCompanyTafsili(this.FData.SessionId, null);
         }
         /// <summary>
         /// تابع مربوط به سرچ باکس در فرم کالا خدمتی
@@ -71,30 +66,23 @@ namespace InvF
         }
         DataTable FillCostCenter(string str)
         {
-            System.Data.DataTable _dt = this._ComCostCenterInfo.MainShowSelect(this.FData.SessionId, null, this._SerachBoxPlaceInfo);
-
-            return _dt;
+            return this._ComCostCenterInfo.MainShowSelect(this.FData.SessionId, null, this._SerachBoxPlaceInfo);
         }
         DataTable FillCostCenterWorkStation()
         {
-            System.Data.DataTable _dt = this._ComWorkStationInfo.GetWorkStation(this.FData.SessionId, null, this._SerachBoxPlaceInfo);
-            return _dt;
+            return this._ComWorkStationInfo.GetWorkStation(this.FData.SessionId, null, this._SerachBoxPlaceInfo);
         }
         DataTable FillProject(string str)
         {
 
-            System.Data.DataTable _dt = this._ComProjectInfo.MainShowSelect(this.FData.SessionId, null, this._SerachBoxPlaceInfo);
-
-            return _dt;
+            return this._ComProjectInfo.MainShowSelect(this.FData.SessionId, null, this._SerachBoxPlaceInfo);
         }
 
         DataTable GetCheque(string str)
         {
 
 
-            System.Data.DataTable _dt = this._ReferDetStockInfo.MainShowSelect(this.FData.SessionId, null, false, this._SerachBoxPlaceInfo);
-
-            return _dt;
+            return this._ReferDetStockInfo.MainShowSelect(this.FData.SessionId, null, false, this._SerachBoxPlaceInfo);
 
         }
         DataTable FillTafsiliDoc()
@@ -198,9 +186,7 @@ namespace InvF
 
         DataTable FillYear(string str)
         {
-            System.Data.DataTable _dt = (this._LastYearInfo.MainShowSelect(this.FData.SessionId, null));
-
-            return _dt;
+            return (this._LastYearInfo.MainShowSelect(this.FData.SessionId, null));
         }
 
         #region Filters
@@ -316,9 +302,7 @@ namespace InvF
 
         DataTable FillUnitSec(string str)
         {
-            System.Data.DataTable _dt = this._ComUnitSedInfo.MainShowSelect(this.FData.SessionId, this._MethodInfo, this._SerachBoxPlaceInfo);
-
-            return _dt;
+            return this._ComUnitSedInfo.MainShowSelect(this.FData.SessionId, this._MethodInfo, this._SerachBoxPlaceInfo);
         }
 
         #region Stock
@@ -351,8 +335,7 @@ namespace InvF
 
         DataTable FillYearList(string str)
         {
-            System.Data.DataTable _dt = (this._LastYearInfo.MainShowSelect(this.FData.SessionId, null));
-            return _dt;
+            return (this._LastYearInfo.MainShowSelect(this.FData.SessionId, null));
         }
     }
 }
