@@ -43,7 +43,7 @@ namespace AstF
 
         /// <summary>
         /// The form's own setup after the designer's, in both constructors: the designer's part
-        /// (FrmAssetDispose.Auto.cs) already sets every control, so nothing is left to it.
+        /// (FrmAssetDispose.Designer.cs) already sets every control, so nothing is left to it.
         /// </summary>
         private void InitializeComponentCustom()
         {

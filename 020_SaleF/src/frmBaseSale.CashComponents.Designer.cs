@@ -4,7 +4,7 @@ namespace SaleF
     // payment panel's lookups, edits and grids, the detail grid's goods, goods-code and unit boxes, the
     // loan, customer credit and other information pages and the commands that its command handlers
     // compare, each in its plainest form on the container where the code uses it; and the declarations
-    // of the controls that frmBaseSale.2.Designer.cs creates.
+    // of the controls that frmBaseSale.Components.Designer.cs creates.
     partial class frmBaseSale
     {
         private Janus.Windows.UI.CommandBars.UIRebar BottomRebar2;
