@@ -1,4 +1,4 @@
-// Stands in for the Janus FilterEditor control and the types its condition container (014_JanusWindowsFilterEditor/src/IConditionContainer.cs) names.
+// Stands in for the Janus FilterEditor control and the types its condition container (src/Janus/Windows/FilterEditor/IConditionContainer.cs) names.
 // No form places a filter editor (grids set ShowFilterEditor = false), so these are the types alone.
 using System.Windows.Forms;
 
