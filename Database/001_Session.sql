@@ -1,4 +1,4 @@
--- Tables that logging in and opening a session read and write (013_MHSession TSession.Login):
+-- Tables that logging in and opening a session read and write (MHSession TSession.Login):
 -- the user query, the custom-password check on SyColumns, and the LogLogin row (insert, ErrorTime update).
 CREATE TABLE dbo.SyUser (
     SyUserId int IDENTITY(1,1) NOT NULL PRIMARY KEY,

@@ -1,4 +1,4 @@
--- A user's saved settings (029_MHMiddle UserSetting): grid layouts, selections, form sizes,
+-- A user's saved settings (MHMiddle UserSetting): grid layouts, selections, form sizes,
 -- report layouts, the visual style and other values of a form.
 CREATE TABLE dbo.UserSetting (
     UserSettingId int IDENTITY(1,1) NOT NULL PRIMARY KEY,

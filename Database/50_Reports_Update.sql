@@ -1,5 +1,5 @@
--- Tables that the database update tool (025_UpdateTools frmUpdateDB) and the report runs
--- (018_Reports ExceReport) read and write.
+-- Tables that the database update tool (UpdateTools frmUpdateDB) and the report runs
+-- (Reports ExceReport) read and write.
 
 -- The version that a committed update writes (frmUpdateDB.btnUpdate_Click); the database starts at
 -- the program's own version (Application.ProductVersion of this build).

@@ -1,4 +1,4 @@
--- 001_AstF: the fixed assets' groups, places and holders, the depreciation rules with their structures and
+-- AstF: the fixed assets' groups, places and holders, the depreciation rules with their structures and
 -- methods (BaseOperationClass.Ast), and the part's forms in SysForms.
 CREATE TABLE dbo.AstAssetGroup (
     AssetGroupId int IDENTITY(1,1) NOT NULL PRIMARY KEY,

@@ -1,4 +1,4 @@
--- 002_AutoF: the office automation part's tables and its forms in SysForms.
+-- AutoF: the office automation part's tables and its forms in SysForms.
 CREATE TABLE dbo.AutoSessionRoom (
     RoomId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
     RoomName nvarchar(100) NULL,

@@ -1,4 +1,4 @@
--- 004_BuyF (purchasing): the tables of its own entity classes, its seed rows, and its forms in SysForms
+-- BuyF (purchasing): the tables of its own entity classes, its seed rows, and its forms in SysForms
 -- under the purchasing system, with the seeded user's rights on them: the forms in the build that open by
 -- themselves (frmCMRProforma is the base of frmCMRBuyContract and sets no voucher class of its own).
 CREATE TABLE dbo.BuyProformaVoucher (

@@ -1,4 +1,4 @@
--- 006_BelmeTra: the basic information forms' own table (the goods and services' types) and the
+-- BelmeTra: the basic information forms' own table (the goods and services' types) and the
 -- part's forms in SysForms with the seeded user's rights.
 CREATE TABLE dbo.ComSGType (
     TypeID int IDENTITY(1,1) NOT NULL PRIMARY KEY,

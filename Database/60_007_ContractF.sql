@@ -1,4 +1,4 @@
--- 007_ContractF: contracts and their status vouchers (BaseOperationClass.Contract.CntContract), the
+-- ContractF: contracts and their status vouchers (BaseOperationClass.Contract.CntContract), the
 -- contract voucher types and the two forms.
 CREATE TABLE dbo.CntContractHeader (
     VoucherHeaderId int IDENTITY(1,1) NOT NULL PRIMARY KEY,

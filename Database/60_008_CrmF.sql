@@ -1,4 +1,4 @@
--- 008_CrmF: the customer relations stations' forms (BaseOperationClass.Crm CRMFormStat), a station
+-- CrmF: the customer relations stations' forms (BaseOperationClass.Crm CRMFormStat), a station
 -- to start with, and the part's forms in SysForms.
 CREATE TABLE dbo.CRMFormStat (
     CRMFormStatId int IDENTITY(1,1) NOT NULL PRIMARY KEY,

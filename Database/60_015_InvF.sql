@@ -1,4 +1,4 @@
--- 015_InvF, the inventory forms: their tables and their entries on the user's desktop.
+-- InvF, the inventory forms: their tables and their entries on the user's desktop.
 
 CREATE TABLE dbo.InvNumberingMethod (
     NumberingMethodId int IDENTITY(1,1) NOT NULL PRIMARY KEY,

@@ -1,4 +1,4 @@
--- 020_SaleF: the sales part's forms in SysForms, a customer and its opening balance.
+-- SaleF: the sales part's forms in SysForms, a customer and its opening balance.
 INSERT INTO dbo.SysSystems (SystemId, SystemDesc, ScopeId) VALUES (20, N'فروش', 1)
 GO
 INSERT INTO dbo.SysSystemCategory (SystemCategoryId, SystemId, CategoryDesc) VALUES (20, 20, N'فروش')

@@ -1,4 +1,4 @@
--- 022_StfF: the commission form's tables (BaseOperationClass.stf StfCommission, StfCommissionProperty,
+-- StfF: the commission form's tables (BaseOperationClass.stf StfCommission, StfCommissionProperty,
 -- StfCommissionPremium, StfPremium, StfCommissionDesc), the staff card's tabs (StfStaffPayPlace,
 -- StfStaffStudyHistory, StfStaffSponsor, StfStaffSponsorCount) and its lists' common values, the payroll
 -- disks' tables (the month's pay rows StfSalary that BaseOperationClass.stfVoucher StfReport lists, the

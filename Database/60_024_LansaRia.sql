@@ -1,4 +1,4 @@
--- 024_LansaRia: the treasury forms' tables (BaseOperationClass.Trh TrhCurrencyRate, TrhRpWayDesc) and the forms' rows in SysForms.
+-- LansaRia: the treasury forms' tables (BaseOperationClass.Trh TrhCurrencyRate, TrhRpWayDesc) and the forms' rows in SysForms.
 CREATE TABLE dbo.TrhCurrencyRate (
     CurrencyRateID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
     CurrencyID int NULL,

@@ -1,4 +1,4 @@
-// Stand-in for the project's hidden-string decoder StringTable.StringLookup, as 004_BuyF's forms call it
+// Stand-in for the project's hidden-string decoder StringTable.StringLookup, as BuyF's forms call it
 // from their namespace BuyF: it decodes nothing and returns a placeholder built from the number alone
 // (see StringResources.Placeholder).
 using StringResources;
@@ -25,7 +25,7 @@ namespace BuyF
 namespace LansaRia
 {
     /// <summary>
-    /// Stand-in for the hidden-string table StringTable.Get, as 024_LansaRia's transfer form's designer
+    /// Stand-in for the hidden-string table StringTable.Get, as LansaRia's transfer form's designer
     /// calls it from its namespace: it decodes nothing and returns a placeholder built from the number alone.
     /// </summary>
     internal static class StringTable

@@ -1,4 +1,4 @@
-// Stand-in for the project's hidden-string decoder TextResources.Table, as 001_AstF's asset buy voucher
+// Stand-in for the project's hidden-string decoder TextResources.Table, as AstF's asset buy voucher
 // calls it: it decodes nothing and returns a placeholder built from the number alone
 // (see StringResources.Placeholder).
 using StringResources;

@@ -1,4 +1,4 @@
-// Stand-in for the project's hidden-string decoder str2base, as 001_AstF's asset voucher calls it: it
+// Stand-in for the project's hidden-string decoder str2base, as AstF's asset voucher calls it: it
 // decodes nothing and returns a placeholder built from the number alone (see StringResources.Placeholder).
 using StringResources;
 

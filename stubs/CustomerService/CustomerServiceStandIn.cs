@@ -1,5 +1,5 @@
 // Stands in for the maker's customer service (a server that can't be had here) that
-// 005_ClientService's WCF client (ServiceReference1.CustomerServiceClient, WebService.CreateClient:
+// ClientService's WCF client (ServiceReference1.CustomerServiceClient, WebService.CreateClient:
 // basic HTTP binding, SOAP 1.1, at http://<TData.WCFServerIp>/Service) calls: an HTTP listener on this
 // machine that answers those SOAP calls from what it holds. It serves the reference tables' rows
 // (GetTableData), the objects' text (GetObject), the files (DownloadFile, ...) and the version changes

@@ -9,7 +9,7 @@ using Xunit;
 namespace Erp.Tests
 {
     /// <summary>
-    /// The basic information part's forms (006_BelmeTra), each opened from the running main window by
+    /// The basic information part's forms (BelmeTra), each opened from the running main window by
     /// its SysForms row, behind the licence check: its rows shown, a new record saved as a user types it, edited and deleted.
     /// </summary>
     public class BasicInfoFormsTests

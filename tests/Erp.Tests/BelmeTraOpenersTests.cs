@@ -7,7 +7,7 @@ using Xunit;
 
 namespace Erp.Tests
 {
-    /// <summary>The forms of the basic information part (006_BelmeTra) that another part's form opens.</summary>
+    /// <summary>The forms of the basic information part (BelmeTra) that another part's form opens.</summary>
     public class BelmeTraOpenersTests
     {
         /// <summary>

@@ -6,7 +6,7 @@ using Xunit;
 namespace Erp.Tests
 {
     /// <summary>
-    /// The basic information part's tool forms (006_BelmeTra) that a menu row or an opening form reaches:
+    /// The basic information part's tool forms (BelmeTra) that a menu row or an opening form reaches:
     /// the system settings, the copy of a price list, a goods' other information, a process's report and a work's result.
     /// </summary>
     public class BelmeTraToolFormsTests

@@ -10,7 +10,7 @@ using Xunit;
 namespace Erp.Tests
 {
     /// <summary>
-    /// 004_BuyF's forms as the program opens them: behind the licence check, the main window shown,
+    /// BuyF's forms as the program opens them: behind the licence check, the main window shown,
     /// then the form by its SysForms row through Do_Show. A message box that a test does not expect fails it.
     /// </summary>
     public class BuyFormsTests

@@ -13,7 +13,7 @@ using Xunit;
 namespace Erp.Tests
 {
     /// <summary>
-    /// The contract forms (007_ContractF) as the program opens them: from the main window by their
+    /// The contract forms (ContractF) as the program opens them: from the main window by their
     /// SysForms rows, behind the licence check; a user picks from the lookups, types and saves.
     /// </summary>
     public class ContractFormsTests

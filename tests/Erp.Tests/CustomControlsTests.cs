@@ -12,7 +12,7 @@ using Xunit;
 
 namespace Erp.Tests
 {
-    /// <summary>The shared controls of 009_CustomControls doing their jobs.</summary>
+    /// <summary>The shared controls of CustomControls doing their jobs.</summary>
     public class CustomControlsTests
     {
         [Fact]

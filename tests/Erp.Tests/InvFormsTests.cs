@@ -12,7 +12,7 @@ using Xunit;
 namespace Erp.Tests
 {
     /// <summary>
-    /// The inventory forms (015_InvF) as the main window opens them by their desktop entries,
+    /// The inventory forms (InvF) as the main window opens them by their desktop entries,
     /// behind the licence check: a session from the middle layer's connect and the user set.
     /// </summary>
     public class InvFormsTests

@@ -11,7 +11,7 @@ using Xunit;
 namespace Erp.Tests
 {
     /// <summary>
-    /// 020_SaleF's forms as the program opens them: behind the licence check, the main window shown,
+    /// SaleF's forms as the program opens them: behind the licence check, the main window shown,
     /// then the form by its SysForms row through Do_Show. A message box that a test does not expect fails it.
     /// </summary>
     public class SaleFormsTests

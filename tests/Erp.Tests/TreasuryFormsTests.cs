@@ -11,7 +11,7 @@ using Xunit;
 namespace Erp.Tests
 {
     /// <summary>
-    /// The treasury forms (024_LansaRia) as the program opens them: from the main window by their
+    /// The treasury forms (LansaRia) as the program opens them: from the main window by their
     /// SysForms rows, behind the licence check.
     /// </summary>
     public class TreasuryFormsTests

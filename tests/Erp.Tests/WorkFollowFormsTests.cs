@@ -5,7 +5,7 @@ using Xunit;
 
 namespace Erp.Tests
 {
-    /// <summary>The forms of a work's follow-up (002_AutoF) that the works' lists would open with a work's id.</summary>
+    /// <summary>The forms of a work's follow-up (AutoF) that the works' lists would open with a work's id.</summary>
     public class WorkFollowFormsTests
     {
         /// <summary>
