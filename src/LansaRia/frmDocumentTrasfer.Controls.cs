@@ -18,7 +18,7 @@ namespace LansaRia
     /// </summary>
     public partial class frmDocumentTrasfer
     {
-        private SearchBox sbVoucherType, sbRPWay, sa5M6Vf2vi, eiFM0VW7Dj, wSKMANkOtI, CrVMVYc3QF, sbCashier, DUZMXqgHvi,
+        private SearchBox sbVoucherType, sbRPWay, sbOtherSide, eiFM0VW7Dj, wSKMANkOtI, CrVMVYc3QF, sbCashier, DUZMXqgHvi,
             HcGMQTpXjo, AvJMNL0oDf, NT9Mlrqjcx, QVRMmAFWpF, OjrMo7lIeI;
         private CustomEdit dxHMY9UlK0, I7pMGTVgsc, XRJMSP1H2t, he0MhZ31Av, U4RMB6PMmO, EbdM1Ga1Re, j39MtAvckn, zooMfhtZHe,
             awdMeKwtKp, reRMd2G1PR;
@@ -30,7 +30,7 @@ namespace LansaRia
         {
             sbVoucherType = new SearchBox { Name = "sbVoucherType" };
             sbRPWay = new SearchBox { Name = "sbRPWay" };
-            sa5M6Vf2vi = new SearchBox { Name = "sa5M6Vf2vi" };
+            sbOtherSide = new SearchBox { Name = "sbOtherSide" };
             eiFM0VW7Dj = new SearchBox { Name = "eiFM0VW7Dj" };
             wSKMANkOtI = new SearchBox { Name = "wSKMANkOtI" };
             CrVMVYc3QF = new SearchBox { Name = "CrVMVYc3QF" };
@@ -49,7 +49,7 @@ namespace LansaRia
             reRMd2G1PR = new CustomEdit { Name = "reRMd2G1PR" };
             iqlMFNaBSn = new Control { Name = "iqlMFNaBSn" };
             oSaM5lgGOs = new Control { Name = "oSaM5lgGOs" };
-            tpHeader.Controls.AddRange(new Control[] { sbVoucherType, sbRPWay, sa5M6Vf2vi, eiFM0VW7Dj, wSKMANkOtI, CrVMVYc3QF, sbCashier,
+            tpHeader.Controls.AddRange(new Control[] { sbVoucherType, sbRPWay, sbOtherSide, eiFM0VW7Dj, wSKMANkOtI, CrVMVYc3QF, sbCashier,
                 DUZMXqgHvi, HcGMQTpXjo, AvJMNL0oDf, NT9Mlrqjcx, QVRMmAFWpF, OjrMo7lIeI, dxHMY9UlK0, I7pMGTVgsc, XRJMSP1H2t, he0MhZ31Av,
                 awdMeKwtKp, reRMd2G1PR, iqlMFNaBSn, oSaM5lgGOs });
             U4RMB6PMmO = new CustomEdit { Name = "U4RMB6PMmO" };
@@ -65,8 +65,8 @@ namespace LansaRia
             sbVoucherType.Selected += TransferTypeSearch_SelectRow;
             sbRPWay.Showing += AccountSearch_BeforeSearch;
             sbRPWay.Selected += AccountSearch_SelectRow;
-            sa5M6Vf2vi.Showing += SetupTafsiliSrcSearch;
-            sa5M6Vf2vi.Selected += TafsiliSrc_AfterSelect;
+            sbOtherSide.Showing += SetupTafsiliSrcSearch;
+            sbOtherSide.Selected += TafsiliSrc_AfterSelect;
             eiFM0VW7Dj.Showing += SetupJobPostingSearch;
             wSKMANkOtI.Showing += SetupPlaceSearch;
             CrVMVYc3QF.Showing += SetupCrossSearch;

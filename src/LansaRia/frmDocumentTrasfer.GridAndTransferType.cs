@@ -212,8 +212,8 @@ namespace LansaRia
 			{
 				return;
 			}
-			sa5M6Vf2vi.ClearAllField();
-			sa5M6Vf2vi.Tag = null;
+			sbOtherSide.ClearAllField();
+			sbOtherSide.Tag = null;
 			eiFM0VW7Dj.ClearAllField();
 			wSKMANkOtI.ClearAllField();
 			CrVMVYc3QF.ClearAllField();
@@ -224,10 +224,10 @@ namespace LansaRia
 				sbRPWay.Tag = (int)e.SelectRow.Rows[0][_TrhRPWay.AccountId.GridFieldName];
 			}
 			int wayType = 0;
-			// A key that is not a number, or a null KeyValue, disables sa5M6Vf2vi.
+			// A key that is not a number, or a null KeyValue, disables sbOtherSide.
 			if (int.TryParse(Convert.ToString(sbVoucherType.KeyValue), out wayType))
 			{
-				// For 50 and 56, sa5M6Vf2vi is enabled only when the account has HasTafsili. If
+				// For 50 and 56, sbOtherSide is enabled only when the account has HasTafsili. If
 				// that value is DBNull the bool cast throws, and the Enabled state set earlier
 				// stays.
 				if (wayType == 50 || wayType == 56)
@@ -236,22 +236,22 @@ namespace LansaRia
 					{
 						if ((bool)e.SelectRow.Rows[0][_TrhRPWay.HasTafsili.GridFieldName])
 						{
-							sa5M6Vf2vi.Enabled = !Types.CustomExtensions.ExistIN(wayType, new int[2] { 86, 87 });
+							sbOtherSide.Enabled = !Types.CustomExtensions.ExistIN(wayType, new int[2] { 86, 87 });
 						}
 						else
 						{
-							sa5M6Vf2vi.Enabled = false;
+							sbOtherSide.Enabled = false;
 						}
 					}
 				}
 				else
 				{
-					sa5M6Vf2vi.Enabled = !Types.CustomExtensions.ExistIN(wayType, new int[2] { 86, 87 });
+					sbOtherSide.Enabled = !Types.CustomExtensions.ExistIN(wayType, new int[2] { 86, 87 });
 				}
 			}
 			else
 			{
-				sa5M6Vf2vi.Enabled = false;
+				sbOtherSide.Enabled = false;
 			}
 			// The HasFifth, HasSixth and HasSeventh flags each enable one lookup. A DBNull value
 			// throws at the bool cast.
@@ -309,15 +309,15 @@ namespace LansaRia
 		}
 
 		/// <summary>
-		/// Sets which lookups are shown, enabled and labelled for a transfer type. sa5M6Vf2vi's
+		/// Sets which lookups are shown, enabled and labelled for a transfer type. sbOtherSide's
 		/// relation is always removed before a new one is added, so only one header field is bound
 		/// to it at a time. Types not named in the switch are left with no relation.
 		/// </summary>
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void ApplyTransferType(int transferType)
 		{
-			sa5M6Vf2vi.Enabled = !Types.CustomExtensions.ExistIN(transferType, new int[2] { 86, 87 });
-			_TransferDoc.DeleteRelation(sa5M6Vf2vi, "DetailAccountID");
+			sbOtherSide.Enabled = !Types.CustomExtensions.ExistIN(transferType, new int[2] { 86, 87 });
+			_TransferDoc.DeleteRelation(sbOtherSide, "DetailAccountID");
 			dxHMY9UlK0.Enabled = transferType == 48 || transferType == 63;
 			HcGMQTpXjo.Visible = Types.CustomExtensions.ExistIN(transferType, new int[2] { 88, 71 });
 			sbCashier.Visible = !HcGMQTpXjo.Visible;
@@ -335,30 +335,30 @@ namespace LansaRia
 			case 71:
 			case 77:
 			case 78:
-				_TransferDoc.AddRealationWithUpdatevalue(_TransferDoc.BankAccountID, sa5M6Vf2vi, "Bankaccount_cod");
+				_TransferDoc.AddRealationWithUpdatevalue(_TransferDoc.BankAccountID, sbOtherSide, "Bankaccount_cod");
 				// Both branches give the same text, so type 71 gets no label of its own here.
-				sa5M6Vf2vi.LabelText = ((transferType == 71) ? "بانک و حساب " : "بانک و حساب ");
+				sbOtherSide.LabelText = ((transferType == 71) ? "بانک و حساب " : "بانک و حساب ");
 				break;
 			case 50:
 			case 56:
 			case 86:
 			case 87:
-				_TransferDoc.AddRealationWithUpdatevalue(_TransferDoc.TafsiliId, sa5M6Vf2vi, "TafsiliCode");
-				sa5M6Vf2vi.LabelText = "تفصیلی";
+				_TransferDoc.AddRealationWithUpdatevalue(_TransferDoc.TafsiliId, sbOtherSide, "TafsiliCode");
+				sbOtherSide.LabelText = "تفصیلی";
 				break;
 			case 49:
 			case 57:
 			case 79:
 			case 80:
 			case 88:
-				_TransferDoc.AddRealationWithUpdatevalue(_TransferDoc.ToCashierCurrencyID, sa5M6Vf2vi, "CashierToCurrencyID");
-				sa5M6Vf2vi.LabelText = "شعبه";
+				_TransferDoc.AddRealationWithUpdatevalue(_TransferDoc.ToCashierCurrencyID, sbOtherSide, "CashierToCurrencyID");
+				sbOtherSide.LabelText = "شعبه";
 				break;
 			case 81:
 			case 82:
 			case 89:
-				_TransferDoc.AddRealationWithUpdatevalue(_TransferDoc.TankhahDarCurrencyID, sa5M6Vf2vi, "CashierCurrencyID");
-				sa5M6Vf2vi.LabelText = "شعبه";
+				_TransferDoc.AddRealationWithUpdatevalue(_TransferDoc.TankhahDarCurrencyID, sbOtherSide, "CashierCurrencyID");
+				sbOtherSide.LabelText = "شعبه";
 				break;
 			}
 		}

@@ -51,10 +51,10 @@ namespace LansaRia
             _operationclass.AddRealation(((TrhTransferDoc)_operationclass).VoucherTypeDesc, sbVoucherType, "شرح سند");
 
             _operationclass.AddRealation(((TrhTransferDoc)_operationclass).BranchDesc, dxHMY9UlK0, "شرح شعبه");
-            _operationclass.AddRealation(((TrhTransferDoc)_operationclass).OtherSideId, sa5M6Vf2vi, "ID طرف حساب");
-            _operationclass.AddRealation(((TrhTransferDoc)_operationclass).TafsiliId, sa5M6Vf2vi, "ID تفصیلی");
-            _operationclass.AddRealation(((TrhTransferDoc)_operationclass).OtherSideCode, sa5M6Vf2vi, "کد حسابداری");
-            _operationclass.AddRealation(((TrhTransferDoc)_operationclass).OtherSideDesc, sa5M6Vf2vi, "شرح حساب");
+            _operationclass.AddRealation(((TrhTransferDoc)_operationclass).OtherSideId, sbOtherSide, "ID طرف حساب");
+            _operationclass.AddRealation(((TrhTransferDoc)_operationclass).TafsiliId, sbOtherSide, "ID تفصیلی");
+            _operationclass.AddRealation(((TrhTransferDoc)_operationclass).OtherSideCode, sbOtherSide, "کد حسابداری");
+            _operationclass.AddRealation(((TrhTransferDoc)_operationclass).OtherSideDesc, sbOtherSide, "شرح حساب");
             _operationclass.AddRealation(((TrhTransferDoc)_operationclass).FifthId, eiFM0VW7Dj, "ID");
             _operationclass.AddRealation(((TrhTransferDoc)_operationclass).FifthCode, eiFM0VW7Dj, "کد حسابداری");
             _operationclass.AddRealation(((TrhTransferDoc)_operationclass).FifthDesc, eiFM0VW7Dj, "شرح حساب");
@@ -111,16 +111,16 @@ namespace LansaRia
             // one box never change another.
             sZBMMbijfr = new AccTafsili(FData.MiddleLayer);
 
-            sa5M6Vf2vi.MethodGetData = SearchText => GetOtherSides(null, SearchText); System.Data.DataTable GetOtherSides(Telerik.WinControls.UI.FilterDescriptor[] filters, string SearchText)
+            sbOtherSide.MethodGetData = SearchText => GetOtherSides(null, SearchText); System.Data.DataTable GetOtherSides(Telerik.WinControls.UI.FilterDescriptor[] filters, string SearchText)
             {
                 Tag = _OtherSideMethodInfo;
                 return sZBMMbijfr.GetTafsiliForTransfer(filters, SearchText);
             };
-            sa5M6Vf2vi.NewRecordClass = sZBMMbijfr;
-            sa5M6Vf2vi.SetDataGrid = sZBMMbijfr.SetDataGrid1;
-            sa5M6Vf2vi.KeyFieldName = sZBMMbijfr.KeyFieldName;
-            sa5M6Vf2vi.Desc1FieldName = sZBMMbijfr.TafsiliCode.GridFieldName;
-            sa5M6Vf2vi.Desc2FieldName = sZBMMbijfr.TafsiliDesc.GridFieldName;
+            sbOtherSide.NewRecordClass = sZBMMbijfr;
+            sbOtherSide.SetDataGrid = sZBMMbijfr.SetDataGrid1;
+            sbOtherSide.KeyFieldName = sZBMMbijfr.KeyFieldName;
+            sbOtherSide.Desc1FieldName = sZBMMbijfr.TafsiliCode.GridFieldName;
+            sbOtherSide.Desc2FieldName = sZBMMbijfr.TafsiliDesc.GridFieldName;
 
             JBjMUIC2QU = new AccTafsili(FData.MiddleLayer);
             eiFM0VW7Dj.MethodGetData = SearchText => GetFifths(null, SearchText); System.Data.DataTable GetFifths(Telerik.WinControls.UI.FilterDescriptor[] filters, string SearchText)
@@ -204,7 +204,7 @@ namespace LansaRia
 
             // The counterpart box reloads its data table each time it opens, instead of reusing
             // the rows it loaded before.
-            sa5M6Vf2vi.ReOpenDataTable = true;
+            sbOtherSide.ReOpenDataTable = true;
             OpenDetail += new EventHandler(frmDocumentTransfer_OpenDetail);
             KMAMT5VM3Y.stringGrid.ChangedAnyValue += (s, e) => OnPlaceChanged(KMAMT5VM3Y.stringGrid.Col, KMAMT5VM3Y.stringGrid.Row, (Control)s); void OnPlaceChanged(int col, int row, Control Sender)
             {

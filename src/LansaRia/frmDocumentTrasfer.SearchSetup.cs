@@ -43,7 +43,7 @@ namespace LansaRia
         {
             // The saved column tag includes the document type, so each type keeps its own last
             // choice for the source search.
-            sa5M6Vf2vi.TagSaveColumn = _TransferDoc.Detail.DetailTafsiliId.FieldName + sbVoucherType.KeyValue.ToString();
+            sbOtherSide.TagSaveColumn = _TransferDoc.Detail.DetailTafsiliId.FieldName + sbVoucherType.KeyValue.ToString();
             int _cmbDocTyp = 0;
             // The document type decides where the source account comes from: tafsili accounts for
             // 50, 56, 86 and 87, cashiers for 49, 57, 79, 80 and 88, tankhah holders for 81, 82
@@ -58,12 +58,12 @@ namespace LansaRia
                     case 86:
                     case 87:
                         sZBMMbijfr = new AccTafsili(FData.MiddleLayer);
-                        sa5M6Vf2vi.MethodGetData = spbxTafsiliSrc_MethodGetData;
-                        sa5M6Vf2vi.NewRecordClass = sZBMMbijfr;
-                        sa5M6Vf2vi.SetDataGrid = sZBMMbijfr.SetDataGrid1;
-                        sa5M6Vf2vi.KeyFieldName = sZBMMbijfr.KeyFieldName;
-                        sa5M6Vf2vi.Desc1FieldName = sZBMMbijfr.TafsiliCode.GridFieldName;
-                        sa5M6Vf2vi.Desc2FieldName = sZBMMbijfr.TafsiliDesc.GridFieldName;
+                        sbOtherSide.MethodGetData = spbxTafsiliSrc_MethodGetData;
+                        sbOtherSide.NewRecordClass = sZBMMbijfr;
+                        sbOtherSide.SetDataGrid = sZBMMbijfr.SetDataGrid1;
+                        sbOtherSide.KeyFieldName = sZBMMbijfr.KeyFieldName;
+                        sbOtherSide.Desc1FieldName = sZBMMbijfr.TafsiliCode.GridFieldName;
+                        sbOtherSide.Desc2FieldName = sZBMMbijfr.TafsiliDesc.GridFieldName;
                         break;
                     case 49:
                     case 57:
@@ -71,32 +71,32 @@ namespace LansaRia
                     case 80:
                     case 88:
                         _ToCashierCurrency = new TrhCashierCurrency(FData.MiddleLayer);
-                        sa5M6Vf2vi.MethodGetData = spbxCashierSrc_MethodGetData;
-                        sa5M6Vf2vi.NewRecordClass = _ToCashierCurrency;
-                        sa5M6Vf2vi.SetDataGrid = _ToCashierCurrency.SetDataGrid1;
-                        sa5M6Vf2vi.KeyFieldName = _ToCashierCurrency.KeyFieldName;
-                        sa5M6Vf2vi.Desc1FieldName = _ToCashierCurrency.TafsiliCode.GridFieldName;
-                        sa5M6Vf2vi.Desc2FieldName = _ToCashierCurrency.CashierFullName.GridFieldName;
+                        sbOtherSide.MethodGetData = spbxCashierSrc_MethodGetData;
+                        sbOtherSide.NewRecordClass = _ToCashierCurrency;
+                        sbOtherSide.SetDataGrid = _ToCashierCurrency.SetDataGrid1;
+                        sbOtherSide.KeyFieldName = _ToCashierCurrency.KeyFieldName;
+                        sbOtherSide.Desc1FieldName = _ToCashierCurrency.TafsiliCode.GridFieldName;
+                        sbOtherSide.Desc2FieldName = _ToCashierCurrency.CashierFullName.GridFieldName;
                         break;
                     case 81:
                     case 82:
                     case 89:
                         _TankhahDarCurrency = new TrhTankhahDarCurrency(FData.MiddleLayer);
-                        sa5M6Vf2vi.MethodGetData = spbxTankhahSrc_MethodGetData;
-                        sa5M6Vf2vi.NewRecordClass = _TankhahDarCurrency;
-                        sa5M6Vf2vi.SetDataGrid = _TankhahDarCurrency.SetDataGrid1;
-                        sa5M6Vf2vi.KeyFieldName = _TankhahDarCurrency.KeyFieldName;
-                        sa5M6Vf2vi.Desc1FieldName = _TankhahDarCurrency.TafsiliCode.GridFieldName;
-                        sa5M6Vf2vi.Desc2FieldName = _TankhahDarCurrency.FullName.GridFieldName;
+                        sbOtherSide.MethodGetData = spbxTankhahSrc_MethodGetData;
+                        sbOtherSide.NewRecordClass = _TankhahDarCurrency;
+                        sbOtherSide.SetDataGrid = _TankhahDarCurrency.SetDataGrid1;
+                        sbOtherSide.KeyFieldName = _TankhahDarCurrency.KeyFieldName;
+                        sbOtherSide.Desc1FieldName = _TankhahDarCurrency.TafsiliCode.GridFieldName;
+                        sbOtherSide.Desc2FieldName = _TankhahDarCurrency.FullName.GridFieldName;
                         break;
                     default:
                         _BankAccountSrc = new ComBankAccount(FData.MiddleLayer);
-                        sa5M6Vf2vi.MethodGetData = spbxBankAccountSrc_MethodGetData;
-                        sa5M6Vf2vi.NewRecordClass = _BankAccountSrc;
-                        sa5M6Vf2vi.SetDataGrid = _BankAccountSrc.SetDataGrid1;
-                        sa5M6Vf2vi.KeyFieldName = _BankAccountSrc.KeyFieldName;
-                        sa5M6Vf2vi.Desc1FieldName = _BankAccountSrc.AccountNumber.GridFieldName;
-                        sa5M6Vf2vi.Desc2FieldName = _BankAccountSrc.FullName.GridFieldName;
+                        sbOtherSide.MethodGetData = spbxBankAccountSrc_MethodGetData;
+                        sbOtherSide.NewRecordClass = _BankAccountSrc;
+                        sbOtherSide.SetDataGrid = _BankAccountSrc.SetDataGrid1;
+                        sbOtherSide.KeyFieldName = _BankAccountSrc.KeyFieldName;
+                        sbOtherSide.Desc1FieldName = _BankAccountSrc.AccountNumber.GridFieldName;
+                        sbOtherSide.Desc2FieldName = _BankAccountSrc.FullName.GridFieldName;
                         break;
                 }
             }
@@ -108,7 +108,7 @@ namespace LansaRia
             // Only the first selected row is used; its TafsiliId is kept in the control's Tag.
             if (e.SelectRowCount > 0)
             {
-                sa5M6Vf2vi.Tag = e.SelectRow.Rows[0]["TafsiliId"];
+                sbOtherSide.Tag = e.SelectRow.Rows[0]["TafsiliId"];
             }
         }
 
@@ -160,7 +160,7 @@ namespace LansaRia
             return new List<NameValue>() { new NameValue("NumVoucher", txtVoucherNumber.Text)
                             , new NameValue("DateVoucher", dpVoucherDate.Text)
                             , new NameValue("DescJobPosting", sbCashier.Desc1Value)
-                            , new NameValue("DescCrossTnkh", sa5M6Vf2vi.Desc2Value)
+                            , new NameValue("DescCrossTnkh", sbOtherSide.Desc2Value)
             };
         }
 
