@@ -18,7 +18,7 @@ namespace LansaRia
     /// </summary>
     public partial class frmDocumentTrasfer
     {
-        private SearchBox sbVoucherType, sbRPWay, sbOtherSide, eiFM0VW7Dj, wSKMANkOtI, CrVMVYc3QF, sbCashier, DUZMXqgHvi,
+        private SearchBox sbVoucherType, sbRPWay, sbOtherSide, sbFifth, wSKMANkOtI, CrVMVYc3QF, sbCashier, DUZMXqgHvi,
             HcGMQTpXjo, AvJMNL0oDf, NT9Mlrqjcx, QVRMmAFWpF, OjrMo7lIeI;
         private CustomEdit dxHMY9UlK0, I7pMGTVgsc, XRJMSP1H2t, he0MhZ31Av, U4RMB6PMmO, EbdM1Ga1Re, j39MtAvckn, zooMfhtZHe,
             awdMeKwtKp, reRMd2G1PR;
@@ -31,7 +31,7 @@ namespace LansaRia
             sbVoucherType = new SearchBox { Name = "sbVoucherType" };
             sbRPWay = new SearchBox { Name = "sbRPWay" };
             sbOtherSide = new SearchBox { Name = "sbOtherSide" };
-            eiFM0VW7Dj = new SearchBox { Name = "eiFM0VW7Dj" };
+            sbFifth = new SearchBox { Name = "sbFifth" };
             wSKMANkOtI = new SearchBox { Name = "wSKMANkOtI" };
             CrVMVYc3QF = new SearchBox { Name = "CrVMVYc3QF" };
             sbCashier = new SearchBox { Name = "sbCashier" };
@@ -49,7 +49,7 @@ namespace LansaRia
             reRMd2G1PR = new CustomEdit { Name = "reRMd2G1PR" };
             iqlMFNaBSn = new Control { Name = "iqlMFNaBSn" };
             oSaM5lgGOs = new Control { Name = "oSaM5lgGOs" };
-            tpHeader.Controls.AddRange(new Control[] { sbVoucherType, sbRPWay, sbOtherSide, eiFM0VW7Dj, wSKMANkOtI, CrVMVYc3QF, sbCashier,
+            tpHeader.Controls.AddRange(new Control[] { sbVoucherType, sbRPWay, sbOtherSide, sbFifth, wSKMANkOtI, CrVMVYc3QF, sbCashier,
                 DUZMXqgHvi, HcGMQTpXjo, AvJMNL0oDf, NT9Mlrqjcx, QVRMmAFWpF, OjrMo7lIeI, dxHMY9UlK0, I7pMGTVgsc, XRJMSP1H2t, he0MhZ31Av,
                 awdMeKwtKp, reRMd2G1PR, iqlMFNaBSn, oSaM5lgGOs });
             U4RMB6PMmO = new CustomEdit { Name = "U4RMB6PMmO" };
@@ -67,7 +67,7 @@ namespace LansaRia
             sbRPWay.Selected += AccountSearch_SelectRow;
             sbOtherSide.Showing += SetupTafsiliSrcSearch;
             sbOtherSide.Selected += TafsiliSrc_AfterSelect;
-            eiFM0VW7Dj.Showing += SetupJobPostingSearch;
+            sbFifth.Showing += SetupJobPostingSearch;
             wSKMANkOtI.Showing += SetupPlaceSearch;
             CrVMVYc3QF.Showing += SetupCrossSearch;
             NT9Mlrqjcx.Showing += SetupTafsiliDestSearch;

@@ -214,7 +214,7 @@ namespace LansaRia
 			}
 			sbOtherSide.ClearAllField();
 			sbOtherSide.Tag = null;
-			eiFM0VW7Dj.ClearAllField();
+			sbFifth.ClearAllField();
 			wSKMANkOtI.ClearAllField();
 			CrVMVYc3QF.ClearAllField();
 			// The indexer never gives null for a present column; a DBNull AccountId gets past this
@@ -259,11 +259,11 @@ namespace LansaRia
 			{
 				if ((bool)e.SelectRow.Rows[0][_TrhRPWay.HasFifth.GridFieldName])
 				{
-					eiFM0VW7Dj.Enabled = true;
+					sbFifth.Enabled = true;
 				}
 				else
 				{
-					eiFM0VW7Dj.Enabled = false;
+					sbFifth.Enabled = false;
 				}
 			}
 			if (e.SelectRow.Rows[0][_TrhRPWay.HasSixth.GridFieldName] != null)

@@ -55,9 +55,9 @@ namespace LansaRia
             _operationclass.AddRealation(((TrhTransferDoc)_operationclass).TafsiliId, sbOtherSide, "ID تفصیلی");
             _operationclass.AddRealation(((TrhTransferDoc)_operationclass).OtherSideCode, sbOtherSide, "کد حسابداری");
             _operationclass.AddRealation(((TrhTransferDoc)_operationclass).OtherSideDesc, sbOtherSide, "شرح حساب");
-            _operationclass.AddRealation(((TrhTransferDoc)_operationclass).FifthId, eiFM0VW7Dj, "ID");
-            _operationclass.AddRealation(((TrhTransferDoc)_operationclass).FifthCode, eiFM0VW7Dj, "کد حسابداری");
-            _operationclass.AddRealation(((TrhTransferDoc)_operationclass).FifthDesc, eiFM0VW7Dj, "شرح حساب");
+            _operationclass.AddRealation(((TrhTransferDoc)_operationclass).FifthId, sbFifth, "ID");
+            _operationclass.AddRealation(((TrhTransferDoc)_operationclass).FifthCode, sbFifth, "کد حسابداری");
+            _operationclass.AddRealation(((TrhTransferDoc)_operationclass).FifthDesc, sbFifth, "شرح حساب");
             _operationclass.AddRealation(((TrhTransferDoc)_operationclass).SixthId, wSKMANkOtI, "ID");
             _operationclass.AddRealation(((TrhTransferDoc)_operationclass).SixthCode, wSKMANkOtI, "کد حسابداری");
             _operationclass.AddRealation(((TrhTransferDoc)_operationclass).SixthDesc, wSKMANkOtI, "شرح حساب");
@@ -123,16 +123,16 @@ namespace LansaRia
             sbOtherSide.Desc2FieldName = sZBMMbijfr.TafsiliDesc.GridFieldName;
 
             JBjMUIC2QU = new AccTafsili(FData.MiddleLayer);
-            eiFM0VW7Dj.MethodGetData = SearchText => GetFifths(null, SearchText); System.Data.DataTable GetFifths(Telerik.WinControls.UI.FilterDescriptor[] filters, string SearchText)
+            sbFifth.MethodGetData = SearchText => GetFifths(null, SearchText); System.Data.DataTable GetFifths(Telerik.WinControls.UI.FilterDescriptor[] filters, string SearchText)
             {
                 Tag = _FifthMethodInfo;
                 return JBjMUIC2QU.GetTafsiliForTransfer(filters, SearchText);
             };
-            eiFM0VW7Dj.NewRecordClass = JBjMUIC2QU;
-            eiFM0VW7Dj.SetDataGrid = JBjMUIC2QU.SetDataGrid1;
-            eiFM0VW7Dj.KeyFieldName = JBjMUIC2QU.KeyFieldName;
-            eiFM0VW7Dj.Desc1FieldName = JBjMUIC2QU.TafsiliCode.GridFieldName;
-            eiFM0VW7Dj.Desc2FieldName = JBjMUIC2QU.TafsiliDesc.GridFieldName;
+            sbFifth.NewRecordClass = JBjMUIC2QU;
+            sbFifth.SetDataGrid = JBjMUIC2QU.SetDataGrid1;
+            sbFifth.KeyFieldName = JBjMUIC2QU.KeyFieldName;
+            sbFifth.Desc1FieldName = JBjMUIC2QU.TafsiliCode.GridFieldName;
+            sbFifth.Desc2FieldName = JBjMUIC2QU.TafsiliDesc.GridFieldName;
 
             aGnMiLJYF2 = new AccTafsili(FData.MiddleLayer);
             wSKMANkOtI.MethodGetData = SearchText => GetSixths(null, SearchText); System.Data.DataTable GetSixths(Telerik.WinControls.UI.FilterDescriptor[] filters, string SearchText)
@@ -305,9 +305,9 @@ namespace LansaRia
             // session before the extra detail boxes are shown or hidden.
             FData.MiddleLayer.GetSessionInfo(FData.SessionId);
             // Each further detail box appears only when the session allows enough levels. For
-            // example, a PlaceCount of 5 shows eiFM0VW7Dj but hides wSKMANkOtI and CrVMVYc3QF, and
+            // example, a PlaceCount of 5 shows sbFifth but hides wSKMANkOtI and CrVMVYc3QF, and
             // a count of 4 or less hides all three.
-            this.eiFM0VW7Dj.Visible = FData.PlaceCount > 4;
+            this.sbFifth.Visible = FData.PlaceCount > 4;
             this.wSKMANkOtI.Visible = FData.PlaceCount > 5;
             this.CrVMVYc3QF.Visible = FData.PlaceCount > 6;
         }

@@ -143,7 +143,7 @@ namespace LansaRia
 
         private void SetupJobPostingSearch(object sender)
         {
-            eiFM0VW7Dj.MethodGetData = spbxPrc_MethodGetData;
+            sbFifth.MethodGetData = spbxPrc_MethodGetData;
         }
 
         private void SetupPlaceSearch(object sender)
