@@ -215,7 +215,7 @@ namespace LansaRia
 			sbOtherSide.ClearAllField();
 			sbOtherSide.Tag = null;
 			sbFifth.ClearAllField();
-			wSKMANkOtI.ClearAllField();
+			sbSixth.ClearAllField();
 			CrVMVYc3QF.ClearAllField();
 			// The indexer never gives null for a present column; a DBNull AccountId gets past this
 			// check, and the int cast then throws.
@@ -270,11 +270,11 @@ namespace LansaRia
 			{
 				if ((bool)e.SelectRow.Rows[0][_TrhRPWay.HasSixth.GridFieldName])
 				{
-					wSKMANkOtI.Enabled = true;
+					sbSixth.Enabled = true;
 				}
 				else
 				{
-					wSKMANkOtI.Enabled = false;
+					sbSixth.Enabled = false;
 				}
 			}
 			if (e.SelectRow.Rows[0][_TrhRPWay.HasSeventh.GridFieldName] != null)

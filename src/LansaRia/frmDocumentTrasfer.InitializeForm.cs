@@ -58,9 +58,9 @@ namespace LansaRia
             _operationclass.AddRealation(((TrhTransferDoc)_operationclass).FifthId, sbFifth, "ID");
             _operationclass.AddRealation(((TrhTransferDoc)_operationclass).FifthCode, sbFifth, "کد حسابداری");
             _operationclass.AddRealation(((TrhTransferDoc)_operationclass).FifthDesc, sbFifth, "شرح حساب");
-            _operationclass.AddRealation(((TrhTransferDoc)_operationclass).SixthId, wSKMANkOtI, "ID");
-            _operationclass.AddRealation(((TrhTransferDoc)_operationclass).SixthCode, wSKMANkOtI, "کد حسابداری");
-            _operationclass.AddRealation(((TrhTransferDoc)_operationclass).SixthDesc, wSKMANkOtI, "شرح حساب");
+            _operationclass.AddRealation(((TrhTransferDoc)_operationclass).SixthId, sbSixth, "ID");
+            _operationclass.AddRealation(((TrhTransferDoc)_operationclass).SixthCode, sbSixth, "کد حسابداری");
+            _operationclass.AddRealation(((TrhTransferDoc)_operationclass).SixthDesc, sbSixth, "شرح حساب");
             _operationclass.AddRealation(((TrhTransferDoc)_operationclass).SeventhId, CrVMVYc3QF, "ID");
             _operationclass.AddRealation(((TrhTransferDoc)_operationclass).SeventhCode, CrVMVYc3QF, "کد حسابداری");
             _operationclass.AddRealation(((TrhTransferDoc)_operationclass).SeventhDesc, CrVMVYc3QF, "شرح حساب");
@@ -135,16 +135,16 @@ namespace LansaRia
             sbFifth.Desc2FieldName = JBjMUIC2QU.TafsiliDesc.GridFieldName;
 
             aGnMiLJYF2 = new AccTafsili(FData.MiddleLayer);
-            wSKMANkOtI.MethodGetData = SearchText => GetSixths(null, SearchText); System.Data.DataTable GetSixths(Telerik.WinControls.UI.FilterDescriptor[] filters, string SearchText)
+            sbSixth.MethodGetData = SearchText => GetSixths(null, SearchText); System.Data.DataTable GetSixths(Telerik.WinControls.UI.FilterDescriptor[] filters, string SearchText)
             {
                 Tag = _SixthMethodInfo;
                 return aGnMiLJYF2.GetTafsiliForTransfer(filters, SearchText);
             };
-            wSKMANkOtI.NewRecordClass = aGnMiLJYF2;
-            wSKMANkOtI.SetDataGrid = aGnMiLJYF2.SetDataGrid1;
-            wSKMANkOtI.KeyFieldName = aGnMiLJYF2.KeyFieldName;
-            wSKMANkOtI.Desc1FieldName = aGnMiLJYF2.TafsiliCode.GridFieldName;
-            wSKMANkOtI.Desc2FieldName = aGnMiLJYF2.TafsiliDesc.GridFieldName;
+            sbSixth.NewRecordClass = aGnMiLJYF2;
+            sbSixth.SetDataGrid = aGnMiLJYF2.SetDataGrid1;
+            sbSixth.KeyFieldName = aGnMiLJYF2.KeyFieldName;
+            sbSixth.Desc1FieldName = aGnMiLJYF2.TafsiliCode.GridFieldName;
+            sbSixth.Desc2FieldName = aGnMiLJYF2.TafsiliDesc.GridFieldName;
 
             iE2Muc4X6L = new AccTafsili(FData.MiddleLayer);
             CrVMVYc3QF.MethodGetData = SearchText => GetSevenths(null, SearchText); System.Data.DataTable GetSevenths(Telerik.WinControls.UI.FilterDescriptor[] filters, string SearchText)
@@ -305,10 +305,10 @@ namespace LansaRia
             // session before the extra detail boxes are shown or hidden.
             FData.MiddleLayer.GetSessionInfo(FData.SessionId);
             // Each further detail box appears only when the session allows enough levels. For
-            // example, a PlaceCount of 5 shows sbFifth but hides wSKMANkOtI and CrVMVYc3QF, and
+            // example, a PlaceCount of 5 shows sbFifth but hides sbSixth and CrVMVYc3QF, and
             // a count of 4 or less hides all three.
             this.sbFifth.Visible = FData.PlaceCount > 4;
-            this.wSKMANkOtI.Visible = FData.PlaceCount > 5;
+            this.sbSixth.Visible = FData.PlaceCount > 5;
             this.CrVMVYc3QF.Visible = FData.PlaceCount > 6;
         }
     }

@@ -148,7 +148,7 @@ namespace LansaRia
 
         private void SetupPlaceSearch(object sender)
         {
-            wSKMANkOtI.MethodGetData = SPbxPlace_MethodGetData;
+            sbSixth.MethodGetData = SPbxPlace_MethodGetData;
         }
         
         private void SetupCrossSearch(object sender)
