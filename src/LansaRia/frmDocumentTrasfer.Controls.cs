@@ -18,7 +18,7 @@ namespace LansaRia
     /// </summary>
     public partial class frmDocumentTrasfer
     {
-        private SearchBox sbVoucherType, sbRPWay, sbOtherSide, sbFifth, sbSixth, CrVMVYc3QF, sbCashier, DUZMXqgHvi,
+        private SearchBox sbVoucherType, sbRPWay, sbOtherSide, sbFifth, sbSixth, sbSeventh, sbCashier, DUZMXqgHvi,
             HcGMQTpXjo, AvJMNL0oDf, NT9Mlrqjcx, QVRMmAFWpF, OjrMo7lIeI;
         private CustomEdit dxHMY9UlK0, I7pMGTVgsc, XRJMSP1H2t, he0MhZ31Av, U4RMB6PMmO, EbdM1Ga1Re, j39MtAvckn, zooMfhtZHe,
             awdMeKwtKp, reRMd2G1PR;
@@ -33,7 +33,7 @@ namespace LansaRia
             sbOtherSide = new SearchBox { Name = "sbOtherSide" };
             sbFifth = new SearchBox { Name = "sbFifth" };
             sbSixth = new SearchBox { Name = "sbSixth" };
-            CrVMVYc3QF = new SearchBox { Name = "CrVMVYc3QF" };
+            sbSeventh = new SearchBox { Name = "sbSeventh" };
             sbCashier = new SearchBox { Name = "sbCashier" };
             DUZMXqgHvi = new SearchBox { Name = "DUZMXqgHvi" };
             HcGMQTpXjo = new SearchBox { Name = "HcGMQTpXjo" };
@@ -49,7 +49,7 @@ namespace LansaRia
             reRMd2G1PR = new CustomEdit { Name = "reRMd2G1PR" };
             iqlMFNaBSn = new Control { Name = "iqlMFNaBSn" };
             oSaM5lgGOs = new Control { Name = "oSaM5lgGOs" };
-            tpHeader.Controls.AddRange(new Control[] { sbVoucherType, sbRPWay, sbOtherSide, sbFifth, sbSixth, CrVMVYc3QF, sbCashier,
+            tpHeader.Controls.AddRange(new Control[] { sbVoucherType, sbRPWay, sbOtherSide, sbFifth, sbSixth, sbSeventh, sbCashier,
                 DUZMXqgHvi, HcGMQTpXjo, AvJMNL0oDf, NT9Mlrqjcx, QVRMmAFWpF, OjrMo7lIeI, dxHMY9UlK0, I7pMGTVgsc, XRJMSP1H2t, he0MhZ31Av,
                 awdMeKwtKp, reRMd2G1PR, iqlMFNaBSn, oSaM5lgGOs });
             U4RMB6PMmO = new CustomEdit { Name = "U4RMB6PMmO" };
@@ -69,7 +69,7 @@ namespace LansaRia
             sbOtherSide.Selected += TafsiliSrc_AfterSelect;
             sbFifth.Showing += SetupJobPostingSearch;
             sbSixth.Showing += SetupPlaceSearch;
-            CrVMVYc3QF.Showing += SetupCrossSearch;
+            sbSeventh.Showing += SetupCrossSearch;
             NT9Mlrqjcx.Showing += SetupTafsiliDestSearch;
             QVRMmAFWpF.Showing += SetupRpWayPlaceSearch;
             QVRMmAFWpF.Selected += RpWayPlace_AfterSelect;

@@ -216,7 +216,7 @@ namespace LansaRia
 			sbOtherSide.Tag = null;
 			sbFifth.ClearAllField();
 			sbSixth.ClearAllField();
-			CrVMVYc3QF.ClearAllField();
+			sbSeventh.ClearAllField();
 			// The indexer never gives null for a present column; a DBNull AccountId gets past this
 			// check, and the int cast then throws.
 			if (e.SelectRow.Rows[0][_TrhRPWay.AccountId.GridFieldName] != null)
@@ -281,11 +281,11 @@ namespace LansaRia
 			{
 				if ((bool)e.SelectRow.Rows[0][_TrhRPWay.HasSeventh.GridFieldName])
 				{
-					CrVMVYc3QF.Enabled = true;
+					sbSeventh.Enabled = true;
 				}
 				else
 				{
-					CrVMVYc3QF.Enabled = false;
+					sbSeventh.Enabled = false;
 				}
 			}
 		}

@@ -61,9 +61,9 @@ namespace LansaRia
             _operationclass.AddRealation(((TrhTransferDoc)_operationclass).SixthId, sbSixth, "ID");
             _operationclass.AddRealation(((TrhTransferDoc)_operationclass).SixthCode, sbSixth, "کد حسابداری");
             _operationclass.AddRealation(((TrhTransferDoc)_operationclass).SixthDesc, sbSixth, "شرح حساب");
-            _operationclass.AddRealation(((TrhTransferDoc)_operationclass).SeventhId, CrVMVYc3QF, "ID");
-            _operationclass.AddRealation(((TrhTransferDoc)_operationclass).SeventhCode, CrVMVYc3QF, "کد حسابداری");
-            _operationclass.AddRealation(((TrhTransferDoc)_operationclass).SeventhDesc, CrVMVYc3QF, "شرح حساب");
+            _operationclass.AddRealation(((TrhTransferDoc)_operationclass).SeventhId, sbSeventh, "ID");
+            _operationclass.AddRealation(((TrhTransferDoc)_operationclass).SeventhCode, sbSeventh, "کد حسابداری");
+            _operationclass.AddRealation(((TrhTransferDoc)_operationclass).SeventhDesc, sbSeventh, "شرح حساب");
 
             _operationclass.AddRealation(((TrhTransferDoc)_operationclass).CashierCurrencyID, sbCashier, "کد صندوقدار");
             _operationclass.AddRealation(((TrhTransferDoc)_operationclass).CashierFullName, sbCashier, "نام صندوقدار");
@@ -147,16 +147,16 @@ namespace LansaRia
             sbSixth.Desc2FieldName = aGnMiLJYF2.TafsiliDesc.GridFieldName;
 
             iE2Muc4X6L = new AccTafsili(FData.MiddleLayer);
-            CrVMVYc3QF.MethodGetData = SearchText => GetSevenths(null, SearchText); System.Data.DataTable GetSevenths(Telerik.WinControls.UI.FilterDescriptor[] filters, string SearchText)
+            sbSeventh.MethodGetData = SearchText => GetSevenths(null, SearchText); System.Data.DataTable GetSevenths(Telerik.WinControls.UI.FilterDescriptor[] filters, string SearchText)
             {
                 Tag = _SeventhMethodInfo;
                 return iE2Muc4X6L.GetTafsiliForTransfer(filters, SearchText);
             };
-            CrVMVYc3QF.NewRecordClass = iE2Muc4X6L;
-            CrVMVYc3QF.SetDataGrid = iE2Muc4X6L.SetDataGrid1;
-            CrVMVYc3QF.KeyFieldName = iE2Muc4X6L.KeyFieldName;
-            CrVMVYc3QF.Desc1FieldName = iE2Muc4X6L.TafsiliCode.GridFieldName;
-            CrVMVYc3QF.Desc2FieldName = iE2Muc4X6L.TafsiliDesc.GridFieldName;
+            sbSeventh.NewRecordClass = iE2Muc4X6L;
+            sbSeventh.SetDataGrid = iE2Muc4X6L.SetDataGrid1;
+            sbSeventh.KeyFieldName = iE2Muc4X6L.KeyFieldName;
+            sbSeventh.Desc1FieldName = iE2Muc4X6L.TafsiliCode.GridFieldName;
+            sbSeventh.Desc2FieldName = iE2Muc4X6L.TafsiliDesc.GridFieldName;
             #endregion 3تفصیلی
 
             CommonInfo _VoucherNature = new CommonInfo(FData.MiddleLayer, TCommonType.VoucherNature);
@@ -305,11 +305,11 @@ namespace LansaRia
             // session before the extra detail boxes are shown or hidden.
             FData.MiddleLayer.GetSessionInfo(FData.SessionId);
             // Each further detail box appears only when the session allows enough levels. For
-            // example, a PlaceCount of 5 shows sbFifth but hides sbSixth and CrVMVYc3QF, and
+            // example, a PlaceCount of 5 shows sbFifth but hides sbSixth and sbSeventh, and
             // a count of 4 or less hides all three.
             this.sbFifth.Visible = FData.PlaceCount > 4;
             this.sbSixth.Visible = FData.PlaceCount > 5;
-            this.CrVMVYc3QF.Visible = FData.PlaceCount > 6;
+            this.sbSeventh.Visible = FData.PlaceCount > 6;
         }
     }
 

@@ -153,7 +153,7 @@ namespace LansaRia
         
         private void SetupCrossSearch(object sender)
         {
-            CrVMVYc3QF.MethodGetData = CrossTankhah_MethodGetData;
+            sbSeventh.MethodGetData = CrossTankhah_MethodGetData;
         }
         protected List<NameValue> GetNameValueForRpWayDesc()
         {
