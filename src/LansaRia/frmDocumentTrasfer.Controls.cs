@@ -18,7 +18,7 @@ namespace LansaRia
     /// </summary>
     public partial class frmDocumentTrasfer
     {
-        private SearchBox sbVoucherType, sbRPWay, sbOtherSide, sbFifth, sbSixth, sbSeventh, sbCashier, DUZMXqgHvi,
+        private SearchBox sbVoucherType, sbRPWay, sbOtherSide, sbFifth, sbSixth, sbSeventh, sbCashier, sbVoucherNature,
             HcGMQTpXjo, AvJMNL0oDf, NT9Mlrqjcx, QVRMmAFWpF, OjrMo7lIeI;
         private CustomEdit dxHMY9UlK0, I7pMGTVgsc, XRJMSP1H2t, he0MhZ31Av, U4RMB6PMmO, EbdM1Ga1Re, j39MtAvckn, zooMfhtZHe,
             awdMeKwtKp, reRMd2G1PR;
@@ -35,7 +35,7 @@ namespace LansaRia
             sbSixth = new SearchBox { Name = "sbSixth" };
             sbSeventh = new SearchBox { Name = "sbSeventh" };
             sbCashier = new SearchBox { Name = "sbCashier" };
-            DUZMXqgHvi = new SearchBox { Name = "DUZMXqgHvi" };
+            sbVoucherNature = new SearchBox { Name = "sbVoucherNature" };
             HcGMQTpXjo = new SearchBox { Name = "HcGMQTpXjo" };
             AvJMNL0oDf = new SearchBox { Name = "AvJMNL0oDf", Visible = false };
             NT9Mlrqjcx = new SearchBox { Name = "NT9Mlrqjcx", Visible = false };
@@ -50,7 +50,7 @@ namespace LansaRia
             iqlMFNaBSn = new Control { Name = "iqlMFNaBSn" };
             oSaM5lgGOs = new Control { Name = "oSaM5lgGOs" };
             tpHeader.Controls.AddRange(new Control[] { sbVoucherType, sbRPWay, sbOtherSide, sbFifth, sbSixth, sbSeventh, sbCashier,
-                DUZMXqgHvi, HcGMQTpXjo, AvJMNL0oDf, NT9Mlrqjcx, QVRMmAFWpF, OjrMo7lIeI, dxHMY9UlK0, I7pMGTVgsc, XRJMSP1H2t, he0MhZ31Av,
+                sbVoucherNature, HcGMQTpXjo, AvJMNL0oDf, NT9Mlrqjcx, QVRMmAFWpF, OjrMo7lIeI, dxHMY9UlK0, I7pMGTVgsc, XRJMSP1H2t, he0MhZ31Av,
                 awdMeKwtKp, reRMd2G1PR, iqlMFNaBSn, oSaM5lgGOs });
             U4RMB6PMmO = new CustomEdit { Name = "U4RMB6PMmO" };
             EbdM1Ga1Re = new CustomEdit { Name = "EbdM1Ga1Re" };

@@ -323,7 +323,7 @@ namespace LansaRia
 			sbCashier.Visible = !HcGMQTpXjo.Visible;
 			iqlMFNaBSn.Enabled = Types.CustomExtensions.ExistIN(transferType, new int[2] { 50, 89 });
 			oSaM5lgGOs.Enabled = !Types.CustomExtensions.ExistIN(transferType, new int[3] { 71, 88, 89 });
-			DUZMXqgHvi.Enabled = oSaM5lgGOs.Enabled;
+			sbVoucherNature.Enabled = oSaM5lgGOs.Enabled;
 			// he0MhZ31Av can be edited only for these types; CalculateTotals copies its value into
 			// the cash part.
 			he0MhZ31Av.Enabled = Types.CustomExtensions.ExistIN(transferType, new int[6] { 48, 49, 50, 71, 88, 89 });

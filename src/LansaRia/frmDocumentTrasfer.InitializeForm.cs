@@ -71,8 +71,8 @@ namespace LansaRia
             _operationclass.AddRealation(((TrhTransferDoc)_operationclass).VoucherDesc, I7pMGTVgsc, "شرح سند");
             _operationclass.AddRealation(((TrhTransferDoc)_operationclass).VoucherNumber, txtVoucherNumber, "شماره سند");
             _operationclass.AddRealation(((TrhTransferDoc)_operationclass).AccVoucherNum, XRJMSP1H2t, "شماره سند حسابداری");
-            _operationclass.AddRealation(((TrhTransferDoc)_operationclass).VoucherNature, DUZMXqgHvi, "صلاحیت صدور سند");
-            _operationclass.AddRealation(((TrhTransferDoc)_operationclass).VoucherNatureDesc, DUZMXqgHvi, "ماهیت صدور سند");
+            _operationclass.AddRealation(((TrhTransferDoc)_operationclass).VoucherNature, sbVoucherNature, "صلاحیت صدور سند");
+            _operationclass.AddRealation(((TrhTransferDoc)_operationclass).VoucherNatureDesc, sbVoucherNature, "ماهیت صدور سند");
 
             _operationclass.AddRealation(((TrhTransferDoc)_operationclass).CashMab, he0MhZ31Av, "شرح صندوقی دریافتی");
 
@@ -160,14 +160,14 @@ namespace LansaRia
             #endregion 3تفصیلی
 
             CommonInfo _VoucherNature = new CommonInfo(FData.MiddleLayer, TCommonType.VoucherNature);
-            DUZMXqgHvi.MethodGetData = SearchText => GetVoucherNatures(null, SearchText); System.Data.DataTable GetVoucherNatures(Telerik.WinControls.UI.FilterDescriptor[] filters, string SearchText)
+            sbVoucherNature.MethodGetData = SearchText => GetVoucherNatures(null, SearchText); System.Data.DataTable GetVoucherNatures(Telerik.WinControls.UI.FilterDescriptor[] filters, string SearchText)
             {
                 Tag = mi_VoucherNature;
                 return _VoucherNature.GetFrhCommonInfo(filters, SearchText);
             };
-            DUZMXqgHvi.SetDataGrid = _VoucherNature.SetDataGrid1;
-            DUZMXqgHvi.KeyFieldName = _VoucherNature.KeyFieldName;
-            DUZMXqgHvi.Desc1FieldName = _VoucherNature.CommonDesc.GridFieldName;
+            sbVoucherNature.SetDataGrid = _VoucherNature.SetDataGrid1;
+            sbVoucherNature.KeyFieldName = _VoucherNature.KeyFieldName;
+            sbVoucherNature.Desc1FieldName = _VoucherNature.CommonDesc.GridFieldName;
 
             _TrhRPWay = new TrhRPWay(FData.MiddleLayer);
             TrhCashierCurrency _TrhCashierCurrency = new TrhCashierCurrency(FData.MiddleLayer);

@@ -37,7 +37,7 @@ namespace LansaRia
 
             // Convert.ToInt32 throws on a key value that cannot be converted, so both key boxes
             // must hold a selection before this list opens.
-            return this._DocumentCheque.GetChequeForSession(this.FData.SessionId, Convert.ToInt32(this.sbCashier.KeyValue), Kind == 1, Convert.ToInt32(this.DUZMXqgHvi.KeyValue), this._ShowVoucherPlaceInfo);
+            return this._DocumentCheque.GetChequeForSession(this.FData.SessionId, Convert.ToInt32(this.sbCashier.KeyValue), Kind == 1, Convert.ToInt32(this.sbVoucherNature.KeyValue), this._ShowVoucherPlaceInfo);
         }
         #endregion
 
