@@ -109,18 +109,18 @@ namespace LansaRia
             #region 3تفصیلی
             // Each detail level gets its own AccTafsili instance, so the data and grid settings of
             // one box never change another.
-            sZBMMbijfr = new AccTafsili(FData.MiddleLayer);
+            _Tafsili = new AccTafsili(FData.MiddleLayer);
 
             sbOtherSide.MethodGetData = SearchText => GetOtherSides(null, SearchText); System.Data.DataTable GetOtherSides(Telerik.WinControls.UI.FilterDescriptor[] filters, string SearchText)
             {
                 Tag = _OtherSideMethodInfo;
-                return sZBMMbijfr.GetTafsiliForTransfer(filters, SearchText);
+                return _Tafsili.GetTafsiliForTransfer(filters, SearchText);
             };
-            sbOtherSide.NewRecordClass = sZBMMbijfr;
-            sbOtherSide.SetDataGrid = sZBMMbijfr.SetDataGrid1;
-            sbOtherSide.KeyFieldName = sZBMMbijfr.KeyFieldName;
-            sbOtherSide.Desc1FieldName = sZBMMbijfr.TafsiliCode.GridFieldName;
-            sbOtherSide.Desc2FieldName = sZBMMbijfr.TafsiliDesc.GridFieldName;
+            sbOtherSide.NewRecordClass = _Tafsili;
+            sbOtherSide.SetDataGrid = _Tafsili.SetDataGrid1;
+            sbOtherSide.KeyFieldName = _Tafsili.KeyFieldName;
+            sbOtherSide.Desc1FieldName = _Tafsili.TafsiliCode.GridFieldName;
+            sbOtherSide.Desc2FieldName = _Tafsili.TafsiliDesc.GridFieldName;
 
             JBjMUIC2QU = new AccTafsili(FData.MiddleLayer);
             sbFifth.MethodGetData = SearchText => GetFifths(null, SearchText); System.Data.DataTable GetFifths(Telerik.WinControls.UI.FilterDescriptor[] filters, string SearchText)

@@ -51,7 +51,7 @@ namespace LansaRia
         {
             // The Tag cast throws if sbRPWay.Tag is null or not a boxed int; the same Tag feeds
             // all four account lookups.
-            return this.sZBMMbijfr.ShowMoeenTafsili(this.FData.SessionId, (int)this.sbRPWay.Tag, 0, (TBaseOperation.TMethodInfo)null, this._SerachBoxPlaceInfo);
+            return this._Tafsili.ShowMoeenTafsili(this.FData.SessionId, (int)this.sbRPWay.Tag, 0, (TBaseOperation.TMethodInfo)null, this._SerachBoxPlaceInfo);
         }
 
         private DataTable spbxPrc_MethodGetData(string filter)

@@ -57,13 +57,13 @@ namespace LansaRia
                     case 56:
                     case 86:
                     case 87:
-                        sZBMMbijfr = new AccTafsili(FData.MiddleLayer);
+                        _Tafsili = new AccTafsili(FData.MiddleLayer);
                         sbOtherSide.MethodGetData = spbxTafsiliSrc_MethodGetData;
-                        sbOtherSide.NewRecordClass = sZBMMbijfr;
-                        sbOtherSide.SetDataGrid = sZBMMbijfr.SetDataGrid1;
-                        sbOtherSide.KeyFieldName = sZBMMbijfr.KeyFieldName;
-                        sbOtherSide.Desc1FieldName = sZBMMbijfr.TafsiliCode.GridFieldName;
-                        sbOtherSide.Desc2FieldName = sZBMMbijfr.TafsiliDesc.GridFieldName;
+                        sbOtherSide.NewRecordClass = _Tafsili;
+                        sbOtherSide.SetDataGrid = _Tafsili.SetDataGrid1;
+                        sbOtherSide.KeyFieldName = _Tafsili.KeyFieldName;
+                        sbOtherSide.Desc1FieldName = _Tafsili.TafsiliCode.GridFieldName;
+                        sbOtherSide.Desc2FieldName = _Tafsili.TafsiliDesc.GridFieldName;
                         break;
                     case 49:
                     case 57:
