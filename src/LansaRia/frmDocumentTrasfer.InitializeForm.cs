@@ -122,17 +122,17 @@ namespace LansaRia
             sbOtherSide.Desc1FieldName = _Tafsili.TafsiliCode.GridFieldName;
             sbOtherSide.Desc2FieldName = _Tafsili.TafsiliDesc.GridFieldName;
 
-            JBjMUIC2QU = new AccTafsili(FData.MiddleLayer);
+            _Fifth = new AccTafsili(FData.MiddleLayer);
             sbFifth.MethodGetData = SearchText => GetFifths(null, SearchText); System.Data.DataTable GetFifths(Telerik.WinControls.UI.FilterDescriptor[] filters, string SearchText)
             {
                 Tag = _FifthMethodInfo;
-                return JBjMUIC2QU.GetTafsiliForTransfer(filters, SearchText);
+                return _Fifth.GetTafsiliForTransfer(filters, SearchText);
             };
-            sbFifth.NewRecordClass = JBjMUIC2QU;
-            sbFifth.SetDataGrid = JBjMUIC2QU.SetDataGrid1;
-            sbFifth.KeyFieldName = JBjMUIC2QU.KeyFieldName;
-            sbFifth.Desc1FieldName = JBjMUIC2QU.TafsiliCode.GridFieldName;
-            sbFifth.Desc2FieldName = JBjMUIC2QU.TafsiliDesc.GridFieldName;
+            sbFifth.NewRecordClass = _Fifth;
+            sbFifth.SetDataGrid = _Fifth.SetDataGrid1;
+            sbFifth.KeyFieldName = _Fifth.KeyFieldName;
+            sbFifth.Desc1FieldName = _Fifth.TafsiliCode.GridFieldName;
+            sbFifth.Desc2FieldName = _Fifth.TafsiliDesc.GridFieldName;
 
             aGnMiLJYF2 = new AccTafsili(FData.MiddleLayer);
             sbSixth.MethodGetData = SearchText => GetSixths(null, SearchText); System.Data.DataTable GetSixths(Telerik.WinControls.UI.FilterDescriptor[] filters, string SearchText)

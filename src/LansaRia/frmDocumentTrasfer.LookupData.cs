@@ -56,7 +56,7 @@ namespace LansaRia
 
         private DataTable spbxPrc_MethodGetData(string filter)
         {
-            return this.JBjMUIC2QU.ShowMoeenTafsili(this.FData.SessionId, (int)this.sbRPWay.Tag, 1, (TBaseOperation.TMethodInfo)null, this._SerachBoxPlaceInfo);
+            return this._Fifth.ShowMoeenTafsili(this.FData.SessionId, (int)this.sbRPWay.Tag, 1, (TBaseOperation.TMethodInfo)null, this._SerachBoxPlaceInfo);
         }
 
         private DataTable SPbxPlace_MethodGetData(string filter)
