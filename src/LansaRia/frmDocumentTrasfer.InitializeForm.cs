@@ -134,17 +134,17 @@ namespace LansaRia
             sbFifth.Desc1FieldName = _Fifth.TafsiliCode.GridFieldName;
             sbFifth.Desc2FieldName = _Fifth.TafsiliDesc.GridFieldName;
 
-            aGnMiLJYF2 = new AccTafsili(FData.MiddleLayer);
+            _Sixth = new AccTafsili(FData.MiddleLayer);
             sbSixth.MethodGetData = SearchText => GetSixths(null, SearchText); System.Data.DataTable GetSixths(Telerik.WinControls.UI.FilterDescriptor[] filters, string SearchText)
             {
                 Tag = _SixthMethodInfo;
-                return aGnMiLJYF2.GetTafsiliForTransfer(filters, SearchText);
+                return _Sixth.GetTafsiliForTransfer(filters, SearchText);
             };
-            sbSixth.NewRecordClass = aGnMiLJYF2;
-            sbSixth.SetDataGrid = aGnMiLJYF2.SetDataGrid1;
-            sbSixth.KeyFieldName = aGnMiLJYF2.KeyFieldName;
-            sbSixth.Desc1FieldName = aGnMiLJYF2.TafsiliCode.GridFieldName;
-            sbSixth.Desc2FieldName = aGnMiLJYF2.TafsiliDesc.GridFieldName;
+            sbSixth.NewRecordClass = _Sixth;
+            sbSixth.SetDataGrid = _Sixth.SetDataGrid1;
+            sbSixth.KeyFieldName = _Sixth.KeyFieldName;
+            sbSixth.Desc1FieldName = _Sixth.TafsiliCode.GridFieldName;
+            sbSixth.Desc2FieldName = _Sixth.TafsiliDesc.GridFieldName;
 
             iE2Muc4X6L = new AccTafsili(FData.MiddleLayer);
             sbSeventh.MethodGetData = SearchText => GetSevenths(null, SearchText); System.Data.DataTable GetSevenths(Telerik.WinControls.UI.FilterDescriptor[] filters, string SearchText)

@@ -61,7 +61,7 @@ namespace LansaRia
 
         private DataTable SPbxPlace_MethodGetData(string filter)
         {
-            return this.aGnMiLJYF2.ShowMoeenTafsili(this.FData.SessionId, (int)this.sbRPWay.Tag, 2, (TBaseOperation.TMethodInfo)null, this._SerachBoxPlaceInfo);
+            return this._Sixth.ShowMoeenTafsili(this.FData.SessionId, (int)this.sbRPWay.Tag, 2, (TBaseOperation.TMethodInfo)null, this._SerachBoxPlaceInfo);
         }
 
         private DataTable CrossTankhah_MethodGetData(string filter)
