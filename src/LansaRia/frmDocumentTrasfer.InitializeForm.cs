@@ -146,17 +146,17 @@ namespace LansaRia
             sbSixth.Desc1FieldName = _Sixth.TafsiliCode.GridFieldName;
             sbSixth.Desc2FieldName = _Sixth.TafsiliDesc.GridFieldName;
 
-            iE2Muc4X6L = new AccTafsili(FData.MiddleLayer);
+            _Seventh = new AccTafsili(FData.MiddleLayer);
             sbSeventh.MethodGetData = SearchText => GetSevenths(null, SearchText); System.Data.DataTable GetSevenths(Telerik.WinControls.UI.FilterDescriptor[] filters, string SearchText)
             {
                 Tag = _SeventhMethodInfo;
-                return iE2Muc4X6L.GetTafsiliForTransfer(filters, SearchText);
+                return _Seventh.GetTafsiliForTransfer(filters, SearchText);
             };
-            sbSeventh.NewRecordClass = iE2Muc4X6L;
-            sbSeventh.SetDataGrid = iE2Muc4X6L.SetDataGrid1;
-            sbSeventh.KeyFieldName = iE2Muc4X6L.KeyFieldName;
-            sbSeventh.Desc1FieldName = iE2Muc4X6L.TafsiliCode.GridFieldName;
-            sbSeventh.Desc2FieldName = iE2Muc4X6L.TafsiliDesc.GridFieldName;
+            sbSeventh.NewRecordClass = _Seventh;
+            sbSeventh.SetDataGrid = _Seventh.SetDataGrid1;
+            sbSeventh.KeyFieldName = _Seventh.KeyFieldName;
+            sbSeventh.Desc1FieldName = _Seventh.TafsiliCode.GridFieldName;
+            sbSeventh.Desc2FieldName = _Seventh.TafsiliDesc.GridFieldName;
             #endregion 3تفصیلی
 
             CommonInfo _VoucherNature = new CommonInfo(FData.MiddleLayer, TCommonType.VoucherNature);

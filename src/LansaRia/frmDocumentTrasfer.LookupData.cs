@@ -66,7 +66,7 @@ namespace LansaRia
 
         private DataTable CrossTankhah_MethodGetData(string filter)
         {
-            return this.iE2Muc4X6L.ShowMoeenTafsili(this.FData.SessionId, (int)this.sbRPWay.Tag, 3, (TBaseOperation.TMethodInfo)null, this._SerachBoxPlaceInfo);
+            return this._Seventh.ShowMoeenTafsili(this.FData.SessionId, (int)this.sbRPWay.Tag, 3, (TBaseOperation.TMethodInfo)null, this._SerachBoxPlaceInfo);
         }
 
         #endregion

@@ -24,7 +24,7 @@ namespace LansaRia
         /// </summary>
         protected ComBankAccount _BankAccount;
         private ComVoucherType _ComVoucherType;
-        private AccTafsili _Tafsili, _Fifth, _Sixth, iE2Muc4X6L;
+        private AccTafsili _Tafsili, _Fifth, _Sixth, _Seventh;
         private TrhRPWay _TrhRPWay;
         private TrhTransferDoc _TransferDoc;
         private TrhCashierCurrency _ToCashierCurrency;
