@@ -23,7 +23,7 @@ namespace LansaRia
         private CustomEdit dxHMY9UlK0, I7pMGTVgsc, XRJMSP1H2t, he0MhZ31Av, U4RMB6PMmO, EbdM1Ga1Re, j39MtAvckn, zooMfhtZHe,
             awdMeKwtKp, reRMd2G1PR;
         private Control iqlMFNaBSn, oSaM5lgGOs;
-        private DeductionGrid KMAMT5VM3Y;
+        private DeductionGrid VariziGrid;
         private UICommand DVeMpVIR1S, O7YM4LdSPb;
 
         private void InitializeExtraControls()
@@ -57,8 +57,8 @@ namespace LansaRia
             j39MtAvckn = new CustomEdit { Name = "j39MtAvckn" };
             zooMfhtZHe = new CustomEdit { Name = "zooMfhtZHe" };
             uiPanel2Container.Controls.AddRange(new Control[] { U4RMB6PMmO, EbdM1Ga1Re, j39MtAvckn, zooMfhtZHe });
-            KMAMT5VM3Y = new DeductionGrid { Name = "KMAMT5VM3Y", Dock = DockStyle.Bottom };
-            uiTabPage3.Controls.Add(KMAMT5VM3Y);
+            VariziGrid = new DeductionGrid { Name = "VariziGrid", Dock = DockStyle.Bottom };
+            uiTabPage3.Controls.Add(VariziGrid);
             DVeMpVIR1S = new UICommand("DVeMpVIR1S");
             O7YM4LdSPb = new UICommand("O7YM4LdSPb");
             cbOtherInfo.Commands.AddRange(new UICommand[] { DVeMpVIR1S, O7YM4LdSPb });

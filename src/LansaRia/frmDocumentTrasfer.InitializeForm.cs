@@ -206,13 +206,13 @@ namespace LansaRia
             // the rows it loaded before.
             sbOtherSide.ReOpenDataTable = true;
             OpenDetail += new EventHandler(frmDocumentTransfer_OpenDetail);
-            KMAMT5VM3Y.stringGrid.ChangedAnyValue += (s, e) => OnPlaceChanged(KMAMT5VM3Y.stringGrid.Col, KMAMT5VM3Y.stringGrid.Row, (Control)s); void OnPlaceChanged(int col, int row, Control Sender)
+            VariziGrid.stringGrid.ChangedAnyValue += (s, e) => OnPlaceChanged(VariziGrid.stringGrid.Col, VariziGrid.stringGrid.Row, (Control)s); void OnPlaceChanged(int col, int row, Control Sender)
             {
                 try
                 {
                     // This throws if the row has no PlaceId or the value is not an int. The error
                     // is caught below.
-                    SetPlaceSelector((int)KMAMT5VM3Y.GetRowData(row)["PlaceId"]);
+                    SetPlaceSelector((int)VariziGrid.GetRowData(row)["PlaceId"]);
                 }
                 catch (Exception h)
                 {
@@ -259,24 +259,24 @@ namespace LansaRia
             // This is a second handler on the same event. Both run on every value change, in the
             // order they were added, so the place selector is set before the article row is
             // updated.
-            KMAMT5VM3Y.stringGrid.ChangedAnyValue += (s, e) => OnArticleChanged(KMAMT5VM3Y.stringGrid.Col, KMAMT5VM3Y.stringGrid.Row, (Control)s); void OnArticleChanged(int col, int row, Control sender)
+            VariziGrid.stringGrid.ChangedAnyValue += (s, e) => OnArticleChanged(VariziGrid.stringGrid.Col, VariziGrid.stringGrid.Row, (Control)s); void OnArticleChanged(int col, int row, Control sender)
             {
-                Set_stringGridArticle(KMAMT5VM3Y.stringGrid.GetRowCellValueString(row, KMAMT5VM3Y.Col_NatureId), Convert.ToInt32(KMAMT5VM3Y.GetRowData(row)["Producer"]), KMAMT5VM3Y.stringGrid.GetRowCellValueString(row, KMAMT5VM3Y.Col_TraceNumber));
+                Set_stringGridArticle(VariziGrid.stringGrid.GetRowCellValueString(row, VariziGrid.Col_NatureId), Convert.ToInt32(VariziGrid.GetRowData(row)["Producer"]), VariziGrid.stringGrid.GetRowCellValueString(row, VariziGrid.Col_TraceNumber));
             };
             // The text from the grid is shown to the user. The logged error message, type, source
             // and project are fixed here, whatever error was raised.
-            KMAMT5VM3Y.RaisedError += (s, e) => OnArticleError(e.Message); void OnArticleError(string ErrMsg)
+            VariziGrid.RaisedError += (s, e) => OnArticleError(e.Message); void OnArticleError(string ErrMsg)
             {
-                KMAMT5VM3Y._TProcessingError.ErrorMessage = "گروه کالا با این رنگ بندی ذخیره نشده است.";
-                KMAMT5VM3Y._TProcessingError.ErrorType = TProcessingError.TErrorType.Missing;
-                KMAMT5VM3Y._TProcessingError.ErrorSource = TProcessingError.TErrorSource.Logical;
-                KMAMT5VM3Y._TProcessingError.ErrorMessageType = TProcessingError.TErrorMessageType.Message;
-                KMAMT5VM3Y._TProcessingError.ErrorProject = TProcessingError.TErrorProject.Warehouse;
-                KMAMT5VM3Y._TProcessingError.ErrorMessageForUser = ErrMsg;
+                VariziGrid._TProcessingError.ErrorMessage = "گروه کالا با این رنگ بندی ذخیره نشده است.";
+                VariziGrid._TProcessingError.ErrorType = TProcessingError.TErrorType.Missing;
+                VariziGrid._TProcessingError.ErrorSource = TProcessingError.TErrorSource.Logical;
+                VariziGrid._TProcessingError.ErrorMessageType = TProcessingError.TErrorMessageType.Message;
+                VariziGrid._TProcessingError.ErrorProject = TProcessingError.TErrorProject.Warehouse;
+                VariziGrid._TProcessingError.ErrorMessageForUser = ErrMsg;
                 // OnError is called only after all the error fields are filled in, so it reports a
                 // complete error. Focus then returns to the grid for correction.
-                KMAMT5VM3Y._TProcessingError.OnError();
-                KMAMT5VM3Y.stringGrid.Focus();
+                VariziGrid._TProcessingError.OnError();
+                VariziGrid.stringGrid.Focus();
             };
 
             _BankAccount = new ComBankAccount(FData.MiddleLayer);

@@ -51,19 +51,19 @@ namespace LansaRia
                 AutoNumber = true,
                 ReadOnly = true
             };
-            KMAMT5VM3Y.stringGrid.ColInfo.Add( pColinfo );
+            VariziGrid.stringGrid.ColInfo.Add( pColinfo );
             // The hidden key column identifies each receipt or payment row.
             pColinfo = new ColumnInfo( ( ( FieldInfo ) _Bardasht.RPBankID ).GridFieldName ) {
                 IsKey = true,
                 Visable = false,
             };
-            KMAMT5VM3Y.stringGrid.ColInfo.Add( pColinfo );
+            VariziGrid.stringGrid.ColInfo.Add( pColinfo );
 
             pColinfo = new ColumnInfo( ( ( FieldInfo ) _Bardasht.BankAccountId ).GridFieldName ) {
                 ShowField = ( ( FieldInfo ) _BankAccount.BankAccountID ).GridFieldName,
                 Visable = false
             };
-            KMAMT5VM3Y.stringGrid.ColInfo.Add( pColinfo );
+            VariziGrid.stringGrid.ColInfo.Add( pColinfo );
 
             // AccountCode is the editable lookup column. Picking an account fills the related
             // description and id columns.
@@ -73,25 +73,25 @@ namespace LansaRia
                 ColumnType = ColumnInfo.eColumnType.ConttolColumn,
                 RelatedColumn = { ( ( FieldInfo ) _Bardasht.BankAccountDesc ).GridFieldName, ( ( FieldInfo ) _Bardasht.BankAccountId ).GridFieldName }
             };
-            KMAMT5VM3Y.stringGrid.ColInfo.Add( pColinfo );
+            VariziGrid.stringGrid.ColInfo.Add( pColinfo );
 
             pColinfo = new ColumnInfo( ( ( FieldInfo ) _Bardasht.BankAccountDesc ).GridFieldName, ( ( FieldInfo ) _Bardasht.BankAccountDesc ).Caption, ( ( FieldInfo ) _Bardasht.BankAccountDesc ).Width ) {
                 ColumnType = ColumnInfo.eColumnType.NonEntryColumn,
                 ReadOnly = true,
                 ShowField = ( ( FieldInfo ) _BankAccount.FullName ).GridFieldName
             };
-            KMAMT5VM3Y.stringGrid.ColInfo.Add( pColinfo );
+            VariziGrid.stringGrid.ColInfo.Add( pColinfo );
 
             pColinfo = new ColumnInfo( ( ( FieldInfo ) _Bardasht.Price ).GridFieldName, ( ( FieldInfo ) _Bardasht.Price ).Caption, ( ( FieldInfo ) _Bardasht.Price ).Width ) {
                 ColumnType = ColumnInfo.eColumnType.NumericColumn,
                 IsCurrency = true,
             };
-            KMAMT5VM3Y.stringGrid.ColInfo.Add( pColinfo );
+            VariziGrid.stringGrid.ColInfo.Add( pColinfo );
 
             pColinfo = new ColumnInfo( ( ( FieldInfo ) _Bardasht.FishNumber ).GridFieldName, ( ( FieldInfo ) _Bardasht.FishNumber ).Caption, ( ( FieldInfo ) _Bardasht.FishNumber ).Width ) {
                 ColumnType = ColumnInfo.eColumnType.NonEntryColumn,
             };
-            KMAMT5VM3Y.stringGrid.ColInfo.Add( pColinfo );
+            VariziGrid.stringGrid.ColInfo.Add( pColinfo );
         }
 
         [MethodImpl( MethodImplOptions.NoInlining )]
@@ -183,8 +183,8 @@ namespace LansaRia
             {
                 // In single-id mode, the table is bound to the grid again after each edit so the
                 // ShowInOneID column layout is reapplied.
-                KMAMT5VM3Y.stringGrid.DataSource = VariziTable;
-                KMAMT5VM3Y.stringGrid.ShowColumn( CustomControls.StringGrid.eShowColumnType.ShowInOneID );
+                VariziGrid.stringGrid.DataSource = VariziTable;
+                VariziGrid.stringGrid.ShowColumn( CustomControls.StringGrid.eShowColumnType.ShowInOneID );
             }
         }
 
