@@ -68,7 +68,7 @@ namespace LansaRia
             _operationclass.AddRealation(((TrhTransferDoc)_operationclass).CashierCurrencyID, sbCashier, "کد صندوقدار");
             _operationclass.AddRealation(((TrhTransferDoc)_operationclass).CashierFullName, sbCashier, "نام صندوقدار");
 
-            _operationclass.AddRealation(((TrhTransferDoc)_operationclass).VoucherDesc, I7pMGTVgsc, "شرح سند");
+            _operationclass.AddRealation(((TrhTransferDoc)_operationclass).VoucherDesc, txtVoucherDesc, "شرح سند");
             _operationclass.AddRealation(((TrhTransferDoc)_operationclass).VoucherNumber, txtVoucherNumber, "شماره سند");
             _operationclass.AddRealation(((TrhTransferDoc)_operationclass).AccVoucherNum, XRJMSP1H2t, "شماره سند حسابداری");
             _operationclass.AddRealation(((TrhTransferDoc)_operationclass).VoucherNature, sbVoucherNature, "صلاحیت صدور سند");

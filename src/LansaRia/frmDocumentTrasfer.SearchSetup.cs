@@ -166,7 +166,7 @@ namespace LansaRia
 
         private void frmDocumentTrasferLoad(object sender, EventArgs e)
         {
-            I7pMGTVgsc.LabelText = "شرح فارسی:";
+            txtVoucherDesc.LabelText = "شرح فارسی:";
             CustomControls.CustomToolStripMenuItem menuGardesh = new CustomControls.CustomToolStripMenuItem();
             menuGardesh.Text = "نمایش چک گردش";
             menuGardesh.ShortcutKeyDisplayString = "F12";
@@ -210,7 +210,7 @@ namespace LansaRia
             if (e.SelectRowCount == 0)
                 return;
             // The text chosen here is appended to the Persian description and does not replace it.
-            I7pMGTVgsc.Text += _TrhRPWay.GetRpWayDescription(FData.SessionId
+            txtVoucherDesc.Text += _TrhRPWay.GetRpWayDescription(FData.SessionId
                                                                     ,true
                                                                     ,Convert.ToInt32(e.SelectRow.Rows[0][_RpWayDesc.RpWayDescId.GridFieldName])
                                                                     ,GetNameValueForRpWayDesc()
@@ -297,7 +297,7 @@ namespace LansaRia
             // confirm before the earlier address is replaced.
             if (_TransferDoc.RPWayId.Value == DBNull.Value
                             || _TransferDoc.RPWayId.Value == null
-                            || I7pMGTVgsc.Text == "")
+                            || txtVoucherDesc.Text == "")
             {
                 return;
             }
@@ -310,8 +310,8 @@ namespace LansaRia
             this._RpWayDesc.Operations.Clear(); 
             this._RpWayDesc.RpWayId.Value = this._TransferDoc.RPWayId.Value;
             this._RpWayDesc.IsHeaderDesc.Value = true;
-            this._RpWayDesc.Description.Value = I7pMGTVgsc.Text;
-            this._RpWayDesc.Description2.Value = I7pMGTVgsc.Text;
+            this._RpWayDesc.Description.Value = txtVoucherDesc.Text;
+            this._RpWayDesc.Description2.Value = txtVoucherDesc.Text;
             this._RpWayDesc.PlaceId.Value = FData.MiddleLayer.GetSessionInfo(FData.SessionId).PlaceId;
             if (_RpWayDesc.MainInsert(FData.SessionId) == 0)
             {
