@@ -19,7 +19,7 @@ namespace LansaRia
     public partial class frmDocumentTrasfer
     {
         private SearchBox sbVoucherType, sbRPWay, sbOtherSide, sbFifth, sbSixth, sbSeventh, sbCashier, sbVoucherNature,
-            HcGMQTpXjo, AvJMNL0oDf, NT9Mlrqjcx, QVRMmAFWpF, OjrMo7lIeI;
+            sbBankAccountRP, AvJMNL0oDf, NT9Mlrqjcx, QVRMmAFWpF, OjrMo7lIeI;
         private CustomEdit dxHMY9UlK0, txtVoucherDesc, XRJMSP1H2t, he0MhZ31Av, U4RMB6PMmO, EbdM1Ga1Re, j39MtAvckn, zooMfhtZHe,
             awdMeKwtKp, reRMd2G1PR;
         private Control iqlMFNaBSn, oSaM5lgGOs;
@@ -36,7 +36,7 @@ namespace LansaRia
             sbSeventh = new SearchBox { Name = "sbSeventh" };
             sbCashier = new SearchBox { Name = "sbCashier" };
             sbVoucherNature = new SearchBox { Name = "sbVoucherNature" };
-            HcGMQTpXjo = new SearchBox { Name = "HcGMQTpXjo" };
+            sbBankAccountRP = new SearchBox { Name = "sbBankAccountRP" };
             AvJMNL0oDf = new SearchBox { Name = "AvJMNL0oDf", Visible = false };
             NT9Mlrqjcx = new SearchBox { Name = "NT9Mlrqjcx", Visible = false };
             QVRMmAFWpF = new SearchBox { Name = "QVRMmAFWpF" };
@@ -50,7 +50,7 @@ namespace LansaRia
             iqlMFNaBSn = new Control { Name = "iqlMFNaBSn" };
             oSaM5lgGOs = new Control { Name = "oSaM5lgGOs" };
             tpHeader.Controls.AddRange(new Control[] { sbVoucherType, sbRPWay, sbOtherSide, sbFifth, sbSixth, sbSeventh, sbCashier,
-                sbVoucherNature, HcGMQTpXjo, AvJMNL0oDf, NT9Mlrqjcx, QVRMmAFWpF, OjrMo7lIeI, dxHMY9UlK0, txtVoucherDesc, XRJMSP1H2t, he0MhZ31Av,
+                sbVoucherNature, sbBankAccountRP, AvJMNL0oDf, NT9Mlrqjcx, QVRMmAFWpF, OjrMo7lIeI, dxHMY9UlK0, txtVoucherDesc, XRJMSP1H2t, he0MhZ31Av,
                 awdMeKwtKp, reRMd2G1PR, iqlMFNaBSn, oSaM5lgGOs });
             U4RMB6PMmO = new CustomEdit { Name = "U4RMB6PMmO" };
             EbdM1Ga1Re = new CustomEdit { Name = "EbdM1Ga1Re" };

@@ -319,15 +319,15 @@ namespace LansaRia
 			sbOtherSide.Enabled = !Types.CustomExtensions.ExistIN(transferType, new int[2] { 86, 87 });
 			_TransferDoc.DeleteRelation(sbOtherSide, "DetailAccountID");
 			dxHMY9UlK0.Enabled = transferType == 48 || transferType == 63;
-			HcGMQTpXjo.Visible = Types.CustomExtensions.ExistIN(transferType, new int[2] { 88, 71 });
-			sbCashier.Visible = !HcGMQTpXjo.Visible;
+			sbBankAccountRP.Visible = Types.CustomExtensions.ExistIN(transferType, new int[2] { 88, 71 });
+			sbCashier.Visible = !sbBankAccountRP.Visible;
 			iqlMFNaBSn.Enabled = Types.CustomExtensions.ExistIN(transferType, new int[2] { 50, 89 });
 			oSaM5lgGOs.Enabled = !Types.CustomExtensions.ExistIN(transferType, new int[3] { 71, 88, 89 });
 			sbVoucherNature.Enabled = oSaM5lgGOs.Enabled;
 			// he0MhZ31Av can be edited only for these types; CalculateTotals copies its value into
 			// the cash part.
 			he0MhZ31Av.Enabled = Types.CustomExtensions.ExistIN(transferType, new int[6] { 48, 49, 50, 71, 88, 89 });
-			HcGMQTpXjo.LabelText = ((transferType == 71) ? "حساب تنخواه گردان" : "صندوقدار/تنخواه گردان");
+			sbBankAccountRP.LabelText = ((transferType == 71) ? "حساب تنخواه گردان" : "صندوقدار/تنخواه گردان");
 			switch (transferType)
 			{
 			case 48:

@@ -77,8 +77,8 @@ namespace LansaRia
             _operationclass.AddRealation(((TrhTransferDoc)_operationclass).CashMab, he0MhZ31Av, "شرح صندوقی دریافتی");
 
 
-            _operationclass.AddRealation(((TrhTransferDoc)_operationclass).BankAccountID_RP, HcGMQTpXjo, "کد حساب بانكی");
-            _operationclass.AddRealation(((TrhTransferDoc)_operationclass).BankAccountDesc_RP, HcGMQTpXjo, "شماره حساب بانكی");
+            _operationclass.AddRealation(((TrhTransferDoc)_operationclass).BankAccountID_RP, sbBankAccountRP, "کد حساب بانكی");
+            _operationclass.AddRealation(((TrhTransferDoc)_operationclass).BankAccountDesc_RP, sbBankAccountRP, "شماره حساب بانكی");
 
             #region VoucherType
             _ComVoucherType = new ComVoucherType(FData.MiddleLayer);
@@ -283,14 +283,14 @@ namespace LansaRia
 
             // Both bank account boxes share the _BankAccount instance and its grid settings. They
             // differ only in the fetch method, which selects which accounts are listed.
-            HcGMQTpXjo.MethodGetData = SearchText => GetBankAccounts(null, SearchText); System.Data.DataTable GetBankAccounts(Telerik.WinControls.UI.FilterDescriptor[] filters, string SearchText)
+            sbBankAccountRP.MethodGetData = SearchText => GetBankAccounts(null, SearchText); System.Data.DataTable GetBankAccounts(Telerik.WinControls.UI.FilterDescriptor[] filters, string SearchText)
                 {
                     Tag = _BankAccount;
                     return _BankAccount.GetComBankAccountShetabSepordeAfrad(filters, SearchText);
                 };
-            HcGMQTpXjo.SetDataGrid = _BankAccount.SetDataGrid1;
-            HcGMQTpXjo.KeyFieldName = _BankAccount.KeyFieldName;
-            HcGMQTpXjo.Desc1FieldName = _BankAccount.FullName.GridFieldName;
+            sbBankAccountRP.SetDataGrid = _BankAccount.SetDataGrid1;
+            sbBankAccountRP.KeyFieldName = _BankAccount.KeyFieldName;
+            sbBankAccountRP.Desc1FieldName = _BankAccount.FullName.GridFieldName;
 
             AvJMNL0oDf.MethodGetData = SearchText => GetOtherBankAccounts(null, SearchText); System.Data.DataTable GetOtherBankAccounts(Telerik.WinControls.UI.FilterDescriptor[] filters, string SearchText)
             {
