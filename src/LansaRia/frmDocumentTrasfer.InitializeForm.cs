@@ -292,14 +292,14 @@ namespace LansaRia
             sbBankAccountRP.KeyFieldName = _BankAccount.KeyFieldName;
             sbBankAccountRP.Desc1FieldName = _BankAccount.FullName.GridFieldName;
 
-            AvJMNL0oDf.MethodGetData = SearchText => GetOtherBankAccounts(null, SearchText); System.Data.DataTable GetOtherBankAccounts(Telerik.WinControls.UI.FilterDescriptor[] filters, string SearchText)
+            sbVariziBankAccount.MethodGetData = SearchText => GetOtherBankAccounts(null, SearchText); System.Data.DataTable GetOtherBankAccounts(Telerik.WinControls.UI.FilterDescriptor[] filters, string SearchText)
             {
                 Tag = _BankAccount;
                 return _BankAccount.GetComBankAccountShetabSepordeOthers(filters, SearchText);
             };
-            AvJMNL0oDf.SetDataGrid = _BankAccount.SetDataGrid1;
-            AvJMNL0oDf.KeyFieldName = _BankAccount.KeyFieldName;
-            AvJMNL0oDf.Desc1FieldName = _BankAccount.FullName.GridFieldName;
+            sbVariziBankAccount.SetDataGrid = _BankAccount.SetDataGrid1;
+            sbVariziBankAccount.KeyFieldName = _BankAccount.KeyFieldName;
+            sbVariziBankAccount.Desc1FieldName = _BankAccount.FullName.GridFieldName;
 
             // The session info is loaded first so that FData.PlaceCount reflects the current
             // session before the extra detail boxes are shown or hidden.

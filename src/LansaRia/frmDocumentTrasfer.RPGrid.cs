@@ -69,7 +69,7 @@ namespace LansaRia
             // description and id columns.
             pColinfo = new ColumnInfo( "AccountCode", ( ( FieldInfo ) _Bardasht.BankAccountCode ).Caption, ( ( FieldInfo ) _Bardasht.BankAccountCode ).Width ) {
                 Visable = true,
-                SearchBox = AvJMNL0oDf,
+                SearchBox = sbVariziBankAccount,
                 ColumnType = ColumnInfo.eColumnType.ConttolColumn,
                 RelatedColumn = { ( ( FieldInfo ) _Bardasht.BankAccountDesc ).GridFieldName, ( ( FieldInfo ) _Bardasht.BankAccountId ).GridFieldName }
             };
