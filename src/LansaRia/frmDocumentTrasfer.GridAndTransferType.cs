@@ -43,7 +43,7 @@ namespace LansaRia
 			columnInfo.ShowField = _DocumentCheque.DocNum.GridFieldName;
 			columnInfo.ReadOnly = true;
 			columnInfo.ColumnType = CustomControls.ColumnInfo.eColumnType.AutoText;
-			columnInfo.SearchBox = NT9Mlrqjcx;
+			columnInfo.SearchBox = sbCheque;
 			// Picking a DocNum from the search fills all nine columns in this list at once.
 			columnInfo.RelatedColumn.AddRange(new string[9]
 			{

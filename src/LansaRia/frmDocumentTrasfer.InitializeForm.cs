@@ -102,9 +102,9 @@ namespace LansaRia
 
             #endregion VoucherType
             _DocumentCheque = new TrhDocumentCheque(FData.MiddleLayer);
-            NT9Mlrqjcx.SetDataGrid = _DocumentCheque.SetDataGrid1;
-            NT9Mlrqjcx.KeyFieldName = _DocumentCheque.KeyFieldName;
-            NT9Mlrqjcx.Desc1FieldName = _DocumentCheque.DocNum.GridFieldName;
+            sbCheque.SetDataGrid = _DocumentCheque.SetDataGrid1;
+            sbCheque.KeyFieldName = _DocumentCheque.KeyFieldName;
+            sbCheque.Desc1FieldName = _DocumentCheque.DocNum.GridFieldName;
 
             #region 3تفصیلی
             // Each detail level gets its own AccTafsili instance, so the data and grid settings of

@@ -34,9 +34,9 @@ namespace LansaRia
         private void SetupTafsiliDestSearch(object sender)
         {
             // The Ras panel of the destination search is shown only for document type 50.
-            NT9Mlrqjcx.ShowRasPanel = sbVoucherType.KeyValue.ToInt() == 50;
-            NT9Mlrqjcx.RasSourceDate = dpVoucherDate.Text;
-            NT9Mlrqjcx.MethodGetData = spbxTafsiliDest_MethodGetData;
+            sbCheque.ShowRasPanel = sbVoucherType.KeyValue.ToInt() == 50;
+            sbCheque.RasSourceDate = dpVoucherDate.Text;
+            sbCheque.MethodGetData = spbxTafsiliDest_MethodGetData;
         }
 
         private void SetupTafsiliSrcSearch(object sender)
