@@ -199,10 +199,10 @@ namespace LansaRia
             // missing way id filters on 0.
             TMi.Filters.AddManualFilters("RPLocationID = 9 And RPWayId", (sbRPWay.KeyValue == null || sbRPWay.KeyValue == DBNull.Value) ? 0 : Convert.ToInt32(sbRPWay.KeyValue));
             TMi.Filters.AddManualFilters("IsEnabled", true, FilterInfo.eOperationType.Equal);
-            QVRMmAFWpF.MethodGetData = TMi.TrhRPWay_GetData;
-            QVRMmAFWpF.SetDataGrid = _RpWayDesc.SetDataGrid1;
-            QVRMmAFWpF.KeyFieldName = _RpWayDesc.KeyFieldName;
-            QVRMmAFWpF.Desc1FieldName = _RpWayDesc.Code.GridFieldName;
+            sbRpWayHeaderDesc.MethodGetData = TMi.TrhRPWay_GetData;
+            sbRpWayHeaderDesc.SetDataGrid = _RpWayDesc.SetDataGrid1;
+            sbRpWayHeaderDesc.KeyFieldName = _RpWayDesc.KeyFieldName;
+            sbRpWayHeaderDesc.Desc1FieldName = _RpWayDesc.Code.GridFieldName;
         }
 
         private void RpWayPlace_AfterSelect(object sender, SearchFormOutputData e)
