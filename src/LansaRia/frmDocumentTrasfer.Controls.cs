@@ -19,7 +19,7 @@ namespace LansaRia
     public partial class frmDocumentTrasfer
     {
         private SearchBox sbVoucherType, sbRPWay, sbOtherSide, sbFifth, sbSixth, sbSeventh, sbCashier, sbVoucherNature,
-            sbBankAccountRP, sbVariziBankAccount, sbCheque, sbRpWayHeaderDesc, OjrMo7lIeI;
+            sbBankAccountRP, sbVariziBankAccount, sbCheque, sbRpWayHeaderDesc, sbRpWayDetailDesc;
         private CustomEdit dxHMY9UlK0, txtVoucherDesc, XRJMSP1H2t, he0MhZ31Av, U4RMB6PMmO, EbdM1Ga1Re, j39MtAvckn, zooMfhtZHe,
             awdMeKwtKp, reRMd2G1PR;
         private Control iqlMFNaBSn, oSaM5lgGOs;
@@ -40,7 +40,7 @@ namespace LansaRia
             sbVariziBankAccount = new SearchBox { Name = "sbVariziBankAccount", Visible = false };
             sbCheque = new SearchBox { Name = "sbCheque", Visible = false };
             sbRpWayHeaderDesc = new SearchBox { Name = "sbRpWayHeaderDesc" };
-            OjrMo7lIeI = new SearchBox { Name = "OjrMo7lIeI", Visible = false };
+            sbRpWayDetailDesc = new SearchBox { Name = "sbRpWayDetailDesc", Visible = false };
             dxHMY9UlK0 = new CustomEdit { Name = "dxHMY9UlK0" };
             txtVoucherDesc = new CustomEdit { Name = "txtVoucherDesc" };
             XRJMSP1H2t = new CustomEdit { Name = "XRJMSP1H2t" };
@@ -50,7 +50,7 @@ namespace LansaRia
             iqlMFNaBSn = new Control { Name = "iqlMFNaBSn" };
             oSaM5lgGOs = new Control { Name = "oSaM5lgGOs" };
             tpHeader.Controls.AddRange(new Control[] { sbVoucherType, sbRPWay, sbOtherSide, sbFifth, sbSixth, sbSeventh, sbCashier,
-                sbVoucherNature, sbBankAccountRP, sbVariziBankAccount, sbCheque, sbRpWayHeaderDesc, OjrMo7lIeI, dxHMY9UlK0, txtVoucherDesc, XRJMSP1H2t, he0MhZ31Av,
+                sbVoucherNature, sbBankAccountRP, sbVariziBankAccount, sbCheque, sbRpWayHeaderDesc, sbRpWayDetailDesc, dxHMY9UlK0, txtVoucherDesc, XRJMSP1H2t, he0MhZ31Av,
                 awdMeKwtKp, reRMd2G1PR, iqlMFNaBSn, oSaM5lgGOs });
             U4RMB6PMmO = new CustomEdit { Name = "U4RMB6PMmO" };
             EbdM1Ga1Re = new CustomEdit { Name = "EbdM1Ga1Re" };
@@ -73,7 +73,7 @@ namespace LansaRia
             sbCheque.Showing += SetupTafsiliDestSearch;
             sbRpWayHeaderDesc.Showing += SetupRpWayPlaceSearch;
             sbRpWayHeaderDesc.Selected += RpWayPlace_AfterSelect;
-            OjrMo7lIeI.Showing += SetupRpWayCrossSearch;
+            sbRpWayDetailDesc.Showing += SetupRpWayCrossSearch;
         }
 
         /// <summary>What LableValue refreshes: the totals of a grid's rows, or of the form's area.</summary>

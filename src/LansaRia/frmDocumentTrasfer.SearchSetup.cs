@@ -224,23 +224,23 @@ namespace LansaRia
             // For the line description the same lookup uses location 8.
             TMi.Filters.AddManualFilters("RPLocationID = 8 And RPWayId", (sbRPWay.KeyValue == null || sbRPWay.KeyValue == DBNull.Value) ? 0 : Convert.ToInt32(sbRPWay.KeyValue));
             TMi.Filters.AddManualFilters("IsEnabled", true, FilterInfo.eOperationType.Equal);
-            OjrMo7lIeI.MethodGetData = TMi.TrhRPWay_GetData;
-            OjrMo7lIeI.SetDataGrid = _RpWayDesc.SetDataGrid1;
-            OjrMo7lIeI.KeyFieldName = _RpWayDesc.KeyFieldName;
-            OjrMo7lIeI.Desc1FieldName = _RpWayDesc.Description.FieldName;
+            sbRpWayDetailDesc.MethodGetData = TMi.TrhRPWay_GetData;
+            sbRpWayDetailDesc.SetDataGrid = _RpWayDesc.SetDataGrid1;
+            sbRpWayDetailDesc.KeyFieldName = _RpWayDesc.KeyFieldName;
+            sbRpWayDetailDesc.Desc1FieldName = _RpWayDesc.Description.FieldName;
         }
 
         private void DetailGridCellButtonClick(object sender, CellButtonClickEventArgs e)
         {
             if (e.ColInfo.FieldName == _TransferDoc.Detail.DetailDesc.GridFieldName)
                 {
-                OjrMo7lIeI.Show();
+                sbRpWayDetailDesc.Show();
                 // The text from the chosen RP way is appended to the current line's description. A
                 // null cell is treated as empty text.
-                if (OjrMo7lIeI.KeyValue != null && OjrMo7lIeI.KeyValue != DBNull.Value)
+                if (sbRpWayDetailDesc.KeyValue != null && sbRpWayDetailDesc.KeyValue != DBNull.Value)
                     DetailGrid.stringGrid.CurrentRow.Cells[_TransferDoc.Detail.DetailDesc.GridFieldName].Value = DetailGrid.stringGrid.CurrentRow.Cells[_TransferDoc.Detail.DetailDesc.GridFieldName].Value?.ToString() + _TrhRPWay.GetRpWayDescription( FData.SessionId
                                                                     , false
-                                                                    , Convert.ToInt32(OjrMo7lIeI.KeyValue)
+                                                                    , Convert.ToInt32(sbRpWayDetailDesc.KeyValue)
                                                                     , GetNameValueForRpWayDesc()
                                                                     , false
                                                                         ); 
