@@ -20,7 +20,7 @@ namespace LansaRia
     {
         private SearchBox sbVoucherType, sbRPWay, sbOtherSide, sbFifth, sbSixth, sbSeventh, sbCashier, sbVoucherNature,
             sbBankAccountRP, sbVariziBankAccount, sbCheque, sbRpWayHeaderDesc, sbRpWayDetailDesc;
-        private CustomEdit dxHMY9UlK0, txtVoucherDesc, XRJMSP1H2t, he0MhZ31Av, U4RMB6PMmO, EbdM1Ga1Re, j39MtAvckn, zooMfhtZHe,
+        private CustomEdit txtBranchDesc, txtVoucherDesc, XRJMSP1H2t, he0MhZ31Av, U4RMB6PMmO, EbdM1Ga1Re, j39MtAvckn, zooMfhtZHe,
             awdMeKwtKp, reRMd2G1PR;
         private Control iqlMFNaBSn, oSaM5lgGOs;
         private DeductionGrid VariziGrid;
@@ -41,7 +41,7 @@ namespace LansaRia
             sbCheque = new SearchBox { Name = "sbCheque", Visible = false };
             sbRpWayHeaderDesc = new SearchBox { Name = "sbRpWayHeaderDesc" };
             sbRpWayDetailDesc = new SearchBox { Name = "sbRpWayDetailDesc", Visible = false };
-            dxHMY9UlK0 = new CustomEdit { Name = "dxHMY9UlK0" };
+            txtBranchDesc = new CustomEdit { Name = "txtBranchDesc" };
             txtVoucherDesc = new CustomEdit { Name = "txtVoucherDesc" };
             XRJMSP1H2t = new CustomEdit { Name = "XRJMSP1H2t" };
             he0MhZ31Av = new CustomEdit { Name = "he0MhZ31Av" };
@@ -50,7 +50,7 @@ namespace LansaRia
             iqlMFNaBSn = new Control { Name = "iqlMFNaBSn" };
             oSaM5lgGOs = new Control { Name = "oSaM5lgGOs" };
             tpHeader.Controls.AddRange(new Control[] { sbVoucherType, sbRPWay, sbOtherSide, sbFifth, sbSixth, sbSeventh, sbCashier,
-                sbVoucherNature, sbBankAccountRP, sbVariziBankAccount, sbCheque, sbRpWayHeaderDesc, sbRpWayDetailDesc, dxHMY9UlK0, txtVoucherDesc, XRJMSP1H2t, he0MhZ31Av,
+                sbVoucherNature, sbBankAccountRP, sbVariziBankAccount, sbCheque, sbRpWayHeaderDesc, sbRpWayDetailDesc, txtBranchDesc, txtVoucherDesc, XRJMSP1H2t, he0MhZ31Av,
                 awdMeKwtKp, reRMd2G1PR, iqlMFNaBSn, oSaM5lgGOs });
             U4RMB6PMmO = new CustomEdit { Name = "U4RMB6PMmO" };
             EbdM1Ga1Re = new CustomEdit { Name = "EbdM1Ga1Re" };

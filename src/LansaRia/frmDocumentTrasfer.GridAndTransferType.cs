@@ -318,7 +318,7 @@ namespace LansaRia
 		{
 			sbOtherSide.Enabled = !Types.CustomExtensions.ExistIN(transferType, new int[2] { 86, 87 });
 			_TransferDoc.DeleteRelation(sbOtherSide, "DetailAccountID");
-			dxHMY9UlK0.Enabled = transferType == 48 || transferType == 63;
+			txtBranchDesc.Enabled = transferType == 48 || transferType == 63;
 			sbBankAccountRP.Visible = Types.CustomExtensions.ExistIN(transferType, new int[2] { 88, 71 });
 			sbCashier.Visible = !sbBankAccountRP.Visible;
 			iqlMFNaBSn.Enabled = Types.CustomExtensions.ExistIN(transferType, new int[2] { 50, 89 });
@@ -364,7 +364,7 @@ namespace LansaRia
 		}
 
 		/// <summary>
-		/// Runs when a transfer type is picked. The old account and dxHMY9UlK0 are cleared, because
+		/// Runs when a transfer type is picked. The old account and txtBranchDesc are cleared, because
 		/// type rules decide which accounts and fields are valid.
 		/// </summary>
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -374,7 +374,7 @@ namespace LansaRia
 			{
 				return;
 			}
-			dxHMY9UlK0.Clear();
+			txtBranchDesc.Clear();
 			sbRPWay.KeyValue = null;
 			sbRPWay.Desc1Value = null;
 			sbRPWay.Desc2Value = null;

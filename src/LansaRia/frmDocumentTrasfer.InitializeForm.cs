@@ -50,7 +50,7 @@ namespace LansaRia
             _operationclass.AddRealation(((TrhTransferDoc)_operationclass).VoucherTypeID, sbVoucherType, "کد سند");
             _operationclass.AddRealation(((TrhTransferDoc)_operationclass).VoucherTypeDesc, sbVoucherType, "شرح سند");
 
-            _operationclass.AddRealation(((TrhTransferDoc)_operationclass).BranchDesc, dxHMY9UlK0, "شرح شعبه");
+            _operationclass.AddRealation(((TrhTransferDoc)_operationclass).BranchDesc, txtBranchDesc, "شرح شعبه");
             _operationclass.AddRealation(((TrhTransferDoc)_operationclass).OtherSideId, sbOtherSide, "ID طرف حساب");
             _operationclass.AddRealation(((TrhTransferDoc)_operationclass).TafsiliId, sbOtherSide, "ID تفصیلی");
             _operationclass.AddRealation(((TrhTransferDoc)_operationclass).OtherSideCode, sbOtherSide, "کد حسابداری");
