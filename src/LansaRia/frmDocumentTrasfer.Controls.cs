@@ -20,7 +20,7 @@ namespace LansaRia
     {
         private SearchBox sbVoucherType, sbRPWay, sbOtherSide, sbFifth, sbSixth, sbSeventh, sbCashier, sbVoucherNature,
             sbBankAccountRP, sbVariziBankAccount, sbCheque, sbRpWayHeaderDesc, sbRpWayDetailDesc;
-        private CustomEdit txtBranchDesc, txtVoucherDesc, XRJMSP1H2t, he0MhZ31Av, U4RMB6PMmO, EbdM1Ga1Re, j39MtAvckn, zooMfhtZHe,
+        private CustomEdit txtBranchDesc, txtVoucherDesc, txtAccVoucherNum, he0MhZ31Av, U4RMB6PMmO, EbdM1Ga1Re, j39MtAvckn, zooMfhtZHe,
             awdMeKwtKp, reRMd2G1PR;
         private Control iqlMFNaBSn, oSaM5lgGOs;
         private DeductionGrid VariziGrid;
@@ -43,14 +43,14 @@ namespace LansaRia
             sbRpWayDetailDesc = new SearchBox { Name = "sbRpWayDetailDesc", Visible = false };
             txtBranchDesc = new CustomEdit { Name = "txtBranchDesc" };
             txtVoucherDesc = new CustomEdit { Name = "txtVoucherDesc" };
-            XRJMSP1H2t = new CustomEdit { Name = "XRJMSP1H2t" };
+            txtAccVoucherNum = new CustomEdit { Name = "txtAccVoucherNum" };
             he0MhZ31Av = new CustomEdit { Name = "he0MhZ31Av" };
             awdMeKwtKp = new CustomEdit { Name = "awdMeKwtKp" };
             reRMd2G1PR = new CustomEdit { Name = "reRMd2G1PR" };
             iqlMFNaBSn = new Control { Name = "iqlMFNaBSn" };
             oSaM5lgGOs = new Control { Name = "oSaM5lgGOs" };
             tpHeader.Controls.AddRange(new Control[] { sbVoucherType, sbRPWay, sbOtherSide, sbFifth, sbSixth, sbSeventh, sbCashier,
-                sbVoucherNature, sbBankAccountRP, sbVariziBankAccount, sbCheque, sbRpWayHeaderDesc, sbRpWayDetailDesc, txtBranchDesc, txtVoucherDesc, XRJMSP1H2t, he0MhZ31Av,
+                sbVoucherNature, sbBankAccountRP, sbVariziBankAccount, sbCheque, sbRpWayHeaderDesc, sbRpWayDetailDesc, txtBranchDesc, txtVoucherDesc, txtAccVoucherNum, he0MhZ31Av,
                 awdMeKwtKp, reRMd2G1PR, iqlMFNaBSn, oSaM5lgGOs });
             U4RMB6PMmO = new CustomEdit { Name = "U4RMB6PMmO" };
             EbdM1Ga1Re = new CustomEdit { Name = "EbdM1Ga1Re" };

@@ -70,7 +70,7 @@ namespace LansaRia
 
             _operationclass.AddRealation(((TrhTransferDoc)_operationclass).VoucherDesc, txtVoucherDesc, "شرح سند");
             _operationclass.AddRealation(((TrhTransferDoc)_operationclass).VoucherNumber, txtVoucherNumber, "شماره سند");
-            _operationclass.AddRealation(((TrhTransferDoc)_operationclass).AccVoucherNum, XRJMSP1H2t, "شماره سند حسابداری");
+            _operationclass.AddRealation(((TrhTransferDoc)_operationclass).AccVoucherNum, txtAccVoucherNum, "شماره سند حسابداری");
             _operationclass.AddRealation(((TrhTransferDoc)_operationclass).VoucherNature, sbVoucherNature, "صلاحیت صدور سند");
             _operationclass.AddRealation(((TrhTransferDoc)_operationclass).VoucherNatureDesc, sbVoucherNature, "ماهیت صدور سند");
 
