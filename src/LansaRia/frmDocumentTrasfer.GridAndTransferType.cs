@@ -176,7 +176,7 @@ namespace LansaRia
 					// mode it is cleared when secondTable is null.
 					if (mode == CalculateTotalsMode.Cash || secondTable != null)
 					{
-						j39MtAvckn.Value = he0MhZ31Av.Value;
+						j39MtAvckn.Value = txtCashMab.Value;
 					}
 					else
 					{
@@ -324,9 +324,9 @@ namespace LansaRia
 			iqlMFNaBSn.Enabled = Types.CustomExtensions.ExistIN(transferType, new int[2] { 50, 89 });
 			oSaM5lgGOs.Enabled = !Types.CustomExtensions.ExistIN(transferType, new int[3] { 71, 88, 89 });
 			sbVoucherNature.Enabled = oSaM5lgGOs.Enabled;
-			// he0MhZ31Av can be edited only for these types; CalculateTotals copies its value into
+			// txtCashMab can be edited only for these types; CalculateTotals copies its value into
 			// the cash part.
-			he0MhZ31Av.Enabled = Types.CustomExtensions.ExistIN(transferType, new int[6] { 48, 49, 50, 71, 88, 89 });
+			txtCashMab.Enabled = Types.CustomExtensions.ExistIN(transferType, new int[6] { 48, 49, 50, 71, 88, 89 });
 			sbBankAccountRP.LabelText = ((transferType == 71) ? "حساب تنخواه گردان" : "صندوقدار/تنخواه گردان");
 			switch (transferType)
 			{

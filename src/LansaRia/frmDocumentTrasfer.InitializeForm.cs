@@ -74,7 +74,7 @@ namespace LansaRia
             _operationclass.AddRealation(((TrhTransferDoc)_operationclass).VoucherNature, sbVoucherNature, "صلاحیت صدور سند");
             _operationclass.AddRealation(((TrhTransferDoc)_operationclass).VoucherNatureDesc, sbVoucherNature, "ماهیت صدور سند");
 
-            _operationclass.AddRealation(((TrhTransferDoc)_operationclass).CashMab, he0MhZ31Av, "شرح صندوقی دریافتی");
+            _operationclass.AddRealation(((TrhTransferDoc)_operationclass).CashMab, txtCashMab, "شرح صندوقی دریافتی");
 
 
             _operationclass.AddRealation(((TrhTransferDoc)_operationclass).BankAccountID_RP, sbBankAccountRP, "کد حساب بانكی");

@@ -348,7 +348,7 @@ namespace LansaRia
                     // The payment amount is the filtered line total plus the header amount plus
                     // the AMOUNT total of the deposit table. For example, lines 1,000 and 500, a
                     // header value of 200 and deposits of 300 give 2,000.
-                    _mablagh = _mablagh + he0MhZ31Av.Value.ToDecimalDBNULL(0);
+                    _mablagh = _mablagh + txtCashMab.Value.ToDecimalDBNULL(0);
                     _mablagh = Convert.ToDecimal(_mablagh) + _mablagh1;
                 }
                 catch (Exception ex)
@@ -396,7 +396,7 @@ namespace LansaRia
                                                     Convert.ToInt32(_TransferDoc.VoucherTypeID.Value),
                                                     0,
                                                     VariziTable.Compute("SUM(AMOUNT)", "").ToDecimalDBNULL(0),
-                                                    he0MhZ31Av.Value.ToDecimalDBNULL(0));
+                                                    txtCashMab.Value.ToDecimalDBNULL(0));
                 FData.SetParentForm((int)_frmPaymentWay.Handle);
                 _frmPaymentWay.Show();
             }
