@@ -278,12 +278,12 @@ namespace LansaRia
                 var _testx = CommonTask.CalcRaasDate(Convert.ToDateTime(_miladiDate), _inputdt); 
                 string _rasDateShamsi = "";
                 FData.MiddleLayer.MiladiToShamsi(FData.SessionId, _testx[1].ToString(), false, ref _rasDateShamsi);
-                awdMeKwtKp.Text = _rasDateShamsi;
+                txtRaasDate.Text = _rasDateShamsi;
                 reRMd2G1PR.Text = _testx[0].ToString();
             }
             catch (Exception)
             {
-                awdMeKwtKp.Text = "";
+                txtRaasDate.Text = "";
                 reRMd2G1PR.Text = "";
             }
             
