@@ -21,7 +21,7 @@ namespace LansaRia
         private SearchBox sbVoucherType, sbRPWay, sbOtherSide, sbFifth, sbSixth, sbSeventh, sbCashier, sbVoucherNature,
             sbBankAccountRP, sbVariziBankAccount, sbCheque, sbRpWayHeaderDesc, sbRpWayDetailDesc;
         private CustomEdit txtBranchDesc, txtVoucherDesc, txtAccVoucherNum, txtCashMab, U4RMB6PMmO, EbdM1Ga1Re, j39MtAvckn, zooMfhtZHe,
-            txtRaasDate, reRMd2G1PR;
+            txtRaasDate, txtRaasChequeCount;
         private Control iqlMFNaBSn, oSaM5lgGOs;
         private DeductionGrid VariziGrid;
         private UICommand DVeMpVIR1S, O7YM4LdSPb;
@@ -46,12 +46,12 @@ namespace LansaRia
             txtAccVoucherNum = new CustomEdit { Name = "txtAccVoucherNum" };
             txtCashMab = new CustomEdit { Name = "txtCashMab" };
             txtRaasDate = new CustomEdit { Name = "txtRaasDate" };
-            reRMd2G1PR = new CustomEdit { Name = "reRMd2G1PR" };
+            txtRaasChequeCount = new CustomEdit { Name = "txtRaasChequeCount" };
             iqlMFNaBSn = new Control { Name = "iqlMFNaBSn" };
             oSaM5lgGOs = new Control { Name = "oSaM5lgGOs" };
             tpHeader.Controls.AddRange(new Control[] { sbVoucherType, sbRPWay, sbOtherSide, sbFifth, sbSixth, sbSeventh, sbCashier,
                 sbVoucherNature, sbBankAccountRP, sbVariziBankAccount, sbCheque, sbRpWayHeaderDesc, sbRpWayDetailDesc, txtBranchDesc, txtVoucherDesc, txtAccVoucherNum, txtCashMab,
-                txtRaasDate, reRMd2G1PR, iqlMFNaBSn, oSaM5lgGOs });
+                txtRaasDate, txtRaasChequeCount, iqlMFNaBSn, oSaM5lgGOs });
             U4RMB6PMmO = new CustomEdit { Name = "U4RMB6PMmO" };
             EbdM1Ga1Re = new CustomEdit { Name = "EbdM1Ga1Re" };
             j39MtAvckn = new CustomEdit { Name = "j39MtAvckn" };

@@ -279,12 +279,12 @@ namespace LansaRia
                 string _rasDateShamsi = "";
                 FData.MiddleLayer.MiladiToShamsi(FData.SessionId, _testx[1].ToString(), false, ref _rasDateShamsi);
                 txtRaasDate.Text = _rasDateShamsi;
-                reRMd2G1PR.Text = _testx[0].ToString();
+                txtRaasChequeCount.Text = _testx[0].ToString();
             }
             catch (Exception)
             {
                 txtRaasDate.Text = "";
-                reRMd2G1PR.Text = "";
+                txtRaasChequeCount.Text = "";
             }
             
 
