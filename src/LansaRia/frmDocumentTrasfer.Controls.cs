@@ -20,7 +20,7 @@ namespace LansaRia
     {
         private SearchBox sbVoucherType, sbRPWay, sbOtherSide, sbFifth, sbSixth, sbSeventh, sbCashier, sbVoucherNature,
             sbBankAccountRP, sbVariziBankAccount, sbCheque, sbRpWayHeaderDesc, sbRpWayDetailDesc;
-        private CustomEdit txtBranchDesc, txtVoucherDesc, txtAccVoucherNum, txtCashMab, U4RMB6PMmO, EbdM1Ga1Re, j39MtAvckn, zooMfhtZHe,
+        private CustomEdit txtBranchDesc, txtVoucherDesc, txtAccVoucherNum, txtCashMab, txtDetailTotal, EbdM1Ga1Re, j39MtAvckn, zooMfhtZHe,
             txtRaasDate, txtRaasChequeCount;
         private Control iqlMFNaBSn, oSaM5lgGOs;
         private DeductionGrid VariziGrid;
@@ -52,11 +52,11 @@ namespace LansaRia
             tpHeader.Controls.AddRange(new Control[] { sbVoucherType, sbRPWay, sbOtherSide, sbFifth, sbSixth, sbSeventh, sbCashier,
                 sbVoucherNature, sbBankAccountRP, sbVariziBankAccount, sbCheque, sbRpWayHeaderDesc, sbRpWayDetailDesc, txtBranchDesc, txtVoucherDesc, txtAccVoucherNum, txtCashMab,
                 txtRaasDate, txtRaasChequeCount, iqlMFNaBSn, oSaM5lgGOs });
-            U4RMB6PMmO = new CustomEdit { Name = "U4RMB6PMmO" };
+            txtDetailTotal = new CustomEdit { Name = "txtDetailTotal" };
             EbdM1Ga1Re = new CustomEdit { Name = "EbdM1Ga1Re" };
             j39MtAvckn = new CustomEdit { Name = "j39MtAvckn" };
             zooMfhtZHe = new CustomEdit { Name = "zooMfhtZHe" };
-            uiPanel2Container.Controls.AddRange(new Control[] { U4RMB6PMmO, EbdM1Ga1Re, j39MtAvckn, zooMfhtZHe });
+            uiPanel2Container.Controls.AddRange(new Control[] { txtDetailTotal, EbdM1Ga1Re, j39MtAvckn, zooMfhtZHe });
             VariziGrid = new DeductionGrid { Name = "VariziGrid", Dock = DockStyle.Bottom };
             uiTabPage3.Controls.Add(VariziGrid);
             DVeMpVIR1S = new UICommand("DVeMpVIR1S");

@@ -150,13 +150,13 @@ namespace LansaRia
 				{
 					if (firstTable == null)
 					{
-						U4RMB6PMmO.Clear();
+						txtDetailTotal.Clear();
 					}
 					else
 					{
 						// Sum over zero rows gives DBNull, whose text is empty, so an empty table
 						// leaves the box blank rather than 0.
-						U4RMB6PMmO.Text = firstTable.Compute("Sum(Price)", "").ToString();
+						txtDetailTotal.Text = firstTable.Compute("Sum(Price)", "").ToString();
 					}
 				}
 				if (mode == CalculateTotalsMode.Locked || mode == CalculateTotalsMode.None)
@@ -185,7 +185,7 @@ namespace LansaRia
 				}
 				// Empty boxes count as 0, so the grand total is always a number. Example: 1,200 +
 				// nothing + 300 gives 1500.
-				zooMfhtZHe.Value = (Types.CustomExtensions.ToDecimalDBNULL(U4RMB6PMmO.Value, 0m) + Types.CustomExtensions.ToDecimalDBNULL(EbdM1Ga1Re.Value, 0m) + Types.CustomExtensions.ToDecimalDBNULL(j39MtAvckn.Value, 0m)).ToString();
+				zooMfhtZHe.Value = (Types.CustomExtensions.ToDecimalDBNULL(txtDetailTotal.Value, 0m) + Types.CustomExtensions.ToDecimalDBNULL(EbdM1Ga1Re.Value, 0m) + Types.CustomExtensions.ToDecimalDBNULL(j39MtAvckn.Value, 0m)).ToString();
 			}
 			catch (Exception ex)
 			{
