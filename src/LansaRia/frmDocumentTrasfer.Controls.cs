@@ -20,7 +20,7 @@ namespace LansaRia
     {
         private SearchBox sbVoucherType, sbRPWay, sbOtherSide, sbFifth, sbSixth, sbSeventh, sbCashier, sbVoucherNature,
             sbBankAccountRP, sbVariziBankAccount, sbCheque, sbRpWayHeaderDesc, sbRpWayDetailDesc;
-        private CustomEdit txtBranchDesc, txtVoucherDesc, txtAccVoucherNum, txtCashMab, txtDetailTotal, EbdM1Ga1Re, j39MtAvckn, zooMfhtZHe,
+        private CustomEdit txtBranchDesc, txtVoucherDesc, txtAccVoucherNum, txtCashMab, txtDetailTotal, txtVariziTotal, j39MtAvckn, zooMfhtZHe,
             txtRaasDate, txtRaasChequeCount;
         private Control iqlMFNaBSn, oSaM5lgGOs;
         private DeductionGrid VariziGrid;
@@ -53,10 +53,10 @@ namespace LansaRia
                 sbVoucherNature, sbBankAccountRP, sbVariziBankAccount, sbCheque, sbRpWayHeaderDesc, sbRpWayDetailDesc, txtBranchDesc, txtVoucherDesc, txtAccVoucherNum, txtCashMab,
                 txtRaasDate, txtRaasChequeCount, iqlMFNaBSn, oSaM5lgGOs });
             txtDetailTotal = new CustomEdit { Name = "txtDetailTotal" };
-            EbdM1Ga1Re = new CustomEdit { Name = "EbdM1Ga1Re" };
+            txtVariziTotal = new CustomEdit { Name = "txtVariziTotal" };
             j39MtAvckn = new CustomEdit { Name = "j39MtAvckn" };
             zooMfhtZHe = new CustomEdit { Name = "zooMfhtZHe" };
-            uiPanel2Container.Controls.AddRange(new Control[] { txtDetailTotal, EbdM1Ga1Re, j39MtAvckn, zooMfhtZHe });
+            uiPanel2Container.Controls.AddRange(new Control[] { txtDetailTotal, txtVariziTotal, j39MtAvckn, zooMfhtZHe });
             VariziGrid = new DeductionGrid { Name = "VariziGrid", Dock = DockStyle.Bottom };
             uiTabPage3.Controls.Add(VariziGrid);
             DVeMpVIR1S = new UICommand("DVeMpVIR1S");

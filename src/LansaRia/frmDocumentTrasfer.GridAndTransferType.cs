@@ -163,11 +163,11 @@ namespace LansaRia
 				{
 					if (secondTable != null)
 					{
-						EbdM1Ga1Re.Value = secondTable.Compute("Sum(Price)", "").ToString();
+						txtVariziTotal.Value = secondTable.Compute("Sum(Price)", "").ToString();
 					}
 					else
 					{
-						EbdM1Ga1Re.Clear();
+						txtVariziTotal.Clear();
 					}
 				}
 				if (mode == CalculateTotalsMode.Cash || mode == CalculateTotalsMode.None)
@@ -185,7 +185,7 @@ namespace LansaRia
 				}
 				// Empty boxes count as 0, so the grand total is always a number. Example: 1,200 +
 				// nothing + 300 gives 1500.
-				zooMfhtZHe.Value = (Types.CustomExtensions.ToDecimalDBNULL(txtDetailTotal.Value, 0m) + Types.CustomExtensions.ToDecimalDBNULL(EbdM1Ga1Re.Value, 0m) + Types.CustomExtensions.ToDecimalDBNULL(j39MtAvckn.Value, 0m)).ToString();
+				zooMfhtZHe.Value = (Types.CustomExtensions.ToDecimalDBNULL(txtDetailTotal.Value, 0m) + Types.CustomExtensions.ToDecimalDBNULL(txtVariziTotal.Value, 0m) + Types.CustomExtensions.ToDecimalDBNULL(j39MtAvckn.Value, 0m)).ToString();
 			}
 			catch (Exception ex)
 			{
