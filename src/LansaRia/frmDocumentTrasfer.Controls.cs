@@ -20,7 +20,7 @@ namespace LansaRia
     {
         private SearchBox sbVoucherType, sbRPWay, sbOtherSide, sbFifth, sbSixth, sbSeventh, sbCashier, sbVoucherNature,
             sbBankAccountRP, sbVariziBankAccount, sbCheque, sbRpWayHeaderDesc, sbRpWayDetailDesc;
-        private CustomEdit txtBranchDesc, txtVoucherDesc, txtAccVoucherNum, txtCashMab, txtDetailTotal, txtVariziTotal, j39MtAvckn, zooMfhtZHe,
+        private CustomEdit txtBranchDesc, txtVoucherDesc, txtAccVoucherNum, txtCashMab, txtDetailTotal, txtVariziTotal, txtCashTotal, zooMfhtZHe,
             txtRaasDate, txtRaasChequeCount;
         private Control iqlMFNaBSn, oSaM5lgGOs;
         private DeductionGrid VariziGrid;
@@ -54,9 +54,9 @@ namespace LansaRia
                 txtRaasDate, txtRaasChequeCount, iqlMFNaBSn, oSaM5lgGOs });
             txtDetailTotal = new CustomEdit { Name = "txtDetailTotal" };
             txtVariziTotal = new CustomEdit { Name = "txtVariziTotal" };
-            j39MtAvckn = new CustomEdit { Name = "j39MtAvckn" };
+            txtCashTotal = new CustomEdit { Name = "txtCashTotal" };
             zooMfhtZHe = new CustomEdit { Name = "zooMfhtZHe" };
-            uiPanel2Container.Controls.AddRange(new Control[] { txtDetailTotal, txtVariziTotal, j39MtAvckn, zooMfhtZHe });
+            uiPanel2Container.Controls.AddRange(new Control[] { txtDetailTotal, txtVariziTotal, txtCashTotal, zooMfhtZHe });
             VariziGrid = new DeductionGrid { Name = "VariziGrid", Dock = DockStyle.Bottom };
             uiTabPage3.Controls.Add(VariziGrid);
             DVeMpVIR1S = new UICommand("DVeMpVIR1S");

@@ -176,16 +176,16 @@ namespace LansaRia
 					// mode it is cleared when secondTable is null.
 					if (mode == CalculateTotalsMode.Cash || secondTable != null)
 					{
-						j39MtAvckn.Value = txtCashMab.Value;
+						txtCashTotal.Value = txtCashMab.Value;
 					}
 					else
 					{
-						j39MtAvckn.Clear();
+						txtCashTotal.Clear();
 					}
 				}
 				// Empty boxes count as 0, so the grand total is always a number. Example: 1,200 +
 				// nothing + 300 gives 1500.
-				zooMfhtZHe.Value = (Types.CustomExtensions.ToDecimalDBNULL(txtDetailTotal.Value, 0m) + Types.CustomExtensions.ToDecimalDBNULL(txtVariziTotal.Value, 0m) + Types.CustomExtensions.ToDecimalDBNULL(j39MtAvckn.Value, 0m)).ToString();
+				zooMfhtZHe.Value = (Types.CustomExtensions.ToDecimalDBNULL(txtDetailTotal.Value, 0m) + Types.CustomExtensions.ToDecimalDBNULL(txtVariziTotal.Value, 0m) + Types.CustomExtensions.ToDecimalDBNULL(txtCashTotal.Value, 0m)).ToString();
 			}
 			catch (Exception ex)
 			{
