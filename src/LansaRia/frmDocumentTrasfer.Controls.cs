@@ -20,7 +20,7 @@ namespace LansaRia
     {
         private SearchBox sbVoucherType, sbRPWay, sbOtherSide, sbFifth, sbSixth, sbSeventh, sbCashier, sbVoucherNature,
             sbBankAccountRP, sbVariziBankAccount, sbCheque, sbRpWayHeaderDesc, sbRpWayDetailDesc;
-        private CustomEdit txtBranchDesc, txtVoucherDesc, txtAccVoucherNum, txtCashMab, txtDetailTotal, txtVariziTotal, txtCashTotal, zooMfhtZHe,
+        private CustomEdit txtBranchDesc, txtVoucherDesc, txtAccVoucherNum, txtCashMab, txtDetailTotal, txtVariziTotal, txtCashTotal, txtGrandTotal,
             txtRaasDate, txtRaasChequeCount;
         private Control iqlMFNaBSn, oSaM5lgGOs;
         private DeductionGrid VariziGrid;
@@ -55,8 +55,8 @@ namespace LansaRia
             txtDetailTotal = new CustomEdit { Name = "txtDetailTotal" };
             txtVariziTotal = new CustomEdit { Name = "txtVariziTotal" };
             txtCashTotal = new CustomEdit { Name = "txtCashTotal" };
-            zooMfhtZHe = new CustomEdit { Name = "zooMfhtZHe" };
-            uiPanel2Container.Controls.AddRange(new Control[] { txtDetailTotal, txtVariziTotal, txtCashTotal, zooMfhtZHe });
+            txtGrandTotal = new CustomEdit { Name = "txtGrandTotal" };
+            uiPanel2Container.Controls.AddRange(new Control[] { txtDetailTotal, txtVariziTotal, txtCashTotal, txtGrandTotal });
             VariziGrid = new DeductionGrid { Name = "VariziGrid", Dock = DockStyle.Bottom };
             uiTabPage3.Controls.Add(VariziGrid);
             DVeMpVIR1S = new UICommand("DVeMpVIR1S");

@@ -185,7 +185,7 @@ namespace LansaRia
 				}
 				// Empty boxes count as 0, so the grand total is always a number. Example: 1,200 +
 				// nothing + 300 gives 1500.
-				zooMfhtZHe.Value = (Types.CustomExtensions.ToDecimalDBNULL(txtDetailTotal.Value, 0m) + Types.CustomExtensions.ToDecimalDBNULL(txtVariziTotal.Value, 0m) + Types.CustomExtensions.ToDecimalDBNULL(txtCashTotal.Value, 0m)).ToString();
+				txtGrandTotal.Value = (Types.CustomExtensions.ToDecimalDBNULL(txtDetailTotal.Value, 0m) + Types.CustomExtensions.ToDecimalDBNULL(txtVariziTotal.Value, 0m) + Types.CustomExtensions.ToDecimalDBNULL(txtCashTotal.Value, 0m)).ToString();
 			}
 			catch (Exception ex)
 			{
