@@ -24,7 +24,7 @@ namespace LansaRia
             txtRaasDate, txtRaasChequeCount;
         private Control iqlMFNaBSn, oSaM5lgGOs;
         private DeductionGrid VariziGrid;
-        private UICommand DVeMpVIR1S, O7YM4LdSPb;
+        private UICommand cmdPayment, O7YM4LdSPb;
 
         private void InitializeExtraControls()
         {
@@ -59,9 +59,9 @@ namespace LansaRia
             uiPanel2Container.Controls.AddRange(new Control[] { txtDetailTotal, txtVariziTotal, txtCashTotal, txtGrandTotal });
             VariziGrid = new DeductionGrid { Name = "VariziGrid", Dock = DockStyle.Bottom };
             uiTabPage3.Controls.Add(VariziGrid);
-            DVeMpVIR1S = new UICommand("DVeMpVIR1S");
+            cmdPayment = new UICommand("cmdPayment");
             O7YM4LdSPb = new UICommand("O7YM4LdSPb");
-            cbOtherInfo.Commands.AddRange(new UICommand[] { DVeMpVIR1S, O7YM4LdSPb });
+            cbOtherInfo.Commands.AddRange(new UICommand[] { cmdPayment, O7YM4LdSPb });
             sbVoucherType.Selected += TransferTypeSearch_SelectRow;
             sbRPWay.Showing += AccountSearch_BeforeSearch;
             sbRPWay.Selected += AccountSearch_SelectRow;

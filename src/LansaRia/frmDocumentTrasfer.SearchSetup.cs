@@ -324,7 +324,7 @@ namespace LansaRia
 
         private void CbOtherInfoCommandClick(object sender, Janus.Windows.UI.CommandBars.CommandEventArgs e)
         {
-            if (e.Command == DVeMpVIR1S)
+            if (e.Command == cmdPayment)
             {
                 // This functionality code is passed to frmPayment unchanged and picks the payment
                 // mode there.
