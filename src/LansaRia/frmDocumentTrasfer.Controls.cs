@@ -24,7 +24,7 @@ namespace LansaRia
             txtRaasDate, txtRaasChequeCount;
         private Control iqlMFNaBSn, oSaM5lgGOs;
         private DeductionGrid VariziGrid;
-        private UICommand cmdPayment, O7YM4LdSPb;
+        private UICommand cmdPayment, cmdPaymentWay;
 
         private void InitializeExtraControls()
         {
@@ -60,8 +60,8 @@ namespace LansaRia
             VariziGrid = new DeductionGrid { Name = "VariziGrid", Dock = DockStyle.Bottom };
             uiTabPage3.Controls.Add(VariziGrid);
             cmdPayment = new UICommand("cmdPayment");
-            O7YM4LdSPb = new UICommand("O7YM4LdSPb");
-            cbOtherInfo.Commands.AddRange(new UICommand[] { cmdPayment, O7YM4LdSPb });
+            cmdPaymentWay = new UICommand("cmdPaymentWay");
+            cbOtherInfo.Commands.AddRange(new UICommand[] { cmdPayment, cmdPaymentWay });
             sbVoucherType.Selected += TransferTypeSearch_SelectRow;
             sbRPWay.Showing += AccountSearch_BeforeSearch;
             sbRPWay.Selected += AccountSearch_SelectRow;

@@ -375,7 +375,7 @@ namespace LansaRia
             {
                 ReceiveDetailFile();
             }
-            if (e.Command == O7YM4LdSPb)
+            if (e.Command == cmdPaymentWay)
             {
                 // Payment ways need a saved document with no pending edits, and they are only
                 // allowed for document type 50.
