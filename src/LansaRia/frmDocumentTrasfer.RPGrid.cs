@@ -14,7 +14,6 @@ using Janus.Windows.UI.CommandBars;
 using BaseOperationClass.Common;
 using BaseOperationClass.TrhVoucher;
 using CustomControls;
-using FieldInfo = BaseOperationClass.TBaseOperation.FieldInfo;
 
 namespace LansaRia
 {
@@ -29,12 +28,12 @@ namespace LansaRia
             DataTable pDT = new DataTable() {
                 Columns = {
                     {"RowNum", typeof(int)},
-                    { ((FieldInfo) _Bardasht.RPBankID).GridFieldName, typeof(int)},
-                    { ((FieldInfo) _Bardasht.BankAccountId).GridFieldName, typeof(int)},
+                    { _Bardasht.RPBankID.GridFieldName, typeof(int)},
+                    { _Bardasht.BankAccountId.GridFieldName, typeof(int)},
                     { "AccountCode", typeof(string)},
-                    { ((FieldInfo) _Bardasht.BankAccountDesc).GridFieldName, typeof(string)},
-                    { ((FieldInfo) _Bardasht.Price).GridFieldName, typeof(decimal)},
-                    { ((FieldInfo) _Bardasht.FishNumber).GridFieldName, typeof(string)},
+                    { _Bardasht.BankAccountDesc.GridFieldName, typeof(string)},
+                    { _Bardasht.Price.GridFieldName, typeof(decimal)},
+                    { _Bardasht.FishNumber.GridFieldName, typeof(string)},
                 }
             };
 
@@ -45,7 +44,7 @@ namespace LansaRia
         protected void CreateRPGridColumn()
         {
             ColumnInfo pColinfo;
-            pColinfo = new ColumnInfo( ( ( FieldInfo ) _TransferDoc.Detail.RowNum ).FieldName, ( ( FieldInfo ) _TransferDoc.Detail.RowNum ).Caption, ( ( FieldInfo ) _TransferDoc.Detail.RowNum ).Width ) {
+            pColinfo = new ColumnInfo( _TransferDoc.Detail.RowNum.FieldName, _TransferDoc.Detail.RowNum.Caption, _TransferDoc.Detail.RowNum.Width ) {
                 Visable = true,
                 ColumnType = ColumnInfo.eColumnType.NonEntryColumn,
                 AutoNumber = true,
@@ -53,42 +52,42 @@ namespace LansaRia
             };
             VariziGrid.stringGrid.ColInfo.Add( pColinfo );
             // The hidden key column identifies each receipt or payment row.
-            pColinfo = new ColumnInfo( ( ( FieldInfo ) _Bardasht.RPBankID ).GridFieldName ) {
+            pColinfo = new ColumnInfo( _Bardasht.RPBankID.GridFieldName ) {
                 IsKey = true,
                 Visable = false,
             };
             VariziGrid.stringGrid.ColInfo.Add( pColinfo );
 
-            pColinfo = new ColumnInfo( ( ( FieldInfo ) _Bardasht.BankAccountId ).GridFieldName ) {
-                ShowField = ( ( FieldInfo ) _BankAccount.BankAccountID ).GridFieldName,
+            pColinfo = new ColumnInfo( _Bardasht.BankAccountId.GridFieldName ) {
+                ShowField = _BankAccount.BankAccountID.GridFieldName,
                 Visable = false
             };
             VariziGrid.stringGrid.ColInfo.Add( pColinfo );
 
             // AccountCode is the editable lookup column. Picking an account fills the related
             // description and id columns.
-            pColinfo = new ColumnInfo( "AccountCode", ( ( FieldInfo ) _Bardasht.BankAccountCode ).Caption, ( ( FieldInfo ) _Bardasht.BankAccountCode ).Width ) {
+            pColinfo = new ColumnInfo( "AccountCode", _Bardasht.BankAccountCode.Caption, _Bardasht.BankAccountCode.Width ) {
                 Visable = true,
                 SearchBox = sbVariziBankAccount,
                 ColumnType = ColumnInfo.eColumnType.ConttolColumn,
-                RelatedColumn = { ( ( FieldInfo ) _Bardasht.BankAccountDesc ).GridFieldName, ( ( FieldInfo ) _Bardasht.BankAccountId ).GridFieldName }
+                RelatedColumn = { _Bardasht.BankAccountDesc.GridFieldName, _Bardasht.BankAccountId.GridFieldName }
             };
             VariziGrid.stringGrid.ColInfo.Add( pColinfo );
 
-            pColinfo = new ColumnInfo( ( ( FieldInfo ) _Bardasht.BankAccountDesc ).GridFieldName, ( ( FieldInfo ) _Bardasht.BankAccountDesc ).Caption, ( ( FieldInfo ) _Bardasht.BankAccountDesc ).Width ) {
+            pColinfo = new ColumnInfo( _Bardasht.BankAccountDesc.GridFieldName, _Bardasht.BankAccountDesc.Caption, _Bardasht.BankAccountDesc.Width ) {
                 ColumnType = ColumnInfo.eColumnType.NonEntryColumn,
                 ReadOnly = true,
-                ShowField = ( ( FieldInfo ) _BankAccount.FullName ).GridFieldName
+                ShowField = _BankAccount.FullName.GridFieldName
             };
             VariziGrid.stringGrid.ColInfo.Add( pColinfo );
 
-            pColinfo = new ColumnInfo( ( ( FieldInfo ) _Bardasht.Price ).GridFieldName, ( ( FieldInfo ) _Bardasht.Price ).Caption, ( ( FieldInfo ) _Bardasht.Price ).Width ) {
+            pColinfo = new ColumnInfo( _Bardasht.Price.GridFieldName, _Bardasht.Price.Caption, _Bardasht.Price.Width ) {
                 ColumnType = ColumnInfo.eColumnType.NumericColumn,
                 IsCurrency = true,
             };
             VariziGrid.stringGrid.ColInfo.Add( pColinfo );
 
-            pColinfo = new ColumnInfo( ( ( FieldInfo ) _Bardasht.FishNumber ).GridFieldName, ( ( FieldInfo ) _Bardasht.FishNumber ).Caption, ( ( FieldInfo ) _Bardasht.FishNumber ).Width ) {
+            pColinfo = new ColumnInfo( _Bardasht.FishNumber.GridFieldName, _Bardasht.FishNumber.Caption, _Bardasht.FishNumber.Width ) {
                 ColumnType = ColumnInfo.eColumnType.NonEntryColumn,
             };
             VariziGrid.stringGrid.ColInfo.Add( pColinfo );
@@ -149,7 +148,7 @@ namespace LansaRia
                 // The rows are reloaded only when the base cancel succeeded, so the discarded
                 // edits are replaced by the stored rows of the current document; an empty header
                 // grid falls back to id 0.
-                OpenRP( GridTop.GridMain.RowCount == 0 ? 0 : ( ( FieldInfo ) _TransferDoc.DocumentHeaderID ).Value.ToInt() );
+                OpenRP( GridTop.GridMain.RowCount == 0 ? 0 : _TransferDoc.DocumentHeaderID.Value.ToInt() );
             }
 
             return pRes;
