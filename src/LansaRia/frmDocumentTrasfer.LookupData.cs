@@ -20,12 +20,12 @@ namespace LansaRia
         /// </summary>
         private DataTable AccountSearch_NoTypeGetData(string filter)
         {
-            return this._TrhRPWay.MainShowSelect(this.FData.SessionId, (TBaseOperation.TMethodInfo)null, this._ShowVoucherPlaceInfo);
+            return this._TrhRPWay.MainShowSelect(this.FData.SessionId, null, this._ShowVoucherPlaceInfo);
         }
 
         private DataTable AccountSearch_GetData(string filter)
         {
-            return this._TrhRPWay.MainShowSelect(this.FData.SessionId, (TBaseOperation.TMethodInfo)null, this._ShowVoucherPlaceInfo);
+            return this._TrhRPWay.MainShowSelect(this.FData.SessionId, null, this._ShowVoucherPlaceInfo);
         }
 
         private DataTable spbxTafsiliDest_MethodGetData(string filter)
@@ -51,22 +51,22 @@ namespace LansaRia
         {
             // The Tag cast throws if sbRPWay.Tag is null or not a boxed int; the same Tag feeds
             // all four account lookups.
-            return this._Tafsili.ShowMoeenTafsili(this.FData.SessionId, (int)this.sbRPWay.Tag, 0, (TBaseOperation.TMethodInfo)null, this._SerachBoxPlaceInfo);
+            return this._Tafsili.ShowMoeenTafsili(this.FData.SessionId, (int)this.sbRPWay.Tag, 0, null, this._SerachBoxPlaceInfo);
         }
 
         private DataTable spbxPrc_MethodGetData(string filter)
         {
-            return this._Fifth.ShowMoeenTafsili(this.FData.SessionId, (int)this.sbRPWay.Tag, 1, (TBaseOperation.TMethodInfo)null, this._SerachBoxPlaceInfo);
+            return this._Fifth.ShowMoeenTafsili(this.FData.SessionId, (int)this.sbRPWay.Tag, 1, null, this._SerachBoxPlaceInfo);
         }
 
         private DataTable SPbxPlace_MethodGetData(string filter)
         {
-            return this._Sixth.ShowMoeenTafsili(this.FData.SessionId, (int)this.sbRPWay.Tag, 2, (TBaseOperation.TMethodInfo)null, this._SerachBoxPlaceInfo);
+            return this._Sixth.ShowMoeenTafsili(this.FData.SessionId, (int)this.sbRPWay.Tag, 2, null, this._SerachBoxPlaceInfo);
         }
 
         private DataTable CrossTankhah_MethodGetData(string filter)
         {
-            return this._Seventh.ShowMoeenTafsili(this.FData.SessionId, (int)this.sbRPWay.Tag, 3, (TBaseOperation.TMethodInfo)null, this._SerachBoxPlaceInfo);
+            return this._Seventh.ShowMoeenTafsili(this.FData.SessionId, (int)this.sbRPWay.Tag, 3, null, this._SerachBoxPlaceInfo);
         }
 
         #endregion
@@ -87,7 +87,7 @@ namespace LansaRia
 
         private DataTable spbxTankhahSrc_MethodGetData(string filter)
         {
-            return this._TankhahDarCurrency.MainShowSelect(this.FData.SessionId, (TBaseOperation.TMethodInfo)null, this._SerachBoxPlaceInfo);
+            return this._TankhahDarCurrency.MainShowSelect(this.FData.SessionId, null, this._SerachBoxPlaceInfo);
         }
 
         #endregion
@@ -97,7 +97,7 @@ namespace LansaRia
         #region GridBankAccount+BankAccounts
         private DataTable spbxBankAccountSrc_MethodGetData(string filterStr)
         {
-            return this._BankAccountSrc.ShowBankAccount(this.FData.SessionId, (TBaseOperation.TMethodInfo)null, this._SerachBoxPlaceInfo);
+            return this._BankAccountSrc.ShowBankAccount(this.FData.SessionId, null, this._SerachBoxPlaceInfo);
         }
         #endregion
 
@@ -105,7 +105,7 @@ namespace LansaRia
         {
             // An unselected voucher type (DBNull) and an unconvertible key both become -1, so the
             // series lookup never gets a null key.
-            return this._PayOrder.SelectForVoucherType(this.FData.SessionId, this.sbVoucherType.KeyValue == DBNull.Value ? -1 : CustomExtensions.ToInt((object)this.sbVoucherType.KeyValue, -1), this._ShowVoucherPlaceInfo);
+            return this._PayOrder.SelectForVoucherType(this.FData.SessionId, this.sbVoucherType.KeyValue == DBNull.Value ? -1 : CustomExtensions.ToInt(this.sbVoucherType.KeyValue, -1), this._ShowVoucherPlaceInfo);
         }
         #endregion
 
