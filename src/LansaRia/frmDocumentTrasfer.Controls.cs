@@ -106,7 +106,7 @@ namespace LansaRia
         }
 
         /// <summary>A transfer type chosen: the cheque columns follow its kind.</summary>
-        private void cRbKpArjD9()
+        private void SetDetailColumnsForTransferType()
         {
             FixTafsiliSrc();
         }

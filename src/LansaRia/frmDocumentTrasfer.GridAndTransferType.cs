@@ -387,7 +387,7 @@ namespace LansaRia
 				sbVoucherType.Tag = (type2 == DBNull.Value) ? (object)0 : type2;
 				ApplyTransferType(transferType);
 				// Called after ApplyTransferType, so it sees the controls in their new state.
-				cRbKpArjD9();
+				SetDetailColumnsForTransferType();
 			}
 		}
 	}
