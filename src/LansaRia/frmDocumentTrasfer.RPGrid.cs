@@ -176,7 +176,7 @@ namespace LansaRia
             }
         }
 
-        private void KMAMT5VM3Y_CellEndEdit( object sender, EventArgs e )
+        private void VariziGrid_CellEndEdit( object sender, EventArgs e )
         {
             if( _IsShowOneId )
             {
