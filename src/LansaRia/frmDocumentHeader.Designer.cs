@@ -25,7 +25,7 @@ namespace LansaRia
         public CustomControls.SearchBox cashierCurrencyBox;
         public CustomControls.CustomEdit f9ciMXug6d;
         public CustomControls.CustomEdit NNoiUFZoxi;
-        public CustomControls.CustomCheckBox DV5iib9l1t;
+        public CustomControls.CustomCheckBox chkTazminiWithoutDate;
         public CustomControls.SearchBox voucherIdentityBox;
         public CustomControls.SearchBox voucherNatureBox;
         public CustomControls.SearchBox branchCodeBox;
@@ -100,7 +100,7 @@ namespace LansaRia
             this.cashierCurrencyBox = new CustomControls.SearchBox();
             this.f9ciMXug6d = new CustomControls.CustomEdit();
             this.NNoiUFZoxi = new CustomControls.CustomEdit();
-            this.DV5iib9l1t = new CustomControls.CustomCheckBox();
+            this.chkTazminiWithoutDate = new CustomControls.CustomCheckBox();
             this.voucherIdentityBox = new CustomControls.SearchBox();
             this.voucherNatureBox = new CustomControls.SearchBox();
             this.branchCodeBox = new CustomControls.SearchBox();
@@ -361,7 +361,7 @@ namespace LansaRia
             this.tpHeader.Controls.Add(this.l5Ricr5Pd6);
             this.tpHeader.Controls.Add(this.voucherNatureBox);
             this.tpHeader.Controls.Add(this.voucherIdentityBox);
-            this.tpHeader.Controls.Add(this.DV5iib9l1t);
+            this.tpHeader.Controls.Add(this.chkTazminiWithoutDate);
             this.tpHeader.Controls.Add(this.cashierCurrencyBox);
             this.tpHeader.Controls.Add(this.RPWayBox);
             this.tpHeader.Controls.Add(this.voucherTypeBox);
@@ -385,7 +385,7 @@ namespace LansaRia
             this.tpHeader.Controls.SetChildIndex(this.voucherTypeBox, 0);
             this.tpHeader.Controls.SetChildIndex(this.RPWayBox, 0);
             this.tpHeader.Controls.SetChildIndex(this.cashierCurrencyBox, 0);
-            this.tpHeader.Controls.SetChildIndex(this.DV5iib9l1t, 0);
+            this.tpHeader.Controls.SetChildIndex(this.chkTazminiWithoutDate, 0);
             this.tpHeader.Controls.SetChildIndex(this.dpVoucherDate, 0);
             this.tpHeader.Controls.SetChildIndex(this.txtReferNumber, 0);
             this.tpHeader.Controls.SetChildIndex(this.txtVoucherNumber, 0);
@@ -1056,18 +1056,18 @@ namespace LansaRia
             this.NNoiUFZoxi.Value = "";
             this.NNoiUFZoxi.VisualStyle = Janus.Windows.GridEX.VisualStyle.Standard;
             // 
-            // DV5iib9l1t
+            // chkTazminiWithoutDate
             // 
-            this.DV5iib9l1t.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.DV5iib9l1t.BackColor = System.Drawing.Color.Transparent;
-            this.DV5iib9l1t.Location = new System.Drawing.Point(852, 33);
-            this.DV5iib9l1t.Name = BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(36506);
-            this.DV5iib9l1t.Size = new System.Drawing.Size(121, 16);
-            this.DV5iib9l1t.TabIndex = 23;
-            this.DV5iib9l1t.Text = BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(36548);
-            this.DV5iib9l1t.Visible = false;
-            this.DV5iib9l1t.VisualStyle = Janus.Windows.UI.VisualStyle.Office2007;
-            this.DV5iib9l1t.CheckedChanged += new System.EventHandler(this.chkTazminiWithoutDate_CheckedChanged);
+            this.chkTazminiWithoutDate.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.chkTazminiWithoutDate.BackColor = System.Drawing.Color.Transparent;
+            this.chkTazminiWithoutDate.Location = new System.Drawing.Point(852, 33);
+            this.chkTazminiWithoutDate.Name = BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(36506);
+            this.chkTazminiWithoutDate.Size = new System.Drawing.Size(121, 16);
+            this.chkTazminiWithoutDate.TabIndex = 23;
+            this.chkTazminiWithoutDate.Text = BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(36548);
+            this.chkTazminiWithoutDate.Visible = false;
+            this.chkTazminiWithoutDate.VisualStyle = Janus.Windows.UI.VisualStyle.Office2007;
+            this.chkTazminiWithoutDate.CheckedChanged += new System.EventHandler(this.chkTazminiWithoutDate_CheckedChanged);
             // 
             // voucherIdentityBox
             // 

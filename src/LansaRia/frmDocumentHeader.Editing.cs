@@ -318,10 +318,10 @@ namespace LansaRia
             VoucherNatureAct(Id);
             if (Id == 62)
             {
-                DV5iib9l1t.Visible = true;
+                chkTazminiWithoutDate.Visible = true;
             } else
             {
-                DV5iib9l1t.Visible = false;
+                chkTazminiWithoutDate.Visible = false;
             }
 
         }
@@ -329,7 +329,7 @@ namespace LansaRia
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void chkTazminiWithoutDate_CheckedChanged(object sender, EventArgs e)
         {
-            DetailGrid.stringGrid[_ReceiveDoc.Detail.MaturityDate.GridFieldName].Visable = !DV5iib9l1t.Checked;
+            DetailGrid.stringGrid[_ReceiveDoc.Detail.MaturityDate.GridFieldName].Visable = !chkTazminiWithoutDate.Checked;
         }
 
 
@@ -374,8 +374,8 @@ namespace LansaRia
             _ReceiveDoc.VariziDT = VariziTable;
             // The guarantee-without-date flag is sent only while its checkbox is visible and only
             // for reason 62. Otherwise it is always false.
-            if (DV5iib9l1t.Visible)
-                _ReceiveDoc.IsTazminiWithoutDate = Convert.ToInt32(voucherNatureBox.KeyValue) == 62 && DV5iib9l1t.Checked;
+            if (chkTazminiWithoutDate.Visible)
+                _ReceiveDoc.IsTazminiWithoutDate = Convert.ToInt32(voucherNatureBox.KeyValue) == 62 && chkTazminiWithoutDate.Checked;
             else
                 _ReceiveDoc.IsTazminiWithoutDate = false;
 
@@ -403,10 +403,10 @@ namespace LansaRia
         private void ucTazminiCheq_CheckedChanged(object sender, EventArgs e)
         {
             // The guarantee-without-date option is offered only for voucher nature 62.
-            DV5iib9l1t.Visible = _ReceiveDoc.VoucherNature.Value.ToInt() == 62;
+            chkTazminiWithoutDate.Visible = _ReceiveDoc.VoucherNature.Value.ToInt() == 62;
             // The without-date checkbox is ticked exactly when CheckCheckBoxChecked finds no
             // qualifying row.
-            DV5iib9l1t.Checked = !CheckCheckBoxChecked();
+            chkTazminiWithoutDate.Checked = !CheckCheckBoxChecked();
             CalcTotalPrice(DetailGrid.stringGrid.DataSource as DataTable, VariziTable, CalcTotalPriceType.ALL);
             _ReceiveDoc.SetRpWayCanBeNull(((int?)_ReceiveDoc.VoucherIdentityId.Value).GetValueOrDefault());
             SetVisibleBankFields();
