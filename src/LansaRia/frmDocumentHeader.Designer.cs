@@ -37,7 +37,7 @@ namespace LansaRia
         public UIButton HUGikdQaD4;
         Janus.Windows.UI.CommandBars.UICommand aHtiLJ1vkc;
         Janus.Windows.UI.CommandBars.UICommand eSKiAb96vW;
-        public CustomControls.CustomEdit EcEiVks1IP;
+        public CustomControls.CustomEdit txtExchangeValue;
         Janus.Windows.UI.CommandBars.UICommand hkFi0kFrm0;
         Janus.Windows.UI.CommandBars.UICommand mEtiRjX8YL;
         Janus.Windows.UI.CommandBars.UICommand Q24i6HlgHX;
@@ -115,7 +115,7 @@ namespace LansaRia
             // command.
             this.aHtiLJ1vkc = new Janus.Windows.UI.CommandBars.UICommand(BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(34246));
             this.eSKiAb96vW = new Janus.Windows.UI.CommandBars.UICommand(BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(34266));
-            this.EcEiVks1IP = new CustomControls.CustomEdit();
+            this.txtExchangeValue = new CustomControls.CustomEdit();
             this.hkFi0kFrm0 = new Janus.Windows.UI.CommandBars.UICommand(BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(34286));
             this.mEtiRjX8YL = new Janus.Windows.UI.CommandBars.UICommand(BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(34306));
             this.Q24i6HlgHX = new Janus.Windows.UI.CommandBars.UICommand(BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(34326));
@@ -353,7 +353,7 @@ namespace LansaRia
             this.tpHeader.Controls.Add(this.P4DioHWlPs);
             this.tpHeader.Controls.Add(this.acgiqTOZOB);
             this.tpHeader.Controls.Add(this.sbRecPay);
-            this.tpHeader.Controls.Add(this.EcEiVks1IP);
+            this.tpHeader.Controls.Add(this.txtExchangeValue);
             this.tpHeader.Controls.Add(this.HUGikdQaD4);
             this.tpHeader.Controls.Add(this.g1Ri2e6rfu);
             this.tpHeader.Controls.Add(this.w4Ui7hhAS8);
@@ -397,7 +397,7 @@ namespace LansaRia
             this.tpHeader.Controls.SetChildIndex(this.w4Ui7hhAS8, 0);
             this.tpHeader.Controls.SetChildIndex(this.g1Ri2e6rfu, 0);
             this.tpHeader.Controls.SetChildIndex(this.HUGikdQaD4, 0);
-            this.tpHeader.Controls.SetChildIndex(this.EcEiVks1IP, 0);
+            this.tpHeader.Controls.SetChildIndex(this.txtExchangeValue, 0);
             this.tpHeader.Controls.SetChildIndex(this.sbRecPay, 0);
             this.tpHeader.Controls.SetChildIndex(this.acgiqTOZOB, 0);
             this.tpHeader.Controls.SetChildIndex(this.P4DioHWlPs, 0);
@@ -1428,33 +1428,33 @@ namespace LansaRia
             this.eSKiAb96vW.Name = BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(37282);
             this.eSKiAb96vW.Text = BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(37312);
             // 
-            // EcEiVks1IP
+            // txtExchangeValue
             // 
-            this.EcEiVks1IP.AllowNegative = false;
-            this.EcEiVks1IP.AllowNewline = true;
-            this.EcEiVks1IP.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.EcEiVks1IP.CanShowBigTextEdit = true;
-            this.EcEiVks1IP.CanShowCalculate = false;
-            this.EcEiVks1IP.DesignMode = CustomControls.Common.eDesignMode.Writer;
-            this.EcEiVks1IP.DisabledBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(207)))), ((int)(((byte)(216)))), ((int)(((byte)(231)))));
-            this.EcEiVks1IP.FloatCount = 4;
-            this.EcEiVks1IP.Formul = "";
-            this.EcEiVks1IP.IsCurency = false;
-            this.EcEiVks1IP.LabelPosition = CustomControls.Common.eLabelPosition.Top;
-            this.EcEiVks1IP.LabelText = BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(37364);
-            this.EcEiVks1IP.LabelVisable = true;
-            this.EcEiVks1IP.Location = new System.Drawing.Point(325, 11);
-            this.EcEiVks1IP.Name = BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(37374);
-            this.EcEiVks1IP.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
-            this.EcEiVks1IP.Size = new System.Drawing.Size(32, 21);
-            this.EcEiVks1IP.TabIndex = 50;
+            this.txtExchangeValue.AllowNegative = false;
+            this.txtExchangeValue.AllowNewline = true;
+            this.txtExchangeValue.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.txtExchangeValue.CanShowBigTextEdit = true;
+            this.txtExchangeValue.CanShowCalculate = false;
+            this.txtExchangeValue.DesignMode = CustomControls.Common.eDesignMode.Writer;
+            this.txtExchangeValue.DisabledBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(207)))), ((int)(((byte)(216)))), ((int)(((byte)(231)))));
+            this.txtExchangeValue.FloatCount = 4;
+            this.txtExchangeValue.Formul = "";
+            this.txtExchangeValue.IsCurency = false;
+            this.txtExchangeValue.LabelPosition = CustomControls.Common.eLabelPosition.Top;
+            this.txtExchangeValue.LabelText = BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(37364);
+            this.txtExchangeValue.LabelVisable = true;
+            this.txtExchangeValue.Location = new System.Drawing.Point(325, 11);
+            this.txtExchangeValue.Name = BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(37374);
+            this.txtExchangeValue.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
+            this.txtExchangeValue.Size = new System.Drawing.Size(32, 21);
+            this.txtExchangeValue.TabIndex = 50;
             // TextType Integer restricts entry to whole numbers. TextChanged (txtExchangeValue_Leave) still
             // fires while the field is hidden, if its value is set from code.
-            this.EcEiVks1IP.TextType = CustomControls.CustomEdit.eTextType.Integer;
-            this.EcEiVks1IP.Value = "";
-            this.EcEiVks1IP.Visible = false;
-            this.EcEiVks1IP.VisualStyle = Janus.Windows.GridEX.VisualStyle.Standard;
-            this.EcEiVks1IP.TextChanged += new System.EventHandler(this.txtExchangeValue_Leave);
+            this.txtExchangeValue.TextType = CustomControls.CustomEdit.eTextType.Integer;
+            this.txtExchangeValue.Value = "";
+            this.txtExchangeValue.Visible = false;
+            this.txtExchangeValue.VisualStyle = Janus.Windows.GridEX.VisualStyle.Standard;
+            this.txtExchangeValue.TextChanged += new System.EventHandler(this.txtExchangeValue_Leave);
             // 
             // hkFi0kFrm0
             // 

@@ -81,7 +81,7 @@ namespace LansaRia
             _operationclass.AddRealation(_ReceiveDoc.VoucherIdentityDesc, voucherIdentityBox, "");
             _operationclass.AddRealation(_ReceiveDoc.VoucherNature, voucherNatureBox, "");
             _operationclass.AddRealation(_ReceiveDoc.VoucherNatureDesc, voucherNatureBox, "");
-            _operationclass.AddRealation(_ReceiveDoc.CurrencyRate, EcEiVks1IP, "");
+            _operationclass.AddRealation(_ReceiveDoc.CurrencyRate, txtExchangeValue, "");
             _operationclass.AddRealation(_ReceiveDoc.CashMab, acgiqTOZOB, "");
 
             _ComVoucherType = new ComVoucherType(FData.MiddleLayer);

@@ -30,7 +30,7 @@ namespace LansaRia
             ColumnInfo cifDocPriceRial =
                 DetailGrid.stringGrid[_ReceiveDoc.Detail.DocPriceRial.GridFieldName];
             cifDocPriceRial.Visable = false;
-            EcEiVks1IP.Visible = false;
+            txtExchangeValue.Visible = false;
             // Both DBNull and null are checked before Convert.ToInt32, which would throw on
             // DBNull.
             if (dr[_ReceiveDoc.CurrencyID.GridFieldName] != System.DBNull.Value && dr[_ReceiveDoc.CurrencyID.GridFieldName] != null &&
@@ -38,13 +38,13 @@ namespace LansaRia
             {
                 cifDocPrice.ColumnType =
                         CustomControls.ColumnInfo.eColumnType.ForeignCurrency;
-                EcEiVks1IP.Visible = true;
+                txtExchangeValue.Visible = true;
                 cifDocPrice.caption =
                     BaseTools.GetBaseResource(32552) + dr[_ReceiveDoc.CurrencyDesc.GridFieldName].ToString();
                 cifDocPriceRial.Visable = true;
             }
             else
-                EcEiVks1IP.Text = "";
+                txtExchangeValue.Text = "";
         }
         /// <summary>
         /// Returns 0 unless the first lookup is 53 or 54 and the document type is 62. A selected
@@ -104,10 +104,10 @@ namespace LansaRia
                 // Rows with no document price are left alone, and so is every row while the
                 // exchange box is empty. For example, a price of 150 at a rate of 2 gives a local
                 // value of 300. Non-numeric rate text makes Convert.ToDecimal throw.
-                if (drDetail[_ReceiveDoc.Detail.DocPrice.GridFieldName] != System.DBNull.Value && drDetail[_ReceiveDoc.Detail.DocPrice.GridFieldName] != null && EcEiVks1IP.Text != "")
+                if (drDetail[_ReceiveDoc.Detail.DocPrice.GridFieldName] != System.DBNull.Value && drDetail[_ReceiveDoc.Detail.DocPrice.GridFieldName] != null && txtExchangeValue.Text != "")
                     drDetail[_ReceiveDoc.Detail.DocPriceRial.GridFieldName] =
                         Convert.ToDecimal(drDetail[_ReceiveDoc.Detail.DocPrice.GridFieldName]) *
-                        Convert.ToDecimal(EcEiVks1IP.Text);
+                        Convert.ToDecimal(txtExchangeValue.Text);
             }
         }
         private void paymentguarattee_OutputClick(object obj)
