@@ -34,7 +34,7 @@ namespace LansaRia
         public CustomControls.SearchBox KdsibEJmqQ;
         public CustomControls.CustomMaskEdit w4Ui7hhAS8;
         public CustomControls.CustomEdit g1Ri2e6rfu;
-        public UIButton HUGikdQaD4;
+        public UIButton btnSaveRpWayDesc;
         Janus.Windows.UI.CommandBars.UICommand aHtiLJ1vkc;
         Janus.Windows.UI.CommandBars.UICommand eSKiAb96vW;
         public CustomControls.CustomEdit txtExchangeValue;
@@ -109,7 +109,7 @@ namespace LansaRia
             this.KdsibEJmqQ = new CustomControls.SearchBox();
             this.w4Ui7hhAS8 = new CustomControls.CustomMaskEdit();
             this.g1Ri2e6rfu = new CustomControls.CustomEdit();
-            this.HUGikdQaD4 = new Janus.Windows.EditControls.UIButton();
+            this.btnSaveRpWayDesc = new Janus.Windows.EditControls.UIButton();
             // Each command's key is passed to its constructor and set again through Key below.
             // Keep the two the same, because cmdOtherInfo dispatches clicks to ucCommandDevelope_Commands by
             // command.
@@ -354,7 +354,7 @@ namespace LansaRia
             this.tpHeader.Controls.Add(this.acgiqTOZOB);
             this.tpHeader.Controls.Add(this.sbRecPay);
             this.tpHeader.Controls.Add(this.txtExchangeValue);
-            this.tpHeader.Controls.Add(this.HUGikdQaD4);
+            this.tpHeader.Controls.Add(this.btnSaveRpWayDesc);
             this.tpHeader.Controls.Add(this.g1Ri2e6rfu);
             this.tpHeader.Controls.Add(this.w4Ui7hhAS8);
             this.tpHeader.Controls.Add(this._ucDetailDescId);
@@ -396,7 +396,7 @@ namespace LansaRia
             this.tpHeader.Controls.SetChildIndex(this._ucDetailDescId, 0);
             this.tpHeader.Controls.SetChildIndex(this.w4Ui7hhAS8, 0);
             this.tpHeader.Controls.SetChildIndex(this.g1Ri2e6rfu, 0);
-            this.tpHeader.Controls.SetChildIndex(this.HUGikdQaD4, 0);
+            this.tpHeader.Controls.SetChildIndex(this.btnSaveRpWayDesc, 0);
             this.tpHeader.Controls.SetChildIndex(this.txtExchangeValue, 0);
             this.tpHeader.Controls.SetChildIndex(this.sbRecPay, 0);
             this.tpHeader.Controls.SetChildIndex(this.acgiqTOZOB, 0);
@@ -1400,19 +1400,19 @@ namespace LansaRia
             this.g1Ri2e6rfu.Value = "";
             this.g1Ri2e6rfu.VisualStyle = Janus.Windows.GridEX.VisualStyle.Standard;
             // 
-            // HUGikdQaD4
+            // btnSaveRpWayDesc
             // 
-            this.HUGikdQaD4.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.btnSaveRpWayDesc.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             // The button's image comes from the project's resources, not the form's own resource
             // file.
-            this.HUGikdQaD4.Image = global::LansaRia.Properties.Resources.Save_16x16;
-            this.HUGikdQaD4.Location = new System.Drawing.Point(449, 99);
-            this.HUGikdQaD4.Name = BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(37090);
-            this.HUGikdQaD4.Size = new System.Drawing.Size(23, 23);
-            this.HUGikdQaD4.TabIndex = 49;
-            this.HUGikdQaD4.VisualStyle = Janus.Windows.UI.VisualStyle.Office2007;
+            this.btnSaveRpWayDesc.Image = global::LansaRia.Properties.Resources.Save_16x16;
+            this.btnSaveRpWayDesc.Location = new System.Drawing.Point(449, 99);
+            this.btnSaveRpWayDesc.Name = BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(37090);
+            this.btnSaveRpWayDesc.Size = new System.Drawing.Size(23, 23);
+            this.btnSaveRpWayDesc.TabIndex = 49;
+            this.btnSaveRpWayDesc.VisualStyle = Janus.Windows.UI.VisualStyle.Office2007;
             // Click goes to _ucESDescriptionRPWayDesc_TextChanged.
-            this.HUGikdQaD4.Click += new System.EventHandler(this._ucESDescriptionRPWayDesc_TextChanged);
+            this.btnSaveRpWayDesc.Click += new System.EventHandler(this._ucESDescriptionRPWayDesc_TextChanged);
             // 
             // aHtiLJ1vkc
             // 
