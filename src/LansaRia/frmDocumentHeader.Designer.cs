@@ -23,7 +23,7 @@ namespace LansaRia
         public CustomControls.SearchBox TvmiwURSag;
         public CustomControls.SearchBox locationBox;
         public CustomControls.SearchBox cashierCurrencyBox;
-        public CustomControls.CustomEdit f9ciMXug6d;
+        public CustomControls.CustomEdit txtVoucherDesc;
         public CustomControls.CustomEdit NNoiUFZoxi;
         public CustomControls.CustomCheckBox chkTazminiWithoutDate;
         public CustomControls.SearchBox voucherIdentityBox;
@@ -98,7 +98,7 @@ namespace LansaRia
             this.TvmiwURSag = new CustomControls.SearchBox();
             this.locationBox = new CustomControls.SearchBox();
             this.cashierCurrencyBox = new CustomControls.SearchBox();
-            this.f9ciMXug6d = new CustomControls.CustomEdit();
+            this.txtVoucherDesc = new CustomControls.CustomEdit();
             this.NNoiUFZoxi = new CustomControls.CustomEdit();
             this.chkTazminiWithoutDate = new CustomControls.CustomCheckBox();
             this.voucherIdentityBox = new CustomControls.SearchBox();
@@ -366,7 +366,7 @@ namespace LansaRia
             this.tpHeader.Controls.Add(this.RPWayBox);
             this.tpHeader.Controls.Add(this.voucherTypeBox);
             this.tpHeader.Controls.Add(this.SeventhBox);
-            this.tpHeader.Controls.Add(this.f9ciMXug6d);
+            this.tpHeader.Controls.Add(this.txtVoucherDesc);
             this.tpHeader.Controls.Add(this.SixthBox);
             this.tpHeader.Controls.Add(this.tafsiliBox);
             this.tpHeader.Controls.Add(this.FifthBox);
@@ -380,7 +380,7 @@ namespace LansaRia
             this.tpHeader.Controls.SetChildIndex(this.FifthBox, 0);
             this.tpHeader.Controls.SetChildIndex(this.tafsiliBox, 0);
             this.tpHeader.Controls.SetChildIndex(this.SixthBox, 0);
-            this.tpHeader.Controls.SetChildIndex(this.f9ciMXug6d, 0);
+            this.tpHeader.Controls.SetChildIndex(this.txtVoucherDesc, 0);
             this.tpHeader.Controls.SetChildIndex(this.SeventhBox, 0);
             this.tpHeader.Controls.SetChildIndex(this.voucherTypeBox, 0);
             this.tpHeader.Controls.SetChildIndex(this.RPWayBox, 0);
@@ -1002,31 +1002,31 @@ namespace LansaRia
             // Selected goes to sbBank_AfterSelectOneRow.
             this.cashierCurrencyBox.Selected += new CustomControls.SearchBox.OnSelected(this.sbBank_AfterSelectOneRow);
             // 
-            // f9ciMXug6d
+            // txtVoucherDesc
             // 
-            this.f9ciMXug6d.AllowNegative = false;
-            this.f9ciMXug6d.AllowNewline = true;
-            this.f9ciMXug6d.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.f9ciMXug6d.CanShowBigTextEdit = true;
-            this.f9ciMXug6d.CanShowCalculate = false;
-            this.f9ciMXug6d.DesignMode = CustomControls.Common.eDesignMode.Writer;
-            this.f9ciMXug6d.DisabledBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(207)))), ((int)(((byte)(216)))), ((int)(((byte)(231)))));
+            this.txtVoucherDesc.AllowNegative = false;
+            this.txtVoucherDesc.AllowNewline = true;
+            this.txtVoucherDesc.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.txtVoucherDesc.CanShowBigTextEdit = true;
+            this.txtVoucherDesc.CanShowCalculate = false;
+            this.txtVoucherDesc.DesignMode = CustomControls.Common.eDesignMode.Writer;
+            this.txtVoucherDesc.DisabledBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(207)))), ((int)(((byte)(216)))), ((int)(((byte)(231)))));
             // FloatCount 4 has no effect while TextType is String. It matters only if the field is
             // switched to a numeric type.
-            this.f9ciMXug6d.FloatCount = 4;
-            this.f9ciMXug6d.Formul = "";
-            this.f9ciMXug6d.IsCurency = false;
-            this.f9ciMXug6d.LabelPosition = CustomControls.Common.eLabelPosition.Top;
-            this.f9ciMXug6d.LabelText = BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(36426);
-            this.f9ciMXug6d.LabelVisable = true;
-            this.f9ciMXug6d.Location = new System.Drawing.Point(474, 99);
-            this.f9ciMXug6d.Name = BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(36436);
-            this.f9ciMXug6d.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
-            this.f9ciMXug6d.Size = new System.Drawing.Size(566, 21);
-            this.f9ciMXug6d.TabIndex = 10;
-            this.f9ciMXug6d.TextType = CustomControls.CustomEdit.eTextType.String;
-            this.f9ciMXug6d.Value = "";
-            this.f9ciMXug6d.VisualStyle = Janus.Windows.GridEX.VisualStyle.Standard;
+            this.txtVoucherDesc.FloatCount = 4;
+            this.txtVoucherDesc.Formul = "";
+            this.txtVoucherDesc.IsCurency = false;
+            this.txtVoucherDesc.LabelPosition = CustomControls.Common.eLabelPosition.Top;
+            this.txtVoucherDesc.LabelText = BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(36426);
+            this.txtVoucherDesc.LabelVisable = true;
+            this.txtVoucherDesc.Location = new System.Drawing.Point(474, 99);
+            this.txtVoucherDesc.Name = BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(36436);
+            this.txtVoucherDesc.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
+            this.txtVoucherDesc.Size = new System.Drawing.Size(566, 21);
+            this.txtVoucherDesc.TabIndex = 10;
+            this.txtVoucherDesc.TextType = CustomControls.CustomEdit.eTextType.String;
+            this.txtVoucherDesc.Value = "";
+            this.txtVoucherDesc.VisualStyle = Janus.Windows.GridEX.VisualStyle.Standard;
             // 
             // NNoiUFZoxi
             // 

@@ -20,7 +20,7 @@ namespace LansaRia
             // appended to the header text, never replacing it.
             if (e.SelectRowCount == 0)
                 return;
-            f9ciMXug6d.Text += _TrhRPWay.GetRpWayDescription(this.FData.SessionId, true, Convert.ToInt32(e.SelectRow.Rows[0][_RpWayDesc.RpWayDescId.GridFieldName]), GetNameValueForRpWayDesc(), false);
+            txtVoucherDesc.Text += _TrhRPWay.GetRpWayDescription(this.FData.SessionId, true, Convert.ToInt32(e.SelectRow.Rows[0][_RpWayDesc.RpWayDescId.GridFieldName]), GetNameValueForRpWayDesc(), false);
         }
 
         private void _ucGridSearchDesc_CellButtonClick(object sender, CustomControls.CellButtonClickEventArgs e)
@@ -98,7 +98,7 @@ namespace LansaRia
             // confirms.
             if (_ReceiveDoc.RPWayId.Value == DBNull.Value
                 || _ReceiveDoc.RPWayId.Value == null
-                 || f9ciMXug6d.Text == "")
+                 || txtVoucherDesc.Text == "")
                 return;
             if (!FData.MiddleLayer.MessageCenter.ShowMessage_YesNo(global::BaseOperationClass.Trh.renameTrh10001.RightInfo + _ReceiveDoc.RPWayDesc.Value.ToString()
                     + global::BaseOperationClass.Trh.renameTrh10002.RightInfo))
@@ -110,8 +110,8 @@ namespace LansaRia
 
             _RpWayDesc.RpWayId.Value = _ReceiveDoc.RPWayId.Value;
             _RpWayDesc.IsHeaderDesc.Value = true;
-            _RpWayDesc.Description.Value = f9ciMXug6d.Text;
-            _RpWayDesc.Description2.Value = f9ciMXug6d.Text;
+            _RpWayDesc.Description.Value = txtVoucherDesc.Text;
+            _RpWayDesc.Description2.Value = txtVoucherDesc.Text;
             _RpWayDesc.PlaceId.Value = FData.MiddleLayer.GetSessionInfo(FData.SessionId).PlaceId;
             // A result of 0 means the insert failed; the user is told the document will not be
             // saved.

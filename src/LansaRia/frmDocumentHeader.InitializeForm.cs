@@ -74,7 +74,7 @@ namespace LansaRia
             _operationclass.AddRealation(_ReceiveDoc.CashierCurrencyID, cashierCurrencyBox, "");
             _operationclass.AddRealation(_ReceiveDoc.CashierFullName, cashierCurrencyBox, "");
             _operationclass.AddRealation(_ReceiveDoc.VoucherDate, dpVoucherDate, "");
-            _operationclass.AddRealation(_ReceiveDoc.VoucherDesc, f9ciMXug6d, "");
+            _operationclass.AddRealation(_ReceiveDoc.VoucherDesc, txtVoucherDesc, "");
             _operationclass.AddRealation(_ReceiveDoc.VoucherNumber, txtVoucherNumber, "");
             _operationclass.AddRealation(_ReceiveDoc.AccVoucherNum, l5Ricr5Pd6, "");
             _operationclass.AddRealation(_ReceiveDoc.VoucherIdentityId, voucherIdentityBox, "");

@@ -163,7 +163,7 @@ namespace LansaRia
                 SeventhBox.KeyValue = e.SelectRow.Rows[0]["BankAccountId"].ToStringDBNULL();
                 SeventhBox.Desc1Value = e.SelectRow.Rows[0]["BankAccountDesc"].ToStringDBNULL();
                 SeventhBox.Desc2Value = e.SelectRow.Rows[0]["BankAccountComment"].ToStringDBNULL();
-                f9ciMXug6d.Text = e.SelectRow.Rows[0][_PayOrder.VoucherDesc.GridFieldName].ToStringDBNULL();
+                txtVoucherDesc.Text = e.SelectRow.Rows[0][_PayOrder.VoucherDesc.GridFieldName].ToStringDBNULL();
                 if (e.SelectRow.Rows[0]["MopPaymentMethod"].ToBoolDBNULL())
                 {
                     DataTable dt = new BaseOperationClass.Trh.TrhRecPayDetail(FData.MiddleLayer).ShowDetail(FData.SessionId,
