@@ -29,7 +29,7 @@ namespace LansaRia
         public CustomControls.SearchBox voucherIdentityBox;
         public CustomControls.SearchBox voucherNatureBox;
         public CustomControls.SearchBox branchCodeBox;
-        public CustomControls.CustomEdit l5Ricr5Pd6;
+        public CustomControls.CustomEdit txtAccVoucherNum;
         public CustomControls.SearchBox _ucDetailDescId;
         public CustomControls.SearchBox KdsibEJmqQ;
         public CustomControls.CustomMaskEdit w4Ui7hhAS8;
@@ -104,7 +104,7 @@ namespace LansaRia
             this.voucherIdentityBox = new CustomControls.SearchBox();
             this.voucherNatureBox = new CustomControls.SearchBox();
             this.branchCodeBox = new CustomControls.SearchBox();
-            this.l5Ricr5Pd6 = new CustomControls.CustomEdit();
+            this.txtAccVoucherNum = new CustomControls.CustomEdit();
             this._ucDetailDescId = new CustomControls.SearchBox();
             this.KdsibEJmqQ = new CustomControls.SearchBox();
             this.w4Ui7hhAS8 = new CustomControls.CustomMaskEdit();
@@ -358,7 +358,7 @@ namespace LansaRia
             this.tpHeader.Controls.Add(this.g1Ri2e6rfu);
             this.tpHeader.Controls.Add(this.w4Ui7hhAS8);
             this.tpHeader.Controls.Add(this._ucDetailDescId);
-            this.tpHeader.Controls.Add(this.l5Ricr5Pd6);
+            this.tpHeader.Controls.Add(this.txtAccVoucherNum);
             this.tpHeader.Controls.Add(this.voucherNatureBox);
             this.tpHeader.Controls.Add(this.voucherIdentityBox);
             this.tpHeader.Controls.Add(this.chkTazminiWithoutDate);
@@ -392,7 +392,7 @@ namespace LansaRia
             this.tpHeader.Controls.SetChildIndex(this.dpReferDate, 0);
             this.tpHeader.Controls.SetChildIndex(this.voucherIdentityBox, 0);
             this.tpHeader.Controls.SetChildIndex(this.voucherNatureBox, 0);
-            this.tpHeader.Controls.SetChildIndex(this.l5Ricr5Pd6, 0);
+            this.tpHeader.Controls.SetChildIndex(this.txtAccVoucherNum, 0);
             this.tpHeader.Controls.SetChildIndex(this._ucDetailDescId, 0);
             this.tpHeader.Controls.SetChildIndex(this.w4Ui7hhAS8, 0);
             this.tpHeader.Controls.SetChildIndex(this.g1Ri2e6rfu, 0);
@@ -1216,31 +1216,31 @@ namespace LansaRia
             // Showing goes to branchCodeBox_Showing.
             this.branchCodeBox.Showing += new CustomControls.SearchBox.OnShowing(this.branchCodeBox_Showing);
             // 
-            // l5Ricr5Pd6
+            // txtAccVoucherNum
             // 
-            this.l5Ricr5Pd6.AllowNegative = false;
-            this.l5Ricr5Pd6.AllowNewline = true;
-            this.l5Ricr5Pd6.CanShowBigTextEdit = true;
-            this.l5Ricr5Pd6.CanShowCalculate = false;
-            this.l5Ricr5Pd6.DesignMode = CustomControls.Common.eDesignMode.Writer;
-            this.l5Ricr5Pd6.DisabledBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(207)))), ((int)(((byte)(216)))), ((int)(((byte)(231)))));
-            this.l5Ricr5Pd6.FloatCount = 4;
-            this.l5Ricr5Pd6.Formul = "";
-            this.l5Ricr5Pd6.IsCurency = false;
-            this.l5Ricr5Pd6.LabelPosition = CustomControls.Common.eLabelPosition.Top;
-            this.l5Ricr5Pd6.LabelText = BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(36814);
-            this.l5Ricr5Pd6.LabelVisable = true;
-            this.l5Ricr5Pd6.Location = new System.Drawing.Point(141, 33);
-            this.l5Ricr5Pd6.Name = BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(36824);
+            this.txtAccVoucherNum.AllowNegative = false;
+            this.txtAccVoucherNum.AllowNewline = true;
+            this.txtAccVoucherNum.CanShowBigTextEdit = true;
+            this.txtAccVoucherNum.CanShowCalculate = false;
+            this.txtAccVoucherNum.DesignMode = CustomControls.Common.eDesignMode.Writer;
+            this.txtAccVoucherNum.DisabledBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(207)))), ((int)(((byte)(216)))), ((int)(((byte)(231)))));
+            this.txtAccVoucherNum.FloatCount = 4;
+            this.txtAccVoucherNum.Formul = "";
+            this.txtAccVoucherNum.IsCurency = false;
+            this.txtAccVoucherNum.LabelPosition = CustomControls.Common.eLabelPosition.Top;
+            this.txtAccVoucherNum.LabelText = BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(36814);
+            this.txtAccVoucherNum.LabelVisable = true;
+            this.txtAccVoucherNum.Location = new System.Drawing.Point(141, 33);
+            this.txtAccVoucherNum.Name = BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(36824);
             // Read-only and hidden at start. Only code can fill it.
-            this.l5Ricr5Pd6.ReadOnly = true;
-            this.l5Ricr5Pd6.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
-            this.l5Ricr5Pd6.Size = new System.Drawing.Size(27, 21);
-            this.l5Ricr5Pd6.TabIndex = 15;
-            this.l5Ricr5Pd6.TextType = CustomControls.CustomEdit.eTextType.String;
-            this.l5Ricr5Pd6.Value = "";
-            this.l5Ricr5Pd6.Visible = false;
-            this.l5Ricr5Pd6.VisualStyle = Janus.Windows.GridEX.VisualStyle.Standard;
+            this.txtAccVoucherNum.ReadOnly = true;
+            this.txtAccVoucherNum.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
+            this.txtAccVoucherNum.Size = new System.Drawing.Size(27, 21);
+            this.txtAccVoucherNum.TabIndex = 15;
+            this.txtAccVoucherNum.TextType = CustomControls.CustomEdit.eTextType.String;
+            this.txtAccVoucherNum.Value = "";
+            this.txtAccVoucherNum.Visible = false;
+            this.txtAccVoucherNum.VisualStyle = Janus.Windows.GridEX.VisualStyle.Standard;
             // 
             // _ucDetailDescId
             // 

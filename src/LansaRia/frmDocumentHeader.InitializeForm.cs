@@ -76,7 +76,7 @@ namespace LansaRia
             _operationclass.AddRealation(_ReceiveDoc.VoucherDate, dpVoucherDate, "");
             _operationclass.AddRealation(_ReceiveDoc.VoucherDesc, txtVoucherDesc, "");
             _operationclass.AddRealation(_ReceiveDoc.VoucherNumber, txtVoucherNumber, "");
-            _operationclass.AddRealation(_ReceiveDoc.AccVoucherNum, l5Ricr5Pd6, "");
+            _operationclass.AddRealation(_ReceiveDoc.AccVoucherNum, txtAccVoucherNum, "");
             _operationclass.AddRealation(_ReceiveDoc.VoucherIdentityId, voucherIdentityBox, "");
             _operationclass.AddRealation(_ReceiveDoc.VoucherIdentityDesc, voucherIdentityBox, "");
             _operationclass.AddRealation(_ReceiveDoc.VoucherNature, voucherNatureBox, "");
