@@ -43,7 +43,7 @@ namespace LansaRia
         Janus.Windows.UI.CommandBars.UICommand Q24i6HlgHX;
         public System.Windows.Forms.SaveFileDialog lqeiaoKMRu;
         public System.Windows.Forms.OpenFileDialog jK5il5qb37;
-        public CustomControls.CustomEdit acgiqTOZOB;
+        public CustomControls.CustomEdit txtCashMab;
         public CustomControls.SearchBox IDGiZCvZVi;
         public Janus.Windows.UI.Tab.UITab KIliGtm0kW;
         public Janus.Windows.UI.Tab.UITabPage MFLiXEI416;
@@ -122,7 +122,7 @@ namespace LansaRia
             this.lqeiaoKMRu = new System.Windows.Forms.SaveFileDialog();
             this.jK5il5qb37 = new System.Windows.Forms.OpenFileDialog();
             this.sbRecPay = new CustomControls.SearchBox();
-            this.acgiqTOZOB = new CustomControls.CustomEdit();
+            this.txtCashMab = new CustomControls.CustomEdit();
             this.IDGiZCvZVi = new CustomControls.SearchBox();
             this.KIliGtm0kW = new Janus.Windows.UI.Tab.UITab();
             this.MFLiXEI416 = new Janus.Windows.UI.Tab.UITabPage();
@@ -351,7 +351,7 @@ namespace LansaRia
             // tpHeader
             // 
             this.tpHeader.Controls.Add(this.P4DioHWlPs);
-            this.tpHeader.Controls.Add(this.acgiqTOZOB);
+            this.tpHeader.Controls.Add(this.txtCashMab);
             this.tpHeader.Controls.Add(this.sbRecPay);
             this.tpHeader.Controls.Add(this.txtExchangeValue);
             this.tpHeader.Controls.Add(this.btnSaveRpWayDesc);
@@ -399,7 +399,7 @@ namespace LansaRia
             this.tpHeader.Controls.SetChildIndex(this.btnSaveRpWayDesc, 0);
             this.tpHeader.Controls.SetChildIndex(this.txtExchangeValue, 0);
             this.tpHeader.Controls.SetChildIndex(this.sbRecPay, 0);
-            this.tpHeader.Controls.SetChildIndex(this.acgiqTOZOB, 0);
+            this.tpHeader.Controls.SetChildIndex(this.txtCashMab, 0);
             this.tpHeader.Controls.SetChildIndex(this.P4DioHWlPs, 0);
             // 
             // tpVoucherList
@@ -1542,36 +1542,36 @@ namespace LansaRia
             this.sbRecPay.Selected += new CustomControls.SearchBox.OnSelected(this.sbRecPay_AfterSelectManyRow);
             this.sbRecPay.Showing += new CustomControls.SearchBox.OnShowing(this.paymentguarattee_OutputClick);
             // 
-            // acgiqTOZOB
+            // txtCashMab
             // 
-            this.acgiqTOZOB.AllowNegative = false;
-            this.acgiqTOZOB.AllowNewline = true;
-            this.acgiqTOZOB.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.acgiqTOZOB.CanShowBigTextEdit = true;
-            this.acgiqTOZOB.CanShowCalculate = false;
-            this.acgiqTOZOB.DesignMode = CustomControls.Common.eDesignMode.Writer;
-            this.acgiqTOZOB.DisabledBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(207)))), ((int)(((byte)(216)))), ((int)(((byte)(231)))));
-            this.acgiqTOZOB.FloatCount = 4;
-            this.acgiqTOZOB.Formul = "";
+            this.txtCashMab.AllowNegative = false;
+            this.txtCashMab.AllowNewline = true;
+            this.txtCashMab.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.txtCashMab.CanShowBigTextEdit = true;
+            this.txtCashMab.CanShowCalculate = false;
+            this.txtCashMab.DesignMode = CustomControls.Common.eDesignMode.Writer;
+            this.txtCashMab.DisabledBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(207)))), ((int)(((byte)(216)))), ((int)(((byte)(231)))));
+            this.txtCashMab.FloatCount = 4;
+            this.txtCashMab.Formul = "";
             // An editable currency amount with AllowNegative = false, so the user cannot enter a
             // negative value.
-            this.acgiqTOZOB.IsCurency = true;
-            this.acgiqTOZOB.LabelPosition = CustomControls.Common.eLabelPosition.Top;
-            this.acgiqTOZOB.LabelText = BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(37990);
-            this.acgiqTOZOB.LabelVisable = true;
-            this.acgiqTOZOB.Location = new System.Drawing.Point(841, 76);
-            this.acgiqTOZOB.Name = BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(38000);
-            this.acgiqTOZOB.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
-            this.acgiqTOZOB.Size = new System.Drawing.Size(199, 21);
-            this.acgiqTOZOB.TabIndex = 51;
-            this.acgiqTOZOB.TextType = CustomControls.CustomEdit.eTextType.Long;
-            this.acgiqTOZOB.Value = "";
-            this.acgiqTOZOB.VisualStyle = Janus.Windows.GridEX.VisualStyle.Standard;
+            this.txtCashMab.IsCurency = true;
+            this.txtCashMab.LabelPosition = CustomControls.Common.eLabelPosition.Top;
+            this.txtCashMab.LabelText = BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(37990);
+            this.txtCashMab.LabelVisable = true;
+            this.txtCashMab.Location = new System.Drawing.Point(841, 76);
+            this.txtCashMab.Name = BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(38000);
+            this.txtCashMab.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
+            this.txtCashMab.Size = new System.Drawing.Size(199, 21);
+            this.txtCashMab.TabIndex = 51;
+            this.txtCashMab.TextType = CustomControls.CustomEdit.eTextType.Long;
+            this.txtCashMab.Value = "";
+            this.txtCashMab.VisualStyle = Janus.Windows.GridEX.VisualStyle.Standard;
             // TextChanged (cashAmount_TextChanged) fires on every keystroke, and Leave (cashAmount_Leave) fires once
             // when focus moves away. Work that must see the final value belongs in the Leave
             // handler.
-            this.acgiqTOZOB.TextChanged += new System.EventHandler(this.cashAmount_TextChanged);
-            this.acgiqTOZOB.Leave += new System.EventHandler(this.cashAmount_Leave);
+            this.txtCashMab.TextChanged += new System.EventHandler(this.cashAmount_TextChanged);
+            this.txtCashMab.Leave += new System.EventHandler(this.cashAmount_Leave);
             // 
             // IDGiZCvZVi
             // 
@@ -1698,7 +1698,7 @@ namespace LansaRia
             // 
             this.P4DioHWlPs.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             // AutoSize lets the label size itself to its text. Anchored Top | Right, it stays
-            // beside acgiqTOZOB when the form is resized.
+            // beside txtCashMab when the form is resized.
             this.P4DioHWlPs.AutoSize = true;
             this.P4DioHWlPs.BackColor = System.Drawing.Color.Transparent;
             this.P4DioHWlPs.Location = new System.Drawing.Point(811, 79);

@@ -162,11 +162,11 @@ namespace LansaRia
                         (x => x[_ReceiveDoc.Detail.Price.GridFieldName].ToDecimalDBNULL(0))
                         ).ToList();
 
-                    // The amount passed to the payment window is detail prices plus the acgiqTOZOB
+                    // The amount passed to the payment window is detail prices plus the txtCashMab
                     // value plus the sum of the Price column in VariziTable. For example 100 + 20 +
                     // 30 gives 150. Any failure while summing sends 0 instead.
                     _sums = _tableDetail.Sum() +
-                            acgiqTOZOB.Value.ToDecimalDBNULL(0) +
+                            txtCashMab.Value.ToDecimalDBNULL(0) +
                             VariziTable.Compute("SUM(" + _ReceiveDoc.Price.GridFieldName + ")", "").ToDecimalDBNULL(0);
                 }
                 catch
@@ -193,7 +193,7 @@ namespace LansaRia
                     Convert.ToInt32(_ReceiveDoc.DocumentHeaderID.Value), DetailGrid.stringGrid.DataSource as DataTable,
                     Convert.ToInt32(_ReceiveDoc.VoucherTypeID.Value), 0,
                     VariziTable.Compute("SUM(" + _ReceiveDoc.Price.GridFieldName + ")", "").ToDecimalDBNULL(0),
-                    acgiqTOZOB.Value.ToDecimalDBNULL(0));
+                    txtCashMab.Value.ToDecimalDBNULL(0));
                 FData.SetParentForm((int)_frmPaymentWay.Handle);
                 _frmPaymentWay.Show();
 

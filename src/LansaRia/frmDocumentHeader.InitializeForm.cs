@@ -82,7 +82,7 @@ namespace LansaRia
             _operationclass.AddRealation(_ReceiveDoc.VoucherNature, voucherNatureBox, "");
             _operationclass.AddRealation(_ReceiveDoc.VoucherNatureDesc, voucherNatureBox, "");
             _operationclass.AddRealation(_ReceiveDoc.CurrencyRate, txtExchangeValue, "");
-            _operationclass.AddRealation(_ReceiveDoc.CashMab, acgiqTOZOB, "");
+            _operationclass.AddRealation(_ReceiveDoc.CashMab, txtCashMab, "");
 
             _ComVoucherType = new ComVoucherType(FData.MiddleLayer);
             lookups.VoucherTypeInfo = new TBaseOperation.TMethodInfo(FData.MiddleLayer);
