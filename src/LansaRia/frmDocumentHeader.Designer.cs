@@ -32,7 +32,7 @@ namespace LansaRia
         public CustomControls.CustomEdit txtAccVoucherNum;
         public CustomControls.SearchBox _ucDetailDescId;
         public CustomControls.SearchBox KdsibEJmqQ;
-        public CustomControls.CustomMaskEdit w4Ui7hhAS8;
+        public CustomControls.CustomMaskEdit txtRasDate;
         public CustomControls.CustomEdit g1Ri2e6rfu;
         public UIButton btnSaveRpWayDesc;
         Janus.Windows.UI.CommandBars.UICommand aHtiLJ1vkc;
@@ -107,7 +107,7 @@ namespace LansaRia
             this.txtAccVoucherNum = new CustomControls.CustomEdit();
             this._ucDetailDescId = new CustomControls.SearchBox();
             this.KdsibEJmqQ = new CustomControls.SearchBox();
-            this.w4Ui7hhAS8 = new CustomControls.CustomMaskEdit();
+            this.txtRasDate = new CustomControls.CustomMaskEdit();
             this.g1Ri2e6rfu = new CustomControls.CustomEdit();
             this.btnSaveRpWayDesc = new Janus.Windows.EditControls.UIButton();
             // Each command's key is passed to its constructor and set again through Key below.
@@ -356,7 +356,7 @@ namespace LansaRia
             this.tpHeader.Controls.Add(this.txtExchangeValue);
             this.tpHeader.Controls.Add(this.btnSaveRpWayDesc);
             this.tpHeader.Controls.Add(this.g1Ri2e6rfu);
-            this.tpHeader.Controls.Add(this.w4Ui7hhAS8);
+            this.tpHeader.Controls.Add(this.txtRasDate);
             this.tpHeader.Controls.Add(this._ucDetailDescId);
             this.tpHeader.Controls.Add(this.txtAccVoucherNum);
             this.tpHeader.Controls.Add(this.voucherNatureBox);
@@ -394,7 +394,7 @@ namespace LansaRia
             this.tpHeader.Controls.SetChildIndex(this.voucherNatureBox, 0);
             this.tpHeader.Controls.SetChildIndex(this.txtAccVoucherNum, 0);
             this.tpHeader.Controls.SetChildIndex(this._ucDetailDescId, 0);
-            this.tpHeader.Controls.SetChildIndex(this.w4Ui7hhAS8, 0);
+            this.tpHeader.Controls.SetChildIndex(this.txtRasDate, 0);
             this.tpHeader.Controls.SetChildIndex(this.g1Ri2e6rfu, 0);
             this.tpHeader.Controls.SetChildIndex(this.btnSaveRpWayDesc, 0);
             this.tpHeader.Controls.SetChildIndex(this.txtExchangeValue, 0);
@@ -1343,37 +1343,37 @@ namespace LansaRia
             // Showing goes to SetProperty_Search_Desc even though the box starts hidden.
             this.KdsibEJmqQ.Showing += new CustomControls.SearchBox.OnShowing(this.SetProperty_Search_Desc);
             // 
-            // w4Ui7hhAS8
+            // txtRasDate
             // 
-            this.w4Ui7hhAS8.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(224)))), ((int)(((byte)(224)))), ((int)(((byte)(224)))));
+            this.txtRasDate.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(224)))), ((int)(((byte)(224)))), ((int)(((byte)(224)))));
             // The date edit is read-only and uses the Shamsi calendar. FuncMiladyToShamsi and
             // FuncShamsiToMiladi are null here, so any conversion must be supplied before it is
             // needed.
-            this.w4Ui7hhAS8.BehaviorMonthButton = CustomControls.CustomMaskEdit.eBehaviorMonthButton.SystemClock;
-            this.w4Ui7hhAS8.ButtonStyle = Janus.Windows.GridEX.EditControls.EditButtonStyle.Ellipsis;
-            this.w4Ui7hhAS8.CalendarType = CustomControls.Common.eCalendarType.Shamsi;
-            this.w4Ui7hhAS8.DisabledBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(207)))), ((int)(((byte)(216)))), ((int)(((byte)(231)))));
-            this.w4Ui7hhAS8.FuncMiladyToShamsi = null;
-            this.w4Ui7hhAS8.FuncShamsiToMiladi = null;
-            this.w4Ui7hhAS8.GetDate = null;
-            this.w4Ui7hhAS8.GetTime = null;
+            this.txtRasDate.BehaviorMonthButton = CustomControls.CustomMaskEdit.eBehaviorMonthButton.SystemClock;
+            this.txtRasDate.ButtonStyle = Janus.Windows.GridEX.EditControls.EditButtonStyle.Ellipsis;
+            this.txtRasDate.CalendarType = CustomControls.Common.eCalendarType.Shamsi;
+            this.txtRasDate.DisabledBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(207)))), ((int)(((byte)(216)))), ((int)(((byte)(231)))));
+            this.txtRasDate.FuncMiladyToShamsi = null;
+            this.txtRasDate.FuncShamsiToMiladi = null;
+            this.txtRasDate.GetDate = null;
+            this.txtRasDate.GetTime = null;
             // HourLenght 2 fixes the hour part at two digits when a time is shown.
-            this.w4Ui7hhAS8.HourLenght = 2;
-            this.w4Ui7hhAS8.LabelPosition = CustomControls.Common.eLabelPosition.Top;
-            this.w4Ui7hhAS8.LabelText = BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(36970);
-            this.w4Ui7hhAS8.LabelVisable = true;
-            this.w4Ui7hhAS8.LinkMaskEdit = null;
-            this.w4Ui7hhAS8.Location = new System.Drawing.Point(24, 99);
-            this.w4Ui7hhAS8.Mask = BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(36998);
-            this.w4Ui7hhAS8.Name = BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(37022);
+            this.txtRasDate.HourLenght = 2;
+            this.txtRasDate.LabelPosition = CustomControls.Common.eLabelPosition.Top;
+            this.txtRasDate.LabelText = BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(36970);
+            this.txtRasDate.LabelVisable = true;
+            this.txtRasDate.LinkMaskEdit = null;
+            this.txtRasDate.Location = new System.Drawing.Point(24, 99);
+            this.txtRasDate.Mask = BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(36998);
+            this.txtRasDate.Name = BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(37022);
             // Read-only with a grey RGB (224, 224, 224) background, matching g1Ri2e6rfu beside it.
             // Both are filled only from code.
-            this.w4Ui7hhAS8.ReadOnly = true;
-            this.w4Ui7hhAS8.ShowMonthButton = false;
-            this.w4Ui7hhAS8.Size = new System.Drawing.Size(84, 21);
-            this.w4Ui7hhAS8.TabIndex = 47;
-            this.w4Ui7hhAS8.TextType = CustomControls.CustomMaskEdit.eTextType.Date;
-            this.w4Ui7hhAS8.VisualStyle = Janus.Windows.GridEX.VisualStyle.Office2003;
+            this.txtRasDate.ReadOnly = true;
+            this.txtRasDate.ShowMonthButton = false;
+            this.txtRasDate.Size = new System.Drawing.Size(84, 21);
+            this.txtRasDate.TabIndex = 47;
+            this.txtRasDate.TextType = CustomControls.CustomMaskEdit.eTextType.Date;
+            this.txtRasDate.VisualStyle = Janus.Windows.GridEX.VisualStyle.Office2003;
             // 
             // g1Ri2e6rfu
             // 

@@ -81,12 +81,12 @@ namespace LansaRia
                 List<object> cout = CommonTask.CalcRaasDate(Convert.ToDateTime(_dateTime), _dre);
                 string msh = "";
                 FData.MiddleLayer.MiladiToShamsi(FData.SessionId, cout[1].ToString(), false, ref msh);
-                w4Ui7hhAS8.Text = msh;
+                txtRasDate.Text = msh;
                 g1Ri2e6rfu.Text = cout[0].ToString();
             }
             catch
             {
-                w4Ui7hhAS8.Text = "";
+                txtRasDate.Text = "";
                 g1Ri2e6rfu.Text = "";
             }
         }
@@ -178,7 +178,7 @@ namespace LansaRia
                                              _ReceiveDoc.TafsiliDesc.Value.ToString(), _sums, _type, _ReceiveDoc.VoucherDate.Value.ToString());
                 // Passes the computed cheque due date shown on this form so the payment window
                 // starts with the same value.
-                _frmPayment.CheckRasDate = w4Ui7hhAS8.Text;
+                _frmPayment.CheckRasDate = txtRasDate.Text;
                 FData.SetParentForm((int)_frmPayment.Handle);
                 _frmPayment.Show();
             }

@@ -223,7 +223,7 @@ namespace LansaRia
             // The comparison is case-sensitive on ParamName; any other name is passed to the base
             // form.
             if (ParamName == "barcode")
-                return w4Ui7hhAS8.Text;
+                return txtRasDate.Text;
             else if (ParamName == "intimebarcode")
                 return g1Ri2e6rfu.Text;
             return base.GetCrystalParameterValue(ClassName, MethodName, ParamName);
