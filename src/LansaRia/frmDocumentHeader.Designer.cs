@@ -33,7 +33,7 @@ namespace LansaRia
         public CustomControls.SearchBox _ucDetailDescId;
         public CustomControls.SearchBox KdsibEJmqQ;
         public CustomControls.CustomMaskEdit txtRasDate;
-        public CustomControls.CustomEdit g1Ri2e6rfu;
+        public CustomControls.CustomEdit txtRasDay;
         public UIButton btnSaveRpWayDesc;
         Janus.Windows.UI.CommandBars.UICommand aHtiLJ1vkc;
         Janus.Windows.UI.CommandBars.UICommand eSKiAb96vW;
@@ -108,7 +108,7 @@ namespace LansaRia
             this._ucDetailDescId = new CustomControls.SearchBox();
             this.KdsibEJmqQ = new CustomControls.SearchBox();
             this.txtRasDate = new CustomControls.CustomMaskEdit();
-            this.g1Ri2e6rfu = new CustomControls.CustomEdit();
+            this.txtRasDay = new CustomControls.CustomEdit();
             this.btnSaveRpWayDesc = new Janus.Windows.EditControls.UIButton();
             // Each command's key is passed to its constructor and set again through Key below.
             // Keep the two the same, because cmdOtherInfo dispatches clicks to ucCommandDevelope_Commands by
@@ -355,7 +355,7 @@ namespace LansaRia
             this.tpHeader.Controls.Add(this.sbRecPay);
             this.tpHeader.Controls.Add(this.txtExchangeValue);
             this.tpHeader.Controls.Add(this.btnSaveRpWayDesc);
-            this.tpHeader.Controls.Add(this.g1Ri2e6rfu);
+            this.tpHeader.Controls.Add(this.txtRasDay);
             this.tpHeader.Controls.Add(this.txtRasDate);
             this.tpHeader.Controls.Add(this._ucDetailDescId);
             this.tpHeader.Controls.Add(this.txtAccVoucherNum);
@@ -395,7 +395,7 @@ namespace LansaRia
             this.tpHeader.Controls.SetChildIndex(this.txtAccVoucherNum, 0);
             this.tpHeader.Controls.SetChildIndex(this._ucDetailDescId, 0);
             this.tpHeader.Controls.SetChildIndex(this.txtRasDate, 0);
-            this.tpHeader.Controls.SetChildIndex(this.g1Ri2e6rfu, 0);
+            this.tpHeader.Controls.SetChildIndex(this.txtRasDay, 0);
             this.tpHeader.Controls.SetChildIndex(this.btnSaveRpWayDesc, 0);
             this.tpHeader.Controls.SetChildIndex(this.txtExchangeValue, 0);
             this.tpHeader.Controls.SetChildIndex(this.sbRecPay, 0);
@@ -1366,7 +1366,7 @@ namespace LansaRia
             this.txtRasDate.Location = new System.Drawing.Point(24, 99);
             this.txtRasDate.Mask = BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(36998);
             this.txtRasDate.Name = BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(37022);
-            // Read-only with a grey RGB (224, 224, 224) background, matching g1Ri2e6rfu beside it.
+            // Read-only with a grey RGB (224, 224, 224) background, matching txtRasDay beside it.
             // Both are filled only from code.
             this.txtRasDate.ReadOnly = true;
             this.txtRasDate.ShowMonthButton = false;
@@ -1375,30 +1375,30 @@ namespace LansaRia
             this.txtRasDate.TextType = CustomControls.CustomMaskEdit.eTextType.Date;
             this.txtRasDate.VisualStyle = Janus.Windows.GridEX.VisualStyle.Office2003;
             // 
-            // g1Ri2e6rfu
+            // txtRasDay
             // 
-            this.g1Ri2e6rfu.AllowNegative = false;
-            this.g1Ri2e6rfu.AllowNewline = true;
-            this.g1Ri2e6rfu.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(224)))), ((int)(((byte)(224)))), ((int)(((byte)(224)))));
-            this.g1Ri2e6rfu.CanShowBigTextEdit = true;
-            this.g1Ri2e6rfu.CanShowCalculate = false;
-            this.g1Ri2e6rfu.DesignMode = CustomControls.Common.eDesignMode.Writer;
-            this.g1Ri2e6rfu.DisabledBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(207)))), ((int)(((byte)(216)))), ((int)(((byte)(231)))));
-            this.g1Ri2e6rfu.FloatCount = 4;
-            this.g1Ri2e6rfu.Formul = "";
-            this.g1Ri2e6rfu.IsCurency = false;
-            this.g1Ri2e6rfu.LabelPosition = CustomControls.Common.eLabelPosition.Top;
-            this.g1Ri2e6rfu.LabelText = BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(37046);
-            this.g1Ri2e6rfu.LabelVisable = true;
-            this.g1Ri2e6rfu.Location = new System.Drawing.Point(190, 99);
-            this.g1Ri2e6rfu.Name = BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(37068);
-            this.g1Ri2e6rfu.ReadOnly = true;
-            this.g1Ri2e6rfu.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
-            this.g1Ri2e6rfu.Size = new System.Drawing.Size(35, 21);
-            this.g1Ri2e6rfu.TabIndex = 48;
-            this.g1Ri2e6rfu.TextType = CustomControls.CustomEdit.eTextType.String;
-            this.g1Ri2e6rfu.Value = "";
-            this.g1Ri2e6rfu.VisualStyle = Janus.Windows.GridEX.VisualStyle.Standard;
+            this.txtRasDay.AllowNegative = false;
+            this.txtRasDay.AllowNewline = true;
+            this.txtRasDay.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(224)))), ((int)(((byte)(224)))), ((int)(((byte)(224)))));
+            this.txtRasDay.CanShowBigTextEdit = true;
+            this.txtRasDay.CanShowCalculate = false;
+            this.txtRasDay.DesignMode = CustomControls.Common.eDesignMode.Writer;
+            this.txtRasDay.DisabledBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(207)))), ((int)(((byte)(216)))), ((int)(((byte)(231)))));
+            this.txtRasDay.FloatCount = 4;
+            this.txtRasDay.Formul = "";
+            this.txtRasDay.IsCurency = false;
+            this.txtRasDay.LabelPosition = CustomControls.Common.eLabelPosition.Top;
+            this.txtRasDay.LabelText = BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(37046);
+            this.txtRasDay.LabelVisable = true;
+            this.txtRasDay.Location = new System.Drawing.Point(190, 99);
+            this.txtRasDay.Name = BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(37068);
+            this.txtRasDay.ReadOnly = true;
+            this.txtRasDay.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
+            this.txtRasDay.Size = new System.Drawing.Size(35, 21);
+            this.txtRasDay.TabIndex = 48;
+            this.txtRasDay.TextType = CustomControls.CustomEdit.eTextType.String;
+            this.txtRasDay.Value = "";
+            this.txtRasDay.VisualStyle = Janus.Windows.GridEX.VisualStyle.Standard;
             // 
             // btnSaveRpWayDesc
             // 

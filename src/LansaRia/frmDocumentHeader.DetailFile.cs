@@ -82,12 +82,12 @@ namespace LansaRia
                 string msh = "";
                 FData.MiddleLayer.MiladiToShamsi(FData.SessionId, cout[1].ToString(), false, ref msh);
                 txtRasDate.Text = msh;
-                g1Ri2e6rfu.Text = cout[0].ToString();
+                txtRasDay.Text = cout[0].ToString();
             }
             catch
             {
                 txtRasDate.Text = "";
-                g1Ri2e6rfu.Text = "";
+                txtRasDay.Text = "";
             }
         }
 

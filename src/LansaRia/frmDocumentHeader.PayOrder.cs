@@ -225,7 +225,7 @@ namespace LansaRia
             if (ParamName == "barcode")
                 return txtRasDate.Text;
             else if (ParamName == "intimebarcode")
-                return g1Ri2e6rfu.Text;
+                return txtRasDay.Text;
             return base.GetCrystalParameterValue(ClassName, MethodName, ParamName);
         }
 
