@@ -52,7 +52,7 @@ namespace LansaRia
         public CustomControls.MenuStringGrid sUlimSpmf8;
         Label P4DioHWlPs;
         public CustomControls.CustomEdit irViYu0gHG;
-        public CustomControls.CustomEdit c3RiedFOnp;
+        public CustomControls.CustomEdit txtSumBank;
         public CustomControls.CustomEdit mi2idgtW2y;
 
 
@@ -131,7 +131,7 @@ namespace LansaRia
             this.sUlimSpmf8 = new CustomControls.MenuStringGrid();
             this.P4DioHWlPs = new System.Windows.Forms.Label();
             this.irViYu0gHG = new CustomControls.CustomEdit();
-            this.c3RiedFOnp = new CustomControls.CustomEdit();
+            this.txtSumBank = new CustomControls.CustomEdit();
             this.mi2idgtW2y = new CustomControls.CustomEdit();
             // Layout is suspended on every container before any size, location or child is
             // changed, so docking and anchoring run once at the end and not after every
@@ -235,7 +235,7 @@ namespace LansaRia
             // uiPanel2Container
             // 
             this.uiPanel2Container.Controls.Add(this.mi2idgtW2y);
-            this.uiPanel2Container.Controls.Add(this.c3RiedFOnp);
+            this.uiPanel2Container.Controls.Add(this.txtSumBank);
             this.uiPanel2Container.Controls.Add(this.irViYu0gHG);
             this.uiPanel2Container.Controls.Add(this.NNoiUFZoxi);
             this.uiPanel2Container.Size = new System.Drawing.Size(1129, 30);
@@ -1733,33 +1733,33 @@ namespace LansaRia
             this.irViYu0gHG.Value = "";
             this.irViYu0gHG.VisualStyle = Janus.Windows.GridEX.VisualStyle.Standard;
             // 
-            // c3RiedFOnp
+            // txtSumBank
             // 
-            this.c3RiedFOnp.AcceptsReturn = true;
-            this.c3RiedFOnp.AcceptsTab = true;
-            this.c3RiedFOnp.AllowNegative = false;
-            this.c3RiedFOnp.AllowNewline = true;
-            this.c3RiedFOnp.CanShowBigTextEdit = true;
-            this.c3RiedFOnp.CanShowCalculate = false;
-            this.c3RiedFOnp.DesignMode = CustomControls.Common.eDesignMode.Writer;
-            this.c3RiedFOnp.DisabledBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(207)))), ((int)(((byte)(216)))), ((int)(((byte)(231)))));
-            this.c3RiedFOnp.FloatCount = 4;
-            this.c3RiedFOnp.Formul = "";
-            this.c3RiedFOnp.IsCurency = true;
-            this.c3RiedFOnp.LabelPosition = CustomControls.Common.eLabelPosition.Top;
-            this.c3RiedFOnp.LabelText = BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(38310);
-            this.c3RiedFOnp.LabelVisable = true;
+            this.txtSumBank.AcceptsReturn = true;
+            this.txtSumBank.AcceptsTab = true;
+            this.txtSumBank.AllowNegative = false;
+            this.txtSumBank.AllowNewline = true;
+            this.txtSumBank.CanShowBigTextEdit = true;
+            this.txtSumBank.CanShowCalculate = false;
+            this.txtSumBank.DesignMode = CustomControls.Common.eDesignMode.Writer;
+            this.txtSumBank.DisabledBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(207)))), ((int)(((byte)(216)))), ((int)(((byte)(231)))));
+            this.txtSumBank.FloatCount = 4;
+            this.txtSumBank.Formul = "";
+            this.txtSumBank.IsCurency = true;
+            this.txtSumBank.LabelPosition = CustomControls.Common.eLabelPosition.Top;
+            this.txtSumBank.LabelText = BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(38310);
+            this.txtSumBank.LabelVisable = true;
             // The three totals at x = 201, 398 and 590, together with mi2idgtW2y at 3, are spaced
             // about 190 to 200 pixels apart in the sums strip.
-            this.c3RiedFOnp.Location = new System.Drawing.Point(590, 6);
-            this.c3RiedFOnp.Name = BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(38328);
-            this.c3RiedFOnp.ReadOnly = true;
-            this.c3RiedFOnp.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
-            this.c3RiedFOnp.Size = new System.Drawing.Size(131, 21);
-            this.c3RiedFOnp.TabIndex = 62;
-            this.c3RiedFOnp.TextType = CustomControls.CustomEdit.eTextType.Long;
-            this.c3RiedFOnp.Value = "";
-            this.c3RiedFOnp.VisualStyle = Janus.Windows.GridEX.VisualStyle.Standard;
+            this.txtSumBank.Location = new System.Drawing.Point(590, 6);
+            this.txtSumBank.Name = BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(38328);
+            this.txtSumBank.ReadOnly = true;
+            this.txtSumBank.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
+            this.txtSumBank.Size = new System.Drawing.Size(131, 21);
+            this.txtSumBank.TabIndex = 62;
+            this.txtSumBank.TextType = CustomControls.CustomEdit.eTextType.Long;
+            this.txtSumBank.Value = "";
+            this.txtSumBank.VisualStyle = Janus.Windows.GridEX.VisualStyle.Standard;
             // 
             // mi2idgtW2y
             // 

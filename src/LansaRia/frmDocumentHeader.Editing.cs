@@ -222,10 +222,10 @@ namespace LansaRia
                     {
                         // A null table clears the bank total. Compute over zero rows returns
                         // DBNull, which makes an empty text.
-                        c3RiedFOnp.Clear();
+                        txtSumBank.Clear();
                     } else
                     {
-                        c3RiedFOnp.Text = dBank.Compute("Sum(" + _ReceiveDoc.Detail.DocPrice.GridFieldName + ")", "").ToString();
+                        txtSumBank.Text = dBank.Compute("Sum(" + _ReceiveDoc.Detail.DocPrice.GridFieldName + ")", "").ToString();
                     }
                 }
 
@@ -252,7 +252,7 @@ namespace LansaRia
                 // The grand total adds bank, deposit and payment-order totals, and each empty or
                 // DBNull part counts as 0. For example 1500 + empty + 200 gives 1700.
                 mi2idgtW2y.Value = ( 
-                                Types.CustomExtensions.ToDecimalDBNULL(c3RiedFOnp.Value, 0) +
+                                Types.CustomExtensions.ToDecimalDBNULL(txtSumBank.Value, 0) +
                                 Types.CustomExtensions.ToDecimalDBNULL(irViYu0gHG.Value, 0) +
                                 Types.CustomExtensions.ToDecimalDBNULL(NNoiUFZoxi.Value, 0) ).ToString();
             }
