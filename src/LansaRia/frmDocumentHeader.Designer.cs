@@ -51,7 +51,7 @@ namespace LansaRia
         public CustomControls.StringGridEX WbHiSBfp2M;
         public CustomControls.MenuStringGrid sUlimSpmf8;
         Label P4DioHWlPs;
-        public CustomControls.CustomEdit irViYu0gHG;
+        public CustomControls.CustomEdit txtSumVarizi;
         public CustomControls.CustomEdit txtSumBank;
         public CustomControls.CustomEdit mi2idgtW2y;
 
@@ -130,7 +130,7 @@ namespace LansaRia
             this.WbHiSBfp2M = new CustomControls.StringGridEX();
             this.sUlimSpmf8 = new CustomControls.MenuStringGrid();
             this.P4DioHWlPs = new System.Windows.Forms.Label();
-            this.irViYu0gHG = new CustomControls.CustomEdit();
+            this.txtSumVarizi = new CustomControls.CustomEdit();
             this.txtSumBank = new CustomControls.CustomEdit();
             this.mi2idgtW2y = new CustomControls.CustomEdit();
             // Layout is suspended on every container before any size, location or child is
@@ -236,7 +236,7 @@ namespace LansaRia
             // 
             this.uiPanel2Container.Controls.Add(this.mi2idgtW2y);
             this.uiPanel2Container.Controls.Add(this.txtSumBank);
-            this.uiPanel2Container.Controls.Add(this.irViYu0gHG);
+            this.uiPanel2Container.Controls.Add(this.txtSumVarizi);
             this.uiPanel2Container.Controls.Add(this.NNoiUFZoxi);
             this.uiPanel2Container.Size = new System.Drawing.Size(1129, 30);
             // 
@@ -1707,31 +1707,31 @@ namespace LansaRia
             this.P4DioHWlPs.TabIndex = 57;
             this.P4DioHWlPs.Text = BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(38254);
             // 
-            // irViYu0gHG
+            // txtSumVarizi
             // 
-            this.irViYu0gHG.AcceptsReturn = true;
-            this.irViYu0gHG.AcceptsTab = true;
-            this.irViYu0gHG.AllowNegative = false;
-            this.irViYu0gHG.AllowNewline = true;
-            this.irViYu0gHG.CanShowBigTextEdit = true;
-            this.irViYu0gHG.CanShowCalculate = false;
-            this.irViYu0gHG.DesignMode = CustomControls.Common.eDesignMode.Writer;
-            this.irViYu0gHG.DisabledBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(207)))), ((int)(((byte)(216)))), ((int)(((byte)(231)))));
-            this.irViYu0gHG.FloatCount = 4;
-            this.irViYu0gHG.Formul = "";
-            this.irViYu0gHG.IsCurency = true;
-            this.irViYu0gHG.LabelPosition = CustomControls.Common.eLabelPosition.Top;
-            this.irViYu0gHG.LabelText = BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(38266);
-            this.irViYu0gHG.LabelVisable = true;
-            this.irViYu0gHG.Location = new System.Drawing.Point(398, 6);
-            this.irViYu0gHG.Name = BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(38290);
-            this.irViYu0gHG.ReadOnly = true;
-            this.irViYu0gHG.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
-            this.irViYu0gHG.Size = new System.Drawing.Size(131, 21);
-            this.irViYu0gHG.TabIndex = 61;
-            this.irViYu0gHG.TextType = CustomControls.CustomEdit.eTextType.Long;
-            this.irViYu0gHG.Value = "";
-            this.irViYu0gHG.VisualStyle = Janus.Windows.GridEX.VisualStyle.Standard;
+            this.txtSumVarizi.AcceptsReturn = true;
+            this.txtSumVarizi.AcceptsTab = true;
+            this.txtSumVarizi.AllowNegative = false;
+            this.txtSumVarizi.AllowNewline = true;
+            this.txtSumVarizi.CanShowBigTextEdit = true;
+            this.txtSumVarizi.CanShowCalculate = false;
+            this.txtSumVarizi.DesignMode = CustomControls.Common.eDesignMode.Writer;
+            this.txtSumVarizi.DisabledBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(207)))), ((int)(((byte)(216)))), ((int)(((byte)(231)))));
+            this.txtSumVarizi.FloatCount = 4;
+            this.txtSumVarizi.Formul = "";
+            this.txtSumVarizi.IsCurency = true;
+            this.txtSumVarizi.LabelPosition = CustomControls.Common.eLabelPosition.Top;
+            this.txtSumVarizi.LabelText = BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(38266);
+            this.txtSumVarizi.LabelVisable = true;
+            this.txtSumVarizi.Location = new System.Drawing.Point(398, 6);
+            this.txtSumVarizi.Name = BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(38290);
+            this.txtSumVarizi.ReadOnly = true;
+            this.txtSumVarizi.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
+            this.txtSumVarizi.Size = new System.Drawing.Size(131, 21);
+            this.txtSumVarizi.TabIndex = 61;
+            this.txtSumVarizi.TextType = CustomControls.CustomEdit.eTextType.Long;
+            this.txtSumVarizi.Value = "";
+            this.txtSumVarizi.VisualStyle = Janus.Windows.GridEX.VisualStyle.Standard;
             // 
             // txtSumBank
             // 

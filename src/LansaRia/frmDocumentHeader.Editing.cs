@@ -233,10 +233,10 @@ namespace LansaRia
                 {
                     if (dStore != null)
                     {
-                        irViYu0gHG.Value = dStore.Compute("Sum(" + _Varizi.Price.GridFieldName + ")", "").ToString();
+                        txtSumVarizi.Value = dStore.Compute("Sum(" + _Varizi.Price.GridFieldName + ")", "").ToString();
                     } else
                     {
-                        irViYu0gHG.Clear();
+                        txtSumVarizi.Clear();
                     }
                 }
 
@@ -253,7 +253,7 @@ namespace LansaRia
                 // DBNull part counts as 0. For example 1500 + empty + 200 gives 1700.
                 mi2idgtW2y.Value = ( 
                                 Types.CustomExtensions.ToDecimalDBNULL(txtSumBank.Value, 0) +
-                                Types.CustomExtensions.ToDecimalDBNULL(irViYu0gHG.Value, 0) +
+                                Types.CustomExtensions.ToDecimalDBNULL(txtSumVarizi.Value, 0) +
                                 Types.CustomExtensions.ToDecimalDBNULL(NNoiUFZoxi.Value, 0) ).ToString();
             }
             catch (Exception ex)
