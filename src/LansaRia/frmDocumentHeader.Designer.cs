@@ -24,7 +24,7 @@ namespace LansaRia
         public CustomControls.SearchBox locationBox;
         public CustomControls.SearchBox cashierCurrencyBox;
         public CustomControls.CustomEdit txtVoucherDesc;
-        public CustomControls.CustomEdit NNoiUFZoxi;
+        public CustomControls.CustomEdit txtSumPayOrder;
         public CustomControls.CustomCheckBox chkTazminiWithoutDate;
         public CustomControls.SearchBox voucherIdentityBox;
         public CustomControls.SearchBox voucherNatureBox;
@@ -99,7 +99,7 @@ namespace LansaRia
             this.locationBox = new CustomControls.SearchBox();
             this.cashierCurrencyBox = new CustomControls.SearchBox();
             this.txtVoucherDesc = new CustomControls.CustomEdit();
-            this.NNoiUFZoxi = new CustomControls.CustomEdit();
+            this.txtSumPayOrder = new CustomControls.CustomEdit();
             this.chkTazminiWithoutDate = new CustomControls.CustomCheckBox();
             this.voucherIdentityBox = new CustomControls.SearchBox();
             this.voucherNatureBox = new CustomControls.SearchBox();
@@ -237,7 +237,7 @@ namespace LansaRia
             this.uiPanel2Container.Controls.Add(this.mi2idgtW2y);
             this.uiPanel2Container.Controls.Add(this.txtSumBank);
             this.uiPanel2Container.Controls.Add(this.txtSumVarizi);
-            this.uiPanel2Container.Controls.Add(this.NNoiUFZoxi);
+            this.uiPanel2Container.Controls.Add(this.txtSumPayOrder);
             this.uiPanel2Container.Size = new System.Drawing.Size(1129, 30);
             // 
             // ErrorGrid
@@ -1028,33 +1028,33 @@ namespace LansaRia
             this.txtVoucherDesc.Value = "";
             this.txtVoucherDesc.VisualStyle = Janus.Windows.GridEX.VisualStyle.Standard;
             // 
-            // NNoiUFZoxi
+            // txtSumPayOrder
             // 
-            this.NNoiUFZoxi.AcceptsReturn = true;
-            this.NNoiUFZoxi.AcceptsTab = true;
-            this.NNoiUFZoxi.AllowNegative = false;
-            this.NNoiUFZoxi.AllowNewline = true;
-            this.NNoiUFZoxi.CanShowBigTextEdit = true;
-            this.NNoiUFZoxi.CanShowCalculate = false;
-            this.NNoiUFZoxi.DesignMode = CustomControls.Common.eDesignMode.Writer;
-            this.NNoiUFZoxi.DisabledBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(207)))), ((int)(((byte)(216)))), ((int)(((byte)(231)))));
-            this.NNoiUFZoxi.FloatCount = 4;
-            this.NNoiUFZoxi.Formul = "";
+            this.txtSumPayOrder.AcceptsReturn = true;
+            this.txtSumPayOrder.AcceptsTab = true;
+            this.txtSumPayOrder.AllowNegative = false;
+            this.txtSumPayOrder.AllowNewline = true;
+            this.txtSumPayOrder.CanShowBigTextEdit = true;
+            this.txtSumPayOrder.CanShowCalculate = false;
+            this.txtSumPayOrder.DesignMode = CustomControls.Common.eDesignMode.Writer;
+            this.txtSumPayOrder.DisabledBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(207)))), ((int)(((byte)(216)))), ((int)(((byte)(231)))));
+            this.txtSumPayOrder.FloatCount = 4;
+            this.txtSumPayOrder.Formul = "";
             // IsCurency with TextType Long displays this total as a whole number in currency
             // format. AllowNegative = false rules out negative entry through the control.
-            this.NNoiUFZoxi.IsCurency = true;
-            this.NNoiUFZoxi.LabelPosition = CustomControls.Common.eLabelPosition.Top;
-            this.NNoiUFZoxi.LabelText = BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(36468);
-            this.NNoiUFZoxi.LabelVisable = true;
-            this.NNoiUFZoxi.Location = new System.Drawing.Point(201, 6);
-            this.NNoiUFZoxi.Name = BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(36490);
-            this.NNoiUFZoxi.ReadOnly = true;
-            this.NNoiUFZoxi.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
-            this.NNoiUFZoxi.Size = new System.Drawing.Size(131, 21);
-            this.NNoiUFZoxi.TabIndex = 60;
-            this.NNoiUFZoxi.TextType = CustomControls.CustomEdit.eTextType.Long;
-            this.NNoiUFZoxi.Value = "";
-            this.NNoiUFZoxi.VisualStyle = Janus.Windows.GridEX.VisualStyle.Standard;
+            this.txtSumPayOrder.IsCurency = true;
+            this.txtSumPayOrder.LabelPosition = CustomControls.Common.eLabelPosition.Top;
+            this.txtSumPayOrder.LabelText = BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(36468);
+            this.txtSumPayOrder.LabelVisable = true;
+            this.txtSumPayOrder.Location = new System.Drawing.Point(201, 6);
+            this.txtSumPayOrder.Name = BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(36490);
+            this.txtSumPayOrder.ReadOnly = true;
+            this.txtSumPayOrder.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
+            this.txtSumPayOrder.Size = new System.Drawing.Size(131, 21);
+            this.txtSumPayOrder.TabIndex = 60;
+            this.txtSumPayOrder.TextType = CustomControls.CustomEdit.eTextType.Long;
+            this.txtSumPayOrder.Value = "";
+            this.txtSumPayOrder.VisualStyle = Janus.Windows.GridEX.VisualStyle.Standard;
             // 
             // chkTazminiWithoutDate
             // 

@@ -245,16 +245,16 @@ namespace LansaRia
                 if (CalcPriceType == CalcTotalPriceType.PayProgramOnly || CalcPriceType == CalcTotalPriceType.ALL)
                 {
                     if(CalcPriceType == CalcTotalPriceType.PayProgramOnly || dStore != null)
-                        NNoiUFZoxi.Value = txtSumAmountExc.Value;
+                        txtSumPayOrder.Value = txtSumAmountExc.Value;
                     else
-                        NNoiUFZoxi.Clear();
+                        txtSumPayOrder.Clear();
                 }
                 // The grand total adds bank, deposit and payment-order totals, and each empty or
                 // DBNull part counts as 0. For example 1500 + empty + 200 gives 1700.
                 mi2idgtW2y.Value = ( 
                                 Types.CustomExtensions.ToDecimalDBNULL(txtSumBank.Value, 0) +
                                 Types.CustomExtensions.ToDecimalDBNULL(txtSumVarizi.Value, 0) +
-                                Types.CustomExtensions.ToDecimalDBNULL(NNoiUFZoxi.Value, 0) ).ToString();
+                                Types.CustomExtensions.ToDecimalDBNULL(txtSumPayOrder.Value, 0) ).ToString();
             }
             catch (Exception ex)
             {
