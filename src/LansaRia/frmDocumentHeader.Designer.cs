@@ -53,7 +53,7 @@ namespace LansaRia
         Label P4DioHWlPs;
         public CustomControls.CustomEdit txtSumVarizi;
         public CustomControls.CustomEdit txtSumBank;
-        public CustomControls.CustomEdit mi2idgtW2y;
+        public CustomControls.CustomEdit txtSumTotal;
 
 
         /// <summary>
@@ -132,7 +132,7 @@ namespace LansaRia
             this.P4DioHWlPs = new System.Windows.Forms.Label();
             this.txtSumVarizi = new CustomControls.CustomEdit();
             this.txtSumBank = new CustomControls.CustomEdit();
-            this.mi2idgtW2y = new CustomControls.CustomEdit();
+            this.txtSumTotal = new CustomControls.CustomEdit();
             // Layout is suspended on every container before any size, location or child is
             // changed, so docking and anchoring run once at the end and not after every
             // assignment. Every SuspendLayout here has a matching ResumeLayout at the bottom of
@@ -234,7 +234,7 @@ namespace LansaRia
             // 
             // uiPanel2Container
             // 
-            this.uiPanel2Container.Controls.Add(this.mi2idgtW2y);
+            this.uiPanel2Container.Controls.Add(this.txtSumTotal);
             this.uiPanel2Container.Controls.Add(this.txtSumBank);
             this.uiPanel2Container.Controls.Add(this.txtSumVarizi);
             this.uiPanel2Container.Controls.Add(this.txtSumPayOrder);
@@ -1749,7 +1749,7 @@ namespace LansaRia
             this.txtSumBank.LabelPosition = CustomControls.Common.eLabelPosition.Top;
             this.txtSumBank.LabelText = BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(38310);
             this.txtSumBank.LabelVisable = true;
-            // The three totals at x = 201, 398 and 590, together with mi2idgtW2y at 3, are spaced
+            // The three totals at x = 201, 398 and 590, together with txtSumTotal at 3, are spaced
             // about 190 to 200 pixels apart in the sums strip.
             this.txtSumBank.Location = new System.Drawing.Point(590, 6);
             this.txtSumBank.Name = BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(38328);
@@ -1761,31 +1761,31 @@ namespace LansaRia
             this.txtSumBank.Value = "";
             this.txtSumBank.VisualStyle = Janus.Windows.GridEX.VisualStyle.Standard;
             // 
-            // mi2idgtW2y
+            // txtSumTotal
             // 
-            this.mi2idgtW2y.AcceptsReturn = true;
-            this.mi2idgtW2y.AcceptsTab = true;
-            this.mi2idgtW2y.AllowNegative = false;
-            this.mi2idgtW2y.AllowNewline = true;
-            this.mi2idgtW2y.CanShowBigTextEdit = true;
-            this.mi2idgtW2y.CanShowCalculate = false;
-            this.mi2idgtW2y.DesignMode = CustomControls.Common.eDesignMode.Writer;
-            this.mi2idgtW2y.DisabledBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(207)))), ((int)(((byte)(216)))), ((int)(((byte)(231)))));
-            this.mi2idgtW2y.FloatCount = 4;
-            this.mi2idgtW2y.Formul = "";
-            this.mi2idgtW2y.IsCurency = true;
-            this.mi2idgtW2y.LabelPosition = CustomControls.Common.eLabelPosition.Top;
-            this.mi2idgtW2y.LabelText = BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(38352);
-            this.mi2idgtW2y.LabelVisable = true;
-            this.mi2idgtW2y.Location = new System.Drawing.Point(3, 6);
-            this.mi2idgtW2y.Name = BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(38370);
-            this.mi2idgtW2y.ReadOnly = true;
-            this.mi2idgtW2y.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
-            this.mi2idgtW2y.Size = new System.Drawing.Size(131, 21);
-            this.mi2idgtW2y.TabIndex = 63;
-            this.mi2idgtW2y.TextType = CustomControls.CustomEdit.eTextType.Long;
-            this.mi2idgtW2y.Value = "";
-            this.mi2idgtW2y.VisualStyle = Janus.Windows.GridEX.VisualStyle.Standard;
+            this.txtSumTotal.AcceptsReturn = true;
+            this.txtSumTotal.AcceptsTab = true;
+            this.txtSumTotal.AllowNegative = false;
+            this.txtSumTotal.AllowNewline = true;
+            this.txtSumTotal.CanShowBigTextEdit = true;
+            this.txtSumTotal.CanShowCalculate = false;
+            this.txtSumTotal.DesignMode = CustomControls.Common.eDesignMode.Writer;
+            this.txtSumTotal.DisabledBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(207)))), ((int)(((byte)(216)))), ((int)(((byte)(231)))));
+            this.txtSumTotal.FloatCount = 4;
+            this.txtSumTotal.Formul = "";
+            this.txtSumTotal.IsCurency = true;
+            this.txtSumTotal.LabelPosition = CustomControls.Common.eLabelPosition.Top;
+            this.txtSumTotal.LabelText = BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(38352);
+            this.txtSumTotal.LabelVisable = true;
+            this.txtSumTotal.Location = new System.Drawing.Point(3, 6);
+            this.txtSumTotal.Name = BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(38370);
+            this.txtSumTotal.ReadOnly = true;
+            this.txtSumTotal.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
+            this.txtSumTotal.Size = new System.Drawing.Size(131, 21);
+            this.txtSumTotal.TabIndex = 63;
+            this.txtSumTotal.TextType = CustomControls.CustomEdit.eTextType.Long;
+            this.txtSumTotal.Value = "";
+            this.txtSumTotal.VisualStyle = Janus.Windows.GridEX.VisualStyle.Standard;
             // 
             // frmDocumentHeader
             // 

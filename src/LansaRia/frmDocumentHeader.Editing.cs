@@ -251,7 +251,7 @@ namespace LansaRia
                 }
                 // The grand total adds bank, deposit and payment-order totals, and each empty or
                 // DBNull part counts as 0. For example 1500 + empty + 200 gives 1700.
-                mi2idgtW2y.Value = ( 
+                txtSumTotal.Value = ( 
                                 Types.CustomExtensions.ToDecimalDBNULL(txtSumBank.Value, 0) +
                                 Types.CustomExtensions.ToDecimalDBNULL(txtSumVarizi.Value, 0) +
                                 Types.CustomExtensions.ToDecimalDBNULL(txtSumPayOrder.Value, 0) ).ToString();
