@@ -48,7 +48,7 @@ namespace LansaRia
         public Janus.Windows.UI.Tab.UITab KIliGtm0kW;
         public Janus.Windows.UI.Tab.UITabPage MFLiXEI416;
         public Janus.Windows.UI.Tab.UITabPage SYLiB3wo1I;
-        public CustomControls.StringGridEX WbHiSBfp2M;
+        public CustomControls.StringGridEX VariziGrid;
         public CustomControls.MenuStringGrid sUlimSpmf8;
         Label P4DioHWlPs;
         public CustomControls.CustomEdit txtSumVarizi;
@@ -127,7 +127,7 @@ namespace LansaRia
             this.KIliGtm0kW = new Janus.Windows.UI.Tab.UITab();
             this.MFLiXEI416 = new Janus.Windows.UI.Tab.UITabPage();
             this.SYLiB3wo1I = new Janus.Windows.UI.Tab.UITabPage();
-            this.WbHiSBfp2M = new CustomControls.StringGridEX();
+            this.VariziGrid = new CustomControls.StringGridEX();
             this.sUlimSpmf8 = new CustomControls.MenuStringGrid();
             this.P4DioHWlPs = new System.Windows.Forms.Label();
             this.txtSumVarizi = new CustomControls.CustomEdit();
@@ -1652,47 +1652,47 @@ namespace LansaRia
             // 
             // SYLiB3wo1I
             // 
-            this.SYLiB3wo1I.Controls.Add(this.WbHiSBfp2M);
+            this.SYLiB3wo1I.Controls.Add(this.VariziGrid);
             this.SYLiB3wo1I.Location = new System.Drawing.Point(1, 1);
             this.SYLiB3wo1I.Name = BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(38142);
             this.SYLiB3wo1I.Size = new System.Drawing.Size(944, 312);
             this.SYLiB3wo1I.TabStop = true;
             this.SYLiB3wo1I.Text = BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(38156);
             // 
-            // WbHiSBfp2M
+            // VariziGrid
             // 
-            this.WbHiSBfp2M.AllowChangeData = true;
-            this.WbHiSBfp2M.AllowNewRecord = true;
+            this.VariziGrid.AllowChangeData = true;
+            this.VariziGrid.AllowNewRecord = true;
             // Fill docking makes the grid follow the page. The 944 x 312 size is replaced once the
             // page takes its real size in the tab.
-            this.WbHiSBfp2M.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.WbHiSBfp2M.DoNotAddAnyRow = false;
-            this.WbHiSBfp2M.Font = new System.Drawing.Font(BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(38172), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
-            this.WbHiSBfp2M.FuncMiladyToShamsi = null;
-            this.WbHiSBfp2M.FuncShamsiToMiladi = null;
-            this.WbHiSBfp2M.GetDate = null;
-            this.WbHiSBfp2M.GetTime = null;
-            this.WbHiSBfp2M.Location = new System.Drawing.Point(0, 0);
+            this.VariziGrid.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.VariziGrid.DoNotAddAnyRow = false;
+            this.VariziGrid.Font = new System.Drawing.Font(BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(38172), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
+            this.VariziGrid.FuncMiladyToShamsi = null;
+            this.VariziGrid.FuncShamsiToMiladi = null;
+            this.VariziGrid.GetDate = null;
+            this.VariziGrid.GetTime = null;
+            this.VariziGrid.Location = new System.Drawing.Point(0, 0);
             // The grid and its menu reference each other, here and through sUlimSpmf8.StringGrid
             // below. Both links are needed for the menu to act on this grid.
-            this.WbHiSBfp2M.MenuStringGrid = this.sUlimSpmf8;
-            this.WbHiSBfp2M.Name = BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(38188);
-            this.WbHiSBfp2M.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
-            this.WbHiSBfp2M.ShowOkButton = false;
-            this.WbHiSBfp2M.ShowToolBar = true;
-            this.WbHiSBfp2M.ShowViewButton = false;
-            this.WbHiSBfp2M.Size = new System.Drawing.Size(944, 312);
-            this.WbHiSBfp2M.TabIndex = 0;
+            this.VariziGrid.MenuStringGrid = this.sUlimSpmf8;
+            this.VariziGrid.Name = BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(38188);
+            this.VariziGrid.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
+            this.VariziGrid.ShowOkButton = false;
+            this.VariziGrid.ShowToolBar = true;
+            this.VariziGrid.ShowViewButton = false;
+            this.VariziGrid.Size = new System.Drawing.Size(944, 312);
+            this.VariziGrid.TabIndex = 0;
             // AllowNewRecord and DoNotAddAnyRow = false let users add rows to this grid, and
             // VisableSelector shows its row selector column.
-            this.WbHiSBfp2M.VisableSelector = true;
+            this.VariziGrid.VisableSelector = true;
             // 
             // sUlimSpmf8
             // 
             this.sUlimSpmf8.Name = BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(38204);
             this.sUlimSpmf8.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
             this.sUlimSpmf8.Size = new System.Drawing.Size(224, 298);
-            this.sUlimSpmf8.StringGrid = this.WbHiSBfp2M;
+            this.sUlimSpmf8.StringGrid = this.VariziGrid;
             // 
             // P4DioHWlPs
             // 

@@ -90,8 +90,8 @@ namespace LansaRia
                 voucherNatureBox.KeyValue = 53;
                 voucherIdentityBox.KeyValue = 1;
                 VariziTable.Rows.Clear();
-                WbHiSBfp2M.stringGrid.DataSource = VariziTable;
-                WbHiSBfp2M.stringGrid.ShowColumn(CustomControls.StringGrid.eShowColumnType.Previous);
+                VariziGrid.stringGrid.DataSource = VariziTable;
+                VariziGrid.stringGrid.ShowColumn(CustomControls.StringGrid.eShowColumnType.Previous);
                 isChangefFieldValue = false;
                 CalcTotalPrice(null, null, CalcTotalPriceType.ALL);
             }

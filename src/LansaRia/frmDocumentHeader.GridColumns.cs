@@ -287,13 +287,13 @@ namespace LansaRia
             ColumnInfo ci;
 
             ci = new ColumnInfo(_ReceiveDoc.Detail.RowNum.FieldName, _ReceiveDoc.Detail.RowNum.Caption, _ReceiveDoc.Detail.RowNum.Width) { Visable = true, ColumnType = ColumnInfo.eColumnType.Normal, AutoNumber = true,ReadOnly = true };
-            WbHiSBfp2M.stringGrid.ColInfo.Add(ci);
+            VariziGrid.stringGrid.ColInfo.Add(ci);
 
             ci = new ColumnInfo(_Varizi.RPBankID.GridFieldName) { IsKey = true,Visable = false};
-            WbHiSBfp2M.stringGrid.ColInfo.Add(ci);
+            VariziGrid.stringGrid.ColInfo.Add(ci);
 
             ci = new ColumnInfo(_Varizi.BankAccountId.GridFieldName) { ShowField = _BankAccount.BankAccountID.GridFieldName,Visable = false };
-            WbHiSBfp2M.stringGrid.ColInfo.Add(ci);
+            VariziGrid.stringGrid.ColInfo.Add(ci);
             // The account number column is named "AccountNo", which is not a column in the table
             // built by CreateVariziDT; choosing an account fills the description and the hidden
             // account ID.
@@ -304,21 +304,21 @@ namespace LansaRia
                 SearchBox = IDGiZCvZVi,
                 ColumnType = ColumnInfo.eColumnType.SearchableTextBox, RelatedColumn  = { _Varizi.BankAccountDesc.GridFieldName, _Varizi.BankAccountId.GridFieldName } 
             };
-            WbHiSBfp2M.stringGrid.ColInfo.Add(ci);
+            VariziGrid.stringGrid.ColInfo.Add(ci);
             // The account description is read-only and filled by the account search.
             ci = new ColumnInfo(_Varizi.BankAccountDesc.GridFieldName, _Varizi.BankAccountDesc.Caption,
                                   _Varizi.BankAccountDesc.Width) { ColumnType = ColumnInfo.eColumnType.Normal,
                                       ReadOnly = true,ShowField = _BankAccount.FullName.GridFieldName
                                   };
-            WbHiSBfp2M.stringGrid.ColInfo.Add(ci);
+            VariziGrid.stringGrid.ColInfo.Add(ci);
 
             ci = new ColumnInfo(_Varizi.Price.GridFieldName, _Varizi.Price.Caption,
                                   _Varizi.Price.Width) { ColumnType = ColumnInfo.eColumnType.NullableNumericBox, IsCurrency = true };
-            WbHiSBfp2M.stringGrid.ColInfo.Add(ci);
+            VariziGrid.stringGrid.ColInfo.Add(ci);
 
             ci = new ColumnInfo(_Varizi.FishNumber.GridFieldName, _Varizi.FishNumber.Caption,
                                   _Varizi.FishNumber.Width) { ColumnType = ColumnInfo.eColumnType.Normal };
-            WbHiSBfp2M.stringGrid.ColInfo.Add(ci);
+            VariziGrid.stringGrid.ColInfo.Add(ci);
 
             #endregion
         }

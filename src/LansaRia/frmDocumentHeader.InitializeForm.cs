@@ -185,9 +185,9 @@ namespace LansaRia
             // With ReOpenDataTable set, the payment-way box reloads its table on each open rather
             // than reusing the last result.
             RPWayBox.ReOpenDataTable = true;
-            // The WbHiSBfp2M grid gets a second ChangedAnyValue handler further down. Both run on
+            // The VariziGrid grid gets a second ChangedAnyValue handler further down. Both run on
             // every change, in the order they were attached.
-            WbHiSBfp2M.stringGrid.ChangedAnyValue += new StringGrid.OnChangedAnyValue(lookups.VariziGridChanged);
+            VariziGrid.stringGrid.ChangedAnyValue += new StringGrid.OnChangedAnyValue(lookups.VariziGridChanged);
             DetailGrid.stringGrid.ChangedAnyValue += new StringGrid.OnChangedAnyValue(lookups.DetailGridChanged);
             _RpWayDesc = new TrhRpWayDesc(FData.MiddleLayer);
             base.ShowAccForm = true;
@@ -207,8 +207,8 @@ namespace LansaRia
 
             // This is a second subscriber on the same grid event as the one above. Removing either
             // one drops only its own behaviour.
-            WbHiSBfp2M.stringGrid.ChangedAnyValue += new StringGrid.OnChangedAnyValue(lookups.VariziGridValueChanged);
-            WbHiSBfp2M.RaisedError += new StringGridEX.OnRaisedError(lookups.VariziGridRaisedError);
+            VariziGrid.stringGrid.ChangedAnyValue += new StringGrid.OnChangedAnyValue(lookups.VariziGridValueChanged);
+            VariziGrid.RaisedError += new StringGridEX.OnRaisedError(lookups.VariziGridRaisedError);
             // Extra detail-account levels appear only when PlaceCount allows them. For example,
             // PlaceCount 5 shows FifthBox and hides SixthBox and SeventhBox, and PlaceCount 7
             // or more shows all three.

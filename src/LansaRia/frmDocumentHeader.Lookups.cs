@@ -67,8 +67,8 @@ namespace LansaRia
         private void frmDocumentHeader_OpenDetail(object sender, EventArgs e)
         {
             OpenRP(_ReceiveDoc.DocumentHeaderID.Value.ToInt());
-            WbHiSBfp2M.stringGrid.DataSource = VariziTable;
-            WbHiSBfp2M.stringGrid.ShowColumn(StringGrid.eShowColumnType.Previous);
+            VariziGrid.stringGrid.DataSource = VariziTable;
+            VariziGrid.stringGrid.ShowColumn(StringGrid.eShowColumnType.Previous);
             CalcTotalPrice(DetailGrid.stringGrid.DataSource as DataTable, VariziTable, CalcTotalPriceType.ALL);
         }
 
@@ -125,8 +125,8 @@ namespace LansaRia
 
         private void frmDocumentHeader_Load(object sender, EventArgs e)
         {
-            WbHiSBfp2M.stringGrid.DataSource = VariziTable;
-            WbHiSBfp2M.stringGrid.ShowColumn(StringGrid.eShowColumnType.Previous);
+            VariziGrid.stringGrid.DataSource = VariziTable;
+            VariziGrid.stringGrid.ShowColumn(StringGrid.eShowColumnType.Previous);
         }
 
         private void frmDocumentHeader_Shown(object sender, EventArgs e)

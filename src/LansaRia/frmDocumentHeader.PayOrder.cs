@@ -288,8 +288,8 @@ namespace LansaRia
         {
             if (_IsShowOneId)
             {
-                WbHiSBfp2M.stringGrid.DataSource = VariziTable;
-                WbHiSBfp2M.stringGrid.ShowColumn(Grid.eShowColumnType.NoFooter);
+                VariziGrid.stringGrid.DataSource = VariziTable;
+                VariziGrid.stringGrid.ShowColumn(Grid.eShowColumnType.NoFooter);
             }
         }
         /// <summary>
