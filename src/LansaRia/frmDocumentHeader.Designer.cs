@@ -49,7 +49,7 @@ namespace LansaRia
         public Janus.Windows.UI.Tab.UITabPage MFLiXEI416;
         public Janus.Windows.UI.Tab.UITabPage SYLiB3wo1I;
         public CustomControls.StringGridEX VariziGrid;
-        public CustomControls.MenuStringGrid sUlimSpmf8;
+        public CustomControls.MenuStringGrid VariziMenuStringGrid;
         Label P4DioHWlPs;
         public CustomControls.CustomEdit txtSumVarizi;
         public CustomControls.CustomEdit txtSumBank;
@@ -128,7 +128,7 @@ namespace LansaRia
             this.MFLiXEI416 = new Janus.Windows.UI.Tab.UITabPage();
             this.SYLiB3wo1I = new Janus.Windows.UI.Tab.UITabPage();
             this.VariziGrid = new CustomControls.StringGridEX();
-            this.sUlimSpmf8 = new CustomControls.MenuStringGrid();
+            this.VariziMenuStringGrid = new CustomControls.MenuStringGrid();
             this.P4DioHWlPs = new System.Windows.Forms.Label();
             this.txtSumVarizi = new CustomControls.CustomEdit();
             this.txtSumBank = new CustomControls.CustomEdit();
@@ -1673,9 +1673,9 @@ namespace LansaRia
             this.VariziGrid.GetDate = null;
             this.VariziGrid.GetTime = null;
             this.VariziGrid.Location = new System.Drawing.Point(0, 0);
-            // The grid and its menu reference each other, here and through sUlimSpmf8.StringGrid
+            // The grid and its menu reference each other, here and through VariziMenuStringGrid.StringGrid
             // below. Both links are needed for the menu to act on this grid.
-            this.VariziGrid.MenuStringGrid = this.sUlimSpmf8;
+            this.VariziGrid.MenuStringGrid = this.VariziMenuStringGrid;
             this.VariziGrid.Name = BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(38188);
             this.VariziGrid.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
             this.VariziGrid.ShowOkButton = false;
@@ -1687,12 +1687,12 @@ namespace LansaRia
             // VisableSelector shows its row selector column.
             this.VariziGrid.VisableSelector = true;
             // 
-            // sUlimSpmf8
+            // VariziMenuStringGrid
             // 
-            this.sUlimSpmf8.Name = BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(38204);
-            this.sUlimSpmf8.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
-            this.sUlimSpmf8.Size = new System.Drawing.Size(224, 298);
-            this.sUlimSpmf8.StringGrid = this.VariziGrid;
+            this.VariziMenuStringGrid.Name = BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(38204);
+            this.VariziMenuStringGrid.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
+            this.VariziMenuStringGrid.Size = new System.Drawing.Size(224, 298);
+            this.VariziMenuStringGrid.StringGrid = this.VariziGrid;
             // 
             // P4DioHWlPs
             // 

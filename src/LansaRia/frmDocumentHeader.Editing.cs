@@ -467,7 +467,7 @@ namespace LansaRia
             t.ShortcutKeys = Keys.F12;
             t.Method = ShowChequeGardesh;
 
-            sUlimSpmf8.Items.Add(t);
+            VariziMenuStringGrid.Items.Add(t);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
