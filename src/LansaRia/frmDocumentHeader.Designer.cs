@@ -47,7 +47,7 @@ namespace LansaRia
         public CustomControls.SearchBox IDGiZCvZVi;
         public Janus.Windows.UI.Tab.UITab KIliGtm0kW;
         public Janus.Windows.UI.Tab.UITabPage MFLiXEI416;
-        public Janus.Windows.UI.Tab.UITabPage SYLiB3wo1I;
+        public Janus.Windows.UI.Tab.UITabPage tpVarizi;
         public CustomControls.StringGridEX VariziGrid;
         public CustomControls.MenuStringGrid VariziMenuStringGrid;
         Label P4DioHWlPs;
@@ -126,7 +126,7 @@ namespace LansaRia
             this.IDGiZCvZVi = new CustomControls.SearchBox();
             this.KIliGtm0kW = new Janus.Windows.UI.Tab.UITab();
             this.MFLiXEI416 = new Janus.Windows.UI.Tab.UITabPage();
-            this.SYLiB3wo1I = new Janus.Windows.UI.Tab.UITabPage();
+            this.tpVarizi = new Janus.Windows.UI.Tab.UITabPage();
             this.VariziGrid = new CustomControls.StringGridEX();
             this.VariziMenuStringGrid = new CustomControls.MenuStringGrid();
             this.P4DioHWlPs = new System.Windows.Forms.Label();
@@ -168,7 +168,7 @@ namespace LansaRia
             ((System.ComponentModel.ISupportInitialize)(this.KIliGtm0kW)).BeginInit();
             this.KIliGtm0kW.SuspendLayout();
             this.MFLiXEI416.SuspendLayout();
-            this.SYLiB3wo1I.SuspendLayout();
+            this.tpVarizi.SuspendLayout();
             // The form itself is suspended last and resumed last, so its own docking pass sees the
             // final sizes of all panels.
             this.SuspendLayout();
@@ -1633,7 +1633,7 @@ namespace LansaRia
             // grid page.
             this.KIliGtm0kW.TabPages.AddRange(new Janus.Windows.UI.Tab.UITabPage[] {
             this.MFLiXEI416,
-            this.SYLiB3wo1I});
+            this.tpVarizi});
             // With tabs on the bottom strip and vertical text, the page area takes the upper part
             // of the control.
             this.KIliGtm0kW.TabStripAlignment = Janus.Windows.UI.Tab.TabStripAlignment.Bottom;
@@ -1650,14 +1650,14 @@ namespace LansaRia
             this.MFLiXEI416.TabStop = true;
             this.MFLiXEI416.Text = BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(38128);
             // 
-            // SYLiB3wo1I
+            // tpVarizi
             // 
-            this.SYLiB3wo1I.Controls.Add(this.VariziGrid);
-            this.SYLiB3wo1I.Location = new System.Drawing.Point(1, 1);
-            this.SYLiB3wo1I.Name = BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(38142);
-            this.SYLiB3wo1I.Size = new System.Drawing.Size(944, 312);
-            this.SYLiB3wo1I.TabStop = true;
-            this.SYLiB3wo1I.Text = BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(38156);
+            this.tpVarizi.Controls.Add(this.VariziGrid);
+            this.tpVarizi.Location = new System.Drawing.Point(1, 1);
+            this.tpVarizi.Name = BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(38142);
+            this.tpVarizi.Size = new System.Drawing.Size(944, 312);
+            this.tpVarizi.TabStop = true;
+            this.tpVarizi.Text = BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(38156);
             // 
             // VariziGrid
             // 
@@ -1842,7 +1842,7 @@ namespace LansaRia
             ((System.ComponentModel.ISupportInitialize)(this.KIliGtm0kW)).EndInit();
             this.KIliGtm0kW.ResumeLayout(false);
             this.MFLiXEI416.ResumeLayout(false);
-            this.SYLiB3wo1I.ResumeLayout(false);
+            this.tpVarizi.ResumeLayout(false);
             // The form resumes last, after every child, so its single layout pass uses the
             // finished sizes.
             this.ResumeLayout(false);
