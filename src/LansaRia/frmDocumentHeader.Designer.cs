@@ -46,7 +46,7 @@ namespace LansaRia
         public CustomControls.CustomEdit txtCashMab;
         public CustomControls.SearchBox IDGiZCvZVi;
         public Janus.Windows.UI.Tab.UITab KIliGtm0kW;
-        public Janus.Windows.UI.Tab.UITabPage MFLiXEI416;
+        public Janus.Windows.UI.Tab.UITabPage tpDetail;
         public Janus.Windows.UI.Tab.UITabPage tpVarizi;
         public CustomControls.StringGridEX VariziGrid;
         public CustomControls.MenuStringGrid VariziMenuStringGrid;
@@ -125,7 +125,7 @@ namespace LansaRia
             this.txtCashMab = new CustomControls.CustomEdit();
             this.IDGiZCvZVi = new CustomControls.SearchBox();
             this.KIliGtm0kW = new Janus.Windows.UI.Tab.UITab();
-            this.MFLiXEI416 = new Janus.Windows.UI.Tab.UITabPage();
+            this.tpDetail = new Janus.Windows.UI.Tab.UITabPage();
             this.tpVarizi = new Janus.Windows.UI.Tab.UITabPage();
             this.VariziGrid = new CustomControls.StringGridEX();
             this.VariziMenuStringGrid = new CustomControls.MenuStringGrid();
@@ -167,7 +167,7 @@ namespace LansaRia
             ((System.ComponentModel.ISupportInitialize)(this.PanelManagerMain)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.KIliGtm0kW)).BeginInit();
             this.KIliGtm0kW.SuspendLayout();
-            this.MFLiXEI416.SuspendLayout();
+            this.tpDetail.SuspendLayout();
             this.tpVarizi.SuspendLayout();
             // The form itself is suspended last and resumed last, so its own docking pass sees the
             // final sizes of all panels.
@@ -1632,7 +1632,7 @@ namespace LansaRia
             // The two pages appear in this order: the detail grid page first, then the extra-items
             // grid page.
             this.KIliGtm0kW.TabPages.AddRange(new Janus.Windows.UI.Tab.UITabPage[] {
-            this.MFLiXEI416,
+            this.tpDetail,
             this.tpVarizi});
             // With tabs on the bottom strip and vertical text, the page area takes the upper part
             // of the control.
@@ -1641,14 +1641,14 @@ namespace LansaRia
             this.KIliGtm0kW.UseCompatibleTextRendering = true;
             this.KIliGtm0kW.VisualStyle = Janus.Windows.UI.Tab.TabVisualStyle.Office2007;
             // 
-            // MFLiXEI416
+            // tpDetail
             // 
-            this.MFLiXEI416.Controls.Add(this.DetailGrid);
-            this.MFLiXEI416.Location = new System.Drawing.Point(1, 1);
-            this.MFLiXEI416.Name = BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(38112);
-            this.MFLiXEI416.Size = new System.Drawing.Size(1104, 336);
-            this.MFLiXEI416.TabStop = true;
-            this.MFLiXEI416.Text = BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(38128);
+            this.tpDetail.Controls.Add(this.DetailGrid);
+            this.tpDetail.Location = new System.Drawing.Point(1, 1);
+            this.tpDetail.Name = BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(38112);
+            this.tpDetail.Size = new System.Drawing.Size(1104, 336);
+            this.tpDetail.TabStop = true;
+            this.tpDetail.Text = BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(38128);
             // 
             // tpVarizi
             // 
@@ -1841,7 +1841,7 @@ namespace LansaRia
             ((System.ComponentModel.ISupportInitialize)(this.PanelManagerMain)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.KIliGtm0kW)).EndInit();
             this.KIliGtm0kW.ResumeLayout(false);
-            this.MFLiXEI416.ResumeLayout(false);
+            this.tpDetail.ResumeLayout(false);
             this.tpVarizi.ResumeLayout(false);
             // The form resumes last, after every child, so its single layout pass uses the
             // finished sizes.
