@@ -45,7 +45,7 @@ namespace LansaRia
         public System.Windows.Forms.OpenFileDialog jK5il5qb37;
         public CustomControls.CustomEdit txtCashMab;
         public CustomControls.SearchBox IDGiZCvZVi;
-        public Janus.Windows.UI.Tab.UITab KIliGtm0kW;
+        public Janus.Windows.UI.Tab.UITab tabGrids;
         public Janus.Windows.UI.Tab.UITabPage tpDetail;
         public Janus.Windows.UI.Tab.UITabPage tpVarizi;
         public CustomControls.StringGridEX VariziGrid;
@@ -124,7 +124,7 @@ namespace LansaRia
             this.sbRecPay = new CustomControls.SearchBox();
             this.txtCashMab = new CustomControls.CustomEdit();
             this.IDGiZCvZVi = new CustomControls.SearchBox();
-            this.KIliGtm0kW = new Janus.Windows.UI.Tab.UITab();
+            this.tabGrids = new Janus.Windows.UI.Tab.UITab();
             this.tpDetail = new Janus.Windows.UI.Tab.UITabPage();
             this.tpVarizi = new Janus.Windows.UI.Tab.UITabPage();
             this.VariziGrid = new CustomControls.StringGridEX();
@@ -165,8 +165,8 @@ namespace LansaRia
             ((System.ComponentModel.ISupportInitialize)(this.CommandBarDesign)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.cbOtherInfo)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.PanelManagerMain)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.KIliGtm0kW)).BeginInit();
-            this.KIliGtm0kW.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.tabGrids)).BeginInit();
+            this.tabGrids.SuspendLayout();
             this.tpDetail.SuspendLayout();
             this.tpVarizi.SuspendLayout();
             // The form itself is suspended last and resumed last, so its own docking pass sees the
@@ -191,7 +191,7 @@ namespace LansaRia
             // 
             // uiPanel1Container
             // 
-            this.uiPanel1Container.Controls.Add(this.KIliGtm0kW);
+            this.uiPanel1Container.Controls.Add(this.tabGrids);
             // Controls added to uiPanel1Container here join the ones the base form already placed
             // there, such as ErrorGrid, splitterError and sbReferDet.
             this.uiPanel1Container.Controls.Add(this.IDGiZCvZVi);
@@ -202,7 +202,7 @@ namespace LansaRia
             this.uiPanel1Container.Controls.Add(this.MBhishCL4b);
             this.uiPanel1Container.Size = new System.Drawing.Size(1127, 465);
             // SetChildIndex(x, 0) moves x to the front of the z-order, so the last call in this
-            // run wins. KIliGtm0kW ends at index 0. WinForms lays out docked children from the
+            // run wins. tabGrids ends at index 0. WinForms lays out docked children from the
             // highest index down, so the index-0 control is docked last. The fill-docked tab
             // therefore takes only the space left once the splitter and error grid have claimed
             // theirs. Changing this order can let the tab cover the error grid.
@@ -217,7 +217,7 @@ namespace LansaRia
             this.uiPanel1Container.Controls.SetChildIndex(this.IDGiZCvZVi, 0);
             // The tab must stay the last child moved to index 0. As the fill-docked control, it
             // has to be laid out after every other docked sibling.
-            this.uiPanel1Container.Controls.SetChildIndex(this.KIliGtm0kW, 0);
+            this.uiPanel1Container.Controls.SetChildIndex(this.tabGrids, 0);
             // 
             // GridList
             // 
@@ -1620,26 +1620,26 @@ namespace LansaRia
             this.IDGiZCvZVi.Visible = false;
             this.IDGiZCvZVi.VisualStyleManager = null;
             // 
-            // KIliGtm0kW
+            // tabGrids
             // 
-            this.KIliGtm0kW.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.KIliGtm0kW.FirstTabOffset = 3;
-            this.KIliGtm0kW.Location = new System.Drawing.Point(0, 25);
-            this.KIliGtm0kW.Name = BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(38096);
-            this.KIliGtm0kW.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
-            this.KIliGtm0kW.Size = new System.Drawing.Size(1127, 338);
-            this.KIliGtm0kW.TabIndex = 50;
+            this.tabGrids.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.tabGrids.FirstTabOffset = 3;
+            this.tabGrids.Location = new System.Drawing.Point(0, 25);
+            this.tabGrids.Name = BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(38096);
+            this.tabGrids.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
+            this.tabGrids.Size = new System.Drawing.Size(1127, 338);
+            this.tabGrids.TabIndex = 50;
             // The two pages appear in this order: the detail grid page first, then the extra-items
             // grid page.
-            this.KIliGtm0kW.TabPages.AddRange(new Janus.Windows.UI.Tab.UITabPage[] {
+            this.tabGrids.TabPages.AddRange(new Janus.Windows.UI.Tab.UITabPage[] {
             this.tpDetail,
             this.tpVarizi});
             // With tabs on the bottom strip and vertical text, the page area takes the upper part
             // of the control.
-            this.KIliGtm0kW.TabStripAlignment = Janus.Windows.UI.Tab.TabStripAlignment.Bottom;
-            this.KIliGtm0kW.TextOrientation = Janus.Windows.UI.Tab.TextOrientation.VerticalFarAway;
-            this.KIliGtm0kW.UseCompatibleTextRendering = true;
-            this.KIliGtm0kW.VisualStyle = Janus.Windows.UI.Tab.TabVisualStyle.Office2007;
+            this.tabGrids.TabStripAlignment = Janus.Windows.UI.Tab.TabStripAlignment.Bottom;
+            this.tabGrids.TextOrientation = Janus.Windows.UI.Tab.TextOrientation.VerticalFarAway;
+            this.tabGrids.UseCompatibleTextRendering = true;
+            this.tabGrids.VisualStyle = Janus.Windows.UI.Tab.TabVisualStyle.Office2007;
             // 
             // tpDetail
             // 
@@ -1839,8 +1839,8 @@ namespace LansaRia
             ((System.ComponentModel.ISupportInitialize)(this.CommandBarDesign)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.cbOtherInfo)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.PanelManagerMain)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.KIliGtm0kW)).EndInit();
-            this.KIliGtm0kW.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.tabGrids)).EndInit();
+            this.tabGrids.ResumeLayout(false);
             this.tpDetail.ResumeLayout(false);
             this.tpVarizi.ResumeLayout(false);
             // The form resumes last, after every child, so its single layout pass uses the
