@@ -35,7 +35,7 @@ namespace LansaRia
         public CustomControls.CustomMaskEdit txtRasDate;
         public CustomControls.CustomEdit txtRasDay;
         public UIButton btnSaveRpWayDesc;
-        Janus.Windows.UI.CommandBars.UICommand aHtiLJ1vkc;
+        Janus.Windows.UI.CommandBars.UICommand cmdPayment;
         Janus.Windows.UI.CommandBars.UICommand eSKiAb96vW;
         public CustomControls.CustomEdit txtExchangeValue;
         Janus.Windows.UI.CommandBars.UICommand hkFi0kFrm0;
@@ -113,7 +113,7 @@ namespace LansaRia
             // Each command's key is passed to its constructor and set again through Key below.
             // Keep the two the same, because cmdOtherInfo dispatches clicks to ucCommandDevelope_Commands by
             // command.
-            this.aHtiLJ1vkc = new Janus.Windows.UI.CommandBars.UICommand(BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(34246));
+            this.cmdPayment = new Janus.Windows.UI.CommandBars.UICommand(BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(34246));
             this.eSKiAb96vW = new Janus.Windows.UI.CommandBars.UICommand(BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(34266));
             this.txtExchangeValue = new CustomControls.CustomEdit();
             this.hkFi0kFrm0 = new Janus.Windows.UI.CommandBars.UICommand(BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(34286));
@@ -440,7 +440,7 @@ namespace LansaRia
             // cmdOtherInfo
             // 
             this.cmdOtherInfo.Commands.AddRange(new Janus.Windows.UI.CommandBars.UICommand[] {
-            this.aHtiLJ1vkc,
+            this.cmdPayment,
             this.eSKiAb96vW,
             this.hkFi0kFrm0,
             this.Q24i6HlgHX,
@@ -1414,12 +1414,12 @@ namespace LansaRia
             // Click goes to _ucESDescriptionRPWayDesc_TextChanged.
             this.btnSaveRpWayDesc.Click += new System.EventHandler(this._ucESDescriptionRPWayDesc_TextChanged);
             // 
-            // aHtiLJ1vkc
+            // cmdPayment
             // 
-            this.aHtiLJ1vkc.Image = ((System.Drawing.Image)(resources.GetObject(BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(37112))));
-            this.aHtiLJ1vkc.Key = BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(37148);
-            this.aHtiLJ1vkc.Name = BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(37168);
-            this.aHtiLJ1vkc.Text = BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(37192);
+            this.cmdPayment.Image = ((System.Drawing.Image)(resources.GetObject(BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(37112))));
+            this.cmdPayment.Key = BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(37148);
+            this.cmdPayment.Name = BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(37168);
+            this.cmdPayment.Text = BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(37192);
             // 
             // eSKiAb96vW
             // 

@@ -137,7 +137,7 @@ namespace LansaRia
 
 
 
-            if (e.Command == aHtiLJ1vkc)
+            if (e.Command == cmdPayment)
             {
                 // The payment window works on the saved document, so it is refused while there are
                 // unsaved edits or the form is still loading.
