@@ -38,7 +38,7 @@ namespace LansaRia
         Janus.Windows.UI.CommandBars.UICommand cmdPayment;
         Janus.Windows.UI.CommandBars.UICommand eSKiAb96vW;
         public CustomControls.CustomEdit txtExchangeValue;
-        Janus.Windows.UI.CommandBars.UICommand hkFi0kFrm0;
+        Janus.Windows.UI.CommandBars.UICommand cmdPaymentWay;
         Janus.Windows.UI.CommandBars.UICommand mEtiRjX8YL;
         Janus.Windows.UI.CommandBars.UICommand Q24i6HlgHX;
         public System.Windows.Forms.SaveFileDialog lqeiaoKMRu;
@@ -116,7 +116,7 @@ namespace LansaRia
             this.cmdPayment = new Janus.Windows.UI.CommandBars.UICommand(BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(34246));
             this.eSKiAb96vW = new Janus.Windows.UI.CommandBars.UICommand(BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(34266));
             this.txtExchangeValue = new CustomControls.CustomEdit();
-            this.hkFi0kFrm0 = new Janus.Windows.UI.CommandBars.UICommand(BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(34286));
+            this.cmdPaymentWay = new Janus.Windows.UI.CommandBars.UICommand(BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(34286));
             this.mEtiRjX8YL = new Janus.Windows.UI.CommandBars.UICommand(BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(34306));
             this.Q24i6HlgHX = new Janus.Windows.UI.CommandBars.UICommand(BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(34326));
             this.lqeiaoKMRu = new System.Windows.Forms.SaveFileDialog();
@@ -442,7 +442,7 @@ namespace LansaRia
             this.cmdOtherInfo.Commands.AddRange(new Janus.Windows.UI.CommandBars.UICommand[] {
             this.cmdPayment,
             this.eSKiAb96vW,
-            this.hkFi0kFrm0,
+            this.cmdPaymentWay,
             this.Q24i6HlgHX,
             this.mEtiRjX8YL});
             // 
@@ -1456,12 +1456,12 @@ namespace LansaRia
             this.txtExchangeValue.VisualStyle = Janus.Windows.GridEX.VisualStyle.Standard;
             this.txtExchangeValue.TextChanged += new System.EventHandler(this.txtExchangeValue_Leave);
             // 
-            // hkFi0kFrm0
+            // cmdPaymentWay
             // 
-            this.hkFi0kFrm0.Image = ((System.Drawing.Image)(resources.GetObject(BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(37408))));
-            this.hkFi0kFrm0.Key = BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(37450);
-            this.hkFi0kFrm0.Name = BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(37470);
-            this.hkFi0kFrm0.Text = BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(37500);
+            this.cmdPaymentWay.Image = ((System.Drawing.Image)(resources.GetObject(BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(37408))));
+            this.cmdPaymentWay.Key = BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(37450);
+            this.cmdPaymentWay.Name = BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(37470);
+            this.cmdPaymentWay.Text = BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(37500);
             // 
             // mEtiRjX8YL
             // 

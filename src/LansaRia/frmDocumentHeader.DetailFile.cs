@@ -182,7 +182,7 @@ namespace LansaRia
                 FData.SetParentForm((int)_frmPayment.Handle);
                 _frmPayment.Show();
             }
-            else if (e.Command == hkFi0kFrm0)
+            else if (e.Command == cmdPaymentWay)
             {
                 if (_formStat == eFormStat.fsNone || this._isChangefFieldValue)
                 {
