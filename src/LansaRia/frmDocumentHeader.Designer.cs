@@ -36,7 +36,7 @@ namespace LansaRia
         public CustomControls.CustomEdit txtRasDay;
         public UIButton btnSaveRpWayDesc;
         Janus.Windows.UI.CommandBars.UICommand cmdPayment;
-        Janus.Windows.UI.CommandBars.UICommand eSKiAb96vW;
+        Janus.Windows.UI.CommandBars.UICommand cmdShowPaymentVoucher;
         public CustomControls.CustomEdit txtExchangeValue;
         Janus.Windows.UI.CommandBars.UICommand cmdPaymentWay;
         Janus.Windows.UI.CommandBars.UICommand mEtiRjX8YL;
@@ -114,7 +114,7 @@ namespace LansaRia
             // Keep the two the same, because cmdOtherInfo dispatches clicks to ucCommandDevelope_Commands by
             // command.
             this.cmdPayment = new Janus.Windows.UI.CommandBars.UICommand(BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(34246));
-            this.eSKiAb96vW = new Janus.Windows.UI.CommandBars.UICommand(BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(34266));
+            this.cmdShowPaymentVoucher = new Janus.Windows.UI.CommandBars.UICommand(BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(34266));
             this.txtExchangeValue = new CustomControls.CustomEdit();
             this.cmdPaymentWay = new Janus.Windows.UI.CommandBars.UICommand(BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(34286));
             this.mEtiRjX8YL = new Janus.Windows.UI.CommandBars.UICommand(BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(34306));
@@ -441,7 +441,7 @@ namespace LansaRia
             // 
             this.cmdOtherInfo.Commands.AddRange(new Janus.Windows.UI.CommandBars.UICommand[] {
             this.cmdPayment,
-            this.eSKiAb96vW,
+            this.cmdShowPaymentVoucher,
             this.cmdPaymentWay,
             this.Q24i6HlgHX,
             this.mEtiRjX8YL});
@@ -1421,12 +1421,12 @@ namespace LansaRia
             this.cmdPayment.Name = BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(37168);
             this.cmdPayment.Text = BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(37192);
             // 
-            // eSKiAb96vW
+            // cmdShowPaymentVoucher
             // 
-            this.eSKiAb96vW.Image = ((System.Drawing.Image)(resources.GetObject(BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(37220))));
-            this.eSKiAb96vW.Key = BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(37262);
-            this.eSKiAb96vW.Name = BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(37282);
-            this.eSKiAb96vW.Text = BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(37312);
+            this.cmdShowPaymentVoucher.Image = ((System.Drawing.Image)(resources.GetObject(BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(37220))));
+            this.cmdShowPaymentVoucher.Key = BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(37262);
+            this.cmdShowPaymentVoucher.Name = BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(37282);
+            this.cmdShowPaymentVoucher.Text = BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(37312);
             // 
             // txtExchangeValue
             // 

@@ -198,7 +198,7 @@ namespace LansaRia
                 _frmPaymentWay.Show();
 
             }
-            else if (e.Command == eSKiAb96vW)
+            else if (e.Command == cmdShowPaymentVoucher)
             {
                 DataRow _dataRow = this.GridTop.GetCurrentRow(false);
                 // RALBETO report needs a selected header row and a finished load.
