@@ -40,7 +40,7 @@ namespace LansaRia
         public CustomControls.CustomEdit txtExchangeValue;
         Janus.Windows.UI.CommandBars.UICommand cmdPaymentWay;
         Janus.Windows.UI.CommandBars.UICommand mEtiRjX8YL;
-        Janus.Windows.UI.CommandBars.UICommand Q24i6HlgHX;
+        Janus.Windows.UI.CommandBars.UICommand cmdCreateDetailFile;
         public System.Windows.Forms.SaveFileDialog lqeiaoKMRu;
         public System.Windows.Forms.OpenFileDialog jK5il5qb37;
         public CustomControls.CustomEdit txtCashMab;
@@ -118,7 +118,7 @@ namespace LansaRia
             this.txtExchangeValue = new CustomControls.CustomEdit();
             this.cmdPaymentWay = new Janus.Windows.UI.CommandBars.UICommand(BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(34286));
             this.mEtiRjX8YL = new Janus.Windows.UI.CommandBars.UICommand(BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(34306));
-            this.Q24i6HlgHX = new Janus.Windows.UI.CommandBars.UICommand(BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(34326));
+            this.cmdCreateDetailFile = new Janus.Windows.UI.CommandBars.UICommand(BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(34326));
             this.lqeiaoKMRu = new System.Windows.Forms.SaveFileDialog();
             this.jK5il5qb37 = new System.Windows.Forms.OpenFileDialog();
             this.sbRecPay = new CustomControls.SearchBox();
@@ -443,7 +443,7 @@ namespace LansaRia
             this.cmdPayment,
             this.cmdShowPaymentVoucher,
             this.cmdPaymentWay,
-            this.Q24i6HlgHX,
+            this.cmdCreateDetailFile,
             this.mEtiRjX8YL});
             // 
             // cbOtherInfo
@@ -1470,12 +1470,12 @@ namespace LansaRia
             this.mEtiRjX8YL.Name = BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(37592);
             this.mEtiRjX8YL.Text = BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(37624);
             // 
-            // Q24i6HlgHX
+            // cmdCreateDetailFile
             // 
-            this.Q24i6HlgHX.Image = ((System.Drawing.Image)(resources.GetObject(BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(37656))));
-            this.Q24i6HlgHX.Key = BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(37698);
-            this.Q24i6HlgHX.Name = BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(37718);
-            this.Q24i6HlgHX.Text = BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(37748);
+            this.cmdCreateDetailFile.Image = ((System.Drawing.Image)(resources.GetObject(BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(37656))));
+            this.cmdCreateDetailFile.Key = BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(37698);
+            this.cmdCreateDetailFile.Name = BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(37718);
+            this.cmdCreateDetailFile.Text = BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(37748);
             // 
             // lqeiaoKMRu
             // 

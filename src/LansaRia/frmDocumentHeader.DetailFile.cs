@@ -208,7 +208,7 @@ namespace LansaRia
                 FData.SetParentForm(_frmPaymentWay.Handle.ToInt32());
                 _frmPaymentWay.Show();
             }
-            else if (e.Command == Q24i6HlgHX)
+            else if (e.Command == cmdCreateDetailFile)
             {
                 CreateDetailFile();
             }
