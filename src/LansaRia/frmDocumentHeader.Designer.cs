@@ -39,7 +39,7 @@ namespace LansaRia
         Janus.Windows.UI.CommandBars.UICommand cmdShowPaymentVoucher;
         public CustomControls.CustomEdit txtExchangeValue;
         Janus.Windows.UI.CommandBars.UICommand cmdPaymentWay;
-        Janus.Windows.UI.CommandBars.UICommand mEtiRjX8YL;
+        Janus.Windows.UI.CommandBars.UICommand cmdReceiveDetailFile;
         Janus.Windows.UI.CommandBars.UICommand cmdCreateDetailFile;
         public System.Windows.Forms.SaveFileDialog lqeiaoKMRu;
         public System.Windows.Forms.OpenFileDialog jK5il5qb37;
@@ -117,7 +117,7 @@ namespace LansaRia
             this.cmdShowPaymentVoucher = new Janus.Windows.UI.CommandBars.UICommand(BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(34266));
             this.txtExchangeValue = new CustomControls.CustomEdit();
             this.cmdPaymentWay = new Janus.Windows.UI.CommandBars.UICommand(BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(34286));
-            this.mEtiRjX8YL = new Janus.Windows.UI.CommandBars.UICommand(BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(34306));
+            this.cmdReceiveDetailFile = new Janus.Windows.UI.CommandBars.UICommand(BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(34306));
             this.cmdCreateDetailFile = new Janus.Windows.UI.CommandBars.UICommand(BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(34326));
             this.lqeiaoKMRu = new System.Windows.Forms.SaveFileDialog();
             this.jK5il5qb37 = new System.Windows.Forms.OpenFileDialog();
@@ -444,7 +444,7 @@ namespace LansaRia
             this.cmdShowPaymentVoucher,
             this.cmdPaymentWay,
             this.cmdCreateDetailFile,
-            this.mEtiRjX8YL});
+            this.cmdReceiveDetailFile});
             // 
             // cbOtherInfo
             // 
@@ -1463,12 +1463,12 @@ namespace LansaRia
             this.cmdPaymentWay.Name = BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(37470);
             this.cmdPaymentWay.Text = BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(37500);
             // 
-            // mEtiRjX8YL
+            // cmdReceiveDetailFile
             // 
-            this.mEtiRjX8YL.Image = ((System.Drawing.Image)(resources.GetObject(BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(37528))));
-            this.mEtiRjX8YL.Key = BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(37572);
-            this.mEtiRjX8YL.Name = BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(37592);
-            this.mEtiRjX8YL.Text = BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(37624);
+            this.cmdReceiveDetailFile.Image = ((System.Drawing.Image)(resources.GetObject(BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(37528))));
+            this.cmdReceiveDetailFile.Key = BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(37572);
+            this.cmdReceiveDetailFile.Name = BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(37592);
+            this.cmdReceiveDetailFile.Text = BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(37624);
             // 
             // cmdCreateDetailFile
             // 

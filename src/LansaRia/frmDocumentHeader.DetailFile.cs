@@ -126,7 +126,7 @@ namespace LansaRia
         {
             // Only the import command may run on an empty or missing header table; every other
             // command needs at least one header row loaded.
-            if (e.Command != mEtiRjX8YL)
+            if (e.Command != cmdReceiveDetailFile)
             {
                 if (_ReceiveDoc == null || _ReceiveDoc.MainTable.Rows.Count == 0)
                 {
@@ -212,7 +212,7 @@ namespace LansaRia
             {
                 CreateDetailFile();
             }
-            else if (e.Command == mEtiRjX8YL)
+            else if (e.Command == cmdReceiveDetailFile)
             {
                 ReceiveDetailFile();
             }
