@@ -20,7 +20,7 @@ namespace LansaRia
         public CustomControls.SearchBox FifthBox;
         public CustomControls.SearchBox tafsiliBox;
         public CustomControls.SearchBox voucherTypeBox;
-        public CustomControls.SearchBox TvmiwURSag;
+        public CustomControls.SearchBox bankBox;
         public CustomControls.SearchBox locationBox;
         public CustomControls.SearchBox cashierCurrencyBox;
         public CustomControls.CustomEdit txtVoucherDesc;
@@ -95,7 +95,7 @@ namespace LansaRia
             this.FifthBox = new CustomControls.SearchBox();
             this.tafsiliBox = new CustomControls.SearchBox();
             this.voucherTypeBox = new CustomControls.SearchBox();
-            this.TvmiwURSag = new CustomControls.SearchBox();
+            this.bankBox = new CustomControls.SearchBox();
             this.locationBox = new CustomControls.SearchBox();
             this.cashierCurrencyBox = new CustomControls.SearchBox();
             this.txtVoucherDesc = new CustomControls.CustomEdit();
@@ -198,7 +198,7 @@ namespace LansaRia
             this.uiPanel1Container.Controls.Add(this.KdsibEJmqQ);
             this.uiPanel1Container.Controls.Add(this.branchCodeBox);
             this.uiPanel1Container.Controls.Add(this.locationBox);
-            this.uiPanel1Container.Controls.Add(this.TvmiwURSag);
+            this.uiPanel1Container.Controls.Add(this.bankBox);
             this.uiPanel1Container.Controls.Add(this.MBhishCL4b);
             this.uiPanel1Container.Size = new System.Drawing.Size(1127, 465);
             // SetChildIndex(x, 0) moves x to the front of the z-order, so the last call in this
@@ -210,7 +210,7 @@ namespace LansaRia
             this.uiPanel1Container.Controls.SetChildIndex(this.MBhishCL4b, 0);
             this.uiPanel1Container.Controls.SetChildIndex(this.ErrorGrid, 0);
             this.uiPanel1Container.Controls.SetChildIndex(this.splitterError, 0);
-            this.uiPanel1Container.Controls.SetChildIndex(this.TvmiwURSag, 0);
+            this.uiPanel1Container.Controls.SetChildIndex(this.bankBox, 0);
             this.uiPanel1Container.Controls.SetChildIndex(this.locationBox, 0);
             this.uiPanel1Container.Controls.SetChildIndex(this.branchCodeBox, 0);
             this.uiPanel1Container.Controls.SetChildIndex(this.KdsibEJmqQ, 0);
@@ -688,7 +688,7 @@ namespace LansaRia
             this.RPWayBox.ShowRasPanel = false;
             this.RPWayBox.Size = new System.Drawing.Size(251, 21);
             this.RPWayBox.SpecifySelectedRow = true;
-            // TabIndex 5 is also used by TvmiwURSag and locationBox, but those two are in
+            // TabIndex 5 is also used by bankBox and locationBox, but those two are in
             // uiPanel1Container, not tpHeader. Tab order is counted per container, so there is no
             // clash.
             this.RPWayBox.TabIndex = 5;
@@ -855,54 +855,54 @@ namespace LansaRia
             this.voucherTypeBox.VisualStyleManager = null;
             this.voucherTypeBox.Selected += new CustomControls.SearchBox.OnSelected(this.voucherTypeBox_Selected);
             // 
-            // TvmiwURSag
+            // bankBox
             // 
-            this.TvmiwURSag.AllowChangeHeight = false;
-            this.TvmiwURSag.AllowOnlineSearch = true;
-            this.TvmiwURSag.BackColor = System.Drawing.Color.Transparent;
-            this.TvmiwURSag.ColorScheme = null;
-            this.TvmiwURSag.Desc1FieldName = null;
-            this.TvmiwURSag.Desc1Value = "";
-            this.TvmiwURSag.Desc1With = 100;
-            this.TvmiwURSag.Desc2FieldName = null;
-            this.TvmiwURSag.Desc2Value = "";
-            this.TvmiwURSag.Font = new System.Drawing.Font(BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(36216), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
-            this.TvmiwURSag.GridFont = new System.Drawing.Font(BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(36232), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
-            this.TvmiwURSag.GridShowMode = ((CustomControls.SearchBox.eGridShowMode)(0));
-            this.TvmiwURSag.InfoColumnValue = null;
-            this.TvmiwURSag.KeyFieldName = null;
-            this.TvmiwURSag.KeyValue = null;
-            this.TvmiwURSag.LabelPosition = CustomControls.Common.eLabelPosition.Top;
-            this.TvmiwURSag.LabelText = BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(36248);
-            this.TvmiwURSag.LabelVisable = false;
-            this.TvmiwURSag.Location = new System.Drawing.Point(331, 7);
-            this.TvmiwURSag.MethodGetData = null;
-            this.TvmiwURSag.MultiSelect = false;
-            this.TvmiwURSag.MultiSelectShowMode = ((CustomControls.SearchBox.eMultiSelectShowMode)(2));
-            this.TvmiwURSag.Name = BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(36258);
-            this.TvmiwURSag.NewRecordClass = null;
-            this.TvmiwURSag.RasSourceDate = null;
-            this.TvmiwURSag.ReadOnly = false;
-            this.TvmiwURSag.ReOpenDataTable = false;
-            this.TvmiwURSag.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
-            this.TvmiwURSag.SaveGridInfo = null;
-            this.TvmiwURSag.ShowDesc2 = true;
-            this.TvmiwURSag.ShowOpenFormButton = false;
-            this.TvmiwURSag.ShowRasPanel = false;
-            this.TvmiwURSag.Size = new System.Drawing.Size(238, 21);
-            this.TvmiwURSag.SpecifySelectedRow = true;
-            // TvmiwURSag and locationBox share TabIndex 5 inside uiPanel1Container. When two
+            this.bankBox.AllowChangeHeight = false;
+            this.bankBox.AllowOnlineSearch = true;
+            this.bankBox.BackColor = System.Drawing.Color.Transparent;
+            this.bankBox.ColorScheme = null;
+            this.bankBox.Desc1FieldName = null;
+            this.bankBox.Desc1Value = "";
+            this.bankBox.Desc1With = 100;
+            this.bankBox.Desc2FieldName = null;
+            this.bankBox.Desc2Value = "";
+            this.bankBox.Font = new System.Drawing.Font(BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(36216), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
+            this.bankBox.GridFont = new System.Drawing.Font(BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(36232), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
+            this.bankBox.GridShowMode = ((CustomControls.SearchBox.eGridShowMode)(0));
+            this.bankBox.InfoColumnValue = null;
+            this.bankBox.KeyFieldName = null;
+            this.bankBox.KeyValue = null;
+            this.bankBox.LabelPosition = CustomControls.Common.eLabelPosition.Top;
+            this.bankBox.LabelText = BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(36248);
+            this.bankBox.LabelVisable = false;
+            this.bankBox.Location = new System.Drawing.Point(331, 7);
+            this.bankBox.MethodGetData = null;
+            this.bankBox.MultiSelect = false;
+            this.bankBox.MultiSelectShowMode = ((CustomControls.SearchBox.eMultiSelectShowMode)(2));
+            this.bankBox.Name = BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(36258);
+            this.bankBox.NewRecordClass = null;
+            this.bankBox.RasSourceDate = null;
+            this.bankBox.ReadOnly = false;
+            this.bankBox.ReOpenDataTable = false;
+            this.bankBox.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
+            this.bankBox.SaveGridInfo = null;
+            this.bankBox.ShowDesc2 = true;
+            this.bankBox.ShowOpenFormButton = false;
+            this.bankBox.ShowRasPanel = false;
+            this.bankBox.Size = new System.Drawing.Size(238, 21);
+            this.bankBox.SpecifySelectedRow = true;
+            // bankBox and locationBox share TabIndex 5 inside uiPanel1Container. When two
             // indexes tie, the tab order falls back to z-order.
-            this.TvmiwURSag.TabIndex = 5;
-            this.TvmiwURSag.Tag1 = null;
-            this.TvmiwURSag.TagSaveColumn = null;
+            this.bankBox.TabIndex = 5;
+            this.bankBox.Tag1 = null;
+            this.bankBox.TagSaveColumn = null;
             TreeModeOption24.ChildDataMember = null;
             TreeModeOption24.ExpandColumnDataMember = null;
             TreeModeOption24.ParentDataMember = null;
-            this.TvmiwURSag.TreeModeOption = TreeModeOption24;
+            this.bankBox.TreeModeOption = TreeModeOption24;
             // Hidden at start, with no event handler wired here.
-            this.TvmiwURSag.Visible = false;
-            this.TvmiwURSag.VisualStyleManager = null;
+            this.bankBox.Visible = false;
+            this.bankBox.VisualStyleManager = null;
             // 
             // locationBox
             // 

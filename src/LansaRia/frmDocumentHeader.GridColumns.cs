@@ -182,7 +182,7 @@ namespace LansaRia
                                       _ReceiveDoc.Detail.BankDesc.Caption,
                                       _ReceiveDoc.Detail.BankDesc.Width){ReadOnly=true,
                                                                                ColumnType = ColumnInfo.eColumnType.SearchableTextBox,
-                                                                               SearchBox =  TvmiwURSag};
+                                                                               SearchBox =  bankBox};
             ciDetail.RelatedColumn.AddRange(new string[] { _ReceiveDoc.Detail.BankID.GridFieldName,
                                                         _ReceiveDoc.Detail.BankCode.GridFieldName});
             ciDetail.ShowField = "BankDesc";

@@ -98,11 +98,11 @@ namespace LansaRia
             voucherTypeBox.Desc1FieldName = _ComVoucherType.VoucherTypeDesc.GridFieldName;
 
             _ComBank = new ComBank(FData.MiddleLayer);
-            TvmiwURSag.MethodGetData = new SearchBox.OnMethodGetData(lookups.GetBankData);
-            TvmiwURSag.NewRecordClass = _ComBank;
-            TvmiwURSag.SetDataGrid = new SearchBox.OnSetDataGrid(_ComBank.SetDataGrid1);
-            TvmiwURSag.KeyFieldName = _ComBank.KeyFieldName;
-            TvmiwURSag.Desc1FieldName = _ComBank.BankDesc.GridFieldName;
+            bankBox.MethodGetData = new SearchBox.OnMethodGetData(lookups.GetBankData);
+            bankBox.NewRecordClass = _ComBank;
+            bankBox.SetDataGrid = new SearchBox.OnSetDataGrid(_ComBank.SetDataGrid1);
+            bankBox.KeyFieldName = _ComBank.KeyFieldName;
+            bankBox.Desc1FieldName = _ComBank.BankDesc.GridFieldName;
 
             _ComLocation = new ComLocation(FData.MiddleLayer);
             locationBox.MethodGetData = new SearchBox.OnMethodGetData(lookups.GetLocationData);
