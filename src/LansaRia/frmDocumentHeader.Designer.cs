@@ -44,7 +44,7 @@ namespace LansaRia
         public System.Windows.Forms.SaveFileDialog lqeiaoKMRu;
         public System.Windows.Forms.OpenFileDialog jK5il5qb37;
         public CustomControls.CustomEdit txtCashMab;
-        public CustomControls.SearchBox IDGiZCvZVi;
+        public CustomControls.SearchBox bankAccountBox;
         public Janus.Windows.UI.Tab.UITab tabGrids;
         public Janus.Windows.UI.Tab.UITabPage tpDetail;
         public Janus.Windows.UI.Tab.UITabPage tpVarizi;
@@ -123,7 +123,7 @@ namespace LansaRia
             this.jK5il5qb37 = new System.Windows.Forms.OpenFileDialog();
             this.sbRecPay = new CustomControls.SearchBox();
             this.txtCashMab = new CustomControls.CustomEdit();
-            this.IDGiZCvZVi = new CustomControls.SearchBox();
+            this.bankAccountBox = new CustomControls.SearchBox();
             this.tabGrids = new Janus.Windows.UI.Tab.UITab();
             this.tpDetail = new Janus.Windows.UI.Tab.UITabPage();
             this.tpVarizi = new Janus.Windows.UI.Tab.UITabPage();
@@ -194,7 +194,7 @@ namespace LansaRia
             this.uiPanel1Container.Controls.Add(this.tabGrids);
             // Controls added to uiPanel1Container here join the ones the base form already placed
             // there, such as ErrorGrid, splitterError and sbReferDet.
-            this.uiPanel1Container.Controls.Add(this.IDGiZCvZVi);
+            this.uiPanel1Container.Controls.Add(this.bankAccountBox);
             this.uiPanel1Container.Controls.Add(this.KdsibEJmqQ);
             this.uiPanel1Container.Controls.Add(this.branchCodeBox);
             this.uiPanel1Container.Controls.Add(this.locationBox);
@@ -214,7 +214,7 @@ namespace LansaRia
             this.uiPanel1Container.Controls.SetChildIndex(this.locationBox, 0);
             this.uiPanel1Container.Controls.SetChildIndex(this.branchCodeBox, 0);
             this.uiPanel1Container.Controls.SetChildIndex(this.KdsibEJmqQ, 0);
-            this.uiPanel1Container.Controls.SetChildIndex(this.IDGiZCvZVi, 0);
+            this.uiPanel1Container.Controls.SetChildIndex(this.bankAccountBox, 0);
             // The tab must stay the last child moved to index 0. As the fill-docked control, it
             // has to be laid out after every other docked sibling.
             this.uiPanel1Container.Controls.SetChildIndex(this.tabGrids, 0);
@@ -1573,52 +1573,52 @@ namespace LansaRia
             this.txtCashMab.TextChanged += new System.EventHandler(this.cashAmount_TextChanged);
             this.txtCashMab.Leave += new System.EventHandler(this.cashAmount_Leave);
             // 
-            // IDGiZCvZVi
+            // bankAccountBox
             // 
-            this.IDGiZCvZVi.AllowChangeHeight = false;
-            this.IDGiZCvZVi.AllowOnlineSearch = true;
-            this.IDGiZCvZVi.BackColor = System.Drawing.Color.Transparent;
-            this.IDGiZCvZVi.ColorScheme = null;
-            this.IDGiZCvZVi.Desc1FieldName = null;
-            this.IDGiZCvZVi.Desc1Value = "";
-            this.IDGiZCvZVi.Desc1With = 100;
-            this.IDGiZCvZVi.Desc2FieldName = null;
-            this.IDGiZCvZVi.Desc2Value = "";
-            this.IDGiZCvZVi.Font = new System.Drawing.Font(BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(38024), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
-            this.IDGiZCvZVi.GridFont = new System.Drawing.Font(BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(38040), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
-            this.IDGiZCvZVi.GridShowMode = ((CustomControls.SearchBox.eGridShowMode)(0));
-            this.IDGiZCvZVi.InfoColumnValue = null;
-            this.IDGiZCvZVi.KeyFieldName = null;
-            this.IDGiZCvZVi.KeyValue = null;
-            this.IDGiZCvZVi.LabelPosition = CustomControls.Common.eLabelPosition.Top;
-            this.IDGiZCvZVi.LabelText = BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(38056);
-            this.IDGiZCvZVi.LabelVisable = false;
-            this.IDGiZCvZVi.Location = new System.Drawing.Point(331, 90);
-            this.IDGiZCvZVi.MethodGetData = null;
-            this.IDGiZCvZVi.MultiSelect = false;
-            this.IDGiZCvZVi.MultiSelectShowMode = ((CustomControls.SearchBox.eMultiSelectShowMode)(2));
-            this.IDGiZCvZVi.Name = BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(38066);
-            this.IDGiZCvZVi.NewRecordClass = null;
-            this.IDGiZCvZVi.RasSourceDate = null;
-            this.IDGiZCvZVi.ReadOnly = false;
-            this.IDGiZCvZVi.ReOpenDataTable = true;
-            this.IDGiZCvZVi.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
-            this.IDGiZCvZVi.SaveGridInfo = null;
-            this.IDGiZCvZVi.ShowDesc2 = true;
-            this.IDGiZCvZVi.ShowOpenFormButton = false;
-            this.IDGiZCvZVi.ShowRasPanel = false;
-            this.IDGiZCvZVi.Size = new System.Drawing.Size(238, 21);
-            this.IDGiZCvZVi.SpecifySelectedRow = true;
-            this.IDGiZCvZVi.TabIndex = 49;
-            this.IDGiZCvZVi.Tag1 = null;
-            this.IDGiZCvZVi.TagSaveColumn = null;
+            this.bankAccountBox.AllowChangeHeight = false;
+            this.bankAccountBox.AllowOnlineSearch = true;
+            this.bankAccountBox.BackColor = System.Drawing.Color.Transparent;
+            this.bankAccountBox.ColorScheme = null;
+            this.bankAccountBox.Desc1FieldName = null;
+            this.bankAccountBox.Desc1Value = "";
+            this.bankAccountBox.Desc1With = 100;
+            this.bankAccountBox.Desc2FieldName = null;
+            this.bankAccountBox.Desc2Value = "";
+            this.bankAccountBox.Font = new System.Drawing.Font(BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(38024), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
+            this.bankAccountBox.GridFont = new System.Drawing.Font(BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(38040), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
+            this.bankAccountBox.GridShowMode = ((CustomControls.SearchBox.eGridShowMode)(0));
+            this.bankAccountBox.InfoColumnValue = null;
+            this.bankAccountBox.KeyFieldName = null;
+            this.bankAccountBox.KeyValue = null;
+            this.bankAccountBox.LabelPosition = CustomControls.Common.eLabelPosition.Top;
+            this.bankAccountBox.LabelText = BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(38056);
+            this.bankAccountBox.LabelVisable = false;
+            this.bankAccountBox.Location = new System.Drawing.Point(331, 90);
+            this.bankAccountBox.MethodGetData = null;
+            this.bankAccountBox.MultiSelect = false;
+            this.bankAccountBox.MultiSelectShowMode = ((CustomControls.SearchBox.eMultiSelectShowMode)(2));
+            this.bankAccountBox.Name = BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(38066);
+            this.bankAccountBox.NewRecordClass = null;
+            this.bankAccountBox.RasSourceDate = null;
+            this.bankAccountBox.ReadOnly = false;
+            this.bankAccountBox.ReOpenDataTable = true;
+            this.bankAccountBox.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
+            this.bankAccountBox.SaveGridInfo = null;
+            this.bankAccountBox.ShowDesc2 = true;
+            this.bankAccountBox.ShowOpenFormButton = false;
+            this.bankAccountBox.ShowRasPanel = false;
+            this.bankAccountBox.Size = new System.Drawing.Size(238, 21);
+            this.bankAccountBox.SpecifySelectedRow = true;
+            this.bankAccountBox.TabIndex = 49;
+            this.bankAccountBox.Tag1 = null;
+            this.bankAccountBox.TagSaveColumn = null;
             TreeModeOption42.ChildDataMember = null;
             TreeModeOption42.ExpandColumnDataMember = null;
             TreeModeOption42.ParentDataMember = null;
-            this.IDGiZCvZVi.TreeModeOption = TreeModeOption42;
+            this.bankAccountBox.TreeModeOption = TreeModeOption42;
             // Hidden at start, with no event handler wired here.
-            this.IDGiZCvZVi.Visible = false;
-            this.IDGiZCvZVi.VisualStyleManager = null;
+            this.bankAccountBox.Visible = false;
+            this.bankAccountBox.VisualStyleManager = null;
             // 
             // tabGrids
             // 

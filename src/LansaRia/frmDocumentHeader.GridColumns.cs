@@ -301,7 +301,7 @@ namespace LansaRia
                 _Varizi.BankAccountCode.Width)
             {
                 Visable = true,
-                SearchBox = IDGiZCvZVi,
+                SearchBox = bankAccountBox,
                 ColumnType = ColumnInfo.eColumnType.SearchableTextBox, RelatedColumn  = { _Varizi.BankAccountDesc.GridFieldName, _Varizi.BankAccountId.GridFieldName } 
             };
             VariziGrid.stringGrid.ColInfo.Add(ci);

@@ -199,11 +199,11 @@ namespace LansaRia
             VariziTable = CreateVariziDT();
 
             _BankAccount = new ComBankAccount(FData.MiddleLayer);
-            IDGiZCvZVi.MethodGetData = new SearchBox.OnMethodGetData(lookups.GetBankAccountData);
-            IDGiZCvZVi.SetDataGrid = new SearchBox.OnSetDataGrid(_BankAccount.SetDataGrid1);
-            IDGiZCvZVi.KeyFieldName = _BankAccount.KeyFieldName;
-            IDGiZCvZVi.Desc1FieldName = _BankAccount.TafsiliCode.GridFieldName;
-            IDGiZCvZVi.Desc2FieldName = _BankAccount.FullName.GridFieldName;
+            bankAccountBox.MethodGetData = new SearchBox.OnMethodGetData(lookups.GetBankAccountData);
+            bankAccountBox.SetDataGrid = new SearchBox.OnSetDataGrid(_BankAccount.SetDataGrid1);
+            bankAccountBox.KeyFieldName = _BankAccount.KeyFieldName;
+            bankAccountBox.Desc1FieldName = _BankAccount.TafsiliCode.GridFieldName;
+            bankAccountBox.Desc2FieldName = _BankAccount.FullName.GridFieldName;
 
             // This is a second subscriber on the same grid event as the one above. Removing either
             // one drops only its own behaviour.
