@@ -31,7 +31,7 @@ namespace LansaRia
         public CustomControls.SearchBox branchCodeBox;
         public CustomControls.CustomEdit txtAccVoucherNum;
         public CustomControls.SearchBox _ucDetailDescId;
-        public CustomControls.SearchBox KdsibEJmqQ;
+        public CustomControls.SearchBox rpWayDescBox;
         public CustomControls.CustomMaskEdit txtRasDate;
         public CustomControls.CustomEdit txtRasDay;
         public UIButton btnSaveRpWayDesc;
@@ -106,7 +106,7 @@ namespace LansaRia
             this.branchCodeBox = new CustomControls.SearchBox();
             this.txtAccVoucherNum = new CustomControls.CustomEdit();
             this._ucDetailDescId = new CustomControls.SearchBox();
-            this.KdsibEJmqQ = new CustomControls.SearchBox();
+            this.rpWayDescBox = new CustomControls.SearchBox();
             this.txtRasDate = new CustomControls.CustomMaskEdit();
             this.txtRasDay = new CustomControls.CustomEdit();
             this.btnSaveRpWayDesc = new Janus.Windows.EditControls.UIButton();
@@ -195,7 +195,7 @@ namespace LansaRia
             // Controls added to uiPanel1Container here join the ones the base form already placed
             // there, such as ErrorGrid, splitterError and sbReferDet.
             this.uiPanel1Container.Controls.Add(this.bankAccountBox);
-            this.uiPanel1Container.Controls.Add(this.KdsibEJmqQ);
+            this.uiPanel1Container.Controls.Add(this.rpWayDescBox);
             this.uiPanel1Container.Controls.Add(this.branchCodeBox);
             this.uiPanel1Container.Controls.Add(this.locationBox);
             this.uiPanel1Container.Controls.Add(this.bankBox);
@@ -213,7 +213,7 @@ namespace LansaRia
             this.uiPanel1Container.Controls.SetChildIndex(this.bankBox, 0);
             this.uiPanel1Container.Controls.SetChildIndex(this.locationBox, 0);
             this.uiPanel1Container.Controls.SetChildIndex(this.branchCodeBox, 0);
-            this.uiPanel1Container.Controls.SetChildIndex(this.KdsibEJmqQ, 0);
+            this.uiPanel1Container.Controls.SetChildIndex(this.rpWayDescBox, 0);
             this.uiPanel1Container.Controls.SetChildIndex(this.bankAccountBox, 0);
             // The tab must stay the last child moved to index 0. As the fill-docked control, it
             // has to be laid out after every other docked sibling.
@@ -1293,55 +1293,55 @@ namespace LansaRia
             this._ucDetailDescId.Selected += new CustomControls.SearchBox.OnSelected(this._ucDetailDescId_onSelectRow);
             this._ucDetailDescId.Showing += new CustomControls.SearchBox.OnShowing(this._ucDetailDescId_Showing);
             // 
-            // KdsibEJmqQ
+            // rpWayDescBox
             // 
-            this.KdsibEJmqQ.AllowChangeHeight = false;
-            this.KdsibEJmqQ.AllowOnlineSearch = true;
-            this.KdsibEJmqQ.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.KdsibEJmqQ.BackColor = System.Drawing.Color.Transparent;
-            this.KdsibEJmqQ.ColorScheme = null;
-            this.KdsibEJmqQ.Desc1FieldName = null;
-            this.KdsibEJmqQ.Desc1Value = "";
-            this.KdsibEJmqQ.Desc1With = 0;
-            this.KdsibEJmqQ.Desc2FieldName = null;
-            this.KdsibEJmqQ.Desc2Value = "";
-            this.KdsibEJmqQ.Font = new System.Drawing.Font(BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(36910), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
-            this.KdsibEJmqQ.GridFont = new System.Drawing.Font(BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(36926), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
-            this.KdsibEJmqQ.GridShowMode = ((CustomControls.SearchBox.eGridShowMode)(0));
-            this.KdsibEJmqQ.InfoColumnValue = null;
-            this.KdsibEJmqQ.KeyFieldName = null;
-            this.KdsibEJmqQ.KeyValue = null;
-            this.KdsibEJmqQ.LabelPosition = CustomControls.Common.eLabelPosition.Top;
-            this.KdsibEJmqQ.LabelText = "";
-            this.KdsibEJmqQ.LabelVisable = false;
+            this.rpWayDescBox.AllowChangeHeight = false;
+            this.rpWayDescBox.AllowOnlineSearch = true;
+            this.rpWayDescBox.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.rpWayDescBox.BackColor = System.Drawing.Color.Transparent;
+            this.rpWayDescBox.ColorScheme = null;
+            this.rpWayDescBox.Desc1FieldName = null;
+            this.rpWayDescBox.Desc1Value = "";
+            this.rpWayDescBox.Desc1With = 0;
+            this.rpWayDescBox.Desc2FieldName = null;
+            this.rpWayDescBox.Desc2Value = "";
+            this.rpWayDescBox.Font = new System.Drawing.Font(BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(36910), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
+            this.rpWayDescBox.GridFont = new System.Drawing.Font(BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(36926), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
+            this.rpWayDescBox.GridShowMode = ((CustomControls.SearchBox.eGridShowMode)(0));
+            this.rpWayDescBox.InfoColumnValue = null;
+            this.rpWayDescBox.KeyFieldName = null;
+            this.rpWayDescBox.KeyValue = null;
+            this.rpWayDescBox.LabelPosition = CustomControls.Common.eLabelPosition.Top;
+            this.rpWayDescBox.LabelText = "";
+            this.rpWayDescBox.LabelVisable = false;
             // At x = 1076 this 20-pixel picker ends at 1096, inside the 1127-pixel header page.
-            this.KdsibEJmqQ.Location = new System.Drawing.Point(1076, 61);
-            this.KdsibEJmqQ.MethodGetData = null;
-            this.KdsibEJmqQ.MultiSelect = false;
-            this.KdsibEJmqQ.MultiSelectShowMode = ((CustomControls.SearchBox.eMultiSelectShowMode)(2));
-            this.KdsibEJmqQ.Name = BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(36942);
-            this.KdsibEJmqQ.NewRecordClass = null;
-            this.KdsibEJmqQ.RasSourceDate = null;
-            this.KdsibEJmqQ.ReadOnly = false;
-            this.KdsibEJmqQ.ReOpenDataTable = true;
-            this.KdsibEJmqQ.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
-            this.KdsibEJmqQ.SaveGridInfo = null;
-            this.KdsibEJmqQ.ShowDesc2 = false;
-            this.KdsibEJmqQ.ShowOpenFormButton = false;
-            this.KdsibEJmqQ.ShowRasPanel = false;
-            this.KdsibEJmqQ.Size = new System.Drawing.Size(20, 21);
-            this.KdsibEJmqQ.SpecifySelectedRow = true;
-            this.KdsibEJmqQ.TabIndex = 48;
-            this.KdsibEJmqQ.Tag1 = null;
-            this.KdsibEJmqQ.TagSaveColumn = null;
+            this.rpWayDescBox.Location = new System.Drawing.Point(1076, 61);
+            this.rpWayDescBox.MethodGetData = null;
+            this.rpWayDescBox.MultiSelect = false;
+            this.rpWayDescBox.MultiSelectShowMode = ((CustomControls.SearchBox.eMultiSelectShowMode)(2));
+            this.rpWayDescBox.Name = BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(36942);
+            this.rpWayDescBox.NewRecordClass = null;
+            this.rpWayDescBox.RasSourceDate = null;
+            this.rpWayDescBox.ReadOnly = false;
+            this.rpWayDescBox.ReOpenDataTable = true;
+            this.rpWayDescBox.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
+            this.rpWayDescBox.SaveGridInfo = null;
+            this.rpWayDescBox.ShowDesc2 = false;
+            this.rpWayDescBox.ShowOpenFormButton = false;
+            this.rpWayDescBox.ShowRasPanel = false;
+            this.rpWayDescBox.Size = new System.Drawing.Size(20, 21);
+            this.rpWayDescBox.SpecifySelectedRow = true;
+            this.rpWayDescBox.TabIndex = 48;
+            this.rpWayDescBox.Tag1 = null;
+            this.rpWayDescBox.TagSaveColumn = null;
             TreeModeOption40.ChildDataMember = null;
             TreeModeOption40.ExpandColumnDataMember = null;
             TreeModeOption40.ParentDataMember = null;
-            this.KdsibEJmqQ.TreeModeOption = TreeModeOption40;
-            this.KdsibEJmqQ.Visible = false;
-            this.KdsibEJmqQ.VisualStyleManager = null;
+            this.rpWayDescBox.TreeModeOption = TreeModeOption40;
+            this.rpWayDescBox.Visible = false;
+            this.rpWayDescBox.VisualStyleManager = null;
             // Showing goes to SetProperty_Search_Desc even though the box starts hidden.
-            this.KdsibEJmqQ.Showing += new CustomControls.SearchBox.OnShowing(this.SetProperty_Search_Desc);
+            this.rpWayDescBox.Showing += new CustomControls.SearchBox.OnShowing(this.SetProperty_Search_Desc);
             // 
             // txtRasDate
             // 

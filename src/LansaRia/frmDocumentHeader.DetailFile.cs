@@ -27,30 +27,30 @@ namespace LansaRia
         {
             if (e.ColInfo.FieldName == _ReceiveDoc.Detail.DetailDesc.GridFieldName)
             {
-                KdsibEJmqQ.Show();
-                if (KdsibEJmqQ.KeyValue != null)
+                rpWayDescBox.Show();
+                if (rpWayDescBox.KeyValue != null)
                 {
                     Janus.Windows.GridEX.GridEXCell gexCell = DetailGrid.stringGrid.CurrentRow.Cells[_ReceiveDoc.Detail.DetailDesc.GridFieldName];
                     // Appends to the existing cell text; a null cell counts as empty, so the
                     // description becomes the whole value.
                     gexCell.Value =
                     gexCell.Value?.ToString() + _TrhRPWay.
-                        GetRpWayDescription(this.FData.SessionId, false, (int)KdsibEJmqQ.KeyValue, GetNameValueForRpWayDesc(), false);
+                        GetRpWayDescription(this.FData.SessionId, false, (int)rpWayDescBox.KeyValue, GetNameValueForRpWayDesc(), false);
                 }
             }
         }
 
         private void SetProperty_Search_Desc(object sender)
         {
-            KdsibEJmqQ._MethodInfo = new TMethodInfo(FData.MiddleLayer);
+            rpWayDescBox._MethodInfo = new TMethodInfo(FData.MiddleLayer);
             // Limits the search to descriptions of the currently selected RPWayBox value, using
             // 0 when nothing is chosen, and to detail-level entries only.
-            KdsibEJmqQ._MethodInfo.Filters.AddManualFilters("lansaRia1", (RPWayBox.KeyValue == null || RPWayBox.KeyValue == DBNull.Value) ? 0 : Convert.ToInt32(RPWayBox.KeyValue), Types.FilterInfo.eOperationType.EqualSign);
-            KdsibEJmqQ._MethodInfo.Filters.AddManualFilters("lansaRia3", TstrESDataMember.IsHeaderDescFalse, Types.FilterInfo.eOperationType.EqualSign);
-            KdsibEJmqQ.MethodGetData = s => _RpWayDesc.MainShow(FData.SessionId, KdsibEJmqQ._MethodInfo);
-            KdsibEJmqQ.SetDataGrid = _RpWayDesc.SetDataGrid1;
-            KdsibEJmqQ.KeyFieldName = _RpWayDesc.KeyFieldName;
-            KdsibEJmqQ.Desc1FieldName = _RpWayDesc.Description.FieldName;
+            rpWayDescBox._MethodInfo.Filters.AddManualFilters("lansaRia1", (RPWayBox.KeyValue == null || RPWayBox.KeyValue == DBNull.Value) ? 0 : Convert.ToInt32(RPWayBox.KeyValue), Types.FilterInfo.eOperationType.EqualSign);
+            rpWayDescBox._MethodInfo.Filters.AddManualFilters("lansaRia3", TstrESDataMember.IsHeaderDescFalse, Types.FilterInfo.eOperationType.EqualSign);
+            rpWayDescBox.MethodGetData = s => _RpWayDesc.MainShow(FData.SessionId, rpWayDescBox._MethodInfo);
+            rpWayDescBox.SetDataGrid = _RpWayDesc.SetDataGrid1;
+            rpWayDescBox.KeyFieldName = _RpWayDesc.KeyFieldName;
+            rpWayDescBox.Desc1FieldName = _RpWayDesc.Description.FieldName;
         }
 
         protected void GridList_FilterApplied(object sender, EventArgs e)
