@@ -41,7 +41,7 @@ namespace LansaRia
         Janus.Windows.UI.CommandBars.UICommand cmdPaymentWay;
         Janus.Windows.UI.CommandBars.UICommand cmdReceiveDetailFile;
         Janus.Windows.UI.CommandBars.UICommand cmdCreateDetailFile;
-        public System.Windows.Forms.SaveFileDialog lqeiaoKMRu;
+        public System.Windows.Forms.SaveFileDialog saveDetailFileDialog;
         public System.Windows.Forms.OpenFileDialog jK5il5qb37;
         public CustomControls.CustomEdit txtCashMab;
         public CustomControls.SearchBox bankAccountBox;
@@ -119,7 +119,7 @@ namespace LansaRia
             this.cmdPaymentWay = new Janus.Windows.UI.CommandBars.UICommand(BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(34286));
             this.cmdReceiveDetailFile = new Janus.Windows.UI.CommandBars.UICommand(BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(34306));
             this.cmdCreateDetailFile = new Janus.Windows.UI.CommandBars.UICommand(BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(34326));
-            this.lqeiaoKMRu = new System.Windows.Forms.SaveFileDialog();
+            this.saveDetailFileDialog = new System.Windows.Forms.SaveFileDialog();
             this.jK5il5qb37 = new System.Windows.Forms.OpenFileDialog();
             this.sbRecPay = new CustomControls.SearchBox();
             this.txtCashMab = new CustomControls.CustomEdit();
@@ -1477,13 +1477,13 @@ namespace LansaRia
             this.cmdCreateDetailFile.Name = BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(37718);
             this.cmdCreateDetailFile.Text = BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(37748);
             // 
-            // lqeiaoKMRu
+            // saveDetailFileDialog
             // 
-            this.lqeiaoKMRu.FileName = BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(37794);
-            this.lqeiaoKMRu.Filter = BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(37812);
+            this.saveDetailFileDialog.FileName = BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(37794);
+            this.saveDetailFileDialog.Filter = BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(37812);
             // With OverwritePrompt off, choosing an existing file in this save dialog replaces it
             // without asking.
-            this.lqeiaoKMRu.OverwritePrompt = false;
+            this.saveDetailFileDialog.OverwritePrompt = false;
             // 
             // jK5il5qb37
             // 

@@ -237,16 +237,16 @@ namespace LansaRia
                 return;
             }
 
-            if (lqeiaoKMRu.ShowDialog() == DialogResult.Cancel)
+            if (saveDetailFileDialog.ShowDialog() == DialogResult.Cancel)
                 return;
 
             System.Xml.Linq.XElement _xml = new System.Xml.Linq.XElement("RECORDS");
             // Appending is chosen only when the file exists and the user answers yes; the existing
             // root is parsed and new RECORD elements are added after the old ones. Answering no
             // keeps the empty RECORDS root, so Save below overwrites the file.
-            if (System.IO.File.Exists(lqeiaoKMRu.FileName) && FData.MiddleLayer.MessageCenter.ShowMessage_YesNo("فایل از قبل وجود دارد\nاگر می خواهید داده های جدید به فایل اضافه گردد بگویید بلی تا فایل رونویسی نشود"))
+            if (System.IO.File.Exists(saveDetailFileDialog.FileName) && FData.MiddleLayer.MessageCenter.ShowMessage_YesNo("فایل از قبل وجود دارد\nاگر می خواهید داده های جدید به فایل اضافه گردد بگویید بلی تا فایل رونویسی نشود"))
             {
-                _xml = System.Xml.Linq.XElement.Parse(System.IO.File.ReadAllText(lqeiaoKMRu.FileName));
+                _xml = System.Xml.Linq.XElement.Parse(System.IO.File.ReadAllText(saveDetailFileDialog.FileName));
 
             }
             // All detail rows are exported, including blank ones; the count shown in the
@@ -273,7 +273,7 @@ namespace LansaRia
 
             // The whole tree is written in one save, so with appending the file holds the old
             // records followed by every row of the current detail grid.
-            _xml.Save(lqeiaoKMRu.FileName);
+            _xml.Save(saveDetailFileDialog.FileName);
             _xml = null;
             FData.MiddleLayer.MessageCenter.ShowMessage("عملیات ساخت فایل چک با موفقیت به پایان رسید");
         }
