@@ -42,7 +42,7 @@ namespace LansaRia
         Janus.Windows.UI.CommandBars.UICommand cmdReceiveDetailFile;
         Janus.Windows.UI.CommandBars.UICommand cmdCreateDetailFile;
         public System.Windows.Forms.SaveFileDialog saveDetailFileDialog;
-        public System.Windows.Forms.OpenFileDialog jK5il5qb37;
+        public System.Windows.Forms.OpenFileDialog openDetailFileDialog;
         public CustomControls.CustomEdit txtCashMab;
         public CustomControls.SearchBox bankAccountBox;
         public Janus.Windows.UI.Tab.UITab tabGrids;
@@ -120,7 +120,7 @@ namespace LansaRia
             this.cmdReceiveDetailFile = new Janus.Windows.UI.CommandBars.UICommand(BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(34306));
             this.cmdCreateDetailFile = new Janus.Windows.UI.CommandBars.UICommand(BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(34326));
             this.saveDetailFileDialog = new System.Windows.Forms.SaveFileDialog();
-            this.jK5il5qb37 = new System.Windows.Forms.OpenFileDialog();
+            this.openDetailFileDialog = new System.Windows.Forms.OpenFileDialog();
             this.sbRecPay = new CustomControls.SearchBox();
             this.txtCashMab = new CustomControls.CustomEdit();
             this.bankAccountBox = new CustomControls.SearchBox();
@@ -1485,10 +1485,10 @@ namespace LansaRia
             // without asking.
             this.saveDetailFileDialog.OverwritePrompt = false;
             // 
-            // jK5il5qb37
+            // openDetailFileDialog
             // 
-            this.jK5il5qb37.FileName = BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(37852);
-            this.jK5il5qb37.Filter = BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(37870);
+            this.openDetailFileDialog.FileName = BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(37852);
+            this.openDetailFileDialog.Filter = BUxyyP2YLYePybgND0.S6NwOXPeZqjym0Vje1.pYn6KbH7R9(37870);
             // 
             // sbRecPay
             // 

@@ -282,11 +282,11 @@ namespace LansaRia
         {
 
             DataTable DetailTable = DetailGrid.stringGrid.DataSource as DataTable;
-            if (jK5il5qb37.ShowDialog() == DialogResult.Cancel)
+            if (openDetailFileDialog.ShowDialog() == DialogResult.Cancel)
                 return;
             // Each direct child of the root is treated as one cheque record, matching the RECORD
             // elements that CreateDetailFile writes under RECORDS.
-            System.Xml.Linq.XElement _xml = System.Xml.Linq.XElement.Parse(System.IO.File.ReadAllText(jK5il5qb37.FileName));
+            System.Xml.Linq.XElement _xml = System.Xml.Linq.XElement.Parse(System.IO.File.ReadAllText(openDetailFileDialog.FileName));
 
             if (!FData.MiddleLayer.MessageCenter.ShowMessage_YesNo("آیا می خواهید تعداد  " + _xml.Elements().Count().ToStringDBNULL() + " دستگاه چک از این فایل ورود در این سیستم شود"))
             {
