@@ -19,7 +19,7 @@ namespace LansaRia
         #region Show
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        private DataTable ShowVoucherPlaceInfo(string a)
+        private DataTable ShowVoucherPlaceInfo(string filterStr)
         {
             // The filter text is not used.
             return _TrhRPWay.MainShowSelect(FData.SessionId, null, _ShowVoucherPlaceInfo);
@@ -55,15 +55,15 @@ namespace LansaRia
         #endregion
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        private Boolean SrCashMoeenTafsiliValidating(DataRow a)
+        private Boolean SrCashMoeenTafsiliValidating(DataRow row)
         {
             // A row counts as having a maturity date only when that grid field holds a non-null
             // string; a DBNull value fails the Field<String> cast rather than returning false.
-            return a.Field<String>(((BaseOperationClass.TrhVoucher.TrhDocumentHeader)_ReceiveDoc).Detail.MaturityDate.GridFieldName) != null;
+            return row.Field<String>(((BaseOperationClass.TrhVoucher.TrhDocumentHeader)_ReceiveDoc).Detail.MaturityDate.GridFieldName) != null;
         }
 
 
-        DataTable BranchCode(string a)
+        DataTable BranchCode(string filterStr)
         {
            // An empty key, null or DBNull, asks for branch codes with 0 instead of failing on
            // Convert.ToInt32.
@@ -72,7 +72,7 @@ namespace LansaRia
 
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        private System.Data.DataTable ShowTrRecPayOrder(string a)
+        private System.Data.DataTable ShowTrRecPayOrder(string filterStr)
         {
             // A DBNull key, or one ToInt cannot convert, is passed as -1.
             return _PayOrder.SelectForVoucherType(FData.SessionId, voucherTypeBox.KeyValue == DBNull.Value ? -1 : CustomExtensions.ToInt(voucherTypeBox.KeyValue, -1) , _ShowVoucherPlaceInfo);
