@@ -91,7 +91,7 @@ namespace LansaRia
                 // SumPrice.
                 dtRalbeto.Rows.Add(
                     dr[_ReceiveDoc.TafsiliDesc.GridFieldName],
-                    mobile != null ? mobile[((FieldInfo) _Contact.Mobile).GridFieldName] : null,
+                    mobile != null ? mobile[_Contact.Mobile.GridFieldName] : null,
                     CustomExtensions.ToInt(dr["RowNumber"],0),
                     dr[_ReceiveDoc.TafsiliDesc.GridFieldName],
                     rl[_ReceiveDoc.Detail.DocNum.GridFieldName],
@@ -196,7 +196,7 @@ namespace LansaRia
 
             ciDetail = new ColumnInfo(_ReceiveDoc.Detail.AccountCode.GridFieldName,
                                       _ReceiveDoc.Detail.AccountCode.Caption,
-                                      ((FieldInfo) _ReceiveDoc.Detail.AccountCode).Width){ ColumnType = ColumnInfo.eColumnType.Normal,
+                                      _ReceiveDoc.Detail.AccountCode.Width){ ColumnType = ColumnInfo.eColumnType.Normal,
                                        ShowField=_DocumentCheque.AccountCode.GridFieldName};
             DetailGrid.stringGrid.ColInfo.Add(ciDetail);
 

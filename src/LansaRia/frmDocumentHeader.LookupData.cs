@@ -59,7 +59,7 @@ namespace LansaRia
         {
             // A row counts as having a maturity date only when that grid field holds a non-null
             // string; a DBNull value fails the Field<String> cast rather than returning false.
-            return row.Field<String>(((BaseOperationClass.TrhVoucher.TrhDocumentHeader)_ReceiveDoc).Detail.MaturityDate.GridFieldName) != null;
+            return row.Field<String>(_ReceiveDoc.Detail.MaturityDate.GridFieldName) != null;
         }
 
 
