@@ -27,7 +27,7 @@ namespace StfF
         PersonCompnay InsuredPerson, TaxpayerPerson, AddressReport;
         sysPlace Place;
         /// <summary>The bank disk formats: a format's bank, branch and office, and its layout (LogoInfor).</summary>
-        StfBankFormat axes8QDlp2;
+        StfBankFormat bankFormat;
         ComBank Bank;
         StfColBankFromat BankFormatOperation;
         TBaseOperation.TMethodInfo HeaderFilter;
@@ -48,7 +48,7 @@ namespace StfF
             InsuredPerson = AddressReport = new PersonCompnay(FData.MiddleLayer);
             TaxpayerPerson = new PersonCompnay(FData.MiddleLayer);
             Place = new sysPlace(FData.MiddleLayer);
-            axes8QDlp2 = new StfBankFormat(FData.MiddleLayer);
+            bankFormat = new StfBankFormat(FData.MiddleLayer);
             Bank = new ComBank(FData.MiddleLayer);
         }
 
@@ -58,7 +58,7 @@ namespace StfF
             Bind(ContractSearchBox, ComputeYears, f => ComputeYears.MainShow(FData.SessionId), ComputeYears.YearNum, ComputeYears.DescMonth);
             Bind(CompanySearchBox, InsuredPerson, f => InsuredPerson.MainShow(FData.SessionId), InsuredPerson.PersonFullName, InsuredPerson.NationalCode);
             Bind(TaxCenterSearch, TaxpayerPerson, f => TaxpayerPerson.MainShow(FData.SessionId), TaxpayerPerson.PersonFullName, TaxpayerPerson.NationalCode);
-            Bind(salaryElementSearch, axes8QDlp2, f => axes8QDlp2.MainShow(FData.SessionId), axes8QDlp2.BankDesc, axes8QDlp2.BankFormatDesc);
+            Bind(salaryElementSearch, bankFormat, f => bankFormat.MainShow(FData.SessionId), bankFormat.BankDesc, bankFormat.BankFormatDesc);
             Bind(BankSearch, Bank, f => Bank.MainShow(FData.SessionId), Bank.BankDesc, Bank.BankCode);
             CompanySearch.MethodGetData = f => GridReport.GetSalaryElements(FData.SessionId);
             CompanySearch.KeyFieldName = "_Indn";

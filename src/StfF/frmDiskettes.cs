@@ -66,10 +66,10 @@ namespace StfF
                 e.SelectRowCount > 0
                 )
             {
-                bankDescEdit.Text = e.SelectRow.Rows[0][axes8QDlp2.BankDesc.GridFieldName].ToString();
-                branchCodeEdit.Text = e.SelectRow.Rows[0][axes8QDlp2.BranchCode.GridFieldName].ToString();
-                branchDescEdit.Text = e.SelectRow.Rows[0][axes8QDlp2.BranchDesc.GridFieldName].ToString();
-                officeCodeEdit.Text = e.SelectRow.Rows[0][axes8QDlp2.OfficeCode.GridFieldName].ToString();
+                bankDescEdit.Text = e.SelectRow.Rows[0][bankFormat.BankDesc.GridFieldName].ToString();
+                branchCodeEdit.Text = e.SelectRow.Rows[0][bankFormat.BranchCode.GridFieldName].ToString();
+                branchDescEdit.Text = e.SelectRow.Rows[0][bankFormat.BranchDesc.GridFieldName].ToString();
+                officeCodeEdit.Text = e.SelectRow.Rows[0][bankFormat.OfficeCode.GridFieldName].ToString();
 
                 // The direct cast throws if LogoInfor holds DBNull or any value that is not a byte
                 // array.
