@@ -110,10 +110,10 @@ namespace StfF {
 			if (Tabs.SelectedIndex == 0) {
 				Tabs.TabPages[0].TabVisible = true;
 
-				asZZLkdHYi.Report_AllDetail(FData.SessionId, _YearId, xBeginDate, xEndDate, 0, _ForStaff, _FromStaffCode, _ToStaffCode, visualStaffCodeTable, filterSuffix,
+				dailyDayWork.Report_AllDetail(FData.SessionId, _YearId, xBeginDate, xEndDate, 0, _ForStaff, _FromStaffCode, _ToStaffCode, visualStaffCodeTable, filterSuffix,
 					HourShow, xCustomStrFulWhere, xCustomValues, 0, 0, false, false, false, false);
 				string strErrMsg = "";
-				asZZLkdHYi.SetDataGrid1(dailyGrid, _arrInfoColumnValue, ref strErrMsg, null);
+				dailyDayWork.SetDataGrid1(dailyGrid, _arrInfoColumnValue, ref strErrMsg, null);
 
 				Tabs.SelectedIndex = 0;
 				refreshCheckBox.Visible = false;
@@ -210,10 +210,10 @@ namespace StfF {
 
 		private void CustomGrid_Rpt_SelectColumnSettingItemClick(object sender, SelectColumnSettingItemEventArgs e) {
 			if (e.Action == SelectColumnSettingItemEventArgs.eAction._None) {
-				if (asZZLkdHYi == null) return;
+				if (dailyDayWork == null) return;
 
 				string Message = "";
-				if (asZZLkdHYi.SetDataGrid1(dailyGrid, null, ref Message) == false) {
+				if (dailyDayWork.SetDataGrid1(dailyGrid, null, ref Message) == false) {
 					FData.MiddleLayer.MessageCenter.ShowMessage(Message);
 					return;
 				}
