@@ -32,8 +32,8 @@ namespace StfF
         StfSalaryElement salaryElement;
         StfCalender Calendar;
         StfPaymentWorkingValue paymentWorkingValue;
-        /// <summary>The daily tab's days (dailyDayWork), a staff's days under the summary (enW6cTei0y), the summary, and a staff's tab.</summary>
-        StfStaffDayWork dailyDayWork, enW6cTei0y, staffDayWork, staffWorkSummary;
+        /// <summary>The daily tab's days (dailyDayWork), a staff's days under the summary (personDayWork), the summary, and a staff's tab.</summary>
+        StfStaffDayWork dailyDayWork, personDayWork, staffDayWork, staffWorkSummary;
         /// <summary>The first and the last of the daily grid's type columns, between which a day's values stand.</summary>
         TFieldName stfFieldNameTypeEvn, stfFieldNameTypePro;
         /// <summary>A store's days: its id, and its first day, last day and year.</summary>
@@ -65,7 +65,7 @@ namespace StfF
             salaryElement = new StfSalaryElement(FData.MiddleLayer);
             paymentWorkingValue = new StfPaymentWorkingValue(FData.MiddleLayer);
             dailyDayWork = new StfStaffDayWork(FData.MiddleLayer);
-            enW6cTei0y = new StfStaffDayWork(FData.MiddleLayer);
+            personDayWork = new StfStaffDayWork(FData.MiddleLayer);
             staffDayWork = new StfStaffDayWork(FData.MiddleLayer);
             staffWorkSummary = new StfStaffDayWork(FData.MiddleLayer);
             stfFieldNameTypeEvn = new TFieldName { BaseFieldInfo = dailyDayWork.WorkDate };

@@ -245,9 +245,9 @@ namespace StfF {
 
 				// The same staff code is passed as both ends of the range, so the report covers
 				// exactly one person for that row's dates.
-				enW6cTei0y.Report_AllDetail(FData.SessionId, _YearId, drc["xBeginDate"].ToStringDBNULL(), drc["xEndDate"].ToStringDBNULL(), eForStaff._ForOneStaff, 0, drc["staffCode"].ToInt(),
+				personDayWork.Report_AllDetail(FData.SessionId, _YearId, drc["xBeginDate"].ToStringDBNULL(), drc["xEndDate"].ToStringDBNULL(), eForStaff._ForOneStaff, 0, drc["staffCode"].ToInt(),
 					drc["staffCode"].ToInt(), null, "", "", "", null, 0,0, false, false, false, false);
-				enW6cTei0y.SetDataGrid1(PersonGrd, _arrInfoColumnValue, ref Message, null);
+				personDayWork.SetDataGrid1(PersonGrd, _arrInfoColumnValue, ref Message, null);
 
 				PersonGrd.btnFit_Click();
 				PersonGrd.Visible = true;
@@ -260,10 +260,10 @@ namespace StfF {
 
 		private void CustomGrid_Detail_SelectColumnSettingItemClick(object sender, SelectColumnSettingItemEventArgs e) {
 			if (e.Action == SelectColumnSettingItemEventArgs.eAction._None) {
-				if (enW6cTei0y == null) return;
+				if (personDayWork == null) return;
 
 				string Message = "";
-				if (enW6cTei0y.SetDataGrid1(PersonGrd, null, ref Message) == false) {
+				if (personDayWork.SetDataGrid1(PersonGrd, null, ref Message) == false) {
 					FData.MiddleLayer.MessageCenter.ShowMessage(Message);
 					return;
 				}
