@@ -68,7 +68,7 @@ namespace StfF
                     // The picture is cleared only after the delete succeeds, so a failed delete
                     // leaves the shown photo in place.
                     PhotoBox.Image = null;
-                    lIJ3ViaMEZ = null;
+                    staffPhotoData = null;
                     InfoLabel.Visible = true;
                 }
                 else
@@ -331,7 +331,7 @@ namespace StfF
         private int previousTabIndex, _Allow;
         private bool tabVisited, IsReadOnlyView;
         private Image savedPhoto, savedDocumentImage;
-        private byte[] photoData, lIJ3ViaMEZ;
+        private byte[] photoData, staffPhotoData;
 
         /// <summary>The staff's common values (CommonInfo.CommonTypeId) that the card's lists offer.</summary>
         private const int PayPlaceType = 2201, StudyBranchType = 2202, StudyLevelType = 2203, SponsorType = 2204, MarriageStatusType = 2205, RelationType = 2206,
