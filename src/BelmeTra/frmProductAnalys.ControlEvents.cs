@@ -137,10 +137,10 @@ namespace BelmeTra
 
         private bool RowChangingAskSaveMessage()
         {
-            // The prompt appears only while gDxlLlMRHm is enabled and both ahrTT2y7wt and
+            // The prompt appears only while cmdSaveParts is enabled and both ahrTT2y7wt and
             // T65Tpevefa are true. Answering yes returns false so the row change goes ahead;
             // answering no returns true so the caller cancels it.
-            if (gDxlLlMRHm.IsEnabled && ahrTT2y7wt && T65Tpevefa)
+            if (cmdSaveParts.IsEnabled && ahrTT2y7wt && T65Tpevefa)
                 if (FData.MiddleLayer.MessageCenter.ShowMessage_YesNo("Kaydedilmeyen veriler var, sayfadan ayrılmak istediğinize eminmisiniz?"))
                     return false;
                 else
@@ -177,11 +177,11 @@ namespace BelmeTra
 
                 dkrTlwQJUU = true;
 
-                // After a save gDxlLlMRHm is turned off, so leaving the row no longer prompts
+                // After a save cmdSaveParts is turned off, so leaving the row no longer prompts
                 // until another edit enables it.
                 SubDataRefresh(dgFormula.GetCurrentRow(false));
 
-                gDxlLlMRHm.Enabled = Janus.Windows.UI.InheritableBoolean.False;
+                cmdSaveParts.Enabled = Janus.Windows.UI.InheritableBoolean.False;
                 Vc0lK6cukU.Enabled = Janus.Windows.UI.InheritableBoolean.True;
 
                 // A row of -1 means nothing was selected before the save, so no selection is
@@ -328,7 +328,7 @@ namespace BelmeTra
                  && partEditsEnabled)
             {
                 // A row whose Status is "4" is never edited here. Any other row gets Status 1 and
-                // turns on gDxlLlMRHm, which RowChangingAskSaveMessage checks before asking
+                // turns on cmdSaveParts, which RowChangingAskSaveMessage checks before asking
                 // whether to discard changes.
                 if (Convert.ToString(partsTable.Rows[partsGrid.gridMain.Row]["Status"]) != "4")
                 {
@@ -337,7 +337,7 @@ namespace BelmeTra
                     partsTable.Rows[partsGrid.gridMain.Row][formulaParts.SupplyType.GridFieldName] = cmbSupplyType.SelectedValue ?? DBNull.Value;
                     partsTable.Rows[partsGrid.gridMain.Row]["Status"] = 1;
 
-                    gDxlLlMRHm.Enabled = Janus.Windows.UI.InheritableBoolean.True;
+                    cmdSaveParts.Enabled = Janus.Windows.UI.InheritableBoolean.True;
                 }
             }
         }
@@ -363,7 +363,7 @@ namespace BelmeTra
                     partsTable.Rows[partsGrid.gridMain.Row][formulaParts.Size.GridFieldName] = amount;
                     partsTable.Rows[partsGrid.gridMain.Row]["Status"] = 1;
 
-                    gDxlLlMRHm.Enabled = Janus.Windows.UI.InheritableBoolean.True;
+                    cmdSaveParts.Enabled = Janus.Windows.UI.InheritableBoolean.True;
                 }
             }
         }
@@ -384,7 +384,7 @@ namespace BelmeTra
                     partsTable.Rows[partsGrid.gridMain.Row][formulaParts.UnitId.GridFieldName] = e.SelectRow.Rows[0][_utUnit1.UnitID.GridFieldName];
                     partsTable.Rows[partsGrid.gridMain.Row]["Status"] = 1;
 
-                    gDxlLlMRHm.Enabled = Janus.Windows.UI.InheritableBoolean.True;
+                    cmdSaveParts.Enabled = Janus.Windows.UI.InheritableBoolean.True;
                 }
             }
         }
@@ -407,7 +407,7 @@ namespace BelmeTra
                     partsTable.Rows[partsGrid.gridMain.Row][formulaParts.ProductionLeadTime.GridFieldName] = amount;
                     partsTable.Rows[partsGrid.gridMain.Row]["Status"] = 1;
 
-                    gDxlLlMRHm.Enabled = Janus.Windows.UI.InheritableBoolean.True;
+                    cmdSaveParts.Enabled = Janus.Windows.UI.InheritableBoolean.True;
                 }
             }
         }
@@ -429,7 +429,7 @@ namespace BelmeTra
                     partsTable.Rows[partsGrid.gridMain.Row][formulaParts.PertPercent.GridFieldName] = amount;
                     partsTable.Rows[partsGrid.gridMain.Row]["Status"] = 1;
 
-                    gDxlLlMRHm.Enabled = Janus.Windows.UI.InheritableBoolean.True;
+                    cmdSaveParts.Enabled = Janus.Windows.UI.InheritableBoolean.True;
                 }
             }
         }

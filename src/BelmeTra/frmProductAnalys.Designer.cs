@@ -12,7 +12,7 @@ namespace BelmeTra
         private System.Windows.Forms.Label lblMode;
         private System.Windows.Forms.Label lblProduct;
         private System.Windows.Forms.ToolStripMenuItem I0VlfVZXOj;
-        private Janus.Windows.UI.CommandBars.UICommand gDxlLlMRHm;
+        private Janus.Windows.UI.CommandBars.UICommand cmdSaveParts;
         private Janus.Windows.UI.CommandBars.UICommand Vc0lK6cukU;
         private Janus.Windows.UI.CommandBars.UICommand kfgTzM1lve;
         private Janus.Windows.UI.CommandBars.UICommand cmdDelete;
@@ -110,7 +110,7 @@ namespace BelmeTra
             CmdTableMode = new Janus.Windows.UI.CommandBars.UICommand("CmdTableMode");
             CmdEditFormula1 = new Janus.Windows.UI.CommandBars.UICommand("CmdEditFormula1");
             Command1 = new Janus.Windows.UI.CommandBars.UICommand("Command1");
-            gDxlLlMRHm = new Janus.Windows.UI.CommandBars.UICommand("gDxlLlMRHm");
+            cmdSaveParts = new Janus.Windows.UI.CommandBars.UICommand("gDxlLlMRHm");
             Vc0lK6cukU = new Janus.Windows.UI.CommandBars.UICommand("Vc0lK6cukU");
             kfgTzM1lve = new Janus.Windows.UI.CommandBars.UICommand("kfgTzM1lve");
             SuspendLayout();
@@ -121,10 +121,10 @@ namespace BelmeTra
                 new Janus.Windows.UI.CommandBars.UICommand("cmdPurchasingColumnChooser") });
             uiCommandManager.Commands.AddRange(new[] { CmdFormulaAdd, CmdEditFormula, CmdSaveFormula, cmdCancel, cmdDelete, cmdCopyFormula, CmdTreeMode });
             // The save of the formula with its parts as the parts' editors changed them: on till a part is changed, off after the save.
-            gDxlLlMRHm.Text = "ذخیره اجزا";
-            gDxlLlMRHm.Enabled = Janus.Windows.UI.InheritableBoolean.False;
-            gDxlLlMRHm.Click += btnUpdate_Click;
-            UiCommandBar4.Commands.AddRange(new[] { CmdFormulaAdd, CmdEditFormula, CmdSaveFormula, cmdCancel, cmdDelete, cmdCopyFormula, CmdTreeMode, gDxlLlMRHm });
+            cmdSaveParts.Text = "ذخیره اجزا";
+            cmdSaveParts.Enabled = Janus.Windows.UI.InheritableBoolean.False;
+            cmdSaveParts.Click += btnUpdate_Click;
+            UiCommandBar4.Commands.AddRange(new[] { CmdFormulaAdd, CmdEditFormula, CmdSaveFormula, cmdCancel, cmdDelete, cmdCopyFormula, CmdTreeMode, cmdSaveParts });
             UiCommandBar4.CommandManager = uiCommandManager;
             uiCommandManager.CommandBars.Add(UiCommandBar4);
             uiCommandManager.CommandClick += uiCommandManager_CommandClick;
