@@ -106,7 +106,7 @@ namespace BelmeTra
 
         #endregion
 
-        #region [ JW3TIVreOB_RowChanging - Functions ] 
+        #region [ goodsGrid_RowChanging - Functions ] 
 
         private void familyGrid_RowChanged(object sender, CustomControls.RowChangingEventArgs e)
         {
@@ -115,7 +115,7 @@ namespace BelmeTra
 
         #endregion
 
-        #region [ JW3TIVreOB_RowChangingAskSaveMessage - Functions ] 
+        #region [ goodsGrid_RowChangingAskSaveMessage - Functions ] 
 
         /// <summary>
         /// This handler sets e.Cancel from the prompt, and ChangeMainGrid then checks the same
