@@ -32,7 +32,7 @@ namespace BelmeTra
 
         private void CreateControls()
         {
-            OlXnliLIhm = new System.ComponentModel.Container();
+            components = new System.ComponentModel.Container();
             accountListClass = new AccAccount(FData == null ? null : FData.MiddleLayer);
             systemTab = new UITab { Name = "systemTab", Dock = DockStyle.Top, Height = 24 };
             debitTabPage = Page("debitTabPage", 3);

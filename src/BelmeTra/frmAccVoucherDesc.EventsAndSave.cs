@@ -507,11 +507,11 @@ namespace BelmeTra
         }
         protected override void Dispose(bool disposing)
         {
-            // OlXnliLIhm is disposed only on an explicit dispose, and before the base class tears
+            // components is disposed only on an explicit dispose, and before the base class tears
             // down the form.
-            if (disposing && (OlXnliLIhm != null))
+            if (disposing && (components != null))
             {
-                OlXnliLIhm.Dispose();
+                components.Dispose();
             }
             base.Dispose(disposing);
         }

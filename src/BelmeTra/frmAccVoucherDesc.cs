@@ -270,7 +270,7 @@ namespace BelmeTra
         private CustomControls.SearchBox voucherTypeSearchBox;
         private CustomControls.CustomComboBox commonTypeComboBox;
         private CustomControls.SearchBox auxiliarySearchBox;
-        private IContainer OlXnliLIhm = null;
+        private IContainer components = null;
         private UITab mainTab;
         private UITabPage mainTabPage1;
         private UITabPage mainTabPage2;
