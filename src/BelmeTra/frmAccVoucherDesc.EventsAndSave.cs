@@ -35,12 +35,12 @@ namespace BelmeTra
             myTab.SelectedIndex = systemTab.SelectedIndex;
             commonTypeGroupBox.Visible = true;
             debitConsumeCenterGroupBox.Visible = creditConsumeCenterGroupBox.Visible = false;
-            // The whole-account options apply only to the UECnFaddg8 and hoFg2GbWHV tabs, so on
+            // The whole-account options apply only to the supplierTabPage and hoFg2GbWHV tabs, so on
             // other tabs they are hidden. Their checked state stays as it is.
-            debitConsumeCenterCheckBox.Visible = creditConsumeCenterCheckBox.Visible = (systemTab.SelectedTab == UECnFaddg8)
+            debitConsumeCenterCheckBox.Visible = creditConsumeCenterCheckBox.Visible = (systemTab.SelectedTab == supplierTabPage)
                 || (systemTab.SelectedTab == hoFg2GbWHV);
             buySaleTypeSearchBox.Visible = (systemTab.SelectedTab == buyTabPage)
-                || (systemTab.SelectedTab == UECnFaddg8);
+                || (systemTab.SelectedTab == supplierTabPage);
             if (systemTab.SelectedTab == h4VnDOq0A4)
             {
                 voucherTypeSearchBox.Parent = NvUn2VDlET;
@@ -54,7 +54,7 @@ namespace BelmeTra
                 buySaleTypeSearchBox.LabelText = "BuySaleType";
                 debitConsumeCenterGroupBox.Visible = creditConsumeCenterGroupBox.Visible = true;
             }
-            else if (systemTab.SelectedTab == UECnFaddg8)
+            else if (systemTab.SelectedTab == supplierTabPage)
             {
                 voucherTypeSearchBox.Parent = mW6nAuPF5s;
                 debitConsumeCenterGroupBox.Visible = creditConsumeCenterGroupBox.Visible = true;
@@ -94,7 +94,7 @@ namespace BelmeTra
         #region DisplayDetail
         /// <summary>
         /// Points buySaleTypeSearchBox's lookup at the buySaleTypeClass combo data. On the buyTabPage and
-        /// UECnFaddg8 tabs it also adds a manual filter for this form's function name.
+        /// supplierTabPage tabs it also adds a manual filter for this form's function name.
         /// </summary>
         private void btnGuarantor_Click(object sender)
         {
@@ -107,7 +107,7 @@ namespace BelmeTra
                 BaseOperationClass.TBaseOperation.PredefinedOperationType.BasicSimple,
                 Types.FilterInfo.eOperationType.Is);
             }
-            else if (systemTab.SelectedTab == UECnFaddg8)
+            else if (systemTab.SelectedTab == supplierTabPage)
             {
                 mi.Filters.AddManualFilters(
                     Comfdrowssi.FormFunctionName,

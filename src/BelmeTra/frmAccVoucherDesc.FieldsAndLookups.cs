@@ -123,9 +123,9 @@ namespace BelmeTra
                     salaryElementDebitRadioButton.CheckedChanged += new System.EventHandler(SalaryElementSide_CheckedChanged);
                 }
             }
-            else if (systemTab.SelectedTab == UECnFaddg8)
+            else if (systemTab.SelectedTab == supplierTabPage)
             {
-                // On the UECnFaddg8 tab exactly one of the two stock pickers is shown. buySaleTypeSearchBox
+                // On the supplierTabPage tab exactly one of the two stock pickers is shown. buySaleTypeSearchBox
                 // is shown only for voucher types 800 and 801, and stockSearchBox for any other type,
                 // including an empty type, which ToInt(0) turns into 0.
                 buySaleTypeSearchBox.Visible = this.accVoucherDescClass.VoucherTypeId.Value.ToInt(0).ExistIN(800, 801);
@@ -223,7 +223,7 @@ namespace BelmeTra
             }
             // This is a plain if rather than part of the chain below. When hoFg2GbWHV is active,
             // this block is skipped and the next one fills the ids.
-            if (systemTab.SelectedTab == UECnFaddg8)
+            if (systemTab.SelectedTab == supplierTabPage)
             {
 
                 foreach (System.Data.DataRow row in table.Rows)

@@ -50,7 +50,7 @@ namespace BelmeTra
 
         /// <summary>
         /// The voucher type sent is -1 when payrollTabPage is the selected tab, else FVoucherTypeId.
-        /// The property type comes from the selected tab's Tag, with two exceptions: on UECnFaddg8
+        /// The property type comes from the selected tab's Tag, with two exceptions: on supplierTabPage
         /// a key value of 800 or 801 forces DETAIL, and on hoFg2GbWHV a key value of 530008 or
         /// 530004 forces QUESTION.
         /// </summary>
@@ -58,7 +58,7 @@ namespace BelmeTra
         {
             // A non-numeric KeyValue is read as 0, which matches no exception, so the Tag is used.
             // A Tag that is not an integer makes Convert.ToInt32 throw.
-            return accElementClass.ShowForVoucherType(FData.SessionId, ((systemTab.SelectedTab == payrollTabPage) ? -1 : FVoucherTypeId), ((systemTab.SelectedTab == UECnFaddg8 && CustomExtensions.ExistIN(CustomExtensions.ToInt(voucherTypeSearchBox.KeyValue, 0), 800, 801))
+            return accElementClass.ShowForVoucherType(FData.SessionId, ((systemTab.SelectedTab == payrollTabPage) ? -1 : FVoucherTypeId), ((systemTab.SelectedTab == supplierTabPage && CustomExtensions.ExistIN(CustomExtensions.ToInt(voucherTypeSearchBox.KeyValue, 0), 800, 801))
                         ? (int)ComAccElementPropType.DETAIL
                         : ((systemTab.SelectedTab == hoFg2GbWHV && CustomExtensions.ExistIN(CustomExtensions.ToInt(voucherTypeSearchBox.KeyValue, 0), 530008, 530004))
                             ? (int)ComAccElementPropType.QUESTION

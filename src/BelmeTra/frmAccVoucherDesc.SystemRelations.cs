@@ -129,7 +129,7 @@ namespace BelmeTra
             // tab selected the label keeps whatever text it already had.
             if (systemTab.SelectedTab == buyTabPage)
                 buySaleTypeSearchBox.LabelText = ""; 
-            else if (systemTab.SelectedTab == UECnFaddg8)
+            else if (systemTab.SelectedTab == supplierTabPage)
                 buySaleTypeSearchBox.LabelText = "";
         }
 
@@ -147,7 +147,7 @@ namespace BelmeTra
             // grid must always supply this column.
             FVoucherTypeId = Convert.ToInt32(e.SelectRow.Rows[0][voucherTypeClass.VoucherTypeID.GridFieldName]);
 
-            if (systemTab.SelectedTab == UECnFaddg8)
+            if (systemTab.SelectedTab == supplierTabPage)
             {
                 // The common-type box replaces stockSearchBox only for keys 800 and 801; an empty key
                 // becomes 0 and shows stockSearchBox instead, so the two controls are never visible
