@@ -28,7 +28,7 @@ namespace BelmeTra
         private SearchBox buySaleTypeSearchBox, debitTafsiliTypeSearchBox, creditTafsiliTypeSearchBox, formControlSearchBox;
         private CustomCheckBox debitConsumeCenterCheckBox, creditConsumeCenterCheckBox;
         private UIGroupBox commonTypeGroupBox, debitConsumeCenterGroupBox, creditConsumeCenterGroupBox, firstPlaceOuterGroupBox, accountsOuterGroupBox, salaryElementGroupBox, secondPlaceOuterGroupBox;
-        private UITabPage supplierTabPage, hoFg2GbWHV, h4VnDOq0A4, Wwpn8PSmiJ, NvUn2VDlET, AmHn0OG2qR, mW6nAuPF5s, VlJgfqyZYb, qRQnE4NWwh, aRDnqPjbdS;
+        private UITabPage supplierTabPage, customerTabPage, h4VnDOq0A4, Wwpn8PSmiJ, NvUn2VDlET, AmHn0OG2qR, mW6nAuPF5s, VlJgfqyZYb, qRQnE4NWwh, aRDnqPjbdS;
 
         private void CreateControls()
         {
@@ -43,10 +43,10 @@ namespace BelmeTra
             otherTabPage = Page("otherTabPage", 0);
             payrollTabPage = Page("FIjnIMQbvv", 5);
             supplierTabPage = Page("UECnFaddg8", 2);
-            hoFg2GbWHV = Page("hoFg2GbWHV", 7);
+            customerTabPage = Page("hoFg2GbWHV", 7);
             h4VnDOq0A4 = Page("h4VnDOq0A4", 0);
             Wwpn8PSmiJ = Page("Wwpn8PSmiJ", 0);
-            systemTab.TabPages.AddRange(new UITabPage[] { debitTabPage, stuffTabPage, buyTabPage, stockOutputTabPage, stockRequestTabPage, otherTabPage, payrollTabPage, supplierTabPage, hoFg2GbWHV, h4VnDOq0A4, Wwpn8PSmiJ });
+            systemTab.TabPages.AddRange(new UITabPage[] { debitTabPage, stuffTabPage, buyTabPage, stockOutputTabPage, stockRequestTabPage, otherTabPage, payrollTabPage, supplierTabPage, customerTabPage, h4VnDOq0A4, Wwpn8PSmiJ });
             mainTab = new UITab { Name = "mainTab" };
             mainTabPage1 = Page("mainTabPage1", 0);
             mainTabPage2 = Page("mainTabPage2", 0);

@@ -35,10 +35,10 @@ namespace BelmeTra
             myTab.SelectedIndex = systemTab.SelectedIndex;
             commonTypeGroupBox.Visible = true;
             debitConsumeCenterGroupBox.Visible = creditConsumeCenterGroupBox.Visible = false;
-            // The whole-account options apply only to the supplierTabPage and hoFg2GbWHV tabs, so on
+            // The whole-account options apply only to the supplierTabPage and customerTabPage tabs, so on
             // other tabs they are hidden. Their checked state stays as it is.
             debitConsumeCenterCheckBox.Visible = creditConsumeCenterCheckBox.Visible = (systemTab.SelectedTab == supplierTabPage)
-                || (systemTab.SelectedTab == hoFg2GbWHV);
+                || (systemTab.SelectedTab == customerTabPage);
             buySaleTypeSearchBox.Visible = (systemTab.SelectedTab == buyTabPage)
                 || (systemTab.SelectedTab == supplierTabPage);
             if (systemTab.SelectedTab == h4VnDOq0A4)
@@ -61,7 +61,7 @@ namespace BelmeTra
                 buySaleTypeSearchBox.Parent = mW6nAuPF5s;
                 buySaleTypeSearchBox.LabelText = "SupplierType";
             }
-            else if (systemTab.SelectedTab == hoFg2GbWHV)
+            else if (systemTab.SelectedTab == customerTabPage)
             {
                 voucherTypeSearchBox.Parent = VlJgfqyZYb;
                 debitConsumeCenterGroupBox.Visible = creditConsumeCenterGroupBox.Visible = true;

@@ -133,9 +133,9 @@ namespace BelmeTra
                 debitConsumeCenterCheckBox.Enabled = dr["SendStockEnabled"].ToBoolDBNULL(false);
                 creditConsumeCenterCheckBox.Enabled = dr["StockIsDefaultEnabled"].ToBoolDBNULL(false);
             }
-            else if (systemTab.SelectedTab == hoFg2GbWHV)
+            else if (systemTab.SelectedTab == customerTabPage)
             {
-                // On the hoFg2GbWHV tab both pickers are hidden, and enabling comes from the Dec*
+                // On the customerTabPage tab both pickers are hidden, and enabling comes from the Dec*
                 // columns instead of the Send/Stock columns.
                 buySaleTypeSearchBox.Visible = false;
                 stockSearchBox.Visible = false;
@@ -221,7 +221,7 @@ namespace BelmeTra
             {
                 return;
             }
-            // This is a plain if rather than part of the chain below. When hoFg2GbWHV is active,
+            // This is a plain if rather than part of the chain below. When customerTabPage is active,
             // this block is skipped and the next one fills the ids.
             if (systemTab.SelectedTab == supplierTabPage)
             {
@@ -233,7 +233,7 @@ namespace BelmeTra
                 }
                 stockSearchBox.KeyValue = ids.ToArray();
             }
-            if (systemTab.SelectedTab == hoFg2GbWHV)
+            if (systemTab.SelectedTab == customerTabPage)
             {
 
                 foreach (System.Data.DataRow row in table.Rows)

@@ -51,7 +51,7 @@ namespace BelmeTra
         /// <summary>
         /// The voucher type sent is -1 when payrollTabPage is the selected tab, else FVoucherTypeId.
         /// The property type comes from the selected tab's Tag, with two exceptions: on supplierTabPage
-        /// a key value of 800 or 801 forces DETAIL, and on hoFg2GbWHV a key value of 530008 or
+        /// a key value of 800 or 801 forces DETAIL, and on customerTabPage a key value of 530008 or
         /// 530004 forces QUESTION.
         /// </summary>
         DataTable LoadAccElements(string filter)
@@ -60,7 +60,7 @@ namespace BelmeTra
             // A Tag that is not an integer makes Convert.ToInt32 throw.
             return accElementClass.ShowForVoucherType(FData.SessionId, ((systemTab.SelectedTab == payrollTabPage) ? -1 : FVoucherTypeId), ((systemTab.SelectedTab == supplierTabPage && CustomExtensions.ExistIN(CustomExtensions.ToInt(voucherTypeSearchBox.KeyValue, 0), 800, 801))
                         ? (int)ComAccElementPropType.DETAIL
-                        : ((systemTab.SelectedTab == hoFg2GbWHV && CustomExtensions.ExistIN(CustomExtensions.ToInt(voucherTypeSearchBox.KeyValue, 0), 530008, 530004))
+                        : ((systemTab.SelectedTab == customerTabPage && CustomExtensions.ExistIN(CustomExtensions.ToInt(voucherTypeSearchBox.KeyValue, 0), 530008, 530004))
                             ? (int)ComAccElementPropType.QUESTION
                             : Convert.ToInt32(systemTab.SelectedTab.Tag))), _SerachBoxPlaceInfo);
         }

@@ -162,7 +162,7 @@ namespace BelmeTra
 
             // On this tab both the common-type box and stockSearchBox stay hidden whatever the key,
             // and only the cost-centre flags are updated.
-            if (systemTab.SelectedTab == hoFg2GbWHV)
+            if (systemTab.SelectedTab == customerTabPage)
             {
                 buySaleTypeSearchBox.Visible = false;
                 stockSearchBox.Visible = false;
