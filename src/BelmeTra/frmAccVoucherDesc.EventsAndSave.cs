@@ -49,8 +49,8 @@ namespace BelmeTra
             }
             else if (systemTab.SelectedTab == buyTabPage)
             {
-                voucherTypeSearchBox.Parent = AmHn0OG2qR;
-                buySaleTypeSearchBox.Parent = AmHn0OG2qR;
+                voucherTypeSearchBox.Parent = buyMainTabPage;
+                buySaleTypeSearchBox.Parent = buyMainTabPage;
                 buySaleTypeSearchBox.LabelText = "BuySaleType";
                 debitConsumeCenterGroupBox.Visible = creditConsumeCenterGroupBox.Visible = true;
             }
