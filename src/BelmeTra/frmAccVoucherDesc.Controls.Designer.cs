@@ -28,7 +28,7 @@ namespace BelmeTra
         private SearchBox buySaleTypeSearchBox, debitTafsiliTypeSearchBox, creditTafsiliTypeSearchBox, formControlSearchBox;
         private CustomCheckBox debitConsumeCenterCheckBox, creditConsumeCenterCheckBox;
         private UIGroupBox commonTypeGroupBox, debitConsumeCenterGroupBox, creditConsumeCenterGroupBox, firstPlaceOuterGroupBox, accountsOuterGroupBox, salaryElementGroupBox, secondPlaceOuterGroupBox;
-        private UITabPage supplierTabPage, customerTabPage, h4VnDOq0A4, Wwpn8PSmiJ, NvUn2VDlET, buyMainTabPage, mW6nAuPF5s, VlJgfqyZYb, qRQnE4NWwh, aRDnqPjbdS;
+        private UITabPage supplierTabPage, customerTabPage, h4VnDOq0A4, Wwpn8PSmiJ, NvUn2VDlET, buyMainTabPage, supplierMainTabPage, VlJgfqyZYb, qRQnE4NWwh, aRDnqPjbdS;
 
         private void CreateControls()
         {
@@ -55,11 +55,11 @@ namespace BelmeTra
             mainTabPage5 = Page("mainTabPage5", 0);
             NvUn2VDlET = Page("NvUn2VDlET", 0);
             buyMainTabPage = Page("AmHn0OG2qR", 0);
-            mW6nAuPF5s = Page("mW6nAuPF5s", 0);
+            supplierMainTabPage = Page("mW6nAuPF5s", 0);
             VlJgfqyZYb = Page("VlJgfqyZYb", 0);
             qRQnE4NWwh = Page("qRQnE4NWwh", 0);
             aRDnqPjbdS = Page("aRDnqPjbdS", 0);
-            mainTab.TabPages.AddRange(new UITabPage[] { mainTabPage1, mainTabPage2, mainTabPage3, mainTabPage4, mainTabPage5, NvUn2VDlET, buyMainTabPage, mW6nAuPF5s, VlJgfqyZYb, qRQnE4NWwh, aRDnqPjbdS });
+            mainTab.TabPages.AddRange(new UITabPage[] { mainTabPage1, mainTabPage2, mainTabPage3, mainTabPage4, mainTabPage5, NvUn2VDlET, buyMainTabPage, supplierMainTabPage, VlJgfqyZYb, qRQnE4NWwh, aRDnqPjbdS });
             voucherTypeSearchBox = Box("voucherTypeSearchBox");
             buySaleTypeSearchBox = Box("buySaleTypeSearchBox");
             commonTypeComboBox = new CustomComboBox { Name = "commonTypeComboBox" };

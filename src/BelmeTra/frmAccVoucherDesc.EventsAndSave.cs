@@ -56,9 +56,9 @@ namespace BelmeTra
             }
             else if (systemTab.SelectedTab == supplierTabPage)
             {
-                voucherTypeSearchBox.Parent = mW6nAuPF5s;
+                voucherTypeSearchBox.Parent = supplierMainTabPage;
                 debitConsumeCenterGroupBox.Visible = creditConsumeCenterGroupBox.Visible = true;
-                buySaleTypeSearchBox.Parent = mW6nAuPF5s;
+                buySaleTypeSearchBox.Parent = supplierMainTabPage;
                 buySaleTypeSearchBox.LabelText = "SupplierType";
             }
             else if (systemTab.SelectedTab == customerTabPage)
