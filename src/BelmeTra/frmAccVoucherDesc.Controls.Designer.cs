@@ -28,7 +28,7 @@ namespace BelmeTra
         private SearchBox buySaleTypeSearchBox, debitTafsiliTypeSearchBox, creditTafsiliTypeSearchBox, formControlSearchBox;
         private CustomCheckBox debitConsumeCenterCheckBox, creditConsumeCenterCheckBox;
         private UIGroupBox commonTypeGroupBox, debitConsumeCenterGroupBox, creditConsumeCenterGroupBox, firstPlaceOuterGroupBox, accountsOuterGroupBox, salaryElementGroupBox, secondPlaceOuterGroupBox;
-        private UITabPage supplierTabPage, customerTabPage, h4VnDOq0A4, Wwpn8PSmiJ, NvUn2VDlET, buyMainTabPage, supplierMainTabPage, VlJgfqyZYb, qRQnE4NWwh, aRDnqPjbdS;
+        private UITabPage supplierTabPage, customerTabPage, h4VnDOq0A4, Wwpn8PSmiJ, NvUn2VDlET, buyMainTabPage, supplierMainTabPage, VlJgfqyZYb, qRQnE4NWwh, payrollMainTabPage;
 
         private void CreateControls()
         {
@@ -58,8 +58,8 @@ namespace BelmeTra
             supplierMainTabPage = Page("mW6nAuPF5s", 0);
             VlJgfqyZYb = Page("VlJgfqyZYb", 0);
             qRQnE4NWwh = Page("qRQnE4NWwh", 0);
-            aRDnqPjbdS = Page("aRDnqPjbdS", 0);
-            mainTab.TabPages.AddRange(new UITabPage[] { mainTabPage1, mainTabPage2, mainTabPage3, mainTabPage4, mainTabPage5, NvUn2VDlET, buyMainTabPage, supplierMainTabPage, VlJgfqyZYb, qRQnE4NWwh, aRDnqPjbdS });
+            payrollMainTabPage = Page("aRDnqPjbdS", 0);
+            mainTab.TabPages.AddRange(new UITabPage[] { mainTabPage1, mainTabPage2, mainTabPage3, mainTabPage4, mainTabPage5, NvUn2VDlET, buyMainTabPage, supplierMainTabPage, VlJgfqyZYb, qRQnE4NWwh, payrollMainTabPage });
             voucherTypeSearchBox = Box("voucherTypeSearchBox");
             buySaleTypeSearchBox = Box("buySaleTypeSearchBox");
             commonTypeComboBox = new CustomComboBox { Name = "commonTypeComboBox" };

@@ -76,13 +76,13 @@ namespace BelmeTra
             }
             else if (systemTab.SelectedTab == payrollTabPage)
             {
-                voucherTypeSearchBox.Parent = aRDnqPjbdS;
+                voucherTypeSearchBox.Parent = payrollMainTabPage;
                 debitConsumeCenterGroupBox.Visible = creditConsumeCenterGroupBox.Visible = false;
             }
-            // These two radio buttons always end up on the aRDnqPjbdS page, whichever tab is
+            // These two radio buttons always end up on the payrollMainTabPage page, whichever tab is
             // chosen.
-            salaryElementDebitRadioButton.Parent = aRDnqPjbdS;
-            salaryElementCreditRadioButton.Parent = aRDnqPjbdS;
+            salaryElementDebitRadioButton.Parent = payrollMainTabPage;
+            salaryElementCreditRadioButton.Parent = payrollMainTabPage;
             // Reapplies the debit/credit visibility after the changes above, leaving the entered
             // values where they are.
             if (salaryElementDebitRadioButton.Checked || salaryElementCreditRadioButton.Checked)
