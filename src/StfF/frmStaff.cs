@@ -56,7 +56,7 @@ namespace StfF
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void OnDeletePhotoClick(object a, EventArgs b)
+        private void OnDeletePhotoClick(object sender, EventArgs e)
         {
             if (FData.MiddleLayer.MessageCenter.ShowMessage_YesNo("آیا تصویر مورد نظر حذف گردد؟ "))
             {
@@ -78,7 +78,7 @@ namespace StfF
             }
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void LoadPhotoFromFile(object a, System.ComponentModel.CancelEventArgs b)
+        private void LoadPhotoFromFile(object sender, System.ComponentModel.CancelEventArgs e)
         {
             InfoLabel.Visible = false;
             // Image.FromFile keeps the file locked until the image is disposed, and throws for a
@@ -156,7 +156,7 @@ namespace StfF
             }
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void OnMainTabChanging(object a, TabEventArgs b)
+        private void OnMainTabChanging(object sender, TabEventArgs e)
         {
             if (DesignMode)
                 return;
