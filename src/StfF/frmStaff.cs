@@ -86,9 +86,9 @@ namespace StfF
             PhotoBox.Image = Image.FromFile(photoOpenDialog.FileName);
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void ShowStaffDetails(System.Data.DataRow a)
+        private void ShowStaffDetails(System.Data.DataRow staffRow)
         {
-            if (a != null)
+            if (staffRow != null)
             {
                 // _Allow of -1 suppresses the image reload for this row; it is then reset to 0 so
                 // every later row change reloads the images.
@@ -96,12 +96,12 @@ namespace StfF
                     LoadScanImages(0);
                 _Allow = 0;
                 PersonSearchBox.Enabled = false;
-                NationalCodeEdit.Text = a[StaffOperation.NationalCode.GridFieldName].ToString();
-                IdentityNumberEdit.Text = a[StaffOperation.IdentityNumber.GridFieldName].ToString();
-                BirthDescEdit.Text = a[StaffOperation.LocationBirthN.GridFieldName].ToString();
-                RegDescEdit.Text = a[StaffOperation.LocationPlaceIssueN.GridFieldName].ToString();
-                BirthDateEdit.Text = a[StaffOperation.BirthDate.GridFieldName].ToString();
-                FatherNameEdit.Text = a[StaffOperation.FatherName.GridFieldName].ToString();
+                NationalCodeEdit.Text = staffRow[StaffOperation.NationalCode.GridFieldName].ToString();
+                IdentityNumberEdit.Text = staffRow[StaffOperation.IdentityNumber.GridFieldName].ToString();
+                BirthDescEdit.Text = staffRow[StaffOperation.LocationBirthN.GridFieldName].ToString();
+                RegDescEdit.Text = staffRow[StaffOperation.LocationPlaceIssueN.GridFieldName].ToString();
+                BirthDateEdit.Text = staffRow[StaffOperation.BirthDate.GridFieldName].ToString();
+                FatherNameEdit.Text = staffRow[StaffOperation.FatherName.GridFieldName].ToString();
                 LoadTabData();
                 // Browse mode is entered only when the form is in some edit state; a form in None
                 // stays as it is.
