@@ -113,11 +113,11 @@ namespace StfF
         }
          
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void LoadScanImages(int a)
+        private void LoadScanImages(int imageChoice)
         {
             // 0 loads both images, 1 only the staff photo (scan kind 0) and 2 only the document
             // image (scan kind 1); any other value loads nothing.
-            if (a.ExistIN(0, 1))
+            if (imageChoice.ExistIN(0, 1))
             {
                 DataTable scanTable = ScanOperation.MainShow(FData.SessionId, null, StaffOperation.MainOpInfo.TableId, StaffOperation.StaffID.Value.ToInt(), 0, null);
                 if (scanTable != null && scanTable.Rows.Count > 0)
@@ -138,7 +138,7 @@ namespace StfF
                     InfoLabel.Visible = true;
                 }
             }
-            if (a.ExistIN(0, 2))
+            if (imageChoice.ExistIN(0, 2))
             {
                 DataTable scanTable = ScanOperation.MainShow(FData.SessionId, null, StaffOperation.MainOpInfo.TableId, StaffOperation.StaffID.Value.ToInt(), 1, null);
                 if (scanTable != null && scanTable.Rows.Count > 0)
@@ -404,9 +404,9 @@ namespace StfF
         }
 
         /// <summary>Shows the scan that was just taken: 1 the staff photo, 2 the document.</summary>
-        private void ShowScannedImage(int a)
+        private void ShowScannedImage(int imageChoice)
         {
-            LoadScanImages(a);
+            LoadScanImages(imageChoice);
         }
 
         /// <summary>Filling the controls from a record is no change of the user's.</summary>
