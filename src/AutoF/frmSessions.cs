@@ -61,24 +61,24 @@ namespace AutoF
             Init(ShowBottonPanle);
         }
 
-        private void Init(bool a)
+        private void Init(bool showBottomPanel)
         {
             InitializeComponent();
-            if (!a)
+            if (!showBottomPanel)
             {
                 pnlBaseBottom.Height = 0;
                 CommandBarBaseSetting.Left = 0;
             }
 
-            CommandBarBase.Visible = CommandBarFromSetting.Visible = a;
+            CommandBarBase.Visible = CommandBarFromSetting.Visible = showBottomPanel;
             // The report command is hidden only when no header id was passed and the bottom panel
             // is shown. Any nonzero header id, or running without the bottom panel, makes it
             // visible.
-            cmdCmdReport.Visible = _HeaderId.ToInt(0) == 0 && a
+            cmdCmdReport.Visible = _HeaderId.ToInt(0) == 0 && showBottomPanel
                 ? Janus.Windows.UI.InheritableBoolean.False
                 : Janus.Windows.UI.InheritableBoolean.True;
-            cmdOtherInfo.Visible = a ? Janus.Windows.UI.InheritableBoolean.True : Janus.Windows.UI.InheritableBoolean.False;
-            lblVoucherStatus.Visible = a;
+            cmdOtherInfo.Visible = showBottomPanel ? Janus.Windows.UI.InheritableBoolean.True : Janus.Windows.UI.InheritableBoolean.False;
+            lblVoucherStatus.Visible = showBottomPanel;
             base.ShowRalbetoButton = true;
             // The RALBETO handler refuses to run while the record is new or has unsaved edits, because
             // the message is built from the saved session fields.
@@ -164,7 +164,7 @@ namespace AutoF
             mt = new TBaseOperation.TMethodInfo(FData.MiddleLayer);
             // The visited and signed columns are shown only in the compact view without the bottom
             // panel, which is the view ShowForm opens.
-            opSession.IsVisited.Visible = opSession.IsSigned.Visible = !a;
+            opSession.IsVisited.Visible = opSession.IsSigned.Visible = !showBottomPanel;
 
             OpPerson = new PersonCompnay(FData.MiddleLayer);
 
