@@ -75,11 +75,11 @@ namespace BelmeTra
         }
 
         /// <summary>Turns the formula's fields to editing.</summary>
-        private void EditFormula(bool a)
+        private void EditFormula(bool editing)
         {
-            editMode = a;
-            CmdSaveFormula.Enabled = cmdCancel.Enabled = a ? Janus.Windows.UI.InheritableBoolean.True : Janus.Windows.UI.InheritableBoolean.False;
-            CmdFormulaAdd.Enabled = a ? Janus.Windows.UI.InheritableBoolean.False : Janus.Windows.UI.InheritableBoolean.True;
+            editMode = editing;
+            CmdSaveFormula.Enabled = cmdCancel.Enabled = editing ? Janus.Windows.UI.InheritableBoolean.True : Janus.Windows.UI.InheritableBoolean.False;
+            CmdFormulaAdd.Enabled = editing ? Janus.Windows.UI.InheritableBoolean.False : Janus.Windows.UI.InheritableBoolean.True;
         }
 
         /// <summary>
