@@ -153,10 +153,10 @@ namespace BelmeTra
             txtUnit.Focus();
         }
 
-        private void MakeEnableChartItem(bool a)
+        private void MakeEnableChartItem(bool enabled)
         {
             foreach (Control control in new Control[] { txtSize, txtPurSize, txtPertPercent, txtLeadTime, txtUnit, cmbSupplyType })
-                control.Enabled = a;
+                control.Enabled = enabled;
         }
 
         private void ClearChartItem()
