@@ -196,21 +196,21 @@ namespace AutoF
         protected override int DoInsert(long SessionId)
         {
             this.SetValueMasterCustomClass();
-            int num = 0;
+            int insertResult = 0;
             if (this.UITab1.SelectedIndex == 0)
             {
-                num = this._CustomClass.MainInsert(SessionId, this.SaveDetailDataTable());
+                insertResult = this._CustomClass.MainInsert(SessionId, this.SaveDetailDataTable());
             }
             else
             {
-                num = this._Tbl_AutoProccessF1.MainInsert(base.FData.SessionId);
+                insertResult = this._Tbl_AutoProccessF1.MainInsert(base.FData.SessionId);
             }
-            if (num > 0)
+            if (insertResult > 0)
             {
                 this.CPage1.Enabled = this.CPage2.Enabled = true;
                 this._DTDetail = null;
             }
-            return num;
+            return insertResult;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
