@@ -216,21 +216,21 @@ namespace AutoF
         [MethodImpl(MethodImplOptions.NoInlining)]
         protected override bool DoUpdate(long SessionId)
         {
-            bool flag = false;
+            bool saved = false;
             if (this.UITab1.SelectedIndex == 0)
             {
-                flag = this._CustomClass.MainUpdate(SessionId, this.SaveDetailDataTable());
+                saved = this._CustomClass.MainUpdate(SessionId, this.SaveDetailDataTable());
             }
             else
             {
-                flag = this._Tbl_AutoProccessF1.MainUpdate(base.FData.SessionId);
+                saved = this._Tbl_AutoProccessF1.MainUpdate(base.FData.SessionId);
             }
-            if (flag)
+            if (saved)
             {
                 this.CPage1.Enabled = this.CPage2.Enabled = true;
                 this._DTDetail = null;
             }
-            return flag;
+            return saved;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
