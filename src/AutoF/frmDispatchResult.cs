@@ -452,12 +452,12 @@ namespace AutoF
         [MethodImpl(MethodImplOptions.NoInlining)]
         protected override bool DoCancel()
         {
-            bool flag = base.DoCancel();
-            if (flag)
+            bool canceled = base.DoCancel();
+            if (canceled)
             {
                 this._DTDetail = null;
             }
-            return flag;
+            return canceled;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
