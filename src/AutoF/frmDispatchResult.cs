@@ -363,10 +363,10 @@ namespace AutoF
             }
             else
             {
-                string str2 = string.Empty;
-                if (!this.FOperationClass.SetDataGrid1((this.UITab1.SelectedTab == this.CPage1) ? ((object) this.MainGrid) : this.CustomGridTbl_AutoDispatchResultCostDetails, this._arrInfoColumnValue, ref str2, null))
+                string gridMessage = string.Empty;
+                if (!this.FOperationClass.SetDataGrid1((this.UITab1.SelectedTab == this.CPage1) ? ((object) this.MainGrid) : this.CustomGridTbl_AutoDispatchResultCostDetails, this._arrInfoColumnValue, ref gridMessage, null))
                 {
-                    this.FData.MiddleLayer.MessageCenter.ShowMessage(str2, false);
+                    this.FData.MiddleLayer.MessageCenter.ShowMessage(gridMessage, false);
                 }
                 if ((t != null) && (t.Rows.Count > 0))
                 {
