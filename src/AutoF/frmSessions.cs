@@ -521,13 +521,13 @@ namespace AutoF
                 // for the grid images.
                 var lst = tbl.AsEnumerable().Where(a => a[Session.IsVisited.GridFieldName].ToString() == "ننننن");
 
-                string str = "";
+                string sessionList = "";
 
                 foreach (DataRow dr in lst)
                 {
-                    str = str + "\n" + dr[Session.EffectDate.GridFieldName].ToString() + "      " + dr[Session.StartTime.GridFieldName].ToString() + " " + "\n";
+                    sessionList = sessionList + "\n" + dr[Session.EffectDate.GridFieldName].ToString() + "      " + dr[Session.StartTime.GridFieldName].ToString() + " " + "\n";
                 }
-                return str;
+                return sessionList;
             }
             catch { return ""; }
         }
