@@ -102,9 +102,9 @@ namespace BaseF2
                 // collapsed or filtered children are still found. It assumes the grid's DataSource
                 // is a BindingSource over a DataView.
                 DataTable _dt = ((customGridUsers.gridMain.DataSource as BindingSource).DataSource as DataView).Table;
-                var obj = _dt.AsEnumerable().Where(d => d.Field<object>("PersonFatherId").ToInt(0) == (e.Row.DataRow as DataRowView)["PersonId"].ToInt(0));
+                var childRows = _dt.AsEnumerable().Where(d => d.Field<object>("PersonFatherId").ToInt(0) == (e.Row.DataRow as DataRowView)["PersonId"].ToInt(0));
                 // A group with no matching children writes nothing.
-                foreach (DataRow row in obj)
+                foreach (DataRow row in childRows)
                 {
                     if (e.CheckState == RowCheckState.Checked)
                     {
