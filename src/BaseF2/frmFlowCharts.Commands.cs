@@ -337,8 +337,8 @@ namespace BaseF2
                 sfd.FileName = (cfp.ProcessInfo == null || string.IsNullOrEmpty(cfp.ProcessInfo.ProcessDesc)) ? tabCharts.SelectedTab.Text : cfp.ProcessInfo.ProcessDesc;
                 if (sfd.ShowDialog() == DialogResult.OK)
                 {
-                    string str = FlowChartTools.GetXmlFlowChartPage(GetSelectedChartFlowPage());
-                    File.WriteAllText(sfd.FileName, str);
+                    string chartXml = FlowChartTools.GetXmlFlowChartPage(GetSelectedChartFlowPage());
+                    File.WriteAllText(sfd.FileName, chartXml);
                 }
             }
 
