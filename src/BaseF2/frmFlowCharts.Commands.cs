@@ -355,8 +355,8 @@ namespace BaseF2
 
                 using (MemoryStream ms = new MemoryStream())
                 {
-                    string str = File.ReadAllText(OpenFileDialog1.FileName);
-                    OpenProcessInfoClass _pInfo = FlowChartTools.GetProcessInfoFromXml(str);
+                    string chartXml = File.ReadAllText(OpenFileDialog1.FileName);
+                    OpenProcessInfoClass _pInfo = FlowChartTools.GetProcessInfoFromXml(chartXml);
                     fillFlowPage(_pInfo);
 
                     // Setting the id to zero after loading from a file makes the next save treat
