@@ -141,7 +141,7 @@ namespace BaseF2
 
         void CmdAcceptClick(object sender, System.EventArgs e) 
         {
-            string str = "";
+            string errorMessage = "";
             SessionInformation SInfo = FData.MiddleLayer.GetSessionInfo(FData.SessionId);
 
             // Only administrators, managers and super users may act; every other user type gets a
@@ -158,8 +158,8 @@ namespace BaseF2
                 // is refreshed only when that query returns a result.
                 FData.MiddleLayer.SetConnectionTimeOut(FData.SessionId ,500 );
 
-                if (FData.MiddleLayer.Open_CtrlQuery(null, FData.SessionId, "Select * from sys.Databases" , out str) == null)
-                    FData.MiddleLayer.MessageCenter.ShowMessage(str , false);
+                if (FData.MiddleLayer.Open_CtrlQuery(null, FData.SessionId, "Select * from sys.Databases" , out errorMessage) == null)
+                    FData.MiddleLayer.MessageCenter.ShowMessage(errorMessage , false);
                 else
                     RefreshSp();
 
@@ -177,8 +177,8 @@ namespace BaseF2
                     // anything, so only a numeric value ever reaches the Kill statement.
                     if (!int.TryParse(DR["spid"].ToString(), out spid)) return;
 
-                    if (FData.MiddleLayer.Open_CtrlQuery(null, FData.SessionId, "Kill " + spid.ToString(), out str) == null)
-                        FData.MiddleLayer.MessageCenter.ShowMessage(str , false);
+                    if (FData.MiddleLayer.Open_CtrlQuery(null, FData.SessionId, "Kill " + spid.ToString(), out errorMessage) == null)
+                        FData.MiddleLayer.MessageCenter.ShowMessage(errorMessage , false);
                     else
                         RefreshSp();
                 }
@@ -193,8 +193,8 @@ namespace BaseF2
                 {
                     // Single quotes in the file name are doubled so the name stays one SQL string
                     // literal; for example a'b is sent as 'a''b'.
-                    if (FData.MiddleLayer.Open_CtrlQuery(null, FData.SessionId, "DBCC SHRINKFILE ('"+ DR["NTName"].ToString().Replace("'", "''") + "') ", out str) == null)
-                        FData.MiddleLayer.MessageCenter.ShowMessage(str , false);
+                    if (FData.MiddleLayer.Open_CtrlQuery(null, FData.SessionId, "DBCC SHRINKFILE ('"+ DR["NTName"].ToString().Replace("'", "''") + "') ", out errorMessage) == null)
+                        FData.MiddleLayer.MessageCenter.ShowMessage(errorMessage , false);
                     else
                         RefreshSp();
                 }
