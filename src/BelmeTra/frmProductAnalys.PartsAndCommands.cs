@@ -21,11 +21,11 @@ namespace BelmeTra
   public partial class frmProductAnalys : frmBase
   {
     [MethodImpl(MethodImplOptions.NoInlining)]
-    private void ShowSupplyType(DataRow a)
+    private void ShowSupplyType(DataRow partRow)
     {
-      if (a != null)
+      if (partRow != null)
       {
-        ((UIComboBox) this.cmbPartSupplyType).SelectedItem = ((UIComboBox) this.cmbPartSupplyType).Items[a[this.formulaParts.SupplyType.GridFieldName]];
+        ((UIComboBox) this.cmbPartSupplyType).SelectedItem = ((UIComboBox) this.cmbPartSupplyType).Items[partRow[this.formulaParts.SupplyType.GridFieldName]];
       }
 
       // The part's editors take its changes from here on, even when the row is null.
