@@ -230,29 +230,29 @@ namespace BelmeTra
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
-    private void BuildChart(DataTable a, object b, int e)
+    private void BuildChart(DataTable chartTable, object goodsId, int levelNo)
     {
       this.nodeDepth = 0;
       DataRow currentRow = this.dgFormula.GetCurrentRow(false);
       if (!this.fullChart)
       {
-        if (currentRow != null || b != null)
+        if (currentRow != null || goodsId != null)
         {
-          // The filter is built by concatenation, so b must be a numeric value, not null. The
-          // guard above passes when only currentRow is set, and a null b would then throw on
+          // The filter is built by concatenation, so goodsId must be a numeric value, not null. The
+          // guard above passes when only currentRow is set, and a null goodsId would then throw on
           // ToString.
-          DataRow[] array = a.Select("ServiceGoodsFatherId = " + b.ToString() + " AND LevelNo=" + e.ToString());
+          DataRow[] array = chartTable.Select("ServiceGoodsFatherId = " + goodsId.ToString() + " AND LevelNo=" + levelNo.ToString());
           if (Enumerable.Count<DataRow>((IEnumerable<DataRow>) array) > 0)
           {
             this.treeChart.Nodes.Add("0", Convert.ToString(array[0]["ServiceGoodsDesc"]));
-            this.AddChartNodes(this.treeChart.Nodes[0], array, e);
+            this.AddChartNodes(this.treeChart.Nodes[0], array, levelNo);
             this.treeChart.Nodes[0].BackColor = Color.SkyBlue;
           }
           return;
         }
       }
       this.treeChart.Nodes.Add("0", "محصول تولیدی");
-      this.AddChartNodes(this.treeChart.Nodes[0], a.Select("levelno=0"), 0);
+      this.AddChartNodes(this.treeChart.Nodes[0], chartTable.Select("levelno=0"), 0);
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
