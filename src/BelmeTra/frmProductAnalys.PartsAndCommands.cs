@@ -256,7 +256,7 @@ namespace BelmeTra
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
-    private void AddChartNodes(TreeNode a, DataRow[] b, int e)
+    private void AddChartNodes(TreeNode parentNode, DataRow[] rows, int levelNo)
     {
       // The depth cap of 200 guards against cycles in the parent/child data. nodeDepth is never
       // decremented, so it counts every call, not the real depth. Large trees may therefore be cut
@@ -264,7 +264,7 @@ namespace BelmeTra
       if (this.nodeDepth > 200)
         return;
       ++this.nodeDepth;
-      foreach (DataRow row in b)
+      foreach (DataRow row in rows)
       {
         // Rows with father id 0 are formula roots. They show the formula description in blue and
         // are named "1"; all other rows show the product description.
@@ -274,11 +274,11 @@ namespace BelmeTra
           node.ForeColor = Color.Blue;
           node.Name = "1";
         }
-        a.Nodes.Add(node);
+        parentNode.Nodes.Add(node);
         // A level of 0 means children are matched on father id alone, across all levels.
-        DataRow[] array = this.productionChart.MainTable.Select("ServiceGoodsFatherId = " + Convert.ToString(row[this.productionChart.ServiceGoodsId.GridFieldName]) + (e == 0 ? "" : " AND LevelNo = " + e.ToString()));
+        DataRow[] array = this.productionChart.MainTable.Select("ServiceGoodsFatherId = " + Convert.ToString(row[this.productionChart.ServiceGoodsId.GridFieldName]) + (levelNo == 0 ? "" : " AND LevelNo = " + levelNo.ToString()));
         if (Enumerable.Count<DataRow>((IEnumerable<DataRow>) array) > 0)
-          this.AddChartNodes(node, array, e);
+          this.AddChartNodes(node, array, levelNo);
       }
     }
 
