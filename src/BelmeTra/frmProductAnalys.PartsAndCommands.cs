@@ -283,9 +283,9 @@ namespace BelmeTra
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
-    private DataRow[] GetChildRows(int a, int b)
+    private DataRow[] GetChildRows(int fatherId, int levelNo)
     {
-      return this.productionChart.MainTable.Select("ServiceGoodsFatherId = " + a.ToString() + " AND LevelNo=" + b.ToString());
+      return this.productionChart.MainTable.Select("ServiceGoodsFatherId = " + fatherId.ToString() + " AND LevelNo=" + levelNo.ToString());
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
