@@ -384,7 +384,7 @@ namespace BelmeTra
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
-    private void NewFormula(bool a)
+    private void NewFormula(bool showEmptyFormula)
     {
       this.ClearFormulaFields();
       this.CmdSaveFormula.Enabled = InheritableBoolean.True;
@@ -394,7 +394,7 @@ namespace BelmeTra
       this.lblMode.ForeColor = Color.Blue;
       this.editMode = true;
       // Passing false only resets the fields and buttons, without showing an empty formula.
-      if (!a)
+      if (!showEmptyFormula)
         return;
       this.ShowFormula((DataRow) null);
     }
