@@ -400,13 +400,13 @@ namespace BelmeTra
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
-    private DataTable GetPartsTable(bool a)
+    private DataTable GetPartsTable(bool fromOriginalParts)
     {
       frmProductAnalys.ColumnFilter obj = new frmProductAnalys.ColumnFilter();
       // Passing true copies the original parts and marks every row ModifyKind 0. Passing false
       // copies the pending changes as they stand. Both work on copies, so the source tables are
       // left unchanged.
-      DataTable dataTable = a ? this.originalParts.Copy() : this.partChanges.Copy();
+      DataTable dataTable = fromOriginalParts ? this.originalParts.Copy() : this.partChanges.Copy();
       obj.lst = new List<string>()
       {
         "ServiceGoods",
@@ -422,7 +422,7 @@ namespace BelmeTra
       // is being enumerated.
       foreach (DataColumn column in Enumerable.ToList<DataColumn>(Enumerable.Where<DataColumn>(Enumerable.OfType<DataColumn>((IEnumerable) dataTable.Columns), new Func<DataColumn, bool>(obj.IsExcluded))))
         dataTable.Columns.RemoveAt(dataTable.Columns.IndexOf(column));
-      if (a)
+      if (fromOriginalParts)
       {
         foreach (object obj1 in (InternalDataCollectionBase) dataTable.Rows)
           ((DataRow) obj1)["ModifyKind"] = 0;
