@@ -203,7 +203,7 @@ namespace AstF
             
         }
         #region Multi Select هماهنگ کردن مولتی سلکت باحالت جدید بودن سند
-        private void sbAsset_Showing(object a)
+        private void sbAsset_Showing(object sender)
         {
             if (FFormStat == TFormStat.fsNew)
                 sbAsset.MultiSelect = true;
