@@ -30,9 +30,9 @@ namespace AstF
             (a.GridFieldName == ((AstAssetVoucher) _buyAsset).AssetID.GridFieldName);
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void OnFieldTextChanged(object a, EventArgs e)
+        private void OnFieldTextChanged(object sender, EventArgs e)
         {
-            this.FTextChanged(a, e);
+            this.FTextChanged(sender, e);
         }
 
         /// <summary>
