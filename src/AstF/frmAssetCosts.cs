@@ -66,7 +66,7 @@ namespace AstF
         /// </summary>
         /// <param name="a"></param>
         /// <param name="e"></param>
-        private void frmAssetCosts_FormClosing(object a, FormClosingEventArgs e)
+        private void frmAssetCosts_FormClosing(object sender, FormClosingEventArgs e)
         {
             // Runs on every close, including Escape and the window's close button, so whatever is
             // in the boxes is always written back; there is no cancel path that keeps the caller's
@@ -96,7 +96,7 @@ namespace AstF
         /// </summary>
         /// <param name="a"></param>
         /// <param name="e"></param>
-        private void frmAssetCosts_Load(object a, EventArgs e)
+        private void frmAssetCosts_Load(object sender, EventArgs e)
         {
             // A zero value opens as an empty box, and an empty box parses back to 0 on close, so
             // zero round-trips. Only the exact text "0" is blanked: a value like 0.00 converts to
@@ -113,7 +113,7 @@ namespace AstF
         /// </summary>
         /// <param name="a"></param>
         /// <param name="e"></param>
-        private void frmAssetCosts_KeyDown(object a, KeyEventArgs e)
+        private void frmAssetCosts_KeyDown(object sender, KeyEventArgs e)
         {
             // Escape only closes the form; saving still happens in the closing handler. This fires
             // only if the form receives key events before the focused editor.
