@@ -62,7 +62,7 @@ namespace AstF
         #endregion Constractor
 
         #region Initialization methods
-        private void PersonCompnayEdit_Shown(object a, EventArgs e)
+        private void PersonCompnayEdit_Shown(object sender, EventArgs e)
         {
             PersonName.Focus();
         }
