@@ -159,7 +159,7 @@ namespace AstF
             ShowAttachButton = true;
         }
 
-        void sbLastVoucher_Selected(object a, CustomControls.SearchFormOutputData e)
+        void sbLastVoucher_Selected(object sender, CustomControls.SearchFormOutputData e)
         {
             if (e.SelectRowCount > 0)
             {
@@ -212,7 +212,7 @@ namespace AstF
             sbAsset.Enabled = false;
             return base.DoCancel();
         }
-        void sbAsset_Showing(object a)
+        void sbAsset_Showing(object sender)
         { }
 
         void frmAssetTransfer_Shown(object sender, EventArgs e)
@@ -253,12 +253,12 @@ namespace AstF
         {
             return 16010;
         }
-        void sbRefer_Cleared(object a, CustomControls.ClearedEventArgs e)
+        void sbRefer_Cleared(object sender, CustomControls.ClearedEventArgs e)
         {
             sbAsset.Enabled = true;
         }
 
-        void sbRefer_Selected(object a, CustomControls.SearchFormOutputData e)
+        void sbRefer_Selected(object sender, CustomControls.SearchFormOutputData e)
         {
             if (e.SelectRowCount == 0)
             {
@@ -268,7 +268,7 @@ namespace AstF
         }
         #endregion
         #region TreeMode Event
-        void sbLevelSaveLoss_Selected(object a, CustomControls.SearchFormOutputData e)
+        void sbLevelSaveLoss_Selected(object sender, CustomControls.SearchFormOutputData e)
         {
             if (e.SelectRowCount > 0)
             {
