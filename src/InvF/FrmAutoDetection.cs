@@ -49,7 +49,7 @@ namespace InvF
             txtText.Text = (sg.stringGrid.DataSource as DataTable).Rows[_StartRow]["DetailTitle"].ToString();
         }
 
-        private void btnOk_Click(object a, EventArgs e)
+        private void btnOk_Click(object sender, EventArgs e)
         {
             Int32 i;
 
@@ -151,7 +151,7 @@ namespace InvF
         /// The start and count fields are read only in partial mode, so they are enabled only while
         /// it is checked.
         /// </summary>
-        private void chkPartial_CheckedChanged(object a, EventArgs e)
+        private void chkPartial_CheckedChanged(object sender, EventArgs e)
         {
             txtCharCount.Enabled = chkPartial.Checked;
             txtStartChar.Enabled = chkPartial.Checked;
