@@ -407,7 +407,7 @@ namespace InvF
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void cbReferFirstVoucher_SelectedIndexChanged(object a, EventArgs e)
+        private void cbReferFirstVoucher_SelectedIndexChanged(object sender, EventArgs e)
         {
             // Index 0 is the no-reference entry and empties the description; any other choice
             // writes a fixed prefix followed by the chosen text.
