@@ -222,7 +222,7 @@ namespace InvF
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        void frmBaseInvVoucher_Shown(object a, EventArgs e)
+        void frmBaseInvVoucher_Shown(object sender, EventArgs e)
         {
             // Column and detection visibility are redone only in export mode, after the form is
             // shown, once the grid exists on screen.
