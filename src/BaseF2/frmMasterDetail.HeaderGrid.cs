@@ -397,11 +397,11 @@ namespace BaseF2
         {
             if (_isChangefFieldValue)
             {
-                // Answer indexes follow the button order: 0 yes, 1 no, 2 cancel.
+                // Answers count the buttons from 1: 1 yes, 2 no, 3 cancel; 0 is the prompt closed without an answer.
                 int msgRes = FData.MiddleLayer.MessageCenter.ShowMessage("داده ای برای ذخیره شدن وجود دارد .آیا مایل به ذخیره آنها هستید ؟", new string[] { "بله", "خیر", "انصراف" });
-                // Index 0 ("yes") cancels the close, and index 1 ("no") saves before closing,
+                // Cancel or no answer keeps the form open, and 1 ("yes") saves before closing,
                 // keeping the form open if the save fails.
-                if (msgRes == 0)
+                if (msgRes == 0 || msgRes == 3)
                     e.Cancel = true;
                 else if (msgRes == 1)
                 {

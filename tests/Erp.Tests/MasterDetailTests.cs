@@ -75,5 +75,24 @@ namespace Erp.Tests
             }, "DELETE FROM PriceListDetail; DELETE FROM PriceListHeader;"
                 + " INSERT INTO PriceListHeader (VoucherNumber, VoucherDate, PriceListStartDate, PriceListDesc, YearId) VALUES (1, N'1405/01/01', N'1405/01/01', N'seed', 1)");
         }
+
+        [Fact]
+        public void ClosingWithUnsavedChangesStaysOpenOnCancelAndClosesWithoutSavingOnNo()
+        {
+            Ui.Run(45, "SaleF.frmPriceListBase", (data, form, boxes) =>
+            {
+                string answer = "انصراف";
+                Ui.Dialog(f => f.GetType() == typeof(Form) && Ui.Text(f).Contains("ذخیره شدن"), box => Ui.All(box).OfType<Button>().First(b => b.Text == answer).PerformClick());
+                Ui.Click(form, "btnNew");
+                Ui.Type(form, "edPriceListDesc", "unsaved");
+                form.Close();
+                Assert.True(form.Visible);
+                answer = "خیر";
+                form.Close();
+                Assert.True(form.IsDisposed);
+                Assert.Equal("", Lists(data));
+                Assert.Empty(boxes);
+            }, "DELETE FROM PriceListDetail; DELETE FROM PriceListHeader;");
+        }
     }
 }
