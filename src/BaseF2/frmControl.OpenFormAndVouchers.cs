@@ -140,9 +140,9 @@ namespace BaseF2
                 ff.BringToFront();
                 if (ShowingType == TBaseOperation.eShowType.Insert)
                 {
-                    // Without an AfterAccSave list the form's export save goes to this form's own
+                    // Without an AfterAccSave callback the form's export save goes to this form's own
                     // handler; with one, the given callback runs and also receives the CategoryId.
-                    if (aai == null) (ff as frmMasterDetail).ExportSave += new frmMasterDetail.OnExportSave(DoSaveAccVoucher);
+                    if (AfterAccSave == null) (ff as frmMasterDetail).ExportSave += new frmMasterDetail.OnExportSave(DoSaveAccVoucher);
                     else
                         (ff as frmMasterDetail).ExportSave += new frmMasterDetail.OnExportSave((ops2, vv) => AfterAccSave(ops2, vv, CategoryId));
                 }
