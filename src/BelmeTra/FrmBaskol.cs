@@ -187,9 +187,9 @@ namespace BelmeTra
             if (base.DesignMode)
                 return;
 
-            // The full weight stays editable only for users whose id appears in the UsersCanEdit
-            // setting. This is matched by string containment on that setting.
-            this.txtFullW.ReadOnly = !FData.SysSetting.BaskoolSetting.UsersCanEdit.Contains(this.FData.MiddleLayer.GetSessionInfo(FData.SessionId).UserId.ToString());
+            // The full weight stays editable only for users whose id is one of the comma separated
+            // ids of the UsersCanEdit setting.
+            this.txtFullW.ReadOnly = !FData.SysSetting.BaskoolSetting.UsersCanEdit.Split(',').Select(u => u.Trim()).Contains(this.FData.MiddleLayer.GetSessionInfo(FData.SessionId).UserId.ToString());
 
             this.FData.GetData += AGetData;
         }

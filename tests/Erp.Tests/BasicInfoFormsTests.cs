@@ -999,6 +999,14 @@ namespace Erp.Tests
             }, "INSERT INTO SaleCarDriver (CarId, DriverId) VALUES (1, 1)");
         }
 
+        /// <summary>The full weight is typed by hand only by a user whose id the weighbridge's users setting lists: user 1 is not in "12, 15".</summary>
+        [Fact]
+        public void BuyWeighbridgeFullWeightIsReadOnlyForAUserNotListed()
+        {
+            Ui.Run(681, "BelmeTra.FrmBaskol_Buy", (data, form, boxes) => Assert.True(((CustomEdit)Ui.All(form).First(c => c.Name == "txtFullW")).ReadOnly),
+                null, (System.Func<DataApp.TData, object>)(data => { data.SysSetting.BaskoolSetting.UsersCanEdit = "12, 15"; return data; }));
+        }
+
         /// <summary>
         /// A weighbridge slip of goods sold (682) is weighed empty first and full second; its price times the net
         /// weight shows as its amount.
