@@ -586,11 +586,8 @@ namespace BelmeTra
                         // row keeps whatever text it showed before.
                         switch (DR["TbName"].ToString().ToLower())
                         {
-                            // This one count is written into three boxes at once.
                             case "invallocation":
                                 CustomEdit6.Text = DR["NumberOfLogs"].ToString() + " لاگ";
-                                CustomEdit14.Text = DR["NumberOfLogs"].ToString() + " لاگ";
-                                CustomEdit11.Text = DR["NumberOfLogs"].ToString() + " لاگ";
                                 break;
                             case "log":
                                 CustomEdit9.Text = DR["NumberOfLogs"].ToString() + " لاگ";

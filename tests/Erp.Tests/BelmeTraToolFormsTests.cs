@@ -183,6 +183,21 @@ namespace Erp.Tests
             }, "DELETE FROM ComLogEvents; INSERT INTO ComLogEvents (TableName, EventType) VALUES ('A', 1), ('B', 2)");
         }
 
+        /// <summary>The credit allocation's count shows in its own box alone, not in the access group's or the exit's.</summary>
+        [Fact]
+        public void AllocationLogsAreCountedInTheirOwnBoxAlone()
+        {
+            Ui.Run(611, "BelmeTra.FrmDeleteLogs", (data, form, boxes) =>
+            {
+                try
+                {
+                    Assert.Equal("5 لاگ", Ui.Field<Control>(form, "CustomEdit6").Text);
+                    Assert.Equal(new[] { "", "" }, new[] { "CustomEdit14", "CustomEdit11" }.Select(n => Ui.Field<Control>(form, n).Text));
+                }
+                finally { Ui.Query(data, "CREATE PROCEDURE BasicInfo.spCom_LoadLogEventCount AS SELECT N'Log' AS TbName, COUNT(*) AS NumberOfLogs FROM dbo.ComLogEvents"); }
+            }, "CREATE PROCEDURE BasicInfo.spCom_LoadLogEventCount AS SELECT N'InvAllocation' AS TbName, 5 AS NumberOfLogs");
+        }
+
         /// <summary>
         /// The voucher-type properties (639) open with no box; their voucher-type list filters the checked systems on the field
         /// that hidden 164598 names (a number here), so no voucher type is listed.
