@@ -81,13 +81,13 @@ namespace BaseF2
 
 
                         var grpExitEntity = from myRow in dtExitEntity.AsEnumerable()
-                                            where myRow.Field<int>("FlowChartId") == (int)row["NewVoucherStatId"]
+                                            where myRow.Field<int>("FlowChartId") == (int)row["FlowChartId"]
                                             group myRow by myRow.Field<int>("VoucherId");
                         foreach (var exItem in grpExitEntity)
                         {
 
                             var listExitEntityRefId = (from myRow in dtExitEntity.AsEnumerable()
-                                                       where myRow.Field<int>("FlowChartId") == (int)row["NewVoucherStatId"]
+                                                       where myRow.Field<int>("FlowChartId") == (int)row["FlowChartId"]
                                                        && myRow.Field<int>("VoucherId") == exItem.Key
                                                        select myRow.Field<int>("RefEntityId")).ToList();
 

@@ -74,5 +74,43 @@ namespace Erp.Tests
                 + " INSERT INTO ComVoucherStat (VoucherStatId, VoucherStatDesc) VALUES (6, N'refused'); INSERT INTO ComVoucherType (VoucherTypeID, VoucherTypeDesc, EntityId) VALUES (9011, N'order type', 901)");
             System.Data.SqlClient.SqlConnection.ClearAllPools();
         }
+
+        [Fact]
+        public void AnOperationsRuleReadsBackTheVouchersItsStepRefersTo()
+        {
+            string name = "chart " + Guid.NewGuid().ToString("N").Substring(0, 6);
+            Ui.Run(44, "BaseF2.frmFlowCharts", (data, form, boxes) =>
+            {
+                Ui.Dialog(f => f is FrmFlowChartSave, dialog =>
+                {
+                    ((FrmFlowChartSave)dialog).txtProcess.Text = name;
+                    Ui.All(dialog).OfType<Button>().First(b => b.Text == "OK").PerformClick();
+                });
+                var templates = (List<CommonShape>)typeof(frmFlowCharts).GetField("mDragCommonShape", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
+                ChartFlowPage page = Ui.All(form).OfType<ChartFlowPage>().Single();
+                Drop(page, templates.OfType<OpretionProcess>().Single(t => t.EntityId == 901).Button, new Point(40, 40));
+                Drop(page, templates.OfType<OpretionProcess>().Single(t => t.EntityId == 902).Button, new Point(40, 200));
+                var operations = page.Controls.OfType<OpretionProcess>().OrderBy(o => o.EntityId).ToArray();
+                page.AddRelation(operations[0], operations[1]);
+                Command(form, c => c.Key == "cmdFile1").PerformClick();
+                Application.DoEvents();
+                // The step of the rule between the two operations (no status change) refers to voucher type 9011 in entity 901.
+                Ui.Query(data, "INSERT INTO SysFlowProcessChart (FlowProcessId, FlowChartId, EntityId, VoucherId, RefEntityId) SELECT FlowProcessId, 0, 902, 9011, 901 FROM SysFlowProcess WHERE FlowProcessDesc = N'" + name + "'");
+
+                var open = (ToolStripDropDownItem)Command(form, c => c.Key == "cmdEditDropDown");
+                open.ShowDropDown();
+                Items(open.DropDownItems).First(i => i.Text == name).PerformClick();
+                Application.DoEvents();
+                ChartFlowPage read = Ui.All(form).OfType<ChartFlowPage>().Single(p => p != page);
+                var selected = Assert.Single(((OpretionProcess)read._lstRelationInfo.Single().Shape2).SaveSetting.SelectVoucher);
+                Assert.Equal(9011, selected.VoucherId);
+                Assert.Equal(new[] { 901 }, selected.RefId);
+                Assert.Empty(boxes);
+                form.Close();
+            }, "DELETE FROM SysFlowsEntity WHERE EntityId IN (901, 902); DELETE FROM ComVoucherType WHERE VoucherTypeID = 9011;"
+                + " INSERT INTO SysFlowsEntity (EntityId, DllName, ClassName, EntityCaption, SystemDesc, SystemId, DirectVoucherDeclatation) VALUES (901, N'BaseF2.dll', N'FrmBackup', N'order', N'sales', 1, 0), (902, N'BaseF2.dll', N'FrmBackup', N'invoice', N'sales', 1, 0);"
+                + " INSERT INTO ComVoucherType (VoucherTypeID, VoucherTypeDesc, EntityId) VALUES (9011, N'order type', 901)");
+            System.Data.SqlClient.SqlConnection.ClearAllPools();
+        }
     }
 }
