@@ -13,6 +13,34 @@ namespace BaseF2
 {
     public partial class frmFlowCharts : frmBase
     {
+        /// <summary>
+        /// A stored chart holds only the types that a save writes: the relations, their lines and
+        /// shapes with their settings, lists, enums, the voucher type table, places and sizes. Any
+        /// other type is refused before it is made.
+        /// </summary>
+        sealed class ChartBinder : System.Runtime.Serialization.SerializationBinder
+        {
+            static readonly Type[] Stored = { typeof(RelationInfo), typeof(LineEx), typeof(OpretionProcess.SaveSettingClass), typeof(OpretionProcess.SaveSettingClass.SelectVoucherClass),
+                typeof(List<>), typeof(DataTable), typeof(System.Drawing.Point), typeof(System.Drawing.Size), typeof(Version) };
+
+            public override Type BindToType(string assemblyName, string typeName)
+            {
+                Type type = Type.GetType(typeName + ", " + assemblyName, true);
+                if (!IsStored(type))
+                    throw new System.Runtime.Serialization.SerializationException("A stored chart can't hold " + type.FullName);
+                return type;
+            }
+
+            static bool IsStored(Type type)
+            {
+                if (type.IsArray)
+                    return IsStored(type.GetElementType());
+                if (type.IsGenericType && !type.IsGenericTypeDefinition)
+                    return IsStored(type.GetGenericTypeDefinition()) && type.GetGenericArguments().All(IsStored);
+                return type.IsPrimitive || type.IsEnum || type == typeof(string) || typeof(CommonShape).IsAssignableFrom(type) || Stored.Contains(type);
+            }
+        }
+
         private void fillFlowPage(OpenProcessInfoClass pInfo)
         {
             var fileArray = pInfo.info;
@@ -29,7 +57,7 @@ namespace BaseF2
                 streamInfo.Write(fileArray, 0, fileArray.Length);
                 streamInfo.Position = 0;
                 
-                BinaryFormatter formatter = new BinaryFormatter();
+                BinaryFormatter formatter = new BinaryFormatter { Binder = new ChartBinder() };
                 _lstrelationinfo = (List<RelationInfo>)formatter.Deserialize(streamInfo);
                 fixOperationEvents(_lstrelationinfo);
 

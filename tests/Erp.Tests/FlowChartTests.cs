@@ -112,5 +112,21 @@ namespace Erp.Tests
                 + " INSERT INTO ComVoucherType (VoucherTypeID, VoucherTypeDesc, EntityId) VALUES (9011, N'order type', 901)");
             System.Data.SqlClient.SqlConnection.ClearAllPools();
         }
+
+        [Fact]
+        public void AStoredChartHoldingAnotherTypeIsRefusedBeforeItIsMade()
+        {
+            string name = "chart " + Guid.NewGuid().ToString("N").Substring(0, 6);
+            var blob = new System.IO.MemoryStream();
+            new System.Runtime.Serialization.Formatters.Binary.BinaryFormatter().Serialize(blob, new System.Collections.ArrayList());
+            Ui.Run(44, "BaseF2.frmFlowCharts", (data, form, boxes) =>
+            {
+                var open = (ToolStripDropDownItem)Command(form, c => c.Key == "cmdEditDropDown");
+                open.ShowDropDown();
+                Assert.Throws<System.Runtime.Serialization.SerializationException>(() => Items(open.DropDownItems).First(i => i.Text == name).PerformClick());
+                form.Close();
+            }, "INSERT INTO SysFlowProcess (FlowProcessDesc, PlaceId, FlowProcessXML) VALUES (N'" + name + "', 1, 0x" + BitConverter.ToString(blob.ToArray()).Replace("-", "") + ")");
+            System.Data.SqlClient.SqlConnection.ClearAllPools();
+        }
     }
 }
