@@ -249,10 +249,11 @@ namespace BaseF2
                         Table = QuoteName(Table);
                         string TargetTable = Table;
                         string MasterTable = PrimaryKey;
+                        string SourceTable = string.Join(".", nudbUser.Text.Split('.').Select(QuoteName));
                         //اگر گزینه انتقال انتخاب گردیده باشد
                         if (chSelectUpdate.Checked)
-                            if (FData.MiddleLayer.Open_CtrlQuery(null, FData.SessionId, "INSERT INTO " + TargetTable + " SELECT " + nudbUser.Text + ".* FROM " + Table + " RIGHT OUTER JOIN " + nudbUser.Text +
-                                    " ON " + Table + "." + PrimaryKey + " = " + nudbUser.Text + "." + MasterTable +
+                            if (FData.MiddleLayer.Open_CtrlQuery(null, FData.SessionId, "INSERT INTO " + TargetTable + " SELECT " + SourceTable + ".* FROM " + Table + " RIGHT OUTER JOIN " + SourceTable +
+                                    " ON " + Table + "." + PrimaryKey + " = " + SourceTable + "." + MasterTable +
                                     " WHERE (" + Table + "." + PrimaryKey + " IS NULL)", out ErrorMsg) == null)
                             {
                                 FData.MiddleLayer.MessageCenter.ShowMessage(ErrorMsg, false);
@@ -261,8 +262,8 @@ namespace BaseF2
                         //اگر اطلاعات جزئیات ساخته شود
                         if (chSelectInsert.Checked)
                         {
-                            if (FData.MiddleLayer.Open_CtrlQuery(null, FData.SessionId, "INSERT INTO " + Table + " SELECT " + nudbUser.Text + ".* FROM " + TargetTable + " RIGHT OUTER JOIN " + nudbUser.Text +
-                                    " ON " + TargetTable + "." + PrimaryKey + " = " + nudbUser.Text + "." + MasterTable +
+                            if (FData.MiddleLayer.Open_CtrlQuery(null, FData.SessionId, "INSERT INTO " + Table + " SELECT " + SourceTable + ".* FROM " + TargetTable + " RIGHT OUTER JOIN " + SourceTable +
+                                    " ON " + TargetTable + "." + PrimaryKey + " = " + SourceTable + "." + MasterTable +
                                     " WHERE (" + TargetTable + "." + PrimaryKey + " IS NULL)", out ErrorMsg) == null)
                             {
                                 FData.MiddleLayer.MessageCenter.ShowMessage(ErrorMsg, false);

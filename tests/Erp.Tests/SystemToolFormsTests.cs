@@ -269,13 +269,18 @@ namespace Erp.Tests
                     Ui.Field<CustomCheckBox>(form, "chSelectUpdate").Checked = true;
                     Ui.Field<Janus.Windows.EditControls.UIButton>(form, "btnSelectAll").PerformClick();
                     Assert.Equal(new[] { "1|old", "2|new" }, Ui.Rows(data, "SELECT SyncId, Title FROM SyncTarget ORDER BY SyncId"));
-                    Assert.True(boxes.Count == 2, string.Join(" | ", boxes));
+                    // A source table whose name holds a space is named as one table.
+                    Ui.Type(form, "nudbUser", "Sync Source");
+                    Ui.Field<Janus.Windows.EditControls.UIButton>(form, "btnSelectAll").PerformClick();
+                    Assert.Equal(new[] { "1|old", "2|new", "3|third" }, Ui.Rows(data, "SELECT SyncId, Title FROM SyncTarget ORDER BY SyncId"));
+                    Assert.True(boxes.Count == 4, string.Join(" | ", boxes));
                     form.Close();
                 }
-                finally { Ui.Rows(data, "DROP TABLE SyncTarget; DROP TABLE SyncSource"); }
+                finally { Ui.Rows(data, "DROP TABLE SyncTarget; DROP TABLE SyncSource; DROP TABLE [Sync Source]"); }
             }, "CREATE TABLE SyncTarget (SyncId int NOT NULL PRIMARY KEY, Title nvarchar(50) NULL, Twice AS (SyncId * 2));"
                 + " CREATE TABLE SyncSource (SyncId int NOT NULL PRIMARY KEY, Title nvarchar(50) NULL);"
-                + " INSERT INTO SyncTarget (SyncId, Title) VALUES (1, N'old'); INSERT INTO SyncSource VALUES (1, N'old'); INSERT INTO SyncSource VALUES (2, N'new')");
+                + " INSERT INTO SyncTarget (SyncId, Title) VALUES (1, N'old'); INSERT INTO SyncSource VALUES (1, N'old'); INSERT INTO SyncSource VALUES (2, N'new');"
+                + " CREATE TABLE [Sync Source] (SyncId int NOT NULL PRIMARY KEY, Title nvarchar(50) NULL); INSERT INTO [Sync Source] VALUES (3, N'third')");
         }
 
         [Fact]
