@@ -192,7 +192,7 @@ namespace BaseF2
                 {
                     DropDownCommand c = new DropDownCommand();
                     c.Text = dr[_SysRefReportFormat.TitleRef.GridFieldName].ToString();
-                    c.Click += (s, a) => ShowSelectRoute(new frmSelectRoute(BaseF2Data, (byte[])dr[_SysRefReportFormat.Buffer.GridFieldName], c.Text, (int)dr[_SysRefReportFormat.RefReportFormatID.GridFieldName]));
+                    c.Click += (s, a) => ShowSelectRoute(new frmSelectRoute(BaseF2Data, (byte[])dr[_SysRefReportFormat.Buffer.GridFieldName], c.Text, (int)dr[_SysRefReportFormat.RefReportFormatID.GridFieldName], dr.ToInt(_SysRefReportFormat.ProcessId.GridFieldName)));
                     cmdOpenRouteFormat.Commands.Add(c);
                 }
             }

@@ -87,9 +87,10 @@ namespace BaseF2
         /// The buffer is loaded into the selector before the stored format ID is assigned. The
         /// loaded format's title is shown in the title box.
         /// </summary>
-        public frmSelectRoute(TData FData, byte[] buffer, string FormatCaption, int refReportFormatId)
+        public frmSelectRoute(TData FData, byte[] buffer, string FormatCaption, int refReportFormatId, int ProcessId)
             : this(FData)
         {
+            _ProcessId = ProcessId;
             RouteSelector.LoadBuffer(buffer);
             Set_GUI_Modification(eSaveFormatMode.Save);
             btn_Arrow_Click.Image = global::BaseF2.Properties.Resources.arrow_down;

@@ -45,6 +45,7 @@ namespace Erp.Tests
                 Drop(page, templates.OfType<OpretionProcess>().Single(t => t.EntityId == 912).Button, new Point(40, 200));
                 var shapes = page.Controls.OfType<OpretionProcess>().OrderBy(s => s.Top).ToArray();
                 page.AddRelation(shapes[0], shapes[1]);
+                page.ProcessInfo.ProcessId = 7;
 
                 // The chart's one route, an order then its invoice, is handed to the route window.
                 Command(form, "btnFindRouts").PerformClick();
@@ -57,7 +58,7 @@ namespace Erp.Tests
                 Ui.All(routes).OfType<CustomCheckBox>().Single(c => c.Name == "chkSelect").Checked = true;
                 Ui.Field<UICommand>(routes, "txtFormatCopyFrom").Control.Text = title;
                 Ui.Click(routes, "btnSaveFormat");
-                Assert.Single(Ui.Rows(data, "SELECT RefReportFormatID FROM SysRefReportFormat WHERE TitleRef = N'" + title + "' AND ProcessId = 0"));
+                Assert.Single(Ui.Rows(data, "SELECT RefReportFormatID FROM SysRefReportFormat WHERE TitleRef = N'" + title + "' AND ProcessId = 7"));
                 routes.Close();
 
                 var open = (ToolStripDropDownItem)Command(form, "cmdOpenRouteFormat");
@@ -67,6 +68,9 @@ namespace Erp.Tests
                 var saved = Application.OpenForms.OfType<frmSelectRoute>().Single();
                 Assert.Equal(title, Ui.Field<UICommand>(saved, "txtFormatCopyFrom").Control.Text);
                 Assert.Equal(new[] { new[] { "1:9111", "1:9121" } }, Routes(saved));
+                // Saved again, it stays a format of its process.
+                Ui.Click(saved, "btnSaveFormat");
+                Assert.Single(Ui.Rows(data, "SELECT RefReportFormatID FROM SysRefReportFormat WHERE TitleRef = N'" + title + "' AND ProcessId = 7"));
                 Assert.Empty(boxes);
 
                 // Deleted, once the user agrees, it leaves the table and the designer's menu, and its window closes.
