@@ -228,9 +228,9 @@ namespace BaseF2
             this.uiPanelMainContainer.Controls.Add(this.SearchBoxPlace);
             this.uiPanelMainContainer.Controls.Add(this.SearchBoxItem);
             this.uiPanelMainContainer.Controls.Add(this.SearchBoxItemCode);
+            this.uiPanelMainContainer.Controls.Add(this.stringGridEX1);
             this.uiPanelMainContainer.Controls.Add(this.splitterError);
             this.uiPanelMainContainer.Controls.Add(this.ErrorGrid);
-            this.uiPanelMainContainer.Controls.Add(this.stringGridEX1);
             this.uiPanelMainContainer.Location = new System.Drawing.Point(1, 1);
             this.uiPanelMainContainer.Name = "uiPanelMainContainer";
             this.uiPanelMainContainer.Size = new System.Drawing.Size(1068, 636);

@@ -1155,6 +1155,9 @@ namespace Erp.Tests
                     row["Mab"] = 6000;
                     Ui.Click(budget, "uiButtonSaveChange");
                     overBudget = Ui.Rows(data, "SELECT * FROM AccBudgetPayment");
+                    // The error list shown below the items shrinks them, its splitter between the two.
+                    var splitter = Ui.Field<Splitter>(budget, "splitterError");
+                    Assert.True(splitter.Visible && grid.Bottom == splitter.Top && splitter.Bottom == Ui.Field<Control>(budget, "ErrorGrid").Top);
                     row["Mab"] = 1000;
                     Ui.Click(budget, "uiButtonSaveChange");
                     paid = Ui.Rows(data, "SELECT P.ItemCode, P.Mab, O.VoucherNumber FROM AccBudgetPayment P JOIN TrhRecPayOrder O ON O.RecPayOrderId = P.RecPayOrderId");
