@@ -68,12 +68,15 @@ namespace AutoF
             Image Img;
             Img = FormScanner.GetLastImage();
 
-            // GetLastImage may return null when the dialog is cancelled; the label then stays
-            // visible, but the record is still marked changed.
-            pbSign.Image = Img;
+            // GetLastImage returns null when the dialog is closed without a scan; the shown
+            // picture then stays and the record is not marked changed.
+            if (Img != null)
+            {
+                pbSign.Image = Img;
+                base.IsChangedFieldValue = true;
+            }
 
             lblSign.Visible = (pbSign.Image == null);
-            base.IsChangedFieldValue = true;
         }
 
         protected byte[] imageToByteArray(System.Drawing.Image imageIn)

@@ -142,21 +142,28 @@ namespace Erp.Tests
         [Fact]
         public void TemplateBackgroundSavesEditsAndDeletes()
         {
+            var picture = new System.IO.MemoryStream();
+            new System.Drawing.Bitmap(4, 4).Save(picture, System.Drawing.Imaging.ImageFormat.Png);
             Ui.Run(209, "AutoF.FrmWordTempBackImage", (data, form, boxes) =>
             {
                 Assert.Empty(boxes);
+                // The scanner closed with no scan keeps the stored picture.
+                Ui.Dialog(f => f is BaseF2.FormScanner, f => f.Close());
+                Ui.Control<Button>(form, "btnInsertPict").PerformClick();
+                Ui.Click(form, "btnBaseSave");
+                Assert.Equal(new[] { "stamp" }, Ui.Rows(data, "SELECT Caption FROM AutoWordTempBackImage WHERE BackImage IS NOT NULL"));
                 Ui.Click(form, "btnBaseNew");
                 Ui.Type(form, "txtTitle", "logo");
                 Ui.Click(form, "btnBaseSave");
-                Assert.Equal(new[] { "logo|" }, Ui.Rows(data, "SELECT Caption, BackImage FROM AutoWordTempBackImage"));
+                Assert.Equal(new[] { "logo" }, Ui.Rows(data, "SELECT Caption FROM AutoWordTempBackImage WHERE BackImage IS NULL"));
                 Ui.Type(form, "txtTitle", "seal");
                 Ui.Click(form, "btnBaseSave");
-                Assert.Equal(new[] { "seal" }, Ui.Rows(data, "SELECT Caption FROM AutoWordTempBackImage"));
+                Assert.Equal(new[] { "stamp", "seal" }, Ui.Rows(data, "SELECT Caption FROM AutoWordTempBackImage ORDER BY WordTempBackImageId"));
                 Ui.Click(form, "btnBaseDelete");
-                Assert.Empty(Ui.Rows(data, "SELECT * FROM AutoWordTempBackImage"));
+                Assert.Equal(new[] { "stamp" }, Ui.Rows(data, "SELECT Caption FROM AutoWordTempBackImage"));
                 Assert.Single(boxes);
                 form.Dispose();
-            }, "DELETE FROM AutoWordTempBackImage");
+            }, "DELETE FROM AutoWordTempBackImage; INSERT INTO AutoWordTempBackImage (Caption, BackImage) VALUES (N'stamp', 0x" + System.BitConverter.ToString(picture.ToArray()).Replace("-", "") + ")");
         }
 
         [Fact]
