@@ -286,8 +286,9 @@ namespace AutoF
             bool flag = base.DoCancel();
             if (flag)
             {
-                // After a cancel, the layout is restored to match the row that is now selected.
-                int value = this.MainGrid.GetCurrentRow(false)[this._AutoInstructionForM.InstructionId.GridFieldName].ToInt(0);
+                // After a cancel, the layout is restored to match the row that is now selected: a
+                // sub-item (a parent above zero) is locked, as MainGridCurrentRowChanged does.
+                int value = this.MainGrid.GetCurrentRow(false)[this._AutoInstructionForM.FatherInstructionId.GridFieldName].ToInt(0);
                 bool isEdit = value > 0;
                 this.SetControl(isEdit);
             }

@@ -688,6 +688,13 @@ namespace Erp.Tests
                 Ui.Type(form, 42628.ToString("D32"), "safety");
                 Ui.Click(form, "btnBaseSave");
                 Assert.Empty(boxes);
+                // A new item cancelled, the chosen top row's code is open to edit again.
+                Ui.Click(form, "btnBaseNew");
+                Ui.Type(form, 42678.ToString("D32"), "boots");
+                Ui.Click(form, "btnBaseCancel");
+                Assert.True(Ui.Control<Control>(form, 42578.ToString("D32")).Enabled);
+                Assert.Single(boxes);
+                boxes.Clear();
                 // A new item under the chosen top row takes its code and name and names it as its parent.
                 Ui.Click(form, "btnBaseNew");
                 Ui.Type(form, 42678.ToString("D32"), "helmets");
