@@ -287,8 +287,9 @@ namespace AutoF
             if (flag)
             {
                 // After a cancel, the layout is restored to match the row that is now selected: a
-                // sub-item (a parent above zero) is locked, as MainGridCurrentRowChanged does.
-                int value = this.MainGrid.GetCurrentRow(false)[this._AutoInstructionForM.FatherInstructionId.GridFieldName].ToInt(0);
+                // sub-item (a parent above zero) is locked, as MainGridCurrentRowChanged does; with
+                // no row (an empty list) the new record is a top-level one.
+                int value = (this.MainGrid.GetCurrentRow(false)?[this._AutoInstructionForM.FatherInstructionId.GridFieldName]).ToInt(0);
                 bool isEdit = value > 0;
                 this.SetControl(isEdit);
             }

@@ -683,7 +683,11 @@ namespace Erp.Tests
         {
             Ui.Run(260, "AutoF.frmInstruction", (data, form, boxes) =>
             {
-                // With no instructions yet the form opens on a new top-level one.
+                // With no instructions yet the form opens on a new top-level one, and stays on one when cancelled.
+                Ui.Type(form, 42578.ToString("D32"), "9");
+                Ui.Click(form, "btnBaseCancel");
+                Assert.Single(boxes);
+                boxes.Clear();
                 Ui.Type(form, 42578.ToString("D32"), "10");
                 Ui.Type(form, 42628.ToString("D32"), "safety");
                 Ui.Click(form, "btnBaseSave");
