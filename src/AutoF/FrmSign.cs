@@ -106,15 +106,18 @@ namespace AutoF
 
             Image img = fs.GetLastImage();
 
-            pbImageJanus.Image = img;
+            // If the scanner dialog is closed without scanning, GetLastImage returns null: the shown
+            // image then stays and the record is not marked edited.
+            if (img != null)
+            {
+                pbImageJanus.Image = img;
 
-            // If the scanner dialog is closed without scanning, GetLastImage can return null, and
-            // the label then shows there is no image.
+                // Marks the record as edited so that a newly scanned image goes through the save path
+                // even when no bound field changed.
+                IsChangedFieldValue = true;
+            }
+
             lblNoImage.Visible = pbImageJanus.Image == null;
-
-            // Marks the record as edited so that a newly scanned image goes through the save path
-            // even when no bound field changed.
-            IsChangedFieldValue = true;
         }
 
         protected byte[] imageToByteArray(Image imageIn)

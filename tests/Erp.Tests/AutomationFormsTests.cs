@@ -184,9 +184,17 @@ namespace Erp.Tests
         [Fact]
         public void SignatureSavesAsTheUsersEditsAndDeletes()
         {
+            var picture = new System.IO.MemoryStream();
+            new System.Drawing.Bitmap(4, 4).Save(picture, System.Drawing.Imaging.ImageFormat.Png);
             Ui.Run(212, "AutoF.FrmSign", (data, form, boxes) =>
             {
                 Assert.Empty(boxes);
+                // The scanner closed with no scan keeps the stored signature.
+                Ui.Dialog(f => f is BaseF2.FormScanner, f => f.Close());
+                Ui.Control<Button>(form, "btnAdd").PerformClick();
+                Ui.Click(form, "btnBaseSave");
+                Assert.Equal(new[] { "1" }, Ui.Rows(data, "SELECT UserId FROM SysSign WHERE SignImage IS NOT NULL"));
+                Ui.Rows(data, "DELETE FROM SysSign");
                 var signType = (SearchBox)Ui.All(form).First(c => c.Name == "sbSignType");
                 Ui.Click(form, "btnBaseNew");
                 foreach (string type in new[] { "paper", "seal" })
@@ -205,7 +213,8 @@ namespace Erp.Tests
                 Assert.Single(boxes);
                 form.Dispose();
                 Ui.Rows(data, "DELETE FROM CommonInfo WHERE CommonTypeId = 56");
-            }, "DELETE FROM SysSign; DELETE FROM CommonInfo WHERE CommonTypeId = 56; INSERT INTO CommonInfo (CommonCode, CommonDesc, CommonTypeId) VALUES (N'1', N'paper', 56), (N'2', N'seal', 56)");
+            }, "DELETE FROM SysSign; DELETE FROM CommonInfo WHERE CommonTypeId = 56; INSERT INTO CommonInfo (CommonCode, CommonDesc, CommonTypeId) VALUES (N'1', N'paper', 56), (N'2', N'seal', 56);"
+                + " INSERT INTO SysSign (SignTypeId, UserId, SignImage) SELECT CommonId, 1, 0x" + System.BitConverter.ToString(picture.ToArray()).Replace("-", "") + " FROM CommonInfo WHERE CommonDesc = N'paper'");
         }
 
         [Fact]
