@@ -99,7 +99,7 @@ namespace AstF
             txtLastAssetCode.Visible = txtQuantity.Visible= false;
 
             TMethodInfo mainMethodInfo = new TMethodInfo(base.FData.MiddleLayer);
-            mainMethodInfo.Filters.AddManualFilters(Resources.NameLatin,new List<object> {16001,16002}, Types.FilterInfo.eOperationType.Equal);
+            mainMethodInfo.Filters.AddManualFilters(Resources._sbAssetCat_VoucherTypeID,new List<object> {16001,16002}, Types.FilterInfo.eOperationType.Equal);
 
             base.FOnOpenMainSp += delegate()
             {
