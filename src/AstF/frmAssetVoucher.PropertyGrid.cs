@@ -63,6 +63,14 @@ using System; using System.Collections.Generic; using BaseF2; using BaseOperatio
             tempCol.ColumnType = ColumnInfo.eColumnType.Decimal;
             tempCol.Visable = false;
             this.GridPropertyInfo.stringGrid.ColInfo.Add(tempCol);
+
+            // The unit and the property type go with each row into the save, unseen.
+            foreach (BaseOperationClass.TBaseOperation.FieldInfo field in new[] { _assetInfo.Unit, _assetInfo.PropertyTypeId })
+            {
+                tempCol = new ColumnInfo(field.GridFieldName, field.Caption, 40);
+                tempCol.Visable = false;
+                this.GridPropertyInfo.stringGrid.ColInfo.Add(tempCol);
+            }
             GridPropertyInfo.stringGrid.ShowColumn(CustomControls.StringGrid.eShowColumnType.ShowAllColumn);
         }
         private void LoadFaEnKeyBorard(object sender, EventArgs e)
