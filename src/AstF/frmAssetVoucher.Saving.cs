@@ -42,11 +42,11 @@ namespace AstF
             {
                 if (_astFirst.MainUpdate(SessionId, _AssetInfoId, _lstInfo))
                 {
+                    _lstInfo = new List<List<object>>();
                     return true;
                 }
             }
-            // This reset is reached only on failure. After a successful update _lstInfo keeps its
-            // entries until the next save.
+            // As after an insert, the property list is reset whether or not the update succeeded.
             _lstInfo = new List<List<object>>();
             return false;
         }

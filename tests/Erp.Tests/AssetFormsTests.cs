@@ -510,6 +510,25 @@ namespace Erp.Tests
     
 
         [Fact]
+        public void AssetVoucherSavesEachEditOfAPropertyOverTheLast()
+        {
+            Ui.Run(115, "AstF.frmAssetVoucher", (data, form, boxes) =>
+            {
+                // The group chosen again on the listed asset brings its properties into the grid.
+                Ui.Choose(form, "sbAssetCat", "9");
+                foreach (string colour in new[] { "blue", "green" })
+                {
+                    Ui.Cell(Ui.Control<Control>(form, "GridPropertyInfo"), 0, "InfoValue", colour);
+                    Ui.Click(form, "btnBaseSave");
+                    Assert.Equal(new[] { colour }, Ui.Rows(data, "SELECT InfoValue FROM AstAssetInfo"));
+                }
+                Assert.Empty(boxes);
+            }, Assets + "; DELETE FROM AstAssetInfo; DELETE FROM AstAssetCategory WHERE AssetCategoryCode = N'9'; INSERT INTO AstAssetCategory (AssetCategoryCode, AssetCategoryDesc, AssetCategoryFatherId) VALUES (N'9', N'machines', 0);"
+                + " INSERT INTO AstAssetVoucher (AssetID, VoucherTypeID, VoucherDate) SELECT AssetID, 16001, N'1402/08/01' FROM AstAsset WHERE AssetCode = N'1';"
+                + " INSERT INTO AstAssetInfo (AssetId, PropertyDesc, InfoValue, CommonTypeId, CommonId) SELECT AssetID, N'colour', N'red', 0, 335 FROM AstAsset WHERE AssetCode = N'1'");
+        }
+
+        [Fact]
         public void AssetPartsFormSavesItsRecordOnAnAsset()
         {
             List<string> boxes = Ui.Run(116, "AstF.frmZenleNia", (data, form, shown) =>
