@@ -291,6 +291,19 @@ namespace AstF
             }
         }
 
+        /// <summary>
+        /// Copies the selected person's id and full name into the consumer fields. An empty
+        /// selection changes nothing.
+        /// </summary>
+        private void opnConsumer(object sender, SearchFormOutputData e)
+        {
+            if (e.SelectRowCount > 0)
+            {
+                _OperationClass.ConsumerID.Value = e.SelectRow.Rows[0][_PersonCompnay.PersonId.GridFieldName];
+                _OperationClass.ConsumerDesc.Value = e.SelectRow.Rows[0][_PersonCompnay.PersonFullName.GridFieldName];
+            }
+        }
+
         private void frmJAstAssetVoucher_Load(object sender, EventArgs e)
         {
             // The asset code length is limited to the length set in the asset settings.
@@ -763,7 +776,7 @@ namespace AstF
             treeModeOptionClass3.ParentDataMember = null;
             this.ctrlsrchConsumer.TreeModeOption = treeModeOptionClass3;
             this.ctrlsrchConsumer.VisualStyleManager = null;
-            this.ctrlsrchConsumer.Selected += new CustomControls.SearchBox.OnSelected(this.opnSeller);
+            this.ctrlsrchConsumer.Selected += new CustomControls.SearchBox.OnSelected(this.opnConsumer);
             // 
             // ctrlsrchAssetPlace
             // 

@@ -441,6 +441,31 @@ namespace Erp.Tests
     
 
         [Fact]
+        public void ReceiptFromOthersSavesTheSellerAndTheConsumerEachFromItsOwnBox()
+        {
+            Ui.Run(113, "AstF.frmReciveFromOther", (data, form, boxes) =>
+            {
+                Ui.Click(form, "btnBaseNew");
+                Ui.Type(form, "txtAssetCode", "5");
+                Ui.Type(form, "txtAssetDesc", "chairs");
+                Ui.Type(form, "txtVoucherDate", "1402/08/01");
+                // The first person is the seller, the second the consumer.
+                var ids = new string[2];
+                for (int i = 0; i < 2; i++)
+                {
+                    var box = Ui.Control<SearchBox>(form, i == 0 ? "srchSeller" : "ctrlsrchConsumer");
+                    DataTable people = box.MethodGetData("");
+                    box.RaiseSelected(people.AsEnumerable().Skip(i).Take(1).CopyToDataTable());
+                    ids[i] = people.Rows[i][box.KeyFieldName].ToString();
+                }
+                Ui.Click(form, "btnBaseSave");
+                Assert.Equal(new[] { string.Join("|", ids) }, Ui.Rows(data, "SELECT SellerID, ConsumerID FROM AstAssetVoucher JOIN AstAsset ON AstAsset.AssetID = AstAssetVoucher.AssetID"));
+                Assert.Empty(boxes);
+            }, Assets);
+        }
+
+
+        [Fact]
         public void DepreciationComputesTheMonthsSharesShowsAndDeletesThemAndAsksForTheMonths()
         {
             Ui.Run(114, "AstF.frmComputeDepreciation", (data, form, boxes) =>
