@@ -139,11 +139,17 @@ namespace Erp.Tests
             }, "DELETE FROM AutoSupportCustomer");
         }
 
-        [Fact]
-        public void TemplateBackgroundSavesEditsAndDeletes()
+        /// <summary>A small PNG as a binary literal: the stored picture that a scanner closed with no scan keeps.</summary>
+        static string Picture()
         {
             var picture = new System.IO.MemoryStream();
             new System.Drawing.Bitmap(4, 4).Save(picture, System.Drawing.Imaging.ImageFormat.Png);
+            return "0x" + System.BitConverter.ToString(picture.ToArray()).Replace("-", "");
+        }
+
+        [Fact]
+        public void TemplateBackgroundSavesEditsAndDeletes()
+        {
             Ui.Run(209, "AutoF.FrmWordTempBackImage", (data, form, boxes) =>
             {
                 Assert.Empty(boxes);
@@ -163,7 +169,7 @@ namespace Erp.Tests
                 Assert.Equal(new[] { "stamp" }, Ui.Rows(data, "SELECT Caption FROM AutoWordTempBackImage"));
                 Assert.Single(boxes);
                 form.Dispose();
-            }, "DELETE FROM AutoWordTempBackImage; INSERT INTO AutoWordTempBackImage (Caption, BackImage) VALUES (N'stamp', 0x" + System.BitConverter.ToString(picture.ToArray()).Replace("-", "") + ")");
+            }, "DELETE FROM AutoWordTempBackImage; INSERT INTO AutoWordTempBackImage (Caption, BackImage) VALUES (N'stamp', " + Picture() + ")");
         }
 
         [Fact]
@@ -184,8 +190,6 @@ namespace Erp.Tests
         [Fact]
         public void SignatureSavesAsTheUsersEditsAndDeletes()
         {
-            var picture = new System.IO.MemoryStream();
-            new System.Drawing.Bitmap(4, 4).Save(picture, System.Drawing.Imaging.ImageFormat.Png);
             Ui.Run(212, "AutoF.FrmSign", (data, form, boxes) =>
             {
                 Assert.Empty(boxes);
@@ -214,7 +218,7 @@ namespace Erp.Tests
                 form.Dispose();
                 Ui.Rows(data, "DELETE FROM CommonInfo WHERE CommonTypeId = 56");
             }, "DELETE FROM SysSign; DELETE FROM CommonInfo WHERE CommonTypeId = 56; INSERT INTO CommonInfo (CommonCode, CommonDesc, CommonTypeId) VALUES (N'1', N'paper', 56), (N'2', N'seal', 56);"
-                + " INSERT INTO SysSign (SignTypeId, UserId, SignImage) SELECT CommonId, 1, 0x" + System.BitConverter.ToString(picture.ToArray()).Replace("-", "") + " FROM CommonInfo WHERE CommonDesc = N'paper'");
+                + " INSERT INTO SysSign (SignTypeId, UserId, SignImage) SELECT CommonId, 1, " + Picture() + " FROM CommonInfo WHERE CommonDesc = N'paper'");
         }
 
         [Fact]
