@@ -51,6 +51,32 @@ namespace Erp.Tests
             Assert.Equal(new[] { 1 }, selected.SelectRow.Rows.Cast<DataRow>().Select(r => (int)r["ID"]));
         }
 
+        /// <summary>A text file's row is read across the format's lines: each line's items take the row's next columns.</summary>
+        [Fact]
+        public void TextFormatReadsEachLineFromTheNextColumns()
+        {
+            var fields = new DataTable();
+            fields.Columns.Add("FileToDocId", typeof(int));
+            fields.Columns.Add("FieldInfoFieldName");
+            fields.Columns.Add("IsHeader", typeof(bool));
+            fields.Columns.Add("SysClassMethodId", typeof(int));
+            fields.Rows.Add(1, "VoucherNo", true, 0);
+            fields.Rows.Add(2, "Quantity", false, 0);
+            var format = new CustomControls.FileToDoc.Format(fields);
+            foreach (int id in new[] { 1, 2 })
+            {
+                var line = new CustomControls.FileToDoc.Line();
+                format.Lines.Add(line);
+                line.Items.Add(new CustomControls.FileToDoc.Item { FileToDocID = id, StaticValue = "" });
+            }
+            var input = new DataTable();
+            input.Columns.Add("A");
+            input.Columns.Add("B");
+            input.Rows.Add("12", "5");
+            DataTable output = format.GetTable(input, CustomControls.FileToDoc.eFileType.TextFile, null);
+            Assert.Equal(new object[] { "12", "5" }, output.Rows[0].ItemArray);
+        }
+
         /// <summary>A string grid's group insert works each formula over its own column's value.</summary>
         [Fact]
         public void GroupInsertWorksEachFormulaOverItsOwnColumn()

@@ -259,12 +259,11 @@ namespace CustomControls.FileToDoc
                 foreach (DataRow drInput in InputTable.Rows)
                 {
                     DataRow drOut = outputTable.NewRow();
+                    // The position in the text file's columns runs on over all lines and is
+                    // advanced before each read. The first source item therefore reads column 0.
+                    int SourceFileIndex = -1;
                     foreach (Line lin in _lines.OfType<Line>())
                     {
-                        // The position in the text file's columns is reset per line and advanced
-                        // before each read. The first source item therefore reads column 0.
-                        int SourceFileIndex = -1;
-
                         foreach (Item item in lin.Items.OfType<Item>())
                         {
                             if (item.FileToDocID == 34)
