@@ -134,9 +134,9 @@ namespace InvF
                 dr["DetailTitle"] = dt.Rows[_StartRow]["DetailTitle"];
 
                 // This overwrites the copied title. Copies are numbered from l + 1 upward. The
-                // number is printed without leading zeros, so "AB0012XY" yields "AB13XY", "AB14XY"
-                // and so on.
-                dr["DetailTitle"] = NoName + (l + CounterX + 1) + EndName;
+                // number keeps the width of the part it replaces, so "AB0012XY" yields "AB0013XY",
+                // "AB0014XY" and so on.
+                dr["DetailTitle"] = NoName + (l + CounterX + 1).ToString().PadLeft(txtText.Text.Length - NoName.Length - EndName.Length, '0') + EndName;
 
                 dt.Rows.Add(dr);
             }

@@ -202,7 +202,7 @@ namespace Erp.Tests
                 grid.RaiseChangedAnyValue(new ChangedAnyValueEventArgs());
                 form.GetType().GetMethod("SetDetectionVisible", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(form, null);
                 Application.DoEvents();
-                // Two copies, numbered on from the four characters from the third (0012).
+                // Two copies, numbered on from the four characters from the third (0012), as wide as they.
                 Ui.Dialog(f => f is InvF.FrmAutoDetection, dialog =>
                 {
                     // A refused count or title leaves the dialog open after its box: it is closed, and the rows are not there.
@@ -216,7 +216,7 @@ namespace Erp.Tests
                 var menu = Ui.Field<MenuStringGrid>(form, "menuStringGrid1");
                 menu.MenuItem_Click(menu.Items.Cast<ToolStripItem>().First(i => i.Name == "DetectionBtn"), EventArgs.Empty);
                 Ui.Click(form, "btnSave");
-                Assert.Equal(new[] { "1 5 AB0012XY", "1 5 AB13XY", "1 5 AB14XY" }, Ui.Rows(data, "SELECT ServiceGoodsID || ' ' || CAST(Quantity AS int) || ' ' || DetectionField1 FROM InvVoucherDetail ORDER BY VoucherDetailId"));
+                Assert.Equal(new[] { "1 5 AB0012XY", "1 5 AB0013XY", "1 5 AB0014XY" }, Ui.Rows(data, "SELECT ServiceGoodsID || ' ' || CAST(Quantity AS int) || ' ' || DetectionField1 FROM InvVoucherDetail ORDER BY VoucherDetailId"));
                 Assert.Empty(boxes);
                 Ui.Rows(data, "DELETE FROM ComDetectionGoods");
             }, "DELETE FROM ComDetectionGoods; INSERT INTO ComDetectionGoods (DetectionSetupId, GoodsId) VALUES (1, 1)");
