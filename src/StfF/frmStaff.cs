@@ -178,11 +178,18 @@ namespace StfF
                 }
                 else
                 {
+                    // On Yes, the tab being left is shown again while its changes are saved; a
+                    // refused save keeps the user there, else the chosen tab is opened anew.
+                    int nextTabIndex = MainTab.SelectedIndex;
+                    MainTab.SelectedIndex = previousTabIndex;
+                    if (Save())
+                        MainTab.SelectedIndex = nextTabIndex;
+                    return;
 
                     if (MainTab.SelectedIndex != previousTabIndex)
                     {
-                        // On Yes, the bindings of the tab being left are re-initialised by its
-                        // index, so indexes 0 to 4 must stay in the same order as the tabs.
+                        // The bindings of the tab being left, by its index (0 to 4 in the tabs'
+                        // order); on Yes the save above has returned before they are re-initialised.
                         switch (previousTabIndex)
                         {
                             case 0:

@@ -81,10 +81,15 @@ namespace Erp.Tests
                     Ui.Click(form, "btnBaseSave");
                     Assert.Equal(new[] { "2|اسلام" }, Ui.Rows(data, "SELECT PersonID, (SELECT CommonDesc FROM CommonInfo WHERE CommonId = ReligionId) FROM StfStaff WHERE ReligionId IS NOT NULL"));
 
+                    // A change left unsaved is saved when the user leaves the tab and answers Yes.
+                    var inactive = (CustomCheckBox)Ui.All(form).First(c => c.Name == "RankOfService");
+                    inactive.Focus();
+                    inactive.Checked = true;
                     // A dependant of the staff on the sponsor tab.
                     var tab = (Janus.Windows.UI.Tab.UITab)Ui.All(form).First(c => c.Name == "MainTab");
                     tab.SelectedIndex = 3;
                     Application.DoEvents();
+                    Assert.Equal(new[] { "2" }, Ui.Rows(data, "SELECT PersonID FROM StfStaff WHERE InActive = 1"));
                     Ui.Click(form, "btnBaseNew");
                     Ui.Type(form, "PosShare", "مریم");
                     Ui.Click(form, "btnBaseSave");
@@ -100,7 +105,7 @@ namespace Erp.Tests
                     Ui.Rows(data, "DELETE FROM StfStaff; DELETE FROM StfStaffSponsor");
                 }
             }, "DELETE FROM StfStaff; INSERT INTO StfStaff (StaffCode, PersonID) VALUES (N'1', 1)");
-            Assert.Equal(new[] { "آیا از حذف 1 سطر انتخاب شده اطمینان دارید ؟" }, boxes);
+            Assert.Equal(new[] { "آیا تغییرات به وجود آمده در این فرم ذخیره گردد؟", "آیا از حذف 1 سطر انتخاب شده اطمینان دارید ؟" }, boxes);
         }
 
         /// <summary>A month (1399/05) of two staff's pay rows, their pay places' accounts, and a bank format whose layout writes a
