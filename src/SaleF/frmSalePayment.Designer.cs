@@ -44,7 +44,7 @@ namespace SaleF
 			FOnOpenMainSp += () =>
 			{
 				SalePaymentWay.TMethodInfo MI = new SalePaymentWay.TMethodInfo(FData.MiddleLayer);
-				MI.Filters.AddManualFilters("درصدی", rbSale.Checked ? 0 : 1);
+				MI.Filters.AddManualFilters(FSalePaymentWay.IsBuy, rbSale.Checked ? 0 : 1);
 				return ((SalePaymentWay)FOperationClass).MainShow(FData.SessionId, MI);
 			};
 			FOperationClass.ResetBinding();

@@ -31,8 +31,14 @@ namespace Erp.Tests
                 Ui.Type(form, "edtDurationPayDays", "30");
                 Ui.Click(form, "btnBaseSave");
                 Assert.Equal("7 نقدی 30 False", Joined(data, "SELECT PaymentWayCode, PaymentWayDesc, DurationPayDays, IsBuy FROM SalePaymentWay WHERE PaymentWayCode = '7'"));
+                // The list holds the sale ways alone; the buy option lists the buy ways.
+                string[] Listed() => Ui.Control<CustomGrid>(form, "MainGrid").GridMain.GetRows().Select(r => Convert.ToString(r.Cells["PaymentWayCode"].Value)).ToArray();
+                Assert.Equal(new[] { "7" }, Listed());
+                Ui.Control<CustomRadioButton>(form, "rbBuy").Checked = true;
+                Application.DoEvents();
+                Assert.Equal(new[] { "8" }, Listed());
                 Assert.Empty(boxes);
-            });
+            }, "DELETE FROM SalePaymentWay; INSERT INTO SalePaymentWay (PaymentWayCode, PaymentWayDesc, IsBuy) VALUES ('8', N'نسیه', 1)");
         }
             [Fact]
         public void CustomerFirstPeriodSavesEditsAndDeletesACustomersOpeningBalance()
