@@ -288,7 +288,7 @@ namespace SaleF
 
                 // Only the id for the selected tab is filled. The others stay null, so the delete
                 // call targets only that kind of payment. On the document tab, both stay null and
-                // _Payment_DocumentHeaderId carries the target.
+                // _Payment_DocumentHeaderId, passed on that tab alone, carries the target.
                 int? _CTHID = null;
                 if (tabRepayment.SelectedTab == tabPageRepaymentFilter)
                 {
@@ -302,7 +302,7 @@ namespace SaleF
 
                 // On failure the grids are not reloaded, so the displayed payments stay as they
                 // were.
-                if (!_SaleTrhPayment.DeletePaymentForSale(FData.SessionId, null, Types.CustomExtensions.ToInt(_saleLoan.LoanId.Value, 0), _CTHID, null, _RpBank, _Payment_DocumentHeaderId))
+                if (!_SaleTrhPayment.DeletePaymentForSale(FData.SessionId, null, Types.CustomExtensions.ToInt(_saleLoan.LoanId.Value, 0), _CTHID, null, _RpBank, tabRepayment.SelectedTab == tabPageFloatingExtra ? _Payment_DocumentHeaderId : null))
                 {
                     FData.MiddleLayer.MessageCenter.ShowMessageError(aslNfyRT1xYQ3f0u1Y.qgKrAIZ733llCjJf83.qhNHkQwLUJ(46338));
                     return;
