@@ -385,10 +385,10 @@ namespace SaleF
             IsCashChanged = _CashEnter;
             if (_formStat != eFormStat.fsNone)
             {
-                // Every live row of _VariziDt is flagged Modified so the next save sends it again
-                // with the new cash value. Deleted rows are skipped because they cannot be set to
-                // Modified.
-                foreach (DataRow dr in _VariziDt.AsEnumerable().Where(row => (row.RowState != DataRowState.Deleted)))
+                // Every unchanged row of _VariziDt is flagged Modified so the next save sends it
+                // again with the new cash value. Added and modified rows are sent anyway, and they
+                // and deleted rows cannot be set to Modified.
+                foreach (DataRow dr in _VariziDt.AsEnumerable().Where(row => (row.RowState == DataRowState.Unchanged)))
                     dr.SetModified();
             }
         }
