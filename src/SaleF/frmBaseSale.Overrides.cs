@@ -84,20 +84,19 @@ namespace SaleF
             {
                 using (DataTable PropertySelected = GetProperySelected(DR, DetailGrid))
                 {
-                    // The stock passed is the current row's stock cell when stock comes from the
-                    // detail, otherwise the header stock box; the detail cell is cast directly, so
-                    // it must hold an int.
+                    // The stock passed is the stock remembered above from the current row when
+                    // stock comes from the detail, otherwise the header stock box.
                     if (!IsRelatedGoods)
                         return _ServiceGoods.SelectForVouchers(FData.SessionId, mi,
                                         tComCustomFiledId_Qnt, dpVoucherDate.Text,
-                                        _IsSelectStockFromDetail ? (int)DetailGrid.stringGrid.CurrentRow.Cells[_Main.Detail.StockID.GridFieldName].Value : Convert.ToInt32(sbStock.KeyValue),
+                                        _IsSelectStockFromDetail ? _DetStockId : Convert.ToInt32(sbStock.KeyValue),
                                         FData.SysSetting.InvSetting.MojoodiInSelectGood & IsGoodsCount, false, 1,
                                         IsActiveProperySelected ? PropertySelected : null,
                                         _SerachBoxPlaceInfo, IsConsume, true, GoodsId, BarCode,sbCustomer.KeyValue.ToInt());
                     else
                         return _ServiceGoods.SelectForRelatedGoods(FData.SessionId, mi,
                                         tComCustomFiledId_Qnt, dpVoucherDate.Text,
-                                        _IsSelectStockFromDetail ? (int)DetailGrid.stringGrid.CurrentRow.Cells[_Main.Detail.StockID.GridFieldName].Value : Convert.ToInt32(sbStock.KeyValue),
+                                        _IsSelectStockFromDetail ? _DetStockId : Convert.ToInt32(sbStock.KeyValue),
                                         FData.SysSetting.InvSetting.MojoodiInSelectGood & IsGoodsCount, false, 1,
                                         ServiceGoodsFatherId,
                                         IsActiveProperySelected ? PropertySelected : null, _SerachBoxPlaceInfo, true);
