@@ -511,9 +511,9 @@ namespace SaleF
 							// Header ids of the form's own method info take precedence over the
 							// ids picked in the print dialog.
 							if(_methodinfo.HeaderIds != null && _methodinfo.HeaderIds.Count > 0)
-								k = ((TBaseOperation)s).SetFilterInfoInt32(Search_mi, ((TBaseOperation)s).KeyField, ((IEnumerable<int>)_methodinfo.HeaderIds).ToList().GetRange(skipCount, maxCount), TBaseOperation.TMethodInfo.eOperationType.Equal, BaseF2.Operationclass.OperationType.In);
+								k = ((TBaseOperation)s).SetFilterInfoInt32(Search_mi, ((TBaseOperation)s).KeyField, ((IEnumerable<int>)_methodinfo.HeaderIds).Skip(skipCount).Take(maxCount).ToList(), TBaseOperation.TMethodInfo.eOperationType.Equal, BaseF2.Operationclass.OperationType.In);
 							else
-								k = ((FrmPrintReport.FormHeaderIds == null || FrmPrintReport.FormHeaderIds.Count == 0) ? Search_mi : ((TBaseOperation)s).SetFilterInfoInt32(Search_mi, ((TBaseOperation)s).KeyField, ((IEnumerable<int>)FrmPrintReport.FormHeaderIds).ToList().GetRange(skipCount, maxCount), TBaseOperation.TMethodInfo.eOperationType.Equal, BaseF2.Operationclass.OperationType.In));
+								k = ((FrmPrintReport.FormHeaderIds == null || FrmPrintReport.FormHeaderIds.Count == 0) ? Search_mi : ((TBaseOperation)s).SetFilterInfoInt32(Search_mi, ((TBaseOperation)s).KeyField, ((IEnumerable<int>)FrmPrintReport.FormHeaderIds).Skip(skipCount).Take(maxCount).ToList(), TBaseOperation.TMethodInfo.eOperationType.Equal, BaseF2.Operationclass.OperationType.In));
 
 							var tbl = ((TBaseOperation)s).MainView(FData.SessionId, k, (int)eFormStat.fsBrowse
 													, FData.MiddleLayer.GetSessionInfo(FData.SessionId).UserId);
