@@ -447,8 +447,7 @@ namespace SaleF
                         if (_Payment_DocumentHeaderId_Temp == null
                             && Sender.OperationType == WelreVel.TOperation.TOperationType.otInsert)
                         {
-                            var t = (_Cash.Detail as BaseOperationClass.TrhVoucher.TRhCashVouchers.TrhCashTransactionDetail).CloserDocumentHeaderId;
-                            _Payment_DocumentHeaderId = t == null ? _Cash.HeaderId : t;
+                            _Payment_DocumentHeaderId = _Variz.DocumentHeaderID.Value.ToIntN();
                         }
                         return true;
                     };
