@@ -505,7 +505,7 @@ namespace SaleF
             }
 
             // Payments are reloaded even when deletion fails, so the grid shows the stored state.
-            if (!_SaleTrhPayment.DeletePaymentForSale(FData.SessionId, Convert.ToInt32(_Main.SaleHeaderID.Value), null, CTHeaderId, null, R_CTHeaderId, _Payment_DocumentHeaderId))
+            if (!_SaleTrhPayment.DeletePaymentForSale(FData.SessionId, Convert.ToInt32(_Main.SaleHeaderID.Value), null, CTHeaderId, null, R_CTHeaderId, PaymentTypeIndex == 2 ? _Payment_DocumentHeaderId : null))
             {
                 FData.MiddleLayer.MessageCenter.ShowMessageError("خطا در حذف اطلاعات", null);
             }

@@ -777,7 +777,7 @@ namespace Erp.Tests
             Assert.Empty(boxes);
         }
 
-        /// <summary>A saved shop invoice is paid by a cheque from its payment panel: the documents' radio, a cheque row typed, saved as a treasury document that pays the invoice; the invoice chosen again from the list shows the cheque.</summary>
+        /// <summary>A saved shop invoice is paid by a cheque from its payment panel: the documents' radio, a cheque row typed, saved as a treasury document that pays the invoice; the invoice chosen again from the list shows the cheque, and a cash payment deleted there leaves the cheque's payment.</summary>
         [Fact]
         public void ShopInvoiceIsPaidByACheque()
         {
@@ -821,9 +821,23 @@ namespace Erp.Tests
                 Application.DoEvents();
                 Assert.True(shown.Count == 0, string.Join(" | ", shown));
                 Assert.Equal("778899", ((DataTable)cheques.stringGrid.DataSource).Rows[0]["DocNum"].ToString());
-                Ui.Query(data, "DELETE FROM TrhPayment; DELETE FROM TrhDocumentDetail; DELETE FROM TrhDocumentHeader; DELETE FROM SaleDetail; DELETE FROM SaleHeader");
-            }, NoRowElements + "; DELETE FROM SaleDetail; DELETE FROM SaleHeader; DELETE FROM TrhPayment; DELETE FROM TrhDocumentDetail; DELETE FROM TrhDocumentHeader");
-            Assert.Empty(boxes);
+                // Then a cash payment, saved and deleted: the cheque's payment stays.
+                typeof(Control).GetMethod("OnClick", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(Ui.Control<CustomRadioButton>(form, "rdoCashPay"), new object[] { EventArgs.Empty });
+                Ui.Control<Janus.Windows.EditControls.UIButton>(form, "bntCashNew").PerformClick();
+                Ui.Type(form, "txtCashPrice", "100");
+                var account = Ui.Field<SearchBox>(form, "Sb_Asas_Master");
+                account.Focus();
+                account.RaiseSelected(new BaseOperationClass.Common.ComBankAccount(data.MiddleLayer).GetData(""));
+                Ui.Control<Janus.Windows.EditControls.UIButton>(form, "btnPaymentSave").PerformClick();
+                Application.DoEvents();
+                var payments = Ui.Field<CustomGrid>(form, "dgDashboard");
+                for (int i = 0; i < payments.GridMain.RowCount && payments.GetCurrentRow(false)["CTHeaderID"] == DBNull.Value; i++) payments.GridMain.Row = i;
+                Ui.Control<Janus.Windows.EditControls.UIButton>(form, "btnPaymentDelete").PerformClick();
+                Application.DoEvents();
+                Assert.Equal(new[] { "20|250.00" }, Ui.Rows(data, "SELECT DocType, Mab FROM TrhPayment"));
+                Ui.Query(data, "DELETE FROM TrhPayment; DELETE FROM TrhCTDetail; DELETE FROM TrhCTHeader; DELETE FROM TrhDocumentDetail; DELETE FROM TrhDocumentHeader; DELETE FROM SaleDetail; DELETE FROM SaleHeader");
+            }, NoRowElements + "; DELETE FROM SaleDetail; DELETE FROM SaleHeader; DELETE FROM TrhPayment; DELETE FROM TrhCTDetail; DELETE FROM TrhCTHeader; DELETE FROM TrhDocumentDetail; DELETE FROM TrhDocumentHeader");
+            Assert.Equal(new[] { "آيا مطمئن به حذف اطلاعات مي باشيد؟" }, boxes);
         }
 
         /// <summary>The shop invoice, opened from the main window, saves a customer's sale with two goods rows and its total.</summary>
