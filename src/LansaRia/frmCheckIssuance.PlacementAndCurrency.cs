@@ -306,8 +306,8 @@ namespace LansaRia
         public void GetDataFromRas(DataTable dt)
         {
             ((Janus.Windows.GridEX.GridEX)DetailGrid.stringGrid).MoveLast();
-            // An empty last line is reused for the first cheque, and a new row is started only if
-            // the last line already has a number.
+            // An empty last line is reused for the first cheque, and a new row is started when
+            // there is no line or the last line already has a number.
             DataRow drM = DetailGrid.stringGrid.GetCurrentRow();
             if (drM != null)
             {
@@ -316,6 +316,8 @@ namespace LansaRia
                     drM = ((DataTable)DetailGrid.stringGrid.DataSource).NewRow();
                 }
             }
+            else
+                drM = ((DataTable)DetailGrid.stringGrid.DataSource).NewRow();
             // An empty table adds nothing. Only number and maturity date are filled on each line.
             for (int i = 0; i < dt.Rows.Count; i++)
             {

@@ -937,6 +937,27 @@ namespace Erp.Tests
         }
 
         [Fact]
+        public void ChequesTakenFromTheDueDateFormFillAnIssuanceWithNoRows()
+        {
+            string[] rows = null;
+            List<string> boxes = Ui.Run(182, "LansaRia.frmCheckIssuance", (data, form) =>
+            {
+                Ui.Click(form, Ui.Field<UICommand>(form, "btnNew").Key);
+                // A new issuance's grid has no rows, so no current row.
+                var grid = Ui.Field<StringGridEX>(form, "DetailGrid").stringGrid;
+                var cheques = new DataTable();
+                cheques.Columns.Add("Chqnum");
+                cheques.Columns.Add("ChqTarikh");
+                cheques.Rows.Add("9201", "1405/03/01");
+                cheques.Rows.Add("9202", "1405/04/01");
+                ((LansaRia.frmCheckIssuance)form).GetDataFromRas(cheques);
+                rows = ((DataTable)grid.DataSource).Rows.Cast<DataRow>().Select(r => r["DocNum"] + "|" + r["MaturityDate"]).ToArray();
+            });
+            Assert.Empty(boxes);
+            Assert.Equal(new[] { "9201|1405/03/01", "9202|1405/04/01" }, rows);
+        }
+
+        [Fact]
         public void APromissoryNoteIssuanceIsListedReopenedEditedAndDeleted()
         {
             string[] saved = null, edited = null, deleted = null;
