@@ -66,14 +66,6 @@ namespace LansaRia
             dtRalbeto.Columns.Add("MaturityDate");
             dtRalbeto.Columns.Add("MaturityDateCount",typeof(int));
             dtRalbeto.Columns.Add("SumPrice");
-            // The document number, price and maturity date always come from the first row of the
-            // detail grid, whatever header row is being processed; this throws if the detail grid
-            // is empty or its data source is not a DataTable.
-            DataRow rl = (DetailGrid.stringGrid.DataSource as DataTable).Rows[0];
-            // The detail row count is taken once and written into every RALBETO row as
-            // MaturityDateCount, so each selected header gets the count of the currently loaded
-            // details, not its own.
-            int rowCount = (DetailGrid.stringGrid.DataSource as DataTable).Rows.Count;
             foreach (DataRow dr in Selected)
             {
                 // The national code in the contact table is converted to string before comparing,
@@ -86,6 +78,13 @@ namespace LansaRia
                 // detail grid reflects that header while the loop runs.
                 GridTop.selectRow(_ReceiveDoc.DocumentHeaderID.GridFieldName,
                     dr[_ReceiveDoc.DocumentHeaderID.GridFieldName]);
+                // The document number, price and maturity date come from the first row of this
+                // header's details; this throws if the detail grid is empty or its data source is
+                // not a DataTable.
+                DataRow rl = (DetailGrid.stringGrid.DataSource as DataTable).Rows[0];
+                // This header's detail row count is written into its RALBETO row as
+                // MaturityDateCount.
+                int rowCount = (DetailGrid.stringGrid.DataSource as DataTable).Rows.Count;
                 // Column order must match the dtRalbeto columns defined above: Family, Mobile,
                 // RowNumber, DocTypeDesc, DocNumber, DocPrice, MaturityDate, MaturityDateCount,
                 // SumPrice.
