@@ -158,12 +158,11 @@ namespace BelmeTra
 
             ComEF.Operations.Clear();
             ComEF.VoucherNumber.Value = dr[ComEF.VoucherNumber.GridFieldName];
-            ComEF.VoucherDate.Value = txtToDate.Text;
-            ComEF.StartDate.Value = txtEntryDate.Text;
-            // The date fields are mapped crosswise: the "to" date becomes the voucher date, the
-            // entry date the start date and the "from" date the end date, so swapping controls
-            // changes which stored field each value lands in.
-            ComEF.EndDate.Value = txtFromDate.Text;
+            ComEF.VoucherDate.Value = txtEntryDate.Text;
+            ComEF.StartDate.Value = txtFromDate.Text;
+            // The entry date becomes the voucher date, and the "from" and "to" dates the copy's
+            // period.
+            ComEF.EndDate.Value = txtToDate.Text;
             // The copy is always stamped with the session's current year, whatever period the
             // source formula came from.
             ComEF.YearId.Value = FData.MiddleLayer.GetSessionInfo(FData.SessionId).YearId;

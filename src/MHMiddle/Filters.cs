@@ -12,7 +12,7 @@ namespace MHMiddle
 {
     /// <summary>
     /// The conditions of a select: each manual filter is a field (a column name, "Table.Column",
-    /// or a FieldInfo), an operation and its values. They become the WHERE of the select that a
+    /// a FieldInfo, or FilterInfo.eType.Year for the year column YearId), an operation and its values. They become the WHERE of the select that a
     /// TBaseOperation runs, with the values as parameters.
     /// </summary>
     public class Filters : ISearchFilters
@@ -32,6 +32,8 @@ namespace MHMiddle
         {
             if (Field is TBaseOperation.FieldInfo fi)
                 return fi.SelectExpression;
+            if (Field is FilterInfo.eType.Year)
+                return "YearId";
             return Convert.ToString(Field);
         }
 

@@ -1466,6 +1466,37 @@ namespace Erp.Tests
         }
 
         /// <summary>
+        /// A sales' element formula copied from its form (694) through the copy window: the year chosen lists
+        /// its formulas, the one ticked is copied with the typed entry date as its date and the from and to
+        /// dates as its period.
+        /// </summary>
+        [Fact]
+        public void ElementFormulaIsCopiedIntoTheTypedPeriod()
+        {
+            string[] copied = null;
+            List<string> boxes = Ui.Run(694, "BelmeTra.FrmElementFormula", (data, form, shown) =>
+            {
+                try
+                {
+                    Ui.Click(form, "cmdCopyElementFormula");
+                    var copy = Application.OpenForms.OfType<BelmeTra.frmCopyElementFormula>().Single();
+                    Ui.Field<SearchBox>(copy, "SearchBox1").Search("سال 1405", true);
+                    Ui.Control<CustomGrid>(copy, "gbrList").GridMain.CheckAllRecords();
+                    Ui.Type(copy, "txtFromDate", "1406/01/01");
+                    Ui.Type(copy, "txtToDate", "1406/12/29");
+                    Ui.Type(copy, "txtEntryDate", "1406/01/05");
+                    Ui.Click(copy, "cmdInsertItem");
+                    copied = Ui.Rows(data, "SELECT VoucherDate, StartDate, EndDate FROM ComElementFormulaHeader ORDER BY ElementFormulaHeaderID");
+                    copy.Close();
+                }
+                finally { Ui.Query(data, "DELETE FROM ComElementFormulaDetail; DELETE FROM ComElementFormulaHeader"); }
+            }, "INSERT INTO ComElementFormulaHeader (SystemId, YearId, VoucherNumber, VoucherDate, StartDate, EndDate, IsDetail) VALUES (1, 1, 7, N'1405/01/01', N'1405/01/01', N'1405/12/29', 0); "
+                + "INSERT INTO ComElementFormulaDetail (ElementFormulaHeaderID, FormulaText) SELECT ElementFormulaHeaderID, N'A*2' FROM ComElementFormulaHeader");
+            Assert.Equal(new[] { "عملیات با موفقیت انجام شد" }, boxes);
+            Assert.Equal(new[] { "1405/01/01|1405/01/01|1405/12/29", "1406/01/05|1406/01/01|1406/12/29" }, copied);
+        }
+
+        /// <summary>
         /// A goods' related header's properties (695, opened with the header and the goods): the add
         /// offers the values of the goods' property (those of its CommonTagInt), the one chosen is added
         /// to the header and listed, and taken off it again.
