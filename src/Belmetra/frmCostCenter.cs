@@ -138,9 +138,9 @@ namespace Belmetra
                 _ComCostCenter.CostCenterFatherID.Value = DBNull.Value;
             }
 
-            // DrCurrent is read here without a null check, so SaveChange expects a current grid
-            // row in every mode. When that row has no type, its own ID is used as the type value.
-            _ComCostCenter.CostCenterType.Value = DrCurrent [ _ComCostCenter.CostCenterType.GridFieldName ] == DBNull.Value ?
+            // When the current row has no type, its own ID is used as the type value; with no row
+            // (an empty list) the type stays empty.
+            _ComCostCenter.CostCenterType.Value = DrCurrent == null ? DBNull.Value : DrCurrent [ _ComCostCenter.CostCenterType.GridFieldName ] == DBNull.Value ?
                 DrCurrent [ _ComCostCenter.ID.GridFieldName ] :
                 DrCurrent [ _ComCostCenter.CostCenterType.GridFieldName ];
 
@@ -160,7 +160,7 @@ namespace Belmetra
             // Adding is refused when the current row's field matches the compared literal: the
             // form drops back to browse mode, shows a message and returns false so base.SetNewMode
             // is never reached.
-            if ( MainGrid.GetCurrentRow ( false ) [ HH4UsvGAGdundYCxuu.vmFR4jgA8Buu9sDIgj.v0b8YKtrBG (  48318 ) ].ToString () == HH4UsvGAGdundYCxuu.vmFR4jgA8Buu9sDIgj.v0b8YKtrBG (  48332 ) )
+            if ( MainGrid.GetCurrentRow ( false )? [ HH4UsvGAGdundYCxuu.vmFR4jgA8Buu9sDIgj.v0b8YKtrBG (  48318 ) ].ToString () == HH4UsvGAGdundYCxuu.vmFR4jgA8Buu9sDIgj.v0b8YKtrBG (  48332 ) )
             {
                 FFormStat = TFormStat.fsBrowse;
                 SetBrowseMode ( true );
@@ -171,9 +171,9 @@ namespace Belmetra
                 FData.MiddleLayer.MessageCenter.ShowMessage ( HH4UsvGAGdundYCxuu.vmFR4jgA8Buu9sDIgj.v0b8YKtrBG (  48338 ) );
                 return false;
             }
-            // A row with no father is a top-level group, so the new entry gets the group labels;
-            // otherwise it gets the sub-center labels.
-            if ( MainGrid.GetCurrentRow ( false ) [ _ComCostCenter.CostCenterFatherID.GridFieldName ] == DBNull.Value )
+            // A row with no father, or no row at all, is a top-level group, so the new entry gets
+            // the group labels; otherwise it gets the sub-center labels.
+            if ( ( MainGrid.GetCurrentRow ( false )? [ _ComCostCenter.CostCenterFatherID.GridFieldName ] ?? DBNull.Value ) == DBNull.Value )
                 SetLevelLabels ( false );
             else
                 SetLevelLabels ( true );

@@ -1130,6 +1130,32 @@ namespace Erp.Tests
             }, "INSERT INTO ComCostCenter (CostCenterCode, CostCenterDesc, [Level], InActive) VALUES (N'20', N'اداری', 1, 0)");
         }
 
+        /// <summary>The first cost center (647) is added to an empty list, at the top level.</summary>
+        [Fact]
+        public void CostCenterFirstOneIsAddedToAnEmptyList()
+        {
+            string[] saved = null;
+            List<string> boxes = Ui.Run(647, "Belmetra.frmCostCenter", (data, form, shown) =>
+            {
+                try
+                {
+                    Ui.Click(form, "btnBaseNew");
+                    Ui.Type(form, "txtCostCenterCode", "30");
+                    Ui.Type(form, "txtCostCenterDesc", "فروش");
+                    Ui.Click(form, "btnBaseSave");
+                    saved = Ui.Rows(data, "SELECT CostCenterCode, CostCenterDesc, CostCenterFatherID FROM ComCostCenter");
+                }
+                finally
+                {
+                    Ui.Query(data, "DELETE FROM ComCostCenter; SET IDENTITY_INSERT dbo.ComCostCenter ON; "
+                        + "INSERT INTO ComCostCenter (CostCenterID, CostCenterCode, CostCenterDesc, CostCenterFatherID, [Level], InActive) VALUES (1, N'10', N'تولید', NULL, 1, 0), (2, N'1001', N'خط مونتاژ', 1, 2, 0); "
+                        + "SET IDENTITY_INSERT dbo.ComCostCenter OFF");
+                }
+            }, "DELETE FROM ComCostCenter");
+            Assert.Empty(boxes);
+            Assert.Equal(new[] { "30|فروش|" }, saved);
+        }
+
         [Fact]
         public void YearSavesItsDates() => Job("BelmeTra.frmYear", 601, "ComYear", "YearDesc",
             new[] { ("txtYearDesc", "1406"), ("mskStartDate", "1406/01/01"), ("mskFinishDate", "1406/12/29") },
