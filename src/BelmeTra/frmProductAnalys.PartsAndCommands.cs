@@ -151,21 +151,23 @@ namespace BelmeTra
         int num2 = 0;
         foreach (object obj2 in (IEnumerable) this.partChanges.Rows)
         {
-          // Linear scan for the change row with the same goods id. If none matches, num1 ends
-          // equal to partChanges.Rows.Count and the indexing below throws.
+          // Linear scan for the change row with the same goods id. If none matches (a part saved
+          // before), num1 ends equal to partChanges.Rows.Count and the part is taken in there.
           if (((DataRow) obj2)[this.formulaParts.ServiceGoodsId.GridFieldName].ToString() == obj1[this.formulaParts.ServiceGoodsId.GridFieldName].ToString())
             break;
           num1 = ++num2;
         }
+        if (num1 == this.partChanges.Rows.Count)
+          this.partChanges.ImportRow(obj1);
         // ModifyKind 0 marks a part added in this session, so removing it just drops the pending
         // row. Any other part is kept and flagged 2, so its removal is still recorded.
         if (this.partChanges.Rows[num1]["ModifyKind"] != DBNull.Value && Convert.ToInt16(this.partChanges.Rows[num1]["ModifyKind"]) == 0)
           this.partChanges.Rows.RemoveAt(num1);
         else
           this.partChanges.Rows[num1]["ModifyKind"] = (object) 2;
-        // The index found in partChanges is reused on formulaParts.MainTable. This relies on both
-        // tables holding the same parts in the same row order.
-        this.formulaParts.MainTable.Rows.RemoveAt(num1);
+        // The part's own row leaves formulaParts.MainTable: a part flagged 2 stays in partChanges, so
+        // the index found there no longer matches the shown parts.
+        this.formulaParts.MainTable.Rows.Remove(obj1);
       }
       this.RefreshParts();
       this.partsEventsEnabled = true;

@@ -333,6 +333,7 @@ namespace BelmeTra
                 formulaParts.SetDataGrid1(partsGrid, _arrInfoColumnValue, ref strmsg);
                 // _dtChart is a copy, so later changes to it do not reach formulaParts.MainTable.
                 _dtChart = formulaParts.MainTable.Copy();
+                partChanges = formulaParts.MainTable.Clone();
             }
             else
             {

@@ -1687,6 +1687,39 @@ namespace Erp.Tests
         }
 
         /// <summary>
+        /// The second of a product formula's two saved parts taken off as the current row of its parts, and
+        /// the formula saved: that part leaves the parts and the database, and the first stays.
+        /// </summary>
+        [Fact]
+        public void ProductFormulaPartIsRemoved()
+        {
+            string shown = null;
+            string[] saved = null;
+            var boxes = Ui.Run(697, "BelmeTra.frmProductAnalys", (data, form) =>
+            {
+                try
+                {
+                    Ui.Field<CustomGrid>(form, "partsGrid").gridMain.Row = 1;
+                    Ui.Field<Janus.Windows.EditControls.UIButton>(form, "CmdBtnDel").PerformClick();
+                    shown = string.Join("|", Ui.Field<BaseOperationClass.Common.ProdProductionChart>(form, "formulaParts").MainTable.Rows.Cast<DataRow>().Select(r => r["ProductPartCode"]));
+                    Ui.Click(form, "Command9");
+                    saved = Ui.Rows(data, "SELECT g.ServiceGoodsCode FROM ProdProductionChart c JOIN ServiceGoods g ON g.ServiceGoodsId = c.SubServiceGoodsId");
+                }
+                finally
+                {
+                    Ui.Query(data, "DELETE FROM ProdProductionChart; DELETE FROM ProdProductionChartFormula; DELETE FROM ServiceGoods WHERE ServiceGoodsCode = N'2001'; DELETE FROM ComSGType WHERE ServiceGoodsTypeCode = N'11'");
+                }
+            }, "INSERT INTO ComSGType (SGTypeDesc, InActive, ServiceGoodsTypeCode) VALUES (N'محصول', 0, N'11');"
+                + " INSERT INTO ServiceGoods (ServiceGoodsCode, ServiceGoodsDesc, SGGroupId, UnitID, IsService, Inactive, TypeID) SELECT N'2001', N'محصول نمونه', 1, 1, 0, 0, TypeID FROM ComSGType WHERE ServiceGoodsTypeCode = N'11';"
+                + " INSERT INTO ProdProductionChartFormula (ServiceGoodsId, FormulaDesc) SELECT ServiceGoodsId, N'فرمول اول' FROM ServiceGoods WHERE ServiceGoodsCode = N'2001';"
+                + " INSERT INTO ProdProductionChart (ServiceGoodsId, SubServiceGoodsId, Size, ProductionChartFormulaId) SELECT p.ServiceGoodsId, g.ServiceGoodsId, 2, f.ProductFormulaId"
+                + " FROM ServiceGoods p, ServiceGoods g, ProdProductionChartFormula f WHERE p.ServiceGoodsCode = N'2001' AND g.ServiceGoodsCode IN (N'1001', N'1002')");
+            Assert.Empty(boxes);
+            Assert.Equal("1001", shown);
+            Assert.Equal(new[] { "1001" }, saved);
+        }
+
+        /// <summary>
         /// The voucher descriptions (670) open on the debit system's tab and list its descriptions,
         /// not the payroll's, each with its voucher type's name.
         /// </summary>
