@@ -118,15 +118,12 @@ namespace BelmeTra
         #region [ goodsGrid_RowChangingAskSaveMessage - Functions ] 
 
         /// <summary>
-        /// This handler sets e.Cancel from the prompt, and ChangeMainGrid then checks the same
-        /// condition again, so the question can be shown twice for one row change.
+        /// This handler leaves the prompt to ChangeMainGrid, which sets e.Cancel from it, so the
+        /// question is shown once for one row change.
         /// </summary>
         private void familyGrid_RowChanging(object sender, CustomControls.RowChangingEventArgs e)
         {
             dkrTlwQJUU = true;
-
-            if (RowChangingAskSaveMessage())
-                e.Cancel = true;
 
             ChangeMainGrid(sender, e);
         }
