@@ -333,16 +333,15 @@ namespace BelmeTra
                 formulaParts.SetDataGrid1(partsGrid, _arrInfoColumnValue, ref strmsg);
                 // _dtChart is a copy, so later changes to it do not reach formulaParts.MainTable.
                 _dtChart = formulaParts.MainTable.Copy();
+                // Adds an Int32 column named Ccol to each new copy of the chart table.
+                DataColumn dtcolChartItem = new DataColumn("Ccol", typeof(Int32));
+                _dtChart.Columns.Add(dtcolChartItem);
                 partChanges = formulaParts.MainTable.Clone();
             }
             else
             {
                 FData.MiddleLayer.MessageCenter.ShowMessageError("ÛŒÚ© Ø®Ø·Ø§ÛŒ Ù†Ø§Ù…Ø´Ø®Øµ Ø±Ø® Ø¯Ø§Ø¯Ù‡ Ø§Ø³Øª", null);
             }
-            // Adds an Int32 column named Ccol to the copied chart table. If MainShow returned
-            // null, _dtChart keeps the table from an earlier call, or is null on the first call.
-            DataColumn dtcolChartItem = new DataColumn("Ccol", typeof(Int32));
-            _dtChart.Columns.Add(dtcolChartItem);
             CmdBtnDef.Enabled = InheritableBoolean.True;
 
             if (value == null)
