@@ -331,12 +331,13 @@ namespace BelmeTra
                 null)
             {
                 formulaParts.SetDataGrid1(partsGrid, _arrInfoColumnValue, ref strmsg);
+                // The parts' changes start empty for the formula shown, as ShowFormula starts them.
+                partChanges = formulaParts.MainTable.Clone();
                 // _dtChart is a copy, so later changes to it do not reach formulaParts.MainTable.
                 _dtChart = formulaParts.MainTable.Copy();
                 // Adds an Int32 column named Ccol to each new copy of the chart table.
                 DataColumn dtcolChartItem = new DataColumn("Ccol", typeof(Int32));
                 _dtChart.Columns.Add(dtcolChartItem);
-                partChanges = formulaParts.MainTable.Clone();
             }
             else
             {
