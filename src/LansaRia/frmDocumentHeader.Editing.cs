@@ -140,10 +140,10 @@ namespace LansaRia
 
             if (FormStat == eFormStat.fsBrowse || FormStat == eFormStat.fsEdit)
             {
-                // In View or Edit mode every row already loaded is marked Modified so the save
-                // rewrites it with the newly chosen account. Added rows are skipped because they
-                // are inserted anyway, and SetModified would throw on them.
-                foreach (DataRow item in VariziTable.AsEnumerable().Where(x=> x.RowState != DataRowState.Added))
+                // In View or Edit mode every unchanged row already loaded is marked Modified so the
+                // save rewrites it with the newly chosen account. Added and Deleted rows are skipped,
+                // and Modified rows are rewritten already; SetModified would throw on them.
+                foreach (DataRow item in VariziTable.AsEnumerable().Where(x=> x.RowState == DataRowState.Unchanged))
                 {
                     item.SetModified();
                 }
