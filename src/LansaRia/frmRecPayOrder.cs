@@ -144,11 +144,11 @@ namespace LansaRia
             sbCheckPlacement.Desc1FieldName = _TrhCheckPlaceMent.TafsiliCode.GridFieldName;
             sbCheckPlacement.Desc2FieldName = _TrhCheckPlaceMent.TafsiliDesc.GridFieldName;
 
-            // The captions use _InOutType 2 for the receipt wording and every other value for the
-            // payment wording, while the branch above tests _InOutType 1.
-            vTrhTEmp.RPWayCode.Caption = _InOutType == 2 ? "کد وصولي" : "کد پرداختي";
-            vTrhTEmp.RPWayDesc.Caption = _InOutType == 2 ? "نام وصولي" : "نام پرداختي";
-            sbRPWay.LabelText = _InOutType == 2 ? "نام وصولی:" : "نام پرداختی:";
+            // The captions use _InOutType 1 for the receipt wording and every other value for the
+            // payment wording, as the branch above does for the voucher it builds.
+            vTrhTEmp.RPWayCode.Caption = _InOutType == 1 ? "کد وصولي" : "کد پرداختي";
+            vTrhTEmp.RPWayDesc.Caption = _InOutType == 1 ? "نام وصولي" : "نام پرداختي";
+            sbRPWay.LabelText = _InOutType == 1 ? "نام وصولی:" : "نام پرداختی:";
             // Row changes and mouse clicks in the detail grid go to the row handlers; this runs
             // once per load, so running the load again would add the handlers a second time.
             stringGrid1.stringGrid.ChangedAnyValue += new StringGrid.OnChangedAnyValue(SearchBox_Level5EnterKeyDown);

@@ -1099,10 +1099,12 @@ namespace Erp.Tests
         {
             string[] saved = null;
             int listed = -1;
+            string wayLabel = null;
             List<string> boxes = Ui.Run(2470, "LansaRia.frmRecPayOrderPay", (data, form) =>
             {
                 try
                 {
+                    wayLabel = Ui.Field<SearchBox>(form, "sbRPWay").LabelText;
                     Ui.Click(form, "btnBaseNew");
                     // The bank account's lookup, opened before a type is chosen, lists the bank accounts.
                     var bank = Ui.Field<SearchBox>(form, "sbBankAccount");
@@ -1131,6 +1133,8 @@ namespace Erp.Tests
                 + "INSERT INTO TrhRPWay (VoucherTypeId, AccountId, RPWayCode, RPWayDesc) SELECT 91, AccountID, N'9971', N'rent way' FROM AccAccount WHERE AccountCode = N'9903'; "
                 + "INSERT INTO TrhRPWay (VoucherTypeId, AccountId, RPWayCode, RPWayDesc) SELECT 2401, AccountID, N'9971', N'receipt way' FROM AccAccount WHERE AccountCode = N'9903'");
             Assert.Empty(boxes);
+            // The payment order's way is labelled with the payment wording.
+            Assert.Equal("نام پرداختی:", wayLabel);
             // The receipt side's order (type 2401) is not among the payment orders listed.
             Assert.Equal(new[] { "7001|pay to box|1500.00|rent|payee|cash box|1|rent way" }, saved);
             Assert.Equal(1, listed);
