@@ -16,8 +16,8 @@ namespace UpdateTools
     {
         /// <summary>
         /// Drops every procedure, function, trigger and view returned by getSPorFunObjectNames. The
-        /// first column selects the DROP keyword (1=P, 2=FN, 3=IF, 4=TR, 5=V). An error is logged
-        /// for each object, and the loop continues.
+        /// first column selects the DROP keyword (1 PROCEDURE, 2 and 3 FUNCTION, 4 TRIGGER, 5 VIEW).
+        /// An error is logged for each object, and the loop continues.
         /// </summary>
         private bool CreateOrAlterProceduresOrFunctions(DbTransaction scTransaction)
         {
@@ -47,23 +47,23 @@ namespace UpdateTools
                 {
                     if (item.id == 1)
                     {
-                        drop = "P";
+                        drop = "PROCEDURE";
                     }
                     else if (item.id == 2)
                     {
-                        drop = "FN";
+                        drop = "FUNCTION";
                     }
                     else if (item.id == 3)
                     {
-                        drop = "IF";
+                        drop = "FUNCTION";
                     }
                     else if (item.id == 4)
                     {
-                        drop = "TR";
+                        drop = "TRIGGER";
                     }
                     else if (item.id == 5)
                     {
-                        drop = "V";
+                        drop = "VIEW";
                     }
                     // The object name is concatenated into the statement as it is, so names
                     // needing brackets must already carry them.
