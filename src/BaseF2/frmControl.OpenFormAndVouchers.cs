@@ -308,9 +308,10 @@ namespace BaseF2
                         ssv.DoTypeId.Value = unprecheckMode ? (78002) : (78003);   // Unprecheck
                         ssv.DoDate.Value = sv.GetServerDateTime(FData.SessionId);
                         ssv.VoucherStatId.Value = unprecheckMode ? 2 : (int?)null;
-                        // The single ssv object is reused for every row; its first operation is
-                        // added to the batch right after each insert so that each row gets its own
-                        // control record.
+                        // The single ssv object is reused for every row; clearing it first leaves
+                        // this row's insert as its first operation, added to the batch right after,
+                        // so that each row gets its own control record.
+                        ssv.Operations.Clear();
                         ssv.MainInsertTemp(FData.SessionId);
 
                         opss.Add(ssv.Operations[0]);

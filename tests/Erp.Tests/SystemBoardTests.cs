@@ -42,11 +42,19 @@ namespace Erp.Tests
             Ui.Run(321, "BaseF2.frmControl", (data, form, boxes) =>
             {
                 ChooseSaleVoucher(form, number);
+                // Two vouchers ticked in one batch: each gets a control of its own.
+                var grid = Ui.Control<CustomControls.CustomGrid>(form, "MainGrid").GridMain;
+                foreach (int n in new[] { number, number + 1 })
+                    grid.GetRow(Array.IndexOf(ListedVoucherNumbers(form), n)).IsChecked = true;
                 Ui.Click(form, "cmdTools");
-                string id = Ui.Rows(data, "SELECT SaleHeaderID FROM SaleHeader WHERE VoucherNumber = " + number).Single();
-                Assert.Equal(new[] { "78003|1" }, Ui.Rows(data, "SELECT DoTypeId, FI_EntityId FROM SysVoucherControl WHERE VoucherHeaderId = " + id));
+                foreach (int n in new[] { number, number + 1 })
+                {
+                    string id = Ui.Rows(data, "SELECT SaleHeaderID FROM SaleHeader WHERE VoucherNumber = " + n).Single();
+                    Assert.Equal(new[] { "78003|1" }, Ui.Rows(data, "SELECT DoTypeId, FI_EntityId FROM SysVoucherControl WHERE VoucherHeaderId = " + id));
+                }
                 form.Close();
-            }, ControlBoardEntities + " INSERT INTO SaleHeader (VoucherNumber, YearId, VoucherStatID) VALUES (" + number + ", 1, 1)");
+            }, ControlBoardEntities + " INSERT INTO SaleHeader (VoucherNumber, YearId, VoucherStatID) VALUES (" + number + ", 1, 1);"
+                + " INSERT INTO SaleHeader (VoucherNumber, YearId, VoucherStatID) VALUES (" + (number + 1) + ", 1, 1)");
         }
 
         [Fact]
