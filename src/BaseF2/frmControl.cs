@@ -99,9 +99,7 @@ namespace BaseF2
                 // new keeps that fact through later edits; only a non-new state stays Edit.
                 if (value == frmControl.eDescStat.Edit)
                 {
-                    // _DescStat is never 0 as initialised to New, so in practice New moves to
-                    // NewEdit and Edit stays Edit.
-                    if (_DescStat != 0 && _DescStat != eDescStat.NewEdit)
+                    if (_DescStat != eDescStat.New && _DescStat != eDescStat.NewEdit)
                         _DescStat = eDescStat.Edit;
                     else
                         _DescStat = eDescStat.NewEdit;

@@ -30,6 +30,11 @@ namespace Erp.Tests
                 // The history asks for form 202 as a dialog, a show that OpenForm has no case for: nothing opens, and no error comes.
                 Ui.Click(form, "cmdRestoreBelowMinimum");
                 Assert.Empty(boxes);
+                // The voucher's note, new since the row was chosen, taken to edit and kept: a new control of its own.
+                Ui.Click(form, "cmdBoardHistory");
+                Ui.Click(form, "cmdArchive");
+                string id = Ui.Rows(data, "SELECT SaleHeaderID FROM SaleHeader WHERE VoucherNumber = " + number).Single();
+                Assert.Equal(new[] { "78005" }, Ui.Rows(data, "SELECT DoTypeId FROM SysVoucherControl WHERE VoucherHeaderId = " + id));
                 form.Close();
             }, ControlBoardEntities + SaleFlowStep + " UPDATE SysFlowChart SET MinConLevelToEdit = 1 WHERE EntityId = 1;"
                 + " INSERT INTO SaleHeader (VoucherNumber, YearId, VoucherStatID) VALUES (" + number + ", 1, 1)");
