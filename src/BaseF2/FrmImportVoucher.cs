@@ -375,7 +375,7 @@ namespace BaseF2
             sb.DataSource = edtFilePath.Text;
             // The provider is chosen by extension: .xls uses Jet 4.0 with "Excel 8.0", and .xlsx
             // uses ACE 12.0 with "Excel 12.0". Any other extension leaves the provider unset, so
-            // Open throws and the error text is returned instead.
+            // setting the connection string throws and the error text is returned instead.
             if (Path.GetExtension(edtFilePath.Text).ToLower().Equals(".xls"))
             {
                 sb.Provider = "Microsoft.Jet.OLEDB.4.0";
@@ -390,11 +390,11 @@ namespace BaseF2
             sb.Add("Extended Properties", Extended);
             OleDbConnection conn = new OleDbConnection();
             conn.Close();
-            conn.ConnectionString = sb.ToString();
             // On failure this returns null and puts the message in ErrorM. Callers show the
             // message and stop.
             try
             {
+                conn.ConnectionString = sb.ToString();
                 conn.Open();
                 return conn;
             }
