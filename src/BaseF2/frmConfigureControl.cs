@@ -185,6 +185,9 @@ namespace BaseF2
             dataColumn = new DataColumn("TypeNetFrm", typeof(Type));
             dt.Columns.Add(dataColumn);
 
+            dataColumn = new DataColumn("ComponentName", typeof(String));
+            dt.Columns.Add(dataColumn);
+
             return dt;
         }
 
