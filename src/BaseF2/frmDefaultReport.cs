@@ -317,7 +317,7 @@ namespace BaseF2
                 pCustomData.MiddleLayer.MessageCenter.ShowMessage(" فيلدي انتخاب نشده است");
                 return;
             }
-            PageSettings settting = new PageSettings();
+            PageSettings settting = _PrinterSettings.DefaultPageSettings;
             ParamsBindingSource.ResetBindings(false);
             mGridEXComdefualtInfolist.UpdateData();
             string ErrorMsg = string.Empty;
