@@ -106,6 +106,7 @@ namespace BaseF2
             if (e.Type == RowAndCellValidaEventArgs.eType.RowValidated)
             {
                 DataRow CurrnetRow = customGrid3.GetRowWithRowIndex(e.RowIndex);
+                SysEntityControl.EntityControlId.Value = CurrnetRow[SysEntityControl.EntityControlId.GridFieldName];
                 SysEntityControl.Active.Value = CurrnetRow[SysEntityControl.Active.GridFieldName];
                 // Only the id and Active fields are sent, so the update touches nothing but the
                 // active flag of that one control row.

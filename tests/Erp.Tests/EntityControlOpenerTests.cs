@@ -12,7 +12,7 @@ namespace Erp.Tests
 {
     /// <summary>
     /// A state shape's controls (frmEntityControl), opened from its menu in the flow chart designer
-    /// for the operations that lead to it: a control turned on is saved and shown again.
+    /// for the operations that lead to it: a control turned on is saved on its own row and shown again.
     /// </summary>
     public class EntityControlOpenerTests
     {
@@ -36,9 +36,9 @@ namespace Erp.Tests
                         + "|" + string.Join(",", grids[2].gridMain.GetRows().Select(r => r.Cells["Active"].Value)));
                     if (shown.Count == 1)
                     {
-                        // The user ticks the control and leaves its list: the row is saved.
+                        // The user ticks the second control and leaves its list: that row is saved.
                         DataGridView view = Ui.All(grids[2]).OfType<DataGridView>().First();
-                        view.CurrentCell = view[view.Columns.Cast<DataGridViewColumn>().First(c => (c.Tag as Janus.Windows.GridEX.GridEXColumn)?.DataMember == "Active").Index, 0];
+                        view.CurrentCell = view[view.Columns.Cast<DataGridViewColumn>().First(c => (c.Tag as Janus.Windows.GridEX.GridEXColumn)?.DataMember == "Active").Index, 1];
                         view.Focus();
                         view.CurrentCell.Value = true;
                         Application.DoEvents();
@@ -56,15 +56,15 @@ namespace Erp.Tests
 
                 ToolStripItem item = state.ContextMenuStrip.Items.Cast<ToolStripItem>().Single(i => i.Text == "کنترل ها");
                 item.PerformClick();
-                Assert.Equal(new[] { "True" }, Ui.Rows(data, "SELECT Active FROM SysEntityControl WHERE EntityId = 902 AND VoucherStatId = 7"));
+                Assert.Equal(new[] { "False", "True" }, Ui.Rows(data, "SELECT Active FROM SysEntityControl WHERE EntityId = 902 AND VoucherStatId = 7 ORDER BY EntityControlId"));
                 item.PerformClick();
-                Assert.Equal(new[] { "invoice|False", "invoice|True" }, shown);
+                Assert.Equal(new[] { "invoice|False,False", "invoice|False,True" }, shown);
                 Assert.Empty(boxes);
                 form.Close();
             }, "DELETE FROM SysFlowsEntity WHERE EntityId = 902; DELETE FROM ComVoucherStat WHERE VoucherStatId = 7; DELETE FROM ComVoucherType WHERE VoucherTypeID = 9021; DELETE FROM SysEntityControl WHERE EntityId = 902;"
                 + " INSERT INTO SysFlowsEntity (EntityId, DllName, ClassName, EntityCaption, SystemDesc, SystemId, DirectVoucherDeclatation) VALUES (902, N'BaseF2.dll', N'FrmBackup', N'invoice', N'sales', 1, 0);"
                 + " INSERT INTO ComVoucherStat (VoucherStatId, VoucherStatDesc) VALUES (7, N'checked'); INSERT INTO ComVoucherType (VoucherTypeID, VoucherTypeDesc, EntityId) VALUES (9021, N'invoice type', 902);"
-                + " INSERT INTO SysEntityControl (Active, EntityId, VoucherTypeId, VoucherStatId) VALUES (0, 902, 9021, 7)");
+                + " INSERT INTO SysEntityControl (Active, EntityId, VoucherTypeId, VoucherStatId) VALUES (0, 902, 9021, 7), (0, 902, 9021, 7)");
             System.Data.SqlClient.SqlConnection.ClearAllPools();
         }
     }
