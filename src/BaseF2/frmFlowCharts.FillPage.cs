@@ -99,6 +99,10 @@ namespace BaseF2
                             temp1 = _lstrelationinfo.Find(ri => ri.Shape1 is OpretionProcess && ((OpretionProcess)ri.Shape1).FlowChartId == Convert.ToInt32(row[_SysFlowChart.FlowChartId.GridFieldName]));
                             existsInDb = true;
                         }
+                        if (temp1 == null)
+                        {
+                            BaseF2Data.MiddleLayer.MessageCenter.ShowMessage("The relation for this rule was not found.", false); continue;
+                        }
                         temp1.LineEx.SaveSetting.UserIdSelectedStr = CustomExtensions.ToStringDBNULL(row[_SysFlowChart.userIds.GridFieldName]);
 
                         ((OpretionProcess)temp1.Shape2).SaveSetting.VocherTypeTable = this._vocherType(((OpretionProcess)temp1.Shape2).EntityId);
@@ -143,6 +147,10 @@ namespace BaseF2
                         {
                             temp1 = (from ri in _lstrelationinfo where ri.Shape1 is OpretionProcess && ((OpretionProcess)ri.Shape1).FlowChartId == Convert.ToInt32(row[_SysFlowChart.OldVoucherStatId.GridFieldName]) select ri).FirstOrDefault();
                             existsInDb = true;
+                        }
+                        if (temp1 == null)
+                        {
+                            BaseF2Data.MiddleLayer.MessageCenter.ShowMessage("The relation for this rule was not found.", false); continue;
                         }
                         DataRow[] masterControl = dtEntityControls.Select(_SysFlowControl.FlowChartId.GridFieldName + "=" + row[_SysFlowChart.FlowChartId.GridFieldName].ToString());
                         temp1.LineEx.SaveSetting.UserIdSelectedStr = CustomExtensions.ToStringDBNULL(row[_SysFlowChart.userIds.GridFieldName]);
