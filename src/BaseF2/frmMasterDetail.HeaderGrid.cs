@@ -324,7 +324,7 @@ namespace BaseF2
                     return new DataRow[] { DetailGrid.stringGrid.GetCurrentRow() }.CopyToDataTable();
                 else
                 {
-                        return checkedrows.Select(p => p.DataRow as DataRow).ToList().CopyToDataTable();
+                        return checkedrows.Select(p => p.GetDataRow()).ToList().CopyToDataTable();
                 }
             }
             else if(TabMain.SelectedTab==tpHeaderDetail)

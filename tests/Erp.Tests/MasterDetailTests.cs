@@ -1,5 +1,6 @@
 using System.Collections.Generic;
 using System.Data;
+using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
@@ -13,7 +14,8 @@ namespace Erp.Tests
     /// <summary>
     /// A master-detail form as the main window opens it by its SysForms row (the price lists,
     /// frmPriceListBase on frmMasterDetail): its headers listed, a header saved with its detail
-    /// rows, edited and deleted, and a header without its required start date refused.
+    /// rows, edited, its checked detail rows reported, and deleted, and a header without its required start
+    /// date refused.
     /// </summary>
     public class MasterDetailTests
     {
@@ -58,6 +60,19 @@ namespace Erp.Tests
                 Assert.Equal("seed -; edited 150; edited 200", Lists(data));
                 Assert.Empty(boxes);
 
+                // A detail report of the saved header prints the detail row that is checked.
+                data.MiddleLayer.GetSessionInfo(data.SessionId).UserCanReport = true;
+                Directory.CreateDirectory(data.ErpPath_EndedWithSlash + "Reports");
+                File.WriteAllText(data.ErpPath_EndedWithSlash + "Reports/detail.frx", "<Report><Dictionary/></Report>");
+                int printed = -1;
+                Ui.Dialog(f => f is BaseF2.FrmPrintReport && f.Visible, f => { if (printed < 0) Ui.Click(f, "cmdShow"); f.Close(); });
+                Ui.Dialog(f => f.GetType() == typeof(Form) && f.Text == "Report", f => { printed = Ui.All(f).OfType<DataGridView>().Single().Rows.Count; f.Close(); });
+                Ui.Field<StringGridEX>(form, "DetailGrid").stringGrid.GetRow(1).IsChecked = true;
+                Ui.Click(form, "btnPrint");
+                Application.DoEvents();
+                Assert.Equal(1, printed);
+                Assert.Empty(boxes);
+
                 // Chosen in the list and deleted once the user confirms: marked deleted, out of the list.
                 headers.selectRow("PriceListHeaderID", Main(form).GetKeyValue());
                 Ui.Click(form, "btnDelete");
@@ -73,7 +88,8 @@ namespace Erp.Tests
                 Assert.Single(boxes);
                 form.Close();
             }, "DELETE FROM PriceListDetail; DELETE FROM PriceListHeader;"
-                + " INSERT INTO PriceListHeader (VoucherNumber, VoucherDate, PriceListStartDate, PriceListDesc, YearId) VALUES (1, N'1405/01/01', N'1405/01/01', N'seed', 1)");
+                + " INSERT INTO PriceListHeader (VoucherNumber, VoucherDate, PriceListStartDate, PriceListDesc, YearId) VALUES (1, N'1405/01/01', N'1405/01/01', N'seed', 1);"
+                + " DELETE FROM Reports WHERE FormId = 45; INSERT INTO Reports (FormId, ReportCaption, ReportPath, IsUseFormData, IsForDetail) VALUES (45, N'detail', N'detail.frx', 1, 1)");
         }
 
         [Fact]
