@@ -323,29 +323,29 @@ namespace BelmeTra
             // with POP3 and counts messages, each reporting success or the exception text.
             if (rbSend.Checked)
             {
-                var to = "mail-test@mail.example";
-                var from = txtMailAdr.Text;
-                var subject = "تست";
-                var body = "همین الان عنوان را فرستادم";
-                var mailObj = new System.Net.Mail.MailMessage(from, to, subject, body);
-                var client = new System.Net.Mail.SmtpClient(txtMailSrv.Text);
-                // SmtpClient.Timeout is in milliseconds, so the send test waits at most 5 seconds
-                // for a synchronous Send.
-                client.Timeout = 5000;
-                client.EnableSsl = chkEnableSSL.Checked;
-                // ToInt converts the port text; the port box is typed as Integer with negatives
-                // disallowed.
-                client.Port = txtPortNum.Text.ToInt();
-                // The separate login is used only when both its user name and password are filled;
-                // otherwise the mailbox address and password are used to sign in.
-                if (txtCredentialUserName.Text != "" && txtcredentialPassword.Text != "")
-                    client.Credentials = new NetworkCredential(txtCredentialUserName.Text, txtcredentialPassword.Text);
-                else
-                    client.Credentials = new NetworkCredential(txtMailAdr.Text, txtMailPwd.Text);
-
-                // Send it...         
                 try
                 {
+                    var to = "mail-test@mail.example";
+                    var from = txtMailAdr.Text;
+                    var subject = "تست";
+                    var body = "همین الان عنوان را فرستادم";
+                    var mailObj = new System.Net.Mail.MailMessage(from, to, subject, body);
+                    var client = new System.Net.Mail.SmtpClient(txtMailSrv.Text);
+                    // SmtpClient.Timeout is in milliseconds, so the send test waits at most 5 seconds
+                    // for a synchronous Send.
+                    client.Timeout = 5000;
+                    client.EnableSsl = chkEnableSSL.Checked;
+                    // ToInt converts the port text; the port box is typed as Integer with negatives
+                    // disallowed.
+                    client.Port = txtPortNum.Text.ToInt();
+                    // The separate login is used only when both its user name and password are filled;
+                    // otherwise the mailbox address and password are used to sign in.
+                    if (txtCredentialUserName.Text != "" && txtcredentialPassword.Text != "")
+                        client.Credentials = new NetworkCredential(txtCredentialUserName.Text, txtcredentialPassword.Text);
+                    else
+                        client.Credentials = new NetworkCredential(txtMailAdr.Text, txtMailPwd.Text);
+
+                    // Send it...
                     client.Send(mailObj);
                     FData.MiddleLayer.MessageCenter.ShowMessage("ارسال تست با موفقیت انجام شد",true);
 

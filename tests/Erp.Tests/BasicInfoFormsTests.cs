@@ -507,6 +507,10 @@ namespace Erp.Tests
                 Ui.Click(form, "btnBaseDelete");
                 Assert.Empty(Ui.Rows(data, select));
                 Assert.Single(boxes);
+                Ui.Field<CustomRadioButton>(form, "rbSend").Checked = true;
+                Ui.Type(form, "txtMailAdr", "");
+                Ui.Field<Button>(form, "btnEmailTest").PerformClick();
+                Assert.Equal(2, boxes.Count);
             }, null, Ui.Session, 1);
         }
 
