@@ -515,8 +515,10 @@ namespace BaseF2
                 {
                     System.Data.DataRow NewDr = SysRestrictionValue.MainTable.NewRow();
                     NewDr["KeyField"] = (dr as System.Data.DataRow)[searchBox1.KeyFieldName];
-                    NewDr["FormRestrictionId"] = Drr.Cells["FormRestrictionId"].Value;
-                    NewDr["FormId"] = Drr.Cells["FormId"].Value;
+                    // Drr is a lookup field of the header, not a restriction: the value belongs to this
+                    // form, and to the restriction that DoAddRow's MainInsert makes, which has no id yet.
+                    NewDr["FormRestrictionId"] = DBNull.Value;
+                    NewDr["FormId"] = FormId;
                     // The display name comes from Desc2FieldName when it is set, otherwise from
                     // Desc1FieldName.
                     NewDr["Name"] =  (dr as System.Data.DataRow)[(searchBox1 .Desc2FieldName == "" ? searchBox1.Desc1FieldName : searchBox1.Desc2FieldName)];
