@@ -110,9 +110,8 @@ namespace BelmeTra
         // ModifyKind 0 flags the row as newly added. btnRemovePart_Click reads this flag to decide
         // whether to drop the row or mark it as deleted.
         this.partChanges.Rows[this.partChanges.Rows.Count - 1]["ModifyKind"] = (object) 0;
-        // The goods row is removed last, after all its values have been copied, because the grid
-        // lookup needs the row to be present.
-        this.goods.MainTable.Rows.RemoveAt(this.goodsGrid.gridMain.GetRow((object) obj2).RowIndex);
+        // The goods row is removed last, after all its values have been copied.
+        this.goods.MainTable.Rows.Remove(obj2);
       }
       this.RefreshParts();
       this.partsEventsEnabled = true;

@@ -1616,7 +1616,7 @@ namespace Erp.Tests
 
         /// <summary>
         /// A product formula saved with two parts: a new formula of the chosen product named, two goods
-        /// moved from the goods' list to its parts with their quantity, and saved.
+        /// moved from the goods' list, sorted, to its parts with their quantity (those two leave the goods), and saved.
         /// </summary>
         [Fact]
         public void ProductFormulaSavesWithTwoParts()
@@ -1631,12 +1631,17 @@ namespace Erp.Tests
                     Ui.Type(form, "txtFormulaDesc", "فرمول اول");
                     var goods = Ui.Field<CustomControls.CustomGrid>(form, "goodsGrid");
                     DataTable goodsRows = Ui.Field<BaseOperationClass.Common.ServiceGoods>(form, "goods").MainTable;
+                    string[] GoodsCodes() => goodsRows.Rows.Cast<DataRow>().Select(r => r["ServiceGoodsCode"].ToString()).ToArray();
+                    string[] others = GoodsCodes().Except(new[] { "1001", "1002" }).ToArray();
+                    // The goods' list sorted by code, latest first: its rows no longer stand in the table's order.
+                    goods.gridMain.RootTable.SortKeys.Add(goods.gridMain.RootTable.Columns["ServiceGoodsCode"], Janus.Windows.GridEX.SortOrder.Descending);
                     foreach (string code in new[] { "1001", "1002" })
                     {
-                        goods.gridMain.Row = goodsRows.Rows.IndexOf(goodsRows.Select("ServiceGoodsCode = '" + code + "'")[0]);
+                        goods.gridMain.Row = goods.gridMain.GetRow(goodsRows.Select("ServiceGoodsCode = '" + code + "'")[0]).Position;
                         Ui.Type(form, "txtSize", "2");
                         Ui.Field<Janus.Windows.EditControls.UIButton>(form, "CmdBtnAdd").PerformClick();
                     }
+                    Assert.Equal(others, GoodsCodes());
                     Ui.Click(form, "Command9");
                     Assert.Equal(new[] { "1001|2", "1002|2" }, Ui.Rows(data, "SELECT g.ServiceGoodsCode, CAST(c.Size AS int) FROM ProdProductionChart c JOIN ProdProductionChartFormula f ON f.ProductFormulaId = c.ProductionChartFormulaId"
                         + " JOIN ServiceGoods g ON g.ServiceGoodsId = c.SubServiceGoodsId WHERE f.FormulaDesc = N'فرمول اول' ORDER BY g.ServiceGoodsCode"));
