@@ -55,9 +55,10 @@ namespace BelmeTra
 
                     OfhTGNv1HD = true;
                     treeChart.Nodes.Add("Root", "Ürün Ağacı");
-                    // Only rows with PrimaryRowId 0 are passed in as top-level nodes. A matching
-                    // child whose parent did not match is not among them.
-                    NodeInclude(treeChart.Nodes[0], dt.Select("PrimaryRowId = 0"), 0);
+                    // The matches whose parent did not match (a product, or a part of a product
+                    // that did not match) are the top-level nodes, each goods once; a match under a
+                    // matching parent is shown beneath it.
+                    NodeInclude(treeChart.Nodes[0], dt.AsEnumerable().Where(r => dt.Select("RowId = " + Convert.ToString(r["PrimaryRowId"])).Length == 0).GroupBy(r => r["RowId"]).Select(g => g.First()).ToArray(), 0);
                     treeChart.Nodes[0].Expand();
                 }
 

@@ -1658,12 +1658,12 @@ namespace Erp.Tests
         /// <summary>
         /// A product formula changed through its part's field editor and saved with its parts' save command
         /// (frmProductAnalys.3's OpenSearch); the goods search then shows the product's tree with its parts, and so does
-        /// the chart tree's panel that a double click on the product selects.
+        /// the chart tree's panel that a double click on the product selects; a part's name finds that part.
         /// </summary>
         [Fact]
         public void ProductFormulaPartIsChangedSavedAndSearched()
         {
-            string[] saved = null, tree = null, chart = null;
+            string[] saved = null, tree = null, chart = null, part = null;
             var boxes = Ui.Run(697, "BelmeTra.frmProductAnalys", (data, form) =>
             {
                 try
@@ -1679,6 +1679,9 @@ namespace Erp.Tests
                     // A product's double click shows its formula's chart in the chart tree's panel.
                     Ui.DoubleClick(Ui.Field<CustomGrid>(form, "dgTitr"));
                     chart = Tree(Ui.Field<TreeView>(form, "treeChart").Nodes);
+                    // A part's name alone finds the part, though its product's name does not match.
+                    Ui.Type(form, "txtSearch", "کالای");
+                    part = Tree(Ui.Field<TreeView>(form, "treeChart").Nodes[0].Nodes);
                 }
                 finally
                 {
@@ -1693,6 +1696,7 @@ namespace Erp.Tests
             Assert.Equal(new[] { "1001|2", "1002|5" }, saved);
             Assert.Equal(new[] { "محصول نمونه", "خدمت نمونه", "کالای نمونه" }, tree);
             Assert.Equal(tree, chart);
+            Assert.Equal(new[] { "کالای نمونه" }, part);
         }
 
         /// <summary>
