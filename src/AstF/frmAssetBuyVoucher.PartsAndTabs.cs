@@ -55,19 +55,19 @@ namespace AstF
                 _isChangedPropertyInfo = false;
                 IsChangedFieldValue = false;
                 txtTotalCost.ReadOnly = true;
-                // Each cost column that is empty or not a whole number parses to 0, so
+                // Each cost column that is empty or not a number parses to 0, so
                 // CalculateTotalCost adds nothing for it. The slot order is buy, transfer,
                 // install, insurance, other.
-                int cost;
-                int.TryParse(Convert.ToString(row[_buyAsset.BuyPrice.GridFieldName]), out cost);
+                decimal cost;
+                decimal.TryParse(Convert.ToString(row[_buyAsset.BuyPrice.GridFieldName]), out cost);
                 _costs[0] = cost;
-                int.TryParse(Convert.ToString(row[_buyAsset.TransferCost.GridFieldName]), out cost);
+                decimal.TryParse(Convert.ToString(row[_buyAsset.TransferCost.GridFieldName]), out cost);
                 _costs[1] = cost;
-                int.TryParse(Convert.ToString(row[_buyAsset.InstallCost.GridFieldName]), out cost);
+                decimal.TryParse(Convert.ToString(row[_buyAsset.InstallCost.GridFieldName]), out cost);
                 _costs[2] = cost;
-                int.TryParse(Convert.ToString(row[_buyAsset.InsuranceCost.GridFieldName]), out cost);
+                decimal.TryParse(Convert.ToString(row[_buyAsset.InsuranceCost.GridFieldName]), out cost);
                 _costs[3] = cost;
-                int.TryParse(Convert.ToString(row[_buyAsset.OtherCost.GridFieldName]), out cost);
+                decimal.TryParse(Convert.ToString(row[_buyAsset.OtherCost.GridFieldName]), out cost);
                 _costs[4] = cost;
                 CalculateTotalCost();
             }
