@@ -57,16 +57,16 @@ namespace AstF
                 txtTotalCost.ReadOnly = true;
                 // Each cost column that is empty or not a number parses to 0, so
                 // CalculateTotalCost adds nothing for it. The slot order is buy, transfer,
-                // install, insurance, other.
+                // insurance, install, other, as the cost dialog and the save read them.
                 decimal cost;
                 decimal.TryParse(Convert.ToString(row[_buyAsset.BuyPrice.GridFieldName]), out cost);
                 _costs[0] = cost;
                 decimal.TryParse(Convert.ToString(row[_buyAsset.TransferCost.GridFieldName]), out cost);
                 _costs[1] = cost;
                 decimal.TryParse(Convert.ToString(row[_buyAsset.InstallCost.GridFieldName]), out cost);
-                _costs[2] = cost;
-                decimal.TryParse(Convert.ToString(row[_buyAsset.InsuranceCost.GridFieldName]), out cost);
                 _costs[3] = cost;
+                decimal.TryParse(Convert.ToString(row[_buyAsset.InsuranceCost.GridFieldName]), out cost);
+                _costs[2] = cost;
                 decimal.TryParse(Convert.ToString(row[_buyAsset.OtherCost.GridFieldName]), out cost);
                 _costs[4] = cost;
                 CalculateTotalCost();
