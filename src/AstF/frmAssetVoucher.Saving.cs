@@ -86,9 +86,9 @@ namespace AstF
             string qty = (txtQuantity.Text == "" ? "1" : txtQuantity.Text);
             // BuyPrice is stored per unit: the entered total is divided by the quantity, with a
             // blank quantity read as 1. For example, a total of 1200 with quantity 3 stores 400. A
-            // quantity of "0" makes this division throw, and non-numeric text throws a format
-            // error.
-            _astFirst.BuyPrice.Value = txtBuyPrice.Text == "" ? 0 : Convert.ToDecimal(Convert.ToDecimal(txtBuyPrice.Text) / Convert.ToDecimal(qty));
+            // quantity of "0" divides by 1, as it makes one asset, and non-numeric text throws a
+            // format error.
+            _astFirst.BuyPrice.Value = txtBuyPrice.Text == "" ? 0 : Convert.ToDecimal(Convert.ToDecimal(txtBuyPrice.Text) / Math.Max(Convert.ToDecimal(qty), 1));
             _astFirst.DepreciationPrice.Value = txtDepreciationPrice.Text == "" ? 0 : Convert.ToDecimal(txtDepreciationPrice.Text);
             _astFirst.DisposeCost.Value = _astFirst.DepreciationPrice.Value;
             _astFirst.LastAssetCode.Value = txtLastAssetCode.Text;

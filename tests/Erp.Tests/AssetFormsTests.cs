@@ -526,8 +526,11 @@ namespace Erp.Tests
                 Ui.Type(form, "txtVoucherDate", "1402/08/01");
                 Ui.Control<SearchBox>(form, "sbJamdar").KeyValue = 1;
                 Ui.Control<SearchBox>(form, "sbCostCenter").KeyValue = 1;
+                // A quantity of 0 makes one asset, at the whole price.
+                Ui.Type(form, "txtQuantity", "0");
+                Ui.Type(form, "txtBuyPrice", "1000");
                 Ui.Click(form, "btnBaseSave");
-                Assert.Equal(new[] { "16001|1402/08/01|1|1|31|truck" }, Ui.Rows(data, "SELECT VoucherTypeID, VoucherDate, AssetJamdarId, AstAssetVoucher.CostCenterID, AssetCode, AssetDesc"
+                Assert.Equal(new[] { "16001|1402/08/01|1|1|31|truck|1000" }, Ui.Rows(data, "SELECT VoucherTypeID, VoucherDate, AssetJamdarId, AstAssetVoucher.CostCenterID, AssetCode, AssetDesc, CAST(OfficePrice AS int)"
                     + " FROM AstAssetVoucher JOIN AstAsset ON AstAsset.AssetID = AstAssetVoucher.AssetID"));
             }, Assets + "; DELETE FROM AstAssetJamdar; INSERT INTO AstAssetJamdar (PersonID, StartDate) VALUES (1, N'1402/01/01')");
             Assert.Empty(boxes);
