@@ -190,15 +190,15 @@ namespace AstF
             _OperationClass.VoucherNumber.Value = this.txtVoucherNumber.Text;
             _OperationClass.VoucherDate.Value = (this.txtVoucherDate).Text;
             _OperationClass.DepComputeDate.Value = (this.txtDepcompdate).Text;
-            string temQuantity=txtQuantity.Text == "" ? "1" : txtQuantity.Text;
+            string temQuantity=txtQuantity.Text == "" || txtQuantity.Text == "0" ? "1" : txtQuantity.Text;
             // The price entered is the total. It is divided by the quantity so that the stored
             // value is per unit. For example, a price of 1000 with quantity 4 stores 250. An empty
-            // price stores 0, and an empty quantity counts as 1, both here and in the Quantity
+            // price stores 0, and an empty or 0 quantity counts as 1, both here and in the Quantity
             // line below.
             _OperationClass.BuyPrice.Value = this.BuyPrice.Text == "" ? 0 : Convert.ToDecimal(Convert.ToDecimal(this.BuyPrice.Text) / Convert.ToDecimal(temQuantity));
             _OperationClass.LastAssetCode.Value = oldAstCode.Text;
             _OperationClass.ReleaseDate.Value = (this.txtReleaseDate).Text;
-            _OperationClass.Quantity.Value = txtQuantity.Text == "" ? 1 : Convert.ToInt32(txtQuantity.Text);
+            _OperationClass.Quantity.Value = Convert.ToInt32(temQuantity);
             #region
             // After any insert or update, the quantity field becomes read-only.
             txtQuantity.ReadOnly=true;

@@ -449,6 +449,9 @@ namespace Erp.Tests
                 Ui.Type(form, "txtAssetCode", "5");
                 Ui.Type(form, "txtAssetDesc", "chairs");
                 Ui.Type(form, "txtVoucherDate", "1402/08/01");
+                // A quantity of 0 makes one asset.
+                Ui.Type(form, "txtQuantity", "0");
+                Ui.Type(form, "BuyPrice", "1000");
                 // The first person is the seller, the second the consumer.
                 var ids = new string[2];
                 for (int i = 0; i < 2; i++)
