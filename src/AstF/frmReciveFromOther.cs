@@ -319,10 +319,10 @@ namespace AstF
         {
             try
             {
-                // Only derives the depreciation date while the form is in Browse state and the
-                // release date has at least ten characters with no '*'. Otherwise the depreciation
-                // date field is left as it is.
-                if (FFormStat != TFormStat.fsEdit || txtReleaseDate.Text.Length < 10 || txtReleaseDate.Text.Contains("*"))
+                // Only derives the depreciation date while the user types (a new record or an
+                // edit, not a record shown on browsing) and the release date has at least ten
+                // characters with no '*'. Otherwise the depreciation date field is left as it is.
+                if (!FEnterControl || txtReleaseDate.Text.Length < 10 || txtReleaseDate.Text.Contains("*"))
                     return;
                 // Reads fixed positions of the "0000/00/00" mask: year at 0-3, month at 5-6, day
                 // at 8-9. A part that fails to parse becomes 0.

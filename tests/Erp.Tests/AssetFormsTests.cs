@@ -410,13 +410,15 @@ namespace Erp.Tests
         {
             Ui.Run(113, "AstF.frmReciveFromOther", (data, form, boxes) =>
             {
-                const string select = "SELECT VoucherTypeID, VoucherDate, AssetCode, AssetDesc, CAST(OfficePrice AS int), ReceiveDate FROM AstAssetVoucher JOIN AstAsset ON AstAsset.AssetID = AstAssetVoucher.AssetID ORDER BY AssetCode";
+                const string select = "SELECT VoucherTypeID, VoucherDate, AssetCode, AssetDesc, CAST(OfficePrice AS int), ReceiveDate, DepComputeDate FROM AstAssetVoucher JOIN AstAsset ON AstAsset.AssetID = AstAssetVoucher.AssetID ORDER BY AssetCode";
                 Assert.Empty(boxes);
 
                 Ui.Click(form, "btnBaseNew");
                 Ui.Type(form, "txtAssetCode", "5");
                 Ui.Type(form, "txtVoucherDate", "1402/08/01");
                 Ui.Type(form, "txtReceiveDate", "1402/07/20");
+                // Released after the 15th: depreciation counts from the next month.
+                Ui.Type(form, "txtReleaseDate", "1402/07/20");
                 Ui.Type(form, "txtQuantity", "2");
                 Ui.Type(form, "BuyPrice", "1000");
                 Ui.Click(form, "btnBaseSave");
@@ -426,11 +428,11 @@ namespace Erp.Tests
                 // Two assets, the second under the next free code, each at half the price.
                 Ui.Type(form, "txtAssetDesc", "chairs");
                 Ui.Click(form, "btnBaseSave");
-                Assert.Equal(new[] { "16005|1402/08/01|5|chairs|500|1402/07/20", "16005|1402/08/01|6|chairs|500|1402/07/20" }, Ui.Rows(data, select));
+                Assert.Equal(new[] { "16005|1402/08/01|5|chairs|500|1402/07/20|1402/08/01", "16005|1402/08/01|6|chairs|500|1402/07/20|1402/08/01" }, Ui.Rows(data, select));
 
                 Ui.Type(form, "txtAssetDesc", "desks");
                 Ui.Click(form, "btnBaseSave");
-                Assert.Contains("16005|1402/08/01|5|desks|500|1402/07/20", Ui.Rows(data, select));
+                Assert.Contains("16005|1402/08/01|5|desks|500|1402/07/20|1402/08/01", Ui.Rows(data, select));
 
                 Ui.Click(form, "btnBaseDelete");
                 Assert.Single(Ui.Rows(data, select));
