@@ -596,7 +596,7 @@ namespace AstF
                 if (((object)dgvParts.stringGrid[_astAssetInfo.CommonId.GridFieldName + new string(Buttonctu.ToString()[0], Buttonctu == 1 ? 0 : 1)].Value).ToString() != "")
                 {
                     FMethodInfo.Filters.ClearManualFilter();
-                    FMethodInfo.Filters.AddManualFilters(Resources.CommonId, dgvParts.stringGrid[_astAssetInfo.CommonTypeId.GridFieldName].Value, Types.FilterInfo.eOperationType.Equal);
+                    FMethodInfo.Filters.AddManualFilters(Resources.CommonTypeId, dgvParts.stringGrid[_astAssetInfo.CommonTypeId.GridFieldName].Value, Types.FilterInfo.eOperationType.Equal);
                     sbCommonInfo.MethodGetData = new CustomControls.SearchBox.OnMethodGetData(MethodGetData1);
                     sbCommonInfo.SetDataGrid = _commonInfo.SetDataGrid1;
                     sbCommonInfo.KeyFieldName = ((TBaseOperation.FieldInfo)_commonInfo.CommonId).GridFieldName;
