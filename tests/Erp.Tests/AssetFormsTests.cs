@@ -582,6 +582,28 @@ namespace Erp.Tests
     
 
         [Fact]
+        public void AssetPartsFormsLookupOnAPartsValueListsTheEntriesOfItsType()
+        {
+            Ui.Run(116, "AstF.frmZenleNia", (data, form, boxes) =>
+            {
+                // The form lists the one voucher it opens with, 16000; its asset's part is of the colours' type: its value's button opens the colours.
+                var parts = Ui.Field<StringGridEX>(form, "dgvParts").stringGrid;
+                parts.Row = 0;
+                typeof(Janus.Windows.GridEX.GridEX).GetMethod("OnColumnButtonClick", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
+                    .Invoke(parts, new object[] { new Janus.Windows.GridEX.ColumnActionEventArgs(parts.RootTable.Columns["InfoValue"]) });
+                Assert.Equal(new[] { "blue", "red" }, Ui.Field<SearchBox>(form, "sbCommonInfo").MethodGetData("").AsEnumerable().Select(r => r["CommonDesc"].ToString()));
+            }, Assets + "; DELETE FROM AstAssetInfo; DELETE FROM AstAssetCategory WHERE AssetCategoryCode = N'9'; DELETE FROM CommonInfo WHERE CommonCode IN (N'kind', N'colours', N'red', N'blue');"
+                + " INSERT INTO CommonInfo (CommonCode, CommonDesc, CommonType) VALUES (N'kind', N'machines', 141002), (N'colours', N'colours', 0);"
+                + " INSERT INTO CommonInfo (CommonCode, CommonDesc, CommonTypeId) SELECT N'red', N'red', CommonId FROM CommonInfo WHERE CommonCode = N'colours';"
+                + " INSERT INTO CommonInfo (CommonCode, CommonDesc, CommonTypeId) SELECT N'blue', N'blue', CommonId FROM CommonInfo WHERE CommonCode = N'colours';"
+                + " INSERT INTO AstAssetCategory (AssetCategoryCode, AssetCategoryDesc, CategoryTypeId) SELECT N'9', N'machines', CommonId FROM CommonInfo WHERE CommonCode = N'kind';"
+                + " UPDATE AstAsset SET AssetsCategoryID = (SELECT AssetCategoryId FROM AstAssetCategory WHERE AssetCategoryCode = N'9') WHERE AssetCode = N'1';"
+                + " INSERT INTO AstAssetVoucher (VoucherHeaderId, AssetID, VoucherTypeID, VoucherDate, MainPartQuantity) SELECT 16000, AssetID, 16001, N'1402/08/01', 1 FROM AstAsset WHERE AssetCode = N'1';"
+                + " INSERT INTO AstAssetInfo (AssetId, PropertyDesc, InfoValue, CommonTypeId, CommonId) SELECT AssetID, N'colour', N'red', (SELECT CommonId FROM CommonInfo WHERE CommonCode = N'colours'),"
+                + " (SELECT CommonId FROM CommonInfo WHERE CommonCode = N'red') FROM AstAsset WHERE AssetCode = N'1'");
+        }
+
+        [Fact]
         public void AssetBuyVoucherSavesListsEditsAndDeletesAPurchaseOfTwoAssetsAndRefusesNoDescription()
         {
             const string select = "SELECT VoucherTypeID, VoucherDate, AssetCode, AssetDesc, CAST(OfficePrice AS int) FROM AstAssetVoucher JOIN AstAsset ON AstAsset.AssetID = AstAssetVoucher.AssetID ORDER BY AssetCode";
