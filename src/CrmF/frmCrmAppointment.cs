@@ -855,11 +855,11 @@ namespace CrmF
         private void OnDragDrop(object sender, DragEventArgs e)
         {
             bool Checked = false;
-            // Every free row is first set to Checked. The range loop below then marks the
-            // dragged-over free slots Unchecked and blue.
+            // Every free row is first set to Unchecked. The range loop below then marks the
+            // dragged-over free slots Checked and blue.
             foreach (GridEXRow row in ((GridEX)getCurrentGridEx().stringGrid).GetRows().AsEnumerable().Where(a => Convert.ToBoolean(a.Cells[_Appointment.IsInEvent.GridFieldName].Value) == false))
             {
-                row.CheckState = RowCheckState.Checked;
+                row.CheckState = RowCheckState.Unchecked;
             }
             int EndId = 0;
             try
@@ -888,10 +888,10 @@ namespace CrmF
             {
                 for (int i = _StartRowId; i <= EndId; i++)
                 {
-                    if (!getCurrentGridEx().stringGrid.GetRow(i).IsChecked)
+                    if (!Convert.ToBoolean(getCurrentGridEx().stringGrid.GetRow(i).Cells[_Appointment.IsInEvent.GridFieldName].Value))
                     {
                         getCurrentGridEx().stringGrid.GetRow(i).RowStyle = _Blueformatstyle;
-                        getCurrentGridEx().stringGrid.GetRow(i).CheckState = RowCheckState.Unchecked;
+                        getCurrentGridEx().stringGrid.GetRow(i).CheckState = RowCheckState.Checked;
                         if (currentGrid != CurrentGrid.MainGrid)
                         {
                             // In week mode the shared time column is painted too, so the selected
@@ -906,10 +906,10 @@ namespace CrmF
             {
                 for (int i = EndId; i <= _StartRowId; i++)
                 {
-                    if (!getCurrentGridEx().stringGrid.GetRow(i).IsChecked)
+                    if (!Convert.ToBoolean(getCurrentGridEx().stringGrid.GetRow(i).Cells[_Appointment.IsInEvent.GridFieldName].Value))
                     {
                         getCurrentGridEx().stringGrid.GetRow(i).RowStyle = _Blueformatstyle;
-                        getCurrentGridEx().stringGrid.GetRow(i).CheckState = RowCheckState.Unchecked;
+                        getCurrentGridEx().stringGrid.GetRow(i).CheckState = RowCheckState.Checked;
                         if (currentGrid != CurrentGrid.MainGrid)
                         {
                             stringGridEXGridReminders.stringGrid.GetRow(i).RowStyle = _Blueformatstyle;

@@ -215,6 +215,18 @@ namespace Erp.Tests
                 Assert.Equal(new[] { today + " 10:00|visit" }, Ui.Rows(data, "SELECT StartTime, Subject FROM AutoAppointment"));
                 DataTable shown = (DataTable)day.stringGrid.DataSource;
                 Assert.Equal(new[] { "10:00" }, shown.Rows.Cast<DataRow>().Where(r => (int)r["IsInEvent"] == 1).Select(r => (string)r["Times"]).ToArray());
+                // A drag from the 09:00 slot dropped on 09:30 makes a meeting of those two slots.
+                System.Func<string, int> slot = t => ((DataTable)day.stringGrid.DataSource).Rows.Cast<DataRow>().ToList().FindIndex(r => (string)r["Times"] == t);
+                System.Action<string, DragEventArgs> drag = (handler, args) => typeof(CrmF.frmCrmAppointment).GetMethod(handler, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic, null, new[] { typeof(object), typeof(DragEventArgs) }, null).Invoke(form, new object[] { day, args });
+                day.stringGrid.Row = slot("09:00");
+                drag("OnDragOver", new DragEventArgs(null, 0, 0, 0, DragDropEffects.Link, DragDropEffects.None));
+                DataGridView view = Ui.Field<DataGridView>(day.stringGrid, "view");
+                System.Drawing.Rectangle cell = view.GetCellDisplayRectangle(view.Columns.Cast<DataGridViewColumn>().First(c => c.Visible).Index, slot("09:30"), false);
+                System.Drawing.Point drop = view.PointToScreen(new System.Drawing.Point(cell.X + cell.Width / 2, cell.Y + cell.Height / 2));
+                drag("OnDragDrop", new DragEventArgs(null, 0, drop.X, drop.Y, DragDropEffects.Link, DragDropEffects.Link));
+                Ui.Field<Janus.Windows.Ribbon.ButtonCommand>(form, "ribbonItemNext").PerformClick();
+                Assert.Empty(boxes);
+                Assert.Equal(new[] { today + " 09:00|" + today + " 10:00" }, Ui.Rows(data, "SELECT StartTime, EndTime FROM AutoAppointment WHERE StartTime LIKE '% 09:00'"));
                 Ui.Rows(data, "DELETE FROM AutoAppointment; DELETE FROM AutoAppointmentPerson");
                 form.Dispose();
             }, "DELETE FROM AutoAppointment; DELETE FROM AutoAppointmentPerson");
