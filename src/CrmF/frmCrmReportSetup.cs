@@ -125,8 +125,8 @@ namespace CrmF
             this.pnlList.Id = new System.Guid("ab4839c3-eef3-46fc-ada4-0e2b10df84ad");
             this.PanelManagerMain.Panels.Add(this.pnlList);
             this.PanelManagerMain.BeginPanelInfo();
-            this.PanelManagerMain.AddDockPanelInfo(new System.Guid("ab4839c3-eef3-46fc-ada4-0e2b10df84ad"), Janus.Windows.UI.Dock.PanelDockStyle.Bottom, new System.Drawing.Size(911, 125), true);
-            this.PanelManagerMain.AddDockPanelInfo(new System.Guid("fbc369df-1fa6-4f03-9c56-63a4c3ab8a1f"), Janus.Windows.UI.Dock.PanelDockStyle.Right, new System.Drawing.Size(911, 345), true);
+            this.PanelManagerMain.AddDockPanelInfo(new System.Guid("fbc369df-1fa6-4f03-9c56-63a4c3ab8a1f"), Janus.Windows.UI.Dock.PanelDockStyle.Bottom, new System.Drawing.Size(911, 125), true);
+            this.PanelManagerMain.AddDockPanelInfo(new System.Guid("ab4839c3-eef3-46fc-ada4-0e2b10df84ad"), Janus.Windows.UI.Dock.PanelDockStyle.Right, new System.Drawing.Size(911, 345), true);
             this.PanelManagerMain.AddFloatingPanelInfo(new System.Guid("ab4839c3-eef3-46fc-ada4-0e2b10df84ad"), new System.Drawing.Point(-1, -1), new System.Drawing.Size(-1, -1), false);
             this.PanelManagerMain.AddFloatingPanelInfo(new System.Guid("fbc369df-1fa6-4f03-9c56-63a4c3ab8a1f"), new System.Drawing.Point(-1, -1), new System.Drawing.Size(-1, -1), false);
             this.PanelManagerMain.EndPanelInfo();

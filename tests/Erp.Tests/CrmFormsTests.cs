@@ -163,6 +163,9 @@ namespace Erp.Tests
             Ui.Run(810, "frmCrmReportSetup", (data, form, boxes) =>
             {
                 CustomGrid grid = Ui.Field<CustomGrid>(form, "MainGrid");
+                // The list stands at its designed width above the texts' panel.
+                Control list = Ui.Field<Control>(form, "pnlList"), texts = Ui.Field<Control>(form, "pnlRegion");
+                Assert.True(list.Width == 911 && list.Bottom == texts.Top, list.Bounds + " above " + texts.Bounds);
                 Assert.Equal(new[] { "first", "other" }, Shown(grid, "DetailDesc").OrderBy(d => d));
                 grid.gridMain.Row = System.Array.IndexOf(Shown(grid, "DetailDesc"), "first");
                 grid.gridMain.Row = System.Array.IndexOf(Shown(grid, "DetailDesc"), "other");
