@@ -431,9 +431,8 @@ namespace CrmF
             FOperationClass.AddRealation(this.CrmInfo.Guild, this.guildSearch, "Guild");
             FOperationClass.AddRealation(this.CrmInfo.CurrentSoftware, this.softwareSearch, "CurrentSoftware");
             
-            // Although used by PositionSearch, this operation is created for the Country common
-            // type.
-            infoOperation = new CommonInfo(FData.MiddleLayer, CommonInfo.TCommonType.Country);
+            // PositionSearch's operation, on the PersonPosition common type.
+            infoOperation = new CommonInfo(FData.MiddleLayer, CommonInfo.TCommonType.PersonPosition);
             
 
             PositionSearch.MethodGetData = LoadInfoTable;

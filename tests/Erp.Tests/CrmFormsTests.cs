@@ -238,10 +238,13 @@ namespace Erp.Tests
         [Fact]
         public void InformationSavesANewCompanysRecordWithItsContactAndRefusesOneWithoutCompany()
         {
-            const string Clean = "DELETE FROM CrmInfo; DELETE FROM ComContact WHERE Phone = N'021-5'; DELETE FROM PersonCompnay WHERE PersonFName = N'Acme'";
+            const string Clean = "DELETE FROM CrmInfo; DELETE FROM ComContact WHERE Phone = N'021-5'; DELETE FROM PersonCompnay WHERE PersonFName = N'Acme'; DELETE FROM CommonInfo WHERE CommonId IN (9701, 9702)";
             Ui.Run(783, "frmCrmInfo", (data, form, boxes) =>
             {
                 Assert.Empty(boxes);
+                // The position lookup lists the persons' positions, not the countries.
+                Ui.Choose(form, "PositionSearch", "مدیر");
+                Assert.Equal(9701, Ui.Field<SearchBox>(form, "PositionSearch").KeyValue);
                 Ui.Click(form, "btnBaseNew");
                 Ui.Field<Control>(form, "voucherDescEdit").Text = "first call";
                 Ui.Click(form, "btnBaseSave");
@@ -259,7 +262,7 @@ namespace Erp.Tests
                 Assert.Empty(boxes);
                 Assert.Equal(new[] { "first call|Acme|Tehran|021-5|7401" }, Ui.Rows(data, "SELECT I.VoucherDesc, P.PersonFName, C.Address, C.Phone, I.AcquaintanceMethodId FROM CrmInfo I JOIN PersonCompnay P ON P.PersonId = I.CompanyId JOIN ComContact C ON C.ContactID = I.ContactID AND C.PersonID = P.PersonId"));
                 Ui.Rows(data, Clean);
-            }, Clean);
+            }, Clean + "; INSERT INTO CommonInfo (CommonId, CommonCode, CommonDesc, CommonTypeId) VALUES (9701, N'1', N'مدیر', 7), (9702, N'1', N'مدیر', 39)");
         }
 
         /// <summary>
