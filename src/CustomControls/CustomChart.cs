@@ -362,6 +362,7 @@ namespace CustomControls
                             using (MemoryStream m = new MemoryStream())
                             {
                                 cht.SaveImage(m, System.Drawing.Imaging.ImageFormat.Png);
+                                m.Position = 0;
                                 using (var img = Image.FromStream(m))
                                 {
                                     // The page is landscape, so the paper's portrait height is the
