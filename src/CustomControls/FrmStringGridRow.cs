@@ -226,7 +226,10 @@ namespace CustomControls
                             if (rbInsert.Checked)
                                 ro = ((DataTable)_Grid.stringGrid.DataSource).Rows.Add();
                             else if (i == 0)
+                            {
                                 ro = _CurrenctRow;
+                                _Grid.stringGrid.MoveTo(_Grid.stringGrid.GetRow(_CurrenctRow));
+                            }
                             else
                             {
                                 _Grid.stringGrid.MoveNext();
