@@ -77,7 +77,10 @@ namespace Erp.Tests
             Assert.Equal(new object[] { "12", "5" }, output.Rows[0].ItemArray);
         }
 
-        /// <summary>A string grid's group insert works each formula over its own column's value.</summary>
+        /// <summary>
+        /// A string grid's group insert works each formula over its own column's value; a group edit,
+        /// pressed again on the same window, edits the rows from the chosen row down once more.
+        /// </summary>
         [Fact]
         public void GroupInsertWorksEachFormulaOverItsOwnColumn()
         {
@@ -86,6 +89,8 @@ namespace Erp.Tests
             table.Columns.Add("A", typeof(decimal));
             table.Columns.Add("B", typeof(decimal));
             table.Rows.Add(1, 10m, 100m);
+            table.Rows.Add(2, 20m, 200m);
+            table.Rows.Add(3, 30m, 300m);
             using (var form = new Form())
             {
                 var grid = new StringGridEX { Dock = DockStyle.Fill };
@@ -109,9 +114,22 @@ namespace Erp.Tests
                     Ui.Field<CustomEdit>(rows, "txtRowCount").Text = "1";
                     var answer = Ui.Answer(f => Ui.IsMessageBox(f) && f != form, box => Ui.All(box).OfType<Button>().First().PerformClick());
                     Ui.Field<Janus.Windows.EditControls.UIButton>(rows, "uiButton1").PerformClick();
+                    Assert.Equal(new object[] { 11m, 200m }, new[] { table.Rows[3]["A"], table.Rows[3]["B"] });
+
+                    Ui.Field<Janus.Windows.EditControls.UIRadioButton>(rows, "rbInsert").Checked = false;
+                    Ui.Field<Janus.Windows.EditControls.UIRadioButton>(rows, "rbEdit").Checked = true;
+                    Ui.Field<CustomEdit>(rows, "txtRowCount").Text = "2";
+                    DataRow fieldA = fields.Select("ColName = 'A'")[0];
+                    fieldA["IsSel"] = true;
+                    fieldA["IsFormul"] = false;
+                    foreach (string value in new[] { "7", "8" })
+                    {
+                        fieldA["NewValue"] = value;
+                        Ui.Field<Janus.Windows.EditControls.UIButton>(rows, "uiButton1").PerformClick();
+                    }
                     answer.Stop();
                 }
-                Assert.Equal(new object[] { 11m, 200m }, new[] { table.Rows[1]["A"], table.Rows[1]["B"] });
+                Assert.Equal(new object[] { 8m, 8m, 30m }, table.Rows.Cast<DataRow>().Take(3).Select(r => r["A"]));
             }
         }
 
