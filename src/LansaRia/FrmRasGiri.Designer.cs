@@ -476,9 +476,9 @@ namespace LansaRia
             this.txtRasDays.DesignMode = CustomControls.Common.eDesignMode.Design;
             this.txtRasDays.FloatCount = 4;
             this.txtRasDays.Formul = "";
-            this.txtRasDays.IsCurency = true;
+            this.txtRasDays.IsCurency = false;
             this.txtRasDays.LabelPosition = CustomControls.Common.eLabelPosition.Left;
-            this.txtRasDays.LabelText = "جمع کل خالص پرداختی";
+            this.txtRasDays.LabelText = "تعداد روز";
             this.txtRasDays.LabelVisable = true;
             this.txtRasDays.Location = new System.Drawing.Point(380, 14);
             this.txtRasDays.Name = "txtRasDays";
