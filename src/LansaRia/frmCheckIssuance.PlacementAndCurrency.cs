@@ -47,14 +47,13 @@ namespace LansaRia
                 searchData.SelectRow.Columns.Add(new DataColumn("ChequeHaveReciver", typeof(bool)));
 
                 searchData.SelectRow.Rows.Add(new object[] { e.SelectRow.Rows[0]["VoucherType"], e.SelectRow.Rows[0]["ChequeHaveReciver"] });
-                // This reads the voucher type already on the control, because the cheque book's
-                // own type is applied only at line 55. Which column feeds the other-side account
-                // therefore depends on that earlier value.
-                if (sbVoucherType.KeyValue.ToInt(0) == 60)
+                // The cheque book's own voucher type chooses the column that feeds the other-side
+                // account.
+                if (e.SelectRow.Rows[0]["VoucherType"].ToInt(0) == 60)
                     sbOtherSide.KeyValue = e.SelectRow.Rows[0]["FifthStructTafsiliID"];
-                else if (sbVoucherType.KeyValue.ToInt(0) == 58)
+                else if (e.SelectRow.Rows[0]["VoucherType"].ToInt(0) == 58)
                     sbOtherSide.KeyValue = e.SelectRow.Rows[0]["SeventhStructTafsiliID"];
-                else if (sbVoucherType.KeyValue.ToInt(0) == 59)
+                else if (e.SelectRow.Rows[0]["VoucherType"].ToInt(0) == 59)
                     sbOtherSide.KeyValue = e.SelectRow.Rows[0]["SixthStructTafsiliID"];
                 else
                     sbOtherSide.KeyValue = e.SelectRow.Rows[0]["OtherSideTafsiliID"];
