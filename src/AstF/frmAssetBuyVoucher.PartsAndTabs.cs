@@ -232,12 +232,12 @@ namespace AstF
         [MethodImpl(MethodImplOptions.NoInlining)]
         protected override bool DoDelete(long SessionId, bool IsTemp)
         {
-            if (tabMain.SelectedIndex == 0)
+            if (tabMain.SelectedIndex != 1)
             {
                 return base.DoDelete(SessionId, IsTemp);
             }
             // Deleting on the parts tab removes only the selected part, and never one whose id is
-            // 0. Any tab other than the first falls through to this branch.
+            // 0. Every other tab deletes the voucher.
             return (int)gridParts.GetCurrentRow(false)[assetParts.AssetPartsDetailId.GridFieldName] != 0 && assetParts.MainDelete(SessionId);
         }
 

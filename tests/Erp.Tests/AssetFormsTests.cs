@@ -632,9 +632,14 @@ namespace Erp.Tests
 
                 Ui.Click(form, "btnBaseDelete");
                 Assert.Single(Ui.Rows(data, select));
+
+                // On the buy tab too, delete takes the voucher.
+                Ui.Control<Janus.Windows.UI.Tab.UITab>(form, "tabMain").SelectedTab = Ui.Field<Janus.Windows.UI.Tab.UITabPage>(form, "tabPageBuyInfo");
+                Ui.Click(form, "btnBaseDelete");
+                Assert.Empty(Ui.Rows(data, select));
             }, Assets);
-            // The refusal of the empty description, then the delete's confirmation.
-            Assert.Equal(2, boxes.Count);
+            // The refusal of the empty description, then each delete's confirmation.
+            Assert.Equal(3, boxes.Count);
         }
     
 
