@@ -612,7 +612,7 @@ namespace AstF
         }
         private void dgv_CellButtonClick(object sender, CustomControls.CellButtonClickEventArgs e)
         {
-            if (e.ColInfo.FieldName == Resources.CommonId)
+            if (e.ColInfo.FieldName == Resources.InfoValue)
             {
                 if (((object)dgvLandinger.stringGrid[_astAssetInfo.CommonId.GridFieldName].Value).ToString() != "")
                 {

@@ -592,6 +592,14 @@ namespace Erp.Tests
                 typeof(Janus.Windows.GridEX.GridEX).GetMethod("OnColumnButtonClick", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
                     .Invoke(parts, new object[] { new Janus.Windows.GridEX.ColumnActionEventArgs(parts.RootTable.Columns["InfoValue"]) });
                 Assert.Equal(new[] { "blue", "red" }, Ui.Field<SearchBox>(form, "sbCommonInfo").MethodGetData("").AsEnumerable().Select(r => r["CommonDesc"].ToString()));
+
+                // The general grid's value button opens the same lookup again (cleared first, so the click must set it).
+                var general = Ui.Field<StringGridEX>(form, "dgvLandinger").stringGrid;
+                general.Row = 0;
+                Ui.Field<SearchBox>(form, "sbCommonInfo").MethodGetData = null;
+                typeof(Janus.Windows.GridEX.GridEX).GetMethod("OnColumnButtonClick", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
+                    .Invoke(general, new object[] { new Janus.Windows.GridEX.ColumnActionEventArgs(general.RootTable.Columns["InfoValue"]) });
+                Assert.Equal(new[] { "blue", "red" }, Ui.Field<SearchBox>(form, "sbCommonInfo").MethodGetData("").AsEnumerable().Select(r => r["CommonDesc"].ToString()));
             }, Assets + "; DELETE FROM AstAssetInfo; DELETE FROM AstAssetCategory WHERE AssetCategoryCode = N'9'; DELETE FROM CommonInfo WHERE CommonCode IN (N'kind', N'colours', N'red', N'blue');"
                 + " INSERT INTO CommonInfo (CommonCode, CommonDesc, CommonType) VALUES (N'kind', N'machines', 141002), (N'colours', N'colours', 0);"
                 + " INSERT INTO CommonInfo (CommonCode, CommonDesc, CommonTypeId) SELECT N'red', N'red', CommonId FROM CommonInfo WHERE CommonCode = N'colours';"
@@ -600,7 +608,9 @@ namespace Erp.Tests
                 + " UPDATE AstAsset SET AssetsCategoryID = (SELECT AssetCategoryId FROM AstAssetCategory WHERE AssetCategoryCode = N'9') WHERE AssetCode = N'1';"
                 + " INSERT INTO AstAssetVoucher (VoucherHeaderId, AssetID, VoucherTypeID, VoucherDate, MainPartQuantity) SELECT 16000, AssetID, 16001, N'1402/08/01', 1 FROM AstAsset WHERE AssetCode = N'1';"
                 + " INSERT INTO AstAssetInfo (AssetId, PropertyDesc, InfoValue, CommonTypeId, CommonId) SELECT AssetID, N'colour', N'red', (SELECT CommonId FROM CommonInfo WHERE CommonCode = N'colours'),"
-                + " (SELECT CommonId FROM CommonInfo WHERE CommonCode = N'red') FROM AstAsset WHERE AssetCode = N'1'");
+                + " (SELECT CommonId FROM CommonInfo WHERE CommonCode = N'red') FROM AstAsset WHERE AssetCode = N'1';"
+                + " INSERT INTO AstAssetInfo (AssetId, PropertyDesc, InfoValue, CommonTypeId, CommonId) SELECT CommonId, N'colour', N'blue', (SELECT CommonId FROM CommonInfo WHERE CommonCode = N'colours'),"
+                + " (SELECT CommonId FROM CommonInfo WHERE CommonCode = N'blue') FROM CommonInfo WHERE CommonCode = N'kind'");
         }
 
         [Fact]
