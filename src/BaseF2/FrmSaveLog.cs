@@ -522,6 +522,10 @@ namespace BaseF2
                                     while (SR.EndOfStream == false)
                                     {
                                         string LO = SR.ReadLine();
+                                        // A value that held a line break was written across lines:
+                                        // the record goes on until it has the header's fields.
+                                        while (LO.Split(new char[] { '║' }).Length < RetrivedLog.Length && SR.EndOfStream == false)
+                                            LO += LogMessage.VBCrLf + SR.ReadLine();
                                         string[] lstrInfo = LO.Split(new char[] { '║' });
 
                                         for (int j = 0; j < RetrivedLog.Length; j++)

@@ -127,7 +127,8 @@ namespace Erp.Tests
                     // The restore's thread ends by hiding its busy picture.
                     var busy = Ui.Field<PictureBox>(form, "PictureCancelRestore");
                     WaitFor(() => restore.Enabled && !busy.Visible);
-                    Assert.True(new[] { "1|اول", "1|دوم", "1|سوم" }.SequenceEqual(Ui.Rows(data, "SELECT UserId, LogText FROM Log ORDER BY LogDate")), string.Join(" | ", boxes));
+                    // A value that holds a line break comes back whole.
+                    Assert.True(new[] { "1|اول", "1|دو\r\nم", "1|سوم" }.SequenceEqual(Ui.Rows(data, "SELECT UserId, LogText FROM Log ORDER BY LogDate")), string.Join(" | ", boxes));
                     // The questions (clear the folder, restore) and the export's end.
                     Assert.True(boxes.Count == 3, string.Join(" | ", boxes));
                     form.Close();
@@ -137,7 +138,7 @@ namespace Erp.Tests
                     Ui.Rows(data, "DELETE FROM Log");
                     if (Directory.Exists(folder)) Directory.Delete(folder, true);
                 }
-            }, "INSERT INTO Log (LogDate, UserId, LogText) VALUES ('1405/01/01', 1, N'اول'); INSERT INTO Log (LogDate, UserId, LogText) VALUES ('1405/01/02', 1, N'دوم'); INSERT INTO Log (LogDate, UserId, LogText) VALUES ('1405/01/03', 1, N'سوم')");
+            }, "INSERT INTO Log (LogDate, UserId, LogText) VALUES ('1405/01/01', 1, N'اول'); INSERT INTO Log (LogDate, UserId, LogText) VALUES ('1405/01/02', 1, N'دو\r\nم'); INSERT INTO Log (LogDate, UserId, LogText) VALUES ('1405/01/03', 1, N'سوم')");
         }
 
         [Fact]
