@@ -408,9 +408,13 @@ namespace BaseF2
         private OleDbConnection ConnectOleDb(out string ErrorM)
         {
 
-            // Plain Jet connection with no Extended Properties, used for Access database files
-            // chosen on the "Sql" tab.
+            // The "Sql" tab's workbook is opened as a database, its sheets listed as tables: an
+            // Excel file gets the provider and Extended Properties that its extension needs.
             string ConnectionString = "Provider=Microsoft.Jet.OLEDB.4.0;Data Source=" + edtFilePath2.Text;
+            if (Path.GetExtension(edtFilePath2.Text).ToLower().Equals(".xls"))
+                ConnectionString += ";Extended Properties=\"Excel 8.0\"";
+            else if (Path.GetExtension(edtFilePath2.Text).ToLower().Equals(".xlsx"))
+                ConnectionString = "Provider=Microsoft.ACE.OLEDB.12.0;Data Source=" + edtFilePath2.Text + ";Extended Properties=\"Excel 12.0\"";
             ErrorM = "";
             OleDbConnection conn = new OleDbConnection();
             conn.Close();
