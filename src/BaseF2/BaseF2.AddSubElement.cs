@@ -702,7 +702,8 @@ namespace BaseF2
 
         /// <summary>
         /// Reshapes the changed rows into the four-column layout of the table parameter:
-        /// AddElementValueID, Mab, RefMAb and Status. Any exception yields null instead of a table.
+        /// AddElementValueID, Mab, RefMAb and Status. An exception goes on to the save, which then
+        /// stops instead of sending no table.
         /// </summary>
         private DataTable GetDataTableForMabElement(DataTable table)
         {
@@ -749,7 +750,7 @@ namespace BaseF2
             }
             catch
             {
-                return null;
+                throw;
             }
         }
 
