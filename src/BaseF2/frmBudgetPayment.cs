@@ -150,20 +150,21 @@ where RecPayOrderId=" + _RecPayOrderId.ToString() + @" and ISNULL(VoucherDetailT
             this.SearchBoxItem.TreeModeOption.ParentDataMember = AccBudgetItem.ItemId.GridFieldName;
             this.SearchBoxItem.TreeModeOption.ExpandColumnDataMember = AccBudgetItem.ItemCode.GridFieldName;
             DataTable dtItemFiltered = null;
+            // If the item table has not been loaded yet, it is filled first through SearchBoxItem_Showing.
             // When a parent item is chosen, the code list is limited to that parent's children.
-            // Otherwise it lists every item that is not level 1. If the item table has not been
-            // loaded yet, it is filled first through SearchBoxItem_Showing.
+            // Otherwise it lists every item that is not level 1.
             this.SearchBoxItemCode.MethodGetData = delegate(string filterStr)
             {
-                if (_ItemFatherId != 0)
-                {
-                    dtItemFiltered = _dtItem.Select(AccBudgetItem.FatherId.GridFieldName + "=" + _ItemFatherId.ToString()).CopyToDataTable();
-                    return dtItemFiltered;
-                }
                 if (_dtItem == null)
                     if (AccBudgetItem.MainTable == null || AccBudgetItem.MainTable.Rows.Count == 0)
                         this.SearchBoxItem_Showing(null);
-                // _dtItem is cached here, and the parent filter above selects from it.
+                if (_ItemFatherId != 0)
+                {
+                    // A parent's children are never level 1, so before the cache is filled they are read from MainTable.
+                    dtItemFiltered = new DataView(_dtItem ?? AccBudgetItem.MainTable, AccBudgetItem.FatherId.GridFieldName + "=" + _ItemFatherId.ToString(), "", DataViewRowState.CurrentRows).ToTable();
+                    return dtItemFiltered;
+                }
+                // _dtItem is cached here, and the parent filter above selects from it once it is filled.
                 _dtItem = AccBudgetItem.MainTable.Select(AccBudgetItem.ItemLevel.GridFieldName + "<>1").CopyToDataTable();
                 return _dtItem;
             };

@@ -1152,7 +1152,7 @@ namespace Erp.Tests
         public void APaymentOrderIsPaidAgainstItsBudgetInGroupEditAndNotBeyondWhatIsLeftNorWhileBrowsed()
         {
             string refusal = null;
-            string[] overBudget = null, paid = null;
+            string[] overBudget = null, paid = null, children = null;
             List<string> boxes = Ui.Run(2470, "LansaRia.frmRecPayOrderPay", (data, form) =>
             {
                 try
@@ -1187,15 +1187,26 @@ namespace Erp.Tests
                     Ui.Click(budget, "uiButtonSaveChange");
                     paid = Ui.Rows(data, "SELECT P.ItemCode, P.Mab, O.VoucherNumber FROM AccBudgetPayment P JOIN TrhRecPayOrder O ON O.RecPayOrderId = P.RecPayOrderId");
                     budget.Close();
+                    // Opened again, the saved row's parent limits the code list to its children before any item list was read.
+                    BelmeTraToolFormsTests.ClickMenuItem(form, "cmdBudgetPayment");
+                    budget = Application.OpenForms.Cast<Form>().OfType<BaseF2.frmBudgetPayment>().Single();
+                    grid = Ui.All(budget).OfType<StringGridEX>().First();
+                    grid.AddNewRow();
+                    grid.stringGrid.MoveFirst();
+                    children = Ui.Field<SearchBox>(budget, "SearchBoxItemCode").MethodGetData("").AsEnumerable().Select(r => r["ItemCode"].ToString()).ToArray();
+                    budget.Close();
                 }
                 finally
                 {
                     Ui.Query(data, PaymentOrderCleanup);
                 }
-            }, "INSERT INTO AccBudgetItem (ItemCode, ItemDesc, ItemLevel, Mandeh) VALUES (N'B01', N'rent budget', 2, 5000)");
+            }, "INSERT INTO AccBudgetItem (ItemCode, ItemDesc, ItemLevel, Mandeh) VALUES (N'B00', N'running costs', 1, 0); "
+                + "INSERT INTO AccBudgetItem (ItemCode, ItemDesc, ItemLevel, Mandeh, FatherId) SELECT N'B01', N'rent budget', 2, 5000, ItemId FROM AccBudgetItem WHERE ItemCode = N'B00'; "
+                + "INSERT INTO AccBudgetItem (ItemCode, ItemDesc, ItemLevel, Mandeh) VALUES (N'B02', N'fuel budget', 2, 5000)");
             Assert.Equal(MessageCenter.TMessageCenter.GetMessText(106007), refusal);
             Assert.Empty(overBudget);
             Assert.Equal(new[] { "B01|1000.00|7002" }, paid);
+            Assert.Equal(new[] { "B01" }, children);
             Assert.Equal(new[] { "در حالت ویرایش گروهی لطفا پس از اعمال تغییرات جهت اعمال تغییرات بر روی سطر های انتخاب شده دکمه ذخیره را فشار دهید", "ارجاع بودجه با خطا مواجه شد", "ارجاع بودجه با موفقیت صورت گرفت" }, boxes);
         }
     }
