@@ -71,8 +71,8 @@ namespace BaseF2
         {
             String PersianAlias = "";
             // Reads the entity id from the row being moved to, so customGrid2 reloads for the new
-            // entity rather than the one being left.
-            ComVoucherType.ShowWithEntityId(FData.SessionId, Convert.ToInt32(customGrid1.GetRowWithRowIndex(e.NewRowIndex)["GridEntityId"]));
+            // entity rather than the one being left. With no entity row the id is 0 and no voucher type is listed.
+            ComVoucherType.ShowWithEntityId(FData.SessionId, Convert.ToInt32(customGrid1.GetRowWithRowIndex(e.NewRowIndex)?["GridEntityId"]));
             ComVoucherType.SetDataGrid1(customGrid2, null, ref PersianAlias, null);
         }
         private void SysEntityControl_AfterCurrentRowChanged(DataRow CurrentRow)

@@ -58,7 +58,10 @@ namespace Erp.Tests
                 item.PerformClick();
                 Assert.Equal(new[] { "False", "True" }, Ui.Rows(data, "SELECT Active FROM SysEntityControl WHERE EntityId = 902 AND VoucherStatId = 7 ORDER BY EntityControlId"));
                 item.PerformClick();
-                Assert.Equal(new[] { "invoice|False,False", "invoice|False,True" }, shown);
+                // A state that no operation leads to opens its controls with no entity and none listed.
+                Drop(page, templates.OfType<ControlProcess>().Single(t => t.VoucherStatId == 7).Button, new Point(200, 200));
+                page.Controls.OfType<ControlProcess>().Single(c => c != state).ContextMenuStrip.Items.Cast<ToolStripItem>().Single(i => i.Text == "کنترل ها").PerformClick();
+                Assert.Equal(new[] { "invoice|False,False", "invoice|False,True", "|" }, shown);
                 Assert.Empty(boxes);
                 form.Close();
             }, "DELETE FROM SysFlowsEntity WHERE EntityId = 902; DELETE FROM ComVoucherStat WHERE VoucherStatId = 7; DELETE FROM ComVoucherType WHERE VoucherTypeID = 9021; DELETE FROM SysEntityControl WHERE EntityId = 902;"
