@@ -96,8 +96,9 @@ namespace Erp.Tests
                 Application.DoEvents();
                 // The step of the rule between the two operations (no status change) refers to voucher type 9011 in entity 901.
                 Ui.Query(data, "INSERT INTO SysFlowProcessChart (FlowProcessId, FlowChartId, EntityId, VoucherId, RefEntityId) SELECT FlowProcessId, 0, 902, 9011, 901 FROM SysFlowProcess WHERE FlowProcessDesc = N'" + name + "'");
-                // A rule of a step that no relation of the chart holds is reported, and the chart still opens.
+                // A rule of a step, or of a change from status 1, that no relation of the chart holds is reported, and the chart still opens.
                 Ui.Query(data, "INSERT INTO SysFlowProcessChart (FlowProcessId, FlowChartId, EntityId, VoucherId) SELECT FlowProcessId, 5, 902, 9011 FROM SysFlowProcess WHERE FlowProcessDesc = N'" + name + "'");
+                Ui.Query(data, "INSERT INTO SysFlowProcessChart (FlowProcessId, FlowChartId, EntityId, VoucherId, OldVoucherStatId, NewVoucherStatId) SELECT FlowProcessId, 6, 902, 9011, 1, 6 FROM SysFlowProcess WHERE FlowProcessDesc = N'" + name + "'");
 
                 var open = (ToolStripDropDownItem)Command(form, c => c.Key == "cmdEditDropDown");
                 open.ShowDropDown();
@@ -107,7 +108,7 @@ namespace Erp.Tests
                 var selected = Assert.Single(((OpretionProcess)read._lstRelationInfo.Single().Shape2).SaveSetting.SelectVoucher);
                 Assert.Equal(9011, selected.VoucherId);
                 Assert.Equal(new[] { 901 }, selected.RefId);
-                Assert.Equal(new[] { "The relation for this rule was not found." }, boxes);
+                Assert.Equal(new[] { "The relation for this rule was not found.", "The relation for this rule was not found." }, boxes);
                 form.Close();
             }, "DELETE FROM SysFlowsEntity WHERE EntityId IN (901, 902); DELETE FROM ComVoucherType WHERE VoucherTypeID = 9011;"
                 + " INSERT INTO SysFlowsEntity (EntityId, DllName, ClassName, EntityCaption, SystemDesc, SystemId, DirectVoucherDeclatation) VALUES (901, N'BaseF2.dll', N'FrmBackup', N'order', N'sales', 1, 0), (902, N'BaseF2.dll', N'FrmBackup', N'invoice', N'sales', 1, 0);"
