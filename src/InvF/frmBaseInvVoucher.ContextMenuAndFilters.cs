@@ -150,10 +150,8 @@ namespace InvF
             System.Reflection.MethodInfo mInfo = this.GetType().GetMethod((sender as SearchBox).AccessibleName,
                                                                          new Type[] 
                                                                    { 
-                                                                        typeof(Int32), typeof(Int32), typeof(Int32) 
+                                                                        typeof(DataTable), typeof(Int32), typeof(Int32), typeof(DataRow), typeof(string).MakeByRefType() 
                                                                    });
-            // Although the lookup asks for an (int, int, int) signature, this branch passes five
-            // objects. Invoke only succeeds if the parameter counts match.
             if (mInfo != null)
             {
          
