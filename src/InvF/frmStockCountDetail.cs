@@ -138,7 +138,7 @@ namespace InvF
                     this.gridCustomMain.EditableColumn.Add(item3);
                 }
             }
-            EditableColumnItem item4 = new EditableColumnItem(this._objStockCountDetail.DDesc.GridFieldName, this._objStockCountDetail.DDesc.Caption, EditableColumnItem.eColumnType.NumberTextBox) {
+            EditableColumnItem item4 = new EditableColumnItem(this._objStockCountDetail.DDesc.GridFieldName, this._objStockCountDetail.DDesc.Caption, EditableColumnItem.eColumnType.Text) {
                 Width = this._objStockCountDetail.DDesc.Width
             };
             this.gridCustomMain.EditableColumn.Add(item4);
