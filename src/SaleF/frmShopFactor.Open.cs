@@ -490,7 +490,7 @@ namespace SaleF
 						FrmPrintReport.HeaderIds = new List<int>();
 						FrmPrintReport.FormHeaderIds = new List<int>();
 
-						while (totalCount >= skipCount)
+						while (totalCount > skipCount)
 						{
 							// The approval filter is 1 unless the incoming filters mention
 							// IsVoucher, in which case null is passed.
