@@ -467,7 +467,7 @@ namespace SaleF
                 var dt = gridDetail_Lines.stringGrid.DataSource as DataTable;
 
                 // A document header is built only when the first grid row has a document number,
-                // maturity date or price. An empty or missing table skips SetDocumentHeader.
+                // maturity date or price. An empty or missing table queues nothing, and the save fails.
                 if (dt != null && dt.Rows.Count > 0)
                 {
                     if (dt.Rows[0][_TrhDocumentHeader.Detail.DocNum.GridFieldName] != DBNull.Value
@@ -477,6 +477,7 @@ namespace SaleF
                         if (SetDocumentHeader(false) == null) return false;
                     }
                 }
+                if (_TrhDocumentHeader.Operations.Count == 0) return false;
                 _TrhDocumentHeader.Operations[_TrhDocumentHeader.Operations.Count - 1].OnAfterExec
                     += delegate(object Param, WelreVel.TOperation Sender, WelreVel.TOperation NextOp, out string ErrMess)
                     {
