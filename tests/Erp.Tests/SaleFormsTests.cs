@@ -806,6 +806,12 @@ namespace Erp.Tests
                 Application.DoEvents();
                 var cheques = Ui.Field<StringGridEX>(form, "gridDetail_Lines");
                 cheques.AddNewRow();
+                // Saved when the row has only its account code, no number, date or price: the save fails with its message, and nothing is paid.
+                Ui.Cell(cheques, 0, "AccountCode", "A1");
+                Ui.Control<Janus.Windows.EditControls.UIButton>(form, "btnPaymentSave").PerformClick();
+                Assert.Empty(Ui.Rows(data, "SELECT DocId FROM TrhPayment"));
+                Assert.Equal(new[] { "در ثبت اطلاعات اسناد یا ارزش افزوده مشکل رخ داد، لطفا مجددا تلاش نمائيد" }, shown);
+                shown.Clear();
                 Ui.Cell(cheques, 0, "DocNum", "778899");
                 Ui.Cell(cheques, 0, "MaturityDate", "1405/02/01");
                 Ui.Cell(cheques, 0, "DocPrice", "250");
