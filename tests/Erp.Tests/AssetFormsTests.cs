@@ -586,20 +586,20 @@ namespace Erp.Tests
         {
             Ui.Run(116, "AstF.frmZenleNia", (data, form, boxes) =>
             {
+                // Presses the value button on a grid's first row and reads the lookup's list.
+                string[] PressValueButton(Janus.Windows.GridEX.GridEX grid)
+                {
+                    grid.Row = 0;
+                    typeof(Janus.Windows.GridEX.GridEX).GetMethod("OnColumnButtonClick", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
+                        .Invoke(grid, new object[] { new Janus.Windows.GridEX.ColumnActionEventArgs(grid.RootTable.Columns["InfoValue"]) });
+                    return Ui.Field<SearchBox>(form, "sbCommonInfo").MethodGetData("").AsEnumerable().Select(r => r["CommonDesc"].ToString()).ToArray();
+                }
                 // The form lists the one voucher it opens with, 16000; its asset's part is of the colours' type: its value's button opens the colours.
-                var parts = Ui.Field<StringGridEX>(form, "dgvParts").stringGrid;
-                parts.Row = 0;
-                typeof(Janus.Windows.GridEX.GridEX).GetMethod("OnColumnButtonClick", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
-                    .Invoke(parts, new object[] { new Janus.Windows.GridEX.ColumnActionEventArgs(parts.RootTable.Columns["InfoValue"]) });
-                Assert.Equal(new[] { "blue", "red" }, Ui.Field<SearchBox>(form, "sbCommonInfo").MethodGetData("").AsEnumerable().Select(r => r["CommonDesc"].ToString()));
+                Assert.Equal(new[] { "blue", "red" }, PressValueButton(Ui.Field<StringGridEX>(form, "dgvParts").stringGrid));
 
                 // The general grid's value button opens the same lookup again (cleared first, so the click must set it).
-                var general = Ui.Field<StringGridEX>(form, "dgvLandinger").stringGrid;
-                general.Row = 0;
                 Ui.Field<SearchBox>(form, "sbCommonInfo").MethodGetData = null;
-                typeof(Janus.Windows.GridEX.GridEX).GetMethod("OnColumnButtonClick", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
-                    .Invoke(general, new object[] { new Janus.Windows.GridEX.ColumnActionEventArgs(general.RootTable.Columns["InfoValue"]) });
-                Assert.Equal(new[] { "blue", "red" }, Ui.Field<SearchBox>(form, "sbCommonInfo").MethodGetData("").AsEnumerable().Select(r => r["CommonDesc"].ToString()));
+                Assert.Equal(new[] { "blue", "red" }, PressValueButton(Ui.Field<StringGridEX>(form, "dgvLandinger").stringGrid));
             }, Assets + "; DELETE FROM AstAssetInfo; DELETE FROM AstAssetCategory WHERE AssetCategoryCode = N'9'; DELETE FROM CommonInfo WHERE CommonCode IN (N'kind', N'colours', N'red', N'blue');"
                 + " INSERT INTO CommonInfo (CommonCode, CommonDesc, CommonType) VALUES (N'kind', N'machines', 141002), (N'colours', N'colours', 0);"
                 + " INSERT INTO CommonInfo (CommonCode, CommonDesc, CommonTypeId) SELECT N'red', N'red', CommonId FROM CommonInfo WHERE CommonCode = N'colours';"
